@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Writes app.config beside this script: the program's settings and one basicHttpBinding client
-endpoint per WCF contract of the proxy parts 028, 029 and 030.
+endpoint per WCF contract of the proxy parts 028, 029 and 030 (and of 021, the BI program's client).
 
 The contracts are read from the sources ([ServiceContract(... ConfigurationName = "...")] on an
 interface), so the list covers every contract, whether or not its proxy file compiles yet.
@@ -19,7 +19,8 @@ from xml.sax.saxutils import quoteattr
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 ROOT = os.path.dirname(HERE)
-PARTS = ["028_QUADEDORProxy", "029_QUADEDORProxyBRADALOR", "030_QUADEDORProxyTool"]
+# 021: the BI program's own client (OrclToolSVC), which the tests also make.
+PARTS = ["028_QUADEDORProxy", "029_QUADEDORProxyBRADALOR", "030_QUADEDORProxyTool", "021_QUADEDOR"]
 
 # appSettings the start path reads.
 APP_SETTINGS = [
@@ -38,6 +39,9 @@ APP_SETTINGS = [
     ("IAttchementCommon", "SOLRIFEN.UI.Common.TDS.AttchementCommonTDS, SOLRIFEN.UI.Common.TDS"),
     ("IColumnSetupInfoAction", "SOLRIFEN.UI.Common.TDS.Global.ColumnSetupInfoActionTDS, SOLRIFEN.UI.Common.TDS"),
     ("IQueryForm", "SOLRIFEN.UI.Common.TDS.TemplateForms.QueryFormTDS, SOLRIFEN.UI.Common.TDS"),
+    ("IModuleMessage", "SOLRIFEN.UI.Common.TDS.ModuleMessageTDS, SOLRIFEN.UI.Common.TDS"),
+    ("ICommonControlSource", "SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS, SOLRIFEN.UI.Common.TDS"),
+    ("ILabelTextAction", "SOLRIFEN.UI.Common.TDS.Global.LabelTextActionTDS, SOLRIFEN.UI.Common.TDS"),
 ]
 
 CONTRACT = re.compile(

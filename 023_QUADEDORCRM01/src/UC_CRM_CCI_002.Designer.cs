@@ -17,11 +17,11 @@ namespace QUADEDOR.CRM01
 
         private void InitializeComponent()
         {
-            this.cbc_InstType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qs_DelOrg = new QUADEDOR.UserControls.QuickSelect();
-            this.dt_expDate = new QUADEDOR.UserControls.DateTimeControl();
-            this.btn_confirm = new QUADEDOR.Common.UserControls.ButtonControl();
-            this.btn_cancel = new QUADEDOR.Common.UserControls.ButtonControl();
+            this.cbc_InstType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qs_DelOrg = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dt_expDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.btn_confirm = new SOLRIFEN.UI.UserControls.ButtonControl();
+            this.btn_cancel = new SOLRIFEN.UI.UserControls.ButtonControl();
             this.palLayout.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -48,7 +48,7 @@ namespace QUADEDOR.CRM01
             this.cbc_InstType.ControlLabel = "Insit";
             this.cbc_InstType.DisplayOnly = false;
             this.cbc_InstType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_InstType.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cbc_InstType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_InstType.ErroCode = 0;
             this.cbc_InstType.LabelWidth = 100;
             this.cbc_InstType.LanguageColumn = "Insit";
@@ -60,7 +60,7 @@ namespace QUADEDOR.CRM01
             this.cbc_InstType.SelectedIndex = -1;
             this.cbc_InstType.Size = new System.Drawing.Size(232, 27);
             this.cbc_InstType.TabIndex = 0;
-            this.cbc_InstType.validType = QUADEDOR.Common.ValidType.None;
+            this.cbc_InstType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_DelOrg
             // 
@@ -69,7 +69,7 @@ namespace QUADEDOR.CRM01
             this.qs_DelOrg.ControlDataCol = "|";
             this.qs_DelOrg.ControlLabel = "nDeliverToOrg";
             this.qs_DelOrg.DisplayOnly = false;
-            this.qs_DelOrg.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qs_DelOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_DelOrg.ErroCode = 0;
             this.qs_DelOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_DelOrg.IsShowError = true;
@@ -84,7 +84,7 @@ namespace QUADEDOR.CRM01
             this.qs_DelOrg.Size = new System.Drawing.Size(369, 27);
             this.qs_DelOrg.SubordinateLength = 163;
             this.qs_DelOrg.TabIndex = 1;
-            this.qs_DelOrg.validType = QUADEDOR.Common.ValidType.None;
+            this.qs_DelOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_expDate
             // 
@@ -93,7 +93,7 @@ namespace QUADEDOR.CRM01
             this.dt_expDate.ControlLabel = "expDate";
             this.dt_expDate.CustomFormat = "";
             this.dt_expDate.DisplayOnly = false;
-            this.dt_expDate.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_expDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_expDate.ErroCode = 0;
             this.dt_expDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_expDate.LabelWidth = 100;
@@ -106,7 +106,7 @@ namespace QUADEDOR.CRM01
             this.dt_expDate.ShowUpDown = false;
             this.dt_expDate.Size = new System.Drawing.Size(369, 27);
             this.dt_expDate.TabIndex = 4;
-            this.dt_expDate.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dt_expDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btn_confirm
             // 
@@ -116,7 +116,7 @@ namespace QUADEDOR.CRM01
             this.btn_confirm.Name = "btn_confirm";
             this.btn_confirm.Size = new System.Drawing.Size(80, 26);
             this.btn_confirm.TabIndex = 5;
-            this.btn_confirm.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.btn_confirm_ButtonClick);
+            this.btn_confirm.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btn_confirm_ButtonClick);
             // 
             // btn_cancel
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.CRM01
             this.btn_cancel.Name = "btn_cancel";
             this.btn_cancel.Size = new System.Drawing.Size(80, 26);
             this.btn_cancel.TabIndex = 6;
-            this.btn_cancel.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.btn_cancel_ButtonClick);
+            this.btn_cancel.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btn_cancel_ButtonClick);
             // 
             // UC_CRM_CCI_002
             // 
@@ -143,10 +143,10 @@ namespace QUADEDOR.CRM01
 
         #endregion
 
-        private QUADEDOR.UserControls.ComboBoxControl cbc_InstType;
-        private QUADEDOR.UserControls.QuickSelect qs_DelOrg;
-        private QUADEDOR.UserControls.DateTimeControl dt_expDate;
-        private QUADEDOR.Common.UserControls.ButtonControl btn_cancel;
-        private QUADEDOR.Common.UserControls.ButtonControl btn_confirm;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbc_InstType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_DelOrg;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_expDate;
+        private SOLRIFEN.UI.UserControls.ButtonControl btn_cancel;
+        private SOLRIFEN.UI.UserControls.ButtonControl btn_confirm;
     }
 }

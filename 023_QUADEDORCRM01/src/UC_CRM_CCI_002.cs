@@ -9,11 +9,12 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Proxy.SystemCRMSVCProxy;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.CRM01
 {
-    public partial class UC_CRM_CCI_002 : QUADEDOR.Common.TemplateForms.FreeBaseForm
+    public partial class UC_CRM_CCI_002 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
         private QUADEDOR.Proxy.SystemCRMSVCProxy.LoginKey loginKey;
         private QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey loginKeyCall;
@@ -46,7 +47,7 @@ namespace QUADEDOR.CRM01
         {
             this.Text = LabelText.GetFormLayoutControlText("UC_CRM_CCI_002");
 
-            this.FormSize = QUADEDOR.Common.TemplateForms.BaseForm.FormMeasure.Small;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Small;
 
             loginKey = GetLoginKey<QUADEDOR.Proxy.SystemCRMSVCProxy.LoginKey>();
             loginKeyCall = GetLoginKey<QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey>();
@@ -115,7 +116,7 @@ namespace QUADEDOR.CRM01
         private void BindingControl()
         {
             string[] sParameters = new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode };
-            this.cbc_InstType.BindingSource(22875, sParameters, "vorgtypedesc", "vrelatingorgflag", "vorgtype", false, "A10");
+            this.cbc_InstType.BindingSource("22875", sParameters, "vorgtypedesc", "vrelatingorgflag", "vorgtype", false, "A10");
 
             string[] strb2 = new string[] { loginKey.CompanyId.ToString(), "TERMPRECISION" };
             DataSet ds2 = CommonControlSource.GetDataSourceByTipId(22879, strb2);
@@ -311,7 +312,10 @@ namespace QUADEDOR.CRM01
                     // bFlag keeps the service result so the caller can read BFlag after the dialog
                     // closes. If the call throws, bFlag keeps its earlier value, which is false
                     // unless an earlier call succeeded.
-                    bFlag = client.CreateQuestionBill(nActivityID, expDate, delIntType, nDeliverToOrg, vdelOrgName, this.loginKeyCall);
+                    Bill bill = new Bill();
+                    bill.ID = nActivityID;
+                    BindingList<BillDeliver> billDeliver = new BindingList<BillDeliver>();
+                    bFlag = client.CreateQuestionBill(ref bill, ref billDeliver, expDate, delIntType, nDeliverToOrg, vdelOrgName, 0, this.loginKeyCall);
                 }
                 catch (Exception ex)
                 {
@@ -326,7 +330,7 @@ namespace QUADEDOR.CRM01
         /// 确认
         /// </summary>
         /// <returns></returns>
-        private bool btn_confirm_ButtonClick()
+        private bool btn_confirm_ButtonClick(object sender, EventArgs e)
         {
             // The dialog closes only when the ticket was created. On failure it stays open so the
             // user can retry.
@@ -347,7 +351,7 @@ namespace QUADEDOR.CRM01
         /// 取消
         /// </summary>
         /// <returns></returns>
-        private bool btn_cancel_ButtonClick()
+        private bool btn_cancel_ButtonClick(object sender, EventArgs e)
         {
             this.Close();
             return true;

@@ -19,10 +19,9 @@ using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Proxy.KnowledgeSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemCRMSVCProxy;
-using QUADEDOR.WinFormsUI.Docking;
-using QUADEDOR.GlobalConfig;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.UserSelect;
+using SOLRIFEN.UI.TemplateForms;
+using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
 
 
 #endregion
@@ -135,23 +134,23 @@ namespace QUADEDOR.CRM01
         {
             switch (toolIndex)
             {
-                case (int)QUADEDOR.Common.ToolButton.New:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Add:
                     TelNo = "";
                     AddCustomer();
                     AddOpt();
                     break;
-                case (int)QUADEDOR.Common.ToolButton.Close:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Close:
                     Hide();
                     GlobalClass.ClearFormByName(this.Name);
                     break;
-                case (int)QUADEDOR.Common.ToolButton.Save:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Save:
                     if (SaveInfo())
                         SaveBill();
                     break;
-                case (int)QUADEDOR.Common.ToolButton.Cancel:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Cancel:
                     InfoCancel();
                     break;
-                case (int)QUADEDOR.Common.ToolButton.Preview:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Preview:
                     break;
                 default: break;
             }
@@ -172,7 +171,7 @@ namespace QUADEDOR.CRM01
             //保持面板中控件一致
             if (panel.GetUserControl("NCITYID") != null)
             {
-                Interfaces.ICommonControl tellavex = panel.GetUserControl("NCITYID");
+                SOLRIFEN.UI.Interfaces.ICommonControl tellavex = panel.GetUserControl("NCITYID");
                 if (tellavex is ComboBoxControl)
                 {
                     Control parentTellavex = ((ComboBoxControl)sender).Parent;
@@ -191,7 +190,7 @@ namespace QUADEDOR.CRM01
             //保持面板中控件一致
             if (panel.GetUserControl("NCOUNTY") != null)
             {
-                Interfaces.ICommonControl tellavex = panel.GetUserControl("NCOUNTY");
+                SOLRIFEN.UI.Interfaces.ICommonControl tellavex = panel.GetUserControl("NCOUNTY");
                 if (tellavex is ComboBoxControl)
                 {
                     Control parentTellavex = ((ComboBoxControl)sender).Parent;

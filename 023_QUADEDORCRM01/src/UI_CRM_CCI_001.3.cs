@@ -16,15 +16,20 @@ using QUADEDOR.Proxy.KnowledgeSVCProxy;
 using QUADEDOR.Global;
 
 using Proxy_CallIn = QUADEDOR.Proxy.CallInOperationSVCProxy;
-using Proxy_Telephone = QUADEDOR.Proxy.TelephoneSVCProxy;
 using System.Timers;
 using QUADEDOR.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.Interfaces;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_001 : BaseForm
     {
-        public string TelNo { get; set; } //电话号码
+        // TelNo is the property in UI_CRM_CCI_001.cs (the phone-number box tbc_no); this part's own
+        // copy of it is left out so the class builds with one:
+        // public string TelNo { get; set; } //电话号码
 
         #region  Function
         #region 查询数据
@@ -274,7 +279,7 @@ namespace QUADEDOR.CRM01
                     contralControl.Clear();
                     // Only controls in insert mode are re-enabled. Controls in other modes keep
                     // their state after being cleared.
-                    if (contralControl.EditMode == ControlEditMode.Insert)
+                    if (contralControl.EditMode == ControlEditMode.NewEdit)
                     {
 
                         contralControl.Enabled = true;
@@ -289,7 +294,7 @@ namespace QUADEDOR.CRM01
                 {
                     contralControl = (ICommonControl)con;
                     contralControl.Clear();
-                    if (contralControl.EditMode == ControlEditMode.Insert)
+                    if (contralControl.EditMode == ControlEditMode.NewEdit)
                     {
 
                         contralControl.Enabled = true;
@@ -357,13 +362,13 @@ namespace QUADEDOR.CRM01
             ToolButton ToolIndex = (ToolButton)toolIndex;
             switch (ToolIndex)
             {
-                case ToolButton.tsbAdd:
+                case ToolButton.Add:
                     AddOpt();
                     break;
             }
             // History steps back one bill and forward steps ahead one. Both only work on the first
             // operation tab, and both stop at the ends of billList. The bill shown is read-only.
-            if (toolIndex == (int)ToolButton.tsbHistory && this.tabControl2.SelectedTab == tab_Opt)
+            if (toolIndex == (int)ToolButton.Log && this.tabControl2.SelectedTab == tab_Opt)
             {
                 if (this.billList.Count == 0 ||this.billIndex<0) return;
                 if (this.billIndex == 0) return;
@@ -384,7 +389,7 @@ namespace QUADEDOR.CRM01
                 }
                 CheckNodesByValue(tree_service, value);
             }
-            if (toolIndex == (int)ToolButton.tsbForward && this.tabControl2.SelectedTab == tab_Opt)
+            if (toolIndex == (int)ToolButton.NextRecord && this.tabControl2.SelectedTab == tab_Opt)
             {
                 if (this.billList.Count == 0 || this.billIndex < 0) return;
                 if (this.billIndex >= this.billList.Count - 1) return;
@@ -495,7 +500,7 @@ namespace QUADEDOR.CRM01
             {
                 // The node Tag holds the knowledge class id. The item list for that class is shown
                 // on the knowledge tab.
-                BindingList<KnowledgeItem> items = knowledgeSVC.GetKnowledgeItemList(0, "", Convert.ToDecimal(e.Node.Tag), GetLoginKey<KnowledgeSVCProxy.LoginKey>());
+                BindingList<KnowledgeItem> items = knowledgeSVC.GetKnowledgeItemList(0, "", Convert.ToDecimal(e.Node.Tag), GetLoginKey<QUADEDOR.Proxy.KnowledgeSVCProxy.LoginKey>());
                 dgv_klg.SetDataSource<KnowledgeItem>("DO_KnowledgeItem", items);
 
                 this.tabControl2.SelectedTab = tab_zsk;
@@ -505,7 +510,7 @@ namespace QUADEDOR.CRM01
         private void dgv_klg_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            KnowledgeItem keU = GetSingleDCFromGrid<KnowledgeSVCProxy.KnowledgeItem>(dgv_klg, e.RowIndex);
+            KnowledgeItem keU = GetSingleDCFromGrid<QUADEDOR.Proxy.KnowledgeSVCProxy.KnowledgeItem>(dgv_klg, e.RowIndex);
             this.tabControl2.SelectedTab = tab_zsxq;
             this.rtb_zsxq.ControlValue = keU.VContent;
             // When the article has a URL, it is also opened in the browser, next to the text
@@ -521,7 +526,7 @@ namespace QUADEDOR.CRM01
             keU.NClicks += 1;
             using (KnowledgeSVCClient knowledgeSVC = ProxyInstance.GetKnowledgeSVCClient())
             {
-                KnowledgeSVCProxy.LoginKey loginKey = GetLoginKey<KnowledgeSVCProxy.LoginKey>();
+                QUADEDOR.Proxy.KnowledgeSVCProxy.LoginKey loginKey = GetLoginKey<QUADEDOR.Proxy.KnowledgeSVCProxy.LoginKey>();
                 try
                 {
                     knowledgeSVC.SaveKnowledgeItem(ref keU, loginKey);

@@ -14,6 +14,7 @@ namespace QUADEDOR.CRM01
     using QUADEDOR.Common.UserControls;
     using QUADEDOR.UserControls;
     using QUADEDOR.WorkFLow;
+using SOLRIFEN.UI.TemplateForms;
 
     public partial class UI_CRM_CCI_001 : BaseForm
     {
@@ -60,37 +61,37 @@ namespace QUADEDOR.CRM01
             this.tab_qc1 = new System.Windows.Forms.TabPage();
             this.gbc_QueryC = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.button2 = new System.Windows.Forms.Button();
-            this.cob_county = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cob_city = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cob_province = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_county = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cob_city = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cob_province = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tbc_mobile = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_tel = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_ccode = new QUADEDOR.UserControls.TextBoxControl();
-            this.qs_type = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_dealer = new QUADEDOR.UserControls.QuickSelect();
+            this.qs_type = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_dealer = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.btn_QueryC = new System.Windows.Forms.Button();
             this.tbc_cname = new QUADEDOR.UserControls.TextBoxControl();
             this.tab_qc2 = new System.Windows.Forms.TabPage();
-            this.dgv_Customer = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgv_Customer = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tab_QueryP = new System.Windows.Forms.TabPage();
             this.tabControl4 = new System.Windows.Forms.TabControl();
             this.tab_qp1 = new System.Windows.Forms.TabPage();
             this.groupBoxControl1 = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.button1 = new System.Windows.Forms.Button();
-            this.dt_lzrq1 = new QUADEDOR.UserControls.DateTimeControl();
-            this.dt_lzrq = new QUADEDOR.UserControls.DateTimeControl();
-            this.dt_product1 = new QUADEDOR.UserControls.DateTimeControl();
-            this.dt_product = new QUADEDOR.UserControls.DateTimeControl();
+            this.dt_lzrq1 = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dt_lzrq = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dt_product1 = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dt_product = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cb_dyh = new QUADEDOR.UserControls.CheckBoxControl();
-            this.cob_brand = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_brand = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tbc_cert = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_licens = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_EngineNo = new QUADEDOR.UserControls.TextBoxControl();
-            this.qs_dealerP = new QUADEDOR.UserControls.QuickSelect();
+            this.qs_dealerP = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.btn_QueryP = new System.Windows.Forms.Button();
             this.tbc_vin = new QUADEDOR.UserControls.TextBoxControl();
             this.tab_qp2 = new System.Windows.Forms.TabPage();
-            this.dgv_Product = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgv_Product = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tab_Unsolve = new System.Windows.Forms.TabPage();
             this.ugc_unsolve = new QUADEDOR.UserControls.UltraGridControl();
             this.FixCusInfo = new QUADEDOR.Common.UserControls.InfoPanelControl();
@@ -101,36 +102,36 @@ namespace QUADEDOR.CRM01
             this.tbc_no = new QUADEDOR.UserControls.TextBoxControl();
             this.cb_zclf = new QUADEDOR.UserControls.CheckBoxControl();
             this.cb_finish = new QUADEDOR.UserControls.CheckBoxControl();
-            this.cob_khmyd = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cob_hdfs = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cob_hdlx = new QUADEDOR.UserControls.ComboBoxControl();
-            this.rtb_opinin = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.rtb_content = new QUADEDOR.Common.UserControls.RichTextBoxControl();
+            this.cob_khmyd = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cob_hdfs = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cob_hdlx = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.rtb_opinin = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtb_content = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
             this.tab_Opt1 = new System.Windows.Forms.TabPage();
             this.groupBoxControl3 = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.cb_finish1 = new QUADEDOR.UserControls.CheckBoxControl();
-            this.rtb_content1 = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.qs_jcdx = new QUADEDOR.UserControls.QuickSelect();
-            this.cob_jclx = new QUADEDOR.UserControls.ComboBoxControl();
+            this.rtb_content1 = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.qs_jcdx = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cob_jclx = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tab_zsk = new System.Windows.Forms.TabPage();
-            this.dgv_klg = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgv_klg = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tab_zsxq = new System.Windows.Forms.TabPage();
-            this.rtb_zsxq = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.workFlowToolBar1 = new QUADEDOR.WorkFLow.WorkFlowToolBar(this.components);
+            this.rtb_zsxq = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.workFlowToolBar1 = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar();
             this.tscBase1 = new QUADEDOR.UserControls.ToolStripControl();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.pnlToolStrip = new System.Windows.Forms.Panel();
             this.tscBase = new QUADEDOR.UserControls.ToolStripControl();
-            this.workFlowBar = new QUADEDOR.WorkFLow.WorkFlowToolBar(this.components);
+            this.workFlowBar = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar();
             this.splitContainer3 = new System.Windows.Forms.SplitContainer();
             this.splitContainer4 = new System.Windows.Forms.SplitContainer();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.lis_rdph = new Infragistics.Win.UltraWinListBar.UltraListBar();
-            this.tree_Klg = new QUADEDOR.Common.UserControls.TreeViewControl(this.components);
+            this.tree_Klg = new SOLRIFEN.UI.UserControls.TreeViewControl(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
             this.l_knowledge = new System.Windows.Forms.Label();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.tree_service = new QUADEDOR.Common.UserControls.TreeViewControl(this.components);
+            this.tree_service = new SOLRIFEN.UI.UserControls.TreeViewControl(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.l_service = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -336,7 +337,7 @@ namespace QUADEDOR.CRM01
             this.cob_county.ControlLabel = "userLabel1";
             this.cob_county.DisplayOnly = false;
             this.cob_county.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_county.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_county.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_county.ErroCode = 0;
             this.cob_county.LabelWidth = 80;
             this.cob_county.LanguageColumn = "ncounty";
@@ -348,7 +349,7 @@ namespace QUADEDOR.CRM01
             this.cob_county.SelectedIndex = -1;
             this.cob_county.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_county.TabIndex = 11;
-            this.cob_county.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cob_county.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_city
             // 
@@ -360,7 +361,7 @@ namespace QUADEDOR.CRM01
             this.cob_city.ControlLabel = "userLabel1";
             this.cob_city.DisplayOnly = false;
             this.cob_city.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_city.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_city.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_city.ErroCode = 0;
             this.cob_city.LabelWidth = 80;
             this.cob_city.LanguageColumn = "ncityid";
@@ -372,8 +373,8 @@ namespace QUADEDOR.CRM01
             this.cob_city.SelectedIndex = -1;
             this.cob_city.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_city.TabIndex = 10;
-            this.cob_city.validType = QUADEDOR.Common.ValidType.NoTest;
-            this.cob_city.ComboxSelectChange += new QUADEDOR.Common.ComboxSelectChangeHanlder(this.cob_city_ComboxSelectChange);
+            this.cob_city.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
+            this.cob_city.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_city_ComboxSelectChange);
             // 
             // cob_province
             // 
@@ -385,7 +386,7 @@ namespace QUADEDOR.CRM01
             this.cob_province.ControlLabel = "userLabel1";
             this.cob_province.DisplayOnly = false;
             this.cob_province.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_province.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_province.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_province.ErroCode = 0;
             this.cob_province.LabelWidth = 80;
             this.cob_province.LanguageColumn = "nprovinceid";
@@ -397,8 +398,8 @@ namespace QUADEDOR.CRM01
             this.cob_province.SelectedIndex = -1;
             this.cob_province.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_province.TabIndex = 9;
-            this.cob_province.validType = QUADEDOR.Common.ValidType.NoTest;
-            this.cob_province.ComboxSelectChange += new QUADEDOR.Common.ComboxSelectChangeHanlder(this.cob_province_ComboxSelectChange);
+            this.cob_province.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
+            this.cob_province.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_province_ComboxSelectChange);
             // 
             // tbc_mobile
             // 
@@ -407,7 +408,7 @@ namespace QUADEDOR.CRM01
             this.tbc_mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_mobile.ControlLabel = "userLabel1";
             this.tbc_mobile.DisplayOnly = false;
-            this.tbc_mobile.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_mobile.ErroCode = 0;
             this.tbc_mobile.ForceLengthLimit = false;
             this.tbc_mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -425,7 +426,7 @@ namespace QUADEDOR.CRM01
             this.tbc_mobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_mobile.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_mobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_mobile.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_mobile.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tbc_tel
             // 
@@ -434,7 +435,7 @@ namespace QUADEDOR.CRM01
             this.tbc_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_tel.ControlLabel = "userLabel1";
             this.tbc_tel.DisplayOnly = false;
-            this.tbc_tel.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_tel.ErroCode = 0;
             this.tbc_tel.ForceLengthLimit = false;
             this.tbc_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -452,7 +453,7 @@ namespace QUADEDOR.CRM01
             this.tbc_tel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_tel.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_tel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_tel.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_tel.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tbc_ccode
             // 
@@ -461,7 +462,7 @@ namespace QUADEDOR.CRM01
             this.tbc_ccode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ccode.ControlLabel = "userLabel1";
             this.tbc_ccode.DisplayOnly = false;
-            this.tbc_ccode.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_ccode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ccode.ErroCode = 0;
             this.tbc_ccode.ForceLengthLimit = false;
             this.tbc_ccode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -479,7 +480,7 @@ namespace QUADEDOR.CRM01
             this.tbc_ccode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_ccode.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_ccode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_ccode.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_ccode.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_type
             // 
@@ -489,7 +490,7 @@ namespace QUADEDOR.CRM01
             this.qs_type.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_type.ControlLabel = "userLabel1";
             this.qs_type.DisplayOnly = false;
-            this.qs_type.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qs_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_type.ErroCode = 0;
             this.qs_type.IsShowError = true;
             this.qs_type.LabelWidth = 80;
@@ -503,7 +504,7 @@ namespace QUADEDOR.CRM01
             this.qs_type.Size = new System.Drawing.Size(0xe2, 0x1b);
             this.qs_type.SubordinateLength = 100;
             this.qs_type.TabIndex = 4;
-            this.qs_type.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.qs_type.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_dealer
             // 
@@ -513,7 +514,7 @@ namespace QUADEDOR.CRM01
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.ControlLabel = "userLabel1";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.IsShowError = true;
             this.qs_dealer.LabelWidth = 80;
@@ -527,7 +528,7 @@ namespace QUADEDOR.CRM01
             this.qs_dealer.Size = new System.Drawing.Size(0x135, 0x1b);
             this.qs_dealer.SubordinateLength = 0xa3;
             this.qs_dealer.TabIndex = 3;
-            this.qs_dealer.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // btn_QueryC
             // 
@@ -546,7 +547,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cname.ControlLabel = "userLabel1";
             this.tbc_cname.DisplayOnly = false;
-            this.tbc_cname.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_cname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cname.ErroCode = 0;
             this.tbc_cname.ForceLengthLimit = false;
             this.tbc_cname.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -564,7 +565,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cname.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cname.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_cname.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cname.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_cname.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tab_qc2
             // 
@@ -597,7 +598,7 @@ namespace QUADEDOR.CRM01
             this.dgv_Customer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Customer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_Customer.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_Customer.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.YES;
+            this.dgv_Customer.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgv_Customer.HideColumnsUndefinedInDataObject = true;
             this.dgv_Customer.IfHideZero = false;
             this.dgv_Customer.IsShowRowNumber = true;
@@ -613,7 +614,7 @@ namespace QUADEDOR.CRM01
             this.dgv_Customer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_Customer.ShieldValueChange = false;
             this.dgv_Customer.Size = new System.Drawing.Size(758, 0xD5);
-            this.dgv_Customer.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.ShowForAll;
+            this.dgv_Customer.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_Customer.TabIndex = 0;
             this.dgv_Customer.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Customer_CellDoubleClick);
             // 
@@ -696,7 +697,7 @@ namespace QUADEDOR.CRM01
             this.dt_lzrq1.ControlLabel = "-";
             this.dt_lzrq1.CustomFormat = "";
             this.dt_lzrq1.DisplayOnly = false;
-            this.dt_lzrq1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_lzrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_lzrq1.ErroCode = 0;
             this.dt_lzrq1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_lzrq1.LabelWidth = 15;
@@ -709,7 +710,7 @@ namespace QUADEDOR.CRM01
             this.dt_lzrq1.ShowUpDown = false;
             this.dt_lzrq1.Size = new System.Drawing.Size(0x93, 0x1b);
             this.dt_lzrq1.TabIndex = 14;
-            this.dt_lzrq1.validType = QUADEDOR.Common.ValidType.Date;
+            this.dt_lzrq1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_lzrq
             // 
@@ -718,7 +719,7 @@ namespace QUADEDOR.CRM01
             this.dt_lzrq.ControlLabel = "userLabel1";
             this.dt_lzrq.CustomFormat = "";
             this.dt_lzrq.DisplayOnly = false;
-            this.dt_lzrq.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_lzrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_lzrq.ErroCode = 0;
             this.dt_lzrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_lzrq.LabelWidth = 80;
@@ -731,7 +732,7 @@ namespace QUADEDOR.CRM01
             this.dt_lzrq.ShowUpDown = false;
             this.dt_lzrq.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.dt_lzrq.TabIndex = 13;
-            this.dt_lzrq.validType = QUADEDOR.Common.ValidType.Date;
+            this.dt_lzrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_product1
             // 
@@ -740,7 +741,7 @@ namespace QUADEDOR.CRM01
             this.dt_product1.ControlLabel = "-";
             this.dt_product1.CustomFormat = "";
             this.dt_product1.DisplayOnly = false;
-            this.dt_product1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_product1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_product1.ErroCode = 0;
             this.dt_product1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_product1.LabelWidth = 15;
@@ -753,7 +754,7 @@ namespace QUADEDOR.CRM01
             this.dt_product1.ShowUpDown = false;
             this.dt_product1.Size = new System.Drawing.Size(0x93, 0x1b);
             this.dt_product1.TabIndex = 12;
-            this.dt_product1.validType = QUADEDOR.Common.ValidType.Date;
+            this.dt_product1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_product
             // 
@@ -762,7 +763,7 @@ namespace QUADEDOR.CRM01
             this.dt_product.ControlLabel = "userLabel1";
             this.dt_product.CustomFormat = "";
             this.dt_product.DisplayOnly = false;
-            this.dt_product.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_product.ErroCode = 0;
             this.dt_product.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_product.LabelWidth = 80;
@@ -775,7 +776,7 @@ namespace QUADEDOR.CRM01
             this.dt_product.ShowUpDown = false;
             this.dt_product.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.dt_product.TabIndex = 11;
-            this.dt_product.validType = QUADEDOR.Common.ValidType.Date;
+            this.dt_product.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_dyh
             // 
@@ -784,7 +785,7 @@ namespace QUADEDOR.CRM01
             this.cb_dyh.ControlDataCol = "";
             this.cb_dyh.ControlLabel = "userLabel1";
             this.cb_dyh.DisplayOnly = false;
-            this.cb_dyh.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_dyh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_dyh.ErroCode = 0;
             this.cb_dyh.LabelLeft = true;
             this.cb_dyh.LabelWidth = 100;
@@ -795,7 +796,7 @@ namespace QUADEDOR.CRM01
             this.cb_dyh.Name = "cb_dyh";
             this.cb_dyh.Size = new System.Drawing.Size(120, 0x1b);
             this.cb_dyh.TabIndex = 10;
-            this.cb_dyh.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cb_dyh.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_brand
             // 
@@ -807,7 +808,7 @@ namespace QUADEDOR.CRM01
             this.cob_brand.ControlLabel = "userLabel1";
             this.cob_brand.DisplayOnly = false;
             this.cob_brand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_brand.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_brand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_brand.ErroCode = 0;
             this.cob_brand.LabelWidth = 80;
             this.cob_brand.LanguageColumn = "NBRANDID";
@@ -819,7 +820,7 @@ namespace QUADEDOR.CRM01
             this.cob_brand.SelectedIndex = -1;
             this.cob_brand.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_brand.TabIndex = 9;
-            this.cob_brand.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cob_brand.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tbc_cert
             // 
@@ -828,7 +829,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cert.ControlLabel = "userLabel1";
             this.tbc_cert.DisplayOnly = false;
-            this.tbc_cert.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cert.ErroCode = 0;
             this.tbc_cert.ForceLengthLimit = false;
             this.tbc_cert.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -846,7 +847,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cert.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cert.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_cert.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cert.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_cert.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tbc_licens
             // 
@@ -855,7 +856,7 @@ namespace QUADEDOR.CRM01
             this.tbc_licens.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_licens.ControlLabel = "userLabel1";
             this.tbc_licens.DisplayOnly = false;
-            this.tbc_licens.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_licens.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_licens.ErroCode = 0;
             this.tbc_licens.ForceLengthLimit = false;
             this.tbc_licens.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -873,7 +874,7 @@ namespace QUADEDOR.CRM01
             this.tbc_licens.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_licens.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_licens.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_licens.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_licens.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tbc_EngineNo
             // 
@@ -882,7 +883,7 @@ namespace QUADEDOR.CRM01
             this.tbc_EngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_EngineNo.ControlLabel = "userLabel1";
             this.tbc_EngineNo.DisplayOnly = false;
-            this.tbc_EngineNo.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_EngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_EngineNo.ErroCode = 0;
             this.tbc_EngineNo.ForceLengthLimit = false;
             this.tbc_EngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -900,7 +901,7 @@ namespace QUADEDOR.CRM01
             this.tbc_EngineNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_EngineNo.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_EngineNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_EngineNo.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_EngineNo.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_dealerP
             // 
@@ -910,7 +911,7 @@ namespace QUADEDOR.CRM01
             this.qs_dealerP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerP.ControlLabel = "userLabel1";
             this.qs_dealerP.DisplayOnly = false;
-            this.qs_dealerP.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qs_dealerP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealerP.ErroCode = 0;
             this.qs_dealerP.IsShowError = true;
             this.qs_dealerP.LabelWidth = 80;
@@ -924,7 +925,7 @@ namespace QUADEDOR.CRM01
             this.qs_dealerP.Size = new System.Drawing.Size(0x135, 0x1b);
             this.qs_dealerP.SubordinateLength = 0xa3;
             this.qs_dealerP.TabIndex = 3;
-            this.qs_dealerP.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.qs_dealerP.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // btn_QueryP
             // 
@@ -943,7 +944,7 @@ namespace QUADEDOR.CRM01
             this.tbc_vin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_vin.ControlLabel = "userLabel1";
             this.tbc_vin.DisplayOnly = false;
-            this.tbc_vin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_vin.ErroCode = 0;
             this.tbc_vin.ForceLengthLimit = false;
             this.tbc_vin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -961,7 +962,7 @@ namespace QUADEDOR.CRM01
             this.tbc_vin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_vin.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_vin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_vin.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_vin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tab_qp2
             // 
@@ -994,7 +995,7 @@ namespace QUADEDOR.CRM01
             this.dgv_Product.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Product.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_Product.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_Product.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.YES;
+            this.dgv_Product.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgv_Product.HideColumnsUndefinedInDataObject = true;
             this.dgv_Product.IfHideZero = false;
             this.dgv_Product.IsShowRowNumber = true;
@@ -1010,7 +1011,7 @@ namespace QUADEDOR.CRM01
             this.dgv_Product.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_Product.ShieldValueChange = false;
             this.dgv_Product.Size = new System.Drawing.Size(758, 0xD5);
-            this.dgv_Product.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.ShowForAll;
+            this.dgv_Product.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_Product.TabIndex = 0;
             this.dgv_Product.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Product_CellDoubleClick);
             // 
@@ -1100,7 +1101,7 @@ namespace QUADEDOR.CRM01
             this.FixCusInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.FixCusInfo.Location = new System.Drawing.Point(0, 0);
             this.FixCusInfo.Name = "FixCusInfo";
-            this.FixCusInfo.PanelShowMoudle = QUADEDOR.Common.ShowMoudle.Horizontal;
+            this.FixCusInfo.PanelShowMoudle = SOLRIFEN.UI.Common.ShowMoudle.All;
             this.FixCusInfo.ShowTitle = false;
             this.FixCusInfo.ShowToolBar = false;
             this.FixCusInfo.Size = new System.Drawing.Size(780, 0x54);
@@ -1162,7 +1163,7 @@ namespace QUADEDOR.CRM01
             this.cob_zjld.ControlDataCol = "";
             this.cob_zjld.ControlLabel = "userLabel1";
             this.cob_zjld.DisplayOnly = false;
-            this.cob_zjld.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_zjld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_zjld.Enabled = false;
             this.cob_zjld.ErroCode = 0;
             this.cob_zjld.LabelLeft = true;
@@ -1174,7 +1175,7 @@ namespace QUADEDOR.CRM01
             this.cob_zjld.Name = "cob_zjld";
             this.cob_zjld.Size = new System.Drawing.Size(100, 0x1b);
             this.cob_zjld.TabIndex = 0x10;
-            this.cob_zjld.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cob_zjld.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tbc_no
             // 
@@ -1183,7 +1184,7 @@ namespace QUADEDOR.CRM01
             this.tbc_no.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_no.ControlLabel = "userLabel1";
             this.tbc_no.DisplayOnly = false;
-            this.tbc_no.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.tbc_no.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_no.ErroCode = 0;
             this.tbc_no.ForceLengthLimit = false;
             this.tbc_no.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1201,7 +1202,7 @@ namespace QUADEDOR.CRM01
             this.tbc_no.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_no.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0x86);
             this.tbc_no.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_no.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.tbc_no.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zclf
             // 
@@ -1210,7 +1211,7 @@ namespace QUADEDOR.CRM01
             this.cb_zclf.ControlDataCol = "";
             this.cb_zclf.ControlLabel = "userLabel1";
             this.cb_zclf.DisplayOnly = false;
-            this.cb_zclf.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zclf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zclf.ErroCode = 0;
             this.cb_zclf.LabelLeft = true;
             this.cb_zclf.LabelWidth = 80;
@@ -1221,7 +1222,7 @@ namespace QUADEDOR.CRM01
             this.cb_zclf.Name = "cb_zclf";
             this.cb_zclf.Size = new System.Drawing.Size(100, 0x1b);
             this.cb_zclf.TabIndex = 14;
-            this.cb_zclf.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cb_zclf.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_finish
             // 
@@ -1230,7 +1231,7 @@ namespace QUADEDOR.CRM01
             this.cb_finish.ControlDataCol = "";
             this.cb_finish.ControlLabel = "userLabel1";
             this.cb_finish.DisplayOnly = false;
-            this.cb_finish.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_finish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_finish.ErroCode = 0;
             this.cb_finish.LabelLeft = true;
             this.cb_finish.LabelWidth = 80;
@@ -1241,7 +1242,7 @@ namespace QUADEDOR.CRM01
             this.cb_finish.Name = "cb_finish";
             this.cb_finish.Size = new System.Drawing.Size(100, 0x1a);
             this.cb_finish.TabIndex = 13;
-            this.cb_finish.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cb_finish.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_khmyd
             // 
@@ -1253,7 +1254,7 @@ namespace QUADEDOR.CRM01
             this.cob_khmyd.ControlLabel = "userLabel1";
             this.cob_khmyd.DisplayOnly = false;
             this.cob_khmyd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_khmyd.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_khmyd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_khmyd.ErroCode = 0;
             this.cob_khmyd.LabelWidth = 80;
             this.cob_khmyd.LanguageColumn = "VSatisfaction";
@@ -1265,7 +1266,7 @@ namespace QUADEDOR.CRM01
             this.cob_khmyd.SelectedIndex = -1;
             this.cob_khmyd.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_khmyd.TabIndex = 12;
-            this.cob_khmyd.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cob_khmyd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_hdfs
             // 
@@ -1277,7 +1278,7 @@ namespace QUADEDOR.CRM01
             this.cob_hdfs.ControlLabel = "userLabel1";
             this.cob_hdfs.DisplayOnly = false;
             this.cob_hdfs.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_hdfs.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_hdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_hdfs.ErroCode = 0;
             this.cob_hdfs.LabelWidth = 80;
             this.cob_hdfs.LanguageColumn = "VActivityMode";
@@ -1289,7 +1290,7 @@ namespace QUADEDOR.CRM01
             this.cob_hdfs.SelectedIndex = -1;
             this.cob_hdfs.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_hdfs.TabIndex = 11;
-            this.cob_hdfs.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cob_hdfs.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_hdlx
             // 
@@ -1301,7 +1302,7 @@ namespace QUADEDOR.CRM01
             this.cob_hdlx.ControlLabel = "userLabel1";
             this.cob_hdlx.DisplayOnly = false;
             this.cob_hdlx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_hdlx.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_hdlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_hdlx.ErroCode = 0;
             this.cob_hdlx.LabelWidth = 80;
             this.cob_hdlx.LanguageColumn = "VActivityType";
@@ -1313,8 +1314,8 @@ namespace QUADEDOR.CRM01
             this.cob_hdlx.SelectedIndex = -1;
             this.cob_hdlx.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.cob_hdlx.TabIndex = 10;
-            this.cob_hdlx.validType = QUADEDOR.Common.ValidType.NoTest;
-            this.cob_hdlx.ComboxSelectChange += new QUADEDOR.Common.ComboxSelectChangeHanlder(this.cob_hdlx_ComboxSelectChange);
+            this.cob_hdlx.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
+            this.cob_hdlx.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_hdlx_ComboxSelectChange);
             // 
             // rtb_opinin
             // 
@@ -1323,7 +1324,7 @@ namespace QUADEDOR.CRM01
             this.rtb_opinin.ControlDataCol = "VOPINION";
             this.rtb_opinin.ControlLabel = "label1";
             this.rtb_opinin.DisplayOnly = false;
-            this.rtb_opinin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtb_opinin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_opinin.ErroCode = 0;
             this.rtb_opinin.ForceLengthLimit = false;
             this.rtb_opinin.LabelWidth = 80;
@@ -1336,7 +1337,7 @@ namespace QUADEDOR.CRM01
             this.rtb_opinin.SelectionStart = 0;
             this.rtb_opinin.Size = new System.Drawing.Size(0x228, 0x51);
             this.rtb_opinin.TabIndex = 9;
-            this.rtb_opinin.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.rtb_opinin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.rtb_opinin.Enter += new System.EventHandler(this.rtb_opinin_Enter);
             this.rtb_opinin.Leave += new System.EventHandler(this.rtb_opinin_Leave);
             // 
@@ -1347,7 +1348,7 @@ namespace QUADEDOR.CRM01
             this.rtb_content.ControlDataCol = "VCONTENT";
             this.rtb_content.ControlLabel = "label1";
             this.rtb_content.DisplayOnly = false;
-            this.rtb_content.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtb_content.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_content.ErroCode = 0;
             this.rtb_content.ForceLengthLimit = false;
             this.rtb_content.LabelWidth = 80;
@@ -1360,7 +1361,7 @@ namespace QUADEDOR.CRM01
             this.rtb_content.SelectionStart = 0;
             this.rtb_content.Size = new System.Drawing.Size(0x228, 0x52);
             this.rtb_content.TabIndex = 8;
-            this.rtb_content.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.rtb_content.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.rtb_content.Enter += new System.EventHandler(this.rtb_content_Enter);
             this.rtb_content.Leave += new System.EventHandler(this.rtb_content_Leave);
             // 
@@ -1399,7 +1400,7 @@ namespace QUADEDOR.CRM01
             this.cb_finish1.ControlDataCol = "";
             this.cb_finish1.ControlLabel = "userLabel1";
             this.cb_finish1.DisplayOnly = false;
-            this.cb_finish1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_finish1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_finish1.ErroCode = 0;
             this.cb_finish1.LabelLeft = true;
             this.cb_finish1.LabelWidth = 80;
@@ -1410,7 +1411,7 @@ namespace QUADEDOR.CRM01
             this.cb_finish1.Name = "cb_finish1";
             this.cb_finish1.Size = new System.Drawing.Size(100, 0x1a);
             this.cb_finish1.TabIndex = 14;
-            this.cb_finish1.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cb_finish1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // rtb_content1
             // 
@@ -1419,7 +1420,7 @@ namespace QUADEDOR.CRM01
             this.rtb_content1.ControlDataCol = "";
             this.rtb_content1.ControlLabel = "label1";
             this.rtb_content1.DisplayOnly = false;
-            this.rtb_content1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtb_content1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_content1.ErroCode = 0;
             this.rtb_content1.ForceLengthLimit = false;
             this.rtb_content1.LabelWidth = 80;
@@ -1432,7 +1433,7 @@ namespace QUADEDOR.CRM01
             this.rtb_content1.SelectionStart = 0;
             this.rtb_content1.Size = new System.Drawing.Size(0x24c, 0x8a);
             this.rtb_content1.TabIndex = 12;
-            this.rtb_content1.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.rtb_content1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.rtb_content1.Enter += new System.EventHandler(this.rtb_opinin_Enter);
             this.rtb_content1.Leave += new System.EventHandler(this.rtb_opinin_Leave);
             // 
@@ -1444,7 +1445,7 @@ namespace QUADEDOR.CRM01
             this.qs_jcdx.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_jcdx.ControlLabel = "userLabel1";
             this.qs_jcdx.DisplayOnly = false;
-            this.qs_jcdx.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qs_jcdx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_jcdx.ErroCode = 0;
             this.qs_jcdx.IsShowError = true;
             this.qs_jcdx.LabelWidth = 100;
@@ -1458,7 +1459,7 @@ namespace QUADEDOR.CRM01
             this.qs_jcdx.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qs_jcdx.SubordinateLength = 0xa3;
             this.qs_jcdx.TabIndex = 11;
-            this.qs_jcdx.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.qs_jcdx.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qs_jcdx.Visible = false;
             // 
             // cob_jclx
@@ -1471,7 +1472,7 @@ namespace QUADEDOR.CRM01
             this.cob_jclx.ControlLabel = "userLabel1";
             this.cob_jclx.DisplayOnly = false;
             this.cob_jclx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_jclx.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cob_jclx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_jclx.ErroCode = 0;
             this.cob_jclx.LabelWidth = 100;
             this.cob_jclx.LanguageColumn = "VType";
@@ -1483,7 +1484,7 @@ namespace QUADEDOR.CRM01
             this.cob_jclx.SelectedIndex = -1;
             this.cob_jclx.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cob_jclx.TabIndex = 10;
-            this.cob_jclx.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.cob_jclx.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tab_zsk
             // 
@@ -1516,7 +1517,7 @@ namespace QUADEDOR.CRM01
             this.dgv_klg.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_klg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_klg.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_klg.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.YES;
+            this.dgv_klg.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgv_klg.HideColumnsUndefinedInDataObject = true;
             this.dgv_klg.IfHideZero = false;
             this.dgv_klg.IsShowRowNumber = true;
@@ -1532,7 +1533,7 @@ namespace QUADEDOR.CRM01
             this.dgv_klg.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_klg.ShieldValueChange = false;
             this.dgv_klg.Size = new System.Drawing.Size(0x2fe, 0xd1);
-            this.dgv_klg.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.ShowForAll;
+            this.dgv_klg.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_klg.TabIndex = 0;
             this.dgv_klg.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_klg_CellDoubleClick);
             // 
@@ -1554,7 +1555,7 @@ namespace QUADEDOR.CRM01
             this.rtb_zsxq.ControlLabel = "label1";
             this.rtb_zsxq.DisplayOnly = true;
             this.rtb_zsxq.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtb_zsxq.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtb_zsxq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_zsxq.ErroCode = 0;
             this.rtb_zsxq.ForceLengthLimit = false;
             this.rtb_zsxq.LabelWidth = 0;
@@ -1567,7 +1568,7 @@ namespace QUADEDOR.CRM01
             this.rtb_zsxq.SelectionStart = 0;
             this.rtb_zsxq.Size = new System.Drawing.Size(772, 0xD7);
             this.rtb_zsxq.TabIndex = 0;
-            this.rtb_zsxq.validType = QUADEDOR.Common.ValidType.NoTest;
+            this.rtb_zsxq.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // workFlowToolBar1
             // 

@@ -13,7 +13,15 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Interfaces;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.CRM01.Properties;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.WorkFLow;
+using ControlEditMode = SOLRIFEN.UI.UserControls.ControlEditMode;
+using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_001 : BaseForm
@@ -21,7 +29,7 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.SplitContainer splitContainer1;
         public System.Windows.Forms.Panel pnlToolStrip;
         private QUADEDOR.UserControls.ToolStripControl tscBase;
-        protected QUADEDOR.WorkFLow.WorkFlowToolBar workFlowBar;
+        protected SOLRIFEN.UI.WorkFLow.WorkFlowToolBar workFlowBar;
         private System.Windows.Forms.SplitContainer splitContainer2;
         private System.Windows.Forms.Panel pnlInfo;
         private QUADEDOR.Common.UserControls.InfoPanelControl FixCusInfo;
@@ -38,8 +46,8 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.PictureBox pictureBox1;
         private Infragistics.Win.UltraWinListBar.UltraListBar lis_rdph;
         private System.Windows.Forms.PictureBox pictureBox3;
-        private QUADEDOR.Common.UserControls.TreeViewControl tree_Klg;
-        private QUADEDOR.Common.UserControls.TreeViewControl tree_service;
+        private SOLRIFEN.UI.UserControls.TreeViewControl tree_Klg;
+        private SOLRIFEN.UI.UserControls.TreeViewControl tree_service;
         private System.Windows.Forms.TabControl tabControl2;
         private System.Windows.Forms.TabPage tab_Opt;
         private System.Windows.Forms.TabPage tab_zsk;
@@ -50,56 +58,56 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.TabPage tab_qc1;
         private System.Windows.Forms.TabPage tab_qc2;
         private QUADEDOR.Common.UserControls.GroupBoxControl gbc_QueryC;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgv_Customer;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgv_Customer;
         private QUADEDOR.UserControls.TextBoxControl tbc_cname;
         private System.Windows.Forms.Button btn_QueryC;
         private QUADEDOR.UserControls.TextBoxControl tbc_mobile;
         private QUADEDOR.UserControls.TextBoxControl tbc_tel;
         private QUADEDOR.UserControls.TextBoxControl tbc_ccode;
-        private QUADEDOR.UserControls.QuickSelect qs_dealer;
-        private QUADEDOR.UserControls.QuickSelect qs_type;
-        private QUADEDOR.UserControls.ComboBoxControl cob_county;
-        private QUADEDOR.UserControls.ComboBoxControl cob_city;
-        private QUADEDOR.UserControls.ComboBoxControl cob_province;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_dealer;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_type;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_county;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_city;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_province;
         private System.Windows.Forms.TabPage tab_QueryP;
         private System.Windows.Forms.TabControl tabControl4;
         private System.Windows.Forms.TabPage tab_qp1;
         private QUADEDOR.Common.UserControls.GroupBoxControl groupBoxControl1;
-        private QUADEDOR.UserControls.ComboBoxControl cob_brand;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_brand;
         private QUADEDOR.UserControls.TextBoxControl tbc_cert;
         private QUADEDOR.UserControls.TextBoxControl tbc_licens;
         private QUADEDOR.UserControls.TextBoxControl tbc_EngineNo;
-        private QUADEDOR.UserControls.QuickSelect qs_dealerP;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_dealerP;
         private System.Windows.Forms.Button btn_QueryP;
         private QUADEDOR.UserControls.TextBoxControl tbc_vin;
         private System.Windows.Forms.TabPage tab_qp2;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgv_Product;
-        private QUADEDOR.UserControls.DateTimeControl dt_product;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgv_Product;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_product;
         private QUADEDOR.UserControls.CheckBoxControl cb_dyh;
-        private QUADEDOR.UserControls.DateTimeControl dt_product1;
-        private QUADEDOR.UserControls.DateTimeControl dt_lzrq1;
-        private QUADEDOR.UserControls.DateTimeControl dt_lzrq;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_product1;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_lzrq1;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_lzrq;
         private QUADEDOR.Common.UserControls.GroupBoxControl groupBoxControl2;
         private QUADEDOR.UserControls.TextBoxControl tbc_no;
         private QUADEDOR.UserControls.CheckBoxControl cb_zclf;
         private QUADEDOR.UserControls.CheckBoxControl cb_finish;
-        private QUADEDOR.UserControls.ComboBoxControl cob_khmyd;
-        private QUADEDOR.UserControls.ComboBoxControl cob_hdfs;
-        private QUADEDOR.UserControls.ComboBoxControl cob_hdlx;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_opinin;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_content;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_khmyd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_hdfs;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_hdlx;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_opinin;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_content;
         private QUADEDOR.Common.UserControls.GroupBoxControl groupBoxControl3;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_content1;
-        private QUADEDOR.UserControls.QuickSelect qs_jcdx;
-        private QUADEDOR.UserControls.ComboBoxControl cob_jclx;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_content1;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_jcdx;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_jclx;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.TabPage tab_Unsolve;
         private QUADEDOR.UserControls.UltraGridControl ugc_unsolve;
         private QUADEDOR.UserControls.CheckBoxControl cob_zjld;
-        private QUADEDOR.WorkFLow.WorkFlowToolBar workFlowToolBar1;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgv_klg;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_zsxq;
+        private SOLRIFEN.UI.WorkFLow.WorkFlowToolBar workFlowToolBar1;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgv_klg;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_zsxq;
         private System.Windows.Forms.Timer t_Refresh;
         private QUADEDOR.UserControls.CheckBoxControl cb_finish1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
@@ -150,7 +158,7 @@ namespace QUADEDOR.CRM01
             loginKey1 = GetLoginKey<QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey>();
             GetButtons();
             tscBase.AddToolStripButton(CommonButtons, SelfDefineButtons);
-            tscBase1.AddToolStripButton(new ToolButton[] { ToolButton.ExitB }, new string[][] { new string[] { "PrevRecord" }, new string[] { "NextRecord" } });
+            tscBase1.AddToolStripButton(new ToolButton[] { ToolButton.Close }, new string[][] { new string[] { "PrevRecord" }, new string[] { "NextRecord" } });
             this.MaintainContainer.Parent = this.groupBoxControl2;
             this.MaintainContainer.FirstFocusControl = this.rtb_content;
             this.MaintainContainer.LastFocusControl = this.tbc_no;
@@ -335,8 +343,8 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.InsertRecord, ToolButton.SaveRecord
-                    , ToolButton.ExitB, ToolButton.RegisterInvalid };
+            this.CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Save
+                    , ToolButton.Close, ToolButton.Remove };
         }
         private void BindPopKnowledge()
         {
@@ -425,14 +433,14 @@ namespace QUADEDOR.CRM01
                         if (ipc.GetUserControl("NPROVINCEID")!=null)
                         {
                             ICommonControl ips = ipc.GetUserControl("NPROVINCEID");
-                            if(ips.EditMode!=ControlEditMode.ReadOnly)
+                            if(ips.EditMode!=ControlEditMode.NoEdit)
                                 if (ips is ComboBoxControl)
                                     ((ComboBoxControl)ips).ComboxSelectChange += new ComboxSelectChangeHanlder(UI_CRM_CCI_001_ComboxSelectChange);
                         }
                         if (ipc.GetUserControl("NCITYID") != null)
                         {
                             ICommonControl ips = ipc.GetUserControl("NCITYID");
-                            if (ips.EditMode != ControlEditMode.ReadOnly)
+                            if (ips.EditMode != ControlEditMode.NoEdit)
                                 if (ips is ComboBoxControl)
                                     ((ComboBoxControl)ips).ComboxSelectChange += new ComboxSelectChangeHanlder(UI_CRM_CCI_001_ComboxSelectChange1);
                         }
@@ -451,7 +459,7 @@ namespace QUADEDOR.CRM01
                     if (ipc.GetUserControl("VCUSTOMERTYPE2") != null)
                     {
                         ICommonControl ips = ipc.GetUserControl("VCUSTOMERTYPE2");
-                        if (ips.EditMode != ControlEditMode.ReadOnly)
+                        if (ips.EditMode != ControlEditMode.NoEdit)
                             if (ips is ComboBoxControl)
                                 ((ComboBoxControl)ips).ComboxSelectChange += new ComboxSelectChangeHanlder(UI_CRM_CCI_001_ComboxSelectChange3);
                     }

@@ -34,18 +34,18 @@ namespace QUADEDOR.CRM01 {
             this.Retrieve = new System.Windows.Forms.GroupBox();
             this.gpbRetrieve = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.txtSatisfaction = new QUADEDOR.UserControls.TextBoxControl();
-            this.rtxtOpinion = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.rtxtContent = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.dtOperateTime = new QUADEDOR.UserControls.DateTimeControl();
+            this.rtxtOpinion = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtxtContent = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.dtOperateTime = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtOperatorName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtService = new QUADEDOR.UserControls.TextBoxControl();
             this.tabRetrieve = new System.Windows.Forms.TabControl();
             this.tapFeedBack = new System.Windows.Forms.TabPage();
             this.FeedBack = new System.Windows.Forms.GroupBox();
-            this.dgvFeedBack = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvFeedBack = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapCallOut = new System.Windows.Forms.TabPage();
             this.CallOut = new System.Windows.Forms.GroupBox();
-            this.dgvCallOut = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvCallOut = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.palLayout.SuspendLayout();
             this.pnlRetrieve.SuspendLayout();
             this.Retrieve.SuspendLayout();
@@ -110,7 +110,7 @@ namespace QUADEDOR.CRM01 {
             this.txtSatisfaction.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSatisfaction.ControlLabel = "userLabel1";
             this.txtSatisfaction.DisplayOnly = false;
-            this.txtSatisfaction.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSatisfaction.ErroCode = 0;
             this.txtSatisfaction.ForceLengthLimit = false;
             this.txtSatisfaction.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -129,7 +129,7 @@ namespace QUADEDOR.CRM01 {
             this.txtSatisfaction.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSatisfaction.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSatisfaction.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSatisfaction.validType = QUADEDOR.Common.ValidType.CanEmpty;
+            this.txtSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtOpinion
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.CRM01 {
             this.rtxtOpinion.ControlDataCol = "VOpinion";
             this.rtxtOpinion.ControlLabel = "label1";
             this.rtxtOpinion.DisplayOnly = false;
-            this.rtxtOpinion.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtxtOpinion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtOpinion.ErroCode = 0;
             this.rtxtOpinion.ForceLengthLimit = false;
             this.rtxtOpinion.LabelWidth = 70;
@@ -152,7 +152,7 @@ namespace QUADEDOR.CRM01 {
             this.rtxtOpinion.Size = new System.Drawing.Size(366, 127);
             this.rtxtOpinion.TabIndex = 6;
             this.rtxtOpinion.TabStop = false;
-            this.rtxtOpinion.validType = QUADEDOR.Common.ValidType.CanEmpty;
+            this.rtxtOpinion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtContent
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.CRM01 {
             this.rtxtContent.ControlDataCol = "VContent";
             this.rtxtContent.ControlLabel = "label1";
             this.rtxtContent.DisplayOnly = false;
-            this.rtxtContent.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtxtContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtContent.ErroCode = 0;
             this.rtxtContent.ForceLengthLimit = false;
             this.rtxtContent.LabelWidth = 70;
@@ -175,7 +175,7 @@ namespace QUADEDOR.CRM01 {
             this.rtxtContent.Size = new System.Drawing.Size(371, 127);
             this.rtxtContent.TabIndex = 5;
             this.rtxtContent.TabStop = false;
-            this.rtxtContent.validType = QUADEDOR.Common.ValidType.CanEmpty;
+            this.rtxtContent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperateTime
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.CRM01 {
             this.dtOperateTime.ControlLabel = "来访时间";
             this.dtOperateTime.CustomFormat = "";
             this.dtOperateTime.DisplayOnly = false;
-            this.dtOperateTime.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateTime.ErroCode = 0;
             this.dtOperateTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateTime.LabelWidth = 70;
@@ -198,7 +198,7 @@ namespace QUADEDOR.CRM01 {
             this.dtOperateTime.Size = new System.Drawing.Size(185, 27);
             this.dtOperateTime.TabIndex = 1;
             this.dtOperateTime.TabStop = false;
-            this.dtOperateTime.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOperatorName
             // 
@@ -207,7 +207,7 @@ namespace QUADEDOR.CRM01 {
             this.txtOperatorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperatorName.ControlLabel = "userLabel1";
             this.txtOperatorName.DisplayOnly = false;
-            this.txtOperatorName.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperatorName.ErroCode = 0;
             this.txtOperatorName.ForceLengthLimit = false;
             this.txtOperatorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -226,7 +226,7 @@ namespace QUADEDOR.CRM01 {
             this.txtOperatorName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperatorName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperatorName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperatorName.validType = QUADEDOR.Common.ValidType.CanEmpty;
+            this.txtOperatorName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtService
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.CRM01 {
             this.txtService.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtService.ControlLabel = "userLabel1";
             this.txtService.DisplayOnly = false;
-            this.txtService.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtService.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtService.ErroCode = 0;
             this.txtService.ForceLengthLimit = false;
             this.txtService.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -254,7 +254,7 @@ namespace QUADEDOR.CRM01 {
             this.txtService.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtService.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtService.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtService.validType = QUADEDOR.Common.ValidType.CanEmpty;
+            this.txtService.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tabRetrieve
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.CRM01 {
             this.dgvFeedBack.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeedBack.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFeedBack.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvFeedBack.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.SupportMouse;
+            this.dgvFeedBack.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvFeedBack.HideColumnsUndefinedInDataObject = true;
             this.dgvFeedBack.IfHideZero = false;
             this.dgvFeedBack.IsShowRowNumber = true;
@@ -325,7 +325,7 @@ namespace QUADEDOR.CRM01 {
             this.dgvFeedBack.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvFeedBack.ShieldValueChange = false;
             this.dgvFeedBack.Size = new System.Drawing.Size(772, 302);
-            this.dgvFeedBack.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Blue;
+            this.dgvFeedBack.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvFeedBack.TabIndex = 0;
             // 
             // tapCallOut
@@ -370,7 +370,7 @@ namespace QUADEDOR.CRM01 {
             this.dgvCallOut.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCallOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCallOut.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCallOut.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.SupportMouse;
+            this.dgvCallOut.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCallOut.HideColumnsUndefinedInDataObject = true;
             this.dgvCallOut.IfHideZero = false;
             this.dgvCallOut.IsShowRowNumber = true;
@@ -386,7 +386,7 @@ namespace QUADEDOR.CRM01 {
             this.dgvCallOut.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCallOut.ShieldValueChange = false;
             this.dgvCallOut.Size = new System.Drawing.Size(772, 302);
-            this.dgvCallOut.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Blue;
+            this.dgvCallOut.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvCallOut.TabIndex = 0;
             // 
             // UI_CRM_CCI_001_1
@@ -421,15 +421,15 @@ namespace QUADEDOR.CRM01 {
         private System.Windows.Forms.TabPage tapCallOut;
         private System.Windows.Forms.GroupBox Retrieve;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbRetrieve;
-        private QUADEDOR.UserControls.DateTimeControl dtOperateTime;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtOperateTime;
         private QUADEDOR.UserControls.TextBoxControl txtOperatorName;
         private QUADEDOR.UserControls.TextBoxControl txtService;
         private System.Windows.Forms.GroupBox FeedBack;
         private System.Windows.Forms.GroupBox CallOut;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtOpinion;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtContent;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvFeedBack;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvCallOut;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtOpinion;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtContent;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvFeedBack;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvCallOut;
         private QUADEDOR.UserControls.TextBoxControl txtSatisfaction;
     }
 }

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.UserControls;
 using QUADEDOR.Common.UserControls;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.CRM01
 {
@@ -71,7 +72,7 @@ namespace QUADEDOR.CRM01
                     this.FeedBack.Text = LabelText.GetFormLayoutControlText("FeedBack") + "(" + billFeedback.Count + "条)";
 
                     //根据Bill获取跟踪回访信息
-                    BindingList<BillFollowTouch> billfollowTouch = proxy.GetCallOut(nBillID, loginKey);
+                    BindingList<BillFollowTouch> billfollowTouch = proxy.GetCallOut(nBillID, string.Empty, loginKey);
                     dgvCallOut.SetDataSource<BillFollowTouch>("DO_BillFollowTouch", billfollowTouch);
                     this.CallOut.Text = LabelText.GetFormLayoutControlText("FollowTouch") + "(" + billfollowTouch.Count + "条)";
 

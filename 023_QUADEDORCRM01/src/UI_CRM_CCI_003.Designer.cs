@@ -15,9 +15,9 @@ namespace QUADEDOR.CRM01
 
         private void InitializeComponent()
         {
-            this.dtc_begin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtc_end = new QUADEDOR.UserControls.DateTimeControl();
-            this.cbc_auditFlag = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtc_begin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtc_end = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cbc_auditFlag = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tbc_cusName = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_tel = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_mobile = new QUADEDOR.UserControls.TextBoxControl();
@@ -44,22 +44,22 @@ namespace QUADEDOR.CRM01
             this.tbc_hope = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_billCode = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_opeDate = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobOperator = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobOperator = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tbc_vactType = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_actMode = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobFinishState = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cbc_addition = new QUADEDOR.UserControls.CheckBoxControl();
-            this.qs_serName = new QUADEDOR.UserControls.QuickSelect();
-            this.rtb_content = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.rtb_opinion = new QUADEDOR.Common.UserControls.RichTextBoxControl();
+            this.qs_serName = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.rtb_content = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtb_opinion = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
             this.tbc_opera = new QUADEDOR.UserControls.TextBoxControl();
             this.tbc_transName = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtc_adtTranse = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtc_commit = new QUADEDOR.UserControls.DateTimeControl();
-            this.rtb_adtTranseOpt = new QUADEDOR.Common.UserControls.RichTextBoxControl();
+            this.dtc_adtTranse = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtc_commit = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.rtb_adtTranseOpt = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
             this.tb_id = new QUADEDOR.UserControls.TextBoxControl();
             this.tb_nactivID = new QUADEDOR.UserControls.TextBoxControl();
-            this.dt_stamp = new QUADEDOR.UserControls.DateTimeControl();
+            this.dt_stamp = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -201,7 +201,7 @@ namespace QUADEDOR.CRM01
             this.dtc_begin.ControlLabel = "DCommit";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.CRM01
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(212, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.CRM01
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.CRM01
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(213, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_auditFlag
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.CRM01
             this.cbc_auditFlag.ControlLabel = "VAuditFlag";
             this.cbc_auditFlag.DisplayOnly = false;
             this.cbc_auditFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_auditFlag.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cbc_auditFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_auditFlag.ErroCode = 0;
             this.cbc_auditFlag.LabelWidth = 100;
             this.cbc_auditFlag.LanguageColumn = "VAuditFlag";
@@ -260,7 +260,7 @@ namespace QUADEDOR.CRM01
             this.cbc_auditFlag.SelectedIndex = -1;
             this.cbc_auditFlag.Size = new System.Drawing.Size(198, 27);
             this.cbc_auditFlag.TabIndex = 3;
-            this.cbc_auditFlag.validType = QUADEDOR.Common.ValidType.None;
+            this.cbc_auditFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_cusName
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cusName.ControlLabel = "VCustomerName";
             this.tbc_cusName.DisplayOnly = false;
-            this.tbc_cusName.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_cusName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cusName.Enabled = false;
             this.tbc_cusName.ErroCode = 0;
             this.tbc_cusName.ForceLengthLimit = false;
@@ -288,7 +288,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cusName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_cusName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cusName.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_cusName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_tel
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.CRM01
             this.tbc_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_tel.ControlLabel = "VTel";
             this.tbc_tel.DisplayOnly = false;
-            this.tbc_tel.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_tel.Enabled = false;
             this.tbc_tel.ErroCode = 0;
             this.tbc_tel.ForceLengthLimit = false;
@@ -316,7 +316,7 @@ namespace QUADEDOR.CRM01
             this.tbc_tel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_tel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_tel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_tel.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_tel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_mobile
             // 
@@ -325,7 +325,7 @@ namespace QUADEDOR.CRM01
             this.tbc_mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_mobile.ControlLabel = "VMobile";
             this.tbc_mobile.DisplayOnly = false;
-            this.tbc_mobile.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_mobile.Enabled = false;
             this.tbc_mobile.ErroCode = 0;
             this.tbc_mobile.ForceLengthLimit = false;
@@ -344,7 +344,7 @@ namespace QUADEDOR.CRM01
             this.tbc_mobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_mobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_mobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_mobile.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_mobile.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_cusType1
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusType1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cusType1.ControlLabel = "VCustomerTypeDesc1";
             this.tbc_cusType1.DisplayOnly = false;
-            this.tbc_cusType1.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_cusType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cusType1.Enabled = false;
             this.tbc_cusType1.ErroCode = 0;
             this.tbc_cusType1.ForceLengthLimit = false;
@@ -372,7 +372,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusType1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cusType1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_cusType1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cusType1.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_cusType1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_cusType2
             // 
@@ -381,7 +381,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusType2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cusType2.ControlLabel = "VCustomerTypeDesc2";
             this.tbc_cusType2.DisplayOnly = false;
-            this.tbc_cusType2.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_cusType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cusType2.Enabled = false;
             this.tbc_cusType2.ErroCode = 0;
             this.tbc_cusType2.ForceLengthLimit = false;
@@ -400,7 +400,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusType2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cusType2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_cusType2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cusType2.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_cusType2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_cusType
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cusType.ControlLabel = "VCustomerType";
             this.tbc_cusType.DisplayOnly = false;
-            this.tbc_cusType.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_cusType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cusType.Enabled = false;
             this.tbc_cusType.ErroCode = 0;
             this.tbc_cusType.ForceLengthLimit = false;
@@ -428,7 +428,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cusType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cusType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_cusType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cusType.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_cusType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_subClass
             // 
@@ -437,7 +437,7 @@ namespace QUADEDOR.CRM01
             this.tbc_subClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_subClass.ControlLabel = "VCustomerClassDesc2";
             this.tbc_subClass.DisplayOnly = false;
-            this.tbc_subClass.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_subClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_subClass.Enabled = false;
             this.tbc_subClass.ErroCode = 0;
             this.tbc_subClass.ForceLengthLimit = false;
@@ -456,7 +456,7 @@ namespace QUADEDOR.CRM01
             this.tbc_subClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_subClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_subClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_subClass.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_subClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_proName
             // 
@@ -465,7 +465,7 @@ namespace QUADEDOR.CRM01
             this.tbc_proName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_proName.ControlLabel = "VProvinceName";
             this.tbc_proName.DisplayOnly = false;
-            this.tbc_proName.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_proName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_proName.Enabled = false;
             this.tbc_proName.ErroCode = 0;
             this.tbc_proName.ForceLengthLimit = false;
@@ -484,7 +484,7 @@ namespace QUADEDOR.CRM01
             this.tbc_proName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_proName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_proName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_proName.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_proName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_cityName
             // 
@@ -493,7 +493,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cityName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_cityName.ControlLabel = "VCityName";
             this.tbc_cityName.DisplayOnly = false;
-            this.tbc_cityName.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_cityName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_cityName.Enabled = false;
             this.tbc_cityName.ErroCode = 0;
             this.tbc_cityName.ForceLengthLimit = false;
@@ -512,7 +512,7 @@ namespace QUADEDOR.CRM01
             this.tbc_cityName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_cityName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_cityName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_cityName.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_cityName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_countyName
             // 
@@ -521,7 +521,7 @@ namespace QUADEDOR.CRM01
             this.tbc_countyName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_countyName.ControlLabel = "VCountyName";
             this.tbc_countyName.DisplayOnly = false;
-            this.tbc_countyName.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_countyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_countyName.Enabled = false;
             this.tbc_countyName.ErroCode = 0;
             this.tbc_countyName.ForceLengthLimit = false;
@@ -540,7 +540,7 @@ namespace QUADEDOR.CRM01
             this.tbc_countyName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_countyName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_countyName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_countyName.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_countyName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_add
             // 
@@ -549,7 +549,7 @@ namespace QUADEDOR.CRM01
             this.tbc_add.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_add.ControlLabel = "VCustomerAddress";
             this.tbc_add.DisplayOnly = false;
-            this.tbc_add.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_add.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_add.Enabled = false;
             this.tbc_add.ErroCode = 0;
             this.tbc_add.ForceLengthLimit = false;
@@ -568,7 +568,7 @@ namespace QUADEDOR.CRM01
             this.tbc_add.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_add.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_add.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_add.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_add.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_postCode
             // 
@@ -577,7 +577,7 @@ namespace QUADEDOR.CRM01
             this.tbc_postCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_postCode.ControlLabel = "VPostNo";
             this.tbc_postCode.DisplayOnly = false;
-            this.tbc_postCode.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_postCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_postCode.Enabled = false;
             this.tbc_postCode.ErroCode = 0;
             this.tbc_postCode.ForceLengthLimit = false;
@@ -596,7 +596,7 @@ namespace QUADEDOR.CRM01
             this.tbc_postCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_postCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_postCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_postCode.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_postCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_brand
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.CRM01
             this.tbc_brand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_brand.ControlLabel = "VBrandDesc";
             this.tbc_brand.DisplayOnly = false;
-            this.tbc_brand.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_brand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_brand.Enabled = false;
             this.tbc_brand.ErroCode = 0;
             this.tbc_brand.ForceLengthLimit = false;
@@ -624,7 +624,7 @@ namespace QUADEDOR.CRM01
             this.tbc_brand.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_brand.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_brand.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_brand.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_brand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_saltype
             // 
@@ -633,7 +633,7 @@ namespace QUADEDOR.CRM01
             this.tbc_saltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_saltype.ControlLabel = "VSaleType";
             this.tbc_saltype.DisplayOnly = false;
-            this.tbc_saltype.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_saltype.Enabled = false;
             this.tbc_saltype.ErroCode = 0;
             this.tbc_saltype.ForceLengthLimit = false;
@@ -652,7 +652,7 @@ namespace QUADEDOR.CRM01
             this.tbc_saltype.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_saltype.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_saltype.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_saltype.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_saltype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_licens
             // 
@@ -661,7 +661,7 @@ namespace QUADEDOR.CRM01
             this.tbc_licens.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_licens.ControlLabel = "VLicensetag";
             this.tbc_licens.DisplayOnly = false;
-            this.tbc_licens.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_licens.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_licens.Enabled = false;
             this.tbc_licens.ErroCode = 0;
             this.tbc_licens.ForceLengthLimit = false;
@@ -680,7 +680,7 @@ namespace QUADEDOR.CRM01
             this.tbc_licens.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_licens.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_licens.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_licens.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_licens.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_vin
             // 
@@ -689,7 +689,7 @@ namespace QUADEDOR.CRM01
             this.tbc_vin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_vin.ControlLabel = "VVin";
             this.tbc_vin.DisplayOnly = false;
-            this.tbc_vin.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_vin.Enabled = false;
             this.tbc_vin.ErroCode = 0;
             this.tbc_vin.ForceLengthLimit = false;
@@ -708,7 +708,7 @@ namespace QUADEDOR.CRM01
             this.tbc_vin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_vin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_vin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_vin.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_vin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_mile
             // 
@@ -717,7 +717,7 @@ namespace QUADEDOR.CRM01
             this.tbc_mile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_mile.ControlLabel = "NMileage";
             this.tbc_mile.DisplayOnly = false;
-            this.tbc_mile.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_mile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_mile.Enabled = false;
             this.tbc_mile.ErroCode = 0;
             this.tbc_mile.ForceLengthLimit = false;
@@ -736,7 +736,7 @@ namespace QUADEDOR.CRM01
             this.tbc_mile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_mile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_mile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_mile.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_mile.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_dealer
             // 
@@ -745,7 +745,7 @@ namespace QUADEDOR.CRM01
             this.tbc_dealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_dealer.ControlLabel = "VDealerCode";
             this.tbc_dealer.DisplayOnly = false;
-            this.tbc_dealer.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_dealer.Enabled = false;
             this.tbc_dealer.ErroCode = 0;
             this.tbc_dealer.ForceLengthLimit = false;
@@ -764,7 +764,7 @@ namespace QUADEDOR.CRM01
             this.tbc_dealer.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_dealer.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_dealer.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_dealer.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_buyDate
             // 
@@ -773,7 +773,7 @@ namespace QUADEDOR.CRM01
             this.tbc_buyDate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_buyDate.ControlLabel = "DBuyDate";
             this.tbc_buyDate.DisplayOnly = false;
-            this.tbc_buyDate.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_buyDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_buyDate.Enabled = false;
             this.tbc_buyDate.ErroCode = 0;
             this.tbc_buyDate.ForceLengthLimit = false;
@@ -792,7 +792,7 @@ namespace QUADEDOR.CRM01
             this.tbc_buyDate.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_buyDate.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_buyDate.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_buyDate.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_buyDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_wishBrand
             // 
@@ -801,7 +801,7 @@ namespace QUADEDOR.CRM01
             this.tbc_wishBrand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_wishBrand.ControlLabel = "VWishBrandDesc";
             this.tbc_wishBrand.DisplayOnly = false;
-            this.tbc_wishBrand.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_wishBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_wishBrand.Enabled = false;
             this.tbc_wishBrand.ErroCode = 0;
             this.tbc_wishBrand.ForceLengthLimit = false;
@@ -820,7 +820,7 @@ namespace QUADEDOR.CRM01
             this.tbc_wishBrand.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_wishBrand.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_wishBrand.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_wishBrand.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_wishBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_wishtype
             // 
@@ -829,7 +829,7 @@ namespace QUADEDOR.CRM01
             this.tbc_wishtype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_wishtype.ControlLabel = "VWishSaleTypeDesc";
             this.tbc_wishtype.DisplayOnly = false;
-            this.tbc_wishtype.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_wishtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_wishtype.Enabled = false;
             this.tbc_wishtype.ErroCode = 0;
             this.tbc_wishtype.ForceLengthLimit = false;
@@ -848,7 +848,7 @@ namespace QUADEDOR.CRM01
             this.tbc_wishtype.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_wishtype.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_wishtype.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_wishtype.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_wishtype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_esTime
             // 
@@ -857,7 +857,7 @@ namespace QUADEDOR.CRM01
             this.tbc_esTime.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_esTime.ControlLabel = "VEstimateBuyTime";
             this.tbc_esTime.DisplayOnly = false;
-            this.tbc_esTime.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_esTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_esTime.Enabled = false;
             this.tbc_esTime.ErroCode = 0;
             this.tbc_esTime.ForceLengthLimit = false;
@@ -876,7 +876,7 @@ namespace QUADEDOR.CRM01
             this.tbc_esTime.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_esTime.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_esTime.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_esTime.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_esTime.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_buyQtt
             // 
@@ -885,7 +885,7 @@ namespace QUADEDOR.CRM01
             this.tbc_buyQtt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_buyQtt.ControlLabel = "NWantBuyQtt";
             this.tbc_buyQtt.DisplayOnly = false;
-            this.tbc_buyQtt.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_buyQtt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_buyQtt.Enabled = false;
             this.tbc_buyQtt.ErroCode = 0;
             this.tbc_buyQtt.ForceLengthLimit = false;
@@ -904,7 +904,7 @@ namespace QUADEDOR.CRM01
             this.tbc_buyQtt.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_buyQtt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_buyQtt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_buyQtt.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_buyQtt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_hope
             // 
@@ -913,7 +913,7 @@ namespace QUADEDOR.CRM01
             this.tbc_hope.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_hope.ControlLabel = "VHopeDegreeDesc";
             this.tbc_hope.DisplayOnly = false;
-            this.tbc_hope.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_hope.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_hope.Enabled = false;
             this.tbc_hope.ErroCode = 0;
             this.tbc_hope.ForceLengthLimit = false;
@@ -932,7 +932,7 @@ namespace QUADEDOR.CRM01
             this.tbc_hope.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_hope.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_hope.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_hope.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_hope.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_billCode
             // 
@@ -941,7 +941,7 @@ namespace QUADEDOR.CRM01
             this.tbc_billCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billCode.ControlLabel = "VBillCode";
             this.tbc_billCode.DisplayOnly = false;
-            this.tbc_billCode.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_billCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billCode.Enabled = false;
             this.tbc_billCode.ErroCode = 0;
             this.tbc_billCode.ForceLengthLimit = false;
@@ -960,7 +960,7 @@ namespace QUADEDOR.CRM01
             this.tbc_billCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_billCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_billCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_billCode.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_billCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_opeDate
             // 
@@ -969,7 +969,7 @@ namespace QUADEDOR.CRM01
             this.tbc_opeDate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_opeDate.ControlLabel = "VOperateDate";
             this.tbc_opeDate.DisplayOnly = false;
-            this.tbc_opeDate.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_opeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_opeDate.Enabled = false;
             this.tbc_opeDate.ErroCode = 0;
             this.tbc_opeDate.ForceLengthLimit = false;
@@ -988,7 +988,7 @@ namespace QUADEDOR.CRM01
             this.tbc_opeDate.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_opeDate.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_opeDate.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_opeDate.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_opeDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobOperator
             // 
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.CRM01
             this.cobOperator.ControlLabel = "NOperatorID";
             this.cobOperator.DisplayOnly = false;
             this.cobOperator.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOperator.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cobOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOperator.Enabled = false;
             this.cobOperator.ErroCode = 0;
             this.cobOperator.LabelWidth = 80;
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.CRM01
             this.cobOperator.SelectedIndex = -1;
             this.cobOperator.Size = new System.Drawing.Size(197, 27);
             this.cobOperator.TabIndex = 26;
-            this.cobOperator.validType = QUADEDOR.Common.ValidType.None;
+            this.cobOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_vactType
             // 
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.CRM01
             this.tbc_vactType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_vactType.ControlLabel = "VActivityTypeDesc";
             this.tbc_vactType.DisplayOnly = false;
-            this.tbc_vactType.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_vactType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_vactType.Enabled = false;
             this.tbc_vactType.ErroCode = 0;
             this.tbc_vactType.ForceLengthLimit = false;
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.CRM01
             this.tbc_vactType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_vactType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_vactType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_vactType.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_vactType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_actMode
             // 
@@ -1050,7 +1050,7 @@ namespace QUADEDOR.CRM01
             this.tbc_actMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_actMode.ControlLabel = "VActivityModeDesc";
             this.tbc_actMode.DisplayOnly = false;
-            this.tbc_actMode.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_actMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_actMode.Enabled = false;
             this.tbc_actMode.ErroCode = 0;
             this.tbc_actMode.ForceLengthLimit = false;
@@ -1069,7 +1069,7 @@ namespace QUADEDOR.CRM01
             this.tbc_actMode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_actMode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_actMode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_actMode.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_actMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobFinishState
             // 
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.CRM01
             this.cobFinishState.ControlLabel = "VFinishState";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.Enabled = false;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 80;
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.CRM01
             this.cobFinishState.SelectedIndex = -1;
             this.cobFinishState.Size = new System.Drawing.Size(202, 27);
             this.cobFinishState.TabIndex = 29;
-            this.cobFinishState.validType = QUADEDOR.Common.ValidType.None;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_addition
             // 
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.CRM01
             this.cbc_addition.ControlDataCol = "VSuperaddition";
             this.cbc_addition.ControlLabel = "VSuperaddition";
             this.cbc_addition.DisplayOnly = false;
-            this.cbc_addition.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cbc_addition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_addition.Enabled = false;
             this.cbc_addition.ErroCode = 0;
             this.cbc_addition.LabelLeft = true;
@@ -1115,7 +1115,7 @@ namespace QUADEDOR.CRM01
             this.cbc_addition.Name = "cbc_addition";
             this.cbc_addition.Size = new System.Drawing.Size(90, 27);
             this.cbc_addition.TabIndex = 30;
-            this.cbc_addition.validType = QUADEDOR.Common.ValidType.None;
+            this.cbc_addition.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_serName
             // 
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.CRM01
             this.qs_serName.ControlDataCol = "VService|VServiceName";
             this.qs_serName.ControlLabel = "VServiceName";
             this.qs_serName.DisplayOnly = false;
-            this.qs_serName.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.qs_serName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_serName.Enabled = false;
             this.qs_serName.ErroCode = 0;
             this.qs_serName.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1140,7 +1140,7 @@ namespace QUADEDOR.CRM01
             this.qs_serName.Size = new System.Drawing.Size(276, 27);
             this.qs_serName.SubordinateLength = 120;
             this.qs_serName.TabIndex = 31;
-            this.qs_serName.validType = QUADEDOR.Common.ValidType.None;
+            this.qs_serName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtb_content
             // 
@@ -1149,7 +1149,7 @@ namespace QUADEDOR.CRM01
             this.rtb_content.ControlDataCol = "VContent";
             this.rtb_content.ControlLabel = "VContent";
             this.rtb_content.DisplayOnly = false;
-            this.rtb_content.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.rtb_content.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_content.Enabled = false;
             this.rtb_content.ErroCode = 0;
             this.rtb_content.ForceLengthLimit = false;
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.CRM01
             this.rtb_content.SelectionStart = 0;
             this.rtb_content.Size = new System.Drawing.Size(415, 55);
             this.rtb_content.TabIndex = 32;
-            this.rtb_content.validType = QUADEDOR.Common.ValidType.None;
+            this.rtb_content.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtb_opinion
             // 
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.CRM01
             this.rtb_opinion.ControlDataCol = "VOpinion";
             this.rtb_opinion.ControlLabel = "VOpinion";
             this.rtb_opinion.DisplayOnly = false;
-            this.rtb_opinion.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.rtb_opinion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_opinion.Enabled = false;
             this.rtb_opinion.ErroCode = 0;
             this.rtb_opinion.ForceLengthLimit = false;
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.CRM01
             this.rtb_opinion.SelectionStart = 0;
             this.rtb_opinion.Size = new System.Drawing.Size(424, 55);
             this.rtb_opinion.TabIndex = 33;
-            this.rtb_opinion.validType = QUADEDOR.Common.ValidType.None;
+            this.rtb_opinion.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_opera
             // 
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.CRM01
             this.tbc_opera.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_opera.ControlLabel = "VOperatorName";
             this.tbc_opera.DisplayOnly = false;
-            this.tbc_opera.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_opera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_opera.Enabled = false;
             this.tbc_opera.ErroCode = 0;
             this.tbc_opera.ForceLengthLimit = false;
@@ -1214,7 +1214,7 @@ namespace QUADEDOR.CRM01
             this.tbc_opera.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_opera.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_opera.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_opera.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_opera.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_transName
             // 
@@ -1223,7 +1223,7 @@ namespace QUADEDOR.CRM01
             this.tbc_transName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_transName.ControlLabel = "VAdtTranseUserName";
             this.tbc_transName.DisplayOnly = false;
-            this.tbc_transName.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tbc_transName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_transName.Enabled = false;
             this.tbc_transName.ErroCode = 0;
             this.tbc_transName.ForceLengthLimit = false;
@@ -1242,7 +1242,7 @@ namespace QUADEDOR.CRM01
             this.tbc_transName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_transName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_transName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_transName.validType = QUADEDOR.Common.ValidType.None;
+            this.tbc_transName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtc_adtTranse
             // 
@@ -1251,7 +1251,7 @@ namespace QUADEDOR.CRM01
             this.dtc_adtTranse.ControlLabel = "DAdtTranse";
             this.dtc_adtTranse.CustomFormat = "";
             this.dtc_adtTranse.DisplayOnly = false;
-            this.dtc_adtTranse.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dtc_adtTranse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_adtTranse.Enabled = false;
             this.dtc_adtTranse.ErroCode = 0;
             this.dtc_adtTranse.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1265,7 +1265,7 @@ namespace QUADEDOR.CRM01
             this.dtc_adtTranse.ShowUpDown = false;
             this.dtc_adtTranse.Size = new System.Drawing.Size(197, 27);
             this.dtc_adtTranse.TabIndex = 36;
-            this.dtc_adtTranse.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtc_adtTranse.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_commit
             // 
@@ -1274,7 +1274,7 @@ namespace QUADEDOR.CRM01
             this.dtc_commit.ControlLabel = "DCommit";
             this.dtc_commit.CustomFormat = "";
             this.dtc_commit.DisplayOnly = false;
-            this.dtc_commit.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dtc_commit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_commit.Enabled = false;
             this.dtc_commit.ErroCode = 0;
             this.dtc_commit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.CRM01
             this.dtc_commit.ShowUpDown = false;
             this.dtc_commit.Size = new System.Drawing.Size(197, 27);
             this.dtc_commit.TabIndex = 37;
-            this.dtc_commit.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtc_commit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtb_adtTranseOpt
             // 
@@ -1297,7 +1297,7 @@ namespace QUADEDOR.CRM01
             this.rtb_adtTranseOpt.ControlDataCol = "VAdtTranseOpt";
             this.rtb_adtTranseOpt.ControlLabel = "VAdtTranseOpt";
             this.rtb_adtTranseOpt.DisplayOnly = false;
-            this.rtb_adtTranseOpt.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.rtb_adtTranseOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_adtTranseOpt.ErroCode = 0;
             this.rtb_adtTranseOpt.ForceLengthLimit = false;
             this.rtb_adtTranseOpt.LabelWidth = 105;
@@ -1310,7 +1310,7 @@ namespace QUADEDOR.CRM01
             this.rtb_adtTranseOpt.SelectionStart = 0;
             this.rtb_adtTranseOpt.Size = new System.Drawing.Size(419, 82);
             this.rtb_adtTranseOpt.TabIndex = 38;
-            this.rtb_adtTranseOpt.validType = QUADEDOR.Common.ValidType.None;
+            this.rtb_adtTranseOpt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_id
             // 
@@ -1319,7 +1319,7 @@ namespace QUADEDOR.CRM01
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "ID";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.ForceLengthLimit = false;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1337,7 +1337,7 @@ namespace QUADEDOR.CRM01
             this.tb_id.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_id.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_id.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_id.validType = QUADEDOR.Common.ValidType.None;
+            this.tb_id.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tb_id.Visible = false;
             // 
             // tb_nactivID
@@ -1347,7 +1347,7 @@ namespace QUADEDOR.CRM01
             this.tb_nactivID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nactivID.ControlLabel = "NActivityID";
             this.tb_nactivID.DisplayOnly = false;
-            this.tb_nactivID.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.tb_nactivID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nactivID.ErroCode = 0;
             this.tb_nactivID.ForceLengthLimit = false;
             this.tb_nactivID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1365,7 +1365,7 @@ namespace QUADEDOR.CRM01
             this.tb_nactivID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_nactivID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_nactivID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_nactivID.validType = QUADEDOR.Common.ValidType.None;
+            this.tb_nactivID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tb_nactivID.Visible = false;
             // 
             // dt_stamp
@@ -1375,7 +1375,7 @@ namespace QUADEDOR.CRM01
             this.dt_stamp.ControlLabel = "DTstamp";
             this.dt_stamp.CustomFormat = "";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelWidth = 100;
@@ -1388,7 +1388,7 @@ namespace QUADEDOR.CRM01
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(221, 27);
             this.dt_stamp.TabIndex = 41;
-            this.dt_stamp.validType = QUADEDOR.Common.ValidType.Date;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // UI_CRM_CCI_003
@@ -1424,9 +1424,9 @@ namespace QUADEDOR.CRM01
             this.PerformLayout();
         }
 
-        private QUADEDOR.UserControls.DateTimeControl dtc_begin;
-        private QUADEDOR.UserControls.DateTimeControl dtc_end;
-        private QUADEDOR.UserControls.ComboBoxControl cbc_auditFlag;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtc_begin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtc_end;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbc_auditFlag;
         private QUADEDOR.UserControls.TextBoxControl tbc_mobile;
         private QUADEDOR.UserControls.TextBoxControl tbc_cusName;
         private QUADEDOR.UserControls.TextBoxControl tbc_tel;
@@ -1454,20 +1454,20 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.UserControls.TextBoxControl tbc_opeDate;
         private QUADEDOR.UserControls.TextBoxControl tbc_billCode;
         private QUADEDOR.UserControls.TextBoxControl tbc_vactType;
-        private QUADEDOR.UserControls.ComboBoxControl cobOperator;
-        private QUADEDOR.UserControls.QuickSelect qs_serName;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobOperator;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_serName;
         private QUADEDOR.UserControls.CheckBoxControl cbc_addition;
-        private QUADEDOR.UserControls.ComboBoxControl cobFinishState;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobFinishState;
         private QUADEDOR.UserControls.TextBoxControl tbc_actMode;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_content;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_content;
         private QUADEDOR.UserControls.TextBoxControl tbc_opera;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_opinion;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_opinion;
         private QUADEDOR.UserControls.TextBoxControl tbc_transName;
-        private QUADEDOR.UserControls.DateTimeControl dtc_adtTranse;
-        private QUADEDOR.UserControls.DateTimeControl dtc_commit;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtb_adtTranseOpt;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtc_adtTranse;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtc_commit;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtb_adtTranseOpt;
         private QUADEDOR.UserControls.TextBoxControl tb_nactivID;
         private QUADEDOR.UserControls.TextBoxControl tb_id;
-        private QUADEDOR.UserControls.DateTimeControl dt_stamp;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_stamp;
     }
 }

@@ -4,10 +4,13 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
+using ContainerState = SOLRIFEN.UI.UserControls.ContainerState;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
-    public partial class UI_CRM_CCI_003 : QUADEDOR.Common.TemplateForms.STMM
+    public partial class UI_CRM_CCI_003 : SOLRIFEN.UI.TemplateForms.STMM
     {
         private LoginKey loginKeyCall;
         private string vOrgName = "";
@@ -31,8 +34,8 @@ namespace QUADEDOR.CRM01
             dtc_end.ControlValue = RunTimeInformation.CrmDefaultEndDate;
             cbc_auditFlag.BindingSource("ADTTRANSSTATE", true);
             btnRetrieveSTDP.ButtonClick += new ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
-            workFlowBar.BeforeToolBarButtonClick += new QUADEDOR.WorkFLow.WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
-            workFlowBar.AfterToolBarButtonClick += new QUADEDOR.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
+            workFlowBar.BeforeToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
+            workFlowBar.AfterToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
 
             cobOperator.BindingSource(22874, CompanyIDLanguageCode, "voperatorname", "noperatorid");
             cobFinishState.BindingSource(GlobalClass.GetDictionnaryBycode("CRMBILLSTATUE"), "vitemname", "vitemcode");
@@ -64,13 +67,13 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            CommonButtons = new QUADEDOR.Common.ToolButton[]
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
                 ToolButton.Save,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Cancel,
-                ToolButton.ImportData,
-                ToolButton.ExportData,
+                ToolButton.Import,
+                ToolButton.ExportToExcel,
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -78,9 +81,9 @@ namespace QUADEDOR.CRM01
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.ImportData:
+                case ToolButton.Import:
                     break;
-                case ToolButton.ExportData:
+                case ToolButton.ExportToExcel:
                     break;
                 case ToolButton.Save:
                     DoSave();
@@ -93,7 +96,7 @@ namespace QUADEDOR.CRM01
             return true;
         }
 
-        bool btnRetrieveSTDP_ButtonClick()
+        bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
         {
             this.RetrieveData();
             return true;
@@ -111,7 +114,7 @@ namespace QUADEDOR.CRM01
                 {
                     // If the call fails, the error is shown and billList stays empty, so the grid
                     // is cleared and no stale rows remain.
-                    billList = client.GetBillList_Audit(beginDate, endDate, auditFlag, loginKeyCall);
+                    billList = client.GetBillList_Audit(beginDate, endDate, auditFlag, string.Empty, 0, loginKeyCall);
                 }
                 catch (Exception ex)
                 {
@@ -155,7 +158,7 @@ namespace QUADEDOR.CRM01
             #region 当前列状态非修改状态
             // Handover and return act only on a row in Update state; other rows are refused with a
             // warning and the workflow step is cancelled.
-            if (!this.CurrentRowState.Equals(ContainerState.Update))
+            if (!this.CurrentRowState.Equals(ContainerState.Modify))
             {
                 MessageBoxHelper.MessageBoxWarning(50016);
                 // Setting NeedContinue to false is how a Before handler cancels the workflow step;
@@ -232,7 +235,7 @@ namespace QUADEDOR.CRM01
         {
             Bill bill = this.GetSingleDC<Bill>();
             #region 当前列状态非修改状态
-            if (!this.CurrentRowState.Equals(ContainerState.Update))
+            if (!this.CurrentRowState.Equals(ContainerState.Modify))
             {
                 MessageBoxHelper.MessageBoxWarning(50016);
                 this.workFlowBar.NeedContinue = false;

@@ -5,16 +5,20 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.WorkFLow;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Docking;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
-using QUADEDOR.Proxy.ProductDefSVCProxy;
 using QUADEDOR.UserControls;
-using QUADEDOR.Global.BaseUserControl; 
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Common.Framework;
+using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
+using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
+using QuickSelect = SOLRIFEN.UI.UserControls.QuickSelect;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SOLRIFEN.UI.WorkFLow;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using ContainerState = SOLRIFEN.UI.UserControls.ContainerState;
 
 
 namespace QUADEDOR.CRM01
@@ -35,8 +39,8 @@ namespace QUADEDOR.CRM01
         private TextBoxControl txtMobile;
         private TextBoxControl txtTel;
         private TextBoxControl txtCustomerName;
-        private Common.UserControls.RichTextBoxControl rtxtProcess;
-        private Common.UserControls.RichTextBoxControl rtxtQuestion;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtProcess;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtQuestion;
         private QuickSelect qsService;
         private CheckBoxControl chkFinish;
         private DateTimeControl dtOperateTime;
@@ -84,9 +88,9 @@ namespace QUADEDOR.CRM01
         /// </summary>
         private void InitializeComponent()
         {
-            this.dtReFeedBackBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReFeedBackEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReState = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReFeedBackBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReFeedBackEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtPostNo = new QUADEDOR.UserControls.TextBoxControl();
             this.txtAddress = new QUADEDOR.UserControls.TextBoxControl();
             this.txtCountyName = new QUADEDOR.UserControls.TextBoxControl();
@@ -94,17 +98,17 @@ namespace QUADEDOR.CRM01
             this.txtMobile = new QUADEDOR.UserControls.TextBoxControl();
             this.txtTel = new QUADEDOR.UserControls.TextBoxControl();
             this.txtCustomerName = new QUADEDOR.UserControls.TextBoxControl();
-            this.rtxtProcess = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.rtxtQuestion = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.qsService = new QUADEDOR.UserControls.QuickSelect();
+            this.rtxtProcess = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtxtQuestion = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.qsService = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.chkFinish = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtOperateTime = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtOperateTime = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtBillCode = new QUADEDOR.UserControls.TextBoxControl();
             this.txtOperator1 = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtReferDate = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReferDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtReferUser = new QUADEDOR.UserControls.TextBoxControl();
             this.txtDeliverToOrg = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtFeedBack = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtFeedBack = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtOperator = new QUADEDOR.UserControls.TextBoxControl();
             this.chkRevert = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkError = new QUADEDOR.UserControls.CheckBoxControl();
@@ -112,8 +116,8 @@ namespace QUADEDOR.CRM01
             this.chkAccess = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkIntime = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkMeasureUp = new QUADEDOR.UserControls.CheckBoxControl();
-            this.qsAuditing = new QUADEDOR.UserControls.QuickSelect();
-            this.dtAuditing = new QUADEDOR.UserControls.DateTimeControl();
+            this.qsAuditing = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dtAuditing = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtProvinceName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtRemark = new QUADEDOR.UserControls.TextBoxControl();
             this.txtID = new QUADEDOR.UserControls.TextBoxControl();
@@ -228,7 +232,7 @@ namespace QUADEDOR.CRM01
             this.dtReFeedBackBegin.ControlLabel = "userLabel1";
             this.dtReFeedBackBegin.CustomFormat = "";
             this.dtReFeedBackBegin.DisplayOnly = false;
-            this.dtReFeedBackBegin.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.dtReFeedBackBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReFeedBackBegin.ErroCode = 0;
             this.dtReFeedBackBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReFeedBackBegin.LabelWidth = 80;
@@ -241,7 +245,7 @@ namespace QUADEDOR.CRM01
             this.dtReFeedBackBegin.ShowUpDown = false;
             this.dtReFeedBackBegin.Size = new System.Drawing.Size(195, 27);
             this.dtReFeedBackBegin.TabIndex = 1;
-            this.dtReFeedBackBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReFeedBackBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReFeedBackEnd
             // 
@@ -250,7 +254,7 @@ namespace QUADEDOR.CRM01
             this.dtReFeedBackEnd.ControlLabel = "-";
             this.dtReFeedBackEnd.CustomFormat = "";
             this.dtReFeedBackEnd.DisplayOnly = false;
-            this.dtReFeedBackEnd.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.dtReFeedBackEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReFeedBackEnd.ErroCode = 0;
             this.dtReFeedBackEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReFeedBackEnd.LabelWidth = 15;
@@ -263,7 +267,7 @@ namespace QUADEDOR.CRM01
             this.dtReFeedBackEnd.ShowUpDown = false;
             this.dtReFeedBackEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReFeedBackEnd.TabIndex = 2;
-            this.dtReFeedBackEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReFeedBackEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReState
             // 
@@ -275,7 +279,7 @@ namespace QUADEDOR.CRM01
             this.cobReState.ControlLabel = "userLabel1";
             this.cobReState.DisplayOnly = false;
             this.cobReState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReState.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.cobReState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobReState.ErroCode = 0;
             this.cobReState.LabelWidth = 100;
             this.cobReState.LanguageColumn = "VAdtFlag";
@@ -287,7 +291,7 @@ namespace QUADEDOR.CRM01
             this.cobReState.SelectedIndex = -1;
             this.cobReState.Size = new System.Drawing.Size(200, 27);
             this.cobReState.TabIndex = 3;
-            this.cobReState.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtPostNo
             // 
@@ -296,7 +300,7 @@ namespace QUADEDOR.CRM01
             this.txtPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostNo.ControlLabel = "userLabel1";
             this.txtPostNo.DisplayOnly = false;
-            this.txtPostNo.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPostNo.ErroCode = 0;
             this.txtPostNo.ForceLengthLimit = false;
             this.txtPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -315,7 +319,7 @@ namespace QUADEDOR.CRM01
             this.txtPostNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPostNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPostNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPostNo.validType = QUADEDOR.Common.ValidType.None;
+            this.txtPostNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtAddress
             // 
@@ -324,7 +328,7 @@ namespace QUADEDOR.CRM01
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAddress.ControlLabel = "userLabel1";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.ForceLengthLimit = false;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -343,7 +347,7 @@ namespace QUADEDOR.CRM01
             this.txtAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAddress.validType = QUADEDOR.Common.ValidType.None;
+            this.txtAddress.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCountyName
             // 
@@ -352,7 +356,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountyName.ControlLabel = "userLabel1";
             this.txtCountyName.DisplayOnly = false;
-            this.txtCountyName.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtCountyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCountyName.ErroCode = 0;
             this.txtCountyName.ForceLengthLimit = false;
             this.txtCountyName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -371,7 +375,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCountyName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCountyName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCountyName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCountyName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCityName
             // 
@@ -380,7 +384,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCityName.ControlLabel = "userLabel1";
             this.txtCityName.DisplayOnly = false;
-            this.txtCityName.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtCityName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCityName.ErroCode = 0;
             this.txtCityName.ForceLengthLimit = false;
             this.txtCityName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -399,7 +403,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCityName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCityName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCityName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCityName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMobile
             // 
@@ -408,7 +412,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "userLabel1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -427,7 +431,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = QUADEDOR.Common.ValidType.None;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtTel
             // 
@@ -436,7 +440,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "userLabel1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -455,7 +459,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = QUADEDOR.Common.ValidType.None;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerName
             // 
@@ -464,7 +468,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerName.ControlLabel = "客户名称";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -483,7 +487,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtProcess
             // 
@@ -492,7 +496,7 @@ namespace QUADEDOR.CRM01
             this.rtxtProcess.ControlDataCol = "VProcess";
             this.rtxtProcess.ControlLabel = "处理过程";
             this.rtxtProcess.DisplayOnly = false;
-            this.rtxtProcess.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.rtxtProcess.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtProcess.ErroCode = 0;
             this.rtxtProcess.ForceLengthLimit = false;
             this.rtxtProcess.LabelWidth = 65;
@@ -506,7 +510,7 @@ namespace QUADEDOR.CRM01
             this.rtxtProcess.Size = new System.Drawing.Size(361, 100);
             this.rtxtProcess.TabIndex = 13;
             this.rtxtProcess.TabStop = false;
-            this.rtxtProcess.validType = QUADEDOR.Common.ValidType.None;
+            this.rtxtProcess.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtQuestion
             // 
@@ -515,7 +519,7 @@ namespace QUADEDOR.CRM01
             this.rtxtQuestion.ControlDataCol = "VQuestion";
             this.rtxtQuestion.ControlLabel = "来访内容";
             this.rtxtQuestion.DisplayOnly = false;
-            this.rtxtQuestion.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.rtxtQuestion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtQuestion.ErroCode = 0;
             this.rtxtQuestion.ForceLengthLimit = false;
             this.rtxtQuestion.LabelWidth = 65;
@@ -529,7 +533,7 @@ namespace QUADEDOR.CRM01
             this.rtxtQuestion.Size = new System.Drawing.Size(361, 100);
             this.rtxtQuestion.TabIndex = 12;
             this.rtxtQuestion.TabStop = false;
-            this.rtxtQuestion.validType = QUADEDOR.Common.ValidType.None;
+            this.rtxtQuestion.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsService
             // 
@@ -538,7 +542,7 @@ namespace QUADEDOR.CRM01
             this.qsService.ControlDataCol = "VService|VServiceName";
             this.qsService.ControlLabel = "服务目录";
             this.qsService.DisplayOnly = false;
-            this.qsService.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.qsService.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsService.ErroCode = 0;
             this.qsService.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsService.IsShowError = true;
@@ -554,7 +558,7 @@ namespace QUADEDOR.CRM01
             this.qsService.SubordinateLength = 160;
             this.qsService.TabIndex = 11;
             this.qsService.TabStop = false;
-            this.qsService.validType = QUADEDOR.Common.ValidType.None;
+            this.qsService.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkFinish
             // 
@@ -563,7 +567,7 @@ namespace QUADEDOR.CRM01
             this.chkFinish.ControlDataCol = "VFinish";
             this.chkFinish.ControlLabel = "应诉结束";
             this.chkFinish.DisplayOnly = false;
-            this.chkFinish.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.chkFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkFinish.ErroCode = 0;
             this.chkFinish.LabelLeft = true;
             this.chkFinish.LabelWidth = 65;
@@ -575,7 +579,7 @@ namespace QUADEDOR.CRM01
             this.chkFinish.Size = new System.Drawing.Size(85, 27);
             this.chkFinish.TabIndex = 19;
             this.chkFinish.TabStop = false;
-            this.chkFinish.validType = QUADEDOR.Common.ValidType.None;
+            this.chkFinish.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtOperateTime
             // 
@@ -584,7 +588,7 @@ namespace QUADEDOR.CRM01
             this.dtOperateTime.ControlLabel = "userLabel1";
             this.dtOperateTime.CustomFormat = "";
             this.dtOperateTime.DisplayOnly = false;
-            this.dtOperateTime.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.dtOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateTime.ErroCode = 0;
             this.dtOperateTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateTime.LabelWidth = 65;
@@ -598,7 +602,7 @@ namespace QUADEDOR.CRM01
             this.dtOperateTime.Size = new System.Drawing.Size(180, 27);
             this.dtOperateTime.TabIndex = 9;
             this.dtOperateTime.TabStop = false;
-            this.dtOperateTime.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillCode
             // 
@@ -607,7 +611,7 @@ namespace QUADEDOR.CRM01
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "userLabel1";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.ForceLengthLimit = false;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -626,7 +630,7 @@ namespace QUADEDOR.CRM01
             this.txtBillCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillCode.validType = QUADEDOR.Common.ValidType.None;
+            this.txtBillCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtOperator1
             // 
@@ -635,7 +639,7 @@ namespace QUADEDOR.CRM01
             this.txtOperator1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator1.ControlLabel = "userLabel1";
             this.txtOperator1.DisplayOnly = false;
-            this.txtOperator1.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtOperator1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator1.ErroCode = 0;
             this.txtOperator1.ForceLengthLimit = false;
             this.txtOperator1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -654,7 +658,7 @@ namespace QUADEDOR.CRM01
             this.txtOperator1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperator1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperator1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperator1.validType = QUADEDOR.Common.ValidType.None;
+            this.txtOperator1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtReferDate
             // 
@@ -663,7 +667,7 @@ namespace QUADEDOR.CRM01
             this.dtReferDate.ControlLabel = "userLabel1";
             this.dtReferDate.CustomFormat = "";
             this.dtReferDate.DisplayOnly = false;
-            this.dtReferDate.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.dtReferDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReferDate.ErroCode = 0;
             this.dtReferDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReferDate.LabelWidth = 65;
@@ -677,7 +681,7 @@ namespace QUADEDOR.CRM01
             this.dtReferDate.Size = new System.Drawing.Size(180, 27);
             this.dtReferDate.TabIndex = 15;
             this.dtReferDate.TabStop = false;
-            this.dtReferDate.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReferDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtReferUser
             // 
@@ -686,7 +690,7 @@ namespace QUADEDOR.CRM01
             this.txtReferUser.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReferUser.ControlLabel = "userLabel1";
             this.txtReferUser.DisplayOnly = false;
-            this.txtReferUser.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtReferUser.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReferUser.ErroCode = 0;
             this.txtReferUser.ForceLengthLimit = false;
             this.txtReferUser.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -705,7 +709,7 @@ namespace QUADEDOR.CRM01
             this.txtReferUser.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReferUser.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReferUser.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReferUser.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReferUser.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtDeliverToOrg
             // 
@@ -714,7 +718,7 @@ namespace QUADEDOR.CRM01
             this.txtDeliverToOrg.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDeliverToOrg.ControlLabel = "userLabel1";
             this.txtDeliverToOrg.DisplayOnly = false;
-            this.txtDeliverToOrg.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtDeliverToOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDeliverToOrg.ErroCode = 0;
             this.txtDeliverToOrg.ForceLengthLimit = false;
             this.txtDeliverToOrg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -733,7 +737,7 @@ namespace QUADEDOR.CRM01
             this.txtDeliverToOrg.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDeliverToOrg.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDeliverToOrg.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDeliverToOrg.validType = QUADEDOR.Common.ValidType.None;
+            this.txtDeliverToOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtFeedBack
             // 
@@ -742,7 +746,7 @@ namespace QUADEDOR.CRM01
             this.dtFeedBack.ControlLabel = "userLabel1";
             this.dtFeedBack.CustomFormat = "";
             this.dtFeedBack.DisplayOnly = false;
-            this.dtFeedBack.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.dtFeedBack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtFeedBack.ErroCode = 0;
             this.dtFeedBack.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFeedBack.LabelWidth = 65;
@@ -756,7 +760,7 @@ namespace QUADEDOR.CRM01
             this.dtFeedBack.Size = new System.Drawing.Size(180, 27);
             this.dtFeedBack.TabIndex = 18;
             this.dtFeedBack.TabStop = false;
-            this.dtFeedBack.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtFeedBack.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOperator
             // 
@@ -765,7 +769,7 @@ namespace QUADEDOR.CRM01
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "userLabel1";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -784,7 +788,7 @@ namespace QUADEDOR.CRM01
             this.txtOperator.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperator.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperator.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperator.validType = QUADEDOR.Common.ValidType.None;
+            this.txtOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkRevert
             // 
@@ -793,7 +797,7 @@ namespace QUADEDOR.CRM01
             this.chkRevert.ControlDataCol = "VRevertToCustomer";
             this.chkRevert.ControlLabel = "已经回复";
             this.chkRevert.DisplayOnly = false;
-            this.chkRevert.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.chkRevert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkRevert.ErroCode = 0;
             this.chkRevert.LabelLeft = true;
             this.chkRevert.LabelWidth = 65;
@@ -805,7 +809,7 @@ namespace QUADEDOR.CRM01
             this.chkRevert.Size = new System.Drawing.Size(85, 27);
             this.chkRevert.TabIndex = 20;
             this.chkRevert.TabStop = false;
-            this.chkRevert.validType = QUADEDOR.Common.ValidType.None;
+            this.chkRevert.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkError
             // 
@@ -814,7 +818,7 @@ namespace QUADEDOR.CRM01
             this.chkError.ControlDataCol = "VError";
             this.chkError.ControlLabel = "转单错误，返回";
             this.chkError.DisplayOnly = false;
-            this.chkError.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.chkError.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkError.ErroCode = 0;
             this.chkError.LabelLeft = true;
             this.chkError.LabelWidth = 100;
@@ -826,7 +830,7 @@ namespace QUADEDOR.CRM01
             this.chkError.Size = new System.Drawing.Size(120, 27);
             this.chkError.TabIndex = 21;
             this.chkError.TabStop = false;
-            this.chkError.validType = QUADEDOR.Common.ValidType.None;
+            this.chkError.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkUpgrade
             // 
@@ -835,7 +839,7 @@ namespace QUADEDOR.CRM01
             this.chkUpgrade.ControlDataCol = "VUpgrade";
             this.chkUpgrade.ControlLabel = "需要升级";
             this.chkUpgrade.DisplayOnly = false;
-            this.chkUpgrade.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.chkUpgrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkUpgrade.ErroCode = 0;
             this.chkUpgrade.LabelLeft = true;
             this.chkUpgrade.LabelWidth = 65;
@@ -846,7 +850,7 @@ namespace QUADEDOR.CRM01
             this.chkUpgrade.Name = "chkUpgrade";
             this.chkUpgrade.Size = new System.Drawing.Size(85, 27);
             this.chkUpgrade.TabIndex = 24;
-            this.chkUpgrade.validType = QUADEDOR.Common.ValidType.None;
+            this.chkUpgrade.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkAccess
             // 
@@ -855,7 +859,7 @@ namespace QUADEDOR.CRM01
             this.chkAccess.ControlDataCol = "VAccess";
             this.chkAccess.ControlLabel = "需要回访";
             this.chkAccess.DisplayOnly = false;
-            this.chkAccess.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.chkAccess.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkAccess.ErroCode = 0;
             this.chkAccess.LabelLeft = true;
             this.chkAccess.LabelWidth = 65;
@@ -866,7 +870,7 @@ namespace QUADEDOR.CRM01
             this.chkAccess.Name = "chkAccess";
             this.chkAccess.Size = new System.Drawing.Size(85, 27);
             this.chkAccess.TabIndex = 23;
-            this.chkAccess.validType = QUADEDOR.Common.ValidType.None;
+            this.chkAccess.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkIntime
             // 
@@ -875,7 +879,7 @@ namespace QUADEDOR.CRM01
             this.chkIntime.ControlDataCol = "VIntime";
             this.chkIntime.ControlLabel = "反馈及时";
             this.chkIntime.DisplayOnly = false;
-            this.chkIntime.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.chkIntime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkIntime.ErroCode = 0;
             this.chkIntime.LabelLeft = true;
             this.chkIntime.LabelWidth = 65;
@@ -887,7 +891,7 @@ namespace QUADEDOR.CRM01
             this.chkIntime.Size = new System.Drawing.Size(85, 27);
             this.chkIntime.TabIndex = 22;
             this.chkIntime.TabStop = false;
-            this.chkIntime.validType = QUADEDOR.Common.ValidType.None;
+            this.chkIntime.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkMeasureUp
             // 
@@ -896,7 +900,7 @@ namespace QUADEDOR.CRM01
             this.chkMeasureUp.ControlDataCol = "VMeasureUp";
             this.chkMeasureUp.ControlLabel = "符合要求";
             this.chkMeasureUp.DisplayOnly = false;
-            this.chkMeasureUp.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.chkMeasureUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkMeasureUp.ErroCode = 0;
             this.chkMeasureUp.LabelLeft = true;
             this.chkMeasureUp.LabelWidth = 65;
@@ -907,7 +911,7 @@ namespace QUADEDOR.CRM01
             this.chkMeasureUp.Name = "chkMeasureUp";
             this.chkMeasureUp.Size = new System.Drawing.Size(85, 27);
             this.chkMeasureUp.TabIndex = 25;
-            this.chkMeasureUp.validType = QUADEDOR.Common.ValidType.None;
+            this.chkMeasureUp.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsAuditing
             // 
@@ -916,7 +920,7 @@ namespace QUADEDOR.CRM01
             this.qsAuditing.ControlDataCol = "NAuditingUser|VAuditingUserCode|VAuditingUserName";
             this.qsAuditing.ControlLabel = "审核人";
             this.qsAuditing.DisplayOnly = false;
-            this.qsAuditing.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.qsAuditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsAuditing.ErroCode = 0;
             this.qsAuditing.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAuditing.IsShowError = true;
@@ -932,7 +936,7 @@ namespace QUADEDOR.CRM01
             this.qsAuditing.SubordinateLength = 0;
             this.qsAuditing.TabIndex = 26;
             this.qsAuditing.TabStop = false;
-            this.qsAuditing.validType = QUADEDOR.Common.ValidType.None;
+            this.qsAuditing.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtAuditing
             // 
@@ -941,7 +945,7 @@ namespace QUADEDOR.CRM01
             this.dtAuditing.ControlLabel = "userLabel1";
             this.dtAuditing.CustomFormat = "";
             this.dtAuditing.DisplayOnly = false;
-            this.dtAuditing.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.dtAuditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtAuditing.ErroCode = 0;
             this.dtAuditing.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAuditing.LabelWidth = 65;
@@ -955,7 +959,7 @@ namespace QUADEDOR.CRM01
             this.dtAuditing.Size = new System.Drawing.Size(180, 27);
             this.dtAuditing.TabIndex = 27;
             this.dtAuditing.TabStop = false;
-            this.dtAuditing.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtAuditing.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtProvinceName
             // 
@@ -964,7 +968,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProvinceName.ControlLabel = "userLabel1";
             this.txtProvinceName.DisplayOnly = false;
-            this.txtProvinceName.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtProvinceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProvinceName.ErroCode = 0;
             this.txtProvinceName.ForceLengthLimit = false;
             this.txtProvinceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -983,7 +987,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProvinceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProvinceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProvinceName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtProvinceName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtRemark
             // 
@@ -992,7 +996,7 @@ namespace QUADEDOR.CRM01
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRemark.ControlLabel = "userLabel1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = QUADEDOR.Common.ControlEditMode.ChangeWhenAddNew;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1010,7 +1014,7 @@ namespace QUADEDOR.CRM01
             this.txtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRemark.validType = QUADEDOR.Common.ValidType.None;
+            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtID
             // 
@@ -1019,7 +1023,7 @@ namespace QUADEDOR.CRM01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1038,7 +1042,7 @@ namespace QUADEDOR.CRM01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = QUADEDOR.Common.ValidType.None;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtID.Visible = false;
             // 
             // UI_CRM_CCI_006
@@ -1149,13 +1153,13 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonRetrieve, 
-                ToolButton.buttonSave,
-                ToolButton.buttonAudit,
-                ToolButton.buttonPreview,
-                ToolButton.buttonPrint,
-                ToolButton.buttonWorkFlow,
-                ToolButton.buttonHistory
+                ToolButton.Refresh, 
+                ToolButton.Save,
+                ToolButton.Check,
+                ToolButton.Preview,
+                ToolButton.Print,
+                ToolButton.WorkFlowTaskList,
+                ToolButton.Log
             };
         }
 
@@ -1165,10 +1169,10 @@ namespace QUADEDOR.CRM01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Only Retrieve and Save are handled here; every other button returns true
                     // without doing anything on this screen.
                     ret = DoSave();
@@ -1191,7 +1195,7 @@ namespace QUADEDOR.CRM01
             {
                 try
                 {
-                    BindingList<BillFeedBack> r = cient.GetAdtForFeedBack(dtBegin, dtEnd, VAdtflag, this.loginKey);
+                    BindingList<BillFeedBack> r = cient.GetAdtForFeedBack(dtBegin, dtEnd, VAdtflag, string.Empty, this.loginKey);
                     this.dgvSTDPBrowse.SetDataSource<BillFeedBack>("DO_FeedBack", r);
 
                     // Rows get their colour right after the new data is bound; any binding error
@@ -1274,7 +1278,7 @@ namespace QUADEDOR.CRM01
                 return;
             // Workflow actions are blocked while the record is being edited, so unsaved changes
             // cannot go into submit or fulfil.
-            if (this.CurrentRowState != ContainerState.BROWSE)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning(50016);
                 workFlowBar.NeedContinue = false;
@@ -1367,7 +1371,7 @@ namespace QUADEDOR.CRM01
             // search runs.
             dgvSTDPBrowse.SetDataSource<BillFeedBack>("DO_FeedBack", new BindingList<BillFeedBack>());
         }
-        private Boolean btnRetrieveSTDP_ButtonClick()
+        private Boolean btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

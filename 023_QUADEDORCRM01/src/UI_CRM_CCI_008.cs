@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
-using QUADEDOR.CRM04;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
@@ -11,6 +10,16 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemCRMSVCProxy;
 using QUADEDOR.WorkFLow;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.WorkFLow;
+using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
+using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
+using QuickSelect = SOLRIFEN.UI.UserControls.QuickSelect;
+using SOLRIFEN.UI.TemplateForms;
+using QUADEDOR.CRM04;
+using ValidType = SOLRIFEN.UI.UserControls.ValidType;
+using ControlEditMode = SOLRIFEN.UI.UserControls.ControlEditMode;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -34,8 +43,8 @@ namespace QUADEDOR.CRM01
         private TextBoxControl txtReCustomerName;
         private TextBoxControl txtReBillCode;
         private TextBoxControl txtID;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtOpinion;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtContent;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtOpinion;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtContent;
         private QuickSelect qsService;
         private CheckBoxControl chkSuperaddition;
         private ComboBoxControl cobFinishState;
@@ -108,8 +117,8 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName = new TextBoxControl();
             this.txtReBillCode = new TextBoxControl();
             this.txtID = new TextBoxControl();
-            this.rtxtOpinion = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.rtxtContent = new QUADEDOR.Common.UserControls.RichTextBoxControl();
+            this.rtxtOpinion = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtxtContent = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
             this.qsService = new QuickSelect();
             this.chkSuperaddition = new CheckBoxControl();
             this.cobFinishState = new ComboBoxControl();
@@ -142,7 +151,7 @@ namespace QUADEDOR.CRM01
             this.txtTel = new TextBoxControl();
             this.txtCustomerName = new TextBoxControl();
             this.txtNO = new TextBoxControl();
-            this.workFlowToolBar1 = new WorkFlowToolBar(this.components);
+            this.workFlowToolBar1 = new WorkFlowToolBar();
             this.telToolBar1 = new QUADEDOR.TELTOOL.TelToolBar();
             this.chkReOperate = new CheckBoxControl();
             this.chkReRefer = new CheckBoxControl();
@@ -317,7 +326,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferEnd.ControlLabel = "-";
             this.dtReReferEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReReferEnd.DisplayOnly = false;
-            this.dtReReferEnd.EditMode = ControlEditMode.None;
+            this.dtReReferEnd.EditMode = ControlEditMode.NoEdit;
             this.dtReReferEnd.ErroCode = 0;
             this.dtReReferEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReReferEnd.LabelWidth = 15;
@@ -331,7 +340,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReReferEnd.TabIndex = 52;
             this.dtReReferEnd.TabStop = false;
-            this.dtReReferEnd.validType = ValidType.Date;
+            this.dtReReferEnd.validType = ValidType.DateTimeValidate;
             // 
             // dtReReferBegin
             // 
@@ -340,7 +349,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferBegin.ControlLabel = "转交日期";
             this.dtReReferBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReReferBegin.DisplayOnly = false;
-            this.dtReReferBegin.EditMode = ControlEditMode.None;
+            this.dtReReferBegin.EditMode = ControlEditMode.NoEdit;
             this.dtReReferBegin.ErroCode = 0;
             this.dtReReferBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReReferBegin.LabelWidth = 60;
@@ -354,7 +363,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReReferBegin.TabIndex = 51;
             this.dtReReferBegin.TabStop = false;
-            this.dtReReferBegin.validType = ValidType.Date;
+            this.dtReReferBegin.validType = ValidType.DateTimeValidate;
             // 
             // dtReOperateEnd
             // 
@@ -363,7 +372,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ControlLabel = "-";
             this.dtReOperateEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReOperateEnd.DisplayOnly = false;
-            this.dtReOperateEnd.EditMode = ControlEditMode.Retrieve;
+            this.dtReOperateEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtReOperateEnd.ErroCode = 0;
             this.dtReOperateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateEnd.LabelWidth = 15;
@@ -376,7 +385,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ShowUpDown = false;
             this.dtReOperateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReOperateEnd.TabIndex = 49;
-            this.dtReOperateEnd.validType = ValidType.Date;
+            this.dtReOperateEnd.validType = ValidType.DateTimeValidate;
             // 
             // dtReOperateBegin
             // 
@@ -385,7 +394,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ControlLabel = "活动日期";
             this.dtReOperateBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReOperateBegin.DisplayOnly = false;
-            this.dtReOperateBegin.EditMode = ControlEditMode.Retrieve;
+            this.dtReOperateBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtReOperateBegin.ErroCode = 0;
             this.dtReOperateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateBegin.LabelWidth = 60;
@@ -398,7 +407,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ShowUpDown = false;
             this.dtReOperateBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReOperateBegin.TabIndex = 48;
-            this.dtReOperateBegin.validType = ValidType.Date;
+            this.dtReOperateBegin.validType = ValidType.DateTimeValidate;
             // 
             // qsReReferOrg
             // 
@@ -407,7 +416,7 @@ namespace QUADEDOR.CRM01
             this.qsReReferOrg.ControlDataCol = "|";
             this.qsReReferOrg.ControlLabel = "userLabel1";
             this.qsReReferOrg.DisplayOnly = false;
-            this.qsReReferOrg.EditMode = ControlEditMode.Retrieve;
+            this.qsReReferOrg.EditMode = ControlEditMode.AnyEdit;
             this.qsReReferOrg.ErroCode = 0;
             this.qsReReferOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReReferOrg.IsShowError = true;
@@ -431,7 +440,7 @@ namespace QUADEDOR.CRM01
             this.qsReOrgFlag.ControlDataCol = "|";
             this.qsReOrgFlag.ControlLabel = "userLabel1";
             this.qsReOrgFlag.DisplayOnly = false;
-            this.qsReOrgFlag.EditMode = ControlEditMode.Retrieve;
+            this.qsReOrgFlag.EditMode = ControlEditMode.AnyEdit;
             this.qsReOrgFlag.ErroCode = 0;
             this.qsReOrgFlag.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReOrgFlag.IsShowError = true;
@@ -455,7 +464,7 @@ namespace QUADEDOR.CRM01
             this.qsReOperator.ControlDataCol = "|";
             this.qsReOperator.ControlLabel = "userLabel1";
             this.qsReOperator.DisplayOnly = false;
-            this.qsReOperator.EditMode = ControlEditMode.Retrieve;
+            this.qsReOperator.EditMode = ControlEditMode.AnyEdit;
             this.qsReOperator.ErroCode = 0;
             this.qsReOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReOperator.IsShowError = true;
@@ -482,7 +491,7 @@ namespace QUADEDOR.CRM01
             this.cobReFinishState.ControlLabel = "userLabel1";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = ControlEditMode.Retrieve;
+            this.cobReFinishState.EditMode = ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 70;
             this.cobReFinishState.LanguageColumn = "VFinishState";
@@ -503,7 +512,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReNO.ControlLabel = "userLabel1";
             this.txtReNO.DisplayOnly = false;
-            this.txtReNO.EditMode = ControlEditMode.Retrieve;
+            this.txtReNO.EditMode = ControlEditMode.AnyEdit;
             this.txtReNO.ErroCode = 0;
             this.txtReNO.ForceLengthLimit = false;
             this.txtReNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -530,7 +539,7 @@ namespace QUADEDOR.CRM01
             this.qsReCountry.ControlDataCol = "|";
             this.qsReCountry.ControlLabel = "userLabel1";
             this.qsReCountry.DisplayOnly = false;
-            this.qsReCountry.EditMode = ControlEditMode.Retrieve;
+            this.qsReCountry.EditMode = ControlEditMode.AnyEdit;
             this.qsReCountry.ErroCode = 0;
             this.qsReCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCountry.IsShowError = true;
@@ -554,7 +563,7 @@ namespace QUADEDOR.CRM01
             this.qsReCity.ControlDataCol = "|";
             this.qsReCity.ControlLabel = "userLabel1";
             this.qsReCity.DisplayOnly = false;
-            this.qsReCity.EditMode = ControlEditMode.Retrieve;
+            this.qsReCity.EditMode = ControlEditMode.AnyEdit;
             this.qsReCity.ErroCode = 0;
             this.qsReCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCity.IsShowError = true;
@@ -578,7 +587,7 @@ namespace QUADEDOR.CRM01
             this.qsReProvince.ControlDataCol = "|";
             this.qsReProvince.ControlLabel = "userLabel1";
             this.qsReProvince.DisplayOnly = false;
-            this.qsReProvince.EditMode = ControlEditMode.Retrieve;
+            this.qsReProvince.EditMode = ControlEditMode.AnyEdit;
             this.qsReProvince.ErroCode = 0;
             this.qsReProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReProvince.IsShowError = true;
@@ -605,7 +614,7 @@ namespace QUADEDOR.CRM01
             this.cobReActivityType.ControlLabel = "userLabel1";
             this.cobReActivityType.DisplayOnly = false;
             this.cobReActivityType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReActivityType.EditMode = ControlEditMode.Retrieve;
+            this.cobReActivityType.EditMode = ControlEditMode.AnyEdit;
             this.cobReActivityType.ErroCode = 0;
             this.cobReActivityType.LabelWidth = 70;
             this.cobReActivityType.LanguageColumn = "VActivityType";
@@ -626,7 +635,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerClass.ControlDataCol = "|";
             this.qsReCustomerClass.ControlLabel = "userLabel1";
             this.qsReCustomerClass.DisplayOnly = false;
-            this.qsReCustomerClass.EditMode = ControlEditMode.Retrieve;
+            this.qsReCustomerClass.EditMode = ControlEditMode.AnyEdit;
             this.qsReCustomerClass.ErroCode = 0;
             this.qsReCustomerClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCustomerClass.IsShowError = true;
@@ -650,7 +659,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerType.ControlDataCol = "|";
             this.qsReCustomerType.ControlLabel = "userLabel1";
             this.qsReCustomerType.DisplayOnly = false;
-            this.qsReCustomerType.EditMode = ControlEditMode.Retrieve;
+            this.qsReCustomerType.EditMode = ControlEditMode.AnyEdit;
             this.qsReCustomerType.ErroCode = 0;
             this.qsReCustomerType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCustomerType.IsShowError = true;
@@ -674,7 +683,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCustomerName.ControlLabel = "userLabel1";
             this.txtReCustomerName.DisplayOnly = false;
-            this.txtReCustomerName.EditMode = ControlEditMode.Retrieve;
+            this.txtReCustomerName.EditMode = ControlEditMode.AnyEdit;
             this.txtReCustomerName.ErroCode = 0;
             this.txtReCustomerName.ForceLengthLimit = false;
             this.txtReCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -701,7 +710,7 @@ namespace QUADEDOR.CRM01
             this.txtReBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillCode.ControlLabel = "工单编号";
             this.txtReBillCode.DisplayOnly = false;
-            this.txtReBillCode.EditMode = ControlEditMode.Retrieve;
+            this.txtReBillCode.EditMode = ControlEditMode.AnyEdit;
             this.txtReBillCode.ErroCode = 0;
             this.txtReBillCode.ForceLengthLimit = false;
             this.txtReBillCode.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
@@ -728,7 +737,7 @@ namespace QUADEDOR.CRM01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = ControlEditMode.None;
+            this.txtID.EditMode = ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -757,7 +766,7 @@ namespace QUADEDOR.CRM01
             this.rtxtOpinion.ControlDataCol = "VOpinion";
             this.rtxtOpinion.ControlLabel = "客服中心处理意见";
             this.rtxtOpinion.DisplayOnly = false;
-            this.rtxtOpinion.EditMode = ControlEditMode.None;
+            this.rtxtOpinion.EditMode = ControlEditMode.NoEdit;
             this.rtxtOpinion.ErroCode = 0;
             this.rtxtOpinion.ForceLengthLimit = false;
             this.rtxtOpinion.LabelWidth = 65;
@@ -780,7 +789,7 @@ namespace QUADEDOR.CRM01
             this.rtxtContent.ControlDataCol = "VContent";
             this.rtxtContent.ControlLabel = "来访内容";
             this.rtxtContent.DisplayOnly = false;
-            this.rtxtContent.EditMode = ControlEditMode.None;
+            this.rtxtContent.EditMode = ControlEditMode.NoEdit;
             this.rtxtContent.ErroCode = 0;
             this.rtxtContent.ForceLengthLimit = false;
             this.rtxtContent.LabelWidth = 65;
@@ -803,7 +812,7 @@ namespace QUADEDOR.CRM01
             this.qsService.ControlDataCol = "VService|VServiceName";
             this.qsService.ControlLabel = "服务目录";
             this.qsService.DisplayOnly = false;
-            this.qsService.EditMode = ControlEditMode.None;
+            this.qsService.EditMode = ControlEditMode.NoEdit;
             this.qsService.ErroCode = 0;
             this.qsService.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsService.IsShowError = true;
@@ -828,7 +837,7 @@ namespace QUADEDOR.CRM01
             this.chkSuperaddition.ControlDataCol = "VSuperaddition";
             this.chkSuperaddition.ControlLabel = "追加来电";
             this.chkSuperaddition.DisplayOnly = false;
-            this.chkSuperaddition.EditMode = ControlEditMode.None;
+            this.chkSuperaddition.EditMode = ControlEditMode.NoEdit;
             this.chkSuperaddition.ErroCode = 0;
             this.chkSuperaddition.LabelLeft = true;
             this.chkSuperaddition.LabelWidth = 65;
@@ -852,7 +861,7 @@ namespace QUADEDOR.CRM01
             this.cobFinishState.ControlLabel = "userLabel1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = ControlEditMode.None;
+            this.cobFinishState.EditMode = ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 65;
             this.cobFinishState.LanguageColumn = "VFinishStateDesc";
@@ -874,7 +883,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityModeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivityModeDesc.ControlLabel = "userLabel1";
             this.txtActivityModeDesc.DisplayOnly = false;
-            this.txtActivityModeDesc.EditMode = ControlEditMode.None;
+            this.txtActivityModeDesc.EditMode = ControlEditMode.NoEdit;
             this.txtActivityModeDesc.ErroCode = 0;
             this.txtActivityModeDesc.ForceLengthLimit = false;
             this.txtActivityModeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -902,7 +911,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivityTypeDesc.ControlLabel = "userLabel1";
             this.txtActivityTypeDesc.DisplayOnly = false;
-            this.txtActivityTypeDesc.EditMode = ControlEditMode.None;
+            this.txtActivityTypeDesc.EditMode = ControlEditMode.NoEdit;
             this.txtActivityTypeDesc.ErroCode = 0;
             this.txtActivityTypeDesc.ForceLengthLimit = false;
             this.txtActivityTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -933,7 +942,7 @@ namespace QUADEDOR.CRM01
             this.cobOperator.ControlLabel = "userLabel1";
             this.cobOperator.DisplayOnly = false;
             this.cobOperator.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOperator.EditMode = ControlEditMode.None;
+            this.cobOperator.EditMode = ControlEditMode.NoEdit;
             this.cobOperator.ErroCode = 0;
             this.cobOperator.LabelWidth = 65;
             this.cobOperator.LanguageColumn = "NOperatorID";
@@ -955,7 +964,7 @@ namespace QUADEDOR.CRM01
             this.dtOperateTime.ControlLabel = "userLabel1";
             this.dtOperateTime.CustomFormat = "";
             this.dtOperateTime.DisplayOnly = false;
-            this.dtOperateTime.EditMode = ControlEditMode.None;
+            this.dtOperateTime.EditMode = ControlEditMode.NoEdit;
             this.dtOperateTime.ErroCode = 0;
             this.dtOperateTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateTime.LabelWidth = 65;
@@ -969,7 +978,7 @@ namespace QUADEDOR.CRM01
             this.dtOperateTime.Size = new System.Drawing.Size(180, 27);
             this.dtOperateTime.TabIndex = 58;
             this.dtOperateTime.TabStop = false;
-            this.dtOperateTime.validType = ValidType.Date;
+            this.dtOperateTime.validType = ValidType.DateTimeValidate;
             // 
             // txtBillCode
             // 
@@ -978,7 +987,7 @@ namespace QUADEDOR.CRM01
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "userLabel1";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = ControlEditMode.None;
+            this.txtBillCode.EditMode = ControlEditMode.NoEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.ForceLengthLimit = false;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1006,7 +1015,7 @@ namespace QUADEDOR.CRM01
             this.txtHopeDegreeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtHopeDegreeDesc.ControlLabel = "userLabel1";
             this.txtHopeDegreeDesc.DisplayOnly = false;
-            this.txtHopeDegreeDesc.EditMode = ControlEditMode.None;
+            this.txtHopeDegreeDesc.EditMode = ControlEditMode.NoEdit;
             this.txtHopeDegreeDesc.ErroCode = 0;
             this.txtHopeDegreeDesc.ForceLengthLimit = false;
             this.txtHopeDegreeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1034,7 +1043,7 @@ namespace QUADEDOR.CRM01
             this.txtWantBuyQtt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWantBuyQtt.ControlLabel = "userLabel1";
             this.txtWantBuyQtt.DisplayOnly = false;
-            this.txtWantBuyQtt.EditMode = ControlEditMode.None;
+            this.txtWantBuyQtt.EditMode = ControlEditMode.NoEdit;
             this.txtWantBuyQtt.ErroCode = 0;
             this.txtWantBuyQtt.ForceLengthLimit = false;
             this.txtWantBuyQtt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1062,7 +1071,7 @@ namespace QUADEDOR.CRM01
             this.dtEstimateBuyTime.ControlLabel = "userLabel1";
             this.dtEstimateBuyTime.CustomFormat = "";
             this.dtEstimateBuyTime.DisplayOnly = false;
-            this.dtEstimateBuyTime.EditMode = ControlEditMode.None;
+            this.dtEstimateBuyTime.EditMode = ControlEditMode.NoEdit;
             this.dtEstimateBuyTime.ErroCode = 0;
             this.dtEstimateBuyTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEstimateBuyTime.LabelWidth = 65;
@@ -1076,7 +1085,7 @@ namespace QUADEDOR.CRM01
             this.dtEstimateBuyTime.Size = new System.Drawing.Size(180, 27);
             this.dtEstimateBuyTime.TabIndex = 54;
             this.dtEstimateBuyTime.TabStop = false;
-            this.dtEstimateBuyTime.validType = ValidType.Date;
+            this.dtEstimateBuyTime.validType = ValidType.DateTimeValidate;
             // 
             // txtWishSaleTypeDesc
             // 
@@ -1085,7 +1094,7 @@ namespace QUADEDOR.CRM01
             this.txtWishSaleTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWishSaleTypeDesc.ControlLabel = "userLabel1";
             this.txtWishSaleTypeDesc.DisplayOnly = false;
-            this.txtWishSaleTypeDesc.EditMode = ControlEditMode.None;
+            this.txtWishSaleTypeDesc.EditMode = ControlEditMode.NoEdit;
             this.txtWishSaleTypeDesc.ErroCode = 0;
             this.txtWishSaleTypeDesc.ForceLengthLimit = false;
             this.txtWishSaleTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1113,7 +1122,7 @@ namespace QUADEDOR.CRM01
             this.txtWishBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWishBrandDesc.ControlLabel = "userLabel1";
             this.txtWishBrandDesc.DisplayOnly = false;
-            this.txtWishBrandDesc.EditMode = ControlEditMode.None;
+            this.txtWishBrandDesc.EditMode = ControlEditMode.NoEdit;
             this.txtWishBrandDesc.ErroCode = 0;
             this.txtWishBrandDesc.ForceLengthLimit = false;
             this.txtWishBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1141,7 +1150,7 @@ namespace QUADEDOR.CRM01
             this.dtBuyDate.ControlLabel = "购车时间";
             this.dtBuyDate.CustomFormat = "";
             this.dtBuyDate.DisplayOnly = false;
-            this.dtBuyDate.EditMode = ControlEditMode.None;
+            this.dtBuyDate.EditMode = ControlEditMode.NoEdit;
             this.dtBuyDate.ErroCode = 0;
             this.dtBuyDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBuyDate.LabelWidth = 65;
@@ -1155,7 +1164,7 @@ namespace QUADEDOR.CRM01
             this.dtBuyDate.Size = new System.Drawing.Size(180, 27);
             this.dtBuyDate.TabIndex = 51;
             this.dtBuyDate.TabStop = false;
-            this.dtBuyDate.validType = ValidType.Date;
+            this.dtBuyDate.validType = ValidType.DateTimeValidate;
             // 
             // txtDealerName
             // 
@@ -1164,7 +1173,7 @@ namespace QUADEDOR.CRM01
             this.txtDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerName.ControlLabel = "userLabel1";
             this.txtDealerName.DisplayOnly = false;
-            this.txtDealerName.EditMode = ControlEditMode.None;
+            this.txtDealerName.EditMode = ControlEditMode.NoEdit;
             this.txtDealerName.ErroCode = 0;
             this.txtDealerName.ForceLengthLimit = false;
             this.txtDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1192,7 +1201,7 @@ namespace QUADEDOR.CRM01
             this.txtMileage.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMileage.ControlLabel = "userLabel1";
             this.txtMileage.DisplayOnly = false;
-            this.txtMileage.EditMode = ControlEditMode.None;
+            this.txtMileage.EditMode = ControlEditMode.NoEdit;
             this.txtMileage.ErroCode = 0;
             this.txtMileage.ForceLengthLimit = false;
             this.txtMileage.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1220,7 +1229,7 @@ namespace QUADEDOR.CRM01
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "userLabel1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = ControlEditMode.None;
+            this.txtVin.EditMode = ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1248,7 +1257,7 @@ namespace QUADEDOR.CRM01
             this.txtLicensetag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicensetag.ControlLabel = "userLabel1";
             this.txtLicensetag.DisplayOnly = false;
-            this.txtLicensetag.EditMode = ControlEditMode.None;
+            this.txtLicensetag.EditMode = ControlEditMode.NoEdit;
             this.txtLicensetag.ErroCode = 0;
             this.txtLicensetag.ForceLengthLimit = false;
             this.txtLicensetag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1276,7 +1285,7 @@ namespace QUADEDOR.CRM01
             this.txtSaleTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSaleTypeDesc.ControlLabel = "userLabel1";
             this.txtSaleTypeDesc.DisplayOnly = false;
-            this.txtSaleTypeDesc.EditMode = ControlEditMode.None;
+            this.txtSaleTypeDesc.EditMode = ControlEditMode.NoEdit;
             this.txtSaleTypeDesc.ErroCode = 0;
             this.txtSaleTypeDesc.ForceLengthLimit = false;
             this.txtSaleTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1304,7 +1313,7 @@ namespace QUADEDOR.CRM01
             this.txtBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrandDesc.ControlLabel = "userLabel1";
             this.txtBrandDesc.DisplayOnly = false;
-            this.txtBrandDesc.EditMode = ControlEditMode.None;
+            this.txtBrandDesc.EditMode = ControlEditMode.NoEdit;
             this.txtBrandDesc.ErroCode = 0;
             this.txtBrandDesc.ForceLengthLimit = false;
             this.txtBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1332,7 +1341,7 @@ namespace QUADEDOR.CRM01
             this.txtPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostNo.ControlLabel = "userLabel1";
             this.txtPostNo.DisplayOnly = false;
-            this.txtPostNo.EditMode = ControlEditMode.None;
+            this.txtPostNo.EditMode = ControlEditMode.NoEdit;
             this.txtPostNo.ErroCode = 0;
             this.txtPostNo.ForceLengthLimit = false;
             this.txtPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1360,7 +1369,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerAddress.ControlLabel = "userLabel1";
             this.txtCustomerAddress.DisplayOnly = false;
-            this.txtCustomerAddress.EditMode = ControlEditMode.None;
+            this.txtCustomerAddress.EditMode = ControlEditMode.NoEdit;
             this.txtCustomerAddress.ErroCode = 0;
             this.txtCustomerAddress.ForceLengthLimit = false;
             this.txtCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1388,7 +1397,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountyName.ControlLabel = "userLabel1";
             this.txtCountyName.DisplayOnly = false;
-            this.txtCountyName.EditMode = ControlEditMode.None;
+            this.txtCountyName.EditMode = ControlEditMode.NoEdit;
             this.txtCountyName.ErroCode = 0;
             this.txtCountyName.ForceLengthLimit = false;
             this.txtCountyName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1416,7 +1425,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCityName.ControlLabel = "userLabel1";
             this.txtCityName.DisplayOnly = false;
-            this.txtCityName.EditMode = ControlEditMode.None;
+            this.txtCityName.EditMode = ControlEditMode.NoEdit;
             this.txtCityName.ErroCode = 0;
             this.txtCityName.ForceLengthLimit = false;
             this.txtCityName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1444,7 +1453,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProvinceName.ControlLabel = "userLabel1";
             this.txtProvinceName.DisplayOnly = false;
-            this.txtProvinceName.EditMode = ControlEditMode.None;
+            this.txtProvinceName.EditMode = ControlEditMode.NoEdit;
             this.txtProvinceName.ErroCode = 0;
             this.txtProvinceName.ForceLengthLimit = false;
             this.txtProvinceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1472,7 +1481,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerClassDesc1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerClassDesc1.ControlLabel = "userLabel1";
             this.txtCustomerClassDesc1.DisplayOnly = false;
-            this.txtCustomerClassDesc1.EditMode = ControlEditMode.None;
+            this.txtCustomerClassDesc1.EditMode = ControlEditMode.NoEdit;
             this.txtCustomerClassDesc1.ErroCode = 0;
             this.txtCustomerClassDesc1.ForceLengthLimit = false;
             this.txtCustomerClassDesc1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1500,7 +1509,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc2.ControlLabel = "客户分类2";
             this.txtCustomerTypeDesc2.DisplayOnly = false;
-            this.txtCustomerTypeDesc2.EditMode = ControlEditMode.None;
+            this.txtCustomerTypeDesc2.EditMode = ControlEditMode.NoEdit;
             this.txtCustomerTypeDesc2.ErroCode = 0;
             this.txtCustomerTypeDesc2.ForceLengthLimit = false;
             this.txtCustomerTypeDesc2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1528,7 +1537,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "userLabel1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = ControlEditMode.None;
+            this.txtMobile.EditMode = ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1556,7 +1565,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc1.ControlLabel = "userLabel1";
             this.txtCustomerTypeDesc1.DisplayOnly = false;
-            this.txtCustomerTypeDesc1.EditMode = ControlEditMode.None;
+            this.txtCustomerTypeDesc1.EditMode = ControlEditMode.NoEdit;
             this.txtCustomerTypeDesc1.ErroCode = 0;
             this.txtCustomerTypeDesc1.ForceLengthLimit = false;
             this.txtCustomerTypeDesc1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1584,7 +1593,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "userLabel1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = ControlEditMode.None;
+            this.txtTel.EditMode = ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1612,7 +1621,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerName.ControlLabel = "客户名称";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = ControlEditMode.None;
+            this.txtCustomerName.EditMode = ControlEditMode.NoEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1640,7 +1649,7 @@ namespace QUADEDOR.CRM01
             this.txtNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNO.ControlLabel = "vno";
             this.txtNO.DisplayOnly = false;
-            this.txtNO.EditMode = ControlEditMode.None;
+            this.txtNO.EditMode = ControlEditMode.NoEdit;
             this.txtNO.ErroCode = 0;
             this.txtNO.ForceLengthLimit = false;
             this.txtNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1750,7 +1759,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperate.ControlDataCol = "";
             this.chkReOperate.ControlLabel = "userLabel1";
             this.chkReOperate.DisplayOnly = false;
-            this.chkReOperate.EditMode = ControlEditMode.Retrieve;
+            this.chkReOperate.EditMode = ControlEditMode.AnyEdit;
             this.chkReOperate.ErroCode = 0;
             this.chkReOperate.LabelLeft = true;
             this.chkReOperate.LabelWidth = 0;
@@ -1770,7 +1779,7 @@ namespace QUADEDOR.CRM01
             this.chkReRefer.ControlDataCol = "";
             this.chkReRefer.ControlLabel = "userLabel1";
             this.chkReRefer.DisplayOnly = false;
-            this.chkReRefer.EditMode = ControlEditMode.Retrieve;
+            this.chkReRefer.EditMode = ControlEditMode.AnyEdit;
             this.chkReRefer.ErroCode = 0;
             this.chkReRefer.LabelLeft = true;
             this.chkReRefer.LabelWidth = 0;
@@ -1938,8 +1947,8 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve,
-                                               ToolButton.ExportExcel };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh,
+                                               ToolButton.ExportToExcel };
             // 添加自定义按钮，黑名单
             SelfDefineButtons = new string[][] { 
                                                 new string[] { "BlackList" }
@@ -1952,10 +1961,10 @@ namespace QUADEDOR.CRM01
             bool ret = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     dgvMaster.ExportToExcel();
                     break;
                 default:
@@ -2101,7 +2110,7 @@ namespace QUADEDOR.CRM01
         /// 检索标签的检索按钮
         /// </summary>
         /// <returns></returns>
-        private bool btnBaseRetrieve_ButtonClick()
+        private bool btnBaseRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;
@@ -2291,7 +2300,7 @@ namespace QUADEDOR.CRM01
                         finally
                         {
                             if (systemProxy != null)
-                                systemProxy.Dispose();
+                                ((IDisposable)systemProxy).Dispose();
 
                         }
 
@@ -2342,7 +2351,7 @@ namespace QUADEDOR.CRM01
                             finally
                             {
                                 if (proxy != null)
-                                    proxy.Dispose();
+                                    ((IDisposable)proxy).Dispose();
                             }
                         }
 
@@ -2385,7 +2394,7 @@ namespace QUADEDOR.CRM01
             finally
             {
                 if (proxy != null)
-                    proxy.Dispose();
+                    ((IDisposable)proxy).Dispose();
             }
         }
 

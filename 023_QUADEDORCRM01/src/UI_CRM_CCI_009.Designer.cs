@@ -19,19 +19,19 @@ namespace QUADEDOR.CRM01
         {
             this.txtReBillCode = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReCustomerName = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsReCustomerType = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReCustomerClass = new QUADEDOR.UserControls.QuickSelect();
-            this.cobReActivityType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qsReProvince = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReCity = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReCountry = new QUADEDOR.UserControls.QuickSelect();
+            this.qsReCustomerType = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReCustomerClass = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobReActivityType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsReProvince = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReCity = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReCountry = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.txtReNO = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobReFinishState = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qsReOperator = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReOrgFlag = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReReferOrg = new QUADEDOR.UserControls.QuickSelect();
-            this.dtReOperateBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReOperateEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsReOperator = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReOrgFlag = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReReferOrg = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dtReOperateBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReOperateEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtCustomerName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtTel = new QUADEDOR.UserControls.TextBoxControl();
             this.txtCustomerTypeDesc1 = new QUADEDOR.UserControls.TextBoxControl();
@@ -49,22 +49,22 @@ namespace QUADEDOR.CRM01
             this.txtDealerName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtMileage = new QUADEDOR.UserControls.TextBoxControl();
             this.txtVin = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtBuyDate = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtEstimateBuyTime = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtBuyDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtEstimateBuyTime = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtWishSaleTypeDesc = new QUADEDOR.UserControls.TextBoxControl();
             this.txtWishBrandDesc = new QUADEDOR.UserControls.TextBoxControl();
             this.txtWantBuyQtt = new QUADEDOR.UserControls.TextBoxControl();
             this.txtHopeDegreeDesc = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtOperateTime = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtOperateTime = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtBillCode = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobOperator = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobOperator = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtActivityTypeDesc = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobFinishState = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtActivityModeDesc = new QUADEDOR.UserControls.TextBoxControl();
             this.chkSuperaddition = new QUADEDOR.UserControls.CheckBoxControl();
-            this.qsService = new QUADEDOR.UserControls.QuickSelect();
-            this.rtxtContent = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.rtxtOpinion = new QUADEDOR.Common.UserControls.RichTextBoxControl();
+            this.qsService = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.rtxtContent = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtxtOpinion = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
             this.txtID = new QUADEDOR.UserControls.TextBoxControl();
             this.chkReOperate = new QUADEDOR.UserControls.CheckBoxControl();
             this.tabSTDP.SuspendLayout();
@@ -208,7 +208,7 @@ namespace QUADEDOR.CRM01
             this.txtReBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillCode.ControlLabel = "工单编号";
             this.txtReBillCode.DisplayOnly = false;
-            this.txtReBillCode.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtReBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillCode.ErroCode = 0;
             this.txtReBillCode.ForceLengthLimit = false;
             this.txtReBillCode.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
@@ -226,7 +226,7 @@ namespace QUADEDOR.CRM01
             this.txtReBillCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReBillCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReBillCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReBillCode.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReBillCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReCustomerName
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCustomerName.ControlLabel = "userLabel1";
             this.txtReCustomerName.DisplayOnly = false;
-            this.txtReCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtReCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReCustomerName.ErroCode = 0;
             this.txtReCustomerName.ForceLengthLimit = false;
             this.txtReCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -253,7 +253,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReCustomerName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCustomerType
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerType.ControlDataCol = "|";
             this.qsReCustomerType.ControlLabel = "userLabel1";
             this.qsReCustomerType.DisplayOnly = false;
-            this.qsReCustomerType.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCustomerType.ErroCode = 0;
             this.qsReCustomerType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCustomerType.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerType.Size = new System.Drawing.Size(236, 27);
             this.qsReCustomerType.SubordinateLength = 110;
             this.qsReCustomerType.TabIndex = 3;
-            this.qsReCustomerType.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCustomerType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCustomerClass
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerClass.ControlDataCol = "|";
             this.qsReCustomerClass.ControlLabel = "userLabel1";
             this.qsReCustomerClass.DisplayOnly = false;
-            this.qsReCustomerClass.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReCustomerClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCustomerClass.ErroCode = 0;
             this.qsReCustomerClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCustomerClass.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerClass.Size = new System.Drawing.Size(249, 27);
             this.qsReCustomerClass.SubordinateLength = 110;
             this.qsReCustomerClass.TabIndex = 4;
-            this.qsReCustomerClass.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCustomerClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobReActivityType
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.CRM01
             this.cobReActivityType.ControlLabel = "userLabel1";
             this.cobReActivityType.DisplayOnly = false;
             this.cobReActivityType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReActivityType.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobReActivityType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReActivityType.ErroCode = 0;
             this.cobReActivityType.LabelWidth = 70;
             this.cobReActivityType.LanguageColumn = "VActivityType";
@@ -325,7 +325,7 @@ namespace QUADEDOR.CRM01
             this.cobReActivityType.SelectedIndex = -1;
             this.cobReActivityType.Size = new System.Drawing.Size(238, 27);
             this.cobReActivityType.TabIndex = 5;
-            this.cobReActivityType.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReActivityType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReProvince
             // 
@@ -334,7 +334,7 @@ namespace QUADEDOR.CRM01
             this.qsReProvince.ControlDataCol = "|";
             this.qsReProvince.ControlLabel = "userLabel1";
             this.qsReProvince.DisplayOnly = false;
-            this.qsReProvince.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReProvince.ErroCode = 0;
             this.qsReProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReProvince.IsShowError = true;
@@ -349,7 +349,7 @@ namespace QUADEDOR.CRM01
             this.qsReProvince.Size = new System.Drawing.Size(249, 27);
             this.qsReProvince.SubordinateLength = 110;
             this.qsReProvince.TabIndex = 6;
-            this.qsReProvince.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReProvince.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCity
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.CRM01
             this.qsReCity.ControlDataCol = "|";
             this.qsReCity.ControlLabel = "userLabel1";
             this.qsReCity.DisplayOnly = false;
-            this.qsReCity.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCity.ErroCode = 0;
             this.qsReCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCity.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.CRM01
             this.qsReCity.Size = new System.Drawing.Size(236, 27);
             this.qsReCity.SubordinateLength = 110;
             this.qsReCity.TabIndex = 7;
-            this.qsReCity.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCity.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCountry
             // 
@@ -382,7 +382,7 @@ namespace QUADEDOR.CRM01
             this.qsReCountry.ControlDataCol = "|";
             this.qsReCountry.ControlLabel = "userLabel1";
             this.qsReCountry.DisplayOnly = false;
-            this.qsReCountry.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCountry.ErroCode = 0;
             this.qsReCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCountry.IsShowError = true;
@@ -397,7 +397,7 @@ namespace QUADEDOR.CRM01
             this.qsReCountry.Size = new System.Drawing.Size(236, 27);
             this.qsReCountry.SubordinateLength = 110;
             this.qsReCountry.TabIndex = 8;
-            this.qsReCountry.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCountry.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReNO
             // 
@@ -406,7 +406,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReNO.ControlLabel = "userLabel1";
             this.txtReNO.DisplayOnly = false;
-            this.txtReNO.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtReNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReNO.ErroCode = 0;
             this.txtReNO.ForceLengthLimit = false;
             this.txtReNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReNO.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobReFinishState
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.CRM01
             this.cobReFinishState.ControlLabel = "userLabel1";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 70;
             this.cobReFinishState.LanguageColumn = "VFinishState";
@@ -448,7 +448,7 @@ namespace QUADEDOR.CRM01
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(238, 27);
             this.cobReFinishState.TabIndex = 10;
-            this.cobReFinishState.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReOperator
             // 
@@ -457,7 +457,7 @@ namespace QUADEDOR.CRM01
             this.qsReOperator.ControlDataCol = "|";
             this.qsReOperator.ControlLabel = "userLabel1";
             this.qsReOperator.DisplayOnly = false;
-            this.qsReOperator.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReOperator.ErroCode = 0;
             this.qsReOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReOperator.IsShowError = true;
@@ -472,7 +472,7 @@ namespace QUADEDOR.CRM01
             this.qsReOperator.Size = new System.Drawing.Size(236, 27);
             this.qsReOperator.SubordinateLength = 110;
             this.qsReOperator.TabIndex = 11;
-            this.qsReOperator.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReOrgFlag
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.CRM01
             this.qsReOrgFlag.ControlDataCol = "|";
             this.qsReOrgFlag.ControlLabel = "userLabel1";
             this.qsReOrgFlag.DisplayOnly = false;
-            this.qsReOrgFlag.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReOrgFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReOrgFlag.ErroCode = 0;
             this.qsReOrgFlag.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReOrgFlag.IsShowError = true;
@@ -496,7 +496,7 @@ namespace QUADEDOR.CRM01
             this.qsReOrgFlag.Size = new System.Drawing.Size(309, 27);
             this.qsReOrgFlag.SubordinateLength = 140;
             this.qsReOrgFlag.TabIndex = 12;
-            this.qsReOrgFlag.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReOrgFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReReferOrg
             // 
@@ -505,7 +505,7 @@ namespace QUADEDOR.CRM01
             this.qsReReferOrg.ControlDataCol = "|";
             this.qsReReferOrg.ControlLabel = "userLabel1";
             this.qsReReferOrg.DisplayOnly = false;
-            this.qsReReferOrg.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsReReferOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReReferOrg.ErroCode = 0;
             this.qsReReferOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReReferOrg.IsShowError = true;
@@ -520,7 +520,7 @@ namespace QUADEDOR.CRM01
             this.qsReReferOrg.Size = new System.Drawing.Size(326, 27);
             this.qsReReferOrg.SubordinateLength = 140;
             this.qsReReferOrg.TabIndex = 13;
-            this.qsReReferOrg.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReReferOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtReOperateBegin
             // 
@@ -529,7 +529,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ControlLabel = "活动日期";
             this.dtReOperateBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReOperateBegin.DisplayOnly = false;
-            this.dtReOperateBegin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReOperateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReOperateBegin.ErroCode = 0;
             this.dtReOperateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateBegin.LabelWidth = 60;
@@ -542,7 +542,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ShowUpDown = false;
             this.dtReOperateBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReOperateBegin.TabIndex = 15;
-            this.dtReOperateBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReOperateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReOperateEnd
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ControlLabel = "-";
             this.dtReOperateEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReOperateEnd.DisplayOnly = false;
-            this.dtReOperateEnd.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReOperateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReOperateEnd.ErroCode = 0;
             this.dtReOperateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateEnd.LabelWidth = 15;
@@ -564,7 +564,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ShowUpDown = false;
             this.dtReOperateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReOperateEnd.TabIndex = 16;
-            this.dtReOperateEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReOperateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCustomerName
             // 
@@ -573,7 +573,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerName.ControlLabel = "客户名称";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -592,7 +592,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtTel
             // 
@@ -601,7 +601,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "userLabel1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -620,7 +620,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = QUADEDOR.Common.ValidType.None;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerTypeDesc1
             // 
@@ -629,7 +629,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc1.ControlLabel = "userLabel1";
             this.txtCustomerTypeDesc1.DisplayOnly = false;
-            this.txtCustomerTypeDesc1.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCustomerTypeDesc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerTypeDesc1.ErroCode = 0;
             this.txtCustomerTypeDesc1.ForceLengthLimit = false;
             this.txtCustomerTypeDesc1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -648,7 +648,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerTypeDesc1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerTypeDesc1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerTypeDesc1.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerTypeDesc1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMobile
             // 
@@ -657,7 +657,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "userLabel1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -676,7 +676,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = QUADEDOR.Common.ValidType.None;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerTypeDesc2
             // 
@@ -685,7 +685,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc2.ControlLabel = "客户分类2";
             this.txtCustomerTypeDesc2.DisplayOnly = false;
-            this.txtCustomerTypeDesc2.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCustomerTypeDesc2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerTypeDesc2.ErroCode = 0;
             this.txtCustomerTypeDesc2.ForceLengthLimit = false;
             this.txtCustomerTypeDesc2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -704,7 +704,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerTypeDesc2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerTypeDesc2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerTypeDesc2.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerTypeDesc2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerClassDesc1
             // 
@@ -713,7 +713,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerClassDesc1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerClassDesc1.ControlLabel = "userLabel1";
             this.txtCustomerClassDesc1.DisplayOnly = false;
-            this.txtCustomerClassDesc1.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCustomerClassDesc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerClassDesc1.ErroCode = 0;
             this.txtCustomerClassDesc1.ForceLengthLimit = false;
             this.txtCustomerClassDesc1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -732,7 +732,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerClassDesc1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerClassDesc1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerClassDesc1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerClassDesc1.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerClassDesc1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCountyName
             // 
@@ -741,7 +741,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountyName.ControlLabel = "userLabel1";
             this.txtCountyName.DisplayOnly = false;
-            this.txtCountyName.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCountyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCountyName.ErroCode = 0;
             this.txtCountyName.ForceLengthLimit = false;
             this.txtCountyName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -760,7 +760,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCountyName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCountyName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCountyName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCountyName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCityName
             // 
@@ -769,7 +769,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCityName.ControlLabel = "userLabel1";
             this.txtCityName.DisplayOnly = false;
-            this.txtCityName.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCityName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCityName.ErroCode = 0;
             this.txtCityName.ForceLengthLimit = false;
             this.txtCityName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -788,7 +788,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCityName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCityName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCityName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCityName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtProvinceName
             // 
@@ -797,7 +797,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProvinceName.ControlLabel = "userLabel1";
             this.txtProvinceName.DisplayOnly = false;
-            this.txtProvinceName.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtProvinceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProvinceName.ErroCode = 0;
             this.txtProvinceName.ForceLengthLimit = false;
             this.txtProvinceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -816,7 +816,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProvinceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProvinceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProvinceName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtProvinceName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBrandDesc
             // 
@@ -825,7 +825,7 @@ namespace QUADEDOR.CRM01
             this.txtBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrandDesc.ControlLabel = "userLabel1";
             this.txtBrandDesc.DisplayOnly = false;
-            this.txtBrandDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrandDesc.ErroCode = 0;
             this.txtBrandDesc.ForceLengthLimit = false;
             this.txtBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -844,7 +844,7 @@ namespace QUADEDOR.CRM01
             this.txtBrandDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrandDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrandDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrandDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtBrandDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtPostNo
             // 
@@ -853,7 +853,7 @@ namespace QUADEDOR.CRM01
             this.txtPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostNo.ControlLabel = "userLabel1";
             this.txtPostNo.DisplayOnly = false;
-            this.txtPostNo.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPostNo.ErroCode = 0;
             this.txtPostNo.ForceLengthLimit = false;
             this.txtPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -872,7 +872,7 @@ namespace QUADEDOR.CRM01
             this.txtPostNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPostNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPostNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPostNo.validType = QUADEDOR.Common.ValidType.None;
+            this.txtPostNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerAddress
             // 
@@ -881,7 +881,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerAddress.ControlLabel = "userLabel1";
             this.txtCustomerAddress.DisplayOnly = false;
-            this.txtCustomerAddress.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerAddress.ErroCode = 0;
             this.txtCustomerAddress.ForceLengthLimit = false;
             this.txtCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -900,7 +900,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerAddress.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSaleTypeDesc
             // 
@@ -909,7 +909,7 @@ namespace QUADEDOR.CRM01
             this.txtSaleTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSaleTypeDesc.ControlLabel = "userLabel1";
             this.txtSaleTypeDesc.DisplayOnly = false;
-            this.txtSaleTypeDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtSaleTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSaleTypeDesc.ErroCode = 0;
             this.txtSaleTypeDesc.ForceLengthLimit = false;
             this.txtSaleTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -928,7 +928,7 @@ namespace QUADEDOR.CRM01
             this.txtSaleTypeDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSaleTypeDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSaleTypeDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSaleTypeDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtSaleTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtLicensetag
             // 
@@ -937,7 +937,7 @@ namespace QUADEDOR.CRM01
             this.txtLicensetag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicensetag.ControlLabel = "userLabel1";
             this.txtLicensetag.DisplayOnly = false;
-            this.txtLicensetag.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtLicensetag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicensetag.ErroCode = 0;
             this.txtLicensetag.ForceLengthLimit = false;
             this.txtLicensetag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -956,7 +956,7 @@ namespace QUADEDOR.CRM01
             this.txtLicensetag.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLicensetag.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLicensetag.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLicensetag.validType = QUADEDOR.Common.ValidType.None;
+            this.txtLicensetag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtDealerName
             // 
@@ -965,7 +965,7 @@ namespace QUADEDOR.CRM01
             this.txtDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerName.ControlLabel = "userLabel1";
             this.txtDealerName.DisplayOnly = false;
-            this.txtDealerName.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerName.ErroCode = 0;
             this.txtDealerName.ForceLengthLimit = false;
             this.txtDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -984,7 +984,7 @@ namespace QUADEDOR.CRM01
             this.txtDealerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDealerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDealerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDealerName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMileage
             // 
@@ -993,7 +993,7 @@ namespace QUADEDOR.CRM01
             this.txtMileage.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMileage.ControlLabel = "userLabel1";
             this.txtMileage.DisplayOnly = false;
-            this.txtMileage.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtMileage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMileage.ErroCode = 0;
             this.txtMileage.ForceLengthLimit = false;
             this.txtMileage.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.CRM01
             this.txtMileage.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMileage.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMileage.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMileage.validType = QUADEDOR.Common.ValidType.None;
+            this.txtMileage.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVin
             // 
@@ -1021,7 +1021,7 @@ namespace QUADEDOR.CRM01
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "userLabel1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.CRM01
             this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVin.validType = QUADEDOR.Common.ValidType.None;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtBuyDate
             // 
@@ -1049,7 +1049,7 @@ namespace QUADEDOR.CRM01
             this.dtBuyDate.ControlLabel = "购车时间";
             this.dtBuyDate.CustomFormat = "";
             this.dtBuyDate.DisplayOnly = false;
-            this.dtBuyDate.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtBuyDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBuyDate.ErroCode = 0;
             this.dtBuyDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBuyDate.LabelWidth = 65;
@@ -1063,7 +1063,7 @@ namespace QUADEDOR.CRM01
             this.dtBuyDate.Size = new System.Drawing.Size(180, 27);
             this.dtBuyDate.TabIndex = 17;
             this.dtBuyDate.TabStop = false;
-            this.dtBuyDate.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtBuyDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEstimateBuyTime
             // 
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.CRM01
             this.dtEstimateBuyTime.ControlLabel = "userLabel1";
             this.dtEstimateBuyTime.CustomFormat = "";
             this.dtEstimateBuyTime.DisplayOnly = false;
-            this.dtEstimateBuyTime.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtEstimateBuyTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEstimateBuyTime.ErroCode = 0;
             this.dtEstimateBuyTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEstimateBuyTime.LabelWidth = 65;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.CRM01
             this.dtEstimateBuyTime.Size = new System.Drawing.Size(180, 27);
             this.dtEstimateBuyTime.TabIndex = 20;
             this.dtEstimateBuyTime.TabStop = false;
-            this.dtEstimateBuyTime.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtEstimateBuyTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtWishSaleTypeDesc
             // 
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.CRM01
             this.txtWishSaleTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWishSaleTypeDesc.ControlLabel = "userLabel1";
             this.txtWishSaleTypeDesc.DisplayOnly = false;
-            this.txtWishSaleTypeDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtWishSaleTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWishSaleTypeDesc.ErroCode = 0;
             this.txtWishSaleTypeDesc.ForceLengthLimit = false;
             this.txtWishSaleTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1114,7 +1114,7 @@ namespace QUADEDOR.CRM01
             this.txtWishSaleTypeDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtWishSaleTypeDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtWishSaleTypeDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtWishSaleTypeDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtWishSaleTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtWishBrandDesc
             // 
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.CRM01
             this.txtWishBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWishBrandDesc.ControlLabel = "userLabel1";
             this.txtWishBrandDesc.DisplayOnly = false;
-            this.txtWishBrandDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtWishBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWishBrandDesc.ErroCode = 0;
             this.txtWishBrandDesc.ForceLengthLimit = false;
             this.txtWishBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1142,7 +1142,7 @@ namespace QUADEDOR.CRM01
             this.txtWishBrandDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtWishBrandDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtWishBrandDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtWishBrandDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtWishBrandDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtWantBuyQtt
             // 
@@ -1151,7 +1151,7 @@ namespace QUADEDOR.CRM01
             this.txtWantBuyQtt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWantBuyQtt.ControlLabel = "userLabel1";
             this.txtWantBuyQtt.DisplayOnly = false;
-            this.txtWantBuyQtt.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtWantBuyQtt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWantBuyQtt.ErroCode = 0;
             this.txtWantBuyQtt.ForceLengthLimit = false;
             this.txtWantBuyQtt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.CRM01
             this.txtWantBuyQtt.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtWantBuyQtt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtWantBuyQtt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtWantBuyQtt.validType = QUADEDOR.Common.ValidType.None;
+            this.txtWantBuyQtt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtHopeDegreeDesc
             // 
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.CRM01
             this.txtHopeDegreeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtHopeDegreeDesc.ControlLabel = "userLabel1";
             this.txtHopeDegreeDesc.DisplayOnly = false;
-            this.txtHopeDegreeDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtHopeDegreeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtHopeDegreeDesc.ErroCode = 0;
             this.txtHopeDegreeDesc.ForceLengthLimit = false;
             this.txtHopeDegreeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1198,7 +1198,7 @@ namespace QUADEDOR.CRM01
             this.txtHopeDegreeDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtHopeDegreeDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtHopeDegreeDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtHopeDegreeDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtHopeDegreeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtOperateTime
             // 
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.CRM01
             this.dtOperateTime.ControlLabel = "userLabel1";
             this.dtOperateTime.CustomFormat = "";
             this.dtOperateTime.DisplayOnly = false;
-            this.dtOperateTime.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateTime.ErroCode = 0;
             this.dtOperateTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateTime.LabelWidth = 65;
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.CRM01
             this.dtOperateTime.Size = new System.Drawing.Size(180, 27);
             this.dtOperateTime.TabIndex = 24;
             this.dtOperateTime.TabStop = false;
-            this.dtOperateTime.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillCode
             // 
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.CRM01
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "userLabel1";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.ForceLengthLimit = false;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1249,7 +1249,7 @@ namespace QUADEDOR.CRM01
             this.txtBillCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillCode.validType = QUADEDOR.Common.ValidType.None;
+            this.txtBillCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobOperator
             // 
@@ -1261,7 +1261,7 @@ namespace QUADEDOR.CRM01
             this.cobOperator.ControlLabel = "userLabel1";
             this.cobOperator.DisplayOnly = false;
             this.cobOperator.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOperator.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOperator.ErroCode = 0;
             this.cobOperator.LabelWidth = 65;
             this.cobOperator.LanguageColumn = "NOperatorID";
@@ -1273,7 +1273,7 @@ namespace QUADEDOR.CRM01
             this.cobOperator.SelectedIndex = -1;
             this.cobOperator.Size = new System.Drawing.Size(180, 27);
             this.cobOperator.TabIndex = 25;
-            this.cobOperator.validType = QUADEDOR.Common.ValidType.None;
+            this.cobOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtActivityTypeDesc
             // 
@@ -1282,7 +1282,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivityTypeDesc.ControlLabel = "userLabel1";
             this.txtActivityTypeDesc.DisplayOnly = false;
-            this.txtActivityTypeDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtActivityTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtActivityTypeDesc.ErroCode = 0;
             this.txtActivityTypeDesc.ForceLengthLimit = false;
             this.txtActivityTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1301,7 +1301,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityTypeDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtActivityTypeDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtActivityTypeDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtActivityTypeDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtActivityTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobFinishState
             // 
@@ -1313,7 +1313,7 @@ namespace QUADEDOR.CRM01
             this.cobFinishState.ControlLabel = "userLabel1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 65;
             this.cobFinishState.LanguageColumn = "VFinishStateDesc";
@@ -1326,7 +1326,7 @@ namespace QUADEDOR.CRM01
             this.cobFinishState.Size = new System.Drawing.Size(180, 27);
             this.cobFinishState.TabIndex = 28;
             this.cobFinishState.TabStop = false;
-            this.cobFinishState.validType = QUADEDOR.Common.ValidType.None;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtActivityModeDesc
             // 
@@ -1335,7 +1335,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityModeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivityModeDesc.ControlLabel = "userLabel1";
             this.txtActivityModeDesc.DisplayOnly = false;
-            this.txtActivityModeDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtActivityModeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtActivityModeDesc.ErroCode = 0;
             this.txtActivityModeDesc.ForceLengthLimit = false;
             this.txtActivityModeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1354,7 +1354,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityModeDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtActivityModeDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtActivityModeDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtActivityModeDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtActivityModeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkSuperaddition
             // 
@@ -1363,7 +1363,7 @@ namespace QUADEDOR.CRM01
             this.chkSuperaddition.ControlDataCol = "VSuperaddition";
             this.chkSuperaddition.ControlLabel = "追加来电";
             this.chkSuperaddition.DisplayOnly = false;
-            this.chkSuperaddition.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.chkSuperaddition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkSuperaddition.ErroCode = 0;
             this.chkSuperaddition.LabelLeft = true;
             this.chkSuperaddition.LabelWidth = 65;
@@ -1375,7 +1375,7 @@ namespace QUADEDOR.CRM01
             this.chkSuperaddition.Size = new System.Drawing.Size(85, 27);
             this.chkSuperaddition.TabIndex = 29;
             this.chkSuperaddition.TabStop = false;
-            this.chkSuperaddition.validType = QUADEDOR.Common.ValidType.None;
+            this.chkSuperaddition.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsService
             // 
@@ -1384,7 +1384,7 @@ namespace QUADEDOR.CRM01
             this.qsService.ControlDataCol = "VService|VServiceName";
             this.qsService.ControlLabel = "服务目录";
             this.qsService.DisplayOnly = false;
-            this.qsService.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsService.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsService.ErroCode = 0;
             this.qsService.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsService.IsShowError = true;
@@ -1399,7 +1399,7 @@ namespace QUADEDOR.CRM01
             this.qsService.Size = new System.Drawing.Size(268, 27);
             this.qsService.SubordinateLength = 120;
             this.qsService.TabIndex = 30;
-            this.qsService.validType = QUADEDOR.Common.ValidType.None;
+            this.qsService.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtContent
             // 
@@ -1408,7 +1408,7 @@ namespace QUADEDOR.CRM01
             this.rtxtContent.ControlDataCol = "VContent";
             this.rtxtContent.ControlLabel = "来访内容";
             this.rtxtContent.DisplayOnly = false;
-            this.rtxtContent.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtxtContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtContent.ErroCode = 0;
             this.rtxtContent.ForceLengthLimit = false;
             this.rtxtContent.LabelWidth = 65;
@@ -1421,7 +1421,7 @@ namespace QUADEDOR.CRM01
             this.rtxtContent.SelectionStart = 0;
             this.rtxtContent.Size = new System.Drawing.Size(361, 110);
             this.rtxtContent.TabIndex = 31;
-            this.rtxtContent.validType = QUADEDOR.Common.ValidType.None;
+            this.rtxtContent.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtOpinion
             // 
@@ -1430,7 +1430,7 @@ namespace QUADEDOR.CRM01
             this.rtxtOpinion.ControlDataCol = "VOpinion";
             this.rtxtOpinion.ControlLabel = "客服中心处理意见";
             this.rtxtOpinion.DisplayOnly = false;
-            this.rtxtOpinion.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.rtxtOpinion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtOpinion.ErroCode = 0;
             this.rtxtOpinion.ForceLengthLimit = false;
             this.rtxtOpinion.LabelWidth = 65;
@@ -1443,7 +1443,7 @@ namespace QUADEDOR.CRM01
             this.rtxtOpinion.SelectionStart = 0;
             this.rtxtOpinion.Size = new System.Drawing.Size(361, 110);
             this.rtxtOpinion.TabIndex = 32;
-            this.rtxtOpinion.validType = QUADEDOR.Common.ValidType.None;
+            this.rtxtOpinion.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtID
             // 
@@ -1452,7 +1452,7 @@ namespace QUADEDOR.CRM01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1471,7 +1471,7 @@ namespace QUADEDOR.CRM01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = QUADEDOR.Common.ValidType.None;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtID.Visible = false;
             // 
             // chkReOperate
@@ -1481,7 +1481,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperate.ControlDataCol = "";
             this.chkReOperate.ControlLabel = "userLabel1";
             this.chkReOperate.DisplayOnly = false;
-            this.chkReOperate.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.chkReOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReOperate.ErroCode = 0;
             this.chkReOperate.LabelLeft = true;
             this.chkReOperate.LabelWidth = 0;
@@ -1492,7 +1492,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperate.Name = "chkReOperate";
             this.chkReOperate.Size = new System.Drawing.Size(20, 27);
             this.chkReOperate.TabIndex = 14;
-            this.chkReOperate.validType = QUADEDOR.Common.ValidType.None;
+            this.chkReOperate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_CRM_CCI_009
             // 
@@ -1530,19 +1530,19 @@ namespace QUADEDOR.CRM01
 
         #endregion
 
-        private QUADEDOR.UserControls.DateTimeControl dtReOperateEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReOperateBegin;
-        private QUADEDOR.UserControls.QuickSelect qsReReferOrg;
-        private QUADEDOR.UserControls.QuickSelect qsReOrgFlag;
-        private QUADEDOR.UserControls.QuickSelect qsReOperator;
-        private QUADEDOR.UserControls.ComboBoxControl cobReFinishState;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReOperateEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReOperateBegin;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReReferOrg;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReOrgFlag;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReOperator;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReFinishState;
         private QUADEDOR.UserControls.TextBoxControl txtReNO;
-        private QUADEDOR.UserControls.QuickSelect qsReCountry;
-        private QUADEDOR.UserControls.QuickSelect qsReCity;
-        private QUADEDOR.UserControls.QuickSelect qsReProvince;
-        private QUADEDOR.UserControls.ComboBoxControl cobReActivityType;
-        private QUADEDOR.UserControls.QuickSelect qsReCustomerClass;
-        private QUADEDOR.UserControls.QuickSelect qsReCustomerType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCountry;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCity;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReProvince;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReActivityType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCustomerClass;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCustomerType;
         private QUADEDOR.UserControls.TextBoxControl txtReCustomerName;
         private QUADEDOR.UserControls.TextBoxControl txtReBillCode;
         private QUADEDOR.UserControls.TextBoxControl txtBrandDesc;
@@ -1558,26 +1558,26 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.UserControls.TextBoxControl txtTel;
         private QUADEDOR.UserControls.TextBoxControl txtCustomerName;
         private QUADEDOR.UserControls.TextBoxControl txtWantBuyQtt;
-        private QUADEDOR.UserControls.DateTimeControl dtEstimateBuyTime;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtEstimateBuyTime;
         private QUADEDOR.UserControls.TextBoxControl txtWishSaleTypeDesc;
         private QUADEDOR.UserControls.TextBoxControl txtWishBrandDesc;
-        private QUADEDOR.UserControls.DateTimeControl dtBuyDate;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtBuyDate;
         private QUADEDOR.UserControls.TextBoxControl txtDealerName;
         private QUADEDOR.UserControls.TextBoxControl txtMileage;
         private QUADEDOR.UserControls.TextBoxControl txtVin;
         private QUADEDOR.UserControls.TextBoxControl txtLicensetag;
         private QUADEDOR.UserControls.TextBoxControl txtSaleTypeDesc;
         private QUADEDOR.UserControls.TextBoxControl txtActivityTypeDesc;
-        private QUADEDOR.UserControls.ComboBoxControl cobOperator;
-        private QUADEDOR.UserControls.DateTimeControl dtOperateTime;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobOperator;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtOperateTime;
         private QUADEDOR.UserControls.TextBoxControl txtBillCode;
         private QUADEDOR.UserControls.TextBoxControl txtHopeDegreeDesc;
-        private QUADEDOR.UserControls.QuickSelect qsService;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsService;
         private QUADEDOR.UserControls.CheckBoxControl chkSuperaddition;
-        private QUADEDOR.UserControls.ComboBoxControl cobFinishState;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobFinishState;
         private QUADEDOR.UserControls.TextBoxControl txtActivityModeDesc;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtOpinion;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtContent;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtOpinion;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtContent;
         private QUADEDOR.UserControls.TextBoxControl txtID;
         private QUADEDOR.UserControls.CheckBoxControl chkReOperate;
     }

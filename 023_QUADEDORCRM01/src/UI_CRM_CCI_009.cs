@@ -7,6 +7,9 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
  
 namespace QUADEDOR.CRM01 
@@ -114,7 +117,7 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Retrieve, ToolButton.Edit, ToolButton.Audit, ToolButton.Confirm, ToolButton.UnConfirm };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Modify, ToolButton.Check, ToolButton.Confirm, ToolButton.Cancel };
 
 
             this.SelfDefineButtons = new string[][] { new string[]{ "FeedBack"},            //回访
@@ -131,7 +134,7 @@ namespace QUADEDOR.CRM01
             // reports success.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Save:
@@ -295,7 +298,7 @@ namespace QUADEDOR.CRM01
             this.dgvSTDPBrowse.SetDataSource<Bill>("DO_CRMBill", new BindingList<Bill>());
         }
 
-        bool btnRetrieveSTDP_ButtonClick()
+        bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

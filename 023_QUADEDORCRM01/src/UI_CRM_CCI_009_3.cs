@@ -4,6 +4,8 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -40,7 +42,7 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[]{ToolButton.Retrieve, ToolButton.Export,ToolButton.Print, ToolButton.PageEdit };
+            base.CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.ExportToExcel,ToolButton.Print, ToolButton.Panel };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -48,7 +50,7 @@ namespace QUADEDOR.CRM01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve: this.DoRetrieve(); break;
+                case ToolButton.Refresh: this.DoRetrieve(); break;
             }
             return b;
         }
@@ -59,7 +61,7 @@ namespace QUADEDOR.CRM01
             {
                 try
                 {
-                    System.ComponentModel.BindingList<BillFollowTouch> dc = client.GetCallOut(nBillID, loginKey);
+                    System.ComponentModel.BindingList<BillFollowTouch> dc = client.GetCallOut(nBillID, string.Empty, loginKey);
                     this.dgvMaintain.SetDataSource("DO_BillFollowTouch", dc);
                 }
                 catch (Exception ex)

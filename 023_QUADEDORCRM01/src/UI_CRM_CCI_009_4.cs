@@ -9,6 +9,7 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using Infragistics.Win.UltraWinGrid;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 
 namespace QUADEDOR.CRM01
@@ -16,7 +17,7 @@ namespace QUADEDOR.CRM01
 	/// <summary>
 	/// UI_CRM_CCI_009_4 的摘要说明。
 	/// </summary>
-	public class UI_CRM_CCI_009_4 : QUADEDOR.Common.TemplateForms.DGMF
+	public class UI_CRM_CCI_009_4 : SOLRIFEN.UI.TemplateForms.DGMF
 	{
 
 		/// <summary>
@@ -55,7 +56,7 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Export, ToolButton.Import, ToolButton.Retrieve };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Refresh };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -63,7 +64,7 @@ namespace QUADEDOR.CRM01
             bool isClose = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
 

@@ -6,23 +6,23 @@ namespace QUADEDOR.CRM01
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private QUADEDOR.UserControls.ComboBoxControl cobReDisState;
-        private QUADEDOR.UserControls.ComboBoxControl cobReAccessDetail;
-        private QUADEDOR.UserControls.QuickSelect qsReService;
-        private QUADEDOR.UserControls.DateTimeControl dtReLoginEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReLoginBegin;
-        private QUADEDOR.UserControls.DateTimeControl dtReOperateEnd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReDisState;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReAccessDetail;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReService;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReLoginEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReLoginBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReOperateEnd;
         private QUADEDOR.UserControls.TextBoxControl txtReNO;
-        private QUADEDOR.UserControls.DateTimeControl dtReOperateBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReOperateBegin;
         private QUADEDOR.UserControls.TextBoxControl txtReCustomerName;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbDistribute;
-        private QUADEDOR.UserControls.ComboBoxControl cobReOperator;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReOperator;
         private QUADEDOR.UserControls.LabelControl lblDistribute;
         private System.Windows.Forms.RadioButton rdoDealer;
         private System.Windows.Forms.RadioButton rdoProvince;
         private System.Windows.Forms.RadioButton rdoQty;
         private System.Windows.Forms.NumericUpDown nuQty;
-        private QUADEDOR.UserControls.DateTimeControl dtChange;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtChange;
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -46,23 +46,23 @@ namespace QUADEDOR.CRM01
         void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.cobReDisState = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qsReService = new QUADEDOR.UserControls.QuickSelect();
-            this.cobReAccessDetail = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobReDisState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsReService = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobReAccessDetail = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtReCustomerName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReNO = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtReOperateBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReOperateEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReLoginEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReLoginBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReOperateBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReOperateEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReLoginEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReLoginBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.gpbDistribute = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.lblDistribute = new QUADEDOR.UserControls.LabelControl();
             this.rdoDealer = new System.Windows.Forms.RadioButton();
             this.rdoProvince = new System.Windows.Forms.RadioButton();
             this.rdoQty = new System.Windows.Forms.RadioButton();
             this.nuQty = new System.Windows.Forms.NumericUpDown();
-            this.cobReOperator = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtChange = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReOperator = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtChange = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -194,7 +194,7 @@ namespace QUADEDOR.CRM01
             this.cobReDisState.ControlLabel = "分配状态";
             this.cobReDisState.DisplayOnly = false;
             this.cobReDisState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReDisState.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.cobReDisState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReDisState.ErroCode = 0;
             this.cobReDisState.LabelWidth = 70;
             this.cobReDisState.LanguageColumn = "VDistributeState";
@@ -206,7 +206,7 @@ namespace QUADEDOR.CRM01
             this.cobReDisState.SelectedIndex = -1;
             this.cobReDisState.Size = new System.Drawing.Size(185, 27);
             this.cobReDisState.TabIndex = 1;
-            this.cobReDisState.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.cobReDisState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReService
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.CRM01
             this.qsReService.ControlDataCol = "|";
             this.qsReService.ControlLabel = "userLabel1";
             this.qsReService.DisplayOnly = false;
-            this.qsReService.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.qsReService.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReService.ErroCode = 0;
             this.qsReService.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReService.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.CRM01
             this.qsReService.Size = new System.Drawing.Size(291, 27);
             this.qsReService.SubordinateLength = 130;
             this.qsReService.TabIndex = 2;
-            this.qsReService.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.qsReService.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReAccessDetail
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.CRM01
             this.cobReAccessDetail.ControlLabel = "userLabel1";
             this.cobReAccessDetail.DisplayOnly = false;
             this.cobReAccessDetail.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReAccessDetail.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.cobReAccessDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReAccessDetail.ErroCode = 0;
             this.cobReAccessDetail.LabelWidth = 70;
             this.cobReAccessDetail.LanguageColumn = "VAccessDetail";
@@ -254,7 +254,7 @@ namespace QUADEDOR.CRM01
             this.cobReAccessDetail.SelectedIndex = -1;
             this.cobReAccessDetail.Size = new System.Drawing.Size(185, 27);
             this.cobReAccessDetail.TabIndex = 4;
-            this.cobReAccessDetail.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.cobReAccessDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReCustomerName
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCustomerName.ControlLabel = "userLabel1";
             this.txtReCustomerName.DisplayOnly = false;
-            this.txtReCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.txtReCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReCustomerName.ErroCode = 0;
             this.txtReCustomerName.ForceLengthLimit = false;
             this.txtReCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -281,7 +281,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReCustomerName.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.txtReCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReNO
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReNO.ControlLabel = "userLabel1";
             this.txtReNO.DisplayOnly = false;
-            this.txtReNO.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.txtReNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReNO.ErroCode = 0;
             this.txtReNO.ForceLengthLimit = false;
             this.txtReNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -308,7 +308,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReNO.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.txtReNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReOperateBegin
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ControlLabel = "userLabel1";
             this.dtReOperateBegin.CustomFormat = "";
             this.dtReOperateBegin.DisplayOnly = false;
-            this.dtReOperateBegin.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.dtReOperateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReOperateBegin.ErroCode = 0;
             this.dtReOperateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateBegin.LabelWidth = 70;
@@ -330,7 +330,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ShowUpDown = false;
             this.dtReOperateBegin.Size = new System.Drawing.Size(185, 27);
             this.dtReOperateBegin.TabIndex = 7;
-            this.dtReOperateBegin.validType = QUADEDOR.Common.ValidType.DateTime_Normal;
+            this.dtReOperateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReOperateEnd
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ControlLabel = "-";
             this.dtReOperateEnd.CustomFormat = "";
             this.dtReOperateEnd.DisplayOnly = false;
-            this.dtReOperateEnd.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.dtReOperateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReOperateEnd.ErroCode = 0;
             this.dtReOperateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateEnd.LabelWidth = 15;
@@ -352,7 +352,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ShowUpDown = false;
             this.dtReOperateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReOperateEnd.TabIndex = 8;
-            this.dtReOperateEnd.validType = QUADEDOR.Common.ValidType.DateTime_Normal;
+            this.dtReOperateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReLoginEnd
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.CRM01
             this.dtReLoginEnd.ControlLabel = "-";
             this.dtReLoginEnd.CustomFormat = "";
             this.dtReLoginEnd.DisplayOnly = false;
-            this.dtReLoginEnd.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.dtReLoginEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReLoginEnd.ErroCode = 0;
             this.dtReLoginEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReLoginEnd.LabelWidth = 15;
@@ -374,7 +374,7 @@ namespace QUADEDOR.CRM01
             this.dtReLoginEnd.ShowUpDown = false;
             this.dtReLoginEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReLoginEnd.TabIndex = 10;
-            this.dtReLoginEnd.validType = QUADEDOR.Common.ValidType.DateTime_Normal;
+            this.dtReLoginEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReLoginBegin
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.CRM01
             this.dtReLoginBegin.ControlLabel = "userLabel1";
             this.dtReLoginBegin.CustomFormat = "";
             this.dtReLoginBegin.DisplayOnly = false;
-            this.dtReLoginBegin.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.dtReLoginBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReLoginBegin.ErroCode = 0;
             this.dtReLoginBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReLoginBegin.LabelWidth = 70;
@@ -396,7 +396,7 @@ namespace QUADEDOR.CRM01
             this.dtReLoginBegin.ShowUpDown = false;
             this.dtReLoginBegin.Size = new System.Drawing.Size(185, 27);
             this.dtReLoginBegin.TabIndex = 9;
-            this.dtReLoginBegin.validType = QUADEDOR.Common.ValidType.DateTime_Normal;
+            this.dtReLoginBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gpbDistribute
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.CRM01
             // 
             this.lblDistribute.ControlDataCol = "";
             this.lblDistribute.ControlLabel = "分配原则";
-            this.lblDistribute.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.lblDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblDistribute.ErroCode = 0;
             this.lblDistribute.LableTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDistribute.LanguageColumn = "VDisPrinciple";
@@ -431,7 +431,7 @@ namespace QUADEDOR.CRM01
             this.lblDistribute.Size = new System.Drawing.Size(70, 27);
             this.lblDistribute.TabIndex = 0;
             this.lblDistribute.TabStop = false;
-            this.lblDistribute.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.lblDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rdoDealer
             // 
@@ -484,7 +484,7 @@ namespace QUADEDOR.CRM01
             this.cobReOperator.ControlLabel = "userLabel1";
             this.cobReOperator.DisplayOnly = false;
             this.cobReOperator.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReOperator.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.cobReOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReOperator.ErroCode = 0;
             this.cobReOperator.LabelWidth = 70;
             this.cobReOperator.LanguageColumn = "NOperatorID";
@@ -496,7 +496,7 @@ namespace QUADEDOR.CRM01
             this.cobReOperator.SelectedIndex = -1;
             this.cobReOperator.Size = new System.Drawing.Size(205, 27);
             this.cobReOperator.TabIndex = 3;
-            this.cobReOperator.validType = QUADEDOR.Common.ValidType.ALLOW_NULL;
+            this.cobReOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtChange
             // 
@@ -505,7 +505,7 @@ namespace QUADEDOR.CRM01
             this.dtChange.ControlLabel = "-";
             this.dtChange.CustomFormat = "";
             this.dtChange.DisplayOnly = false;
-            this.dtChange.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.dtChange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtChange.ErroCode = 0;
             this.dtChange.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtChange.LabelWidth = 0;
@@ -518,7 +518,7 @@ namespace QUADEDOR.CRM01
             this.dtChange.ShowUpDown = false;
             this.dtChange.Size = new System.Drawing.Size(115, 27);
             this.dtChange.TabIndex = 11;
-            this.dtChange.validType = QUADEDOR.Common.ValidType.DateTime_Normal;
+            this.dtChange.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtChange.Visible = false;
             // 
             // UI_CRM_CCI_010

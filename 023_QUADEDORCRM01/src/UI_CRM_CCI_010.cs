@@ -6,12 +6,14 @@ using System.ComponentModel;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
-using QUADEDOR.Proxy.RuleSVCProxy;
 using QUADEDOR.Proxy.CallOutTaskSVCProxy;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.CRM01
 {
@@ -62,7 +64,7 @@ namespace QUADEDOR.CRM01
             loginKey = GetLoginKey<QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey>();
 
             //设置是否默认选中
-            SelectedStyle = STStyle.OnlyDetail;
+            SelectedStyle = STStyle.STSP;
 
             //设定索引列
             PrimaryKey = "ID";
@@ -99,7 +101,7 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             //默认按钮  
-            CommonButtons = new ToolButton[] { ToolButton.First, ToolButton.Last, ToolButton.Retrieve, 
+            CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.Refresh, 
                 ToolButton.Save, ToolButton.Add, ToolButton.Insert, ToolButton.Delete,  };
 
             SelfDefineButtons = new string[][]
@@ -125,7 +127,7 @@ namespace QUADEDOR.CRM01
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Save:
@@ -223,7 +225,7 @@ namespace QUADEDOR.CRM01
         private bool DoSave()
         {
             //获得修改过的数据集
-            BindingList<NeedAccessBill> lstNeedAccessBill = dgvSTSPBrowse.GetModifiedRows<NeedAccessBill>();
+            BindingList<NeedAccessBill> lstNeedAccessBill = dgvSTSPBrowse.GetModifiedRows2<NeedAccessBill>();
             // When nothing was edited, this returns false without calling the service.
             if (lstNeedAccessBill.Count == 0)
             {
@@ -363,7 +365,7 @@ namespace QUADEDOR.CRM01
                         MessageBoxHelper.MessageBoxWarning(50020);
                         return;
                     }
-                    lstOperator = client.GetUserByPersonPlan(loginKey);
+                    lstOperator = client.GetUserByPersonPlan(0, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -423,7 +425,7 @@ namespace QUADEDOR.CRM01
                 try
                 {
                     loginKeyOut = GetLoginKey<QUADEDOR.Proxy.CallOutTaskSVCProxy.LoginKey>();
-                    lstUserRelatingProvinceDomain= client.GetUserRelatingProvince(loginKeyOut);
+                    lstUserRelatingProvinceDomain= client.GetUserRelatingProvince(string.Empty, loginKeyOut);
                 }
                 catch (Exception ex)
                 {
@@ -476,7 +478,7 @@ namespace QUADEDOR.CRM01
                 try
                 {
                     loginKeyOut = GetLoginKey<QUADEDOR.Proxy.CallOutTaskSVCProxy.LoginKey>();
-                    lstUserRelatingDealerDomain = client.GetUserRelatingDealer(loginKeyOut);
+                    lstUserRelatingDealerDomain = client.GetUserRelatingDealer(string.Empty, loginKeyOut);
                 }
                 catch (Exception ex)
                 {
@@ -560,7 +562,7 @@ namespace QUADEDOR.CRM01
 
         #region 事件
 
-        private bool btnRetrieveSTSP_ButtonClick()
+        private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

@@ -7,6 +7,8 @@ using QUADEDOR.Proxy;
 using System.ComponentModel;
 using QUADEDOR.Proxy.CallOutTaskSVCProxy;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -31,13 +33,13 @@ namespace QUADEDOR.CRM01
             HasRetrievePanel = false;
             // Cells in VUserName with the same value are merged, so rows for one person read as a
             // single block.
-            dgvMaintain.MergeColumns.Add("VUserName");
+            dgvMaintain.InnerGrid.MergeColumns.Add("VUserName");
             this.Load += new EventHandler(UI_CRM_CCI_010_1_Load);
         }
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -45,7 +47,7 @@ namespace QUADEDOR.CRM01
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -58,7 +60,7 @@ namespace QUADEDOR.CRM01
             {
                 try
                 {
-                    BindingList<UserRelatingProvince> dcs = proxy.GetUserRelatingProvince(loginKey);
+                    BindingList<UserRelatingProvince> dcs = proxy.GetUserRelatingProvince(string.Empty, loginKey);
                     dgvMaintain.SetDataSource<UserRelatingProvince>("DO_UserRelatingProvince", dcs);
                     // Merging works on the rows just bound, so it has to run after every
                     // SetDataSource call; otherwise a refresh leaves the names unmerged.

@@ -6,6 +6,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallOutTaskSVCProxy;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 
 namespace QUADEDOR.CRM01
@@ -31,7 +33,7 @@ namespace QUADEDOR.CRM01
 
             // Rows are grouped by user through this merge column; the grid must hold a VUserName
             // column.
-            dgvMaintain.MergeColumns.Add("VUserName");
+            dgvMaintain.InnerGrid.MergeColumns.Add("VUserName");
 
             this.Load += UI_CRM_CCI_010_2_Load;
         }
@@ -44,8 +46,8 @@ namespace QUADEDOR.CRM01
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.iRetrieve,
-                ToolButton.iPrint,
+                ToolButton.Refresh,
+                ToolButton.Print,
             };
         }
 
@@ -58,7 +60,7 @@ namespace QUADEDOR.CRM01
 
             switch (btn)
             {
-                case ToolButton.iRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -80,7 +82,7 @@ namespace QUADEDOR.CRM01
             {
                 try
                 {
-                    BindingList<UserRelatingDealer> userRelatingDealerList = Client.GetUserRelatingDealer(loginKey);
+                    BindingList<UserRelatingDealer> userRelatingDealerList = Client.GetUserRelatingDealer(string.Empty, loginKey);
                     dgvMaintain.SetDataSource<UserRelatingDealer>("DO_UserRelatingDealer", userRelatingDealerList);
 
                     // Re-merge after every rebind so rows of the same user collapse into one

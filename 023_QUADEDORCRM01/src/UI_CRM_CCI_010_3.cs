@@ -6,12 +6,14 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_010_3 : DGMF
     {
-        CallInOperationSVCProxy.LoginKey loginKey;
+        QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey loginKey;
 
         public UI_CRM_CCI_010_3()
         {
@@ -21,7 +23,7 @@ namespace QUADEDOR.CRM01
 
         private void MyInit()
         {
-            this.loginKey = this.GetLoginKey<CallInOperationSVCProxy.LoginKey>();
+            this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey>();
 
             // This screen has no retrieve panel; the query takes only the login key.
             this.HasRetrievePanel = false;
@@ -33,8 +35,8 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.btRetrieve//查詢
-                ,ToolButton.btExit//關閉
+                ToolButton.Refresh//查詢
+                ,ToolButton.Close//關閉
             };
         }
 
@@ -45,7 +47,7 @@ namespace QUADEDOR.CRM01
             bool res = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btRetrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
             }

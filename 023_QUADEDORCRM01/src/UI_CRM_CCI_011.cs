@@ -9,6 +9,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -35,11 +38,11 @@ namespace QUADEDOR.CRM01
         #region implement abstract method
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.ToolButtonRetrieve,
-                                                                                      ToolButton.ToolButtonExcel,
-                                                                                      ToolButton.ToolButtonPreview ,
-                                                                                      ToolButton.ToolButtonPrint ,
-                                                                                      ToolButton.ToolButtonCancel };
+            this.CommonButtons = new ToolButton[] {ToolButton.Refresh,
+                                                                                      ToolButton.ExportToExcel,
+                                                                                      ToolButton.Preview ,
+                                                                                      ToolButton.Print ,
+                                                                                      ToolButton.Cancel };
             this.SelfDefineButtons = new string[][] { new string[] { "CallBack" } };
 
         }
@@ -50,7 +53,7 @@ namespace QUADEDOR.CRM01
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.ToolButtonRetrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
                 default:

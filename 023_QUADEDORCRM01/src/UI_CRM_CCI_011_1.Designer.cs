@@ -1,7 +1,7 @@
 namespace QUADEDOR.CRM01 {
     
     
-    public partial class UI_CRM_CCI_011_1 : QUADEDOR.Common.TemplateForms.FreeBaseForm {
+    public partial class UI_CRM_CCI_011_1 : SOLRIFEN.UI.TemplateForms.FreeBaseForm {
         
         private System.ComponentModel.IContainer components = null;
 
@@ -31,13 +31,13 @@ namespace QUADEDOR.CRM01 {
 
         private System.Windows.Forms.TabControl tabBill;
 
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtContent;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtContent;
 
-        private QUADEDOR.UserControls.ComboBoxControl cobSatisfaction;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobSatisfaction;
 
-        private QUADEDOR.UserControls.ComboBoxControl cobDetail;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobDetail;
 
-        private QUADEDOR.UserControls.ComboBoxControl cobResult;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobResult;
 
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbTop;
 
@@ -45,7 +45,7 @@ namespace QUADEDOR.CRM01 {
 
         private QUADEDOR.UserControls.TextBoxControl txtOperator;
 
-        private QUADEDOR.UserControls.DateTimeControl dtStamp;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtStamp;
 
         private QUADEDOR.UserControls.TextBoxControl txtID;
 
@@ -53,7 +53,7 @@ namespace QUADEDOR.CRM01 {
 
         private QUADEDOR.UserControls.TextBoxControl txtDept;
 
-        private QUADEDOR.UserControls.DateTimeControl dtOperate;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtOperate;
 
         private QUADEDOR.UserControls.TextBoxControl txtRecordFileName;
 
@@ -99,16 +99,16 @@ namespace QUADEDOR.CRM01 {
             this.pnlBottom = new System.Windows.Forms.Panel();
             this.gpbBottom = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.txtRecordFileName = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtOperate = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtOperate = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtDept = new QUADEDOR.UserControls.TextBoxControl();
             this.txtType = new QUADEDOR.UserControls.TextBoxControl();
             this.txtOperator = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtStamp = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtStamp = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtID = new QUADEDOR.UserControls.TextBoxControl();
-            this.rtxtContent = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.cobSatisfaction = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobDetail = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobResult = new QUADEDOR.UserControls.ComboBoxControl();
+            this.rtxtContent = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.cobSatisfaction = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobDetail = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobResult = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.palLayout.SuspendLayout();
             this.pnlTop.SuspendLayout();
             this.gpbTop.SuspendLayout();
@@ -165,7 +165,7 @@ namespace QUADEDOR.CRM01 {
             this.txtActivity.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivity.ControlLabel = "act";
             this.txtActivity.DisplayOnly = false;
-            this.txtActivity.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtActivity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtActivity.ErroCode = 0;
             this.txtActivity.ForceLengthLimit = false;
             this.txtActivity.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -184,7 +184,7 @@ namespace QUADEDOR.CRM01 {
             this.txtActivity.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtActivity.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtActivity.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtActivity.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtActivity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtActivity.Visible = false;
             // 
             // txtCustomer
@@ -194,7 +194,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomer.ControlLabel = "cus";
             this.txtCustomer.DisplayOnly = false;
-            this.txtCustomer.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomer.ErroCode = 0;
             this.txtCustomer.ForceLengthLimit = false;
             this.txtCustomer.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -213,7 +213,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomer.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomer.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomer.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomer.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCustomer.Visible = false;
             // 
             // txtBillID
@@ -223,7 +223,7 @@ namespace QUADEDOR.CRM01 {
             this.txtBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillID.ControlLabel = "id";
             this.txtBillID.DisplayOnly = false;
-            this.txtBillID.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillID.ErroCode = 0;
             this.txtBillID.ForceLengthLimit = false;
             this.txtBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -242,7 +242,7 @@ namespace QUADEDOR.CRM01 {
             this.txtBillID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillID.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtBillID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtBillID.Visible = false;
             // 
             // txtCustomerName
@@ -252,7 +252,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerName.ControlLabel = "客户名称";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -271,7 +271,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCustomerAddress
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerAddress.ControlLabel = "userLabel1";
             this.txtCustomerAddress.DisplayOnly = false;
-            this.txtCustomerAddress.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerAddress.ErroCode = 0;
             this.txtCustomerAddress.ForceLengthLimit = false;
             this.txtCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -299,7 +299,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerAddress.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCustomerTypeDesc2
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerTypeDesc2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc2.ControlLabel = "客户分类2";
             this.txtCustomerTypeDesc2.DisplayOnly = false;
-            this.txtCustomerTypeDesc2.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCustomerTypeDesc2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerTypeDesc2.ErroCode = 0;
             this.txtCustomerTypeDesc2.ForceLengthLimit = false;
             this.txtCustomerTypeDesc2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -327,7 +327,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerTypeDesc2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerTypeDesc2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerTypeDesc2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerTypeDesc2.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCustomerTypeDesc2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTel
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.CRM01 {
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "电话";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -355,7 +355,7 @@ namespace QUADEDOR.CRM01 {
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProvinceName
             // 
@@ -364,7 +364,7 @@ namespace QUADEDOR.CRM01 {
             this.txtProvinceName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProvinceName.ControlLabel = "userLabel1";
             this.txtProvinceName.DisplayOnly = false;
-            this.txtProvinceName.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtProvinceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProvinceName.ErroCode = 0;
             this.txtProvinceName.ForceLengthLimit = false;
             this.txtProvinceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -383,7 +383,7 @@ namespace QUADEDOR.CRM01 {
             this.txtProvinceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProvinceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProvinceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProvinceName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtProvinceName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCountyName
             // 
@@ -392,7 +392,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCountyName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountyName.ControlLabel = "区县";
             this.txtCountyName.DisplayOnly = false;
-            this.txtCountyName.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCountyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCountyName.ErroCode = 0;
             this.txtCountyName.ForceLengthLimit = false;
             this.txtCountyName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -411,7 +411,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCountyName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCountyName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCountyName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCountyName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCountyName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMobile
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.CRM01 {
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "userLabel1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -439,7 +439,7 @@ namespace QUADEDOR.CRM01 {
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCustomerTypeDesc1
             // 
@@ -448,7 +448,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerTypeDesc1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc1.ControlLabel = "userLabel1";
             this.txtCustomerTypeDesc1.DisplayOnly = false;
-            this.txtCustomerTypeDesc1.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCustomerTypeDesc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerTypeDesc1.ErroCode = 0;
             this.txtCustomerTypeDesc1.ForceLengthLimit = false;
             this.txtCustomerTypeDesc1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -467,7 +467,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCustomerTypeDesc1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerTypeDesc1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerTypeDesc1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerTypeDesc1.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCustomerTypeDesc1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCityName
             // 
@@ -476,7 +476,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCityName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCityName.ControlLabel = "userLabel1";
             this.txtCityName.DisplayOnly = false;
-            this.txtCityName.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtCityName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCityName.ErroCode = 0;
             this.txtCityName.ForceLengthLimit = false;
             this.txtCityName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -495,7 +495,7 @@ namespace QUADEDOR.CRM01 {
             this.txtCityName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCityName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCityName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCityName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCityName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pnlFill
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.CRM01 {
             this.txtRecordFileName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRecordFileName.ControlLabel = "rfn";
             this.txtRecordFileName.DisplayOnly = false;
-            this.txtRecordFileName.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtRecordFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRecordFileName.ErroCode = 0;
             this.txtRecordFileName.ForceLengthLimit = false;
             this.txtRecordFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -577,7 +577,7 @@ namespace QUADEDOR.CRM01 {
             this.txtRecordFileName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRecordFileName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRecordFileName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRecordFileName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtRecordFileName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtRecordFileName.Visible = false;
             // 
             // dtOperate
@@ -587,7 +587,7 @@ namespace QUADEDOR.CRM01 {
             this.dtOperate.ControlLabel = "dto";
             this.dtOperate.CustomFormat = "";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperate.LabelWidth = 25;
@@ -600,7 +600,7 @@ namespace QUADEDOR.CRM01 {
             this.dtOperate.ShowUpDown = false;
             this.dtOperate.Size = new System.Drawing.Size(35, 27);
             this.dtOperate.TabIndex = 28;
-            this.dtOperate.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtOperate.Visible = false;
             // 
             // txtDept
@@ -610,7 +610,7 @@ namespace QUADEDOR.CRM01 {
             this.txtDept.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDept.ControlLabel = "dpt";
             this.txtDept.DisplayOnly = false;
-            this.txtDept.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDept.ErroCode = 0;
             this.txtDept.ForceLengthLimit = false;
             this.txtDept.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -629,7 +629,7 @@ namespace QUADEDOR.CRM01 {
             this.txtDept.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDept.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDept.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDept.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtDept.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDept.Visible = false;
             // 
             // txtType
@@ -639,7 +639,7 @@ namespace QUADEDOR.CRM01 {
             this.txtType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtType.ControlLabel = "typ";
             this.txtType.DisplayOnly = false;
-            this.txtType.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtType.ErroCode = 0;
             this.txtType.ForceLengthLimit = false;
             this.txtType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -658,7 +658,7 @@ namespace QUADEDOR.CRM01 {
             this.txtType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtType.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtType.Visible = false;
             // 
             // txtOperator
@@ -668,7 +668,7 @@ namespace QUADEDOR.CRM01 {
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "opt";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -687,7 +687,7 @@ namespace QUADEDOR.CRM01 {
             this.txtOperator.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperator.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperator.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperator.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtOperator.Visible = false;
             // 
             // dtStamp
@@ -697,7 +697,7 @@ namespace QUADEDOR.CRM01 {
             this.dtStamp.ControlLabel = "stm";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 25;
@@ -710,7 +710,7 @@ namespace QUADEDOR.CRM01 {
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(35, 27);
             this.dtStamp.TabIndex = 19;
-            this.dtStamp.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -720,7 +720,7 @@ namespace QUADEDOR.CRM01 {
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -739,7 +739,7 @@ namespace QUADEDOR.CRM01 {
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // rtxtContent
@@ -748,7 +748,7 @@ namespace QUADEDOR.CRM01 {
             this.rtxtContent.ControlDataCol = "VContent";
             this.rtxtContent.ControlLabel = "label1";
             this.rtxtContent.DisplayOnly = false;
-            this.rtxtContent.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.rtxtContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtContent.ErroCode = 0;
             this.rtxtContent.ForceLengthLimit = false;
             this.rtxtContent.LabelWidth = 75;
@@ -760,7 +760,7 @@ namespace QUADEDOR.CRM01 {
             this.rtxtContent.Name = "rtxtContent";
             this.rtxtContent.Size = new System.Drawing.Size(728, 116);
             this.rtxtContent.TabIndex = 17;
-            this.rtxtContent.validType = QUADEDOR.Common.ValidType.Text;
+            this.rtxtContent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSatisfaction
             // 
@@ -772,7 +772,7 @@ namespace QUADEDOR.CRM01 {
             this.cobSatisfaction.ControlLabel = "满意度";
             this.cobSatisfaction.DisplayOnly = false;
             this.cobSatisfaction.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSatisfaction.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.cobSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSatisfaction.ErroCode = 0;
             this.cobSatisfaction.LabelWidth = 80;
             this.cobSatisfaction.LanguageColumn = "VSatisfaction";
@@ -784,7 +784,7 @@ namespace QUADEDOR.CRM01 {
             this.cobSatisfaction.SelectedIndex = -1;
             this.cobSatisfaction.Size = new System.Drawing.Size(205, 27);
             this.cobSatisfaction.TabIndex = 16;
-            this.cobSatisfaction.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDetail
             // 
@@ -796,7 +796,7 @@ namespace QUADEDOR.CRM01 {
             this.cobDetail.ControlLabel = "详情";
             this.cobDetail.DisplayOnly = false;
             this.cobDetail.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDetail.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.cobDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDetail.ErroCode = 0;
             this.cobDetail.LabelWidth = 80;
             this.cobDetail.LanguageColumn = "VAccessDetail";
@@ -808,7 +808,7 @@ namespace QUADEDOR.CRM01 {
             this.cobDetail.SelectedIndex = -1;
             this.cobDetail.Size = new System.Drawing.Size(205, 27);
             this.cobDetail.TabIndex = 15;
-            this.cobDetail.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobResult
             // 
@@ -820,7 +820,7 @@ namespace QUADEDOR.CRM01 {
             this.cobResult.ControlLabel = "结果";
             this.cobResult.DisplayOnly = false;
             this.cobResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobResult.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.cobResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobResult.ErroCode = 0;
             this.cobResult.LabelWidth = 75;
             this.cobResult.LanguageColumn = "VAccessResult";
@@ -832,7 +832,7 @@ namespace QUADEDOR.CRM01 {
             this.cobResult.SelectedIndex = -1;
             this.cobResult.Size = new System.Drawing.Size(200, 27);
             this.cobResult.TabIndex = 14;
-            this.cobResult.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_CRM_CCI_011_1
             // 

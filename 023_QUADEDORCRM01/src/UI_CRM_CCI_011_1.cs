@@ -11,7 +11,10 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
-using QUADEDOR.CRM04;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_011_1 : FreeBaseForm
@@ -35,7 +38,7 @@ namespace QUADEDOR.CRM01
             // The parent grid must have a current row here, because its NActivityID picks which
             // info panels are added for this form. This runs before Load, so the panels exist when
             // the first query is made.
-            InfoPanelControlHelper.AddInfoPanels(tabBill, "UI_CRM_CCI_011_1", ((DataGridView)this.frmParent.BrowseGrid).CurrentRow.Cells["NActivityID"].Value.ToString());  //动态加载InfoPanelControl
+            InfoPanelControlHelper.AddInfoPanels(tabBill, "UI_CRM_CCI_011_1", ((DataGridView)this.frmParent.BrowseGrid.InnerGrid).CurrentRow.Cells["NActivityID"].Value.ToString());  //动态加载InfoPanelControl
         }
         #region 初始化
         /// <summary>
@@ -56,7 +59,7 @@ namespace QUADEDOR.CRM01
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Help };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "FirstRecord" }, 
                 new string[] { "PrevRecord" }, 

@@ -7,6 +7,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using ContainerState = SOLRIFEN.UI.UserControls.ContainerState;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -33,7 +36,7 @@ namespace QUADEDOR.CRM01
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Delete, ToolButton.Save, ToolButton.Add,ToolButton.Update };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Save, ToolButton.Add,ToolButton.Modify };
             SelfDefineButtons = new string[][]{
                 new string[]{"CallBack"}};
         }
@@ -43,7 +46,7 @@ namespace QUADEDOR.CRM01
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -103,7 +106,7 @@ namespace QUADEDOR.CRM01
             DoRetrieve();
         }
 
-        public QUADEDOR.Common.UserControls.GeneralGrid BrowseGrid
+        public SOLRIFEN.UI.UserControls.GeneralGrid BrowseGrid
         {
             get
             {
@@ -125,7 +128,7 @@ namespace QUADEDOR.CRM01
         /// </summary>
         public void SetValueToGrid(Bill dcBill)
         {
-            AddRowToGridView<Bill>(dcBill, ContainerState.Browse, this.dgvMaintain, "ID", -1);
+            AddRowToGridView<Bill>(dcBill, ContainerState.NotModify, this.dgvMaintain, "ID", -1);
 
         }
 

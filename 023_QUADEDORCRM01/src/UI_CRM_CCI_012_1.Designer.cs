@@ -44,16 +44,16 @@ namespace QUADEDOR.CRM01
             this.gpbBottom = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.txtActivityID = new QUADEDOR.UserControls.TextBoxControl();
             this.txtRecordFileName = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtOperate = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtOperate = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtDept = new QUADEDOR.UserControls.TextBoxControl();
             this.txtType = new QUADEDOR.UserControls.TextBoxControl();
             this.txtOperator = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtStamp = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtStamp = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtID = new QUADEDOR.UserControls.TextBoxControl();
-            this.rtxtContent = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.cobSatisfaction = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobDetail = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobResult = new QUADEDOR.UserControls.ComboBoxControl();
+            this.rtxtContent = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.cobSatisfaction = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobDetail = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobResult = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tabBill = new System.Windows.Forms.TabControl();
             this.palLayout.SuspendLayout();
             this.pnlTop.SuspendLayout();
@@ -110,7 +110,7 @@ namespace QUADEDOR.CRM01
             this.txtActivity.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivity.ControlLabel = "act";
             this.txtActivity.DisplayOnly = false;
-            this.txtActivity.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtActivity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtActivity.ErroCode = 0;
             this.txtActivity.ForceLengthLimit = false;
             this.txtActivity.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -129,7 +129,7 @@ namespace QUADEDOR.CRM01
             this.txtActivity.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtActivity.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtActivity.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtActivity.validType = QUADEDOR.Common.ValidType.None;
+            this.txtActivity.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtActivity.Visible = false;
             // 
             // txtCustomer
@@ -139,7 +139,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomer.ControlLabel = "cus";
             this.txtCustomer.DisplayOnly = false;
-            this.txtCustomer.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomer.ErroCode = 0;
             this.txtCustomer.ForceLengthLimit = false;
             this.txtCustomer.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -158,7 +158,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomer.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomer.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomer.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomer.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtCustomer.Visible = false;
             // 
             // txtBillID
@@ -168,7 +168,7 @@ namespace QUADEDOR.CRM01
             this.txtBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillID.ControlLabel = "id";
             this.txtBillID.DisplayOnly = false;
-            this.txtBillID.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillID.ErroCode = 0;
             this.txtBillID.ForceLengthLimit = false;
             this.txtBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace QUADEDOR.CRM01
             this.txtBillID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillID.validType = QUADEDOR.Common.ValidType.None;
+            this.txtBillID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtBillID.Visible = false;
             // 
             // txtCustomerName
@@ -197,7 +197,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerName.ControlLabel = "客户名称";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -216,7 +216,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerAddress
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerAddress.ControlLabel = "userLabel1";
             this.txtCustomerAddress.DisplayOnly = false;
-            this.txtCustomerAddress.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerAddress.ErroCode = 0;
             this.txtCustomerAddress.ForceLengthLimit = false;
             this.txtCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -244,7 +244,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerAddress.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerTypeDesc2
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc2.ControlLabel = "客户分类2";
             this.txtCustomerTypeDesc2.DisplayOnly = false;
-            this.txtCustomerTypeDesc2.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCustomerTypeDesc2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerTypeDesc2.ErroCode = 0;
             this.txtCustomerTypeDesc2.ForceLengthLimit = false;
             this.txtCustomerTypeDesc2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -272,7 +272,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerTypeDesc2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerTypeDesc2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerTypeDesc2.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerTypeDesc2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtTel
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "电话";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -300,7 +300,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = QUADEDOR.Common.ValidType.None;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtProvinceName
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProvinceName.ControlLabel = "userLabel1";
             this.txtProvinceName.DisplayOnly = false;
-            this.txtProvinceName.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtProvinceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProvinceName.ErroCode = 0;
             this.txtProvinceName.ForceLengthLimit = false;
             this.txtProvinceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -328,7 +328,7 @@ namespace QUADEDOR.CRM01
             this.txtProvinceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProvinceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProvinceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProvinceName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtProvinceName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCountyName
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountyName.ControlLabel = "区县";
             this.txtCountyName.DisplayOnly = false;
-            this.txtCountyName.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCountyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCountyName.ErroCode = 0;
             this.txtCountyName.ForceLengthLimit = false;
             this.txtCountyName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -356,7 +356,7 @@ namespace QUADEDOR.CRM01
             this.txtCountyName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCountyName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCountyName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCountyName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCountyName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMobile
             // 
@@ -365,7 +365,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "userLabel1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -384,7 +384,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = QUADEDOR.Common.ValidType.None;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCustomerTypeDesc1
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerTypeDesc1.ControlLabel = "userLabel1";
             this.txtCustomerTypeDesc1.DisplayOnly = false;
-            this.txtCustomerTypeDesc1.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCustomerTypeDesc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerTypeDesc1.ErroCode = 0;
             this.txtCustomerTypeDesc1.ForceLengthLimit = false;
             this.txtCustomerTypeDesc1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -412,7 +412,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerTypeDesc1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerTypeDesc1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerTypeDesc1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerTypeDesc1.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerTypeDesc1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCityName
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCityName.ControlLabel = "userLabel1";
             this.txtCityName.DisplayOnly = false;
-            this.txtCityName.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCityName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCityName.ErroCode = 0;
             this.txtCityName.ForceLengthLimit = false;
             this.txtCityName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -440,7 +440,7 @@ namespace QUADEDOR.CRM01
             this.txtCityName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCityName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCityName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCityName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCityName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // pnlFill
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtActivityID.ControlLabel = "act";
             this.txtActivityID.DisplayOnly = false;
-            this.txtActivityID.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtActivityID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtActivityID.ErroCode = 0;
             this.txtActivityID.ForceLengthLimit = false;
             this.txtActivityID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -513,7 +513,7 @@ namespace QUADEDOR.CRM01
             this.txtActivityID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtActivityID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtActivityID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtActivityID.validType = QUADEDOR.Common.ValidType.None;
+            this.txtActivityID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtActivityID.Visible = false;
             // 
             // txtRecordFileName
@@ -523,7 +523,7 @@ namespace QUADEDOR.CRM01
             this.txtRecordFileName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRecordFileName.ControlLabel = "rfn";
             this.txtRecordFileName.DisplayOnly = false;
-            this.txtRecordFileName.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtRecordFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRecordFileName.ErroCode = 0;
             this.txtRecordFileName.ForceLengthLimit = false;
             this.txtRecordFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -542,7 +542,7 @@ namespace QUADEDOR.CRM01
             this.txtRecordFileName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRecordFileName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRecordFileName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRecordFileName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtRecordFileName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtRecordFileName.Visible = false;
             // 
             // dtOperate
@@ -552,7 +552,7 @@ namespace QUADEDOR.CRM01
             this.dtOperate.ControlLabel = "dto";
             this.dtOperate.CustomFormat = "";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperate.LabelWidth = 25;
@@ -565,7 +565,7 @@ namespace QUADEDOR.CRM01
             this.dtOperate.ShowUpDown = false;
             this.dtOperate.Size = new System.Drawing.Size(35, 27);
             this.dtOperate.TabIndex = 28;
-            this.dtOperate.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtOperate.Visible = false;
             // 
             // txtDept
@@ -575,7 +575,7 @@ namespace QUADEDOR.CRM01
             this.txtDept.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDept.ControlLabel = "dpt";
             this.txtDept.DisplayOnly = false;
-            this.txtDept.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDept.ErroCode = 0;
             this.txtDept.ForceLengthLimit = false;
             this.txtDept.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -594,7 +594,7 @@ namespace QUADEDOR.CRM01
             this.txtDept.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDept.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDept.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDept.validType = QUADEDOR.Common.ValidType.None;
+            this.txtDept.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtDept.Visible = false;
             // 
             // txtType
@@ -604,7 +604,7 @@ namespace QUADEDOR.CRM01
             this.txtType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtType.ControlLabel = "typ";
             this.txtType.DisplayOnly = false;
-            this.txtType.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtType.ErroCode = 0;
             this.txtType.ForceLengthLimit = false;
             this.txtType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -623,7 +623,7 @@ namespace QUADEDOR.CRM01
             this.txtType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtType.validType = QUADEDOR.Common.ValidType.None;
+            this.txtType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtType.Visible = false;
             // 
             // txtOperator
@@ -633,7 +633,7 @@ namespace QUADEDOR.CRM01
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "opt";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -652,7 +652,7 @@ namespace QUADEDOR.CRM01
             this.txtOperator.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperator.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperator.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperator.validType = QUADEDOR.Common.ValidType.None;
+            this.txtOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtOperator.Visible = false;
             // 
             // dtStamp
@@ -662,7 +662,7 @@ namespace QUADEDOR.CRM01
             this.dtStamp.ControlLabel = "stm";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 25;
@@ -675,7 +675,7 @@ namespace QUADEDOR.CRM01
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(35, 27);
             this.dtStamp.TabIndex = 19;
-            this.dtStamp.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -685,7 +685,7 @@ namespace QUADEDOR.CRM01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -704,7 +704,7 @@ namespace QUADEDOR.CRM01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = QUADEDOR.Common.ValidType.None;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtID.Visible = false;
             // 
             // rtxtContent
@@ -714,7 +714,7 @@ namespace QUADEDOR.CRM01
             this.rtxtContent.ControlDataCol = "VContent";
             this.rtxtContent.ControlLabel = "label1";
             this.rtxtContent.DisplayOnly = false;
-            this.rtxtContent.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.rtxtContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtContent.ErroCode = 0;
             this.rtxtContent.ForceLengthLimit = false;
             this.rtxtContent.LabelWidth = 75;
@@ -727,7 +727,7 @@ namespace QUADEDOR.CRM01
             this.rtxtContent.SelectionStart = 0;
             this.rtxtContent.Size = new System.Drawing.Size(728, 116);
             this.rtxtContent.TabIndex = 17;
-            this.rtxtContent.validType = QUADEDOR.Common.ValidType.None;
+            this.rtxtContent.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSatisfaction
             // 
@@ -739,7 +739,7 @@ namespace QUADEDOR.CRM01
             this.cobSatisfaction.ControlLabel = "满意度";
             this.cobSatisfaction.DisplayOnly = false;
             this.cobSatisfaction.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSatisfaction.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cobSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSatisfaction.ErroCode = 0;
             this.cobSatisfaction.LabelWidth = 80;
             this.cobSatisfaction.LanguageColumn = "VSatisfaction";
@@ -751,7 +751,7 @@ namespace QUADEDOR.CRM01
             this.cobSatisfaction.SelectedIndex = -1;
             this.cobSatisfaction.Size = new System.Drawing.Size(205, 27);
             this.cobSatisfaction.TabIndex = 16;
-            this.cobSatisfaction.validType = QUADEDOR.Common.ValidType.None;
+            this.cobSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobDetail
             // 
@@ -763,7 +763,7 @@ namespace QUADEDOR.CRM01
             this.cobDetail.ControlLabel = "详情";
             this.cobDetail.DisplayOnly = false;
             this.cobDetail.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDetail.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cobDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDetail.ErroCode = 0;
             this.cobDetail.LabelWidth = 80;
             this.cobDetail.LanguageColumn = "VAccessDetail";
@@ -775,7 +775,7 @@ namespace QUADEDOR.CRM01
             this.cobDetail.SelectedIndex = -1;
             this.cobDetail.Size = new System.Drawing.Size(205, 27);
             this.cobDetail.TabIndex = 15;
-            this.cobDetail.validType = QUADEDOR.Common.ValidType.None;
+            this.cobDetail.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobResult
             // 
@@ -787,7 +787,7 @@ namespace QUADEDOR.CRM01
             this.cobResult.ControlLabel = "结果";
             this.cobResult.DisplayOnly = false;
             this.cobResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobResult.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cobResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobResult.ErroCode = 0;
             this.cobResult.LabelWidth = 75;
             this.cobResult.LanguageColumn = "VAccessResult";
@@ -799,7 +799,7 @@ namespace QUADEDOR.CRM01
             this.cobResult.SelectedIndex = -1;
             this.cobResult.Size = new System.Drawing.Size(200, 27);
             this.cobResult.TabIndex = 14;
-            this.cobResult.validType = QUADEDOR.Common.ValidType.None;
+            this.cobResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabBill
             // 
@@ -851,16 +851,16 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.Panel pnlBottom;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbBottom;
         private QUADEDOR.UserControls.TextBoxControl txtRecordFileName;
-        private QUADEDOR.UserControls.DateTimeControl dtOperate;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtOperate;
         private QUADEDOR.UserControls.TextBoxControl txtDept;
         private QUADEDOR.UserControls.TextBoxControl txtType;
         private QUADEDOR.UserControls.TextBoxControl txtOperator;
-        private QUADEDOR.UserControls.DateTimeControl dtStamp;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtStamp;
         private QUADEDOR.UserControls.TextBoxControl txtID;
-        private QUADEDOR.Common.UserControls.RichTextBoxControl rtxtContent;
-        private QUADEDOR.UserControls.ComboBoxControl cobSatisfaction;
-        private QUADEDOR.UserControls.ComboBoxControl cobDetail;
-        private QUADEDOR.UserControls.ComboBoxControl cobResult;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtxtContent;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobSatisfaction;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobDetail;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobResult;
         private QUADEDOR.UserControls.TextBoxControl txtActivityID;
     }
 }

@@ -8,13 +8,12 @@ using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.UserControls;
-using QUADEDOR.Proxy.ReportSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ServiceModel;
-using QUADEDOR.Proxy.SalesSVCProxy;
-using QUADEDOR.Proxy.ItemsSVCProxy;
-using QUADEDOR.Proxy.TELToolSVCProxy;
-using QUADEDOR.Proxy.OutboundSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey;
+using ContainerState = SOLRIFEN.UI.UserControls.ContainerState;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -61,7 +60,7 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             //通用按钮
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Find, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
             //自定义按钮
             SelfDefineButtons = new string[][]
             { 

@@ -89,7 +89,7 @@ namespace QUADEDOR.CRM01
 
             // Adjacent rows repeating the same vehicle show these columns as merged cells, so one
             // vehicle's movement rows read as one block.
-            this.dgvTop.DoMergeColumns2(mergeColumns.ToArray());
+            this.dgvTop.DoMergeColumns(mergeColumns.ToArray());
         }
 
         private void UI_CRM_CCI_014_Load(object sender, EventArgs e)

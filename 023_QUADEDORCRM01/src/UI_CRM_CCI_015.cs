@@ -8,7 +8,8 @@ using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Common.Containers;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -17,14 +18,14 @@ namespace QUADEDOR.CRM01
     {
         private IContainer components = null;
         private QUADEDOR.UserControls.TextBoxControl txtReCustomerName;
-        private QUADEDOR.UserControls.QuickSelect qsReDealer;
-        private QUADEDOR.UserControls.ComboBoxControl cobReCountry;
-        private QUADEDOR.UserControls.ComboBoxControl cobReCity;
-        private QUADEDOR.UserControls.ComboBoxControl cobReProvince;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReDealer;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReCountry;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReCity;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReProvince;
         private QUADEDOR.UserControls.TextBoxControl txtReMobile;
         private QUADEDOR.UserControls.TextBoxControl txtReTel;
         private QUADEDOR.UserControls.TextBoxControl txtReCustomerCode;
-        private QUADEDOR.UserControls.QuickSelect qsReType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReType;
 
         protected override void Dispose(bool disposing)
         {
@@ -38,14 +39,14 @@ namespace QUADEDOR.CRM01
         private void InitializeComponent()
         {
             this.txtReCustomerName = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsReDealer = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReType = new QUADEDOR.UserControls.QuickSelect();
+            this.qsReDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReType = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.txtReCustomerCode = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReTel = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReMobile = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobReProvince = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobReCity = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobReCountry = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobReProvince = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobReCity = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobReCountry = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -97,7 +98,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCustomerName.ControlLabel = "userLabel1";
             this.txtReCustomerName.DisplayOnly = false;
-            this.txtReCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.txtReCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReCustomerName.ErroCode = 0;
             this.txtReCustomerName.ForceLengthLimit = false;
             this.txtReCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -115,7 +116,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReCustomerName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtReCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReDealer
             // 
@@ -124,7 +125,7 @@ namespace QUADEDOR.CRM01
             this.qsReDealer.ControlDataCol = "|";
             this.qsReDealer.ControlLabel = "userLabel1";
             this.qsReDealer.DisplayOnly = false;
-            this.qsReDealer.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.qsReDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReDealer.ErroCode = 0;
             this.qsReDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReDealer.IsShowError = true;
@@ -139,7 +140,7 @@ namespace QUADEDOR.CRM01
             this.qsReDealer.Size = new System.Drawing.Size(258, 27);
             this.qsReDealer.SubordinateLength = 110;
             this.qsReDealer.TabIndex = 2;
-            this.qsReDealer.validType = QUADEDOR.Common.ValidType.Text;
+            this.qsReDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReType
             // 
@@ -148,7 +149,7 @@ namespace QUADEDOR.CRM01
             this.qsReType.ControlDataCol = "|";
             this.qsReType.ControlLabel = "userLabel1";
             this.qsReType.DisplayOnly = false;
-            this.qsReType.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.qsReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReType.ErroCode = 0;
             this.qsReType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReType.IsShowError = true;
@@ -163,7 +164,7 @@ namespace QUADEDOR.CRM01
             this.qsReType.Size = new System.Drawing.Size(259, 27);
             this.qsReType.SubordinateLength = 110;
             this.qsReType.TabIndex = 3;
-            this.qsReType.validType = QUADEDOR.Common.ValidType.Text;
+            this.qsReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReCustomerCode
             // 
@@ -172,7 +173,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCustomerCode.ControlLabel = "userLabel1";
             this.txtReCustomerCode.DisplayOnly = false;
-            this.txtReCustomerCode.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.txtReCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReCustomerCode.ErroCode = 0;
             this.txtReCustomerCode.ForceLengthLimit = false;
             this.txtReCustomerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -190,7 +191,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReCustomerCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReCustomerCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReCustomerCode.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtReCustomerCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReTel
             // 
@@ -199,7 +200,7 @@ namespace QUADEDOR.CRM01
             this.txtReTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReTel.ControlLabel = "userLabel1";
             this.txtReTel.DisplayOnly = false;
-            this.txtReTel.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.txtReTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReTel.ErroCode = 0;
             this.txtReTel.ForceLengthLimit = false;
             this.txtReTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -217,7 +218,7 @@ namespace QUADEDOR.CRM01
             this.txtReTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReTel.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtReTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReMobile
             // 
@@ -226,7 +227,7 @@ namespace QUADEDOR.CRM01
             this.txtReMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReMobile.ControlLabel = "userLabel1";
             this.txtReMobile.DisplayOnly = false;
-            this.txtReMobile.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.txtReMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReMobile.ErroCode = 0;
             this.txtReMobile.ForceLengthLimit = false;
             this.txtReMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -244,7 +245,7 @@ namespace QUADEDOR.CRM01
             this.txtReMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReMobile.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtReMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReProvince
             // 
@@ -256,7 +257,7 @@ namespace QUADEDOR.CRM01
             this.cobReProvince.ControlLabel = "userLabel1";
             this.cobReProvince.DisplayOnly = false;
             this.cobReProvince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReProvince.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.cobReProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReProvince.ErroCode = 0;
             this.cobReProvince.LabelWidth = 80;
             this.cobReProvince.LanguageColumn = "VProvinceName";
@@ -268,7 +269,7 @@ namespace QUADEDOR.CRM01
             this.cobReProvince.SelectedIndex = -1;
             this.cobReProvince.Size = new System.Drawing.Size(200, 27);
             this.cobReProvince.TabIndex = 7;
-            this.cobReProvince.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobReProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReCity
             // 
@@ -280,7 +281,7 @@ namespace QUADEDOR.CRM01
             this.cobReCity.ControlLabel = "userLabel1";
             this.cobReCity.DisplayOnly = false;
             this.cobReCity.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReCity.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.cobReCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReCity.ErroCode = 0;
             this.cobReCity.LabelWidth = 70;
             this.cobReCity.LanguageColumn = "VCityName";
@@ -292,7 +293,7 @@ namespace QUADEDOR.CRM01
             this.cobReCity.SelectedIndex = -1;
             this.cobReCity.Size = new System.Drawing.Size(200, 27);
             this.cobReCity.TabIndex = 8;
-            this.cobReCity.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobReCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReCountry
             // 
@@ -304,7 +305,7 @@ namespace QUADEDOR.CRM01
             this.cobReCountry.ControlLabel = "userLabel1";
             this.cobReCountry.DisplayOnly = false;
             this.cobReCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReCountry.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.cobReCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReCountry.ErroCode = 0;
             this.cobReCountry.LabelWidth = 70;
             this.cobReCountry.LanguageColumn = "VCountyName";
@@ -316,7 +317,7 @@ namespace QUADEDOR.CRM01
             this.cobReCountry.SelectedIndex = -1;
             this.cobReCountry.Size = new System.Drawing.Size(200, 27);
             this.cobReCountry.TabIndex = 9;
-            this.cobReCountry.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobReCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_CRM_CCI_015
             // 
@@ -366,7 +367,7 @@ namespace QUADEDOR.CRM01
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieval, ToolButton.New, ToolButton.Out, ToolButton.Cancel };//声明公共按钮
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Cancel };//声明公共按钮
             SelfDefineButtons = new string[][] {
                 new string[]{ "Reset"},
                 new string[]{ "DETAILINFORMATION"},
@@ -379,7 +380,7 @@ namespace QUADEDOR.CRM01
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieval:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -514,7 +515,7 @@ namespace QUADEDOR.CRM01
         #endregion
 
         #region 按钮查询
-        private bool btnRetrieve_ButtonClick()
+        private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

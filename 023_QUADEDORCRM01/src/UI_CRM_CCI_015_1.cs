@@ -5,19 +5,17 @@ using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Common.TemplateForms;
-using QUADEDOR.Global.Entities.Proxy;
 
 using QUADEDOR.Proxy.QueryTemplate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
-using QUADEDOR.CRM01.Entities;
-using QUADEDOR.CRM04;
 
 namespace QUADEDOR.CRM01
 {
     /// <summary>
     /// Class UI_CRM_CCI_015_1 ‘UI
     /// </summary>
-    public class UI_CRM_CCI_015_1 : QUADEDOR.Common.TemplateForms.FreeBaseForm
+    public class UI_CRM_CCI_015_1 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
         #region ‘–±‰¡ø
         private System.Windows.Forms.TabControl tabDealer;
@@ -120,7 +118,7 @@ namespace QUADEDOR.CRM01
         {
             // Only Retrieve and Exit are offered. Exit falls through the switch in
             // ToolStripItemClick untouched.
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonRetrieve, ToolButton.buttonExit};
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.Close};
         }
         /// <summary>
         /// µ„ª˜∞¥≈•
@@ -132,7 +130,7 @@ namespace QUADEDOR.CRM01
             bool tokenRefresh = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
             }

@@ -28,16 +28,16 @@ namespace QUADEDOR.CRM01
         private void InitializeComponent()
         {
             this.txtReVin = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsReDealer = new QUADEDOR.UserControls.QuickSelect();
+            this.qsReDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.chkReBigCustomer = new QUADEDOR.UserControls.CheckBoxControl();
             this.txtReEngine = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReLicense = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReCert = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobReBrand = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtReProductBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReProductEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReLicenseEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReLicenseBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReBrand = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtReProductBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReProductEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReLicenseEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReLicenseBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -93,7 +93,7 @@ namespace QUADEDOR.CRM01
             this.txtReVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReVin.ControlLabel = "userLabel1";
             this.txtReVin.DisplayOnly = false;
-            this.txtReVin.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.txtReVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReVin.ErroCode = 0;
             this.txtReVin.ForceLengthLimit = false;
             this.txtReVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -111,7 +111,7 @@ namespace QUADEDOR.CRM01
             this.txtReVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReVin.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReVin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReDealer
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.CRM01
             this.qsReDealer.ControlDataCol = "|";
             this.qsReDealer.ControlLabel = "经销商";
             this.qsReDealer.DisplayOnly = false;
-            this.qsReDealer.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.qsReDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReDealer.ErroCode = 0;
             this.qsReDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReDealer.IsShowError = true;
@@ -135,7 +135,7 @@ namespace QUADEDOR.CRM01
             this.qsReDealer.Size = new System.Drawing.Size(276, 27);
             this.qsReDealer.SubordinateLength = 130;
             this.qsReDealer.TabIndex = 2;
-            this.qsReDealer.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkReBigCustomer
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.CRM01
             this.chkReBigCustomer.ControlDataCol = "";
             this.chkReBigCustomer.ControlLabel = "大用户";
             this.chkReBigCustomer.DisplayOnly = false;
-            this.chkReBigCustomer.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.chkReBigCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReBigCustomer.ErroCode = 0;
             this.chkReBigCustomer.LabelLeft = true;
             this.chkReBigCustomer.LabelWidth = 45;
@@ -155,7 +155,7 @@ namespace QUADEDOR.CRM01
             this.chkReBigCustomer.Name = "chkReBigCustomer";
             this.chkReBigCustomer.Size = new System.Drawing.Size(65, 27);
             this.chkReBigCustomer.TabIndex = 3;
-            this.chkReBigCustomer.validType = QUADEDOR.Common.ValidType.None;
+            this.chkReBigCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReEngine
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.CRM01
             this.txtReEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReEngine.ControlLabel = "userLabel1";
             this.txtReEngine.DisplayOnly = false;
-            this.txtReEngine.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.txtReEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReEngine.ErroCode = 0;
             this.txtReEngine.ForceLengthLimit = false;
             this.txtReEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.CRM01
             this.txtReEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReEngine.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReEngine.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReLicense
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.CRM01
             this.txtReLicense.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReLicense.ControlLabel = "牌照号";
             this.txtReLicense.DisplayOnly = false;
-            this.txtReLicense.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.txtReLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReLicense.ErroCode = 0;
             this.txtReLicense.ForceLengthLimit = false;
             this.txtReLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -209,7 +209,7 @@ namespace QUADEDOR.CRM01
             this.txtReLicense.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReLicense.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReLicense.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReLicense.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReLicense.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReCert
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.CRM01
             this.txtReCert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCert.ControlLabel = "合格证号";
             this.txtReCert.DisplayOnly = false;
-            this.txtReCert.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.txtReCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReCert.ErroCode = 0;
             this.txtReCert.ForceLengthLimit = false;
             this.txtReCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -236,7 +236,7 @@ namespace QUADEDOR.CRM01
             this.txtReCert.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReCert.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReCert.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReCert.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReCert.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobReBrand
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.CRM01
             this.cobReBrand.ControlLabel = "品牌";
             this.cobReBrand.DisplayOnly = false;
             this.cobReBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReBrand.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.cobReBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReBrand.ErroCode = 0;
             this.cobReBrand.LabelWidth = 40;
             this.cobReBrand.LanguageColumn = "NBrandId";
@@ -260,7 +260,7 @@ namespace QUADEDOR.CRM01
             this.cobReBrand.SelectedIndex = -1;
             this.cobReBrand.Size = new System.Drawing.Size(123, 27);
             this.cobReBrand.TabIndex = 7;
-            this.cobReBrand.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtReProductBegin
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.CRM01
             this.dtReProductBegin.ControlLabel = "userLabel1";
             this.dtReProductBegin.CustomFormat = "yyyy-MM-dd 00:00:00";
             this.dtReProductBegin.DisplayOnly = false;
-            this.dtReProductBegin.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.dtReProductBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReProductBegin.ErroCode = 0;
             this.dtReProductBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReProductBegin.LabelWidth = 80;
@@ -282,7 +282,7 @@ namespace QUADEDOR.CRM01
             this.dtReProductBegin.ShowUpDown = false;
             this.dtReProductBegin.Size = new System.Drawing.Size(195, 27);
             this.dtReProductBegin.TabIndex = 8;
-            this.dtReProductBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReProductBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReProductEnd
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.CRM01
             this.dtReProductEnd.ControlLabel = "-";
             this.dtReProductEnd.CustomFormat = "yyyy-MM-dd 23:59:59";
             this.dtReProductEnd.DisplayOnly = false;
-            this.dtReProductEnd.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.dtReProductEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReProductEnd.ErroCode = 0;
             this.dtReProductEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReProductEnd.LabelWidth = 15;
@@ -304,7 +304,7 @@ namespace QUADEDOR.CRM01
             this.dtReProductEnd.ShowUpDown = false;
             this.dtReProductEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReProductEnd.TabIndex = 9;
-            this.dtReProductEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReProductEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReLicenseEnd
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.CRM01
             this.dtReLicenseEnd.ControlLabel = "-";
             this.dtReLicenseEnd.CustomFormat = "yyyy-MM-dd 23:59:59";
             this.dtReLicenseEnd.DisplayOnly = false;
-            this.dtReLicenseEnd.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.dtReLicenseEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReLicenseEnd.ErroCode = 0;
             this.dtReLicenseEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReLicenseEnd.LabelWidth = 15;
@@ -326,7 +326,7 @@ namespace QUADEDOR.CRM01
             this.dtReLicenseEnd.ShowUpDown = false;
             this.dtReLicenseEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReLicenseEnd.TabIndex = 11;
-            this.dtReLicenseEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReLicenseEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReLicenseBegin
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.CRM01
             this.dtReLicenseBegin.ControlLabel = "领证日期";
             this.dtReLicenseBegin.CustomFormat = "yyyy-MM-dd 00:00:00";
             this.dtReLicenseBegin.DisplayOnly = false;
-            this.dtReLicenseBegin.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+            this.dtReLicenseBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReLicenseBegin.ErroCode = 0;
             this.dtReLicenseBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReLicenseBegin.LabelWidth = 60;
@@ -348,7 +348,7 @@ namespace QUADEDOR.CRM01
             this.dtReLicenseBegin.ShowUpDown = false;
             this.dtReLicenseBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReLicenseBegin.TabIndex = 10;
-            this.dtReLicenseBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReLicenseBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_CRM_CCI_016
             // 
@@ -371,15 +371,15 @@ namespace QUADEDOR.CRM01
         #endregion
 
         private QUADEDOR.UserControls.TextBoxControl txtReVin;
-        private QUADEDOR.UserControls.QuickSelect qsReDealer;
-        private QUADEDOR.UserControls.DateTimeControl dtReProductBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReBrand;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReDealer;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReProductBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReBrand;
         private QUADEDOR.UserControls.TextBoxControl txtReCert;
         private QUADEDOR.UserControls.TextBoxControl txtReLicense;
         private QUADEDOR.UserControls.TextBoxControl txtReEngine;
         private QUADEDOR.UserControls.CheckBoxControl chkReBigCustomer;
-        private QUADEDOR.UserControls.DateTimeControl dtReLicenseEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReLicenseBegin;
-        private QUADEDOR.UserControls.DateTimeControl dtReProductEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReLicenseEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReLicenseBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReProductEnd;
     }
 }

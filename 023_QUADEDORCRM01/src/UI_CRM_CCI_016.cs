@@ -2,15 +2,15 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.HelperClass;
 using QUADEDOR.Common.TemplateForms;
-using QUADEDOR.Control.SystemCommon;
 
 using QUADEDOR.Global;
-using QUADEDOR.Common.Trace;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_016 : DGMF
@@ -73,8 +73,8 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.BTN_Retrieve, ToolButton.BTN_Reset, ToolButton.BTN_ShowChart,
-                    ToolButton.BTN_ChooseColumns};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Browse,
+                    ToolButton.Panel};
 
             // Each inner array is one custom toolbar button; its position decides the index
             // handled in ToolStripItemClick.
@@ -94,7 +94,7 @@ namespace QUADEDOR.CRM01
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.BTN_Retrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
                 default:
@@ -264,7 +264,7 @@ namespace QUADEDOR.CRM01
         }
 
 
-        private bool btnRetrieve_ButtonClick()
+        private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             this.DoRetrieve();
             return true;

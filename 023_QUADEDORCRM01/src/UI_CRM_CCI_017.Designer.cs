@@ -15,21 +15,21 @@ namespace QUADEDOR.CRM01
 
         private void InitializeComponent()
         {
-            this.dtReReferEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReReferBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReOperateEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReOperateBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.qsReReferOrg = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReOrgFlag = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReOperator = new QUADEDOR.UserControls.QuickSelect();
-            this.cobReFinishState = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReReferEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReReferBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReOperateEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReOperateBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qsReReferOrg = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReOrgFlag = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReOperator = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobReFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtReNO = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsReCountry = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReCity = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReProvince = new QUADEDOR.UserControls.QuickSelect();
-            this.cobReActivityType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qsReCustomerClass = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReCustomerType = new QUADEDOR.UserControls.QuickSelect();
+            this.qsReCountry = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReCity = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReProvince = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobReActivityType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsReCustomerClass = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReCustomerType = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.txtReCustomerName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReBillCode = new QUADEDOR.UserControls.TextBoxControl();
             this.telToolBar1 = new QUADEDOR.TELTOOL.TelToolBar();
@@ -162,7 +162,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferEnd.ControlLabel = "-";
             this.dtReReferEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReReferEnd.DisplayOnly = false;
-            this.dtReReferEnd.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtReReferEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReReferEnd.ErroCode = 0;
             this.dtReReferEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReReferEnd.LabelWidth = 15;
@@ -176,7 +176,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReReferEnd.TabIndex = 19;
             this.dtReReferEnd.TabStop = false;
-            this.dtReReferEnd.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReReferEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReReferBegin
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferBegin.ControlLabel = "userLabel1";
             this.dtReReferBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReReferBegin.DisplayOnly = false;
-            this.dtReReferBegin.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtReReferBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReReferBegin.ErroCode = 0;
             this.dtReReferBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReReferBegin.LabelWidth = 60;
@@ -199,7 +199,7 @@ namespace QUADEDOR.CRM01
             this.dtReReferBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReReferBegin.TabIndex = 18;
             this.dtReReferBegin.TabStop = false;
-            this.dtReReferBegin.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReReferBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReOperateEnd
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ControlLabel = "-";
             this.dtReOperateEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReOperateEnd.DisplayOnly = false;
-            this.dtReOperateEnd.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.dtReOperateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReOperateEnd.ErroCode = 0;
             this.dtReOperateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateEnd.LabelWidth = 15;
@@ -221,7 +221,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateEnd.ShowUpDown = false;
             this.dtReOperateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReOperateEnd.TabIndex = 16;
-            this.dtReOperateEnd.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReOperateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReOperateBegin
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ControlLabel = "userLabel1";
             this.dtReOperateBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReOperateBegin.DisplayOnly = false;
-            this.dtReOperateBegin.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.dtReOperateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReOperateBegin.ErroCode = 0;
             this.dtReOperateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReOperateBegin.LabelWidth = 60;
@@ -243,7 +243,7 @@ namespace QUADEDOR.CRM01
             this.dtReOperateBegin.ShowUpDown = false;
             this.dtReOperateBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReOperateBegin.TabIndex = 15;
-            this.dtReOperateBegin.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReOperateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsReReferOrg
             // 
@@ -252,7 +252,7 @@ namespace QUADEDOR.CRM01
             this.qsReReferOrg.ControlDataCol = "|";
             this.qsReReferOrg.ControlLabel = "userLabel1";
             this.qsReReferOrg.DisplayOnly = false;
-            this.qsReReferOrg.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReReferOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReReferOrg.ErroCode = 0;
             this.qsReReferOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReReferOrg.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.CRM01
             this.qsReReferOrg.Size = new System.Drawing.Size(326, 27);
             this.qsReReferOrg.SubordinateLength = 140;
             this.qsReReferOrg.TabIndex = 13;
-            this.qsReReferOrg.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReReferOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReOrgFlag
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.CRM01
             this.qsReOrgFlag.ControlDataCol = "|";
             this.qsReOrgFlag.ControlLabel = "userLabel1";
             this.qsReOrgFlag.DisplayOnly = false;
-            this.qsReOrgFlag.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReOrgFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReOrgFlag.ErroCode = 0;
             this.qsReOrgFlag.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReOrgFlag.IsShowError = true;
@@ -291,7 +291,7 @@ namespace QUADEDOR.CRM01
             this.qsReOrgFlag.Size = new System.Drawing.Size(306, 27);
             this.qsReOrgFlag.SubordinateLength = 140;
             this.qsReOrgFlag.TabIndex = 12;
-            this.qsReOrgFlag.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReOrgFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReOperator
             // 
@@ -300,7 +300,7 @@ namespace QUADEDOR.CRM01
             this.qsReOperator.ControlDataCol = "|";
             this.qsReOperator.ControlLabel = "userLabel1";
             this.qsReOperator.DisplayOnly = false;
-            this.qsReOperator.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReOperator.ErroCode = 0;
             this.qsReOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReOperator.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.CRM01
             this.qsReOperator.Size = new System.Drawing.Size(236, 27);
             this.qsReOperator.SubordinateLength = 110;
             this.qsReOperator.TabIndex = 11;
-            this.qsReOperator.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobReFinishState
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.CRM01
             this.cobReFinishState.ControlLabel = "userLabel1";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 70;
             this.cobReFinishState.LanguageColumn = "VFinishState";
@@ -339,7 +339,7 @@ namespace QUADEDOR.CRM01
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(238, 27);
             this.cobReFinishState.TabIndex = 10;
-            this.cobReFinishState.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReNO
             // 
@@ -348,7 +348,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReNO.ControlLabel = "userLabel1";
             this.txtReNO.DisplayOnly = false;
-            this.txtReNO.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.txtReNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReNO.ErroCode = 0;
             this.txtReNO.ForceLengthLimit = false;
             this.txtReNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -366,7 +366,7 @@ namespace QUADEDOR.CRM01
             this.txtReNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReNO.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCountry
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.CRM01
             this.qsReCountry.ControlDataCol = "|";
             this.qsReCountry.ControlLabel = "userLabel1";
             this.qsReCountry.DisplayOnly = false;
-            this.qsReCountry.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCountry.ErroCode = 0;
             this.qsReCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCountry.IsShowError = true;
@@ -390,7 +390,7 @@ namespace QUADEDOR.CRM01
             this.qsReCountry.Size = new System.Drawing.Size(236, 27);
             this.qsReCountry.SubordinateLength = 110;
             this.qsReCountry.TabIndex = 8;
-            this.qsReCountry.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCountry.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCity
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.CRM01
             this.qsReCity.ControlDataCol = "|";
             this.qsReCity.ControlLabel = "userLabel1";
             this.qsReCity.DisplayOnly = false;
-            this.qsReCity.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCity.ErroCode = 0;
             this.qsReCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCity.IsShowError = true;
@@ -414,7 +414,7 @@ namespace QUADEDOR.CRM01
             this.qsReCity.Size = new System.Drawing.Size(236, 27);
             this.qsReCity.SubordinateLength = 110;
             this.qsReCity.TabIndex = 7;
-            this.qsReCity.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCity.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReProvince
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.CRM01
             this.qsReProvince.ControlDataCol = "|";
             this.qsReProvince.ControlLabel = "userLabel1";
             this.qsReProvince.DisplayOnly = false;
-            this.qsReProvince.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReProvince.ErroCode = 0;
             this.qsReProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReProvince.IsShowError = true;
@@ -438,7 +438,7 @@ namespace QUADEDOR.CRM01
             this.qsReProvince.Size = new System.Drawing.Size(246, 27);
             this.qsReProvince.SubordinateLength = 110;
             this.qsReProvince.TabIndex = 6;
-            this.qsReProvince.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReProvince.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobReActivityType
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.CRM01
             this.cobReActivityType.ControlLabel = "userLabel1";
             this.cobReActivityType.DisplayOnly = false;
             this.cobReActivityType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReActivityType.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.cobReActivityType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReActivityType.ErroCode = 0;
             this.cobReActivityType.LabelWidth = 70;
             this.cobReActivityType.LanguageColumn = "VActivityType";
@@ -462,7 +462,7 @@ namespace QUADEDOR.CRM01
             this.cobReActivityType.SelectedIndex = -1;
             this.cobReActivityType.Size = new System.Drawing.Size(238, 27);
             this.cobReActivityType.TabIndex = 5;
-            this.cobReActivityType.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReActivityType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCustomerClass
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerClass.ControlDataCol = "|";
             this.qsReCustomerClass.ControlLabel = "userLabel1";
             this.qsReCustomerClass.DisplayOnly = false;
-            this.qsReCustomerClass.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReCustomerClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCustomerClass.ErroCode = 0;
             this.qsReCustomerClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCustomerClass.IsShowError = true;
@@ -486,7 +486,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerClass.Size = new System.Drawing.Size(246, 27);
             this.qsReCustomerClass.SubordinateLength = 110;
             this.qsReCustomerClass.TabIndex = 4;
-            this.qsReCustomerClass.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCustomerClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsReCustomerType
             // 
@@ -495,7 +495,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerType.ControlDataCol = "|";
             this.qsReCustomerType.ControlLabel = "userLabel1";
             this.qsReCustomerType.DisplayOnly = false;
-            this.qsReCustomerType.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.qsReCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReCustomerType.ErroCode = 0;
             this.qsReCustomerType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReCustomerType.IsShowError = true;
@@ -510,7 +510,7 @@ namespace QUADEDOR.CRM01
             this.qsReCustomerType.Size = new System.Drawing.Size(236, 27);
             this.qsReCustomerType.SubordinateLength = 110;
             this.qsReCustomerType.TabIndex = 3;
-            this.qsReCustomerType.validType = QUADEDOR.Common.ValidType.None;
+            this.qsReCustomerType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReCustomerName
             // 
@@ -519,7 +519,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReCustomerName.ControlLabel = "userLabel1";
             this.txtReCustomerName.DisplayOnly = false;
-            this.txtReCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.txtReCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReCustomerName.ErroCode = 0;
             this.txtReCustomerName.ForceLengthLimit = false;
             this.txtReCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -537,7 +537,7 @@ namespace QUADEDOR.CRM01
             this.txtReCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReCustomerName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReBillCode
             // 
@@ -546,7 +546,7 @@ namespace QUADEDOR.CRM01
             this.txtReBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillCode.ControlLabel = "工单编号";
             this.txtReBillCode.DisplayOnly = false;
-            this.txtReBillCode.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.txtReBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillCode.ErroCode = 0;
             this.txtReBillCode.ForceLengthLimit = false;
             this.txtReBillCode.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -564,7 +564,7 @@ namespace QUADEDOR.CRM01
             this.txtReBillCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReBillCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReBillCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReBillCode.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReBillCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // telToolBar1
             // 
@@ -647,7 +647,7 @@ namespace QUADEDOR.CRM01
             this.chkReRefer.ControlDataCol = "";
             this.chkReRefer.ControlLabel = "userLabel1";
             this.chkReRefer.DisplayOnly = false;
-            this.chkReRefer.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.chkReRefer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReRefer.ErroCode = 0;
             this.chkReRefer.LabelLeft = true;
             this.chkReRefer.LabelWidth = 0;
@@ -658,7 +658,7 @@ namespace QUADEDOR.CRM01
             this.chkReRefer.Name = "chkReRefer";
             this.chkReRefer.Size = new System.Drawing.Size(20, 27);
             this.chkReRefer.TabIndex = 17;
-            this.chkReRefer.validType = QUADEDOR.Common.ValidType.None;
+            this.chkReRefer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkReOperate
             // 
@@ -667,7 +667,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperate.ControlDataCol = "";
             this.chkReOperate.ControlLabel = "userLabel1";
             this.chkReOperate.DisplayOnly = false;
-            this.chkReOperate.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.chkReOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReOperate.ErroCode = 0;
             this.chkReOperate.LabelLeft = true;
             this.chkReOperate.LabelWidth = 0;
@@ -678,7 +678,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperate.Name = "chkReOperate";
             this.chkReOperate.Size = new System.Drawing.Size(20, 27);
             this.chkReOperate.TabIndex = 14;
-            this.chkReOperate.validType = QUADEDOR.Common.ValidType.None;
+            this.chkReOperate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_CRM_CCI_017
             // 
@@ -708,21 +708,21 @@ namespace QUADEDOR.CRM01
             this.PerformLayout();
         }
 
-        private QUADEDOR.UserControls.DateTimeControl dtReReferEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReReferBegin;
-        private QUADEDOR.UserControls.DateTimeControl dtReOperateEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReOperateBegin;
-        private QUADEDOR.UserControls.QuickSelect qsReReferOrg;
-        private QUADEDOR.UserControls.QuickSelect qsReOrgFlag;
-        private QUADEDOR.UserControls.QuickSelect qsReOperator;
-        private QUADEDOR.UserControls.ComboBoxControl cobReFinishState;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReReferEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReReferBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReOperateEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReOperateBegin;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReReferOrg;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReOrgFlag;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReOperator;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReFinishState;
         private QUADEDOR.UserControls.TextBoxControl txtReNO;
-        private QUADEDOR.UserControls.QuickSelect qsReCountry;
-        private QUADEDOR.UserControls.QuickSelect qsReCity;
-        private QUADEDOR.UserControls.QuickSelect qsReProvince;
-        private QUADEDOR.UserControls.ComboBoxControl cobReActivityType;
-        private QUADEDOR.UserControls.QuickSelect qsReCustomerClass;
-        private QUADEDOR.UserControls.QuickSelect qsReCustomerType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCountry;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCity;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReProvince;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReActivityType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCustomerClass;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReCustomerType;
         private QUADEDOR.UserControls.TextBoxControl txtReCustomerName;
         private QUADEDOR.UserControls.TextBoxControl txtReBillCode;
         private QUADEDOR.TELTOOL.TelToolBar telToolBar1;

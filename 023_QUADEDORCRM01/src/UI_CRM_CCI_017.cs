@@ -12,6 +12,10 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -107,7 +111,7 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve,ToolButton.Modify, ToolButton.Close, ToolButton.Export };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Modify, ToolButton.Close, ToolButton.ExportToExcel };
             base.SelfDefineButtons = new string[][] { new string[] { "DETAILINFORMATION" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -115,7 +119,7 @@ namespace QUADEDOR.CRM01
             bool b = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve: DoRetrieve(); break;                
+                case (int)ToolButton.Refresh: DoRetrieve(); break;                
                 // 91 is the item index that the base form gives the self-defined
                 // "DETAILINFORMATION" button.
                 case 91: DoDetailInformation(); break;
@@ -224,7 +228,7 @@ namespace QUADEDOR.CRM01
             this.dgvChildBrowse.SetDataSource("DO_BillDeliver", new BindingList<BillDeliver>());
             this.dgvChildBrowse1.SetDataSource("DO_RecordFile", new BindingList<RecordFile>());
         }
-        private bool btnBaseRetrieve_ButtonClick()
+        private bool btnBaseRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

@@ -10,28 +10,30 @@ using QUADEDOR.UserControls;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
-    public partial class UI_CRM_CCI_018 : QUADEDOR.Common.TemplateForms.DGMF
+    public partial class UI_CRM_CCI_018 : SOLRIFEN.UI.TemplateForms.DGMF
     {
         #region  变量
 
         private QUADEDOR.UserControls.TextBoxControl txtReDealerCode;
         private QUADEDOR.UserControls.TextBoxControl txtReDealerName;
-        private QUADEDOR.UserControls.ComboBoxControl cobReBrand;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReBrand;
         private QUADEDOR.UserControls.TextBoxControl txtReZip;
         private QUADEDOR.UserControls.TextBoxControl txtReFax;
         private QUADEDOR.UserControls.TextBoxControl txtReMobile;
         private QUADEDOR.UserControls.TextBoxControl txtReTel;
-        private QUADEDOR.UserControls.ComboBoxControl cobReLevel;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
-        private QUADEDOR.UserControls.ComboBoxControl cobReCountry;
-        private QUADEDOR.UserControls.ComboBoxControl cobReCity;
-        private QUADEDOR.UserControls.ComboBoxControl cobReProvince;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReLevel;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReCountry;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReCity;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReProvince;
         private QUADEDOR.UserControls.TextBoxControl txtReDealerShortName;
-        private QUADEDOR.UserControls.QuickSelect qsReColor;
-        private QUADEDOR.UserControls.QuickSelect qsReVehicle;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReColor;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReVehicle;
         private QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         #endregion
 
@@ -54,18 +56,18 @@ namespace QUADEDOR.CRM01
             this.txtReDealerCode = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReDealerName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReDealerShortName = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobReProvince = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobReCity = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobReCountry = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobReLevel = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobReProvince = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobReCity = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobReCountry = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobReLevel = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtReFax = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReMobile = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReTel = new QUADEDOR.UserControls.TextBoxControl();
             this.txtReZip = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobReBrand = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qsReVehicle = new QUADEDOR.UserControls.QuickSelect();
-            this.qsReColor = new QUADEDOR.UserControls.QuickSelect();
+            this.cobReBrand = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsReVehicle = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsReColor = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -130,7 +132,7 @@ namespace QUADEDOR.CRM01
             this.txtReDealerCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReDealerCode.ControlLabel = "经销商代码";
             this.txtReDealerCode.DisplayOnly = false;
-            this.txtReDealerCode.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReDealerCode.ErroCode = 0;
             this.txtReDealerCode.ForceLengthLimit = false;
             this.txtReDealerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -148,7 +150,7 @@ namespace QUADEDOR.CRM01
             this.txtReDealerCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReDealerCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReDealerCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReDealerCode.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReDealerCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReDealerName
             // 
@@ -157,7 +159,7 @@ namespace QUADEDOR.CRM01
             this.txtReDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReDealerName.ControlLabel = "userLabel1";
             this.txtReDealerName.DisplayOnly = false;
-            this.txtReDealerName.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReDealerName.ErroCode = 0;
             this.txtReDealerName.ForceLengthLimit = false;
             this.txtReDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -175,7 +177,7 @@ namespace QUADEDOR.CRM01
             this.txtReDealerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReDealerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReDealerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReDealerName.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReDealerShortName
             // 
@@ -184,7 +186,7 @@ namespace QUADEDOR.CRM01
             this.txtReDealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReDealerShortName.ControlLabel = "userLabel1";
             this.txtReDealerShortName.DisplayOnly = false;
-            this.txtReDealerShortName.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReDealerShortName.ErroCode = 0;
             this.txtReDealerShortName.ForceLengthLimit = false;
             this.txtReDealerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -202,7 +204,7 @@ namespace QUADEDOR.CRM01
             this.txtReDealerShortName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReDealerShortName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReDealerShortName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReDealerShortName.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReDealerShortName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReProvince
             // 
@@ -214,7 +216,7 @@ namespace QUADEDOR.CRM01
             this.cobReProvince.ControlLabel = "userLabel1";
             this.cobReProvince.DisplayOnly = false;
             this.cobReProvince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReProvince.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.cobReProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReProvince.ErroCode = 0;
             this.cobReProvince.LabelWidth = 80;
             this.cobReProvince.LanguageColumn = "vprovincename";
@@ -226,7 +228,7 @@ namespace QUADEDOR.CRM01
             this.cobReProvince.SelectedIndex = -1;
             this.cobReProvince.Size = new System.Drawing.Size(190, 27);
             this.cobReProvince.TabIndex = 4;
-            this.cobReProvince.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.cobReProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReCity
             // 
@@ -238,7 +240,7 @@ namespace QUADEDOR.CRM01
             this.cobReCity.ControlLabel = "userLabel1";
             this.cobReCity.DisplayOnly = false;
             this.cobReCity.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReCity.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.cobReCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReCity.ErroCode = 0;
             this.cobReCity.LabelWidth = 90;
             this.cobReCity.LanguageColumn = "vcityname";
@@ -250,7 +252,7 @@ namespace QUADEDOR.CRM01
             this.cobReCity.SelectedIndex = -1;
             this.cobReCity.Size = new System.Drawing.Size(210, 27);
             this.cobReCity.TabIndex = 5;
-            this.cobReCity.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.cobReCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReCountry
             // 
@@ -262,7 +264,7 @@ namespace QUADEDOR.CRM01
             this.cobReCountry.ControlLabel = "userLabel1";
             this.cobReCountry.DisplayOnly = false;
             this.cobReCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReCountry.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.cobReCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReCountry.ErroCode = 0;
             this.cobReCountry.LabelWidth = 90;
             this.cobReCountry.LanguageColumn = "vcountyname";
@@ -274,7 +276,7 @@ namespace QUADEDOR.CRM01
             this.cobReCountry.SelectedIndex = -1;
             this.cobReCountry.Size = new System.Drawing.Size(210, 27);
             this.cobReCountry.TabIndex = 6;
-            this.cobReCountry.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.cobReCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReType
             // 
@@ -286,7 +288,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 80;
             this.cobReType.LanguageColumn = "vdealertype";
@@ -298,7 +300,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(190, 27);
             this.cobReType.TabIndex = 7;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReLevel
             // 
@@ -310,7 +312,7 @@ namespace QUADEDOR.CRM01
             this.cobReLevel.ControlLabel = "经销商级别";
             this.cobReLevel.DisplayOnly = false;
             this.cobReLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReLevel.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.cobReLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReLevel.ErroCode = 0;
             this.cobReLevel.LabelWidth = 90;
             this.cobReLevel.LanguageColumn = "vdealerlevel";
@@ -322,7 +324,7 @@ namespace QUADEDOR.CRM01
             this.cobReLevel.SelectedIndex = -1;
             this.cobReLevel.Size = new System.Drawing.Size(210, 27);
             this.cobReLevel.TabIndex = 8;
-            this.cobReLevel.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.cobReLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReFax
             // 
@@ -331,7 +333,7 @@ namespace QUADEDOR.CRM01
             this.txtReFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReFax.ControlLabel = "userLabel1";
             this.txtReFax.DisplayOnly = false;
-            this.txtReFax.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReFax.ErroCode = 0;
             this.txtReFax.ForceLengthLimit = false;
             this.txtReFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -349,7 +351,7 @@ namespace QUADEDOR.CRM01
             this.txtReFax.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReFax.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReFax.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReFax.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReFax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReMobile
             // 
@@ -358,7 +360,7 @@ namespace QUADEDOR.CRM01
             this.txtReMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReMobile.ControlLabel = "userLabel1";
             this.txtReMobile.DisplayOnly = false;
-            this.txtReMobile.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReMobile.ErroCode = 0;
             this.txtReMobile.ForceLengthLimit = false;
             this.txtReMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -376,7 +378,7 @@ namespace QUADEDOR.CRM01
             this.txtReMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReMobile.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReTel
             // 
@@ -385,7 +387,7 @@ namespace QUADEDOR.CRM01
             this.txtReTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReTel.ControlLabel = "userLabel1";
             this.txtReTel.DisplayOnly = false;
-            this.txtReTel.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReTel.ErroCode = 0;
             this.txtReTel.ForceLengthLimit = false;
             this.txtReTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -403,7 +405,7 @@ namespace QUADEDOR.CRM01
             this.txtReTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReTel.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReZip
             // 
@@ -412,7 +414,7 @@ namespace QUADEDOR.CRM01
             this.txtReZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReZip.ControlLabel = "userLabel1";
             this.txtReZip.DisplayOnly = false;
-            this.txtReZip.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.txtReZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReZip.ErroCode = 0;
             this.txtReZip.ForceLengthLimit = false;
             this.txtReZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -430,7 +432,7 @@ namespace QUADEDOR.CRM01
             this.txtReZip.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReZip.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReZip.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReZip.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.txtReZip.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReBrand
             // 
@@ -442,7 +444,7 @@ namespace QUADEDOR.CRM01
             this.cobReBrand.ControlLabel = "userLabel1";
             this.cobReBrand.DisplayOnly = false;
             this.cobReBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReBrand.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.cobReBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReBrand.ErroCode = 0;
             this.cobReBrand.LabelWidth = 80;
             this.cobReBrand.LanguageColumn = "vbrand";
@@ -454,7 +456,7 @@ namespace QUADEDOR.CRM01
             this.cobReBrand.SelectedIndex = -1;
             this.cobReBrand.Size = new System.Drawing.Size(170, 27);
             this.cobReBrand.TabIndex = 13;
-            this.cobReBrand.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.cobReBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReVehicle
             // 
@@ -463,7 +465,7 @@ namespace QUADEDOR.CRM01
             this.qsReVehicle.ControlDataCol = "|";
             this.qsReVehicle.ControlLabel = "车型";
             this.qsReVehicle.DisplayOnly = false;
-            this.qsReVehicle.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.qsReVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReVehicle.ErroCode = 0;
             this.qsReVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReVehicle.IsShowError = true;
@@ -478,7 +480,7 @@ namespace QUADEDOR.CRM01
             this.qsReVehicle.Size = new System.Drawing.Size(223, 27);
             this.qsReVehicle.SubordinateLength = 110;
             this.qsReVehicle.TabIndex = 14;
-            this.qsReVehicle.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.qsReVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReColor
             // 
@@ -487,7 +489,7 @@ namespace QUADEDOR.CRM01
             this.qsReColor.ControlDataCol = "|";
             this.qsReColor.ControlLabel = "颜色";
             this.qsReColor.DisplayOnly = false;
-            this.qsReColor.EditMode = QUADEDOR.Common.ControlEditMode.Editable;
+            this.qsReColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReColor.ErroCode = 0;
             this.qsReColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReColor.IsShowError = true;
@@ -502,7 +504,7 @@ namespace QUADEDOR.CRM01
             this.qsReColor.Size = new System.Drawing.Size(224, 27);
             this.qsReColor.SubordinateLength = 110;
             this.qsReColor.TabIndex = 15;
-            this.qsReColor.validType = QUADEDOR.Common.ValidType.AllChar;
+            this.qsReColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_CRM_CCI_018
             // 
@@ -582,7 +584,7 @@ namespace QUADEDOR.CRM01
         {
             // The common buttons shown are Retrieve, BatchApprove, Unapprove and ViewPagePrint.
             // Only Retrieve is handled in ToolStripItemClick.
-            this.CommonButtons = new ToolButton[] { ToolButton.Button_Retrieve, ToolButton.Button_BatchApprove, ToolButton.Button_Unapprove, ToolButton.Button_ViewPagePrint };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Confirm, ToolButton.Cancel, ToolButton.Preview };
             //定义按钮
             this.SelfDefineButtons = new string[2][] { new string[] {  "Reset" }, new string[] { "DETAILINFORMATION" } };
         }
@@ -599,18 +601,18 @@ namespace QUADEDOR.CRM01
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.Button_Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 default:
                     // The self-defined buttons are not ToolButton enum cases here, so they are
                     // matched by index in the default branch. Reset is SelfDefine2 and Detail is
                     // SelfDefine3, following the order of SelfDefineButtons in GetButtons.
-                    if (itemIndex == (int)ToolButton.Button_SelfDefine2)
+                    if (itemIndex == 91) // the first self-defined button (008 ToolStripControl numbers them from 91)
                     {
                         DoReset();
                     }
-                    else if (itemIndex == (int)ToolButton.Button_SelfDefine3)
+                    else if (itemIndex == 92)
                     {
                         DoDetailInformation();
                     }
@@ -762,7 +764,7 @@ namespace QUADEDOR.CRM01
         /// 查询
         /// </summary>
         /// <returns></returns>
-        private bool btnRetrieve_ButtonClick()
+        private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

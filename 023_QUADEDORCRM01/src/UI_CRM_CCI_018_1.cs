@@ -6,6 +6,8 @@ using QUADEDOR.Common.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -39,7 +41,7 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve , ToolButton.Exit
+                ToolButton.Refresh , ToolButton.Close
             };
         }
 
@@ -49,7 +51,7 @@ namespace QUADEDOR.CRM01
             ToolButton tBtn = (ToolButton)itemIndex;
             switch (tBtn)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }

@@ -1,29 +1,24 @@
 using System.Windows.Forms;
 using QUADEDOR.UserControls;
 using QUADEDOR.Global;
-using QUADEDOR.RF.Framework;
 using QUADEDOR.Common;
-using QUADEDOR.Global.LanguageTransfer;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.Dal;
-using QUADEDOR.Common.DostInterface;
-using QUADEDOR.Proxy.StorageControlProxyService;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 
 namespace QUADEDOR.CRM01
 {
-    public partial class UI_CRM_CCI_019 : QUADEDOR.Common.TemplateForms.DGMF
+    public partial class UI_CRM_CCI_019 : SOLRIFEN.UI.TemplateForms.DGMF
     {
         private QUADEDOR.UserControls.CheckBoxControl chkReBrand;
         private QUADEDOR.UserControls.CheckBoxControl chkReProvince;
         private QUADEDOR.UserControls.CheckBoxControl chkReRegion;
         private QUADEDOR.UserControls.CheckBoxControl chkReCount;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
         private QUADEDOR.UserControls.CheckBoxControl chkReVehicle;
         #region Override
 
@@ -54,9 +49,9 @@ namespace QUADEDOR.CRM01
             this.chkReProvince = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReRegion = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReCount = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.chkReVehicle = new QUADEDOR.UserControls.CheckBoxControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
@@ -111,7 +106,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.ControlDataCol = "";
             this.chkReBrand.ControlLabel = "品牌";
             this.chkReBrand.DisplayOnly = false;
-            this.chkReBrand.EditMode = QUADEDOR.Common.ControlEditMode.Able;
+            this.chkReBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReBrand.ErroCode = 0;
             this.chkReBrand.LabelLeft = true;
             this.chkReBrand.LabelWidth = 60;
@@ -123,7 +118,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.Size = new System.Drawing.Size(80, 27);
             this.chkReBrand.TabIndex = 7;
             this.chkReBrand.TabStop = false;
-            this.chkReBrand.validType = QUADEDOR.Common.ValidType.aEmpty;
+            this.chkReBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReProvince
             // 
@@ -132,7 +127,7 @@ namespace QUADEDOR.CRM01
             this.chkReProvince.ControlDataCol = "";
             this.chkReProvince.ControlLabel = "省份";
             this.chkReProvince.DisplayOnly = false;
-            this.chkReProvince.EditMode = QUADEDOR.Common.ControlEditMode.Able;
+            this.chkReProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReProvince.ErroCode = 0;
             this.chkReProvince.LabelLeft = true;
             this.chkReProvince.LabelWidth = 60;
@@ -144,7 +139,7 @@ namespace QUADEDOR.CRM01
             this.chkReProvince.Size = new System.Drawing.Size(80, 27);
             this.chkReProvince.TabIndex = 6;
             this.chkReProvince.TabStop = false;
-            this.chkReProvince.validType = QUADEDOR.Common.ValidType.aEmpty;
+            this.chkReProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReRegion
             // 
@@ -153,7 +148,7 @@ namespace QUADEDOR.CRM01
             this.chkReRegion.ControlDataCol = "";
             this.chkReRegion.ControlLabel = "地区";
             this.chkReRegion.DisplayOnly = false;
-            this.chkReRegion.EditMode = QUADEDOR.Common.ControlEditMode.Able;
+            this.chkReRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReRegion.ErroCode = 0;
             this.chkReRegion.LabelLeft = true;
             this.chkReRegion.LabelWidth = 100;
@@ -165,7 +160,7 @@ namespace QUADEDOR.CRM01
             this.chkReRegion.Size = new System.Drawing.Size(120, 27);
             this.chkReRegion.TabIndex = 5;
             this.chkReRegion.TabStop = false;
-            this.chkReRegion.validType = QUADEDOR.Common.ValidType.aEmpty;
+            this.chkReRegion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReCount
             // 
@@ -174,7 +169,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.ControlDataCol = "";
             this.chkReCount.ControlLabel = "只显示合计";
             this.chkReCount.DisplayOnly = false;
-            this.chkReCount.EditMode = QUADEDOR.Common.ControlEditMode.Enables;
+            this.chkReCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReCount.ErroCode = 0;
             this.chkReCount.LabelLeft = true;
             this.chkReCount.LabelWidth = 100;
@@ -185,7 +180,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.Name = "chkReCount";
             this.chkReCount.Size = new System.Drawing.Size(120, 27);
             this.chkReCount.TabIndex = 4;
-            this.chkReCount.validType = QUADEDOR.Common.ValidType.aEmpty;
+            this.chkReCount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -194,7 +189,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Able;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -208,7 +203,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 3;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -217,7 +212,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Enables;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -230,7 +225,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 2;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReType
             // 
@@ -242,7 +237,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Enables;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -254,7 +249,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 1;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.aEmpty;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReVehicle
             // 
@@ -263,7 +258,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.ControlDataCol = "";
             this.chkReVehicle.ControlLabel = "型号";
             this.chkReVehicle.DisplayOnly = false;
-            this.chkReVehicle.EditMode = QUADEDOR.Common.ControlEditMode.Able;
+            this.chkReVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReVehicle.ErroCode = 0;
             this.chkReVehicle.LabelLeft = true;
             this.chkReVehicle.LabelWidth = 60;
@@ -275,7 +270,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.Size = new System.Drawing.Size(80, 27);
             this.chkReVehicle.TabIndex = 9;
             this.chkReVehicle.TabStop = false;
-            this.chkReVehicle.validType = QUADEDOR.Common.ValidType.aEmpty;
+            this.chkReVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_CRM_CCI_019
             // 

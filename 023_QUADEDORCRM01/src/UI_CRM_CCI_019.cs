@@ -3,23 +3,20 @@ using System.Windows.Forms;
 using System.Data;
 using QUADEDOR.UserControls;
 using QUADEDOR.Global;
-using QUADEDOR.RF.Framework;
 using QUADEDOR.Common;
-using QUADEDOR.Global.LanguageTransfer;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.Dal;
-using QUADEDOR.Common.DostInterface;
-using QUADEDOR.Proxy.StorageControlProxyService;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using Infragistics.Win.UltraWinGrid;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
     /// <summary>
     /// UI_CRM_CCI_019[车辆销售信息]
     /// </summary>
-    public partial class UI_CRM_CCI_019 : QUADEDOR.Common.TemplateForms.DGMF
+    public partial class UI_CRM_CCI_019 : SOLRIFEN.UI.TemplateForms.DGMF
     {
         #region 构造函数
         //构造函数
@@ -54,10 +51,10 @@ namespace QUADEDOR.CRM01
 
             // The four vservice columns are registered for merging, so adjacent equal values in
             // them are shown as one merged cell after DoMergeColumns runs.
-            dgvMaintain.MergeColumns.Add("vservice1");
-            dgvMaintain.MergeColumns.Add("vservice2");
-            dgvMaintain.MergeColumns.Add("vservice3");
-            dgvMaintain.MergeColumns.Add("vservice4");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice1");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice2");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice3");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice4");
             dgvMaintain.AllowRightKeyFilter = false;
 
             this.Load += new EventHandler(UI_CRM_CCI_019_Load);
@@ -73,8 +70,8 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
 
-            CommonButtons = new ToolButton[] { ToolButton.buttonSave,
-                ToolButton.buttonUndo,ToolButton.buttonAppend,ToolButton.buttonDelete
+            CommonButtons = new ToolButton[] { ToolButton.Save,
+                ToolButton.Cancel,ToolButton.Add,ToolButton.Delete
            };
             //新添按钮
             SelfDefineButtons = new string[][]{ 
@@ -94,7 +91,7 @@ namespace QUADEDOR.CRM01
             bool rtn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonHelp:
+                case ToolButton.Help:
                     DoRetrieve();
                     break;
             }
@@ -196,7 +193,7 @@ namespace QUADEDOR.CRM01
                     {
                         sFilter += " OR hj4 = '2'";
                     }
-                    dgvMaintain.FilterByString(sFilter);
+                    dgvMaintain.InnerGrid.FilterByString(sFilter);
                 }
 
                 // Any row with an hj flag other than '1' is colored as a subtotal or total row.

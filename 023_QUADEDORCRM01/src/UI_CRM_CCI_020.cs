@@ -5,16 +5,18 @@ using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Document;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BasicDataProxy;
-using QUADEDOR.Proxy.BizCommProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CRMProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.UserControls;
+using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
+using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -60,11 +62,11 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReBrand = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReOperator = new QUADEDOR.UserControls.CheckBoxControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.chkReGroup = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.chkReCount = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -114,7 +116,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.ControlDataCol = "";
             this.chkReVehicle.ControlLabel = "车辆型号";
             this.chkReVehicle.DisplayOnly = false;
-            this.chkReVehicle.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.chkReVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReVehicle.ErroCode = 0;
             this.chkReVehicle.LabelLeft = true;
             this.chkReVehicle.LabelWidth = 60;
@@ -126,7 +128,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.Size = new System.Drawing.Size(80, 27);
             this.chkReVehicle.TabIndex = 7;
             this.chkReVehicle.TabStop = false;
-            this.chkReVehicle.validType = QUADEDOR.Common.ValidType.String;
+            this.chkReVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReBrand
             // 
@@ -135,7 +137,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.ControlDataCol = "";
             this.chkReBrand.ControlLabel = "品牌";
             this.chkReBrand.DisplayOnly = false;
-            this.chkReBrand.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.chkReBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReBrand.ErroCode = 0;
             this.chkReBrand.LabelLeft = true;
             this.chkReBrand.LabelWidth = 60;
@@ -147,7 +149,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.Size = new System.Drawing.Size(80, 27);
             this.chkReBrand.TabIndex = 6;
             this.chkReBrand.TabStop = false;
-            this.chkReBrand.validType = QUADEDOR.Common.ValidType.String;
+            this.chkReBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReOperator
             // 
@@ -156,7 +158,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperator.ControlDataCol = "";
             this.chkReOperator.ControlLabel = "坐席";
             this.chkReOperator.DisplayOnly = false;
-            this.chkReOperator.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.chkReOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReOperator.ErroCode = 0;
             this.chkReOperator.LabelLeft = true;
             this.chkReOperator.LabelWidth = 60;
@@ -168,7 +170,7 @@ namespace QUADEDOR.CRM01
             this.chkReOperator.Size = new System.Drawing.Size(80, 27);
             this.chkReOperator.TabIndex = 5;
             this.chkReOperator.TabStop = false;
-            this.chkReOperator.validType = QUADEDOR.Common.ValidType.String;
+            this.chkReOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReType
             // 
@@ -180,7 +182,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -192,7 +194,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 0;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.String;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReGroup
             // 
@@ -201,7 +203,7 @@ namespace QUADEDOR.CRM01
             this.chkReGroup.ControlDataCol = "";
             this.chkReGroup.ControlLabel = "技能组";
             this.chkReGroup.DisplayOnly = false;
-            this.chkReGroup.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.chkReGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReGroup.ErroCode = 0;
             this.chkReGroup.LabelLeft = true;
             this.chkReGroup.LabelWidth = 100;
@@ -213,7 +215,7 @@ namespace QUADEDOR.CRM01
             this.chkReGroup.Size = new System.Drawing.Size(120, 27);
             this.chkReGroup.TabIndex = 4;
             this.chkReGroup.TabStop = false;
-            this.chkReGroup.validType = QUADEDOR.Common.ValidType.String;
+            this.chkReGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReBegin
             // 
@@ -222,7 +224,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -235,7 +237,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkReCount
             // 
@@ -244,7 +246,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.ControlDataCol = "";
             this.chkReCount.ControlLabel = "只显示合计";
             this.chkReCount.DisplayOnly = false;
-            this.chkReCount.EditMode = QUADEDOR.Common.ControlEditMode.AlwaysEdit;
+            this.chkReCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReCount.ErroCode = 0;
             this.chkReCount.LabelLeft = true;
             this.chkReCount.LabelWidth = 100;
@@ -255,7 +257,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.Name = "chkReCount";
             this.chkReCount.Size = new System.Drawing.Size(120, 27);
             this.chkReCount.TabIndex = 3;
-            this.chkReCount.validType = QUADEDOR.Common.ValidType.String;
+            this.chkReCount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -264,7 +266,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -278,7 +280,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 2;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_CRM_CCI_020
             // 
@@ -338,10 +340,10 @@ namespace QUADEDOR.CRM01
             dtReEnd.ControlValue = GlobalClass.GetSysDate();
 
             //控件样式设置
-            dgvMaintain.MergeColumns.Add("vservice1");
-            dgvMaintain.MergeColumns.Add("vservice2");
-            dgvMaintain.MergeColumns.Add("vservice3");
-            dgvMaintain.MergeColumns.Add("vservice4");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice1");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice2");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice3");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice4");
 
             //简单控件设置
             dgvMaintain.AllowRightKeyFilter = false;   //右键过滤功能
@@ -361,7 +363,7 @@ namespace QUADEDOR.CRM01
         {
             // Together with SelfDefineButtons this sets the toolbar that ToolStripItemClick
             // handles.
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Cancel, ToolButton.Escape };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
 
             SelfDefineButtons = new string[][] {
                 new string[]{"Query"},
@@ -379,7 +381,7 @@ namespace QUADEDOR.CRM01
 
             switch (tbtn)
             {
-                case ToolButton.Retrieve:  //查询
+                case ToolButton.Refresh:  //查询
                     DoRetrieve();
                     break;
             }
@@ -486,7 +488,7 @@ namespace QUADEDOR.CRM01
                     {
                         sfilterstr = sfilterstr + " OR hj4 = '2'";
                     }
-                    dgvMaintain.FilterByString(sfilterstr);
+                    dgvMaintain.InnerGrid.FilterByString(sfilterstr);
                 }
                 //统计行颜色设置
                 foreach (DataGridViewRow dgvr in this.dgvMaintain.Rows)

@@ -31,11 +31,11 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReBrand = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReDept = new QUADEDOR.UserControls.CheckBoxControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.chkReOrganize = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.chkReCount = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -87,7 +87,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.ControlDataCol = "";
             this.chkReVehicle.ControlLabel = "型号";
             this.chkReVehicle.DisplayOnly = false;
-            this.chkReVehicle.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.chkReVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReVehicle.ErroCode = ((short)(0));
             this.chkReVehicle.LabelLeft = true;
             this.chkReVehicle.LabelWidth = 60;
@@ -99,7 +99,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.Size = new System.Drawing.Size(80, 27);
             this.chkReVehicle.TabIndex = 8;
             this.chkReVehicle.TabStop = false;
-            this.chkReVehicle.validType = QUADEDOR.Common.ValidType.Controls;
+            this.chkReVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReBrand
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.ControlDataCol = "";
             this.chkReBrand.ControlLabel = "品牌";
             this.chkReBrand.DisplayOnly = false;
-            this.chkReBrand.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.chkReBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReBrand.ErroCode = ((short)(0));
             this.chkReBrand.LabelLeft = true;
             this.chkReBrand.LabelWidth = 60;
@@ -120,7 +120,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.Size = new System.Drawing.Size(80, 27);
             this.chkReBrand.TabIndex = 7;
             this.chkReBrand.TabStop = false;
-            this.chkReBrand.validType = QUADEDOR.Common.ValidType.Controls;
+            this.chkReBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReDept
             // 
@@ -129,7 +129,7 @@ namespace QUADEDOR.CRM01
             this.chkReDept.ControlDataCol = "";
             this.chkReDept.ControlLabel = "单位";
             this.chkReDept.DisplayOnly = false;
-            this.chkReDept.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.chkReDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReDept.ErroCode = ((short)(0));
             this.chkReDept.LabelLeft = true;
             this.chkReDept.LabelWidth = 60;
@@ -141,7 +141,7 @@ namespace QUADEDOR.CRM01
             this.chkReDept.Size = new System.Drawing.Size(80, 27);
             this.chkReDept.TabIndex = 6;
             this.chkReDept.TabStop = false;
-            this.chkReDept.validType = QUADEDOR.Common.ValidType.Controls;
+            this.chkReDept.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReType
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.ReadMod;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobReType.ErroCode = ((short)(0));
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -165,7 +165,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 1;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.Controls;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReOrganize
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.CRM01
             this.chkReOrganize.ControlDataCol = "";
             this.chkReOrganize.ControlLabel = "组织";
             this.chkReOrganize.DisplayOnly = false;
-            this.chkReOrganize.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.chkReOrganize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReOrganize.ErroCode = ((short)(0));
             this.chkReOrganize.LabelLeft = true;
             this.chkReOrganize.LabelWidth = 100;
@@ -186,7 +186,7 @@ namespace QUADEDOR.CRM01
             this.chkReOrganize.Size = new System.Drawing.Size(120, 27);
             this.chkReOrganize.TabIndex = 5;
             this.chkReOrganize.TabStop = false;
-            this.chkReOrganize.validType = QUADEDOR.Common.ValidType.Controls;
+            this.chkReOrganize.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReBegin
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.ReadMod;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReBegin.ErroCode = ((short)(0));
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -208,7 +208,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 2;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkReCount
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.ControlDataCol = "";
             this.chkReCount.ControlLabel = "只显示合计";
             this.chkReCount.DisplayOnly = false;
-            this.chkReCount.EditMode = QUADEDOR.Common.ControlEditMode.ReadMod;
+            this.chkReCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReCount.ErroCode = ((short)(0));
             this.chkReCount.LabelLeft = true;
             this.chkReCount.LabelWidth = 100;
@@ -228,7 +228,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.Name = "chkReCount";
             this.chkReCount.Size = new System.Drawing.Size(120, 27);
             this.chkReCount.TabIndex = 4;
-            this.chkReCount.validType = QUADEDOR.Common.ValidType.Controls;
+            this.chkReCount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = ((short)(0));
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -251,7 +251,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 3;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_CRM_CCI_021
             // 
@@ -276,10 +276,10 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.UserControls.CheckBoxControl chkReVehicle;
         private QUADEDOR.UserControls.CheckBoxControl chkReBrand;
         private QUADEDOR.UserControls.CheckBoxControl chkReDept;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
         private QUADEDOR.UserControls.CheckBoxControl chkReOrganize;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
         private QUADEDOR.UserControls.CheckBoxControl chkReCount;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
     }
 }

@@ -8,6 +8,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -39,10 +41,10 @@ namespace QUADEDOR.CRM01
             dtReEnd.ControlValue = GlobalClass.GetSysDate();
 
             //绑定列拆解
-            this.dgvMaintain.MergeColumns.Add("vservice1");
-            this.dgvMaintain.MergeColumns.Add("vservice2");
-            this.dgvMaintain.MergeColumns.Add("vservice3");
-            this.dgvMaintain.MergeColumns.Add("vservice4");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice1");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice2");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice3");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice4");
             //不允许过滤
             this.dgvMaintain.AllowRightKeyFilter = false;
 
@@ -56,7 +58,7 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Print, ToolButton.PageEdit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel };
 
             base.SelfDefineButtons = new string[][] {
                 new string[] { "Query"},
@@ -68,7 +70,7 @@ namespace QUADEDOR.CRM01
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve: this.DoRetrieve(); break;
+                case ToolButton.Refresh: this.DoRetrieve(); break;
 
             }
             // Index 91 is the first self-defined button ("Query") and 92 is the second ("Reset"),
@@ -177,7 +179,7 @@ namespace QUADEDOR.CRM01
                     {
                         filter += " OR hj4 = '2'";
                     }
-                    dgvMaintain.FilterByString(filter);
+                    dgvMaintain.InnerGrid.FilterByString(filter);
                 }
 
                 // A row whose four hj flags are all 1 is a detail row; any other value marks a

@@ -1,5 +1,7 @@
 using QUADEDOR.Common;
  using QUADEDOR.UserControls;
+using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
+using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
 namespace QUADEDOR.CRM01
 {
     partial class UI_CRM_CCI_026
@@ -32,10 +34,10 @@ namespace QUADEDOR.CRM01
         {
             this.chkReVehicle = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReBrand = new QUADEDOR.UserControls.CheckBoxControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.chkReCount = new QUADEDOR.UserControls.CheckBoxControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -79,7 +81,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.ControlDataCol = "";
             this.chkReVehicle.ControlLabel = "车辆型号";
             this.chkReVehicle.DisplayOnly = false;
-            this.chkReVehicle.EditMode = QUADEDOR.Common.ControlEditMode.InputOnly;
+            this.chkReVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReVehicle.ErroCode = 0;
             this.chkReVehicle.LabelLeft = true;
             this.chkReVehicle.LabelWidth = 60;
@@ -91,7 +93,7 @@ namespace QUADEDOR.CRM01
             this.chkReVehicle.Size = new System.Drawing.Size(80, 27);
             this.chkReVehicle.TabIndex = 6;
             this.chkReVehicle.TabStop = false;
-            this.chkReVehicle.validType = QUADEDOR.Common.ValidType.NORMAL;
+            this.chkReVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReBrand
             // 
@@ -100,7 +102,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.ControlDataCol = "";
             this.chkReBrand.ControlLabel = "品牌";
             this.chkReBrand.DisplayOnly = false;
-            this.chkReBrand.EditMode = QUADEDOR.Common.ControlEditMode.InputOnly;
+            this.chkReBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReBrand.ErroCode = 0;
             this.chkReBrand.LabelLeft = true;
             this.chkReBrand.LabelWidth = 100;
@@ -112,7 +114,7 @@ namespace QUADEDOR.CRM01
             this.chkReBrand.Size = new System.Drawing.Size(120, 27);
             this.chkReBrand.TabIndex = 5;
             this.chkReBrand.TabStop = false;
-            this.chkReBrand.validType = QUADEDOR.Common.ValidType.NORMAL;
+            this.chkReBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReType
             // 
@@ -124,7 +126,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Select;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -136,7 +138,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 1;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.NORMAL;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReBegin
             // 
@@ -145,7 +147,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Select;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -158,7 +160,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 2;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.DATEVALIDTYPE;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkReCount
             // 
@@ -167,7 +169,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.ControlDataCol = "";
             this.chkReCount.ControlLabel = "只显示合计";
             this.chkReCount.DisplayOnly = false;
-            this.chkReCount.EditMode = QUADEDOR.Common.ControlEditMode.Select;
+            this.chkReCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReCount.ErroCode = 0;
             this.chkReCount.LabelLeft = true;
             this.chkReCount.LabelWidth = 100;
@@ -178,7 +180,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.Name = "chkReCount";
             this.chkReCount.Size = new System.Drawing.Size(120, 27);
             this.chkReCount.TabIndex = 4;
-            this.chkReCount.validType = QUADEDOR.Common.ValidType.NORMAL;
+            this.chkReCount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -187,7 +189,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.InputOnly;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -201,7 +203,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 3;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.DATEVALIDTYPE;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_CRM_CCI_026
             // 

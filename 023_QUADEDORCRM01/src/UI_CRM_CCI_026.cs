@@ -5,25 +5,20 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using QUADEDOR.Common.LogHelper;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.DataSource;
-using QUADEDOR.Common.Reports;
-using QUADEDOR.CRM04;
 
 using QUADEDOR.Global;
-using QUADEDOR.Global.Collection;
 
 using QUADEDOR.UserControls;
-using QUADEDOR.UserControls.Container;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.OperationLogServiceProxy;
-using QUADEDOR.Proxy.CommonReportServiceProxy;
-using QUADEDOR.Proxy.WorkFlowServiceProxy;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.CRM01
@@ -71,8 +66,8 @@ namespace QUADEDOR.CRM01
 
 
             //列名合并
-            dgvMaintain.MergeColumns.Add("vservice1");
-            dgvMaintain.MergeColumns.Add("vservice2");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice1");
+            dgvMaintain.InnerGrid.MergeColumns.Add("vservice2");
 
             dgvMaintain.AllowRightKeyFilter = false;
 
@@ -92,10 +87,10 @@ namespace QUADEDOR.CRM01
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.LableCommonButtonStart + 5, 
-                ToolButton.LableCommonButtonStart + 6,
-                ToolButton.LableCommonButtonStart + 7,
-                ToolButton.LableCommonButtonStart + 8
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
+                ToolButton.Preview
             };
             SelfDefineButtons = new string[][] 
             { 
@@ -125,7 +120,7 @@ namespace QUADEDOR.CRM01
             {
 
 
-                case ToolButton.TBtnRetrieve:   // 查询
+                case ToolButton.Refresh:   // 查询
                     {
                         DoRetrieve();
                         break;
@@ -264,7 +259,7 @@ namespace QUADEDOR.CRM01
 
                     }
 
-                    dgvMaintain.FilterByString(filterString);
+                    dgvMaintain.InnerGrid.FilterByString(filterString);
                 }
 
  

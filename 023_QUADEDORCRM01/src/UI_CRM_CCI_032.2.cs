@@ -5,6 +5,7 @@ using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.CRM01
 {
@@ -348,18 +349,18 @@ namespace QUADEDOR.CRM01
         {
             CheckBox chk = sender as CheckBox;
             if (chk == null || chk.Tag == null) return;
-            QUADEDOR.Interfaces.ICommonControl cmm = chk.Tag as QUADEDOR.Interfaces.ICommonControl;
+            SOLRIFEN.UI.Interfaces.ICommonControl cmm = chk.Tag as SOLRIFEN.UI.Interfaces.ICommonControl;
             if (cmm == null) return;
             if (chk.Checked)
             {
-                cmm.EditMode = QUADEDOR.Common.ControlEditMode.Enable;
+                cmm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
                 // The editor is cleared before it is made read-only, so an unticked filter never
                 // keeps a stale value that could be sent.
                 cmm.Clear();
-                cmm.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+                cmm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             // The zjbm, zjwy and zjrq detail options stay available while at least one of the four
             // related filters is ticked. Ticking any one of them enables the three options.
@@ -419,7 +420,7 @@ namespace QUADEDOR.CRM01
         /// Select-all ticks only enabled boxes, so detail options disabled by their filter
         /// dependencies stay off.
         /// </summary>
-        private bool buttonControl1_ButtonClick()
+        private bool buttonControl1_ButtonClick(object sender, EventArgs e)
         {
             foreach (Control item in gbQueryDetail.Controls)
             {
@@ -435,7 +436,7 @@ namespace QUADEDOR.CRM01
         /// <summary>
         /// Clear-all unticks every detail box, including disabled ones.
         /// </summary>
-        private bool buttonControl2_ButtonClick()
+        private bool buttonControl2_ButtonClick(object sender, EventArgs e)
         {
             foreach (Control item in gbQueryDetail.Controls)
             {

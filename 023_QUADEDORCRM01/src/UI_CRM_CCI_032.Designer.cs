@@ -7,6 +7,7 @@ using QUADEDOR.Common.UserControls;
 using QUADEDOR.UserControls;
 
 using QUADEDOR.Common.TemplateForms;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.CRM01
 {
@@ -26,64 +27,64 @@ namespace QUADEDOR.CRM01
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.gbQuery = new System.Windows.Forms.GroupBox();
             this.cb_fkrq3 = new System.Windows.Forms.CheckBox();
-            this.dt_fkrq2 = new QUADEDOR.UserControls.DateTimeControl();
+            this.dt_fkrq2 = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cb_fkrq2 = new System.Windows.Forms.CheckBox();
-            this.dt_fkrq1 = new QUADEDOR.UserControls.DateTimeControl();
+            this.dt_fkrq1 = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cb_fwml = new System.Windows.Forms.CheckBox();
-            this.qs_fwml = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_sx = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_sq = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_czy = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_khlb = new QUADEDOR.UserControls.QuickSelect();
+            this.qs_fwml = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_sx = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_sq = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_czy = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_khlb = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.cb_khlb = new System.Windows.Forms.CheckBox();
-            this.qs_khfl = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_zzbm = new QUADEDOR.UserControls.QuickSelect();
-            this.dt_tjrq2 = new QUADEDOR.UserControls.DateTimeControl();
-            this.dt_tjrq1 = new QUADEDOR.UserControls.DateTimeControl();
+            this.qs_khfl = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_zzbm = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dt_tjrq2 = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dt_tjrq1 = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cb_alfstj = new QUADEDOR.UserControls.CheckBoxControl();
-            this.radioButtonEditor1 = new QUADEDOR.UserControls.RadioButtonEditor();
+            this.radioButtonEditor1 = new SOLRIFEN.UI.UserControls.RadioButtonEditor();
             this.cb_artj = new QUADEDOR.UserControls.CheckBoxControl();
             this.cb_zjrq2 = new System.Windows.Forms.CheckBox();
-            this.dt_zjrq2 = new QUADEDOR.UserControls.DateTimeControl();
+            this.dt_zjrq2 = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cb_zjrq1 = new System.Windows.Forms.CheckBox();
-            this.dt_zjrq1 = new QUADEDOR.UserControls.DateTimeControl();
+            this.dt_zjrq1 = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cb_czy = new System.Windows.Forms.CheckBox();
             this.cb_khfl = new System.Windows.Forms.CheckBox();
-            this.cob_zy = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_zy = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_zy = new System.Windows.Forms.CheckBox();
             this.cb_cx = new System.Windows.Forms.CheckBox();
-            this.cob_cx = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cob_jycd = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_cx = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cob_jycd = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_jycd = new System.Windows.Forms.CheckBox();
-            this.cob_zw = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_zw = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_zw = new System.Windows.Forms.CheckBox();
             this.cb_cxdl = new System.Windows.Forms.CheckBox();
-            this.cob_cxdl = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_cxdl = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_nl = new System.Windows.Forms.CheckBox();
-            this.n_nl = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.qs_jxs = new QUADEDOR.UserControls.QuickSelect();
-            this.qs_wydw = new QUADEDOR.UserControls.QuickSelect();
+            this.n_nl = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.qs_jxs = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_wydw = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.cb_wydw = new System.Windows.Forms.CheckBox();
             this.cb_jxs = new System.Windows.Forms.CheckBox();
             this.cb_zzbm = new System.Windows.Forms.CheckBox();
             this.cb_ygcx = new System.Windows.Forms.CheckBox();
-            this.cob_ygcx = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_ygcx = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_sx = new System.Windows.Forms.CheckBox();
             this.cb_xxly = new System.Windows.Forms.CheckBox();
-            this.cob_xxly = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_xxly = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_ygpp = new System.Windows.Forms.CheckBox();
-            this.cob_ygpp = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_ygpp = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_sq = new System.Windows.Forms.CheckBox();
             this.cb_gcyt = new System.Windows.Forms.CheckBox();
-            this.cob_gcyt = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cob_gdzt = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_gcyt = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cob_gdzt = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_gdzt = new System.Windows.Forms.CheckBox();
-            this.cob_ywxz = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cob_ywxz = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb_ywxz = new System.Windows.Forms.CheckBox();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.gbQueryDetail = new System.Windows.Forms.GroupBox();
-            this.buttonControl2 = new QUADEDOR.Common.UserControls.ButtonControl();
-            this.buttonControl1 = new QUADEDOR.Common.UserControls.ButtonControl();
+            this.buttonControl2 = new SOLRIFEN.UI.UserControls.ButtonControl();
+            this.buttonControl1 = new SOLRIFEN.UI.UserControls.ButtonControl();
             this.cb_clzt1 = new QUADEDOR.UserControls.CheckBoxControl();
             this.cb_clyj1 = new QUADEDOR.UserControls.CheckBoxControl();
             this.cb_lfnr1 = new QUADEDOR.UserControls.CheckBoxControl();
@@ -163,9 +164,9 @@ namespace QUADEDOR.CRM01
             this.cb_zhfwrq1 = new QUADEDOR.UserControls.CheckBoxControl();
             this.tabResult = new System.Windows.Forms.TabControl();
             this.tapCount = new System.Windows.Forms.TabPage();
-            this.dgvCount = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvCount = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapDetail = new System.Windows.Forms.TabPage();
-            this.dgvList = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvList = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.palLayout.SuspendLayout();
             this.spcTopDown.Panel1.SuspendLayout();
             this.spcTopDown.Panel2.SuspendLayout();
@@ -318,7 +319,7 @@ namespace QUADEDOR.CRM01
             this.dt_fkrq2.ControlLabel = "反馈日期止于";
             this.dt_fkrq2.CustomFormat = "";
             this.dt_fkrq2.DisplayOnly = false;
-            this.dt_fkrq2.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dt_fkrq2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_fkrq2.ErroCode = 0;
             this.dt_fkrq2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_fkrq2.LabelWidth = 80;
@@ -332,7 +333,7 @@ namespace QUADEDOR.CRM01
             this.dt_fkrq2.Size = new System.Drawing.Size(201, 27);
             this.dt_fkrq2.TabIndex = 84;
             this.dt_fkrq2.TabStop = false;
-            this.dt_fkrq2.validType = QUADEDOR.Common.ValidType.NoNull;
+            this.dt_fkrq2.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_fkrq2
             // 
@@ -351,7 +352,7 @@ namespace QUADEDOR.CRM01
             this.dt_fkrq1.ControlLabel = "反馈日期始于";
             this.dt_fkrq1.CustomFormat = "";
             this.dt_fkrq1.DisplayOnly = false;
-            this.dt_fkrq1.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dt_fkrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_fkrq1.ErroCode = 0;
             this.dt_fkrq1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_fkrq1.LabelWidth = 80;
@@ -365,7 +366,7 @@ namespace QUADEDOR.CRM01
             this.dt_fkrq1.Size = new System.Drawing.Size(201, 27);
             this.dt_fkrq1.TabIndex = 82;
             this.dt_fkrq1.TabStop = false;
-            this.dt_fkrq1.validType = QUADEDOR.Common.ValidType.NoNull;
+            this.dt_fkrq1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_fwml
             // 
@@ -383,7 +384,7 @@ namespace QUADEDOR.CRM01
             this.qs_fwml.ControlDataCol = "|";
             this.qs_fwml.ControlLabel = "服务目录";
             this.qs_fwml.DisplayOnly = false;
-            this.qs_fwml.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_fwml.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_fwml.ErroCode = 0;
             this.qs_fwml.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwml.IsShowError = true;
@@ -399,7 +400,7 @@ namespace QUADEDOR.CRM01
             this.qs_fwml.SubordinateLength = 100;
             this.qs_fwml.TabIndex = 80;
             this.qs_fwml.TabStop = false;
-            this.qs_fwml.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_fwml.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_sx
             // 
@@ -408,7 +409,7 @@ namespace QUADEDOR.CRM01
             this.qs_sx.ControlDataCol = "|";
             this.qs_sx.ControlLabel = "市县";
             this.qs_sx.DisplayOnly = false;
-            this.qs_sx.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_sx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_sx.ErroCode = 0;
             this.qs_sx.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_sx.IsShowError = true;
@@ -424,7 +425,7 @@ namespace QUADEDOR.CRM01
             this.qs_sx.SubordinateLength = 100;
             this.qs_sx.TabIndex = 79;
             this.qs_sx.TabStop = false;
-            this.qs_sx.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_sx.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_sq
             // 
@@ -433,7 +434,7 @@ namespace QUADEDOR.CRM01
             this.qs_sq.ControlDataCol = "|";
             this.qs_sq.ControlLabel = "省区";
             this.qs_sq.DisplayOnly = false;
-            this.qs_sq.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_sq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_sq.ErroCode = 0;
             this.qs_sq.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_sq.IsShowError = true;
@@ -449,7 +450,7 @@ namespace QUADEDOR.CRM01
             this.qs_sq.SubordinateLength = 100;
             this.qs_sq.TabIndex = 78;
             this.qs_sq.TabStop = false;
-            this.qs_sq.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_sq.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_czy
             // 
@@ -458,7 +459,7 @@ namespace QUADEDOR.CRM01
             this.qs_czy.ControlDataCol = "|";
             this.qs_czy.ControlLabel = "操作员";
             this.qs_czy.DisplayOnly = false;
-            this.qs_czy.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_czy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_czy.ErroCode = 0;
             this.qs_czy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_czy.IsShowError = true;
@@ -474,7 +475,7 @@ namespace QUADEDOR.CRM01
             this.qs_czy.SubordinateLength = 100;
             this.qs_czy.TabIndex = 77;
             this.qs_czy.TabStop = false;
-            this.qs_czy.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_czy.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_khlb
             // 
@@ -483,7 +484,7 @@ namespace QUADEDOR.CRM01
             this.qs_khlb.ControlDataCol = "|";
             this.qs_khlb.ControlLabel = "客户类别";
             this.qs_khlb.DisplayOnly = false;
-            this.qs_khlb.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_khlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_khlb.ErroCode = 0;
             this.qs_khlb.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_khlb.IsShowError = true;
@@ -499,7 +500,7 @@ namespace QUADEDOR.CRM01
             this.qs_khlb.SubordinateLength = 100;
             this.qs_khlb.TabIndex = 76;
             this.qs_khlb.TabStop = false;
-            this.qs_khlb.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_khlb.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khlb
             // 
@@ -517,7 +518,7 @@ namespace QUADEDOR.CRM01
             this.qs_khfl.ControlDataCol = "|";
             this.qs_khfl.ControlLabel = "客户分类";
             this.qs_khfl.DisplayOnly = false;
-            this.qs_khfl.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_khfl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_khfl.ErroCode = 0;
             this.qs_khfl.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_khfl.IsShowError = true;
@@ -533,7 +534,7 @@ namespace QUADEDOR.CRM01
             this.qs_khfl.SubordinateLength = 100;
             this.qs_khfl.TabIndex = 74;
             this.qs_khfl.TabStop = false;
-            this.qs_khfl.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_khfl.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_zzbm
             // 
@@ -542,7 +543,7 @@ namespace QUADEDOR.CRM01
             this.qs_zzbm.ControlDataCol = "|";
             this.qs_zzbm.ControlLabel = "转交组织";
             this.qs_zzbm.DisplayOnly = false;
-            this.qs_zzbm.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_zzbm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_zzbm.ErroCode = 0;
             this.qs_zzbm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_zzbm.IsShowError = true;
@@ -558,7 +559,7 @@ namespace QUADEDOR.CRM01
             this.qs_zzbm.SubordinateLength = 100;
             this.qs_zzbm.TabIndex = 73;
             this.qs_zzbm.TabStop = false;
-            this.qs_zzbm.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_zzbm.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dt_tjrq2
             // 
@@ -567,7 +568,7 @@ namespace QUADEDOR.CRM01
             this.dt_tjrq2.ControlLabel = "－";
             this.dt_tjrq2.CustomFormat = "";
             this.dt_tjrq2.DisplayOnly = false;
-            this.dt_tjrq2.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_tjrq2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_tjrq2.ErroCode = 0;
             this.dt_tjrq2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_tjrq2.LabelWidth = 20;
@@ -580,7 +581,7 @@ namespace QUADEDOR.CRM01
             this.dt_tjrq2.ShowUpDown = false;
             this.dt_tjrq2.Size = new System.Drawing.Size(143, 27);
             this.dt_tjrq2.TabIndex = 72;
-            this.dt_tjrq2.validType = QUADEDOR.Common.ValidType.NoNull;
+            this.dt_tjrq2.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dt_tjrq1
             // 
@@ -589,7 +590,7 @@ namespace QUADEDOR.CRM01
             this.dt_tjrq1.ControlLabel = "统计日期";
             this.dt_tjrq1.CustomFormat = "";
             this.dt_tjrq1.DisplayOnly = false;
-            this.dt_tjrq1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dt_tjrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_tjrq1.ErroCode = 0;
             this.dt_tjrq1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_tjrq1.LabelWidth = 60;
@@ -602,7 +603,7 @@ namespace QUADEDOR.CRM01
             this.dt_tjrq1.ShowUpDown = false;
             this.dt_tjrq1.Size = new System.Drawing.Size(183, 27);
             this.dt_tjrq1.TabIndex = 71;
-            this.dt_tjrq1.validType = QUADEDOR.Common.ValidType.NoNull;
+            this.dt_tjrq1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_alfstj
             // 
@@ -611,7 +612,7 @@ namespace QUADEDOR.CRM01
             this.cb_alfstj.ControlDataCol = "";
             this.cb_alfstj.ControlLabel = "按来访数统计";
             this.cb_alfstj.DisplayOnly = false;
-            this.cb_alfstj.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_alfstj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_alfstj.ErroCode = 0;
             this.cb_alfstj.LabelLeft = true;
             this.cb_alfstj.LabelWidth = 100;
@@ -622,7 +623,7 @@ namespace QUADEDOR.CRM01
             this.cb_alfstj.Name = "cb_alfstj";
             this.cb_alfstj.Size = new System.Drawing.Size(120, 27);
             this.cb_alfstj.TabIndex = 70;
-            this.cb_alfstj.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_alfstj.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // radioButtonEditor1
             // 
@@ -646,7 +647,7 @@ namespace QUADEDOR.CRM01
             this.cb_artj.ControlDataCol = "";
             this.cb_artj.ControlLabel = "按日统计";
             this.cb_artj.DisplayOnly = false;
-            this.cb_artj.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_artj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_artj.ErroCode = 0;
             this.cb_artj.LabelLeft = true;
             this.cb_artj.LabelWidth = 60;
@@ -657,7 +658,7 @@ namespace QUADEDOR.CRM01
             this.cb_artj.Name = "cb_artj";
             this.cb_artj.Size = new System.Drawing.Size(80, 27);
             this.cb_artj.TabIndex = 67;
-            this.cb_artj.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_artj.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zjrq2
             // 
@@ -676,7 +677,7 @@ namespace QUADEDOR.CRM01
             this.dt_zjrq2.ControlLabel = "转交日期止于";
             this.dt_zjrq2.CustomFormat = "";
             this.dt_zjrq2.DisplayOnly = false;
-            this.dt_zjrq2.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dt_zjrq2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_zjrq2.ErroCode = 0;
             this.dt_zjrq2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_zjrq2.LabelWidth = 80;
@@ -690,7 +691,7 @@ namespace QUADEDOR.CRM01
             this.dt_zjrq2.Size = new System.Drawing.Size(201, 27);
             this.dt_zjrq2.TabIndex = 65;
             this.dt_zjrq2.TabStop = false;
-            this.dt_zjrq2.validType = QUADEDOR.Common.ValidType.NoNull;
+            this.dt_zjrq2.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_zjrq1
             // 
@@ -709,7 +710,7 @@ namespace QUADEDOR.CRM01
             this.dt_zjrq1.ControlLabel = "转交日期始于";
             this.dt_zjrq1.CustomFormat = "";
             this.dt_zjrq1.DisplayOnly = false;
-            this.dt_zjrq1.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dt_zjrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_zjrq1.ErroCode = 0;
             this.dt_zjrq1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_zjrq1.LabelWidth = 80;
@@ -723,7 +724,7 @@ namespace QUADEDOR.CRM01
             this.dt_zjrq1.Size = new System.Drawing.Size(201, 27);
             this.dt_zjrq1.TabIndex = 63;
             this.dt_zjrq1.TabStop = false;
-            this.dt_zjrq1.validType = QUADEDOR.Common.ValidType.NoNull;
+            this.dt_zjrq1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_czy
             // 
@@ -753,7 +754,7 @@ namespace QUADEDOR.CRM01
             this.cob_zy.ControlLabel = "职业";
             this.cob_zy.DisplayOnly = false;
             this.cob_zy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_zy.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_zy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_zy.ErroCode = 0;
             this.cob_zy.LabelWidth = 55;
             this.cob_zy.LanguageColumn = "ZY";
@@ -766,7 +767,7 @@ namespace QUADEDOR.CRM01
             this.cob_zy.Size = new System.Drawing.Size(204, 27);
             this.cob_zy.TabIndex = 58;
             this.cob_zy.TabStop = false;
-            this.cob_zy.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_zy.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zy
             // 
@@ -796,7 +797,7 @@ namespace QUADEDOR.CRM01
             this.cob_cx.ControlLabel = "车型";
             this.cob_cx.DisplayOnly = false;
             this.cob_cx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_cx.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_cx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_cx.ErroCode = 0;
             this.cob_cx.LabelWidth = 55;
             this.cob_cx.LanguageColumn = "VCX";
@@ -809,7 +810,7 @@ namespace QUADEDOR.CRM01
             this.cob_cx.Size = new System.Drawing.Size(202, 27);
             this.cob_cx.TabIndex = 55;
             this.cob_cx.TabStop = false;
-            this.cob_cx.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_cx.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_jycd
             // 
@@ -821,7 +822,7 @@ namespace QUADEDOR.CRM01
             this.cob_jycd.ControlLabel = "教育程度";
             this.cob_jycd.DisplayOnly = false;
             this.cob_jycd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_jycd.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_jycd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_jycd.ErroCode = 0;
             this.cob_jycd.LabelWidth = 55;
             this.cob_jycd.LanguageColumn = "VJYCD";
@@ -834,7 +835,7 @@ namespace QUADEDOR.CRM01
             this.cob_jycd.Size = new System.Drawing.Size(204, 27);
             this.cob_jycd.TabIndex = 54;
             this.cob_jycd.TabStop = false;
-            this.cob_jycd.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_jycd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_jycd
             // 
@@ -855,7 +856,7 @@ namespace QUADEDOR.CRM01
             this.cob_zw.ControlLabel = "职务";
             this.cob_zw.DisplayOnly = false;
             this.cob_zw.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_zw.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_zw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_zw.ErroCode = 0;
             this.cob_zw.LabelWidth = 55;
             this.cob_zw.LanguageColumn = "VZW";
@@ -868,7 +869,7 @@ namespace QUADEDOR.CRM01
             this.cob_zw.Size = new System.Drawing.Size(204, 27);
             this.cob_zw.TabIndex = 52;
             this.cob_zw.TabStop = false;
-            this.cob_zw.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_zw.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zw
             // 
@@ -898,7 +899,7 @@ namespace QUADEDOR.CRM01
             this.cob_cxdl.ControlLabel = "车型大类";
             this.cob_cxdl.DisplayOnly = false;
             this.cob_cxdl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_cxdl.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_cxdl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_cxdl.ErroCode = 0;
             this.cob_cxdl.LabelWidth = 55;
             this.cob_cxdl.LanguageColumn = "VCXDL";
@@ -911,7 +912,7 @@ namespace QUADEDOR.CRM01
             this.cob_cxdl.Size = new System.Drawing.Size(201, 27);
             this.cob_cxdl.TabIndex = 49;
             this.cob_cxdl.TabStop = false;
-            this.cob_cxdl.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_cxdl.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_nl
             // 
@@ -929,7 +930,7 @@ namespace QUADEDOR.CRM01
             this.n_nl.ControlLabel = "年龄";
             this.n_nl.DecimalPlaces = 2;
             this.n_nl.DisplayOnly = false;
-            this.n_nl.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.n_nl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.n_nl.ErroCode = 0;
             this.n_nl.LabelWidth = 55;
             this.n_nl.LanguageColumn = "NNL";
@@ -952,7 +953,7 @@ namespace QUADEDOR.CRM01
             this.n_nl.TabStop = false;
             this.n_nl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.n_nl.ThousandSeparator = false;
-            this.n_nl.validType = QUADEDOR.Common.ValidType.FixLength;
+            this.n_nl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_jxs
             // 
@@ -961,7 +962,7 @@ namespace QUADEDOR.CRM01
             this.qs_jxs.ControlDataCol = "|";
             this.qs_jxs.ControlLabel = "经销商";
             this.qs_jxs.DisplayOnly = false;
-            this.qs_jxs.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_jxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_jxs.ErroCode = 0;
             this.qs_jxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_jxs.IsShowError = true;
@@ -977,7 +978,7 @@ namespace QUADEDOR.CRM01
             this.qs_jxs.SubordinateLength = 100;
             this.qs_jxs.TabIndex = 43;
             this.qs_jxs.TabStop = false;
-            this.qs_jxs.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_jxs.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_wydw
             // 
@@ -986,7 +987,7 @@ namespace QUADEDOR.CRM01
             this.qs_wydw.ControlDataCol = "|";
             this.qs_wydw.ControlLabel = "转交单位";
             this.qs_wydw.DisplayOnly = false;
-            this.qs_wydw.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qs_wydw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_wydw.ErroCode = 0;
             this.qs_wydw.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wydw.IsShowError = true;
@@ -1002,7 +1003,7 @@ namespace QUADEDOR.CRM01
             this.qs_wydw.SubordinateLength = 100;
             this.qs_wydw.TabIndex = 42;
             this.qs_wydw.TabStop = false;
-            this.qs_wydw.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.qs_wydw.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_wydw
             // 
@@ -1052,7 +1053,7 @@ namespace QUADEDOR.CRM01
             this.cob_ygcx.ControlLabel = "预购车型";
             this.cob_ygcx.DisplayOnly = false;
             this.cob_ygcx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ygcx.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_ygcx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_ygcx.ErroCode = 0;
             this.cob_ygcx.LabelWidth = 55;
             this.cob_ygcx.LanguageColumn = "VYGCX";
@@ -1065,7 +1066,7 @@ namespace QUADEDOR.CRM01
             this.cob_ygcx.Size = new System.Drawing.Size(204, 27);
             this.cob_ygcx.TabIndex = 30;
             this.cob_ygcx.TabStop = false;
-            this.cob_ygcx.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_ygcx.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sx
             // 
@@ -1095,7 +1096,7 @@ namespace QUADEDOR.CRM01
             this.cob_xxly.ControlLabel = "信息来源";
             this.cob_xxly.DisplayOnly = false;
             this.cob_xxly.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_xxly.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_xxly.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_xxly.ErroCode = 0;
             this.cob_xxly.LabelWidth = 55;
             this.cob_xxly.LanguageColumn = "VXXLY";
@@ -1108,7 +1109,7 @@ namespace QUADEDOR.CRM01
             this.cob_xxly.Size = new System.Drawing.Size(201, 27);
             this.cob_xxly.TabIndex = 24;
             this.cob_xxly.TabStop = false;
-            this.cob_xxly.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_xxly.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ygpp
             // 
@@ -1129,7 +1130,7 @@ namespace QUADEDOR.CRM01
             this.cob_ygpp.ControlLabel = "预购品牌";
             this.cob_ygpp.DisplayOnly = false;
             this.cob_ygpp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ygpp.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_ygpp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_ygpp.ErroCode = 0;
             this.cob_ygpp.LabelWidth = 55;
             this.cob_ygpp.LanguageColumn = "VYGPP";
@@ -1142,7 +1143,7 @@ namespace QUADEDOR.CRM01
             this.cob_ygpp.Size = new System.Drawing.Size(201, 27);
             this.cob_ygpp.TabIndex = 22;
             this.cob_ygpp.TabStop = false;
-            this.cob_ygpp.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_ygpp.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sq
             // 
@@ -1172,7 +1173,7 @@ namespace QUADEDOR.CRM01
             this.cob_gcyt.ControlLabel = "购车用途";
             this.cob_gcyt.DisplayOnly = false;
             this.cob_gcyt.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_gcyt.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_gcyt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_gcyt.ErroCode = 0;
             this.cob_gcyt.LabelWidth = 55;
             this.cob_gcyt.LanguageColumn = "VGCYT";
@@ -1185,7 +1186,7 @@ namespace QUADEDOR.CRM01
             this.cob_gcyt.Size = new System.Drawing.Size(204, 27);
             this.cob_gcyt.TabIndex = 16;
             this.cob_gcyt.TabStop = false;
-            this.cob_gcyt.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_gcyt.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cob_gdzt
             // 
@@ -1197,7 +1198,7 @@ namespace QUADEDOR.CRM01
             this.cob_gdzt.ControlLabel = "工单状态";
             this.cob_gdzt.DisplayOnly = false;
             this.cob_gdzt.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_gdzt.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_gdzt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_gdzt.ErroCode = 0;
             this.cob_gdzt.LabelWidth = 55;
             this.cob_gdzt.LanguageColumn = "VGDZT";
@@ -1210,7 +1211,7 @@ namespace QUADEDOR.CRM01
             this.cob_gdzt.Size = new System.Drawing.Size(204, 27);
             this.cob_gdzt.TabIndex = 13;
             this.cob_gdzt.TabStop = false;
-            this.cob_gdzt.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_gdzt.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_gdzt
             // 
@@ -1231,7 +1232,7 @@ namespace QUADEDOR.CRM01
             this.cob_ywxz.ControlLabel = "业务性质";
             this.cob_ywxz.DisplayOnly = false;
             this.cob_ywxz.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ywxz.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cob_ywxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_ywxz.ErroCode = 0;
             this.cob_ywxz.LabelWidth = 55;
             this.cob_ywxz.LanguageColumn = "VYWXZ";
@@ -1244,7 +1245,7 @@ namespace QUADEDOR.CRM01
             this.cob_ywxz.Size = new System.Drawing.Size(205, 27);
             this.cob_ywxz.TabIndex = 1;
             this.cob_ywxz.TabStop = false;
-            this.cob_ywxz.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cob_ywxz.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ywxz
             // 
@@ -1363,7 +1364,7 @@ namespace QUADEDOR.CRM01
             this.buttonControl2.Name = "buttonControl2";
             this.buttonControl2.Size = new System.Drawing.Size(80, 26);
             this.buttonControl2.TabIndex = 146;
-            this.buttonControl2.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.buttonControl2_ButtonClick);
+            this.buttonControl2.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.buttonControl2_ButtonClick);
             // 
             // buttonControl1
             // 
@@ -1373,7 +1374,7 @@ namespace QUADEDOR.CRM01
             this.buttonControl1.Name = "buttonControl1";
             this.buttonControl1.Size = new System.Drawing.Size(80, 26);
             this.buttonControl1.TabIndex = 145;
-            this.buttonControl1.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.buttonControl1_ButtonClick);
+            this.buttonControl1.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.buttonControl1_ButtonClick);
             // 
             // cb_clzt1
             // 
@@ -1382,7 +1383,7 @@ namespace QUADEDOR.CRM01
             this.cb_clzt1.ControlDataCol = "";
             this.cb_clzt1.ControlLabel = "处理状态";
             this.cb_clzt1.DisplayOnly = false;
-            this.cb_clzt1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_clzt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_clzt1.ErroCode = 0;
             this.cb_clzt1.LabelLeft = true;
             this.cb_clzt1.LabelWidth = 80;
@@ -1393,7 +1394,7 @@ namespace QUADEDOR.CRM01
             this.cb_clzt1.Name = "cb_clzt1";
             this.cb_clzt1.Size = new System.Drawing.Size(100, 30);
             this.cb_clzt1.TabIndex = 144;
-            this.cb_clzt1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_clzt1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_clyj1
             // 
@@ -1402,7 +1403,7 @@ namespace QUADEDOR.CRM01
             this.cb_clyj1.ControlDataCol = "";
             this.cb_clyj1.ControlLabel = "处理意见";
             this.cb_clyj1.DisplayOnly = false;
-            this.cb_clyj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_clyj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_clyj1.ErroCode = 0;
             this.cb_clyj1.LabelLeft = true;
             this.cb_clyj1.LabelWidth = 80;
@@ -1413,7 +1414,7 @@ namespace QUADEDOR.CRM01
             this.cb_clyj1.Name = "cb_clyj1";
             this.cb_clyj1.Size = new System.Drawing.Size(100, 30);
             this.cb_clyj1.TabIndex = 143;
-            this.cb_clyj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_clyj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_lfnr1
             // 
@@ -1422,7 +1423,7 @@ namespace QUADEDOR.CRM01
             this.cb_lfnr1.ControlDataCol = "";
             this.cb_lfnr1.ControlLabel = "来访内容";
             this.cb_lfnr1.DisplayOnly = false;
-            this.cb_lfnr1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_lfnr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_lfnr1.ErroCode = 0;
             this.cb_lfnr1.LabelLeft = true;
             this.cb_lfnr1.LabelWidth = 60;
@@ -1433,7 +1434,7 @@ namespace QUADEDOR.CRM01
             this.cb_lfnr1.Name = "cb_lfnr1";
             this.cb_lfnr1.Size = new System.Drawing.Size(80, 30);
             this.cb_lfnr1.TabIndex = 142;
-            this.cb_lfnr1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_lfnr1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_fwmlx1
             // 
@@ -1442,7 +1443,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwmlx1.ControlDataCol = "";
             this.cb_fwmlx1.ControlLabel = "服务目录细";
             this.cb_fwmlx1.DisplayOnly = false;
-            this.cb_fwmlx1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_fwmlx1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_fwmlx1.ErroCode = 0;
             this.cb_fwmlx1.LabelLeft = true;
             this.cb_fwmlx1.LabelWidth = 84;
@@ -1453,7 +1454,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwmlx1.Name = "cb_fwmlx1";
             this.cb_fwmlx1.Size = new System.Drawing.Size(104, 30);
             this.cb_fwmlx1.TabIndex = 141;
-            this.cb_fwmlx1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_fwmlx1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_fwmls1
             // 
@@ -1462,7 +1463,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwmls1.ControlDataCol = "";
             this.cb_fwmls1.ControlLabel = "服务目录孙";
             this.cb_fwmls1.DisplayOnly = false;
-            this.cb_fwmls1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_fwmls1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_fwmls1.ErroCode = 0;
             this.cb_fwmls1.LabelLeft = true;
             this.cb_fwmls1.LabelWidth = 84;
@@ -1473,7 +1474,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwmls1.Name = "cb_fwmls1";
             this.cb_fwmls1.Size = new System.Drawing.Size(104, 30);
             this.cb_fwmls1.TabIndex = 140;
-            this.cb_fwmls1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_fwmls1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_fwmlz1
             // 
@@ -1482,7 +1483,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwmlz1.ControlDataCol = "";
             this.cb_fwmlz1.ControlLabel = "服务目录子";
             this.cb_fwmlz1.DisplayOnly = false;
-            this.cb_fwmlz1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_fwmlz1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_fwmlz1.ErroCode = 0;
             this.cb_fwmlz1.LabelLeft = true;
             this.cb_fwmlz1.LabelWidth = 84;
@@ -1493,7 +1494,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwmlz1.Name = "cb_fwmlz1";
             this.cb_fwmlz1.Size = new System.Drawing.Size(104, 30);
             this.cb_fwmlz1.TabIndex = 139;
-            this.cb_fwmlz1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_fwmlz1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_fwml1
             // 
@@ -1502,7 +1503,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwml1.ControlDataCol = "";
             this.cb_fwml1.ControlLabel = "服务目录";
             this.cb_fwml1.DisplayOnly = false;
-            this.cb_fwml1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_fwml1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_fwml1.ErroCode = 0;
             this.cb_fwml1.LabelLeft = true;
             this.cb_fwml1.LabelWidth = 80;
@@ -1513,7 +1514,7 @@ namespace QUADEDOR.CRM01
             this.cb_fwml1.Name = "cb_fwml1";
             this.cb_fwml1.Size = new System.Drawing.Size(100, 30);
             this.cb_fwml1.TabIndex = 138;
-            this.cb_fwml1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_fwml1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ywxz1
             // 
@@ -1522,7 +1523,7 @@ namespace QUADEDOR.CRM01
             this.cb_ywxz1.ControlDataCol = "";
             this.cb_ywxz1.ControlLabel = "业务性质";
             this.cb_ywxz1.DisplayOnly = false;
-            this.cb_ywxz1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ywxz1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ywxz1.ErroCode = 0;
             this.cb_ywxz1.LabelLeft = true;
             this.cb_ywxz1.LabelWidth = 80;
@@ -1533,7 +1534,7 @@ namespace QUADEDOR.CRM01
             this.cb_ywxz1.Name = "cb_ywxz1";
             this.cb_ywxz1.Size = new System.Drawing.Size(100, 30);
             this.cb_ywxz1.TabIndex = 137;
-            this.cb_ywxz1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ywxz1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_cynx1
             // 
@@ -1542,7 +1543,7 @@ namespace QUADEDOR.CRM01
             this.cb_cynx1.ControlDataCol = "";
             this.cb_cynx1.ControlLabel = "从业年限";
             this.cb_cynx1.DisplayOnly = false;
-            this.cb_cynx1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_cynx1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cynx1.ErroCode = 0;
             this.cb_cynx1.LabelLeft = true;
             this.cb_cynx1.LabelWidth = 80;
@@ -1553,7 +1554,7 @@ namespace QUADEDOR.CRM01
             this.cb_cynx1.Name = "cb_cynx1";
             this.cb_cynx1.Size = new System.Drawing.Size(100, 30);
             this.cb_cynx1.TabIndex = 136;
-            this.cb_cynx1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_cynx1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_szdw1
             // 
@@ -1562,7 +1563,7 @@ namespace QUADEDOR.CRM01
             this.cb_szdw1.ControlDataCol = "";
             this.cb_szdw1.ControlLabel = "所在单位";
             this.cb_szdw1.DisplayOnly = false;
-            this.cb_szdw1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_szdw1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_szdw1.ErroCode = 0;
             this.cb_szdw1.LabelLeft = true;
             this.cb_szdw1.LabelWidth = 84;
@@ -1573,7 +1574,7 @@ namespace QUADEDOR.CRM01
             this.cb_szdw1.Name = "cb_szdw1";
             this.cb_szdw1.Size = new System.Drawing.Size(104, 30);
             this.cb_szdw1.TabIndex = 135;
-            this.cb_szdw1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_szdw1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_dph1
             // 
@@ -1582,7 +1583,7 @@ namespace QUADEDOR.CRM01
             this.cb_dph1.ControlDataCol = "";
             this.cb_dph1.ControlLabel = "底盘号";
             this.cb_dph1.DisplayOnly = false;
-            this.cb_dph1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_dph1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_dph1.ErroCode = 0;
             this.cb_dph1.LabelLeft = true;
             this.cb_dph1.LabelWidth = 84;
@@ -1593,7 +1594,7 @@ namespace QUADEDOR.CRM01
             this.cb_dph1.Name = "cb_dph1";
             this.cb_dph1.Size = new System.Drawing.Size(104, 30);
             this.cb_dph1.TabIndex = 134;
-            this.cb_dph1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_dph1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_lc1
             // 
@@ -1602,7 +1603,7 @@ namespace QUADEDOR.CRM01
             this.cb_lc1.ControlDataCol = "";
             this.cb_lc1.ControlLabel = "里程";
             this.cb_lc1.DisplayOnly = false;
-            this.cb_lc1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_lc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_lc1.ErroCode = 0;
             this.cb_lc1.LabelLeft = true;
             this.cb_lc1.LabelWidth = 84;
@@ -1613,7 +1614,7 @@ namespace QUADEDOR.CRM01
             this.cb_lc1.Name = "cb_lc1";
             this.cb_lc1.Size = new System.Drawing.Size(104, 30);
             this.cb_lc1.TabIndex = 133;
-            this.cb_lc1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_lc1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_pzh1
             // 
@@ -1622,7 +1623,7 @@ namespace QUADEDOR.CRM01
             this.cb_pzh1.ControlDataCol = "";
             this.cb_pzh1.ControlLabel = "牌照号";
             this.cb_pzh1.DisplayOnly = false;
-            this.cb_pzh1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_pzh1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pzh1.ErroCode = 0;
             this.cb_pzh1.LabelLeft = true;
             this.cb_pzh1.LabelWidth = 84;
@@ -1633,7 +1634,7 @@ namespace QUADEDOR.CRM01
             this.cb_pzh1.Name = "cb_pzh1";
             this.cb_pzh1.Size = new System.Drawing.Size(104, 30);
             this.cb_pzh1.TabIndex = 132;
-            this.cb_pzh1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_pzh1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_lxr1
             // 
@@ -1642,7 +1643,7 @@ namespace QUADEDOR.CRM01
             this.cb_lxr1.ControlDataCol = "";
             this.cb_lxr1.ControlLabel = "联系人";
             this.cb_lxr1.DisplayOnly = false;
-            this.cb_lxr1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_lxr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_lxr1.ErroCode = 0;
             this.cb_lxr1.LabelLeft = true;
             this.cb_lxr1.LabelWidth = 80;
@@ -1653,7 +1654,7 @@ namespace QUADEDOR.CRM01
             this.cb_lxr1.Name = "cb_lxr1";
             this.cb_lxr1.Size = new System.Drawing.Size(100, 30);
             this.cb_lxr1.TabIndex = 131;
-            this.cb_lxr1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_lxr1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_cx1
             // 
@@ -1662,7 +1663,7 @@ namespace QUADEDOR.CRM01
             this.cb_cx1.ControlDataCol = "";
             this.cb_cx1.ControlLabel = "车型";
             this.cb_cx1.DisplayOnly = false;
-            this.cb_cx1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_cx1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cx1.ErroCode = 0;
             this.cb_cx1.LabelLeft = true;
             this.cb_cx1.LabelWidth = 80;
@@ -1673,7 +1674,7 @@ namespace QUADEDOR.CRM01
             this.cb_cx1.Name = "cb_cx1";
             this.cb_cx1.Size = new System.Drawing.Size(100, 30);
             this.cb_cx1.TabIndex = 130;
-            this.cb_cx1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_cx1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_cxdl1
             // 
@@ -1682,7 +1683,7 @@ namespace QUADEDOR.CRM01
             this.cb_cxdl1.ControlDataCol = "";
             this.cb_cxdl1.ControlLabel = "车型大类";
             this.cb_cxdl1.DisplayOnly = false;
-            this.cb_cxdl1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_cxdl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cxdl1.ErroCode = 0;
             this.cb_cxdl1.LabelLeft = true;
             this.cb_cxdl1.LabelWidth = 80;
@@ -1693,7 +1694,7 @@ namespace QUADEDOR.CRM01
             this.cb_cxdl1.Name = "cb_cxdl1";
             this.cb_cxdl1.Size = new System.Drawing.Size(100, 30);
             this.cb_cxdl1.TabIndex = 129;
-            this.cb_cxdl1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_cxdl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_jxs1
             // 
@@ -1702,7 +1703,7 @@ namespace QUADEDOR.CRM01
             this.cb_jxs1.ControlDataCol = "";
             this.cb_jxs1.ControlLabel = "经销商";
             this.cb_jxs1.DisplayOnly = false;
-            this.cb_jxs1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_jxs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_jxs1.ErroCode = 0;
             this.cb_jxs1.LabelLeft = true;
             this.cb_jxs1.LabelWidth = 84;
@@ -1713,7 +1714,7 @@ namespace QUADEDOR.CRM01
             this.cb_jxs1.Name = "cb_jxs1";
             this.cb_jxs1.Size = new System.Drawing.Size(104, 30);
             this.cb_jxs1.TabIndex = 128;
-            this.cb_jxs1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_jxs1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_nsms1
             // 
@@ -1722,7 +1723,7 @@ namespace QUADEDOR.CRM01
             this.cb_nsms1.ControlDataCol = "";
             this.cb_nsms1.ControlLabel = "内饰描述";
             this.cb_nsms1.DisplayOnly = false;
-            this.cb_nsms1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_nsms1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nsms1.ErroCode = 0;
             this.cb_nsms1.LabelLeft = true;
             this.cb_nsms1.LabelWidth = 84;
@@ -1733,7 +1734,7 @@ namespace QUADEDOR.CRM01
             this.cb_nsms1.Name = "cb_nsms1";
             this.cb_nsms1.Size = new System.Drawing.Size(104, 30);
             this.cb_nsms1.TabIndex = 127;
-            this.cb_nsms1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_nsms1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_wgms1
             // 
@@ -1742,7 +1743,7 @@ namespace QUADEDOR.CRM01
             this.cb_wgms1.ControlDataCol = "";
             this.cb_wgms1.ControlLabel = "外观描述";
             this.cb_wgms1.DisplayOnly = false;
-            this.cb_wgms1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_wgms1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_wgms1.ErroCode = 0;
             this.cb_wgms1.LabelLeft = true;
             this.cb_wgms1.LabelWidth = 84;
@@ -1753,7 +1754,7 @@ namespace QUADEDOR.CRM01
             this.cb_wgms1.Name = "cb_wgms1";
             this.cb_wgms1.Size = new System.Drawing.Size(104, 30);
             this.cb_wgms1.TabIndex = 126;
-            this.cb_wgms1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_wgms1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khbj1
             // 
@@ -1762,7 +1763,7 @@ namespace QUADEDOR.CRM01
             this.cb_khbj1.ControlDataCol = "";
             this.cb_khbj1.ControlLabel = "客户报价";
             this.cb_khbj1.DisplayOnly = false;
-            this.cb_khbj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_khbj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_khbj1.ErroCode = 0;
             this.cb_khbj1.LabelLeft = true;
             this.cb_khbj1.LabelWidth = 84;
@@ -1773,7 +1774,7 @@ namespace QUADEDOR.CRM01
             this.cb_khbj1.Name = "cb_khbj1";
             this.cb_khbj1.Size = new System.Drawing.Size(104, 30);
             this.cb_khbj1.TabIndex = 125;
-            this.cb_khbj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_khbj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_jccs1
             // 
@@ -1782,7 +1783,7 @@ namespace QUADEDOR.CRM01
             this.cb_jccs1.ControlDataCol = "";
             this.cb_jccs1.ControlLabel = "接触次数";
             this.cb_jccs1.DisplayOnly = false;
-            this.cb_jccs1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_jccs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_jccs1.ErroCode = 0;
             this.cb_jccs1.LabelLeft = true;
             this.cb_jccs1.LabelWidth = 80;
@@ -1793,7 +1794,7 @@ namespace QUADEDOR.CRM01
             this.cb_jccs1.Name = "cb_jccs1";
             this.cb_jccs1.Size = new System.Drawing.Size(100, 30);
             this.cb_jccs1.TabIndex = 124;
-            this.cb_jccs1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_jccs1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_cjqw1
             // 
@@ -1802,7 +1803,7 @@ namespace QUADEDOR.CRM01
             this.cb_cjqw1.ControlDataCol = "";
             this.cb_cjqw1.ControlLabel = "成交期望";
             this.cb_cjqw1.DisplayOnly = false;
-            this.cb_cjqw1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_cjqw1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cjqw1.ErroCode = 0;
             this.cb_cjqw1.LabelLeft = true;
             this.cb_cjqw1.LabelWidth = 80;
@@ -1813,7 +1814,7 @@ namespace QUADEDOR.CRM01
             this.cb_cjqw1.Name = "cb_cjqw1";
             this.cb_cjqw1.Size = new System.Drawing.Size(100, 30);
             this.cb_cjqw1.TabIndex = 123;
-            this.cb_cjqw1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_cjqw1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ywqd1
             // 
@@ -1822,7 +1823,7 @@ namespace QUADEDOR.CRM01
             this.cb_ywqd1.ControlDataCol = "";
             this.cb_ywqd1.ControlLabel = "有望确度";
             this.cb_ywqd1.DisplayOnly = false;
-            this.cb_ywqd1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ywqd1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ywqd1.ErroCode = 0;
             this.cb_ywqd1.LabelLeft = true;
             this.cb_ywqd1.LabelWidth = 80;
@@ -1833,7 +1834,7 @@ namespace QUADEDOR.CRM01
             this.cb_ywqd1.Name = "cb_ywqd1";
             this.cb_ywqd1.Size = new System.Drawing.Size(100, 30);
             this.cb_ywqd1.TabIndex = 122;
-            this.cb_ywqd1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ywqd1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_yxsj1
             // 
@@ -1842,7 +1843,7 @@ namespace QUADEDOR.CRM01
             this.cb_yxsj1.ControlDataCol = "";
             this.cb_yxsj1.ControlLabel = "有效时间";
             this.cb_yxsj1.DisplayOnly = false;
-            this.cb_yxsj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_yxsj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_yxsj1.ErroCode = 0;
             this.cb_yxsj1.LabelLeft = true;
             this.cb_yxsj1.LabelWidth = 84;
@@ -1853,7 +1854,7 @@ namespace QUADEDOR.CRM01
             this.cb_yxsj1.Name = "cb_yxsj1";
             this.cb_yxsj1.Size = new System.Drawing.Size(104, 30);
             this.cb_yxsj1.TabIndex = 121;
-            this.cb_yxsj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_yxsj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_gcgzys3
             // 
@@ -1862,7 +1863,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcgzys3.ControlDataCol = "";
             this.cb_gcgzys3.ControlLabel = "购车关注因素3";
             this.cb_gcgzys3.DisplayOnly = false;
-            this.cb_gcgzys3.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_gcgzys3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_gcgzys3.ErroCode = 0;
             this.cb_gcgzys3.LabelLeft = true;
             this.cb_gcgzys3.LabelWidth = 84;
@@ -1873,7 +1874,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcgzys3.Name = "cb_gcgzys3";
             this.cb_gcgzys3.Size = new System.Drawing.Size(104, 30);
             this.cb_gcgzys3.TabIndex = 120;
-            this.cb_gcgzys3.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_gcgzys3.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_gcgzys2
             // 
@@ -1882,7 +1883,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcgzys2.ControlDataCol = "";
             this.cb_gcgzys2.ControlLabel = "购车关注因素2";
             this.cb_gcgzys2.DisplayOnly = false;
-            this.cb_gcgzys2.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_gcgzys2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_gcgzys2.ErroCode = 0;
             this.cb_gcgzys2.LabelLeft = true;
             this.cb_gcgzys2.LabelWidth = 84;
@@ -1893,7 +1894,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcgzys2.Name = "cb_gcgzys2";
             this.cb_gcgzys2.Size = new System.Drawing.Size(104, 30);
             this.cb_gcgzys2.TabIndex = 119;
-            this.cb_gcgzys2.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_gcgzys2.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_gcgzys1
             // 
@@ -1902,7 +1903,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcgzys1.ControlDataCol = "";
             this.cb_gcgzys1.ControlLabel = "购车关注因素1";
             this.cb_gcgzys1.DisplayOnly = false;
-            this.cb_gcgzys1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_gcgzys1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_gcgzys1.ErroCode = 0;
             this.cb_gcgzys1.LabelLeft = true;
             this.cb_gcgzys1.LabelWidth = 84;
@@ -1913,7 +1914,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcgzys1.Name = "cb_gcgzys1";
             this.cb_gcgzys1.Size = new System.Drawing.Size(104, 30);
             this.cb_gcgzys1.TabIndex = 118;
-            this.cb_gcgzys1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_gcgzys1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sylxsj1
             // 
@@ -1922,7 +1923,7 @@ namespace QUADEDOR.CRM01
             this.cb_sylxsj1.ControlDataCol = "";
             this.cb_sylxsj1.ControlLabel = "适宜联系时间";
             this.cb_sylxsj1.DisplayOnly = false;
-            this.cb_sylxsj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sylxsj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sylxsj1.ErroCode = 0;
             this.cb_sylxsj1.LabelLeft = true;
             this.cb_sylxsj1.LabelWidth = 80;
@@ -1933,7 +1934,7 @@ namespace QUADEDOR.CRM01
             this.cb_sylxsj1.Name = "cb_sylxsj1";
             this.cb_sylxsj1.Size = new System.Drawing.Size(100, 30);
             this.cb_sylxsj1.TabIndex = 117;
-            this.cb_sylxsj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sylxsj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sr1
             // 
@@ -1942,7 +1943,7 @@ namespace QUADEDOR.CRM01
             this.cb_sr1.ControlDataCol = "";
             this.cb_sr1.ControlLabel = "生日";
             this.cb_sr1.DisplayOnly = false;
-            this.cb_sr1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sr1.ErroCode = 0;
             this.cb_sr1.LabelLeft = true;
             this.cb_sr1.LabelWidth = 84;
@@ -1953,7 +1954,7 @@ namespace QUADEDOR.CRM01
             this.cb_sr1.Name = "cb_sr1";
             this.cb_sr1.Size = new System.Drawing.Size(104, 27);
             this.cb_sr1.TabIndex = 72;
-            this.cb_sr1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sr1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khmc1
             // 
@@ -1962,7 +1963,7 @@ namespace QUADEDOR.CRM01
             this.cb_khmc1.ControlDataCol = "";
             this.cb_khmc1.ControlLabel = "客户名称";
             this.cb_khmc1.DisplayOnly = false;
-            this.cb_khmc1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_khmc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_khmc1.ErroCode = 0;
             this.cb_khmc1.LabelLeft = true;
             this.cb_khmc1.LabelWidth = 80;
@@ -1973,7 +1974,7 @@ namespace QUADEDOR.CRM01
             this.cb_khmc1.Name = "cb_khmc1";
             this.cb_khmc1.Size = new System.Drawing.Size(100, 27);
             this.cb_khmc1.TabIndex = 68;
-            this.cb_khmc1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_khmc1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khjc1
             // 
@@ -1982,7 +1983,7 @@ namespace QUADEDOR.CRM01
             this.cb_khjc1.ControlDataCol = "";
             this.cb_khjc1.ControlLabel = "客户简称";
             this.cb_khjc1.DisplayOnly = false;
-            this.cb_khjc1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_khjc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_khjc1.ErroCode = 0;
             this.cb_khjc1.LabelLeft = true;
             this.cb_khjc1.LabelWidth = 80;
@@ -1993,7 +1994,7 @@ namespace QUADEDOR.CRM01
             this.cb_khjc1.Name = "cb_khjc1";
             this.cb_khjc1.Size = new System.Drawing.Size(100, 27);
             this.cb_khjc1.TabIndex = 69;
-            this.cb_khjc1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_khjc1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_xb1
             // 
@@ -2002,7 +2003,7 @@ namespace QUADEDOR.CRM01
             this.cb_xb1.ControlDataCol = "";
             this.cb_xb1.ControlLabel = "性别";
             this.cb_xb1.DisplayOnly = false;
-            this.cb_xb1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_xb1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_xb1.ErroCode = 0;
             this.cb_xb1.LabelLeft = true;
             this.cb_xb1.LabelWidth = 84;
@@ -2013,7 +2014,7 @@ namespace QUADEDOR.CRM01
             this.cb_xb1.Name = "cb_xb1";
             this.cb_xb1.Size = new System.Drawing.Size(104, 27);
             this.cb_xb1.TabIndex = 70;
-            this.cb_xb1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_xb1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_nl1
             // 
@@ -2022,7 +2023,7 @@ namespace QUADEDOR.CRM01
             this.cb_nl1.ControlDataCol = "";
             this.cb_nl1.ControlLabel = "年龄";
             this.cb_nl1.DisplayOnly = false;
-            this.cb_nl1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_nl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nl1.ErroCode = 0;
             this.cb_nl1.LabelLeft = true;
             this.cb_nl1.LabelWidth = 84;
@@ -2033,7 +2034,7 @@ namespace QUADEDOR.CRM01
             this.cb_nl1.Name = "cb_nl1";
             this.cb_nl1.Size = new System.Drawing.Size(104, 27);
             this.cb_nl1.TabIndex = 71;
-            this.cb_nl1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_nl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khfl1
             // 
@@ -2042,7 +2043,7 @@ namespace QUADEDOR.CRM01
             this.cb_khfl1.ControlDataCol = "";
             this.cb_khfl1.ControlLabel = "客户分类";
             this.cb_khfl1.DisplayOnly = false;
-            this.cb_khfl1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_khfl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_khfl1.ErroCode = 0;
             this.cb_khfl1.LabelLeft = true;
             this.cb_khfl1.LabelWidth = 84;
@@ -2053,7 +2054,7 @@ namespace QUADEDOR.CRM01
             this.cb_khfl1.Name = "cb_khfl1";
             this.cb_khfl1.Size = new System.Drawing.Size(104, 27);
             this.cb_khfl1.TabIndex = 73;
-            this.cb_khfl1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_khfl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khzt1
             // 
@@ -2062,7 +2063,7 @@ namespace QUADEDOR.CRM01
             this.cb_khzt1.ControlDataCol = "";
             this.cb_khzt1.ControlLabel = "客户状态";
             this.cb_khzt1.DisplayOnly = false;
-            this.cb_khzt1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_khzt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_khzt1.ErroCode = 0;
             this.cb_khzt1.LabelLeft = true;
             this.cb_khzt1.LabelWidth = 80;
@@ -2073,7 +2074,7 @@ namespace QUADEDOR.CRM01
             this.cb_khzt1.Name = "cb_khzt1";
             this.cb_khzt1.Size = new System.Drawing.Size(100, 27);
             this.cb_khzt1.TabIndex = 74;
-            this.cb_khzt1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_khzt1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_khdj1
             // 
@@ -2082,7 +2083,7 @@ namespace QUADEDOR.CRM01
             this.cb_khdj1.ControlDataCol = "";
             this.cb_khdj1.ControlLabel = "客户等级";
             this.cb_khdj1.DisplayOnly = false;
-            this.cb_khdj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_khdj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_khdj1.ErroCode = 0;
             this.cb_khdj1.LabelLeft = true;
             this.cb_khdj1.LabelWidth = 80;
@@ -2093,7 +2094,7 @@ namespace QUADEDOR.CRM01
             this.cb_khdj1.Name = "cb_khdj1";
             this.cb_khdj1.Size = new System.Drawing.Size(100, 30);
             this.cb_khdj1.TabIndex = 75;
-            this.cb_khdj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_khdj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_dz1
             // 
@@ -2102,7 +2103,7 @@ namespace QUADEDOR.CRM01
             this.cb_dz1.ControlDataCol = "";
             this.cb_dz1.ControlLabel = "地址";
             this.cb_dz1.DisplayOnly = false;
-            this.cb_dz1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_dz1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_dz1.ErroCode = 0;
             this.cb_dz1.LabelLeft = true;
             this.cb_dz1.LabelWidth = 80;
@@ -2113,7 +2114,7 @@ namespace QUADEDOR.CRM01
             this.cb_dz1.Name = "cb_dz1";
             this.cb_dz1.Size = new System.Drawing.Size(100, 30);
             this.cb_dz1.TabIndex = 76;
-            this.cb_dz1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_dz1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_lxdh1
             // 
@@ -2122,7 +2123,7 @@ namespace QUADEDOR.CRM01
             this.cb_lxdh1.ControlDataCol = "";
             this.cb_lxdh1.ControlLabel = "联系电话";
             this.cb_lxdh1.DisplayOnly = false;
-            this.cb_lxdh1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_lxdh1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_lxdh1.ErroCode = 0;
             this.cb_lxdh1.LabelLeft = true;
             this.cb_lxdh1.LabelWidth = 84;
@@ -2133,7 +2134,7 @@ namespace QUADEDOR.CRM01
             this.cb_lxdh1.Name = "cb_lxdh1";
             this.cb_lxdh1.Size = new System.Drawing.Size(104, 30);
             this.cb_lxdh1.TabIndex = 77;
-            this.cb_lxdh1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_lxdh1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_yddh1
             // 
@@ -2142,7 +2143,7 @@ namespace QUADEDOR.CRM01
             this.cb_yddh1.ControlDataCol = "";
             this.cb_yddh1.ControlLabel = "移动电话";
             this.cb_yddh1.DisplayOnly = false;
-            this.cb_yddh1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_yddh1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_yddh1.ErroCode = 0;
             this.cb_yddh1.LabelLeft = true;
             this.cb_yddh1.LabelWidth = 84;
@@ -2153,7 +2154,7 @@ namespace QUADEDOR.CRM01
             this.cb_yddh1.Name = "cb_yddh1";
             this.cb_yddh1.Size = new System.Drawing.Size(104, 30);
             this.cb_yddh1.TabIndex = 78;
-            this.cb_yddh1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_yddh1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_cz1
             // 
@@ -2162,7 +2163,7 @@ namespace QUADEDOR.CRM01
             this.cb_cz1.ControlDataCol = "";
             this.cb_cz1.ControlLabel = "传真";
             this.cb_cz1.DisplayOnly = false;
-            this.cb_cz1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_cz1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cz1.ErroCode = 0;
             this.cb_cz1.LabelLeft = true;
             this.cb_cz1.LabelWidth = 84;
@@ -2173,7 +2174,7 @@ namespace QUADEDOR.CRM01
             this.cb_cz1.Name = "cb_cz1";
             this.cb_cz1.Size = new System.Drawing.Size(104, 30);
             this.cb_cz1.TabIndex = 79;
-            this.cb_cz1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_cz1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_yb1
             // 
@@ -2182,7 +2183,7 @@ namespace QUADEDOR.CRM01
             this.cb_yb1.ControlDataCol = "";
             this.cb_yb1.ControlLabel = "邮编";
             this.cb_yb1.DisplayOnly = false;
-            this.cb_yb1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_yb1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_yb1.ErroCode = 0;
             this.cb_yb1.LabelLeft = true;
             this.cb_yb1.LabelWidth = 84;
@@ -2193,7 +2194,7 @@ namespace QUADEDOR.CRM01
             this.cb_yb1.Name = "cb_yb1";
             this.cb_yb1.Size = new System.Drawing.Size(104, 30);
             this.cb_yb1.TabIndex = 80;
-            this.cb_yb1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_yb1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_dzyj1
             // 
@@ -2202,7 +2203,7 @@ namespace QUADEDOR.CRM01
             this.cb_dzyj1.ControlDataCol = "";
             this.cb_dzyj1.ControlLabel = "电子邮件";
             this.cb_dzyj1.DisplayOnly = false;
-            this.cb_dzyj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_dzyj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_dzyj1.ErroCode = 0;
             this.cb_dzyj1.LabelLeft = true;
             this.cb_dzyj1.LabelWidth = 80;
@@ -2213,7 +2214,7 @@ namespace QUADEDOR.CRM01
             this.cb_dzyj1.Name = "cb_dzyj1";
             this.cb_dzyj1.Size = new System.Drawing.Size(100, 30);
             this.cb_dzyj1.TabIndex = 81;
-            this.cb_dzyj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_dzyj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zy1
             // 
@@ -2222,7 +2223,7 @@ namespace QUADEDOR.CRM01
             this.cb_zy1.ControlDataCol = "";
             this.cb_zy1.ControlLabel = "职业";
             this.cb_zy1.DisplayOnly = false;
-            this.cb_zy1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zy1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zy1.ErroCode = 0;
             this.cb_zy1.LabelLeft = true;
             this.cb_zy1.LabelWidth = 80;
@@ -2233,7 +2234,7 @@ namespace QUADEDOR.CRM01
             this.cb_zy1.Name = "cb_zy1";
             this.cb_zy1.Size = new System.Drawing.Size(100, 30);
             this.cb_zy1.TabIndex = 82;
-            this.cb_zy1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zy1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zw1
             // 
@@ -2242,7 +2243,7 @@ namespace QUADEDOR.CRM01
             this.cb_zw1.ControlDataCol = "";
             this.cb_zw1.ControlLabel = "职务";
             this.cb_zw1.DisplayOnly = false;
-            this.cb_zw1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zw1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zw1.ErroCode = 0;
             this.cb_zw1.LabelLeft = true;
             this.cb_zw1.LabelWidth = 80;
@@ -2253,7 +2254,7 @@ namespace QUADEDOR.CRM01
             this.cb_zw1.Name = "cb_zw1";
             this.cb_zw1.Size = new System.Drawing.Size(100, 30);
             this.cb_zw1.TabIndex = 83;
-            this.cb_zw1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zw1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_mtlx1
             // 
@@ -2262,7 +2263,7 @@ namespace QUADEDOR.CRM01
             this.cb_mtlx1.ControlDataCol = "";
             this.cb_mtlx1.ControlLabel = "媒体类型";
             this.cb_mtlx1.DisplayOnly = false;
-            this.cb_mtlx1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_mtlx1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_mtlx1.ErroCode = 0;
             this.cb_mtlx1.LabelLeft = true;
             this.cb_mtlx1.LabelWidth = 84;
@@ -2273,7 +2274,7 @@ namespace QUADEDOR.CRM01
             this.cb_mtlx1.Name = "cb_mtlx1";
             this.cb_mtlx1.Size = new System.Drawing.Size(104, 30);
             this.cb_mtlx1.TabIndex = 84;
-            this.cb_mtlx1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_mtlx1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sq1
             // 
@@ -2282,7 +2283,7 @@ namespace QUADEDOR.CRM01
             this.cb_sq1.ControlDataCol = "";
             this.cb_sq1.ControlLabel = "省区";
             this.cb_sq1.DisplayOnly = false;
-            this.cb_sq1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sq1.ErroCode = 0;
             this.cb_sq1.LabelLeft = true;
             this.cb_sq1.LabelWidth = 84;
@@ -2293,7 +2294,7 @@ namespace QUADEDOR.CRM01
             this.cb_sq1.Name = "cb_sq1";
             this.cb_sq1.Size = new System.Drawing.Size(104, 30);
             this.cb_sq1.TabIndex = 85;
-            this.cb_sq1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sq1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sx1
             // 
@@ -2302,7 +2303,7 @@ namespace QUADEDOR.CRM01
             this.cb_sx1.ControlDataCol = "";
             this.cb_sx1.ControlLabel = "市县";
             this.cb_sx1.DisplayOnly = false;
-            this.cb_sx1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sx1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sx1.ErroCode = 0;
             this.cb_sx1.LabelLeft = true;
             this.cb_sx1.LabelWidth = 84;
@@ -2313,7 +2314,7 @@ namespace QUADEDOR.CRM01
             this.cb_sx1.Name = "cb_sx1";
             this.cb_sx1.Size = new System.Drawing.Size(104, 30);
             this.cb_sx1.TabIndex = 86;
-            this.cb_sx1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sx1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_czy1
             // 
@@ -2322,7 +2323,7 @@ namespace QUADEDOR.CRM01
             this.cb_czy1.ControlDataCol = "";
             this.cb_czy1.ControlLabel = "操作员";
             this.cb_czy1.DisplayOnly = false;
-            this.cb_czy1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_czy1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_czy1.ErroCode = 0;
             this.cb_czy1.LabelLeft = true;
             this.cb_czy1.LabelWidth = 84;
@@ -2333,7 +2334,7 @@ namespace QUADEDOR.CRM01
             this.cb_czy1.Name = "cb_czy1";
             this.cb_czy1.Size = new System.Drawing.Size(104, 30);
             this.cb_czy1.TabIndex = 87;
-            this.cb_czy1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_czy1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_xl1
             // 
@@ -2342,7 +2343,7 @@ namespace QUADEDOR.CRM01
             this.cb_xl1.ControlDataCol = "";
             this.cb_xl1.ControlLabel = "学历";
             this.cb_xl1.DisplayOnly = false;
-            this.cb_xl1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_xl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_xl1.ErroCode = 0;
             this.cb_xl1.LabelLeft = true;
             this.cb_xl1.LabelWidth = 80;
@@ -2353,7 +2354,7 @@ namespace QUADEDOR.CRM01
             this.cb_xl1.Name = "cb_xl1";
             this.cb_xl1.Size = new System.Drawing.Size(100, 30);
             this.cb_xl1.TabIndex = 88;
-            this.cb_xl1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_xl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ah1
             // 
@@ -2362,7 +2363,7 @@ namespace QUADEDOR.CRM01
             this.cb_ah1.ControlDataCol = "";
             this.cb_ah1.ControlLabel = "爱好1";
             this.cb_ah1.DisplayOnly = false;
-            this.cb_ah1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ah1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ah1.ErroCode = 0;
             this.cb_ah1.LabelLeft = true;
             this.cb_ah1.LabelWidth = 80;
@@ -2373,7 +2374,7 @@ namespace QUADEDOR.CRM01
             this.cb_ah1.Name = "cb_ah1";
             this.cb_ah1.Size = new System.Drawing.Size(100, 30);
             this.cb_ah1.TabIndex = 89;
-            this.cb_ah1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ah1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_cjrq1
             // 
@@ -2382,7 +2383,7 @@ namespace QUADEDOR.CRM01
             this.cb_cjrq1.ControlDataCol = "";
             this.cb_cjrq1.ControlLabel = "创建日期";
             this.cb_cjrq1.DisplayOnly = false;
-            this.cb_cjrq1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_cjrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cjrq1.ErroCode = 0;
             this.cb_cjrq1.LabelLeft = true;
             this.cb_cjrq1.LabelWidth = 80;
@@ -2393,7 +2394,7 @@ namespace QUADEDOR.CRM01
             this.cb_cjrq1.Name = "cb_cjrq1";
             this.cb_cjrq1.Size = new System.Drawing.Size(100, 30);
             this.cb_cjrq1.TabIndex = 116;
-            this.cb_cjrq1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_cjrq1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ah2
             // 
@@ -2402,7 +2403,7 @@ namespace QUADEDOR.CRM01
             this.cb_ah2.ControlDataCol = "";
             this.cb_ah2.ControlLabel = "爱好2";
             this.cb_ah2.DisplayOnly = false;
-            this.cb_ah2.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ah2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ah2.ErroCode = 0;
             this.cb_ah2.LabelLeft = true;
             this.cb_ah2.LabelWidth = 80;
@@ -2413,7 +2414,7 @@ namespace QUADEDOR.CRM01
             this.cb_ah2.Name = "cb_ah2";
             this.cb_ah2.Size = new System.Drawing.Size(100, 30);
             this.cb_ah2.TabIndex = 90;
-            this.cb_ah2.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ah2.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ah3
             // 
@@ -2422,7 +2423,7 @@ namespace QUADEDOR.CRM01
             this.cb_ah3.ControlDataCol = "";
             this.cb_ah3.ControlLabel = "爱好3";
             this.cb_ah3.DisplayOnly = false;
-            this.cb_ah3.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ah3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ah3.ErroCode = 0;
             this.cb_ah3.LabelLeft = true;
             this.cb_ah3.LabelWidth = 84;
@@ -2433,7 +2434,7 @@ namespace QUADEDOR.CRM01
             this.cb_ah3.Name = "cb_ah3";
             this.cb_ah3.Size = new System.Drawing.Size(104, 30);
             this.cb_ah3.TabIndex = 91;
-            this.cb_ah3.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ah3.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zjrq
             // 
@@ -2442,7 +2443,7 @@ namespace QUADEDOR.CRM01
             this.cb_zjrq.ControlDataCol = "";
             this.cb_zjrq.ControlLabel = "转交日期";
             this.cb_zjrq.DisplayOnly = false;
-            this.cb_zjrq.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zjrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zjrq.Enabled = false;
             this.cb_zjrq.ErroCode = 0;
             this.cb_zjrq.LabelLeft = true;
@@ -2454,7 +2455,7 @@ namespace QUADEDOR.CRM01
             this.cb_zjrq.Name = "cb_zjrq";
             this.cb_zjrq.Size = new System.Drawing.Size(104, 30);
             this.cb_zjrq.TabIndex = 114;
-            this.cb_zjrq.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zjrq.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_hyzk1
             // 
@@ -2463,7 +2464,7 @@ namespace QUADEDOR.CRM01
             this.cb_hyzk1.ControlDataCol = "";
             this.cb_hyzk1.ControlLabel = "婚姻状况";
             this.cb_hyzk1.DisplayOnly = false;
-            this.cb_hyzk1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_hyzk1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_hyzk1.ErroCode = 0;
             this.cb_hyzk1.LabelLeft = true;
             this.cb_hyzk1.LabelWidth = 84;
@@ -2474,7 +2475,7 @@ namespace QUADEDOR.CRM01
             this.cb_hyzk1.Name = "cb_hyzk1";
             this.cb_hyzk1.Size = new System.Drawing.Size(104, 30);
             this.cb_hyzk1.TabIndex = 92;
-            this.cb_hyzk1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_hyzk1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sfjs1
             // 
@@ -2483,7 +2484,7 @@ namespace QUADEDOR.CRM01
             this.cb_sfjs1.ControlDataCol = "";
             this.cb_sfjs1.ControlLabel = "是否及时";
             this.cb_sfjs1.DisplayOnly = false;
-            this.cb_sfjs1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sfjs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sfjs1.Enabled = false;
             this.cb_sfjs1.ErroCode = 0;
             this.cb_sfjs1.LabelLeft = true;
@@ -2495,7 +2496,7 @@ namespace QUADEDOR.CRM01
             this.cb_sfjs1.Name = "cb_sfjs1";
             this.cb_sfjs1.Size = new System.Drawing.Size(104, 30);
             this.cb_sfjs1.TabIndex = 113;
-            this.cb_sfjs1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sfjs1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_tybs1
             // 
@@ -2504,7 +2505,7 @@ namespace QUADEDOR.CRM01
             this.cb_tybs1.ControlDataCol = "";
             this.cb_tybs1.ControlLabel = "停用标识";
             this.cb_tybs1.DisplayOnly = false;
-            this.cb_tybs1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_tybs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_tybs1.ErroCode = 0;
             this.cb_tybs1.LabelLeft = true;
             this.cb_tybs1.LabelWidth = 84;
@@ -2515,7 +2516,7 @@ namespace QUADEDOR.CRM01
             this.cb_tybs1.Name = "cb_tybs1";
             this.cb_tybs1.Size = new System.Drawing.Size(104, 30);
             this.cb_tybs1.TabIndex = 93;
-            this.cb_tybs1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_tybs1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_clr1
             // 
@@ -2524,7 +2525,7 @@ namespace QUADEDOR.CRM01
             this.cb_clr1.ControlDataCol = "";
             this.cb_clr1.ControlLabel = "处理人";
             this.cb_clr1.DisplayOnly = false;
-            this.cb_clr1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_clr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_clr1.Enabled = false;
             this.cb_clr1.ErroCode = 0;
             this.cb_clr1.LabelLeft = true;
@@ -2536,7 +2537,7 @@ namespace QUADEDOR.CRM01
             this.cb_clr1.Name = "cb_clr1";
             this.cb_clr1.Size = new System.Drawing.Size(104, 30);
             this.cb_clr1.TabIndex = 112;
-            this.cb_clr1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_clr1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sfjsdxfw1
             // 
@@ -2545,7 +2546,7 @@ namespace QUADEDOR.CRM01
             this.cb_sfjsdxfw1.ControlDataCol = "";
             this.cb_sfjsdxfw1.ControlLabel = "是否接受短信服务";
             this.cb_sfjsdxfw1.DisplayOnly = false;
-            this.cb_sfjsdxfw1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sfjsdxfw1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sfjsdxfw1.ErroCode = 0;
             this.cb_sfjsdxfw1.LabelLeft = true;
             this.cb_sfjsdxfw1.LabelWidth = 84;
@@ -2556,7 +2557,7 @@ namespace QUADEDOR.CRM01
             this.cb_sfjsdxfw1.Name = "cb_sfjsdxfw1";
             this.cb_sfjsdxfw1.Size = new System.Drawing.Size(104, 30);
             this.cb_sfjsdxfw1.TabIndex = 94;
-            this.cb_sfjsdxfw1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sfjsdxfw1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_clgc1
             // 
@@ -2565,7 +2566,7 @@ namespace QUADEDOR.CRM01
             this.cb_clgc1.ControlDataCol = "";
             this.cb_clgc1.ControlLabel = "处理过程";
             this.cb_clgc1.DisplayOnly = false;
-            this.cb_clgc1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_clgc1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_clgc1.Enabled = false;
             this.cb_clgc1.ErroCode = 0;
             this.cb_clgc1.LabelLeft = true;
@@ -2577,7 +2578,7 @@ namespace QUADEDOR.CRM01
             this.cb_clgc1.Name = "cb_clgc1";
             this.cb_clgc1.Size = new System.Drawing.Size(100, 30);
             this.cb_clgc1.TabIndex = 111;
-            this.cb_clgc1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_clgc1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_bcgcxz1
             // 
@@ -2586,7 +2587,7 @@ namespace QUADEDOR.CRM01
             this.cb_bcgcxz1.ControlDataCol = "";
             this.cb_bcgcxz1.ControlLabel = "本次购车性质";
             this.cb_bcgcxz1.DisplayOnly = false;
-            this.cb_bcgcxz1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_bcgcxz1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_bcgcxz1.ErroCode = 0;
             this.cb_bcgcxz1.LabelLeft = true;
             this.cb_bcgcxz1.LabelWidth = 80;
@@ -2597,7 +2598,7 @@ namespace QUADEDOR.CRM01
             this.cb_bcgcxz1.Name = "cb_bcgcxz1";
             this.cb_bcgcxz1.Size = new System.Drawing.Size(100, 30);
             this.cb_bcgcxz1.TabIndex = 95;
-            this.cb_bcgcxz1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_bcgcxz1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_fkcs1
             // 
@@ -2606,7 +2607,7 @@ namespace QUADEDOR.CRM01
             this.cb_fkcs1.ControlDataCol = "";
             this.cb_fkcs1.ControlLabel = "反馈次数";
             this.cb_fkcs1.DisplayOnly = false;
-            this.cb_fkcs1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_fkcs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_fkcs1.Enabled = false;
             this.cb_fkcs1.ErroCode = 0;
             this.cb_fkcs1.LabelLeft = true;
@@ -2618,7 +2619,7 @@ namespace QUADEDOR.CRM01
             this.cb_fkcs1.Name = "cb_fkcs1";
             this.cb_fkcs1.Size = new System.Drawing.Size(100, 30);
             this.cb_fkcs1.TabIndex = 110;
-            this.cb_fkcs1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_fkcs1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ygpp1
             // 
@@ -2627,7 +2628,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygpp1.ControlDataCol = "";
             this.cb_ygpp1.ControlLabel = "欲购车品牌";
             this.cb_ygpp1.DisplayOnly = false;
-            this.cb_ygpp1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ygpp1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ygpp1.ErroCode = 0;
             this.cb_ygpp1.LabelLeft = true;
             this.cb_ygpp1.LabelWidth = 80;
@@ -2638,7 +2639,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygpp1.Name = "cb_ygpp1";
             this.cb_ygpp1.Size = new System.Drawing.Size(100, 30);
             this.cb_ygpp1.TabIndex = 96;
-            this.cb_ygpp1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ygpp1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_fkrq1
             // 
@@ -2647,7 +2648,7 @@ namespace QUADEDOR.CRM01
             this.cb_fkrq1.ControlDataCol = "";
             this.cb_fkrq1.ControlLabel = "反馈日期";
             this.cb_fkrq1.DisplayOnly = false;
-            this.cb_fkrq1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_fkrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_fkrq1.Enabled = false;
             this.cb_fkrq1.ErroCode = 0;
             this.cb_fkrq1.LabelLeft = true;
@@ -2659,7 +2660,7 @@ namespace QUADEDOR.CRM01
             this.cb_fkrq1.Name = "cb_fkrq1";
             this.cb_fkrq1.Size = new System.Drawing.Size(80, 30);
             this.cb_fkrq1.TabIndex = 109;
-            this.cb_fkrq1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_fkrq1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ygcx1
             // 
@@ -2668,7 +2669,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygcx1.ControlDataCol = "";
             this.cb_ygcx1.ControlLabel = "欲购车型";
             this.cb_ygcx1.DisplayOnly = false;
-            this.cb_ygcx1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ygcx1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ygcx1.ErroCode = 0;
             this.cb_ygcx1.LabelLeft = true;
             this.cb_ygcx1.LabelWidth = 80;
@@ -2679,7 +2680,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygcx1.Name = "cb_ygcx1";
             this.cb_ygcx1.Size = new System.Drawing.Size(100, 30);
             this.cb_ygcx1.TabIndex = 97;
-            this.cb_ygcx1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ygcx1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_lfcs1
             // 
@@ -2688,7 +2689,7 @@ namespace QUADEDOR.CRM01
             this.cb_lfcs1.ControlDataCol = "";
             this.cb_lfcs1.ControlLabel = "来访次数";
             this.cb_lfcs1.DisplayOnly = false;
-            this.cb_lfcs1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_lfcs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_lfcs1.ErroCode = 0;
             this.cb_lfcs1.LabelLeft = true;
             this.cb_lfcs1.LabelWidth = 84;
@@ -2699,7 +2700,7 @@ namespace QUADEDOR.CRM01
             this.cb_lfcs1.Name = "cb_lfcs1";
             this.cb_lfcs1.Size = new System.Drawing.Size(104, 30);
             this.cb_lfcs1.TabIndex = 108;
-            this.cb_lfcs1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_lfcs1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ygcsl1
             // 
@@ -2708,7 +2709,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygcsl1.ControlDataCol = "";
             this.cb_ygcsl1.ControlLabel = "欲购车数量";
             this.cb_ygcsl1.DisplayOnly = false;
-            this.cb_ygcsl1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ygcsl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ygcsl1.ErroCode = 0;
             this.cb_ygcsl1.LabelLeft = true;
             this.cb_ygcsl1.LabelWidth = 84;
@@ -2719,7 +2720,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygcsl1.Name = "cb_ygcsl1";
             this.cb_ygcsl1.Size = new System.Drawing.Size(104, 30);
             this.cb_ygcsl1.TabIndex = 98;
-            this.cb_ygcsl1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ygcsl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zclf1
             // 
@@ -2728,7 +2729,7 @@ namespace QUADEDOR.CRM01
             this.cb_zclf1.ControlDataCol = "";
             this.cb_zclf1.ControlLabel = "再次来访";
             this.cb_zclf1.DisplayOnly = false;
-            this.cb_zclf1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zclf1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zclf1.ErroCode = 0;
             this.cb_zclf1.LabelLeft = true;
             this.cb_zclf1.LabelWidth = 84;
@@ -2739,7 +2740,7 @@ namespace QUADEDOR.CRM01
             this.cb_zclf1.Name = "cb_zclf1";
             this.cb_zclf1.Size = new System.Drawing.Size(104, 30);
             this.cb_zclf1.TabIndex = 107;
-            this.cb_zclf1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zclf1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_ygcsj1
             // 
@@ -2748,7 +2749,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygcsj1.ControlDataCol = "";
             this.cb_ygcsj1.ControlLabel = "欲购车时间";
             this.cb_ygcsj1.DisplayOnly = false;
-            this.cb_ygcsj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_ygcsj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ygcsj1.ErroCode = 0;
             this.cb_ygcsj1.LabelLeft = true;
             this.cb_ygcsj1.LabelWidth = 84;
@@ -2759,7 +2760,7 @@ namespace QUADEDOR.CRM01
             this.cb_ygcsj1.Name = "cb_ygcsj1";
             this.cb_ygcsj1.Size = new System.Drawing.Size(104, 30);
             this.cb_ygcsj1.TabIndex = 99;
-            this.cb_ygcsj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_ygcsj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_myd1
             // 
@@ -2768,7 +2769,7 @@ namespace QUADEDOR.CRM01
             this.cb_myd1.ControlDataCol = "";
             this.cb_myd1.ControlLabel = "满意度";
             this.cb_myd1.DisplayOnly = false;
-            this.cb_myd1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_myd1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_myd1.ErroCode = 0;
             this.cb_myd1.LabelLeft = true;
             this.cb_myd1.LabelWidth = 84;
@@ -2779,7 +2780,7 @@ namespace QUADEDOR.CRM01
             this.cb_myd1.Name = "cb_myd1";
             this.cb_myd1.Size = new System.Drawing.Size(104, 30);
             this.cb_myd1.TabIndex = 106;
-            this.cb_myd1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_myd1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_gcyt1
             // 
@@ -2788,7 +2789,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcyt1.ControlDataCol = "";
             this.cb_gcyt1.ControlLabel = "购车用途";
             this.cb_gcyt1.DisplayOnly = false;
-            this.cb_gcyt1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_gcyt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_gcyt1.ErroCode = 0;
             this.cb_gcyt1.LabelLeft = true;
             this.cb_gcyt1.LabelWidth = 84;
@@ -2799,7 +2800,7 @@ namespace QUADEDOR.CRM01
             this.cb_gcyt1.Name = "cb_gcyt1";
             this.cb_gcyt1.Size = new System.Drawing.Size(104, 30);
             this.cb_gcyt1.TabIndex = 100;
-            this.cb_gcyt1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_gcyt1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zjwy1
             // 
@@ -2808,7 +2809,7 @@ namespace QUADEDOR.CRM01
             this.cb_zjwy1.ControlDataCol = "";
             this.cb_zjwy1.ControlLabel = "转交单位";
             this.cb_zjwy1.DisplayOnly = false;
-            this.cb_zjwy1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zjwy1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zjwy1.Enabled = false;
             this.cb_zjwy1.ErroCode = 0;
             this.cb_zjwy1.LabelLeft = true;
@@ -2820,7 +2821,7 @@ namespace QUADEDOR.CRM01
             this.cb_zjwy1.Name = "cb_zjwy1";
             this.cb_zjwy1.Size = new System.Drawing.Size(104, 30);
             this.cb_zjwy1.TabIndex = 105;
-            this.cb_zjwy1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zjwy1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_sfyfdj1
             // 
@@ -2829,7 +2830,7 @@ namespace QUADEDOR.CRM01
             this.cb_sfyfdj1.ControlDataCol = "";
             this.cb_sfyfdj1.ControlLabel = "是否愿付定金";
             this.cb_sfyfdj1.DisplayOnly = false;
-            this.cb_sfyfdj1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_sfyfdj1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_sfyfdj1.ErroCode = 0;
             this.cb_sfyfdj1.LabelLeft = true;
             this.cb_sfyfdj1.LabelWidth = 84;
@@ -2840,7 +2841,7 @@ namespace QUADEDOR.CRM01
             this.cb_sfyfdj1.Name = "cb_sfyfdj1";
             this.cb_sfyfdj1.Size = new System.Drawing.Size(104, 30);
             this.cb_sfyfdj1.TabIndex = 101;
-            this.cb_sfyfdj1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_sfyfdj1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zjbm1
             // 
@@ -2849,7 +2850,7 @@ namespace QUADEDOR.CRM01
             this.cb_zjbm1.ControlDataCol = "";
             this.cb_zjbm1.ControlLabel = "转交组织";
             this.cb_zjbm1.DisplayOnly = false;
-            this.cb_zjbm1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zjbm1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zjbm1.Enabled = false;
             this.cb_zjbm1.ErroCode = 0;
             this.cb_zjbm1.LabelLeft = true;
@@ -2861,7 +2862,7 @@ namespace QUADEDOR.CRM01
             this.cb_zjbm1.Name = "cb_zjbm1";
             this.cb_zjbm1.Size = new System.Drawing.Size(100, 30);
             this.cb_zjbm1.TabIndex = 104;
-            this.cb_zjbm1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zjbm1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_xwgcjg1
             // 
@@ -2870,7 +2871,7 @@ namespace QUADEDOR.CRM01
             this.cb_xwgcjg1.ControlDataCol = "";
             this.cb_xwgcjg1.ControlLabel = "希望购车价格";
             this.cb_xwgcjg1.DisplayOnly = false;
-            this.cb_xwgcjg1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_xwgcjg1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_xwgcjg1.ErroCode = 0;
             this.cb_xwgcjg1.LabelLeft = true;
             this.cb_xwgcjg1.LabelWidth = 80;
@@ -2881,7 +2882,7 @@ namespace QUADEDOR.CRM01
             this.cb_xwgcjg1.Name = "cb_xwgcjg1";
             this.cb_xwgcjg1.Size = new System.Drawing.Size(100, 30);
             this.cb_xwgcjg1.TabIndex = 102;
-            this.cb_xwgcjg1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_xwgcjg1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_xxly1
             // 
@@ -2890,7 +2891,7 @@ namespace QUADEDOR.CRM01
             this.cb_xxly1.ControlDataCol = "";
             this.cb_xxly1.ControlLabel = "信息来源";
             this.cb_xxly1.DisplayOnly = false;
-            this.cb_xxly1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_xxly1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_xxly1.ErroCode = 0;
             this.cb_xxly1.LabelLeft = true;
             this.cb_xxly1.LabelWidth = 80;
@@ -2901,7 +2902,7 @@ namespace QUADEDOR.CRM01
             this.cb_xxly1.Name = "cb_xxly1";
             this.cb_xxly1.Size = new System.Drawing.Size(100, 30);
             this.cb_xxly1.TabIndex = 103;
-            this.cb_xxly1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_xxly1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_zhfwrq1
             // 
@@ -2910,7 +2911,7 @@ namespace QUADEDOR.CRM01
             this.cb_zhfwrq1.ControlDataCol = "";
             this.cb_zhfwrq1.ControlLabel = "最后访问日期";
             this.cb_zhfwrq1.DisplayOnly = false;
-            this.cb_zhfwrq1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb_zhfwrq1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_zhfwrq1.ErroCode = 0;
             this.cb_zhfwrq1.LabelLeft = true;
             this.cb_zhfwrq1.LabelWidth = 84;
@@ -2921,7 +2922,7 @@ namespace QUADEDOR.CRM01
             this.cb_zhfwrq1.Name = "cb_zhfwrq1";
             this.cb_zhfwrq1.Size = new System.Drawing.Size(101, 30);
             this.cb_zhfwrq1.TabIndex = 115;
-            this.cb_zhfwrq1.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cb_zhfwrq1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tabResult
             // 
@@ -2966,7 +2967,7 @@ namespace QUADEDOR.CRM01
             this.dgvCount.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCount.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCount.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCount.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvCount.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCount.HideColumnsUndefinedInDataObject = true;
             this.dgvCount.IfHideZero = false;
             this.dgvCount.IsShowRowNumber = true;
@@ -2983,7 +2984,7 @@ namespace QUADEDOR.CRM01
             this.dgvCount.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCount.ShieldValueChange = false;
             this.dgvCount.Size = new System.Drawing.Size(952, 181);
-            this.dgvCount.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.ShowInHead;
+            this.dgvCount.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvCount.TabIndex = 0;
             // 
             // tapDetail
@@ -3017,7 +3018,7 @@ namespace QUADEDOR.CRM01
             this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvList.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvList.HideColumnsUndefinedInDataObject = true;
             this.dgvList.IfHideZero = false;
             this.dgvList.IsShowRowNumber = true;
@@ -3034,7 +3035,7 @@ namespace QUADEDOR.CRM01
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.ShieldValueChange = false;
             this.dgvList.Size = new System.Drawing.Size(778, 181);
-            this.dgvList.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.ShowInHead;
+            this.dgvList.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvList.TabIndex = 0;
             // 
             // UI_CRM_CCI_032

@@ -6,6 +6,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -15,53 +18,53 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.TabControl tabResult;
         private System.Windows.Forms.TabPage tapCount;
         private System.Windows.Forms.TabPage tapDetail;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvCount;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvList;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvCount;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvList;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.GroupBox gbQuery;
-        private QUADEDOR.UserControls.QuickSelect qs_zzbm;
-        private QUADEDOR.UserControls.DateTimeControl dt_tjrq2;
-        private QUADEDOR.UserControls.DateTimeControl dt_tjrq1;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_zzbm;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_tjrq2;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_tjrq1;
         private QUADEDOR.UserControls.CheckBoxControl cb_alfstj;
-        private QUADEDOR.UserControls.RadioButtonEditor radioButtonEditor1;
+        private SOLRIFEN.UI.UserControls.RadioButtonEditor radioButtonEditor1;
         private QUADEDOR.UserControls.CheckBoxControl cb_artj;
         private System.Windows.Forms.CheckBox cb_zjrq2;
-        private QUADEDOR.UserControls.DateTimeControl dt_zjrq2;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_zjrq2;
         private System.Windows.Forms.CheckBox cb_zjrq1;
-        private QUADEDOR.UserControls.DateTimeControl dt_zjrq1;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_zjrq1;
         private System.Windows.Forms.CheckBox cb_czy;
         private System.Windows.Forms.CheckBox cb_khfl;
-        private QUADEDOR.UserControls.ComboBoxControl cob_zy;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_zy;
         private System.Windows.Forms.CheckBox cb_zy;
         private System.Windows.Forms.CheckBox cb_cx;
-        private QUADEDOR.UserControls.ComboBoxControl cob_cx;
-        private QUADEDOR.UserControls.ComboBoxControl cob_jycd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_cx;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_jycd;
         private System.Windows.Forms.CheckBox cb_jycd;
-        private QUADEDOR.UserControls.ComboBoxControl cob_zw;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_zw;
         private System.Windows.Forms.CheckBox cb_zw;
         private System.Windows.Forms.CheckBox cb_cxdl;
-        private QUADEDOR.UserControls.ComboBoxControl cob_cxdl;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_cxdl;
         private System.Windows.Forms.CheckBox cb_nl;
-        private QUADEDOR.UserControls.NumericUpDownControl n_nl;
-        private QUADEDOR.UserControls.QuickSelect qs_jxs;
-        private QUADEDOR.UserControls.QuickSelect qs_wydw;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl n_nl;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_jxs;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_wydw;
         private System.Windows.Forms.CheckBox cb_wydw;
         private System.Windows.Forms.CheckBox cb_jxs;
         private System.Windows.Forms.CheckBox cb_zzbm;
         private System.Windows.Forms.CheckBox cb_ygcx;
-        private QUADEDOR.UserControls.ComboBoxControl cob_ygcx;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_ygcx;
         private System.Windows.Forms.CheckBox cb_sx;
         private System.Windows.Forms.CheckBox cb_xxly;
-        private QUADEDOR.UserControls.ComboBoxControl cob_xxly;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_xxly;
         private System.Windows.Forms.CheckBox cb_ygpp;
-        private QUADEDOR.UserControls.ComboBoxControl cob_ygpp;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_ygpp;
         private System.Windows.Forms.CheckBox cb_sq;
         private System.Windows.Forms.CheckBox cb_gcyt;
-        private QUADEDOR.UserControls.ComboBoxControl cob_gcyt;
-        private QUADEDOR.UserControls.ComboBoxControl cob_gdzt;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_gcyt;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_gdzt;
         private System.Windows.Forms.CheckBox cb_gdzt;
-        private QUADEDOR.UserControls.ComboBoxControl cob_ywxz;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_ywxz;
         private System.Windows.Forms.CheckBox cb_ywxz;
         private System.Windows.Forms.TabPage tabPage2;
         private QUADEDOR.UserControls.CheckBoxControl cb_khmc1;
@@ -142,20 +145,20 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.UserControls.CheckBoxControl cb_cx1;
         private QUADEDOR.UserControls.CheckBoxControl cb_cxdl1;
         private QUADEDOR.UserControls.CheckBoxControl cb_clzt1;
-        private QUADEDOR.Common.UserControls.ButtonControl buttonControl2;
-        private QUADEDOR.Common.UserControls.ButtonControl buttonControl1;
-        private QUADEDOR.UserControls.QuickSelect qs_khfl;
-        private QUADEDOR.UserControls.QuickSelect qs_khlb;
+        private SOLRIFEN.UI.UserControls.ButtonControl buttonControl2;
+        private SOLRIFEN.UI.UserControls.ButtonControl buttonControl1;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_khfl;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_khlb;
         private System.Windows.Forms.CheckBox cb_khlb;
-        private QUADEDOR.UserControls.QuickSelect qs_czy;
-        private QUADEDOR.UserControls.QuickSelect qs_sx;
-        private QUADEDOR.UserControls.QuickSelect qs_sq;
-        private QUADEDOR.UserControls.QuickSelect qs_fwml;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_czy;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_sx;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_sq;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_fwml;
         private System.Windows.Forms.CheckBox cb_fwml;
         private System.Windows.Forms.CheckBox cb_fkrq3;
-        private QUADEDOR.UserControls.DateTimeControl dt_fkrq2;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_fkrq2;
         private System.Windows.Forms.CheckBox cb_fkrq2;
-        private QUADEDOR.UserControls.DateTimeControl dt_fkrq1;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_fkrq1;
         LoginKey loginKey = null;
         private System.ComponentModel.IContainer components = null;
         public UI_CRM_CCI_032()
@@ -226,12 +229,12 @@ namespace QUADEDOR.CRM01
             //绑定车系大类
             cob_cxdl.BindingSource(23070, para2, "vvehiclemodeltype", "id", true);
             //绑定车系
-            cob_cx.BindingSource(26624, "vvehiclesaletype", "id", true);
+            cob_cx.BindingSource(26624, new string[] { }, "vvehiclesaletype", "id", true);
             //区域查询
             qs_sq.BindingSource(62, new string[] { loginKey.LanguageCode }, "ID", "VProvinceName", "VProvinceCode");
             // Selecting a province triggers the city rebinding. Until a province is chosen, qs_sx
             // has no source bound here.
-            qs_sq.UserAfterDoubleClick += new QUADEDOR.Common.TipControlEventHanlder1(qsProvince_UserAfterDoubleClick);
+            qs_sq.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsProvince_UserAfterDoubleClick);
             //绑定创建员
             qs_czy.BindingSource(22874, para, "noperatorid", "voperatorname", "voperatorcode");
             //绑定组织部门
@@ -286,7 +289,7 @@ namespace QUADEDOR.CRM01
             // cb_alfstj_CheckedChanged can uncheck filters that already have their editors linked.
             cb_alfstj.CheckedChanged += new CheckBoxControlCheckedChanged(cb_alfstj_CheckedChanged);
             qs_zzbm.TextChanged += new TipCOntrolSelectChanged(qs_zzbm_TextChanged);
-            qs_wydw.UserBeforeDoubleClick += new QUADEDOR.Common.TipControlEventHanlder1(qs_wydw_UserBeforeDoubleClick);
+            qs_wydw.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qs_wydw_UserBeforeDoubleClick);
             //为checkbox添加事件结束
         }
 
@@ -385,7 +388,7 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.Export, ToolButton.Close };
+            CommonButtons = new ToolButton[] {ToolButton.ExportToExcel, ToolButton.Close };
 
             string[][] buttons = new string[][] {
             new string[]{ "Query"}
@@ -452,7 +455,7 @@ namespace QUADEDOR.CRM01
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     {
                         flag = DoExport();
                         break;

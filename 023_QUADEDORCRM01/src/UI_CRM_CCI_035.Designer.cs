@@ -17,9 +17,9 @@ namespace QUADEDOR.CRM01
 
         private void InitializeComponent()
         {
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -63,7 +63,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -75,7 +75,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 1;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtReBegin
             // 
@@ -84,7 +84,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -97,7 +97,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 2;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReEnd
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Disable;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -120,7 +120,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 3;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_CRM_CCI_035
             // 
@@ -142,8 +142,8 @@ namespace QUADEDOR.CRM01
 
         #endregion
 
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
     }
 }

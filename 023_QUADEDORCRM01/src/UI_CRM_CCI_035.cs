@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 
 using QUADEDOR.Common;
-using QUADEDOR.Common.GlobalForms;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
 
@@ -14,11 +13,12 @@ using QUADEDOR.UserControls;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CommonServiceProxy.Dictionary;
-using QUADEDOR.Proxy.CommonServiceProxy.LocalFieldLabelService;
 using QUADEDOR.Proxy.QueryTemplate;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
-using QUADEDOR.CRM04;
 
 namespace QUADEDOR.CRM01
 {
@@ -43,10 +43,10 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlValue = GlobalClass.GetSysDate();
             this.dtReEnd.ControlValue = GlobalClass.GetSysDate();
 
-            this.dgvMaintain.MergeColumns.Add("vservice1");
-            this.dgvMaintain.MergeColumns.Add("vservice2");
-            this.dgvMaintain.MergeColumns.Add("vservice3");
-            this.dgvMaintain.MergeColumns.Add("vservice4");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice1");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice2");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice3");
+            this.dgvMaintain.InnerGrid.MergeColumns.Add("vservice4");
 
             this.dgvMaintain.AllowRightKeyFilter = false;
 
@@ -60,9 +60,9 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {          
-                ToolButton.Retrieve,
-                ToolButton.Reset,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.Cancel,
+                ToolButton.ExportToExcel,
                 ToolButton.Close };
 
             this.SelfDefineButtons = new string[][]{
@@ -79,7 +79,7 @@ namespace QUADEDOR.CRM01
             // must not both match one click.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }

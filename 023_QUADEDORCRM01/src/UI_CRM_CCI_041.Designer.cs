@@ -44,17 +44,17 @@ namespace QUADEDOR.CRM01
             this.chkReCount = new QUADEDOR.UserControls.CheckBoxControl();
             this.chkReWork = new QUADEDOR.UserControls.CheckBoxControl();
             this.lblReDeal = new QUADEDOR.UserControls.LabelControl();
-            this.nuReDeal = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.nuReDeal = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.lblReCall = new QUADEDOR.UserControls.LabelControl();
-            this.nuReCall = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.nuReCall = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tabMaintain = new System.Windows.Forms.TabControl();
             this.tapCall = new System.Windows.Forms.TabPage();
-            this.dgvCall = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvCall = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapDeal = new System.Windows.Forms.TabPage();
-            this.dgvDeal = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvDeal = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.palLayout.SuspendLayout();
             this.spcLayout.Panel1.SuspendLayout();
             this.spcLayout.Panel2.SuspendLayout();
@@ -136,7 +136,7 @@ namespace QUADEDOR.CRM01
             this.chkReCity.ControlDataCol = "";
             this.chkReCity.ControlLabel = "城市";
             this.chkReCity.DisplayOnly = false;
-            this.chkReCity.EditMode = QUADEDOR.Common.ControlEditMode.InitialMode;
+            this.chkReCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkReCity.ErroCode = 0;
             this.chkReCity.LabelLeft = true;
             this.chkReCity.LabelWidth = 60;
@@ -148,7 +148,7 @@ namespace QUADEDOR.CRM01
             this.chkReCity.Size = new System.Drawing.Size(80, 27);
             this.chkReCity.TabIndex = 11;
             this.chkReCity.TabStop = false;
-            this.chkReCity.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.chkReCity.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkReProvince
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.CRM01
             this.chkReProvince.ControlDataCol = "";
             this.chkReProvince.ControlLabel = "省份";
             this.chkReProvince.DisplayOnly = false;
-            this.chkReProvince.EditMode = QUADEDOR.Common.ControlEditMode.InitialMode;
+            this.chkReProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkReProvince.ErroCode = 0;
             this.chkReProvince.LabelLeft = true;
             this.chkReProvince.LabelWidth = 60;
@@ -169,7 +169,7 @@ namespace QUADEDOR.CRM01
             this.chkReProvince.Size = new System.Drawing.Size(80, 27);
             this.chkReProvince.TabIndex = 10;
             this.chkReProvince.TabStop = false;
-            this.chkReProvince.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.chkReProvince.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkReRegion
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.CRM01
             this.chkReRegion.ControlDataCol = "";
             this.chkReRegion.ControlLabel = "地区";
             this.chkReRegion.DisplayOnly = false;
-            this.chkReRegion.EditMode = QUADEDOR.Common.ControlEditMode.InitialMode;
+            this.chkReRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkReRegion.ErroCode = 0;
             this.chkReRegion.LabelLeft = true;
             this.chkReRegion.LabelWidth = 100;
@@ -190,7 +190,7 @@ namespace QUADEDOR.CRM01
             this.chkReRegion.Size = new System.Drawing.Size(120, 27);
             this.chkReRegion.TabIndex = 9;
             this.chkReRegion.TabStop = false;
-            this.chkReRegion.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.chkReRegion.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkReCount
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.ControlDataCol = "";
             this.chkReCount.ControlLabel = "只显示合计";
             this.chkReCount.DisplayOnly = false;
-            this.chkReCount.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.chkReCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReCount.ErroCode = 0;
             this.chkReCount.LabelLeft = true;
             this.chkReCount.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace QUADEDOR.CRM01
             this.chkReCount.Name = "chkReCount";
             this.chkReCount.Size = new System.Drawing.Size(120, 27);
             this.chkReCount.TabIndex = 8;
-            this.chkReCount.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.chkReCount.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkReWork
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.CRM01
             this.chkReWork.ControlDataCol = "";
             this.chkReWork.ControlLabel = "按工作日统计";
             this.chkReWork.DisplayOnly = false;
-            this.chkReWork.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.chkReWork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReWork.ErroCode = 0;
             this.chkReWork.LabelLeft = true;
             this.chkReWork.LabelWidth = 100;
@@ -230,13 +230,13 @@ namespace QUADEDOR.CRM01
             this.chkReWork.Name = "chkReWork";
             this.chkReWork.Size = new System.Drawing.Size(120, 27);
             this.chkReWork.TabIndex = 7;
-            this.chkReWork.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.chkReWork.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // lblReDeal
             // 
             this.lblReDeal.ControlDataCol = "";
             this.lblReDeal.ControlLabel = "解决率";
-            this.lblReDeal.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.lblReDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblReDeal.ErroCode = 0;
             this.lblReDeal.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblReDeal.LanguageColumn = "vdeal";
@@ -246,7 +246,7 @@ namespace QUADEDOR.CRM01
             this.lblReDeal.Size = new System.Drawing.Size(70, 27);
             this.lblReDeal.TabIndex = 6;
             this.lblReDeal.TabStop = false;
-            this.lblReDeal.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.lblReDeal.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // nuReDeal
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.CRM01
             this.nuReDeal.ControlLabel = "userLabel1";
             this.nuReDeal.DecimalPlaces = 0;
             this.nuReDeal.DisplayOnly = false;
-            this.nuReDeal.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.nuReDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuReDeal.ErroCode = 0;
             this.nuReDeal.LabelWidth = 100;
             this.nuReDeal.LanguageColumn = "vstat";
@@ -277,13 +277,13 @@ namespace QUADEDOR.CRM01
             this.nuReDeal.TabIndex = 5;
             this.nuReDeal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuReDeal.ThousandSeparator = false;
-            this.nuReDeal.validType = QUADEDOR.Common.ValidType.Decimal;
+            this.nuReDeal.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // lblReCall
             // 
             this.lblReCall.ControlDataCol = "";
             this.lblReCall.ControlLabel = "回复率";
-            this.lblReCall.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.lblReCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblReCall.ErroCode = 0;
             this.lblReCall.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblReCall.LanguageColumn = "vcall";
@@ -293,7 +293,7 @@ namespace QUADEDOR.CRM01
             this.lblReCall.Size = new System.Drawing.Size(70, 27);
             this.lblReCall.TabIndex = 4;
             this.lblReCall.TabStop = false;
-            this.lblReCall.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.lblReCall.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // nuReCall
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.CRM01
             this.nuReCall.ControlLabel = "userLabel1";
             this.nuReCall.DecimalPlaces = 0;
             this.nuReCall.DisplayOnly = false;
-            this.nuReCall.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.nuReCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuReCall.ErroCode = 0;
             this.nuReCall.LabelWidth = 100;
             this.nuReCall.LanguageColumn = "vstat";
@@ -324,7 +324,7 @@ namespace QUADEDOR.CRM01
             this.nuReCall.TabIndex = 3;
             this.nuReCall.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuReCall.ThousandSeparator = false;
-            this.nuReCall.validType = QUADEDOR.Common.ValidType.Decimal;
+            this.nuReCall.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtReEnd
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.InitialMode;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -347,7 +347,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 2;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReType
             // 
@@ -381,7 +381,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Update;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -393,7 +393,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 0;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tabMaintain
             // 
@@ -439,7 +439,7 @@ namespace QUADEDOR.CRM01
             this.dgvCall.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCall.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCall.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCall.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.DataBase;
+            this.dgvCall.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCall.HideColumnsUndefinedInDataObject = true;
             this.dgvCall.IfHideZero = false;
             this.dgvCall.IsShowRowNumber = true;
@@ -455,7 +455,7 @@ namespace QUADEDOR.CRM01
             this.dgvCall.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCall.ShieldValueChange = false;
             this.dgvCall.Size = new System.Drawing.Size(778, 391);
-            this.dgvCall.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.OfBody;
+            this.dgvCall.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvCall.TabIndex = 0;
             // 
             // tapDeal
@@ -490,7 +490,7 @@ namespace QUADEDOR.CRM01
             this.dgvDeal.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDeal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDeal.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDeal.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.DataBase;
+            this.dgvDeal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDeal.HideColumnsUndefinedInDataObject = true;
             this.dgvDeal.IfHideZero = false;
             this.dgvDeal.IsShowRowNumber = true;
@@ -506,7 +506,7 @@ namespace QUADEDOR.CRM01
             this.dgvDeal.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDeal.ShieldValueChange = false;
             this.dgvDeal.Size = new System.Drawing.Size(778, 391);
-            this.dgvDeal.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.OfBody;
+            this.dgvDeal.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvDeal.TabIndex = 0;
             // 
             // UI_CRM_CCI_041
@@ -541,9 +541,9 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbRetrieve;
         private System.Windows.Forms.TabControl tabMaintain;
         private System.Windows.Forms.TabPage tapCall;
-        private Common.UserControls.GeneralGrid dgvCall;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvCall;
         private System.Windows.Forms.TabPage tapDeal;
-        private Common.UserControls.GeneralGrid dgvDeal;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvDeal;
 
         private QUADEDOR.UserControls.CheckBoxControl chkReCity;
         private QUADEDOR.UserControls.CheckBoxControl chkReProvince;
@@ -551,11 +551,11 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.UserControls.CheckBoxControl chkReCount;
         private QUADEDOR.UserControls.CheckBoxControl chkReWork;
         private QUADEDOR.UserControls.LabelControl lblReDeal;
-        private QUADEDOR.UserControls.NumericUpDownControl nuReDeal;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuReDeal;
         private QUADEDOR.UserControls.LabelControl lblReCall;
-        private QUADEDOR.UserControls.NumericUpDownControl nuReCall;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuReCall;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
     }
 }

@@ -5,11 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
-using QUADEDOR.Common.UserControls.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.CRM04;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.CRM01
 {
@@ -45,14 +47,14 @@ namespace QUADEDOR.CRM01
             dtReEnd.ControlValue = GlobalClass.GetSysDate();
 
             //---初始化数据窗体控件GENERALGIRD属性
-            dgvCall.MergeColumns.Add("vregion");
-            dgvCall.MergeColumns.Add("vprovince");
-            dgvCall.MergeColumns.Add("vcity");
+            dgvCall.InnerGrid.MergeColumns.Add("vregion");
+            dgvCall.InnerGrid.MergeColumns.Add("vprovince");
+            dgvCall.InnerGrid.MergeColumns.Add("vcity");
             dgvCall.AllowRightKeyFilter = false;
 
-            dgvDeal.MergeColumns.Add("vregion");
-            dgvDeal.MergeColumns.Add("vprovince");
-            dgvDeal.MergeColumns.Add("vcity");
+            dgvDeal.InnerGrid.MergeColumns.Add("vregion");
+            dgvDeal.InnerGrid.MergeColumns.Add("vprovince");
+            dgvDeal.InnerGrid.MergeColumns.Add("vcity");
             dgvDeal.AllowRightKeyFilter = false;
 
             this.Load += new EventHandler(UI_CRM_CCI_041_Load);
@@ -69,7 +71,7 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[4] { ToolButton.buExcel, ToolButton.buPreview, ToolButton.buPrint, ToolButton.buQuit };
+            CommonButtons = new ToolButton[4] { ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new string[2][] { 
                 new string[] { "Query"},
                 new string[] { "Reset"}
@@ -91,11 +93,11 @@ namespace QUADEDOR.CRM01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
 
-                case ToolButton.buExcel:
+                case ToolButton.ExportToExcel:
                     // Excel, preview and print act only on the grid of the visible tab.
                     if (tabMaintain.SelectedIndex == 0)
                     {
@@ -108,7 +110,7 @@ namespace QUADEDOR.CRM01
 
                     break;
 
-                case ToolButton.buPreview:
+                case ToolButton.Preview:
                     if (tabMaintain.SelectedIndex == 0)
                     {
                         dgvCall.PrintPreview();
@@ -119,7 +121,7 @@ namespace QUADEDOR.CRM01
                     }
                     break;
 
-                case ToolButton.buPrint:
+                case ToolButton.Print:
                     if (tabMaintain.SelectedIndex == 0)
                     {
                         dgvCall.Print();
@@ -160,15 +162,15 @@ namespace QUADEDOR.CRM01
 
             if (chkReRegion.Checked)
             {
-                cels.Add(new CellExpCommon("vregion"));
+                cels.Add(new CellExpCommon("vregion", CellExpCommon.eExpression.Count));
             }
             if (chkReProvince.Checked)
             {
-                cels.Add(new CellExpCommon("vprovince"));
+                cels.Add(new CellExpCommon("vprovince", CellExpCommon.eExpression.Count));
             }
             if (chkReCity.Checked)
             {
-                cels.Add(new CellExpCommon("vcity"));
+                cels.Add(new CellExpCommon("vcity", CellExpCommon.eExpression.Count));
             }
 
             //---调用服务方法
@@ -200,7 +202,7 @@ namespace QUADEDOR.CRM01
 
                 if (wcfClient != null)
                 {
-                    wcfClient.Dispose();
+                    ((IDisposable)wcfClient).Dispose();
                 }
             }
 
@@ -239,7 +241,7 @@ namespace QUADEDOR.CRM01
                         sFilter += " OR hj3 = '2'";
                     }
 
-                    dgvCall.FilterByString(sFilter);
+                    dgvCall.InnerGrid.FilterByString(sFilter);
                 }
 
                 //---汇总行显示特殊颜色
@@ -280,7 +282,7 @@ namespace QUADEDOR.CRM01
                         sFilter += " OR hj3 = '2'";
                     }
 
-                    dgvDeal.FilterByString(sFilter);
+                    dgvDeal.InnerGrid.FilterByString(sFilter);
                 }
 
                 //---汇总行显示特殊颜色

@@ -5,6 +5,8 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -64,9 +66,9 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                                               ToolButton.Retrieve, 
+                                               ToolButton.Refresh, 
                                                ToolButton.Save ,
-                                               ToolButton.Exit
+                                               ToolButton.Close
                                               };
         }
 
@@ -80,7 +82,7 @@ namespace QUADEDOR.CRM01
             bool bReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Save:
@@ -117,7 +119,7 @@ namespace QUADEDOR.CRM01
         private bool DoSave()
         {
             //获取修改的数据
-            BindingList<PersonPlan> modifyDataList = GetModifiedRows<PersonPlan>();
+            BindingList<PersonPlan> modifyDataList = dgvMaintain.GetModifiedRows2<PersonPlan>();
 
             //如果没有要保存的数据直接退出
             if (modifyDataList.Count == 0)
@@ -137,7 +139,7 @@ namespace QUADEDOR.CRM01
                 proxy.SavePersonPlan(ref modifyDataList, loginKey);
 
                 //回写状态
-                SetValueToGrid<PersonPlan>(modifyDataList, "NUser");
+                SetValueToGrid(modifyDataList, "NUser");
             }
             catch (Exception ex)
             {

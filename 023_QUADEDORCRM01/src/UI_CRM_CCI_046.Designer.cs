@@ -36,12 +36,12 @@ namespace QUADEDOR.CRM01
             this.spcLayout = new System.Windows.Forms.SplitContainer();
             this.Retrieve = new System.Windows.Forms.GroupBox();
             this.gpbRetrieve = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tabMaintain = new System.Windows.Forms.TabControl();
             this.tapReport = new System.Windows.Forms.TabPage();
-            this.dgvReport = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvReport = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapGraph = new System.Windows.Forms.TabPage();
             this.chtGraph = new Dundas.Charting.WinControl.Chart();
             this.palLayout.SuspendLayout();
@@ -116,7 +116,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -130,8 +130,8 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 2;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = ((QUADEDOR.Common.ValidType)(((QUADEDOR.Common.ValidType.Space | QUADEDOR.Common.ValidType.Chinese) 
-            | QUADEDOR.Common.ValidType.Invalidchar)));
+            this.dtReEnd.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate) 
+            | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // dtReBegin
             // 
@@ -140,7 +140,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -153,8 +153,8 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = ((QUADEDOR.Common.ValidType)(((QUADEDOR.Common.ValidType.Space | QUADEDOR.Common.ValidType.Chinese) 
-            | QUADEDOR.Common.ValidType.Invalidchar)));
+            this.dtReBegin.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate) 
+            | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // cobReType
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -178,7 +178,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 0;
-            this.cobReType.validType = ((QUADEDOR.Common.ValidType)((QUADEDOR.Common.ValidType.Chinese | QUADEDOR.Common.ValidType.Invalidchar)));
+            this.cobReType.validType = ((SOLRIFEN.UI.UserControls.ValidType)((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // tabMaintain
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvReport.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.OlnyAllMenu;
+            this.dgvReport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvReport.HideColumnsUndefinedInDataObject = true;
             this.dgvReport.IfHideZero = false;
             this.dgvReport.IsShowRowNumber = true;
@@ -240,7 +240,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.ShieldValueChange = false;
             this.dgvReport.Size = new System.Drawing.Size(778, 448);
-            this.dgvReport.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvReport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvReport.TabIndex = 0;
             // 
             // tapGraph
@@ -296,12 +296,12 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.SplitContainer spcLayout;
         private System.Windows.Forms.GroupBox Retrieve;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbRetrieve;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
         private System.Windows.Forms.TabControl tabMaintain;
         private System.Windows.Forms.TabPage tapReport;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvReport;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvReport;
         private System.Windows.Forms.TabPage tapGraph;
         private Dundas.Charting.WinControl.Chart chtGraph;
     }

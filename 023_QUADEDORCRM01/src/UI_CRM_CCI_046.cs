@@ -10,6 +10,9 @@ using Dundas.Charting.WinControl;
 using System.Data;
 using QUADEDOR.Global;
 using QUADEDOR.Common.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.CRM01
 {
@@ -39,7 +42,7 @@ namespace QUADEDOR.CRM01
             dtReBegin. ControlValue = GlobalClass.GetSysDate();
             dtReEnd. ControlValue = GlobalClass.GetSysDate();
             //合并列
-            dgvReport.MergeColumns.Add("vservice1");
+            dgvReport.InnerGrid.MergeColumns.Add("vservice1");
             
             // Right-click filtering is turned off so that users cannot hide columns.
             dgvReport.AllowRightKeyFilter = false;       //不隐藏列
@@ -56,10 +59,10 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             //工具高按钮
-            this.CommonButtons = new ToolButton[] {ToolButton.Excel, 
+            this.CommonButtons = new ToolButton[] {ToolButton.ExportToExcel, 
                                                    ToolButton.Preview, 
                                                    ToolButton.Print,
-                                                   ToolButton.Exit         
+                                                   ToolButton.Close         
             };
             //自定义按钮
             this.SelfDefineButtons = new string[][] 
@@ -83,10 +86,10 @@ namespace QUADEDOR.CRM01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://7
+                case ToolButton.Refresh://7
                     DoRetrieve();
                     break;
-                case ToolButton.Excel://9
+                case ToolButton.ExportToExcel://9
                     // Export depends on the selected page: the report page goes to Excel, the
                     // chart page to a JPEG file.
                     if (tabMaintain.SelectedIndex == 0)//报表

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Global;
 using Dundas.Charting.WinControl;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 
 namespace QUADEDOR.CRM01
@@ -49,7 +51,7 @@ namespace QUADEDOR.CRM01
         #region Common
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buExportExcel, ToolButton.buPrintPreview, ToolButton.buPrintGrid, ToolButton.buDesignGrid };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Panel };
             this.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "Reset" } };
         }
 
@@ -62,16 +64,16 @@ namespace QUADEDOR.CRM01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.buExportExcel:
+                case ToolButton.ExportToExcel:
                     dgvReport.ExportToExcel();
                     break;
-                case ToolButton.buPrintPreview:
+                case ToolButton.Preview:
                     dgvReport.PrintPreview();
                     break;
-                case ToolButton.buPrintGrid:
+                case ToolButton.Print:
                     dgvReport.Print();
                     break;
                 default:

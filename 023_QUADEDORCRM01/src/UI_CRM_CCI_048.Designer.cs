@@ -36,12 +36,12 @@ namespace QUADEDOR.CRM01
             this.spcLayout = new System.Windows.Forms.SplitContainer();
             this.Retrieve = new System.Windows.Forms.GroupBox();
             this.gpbRetrieve = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tabMaintain = new System.Windows.Forms.TabControl();
             this.tapReport = new System.Windows.Forms.TabPage();
-            this.dgvReport = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvReport = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapGraph = new System.Windows.Forms.TabPage();
             this.chtGraph = new Dundas.Charting.WinControl.Chart();
             this.palLayout.SuspendLayout();
@@ -116,7 +116,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.RetrieveEnabled;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -130,7 +130,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 2;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -152,7 +152,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReType
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Enabled;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -176,7 +176,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 0;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabMaintain
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvReport.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.SupportBaseQuery;
+            this.dgvReport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvReport.HideColumnsUndefinedInDataObject = true;
             this.dgvReport.IfHideZero = false;
             this.dgvReport.IsShowRowNumber = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.ShieldValueChange = false;
             this.dgvReport.Size = new System.Drawing.Size(778, 448);
-            this.dgvReport.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Last;
+            this.dgvReport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvReport.TabIndex = 0;
             // 
             // tapGraph
@@ -291,12 +291,12 @@ namespace QUADEDOR.CRM01
         private System.Windows.Forms.SplitContainer spcLayout;
         private System.Windows.Forms.GroupBox Retrieve;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbRetrieve;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
         private System.Windows.Forms.TabControl tabMaintain;
         private System.Windows.Forms.TabPage tapReport;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvReport;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvReport;
         private System.Windows.Forms.TabPage tapGraph;
         private Dundas.Charting.WinControl.Chart chtGraph;
         #endregion

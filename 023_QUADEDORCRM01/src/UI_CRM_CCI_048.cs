@@ -7,13 +7,14 @@ using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Common.UserControls;
-using QUADEDOR.Common.TemplateLastResolve;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.TELTOOL;
 using QUADEDOR.UserControls;
-using QUADEDOR.Exceptions;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.CRM01
 {
@@ -40,7 +41,7 @@ namespace QUADEDOR.CRM01
             cobReType.ControlValue = "2";
             dtReBegin.ControlValue = GlobalClass.GetSysDate();
             dtReEnd.ControlValue = GlobalClass.GetSysDate();
-            dgvReport.MergeColumns.Add("vservice1");
+            dgvReport.InnerGrid.MergeColumns.Add("vservice1");
             // Right-click filtering is turned off in code, overriding the designer value of true.
             dgvReport.AllowRightKeyFilter = false;
             this.Load+=new EventHandler(UI_CRM_CCI_048_Load);
@@ -53,7 +54,7 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Find,ToolButton.Export,ToolButton.Preview,ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.ExportToExcel,ToolButton.Preview,ToolButton.Print };
             this.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "Reset" } };
             
         }
@@ -69,11 +70,11 @@ namespace QUADEDOR.CRM01
             this.AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Find:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
 
                     // Export follows the visible tab: the grid tab exports a spreadsheet, and the
                     // graph tab saves the chart as a JPEG.

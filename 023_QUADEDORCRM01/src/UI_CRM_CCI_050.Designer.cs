@@ -7,41 +7,41 @@ namespace QUADEDOR.CRM01
 {
     partial class UI_CRM_CCI_050
     {
-        private QUADEDOR.UserControls.QuickSelect qsReDealer;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsReDealer;
         private QUADEDOR.UserControls.TextBoxControl txtReVin;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReState;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReState;
         private QUADEDOR.UserControls.TextBoxControl txtLocality;
         private QUADEDOR.UserControls.TextBoxControl txtTel;
-        private QUADEDOR.UserControls.ComboBoxControl cobTaskSource;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobTaskSource;
         private QUADEDOR.UserControls.TextBoxControl txtVin;
-        private QUADEDOR.UserControls.NumericUpDownControl nuDistance1;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuDistance1;
         private QUADEDOR.UserControls.TextBoxControl txtLinkMan;
-        private QUADEDOR.UserControls.DateTimeControl dtArrive;
-        private QUADEDOR.UserControls.ComboBoxControl cobType;
-        private QUADEDOR.UserControls.QuickSelect qsDealer;
-        private QUADEDOR.UserControls.QuickSelect qsRepDealer;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtArrive;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsDealer;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsRepDealer;
         private QUADEDOR.UserControls.TextBoxControl txtOtherRemark;
-        private QUADEDOR.UserControls.ComboBoxControl cobOther;
-        private QUADEDOR.UserControls.ComboBoxControl cobElectrical;
-        private QUADEDOR.UserControls.ComboBoxControl cobTyre;
-        private QUADEDOR.UserControls.ComboBoxControl cobSteering;
-        private QUADEDOR.UserControls.ComboBoxControl cobBraking;
-        private QUADEDOR.UserControls.ComboBoxControl cobTranSys;
-        private QUADEDOR.UserControls.ComboBoxControl cobAxle;
-        private QUADEDOR.UserControls.ComboBoxControl cobGearBox;
-        private QUADEDOR.UserControls.ComboBoxControl cobEngine;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobOther;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobElectrical;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobTyre;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobSteering;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobBraking;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobTranSys;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobAxle;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobGearBox;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobEngine;
         private QUADEDOR.UserControls.TextBoxControl txtRemarks;
-        private QUADEDOR.UserControls.ComboBoxControl cobSatisfaction;
-        private QUADEDOR.UserControls.DateTimeControl dtFinish;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobSatisfaction;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtFinish;
         private QUADEDOR.UserControls.TextBoxControl txtOtherType;
         private QUADEDOR.UserControls.TextBoxControl txtMobile;
         private QUADEDOR.UserControls.TextBoxControl txtCustomerName;
         private QUADEDOR.UserControls.TextBoxControl txtSalType;
-        private QUADEDOR.UserControls.QuickSelect qsOperator;
-        private QUADEDOR.UserControls.ComboBoxControl cobStatue;
-        private QUADEDOR.UserControls.ComboBoxControl cobReStatue;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsOperator;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobStatue;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReStatue;
         private QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey loginKey;
         /// <summary>
         /// 必需的设计器变量。
@@ -69,41 +69,41 @@ namespace QUADEDOR.CRM01
         /// </summary>
         private void InitializeComponent()
         {
-            this.qsReDealer = new QUADEDOR.UserControls.QuickSelect();
+            this.qsReDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.txtReVin = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobReState = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtVin = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobTaskSource = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobTaskSource = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtTel = new QUADEDOR.UserControls.TextBoxControl();
             this.txtLocality = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsRepDealer = new QUADEDOR.UserControls.QuickSelect();
-            this.qsDealer = new QUADEDOR.UserControls.QuickSelect();
-            this.cobType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtArrive = new QUADEDOR.UserControls.DateTimeControl();
+            this.qsRepDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtArrive = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtLinkMan = new QUADEDOR.UserControls.TextBoxControl();
-            this.nuDistance1 = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.dtFinish = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobSatisfaction = new QUADEDOR.UserControls.ComboBoxControl();
+            this.nuDistance1 = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.dtFinish = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobSatisfaction = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtRemarks = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobEngine = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobGearBox = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobAxle = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobTranSys = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobBraking = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobSteering = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobTyre = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobElectrical = new QUADEDOR.UserControls.ComboBoxControl();
-            this.cobOther = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobEngine = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobGearBox = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobAxle = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobTranSys = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobBraking = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobSteering = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobTyre = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobElectrical = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobOther = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtOtherRemark = new QUADEDOR.UserControls.TextBoxControl();
             this.txtOtherType = new QUADEDOR.UserControls.TextBoxControl();
             this.txtSalType = new QUADEDOR.UserControls.TextBoxControl();
             this.txtCustomerName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtMobile = new QUADEDOR.UserControls.TextBoxControl();
-            this.cobStatue = new QUADEDOR.UserControls.ComboBoxControl();
-            this.qsOperator = new QUADEDOR.UserControls.QuickSelect();
-            this.cobReStatue = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobStatue = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsOperator = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobReStatue = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -220,7 +220,7 @@ namespace QUADEDOR.CRM01
             this.qsReDealer.ControlDataCol = "|";
             this.qsReDealer.ControlLabel = "userLabel1";
             this.qsReDealer.DisplayOnly = false;
-            this.qsReDealer.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.qsReDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReDealer.ErroCode = 0;
             this.qsReDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReDealer.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.CRM01
             this.qsReDealer.Size = new System.Drawing.Size(251, 27);
             this.qsReDealer.SubordinateLength = 100;
             this.qsReDealer.TabIndex = 1;
-            this.qsReDealer.validType = QUADEDOR.Common.ValidType.Text;
+            this.qsReDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReVin
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.CRM01
             this.txtReVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReVin.ControlLabel = "userLabel1";
             this.txtReVin.DisplayOnly = false;
-            this.txtReVin.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtReVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReVin.ErroCode = 0;
             this.txtReVin.ForceLengthLimit = false;
             this.txtReVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -262,7 +262,7 @@ namespace QUADEDOR.CRM01
             this.txtReVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReVin.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtReVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReState
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.CRM01
             this.cobReState.ControlLabel = "userLabel1";
             this.cobReState.DisplayOnly = false;
             this.cobReState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReState.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobReState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReState.ErroCode = 0;
             this.cobReState.LabelWidth = 90;
             this.cobReState.LanguageColumn = "VAdtStatue";
@@ -286,7 +286,7 @@ namespace QUADEDOR.CRM01
             this.cobReState.SelectedIndex = -1;
             this.cobReState.Size = new System.Drawing.Size(200, 27);
             this.cobReState.TabIndex = 4;
-            this.cobReState.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobReState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReBegin
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 90;
@@ -308,7 +308,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(205, 27);
             this.dtReBegin.TabIndex = 5;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.NotEmptyDate;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtReEnd
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "-";
             this.dtReEnd.CustomFormat = "";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 15;
@@ -330,7 +330,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReEnd.TabIndex = 6;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.NotEmptyDate;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // txtVin
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.CRM01
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "userLabel1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -357,7 +357,7 @@ namespace QUADEDOR.CRM01
             this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVin.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTaskSource
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.CRM01
             this.cobTaskSource.ControlLabel = "userLabel1";
             this.cobTaskSource.DisplayOnly = false;
             this.cobTaskSource.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTaskSource.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobTaskSource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTaskSource.ErroCode = 0;
             this.cobTaskSource.LabelWidth = 105;
             this.cobTaskSource.LanguageColumn = "VTaskSource";
@@ -381,7 +381,7 @@ namespace QUADEDOR.CRM01
             this.cobTaskSource.SelectedIndex = -1;
             this.cobTaskSource.Size = new System.Drawing.Size(230, 27);
             this.cobTaskSource.TabIndex = 1;
-            this.cobTaskSource.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobTaskSource.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTel
             // 
@@ -390,7 +390,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "userLabel1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -408,7 +408,7 @@ namespace QUADEDOR.CRM01
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtLocality
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.CRM01
             this.txtLocality.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLocality.ControlLabel = "userLabel1";
             this.txtLocality.DisplayOnly = false;
-            this.txtLocality.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtLocality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLocality.ErroCode = 0;
             this.txtLocality.ForceLengthLimit = false;
             this.txtLocality.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -435,7 +435,7 @@ namespace QUADEDOR.CRM01
             this.txtLocality.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLocality.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLocality.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLocality.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtLocality.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsRepDealer
             // 
@@ -444,7 +444,7 @@ namespace QUADEDOR.CRM01
             this.qsRepDealer.ControlDataCol = "NRepDealer|VRepDealerName|VRepDealer";
             this.qsRepDealer.ControlLabel = "userLabel1";
             this.qsRepDealer.DisplayOnly = false;
-            this.qsRepDealer.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.qsRepDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRepDealer.ErroCode = 0;
             this.qsRepDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRepDealer.IsShowError = true;
@@ -459,7 +459,7 @@ namespace QUADEDOR.CRM01
             this.qsRepDealer.Size = new System.Drawing.Size(241, 27);
             this.qsRepDealer.SubordinateLength = 100;
             this.qsRepDealer.TabIndex = 7;
-            this.qsRepDealer.validType = QUADEDOR.Common.ValidType.Text;
+            this.qsRepDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.CRM01
             this.qsDealer.ControlDataCol = "NDealerID|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -483,7 +483,7 @@ namespace QUADEDOR.CRM01
             this.qsDealer.Size = new System.Drawing.Size(241, 27);
             this.qsDealer.SubordinateLength = 100;
             this.qsDealer.TabIndex = 8;
-            this.qsDealer.validType = QUADEDOR.Common.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobType
             // 
@@ -495,7 +495,7 @@ namespace QUADEDOR.CRM01
             this.cobType.ControlLabel = "userLabel1";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 90;
             this.cobType.LanguageColumn = "VType";
@@ -507,7 +507,7 @@ namespace QUADEDOR.CRM01
             this.cobType.SelectedIndex = -1;
             this.cobType.Size = new System.Drawing.Size(215, 27);
             this.cobType.TabIndex = 9;
-            this.cobType.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtArrive
             // 
@@ -516,7 +516,7 @@ namespace QUADEDOR.CRM01
             this.dtArrive.ControlLabel = "userLabel1";
             this.dtArrive.CustomFormat = "";
             this.dtArrive.DisplayOnly = false;
-            this.dtArrive.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.dtArrive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtArrive.ErroCode = 0;
             this.dtArrive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtArrive.LabelWidth = 105;
@@ -529,7 +529,7 @@ namespace QUADEDOR.CRM01
             this.dtArrive.ShowUpDown = false;
             this.dtArrive.Size = new System.Drawing.Size(230, 27);
             this.dtArrive.TabIndex = 11;
-            this.dtArrive.validType = QUADEDOR.Common.ValidType.NotEmptyDate;
+            this.dtArrive.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // txtLinkMan
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.CRM01
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "userLabel1";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.ForceLengthLimit = false;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -556,7 +556,7 @@ namespace QUADEDOR.CRM01
             this.txtLinkMan.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLinkMan.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLinkMan.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLinkMan.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuDistance1
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.CRM01
             this.nuDistance1.ControlLabel = "userLabel1";
             this.nuDistance1.DecimalPlaces = 2;
             this.nuDistance1.DisplayOnly = false;
-            this.nuDistance1.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.nuDistance1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuDistance1.ErroCode = 0;
             this.nuDistance1.LabelWidth = 105;
             this.nuDistance1.LanguageColumn = "NDistance1";
@@ -587,7 +587,7 @@ namespace QUADEDOR.CRM01
             this.nuDistance1.TabIndex = 13;
             this.nuDistance1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuDistance1.ThousandSeparator = false;
-            this.nuDistance1.validType = QUADEDOR.Common.ValidType.Integer;
+            this.nuDistance1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtFinish
             // 
@@ -596,7 +596,7 @@ namespace QUADEDOR.CRM01
             this.dtFinish.ControlLabel = "userLabel1";
             this.dtFinish.CustomFormat = "";
             this.dtFinish.DisplayOnly = false;
-            this.dtFinish.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.dtFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFinish.ErroCode = 0;
             this.dtFinish.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFinish.LabelWidth = 105;
@@ -609,7 +609,7 @@ namespace QUADEDOR.CRM01
             this.dtFinish.ShowUpDown = false;
             this.dtFinish.Size = new System.Drawing.Size(230, 27);
             this.dtFinish.TabIndex = 14;
-            this.dtFinish.validType = QUADEDOR.Common.ValidType.NotEmptyDate;
+            this.dtFinish.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // cobSatisfaction
             // 
@@ -621,7 +621,7 @@ namespace QUADEDOR.CRM01
             this.cobSatisfaction.ControlLabel = "userLabel1";
             this.cobSatisfaction.DisplayOnly = false;
             this.cobSatisfaction.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSatisfaction.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSatisfaction.ErroCode = 0;
             this.cobSatisfaction.LabelWidth = 105;
             this.cobSatisfaction.LanguageColumn = "VSatisfaction";
@@ -633,7 +633,7 @@ namespace QUADEDOR.CRM01
             this.cobSatisfaction.SelectedIndex = -1;
             this.cobSatisfaction.Size = new System.Drawing.Size(230, 27);
             this.cobSatisfaction.TabIndex = 16;
-            this.cobSatisfaction.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRemarks
             // 
@@ -642,7 +642,7 @@ namespace QUADEDOR.CRM01
             this.txtRemarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarks.ControlLabel = "userLabel1";
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.ForceLengthLimit = false;
             this.txtRemarks.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -660,7 +660,7 @@ namespace QUADEDOR.CRM01
             this.txtRemarks.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRemarks.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRemarks.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRemarks.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtRemarks.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobEngine
             // 
@@ -672,7 +672,7 @@ namespace QUADEDOR.CRM01
             this.cobEngine.ControlLabel = "userLabel1";
             this.cobEngine.DisplayOnly = false;
             this.cobEngine.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobEngine.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobEngine.ErroCode = 0;
             this.cobEngine.LabelWidth = 105;
             this.cobEngine.LanguageColumn = "VEngine";
@@ -684,7 +684,7 @@ namespace QUADEDOR.CRM01
             this.cobEngine.SelectedIndex = -1;
             this.cobEngine.Size = new System.Drawing.Size(230, 27);
             this.cobEngine.TabIndex = 19;
-            this.cobEngine.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobGearBox
             // 
@@ -696,7 +696,7 @@ namespace QUADEDOR.CRM01
             this.cobGearBox.ControlLabel = "userLabel1";
             this.cobGearBox.DisplayOnly = false;
             this.cobGearBox.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobGearBox.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobGearBox.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobGearBox.ErroCode = 0;
             this.cobGearBox.LabelWidth = 105;
             this.cobGearBox.LanguageColumn = "VGearBox";
@@ -708,7 +708,7 @@ namespace QUADEDOR.CRM01
             this.cobGearBox.SelectedIndex = -1;
             this.cobGearBox.Size = new System.Drawing.Size(230, 27);
             this.cobGearBox.TabIndex = 20;
-            this.cobGearBox.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobGearBox.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAxle
             // 
@@ -720,7 +720,7 @@ namespace QUADEDOR.CRM01
             this.cobAxle.ControlLabel = "userLabel1";
             this.cobAxle.DisplayOnly = false;
             this.cobAxle.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAxle.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobAxle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAxle.ErroCode = 0;
             this.cobAxle.LabelWidth = 90;
             this.cobAxle.LanguageColumn = "VAxle";
@@ -732,7 +732,7 @@ namespace QUADEDOR.CRM01
             this.cobAxle.SelectedIndex = -1;
             this.cobAxle.Size = new System.Drawing.Size(215, 27);
             this.cobAxle.TabIndex = 21;
-            this.cobAxle.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobAxle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTranSys
             // 
@@ -744,7 +744,7 @@ namespace QUADEDOR.CRM01
             this.cobTranSys.ControlLabel = "userLabel1";
             this.cobTranSys.DisplayOnly = false;
             this.cobTranSys.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTranSys.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobTranSys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTranSys.ErroCode = 0;
             this.cobTranSys.LabelWidth = 105;
             this.cobTranSys.LanguageColumn = "VTranSys";
@@ -756,7 +756,7 @@ namespace QUADEDOR.CRM01
             this.cobTranSys.SelectedIndex = -1;
             this.cobTranSys.Size = new System.Drawing.Size(230, 27);
             this.cobTranSys.TabIndex = 22;
-            this.cobTranSys.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobTranSys.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBraking
             // 
@@ -768,7 +768,7 @@ namespace QUADEDOR.CRM01
             this.cobBraking.ControlLabel = "userLabel1";
             this.cobBraking.DisplayOnly = false;
             this.cobBraking.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBraking.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobBraking.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBraking.ErroCode = 0;
             this.cobBraking.LabelWidth = 105;
             this.cobBraking.LanguageColumn = "VBraking";
@@ -780,7 +780,7 @@ namespace QUADEDOR.CRM01
             this.cobBraking.SelectedIndex = -1;
             this.cobBraking.Size = new System.Drawing.Size(230, 27);
             this.cobBraking.TabIndex = 23;
-            this.cobBraking.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobBraking.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSteering
             // 
@@ -792,7 +792,7 @@ namespace QUADEDOR.CRM01
             this.cobSteering.ControlLabel = "userLabel1";
             this.cobSteering.DisplayOnly = false;
             this.cobSteering.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSteering.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobSteering.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSteering.ErroCode = 0;
             this.cobSteering.LabelWidth = 90;
             this.cobSteering.LanguageColumn = "VSteering";
@@ -804,7 +804,7 @@ namespace QUADEDOR.CRM01
             this.cobSteering.SelectedIndex = -1;
             this.cobSteering.Size = new System.Drawing.Size(215, 27);
             this.cobSteering.TabIndex = 24;
-            this.cobSteering.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobSteering.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTyre
             // 
@@ -816,7 +816,7 @@ namespace QUADEDOR.CRM01
             this.cobTyre.ControlLabel = "userLabel1";
             this.cobTyre.DisplayOnly = false;
             this.cobTyre.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTyre.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobTyre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTyre.ErroCode = 0;
             this.cobTyre.LabelWidth = 105;
             this.cobTyre.LanguageColumn = "VTyre";
@@ -828,7 +828,7 @@ namespace QUADEDOR.CRM01
             this.cobTyre.SelectedIndex = -1;
             this.cobTyre.Size = new System.Drawing.Size(230, 27);
             this.cobTyre.TabIndex = 25;
-            this.cobTyre.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobTyre.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobElectrical
             // 
@@ -840,7 +840,7 @@ namespace QUADEDOR.CRM01
             this.cobElectrical.ControlLabel = "userLabel1";
             this.cobElectrical.DisplayOnly = false;
             this.cobElectrical.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobElectrical.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobElectrical.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobElectrical.ErroCode = 0;
             this.cobElectrical.LabelWidth = 105;
             this.cobElectrical.LanguageColumn = "VElectrical";
@@ -852,7 +852,7 @@ namespace QUADEDOR.CRM01
             this.cobElectrical.SelectedIndex = -1;
             this.cobElectrical.Size = new System.Drawing.Size(230, 27);
             this.cobElectrical.TabIndex = 26;
-            this.cobElectrical.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobElectrical.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobOther
             // 
@@ -864,7 +864,7 @@ namespace QUADEDOR.CRM01
             this.cobOther.ControlLabel = "userLabel1";
             this.cobOther.DisplayOnly = false;
             this.cobOther.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOther.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobOther.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOther.ErroCode = 0;
             this.cobOther.LabelWidth = 90;
             this.cobOther.LanguageColumn = "VOther";
@@ -876,7 +876,7 @@ namespace QUADEDOR.CRM01
             this.cobOther.SelectedIndex = -1;
             this.cobOther.Size = new System.Drawing.Size(215, 27);
             this.cobOther.TabIndex = 27;
-            this.cobOther.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobOther.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOtherRemark
             // 
@@ -885,7 +885,7 @@ namespace QUADEDOR.CRM01
             this.txtOtherRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOtherRemark.ControlLabel = "userLabel1";
             this.txtOtherRemark.DisplayOnly = false;
-            this.txtOtherRemark.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtOtherRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOtherRemark.ErroCode = 0;
             this.txtOtherRemark.ForceLengthLimit = false;
             this.txtOtherRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -903,7 +903,7 @@ namespace QUADEDOR.CRM01
             this.txtOtherRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOtherRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOtherRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOtherRemark.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtOtherRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOtherType
             // 
@@ -912,7 +912,7 @@ namespace QUADEDOR.CRM01
             this.txtOtherType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOtherType.ControlLabel = "userLabel1";
             this.txtOtherType.DisplayOnly = false;
-            this.txtOtherType.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtOtherType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOtherType.ErroCode = 0;
             this.txtOtherType.ForceLengthLimit = false;
             this.txtOtherType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -930,7 +930,7 @@ namespace QUADEDOR.CRM01
             this.txtOtherType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOtherType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOtherType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOtherType.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtOtherType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSalType
             // 
@@ -939,7 +939,7 @@ namespace QUADEDOR.CRM01
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalType.ControlLabel = "userLabel1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.ForceLengthLimit = false;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -957,7 +957,7 @@ namespace QUADEDOR.CRM01
             this.txtSalType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSalType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSalType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSalType.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCustomerName
             // 
@@ -966,7 +966,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustomerName.ControlLabel = "userLabel1";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -984,7 +984,7 @@ namespace QUADEDOR.CRM01
             this.txtCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerName.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMobile
             // 
@@ -993,7 +993,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobile.ControlLabel = "userLabel1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1011,7 +1011,7 @@ namespace QUADEDOR.CRM01
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = QUADEDOR.Common.ValidType.Text;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatue
             // 
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.CRM01
             this.cobStatue.ControlLabel = "userLabel1";
             this.cobStatue.DisplayOnly = false;
             this.cobStatue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatue.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobStatue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatue.ErroCode = 0;
             this.cobStatue.LabelWidth = 90;
             this.cobStatue.LanguageColumn = "VStatue";
@@ -1035,7 +1035,7 @@ namespace QUADEDOR.CRM01
             this.cobStatue.SelectedIndex = -1;
             this.cobStatue.Size = new System.Drawing.Size(215, 27);
             this.cobStatue.TabIndex = 15;
-            this.cobStatue.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobStatue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.CRM01
             this.qsOperator.ControlDataCol = "NOperator|VOperatorName|VOperator";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1059,7 +1059,7 @@ namespace QUADEDOR.CRM01
             this.qsOperator.Size = new System.Drawing.Size(241, 27);
             this.qsOperator.SubordinateLength = 100;
             this.qsOperator.TabIndex = 17;
-            this.qsOperator.validType = QUADEDOR.Common.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReStatue
             // 
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.CRM01
             this.cobReStatue.ControlLabel = "userLabel1";
             this.cobReStatue.DisplayOnly = false;
             this.cobReStatue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReStatue.EditMode = QUADEDOR.Common.ControlEditMode.AddModify;
+            this.cobReStatue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReStatue.ErroCode = 0;
             this.cobReStatue.LabelWidth = 70;
             this.cobReStatue.LanguageColumn = "VStatue";
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.CRM01
             this.cobReStatue.SelectedIndex = -1;
             this.cobReStatue.Size = new System.Drawing.Size(170, 27);
             this.cobReStatue.TabIndex = 3;
-            this.cobReStatue.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobReStatue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_CRM_CCI_050
             // 

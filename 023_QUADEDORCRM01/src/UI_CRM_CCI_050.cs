@@ -9,6 +9,11 @@ using QUADEDOR.UserControls;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SOLRIFEN.UI.Interfaces;
+using ControlEditMode = SOLRIFEN.UI.UserControls.ControlEditMode;
 
 namespace QUADEDOR.CRM01
 {
@@ -148,7 +153,7 @@ namespace QUADEDOR.CRM01
                 "vitemcode");
             // The maintain area starts read-only; edits are possible only after the toolbar
             // switches its edit mode.
-            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
             //注册初始化执行事件
             Load += new EventHandler(UI_CRM_CCI_050_Load);
@@ -164,8 +169,8 @@ namespace QUADEDOR.CRM01
             //TabIndex为0标签页拥有的按钮
             CommonButtons = new ToolButton[]
 				{ 
-					ToolButton.btnRetrieve,ToolButton.btnInsert, ToolButton.btnModify, ToolButton.btnRemove,
-                    ToolButton.btnSave
+					ToolButton.Refresh,ToolButton.Insert, ToolButton.Modify, ToolButton.Remove,
+                    ToolButton.Save
 				};
             //用户自定义的增加的按钮
             SelfDefineButtons = new string[][] 
@@ -188,7 +193,7 @@ namespace QUADEDOR.CRM01
             // The item index is cast to ToolButton to match standard buttons; the self-defined
             // "Ok" button arrives as index 91 and is checked by its raw number.
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.btnRetrieve)//检索
+            if (btn == ToolButton.Refresh)//检索
             {
                 //执行检索按钮事件
                 DoRetrieve();
@@ -272,7 +277,7 @@ namespace QUADEDOR.CRM01
                     return false;
                 }
                 //由接口从DataGridView上根据指定行的索引创建单个数据交换对象
-                rescuebill = GetSingleDCFromGrid<RescueBill>(dgvSTDPBrowse as IGeneralGrid, dgvSTDPBrowse.CurrentRow.Index);
+                rescuebill = GetSingleDCFromGrid<RescueBill>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
             }
             else
             {
@@ -347,7 +352,7 @@ namespace QUADEDOR.CRM01
         /// 执行检索按钮事件
         /// </summary>
         /// <returns></returns>
-        private bool btnRetrieveSTDP_ButtonClick()
+        private bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
         {
             //执行检索清单
             DoRetrieve();

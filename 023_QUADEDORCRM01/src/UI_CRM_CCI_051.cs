@@ -12,6 +12,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
 using System.Reflection;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -55,7 +58,7 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Export, ToolButton.Import, ToolButton.Retrieve,ToolButton.Retrieve };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Refresh,ToolButton.Refresh };
         }
 
 
@@ -70,7 +73,7 @@ namespace QUADEDOR.CRM01
             bool isClose = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Save:
@@ -109,7 +112,7 @@ namespace QUADEDOR.CRM01
         /// </summary>
         public Boolean DoSave()
         {
-            BindingList<Voice> needUpdateList = this.dgvMaintain.GetModifiedRows<Voice>();
+            BindingList<Voice> needUpdateList = this.dgvMaintain.GetModifiedRows2<Voice>();
             if (needUpdateList.Count == 0) return false;
             foreach (Voice updateItem in needUpdateList)
             {
@@ -128,7 +131,7 @@ namespace QUADEDOR.CRM01
                     // SetValueToGrid then writes them back into the grid, matching on the ID
                     // column.
                     proxy.SaveVoice(ref needUpdateList, loginKey);                    
-                    SetValueToGrid<Voice>( needUpdateList, "ID");
+                    SetValueToGrid( needUpdateList, "ID");
                 }
                 catch (Exception ex)
                 {
@@ -145,7 +148,7 @@ namespace QUADEDOR.CRM01
 
         }
 
-        private bool btnRetrieve_ButtonClick()
+        private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;
@@ -204,9 +207,9 @@ namespace QUADEDOR.CRM01
 
          private void InitializeComponent()
          {
-             this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-             this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-             this.cobReState = new QUADEDOR.UserControls.ComboBoxControl();
+             this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+             this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+             this.cobReState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
              this.telToolBar1 = new QUADEDOR.TELTOOL.TelToolBar();
              this.pnlLayout.SuspendLayout();
              this.tabLayout.SuspendLayout();
@@ -269,7 +272,7 @@ namespace QUADEDOR.CRM01
              this.dtReBegin.ControlLabel = "userLabel1";
              this.dtReBegin.CustomFormat = "";
              this.dtReBegin.DisplayOnly = false;
-             this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+             this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
              this.dtReBegin.ErroCode = 0;
              this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtReBegin.LabelWidth = 100;
@@ -282,7 +285,7 @@ namespace QUADEDOR.CRM01
              this.dtReBegin.ShowUpDown = false;
              this.dtReBegin.Size = new System.Drawing.Size(215, 27);
              this.dtReBegin.TabIndex = 1;
-             this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+             this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // dtReEnd
              // 
@@ -291,7 +294,7 @@ namespace QUADEDOR.CRM01
              this.dtReEnd.ControlLabel = "-";
              this.dtReEnd.CustomFormat = "";
              this.dtReEnd.DisplayOnly = false;
-             this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+             this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
              this.dtReEnd.ErroCode = 0;
              this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtReEnd.LabelWidth = 15;
@@ -304,7 +307,7 @@ namespace QUADEDOR.CRM01
              this.dtReEnd.ShowUpDown = false;
              this.dtReEnd.Size = new System.Drawing.Size(130, 27);
              this.dtReEnd.TabIndex = 2;
-             this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+             this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // cobReState
              // 
@@ -316,7 +319,7 @@ namespace QUADEDOR.CRM01
              this.cobReState.ControlLabel = "userLabel1";
              this.cobReState.DisplayOnly = false;
              this.cobReState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-             this.cobReState.EditMode = QUADEDOR.Common.ControlEditMode.Retrieve;
+             this.cobReState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
              this.cobReState.ErroCode = 0;
              this.cobReState.LabelWidth = 80;
              this.cobReState.LanguageColumn = "VState";
@@ -328,7 +331,7 @@ namespace QUADEDOR.CRM01
              this.cobReState.SelectedIndex = -1;
              this.cobReState.Size = new System.Drawing.Size(200, 27);
              this.cobReState.TabIndex = 3;
-             this.cobReState.validType = QUADEDOR.Common.ValidType.Nothing;
+             this.cobReState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
              // 
              // telToolBar1
              // 
@@ -427,9 +430,9 @@ namespace QUADEDOR.CRM01
 
         #region 控件定义
 
-        private QUADEDOR.UserControls.ComboBoxControl cobReState;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReState;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
         private QUADEDOR.TELTOOL.TelToolBar telToolBar1;
         private System.ComponentModel.IContainer components = null;
 

@@ -28,9 +28,9 @@ namespace QUADEDOR.CRM01
         /// </summary>
         private void InitializeComponent()
         {
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReState = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -70,7 +70,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -83,7 +83,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReState
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.CRM01
             this.cobReState.ControlLabel = "userLabel1";
             this.cobReState.DisplayOnly = false;
             this.cobReState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReState.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobReState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReState.ErroCode = 0;
             this.cobReState.LabelWidth = 80;
             this.cobReState.LanguageColumn = "VState";
@@ -107,7 +107,7 @@ namespace QUADEDOR.CRM01
             this.cobReState.SelectedIndex = -1;
             this.cobReState.Size = new System.Drawing.Size(200, 27);
             this.cobReState.TabIndex = 3;
-            this.cobReState.validType = QUADEDOR.Common.ValidType.None;
+            this.cobReState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtReEnd
             // 
@@ -116,7 +116,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "-";
             this.dtReEnd.CustomFormat = "";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 15;
@@ -129,7 +129,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(130, 27);
             this.dtReEnd.TabIndex = 2;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_CRM_CCI_052
             // 
@@ -151,8 +151,8 @@ namespace QUADEDOR.CRM01
 
         #endregion
 
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReState;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReState;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
     }
 }

@@ -8,6 +8,9 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -58,10 +61,10 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                                               ToolButton.Retrieve, 
+                                               ToolButton.Refresh, 
                                                ToolButton.Save ,
-                                               ToolButton.Views,ToolButton.Sheet,ToolButton.Print,
-                                               ToolButton.Exit,ToolButton.EnabledButton
+                                               ToolButton.Browse,ToolButton.ExportToExcel,ToolButton.Print,
+                                               ToolButton.Close,ToolButton.Confirm
                                               };
 
             // The custom QueryFax button is reached through ToolStripItemClick, where it arrives
@@ -80,7 +83,7 @@ namespace QUADEDOR.CRM01
             bool bReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Save:
@@ -130,7 +133,7 @@ namespace QUADEDOR.CRM01
         public bool DoSave()
         {
             //获取修改的数据
-            BindingList<Fax> modifyDataList = dgvMaintain.GetModifiedRows<Fax>();
+            BindingList<Fax> modifyDataList = dgvMaintain.GetModifiedRows2<Fax>();
 
             //如果没有要保存的数据直接退出
             if (modifyDataList.Count == 0)
@@ -159,7 +162,7 @@ namespace QUADEDOR.CRM01
                 proxy.SaveFax(ref modifyDataList, this.loginKey);
 
                 //回写状态
-                this.SetValueToGrid<Fax>(modifyDataList, "ID");
+                this.SetValueToGrid(modifyDataList, "ID");
             }
             catch (Exception ex)
             {
@@ -213,7 +216,7 @@ namespace QUADEDOR.CRM01
         /// 检索按钮单击，获取数据
         /// </summary>     
         /// <returns></returns>
-        bool btnRetrieve_ButtonClick()
+        bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

@@ -64,7 +64,7 @@ namespace QUADEDOR.CRM01
             this.txtReBranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBranch.ControlLabel = "userLabel1";
             this.txtReBranch.DisplayOnly = false;
-            this.txtReBranch.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtReBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBranch.ErroCode = 0;
             this.txtReBranch.ForceLengthLimit = false;
             this.txtReBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -82,7 +82,7 @@ namespace QUADEDOR.CRM01
             this.txtReBranch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReBranch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReBranch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReBranch.validType = QUADEDOR.Common.ValidType.None;
+            this.txtReBranch.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_CRM_CCI_053
             // 

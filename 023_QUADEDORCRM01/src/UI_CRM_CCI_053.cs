@@ -4,11 +4,12 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
-using QUADEDOR.Resources.Language;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.MainFrame;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_053 : DGMF
@@ -31,14 +32,14 @@ namespace QUADEDOR.CRM01
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ActionRetrieve, ToolButton.ActionExport, ToolButton.ActionPrint, ToolButton.ActionExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool blRes = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ActionRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -85,7 +86,7 @@ namespace QUADEDOR.CRM01
         /// The retrieve button on the search panel runs the same query as the toolbar Retrieve
         /// button.
         /// </summary>
-        private bool btnRetrieve_ButtonClick()
+        private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             DoRetrieve();
             return true;

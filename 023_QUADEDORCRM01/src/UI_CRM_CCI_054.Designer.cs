@@ -38,11 +38,11 @@ namespace QUADEDOR.CRM01
             this.gpbRetrieve = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.labelControl2 = new QUADEDOR.UserControls.LabelControl();
             this.labelControl1 = new QUADEDOR.UserControls.LabelControl();
-            this.nuReMonth = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.nuReYear = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.nuReMonth = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.nuReYear = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.tabMaintain = new System.Windows.Forms.TabControl();
             this.tapReport = new System.Windows.Forms.TabPage();
-            this.dgvReport = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvReport = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapGraph = new System.Windows.Forms.TabPage();
             this.chtGraph = new Dundas.Charting.WinControl.Chart();
             this.palLayout.SuspendLayout();
@@ -115,7 +115,7 @@ namespace QUADEDOR.CRM01
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "月";
-            this.labelControl2.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -125,13 +125,13 @@ namespace QUADEDOR.CRM01
             this.labelControl2.Size = new System.Drawing.Size(17, 27);
             this.labelControl2.TabIndex = 3;
             this.labelControl2.TabStop = false;
-            this.labelControl2.validType = QUADEDOR.Common.ValidType.CanNull;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "年";
-            this.labelControl1.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -141,7 +141,7 @@ namespace QUADEDOR.CRM01
             this.labelControl1.Size = new System.Drawing.Size(17, 27);
             this.labelControl1.TabIndex = 1;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = QUADEDOR.Common.ValidType.CanNull;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuReMonth
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.CRM01
             this.nuReMonth.ControlLabel = "";
             this.nuReMonth.DecimalPlaces = 0;
             this.nuReMonth.DisplayOnly = false;
-            this.nuReMonth.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.nuReMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuReMonth.ErroCode = 0;
             this.nuReMonth.LabelWidth = 20;
             this.nuReMonth.LanguageColumn = "";
@@ -172,7 +172,7 @@ namespace QUADEDOR.CRM01
             this.nuReMonth.TabIndex = 2;
             this.nuReMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuReMonth.ThousandSeparator = false;
-            this.nuReMonth.validType = QUADEDOR.Common.ValidType.IntOnly;
+            this.nuReMonth.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuReYear
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.CRM01
             this.nuReYear.ControlLabel = "userLabel1";
             this.nuReYear.DecimalPlaces = 0;
             this.nuReYear.DisplayOnly = false;
-            this.nuReYear.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.nuReYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuReYear.ErroCode = 0;
             this.nuReYear.LabelWidth = 100;
             this.nuReYear.LanguageColumn = "dstat";
@@ -203,7 +203,7 @@ namespace QUADEDOR.CRM01
             this.nuReYear.TabIndex = 0;
             this.nuReYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuReYear.ThousandSeparator = false;
-            this.nuReYear.validType = QUADEDOR.Common.ValidType.IntOnly;
+            this.nuReYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tabMaintain
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvReport.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.Plain;
+            this.dgvReport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvReport.HideColumnsUndefinedInDataObject = true;
             this.dgvReport.IfHideZero = false;
             this.dgvReport.IsShowRowNumber = true;
@@ -264,7 +264,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.ShieldValueChange = false;
             this.dgvReport.Size = new System.Drawing.Size(778, 448);
-            this.dgvReport.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Plain;
+            this.dgvReport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvReport.TabIndex = 0;
             // 
             // tapGraph
@@ -322,11 +322,11 @@ namespace QUADEDOR.CRM01
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbRetrieve;
         private QUADEDOR.UserControls.LabelControl labelControl2;
         private QUADEDOR.UserControls.LabelControl labelControl1;
-        private QUADEDOR.UserControls.NumericUpDownControl nuReMonth;
-        private QUADEDOR.UserControls.NumericUpDownControl nuReYear;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuReMonth;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuReYear;
         private System.Windows.Forms.TabControl tabMaintain;
         private System.Windows.Forms.TabPage tapReport;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvReport;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvReport;
         private System.Windows.Forms.TabPage tapGraph;
         private Dundas.Charting.WinControl.Chart chtGraph;
     }

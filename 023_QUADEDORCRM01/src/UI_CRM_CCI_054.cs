@@ -10,6 +10,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -42,10 +44,10 @@ namespace QUADEDOR.CRM01
         #region implement abstract method
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.ToolButtonExcel,
-                                                   ToolButton.ToolButtonPreview ,
-                                                   ToolButton.ToolButtonPrint ,
-                                                   ToolButton.ToolButtonCancel};
+            this.CommonButtons = new ToolButton[] {ToolButton.ExportToExcel,
+                                                   ToolButton.Preview ,
+                                                   ToolButton.Print ,
+                                                   ToolButton.Cancel};
             this.SelfDefineButtons = new string[][] { new string[] { "Query" },
                                                       new string[] { "Reset" } };
         }
@@ -57,16 +59,16 @@ namespace QUADEDOR.CRM01
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.ToolButtonRetrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
-                case ToolButton.ToolButtonExcel:
+                case ToolButton.ExportToExcel:
                     dgvReport.ExportToExcel();
                     break;
-                case ToolButton.ToolButtonPreview:
+                case ToolButton.Preview:
                     dgvReport.PrintPreview();
                     break;
-                case ToolButton.ToolButtonPrint:
+                case ToolButton.Print:
                     dgvReport.Print();
                     break;
                 default:

@@ -7,12 +7,15 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
-using QUADEDOR.Resources.Language;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.MainFrame;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using SOLRIFEN.UI.UserControls.Grid.Headers;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.CRM01
 {
     public partial class UI_CRM_CCI_055 : DGMF
@@ -41,7 +44,7 @@ namespace QUADEDOR.CRM01
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ActionRetrieve, ToolButton.ActionExport, ToolButton.ActionPrint, ToolButton.ActionExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "Reset" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -49,7 +52,7 @@ namespace QUADEDOR.CRM01
             bool blRes = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ActionRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }

@@ -39,12 +39,12 @@ namespace QUADEDOR.CRM01
             this.spcLayout = new System.Windows.Forms.SplitContainer();
             this.Retrieve = new System.Windows.Forms.GroupBox();
             this.gpbRetrieve = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tabMaintain = new System.Windows.Forms.TabControl();
             this.tapReport = new System.Windows.Forms.TabPage();
-            this.dgvReport = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvReport = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.tapGraph = new System.Windows.Forms.TabPage();
             this.gpbGZ = new System.Windows.Forms.GroupBox();
             this.chtGZ = new Dundas.Charting.WinControl.Chart();
@@ -135,7 +135,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -149,7 +149,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 2;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -158,7 +158,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -171,7 +171,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReType
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -195,7 +195,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 0;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.NoCheck;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tabMaintain
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvReport.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.Forbide;
+            this.dgvReport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvReport.HideColumnsUndefinedInDataObject = true;
             this.dgvReport.IfHideZero = false;
             this.dgvReport.IsShowRowNumber = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.CRM01
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.ShieldValueChange = false;
             this.dgvReport.Size = new System.Drawing.Size(778, 448);
-            this.dgvReport.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Forbide;
+            this.dgvReport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvReport.TabIndex = 0;
             // 
             // tapGraph

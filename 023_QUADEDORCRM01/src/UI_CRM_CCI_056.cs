@@ -8,6 +8,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using Dundas.Charting.WinControl;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -18,12 +20,12 @@ namespace QUADEDOR.CRM01
         private SplitContainer spcLayout;
         private GroupBox Retrieve;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbRetrieve;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
         private TabControl tabMaintain;
         private TabPage tapReport;
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvReport;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvReport;
         private TabPage tapGraph;
         private Chart chtGZ;
         private GroupBox gpbBJ;
@@ -60,7 +62,7 @@ namespace QUADEDOR.CRM01
 
             // The merge column is registered before any data is bound. DoMergeColumns applies it
             // after each query.
-            dgvReport.MergeColumns.Add("vservice1");
+            dgvReport.InnerGrid.MergeColumns.Add("vservice1");
 
             dgvReport.AllowRightKeyFilter = false;
 
@@ -79,7 +81,7 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Query, ToolButton.Export, ToolButton.Preview, ToolButton.Print };
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print };
             SelfDefineButtons = new[] { new[] { "Query" }, new[] { "Reset" } };
         }
         /// <summary>
@@ -93,10 +95,10 @@ namespace QUADEDOR.CRM01
             AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     // Tab 0 is the grid and exports to Excel. Tab 1 is the charts and saves them
                     // as JPEG images.
                     if (tabMaintain.SelectedIndex == 0)

@@ -10,6 +10,10 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.CRM01
 {
     // =======================================
@@ -20,9 +24,9 @@ namespace QUADEDOR.CRM01
     public class UI_CRM_CCI_057 : DGMF
     {
         private LoginKey loginKey;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
         private System.ComponentModel.IContainer components = null;
 
         public UI_CRM_CCI_057()
@@ -68,7 +72,7 @@ namespace QUADEDOR.CRM01
         protected override void GetButtons()
         {
             //定义需要用什么功能按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.PrintPreview, ToolButton.ExportFile, ToolButton.Help, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.ExportToExcel, ToolButton.Help, ToolButton.Close };
 
             #region 配置自定义button  按钮区 - 用户自己定义
             // Each inner array becomes one custom button; the order here gives the indexes handled
@@ -90,7 +94,7 @@ namespace QUADEDOR.CRM01
             bool ret = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://Query retrieve database records
+                case ToolButton.Refresh://Query retrieve database records
 
                     this.DoRetrieve();
 
@@ -266,9 +270,9 @@ namespace QUADEDOR.CRM01
         /// </summary>
         private void InitializeComponent()
         {
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
 
             this.pnlLayout.SuspendLayout();
 
@@ -314,7 +318,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.INSERT_UPDATE;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -326,7 +330,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 4;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.String;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // dtReBegin
@@ -336,7 +340,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.INSERT_UPDATE;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -349,7 +353,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 5;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReEnd
             // 
@@ -358,7 +362,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.READ_ONLY;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -372,7 +376,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 6;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // UI_CRM_CCI_057
             //

@@ -8,10 +8,9 @@ using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Common.TemplateForms;
-using QUADEDOR.Global.Entities;
-using QUADEDOR.Global.Entities.Proxy;
 
 using QUADEDOR.Proxy.QueryTemplate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -19,7 +18,7 @@ namespace QUADEDOR.CRM01
     /// Read-only statistics grid, filled by a single query-template call on date type and date
     /// range.
     /// </summary>
-    public class UI_CRM_CCI_058 : QUADEDOR.Common.TemplateForms.DGMF
+    public class UI_CRM_CCI_058 : SOLRIFEN.UI.TemplateForms.DGMF
     {
         #region ◊÷∂Œ
         private IContainer components = null;
@@ -53,7 +52,7 @@ namespace QUADEDOR.CRM01
             this.dgvMaintain.AllowRightKeyFilter = false;
 
             this.Load += new EventHandler(UI_CRM_CCI_058_Load);
-            this.cobReType.ComboxSelectChange += new QUADEDOR.Common.ComboxSelectChangeHanlder(cobReType_ComboxSelectChange);
+            this.cobReType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobReType_ComboxSelectChange);
         }
         #endregion
 
@@ -63,8 +62,8 @@ namespace QUADEDOR.CRM01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve,ToolButton.buttonElementAuthor
-                ,ToolButton.buttonColumnAuthor,ToolButton.buttonExit};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Maintain
+                ,ToolButton.Check,ToolButton.Close};
             // These two custom buttons are matched by item index in ToolStripItemClick: 91 runs
             // the query and 92 resets the filters.
             this.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "Reset" } };
@@ -81,7 +80,7 @@ namespace QUADEDOR.CRM01
             ToolButton i = (ToolButton)itemIndex;
             switch (i)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -234,9 +233,9 @@ namespace QUADEDOR.CRM01
 
         private void InitializeComponent()
         {
-            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtReBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobReType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -276,7 +275,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.ControlLabel = "- ";
             this.dtReEnd.CustomFormat = "yyyy-MM-dd";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 20;
@@ -290,7 +289,7 @@ namespace QUADEDOR.CRM01
             this.dtReEnd.Size = new System.Drawing.Size(135, 27);
             this.dtReEnd.TabIndex = 5;
             this.dtReEnd.TabStop = false;
-            this.dtReEnd.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -299,7 +298,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "yyyy-MM-dd";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.View;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -312,7 +311,7 @@ namespace QUADEDOR.CRM01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(215, 27);
             this.dtReBegin.TabIndex = 4;
-            this.dtReBegin.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReType
             // 
@@ -324,7 +323,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.ControlLabel = "userLabel1";
             this.cobReType.DisplayOnly = false;
             this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.View;
+            this.cobReType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobReType.ErroCode = 0;
             this.cobReType.LabelWidth = 100;
             this.cobReType.LanguageColumn = "vtype";
@@ -336,7 +335,7 @@ namespace QUADEDOR.CRM01
             this.cobReType.SelectedIndex = -1;
             this.cobReType.Size = new System.Drawing.Size(240, 27);
             this.cobReType.TabIndex = 3;
-            this.cobReType.validType = QUADEDOR.Common.ValidType.Text;
+            this.cobReType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_CRM_CCI_058
             // 
@@ -355,9 +354,9 @@ namespace QUADEDOR.CRM01
             this.PerformLayout();
 
         }
-        private QUADEDOR.UserControls.DateTimeControl dtReEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtReBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobReType;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtReBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobReType;
         #endregion
 
 

@@ -5,10 +5,10 @@ using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Resources.Language;
-using QUADEDOR.MainFrame;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.CRM01
 {
@@ -55,7 +55,7 @@ namespace QUADEDOR.CRM01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ActionExit };
+            CommonButtons = new ToolButton[] { ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" }};
         
         }

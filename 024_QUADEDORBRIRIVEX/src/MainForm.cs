@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BeldaLia;
@@ -33,15 +35,75 @@ namespace QUADEDOR.BRIRIVEX
                 this.Icon = RunTimeDefaultValue.FormIcon;
             }
             this.dockPanel.Theme = new SOLRIFEN.UI.WinFormsUI.Docking.VS2005Theme();
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                mdiClient = this.Controls.OfType<MdiClient>().First();
+                this.dockPanel.Layout += new LayoutEventHandler(KeepMdiClientOverDocuments);
+                mdiClient.Layout += new LayoutEventHandler(KeepMdiClientOverDocuments);
+            }
 
             formOpener = new UI_MainForm_Hidden();
             formOpener.DockPanel = this.dockPanel;
+
+            //自动消失的提示信息（MessageBoxHelper.MessageBoxOK）由主窗口显示
+            SOLRIFEN.UI.Common.I.Public.GlobalInformation.ShowMessageBoxOK = new SOLRIFEN.UI.Common.I.Public.GlobalInformation.CommonEventHandler(ShowMessageBoxOK);
 
             systemTreeView = new W_SystemTreeView();
             systemTreeView.TreeNodeMouseDoubleClick += new TreeNodeMouseClickEventHandler(systemTreeView_TreeNodeMouseDoubleClick);
 
             this.Load += new EventHandler(MainForm_Load);
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
+        }
+
+        private MdiClient mdiClient;
+        private bool keepingMdiClient;
+
+        /// <summary>
+        /// DockingMdi 下 DockPanel 用 Region 让其下的 MdiClient 在文档区透出；Mono 不按 Region 裁剪子窗口，
+        /// 画面会被 DockPanel 盖住。Mono 下把 MdiClient 放在最上层，只占文档区（文档标签条以下），画面铺满它。
+        /// </summary>
+        void KeepMdiClientOverDocuments(object sender, LayoutEventArgs e)
+        {
+            DockPane pane = this.dockPanel.Panes.FirstOrDefault(p => p.DockState == DockState.Document && p.Visible);
+            if (keepingMdiClient || pane == null)
+            {
+                return;
+            }
+            keepingMdiClient = true;
+            try
+            {
+                Control strip = pane.Controls.OfType<DockPaneStripBase>().FirstOrDefault();
+                Rectangle area = this.RectangleToClient(pane.RectangleToScreen(pane.ClientRectangle));
+                int top = strip == null ? 0 : strip.Height;
+                area = new Rectangle(area.X, area.Y + top, area.Width, area.Height - top);
+                mdiClient.Dock = DockStyle.None;
+                if (mdiClient.Bounds != area)
+                {
+                    mdiClient.Bounds = area;
+                }
+                mdiClient.BringToFront();
+                foreach (Form child in mdiClient.MdiChildren)
+                {
+                    child.Bounds = new Rectangle(Point.Empty, mdiClient.ClientSize);
+                }
+            }
+            finally
+            {
+                keepingMdiClient = false;
+            }
+        }
+
+        /// <summary>
+        /// 提示信息：显示 infoStruct 的文字，到时（秒）自动关闭
+        /// </summary>
+        bool ShowMessageBoxOK(object para)
+        {
+            SOLRIFEN.UI.Global.MessageBoxInfo info = (SOLRIFEN.UI.Global.MessageBoxInfo)para;
+            using (SOLRIFEN.UI.Common.W_TimeMessageBox messageBox = new SOLRIFEN.UI.Common.W_TimeMessageBox(SOLRIFEN.UI.Global.MessageBoxHelper.MESSAGEBOXCAPTION, info.interval, info.message))
+            {
+                messageBox.ShowDialog(this);
+            }
+            return true;
         }
 
         void MainForm_Load(object sender, EventArgs e)

@@ -59,7 +59,7 @@ namespace QUADEDOR.ITF
             this.qsCompanyList.DisplayName = "";
             this.qsCompanyList.DisplayOnly = false;
             this.qsCompanyList.DtSrouce = null;
-            this.qsCompanyList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCompanyList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyList.ErroCode = 0;
             this.qsCompanyList.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyList.IsChanged = false;

@@ -62,7 +62,7 @@ namespace QUADEDOR.ITF
                         listDc.Add(dealerDC1);
                     }
 
-                    DataTable table1 = listDc.ConvertToTable();
+                    DataTable table1 = PublicClass.ConvertToTable(listDc);
                     table1.TableName = "DO_DEALERLIST1";
                     this.qsCompanyList.BindingSource(table1, "ID", "VDealerName", "VDealer");
 
@@ -105,10 +105,10 @@ namespace QUADEDOR.ITF
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                                    ToolButton.buttonSelect,//全選
-                                    ToolButton.buttonClear,//清除
-                                    ToolButton.buttonSave,//保存
-                                    ToolButton.buttonQuit//退出
+                                    ToolButton.CheckAll,//全選
+                                    ToolButton.UncheckAll,//清除
+                                    ToolButton.Save,//保存
+                                    ToolButton.Close//退出
                                     };
 
             this.SelfDefineButtons = new string[][]{
@@ -127,13 +127,13 @@ namespace QUADEDOR.ITF
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSelect:
+                case ToolButton.CheckAll:
                     result = DoSelectAction(true);
                     break;
-                case ToolButton.buttonClear:
+                case ToolButton.UncheckAll:
                     result = DoSelectAction(false);
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSaveAction();
                     break;
                 default:
@@ -193,14 +193,14 @@ namespace QUADEDOR.ITF
                     // then rejects those rows at transfer time.
                     if (rbSell.Checked)
                     {
-                        dbHelper = new SqlDbHelperITF(ITFDbType.ITFModeSell);
+                        dbHelper = new SqlDbHelperITF(ITFDbType.Allevik);
                         dbHelper.Open();
                         actionType = ActionType.Sell;
                         // branhDCList is passed by ref, so the service refills it with branches.
                         // TransferBranchToAllevikDb later reads it.
-                        BindingList<ITFAllevikSVCProxy.AllevikSellDC> dcList = client.GetAllevikSellList(ref branhDCList, loginKey, compCode);
+                        BindingList<ITFAllevikSVCProxy.AllevikSellDC> dcList = client.GetAllevikSellList(out branhDCList, loginKey, compCode);
                         string sql = " select dbo.f_tds_para(4) ";
-                        DataTable dt = dbHelper.SelectDataBySql(sql);
+                        DataTable dt = dbHelper.SelectDataBySql(sql, "");
                         string czy = "";
                         if (dt.Rows.Count > 0)
                         {
@@ -218,12 +218,12 @@ namespace QUADEDOR.ITF
                     }
                     else if (rbArchives.Checked)
                     {
-                        dbHelper = new SqlDbHelperITF(ITFDbType.ITFModeSell);
+                        dbHelper = new SqlDbHelperITF(ITFDbType.Allevik);
                         dbHelper.Open();
                         actionType = ActionType.Archives;
-                        BindingList<ITFAllevikSVCProxy.AllevikRetailDC> dcList = client.GetAllevikRetailList(ref branhDCList, loginKey, compCode);
+                        BindingList<ITFAllevikSVCProxy.AllevikRetailDC> dcList = client.GetAllevikRetailList(out branhDCList, loginKey, compCode);
                         string sql = " select dbo.f_tds_para(4) ";
-                        DataTable dt = dbHelper.SelectDataBySql(sql);
+                        DataTable dt = dbHelper.SelectDataBySql(sql, "");
                         string czy = "";
                         if (dt.Rows.Count > 0)
                         {
@@ -270,12 +270,12 @@ namespace QUADEDOR.ITF
                         }
                         else
                         {
-                            dbHelper = new SqlDbHelperITF(ITFDbType.ITFModeSell);
+                            dbHelper = new SqlDbHelperITF(ITFDbType.Allevik);
                             dbHelper.Open();
                             actionType =  ActionType.SellStorage;
-                            BindingList<ITFAllevikSVCProxy.AllevikSellDC> dcList = client.GetAllevikSellStorageList(ref branhDCList, loginKey, compCode);
+                            BindingList<ITFAllevikSVCProxy.AllevikSellDC> dcList = client.GetAllevikSellStorageList(out branhDCList, loginKey, compCode);
                             string sql = " select dbo.f_tds_para(4) ";
-                            DataTable dt1 = dbHelper.SelectDataBySql(sql);
+                            DataTable dt1 = dbHelper.SelectDataBySql(sql, "");
                             string czy = "";
                             if (dt1.Rows.Count > 0)
                             {
@@ -400,7 +400,7 @@ namespace QUADEDOR.ITF
                     }
                     else if (this.dgvMaintain.RowCount > 0)
                     {
-                        dbHelper = new SqlDbHelperITF(ITFDbType.ITFModeSell);
+                        dbHelper = new SqlDbHelperITF(ITFDbType.Allevik);
                         
                         if (actionType == ActionType.Sell)
                         {
@@ -626,14 +626,14 @@ namespace QUADEDOR.ITF
                 }
             }
 
-            DataTable modifyTable = modifiedData.ConvertToTable();
+            DataTable modifyTable = PublicClass.ConvertToTable(modifiedData);
             modifyTable.TableName = "salw73";
             // CCzydm and CDwdm are dropped from both tables before they are written to the
             // database.
             modifyTable.Columns.Remove("CCzydm");
             modifyTable.Columns.Remove("CDwdm");
 
-            DataTable existsTable = existsData.ConvertToTable();
+            DataTable existsTable = PublicClass.ConvertToTable(existsData);
             existsTable.TableName = "salw73";
             // The existing-rows table is keyed on cfhdh and cdph so the update can find the
             // matching salw73 records.
@@ -745,12 +745,12 @@ namespace QUADEDOR.ITF
                     dcList.Remove(item);
                 }
                 #endregion
-                DataTable modifyTable = modifiedData.ConvertToTable();
+                DataTable modifyTable = PublicClass.ConvertToTable(modifiedData);
                 modifyTable.TableName = "salw74";
                 modifyTable.Columns.Remove("CCzydm");
                 modifyTable.Columns.Remove("CDwdm");
 
-                DataTable existsTable = existsData1.ConvertToTable();
+                DataTable existsTable = PublicClass.ConvertToTable(existsData1);
                 existsTable.TableName = "salw74";
                 // The update table needs id as its primary key so that UpdateDataTableToDb can
                 // match each row to an existing salw74 record.
@@ -801,7 +801,7 @@ namespace QUADEDOR.ITF
             int count = 0;
             string result = "err失败";
             Dictionary<string, object> outParms = new Dictionary<string, object>();
-            DataSet ds = dbHelper.CallProdedureDataSet(procName, null, ref outParms, ref count);
+            DataSet ds = dbHelper.CallProdedureDataSet(procName, null, ref outParms, out count);
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 result = ds.Tables[0].Rows[0][0].ToString();

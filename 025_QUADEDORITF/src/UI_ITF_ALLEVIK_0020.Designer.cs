@@ -57,7 +57,7 @@ namespace QUADEDOR.ITF
             this.qsDealerList.ControlDataCol = "|";
             this.qsDealerList.ControlLabel = "DealerList";
             this.qsDealerList.DisplayOnly = false;
-            this.qsDealerList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerList.ErroCode = 0;
             this.qsDealerList.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerList.IsShowError = true;
@@ -81,7 +81,7 @@ namespace QUADEDOR.ITF
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.Enabled = false;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;

@@ -84,7 +84,7 @@ namespace QUADEDOR.ITF
             #region common button and addtional button
             // Refresh is listed as a common button but has no case below, so it falls through to
             // the default branch and returns true.
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAll, ToolButton.buttonNone, ToolButton.buttonRefresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][] { new string[] { "Download"} };
             #endregion
         }
@@ -94,10 +94,10 @@ namespace QUADEDOR.ITF
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAll://全选
+                case ToolButton.CheckAll://全选
                     result = this.DoSelectAction(true);
                     break;
-                case ToolButton.buttonNone://全不选
+                case ToolButton.UncheckAll://全不选
                     result = this.DoSelectAction(false);
                     break;
                 default:
@@ -194,7 +194,7 @@ namespace QUADEDOR.ITF
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 DataSet dsResult = new DataSet();
-                BindingList<DownloadTypeDC> dctotal = new BindingList<DownloadTypeDC>(this.GetAllRowsFromGrid<DownloadTypeDC>(this.dgvMaintain));
+                BindingList<DownloadTypeDC> dctotal = new BindingList<DownloadTypeDC>(this.GetAllRowsFromGrid2<DownloadTypeDC>(this.dgvMaintain));
                 BindingList<DownloadTypeDC> dcList = new BindingList<DownloadTypeDC>();
                 SOLRIFEN.UI.Common.DBTransfer.SqlDbHelperITF helper = null;
 
@@ -1692,7 +1692,7 @@ namespace QUADEDOR.ITF
                         // edits are not left open.
                         this.textBoxControl1.Select();
                         // Updated items are matched back into grid rows by VItemCode.
-                        this.SetValueToGrid<DownloadTypeDC>(checkV, "VItemCode");
+                        this.SetValueToGrid(checkV, "VItemCode");
 
                     }
                     catch (Exception ex)

@@ -70,9 +70,9 @@ namespace QUADEDOR.ITF
         {
             //第一条分割线之前的按钮定义
             CommonButtons = new ToolButton[]{
-                    ToolButton.bbtnSelAll,//全选
-                    ToolButton.bbtnSelNo,//全不选
-                    ToolButton.bbtnExit
+                    ToolButton.CheckAll,//全选
+                    ToolButton.UncheckAll,//全不选
+                    ToolButton.Close
                 };
 
             SelfDefineButtons = new string[][]{
@@ -89,10 +89,10 @@ namespace QUADEDOR.ITF
             bool bRet = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.bbtnSelAll:
+                case ToolButton.CheckAll:
                     bRet = DoSelectAction(true);
                     break;
-                case ToolButton.bbtnSelNo:
+                case ToolButton.UncheckAll:
                     bRet = DoSelectAction(false);
                     break;
                 #region 自定义按钮
@@ -203,7 +203,7 @@ namespace QUADEDOR.ITF
 
                         //删除ERP中的临时表数据
                         {
-                            db = new SqlDbHelperITF(SOLRIFEN.UI.Common.DBTransfer.ITFDbType.ERP);
+                            db = new SqlDbHelperITF(SOLRIFEN.UI.Common.DBTransfer.ITFDbType.Allevik);
                             db.Open();
                             db.Begin();
 
@@ -433,7 +433,7 @@ namespace QUADEDOR.ITF
  * */
         private void TransferDictDataToAllevikDb(SqlDbHelperITF dbHelper, BindingList<DataDictionary> beList)
         {
-            DataTable dt = beList.ConvertToTable();
+            DataTable dt = PublicClass.ConvertToTable(beList);
             dt.TableName = "SYSW90C";
             // These columns are removed so that the remaining column set lines up with SYSW90C.
             // InsertDataTableToDb works from the table's name and columns.
@@ -457,7 +457,7 @@ namespace QUADEDOR.ITF
  * */
         private void TransferDictItemDataToAllevikDb(SqlDbHelperITF dbHelper, BindingList<DataDictionaryItem> beList)
         {
-            DataTable dt = beList.ConvertToTable();
+            DataTable dt = PublicClass.ConvertToTable(beList);
             dt.TableName = "SYSW90D";
             dt.Columns.Remove("ID");
             dt.Columns.Remove("NCompanyID");
@@ -499,11 +499,11 @@ namespace QUADEDOR.ITF
                 }
             }
 
-            DataTable dtInsert = insertList.ConvertToTable();
+            DataTable dtInsert = PublicClass.ConvertToTable(insertList);
             dtInsert.TableName = "svcc10";
             dtInsert.Columns.Remove("DTstamp");
 
-            DataTable dtUpdate = updateList.ConvertToTable();
+            DataTable dtUpdate = PublicClass.ConvertToTable(updateList);
             dtUpdate.TableName = "svcc10";
             // The primary key is set before DTstamp is removed, and it names only ccp and cjzpp.
             // UpdateDataTableToDb presumably matches rows by this key, so the key must cover the
@@ -543,12 +543,12 @@ namespace QUADEDOR.ITF
                 }
             }
 
-            DataTable dtInsert = insertList.ConvertToTable();
+            DataTable dtInsert = PublicClass.ConvertToTable(insertList);
             dtInsert.TableName = "crmc11c";
             dtInsert.Columns.Remove("ID");
             dtInsert.Columns.Remove("DTstamp");
 
-            DataTable dtUpdate = updateList.ConvertToTable();
+            DataTable dtUpdate = PublicClass.ConvertToTable(updateList);
             dtUpdate.TableName = "crmc11c";
             dtUpdate.PrimaryKey = new DataColumn[] { dtUpdate.Columns["cgsh"], dtUpdate.Columns["cqddm"]};
             dtUpdate.Columns.Remove("ID");
@@ -586,14 +586,14 @@ namespace QUADEDOR.ITF
                 }
             }
 
-            DataTable dtInsert = insertList.ConvertToTable();
+            DataTable dtInsert = PublicClass.ConvertToTable(insertList);
             dtInsert.TableName = "crmc11d";
             dtInsert.Columns.Remove("ID");
             dtInsert.Columns.Remove("NMainid");
             dtInsert.Columns.Remove("DTstamp");
 
 
-            DataTable dtUpdate = updateList.ConvertToTable();
+            DataTable dtUpdate = PublicClass.ConvertToTable(updateList);
             dtUpdate.TableName = "crmc11d";
             // The key is the same three columns that the existence query uses for crmc11d.
             dtUpdate.PrimaryKey = new DataColumn[] { dtUpdate.Columns["cgsh"],dtUpdate.Columns["cqddm"], dtUpdate.Columns["cmxqddm"] };
@@ -619,7 +619,7 @@ namespace QUADEDOR.ITF
         {
             // Rows are only inserted here. This relies on crmc16 having been cleared by
             // DeleteAllevikData.
-            DataTable dt = beList.ConvertToTable();
+            DataTable dt = PublicClass.ConvertToTable(beList);
             dt.TableName = "CRMC16";
             dt.Columns.Remove("DTstamp");
 
@@ -649,7 +649,7 @@ namespace QUADEDOR.ITF
 
             // ProcedureParZddm is passed empty, so the procedure is called with no input
             // parameters. retcode is filled in but not read.
-            DataSet ds = dbHelper.CallProdedureDataSet(procName, null, ref ProcedureParZddm, ref retcode);
+            DataSet ds = dbHelper.CallProdedureDataSet(procName, null, ref ProcedureParZddm, out retcode);
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 retMsg = ds.Tables[0].Rows[0][0].ToString();

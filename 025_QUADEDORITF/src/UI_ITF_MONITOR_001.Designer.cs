@@ -146,7 +146,7 @@ namespace QUADEDOR.ITF
             this.qsVMonitorTable.ControlDataCol = "|";
             this.qsVMonitorTable.ControlLabel = "[监控表]";
             this.qsVMonitorTable.DisplayOnly = false;
-            this.qsVMonitorTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVMonitorTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVMonitorTable.ErroCode = 0;
             this.qsVMonitorTable.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVMonitorTable.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.ITF
             this.qsVMonitorTable.Size = new System.Drawing.Size(369, 27);
             this.qsVMonitorTable.SubordinateLength = 163;
             this.qsVMonitorTable.TabIndex = 1;
-            this.qsVMonitorTable.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.qsVMonitorTable.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMonitorDirectionQ
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.ITF
             this.cobVMonitorDirectionQ.ControlLabel = "[监控方向]";
             this.cobVMonitorDirectionQ.DisplayOnly = false;
             this.cobVMonitorDirectionQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMonitorDirectionQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVMonitorDirectionQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMonitorDirectionQ.ErroCode = 0;
             this.cobVMonitorDirectionQ.LabelWidth = 100;
             this.cobVMonitorDirectionQ.LanguageColumn = "VMonitorDirection";
@@ -186,7 +186,7 @@ namespace QUADEDOR.ITF
             this.cobVMonitorDirectionQ.SelectedIndex = -1;
             this.cobVMonitorDirectionQ.Size = new System.Drawing.Size(232, 27);
             this.cobVMonitorDirectionQ.TabIndex = 2;
-            this.cobVMonitorDirectionQ.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.cobVMonitorDirectionQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMonitorTable
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.ITF
             this.txtVMonitorTable.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMonitorTable.ControlLabel = "[*监控表代码]";
             this.txtVMonitorTable.DisplayOnly = false;
-            this.txtVMonitorTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVMonitorTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMonitorTable.ErroCode = 0;
             this.txtVMonitorTable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVMonitorTable.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -222,7 +222,7 @@ namespace QUADEDOR.ITF
             this.txtVMonitorTableText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMonitorTableText.ControlLabel = "[*监控表名称]";
             this.txtVMonitorTableText.DisplayOnly = false;
-            this.txtVMonitorTableText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVMonitorTableText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMonitorTableText.ErroCode = 0;
             this.txtVMonitorTableText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMonitorTableText.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.ITF
             this.cobVMonitorDirection.ControlLabel = "[*监控方向]";
             this.cobVMonitorDirection.DisplayOnly = false;
             this.cobVMonitorDirection.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMonitorDirection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVMonitorDirection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMonitorDirection.ErroCode = 0;
             this.cobVMonitorDirection.LabelWidth = 100;
             this.cobVMonitorDirection.LanguageColumn = "VMonitorDirection";
@@ -262,7 +262,7 @@ namespace QUADEDOR.ITF
             this.cobVMonitorDirection.SelectedIndex = -1;
             this.cobVMonitorDirection.Size = new System.Drawing.Size(232, 27);
             this.cobVMonitorDirection.TabIndex = 5;
-            this.cobVMonitorDirection.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.cobVMonitorDirection.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVModuel
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.ITF
             this.cobVModuel.ControlLabel = "[*所属模块]";
             this.cobVModuel.DisplayOnly = false;
             this.cobVModuel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVModuel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVModuel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVModuel.ErroCode = 0;
             this.cobVModuel.LabelWidth = 100;
             this.cobVModuel.LanguageColumn = "VModuel";
@@ -286,7 +286,7 @@ namespace QUADEDOR.ITF
             this.cobVModuel.SelectedIndex = -1;
             this.cobVModuel.Size = new System.Drawing.Size(232, 27);
             this.cobVModuel.TabIndex = 6;
-            this.cobVModuel.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.cobVModuel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVStop
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.ITF
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "[停用标识]";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -305,7 +305,7 @@ namespace QUADEDOR.ITF
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 7;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStop
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.ITF
             this.dtDStop.ControlDataCol = "DStop";
             this.dtDStop.ControlLabel = "[停用日期]";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDStop.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.ITF
             this.dtDStop.Size = new System.Drawing.Size(232, 27);
             this.dtDStop.TabIndex = 8;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOperateDate
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.ITF
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "[操作日期]";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -349,7 +349,7 @@ namespace QUADEDOR.ITF
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 10;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVProcedure
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.ITF
             this.txtVProcedure.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVProcedure.ControlLabel = "[*对应存储过程]";
             this.txtVProcedure.DisplayOnly = false;
-            this.txtVProcedure.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVProcedure.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProcedure.ErroCode = 0;
             this.txtVProcedure.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProcedure.LabelWidth = 100;
@@ -383,7 +383,7 @@ namespace QUADEDOR.ITF
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -405,7 +405,7 @@ namespace QUADEDOR.ITF
             this.numID.TabIndex = 12;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.IntegerType;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNOperatorID
@@ -415,7 +415,7 @@ namespace QUADEDOR.ITF
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorText|VOperator";
             this.qsNOperatorID.ControlLabel = "[操作员]";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -432,7 +432,7 @@ namespace QUADEDOR.ITF
             this.qsNOperatorID.SubordinateLength = 163;
             this.qsNOperatorID.TabIndex = 13;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -452,7 +452,7 @@ namespace QUADEDOR.ITF
             this.txtVMonitorInsertDate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMonitorInsertDate.ControlLabel = "[*监控日期]";
             this.txtVMonitorInsertDate.DisplayOnly = false;
-            this.txtVMonitorInsertDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVMonitorInsertDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMonitorInsertDate.ErroCode = 0;
             this.txtVMonitorInsertDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMonitorInsertDate.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.ITF
             this.txtVMonitorRcvFlag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMonitorRcvFlag.ControlLabel = "[接收/发送标识]";
             this.txtVMonitorRcvFlag.DisplayOnly = false;
-            this.txtVMonitorRcvFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVMonitorRcvFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMonitorRcvFlag.ErroCode = 0;
             this.txtVMonitorRcvFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMonitorRcvFlag.LabelWidth = 100;

@@ -9,6 +9,8 @@ using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.ITF
 {
@@ -36,7 +38,7 @@ namespace QUADEDOR.ITF
             loginKey = GetLoginKey<LoginKey>();
             // The single-key table style relies on "ID" as the key, matching numID's data column.
             this.PrimaryKey = "ID";  //设置单据编号KEY 
-            this.SelectedStyle = STStyle.SinglePrimaryKeyTable;
+            this.SelectedStyle = STStyle.STSP;
             this.Load += new EventHandler(UI_ITF_MONITOR_001_Load);
             chkVStop.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(chkVStop_CheckedChanged);
             btnRetrieveSTSP.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -108,7 +110,7 @@ namespace QUADEDOR.ITF
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.e_Operation, ToolButton.Delete, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Find, ToolButton.Import, ToolButton.Export, ToolButton.Print, ToolButton.MultiLanguage };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Maintain, ToolButton.Delete, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.MultiLanguage };
         }
 
         /// <summary>
@@ -130,7 +132,7 @@ namespace QUADEDOR.ITF
                 case ToolButton.MultiLanguage:
                     MultiLanguage_Click();
                     break;
-                case ToolButton.Find:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
             }
@@ -246,7 +248,7 @@ namespace QUADEDOR.ITF
         {
             // Translations are opened only in browse mode, so they always attach to a saved row's
             // ID and not to an unsaved edit.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

@@ -140,7 +140,7 @@ namespace QUADEDOR.ITF
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "监控日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBegin.ErroCode = ((short)(0));
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -153,7 +153,7 @@ namespace QUADEDOR.ITF
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(183, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.ITF
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEnd.ErroCode = ((short)(0));
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -174,7 +174,7 @@ namespace QUADEDOR.ITF
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(183, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVMonitorDirection
             // 
@@ -186,7 +186,7 @@ namespace QUADEDOR.ITF
             this.cobVMonitorDirection.ControlLabel = "[监控方向]";
             this.cobVMonitorDirection.DisplayOnly = false;
             this.cobVMonitorDirection.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMonitorDirection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVMonitorDirection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMonitorDirection.ErroCode = ((short)(0));
             this.cobVMonitorDirection.LabelWidth = 100;
             this.cobVMonitorDirection.LanguageColumn = "VMonitorDirection";
@@ -198,7 +198,7 @@ namespace QUADEDOR.ITF
             this.cobVMonitorDirection.SelectedIndex = -1;
             this.cobVMonitorDirection.Size = new System.Drawing.Size(207, 27);
             this.cobVMonitorDirection.TabIndex = 3;
-            this.cobVMonitorDirection.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cobVMonitorDirection.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblReceive
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.ITF
             this.lblReceive.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblReceive.ControlDataCol = "";
             this.lblReceive.ControlLabel = "666";
-            this.lblReceive.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.lblReceive.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.lblReceive.ErroCode = ((short)(0));
             this.lblReceive.Font = new System.Drawing.Font("宋体", 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblReceive.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -217,7 +217,7 @@ namespace QUADEDOR.ITF
             this.lblReceive.Name = "lblReceive";
             this.lblReceive.Size = new System.Drawing.Size(200, 55);
             this.lblReceive.TabIndex = 6;
-            this.lblReceive.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.lblReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblError
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.ITF
             this.lblError.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblError.ControlDataCol = "";
             this.lblError.ControlLabel = "6";
-            this.lblError.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.lblError.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.lblError.ErroCode = ((short)(0));
             this.lblError.Font = new System.Drawing.Font("宋体", 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblError.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -236,7 +236,7 @@ namespace QUADEDOR.ITF
             this.lblError.Name = "lblError";
             this.lblError.Size = new System.Drawing.Size(200, 55);
             this.lblError.TabIndex = 7;
-            this.lblError.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.lblError.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblPending
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.ITF
             this.lblPending.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblPending.ControlDataCol = "";
             this.lblPending.ControlLabel = "66";
-            this.lblPending.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.lblPending.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.lblPending.ErroCode = ((short)(0));
             this.lblPending.Font = new System.Drawing.Font("宋体", 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblPending.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -255,7 +255,7 @@ namespace QUADEDOR.ITF
             this.lblPending.Name = "lblPending";
             this.lblPending.Size = new System.Drawing.Size(200, 55);
             this.lblPending.TabIndex = 8;
-            this.lblPending.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.lblPending.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numRefreshRate
             // 
@@ -264,7 +264,7 @@ namespace QUADEDOR.ITF
             this.numRefreshRate.ControlLabel = "[刷新频率]";
             this.numRefreshRate.DecimalPlaces = 0;
             this.numRefreshRate.DisplayOnly = false;
-            this.numRefreshRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numRefreshRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numRefreshRate.ErroCode = ((short)(0));
             this.numRefreshRate.LabelWidth = 100;
             this.numRefreshRate.LanguageColumn = "NRefreshRate";
@@ -286,7 +286,7 @@ namespace QUADEDOR.ITF
             this.numRefreshRate.TabIndex = 9;
             this.numRefreshRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRefreshRate.ThousandSeparator = false;
-            this.numRefreshRate.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numRefreshRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // label1
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.ITF
             this.cobVModuel.ControlLabel = "[参数所属模块]";
             this.cobVModuel.DisplayOnly = false;
             this.cobVModuel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVModuel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVModuel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVModuel.ErroCode = ((short)(0));
             this.cobVModuel.LabelWidth = 100;
             this.cobVModuel.LanguageColumn = "VModuel";
@@ -319,7 +319,7 @@ namespace QUADEDOR.ITF
             this.cobVModuel.SelectedIndex = -1;
             this.cobVModuel.Size = new System.Drawing.Size(207, 27);
             this.cobVModuel.TabIndex = 11;
-            this.cobVModuel.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cobVModuel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVMonitorTable
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.ITF
             this.qsVMonitorTable.ControlDataCol = "|";
             this.qsVMonitorTable.ControlLabel = "[监控表]";
             this.qsVMonitorTable.DisplayOnly = false;
-            this.qsVMonitorTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsVMonitorTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVMonitorTable.ErroCode = ((short)(0));
             this.qsVMonitorTable.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVMonitorTable.IsShowError = true;
@@ -344,7 +344,7 @@ namespace QUADEDOR.ITF
             this.qsVMonitorTable.Size = new System.Drawing.Size(255, 27);
             this.qsVMonitorTable.SubordinateLength = 109;
             this.qsVMonitorTable.TabIndex = 12;
-            this.qsVMonitorTable.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.qsVMonitorTable.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ITF_MONITOR_002
             // 

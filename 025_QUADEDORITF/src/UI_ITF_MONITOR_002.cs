@@ -6,10 +6,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
+using GlobalClassTDS = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
     
 namespace QUADEDOR.ITF
 {
@@ -31,7 +32,7 @@ namespace QUADEDOR.ITF
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             this.dgvMaintain.CellDoubleClick += new DataGridViewCellEventHandler(dgvMaintain_CellDoubleClick);
             // The default range runs from the start of the day one month ago to the end of today.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.Date);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.DayBegin);
             this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.cobVMonitorDirection.BindingSource("ITFMONITORDIRECTION");
             this.cobVMonitorDirection.ControlValue = "O-T";
@@ -113,7 +114,9 @@ namespace QUADEDOR.ITF
         protected override void GetButtons()
         {
             //在GetButtons里面设置用户按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonExcuteProcedure,ToolButton.buttonRefresh,ToolButton.buttonHelp,ToolButton.buttonManualExcuteInterface,ToolButton.buttonVisibleInterface,ToolButton.buttonExit,ToolButton.buttonStand };
+            // buttonExcuteProcedure, buttonManualExcuteInterface, buttonVisibleInterface and buttonStand are no
+            // buttons of the tool strip (ExecutePrc below runs the procedure); buttonHelp is Help, buttonExit Close.
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Help,ToolButton.Close };
 
             //添加自定义按钮，将数据库所配置的ID,CAPTION添加在SelfDefineButton
             this.SelfDefineButtons = new string[][]  
@@ -129,7 +132,7 @@ namespace QUADEDOR.ITF
             Boolean result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
             }

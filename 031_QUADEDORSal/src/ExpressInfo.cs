@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
-using SOLRIFEN.UI.Common.UIEntity;
 
 namespace QUADEDOR.Sal
 {

@@ -143,9 +143,9 @@ namespace QUADEDOR.Sal
             this.tb_PriceTypeCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_PriceTypeCode.cuteTransparent1 = ((byte)(64));
             this.tb_PriceTypeCode.cuteTransparent2 = ((byte)(64));
-            this.tb_PriceTypeCode.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.tb_PriceTypeCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_PriceTypeCode.DisplayOnly = false;
-            this.tb_PriceTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_PriceTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_PriceTypeCode.Enabled = false;
             this.tb_PriceTypeCode.ErroCode = 0;
             this.tb_PriceTypeCode.IsChanged = false;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal
             this.tb_PriceTypeCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_PriceTypeCode.TipID = 0;
             this.tb_PriceTypeCode.ToolTip = "";
-            this.tb_PriceTypeCode.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.tb_PriceTypeCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_PriceTypeDesc
             // 
@@ -177,9 +177,9 @@ namespace QUADEDOR.Sal
             this.tb_PriceTypeDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_PriceTypeDesc.cuteTransparent1 = ((byte)(64));
             this.tb_PriceTypeDesc.cuteTransparent2 = ((byte)(64));
-            this.tb_PriceTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.tb_PriceTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_PriceTypeDesc.DisplayOnly = false;
-            this.tb_PriceTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_PriceTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_PriceTypeDesc.ErroCode = 0;
             this.tb_PriceTypeDesc.IsChanged = false;
             this.tb_PriceTypeDesc.LanguageColumn = "VPriceTypeDesc";
@@ -196,7 +196,7 @@ namespace QUADEDOR.Sal
             this.tb_PriceTypeDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_PriceTypeDesc.TipID = 0;
             this.tb_PriceTypeDesc.ToolTip = "";
-            this.tb_PriceTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.tb_PriceTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cb_CountType
             // 
@@ -207,10 +207,10 @@ namespace QUADEDOR.Sal
             this.cb_CountType.ControlDataCol = "VCountType";
             this.cb_CountType.ControlLabel = "计算类型";
             this.cb_CountType.ControlValue = "";
-            this.cb_CountType.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.cb_CountType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_CountType.DisplayOnly = false;
             this.cb_CountType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_CountType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_CountType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_CountType.Enabled = false;
             this.cb_CountType.ErroCode = 0;
             this.cb_CountType.IsChanged = false;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Sal
             this.cb_CountType.TableName = "";
             this.cb_CountType.TipID = 0;
             this.cb_CountType.ToolTip = "";
-            this.cb_CountType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cb_CountType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_ASSESSSEQCODE
             // 
@@ -240,11 +240,11 @@ namespace QUADEDOR.Sal
             this.qs_ASSESSSEQCODE.ControlDataCol = "NASSESSSEQID|VASSESSSEQNAME|VASSESSSEQCODE";
             this.qs_ASSESSSEQCODE.ControlLabel = "存储顺序代码";
             this.qs_ASSESSSEQCODE.ControlValue = "";
-            this.qs_ASSESSSEQCODE.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.qs_ASSESSSEQCODE.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_ASSESSSEQCODE.DisplayName = "";
             this.qs_ASSESSSEQCODE.DisplayOnly = false;
             this.qs_ASSESSSEQCODE.DtSrouce = null;
-            this.qs_ASSESSSEQCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_ASSESSSEQCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_ASSESSSEQCODE.ErroCode = 0;
             this.qs_ASSESSSEQCODE.IsChanged = false;
             this.qs_ASSESSSEQCODE.LanguageColumn = "VAssessSeqCode";
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
             this.qs_ASSESSSEQCODE.TabIndex = 3;
             this.qs_ASSESSSEQCODE.TableName = "";
             this.qs_ASSESSSEQCODE.ToolTip = "";
-            this.qs_ASSESSSEQCODE.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qs_ASSESSSEQCODE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cb_VStop
             // 
@@ -273,9 +273,9 @@ namespace QUADEDOR.Sal
             this.cb_VStop.ControlDataCol = "VStop";
             this.cb_VStop.ControlLabel = "停用标识";
             this.cb_VStop.ControlValue = "0";
-            this.cb_VStop.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.cb_VStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VStop.DisplayOnly = false;
-            this.cb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VStop.ErroCode = 0;
             this.cb_VStop.IsChanged = false;
             this.cb_VStop.LanguageColumn = "VStop";
@@ -290,7 +290,7 @@ namespace QUADEDOR.Sal
             this.cb_VStop.TableName = "";
             this.cb_VStop.TipID = -1;
             this.cb_VStop.ToolTip = "";
-            this.cb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cb_VStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cb_VStop_CheckedChanged);
             // 
             // cb_VRound
@@ -302,10 +302,10 @@ namespace QUADEDOR.Sal
             this.cb_VRound.ControlDataCol = "VRound";
             this.cb_VRound.ControlLabel = "舍入原则";
             this.cb_VRound.ControlValue = "";
-            this.cb_VRound.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.cb_VRound.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VRound.DisplayOnly = false;
             this.cb_VRound.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VRound.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_VRound.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VRound.Enabled = false;
             this.cb_VRound.ErroCode = 0;
             this.cb_VRound.IsChanged = false;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.cb_VRound.TableName = "";
             this.cb_VRound.TipID = 0;
             this.cb_VRound.ToolTip = "";
-            this.cb_VRound.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cb_VRound.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_DStop
             // 
@@ -333,9 +333,9 @@ namespace QUADEDOR.Sal
             this.dt_DStop.ControlLabel = "停用日期";
             this.dt_DStop.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_DStop.CustomFormat = "";
-            this.dt_DStop.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.dt_DStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DStop.Enabled = false;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -353,7 +353,7 @@ namespace QUADEDOR.Sal
             this.dt_DStop.TableName = "";
             this.dt_DStop.TipID = 0;
             this.dt_DStop.ToolTip = "";
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_ID
             // 
@@ -367,9 +367,9 @@ namespace QUADEDOR.Sal
             this.tb_ID.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_ID.cuteTransparent1 = ((byte)(64));
             this.tb_ID.cuteTransparent2 = ((byte)(64));
-            this.tb_ID.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.tb_ID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_ID.DisplayOnly = false;
-            this.tb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ID.Enabled = false;
             this.tb_ID.ErroCode = 0;
             this.tb_ID.IsChanged = false;
@@ -387,7 +387,7 @@ namespace QUADEDOR.Sal
             this.tb_ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_ID.TipID = 0;
             this.tb_ID.ToolTip = "";
-            this.tb_ID.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.tb_ID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tb_ID.Visible = false;
             // 
             // numNRoundDigit
@@ -402,10 +402,10 @@ namespace QUADEDOR.Sal
             0,
             0,
             0});
-            this.numNRoundDigit.DataType = SOLRIFEN.UI.UserControls.DataType.Numeric;
+            this.numNRoundDigit.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.numNRoundDigit.DecimalPlaces = 0;
             this.numNRoundDigit.DisplayOnly = false;
-            this.numNRoundDigit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNRoundDigit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRoundDigit.ErroCode = 0;
             this.numNRoundDigit.IsChanged = false;
             this.numNRoundDigit.LanguageColumn = "NRoundDigit";
@@ -431,7 +431,7 @@ namespace QUADEDOR.Sal
             this.numNRoundDigit.ThousandSeparator = false;
             this.numNRoundDigit.TipID = 0;
             this.numNRoundDigit.ToolTip = "";
-            this.numNRoundDigit.validType = SOLRIFEN.UI.UserControls.ValidType.NumericGeneral;
+            this.numNRoundDigit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PRC0040
             // 

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 using QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
+using ElreTor.Sal.Implement;
 
 namespace QUADEDOR.Sal
 {
@@ -14,7 +15,7 @@ namespace QUADEDOR.Sal
         public void CreditBillPrint(BindingList<PrintCreditBillLabel> lableList, BindingList<PrintCreditBillValue> detailList)
         {
             string strRdlcName = @"CreditBill.rdlc";
-            Global.ReportPrint print = new Global.ReportPrint(strRdlcName, new[] 
+            SOLRIFEN.UI.Global.ReportPrint print = new SOLRIFEN.UI.Global.ReportPrint(strRdlcName, new[] 
             {
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Sal_PrintCreditBillLabel", lableList),
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Sal_PrintCreditBillValue", detailList)
@@ -22,7 +23,7 @@ namespace QUADEDOR.Sal
 
             try
             {
-                print.UserPaperKind = Global.UserPaperSize.A4;
+                print.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 print.Print();
             }
             catch (Exception ex)
@@ -54,7 +55,7 @@ namespace QUADEDOR.Sal
         public void DldbBillPrint(BindingList<DealerIndent> masterList, BindingList<DealerIndentDetailDC> detailList)
         {
             string strRdlcName = @"DldbBill.rdlc";
-            Global.ReportPrint print = new Global.ReportPrint(strRdlcName, new[] 
+            SOLRIFEN.UI.Global.ReportPrint print = new SOLRIFEN.UI.Global.ReportPrint(strRdlcName, new[] 
             {
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SALIxtaRelSVCProxy_DealerIndent", masterList),
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SALIxtaRelSVCProxy_DealerIndentDetailDC", detailList)
@@ -62,7 +63,7 @@ namespace QUADEDOR.Sal
 
             try
             {
-                print.UserPaperKind = Global.UserPaperSize.A4;
+                print.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 print.Print();
             }
             catch (Exception ex)
@@ -97,7 +98,7 @@ namespace QUADEDOR.Sal
             companyList.Add(vConmpanyName);
 
             string strRdlcName = @"ProformaInvoice.rdlc";
-            Global.ReportPrint print = new Global.ReportPrint(strRdlcName, new[] 
+            SOLRIFEN.UI.Global.ReportPrint print = new SOLRIFEN.UI.Global.ReportPrint(strRdlcName, new[] 
             {                
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SpaDealSalOrderSVCProxy_SpaPrintBillC", masterList),
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SpaDealSalOrderSVCProxy_SpaPrintBillD", detailList),

@@ -2,14 +2,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.DictionarySVCProxy;
-using QUADEDOR.Proxy.ExcelOutput;
-using QUADEDOR.Proxy.ModelSVCProxy;
-using QUADEDOR.Proxy.ModelSVCProxy.ModelChange;
-using QUADEDOR.Proxy.PrintReport;
-using QUADEDOR.Proxy.ProductClass;
-using QUADEDOR.Proxy.SYS03SVCProxy;
-using QUADEDOR.Proxy.VehicleSVCProxy;
 
 namespace QUADEDOR.Sal
 {

@@ -14,6 +14,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
+using Headers = SOLRIFEN.UI.UserControls.Grid.Headers;
 namespace QUADEDOR.Sal
 {
     public class UC_SAL_CRDT_1050 : DGMF
@@ -59,12 +60,12 @@ namespace QUADEDOR.Sal
         #region GetButtons
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.eRetrieve, 
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, 
                                                     ToolButton.eLoad,
-                                                    ToolButton.eSave,
-                                                    ToolButton.eExport,
-                                                    ToolButton.eRemove,
-                                                    ToolButton.eUpdate,
+                                                    ToolButton.Save,
+                                                    ToolButton.ExportToExcel,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Modify,
                                                     
                                                   };
         }
@@ -82,7 +83,7 @@ namespace QUADEDOR.Sal
             {
                 switch ((ToolButton)itemIndex)
                 {
-                    case ToolButton.eRetrieve:
+                    case ToolButton.Refresh:
                         {
                             RetrieveData();
                         }
@@ -324,7 +325,7 @@ namespace QUADEDOR.Sal
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 60;
             this.comboBoxControl1.LanguageColumn = "N_COMPANYID";
@@ -345,7 +346,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 80;
@@ -358,7 +359,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(212, 27);
             this.dateTimeControl1.TabIndex = 2;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl2
             // 
@@ -367,7 +368,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 20;
@@ -380,7 +381,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(152, 27);
             this.dateTimeControl2.TabIndex = 3;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UC_SAL_CRDT_1050
             // 

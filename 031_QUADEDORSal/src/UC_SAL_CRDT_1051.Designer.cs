@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
             this.multiSelectComboBoxControl1.DisplayOnly = false;
             this.multiSelectComboBoxControl1.DropWindowHeight = 220;
             this.multiSelectComboBoxControl1.DropWindowWidth = 220;
-            this.multiSelectComboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.multiSelectComboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.multiSelectComboBoxControl1.ErroCode = 0;
             this.multiSelectComboBoxControl1.IsAssignDropWindowHeight = false;
             this.multiSelectComboBoxControl1.IsAssignDropWindowWidth = false;
@@ -106,7 +106,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 2;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // company
             // 
@@ -131,7 +131,7 @@ namespace QUADEDOR.Sal
             this.company.ControlLabel = "userLabel1";
             this.company.DisplayOnly = false;
             this.company.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.company.ErroCode = 0;
             this.company.LabelWidth = 100;
             this.company.LanguageColumn = "NCOMPANYNAME";
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
             this.saleUnit.ControlLabel = "userLabel1";
             this.saleUnit.DisplayOnly = false;
             this.saleUnit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.saleUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.saleUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleUnit.ErroCode = 0;
             this.saleUnit.LabelWidth = 100;
             this.saleUnit.LanguageColumn = "SaleUnit";
@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
             this.quickSelect1.ControlDataCol = "vinstcode|VInstName";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;

@@ -7,8 +7,8 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ButtomRightMenu;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -42,7 +42,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Switch, ToolButton.Save, ToolButton.Confirm, ToolButton.Drop, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Switch, ToolButton.Save, ToolButton.Confirm, ToolButton.Drop, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 

@@ -64,7 +64,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -77,7 +77,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 1;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // company
             // 
@@ -89,7 +89,7 @@ namespace QUADEDOR.Sal
             this.company.ControlLabel = "userLabel1";
             this.company.DisplayOnly = false;
             this.company.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.company.ErroCode = 0;
             this.company.LabelWidth = 100;
             this.company.LanguageColumn = "NCOMPANYNAME";
@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
             this.multiSelectComboBoxControl1.DisplayOnly = false;
             this.multiSelectComboBoxControl1.DropWindowHeight = 200;
             this.multiSelectComboBoxControl1.DropWindowWidth = 200;
-            this.multiSelectComboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.multiSelectComboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.multiSelectComboBoxControl1.ErroCode = 0;
             this.multiSelectComboBoxControl1.IsAssignDropWindowHeight = false;
             this.multiSelectComboBoxControl1.IsAssignDropWindowWidth = false;

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -45,7 +46,7 @@ namespace QUADEDOR.Sal
         #region Buttons
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.New, ToolButton.Update, ToolButton.Delete, ToolButton.Export, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Help };
             SelfDefineButtons = new[] { new[] { "Query", "Query" } };
         }
 

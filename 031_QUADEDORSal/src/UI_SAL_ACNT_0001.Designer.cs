@@ -170,7 +170,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -183,7 +183,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "操作日期";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态";
             this.cobVFINISHSTATEQ.DisplayOnly = true;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -237,7 +237,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "S_SALB1711";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVBILLNO
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "报备单编号";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdite;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 80;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Sal
             this.txtVSPCCUSCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPCCUSCODE.ControlLabel = "大客户代码";
             this.txtVSPCCUSCODE.DisplayOnly = false;
-            this.txtVSPCCUSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVSPCCUSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPCCUSCODE.ErroCode = 0;
             this.txtVSPCCUSCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPCCUSCODE.LabelWidth = 100;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Sal
             this.txtVSPCCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPCCUSNAME.ControlLabel = "客户名称";
             this.txtVSPCCUSNAME.DisplayOnly = false;
-            this.txtVSPCCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVSPCCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPCCUSNAME.ErroCode = 0;
             this.txtVSPCCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPCCUSNAME.LabelWidth = 60;
@@ -349,7 +349,7 @@ namespace QUADEDOR.Sal
             this.cobVSPCCUSTYPE.ControlLabel = "客户类别";
             this.cobVSPCCUSTYPE.DisplayOnly = false;
             this.cobVSPCCUSTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPCCUSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.cobVSPCCUSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPCCUSTYPE.ErroCode = 0;
             this.cobVSPCCUSTYPE.LabelWidth = 60;
             this.cobVSPCCUSTYPE.LanguageColumn = "VSPCCUSTYPE";
@@ -373,7 +373,7 @@ namespace QUADEDOR.Sal
             this.cobVSPCVOCATION.ControlLabel = "所处行业";
             this.cobVSPCVOCATION.DisplayOnly = false;
             this.cobVSPCVOCATION.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPCVOCATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.cobVSPCVOCATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPCVOCATION.ErroCode = 0;
             this.cobVSPCVOCATION.LabelWidth = 60;
             this.cobVSPCVOCATION.LanguageColumn = "VSPCVOCATION";
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.txtVSPCADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPCADDR.ControlLabel = "客户地址";
             this.txtVSPCADDR.DisplayOnly = false;
-            this.txtVSPCADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVSPCADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPCADDR.ErroCode = 0;
             this.txtVSPCADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPCADDR.LabelWidth = 60;
@@ -419,7 +419,7 @@ namespace QUADEDOR.Sal
             this.qsNDEALERID.ControlDataCol = "NDEALERID|VDEALERNAME|VDEALER";
             this.qsNDEALERID.ControlLabel = "经销商";
             this.qsNDEALERID.DisplayOnly = false;
-            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEALERID.ErroCode = 0;
             this.qsNDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEALERID.IsShowError = true;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Sal
             this.txtVKEEP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKEEP.ControlLabel = "保有量";
             this.txtVKEEP.DisplayOnly = false;
-            this.txtVKEEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVKEEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVKEEP.ErroCode = 0;
             this.txtVKEEP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVKEEP.LabelWidth = 60;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Sal
             this.txtVNEWPLAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNEWPLAN.ControlLabel = "新增计划";
             this.txtVNEWPLAN.DisplayOnly = false;
-            this.txtVNEWPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVNEWPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNEWPLAN.ErroCode = 0;
             this.txtVNEWPLAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNEWPLAN.LabelWidth = 60;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.txtVMODIFYPLAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMODIFYPLAN.ControlLabel = "更新计划";
             this.txtVMODIFYPLAN.DisplayOnly = false;
-            this.txtVMODIFYPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVMODIFYPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMODIFYPLAN.ErroCode = 0;
             this.txtVMODIFYPLAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMODIFYPLAN.LabelWidth = 60;
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             this.txtVMAINCARTYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMAINCARTYPE.ControlLabel = "主要车型";
             this.txtVMAINCARTYPE.DisplayOnly = false;
-            this.txtVMAINCARTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVMAINCARTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMAINCARTYPE.ErroCode = 0;
             this.txtVMAINCARTYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMAINCARTYPE.LabelWidth = 60;
@@ -544,7 +544,7 @@ namespace QUADEDOR.Sal
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 60;
@@ -569,7 +569,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATOR.ControlDataCol = "VOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOPERATOR.ControlLabel = "操作员";
             this.qsNOPERATOR.DisplayOnly = false;
-            this.qsNOPERATOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdite;
+            this.qsNOPERATOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPERATOR.ErroCode = 0;
             this.qsNOPERATOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPERATOR.IsShowError = true;
@@ -594,7 +594,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ControlDataCol = "DOPERATE";
             this.dtcDOPERATE.ControlLabel = "操作日期";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdite;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPERATE.LabelWidth = 60;
@@ -608,7 +608,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.Size = new System.Drawing.Size(165, 27);
             this.dtcDOPERATE.TabIndex = 14;
             this.dtcDOPERATE.TabStop = false;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAUDITREMARK
             // 
@@ -617,7 +617,7 @@ namespace QUADEDOR.Sal
             this.txtVAUDITREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAUDITREMARK.ControlLabel = "审核备注";
             this.txtVAUDITREMARK.DisplayOnly = false;
-            this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdite;
+            this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAUDITREMARK.ErroCode = 0;
             this.txtVAUDITREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAUDITREMARK.LabelWidth = 60;
@@ -646,7 +646,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdite;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 60;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -668,7 +668,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.ControlLabel = "公司id1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -690,7 +690,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.TabIndex = 17;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAvailableExludePK;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -712,7 +712,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 18;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // gbAccount

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.SALIxtaRelSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -52,7 +54,7 @@ namespace QUADEDOR.Sal
         private void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.MutipleStepByNode;
+            SelectedStyle = STStyle.STSP;
             // "ID" matches the data column of the hidden numID control, and it is the key the
             // workflow step reads.
             PrimaryKey = "ID";
@@ -81,8 +83,8 @@ namespace QUADEDOR.Sal
         private void InitControls()
         {
             // The default query range runs from the first to the last day of the current month.
-            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDayOfMonth);
-            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDayOfMonth);
+            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             // The state filter is limited to states "0" to "3". Index 0 preselects the first of
             // them.
             cobVFINISHSTATEQ.FilterControlValue = new string[] { "0", "1", "2", "3" };
@@ -109,13 +111,13 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.New,
+                SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Change,   
-                SOLRIFEN.UI.Common.ToolButton.GoBack,
+                SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Help
             };
             this.SelfDefineButtons = new string[][] {
@@ -132,7 +134,7 @@ namespace QUADEDOR.Sal
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     bResult = this.DOAdd();
                     break;
                 case ToolButton.Cancel:
@@ -203,7 +205,7 @@ namespace QUADEDOR.Sal
                 // This uses personOrgInfo, which InitOrgInfo fills at load for the same two
                 // organisation types. A new record starts with the user's own dealer, locked.
                 this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDEALERID.EditMode = ControlEditMode.DisableEdite;
+                this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
             }
             return true;
         }
@@ -301,10 +303,10 @@ namespace QUADEDOR.Sal
         /// <param name="enable"></param>
         void EnableEdit(bool enable)
         {
-            ControlEditMode eidtmode = ControlEditMode.DisableEdite;
+            ControlEditMode eidtmode = ControlEditMode.NoEdit;
             if (enable)
             {
-                eidtmode = ControlEditMode.ModifyAvailableExludePK;
+                eidtmode = ControlEditMode.AnyEdit;
             }
             this.txtVSPCCUSNAME.EditMode = eidtmode;
             this.cobVSPCCUSTYPE.EditMode = eidtmode;
@@ -312,7 +314,7 @@ namespace QUADEDOR.Sal
             // locked even when the rest of the record is editable.
             if (n_dealerid > 0)
             {
-                this.qsNDEALERID.EditMode = ControlEditMode.DisableEdite;
+                this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -471,13 +473,13 @@ namespace QUADEDOR.Sal
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNDEALERID.EditMode = ControlEditMode.DisableEdite;
+                    this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                     this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNDEALERID.EditMode = ControlEditMode.DisableEdite;
+                    this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                 }
                 // Dealer-side users filter queries by their own dealer ID, with the organisation
                 // set to 0. Sales-organisation users do the reverse, as below. DoQuery always
@@ -524,7 +526,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Pending edits are pushed into the record before its state is checked. Without this,
             // a change still sitting in a control would not count as unsaved.
-            if (gpbSTDPMaintain.RecordState != ContainerState.RecordEdit)
+            if (gpbSTDPMaintain.RecordState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138"); //数据未保存，请保存！
                 workFlowBar.NeedContinue = false;

@@ -106,7 +106,7 @@ namespace QUADEDOR.Sal
             this.cmbDistrubutionMode.ControlLabel = "车辆配发方式";
             this.cmbDistrubutionMode.DisplayOnly = false;
             this.cmbDistrubutionMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbDistrubutionMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbDistrubutionMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbDistrubutionMode.ErroCode = 0;
             this.cmbDistrubutionMode.LabelWidth = 100;
             this.cmbDistrubutionMode.LanguageColumn = "VVCL_DSTRBTN_MD";
@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.cmbProcurementMode.ControlLabel = "采购方式";
             this.cmbProcurementMode.DisplayOnly = false;
             this.cmbProcurementMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbProcurementMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbProcurementMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbProcurementMode.ErroCode = 0;
             this.cmbProcurementMode.LabelWidth = 60;
             this.cmbProcurementMode.LanguageColumn = "VPRCRMNT_MTHD";
@@ -150,7 +150,7 @@ namespace QUADEDOR.Sal
             this.dtcExpectedProcurement.ControlDataCol = "DEXPCTD_PRCRMNT_TM";
             this.dtcExpectedProcurement.ControlLabel = "预计采购时间";
             this.dtcExpectedProcurement.DisplayOnly = false;
-            this.dtcExpectedProcurement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcExpectedProcurement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcExpectedProcurement.ErroCode = 0;
             this.dtcExpectedProcurement.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcExpectedProcurement.LabelWidth = 100;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal
             this.dtcExpectedProcurement.ShowUpDown = false;
             this.dtcExpectedProcurement.Size = new System.Drawing.Size(232, 27);
             this.dtcExpectedProcurement.TabIndex = 1;
-            this.dtcExpectedProcurement.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcExpectedProcurement.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbProcurementTotal
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.Sal
             this.tbProcurementTotal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbProcurementTotal.ControlLabel = "采购总量";
             this.tbProcurementTotal.DisplayOnly = false;
-            this.tbProcurementTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbProcurementTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbProcurementTotal.ErroCode = 0;
             this.tbProcurementTotal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbProcurementTotal.LabelWidth = 60;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.ColumnHeadersDefaultCellStyle = columnHeaderStyle;
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.Sal
             this.tbCompetingVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCompetingVehicleType.ControlLabel = "竞品车型";
             this.tbCompetingVehicleType.DisplayOnly = false;
-            this.tbCompetingVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbCompetingVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCompetingVehicleType.ErroCode = 0;
             this.tbCompetingVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbCompetingVehicleType.LabelWidth = 80;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Sal
             this.tbCompetorStrength.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCompetorStrength.ControlLabel = "对方优势";
             this.tbCompetorStrength.DisplayOnly = false;
-            this.tbCompetorStrength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbCompetorStrength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCompetorStrength.ErroCode = 0;
             this.tbCompetorStrength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbCompetorStrength.LabelWidth = 80;
@@ -380,7 +380,7 @@ namespace QUADEDOR.Sal
             this.tbCompetorWeakness.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCompetorWeakness.ControlLabel = "对方劣势";
             this.tbCompetorWeakness.DisplayOnly = false;
-            this.tbCompetorWeakness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbCompetorWeakness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCompetorWeakness.ErroCode = 0;
             this.tbCompetorWeakness.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbCompetorWeakness.LabelWidth = 80;
@@ -405,7 +405,7 @@ namespace QUADEDOR.Sal
             this.tbComment.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbComment.ControlLabel = "备注";
             this.tbComment.DisplayOnly = false;
-            this.tbComment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbComment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbComment.ErroCode = 0;
             this.tbComment.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbComment.LabelWidth = 80;
@@ -433,7 +433,7 @@ namespace QUADEDOR.Sal
             this.cmbDefeatReason.ControlLabel = "战败原因";
             this.cmbDefeatReason.DisplayOnly = false;
             this.cmbDefeatReason.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbDefeatReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbDefeatReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbDefeatReason.ErroCode = 0;
             this.cmbDefeatReason.LabelWidth = 80;
             this.cmbDefeatReason.LanguageColumn = "VDEFEAT_REASON";
@@ -454,7 +454,7 @@ namespace QUADEDOR.Sal
             this.tbDefeatReasonDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbDefeatReasonDesc.ControlLabel = "战败原因说明";
             this.tbDefeatReasonDesc.DisplayOnly = false;
-            this.tbDefeatReasonDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbDefeatReasonDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbDefeatReasonDesc.ErroCode = 0;
             this.tbDefeatReasonDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbDefeatReasonDesc.LabelWidth = 80;
@@ -479,7 +479,7 @@ namespace QUADEDOR.Sal
             this.tbVolume.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbVolume.ControlLabel = "成交量";
             this.tbVolume.DisplayOnly = false;
-            this.tbVolume.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbVolume.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVolume.ErroCode = 0;
             this.tbVolume.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbVolume.LabelWidth = 60;
@@ -504,7 +504,7 @@ namespace QUADEDOR.Sal
             this.rbFinalized.ControlDataCol = "VPLAN_FNLZ_FLG";
             this.rbFinalized.ControlLabel = "计划终结";
             this.rbFinalized.DisplayOnly = false;
-            this.rbFinalized.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbFinalized.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbFinalized.ErroCode = 0;
             this.rbFinalized.ItemLanguagecode1 = "VSUCCESS";
             this.rbFinalized.ItemLanguagecode2 = "VFAIL";
@@ -530,7 +530,7 @@ namespace QUADEDOR.Sal
             this.tbContent.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbContent.ControlLabel = "内容";
             this.tbContent.DisplayOnly = false;
-            this.tbContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbContent.ErroCode = 0;
             this.tbContent.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbContent.LabelWidth = 60;
@@ -556,7 +556,7 @@ namespace QUADEDOR.Sal
             this.rbNeedSupport.ControlDataCol = "VND_CMPN_SPPRT_FLG";
             this.rbNeedSupport.ControlLabel = "是否需要公司支持";
             this.rbNeedSupport.DisplayOnly = false;
-            this.rbNeedSupport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbNeedSupport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbNeedSupport.ErroCode = 0;
             this.rbNeedSupport.ItemLanguagecode1 = "VYES";
             this.rbNeedSupport.ItemLanguagecode2 = "VNO";

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.ValidateControl;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
@@ -97,7 +96,7 @@ namespace QUADEDOR.Sal
         {
             // Only Save is handled in ToolStripItemClick; other buttons return true and are left
             // to the base form.
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[3] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Find, SOLRIFEN.UI.Common.ToolButton.Exit };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[3] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close };
         }
 
         /// <summary>

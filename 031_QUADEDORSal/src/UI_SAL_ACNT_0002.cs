@@ -10,7 +10,6 @@ using QUADEDOR.Sal;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ParameterBuilder;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 
 namespace QUADEDOR.Sal
@@ -58,7 +57,7 @@ namespace QUADEDOR.Sal
         {
             this.loginKey = base.GetLoginKey<QUADEDOR.Proxy.SALIxtaRelSVCProxy.LoginKey>();
             // The form opens in maintain-only style with ID as the key that rows are matched on.
-            base.SelectedStyle = STStyle.OnlyMaintain;
+            base.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SAL_ACNT_0002_Load);
         }
@@ -76,8 +75,8 @@ namespace QUADEDOR.Sal
         private void InitControls()
         {
             //提交日期
-            dtcDCONFIRMQS.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayFirst);
-            dtcDCONFIRMQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayLast);
+            dtcDCONFIRMQS.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            dtcDCONFIRMQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
 
             // The status filter is limited to codes 1 to 4 before the list is bound, and the first
             // entry is selected so a query never runs with an empty status.
@@ -111,7 +110,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.EXIT, ToolButton.SAVE, ToolButton.CANCEL,ToolButton.REFRESH,ToolButton.TIP,ToolButton.PRINT,ToolButton.BROWSE};
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Cancel,ToolButton.Refresh,ToolButton.TIP,ToolButton.Print,ToolButton.Browse};
         }
 
         /// <summary>
@@ -124,10 +123,10 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.CANCEL:        //删除
+                case ToolButton.Cancel:        //删除
                     result = this.DoCancel();
                     break;
-                case ToolButton.SAVE://保存
+                case ToolButton.Save://保存
                     result = this.DOSave();
                     break;
 
@@ -252,7 +251,7 @@ namespace QUADEDOR.Sal
         {
             // Only dealer logins are supported; any other business organization throws, and since
             // this runs from Load the form does not finish opening.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DEALER)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 this.personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // Parameters for quick-select source "26838": language, company, "%", the login's
@@ -528,7 +527,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -541,7 +540,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -549,7 +548,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "提交日期";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -562,7 +561,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -574,7 +573,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态";
             this.cobVFINISHSTATEQ.DisplayOnly = true;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -595,7 +594,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "S_SALB1711";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -617,7 +616,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVBILLNO
@@ -627,7 +626,7 @@ namespace QUADEDOR.Sal
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "报备单编号";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 80;
@@ -653,7 +652,7 @@ namespace QUADEDOR.Sal
             this.txtVSPCCUSCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPCCUSCODE.ControlLabel = "大客户代码";
             this.txtVSPCCUSCODE.DisplayOnly = false;
-            this.txtVSPCCUSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.txtVSPCCUSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPCCUSCODE.ErroCode = 0;
             this.txtVSPCCUSCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPCCUSCODE.LabelWidth = 100;
@@ -679,7 +678,7 @@ namespace QUADEDOR.Sal
             this.txtVSPCCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPCCUSNAME.ControlLabel = "客户名称";
             this.txtVSPCCUSNAME.DisplayOnly = false;
-            this.txtVSPCCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVSPCCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPCCUSNAME.ErroCode = 0;
             this.txtVSPCCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPCCUSNAME.LabelWidth = 60;
@@ -708,7 +707,7 @@ namespace QUADEDOR.Sal
             this.cobVSPCCUSTYPE.ControlLabel = "客户类别";
             this.cobVSPCCUSTYPE.DisplayOnly = false;
             this.cobVSPCCUSTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPCCUSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVSPCCUSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSPCCUSTYPE.ErroCode = 0;
             this.cobVSPCCUSTYPE.LabelWidth = 60;
             this.cobVSPCCUSTYPE.LanguageColumn = "VSPCCUSTYPE";
@@ -733,7 +732,7 @@ namespace QUADEDOR.Sal
             this.cobVSPCVOCATION.ControlLabel = "所处行业";
             this.cobVSPCVOCATION.DisplayOnly = false;
             this.cobVSPCVOCATION.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPCVOCATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVSPCVOCATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSPCVOCATION.ErroCode = 0;
             this.cobVSPCVOCATION.LabelWidth = 60;
             this.cobVSPCVOCATION.LanguageColumn = "VSPCVOCATION";
@@ -755,7 +754,7 @@ namespace QUADEDOR.Sal
             this.txtVSPCADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPCADDR.ControlLabel = "客户地址";
             this.txtVSPCADDR.DisplayOnly = false;
-            this.txtVSPCADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVSPCADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPCADDR.ErroCode = 0;
             this.txtVSPCADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPCADDR.LabelWidth = 60;
@@ -781,7 +780,7 @@ namespace QUADEDOR.Sal
             this.qsNDEALERID.ControlDataCol = "NDEALERID|VDEALERNAME|VDEALER";
             this.qsNDEALERID.ControlLabel = "经销商";
             this.qsNDEALERID.DisplayOnly = false;
-            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEALERID.ErroCode = 0;
             this.qsNDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEALERID.IsShowError = true;
@@ -807,7 +806,7 @@ namespace QUADEDOR.Sal
             this.txtVKEEP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKEEP.ControlLabel = "保有量";
             this.txtVKEEP.DisplayOnly = false;
-            this.txtVKEEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVKEEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVKEEP.ErroCode = 0;
             this.txtVKEEP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVKEEP.LabelWidth = 60;
@@ -833,7 +832,7 @@ namespace QUADEDOR.Sal
             this.txtVNEWPLAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNEWPLAN.ControlLabel = "新增计划";
             this.txtVNEWPLAN.DisplayOnly = false;
-            this.txtVNEWPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVNEWPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVNEWPLAN.ErroCode = 0;
             this.txtVNEWPLAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNEWPLAN.LabelWidth = 60;
@@ -859,7 +858,7 @@ namespace QUADEDOR.Sal
             this.txtVMODIFYPLAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMODIFYPLAN.ControlLabel = "更新计划";
             this.txtVMODIFYPLAN.DisplayOnly = false;
-            this.txtVMODIFYPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVMODIFYPLAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMODIFYPLAN.ErroCode = 0;
             this.txtVMODIFYPLAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMODIFYPLAN.LabelWidth = 60;
@@ -885,7 +884,7 @@ namespace QUADEDOR.Sal
             this.txtVMAINCARTYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMAINCARTYPE.ControlLabel = "主要车型";
             this.txtVMAINCARTYPE.DisplayOnly = false;
-            this.txtVMAINCARTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVMAINCARTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMAINCARTYPE.ErroCode = 0;
             this.txtVMAINCARTYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMAINCARTYPE.LabelWidth = 60;
@@ -911,7 +910,7 @@ namespace QUADEDOR.Sal
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 60;
@@ -937,7 +936,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATOR.ControlDataCol = "VOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOPERATOR.ControlLabel = "操作员";
             this.qsNOPERATOR.DisplayOnly = false;
-            this.qsNOPERATOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNOPERATOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPERATOR.ErroCode = 0;
             this.qsNOPERATOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPERATOR.IsShowError = true;
@@ -962,7 +961,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ControlDataCol = "DOPERATE";
             this.dtcDOPERATE.ControlLabel = "操作日期";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPERATE.LabelWidth = 60;
@@ -976,7 +975,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.Size = new System.Drawing.Size(165, 27);
             this.dtcDOPERATE.TabIndex = 14;
             this.dtcDOPERATE.TabStop = false;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAUDITREMARK
             // 
@@ -985,7 +984,7 @@ namespace QUADEDOR.Sal
             this.txtVAUDITREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAUDITREMARK.ControlLabel = "审核备注";
             this.txtVAUDITREMARK.DisplayOnly = false;
-            this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAUDITREMARK.ErroCode = 0;
             this.txtVAUDITREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAUDITREMARK.LabelWidth = 60;
@@ -1013,7 +1012,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 60;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1035,7 +1034,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.ControlLabel = "公司id1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -1057,7 +1056,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.TabIndex = 17;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -1066,7 +1065,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Variable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -1079,7 +1078,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 18;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // gbAccount
@@ -1211,10 +1210,10 @@ namespace QUADEDOR.Sal
         /// <param name="enable"></param>
         private void EnableEdit(bool enable)
         {
-            ControlEditMode mode = ControlEditMode.Display;
+            ControlEditMode mode = ControlEditMode.NoEdit;
             if (enable)
             {
-                mode = ControlEditMode.Variable;
+                mode = ControlEditMode.AnyEdit;
             }
 
             txtVAUDITREMARK.EditMode = mode;

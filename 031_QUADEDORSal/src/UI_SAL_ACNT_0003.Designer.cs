@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
             this.cobDateType.ControlLabel = "日期类型";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 60;
             this.cobDateType.LanguageColumn = "DATETYPE";
@@ -105,7 +105,7 @@ namespace QUADEDOR.Sal
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(192, 27);
             this.cobDateType.TabIndex = 17;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsArea
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(332, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 18;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealer
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(332, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 19;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_ACNT_0003
             // 

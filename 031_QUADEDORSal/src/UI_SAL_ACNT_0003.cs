@@ -14,6 +14,10 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QueryTemplate=QUADEDOR.Proxy.QueryTemplate;
 using SystemSVC=QUADEDOR.Proxy.SystemSvcProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -107,8 +111,8 @@ namespace QUADEDOR.Sal
 
             //日期范围
             DateTime systemTime = GlobalClass.GetSysDate();
-            DateTime firstDayOfMonth = GlobalClass.TruncDateTime(systemTime, DateTimeType.FISTDAYOFMONTH);
-            DateTime lastDayOfMonth = GlobalClass.TruncDateTime(systemTime, DateTimeType.LASTDAYOFMONTH);
+            DateTime firstDayOfMonth = GlobalClass.TruncDateTime(systemTime, DateTimeType.MonthBegin);
+            DateTime lastDayOfMonth = GlobalClass.TruncDateTime(systemTime, DateTimeType.MonthEnd);
             // The default range is the whole month of the server date. A server date in mid-month
             // gives the first through the last day of that month.
             twoDate.SetDefaultValue(firstDayOfMonth, lastDayOfMonth);
@@ -133,7 +137,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Retrieve, ToolButton.Export, ToolButton.Print, ToolButton.Row, ToolButton.PrintPreview };
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Row, ToolButton.Preview };
         }
 
         /// <summary>
@@ -148,7 +152,7 @@ namespace QUADEDOR.Sal
             var item = (ToolButton)btnIndex;
             switch (item)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
             }
@@ -279,7 +283,7 @@ namespace QUADEDOR.Sal
 
                 // Only whether the operator is linked to a sale office is used. Linked means head
                 // office level, and unlinked means area level.
-                bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref saleOfficeID);
+                bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out saleOfficeID);
 
                 if (isOperatorRelatingSaleOffice)
                 {
@@ -316,7 +320,7 @@ namespace QUADEDOR.Sal
                             // Head office users pick from the areas under their own organisation,
                             // and their own organisation is preselected.
                             qsArea.BindingSource("VText", "ID", "NParentInstID", "5744", paraArea, "Vinstcode");
-                            qsArea.EditMode = ControlEditMode.ALL;
+                            qsArea.EditMode = ControlEditMode.AnyEdit;
                             qsArea.ControlValue = new[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                            
                             break;
@@ -326,7 +330,7 @@ namespace QUADEDOR.Sal
                             //区域
                             qsArea.ControlValue = new[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                             // Area users are fixed to their own organisation and cannot change it.
-                            qsArea.EditMode = ControlEditMode.DisplayOnly;
+                            qsArea.EditMode = ControlEditMode.NoEdit;
                             break;
 
                         default:
@@ -355,7 +359,7 @@ namespace QUADEDOR.Sal
                     }
                     //区域
                     qsArea.ControlValue = new[] { busDc.ID.ToString(), busDc.VInstName, busDc.VInstCode };
-                    qsArea.EditMode = ControlEditMode.DisplayOnly;
+                    qsArea.EditMode = ControlEditMode.NoEdit;
                     break;
 
                 default:
@@ -386,7 +390,7 @@ namespace QUADEDOR.Sal
                                 loginkey.LanguageCode
                             };          
                             qsDealer.BindingSource("5581", paraDealer, "NCustomerID", "VDEALERSHORTNAME", "VDealerCode", true);
-                            qsDealer.EditMode = ControlEditMode.ALL;
+                            qsDealer.EditMode = ControlEditMode.AnyEdit;
                             
                             break;
                         default:
@@ -397,7 +401,7 @@ namespace QUADEDOR.Sal
                 case IDType.DEALER:
                     //经销商
                     qsDealer.ControlValue = new[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsDealer.EditMode = ControlEditMode.DisplayOnly;
+                    qsDealer.EditMode = ControlEditMode.NoEdit;
                     break;
 
                 default:

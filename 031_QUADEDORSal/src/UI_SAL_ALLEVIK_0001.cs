@@ -7,13 +7,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.GridViewHepler;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ALDEREL;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SVCCommon;
-using QUADEDOR.Proxy.ALDEREL.Salt;
-using SOLRIFEN.UI.Common.ErrorHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -222,7 +217,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYearM.ControlLabel = "userLabel1";
             this.txtYearM.DisplayOnly = false;
-            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYearM.ErroCode = 0;
             this.txtYearM.ForceLengthLimit = false;
             this.txtYearM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -240,7 +235,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtYearM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtYearM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -249,7 +244,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -264,7 +259,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 2;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkQzkh
             // 
@@ -273,7 +268,7 @@ namespace QUADEDOR.Sal
             this.chkQzkh.ControlDataCol = "";
             this.chkQzkh.ControlLabel = "userLabel1";
             this.chkQzkh.DisplayOnly = false;
-            this.chkQzkh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkQzkh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkQzkh.ErroCode = 0;
             this.chkQzkh.LabelLeft = true;
             this.chkQzkh.LabelWidth = 100;
@@ -284,7 +279,7 @@ namespace QUADEDOR.Sal
             this.chkQzkh.Name = "chkQzkh";
             this.chkQzkh.Size = new System.Drawing.Size(120, 27);
             this.chkQzkh.TabIndex = 4;
-            this.chkQzkh.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkQzkh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkLlkh
             // 
@@ -293,7 +288,7 @@ namespace QUADEDOR.Sal
             this.chkLlkh.ControlDataCol = "";
             this.chkLlkh.ControlLabel = "userLabel1";
             this.chkLlkh.DisplayOnly = false;
-            this.chkLlkh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkLlkh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLlkh.ErroCode = 0;
             this.chkLlkh.LabelLeft = true;
             this.chkLlkh.LabelWidth = 100;
@@ -304,7 +299,7 @@ namespace QUADEDOR.Sal
             this.chkLlkh.Name = "chkLlkh";
             this.chkLlkh.Size = new System.Drawing.Size(120, 27);
             this.chkLlkh.TabIndex = 5;
-            this.chkLlkh.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkLlkh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkDlrMonthRpt
             // 
@@ -313,7 +308,7 @@ namespace QUADEDOR.Sal
             this.chkDlrMonthRpt.ControlDataCol = "";
             this.chkDlrMonthRpt.ControlLabel = "userLabel1";
             this.chkDlrMonthRpt.DisplayOnly = false;
-            this.chkDlrMonthRpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkDlrMonthRpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDlrMonthRpt.ErroCode = 0;
             this.chkDlrMonthRpt.LabelLeft = true;
             this.chkDlrMonthRpt.LabelWidth = 100;
@@ -324,7 +319,7 @@ namespace QUADEDOR.Sal
             this.chkDlrMonthRpt.Name = "chkDlrMonthRpt";
             this.chkDlrMonthRpt.Size = new System.Drawing.Size(120, 27);
             this.chkDlrMonthRpt.TabIndex = 6;
-            this.chkDlrMonthRpt.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkDlrMonthRpt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ALLEVIK_0001
             // 

@@ -60,7 +60,7 @@ namespace QUADEDOR.Sal
             this.rdbQueryType.ControlDataCol = "";
             this.rdbQueryType.ControlLabel = "userLabel1";
             this.rdbQueryType.DisplayOnly = false;
-            this.rdbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rdbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdbQueryType.ErroCode = 0;
             this.rdbQueryType.ItemLanguagecode1 = "nDlr";
             this.rdbQueryType.ItemLanguagecode2 = "cqdsm";
@@ -77,7 +77,7 @@ namespace QUADEDOR.Sal
             this.rdbQueryType.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rdbQueryType.Size = new System.Drawing.Size(292, 28);
             this.rdbQueryType.TabIndex = 6;
-            this.rdbQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rdbQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtYearM
             // 
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYearM.ControlLabel = "userLabel1";
             this.txtYearM.DisplayOnly = false;
-            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYearM.ErroCode = 0;
             this.txtYearM.ForceLengthLimit = false;
             this.txtYearM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -104,7 +104,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtYearM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtYearM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 5;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ALLEVIK_0002
             // 

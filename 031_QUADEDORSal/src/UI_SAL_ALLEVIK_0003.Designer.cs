@@ -48,7 +48,7 @@ namespace QUADEDOR.Sal
             this.rdbStatType.ControlDataCol = "";
             this.rdbStatType.ControlLabel = "userLabel1";
             this.rdbStatType.DisplayOnly = false;
-            this.rdbStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rdbStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rdbStatType.ErroCode = 0;
             this.rdbStatType.ItemLanguagecode1 = "DealDate";
             this.rdbStatType.ItemLanguagecode2 = "CreateDate";
@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
             this.rdbStatType.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rdbStatType.Size = new System.Drawing.Size(292, 28);
             this.rdbStatType.TabIndex = 1;
-            this.rdbStatType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rdbStatType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 3;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 

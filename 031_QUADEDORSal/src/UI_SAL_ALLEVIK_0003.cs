@@ -59,10 +59,10 @@ namespace QUADEDOR.Sal
             //绑定经销商
             qsDlr.BindingSource("23400", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ID", "vdealershortname", "vdealer");
             //日期初始化
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.ToDay);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.DayBegin);
             // The default range runs from the start of today to the last day, both truncated from
             // the server's system date.
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.LastDay);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.DayEnd);
 
             // The retrieve handler is attached only after the controls are initialised, so no
             // query can run on unset dates.
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExit, ToolButton.buttonExport, ToolButton.buttonPrint };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, ToolButton.ExportToExcel, ToolButton.Print };
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UIEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 9;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Limitlesss;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDlr
             // 
@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UIEdit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 8;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.UnEmpty;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // rdbStatType
             // 
@@ -116,7 +116,7 @@ namespace QUADEDOR.Sal
             this.rdbStatType.ControlDataCol = "";
             this.rdbStatType.ControlLabel = "userLabel1";
             this.rdbStatType.DisplayOnly = false;
-            this.rdbStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UIEdit;
+            this.rdbStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdbStatType.ErroCode = 0;
             this.rdbStatType.ItemLanguagecode1 = "DealDate";
             this.rdbStatType.ItemLanguagecode2 = "CreateDate";
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.rdbStatType.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rdbStatType.Size = new System.Drawing.Size(292, 28);
             this.rdbStatType.TabIndex = 6;
-            this.rdbStatType.validType = SOLRIFEN.UI.UserControls.ValidType.UnEmpty;
+            this.rdbStatType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtBegin
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UIEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 7;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Limitlesss;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_ALLEVIK_0004
             // 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using QUADEDOR.Global;
-using QUADEDOR.Common.Enums;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -55,8 +54,8 @@ namespace QUADEDOR.Sal
 
             // The range starts as the current month on the server date, from its first day through
             // its last day.
-            dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.FirstDayofMonth);
-            dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.LastDayofMonth);
+            dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
 
             GetEvents();
         }
@@ -77,7 +76,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.BTN_NEW, ToolButton.BTN_SAVE, ToolButton.BTN_APPROVE, ToolButton.BTN_DELETE };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Check, ToolButton.Delete };
         }
 
         /// <summary>

@@ -13,11 +13,10 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.RptTemplate;
 
 using QUADEDOR.Common;
 using System.Data;
-using SOLRIFEN.UI.TDS;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -45,10 +44,10 @@ namespace QUADEDOR.Sal
 				, new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }
 				, "ID", "vdealershortname", "vdealer");
 			//设置起始、终止日期默认值
-			dtBegin.ControlValue = GlobalClass.TruncDateTime(currentDate, DateTimeType.Begin);
+			dtBegin.ControlValue = GlobalClass.TruncDateTime(currentDate, DateTimeType.DayBegin);
 			// The default range runs from the start to the end of today's system date, so the
 			// first query covers one full day.
-			dtEnd.ControlValue = GlobalClass.TruncDateTime(currentDate, DateTimeType.End);
+			dtEnd.ControlValue = GlobalClass.TruncDateTime(currentDate, DateTimeType.DayEnd);
 
 
 			GetEvents();
@@ -68,9 +67,9 @@ namespace QUADEDOR.Sal
 			ToolButton[] tbarray = new ToolButton[]   //工具条按钮，
 	 {
 		 ToolButton.Print,
-		 ToolButton.Export,
+		 ToolButton.ExportToExcel,
 		 ToolButton.Layout,
-		 ToolButton.Exit
+		 ToolButton.Close
 	 };
 			CommonButtons = tbarray;
 		}
@@ -196,7 +195,7 @@ namespace QUADEDOR.Sal
 			this.dtEnd.ControlLabel = "userLabel1";
 			this.dtEnd.CustomFormat = "";
 			this.dtEnd.DisplayOnly = false;
-			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtEnd.ErroCode = 0;
 			this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtEnd.LabelWidth = 0;
@@ -209,7 +208,7 @@ namespace QUADEDOR.Sal
 			this.dtEnd.ShowUpDown = false;
 			this.dtEnd.Size = new System.Drawing.Size(132, 27);
 			this.dtEnd.TabIndex = 14;
-			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsDlr
 			// 
@@ -218,7 +217,7 @@ namespace QUADEDOR.Sal
 			this.qsDlr.ControlDataCol = "|";
 			this.qsDlr.ControlLabel = "userLabel1";
 			this.qsDlr.DisplayOnly = false;
-			this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsDlr.ErroCode = 0;
 			this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsDlr.IsShowError = true;
@@ -233,7 +232,7 @@ namespace QUADEDOR.Sal
 			this.qsDlr.Size = new System.Drawing.Size(369, 27);
 			this.qsDlr.SubordinateLength = 163;
 			this.qsDlr.TabIndex = 13;
-			this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rdbStatType
 			// 
@@ -241,7 +240,7 @@ namespace QUADEDOR.Sal
 			this.rdbStatType.ControlDataCol = "";
 			this.rdbStatType.ControlLabel = "userLabel1";
 			this.rdbStatType.DisplayOnly = false;
-			this.rdbStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.rdbStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.rdbStatType.ErroCode = 0;
 			this.rdbStatType.ItemLanguagecode1 = "DealDate";
 			this.rdbStatType.ItemLanguagecode2 = "CreateDate";
@@ -258,7 +257,7 @@ namespace QUADEDOR.Sal
 			this.rdbStatType.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.rdbStatType.Size = new System.Drawing.Size(292, 28);
 			this.rdbStatType.TabIndex = 11;
-			this.rdbStatType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.rdbStatType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtBegin
 			// 
@@ -267,7 +266,7 @@ namespace QUADEDOR.Sal
 			this.dtBegin.ControlLabel = "userLabel1";
 			this.dtBegin.CustomFormat = "";
 			this.dtBegin.DisplayOnly = false;
-			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtBegin.ErroCode = 0;
 			this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtBegin.LabelWidth = 100;
@@ -280,7 +279,7 @@ namespace QUADEDOR.Sal
 			this.dtBegin.ShowUpDown = false;
 			this.dtBegin.Size = new System.Drawing.Size(232, 27);
 			this.dtBegin.TabIndex = 12;
-			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// btnRetrieve
 			// 

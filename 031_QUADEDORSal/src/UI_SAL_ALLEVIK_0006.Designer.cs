@@ -70,7 +70,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYearM.ControlLabel = "userLabel1";
             this.txtYearM.DisplayOnly = false;
-            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYearM.ErroCode = 0;
             this.txtYearM.ForceLengthLimit = false;
             this.txtYearM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtYearM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtYearM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 2;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkJK
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
             this.chkJK.ControlDataCol = "";
             this.chkJK.ControlLabel = "userLabel1";
             this.chkJK.DisplayOnly = false;
-            this.chkJK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkJK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkJK.ErroCode = 0;
             this.chkJK.LabelLeft = true;
             this.chkJK.LabelWidth = 100;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
             this.chkJK.Name = "chkJK";
             this.chkJK.Size = new System.Drawing.Size(120, 27);
             this.chkJK.TabIndex = 4;
-            this.chkJK.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkJK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkXS
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             this.chkXS.ControlDataCol = "";
             this.chkXS.ControlLabel = "userLabel1";
             this.chkXS.DisplayOnly = false;
-            this.chkXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkXS.ErroCode = 0;
             this.chkXS.LabelLeft = true;
             this.chkXS.LabelWidth = 100;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Sal
             this.chkXS.Name = "chkXS";
             this.chkXS.Size = new System.Drawing.Size(120, 27);
             this.chkXS.TabIndex = 5;
-            this.chkXS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkXS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHF
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.Sal
             this.chkHF.ControlDataCol = "";
             this.chkHF.ControlLabel = "userLabel1";
             this.chkHF.DisplayOnly = false;
-            this.chkHF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkHF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHF.ErroCode = 0;
             this.chkHF.LabelLeft = true;
             this.chkHF.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Sal
             this.chkHF.Name = "chkHF";
             this.chkHF.Size = new System.Drawing.Size(120, 27);
             this.chkHF.TabIndex = 6;
-            this.chkHF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkHF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ALLEVIK_0006
             // 

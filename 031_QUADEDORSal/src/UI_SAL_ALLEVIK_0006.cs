@@ -13,11 +13,10 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.RptTemplate;
 
 using QUADEDOR.Common;
 using System.Data;
-using SOLRIFEN.UI.TDS;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Sal

@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYearM.ControlLabel = "userLabel1";
             this.txtYearM.DisplayOnly = false;
-            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode._ReadOnly;
+            this.txtYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtYearM.ErroCode = 0;
             this.txtYearM.ForceLengthLimit = false;
             this.txtYearM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
             this.txtYearM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtYearM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtYearM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtYearM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvTop
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal
             this.dgvTop.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle._Double;
+            this.dgvTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop.HideColumnsUndefinedInDataObject = true;
             this.dgvTop.IfHideZero = false;
             this.dgvTop.IsShowRowNumber = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Sal
             this.dgvTop.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop.ShieldValueChange = false;
             this.dgvTop.Size = new System.Drawing.Size(772, 160);
-            this.dgvTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle._Head;
+            this.dgvTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop.TabIndex = 0;
             // 
             // uI_SAL_AREA1

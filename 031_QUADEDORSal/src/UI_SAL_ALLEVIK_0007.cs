@@ -9,9 +9,9 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControls.General.DataEntryHelper;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using Excel = Microsoft.Office.Interop.Excel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -33,7 +33,7 @@ namespace QUADEDOR.Sal
 
         private void MyInit()
         {
-            this.SelectedStyle = STStyle.MaintainQuery;
+            this.SelectedStyle = STStyle.STSP;
             this.loginkey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
             dgvSTSPBrowse.AfterRightKeyFilter += new EventHandler(dgvSTSPBrowse_AfterRightKeyFilter);
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Preview, ToolButton.Print, ToolButton.Panel};
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Panel};
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (dgvTopFouce)
                         dgvTop.ExportToExcel();
                     else

@@ -18,8 +18,14 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.TDS.OP;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using AppropriationRequisitionSVCProxy = QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SysTipSourceSvc = QUADEDOR.Proxy.SysTipSourceSvc;
+using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_ARB_0001 : MTMF
@@ -140,9 +146,9 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void IdentifyJudge()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");//B点专员
 
@@ -527,7 +533,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    client.GetAppropriationRequisitionListByID(ref appReqDC, id, loginKey);
+                    client.GetAppropriationRequisitionListByID(out appReqDC, id, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -649,54 +655,54 @@ namespace QUADEDOR.Sal
             string strFinishstate = ((object)cobFinishStateM.ControlValue).ToString();
             if (strFinishstate == "00")
             {
-                ChangeToolStripButtonEnabled(ToolButton.BTNSAVE, true);
-                ChangeToolStripButtonEnabled(ToolButton.BTNDELETE, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                 ChangeToolStripButtonEnabled("AddProduct", true);
-                ChangeToolStripButtonEnabled(ToolButton.BTNSUBDELETE, true);
-                ChangeToolStripButtonEnabled(ToolButton.BTNPRINT, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Print, true);
             }
             else if (strFinishstate == "10")
             {
-                ChangeToolStripButtonEnabled(ToolButton.BTNSAVE, false);
-                ChangeToolStripButtonEnabled(ToolButton.BTNDELETE, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled("AddProduct", false);
-                ChangeToolStripButtonEnabled(ToolButton.BTNSUBDELETE, false);
-                ChangeToolStripButtonEnabled(ToolButton.BTNPRINT, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Print, false);
             }
             else if (strFinishstate == "30")
             {
-                ChangeToolStripButtonEnabled(ToolButton.BTNSAVE, false);
-                ChangeToolStripButtonEnabled(ToolButton.BTNDELETE, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled("AddProduct", false);
-                ChangeToolStripButtonEnabled(ToolButton.BTNSUBDELETE, false);
-                ChangeToolStripButtonEnabled(ToolButton.BTNPRINT, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Print, false);
             }
         }
         private void SetToolStripButtonsVisible()
         {
             if (this.tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.BTNADD.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNDELETE.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNRETRIEVE.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNCOMMIT.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.BTNCANCELCOMMIT.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNCANCEL.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNSAVE.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
                 ChangeToolStripButtonVisible("AddProduct", false);
-                ChangeToolStripButtonVisible(ToolButton.BTNSUBDELETE.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete.ToString(), false);
             }
             else if (this.tabControl1.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.BTNADD.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNDELETE.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNRETRIEVE.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.BTNCOMMIT.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.BTNCANCELCOMMIT.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.BTNCANCEL.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.BTNSAVE.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
                 ChangeToolStripButtonVisible("AddProduct", true);
-                ChangeToolStripButtonVisible(ToolButton.BTNSUBDELETE.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete.ToString(), true);
             }
         }
         #endregion
@@ -769,7 +775,7 @@ namespace QUADEDOR.Sal
                         appReqDC.VOUTUNITTYPE = "3";
                         appReqDC.VSource = "4";
                     }
-                    ret = client.SaveAppropriationRequisition(ref billId, ref dTimeStamp, ref strBillCode, appReqDC, loginKey);
+                    ret = client.SaveAppropriationRequisition(out billId, out dTimeStamp, out strBillCode, appReqDC, loginKey);
                     // The bill is read back by the id the service returned, so the grid shows
                     // server-made values such as the bill code and VTranGroup. If billId stays 0,
                     // an empty DC is written instead.
@@ -919,7 +925,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    bool isExit = client.GetAppropriationRequisitionListByID(ref appReqDC, appReqDC.ID, loginKey);
+                    bool isExit = client.GetAppropriationRequisitionListByID(out appReqDC, appReqDC.ID, loginKey);
 
                     // A false result or an id of 0 from the reload means the bill no longer exists
                     // on the server.
@@ -994,7 +1000,7 @@ namespace QUADEDOR.Sal
         {
             // Lines can only be added while the master is in an editable row state and saved with
             // state "00".
-            if (ContainerState.VISUALIZATION == base.CurrentRowState || ContainerState.EMPTY == base.CurrentRowState)
+            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("10425");
                 return;
@@ -1535,12 +1541,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void CommitClick()
         {
-            if (ContainerState.VISUALIZATION == base.CurrentRowState || ContainerState.EMPTY == base.CurrentRowState)
+            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("10424");
                 return;
             }
-            if (SlaveryRowState == ContainerState.VISUALIZATION || SlaveryRowState == ContainerState.EMPTY)
+            if (SlaveryRowState == ContainerState.NotModify || SlaveryRowState == ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("10443");
                 return;
@@ -1579,7 +1585,7 @@ namespace QUADEDOR.Sal
 
         private void CancelCommitClick()
         {
-            if (ContainerState.VISUALIZATION == base.CurrentRowState || ContainerState.EMPTY == base.CurrentRowState)
+            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -1617,7 +1623,7 @@ namespace QUADEDOR.Sal
 
         private void ConfirmReturnClick()
         {
-            if (ContainerState.VISUALIZATION == base.CurrentRowState || ContainerState.EMPTY == base.CurrentRowState)
+            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -1667,41 +1673,41 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BTNRETRIEVE:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.BTNADD:
+                case ToolButton.Add:
                     return this.AddClick();
 
-                case ToolButton.BTNSAVE:
-                    if (ContainerState.VISUALIZATION == base.CurrentRowState || ContainerState.EMPTY == base.CurrentRowState)
+                case ToolButton.Save:
+                    if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
                     {
                         return this.SaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.VISUALIZATION || SlaveryRowState == ContainerState.EMPTY)
+                    else if (SlaveryRowState == ContainerState.NotModify || SlaveryRowState == ContainerState.NotModify)
                     {
                         return this.SaveDetailList(null, null, null);
                     }
                     break;
-                case ToolButton.BTNDELETE:
+                case ToolButton.Delete:
                     return DeleteClick();
 
-                case ToolButton.BTNSUBDELETE:
+                case ToolButton.SubDelete:
                     return SubDeleteClick();
 
-                case ToolButton.BTNCOMMIT:
+                case ToolButton.Confirm:
                     break;
 
                 case ToolButton.BTNCANCELCOMMIT:
                     break;
 
-                case ToolButton.BTNPRINT:
+                case ToolButton.Print:
                     break;
 
                 case ToolButton.BTNCONFIRMRETURN:
                     break;
 
-                case ToolButton.BTNCANCEL:
+                case ToolButton.Cancel:
                     break;
                 default:
                     if (itemIndex == 91)
@@ -1722,15 +1728,15 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.BTNADD,
-                ToolButton.BTNDELETE,
-                ToolButton.BTNRETRIEVE,
-                ToolButton.BTNCOMMIT,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.Confirm,
                 ToolButton.BTNCANCELCOMMIT,
-                ToolButton.BTNCANCEL,
-                ToolButton.BTNSAVE,
-                ToolButton.BTNPRINT,
-                ToolButton.BTNSUBDELETE,
+                ToolButton.Cancel,
+                ToolButton.Save,
+                ToolButton.Print,
+                ToolButton.SubDelete,
                 ToolButton.BTNCONFIRMRETURN
                 
             };
@@ -1883,7 +1889,7 @@ namespace QUADEDOR.Sal
                 // local checks run before the two service calls.
                 case "00001":
                     {
-                        if (ContainerState.VISUALIZATION == base.CurrentRowState || ContainerState.EMPTY == base.CurrentRowState)
+                        if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
                         {
 
                             MessageBoxHelper.MessageBoxWarning("2003");
@@ -2413,7 +2419,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlDataCol = "";
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2427,7 +2433,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ShowUpDown = false;
             this.dtDate1Q.Size = new System.Drawing.Size(222, 27);
             this.dtDate1Q.TabIndex = 2;
-            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealerIDQ
             // 
@@ -2436,7 +2442,7 @@ namespace QUADEDOR.Sal
             this.qsDealerIDQ.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerIDQ.ControlLabel = "NDealerID";
             this.qsDealerIDQ.DisplayOnly = false;
-            this.qsDealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsDealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealerIDQ.ErroCode = 0;
             this.qsDealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIDQ.IsShowError = true;
@@ -2464,7 +2470,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaQ.ControlLabel = "VSaleArea";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 100;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -2484,7 +2490,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2498,7 +2504,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ShowUpDown = false;
             this.dtDate2Q.Size = new System.Drawing.Size(221, 27);
             this.dtDate2Q.TabIndex = 3;
-            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishStateQ
             // 
@@ -2510,7 +2516,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -2531,7 +2537,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarks.ControlLabel = "VRemarks";
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemarks.LabelWidth = 80;
@@ -2555,7 +2561,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateDate";
             this.dtOperatorDate.ControlLabel = "DOperateDate";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperatorDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2570,7 +2576,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(200, 27);
             this.dtOperatorDate.TabIndex = 16;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPropertyRightWH
             // 
@@ -2579,7 +2585,7 @@ namespace QUADEDOR.Sal
             this.qsPropertyRightWH.ControlDataCol = "NPropertyRightWH|VPropertyRightWHDesc|VPropertyRightWHCode";
             this.qsPropertyRightWH.ControlLabel = "*PropertyRight";
             this.qsPropertyRightWH.DisplayOnly = false;
-            this.qsPropertyRightWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsPropertyRightWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsPropertyRightWH.ErroCode = 0;
             this.qsPropertyRightWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyRightWH.IsShowError = true;
@@ -2605,7 +2611,7 @@ namespace QUADEDOR.Sal
             this.qsBranch.ControlDataCol = "NBranchId|VBranchName|VBranchCode";
             this.qsBranch.ControlLabel = "*NBranchId";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -2633,7 +2639,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaM.ControlLabel = "*VSaleArea";
             this.cobSaleAreaM.DisplayOnly = false;
             this.cobSaleAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobSaleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleAreaM.ErroCode = 0;
             this.cobSaleAreaM.LabelWidth = 80;
             this.cobSaleAreaM.LanguageColumn = "VSaleArea";
@@ -2654,7 +2660,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "VBillCode";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillCode.LabelWidth = 80;
@@ -2679,7 +2685,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ControlDataCol = "DDate";
             this.dtDate.ControlLabel = "DDate";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2693,7 +2699,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(182, 27);
             this.dtDate.TabIndex = 2;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishStateM
             // 
@@ -2705,7 +2711,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.ControlLabel = "VFinishState";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 80;
             this.cobFinishStateM.LanguageColumn = "VFinishState";
@@ -2727,7 +2733,7 @@ namespace QUADEDOR.Sal
             this.qsDealerM.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerM.ControlLabel = "*VProposerUnit";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerM.IsShowError = true;
@@ -2753,7 +2759,7 @@ namespace QUADEDOR.Sal
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -2775,7 +2781,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 21;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // cobTransiType
@@ -2788,7 +2794,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.ControlLabel = "VTransitType";
             this.cobTransiType.DisplayOnly = false;
             this.cobTransiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobTransiType.ErroCode = 0;
             this.cobTransiType.LabelWidth = 70;
             this.cobTransiType.LanguageColumn = "VTransitType";
@@ -2810,7 +2816,7 @@ namespace QUADEDOR.Sal
             this.nuUnitID.ControlLabel = "NUnitID";
             this.nuUnitID.DecimalPlaces = 0;
             this.nuUnitID.DisplayOnly = false;
-            this.nuUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.nuUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuUnitID.ErroCode = 0;
             this.nuUnitID.LabelWidth = 15;
             this.nuUnitID.LanguageColumn = "NUnitID";
@@ -2832,7 +2838,7 @@ namespace QUADEDOR.Sal
             this.nuUnitID.TabIndex = 400;
             this.nuUnitID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuUnitID.ThousandSeparator = false;
-            this.nuUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuUnitID.Visible = false;
             // 
             // txtOperaterCode
@@ -2842,7 +2848,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperaterCode.ControlLabel = "VOperaterCode";
             this.txtOperaterCode.DisplayOnly = false;
-            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperaterCode.ErroCode = 0;
             this.txtOperaterCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOperaterCode.LabelWidth = 100;
@@ -2880,7 +2886,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.ControlLabel = "*VPickUpType";
             this.cobPictupType.DisplayOnly = false;
             this.cobPictupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPictupType.ErroCode = 0;
             this.cobPictupType.LabelWidth = 70;
             this.cobPictupType.LanguageColumn = "VPickUpType";
@@ -2906,7 +2912,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct.ControlLabel = "VCreditAcct";
             this.cobCreditAcct.DisplayOnly = false;
             this.cobCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCreditAcct.ErroCode = 0;
             this.cobCreditAcct.LabelWidth = 70;
             this.cobCreditAcct.LanguageColumn = "VCreditAcct";
@@ -2927,7 +2933,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWH.ControlDataCol = "NReceiveWHID|VReceiveWHDesc|VReceiveWHCode";
             this.qsReceiveWH.ControlLabel = "NReceiveWHID";
             this.qsReceiveWH.DisplayOnly = false;
-            this.qsReceiveWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsReceiveWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsReceiveWH.ErroCode = 0;
             this.qsReceiveWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiveWH.IsShowError = true;
@@ -2955,7 +2961,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.ControlLabel = "VPlanAttrDesc";
             this.VPlanAttrDesc.DisplayOnly = false;
             this.VPlanAttrDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VPlanAttrDesc.ErroCode = 0;
             this.VPlanAttrDesc.LabelWidth = 70;
             this.VPlanAttrDesc.LanguageColumn = "VPlanAttr";
@@ -2979,7 +2985,7 @@ namespace QUADEDOR.Sal
             this.cob_VPickPriceStrategy.ControlLabel = "VPickPriceStrategy";
             this.cob_VPickPriceStrategy.DisplayOnly = false;
             this.cob_VPickPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VPickPriceStrategy.ErroCode = 0;
             this.cob_VPickPriceStrategy.LabelWidth = 100;
             this.cob_VPickPriceStrategy.LanguageColumn = "VPickPriceStrategy";
@@ -3004,7 +3010,7 @@ namespace QUADEDOR.Sal
             this.vpricestrategy.ControlLabel = "vpricestrategy";
             this.vpricestrategy.DisplayOnly = false;
             this.vpricestrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vpricestrategy.ErroCode = 0;
             this.vpricestrategy.LabelWidth = 80;
             this.vpricestrategy.LanguageColumn = "VPriceStrategy";
@@ -3029,7 +3035,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.ControlLabel = "VCurType";
             this.vcurtype.DisplayOnly = false;
             this.vcurtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vcurtype.ErroCode = 0;
             this.vcurtype.LabelWidth = 70;
             this.vcurtype.LanguageColumn = "VCurType";
@@ -3051,7 +3057,7 @@ namespace QUADEDOR.Sal
             this.txtNSourceBillId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSourceBillId.ControlLabel = "NSourceBillId";
             this.txtNSourceBillId.DisplayOnly = false;
-            this.txtNSourceBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtNSourceBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNSourceBillId.ErroCode = 0;
             this.txtNSourceBillId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSourceBillId.LabelWidth = 100;

@@ -23,6 +23,8 @@ using QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -186,26 +188,26 @@ namespace QUADEDOR.Sal
             */
             if (finishState == "00")
             {
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonSave, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonDelete, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                 this.ChangeToolStripButtonEnabled("AddDetail", true);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonSubDelete, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 this.ChangeToolStripButtonEnabled(ToolButton.ButtonAdjust, true);
             }
             else if (finishState == "10")
             {
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonSave, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonDelete, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 this.ChangeToolStripButtonEnabled("AddDetail", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonSubDelete, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonEnabled(ToolButton.ButtonAdjust, false);
             }
             else if (finishState == "30")
             {
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonSave, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonDelete, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 this.ChangeToolStripButtonEnabled("AddDetail", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonSubDelete, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonEnabled(ToolButton.ButtonAdjust, false);
             }
         }
@@ -214,27 +216,27 @@ namespace QUADEDOR.Sal
         {
             if (tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.ButtonAdd.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonDelete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.ButtonUpdateGrid.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.ButtonActive.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.ButtonPause.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonCancel.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonSave.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
                 ChangeToolStripButtonVisible("AddDetail", false);
-                ChangeToolStripButtonVisible(ToolButton.ButtonSubDelete.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete.ToString(), false);
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.ButtonAdd.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonDelete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.ButtonUpdateGrid.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.ButtonActive.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.ButtonPause.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.ButtonCancel.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.ButtonSave.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
                 ChangeToolStripButtonVisible("AddDetail", true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonSubDelete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete.ToString(), true);
             }
         }
 
@@ -245,28 +247,28 @@ namespace QUADEDOR.Sal
                 case ToolButton.ButtonUpdateGrid:
                     RetrieveMasterList();
                     break;
-                case ToolButton.ButtonAdd:
+                case ToolButton.Add:
                     return AddClick();
-                case ToolButton.ButtonSave:
+                case ToolButton.Save:
                     // Save applies to the header when it is changed. Otherwise it applies to
                     // changed detail rows, and with nothing changed it does nothing and returns
                     // true.
-                    if (CurrentRowState == ContainerState.Created || CurrentRowState == ContainerState.Modified)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveMaster();
                     }
-                    else if (this.SlaveryRowState == ContainerState.Created || this.SlaveryRowState == ContainerState.Modified)
+                    else if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         return SaveDetailList(null, null, null);
                     }
                     break;
-                case ToolButton.ButtonDelete:
+                case ToolButton.Delete:
                     return DeleteClick();
-                case ToolButton.ButtonSubDelete:
+                case ToolButton.SubDelete:
                     return SubDeleteClick();
                 case ToolButton.ButtonAdjust:
                     break;
-                case ToolButton.ButtonCancel:
+                case ToolButton.Cancel:
                     break;
                 case ToolButton.ButtonPause:
                     break;
@@ -289,15 +291,15 @@ namespace QUADEDOR.Sal
         //按钮命令定义
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.ButtonAdd, 
-                                                            ToolButton.ButtonDelete, 
+            CommonButtons = new ToolButton[]{ToolButton.Add, 
+                                                            ToolButton.Delete, 
                                                             ToolButton.ButtonUpdateGrid, 
                                                             ToolButton.ButtonActive, 
                                                             ToolButton.ButtonPause, 
-                                                            ToolButton.ButtonCancel,
-                                                            ToolButton.ButtonSave, 
+                                                            ToolButton.Cancel,
+                                                            ToolButton.Save, 
                                                             ToolButton.ButtonAdjust, 
-                                                            ToolButton.ButtonSubDelete, 
+                                                            ToolButton.SubDelete, 
                                                             ToolButton.ButtonConfirmReturn};
             SelfDefineButtons = new[] { new[] { "AddDetail" } };
         }
@@ -530,25 +532,25 @@ namespace QUADEDOR.Sal
                 {
                     this.cobVPropertyWHType.BindingSource("100242", new string[] { "PROPERTYWHTYPEDETAIL", loginKey.LanguageCode, "'001','101','102','103'", loginKey.CompanyId.ToString() }, "vitemname", "vitemcode");
                 }
-                qsNSourceBillId.EditMode = ControlEditMode.Required;
+                qsNSourceBillId.EditMode = ControlEditMode.AnyEdit;
                 qsNSourceBillId.MustFill = true;
             }
             else if (cobVSource.ControlValueString == "3")
             {
                 this.cobVPropertyWHType.BindingSource("100242", new string[] { "PROPERTYWHTYPEDETAIL", loginKey.LanguageCode, "'001','101','102','103'", loginKey.CompanyId.ToString() }, "vitemname", "vitemcode");
-                qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+                qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
                 qsNSourceBillId.MustFill = false;
             }
             else if (cobVSource.ControlValueString == "4")
             {
                 this.cobVPropertyWHType.BindingSource("100242", new string[] { "PROPERTYWHTYPEDETAIL", loginKey.LanguageCode, "'001','101','102','103','002','003'", loginKey.CompanyId.ToString() }, "vitemname", "vitemcode");
-                qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+                qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
                 qsNSourceBillId.MustFill = false;
             }
             else if (cobVSource.ControlValueString == "5")
             {
                 this.cobVPropertyWHType.BindingSource("100242", new string[] { "PROPERTYWHTYPEDETAIL", loginKey.LanguageCode, "'001'", loginKey.CompanyId.ToString() }, "vitemname", "vitemcode");
-                qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+                qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
                 qsNSourceBillId.MustFill = false;
             }
 
@@ -556,19 +558,19 @@ namespace QUADEDOR.Sal
             bool ret = SetControlState();
             if (ret)
             {
-                cobVSource.EditMode = ControlEditMode.Required;
+                cobVSource.EditMode = ControlEditMode.AnyEdit;
                 if (cobVSource.ControlValueString == "1" || cobVSource.ControlValueString == "2")
                 {
-                    qsNSourceBillId.EditMode = ControlEditMode.Required;
+                    qsNSourceBillId.EditMode = ControlEditMode.AnyEdit;
                     qsNSourceBillId.MustFill = true;
                 }
             }
             else
             {
-                cobVSource.EditMode = ControlEditMode.DisplayOnly;
+                cobVSource.EditMode = ControlEditMode.NoEdit;
                 if (cobVSource.ControlValueString == "1" || cobVSource.ControlValueString == "2")
                 {
-                    qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+                    qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
                     qsNSourceBillId.MustFill = false;
                 }
             }
@@ -665,56 +667,56 @@ namespace QUADEDOR.Sal
             //true时为可输入 false时为只读
             if (flag == true)
             {
-                this.qsDealerM.EditMode = ControlEditMode.Required;
-                this.cobSaleAreaM.EditMode = ControlEditMode.Required;
-                this.qsPropertyRightWH.EditMode = ControlEditMode.Required;
-                this.qsReceiveWH.EditMode = ControlEditMode.Required;
-                this.VPlanAttrDesc.EditMode = ControlEditMode.Required;
-                this.txtRemarks.EditMode = ControlEditMode.Required;
-                this.cobVSource.EditMode = ControlEditMode.Required;
+                this.qsDealerM.EditMode = ControlEditMode.AnyEdit;
+                this.cobSaleAreaM.EditMode = ControlEditMode.AnyEdit;
+                this.qsPropertyRightWH.EditMode = ControlEditMode.AnyEdit;
+                this.qsReceiveWH.EditMode = ControlEditMode.AnyEdit;
+                this.VPlanAttrDesc.EditMode = ControlEditMode.AnyEdit;
+                this.txtRemarks.EditMode = ControlEditMode.AnyEdit;
+                this.cobVSource.EditMode = ControlEditMode.AnyEdit;
 
-                this.cobTransiType.EditMode = ControlEditMode.Required;
-                this.cobVPropertyWHType.EditMode = ControlEditMode.Required;
+                this.cobTransiType.EditMode = ControlEditMode.AnyEdit;
+                this.cobVPropertyWHType.EditMode = ControlEditMode.AnyEdit;
 
                 if (cobVSource.ControlValueString == "1" || cobVSource.ControlValueString == "2")
                 {
-                    this.qsNSourceBillId.EditMode = ControlEditMode.Required;
+                    this.qsNSourceBillId.EditMode = ControlEditMode.AnyEdit;
                     this.qsNSourceBillId.MustFill = true;
                 }
                 else if (cobVSource.ControlValueString == "3")
                 {
-                    this.qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
                     this.qsNSourceBillId.MustFill = false;
                 }
                 else if (cobVSource.ControlValueString == "4")
                 {
-                    this.qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
                     this.qsNSourceBillId.MustFill = false;
                 }
 
                 this.qsNSourceBillId.ReloadLabel();
                 if (cobVSource.ControlValueString == "2")
                 {
-                    this.VPlanAttrDesc.EditMode = ControlEditMode.DisplayOnly;
+                    this.VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.VPlanAttrDesc.EditMode = ControlEditMode.Required;
+                    this.VPlanAttrDesc.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             else
             {
-                this.qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
-                this.qsDealerM.EditMode = ControlEditMode.DisplayOnly;
-                this.cobSaleAreaM.EditMode = ControlEditMode.DisplayOnly;
-                this.qsPropertyRightWH.EditMode = ControlEditMode.DisplayOnly;
-                this.qsReceiveWH.EditMode = ControlEditMode.DisplayOnly;
-                this.VPlanAttrDesc.EditMode = ControlEditMode.DisplayOnly;
-                this.txtRemarks.EditMode = ControlEditMode.DisplayOnly;
-                this.cobVSource.EditMode = ControlEditMode.DisplayOnly;
-                this.VPlanAttrDesc.EditMode = ControlEditMode.DisplayOnly;
-                this.cobTransiType.EditMode = ControlEditMode.DisplayOnly;
-                this.cobVPropertyWHType.EditMode = ControlEditMode.DisplayOnly;
+                this.qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
+                this.qsDealerM.EditMode = ControlEditMode.NoEdit;
+                this.cobSaleAreaM.EditMode = ControlEditMode.NoEdit;
+                this.qsPropertyRightWH.EditMode = ControlEditMode.NoEdit;
+                this.qsReceiveWH.EditMode = ControlEditMode.NoEdit;
+                this.VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
+                this.txtRemarks.EditMode = ControlEditMode.NoEdit;
+                this.cobVSource.EditMode = ControlEditMode.NoEdit;
+                this.VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
+                this.cobTransiType.EditMode = ControlEditMode.NoEdit;
+                this.cobVPropertyWHType.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -1060,7 +1062,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    client.GetAppropriationRequisitionListByID(ref dc, id, loginKey);
+                    client.GetAppropriationRequisitionListByID(out dc, id, loginKey);
                 }
                 catch (Exception err)
                 {
@@ -1142,7 +1144,7 @@ namespace QUADEDOR.Sal
 
             SetToolStripButtonsEnable();
             this.gpbMaintain.Enabled = true;
-            qsNSourceBillId.EditMode = ControlEditMode.DisplayOnly;
+            qsNSourceBillId.EditMode = ControlEditMode.NoEdit;
             this.qsNSourceBillId.MustFill = false;
 
             this.qsNSourceBillId.ReloadLabel();
@@ -1272,7 +1274,7 @@ namespace QUADEDOR.Sal
                 bool saveResult = true;
                 try
                 {
-                    saveResult = client.SaveAppropriationRequisition(ref id, ref dTstamp, ref strta, dc, loginKey);
+                    saveResult = client.SaveAppropriationRequisition(out id, out dTstamp, out strta, dc, loginKey);
                     // Reloads the saved header by its new ID, because only the ID and timestamp
                     // come back by ref. If that reload fails, an empty header is used.
                     AppropriationRequisitionDC appReq = GetAppReqDCByID(id);
@@ -1453,7 +1455,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    bool ret = client.GetAppropriationRequisitionListByID(ref dc, dc.ID, loginKey);
+                    bool ret = client.GetAppropriationRequisitionListByID(out dc, dc.ID, loginKey);
                     if (!ret || dc.ID == 0)
                     {
                         MessageBoxHelper.MessageBoxWarning("11287");
@@ -1519,7 +1521,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected virtual void AddProduct()
         {
-            if (CurrentRowState == ContainerState.Created || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10425");
                 return;
@@ -2037,12 +2039,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void CommitClick()
         {
-            if (CurrentRowState == ContainerState.Created || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10424");
                 return;
             }
-            if (SlaveryRowState == ContainerState.Created || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10443");
                 return;
@@ -2081,7 +2083,7 @@ namespace QUADEDOR.Sal
         //暂时此功能还未用到---3.27
         private void CancelCommitClick()
         {
-            if (CurrentRowState == ContainerState.Created || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -2119,7 +2121,7 @@ namespace QUADEDOR.Sal
         //暂时此功能还未用到---3.27
         private void ConfirmReturnClick()
         {
-            if (CurrentRowState == ContainerState.Created || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -2181,7 +2183,7 @@ namespace QUADEDOR.Sal
                 case "00001":
                     // Submit needs an unchanged header, a saved ID, at least one detail row, the
                     // server detail and capacity checks, and state "00".
-                    if (CurrentRowState == ContainerState.Created || CurrentRowState == ContainerState.Modified)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         MessageBoxHelper.MessageBoxWarning("2003");
                         this.workFlowToolBarA.NeedContinue = false;
@@ -2535,7 +2537,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlDataCol = "";
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = ControlEditMode.Required;
+            this.dtDate1Q.EditMode = ControlEditMode.AnyEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2557,7 +2559,7 @@ namespace QUADEDOR.Sal
             this.qsDealerIDQ.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerIDQ.ControlLabel = "NDealerID";
             this.qsDealerIDQ.DisplayOnly = false;
-            this.qsDealerIDQ.EditMode = ControlEditMode.Required;
+            this.qsDealerIDQ.EditMode = ControlEditMode.AnyEdit;
             this.qsDealerIDQ.ErroCode = 0;
             this.qsDealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIDQ.IsShowError = true;
@@ -2584,7 +2586,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaQ.ControlLabel = "VSaleArea";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = ControlEditMode.Required;
+            this.cobSaleAreaQ.EditMode = ControlEditMode.AnyEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 100;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -2603,7 +2605,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = ControlEditMode.Required;
+            this.dtDate2Q.EditMode = ControlEditMode.AnyEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2628,7 +2630,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = ControlEditMode.Required;
+            this.cobFinishStateQ.EditMode = ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -2648,7 +2650,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarks.ControlLabel = "VRemarks";
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = ControlEditMode.Required;
+            this.txtRemarks.EditMode = ControlEditMode.AnyEdit;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemarks.LabelWidth = 90;
@@ -2672,7 +2674,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateDate";
             this.dtOperatorDate.ControlLabel = "DOperateDate";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = ControlEditMode.DisplayOnly;
+            this.dtOperatorDate.EditMode = ControlEditMode.NoEdit;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperatorDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2695,7 +2697,7 @@ namespace QUADEDOR.Sal
             this.qsPropertyRightWH.ControlDataCol = "NPropertyRightWH|VPropertyRightWHDesc|VPropertyRightWHCode";
             this.qsPropertyRightWH.ControlLabel = "*PropertyRight";
             this.qsPropertyRightWH.DisplayOnly = false;
-            this.qsPropertyRightWH.EditMode = ControlEditMode.Required;
+            this.qsPropertyRightWH.EditMode = ControlEditMode.AnyEdit;
             this.qsPropertyRightWH.ErroCode = 0;
             this.qsPropertyRightWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyRightWH.IsShowError = true;
@@ -2722,7 +2724,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaM.ControlLabel = "*VSaleArea";
             this.cobSaleAreaM.DisplayOnly = false;
             this.cobSaleAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaM.EditMode = ControlEditMode.Required;
+            this.cobSaleAreaM.EditMode = ControlEditMode.AnyEdit;
             this.cobSaleAreaM.ErroCode = 0;
             this.cobSaleAreaM.LabelWidth = 90;
             this.cobSaleAreaM.LanguageColumn = "VSaleArea";
@@ -2742,7 +2744,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "VBillCode";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = ControlEditMode.DisplayOnly;
+            this.txtBillCode.EditMode = ControlEditMode.NoEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillCode.LabelWidth = 90;
@@ -2771,7 +2773,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.ControlLabel = "VFinishState";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = ControlEditMode.DisplayOnly;
+            this.cobFinishStateM.EditMode = ControlEditMode.NoEdit;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 90;
             this.cobFinishStateM.LanguageColumn = "VFinishState";
@@ -2792,7 +2794,7 @@ namespace QUADEDOR.Sal
             this.qsDealerM.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerM.ControlLabel = "*VProposerUnit";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = ControlEditMode.Required;
+            this.qsDealerM.EditMode = ControlEditMode.AnyEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerM.IsShowError = true;
@@ -2816,7 +2818,7 @@ namespace QUADEDOR.Sal
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = ControlEditMode.Required;
+            this.nuID.EditMode = ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -2838,7 +2840,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 21;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = ValidType.Integer;
+            this.nuID.validType = ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // cobTransiType
@@ -2851,7 +2853,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.ControlLabel = "VTransitType";
             this.cobTransiType.DisplayOnly = false;
             this.cobTransiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransiType.EditMode = ControlEditMode.DisplayOnly;
+            this.cobTransiType.EditMode = ControlEditMode.NoEdit;
             this.cobTransiType.ErroCode = 0;
             this.cobTransiType.LabelWidth = 70;
             this.cobTransiType.LanguageColumn = "VTransitType";
@@ -2872,7 +2874,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperaterCode.ControlLabel = "VOperaterCode";
             this.txtOperaterCode.DisplayOnly = false;
-            this.txtOperaterCode.EditMode = ControlEditMode.DisplayOnly;
+            this.txtOperaterCode.EditMode = ControlEditMode.NoEdit;
             this.txtOperaterCode.ErroCode = 0;
             this.txtOperaterCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOperaterCode.LabelWidth = 100;
@@ -2913,7 +2915,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.ControlLabel = "*VPickUpType";
             this.cobPictupType.DisplayOnly = false;
             this.cobPictupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPictupType.EditMode = ControlEditMode.DisplayOnly;
+            this.cobPictupType.EditMode = ControlEditMode.NoEdit;
             this.cobPictupType.ErroCode = 0;
             this.cobPictupType.LabelWidth = 70;
             this.cobPictupType.LanguageColumn = "VPickUpType";
@@ -2934,7 +2936,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWH.ControlDataCol = "NReceiveWHID|VReceiveWHDesc|VReceiveWHCode";
             this.qsReceiveWH.ControlLabel = "NReceiveWHID";
             this.qsReceiveWH.DisplayOnly = false;
-            this.qsReceiveWH.EditMode = ControlEditMode.Required;
+            this.qsReceiveWH.EditMode = ControlEditMode.AnyEdit;
             this.qsReceiveWH.ErroCode = 0;
             this.qsReceiveWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiveWH.IsShowError = true;
@@ -2961,7 +2963,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.ControlLabel = "#资源类型";
             this.VPlanAttrDesc.DisplayOnly = false;
             this.VPlanAttrDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPlanAttrDesc.EditMode = ControlEditMode.Required;
+            this.VPlanAttrDesc.EditMode = ControlEditMode.AnyEdit;
             this.VPlanAttrDesc.ErroCode = 0;
             this.VPlanAttrDesc.LabelWidth = 70;
             this.VPlanAttrDesc.LanguageColumn = "VPlanAttr";
@@ -2984,7 +2986,7 @@ namespace QUADEDOR.Sal
             this.cobVSource.ControlLabel = "*移库类型";
             this.cobVSource.DisplayOnly = false;
             this.cobVSource.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSource.EditMode = ControlEditMode.Required;
+            this.cobVSource.EditMode = ControlEditMode.AnyEdit;
             this.cobVSource.ErroCode = 0;
             this.cobVSource.LabelWidth = 85;
             this.cobVSource.LanguageColumn = "";
@@ -3004,7 +3006,7 @@ namespace QUADEDOR.Sal
             this.txtNSourceBillId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSourceBillId.ControlLabel = "NSourceBillId";
             this.txtNSourceBillId.DisplayOnly = false;
-            this.txtNSourceBillId.EditMode = ControlEditMode.Required;
+            this.txtNSourceBillId.EditMode = ControlEditMode.AnyEdit;
             this.txtNSourceBillId.ErroCode = 0;
             this.txtNSourceBillId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSourceBillId.LabelWidth = 100;
@@ -3029,7 +3031,7 @@ namespace QUADEDOR.Sal
             this.qsNSourceBillId.ControlDataCol = "NSourceBillId|vrequestno|vrequestno";
             this.qsNSourceBillId.ControlLabel = "NSourceBillId";
             this.qsNSourceBillId.DisplayOnly = false;
-            this.qsNSourceBillId.EditMode = ControlEditMode.Required;
+            this.qsNSourceBillId.EditMode = ControlEditMode.AnyEdit;
             this.qsNSourceBillId.ErroCode = 0;
             this.qsNSourceBillId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSourceBillId.IsShowError = true;
@@ -3056,7 +3058,7 @@ namespace QUADEDOR.Sal
             this.cobVPropertyWHType.ControlLabel = "VPropertyWHType";
             this.cobVPropertyWHType.DisplayOnly = false;
             this.cobVPropertyWHType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPropertyWHType.EditMode = ControlEditMode.Required;
+            this.cobVPropertyWHType.EditMode = ControlEditMode.AnyEdit;
             this.cobVPropertyWHType.ErroCode = 0;
             this.cobVPropertyWHType.LabelWidth = 100;
             this.cobVPropertyWHType.LanguageColumn = "VPropertyWHType";

@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
-            {SOLRIFEN.UI.Common.ToolButton.Quit,SOLRIFEN.UI.Common.ToolButton.Help };
+            {SOLRIFEN.UI.Common.ToolButton.Close,SOLRIFEN.UI.Common.ToolButton.Help };
 
             this.SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
             // then matched by its raw index.
             ToolButton itemButton = (ToolButton)itemIndex;
 
-            if (itemButton != ToolButton.Quit)
+            if (itemButton != ToolButton.Close)
             {
                 switch (itemIndex)
                 {

@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 500;
             this.ddw_saltype.DropWindowWidth = 540;
-            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = true;
             this.ddw_saltype.IsAssignDropWindowWidth = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.cob_ProductType.ControlLabel = "产品大类@";
             this.cob_ProductType.DisplayOnly = false;
             this.cob_ProductType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_ProductType.ErroCode = 0;
             this.cob_ProductType.LabelWidth = 100;
             this.cob_ProductType.LanguageColumn = "VProductType";
@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
             this.qs_VProductCode.ControlDataCol = "|";
             this.qs_VProductCode.ControlLabel = "产品代码@";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.Sal
             this.cobvcys.ControlLabel = "乘员数";
             this.cobvcys.DisplayOnly = false;
             this.cobvcys.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvcys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvcys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvcys.ErroCode = 0;
             this.cobvcys.LabelWidth = 60;
             this.cobvcys.LanguageColumn = "";
@@ -234,7 +234,7 @@ namespace QUADEDOR.Sal
             this.cobvpl.ControlLabel = "排量";
             this.cobvpl.DisplayOnly = false;
             this.cobvpl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvpl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvpl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvpl.ErroCode = 0;
             this.cobvpl.LabelWidth = 60;
             this.cobvpl.LanguageColumn = "";
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.cobvks.ControlLabel = "款式";
             this.cobvks.DisplayOnly = false;
             this.cobvks.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvks.ErroCode = 0;
             this.cobvks.LabelWidth = 60;
             this.cobvks.LanguageColumn = "";
@@ -286,7 +286,7 @@ namespace QUADEDOR.Sal
             this.cobvcpxl.ControlLabel = "产品系列";
             this.cobvcpxl.DisplayOnly = false;
             this.cobvcpxl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvcpxl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvcpxl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvcpxl.ErroCode = 0;
             this.cobvcpxl.LabelWidth = 60;
             this.cobvcpxl.LanguageColumn = "";

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.OrderSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -586,10 +587,10 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveProductList();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.DialogResult = DialogResult.Cancel;
                     this.Close();
                     break;
@@ -611,7 +612,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Affirm"}

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using System.ServiceModel;
+using LoginKey = QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.LoginKey;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -90,7 +91,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Back, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)

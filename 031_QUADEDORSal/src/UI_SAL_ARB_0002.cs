@@ -6,24 +6,20 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.ToolSet;
 using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.UserControlsReport;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControlsReport.MainClass;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
-using QUADEDOR.Proxy.SYS03SVCProxy;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.HaveGrid;
 using QUADEDOR.Common;
 using System.Xml.XPath;
-using SOLRIFEN.UI.UserControlsReport.Classes;
-using QUADEDOR.Proxy.SalesMarketingManageSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -136,7 +132,7 @@ namespace QUADEDOR.Sal
                         dealerDc = client.GetDealerByID(personOrgDC.NOrgID, key);
                         this.qsDealerIDQ.ControlValue = new String[3] { dealerDc.ID.ToString(), dealerDc.VDealerShortName, dealerDc.VDealer };
                         this.qsDealerIDQ.Enabled = false;
-                        client.GetBranchForSal(ref dealerForBranchDC, personOrgDC.NBranchID, key);
+                        client.GetBranchForSal(out dealerForBranchDC, personOrgDC.NBranchID, key);
 
                     }
                     catch (Exception ex)
@@ -307,8 +303,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve,ToolButton.Confirm,
-                ToolButton.CancelConfirm,ToolButton.Return,ToolButton.CancelReturn};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Confirm,
+                ToolButton.CancelConfirm,ToolButton.Close,ToolButton.CancelReturn};
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
@@ -345,15 +341,15 @@ namespace QUADEDOR.Sal
         {
             if (tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.Return.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.CancelConfirm.ToString(), true);
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.Return.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Close.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.CancelConfirm.ToString(), false);
             }
@@ -537,7 +533,7 @@ namespace QUADEDOR.Sal
             ToolButton toobtl = (ToolButton)itemIndex;
             switch (toobtl)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
             }
@@ -646,7 +642,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    client.GetAppropriationRequisitionListByID(ref dc, id, this.loginKey);
+                    client.GetAppropriationRequisitionListByID(out dc, id, this.loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -852,7 +848,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct.ControlLabel = "VCreditAcct";
             this.cobCreditAcct.DisplayOnly = false;
             this.cobCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCreditAcct.Enabled = false;
             this.cobCreditAcct.ErroCode = 0;
             this.cobCreditAcct.LabelWidth = 100;
@@ -865,7 +861,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct.SelectedIndex = -1;
             this.cobCreditAcct.Size = new System.Drawing.Size(232, 27);
             this.cobCreditAcct.TabIndex = 405;
-            this.cobCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPictupType
             // 
@@ -877,7 +873,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.ControlLabel = "*VPickUpType";
             this.cobPictupType.DisplayOnly = false;
             this.cobPictupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPictupType.Enabled = false;
             this.cobPictupType.ErroCode = 0;
             this.cobPictupType.LabelWidth = 100;
@@ -890,7 +886,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.SelectedIndex = -1;
             this.cobPictupType.Size = new System.Drawing.Size(232, 27);
             this.cobPictupType.TabIndex = 408;
-            this.cobPictupType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobPictupType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOperaterCode
             // 
@@ -899,7 +895,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperaterCode.ControlLabel = "VOperaterCode";
             this.txtOperaterCode.DisplayOnly = false;
-            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperaterCode.Enabled = false;
             this.txtOperaterCode.ErroCode = 0;
             this.txtOperaterCode.ForceLengthLimit = false;
@@ -919,7 +915,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperaterCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperaterCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperaterCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtOperaterCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTransiType
             // 
@@ -931,7 +927,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.ControlLabel = "VTransitType";
             this.cobTransiType.DisplayOnly = false;
             this.cobTransiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransiType.Enabled = false;
             this.cobTransiType.ErroCode = 0;
             this.cobTransiType.LabelWidth = 100;
@@ -944,7 +940,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.SelectedIndex = -1;
             this.cobTransiType.Size = new System.Drawing.Size(250, 27);
             this.cobTransiType.TabIndex = 409;
-            this.cobTransiType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobTransiType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRemarks
             // 
@@ -953,7 +949,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarks.ControlLabel = "VRemarks";
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarks.Enabled = false;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.ForceLengthLimit = false;
@@ -972,7 +968,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRemarks.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRemarks.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRemarks.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRemarks.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperatorDate
             // 
@@ -981,7 +977,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlLabel = "DOperateDate";
             this.dtOperatorDate.CustomFormat = "";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -996,7 +992,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperatorDate.TabIndex = 413;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPropertyRightWH
             // 
@@ -1005,7 +1001,7 @@ namespace QUADEDOR.Sal
             this.qsPropertyRightWH.ControlDataCol = "NPropertyRightWH|VPropertyRightWHDesc|VPropertyRightWHCode";
             this.qsPropertyRightWH.ControlLabel = "*PropertyRight";
             this.qsPropertyRightWH.DisplayOnly = false;
-            this.qsPropertyRightWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsPropertyRightWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyRightWH.Enabled = false;
             this.qsPropertyRightWH.ErroCode = 0;
             this.qsPropertyRightWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1021,7 +1017,7 @@ namespace QUADEDOR.Sal
             this.qsPropertyRightWH.Size = new System.Drawing.Size(356, 27);
             this.qsPropertyRightWH.SubordinateLength = 150;
             this.qsPropertyRightWH.TabIndex = 407;
-            this.qsPropertyRightWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyRightWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -1030,7 +1026,7 @@ namespace QUADEDOR.Sal
             this.qsBranch.ControlDataCol = "NBranchId|VBranchName|VBranchCode";
             this.qsBranch.ControlLabel = "*NBranchId";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.Enabled = false;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1046,7 +1042,7 @@ namespace QUADEDOR.Sal
             this.qsBranch.Size = new System.Drawing.Size(356, 27);
             this.qsBranch.SubordinateLength = 150;
             this.qsBranch.TabIndex = 406;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleAreaM
             // 
@@ -1058,7 +1054,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaM.ControlLabel = "*VSaleArea";
             this.cobSaleAreaM.DisplayOnly = false;
             this.cobSaleAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobSaleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleAreaM.Enabled = false;
             this.cobSaleAreaM.ErroCode = 0;
             this.cobSaleAreaM.LabelWidth = 100;
@@ -1071,7 +1067,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaM.SelectedIndex = -1;
             this.cobSaleAreaM.Size = new System.Drawing.Size(232, 27);
             this.cobSaleAreaM.TabIndex = 403;
-            this.cobSaleAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillCode
             // 
@@ -1080,7 +1076,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "VBillCode";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillCode.Enabled = false;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.ForceLengthLimit = false;
@@ -1100,7 +1096,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBillCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate
             // 
@@ -1109,7 +1105,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ControlLabel = "DDate";
             this.dtDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.Enabled = false;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1123,7 +1119,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(233, 27);
             this.dtDate.TabIndex = 404;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishStateM
             // 
@@ -1135,7 +1131,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.ControlLabel = "VFinishState";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishStateM.Enabled = false;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 100;
@@ -1149,7 +1145,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.Size = new System.Drawing.Size(232, 27);
             this.cobFinishStateM.TabIndex = 410;
             this.cobFinishStateM.TabStop = false;
-            this.cobFinishStateM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFinishStateM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerM
             // 
@@ -1158,7 +1154,7 @@ namespace QUADEDOR.Sal
             this.qsDealerM.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerM.ControlLabel = "*VProposerUnit";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerM.Enabled = false;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1174,7 +1170,7 @@ namespace QUADEDOR.Sal
             this.qsDealerM.Size = new System.Drawing.Size(370, 27);
             this.qsDealerM.SubordinateLength = 184;
             this.qsDealerM.TabIndex = 402;
-            this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -1183,7 +1179,7 @@ namespace QUADEDOR.Sal
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -1205,7 +1201,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 414;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // nuUnitID
@@ -1215,7 +1211,7 @@ namespace QUADEDOR.Sal
             this.nuUnitID.ControlLabel = "NUnitID";
             this.nuUnitID.DecimalPlaces = 0;
             this.nuUnitID.DisplayOnly = false;
-            this.nuUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.nuUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuUnitID.ErroCode = 0;
             this.nuUnitID.LabelWidth = 100;
             this.nuUnitID.LanguageColumn = "NUnitID";
@@ -1237,7 +1233,7 @@ namespace QUADEDOR.Sal
             this.nuUnitID.TabIndex = 415;
             this.nuUnitID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuUnitID.ThousandSeparator = false;
-            this.nuUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuUnitID.Visible = false;
             // 
             // dtDate1Q
@@ -1247,7 +1243,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.CustomFormat = "";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelWidth = 100;
@@ -1260,7 +1256,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ShowUpDown = false;
             this.dtDate1Q.Size = new System.Drawing.Size(222, 27);
             this.dtDate1Q.TabIndex = 28;
-            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealerIDQ
             // 
@@ -1269,7 +1265,7 @@ namespace QUADEDOR.Sal
             this.qsDealerIDQ.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerIDQ.ControlLabel = "NDealerID";
             this.qsDealerIDQ.DisplayOnly = false;
-            this.qsDealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsDealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerIDQ.ErroCode = 0;
             this.qsDealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIDQ.IsShowError = true;
@@ -1284,7 +1280,7 @@ namespace QUADEDOR.Sal
             this.qsDealerIDQ.Size = new System.Drawing.Size(369, 27);
             this.qsDealerIDQ.SubordinateLength = 163;
             this.qsDealerIDQ.TabIndex = 26;
-            this.qsDealerIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealerIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleAreaQ
             // 
@@ -1296,7 +1292,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaQ.ControlLabel = "VSaleArea";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 75;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -1308,7 +1304,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaQ.SelectedIndex = -1;
             this.cobSaleAreaQ.Size = new System.Drawing.Size(207, 27);
             this.cobSaleAreaQ.TabIndex = 27;
-            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate2Q
             // 
@@ -1317,7 +1313,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.CustomFormat = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelWidth = 100;
@@ -1330,7 +1326,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ShowUpDown = false;
             this.dtDate2Q.Size = new System.Drawing.Size(221, 27);
             this.dtDate2Q.TabIndex = 29;
-            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishStateQ
             // 
@@ -1342,7 +1338,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -1354,7 +1350,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.SelectedIndex = -1;
             this.cobFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cobFinishStateQ.TabIndex = 30;
-            this.cobFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReceiveWH
             // 
@@ -1363,7 +1359,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWH.ControlDataCol = "NReceiveWHID|VReceiveWHDesc|VReceiveWHCode";
             this.qsReceiveWH.ControlLabel = "NReceiveWHID";
             this.qsReceiveWH.DisplayOnly = false;
-            this.qsReceiveWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsReceiveWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReceiveWH.Enabled = false;
             this.qsReceiveWH.ErroCode = 0;
             this.qsReceiveWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1379,7 +1375,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWH.Size = new System.Drawing.Size(356, 27);
             this.qsReceiveWH.SubordinateLength = 150;
             this.qsReceiveWH.TabIndex = 86;
-            this.qsReceiveWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsReceiveWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ARB_0002
             // 

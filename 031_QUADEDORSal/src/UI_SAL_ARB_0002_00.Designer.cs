@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlDataCol = "";
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.qsDealerIDQ.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerIDQ.ControlLabel = "NDealerID";
             this.qsDealerIDQ.DisplayOnly = false;
-            this.qsDealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealerIDQ.ErroCode = 0;
             this.qsDealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIDQ.IsShowError = true;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaQ.ControlLabel = "VSaleArea";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 100;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarks.ControlLabel = "VRemarks";
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemarks.LabelWidth = 90;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateDate";
             this.dtOperatorDate.ControlLabel = "DOperateDate";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperatorDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.qsPropertyRightWH.ControlDataCol = "NPropertyRightWH|VPropertyRightWHDesc|VPropertyRightWHCode";
             this.qsPropertyRightWH.ControlLabel = "*PropertyRight";
             this.qsPropertyRightWH.DisplayOnly = false;
-            this.qsPropertyRightWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsPropertyRightWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyRightWH.ErroCode = 0;
             this.qsPropertyRightWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyRightWH.IsShowError = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
             this.cobSaleAreaM.ControlLabel = "*VSaleArea";
             this.cobSaleAreaM.DisplayOnly = false;
             this.cobSaleAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobSaleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleAreaM.ErroCode = 0;
             this.cobSaleAreaM.LabelWidth = 90;
             this.cobSaleAreaM.LanguageColumn = "VSaleArea";
@@ -423,7 +423,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "VBillCode";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillCode.LabelWidth = 90;
@@ -452,7 +452,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.ControlLabel = "VFinishState";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 90;
             this.cobFinishStateM.LanguageColumn = "VFinishState";
@@ -474,7 +474,7 @@ namespace QUADEDOR.Sal
             this.qsDealerM.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qsDealerM.ControlLabel = "*VProposerUnit";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerM.IsShowError = true;
@@ -500,7 +500,7 @@ namespace QUADEDOR.Sal
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 21;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // cobTransiType
@@ -535,7 +535,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.ControlLabel = "VTransitType";
             this.cobTransiType.DisplayOnly = false;
             this.cobTransiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransiType.ErroCode = 0;
             this.cobTransiType.LabelWidth = 70;
             this.cobTransiType.LanguageColumn = "VTransitType";
@@ -557,7 +557,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperaterCode.ControlLabel = "VOperaterCode";
             this.txtOperaterCode.DisplayOnly = false;
-            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperaterCode.ErroCode = 0;
             this.txtOperaterCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOperaterCode.LabelWidth = 100;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.ControlLabel = "*VPickUpType";
             this.cobPictupType.DisplayOnly = false;
             this.cobPictupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPictupType.ErroCode = 0;
             this.cobPictupType.LabelWidth = 70;
             this.cobPictupType.LanguageColumn = "VPickUpType";
@@ -620,7 +620,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWH.ControlDataCol = "NReceiveWHID|VReceiveWHDesc|VReceiveWHCode";
             this.qsReceiveWH.ControlLabel = "NReceiveWHID";
             this.qsReceiveWH.DisplayOnly = false;
-            this.qsReceiveWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsReceiveWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReceiveWH.ErroCode = 0;
             this.qsReceiveWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiveWH.IsShowError = true;
@@ -649,7 +649,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.ControlLabel = "#资源类型";
             this.VPlanAttrDesc.DisplayOnly = false;
             this.VPlanAttrDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VPlanAttrDesc.ErroCode = 0;
             this.VPlanAttrDesc.LabelWidth = 70;
             this.VPlanAttrDesc.LanguageColumn = "VPlanAttr";
@@ -674,7 +674,7 @@ namespace QUADEDOR.Sal
             this.cobVSource.ControlLabel = "VSource";
             this.cobVSource.DisplayOnly = false;
             this.cobVSource.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVSource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSource.ErroCode = 0;
             this.cobVSource.LabelWidth = 85;
             this.cobVSource.LanguageColumn = "VSource";
@@ -696,7 +696,7 @@ namespace QUADEDOR.Sal
             this.txtNSourceBillId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSourceBillId.ControlLabel = "NSourceBillId";
             this.txtNSourceBillId.DisplayOnly = false;
-            this.txtNSourceBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtNSourceBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNSourceBillId.ErroCode = 0;
             this.txtNSourceBillId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSourceBillId.LabelWidth = 100;
@@ -721,7 +721,7 @@ namespace QUADEDOR.Sal
             this.qsNSourceBillId.ControlDataCol = "NSourceBillId|vrequestno|vrequestno";
             this.qsNSourceBillId.ControlLabel = "NSourceBillId";
             this.qsNSourceBillId.DisplayOnly = false;
-            this.qsNSourceBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNSourceBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSourceBillId.ErroCode = 0;
             this.qsNSourceBillId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSourceBillId.IsShowError = true;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Sal
             this.cobVPropertyWHType.ControlLabel = "VPropertyWHType";
             this.cobVPropertyWHType.DisplayOnly = false;
             this.cobVPropertyWHType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPropertyWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVPropertyWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPropertyWHType.ErroCode = 0;
             this.cobVPropertyWHType.LabelWidth = 100;
             this.cobVPropertyWHType.LanguageColumn = "VPropertyWHType";

@@ -9,7 +9,6 @@ using System.ServiceModel;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.ToolServer;
 using SOLRIFEN.UI.WorkFLow;
 
 using SOLRIFEN.UI.Global;
@@ -17,13 +16,12 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Global;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BasicDirectorySVCProxy;
 using QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
 
 
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.Common.TDS.UserControlServer;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {
@@ -156,11 +154,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAdd,
-                ToolButton.buttonDelete, 
-                ToolButton.buttonSave,
-                ToolButton.buttonCancel,
-                ToolButton.buttonAudit
+                ToolButton.Add,
+                ToolButton.Delete, 
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.Check
             };
         }
 
@@ -193,9 +191,9 @@ namespace QUADEDOR.Sal
             // Dealer and branch users are pinned to their own organisation (flag "1"), and
             // everyone else picks a dealer freely (flag "2"); BindingDealerM branches on this
             // flag, so it must be set first.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -565,7 +563,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    client.GetAppropriationRequisitionListByID(ref returnDc, id,
+                    client.GetAppropriationRequisitionListByID(out returnDc, id,
                         loginKey);
 
                 }
@@ -662,17 +660,17 @@ namespace QUADEDOR.Sal
             if (tabControl1.SelectedIndex == 0)
             {
                 this.ChangeToolStripButtonVisible(ToolButton.buttonSelect.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel.ToString(), true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
 
             }
             else if (tabControl1.SelectedIndex == 1)
             {
                 this.ChangeToolStripButtonVisible(ToolButton.buttonSelect.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd.ToString(), false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave.ToString(), false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel.ToString(), false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
 
             }
         }

@@ -10,6 +10,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
+using AppropriationRequisitionSVCProxy = QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {
@@ -119,7 +121,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveProductInfoList();
                     break;
                 case ToolButton.Cancel:
@@ -133,7 +135,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[3] { ToolButton.Retrieve, ToolButton.Cancel, ToolButton.Export };
+            this.CommonButtons = new ToolButton[3] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.ExportToExcel };
         }
 
 
@@ -306,7 +308,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 200;
             this.ddw_saltype.DropWindowWidth = 200;
-            this.ddw_saltype.EditMode = ControlEditMode.Edit;
+            this.ddw_saltype.EditMode = ControlEditMode.AnyEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = false;
             this.ddw_saltype.IsAssignDropWindowWidth = false;
@@ -332,7 +334,7 @@ namespace QUADEDOR.Sal
             this.cbc_productSort.ControlLabel = "产品分类";
             this.cbc_productSort.DisplayOnly = false;
             this.cbc_productSort.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_productSort.EditMode = ControlEditMode.Edit;
+            this.cbc_productSort.EditMode = ControlEditMode.AnyEdit;
             this.cbc_productSort.ErroCode = 0;
             this.cbc_productSort.LabelWidth = 100;
             this.cbc_productSort.LanguageColumn = "ProductSort";

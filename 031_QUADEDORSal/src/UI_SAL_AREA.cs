@@ -16,6 +16,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -468,7 +470,7 @@ namespace QUADEDOR.Sal
             this.qsOrgan.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsOrgan.ControlLabel = "区域";
             this.qsOrgan.DisplayOnly = false;
-            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOrgan.ErroCode = 0;
             this.qsOrgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgan.IsShowError = true;
@@ -493,7 +495,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -520,7 +522,7 @@ namespace QUADEDOR.Sal
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 70;
             this.cbSaleOffice.LanguageColumn = "VSALEOFFICE";

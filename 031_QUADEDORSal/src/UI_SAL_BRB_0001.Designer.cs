@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillCode.ControlLabel = "VBillCode";
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.ForceLengthLimit = false;
             this.txtBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Sal
             this.qsDeptIDM.ControlDataCol = "NDeptID|VDeptName|VDeptCode";
             this.qsDeptIDM.ControlLabel = "*NDeptID";
             this.qsDeptIDM.DisplayOnly = false;
-            this.qsDeptIDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDeptIDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDeptIDM.ErroCode = 0;
             this.qsDeptIDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDeptIDM.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Sal
             this.txtProposer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProposer.ControlLabel = "*VProposer";
             this.txtProposer.DisplayOnly = false;
-            this.txtProposer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtProposer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtProposer.ErroCode = 0;
             this.txtProposer.ForceLengthLimit = false;
             this.txtProposer.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.cobMoveTypeM.ControlLabel = "VMoveType";
             this.cobMoveTypeM.DisplayOnly = false;
             this.cobMoveTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobMoveTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveTypeM.ErroCode = 0;
             this.cobMoveTypeM.LabelWidth = 100;
             this.cobMoveTypeM.LanguageColumn = "VMoveType";
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
             this.nuTerm.ControlLabel = "*NTerm";
             this.nuTerm.DecimalPlaces = 0;
             this.nuTerm.DisplayOnly = false;
-            this.nuTerm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nuTerm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTerm.ErroCode = 0;
             this.nuTerm.LabelWidth = 100;
             this.nuTerm.LanguageColumn = "NTerm";
@@ -243,14 +243,14 @@ namespace QUADEDOR.Sal
             this.nuTerm.TabIndex = 35;
             this.nuTerm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTerm.ThousandSeparator = false;
-            this.nuTerm.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuTerm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             this.dtDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtDate.ControlDataCol = "DDate";
             this.dtDate.ControlLabel = "DDate";
             this.dtDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(212, 27);
             this.dtDate.TabIndex = 55;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             this.cobFinishStateM.BindingAndSetOriginalValue = false;
             this.cobFinishStateM.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.ControlLabel = "VFinishState";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 100;
             this.cobFinishStateM.LanguageColumn = "VFinishState";
@@ -293,7 +293,7 @@ namespace QUADEDOR.Sal
             this.txtReason.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtReason.ControlLabel = "*VReason";
             this.txtReason.DisplayOnly = false;
-            this.txtReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReason.ErroCode = 0;
             this.txtReason.ForceLengthLimit = false;
             this.txtReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarks.ControlLabel = "VRemarks";
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.ForceLengthLimit = false;
             this.txtRemarks.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -343,7 +343,7 @@ namespace QUADEDOR.Sal
             this.dtOperateDate.ControlLabel = "DOperateDate";
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelWidth = 100;
@@ -357,14 +357,14 @@ namespace QUADEDOR.Sal
             this.dtOperateDate.Size = new System.Drawing.Size(212, 27);
             this.dtOperateDate.TabIndex = 120;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             this.nuID.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.nuID.ControlDataCol = "ID";
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -378,7 +378,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 200;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
 
             this.txtOperaterCode.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -386,7 +386,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperaterCode.ControlLabel = "VOperatorCode";
             this.txtOperaterCode.DisplayOnly = false;
-            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperaterCode.ErroCode = 0;
             this.txtOperaterCode.ForceLengthLimit = false;
             this.txtOperaterCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -419,7 +419,7 @@ namespace QUADEDOR.Sal
             this.qsDeptIDQ.ControlDataCol = "NDeptID|VDeptName|VDeptCode";
             this.qsDeptIDQ.ControlLabel = "NDeptID";
             this.qsDeptIDQ.DisplayOnly = false;
-            this.qsDeptIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDeptIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDeptIDQ.ErroCode = 0;
             this.qsDeptIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDeptIDQ.IsShowError = true;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Sal
             this.cobMoveTypeQ.ControlLabel = "VMoveType";
             this.cobMoveTypeQ.DisplayOnly = false;
             this.cobMoveTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobMoveTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveTypeQ.ErroCode = 0;
             this.cobMoveTypeQ.LabelWidth = 100;
             this.cobMoveTypeQ.LanguageColumn = "VMoveType";
@@ -463,7 +463,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.CustomFormat = "";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelWidth = 100;
@@ -476,14 +476,14 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ShowUpDown = false;
             this.dtDate1Q.Size = new System.Drawing.Size(211, 27);
             this.dtDate1Q.TabIndex = 28;
-            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             this.dtDate2Q.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.CustomFormat = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelWidth = 100;
@@ -496,7 +496,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ShowUpDown = false;
             this.dtDate2Q.Size = new System.Drawing.Size(211, 27);
             this.dtDate2Q.TabIndex = 29;
-            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             this.cobFinishStateQ.BindingAndSetOriginalValue = false;
             this.cobFinishStateQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -506,7 +506,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -528,7 +528,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.ControlLabel = "*VPickUpType";
             this.cobPictupType.DisplayOnly = false;
             this.cobPictupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPictupType.ErroCode = 0;
             this.cobPictupType.LabelWidth = 100;
             this.cobPictupType.LanguageColumn = "VPickUpType";
@@ -550,7 +550,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.ControlLabel = "VTransitType";
             this.cobTransiType.DisplayOnly = false;
             this.cobTransiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransiType.ErroCode = 0;
             this.cobTransiType.LabelWidth = 100;
             this.cobTransiType.LanguageColumn = "VTransitType";

@@ -13,12 +13,12 @@ using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BorrowRequisitionSVCProxy;
-using QUADEDOR.Proxy.PublicMethodsSVCProxy;
 using SOLRIFEN.UI.WorkFLow;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using BorrowRequisitionSVCProxy = QUADEDOR.Proxy.BorrowRequisitionSVCProxy;
 using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -213,7 +213,7 @@ namespace QUADEDOR.Sal
                 return false;
             }
 
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 // 是否继续此操作？
                 DialogResult dResult = SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNo("1003");
@@ -379,7 +379,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    bResult = client.GetBorrowRequisitionByID(ref borReqDC, id, this.loginKey);
+                    bResult = client.GetBorrowRequisitionByID(out borReqDC, id, this.loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -404,7 +404,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    client.GetBorrowRequisitionByID(ref borReqDC, id, this.loginKey);
+                    client.GetBorrowRequisitionByID(out borReqDC, id, this.loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -558,7 +558,7 @@ namespace QUADEDOR.Sal
                     decimal masterID = 0;
                     System.DateTime operateDate = default(System.DateTime);
                     string masterCode = null;
-                    isSuccess = client.SaveBorrowRequisition(ref masterID, ref operateDate, ref masterCode, borrowRequisitionDC, this.loginKey);
+                    isSuccess = client.SaveBorrowRequisition(out masterID, out operateDate, out masterCode, borrowRequisitionDC, this.loginKey);
 
                     // 根据ID取得一个借料单
                     BorrowRequisitionDC borrowRequisitionRetrieveDC;
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                 this.ChangeToolStripButtonEnabled("AddProduct", true);
                 this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.Copy, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.CopyRecord, true);
                 this.gpbMaintain.Enabled = true;
             }
             else
@@ -1098,7 +1098,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 this.ChangeToolStripButtonEnabled("AddProduct", false);
                 this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.Copy, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.CopyRecord, false);
                 this.gpbMaintain.Enabled = false;
             }
         }
@@ -1110,8 +1110,8 @@ namespace QUADEDOR.Sal
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.Return.ToString(), true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
                 this.ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), true);
 
@@ -1124,8 +1124,8 @@ namespace QUADEDOR.Sal
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
-                this.ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), !true);
-                this.ChangeToolStripButtonVisible(ToolButton.Return.ToString(), !true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), !true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), !true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), !true);
                 this.ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), !true);
 
@@ -1271,7 +1271,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
 
@@ -1296,13 +1296,13 @@ namespace QUADEDOR.Sal
                 case ToolButton.SubDelete:
                     return this.SubDeleteClick();
 
-                case ToolButton.Return:     // 提交
+                case ToolButton.Close:     // 提交
                     break;
                 case ToolButton.Cancel:     // 取消提交
                     break;
                 case ToolButton.Confirm:    //结单
                     break;
-                case ToolButton.Copy:       //返回
+                case ToolButton.CopyRecord:       //返回
                     break;
                 case ToolButton.Print:
                     break;
@@ -1324,9 +1324,9 @@ namespace QUADEDOR.Sal
             // 工具栏按钮设定
             this.CommonButtons = new ToolButton[]
                     { 
-                        ToolButton.Retrieve, ToolButton.Add, ToolButton.Save, 
-                        ToolButton.Copy, ToolButton.Delete, ToolButton.Confirm, 
-                        ToolButton.SubDelete, ToolButton.Print, ToolButton.Return,
+                        ToolButton.Refresh, ToolButton.Add, ToolButton.Save, 
+                        ToolButton.CopyRecord, ToolButton.Delete, ToolButton.Confirm, 
+                        ToolButton.SubDelete, ToolButton.Print, ToolButton.Close,
                         ToolButton.Cancel
                     };
 

@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.txtBillCode.cuteTransparent2 = 64;
             this.txtBillCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtBillCode.DisplayOnly = false;
-            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillCode.ErroCode = 0;
             this.txtBillCode.IsChanged = false;
             this.txtBillCode.LanguageColumn = "VBillCode";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.qsDeptIDM.DisplayName = "";
             this.qsDeptIDM.DisplayOnly = false;
             this.qsDeptIDM.DtSrouce = null;
-            this.qsDeptIDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.qsDeptIDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDeptIDM.ErroCode = 0;
             this.qsDeptIDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDeptIDM.IsChanged = false;
@@ -230,7 +230,7 @@ namespace QUADEDOR.Sal
             this.txtProposer.cuteTransparent2 = 64;
             this.txtProposer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtProposer.DisplayOnly = false;
-            this.txtProposer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtProposer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProposer.ErroCode = 0;
             this.txtProposer.IsChanged = false;
             this.txtProposer.LanguageColumn = "VProposer";
@@ -264,7 +264,7 @@ namespace QUADEDOR.Sal
             this.cobMoveTypeM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobMoveTypeM.DisplayOnly = false;
             this.cobMoveTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobMoveTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveTypeM.ErroCode = 0;
             this.cobMoveTypeM.IsChanged = false;
             this.cobMoveTypeM.LanguageColumn = "VMoveType";
@@ -297,7 +297,7 @@ namespace QUADEDOR.Sal
             this.nuTerm.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuTerm.DecimalPlaces = 0;
             this.nuTerm.DisplayOnly = false;
-            this.nuTerm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.nuTerm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTerm.ErroCode = 0;
             this.nuTerm.IsChanged = false;
             this.nuTerm.LanguageColumn = "NTerm";
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.nuTerm.ThousandSeparator = false;
             this.nuTerm.TipID = 0;
             this.nuTerm.ToolTip = "";
-            this.nuTerm.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuTerm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDate
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             this.dtDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate.IsChanged = false;
@@ -353,7 +353,7 @@ namespace QUADEDOR.Sal
             this.dtDate.TableName = "";
             this.dtDate.TipID = 0;
             this.dtDate.ToolTip = "";
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishStateM
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.IsChanged = false;
             this.cobFinishStateM.LanguageColumn = "VFinishState";
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
             this.txtReason.cuteTransparent2 = 64;
             this.txtReason.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtReason.DisplayOnly = false;
-            this.txtReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReason.ErroCode = 0;
             this.txtReason.IsChanged = false;
             this.txtReason.LanguageColumn = "VReason";
@@ -437,7 +437,7 @@ namespace QUADEDOR.Sal
             this.txtRemarks.cuteTransparent2 = 64;
             this.txtRemarks.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtRemarks.DisplayOnly = false;
-            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarks.ErroCode = 0;
             this.txtRemarks.IsChanged = false;
             this.txtRemarks.LanguageColumn = "VRemarks";
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.dtOperateDate.TableName = "";
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuID
             // 
@@ -502,7 +502,7 @@ namespace QUADEDOR.Sal
             this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -528,7 +528,7 @@ namespace QUADEDOR.Sal
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // txtOperaterCode
@@ -546,7 +546,7 @@ namespace QUADEDOR.Sal
             this.txtOperaterCode.cuteTransparent2 = 64;
             this.txtOperaterCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtOperaterCode.DisplayOnly = false;
-            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtOperaterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperaterCode.ErroCode = 0;
             this.txtOperaterCode.IsChanged = false;
             this.txtOperaterCode.LanguageColumn = "VOperatorCode";
@@ -602,7 +602,7 @@ namespace QUADEDOR.Sal
             this.cobPictupType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobPictupType.DisplayOnly = false;
             this.cobPictupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobPictupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPictupType.ErroCode = 0;
             this.cobPictupType.IsChanged = false;
             this.cobPictupType.LanguageColumn = "VPickUpType";
@@ -635,7 +635,7 @@ namespace QUADEDOR.Sal
             this.cobTransiType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobTransiType.DisplayOnly = false;
             this.cobTransiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobTransiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransiType.ErroCode = 0;
             this.cobTransiType.IsChanged = false;
             this.cobTransiType.LanguageColumn = "VTransitType";
@@ -665,7 +665,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.CustomFormat = "";
             this.dtDate1Q.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.IsChanged = false;
@@ -682,7 +682,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.TableName = "";
             this.dtDate1Q.TipID = 0;
             this.dtDate1Q.ToolTip = "";
-            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDate2Q
             // 
@@ -695,7 +695,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.CustomFormat = "";
             this.dtDate2Q.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.IsChanged = false;
@@ -712,7 +712,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.TableName = "";
             this.dtDate2Q.TipID = 0;
             this.dtDate2Q.ToolTip = "";
-            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishStateQ
             // 
@@ -728,7 +728,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.IsChanged = false;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -760,7 +760,7 @@ namespace QUADEDOR.Sal
             this.cobMoveTypeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobMoveTypeQ.DisplayOnly = false;
             this.cobMoveTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobMoveTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveTypeQ.ErroCode = 0;
             this.cobMoveTypeQ.IsChanged = false;
             this.cobMoveTypeQ.LanguageColumn = "VMoveType";
@@ -793,7 +793,7 @@ namespace QUADEDOR.Sal
             this.qsDeptIDQ.DisplayName = "";
             this.qsDeptIDQ.DisplayOnly = false;
             this.qsDeptIDQ.DtSrouce = null;
-            this.qsDeptIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDeptIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDeptIDQ.ErroCode = 0;
             this.qsDeptIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDeptIDQ.IsChanged = false;

@@ -118,7 +118,7 @@ namespace QUADEDOR.Sal
             }
             // Any state other than Browse counts as unsaved work, so the user must agree to leave
             // it before a workflow action continues.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 DialogResult dr = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (dr == DialogResult.No)
@@ -251,7 +251,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    cu_bln = proxy.GetBorrowRequisitionByID(ref borReqDC, id, loginKey);
+                    cu_bln = proxy.GetBorrowRequisitionByID(out borReqDC, id, loginKey);
                 }
                 catch (Exception e)
                 {
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    proxy.GetBorrowRequisitionByID(ref borReqDC, id, loginKey);
+                    proxy.GetBorrowRequisitionByID(out borReqDC, id, loginKey);
                 }
                 catch (Exception e)
                 {
@@ -531,7 +531,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.HeadSearch:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
             }
@@ -540,7 +540,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.HeadSearch, ToolButton.HeadAdd, ToolButton.Save,ToolButton.UnDo, ToolButton.HeadDelete};
+            this.CommonButtons = new ToolButton[] {ToolButton.Refresh, ToolButton.Add, ToolButton.Save,ToolButton.Cancel, ToolButton.Delete};
         }
         #endregion
 
@@ -585,17 +585,17 @@ namespace QUADEDOR.Sal
             //这是主表单
             if (tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.HeadSearch.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.HeadDelete.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.UnDo.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.HeadAdd.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
             }
             else if (tabControl1.SelectedIndex == 1)//这是明细单
             {
-                ChangeToolStripButtonVisible(ToolButton.HeadSearch.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.HeadDelete.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.UnDo.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.HeadAdd.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), false);
             }
         }
         /// <summary>

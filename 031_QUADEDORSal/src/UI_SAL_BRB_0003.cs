@@ -8,8 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BorrowRequisitionSVCProxy;
-using QUADEDOR.SysFunction;
 using BorrowRequisitionSVCProxy = QUADEDOR.Proxy.BorrowRequisitionSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrieveProductInfoList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Cancel:
@@ -183,7 +183,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Cancel};
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 200;
             this.ddw_saltype.DropWindowWidth = 200;
-            this.ddw_saltype.EditMode = ControlEditMode.Edit;
+            this.ddw_saltype.EditMode = ControlEditMode.AnyEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = false;
             this.ddw_saltype.IsAssignDropWindowWidth = false;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.CommonLogic;
-using QUADEDOR.Sprint02.Common;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using System.ServiceModel;
 namespace QUADEDOR.Sal
@@ -22,7 +20,7 @@ namespace QUADEDOR.Sal
             // NoBrowse with no retrieve panel gives a single list-plus-edit layout; PrimaryKey
             // names the ID column the template uses to match grid rows.
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.NoBrowse;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             base.GetLoginKey<LoginKey>();
             globeloginKey = base.GetLoginKey<LoginKey>();
@@ -40,12 +38,12 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonSearch,
-                ToolButton.buttonInsert,
-                ToolButton.buttonDelete,
-                ToolButton.buttonSave,
-                ToolButton.buttonMultiLanguage,
-                ToolButton.buttonClose};
+                ToolButton.Refresh,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.MultiLanguage,
+                ToolButton.Close};
             this.SelfDefineButtons = new string[][] { new string[] { "SaleArea" } };//业务区设定
 
         }
@@ -120,7 +118,7 @@ namespace QUADEDOR.Sal
                 {
 
                     //调用保存方法，保存控制区
-                    b = client.SaveControlArea(ref newID, ref dtStamp, controlAreaDC, loginKey);
+                    b = client.SaveControlArea(out newID, out dtStamp, controlAreaDC, loginKey);
                     if (b)
                     {
                         // The service hands back the new key and timestamp through the ref
@@ -209,13 +207,13 @@ namespace QUADEDOR.Sal
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
             {
-                case ToolButton.buttonSearch:
+                case ToolButton.Refresh:
                     return GetControlArea();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     SaveControlArea();
                     break;
 
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     // Unlike the save path this uses decimal.Parse, so an empty or non-numeric ID
                     // throws out of ToolStripItemClick, since this case has no catch.
                     decimal id = decimal.Parse(IDtextBoxControl.ControlValue.ToString());

@@ -154,9 +154,9 @@ namespace QUADEDOR.Sal
             this.VControlAreatextBoxControl.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.VControlAreatextBoxControl.cuteTransparent1 = 64;
             this.VControlAreatextBoxControl.cuteTransparent2 = 64;
-            this.VControlAreatextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.DT_Chr;
+            this.VControlAreatextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.VControlAreatextBoxControl.DisplayOnly = false;
-            this.VControlAreatextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWR;
+            this.VControlAreatextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VControlAreatextBoxControl.ErroCode = 0;
             this.VControlAreatextBoxControl.IsChanged = false;
             this.VControlAreatextBoxControl.LanguageColumn = "VControlArea";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Sal
             this.VControlAreatextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.VControlAreatextBoxControl.TipID = 0;
             this.VControlAreatextBoxControl.ToolTip = "";
-            this.VControlAreatextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.CharUD;
+            this.VControlAreatextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VControlAreaDesctextBoxControl
             // 
@@ -187,9 +187,9 @@ namespace QUADEDOR.Sal
             this.VControlAreaDesctextBoxControl.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.VControlAreaDesctextBoxControl.cuteTransparent1 = 64;
             this.VControlAreaDesctextBoxControl.cuteTransparent2 = 64;
-            this.VControlAreaDesctextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.DT_Chr;
+            this.VControlAreaDesctextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.VControlAreaDesctextBoxControl.DisplayOnly = false;
-            this.VControlAreaDesctextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateProhibited;
+            this.VControlAreaDesctextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VControlAreaDesctextBoxControl.ErroCode = 0;
             this.VControlAreaDesctextBoxControl.IsChanged = false;
             this.VControlAreaDesctextBoxControl.LanguageColumn = "VControlAreaDesc";
@@ -206,7 +206,7 @@ namespace QUADEDOR.Sal
             this.VControlAreaDesctextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.VControlAreaDesctextBoxControl.TipID = 0;
             this.VControlAreaDesctextBoxControl.ToolTip = "";
-            this.VControlAreaDesctextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.CharUD;
+            this.VControlAreaDesctextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VStopcheckBoxControl
             // 
@@ -217,9 +217,9 @@ namespace QUADEDOR.Sal
             this.VStopcheckBoxControl.ControlDataCol = "VStop";
             this.VStopcheckBoxControl.ControlLabel = "VStop";
             this.VStopcheckBoxControl.ControlValue = "1";
-            this.VStopcheckBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.DT_Chr;
+            this.VStopcheckBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.VStopcheckBoxControl.DisplayOnly = false;
-            this.VStopcheckBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateProhibited;
+            this.VStopcheckBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VStopcheckBoxControl.ErroCode = 0;
             this.VStopcheckBoxControl.IsChanged = true;
             this.VStopcheckBoxControl.LanguageColumn = "VStop";
@@ -234,7 +234,7 @@ namespace QUADEDOR.Sal
             this.VStopcheckBoxControl.TableName = "";
             this.VStopcheckBoxControl.TipID = -1;
             this.VStopcheckBoxControl.ToolTip = "";
-            this.VStopcheckBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.CharUD;
+            this.VStopcheckBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.VStopcheckBoxControl.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.VStopcheckBoxControl_CheckedChanged);
             // 
             // DStopdateTimeControl
@@ -246,9 +246,9 @@ namespace QUADEDOR.Sal
             this.DStopdateTimeControl.ControlLabel = "DStop";
             this.DStopdateTimeControl.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.DStopdateTimeControl.CustomFormat = "";
-            this.DStopdateTimeControl.DataType = SOLRIFEN.UI.UserControls.DataType.DT_Chr;
+            this.DStopdateTimeControl.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.DStopdateTimeControl.DisplayOnly = false;
-            this.DStopdateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateProhibited;
+            this.DStopdateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.DStopdateTimeControl.Enabled = false;
             this.DStopdateTimeControl.ErroCode = 0;
             this.DStopdateTimeControl.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Sal
             this.DStopdateTimeControl.TableName = "";
             this.DStopdateTimeControl.TipID = 0;
             this.DStopdateTimeControl.ToolTip = "";
-            this.DStopdateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DStopdateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // IDtextBoxControl
             // 
@@ -280,9 +280,9 @@ namespace QUADEDOR.Sal
             this.IDtextBoxControl.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.IDtextBoxControl.cuteTransparent1 = 64;
             this.IDtextBoxControl.cuteTransparent2 = 64;
-            this.IDtextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.DT_Chr;
+            this.IDtextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.IDtextBoxControl.DisplayOnly = true;
-            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateProhibited;
+            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.IDtextBoxControl.ErroCode = 0;
             this.IDtextBoxControl.IsChanged = false;
             this.IDtextBoxControl.LanguageColumn = "ID";
@@ -299,7 +299,7 @@ namespace QUADEDOR.Sal
             this.IDtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.IDtextBoxControl.TipID = 0;
             this.IDtextBoxControl.ToolTip = "";
-            this.IDtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.CharUD;
+            this.IDtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.IDtextBoxControl.Visible = false;
             // 
             // NCompanyIdtextBoxControl
@@ -314,9 +314,9 @@ namespace QUADEDOR.Sal
             this.NCompanyIdtextBoxControl.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.NCompanyIdtextBoxControl.cuteTransparent1 = 64;
             this.NCompanyIdtextBoxControl.cuteTransparent2 = 64;
-            this.NCompanyIdtextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.DT_Chr;
+            this.NCompanyIdtextBoxControl.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.NCompanyIdtextBoxControl.DisplayOnly = false;
-            this.NCompanyIdtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateProhibited;
+            this.NCompanyIdtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.NCompanyIdtextBoxControl.ErroCode = 0;
             this.NCompanyIdtextBoxControl.IsChanged = false;
             this.NCompanyIdtextBoxControl.LanguageColumn = "NCompanyId";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Sal
             this.NCompanyIdtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.NCompanyIdtextBoxControl.TipID = 0;
             this.NCompanyIdtextBoxControl.ToolTip = "";
-            this.NCompanyIdtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.CharUD;
+            this.NCompanyIdtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.NCompanyIdtextBoxControl.Visible = false;
             // 
             // UI_SAL_05_001

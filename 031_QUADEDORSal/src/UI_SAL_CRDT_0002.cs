@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Global.Trans;
-using SOLRIFEN.UI.Global.HelperClass;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using CreditSVCProxy = QUADEDOR.Proxy.CreditSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -66,7 +66,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buRetrieve, ToolButton.buSave, ToolButton.buRefresh, ToolButton.buExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
 
         #endregion
@@ -217,9 +217,9 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     return GetControlAreaRelatingSaleArea();
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     // The reload runs only after a save reports success, because && skips it
                     // otherwise; the button then returns true only if both calls succeed.
                     return SaveControlAreaRelatingSaleArea() && GetControlAreaRelatingSaleArea();

@@ -145,7 +145,7 @@ namespace QUADEDOR.Sal
             this.txtCreditGroupCode.ControlLabel = "信用组";
             this.txtCreditGroupCode.ControlValue = "";
             this.txtCreditGroupCode.DisplayOnly = false;
-            this.txtCreditGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtCreditGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreditGroupCode.ErroCode = 0;
             this.txtCreditGroupCode.IsChanged = false;
             this.txtCreditGroupCode.LanguageColumn = "VCreditGroup";
@@ -170,7 +170,7 @@ namespace QUADEDOR.Sal
             this.cbStop.ControlLabel = "";
             this.cbStop.ControlValue = "0";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.IsChanged = false;
             this.cbStop.LanguageColumn = "VStop";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.dtStop.ControlLabel = "";
             this.dtStop.ControlValue = new System.DateTime(2007, 7, 3, 12, 0, 0, 0);
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.IsChanged = false;
             this.dtStop.LanguageColumn = "DStop";
@@ -206,7 +206,7 @@ namespace QUADEDOR.Sal
             this.dtStop.TabIndex = 3;
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.ShrtDate;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCreditGroupName
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
             this.txtCreditGroupName.ControlLabel = "信用组名称";
             this.txtCreditGroupName.ControlValue = "";
             this.txtCreditGroupName.DisplayOnly = false;
-            this.txtCreditGroupName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtCreditGroupName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreditGroupName.ErroCode = 0;
             this.txtCreditGroupName.IsChanged = false;
             this.txtCreditGroupName.LanguageColumn = "VCreditGroupName";

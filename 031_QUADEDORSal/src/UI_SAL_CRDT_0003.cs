@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Sal
 {
@@ -31,7 +33,7 @@ namespace QUADEDOR.Sal
         private void Init()
         {
             //默认STYLE为新建与修改UI
-            this.SelectedStyle = STStyle.MaintainOnly;
+            this.SelectedStyle = STStyle.STSP;
             //不需要检索UI
             this.HasRetrievePanel = false;
             //表的主键列ID
@@ -43,7 +45,7 @@ namespace QUADEDOR.Sal
             // Without the "ALTERNAME"/"01" operation authority for the current user, the group
             // name is shown read-only; the code and other fields stay as the designer set them.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
-                txtCreditGroupName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+                txtCreditGroupName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             // The list is loaded once here, after the name field's edit mode is decided.
             RetrieveRecords();
         }
@@ -59,11 +61,11 @@ namespace QUADEDOR.Sal
             // The array length must match the number of entries; the order here is the order the
             // STMM base shows the buttons in.
             ToolButton[] btns = new ToolButton[5];
-            btns[0] = ToolButton.btRetrieve;
-            btns[1] = ToolButton.btSave;
-            btns[2] = ToolButton.btMultilingual;
-            btns[3] = ToolButton.btOperationLog;
-            btns[4] = ToolButton.btClose;
+            btns[0] = ToolButton.Refresh;
+            btns[1] = ToolButton.Save;
+            btns[2] = ToolButton.MultiLanguage;
+            btns[3] = ToolButton.ModifyLog;
+            btns[4] = ToolButton.Close;
 
             this.CommonButtons = btns;
         }//End GetButtons
@@ -80,9 +82,9 @@ namespace QUADEDOR.Sal
             ToolButton theButton = (ToolButton)itemIndex;
             switch (theButton)
             {
-                case ToolButton.btSave:
+                case ToolButton.Save:
                     return SaveRecord();
-                case ToolButton.btMultilingual:
+                case ToolButton.MultiLanguage:
                     return OpenMultiLanguage();
             }
             // Buttons not handled here, such as retrieve, log and close, report success so the
@@ -152,7 +154,7 @@ namespace QUADEDOR.Sal
             string operationType = string.Empty;
             // Only a new row gets the company id; an update keeps the one already stored on the
             // record.
-            if (this.CurrentRowState == ContainerState.New)
+            if (this.CurrentRowState == ContainerState.Add)
             {
                 operationType = "Add";
                 creditGroupDC.NCompanyId = QUADEDOR.Global.RunTimeInformation.CompanyId;
@@ -195,7 +197,7 @@ namespace QUADEDOR.Sal
         {
             // Multilingual editing opens only in display state, so unsaved or half-edited rows are
             // never used.
-            if (this.CurrentRowState != ContainerState.Display)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

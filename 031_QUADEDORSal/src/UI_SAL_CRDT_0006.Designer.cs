@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "账户类型代码";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -190,7 +190,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "VACCTTYPEDESC";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOnly;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass.ControlLabel = "VACCTCLASS";
             this.cobAcctClass.DisplayOnly = false;
             this.cobAcctClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOnly;
+            this.cobAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctClass.ErroCode = 0;
             this.cobAcctClass.LabelWidth = 100;
             this.cobAcctClass.LanguageColumn = "VACCTCLASS";
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass.Size = new System.Drawing.Size(230, 27);
             this.cobAcctClass.TabIndex = 3;
             this.cobAcctClass.TabStop = false;
-            this.cobAcctClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobAcctClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobAcctClass.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cobAcctClass_ComboxSelectChange);
             // 
             // checkBoxControl1
@@ -241,7 +241,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.ControlDataCol = "VCURRENTFLAG";
             this.checkBoxControl1.ControlLabel = "";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOnly;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -254,7 +254,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.TabIndex = 4;
             this.checkBoxControl1.TabStop = false;
             this.checkBoxControl1.Tag = "True";
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl2
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl2.ControlDataCol = "VFINFLAG";
             this.checkBoxControl2.ControlLabel = "";
             this.checkBoxControl2.DisplayOnly = false;
-            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.checkBoxControl2.ErroCode = 0;
             this.checkBoxControl2.LabelLeft = true;
             this.checkBoxControl2.LabelWidth = 100;
@@ -274,7 +274,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl2.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl2.TabIndex = 5;
             this.checkBoxControl2.Tag = "True";
-            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl3
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl3.ControlDataCol = "VSTOP";
             this.checkBoxControl3.ControlLabel = "";
             this.checkBoxControl3.DisplayOnly = false;
-            this.checkBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.checkBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.checkBoxControl3.ErroCode = 0;
             this.checkBoxControl3.LabelLeft = true;
             this.checkBoxControl3.LabelWidth = 100;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl3.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl3.TabIndex = 11;
             this.checkBoxControl3.Tag = "True";
-            this.checkBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.checkBoxControl3.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl3_CheckedChanged);
             // 
             // dateTimeControl1
@@ -303,7 +303,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlDataCol = "DSTOP";
             this.dateTimeControl1.ControlLabel = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Queryonly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.Size = new System.Drawing.Size(230, 27);
             this.dateTimeControl1.TabIndex = 12;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAccount
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.Sal
             this.txtAccount.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAccount.ControlLabel = "VAccount";
             this.txtAccount.DisplayOnly = false;
-            this.txtAccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAccount.ErroCode = 0;
             this.txtAccount.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAccount.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Sal
             this.cobDirection.ControlLabel = "VDirection";
             this.cobDirection.DisplayOnly = false;
             this.cobDirection.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDirection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobDirection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDirection.ErroCode = 0;
             this.cobDirection.LabelWidth = 100;
             this.cobDirection.LanguageColumn = "VDirection";
@@ -367,7 +367,7 @@ namespace QUADEDOR.Sal
             this.cobDirection.SelectedIndex = -1;
             this.cobDirection.Size = new System.Drawing.Size(230, 27);
             this.cobDirection.TabIndex = 9;
-            this.cobDirection.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDirection.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_invoiceD
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.Sal
             this.qs_invoiceD.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_invoiceD.ControlLabel = "VinvoiceDetail";
             this.qs_invoiceD.DisplayOnly = false;
-            this.qs_invoiceD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_invoiceD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_invoiceD.Enabled = false;
             this.qs_invoiceD.ErroCode = 0;
             this.qs_invoiceD.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.qs_invoiceD.SubordinateLength = 150;
             this.qs_invoiceD.TabIndex = 13;
             this.qs_invoiceD.Tag = "True";
-            this.qs_invoiceD.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_invoiceD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVEndFlag
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
             this.cbVEndFlag.ControlDataCol = "VEndFlag";
             this.cbVEndFlag.ControlLabel = "VEndFlag";
             this.cbVEndFlag.DisplayOnly = false;
-            this.cbVEndFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVEndFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVEndFlag.ErroCode = 0;
             this.cbVEndFlag.LabelLeft = true;
             this.cbVEndFlag.LabelWidth = 100;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Sal
             this.cbVEndFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVEndFlag.TabIndex = 14;
             this.cbVEndFlag.Tag = "False";
-            this.cbVEndFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVEndFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVEndFlag.Visible = false;
             // 
             // UI_SAL_CRDT_0006

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
@@ -13,6 +12,7 @@ using QUADEDOR.Proxy.CreditSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -29,7 +29,7 @@ namespace QUADEDOR.Sal
         #region Init 初始化
         private void Init()
         {
-            this.SelectedStyle = STStyle.ST;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
         }
         #endregion
@@ -38,14 +38,14 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[8] { 
-            ToolButton.buttonAdd, 
-            ToolButton.buttonDelete, 
-            ToolButton.buttonCopy, 
-            ToolButton.buttonSave,
-            ToolButton.buttonCancel, 
-            ToolButton.buttonModify,
-            ToolButton.buttonLanguageMaintain, 
-            ToolButton.buttonExit};
+            ToolButton.Add, 
+            ToolButton.Delete, 
+            ToolButton.CopyRecord, 
+            ToolButton.Save,
+            ToolButton.Cancel, 
+            ToolButton.Modify,
+            ToolButton.MultiLanguage, 
+            ToolButton.Close};
             this.SelfDefineButtons = new string[1][] { new string[] { "AssignReturnAcctItem" } };
         }
         #endregion
@@ -57,7 +57,7 @@ namespace QUADEDOR.Sal
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     //新增
                     if (cobDirection.ComboxItemsCount > 0)
                     {
@@ -65,14 +65,14 @@ namespace QUADEDOR.Sal
                         cobDirection.SelectedIndex = 0;
                     }
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     //保存
                     returnValue = SaveNewAcctType();
                     break;
-                case ToolButton.buttonLanguageMaintain:
+                case ToolButton.MultiLanguage:
                     MaintainMultiLanguage();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     // Cancel reloads the full list from the service, so unsaved edits are dropped.
                     this.GetAcctypList();
                     break;

@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal
             this.txtCreditAcctName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreditAcctName.ControlLabel = "*信用账户名称1";
             this.txtCreditAcctName.DisplayOnly = false;
-            this.txtCreditAcctName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.txtCreditAcctName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCreditAcctName.ErroCode = ((short)(0));
             this.txtCreditAcctName.ForceLengthLimit = true;
             this.txtCreditAcctName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Sal
             this.cbCreditAcctGroup.ControlLabel = "*信用组1";
             this.cbCreditAcctGroup.DisplayOnly = false;
             this.cbCreditAcctGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cbCreditAcctGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbCreditAcctGroup.ErroCode = ((short)(0));
             this.cbCreditAcctGroup.LabelWidth = 100;
             this.cbCreditAcctGroup.LanguageColumn = "VCreditGroup";
@@ -225,7 +225,7 @@ namespace QUADEDOR.Sal
             this.cbCreditAcctGroup.SelectedIndex = -1;
             this.cbCreditAcctGroup.Size = new System.Drawing.Size(239, 27);
             this.cbCreditAcctGroup.TabIndex = 3;
-            this.cbCreditAcctGroup.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbCreditAcctGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbStop
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.Sal
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "停用标识1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbStop.ErroCode = ((short)(0));
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(127, 27);
             this.cbStop.TabIndex = 10;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cbStop_CheckedChanged);
             // 
             // dtStop
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "停用日期1";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = ((short)(0));
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
             this.dtStop.Size = new System.Drawing.Size(240, 27);
             this.dtStop.TabIndex = 11;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCreditAcct
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             this.txtCreditAcct.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCreditAcct.ControlLabel = "*信用账户1";
             this.txtCreditAcct.DisplayOnly = false;
-            this.txtCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.txtCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCreditAcct.ErroCode = ((short)(0));
             this.txtCreditAcct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreditAcct.LabelWidth = 100;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Sal
             this.cbCreditAcctType.ControlLabel = "*信用账户类型1";
             this.cbCreditAcctType.DisplayOnly = false;
             this.cbCreditAcctType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cbCreditAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbCreditAcctType.ErroCode = ((short)(0));
             this.cbCreditAcctType.LabelWidth = 100;
             this.cbCreditAcctType.LanguageColumn = "VCreditAcctType";
@@ -317,7 +317,7 @@ namespace QUADEDOR.Sal
             this.cbCreditAcctType.SelectedIndex = -1;
             this.cbCreditAcctType.Size = new System.Drawing.Size(239, 27);
             this.cbCreditAcctType.TabIndex = 4;
-            this.cbCreditAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbCreditAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCreditAcctDealMode
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.Sal
             this.cbCreditAcctDealMode.ControlLabel = "*处理方式";
             this.cbCreditAcctDealMode.DisplayOnly = false;
             this.cbCreditAcctDealMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctDealMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cbCreditAcctDealMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbCreditAcctDealMode.ErroCode = ((short)(0));
             this.cbCreditAcctDealMode.LabelWidth = 100;
             this.cbCreditAcctDealMode.LanguageColumn = "VDealMode";
@@ -341,7 +341,7 @@ namespace QUADEDOR.Sal
             this.cbCreditAcctDealMode.SelectedIndex = -1;
             this.cbCreditAcctDealMode.Size = new System.Drawing.Size(239, 27);
             this.cbCreditAcctDealMode.TabIndex = 5;
-            this.cbCreditAcctDealMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbCreditAcctDealMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VCreditFlag
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.Sal
             this.cb_VCreditFlag.ControlDataCol = "VCreditFlag";
             this.cb_VCreditFlag.ControlLabel = "授信标识1";
             this.cb_VCreditFlag.DisplayOnly = false;
-            this.cb_VCreditFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cb_VCreditFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_VCreditFlag.ErroCode = ((short)(0));
             this.cb_VCreditFlag.LabelLeft = true;
             this.cb_VCreditFlag.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Sal
             this.cb_VCreditFlag.Name = "cb_VCreditFlag";
             this.cb_VCreditFlag.Size = new System.Drawing.Size(120, 27);
             this.cb_VCreditFlag.TabIndex = 7;
-            this.cb_VCreditFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_VCreditFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVUseType
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.cobVUseType.ControlLabel = "*资金使用类型1";
             this.cobVUseType.DisplayOnly = false;
             this.cobVUseType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUseType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cobVUseType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVUseType.ErroCode = ((short)(0));
             this.cobVUseType.LabelWidth = 100;
             this.cobVUseType.LanguageColumn = "VUseType";
@@ -384,7 +384,7 @@ namespace QUADEDOR.Sal
             this.cobVUseType.SelectedIndex = -1;
             this.cobVUseType.Size = new System.Drawing.Size(239, 27);
             this.cobVUseType.TabIndex = 6;
-            this.cobVUseType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVUseType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudc_NBalanceDays
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.nudc_NBalanceDays.ControlLabel = "监控期";
             this.nudc_NBalanceDays.DecimalPlaces = 0;
             this.nudc_NBalanceDays.DisplayOnly = false;
-            this.nudc_NBalanceDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.nudc_NBalanceDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudc_NBalanceDays.ErroCode = ((short)(0));
             this.nudc_NBalanceDays.LabelWidth = 100;
             this.nudc_NBalanceDays.LanguageColumn = "NBalanceDays";
@@ -415,7 +415,7 @@ namespace QUADEDOR.Sal
             this.nudc_NBalanceDays.TabIndex = 8;
             this.nudc_NBalanceDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_NBalanceDays.ThousandSeparator = false;
-            this.nudc_NBalanceDays.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudc_NBalanceDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVEXTRAFINATOACCTDESC
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             this.qsVEXTRAFINATOACCTDESC.ControlDataCol = "NEXTRAFINATOACCT|VEXTRAFINATOACCTDESC|VEXTRAFINATOACCT";
             this.qsVEXTRAFINATOACCTDESC.ControlLabel = "融资余额转入帐户1";
             this.qsVEXTRAFINATOACCTDESC.DisplayOnly = false;
-            this.qsVEXTRAFINATOACCTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.qsVEXTRAFINATOACCTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVEXTRAFINATOACCTDESC.ErroCode = ((short)(0));
             this.qsVEXTRAFINATOACCTDESC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVEXTRAFINATOACCTDESC.IsShowError = true;
@@ -440,7 +440,7 @@ namespace QUADEDOR.Sal
             this.qsVEXTRAFINATOACCTDESC.Size = new System.Drawing.Size(369, 27);
             this.qsVEXTRAFINATOACCTDESC.SubordinateLength = 163;
             this.qsVEXTRAFINATOACCTDESC.TabIndex = 9;
-            this.qsVEXTRAFINATOACCTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVEXTRAFINATOACCTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVEXTREBATE
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
             this.qsVEXTREBATE.ControlDataCol = "NEXTREBATE|VEXTREBATETEXT|VEXTREBATE";
             this.qsVEXTREBATE.ControlLabel = "融资余额转入帐户1";
             this.qsVEXTREBATE.DisplayOnly = false;
-            this.qsVEXTREBATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.qsVEXTREBATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVEXTREBATE.ErroCode = ((short)(0));
             this.qsVEXTREBATE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVEXTREBATE.IsShowError = true;
@@ -465,7 +465,7 @@ namespace QUADEDOR.Sal
             this.qsVEXTREBATE.Size = new System.Drawing.Size(369, 27);
             this.qsVEXTREBATE.SubordinateLength = 163;
             this.qsVEXTREBATE.TabIndex = 12;
-            this.qsVEXTREBATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVEXTREBATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVNOFANSFLAG
             // 
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.cbVNOFANSFLAG.ControlDataCol = "VNOFANSFLAG";
             this.cbVNOFANSFLAG.ControlLabel = "无融资接口标识";
             this.cbVNOFANSFLAG.DisplayOnly = false;
-            this.cbVNOFANSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertType;
+            this.cbVNOFANSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVNOFANSFLAG.ErroCode = ((short)(0));
             this.cbVNOFANSFLAG.LabelLeft = true;
             this.cbVNOFANSFLAG.LabelWidth = 100;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
             this.cbVNOFANSFLAG.Name = "cbVNOFANSFLAG";
             this.cbVNOFANSFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVNOFANSFLAG.TabIndex = 13;
-            this.cbVNOFANSFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVNOFANSFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0007
             // 

@@ -14,6 +14,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.SYS03;
 using System.ComponentModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
 
 
 namespace QUADEDOR.Sal
@@ -39,7 +43,7 @@ namespace QUADEDOR.Sal
         {
             // The form uses only the single-panel browse and maintain layout, keyed by the ID
             // column.
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.ONLY_SP;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
             loginkey = GetLoginKey<LoginKey>();
@@ -83,7 +87,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.SpRetrieve, ToolButton.SpSave, ToolButton.New, ToolButton.MultiLanguageMaintenance, ToolButton.SpCancel, ToolButton.SpDelete, ToolButton.SpPrint };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Add, ToolButton.MultiLanguage, ToolButton.Cancel, ToolButton.Delete, ToolButton.Print };
 
             SelfDefineButtons = new string[][] { 
                 new string[] { "VCreditAcctSetup" }, 
@@ -101,13 +105,13 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SpRetrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
-                case ToolButton.SpSave:
+                case ToolButton.Save:
                     result = ModifyData();
                     break;
-                case ToolButton.MultiLanguageMaintenance:
+                case ToolButton.MultiLanguage:
                     result = OpenMultiLanguage();
                     break;
                 default:
@@ -148,7 +152,7 @@ namespace QUADEDOR.Sal
         {
             // Multi-language texts can only be opened in browse state with a row selected.
             // Otherwise this returns false.
-            if (CurrentRowState != ContainerState.Browse || GetCurrentRow == null || CurrentRowIndex == -1)
+            if (CurrentRowState != ContainerState.NotModify || GetCurrentRow == null || CurrentRowIndex == -1)
             {
                 return false;
             }
@@ -260,8 +264,8 @@ namespace QUADEDOR.Sal
             // edit them.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                txtCreditAcctName.EditMode = ControlEditMode.Browse;
-                txtCreditAcct.EditMode = ControlEditMode.Browse;
+                txtCreditAcctName.EditMode = ControlEditMode.NoEdit;
+                txtCreditAcct.EditMode = ControlEditMode.NoEdit;
             }
 
             this.cbCreditAcctGroup.BindingSource(this.InitArgs.GetTipSource(0), "VTEXT", "VITEMCODE");

@@ -21,7 +21,7 @@ namespace QUADEDOR.Sal
 
         protected void MyInit()
         {
-            base.SelectedStyle = STStyle.Tab;
+            base.SelectedStyle = STStyle.STDP;
             // ID is the key field that identifies a record on this screen.
             base.PrimaryKey = "ID";
 
@@ -64,8 +64,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                 ToolButton.Query,
-                ToolButton.New,
+                 ToolButton.Refresh,
+                ToolButton.Add,
                 ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.Undelete,
@@ -85,7 +85,7 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
                 //查询
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DataRetrieve();
                     break;
                 //修改

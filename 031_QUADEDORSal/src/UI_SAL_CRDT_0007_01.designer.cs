@@ -160,7 +160,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATOR.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOPERATOR.ControlLabel = "人员1";
             this.qsNOPERATOR.DisplayOnly = false;
-            this.qsNOPERATOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNOPERATOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPERATOR.ErroCode = 0;
             this.qsNOPERATOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPERATOR.IsShowError = true;
@@ -176,7 +176,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATOR.Size = new System.Drawing.Size(369, 27);
             this.qsNOPERATOR.SubordinateLength = 163;
             this.qsNOPERATOR.TabIndex = 0;
-            this.qsNOPERATOR.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsNOPERATOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNACCTID
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
             this.qsNACCTID.ControlDataCol = "NACCTID|VACCTNAME|VACCT";
             this.qsNACCTID.ControlLabel = "信用帐户1";
             this.qsNACCTID.DisplayOnly = false;
-            this.qsNACCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNACCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNACCTID.ErroCode = 0;
             this.qsNACCTID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNACCTID.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Sal
             this.qsNACCTID.Size = new System.Drawing.Size(369, 27);
             this.qsNACCTID.SubordinateLength = 163;
             this.qsNACCTID.TabIndex = 1;
-            this.qsNACCTID.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsNACCTID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNACCTIDS
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.qsNACCTIDS.ControlDataCol = "NACCTID";
             this.qsNACCTIDS.ControlLabel = "信用帐户1";
             this.qsNACCTIDS.DisplayOnly = false;
-            this.qsNACCTIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNACCTIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNACCTIDS.ErroCode = 0;
             this.qsNACCTIDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNACCTIDS.IsShowError = true;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Sal
             this.qsNACCTIDS.Size = new System.Drawing.Size(369, 27);
             this.qsNACCTIDS.SubordinateLength = 163;
             this.qsNACCTIDS.TabIndex = 2;
-            this.qsNACCTIDS.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsNACCTIDS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0007_01
             // 

@@ -9,6 +9,9 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using CreditSVCProxy = QUADEDOR.Proxy.CreditSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 

@@ -1,18 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.ExceptionForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Const;
-using SOLRIFEN.UI.Global.Enum;
-using SOLRIFEN.UI.Global.Help;
-using SOLRIFEN.UI.Global.HelperClass;
-using SOLRIFEN.UI.Global.TDS;
-using SOLRIFEN.UI.Global.TDS.Bass;
-using SOLRIFEN.UI.Global.TreeNode;
-using SOLRIFEN.UI.Global.Trans;
-using SOLRIFEN.UI.Global.Different;
-using SOLRIFEN.UI.Global.CommonToolStrip;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
@@ -20,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
+using CreditSVCProxy = QUADEDOR.Proxy.CreditSVCProxy;
 
 namespace QUADEDOR.Sal
 {
@@ -54,7 +44,7 @@ namespace QUADEDOR.Sal
         #region ToolStrip Events
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buRefresh, ToolButton.buExit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
         /// <summary>
         /// Only Save has an action here; every other button returns true so the base form carries
@@ -65,12 +55,12 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     result = ModifyData();
                     break;
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     break;
-                case ToolButton.buQuit:
+                case ToolButton.Close:
                     break;
                 default:
                     break;

@@ -38,8 +38,8 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new[] { 
                 ToolButton.Save
-                , ToolButton.Retrieve
-                , ToolButton.Exit 
+                , ToolButton.Refresh
+                , ToolButton.Close 
                 };
         }
         protected override bool ToolStripItemClick(int toolIndex)
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
             this.cb_ControlArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_ControlArea.DisplayOnly = false;
             this.cb_ControlArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_ControlArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_ControlArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ControlArea.ErroCode = 0;
             this.cb_ControlArea.IsChanged = false;
             this.cb_ControlArea.LanguageColumn = "VControlArea";
@@ -245,7 +245,7 @@ namespace QUADEDOR.Sal
             this.cb_ControlArea.TableName = "";
             this.cb_ControlArea.TipID = 0;
             this.cb_ControlArea.ToolTip = "";
-            this.cb_ControlArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmptyAndInDefineRecord;
+            this.cb_ControlArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_riskClass
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.cb_riskClass.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_riskClass.DisplayOnly = false;
             this.cb_riskClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_riskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_riskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_riskClass.ErroCode = 0;
             this.cb_riskClass.IsChanged = false;
             this.cb_riskClass.LanguageColumn = "VRiskClass";
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
             this.cb_riskClass.TableName = "";
             this.cb_riskClass.TipID = 0;
             this.cb_riskClass.ToolTip = "";
-            this.cb_riskClass.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmptyAndInDefineRecord;
+            this.cb_riskClass.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_OrderType
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.cb_OrderType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_OrderType.DisplayOnly = false;
             this.cb_OrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_OrderType.ErroCode = 0;
             this.cb_OrderType.IsChanged = false;
             this.cb_OrderType.LanguageColumn = "VOrderType";
@@ -307,7 +307,7 @@ namespace QUADEDOR.Sal
             this.cb_OrderType.TableName = "";
             this.cb_OrderType.TipID = 0;
             this.cb_OrderType.ToolTip = "";
-            this.cb_OrderType.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmptyAndInDefineRecord;
+            this.cb_OrderType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SAL_05_009
             // 

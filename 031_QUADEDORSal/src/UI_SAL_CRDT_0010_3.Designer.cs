@@ -72,7 +72,7 @@ namespace QUADEDOR.Sal
             this.cobR_VCreditAcct.ControlLabel = "信用账户";
             this.cobR_VCreditAcct.DisplayOnly = false;
             this.cobR_VCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.cobR_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_VCreditAcct.ErroCode = 0;
             this.cobR_VCreditAcct.LabelWidth = 80;
             this.cobR_VCreditAcct.LanguageColumn = "VCreditAcct";
@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
             this.cobR_VCreditAcct.SelectedIndex = -1;
             this.cobR_VCreditAcct.Size = new System.Drawing.Size(215, 27);
             this.cobR_VCreditAcct.TabIndex = 1;
-            this.cobR_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobR_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsR_VDlr
             // 
@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
             this.qsR_VDlr.ControlDataCol = "NDealerID|VDealerShortText|VDealerCode";
             this.qsR_VDlr.ControlLabel = "经销商";
             this.qsR_VDlr.DisplayOnly = false;
-            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VDlr.ErroCode = 0;
             this.qsR_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VDlr.IsShowError = true;
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal
             this.qsR_VDlr.Size = new System.Drawing.Size(372, 27);
             this.qsR_VDlr.SubordinateLength = 163;
             this.qsR_VDlr.TabIndex = 2;
-            this.qsR_VDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsR_VDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0010
             // 

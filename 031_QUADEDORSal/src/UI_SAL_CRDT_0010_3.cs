@@ -5,10 +5,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.ValidateRule;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -104,7 +104,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Export, ToolButton.Print, ToolButton.PrintPreview, ToolButton.ExportExcelTemplate, ToolButton.Maintenancelog };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.ExportExcelTemplate, ToolButton.ModifyLog };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -117,7 +117,7 @@ namespace QUADEDOR.Sal
                     result = Do_Save();
                     break;
 
-                case ToolButton.Maintenancelog:
+                case ToolButton.ModifyLog:
 
                     DataGridViewRow dr = dgvMaintain.CurrentRow;
                     if (dr != null)

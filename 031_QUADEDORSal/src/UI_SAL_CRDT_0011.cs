@@ -8,12 +8,10 @@ using QUADEDOR.Proxy;
 using System.ServiceModel;
 using QUADEDOR.Global;
 using Dundas.Charting.WinControl;
-using QUADEDOR.Proxy.SysManagerSVCReference;
 using QUADEDOR.Sal.Report;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.Proxy.CompanyInfoSVCReference;
-using Looks = SOLRIFEN.UI.XtraGridLooks;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_0011 : DGMF
@@ -26,7 +24,7 @@ namespace QUADEDOR.Sal
         public UI_SAL_CRDT_0011(QUADEDOR.Proxy.CreditSVCProxy.AcctTypeDC p_acctTypeDC)
         {
             InitializeComponent();
-            FormSize = BaseForm.FormMeasure.鏤空表單;
+            FormSize = BaseForm.FormMeasure.Other;
             acctTypeDC = p_acctTypeDC;
             loginKey = GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             // The form has no query conditions; the list depends only on the account type passed

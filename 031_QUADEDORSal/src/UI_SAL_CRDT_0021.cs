@@ -9,11 +9,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
-using QUADEDOR.Proxy.OrganizationStructureServiceProxy;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Common;
-using QUADEDOR.SVCCommon.Attributes;
-using QUADEDOR.SVCCommon.Enums.ChinaRegionalization;
 
 
 
@@ -216,7 +212,7 @@ namespace QUADEDOR.Sal
                 {
 
                     qsCustomer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                    qsCustomer.EditMode = ControlEditMode.ReadOnly;
+                    qsCustomer.EditMode = ControlEditMode.NoEdit;
 
                 }
                 else if (vIdentity == "Inst") //机构销售人员
@@ -265,11 +261,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //基础菜单栏，不含通用
-            CommonButtons = new ToolButton[] {   ToolButton.Reset, 
-                                                     ToolButton.Query, 
+            CommonButtons = new ToolButton[] {   ToolButton.Cancel, 
+                                                     ToolButton.Refresh, 
                                                      ToolButton.Print, 
                                                      ToolButton.Process,            
-                                                     ToolButton.Next,
+                                                     ToolButton.NextRecord,
                                                    
                                                     };
             //用户自定义菜单栏

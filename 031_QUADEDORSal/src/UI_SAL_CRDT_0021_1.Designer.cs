@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobUnitFlag.DisplayOnly = false;
             this.cobUnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlag.ErroCode = 0;
             this.cobUnitFlag.IsChanged = false;
             this.cobUnitFlag.LanguageColumn = "cobUnitFlag";
@@ -90,7 +90,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.TableName = "";
             this.cobUnitFlag.TipID = 0;
             this.cobUnitFlag.ToolTip = "";
-            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.没有校验;
+            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsCustomer
             // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.DisplayName = "";
             this.qsCustomer.DisplayOnly = false;
             this.qsCustomer.DtSrouce = null;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsChanged = false;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.TabIndex = 2;
             this.qsCustomer.TableName = "";
             this.qsCustomer.ToolTip = "";
-            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.没有校验;
+            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // T_Begion
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             this.T_Begion.CustomFormat = "";
             this.T_Begion.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.T_Begion.DisplayOnly = false;
-            this.T_Begion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.T_Begion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.T_Begion.ErroCode = 0;
             this.T_Begion.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.T_Begion.IsChanged = false;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.T_Begion.TableName = "";
             this.T_Begion.TipID = 0;
             this.T_Begion.ToolTip = "";
-            this.T_Begion.validType = SOLRIFEN.UI.UserControls.ValidType.月_年_日;
+            this.T_Begion.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // T_End
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
             this.T_End.CustomFormat = "";
             this.T_End.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.T_End.DisplayOnly = false;
-            this.T_End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.T_End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.T_End.ErroCode = 0;
             this.T_End.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.T_End.IsChanged = false;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Sal
             this.T_End.TableName = "";
             this.T_End.TipID = 0;
             this.T_End.ToolTip = "";
-            this.T_End.validType = SOLRIFEN.UI.UserControls.ValidType.月_年_日;
+            this.T_End.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // Choice_View
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.Choice_View.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.Choice_View.DisplayOnly = false;
             this.Choice_View.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Choice_View.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.Choice_View.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Choice_View.ErroCode = 0;
             this.Choice_View.IsChanged = false;
             this.Choice_View.LanguageColumn = "Choice_View";
@@ -220,7 +220,7 @@ namespace QUADEDOR.Sal
             this.Choice_View.TableName = "";
             this.Choice_View.TipID = 0;
             this.Choice_View.ToolTip = "";
-            this.Choice_View.validType = SOLRIFEN.UI.UserControls.ValidType.没有校验;
+            this.Choice_View.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // 
             // UI_SAL_CRDT_0021_1

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.Popup;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -17,6 +16,9 @@ using QUADEDOR.Sal.SalQueryStatic;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.WinFormsUI;
 using System.ServiceModel;
+using CreditSVCProxy = QUADEDOR.Proxy.CreditSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -120,7 +122,7 @@ namespace QUADEDOR.Sal
                 {
                     // A dealer user is fixed to their own organisation and cannot pick another.
                     this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.NoEditAndSetDefaultBack;
+                    this.qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (vIdentity == "Inst")
                 {
@@ -150,7 +152,7 @@ namespace QUADEDOR.Sal
                 if (vIdentity == "Delear")
                 {
                     this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.NoEditAndSetDefaultBack;
+                    this.qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (vIdentity == "Inst")
                 {

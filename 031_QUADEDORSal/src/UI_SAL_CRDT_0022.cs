@@ -8,16 +8,15 @@ using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.Mda;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.DataTableService;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVCCommon;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Document;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.Map;
 using SOLRIFEN.UI.UserControls;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -42,7 +41,7 @@ namespace QUADEDOR.Sal
             InitializeComponent();
             this.HasRetrievePanel = false;
 
-            this.SelectedStyle = STMM.STStyle.OnlyList;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             this.loginkey = this.GetLoginKey<LoginKey>();
             this.cusordealerid = ncusordealerid;
@@ -280,7 +279,7 @@ namespace QUADEDOR.Sal
             this.tb_vcustomercode.cuteTransparent2 = 64;
             this.tb_vcustomercode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vcustomercode.DisplayOnly = false;
-            this.tb_vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vcustomercode.Enabled = false;
             this.tb_vcustomercode.ErroCode = 0;
             this.tb_vcustomercode.IsChanged = false;
@@ -315,7 +314,7 @@ namespace QUADEDOR.Sal
             this.tb_VSHORTENEDFORM.cuteTransparent2 = 64;
             this.tb_VSHORTENEDFORM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VSHORTENEDFORM.DisplayOnly = false;
-            this.tb_VSHORTENEDFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VSHORTENEDFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VSHORTENEDFORM.Enabled = false;
             this.tb_VSHORTENEDFORM.ErroCode = 0;
             this.tb_VSHORTENEDFORM.IsChanged = false;
@@ -350,7 +349,7 @@ namespace QUADEDOR.Sal
             this.tb_VGATHERINGMODETEXT.cuteTransparent2 = 64;
             this.tb_VGATHERINGMODETEXT.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VGATHERINGMODETEXT.DisplayOnly = false;
-            this.tb_VGATHERINGMODETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VGATHERINGMODETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VGATHERINGMODETEXT.Enabled = false;
             this.tb_VGATHERINGMODETEXT.ErroCode = 0;
             this.tb_VGATHERINGMODETEXT.IsChanged = false;
@@ -385,7 +384,7 @@ namespace QUADEDOR.Sal
             this.tb_vaccttype.cuteTransparent2 = 64;
             this.tb_vaccttype.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vaccttype.DisplayOnly = false;
-            this.tb_vaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vaccttype.Enabled = false;
             this.tb_vaccttype.ErroCode = 0;
             this.tb_vaccttype.IsChanged = false;
@@ -420,7 +419,7 @@ namespace QUADEDOR.Sal
             this.tb_vbillno.cuteTransparent2 = 64;
             this.tb_vbillno.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vbillno.DisplayOnly = false;
-            this.tb_vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vbillno.Enabled = false;
             this.tb_vbillno.ErroCode = 0;
             this.tb_vbillno.IsChanged = false;
@@ -455,7 +454,7 @@ namespace QUADEDOR.Sal
             this.tb_vbank.cuteTransparent2 = 64;
             this.tb_vbank.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vbank.DisplayOnly = false;
-            this.tb_vbank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vbank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vbank.Enabled = false;
             this.tb_vbank.ErroCode = 0;
             this.tb_vbank.IsChanged = false;
@@ -490,7 +489,7 @@ namespace QUADEDOR.Sal
             this.tb_vremark.cuteTransparent2 = 64;
             this.tb_vremark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vremark.DisplayOnly = false;
-            this.tb_vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vremark.Enabled = false;
             this.tb_vremark.ErroCode = 0;
             this.tb_vremark.IsChanged = false;
@@ -525,7 +524,7 @@ namespace QUADEDOR.Sal
             this.tb_vpersoncode.cuteTransparent2 = 64;
             this.tb_vpersoncode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vpersoncode.DisplayOnly = false;
-            this.tb_vpersoncode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vpersoncode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vpersoncode.Enabled = false;
             this.tb_vpersoncode.ErroCode = 0;
             this.tb_vpersoncode.IsChanged = false;
@@ -560,7 +559,7 @@ namespace QUADEDOR.Sal
             this.numBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.IsChanged = false;
             this.numBalance.LanguageColumn = "nbalance";
@@ -586,7 +585,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ThousandSeparator = true;
             this.numBalance.TipID = 0;
             this.numBalance.ToolTip = "";
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtPostingDate
             // 
@@ -599,7 +598,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.CustomFormat = "";
             this.dtPostingDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPostingDate.DisplayOnly = false;
-            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtPostingDate.ErroCode = 0;
             this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDate.IsChanged = false;
@@ -616,7 +615,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.TableName = "";
             this.dtPostingDate.TipID = 0;
             this.dtPostingDate.ToolTip = "";
-            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl1
             // 
@@ -629,7 +628,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.IsChanged = false;
@@ -646,7 +645,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.TableName = "";
             this.dateTimeControl1.TipID = 0;
             this.dateTimeControl1.ToolTip = "";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_CRDT_0022
             // 

@@ -7,6 +7,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 
 using SOLRIFEN.UI.TemplateForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -261,7 +263,7 @@ namespace QUADEDOR.Sal
                 if (this.vIdentity == "Delear")
                 {
                     this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.ReadOnly;
+                    this.qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (this.vIdentity == "Inst")
                 {
@@ -341,7 +343,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Query, ToolButton.ReSend, ToolButton.Export };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.ReSend, ToolButton.ExportToExcel };
             // Each self-defined button is an array holding one name.
             this.SelfDefineButtons = new string[4][];
             this.SelfDefineButtons[0] = new string[] { "Reset" };

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_CRDT_0026 : DGMF
@@ -123,7 +124,7 @@ namespace QUADEDOR.Sal
         #region 事件
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.First, ToolButton.Pre, ToolButton.Next, ToolButton.Last, ToolButton.Close, ToolButton.Export };
+            this.CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Close, ToolButton.ExportToExcel };
         }
 
         private void dgvMaintain_CellDoubleClick(Object sender, DataGridViewCellEventArgs e)

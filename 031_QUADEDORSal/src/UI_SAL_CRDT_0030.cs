@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common;
@@ -11,10 +10,6 @@ using SOLRIFEN.UI.UserControls.Grid.Print;
 using QUADEDOR.Global;
 using QUADEDOR.Alderel;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.WCF;
-using QUADEDOR.Proxy.ServiceProxy;
-using QUADEDOR.Alderel.DataObjects.Common;
-using QUADEDOR.SVCCommon.DataContracts.DataRuleManage;
 
 
 namespace QUADEDOR.Sal
@@ -132,7 +127,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.检索, ToolButton.重设 , ToolButton.保存,ToolButton.打印,ToolButton.预览
+                ToolButton.Refresh, ToolButton.Cancel , ToolButton.Save,ToolButton.Print,ToolButton.Preview
             };
             this.SelfDefineButtons = new string[][]{ 
                                 new string[] { "Reset" },

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.Utility;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -368,7 +367,7 @@ namespace QUADEDOR.Sal
                 {
                     this.qsCustomer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
                     //在经销商端，经销商 控件不可用
-                    this.qsCustomer.EditMode = ControlEditMode.Lock;
+                    this.qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (vIdentity == "Inst")
                 {

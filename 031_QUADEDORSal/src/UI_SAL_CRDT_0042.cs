@@ -7,8 +7,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Excel;
-using SOLRIFEN.UI.UserControls.AppToolTip;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             // Dealers cannot change the unit type.
             if (vIdentity == "Delear")
             {
-                this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+                this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         protected override bool BeforeRefresh_Click()
@@ -197,7 +197,7 @@ namespace QUADEDOR.Sal
         #region Button
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tbRefresh, ToolButton.tbQuery, ToolButton.tbReset, ToolButton.tbExport, ToolButton.tbPrint, ToolButton.tbExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "Reset" }, new string[] { "Query" } 
                 ,new string[] { "GatheringDetail" }
@@ -358,7 +358,7 @@ namespace QUADEDOR.Sal
                 if (this.vIdentity == "Delear")
                 {
                     this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                    this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+                    this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 else if (this.vIdentity == "Inst")
                 {

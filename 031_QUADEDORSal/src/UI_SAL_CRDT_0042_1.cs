@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Grid;
-using DMS.Model;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
-using QUADEDOR.SysUI;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Excel;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -137,10 +134,10 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] 
             {                              
-                ToolButton.Find,
+                ToolButton.Refresh,
                 ToolButton.Filter,
-                ToolButton.ExportExcel,
-                ToolButton.Copy,
+                ToolButton.ExportToExcel,
+                ToolButton.CopyRecord,
                 ToolButton.Close,
                 ToolButton.ColumnSet,
             };

@@ -4,19 +4,16 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TableDefine;
-using DMS.Common.Auxiliary;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.WinFormsUI;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using QUADEDOR.Alderel.AlderelCommon;
-using QUADEDOR.Mda.MdaCommon;
 using SOLRIFEN.UI.Common;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -138,7 +135,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Reduce, ToolButton.Query, ToolButton.SumRow, ToolButton.Print, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Reduce, ToolButton.Refresh, ToolButton.SumRow, ToolButton.Print, ToolButton.Close };
         }
 
         /// <summary>
@@ -225,7 +222,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = DockStyle.Fill;
             this.dgvTop1.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvTop1.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -241,7 +238,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new Size(792, 485);
-            this.dgvTop1.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // UI_SAL_CRDT_0042_1_GM

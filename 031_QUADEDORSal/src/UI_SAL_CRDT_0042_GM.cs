@@ -3,51 +3,26 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.Report;
-using QUADEDOR.Global.Localizer;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.SysServiceProxy;
 using Microsoft.Office.Interop.Excel;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.TaxTool.Global;
-using QUADEDOR.Mda.ConditionSetup;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TaxTool;
-using SOLRIFEN.UI.BeforeMenu;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Security;
-using QUADEDOR.SAL;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using Com.Dundas.Charting.WinControl;
 using SOLRIFEN.UI.Global;
-using NF.Message.DataContract;
-using SOLRIFEN.UI.UserControls.Grid.GridColumns;
-using QUADEDOR.Proxy.TmciSvrProxy;
 using SOLRIFEN.UI.Common.TDS;
 using System.ServiceModel;
-using QUADEDOR.Sal.Class;
-using QUADEDOR.Sal.UI;
 using System.Net.NetworkInformation;
-using SOLRIFEN.UI.UserControls.DataManager;
-using QUADEDOR.Alderel.Svc;
-using SOLRIFEN.UI.TaxTool.TInvoiceService;
-using SOLRIFEN.UI.Common.ReportCommon.SalComReportForm;
-using SOLRIFEN.UI.Common.ReportCommon;
-using SOLRIFEN.UI.UserControls.Print;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Mda;
 using QUADEDOR.Sal.Report;
-using QUADEDOR.Common.Global;
 using System.ServiceModel.Channels;
-using SOLRIFEN.UI.UserControls.FilterForm;
-using SOLRIFEN.UI.UserControls.DataManager.QueryControls;
 using SOLRIFEN.UI.TemplateForms;
-using NF.Conmon.Sys.Dependency;
-using NF.Conmon.Common.Serialization;
-using TDS.SAL.Contract;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
 
 namespace QUADEDOR.Sal
 {
@@ -124,7 +99,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.EChange;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -140,7 +115,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DirectSum;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // UI_SAL_CRDT_0042_GM
@@ -419,7 +394,7 @@ namespace QUADEDOR.Sal
             // this branch cannot fire on first load.
             if (this.vIdentity == "Delear")
             {
-                this.cobUnitFlag.EditMode = ControlEditMode.EditRefresh;
+                this.cobUnitFlag.EditMode = ControlEditMode.AnyEdit;
             }
 
             // Identity must be known before setSaleArea and setCustomer, because both branch on
@@ -534,9 +509,9 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[] {
                 
-                 ToolButton.Reset,
-                 ToolButton.Query,
-                 ToolButton.Export,    //导出
+                 ToolButton.Cancel,
+                 ToolButton.Refresh,
+                 ToolButton.ExportToExcel,    //导出
                  ToolButton.Print,
                  ToolButton.Help, 
                  ToolButton.Close
@@ -809,8 +784,8 @@ namespace QUADEDOR.Sal
                 if (vIdentity == "Delear")
                 {
                     qsCustomer.ControlValue = new String[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                    qsCustomer.EditMode = ControlEditMode.EditRefresh;
-                    cobUnitFlag.EditMode = ControlEditMode.EditRefresh;
+                    qsCustomer.EditMode = ControlEditMode.AnyEdit;
+                    cobUnitFlag.EditMode = ControlEditMode.AnyEdit;
                 }
                 else if (vIdentity == "Inst")
                 {

@@ -337,7 +337,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.BTN_RESET, ToolButton.BTN_REFRESH, ToolButton.BTN_QUERY, ToolButton.BTN_EXCEL,ToolButton.BTN_TOPRINT,ToolButton.BTN_EXIT};
+            this.CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Refresh, ToolButton.Refresh, ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close};
             base.SelfDefineButtons = new string[][] { 
                     new string[] {"Reset"},
                     new string[] {"Query"},            
@@ -537,7 +537,7 @@ namespace QUADEDOR.Sal
             // locked to themselves.
             if (vIdentity == "Delear")
             {
-                this.cobUnitFlag.EditMode = ControlEditMode.ReadOnly;
+                this.cobUnitFlag.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -559,7 +559,7 @@ namespace QUADEDOR.Sal
                 if (vIdentity == "Delear")
                 {
                     this.qsCustomer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.ReadOnly;
+                    this.qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (vIdentity == "Inst")
                 {                   

@@ -75,7 +75,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;

@@ -11,7 +11,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.QueryHelpServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_0043_GM : QueryForm
@@ -603,11 +603,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonClose,
+                ToolButton.Close,
                 ToolButton.buttonLogicalFilter,
-                ToolButton.buttonFilter,
-                ToolButton.buttonExportExcel,
-                ToolButton.buttonQuery,
+                ToolButton.Filter,
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh,
                 ToolButton.buttonSelectList
                 };
 
@@ -877,7 +877,7 @@ namespace QUADEDOR.Sal
             //判断是否只能选经销商
             if (vIdentity == "Delear")
             {
-                this.cobUnitFlag.EditMode = ControlEditMode.Override;
+                this.cobUnitFlag.EditMode = ControlEditMode.AnyEdit;
             }
 
            /* 经销商/厂家分组设置 Start */
@@ -959,8 +959,8 @@ namespace QUADEDOR.Sal
                     // A "Delear" user sees only their own organisation, and both the customer and
                     // unit flag are switched to Override mode.
                     qsCustomer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.Override;
-                    this.cobUnitFlag.EditMode = ControlEditMode.Override;
+                    this.qsCustomer.EditMode = ControlEditMode.AnyEdit;
+                    this.cobUnitFlag.EditMode = ControlEditMode.AnyEdit;
                 }
                 else if (vIdentity == "Inst")
                 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common;
@@ -11,10 +10,6 @@ using SOLRIFEN.UI.UserControls.Grid.Print;
 using QUADEDOR.Global;
 using QUADEDOR.Alderel;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.WCF;
-using QUADEDOR.Proxy.ServiceProxy;
-using QUADEDOR.Alderel.DataObjects.Common;
-using QUADEDOR.SVCCommon.DataContracts.DataRuleManage;
 
 namespace QUADEDOR.Sal
 {
@@ -77,7 +72,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.检索, ToolButton.重设 , ToolButton.保存, ToolButton.打印, ToolButton.退出,                ToolButton.预览
+                ToolButton.Refresh, ToolButton.Cancel , ToolButton.Save, ToolButton.Print, ToolButton.Close,                ToolButton.Preview
             };
         }
         #endregion
@@ -166,7 +161,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvTop1.ExportInformation = null;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.显示列设置;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HasSumColumn = false;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -182,7 +177,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.RowTemplate.Height = 20;
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.Size = new System.Drawing.Size(792, 492);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.底部;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             this.dgvTop1.TransGroup = null;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);

@@ -10,14 +10,15 @@ using QUADEDOR.Alderel;
 using QUADEDOR.Sal;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SOLRIFEN.UI.UserControls.Cell;
 using Microsoft.Office.Interop.Excel;
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.SalServiceProxy;
 using System.Drawing;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls.Grid;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -107,7 +108,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvTop1.ExportInformation = null;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HasSumColumn = false;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -123,7 +124,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.RowTemplate.Height = 20;
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.Size = new System.Drawing.Size(792, 492);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             this.dgvTop1.TransGroup = null;
             // 

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.TDS.Entity;
-using QUADEDOR.Proxy.MdaSvcProxy;
 
 namespace QUADEDOR.Sal
 {
@@ -72,7 +70,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvTop1.ExportInformation = null;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.WithCondition;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HasSumColumn = false;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -88,7 +86,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.RowTemplate.Height = 20;
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.Size = new System.Drawing.Size(792, 492);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumValuse;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             this.dgvTop1.TransGroup = null;
             // 

@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.TaxTool;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -109,7 +109,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 492);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TaxTool;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // dtbegin
@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ControlLabel = "dinvoicedate1";
             this.dtbegin.CustomFormat = "";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAppend;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtbegin.LabelWidth = 100;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(214, 27);
             this.dtbegin.TabIndex = 64;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             this.dtend.ControlLabel = "-";
             this.dtend.CustomFormat = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAppend;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtend.LabelWidth = 100;
@@ -154,7 +154,7 @@ namespace QUADEDOR.Sal
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(214, 27);
             this.dtend.TabIndex = 63;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsCustomer
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.ControlDataCol = "";
             this.qsCustomer.ControlLabel = "单位";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAppend;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.Size = new System.Drawing.Size(406, 27);
             this.qsCustomer.SubordinateLength = 200;
             this.qsCustomer.TabIndex = 65;
-            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0049
             // 

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using System.Data;
 using System.ServiceModel;
 
-using SOLRIFEN.UI.Global.GlobalClass;
-using SOLRIFEN.UI.Common.TDS.Global.GlobalClass;
+
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_0049 : SOLRIFEN.UI.TemplateForms.MTMF
@@ -75,7 +75,7 @@ namespace QUADEDOR.Sal
                 // The array order is id, name, code. Dealer users get their own dealership fixed
                 // and the field locked.
                 qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+                qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else if (this.vIdentity == "Inst")
             {
@@ -135,12 +135,12 @@ namespace QUADEDOR.Sal
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
                 SOLRIFEN.UI.Common.ToolButton.Browse,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Excel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
 
-                SOLRIFEN.UI.Common.ToolButton.Export,
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 

@@ -12,6 +12,9 @@ using QUADEDOR.Mda;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -84,12 +87,12 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonSave,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonExport,
-                ToolButton.buttonPrint,
-                ToolButton.buttonPrintPreview
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
+                ToolButton.Preview
             };
         }
 
@@ -108,7 +111,7 @@ namespace QUADEDOR.Sal
                 ToolButton tag = (ToolButton)itemIndex;
                 switch (tag)
                 {
-                    case ToolButton.buttonRetrieve:
+                    case ToolButton.Refresh:
                         this.RetrieveProductList(true);
                         break;
                 }
@@ -183,7 +186,7 @@ namespace QUADEDOR.Sal
             if (this.vIdentity == "Delear")
             {
                 this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else if (this.vIdentity == "Inst")
             {
@@ -447,7 +450,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ControlLabel = "userLabel1";
             this.dtbegin.CustomFormat = "";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtbegin.LabelWidth = 100;
@@ -460,7 +463,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(232, 27);
             this.dtbegin.TabIndex = 10;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -469,7 +472,7 @@ namespace QUADEDOR.Sal
             this.dtend.ControlLabel = "userLabel1";
             this.dtend.CustomFormat = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtend.LabelWidth = 100;
@@ -482,7 +485,7 @@ namespace QUADEDOR.Sal
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(213, 27);
             this.dtend.TabIndex = 20;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_showSum
             // 
@@ -491,7 +494,7 @@ namespace QUADEDOR.Sal
             this.cbc_showSum.ControlDataCol = "";
             this.cbc_showSum.ControlLabel = "只显示合计";
             this.cbc_showSum.DisplayOnly = false;
-            this.cbc_showSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_showSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_showSum.ErroCode = 0;
             this.cbc_showSum.LabelLeft = true;
             this.cbc_showSum.LabelWidth = 100;
@@ -511,7 +514,7 @@ namespace QUADEDOR.Sal
             this.qsReturnItem.ControlDataCol = "|";
             this.qsReturnItem.ControlLabel = "userLabel1";
             this.qsReturnItem.DisplayOnly = false;
-            this.qsReturnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReturnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReturnItem.ErroCode = 0;
             this.qsReturnItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReturnItem.IsShowError = true;
@@ -535,7 +538,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.ControlDataCol = "|";
             this.qsCustomer.ControlLabel = "userLabel1";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -559,7 +562,7 @@ namespace QUADEDOR.Sal
             this.QsVfeeType.ControlDataCol = "|";
             this.QsVfeeType.ControlLabel = "userLabel1";
             this.QsVfeeType.DisplayOnly = false;
-            this.QsVfeeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.QsVfeeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QsVfeeType.ErroCode = 0;
             this.QsVfeeType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QsVfeeType.IsShowError = true;

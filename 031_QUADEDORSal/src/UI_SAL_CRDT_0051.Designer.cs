@@ -67,7 +67,7 @@ namespace QUADEDOR.Sal
             this.QsVfeeType.ControlDataCol = "|";
             this.QsVfeeType.ControlLabel = "userLabel1";
             this.QsVfeeType.DisplayOnly = false;
-            this.QsVfeeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.QsVfeeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QsVfeeType.ErroCode = 0;
             this.QsVfeeType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QsVfeeType.IsShowError = true;
@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
             this.qsReturnItem.ControlDataCol = "|";
             this.qsReturnItem.ControlLabel = "userLabel1";
             this.qsReturnItem.DisplayOnly = false;
-            this.qsReturnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReturnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReturnItem.ErroCode = 0;
             this.qsReturnItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReturnItem.IsShowError = true;

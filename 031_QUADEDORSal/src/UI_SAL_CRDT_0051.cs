@@ -5,12 +5,11 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TaxTool;
-using SOLRIFEN.UI.TaxTool.Finance;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Common;
-using SOLRIFEN.UI.CloudTool;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Data;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -31,12 +30,12 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons() {
             base.CommonButtons = new ToolButton[] { 
-                                                    ToolButton.BTN_Retrieve, 
-                                                    ToolButton.BTN_Append,
-                                                    ToolButton.BTN_Cancel,
-                                                    ToolButton.BTN_Save,
-                                                    ToolButton.BTN_Delete,
-                                                    ToolButton.BTN_Close};
+                                                    ToolButton.Refresh, 
+                                                    ToolButton.Add,
+                                                    ToolButton.Cancel,
+                                                    ToolButton.Save,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Close};
         }
         protected override bool ToolStripItemClick(int itemIndex) {
             bool isSuccess = true;
@@ -44,7 +43,7 @@ namespace QUADEDOR.Sal
                 SOLRIFEN.UI.Common.ToolButton selectButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
                 // Only Retrieve is handled here; the other toolbar buttons do nothing on this
                 // screen and still report success.
-                if (selectButton == SOLRIFEN.UI.Common.ToolButton.BTN_Retrieve) {
+                if (selectButton == SOLRIFEN.UI.Common.ToolButton.Refresh) {
                     RetrieveProductList(true);
                 }
             }

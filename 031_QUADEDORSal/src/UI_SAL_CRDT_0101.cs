@@ -11,6 +11,9 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -87,7 +90,7 @@ namespace QUADEDOR.Sal
             this.dgvDisplay.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Sum;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvDisplay.HideColumnsUndefinedInDataObject = true;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;
@@ -103,7 +106,7 @@ namespace QUADEDOR.Sal
             this.dgvDisplay.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDisplay.ShieldValueChange = false;
             this.dgvDisplay.Size = new System.Drawing.Size(792, 485);
-            this.dgvDisplay.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Top;
+            this.dgvDisplay.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDisplay.TabIndex = 1;
             // 
             // UI_SAL_CRDT_0101
@@ -513,13 +516,13 @@ namespace QUADEDOR.Sal
             List<CellExpCompute> cellComputeList = new List<CellExpCompute>();
             for (int i = 0; i < 15;i++ )
             {
-                cellComputeList.Add(new CellExpCommon(string.Format("N{0}_SUM", i + 1), CellExpCommon.eExpression.SumValue));
+                cellComputeList.Add(new CellExpCommon(string.Format("N{0}_SUM", i + 1), CellExpCommon.eExpression.Sum));
             }
             foreach (DataRow row in dtabLabel.Rows)
             {
                 for (int i = 0; i < 6; i++)
                 {
-                    cellComputeList.Add(new CellExpCommon(string.Format("N{0}_{1}", i + 1, row["VNAME"].ToString()), CellExpCommon.eExpression.SumValue));
+                    cellComputeList.Add(new CellExpCommon(string.Format("N{0}_{1}", i + 1, row["VNAME"].ToString()), CellExpCommon.eExpression.Sum));
                 }
             }
             List<ExpGroupColumn> groupColList = new List<ExpGroupColumn>();

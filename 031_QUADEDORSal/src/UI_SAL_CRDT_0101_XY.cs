@@ -17,6 +17,9 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -913,7 +916,7 @@ namespace QUADEDOR.Sal
             this.dgvDisplay.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Horizontal;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDisplay.HideColumnsUndefinedInDataObject = true;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;

@@ -13,6 +13,11 @@ using QUADEDOR.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Sal.SalQueryStatic;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using QUADEDOR.Common.TemplateForms;
 
 
 namespace QUADEDOR.Sal
@@ -77,14 +82,14 @@ namespace QUADEDOR.Sal
             {
                 for (int index = 0; index < 13; ++index)
                 {
-                    cellComputes.Add(new CellExpCommon(string.Format("N{0}", index + 1), CellExpCommon.eExpression.SUM));
+                    cellComputes.Add(new CellExpCommon(string.Format("N{0}", index + 1), CellExpCommon.eExpression.Sum));
                 }
             }
             else
             {
                 for (int index = 0; index < 8; ++index)
                 {
-                    cellComputes.Add(new CellExpCommon(string.Format("N{0}", index + 1), CellExpCommon.eExpression.SUM));
+                    cellComputes.Add(new CellExpCommon(string.Format("N{0}", index + 1), CellExpCommon.eExpression.Sum));
                 }
             }
 
@@ -244,12 +249,12 @@ namespace QUADEDOR.Sal
                     // The result of this call is not used. The dealer identity comes from prod,
                     // not from this call.
                     dealerClient.GetDealerByPerson(RunTimeInformation.Userid, base.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>());
-                    UserIdentity.Identity = IdentityName.Dealer;
+                    UserIdentity.Identity = IdentityName.经销商;
                     // Tag keeps the dealer record so qsDealer_UserBeforeDoubleClick can restore
                     // the fixed dealer later.
                     UserIdentity.Tag = prod;
                     qsDealer.ControlValue = new string[] { prod.NOrgID.ToString(), prod.VOrgName,prod.VOrgCode };
-                    qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                     string[] ps = new string[] {QUADEDOR.Global.RunTimeInformation.Language,
                                              QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(),
@@ -292,8 +297,8 @@ namespace QUADEDOR.Sal
 
                 // Dealer users cannot change region or company, so queries stay within their own
                 // organization.
-                qsRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                this.cobCompany.EditMode = ControlEditMode.Disable;
+                qsRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cobCompany.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             else
@@ -312,7 +317,7 @@ namespace QUADEDOR.Sal
 
                         if (systemClient.IsPersonBelongToSaleOffice(GetLoginKey <QUADEDOR.Proxy.SystemSvcProxy.LoginKey >()))
                         {
-                            UserIdentity.Identity = IdentityName.ServiceDepartment;
+                            UserIdentity.Identity = IdentityName.服务组织;
                         }
                         else
                         { UserIdentity.Identity = IdentityName.BaseBranch; }
@@ -335,7 +340,7 @@ namespace QUADEDOR.Sal
             }
             // ServiceDepartment and province branch users may pick any region under their office.
             // Other roles are locked to their organization's own region.
-            if (UserIdentity.Identity == IdentityName.ServiceDepartment || UserIdentity.Identity == IdentityName.BaseProvinceBranch)
+            if (UserIdentity.Identity == IdentityName.服务组织 || UserIdentity.Identity == IdentityName.BaseProvinceBranch)
             {
                 //如果登陆人为服务复盖的办事处或省份分公司
 
@@ -352,7 +357,7 @@ namespace QUADEDOR.Sal
                     qsRegion.ControlValue = new string[] { businessInstitutionDC.ID.ToString(), businessInstitutionDC.VInstName, businessInstitutionDC.VInstCode };
                     string[] ps = new string[] { this.language, businessInstitutionDC.ID.ToString() };
                     this.qsRegion.BindingSource(@"VText", @"ID", @"NParentInstID", @"5744", ps, @"Vinstcode");
-                    this.qsRegion.EditMode = ControlEditMode.Disable;
+                    this.qsRegion.EditMode = ControlEditMode.NoEdit;
                 }
                 catch (Exception e)
                 {
@@ -436,7 +441,7 @@ namespace QUADEDOR.Sal
         {
             // Dealer users always get their own dealer back, and returning false stops the list
             // from opening.
-            if (UserIdentity.Identity == IdentityName.Dealer)
+            if (UserIdentity.Identity == IdentityName.经销商)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC prod = UserIdentity.Tag as QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
                 qsDealer.ControlValue = new string[] { prod.NOrgID.ToString() , prod.VOrgName, prod.VOrgCode };
@@ -549,7 +554,7 @@ namespace QUADEDOR.Sal
             string columns = dgvDisplay.Columns[e.ColumnIndex].Name;
             if (columns == "N2" || columns == "N4" || columns == "N6")
             {
-                DateTime PmsMonth_BEGIN = GlobalClass.TruncDateTime(pmsMonth, DateTimeType.MonthStart);
+                DateTime PmsMonth_BEGIN = GlobalClass.TruncDateTime(pmsMonth, DateTimeType.MonthBegin);
                 Strdate_start = PmsMonth_BEGIN.ToString(@"yyyy\/MM\/dd");
 
                 DateTime PmsMonth_END = GlobalClass.TruncDateTime(pmsMonth, DateTimeType.MonthEnd);
@@ -557,7 +562,7 @@ namespace QUADEDOR.Sal
             }
             else if (columns == "N3" || columns == "N5" || columns == "N7")
             {
-                DateTime PmsMonth_BEGIN = GlobalClass.TruncDateTime(pmsMonth, DateTimeType.YearStart);
+                DateTime PmsMonth_BEGIN = GlobalClass.TruncDateTime(pmsMonth, DateTimeType.YearBegin);
                 Strdate_start = PmsMonth_BEGIN.ToString(@"yyyy\/MM\/dd");
 
                 Strdate_end = GlobalClass.TruncDateTime(pmsMonth, DateTimeType.MonthEnd).ToString(@"yyyy\/MM\/dd"); ;
@@ -578,7 +583,7 @@ namespace QUADEDOR.Sal
                     REGIONID = Convert.ToDecimal(0);
                    
                 }
-                else if (UserIdentity.Identity == IdentityName.Dealer)
+                else if (UserIdentity.Identity == IdentityName.经销商)
                 {
                     DealerId = qsDealer.ControlValueDecimal;
                     REGIONID = Convert.ToDecimal(0);
@@ -596,7 +601,7 @@ namespace QUADEDOR.Sal
             }
             else if (e.IsTotalSummaryRow)
             {
-                if (UserIdentity.Identity == IdentityName.Dealer)
+                if (UserIdentity.Identity == IdentityName.经销商)
                 {
                     DealerId = qsDealer.ControlValueDecimal;
                     REGIONID = Convert.ToDecimal(0);

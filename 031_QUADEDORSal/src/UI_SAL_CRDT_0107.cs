@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -150,7 +151,7 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.RowHeaderNumberOnly;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -166,7 +167,7 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 485);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumAll;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 2;
             // 
             // UI_SAL_CRDT_0107
@@ -390,7 +391,7 @@ namespace QUADEDOR.Sal
                 
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");//总部
                 nsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
-                nsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+                nsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 
             }
         }

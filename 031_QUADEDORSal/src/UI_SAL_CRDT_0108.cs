@@ -7,6 +7,9 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.Sal
 {

@@ -342,19 +342,19 @@ namespace QUADEDOR.Sal
                     // to 2024-03-20 at day end. A non-numeric year or month text makes
                     // Convert.ToInt32 throw here.
                     System.DateTime bd = new System.DateTime(Convert.ToInt32(dtYear.ControlValueString), Convert.ToInt32(cobMonth.ControlValueString), 1);
-                    this.dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(bd, SOLRIFEN.UI.Global.DateTimeType.DayStart);
+                    this.dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(bd, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
                     System.DateTime ed = new System.DateTime(Convert.ToInt32(dtYear.ControlValueString), Convert.ToInt32(cobMonth.ControlValueString), 10);
                     this.dtEndDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(ed, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                     break;
                 case "2":
                     System.DateTime bd1 = new System.DateTime(Convert.ToInt32(dtYear.ControlValueString), Convert.ToInt32(cobMonth.ControlValueString), 11);
-                    this.dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(bd1, SOLRIFEN.UI.Global.DateTimeType.DayStart);
+                    this.dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(bd1, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
                     System.DateTime ed1 = new System.DateTime(Convert.ToInt32(dtYear.ControlValueString), Convert.ToInt32(cobMonth.ControlValueString), 20);
                     this.dtEndDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(ed1, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                     break;
                 case "3":
                     System.DateTime bd2 = new System.DateTime(Convert.ToInt32(dtYear.ControlValueString), Convert.ToInt32(cobMonth.ControlValueString), 21);
-                    this.dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(bd2, SOLRIFEN.UI.Global.DateTimeType.DayStart);
+                    this.dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(bd2, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
                     // The third period starts on day 21. Its end is taken from TruncDateTime with
                     // MonthEnd, so it follows the month length (28 to 31 days) instead of using a
                     // fixed day.

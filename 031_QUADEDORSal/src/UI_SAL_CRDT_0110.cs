@@ -6,10 +6,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Ede.Uicommon;
 
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.HelperPanel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -17,16 +15,12 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.ControlsExtend;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.UserControls;
 
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
-using FinanceServiceProxy = QUADEDOR.Proxy.FinanceServiceProxy;
-using MDAServiceProxy = QUADEDOR.Proxy.MDAServiceProxy;
-using NOMServiceProxy = QUADEDOR.Proxy.NOMServiceProxy;
-using SalServiceProxy = QUADEDOR.Proxy.SalServiceProxy;
-using AlderelServiceProxy = QUADEDOR.Proxy.AlderelServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal

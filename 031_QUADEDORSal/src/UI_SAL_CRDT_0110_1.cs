@@ -7,13 +7,13 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.WinFormsUI;
-using SOLRIFEN.UI.Common.TDS.UIHelper;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using Dundas.Charting.WinControl;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -369,8 +369,8 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {                
-                ToolButton.tbSchPrint,
-                ToolButton.tbSchExport,
+                ToolButton.Print,
+                ToolButton.ExportToExcel,
                 ToolButton.tbSchPlanInfo
             };
 

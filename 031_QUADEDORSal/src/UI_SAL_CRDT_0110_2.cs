@@ -11,13 +11,12 @@ using System.Collections.Generic;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.SYS03;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.SalProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 #endregion
 #endregion
 
@@ -578,9 +577,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonQuery,
+                ToolButton.Refresh,
                 ToolButton.buttonrun,
-                ToolButton.buttonExit
+                ToolButton.Close
             };
 
             // The first group holds the query button, the second the chart style buttons; their
@@ -611,16 +610,16 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)toolIndex)
             {
 
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.buttonrun:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

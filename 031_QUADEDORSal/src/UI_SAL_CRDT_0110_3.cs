@@ -1,3 +1,4 @@
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 namespace QUADEDOR.Sal {
     using System;
     using System.Collections.Generic;
@@ -13,6 +14,7 @@ namespace QUADEDOR.Sal {
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using Dundas.Charting.WinControl;
     using QUADEDOR.Global;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SAL_CRDT_0110_3 : QueryForm {
         private string authFlag;
@@ -357,7 +359,7 @@ namespace QUADEDOR.Sal {
         protected override void GetButtons() {
             // The custom-button names here map to indexes 91 and upward in ToolStripItemClick, so
             // reordering them changes which action each button runs.
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonExport, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "GraphStyle", "Switch3D", "Line", "Spline", "StepLine" } };
         }
 
@@ -365,16 +367,16 @@ namespace QUADEDOR.Sal {
             //获取控件的值
             base.AcceptText();//使用此方法可以对对象的属性进行赋值，而使用Tag是不行的
             switch ((ToolButton)toolIndex) {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

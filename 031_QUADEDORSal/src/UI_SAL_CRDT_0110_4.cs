@@ -1,22 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using QUADEDOR.Proxy.Sal.SAL1240;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SVCCommon;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Charting;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.Charting;
-using SOLRIFEN.UI.TaxTool.TaxControl;
-using QUADEDOR.Alderel.Proxy.CarUse.ALDEREL1710;
 using QUADEDOR.Proxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -485,7 +480,7 @@ namespace QUADEDOR.Sal
         /// <returns>数组</returns>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] 
 			{
 				new string[]{"Query"},
@@ -503,10 +498,10 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.SendWord:

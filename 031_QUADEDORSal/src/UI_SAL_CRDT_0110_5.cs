@@ -9,10 +9,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Mda.BLL.DAS2;
 using Dundas.Charting.WinControl;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -492,7 +493,7 @@ namespace QUADEDOR.Sal
         {
             // The second row of self-defined buttons switches the chart style for all series at
             // once; the first row holds only the query button.
-            this.CommonButtons = new ToolButton[] { ToolButton.BlankInEachRow, ToolButton.Availability, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.BlankInEachRow, ToolButton.Availability, ToolButton.Close };
             //自定义两行两列，分别是查询刷新和切换3D和图形样式
             this.SelfDefineButtons = new string[][] { new string[] { DMSConstant.QUERY }, new string[] { DMSConstant.GRAPHSTYLE, DMSConstant.SWITCH3D, DMSConstant.LINE, DMSConstant.SPLINE, DMSConstant.STEPLINE } };
         }
@@ -509,13 +510,13 @@ namespace QUADEDOR.Sal
                 case ToolButton.CrossDetail:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.UnDo:
+                case ToolButton.Cancel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Find:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
                 default:

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.Session;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Common;
@@ -20,11 +19,11 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.IO.IsolatedStorage;
-using SOLRIFEN.UI.Common.TDS.Security;
-using SOLRIFEN.UI.Common.TDS.Configuration;
-using FBS.Common;
-using FBS.Common.EventArguments;
 using System.Drawing;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 #endregion using
 

@@ -386,8 +386,8 @@ namespace QUADEDOR.Sal
         #region 界面控制代码
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query, //查询的按钮必须放在这里面使用
-                                                           SOLRIFEN.UI.Common.ToolButton.Excel,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, //查询的按钮必须放在这里面使用
+                                                           SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                                            SOLRIFEN.UI.Common.ToolButton.Close};
             //下拉子菜单
             this.SelfDefineButtons = new string[][] { new string[]{ "Query" },
@@ -402,10 +402,10 @@ namespace QUADEDOR.Sal
             AcceptText();
             switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:    //工具栏的"查询"项被单击后的处理
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:    //工具栏的"查询"项被单击后的处理
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Excel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Print:   //工具栏的"打印"项被单击后的处理

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using DMS.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -14,11 +13,11 @@ using QUADEDOR.Global;
 using QUADEDOR.Sal;
 using System.ServiceModel;
 using QUADEDOR.Mda;
-using QUADEDOR.Alderel.BI;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Drawing; 
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -447,7 +446,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //CommonButtons设置常用按钮{关闭按钮、查询按钮、显示自定义列表按钮}的显示：
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Query,  ToolButton.ChangeGridStyle };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh,  ToolButton.ChangeGridStyle };
 
             //SelfDefineButtons设置自定义按钮：
             this.SelfDefineButtons =
@@ -470,7 +469,7 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)toolIndex)
             {
 
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.ChangeGridStyle:

@@ -406,9 +406,9 @@ namespace QUADEDOR.Sal
         {
             //不能操作的默认工具栏按钮
             this.CommonButtons = new ToolButton[] {
-                ToolButton.SaveData,    //保存
-                ToolButton.AddData,     //新增
-                ToolButton.CloseFrame  //关闭
+                ToolButton.Save,    //保存
+                ToolButton.Add,     //新增
+                ToolButton.Close  //关闭
             };
 
             //自定义工具栏按钮
@@ -432,16 +432,16 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             switch (toolIndex)
             {
-                case (int)ToolButton.SaveData:        //保存
+                case (int)ToolButton.Save:        //保存
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case (int)ToolButton.AddData:           //新增
+                case (int)ToolButton.Add:           //新增
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case (int)ToolButton.PrintSetup:      //打印
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case (int)ToolButton.CloseFrame:          //退出
+                case (int)ToolButton.Close:          //退出
                     this.Close();
                     break;
 

@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal
             this.dtCommitBeginDate.ControlLabel = "预订单提交日期范围*";
             this.dtCommitBeginDate.CustomFormat = "";
             this.dtCommitBeginDate.DisplayOnly = false;
-            this.dtCommitBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtCommitBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCommitBeginDate.ErroCode = 0;
             this.dtCommitBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCommitBeginDate.LabelWidth = 120;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Sal
             this.dtCommitBeginDate.ShowUpDown = false;
             this.dtCommitBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtCommitBeginDate.TabIndex = 16;
-            this.dtCommitBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtCommitBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtCommitEndDate
             // 
@@ -197,7 +197,7 @@ namespace QUADEDOR.Sal
             this.dtCommitEndDate.ControlLabel = "";
             this.dtCommitEndDate.CustomFormat = "";
             this.dtCommitEndDate.DisplayOnly = false;
-            this.dtCommitEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtCommitEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCommitEndDate.ErroCode = 0;
             this.dtCommitEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCommitEndDate.LabelWidth = 0;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.dtCommitEndDate.ShowUpDown = false;
             this.dtCommitEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtCommitEndDate.TabIndex = 17;
-            this.dtCommitEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtCommitEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // qsArea
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "VArea*";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal
             this.cbcSaleArea.ControlLabel = "VSaleArea*";
             this.cbcSaleArea.DisplayOnly = false;
             this.cbcSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcSaleArea.ErroCode = 0;
             this.cbcSaleArea.LabelWidth = 70;
             this.cbcSaleArea.LanguageColumn = "SaleArea";
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "VBrand*";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "VProduct*";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Sal
             this.dtTradeBeginDate.ControlLabel = "预订单需求日期范围*";
             this.dtTradeBeginDate.CustomFormat = "";
             this.dtTradeBeginDate.DisplayOnly = false;
-            this.dtTradeBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtTradeBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTradeBeginDate.ErroCode = 0;
             this.dtTradeBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTradeBeginDate.LabelWidth = 120;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
             this.dtTradeBeginDate.ShowUpDown = false;
             this.dtTradeBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtTradeBeginDate.TabIndex = 20;
-            this.dtTradeBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtTradeBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtTradeEndDate
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.Sal
             this.dtTradeEndDate.ControlLabel = "";
             this.dtTradeEndDate.CustomFormat = "";
             this.dtTradeEndDate.DisplayOnly = false;
-            this.dtTradeEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtTradeEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTradeEndDate.ErroCode = 0;
             this.dtTradeEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTradeEndDate.LabelWidth = 0;
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
             this.dtTradeEndDate.ShowUpDown = false;
             this.dtTradeEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtTradeEndDate.TabIndex = 21;
-            this.dtTradeEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtTradeEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtPickBeginDate
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
             this.dtPickBeginDate.ControlLabel = "预订单排产日期范围*";
             this.dtPickBeginDate.CustomFormat = "";
             this.dtPickBeginDate.DisplayOnly = false;
-            this.dtPickBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtPickBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPickBeginDate.ErroCode = 0;
             this.dtPickBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPickBeginDate.LabelWidth = 120;
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.dtPickBeginDate.ShowUpDown = false;
             this.dtPickBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtPickBeginDate.TabIndex = 22;
-            this.dtPickBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtPickBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtPickEndDate
             // 
@@ -381,7 +381,7 @@ namespace QUADEDOR.Sal
             this.dtPickEndDate.ControlLabel = "";
             this.dtPickEndDate.CustomFormat = "";
             this.dtPickEndDate.DisplayOnly = false;
-            this.dtPickEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtPickEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPickEndDate.ErroCode = 0;
             this.dtPickEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPickEndDate.LabelWidth = 0;
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.dtPickEndDate.ShowUpDown = false;
             this.dtPickEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtPickEndDate.TabIndex = 23;
-            this.dtPickEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtPickEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // chkCommitFlag
             // 
@@ -403,7 +403,7 @@ namespace QUADEDOR.Sal
             this.chkCommitFlag.ControlDataCol = "";
             this.chkCommitFlag.ControlLabel = "";
             this.chkCommitFlag.DisplayOnly = false;
-            this.chkCommitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.chkCommitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCommitFlag.ErroCode = 0;
             this.chkCommitFlag.LabelLeft = true;
             this.chkCommitFlag.LabelWidth = 0;
@@ -423,7 +423,7 @@ namespace QUADEDOR.Sal
             this.chkTradeFlag.ControlDataCol = "";
             this.chkTradeFlag.ControlLabel = "";
             this.chkTradeFlag.DisplayOnly = false;
-            this.chkTradeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.chkTradeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkTradeFlag.ErroCode = 0;
             this.chkTradeFlag.LabelLeft = true;
             this.chkTradeFlag.LabelWidth = 0;
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.chkPickFlag.ControlDataCol = "";
             this.chkPickFlag.ControlLabel = "";
             this.chkPickFlag.DisplayOnly = false;
-            this.chkPickFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.chkPickFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPickFlag.ErroCode = 0;
             this.chkPickFlag.LabelLeft = true;
             this.chkPickFlag.LabelWidth = 0;
@@ -466,7 +466,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "Company";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 70;
             this.cobCompany.LanguageColumn = "NCompanyId";
@@ -490,7 +490,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "userLabel1";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 80;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Enums;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
@@ -17,6 +16,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -60,12 +63,12 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateTimeOfMonth); //提交日期范围
-                dtCommitEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateTimeOfMonth); //提交日期范围
-                dtTradeBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateTimeOfMonth); //需求日期范围
-                dtTradeEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateTimeOfMonth); //需求日期范围
-                dtPickBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateTimeOfMonth); //排产日期范围
-                dtPickEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateTimeOfMonth); //排产日期范围
+                dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin); //提交日期范围
+                dtCommitEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd); //提交日期范围
+                dtTradeBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin); //需求日期范围
+                dtTradeEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd); //需求日期范围
+                dtPickBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin); //排产日期范围
+                dtPickEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd); //排产日期范围
             }
             this.Text = LabelText.GetFormLayoutControlText("UI_SAL_CRDT_0120");
         }
@@ -116,7 +119,7 @@ namespace QUADEDOR.Sal
         {
             // Only Retrieve is handled in ToolStripItemClick. The other buttons fall to the
             // default case and return true without doing anything.
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Delete, ToolButton.Save, ToolButton.Approve, ToolButton.Export, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Check, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         /// <summary>
@@ -129,7 +132,7 @@ namespace QUADEDOR.Sal
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:     //查询
+                case ToolButton.Refresh:     //查询
                     returnValue = DoRetrieve();
                     break;
 
@@ -165,7 +168,7 @@ namespace QUADEDOR.Sal
                         // A second-level dealer gets its dealer fixed and read-only. The area is
                         // then looked up from that dealer and filled in as well.
                         qsDealer.ControlValue = new string[3] { Entity[0].NOrgID.ToString(), Entity[0].VOrgName, Entity[0].VOrgCode };
-                        qsDealer.EditMode = ControlEditMode.DisplayOnly;
+                        qsDealer.EditMode = ControlEditMode.NoEdit;
 
                         using (var client = ProxyInstance.GetQueryTemplateClient())
                         {
@@ -283,12 +286,12 @@ namespace QUADEDOR.Sal
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         List<CellExpCompute> carExpList = new List<CellExpCompute>();
-                        CellExpCommon carEXP0 = new CellExpCommon("nplanqty", CellExpCommon.eExpression.eSum);
-                        CellExpCommon carEXP1 = new CellExpCommon("nproductqty", CellExpCommon.eExpression.eSum);
-                        CellExpCommon carEXP2 = new CellExpCommon("nofflineqty", CellExpCommon.eExpression.eSum);
-                        CellExpCommon carEXP3 = new CellExpCommon("nreleaseqty", CellExpCommon.eExpression.eSum);
-                        CellExpCommon carEXP4 = new CellExpCommon("nrelating", CellExpCommon.eExpression.eSum);
-                        CellExpCommon carEXP5 = new CellExpCommon("noutqty", CellExpCommon.eExpression.eSum);
+                        CellExpCommon carEXP0 = new CellExpCommon("nplanqty", CellExpCommon.eExpression.Sum);
+                        CellExpCommon carEXP1 = new CellExpCommon("nproductqty", CellExpCommon.eExpression.Sum);
+                        CellExpCommon carEXP2 = new CellExpCommon("nofflineqty", CellExpCommon.eExpression.Sum);
+                        CellExpCommon carEXP3 = new CellExpCommon("nreleaseqty", CellExpCommon.eExpression.Sum);
+                        CellExpCommon carEXP4 = new CellExpCommon("nrelating", CellExpCommon.eExpression.Sum);
+                        CellExpCommon carEXP5 = new CellExpCommon("noutqty", CellExpCommon.eExpression.Sum);
                         carExpList.Add(carEXP0);
                         carExpList.Add(carEXP1);
                         carExpList.Add(carEXP2);
@@ -393,7 +396,7 @@ namespace QUADEDOR.Sal
                 // IsOperatorRelatingSaleOffice fills iNhqID by reference, but only the bool result
                 // is used.
                 decimal iNhqID = new decimal(0);
-                bool relatedSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref iNhqID);
+                bool relatedSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out iNhqID);
                 // An operator tied to a sale office picks the area from that office's children.
                 // Otherwise the area is fixed to the user's own organisation and locked.
                 if (relatedSaleOffice)

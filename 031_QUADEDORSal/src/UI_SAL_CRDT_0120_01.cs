@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -79,7 +80,7 @@ namespace QUADEDOR.Sal
         #region 按钮属性
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonExport, ToolButton.buttonPrint, ToolButton.buttonRefresh, ToolButton.buttonCancel, ToolButton.buttonClear };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Refresh, ToolButton.Cancel, ToolButton.buttonClear };
         }
         #endregion
 

@@ -145,7 +145,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
             this.dtCommitBeginDate.ControlDataCol = "DOperate";
             this.dtCommitBeginDate.ControlLabel = "";
             this.dtCommitBeginDate.DisplayOnly = false;
-            this.dtCommitBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtCommitBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCommitBeginDate.ErroCode = 0;
             this.dtCommitBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCommitBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -183,7 +183,7 @@ namespace QUADEDOR.Sal
             this.dtCommitBeginDate.ShowUpDown = false;
             this.dtCommitBeginDate.Size = new System.Drawing.Size(120, 27);
             this.dtCommitBeginDate.TabIndex = 16;
-            this.dtCommitBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCommitBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtCommitEndDate
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.Sal
             this.dtCommitEndDate.ControlDataCol = "DOperate";
             this.dtCommitEndDate.ControlLabel = "";
             this.dtCommitEndDate.DisplayOnly = false;
-            this.dtCommitEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtCommitEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCommitEndDate.ErroCode = 0;
             this.dtCommitEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCommitEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.dtCommitEndDate.ShowUpDown = false;
             this.dtCommitEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtCommitEndDate.TabIndex = 17;
-            this.dtCommitEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCommitEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsArea
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "VArea*";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Sal
             this.cbcSaleArea.ControlLabel = "VSaleArea*";
             this.cbcSaleArea.DisplayOnly = false;
             this.cbcSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcSaleArea.ErroCode = 0;
             this.cbcSaleArea.LabelWidth = 70;
             this.cbcSaleArea.LanguageColumn = "SaleArea";
@@ -263,7 +263,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "VBrand*";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "VProduct*";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.Sal
             this.dtTradeBeginDate.ControlDataCol = "DOperate";
             this.dtTradeBeginDate.ControlLabel = "预订单需求日期范围*";
             this.dtTradeBeginDate.DisplayOnly = false;
-            this.dtTradeBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtTradeBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTradeBeginDate.ErroCode = 0;
             this.dtTradeBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTradeBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -326,7 +326,7 @@ namespace QUADEDOR.Sal
             this.dtTradeBeginDate.ShowUpDown = false;
             this.dtTradeBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtTradeBeginDate.TabIndex = 20;
-            this.dtTradeBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTradeBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtTradeEndDate
             // 
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal
             this.dtTradeEndDate.ControlDataCol = "DOperate";
             this.dtTradeEndDate.ControlLabel = "";
             this.dtTradeEndDate.DisplayOnly = false;
-            this.dtTradeEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtTradeEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTradeEndDate.ErroCode = 0;
             this.dtTradeEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTradeEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.dtTradeEndDate.ShowUpDown = false;
             this.dtTradeEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtTradeEndDate.TabIndex = 21;
-            this.dtTradeEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTradeEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPickBeginDate
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.Sal
             this.dtPickBeginDate.ControlDataCol = "DOperate";
             this.dtPickBeginDate.ControlLabel = "预订单排产日期范围*";
             this.dtPickBeginDate.DisplayOnly = false;
-            this.dtPickBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPickBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPickBeginDate.ErroCode = 0;
             this.dtPickBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPickBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.dtPickBeginDate.ShowUpDown = false;
             this.dtPickBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtPickBeginDate.TabIndex = 22;
-            this.dtPickBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPickBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPickEndDate
             // 
@@ -378,7 +378,7 @@ namespace QUADEDOR.Sal
             this.dtPickEndDate.ControlDataCol = "DOperate";
             this.dtPickEndDate.ControlLabel = "";
             this.dtPickEndDate.DisplayOnly = false;
-            this.dtPickEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPickEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPickEndDate.ErroCode = 0;
             this.dtPickEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPickEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -392,7 +392,7 @@ namespace QUADEDOR.Sal
             this.dtPickEndDate.ShowUpDown = false;
             this.dtPickEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtPickEndDate.TabIndex = 23;
-            this.dtPickEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPickEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkCommitFlag
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.Sal
             this.chkCommitFlag.ControlDataCol = "";
             this.chkCommitFlag.ControlLabel = "";
             this.chkCommitFlag.DisplayOnly = false;
-            this.chkCommitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkCommitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCommitFlag.ErroCode = 0;
             this.chkCommitFlag.LabelLeft = true;
             this.chkCommitFlag.LabelWidth = 0;
@@ -419,7 +419,7 @@ namespace QUADEDOR.Sal
             this.chkTradeFlag.ControlDataCol = "";
             this.chkTradeFlag.ControlLabel = "";
             this.chkTradeFlag.DisplayOnly = false;
-            this.chkTradeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkTradeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkTradeFlag.ErroCode = 0;
             this.chkTradeFlag.LabelLeft = true;
             this.chkTradeFlag.LabelWidth = 0;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.chkPickFlag.ControlDataCol = "";
             this.chkPickFlag.ControlLabel = "";
             this.chkPickFlag.DisplayOnly = false;
-            this.chkPickFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkPickFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPickFlag.ErroCode = 0;
             this.chkPickFlag.LabelLeft = true;
             this.chkPickFlag.LabelWidth = 0;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "Company";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 70;
             this.cobCompany.LanguageColumn = "NCompanyId";
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "userLabel1";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 80;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -509,7 +509,7 @@ namespace QUADEDOR.Sal
             this.cobVstate.ControlLabel = "订单状态";
             this.cobVstate.DisplayOnly = false;
             this.cobVstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVstate.ErroCode = 0;
             this.cobVstate.LabelWidth = 80;
             this.cobVstate.LanguageColumn = "";
@@ -533,7 +533,7 @@ namespace QUADEDOR.Sal
             this.cobVFlag.ControlLabel = "";
             this.cobVFlag.DisplayOnly = false;
             this.cobVFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFlag.ErroCode = 0;
             this.cobVFlag.LabelWidth = 0;
             this.cobVFlag.LanguageColumn = "";
@@ -557,7 +557,7 @@ namespace QUADEDOR.Sal
             this.cobVFlag1.ControlLabel = "查询类别";
             this.cobVFlag1.DisplayOnly = false;
             this.cobVFlag1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFlag1.ErroCode = 0;
             this.cobVFlag1.LabelWidth = 80;
             this.cobVFlag1.LanguageColumn = "";
@@ -578,7 +578,7 @@ namespace QUADEDOR.Sal
             this.txtvPlanNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvPlanNO.ControlLabel = "预订单编号";
             this.txtvPlanNO.DisplayOnly = false;
-            this.txtvPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvPlanNO.ErroCode = 0;
             this.txtvPlanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvPlanNO.LabelWidth = 70;

@@ -15,9 +15,10 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.OtherPlanSvcProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using SOLRIFEN.UI.Common.TDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -70,12 +71,12 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                this.dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);
-                this.dtCommitEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);
-                this.dtTradeBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);
-                this.dtTradeEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);
-                this.dtPickBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);
-                this.dtPickEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);  
+                this.dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+                this.dtCommitEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
+                this.dtTradeBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+                this.dtTradeEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
+                this.dtPickBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+                this.dtPickEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);  
             }   
             #endregion
 
@@ -112,7 +113,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbdRetrieve, ToolButton.tbdInsert, ToolButton.tbUpdate, ToolButton.tbDelete, ToolButton.tbSave, ToolButton.tbCancel, ToolButton.tbdExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -123,7 +124,7 @@ namespace QUADEDOR.Sal
             // nothing.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbdRetrieve:
+                case ToolButton.Refresh:
                     isOk = DoRetrieve();
                     break;
                
@@ -154,7 +155,7 @@ namespace QUADEDOR.Sal
                         this.nOrgID = personOrgCompany.NOrgID;
                         break;
 
-                case (int)BusinessOrganization.Dealer:
+                case (int)BusinessOrganization.CompanyDealer:
                     idenList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                     if (idenList.Count > 0)
                     {
@@ -162,7 +163,7 @@ namespace QUADEDOR.Sal
                         // A dealer user can only query their own organization. The first related
                         // org fills qsDealer, and the box is then made display-only.
                         this.qsDealer.ControlValue = new string[] { idenList[0].NOrgID.ToString(), idenList[0].VOrgName, idenList[0].VOrgCode };
-                        this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+                        this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         
 
                   //查询大区经理岗位的VPERSONCODE
@@ -487,7 +488,7 @@ namespace QUADEDOR.Sal
             
             //根据人员和机构类型构造绑定数据源参数源
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
@@ -532,7 +533,7 @@ namespace QUADEDOR.Sal
                 case (int)BusinessOrganization.Company:
                     break;
 
-                case (int)BusinessOrganization.Dealer:
+                case (int)BusinessOrganization.CompanyDealer:
                     break;                 
 
                 case (int)BusinessOrganization.Department:
@@ -591,7 +592,7 @@ namespace QUADEDOR.Sal
             switch ((int)identity)
             {
                 case (int)BusinessOrganization.Company:
-                case (int)BusinessOrganization.Dealer:
+                case (int)BusinessOrganization.CompanyDealer:
                     if (identity == (int)BusinessOrganization.Company)
                     {
                         PersonsRelatingOrganizationDC personOrgCompany = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid,

@@ -12,13 +12,11 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.UserDefinedDialog;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonQuery;
-using QUADEDOR.Proxy.QueryProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -371,8 +369,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.PrintPreview, ToolButton.Print, ToolButton.ExportToExcel,
-        	ToolButton.Exit,ToolButton.Retrieve};//TemplateForms.DGMF的公用按钮
+            this.CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Print, ToolButton.ExportToExcel,
+        	ToolButton.Close,ToolButton.Refresh};//TemplateForms.DGMF的公用按钮
             SelfDefineButtons = new string[][] { 
                 new string[] { "Reset" }
             };
@@ -475,7 +473,7 @@ namespace QUADEDOR.Sal
             this.dtVYM.ControlLabel = "年月1";
             this.dtVYM.CustomFormat = "yyyy-MM";
             this.dtVYM.DisplayOnly = false;
-            this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.KeyIn;
+            this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVYM.ErroCode = 0;
             this.dtVYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVYM.LabelWidth = 60;
@@ -488,7 +486,7 @@ namespace QUADEDOR.Sal
             this.dtVYM.ShowUpDown = false;
             this.dtVYM.Size = new System.Drawing.Size(175, 27);
             this.dtVYM.TabIndex = 1;
-            this.dtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNCo
             // 
@@ -500,7 +498,7 @@ namespace QUADEDOR.Sal
             this.cobNCo.ControlLabel = "公司1";
             this.cobNCo.DisplayOnly = false;
             this.cobNCo.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.KeyIn;
+            this.cobNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCo.ErroCode = 0;
             this.cobNCo.LabelWidth = 60;
             this.cobNCo.LanguageColumn = "NCO";
@@ -512,7 +510,7 @@ namespace QUADEDOR.Sal
             this.cobNCo.SelectedIndex = -1;
             this.cobNCo.Size = new System.Drawing.Size(192, 27);
             this.cobNCo.TabIndex = 2;
-            this.cobNCo.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharacter;
+            this.cobNCo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFactoryBrand
             // 
@@ -524,7 +522,7 @@ namespace QUADEDOR.Sal
             this.cobVFactoryBrand.ControlLabel = "厂牌1";
             this.cobVFactoryBrand.DisplayOnly = false;
             this.cobVFactoryBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFactoryBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.KeyIn;
+            this.cobVFactoryBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFactoryBrand.ErroCode = 0;
             this.cobVFactoryBrand.LabelWidth = 60;
             this.cobVFactoryBrand.LanguageColumn = "VFACTORYTEXT";
@@ -536,7 +534,7 @@ namespace QUADEDOR.Sal
             this.cobVFactoryBrand.SelectedIndex = -1;
             this.cobVFactoryBrand.Size = new System.Drawing.Size(192, 27);
             this.cobVFactoryBrand.TabIndex = 3;
-            this.cobVFactoryBrand.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharacter;
+            this.cobVFactoryBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVBrand
             // 
@@ -548,7 +546,7 @@ namespace QUADEDOR.Sal
             this.cobVBrand.ControlLabel = "品牌1";
             this.cobVBrand.DisplayOnly = false;
             this.cobVBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.KeyIn;
+            this.cobVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBrand.ErroCode = 0;
             this.cobVBrand.LabelWidth = 60;
             this.cobVBrand.LanguageColumn = "VBRANDTEXT";
@@ -560,7 +558,7 @@ namespace QUADEDOR.Sal
             this.cobVBrand.SelectedIndex = -1;
             this.cobVBrand.Size = new System.Drawing.Size(192, 27);
             this.cobVBrand.TabIndex = 4;
-            this.cobVBrand.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharacter;
+            this.cobVBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // multiCobKeMu
             // 
@@ -573,7 +571,7 @@ namespace QUADEDOR.Sal
             this.multiCobKeMu.DisplayOnly = false;
             this.multiCobKeMu.DropWindowHeight = 200;
             this.multiCobKeMu.DropWindowWidth = 200;
-            this.multiCobKeMu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.KeyIn;
+            this.multiCobKeMu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.multiCobKeMu.ErroCode = 0;
             this.multiCobKeMu.IsAssignDropWindowHeight = false;
             this.multiCobKeMu.IsAssignDropWindowWidth = false;
@@ -586,7 +584,7 @@ namespace QUADEDOR.Sal
             this.multiCobKeMu.Name = "multiCobKeMu";
             this.multiCobKeMu.Size = new System.Drawing.Size(422, 27);
             this.multiCobKeMu.TabIndex = 5;
-            this.multiCobKeMu.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharacter;
+            this.multiCobKeMu.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSaleArea
             // 
@@ -598,7 +596,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.ControlLabel = "销售域";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.KeyIn;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 60;
             this.cobVSaleArea.LanguageColumn = "";
@@ -610,7 +608,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(192, 27);
             this.cobVSaleArea.TabIndex = 6;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharacter;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0121
             // 

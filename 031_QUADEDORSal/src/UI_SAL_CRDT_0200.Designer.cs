@@ -66,7 +66,7 @@ namespace QUADEDOR.Sal
             this.dtpYear.ControlLabel = "查询年@";
             this.dtpYear.CustomFormat = "yyyy";
             this.dtpYear.DisplayOnly = false;
-            this.dtpYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtpYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpYear.ErroCode = ((short)(0));
             this.dtpYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYear.LabelWidth = 100;
@@ -79,7 +79,7 @@ namespace QUADEDOR.Sal
             this.dtpYear.ShowUpDown = true;
             this.dtpYear.Size = new System.Drawing.Size(232, 27);
             this.dtpYear.TabIndex = 0;
-            this.dtpYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCompany
             // 
@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "公司@";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCompany.ErroCode = ((short)(0));
             this.cobCompany.LabelWidth = 100;
             this.cobCompany.LanguageColumn = "vCompany";
@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(232, 27);
             this.cobCompany.TabIndex = 1;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Nvarchar;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsArea
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域@";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsArea.ErroCode = ((short)(0));
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(369, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 3;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Nvarchar;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProject
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.cobProject.ControlLabel = "项目@";
             this.cobProject.DisplayOnly = false;
             this.cobProject.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobProject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobProject.ErroCode = ((short)(0));
             this.cobProject.LabelWidth = 100;
             this.cobProject.LanguageColumn = "vProject";
@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal
             this.cobProject.SelectedIndex = -1;
             this.cobProject.Size = new System.Drawing.Size(232, 27);
             this.cobProject.TabIndex = 2;
-            this.cobProject.validType = SOLRIFEN.UI.UserControls.ValidType.Nvarchar;
+            this.cobProject.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0200
             // 

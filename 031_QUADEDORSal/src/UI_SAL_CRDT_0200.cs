@@ -11,6 +11,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -75,8 +77,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Close,
                 ToolButton.Print
             };
@@ -279,7 +281,7 @@ namespace QUADEDOR.Sal
             ToolButton commandBtn = (ToolButton)itemIndex;
             switch (commandBtn)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     break;
             }

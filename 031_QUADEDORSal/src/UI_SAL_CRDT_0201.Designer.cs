@@ -80,7 +80,7 @@ namespace QUADEDOR.Sal
           this.dtpBeginTime.ControlLabel = "起始日期@";
           this.dtpBeginTime.CustomFormat = "yyyy/MM/dd";
           this.dtpBeginTime.DisplayOnly = false;
-          this.dtpBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+          this.dtpBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.dtpBeginTime.ErroCode = 0;
           this.dtpBeginTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
           this.dtpBeginTime.LabelWidth = 100;
@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
           this.dtpBeginTime.ShowUpDown = false;
           this.dtpBeginTime.Size = new System.Drawing.Size(232, 27);
           this.dtpBeginTime.TabIndex = 0;
-          this.dtpBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.DIGITAL;
+          this.dtpBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
           // 
           // dtpEndTime
           // 
@@ -102,7 +102,7 @@ namespace QUADEDOR.Sal
           this.dtpEndTime.ControlLabel = "截止日期@";
           this.dtpEndTime.CustomFormat = "yyyy/MM/dd";
           this.dtpEndTime.DisplayOnly = false;
-          this.dtpEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+          this.dtpEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.dtpEndTime.ErroCode = 0;
           this.dtpEndTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
           this.dtpEndTime.LabelWidth = 100;
@@ -115,7 +115,7 @@ namespace QUADEDOR.Sal
           this.dtpEndTime.ShowUpDown = false;
           this.dtpEndTime.Size = new System.Drawing.Size(232, 27);
           this.dtpEndTime.TabIndex = 1;
-          this.dtpEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.DIGITAL;
+          this.dtpEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
           // 
           // cobCompany
           // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal
           this.cobCompany.ControlLabel = "公司@";
           this.cobCompany.DisplayOnly = false;
           this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+          this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cobCompany.ErroCode = 0;
           this.cobCompany.LabelWidth = 100;
           this.cobCompany.LanguageColumn = "vCompany";
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
           this.cobCompany.SelectedIndex = -1;
           this.cobCompany.Size = new System.Drawing.Size(232, 27);
           this.cobCompany.TabIndex = 2;
-          this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.FORMAT;
+          this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // cobProject
           // 
@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal
           this.cobProject.ControlLabel = "项目@";
           this.cobProject.DisplayOnly = false;
           this.cobProject.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cobProject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+          this.cobProject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cobProject.ErroCode = 0;
           this.cobProject.LabelWidth = 100;
           this.cobProject.LanguageColumn = "vProject";
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal
           this.cobProject.SelectedIndex = -1;
           this.cobProject.Size = new System.Drawing.Size(232, 27);
           this.cobProject.TabIndex = 3;
-          this.cobProject.validType = SOLRIFEN.UI.UserControls.ValidType.FORMAT;
+          this.cobProject.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // UI_SAL_CRDT_0201
           // 

@@ -7,12 +7,13 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.Styles;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -35,8 +36,8 @@ namespace QUADEDOR.Sal
             this.RetrieveContainer.LastFocusControl = this.btnRetrieve;
             // The range defaults to the start and end of the current system date's period as
             // defined by TruncDateTime.
-            this.dtpBeginTime.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.First);
-            this.dtpEndTime.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Last);
+            this.dtpBeginTime.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.dtpEndTime.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dgvMaintain.AllowSort = false;
             dgvMaintain.ReadOnly = true;
             this.Load += new EventHandler(UI_SAL_CRDT_0201_Load);
@@ -46,7 +47,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve,
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Cancel,
                 ToolButton.Delete,
@@ -125,7 +126,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // The toolbar result is ignored, so a failed query still reports the click as
                     // handled.
                     DoQuery();

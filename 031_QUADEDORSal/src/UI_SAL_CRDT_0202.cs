@@ -76,7 +76,7 @@ namespace QUADEDOR.Sal
 			this.dtpYM.ControlLabel = "年月@";
 			this.dtpYM.CustomFormat = "yyyyMM";
 			this.dtpYM.DisplayOnly = false;
-			this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+			this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtpYM.ErroCode = 0;
 			this.dtpYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtpYM.LabelWidth = 100;
@@ -89,7 +89,7 @@ namespace QUADEDOR.Sal
 			this.dtpYM.ShowUpDown = false;
 			this.dtpYM.Size = new System.Drawing.Size(232, 27);
 			this.dtpYM.TabIndex = 0;
-			this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.ALL;
+			this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobCompany
 			// 
@@ -101,7 +101,7 @@ namespace QUADEDOR.Sal
 			this.cobCompany.ControlLabel = "公司@";
 			this.cobCompany.DisplayOnly = false;
 			this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+			this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobCompany.ErroCode = 0;
 			this.cobCompany.LabelWidth = 100;
 			this.cobCompany.LanguageColumn = "vCompany";
@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
 			this.cobCompany.SelectedIndex = -1;
 			this.cobCompany.Size = new System.Drawing.Size(232, 27);
 			this.cobCompany.TabIndex = 1;
-			this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.BaseData;
+			this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SAL_CRDT_0202
 			// 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
         //工具按钮定义
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Append, ToolButton.Delete, ToolButton.Save, ToolButton.Export, ToolButton.Close };           
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };           
         }
 
         //查询条件参数赋值
@@ -243,7 +243,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Query)
+            if (tb == ToolButton.Refresh)
             {
                 // The result is ignored because errors were already shown; the toolbar click is
                 // always reported as handled.

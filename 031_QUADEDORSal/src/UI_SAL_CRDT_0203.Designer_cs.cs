@@ -78,7 +78,7 @@ namespace QUADEDOR.Sal
             this.dtpYM.ControlLabel = "年月@";
             this.dtpYM.CustomFormat = "yyyyMM";
             this.dtpYM.DisplayOnly = false;
-            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Modify;
+            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpYM.ErroCode = 0;
             this.dtpYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYM.LabelWidth = 80;
@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
             this.dtpYM.ShowUpDown = true;
             this.dtpYM.Size = new System.Drawing.Size(212, 27);
             this.dtpYM.TabIndex = 1;
-            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCompany
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "公司@";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Modify;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 80;
             this.cobCompany.LanguageColumn = "vCompany";
@@ -115,7 +115,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(212, 27);
             this.cobCompany.TabIndex = 2;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.NullAble;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSalOffice
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal
             this.cobSalOffice.ControlLabel = "销售总部@";
             this.cobSalOffice.DisplayOnly = false;
             this.cobSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Modify;
+            this.cobSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalOffice.ErroCode = 0;
             this.cobSalOffice.LabelWidth = 100;
             this.cobSalOffice.LanguageColumn = "vSalOffice";
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.cobSalOffice.SelectedIndex = -1;
             this.cobSalOffice.Size = new System.Drawing.Size(232, 27);
             this.cobSalOffice.TabIndex = 3;
-            this.cobSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NullAble;
+            this.cobSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_CRDT_0203
             // 

@@ -7,15 +7,14 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.GridControls;
-using SOLRIFEN.UI.Helpers;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.Helpers.HeadHelpers;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -39,7 +38,7 @@ namespace QUADEDOR.Sal
             loginKey = GetLoginKey<LoginKey>();
             // The default is the first day of the current month, so the picker opens on this
             // month.
-            dtpYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtpYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // The header height is set for two rows to fit the two header lines from
             // GetMultiHeaders.
             dgvMaintain.ColumnHeadersHeight = GridConstants.ColumnHeadersHeight2Row;
@@ -68,7 +67,7 @@ namespace QUADEDOR.Sal
             // handled by the base form.
             CommonButtons = new ToolButton[] 
             {
-                ToolButton.btnRetrieve,ToolButton.btnPrint,ToolButton.btnPreview,ToolButton.btnExport,ToolButton.btnClose,ToolButton.btnVersions
+                ToolButton.Refresh,ToolButton.Print,ToolButton.Preview,ToolButton.ExportToExcel,ToolButton.Close,ToolButton.btnVersions
             };
         }
 
@@ -201,7 +200,7 @@ namespace QUADEDOR.Sal
             // The tool button index maps directly onto the ToolButton enum. Only Retrieve is
             // handled here, and every click is reported as handled.
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.btnRetrieve)//查询
+            if (btn == ToolButton.Refresh)//查询
             {
                 DoQuery();
             }

@@ -75,7 +75,7 @@ namespace QUADEDOR.Sal
             this.dtpDate.ControlLabel = "查询日期@";
             this.dtpDate.CustomFormat = "yyyy/MM/dd";
             this.dtpDate.DisplayOnly = false;
-            this.dtpDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtpDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpDate.ErroCode = 0;
             this.dtpDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDate.LabelWidth = 80;
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
             this.dtpDate.ShowUpDown = false;
             this.dtpDate.Size = new System.Drawing.Size(212, 27);
             this.dtpDate.TabIndex = 1;
-            this.dtpDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCompany
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "公司@";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 80;
             this.cobCompany.LanguageColumn = "vCompany";
@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(212, 27);
             this.cobCompany.TabIndex = 2;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsArea
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域@";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(206, 27);
             this.qsArea.SubordinateLength = 0;
             this.qsArea.TabIndex = 3;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_0204
             // 

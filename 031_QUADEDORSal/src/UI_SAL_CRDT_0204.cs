@@ -10,6 +10,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Common;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -268,8 +270,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             AddButtons = true;
-            base.CommonButtons = new ToolButton[] { ToolButton.btnQUERY,ToolButton.btnDETAILS,ToolButton.btnEXCELUP
-                                                    ,ToolButton.btnEXCEL,ToolButton.btnEXIT,ToolButton.btnPRINT
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.btnDETAILS,ToolButton.Import
+                                                    ,ToolButton.ExportToExcel,ToolButton.Close,ToolButton.Print
                                                   };
         }
 
@@ -411,7 +413,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.btnQUERY)
+            if (btn == ToolButton.Refresh)
             {
                 this.DoQuery();
             }

@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.dtpBegin.ControlLabel = "结算日期@";
             this.dtpBegin.CustomFormat = "yyyy/MM/dd";
             this.dtpBegin.DisplayOnly = false;
-            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpBegin.ErroCode = 0;
             this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBegin.LabelWidth = 100;
@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
             this.dtpBegin.ShowUpDown = false;
             this.dtpBegin.Size = new System.Drawing.Size(232, 27);
             this.dtpBegin.TabIndex = 1;
-            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrEmpty;
+            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtpEnd
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.Sal
             this.dtpEnd.ControlLabel = "-";
             this.dtpEnd.CustomFormat = "yyyy/MM/dd";
             this.dtpEnd.DisplayOnly = false;
-            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpEnd.ErroCode = 0;
             this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpEnd.LabelWidth = 20;
@@ -109,7 +109,7 @@ namespace QUADEDOR.Sal
             this.dtpEnd.ShowUpDown = false;
             this.dtpEnd.Size = new System.Drawing.Size(152, 27);
             this.dtpEnd.TabIndex = 2;
-            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrEmpty;
+            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_CRDT_0205
             // 

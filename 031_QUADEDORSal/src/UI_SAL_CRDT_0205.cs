@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.UIHelper;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
@@ -15,7 +14,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.Alderel;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -39,8 +39,8 @@ namespace QUADEDOR.Sal
             loginKey = GetLoginKey<LoginKey>();
             
             // The range defaults to the whole current month, from its first day to its last.
-            dtpBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.FirstDayOfThisMonth);
-            dtpEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDayOfThisMonth);
+            dtpBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.MonthBegin);
+            dtpEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             RetrieveContainer.FirstFocusControl = dtpBegin;
             RetrieveContainer.LastFocusControl = btnRetrieve;
             dgvMaintain.AllowSort = false;
@@ -53,11 +53,11 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.tbFind,
-                ToolButton.tbSchPrint,
-                ToolButton.tbSchExport,
+                ToolButton.Refresh,
+                ToolButton.Print,
+                ToolButton.ExportToExcel,
                 ToolButton.tbSchPlanInfo,
-                ToolButton.tbDel,
+                ToolButton.Delete,
                 ToolButton.tbSchRetOrDest
             };
         }
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.tbFind)
+            if (button == ToolButton.Refresh)
             {
                 // The result of DoQuery is ignored here, and ToolStripItemClick returns true for
                 // every button.

@@ -5,7 +5,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using DMS.SVCCommon.SYS03;
 
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
@@ -83,7 +82,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ControlLabel = "userLabel1";
             this.dtbegin.CustomFormat = "";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtbegin.LabelWidth = 100;
@@ -96,7 +95,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(232, 27);
             this.dtbegin.TabIndex = 10;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Initial;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_1011
             // 

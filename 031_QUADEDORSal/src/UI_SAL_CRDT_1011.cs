@@ -1,3 +1,4 @@
+using QUADEDOR.Proxy;
 using System; 
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,6 +14,10 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -84,11 +89,11 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {                
-                ToolButton.BTN_Retrieve,                 
-                ToolButton.BTN_Filter,
-                ToolButton.BTN_Excel,
-                ToolButton.BTN_get_Exit,
-                ToolButton.BTN_Export
+                ToolButton.Refresh,                 
+                ToolButton.Filter,
+                ToolButton.ExportToExcel,
+                ToolButton.Close,
+                ToolButton.ExportToExcel
             };
         }
 
@@ -105,7 +110,7 @@ namespace QUADEDOR.Sal
                 ToolButton button = (ToolButton)itemIndex;
                 switch (button)
                 {
-                    case ToolButton.BTN_Retrieve:
+                    case ToolButton.Refresh:
                         {
                             // Only Retrieve is handled here; the other toolbar buttons fall
                             // through and return true, leaving them to the base form.

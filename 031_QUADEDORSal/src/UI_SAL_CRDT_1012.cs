@@ -14,11 +14,12 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.TaxTool;
-using SOLRIFEN.UI.UserControls.Grid.Common;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common.TDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -50,7 +51,7 @@ namespace QUADEDOR.Sal
 
         private void UI_SAL_CRDT_1012_Load(object sender, EventArgs e)
         {
-            dtVYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtVYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             
             // The company list is filtered by the logged-in operator and the UI language, so the
             // items and their order can differ per user.
@@ -208,7 +209,7 @@ namespace QUADEDOR.Sal
         #region Implemented WindowForm Related Events
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Insert, ToolButton.Delete, ToolButton.Save,ToolButton.Preview, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Insert, ToolButton.Delete, ToolButton.Save,ToolButton.Preview, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
@@ -285,7 +286,7 @@ namespace QUADEDOR.Sal
             this.dtVYM.ControlLabel = "年月1";
             this.dtVYM.CustomFormat = "yyyy-MM";
             this.dtVYM.DisplayOnly = false;
-            this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtVYM.ErroCode = 0;
             this.dtVYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtVYM.LabelWidth = 60;
@@ -298,7 +299,7 @@ namespace QUADEDOR.Sal
             this.dtVYM.ShowUpDown = false;
             this.dtVYM.Size = new System.Drawing.Size(175, 27);
             this.dtVYM.TabIndex = 1;
-            this.dtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.NoInputValidate;
+            this.dtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNCo
             // 
@@ -310,7 +311,7 @@ namespace QUADEDOR.Sal
             this.cobNCo.ControlLabel = "公司1";
             this.cobNCo.DisplayOnly = false;
             this.cobNCo.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNCo.ErroCode = 0;
             this.cobNCo.LabelWidth = 60;
             this.cobNCo.LanguageColumn = "NCO";

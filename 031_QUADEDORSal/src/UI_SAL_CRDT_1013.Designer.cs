@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.cobNCo.ControlLabel = "公司1";
             this.cobNCo.DisplayOnly = false;
             this.cobNCo.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNCo.ErroCode = 0;
             this.cobNCo.LabelWidth = 60;
             this.cobNCo.LanguageColumn = "NCO";
@@ -95,7 +95,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 20;
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(152, 27);
             this.dateTimeControl2.TabIndex = 5;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl1
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 4;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_CRDT_1013
             // 

@@ -38,7 +38,7 @@ namespace QUADEDOR.Sal
             // The default range runs from the start of the current month, truncated by
             // TruncDateTime, up to the system date. DoReset restores these same defaults, so
             // change both places together.
-            dateTimeControl1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dateTimeControl1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
           
             dateTimeControl2.ControlValue = GlobalClass.GetSysDate();
 
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
         #region 重置
         private void DoReset()
         {
-            dateTimeControl1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dateTimeControl1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dateTimeControl2.ControlValue = GlobalClass.GetSysDate();
 
             if (cobNCo.ComboxItemsCount > 0)
@@ -294,12 +294,12 @@ namespace QUADEDOR.Sal
         {
             // These are the base toolbar buttons that the form exposes.
             CommonButtons = new ToolButton[]
-                { ToolButton.Retrieve
+                { ToolButton.Refresh
                 , ToolButton.Save
                 , ToolButton.Select
                 , ToolButton.Cancel
                 , ToolButton.Insert
-                , ToolButton.Export
+                , ToolButton.ExportToExcel
                 };
 
             // Self-defined buttons are given as an array of name arrays. "Reset" is the one

@@ -73,7 +73,7 @@ namespace QUADEDOR.Sal
             this.V_YM.ControlLabel = "userLabel1";
             this.V_YM.CustomFormat = "";
             this.V_YM.DisplayOnly = false;
-            this.V_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.V_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.V_YM.ErroCode = SOLRIFEN.UI.UserControls.CommonDefinition.CONTROL_ERROR_CODE.NONERROR;
             this.V_YM.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.V_YM.LabelWidth = 100;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
             this.V_YM.ShowUpDown = false;
             this.V_YM.Size = new System.Drawing.Size(232, 27);
             this.V_YM.TabIndex = 1;
-            this.V_YM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.V_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // comboBoxControl1
             // 
@@ -98,7 +98,7 @@ namespace QUADEDOR.Sal
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = SOLRIFEN.UI.UserControls.CommonDefinition.CONTROL_ERROR_CODE.NONERROR;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "Company";

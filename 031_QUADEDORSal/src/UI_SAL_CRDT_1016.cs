@@ -13,6 +13,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -53,7 +55,7 @@ namespace QUADEDOR.Sal
         {
             base.CommonButtons = new ToolButton[]
             {
-                 ToolButton.Query
+                 ToolButton.Refresh
                 ,ToolButton.Maintain
                 ,ToolButton.Learn
                 ,ToolButton.SearchOther
@@ -73,7 +75,7 @@ namespace QUADEDOR.Sal
                 ToolButton tb = (ToolButton)itemIndex;
                 switch (tb)
                 {
-                    case ToolButton.Query:
+                    case ToolButton.Refresh:
                         {RefreshData(); break;}
                 }
             }
@@ -112,14 +114,14 @@ namespace QUADEDOR.Sal
                 // One AutoSum entry per figure column N1 to N8; adding a figure column needs an
                 // entry here and header cells in both header rows.
                 List<CellExpCompute> ExpList = new List<CellExpCompute>();
-                ExpList.Add(new CellExpCommon("N1", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N2", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N3", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N4", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N5", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N6", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N7", CellExpCommon.eExpression.AutoSum));
-                ExpList.Add(new CellExpCommon("N8", CellExpCommon.eExpression.AutoSum));
+                ExpList.Add(new CellExpCommon("N1", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N2", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N3", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N4", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N5", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N6", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N7", CellExpCommon.eExpression.Sum));
+                ExpList.Add(new CellExpCommon("N8", CellExpCommon.eExpression.Sum));
                 BindingList<P_SAL92_DLRSTAT18> DataList = new BindingList<P_SAL92_DLRSTAT18>();
                 // The eight N columns are registered for auto-summing here; the group and total
                 // rows tested below exist only after this call, so colouring must come after it.

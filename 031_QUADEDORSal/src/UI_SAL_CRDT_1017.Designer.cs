@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.dtSearchYM.ControlDataCol = "";
             this.dtSearchYM.ControlLabel = "userLabel1";
             this.dtSearchYM.DisplayOnly = false;
-            this.dtSearchYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtSearchYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtSearchYM.ErroCode = 0;
             this.dtSearchYM.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSearchYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
             this.dtSearchYM.ShowUpDown = false;
             this.dtSearchYM.Size = new System.Drawing.Size(232, 27);
             this.dtSearchYM.TabIndex = 1;
-            this.dtSearchYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtSearchYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCompany
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "userLabel1";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 100;
             this.cobCompany.LanguageColumn = "NCOMPANYNAME";
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
             this.nsaleoffice.ControlLabel = "销售总部";
             this.nsaleoffice.DisplayOnly = false;
             this.nsaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.nsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nsaleoffice.ErroCode = 0;
             this.nsaleoffice.LabelWidth = 70;
             this.nsaleoffice.LanguageColumn = "";
@@ -148,7 +148,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "销售域";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vsalearea.ErroCode = 0;
             this.vsalearea.LabelWidth = 60;
             this.vsalearea.LanguageColumn = "";

@@ -14,7 +14,11 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.UserControls.Diagram;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 
 namespace QUADEDOR.Sal
@@ -112,7 +116,7 @@ namespace QUADEDOR.Sal
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.nsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
-                this.nsaleoffice.EditMode = ControlEditMode.Untouchable;
+                this.nsaleoffice.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -130,8 +134,8 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,
-                ToolButton.Excel,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
                 ToolButton.Close,
                 ToolButton.Maintain
@@ -150,7 +154,7 @@ namespace QUADEDOR.Sal
                 ToolButton btn = (ToolButton)itemIndex;
                 switch (btn)
                 {
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         this.RetrieveData();
                         break;
                     default: break;
@@ -214,22 +218,22 @@ namespace QUADEDOR.Sal
 
                     List<CellExpCompute> onCellCompute = new List<CellExpCompute>();
 
-                    onCellCompute.Add(new CellExpCommon("N1", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N2", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N3", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N4", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N5", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N6", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N7", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N8", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N9", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N10", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N11", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N12", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N13", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N14", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N15", CellExpCommon.eExpression.求和));
-                    onCellCompute.Add(new CellExpCommon("N16", CellExpCommon.eExpression.求和));
+                    onCellCompute.Add(new CellExpCommon("N1", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N2", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N3", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N4", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N5", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N6", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N7", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N8", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N9", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N10", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N11", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N12", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N13", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N14", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N15", CellExpCommon.eExpression.Sum));
+                    onCellCompute.Add(new CellExpCommon("N16", CellExpCommon.eExpression.Sum));
 
 
 

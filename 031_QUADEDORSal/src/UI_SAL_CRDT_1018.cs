@@ -11,10 +11,12 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
 using QUADEDOR.Sal;
-using QUADEDOR.Common.Class;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -91,7 +93,7 @@ namespace QUADEDOR.Sal
             this.dt_QueryDate.ControlLabel = "QueryDate";
             this.dt_QueryDate.CustomFormat = "";
             this.dt_QueryDate.DisplayOnly = false;
-            this.dt_QueryDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dt_QueryDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_QueryDate.ErroCode = 0;
             this.dt_QueryDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_QueryDate.LabelWidth = 100;
@@ -104,7 +106,7 @@ namespace QUADEDOR.Sal
             this.dt_QueryDate.ShowUpDown = false;
             this.dt_QueryDate.Size = new System.Drawing.Size(232, 27);
             this.dt_QueryDate.TabIndex = 1;
-            this.dt_QueryDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_QueryDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_Company
             // 
@@ -116,7 +118,7 @@ namespace QUADEDOR.Sal
             this.cbc_Company.ControlLabel = "Company";
             this.cbc_Company.DisplayOnly = false;
             this.cbc_Company.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_Company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbc_Company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_Company.ErroCode = 0;
             this.cbc_Company.LabelWidth = 100;
             this.cbc_Company.LanguageColumn = "Company";
@@ -140,7 +142,7 @@ namespace QUADEDOR.Sal
             this.msb_QueryItem.DisplayOnly = false;
             this.msb_QueryItem.DropWindowHeight = 200;
             this.msb_QueryItem.DropWindowWidth = 200;
-            this.msb_QueryItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.msb_QueryItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msb_QueryItem.ErroCode = 0;
             this.msb_QueryItem.IsAssignDropWindowHeight = false;
             this.msb_QueryItem.IsAssignDropWindowWidth = false;
@@ -237,11 +239,11 @@ namespace QUADEDOR.Sal
         {
              base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                 SOLRIFEN.UI.Common.ToolButton.更新          ,  
-                SOLRIFEN.UI.Common.ToolButton.查詢    ,  
-                SOLRIFEN.UI.Common.ToolButton.保存      ,  
-                SOLRIFEN.UI.Common.ToolButton.删除          ,  
+                SOLRIFEN.UI.Common.ToolButton.Refresh    ,  
+                SOLRIFEN.UI.Common.ToolButton.Save      ,  
+                SOLRIFEN.UI.Common.ToolButton.Delete          ,  
                 SOLRIFEN.UI.Common.ToolButton.明细      ,  
-                SOLRIFEN.UI.Common.ToolButton.关闭  
+                SOLRIFEN.UI.Common.ToolButton.Close  
             };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }

@@ -71,7 +71,7 @@ namespace QUADEDOR.Sal
             this.dtc_QueryDateTime.ControlLabel = "userLabel1";
             this.dtc_QueryDateTime.CustomFormat = "";
             this.dtc_QueryDateTime.DisplayOnly = false;
-            this.dtc_QueryDateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.dtc_QueryDateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_QueryDateTime.ErroCode = 0;
             this.dtc_QueryDateTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_QueryDateTime.LabelWidth = 80;
@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
             this.dtc_QueryDateTime.ShowUpDown = false;
             this.dtc_QueryDateTime.Size = new System.Drawing.Size(212, 27);
             this.dtc_QueryDateTime.TabIndex = 1;
-            this.dtc_QueryDateTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_QueryDateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_Company
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.Sal
             this.cbc_Company.ControlLabel = "userLabel1";
             this.cbc_Company.DisplayOnly = false;
             this.cbc_Company.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_Company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.cbc_Company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_Company.ErroCode = 0;
             this.cbc_Company.LabelWidth = 80;
             this.cbc_Company.LanguageColumn = "Company";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal
             this.cbc_Company.SelectedIndex = -1;
             this.cbc_Company.Size = new System.Drawing.Size(212, 27);
             this.cbc_Company.TabIndex = 2;
-            this.cbc_Company.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_Company.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // mscb_QueryItem
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.Sal
             this.mscb_QueryItem.DisplayOnly = false;
             this.mscb_QueryItem.DropWindowHeight = 200;
             this.mscb_QueryItem.DropWindowWidth = 200;
-            this.mscb_QueryItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.mscb_QueryItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mscb_QueryItem.ErroCode = 0;
             this.mscb_QueryItem.IsAssignDropWindowHeight = false;
             this.mscb_QueryItem.IsAssignDropWindowWidth = false;
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.mscb_QueryItem.Name = "mscb_QueryItem";
             this.mscb_QueryItem.Size = new System.Drawing.Size(214, 27);
             this.mscb_QueryItem.TabIndex = 3;
-            this.mscb_QueryItem.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.mscb_QueryItem.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.mscb_QueryItem.Visible = false;
             // 
             // UI_SAL_CRDT_1020

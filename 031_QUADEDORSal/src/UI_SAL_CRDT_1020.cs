@@ -12,7 +12,8 @@ using System.Data;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.DMSService;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -333,7 +334,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // The common toolbar buttons for this screen.
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Copy, ToolButton.Save, ToolButton.Export, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print };
             // Adds one custom button for the detail window.
             this.SelfDefineButtons = new string[][] { new string[] { "DETAILINFORMATION", "" } };
         }

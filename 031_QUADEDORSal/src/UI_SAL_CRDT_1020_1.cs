@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Query;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Global;
@@ -15,6 +14,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVCCommon;
 
 using Dundas.Charting.WinControl;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -225,8 +225,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[]{
-                ToolButton.Search,
-				ToolButton.Excel,
+                ToolButton.Refresh,
+				ToolButton.ExportToExcel,
                 ToolButton.Close
 			};
 
@@ -244,11 +244,11 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)toolIndex)
             {
                 //查询
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 //Excel导出
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 //退出

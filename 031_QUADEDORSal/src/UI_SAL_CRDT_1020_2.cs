@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -91,7 +93,7 @@ namespace QUADEDOR.Sal
                     dgvMaintain.DoMergeColumns(new string[] { "item02" });
              
                     //月份切割换行
-                    DateTime queryDate = GlobalClass.TruncDateTime(Convert.ToDateTime(QueryDate), DateTimeType.Month);
+                    DateTime queryDate = GlobalClass.TruncDateTime(Convert.ToDateTime(QueryDate), DateTimeType.MonthBegin);
                     // Compares year and month, e.g. "2024/05/17" gives "202405"; the current month
                     // shows only days up to today.
                     if (QueryDate.Substring(0,7).Replace("/","") == GlobalClass.GetSysDate().ToString("yyyyMM"))
@@ -150,12 +152,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]  {ToolButton.First, 
+            this.CommonButtons = new ToolButton[]  {ToolButton.FirstRecord, 
                                             ToolButton.Close, 
-                                            ToolButton.Pre,
-                                            ToolButton.Next,
-                                            ToolButton.Last,
-                                            ToolButton.Export };
+                                            ToolButton.PrevRecord,
+                                            ToolButton.NextRecord,
+                                            ToolButton.LastRecord,
+                                            ToolButton.ExportToExcel };
         }
 
         protected override void Dispose(bool disposing)

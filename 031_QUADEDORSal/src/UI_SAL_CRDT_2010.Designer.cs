@@ -167,7 +167,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ControlLabel = "DBeginTime";
             this.dtBeginTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.LabelWidth = 100;
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ShowUpDown = false;
             this.dtBeginTimeQ.Size = new System.Drawing.Size(225, 27);
             this.dtBeginTimeQ.TabIndex = 7;
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndTimeQ
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ControlLabel = "-";
             this.dtEndTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.LabelWidth = 100;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ShowUpDown = false;
             this.dtEndTimeQ.Size = new System.Drawing.Size(225, 27);
             this.dtEndTimeQ.TabIndex = 8;
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobClassItem
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.Sal
             this.cobClassItem.ControlLabel = "V项目";
             this.cobClassItem.DisplayOnly = false;
             this.cobClassItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobClassItem.ErroCode = 0;
             this.cobClassItem.LabelWidth = 100;
             this.cobClassItem.LanguageColumn = "VClassItem";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.ControlLabel = "V单位标识";
             this.cobUnitFlag.DisplayOnly = false;
             this.cobUnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlag.ErroCode = 0;
             this.cobUnitFlag.LabelWidth = 100;
             this.cobUnitFlag.LanguageColumn = "VUnitFlag";
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsCustomer.ControlLabel = "V单位代码";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode.ControlLabel = "V收款方式";
             this.cobGatheringMode.DisplayOnly = false;
             this.cobGatheringMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobGatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobGatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobGatheringMode.ErroCode = 0;
             this.cobGatheringMode.LabelWidth = 100;
             this.cobGatheringMode.LanguageColumn = "VGatheringMode";
@@ -312,7 +312,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.ControlLabel = "D收款日期";
             this.dtPostingDate.CustomFormat = "";
             this.dtPostingDate.DisplayOnly = false;
-            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPostingDate.ErroCode = 0;
             this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDate.LabelWidth = 100;
@@ -326,7 +326,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.Size = new System.Drawing.Size(216, 27);
             this.dtPostingDate.TabIndex = 17;
             this.dtPostingDate.Tag = "True";
-            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numBalance
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ControlLabel = "N收款金额";
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.LabelWidth = 100;
             this.numBalance.LanguageColumn = "NBalance";
@@ -358,7 +358,7 @@ namespace QUADEDOR.Sal
             this.numBalance.Tag = "True";
             this.numBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBalance.ThousandSeparator = true;
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobBank
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.cobBank.ControlLabel = "V银行名称";
             this.cobBank.DisplayOnly = false;
             this.cobBank.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBank.ErroCode = 0;
             this.cobBank.LabelWidth = 100;
             this.cobBank.LanguageColumn = "VBank";
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNO.ControlLabel = "V票据号";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.ForceLengthLimit = false;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirm.ControlLabel = "V状态";
             this.cobIsConfirm.DisplayOnly = false;
             this.cobIsConfirm.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobIsConfirm.ErroCode = 0;
             this.cobIsConfirm.LabelWidth = 100;
             this.cobIsConfirm.LanguageColumn = "VIsConfirmText";
@@ -447,7 +447,7 @@ namespace QUADEDOR.Sal
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "V备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -475,7 +475,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlLabel = "D操作日期";
             this.dtOperatorDate.CustomFormat = "";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -491,7 +491,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.TabIndex = 23;
             this.dtOperatorDate.TabStop = false;
             this.dtOperatorDate.Tag = "True";
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperator.ControlLabel = "V操作员";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass.ControlLabel = "V账户类别";
             this.cobAcctClass.DisplayOnly = false;
             this.cobAcctClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAcctClass.ErroCode = 0;
             this.cobAcctClass.LabelWidth = 100;
             this.cobAcctClass.LanguageColumn = "VAcctClass";
@@ -552,7 +552,7 @@ namespace QUADEDOR.Sal
             this.qsCustomerQ.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsCustomerQ.ControlLabel = "NCustomerID";
             this.qsCustomerQ.DisplayOnly = false;
-            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomerQ.ErroCode = 0;
             this.qsCustomerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomerQ.IsShowError = true;
@@ -579,7 +579,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlagQ.ControlLabel = "VUnitFlag";
             this.cobUnitFlagQ.DisplayOnly = false;
             this.cobUnitFlagQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlagQ.ErroCode = 0;
             this.cobUnitFlagQ.LabelWidth = 100;
             this.cobUnitFlagQ.LanguageColumn = "VUnitFlag";
@@ -603,7 +603,7 @@ namespace QUADEDOR.Sal
             this.cobAccTypeQ.ControlLabel = "VAcctType";
             this.cobAccTypeQ.DisplayOnly = false;
             this.cobAccTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAccTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobAccTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAccTypeQ.ErroCode = 0;
             this.cobAccTypeQ.LabelWidth = 100;
             this.cobAccTypeQ.LanguageColumn = "VAcctType";
@@ -627,7 +627,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClassQ.ControlLabel = "VAcctClass";
             this.cobAcctClassQ.DisplayOnly = false;
             this.cobAcctClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctClassQ.ErroCode = 0;
             this.cobAcctClassQ.LabelWidth = 100;
             this.cobAcctClassQ.LanguageColumn = "VAcctClass";
@@ -653,7 +653,7 @@ namespace QUADEDOR.Sal
             this.cobAccType.ControlLabel = "V账户类型";
             this.cobAccType.DisplayOnly = false;
             this.cobAccType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAccType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobAccType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAccType.ErroCode = 0;
             this.cobAccType.LabelWidth = 100;
             this.cobAccType.LanguageColumn = "VAcctType";
@@ -675,7 +675,7 @@ namespace QUADEDOR.Sal
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -707,7 +707,7 @@ namespace QUADEDOR.Sal
             this.sequence_ID.ControlLabel = "";
             this.sequence_ID.DisplayOnly = false;
             this.sequence_ID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.sequence_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.sequence_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.sequence_ID.ErroCode = 0;
             this.sequence_ID.LabelWidth = 100;
             this.sequence_ID.LanguageColumn = "NBATCHNO";
@@ -732,7 +732,7 @@ namespace QUADEDOR.Sal
             this.cbc_status.ControlLabel = "VIsConfirm";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 100;
             this.cbc_status.LanguageColumn = "VIsConfirmText";
@@ -756,7 +756,7 @@ namespace QUADEDOR.Sal
             this.cobCur.ControlLabel = "userLabel1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "VCurMark";
@@ -779,7 +779,7 @@ namespace QUADEDOR.Sal
             this.txtNbatchNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNbatchNo.ControlLabel = "userLabel1";
             this.txtNbatchNo.DisplayOnly = false;
-            this.txtNbatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNbatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNbatchNo.ErroCode = 0;
             this.txtNbatchNo.ForceLengthLimit = false;
             this.txtNbatchNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -808,7 +808,7 @@ namespace QUADEDOR.Sal
             this.dtDTstamp.ControlLabel = "userLabel1";
             this.dtDTstamp.CustomFormat = "";
             this.dtDTstamp.DisplayOnly = false;
-            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDTstamp.ErroCode = 0;
             this.dtDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDTstamp.LabelWidth = 100;
@@ -822,7 +822,7 @@ namespace QUADEDOR.Sal
             this.dtDTstamp.Size = new System.Drawing.Size(216, 27);
             this.dtDTstamp.TabIndex = 26;
             this.dtDTstamp.Tag = "False";
-            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTstamp.Visible = false;
             // 
             // txtRSapNo
@@ -832,7 +832,7 @@ namespace QUADEDOR.Sal
             this.txtRSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRSapNo.ControlLabel = "SAP发票号1";
             this.txtRSapNo.DisplayOnly = false;
-            this.txtRSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtRSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRSapNo.ErroCode = 0;
             this.txtRSapNo.ForceLengthLimit = false;
             this.txtRSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -859,7 +859,7 @@ namespace QUADEDOR.Sal
             this.txtMSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMSapNo.ControlLabel = "SAP发票号1";
             this.txtMSapNo.DisplayOnly = false;
-            this.txtMSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtMSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMSapNo.ErroCode = 0;
             this.txtMSapNo.ForceLengthLimit = false;
             this.txtMSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -887,7 +887,7 @@ namespace QUADEDOR.Sal
             this.qsVSHBank.ControlDataCol = "VSHBank|VSHBankName|VSHBank";
             this.qsVSHBank.ControlLabel = "收汇银行1";
             this.qsVSHBank.DisplayOnly = false;
-            this.qsVSHBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVSHBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSHBank.ErroCode = 0;
             this.qsVSHBank.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSHBank.IsShowError = true;

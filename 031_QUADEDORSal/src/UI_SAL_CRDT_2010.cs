@@ -12,6 +12,8 @@ using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -45,7 +47,7 @@ namespace QUADEDOR.Sal
         }
         private void Init()
         {
-            this.SelectedStyle = STStyle.Both;
+            this.SelectedStyle = STStyle.STDP;
 
             loginKey = GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             loginkeyDealer = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
@@ -220,16 +222,16 @@ namespace QUADEDOR.Sal
             {
                 //目标对象
                 cobUnitFlag.ControlValue = "2";
-                cobUnitFlag.EditMode = ControlEditMode.Disable;
+                cobUnitFlag.EditMode = ControlEditMode.NoEdit;
 
                 //查询对象
                 cobUnitFlagQ.ControlValue = "2";
-                cobUnitFlagQ.EditMode = ControlEditMode.Disable;
+                cobUnitFlagQ.EditMode = ControlEditMode.NoEdit;
 
                 if (bJxs)
                 {
                     qsCustomer.ControlValue = new string[3] { Convert.ToString(dcJxs.NOrgID), dcJxs.VOrgName, dcJxs.VOrgCode };
-                    qsCustomer.EditMode = ControlEditMode.Disable;
+                    qsCustomer.EditMode = ControlEditMode.NoEdit;
                     qsCustomer_UserAfterDoubleClick();
                 }
                 else
@@ -242,7 +244,7 @@ namespace QUADEDOR.Sal
                 if (bJxs)
                 {
                     qsCustomerQ.ControlValue = new string[3] { Convert.ToString(dcJxs.NOrgID), dcJxs.VOrgName, dcJxs.VOrgCode };
-                    qsCustomerQ.EditMode = ControlEditMode.Disable;
+                    qsCustomerQ.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
@@ -297,7 +299,7 @@ namespace QUADEDOR.Sal
                 QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC dcForFin = new QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC();
                 try
                 {
-                    dealerClient.GetDealerForFin(ref dcForFin, l_nCustomerID, loginkeyDealer);
+                    dealerClient.GetDealerForFin(out dcForFin, l_nCustomerID, loginkeyDealer);
                 }
                 catch (Exception exp)
                 {
@@ -466,7 +468,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     //将经销商默认设置为公司的本位币 根据价格货币，只能新增或修改
-                    dealerClient.GetDealerForFin(ref dcForFin, l_nCustomerID, loginkeyDealer);
+                    dealerClient.GetDealerForFin(out dcForFin, l_nCustomerID, loginkeyDealer);
                 }
                 catch (Exception exp)
                 {
@@ -496,7 +498,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Edit, ToolButton.Delete, ToolButton.Refresh, ToolButton.Cancel, ToolButton.ExportExcel, ToolButton.Help, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Help, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                 //作废
                 new string[] { "Discard" },
@@ -535,7 +537,7 @@ namespace QUADEDOR.Sal
                     numBalance.ControlValue = 0;
                     cobIsConfirm.ControlValue = 0;
                     break;
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvSTDPBrowse.Rows.Count > 0)
                     {
                         dgvSTDPBrowse.ExportToExcel();
@@ -779,7 +781,7 @@ namespace QUADEDOR.Sal
                 if (bJxs)
                 {
                     qsCustomer.ControlValue = new string[] { System.Convert.ToString(dcJxs.NOrgID), dcJxs.VOrgName, dcJxs.VOrgCode };
-                    qsCustomer.EditMode = ControlEditMode.Disable;
+                    qsCustomer.EditMode = ControlEditMode.NoEdit;
                     qsCustomer_UserAfterDoubleClick();
                 }
                 else

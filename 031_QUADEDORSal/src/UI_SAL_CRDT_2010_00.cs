@@ -11,8 +11,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.WorkFLow.AfterActionProvider;
-using SOLRIFEN.UI.WorkFLow.BeforeActionProvider;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
@@ -22,6 +20,7 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.Sal
 {
@@ -62,7 +61,7 @@ namespace QUADEDOR.Sal
         #region Init
         protected override void BeginInit()
         {
-            this.SelectedStyle = STStyle.Style01;
+            this.SelectedStyle = STStyle.STSP;
             //业务登录类
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             //经销商登录类
@@ -171,9 +170,9 @@ namespace QUADEDOR.Sal
             IdentifyJudge(); //经销商界面不能进行导入，财务分公司人员不能进行导入
             txtVFinanceNO.UserDoubleClick += new TipControlEventHanlder(txtVFinanceNO_UserDoubleClick);
             txtVFinanceNO.DisplayOnly = true;
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonRefresh, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonSave, false);
-            dtcDEndDate.EditMode = ControlEditMode.ReadWrite;
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
+            dtcDEndDate.EditMode = ControlEditMode.AnyEdit;
         }
 
         private void SetControlValues()
@@ -185,7 +184,7 @@ namespace QUADEDOR.Sal
             this.dtEnd = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // dtLast is the system date truncated by the ClassBegin rule. AfterClickCell and
             // SaveClick compare only its date part, so any time of day it carries is ignored.
-            this.dtLast = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.ClassBegin);
+            this.dtLast = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtBeginTimeQ.ControlValue = dtBegin;
             this.dtEndTimeQ.ControlValue = dtEnd;
 
@@ -202,13 +201,13 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                                 {
-                                    SOLRIFEN.UI.Common.ToolButton.buttonNew, 
-                                    SOLRIFEN.UI.Common.ToolButton.buttonSave,
-                                    SOLRIFEN.UI.Common.ToolButton.buttonRefresh,
-                                    SOLRIFEN.UI.Common.ToolButton.buttonDelete,
+                                    SOLRIFEN.UI.Common.ToolButton.Add, 
+                                    SOLRIFEN.UI.Common.ToolButton.Save,
+                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                    SOLRIFEN.UI.Common.ToolButton.Delete,
                                     SOLRIFEN.UI.Common.ToolButton.buttonReceive,
-                                    SOLRIFEN.UI.Common.ToolButton.buttonExport,
-                                    SOLRIFEN.UI.Common.ToolButton.buttonPrint,
+                                    SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                                    SOLRIFEN.UI.Common.ToolButton.Print,
                                     SOLRIFEN.UI.Common.ToolButton.buttonIdentity
                                 };
 
@@ -226,16 +225,16 @@ namespace QUADEDOR.Sal
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.buttonNew:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     return this.AddClick();
                 case SOLRIFEN.UI.Common.ToolButton.buttonReceive:
                     this.RefreshClick(true);
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     return this.SaveClick();
-                case SOLRIFEN.UI.Common.ToolButton.buttonDelete:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     return this.DeleteRecord();
-                case SOLRIFEN.UI.Common.ToolButton.buttonExport:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if (dgvSTDPBrowse.Rows.Count > 0)
                     {
                         this.dgvSTDPBrowse.ExportToExcel();
@@ -506,7 +505,7 @@ namespace QUADEDOR.Sal
                     var dealerBasicDC = new DealerForFinDC();  //调用界面维护画面单位基本信息维护明细返回的DC
                     try
                     {
-                        rs.GetDealerForFin(ref dealerBasicDC, ndlrCode, loginkeyDealer);
+                        rs.GetDealerForFin(out dealerBasicDC, ndlrCode, loginkeyDealer);
                     }
                     catch (Exception ex)
                     {
@@ -613,17 +612,17 @@ namespace QUADEDOR.Sal
             if (this.tabSTDP.SelectedIndex == 0)  //检索界面
             {
                 this.ChangeToolStripButtonVisible("ImportFromExcel", true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonExport, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonRefresh, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonSave, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonReceive, true);
             }
             else
             {
                 this.ChangeToolStripButtonVisible("ImportFromExcel", false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonExport, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonRefresh, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonSave, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonReceive, false);
             }
         }
@@ -823,7 +822,7 @@ namespace QUADEDOR.Sal
                     var dealerBasicDC = new DealerForFinDC();  //调用界面维护画面单位基本信息维护明细返回的DC
                     try
                     {
-                        rs.GetDealerForFin(ref dealerBasicDC, dc.ID, loginkeyDealer);
+                        rs.GetDealerForFin(out dealerBasicDC, dc.ID, loginkeyDealer);
                     }
                     catch (Exception ex)
                     {
@@ -849,7 +848,7 @@ namespace QUADEDOR.Sal
             // 3000-01-01 is used as the open-ended validity date, the same default the import uses
             // when a row gives no end date.
             this.dtcDEndDate.ControlValue = Convert.ToDateTime("3000-01-01");
-            this.dtcDEndDate.EditMode = ControlEditMode.ReadWrite;
+            this.dtcDEndDate.EditMode = ControlEditMode.AnyEdit;
 
             return true;
         }
@@ -1294,11 +1293,11 @@ namespace QUADEDOR.Sal
                     //如果是0：不可维护 else：维护
                     if (isendflag == "0")
                     {
-                        dtcDEndDate.EditMode = ControlEditMode.Read;
+                        dtcDEndDate.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        dtcDEndDate.EditMode = ControlEditMode.ReadWrite;
+                        dtcDEndDate.EditMode = ControlEditMode.AnyEdit;
                     }
                 }
             }

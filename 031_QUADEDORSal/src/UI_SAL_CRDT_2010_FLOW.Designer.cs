@@ -189,7 +189,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ControlDataCol = "";
             this.dtBeginTimeQ.ControlLabel = "DBeginTime";
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.Size = new System.Drawing.Size(211, 27);
             this.dtBeginTimeQ.TabIndex = 7;
             this.dtBeginTimeQ.Tag = "True";
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndTimeQ
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ControlDataCol = "";
             this.dtEndTimeQ.ControlLabel = "-";
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.Size = new System.Drawing.Size(210, 27);
             this.dtEndTimeQ.TabIndex = 8;
             this.dtEndTimeQ.Tag = "True";
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobClassItem
             // 
@@ -239,7 +239,7 @@ namespace QUADEDOR.Sal
             this.cobClassItem.ControlLabel = "V项目";
             this.cobClassItem.DisplayOnly = false;
             this.cobClassItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobClassItem.ErroCode = 0;
             this.cobClassItem.LabelWidth = 100;
             this.cobClassItem.LanguageColumn = "VClassItem";
@@ -265,7 +265,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.ControlLabel = "V单位标识";
             this.cobUnitFlag.DisplayOnly = false;
             this.cobUnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlag.ErroCode = 0;
             this.cobUnitFlag.LabelWidth = 100;
             this.cobUnitFlag.LanguageColumn = "VUnitFlag";
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsCustomer.ControlLabel = "V单位代码";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.ControlDataCol = "DPostingDate";
             this.dtPostingDate.ControlLabel = "D收款日期";
             this.dtPostingDate.DisplayOnly = false;
-            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPostingDate.ErroCode = 0;
             this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.Size = new System.Drawing.Size(176, 27);
             this.dtPostingDate.TabIndex = 17;
             this.dtPostingDate.Tag = "True";
-            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numBalance
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ControlLabel = "N收款金额";
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.LabelWidth = 70;
             this.numBalance.LanguageColumn = "NBalance";
@@ -360,7 +360,7 @@ namespace QUADEDOR.Sal
             this.numBalance.Tag = "True";
             this.numBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBalance.ThousandSeparator = true;
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtBillNO
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.Sal
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNO.ControlLabel = "V票据号";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 100;
@@ -398,7 +398,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "V状态";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VIsConfirmText";
@@ -421,7 +421,7 @@ namespace QUADEDOR.Sal
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "V备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -446,7 +446,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateDate";
             this.dtOperatorDate.ControlLabel = "D操作日期";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -463,7 +463,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.TabIndex = 23;
             this.dtOperatorDate.TabStop = false;
             this.dtOperatorDate.Tag = "True";
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperator.ControlLabel = "V操作员";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -502,7 +502,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass.ControlLabel = "V账户类别";
             this.cobAcctClass.DisplayOnly = false;
             this.cobAcctClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAcctClass.ErroCode = 0;
             this.cobAcctClass.LabelWidth = 100;
             this.cobAcctClass.LanguageColumn = "VAcctClass";
@@ -526,7 +526,7 @@ namespace QUADEDOR.Sal
             this.qsCustomerQ.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsCustomerQ.ControlLabel = "NCustomerID";
             this.qsCustomerQ.DisplayOnly = false;
-            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomerQ.ErroCode = 0;
             this.qsCustomerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomerQ.IsShowError = true;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlagQ.ControlLabel = "VUnitFlag";
             this.cobUnitFlagQ.DisplayOnly = false;
             this.cobUnitFlagQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlagQ.ErroCode = 0;
             this.cobUnitFlagQ.LabelWidth = 100;
             this.cobUnitFlagQ.LanguageColumn = "VUnitFlag";
@@ -581,7 +581,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClassQ.ControlLabel = "VAcctClass";
             this.cobAcctClassQ.DisplayOnly = false;
             this.cobAcctClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctClassQ.ErroCode = 0;
             this.cobAcctClassQ.LabelWidth = 100;
             this.cobAcctClassQ.LanguageColumn = "VAcctClass";
@@ -604,7 +604,7 @@ namespace QUADEDOR.Sal
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -634,7 +634,7 @@ namespace QUADEDOR.Sal
             this.sequence_ID.ControlLabel = "";
             this.sequence_ID.DisplayOnly = false;
             this.sequence_ID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.sequence_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.sequence_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.sequence_ID.ErroCode = 0;
             this.sequence_ID.LabelWidth = 100;
             this.sequence_ID.LanguageColumn = "NBATCHNO";
@@ -660,7 +660,7 @@ namespace QUADEDOR.Sal
             this.cbc_status.ControlLabel = "VIsConfirm";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 100;
             this.cbc_status.LanguageColumn = "VIsConfirmText";
@@ -685,7 +685,7 @@ namespace QUADEDOR.Sal
             this.cobCur.ControlLabel = "userLabel1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "VCurMark";
@@ -708,7 +708,7 @@ namespace QUADEDOR.Sal
             this.txtNbatchNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNbatchNo.ControlLabel = "userLabel1";
             this.txtNbatchNo.DisplayOnly = false;
-            this.txtNbatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtNbatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNbatchNo.ErroCode = 0;
             this.txtNbatchNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNbatchNo.LabelWidth = 100;
@@ -734,7 +734,7 @@ namespace QUADEDOR.Sal
             this.dtDTstamp.ControlDataCol = "DTstamp";
             this.dtDTstamp.ControlLabel = "userLabel1";
             this.dtDTstamp.DisplayOnly = false;
-            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDTstamp.ErroCode = 0;
             this.dtDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -749,7 +749,7 @@ namespace QUADEDOR.Sal
             this.dtDTstamp.Size = new System.Drawing.Size(216, 27);
             this.dtDTstamp.TabIndex = 26;
             this.dtDTstamp.Tag = "False";
-            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTstamp.Visible = false;
             // 
             // txtRSapNo
@@ -759,7 +759,7 @@ namespace QUADEDOR.Sal
             this.txtRSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRSapNo.ControlLabel = "SAP发票号1";
             this.txtRSapNo.DisplayOnly = false;
-            this.txtRSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtRSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRSapNo.ErroCode = 0;
             this.txtRSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRSapNo.LabelWidth = 100;
@@ -785,7 +785,7 @@ namespace QUADEDOR.Sal
             this.txtMSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMSapNo.ControlLabel = "SAP发票号1";
             this.txtMSapNo.DisplayOnly = false;
-            this.txtMSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtMSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMSapNo.ErroCode = 0;
             this.txtMSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMSapNo.LabelWidth = 100;
@@ -811,7 +811,7 @@ namespace QUADEDOR.Sal
             this.qsVBank.ControlDataCol = "VBank|VBankName|VBank";
             this.qsVBank.ControlLabel = "银行";
             this.qsVBank.DisplayOnly = false;
-            this.qsVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBank.ErroCode = 0;
             this.qsVBank.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBank.IsShowError = true;
@@ -840,7 +840,7 @@ namespace QUADEDOR.Sal
             this.cob_IsConfirm.ControlLabel = "V状态";
             this.cob_IsConfirm.DisplayOnly = false;
             this.cob_IsConfirm.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_IsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cob_IsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_IsConfirm.ErroCode = 0;
             this.cob_IsConfirm.LabelWidth = 50;
             this.cob_IsConfirm.LanguageColumn = "VIsConfirmText";
@@ -864,7 +864,7 @@ namespace QUADEDOR.Sal
             this.qs_vAcctType.ControlDataCol = "VAcctType|VAcctTypeDesc|VAcctType";
             this.qs_vAcctType.ControlLabel = "V账户类型";
             this.qs_vAcctType.DisplayOnly = false;
-            this.qs_vAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_vAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vAcctType.ErroCode = 0;
             this.qs_vAcctType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vAcctType.IsShowError = true;
@@ -891,7 +891,7 @@ namespace QUADEDOR.Sal
             this.qs_VacctTypeQ.ControlDataCol = "";
             this.qs_VacctTypeQ.ControlLabel = "VAcctType";
             this.qs_VacctTypeQ.DisplayOnly = false;
-            this.qs_VacctTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_VacctTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VacctTypeQ.ErroCode = 0;
             this.qs_VacctTypeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VacctTypeQ.IsShowError = true;
@@ -917,7 +917,7 @@ namespace QUADEDOR.Sal
             this.qs_GatheringMode.ControlDataCol = "VGatheringMode|VGatheringModeDesc|VGatheringMode";
             this.qs_GatheringMode.ControlLabel = "V收款方式";
             this.qs_GatheringMode.DisplayOnly = false;
-            this.qs_GatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_GatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_GatheringMode.ErroCode = 0;
             this.qs_GatheringMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_GatheringMode.IsShowError = true;
@@ -942,7 +942,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.ControlDataCol = "DEndDate";
             this.dtcDEndDate.ControlLabel = "有效日期";
             this.dtcDEndDate.DisplayOnly = false;
-            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDEndDate.ErroCode = 0;
             this.dtcDEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEndDate.LabelWidth = 100;
@@ -956,7 +956,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.Size = new System.Drawing.Size(216, 27);
             this.dtcDEndDate.TabIndex = 33;
             this.dtcDEndDate.Tag = "False";
-            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDEndDate.Visible = false;
             // 
             // txtVFinanceNO
@@ -966,7 +966,7 @@ namespace QUADEDOR.Sal
             this.txtVFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinanceNO.ControlLabel = "VFinanceNO";
             this.txtVFinanceNO.DisplayOnly = false;
-            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinanceNO.ErroCode = 0;
             this.txtVFinanceNO.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;

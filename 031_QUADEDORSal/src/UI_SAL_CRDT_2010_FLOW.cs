@@ -9,8 +9,6 @@ using System.ServiceModel;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Alert;
-using SOLRIFEN.UI.Behavior;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -18,6 +16,8 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -59,7 +59,7 @@ namespace QUADEDOR.Sal
 
         protected override void BeginInit()
         {
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SingleTab;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             loginkeyDealer = this.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
             loginkeySys = this.GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
@@ -186,7 +186,7 @@ namespace QUADEDOR.Sal
         private void Init()
         {
            
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SingleTab;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             loginkeyDealer = this.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
             loginkeySys = this.GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
@@ -426,7 +426,7 @@ namespace QUADEDOR.Sal
             dtEnd = GlobalClass.GetSysDate();
             // For example, any day in April gives dtBegin April 1 and dtLast April 30. Only the
             // date parts are compared later.
-            dtLast = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDayOfMonth);
+            dtLast = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             dtBeginTimeQ.ControlValue = dtBegin;
             dtEndTimeQ.ControlValue = dtEnd;
             dtPostingDate.ControlValue = new DateTime(GlobalClass.GetSysDate().Year, GlobalClass.GetSysDate().Month, GlobalClass.GetSysDate().Day);
@@ -594,7 +594,7 @@ namespace QUADEDOR.Sal
 
                     try
                     {
-                        client.GetDealerForFin(ref objDealerFinDC, nDealerid, loginkeyDealer);
+                        client.GetDealerForFin(out objDealerFinDC, nDealerid, loginkeyDealer);
                     }
                     catch (Exception ex)
                     {
@@ -658,15 +658,15 @@ namespace QUADEDOR.Sal
         {
             //新增，保存，检索，删除，清空，刷新，Excel，退出，打印
             CommonButtons = new ToolButton[] {
-            ToolButton.buttonAdd,
-            ToolButton.buttonSave,
-            ToolButton.buttonRetrieve,
-            ToolButton.buttonDelete,
+            ToolButton.Add,
+            ToolButton.Save,
+            ToolButton.Refresh,
+            ToolButton.Delete,
             ToolButton.buttonClear, 
-            ToolButton.buttonRefresh,
-            ToolButton.buttonExcel,
-            ToolButton.buttonExit,
-            ToolButton.buttonPrint,
+            ToolButton.Refresh,
+            ToolButton.ExportToExcel,
+            ToolButton.Close,
+            ToolButton.Print,
           };
 
             SelfDefineButtons = new string[][] { 
@@ -680,17 +680,17 @@ namespace QUADEDOR.Sal
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:  // 如果点击是新增
+                case ToolButton.Add:  // 如果点击是新增
                      return AddClick();
                    
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     this.RefreshClick(true);
                    
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                      return SaveClick();
                    
-                case ToolButton.buttonDelete:  // 废票
+                case ToolButton.Delete:  // 废票
                      return DeleteRecord();
                   
                 case ToolButton.buttonClear:
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
                     // form's clearing.
                     cob_VFinishState.ControlValue = 0;
                     break;
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvSTDPBrowse.Rows.Count > 0)
                     {
                         dgvSTDPBrowse.ExportToExcel();
@@ -916,7 +916,7 @@ namespace QUADEDOR.Sal
 
                     try
                     {
-                        client.GetDealerForFin(ref objDealerFinDC, dc.ID, loginkeyDealer);
+                        client.GetDealerForFin(out objDealerFinDC, dc.ID, loginkeyDealer);
                     }
                     catch (Exception ex)
                     {
@@ -937,7 +937,7 @@ namespace QUADEDOR.Sal
             cobCur.SelectedIndex = 0;
             ///增加新增按钮默认值有效日期
             dtcDEndDate.ControlValue = System.Convert.ToDateTime("3000-01-01");
-            dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
             return true;
         }
@@ -1415,7 +1415,7 @@ namespace QUADEDOR.Sal
 
                 try
                 {
-                    client.GetDealerForFin(ref objDealerFinDC, l_DealerId, loginkeyDealer);
+                    client.GetDealerForFin(out objDealerFinDC, l_DealerId, loginkeyDealer);
                 }
                 catch (Exception ex)
                 {
@@ -1551,11 +1551,11 @@ namespace QUADEDOR.Sal
                     // edited.
                     if (l_VEndFlag == "0")
                     {
-                        dtcDEndDate.EditMode = ControlEditMode.Readonly;
+                        dtcDEndDate.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        dtcDEndDate.EditMode = ControlEditMode.Modify;
+                        dtcDEndDate.EditMode = ControlEditMode.AnyEdit;
                     }
 
                 }

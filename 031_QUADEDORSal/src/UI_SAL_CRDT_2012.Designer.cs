@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.cbState.ControlLabel = "userLabel1";
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.LabelWidth = 70;
             this.cbState.LanguageColumn = "VFINISHSTATE";
@@ -243,7 +243,7 @@ namespace QUADEDOR.Sal
             this.cbLK.ControlLabel = "userLabel1";
             this.cbLK.DisplayOnly = false;
             this.cbLK.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.cbLK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbLK.ErroCode = 0;
             this.cbLK.LabelWidth = 70;
             this.cbLK.LanguageColumn = "vretfinancetypename";
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.VRETFINANCETYPE.ControlLabel = "userLabel1";
             this.VRETFINANCETYPE.DisplayOnly = false;
             this.VRETFINANCETYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VRETFINANCETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VRETFINANCETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VRETFINANCETYPE.ErroCode = 0;
             this.VRETFINANCETYPE.LabelWidth = 100;
             this.VRETFINANCETYPE.LanguageColumn = "vretfinancetypename";
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.VFINANCEDETAIL.ControlLabel = "userLabel1";
             this.VFINANCEDETAIL.DisplayOnly = false;
             this.VFINANCEDETAIL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VFINANCEDETAIL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VFINANCEDETAIL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VFINANCEDETAIL.ErroCode = 0;
             this.VFINANCEDETAIL.LabelWidth = 100;
             this.VFINANCEDETAIL.LanguageColumn = "vfinancedetailname";
@@ -315,7 +315,7 @@ namespace QUADEDOR.Sal
             this.VRELATINGACCOUNTCLASS.ControlLabel = "userLabel1";
             this.VRELATINGACCOUNTCLASS.DisplayOnly = false;
             this.VRELATINGACCOUNTCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VRELATINGACCOUNTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VRELATINGACCOUNTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VRELATINGACCOUNTCLASS.ErroCode = 0;
             this.VRELATINGACCOUNTCLASS.LabelWidth = 100;
             this.VRELATINGACCOUNTCLASS.LanguageColumn = "VRELATINGACCOUNTCLASS";
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.VAPPLYTYPE.ControlLabel = "适用区域类型";
             this.VAPPLYTYPE.DisplayOnly = false;
             this.VAPPLYTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VAPPLYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VAPPLYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VAPPLYTYPE.ErroCode = 0;
             this.VAPPLYTYPE.LabelWidth = 100;
             this.VAPPLYTYPE.LanguageColumn = "VAPPLYTYPENAME";
@@ -360,7 +360,7 @@ namespace QUADEDOR.Sal
             this.NAPPLYID.ControlDataCol = "NAPPLYID|Napplyname|Napplycode";
             this.NAPPLYID.ControlLabel = "适用区域名称";
             this.NAPPLYID.DisplayOnly = false;
-            this.NAPPLYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.NAPPLYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NAPPLYID.ErroCode = 0;
             this.NAPPLYID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NAPPLYID.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.Sal
             this.NCONFIGITEMID.ControlLabel = "userLabel1";
             this.NCONFIGITEMID.DisplayOnly = false;
             this.NCONFIGITEMID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.NCONFIGITEMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.NCONFIGITEMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NCONFIGITEMID.ErroCode = 0;
             this.NCONFIGITEMID.LabelWidth = 100;
             this.NCONFIGITEMID.LanguageColumn = "nconfigitemname";
@@ -409,7 +409,7 @@ namespace QUADEDOR.Sal
             this.NAPPLYPRODUCTID.ControlDataCol = "NAPPLYPRODUCTID|napplyproductname|napplyproductcode";
             this.NAPPLYPRODUCTID.ControlLabel = "userLabel1";
             this.NAPPLYPRODUCTID.DisplayOnly = false;
-            this.NAPPLYPRODUCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.NAPPLYPRODUCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NAPPLYPRODUCTID.ErroCode = 0;
             this.NAPPLYPRODUCTID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NAPPLYPRODUCTID.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Sal
             this.VCOMPUTEFLAG.ControlLabel = "userLabel1";
             this.VCOMPUTEFLAG.DisplayOnly = false;
             this.VCOMPUTEFLAG.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VCOMPUTEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VCOMPUTEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VCOMPUTEFLAG.ErroCode = 0;
             this.VCOMPUTEFLAG.LabelWidth = 100;
             this.VCOMPUTEFLAG.LanguageColumn = "VCOMPUTEFLAG";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
             this.NVALUE.ControlLabel = "userLabel1";
             this.NVALUE.DecimalPlaces = 5;
             this.NVALUE.DisplayOnly = false;
-            this.NVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.NVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NVALUE.ErroCode = 0;
             this.NVALUE.LabelWidth = 100;
             this.NVALUE.LanguageColumn = "NVALUE";
@@ -480,7 +480,7 @@ namespace QUADEDOR.Sal
             this.NVALUE.TabIndex = 90;
             this.NVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NVALUE.ThousandSeparator = false;
-            this.NVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.NVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // VSIGNMAN
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.Sal
             this.VSIGNMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.VSIGNMAN.ControlLabel = "userLabel1";
             this.VSIGNMAN.DisplayOnly = false;
-            this.VSIGNMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VSIGNMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VSIGNMAN.ErroCode = 0;
             this.VSIGNMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VSIGNMAN.LabelWidth = 100;
@@ -513,7 +513,7 @@ namespace QUADEDOR.Sal
             this.VNUMFLAG.ControlDataCol = "VNUMFLAG";
             this.VNUMFLAG.ControlLabel = "userLabel1";
             this.VNUMFLAG.DisplayOnly = false;
-            this.VNUMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VNUMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VNUMFLAG.ErroCode = 0;
             this.VNUMFLAG.LabelLeft = true;
             this.VNUMFLAG.LabelWidth = 100;
@@ -533,7 +533,7 @@ namespace QUADEDOR.Sal
             this.NBEGINQTY.ControlLabel = "userLabel1";
             this.NBEGINQTY.DecimalPlaces = 0;
             this.NBEGINQTY.DisplayOnly = false;
-            this.NBEGINQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.NBEGINQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NBEGINQTY.Enabled = false;
             this.NBEGINQTY.ErroCode = 0;
             this.NBEGINQTY.LabelWidth = 100;
@@ -556,7 +556,7 @@ namespace QUADEDOR.Sal
             this.NBEGINQTY.TabIndex = 120;
             this.NBEGINQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NBEGINQTY.ThousandSeparator = false;
-            this.NBEGINQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.NBEGINQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // NENDQTY
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.Sal
             this.NENDQTY.ControlLabel = "userLabel1";
             this.NENDQTY.DecimalPlaces = 0;
             this.NENDQTY.DisplayOnly = false;
-            this.NENDQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.NENDQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NENDQTY.Enabled = false;
             this.NENDQTY.ErroCode = 0;
             this.NENDQTY.LabelWidth = 100;
@@ -588,7 +588,7 @@ namespace QUADEDOR.Sal
             this.NENDQTY.TabIndex = 130;
             this.NENDQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NENDQTY.ThousandSeparator = false;
-            this.NENDQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.NENDQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // VMEMO
             // 
@@ -597,7 +597,7 @@ namespace QUADEDOR.Sal
             this.VMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.VMEMO.ControlLabel = "userLabel1";
             this.VMEMO.DisplayOnly = false;
-            this.VMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VMEMO.ErroCode = 0;
             this.VMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VMEMO.LabelWidth = 100;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Sal
             this.VFINISHSTATE.ControlLabel = "userLabel1";
             this.VFINISHSTATE.DisplayOnly = false;
             this.VFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.VFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VFINISHSTATE.ErroCode = 0;
             this.VFINISHSTATE.LabelWidth = 100;
             this.VFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -645,7 +645,7 @@ namespace QUADEDOR.Sal
             this.DEXECBEGIN.ControlDataCol = "DEXECBEGIN";
             this.DEXECBEGIN.ControlLabel = "userLabel1";
             this.DEXECBEGIN.DisplayOnly = false;
-            this.DEXECBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.DEXECBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DEXECBEGIN.ErroCode = 0;
             this.DEXECBEGIN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DEXECBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -659,7 +659,7 @@ namespace QUADEDOR.Sal
             this.DEXECBEGIN.ShowUpDown = false;
             this.DEXECBEGIN.Size = new System.Drawing.Size(232, 27);
             this.DEXECBEGIN.TabIndex = 103;
-            this.DEXECBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DEXECBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // DEXECEND
             // 
@@ -667,7 +667,7 @@ namespace QUADEDOR.Sal
             this.DEXECEND.ControlDataCol = "DEXECEND";
             this.DEXECEND.ControlLabel = "userLabel1";
             this.DEXECEND.DisplayOnly = false;
-            this.DEXECEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.DEXECEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DEXECEND.ErroCode = 0;
             this.DEXECEND.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DEXECEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -681,7 +681,7 @@ namespace QUADEDOR.Sal
             this.DEXECEND.ShowUpDown = false;
             this.DEXECEND.Size = new System.Drawing.Size(232, 27);
             this.DEXECEND.TabIndex = 106;
-            this.DEXECEND.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DEXECEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSaleRegion
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.Sal
             this.cobSaleRegion.ControlLabel = "销售总部@";
             this.cobSaleRegion.DisplayOnly = false;
             this.cobSaleRegion.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.cobSaleRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleRegion.ErroCode = 0;
             this.cobSaleRegion.LabelWidth = 100;
             this.cobSaleRegion.LanguageColumn = "VSalOfficeText";
@@ -717,7 +717,7 @@ namespace QUADEDOR.Sal
             this.cobSaleInst.ControlLabel = "销售总部@";
             this.cobSaleInst.DisplayOnly = false;
             this.cobSaleInst.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Operate;
+            this.cobSaleInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleInst.ErroCode = 0;
             this.cobSaleInst.LabelWidth = 100;
             this.cobSaleInst.LanguageColumn = "VSalOfficeText";

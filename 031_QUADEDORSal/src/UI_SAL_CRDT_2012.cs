@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
-using SOLRIFEN.UI.DataGridview;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
@@ -31,7 +30,7 @@ namespace QUADEDOR.Sal
 
         public void Init()
         {
-            SelectedStyle = STStyle.SingleTable;
+            SelectedStyle = STStyle.STDP;
             PrimaryKey = "Id";
             loginkey = GetLoginKey<LoginKey>();
 
@@ -174,10 +173,10 @@ namespace QUADEDOR.Sal
                 SOLRIFEN.UI.Common.ToolButton.Browse,
                 SOLRIFEN.UI.Common.ToolButton.Maintain,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.SelectAll,
+                SOLRIFEN.UI.Common.ToolButton.CheckAll,
                 SOLRIFEN.UI.Common.ToolButton.SelectOther,
                 SOLRIFEN.UI.Common.ToolButton.Panel,
-                SOLRIFEN.UI.Common.ToolButton.PrintPreview,
+                SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -200,10 +199,10 @@ namespace QUADEDOR.Sal
                     case SOLRIFEN.UI.Common.ToolButton.Delete:
                         bResult = Delete();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                    case SOLRIFEN.UI.Common.ToolButton.Refresh:
                         bResult = Retrieve();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                    case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                         dgvSTSPBrowse.SelectAllRow(true);
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.SelectOther:
@@ -212,7 +211,7 @@ namespace QUADEDOR.Sal
                     case SOLRIFEN.UI.Common.ToolButton.Panel:
                         dgvSTDPBrowse.SetPanel();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                    case SOLRIFEN.UI.Common.ToolButton.Preview:
                         dgvSTDPBrowse.PrintPreview();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Print:
@@ -351,8 +350,8 @@ namespace QUADEDOR.Sal
             }
             // The default execution window is the current server day, truncated from its minimum
             // to its maximum time.
-            this.DEXECBEGIN.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Min);
-            this.DEXECEND.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Max);
+            this.DEXECBEGIN.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.DEXECEND.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             cobSaleInst.Enabled = true;
             cobSaleInst.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", false);
             if (cobSaleInst.ComboxItemsCount > 1)

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I;
@@ -13,6 +12,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_2013 : SOLRIFEN.UI.TemplateForms.STMM
@@ -35,7 +35,7 @@ namespace QUADEDOR.Sal
         {
 
 
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STMM_Retrieve;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             loginkey = base.GetLoginKey<LoginKey>();
 
@@ -74,8 +74,8 @@ namespace QUADEDOR.Sal
 
             // The default range is today only, from the start to the end of the current system
             // date.
-            dtcBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateStart);
-            dtcEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateEnd);
+            dtcBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            dtcEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
         }
 
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.IDMenuStPrintPreview, SOLRIFEN.UI.Common.ToolButton.IDMenuStPrint, SOLRIFEN.UI.Common.ToolButton.IDMenuStBrPrintSetup, SOLRIFEN.UI.Common.ToolButton.IDMenuStClose ,SOLRIFEN.UI.Common.ToolButton.IDMenuStExcel,SOLRIFEN.UI.Common.ToolButton.IDMenuStSelectAll,SOLRIFEN.UI.Common.ToolButton.IDMenuStUnSelect};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.IDMenuStBrPrintSetup, SOLRIFEN.UI.Common.ToolButton.Close ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel,SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll};
         }
 
         /// <summary>
@@ -102,27 +102,27 @@ namespace QUADEDOR.Sal
                 {
 
                     #region 检索
-                    case ToolButton.IDMenuStRetrieve:
+                    case ToolButton.Refresh:
                         blFlag = Retrieve();
                         break;
-                    case ToolButton.IDMenuStSelectAll:
+                    case ToolButton.CheckAll:
                        dgvSTSPBrowse.SelectAllRow(true); 
                         break; 
-                    case ToolButton.IDMenuStUnSelect:
+                    case ToolButton.UncheckAll:
                         dgvSTSPBrowse.SelectAllRow(false);
                         break;
                     case ToolButton.IDMenuStBrPrintSetup:
                         dgvSTDPBrowse.SetPanel();
                         break;
-                    case ToolButton.IDMenuStPrintPreview:
+                    case ToolButton.Preview:
                         dgvSTDPBrowse.PrintPreview();
                         break;
-                    case ToolButton.IDMenuStPrint:
+                    case ToolButton.Print:
                         dgvSTDPBrowse.Print();
                         break;
                     #endregion
                     #region 关闭
-                    case ToolButton.IDMenuStClose:
+                    case ToolButton.Close:
                         this.Close();
                         break;
                     #endregion

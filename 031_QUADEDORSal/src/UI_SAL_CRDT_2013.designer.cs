@@ -183,7 +183,7 @@ namespace QUADEDOR.Sal
             this.cbState.ControlLabel = "当前状态@";
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.LabelWidth = 100;
             this.cbState.LanguageColumn = "VFINISHSTATE";
@@ -207,7 +207,7 @@ namespace QUADEDOR.Sal
             this.cbLK.ControlLabel = "返利模式@";
             this.cbLK.DisplayOnly = false;
             this.cbLK.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbLK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbLK.ErroCode = 0;
             this.cbLK.LabelWidth = 100;
             this.cbLK.LanguageColumn = "vretfinancetypename";
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.VFINANCEDETAIL.ControlLabel = "返利类型@";
             this.VFINANCEDETAIL.DisplayOnly = false;
             this.VFINANCEDETAIL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VFINANCEDETAIL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.VFINANCEDETAIL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VFINANCEDETAIL.ErroCode = 0;
             this.VFINANCEDETAIL.LabelWidth = 70;
             this.VFINANCEDETAIL.LanguageColumn = "vfinancedetailname";
@@ -255,7 +255,7 @@ namespace QUADEDOR.Sal
             this.cobSaleRegion.ControlLabel = "销售总部@";
             this.cobSaleRegion.DisplayOnly = false;
             this.cobSaleRegion.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSaleRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleRegion.ErroCode = 0;
             this.cobSaleRegion.LabelWidth = 70;
             this.cobSaleRegion.LanguageColumn = "VSalOfficeText";
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.dtcBegin.ControlDataCol = "";
             this.dtcBegin.ControlLabel = "开始日期1";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBegin.LabelWidth = 70;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(200, 27);
             this.dtcBegin.TabIndex = 22;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEnd
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
             this.dtcEnd.ControlDataCol = "";
             this.dtcEnd.ControlLabel = "截止日期1";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 70;
@@ -309,7 +309,7 @@ namespace QUADEDOR.Sal
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(200, 27);
             this.dtcEnd.TabIndex = 23;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_CRDT_2013
             // 

@@ -160,7 +160,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vacctclass.ControlLabel = "Vacctclass 账户类别";
             this.cobR_Vacctclass.DisplayOnly = false;
             this.cobR_Vacctclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobR_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_Vacctclass.ErroCode = 0;
             this.cobR_Vacctclass.LabelWidth = 100;
             this.cobR_Vacctclass.LanguageColumn = "VAcctClass";
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vunitflag.ControlLabel = "Vunitflag 单位标识";
             this.cobR_Vunitflag.DisplayOnly = false;
             this.cobR_Vunitflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobR_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_Vunitflag.ErroCode = 0;
             this.cobR_Vunitflag.LabelWidth = 100;
             this.cobR_Vunitflag.LanguageColumn = "VUnitFlag";
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.qsR_Vcustomercode.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsR_Vcustomercode.ControlLabel = "Vcustomercode单位";
             this.qsR_Vcustomercode.DisplayOnly = false;
-            this.qsR_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsR_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vcustomercode.ErroCode = 0;
             this.qsR_Vcustomercode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vcustomercode.IsShowError = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vfinishstate.ControlLabel = "Vfinishstate 单据状态";
             this.cobR_Vfinishstate.DisplayOnly = false;
             this.cobR_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_Vfinishstate.ErroCode = 0;
             this.cobR_Vfinishstate.LabelWidth = 100;
             this.cobR_Vfinishstate.LanguageColumn = "VIsConfirm";
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddate.ControlLabel = "Ddate 操作日期";
             this.dtcR_Ddate.CustomFormat = "";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(232, 27);
             this.dtcR_Ddate.TabIndex = 6;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_Ddateend
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddateend.ControlLabel = "-";
             this.dtcR_Ddateend.CustomFormat = "";
             this.dtcR_Ddateend.DisplayOnly = false;
-            this.dtcR_Ddateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcR_Ddateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddateend.ErroCode = 0;
             this.dtcR_Ddateend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddateend.LabelWidth = 15;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddateend.ShowUpDown = false;
             this.dtcR_Ddateend.Size = new System.Drawing.Size(147, 27);
             this.dtcR_Ddateend.TabIndex = 7;
-            this.dtcR_Ddateend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbM_Bcancelflag
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.Sal
             this.ckbM_Bcancelflag.ControlDataCol = "VCancelFlag";
             this.ckbM_Bcancelflag.ControlLabel = "Bcancelflag 抵消方式";
             this.ckbM_Bcancelflag.DisplayOnly = false;
-            this.ckbM_Bcancelflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.ckbM_Bcancelflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbM_Bcancelflag.ErroCode = 0;
             this.ckbM_Bcancelflag.LabelLeft = true;
             this.ckbM_Bcancelflag.LabelWidth = 100;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdateend.ControlLabel = "Dpostingdateend 收款截止日期";
             this.dtcM_Dpostingdateend.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Dpostingdateend.DisplayOnly = false;
-            this.dtcM_Dpostingdateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcM_Dpostingdateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_Dpostingdateend.ErroCode = 0;
             this.dtcM_Dpostingdateend.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Dpostingdateend.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdateend.ShowUpDown = false;
             this.dtcM_Dpostingdateend.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Dpostingdateend.TabIndex = 8;
-            this.dtcM_Dpostingdateend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Dpostingdateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vfinishstate
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vfinishstate.ControlLabel = "Vfinishstate 单据状态";
             this.cobM_Vfinishstate.DisplayOnly = false;
             this.cobM_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vfinishstate.ErroCode = 0;
             this.cobM_Vfinishstate.LabelWidth = 100;
             this.cobM_Vfinishstate.LanguageColumn = "VIsConfirm";
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vcurmark.ControlLabel = "Vcurmark 币符";
             this.cobM_Vcurmark.DisplayOnly = false;
             this.cobM_Vcurmark.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vcurmark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobM_Vcurmark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vcurmark.ErroCode = 0;
             this.cobM_Vcurmark.LabelWidth = 100;
             this.cobM_Vcurmark.LanguageColumn = "VCurMark";
@@ -392,7 +392,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vacctclass.ControlLabel = "Vacctclass 账户类别";
             this.cobM_Vacctclass.DisplayOnly = false;
             this.cobM_Vacctclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobM_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vacctclass.ErroCode = 0;
             this.cobM_Vacctclass.LabelWidth = 100;
             this.cobM_Vacctclass.LanguageColumn = "VAcctClass";
@@ -416,7 +416,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vgatheringmode.ControlLabel = "Vgatheringmode 付款方式";
             this.cobM_Vgatheringmode.DisplayOnly = false;
             this.cobM_Vgatheringmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vgatheringmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobM_Vgatheringmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vgatheringmode.ErroCode = 0;
             this.cobM_Vgatheringmode.LabelWidth = 100;
             this.cobM_Vgatheringmode.LanguageColumn = "VGatheringMode";
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.numM_Nbalance.ControlLabel = "Nbalance 收款金额";
             this.numM_Nbalance.DecimalPlaces = 2;
             this.numM_Nbalance.DisplayOnly = false;
-            this.numM_Nbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numM_Nbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numM_Nbalance.ErroCode = 0;
             this.numM_Nbalance.LabelWidth = 100;
             this.numM_Nbalance.LanguageColumn = "NBalance";
@@ -460,7 +460,7 @@ namespace QUADEDOR.Sal
             this.numM_Nbalance.TabIndex = 7;
             this.numM_Nbalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numM_Nbalance.ThousandSeparator = false;
-            this.numM_Nbalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numM_Nbalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsM_Vop
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vop.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsM_Vop.ControlLabel = "Vop 操作人";
             this.qsM_Vop.DisplayOnly = false;
-            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vop.ErroCode = 0;
             this.qsM_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vop.IsShowError = true;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vcustomercode.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsM_Vcustomercode.ControlLabel = "Vcustomercode 单位";
             this.qsM_Vcustomercode.DisplayOnly = false;
-            this.qsM_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsM_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_Vcustomercode.ErroCode = 0;
             this.qsM_Vcustomercode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vcustomercode.IsShowError = true;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vconfirmpersoncode.ControlDataCol = "NConfirmPerson|VConfirmPersonName|VConfirmPersonCode";
             this.qsM_Vconfirmpersoncode.ControlLabel = "Vconfirmpersoncode 确认人";
             this.qsM_Vconfirmpersoncode.DisplayOnly = false;
-            this.qsM_Vconfirmpersoncode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsM_Vconfirmpersoncode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vconfirmpersoncode.ErroCode = 0;
             this.qsM_Vconfirmpersoncode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vconfirmpersoncode.IsShowError = true;
@@ -544,7 +544,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dconfirmdate.ControlLabel = "Dconfirmdate 确认日期";
             this.dtcM_Dconfirmdate.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Dconfirmdate.DisplayOnly = false;
-            this.dtcM_Dconfirmdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcM_Dconfirmdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Dconfirmdate.ErroCode = 0;
             this.dtcM_Dconfirmdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Dconfirmdate.LabelWidth = 100;
@@ -558,7 +558,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dconfirmdate.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Dconfirmdate.TabIndex = 17;
             this.dtcM_Dconfirmdate.TabStop = false;
-            this.dtcM_Dconfirmdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Dconfirmdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcM_Dconfirmdate.Visible = false;
             // 
             // cobM_Vbank
@@ -571,7 +571,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vbank.ControlLabel = "Vbank 银行";
             this.cobM_Vbank.DisplayOnly = false;
             this.cobM_Vbank.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobM_Vbank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbank.ErroCode = 0;
             this.cobM_Vbank.LabelWidth = 100;
             this.cobM_Vbank.LanguageColumn = "VBank";
@@ -593,7 +593,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Ddate.ControlLabel = "Ddate 操作日期";
             this.dtcM_Ddate.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Ddate.DisplayOnly = false;
-            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Ddate.ErroCode = 0;
             this.dtcM_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Ddate.LabelWidth = 100;
@@ -607,7 +607,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Ddate.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Ddate.TabIndex = 10;
             this.dtcM_Ddate.TabStop = false;
-            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vunitflag
             // 
@@ -619,7 +619,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vunitflag.ControlLabel = "Vunitflag 单位标识";
             this.cobM_Vunitflag.DisplayOnly = false;
             this.cobM_Vunitflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobM_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vunitflag.ErroCode = 0;
             this.cobM_Vunitflag.LabelWidth = 100;
             this.cobM_Vunitflag.LanguageColumn = "VUnitFlag";
@@ -640,7 +640,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -662,7 +662,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 14;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTstamp
@@ -672,7 +672,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDTstamp.LabelWidth = 100;
@@ -685,7 +685,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 15;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcM_Dpostingdate
@@ -695,7 +695,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdate.ControlLabel = "Dpostingdate 收款日期";
             this.dtcM_Dpostingdate.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Dpostingdate.DisplayOnly = false;
-            this.dtcM_Dpostingdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcM_Dpostingdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Dpostingdate.ErroCode = 0;
             this.dtcM_Dpostingdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Dpostingdate.LabelWidth = 100;
@@ -709,7 +709,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdate.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Dpostingdate.TabIndex = 18;
             this.dtcM_Dpostingdate.TabStop = false;
-            this.dtcM_Dpostingdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Dpostingdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VacctTypeQ
             // 
@@ -718,7 +718,7 @@ namespace QUADEDOR.Sal
             this.qs_VacctTypeQ.ControlDataCol = "";
             this.qs_VacctTypeQ.ControlLabel = "VAcctType";
             this.qs_VacctTypeQ.DisplayOnly = false;
-            this.qs_VacctTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_VacctTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VacctTypeQ.ErroCode = 0;
             this.qs_VacctTypeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VacctTypeQ.IsShowError = true;
@@ -743,7 +743,7 @@ namespace QUADEDOR.Sal
             this.qs_vAcctType.ControlDataCol = "VAcctType|VAcctTypeDesc|VAcctType";
             this.qs_vAcctType.ControlLabel = "V账户类型";
             this.qs_vAcctType.DisplayOnly = false;
-            this.qs_vAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_vAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vAcctType.ErroCode = 0;
             this.qs_vAcctType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vAcctType.IsShowError = true;

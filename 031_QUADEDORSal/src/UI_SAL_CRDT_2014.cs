@@ -11,15 +11,14 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Common.TDS.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 
-using ComboBoxDC = QUADEDOR.Proxy.CommonServiceProxy.ComboBoxDC;
 using DealerForFinDC = QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC;
 using LoginKey = QUADEDOR.Proxy.CreditSVCProxy.LoginKey;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using CreditBillDC = QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC;
 using CreditSVCClient = QUADEDOR.Proxy.CreditSVCProxy.CreditSVCClient;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_2014 : STMM
@@ -45,7 +44,7 @@ namespace QUADEDOR.Sal
         {
             loginKey = base.GetLoginKey<LoginKey>();
             loginKeyDealer = base.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
-            this.SelectedStyle = STMM.STStyle.STDPStyle;
+            this.SelectedStyle = STMM.STStyle.STDP;
             // 将方法绑定到事件
             this.Load += new EventHandler(Page_Load);
             this.tabSTDP.SelectedIndexChanged += new EventHandler(Tab_SelectedIndexChanged);
@@ -63,7 +62,7 @@ namespace QUADEDOR.Sal
             cobR_Vacctclass.BindingSource("100051", saConditions, "VItemName", "VItemCode", true);
             cobR_Vunitflag.BindingSource("6081", saConditions, "VItemName", "VItemCode", "2");
             cobR_Vfinishstate.BindingSource("CRDTDOCSTATUS");
-            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.BeginOfMonth);
+            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.MonthBegin);
             dtcR_Ddateend.ControlValue = GlobalClass.GetSysDate();
             cobM_Vacctclass.BindingSource("100051", saConditions, "VItemName", "VItemCode");
             cobM_Vunitflag.BindingSource("6081", saConditions, "VItemName", "VItemCode", "2");
@@ -182,9 +181,9 @@ namespace QUADEDOR.Sal
 
             // The system date is pushed to the end of its day, so a posting date of today at any
             // clock time is not rejected as lying in the future.
-            DateTime dtSys = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndTime);
-            DateTime dtBeginOfMonth = GlobalClass.TruncDateTime(dtSys, DateTimeType.BeginOfMonth);
-            DateTime dtEndOfMonth = GlobalClass.TruncDateTime(dtSys, DateTimeType.EndOfMonth);
+            DateTime dtSys = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
+            DateTime dtBeginOfMonth = GlobalClass.TruncDateTime(dtSys, DateTimeType.MonthBegin);
+            DateTime dtEndOfMonth = GlobalClass.TruncDateTime(dtSys, DateTimeType.MonthEnd);
             // The month range is checked before the future check, so a date in a later month
             // reports the month warning rather than the future-date warning. Only a later day
             // within the current month reaches the next branch.
@@ -238,24 +237,24 @@ namespace QUADEDOR.Sal
         #region 工具条按钮操作
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDelete, 
-                      ToolButton.buttonRetrieve, ToolButton.buttonSave,ToolButton.buttonCopy, ToolButton.buttonImport, ToolButton.buttonExport, ToolButton.buttonPreview, ToolButton.buttonPrint};
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, 
+                      ToolButton.Refresh, ToolButton.Save,ToolButton.CopyRecord, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print};
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool blFlag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     blFlag = this.Do_Add();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.Do_Retrieve();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blFlag = this.Do_Save();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     blFlag = this.Do_Delete();
                     break;
                 default:
@@ -385,7 +384,7 @@ namespace QUADEDOR.Sal
                     // The start date is cut to the beginning of its day and the end date to the
                     // end of its day, so both boundary days are fully included. The dates are
                     // passed to the service as strings.
-                    BindingList<CreditBillDC> dcList = proxy.GetCreditBillLists("SAL", vacctclass, vacctTypeQ, vunitflag,customercode.ToString(), cobR_Vfinishstate.ControlValue.ToString(), GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.BeginTime).ToString(), GlobalClass.TruncDateTime(dtcR_Ddateend.ControlValueDateTime, DateTimeType.EndTime).ToString(), loginKey);
+                    BindingList<CreditBillDC> dcList = proxy.GetCreditBillLists("SAL", vacctclass, vacctTypeQ, vunitflag,customercode.ToString(), cobR_Vfinishstate.ControlValue.ToString(), GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.DayBegin).ToString(), GlobalClass.TruncDateTime(dtcR_Ddateend.ControlValueDateTime, DateTimeType.DayEnd).ToString(), loginKey);
                     // The grid layout is looked up by doName. Amounts are right-aligned and shown
                     // with two decimals.
                     this.dgvSTDPBrowse.SetDataSource<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC>(doName, dcList);
@@ -542,7 +541,7 @@ namespace QUADEDOR.Sal
                     DealerForFinDC dealerInfo = new DealerForFinDC();
                     try
                     {
-                        client.GetDealerForFin(ref dealerInfo, customerid, loginKeyDealer);
+                        client.GetDealerForFin(out dealerInfo, customerid, loginKeyDealer);
                     }
                     catch (Exception ex)
                     {

@@ -125,7 +125,7 @@ namespace QUADEDOR.Sal
             this.qs_VDealer.ControlDataCol = "NDealerID|VDealerName|VdealerCode";
             this.qs_VDealer.ControlLabel = "VDealer";
             this.qs_VDealer.DisplayOnly = false;
-            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDealer.ErroCode = 0;
             this.qs_VDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDealer.IsShowError = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             this.qs_VDealer.Size = new System.Drawing.Size(339, 27);
             this.qs_VDealer.SubordinateLength = 163;
             this.qs_VDealer.TabIndex = 1;
-            this.qs_VDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_VDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_VStatus
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.Sal
             this.cbc_VStatus.ControlLabel = "VStatus";
             this.cbc_VStatus.DisplayOnly = false;
             this.cbc_VStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbc_VStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VStatus.ErroCode = 0;
             this.cbc_VStatus.LabelWidth = 60;
             this.cbc_VStatus.LanguageColumn = "vFinishState";
@@ -165,7 +165,7 @@ namespace QUADEDOR.Sal
             this.cbc_VStatus.SelectedIndex = -1;
             this.cbc_VStatus.Size = new System.Drawing.Size(153, 27);
             this.cbc_VStatus.TabIndex = 2;
-            this.cbc_VStatus.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_VStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NDealerID1
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.ControlDataCol = "NDealerID|VDealerName|VdealerCode";
             this.qs_NDealerID1.ControlLabel = "NDealerID";
             this.qs_NDealerID1.DisplayOnly = false;
-            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NDealerID1.ErroCode = 0;
             this.qs_NDealerID1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerID1.IsShowError = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.SubordinateLength = 163;
             this.qs_NDealerID1.TabIndex = 0;
             this.qs_NDealerID1.TabStop = false;
-            this.qs_NDealerID1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_NDealerID1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // num_NCreditQuota
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
             this.num_NCreditQuota.ControlLabel = "NCreditQuota";
             this.num_NCreditQuota.DecimalPlaces = 0;
             this.num_NCreditQuota.DisplayOnly = false;
-            this.num_NCreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NCreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NCreditQuota.ErroCode = 0;
             this.num_NCreditQuota.LabelWidth = 100;
             this.num_NCreditQuota.LanguageColumn = "NCreditQuota";
@@ -222,7 +222,7 @@ namespace QUADEDOR.Sal
             this.num_NCreditQuota.TabIndex = 1;
             this.num_NCreditQuota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NCreditQuota.ThousandSeparator = false;
-            this.num_NCreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_NCreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NQuota
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.num_NQuota.ControlLabel = "NQuota";
             this.num_NQuota.DecimalPlaces = 0;
             this.num_NQuota.DisplayOnly = false;
-            this.num_NQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NQuota.ErroCode = 0;
             this.num_NQuota.LabelWidth = 100;
             this.num_NQuota.LanguageColumn = "NQuota1";
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             this.num_NQuota.TabIndex = 2;
             this.num_NQuota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NQuota.ThousandSeparator = false;
-            this.num_NQuota.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_NQuota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cob_VFinishState
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VFinishState";
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cob_VFinishState.TabIndex = 3;
             this.cob_VFinishState.TabStop = false;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.Sal
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -309,7 +309,7 @@ namespace QUADEDOR.Sal
             this.numId.TabIndex = 4;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDtStamp
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 5;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // cob_VType
@@ -344,7 +344,7 @@ namespace QUADEDOR.Sal
             this.cob_VType.ControlLabel = " ";
             this.cob_VType.DisplayOnly = false;
             this.cob_VType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VType.ErroCode = 0;
             this.cob_VType.LabelWidth = 20;
             this.cob_VType.LanguageColumn = "";
@@ -357,7 +357,7 @@ namespace QUADEDOR.Sal
             this.cob_VType.Size = new System.Drawing.Size(90, 27);
             this.cob_VType.TabIndex = 3;
             this.cob_VType.TabStop = false;
-            this.cob_VType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cob_VType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VType.Visible = false;
             // 
             // cobVType
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = "01监控车02监管车";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 60;
             this.cobVType.LanguageColumn = "VType";
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
             this.cobVType.Size = new System.Drawing.Size(134, 27);
             this.cobVType.TabIndex = 6;
             this.cobVType.TabStop = false;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVType.Visible = false;
             // 
             // UI_SAL_CRDT_2015

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.CreditSVCProxy;
-using DMS.Business;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
@@ -201,7 +200,7 @@ namespace QUADEDOR.Sal
             { 
                 #region 通用按钮
 
-                ToolButton.Retrieve, ToolButton.Add, ToolButton.Save, ToolButton.Copy, ToolButton.Print, ToolButton.Help, ToolButton.Cancel,ToolButton.Undo,ToolButton.Export,ToolButton.ExportTemplate,ToolButton.Import
+                ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord, ToolButton.Print, ToolButton.Help, ToolButton.Cancel,ToolButton.Cancel,ToolButton.ExportToExcel,ToolButton.ExportTemplate,ToolButton.Import
 
                 #endregion 通用按钮
             };
@@ -231,7 +230,7 @@ namespace QUADEDOR.Sal
             bool rtn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     rtn = this.RetrieveData();
                     break;
                 case ToolButton.Add:
@@ -244,7 +243,7 @@ namespace QUADEDOR.Sal
                 // being edited. In browse state it does nothing and returns true.
                 case ToolButton.Save:
                     //新增、编辑状态,增加检验
-                    if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit || this.SlaveryRowState == ContainerState.New || this.SlaveryRowState == ContainerState.Edit)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         // SaveRecord returns false on every path, so this case always takes the
                         // early return.
@@ -406,7 +405,7 @@ namespace QUADEDOR.Sal
         {
             QUADEDOR.Proxy.CreditSVCProxy.MonitorQuota mq = new Proxy.CreditSVCProxy.MonitorQuota();
             ///增加转维护
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse || dgvChildMaintain.GetModifiedRows<MonitorQuota>().Count > 0)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify || dgvChildMaintain.GetModifiedRows<MonitorQuota>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 workFlowBar.NeedContinue = false;
@@ -889,7 +888,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private bool AddInit()
         {
-            ChangeToolStripButtonEnabled(ToolButton.Export, false);
+            ChangeToolStripButtonEnabled(ToolButton.ExportToExcel, false);
             cob_VFinishState.ControlValue = "00";
             ///增加额度类型默认值
             if (loginKey.Transcode == "UI_SAL_CRDT_2015")
@@ -1050,7 +1049,7 @@ namespace QUADEDOR.Sal
                     mq.NOperatorId = QUADEDOR.Global.RunTimeInformation.Userid;
                     // The header is saved only when it is new or edited. The server may change mq,
                     // for example by filling in its ID, so the form is refreshed from it.
-                    if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         save = proxy.SaveMonitorQuota(ref mq, loginKey);
                     }

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_2015_01 : DGMF
@@ -101,13 +102,13 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new[]
             {
-                ToolButton.buSingleSelectAll,
-                ToolButton.buCancelSingleSelectAll,
-                ToolButton.buQuery,
-                ToolButton.buNew,
-                ToolButton.buDelete,
-                ToolButton.buQuit,
-                ToolButton.buRefresh
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Refresh,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Close,
+                ToolButton.Refresh
             };
             this.SelfDefineButtons = (new string[][]{
                 new string[]{ "Confirm" }
@@ -121,11 +122,11 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.buSingleSelectAll:
+                case ToolButton.CheckAll:
 
                      dgvMaintain.SelectAllRow(true); returnValue = true;
                     break;
-                case ToolButton.buCancelSingleSelectAll:
+                case ToolButton.UncheckAll:
                      dgvMaintain.SelectAllRow(false); returnValue = true;;
                     break;
                 default:

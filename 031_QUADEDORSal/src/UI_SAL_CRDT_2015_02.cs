@@ -4,9 +4,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using QUADEDOR.Common;
-using QUADEDOR.Common.Interface;
 using QUADEDOR.Global;
-using QUADEDOR.Global.CommonDataStruct;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Alderel;
@@ -15,6 +13,8 @@ using QUADEDOR.Alderel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_CRDT_2015_02 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -89,8 +89,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,           // 检索
-                ToolButton.New,             // 增加
+                ToolButton.Refresh,           // 检索
+                ToolButton.Add,             // 增加
                 ToolButton.Delete,          // 删除
                 ToolButton.Save,            // 保存
                 ToolButton.Cancel,          // 取消
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal
             // success.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:     // 检索
+                case ToolButton.Refresh:     // 检索
                      GetModifys();                    
                     break;                  
                 default: break;

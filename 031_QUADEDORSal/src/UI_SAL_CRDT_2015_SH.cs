@@ -1,3 +1,4 @@
+using CreditSVCProxy = QUADEDOR.Proxy.CreditSVCProxy;
 namespace QUADEDOR.Sal
 {
     using SOLRIFEN.UI.Common;
@@ -219,7 +220,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Modify, ToolButton.Print, ToolButton.Exit, ToolButton.Add };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Print, ToolButton.Close, ToolButton.Add };
         }
 
         protected override void Dispose(bool disposing)
@@ -313,7 +314,7 @@ namespace QUADEDOR.Sal
             this.qs_VDealer.ControlDataCol = "NDealerID|VDealerName|VdealerCode";
             this.qs_VDealer.ControlLabel = "VDealer";
             this.qs_VDealer.DisplayOnly = false;
-            this.qs_VDealer.EditMode = ControlEditMode.TextBoxDisplayCodeAndName;
+            this.qs_VDealer.EditMode = ControlEditMode.AnyEdit;
             this.qs_VDealer.ErroCode = 0;
             this.qs_VDealer.ImeMode = ImeMode.Disable;
             this.qs_VDealer.IsShowError = true;
@@ -329,7 +330,7 @@ namespace QUADEDOR.Sal
             this.qs_VDealer.Size = new System.Drawing.Size(0x153, 0x1b);
             this.qs_VDealer.SubordinateLength = 0xa3;
             this.qs_VDealer.TabIndex = 1;
-            this.qs_VDealer.validType = ValidType.NO;
+            this.qs_VDealer.validType = ValidType.DefaultValidate;
             this.cbc_VStatus.BindingAndSetOriginalValue = false;
             this.cbc_VStatus.CharacterCase = CharacterCasing.Normal;
             this.cbc_VStatus.ChildControlName = "none";
@@ -338,7 +339,7 @@ namespace QUADEDOR.Sal
             this.cbc_VStatus.ControlLabel = "VStatus";
             this.cbc_VStatus.DisplayOnly = false;
             this.cbc_VStatus.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_VStatus.EditMode = ControlEditMode.TextBoxDisplayCodeAndName;
+            this.cbc_VStatus.EditMode = ControlEditMode.AnyEdit;
             this.cbc_VStatus.ErroCode = 0;
             this.cbc_VStatus.LabelWidth = 60;
             this.cbc_VStatus.LanguageColumn = "vFinishState";
@@ -350,13 +351,13 @@ namespace QUADEDOR.Sal
             this.cbc_VStatus.SelectedIndex = -1;
             this.cbc_VStatus.Size = new System.Drawing.Size(0x99, 0x1b);
             this.cbc_VStatus.TabIndex = 2;
-            this.cbc_VStatus.validType = ValidType.NO;
+            this.cbc_VStatus.validType = ValidType.DefaultValidate;
             this.qs_NDealerID1.CharacterCase = CharacterCasing.Upper;
             this.qs_NDealerID1.ChildControlName = "none";
             this.qs_NDealerID1.ControlDataCol = "NDealerID|VDealerName|VdealerCode";
             this.qs_NDealerID1.ControlLabel = "NDealerID";
             this.qs_NDealerID1.DisplayOnly = false;
-            this.qs_NDealerID1.EditMode = ControlEditMode.ShowNameOnly;
+            this.qs_NDealerID1.EditMode = ControlEditMode.NoEdit;
             this.qs_NDealerID1.ErroCode = 0;
             this.qs_NDealerID1.ImeMode = ImeMode.Disable;
             this.qs_NDealerID1.IsShowError = true;
@@ -373,13 +374,13 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.SubordinateLength = 0xa3;
             this.qs_NDealerID1.TabIndex = 0;
             this.qs_NDealerID1.TabStop = false;
-            this.qs_NDealerID1.validType = ValidType.NO;
+            this.qs_NDealerID1.validType = ValidType.DefaultValidate;
             this.num_NCreditQuota.CharacterCase = CharacterCasing.Normal;
             this.num_NCreditQuota.ControlDataCol = "NCreditQuota";
             this.num_NCreditQuota.ControlLabel = "NCreditQuota";
             this.num_NCreditQuota.DecimalPlaces = 0;
             this.num_NCreditQuota.DisplayOnly = false;
-            this.num_NCreditQuota.EditMode = ControlEditMode.TextBoxDisplayCodeAndName;
+            this.num_NCreditQuota.EditMode = ControlEditMode.AnyEdit;
             this.num_NCreditQuota.ErroCode = 0;
             this.num_NCreditQuota.LabelWidth = 100;
             this.num_NCreditQuota.LanguageColumn = "NCreditQuota";
@@ -396,13 +397,13 @@ namespace QUADEDOR.Sal
             this.num_NCreditQuota.TabIndex = 1;
             this.num_NCreditQuota.TextAlign = HorizontalAlignment.Right;
             this.num_NCreditQuota.ThousandSeparator = false;
-            this.num_NCreditQuota.validType = ValidType.INT;
+            this.num_NCreditQuota.validType = ValidType.NumberValidate;
             this.num_NQuota.CharacterCase = CharacterCasing.Normal;
             this.num_NQuota.ControlDataCol = "NQuota";
             this.num_NQuota.ControlLabel = "NQuota";
             this.num_NQuota.DecimalPlaces = 0;
             this.num_NQuota.DisplayOnly = false;
-            this.num_NQuota.EditMode = ControlEditMode.TextBoxDisplayCodeAndName;
+            this.num_NQuota.EditMode = ControlEditMode.AnyEdit;
             this.num_NQuota.ErroCode = 0;
             this.num_NQuota.LabelWidth = 100;
             this.num_NQuota.LanguageColumn = "NQuota1";
@@ -419,7 +420,7 @@ namespace QUADEDOR.Sal
             this.num_NQuota.TabIndex = 2;
             this.num_NQuota.TextAlign = HorizontalAlignment.Right;
             this.num_NQuota.ThousandSeparator = false;
-            this.num_NQuota.validType = ValidType.INT;
+            this.num_NQuota.validType = ValidType.NumberValidate;
             this.cob_VFinishState.BindingAndSetOriginalValue = false;
             this.cob_VFinishState.CharacterCase = CharacterCasing.Normal;
             this.cob_VFinishState.ChildControlName = "none";
@@ -428,7 +429,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = ControlEditMode.NO;
+            this.cob_VFinishState.EditMode = ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VFinishState";
@@ -441,13 +442,13 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cob_VFinishState.TabIndex = 3;
             this.cob_VFinishState.TabStop = false;
-            this.cob_VFinishState.validType = ValidType.NO;
+            this.cob_VFinishState.validType = ValidType.DefaultValidate;
             this.numId.CharacterCase = CharacterCasing.Normal;
             this.numId.ControlDataCol = "Id";
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = ControlEditMode.TextBoxDisplayCodeAndName;
+            this.numId.EditMode = ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -464,13 +465,13 @@ namespace QUADEDOR.Sal
             this.numId.TabIndex = 4;
             this.numId.TextAlign = HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = ValidType.INT;
+            this.numId.validType = ValidType.NumberValidate;
             this.numId.Visible = false;
             this.dtcDtStamp.CharacterCase = CharacterCasing.Normal;
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = ControlEditMode.TextBoxDisplayCodeAndName;
+            this.dtcDtStamp.EditMode = ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 100;
@@ -483,7 +484,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.dtcDtStamp.TabIndex = 5;
-            this.dtcDtStamp.validType = ValidType.Date;
+            this.dtcDtStamp.validType = ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             this.cob_VType.BindingAndSetOriginalValue = false;
             this.cob_VType.CharacterCase = CharacterCasing.Normal;
@@ -493,7 +494,7 @@ namespace QUADEDOR.Sal
             this.cob_VType.ControlLabel = " ";
             this.cob_VType.DisplayOnly = false;
             this.cob_VType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VType.EditMode = ControlEditMode.NO;
+            this.cob_VType.EditMode = ControlEditMode.NoEdit;
             this.cob_VType.ErroCode = 0;
             this.cob_VType.LabelWidth = 20;
             this.cob_VType.LanguageColumn = "";
@@ -506,7 +507,7 @@ namespace QUADEDOR.Sal
             this.cob_VType.Size = new System.Drawing.Size(90, 0x1b);
             this.cob_VType.TabIndex = 3;
             this.cob_VType.TabStop = false;
-            this.cob_VType.validType = ValidType.NO;
+            this.cob_VType.validType = ValidType.DefaultValidate;
             this.cob_VType.Visible = false;
             this.cobVType.BindingAndSetOriginalValue = false;
             this.cobVType.CharacterCase = CharacterCasing.Normal;
@@ -516,7 +517,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = "01监控车02监管车";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = ControlEditMode.NO;
+            this.cobVType.EditMode = ControlEditMode.NoEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 60;
             this.cobVType.LanguageColumn = "VType";
@@ -529,7 +530,7 @@ namespace QUADEDOR.Sal
             this.cobVType.Size = new System.Drawing.Size(0x86, 0x1b);
             this.cobVType.TabIndex = 6;
             this.cobVType.TabStop = false;
-            this.cobVType.validType = ValidType.NO;
+            this.cobVType.validType = ValidType.DefaultValidate;
             this.cobVType.Visible = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
@@ -742,7 +743,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool flag = true;
-            if (((ToolButton) itemIndex) == ToolButton.Query)
+            if (((ToolButton) itemIndex) == ToolButton.Refresh)
             {
                 flag = this.RetrieveData();
             }
@@ -771,7 +772,7 @@ namespace QUADEDOR.Sal
             {
                 // The workflow cannot run while the master or detail rows are in an edit state or
                 // detail rows are modified. The user must save first.
-                if ((base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse) || (base.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse) || (this.dgvChildMaintain.GetModifiedRows<CreditSVCProxy.MonitorQuota>().Count > 0))
+                if ((base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify) || (base.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify) || (this.dgvChildMaintain.GetModifiedRows<CreditSVCProxy.MonitorQuota>().Count > 0))
                 {
                     MessageBoxHelper.MessageBoxWarning("9138");
                     this.workFlowBar.NeedContinue = false;

@@ -148,7 +148,7 @@ namespace QUADEDOR.Sal
             this.qs_VDealer.ControlDataCol = "NDealerID|VDealerName|VdealerCode";
             this.qs_VDealer.ControlLabel = "VDealer";
             this.qs_VDealer.DisplayOnly = false;
-            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDealer.ErroCode = 0;
             this.qs_VDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDealer.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
             this.qs_VDealer.Size = new System.Drawing.Size(339, 27);
             this.qs_VDealer.SubordinateLength = 163;
             this.qs_VDealer.TabIndex = 1;
-            this.qs_VDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_VStatus
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.Sal
             this.cbc_VStatus.ControlLabel = "VStatus";
             this.cbc_VStatus.DisplayOnly = false;
             this.cbc_VStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cbc_VStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VStatus.ErroCode = 0;
             this.cbc_VStatus.LabelWidth = 60;
             this.cbc_VStatus.LanguageColumn = "vFinishState";
@@ -188,7 +188,7 @@ namespace QUADEDOR.Sal
             this.cbc_VStatus.SelectedIndex = -1;
             this.cbc_VStatus.Size = new System.Drawing.Size(153, 27);
             this.cbc_VStatus.TabIndex = 2;
-            this.cbc_VStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_VStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NDealerID1
             // 
@@ -197,7 +197,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.ControlDataCol = "NDealerID|VDealerName|VdealerCode";
             this.qs_NDealerID1.ControlLabel = "NDealerID";
             this.qs_NDealerID1.DisplayOnly = false;
-            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NDealerID1.ErroCode = 0;
             this.qs_NDealerID1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerID1.IsShowError = true;
@@ -214,7 +214,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.SubordinateLength = 163;
             this.qs_NDealerID1.TabIndex = 0;
             this.qs_NDealerID1.TabStop = false;
-            this.qs_NDealerID1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_NDealerID1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // num_NCreditQuota
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.Sal
             this.num_NCreditQuota.ControlLabel = "NCreditQuota";
             this.num_NCreditQuota.DecimalPlaces = 0;
             this.num_NCreditQuota.DisplayOnly = false;
-            this.num_NCreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_NCreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NCreditQuota.ErroCode = 0;
             this.num_NCreditQuota.LabelWidth = 100;
             this.num_NCreditQuota.LanguageColumn = "NCreditQuota";
@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal
             this.num_NCreditQuota.TabStop = false;
             this.num_NCreditQuota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NCreditQuota.ThousandSeparator = false;
-            this.num_NCreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.num_NCreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NQuota
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.Sal
             this.num_NQuota.ControlLabel = "NQuota";
             this.num_NQuota.DecimalPlaces = 0;
             this.num_NQuota.DisplayOnly = false;
-            this.num_NQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.num_NQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NQuota.ErroCode = 0;
             this.num_NQuota.LabelWidth = 100;
             this.num_NQuota.LanguageColumn = "NQuota1";
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             this.num_NQuota.TabIndex = 2;
             this.num_NQuota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NQuota.ThousandSeparator = false;
-            this.num_NQuota.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.num_NQuota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cob_VFinishState
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VFinishState";
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cob_VFinishState.TabIndex = 3;
             this.cob_VFinishState.TabStop = false;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Sal
             this.numId.TabIndex = 4;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDtStamp
@@ -342,7 +342,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 5;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // cob_VType
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.cob_VType.ControlLabel = " ";
             this.cob_VType.DisplayOnly = false;
             this.cob_VType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_VType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VType.ErroCode = 0;
             this.cob_VType.LabelWidth = 20;
             this.cob_VType.LanguageColumn = "";
@@ -381,7 +381,7 @@ namespace QUADEDOR.Sal
             this.cob_VType.Size = new System.Drawing.Size(90, 27);
             this.cob_VType.TabIndex = 3;
             this.cob_VType.TabStop = false;
-            this.cob_VType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VType.Visible = false;
             // 
             // cobVType
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = "01监控车02监管车";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 60;
             this.cobVType.LanguageColumn = "VType";
@@ -407,7 +407,7 @@ namespace QUADEDOR.Sal
             this.cobVType.Size = new System.Drawing.Size(134, 27);
             this.cobVType.TabIndex = 6;
             this.cobVType.TabStop = false;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVType.Visible = false;
             // 
             // UI_SAL_CRDT_2015_TZ

@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Cancel, ToolButton.Save, 
-                ToolButton.Add, ToolButton.Retrieve, ToolButton.Modify, ToolButton.Delete, 
+                ToolButton.Add, ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, 
                 ToolButton.ModifyLog, ToolButton.Close, ToolButton.Maintain };
         }
         /// <summary>
@@ -143,7 +143,7 @@ namespace QUADEDOR.Sal
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = this.RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -254,8 +254,8 @@ namespace QUADEDOR.Sal
             MonitorQuota dc = new MonitorQuota();
 
             //先判断是否处于浏览状态
-            if (CurrentRowState != ContainerState.Normal
-                || SlaveryRowState != ContainerState.Normal
+            if (CurrentRowState != ContainerState.NotModify
+                || SlaveryRowState != ContainerState.NotModify
                 || this.dgvChildMaintain.GetModifiedRows<MonitorQuota>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");

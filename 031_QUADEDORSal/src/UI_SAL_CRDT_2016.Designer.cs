@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vacctclass.ControlLabel = "Vacctclass 账户类别";
             this.cobR_Vacctclass.DisplayOnly = false;
             this.cobR_Vacctclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobR_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobR_Vacctclass.ErroCode = 0;
             this.cobR_Vacctclass.LabelWidth = 100;
             this.cobR_Vacctclass.LanguageColumn = "VAcctClass";
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vacctclass.SelectedIndex = -1;
             this.cobR_Vacctclass.Size = new System.Drawing.Size(232, 27);
             this.cobR_Vacctclass.TabIndex = 1;
-            this.cobR_Vacctclass.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobR_Vacctclass.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_Vaccttype
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vaccttype.ControlLabel = "Vaccttype 账户类型";
             this.cobR_Vaccttype.DisplayOnly = false;
             this.cobR_Vaccttype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobR_Vaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobR_Vaccttype.ErroCode = 0;
             this.cobR_Vaccttype.LabelWidth = 100;
             this.cobR_Vaccttype.LanguageColumn = "VAcctType";
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vaccttype.SelectedIndex = -1;
             this.cobR_Vaccttype.Size = new System.Drawing.Size(232, 27);
             this.cobR_Vaccttype.TabIndex = 2;
-            this.cobR_Vaccttype.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobR_Vaccttype.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_Vunitflag
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vunitflag.ControlLabel = "Vunitflag 单位标识";
             this.cobR_Vunitflag.DisplayOnly = false;
             this.cobR_Vunitflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobR_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobR_Vunitflag.ErroCode = 0;
             this.cobR_Vunitflag.LabelWidth = 100;
             this.cobR_Vunitflag.LanguageColumn = "VUnitFlag";
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vunitflag.SelectedIndex = -1;
             this.cobR_Vunitflag.Size = new System.Drawing.Size(232, 27);
             this.cobR_Vunitflag.TabIndex = 3;
-            this.cobR_Vunitflag.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobR_Vunitflag.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsR_Vcustomercode
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
             this.qsR_Vcustomercode.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsR_Vcustomercode.ControlLabel = "Vcustomercode单位";
             this.qsR_Vcustomercode.DisplayOnly = false;
-            this.qsR_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsR_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsR_Vcustomercode.ErroCode = 0;
             this.qsR_Vcustomercode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vcustomercode.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             this.qsR_Vcustomercode.Size = new System.Drawing.Size(381, 27);
             this.qsR_Vcustomercode.SubordinateLength = 175;
             this.qsR_Vcustomercode.TabIndex = 4;
-            this.qsR_Vcustomercode.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.qsR_Vcustomercode.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_Vfinishstate
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vfinishstate.ControlLabel = "Vfinishstate 单据状态";
             this.cobR_Vfinishstate.DisplayOnly = false;
             this.cobR_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobR_Vfinishstate.ErroCode = 0;
             this.cobR_Vfinishstate.LabelWidth = 100;
             this.cobR_Vfinishstate.LanguageColumn = "VIsConfirm";
@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
             this.cobR_Vfinishstate.SelectedIndex = -1;
             this.cobR_Vfinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobR_Vfinishstate.TabIndex = 5;
-            this.cobR_Vfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobR_Vfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_Ddate
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddate.ControlLabel = "Ddate 操作日期";
             this.dtcR_Ddate.CustomFormat = "";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelWidth = 100;
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(232, 27);
             this.dtcR_Ddate.TabIndex = 6;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_Ddateend
             // 
@@ -332,7 +332,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddateend.ControlLabel = "-";
             this.dtcR_Ddateend.CustomFormat = "";
             this.dtcR_Ddateend.DisplayOnly = false;
-            this.dtcR_Ddateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcR_Ddateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcR_Ddateend.ErroCode = 0;
             this.dtcR_Ddateend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddateend.LabelWidth = 15;
@@ -345,7 +345,7 @@ namespace QUADEDOR.Sal
             this.dtcR_Ddateend.ShowUpDown = false;
             this.dtcR_Ddateend.Size = new System.Drawing.Size(147, 27);
             this.dtcR_Ddateend.TabIndex = 7;
-            this.dtcR_Ddateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcR_Ddateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbM_Bcancelflag
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.Sal
             this.ckbM_Bcancelflag.ControlDataCol = "VCancelFlag";
             this.ckbM_Bcancelflag.ControlLabel = "Bcancelflag 抵消方式";
             this.ckbM_Bcancelflag.DisplayOnly = false;
-            this.ckbM_Bcancelflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.ckbM_Bcancelflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbM_Bcancelflag.ErroCode = 0;
             this.ckbM_Bcancelflag.LabelLeft = true;
             this.ckbM_Bcancelflag.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Sal
             this.ckbM_Bcancelflag.Size = new System.Drawing.Size(120, 27);
             this.ckbM_Bcancelflag.TabIndex = 11;
             this.ckbM_Bcancelflag.TabStop = false;
-            this.ckbM_Bcancelflag.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.ckbM_Bcancelflag.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcM_Dpostingdateend
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdateend.ControlLabel = "Dpostingdateend 收款截止日期";
             this.dtcM_Dpostingdateend.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Dpostingdateend.DisplayOnly = false;
-            this.dtcM_Dpostingdateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcM_Dpostingdateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Dpostingdateend.ErroCode = 0;
             this.dtcM_Dpostingdateend.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Dpostingdateend.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdateend.ShowUpDown = false;
             this.dtcM_Dpostingdateend.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Dpostingdateend.TabIndex = 8;
-            this.dtcM_Dpostingdateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcM_Dpostingdateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vfinishstate
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vfinishstate.ControlLabel = "Vfinishstate 单据状态";
             this.cobM_Vfinishstate.DisplayOnly = false;
             this.cobM_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vfinishstate.ErroCode = 0;
             this.cobM_Vfinishstate.LabelWidth = 100;
             this.cobM_Vfinishstate.LanguageColumn = "VIsConfirm";
@@ -413,7 +413,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vfinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vfinishstate.TabIndex = 3;
             this.cobM_Vfinishstate.TabStop = false;
-            this.cobM_Vfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vcurmark
             // 
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vcurmark.ControlLabel = "Vcurmark 币符";
             this.cobM_Vcurmark.DisplayOnly = false;
             this.cobM_Vcurmark.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vcurmark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vcurmark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vcurmark.ErroCode = 0;
             this.cobM_Vcurmark.LabelWidth = 100;
             this.cobM_Vcurmark.LanguageColumn = "VCurMark";
@@ -437,7 +437,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vcurmark.SelectedIndex = -1;
             this.cobM_Vcurmark.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vcurmark.TabIndex = 6;
-            this.cobM_Vcurmark.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vcurmark.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vacctclass
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vacctclass.ControlLabel = "Vacctclass 账户类别";
             this.cobM_Vacctclass.DisplayOnly = false;
             this.cobM_Vacctclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vacctclass.ErroCode = 0;
             this.cobM_Vacctclass.LabelWidth = 100;
             this.cobM_Vacctclass.LanguageColumn = "VAcctClass";
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vacctclass.SelectedIndex = -1;
             this.cobM_Vacctclass.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vacctclass.TabIndex = 1;
-            this.cobM_Vacctclass.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vacctclass.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vaccttype
             // 
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vaccttype.ControlLabel = "Vaccttype 账户类型";
             this.cobM_Vaccttype.DisplayOnly = false;
             this.cobM_Vaccttype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vaccttype.ErroCode = 0;
             this.cobM_Vaccttype.LabelWidth = 100;
             this.cobM_Vaccttype.LanguageColumn = "VAcctType";
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vaccttype.SelectedIndex = -1;
             this.cobM_Vaccttype.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vaccttype.TabIndex = 2;
-            this.cobM_Vaccttype.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vaccttype.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vgatheringmode
             // 
@@ -497,7 +497,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vgatheringmode.ControlLabel = "Vgatheringmode 付款方式";
             this.cobM_Vgatheringmode.DisplayOnly = false;
             this.cobM_Vgatheringmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vgatheringmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vgatheringmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vgatheringmode.ErroCode = 0;
             this.cobM_Vgatheringmode.LabelWidth = 100;
             this.cobM_Vgatheringmode.LanguageColumn = "VGatheringMode";
@@ -509,7 +509,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vgatheringmode.SelectedIndex = -1;
             this.cobM_Vgatheringmode.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vgatheringmode.TabIndex = 13;
-            this.cobM_Vgatheringmode.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vgatheringmode.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.cobM_Vgatheringmode.Visible = false;
             // 
             // numM_Nbalance
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             this.numM_Nbalance.ControlLabel = "Nbalance 收款金额";
             this.numM_Nbalance.DecimalPlaces = 2;
             this.numM_Nbalance.DisplayOnly = false;
-            this.numM_Nbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numM_Nbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numM_Nbalance.ErroCode = 0;
             this.numM_Nbalance.LabelWidth = 100;
             this.numM_Nbalance.LanguageColumn = "NBalance";
@@ -541,7 +541,7 @@ namespace QUADEDOR.Sal
             this.numM_Nbalance.TabIndex = 7;
             this.numM_Nbalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numM_Nbalance.ThousandSeparator = false;
-            this.numM_Nbalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numM_Nbalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsM_Vop
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vop.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsM_Vop.ControlLabel = "Vop 操作人";
             this.qsM_Vop.DisplayOnly = false;
-            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vop.ErroCode = 0;
             this.qsM_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vop.IsShowError = true;
@@ -566,7 +566,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vop.SubordinateLength = 163;
             this.qsM_Vop.TabIndex = 9;
             this.qsM_Vop.TabStop = false;
-            this.qsM_Vop.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.qsM_Vop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsM_Vcustomercode
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vcustomercode.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsM_Vcustomercode.ControlLabel = "Vcustomercode 单位";
             this.qsM_Vcustomercode.DisplayOnly = false;
-            this.qsM_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsM_Vcustomercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vcustomercode.ErroCode = 0;
             this.qsM_Vcustomercode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vcustomercode.IsShowError = true;
@@ -590,7 +590,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vcustomercode.Size = new System.Drawing.Size(369, 27);
             this.qsM_Vcustomercode.SubordinateLength = 163;
             this.qsM_Vcustomercode.TabIndex = 5;
-            this.qsM_Vcustomercode.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.qsM_Vcustomercode.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsM_Vconfirmpersoncode
             // 
@@ -599,7 +599,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vconfirmpersoncode.ControlDataCol = "NConfirmPerson|VConfirmPersonName|VConfirmPersonCode";
             this.qsM_Vconfirmpersoncode.ControlLabel = "Vconfirmpersoncode 确认人";
             this.qsM_Vconfirmpersoncode.DisplayOnly = false;
-            this.qsM_Vconfirmpersoncode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsM_Vconfirmpersoncode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vconfirmpersoncode.ErroCode = 0;
             this.qsM_Vconfirmpersoncode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vconfirmpersoncode.IsShowError = true;
@@ -615,7 +615,7 @@ namespace QUADEDOR.Sal
             this.qsM_Vconfirmpersoncode.SubordinateLength = 163;
             this.qsM_Vconfirmpersoncode.TabIndex = 16;
             this.qsM_Vconfirmpersoncode.TabStop = false;
-            this.qsM_Vconfirmpersoncode.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.qsM_Vconfirmpersoncode.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.qsM_Vconfirmpersoncode.Visible = true;
             // 
             // dtcM_Dconfirmdate
@@ -625,7 +625,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dconfirmdate.ControlLabel = "Dconfirmdate 确认日期";
             this.dtcM_Dconfirmdate.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Dconfirmdate.DisplayOnly = false;
-            this.dtcM_Dconfirmdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcM_Dconfirmdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Dconfirmdate.ErroCode = 0;
             this.dtcM_Dconfirmdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Dconfirmdate.LabelWidth = 100;
@@ -639,7 +639,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dconfirmdate.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Dconfirmdate.TabIndex = 17;
             this.dtcM_Dconfirmdate.TabStop = false;
-            this.dtcM_Dconfirmdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcM_Dconfirmdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcM_Dconfirmdate.Visible = true;
             // 
             // cobM_Vbank
@@ -652,7 +652,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vbank.ControlLabel = "Vbank 银行";
             this.cobM_Vbank.DisplayOnly = false;
             this.cobM_Vbank.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vbank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vbank.ErroCode = 0;
             this.cobM_Vbank.LabelWidth = 100;
             this.cobM_Vbank.LanguageColumn = "VBank";
@@ -664,7 +664,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vbank.SelectedIndex = -1;
             this.cobM_Vbank.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vbank.TabIndex = 12;
-            this.cobM_Vbank.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vbank.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.cobM_Vbank.Visible = false;
             // 
             // dtcM_Ddate
@@ -674,7 +674,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Ddate.ControlLabel = "Ddate 操作日期";
             this.dtcM_Ddate.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Ddate.DisplayOnly = false;
-            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Ddate.ErroCode = 0;
             this.dtcM_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Ddate.LabelWidth = 100;
@@ -688,7 +688,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Ddate.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Ddate.TabIndex = 10;
             this.dtcM_Ddate.TabStop = false;
-            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_Vunitflag
             // 
@@ -700,7 +700,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vunitflag.ControlLabel = "Vunitflag 单位标识";
             this.cobM_Vunitflag.DisplayOnly = false;
             this.cobM_Vunitflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobM_Vunitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vunitflag.ErroCode = 0;
             this.cobM_Vunitflag.LabelWidth = 100;
             this.cobM_Vunitflag.LanguageColumn = "VUnitFlag";
@@ -712,7 +712,7 @@ namespace QUADEDOR.Sal
             this.cobM_Vunitflag.SelectedIndex = -1;
             this.cobM_Vunitflag.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vunitflag.TabIndex = 4;
-            this.cobM_Vunitflag.validType = SOLRIFEN.UI.UserControls.ValidType.SqlFieldValidate;
+            this.cobM_Vunitflag.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -721,7 +721,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -743,7 +743,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 14;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTstamp
@@ -753,7 +753,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDTstamp.LabelWidth = 100;
@@ -766,7 +766,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 15;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcM_Dpostingdate
@@ -776,7 +776,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdate.ControlLabel = "Dpostingdate 收款日期";
             this.dtcM_Dpostingdate.CustomFormat = "yyyy-MM-dd";
             this.dtcM_Dpostingdate.DisplayOnly = false;
-            this.dtcM_Dpostingdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcM_Dpostingdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Dpostingdate.ErroCode = 0;
             this.dtcM_Dpostingdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcM_Dpostingdate.LabelWidth = 100;
@@ -790,7 +790,7 @@ namespace QUADEDOR.Sal
             this.dtcM_Dpostingdate.Size = new System.Drawing.Size(232, 27);
             this.dtcM_Dpostingdate.TabIndex = 18;
             this.dtcM_Dpostingdate.TabStop = false;
-            this.dtcM_Dpostingdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateFull;
+            this.dtcM_Dpostingdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_CRDT_2016
             // 

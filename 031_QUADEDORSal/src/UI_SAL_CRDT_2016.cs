@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Util;
 using SOLRIFEN.UI.TemplateForms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
@@ -38,7 +37,7 @@ namespace QUADEDOR.Sal
         {
             loginKey = base.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             // Shows only the STSP style of the template form.
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlySTSP;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.Load += new EventHandler(Page_Load);
             tabSTDP.SelectedIndexChanged += new EventHandler(tabSTDP_SelectedIndexChanged);
 
@@ -53,7 +52,7 @@ namespace QUADEDOR.Sal
            this.cobR_Vacctclass.BindingSource("100051", ComboBoxSource, "VItemName", "VItemCode", true);
            this.cobR_Vunitflag.BindingSource("6081", ComboBoxSource, "VItemName", "VItemCode", "2"); 
            this.cobR_Vfinishstate.BindingSource("CRDTDOCSTATUS");
-           this.dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(dtDatetime, DateTimeType.BeginOfMonth);//默认当月月初
+           this.dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(dtDatetime, DateTimeType.MonthBegin);//默认当月月初
             this.dtcR_Ddateend.ControlValue = GlobalClass.GetSysDate();//默认当前时间
             
             this.cobM_Vacctclass.BindingSource("100051", ComboBoxSource, "VItemName", "VItemCode");
@@ -110,7 +109,7 @@ namespace QUADEDOR.Sal
                 this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.general 
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "0" }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
             }
@@ -119,7 +118,7 @@ namespace QUADEDOR.Sal
         // 工具栏按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close, ToolButton.Menu };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close, ToolButton.Menu };
             this.SelfDefineButtons = new string[][] {   new string[]{"Confirm"} };
         }
 
@@ -127,7 +126,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton functionButton = (ToolButton)itemIndex;
-            if (functionButton == ToolButton.Retrieve)
+            if (functionButton == ToolButton.Refresh)
             {
                 Do_Retrieve();
             }
@@ -171,8 +170,8 @@ namespace QUADEDOR.Sal
                           unitflag,//单位标志
                           vcode.ToString(),//客户代码
                           this.cobR_Vfinishstate.ControlValue.ToString(),//单据状态
-                            GlobalClass.TruncDateTime(this.dtcR_Ddate.ControlValueDateTime, DateTimeType.BeginOfDay).ToString(), //操作时间始
-                            GlobalClass.TruncDateTime(this.dtcR_Ddateend.ControlValueDateTime, DateTimeType.EndOfDay).ToString(), //操作时间至
+                            GlobalClass.TruncDateTime(this.dtcR_Ddate.ControlValueDateTime, DateTimeType.DayBegin).ToString(), //操作时间始
+                            GlobalClass.TruncDateTime(this.dtcR_Ddateend.ControlValueDateTime, DateTimeType.DayEnd).ToString(), //操作时间至
                             loginKey
                   );
                     dgvSTDPBrowse.SetDataSource<CreditBillDC>(this.doName, dcColletion);

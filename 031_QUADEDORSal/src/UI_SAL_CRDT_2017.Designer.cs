@@ -234,7 +234,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvChildMaintain2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildMaintain2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildMaintain2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildMaintain2.IfHideZero = false;
             this.dgvChildMaintain2.IsShowRowNumber = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qs_NDealerID.ControlLabel = "经销商代码";
             this.qs_NDealerID.DisplayOnly = false;
-            this.qs_NDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.qs_NDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NDealerID.ErroCode = 0;
             this.qs_NDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerID.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeBegin.ControlLabel = "操作日期";
             this.dt_DateTimeBegin.CustomFormat = "yyyy/MM/dd";
             this.dt_DateTimeBegin.DisplayOnly = false;
-            this.dt_DateTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dt_DateTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DateTimeBegin.ErroCode = 0;
             this.dt_DateTimeBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_DateTimeBegin.LabelWidth = 90;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeBegin.ShowUpDown = false;
             this.dt_DateTimeBegin.Size = new System.Drawing.Size(222, 27);
             this.dt_DateTimeBegin.TabIndex = 2;
-            this.dt_DateTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DateTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeEnd.ControlLabel = "";
             this.dt_DateTimeEnd.CustomFormat = "yyyy/MM/dd";
             this.dt_DateTimeEnd.DisplayOnly = false;
-            this.dt_DateTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dt_DateTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DateTimeEnd.ErroCode = 0;
             this.dt_DateTimeEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_DateTimeEnd.LabelWidth = 1;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeEnd.ShowUpDown = false;
             this.dt_DateTimeEnd.Size = new System.Drawing.Size(133, 27);
             this.dt_DateTimeEnd.TabIndex = 4;
-            this.dt_DateTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DateTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_VFinishState
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.Sal
             this.cbc_VFinishState.ControlLabel = "状态";
             this.cbc_VFinishState.DisplayOnly = false;
             this.cbc_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.cbc_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VFinishState.ErroCode = 0;
             this.cbc_VFinishState.LabelWidth = 100;
             this.cbc_VFinishState.LanguageColumn = "vFinishState";
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.tb_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VBillNO.ControlLabel = "调整单编号";
             this.tb_VBillNO.DisplayOnly = false;
-            this.tb_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tb_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VBillNO.ErroCode = 0;
             this.tb_VBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VBillNO.LabelWidth = 100;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -415,7 +415,7 @@ namespace QUADEDOR.Sal
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // qs_NDealerID1
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qs_NDealerID1.ControlLabel = "经销商代码";
             this.qs_NDealerID1.DisplayOnly = false;
-            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_ONLY;
+            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NDealerID1.ErroCode = 0;
             this.qs_NDealerID1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerID1.IsShowError = true;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyID.ControlLabel = "公司ID1";
             this.numNCompanyID.DecimalPlaces = 2;
             this.numNCompanyID.DisplayOnly = false;
-            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyID.ErroCode = 0;
             this.numNCompanyID.LabelWidth = 100;
             this.numNCompanyID.LanguageColumn = "NCompanyID";
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyID.TabIndex = 2;
             this.numNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyID.ThousandSeparator = false;
-            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyID.Visible = false;
             // 
             // cob_VFinishState
@@ -486,7 +486,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "状态";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VFinishState";
@@ -511,7 +511,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleArea.ControlLabel = "销售域";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_ONLY;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 100;
             this.cob_VSaleArea.LanguageColumn = "VSaleArea";
@@ -533,7 +533,7 @@ namespace QUADEDOR.Sal
             this.tb_VLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VLinkMan.ControlLabel = "联系人";
             this.tb_VLinkMan.DisplayOnly = false;
-            this.tb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VLinkMan.ErroCode = 0;
             this.tb_VLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VLinkMan.LabelWidth = 100;
@@ -558,7 +558,7 @@ namespace QUADEDOR.Sal
             this.tb_VTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VTel.ControlLabel = "电话";
             this.tb_VTel.DisplayOnly = false;
-            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTel.ErroCode = 0;
             this.tb_VTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VTel.LabelWidth = 100;
@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
             this.tb_VMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VMobil.ControlLabel = "移动电话";
             this.tb_VMobil.DisplayOnly = false;
-            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMobil.ErroCode = 0;
             this.tb_VMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VMobil.LabelWidth = 100;
@@ -608,7 +608,7 @@ namespace QUADEDOR.Sal
             this.tb_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VRemark.ControlLabel = "经销商备注";
             this.tb_VRemark.DisplayOnly = false;
-            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VRemark.ErroCode = 0;
             this.tb_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VRemark.LabelWidth = 100;
@@ -633,7 +633,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark1.ControlLabel = "商代处备注1";
             this.txtVRemark1.DisplayOnly = false;
-            this.txtVRemark1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.txtVRemark1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark1.ErroCode = 0;
             this.txtVRemark1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark1.LabelWidth = 100;
@@ -659,7 +659,7 @@ namespace QUADEDOR.Sal
             this.tb_VRemark2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VRemark2.ControlLabel = "品系科室备注";
             this.tb_VRemark2.DisplayOnly = false;
-            this.tb_VRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tb_VRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VRemark2.ErroCode = 0;
             this.tb_VRemark2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VRemark2.LabelWidth = 100;
@@ -685,7 +685,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark3.ControlLabel = "计划管理室备注1";
             this.txtVRemark3.DisplayOnly = false;
-            this.txtVRemark3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.txtVRemark3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark3.ErroCode = 0;
             this.txtVRemark3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark3.LabelWidth = 100;
@@ -710,7 +710,7 @@ namespace QUADEDOR.Sal
             this.dtc_DOperate.ControlDataCol = "DOperate";
             this.dtc_DOperate.ControlLabel = "操作日期";
             this.dtc_DOperate.DisplayOnly = false;
-            this.dtc_DOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+            this.dtc_DOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DOperate.ErroCode = 0;
             this.dtc_DOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_DOperate.LabelWidth = 100;
@@ -724,7 +724,7 @@ namespace QUADEDOR.Sal
             this.dtc_DOperate.Size = new System.Drawing.Size(232, 27);
             this.dtc_DOperate.TabIndex = 12;
             this.dtc_DOperate.TabStop = false;
-            this.dtc_DOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_NOperate
             // 
@@ -733,7 +733,7 @@ namespace QUADEDOR.Sal
             this.qs_NOperate.ControlDataCol = "NOperate|VOperateName|VOperate";
             this.qs_NOperate.ControlLabel = "操作员";
             this.qs_NOperate.DisplayOnly = false;
-            this.qs_NOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+            this.qs_NOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NOperate.ErroCode = 0;
             this.qs_NOperate.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NOperate.IsShowError = true;
@@ -758,7 +758,7 @@ namespace QUADEDOR.Sal
             this.dtcDValidDate.ControlDataCol = "DValidDate";
             this.dtcDValidDate.ControlLabel = "有效截止日期1";
             this.dtcDValidDate.DisplayOnly = false;
-            this.dtcDValidDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtcDValidDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDValidDate.ErroCode = 0;
             this.dtcDValidDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDValidDate.LabelWidth = 100;
@@ -771,7 +771,7 @@ namespace QUADEDOR.Sal
             this.dtcDValidDate.ShowUpDown = false;
             this.dtcDValidDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDValidDate.TabIndex = 14;
-            this.dtcDValidDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDValidDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDValidDate.Visible = false;
             // 
             // dtcDtStamp
@@ -780,7 +780,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 100;
@@ -793,7 +793,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 15;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // tb_VBillNO1
@@ -803,7 +803,7 @@ namespace QUADEDOR.Sal
             this.tb_VBillNO1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VBillNO1.ControlLabel = "调整单编号";
             this.tb_VBillNO1.DisplayOnly = false;
-            this.tb_VBillNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+            this.tb_VBillNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VBillNO1.ErroCode = 0;
             this.tb_VBillNO1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VBillNO1.LabelWidth = 100;
@@ -829,7 +829,7 @@ namespace QUADEDOR.Sal
             this.num_Quota.ControlLabel = "监控车额度";
             this.num_Quota.DecimalPlaces = 0;
             this.num_Quota.DisplayOnly = false;
-            this.num_Quota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+            this.num_Quota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_Quota.ErroCode = 0;
             this.num_Quota.LabelWidth = 100;
             this.num_Quota.LanguageColumn = "";
@@ -852,7 +852,7 @@ namespace QUADEDOR.Sal
             this.num_Quota.TabStop = false;
             this.num_Quota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_Quota.ThousandSeparator = false;
-            this.num_Quota.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_Quota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_CreditQuota
             // 
@@ -861,7 +861,7 @@ namespace QUADEDOR.Sal
             this.num_CreditQuota.ControlLabel = "信用额度";
             this.num_CreditQuota.DecimalPlaces = 0;
             this.num_CreditQuota.DisplayOnly = false;
-            this.num_CreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+            this.num_CreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_CreditQuota.ErroCode = 0;
             this.num_CreditQuota.LabelWidth = 100;
             this.num_CreditQuota.LanguageColumn = "";
@@ -884,7 +884,7 @@ namespace QUADEDOR.Sal
             this.num_CreditQuota.TabStop = false;
             this.num_CreditQuota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_CreditQuota.ThousandSeparator = false;
-            this.num_CreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_CreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_CRDT_2017
             // 

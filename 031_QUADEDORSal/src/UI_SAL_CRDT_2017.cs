@@ -181,15 +181,15 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[11]{ 
-                    ToolButton.Retrieve,
+                    ToolButton.Refresh,
                     ToolButton.ExportToExcel,
-                    ToolButton.AddNew,
+                    ToolButton.Add,
                     ToolButton.Delete,
                     ToolButton.Cancel,
                     ToolButton.Save,
                     ToolButton.SubAdd,
                     ToolButton.SubDelete,
-                    ToolButton.Exit,
+                    ToolButton.Close,
                     ToolButton.Calculator,
                     ToolButton.Refresh };
         }
@@ -199,15 +199,15 @@ namespace QUADEDOR.Sal
             bool base_success = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     base_success = RetrieveData();
                     break;
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     base_success = AddInit();
                     break;
                 case ToolButton.Save:
                     //保存
-                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.AddNew || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         base_success = false;
                         base_success = SaveRecord();
@@ -381,7 +381,7 @@ namespace QUADEDOR.Sal
                 // Workflow actions from the edit tab are blocked while the bill is being added or
                 // edited, or while it has unsaved line changes. This keeps the workflow acting on
                 // the version that is stored on the server.
-                if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.VIEW
+                if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify
                     || dgvChildMaintain2.GetModifiedDataRow().Count > 0)
                 {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("9138");
@@ -551,7 +551,7 @@ namespace QUADEDOR.Sal
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 qs_NDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qs_NDealerID.EditMode = ControlEditMode.READ_ONLY;
+                qs_NDealerID.EditMode = ControlEditMode.NoEdit;
 
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HEADQUARTERS)
@@ -598,7 +598,7 @@ namespace QUADEDOR.Sal
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 qs_NDealerID1.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qs_NDealerID1.EditMode = ControlEditMode.READ_ONLY;
+                qs_NDealerID1.EditMode = ControlEditMode.NoEdit;
                 // Dealer users never trigger AfterSelectedData on a fixed dealer, so the sales
                 // areas are bound here instead.
                 BindingSaleArea(personOrgDealer.NOrgID);
@@ -746,7 +746,7 @@ namespace QUADEDOR.Sal
                 QUADEDOR.Proxy.DealerSVCProxy.LoginKey loginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                 try
                 {
-                    dealerSvcInfo = rc_client.GetDealer(ref dealer, (decimal)qs_NDealerID1.ControlValueDecimal, loginKey);
+                    dealerSvcInfo = rc_client.GetDealer(out dealer, (decimal)qs_NDealerID1.ControlValueDecimal, loginKey);
                     if (dealerSvcInfo)
                     {
                         tb_VLinkMan.ControlValue = dealer.VManager;

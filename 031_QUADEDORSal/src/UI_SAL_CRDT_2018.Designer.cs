@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qs_NDealerID.ControlLabel = "经销商代码";
             this.qs_NDealerID.DisplayOnly = false;
-            this.qs_NDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.qs_NDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NDealerID.ErroCode = 0;
             this.qs_NDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerID.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeBegin.ControlLabel = "操作日期";
             this.dt_DateTimeBegin.CustomFormat = "yyyy/MM/dd";
             this.dt_DateTimeBegin.DisplayOnly = false;
-            this.dt_DateTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.dt_DateTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DateTimeBegin.ErroCode = 0;
             this.dt_DateTimeBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_DateTimeBegin.LabelWidth = 70;
@@ -265,7 +265,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeBegin.ShowUpDown = false;
             this.dt_DateTimeBegin.Size = new System.Drawing.Size(202, 27);
             this.dt_DateTimeBegin.TabIndex = 2;
-            this.dt_DateTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DateTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dt_DateTimeEnd.CustomFormat = "yyyy/MM/dd";
             this.dt_DateTimeEnd.DisplayOnly = false;
-            this.dt_DateTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.dt_DateTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DateTimeEnd.ErroCode = 0;
             this.dt_DateTimeEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_DateTimeEnd.LabelWidth = 1;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Sal
             this.dt_DateTimeEnd.ShowUpDown = false;
             this.dt_DateTimeEnd.Size = new System.Drawing.Size(133, 27);
             this.dt_DateTimeEnd.TabIndex = 4;
-            this.dt_DateTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DateTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_VFinishState
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "userLabel1";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 70;
             this.cob_VFinishState.LanguageColumn = "vFinishState";
@@ -326,7 +326,7 @@ namespace QUADEDOR.Sal
             this.txt_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VBillNO.ControlLabel = "调整单编号";
             this.txt_VBillNO.DisplayOnly = false;
-            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VBillNO.ErroCode = 0;
             this.txt_VBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VBillNO.LabelWidth = 100;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Sal
             this.txtVFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFlag.ControlLabel = "用来表示工作流状态流转的标识0/部长审批总数量>0 1/部长终审 总数量=01";
             this.txtVFlag.DisplayOnly = false;
-            this.txtVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFlag.ErroCode = 0;
             this.txtVFlag.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVFlag.LabelWidth = 100;
@@ -377,7 +377,7 @@ namespace QUADEDOR.Sal
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -399,7 +399,7 @@ namespace QUADEDOR.Sal
             this.numId.TabIndex = 1;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // qs_NDealerID1
@@ -409,7 +409,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealerID1.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qs_NDealerID1.ControlLabel = "经销商代码";
             this.qs_NDealerID1.DisplayOnly = false;
-            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.qs_NDealerID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NDealerID1.ErroCode = 0;
             this.qs_NDealerID1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerID1.IsShowError = true;
@@ -435,7 +435,7 @@ namespace QUADEDOR.Sal
             this.txtVDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealer.ControlLabel = "经销商代码1";
             this.txtVDealer.DisplayOnly = false;
-            this.txtVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealer.ErroCode = 0;
             this.txtVDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealer.LabelWidth = 100;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.txtVDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerName.ControlLabel = "经销商名称1";
             this.txtVDealerName.DisplayOnly = false;
-            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerName.ErroCode = 0;
             this.txtVDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerName.LabelWidth = 100;
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyID.ControlLabel = "公司ID1";
             this.numNCompanyID.DecimalPlaces = 2;
             this.numNCompanyID.DisplayOnly = false;
-            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCompanyID.ErroCode = 0;
             this.numNCompanyID.LabelWidth = 100;
             this.numNCompanyID.LanguageColumn = "NCompanyID";
@@ -509,7 +509,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyID.TabIndex = 5;
             this.numNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyID.ThousandSeparator = false;
-            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyID.Visible = false;
             // 
             // cob_VFinishState1
@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState1.ControlLabel = "状态";
             this.cob_VFinishState1.DisplayOnly = false;
             this.cob_VFinishState1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.cob_VFinishState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState1.ErroCode = 0;
             this.cob_VFinishState1.LabelWidth = 100;
             this.cob_VFinishState1.LanguageColumn = "VFinishState";
@@ -544,7 +544,7 @@ namespace QUADEDOR.Sal
             this.txtVFinishStateText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinishStateText.ControlLabel = "状态描述1";
             this.txtVFinishStateText.DisplayOnly = false;
-            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinishStateText.ErroCode = 0;
             this.txtVFinishStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinishStateText.LabelWidth = 100;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleArea.ControlLabel = "销售域";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 100;
             this.cob_VSaleArea.LanguageColumn = "VSaleArea";
@@ -595,7 +595,7 @@ namespace QUADEDOR.Sal
             this.txtVSaleAreaText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSaleAreaText.ControlLabel = "销售域1";
             this.txtVSaleAreaText.DisplayOnly = false;
-            this.txtVSaleAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVSaleAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSaleAreaText.ErroCode = 0;
             this.txtVSaleAreaText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSaleAreaText.LabelWidth = 100;
@@ -621,7 +621,7 @@ namespace QUADEDOR.Sal
             this.txt_VLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VLinkMan.ControlLabel = "联系人";
             this.txt_VLinkMan.DisplayOnly = false;
-            this.txt_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VLinkMan.ErroCode = 0;
             this.txt_VLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VLinkMan.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.Sal
             this.txt_VTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VTel.ControlLabel = "电话";
             this.txt_VTel.DisplayOnly = false;
-            this.txt_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VTel.ErroCode = 0;
             this.txt_VTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VTel.LabelWidth = 100;
@@ -673,7 +673,7 @@ namespace QUADEDOR.Sal
             this.txt_VMobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VMobil.ControlLabel = "移动电话";
             this.txt_VMobil.DisplayOnly = false;
-            this.txt_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VMobil.ErroCode = 0;
             this.txt_VMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VMobil.LabelWidth = 100;
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
             this.txt_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VRemark.ControlLabel = "经销商备注";
             this.txt_VRemark.DisplayOnly = false;
-            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRemark.ErroCode = 0;
             this.txt_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRemark.LabelWidth = 100;
@@ -725,7 +725,7 @@ namespace QUADEDOR.Sal
             this.txt_VRemark1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VRemark1.ControlLabel = "商代处备注";
             this.txt_VRemark1.DisplayOnly = false;
-            this.txt_VRemark1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VRemark1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRemark1.ErroCode = 0;
             this.txt_VRemark1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRemark1.LabelWidth = 100;
@@ -751,7 +751,7 @@ namespace QUADEDOR.Sal
             this.txt_VRemark2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VRemark2.ControlLabel = "品系科室备注";
             this.txt_VRemark2.DisplayOnly = false;
-            this.txt_VRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRemark2.ErroCode = 0;
             this.txt_VRemark2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRemark2.LabelWidth = 100;
@@ -777,7 +777,7 @@ namespace QUADEDOR.Sal
             this.txt_VRemark3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VRemark3.ControlLabel = "计划管理室备注";
             this.txt_VRemark3.DisplayOnly = false;
-            this.txt_VRemark3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VRemark3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRemark3.ErroCode = 0;
             this.txt_VRemark3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRemark3.LabelWidth = 100;
@@ -802,7 +802,7 @@ namespace QUADEDOR.Sal
             this.dtc_DOperate.ControlDataCol = "DOperate";
             this.dtc_DOperate.ControlLabel = "操作日期";
             this.dtc_DOperate.DisplayOnly = false;
-            this.dtc_DOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.dtc_DOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DOperate.ErroCode = 0;
             this.dtc_DOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_DOperate.LabelWidth = 100;
@@ -816,7 +816,7 @@ namespace QUADEDOR.Sal
             this.dtc_DOperate.Size = new System.Drawing.Size(232, 27);
             this.dtc_DOperate.TabIndex = 17;
             this.dtc_DOperate.TabStop = false;
-            this.dtc_DOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_NOperate
             // 
@@ -825,7 +825,7 @@ namespace QUADEDOR.Sal
             this.qs_NOperate.ControlDataCol = "NOperate|VOperateName|VOperate";
             this.qs_NOperate.ControlLabel = "操作员";
             this.qs_NOperate.DisplayOnly = false;
-            this.qs_NOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.qs_NOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NOperate.ErroCode = 0;
             this.qs_NOperate.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NOperate.IsShowError = true;
@@ -851,7 +851,7 @@ namespace QUADEDOR.Sal
             this.txtVOperate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOperate.ControlLabel = "操作员代码1";
             this.txtVOperate.DisplayOnly = false;
-            this.txtVOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperate.ErroCode = 0;
             this.txtVOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperate.LabelWidth = 100;
@@ -877,7 +877,7 @@ namespace QUADEDOR.Sal
             this.txtVOperateName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOperateName.ControlLabel = "操作员名称1";
             this.txtVOperateName.DisplayOnly = false;
-            this.txtVOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.txtVOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperateName.ErroCode = 0;
             this.txtVOperateName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperateName.LabelWidth = 100;
@@ -902,7 +902,7 @@ namespace QUADEDOR.Sal
             this.dtcDValidDate.ControlDataCol = "DValidDate";
             this.dtcDValidDate.ControlLabel = "调整额度有效截止日期";
             this.dtcDValidDate.DisplayOnly = false;
-            this.dtcDValidDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.dtcDValidDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDValidDate.ErroCode = 0;
             this.dtcDValidDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDValidDate.LabelWidth = 130;
@@ -916,7 +916,7 @@ namespace QUADEDOR.Sal
             this.dtcDValidDate.Size = new System.Drawing.Size(262, 27);
             this.dtcDValidDate.TabIndex = 21;
             this.dtcDValidDate.TabStop = false;
-            this.dtcDValidDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDValidDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDtStamp
             // 
@@ -924,7 +924,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedValue;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 100;
@@ -937,7 +937,7 @@ namespace QUADEDOR.Sal
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 22;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // txt_VBillNO1
@@ -947,7 +947,7 @@ namespace QUADEDOR.Sal
             this.txt_VBillNO1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VBillNO1.ControlLabel = "调整单编号";
             this.txt_VBillNO1.DisplayOnly = false;
-            this.txt_VBillNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.txt_VBillNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VBillNO1.ErroCode = 0;
             this.txt_VBillNO1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VBillNO1.LabelWidth = 100;
@@ -972,7 +972,7 @@ namespace QUADEDOR.Sal
             this.num_Quota.ControlLabel = "监控车额度";
             this.num_Quota.DecimalPlaces = 0;
             this.num_Quota.DisplayOnly = false;
-            this.num_Quota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.num_Quota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_Quota.ErroCode = 0;
             this.num_Quota.LabelWidth = 100;
             this.num_Quota.Location = new System.Drawing.Point(3, 102);
@@ -993,7 +993,7 @@ namespace QUADEDOR.Sal
             this.num_Quota.TabStop = false;
             this.num_Quota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_Quota.ThousandSeparator = false;
-            this.num_Quota.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_Quota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_CreditQuota
             // 
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.Sal
             this.num_CreditQuota.ControlLabel = "信用额度";
             this.num_CreditQuota.DecimalPlaces = 0;
             this.num_CreditQuota.DisplayOnly = false;
-            this.num_CreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.num_CreditQuota.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_CreditQuota.ErroCode = 0;
             this.num_CreditQuota.LabelWidth = 70;
             this.num_CreditQuota.Location = new System.Drawing.Point(201, 102);
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.Sal
             this.num_CreditQuota.TabStop = false;
             this.num_CreditQuota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_CreditQuota.ThousandSeparator = false;
-            this.num_CreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_CreditQuota.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNModifycrdtqty
             // 
@@ -1031,7 +1031,7 @@ namespace QUADEDOR.Sal
             this.numNModifycrdtqty.ControlLabel = "本次调整信用额度";
             this.numNModifycrdtqty.DecimalPlaces = 2;
             this.numNModifycrdtqty.DisplayOnly = false;
-            this.numNModifycrdtqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Protected;
+            this.numNModifycrdtqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNModifycrdtqty.ErroCode = 0;
             this.numNModifycrdtqty.LabelWidth = 110;
             this.numNModifycrdtqty.LanguageColumn = "NModifycrdtqty";
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.Sal
             this.numNModifycrdtqty.TabStop = false;
             this.numNModifycrdtqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNModifycrdtqty.ThousandSeparator = false;
-            this.numNModifycrdtqty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNModifycrdtqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNModifycrdtqty.Visible = false;
             // 
             // UI_SAL_CRDT_2018

@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -174,7 +175,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Refresh, ToolButton.Save, ToolButton.Help, ToolButton.ExportToExcel, ToolButton.PrintReport, ToolButton.Submit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Save, ToolButton.Help, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Submit };
             SelfDefineButtons = new string[][] { 
                 new string[] { "PrintApplyBill"}
             };
@@ -196,7 +197,7 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
                 //检索
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     success = RetrieveData();
                     break;
                 //保存
@@ -204,7 +205,7 @@ namespace QUADEDOR.Sal
                     // Lines are saved before the master, and a failed line save breaks out before
                     // the master is touched. This stops a master from being stored with invalid
                     // lines.
-                    if (SlaveryRowState == ContainerState.Modified || SlaveryRowState == ContainerState.AddNew)
+                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         success = DoSaveDetail();
                         if (!success)
@@ -213,7 +214,7 @@ namespace QUADEDOR.Sal
                         }
                     }
                     //若主表有变化则保存主表。默认主表无变化。
-                    if (CurrentRowState == ContainerState.Modified || CurrentRowState == ContainerState.AddNew)
+                    if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
                     {
                         success = DoSaveMaster();
                         if (!success)
@@ -329,7 +330,7 @@ namespace QUADEDOR.Sal
                     return;
                 }
                 //保存主从界面
-                if (CurrentRowState != ContainerState.Saved || SlaveryRowState != ContainerState.Saved || (dgvChildMaintain.GetModifiedRows<MonitorQuotaBill>().Count > 0))
+                if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify || (dgvChildMaintain.GetModifiedRows<MonitorQuotaBill>().Count > 0))
                 {
                     MessageBoxHelper.MessageBoxWarning("9138");
                     workFlowToolBar1.NeedContinue = false;
@@ -532,7 +533,7 @@ namespace QUADEDOR.Sal
         {
 
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerGroup)
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer)
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent)
                 {
@@ -544,9 +545,9 @@ namespace QUADEDOR.Sal
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 qs_NDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                this.qs_NDealerID.EditMode = ControlEditMode.Protected;
+                this.qs_NDealerID.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" };
@@ -568,7 +569,7 @@ namespace QUADEDOR.Sal
         {
 
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerGroup)
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer)
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent)
                 {
@@ -580,9 +581,9 @@ namespace QUADEDOR.Sal
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 qs_NDealerID1.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                this.qs_NDealerID1.EditMode = ControlEditMode.Protected;
+                this.qs_NDealerID1.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" };
@@ -799,8 +800,8 @@ namespace QUADEDOR.Sal
                     workFlowToolBar1.ChangeWFButtonEnabled("02", true, false);
                     if (this.tabControl1.SelectedIndex == 1)
                     {
-                        dtcDValidDate.EditMode = ControlEditMode.FixedValue;
-                        txt_VRemark1.EditMode = ControlEditMode.FixedValue;
+                        dtcDValidDate.EditMode = ControlEditMode.NoEdit;
+                        txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                         txt_VRemark1.ControlImeMode = ImeMode.Hangul;
                         dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = false;
                     }
@@ -812,15 +813,15 @@ namespace QUADEDOR.Sal
                     workFlowToolBar1.ChangeWFButtonEnabled("02", true, true);
                     if (this.tabControl1.SelectedIndex == 1)
                     {
-                        dtcDValidDate.EditMode = ControlEditMode.Protected;
-                        txt_VRemark1.EditMode = ControlEditMode.Protected;
+                        dtcDValidDate.EditMode = ControlEditMode.NoEdit;
+                        txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                         txt_VRemark1.ControlImeMode = ImeMode.Hangul;
                         dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = true;
                     }
                 }
-                txt_VRemark2.EditMode = ControlEditMode.Protected;
+                txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark2.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark3.EditMode = ControlEditMode.Protected;
+                txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark3.ControlImeMode = ImeMode.Hangul;
             }
             else if (this.loginKey.Transcode == "UI_SAL_CRDT_2018_01")
@@ -832,8 +833,8 @@ namespace QUADEDOR.Sal
                     workFlowToolBar1.ChangeWFButtonEnabled("03", true, false);
                     if (this.tabControl1.SelectedIndex == 1)
                     {
-                        dtcDValidDate.EditMode = ControlEditMode.FixedValue;
-                        txt_VRemark2.EditMode = ControlEditMode.FixedValue;
+                        dtcDValidDate.EditMode = ControlEditMode.NoEdit;
+                        txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                         txt_VRemark2.ControlImeMode = ImeMode.Hangul;
                         dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = false;
                     }
@@ -845,16 +846,16 @@ namespace QUADEDOR.Sal
                     workFlowToolBar1.ChangeWFButtonEnabled("03", true, true);
                     if (this.tabControl1.SelectedIndex == 1)
                     {
-                        dtcDValidDate.EditMode = ControlEditMode.Protected;
-                        txt_VRemark2.EditMode = ControlEditMode.Protected;
+                        dtcDValidDate.EditMode = ControlEditMode.NoEdit;
+                        txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                         txt_VRemark2.ControlImeMode = ImeMode.Hangul;
                         dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = true;
                     }
                 }
 
-                txt_VRemark3.EditMode = ControlEditMode.Protected;
+                txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark3.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark1.EditMode = ControlEditMode.Protected;
+                txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark1.ControlImeMode = ImeMode.Hangul;
             }
             else if (this.loginKey.Transcode == "UI_SAL_CRDT_2018_02")
@@ -866,8 +867,8 @@ namespace QUADEDOR.Sal
                     workFlowToolBar1.ChangeWFButtonEnabled("04", true, false);
                     if (this.tabControl1.SelectedIndex == 1)
                     {
-                        dtcDValidDate.EditMode = ControlEditMode.FixedValue;
-                        txt_VRemark3.EditMode = ControlEditMode.FixedValue;
+                        dtcDValidDate.EditMode = ControlEditMode.NoEdit;
+                        txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                         txt_VRemark3.ControlImeMode = ImeMode.Hangul;
                         dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = false;
                     }
@@ -879,24 +880,24 @@ namespace QUADEDOR.Sal
                     workFlowToolBar1.ChangeWFButtonEnabled("04", true, true);
                     if (this.tabControl1.SelectedIndex == 1)
                     {
-                        dtcDValidDate.EditMode = ControlEditMode.Protected;
-                        txt_VRemark3.EditMode = ControlEditMode.Protected;
+                        dtcDValidDate.EditMode = ControlEditMode.NoEdit;
+                        txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                         txt_VRemark3.ControlImeMode = ImeMode.Hangul;
                         dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = true;
                     }
                 }
-                txt_VRemark1.EditMode = ControlEditMode.Protected;
+                txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark1.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark2.EditMode = ControlEditMode.Protected;
+                txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark2.ControlImeMode = ImeMode.Hangul;
             }
             else if (this.loginKey.Transcode == "UI_SAL_CRDT_2018_03")
             {
-                txt_VRemark1.EditMode = ControlEditMode.Protected;
+                txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark1.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark2.EditMode = ControlEditMode.Protected;
+                txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark2.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark3.EditMode = ControlEditMode.Protected;
+                txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark3.ControlImeMode = ImeMode.Hangul;
                 dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = true;
                 // Role _03 never edits quotas. In state 40 it can advance, in state 50 only the
@@ -922,11 +923,11 @@ namespace QUADEDOR.Sal
             }
             else if (this.loginKey.Transcode == "UI_SAL_CRDT_2018_04")
             {
-                txt_VRemark1.EditMode = ControlEditMode.Protected;
+                txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark1.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark2.EditMode = ControlEditMode.Protected;
+                txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark2.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark3.EditMode = ControlEditMode.Protected;
+                txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark3.ControlImeMode = ImeMode.Hangul;
                 dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = true;
                 // For role _04, states other than 50 and 70 leave the buttons as they were.
@@ -945,22 +946,22 @@ namespace QUADEDOR.Sal
             }
             else if (this.loginKey.Transcode == "UI_SAL_CRDT_2018_05")
             {
-                txt_VRemark1.EditMode = ControlEditMode.Protected;
+                txt_VRemark1.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark1.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark2.EditMode = ControlEditMode.Protected;
+                txt_VRemark2.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark2.ControlImeMode = ImeMode.Hangul;
-                txt_VRemark3.EditMode = ControlEditMode.Protected;
+                txt_VRemark3.EditMode = ControlEditMode.NoEdit;
                 txt_VRemark3.ControlImeMode = ImeMode.Hangul;
                 dgvChildMaintain.Columns["NAuditQuota"].ReadOnly = true;
                 // Role _05 gets a protected credit quantity field in state 80 and the FixedValue
                 // mode in any other state.
                 if (bill.VFinishState == "80")
                 {
-                    numNModifycrdtqty.EditMode = ControlEditMode.Protected;
+                    numNModifycrdtqty.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    numNModifycrdtqty.EditMode = ControlEditMode.FixedValue;
+                    numNModifycrdtqty.EditMode = ControlEditMode.NoEdit;
                 }
             }
         } 

@@ -32,7 +32,7 @@ namespace QUADEDOR.Sal
             : this()
         {
             //已知报表的大小
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.parent = parent;
             this.Text = vFormText;
             // The report is already known to fit A4, so the paper type is fixed rather than chosen
@@ -51,7 +51,7 @@ namespace QUADEDOR.Sal
             ToolButton enumBtnIndex = (ToolButton)btnIndex;
             switch (enumBtnIndex)
             {
-                case ToolButton.buttonConfirm:
+                case ToolButton.Confirm:
                     {
                         // Confirm closes the form with OK only if a print happened earlier.
                         this.DialogResult = print;

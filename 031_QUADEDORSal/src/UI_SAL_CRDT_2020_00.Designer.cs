@@ -212,7 +212,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.ControlDataCol = "NCustomerID|VDealerShortName|VDealerCode";
             this.qsDealerQ.ControlLabel = "NDealerID";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.SubordinateLength = 166;
             this.qsDealerQ.TabIndex = 3;
             this.qsDealerQ.Tag = "True";
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobUnitFlagQ
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlagQ.ControlLabel = "VUnitFlag";
             this.cobUnitFlagQ.DisplayOnly = false;
             this.cobUnitFlagQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobUnitFlagQ.ErroCode = 0;
             this.cobUnitFlagQ.LabelWidth = 75;
             this.cobUnitFlagQ.LanguageColumn = "VUnitFlag";
@@ -254,7 +254,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlagQ.Size = new System.Drawing.Size(186, 27);
             this.cobUnitFlagQ.TabIndex = 2;
             this.cobUnitFlagQ.Tag = "True";
-            this.cobUnitFlagQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobUnitFlagQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobIsConfirmQ
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirmQ.ControlLabel = "VIsConfirm";
             this.cobIsConfirmQ.DisplayOnly = false;
             this.cobIsConfirmQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIsConfirmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobIsConfirmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobIsConfirmQ.ErroCode = 0;
             this.cobIsConfirmQ.LabelWidth = 75;
             this.cobIsConfirmQ.LanguageColumn = "VIsConfirmText";
@@ -279,7 +279,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirmQ.Size = new System.Drawing.Size(187, 27);
             this.cobIsConfirmQ.TabIndex = 6;
             this.cobIsConfirmQ.Tag = "True";
-            this.cobIsConfirmQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobIsConfirmQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBeginTimeQ
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ControlDataCol = "";
             this.dtBeginTimeQ.ControlLabel = "DBeginTime";
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.Size = new System.Drawing.Size(181, 27);
             this.dtBeginTimeQ.TabIndex = 4;
             this.dtBeginTimeQ.Tag = "True";
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndTimeQ
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ControlDataCol = "";
             this.dtEndTimeQ.ControlLabel = "-";
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -325,7 +325,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.Size = new System.Drawing.Size(130, 27);
             this.dtEndTimeQ.TabIndex = 5;
             this.dtEndTimeQ.Tag = "True";
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsDealer.ControlLabel = "单位代码";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.SubordinateLength = 150;
             this.qsDealer.TabIndex = 1;
             this.qsDealer.TabStop = false;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAcctType
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.ControlDataCol = "VAcctType|VAcctTypeDesc|VAcctType";
             this.qsAcctType.ControlLabel = "账户类型";
             this.qsAcctType.DisplayOnly = false;
-            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAcctType.ErroCode = 0;
             this.qsAcctType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAcctType.IsShowError = true;
@@ -377,7 +377,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.SubordinateLength = 150;
             this.qsAcctType.TabIndex = 2;
             this.qsAcctType.TabStop = false;
-            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_VFinishState
             // 
@@ -389,7 +389,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "状态";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VIsConfirmText";
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.Size = new System.Drawing.Size(203, 27);
             this.cob_VFinishState.TabIndex = 3;
             this.cob_VFinishState.TabStop = false;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numBalance
             // 
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ControlLabel = "收款金额";
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.LabelWidth = 100;
             this.numBalance.LanguageColumn = "NBalance";
@@ -434,7 +434,7 @@ namespace QUADEDOR.Sal
             this.numBalance.TabStop = false;
             this.numBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBalance.ThousandSeparator = true;
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtBillNO
             // 
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "票据号";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Sal
             this.tbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbRemark.ControlLabel = "备注";
             this.tbRemark.DisplayOnly = false;
-            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbRemark.ErroCode = 0;
             this.tbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbRemark.LabelWidth = 100;
@@ -495,7 +495,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperator.ControlLabel = "操作员";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.SubordinateLength = 163;
             this.qsOperator.TabIndex = 11;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperatorDate
             // 
@@ -520,7 +520,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateDate";
             this.dtOperatorDate.ControlLabel = "操作日期";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -536,7 +536,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperatorDate.TabIndex = 12;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsConfirmPerson
             // 
@@ -545,7 +545,7 @@ namespace QUADEDOR.Sal
             this.qsConfirmPerson.ControlDataCol = "NConfirmPerson|VConfirmPersonName|VConfirmPersonCode";
             this.qsConfirmPerson.ControlLabel = "NConfirmPerson";
             this.qsConfirmPerson.DisplayOnly = false;
-            this.qsConfirmPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsConfirmPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsConfirmPerson.ErroCode = 0;
             this.qsConfirmPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsConfirmPerson.IsShowError = true;
@@ -562,7 +562,7 @@ namespace QUADEDOR.Sal
             this.qsConfirmPerson.SubordinateLength = 163;
             this.qsConfirmPerson.TabIndex = 13;
             this.qsConfirmPerson.TabStop = false;
-            this.qsConfirmPerson.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsConfirmPerson.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtConfirmDate
             // 
@@ -570,7 +570,7 @@ namespace QUADEDOR.Sal
             this.dtConfirmDate.ControlDataCol = "DConfirmDate";
             this.dtConfirmDate.ControlLabel = "DConfirmDate";
             this.dtConfirmDate.DisplayOnly = false;
-            this.dtConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtConfirmDate.Enabled = false;
             this.dtConfirmDate.ErroCode = 0;
             this.dtConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -586,7 +586,7 @@ namespace QUADEDOR.Sal
             this.dtConfirmDate.Size = new System.Drawing.Size(232, 27);
             this.dtConfirmDate.TabIndex = 14;
             this.dtConfirmDate.TabStop = false;
-            this.dtConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobAcctClassQ
             // 
@@ -598,7 +598,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClassQ.ControlLabel = "VAcctClass";
             this.cobAcctClassQ.DisplayOnly = false;
             this.cobAcctClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAcctClassQ.ErroCode = 0;
             this.cobAcctClassQ.LabelWidth = 75;
             this.cobAcctClassQ.LanguageColumn = "VAcctClass";
@@ -611,7 +611,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClassQ.Size = new System.Drawing.Size(186, 27);
             this.cobAcctClassQ.TabIndex = 1;
             this.cobAcctClassQ.Tag = "True";
-            this.cobAcctClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobAcctClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobUnitFlag
             // 
@@ -623,7 +623,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.ControlLabel = "单位标识";
             this.cobUnitFlag.DisplayOnly = false;
             this.cobUnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobUnitFlag.ErroCode = 0;
             this.cobUnitFlag.LabelWidth = 100;
             this.cobUnitFlag.LanguageColumn = "VUnitFlag";
@@ -636,7 +636,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.Size = new System.Drawing.Size(232, 27);
             this.cobUnitFlag.TabIndex = 9;
             this.cobUnitFlag.TabStop = false;
-            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -645,7 +645,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "VBillNO";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 75;
@@ -674,7 +674,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode1.ControlLabel = "VGatheringMode";
             this.cobGatheringMode1.DisplayOnly = false;
             this.cobGatheringMode1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobGatheringMode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobGatheringMode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobGatheringMode1.ErroCode = 0;
             this.cobGatheringMode1.LabelWidth = 70;
             this.cobGatheringMode1.LanguageColumn = "VGatheringMode";
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode1.Size = new System.Drawing.Size(220, 27);
             this.cobGatheringMode1.TabIndex = 12;
             this.cobGatheringMode1.Tag = "True";
-            this.cobGatheringMode1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobGatheringMode1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBank1
             // 
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
             this.cobBank1.ControlLabel = "VBank";
             this.cobBank1.DisplayOnly = false;
             this.cobBank1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBank1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobBank1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBank1.ErroCode = 0;
             this.cobBank1.LabelWidth = 70;
             this.cobBank1.LanguageColumn = "VBank";
@@ -712,7 +712,7 @@ namespace QUADEDOR.Sal
             this.cobBank1.Size = new System.Drawing.Size(220, 27);
             this.cobBank1.TabIndex = 13;
             this.cobBank1.Tag = "True";
-            this.cobBank1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobBank1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_ID
             // 
@@ -721,7 +721,7 @@ namespace QUADEDOR.Sal
             this.tbc_ID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_ID.ControlLabel = "ID";
             this.tbc_ID.DisplayOnly = false;
-            this.tbc_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tbc_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ID.ErroCode = 0;
             this.tbc_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ID.LabelWidth = 50;
@@ -751,7 +751,7 @@ namespace QUADEDOR.Sal
             this.cobCur.ControlLabel = "币符";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "VCurMark";
@@ -765,7 +765,7 @@ namespace QUADEDOR.Sal
             this.cobCur.TabIndex = 26;
             this.cobCur.TabStop = false;
             this.cobCur.Tag = "True";
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFinanceNO
             // 
@@ -774,7 +774,7 @@ namespace QUADEDOR.Sal
             this.txtVFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinanceNO.ControlLabel = "融资申请单编号";
             this.txtVFinanceNO.DisplayOnly = false;
-            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinanceNO.ErroCode = 0;
             this.txtVFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinanceNO.LabelWidth = 100;
@@ -799,7 +799,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.ControlDataCol = "DEndDate";
             this.dtcDEndDate.ControlLabel = "有效日期";
             this.dtcDEndDate.DisplayOnly = false;
-            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDEndDate.ErroCode = 0;
             this.dtcDEndDate.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.dtcDEndDate.LabelWidth = 100;
@@ -813,7 +813,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDEndDate.TabIndex = 29;
             this.dtcDEndDate.TabStop = false;
-            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVClassItem
             // 
@@ -822,7 +822,7 @@ namespace QUADEDOR.Sal
             this.qsVClassItem.ControlDataCol = "VClassItem|VClassItemDesc|VClassItem";
             this.qsVClassItem.ControlLabel = "项目";
             this.qsVClassItem.DisplayOnly = false;
-            this.qsVClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVClassItem.ErroCode = 0;
             this.qsVClassItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVClassItem.IsShowError = true;
@@ -839,7 +839,7 @@ namespace QUADEDOR.Sal
             this.qsVClassItem.SubordinateLength = 525;
             this.qsVClassItem.TabIndex = 30;
             this.qsVClassItem.TabStop = false;
-            this.qsVClassItem.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVClassItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBank
             // 
@@ -848,7 +848,7 @@ namespace QUADEDOR.Sal
             this.qsVBank.ControlDataCol = "VBank|VBankName|VBank";
             this.qsVBank.ControlLabel = "银行";
             this.qsVBank.DisplayOnly = false;
-            this.qsVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVBank.ErroCode = 0;
             this.qsVBank.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBank.IsShowError = true;
@@ -865,7 +865,7 @@ namespace QUADEDOR.Sal
             this.qsVBank.SubordinateLength = 163;
             this.qsVBank.TabIndex = 31;
             this.qsVBank.TabStop = false;
-            this.qsVBank.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVBank.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNRealDealer
             // 
@@ -874,7 +874,7 @@ namespace QUADEDOR.Sal
             this.qsNRealDealer.ControlDataCol = "NRealDealer|VRealDealerName|VRealDealerCode";
             this.qsNRealDealer.ControlLabel = "实际销售对象";
             this.qsNRealDealer.DisplayOnly = false;
-            this.qsNRealDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNRealDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNRealDealer.ErroCode = 0;
             this.qsNRealDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRealDealer.IsShowError = true;
@@ -891,7 +891,7 @@ namespace QUADEDOR.Sal
             this.qsNRealDealer.SubordinateLength = 163;
             this.qsNRealDealer.TabIndex = 32;
             this.qsNRealDealer.TabStop = false;
-            this.qsNRealDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNRealDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDPostingDate
             // 
@@ -899,7 +899,7 @@ namespace QUADEDOR.Sal
             this.dtcDPostingDate.ControlDataCol = "DPostingDate";
             this.dtcDPostingDate.ControlLabel = "收款日期";
             this.dtcDPostingDate.DisplayOnly = false;
-            this.dtcDPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPostingDate.ErroCode = 0;
             this.dtcDPostingDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPostingDate.LabelWidth = 100;
@@ -913,7 +913,7 @@ namespace QUADEDOR.Sal
             this.dtcDPostingDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDPostingDate.TabIndex = 34;
             this.dtcDPostingDate.TabStop = false;
-            this.dtcDPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVGatheringMode
             // 
@@ -922,7 +922,7 @@ namespace QUADEDOR.Sal
             this.qsVGatheringMode.ControlDataCol = "VGatheringMode|VGatheringModeDesc|VGatheringMode";
             this.qsVGatheringMode.ControlLabel = "收款方式";
             this.qsVGatheringMode.DisplayOnly = false;
-            this.qsVGatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVGatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVGatheringMode.ErroCode = 0;
             this.qsVGatheringMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVGatheringMode.IsShowError = true;
@@ -939,7 +939,7 @@ namespace QUADEDOR.Sal
             this.qsVGatheringMode.SubordinateLength = 147;
             this.qsVGatheringMode.TabIndex = 35;
             this.qsVGatheringMode.TabStop = false;
-            this.qsVGatheringMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVGatheringMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAcctClass
             // 
@@ -951,7 +951,7 @@ namespace QUADEDOR.Sal
             this.cobVAcctClass.ControlLabel = "账户类别";
             this.cobVAcctClass.DisplayOnly = false;
             this.cobVAcctClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVAcctClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAcctClass.ErroCode = 0;
             this.cobVAcctClass.LabelWidth = 100;
             this.cobVAcctClass.LanguageColumn = "VAcctClass";
@@ -964,7 +964,7 @@ namespace QUADEDOR.Sal
             this.cobVAcctClass.Size = new System.Drawing.Size(232, 27);
             this.cobVAcctClass.TabIndex = 36;
             this.cobVAcctClass.TabStop = false;
-            this.cobVAcctClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVAcctClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAccTypeQ
             // 
@@ -973,7 +973,7 @@ namespace QUADEDOR.Sal
             this.qsAccTypeQ.ControlDataCol = "|";
             this.qsAccTypeQ.ControlLabel = "VAcctType";
             this.qsAccTypeQ.DisplayOnly = false;
-            this.qsAccTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsAccTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsAccTypeQ.ErroCode = 0;
             this.qsAccTypeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAccTypeQ.IsShowError = true;
@@ -989,7 +989,7 @@ namespace QUADEDOR.Sal
             this.qsAccTypeQ.Size = new System.Drawing.Size(334, 27);
             this.qsAccTypeQ.SubordinateLength = 163;
             this.qsAccTypeQ.TabIndex = 14;
-            this.qsAccTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsAccTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNbatchNo
             // 
@@ -998,7 +998,7 @@ namespace QUADEDOR.Sal
             this.qsNbatchNo.ControlDataCol = "|";
             this.qsNbatchNo.ControlLabel = "NbatchNo";
             this.qsNbatchNo.DisplayOnly = false;
-            this.qsNbatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsNbatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNbatchNo.ErroCode = 0;
             this.qsNbatchNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbatchNo.IsShowError = true;
@@ -1014,7 +1014,7 @@ namespace QUADEDOR.Sal
             this.qsNbatchNo.Size = new System.Drawing.Size(189, 27);
             this.qsNbatchNo.SubordinateLength = 0;
             this.qsNbatchNo.TabIndex = 15;
-            this.qsNbatchNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNbatchNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_CRDT_2020_00
             // 

@@ -18,6 +18,7 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -94,7 +95,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonSave, ToolButton.buttonExportExcel, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Unfreeze" }};
             
         }
@@ -104,10 +105,10 @@ namespace QUADEDOR.Sal
             bool ret = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DataRetrieve(false);
                     break;
-                case ToolButton.buttonExportExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvSTDPBrowse.Rows.Count > 0)
                     {
                         List<string> list = new List<string>();

@@ -170,7 +170,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateR.ControlLabel = "[状态]";
             this.cobFinishStateR.DisplayOnly = false;
             this.cobFinishStateR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFinishStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateR.ErroCode = 0;
             this.cobFinishStateR.LabelWidth = 100;
             this.cobFinishStateR.LanguageColumn = "VFinishState";
@@ -182,7 +182,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateR.SelectedIndex = -1;
             this.cobFinishStateR.Size = new System.Drawing.Size(232, 27);
             this.cobFinishStateR.TabIndex = 1;
-            this.cobFinishStateR.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobFinishStateR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[操作日期]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobUnitFlag
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.ControlLabel = "[*单位标识]";
             this.cobUnitFlag.DisplayOnly = false;
             this.cobUnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlag.ErroCode = 0;
             this.cobUnitFlag.LabelWidth = 100;
             this.cobUnitFlag.LanguageColumn = "VUnitFlag";
@@ -250,7 +250,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.SelectedIndex = -1;
             this.cobUnitFlag.Size = new System.Drawing.Size(232, 27);
             this.cobUnitFlag.TabIndex = 3;
-            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCustomer
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.ControlDataCol = "NCustomerID|VCustomerText|VCustomer";
             this.qsCustomer.ControlLabel = "[*单位]";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.Size = new System.Drawing.Size(319, 27);
             this.qsCustomer.SubordinateLength = 163;
             this.qsCustomer.TabIndex = 4;
-            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCreditAcct1
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct1.ControlLabel = "[*转出信息账户]";
             this.cobCreditAcct1.DisplayOnly = false;
             this.cobCreditAcct1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditAcct1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCreditAcct1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCreditAcct1.ErroCode = 0;
             this.cobCreditAcct1.LabelWidth = 100;
             this.cobCreditAcct1.LanguageColumn = "VCreditAcct1";
@@ -299,7 +299,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct1.SelectedIndex = -1;
             this.cobCreditAcct1.Size = new System.Drawing.Size(232, 27);
             this.cobCreditAcct1.TabIndex = 6;
-            this.cobCreditAcct1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobCreditAcct1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAcctClass1
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass1.ControlLabel = "[*转出账户类别]";
             this.cobAcctClass1.DisplayOnly = false;
             this.cobAcctClass1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClass1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobAcctClass1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctClass1.ErroCode = 0;
             this.cobAcctClass1.LabelWidth = 100;
             this.cobAcctClass1.LanguageColumn = "VAcctClass1";
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass1.SelectedIndex = -1;
             this.cobAcctClass1.Size = new System.Drawing.Size(232, 27);
             this.cobAcctClass1.TabIndex = 7;
-            this.cobAcctClass1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobAcctClass1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAcctType1
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.Sal
             this.cobAcctType1.ControlLabel = "[*转出账户类型]";
             this.cobAcctType1.DisplayOnly = false;
             this.cobAcctType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobAcctType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctType1.ErroCode = 0;
             this.cobAcctType1.LabelWidth = 100;
             this.cobAcctType1.LanguageColumn = "VAcctType1";
@@ -347,7 +347,7 @@ namespace QUADEDOR.Sal
             this.cobAcctType1.SelectedIndex = -1;
             this.cobAcctType1.Size = new System.Drawing.Size(232, 27);
             this.cobAcctType1.TabIndex = 8;
-            this.cobAcctType1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobAcctType1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numCreditAcctAmt
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.Sal
             this.numCreditAcctAmt.ControlLabel = "[转出账户余额]";
             this.numCreditAcctAmt.DecimalPlaces = 2;
             this.numCreditAcctAmt.DisplayOnly = false;
-            this.numCreditAcctAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numCreditAcctAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCreditAcctAmt.Enabled = false;
             this.numCreditAcctAmt.ErroCode = 0;
             this.numCreditAcctAmt.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Sal
             this.numCreditAcctAmt.TabIndex = 9;
             this.numCreditAcctAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreditAcctAmt.ThousandSeparator = false;
-            this.numCreditAcctAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numCreditAcctAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numAmt
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.Sal
             this.numAmt.ControlLabel = "[*转账金额]";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 100;
             this.numAmt.LanguageColumn = "NAmt";
@@ -410,7 +410,7 @@ namespace QUADEDOR.Sal
             this.numAmt.TabIndex = 10;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = false;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobCurMark
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.Sal
             this.cobCurMark.ControlLabel = "[*币符]";
             this.cobCurMark.DisplayOnly = false;
             this.cobCurMark.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCurMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCurMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCurMark.ErroCode = 0;
             this.cobCurMark.LabelWidth = 100;
             this.cobCurMark.LanguageColumn = "VCurMark";
@@ -434,7 +434,7 @@ namespace QUADEDOR.Sal
             this.cobCurMark.SelectedIndex = -1;
             this.cobCurMark.Size = new System.Drawing.Size(232, 27);
             this.cobCurMark.TabIndex = 11;
-            this.cobCurMark.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobCurMark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCreditAcct2
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct2.ControlLabel = "[*转入信息账户]";
             this.cobCreditAcct2.DisplayOnly = false;
             this.cobCreditAcct2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditAcct2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCreditAcct2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCreditAcct2.ErroCode = 0;
             this.cobCreditAcct2.LabelWidth = 100;
             this.cobCreditAcct2.LanguageColumn = "VCreditAcct2";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcct2.SelectedIndex = -1;
             this.cobCreditAcct2.Size = new System.Drawing.Size(232, 27);
             this.cobCreditAcct2.TabIndex = 12;
-            this.cobCreditAcct2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobCreditAcct2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAcctClass2
             // 
@@ -470,7 +470,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass2.ControlLabel = "[*转入账户类别]";
             this.cobAcctClass2.DisplayOnly = false;
             this.cobAcctClass2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClass2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobAcctClass2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctClass2.ErroCode = 0;
             this.cobAcctClass2.LabelWidth = 100;
             this.cobAcctClass2.LanguageColumn = "VAcctClass2";
@@ -482,7 +482,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClass2.SelectedIndex = -1;
             this.cobAcctClass2.Size = new System.Drawing.Size(232, 27);
             this.cobAcctClass2.TabIndex = 13;
-            this.cobAcctClass2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobAcctClass2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAcctType2
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.cobAcctType2.ControlLabel = "[*转入账户类型]";
             this.cobAcctType2.DisplayOnly = false;
             this.cobAcctType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobAcctType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctType2.ErroCode = 0;
             this.cobAcctType2.LabelWidth = 100;
             this.cobAcctType2.LanguageColumn = "VAcctType2";
@@ -506,7 +506,7 @@ namespace QUADEDOR.Sal
             this.cobAcctType2.SelectedIndex = -1;
             this.cobAcctType2.Size = new System.Drawing.Size(232, 27);
             this.cobAcctType2.TabIndex = 14;
-            this.cobAcctType2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobAcctType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperatorID
             // 
@@ -515,7 +515,7 @@ namespace QUADEDOR.Sal
             this.qsOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperatorID.ControlLabel = "[操作员]";
             this.qsOperatorID.DisplayOnly = false;
-            this.qsOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperatorID.Enabled = false;
             this.qsOperatorID.ErroCode = 0;
             this.qsOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -532,7 +532,7 @@ namespace QUADEDOR.Sal
             this.qsOperatorID.Size = new System.Drawing.Size(266, 27);
             this.qsOperatorID.SubordinateLength = 80;
             this.qsOperatorID.TabIndex = 16;
-            this.qsOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperateDate
             // 
@@ -540,7 +540,7 @@ namespace QUADEDOR.Sal
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "[操作日期]";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.Enabled = false;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.dtOperateDate.ShowUpDown = false;
             this.dtOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperateDate.TabIndex = 17;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "[备注]";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -592,7 +592,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.ControlLabel = "[状态]";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateM.Enabled = false;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 100;
@@ -605,7 +605,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateM.SelectedIndex = -1;
             this.cobFinishStateM.Size = new System.Drawing.Size(232, 27);
             this.cobFinishStateM.TabIndex = 18;
-            this.cobFinishStateM.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobFinishStateM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -614,7 +614,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "ID";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 50;

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -30,7 +31,7 @@ namespace QUADEDOR.Sal
             PrimaryKey = "ID";
             loginKey = this.GetLoginKey<LoginKey>();
 
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Day);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate(); 
  
             RegisterEnvent();
@@ -82,10 +83,10 @@ namespace QUADEDOR.Sal
                     ToolButton.Delete,
                     ToolButton.Save,
                     ToolButton.Browse, 
-                    ToolButton.Undo,
-                    ToolButton.CheckOk,   
-                    ToolButton.WorkFlow,
-                    ToolButton.Last,
+                    ToolButton.Cancel,
+                    ToolButton.Confirm,   
+                    ToolButton.WorkFlowTaskList,
+                    ToolButton.LastRecord,
                 };
         }
         #endregion
@@ -514,7 +515,7 @@ namespace QUADEDOR.Sal
 
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.AddNew)
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("70739");
                 workFlowBar.NeedContinue = false;

@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
             this.cobNsalofficeid.ControlLabel = "销售总部ID1";
             this.cobNsalofficeid.DisplayOnly = false;
             this.cobNsalofficeid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNsalofficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobNsalofficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNsalofficeid.ErroCode = 0;
             this.cobNsalofficeid.LabelWidth = 100;
             this.cobNsalofficeid.LanguageColumn = "Nsalofficeid";
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
             this.qsNorgid.ControlDataCol = "Norgid|Vorgname|Vorgcode";
             this.qsNorgid.ControlLabel = "区域ID1";
             this.qsNorgid.DisplayOnly = false;
-            this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNorgid.ErroCode = 0;
             this.qsNorgid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgid.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Sal
             this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealercode";
             this.qsNdealerid.ControlLabel = "经销商ID1";
             this.qsNdealerid.DisplayOnly = false;
-            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNdealerid.ErroCode = 0;
             this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdealerid.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
             this.cobVacctclass.ControlLabel = "账户类别1";
             this.cobVacctclass.DisplayOnly = false;
             this.cobVacctclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVacctclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVacctclass.ErroCode = 0;
             this.cobVacctclass.LabelWidth = 80;
             this.cobVacctclass.LanguageColumn = "Vacctclass";
@@ -272,7 +272,7 @@ namespace QUADEDOR.Sal
             this.dtcVbegin.ControlDataCol = "Vbegin";
             this.dtcVbegin.ControlLabel = "起始日期1";
             this.dtcVbegin.DisplayOnly = false;
-            this.dtcVbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVbegin.ErroCode = 0;
             this.dtcVbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVbegin.LabelWidth = 100;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
             this.dtcVbegin.ShowUpDown = false;
             this.dtcVbegin.Size = new System.Drawing.Size(232, 27);
             this.dtcVbegin.TabIndex = 6;
-            this.dtcVbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcVend
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.Sal
             this.dtcVend.ControlDataCol = "Vend";
             this.dtcVend.ControlLabel = "截止日期1";
             this.dtcVend.DisplayOnly = false;
-            this.dtcVend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVend.ErroCode = 0;
             this.dtcVend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVend.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Sal
             this.dtcVend.ShowUpDown = false;
             this.dtcVend.Size = new System.Drawing.Size(232, 27);
             this.dtcVend.TabIndex = 7;
-            this.dtcVend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVfinishstate
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.cobVfinishstate.ControlLabel = "状态1";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 100;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -340,7 +340,7 @@ namespace QUADEDOR.Sal
             this.txtVremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVremark.ControlLabel = "备注1";
             this.txtVremark.DisplayOnly = false;
-            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVremark.ErroCode = 0;
             this.txtVremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVremark.LabelWidth = 100;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Sal
             this.dtcVym.ControlDataCol = "Vym";
             this.dtcVym.ControlLabel = "查询年月1";
             this.dtcVym.DisplayOnly = false;
-            this.dtcVym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVym.ErroCode = 0;
             this.dtcVym.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVym.LabelWidth = 100;
@@ -377,7 +377,7 @@ namespace QUADEDOR.Sal
             this.dtcVym.ShowUpDown = false;
             this.dtcVym.Size = new System.Drawing.Size(232, 27);
             this.dtcVym.TabIndex = 10;
-            this.dtcVym.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcVym.Visible = false;
             // 
             // cobVselect
@@ -390,7 +390,7 @@ namespace QUADEDOR.Sal
             this.cobVselect.ControlLabel = "查询方式1";
             this.cobVselect.DisplayOnly = false;
             this.cobVselect.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVselect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVselect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVselect.ErroCode = 0;
             this.cobVselect.LabelWidth = 100;
             this.cobVselect.LanguageColumn = "Vselect";
@@ -414,7 +414,7 @@ namespace QUADEDOR.Sal
             this.cobNsalofficeidS.ControlLabel = "销售总部ID1";
             this.cobNsalofficeidS.DisplayOnly = false;
             this.cobNsalofficeidS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNsalofficeidS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNsalofficeidS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNsalofficeidS.ErroCode = 0;
             this.cobNsalofficeidS.LabelWidth = 100;
             this.cobNsalofficeidS.LanguageColumn = "Nsalofficeid";
@@ -435,7 +435,7 @@ namespace QUADEDOR.Sal
             this.qsNorgidS.ControlDataCol = "Norgid";
             this.qsNorgidS.ControlLabel = "区域ID1";
             this.qsNorgidS.DisplayOnly = false;
-            this.qsNorgidS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNorgidS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNorgidS.ErroCode = 0;
             this.qsNorgidS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgidS.IsShowError = true;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Sal
             this.qsNdealeridS.ControlDataCol = "Ndealerid";
             this.qsNdealeridS.ControlLabel = "经销商ID1";
             this.qsNdealeridS.DisplayOnly = false;
-            this.qsNdealeridS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNdealeridS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNdealeridS.ErroCode = 0;
             this.qsNdealeridS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdealeridS.IsShowError = true;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
             this.dtcVbeginS.ControlDataCol = "Vbegin";
             this.dtcVbeginS.ControlLabel = "起始日期1";
             this.dtcVbeginS.DisplayOnly = false;
-            this.dtcVbeginS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVbeginS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVbeginS.ErroCode = 0;
             this.dtcVbeginS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVbeginS.LabelWidth = 100;
@@ -497,7 +497,7 @@ namespace QUADEDOR.Sal
             this.dtcVbeginS.ShowUpDown = false;
             this.dtcVbeginS.Size = new System.Drawing.Size(232, 27);
             this.dtcVbeginS.TabIndex = 12;
-            this.dtcVbeginS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVbeginS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcVbeginS.Visible = false;
             // 
             // dtcVendS
@@ -506,7 +506,7 @@ namespace QUADEDOR.Sal
             this.dtcVendS.ControlDataCol = "Vend";
             this.dtcVendS.ControlLabel = "截止日期1";
             this.dtcVendS.DisplayOnly = false;
-            this.dtcVendS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVendS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVendS.ErroCode = 0;
             this.dtcVendS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVendS.LabelWidth = 100;
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             this.dtcVendS.ShowUpDown = false;
             this.dtcVendS.Size = new System.Drawing.Size(232, 27);
             this.dtcVendS.TabIndex = 13;
-            this.dtcVendS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVendS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcVendS.Visible = false;
             // 
             // cobVfinishstateS
@@ -532,7 +532,7 @@ namespace QUADEDOR.Sal
             this.cobVfinishstateS.ControlLabel = "状态1";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 100;
             this.cobVfinishstateS.LanguageColumn = "Vfinishstate";
@@ -553,7 +553,7 @@ namespace QUADEDOR.Sal
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 100;
@@ -578,7 +578,7 @@ namespace QUADEDOR.Sal
             this.qsVaccttype.ControlDataCol = "Vaccttype|Vaccttypedesc|Vaccttype";
             this.qsVaccttype.ControlLabel = "账户类型1";
             this.qsVaccttype.DisplayOnly = false;
-            this.qsVaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVaccttype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVaccttype.ErroCode = 0;
             this.qsVaccttype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVaccttype.IsShowError = true;

@@ -20,6 +20,9 @@ using QUADEDOR.Common;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ServiceModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using ModifyLogList = QUADEDOR.SYS03.ModifyLogList;
 
 namespace QUADEDOR.Sal
 {
@@ -198,10 +201,10 @@ namespace QUADEDOR.Sal
         {
             #region 按钮权限控制
             //新建可编辑
-            ChangeToolStripButtonVisible(ToolButton.tlbSave, false);
-            ChangeToolStripButtonVisible(ToolButton.tlbCancel, false);
-            ChangeToolStripButtonVisible(ToolButton.tlbDelete, false);
-            ChangeToolStripButtonVisible(ToolButton.tlbSubDelete, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+            ChangeToolStripButtonVisible(ToolButton.Delete, false);
+            ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             #endregion
 
             #region 初始化网格
@@ -271,24 +274,24 @@ namespace QUADEDOR.Sal
             {
                 ShowWorkFlowBar = false;
                 #region 按钮权限控制
-                ChangeToolStripButtonVisible(ToolButton.tlbSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("SubAdd", false);
-                ChangeToolStripButtonVisible(ToolButton.tlbDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.tlbSubDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.tlbMaintain, true);
-                ChangeToolStripButtonVisible(ToolButton.tlbModifyLog, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
+                ChangeToolStripButtonVisible(ToolButton.Maintain, true);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
                 #endregion
             }
             else
             {
                 ShowWorkFlowBar = true;
                 #region 按钮权限控制
-                ChangeToolStripButtonVisible(ToolButton.tlbSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible("SubAdd", true);
-                ChangeToolStripButtonVisible(ToolButton.tlbDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.tlbSubDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.tlbModifyLog, false);
-                ChangeToolStripButtonVisible(ToolButton.tlbMaintain, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
+                ChangeToolStripButtonVisible(ToolButton.Maintain, false);
                 #endregion
             }
         }
@@ -305,14 +308,14 @@ namespace QUADEDOR.Sal
             // used, so the other field is disabled and cleared.
             if (cobVselect.ControlValueString == "0")
             {
-                cobVacctclass.EditMode = ControlEditMode.Edit;
-                qsVaccttype.EditMode = ControlEditMode.Disable;
+                cobVacctclass.EditMode = ControlEditMode.AnyEdit;
+                qsVaccttype.EditMode = ControlEditMode.NoEdit;
                 qsVaccttype.Clear();
             }
             else
             {
-                cobVacctclass.EditMode = ControlEditMode.Disable;
-                qsVaccttype.EditMode = ControlEditMode.Edit;
+                cobVacctclass.EditMode = ControlEditMode.NoEdit;
+                qsVaccttype.EditMode = ControlEditMode.AnyEdit;
                 cobVacctclass.Clear();
             }
             return true;
@@ -409,11 +412,11 @@ namespace QUADEDOR.Sal
                 qsNorgid.Enabled = false;
                 //经销商
                 qsNdealerid.ControlValue = new string[3] { nDealID.ToString(), vDealName, vDealCode };
-                qsNdealerid.EditMode = ControlEditMode.Disable;
+                qsNdealerid.EditMode = ControlEditMode.NoEdit;
 
                 //绑定经销商查询条件的经销商、查询条件省区
                 qsNdealeridS.ControlValue = new string[3] { nDealID.ToString(), vDealName, vDealCode };
-                qsNdealeridS.EditMode = ControlEditMode.Disable;
+                qsNdealeridS.EditMode = ControlEditMode.NoEdit;
 
                 DataSet ds = new DataSet();
                 using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
@@ -447,8 +450,8 @@ namespace QUADEDOR.Sal
                             }
                             qsNorgid.ControlValue = new string[3] { norgid, vOrgName, vOrgCode };
                             qsNorgidS.ControlValue = new string[3] { norgid, vOrgName, vOrgCode };
-                            qsNorgid.EditMode = ControlEditMode.Disable;
-                            qsNorgidS.EditMode = ControlEditMode.Disable;
+                            qsNorgid.EditMode = ControlEditMode.NoEdit;
+                            qsNorgidS.EditMode = ControlEditMode.NoEdit;
                         }
                     }
                     catch (Exception ex)
@@ -479,9 +482,9 @@ namespace QUADEDOR.Sal
                     // same identity-0, not-linked case.
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");  //获得登录人关联的区域
                     qsNorgid.ControlValue = new String[3] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNorgid.EditMode = ControlEditMode.Disable;
+                    qsNorgid.EditMode = ControlEditMode.NoEdit;
                     qsNorgidS.ControlValue = new String[3] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNorgidS.EditMode = ControlEditMode.Disable;
+                    qsNorgidS.EditMode = ControlEditMode.NoEdit;
                 }
                 #endregion
             }
@@ -619,9 +622,9 @@ namespace QUADEDOR.Sal
         {
             // The order of SelfDefineButtons sets the indexes 91 to 94 that ToolStripItemClick
             // checks.
-            CommonButtons = new ToolButton[] { ToolButton.tlbNewAdd, ToolButton.tlbSave ,ToolButton.tlbDelete,ToolButton.tlbSubDelete
-                ,ToolButton.tlbRetrieve,ToolButton.tlbUnRetrieve, ToolButton.tlbMaintain, ToolButton.tlbModifyLog, ToolButton.tlbPreview, ToolButton.tlbPrint
-                ,ToolButton.tlbOutput,ToolButton.tlbDictionary
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save ,ToolButton.Delete,ToolButton.SubDelete
+                ,ToolButton.Refresh,ToolButton.tlbUnRetrieve, ToolButton.Maintain, ToolButton.ModifyLog, ToolButton.Preview, ToolButton.Print
+                ,ToolButton.ExportToExcel,ToolButton.tlbDictionary
             };
             //自定义按钮
             SelfDefineButtons = new string[4][] { 
@@ -644,27 +647,27 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tlbRetrieve://tlbRetrieve工具栏按钮
+                case ToolButton.Refresh://tlbRetrieve工具栏按钮
                     result = DoRetrieve();//进行查询
                     break;
-                case ToolButton.tlbNewAdd://新增
+                case ToolButton.Add://新增
                     result = AddNew();
                     break;
-                case ToolButton.tlbSave:
+                case ToolButton.Save:
                     // Saving is only done while the record is being added or changed; otherwise
                     // the button does nothing and still reports success.
-                    if (CurrentRowState == ContainerState.ROW_ADD || CurrentRowState == ContainerState.ROW_MODIFY)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         result = SaveMaster();
                     }
                     break;
-                 case ToolButton.tlbDelete:
+                 case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.tlbSubDelete:
+                case ToolButton.SubDelete:
                     result = DoDeleteSub();
                     break;
-                case ToolButton.tlbModifyLog:
+                case ToolButton.ModifyLog:
                     result = DoModifyLog();
                     break;
                 default:
@@ -778,11 +781,11 @@ namespace QUADEDOR.Sal
                 // headquarters link, which is exactly this condition.
                 qsNorgid.ControlValue = new String[3] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
             }
-            ChangeToolStripButtonVisible(ToolButton.tlbSave, true);
+            ChangeToolStripButtonVisible(ToolButton.Save, true);
             ChangeToolStripButtonVisible("SubAdd", true);
-            ChangeToolStripButtonVisible(ToolButton.tlbDelete, true);
-            ChangeToolStripButtonVisible(ToolButton.tlbSubDelete, true);
-            ChangeToolStripButtonVisible(ToolButton.tlbModifyLog, false);
+            ChangeToolStripButtonVisible(ToolButton.Delete, true);
+            ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+            ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
             return true;
         }
 
@@ -834,7 +837,7 @@ namespace QUADEDOR.Sal
         {
             bool result = false;
             // Detail lines hang on the master Id, so the master must be saved first.
-            if (CurrentRowState == ContainerState.ROW_ADD || CurrentRowState == ContainerState.ROW_MODIFY)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138"); //请先保存主界面
                 return false;
@@ -850,7 +853,7 @@ namespace QUADEDOR.Sal
                     {
                         BindingList<ConfirmReProfitD> detailMasterList = new BindingList<ConfirmReProfitD>();
                         //调用保存方法
-                        result = proxy.SaveConfirmReProfitD(thisDC.Id, fustDList, out detailMasterList, loginKey);
+                        result = proxy.SaveConfirmReProfitD(thisDC.Id, fustDList, ref detailMasterList, loginKey);
                         //保存成功后刷新
                         if (result)
                         {
@@ -964,13 +967,13 @@ namespace QUADEDOR.Sal
             if (dgvChildMaintain.GetAllRowsNotHaveSumRow2<ConfirmReProfitD>().Count > 0)
             {
                 #region 编辑状态下规则
-                qsNorgid.EditMode = ControlEditMode.Disable;
-                qsNdealerid.EditMode = ControlEditMode.Disable;
-                cobVselect.EditMode = ControlEditMode.Disable;
-                cobVacctclass.EditMode = ControlEditMode.Disable;
-                qsVaccttype.EditMode = ControlEditMode.Disable;
-                dtcVbegin.EditMode = ControlEditMode.Disable;
-                dtcVend.EditMode = ControlEditMode.Disable;
+                qsNorgid.EditMode = ControlEditMode.NoEdit;
+                qsNdealerid.EditMode = ControlEditMode.NoEdit;
+                cobVselect.EditMode = ControlEditMode.NoEdit;
+                cobVacctclass.EditMode = ControlEditMode.NoEdit;
+                qsVaccttype.EditMode = ControlEditMode.NoEdit;
+                dtcVbegin.EditMode = ControlEditMode.NoEdit;
+                dtcVend.EditMode = ControlEditMode.NoEdit;
                 #endregion
             }
             else
@@ -980,31 +983,31 @@ namespace QUADEDOR.Sal
                 // BindingRegion.
                 if (identity == 1 || identity == 2)
                 {
-                    qsNorgid.EditMode = ControlEditMode.Disable;
-                    qsNdealerid.EditMode = ControlEditMode.Disable;
+                    qsNorgid.EditMode = ControlEditMode.NoEdit;
+                    qsNdealerid.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (identity == 7 || identity == 6)
                 {
                     if (isSalOffice)
                     {
-                         qsNorgid.EditMode = ControlEditMode.Edit;
+                         qsNorgid.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        qsNorgid.EditMode = ControlEditMode.Disable;
+                        qsNorgid.EditMode = ControlEditMode.NoEdit;
                     }
 
-                   qsNdealerid.EditMode = ControlEditMode.Edit;
+                   qsNdealerid.EditMode = ControlEditMode.AnyEdit;
                 }
                 else if (identity == 0)
                 {
-                    qsNorgid.EditMode = ControlEditMode.Edit;
-                    qsNdealerid.EditMode = ControlEditMode.Edit;
+                    qsNorgid.EditMode = ControlEditMode.AnyEdit;
+                    qsNdealerid.EditMode = ControlEditMode.AnyEdit;
                 }
 
-                cobVselect.EditMode = ControlEditMode.Edit;
-                dtcVbegin.EditMode = ControlEditMode.Edit;
-                dtcVend.EditMode = ControlEditMode.Edit;
+                cobVselect.EditMode = ControlEditMode.AnyEdit;
+                dtcVbegin.EditMode = ControlEditMode.AnyEdit;
+                dtcVend.EditMode = ControlEditMode.AnyEdit;
             #endregion
             }
 
@@ -1014,31 +1017,31 @@ namespace QUADEDOR.Sal
             // editing buttons.
             if (thisDC.Vfinishstate != "00")
             {
-                txtVremark.EditMode = ControlEditMode.Disable;
-                ChangeToolStripButtonEnabled(ToolButton.tlbSave, false);
+                txtVremark.EditMode = ControlEditMode.NoEdit;
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("SubAdd", false);
-                ChangeToolStripButtonEnabled(ToolButton.tlbDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.tlbSubDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             }
             else
             {
-                txtVremark.EditMode = ControlEditMode.Edit;
+                txtVremark.EditMode = ControlEditMode.AnyEdit;
                   // "1" means the record was filtered by account type, so only the type field
                   // stays editable.
                   if (thisDC.Vselect == "1")//账户类型
                     {
-                        cobVacctclass.EditMode = ControlEditMode.Disable;
-                        qsVaccttype.EditMode = ControlEditMode.Edit;
+                        cobVacctclass.EditMode = ControlEditMode.NoEdit;
+                        qsVaccttype.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        cobVacctclass.EditMode = ControlEditMode.Edit;
-                        qsVaccttype.EditMode = ControlEditMode.Disable;
+                        cobVacctclass.EditMode = ControlEditMode.AnyEdit;
+                        qsVaccttype.EditMode = ControlEditMode.NoEdit;
                     }
-                ChangeToolStripButtonEnabled(ToolButton.tlbSave, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 ChangeToolStripButtonEnabled("SubAdd", true);
-                ChangeToolStripButtonEnabled(ToolButton.tlbDelete, true);
-                ChangeToolStripButtonEnabled(ToolButton.tlbSubDelete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
             }
             #endregion
             // This runs last, so its SubAdd setting replaces the one made by the state check
@@ -1046,8 +1049,8 @@ namespace QUADEDOR.Sal
             if (dgvChildMaintain.GetAllRowsNotHaveSumRow2<ConfirmReProfitD>().Count > 0)
             {
                 ChangeToolStripButtonEnabled("SubAdd", false);//决定返回
-                cobVacctclass.EditMode = ControlEditMode.Disable;
-                qsVaccttype.EditMode = ControlEditMode.Disable;
+                cobVacctclass.EditMode = ControlEditMode.NoEdit;
+                qsVaccttype.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Common.TDS.Utilities;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
@@ -37,7 +36,7 @@ namespace QUADEDOR.Sal
         public UI_SAL_CRDT_2200_01(ConfirmReProfitC be)
         {
             InitializeComponent();
-            this.FormSize = BaseForm.FormMeasure.Size;
+            this.FormSize = BaseForm.FormMeasure.Other;
             this.Size = new System.Drawing.Size(835, 600);
             this.be = be;
             Init();

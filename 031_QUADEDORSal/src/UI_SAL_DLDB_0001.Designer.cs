@@ -154,7 +154,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNOC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VFinanceNOC.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNOC.DisplayOnly = false;
-            this.txb_VFinanceNOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.txb_VFinanceNOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceNOC.ErroCode = 0;
             this.txb_VFinanceNOC.ForceLengthLimit = false;
             this.txb_VFinanceNOC.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceAmt.ControlLabel = "VFinanceAmt";
             this.txb_VFinanceAmt.DisplayOnly = false;
-            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_VFinanceAmt.Enabled = false;
             this.txb_VFinanceAmt.ErroCode = 0;
             this.txb_VFinanceAmt.ForceLengthLimit = false;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.qs_NBranchID.ControlDataCol = "nbranchid|VBranchShortName|VBranch";
             this.qs_NBranchID.ControlLabel = "nbranchid";
             this.qs_NBranchID.DisplayOnly = true;
-            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NBranchID.ErroCode = 0;
             this.qs_NBranchID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NBranchID.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealer.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NDealer.ControlLabel = "ndealerid";
             this.qs_NDealer.DisplayOnly = false;
-            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NDealer.Enabled = false;
             this.qs_NDealer.ErroCode = 0;
             this.qs_NDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFINANCENO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.ForceLengthLimit = false;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.ControlLabel = "vcreditacct";
             this.cob_VCreditAcct.DisplayOnly = false;
             this.cob_VCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VCreditAcct.ErroCode = 0;
             this.cob_VCreditAcct.LabelWidth = 100;
             this.cob_VCreditAcct.LanguageColumn = "vcreditacct";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Sal
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.generalGrid1.DefaultCellStyle = dataGridViewCellStyle3;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(240, 150);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 2;
             // 
             // txb_VMemo
@@ -367,7 +367,7 @@ namespace QUADEDOR.Sal
             this.txb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txb_VMemo.ControlLabel = "VMemo";
             this.txb_VMemo.DisplayOnly = false;
-            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VMemo.ErroCode = 0;
             this.txb_VMemo.ForceLengthLimit = false;
             this.txb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.ControlLabel = "VCredit";
             this.cob_VCreditAcctQ.DisplayOnly = false;
             this.cob_VCreditAcctQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VCreditAcctQ.ErroCode = 0;
             this.cob_VCreditAcctQ.LabelWidth = 100;
             this.cob_VCreditAcctQ.LanguageColumn = "VCreditAcct";
@@ -418,7 +418,7 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.ControlLabel = "DCreateDate";
             this.dt_DCreateDate.CustomFormat = "";
             this.dt_DCreateDate.DisplayOnly = false;
-            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DCreateDate.Enabled = false;
             this.dt_DCreateDate.ErroCode = 0;
             this.dt_DCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -432,7 +432,7 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.ShowUpDown = false;
             this.dt_DCreateDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DCreateDate.TabIndex = 55;
-            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txb_ID
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.Sal
             this.txb_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_ID.ControlLabel = "ID";
             this.txb_ID.DisplayOnly = false;
-            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_ID.ErroCode = 0;
             this.txb_ID.ForceLengthLimit = false;
             this.txb_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -472,7 +472,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ControlLabel = "DtStamp";
             this.dt_DtStamp.CustomFormat = "";
             this.dt_DtStamp.DisplayOnly = false;
-            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DtStamp.ErroCode = 0;
             this.dt_DtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DtStamp.LabelWidth = 100;
@@ -507,7 +507,7 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ShowUpDown = false;
             this.dt_DtStamp.Size = new System.Drawing.Size(232, 27);
             this.dt_DtStamp.TabIndex = 59;
-            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_DtStamp.Visible = false;
             // 
             // qs_VPersonCode
@@ -517,7 +517,7 @@ namespace QUADEDOR.Sal
             this.qs_VPersonCode.ControlDataCol = "NOperatorID|VPersonDesc|VPersonCode";
             this.qs_VPersonCode.ControlLabel = "VPersonCode";
             this.qs_VPersonCode.DisplayOnly = false;
-            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VPersonCode.ErroCode = 0;
             this.qs_VPersonCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPersonCode.IsShowError = true;
@@ -545,7 +545,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.ControlLabel = "vsalearea";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 100;
             this.cb_VSaleArea.LanguageColumn = "vsalearea";
@@ -569,7 +569,7 @@ namespace QUADEDOR.Sal
             this.cb_VPriceStrategy.ControlLabel = "vpricestrategy";
             this.cb_VPriceStrategy.DisplayOnly = false;
             this.cb_VPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VPriceStrategy.ErroCode = 0;
             this.cb_VPriceStrategy.LabelWidth = 100;
             this.cb_VPriceStrategy.LanguageColumn = "VPriceStrategy";
@@ -594,7 +594,7 @@ namespace QUADEDOR.Sal
             this.cb_VCurType.ControlLabel = "VCurType";
             this.cb_VCurType.DisplayOnly = false;
             this.cb_VCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VCurType.ErroCode = 0;
             this.cb_VCurType.LabelWidth = 100;
             this.cb_VCurType.LanguageColumn = "VCurType";
@@ -619,7 +619,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.ControlLabel = "vsalearea";
             this.cb_VSaleAreaQ.DisplayOnly = false;
             this.cb_VSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleAreaQ.ErroCode = 0;
             this.cb_VSaleAreaQ.LabelWidth = 100;
             this.cb_VSaleAreaQ.LanguageColumn = "vsalearea";
@@ -640,7 +640,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.ControlLabel = "NLimitMonth";
             this.nUDC_NLimitMonth.DecimalPlaces = 2;
             this.nUDC_NLimitMonth.DisplayOnly = false;
-            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nUDC_NLimitMonth.ErroCode = 0;
             this.nUDC_NLimitMonth.LabelWidth = 200;
             this.nUDC_NLimitMonth.LanguageColumn = "NLimitMonth";
@@ -662,7 +662,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.TabIndex = 64;
             this.nUDC_NLimitMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nUDC_NLimitMonth.ThousandSeparator = false;
-            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_DLDB_0001
             // 

@@ -21,6 +21,7 @@ using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.WorkFlowDriveSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -67,13 +68,13 @@ private DataSet tipds;
             this.CommonButtons = new ToolButton[]
 		{
 			ToolButton.BSQueryOne,
-			ToolButton.BSAdd,
+			ToolButton.Add,
 			ToolButton.Save,
 			ToolButton.Print,
-			ToolButton.BSDelete,
-			ToolButton.BSSubDel,
-			ToolButton.BSPanel,
-			ToolButton.BSSubAdd,
+			ToolButton.Delete,
+			ToolButton.SubDelete,
+			ToolButton.Panel,
+			ToolButton.SubAdd,
             ToolButton.BSSubDelAll,
             ToolButton.Preview
 		};
@@ -109,7 +110,7 @@ private DataSet tipds;
                          "SALC107C",                                     //单据代码
                          "A",                                       //调用方式
                          null);                                      //无回调函数
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.workFlowBar.BeforeToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowToolBar1_BeforeToolBarButtonClick);
             this.workFlowBar.AfterToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowToolBar1_AfterToolBarButtonClick);
             // The list filter uses the workflow's prepare state, so the search shows only
@@ -271,26 +272,26 @@ private DataSet tipds;
                     this.RetrieveMasterList();
                     break;
 
-                case ToolButton.BSAdd:        
+                case ToolButton.Add:        
                     this.AddClick();
                     return true;
 
                 case ToolButton.Save:
                     // The master row takes priority: a master that is new or changed is saved
                     // first, and line edits wait for a later Save.
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         return this.SaveMaster();
                     }
-                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Update || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return this.SaveDetailList(null, null);
                     }
                     break;
-                case ToolButton.BSDelete:      
+                case ToolButton.Delete:      
                     return this.DeleteClick();
 
-                case ToolButton.BSSubDel:      
+                case ToolButton.SubDelete:      
                     return SubDeleteClick();
 
                 case ToolButton.Print:            
@@ -299,10 +300,10 @@ private DataSet tipds;
                 case ToolButton.Preview:  
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     break;
 
-                case ToolButton.BSPanel:
+                case ToolButton.Panel:
                     break;
 
                 default:
@@ -401,7 +402,7 @@ private DataSet tipds;
             {
                 return false;
             }
-            if (this.CurrentRowState != ContainerState.BROWSE)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10798");
                 return false;
@@ -427,7 +428,7 @@ private DataSet tipds;
 
             Dictionary<object, object> sqlRecord = new Dictionary<object, object>();
 
-            WorkFlowProxyCommon.Freeze(ref flow, null, ref sqlRecord);
+            WorkFlowProxyCommon.Freeze(ref flow, null, out sqlRecord);
             order.VFinishState = flow.vfinishstate;
         }
 
@@ -442,7 +443,7 @@ private DataSet tipds;
 
             Dictionary<object, object> sqlRecord = new Dictionary<object, object>();
 
-            WorkFlowProxyCommon.UnFreeze(ref flow, null, ref sqlRecord);
+            WorkFlowProxyCommon.UnFreeze(ref flow, null, out sqlRecord);
             order.VFinishState = flow.vfinishstate;
         }
 
@@ -1190,7 +1191,7 @@ private DataSet tipds;
                     QUADEDOR.Proxy.DealerSVCProxy.LoginKey loginKey = this.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                     try
                     {
-                        client.GetBranchForSal(ref dealerinfo, branchid, loginKey);
+                        client.GetBranchForSal(out dealerinfo, branchid, loginKey);
                     }
                     catch (Exception ex)
                     {
@@ -1455,7 +1456,7 @@ private DataSet tipds;
             // AfterSave runs both before and after the row is updated, so the form is in browse
             // state around the update.
             this.AfterSave();
-            this.AddRowToGridView<DealerIndent>(indent, ContainerState.Update, this.dgvMaster, this.MasterKey, 0);
+            this.AddRowToGridView<DealerIndent>(indent, ContainerState.Modify, this.dgvMaster, this.MasterKey, 0);
             this.SetValueToUserControl<DealerIndent>(indent);
             this.AfterSave();
         }

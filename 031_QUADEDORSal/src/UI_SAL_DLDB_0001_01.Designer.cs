@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 500;
             this.ddw_saltype.DropWindowWidth = 540;
-            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UIEdit;
+            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = true;
             this.ddw_saltype.IsAssignDropWindowWidth = true;
@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.Size = new System.Drawing.Size(385, 27);
             this.ddw_saltype.SubordinateLength = 163;
             this.ddw_saltype.TabIndex = 7;
-            this.ddw_saltype.validType = SOLRIFEN.UI.UserControls.ValidType.UnEmpty;
+            this.ddw_saltype.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // Confirm
             // 

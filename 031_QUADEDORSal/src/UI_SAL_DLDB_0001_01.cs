@@ -5,16 +5,16 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using QUADEDOR.Global;
-using QUADEDOR.Common.Enums;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.ReportDesign;
 using SOLRIFEN.UI.Global;
 using System.Linq;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 using QUADEDOR.Proxy;
+using LoginKey = QUADEDOR.Proxy.SALIxtaRelSVCProxy.LoginKey;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {

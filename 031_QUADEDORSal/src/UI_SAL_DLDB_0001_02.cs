@@ -3,15 +3,10 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
-using QUADEDOR.Sal.Logic;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.GridViewInterface;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Util;
 using System.ComponentModel;
-using SOLRIFEN.UI.Common.Util;
 using QUADEDOR.SYS03.TemplateForms;
-using QUADEDOR.Sal.Global;
 
 namespace QUADEDOR.Sal
 {
@@ -30,7 +25,7 @@ namespace QUADEDOR.Sal
             this.DealerIndentBindingSource.DataSource = masterList;
             this.DealerIndentDetailDCBindingSource.DataSource = detailList;
 
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Default;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             ReportName = "DldbBill_01.rdlc";
         }
 

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using Microsoft.Reporting.WinForms;
 using System.IO;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.Sal
 {

@@ -258,7 +258,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceAmt.ControlLabel = "VFinanceAmt";
             this.txb_VFinanceAmt.DisplayOnly = false;
-            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceAmt.Enabled = false;
             this.txb_VFinanceAmt.ErroCode = 0;
             this.txb_VFinanceAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
             this.qs_NBranchID.ControlDataCol = "nbranchid|VBranchShortName|VBranch";
             this.qs_NBranchID.ControlLabel = "nbranchid";
             this.qs_NBranchID.DisplayOnly = true;
-            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NBranchID.ErroCode = 0;
             this.qs_NBranchID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NBranchID.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
             this.qs_NBranchID.SubordinateLength = 163;
             this.qs_NBranchID.TabIndex = 25;
             this.qs_NBranchID.TabStop = false;
-            this.qs_NBranchID.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_NBranchID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NDealer
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealer.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NDealer.ControlLabel = "ndealerid";
             this.qs_NDealer.DisplayOnly = false;
-            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NDealer.Enabled = false;
             this.qs_NDealer.ErroCode = 0;
             this.qs_NDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -329,7 +329,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealer.SubordinateLength = 163;
             this.qs_NDealer.TabIndex = 10;
             this.qs_NDealer.TabStop = false;
-            this.qs_NDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_NDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_NDealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.ndealerid_UserAfterDoubleClick);
             // 
             // txb_VFinanceNO
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFINANCENO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNO.LabelWidth = 100;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.ControlLabel = "vcreditacct";
             this.cob_VCreditAcct.DisplayOnly = false;
             this.cob_VCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VCreditAcct.ErroCode = 0;
             this.cob_VCreditAcct.LabelWidth = 100;
             this.cob_VCreditAcct.LanguageColumn = "vcreditacct";
@@ -381,7 +381,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.Size = new System.Drawing.Size(232, 27);
             this.cob_VCreditAcct.TabIndex = 40;
             this.cob_VCreditAcct.TabStop = false;
-            this.cob_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // generalGrid1
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelectRow;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Sal
             this.txb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VMemo.ControlLabel = "VMemo";
             this.txb_VMemo.DisplayOnly = false;
-            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VMemo.ErroCode = 0;
             this.txb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VMemo.LabelWidth = 100;
@@ -455,7 +455,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.ControlLabel = "VCredit";
             this.cob_VCreditAcctQ.DisplayOnly = false;
             this.cob_VCreditAcctQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VCreditAcctQ.ErroCode = 0;
             this.cob_VCreditAcctQ.LabelWidth = 100;
             this.cob_VCreditAcctQ.LanguageColumn = "VCreditAcct";
@@ -467,7 +467,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.SelectedIndex = -1;
             this.cob_VCreditAcctQ.Size = new System.Drawing.Size(232, 27);
             this.cob_VCreditAcctQ.TabIndex = 4;
-            this.cob_VCreditAcctQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_VCreditAcctQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_DCreateDate
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.ControlDataCol = "DCreateDate";
             this.dt_DCreateDate.ControlLabel = "DCreateDate";
             this.dt_DCreateDate.DisplayOnly = false;
-            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DCreateDate.Enabled = false;
             this.dt_DCreateDate.ErroCode = 0;
             this.dt_DCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -491,7 +491,7 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DCreateDate.TabIndex = 55;
             this.dt_DCreateDate.TabStop = false;
-            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txb_ID
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.Sal
             this.txb_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_ID.ControlLabel = "ID";
             this.txb_ID.DisplayOnly = false;
-            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_ID.ErroCode = 0;
             this.txb_ID.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txb_ID.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.SelectedIndex = -1;
             this.cob_VFinishState.Size = new System.Drawing.Size(238, 27);
             this.cob_VFinishState.TabIndex = 58;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_DtStamp
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ControlDataCol = "DtStamp";
             this.dt_DtStamp.ControlLabel = "DtStamp";
             this.dt_DtStamp.DisplayOnly = false;
-            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DtStamp.ErroCode = 0;
             this.dt_DtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ShowUpDown = false;
             this.dt_DtStamp.Size = new System.Drawing.Size(232, 27);
             this.dt_DtStamp.TabIndex = 59;
-            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_DtStamp.Visible = false;
             // 
             // qs_VPersonCode
@@ -574,7 +574,7 @@ namespace QUADEDOR.Sal
             this.qs_VPersonCode.ControlDataCol = "NOperatorID|VPersonDesc|VPersonCode";
             this.qs_VPersonCode.ControlLabel = "VPersonCode";
             this.qs_VPersonCode.DisplayOnly = false;
-            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPersonCode.ErroCode = 0;
             this.qs_VPersonCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPersonCode.IsShowError = true;
@@ -591,7 +591,7 @@ namespace QUADEDOR.Sal
             this.qs_VPersonCode.SubordinateLength = 163;
             this.qs_VPersonCode.TabIndex = 60;
             this.qs_VPersonCode.TabStop = false;
-            this.qs_VPersonCode.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_VPersonCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VSaleArea
             // 
@@ -603,7 +603,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.ControlLabel = "vsalearea";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 100;
             this.cb_VSaleArea.LanguageColumn = "vsalearea";
@@ -616,7 +616,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.Size = new System.Drawing.Size(238, 27);
             this.cb_VSaleArea.TabIndex = 61;
             this.cb_VSaleArea.TabStop = false;
-            this.cb_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cb_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VPriceStrategy
             // 
@@ -628,7 +628,7 @@ namespace QUADEDOR.Sal
             this.cb_VPriceStrategy.ControlLabel = "vpricestrategy";
             this.cb_VPriceStrategy.DisplayOnly = false;
             this.cb_VPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VPriceStrategy.ErroCode = 0;
             this.cb_VPriceStrategy.LabelWidth = 100;
             this.cb_VPriceStrategy.LanguageColumn = "VPriceStrategy";
@@ -641,7 +641,7 @@ namespace QUADEDOR.Sal
             this.cb_VPriceStrategy.Size = new System.Drawing.Size(238, 27);
             this.cb_VPriceStrategy.TabIndex = 63;
             this.cb_VPriceStrategy.TabStop = false;
-            this.cb_VPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cb_VPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VCurType
             // 
@@ -653,7 +653,7 @@ namespace QUADEDOR.Sal
             this.cb_VCurType.ControlLabel = "VCurType";
             this.cb_VCurType.DisplayOnly = false;
             this.cb_VCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCurType.ErroCode = 0;
             this.cb_VCurType.LabelWidth = 100;
             this.cb_VCurType.LanguageColumn = "VCurType";
@@ -666,7 +666,7 @@ namespace QUADEDOR.Sal
             this.cb_VCurType.Size = new System.Drawing.Size(238, 27);
             this.cb_VCurType.TabIndex = 62;
             this.cb_VCurType.TabStop = false;
-            this.cb_VCurType.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cb_VCurType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VSaleAreaQ
             // 
@@ -678,7 +678,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.ControlLabel = "vsalearea";
             this.cb_VSaleAreaQ.DisplayOnly = false;
             this.cb_VSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VSaleAreaQ.ErroCode = 0;
             this.cb_VSaleAreaQ.LabelWidth = 100;
             this.cb_VSaleAreaQ.LanguageColumn = "vsalearea";
@@ -690,7 +690,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.SelectedIndex = -1;
             this.cb_VSaleAreaQ.Size = new System.Drawing.Size(230, 27);
             this.cb_VSaleAreaQ.TabIndex = 48;
-            this.cb_VSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cb_VSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NdealerIDQ
             // 
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
             this.qs_NdealerIDQ.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NdealerIDQ.ControlLabel = "ndealerid";
             this.qs_NdealerIDQ.DisplayOnly = false;
-            this.qs_NdealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_NdealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NdealerIDQ.Enabled = false;
             this.qs_NdealerIDQ.ErroCode = 0;
             this.qs_NdealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -716,7 +716,7 @@ namespace QUADEDOR.Sal
             this.qs_NdealerIDQ.Size = new System.Drawing.Size(369, 27);
             this.qs_NdealerIDQ.SubordinateLength = 163;
             this.qs_NdealerIDQ.TabIndex = 49;
-            this.qs_NdealerIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_NdealerIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobFinishStateQ
             // 
@@ -728,7 +728,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -740,7 +740,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.SelectedIndex = -1;
             this.cobFinishStateQ.Size = new System.Drawing.Size(202, 27);
             this.cobFinishStateQ.TabIndex = 50;
-            this.cobFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cobFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate1Q
             // 
@@ -748,7 +748,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlDataCol = "";
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -762,7 +762,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ShowUpDown = false;
             this.dtDate1Q.Size = new System.Drawing.Size(209, 27);
             this.dtDate1Q.TabIndex = 51;
-            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDate2Q
             // 
@@ -770,7 +770,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -784,7 +784,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ShowUpDown = false;
             this.dtDate2Q.Size = new System.Drawing.Size(212, 27);
             this.dtDate2Q.TabIndex = 52;
-            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_ConfirmDate
             // 
@@ -792,7 +792,7 @@ namespace QUADEDOR.Sal
             this.dt_ConfirmDate.ControlDataCol = "DConfirmDate";
             this.dt_ConfirmDate.ControlLabel = "DConfirmDate";
             this.dt_ConfirmDate.DisplayOnly = false;
-            this.dt_ConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.dt_ConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_ConfirmDate.Enabled = false;
             this.dt_ConfirmDate.ErroCode = 0;
             this.dt_ConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -808,7 +808,7 @@ namespace QUADEDOR.Sal
             this.dt_ConfirmDate.Size = new System.Drawing.Size(232, 27);
             this.dt_ConfirmDate.TabIndex = 64;
             this.dt_ConfirmDate.TabStop = false;
-            this.dt_ConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_ConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VConfirmCode
             // 
@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
             this.qs_VConfirmCode.ControlDataCol = "NConfirmPersonID|VConfirmPersonDesc|VConfirmPersonCode";
             this.qs_VConfirmCode.ControlLabel = "VConfirmPersonCode";
             this.qs_VConfirmCode.DisplayOnly = false;
-            this.qs_VConfirmCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.qs_VConfirmCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VConfirmCode.ErroCode = 0;
             this.qs_VConfirmCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VConfirmCode.IsShowError = true;
@@ -834,7 +834,7 @@ namespace QUADEDOR.Sal
             this.qs_VConfirmCode.SubordinateLength = 163;
             this.qs_VConfirmCode.TabIndex = 65;
             this.qs_VConfirmCode.TabStop = false;
-            this.qs_VConfirmCode.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_VConfirmCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txb_VFinanceNOC
             // 
@@ -843,7 +843,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNOC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VFinanceNOC.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNOC.DisplayOnly = false;
-            this.txb_VFinanceNOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txb_VFinanceNOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_VFinanceNOC.ErroCode = 0;
             this.txb_VFinanceNOC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNOC.LabelWidth = 100;
@@ -868,7 +868,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.ControlLabel = "NLimitMonth";
             this.nUDC_NLimitMonth.DecimalPlaces = 2;
             this.nUDC_NLimitMonth.DisplayOnly = false;
-            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nUDC_NLimitMonth.ErroCode = 0;
             this.nUDC_NLimitMonth.LabelWidth = 200;
             this.nUDC_NLimitMonth.LanguageColumn = "NLimitMonth";
@@ -891,7 +891,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.TabStop = false;
             this.nUDC_NLimitMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nUDC_NLimitMonth.ThousandSeparator = false;
-            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_DLDB_0002
             // 

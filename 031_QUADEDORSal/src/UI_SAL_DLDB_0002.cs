@@ -20,6 +20,9 @@ using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using LoginKey = QUADEDOR.Proxy.OrderSVC.LoginKey;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonIdentity = SOLRIFEN.UI.Common.TDS.Global.PersonIdentity;
 
 namespace QUADEDOR.Sal
 {
@@ -50,7 +53,7 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                                 {
-                                    SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.New,SOLRIFEN.UI.Common.ToolButton.Delete
+                                    SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Delete
                                       ,SOLRIFEN.UI.Common.ToolButton.Panel,SOLRIFEN.UI.Common.ToolButton.Print
                                 };
 
@@ -75,7 +78,7 @@ namespace QUADEDOR.Sal
             ChildGridDOCode = "DO_DealerIndentDetail";
 
             workFlowBar.WKInit("UI_SAL_DLDB_0002", RunTimeInformation.Userid, "SALC107C", "A");
-            txb_VFinanceNO.EditMode = ControlEditMode.Max;
+            txb_VFinanceNO.EditMode = ControlEditMode.AnyEdit;
             workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowToolBar1_BeforeToolBarButtonClick);
             workFlowBar.AfterToolBarButtonClick += new WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowToolBar1_AfterToolBarButtonClick);
 
@@ -219,14 +222,14 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case ToolButton.Add:
                     break;
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     break;
-                case ToolButton.Update:
+                case ToolButton.Modify:
                     break;
                 case ToolButton.Print:
                     break;
@@ -236,7 +239,7 @@ namespace QUADEDOR.Sal
                     break;
                 case ToolButton.Delete:
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     break;
             }
             return true;
@@ -279,7 +282,7 @@ namespace QUADEDOR.Sal
                 return false;
             }
 
-            if (CurrentRowState != ContainerState.Make)
+            if (CurrentRowState != ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("10798");
                 return false;
@@ -565,7 +568,7 @@ namespace QUADEDOR.Sal
                 QUADEDOR.Proxy.DealerSVCProxy.LoginKey tiploginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                 try
                 {
-                    client.GetBranchForSal(ref dfb, branchid, tiploginKey);
+                    client.GetBranchForSal(out dfb, branchid, tiploginKey);
                 }
                 catch (Exception exc)
                 {
@@ -743,7 +746,7 @@ namespace QUADEDOR.Sal
         private void SetOrderToDataGrid(DealerIndent indent)
         {
             AfterSave();
-            AddRowToGridView(indent, ContainerState.Views, dgvMaster, MasterKey);
+            AddRowToGridView(indent, ContainerState.NotModify, dgvMaster, MasterKey);
             SetValueToUserControl(indent);
             AfterSave();
         }

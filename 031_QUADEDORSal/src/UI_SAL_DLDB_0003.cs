@@ -6,9 +6,7 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.Interfaces;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.UserControls.Common;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
-    using SOLRIFEN.UI.UserControls.ReportViewer;
     using WeifenLuo.WinFormsUI.Docking;
     using SOLRIFEN.UI.WorkFLow;
     using Proxy = QUADEDOR.Proxy;
@@ -19,6 +17,7 @@ namespace QUADEDOR.Sal
     using System.Drawing;
     using System.ServiceModel;
     using System.Windows.Forms;
+    using PersonIdentity = SOLRIFEN.UI.Common.TDS.Global.PersonIdentity;
 
     public class UI_SAL_DLDB_0003 : MTMF
     {
@@ -95,7 +94,7 @@ namespace QUADEDOR.Sal
             {
                 return false;
             }
-            if (base.CurrentRowState == ContainerState.Browse)
+            if (base.CurrentRowState == ContainerState.NotModify)
             {
                 return true;
             }
@@ -120,7 +119,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Print, ToolButton.PrintPreview, ToolButton.ColumnNames, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print, ToolButton.Preview, ToolButton.ColumnNames, ToolButton.Close };
         }
 
         private Proxy.DealerSVCProxy.DealerForBranchDC GetBranInfo(decimal branchid)
@@ -137,7 +136,7 @@ namespace QUADEDOR.Sal
                 Proxy.DealerSVCProxy.LoginKey loginKey = this.GetLoginKey<Proxy.DealerSVCProxy.LoginKey>();
                 try
                 {
-                    client.GetBranchForSal(ref managed, branchid, loginKey);
+                    client.GetBranchForSal(out managed, branchid, loginKey);
                     return managed;
                 }
                 catch (Exception exception)
@@ -262,7 +261,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceAmt.ControlImeMode = ImeMode.Disable;
             this.txb_VFinanceAmt.ControlLabel = "VFinanceAmt";
             this.txb_VFinanceAmt.DisplayOnly = false;
-            this.txb_VFinanceAmt.EditMode = ControlEditMode.Add;
+            this.txb_VFinanceAmt.EditMode = ControlEditMode.NewEdit;
             this.txb_VFinanceAmt.Enabled = false;
             this.txb_VFinanceAmt.ErroCode = 0;
             this.txb_VFinanceAmt.ForceLengthLimit = false;
@@ -282,13 +281,13 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceAmt.TextBoxBackColor = SystemColors.Window;
             this.txb_VFinanceAmt.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0x86);
             this.txb_VFinanceAmt.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_VFinanceAmt.validType = ValidType.Text;
+            this.txb_VFinanceAmt.validType = ValidType.DefaultValidate;
             this.qs_NBranchID.CharacterCase = CharacterCasing.Normal;
             this.qs_NBranchID.ChildControlName = "none";
             this.qs_NBranchID.ControlDataCol = "nbranchid|VBranchShortName|VBranch";
             this.qs_NBranchID.ControlLabel = "nbranchid";
             this.qs_NBranchID.DisplayOnly = true;
-            this.qs_NBranchID.EditMode = ControlEditMode.Modify;
+            this.qs_NBranchID.EditMode = ControlEditMode.AnyEdit;
             this.qs_NBranchID.ErroCode = 0;
             this.qs_NBranchID.ImeMode = ImeMode.Disable;
             this.qs_NBranchID.IsShowError = true;
@@ -304,13 +303,13 @@ namespace QUADEDOR.Sal
             this.qs_NBranchID.SubordinateLength = 0xa3;
             this.qs_NBranchID.TabIndex = 0x19;
             this.qs_NBranchID.TabStop = false;
-            this.qs_NBranchID.validType = ValidType.Text;
+            this.qs_NBranchID.validType = ValidType.DefaultValidate;
             this.qs_NDealer.CharacterCase = CharacterCasing.Upper;
             this.qs_NDealer.ChildControlName = "none";
             this.qs_NDealer.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NDealer.ControlLabel = "ndealerid";
             this.qs_NDealer.DisplayOnly = false;
-            this.qs_NDealer.EditMode = ControlEditMode.Add;
+            this.qs_NDealer.EditMode = ControlEditMode.NewEdit;
             this.qs_NDealer.Enabled = false;
             this.qs_NDealer.ErroCode = 0;
             this.qs_NDealer.ImeMode = ImeMode.Disable;
@@ -327,14 +326,14 @@ namespace QUADEDOR.Sal
             this.qs_NDealer.SubordinateLength = 0xa3;
             this.qs_NDealer.TabIndex = 10;
             this.qs_NDealer.TabStop = false;
-            this.qs_NDealer.validType = ValidType.Text;
+            this.qs_NDealer.validType = ValidType.DefaultValidate;
             this.qs_NDealer.UserAfterDoubleClick += new TipControlEventHanlder1(this.ndealerid_UserAfterDoubleClick);
             this.txb_VFinanceNO.CharacterCase = CharacterCasing.Upper;
             this.txb_VFinanceNO.ControlDataCol = "VFinanceNO";
             this.txb_VFinanceNO.ControlImeMode = ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFINANCENO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = ControlEditMode.Add;
+            this.txb_VFinanceNO.EditMode = ControlEditMode.NewEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.ForceLengthLimit = false;
             this.txb_VFinanceNO.LabelForeColor = SystemColors.ControlText;
@@ -353,7 +352,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.TextBoxBackColor = SystemColors.Window;
             this.txb_VFinanceNO.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0x86);
             this.txb_VFinanceNO.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_VFinanceNO.validType = ValidType.Text;
+            this.txb_VFinanceNO.validType = ValidType.DefaultValidate;
             this.cob_VCreditAcct.BindingAndSetOriginalValue = true;
             this.cob_VCreditAcct.CharacterCase = CharacterCasing.Normal;
             this.cob_VCreditAcct.ChildControlName = "none";
@@ -362,7 +361,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.ControlLabel = "vcreditacct";
             this.cob_VCreditAcct.DisplayOnly = false;
             this.cob_VCreditAcct.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcct.EditMode = ControlEditMode.Add;
+            this.cob_VCreditAcct.EditMode = ControlEditMode.NewEdit;
             this.cob_VCreditAcct.ErroCode = 0;
             this.cob_VCreditAcct.LabelWidth = 100;
             this.cob_VCreditAcct.LanguageColumn = "vcreditacct";
@@ -375,7 +374,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.Size = new Size(0xe8, 0x1b);
             this.cob_VCreditAcct.TabIndex = 40;
             this.cob_VCreditAcct.TabStop = false;
-            this.cob_VCreditAcct.validType = ValidType.Text;
+            this.cob_VCreditAcct.validType = ValidType.DefaultValidate;
             this.generalGrid1.AllowRightKeyFilter = true;
             this.generalGrid1.AllowSort = true;
             this.generalGrid1.AllowUserToAddRows = false;
@@ -401,7 +400,7 @@ namespace QUADEDOR.Sal
             style3.WrapMode = DataGridViewTriState.False;
             this.generalGrid1.DefaultCellStyle = style3;
             this.generalGrid1.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = GeneralGrid.eGridSupportStyle.OracleLike;
+            this.generalGrid1.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -425,14 +424,14 @@ namespace QUADEDOR.Sal
             this.generalGrid1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new Size(240, 150);
-            this.generalGrid1.SumRowStyle = GeneralGrid.eSumRowStyle.SumAndFixedAtBottomLine;
+            this.generalGrid1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 2;
             this.txb_VMemo.CharacterCase = CharacterCasing.Upper;
             this.txb_VMemo.ControlDataCol = "VMemo";
             this.txb_VMemo.ControlImeMode = ImeMode.Disable;
             this.txb_VMemo.ControlLabel = "VMemo";
             this.txb_VMemo.DisplayOnly = false;
-            this.txb_VMemo.EditMode = ControlEditMode.Add;
+            this.txb_VMemo.EditMode = ControlEditMode.NewEdit;
             this.txb_VMemo.ErroCode = 0;
             this.txb_VMemo.ForceLengthLimit = false;
             this.txb_VMemo.LabelForeColor = SystemColors.ControlText;
@@ -451,7 +450,7 @@ namespace QUADEDOR.Sal
             this.txb_VMemo.TextBoxBackColor = SystemColors.Window;
             this.txb_VMemo.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0x86);
             this.txb_VMemo.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_VMemo.validType = ValidType.Text;
+            this.txb_VMemo.validType = ValidType.DefaultValidate;
             this.cob_VCreditAcctQ.BindingAndSetOriginalValue = false;
             this.cob_VCreditAcctQ.CharacterCase = CharacterCasing.Normal;
             this.cob_VCreditAcctQ.ChildControlName = "none";
@@ -460,7 +459,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.ControlLabel = "VCredit";
             this.cob_VCreditAcctQ.DisplayOnly = false;
             this.cob_VCreditAcctQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcctQ.EditMode = ControlEditMode.Enabled;
+            this.cob_VCreditAcctQ.EditMode = ControlEditMode.AnyEdit;
             this.cob_VCreditAcctQ.ErroCode = 0;
             this.cob_VCreditAcctQ.LabelWidth = 100;
             this.cob_VCreditAcctQ.LanguageColumn = "VCreditAcct";
@@ -472,13 +471,13 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.SelectedIndex = -1;
             this.cob_VCreditAcctQ.Size = new Size(0xe8, 0x1b);
             this.cob_VCreditAcctQ.TabIndex = 4;
-            this.cob_VCreditAcctQ.validType = ValidType.Text;
+            this.cob_VCreditAcctQ.validType = ValidType.DefaultValidate;
             this.dt_DCreateDate.CharacterCase = CharacterCasing.Normal;
             this.dt_DCreateDate.ControlDataCol = "DCreateDate";
             this.dt_DCreateDate.ControlLabel = "DCreateDate";
             this.dt_DCreateDate.CustomFormat = "";
             this.dt_DCreateDate.DisplayOnly = false;
-            this.dt_DCreateDate.EditMode = ControlEditMode.Add;
+            this.dt_DCreateDate.EditMode = ControlEditMode.NewEdit;
             this.dt_DCreateDate.Enabled = false;
             this.dt_DCreateDate.ErroCode = 0;
             this.dt_DCreateDate.Format = DateTimePickerFormat.Long;
@@ -493,13 +492,13 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.Size = new Size(0xe8, 0x1b);
             this.dt_DCreateDate.TabIndex = 0x37;
             this.dt_DCreateDate.TabStop = false;
-            this.dt_DCreateDate.validType = ValidType.DateTime;
+            this.dt_DCreateDate.validType = ValidType.DateTimeValidate;
             this.txb_ID.CharacterCase = CharacterCasing.Upper;
             this.txb_ID.ControlDataCol = "ID";
             this.txb_ID.ControlImeMode = ImeMode.Hangul;
             this.txb_ID.ControlLabel = "ID";
             this.txb_ID.DisplayOnly = false;
-            this.txb_ID.EditMode = ControlEditMode.Enabled;
+            this.txb_ID.EditMode = ControlEditMode.AnyEdit;
             this.txb_ID.ErroCode = 0;
             this.txb_ID.ForceLengthLimit = false;
             this.txb_ID.LabelForeColor = Color.FromArgb(0xff, 110, 0);
@@ -517,7 +516,7 @@ namespace QUADEDOR.Sal
             this.txb_ID.TextBoxBackColor = SystemColors.Window;
             this.txb_ID.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0x86);
             this.txb_ID.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_ID.validType = ValidType.Text;
+            this.txb_ID.validType = ValidType.DefaultValidate;
             this.txb_ID.Visible = false;
             this.cob_VFinishState.BindingAndSetOriginalValue = false;
             this.cob_VFinishState.CharacterCase = CharacterCasing.Normal;
@@ -527,7 +526,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = ControlEditMode.Enabled;
+            this.cob_VFinishState.EditMode = ControlEditMode.AnyEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -540,13 +539,13 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.SelectedIndex = -1;
             this.cob_VFinishState.Size = new Size(0xee, 0x1b);
             this.cob_VFinishState.TabIndex = 0x3a;
-            this.cob_VFinishState.validType = ValidType.Text;
+            this.cob_VFinishState.validType = ValidType.DefaultValidate;
             this.dt_DtStamp.CharacterCase = CharacterCasing.Normal;
             this.dt_DtStamp.ControlDataCol = "DtStamp";
             this.dt_DtStamp.ControlLabel = "DtStamp";
             this.dt_DtStamp.CustomFormat = "";
             this.dt_DtStamp.DisplayOnly = false;
-            this.dt_DtStamp.EditMode = ControlEditMode.Enabled;
+            this.dt_DtStamp.EditMode = ControlEditMode.AnyEdit;
             this.dt_DtStamp.ErroCode = 0;
             this.dt_DtStamp.Format = DateTimePickerFormat.Long;
             this.dt_DtStamp.LabelWidth = 100;
@@ -559,14 +558,14 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ShowUpDown = false;
             this.dt_DtStamp.Size = new Size(0xe8, 0x1b);
             this.dt_DtStamp.TabIndex = 0x3b;
-            this.dt_DtStamp.validType = ValidType.DateTime;
+            this.dt_DtStamp.validType = ValidType.DateTimeValidate;
             this.dt_DtStamp.Visible = false;
             this.qs_VPersonCode.CharacterCase = CharacterCasing.Upper;
             this.qs_VPersonCode.ChildControlName = "none";
             this.qs_VPersonCode.ControlDataCol = "NOperatorID|VPersonDesc|VPersonCode";
             this.qs_VPersonCode.ControlLabel = "VPersonCode";
             this.qs_VPersonCode.DisplayOnly = false;
-            this.qs_VPersonCode.EditMode = ControlEditMode.Add;
+            this.qs_VPersonCode.EditMode = ControlEditMode.NewEdit;
             this.qs_VPersonCode.ErroCode = 0;
             this.qs_VPersonCode.ImeMode = ImeMode.Disable;
             this.qs_VPersonCode.IsShowError = true;
@@ -582,7 +581,7 @@ namespace QUADEDOR.Sal
             this.qs_VPersonCode.SubordinateLength = 0xa3;
             this.qs_VPersonCode.TabIndex = 60;
             this.qs_VPersonCode.TabStop = false;
-            this.qs_VPersonCode.validType = ValidType.Text;
+            this.qs_VPersonCode.validType = ValidType.DefaultValidate;
             this.cb_VSaleArea.BindingAndSetOriginalValue = true;
             this.cb_VSaleArea.CharacterCase = CharacterCasing.Normal;
             this.cb_VSaleArea.ChildControlName = "none";
@@ -591,7 +590,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.ControlLabel = "vsalearea";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = ControlEditMode.Add;
+            this.cb_VSaleArea.EditMode = ControlEditMode.NewEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 100;
             this.cb_VSaleArea.LanguageColumn = "vsalearea";
@@ -604,7 +603,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.Size = new Size(0xee, 0x1b);
             this.cb_VSaleArea.TabIndex = 0x3d;
             this.cb_VSaleArea.TabStop = false;
-            this.cb_VSaleArea.validType = ValidType.Text;
+            this.cb_VSaleArea.validType = ValidType.DefaultValidate;
             this.cb_VPriceStrategy.BindingAndSetOriginalValue = true;
             this.cb_VPriceStrategy.CharacterCase = CharacterCasing.Normal;
             this.cb_VPriceStrategy.ChildControlName = "none";
@@ -613,7 +612,7 @@ namespace QUADEDOR.Sal
             this.cb_VPriceStrategy.ControlLabel = "vpricestrategy";
             this.cb_VPriceStrategy.DisplayOnly = false;
             this.cb_VPriceStrategy.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_VPriceStrategy.EditMode = ControlEditMode.Add;
+            this.cb_VPriceStrategy.EditMode = ControlEditMode.NewEdit;
             this.cb_VPriceStrategy.ErroCode = 0;
             this.cb_VPriceStrategy.LabelWidth = 100;
             this.cb_VPriceStrategy.LanguageColumn = "VPriceStrategy";
@@ -626,7 +625,7 @@ namespace QUADEDOR.Sal
             this.cb_VPriceStrategy.Size = new Size(0xee, 0x1b);
             this.cb_VPriceStrategy.TabIndex = 0x3f;
             this.cb_VPriceStrategy.TabStop = false;
-            this.cb_VPriceStrategy.validType = ValidType.Text;
+            this.cb_VPriceStrategy.validType = ValidType.DefaultValidate;
             this.cb_VCurType.BindingAndSetOriginalValue = true;
             this.cb_VCurType.CharacterCase = CharacterCasing.Normal;
             this.cb_VCurType.ChildControlName = "none";
@@ -635,7 +634,7 @@ namespace QUADEDOR.Sal
             this.cb_VCurType.ControlLabel = "VCurType";
             this.cb_VCurType.DisplayOnly = false;
             this.cb_VCurType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_VCurType.EditMode = ControlEditMode.Add;
+            this.cb_VCurType.EditMode = ControlEditMode.NewEdit;
             this.cb_VCurType.ErroCode = 0;
             this.cb_VCurType.LabelWidth = 100;
             this.cb_VCurType.LanguageColumn = "VCurType";
@@ -648,7 +647,7 @@ namespace QUADEDOR.Sal
             this.cb_VCurType.Size = new Size(0xee, 0x1b);
             this.cb_VCurType.TabIndex = 0x3e;
             this.cb_VCurType.TabStop = false;
-            this.cb_VCurType.validType = ValidType.Text;
+            this.cb_VCurType.validType = ValidType.DefaultValidate;
             this.cb_VSaleAreaQ.BindingAndSetOriginalValue = false;
             this.cb_VSaleAreaQ.CharacterCase = CharacterCasing.Normal;
             this.cb_VSaleAreaQ.ChildControlName = "none";
@@ -657,7 +656,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.ControlLabel = "vsalearea";
             this.cb_VSaleAreaQ.DisplayOnly = false;
             this.cb_VSaleAreaQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_VSaleAreaQ.EditMode = ControlEditMode.Enabled;
+            this.cb_VSaleAreaQ.EditMode = ControlEditMode.AnyEdit;
             this.cb_VSaleAreaQ.ErroCode = 0;
             this.cb_VSaleAreaQ.LabelWidth = 100;
             this.cb_VSaleAreaQ.LanguageColumn = "vsalearea";
@@ -669,13 +668,13 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.SelectedIndex = -1;
             this.cb_VSaleAreaQ.Size = new Size(230, 0x1b);
             this.cb_VSaleAreaQ.TabIndex = 0x30;
-            this.cb_VSaleAreaQ.validType = ValidType.Text;
+            this.cb_VSaleAreaQ.validType = ValidType.DefaultValidate;
             this.qs_NdealerIDQ.CharacterCase = CharacterCasing.Upper;
             this.qs_NdealerIDQ.ChildControlName = "none";
             this.qs_NdealerIDQ.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NdealerIDQ.ControlLabel = "ndealerid";
             this.qs_NdealerIDQ.DisplayOnly = false;
-            this.qs_NdealerIDQ.EditMode = ControlEditMode.Enabled;
+            this.qs_NdealerIDQ.EditMode = ControlEditMode.AnyEdit;
             this.qs_NdealerIDQ.Enabled = false;
             this.qs_NdealerIDQ.ErroCode = 0;
             this.qs_NdealerIDQ.ImeMode = ImeMode.Disable;
@@ -691,7 +690,7 @@ namespace QUADEDOR.Sal
             this.qs_NdealerIDQ.Size = new Size(0x171, 0x1b);
             this.qs_NdealerIDQ.SubordinateLength = 0xa3;
             this.qs_NdealerIDQ.TabIndex = 0x31;
-            this.qs_NdealerIDQ.validType = ValidType.Text;
+            this.qs_NdealerIDQ.validType = ValidType.DefaultValidate;
             this.cobFinishStateQ.BindingAndSetOriginalValue = false;
             this.cobFinishStateQ.CharacterCase = CharacterCasing.Normal;
             this.cobFinishStateQ.ChildControlName = "none";
@@ -700,7 +699,7 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.ControlLabel = "VFinishState";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = ControlEditMode.Enabled;
+            this.cobFinishStateQ.EditMode = ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -712,13 +711,13 @@ namespace QUADEDOR.Sal
             this.cobFinishStateQ.SelectedIndex = -1;
             this.cobFinishStateQ.Size = new Size(0xca, 0x1b);
             this.cobFinishStateQ.TabIndex = 50;
-            this.cobFinishStateQ.validType = ValidType.Text;
+            this.cobFinishStateQ.validType = ValidType.DefaultValidate;
             this.dtDate1Q.CharacterCase = CharacterCasing.Normal;
             this.dtDate1Q.ControlDataCol = "";
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.CustomFormat = "";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = ControlEditMode.Enabled;
+            this.dtDate1Q.EditMode = ControlEditMode.AnyEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = DateTimePickerFormat.Long;
             this.dtDate1Q.LabelWidth = 100;
@@ -731,13 +730,13 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ShowUpDown = false;
             this.dtDate1Q.Size = new Size(0xd1, 0x1b);
             this.dtDate1Q.TabIndex = 0x33;
-            this.dtDate1Q.validType = ValidType.DateTime;
+            this.dtDate1Q.validType = ValidType.DateTimeValidate;
             this.dtDate2Q.CharacterCase = CharacterCasing.Normal;
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.CustomFormat = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = ControlEditMode.Enabled;
+            this.dtDate2Q.EditMode = ControlEditMode.AnyEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = DateTimePickerFormat.Long;
             this.dtDate2Q.LabelWidth = 100;
@@ -750,13 +749,13 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ShowUpDown = false;
             this.dtDate2Q.Size = new Size(0xd4, 0x1b);
             this.dtDate2Q.TabIndex = 0x34;
-            this.dtDate2Q.validType = ValidType.DateTime;
+            this.dtDate2Q.validType = ValidType.DateTimeValidate;
             this.dt_ConfirmDate.CharacterCase = CharacterCasing.Normal;
             this.dt_ConfirmDate.ControlDataCol = "DConfirmDate";
             this.dt_ConfirmDate.ControlLabel = "DConfirmDate";
             this.dt_ConfirmDate.CustomFormat = "";
             this.dt_ConfirmDate.DisplayOnly = false;
-            this.dt_ConfirmDate.EditMode = ControlEditMode.Add;
+            this.dt_ConfirmDate.EditMode = ControlEditMode.NewEdit;
             this.dt_ConfirmDate.Enabled = false;
             this.dt_ConfirmDate.ErroCode = 0;
             this.dt_ConfirmDate.Format = DateTimePickerFormat.Long;
@@ -771,13 +770,13 @@ namespace QUADEDOR.Sal
             this.dt_ConfirmDate.Size = new Size(0xe8, 0x1b);
             this.dt_ConfirmDate.TabIndex = 0x40;
             this.dt_ConfirmDate.TabStop = false;
-            this.dt_ConfirmDate.validType = ValidType.DateTime;
+            this.dt_ConfirmDate.validType = ValidType.DateTimeValidate;
             this.qs_VConfirmCode.CharacterCase = CharacterCasing.Upper;
             this.qs_VConfirmCode.ChildControlName = "none";
             this.qs_VConfirmCode.ControlDataCol = "NConfirmPersonID|VConfirmPersonDesc|VConfirmPersonCode";
             this.qs_VConfirmCode.ControlLabel = "VConfirmPersonCode";
             this.qs_VConfirmCode.DisplayOnly = false;
-            this.qs_VConfirmCode.EditMode = ControlEditMode.Add;
+            this.qs_VConfirmCode.EditMode = ControlEditMode.NewEdit;
             this.qs_VConfirmCode.ErroCode = 0;
             this.qs_VConfirmCode.ImeMode = ImeMode.Disable;
             this.qs_VConfirmCode.IsShowError = true;
@@ -793,13 +792,13 @@ namespace QUADEDOR.Sal
             this.qs_VConfirmCode.SubordinateLength = 0xa3;
             this.qs_VConfirmCode.TabIndex = 0x41;
             this.qs_VConfirmCode.TabStop = false;
-            this.qs_VConfirmCode.validType = ValidType.Text;
+            this.qs_VConfirmCode.validType = ValidType.DefaultValidate;
             this.txb_VFinanceNOC.CharacterCase = CharacterCasing.Upper;
             this.txb_VFinanceNOC.ControlDataCol = "";
             this.txb_VFinanceNOC.ControlImeMode = ImeMode.Hangul;
             this.txb_VFinanceNOC.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNOC.DisplayOnly = false;
-            this.txb_VFinanceNOC.EditMode = ControlEditMode.Enabled;
+            this.txb_VFinanceNOC.EditMode = ControlEditMode.AnyEdit;
             this.txb_VFinanceNOC.ErroCode = 0;
             this.txb_VFinanceNOC.ForceLengthLimit = false;
             this.txb_VFinanceNOC.LabelForeColor = SystemColors.ControlText;
@@ -817,13 +816,13 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNOC.TextBoxBackColor = SystemColors.Window;
             this.txb_VFinanceNOC.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0x86);
             this.txb_VFinanceNOC.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_VFinanceNOC.validType = ValidType.Text;
+            this.txb_VFinanceNOC.validType = ValidType.DefaultValidate;
             this.qs_VBankConfirmPerson.CharacterCase = CharacterCasing.Upper;
             this.qs_VBankConfirmPerson.ChildControlName = "none";
             this.qs_VBankConfirmPerson.ControlDataCol = "NBankConfirmPersonID|VBankConfirmPersonDesc|VBankConfirmPersonCode";
             this.qs_VBankConfirmPerson.ControlLabel = "VBankConfirmPersonCode";
             this.qs_VBankConfirmPerson.DisplayOnly = false;
-            this.qs_VBankConfirmPerson.EditMode = ControlEditMode.Add;
+            this.qs_VBankConfirmPerson.EditMode = ControlEditMode.NewEdit;
             this.qs_VBankConfirmPerson.ErroCode = 0;
             this.qs_VBankConfirmPerson.ImeMode = ImeMode.Disable;
             this.qs_VBankConfirmPerson.IsShowError = true;
@@ -839,13 +838,13 @@ namespace QUADEDOR.Sal
             this.qs_VBankConfirmPerson.SubordinateLength = 0xa3;
             this.qs_VBankConfirmPerson.TabIndex = 0x45;
             this.qs_VBankConfirmPerson.TabStop = false;
-            this.qs_VBankConfirmPerson.validType = ValidType.Text;
+            this.qs_VBankConfirmPerson.validType = ValidType.DefaultValidate;
             this.dt_DBankConfirmDate.CharacterCase = CharacterCasing.Normal;
             this.dt_DBankConfirmDate.ControlDataCol = "DBankConfirmDate";
             this.dt_DBankConfirmDate.ControlLabel = "DBankConfirmDate";
             this.dt_DBankConfirmDate.CustomFormat = "";
             this.dt_DBankConfirmDate.DisplayOnly = false;
-            this.dt_DBankConfirmDate.EditMode = ControlEditMode.Add;
+            this.dt_DBankConfirmDate.EditMode = ControlEditMode.NewEdit;
             this.dt_DBankConfirmDate.Enabled = false;
             this.dt_DBankConfirmDate.ErroCode = 0;
             this.dt_DBankConfirmDate.Format = DateTimePickerFormat.Long;
@@ -860,13 +859,13 @@ namespace QUADEDOR.Sal
             this.dt_DBankConfirmDate.Size = new Size(0xe8, 0x1b);
             this.dt_DBankConfirmDate.TabIndex = 0x44;
             this.dt_DBankConfirmDate.TabStop = false;
-            this.dt_DBankConfirmDate.validType = ValidType.DateTime;
+            this.dt_DBankConfirmDate.validType = ValidType.DateTimeValidate;
             this.cb_VPayOffFlag.CharacterCase = CharacterCasing.Normal;
             this.cb_VPayOffFlag.Checked = false;
             this.cb_VPayOffFlag.ControlDataCol = "VPayOffFlag";
             this.cb_VPayOffFlag.ControlLabel = "VPayOffFlag";
             this.cb_VPayOffFlag.DisplayOnly = false;
-            this.cb_VPayOffFlag.EditMode = ControlEditMode.Enabled;
+            this.cb_VPayOffFlag.EditMode = ControlEditMode.AnyEdit;
             this.cb_VPayOffFlag.ErroCode = 0;
             this.cb_VPayOffFlag.LabelLeft = true;
             this.cb_VPayOffFlag.LabelWidth = 100;
@@ -877,13 +876,13 @@ namespace QUADEDOR.Sal
             this.cb_VPayOffFlag.Name = "cb_VPayOffFlag";
             this.cb_VPayOffFlag.Size = new Size(120, 0x1b);
             this.cb_VPayOffFlag.TabIndex = 70;
-            this.cb_VPayOffFlag.validType = ValidType.Text;
+            this.cb_VPayOffFlag.validType = ValidType.DefaultValidate;
             this.nUDC_NLimitMonth.CharacterCase = CharacterCasing.Normal;
             this.nUDC_NLimitMonth.ControlDataCol = "NLimitMonth";
             this.nUDC_NLimitMonth.ControlLabel = "NLimitMonth";
             this.nUDC_NLimitMonth.DecimalPlaces = 2;
             this.nUDC_NLimitMonth.DisplayOnly = false;
-            this.nUDC_NLimitMonth.EditMode = ControlEditMode.Add;
+            this.nUDC_NLimitMonth.EditMode = ControlEditMode.NewEdit;
             this.nUDC_NLimitMonth.ErroCode = 0;
             this.nUDC_NLimitMonth.LabelWidth = 200;
             this.nUDC_NLimitMonth.LanguageColumn = "NLimitMonth";
@@ -898,7 +897,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.TabStop = false;
             this.nUDC_NLimitMonth.TextAlign = HorizontalAlignment.Right;
             this.nUDC_NLimitMonth.ThousandSeparator = false;
-            this.nUDC_NLimitMonth.validType = ValidType.Number;
+            this.nUDC_NLimitMonth.validType = ValidType.NumberValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.ClientSize = new Size(0x318, 0x23d);
             base.Name = "UI_SAL_DLDB_0003";
@@ -944,7 +943,7 @@ namespace QUADEDOR.Sal
             // The workflow bar is tied to this screen, the current user and process code
             // "SALC107C"; the same code and "A" are used when opening the task list.
             this.workFlowBar.WKInit("UI_SAL_DLDB_0003", QUADEDOR.Global.RunTimeInformation.Userid, "SALC107C", "A", null);
-            this.txb_VFinanceNO.EditMode = ControlEditMode.Add;
+            this.txb_VFinanceNO.EditMode = ControlEditMode.NewEdit;
             this.workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(this.workFlowBar_BeforeToolBarButtonClick);
             this.workFlowBar.AfterToolBarButtonClick += new WorkFlowToolBar.AfterToolBarButtonClickEventHander(this.workFlowBar_AfterToolBarButtonClick);
             this.stats = this.workFlowBar.PrepareWKState;
@@ -1440,7 +1439,7 @@ namespace QUADEDOR.Sal
             // SaveMaster returns.
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
                 case ToolButton.Save:

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Services.Utils;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
@@ -202,7 +201,7 @@ namespace QUADEDOR.Sal
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.generalGrid1.DefaultCellStyle = dataGridViewCellStyle3;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
             this.generalGrid1.Location = new System.Drawing.Point(8, 8);
@@ -225,7 +224,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(240, 150);
-            this.generalGrid1.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 2;
             // 
             // cob_VCreditAcctQ
@@ -238,7 +237,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.ControlLabel = "VCredit";
             this.cob_VCreditAcctQ.DisplayOnly = false;
             this.cob_VCreditAcctQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcctQ.EditMode = ControlEditMode.Query;
+            this.cob_VCreditAcctQ.EditMode = ControlEditMode.NoEdit;
             this.cob_VCreditAcctQ.ErroCode = 0;
             this.cob_VCreditAcctQ.LabelWidth = 100;
             this.cob_VCreditAcctQ.LanguageColumn = "VCreditAcct";
@@ -262,7 +261,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.ControlLabel = "vsalearea";
             this.cb_VSaleAreaQ.DisplayOnly = false;
             this.cb_VSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleAreaQ.EditMode = ControlEditMode.Query;
+            this.cb_VSaleAreaQ.EditMode = ControlEditMode.NoEdit;
             this.cb_VSaleAreaQ.ErroCode = 0;
             this.cb_VSaleAreaQ.LabelWidth = 100;
             this.cb_VSaleAreaQ.LanguageColumn = "vsalearea";
@@ -283,7 +282,7 @@ namespace QUADEDOR.Sal
             this.qs_NdealerIDQ.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NdealerIDQ.ControlLabel = "ndealerid";
             this.qs_NdealerIDQ.DisplayOnly = false;
-            this.qs_NdealerIDQ.EditMode = ControlEditMode.Query;
+            this.qs_NdealerIDQ.EditMode = ControlEditMode.NoEdit;
             this.qs_NdealerIDQ.Enabled = false;
             this.qs_NdealerIDQ.ErroCode = 0;
             this.qs_NdealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -308,7 +307,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNOC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VFinanceNOC.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNOC.DisplayOnly = false;
-            this.txb_VFinanceNOC.EditMode = ControlEditMode.Query;
+            this.txb_VFinanceNOC.EditMode = ControlEditMode.NoEdit;
             this.txb_VFinanceNOC.ErroCode = 0;
             this.txb_VFinanceNOC.LabelWidth = 100;
             this.txb_VFinanceNOC.LanguageColumn = "VFINANCENO";
@@ -344,7 +343,7 @@ namespace QUADEDOR.Sal
             this.dgvTransfer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTransfer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTransfer.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTransfer.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvTransfer.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransfer.IfHideZero = false;
             this.dgvTransfer.IsShowRowNumber = true;
             this.dgvTransfer.Location = new System.Drawing.Point(0, 0);
@@ -359,7 +358,7 @@ namespace QUADEDOR.Sal
             this.dgvTransfer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTransfer.ShieldValueChange = false;
             this.dgvTransfer.Size = new System.Drawing.Size(778, 222);
-            this.dgvTransfer.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTransfer.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTransfer.TabIndex = 2;
             this.dgvTransfer.Visible = false;
             // 
@@ -396,7 +395,7 @@ namespace QUADEDOR.Sal
         #region Methods
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.toolbtnRetrive, ToolButton.toolbtnClose, ToolButton.toolbtnCancle, ToolButton.toolbtnTransfer, ToolButton.toolbtnCustom, ToolButton.toolbtnExport }; //快捷方式
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, ToolButton.Cancel, ToolButton.toolbtnTransfer, ToolButton.toolbtnCustom, ToolButton.ExportToExcel }; //快捷方式
 
             // This adds one custom button labelled by the "TransferNamt" key, next to the common
             // buttons listed above.
@@ -479,7 +478,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.toolbtnRetrive:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 default:
@@ -753,7 +752,7 @@ namespace QUADEDOR.Sal
             // filled, so the display state is reapplied once the new values are in place.
             AfterSave();//设置主表和子表的显示||编辑状态                     
             // The saved order is inserted at row 0, so it appears first in the master grid.
-            base.AddRowToGridView<DealerIndent>(indent, ContainerState.Browse, dgvMaster, base.MasterKey, 0); //添加到DataGrid第0行                       
+            base.AddRowToGridView<DealerIndent>(indent, ContainerState.NotModify, dgvMaster, base.MasterKey, 0); //添加到DataGrid第0行                       
             //向页面赋值                       
             SetValueToUserControl<DealerIndent>(indent);
             AfterSave();//设置主表和子表的显示||编辑状态                              

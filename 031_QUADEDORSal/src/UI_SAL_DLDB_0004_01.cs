@@ -3,12 +3,8 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Android;
 using SOLRIFEN.UI.Common.TDS;
 
-using QUADEDOR.Proxy.SalesDealerSVCProxy;
-using SVCCommon = QUADEDOR.Proxy.SVCCommon;
-using QUADEDOR.Common.FastReportExportHelper;
 using System.IO;
 
 using SOLRIFEN.UI.Global;
@@ -16,7 +12,6 @@ using System.Drawing.Printing;
 using System.Drawing;
 using System.Drawing.Imaging;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.SYS03.Helpers;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I;
@@ -40,7 +35,7 @@ namespace QUADEDOR.Sal
             // The report data source already points at this binding source, so swapping the type
             // placeholder for the list is enough to feed the rows to the report.
             DealerIndentBindingSource.DataSource = masterList;
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Standard_a4size;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
 
         }

@@ -224,7 +224,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceAmt.ControlLabel = "VFinanceAmt";
             this.txb_VFinanceAmt.DisplayOnly = false;
-            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceAmt.Enabled = false;
             this.txb_VFinanceAmt.ErroCode = 0;
             this.txb_VFinanceAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Sal
             this.qs_NBranchID.ControlDataCol = "nbranchid|VBranchShortName|VBranch";
             this.qs_NBranchID.ControlLabel = "nbranchid";
             this.qs_NBranchID.DisplayOnly = true;
-            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayMode;
+            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NBranchID.ErroCode = 0;
             this.qs_NBranchID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NBranchID.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             this.qs_NDealer.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NDealer.ControlLabel = "ndealerid";
             this.qs_NDealer.DisplayOnly = false;
-            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NDealer.Enabled = false;
             this.qs_NDealer.ErroCode = 0;
             this.qs_NDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFINANCENO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNO.LabelWidth = 100;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.ControlLabel = "vcreditacct";
             this.cob_VCreditAcct.DisplayOnly = false;
             this.cob_VCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VCreditAcct.Enabled = false;
             this.cob_VCreditAcct.ErroCode = 0;
             this.cob_VCreditAcct.LabelWidth = 100;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.txb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VMemo.ControlLabel = "VMemo";
             this.txb_VMemo.DisplayOnly = false;
-            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VMemo.ErroCode = 0;
             this.txb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VMemo.LabelWidth = 100;
@@ -422,7 +422,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcctQ.ControlLabel = "VCredit";
             this.cob_VCreditAcctQ.DisplayOnly = false;
             this.cob_VCreditAcctQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VCreditAcctQ.ErroCode = 0;
             this.cob_VCreditAcctQ.LabelWidth = 100;
             this.cob_VCreditAcctQ.LanguageColumn = "VCreditAcct";
@@ -442,7 +442,7 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.ControlDataCol = "DCreateDate";
             this.dt_DCreateDate.ControlLabel = "DCreateDate";
             this.dt_DCreateDate.DisplayOnly = false;
-            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DCreateDate.Enabled = false;
             this.dt_DCreateDate.ErroCode = 0;
             this.dt_DCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
             this.dt_DCreateDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DCreateDate.TabIndex = 55;
             this.dt_DCreateDate.TabStop = false;
-            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txb_ID
             // 
@@ -467,7 +467,7 @@ namespace QUADEDOR.Sal
             this.txb_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_ID.ControlLabel = "ID";
             this.txb_ID.DisplayOnly = false;
-            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_ID.ErroCode = 0;
             this.txb_ID.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txb_ID.LabelWidth = 100;
@@ -496,7 +496,7 @@ namespace QUADEDOR.Sal
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ControlDataCol = "DtStamp";
             this.dt_DtStamp.ControlLabel = "DtStamp";
             this.dt_DtStamp.DisplayOnly = false;
-            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DtStamp.ErroCode = 0;
             this.dt_DtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -532,7 +532,7 @@ namespace QUADEDOR.Sal
             this.dt_DtStamp.ShowUpDown = false;
             this.dt_DtStamp.Size = new System.Drawing.Size(232, 27);
             this.dt_DtStamp.TabIndex = 59;
-            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_DtStamp.Visible = false;
             // 
             // qs_VPersonCode
@@ -542,7 +542,7 @@ namespace QUADEDOR.Sal
             this.qs_VPersonCode.ControlDataCol = "NOperatorID|VPersonDesc|VPersonCode";
             this.qs_VPersonCode.ControlLabel = "VPersonCode";
             this.qs_VPersonCode.DisplayOnly = false;
-            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPersonCode.ErroCode = 0;
             this.qs_VPersonCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPersonCode.IsShowError = true;
@@ -571,7 +571,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.ControlLabel = "vsalearea";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 100;
             this.cb_VSaleArea.LanguageColumn = "vsalearea";
@@ -596,7 +596,7 @@ namespace QUADEDOR.Sal
             this.cb_VPriceStrategy.ControlLabel = "vpricestrategy";
             this.cb_VPriceStrategy.DisplayOnly = false;
             this.cb_VPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VPriceStrategy.ErroCode = 0;
             this.cb_VPriceStrategy.LabelWidth = 100;
             this.cb_VPriceStrategy.LanguageColumn = "VPriceStrategy";
@@ -621,7 +621,7 @@ namespace QUADEDOR.Sal
             this.cb_VCurType.ControlLabel = "VCurType";
             this.cb_VCurType.DisplayOnly = false;
             this.cb_VCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCurType.Enabled = false;
             this.cb_VCurType.ErroCode = 0;
             this.cb_VCurType.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleAreaQ.ControlLabel = "vsalearea";
             this.cb_VSaleAreaQ.DisplayOnly = false;
             this.cb_VSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VSaleAreaQ.ErroCode = 0;
             this.cb_VSaleAreaQ.LabelWidth = 100;
             this.cb_VSaleAreaQ.LanguageColumn = "vsalearea";
@@ -668,7 +668,7 @@ namespace QUADEDOR.Sal
             this.qs_NdealerIDQ.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_NdealerIDQ.ControlLabel = "ndealerid";
             this.qs_NdealerIDQ.DisplayOnly = false;
-            this.qs_NdealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.qs_NdealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NdealerIDQ.Enabled = false;
             this.qs_NdealerIDQ.ErroCode = 0;
             this.qs_NdealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -697,7 +697,7 @@ namespace QUADEDOR.Sal
             this.cob_FinishStateQ.ControlLabel = "VFinishState";
             this.cob_FinishStateQ.DisplayOnly = false;
             this.cob_FinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_FinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.cob_FinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_FinishStateQ.ErroCode = 0;
             this.cob_FinishStateQ.LabelWidth = 100;
             this.cob_FinishStateQ.LanguageColumn = "VFinishState";
@@ -717,7 +717,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ControlDataCol = "";
             this.dtDate1Q.ControlLabel = "DDate";
             this.dtDate1Q.DisplayOnly = false;
-            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate1Q.ErroCode = 0;
             this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate1Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -731,7 +731,7 @@ namespace QUADEDOR.Sal
             this.dtDate1Q.ShowUpDown = false;
             this.dtDate1Q.Size = new System.Drawing.Size(209, 27);
             this.dtDate1Q.TabIndex = 51;
-            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDate2Q
             // 
@@ -739,7 +739,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ControlDataCol = "";
             this.dtDate2Q.ControlLabel = "";
             this.dtDate2Q.DisplayOnly = false;
-            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate2Q.ErroCode = 0;
             this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate2Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -753,7 +753,7 @@ namespace QUADEDOR.Sal
             this.dtDate2Q.ShowUpDown = false;
             this.dtDate2Q.Size = new System.Drawing.Size(212, 27);
             this.dtDate2Q.TabIndex = 52;
-            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_ConfirmDate
             // 
@@ -761,7 +761,7 @@ namespace QUADEDOR.Sal
             this.dt_ConfirmDate.ControlDataCol = "DConfirmDate";
             this.dt_ConfirmDate.ControlLabel = "DConfirmDate";
             this.dt_ConfirmDate.DisplayOnly = false;
-            this.dt_ConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dt_ConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_ConfirmDate.Enabled = false;
             this.dt_ConfirmDate.ErroCode = 0;
             this.dt_ConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -777,7 +777,7 @@ namespace QUADEDOR.Sal
             this.dt_ConfirmDate.Size = new System.Drawing.Size(232, 27);
             this.dt_ConfirmDate.TabIndex = 64;
             this.dt_ConfirmDate.TabStop = false;
-            this.dt_ConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_ConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VConfirmCode
             // 
@@ -786,7 +786,7 @@ namespace QUADEDOR.Sal
             this.qs_VConfirmCode.ControlDataCol = "NConfirmPersonID|VConfirmPersonDesc|VConfirmPersonCode";
             this.qs_VConfirmCode.ControlLabel = "VConfirmPersonCode";
             this.qs_VConfirmCode.DisplayOnly = false;
-            this.qs_VConfirmCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qs_VConfirmCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VConfirmCode.ErroCode = 0;
             this.qs_VConfirmCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VConfirmCode.IsShowError = true;
@@ -812,7 +812,7 @@ namespace QUADEDOR.Sal
             this.qs_VBankConfirmPerson.ControlDataCol = "NBankConfirmPersonID|VBankConfirmPersonDesc|VBankConfirmPersonCode";
             this.qs_VBankConfirmPerson.ControlLabel = "VBankConfirmPersonCode";
             this.qs_VBankConfirmPerson.DisplayOnly = false;
-            this.qs_VBankConfirmPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qs_VBankConfirmPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VBankConfirmPerson.ErroCode = 0;
             this.qs_VBankConfirmPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VBankConfirmPerson.IsShowError = true;
@@ -837,7 +837,7 @@ namespace QUADEDOR.Sal
             this.dt_DBankConfirmDate.ControlDataCol = "DBankConfirmDate";
             this.dt_DBankConfirmDate.ControlLabel = "DBankConfirmDate";
             this.dt_DBankConfirmDate.DisplayOnly = false;
-            this.dt_DBankConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dt_DBankConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DBankConfirmDate.Enabled = false;
             this.dt_DBankConfirmDate.ErroCode = 0;
             this.dt_DBankConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -853,7 +853,7 @@ namespace QUADEDOR.Sal
             this.dt_DBankConfirmDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DBankConfirmDate.TabIndex = 66;
             this.dt_DBankConfirmDate.TabStop = false;
-            this.dt_DBankConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DBankConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_VPayOffFlag
             // 
@@ -861,7 +861,7 @@ namespace QUADEDOR.Sal
             this.cb_VPayOffFlag.ControlDataCol = "VPayOffFlag";
             this.cb_VPayOffFlag.ControlLabel = "VPayOffFlag";
             this.cb_VPayOffFlag.DisplayOnly = false;
-            this.cb_VPayOffFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.cb_VPayOffFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VPayOffFlag.Enabled = false;
             this.cb_VPayOffFlag.ErroCode = 0;
             this.cb_VPayOffFlag.LabelLeft = true;
@@ -882,7 +882,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.ControlLabel = "NLimitMonth";
             this.nUDC_NLimitMonth.DecimalPlaces = 2;
             this.nUDC_NLimitMonth.DisplayOnly = false;
-            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nUDC_NLimitMonth.ErroCode = 0;
             this.nUDC_NLimitMonth.LabelWidth = 200;
             this.nUDC_NLimitMonth.LanguageColumn = "NLimitMonth";
@@ -905,7 +905,7 @@ namespace QUADEDOR.Sal
             this.nUDC_NLimitMonth.TabStop = false;
             this.nUDC_NLimitMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nUDC_NLimitMonth.ThousandSeparator = false;
-            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_DLDB_9001
             // 

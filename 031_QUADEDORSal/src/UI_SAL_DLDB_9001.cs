@@ -89,12 +89,12 @@ namespace QUADEDOR.Sal
         {
             //所有需要的按钮设置
             this.CommonButtons = new ToolButton[]{
-                    ToolButton.buttonRetrieve,
-                    ToolButton.buttonView,
-                    ToolButton.buttonExcel,
-                    ToolButton.buttonExit,
-                    ToolButton.buttonPrint,
-                    ToolButton.buttonCancel
+                    ToolButton.Refresh,
+                    ToolButton.Browse,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Close,
+                    ToolButton.Print,
+                    ToolButton.Cancel
                   };
             // These self-defined buttons arrive in ToolStripItemClick as 91 (print) and 92 (rebate
             // website).
@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
 
 
 
-            this.txb_VFinanceNO.EditMode = ControlEditMode.EditMode;
+            this.txb_VFinanceNO.EditMode = ControlEditMode.AnyEdit;
 
 
             this.tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
@@ -253,19 +253,19 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:    //查询
+                case ToolButton.Refresh:    //查询
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.buttonExcel:    //excel导出
+                case ToolButton.ExportToExcel:    //excel导出
                     // Nothing is exported when the query returned no rows.
                     if (this.dgvMaster.RowCount > 0)
                     {
                         this.dgvMaster.ExportToExcel();
                     }
                     break;
-                case ToolButton.buttonView:
+                case ToolButton.Browse:
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     break;
                 default:
                     if (itemIndex == 91)
@@ -374,7 +374,7 @@ namespace QUADEDOR.Sal
                 return false;
             }
 
-            if (this.CurrentRowState != ContainerState.Browser)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10798");
                 return false;
@@ -825,7 +825,7 @@ namespace QUADEDOR.Sal
                     QUADEDOR.Proxy.DealerSVCProxy.LoginKey key = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                     try
                     {
-                        proxy.GetBranchForSal(ref dc, branchid, key);
+                        proxy.GetBranchForSal(out dc, branchid, key);
                     }
                     catch (Exception e)
                     {
@@ -877,7 +877,7 @@ namespace QUADEDOR.Sal
         {
             // AfterSave runs both before and after the row is added and the controls are filled.
             this.AfterSave();
-            base.AddRowToGridView<DealerIndent>(indent, ContainerState.Maintain, this.dgvMaster, MasterKey, 0);
+            base.AddRowToGridView<DealerIndent>(indent, ContainerState.NotModify, this.dgvMaster, MasterKey, 0);
             base.SetValueToUserControl<DealerIndent>(indent);
             AfterSave();
         }

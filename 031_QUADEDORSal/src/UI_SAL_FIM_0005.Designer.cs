@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.ControlDomainNameBinding;
-using SOLRIFEN.UI.Common.Template.DGVControl;
 using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Sal

@@ -2,14 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.SYSService;
 using SOLRIFEN.UI.TaxTool;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WinFormsUI;
-using QUADEDOR.Proxy.Margin;
-using QUADEDOR.Proxy.Sec;
-using QUADEDOR.Proxy.ALDERELService;
-using SOLRIFEN.UI.Common.Template.DGVControl;
 using Microsoft.Office.Interop.Excel;
 using System.ServiceModel;
 using QUADEDOR.Proxy.DealerInvEquivalentSVC;
@@ -49,7 +44,7 @@ namespace QUADEDOR.Sal
                     break;
                 // Query reloads the grid from the service and drops any edits that have not been
                 // saved.
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     QueryData();
                     break;
                 // Print is offered in the toolbar, but this screen does nothing when it is
@@ -64,7 +59,7 @@ namespace QUADEDOR.Sal
         
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Cancel, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Print };
         }
 
         //页面查询

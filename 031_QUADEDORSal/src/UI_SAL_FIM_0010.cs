@@ -67,9 +67,9 @@ namespace QUADEDOR.Sal
 			this.dtYM.ControlLabel="VYM";
 			this.dtYM.ControlValue=new DateTime(2008,4,8,16,48,7,484);
 			this.dtYM.CustomFormat="yyyyMM";
-			this.dtYM.DataType=SOLRIFEN.UI.UserControls.DataType.Date;
+			this.dtYM.DataType=SOLRIFEN.UI.UserControls.DataType.Day;
 			this.dtYM.DisplayOnly=false;
-			this.dtYM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.BusinessMode;
+			this.dtYM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtYM.ErroCode=0;
 			this.dtYM.Format=DateTimePickerFormat.Custom;
 			this.dtYM.IsChanged=false;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
 			this.dtYM.TableName="";
 			this.dtYM.TipID=0;
 			this.dtYM.ToolTip="";
-			this.dtYM.validType=SOLRIFEN.UI.UserControls.ValidType.Required;
+			this.dtYM.validType=SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
 			this.qsSaleOrg.Alias="";
 			this.qsSaleOrg.CharacterCase=CharacterCasing.Upper;
 			this.qsSaleOrg.ChildControlName="none";
@@ -100,7 +100,7 @@ namespace QUADEDOR.Sal
 			this.qsSaleOrg.DisplayName="";
 			this.qsSaleOrg.DisplayOnly=false;
 			this.qsSaleOrg.DtSrouce=null;
-			this.qsSaleOrg.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.BusinessMode;
+			this.qsSaleOrg.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsSaleOrg.ErroCode=0;
 			this.qsSaleOrg.ImeMode=ImeMode.Disable;
 			this.qsSaleOrg.IsChanged=false;
@@ -134,7 +134,7 @@ namespace QUADEDOR.Sal
 			this.qsDealer.DisplayName="";
 			this.qsDealer.DisplayOnly=false;
 			this.qsDealer.DtSrouce=null;
-			this.qsDealer.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.BusinessMode;
+			this.qsDealer.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsDealer.ErroCode=0;
 			this.qsDealer.ImeMode=ImeMode.Disable;
 			this.qsDealer.IsChanged=false;

@@ -73,7 +73,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "NDealerID";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal
             this.qsSaleOrg.DisplayName = "";
             this.qsSaleOrg.DisplayOnly = false;
             this.qsSaleOrg.DtSrouce = null;
-            this.qsSaleOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsSaleOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleOrg.ErroCode = 0;
             this.qsSaleOrg.IsChanged = false;
             this.qsSaleOrg.LanguageColumn = "NSaleOrg";
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear.IsChanged = false;
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
             this.dtYear.TableName = "";
             this.dtYear.TipID = 0;
             this.dtYear.ToolTip = "";
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMonth
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
             this.cobMonth.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobMonth.DisplayOnly = false;
             this.cobMonth.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMonth.ErroCode = 0;
             this.cobMonth.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.cobMonth.IsChanged = false;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Sal
             this.nuRatingEqu.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuRatingEqu.DecimalPlaces = 0;
             this.nuRatingEqu.DisplayOnly = false;
-            this.nuRatingEqu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nuRatingEqu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuRatingEqu.ErroCode = 0;
             this.nuRatingEqu.IsChanged = false;
             this.nuRatingEqu.LanguageColumn = "NRatingEqu";
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.nuRatingEqu.ThousandSeparator = false;
             this.nuRatingEqu.TipID = 0;
             this.nuRatingEqu.ToolTip = "";
-            this.nuRatingEqu.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuRatingEqu.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnOK
             // 

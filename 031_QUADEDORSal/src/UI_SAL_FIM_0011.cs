@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.DataBound;
 using System.Data.SqlTypes;
 using QUADEDOR.Proxy.DealerInvEquivalentSVC;
 using System.ServiceModel;

@@ -63,7 +63,7 @@ namespace QUADEDOR.Sal
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.IsChanged = false;
@@ -80,7 +80,7 @@ namespace QUADEDOR.Sal
             this.dtYM.TableName = "";
             this.dtYM.TipID = 0;
             this.dtYM.ToolTip = "";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsInst
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.Sal
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.LanguageColumn = "NSaleOrg";
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "NDealerID";

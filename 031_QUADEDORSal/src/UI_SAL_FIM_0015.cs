@@ -63,7 +63,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve,ToolButton.Delete, ToolButton.Save };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Delete, ToolButton.Save };
 
             SelfDefineButtons = new string[][] { new string[] { "Compute" }, new string[] { "AdjustSalQty" } };
 
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
 
         protected override bool ToolStripItemClick(int toolIndex)
         {
-            if (toolIndex == (int)ToolButton.Retrieve)//检索
+            if (toolIndex == (int)ToolButton.Refresh)//检索
             {
                 GetDealerPremiumList();
             }

@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.IsChanged = false;
@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
             this.dtYM.TableName = "";
             this.dtYM.TipID = 0;
             this.dtYM.ToolTip = "";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInst
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.Sal
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.LanguageColumn = "NSaleOrg";
@@ -145,7 +145,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "NDealerID";

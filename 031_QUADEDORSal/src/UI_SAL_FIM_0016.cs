@@ -80,7 +80,7 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.BtnRetrieve, ToolButton.BtnSave, ToolButton.BtnExit, ToolButton.BtnDelete };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.Delete };
             this.SelfDefineButtons = new string[][] { new string[] { "BatchUpdate" } };
         }
 
@@ -241,10 +241,10 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.BtnRetrieve:
+                case ToolButton.Refresh:
                     GetDealerSaleAmtList();
                     break;
-                case ToolButton.BtnSave:
+                case ToolButton.Save:
                     return SaveDealerSaleAmt();
                 default:
                     // 91 is the tool index handled as the BatchUpdate button declared in

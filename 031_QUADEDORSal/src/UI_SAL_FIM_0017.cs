@@ -5,13 +5,14 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
-    using SOLRIFEN.UI.WaitDialog;
     using System;
     using System.Windows.Forms;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.DealerInvEquivalentSVC;
+    using LoginKey = QUADEDOR.Proxy.DealerInvEquivalentSVC.LoginKey;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SAL_FIM_0017 : FreeBaseForm
     {
@@ -51,7 +52,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlValue = new string[] { nDealerID, vDealerName, vDealerCode };
             this.qsInst.ControlValue = new string[] { nInstID, vInstName, vInstCode };
 
-            this.FormSize = BaseForm.FormMeasure._33Percent;
+            this.FormSize = BaseForm.FormMeasure.Small;
         }
 
         #region Event
@@ -239,9 +240,9 @@ namespace QUADEDOR.Sal
             this.dtYM.ControlLabel = "YM";
             this.dtYM.ControlValue = new System.DateTime(2008, 4, 9, 10, 24, 8, 578);
             this.dtYM.CustomFormat = "yyyyMM";
-            this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.IsChanged = false;
@@ -258,7 +259,7 @@ namespace QUADEDOR.Sal
             this.dtYM.TableName = "";
             this.dtYM.TipID = 0;
             this.dtYM.ToolTip = "";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.形态;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInst
             // 
@@ -271,11 +272,11 @@ namespace QUADEDOR.Sal
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "Inst";
             this.qsInst.ControlValue = "";
-            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.LanguageColumn = "NSaleOrg";
@@ -293,7 +294,7 @@ namespace QUADEDOR.Sal
             this.qsInst.TabIndex = 8;
             this.qsInst.TableName = "";
             this.qsInst.ToolTip = "";
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsInst.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsInst_UserAfterDoubleClick);
             // 
             // qsDealer
@@ -307,11 +308,11 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.ControlValue = "";
-            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "NDealerID";
@@ -329,7 +330,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.TabIndex = 9;
             this.qsDealer.TableName = "";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox1
             // 
@@ -358,10 +359,10 @@ namespace QUADEDOR.Sal
             0,
             0,
             0});
-            this.numModify.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.numModify.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numModify.DecimalPlaces = 2;
             this.numModify.DisplayOnly = false;
-            this.numModify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numModify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numModify.ErroCode = 0;
             this.numModify.IsChanged = false;
             this.numModify.LanguageColumn = "NModify";
@@ -387,7 +388,7 @@ namespace QUADEDOR.Sal
             this.numModify.ThousandSeparator = false;
             this.numModify.TipID = 0;
             this.numModify.ToolTip = "";
-            this.numModify.validType = SOLRIFEN.UI.UserControls.ValidType.数字;
+            this.numModify.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numSignalModify
             // 
@@ -401,10 +402,10 @@ namespace QUADEDOR.Sal
             0,
             0,
             0});
-            this.numSignalModify.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.numSignalModify.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numSignalModify.DecimalPlaces = 2;
             this.numSignalModify.DisplayOnly = false;
-            this.numSignalModify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numSignalModify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSignalModify.ErroCode = 0;
             this.numSignalModify.IsChanged = false;
             this.numSignalModify.LanguageColumn = "NSingleModify";
@@ -430,7 +431,7 @@ namespace QUADEDOR.Sal
             this.numSignalModify.ThousandSeparator = false;
             this.numSignalModify.TipID = 0;
             this.numSignalModify.ToolTip = "";
-            this.numSignalModify.validType = SOLRIFEN.UI.UserControls.ValidType.数字;
+            this.numSignalModify.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsSaleType
             // 
@@ -443,11 +444,11 @@ namespace QUADEDOR.Sal
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "SaleType";
             this.qsSaleType.ControlValue = "";
-            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.IsChanged = false;
             this.qsSaleType.LanguageColumn = "VSaleType";
@@ -465,7 +466,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.TabIndex = 10;
             this.qsSaleType.TableName = "";
             this.qsSaleType.ToolTip = "";
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnOK
             // 

@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
             this.cobSetNo.ControlLabel = "VSetNO";
             this.cobSetNo.DisplayOnly = false;
             this.cobSetNo.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSetNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSetNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSetNo.ErroCode = 0;
             this.cobSetNo.LabelWidth = 100;
             this.cobSetNo.LanguageColumn = "VSetNO";
@@ -176,7 +176,7 @@ namespace QUADEDOR.Sal
             this.cobSetNo.SelectedIndex = -1;
             this.cobSetNo.Size = new System.Drawing.Size(232, 27);
             this.cobSetNo.TabIndex = 5;
-            this.cobSetNo.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.cobSetNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_Begin
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
             this.dt_Begin.ControlLabel = "userLabel1";
             this.dt_Begin.CustomFormat = "yyyy/MM/dd";
             this.dt_Begin.DisplayOnly = false;
-            this.dt_Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_Begin.ErroCode = 0;
             this.dt_Begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_Begin.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Sal
             this.dt_Begin.ShowUpDown = false;
             this.dt_Begin.Size = new System.Drawing.Size(232, 27);
             this.dt_Begin.TabIndex = 36;
-            this.dt_Begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dt_Begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_vend
             // 
@@ -207,7 +207,7 @@ namespace QUADEDOR.Sal
             this.dt_vend.ControlLabel = "userLabel1";
             this.dt_vend.CustomFormat = "yyyy/MM/dd";
             this.dt_vend.DisplayOnly = false;
-            this.dt_vend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_vend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_vend.ErroCode = 0;
             this.dt_vend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_vend.LabelWidth = 100;
@@ -220,7 +220,7 @@ namespace QUADEDOR.Sal
             this.dt_vend.ShowUpDown = false;
             this.dt_vend.Size = new System.Drawing.Size(232, 27);
             this.dt_vend.TabIndex = 37;
-            this.dt_vend.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dt_vend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ddw_saltype
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 200;
             this.ddw_saltype.DropWindowWidth = 200;
-            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = false;
             this.ddw_saltype.IsAssignDropWindowWidth = false;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.Size = new System.Drawing.Size(362, 27);
             this.ddw_saltype.SubordinateLength = 160;
             this.ddw_saltype.TabIndex = 38;
-            this.ddw_saltype.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.ddw_saltype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnGather
             // 

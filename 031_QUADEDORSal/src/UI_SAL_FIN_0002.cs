@@ -395,7 +395,7 @@ namespace QUADEDOR.Sal
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveSettlementList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Insert:
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
-                              {SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                              {SOLRIFEN.UI.Common.ToolButton.Refresh,
                                SOLRIFEN.UI.Common.ToolButton.Remove,
                                SOLRIFEN.UI.Common.ToolButton.Insert
                               };

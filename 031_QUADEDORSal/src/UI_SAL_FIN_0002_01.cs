@@ -12,9 +12,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BasInfo;
-using QUADEDOR.Proxy.ClerkInfo;
-using QUADEDOR.Proxy.ClerkInfoSVCProxy;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 
 
@@ -279,11 +276,11 @@ namespace QUADEDOR.Sal
                             List<CellExpCompute> listCompute = new List<CellExpCompute>();
                             // The sum row totals these columns. The same list is built again when
                             // the form is shown so the totals stay the same after an import.
-                            listCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-                            listCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-                            listCompute.Add(new CellExpCommon("NCONTAINTAX", CellExpCommon.eExpression.SUM));
-                            listCompute.Add(new CellExpCommon("NTAXNUM", CellExpCommon.eExpression.SUM));
-                            listCompute.Add(new CellExpCommon("NAMTANDTAX", CellExpCommon.eExpression.SUM));
+                            listCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+                            listCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+                            listCompute.Add(new CellExpCommon("NCONTAINTAX", CellExpCommon.eExpression.Sum));
+                            listCompute.Add(new CellExpCommon("NTAXNUM", CellExpCommon.eExpression.Sum));
+                            listCompute.Add(new CellExpCommon("NAMTANDTAX", CellExpCommon.eExpression.Sum));
 
                             // The items were changed outside the grid, so it is bound again to
                             // refresh the cells and the sum row.
@@ -408,11 +405,11 @@ namespace QUADEDOR.Sal
 
 
             List<CellExpCompute> listCompute = new List<CellExpCompute>();
-                    listCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-                    listCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-                    listCompute.Add(new CellExpCommon("NCONTAINTAX", CellExpCommon.eExpression.SUM));
-                    listCompute.Add(new CellExpCommon("NTAXNUM", CellExpCommon.eExpression.SUM));
-                    listCompute.Add(new CellExpCommon("NAMTANDTAX", CellExpCommon.eExpression.SUM));
+                    listCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+                    listCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+                    listCompute.Add(new CellExpCommon("NCONTAINTAX", CellExpCommon.eExpression.Sum));
+                    listCompute.Add(new CellExpCommon("NTAXNUM", CellExpCommon.eExpression.Sum));
+                    listCompute.Add(new CellExpCommon("NAMTANDTAX", CellExpCommon.eExpression.Sum));
 
 
                     // The dictionary keys are dropped here. DoClose rebuilds each key from the

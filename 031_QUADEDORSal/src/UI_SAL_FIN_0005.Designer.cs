@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.qsMathodCode.ControlDataCol = "Vmathodcode|Vmathodcode|Vmathodcode";
             this.qsMathodCode.ControlLabel = "userLabel1";
             this.qsMathodCode.DisplayOnly = false;
-            this.qsMathodCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.qsMathodCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMathodCode.ErroCode = 0;
             this.qsMathodCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMathodCode.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Sal
             this.qsMathodCode.Size = new System.Drawing.Size(306, 27);
             this.qsMathodCode.SubordinateLength = 120;
             this.qsMathodCode.TabIndex = 6;
-            this.qsMathodCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.qsMathodCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chbAllowSignMix
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
             this.chbAllowSignMix.ControlDataCol = "Vallowsignmix";
             this.chbAllowSignMix.ControlLabel = "userLabel1";
             this.chbAllowSignMix.DisplayOnly = false;
-            this.chbAllowSignMix.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.chbAllowSignMix.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbAllowSignMix.ErroCode = 0;
             this.chbAllowSignMix.LabelLeft = true;
             this.chbAllowSignMix.LabelWidth = 145;
@@ -190,7 +190,7 @@ namespace QUADEDOR.Sal
             this.chbAllowSignMix.Name = "chbAllowSignMix";
             this.chbAllowSignMix.Size = new System.Drawing.Size(185, 27);
             this.chbAllowSignMix.TabIndex = 10;
-            this.chbAllowSignMix.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.chbAllowSignMix.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numLimitAmt
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
             this.numLimitAmt.ControlLabel = "userLabel1";
             this.numLimitAmt.DecimalPlaces = 2;
             this.numLimitAmt.DisplayOnly = false;
-            this.numLimitAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.numLimitAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numLimitAmt.ErroCode = 0;
             this.numLimitAmt.LabelWidth = 100;
             this.numLimitAmt.LanguageColumn = "NLIMITAMT";
@@ -221,7 +221,7 @@ namespace QUADEDOR.Sal
             this.numLimitAmt.TabIndex = 4;
             this.numLimitAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLimitAmt.ThousandSeparator = true;
-            this.numLimitAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBIG0;
+            this.numLimitAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numSaleRate
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.Sal
             this.numSaleRate.ControlLabel = "userLabel1";
             this.numSaleRate.DecimalPlaces = 0;
             this.numSaleRate.DisplayOnly = false;
-            this.numSaleRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.numSaleRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSaleRate.ErroCode = 0;
             this.numSaleRate.LabelWidth = 100;
             this.numSaleRate.LanguageColumn = "NSALERATE";
@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
             this.numSaleRate.TabIndex = 3;
             this.numSaleRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSaleRate.ThousandSeparator = false;
-            this.numSaleRate.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBIG0;
+            this.numSaleRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // rtxtRemark
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.rtxtRemark.ControlDataCol = "Vremark";
             this.rtxtRemark.ControlLabel = "label1";
             this.rtxtRemark.DisplayOnly = false;
-            this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtRemark.ErroCode = 0;
             this.rtxtRemark.ForceLengthLimit = false;
             this.rtxtRemark.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.Sal
             this.rtxtRemark.Name = "rtxtRemark";
             this.rtxtRemark.Size = new System.Drawing.Size(716, 37);
             this.rtxtRemark.TabIndex = 13;
-            this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nu_Nlimitnum
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.Sal
             this.nu_Nlimitnum.ControlLabel = "userLabel1";
             this.nu_Nlimitnum.DecimalPlaces = 0;
             this.nu_Nlimitnum.DisplayOnly = false;
-            this.nu_Nlimitnum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.nu_Nlimitnum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_Nlimitnum.ErroCode = 0;
             this.nu_Nlimitnum.LabelWidth = 100;
             this.nu_Nlimitnum.LanguageColumn = "Nlimitnum";
@@ -303,7 +303,7 @@ namespace QUADEDOR.Sal
             this.nu_Nlimitnum.TabIndex = 5;
             this.nu_Nlimitnum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nu_Nlimitnum.ThousandSeparator = true;
-            this.nu_Nlimitnum.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBIG0;
+            this.nu_Nlimitnum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nu_Nreturnrate
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.Sal
             this.nu_Nreturnrate.ControlLabel = "userLabel1";
             this.nu_Nreturnrate.DecimalPlaces = 2;
             this.nu_Nreturnrate.DisplayOnly = false;
-            this.nu_Nreturnrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.nu_Nreturnrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_Nreturnrate.ErroCode = 0;
             this.nu_Nreturnrate.LabelWidth = 100;
             this.nu_Nreturnrate.LanguageColumn = "Nreturnrate";
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal
             this.nu_Nreturnrate.TabIndex = 7;
             this.nu_Nreturnrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nu_Nreturnrate.ThousandSeparator = true;
-            this.nu_Nreturnrate.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBIG0;
+            this.nu_Nreturnrate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsInvoiceClass
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.Sal
             this.qsInvoiceClass.ControlLabel = "userLabel1";
             this.qsInvoiceClass.DisplayOnly = false;
             this.qsInvoiceClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.qsInvoiceClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View_Mode;
+            this.qsInvoiceClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsInvoiceClass.ErroCode = 0;
             this.qsInvoiceClass.LabelWidth = 100;
             this.qsInvoiceClass.LanguageColumn = "VINVOICECLASS";
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
             this.qsInvoiceClass.Size = new System.Drawing.Size(232, 27);
             this.qsInvoiceClass.TabIndex = 0;
             this.qsInvoiceClass.TabStop = false;
-            this.qsInvoiceClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.qsInvoiceClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsInvoiceClass.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.qsInvoiceClass_ComboxSelectChange);
             // 
             // checkBoxControl1
@@ -369,7 +369,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.ControlDataCol = "Viosetflag";
             this.checkBoxControl1.ControlLabel = "userLabel1";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -380,7 +380,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl1.TabIndex = 11;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl2
             // 
@@ -389,7 +389,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl2.ControlDataCol = "Vinvoice";
             this.checkBoxControl2.ControlLabel = "userLabel1";
             this.checkBoxControl2.DisplayOnly = false;
-            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl2.ErroCode = 0;
             this.checkBoxControl2.LabelLeft = true;
             this.checkBoxControl2.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl2.Name = "checkBoxControl2";
             this.checkBoxControl2.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl2.TabIndex = 12;
-            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInvoiceType
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.Sal
             this.qsInvoiceType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.qsInvoiceType.ControlLabel = "userLabel1";
             this.qsInvoiceType.DisplayOnly = false;
-            this.qsInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.qsInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvoiceType.ErroCode = 0;
             this.qsInvoiceType.ForceLengthLimit = false;
             this.qsInvoiceType.LabelWidth = 100;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             this.qsInvoiceType.TabIndex = 1;
             this.qsInvoiceType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.qsInvoiceType.TextBoxBackColor = System.Drawing.Color.White;
-            this.qsInvoiceType.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.qsInvoiceType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelWidth = 100;
@@ -448,13 +448,13 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.TabIndex = 2;
             this.textBoxControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.textBoxControl1.TextBoxBackColor = System.Drawing.Color.White;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -463,7 +463,7 @@ namespace QUADEDOR.Sal
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(19, 24);
             this.labelControl1.TabIndex = 13;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numDiffLimitAmt
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.Sal
             this.numDiffLimitAmt.ControlLabel = "DiffLimitAmt";
             this.numDiffLimitAmt.DecimalPlaces = 2;
             this.numDiffLimitAmt.DisplayOnly = false;
-            this.numDiffLimitAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.numDiffLimitAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numDiffLimitAmt.ErroCode = 0;
             this.numDiffLimitAmt.LabelWidth = 100;
             this.numDiffLimitAmt.LanguageColumn = "NDiffLimitAmt";
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.numDiffLimitAmt.TabIndex = 8;
             this.numDiffLimitAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDiffLimitAmt.ThousandSeparator = true;
-            this.numDiffLimitAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBIG0;
+            this.numDiffLimitAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbDiffBillFlag
             // 
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.ckbDiffBillFlag.ControlDataCol = "VDiffBillFlag";
             this.ckbDiffBillFlag.ControlLabel = "DiffBillFlag";
             this.ckbDiffBillFlag.DisplayOnly = false;
-            this.ckbDiffBillFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Mode;
+            this.ckbDiffBillFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbDiffBillFlag.ErroCode = 0;
             this.ckbDiffBillFlag.LabelLeft = true;
             this.ckbDiffBillFlag.LabelWidth = 100;
@@ -514,7 +514,7 @@ namespace QUADEDOR.Sal
             this.ckbDiffBillFlag.Name = "ckbDiffBillFlag";
             this.ckbDiffBillFlag.Size = new System.Drawing.Size(120, 27);
             this.ckbDiffBillFlag.TabIndex = 9;
-            this.ckbDiffBillFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text_Condition;
+            this.ckbDiffBillFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_FIN_0005
             // 

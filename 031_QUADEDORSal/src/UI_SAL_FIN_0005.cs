@@ -1,22 +1,18 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DMS.Common;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.MessageFilters;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Common.Reports;
-using SOLRIFEN.UI.TaxTool.TH580.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using System.ServiceModel;
-using QUADEDOR.Proxy.SysSVCProxy;
 using QUADEDOR.Common;
+using SalInvoiceSVCProxy = QUADEDOR.Proxy.SalInvoiceSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -44,7 +40,7 @@ namespace QUADEDOR.Sal
             //设置Primary，如果自己用DataGridView控件，需要设置其IsPrimaryKey属性为true
             base.PrimaryKey = "ID";
             //设置STSP上的DataGridView选中效果
-            base.SelectedStyle = STMM.STStyle.Single;
+            base.SelectedStyle = STMM.STStyle.STSP;
         }
 
         private void UI_SAL_FIN_0005_Load(object sender, EventArgs e)
@@ -85,15 +81,15 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Buttom_Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Buttom_Clear,
-                ToolButton.Buttom_Insert,
-                ToolButton.Buttom_Save,
-                ToolButton.Buttom_Delete,
-                ToolButton.Buttom_Cancel,
-                ToolButton.Buttom_Print ,
-                ToolButton.Buttom_Export,
-                ToolButton.Buttom_Close 
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Cancel,
+                ToolButton.Print ,
+                ToolButton.ExportToExcel,
+                ToolButton.Close 
             };
         }
 
@@ -107,18 +103,18 @@ namespace QUADEDOR.Sal
                     // back to _defaultnum (8) instead.
                     this.numSaleRate.ControlValue = 0.0; this.nu_Nlimitnum.ControlValue = this._defaultnum; this.nu_Nreturnrate.ControlValue = 0;
                     break;
-                case ToolButton.Buttom_Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterData();
                     break;
-                case ToolButton.Buttom_Save:
+                case ToolButton.Save:
                     // Save goes to the service only while a row is being inserted or updated. In
                     // any other state it falls through and reports success without saving.
-                    if (this.CurrentRowState == ContainerState.Insert || this.CurrentRowState == ContainerState.Update)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         return this.SaveRecord();
                     }
                     break;
-                case ToolButton.Buttom_Delete:
+                case ToolButton.Delete:
                     // Answering No returns false, so the service is not called and the row stays.
                     DialogResult result = MessageBoxHelper.MessageBoxYesNo("10135");
                     if (result == DialogResult.No)

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.CColligatedata;
-using SOLRIFEN.UI.Be;
 
 namespace QUADEDOR.Sal
 {
@@ -241,17 +238,17 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Add:
                     return AddClick();
                 case SOLRIFEN.UI.Common.ToolButton.Save:
-                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.AddByAdd || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.AddByReference)
+                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return SaveMaster();
                     }
-                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.AddByAdd || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.AddByReference)
+                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return SaveDetailList(null);
                     }
@@ -261,7 +258,7 @@ namespace QUADEDOR.Sal
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.SubDelete:
                     return SubDeleteClick();
-                case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     for (int index = 0; index < this.dgvMaster.RowCount; index++)
                     {
                         // Rows tagged "Total" are summary rows and are left unchecked.
@@ -284,7 +281,7 @@ namespace QUADEDOR.Sal
                         }
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Output:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     // Export follows the grid the user last entered. The master grid sets flag to
                     // "0" and the detail browse grid sets it to "1". With neither set, nothing is
                     // exported.
@@ -293,7 +290,7 @@ namespace QUADEDOR.Sal
                     else if (flag == "1")
                         this.dgvChildBrowse.ExportToExcel();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.AuditIn :
+                case SOLRIFEN.UI.Common.ToolButton.Check :
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.AuditCancel  :
                     break;
@@ -397,7 +394,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             } 
-            SOLRIFEN.UI.TaxTool.Be.TaxFPZF input = new SOLRIFEN.UI.TaxTool.Be.TaxFPZF();
+            SOLRIFEN.UI.TaxTool.Models.TaxFPZF input = new SOLRIFEN.UI.TaxTool.Models.TaxFPZF();
             input.fplxdm = "004";
             input.zflx = "1";//作废
             // Invoice number and code come from the edit controls, so these must show the same
@@ -409,9 +406,9 @@ namespace QUADEDOR.Sal
             // record.
             input.hjje = (namt.ControlValueDecimal - ntax.ControlValueDecimal).ToString("#0.00");
             input.zfr = QUADEDOR.Global.RunTimeInformation.UserName;
-            SOLRIFEN.UI.TaxTool.Be.OutputFPZF output= new SOLRIFEN.UI.TaxTool.Be.OutputFPZF();
-            SOLRIFEN.UI.TaxTool.Be.OutputBase op = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
-            op = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPZF(input,ref output);
+            SOLRIFEN.UI.TaxTool.Models.OutputFPZF output= new SOLRIFEN.UI.TaxTool.Models.OutputFPZF();
+            SOLRIFEN.UI.TaxTool.Models.OutputBase op = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
+            op = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPZF(input,out output);
             // The server-side void runs only after the tax device accepts it. If the server call
             // then fails, the device has voided the invoice but the record has not changed.
             if (op.IsOk)
@@ -452,7 +449,7 @@ namespace QUADEDOR.Sal
             }
             DataGridViewRow row = dgvMaster.CurrentRow;
             //声明实体类
-            SOLRIFEN.UI.TaxTool.Be.TaxFPDY input = new SOLRIFEN.UI.TaxTool.Be.TaxFPDY();
+            SOLRIFEN.UI.TaxTool.Models.TaxFPDY input = new SOLRIFEN.UI.TaxTool.Models.TaxFPDY();
             input.dyfs = "1";
             input.dylx = "0";
             // Uses the current row, which can be null even when rows exist. The code and number
@@ -460,11 +457,11 @@ namespace QUADEDOR.Sal
             input.fpdm = row.Cells["vbatchno"].Value.ToString();
             input.fphm = row.Cells["Vinvoiceno"].Value.ToString();
             input.fplxdm = "004";
-            SOLRIFEN.UI.TaxTool.Be.OutputFPDY output = new SOLRIFEN.UI.TaxTool.Be.OutputFPDY();
-            SOLRIFEN.UI.TaxTool.Be.OutputBase op = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
+            SOLRIFEN.UI.TaxTool.Models.OutputFPDY output = new SOLRIFEN.UI.TaxTool.Models.OutputFPDY();
+            SOLRIFEN.UI.TaxTool.Models.OutputBase op = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
             // The print status is recorded on the server only after the device reports success. A
             // failure leaves the record unchanged and shows the device's message.
-            op=SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(input,ref output);
+            op=SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(input,out output);
             if (op.IsOk)
             {
                 DataSet ds = new DataSet();
@@ -496,7 +493,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool SetTaxFPKJ004(ref SOLRIFEN.UI.TaxTool.Be.TaxFPKJ004 input)
+        public bool SetTaxFPKJ004(ref SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004 input)
         {
             string  temp="";
             {
@@ -553,11 +550,11 @@ namespace QUADEDOR.Sal
             input.ghdwmc = ds.Tables[0].Rows[0]["VDEALERNAME"].ToString();
             input.ghdwdzdh = ds.Tables[0].Rows[0]["ghdwdzdh"].ToString();
             input.ghdwyhzh = ds.Tables[0].Rows[0]["Vmarkforbank"].ToString();
-            List<SOLRIFEN.UI.TaxTool.Be.TaxFPKJ004Item> list= new List<SOLRIFEN.UI.TaxTool.Be.TaxFPKJ004Item>();//开票发票明细项目List
+            List<SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004Item> list= new List<SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004Item>();//开票发票明细项目List
             string erroMsg="";
             for (int i = 0; i < ds.Tables[1].Rows.Count; i++)
             {
-                SOLRIFEN.UI.TaxTool.Be.TaxFPKJ004Item taxitem=new SOLRIFEN.UI.TaxTool. Be.TaxFPKJ004Item();
+                SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004Item taxitem=new SOLRIFEN.UI.TaxTool. Be.TaxFPKJ004Item();
                 //纳税人众享编码
                 taxitem.zxbm =zxbm;
                 //优惠政策标识

@@ -10,8 +10,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Global;
-using QUADEDOR.SYS03.A.FormHelper;
 using System.ServiceModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -41,17 +41,17 @@ namespace QUADEDOR.Sal
             }
             //解析界面数据信息生成特定请求格式DC
             string masterId = row.Cells["ID"].Value.ToString();
-            SOLRIFEN.UI.TaxTool.Be.TaxFPKJ004 objTaxFPKJ004 =
-                new SOLRIFEN.UI.TaxTool.Be.TaxFPKJ004();
+            SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004 objTaxFPKJ004 =
+                new SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004();
             // Request building can reject the row; stop before any device call when it does.
             blresult = SetTaxFPKJ004(ref objTaxFPKJ004);
             if (!blresult) return;
 
             //调用开票接口
-            SOLRIFEN.UI.TaxTool.Be.OutputFPKJ fpkj004Output = new SOLRIFEN.UI.TaxTool.Be.OutputFPKJ();
-            SOLRIFEN.UI.TaxTool.Be.OutputBase outputBase = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
+            SOLRIFEN.UI.TaxTool.Models.OutputFPKJ fpkj004Output = new SOLRIFEN.UI.TaxTool.Models.OutputFPKJ();
+            SOLRIFEN.UI.TaxTool.Models.OutputBase outputBase = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
             outputBase = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPKJ004(
-                objTaxFPKJ004, ref fpkj004Output);
+                objTaxFPKJ004, out fpkj004Output);
             // Everything below runs only after the device has issued the invoice, so the server
             // update, printing and upload all depend on this result.
             if (outputBase.IsOk)
@@ -90,16 +90,16 @@ namespace QUADEDOR.Sal
                 {
                     // The print request reuses the code, number and type code returned by issuing,
                     // so it prints exactly the invoice just created.
-                    SOLRIFEN.UI.TaxTool.Be.TaxFPDY postDC = new SOLRIFEN.UI.TaxTool.Be.TaxFPDY();
+                    SOLRIFEN.UI.TaxTool.Models.TaxFPDY postDC = new SOLRIFEN.UI.TaxTool.Models.TaxFPDY();
                     postDC.dyfs = "1";
                     postDC.dylx = "0";
                     postDC.fpdm = fpkj004Output.fpdm;
                     postDC.fphm = fpkj004Output.fphm;
                     postDC.fplxdm = fpkj004Output.fplxdm;
-                    SOLRIFEN.UI.TaxTool.Be.OutputFPDY fpdyOC = new SOLRIFEN.UI.TaxTool.Be.OutputFPDY();
-                    SOLRIFEN.UI.TaxTool.Be.OutputBase outputBaseFpdy = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
+                    SOLRIFEN.UI.TaxTool.Models.OutputFPDY fpdyOC = new SOLRIFEN.UI.TaxTool.Models.OutputFPDY();
+                    SOLRIFEN.UI.TaxTool.Models.OutputBase outputBaseFpdy = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
                     outputBaseFpdy = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(
-                        postDC, ref fpdyOC);
+                        postDC, out fpdyOC);
                     if (outputBaseFpdy.IsOk)
                     {
                         DataSet dsSetParm = new DataSet();
@@ -130,14 +130,14 @@ namespace QUADEDOR.Sal
                     }
                 }
                 //解析界面数据信息生成特定请求格式DC；
-                SOLRIFEN.UI.TaxTool.Be.TaxFPSC objFPSC = new SOLRIFEN.UI.TaxTool.Be.TaxFPSC();
+                SOLRIFEN.UI.TaxTool.Models.TaxFPSC objFPSC = new SOLRIFEN.UI.TaxTool.Models.TaxFPSC();
                 // The upload always asks for one invoice of type "004", matching the single
                 // invoice issued above.
                 objFPSC.fplxdm = "004";
                 objFPSC.fpzs = "1";
-                SOLRIFEN.UI.TaxTool.Be.OutputFPSC objFPSCOC = new SOLRIFEN.UI.TaxTool.Be.OutputFPSC();
-                SOLRIFEN.UI.TaxTool.Be.OutputBase outputBaseFpsc = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
-                outputBaseFpsc = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPSC(objFPSC, ref objFPSCOC);
+                SOLRIFEN.UI.TaxTool.Models.OutputFPSC objFPSCOC = new SOLRIFEN.UI.TaxTool.Models.OutputFPSC();
+                SOLRIFEN.UI.TaxTool.Models.OutputBase outputBaseFpsc = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
+                outputBaseFpsc = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPSC(objFPSC, out objFPSCOC);
                 // An upload failure is only reported; the list is still reloaded because the
                 // invoice itself was issued.
                 if (!outputBaseFpsc.IsOk)
@@ -166,12 +166,12 @@ namespace QUADEDOR.Sal
         {
             //1.设定界面基本按钮
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.Retrieve, ToolButton.Save, ToolButton.Insert,
+                    ToolButton.Refresh, ToolButton.Save, ToolButton.Insert,
                     ToolButton.StopUsing, ToolButton.Print,
-                    ToolButton.Subtract,ToolButton.Query,
-                    ToolButton.CopyRecord, ToolButton.Export,
-                    ToolButton.Exit, ToolButton.Up,
-                    ToolButton.Down };
+                    ToolButton.Subtract,ToolButton.Refresh,
+                    ToolButton.CopyRecord, ToolButton.ExportToExcel,
+                    ToolButton.Close, ToolButton.PrevRecord,
+                    ToolButton.NextRecord };
             //2.设定界面自定义按钮
             this.SelfDefineButtons = new string[13][];
             // Each custom button sits in its own one-element array; the outer array size must
@@ -428,7 +428,7 @@ namespace QUADEDOR.Sal
                     QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoicecDC invoiceC = madel.InvoiceC;
                     // The dialog returns a new master record, which is added to the grid as a new
                     // row before the screen state is reset.
-                    AddRowToGridView(invoiceC, ContainerState.New, this.dgvMaster, this.MasterKey);
+                    AddRowToGridView(invoiceC, ContainerState.Add, this.dgvMaster, this.MasterKey);
                     AfterSave();
 
                     RetrieveDetail(invoiceC.ID.ToString());
@@ -447,7 +447,7 @@ namespace QUADEDOR.Sal
                     BindingList<QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoiceDDC> InvoiceDiscounts = madel.InvoiceDetailList;
                     //保存到主表
                     QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoicecDC invoiceC = madel.InvoiceC;
-                    AddRowToGridView(invoiceC, ContainerState.New, this.dgvMaster, this.MasterKey);
+                    AddRowToGridView(invoiceC, ContainerState.Add, this.dgvMaster, this.MasterKey);
                     AfterSave();
 
                     RetrieveDetail(invoiceC.ID.ToString());
@@ -511,12 +511,12 @@ namespace QUADEDOR.Sal
             // editable on a new invoice.
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
             {
-                this.comb_Vinvoicecategory.EditMode = ControlEditMode.ReadOnly;
+                this.comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
             }
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
             {
                 //在新增界面设置开票类型可修改
-                this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             return true;
         }
@@ -692,11 +692,11 @@ namespace QUADEDOR.Sal
                 // least one detail line, ignoring the total row.
                 if (this.dgvChildMaintain.GetAllRowsNotHaveSumRow<QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoiceDDC>().Count > 0)
                 {
-                    this.comb_Vinvoicecategory.EditMode = ControlEditMode.Normal;
+                    this.comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.comb_Vinvoicecategory.EditMode = ControlEditMode.ReadOnly;
+                    this.comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }

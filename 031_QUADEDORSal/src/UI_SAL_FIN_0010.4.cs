@@ -5,22 +5,14 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using SOLRIFEN.UI.DirectLinq;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.General;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Ctrl;
 using System.IO;
 using Excel = Microsoft.Office.Interop.Excel;
-using QUADEDOR.Proxy.CommonSVCProxy;
-using QUADEDOR.Proxy.BasicSVCProxy;
-using QUADEDOR.Proxy.RegisterInvoiceSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.UserControls.DataGridView;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
-using SOLRIFEN.UI.Extension;
 
 namespace QUADEDOR.Sal
 {
@@ -79,7 +71,7 @@ namespace QUADEDOR.Sal
                     //保存
                     proxy.SaveSaleInvoiceD(ref maindc, ref details, loginKey);
                     //刷新总表
-                    AddRowToGridView<SaleInvoicecDC>(maindc, ContainerState.Update, dgvMaster, MasterKey, 0);
+                    AddRowToGridView<SaleInvoicecDC>(maindc, ContainerState.Modify, dgvMaster, MasterKey, 0);
                     //保存后处理
                     AfterSave();
                     // Reloads the lines from the server so grid rows show saved IDs and totals.
@@ -159,7 +151,7 @@ namespace QUADEDOR.Sal
             }
             if (delok) 
             {
-                AddRowToGridView<SaleInvoicecDC>(maindc, ContainerState.Update, dgvMaster, MasterKey, 0);
+                AddRowToGridView<SaleInvoicecDC>(maindc, ContainerState.Modify, dgvMaster, MasterKey, 0);
                 base.DoubleClickCell();
                 //清除子表样式
                 this.dgvChildMaintain.ClearAttributeOfDeleteDataRow();
@@ -263,7 +255,7 @@ namespace QUADEDOR.Sal
                     // The server returns the updated status through m_maindc, which is copied to
                     // both status controls.
                     proxy.SaleIsAbsolish(ref m_maindc, loginKey);
-                    AddRowToGridView<SaleInvoicecDC>(m_maindc, ContainerState.Update, dgvMaster, MasterKey, 0);
+                    AddRowToGridView<SaleInvoicecDC>(m_maindc, ContainerState.Modify, dgvMaster, MasterKey, 0);
                     visabolish1.ControlValue = m_maindc.Visabolish;
                     visabolish.ControlValue = m_maindc.Visabolish;
                     // The normal success message is turned off for AfterSave so only the void
@@ -322,8 +314,8 @@ namespace QUADEDOR.Sal
                     string[] args = new string[1];
                     args[0] = m_maindc.ID.ToString();
                     MessageBoxHelper.MessageBoxWarning("20002", args);
-                    AddRowToGridView<SaleInvoicecDC>(m_maindc, ContainerState.Original, dgvMaster, MasterKey, 0);
-                    AddRowToGridView<SaleInvoicecDC>(maindc, ContainerState.Update, dgvMaster, MasterKey, 0);
+                    AddRowToGridView<SaleInvoicecDC>(m_maindc, ContainerState.NotModify, dgvMaster, MasterKey, 0);
+                    AddRowToGridView<SaleInvoicecDC>(maindc, ContainerState.Modify, dgvMaster, MasterKey, 0);
                     visabolish.ControlValue = maindc.Visabolish;
                 }
                 catch (Exception ex)
@@ -587,7 +579,7 @@ namespace QUADEDOR.Sal
                 // refreshes its grid row, even if its own call succeeds.
                 if (tag)
                 {
-                    this.AddRowToGridView<SaleInvoicecDC>(invoice, ContainerState.Update, this.dgvMaster, MasterKey);
+                    this.AddRowToGridView<SaleInvoicecDC>(invoice, ContainerState.Modify, this.dgvMaster, MasterKey);
                     this.AfterSave();
                 }
             }

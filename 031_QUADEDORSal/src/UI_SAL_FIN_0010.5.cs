@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
-using QUADEDOR.Alderel.QueryParameter;
-using QUADEDOR.Result;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Exceptions;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Sal.Report.UI;
 
 namespace QUADEDOR.Sal
 {

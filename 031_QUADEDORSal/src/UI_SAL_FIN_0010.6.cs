@@ -14,6 +14,8 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using LoginKey = QUADEDOR.Proxy.SalInvoiceSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -414,7 +416,7 @@ namespace QUADEDOR.Sal
             #endregion
             if (RunTimeInformation.CustGroupFlag == CustGroup.精品中心)
             {
-               comb_Vinvoicecategory.EditMode = ControlEditMode.Display;//精品中心中发票种类置为只读
+               comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;//精品中心中发票种类置为只读
             }
             // Page 2 buttons are hidden before page 1 buttons are shown, because both pages toggle
             // some of the same buttons and the later call decides the final state.
@@ -748,7 +750,7 @@ namespace QUADEDOR.Sal
                     decimal.TryParse((ndealid.ControlValue).ToString(), out nDealer);
                     // The dealer object is passed by ref and may be replaced or set to null by the
                     // service, which is why it is checked after the call.
-                    dealerSvc.GetDealerForFin(ref dealer, nDealer, key);
+                    dealerSvc.GetDealerForFin(out dealer, nDealer, key);
                     if (dealer != null)
                     {
                         // The currency control takes a three-element array, mark, description,

@@ -40,15 +40,15 @@ namespace QUADEDOR.Sal
                         if (dgvChildMaintain.RowCount > 0)
                         {
                             //客户查询条件设置不可编辑
-                            ndealid.EditMode = ControlEditMode.COPY;
-                            vunit.EditMode = ControlEditMode.COPY;
+                            ndealid.EditMode = ControlEditMode.AnyEdit;
+                            vunit.EditMode = ControlEditMode.AnyEdit;
 
                         }
                         else
                         {
                             //客户查询条件设置为可编辑
-                            ndealid.EditMode = ControlEditMode.UPDATE;
-                            vunit.EditMode = ControlEditMode.UPDATE;
+                            ndealid.EditMode = ControlEditMode.AnyEdit;
+                            vunit.EditMode = ControlEditMode.AnyEdit;
                         }
                         // The OK message is shown only when the call does not throw. Any service
                         // fault goes to the error box instead.

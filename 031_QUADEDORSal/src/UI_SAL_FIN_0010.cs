@@ -5,21 +5,11 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Proxy.LoginSVCProxy;
-using QUADEDOR.Proxy.CompanySVCProxy;
-using QUADEDOR.Proxy.QueryTemplateProxy;
-using QUADEDOR.Proxy.TDSFINSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 
-using QUADEDOR.Common.Util;
 using QUADEDOR.Common;
-using QUADEDOR.Common.UI;
-using QUADEDOR.SVCCommon.Message;
-using QUADEDOR.SVCCommon.Enum;
-using QUADEDOR.SVCCommon.DataContract;
-using QUADEDOR.SVCCommon.Base;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.TaxTool;
 

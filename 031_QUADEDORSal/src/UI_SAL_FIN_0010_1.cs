@@ -195,7 +195,7 @@ namespace QUADEDOR.Sal
 
 		protected override void GetButtons()
 		{
-			CommonButtons = new ToolButton[] { ToolButton.Confirm, ToolButton.Exit };
+			CommonButtons = new ToolButton[] { ToolButton.Confirm, ToolButton.Close };
 			SelfDefineButtons = new string[][]{new string[] { "Affirm" }, new string[] { "Cancel" }};
 		}
 

@@ -138,7 +138,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //公共按扭
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Exit       
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Close       
                                                         };
             //自定义按扭
             this.SelfDefineButtons = new string[][] { new string[] { "Affirm" }, 
@@ -157,7 +157,7 @@ namespace QUADEDOR.Sal
             {
                 case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 default:
                     // 91 and 92 are the indexes of the "Affirm" and "Cancel" buttons set in

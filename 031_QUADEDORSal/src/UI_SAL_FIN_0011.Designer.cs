@@ -63,7 +63,7 @@ namespace QUADEDOR.Sal
             this.Vralatingno.ControlDataCol = "vrelatingno|vrelatingno";
             this.Vralatingno.ControlLabel = "vrelatingno";
             this.Vralatingno.DisplayOnly = false;
-            this.Vralatingno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.Vralatingno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Vralatingno.ErroCode = 0;
             this.Vralatingno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Vralatingno.IsShowError = true;
@@ -78,7 +78,7 @@ namespace QUADEDOR.Sal
             this.Vralatingno.Size = new System.Drawing.Size(419, 27);
             this.Vralatingno.SubordinateLength = 163;
             this.Vralatingno.TabIndex = 41;
-            this.Vralatingno.validType = SOLRIFEN.UI.UserControls.ValidType.AllEffective;
+            this.Vralatingno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // UI_SAL_FIN_0011
             //

@@ -9,13 +9,11 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Data;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.WinFormsUI;
-using DMS.WinFormsUI.Common;
-using SOLRIFEN.UI.Common.FormInterface;
-using DMS.WinFormsUI.Attributes;
 using SOLRIFEN.UI.Global;
 using System.Windows;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.SalInvoiceSVCProxy.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_FIN_0011 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -230,10 +228,10 @@ namespace QUADEDOR.Sal
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     RetrieveSettleList();
                     break;
-                case (int)ToolButton.Exit:
+                case (int)ToolButton.Close:
                     break;
                 default:
                     // Codes 91 to 94 follow the order of SelfDefineButtons in GetButtons: select
@@ -262,7 +260,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { 
             new string[] { "SelectAll" }, 
             new string[]{ "CanleAll"},

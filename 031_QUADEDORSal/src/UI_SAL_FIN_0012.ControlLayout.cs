@@ -118,7 +118,7 @@ namespace QUADEDOR.Sal
             this.comb_Vinvoicecategory.ControlLabel = "userLabel1";
             this.comb_Vinvoicecategory.DisplayOnly = false;
             this.comb_Vinvoicecategory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comb_Vinvoicecategory.ErroCode = 0;
             this.comb_Vinvoicecategory.LabelWidth = 100;
             this.comb_Vinvoicecategory.LanguageColumn = "Vinvoicecategory";
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.v_diffprice.ControlDataCol = "";
             this.v_diffprice.ControlLabel = "含补差价";
             this.v_diffprice.DisplayOnly = false;
-            this.v_diffprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.v_diffprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.v_diffprice.ErroCode = 0;
             this.v_diffprice.LabelLeft = true;
             this.v_diffprice.LabelWidth = 97;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Sal
             this.v_returnflag.ControlDataCol = "";
             this.v_returnflag.ControlLabel = "使用返利";
             this.v_returnflag.DisplayOnly = false;
-            this.v_returnflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.v_returnflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.v_returnflag.ErroCode = 0;
             this.v_returnflag.LabelLeft = true;
             this.v_returnflag.LabelWidth = 97;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Sal
             this.saleOrgInst.ControlLabel = "销售组织机构";
             this.saleOrgInst.DisplayOnly = false;
             this.saleOrgInst.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.saleOrgInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.saleOrgInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrgInst.ErroCode = 0;
             this.saleOrgInst.LabelWidth = 100;
             this.saleOrgInst.LanguageColumn = "";
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.ControlDataCol = "VCurType|VcurTypeDesc";
             this.vcurtype.ControlLabel = "vcurtype";
             this.vcurtype.DisplayOnly = false;
-            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcurtype.ErroCode = 0;
             this.vcurtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vcurtype.IsShowError = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal
             this.vinvoicetypecode.ControlLabel = "vinvoicetypecode";
             this.vinvoicetypecode.DisplayOnly = false;
             this.vinvoicetypecode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vinvoicetypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.vinvoicetypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vinvoicetypecode.ErroCode = 0;
             this.vinvoicetypecode.LabelWidth = 100;
             this.vinvoicetypecode.LanguageColumn = "vinvoicetypecode";
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
             this.vcreditacct.ControlLabel = "VCreditAcct";
             this.vcreditacct.DisplayOnly = false;
             this.vcreditacct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcreditacct.ErroCode = 0;
             this.vcreditacct.LabelWidth = 100;
             this.vcreditacct.LanguageColumn = "vcreditacct";
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate.ControlLabel = "dinvoicedate";
             this.dinvoicedate.CustomFormat = "";
             this.dinvoicedate.DisplayOnly = false;
-            this.dinvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dinvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dinvoicedate.ErroCode = 0;
             this.dinvoicedate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dinvoicedate.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate.Size = new System.Drawing.Size(217, 27);
             this.dinvoicedate.TabIndex = 0;
             this.dinvoicedate.TabStop = false;
-            this.dinvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dinvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // vunit
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.Sal
             this.vunit.ControlLabel = "vunit";
             this.vunit.DisplayOnly = false;
             this.vunit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.vunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vunit.ErroCode = 0;
             this.vunit.LabelWidth = 100;
             this.vunit.LanguageColumn = "vunit";
@@ -325,7 +325,7 @@ namespace QUADEDOR.Sal
             this.dbegindate.ControlLabel = "dbegindate";
             this.dbegindate.CustomFormat = "";
             this.dbegindate.DisplayOnly = false;
-            this.dbegindate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.dbegindate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dbegindate.ErroCode = 0;
             this.dbegindate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dbegindate.LabelWidth = 100;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Sal
             this.dbegindate.ShowUpDown = false;
             this.dbegindate.Size = new System.Drawing.Size(232, 27);
             this.dbegindate.TabIndex = 120;
-            this.dbegindate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dbegindate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ntaxrate
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.Sal
             this.ntaxrate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ntaxrate.ControlLabel = "ntaxrate";
             this.ntaxrate.DisplayOnly = false;
-            this.ntaxrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.ntaxrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ntaxrate.ErroCode = 0;
             this.ntaxrate.ForceLengthLimit = false;
             this.ntaxrate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             this.denddate.ControlLabel = "denddate";
             this.denddate.CustomFormat = "";
             this.denddate.DisplayOnly = false;
-            this.denddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.denddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.denddate.ErroCode = 0;
             this.denddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.denddate.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.Sal
             this.denddate.ShowUpDown = false;
             this.denddate.Size = new System.Drawing.Size(232, 27);
             this.denddate.TabIndex = 119;
-            this.denddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.denddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ndealid
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.Sal
             this.ndealid.ControlDataCol = "";
             this.ndealid.ControlLabel = "单位";
             this.ndealid.DisplayOnly = false;
-            this.ndealid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.ndealid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ndealid.ErroCode = 0;
             this.ndealid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ndealid.IsShowError = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "vsalearea";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vsalearea.ErroCode = 0;
             this.vsalearea.LabelWidth = 100;
             this.vsalearea.LanguageColumn = "vsalearea";

@@ -12,6 +12,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using System.ServiceModel;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -430,7 +433,7 @@ namespace QUADEDOR.Sal
                     QUADEDOR.Proxy.DealerSVCProxy.LoginKey dealerLoginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                     DealerForFinDC dealerForFinDC = new DealerForFinDC();
                     decimal.TryParse(this.ndealid.ControlValue.ToString(), out nDealerid);
-                    client.GetDealerForFin(ref dealerForFinDC, nDealerid, dealerLoginKey);
+                    client.GetDealerForFin(out dealerForFinDC, nDealerid, dealerLoginKey);
                     if (dealerForFinDC != null)
                     {
                         // The array order is code, description, code, which is how vcurtype

@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
             this.Vralatingno.ControlDataCol = "vrelatingno|vrelatingno";
             this.Vralatingno.ControlLabel = "vrelatingno";
             this.Vralatingno.DisplayOnly = false;
-            this.Vralatingno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.Vralatingno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Vralatingno.ErroCode = 0;
             this.Vralatingno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Vralatingno.IsShowError = true;
@@ -80,7 +80,7 @@ namespace QUADEDOR.Sal
             this.Vralatingno.Size = new System.Drawing.Size(419, 27);
             this.Vralatingno.SubordinateLength = 163;
             this.Vralatingno.TabIndex = 41;
-            this.Vralatingno.validType = SOLRIFEN.UI.UserControls.ValidType.STR;
+            this.Vralatingno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_FIN_0013
             // 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.ClassLibrary;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.WinformsCommon;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
@@ -140,7 +138,7 @@ namespace QUADEDOR.Sal
                 case (int)ToolButton.Refresh:
                     RetrieveSettleList();
                     break;
-                case (int)ToolButton.FormClose:
+                case (int)ToolButton.Close:
                     break;
                 default:
                     // Indexes 91–94 follow the order of SelfDefineButtons in GetButtons.
@@ -172,7 +170,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.FormClose };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                 new string[]{ "SelectAll" }, 
                 new string[]{ "CanleAll" }, 

@@ -220,7 +220,7 @@ namespace QUADEDOR.Sal
             bool blnIsOK = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Add:
@@ -230,11 +230,11 @@ namespace QUADEDOR.Sal
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     // The master row is saved first. The detail lines are saved only when the
                     // master is not being edited or added.
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.AddNew)
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return this.SaveMaster();
                     }
-                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.AddNew)
+                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return this.SaveDetailList(null);
                     }
@@ -244,9 +244,9 @@ namespace QUADEDOR.Sal
                     // return true.
                     blnIsOK = this.DeleteClick();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.DeleteChild:
+                case SOLRIFEN.UI.Common.ToolButton.SubDelete:
                     return this.SubDeleteClick();
-                case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     for (int i = 0; i < this.dgvMaster.RowCount; i++)
                     {
                         // Rows tagged "Total" are the sum row and never get a check box value.
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
 
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SelectNone:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     for (int i = 0; i < this.dgvMaster.RowCount; i++)
                     {
                         if (dgvMaster.Rows[i].Tag == null || dgvMaster.Rows[i].Tag.ToString() != "Total")
@@ -266,7 +266,7 @@ namespace QUADEDOR.Sal
                         }
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ExportData:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     // flag tracks which grid was entered last, with "0" for the master and "1" for
                     // the detail browse grid. Export writes only that grid, and nothing before any
                     // row has been entered.
@@ -279,11 +279,11 @@ namespace QUADEDOR.Sal
                         this.dgvChildBrowse.ExportToExcel();
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 default:
                     if (itemIndex == 91 && this.tabControl1.SelectedIndex == 1)
@@ -349,9 +349,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //系统级按钮
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Retrieve,SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Save,
-                                                                SOLRIFEN.UI.Common.ToolButton.PrintPreview,SOLRIFEN.UI.Common.ToolButton.Delete,SOLRIFEN.UI.Common.ToolButton.Exit,SOLRIFEN.UI.Common.ToolButton.Help,
-                                                                SOLRIFEN.UI.Common.ToolButton.ImportData,SOLRIFEN.UI.Common.ToolButton.ExportData,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.SelectAll,SOLRIFEN.UI.Common.ToolButton.SelectNone};
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Save,
+                                                                SOLRIFEN.UI.Common.ToolButton.Preview,SOLRIFEN.UI.Common.ToolButton.Delete,SOLRIFEN.UI.Common.ToolButton.Close,SOLRIFEN.UI.Common.ToolButton.Help,
+                                                                SOLRIFEN.UI.Common.ToolButton.Import,SOLRIFEN.UI.Common.ToolButton.ExportToExcel,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll};
             //业务级按钮(登记表单定义格式)
             this.SelfDefineButtons = new string[12][] { new string[] { "SubAdd2" },
                 new string[] { "alladd" },//批量打票
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            SOLRIFEN.UI.TaxTool.Be.TaxFPZF input = new SOLRIFEN.UI.TaxTool.Be.TaxFPZF();
+            SOLRIFEN.UI.TaxTool.Models.TaxFPZF input = new SOLRIFEN.UI.TaxTool.Models.TaxFPZF();
             input.fplxdm = "005";
             input.zflx = "1";
             // Void uses the invoice number and batch shown in the edit controls, not the grid row.
@@ -396,11 +396,11 @@ namespace QUADEDOR.Sal
             // 11300 - 1300 gives "10000.00".
             input.hjje = (namt_t-ntax_t).ToString("#0.00");
             input.zfr = QUADEDOR.Global.RunTimeInformation.UserName;
-            SOLRIFEN.UI.TaxTool.Be.OutputFPZF output = new SOLRIFEN.UI.TaxTool.Be.OutputFPZF();
-            SOLRIFEN.UI.TaxTool.Be.OutputBase back = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
+            SOLRIFEN.UI.TaxTool.Models.OutputFPZF output = new SOLRIFEN.UI.TaxTool.Models.OutputFPZF();
+            SOLRIFEN.UI.TaxTool.Models.OutputBase back = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
             // The device voids first. The server record is marked as voided only after the device
             // reports success, so a device failure leaves the server untouched.
-            back = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPZF(input, ref output);
+            back = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPZF(input, out output);
             if (back.IsOk)
             {
                 using (QUADEDOR.Proxy.SalInvoiceSVCProxy.SalInvoiceSVCClient v_salClient = QUADEDOR.Proxy.ProxyInstance.GetSalInvoiceClient())
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
                 return;
             }
             DataGridViewRow row = dgvMaster.CurrentRow;
-            SOLRIFEN.UI.TaxTool.Be.TaxFPDY input = new SOLRIFEN.UI.TaxTool.Be.TaxFPDY();
+            SOLRIFEN.UI.TaxTool.Models.TaxFPDY input = new SOLRIFEN.UI.TaxTool.Models.TaxFPDY();
             input.dyfs = "1";
             input.dylx = "0";
             // The invoice code and number come from the current row. Printing asks for type "005",
@@ -444,9 +444,9 @@ namespace QUADEDOR.Sal
             input.fpdm = row.Cells["vbatchno"].Value.ToString();
             input.fphm = row.Cells["Vinvoiceno"].Value.ToString();
             input.fplxdm = "005";
-            SOLRIFEN.UI.TaxTool.Be.OutputFPDY output = new SOLRIFEN.UI.TaxTool.Be.OutputFPDY();
-            SOLRIFEN.UI.TaxTool.Be.OutputBase reback = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
-            reback = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(input, ref output);
+            SOLRIFEN.UI.TaxTool.Models.OutputFPDY output = new SOLRIFEN.UI.TaxTool.Models.OutputFPDY();
+            SOLRIFEN.UI.TaxTool.Models.OutputBase reback = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
+            reback = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(input, out output);
             if (reback.IsOk)
             {
                 return;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Sal
         /// 获取税控设备开票参数 005
         /// </summary>
         /// <param name="input"></param>
-        public void SetTaxFPKJ005(ref SOLRIFEN.UI.TaxTool.Be.TaxFPKJ005 input)
+        public void SetTaxFPKJ005(ref SOLRIFEN.UI.TaxTool.Models.TaxFPKJ005 input)
         {
             if (this.dgvMaster.RowCount <= 0)
             {
@@ -567,12 +567,12 @@ namespace QUADEDOR.Sal
                 return;
             }
             string id = row.Cells["ID"].Value.ToString();
-            SOLRIFEN.UI.TaxTool.Be.TaxFPKJ005 input = new SOLRIFEN.UI.TaxTool.Be.TaxFPKJ005();
+            SOLRIFEN.UI.TaxTool.Models.TaxFPKJ005 input = new SOLRIFEN.UI.TaxTool.Models.TaxFPKJ005();
             // SetTaxFPKJ005 returns early on an empty grid, but that case already returned above.
             // So input is always filled here.
             this.SetTaxFPKJ005(ref input);
-            SOLRIFEN.UI.TaxTool.Be.OutputFPKJ output = new SOLRIFEN.UI.TaxTool.Be.OutputFPKJ();
-            SOLRIFEN.UI.TaxTool.Be.OutputBase reback = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
+            SOLRIFEN.UI.TaxTool.Models.OutputFPKJ output = new SOLRIFEN.UI.TaxTool.Models.OutputFPKJ();
+            SOLRIFEN.UI.TaxTool.Models.OutputBase reback = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
 
             QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC v_institution = new QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC();
             QUADEDOR.Global.GlobalClass.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid);
@@ -584,7 +584,7 @@ namespace QUADEDOR.Sal
             // The order matters here. First the device issues the invoice. Then the server stores
             // the invoice code, number and date the device returned. Then the invoice is printed
             // if the row asks for it. Last comes the upload.
-            reback = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPKJ005(input, xsgsmc, ref output);
+            reback = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPKJ005(input, xsgsmc, out output);
             if (reback.IsOk)
             {
                 using (QUADEDOR.Proxy.SalInvoiceSVCProxy.SalInvoiceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSalInvoiceClient())
@@ -611,7 +611,7 @@ namespace QUADEDOR.Sal
                 if (Convert.ToBoolean(row.Cells["VPRINTFLAG"].Value.ToString()))
                 {
 
-                    SOLRIFEN.UI.TaxTool.Be.TaxFPDY FPDY = new SOLRIFEN.UI.TaxTool.Be.TaxFPDY();
+                    SOLRIFEN.UI.TaxTool.Models.TaxFPDY FPDY = new SOLRIFEN.UI.TaxTool.Models.TaxFPDY();
                     FPDY.dyfs = "1";
                     FPDY.dylx = "0";
                     FPDY.fpdm = output.fpdm;
@@ -619,9 +619,9 @@ namespace QUADEDOR.Sal
                     // The print request uses the code, number and type the device just returned,
                     // not the values from the grid row.
                     FPDY.fplxdm = output.fplxdm;
-                    SOLRIFEN.UI.TaxTool.Be.OutputFPDY output1 = new SOLRIFEN.UI.TaxTool.Be.OutputFPDY();
-                    SOLRIFEN.UI.TaxTool.Be.OutputBase reback1 = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
-                    reback1 = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(FPDY, ref output1);
+                    SOLRIFEN.UI.TaxTool.Models.OutputFPDY output1 = new SOLRIFEN.UI.TaxTool.Models.OutputFPDY();
+                    SOLRIFEN.UI.TaxTool.Models.OutputBase reback1 = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
+                    reback1 = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPDY(FPDY, out output1);
                     if (reback1.IsOk)
                     {
                         using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
@@ -652,12 +652,12 @@ namespace QUADEDOR.Sal
                 }
                 // The upload of one invoice runs whether printing was done, skipped or failed. A
                 // failed upload only shows the device message.
-                SOLRIFEN.UI.TaxTool.Be.TaxFPSC input1 = new SOLRIFEN.UI.TaxTool.Be.TaxFPSC();
+                SOLRIFEN.UI.TaxTool.Models.TaxFPSC input1 = new SOLRIFEN.UI.TaxTool.Models.TaxFPSC();
                 input1.fplxdm = "005";
                 input1.fpzs = "1";
-                SOLRIFEN.UI.TaxTool.Be.OutputFPSC output2 = new SOLRIFEN.UI.TaxTool.Be.OutputFPSC();
-                SOLRIFEN.UI.TaxTool.Be.OutputBase reback2 = SOLRIFEN.UI.TaxTool.Be.OutputBase.Empty;
-                reback2 = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPSC(input1, ref output2);
+                SOLRIFEN.UI.TaxTool.Models.OutputFPSC output2 = new SOLRIFEN.UI.TaxTool.Models.OutputFPSC();
+                SOLRIFEN.UI.TaxTool.Models.OutputBase reback2 = SOLRIFEN.UI.TaxTool.Models.OutputBase.Empty;
+                reback2 = SOLRIFEN.UI.TaxTool.TaxInterfaceGuo.Instance.FPSC(input1, out output2);
                 if (!reback2.IsOk)
                 {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxErrorText(reback2.returnmsg);

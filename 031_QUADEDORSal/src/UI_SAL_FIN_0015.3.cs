@@ -10,11 +10,10 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.DoFile;
-using QUADEDOR.Proxy.DoFileSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -262,13 +261,13 @@ namespace QUADEDOR.Sal
 
             if (RunTimeInformation.CustGroupFlag == CustGroup.solvorio)
             {
-                comb_Vinvoicecategory.EditMode = ControlEditMode.Editable;
+                comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
             }
             // For zalriro the category is locked to the second item; this needs at least two
             // items in the list.
             if (RunTimeInformation.CustGroupFlag == CustGroup.zalriro)
             {
-                comb_Vinvoicecategory.EditMode = ControlEditMode.ReadOnly;
+                comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
                 comb_Vinvoicecategory.SelectedIndex = 1;
             }
             return true;
@@ -448,11 +447,11 @@ namespace QUADEDOR.Sal
                 // so a category cannot change under existing lines.
                 if (dgvChildMaintain.GetAllRowsNotHaveSumRow<SaleInvoiceDDC>().Count > 0)
                 {
-                    comb_Vinvoicecategory.EditMode = ControlEditMode.ReadOnly;
+                    comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    comb_Vinvoicecategory.EditMode = ControlEditMode.Editable;
+                    comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
                 }
             }
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.ComponentModel;
 
-using SOLRIFEN.UI.TemplateForms.Interface;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
@@ -49,11 +48,11 @@ namespace QUADEDOR.Sal
                     // The service updates the original invoice by reference and returns the new
                     // red invoice; both are put into the grid so it shows the pair without a
                     // reload.
-                    client.RedSaleInvoice(ref invoice, out newInvoice, loginKey);
+                    client.RedSaleInvoice(ref invoice, ref newInvoice, loginKey);
                     string[] insertMes = { newInvoice.ID.ToString() };
                     MessageBoxHelper.MessageBoxWarning("20002",insertMes);
-                    AddRowToGridView(newInvoice, ContainerState.ORIGINAL, dgvMaster, MasterKey, 0);
-                    AddRowToGridView(invoice,ContainerState.MODIFIED, dgvMaster, MasterKey, 0);
+                    AddRowToGridView(newInvoice, ContainerState.NotModify, dgvMaster, MasterKey, 0);
+                    AddRowToGridView(invoice,ContainerState.Modify, dgvMaster, MasterKey, 0);
                     visabolish.ControlValue = invoice.Visabolish;
                 }
                 catch (Exception aex)
@@ -322,7 +321,7 @@ namespace QUADEDOR.Sal
                     //刷新grid
                     if (result)
                     {
-                        AddRowToGridView(invoice, ContainerState.MODIFIED, dgvMaster, MasterKey, 0);
+                        AddRowToGridView(invoice, ContainerState.Modify, dgvMaster, MasterKey, 0);
                         AfterSave();//开启查询按钮
                     }
                 }
@@ -438,7 +437,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    datarows = client.GetExpSaleInvoice(invoice.ID, out filename, loginKey);
+                    datarows = client.GetExpSaleInvoice(invoice.ID, ref filename, loginKey);
                 }
                 catch (Exception aex)
                 {

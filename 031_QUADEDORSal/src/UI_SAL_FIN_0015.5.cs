@@ -13,6 +13,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using SalInvoiceSVCProxy = QUADEDOR.Proxy.SalInvoiceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {

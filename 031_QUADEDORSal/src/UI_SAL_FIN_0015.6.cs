@@ -7,26 +7,16 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Common;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
-    using QUADEDOR.Proxy.ABaseSVCProxy;
-    using QUADEDOR.Proxy.ARInvoiceSVCProxy;
-    using QUADEDOR.Proxy.CommonServiceSVCProxy;
     using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
     using QUADEDOR.Proxy.DataSetSVCProxy;
     using QUADEDOR.Proxy.DealerSVCProxy;
-    using QUADEDOR.Proxy.FIN03SVCProxy;
-    using QUADEDOR.Proxy.LongTeamSVCProxy;
     using QUADEDOR.Proxy.MissionSVCProxy;
     using QUADEDOR.Proxy.SalInvoiceSVCProxy;
-    using QUADEDOR.Proxy.SAL34SVCProxy;
-    using QUADEDOR.Proxy.StoreSVCProxy;
-    using QUADEDOR.Proxy.TaxPublicSVCProxy;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Global.Base;
-    using SOLRIFEN.UI.Global.UIConstant;
     using SOLRIFEN.UI.UserControls;
-    using QUADEDOR.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
     public partial class UI_SAL_FIN_0015 : MTMF
     {
@@ -80,7 +70,7 @@ namespace QUADEDOR.Sal
                     // If the dealer control does not parse, TryParse leaves 0 and the lookup runs
                     // for dealer 0.
                     decimal.TryParse(this.ndealid.ControlValue.ToString(), out result);
-                    dlr.GetDealerForFin(ref dlrc, result, lonKey);
+                    dlr.GetDealerForFin(out dlrc, result, lonKey);
                     if (dlrc != null)
                     {
                         // Code, description and code again, the same three-part shape used for the
@@ -135,7 +125,7 @@ namespace QUADEDOR.Sal
             //欧3发票需要为给定值
             if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroupeS3)
             {
-                this.comb_Vinvoicecategory.EditMode = ControlEditMode.Edit;
+                this.comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
             };           
             // Page 2 buttons are hidden before page 1 buttons are shown, matching the order used
             // on tab change, since both pages touch some of the same buttons.
@@ -362,13 +352,13 @@ namespace QUADEDOR.Sal
                         // lines.
                         if (this.dgvChildMaintain.RowCount > 0)
                         {
-                            this.ndealid.EditMode = ControlEditMode.Readonly;
-                            this.vunit.EditMode = ControlEditMode.Readonly;
+                            this.ndealid.EditMode = ControlEditMode.NoEdit;
+                            this.vunit.EditMode = ControlEditMode.NoEdit;
                         }
                         else
                         {
-                            this.ndealid.EditMode = ControlEditMode.Edit;
-                            this.vunit.EditMode = ControlEditMode.Edit;
+                            this.ndealid.EditMode = ControlEditMode.AnyEdit;
+                            this.vunit.EditMode = ControlEditMode.AnyEdit;
                         }
                         MessageBoxHelper.MessageBoxOK("11628");
 

@@ -1,4 +1,3 @@
-using QUADEDOR.Alderel.BPO;
 namespace QUADEDOR.Sal
 {
     partial class UI_SAL_FIN_0015
@@ -291,7 +290,7 @@ namespace QUADEDOR.Sal
             this.vinvoiceno2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vinvoiceno2.ControlLabel = "-";
             this.vinvoiceno2.DisplayOnly = false;
-            this.vinvoiceno2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vinvoiceno2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vinvoiceno2.ErroCode = ((short)(0));
             this.vinvoiceno2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vinvoiceno2.LabelWidth = 100;
@@ -316,7 +315,7 @@ namespace QUADEDOR.Sal
             this.vinvoiceno1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vinvoiceno1.ControlLabel = "发票号";
             this.vinvoiceno1.DisplayOnly = false;
-            this.vinvoiceno1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vinvoiceno1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vinvoiceno1.ErroCode = ((short)(0));
             this.vinvoiceno1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vinvoiceno1.LabelWidth = 100;
@@ -344,7 +343,7 @@ namespace QUADEDOR.Sal
             this.vunit.ControlLabel = "单位标识";
             this.vunit.DisplayOnly = false;
             this.vunit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.vunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.vunit.ErroCode = ((short)(0));
             this.vunit.LabelWidth = 60;
             this.vunit.LanguageColumn = "vunit";
@@ -357,7 +356,7 @@ namespace QUADEDOR.Sal
             this.vunit.Size = new System.Drawing.Size(174, 27);
             this.vunit.TabIndex = 1;
             this.vunit.TabStop = false;
-            this.vunit.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vunit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ndealid
             // 
@@ -366,7 +365,7 @@ namespace QUADEDOR.Sal
             this.ndealid.ControlDataCol = "Ndealid|VDealName|VDealer";
             this.ndealid.ControlLabel = "单位";
             this.ndealid.DisplayOnly = false;
-            this.ndealid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ndealid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ndealid.ErroCode = ((short)(0));
             this.ndealid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ndealid.IsShowError = true;
@@ -383,7 +382,7 @@ namespace QUADEDOR.Sal
             this.ndealid.SubordinateLength = 283;
             this.ndealid.TabIndex = 2;
             this.ndealid.TabStop = false;
-            this.ndealid.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.ndealid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.ndealid.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.ndealid_UserAfterDoubleClick_1);
             // 
             // vsalearea
@@ -396,7 +395,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "销售域";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.vsalearea.Enabled = false;
             this.vsalearea.ErroCode = ((short)(0));
             this.vsalearea.LabelWidth = 55;
@@ -410,7 +409,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.Size = new System.Drawing.Size(179, 27);
             this.vsalearea.TabIndex = 0;
             this.vsalearea.TabStop = false;
-            this.vsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // vinvoiceno
             // 
@@ -419,7 +418,7 @@ namespace QUADEDOR.Sal
             this.vinvoiceno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vinvoiceno.ControlLabel = "vinvoiceno";
             this.vinvoiceno.DisplayOnly = false;
-            this.vinvoiceno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vinvoiceno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vinvoiceno.ErroCode = ((short)(0));
             this.vinvoiceno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vinvoiceno.LabelWidth = 95;
@@ -444,7 +443,7 @@ namespace QUADEDOR.Sal
             this.vremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vremark.ControlLabel = "vremark";
             this.vremark.DisplayOnly = false;
-            this.vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vremark.ErroCode = ((short)(0));
             this.vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vremark.LabelWidth = 68;
@@ -469,7 +468,7 @@ namespace QUADEDOR.Sal
             this.nrelatinginvoiceid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nrelatinginvoiceid.ControlLabel = "nrelatinginvoiceid";
             this.nrelatinginvoiceid.DisplayOnly = false;
-            this.nrelatinginvoiceid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.nrelatinginvoiceid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nrelatinginvoiceid.ErroCode = ((short)(0));
             this.nrelatinginvoiceid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.nrelatinginvoiceid.LabelWidth = 100;
@@ -496,7 +495,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.ControlDataCol = "VCurType|VcurTypeDesc";
             this.vcurtype.ControlLabel = "vcurtype";
             this.vcurtype.DisplayOnly = false;
-            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcurtype.ErroCode = ((short)(0));
             this.vcurtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vcurtype.IsShowError = true;
@@ -512,7 +511,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.Size = new System.Drawing.Size(106, 27);
             this.vcurtype.SubordinateLength = 0;
             this.vcurtype.TabIndex = 18;
-            this.vcurtype.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vcurtype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.vcurtype.Visible = false;
             // 
             // visabolish
@@ -521,7 +520,7 @@ namespace QUADEDOR.Sal
             this.visabolish.ControlDataCol = "visabolish";
             this.visabolish.ControlLabel = "visabolish";
             this.visabolish.DisplayOnly = false;
-            this.visabolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.visabolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.visabolish.ErroCode = ((short)(0));
             this.visabolish.LabelLeft = true;
             this.visabolish.LabelWidth = 97;
@@ -533,7 +532,7 @@ namespace QUADEDOR.Sal
             this.visabolish.Size = new System.Drawing.Size(117, 27);
             this.visabolish.TabIndex = 20;
             this.visabolish.TabStop = false;
-            this.visabolish.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.visabolish.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.visabolish.Visible = false;
             // 
             // vexp
@@ -542,7 +541,7 @@ namespace QUADEDOR.Sal
             this.vexp.ControlDataCol = "vexp";
             this.vexp.ControlLabel = "vexp";
             this.vexp.DisplayOnly = false;
-            this.vexp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.vexp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vexp.ErroCode = ((short)(0));
             this.vexp.LabelLeft = true;
             this.vexp.LabelWidth = 102;
@@ -554,7 +553,7 @@ namespace QUADEDOR.Sal
             this.vexp.Size = new System.Drawing.Size(122, 27);
             this.vexp.TabIndex = 25;
             this.vexp.TabStop = false;
-            this.vexp.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vexp.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // vimp
             // 
@@ -562,7 +561,7 @@ namespace QUADEDOR.Sal
             this.vimp.ControlDataCol = "vimp";
             this.vimp.ControlLabel = "vimp";
             this.vimp.DisplayOnly = false;
-            this.vimp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.vimp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vimp.ErroCode = ((short)(0));
             this.vimp.LabelLeft = true;
             this.vimp.LabelWidth = 102;
@@ -574,7 +573,7 @@ namespace QUADEDOR.Sal
             this.vimp.Size = new System.Drawing.Size(122, 27);
             this.vimp.TabIndex = 28;
             this.vimp.TabStop = false;
-            this.vimp.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vimp.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ntax1
             // 
@@ -583,7 +582,7 @@ namespace QUADEDOR.Sal
             this.ntax1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ntax1.ControlLabel = "ntax";
             this.ntax1.DisplayOnly = false;
-            this.ntax1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.ntax1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ntax1.Enabled = false;
             this.ntax1.ErroCode = ((short)(0));
             this.ntax1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -611,7 +610,7 @@ namespace QUADEDOR.Sal
             this.namt1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.namt1.ControlLabel = "namt";
             this.namt1.DisplayOnly = false;
-            this.namt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.namt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.namt1.Enabled = false;
             this.namt1.ErroCode = ((short)(0));
             this.namt1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -639,7 +638,7 @@ namespace QUADEDOR.Sal
             this.ntaxrate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ntaxrate.ControlLabel = "ntaxrate";
             this.ntaxrate.DisplayOnly = false;
-            this.ntaxrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ntaxrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ntaxrate.ErroCode = ((short)(0));
             this.ntaxrate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ntaxrate.LabelWidth = 100;
@@ -668,7 +667,7 @@ namespace QUADEDOR.Sal
             this.vunit1.ControlLabel = "单位标识";
             this.vunit1.DisplayOnly = false;
             this.vunit1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vunit1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vunit1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vunit1.ErroCode = ((short)(0));
             this.vunit1.LabelWidth = 80;
             this.vunit1.LanguageColumn = "vunit";
@@ -680,7 +679,7 @@ namespace QUADEDOR.Sal
             this.vunit1.SelectedIndex = -1;
             this.vunit1.Size = new System.Drawing.Size(212, 27);
             this.vunit1.TabIndex = 2;
-            this.vunit1.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vunit1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ndealid1
             // 
@@ -689,7 +688,7 @@ namespace QUADEDOR.Sal
             this.ndealid1.ControlDataCol = "";
             this.ndealid1.ControlLabel = "单位";
             this.ndealid1.DisplayOnly = false;
-            this.ndealid1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.ndealid1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ndealid1.ErroCode = ((short)(0));
             this.ndealid1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ndealid1.IsShowError = true;
@@ -705,7 +704,7 @@ namespace QUADEDOR.Sal
             this.ndealid1.Size = new System.Drawing.Size(286, 27);
             this.ndealid1.SubordinateLength = 120;
             this.ndealid1.TabIndex = 3;
-            this.ndealid1.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.ndealid1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // vsalearea1
             // 
@@ -717,7 +716,7 @@ namespace QUADEDOR.Sal
             this.vsalearea1.ControlLabel = "销售域";
             this.vsalearea1.DisplayOnly = false;
             this.vsalearea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vsalearea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vsalearea1.ErroCode = ((short)(0));
             this.vsalearea1.LabelWidth = 60;
             this.vsalearea1.LanguageColumn = "vsalearea";
@@ -729,7 +728,7 @@ namespace QUADEDOR.Sal
             this.vsalearea1.SelectedIndex = -1;
             this.vsalearea1.Size = new System.Drawing.Size(185, 27);
             this.vsalearea1.TabIndex = 0;
-            this.vsalearea1.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vsalearea1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dinvoicedate2
             // 
@@ -737,7 +736,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate2.ControlDataCol = "";
             this.dinvoicedate2.ControlLabel = "-";
             this.dinvoicedate2.DisplayOnly = false;
-            this.dinvoicedate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dinvoicedate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dinvoicedate2.ErroCode = ((short)(0));
             this.dinvoicedate2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dinvoicedate2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -751,7 +750,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate2.ShowUpDown = false;
             this.dinvoicedate2.Size = new System.Drawing.Size(214, 27);
             this.dinvoicedate2.TabIndex = 10;
-            this.dinvoicedate2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dinvoicedate2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dinvoicedate1
             // 
@@ -759,7 +758,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate1.ControlDataCol = "";
             this.dinvoicedate1.ControlLabel = "发票日期";
             this.dinvoicedate1.DisplayOnly = false;
-            this.dinvoicedate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dinvoicedate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dinvoicedate1.ErroCode = ((short)(0));
             this.dinvoicedate1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dinvoicedate1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -773,7 +772,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate1.ShowUpDown = false;
             this.dinvoicedate1.Size = new System.Drawing.Size(214, 27);
             this.dinvoicedate1.TabIndex = 9;
-            this.dinvoicedate1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dinvoicedate1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dinvoicedate
             // 
@@ -781,7 +780,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate.ControlDataCol = "dinvoicedate";
             this.dinvoicedate.ControlLabel = "dinvoicedate";
             this.dinvoicedate.DisplayOnly = false;
-            this.dinvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dinvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dinvoicedate.ErroCode = ((short)(0));
             this.dinvoicedate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dinvoicedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -796,7 +795,7 @@ namespace QUADEDOR.Sal
             this.dinvoicedate.Size = new System.Drawing.Size(195, 27);
             this.dinvoicedate.TabIndex = 5;
             this.dinvoicedate.TabStop = false;
-            this.dinvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dinvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl1
             // 
@@ -804,7 +803,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlDataCol = "dexpdate";
             this.dateTimeControl1.ControlLabel = "dexpdate";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = ((short)(0));
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -819,7 +818,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 26;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dimpdate
             // 
@@ -827,7 +826,7 @@ namespace QUADEDOR.Sal
             this.dimpdate.ControlDataCol = "dimpdate";
             this.dimpdate.ControlLabel = "dimpdate";
             this.dimpdate.DisplayOnly = false;
-            this.dimpdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dimpdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dimpdate.ErroCode = ((short)(0));
             this.dimpdate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dimpdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -842,7 +841,7 @@ namespace QUADEDOR.Sal
             this.dimpdate.Size = new System.Drawing.Size(232, 27);
             this.dimpdate.TabIndex = 29;
             this.dimpdate.TabStop = false;
-            this.dimpdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dimpdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // Noperatorid
             // 
@@ -851,7 +850,7 @@ namespace QUADEDOR.Sal
             this.Noperatorid.ControlDataCol = "Noperatorid|VOperatorName|VOperator";
             this.Noperatorid.ControlLabel = "Noperatorid";
             this.Noperatorid.DisplayOnly = false;
-            this.Noperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.Noperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Noperatorid.ErroCode = ((short)(0));
             this.Noperatorid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Noperatorid.IsShowError = true;
@@ -868,7 +867,7 @@ namespace QUADEDOR.Sal
             this.Noperatorid.SubordinateLength = 0;
             this.Noperatorid.TabIndex = 21;
             this.Noperatorid.TabStop = false;
-            this.Noperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.Noperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.Noperatorid.Visible = false;
             // 
             // nexpoperatorid
@@ -878,7 +877,7 @@ namespace QUADEDOR.Sal
             this.nexpoperatorid.ControlDataCol = "Nexpoperatorid|vexpoperatorname|VExpOperator";
             this.nexpoperatorid.ControlLabel = "nexpoperatorid";
             this.nexpoperatorid.DisplayOnly = false;
-            this.nexpoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.nexpoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nexpoperatorid.ErroCode = ((short)(0));
             this.nexpoperatorid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nexpoperatorid.IsShowError = true;
@@ -895,7 +894,7 @@ namespace QUADEDOR.Sal
             this.nexpoperatorid.SubordinateLength = 163;
             this.nexpoperatorid.TabIndex = 27;
             this.nexpoperatorid.TabStop = false;
-            this.nexpoperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.nexpoperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nimpoperatorid
             // 
@@ -904,7 +903,7 @@ namespace QUADEDOR.Sal
             this.nimpoperatorid.ControlDataCol = "Nimpoperatorid|VImpoperatorName|VImpOperator";
             this.nimpoperatorid.ControlLabel = "nimpoperatorid";
             this.nimpoperatorid.DisplayOnly = false;
-            this.nimpoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.nimpoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nimpoperatorid.ErroCode = ((short)(0));
             this.nimpoperatorid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nimpoperatorid.IsShowError = true;
@@ -921,7 +920,7 @@ namespace QUADEDOR.Sal
             this.nimpoperatorid.SubordinateLength = 163;
             this.nimpoperatorid.TabIndex = 30;
             this.nimpoperatorid.TabStop = false;
-            this.nimpoperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.nimpoperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nbatchno_begin
             // 
@@ -930,7 +929,7 @@ namespace QUADEDOR.Sal
             this.nbatchno_begin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.nbatchno_begin.ControlLabel = "批号";
             this.nbatchno_begin.DisplayOnly = false;
-            this.nbatchno_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.nbatchno_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nbatchno_begin.ErroCode = ((short)(0));
             this.nbatchno_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.nbatchno_begin.LabelWidth = 100;
@@ -955,7 +954,7 @@ namespace QUADEDOR.Sal
             this.nbatchno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nbatchno.ControlLabel = "nbatchno";
             this.nbatchno.DisplayOnly = false;
-            this.nbatchno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.nbatchno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nbatchno.ErroCode = ((short)(0));
             this.nbatchno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.nbatchno.LabelWidth = 100;
@@ -985,7 +984,7 @@ namespace QUADEDOR.Sal
             this.vcreditacct.ControlLabel = "VCreditAcct";
             this.vcreditacct.DisplayOnly = false;
             this.vcreditacct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcreditacct.ErroCode = ((short)(0));
             this.vcreditacct.LabelWidth = 100;
             this.vcreditacct.LanguageColumn = "vcreditacct";
@@ -997,7 +996,7 @@ namespace QUADEDOR.Sal
             this.vcreditacct.SelectedIndex = -1;
             this.vcreditacct.Size = new System.Drawing.Size(107, 27);
             this.vcreditacct.TabIndex = 17;
-            this.vcreditacct.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vcreditacct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.vcreditacct.Visible = false;
             // 
             // vinvoicetypecode
@@ -1010,7 +1009,7 @@ namespace QUADEDOR.Sal
             this.vinvoicetypecode.ControlLabel = "vinvoicetypecode";
             this.vinvoicetypecode.DisplayOnly = false;
             this.vinvoicetypecode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vinvoicetypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.vinvoicetypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.vinvoicetypecode.ErroCode = ((short)(0));
             this.vinvoicetypecode.LabelWidth = 100;
             this.vinvoicetypecode.LanguageColumn = "vinvoicetypecode";
@@ -1023,7 +1022,7 @@ namespace QUADEDOR.Sal
             this.vinvoicetypecode.Size = new System.Drawing.Size(208, 27);
             this.vinvoicetypecode.TabIndex = 3;
             this.vinvoicetypecode.TabStop = false;
-            this.vinvoicetypecode.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.vinvoicetypecode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // label1
             // 
@@ -1044,7 +1043,7 @@ namespace QUADEDOR.Sal
             this.visabolish1.ControlLabel = "visabolish";
             this.visabolish1.DisplayOnly = false;
             this.visabolish1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.visabolish1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.visabolish1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.visabolish1.ErroCode = ((short)(0));
             this.visabolish1.LabelWidth = 68;
             this.visabolish1.LanguageColumn = "visabolish";
@@ -1057,7 +1056,7 @@ namespace QUADEDOR.Sal
             this.visabolish1.Size = new System.Drawing.Size(161, 27);
             this.visabolish1.TabIndex = 19;
             this.visabolish1.TabStop = false;
-            this.visabolish1.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.visabolish1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ntax
             // 
@@ -1066,7 +1065,7 @@ namespace QUADEDOR.Sal
             this.ntax.ControlLabel = "ntax";
             this.ntax.DecimalPlaces = 2;
             this.ntax.DisplayOnly = false;
-            this.ntax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.ntax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ntax.ErroCode = ((short)(0));
             this.ntax.LabelWidth = 70;
             this.ntax.LanguageColumn = "ntax";
@@ -1089,7 +1088,7 @@ namespace QUADEDOR.Sal
             this.ntax.TabStop = false;
             this.ntax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ntax.ThousandSeparator = true;
-            this.ntax.validType = SOLRIFEN.UI.UserControls.ValidType.Int_Float;
+            this.ntax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // namt
             // 
@@ -1098,7 +1097,7 @@ namespace QUADEDOR.Sal
             this.namt.ControlLabel = "namt";
             this.namt.DecimalPlaces = 2;
             this.namt.DisplayOnly = false;
-            this.namt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.namt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.namt.ErroCode = ((short)(0));
             this.namt.LabelWidth = 75;
             this.namt.LanguageColumn = "namt";
@@ -1121,7 +1120,7 @@ namespace QUADEDOR.Sal
             this.namt.TabStop = false;
             this.namt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.namt.ThousandSeparator = true;
-            this.namt.validType = SOLRIFEN.UI.UserControls.ValidType.Int_Float;
+            this.namt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // comb_Vinvoicecategory
             // 
@@ -1133,7 +1132,7 @@ namespace QUADEDOR.Sal
             this.comb_Vinvoicecategory.ControlLabel = "userLabel1";
             this.comb_Vinvoicecategory.DisplayOnly = false;
             this.comb_Vinvoicecategory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.comb_Vinvoicecategory.ErroCode = ((short)(0));
             this.comb_Vinvoicecategory.LabelWidth = 90;
             this.comb_Vinvoicecategory.LanguageColumn = "Vinvoicecategory";
@@ -1146,7 +1145,7 @@ namespace QUADEDOR.Sal
             this.comb_Vinvoicecategory.Size = new System.Drawing.Size(197, 27);
             this.comb_Vinvoicecategory.TabIndex = 6;
             this.comb_Vinvoicecategory.TabStop = false;
-            this.comb_Vinvoicecategory.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.comb_Vinvoicecategory.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // textBoxControl1
             // 
@@ -1155,7 +1154,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "操作员名称";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = ((short)(0));
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -1180,7 +1179,7 @@ namespace QUADEDOR.Sal
             this.nbatchno_end.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.nbatchno_end.ControlLabel = "-";
             this.nbatchno_end.DisplayOnly = false;
-            this.nbatchno_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.nbatchno_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nbatchno_end.ErroCode = ((short)(0));
             this.nbatchno_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.nbatchno_end.LabelWidth = 100;
@@ -1205,7 +1204,7 @@ namespace QUADEDOR.Sal
             this.ID_begin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ID_begin.ControlLabel = "ID";
             this.ID_begin.DisplayOnly = false;
-            this.ID_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.ID_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ID_begin.ErroCode = ((short)(0));
             this.ID_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ID_begin.LabelWidth = 40;
@@ -1231,7 +1230,7 @@ namespace QUADEDOR.Sal
             this.ID_end.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ID_end.ControlLabel = "-";
             this.ID_end.DisplayOnly = false;
-            this.ID_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.ID_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ID_end.ErroCode = ((short)(0));
             this.ID_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ID_end.LabelWidth = 100;
@@ -1260,7 +1259,7 @@ namespace QUADEDOR.Sal
             this.cbc_diffFlag.ControlLabel = "vdiffFlag";
             this.cbc_diffFlag.DisplayOnly = false;
             this.cbc_diffFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_diffFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_diffFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_diffFlag.ErroCode = ((short)(0));
             this.cbc_diffFlag.LabelWidth = 100;
             this.cbc_diffFlag.LanguageColumn = "vdiffFlag";
@@ -1272,7 +1271,7 @@ namespace QUADEDOR.Sal
             this.cbc_diffFlag.SelectedIndex = -1;
             this.cbc_diffFlag.Size = new System.Drawing.Size(185, 27);
             this.cbc_diffFlag.TabIndex = 1;
-            this.cbc_diffFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbc_diffFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_diffFlag1
             // 
@@ -1280,7 +1279,7 @@ namespace QUADEDOR.Sal
             this.cbc_diffFlag1.ControlDataCol = "VPriceDiffFlag";
             this.cbc_diffFlag1.ControlLabel = "vdiffFlag";
             this.cbc_diffFlag1.DisplayOnly = false;
-            this.cbc_diffFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbc_diffFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_diffFlag1.ErroCode = ((short)(0));
             this.cbc_diffFlag1.LabelLeft = true;
             this.cbc_diffFlag1.LabelWidth = 80;
@@ -1292,7 +1291,7 @@ namespace QUADEDOR.Sal
             this.cbc_diffFlag1.Size = new System.Drawing.Size(100, 27);
             this.cbc_diffFlag1.TabIndex = 11;
             this.cbc_diffFlag1.TabStop = false;
-            this.cbc_diffFlag1.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbc_diffFlag1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_diffFlag1.Visible = false;
             // 
             // tb_invoicename
@@ -1302,7 +1301,7 @@ namespace QUADEDOR.Sal
             this.tb_invoicename.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
             this.tb_invoicename.ControlLabel = "vinvoicename";
             this.tb_invoicename.DisplayOnly = false;
-            this.tb_invoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tb_invoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_invoicename.ErroCode = ((short)(0));
             this.tb_invoicename.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_invoicename.LabelWidth = 100;
@@ -1326,7 +1325,7 @@ namespace QUADEDOR.Sal
             this.cbc_discount.ControlDataCol = "VDiscountFlag";
             this.cbc_discount.ControlLabel = "vdiscountFlag";
             this.cbc_discount.DisplayOnly = false;
-            this.cbc_discount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbc_discount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_discount.ErroCode = ((short)(0));
             this.cbc_discount.LabelLeft = true;
             this.cbc_discount.LabelWidth = 104;
@@ -1338,7 +1337,7 @@ namespace QUADEDOR.Sal
             this.cbc_discount.Size = new System.Drawing.Size(124, 27);
             this.cbc_discount.TabIndex = 13;
             this.cbc_discount.TabStop = false;
-            this.cbc_discount.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbc_discount.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_discount.Visible = false;
             // 
             // txtID
@@ -1348,7 +1347,7 @@ namespace QUADEDOR.Sal
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = ((short)(0));
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 40;
@@ -1378,7 +1377,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = ((short)(0));
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1390,7 +1389,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cbc_NSaleOffice.TabIndex = 41;
-            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_NSaleOffice2
             // 
@@ -1402,7 +1401,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.ControlLabel = "销售总部";
             this.cbc_NSaleOffice2.DisplayOnly = false;
             this.cbc_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice2.ErroCode = ((short)(0));
             this.cbc_NSaleOffice2.LabelWidth = 65;
             this.cbc_NSaleOffice2.LanguageColumn = "NSaleOffice";
@@ -1414,7 +1413,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.SelectedIndex = -1;
             this.cbc_NSaleOffice2.Size = new System.Drawing.Size(173, 27);
             this.cbc_NSaleOffice2.TabIndex = 33;
-            this.cbc_NSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbc_NSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVLimitPerson
             // 
@@ -1423,7 +1422,7 @@ namespace QUADEDOR.Sal
             this.txtVLimitPerson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLimitPerson.ControlLabel = "限乘人数";
             this.txtVLimitPerson.DisplayOnly = false;
-            this.txtVLimitPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVLimitPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLimitPerson.ErroCode = ((short)(0));
             this.txtVLimitPerson.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLimitPerson.LabelWidth = 100;
@@ -1448,7 +1447,7 @@ namespace QUADEDOR.Sal
             this.txtVDw.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDw.ControlLabel = "吨位";
             this.txtVDw.DisplayOnly = false;
-            this.txtVDw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVDw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDw.ErroCode = ((short)(0));
             this.txtVDw.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDw.LabelWidth = 70;
@@ -1473,7 +1472,7 @@ namespace QUADEDOR.Sal
             this.txtVJKZMSH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJKZMSH.ControlLabel = "进口证明书号";
             this.txtVJKZMSH.DisplayOnly = false;
-            this.txtVJKZMSH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVJKZMSH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJKZMSH.ErroCode = ((short)(0));
             this.txtVJKZMSH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJKZMSH.LabelWidth = 100;
@@ -1498,7 +1497,7 @@ namespace QUADEDOR.Sal
             this.txtVSJDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSJDH.ControlLabel = "商检单号";
             this.txtVSJDH.DisplayOnly = false;
-            this.txtVSJDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVSJDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSJDH.ErroCode = ((short)(0));
             this.txtVSJDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSJDH.LabelWidth = 100;
@@ -1523,7 +1522,7 @@ namespace QUADEDOR.Sal
             this.txtVCLLX.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLLX.ControlLabel = "车辆类型";
             this.txtVCLLX.DisplayOnly = false;
-            this.txtVCLLX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVCLLX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLLX.ErroCode = ((short)(0));
             this.txtVCLLX.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLLX.LabelWidth = 70;
@@ -1548,7 +1547,7 @@ namespace QUADEDOR.Sal
             this.txtVCPXH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCPXH.ControlLabel = "厂牌型号";
             this.txtVCPXH.DisplayOnly = false;
-            this.txtVCPXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVCPXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCPXH.ErroCode = ((short)(0));
             this.txtVCPXH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCPXH.LabelWidth = 100;
@@ -1574,7 +1573,7 @@ namespace QUADEDOR.Sal
             this.txtVHGZH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVHGZH.ControlLabel = "合格证号";
             this.txtVHGZH.DisplayOnly = false;
-            this.txtVHGZH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVHGZH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVHGZH.ErroCode = ((short)(0));
             this.txtVHGZH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVHGZH.LabelWidth = 100;
@@ -1599,7 +1598,7 @@ namespace QUADEDOR.Sal
             this.txtVDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDH.ControlLabel = "电话";
             this.txtVDH.DisplayOnly = false;
-            this.txtVDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDH.ErroCode = ((short)(0));
             this.txtVDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDH.LabelWidth = 100;
@@ -1624,7 +1623,7 @@ namespace QUADEDOR.Sal
             this.txtVNSRSBH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNSRSBH.ControlLabel = "购方识别号";
             this.txtVNSRSBH.DisplayOnly = false;
-            this.txtVNSRSBH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVNSRSBH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNSRSBH.ErroCode = ((short)(0));
             this.txtVNSRSBH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNSRSBH.LabelWidth = 100;
@@ -1649,7 +1648,7 @@ namespace QUADEDOR.Sal
             this.txtVZH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZH.ControlLabel = "银行账户";
             this.txtVZH.DisplayOnly = false;
-            this.txtVZH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVZH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZH.ErroCode = ((short)(0));
             this.txtVZH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZH.LabelWidth = 100;
@@ -1674,7 +1673,7 @@ namespace QUADEDOR.Sal
             this.txtVDZ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDZ.ControlLabel = "地址";
             this.txtVDZ.DisplayOnly = false;
-            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDZ.ErroCode = ((short)(0));
             this.txtVDZ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDZ.LabelWidth = 100;
@@ -1699,7 +1698,7 @@ namespace QUADEDOR.Sal
             this.txtVKHH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKHH.ControlLabel = "开户银行";
             this.txtVKHH.DisplayOnly = false;
-            this.txtVKHH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVKHH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVKHH.ErroCode = ((short)(0));
             this.txtVKHH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVKHH.LabelWidth = 100;
@@ -1724,7 +1723,7 @@ namespace QUADEDOR.Sal
             this.txtVZJH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZJH.ControlLabel = "证件号";
             this.txtVZJH.DisplayOnly = false;
-            this.txtVZJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVZJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZJH.ErroCode = ((short)(0));
             this.txtVZJH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZJH.LabelWidth = 100;
@@ -1750,7 +1749,7 @@ namespace QUADEDOR.Sal
             this.txtVHD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVHD.ControlLabel = "产地";
             this.txtVHD.DisplayOnly = false;
-            this.txtVHD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVHD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVHD.ErroCode = ((short)(0));
             this.txtVHD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVHD.LabelWidth = 100;
@@ -1775,7 +1774,7 @@ namespace QUADEDOR.Sal
             this.txtVXHDWMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXHDWMC.ControlLabel = "销货单位名称";
             this.txtVXHDWMC.DisplayOnly = false;
-            this.txtVXHDWMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVXHDWMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXHDWMC.ErroCode = ((short)(0));
             this.txtVXHDWMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXHDWMC.LabelWidth = 100;
@@ -1803,7 +1802,7 @@ namespace QUADEDOR.Sal
             this.cobVZGSWJGDM.ControlLabel = "主管税务机关及代码";
             this.cobVZGSWJGDM.DisplayOnly = false;
             this.cobVZGSWJGDM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVZGSWJGDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobVZGSWJGDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVZGSWJGDM.ErroCode = ((short)(0));
             this.cobVZGSWJGDM.LabelWidth = 100;
             this.cobVZGSWJGDM.LanguageColumn = "VZGSWJGDM";
@@ -1815,7 +1814,7 @@ namespace QUADEDOR.Sal
             this.cobVZGSWJGDM.SelectedIndex = -1;
             this.cobVZGSWJGDM.Size = new System.Drawing.Size(282, 27);
             this.cobVZGSWJGDM.TabIndex = 50;
-            this.cobVZGSWJGDM.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobVZGSWJGDM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVBatchNO
             // 
@@ -1824,7 +1823,7 @@ namespace QUADEDOR.Sal
             this.txtVBatchNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBatchNO.ControlLabel = "VBatchNO";
             this.txtVBatchNO.DisplayOnly = false;
-            this.txtVBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBatchNO.ErroCode = ((short)(0));
             this.txtVBatchNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBatchNO.LabelWidth = 100;

@@ -41,7 +41,7 @@ namespace QUADEDOR.Sal
 
             // ST2 is the search style this screen uses, and ID is set as the key field for its
             // rows.
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.ST2;  //设置检索方式
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;  //设置检索方式
             this.PrimaryKey = "ID";
 
             //登录key值初期化
@@ -61,7 +61,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // Modify is the save button here; ToolStripItemClick sends it to ModifyData.
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Search, ToolButton.Delete, ToolButton.Modify, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, ToolButton.Modify, ToolButton.Print };
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
 			this.qsAcctType.DisplayName = "";
 			this.qsAcctType.DisplayOnly = false;
 			this.qsAcctType.DtSrouce = null;
-			this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsAcctType.ErroCode = 0;
 			this.qsAcctType.IsChanged = false;
 			this.qsAcctType.LanguageColumn = "VAcctType";
@@ -467,7 +467,7 @@ namespace QUADEDOR.Sal
 			this.qsAcctType.TabIndex = 2;
 			this.qsAcctType.TableName = "";
 			this.qsAcctType.ToolTip = "";
-			this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsDealerQ
 			// 
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
 			this.qsDealerQ.DisplayName = "";
 			this.qsDealerQ.DisplayOnly = false;
 			this.qsDealerQ.DtSrouce = null;
-			this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsDealerQ.ErroCode = 0;
 			this.qsDealerQ.IsChanged = false;
 			this.qsDealerQ.LanguageColumn = "VDealerCode";
@@ -502,7 +502,7 @@ namespace QUADEDOR.Sal
 			this.qsDealerQ.TabIndex = 1;
 			this.qsDealerQ.TableName = "";
 			this.qsDealerQ.ToolTip = "";
-			this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtBeginTimeQ
 			// 
@@ -515,7 +515,7 @@ namespace QUADEDOR.Sal
 			this.dtBeginTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
 			this.dtBeginTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtBeginTimeQ.DisplayOnly = false;
-			this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtBeginTimeQ.ErroCode = 0;
 			this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtBeginTimeQ.IsChanged = false;
@@ -532,7 +532,7 @@ namespace QUADEDOR.Sal
 			this.dtBeginTimeQ.TableName = "";
 			this.dtBeginTimeQ.TipID = 0;
 			this.dtBeginTimeQ.ToolTip = "";
-			this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtEndTimeQ
 			// 
@@ -545,7 +545,7 @@ namespace QUADEDOR.Sal
 			this.dtEndTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
 			this.dtEndTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtEndTimeQ.DisplayOnly = false;
-			this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtEndTimeQ.ErroCode = 0;
 			this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtEndTimeQ.IsChanged = false;
@@ -562,7 +562,7 @@ namespace QUADEDOR.Sal
 			this.dtEndTimeQ.TableName = "";
 			this.dtEndTimeQ.TipID = 0;
 			this.dtEndTimeQ.ToolTip = "";
-			this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsDealerM
 			// 
@@ -579,7 +579,7 @@ namespace QUADEDOR.Sal
 			this.qsDealerM.DisplayName = "";
 			this.qsDealerM.DisplayOnly = false;
 			this.qsDealerM.DtSrouce = null;
-			this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+			this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsDealerM.ErroCode = 0;
 			this.qsDealerM.IsChanged = false;
 			this.qsDealerM.LanguageColumn = "VDealerCode";
@@ -597,7 +597,7 @@ namespace QUADEDOR.Sal
 			this.qsDealerM.TabIndex = 5;
 			this.qsDealerM.TableName = "";
 			this.qsDealerM.ToolTip = "";
-			this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtPostingDate
 			// 
@@ -610,7 +610,7 @@ namespace QUADEDOR.Sal
 			this.dtPostingDate.CustomFormat = "";
 			this.dtPostingDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtPostingDate.DisplayOnly = false;
-			this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+			this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.dtPostingDate.ErroCode = 0;
 			this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtPostingDate.IsChanged = false;
@@ -627,7 +627,7 @@ namespace QUADEDOR.Sal
 			this.dtPostingDate.TableName = "";
 			this.dtPostingDate.TipID = 0;
 			this.dtPostingDate.ToolTip = "";
-			this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// numBalance
 			// 
@@ -644,7 +644,7 @@ namespace QUADEDOR.Sal
 			this.numBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.numBalance.DecimalPlaces = 2;
 			this.numBalance.DisplayOnly = false;
-			this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+			this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.numBalance.ErroCode = 0;
 			this.numBalance.IsChanged = false;
 			this.numBalance.LanguageColumn = "NBalance";
@@ -670,7 +670,7 @@ namespace QUADEDOR.Sal
 			this.numBalance.ThousandSeparator = true;
 			this.numBalance.TipID = 0;
 			this.numBalance.ToolTip = "";
-			this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// dtOperatorDate
 			// 
@@ -683,7 +683,7 @@ namespace QUADEDOR.Sal
 			this.dtOperatorDate.CustomFormat = "";
 			this.dtOperatorDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtOperatorDate.DisplayOnly = false;
-			this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtOperatorDate.Enabled = false;
 			this.dtOperatorDate.ErroCode = 0;
 			this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -701,7 +701,7 @@ namespace QUADEDOR.Sal
 			this.dtOperatorDate.TableName = "";
 			this.dtOperatorDate.TipID = 0;
 			this.dtOperatorDate.ToolTip = "";
-			this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsOperator
 			// 
@@ -718,7 +718,7 @@ namespace QUADEDOR.Sal
 			this.qsOperator.DisplayName = "";
 			this.qsOperator.DisplayOnly = false;
 			this.qsOperator.DtSrouce = null;
-			this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsOperator.ErroCode = 0;
 			this.qsOperator.IsChanged = false;
 			this.qsOperator.LanguageColumn = "VOperatorCode";
@@ -736,7 +736,7 @@ namespace QUADEDOR.Sal
 			this.qsOperator.TabIndex = 11;
 			this.qsOperator.TableName = "";
 			this.qsOperator.ToolTip = "";
-			this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// tbRemark
 			// 
@@ -752,7 +752,7 @@ namespace QUADEDOR.Sal
 			this.tbRemark.cuteTransparent2 = ((byte)(64));
 			this.tbRemark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.tbRemark.DisplayOnly = false;
-			this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.tbRemark.ErroCode = 0;
 			this.tbRemark.IsChanged = false;
 			this.tbRemark.LanguageColumn = "VRemark";
@@ -769,7 +769,7 @@ namespace QUADEDOR.Sal
 			this.tbRemark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			this.tbRemark.TipID = 0;
 			this.tbRemark.ToolTip = "";
-			this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsAcctTypeM
 			// 
@@ -786,7 +786,7 @@ namespace QUADEDOR.Sal
 			this.qsAcctTypeM.DisplayName = "";
 			this.qsAcctTypeM.DisplayOnly = false;
 			this.qsAcctTypeM.DtSrouce = null;
-			this.qsAcctTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+			this.qsAcctTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsAcctTypeM.ErroCode = 0;
 			this.qsAcctTypeM.IsChanged = false;
 			this.qsAcctTypeM.LanguageColumn = "VAcctType";
@@ -804,7 +804,7 @@ namespace QUADEDOR.Sal
 			this.qsAcctTypeM.TabIndex = 6;
 			this.qsAcctTypeM.TableName = "";
 			this.qsAcctTypeM.ToolTip = "";
-			this.qsAcctTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.qsAcctTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobIsConfirm
 			// 
@@ -819,7 +819,7 @@ namespace QUADEDOR.Sal
 			this.cobIsConfirm.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.cobIsConfirm.DisplayOnly = false;
 			this.cobIsConfirm.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobIsConfirm.ErroCode = 0;
 			this.cobIsConfirm.IsChanged = false;
 			this.cobIsConfirm.LanguageColumn = "VIsConfirmText";
@@ -835,7 +835,7 @@ namespace QUADEDOR.Sal
 			this.cobIsConfirm.TableName = "";
 			this.cobIsConfirm.TipID = 0;
 			this.cobIsConfirm.ToolTip = "";
-			this.cobIsConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.cobIsConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SAL_FIN_0022
 			// 

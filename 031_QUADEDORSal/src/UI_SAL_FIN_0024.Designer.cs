@@ -13,6 +13,7 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CreditSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_SAL_FIN_0024 : STMM
     {
@@ -187,7 +188,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.DisplayName = "";
             this.qsAcctType.DisplayOnly = false;
             this.qsAcctType.DtSrouce = null;
-            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsAcctType.ErroCode = 0;
             this.qsAcctType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAcctType.IsChanged = false;
@@ -207,7 +208,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.TabIndex = 2;
             this.qsAcctType.TableName = "";
             this.qsAcctType.ToolTip = "";
-            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerQ
             // 
@@ -224,7 +225,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.DisplayName = "";
             this.qsDealerQ.DisplayOnly = false;
             this.qsDealerQ.DtSrouce = null;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsChanged = false;
@@ -244,7 +245,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.TabIndex = 1;
             this.qsDealerQ.TableName = "";
             this.qsDealerQ.ToolTip = "";
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBeginTime
             // 
@@ -257,7 +258,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTime.CustomFormat = "";
             this.dtBeginTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBeginTime.DisplayOnly = false;
-            this.dtBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginTime.ErroCode = 0;
             this.dtBeginTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTime.IsChanged = false;
@@ -274,7 +275,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTime.TableName = "";
             this.dtBeginTime.TipID = 0;
             this.dtBeginTime.ToolTip = "";
-            this.dtBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsMDealer
             // 
@@ -291,7 +292,7 @@ namespace QUADEDOR.Sal
             this.qsMDealer.DisplayName = "";
             this.qsMDealer.DisplayOnly = false;
             this.qsMDealer.DtSrouce = null;
-            this.qsMDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsMDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsMDealer.ErroCode = 0;
             this.qsMDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMDealer.IsChanged = false;
@@ -311,7 +312,7 @@ namespace QUADEDOR.Sal
             this.qsMDealer.TabIndex = 1;
             this.qsMDealer.TableName = "";
             this.qsMDealer.ToolTip = "";
-            this.qsMDealer.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.qsMDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numBalance
             // 
@@ -328,7 +329,7 @@ namespace QUADEDOR.Sal
             this.numBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numBalance.DecimalPlaces = 0;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.IsChanged = false;
             this.numBalance.LanguageColumn = "NBalance";
@@ -354,7 +355,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ThousandSeparator = true;
             this.numBalance.TipID = 0;
             this.numBalance.ToolTip = "";
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtGatheringDate
             // 
@@ -367,7 +368,7 @@ namespace QUADEDOR.Sal
             this.dtGatheringDate.CustomFormat = "";
             this.dtGatheringDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtGatheringDate.DisplayOnly = false;
-            this.dtGatheringDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtGatheringDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtGatheringDate.ErroCode = 0;
             this.dtGatheringDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtGatheringDate.IsChanged = false;
@@ -384,7 +385,7 @@ namespace QUADEDOR.Sal
             this.dtGatheringDate.TableName = "";
             this.dtGatheringDate.TipID = 0;
             this.dtGatheringDate.ToolTip = "";
-            this.dtGatheringDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtGatheringDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtDemo
             // 
@@ -401,7 +402,7 @@ namespace QUADEDOR.Sal
             this.txtDemo.cuteTransparent2 = 64;
             this.txtDemo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDemo.DisplayOnly = false;
-            this.txtDemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtDemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtDemo.ErroCode = 0;
             this.txtDemo.IsChanged = false;
             this.txtDemo.LanguageColumn = "VRemark";
@@ -418,7 +419,7 @@ namespace QUADEDOR.Sal
             this.txtDemo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDemo.TipID = 0;
             this.txtDemo.ToolTip = "";
-            this.txtDemo.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.txtDemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -435,7 +436,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -455,7 +456,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.TabIndex = 8;
             this.qsOperator.TableName = "";
             this.qsOperator.ToolTip = "";
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperator
             // 
@@ -468,7 +469,7 @@ namespace QUADEDOR.Sal
             this.dtOperator.CustomFormat = "";
             this.dtOperator.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperator.DisplayOnly = false;
-            this.dtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.dtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperator.Enabled = false;
             this.dtOperator.ErroCode = 0;
             this.dtOperator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -486,7 +487,7 @@ namespace QUADEDOR.Sal
             this.dtOperator.TableName = "";
             this.dtOperator.TipID = 0;
             this.dtOperator.ToolTip = "";
-            this.dtOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsMGainType
             // 
@@ -503,7 +504,7 @@ namespace QUADEDOR.Sal
             this.qsMGainType.DisplayName = "";
             this.qsMGainType.DisplayOnly = false;
             this.qsMGainType.DtSrouce = null;
-            this.qsMGainType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsMGainType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsMGainType.ErroCode = 0;
             this.qsMGainType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMGainType.IsChanged = false;
@@ -523,7 +524,7 @@ namespace QUADEDOR.Sal
             this.qsMGainType.TabIndex = 2;
             this.qsMGainType.TableName = "";
             this.qsMGainType.ToolTip = "";
-            this.qsMGainType.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.qsMGainType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsMGainType.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsMGainType_UserAfterDoubleClick);
             // 
             // dtEndTime
@@ -537,7 +538,7 @@ namespace QUADEDOR.Sal
             this.dtEndTime.CustomFormat = "";
             this.dtEndTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEndTime.DisplayOnly = false;
-            this.dtEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndTime.ErroCode = 0;
             this.dtEndTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTime.IsChanged = false;
@@ -554,7 +555,7 @@ namespace QUADEDOR.Sal
             this.dtEndTime.TableName = "";
             this.dtEndTime.TipID = 0;
             this.dtEndTime.ToolTip = "";
-            this.dtEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobIsConfirm
             // 
@@ -569,7 +570,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirm.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobIsConfirm.DisplayOnly = false;
             this.cobIsConfirm.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobIsConfirm.ErroCode = 0;
             this.cobIsConfirm.IsChanged = false;
             this.cobIsConfirm.LanguageColumn = "VIsConfirmText";
@@ -585,7 +586,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirm.TableName = "";
             this.cobIsConfirm.TipID = 0;
             this.cobIsConfirm.ToolTip = "";
-            this.cobIsConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.cobIsConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobClassItem
             // 
@@ -600,7 +601,7 @@ namespace QUADEDOR.Sal
             this.cobClassItem.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobClassItem.DisplayOnly = false;
             this.cobClassItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobClassItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobClassItem.ErroCode = 0;
             this.cobClassItem.IsChanged = false;
             this.cobClassItem.LanguageColumn = "VClassItem";
@@ -616,7 +617,7 @@ namespace QUADEDOR.Sal
             this.cobClassItem.TableName = "";
             this.cobClassItem.TipID = 0;
             this.cobClassItem.ToolTip = "";
-            this.cobClassItem.validType = SOLRIFEN.UI.UserControls.ValidType.SQL;
+            this.cobClassItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_FIN_0024
             // 
@@ -673,7 +674,7 @@ namespace QUADEDOR.Sal
         public UI_SAL_FIN_0024()
         {
             InitializeComponent();
-            base.SelectedStyle = STStyle.Radio;
+            base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
             this.loginkey = base.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             this.dtBeginTime.ControlValue = GlobalClass.GetSysDate().AddDays(-GlobalClass.GetSysDate().Day + 1);
@@ -700,7 +701,7 @@ namespace QUADEDOR.Sal
       /// </summary>
       protected override void GetButtons()
       {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Restore, ToolButton.Save, ToolButton.Exit,ToolButton.Print };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Restore, ToolButton.Save, ToolButton.Close,ToolButton.Print };
             this.SelfDefineButtons = new string[][] { new String[] { "ImportFromExcel" } };
       }
 
@@ -783,7 +784,7 @@ namespace QUADEDOR.Sal
             QUADEDOR.Proxy.CreditSVCProxy.DealerCreditBillDC tDC = base.GetSingleDC<QUADEDOR.Proxy.CreditSVCProxy.DealerCreditBillDC>();
             string sum = this.numBalance.ControlValue.ToString();
 
-            if (theState == ContainerState.Insert)
+            if (theState == ContainerState.Add)
             {
                 tDC.NCompanyID = QUADEDOR.Global.RunTimeInformation.CompanyId;
                 tDC.VAcctClass = "02";

@@ -8,16 +8,13 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using SOLRIFEN.UI.WinFormsUI;
     using Microsoft.Office.Interop.Excel;
-    using Microsoft.Office.Interop.Word;
     using Microsoft.Reporting.WinForms;
     using QUADEDOR.Common;
     using QUADEDOR.Global;
     using QUADEDOR.Mda;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CreditSVCProxy;
-    using QUADEDOR.Proxy.TDSCommonProxy;
     using QUADEDOR.Alderel;
     using QUADEDOR.SVCCommon;
-    using QUADEDOR.Sys03;
     using System.Data.OleDb;
 }

@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
             this.cbc_invoiceStatus.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbc_invoiceStatus.DisplayOnly = false;
             this.cbc_invoiceStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_invoiceStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEditable;
+            this.cbc_invoiceStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_invoiceStatus.ErroCode = 0;
             this.cbc_invoiceStatus.IsChanged = false;
             this.cbc_invoiceStatus.LanguageColumn = "";
@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
             this.cbc_invoiceStatus.TableName = "";
             this.cbc_invoiceStatus.TipID = 0;
             this.cbc_invoiceStatus.ToolTip = "";
-            this.cbc_invoiceStatus.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_invoiceStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_UnitFlag
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.Sal
             this.cbc_UnitFlag.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbc_UnitFlag.DisplayOnly = false;
             this.cbc_UnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_UnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEditable;
+            this.cbc_UnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_UnitFlag.ErroCode = 0;
             this.cbc_UnitFlag.IsChanged = false;
             this.cbc_UnitFlag.LanguageColumn = "";
@@ -161,7 +161,7 @@ namespace QUADEDOR.Sal
             this.cbc_UnitFlag.TableName = "";
             this.cbc_UnitFlag.TipID = 0;
             this.cbc_UnitFlag.ToolTip = "";
-            this.cbc_UnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_UnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_unit
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.Sal
             this.qs_unit.DisplayName = "";
             this.qs_unit.DisplayOnly = false;
             this.qs_unit.DtSrouce = null;
-            this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEditable;
+            this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_unit.ErroCode = 0;
             this.qs_unit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_unit.IsChanged = false;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
             this.qs_unit.TabIndex = 3;
             this.qs_unit.TableName = "";
             this.qs_unit.ToolTip = "";
-            this.qs_unit.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_unit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_CreditAcct
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
             this.cbc_CreditAcct.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbc_CreditAcct.DisplayOnly = false;
             this.cbc_CreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEditable;
+            this.cbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CreditAcct.ErroCode = 0;
             this.cbc_CreditAcct.IsChanged = false;
             this.cbc_CreditAcct.LanguageColumn = "";
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.cbc_CreditAcct.TableName = "";
             this.cbc_CreditAcct.TipID = 0;
             this.cbc_CreditAcct.ToolTip = "";
-            this.cbc_CreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_CreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_ReqNo
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReqNo.cuteTransparent2 = 64;
             this.tbc_ReqNo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbc_ReqNo.DisplayOnly = false;
-            this.tbc_ReqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.tbc_ReqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ReqNo.ErroCode = 0;
             this.tbc_ReqNo.IsChanged = false;
             this.tbc_ReqNo.LanguageColumn = "";
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReqNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_ReqNo.TipID = 0;
             this.tbc_ReqNo.ToolTip = "";
-            this.tbc_ReqNo.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.tbc_ReqNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_unit_1
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.Sal
             this.qs_unit_1.DisplayName = "";
             this.qs_unit_1.DisplayOnly = false;
             this.qs_unit_1.DtSrouce = null;
-            this.qs_unit_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.qs_unit_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_unit_1.ErroCode = 0;
             this.qs_unit_1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_unit_1.IsChanged = false;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Sal
             this.qs_unit_1.TableName = "";
             this.qs_unit_1.TabStop = false;
             this.qs_unit_1.ToolTip = "";
-            this.qs_unit_1.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_unit_1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_creditAcct_1
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.cbc_creditAcct_1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbc_creditAcct_1.DisplayOnly = false;
             this.cbc_creditAcct_1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.cbc_creditAcct_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_creditAcct_1.ErroCode = 0;
             this.cbc_creditAcct_1.IsChanged = false;
             this.cbc_creditAcct_1.LanguageColumn = "";
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.cbc_creditAcct_1.TabStop = false;
             this.cbc_creditAcct_1.TipID = 0;
             this.cbc_creditAcct_1.ToolTip = "";
-            this.cbc_creditAcct_1.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_creditAcct_1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.Sal
             this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 2;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEditable;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "";
@@ -382,7 +382,7 @@ namespace QUADEDOR.Sal
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.ZeroOrPositive;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // dt_opereate
@@ -396,7 +396,7 @@ namespace QUADEDOR.Sal
             this.dt_opereate.CustomFormat = "";
             this.dt_opereate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_opereate.DisplayOnly = false;
-            this.dt_opereate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.dt_opereate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_opereate.ErroCode = 0;
             this.dt_opereate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_opereate.IsChanged = false;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Sal
             this.dt_opereate.TabStop = false;
             this.dt_opereate.TipID = 0;
             this.dt_opereate.ToolTip = "";
-            this.dt_opereate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_opereate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nu_Amt
             // 
@@ -431,7 +431,7 @@ namespace QUADEDOR.Sal
             this.nu_Amt.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_Amt.DecimalPlaces = 2;
             this.nu_Amt.DisplayOnly = false;
-            this.nu_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.nu_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_Amt.ErroCode = 0;
             this.nu_Amt.IsChanged = false;
             this.nu_Amt.LanguageColumn = "";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
             this.nu_Amt.ThousandSeparator = false;
             this.nu_Amt.TipID = 0;
             this.nu_Amt.ToolTip = "";
-            this.nu_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.ZeroOrPositive;
+            this.nu_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbc_origNo
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.Sal
             this.tbc_origNo.cuteTransparent2 = 64;
             this.tbc_origNo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbc_origNo.DisplayOnly = false;
-            this.tbc_origNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.tbc_origNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_origNo.ErroCode = 0;
             this.tbc_origNo.IsChanged = false;
             this.tbc_origNo.LanguageColumn = "";
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.tbc_origNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_origNo.TipID = 0;
             this.tbc_origNo.ToolTip = "";
-            this.tbc_origNo.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.tbc_origNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_saleArea
             // 
@@ -511,7 +511,7 @@ namespace QUADEDOR.Sal
             this.tbc_saleArea.cuteTransparent2 = 64;
             this.tbc_saleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbc_saleArea.DisplayOnly = false;
-            this.tbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.tbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_saleArea.ErroCode = 0;
             this.tbc_saleArea.IsChanged = false;
             this.tbc_saleArea.LanguageColumn = "";
@@ -530,7 +530,7 @@ namespace QUADEDOR.Sal
             this.tbc_saleArea.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_saleArea.TipID = 0;
             this.tbc_saleArea.ToolTip = "";
-            this.tbc_saleArea.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.tbc_saleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_movetype
             // 
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             this.tbc_movetype.cuteTransparent2 = 64;
             this.tbc_movetype.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbc_movetype.DisplayOnly = false;
-            this.tbc_movetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.tbc_movetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_movetype.ErroCode = 0;
             this.tbc_movetype.IsChanged = false;
             this.tbc_movetype.LanguageColumn = "";
@@ -566,7 +566,7 @@ namespace QUADEDOR.Sal
             this.tbc_movetype.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_movetype.TipID = 0;
             this.tbc_movetype.ToolTip = "";
-            this.tbc_movetype.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.tbc_movetype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_currType
             // 
@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
             this.tbc_currType.cuteTransparent2 = 64;
             this.tbc_currType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbc_currType.DisplayOnly = false;
-            this.tbc_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MasterEditable;
+            this.tbc_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_currType.ErroCode = 0;
             this.tbc_currType.IsChanged = false;
             this.tbc_currType.LanguageColumn = "";
@@ -602,7 +602,7 @@ namespace QUADEDOR.Sal
             this.tbc_currType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_currType.TipID = 0;
             this.tbc_currType.ToolTip = "";
-            this.tbc_currType.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.tbc_currType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_FIN_0026
             // 

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.WinFormsUI;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -140,7 +141,7 @@ namespace QUADEDOR.Sal
             cobVOrderType = (ComboBoxControl)GetCommonEditor("CobVOrderType");
 
             DateTime sysDate = GlobalClass.GetSysDate();
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.FirstDayOfMonth);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             dtEnd.ControlValue = sysDate;
 
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)

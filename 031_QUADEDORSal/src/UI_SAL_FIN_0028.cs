@@ -6,16 +6,13 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.AlderelServiceProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SysServiceProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.AlderelControls;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.UserControls;
-using SOLRIFEN.UI.DataObject;
-using SOLRIFEN.UI.GridImport;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.Sal
 {
@@ -62,7 +59,7 @@ namespace QUADEDOR.Sal
             // Default range runs from the first of the current month to the system date taken from
             // GlobalClass.
             DateTime sysDate = GlobalClass.GetSysDate();
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Month);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             dtEnd.ControlValue = sysDate;
         }
 
@@ -164,7 +161,7 @@ namespace QUADEDOR.Sal
                 saleOfficeID = saleOffice.ID.ToString();
                 // This sets a shared identity that BindingRegion reads next, so this method must
                 // run before BindingRegion.
-                UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.Dealer;
+                UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.经销商;
                 this.cobCompany.Enabled = false;
             }
             else
@@ -186,7 +183,7 @@ namespace QUADEDOR.Sal
             // For anyone other than a sale office, the value passed in is replaced by the sale
             // office found for the person, so the dealer's sale office from InitSaleOfficeID is
             // not what reaches the region query.
-            if (UserIdentity.Identity != SOLRIFEN.UI.TemplateForms.IdentityName.SaleOffice)
+            if (UserIdentity.Identity != QUADEDOR.Common.TemplateForms.IdentityName.SaleOffice)
             {
                 BusinessInstitutionDC saleOffice = GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
                 decimal saleOfficeID2 = saleOffice.ID;

@@ -82,7 +82,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "NSalType|VSalType|VSalType";
             this.qsSalType.ControlLabel = "NSalType";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -98,7 +98,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.Size = new System.Drawing.Size(239, 27);
             this.qsSalType.SubordinateLength = 0;
             this.qsSalType.TabIndex = 1;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsProductCode
             // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.ControlDataCol = "NProductID|VProductCode|VProductCode";
             this.qsProductCode.ControlLabel = "NProductId";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.Size = new System.Drawing.Size(239, 27);
             this.qsProductCode.SubordinateLength = 0;
             this.qsProductCode.TabIndex = 2;
-            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSalOffice
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.ControlLabel = "userLabel1";
             this.cobNSalOffice.DisplayOnly = false;
             this.cobNSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOffice.ErroCode = 0;
             this.cobNSalOffice.LabelWidth = 100;
             this.cobNSalOffice.LanguageColumn = "nSalOffice";
@@ -147,7 +147,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.SelectedIndex = -1;
             this.cobNSalOffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSalOffice.TabIndex = 3;
-            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSaleArea
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.ControlLabel = "VSaleArea";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "vSaleArea";
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobVSaleArea.TabIndex = 4;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcBeginDate
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
             this.dtcBeginDate.ControlDataCol = "";
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBeginDate.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.Sal
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 5;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.ValidDate;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEndDate
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEndDate.LabelWidth = 0;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Sal
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 6;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.ValidDate;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerId
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "userLabel1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerId.SubordinateLength = 163;
             this.qsNDealerId.TabIndex = 7;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_INV_0010
             // 

@@ -11,6 +11,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy;
+using DealerInvObjectiveSVCProxy = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -46,8 +48,8 @@ namespace QUADEDOR.Sal
             JudgeIdentity();
             SetSalOffice();
 
-            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.First);
-            dtcEndDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.End);
+            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayBegin);
+            dtcEndDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayEnd);
 
             string[] data2 = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() };
             // The product list depends on the sales type. At this point the sales type is usually
@@ -87,7 +89,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.Add, ToolButton.Discard, ToolButton.Delete, ToolButton.Exit, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Discard, ToolButton.Delete, ToolButton.Close, ToolButton.Help };
         }
 
         /// <summary>
@@ -102,7 +104,7 @@ namespace QUADEDOR.Sal
             // without doing anything.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -317,7 +319,7 @@ namespace QUADEDOR.Sal
                 // Dealer users are locked to their own dealer. The dealer picker is filled and
                 // made display-only, so retrieval always uses their dealer id.
                 qsNDealerId.ControlValue = new string[] { nDealerId.ToString(), vDealerName, vDealerCode };
-                qsNDealerId.EditMode = ControlEditMode.DisplayOnly;
+                qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
             else if ("Inst".Equals(vIdentity))
             {

@@ -99,7 +99,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "userLabel1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Sal
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEndDate.LabelWidth = 0;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Sal
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 13;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.NullAble;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcBeginDate
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal
             this.dtcBeginDate.ControlDataCol = "";
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBeginDate.LabelWidth = 100;
@@ -157,7 +157,7 @@ namespace QUADEDOR.Sal
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 12;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.NullAble;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSaleArea
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.ControlLabel = "VSaleArea";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "vSaleArea";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.ControlLabel = "userLabel1";
             this.cobNSalOffice.DisplayOnly = false;
             this.cobNSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOffice.ErroCode = 0;
             this.cobNSalOffice.LabelWidth = 100;
             this.cobNSalOffice.LanguageColumn = "nSalOffice";
@@ -214,7 +214,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "NSalType|VSalType|VSalType";
             this.qsSalType.ControlLabel = "NSalType";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -239,7 +239,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.ControlDataCol = "NProductID|VProductCode|VProductCode";
             this.qsProductCode.ControlLabel = "NProductId";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Sal
             this.rbcBuyOrCancel.ControlDataCol = "";
             this.rbcBuyOrCancel.ControlLabel = "userLabel1";
             this.rbcBuyOrCancel.DisplayOnly = false;
-            this.rbcBuyOrCancel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.rbcBuyOrCancel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbcBuyOrCancel.ErroCode = 0;
             this.rbcBuyOrCancel.ItemLanguagecode1 = "vBuy";
             this.rbcBuyOrCancel.ItemLanguagecode2 = "vBuyCancel";

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using Invsvc = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
 using Com = QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -32,7 +33,7 @@ namespace QUADEDOR.Sal
             SetSalOffice();
             // Begin date is cut to the start of today and end date to the end of today, so the
             // default range covers exactly one day.
-            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.Day);
+            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayBegin);
             dtcEndDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayEnd);
             string[] sqlParam = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() };
             qsSalType.BindingSource("100660", sqlParam, "nsaltypeid", "VSalType", "VSalType");
@@ -82,7 +83,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buSave ,ToolButton.buRetrieve,ToolButton.buClear,ToolButton.buResume,ToolButton.buCancel,ToolButton.buMove,ToolButton.buDistribute};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save ,ToolButton.Refresh,ToolButton.buClear,ToolButton.buResume,ToolButton.Cancel,ToolButton.buMove,ToolButton.buDistribute};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -92,10 +93,10 @@ namespace QUADEDOR.Sal
             // success.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     result = SaveRecord();
                     break;
             }
@@ -296,7 +297,7 @@ namespace QUADEDOR.Sal
                 qsNDealerId.ControlValue = new string[] { nDealerId.ToString(), vDealerName, vDealerCode };
                 // Dealers cannot search other dealers. The field is fixed to their own
                 // organisation.
-                qsNDealerId.EditMode = ControlEditMode.DisableEdit;
+                qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
         }
 

@@ -95,7 +95,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "userLabel1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerId.SubordinateLength = 163;
             this.qsNDealerId.TabIndex = 13;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcBeginDate
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
             this.dtcBeginDate.ControlDataCol = "";
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBeginDate.LabelWidth = 100;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 12;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVSaleArea
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.ControlLabel = "VSaleArea";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "vSaleArea";
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobVSaleArea.TabIndex = 11;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSalOffice
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.ControlLabel = "userLabel1";
             this.cobNSalOffice.DisplayOnly = false;
             this.cobNSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOffice.ErroCode = 0;
             this.cobNSalOffice.LabelWidth = 100;
             this.cobNSalOffice.LanguageColumn = "nSalOffice";
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.SelectedIndex = -1;
             this.cobNSalOffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSalOffice.TabIndex = 10;
-            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "NSalType|VSalType|VSalType";
             this.qsSalType.ControlLabel = "NSalType";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.Size = new System.Drawing.Size(239, 27);
             this.qsSalType.SubordinateLength = 0;
             this.qsSalType.TabIndex = 8;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProductCode
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.ControlDataCol = "NProductID|VProductCode|VProductCode";
             this.qsProductCode.ControlLabel = "NProductId";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.Size = new System.Drawing.Size(239, 27);
             this.qsProductCode.SubordinateLength = 0;
             this.qsProductCode.TabIndex = 9;
-            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcEndDate
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.Sal
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEndDate.LabelWidth = 0;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Sal
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 14;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_INV_0012
             // 

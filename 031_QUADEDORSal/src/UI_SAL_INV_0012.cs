@@ -18,7 +18,6 @@ using SOLRIFEN.UI.Global;
 
 using SOLRIFEN.UI.Common;
 
-using DMS.Common.DataCollection;
 
 using SOLRIFEN.UI.WinFormsUI;
 
@@ -26,7 +25,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 
 using QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
 
-using QUADEDOR.Proxy.DealerInvStockSearchSVCProxy;
 
 using QUADEDOR.Proxy;
 
@@ -38,6 +36,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -79,8 +79,8 @@ namespace QUADEDOR.Sal
             SetSalOffice();
 
             // The default range covers the current month, from its first day to its last.
-            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthFirstDay);
-            dtcEndDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthLastDay);
+            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthBegin);
+            dtcEndDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthEnd);
             string[] data = null;
 
             //销售类型控件
@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
         {
             // Only Search and Save are handled in ToolStripItemClick; other buttons fall through
             // and return true.
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Search, ToolButton.Save, ToolButton.Update, ToolButton.Approved, ToolButton.NoApproved, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Approved, ToolButton.NoApproved, ToolButton.Close };
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace QUADEDOR.Sal
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     {
                         result = RetrieveData();
                         break;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Sal
              // Sets vIdentity to "Delear", "Inst" or "LocalCompany"; any other organization type
              // leaves it as it was, empty on first run, which the Load and Shown handlers treat as
              // not a dealer.
-             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 // Sub-dealers and dealers read different organization lists; only the first entry
                 // is used, and an empty list leaves nDealerId at zero while the user is still
@@ -353,7 +353,7 @@ namespace QUADEDOR.Sal
                     cobNSalOffice.SelectedIndex = 0;
                 }
                 qsNDealerId.ControlValue = new string[] { nDealerId.ToString(), vDealerName, vDealerCode };
-                qsNDealerId.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
             else if ("Inst".Equals(vIdentity))
             {

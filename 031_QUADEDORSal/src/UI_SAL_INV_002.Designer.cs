@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商@";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Sal
             this.dtpYM.ControlLabel = "年月@";
             this.dtpYM.CustomFormat = "yyyyMM";
             this.dtpYM.DisplayOnly = false;
-            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpYM.ErroCode = 0;
             this.dtpYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYM.LabelWidth = 80;
@@ -183,7 +183,7 @@ namespace QUADEDOR.Sal
             this.dtpYM.ShowUpDown = true;
             this.dtpYM.Size = new System.Drawing.Size(156, 27);
             this.dtpYM.TabIndex = 2;
-            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealerM
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.Sal
             this.qsDealerM.ControlDataCol = "Ndealid|VDealerName|VDealer";
             this.qsDealerM.ControlLabel = "经销商@";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerM.IsShowError = true;
@@ -217,7 +217,7 @@ namespace QUADEDOR.Sal
             this.dtpYearMonth.ControlLabel = "年月@";
             this.dtpYearMonth.CustomFormat = "yyyyMM";
             this.dtpYearMonth.DisplayOnly = false;
-            this.dtpYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtpYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpYearMonth.ErroCode = 0;
             this.dtpYearMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYearMonth.LabelWidth = 80;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.dtpYearMonth.Size = new System.Drawing.Size(156, 27);
             this.dtpYearMonth.TabIndex = 2;
             this.dtpYearMonth.TabStop = false;
-            this.dtpYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOperator
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.Sal
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "操作员@";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
             this.dtpOperate.ControlLabel = "操作日期@";
             this.dtpOperate.CustomFormat = "";
             this.dtpOperate.DisplayOnly = false;
-            this.dtpOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtpOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpOperate.ErroCode = 0;
             this.dtpOperate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpOperate.LabelWidth = 80;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.dtpOperate.Size = new System.Drawing.Size(212, 27);
             this.dtpOperate.TabIndex = 5;
             this.dtpOperate.TabStop = false;
-            this.dtpOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numInventory
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.numInventory.ControlLabel = "库存指标@";
             this.numInventory.DecimalPlaces = 0;
             this.numInventory.DisplayOnly = false;
-            this.numInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numInventory.ErroCode = 0;
             this.numInventory.LabelWidth = 80;
             this.numInventory.LanguageColumn = "Ninventoryobjective";
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
             this.numInventory.TabIndex = 3;
             this.numInventory.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInventory.ThousandSeparator = false;
-            this.numInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numInventory.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsArea
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域@";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Sal
             this.qsAreaM.ControlDataCol = "Nareaid|Varea|Vareacode";
             this.qsAreaM.ControlLabel = "区域@";
             this.qsAreaM.DisplayOnly = false;
-            this.qsAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsAreaM.ErroCode = 0;
             this.qsAreaM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAreaM.IsShowError = true;

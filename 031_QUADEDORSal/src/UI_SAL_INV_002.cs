@@ -26,6 +26,8 @@ using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using DealerInvObjectiveSVCProxy = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -45,7 +47,7 @@ namespace QUADEDOR.Sal
 
         private void MyInit()
         {
-            this.SelectedStyle = STStyle.Browse_Maintain;
+            this.SelectedStyle = STStyle.STDP;
             loginKey = GetLoginKey<DealerInvObjectiveSVCProxy.LoginKey>();
             dealerLogin = GetLoginKey<DealerSVCProxy.LoginKey>();
             systLogin = GetLoginKey<SystemSvcProxy.LoginKey>();
@@ -74,13 +76,13 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7] {ToolButton.buttonNew,
-                                               ToolButton.buttonQuery, 
-                                               ToolButton.buttonSave, 
-                                               ToolButton.buttonDel,
-                                               ToolButton.buttonExit, 
-                                               ToolButton.buttonPrintView,
-                                               ToolButton.buttonView,
+            CommonButtons = new ToolButton[7] {ToolButton.Add,
+                                               ToolButton.Refresh, 
+                                               ToolButton.Save, 
+                                               ToolButton.Delete,
+                                               ToolButton.Close, 
+                                               ToolButton.Preview,
+                                               ToolButton.Browse,
                                             };
 
             //自行定义按钮还有明细导入
@@ -135,7 +137,7 @@ namespace QUADEDOR.Sal
 
                 try
                 {
-                    iReturnCode = proxy.GetInvObjective(ref arrRetDO, qsArea.ControlValueDecimal, qsDealer.ControlValueDecimal, dtpYM.ControlValueDateTime.ToString("yyyyMM"), loginKey);
+                    iReturnCode = proxy.GetInvObjective(out arrRetDO, qsArea.ControlValueDecimal, qsDealer.ControlValueDecimal, dtpYM.ControlValueDateTime.ToString("yyyyMM"), loginKey);
                     dgvSTSPBrowse.SetDataSource<DealerInvObjective>("DO_DEALERINVOBJECTIVE", arrRetDO);
                 }
                 catch (Exception ex)
@@ -571,15 +573,15 @@ namespace QUADEDOR.Sal
             bool Result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     Result = DoAdd();
                     break;
 
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     Result = DoQuery();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     Result = DoSave();
                     break;
                 default:

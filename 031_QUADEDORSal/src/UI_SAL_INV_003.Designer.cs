@@ -60,7 +60,7 @@ namespace QUADEDOR.Sal
             this.dtpBaseYM.ControlLabel = "参考年月@";
             this.dtpBaseYM.CustomFormat = "yyyyMM";
             this.dtpBaseYM.DisplayOnly = false;
-            this.dtpBaseYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtpBaseYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpBaseYM.ErroCode = 0;
             this.dtpBaseYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBaseYM.LabelWidth = 100;
@@ -73,7 +73,7 @@ namespace QUADEDOR.Sal
             this.dtpBaseYM.ShowUpDown = true;
             this.dtpBaseYM.Size = new System.Drawing.Size(200, 27);
             this.dtpBaseYM.TabIndex = 0;
-            this.dtpBaseYM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtpBaseYM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtpGenerateYM
             // 
@@ -82,7 +82,7 @@ namespace QUADEDOR.Sal
             this.dtpGenerateYM.ControlLabel = "生成年月@";
             this.dtpGenerateYM.CustomFormat = "yyyyMM";
             this.dtpGenerateYM.DisplayOnly = false;
-            this.dtpGenerateYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtpGenerateYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpGenerateYM.ErroCode = 0;
             this.dtpGenerateYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpGenerateYM.LabelWidth = 100;
@@ -95,7 +95,7 @@ namespace QUADEDOR.Sal
             this.dtpGenerateYM.ShowUpDown = true;
             this.dtpGenerateYM.Size = new System.Drawing.Size(200, 27);
             this.dtpGenerateYM.TabIndex = 1;
-            this.dtpGenerateYM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtpGenerateYM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnGenerate
             // 

@@ -104,8 +104,8 @@ namespace QUADEDOR.Sal
         {
             //如果需要其他按钮，就把它加在ToolButton Type后面，相应的顺序不能变
             //可以根据需要添加相应的按钮
-            this.CommonButtons = new ToolButton[]{ToolButton.Retrieve,
-                                                 ToolButton.Export,ToolButton.ExportExcel,ToolButton.Print,
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,
+                                                 ToolButton.ExportToExcel,ToolButton.ExportToExcel,ToolButton.Print,
                                                  ToolButton.Cancel,ToolButton.Help
                                                  };
             //在工具栏上按钮的顺序与 ToolButton Type的顺序无关而与CommonButtons里的按钮顺序有关。
@@ -357,7 +357,7 @@ namespace QUADEDOR.Sal
             switch (tb)
             {
                 //查询
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
             }
@@ -569,7 +569,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "公司@";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = ControlEditMode.Both;
+            this.cobCompany.EditMode = ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 100;
             this.cobCompany.LanguageColumn = "vcompany";
@@ -590,7 +590,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域@";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = ControlEditMode.Both;
+            this.qsArea.EditMode = ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -614,7 +614,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商@";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = ControlEditMode.Both;
+            this.qsDealer.EditMode = ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -638,7 +638,7 @@ namespace QUADEDOR.Sal
             this.dtpYM.ControlLabel = "年月@";
             this.dtpYM.CustomFormat = "yyyyMM";
             this.dtpYM.DisplayOnly = false;
-            this.dtpYM.EditMode = ControlEditMode.Both;
+            this.dtpYM.EditMode = ControlEditMode.AnyEdit;
             this.dtpYM.ErroCode = 0;
             this.dtpYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYM.LabelWidth = 100;
@@ -651,7 +651,7 @@ namespace QUADEDOR.Sal
             this.dtpYM.ShowUpDown = true;
             this.dtpYM.Size = new System.Drawing.Size(232, 27);
             this.dtpYM.TabIndex = 3;
-            this.dtpYM.validType = ValidType.Date;
+            this.dtpYM.validType = ValidType.DateTimeValidate;
             // 
             // chkShowDetail
             // 
@@ -660,7 +660,7 @@ namespace QUADEDOR.Sal
             this.chkShowDetail.ControlDataCol = "";
             this.chkShowDetail.ControlLabel = "显示明细@";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = ControlEditMode.Both;
+            this.chkShowDetail.EditMode = ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = false;
             this.chkShowDetail.LabelWidth = 100;
@@ -680,7 +680,7 @@ namespace QUADEDOR.Sal
             this.chkShowInst.ControlDataCol = "";
             this.chkShowInst.ControlLabel = "显示大区合计@";
             this.chkShowInst.DisplayOnly = false;
-            this.chkShowInst.EditMode = ControlEditMode.Both;
+            this.chkShowInst.EditMode = ControlEditMode.AnyEdit;
             this.chkShowInst.ErroCode = 0;
             this.chkShowInst.LabelLeft = false;
             this.chkShowInst.LabelWidth = 100;
@@ -700,7 +700,7 @@ namespace QUADEDOR.Sal
             this.chkShowArea.ControlDataCol = "";
             this.chkShowArea.ControlLabel = "显示区域合计@";
             this.chkShowArea.DisplayOnly = false;
-            this.chkShowArea.EditMode = ControlEditMode.Both;
+            this.chkShowArea.EditMode = ControlEditMode.AnyEdit;
             this.chkShowArea.ErroCode = 0;
             this.chkShowArea.LabelLeft = false;
             this.chkShowArea.LabelWidth = 100;
@@ -720,7 +720,7 @@ namespace QUADEDOR.Sal
             this.chkShowDealer.ControlDataCol = "";
             this.chkShowDealer.ControlLabel = "显示经销商合计@";
             this.chkShowDealer.DisplayOnly = false;
-            this.chkShowDealer.EditMode = ControlEditMode.Both;
+            this.chkShowDealer.EditMode = ControlEditMode.AnyEdit;
             this.chkShowDealer.ErroCode = 0;
             this.chkShowDealer.LabelLeft = false;
             this.chkShowDealer.LabelWidth = 100;

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TaxTool;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.Basic;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QT = QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
@@ -96,12 +95,12 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[6];
-            buttons[0] = ToolButton.tbQuery;
-            buttons[1] = ToolButton.tbEdit;
-            buttons[2] = ToolButton.tbSave;
-            buttons[3] = ToolButton.tbCancel;
-            buttons[4] = ToolButton.tbPrint;
-            buttons[5] = ToolButton.tbImport;
+            buttons[0] = ToolButton.Refresh;
+            buttons[1] = ToolButton.Modify;
+            buttons[2] = ToolButton.Save;
+            buttons[3] = ToolButton.Cancel;
+            buttons[4] = ToolButton.Print;
+            buttons[5] = ToolButton.Import;
             CommonButtons = buttons;
         }
         #endregion
@@ -165,7 +164,7 @@ namespace QUADEDOR.Sal
             ToolButton tb = (ToolButton)itemIndex;
             // Only Query is handled here. Every other toolbar button does nothing, but the method
             // still reports true.
-            if (tb == ToolButton.tbQuery)
+            if (tb == ToolButton.Refresh)
             {
                 DoQuery();
             }

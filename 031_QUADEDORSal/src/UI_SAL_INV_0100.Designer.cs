@@ -234,7 +234,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "iD1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyId
@@ -382,7 +382,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.ControlLabel = "nCompanyId1";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -404,7 +404,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // numNOperator
@@ -414,7 +414,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.ControlLabel = "nOperator1";
             this.numNOperator.DecimalPlaces = 2;
             this.numNOperator.DisplayOnly = false;
-            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOperator.ErroCode = 0;
             this.numNOperator.LabelWidth = 100;
             this.numNOperator.LanguageColumn = "NOperator";
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.TabIndex = 2;
             this.numNOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOperator.ThousandSeparator = false;
-            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOperator.Visible = false;
             // 
             // txtVOperator
@@ -446,7 +446,7 @@ namespace QUADEDOR.Sal
             this.txtVOperator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOperator.ControlLabel = "操作员";
             this.txtVOperator.DisplayOnly = false;
-            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperator.ErroCode = 0;
             this.txtVOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperator.LabelWidth = 100;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 4;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerId
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qsNDealerId.ControlLabel = "经销商";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "卖单编号";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -548,7 +548,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -570,7 +570,7 @@ namespace QUADEDOR.Sal
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "vin码";
             this.txtVVin.DisplayOnly = true;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -595,7 +595,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.ControlLabel = "nProductId1";
             this.numNProductId.DecimalPlaces = 2;
             this.numNProductId.DisplayOnly = false;
-            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNProductId.ErroCode = 0;
             this.numNProductId.LabelWidth = 100;
             this.numNProductId.LanguageColumn = "NProductId";
@@ -617,7 +617,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.TabIndex = 9;
             this.numNProductId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProductId.ThousandSeparator = false;
-            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProductId.Visible = false;
             // 
             // txtVProductCode
@@ -627,7 +627,7 @@ namespace QUADEDOR.Sal
             this.txtVProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductCode.ControlLabel = "产品代码";
             this.txtVProductCode.DisplayOnly = false;
-            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProductCode.ErroCode = 0;
             this.txtVProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductCode.LabelWidth = 100;
@@ -653,7 +653,7 @@ namespace QUADEDOR.Sal
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "公告车型";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -678,7 +678,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.ControlDataCol = "DOfflineDate";
             this.dtcDOfflineDate.ControlLabel = "下线日期";
             this.dtcDOfflineDate.DisplayOnly = false;
-            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOfflineDate.ErroCode = 0;
             this.dtcDOfflineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOfflineDate.LabelWidth = 100;
@@ -692,7 +692,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOfflineDate.TabIndex = 12;
             this.dtcDOfflineDate.TabStop = false;
-            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNSalAmt
             // 
@@ -701,7 +701,7 @@ namespace QUADEDOR.Sal
             this.numNSalAmt.ControlLabel = "卖方报价";
             this.numNSalAmt.DecimalPlaces = 2;
             this.numNSalAmt.DisplayOnly = false;
-            this.numNSalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.numNSalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSalAmt.ErroCode = 0;
             this.numNSalAmt.LabelWidth = 100;
             this.numNSalAmt.LanguageColumn = "NSalAmt";
@@ -723,7 +723,7 @@ namespace QUADEDOR.Sal
             this.numNSalAmt.TabIndex = 13;
             this.numNSalAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSalAmt.ThousandSeparator = false;
-            this.numNSalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNSalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSalLinkMan
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.Sal
             this.txtVSalLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalLinkMan.ControlLabel = "卖方联系人";
             this.txtVSalLinkMan.DisplayOnly = false;
-            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalLinkMan.ErroCode = 0;
             this.txtVSalLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalLinkMan.LabelWidth = 100;
@@ -757,7 +757,7 @@ namespace QUADEDOR.Sal
             this.txtVSalPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalPhone.ControlLabel = "卖方电话";
             this.txtVSalPhone.DisplayOnly = false;
-            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalPhone.ErroCode = 0;
             this.txtVSalPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalPhone.LabelWidth = 100;
@@ -781,7 +781,7 @@ namespace QUADEDOR.Sal
             this.cbVRefFlag.ControlDataCol = "VRefFlag";
             this.cbVRefFlag.ControlLabel = "是否上装标识";
             this.cbVRefFlag.DisplayOnly = false;
-            this.cbVRefFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.cbVRefFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVRefFlag.ErroCode = 0;
             this.cbVRefFlag.LabelLeft = true;
             this.cbVRefFlag.LabelWidth = 100;
@@ -801,7 +801,7 @@ namespace QUADEDOR.Sal
             this.txtVVendor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVendor.ControlLabel = "上装厂家";
             this.txtVVendor.DisplayOnly = false;
-            this.txtVVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.txtVVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVendor.ErroCode = 0;
             this.txtVVendor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVendor.LabelWidth = 100;
@@ -826,7 +826,7 @@ namespace QUADEDOR.Sal
             this.txtVRefSize.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRefSize.ControlLabel = "上装尺寸";
             this.txtVRefSize.DisplayOnly = false;
-            this.txtVRefSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.txtVRefSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRefSize.ErroCode = 0;
             this.txtVRefSize.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRefSize.LabelWidth = 100;
@@ -850,7 +850,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -863,7 +863,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 19;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcDCommit
@@ -872,7 +872,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ControlDataCol = "DCommit";
             this.dtcDCommit.ControlLabel = "dCommit1";
             this.dtcDCommit.DisplayOnly = false;
-            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCommit.ErroCode = 0;
             this.dtcDCommit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCommit.LabelWidth = 100;
@@ -885,7 +885,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ShowUpDown = false;
             this.dtcDCommit.Size = new System.Drawing.Size(232, 27);
             this.dtcDCommit.TabIndex = 20;
-            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDCommit.Visible = false;
             // 
             // txtVSalAge
@@ -895,7 +895,7 @@ namespace QUADEDOR.Sal
             this.txtVSalAge.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalAge.ControlLabel = "买断库龄";
             this.txtVSalAge.DisplayOnly = false;
-            this.txtVSalAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalAge.ErroCode = 0;
             this.txtVSalAge.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalAge.LabelWidth = 100;
@@ -921,7 +921,7 @@ namespace QUADEDOR.Sal
             this.txtVCabtypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCabtypeText.ControlLabel = "驾驶室";
             this.txtVCabtypeText.DisplayOnly = false;
-            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCabtypeText.ErroCode = 0;
             this.txtVCabtypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabtypeText.LabelWidth = 100;
@@ -947,7 +947,7 @@ namespace QUADEDOR.Sal
             this.txtVDriveformText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriveformText.ControlLabel = "驱动形式";
             this.txtVDriveformText.DisplayOnly = false;
-            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDriveformText.ErroCode = 0;
             this.txtVDriveformText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriveformText.LabelWidth = 100;
@@ -973,7 +973,7 @@ namespace QUADEDOR.Sal
             this.txtVEnginetypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnginetypeText.ControlLabel = "发动机厂家";
             this.txtVEnginetypeText.DisplayOnly = false;
-            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEnginetypeText.ErroCode = 0;
             this.txtVEnginetypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnginetypeText.LabelWidth = 100;
@@ -999,7 +999,7 @@ namespace QUADEDOR.Sal
             this.txtVEngfactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngfactoryText.ControlLabel = "发动机功率";
             this.txtVEngfactoryText.DisplayOnly = false;
-            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngfactoryText.ErroCode = 0;
             this.txtVEngfactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngfactoryText.LabelWidth = 100;
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.Sal
             this.txtVGearboxandmodelText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGearboxandmodelText.ControlLabel = "变速箱";
             this.txtVGearboxandmodelText.DisplayOnly = false;
-            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGearboxandmodelText.ErroCode = 0;
             this.txtVGearboxandmodelText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGearboxandmodelText.LabelWidth = 100;
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxleText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleText.ControlLabel = "后桥";
             this.txtVRealaxleText.DisplayOnly = false;
-            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealaxleText.ErroCode = 0;
             this.txtVRealaxleText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleText.LabelWidth = 100;
@@ -1077,7 +1077,7 @@ namespace QUADEDOR.Sal
             this.txtVWheelbaseText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWheelbaseText.ControlLabel = "轮胎";
             this.txtVWheelbaseText.DisplayOnly = false;
-            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVWheelbaseText.ErroCode = 0;
             this.txtVWheelbaseText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelbaseText.LabelWidth = 100;
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.Sal
             this.txtVTyretypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTyretypeText.ControlLabel = "轴距";
             this.txtVTyretypeText.DisplayOnly = false;
-            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTyretypeText.ErroCode = 0;
             this.txtVTyretypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyretypeText.LabelWidth = 100;
@@ -1129,7 +1129,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxlespeedText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxlespeedText.ControlLabel = "后桥速比";
             this.txtVRealaxlespeedText.DisplayOnly = false;
-            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealaxlespeedText.ErroCode = 0;
             this.txtVRealaxlespeedText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxlespeedText.LabelWidth = 100;
@@ -1155,7 +1155,7 @@ namespace QUADEDOR.Sal
             this.txtVOthers.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOthers.ControlLabel = "其他";
             this.txtVOthers.DisplayOnly = false;
-            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOthers.ErroCode = 0;
             this.txtVOthers.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOthers.LabelWidth = 100;
@@ -1181,7 +1181,7 @@ namespace QUADEDOR.Sal
             this.numNRefPrice.ControlLabel = "上装价格";
             this.numNRefPrice.DecimalPlaces = 2;
             this.numNRefPrice.DisplayOnly = false;
-            this.numNRefPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAll;
+            this.numNRefPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRefPrice.ErroCode = 0;
             this.numNRefPrice.LabelWidth = 100;
             this.numNRefPrice.LanguageColumn = "NRefPrice";
@@ -1203,7 +1203,7 @@ namespace QUADEDOR.Sal
             this.numNRefPrice.TabIndex = 32;
             this.numNRefPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRefPrice.ThousandSeparator = false;
-            this.numNRefPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNRefPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_INV_0100
             // 

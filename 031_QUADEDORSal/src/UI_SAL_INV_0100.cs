@@ -5,11 +5,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using DMS.Client.BusinessLogic;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.WorkFLow;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.Sal
@@ -34,7 +34,7 @@ namespace QUADEDOR.Sal
             loginKey = GetLoginKey<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey>();
             // The screen starts in browse mode. Bills are identified by the "ID" column, which
             // DOSave and the workflow use.
-            SelectedStyle = STMM.STStyle.ONLY_BROWSE;
+            SelectedStyle = STMM.STStyle.STSP;
             PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SAL_INV_0100_Load);
             // The workflow bar is set up here but stays hidden until the maintain tab is opened.
@@ -72,7 +72,7 @@ namespace QUADEDOR.Sal
                     // so both are needed to set that workflow button's two states for this status.
                     workFlowBar.ChangeWFButtonEnabled("01", false, true);
                     workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.CanDoAll);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
 
                     gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                     SetRefInfo();
@@ -81,13 +81,13 @@ namespace QUADEDOR.Sal
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
             }
             return true;
@@ -189,10 +189,10 @@ namespace QUADEDOR.Sal
                     // the search filter. Later code reads a read-only filter as the sign of this
                     // lock.
                     qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsNDealerId.EditMode = ControlEditMode.ReadOnly;
+                    qsNDealerId.EditMode = ControlEditMode.NoEdit;
 
                     qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsNORGQ.EditMode = ControlEditMode.ReadOnly;
+                    qsNORGQ.EditMode = ControlEditMode.NoEdit;
 
                     //販区情報初始化
                     cbc_NSaleOffice.BindingSource("26554", new string[] { 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DEALER)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] p = new string[] { 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Sal
                 qsNORGQ.BindingSource("26838", p, "NDealerId", "VDealerShortName", "VDealerCode");
 
                 decimal dIsInitSalesOperation = new decimal();
-                bool blInitStorage = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref dIsInitSalesOperation);
+                bool blInitStorage = GlobalClassTDS.IsOperatorRelatingSaleOffice(out dIsInitSalesOperation);
                 // When the operator is managed centrally, n_organ is 0; otherwise it holds the
                 // user's organisation id.
                 if (blInitStorage == true)//经销商中央管理
@@ -256,8 +256,8 @@ namespace QUADEDOR.Sal
             // This saves each maintain control's designer edit mode so that adding a bill and
             // status "00" can restore it later. It must run before anything changes those modes.
             gpbSTDPMaintain.ControlsEditModeBackupToMemory();
-            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDay);
-            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDay);
+            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             cobVFinishState.BindingSource("VSALBILLSTATE");
             SetToolButtonVisble();
             SetcobVFINISHSTATEQ();
@@ -275,16 +275,16 @@ namespace QUADEDOR.Sal
             {
                 if (cobVFinishState.ControlValueString == "00")
                 {
-                    txtVVendor.EditMode = ControlEditMode.CanDoAll;
-                    numNRefPrice.EditMode = ControlEditMode.CanDoAll;
-                    txtVRefSize.EditMode = ControlEditMode.CanDoAll;
+                    txtVVendor.EditMode = ControlEditMode.AnyEdit;
+                    numNRefPrice.EditMode = ControlEditMode.AnyEdit;
+                    txtVRefSize.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             else
             {
-                txtVVendor.EditMode = ControlEditMode.ReadOnly;
-                numNRefPrice.EditMode = ControlEditMode.ReadOnly;
-                txtVRefSize.EditMode = ControlEditMode.ReadOnly;
+                txtVVendor.EditMode = ControlEditMode.NoEdit;
+                numNRefPrice.EditMode = ControlEditMode.NoEdit;
+                txtVRefSize.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -357,10 +357,10 @@ namespace QUADEDOR.Sal
             }
             // The same dealer lock is applied again on every tab switch, in case the maintain form
             // has replaced the dealer value.
-            if (qsNORGQ.EditMode == ControlEditMode.ReadOnly )
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit )
             {
                 qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDealerId.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
            
         }
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             AcceptText();
             // Submitting is allowed only when the form has no unsaved changes, so the workflow
             // acts on the stored bill and its timestamp.
-            if (gpbSTDPMaintain.RecordState != ContainerState.Stable)
+            if (gpbSTDPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 workFlowBar.NeedContinue = false;
@@ -408,15 +408,15 @@ namespace QUADEDOR.Sal
             //SaveButtons                                                                                
              ToolButton.Save,
              ToolButton.Add,
-             ToolButton.Update,
-             ToolButton.Del,
+             ToolButton.Modify,
+             ToolButton.Delete,
 
                    //BrowseButtons
-              ToolButton.Retrieve,
+              ToolButton.Refresh,
               ToolButton.Cancel,
-              ToolButton.Excel,
+              ToolButton.ExportToExcel,
               ToolButton.Print, 
-              ToolButton.Exit
+              ToolButton.Close
         };
             SelfDefineButtons = new string[][] { 
                 new string[]{"uploadpho"}
@@ -439,7 +439,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Save:
                     blResult = DOSave();
                     break;
-                case ToolButton.Del:
+                case ToolButton.Delete:
                     blResult = DODelete();
                     break;
                 default:
@@ -470,9 +470,9 @@ namespace QUADEDOR.Sal
             // earlier. The upfit fields are then locked again because the flag starts unchecked.
             gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
             cbVRefFlag.Checked = false;
-            txtVVendor.EditMode = ControlEditMode.ReadOnly ;
-            txtVRefSize.EditMode = ControlEditMode.ReadOnly;
-            numNRefPrice.EditMode =ControlEditMode.ReadOnly ;
+            txtVVendor.EditMode = ControlEditMode.NoEdit ;
+            txtVRefSize.EditMode = ControlEditMode.NoEdit;
+            numNRefPrice.EditMode =ControlEditMode.NoEdit ;
             numNOperator.ControlValue = loginKey.OperatorId;//操作員
             txtVOperator.ControlValue = QUADEDOR.Global.RunTimeInformation.UserCode;//操作員
             dtcDOperate.ControlValue = GlobalClass.GetSysDate();     //操作日期
@@ -480,10 +480,10 @@ namespace QUADEDOR.Sal
             cobVFinishState.SelectedIndex = 0;
 
             //quick設置
-            if (qsNORGQ.EditMode == ControlEditMode.ReadOnly)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDealerId.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
             numNCompanyId.ControlValue = loginKey.CompanyId;
 
@@ -608,12 +608,12 @@ namespace QUADEDOR.Sal
             if (TransCode == "UI_SAL_INV_0100")
             {
                 ChangeToolStripButtonVisible(ToolButton.Add, true);
-                ChangeToolStripButtonVisible(ToolButton.Del, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
             }
             else
             {
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
-                ChangeToolStripButtonVisible(ToolButton.Del, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
         }
 

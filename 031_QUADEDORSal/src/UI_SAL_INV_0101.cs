@@ -1,7 +1,7 @@
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.Sal
 {
     using SOLRIFEN.UI.Common.TDS.Global;
-    using SOLRIFEN.UI.Common.TDS.OD;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.Interfaces;
     using SOLRIFEN.UI.TemplateForms;
@@ -15,6 +15,7 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.Common;
     using DealerInvObjectiveSVCProxy = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
     /// <summary>
     /// Dealer inventory buy bill maintenance form.
     /// </summary>
@@ -260,7 +261,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -284,7 +285,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -297,7 +298,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -305,7 +306,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -318,7 +319,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -330,7 +331,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -354,7 +355,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -376,7 +377,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "iD1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -390,7 +391,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyId
@@ -400,7 +401,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.ControlLabel = "nCompanyId1";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -414,7 +415,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // numNOperator
@@ -424,7 +425,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.ControlLabel = "nOperator1";
             this.numNOperator.DecimalPlaces = 2;
             this.numNOperator.DisplayOnly = false;
-            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNOperator.ErroCode = 0;
             this.numNOperator.LabelWidth = 100;
             this.numNOperator.LanguageColumn = "NOperator";
@@ -438,7 +439,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.TabIndex = 2;
             this.numNOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOperator.ThousandSeparator = false;
-            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOperator.Visible = false;
             // 
             // txtVOperator
@@ -448,7 +449,7 @@ namespace QUADEDOR.Sal
             this.txtVOperator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOperator.ControlLabel = "操作员";
             this.txtVOperator.DisplayOnly = false;
-            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperator.ErroCode = 0;
             this.txtVOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperator.LabelWidth = 100;
@@ -473,7 +474,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -487,7 +488,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 4;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerId
             // 
@@ -496,7 +497,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "NBuyDealerId|VBuyDealerName|VBuyDealer";
             this.qsNDealerId.ControlLabel = "买方经销商代码";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -521,7 +522,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "买单编号";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -550,7 +551,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -572,7 +573,7 @@ namespace QUADEDOR.Sal
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "vin码";
             this.txtVVin.DisplayOnly = true;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -597,7 +598,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.ControlLabel = "nProductId1";
             this.numNProductId.DecimalPlaces = 2;
             this.numNProductId.DisplayOnly = false;
-            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNProductId.ErroCode = 0;
             this.numNProductId.LabelWidth = 100;
             this.numNProductId.LanguageColumn = "NProductId";
@@ -611,7 +612,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.TabIndex = 9;
             this.numNProductId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProductId.ThousandSeparator = false;
-            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProductId.Visible = false;
             // 
             // txtVProductCode
@@ -621,7 +622,7 @@ namespace QUADEDOR.Sal
             this.txtVProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductCode.ControlLabel = "产品代码";
             this.txtVProductCode.DisplayOnly = false;
-            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProductCode.ErroCode = 0;
             this.txtVProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductCode.LabelWidth = 100;
@@ -647,7 +648,7 @@ namespace QUADEDOR.Sal
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "公告车型";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -672,7 +673,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.ControlDataCol = "DOfflineDate";
             this.dtcDOfflineDate.ControlLabel = "下线日期";
             this.dtcDOfflineDate.DisplayOnly = false;
-            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOfflineDate.ErroCode = 0;
             this.dtcDOfflineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOfflineDate.LabelWidth = 100;
@@ -686,7 +687,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOfflineDate.TabIndex = 12;
             this.dtcDOfflineDate.TabStop = false;
-            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNSalAmt
             // 
@@ -695,7 +696,7 @@ namespace QUADEDOR.Sal
             this.numNSalAmt.ControlLabel = "卖方报价";
             this.numNSalAmt.DecimalPlaces = 2;
             this.numNSalAmt.DisplayOnly = false;
-            this.numNSalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNSalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSalAmt.ErroCode = 0;
             this.numNSalAmt.LabelWidth = 100;
             this.numNSalAmt.LanguageColumn = "NSalAmt";
@@ -710,7 +711,7 @@ namespace QUADEDOR.Sal
             this.numNSalAmt.TabStop = false;
             this.numNSalAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSalAmt.ThousandSeparator = false;
-            this.numNSalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSalLinkMan
             // 
@@ -719,7 +720,7 @@ namespace QUADEDOR.Sal
             this.txtVSalLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalLinkMan.ControlLabel = "卖方联系人";
             this.txtVSalLinkMan.DisplayOnly = false;
-            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalLinkMan.ErroCode = 0;
             this.txtVSalLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalLinkMan.LabelWidth = 100;
@@ -745,7 +746,7 @@ namespace QUADEDOR.Sal
             this.txtVSalPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalPhone.ControlLabel = "卖方电话";
             this.txtVSalPhone.DisplayOnly = false;
-            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalPhone.ErroCode = 0;
             this.txtVSalPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalPhone.LabelWidth = 100;
@@ -770,7 +771,7 @@ namespace QUADEDOR.Sal
             this.cbVRefFlag.ControlDataCol = "VRefFlag";
             this.cbVRefFlag.ControlLabel = "是否上装标识";
             this.cbVRefFlag.DisplayOnly = false;
-            this.cbVRefFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbVRefFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVRefFlag.ErroCode = 0;
             this.cbVRefFlag.LabelLeft = true;
             this.cbVRefFlag.LabelWidth = 100;
@@ -791,7 +792,7 @@ namespace QUADEDOR.Sal
             this.txtVVendor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVendor.ControlLabel = "上装厂家";
             this.txtVVendor.DisplayOnly = false;
-            this.txtVVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVendor.ErroCode = 0;
             this.txtVVendor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVendor.LabelWidth = 100;
@@ -817,7 +818,7 @@ namespace QUADEDOR.Sal
             this.txtVRefSize.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRefSize.ControlLabel = "上装尺寸";
             this.txtVRefSize.DisplayOnly = false;
-            this.txtVRefSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVRefSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRefSize.ErroCode = 0;
             this.txtVRefSize.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRefSize.LabelWidth = 100;
@@ -842,7 +843,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -855,7 +856,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(77, 27);
             this.dtcDTstamp.TabIndex = 19;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcDCommit
@@ -864,7 +865,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ControlDataCol = "DCommit";
             this.dtcDCommit.ControlLabel = "dCommit1";
             this.dtcDCommit.DisplayOnly = false;
-            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCommit.ErroCode = 0;
             this.dtcDCommit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCommit.LabelWidth = 100;
@@ -877,7 +878,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ShowUpDown = false;
             this.dtcDCommit.Size = new System.Drawing.Size(232, 27);
             this.dtcDCommit.TabIndex = 20;
-            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDCommit.Visible = false;
             // 
             // txtVSalAge
@@ -887,7 +888,7 @@ namespace QUADEDOR.Sal
             this.txtVSalAge.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalAge.ControlLabel = "买断库龄";
             this.txtVSalAge.DisplayOnly = false;
-            this.txtVSalAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSalAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalAge.ErroCode = 0;
             this.txtVSalAge.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalAge.LabelWidth = 100;
@@ -913,7 +914,7 @@ namespace QUADEDOR.Sal
             this.txtVCabtypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCabtypeText.ControlLabel = "驾驶室";
             this.txtVCabtypeText.DisplayOnly = false;
-            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCabtypeText.ErroCode = 0;
             this.txtVCabtypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabtypeText.LabelWidth = 100;
@@ -939,7 +940,7 @@ namespace QUADEDOR.Sal
             this.txtVDriveformText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriveformText.ControlLabel = "驱动形式";
             this.txtVDriveformText.DisplayOnly = false;
-            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDriveformText.ErroCode = 0;
             this.txtVDriveformText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriveformText.LabelWidth = 100;
@@ -965,7 +966,7 @@ namespace QUADEDOR.Sal
             this.txtVEnginetypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnginetypeText.ControlLabel = "发动机厂家";
             this.txtVEnginetypeText.DisplayOnly = false;
-            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEnginetypeText.ErroCode = 0;
             this.txtVEnginetypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnginetypeText.LabelWidth = 100;
@@ -991,7 +992,7 @@ namespace QUADEDOR.Sal
             this.txtVEngfactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngfactoryText.ControlLabel = "发动机功率";
             this.txtVEngfactoryText.DisplayOnly = false;
-            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngfactoryText.ErroCode = 0;
             this.txtVEngfactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngfactoryText.LabelWidth = 100;
@@ -1017,7 +1018,7 @@ namespace QUADEDOR.Sal
             this.txtVGearboxandmodelText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGearboxandmodelText.ControlLabel = "变速箱";
             this.txtVGearboxandmodelText.DisplayOnly = false;
-            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGearboxandmodelText.ErroCode = 0;
             this.txtVGearboxandmodelText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGearboxandmodelText.LabelWidth = 100;
@@ -1043,7 +1044,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxleText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleText.ControlLabel = "后桥";
             this.txtVRealaxleText.DisplayOnly = false;
-            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealaxleText.ErroCode = 0;
             this.txtVRealaxleText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleText.LabelWidth = 100;
@@ -1069,7 +1070,7 @@ namespace QUADEDOR.Sal
             this.txtVWheelbaseText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWheelbaseText.ControlLabel = "轮胎";
             this.txtVWheelbaseText.DisplayOnly = false;
-            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVWheelbaseText.ErroCode = 0;
             this.txtVWheelbaseText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelbaseText.LabelWidth = 100;
@@ -1095,7 +1096,7 @@ namespace QUADEDOR.Sal
             this.txtVTyretypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTyretypeText.ControlLabel = "轴距";
             this.txtVTyretypeText.DisplayOnly = false;
-            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTyretypeText.ErroCode = 0;
             this.txtVTyretypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyretypeText.LabelWidth = 100;
@@ -1121,7 +1122,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxlespeedText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxlespeedText.ControlLabel = "后桥速比";
             this.txtVRealaxlespeedText.DisplayOnly = false;
-            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealaxlespeedText.ErroCode = 0;
             this.txtVRealaxlespeedText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxlespeedText.LabelWidth = 100;
@@ -1147,7 +1148,7 @@ namespace QUADEDOR.Sal
             this.txtVOthers.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOthers.ControlLabel = "其他";
             this.txtVOthers.DisplayOnly = false;
-            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOthers.ErroCode = 0;
             this.txtVOthers.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOthers.LabelWidth = 100;
@@ -1173,7 +1174,7 @@ namespace QUADEDOR.Sal
             this.numNRefPrice.ControlLabel = "上装价格";
             this.numNRefPrice.DecimalPlaces = 2;
             this.numNRefPrice.DisplayOnly = false;
-            this.numNRefPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNRefPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNRefPrice.ErroCode = 0;
             this.numNRefPrice.LabelWidth = 100;
             this.numNRefPrice.LanguageColumn = "NRefPrice";
@@ -1188,7 +1189,7 @@ namespace QUADEDOR.Sal
             this.numNRefPrice.TabStop = false;
             this.numNRefPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRefPrice.ThousandSeparator = false;
-            this.numNRefPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRefPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNSalDealerId
             // 
@@ -1197,7 +1198,7 @@ namespace QUADEDOR.Sal
             this.qsNSalDealerId.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qsNSalDealerId.ControlLabel = "卖方经销商代码";
             this.qsNSalDealerId.DisplayOnly = false;
-            this.qsNSalDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNSalDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSalDealerId.ErroCode = 0;
             this.qsNSalDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalDealerId.IsShowError = true;
@@ -1223,7 +1224,7 @@ namespace QUADEDOR.Sal
             this.numNBuyAmt.ControlLabel = "买方报价";
             this.numNBuyAmt.DecimalPlaces = 2;
             this.numNBuyAmt.DisplayOnly = false;
-            this.numNBuyAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNBuyAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNBuyAmt.ErroCode = 0;
             this.numNBuyAmt.LabelWidth = 100;
             this.numNBuyAmt.LanguageColumn = "NBuyAmt";
@@ -1237,7 +1238,7 @@ namespace QUADEDOR.Sal
             this.numNBuyAmt.TabIndex = 34;
             this.numNBuyAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBuyAmt.ThousandSeparator = false;
-            this.numNBuyAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBuyAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBuyLinkMan
             // 
@@ -1246,7 +1247,7 @@ namespace QUADEDOR.Sal
             this.txtVBuyLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBuyLinkMan.ControlLabel = "买方联系人";
             this.txtVBuyLinkMan.DisplayOnly = false;
-            this.txtVBuyLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVBuyLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBuyLinkMan.ErroCode = 0;
             this.txtVBuyLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBuyLinkMan.LabelWidth = 100;
@@ -1271,7 +1272,7 @@ namespace QUADEDOR.Sal
             this.txtVBuyPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBuyPhone.ControlLabel = "买方电话";
             this.txtVBuyPhone.DisplayOnly = false;
-            this.txtVBuyPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVBuyPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBuyPhone.ErroCode = 0;
             this.txtVBuyPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBuyPhone.LabelWidth = 100;
@@ -1296,7 +1297,7 @@ namespace QUADEDOR.Sal
             this.numNBranchId.ControlLabel = "nBranchId1";
             this.numNBranchId.DecimalPlaces = 2;
             this.numNBranchId.DisplayOnly = false;
-            this.numNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNBranchId.ErroCode = 0;
             this.numNBranchId.LabelWidth = 100;
             this.numNBranchId.LanguageColumn = "NBranchId";
@@ -1310,7 +1311,7 @@ namespace QUADEDOR.Sal
             this.numNBranchId.TabIndex = 37;
             this.numNBranchId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBranchId.ThousandSeparator = false;
-            this.numNBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNBranchId.Visible = false;
             // 
             // txtVBranch
@@ -1320,7 +1321,7 @@ namespace QUADEDOR.Sal
             this.txtVBranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBranch.ControlLabel = "收车地址";
             this.txtVBranch.DisplayOnly = false;
-            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBranch.ErroCode = 0;
             this.txtVBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBranch.LabelWidth = 100;
@@ -1345,7 +1346,7 @@ namespace QUADEDOR.Sal
             this.numNDealAmt.ControlLabel = "成交价格";
             this.numNDealAmt.DecimalPlaces = 2;
             this.numNDealAmt.DisplayOnly = false;
-            this.numNDealAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNDealAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNDealAmt.ErroCode = 0;
             this.numNDealAmt.LabelWidth = 100;
             this.numNDealAmt.LanguageColumn = "NDealAmt";
@@ -1359,7 +1360,7 @@ namespace QUADEDOR.Sal
             this.numNDealAmt.TabIndex = 39;
             this.numNDealAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDealAmt.ThousandSeparator = false;
-            this.numNDealAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDealAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDealAmt.Visible = false;
             // 
             // numNSalBillId
@@ -1369,7 +1370,7 @@ namespace QUADEDOR.Sal
             this.numNSalBillId.ControlLabel = "nsalbillid";
             this.numNSalBillId.DecimalPlaces = 2;
             this.numNSalBillId.DisplayOnly = false;
-            this.numNSalBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNSalBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSalBillId.ErroCode = 0;
             this.numNSalBillId.LabelWidth = 100;
             this.numNSalBillId.LanguageColumn = "NSalBillId";
@@ -1383,7 +1384,7 @@ namespace QUADEDOR.Sal
             this.numNSalBillId.TabIndex = 40;
             this.numNSalBillId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSalBillId.ThousandSeparator = false;
-            this.numNSalBillId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSalBillId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSalBillId.Visible = false;
             // 
             // UI_SAL_INV_0101
@@ -1480,7 +1481,7 @@ namespace QUADEDOR.Sal
                     // Status "00" is the only editable state: the group is switched to New and
                     // then each control's backed-up mode is restored, so fields marked DisplayOnly
                     // in the designer stay read-only.
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.New);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit);
                     this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                     // Runs after the rollback so the restored modes do not undo the add-on fields'
                     // state, which depends on cbVRefFlag.
@@ -1490,29 +1491,29 @@ namespace QUADEDOR.Sal
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     this.workFlowBar.ChangeWFButtonEnabled("01", TransCode == "UI_SAL_INV_0101", true);
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
                 else
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     this.workFlowBar.ChangeWFButtonEnabled("01", TransCode == "UI_SAL_INV_0101", false);
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
             }
             if (this.TransCode == "UI_SAL_INV_0101_01")
             {
                 if (cobVFinishState.ControlValueString == "10")
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                     // Only status "10" makes the deal amount editable in this mode; for any other
                     // status it is shown and required but keeps the read-only mode of the group.
-                    this.numNDealAmt.EditMode = ControlEditMode.New;
+                    this.numNDealAmt.EditMode = ControlEditMode.NewEdit;
                     this.numNDealAmt.MustFill = true;
                     this.numNDealAmt.Visible = true;
                 }
                 else
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                     this.numNDealAmt.MustFill = true;
                     this.numNDealAmt.Visible = true;
                 }
@@ -1669,15 +1670,15 @@ namespace QUADEDOR.Sal
                     if (this.TransCode == "UI_SAL_INV_0101")
                     {
                         this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                        this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                        this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                        this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
 
                     this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                    this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Corporation)
@@ -1690,7 +1691,7 @@ namespace QUADEDOR.Sal
                 this.qsNORGQ.BindingSource("26838", alldata, "NDealerId", "VDealerShortName", "VDealerCode");
 
                 decimal decSaleRhqId = 0;
-                bool blSaleDept = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref decSaleRhqId);
+                bool blSaleDept = GlobalClassTDS.IsOperatorRelatingSaleOffice(out decSaleRhqId);
                 // n_organ is 0 when the operator is linked to a sale office and the organization
                 // id otherwise.
                 if (blSaleDept)
@@ -1708,9 +1709,9 @@ namespace QUADEDOR.Sal
             else
             {
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
                 if (this.cbc_NSaleOffice.ComboxItemsCount > 0)
                 {
@@ -1728,8 +1729,8 @@ namespace QUADEDOR.Sal
             this.gpbSTDPMaintain.ControlsEditModeBackupToMemory();
             // The default date range runs from the first of the current month to today, for
             // example 1 March to 14 March.
-            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
-            this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.cobVFinishState.BindingSource("VBUYBILLSTATE");
             SetToolButtonVisble();
             // The filter list must be set before binding, so this runs after the toolbar setup
@@ -1748,16 +1749,16 @@ namespace QUADEDOR.Sal
                 // set; a set flag on any other status leaves their mode unchanged.
                 if (this.cobVFinishState.ControlValueString == "00")
                 {
-                    this.txtVVendor.EditMode = ControlEditMode.New;
-                    this.numNRefPrice.EditMode = ControlEditMode.New;
-                    this.txtVRefSize.EditMode = ControlEditMode.New;
+                    this.txtVVendor.EditMode = ControlEditMode.NewEdit;
+                    this.numNRefPrice.EditMode = ControlEditMode.NewEdit;
+                    this.txtVRefSize.EditMode = ControlEditMode.NewEdit;
                 }
             }
             else
             {
-                this.txtVVendor.EditMode = ControlEditMode.DisplayOnly;
-                this.numNRefPrice.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVRefSize.EditMode = ControlEditMode.DisplayOnly;
+                this.txtVVendor.EditMode = ControlEditMode.NoEdit;
+                this.numNRefPrice.EditMode = ControlEditMode.NoEdit;
+                this.txtVRefSize.EditMode = ControlEditMode.NoEdit;
             }
         }
         private bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
@@ -1810,10 +1811,10 @@ namespace QUADEDOR.Sal
             // The locked browse dealer means the user belongs to a dealer, so each tab switch
             // rewrites the buy dealer with the user's organization, which replaces a value loaded
             // from a grid row.
-            if (this.qsNORGQ.EditMode == ControlEditMode.DisplayOnly && this.TransCode == "UI_SAL_INV_0101")
+            if (this.qsNORGQ.EditMode == ControlEditMode.NoEdit && this.TransCode == "UI_SAL_INV_0101")
             {
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
@@ -1821,7 +1822,7 @@ namespace QUADEDOR.Sal
             // Pending edits are committed first so RecordState reflects them; a workflow step is
             // refused while the record is unsaved.
             this.AcceptText();
-            if (this.gpbSTDPMaintain.RecordState != ContainerState.Browse)
+            if (this.gpbSTDPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;
@@ -1865,14 +1866,14 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.BrowseGrid,            // 浏览
                 SOLRIFEN.UI.Common.ToolButton.Print,     // 打印
                 SOLRIFEN.UI.Common.ToolButton.PageIndex,// 页数
-                SOLRIFEN.UI.Common.ToolButton.Exit,// 退出
+                SOLRIFEN.UI.Common.ToolButton.Close,// 退出
             };
 
             this.SelfDefineButtons = new string[][]
@@ -1926,10 +1927,10 @@ namespace QUADEDOR.Sal
             // Index 0 of the status list is taken as "00", the draft state, so the bound list
             // order must keep that first.
             this.cobVFinishState.SelectedIndex = 0;//modify vfinishstate :00
-            if (this.qsNORGQ.EditMode == ControlEditMode.DisplayOnly)
+            if (this.qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             this.numNCompanyId.ControlValue = loginKey.CompanyId;//modify NCompanyID
             return true;

@@ -243,7 +243,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "iD1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -265,7 +265,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyId
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.ControlLabel = "nCompanyId1";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -297,7 +297,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // numNOperator
@@ -307,7 +307,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.ControlLabel = "nOperator1";
             this.numNOperator.DecimalPlaces = 2;
             this.numNOperator.DisplayOnly = false;
-            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOperator.ErroCode = 0;
             this.numNOperator.LabelWidth = 100;
             this.numNOperator.LanguageColumn = "NOperator";
@@ -329,7 +329,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.TabIndex = 2;
             this.numNOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOperator.ThousandSeparator = false;
-            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOperator.Visible = false;
             // 
             // txtVOperator
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.txtVOperator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOperator.ControlLabel = "操作员";
             this.txtVOperator.DisplayOnly = false;
-            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOperator.ErroCode = 0;
             this.txtVOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperator.LabelWidth = 100;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -378,7 +378,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 4;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerId
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "NBuyDealerId|VBuyDealerName|VBuyDealer";
             this.qsNDealerId.ControlLabel = "买方经销商代码";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -412,7 +412,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "买单编号";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -463,7 +463,7 @@ namespace QUADEDOR.Sal
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "vin码";
             this.txtVVin.DisplayOnly = true;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.ControlLabel = "nProductId1";
             this.numNProductId.DecimalPlaces = 2;
             this.numNProductId.DisplayOnly = false;
-            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNProductId.ErroCode = 0;
             this.numNProductId.LabelWidth = 100;
             this.numNProductId.LanguageColumn = "NProductId";
@@ -510,7 +510,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.TabIndex = 9;
             this.numNProductId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProductId.ThousandSeparator = false;
-            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProductId.Visible = false;
             // 
             // txtVProductCode
@@ -520,7 +520,7 @@ namespace QUADEDOR.Sal
             this.txtVProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductCode.ControlLabel = "产品代码";
             this.txtVProductCode.DisplayOnly = false;
-            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProductCode.ErroCode = 0;
             this.txtVProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductCode.LabelWidth = 100;
@@ -546,7 +546,7 @@ namespace QUADEDOR.Sal
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "公告车型";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -571,7 +571,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.ControlDataCol = "DOfflineDate";
             this.dtcDOfflineDate.ControlLabel = "下线日期";
             this.dtcDOfflineDate.DisplayOnly = false;
-            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOfflineDate.ErroCode = 0;
             this.dtcDOfflineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOfflineDate.LabelWidth = 100;
@@ -585,7 +585,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOfflineDate.TabIndex = 12;
             this.dtcDOfflineDate.TabStop = false;
-            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNSalAmt
             // 
@@ -594,7 +594,7 @@ namespace QUADEDOR.Sal
             this.numNSalAmt.ControlLabel = "卖方报价";
             this.numNSalAmt.DecimalPlaces = 2;
             this.numNSalAmt.DisplayOnly = false;
-            this.numNSalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNSalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSalAmt.ErroCode = 0;
             this.numNSalAmt.LabelWidth = 100;
             this.numNSalAmt.LanguageColumn = "NSalAmt";
@@ -617,7 +617,7 @@ namespace QUADEDOR.Sal
             this.numNSalAmt.TabStop = false;
             this.numNSalAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSalAmt.ThousandSeparator = false;
-            this.numNSalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSalLinkMan
             // 
@@ -626,7 +626,7 @@ namespace QUADEDOR.Sal
             this.txtVSalLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalLinkMan.ControlLabel = "卖方联系人";
             this.txtVSalLinkMan.DisplayOnly = false;
-            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalLinkMan.ErroCode = 0;
             this.txtVSalLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalLinkMan.LabelWidth = 100;
@@ -652,7 +652,7 @@ namespace QUADEDOR.Sal
             this.txtVSalPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalPhone.ControlLabel = "卖方电话";
             this.txtVSalPhone.DisplayOnly = false;
-            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalPhone.ErroCode = 0;
             this.txtVSalPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalPhone.LabelWidth = 100;
@@ -677,7 +677,7 @@ namespace QUADEDOR.Sal
             this.cbVRefFlag.ControlDataCol = "VRefFlag";
             this.cbVRefFlag.ControlLabel = "是否上装标识";
             this.cbVRefFlag.DisplayOnly = false;
-            this.cbVRefFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVRefFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVRefFlag.ErroCode = 0;
             this.cbVRefFlag.LabelLeft = true;
             this.cbVRefFlag.LabelWidth = 100;
@@ -698,7 +698,7 @@ namespace QUADEDOR.Sal
             this.txtVVendor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVendor.ControlLabel = "上装厂家";
             this.txtVVendor.DisplayOnly = false;
-            this.txtVVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVendor.ErroCode = 0;
             this.txtVVendor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVendor.LabelWidth = 100;
@@ -724,7 +724,7 @@ namespace QUADEDOR.Sal
             this.txtVRefSize.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRefSize.ControlLabel = "上装尺寸";
             this.txtVRefSize.DisplayOnly = false;
-            this.txtVRefSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVRefSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRefSize.ErroCode = 0;
             this.txtVRefSize.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRefSize.LabelWidth = 100;
@@ -749,7 +749,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -762,7 +762,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(77, 27);
             this.dtcDTstamp.TabIndex = 19;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcDCommit
@@ -771,7 +771,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ControlDataCol = "DCommit";
             this.dtcDCommit.ControlLabel = "dCommit1";
             this.dtcDCommit.DisplayOnly = false;
-            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCommit.ErroCode = 0;
             this.dtcDCommit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCommit.LabelWidth = 100;
@@ -784,7 +784,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ShowUpDown = false;
             this.dtcDCommit.Size = new System.Drawing.Size(232, 27);
             this.dtcDCommit.TabIndex = 20;
-            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDCommit.Visible = false;
             // 
             // txtVSalAge
@@ -794,7 +794,7 @@ namespace QUADEDOR.Sal
             this.txtVSalAge.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalAge.ControlLabel = "买断库龄";
             this.txtVSalAge.DisplayOnly = false;
-            this.txtVSalAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSalAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalAge.ErroCode = 0;
             this.txtVSalAge.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalAge.LabelWidth = 100;
@@ -820,7 +820,7 @@ namespace QUADEDOR.Sal
             this.txtVCabtypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCabtypeText.ControlLabel = "驾驶室";
             this.txtVCabtypeText.DisplayOnly = false;
-            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCabtypeText.ErroCode = 0;
             this.txtVCabtypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabtypeText.LabelWidth = 100;
@@ -846,7 +846,7 @@ namespace QUADEDOR.Sal
             this.txtVDriveformText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriveformText.ControlLabel = "驱动形式";
             this.txtVDriveformText.DisplayOnly = false;
-            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDriveformText.ErroCode = 0;
             this.txtVDriveformText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriveformText.LabelWidth = 100;
@@ -872,7 +872,7 @@ namespace QUADEDOR.Sal
             this.txtVEnginetypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnginetypeText.ControlLabel = "发动机厂家";
             this.txtVEnginetypeText.DisplayOnly = false;
-            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEnginetypeText.ErroCode = 0;
             this.txtVEnginetypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnginetypeText.LabelWidth = 100;
@@ -898,7 +898,7 @@ namespace QUADEDOR.Sal
             this.txtVEngfactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngfactoryText.ControlLabel = "发动机功率";
             this.txtVEngfactoryText.DisplayOnly = false;
-            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngfactoryText.ErroCode = 0;
             this.txtVEngfactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngfactoryText.LabelWidth = 100;
@@ -924,7 +924,7 @@ namespace QUADEDOR.Sal
             this.txtVGearboxandmodelText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGearboxandmodelText.ControlLabel = "变速箱";
             this.txtVGearboxandmodelText.DisplayOnly = false;
-            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGearboxandmodelText.ErroCode = 0;
             this.txtVGearboxandmodelText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGearboxandmodelText.LabelWidth = 100;
@@ -950,7 +950,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxleText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleText.ControlLabel = "后桥";
             this.txtVRealaxleText.DisplayOnly = false;
-            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRealaxleText.ErroCode = 0;
             this.txtVRealaxleText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleText.LabelWidth = 100;
@@ -976,7 +976,7 @@ namespace QUADEDOR.Sal
             this.txtVWheelbaseText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWheelbaseText.ControlLabel = "轮胎";
             this.txtVWheelbaseText.DisplayOnly = false;
-            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVWheelbaseText.ErroCode = 0;
             this.txtVWheelbaseText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelbaseText.LabelWidth = 100;
@@ -1002,7 +1002,7 @@ namespace QUADEDOR.Sal
             this.txtVTyretypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTyretypeText.ControlLabel = "轴距";
             this.txtVTyretypeText.DisplayOnly = false;
-            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTyretypeText.ErroCode = 0;
             this.txtVTyretypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyretypeText.LabelWidth = 100;
@@ -1028,7 +1028,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxlespeedText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxlespeedText.ControlLabel = "后桥速比";
             this.txtVRealaxlespeedText.DisplayOnly = false;
-            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRealaxlespeedText.ErroCode = 0;
             this.txtVRealaxlespeedText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxlespeedText.LabelWidth = 100;
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.Sal
             this.txtVOthers.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOthers.ControlLabel = "其他";
             this.txtVOthers.DisplayOnly = false;
-            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOthers.ErroCode = 0;
             this.txtVOthers.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOthers.LabelWidth = 100;
@@ -1080,7 +1080,7 @@ namespace QUADEDOR.Sal
             this.numNRefPrice.ControlLabel = "上装价格";
             this.numNRefPrice.DecimalPlaces = 2;
             this.numNRefPrice.DisplayOnly = false;
-            this.numNRefPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNRefPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRefPrice.ErroCode = 0;
             this.numNRefPrice.LabelWidth = 100;
             this.numNRefPrice.LanguageColumn = "NRefPrice";
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.Sal
             this.numNRefPrice.TabStop = false;
             this.numNRefPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRefPrice.ThousandSeparator = false;
-            this.numNRefPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRefPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNSalDealerId
             // 
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.Sal
             this.qsNSalDealerId.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qsNSalDealerId.ControlLabel = "卖方经销商代码";
             this.qsNSalDealerId.DisplayOnly = false;
-            this.qsNSalDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSalDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalDealerId.ErroCode = 0;
             this.qsNSalDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalDealerId.IsShowError = true;
@@ -1138,7 +1138,7 @@ namespace QUADEDOR.Sal
             this.numNBuyAmt.ControlLabel = "买方报价";
             this.numNBuyAmt.DecimalPlaces = 2;
             this.numNBuyAmt.DisplayOnly = false;
-            this.numNBuyAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNBuyAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBuyAmt.ErroCode = 0;
             this.numNBuyAmt.LabelWidth = 100;
             this.numNBuyAmt.LanguageColumn = "NBuyAmt";
@@ -1160,7 +1160,7 @@ namespace QUADEDOR.Sal
             this.numNBuyAmt.TabIndex = 34;
             this.numNBuyAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBuyAmt.ThousandSeparator = false;
-            this.numNBuyAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBuyAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBuyLinkMan
             // 
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.Sal
             this.txtVBuyLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBuyLinkMan.ControlLabel = "买方联系人";
             this.txtVBuyLinkMan.DisplayOnly = false;
-            this.txtVBuyLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVBuyLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBuyLinkMan.ErroCode = 0;
             this.txtVBuyLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBuyLinkMan.LabelWidth = 100;
@@ -1194,7 +1194,7 @@ namespace QUADEDOR.Sal
             this.txtVBuyPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBuyPhone.ControlLabel = "买方电话";
             this.txtVBuyPhone.DisplayOnly = false;
-            this.txtVBuyPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVBuyPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBuyPhone.ErroCode = 0;
             this.txtVBuyPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBuyPhone.LabelWidth = 100;
@@ -1219,7 +1219,7 @@ namespace QUADEDOR.Sal
             this.numNBranchId.ControlLabel = "nBranchId1";
             this.numNBranchId.DecimalPlaces = 2;
             this.numNBranchId.DisplayOnly = false;
-            this.numNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBranchId.ErroCode = 0;
             this.numNBranchId.LabelWidth = 100;
             this.numNBranchId.LanguageColumn = "NBranchId";
@@ -1241,7 +1241,7 @@ namespace QUADEDOR.Sal
             this.numNBranchId.TabIndex = 37;
             this.numNBranchId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBranchId.ThousandSeparator = false;
-            this.numNBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNBranchId.Visible = false;
             // 
             // txtVBranch
@@ -1251,7 +1251,7 @@ namespace QUADEDOR.Sal
             this.txtVBranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBranch.ControlLabel = "收车地址";
             this.txtVBranch.DisplayOnly = false;
-            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBranch.ErroCode = 0;
             this.txtVBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBranch.LabelWidth = 100;
@@ -1276,7 +1276,7 @@ namespace QUADEDOR.Sal
             this.numNDealAmt.ControlLabel = "成交价格";
             this.numNDealAmt.DecimalPlaces = 2;
             this.numNDealAmt.DisplayOnly = false;
-            this.numNDealAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNDealAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDealAmt.ErroCode = 0;
             this.numNDealAmt.LabelWidth = 100;
             this.numNDealAmt.LanguageColumn = "NDealAmt";
@@ -1298,7 +1298,7 @@ namespace QUADEDOR.Sal
             this.numNDealAmt.TabIndex = 39;
             this.numNDealAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDealAmt.ThousandSeparator = false;
-            this.numNDealAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDealAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDealAmt.Visible = false;
             // 
             // numNSalBillId
@@ -1308,7 +1308,7 @@ namespace QUADEDOR.Sal
             this.numNSalBillId.ControlLabel = "nsalbillid";
             this.numNSalBillId.DecimalPlaces = 2;
             this.numNSalBillId.DisplayOnly = false;
-            this.numNSalBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.numNSalBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSalBillId.ErroCode = 0;
             this.numNSalBillId.LabelWidth = 100;
             this.numNSalBillId.LanguageColumn = "NSalBillId";
@@ -1330,7 +1330,7 @@ namespace QUADEDOR.Sal
             this.numNSalBillId.TabIndex = 40;
             this.numNSalBillId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSalBillId.ThousandSeparator = false;
-            this.numNSalBillId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSalBillId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSalBillId.Visible = false;
             // 
             // txtVvinQ
@@ -1340,7 +1340,7 @@ namespace QUADEDOR.Sal
             this.txtVvinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVvinQ.ControlLabel = "VIN码";
             this.txtVvinQ.DisplayOnly = false;
-            this.txtVvinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVvinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVvinQ.ErroCode = 0;
             this.txtVvinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVvinQ.LabelWidth = 100;

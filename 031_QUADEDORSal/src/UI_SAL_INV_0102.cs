@@ -5,8 +5,10 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
-using QUADEDOR.Common.UIApplicationContext;
 using System.ServiceModel;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using DealerInvObjectiveSVCProxy = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Sal
 {
@@ -51,7 +53,7 @@ namespace QUADEDOR.Sal
             this.ChangeToolStripButtonEnabled("LookPic", false);
             // The group box is switched to Normal mode on load, after the designer has set each
             // field's own edit mode.
-            gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Normal);
+            gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit);
         }
 
         private bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
@@ -113,7 +115,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonLook, ToolButton.buttonFirst, ToolButton.buttonPrev, ToolButton.buttonSave, ToolButton.buttonNext };
+            this.CommonButtons = new ToolButton[] { ToolButton.buttonLook, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.Save, ToolButton.NextRecord };
             // The order of these custom buttons ties them to the item indexes checked in
             // ToolStripItemClick.
             this.SelfDefineButtons = new string[2][]

@@ -236,7 +236,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -330,7 +330,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -352,7 +352,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "iD1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -374,7 +374,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyId
@@ -384,7 +384,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.ControlLabel = "nCompanyId1";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -406,7 +406,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // numNOperator
@@ -416,7 +416,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.ControlLabel = "nOperator1";
             this.numNOperator.DecimalPlaces = 2;
             this.numNOperator.DisplayOnly = false;
-            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOperator.ErroCode = 0;
             this.numNOperator.LabelWidth = 100;
             this.numNOperator.LanguageColumn = "NOperator";
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.numNOperator.TabIndex = 2;
             this.numNOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOperator.ThousandSeparator = false;
-            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOperator.Visible = false;
             // 
             // txtVOperator
@@ -448,7 +448,7 @@ namespace QUADEDOR.Sal
             this.txtVOperator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOperator.ControlLabel = "操作员";
             this.txtVOperator.DisplayOnly = false;
-            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperator.ErroCode = 0;
             this.txtVOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperator.LabelWidth = 100;
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 4;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerId
             // 
@@ -496,7 +496,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qsNDealerId.ControlLabel = "经销商";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -521,7 +521,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "卖单编号";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -550,7 +550,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -572,7 +572,7 @@ namespace QUADEDOR.Sal
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "vin码";
             this.txtVVin.DisplayOnly = true;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -597,7 +597,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.ControlLabel = "nProductId1";
             this.numNProductId.DecimalPlaces = 2;
             this.numNProductId.DisplayOnly = false;
-            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNProductId.ErroCode = 0;
             this.numNProductId.LabelWidth = 100;
             this.numNProductId.LanguageColumn = "NProductId";
@@ -619,7 +619,7 @@ namespace QUADEDOR.Sal
             this.numNProductId.TabIndex = 9;
             this.numNProductId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProductId.ThousandSeparator = false;
-            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProductId.Visible = false;
             // 
             // txtVProductCode
@@ -629,7 +629,7 @@ namespace QUADEDOR.Sal
             this.txtVProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductCode.ControlLabel = "产品代码";
             this.txtVProductCode.DisplayOnly = false;
-            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProductCode.ErroCode = 0;
             this.txtVProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductCode.LabelWidth = 100;
@@ -655,7 +655,7 @@ namespace QUADEDOR.Sal
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "公告车型";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -680,7 +680,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.ControlDataCol = "DOfflineDate";
             this.dtcDOfflineDate.ControlLabel = "下线日期";
             this.dtcDOfflineDate.DisplayOnly = false;
-            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOfflineDate.ErroCode = 0;
             this.dtcDOfflineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOfflineDate.LabelWidth = 100;
@@ -694,7 +694,7 @@ namespace QUADEDOR.Sal
             this.dtcDOfflineDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOfflineDate.TabIndex = 12;
             this.dtcDOfflineDate.TabStop = false;
-            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -702,7 +702,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -715,7 +715,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 19;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcDCommit
@@ -724,7 +724,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ControlDataCol = "DCommit";
             this.dtcDCommit.ControlLabel = "dCommit1";
             this.dtcDCommit.DisplayOnly = false;
-            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCommit.ErroCode = 0;
             this.dtcDCommit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCommit.LabelWidth = 100;
@@ -737,7 +737,7 @@ namespace QUADEDOR.Sal
             this.dtcDCommit.ShowUpDown = false;
             this.dtcDCommit.Size = new System.Drawing.Size(232, 27);
             this.dtcDCommit.TabIndex = 20;
-            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDCommit.Visible = false;
             // 
             // txtVCabtypeText
@@ -747,7 +747,7 @@ namespace QUADEDOR.Sal
             this.txtVCabtypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCabtypeText.ControlLabel = "驾驶室";
             this.txtVCabtypeText.DisplayOnly = false;
-            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCabtypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCabtypeText.ErroCode = 0;
             this.txtVCabtypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabtypeText.LabelWidth = 100;
@@ -773,7 +773,7 @@ namespace QUADEDOR.Sal
             this.txtVDriveformText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriveformText.ControlLabel = "驱动形式";
             this.txtVDriveformText.DisplayOnly = false;
-            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDriveformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDriveformText.ErroCode = 0;
             this.txtVDriveformText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriveformText.LabelWidth = 100;
@@ -799,7 +799,7 @@ namespace QUADEDOR.Sal
             this.txtVEnginetypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnginetypeText.ControlLabel = "发动机厂家";
             this.txtVEnginetypeText.DisplayOnly = false;
-            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVEnginetypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEnginetypeText.ErroCode = 0;
             this.txtVEnginetypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnginetypeText.LabelWidth = 100;
@@ -825,7 +825,7 @@ namespace QUADEDOR.Sal
             this.txtVEngfactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngfactoryText.ControlLabel = "发动机功率";
             this.txtVEngfactoryText.DisplayOnly = false;
-            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVEngfactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngfactoryText.ErroCode = 0;
             this.txtVEngfactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngfactoryText.LabelWidth = 100;
@@ -851,7 +851,7 @@ namespace QUADEDOR.Sal
             this.txtVGearboxandmodelText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGearboxandmodelText.ControlLabel = "变速箱";
             this.txtVGearboxandmodelText.DisplayOnly = false;
-            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVGearboxandmodelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGearboxandmodelText.ErroCode = 0;
             this.txtVGearboxandmodelText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGearboxandmodelText.LabelWidth = 100;
@@ -877,7 +877,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxleText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleText.ControlLabel = "后桥";
             this.txtVRealaxleText.DisplayOnly = false;
-            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVRealaxleText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealaxleText.ErroCode = 0;
             this.txtVRealaxleText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleText.LabelWidth = 100;
@@ -903,7 +903,7 @@ namespace QUADEDOR.Sal
             this.txtVWheelbaseText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWheelbaseText.ControlLabel = "轮胎";
             this.txtVWheelbaseText.DisplayOnly = false;
-            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVWheelbaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVWheelbaseText.ErroCode = 0;
             this.txtVWheelbaseText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelbaseText.LabelWidth = 100;
@@ -929,7 +929,7 @@ namespace QUADEDOR.Sal
             this.txtVTyretypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTyretypeText.ControlLabel = "轴距";
             this.txtVTyretypeText.DisplayOnly = false;
-            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVTyretypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTyretypeText.ErroCode = 0;
             this.txtVTyretypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyretypeText.LabelWidth = 100;
@@ -955,7 +955,7 @@ namespace QUADEDOR.Sal
             this.txtVRealaxlespeedText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxlespeedText.ControlLabel = "后桥速比";
             this.txtVRealaxlespeedText.DisplayOnly = false;
-            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVRealaxlespeedText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealaxlespeedText.ErroCode = 0;
             this.txtVRealaxlespeedText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxlespeedText.LabelWidth = 100;
@@ -981,7 +981,7 @@ namespace QUADEDOR.Sal
             this.txtVOthers.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOthers.ControlLabel = "其他";
             this.txtVOthers.DisplayOnly = false;
-            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOthers.ErroCode = 0;
             this.txtVOthers.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOthers.LabelWidth = 100;
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.Sal
             this.txtVSalPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalPhone.ControlLabel = "电话";
             this.txtVSalPhone.DisplayOnly = false;
-            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSalPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalPhone.ErroCode = 0;
             this.txtVSalPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalPhone.LabelWidth = 100;
@@ -1032,7 +1032,7 @@ namespace QUADEDOR.Sal
             this.txtVSalLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalLinkMan.ControlLabel = "联系人";
             this.txtVSalLinkMan.DisplayOnly = false;
-            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSalLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalLinkMan.ErroCode = 0;
             this.txtVSalLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalLinkMan.LabelWidth = 100;
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.Sal
             this.numNBranchId.ControlLabel = "nBranchId1";
             this.numNBranchId.DecimalPlaces = 2;
             this.numNBranchId.DisplayOnly = false;
-            this.numNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBranchId.ErroCode = 0;
             this.numNBranchId.LabelWidth = 100;
             this.numNBranchId.LanguageColumn = "NBranchId";
@@ -1079,7 +1079,7 @@ namespace QUADEDOR.Sal
             this.numNBranchId.TabIndex = 32;
             this.numNBranchId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBranchId.ThousandSeparator = false;
-            this.numNBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNBranchId.Visible = false;
             // 
             // txtVBranch
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.Sal
             this.txtVBranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBranch.ControlLabel = "收车地代码";
             this.txtVBranch.DisplayOnly = false;
-            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBranch.ErroCode = 0;
             this.txtVBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBranch.LabelWidth = 100;
@@ -1115,7 +1115,7 @@ namespace QUADEDOR.Sal
             this.txtVBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBranchName.ControlLabel = "收车地名称";
             this.txtVBranchName.DisplayOnly = false;
-            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBranchName.ErroCode = 0;
             this.txtVBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBranchName.LabelWidth = 100;
@@ -1140,7 +1140,7 @@ namespace QUADEDOR.Sal
             this.dtcDInwhdate.ControlDataCol = "DInwhdate";
             this.dtcDInwhdate.ControlLabel = "入监控库日期";
             this.dtcDInwhdate.DisplayOnly = false;
-            this.dtcDInwhdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDInwhdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDInwhdate.ErroCode = 0;
             this.dtcDInwhdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDInwhdate.LabelWidth = 100;
@@ -1154,7 +1154,7 @@ namespace QUADEDOR.Sal
             this.dtcDInwhdate.Size = new System.Drawing.Size(232, 27);
             this.dtcDInwhdate.TabIndex = 35;
             this.dtcDInwhdate.TabStop = false;
-            this.dtcDInwhdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDInwhdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNAudit
             // 
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.Sal
             this.qsNAudit.ControlDataCol = "NAudit|VAuditName|VAudit";
             this.qsNAudit.ControlLabel = "审核人";
             this.qsNAudit.DisplayOnly = false;
-            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAudit.ErroCode = 0;
             this.qsNAudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAudit.IsShowError = true;
@@ -1189,7 +1189,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditRemark.ControlLabel = "审核意见";
             this.txtVAuditRemark.DisplayOnly = false;
-            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAuditRemark.ErroCode = 0;
             this.txtVAuditRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditRemark.LabelWidth = 100;
@@ -1213,7 +1213,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.ControlDataCol = "DAudit";
             this.dtcDAudit.ControlLabel = "审核日期";
             this.dtcDAudit.DisplayOnly = false;
-            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAudit.ErroCode = 0;
             this.dtcDAudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAudit.LabelWidth = 100;
@@ -1227,7 +1227,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDAudit.TabIndex = 38;
             this.dtcDAudit.TabStop = false;
-            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_INV_0103
             // 

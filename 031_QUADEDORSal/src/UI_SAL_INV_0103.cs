@@ -16,6 +16,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -40,7 +41,7 @@ namespace QUADEDOR.Sal
         {
             loginKey_query = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             loginKey = GetLoginKey<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.MasterChildBrowse;
+            this.SelectedStyle = STStyle.STSP;
             // The maintain panel's key column is the data column of the hidden ID control, "ID".
             this.PrimaryKey = numID.ControlDataCol;
             this.Load += new EventHandler(UI_SAL_INV_0103_Load);
@@ -74,38 +75,38 @@ namespace QUADEDOR.Sal
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, true);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
 
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Modify);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                     this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                 }
                 else if (cobVFinishState.ControlValueString == "10")
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
 
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 // In the entry form the audit remark is always read-only, whatever the state.
-                this.txtVAuditRemark.EditMode = ControlEditMode.Browse;
+                this.txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
             }
 
             // In the approval form the fields are always read-only, and the remark opens only in
             // "10". States other than "10" and "20" leave the remark mode as it was.
             if (this.TransCode == "UI_SAL_INV_0103_01")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 if (cobVFinishState.ControlValueString == "10")
                 {
-                    this.txtVAuditRemark.EditMode = ControlEditMode.Modify;
+                    this.txtVAuditRemark.EditMode = ControlEditMode.AnyEdit;
                 }
                 else if (cobVFinishState.ControlValueString == "20")
                 {
-                    this.txtVAuditRemark.EditMode = ControlEditMode.Browse;
+                    this.txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
                 }
             }
 
@@ -194,9 +195,9 @@ namespace QUADEDOR.Sal
                         this.cbc_NSaleOffice.SelectedIndex = 0;
                     }
                     this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNDealerId.EditMode = ControlEditMode.Browse;
+                    this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
                     this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNORGQ.EditMode = ControlEditMode.Browse;
+                    this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQ)
@@ -209,7 +210,7 @@ namespace QUADEDOR.Sal
                 // The field itself gets 0 when the operator is tied to a sale office, otherwise
                 // the person's organisation id.
                 decimal n_organ = 0;
-                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(ref n_organ))
+                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(out n_organ))
                 {
                     this.n_organ = 0;
                 }
@@ -228,9 +229,9 @@ namespace QUADEDOR.Sal
                 // personOrgInfo is only assigned in the branches above, so this branch reads it as
                 // left by earlier code.
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDealerId.EditMode = ControlEditMode.Browse;
+                this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNORGQ.EditMode = ControlEditMode.Browse;
+                this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 this.cbc_NSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
                 if (this.cbc_NSaleOffice.ComboxItemsCount > 0)
                 {
@@ -268,8 +269,8 @@ namespace QUADEDOR.Sal
             this.gpbSTDPMaintain.ControlsEditModeBackupToMemory();
             // The default search range is the first to the last day of the current month, taken
             // from the system date.
-            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthFirstDay);
-            this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEndDay);
+            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             this.cobVFinishState.BindingSource("VMONITORSTATE");
             SetToolButtonVisble();
             SetcobVFINISHSTATEQ();
@@ -346,27 +347,27 @@ namespace QUADEDOR.Sal
                 // right even when the state did not change on entering the tab.
                 if (this.TransCode == "UI_SAL_INV_0103")
                 {
-                    this.txtVAuditRemark.EditMode = ControlEditMode.Browse;
+                    this.txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (this.TransCode == "UI_SAL_INV_0103_01")
                 {
                     if (cobVFinishState.ControlValueString == "10")
                     {
-                        this.txtVAuditRemark.EditMode = ControlEditMode.Modify;
+                        this.txtVAuditRemark.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        this.txtVAuditRemark.EditMode = ControlEditMode.Browse;
+                        this.txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
                     }
                 }
             }
             // When the query dealer is locked, the maintain dealer is reset to the user's own
             // organisation on every tab change. This keeps a user from entering bills for another
             // dealer.
-            if (qsNORGQ.EditMode == ControlEditMode.Browse)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDealerId.EditMode = ControlEditMode.Browse;
+                this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -378,7 +379,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Workflow actions run only on a record that is being viewed. A record with pending
             // edits must be saved first.
-            if (this.gpbSTDPMaintain.RecordState != ContainerState.Viewing)
+            if (this.gpbSTDPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 workFlowBar.NeedContinue = false;
@@ -410,7 +411,7 @@ namespace QUADEDOR.Sal
                     SOLRIFEN.UI.Common.ToolButton.Insert,
                     SOLRIFEN.UI.Common.ToolButton.Delete,
                     SOLRIFEN.UI.Common.ToolButton.Close,
-                    SOLRIFEN.UI.Common.ToolButton.ShenHe,
+                    SOLRIFEN.UI.Common.ToolButton.Check,
                     SOLRIFEN.UI.Common.ToolButton.QuXiao,
                     SOLRIFEN.UI.Common.ToolButton.Run,
                     SOLRIFEN.UI.Common.ToolButton.XiaZai,
@@ -487,10 +488,10 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.SelectedIndex = 0;
             // Same lock as on tab change. A new row always starts with the user's own organisation
             // as dealer.
-            if (qsNORGQ.EditMode == ControlEditMode.Browse)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDealerId.EditMode = ControlEditMode.Browse;
+                this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
             this.numNCompanyId.ControlValue = this.loginKey.CompanyId;
             return true;

@@ -105,11 +105,11 @@ namespace QUADEDOR.Sal
         {
             if (bFlag)
             {
-                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Show, SOLRIFEN.UI.Common.ToolButton.Exit };
+                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Show, SOLRIFEN.UI.Common.ToolButton.Close };
             }
             else
             {
-                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Show, SOLRIFEN.UI.Common.ToolButton.Exit };
+                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Show, SOLRIFEN.UI.Common.ToolButton.Close };
             }
         }
 
@@ -140,32 +140,32 @@ namespace QUADEDOR.Sal
             // control can remain when a later one reports an error.
             string msg="";
    
-            blsort =pictureZoomControl1.SaveAttchement(nMainid,ref msg);
+            blsort =pictureZoomControl1.SaveAttchement(nMainid,out msg);
             if (!blsort)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError("10402", new string[] { msg });
                 return false;
             }
 
-            blsort = pictureZoomControl2.SaveAttchement(nMainid, ref msg);
+            blsort = pictureZoomControl2.SaveAttchement(nMainid, out msg);
             if (!blsort)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError("10402", new string[] { msg });
                 return false;
             }
-            blsort = pictureZoomControl3.SaveAttchement(nMainid, ref msg);
+            blsort = pictureZoomControl3.SaveAttchement(nMainid, out msg);
             if (!blsort)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError("10402", new string[] { msg });
                 return false;
             }
-            blsort = pictureZoomControl4.SaveAttchement(nMainid, ref msg);
+            blsort = pictureZoomControl4.SaveAttchement(nMainid, out msg);
             if (!blsort)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError("10402", new string[] { msg });
                 return false;
             }
-            blsort = pictureZoomControl5.SaveAttchement(nMainid, ref msg);
+            blsort = pictureZoomControl5.SaveAttchement(nMainid, out msg);
             if (!blsort)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError("10402", new string[] { msg });
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.txt1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt1.ControlLabel = "";
             this.txt1.DisplayOnly = false;
-            this.txt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt1.ErroCode = 0;
             this.txt1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt1.LabelWidth = 0;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
             this.pictureZoomControl1.ControlLabel = "";
             this.pictureZoomControl1.DisplayOnly = false;
             this.pictureZoomControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureZoomControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.pictureZoomControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pictureZoomControl1.ErroCode = 0;
             this.pictureZoomControl1.FileClass = "";
             this.pictureZoomControl1.LanguageColumn = "";
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.txt2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt2.ControlLabel = "";
             this.txt2.DisplayOnly = false;
-            this.txt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt2.ErroCode = 0;
             this.txt2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt2.LabelWidth = 0;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.pictureZoomControl2.ControlLabel = "";
             this.pictureZoomControl2.DisplayOnly = false;
             this.pictureZoomControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureZoomControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.pictureZoomControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pictureZoomControl2.ErroCode = 0;
             this.pictureZoomControl2.FileClass = "";
             this.pictureZoomControl2.LanguageColumn = "VPhotoPath";
@@ -369,7 +369,7 @@ namespace QUADEDOR.Sal
             this.txt3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt3.ControlLabel = "";
             this.txt3.DisplayOnly = false;
-            this.txt3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txt3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt3.ErroCode = 0;
             this.txt3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt3.LabelWidth = 0;
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.pictureZoomControl3.ControlLabel = "";
             this.pictureZoomControl3.DisplayOnly = false;
             this.pictureZoomControl3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureZoomControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.pictureZoomControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pictureZoomControl3.ErroCode = 0;
             this.pictureZoomControl3.FileClass = "";
             this.pictureZoomControl3.LanguageColumn = "VPhotoPath";
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.txt4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt4.ControlLabel = "";
             this.txt4.DisplayOnly = false;
-            this.txt4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txt4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt4.ErroCode = 0;
             this.txt4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt4.LabelWidth = 0;
@@ -463,7 +463,7 @@ namespace QUADEDOR.Sal
             this.pictureZoomControl4.ControlLabel = "";
             this.pictureZoomControl4.DisplayOnly = false;
             this.pictureZoomControl4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureZoomControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.pictureZoomControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pictureZoomControl4.ErroCode = 0;
             this.pictureZoomControl4.FileClass = "";
             this.pictureZoomControl4.LanguageColumn = "VPhotoPath";
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
             this.txt5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt5.ControlLabel = "";
             this.txt5.DisplayOnly = false;
-            this.txt5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txt5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt5.ErroCode = 0;
             this.txt5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt5.LabelWidth = 0;
@@ -509,7 +509,7 @@ namespace QUADEDOR.Sal
             this.pictureZoomControl5.ControlLabel = "";
             this.pictureZoomControl5.DisplayOnly = false;
             this.pictureZoomControl5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureZoomControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.pictureZoomControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pictureZoomControl5.ErroCode = 0;
             this.pictureZoomControl5.FileClass = "";
             this.pictureZoomControl5.LanguageColumn = "VPhotoPath";

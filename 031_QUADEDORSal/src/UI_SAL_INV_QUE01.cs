@@ -12,6 +12,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -41,7 +43,7 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.SysQuery, ToolButton.SysExcelLoad, ToolButton.SysExcel, ToolButton.SysExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "LookPic" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -50,7 +52,7 @@ namespace QUADEDOR.Sal
 
             bool flag = true;
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.SysExit)
+            if (btn == ToolButton.Close)
             {
                 this.Close();
             }
@@ -120,7 +122,7 @@ namespace QUADEDOR.Sal
             decimal userid = RunTimeInformation.CompanyId;
             string strUserId = userid.ToString();
             // The date range defaults to the first through the last day of the current month.
-            tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstMonthDay), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.CurMonthEndDay));
+            tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd));
             this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
             // Index 0 is set only when the list has items; otherwise the control stays at -1.
             if (this.cobNSaleOffice.ComboxItemsCount > 0)
@@ -301,7 +303,7 @@ namespace QUADEDOR.Sal
             this.qsOrganId.ControlDataCol = "|";
             this.qsOrganId.ControlLabel = "商务代表处";
             this.qsOrganId.DisplayOnly = false;
-            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganId.ErroCode = 0;
             this.qsOrganId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganId.IsShowError = true;
@@ -326,7 +328,7 @@ namespace QUADEDOR.Sal
             this.qsDealerId.ControlDataCol = "|";
             this.qsDealerId.ControlLabel = "经销商代码";
             this.qsDealerId.DisplayOnly = false;
-            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerId.ErroCode = 0;
             this.qsDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerId.IsShowError = true;
@@ -354,7 +356,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "#销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 70;
             this.cobNSaleOffice.LanguageColumn = "cobNSaleOffice";
@@ -395,7 +397,7 @@ namespace QUADEDOR.Sal
             this.cobVsaleareaQ.ControlLabel = "产品大类";
             this.cobVsaleareaQ.DisplayOnly = false;
             this.cobVsaleareaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVsaleareaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVsaleareaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVsaleareaQ.ErroCode = 0;
             this.cobVsaleareaQ.LabelWidth = 100;
             this.cobVsaleareaQ.LanguageColumn = "";
@@ -416,7 +418,7 @@ namespace QUADEDOR.Sal
             this.numage1.ControlLabel = "买断库龄";
             this.numage1.DecimalPlaces = 0;
             this.numage1.DisplayOnly = false;
-            this.numage1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numage1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numage1.ErroCode = 0;
             this.numage1.LabelWidth = 100;
             this.numage1.LanguageColumn = "";
@@ -438,7 +440,7 @@ namespace QUADEDOR.Sal
             this.numage1.TabIndex = 9;
             this.numage1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numage1.ThousandSeparator = false;
-            this.numage1.validType = SOLRIFEN.UI.UserControls.ValidType.Positive;
+            this.numage1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numage2
             // 
@@ -447,7 +449,7 @@ namespace QUADEDOR.Sal
             this.numage2.ControlLabel = "库龄";
             this.numage2.DecimalPlaces = 0;
             this.numage2.DisplayOnly = false;
-            this.numage2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numage2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numage2.ErroCode = 0;
             this.numage2.LabelWidth = 100;
             this.numage2.LanguageColumn = "";
@@ -469,7 +471,7 @@ namespace QUADEDOR.Sal
             this.numage2.TabIndex = 10;
             this.numage2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numage2.ThousandSeparator = false;
-            this.numage2.validType = SOLRIFEN.UI.UserControls.ValidType.Positive;
+            this.numage2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_INV_QUE01
             // 

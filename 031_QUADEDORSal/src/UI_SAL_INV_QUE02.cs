@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 using Point = System.Drawing.Point;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal;
 
@@ -101,7 +102,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		qsOrganId.ControlDataCol = "|";
 		qsOrganId.ControlLabel = "商务代表处";
 		qsOrganId.DisplayOnly = false;
-		qsOrganId.EditMode = ControlEditMode.ReadWrite;
+		qsOrganId.EditMode = ControlEditMode.AnyEdit;
 		qsOrganId.ErroCode = 0;
 		((Control)qsOrganId).ImeMode = ImeMode.Disable;
 		qsOrganId.IsShowError = true;
@@ -117,13 +118,13 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((Control)qsOrganId).Size = new System.Drawing.Size(339, 27);
 		qsOrganId.SubordinateLength = 163;
 		((Control)qsOrganId).TabIndex = 2;
-		qsOrganId.validType = ValidType.Text;
+		qsOrganId.validType = ValidType.DefaultValidate;
 		qsDealerId.CharacterCase = CharacterCasing.Upper;
 		qsDealerId.ChildControlName = "none";
 		qsDealerId.ControlDataCol = "|";
 		qsDealerId.ControlLabel = "经销商代码";
 		qsDealerId.DisplayOnly = false;
-		qsDealerId.EditMode = ControlEditMode.ReadWrite;
+		qsDealerId.EditMode = ControlEditMode.AnyEdit;
 		qsDealerId.ErroCode = 0;
 		((Control)qsDealerId).ImeMode = ImeMode.Disable;
 		qsDealerId.IsShowError = true;
@@ -139,7 +140,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((Control)qsDealerId).Size = new System.Drawing.Size(339, 27);
 		qsDealerId.SubordinateLength = 163;
 		((Control)qsDealerId).TabIndex = 3;
-		qsDealerId.validType = ValidType.Text;
+		qsDealerId.validType = ValidType.DefaultValidate;
 		((ComboBoxCommonControl)cobNSaleOffice).BindingAndSetOriginalValue = false;
 		((ComboBoxCommonControl)cobNSaleOffice).CharacterCase = CharacterCasing.Normal;
 		((ComboBoxCommonControl)cobNSaleOffice).ChildControlName = "none";
@@ -148,7 +149,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((ComboBoxCommonControl)cobNSaleOffice).ControlLabel = "#销售总部";
 		((ComboBoxCommonControl)cobNSaleOffice).DisplayOnly = false;
 		((ComboBoxCommonControl)cobNSaleOffice).DropDwonStyle = ComboBoxStyle.DropDownList;
-		((ComboBoxCommonControl)cobNSaleOffice).EditMode = ControlEditMode.ReadWrite;
+		((ComboBoxCommonControl)cobNSaleOffice).EditMode = ControlEditMode.AnyEdit;
 		((ComboBoxCommonControl)cobNSaleOffice).ErroCode = 0;
 		((ComboBoxCommonControl)cobNSaleOffice).LabelWidth = 70;
 		((CommonControl)cobNSaleOffice).LanguageColumn = "cobNSaleOffice";
@@ -160,7 +161,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		cobNSaleOffice.SelectedIndex = -1;
 		((Control)cobNSaleOffice).Size = new System.Drawing.Size(149, 27);
 		((Control)cobNSaleOffice).TabIndex = 6;
-		((ComboBoxCommonControl)cobNSaleOffice).validType = ValidType.Text;
+		((ComboBoxCommonControl)cobNSaleOffice).validType = ValidType.DefaultValidate;
 		((Control)cobNSaleOffice).Visible = false;
 		tdcDate.ControlLabel = "查询日期";
 		tdcDate.DateBoxLength = 208;
@@ -183,7 +184,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((ComboBoxCommonControl)cobVsaleareaQ).ControlLabel = "产品大类";
 		((ComboBoxCommonControl)cobVsaleareaQ).DisplayOnly = false;
 		((ComboBoxCommonControl)cobVsaleareaQ).DropDwonStyle = ComboBoxStyle.DropDownList;
-		((ComboBoxCommonControl)cobVsaleareaQ).EditMode = ControlEditMode.ReadWrite;
+		((ComboBoxCommonControl)cobVsaleareaQ).EditMode = ControlEditMode.AnyEdit;
 		((ComboBoxCommonControl)cobVsaleareaQ).ErroCode = 0;
 		((ComboBoxCommonControl)cobVsaleareaQ).LabelWidth = 100;
 		((CommonControl)cobVsaleareaQ).LanguageColumn = "";
@@ -195,13 +196,13 @@ public class UI_SAL_INV_QUE02 : DGMF
 		cobVsaleareaQ.SelectedIndex = -1;
 		((Control)cobVsaleareaQ).Size = new System.Drawing.Size(232, 27);
 		((Control)cobVsaleareaQ).TabIndex = 8;
-		((ComboBoxCommonControl)cobVsaleareaQ).validType = ValidType.Text;
+		((ComboBoxCommonControl)cobVsaleareaQ).validType = ValidType.DefaultValidate;
 		numage1.CharacterCase = CharacterCasing.Normal;
 		numage1.ControlDataCol = "";
 		numage1.ControlLabel = "买断库龄";
 		numage1.DecimalPlaces = 0;
 		numage1.DisplayOnly = false;
-		numage1.EditMode = ControlEditMode.ReadWrite;
+		numage1.EditMode = ControlEditMode.AnyEdit;
 		numage1.ErroCode = 0;
 		numage1.LabelWidth = 100;
 		((CommonControl)numage1).LanguageColumn = "";
@@ -217,13 +218,13 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((Control)numage1).TabIndex = 9;
 		numage1.TextAlign = HorizontalAlignment.Right;
 		numage1.ThousandSeparator = false;
-		numage1.validType = ValidType.Number;
+		numage1.validType = ValidType.NumberValidate;
 		numage2.CharacterCase = CharacterCasing.Normal;
 		numage2.ControlDataCol = "";
 		numage2.ControlLabel = "库龄";
 		numage2.DecimalPlaces = 0;
 		numage2.DisplayOnly = false;
-		numage2.EditMode = ControlEditMode.ReadWrite;
+		numage2.EditMode = ControlEditMode.AnyEdit;
 		numage2.ErroCode = 0;
 		numage2.LabelWidth = 100;
 		((CommonControl)numage2).LanguageColumn = "";
@@ -239,7 +240,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((Control)numage2).TabIndex = 10;
 		numage2.TextAlign = HorizontalAlignment.Right;
 		numage2.ThousandSeparator = false;
-		numage2.validType = ValidType.Number;
+		numage2.validType = ValidType.NumberValidate;
 		((ComboBoxCommonControl)cobVfinistateQ).BindingAndSetOriginalValue = false;
 		((ComboBoxCommonControl)cobVfinistateQ).CharacterCase = CharacterCasing.Normal;
 		((ComboBoxCommonControl)cobVfinistateQ).ChildControlName = "none";
@@ -248,7 +249,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((ComboBoxCommonControl)cobVfinistateQ).ControlLabel = "买单状态";
 		((ComboBoxCommonControl)cobVfinistateQ).DisplayOnly = false;
 		((ComboBoxCommonControl)cobVfinistateQ).DropDwonStyle = ComboBoxStyle.DropDownList;
-		((ComboBoxCommonControl)cobVfinistateQ).EditMode = ControlEditMode.ReadWrite;
+		((ComboBoxCommonControl)cobVfinistateQ).EditMode = ControlEditMode.AnyEdit;
 		((ComboBoxCommonControl)cobVfinistateQ).ErroCode = 0;
 		((ComboBoxCommonControl)cobVfinistateQ).LabelWidth = 70;
 		((CommonControl)cobVfinistateQ).LanguageColumn = "";
@@ -260,7 +261,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		cobVfinistateQ.SelectedIndex = -1;
 		((Control)cobVfinistateQ).Size = new System.Drawing.Size(196, 27);
 		((Control)cobVfinistateQ).TabIndex = 11;
-		((ComboBoxCommonControl)cobVfinistateQ).validType = ValidType.Text;
+		((ComboBoxCommonControl)cobVfinistateQ).validType = ValidType.DefaultValidate;
 		((ContainerControl)this).AutoScaleDimensions = new SizeF(6f, 12f);
 		((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
 		((Form)this).ClientSize = new System.Drawing.Size(792, 573);
@@ -308,12 +309,12 @@ public class UI_SAL_INV_QUE02 : DGMF
 	{
 		base.CommonButtons = new ToolButton[6]
 		{
-			ToolButton.buttonRetrieve,
-			ToolButton.buttonExport,
-			ToolButton.buttonPrint,
-			ToolButton.buttonPrintPreview,
+			ToolButton.Refresh,
+			ToolButton.ExportToExcel,
+			ToolButton.Print,
+			ToolButton.Preview,
 			ToolButton.buttonColSet,
-			ToolButton.buttonClose
+			ToolButton.Close
 		};
 		base.SelfDefineButtons = new string[1][] { new string[1] { "LookPic" } };
 	}
@@ -321,7 +322,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 	protected override bool ToolStripItemClick(int itemIndex)
 	{
 		bool result = true;
-		if ((ToolButton)itemIndex == ToolButton.buttonClose)
+		if ((ToolButton)itemIndex == ToolButton.Close)
 		{
 			((Form)this).Close();
 		}
@@ -389,7 +390,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 		((ComboBoxCommonControl)cobVfinistateQ).FilterControlValue = new string[3] { "10", "20", "30" };
 		((ComboBoxCommonControl)cobVfinistateQ).BindingSource("VBUYBILLSTATE");
 		// The date range defaults to the first through last day of the current month.
-		tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfThisMonth), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfThisMonth));
+		tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd));
 		((ComboBoxCommonControl)cobNSaleOffice).BindingSource("26510", new string[3]
 		{
 			RunTimeInformation.Language,
@@ -494,7 +495,7 @@ public class UI_SAL_INV_QUE02 : DGMF
 					new ExpGroupColumn("vbuydealer", "vbuydealer", "")
 				};
 				List<CellExpCompute> list = new List<CellExpCompute>();
-				list.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.eSum));
+				list.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
 				dgvMaintain.SetDataSource("DO_UI_SAL_INV_QUE02", dataSet.Tables[0], list, groupCol, true);
 				flag = true;
 			}

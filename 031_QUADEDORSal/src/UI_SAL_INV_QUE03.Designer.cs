@@ -77,7 +77,7 @@ namespace QUADEDOR.Sal
             this.qsOrganId.ControlDataCol = "|";
             this.qsOrganId.ControlLabel = "商务代表处";
             this.qsOrganId.DisplayOnly = false;
-            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganId.ErroCode = 0;
             this.qsOrganId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganId.IsShowError = true;
@@ -102,7 +102,7 @@ namespace QUADEDOR.Sal
             this.qsDealerId.ControlDataCol = "|";
             this.qsDealerId.ControlLabel = "经销商代码";
             this.qsDealerId.DisplayOnly = false;
-            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerId.ErroCode = 0;
             this.qsDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerId.IsShowError = true;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "#销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 70;
             this.cobNSaleOffice.LanguageColumn = "cobNSaleOffice";
@@ -240,9 +240,9 @@ namespace QUADEDOR.Sal
             { 
                 SOLRIFEN.UI.Common.ToolButton.QueryDetail, 
                 SOLRIFEN.UI.Common.ToolButton.Detail, 
-                SOLRIFEN.UI.Common.ToolButton.ExportExcel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.SplitLine,
-                SOLRIFEN.UI.Common.ToolButton.Exit            
+                SOLRIFEN.UI.Common.ToolButton.Close            
             };
 
             this.SelfDefineButtons = new string[1][]    //  单一添加按钮，可以避免在其他表单出现此按钮
@@ -256,7 +256,7 @@ namespace QUADEDOR.Sal
             bool bSuccess = true;
             SOLRIFEN.UI.Common.ToolButton tb = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             //退出
-            if (tb == SOLRIFEN.UI.Common.ToolButton.Exit)
+            if (tb == SOLRIFEN.UI.Common.ToolButton.Close)
             {
                 this.Close();
             }
@@ -309,8 +309,8 @@ namespace QUADEDOR.Sal
 
             string companyid = CompanyId.ToString();
 
-            this.tdcDate.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Begin),
-                SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.End));
+            this.tdcDate.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin),
+                SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd));
             this.cobNSaleOffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
             if (this.cobNSaleOffice.ComboxItemsCount > 0)
             {

@@ -9,9 +9,9 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.Application;
 using System.ServiceModel;
 using System.ComponentModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -48,7 +48,7 @@ namespace QUADEDOR.Sal
             // The login key is read before BindingMySouce runs, because both customer pickers
             // filter by loginKey.CompanyId.
             loginKey = base.GetLoginKey<LoginKey>();
-            base.SelectedStyle = STStyle.OnlyDetail;
+            base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
 
 
@@ -67,10 +67,10 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, 
-                                                  ToolButton.buttonDelete,ToolButton.buttonModify,
-                                                  ToolButton.buttonSave,ToolButton.buttonPrint,
-                                                  ToolButton.buttonCancel,ToolButton.buttonExit,
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, 
+                                                  ToolButton.Delete,ToolButton.Modify,
+                                                  ToolButton.Save,ToolButton.Print,
+                                                  ToolButton.Cancel,ToolButton.Close,
                                                   ToolButton.buttonCancelAll
             };
         }
@@ -84,13 +84,13 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     this.DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = this.DoDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
 
@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
             // example, a system date of the 17th gives the 1st to the 17th.
             System.DateTime sDate = GlobalClass.GetSysDate();
 
-            System.DateTime sMonth = GlobalClass.TruncDateTime(sDate, DateTimeType.Month);
+            System.DateTime sMonth = GlobalClass.TruncDateTime(sDate, DateTimeType.MonthBegin);
             this.tdtDDate.SetDefaultValue(sMonth, sDate);
 
             // An empty list is bound so the grid has its columns before any query runs; the grid
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomerQ.ControlDataCol = "|";
             this.qsNCustomerQ.ControlLabel = "客户1";
             this.qsNCustomerQ.DisplayOnly = false;
-            this.qsNCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCustomerQ.ErroCode = 0;
             this.qsNCustomerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCustomerQ.IsShowError = true;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomerQ.Size = new System.Drawing.Size(349, 27);
             this.qsNCustomerQ.SubordinateLength = 163;
             this.qsNCustomerQ.TabIndex = 1;
-            this.qsNCustomerQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCustomerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // dtDDate
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
             this.dtDDate.ControlDataCol = "DDATE";
             this.dtDDate.ControlLabel = "洽谈日期1";
             this.dtDDate.DisplayOnly = false;
-            this.dtDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDDate.ErroCode = 0;
             this.dtDDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDDate.LabelWidth = 100;
@@ -525,7 +525,7 @@ namespace QUADEDOR.Sal
             this.dtDDate.ShowUpDown = false;
             this.dtDDate.Size = new System.Drawing.Size(201, 27);
             this.dtDDate.TabIndex = 4;
-            this.dtDDate.validType = SOLRIFEN.UI.UserControls.ValidType.Knowledge;
+            this.dtDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // qsNCustomer
@@ -535,7 +535,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomer.ControlDataCol = "NCUSTOMER|VCUSTOMERNAME|VCUSTOMER";
             this.qsNCustomer.ControlLabel = "客户1";
             this.qsNCustomer.DisplayOnly = false;
-            this.qsNCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCustomer.ErroCode = 0;
             this.qsNCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCustomer.IsShowError = true;
@@ -551,7 +551,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomer.Size = new System.Drawing.Size(349, 27);
             this.qsNCustomer.SubordinateLength = 163;
             this.qsNCustomer.TabIndex = 3;
-            this.qsNCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPlace
             // 
@@ -560,7 +560,7 @@ namespace QUADEDOR.Sal
             this.txtVPlace.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlace.ControlLabel = "洽谈地点1";
             this.txtVPlace.DisplayOnly = false;
-            this.txtVPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPlace.ErroCode = 0;
             this.txtVPlace.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlace.LabelWidth = 80;
@@ -585,7 +585,7 @@ namespace QUADEDOR.Sal
             this.txtVPerson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPerson.ControlLabel = "洽谈人员1";
             this.txtVPerson.DisplayOnly = false;
-            this.txtVPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPerson.ErroCode = 0;
             this.txtVPerson.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPerson.LabelWidth = 80;
@@ -609,7 +609,7 @@ namespace QUADEDOR.Sal
             this.rtxtVContent.ControlDataCol = "VCONTENT";
             this.rtxtVContent.ControlLabel = "洽谈内容1";
             this.rtxtVContent.DisplayOnly = false;
-            this.rtxtVContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxtVContent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVContent.ErroCode = 0;
             this.rtxtVContent.ForceLengthLimit = false;
             this.rtxtVContent.LabelWidth = 80;
@@ -622,7 +622,7 @@ namespace QUADEDOR.Sal
             this.rtxtVContent.SelectionStart = 0;
             this.rtxtVContent.Size = new System.Drawing.Size(559, 63);
             this.rtxtVContent.TabIndex = 7;
-            this.rtxtVContent.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVContent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRemark
             // 
@@ -631,7 +631,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 80;
@@ -655,7 +655,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.ControlDataCol = "DOPERATOR";
             this.dtDOperator.ControlLabel = "操作日期1";
             this.dtDOperator.DisplayOnly = false;
-            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperator.ErroCode = 0;
             this.dtDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperator.LabelWidth = 90;
@@ -670,7 +670,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.TabIndex = 17;
             this.dtDOperator.TabStop = false;
 
-            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Knowledge;
+            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperator
             // 
@@ -679,7 +679,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -696,7 +696,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 160;
             this.qsNOperator.TabIndex = 16;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtDDate
             // 

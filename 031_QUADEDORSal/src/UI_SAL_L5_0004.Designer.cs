@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishStateQ.ControlLabel = "状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 80;
             this.cobVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -217,7 +217,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishStateQ.SelectedIndex = -1;
             this.cobVFinishStateQ.Size = new System.Drawing.Size(212, 27);
             this.cobVFinishStateQ.TabIndex = 1;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCustomerQ
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomerQ.ControlDataCol = "NCUSTOMER|VCUSTOMERNAME|VCUSTOMER";
             this.qsNCustomerQ.ControlLabel = "客户1";
             this.qsNCustomerQ.DisplayOnly = false;
-            this.qsNCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+            this.qsNCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCustomerQ.ErroCode = 0;
             this.qsNCustomerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCustomerQ.IsShowError = true;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomerQ.Size = new System.Drawing.Size(349, 27);
             this.qsNCustomerQ.SubordinateLength = 163;
             this.qsNCustomerQ.TabIndex = 4;
-            this.qsNCustomerQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCustomerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCustomer
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomer.ControlDataCol = "NCUSTOMER|VCUSTOMERNAME|VCUSTOMER";
             this.qsNCustomer.ControlLabel = "客户1";
             this.qsNCustomer.DisplayOnly = false;
-            this.qsNCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+            this.qsNCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCustomer.ErroCode = 0;
             this.qsNCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCustomer.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomer.Size = new System.Drawing.Size(389, 27);
             this.qsNCustomer.SubordinateLength = 163;
             this.qsNCustomer.TabIndex = 4;
-            this.qsNCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDRequire
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.dtDRequire.ControlDataCol = "DREQUIRE";
             this.dtDRequire.ControlLabel = "要货日期1";
             this.dtDRequire.DisplayOnly = false;
-            this.dtDRequire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+            this.dtDRequire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDRequire.ErroCode = 0;
             this.dtDRequire.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDRequire.LabelWidth = 120;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.dtDRequire.ShowUpDown = false;
             this.dtDRequire.Size = new System.Drawing.Size(252, 27);
             this.dtDRequire.TabIndex = 5;
-            this.dtDRequire.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDRequire.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDMonth
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.Sal
             this.dtDMonth.ControlLabel = "排产月份1";
             this.dtDMonth.CustomFormat = "yyyyMM";
             this.dtDMonth.DisplayOnly = false;
-            this.dtDMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMonth.ErroCode = 0;
             this.dtDMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDMonth.LabelWidth = 120;
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.dtDMonth.Size = new System.Drawing.Size(224, 27);
             this.dtDMonth.TabIndex = 6;
             this.dtDMonth.TabStop = false;
-            this.dtDMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFactory
             // 
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.cobVFactory.ControlLabel = "生产厂1";
             this.cobVFactory.DisplayOnly = false;
             this.cobVFactory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+            this.cobVFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFactory.ErroCode = 0;
             this.cobVFactory.LabelWidth = 120;
             this.cobVFactory.LanguageColumn = "VFACTORY";
@@ -335,7 +335,7 @@ namespace QUADEDOR.Sal
             this.cobVFactory.SelectedIndex = -1;
             this.cobVFactory.Size = new System.Drawing.Size(252, 27);
             this.cobVFactory.TabIndex = 7;
-            this.cobVFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRemark
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 120;
@@ -369,7 +369,7 @@ namespace QUADEDOR.Sal
             this.qsNAuditCus.ControlDataCol = "NAUDITCUS|VAUDITCUSNAME|VAUDITCUS";
             this.qsNAuditCus.ControlLabel = "高端客户部审核人1";
             this.qsNAuditCus.DisplayOnly = false;
-            this.qsNAuditCus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAuditCus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAuditCus.ErroCode = 0;
             this.qsNAuditCus.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAuditCus.IsShowError = true;
@@ -386,7 +386,7 @@ namespace QUADEDOR.Sal
             this.qsNAuditCus.SubordinateLength = 163;
             this.qsNAuditCus.TabIndex = 10;
             this.qsNAuditCus.TabStop = false;
-            this.qsNAuditCus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAuditCus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDAuditCus
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.dtDAuditCus.ControlDataCol = "DAUDITCUS";
             this.dtDAuditCus.ControlLabel = "高端客户部审核日期1";
             this.dtDAuditCus.DisplayOnly = false;
-            this.dtDAuditCus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDAuditCus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAuditCus.ErroCode = 0;
             this.dtDAuditCus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAuditCus.LabelWidth = 120;
@@ -408,7 +408,7 @@ namespace QUADEDOR.Sal
             this.dtDAuditCus.Size = new System.Drawing.Size(252, 27);
             this.dtDAuditCus.TabIndex = 11;
             this.dtDAuditCus.TabStop = false;
-            this.dtDAuditCus.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDAuditCus.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAuditCusOpi
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditCusOpi.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditCusOpi.ControlLabel = "高端客户部审核意见1";
             this.txtVAuditCusOpi.DisplayOnly = false;
-            this.txtVAuditCusOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAuditCusOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditCusOpi.ErroCode = 0;
             this.txtVAuditCusOpi.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditCusOpi.LabelWidth = 120;
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditSalOpi.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditSalOpi.ControlLabel = "销售支持审核意见1";
             this.txtVAuditSalOpi.DisplayOnly = false;
-            this.txtVAuditSalOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAuditSalOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditSalOpi.ErroCode = 0;
             this.txtVAuditSalOpi.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditSalOpi.LabelWidth = 120;
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.dtDAuditSal.ControlDataCol = "DAUDITSAL";
             this.dtDAuditSal.ControlLabel = "销售支持审核日期1";
             this.dtDAuditSal.DisplayOnly = false;
-            this.dtDAuditSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDAuditSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAuditSal.ErroCode = 0;
             this.dtDAuditSal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAuditSal.LabelWidth = 120;
@@ -482,7 +482,7 @@ namespace QUADEDOR.Sal
             this.dtDAuditSal.Size = new System.Drawing.Size(252, 27);
             this.dtDAuditSal.TabIndex = 14;
             this.dtDAuditSal.TabStop = false;
-            this.dtDAuditSal.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDAuditSal.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNAuditSal
             // 
@@ -491,7 +491,7 @@ namespace QUADEDOR.Sal
             this.qsNAuditSal.ControlDataCol = "NAUDITSAL|VAUDITSALNAME|VAUDITSAL";
             this.qsNAuditSal.ControlLabel = "销售支持审核人1";
             this.qsNAuditSal.DisplayOnly = false;
-            this.qsNAuditSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAuditSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAuditSal.ErroCode = 0;
             this.qsNAuditSal.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAuditSal.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Sal
             this.qsNAuditSal.SubordinateLength = 163;
             this.qsNAuditSal.TabIndex = 13;
             this.qsNAuditSal.TabStop = false;
-            this.qsNAuditSal.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAuditSal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAuditLeaderOpi
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditLeaderOpi.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditLeaderOpi.ControlLabel = "公司领导审核意见1";
             this.txtVAuditLeaderOpi.DisplayOnly = false;
-            this.txtVAuditLeaderOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAuditLeaderOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditLeaderOpi.ErroCode = 0;
             this.txtVAuditLeaderOpi.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditLeaderOpi.LabelWidth = 120;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Sal
             this.dtDAuditLeader.ControlDataCol = "DAUDITLEADER";
             this.dtDAuditLeader.ControlLabel = "公司领导审核日期1";
             this.dtDAuditLeader.DisplayOnly = false;
-            this.dtDAuditLeader.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDAuditLeader.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAuditLeader.ErroCode = 0;
             this.dtDAuditLeader.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAuditLeader.LabelWidth = 120;
@@ -556,7 +556,7 @@ namespace QUADEDOR.Sal
             this.dtDAuditLeader.Size = new System.Drawing.Size(252, 27);
             this.dtDAuditLeader.TabIndex = 17;
             this.dtDAuditLeader.TabStop = false;
-            this.dtDAuditLeader.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDAuditLeader.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNAuditLeader
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.Sal
             this.qsNAuditLeader.ControlDataCol = "NAUDITLEADER|VAUDITLEADERNAME|VAUDITLEADER";
             this.qsNAuditLeader.ControlLabel = "公司领导审核人1";
             this.qsNAuditLeader.DisplayOnly = false;
-            this.qsNAuditLeader.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAuditLeader.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAuditLeader.ErroCode = 0;
             this.qsNAuditLeader.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAuditLeader.IsShowError = true;
@@ -582,7 +582,7 @@ namespace QUADEDOR.Sal
             this.qsNAuditLeader.SubordinateLength = 163;
             this.qsNAuditLeader.TabIndex = 16;
             this.qsNAuditLeader.TabStop = false;
-            this.qsNAuditLeader.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAuditLeader.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperator
             // 
@@ -591,7 +591,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -608,7 +608,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 160;
             this.qsNOperator.TabIndex = 19;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOperator
             // 
@@ -616,7 +616,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.ControlDataCol = "DOPERATOR";
             this.dtDOperator.ControlLabel = "操作日期1";
             this.dtDOperator.DisplayOnly = false;
-            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperator.ErroCode = 0;
             this.dtDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperator.LabelWidth = 120;
@@ -630,7 +630,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.Size = new System.Drawing.Size(252, 27);
             this.dtDOperator.TabIndex = 20;
             this.dtDOperator.TabStop = false;
-            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -642,7 +642,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 120;
             this.cobVFinishState.LanguageColumn = "VFINISHSTATE";
@@ -655,7 +655,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.Size = new System.Drawing.Size(255, 27);
             this.cobVFinishState.TabIndex = 21;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNO
             // 
@@ -664,7 +664,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "要货单编号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 120;

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -30,7 +31,7 @@ namespace QUADEDOR.Sal
         {
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey>();
 
-            this.SelectedStyle = STStyle.OnlyBrowse; //界面展示风格：此界面只有保存界面
+            this.SelectedStyle = STStyle.STSP; //界面展示风格：此界面只有保存界面
             this.PrimaryKey = "ID";
 
             this.dgvSTDPBrowse.AddSelectField2("FlagSelect", false);
@@ -46,7 +47,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Export, ToolButton.Exit, ToolButton.WFMaintain, ToolButton.WFViewList };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.WFMaintain, ToolButton.WorkFlowTaskList };
             this.SelfDefineButtons = new string[][] { new string[] { "CONFIGLIST" } };
         }
 
@@ -55,7 +56,7 @@ namespace QUADEDOR.Sal
             bool toReturn = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     DoAdd();
                     break;
                 case ToolButton.Delete:
@@ -120,7 +121,7 @@ namespace QUADEDOR.Sal
                 if (row.VFINISHSTATE == "10")
                 {
                     this.gpbSTDPMaintain.Enabled = true;
-                    this.txtVAuditCusOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+                    this.txtVAuditCusOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.txtVAuditCusOpi.Enabled = true;
                 }
                 else
@@ -134,7 +135,7 @@ namespace QUADEDOR.Sal
                 if (cobVFinishState.ControlValueString == "20")
                 {
                     this.gpbSTDPMaintain.Enabled = true;
-                    this.txtVAuditSalOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+                    this.txtVAuditSalOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.txtVAuditSalOpi.Enabled = true;
                 }
                 else
@@ -147,7 +148,7 @@ namespace QUADEDOR.Sal
                 if (cobVFinishState.ControlValueString == "30")
                 {
                     this.gpbSTDPMaintain.Enabled = true;
-                    this.txtVAuditLeaderOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+                    this.txtVAuditLeaderOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.txtVAuditLeaderOpi.Enabled = true;
                 }
                 else
@@ -186,7 +187,7 @@ namespace QUADEDOR.Sal
                 if (cobVFinishState.ControlValueString == "10")
                 {
                     this.gpbSTDPMaintain.Enabled = true;
-                    this.txtVAuditCusOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+                    this.txtVAuditCusOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.txtVAuditCusOpi.Enabled = true;
                 }
                 else
@@ -200,7 +201,7 @@ namespace QUADEDOR.Sal
                 if (cobVFinishState.ControlValueString == "20")
                 {
                     this.gpbSTDPMaintain.Enabled = true;
-                    this.txtVAuditSalOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+                    this.txtVAuditSalOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.txtVAuditSalOpi.Enabled = true;
                 }
                 else
@@ -213,7 +214,7 @@ namespace QUADEDOR.Sal
                 if (cobVFinishState.ControlValueString == "30")
                 {
                     this.gpbSTDPMaintain.Enabled = true;
-                    this.txtVAuditLeaderOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewMode;
+                    this.txtVAuditLeaderOpi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.txtVAuditLeaderOpi.Enabled = true;
                 }
                 else
@@ -266,7 +267,7 @@ namespace QUADEDOR.Sal
         void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             this.AcceptText();
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.None)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");//【6】请鼠标双击选择需要审核的数据后再点击工作流操作！
                 this.workFlowBar.NeedContinue = false;
@@ -346,7 +347,7 @@ namespace QUADEDOR.Sal
           
             this.dtDMonth.ControlValue = GlobalClass.GetStopDateInit(); //当前库存月份
             //计划开始日期为系统日期的次月月首
-            this.dtDRequire.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.EndOfMonth).AddMonths(1);
+            this.dtDRequire.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthEnd).AddMonths(1);
             //操作日期
             this.dtDOperator.ControlValue = sysdate;
             //操作员
@@ -579,7 +580,7 @@ namespace QUADEDOR.Sal
         {
             if (!TransCode.Equals("UI_SAL_L5_0004"))
             {
-                this.ChangeToolStripButtonVisible(ToolButton.New, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
         }

@@ -53,10 +53,10 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[]
          {
-                     ToolButton.buttonInsert,
-                     ToolButton.buttonDelete,
-                     ToolButton.buttonSave,
-                     ToolButton.buttonPrint
+                     ToolButton.Add,
+                     ToolButton.Delete,
+                     ToolButton.Save,
+                     ToolButton.Print
           };
             this.SelfDefineButtons = new string[][]
               {
@@ -90,7 +90,7 @@ namespace QUADEDOR.Sal
             // gives April 1st.
             DateTime sysTime = GlobalClass.GetSysDate();
             dtDMonth.ControlValue = GlobalClass.TruncDateTime(sysTime,
-            SOLRIFEN.UI.Global.DateTimeType.CurrentMonthFirstDay).AddMonths(1);
+            SOLRIFEN.UI.Global.DateTimeType.MonthBegin).AddMonths(1);
 
             // Bind an empty list so the grid shows its columns before any query runs.
             dgvMaintain.SetDataSource<RequirePlan>("DO_UI_SAL_L5_0005",
@@ -238,7 +238,7 @@ namespace QUADEDOR.Sal
             this.qsNCustomer.ControlDataCol = "NCUSTOMER|VCUSTOMERNAME|VCUSTOMER";
             this.qsNCustomer.ControlLabel = "客户1";
             this.qsNCustomer.DisplayOnly = false;
-            this.qsNCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCustomer.ErroCode = 0;
             this.qsNCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCustomer.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Sal
             this.dtDMonth.ControlLabel = "排产月份1";
             this.dtDMonth.CustomFormat = "yyyyMM";
             this.dtDMonth.DisplayOnly = false;
-            this.dtDMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtDMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMonth.ErroCode = 0;
             this.dtDMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDMonth.LabelWidth = 80;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
             this.dtDMonth.ShowUpDown = false;
             this.dtDMonth.Size = new System.Drawing.Size(159, 27);
             this.dtDMonth.TabIndex = 7;
-            this.dtDMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_L5_0005
             // 

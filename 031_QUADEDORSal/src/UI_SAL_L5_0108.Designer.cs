@@ -168,7 +168,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPEQ.ControlLabel               = "类型";
             this.cobVTYPEQ.DisplayOnly                = false;
             this.cobVTYPEQ.DropDwonStyle              = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPEQ.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVTYPEQ.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPEQ.ErroCode                   = ((int)(0));
             this.cobVTYPEQ.LabelWidth                 = 100;
             this.cobVTYPEQ.LanguageColumn             = "VTYPE";
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPEQ.SelectedIndex              = -1;
             this.cobVTYPEQ.Size                       = new System.Drawing.Size(232, 27);
             this.cobVTYPEQ.TabIndex                   = 1;
-            this.cobVTYPEQ.validType                  = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobVTYPEQ.validType                  = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel               = "状态";
             this.cobVFINISHSTATEQ.DisplayOnly                = false;
             this.cobVFINISHSTATEQ.DropDwonStyle              = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVFINISHSTATEQ.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode                   = ((int)(0));
             this.cobVFINISHSTATEQ.LabelWidth                 = 100;
             this.cobVFINISHSTATEQ.LanguageColumn             = "VFINISHSTATE";
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.SelectedIndex              = -1;
             this.cobVFINISHSTATEQ.Size                       = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATEQ.TabIndex                   = 2;
-            this.cobVFINISHSTATEQ.validType                  = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobVFINISHSTATEQ.validType                  = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numID
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel      = "ID";
             this.numID.DecimalPlaces     = 0;
             this.numID.DisplayOnly       = false;
-            this.numID.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numID.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.Enabled           = false;
             this.numID.ErroCode          = ((int)(0));
             this.numID.LabelWidth        = 60;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex                 = 0;
             this.numID.TextAlign                = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator        = false;
-            this.numID.validType                 = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType                 = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ControlDataCol     = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel       = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly        = false;
-            this.dtcDTSTAMP.EditMode           = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDTSTAMP.EditMode           = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode           = ((int)(0));
             this.dtcDTSTAMP.LabelForeColor     = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth         = 60;
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ShowUpDown          = false;
             this.dtcDTSTAMP.Size               = new System.Drawing.Size(192, 27);
             this.dtcDTSTAMP.TabIndex           = 1;
-            this.dtcDTSTAMP.validType           = SOLRIFEN.UI.UserControls.ValidType.IsDate;
+            this.dtcDTSTAMP.validType           = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible            = false;
             // 
             // dtcDOPERATE
@@ -266,7 +266,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ControlDataCol     = "DOPERATE";
             this.dtcDOPERATE.ControlLabel       = "操作日期";
             this.dtcDOPERATE.DisplayOnly        = false;
-            this.dtcDOPERATE.EditMode           = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDOPERATE.EditMode           = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPERATE.Enabled            = false;
             this.dtcDOPERATE.ErroCode           = ((int)(0));
             this.dtcDOPERATE.LabelForeColor     = System.Drawing.SystemColors.ControlText;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ShowUpDown          = false;
             this.dtcDOPERATE.Size               = new System.Drawing.Size(164, 27);
             this.dtcDOPERATE.TabIndex           = 2;
-            this.dtcDOPERATE.validType           = SOLRIFEN.UI.UserControls.ValidType.IsDate;
+            this.dtcDOPERATE.validType           = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNPRICE
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.Sal
             this.numNPRICE.ControlLabel      = "价格";
             this.numNPRICE.DecimalPlaces     = 2;
             this.numNPRICE.DisplayOnly       = false;
-            this.numNPRICE.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNPRICE.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRICE.ErroCode          = ((int)(0));
             this.numNPRICE.LabelWidth        = 60;
             this.numNPRICE.LanguageColumn    = "NPRICE";
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.numNPRICE.TabIndex                 = 3;
             this.numNPRICE.TextAlign                = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRICE.ThousandSeparator        = false;
-            this.numNPRICE.validType                 = SOLRIFEN.UI.UserControls.ValidType.NoEmptyPositiveDecimal;
+            this.numNPRICE.validType                 = SOLRIFEN.UI.UserControls.ValidType.NotNullNumberValidate;
             // 
             // qsNPROPERTYVALUE
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTYVALUE.ControlDataCol   = "NPROPERTYVALUE|VPROPERTYVALUENAME|VPROPERTYVALUE";
             this.qsNPROPERTYVALUE.ControlLabel     = "配置值";
             this.qsNPROPERTYVALUE.DisplayOnly      = false;
-            this.qsNPROPERTYVALUE.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNPROPERTYVALUE.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPROPERTYVALUE.Enabled          = false;
             this.qsNPROPERTYVALUE.ErroCode         = ((int)(0));
             this.qsNPROPERTYVALUE.ImeMode          = System.Windows.Forms.ImeMode.Disable;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTYVALUE.SubordinateLength   = 163;
             this.qsNPROPERTYVALUE.TabIndex         = 4;
             this.qsNPROPERTYVALUE.TabStop          = false;
-            this.qsNPROPERTYVALUE.validType        = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsNPROPERTYVALUE.validType        = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNOPTIONPACKAGE
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.Sal
             this.qsNOPTIONPACKAGE.ControlDataCol   = "NOPTIONPACKAGE|VOPTIONPACKAGENAME|VOPTIONPACKAGE";
             this.qsNOPTIONPACKAGE.ControlLabel     = "选装包";
             this.qsNOPTIONPACKAGE.DisplayOnly      = false;
-            this.qsNOPTIONPACKAGE.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNOPTIONPACKAGE.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPTIONPACKAGE.ErroCode         = ((int)(0));
             this.qsNOPTIONPACKAGE.ImeMode          = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPTIONPACKAGE.IsShowError      = true;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Sal
             this.qsNOPTIONPACKAGE.SubordinateLength   = 163;
             this.qsNOPTIONPACKAGE.TabIndex         = 5;
             this.qsNOPTIONPACKAGE.TabStop          = false;
-            this.qsNOPTIONPACKAGE.validType        = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsNOPTIONPACKAGE.validType        = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNOPERATORID
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATORID.ControlDataCol   = "NOPERATORID|VOPERATORNAME";
             this.qsNOPERATORID.ControlLabel     = "操作员";
             this.qsNOPERATORID.DisplayOnly      = false;
-            this.qsNOPERATORID.EditMode       = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNOPERATORID.EditMode       = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPERATORID.Enabled          = false;
             this.qsNOPERATORID.ErroCode         = ((int)(0));
             this.qsNOPERATORID.ImeMode          = System.Windows.Forms.ImeMode.Disable;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATORID.Size             = new System.Drawing.Size(329, 27);
             this.qsNOPERATORID.SubordinateLength   = 163;
             this.qsNOPERATORID.TabIndex         = 6;
-            this.qsNOPERATORID.validType        = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsNOPERATORID.validType        = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numNCOMPANYID
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.ControlLabel      = "公司Id1";
             this.numNCOMPANYID.DecimalPlaces     = 2;
             this.numNCOMPANYID.DisplayOnly       = false;
-            this.numNCOMPANYID.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNCOMPANYID.EditMode          = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode          = ((int)(0));
             this.numNCOMPANYID.LabelWidth        = 60;
             this.numNCOMPANYID.LanguageColumn    = "NCOMPANYID";
@@ -421,7 +421,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.TabIndex                 = 7;
             this.numNCOMPANYID.TextAlign                = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator        = false;
-            this.numNCOMPANYID.validType                 = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCOMPANYID.validType                 = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible                  = false;
             // 
             // txtVREMARKS
@@ -431,7 +431,7 @@ namespace QUADEDOR.Sal
             this.txtVREMARKS.ControlImeMode   = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARKS.ControlLabel     = "备注";
             this.txtVREMARKS.DisplayOnly      = false;
-            this.txtVREMARKS.EditMode         = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtVREMARKS.EditMode         = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARKS.ErroCode         = ((int)(0));
             this.txtVREMARKS.LabelForeColor   = System.Drawing.SystemColors.ControlText;
             this.txtVREMARKS.LabelWidth       = 60;
@@ -456,7 +456,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTY.ControlDataCol   = "NPROPERTY|VPROPERTYNAME|VPROPERTY";
             this.qsNPROPERTY.ControlLabel     = "配置";
             this.qsNPROPERTY.DisplayOnly      = false;
-            this.qsNPROPERTY.EditMode        = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNPROPERTY.EditMode        = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPROPERTY.ErroCode         = ((int)(0));
             this.qsNPROPERTY.ImeMode          = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROPERTY.IsShowError      = true;
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTY.SubordinateLength   = 163;
             this.qsNPROPERTY.TabIndex         = 9;
             this.qsNPROPERTY.TabStop          = false;
-            this.qsNPROPERTY.validType        = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsNPROPERTY.validType        = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVTYPE
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPE.ControlLabel               = "类型";
             this.cobVTYPE.DisplayOnly                = false;
             this.cobVTYPE.DropDwonStyle              = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPE.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVTYPE.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVTYPE.ErroCode                   = ((int)(0));
             this.cobVTYPE.LabelWidth                 = 60;
             this.cobVTYPE.LanguageColumn             = "VTYPE";
@@ -498,7 +498,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPE.Size                       = new System.Drawing.Size(163, 27);
             this.cobVTYPE.TabIndex                   = 10;
             this.cobVTYPE.TabStop                    = false;
-            this.cobVTYPE.validType                  = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobVTYPE.validType                  = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
 
             // 
             // cobVFINISHSTATE
@@ -511,7 +511,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel               = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly                = false;
             this.cobVFINISHSTATE.DropDwonStyle              = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVFINISHSTATE.EditMode                   = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.Enabled                    = false;
             this.cobVFINISHSTATE.ErroCode                   = ((int)(0));
             this.cobVFINISHSTATE.LabelWidth                 = 60;
@@ -524,7 +524,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.SelectedIndex              = -1;
             this.cobVFINISHSTATE.Size                       = new System.Drawing.Size(163, 27);
             this.cobVFINISHSTATE.TabIndex                   = 11;
-            this.cobVFINISHSTATE.validType                  = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobVFINISHSTATE.validType                  = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
 
 
             // 

@@ -31,7 +31,7 @@ namespace QUADEDOR.Sal
         private void MyInit()
         {
             loginKey                   = GetLoginKey<QUADEDOR.Proxy.SALIxtaRelSVCProxy.LoginKey>();
-            SelectedStyle              = SOLRIFEN.UI.TemplateForms.STMM.STStyle.One;
+            SelectedStyle              = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             PrimaryKey                 = "ID";
             // Adds the check-box column that GetAllSelectedRows2, SelectAllRow and the workflow
             // checks read.
@@ -78,9 +78,9 @@ namespace QUADEDOR.Sal
                                                             ToolButton.Add,
                                                             ToolButton.Delete, 
                                                             ToolButton.Save, 
-                                                            ToolButton.Retrieve,
-                                                            ToolButton.SelectAll,
-                                                            ToolButton.NoSelect
+                                                            ToolButton.Refresh,
+                                                            ToolButton.CheckAll,
+                                                            ToolButton.UncheckAll
                                             };
 
             SelfDefineButtons = new string[][]{
@@ -107,14 +107,14 @@ namespace QUADEDOR.Sal
                     flag = DoSave();
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flag = DoQuery();
                     break;
 
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     flag = DoCheckAll();
                     break;
-                case ToolButton.NoSelect:
+                case ToolButton.UncheckAll:
                     flag = UncheckAll();
                     break;
 
@@ -948,7 +948,7 @@ namespace QUADEDOR.Sal
         private Boolean CheckModifyNotSave()
         {
             // Any unsaved add or edit blocks the workflow action until it is saved.
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.None)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return false;

@@ -143,7 +143,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 0;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.Enabled = false;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPERATE
@@ -196,7 +196,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ControlDataCol = "DOPERATE";
             this.dtcDOPERATE.ControlLabel = "操作日期";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPERATE.Enabled = false;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ShowUpDown = false;
             this.dtcDOPERATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPERATE.TabIndex = 2;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNPRICE
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.numNPRICE.ControlLabel = "价格";
             this.numNPRICE.DecimalPlaces = 2;
             this.numNPRICE.DisplayOnly = false;
-            this.numNPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRICE.ErroCode = 0;
             this.numNPRICE.LabelWidth = 100;
             this.numNPRICE.LanguageColumn = "NPRICE";
@@ -241,7 +241,7 @@ namespace QUADEDOR.Sal
             this.numNPRICE.TabIndex = 3;
             this.numNPRICE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRICE.ThousandSeparator = false;
-            this.numNPRICE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNPRICE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNPROPERTYVALUE
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTYVALUE.ControlDataCol = "NPROPERTYVALUE|VPROPERTYVALUENAME|VPROPERTYVALUE";
             this.qsNPROPERTYVALUE.ControlLabel = "配置值";
             this.qsNPROPERTYVALUE.DisplayOnly = false;
-            this.qsNPROPERTYVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNPROPERTYVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPROPERTYVALUE.Enabled = false;
             this.qsNPROPERTYVALUE.ErroCode = 0;
             this.qsNPROPERTYVALUE.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTYVALUE.Size = new System.Drawing.Size(369, 27);
             this.qsNPROPERTYVALUE.SubordinateLength = 163;
             this.qsNPROPERTYVALUE.TabIndex = 4;
-            this.qsNPROPERTYVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNPROPERTYVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOPTIONPACKAGE
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
             this.qsNOPTIONPACKAGE.ControlDataCol = "NOPTIONPACKAGE|VOPTIONPACKAGENAME|VOPTIONPACKAGE";
             this.qsNOPTIONPACKAGE.ControlLabel = "选装包";
             this.qsNOPTIONPACKAGE.DisplayOnly = false;
-            this.qsNOPTIONPACKAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNOPTIONPACKAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPTIONPACKAGE.ErroCode = 0;
             this.qsNOPTIONPACKAGE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPTIONPACKAGE.IsShowError = true;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
             this.qsNOPTIONPACKAGE.Size = new System.Drawing.Size(369, 27);
             this.qsNOPTIONPACKAGE.SubordinateLength = 163;
             this.qsNOPTIONPACKAGE.TabIndex = 5;
-            this.qsNOPTIONPACKAGE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOPTIONPACKAGE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOPERATORID
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATORID.ControlDataCol = "NOPERATORID|VOPERATORNAME";
             this.qsNOPERATORID.ControlLabel = "操作员";
             this.qsNOPERATORID.DisplayOnly = false;
-            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPERATORID.Enabled = false;
             this.qsNOPERATORID.ErroCode = 0;
             this.qsNOPERATORID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATORID.Size = new System.Drawing.Size(369, 27);
             this.qsNOPERATORID.SubordinateLength = 163;
             this.qsNOPERATORID.TabIndex = 6;
-            this.qsNOPERATORID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOPERATORID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCOMPANYID
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.ControlLabel = "公司Id1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -349,7 +349,7 @@ namespace QUADEDOR.Sal
             this.numNCOMPANYID.TabIndex = 7;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // txtVREMARKS
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
             this.txtVREMARKS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARKS.ControlLabel = "备注";
             this.txtVREMARKS.DisplayOnly = false;
-            this.txtVREMARKS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVREMARKS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARKS.ErroCode = 0;
             this.txtVREMARKS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARKS.LabelWidth = 100;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTY.ControlDataCol = "NPROPERTY|VPROPERTYNAME|VPROPERTY";
             this.qsNPROPERTY.ControlLabel = "配置";
             this.qsNPROPERTY.DisplayOnly = false;
-            this.qsNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPROPERTY.ErroCode = 0;
             this.qsNPROPERTY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROPERTY.IsShowError = true;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Sal
             this.qsNPROPERTY.Size = new System.Drawing.Size(369, 27);
             this.qsNPROPERTY.SubordinateLength = 163;
             this.qsNPROPERTY.TabIndex = 9;
-            this.qsNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVTYPE
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPE.ControlLabel = "类型";
             this.cobVTYPE.DisplayOnly = false;
             this.cobVTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPE.ErroCode = 0;
             this.cobVTYPE.LabelWidth = 100;
             this.cobVTYPE.LanguageColumn = "VTYPE";
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPE.SelectedIndex = -1;
             this.cobVTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVTYPE.TabIndex = 10;
-            this.cobVTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.Enabled = false;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.SelectedIndex = -1;
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 11;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVTYPEQ
             // 
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPEQ.ControlLabel = "类型";
             this.cobVTYPEQ.DisplayOnly = false;
             this.cobVTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPEQ.ErroCode = 0;
             this.cobVTYPEQ.LabelWidth = 100;
             this.cobVTYPEQ.LanguageColumn = "VTYPE";
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.cobVTYPEQ.SelectedIndex = -1;
             this.cobVTYPEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVTYPEQ.TabIndex = 2;
-            this.cobVTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "状态";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -497,7 +497,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATEQ.TabIndex = 3;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_L5_0109
             // 

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.SALIxtaRelSVCProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.WorkFLow;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {
@@ -87,11 +88,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.BINDINGCHECKALL, 
-                ToolButton.BINDINGUNCHECKALL, 
+                ToolButton.CheckAll, 
+                ToolButton.UncheckAll, 
                 ToolButton.EXPORTEXCELCUSTOM, 
                 ToolButton.PRINTCUSTOM, 
-                ToolButton.PRINTPREVIEW, 
+                ToolButton.Preview, 
                 ToolButton.PAGESET 
             };
         }
@@ -107,11 +108,11 @@ namespace QUADEDOR.Sal
             bool nextClick = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.BINDINGCHECKALL:// 全选
+                case ToolButton.CheckAll:// 全选
                     nextClick = this.DoCheckAll();
                     break;
 
-                case ToolButton.BINDINGUNCHECKALL://全取消
+                case ToolButton.UncheckAll://全取消
                     nextClick = this.UncheckAll();
                     break;
             }
@@ -422,7 +423,7 @@ namespace QUADEDOR.Sal
         private bool CheckModifyNotSave()
         {
             // Any state other than Browse counts as unsaved edits and blocks workflow actions.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return false;

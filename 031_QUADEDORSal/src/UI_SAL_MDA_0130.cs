@@ -23,7 +23,7 @@ namespace QUADEDOR.Sal
             HasRetrievePanel = false;
             PrimaryKey = "ID";
             issave = false;
-            SelectedStyle=SOLRIFEN.UI.TemplateForms.STMM.STStyle.Style4;
+            SelectedStyle=SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
         }
 
         private void UI_SAL_MDA_0130_Load(object sender, EventArgs e)
@@ -59,7 +59,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //CommonButtons:Here can choose all of the buttons on the same Line
-            CommonButtons = new ToolButton[] { ToolButton.AddNew, ToolButton.Delete, ToolButton.Save, ToolButton.Modify, ToolButton.Refresh, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Modify, ToolButton.Refresh, ToolButton.Close };
 
             //self define buttons on the toolbar
             SelfDefineButtons = new string[][] { new string[] { "dealercheckpoint" }};
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
                                 dc.NOperator = RunTimeInformation.Userid;
                                 dc.NCompanyID = RunTimeInformation.CompanyId;
                             }
-                            if (CurrentRowState == ContainerState.Modified)
+                            if (CurrentRowState == ContainerState.Modify)
                             {
                                 issave = false;
                                 using (PreMoveExamSVCClient proxy = ProxyInstance.GetPreMoveExamSVCClient())
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal
                                     }
                                 }
                             }
-                            if (CurrentRowState == ContainerState.Added)
+                            if (CurrentRowState == ContainerState.Add)
                             {
                                 issave = false;
                                 using (PreMoveExamSVCClient proxy = ProxyInstance.GetPreMoveExamSVCClient())//增加
@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
                     }
                 case ToolButton.Refresh:
                     break;
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     break;
               default:break;
             }
@@ -344,7 +344,7 @@ namespace QUADEDOR.Sal
             this.nm_nScore.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nm_nScore.DecimalPlaces = 0;
             this.nm_nScore.DisplayOnly = false;
-            this.nm_nScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyForAdd_OnlyForModify;
+            this.nm_nScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nScore.ErroCode = 0;
             this.nm_nScore.IsChanged = false;
             this.nm_nScore.LanguageColumn = "NScore";
@@ -362,7 +362,7 @@ namespace QUADEDOR.Sal
             this.nm_nScore.ThousandSeparator = false;
             this.nm_nScore.TipID = 0;
             this.nm_nScore.ToolTip = "";
-            this.nm_nScore.validType = SOLRIFEN.UI.UserControls.ValidType.NONEGATIVE;
+            this.nm_nScore.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nScale
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             this.nm_nScale.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nm_nScale.DecimalPlaces = 0;
             this.nm_nScale.DisplayOnly = false;
-            this.nm_nScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyForAdd_OnlyForModify;
+            this.nm_nScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nScale.ErroCode = 0;
             this.nm_nScale.IsChanged = false;
             this.nm_nScale.LanguageColumn = "NScale";
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.nm_nScale.ThousandSeparator = false;
             this.nm_nScale.TipID = 0;
             this.nm_nScale.ToolTip = "";
-            this.nm_nScale.validType = SOLRIFEN.UI.UserControls.ValidType.NONEGATIVE;
+            this.nm_nScale.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cb_vInit
             // 
@@ -406,7 +406,7 @@ namespace QUADEDOR.Sal
             this.cb_vInit.ControlValue = "0";
             this.cb_vInit.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vInit.DisplayOnly = false;
-            this.cb_vInit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyForAdd_OnlyForModify;
+            this.cb_vInit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vInit.ErroCode = 0;
             this.cb_vInit.IsChanged = false;
             this.cb_vInit.LanguageColumn = "VInit";
@@ -421,7 +421,7 @@ namespace QUADEDOR.Sal
             this.cb_vInit.TableName = "";
             this.cb_vInit.TipID = -1;
             this.cb_vInit.ToolTip = "";
-            this.cb_vInit.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cb_vInit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_MDA_0130
             // 

@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.qsCustomer.DisplayName = "";
             this.qsCustomer.DisplayOnly = true;
             this.qsCustomer.DtSrouce = null;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsChanged = false;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Sal
             this.dtConfirmDate.CustomFormat = "";
             this.dtConfirmDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtConfirmDate.DisplayOnly = true;
-            this.dtConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtConfirmDate.ErroCode = 0;
             this.dtConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtConfirmDate.IsChanged = false;
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
             this.dtConfirmDate.TableName = "";
             this.dtConfirmDate.TipID = 0;
             this.dtConfirmDate.ToolTip = "";
-            this.dtConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPostingDate
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.CustomFormat = "";
             this.dtPostingDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPostingDate.DisplayOnly = true;
-            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtPostingDate.ErroCode = 0;
             this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDate.IsChanged = false;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.TableName = "";
             this.dtPostingDate.TipID = 0;
             this.dtPostingDate.ToolTip = "";
-            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numBalance
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Sal
             this.numBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = true;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.IsChanged = false;
             this.numBalance.LanguageColumn = "NFreezeBalance";
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ThousandSeparator = true;
             this.numBalance.TipID = 0;
             this.numBalance.ToolTip = "";
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numUnfrozeBalance
             // 
@@ -352,7 +352,7 @@ namespace QUADEDOR.Sal
             this.numUnfrozeBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numUnfrozeBalance.DecimalPlaces = 2;
             this.numUnfrozeBalance.DisplayOnly = true;
-            this.numUnfrozeBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numUnfrozeBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numUnfrozeBalance.ErroCode = 0;
             this.numUnfrozeBalance.IsChanged = false;
             this.numUnfrozeBalance.LanguageColumn = "NUnfrozeBalance";
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.numUnfrozeBalance.ThousandSeparator = true;
             this.numUnfrozeBalance.TipID = 0;
             this.numUnfrozeBalance.ToolTip = "";
-            this.numUnfrozeBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numUnfrozeBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numUnfreezeBalance
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
             this.numUnfreezeBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numUnfreezeBalance.DecimalPlaces = 2;
             this.numUnfreezeBalance.DisplayOnly = false;
-            this.numUnfreezeBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numUnfreezeBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numUnfreezeBalance.ErroCode = 0;
             this.numUnfreezeBalance.IsChanged = false;
             this.numUnfreezeBalance.LanguageColumn = "NUnfreezeBalance";
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
             this.numUnfreezeBalance.ThousandSeparator = true;
             this.numUnfreezeBalance.TipID = 0;
             this.numUnfreezeBalance.ToolTip = "";
-            this.numUnfreezeBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numUnfreezeBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnOK
             // 
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.cobAccType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobAccType.DisplayOnly = false;
             this.cobAccType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAccType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobAccType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobAccType.ErroCode = 0;
             this.cobAccType.IsChanged = false;
             this.cobAccType.LanguageColumn = "VAcctType";

@@ -173,7 +173,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.ControlDataCol = "NCustomerID|VDealerShortName|VDealerCode";
             this.qsDealerQ.ControlLabel = "NDealerID";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.SubordinateLength = 250;
             this.qsDealerQ.TabIndex = 3;
             this.qsDealerQ.Tag = "True";
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobUnitFlagQ
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlagQ.ControlLabel = "VUnitFlag";
             this.cobUnitFlagQ.DisplayOnly = false;
             this.cobUnitFlagQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobUnitFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitFlagQ.ErroCode = 0;
             this.cobUnitFlagQ.LabelWidth = 100;
             this.cobUnitFlagQ.LanguageColumn = "VUnitFlag";
@@ -214,7 +214,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlagQ.Size = new System.Drawing.Size(176, 27);
             this.cobUnitFlagQ.TabIndex = 2;
             this.cobUnitFlagQ.Tag = "True";
-            this.cobUnitFlagQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobUnitFlagQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobUnitFlagQ.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cobUnitFlagQ_ComboxSelectChange);
             // 
             // cobIsConfirmQ
@@ -227,7 +227,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirmQ.ControlLabel = "VIsConfirm";
             this.cobIsConfirmQ.DisplayOnly = false;
             this.cobIsConfirmQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIsConfirmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobIsConfirmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobIsConfirmQ.ErroCode = 0;
             this.cobIsConfirmQ.LabelWidth = 100;
             this.cobIsConfirmQ.LanguageColumn = "VIsConfirmText";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirmQ.Size = new System.Drawing.Size(181, 27);
             this.cobIsConfirmQ.TabIndex = 6;
             this.cobIsConfirmQ.Tag = "True";
-            this.cobIsConfirmQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobIsConfirmQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBeginTimeQ
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ControlLabel = "DBeginTime";
             this.dtBeginTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.Size = new System.Drawing.Size(211, 27);
             this.dtBeginTimeQ.TabIndex = 4;
             this.dtBeginTimeQ.Tag = "True";
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndTimeQ
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ControlLabel = "-";
             this.dtEndTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.Size = new System.Drawing.Size(210, 27);
             this.dtEndTimeQ.TabIndex = 5;
             this.dtEndTimeQ.Tag = "True";
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
             this.qsDealer.ControlLabel = "NCustomerID";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.SubordinateLength = 150;
             this.qsDealer.TabIndex = 1;
             this.qsDealer.TabStop = false;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAcctType
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.ControlDataCol = "VAcctType|VAcctTypeDesc|VAcctType";
             this.qsAcctType.ControlLabel = "VAcctType";
             this.qsAcctType.DisplayOnly = false;
-            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsAcctType.ErroCode = 0;
             this.qsAcctType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAcctType.IsShowError = true;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.SubordinateLength = 80;
             this.qsAcctType.TabIndex = 2;
             this.qsAcctType.TabStop = false;
-            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobIsConfirm
             // 
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirm.ControlLabel = "VIsConfirm";
             this.cobIsConfirm.DisplayOnly = false;
             this.cobIsConfirm.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobIsConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobIsConfirm.ErroCode = 0;
             this.cobIsConfirm.LabelWidth = 100;
             this.cobIsConfirm.LanguageColumn = "VIsConfirmText";
@@ -361,7 +361,7 @@ namespace QUADEDOR.Sal
             this.cobIsConfirm.Size = new System.Drawing.Size(181, 27);
             this.cobIsConfirm.TabIndex = 3;
             this.cobIsConfirm.TabStop = false;
-            this.cobIsConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobIsConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numBalance
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ControlLabel = "NBalance";
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.LabelWidth = 100;
             this.numBalance.LanguageColumn = "NBalance";
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.numBalance.TabStop = false;
             this.numBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBalance.ThousandSeparator = true;
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtPostingDate
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.ControlLabel = "DPostingDate";
             this.dtPostingDate.CustomFormat = "";
             this.dtPostingDate.DisplayOnly = false;
-            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtPostingDate.ErroCode = 0;
             this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDate.LabelWidth = 100;
@@ -416,7 +416,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.Size = new System.Drawing.Size(232, 27);
             this.dtPostingDate.TabIndex = 6;
             this.dtPostingDate.TabStop = false;
-            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobGatheringMode
             // 
@@ -428,7 +428,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode.ControlLabel = "VGatheringMode";
             this.cobGatheringMode.DisplayOnly = false;
             this.cobGatheringMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobGatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobGatheringMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobGatheringMode.ErroCode = 0;
             this.cobGatheringMode.LabelWidth = 100;
             this.cobGatheringMode.LanguageColumn = "VGatheringMode";
@@ -441,7 +441,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode.Size = new System.Drawing.Size(232, 27);
             this.cobGatheringMode.TabIndex = 4;
             this.cobGatheringMode.TabStop = false;
-            this.cobGatheringMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobGatheringMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNO
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.Sal
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "VBillNO";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.ForceLengthLimit = false;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Sal
             this.txtBillNO.TextBoxBackColor = System.Drawing.Color.White;
             this.txtBillNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBank
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.Sal
             this.cobBank.ControlLabel = "VBank";
             this.cobBank.DisplayOnly = false;
             this.cobBank.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBank.ErroCode = 0;
             this.cobBank.LabelWidth = 100;
             this.cobBank.LanguageColumn = "VBank";
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.cobBank.Size = new System.Drawing.Size(232, 27);
             this.cobBank.TabIndex = 8;
             this.cobBank.TabStop = false;
-            this.cobBank.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBank.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbRemark
             // 
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.tbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbRemark.ControlLabel = "VRemark";
             this.tbRemark.DisplayOnly = false;
-            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbRemark.ErroCode = 0;
             this.tbRemark.ForceLengthLimit = false;
             this.tbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal
             this.tbRemark.TextBoxBackColor = System.Drawing.Color.White;
             this.tbRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperator.ControlLabel = "NOperatorID";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.SubordinateLength = 100;
             this.qsOperator.TabIndex = 11;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperatorDate
             // 
@@ -556,7 +556,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlLabel = "DOperateDate";
             this.dtOperatorDate.CustomFormat = "";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -571,7 +571,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperatorDate.TabIndex = 12;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsConfirmPerson
             // 
@@ -580,7 +580,7 @@ namespace QUADEDOR.Sal
             this.qsConfirmPerson.ControlDataCol = "NConfirmPerson|VConfirmPersonName|VConfirmPersonCode";
             this.qsConfirmPerson.ControlLabel = "NConfirmPerson";
             this.qsConfirmPerson.DisplayOnly = false;
-            this.qsConfirmPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsConfirmPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsConfirmPerson.ErroCode = 0;
             this.qsConfirmPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsConfirmPerson.IsShowError = true;
@@ -596,7 +596,7 @@ namespace QUADEDOR.Sal
             this.qsConfirmPerson.SubordinateLength = 100;
             this.qsConfirmPerson.TabIndex = 13;
             this.qsConfirmPerson.TabStop = false;
-            this.qsConfirmPerson.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsConfirmPerson.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtConfirmDate
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.Sal
             this.dtConfirmDate.ControlLabel = "DConfirmDate";
             this.dtConfirmDate.CustomFormat = "";
             this.dtConfirmDate.DisplayOnly = false;
-            this.dtConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtConfirmDate.Enabled = false;
             this.dtConfirmDate.ErroCode = 0;
             this.dtConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -620,7 +620,7 @@ namespace QUADEDOR.Sal
             this.dtConfirmDate.Size = new System.Drawing.Size(232, 27);
             this.dtConfirmDate.TabIndex = 14;
             this.dtConfirmDate.TabStop = false;
-            this.dtConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobAcctClassQ
             // 
@@ -632,7 +632,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClassQ.ControlLabel = "VAcctClass";
             this.cobAcctClassQ.DisplayOnly = false;
             this.cobAcctClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobAcctClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAcctClassQ.ErroCode = 0;
             this.cobAcctClassQ.LabelWidth = 100;
             this.cobAcctClassQ.LanguageColumn = "VAcctClass";
@@ -645,7 +645,7 @@ namespace QUADEDOR.Sal
             this.cobAcctClassQ.Size = new System.Drawing.Size(194, 27);
             this.cobAcctClassQ.TabIndex = 1;
             this.cobAcctClassQ.Tag = "True";
-            this.cobAcctClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobAcctClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobUnitFlag
             // 
@@ -657,7 +657,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.ControlLabel = "VUnitFlagNoVisible";
             this.cobUnitFlag.DisplayOnly = false;
             this.cobUnitFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobUnitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobUnitFlag.ErroCode = 0;
             this.cobUnitFlag.LabelWidth = 100;
             this.cobUnitFlag.LanguageColumn = "VUnitFlag";
@@ -670,7 +670,7 @@ namespace QUADEDOR.Sal
             this.cobUnitFlag.Size = new System.Drawing.Size(232, 27);
             this.cobUnitFlag.TabIndex = 9;
             this.cobUnitFlag.TabStop = false;
-            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobUnitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobUnitFlag.Visible = false;
             this.cobUnitFlag.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cobUnitFlag_ComboxSelectChange);
             // 
@@ -684,7 +684,7 @@ namespace QUADEDOR.Sal
             this.cobAccType.ControlLabel = "VAcctType";
             this.cobAccType.DisplayOnly = false;
             this.cobAccType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAccType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobAccType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAccType.ErroCode = 0;
             this.cobAccType.LabelWidth = 100;
             this.cobAccType.LanguageColumn = "VAcctType";
@@ -697,7 +697,7 @@ namespace QUADEDOR.Sal
             this.cobAccType.Size = new System.Drawing.Size(289, 27);
             this.cobAccType.TabIndex = 7;
             this.cobAccType.Tag = "True";
-            this.cobAccType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobAccType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comboBoxControl3
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.Sal
             this.comboBoxControl3.ControlLabel = "NbatchNo";
             this.comboBoxControl3.DisplayOnly = false;
             this.comboBoxControl3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.comboBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl3.ErroCode = 0;
             this.comboBoxControl3.LabelWidth = 100;
             this.comboBoxControl3.LanguageColumn = "NbatchNo";
@@ -722,7 +722,7 @@ namespace QUADEDOR.Sal
             this.comboBoxControl3.Size = new System.Drawing.Size(194, 27);
             this.comboBoxControl3.TabIndex = 11;
             this.comboBoxControl3.Tag = "True";
-            this.comboBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.comboBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -731,7 +731,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "VBillNO";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBank1
             // 
@@ -762,7 +762,7 @@ namespace QUADEDOR.Sal
             this.cobBank1.ControlLabel = "VBank";
             this.cobBank1.DisplayOnly = false;
             this.cobBank1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBank1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobBank1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBank1.ErroCode = 0;
             this.cobBank1.LabelWidth = 100;
             this.cobBank1.LanguageColumn = "VBank";
@@ -775,7 +775,7 @@ namespace QUADEDOR.Sal
             this.cobBank1.Size = new System.Drawing.Size(194, 27);
             this.cobBank1.TabIndex = 13;
             this.cobBank1.Tag = "True";
-            this.cobBank1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBank1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobGatheringMode1
             // 
@@ -787,7 +787,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode1.ControlLabel = "VGatheringMode";
             this.cobGatheringMode1.DisplayOnly = false;
             this.cobGatheringMode1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobGatheringMode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobGatheringMode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobGatheringMode1.ErroCode = 0;
             this.cobGatheringMode1.LabelWidth = 100;
             this.cobGatheringMode1.LanguageColumn = "VGatheringMode";
@@ -800,7 +800,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode1.Size = new System.Drawing.Size(255, 27);
             this.cobGatheringMode1.TabIndex = 12;
             this.cobGatheringMode1.Tag = "True";
-            this.cobGatheringMode1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobGatheringMode1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRSapNo
             // 
@@ -809,7 +809,7 @@ namespace QUADEDOR.Sal
             this.txtRSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRSapNo.ControlLabel = "SAP发票号1";
             this.txtRSapNo.DisplayOnly = false;
-            this.txtRSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtRSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRSapNo.ErroCode = 0;
             this.txtRSapNo.ForceLengthLimit = false;
             this.txtRSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -828,7 +828,7 @@ namespace QUADEDOR.Sal
             this.txtRSapNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRSapNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRSapNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRSapNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRSapNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMSapNo
             // 
@@ -837,7 +837,7 @@ namespace QUADEDOR.Sal
             this.txtMSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMSapNo.ControlLabel = "SAP发票号1";
             this.txtMSapNo.DisplayOnly = false;
-            this.txtMSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtMSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtMSapNo.ErroCode = 0;
             this.txtMSapNo.ForceLengthLimit = false;
             this.txtMSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -856,7 +856,7 @@ namespace QUADEDOR.Sal
             this.txtMSapNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMSapNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMSapNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMSapNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtMSapNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -868,7 +868,7 @@ namespace QUADEDOR.Sal
             this.cobCur.ControlLabel = "userLabel1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "VCurMark";
@@ -882,7 +882,7 @@ namespace QUADEDOR.Sal
             this.cobCur.TabIndex = 25;
             this.cobCur.TabStop = false;
             this.cobCur.Tag = "True";
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_2020
             // 

@@ -61,10 +61,10 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new List<ToolButton>() { ToolButton.New,
+            this.CommonButtons = new List<ToolButton>() { ToolButton.Add,
                                                       ToolButton.Print,
                                                       ToolButton.Save,
-                                                      ToolButton.Export,
+                                                      ToolButton.ExportToExcel,
                                                       ToolButton.Close,
                                                     }.ToArray();
 
@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
 
             switch (tbtItem)
             {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     // Export runs only when the grid has rows. The customer code column is passed
                     // in the exclusion list.
                     if (dgvSTDPBrowse.Rows.Count > 0)

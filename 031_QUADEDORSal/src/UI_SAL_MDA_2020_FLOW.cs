@@ -2,7 +2,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Controls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using System;
@@ -12,6 +11,7 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {	
@@ -242,7 +242,7 @@ namespace QUADEDOR.Sal
 			this.qsDealerQ.ControlDataCol = "NCustomerID|VDealerShortName|VDealerCode";
 			this.qsDealerQ.ControlLabel = "NDealerID";
 			this.qsDealerQ.DisplayOnly = false;
-			this.qsDealerQ.EditMode = ControlEditMode.Edit;
+			this.qsDealerQ.EditMode = ControlEditMode.AnyEdit;
 			this.qsDealerQ.ErroCode = 0;
 			this.qsDealerQ.ImeMode = ImeMode.Disable;
 			this.qsDealerQ.IsShowError = true;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
 			this.cobUnitFlagQ.ControlLabel = "VUnitFlag";
 			this.cobUnitFlagQ.DisplayOnly = false;
 			this.cobUnitFlagQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobUnitFlagQ.EditMode = ControlEditMode.Edit;
+			this.cobUnitFlagQ.EditMode = ControlEditMode.AnyEdit;
 			this.cobUnitFlagQ.ErroCode = 0;
 			this.cobUnitFlagQ.LabelWidth = 100;
 			this.cobUnitFlagQ.LanguageColumn = "VUnitFlag";
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
 			this.cobIsConfirmQ.ControlLabel = "VIsConfirm";
 			this.cobIsConfirmQ.DisplayOnly = false;
 			this.cobIsConfirmQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobIsConfirmQ.EditMode = ControlEditMode.Edit;
+			this.cobIsConfirmQ.EditMode = ControlEditMode.AnyEdit;
 			this.cobIsConfirmQ.ErroCode = 0;
 			this.cobIsConfirmQ.LabelWidth = 100;
 			this.cobIsConfirmQ.LanguageColumn = "VIsConfirmText";
@@ -309,7 +309,7 @@ namespace QUADEDOR.Sal
 			this.dtBeginTimeQ.ControlDataCol = "";
 			this.dtBeginTimeQ.ControlLabel = "DBeginTime";
 			this.dtBeginTimeQ.DisplayOnly = false;
-			this.dtBeginTimeQ.EditMode = ControlEditMode.Edit;
+			this.dtBeginTimeQ.EditMode = ControlEditMode.AnyEdit;
 			this.dtBeginTimeQ.ErroCode = 0;
 			this.dtBeginTimeQ.Format = DateTimePickerFormat.Long;
 			this.dtBeginTimeQ.LabelForeColor = SystemColors.ControlText;
@@ -324,12 +324,12 @@ namespace QUADEDOR.Sal
 			this.dtBeginTimeQ.Size = new Size(211, 27);
 			this.dtBeginTimeQ.TabIndex = 4;
 			this.dtBeginTimeQ.Tag = "True";
-			this.dtBeginTimeQ.validType = ValidType.Date;
+			this.dtBeginTimeQ.validType = ValidType.DateTimeValidate;
 			this.dtEndTimeQ.CharacterCase = CharacterCasing.Normal;
 			this.dtEndTimeQ.ControlDataCol = "";
 			this.dtEndTimeQ.ControlLabel = "-";
 			this.dtEndTimeQ.DisplayOnly = false;
-			this.dtEndTimeQ.EditMode = ControlEditMode.Edit;
+			this.dtEndTimeQ.EditMode = ControlEditMode.AnyEdit;
 			this.dtEndTimeQ.ErroCode = 0;
 			this.dtEndTimeQ.Format = DateTimePickerFormat.Long;
 			this.dtEndTimeQ.LabelForeColor = SystemColors.ControlText;
@@ -344,13 +344,13 @@ namespace QUADEDOR.Sal
 			this.dtEndTimeQ.Size = new Size(210, 27);
 			this.dtEndTimeQ.TabIndex = 5;
 			this.dtEndTimeQ.Tag = "True";
-			this.dtEndTimeQ.validType = ValidType.Date;
+			this.dtEndTimeQ.validType = ValidType.DateTimeValidate;
 			this.qsDealer.CharacterCase = CharacterCasing.Upper;
 			this.qsDealer.ChildControlName = "none";
 			this.qsDealer.ControlDataCol = "NCustomerID|VCustomerName|VCustomerCode";
 			this.qsDealer.ControlLabel = "NCustomerID";
 			this.qsDealer.DisplayOnly = false;
-			this.qsDealer.EditMode = ControlEditMode.Add;
+			this.qsDealer.EditMode = ControlEditMode.NewEdit;
 			this.qsDealer.ErroCode = 0;
 			this.qsDealer.ImeMode = ImeMode.Disable;
 			this.qsDealer.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Sal
 			this.qsAcctType.ControlDataCol = "VAcctType|VAcctTypeDesc|VAcctType";
 			this.qsAcctType.ControlLabel = "VAcctType";
 			this.qsAcctType.DisplayOnly = false;
-			this.qsAcctType.EditMode = ControlEditMode.Add;
+			this.qsAcctType.EditMode = ControlEditMode.NewEdit;
 			this.qsAcctType.ErroCode = 0;
 			this.qsAcctType.ImeMode = ImeMode.Disable;
 			this.qsAcctType.IsShowError = true;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Sal
 			this.cob_VFinishState.ControlLabel = "VFinishState";
 			this.cob_VFinishState.DisplayOnly = false;
 			this.cob_VFinishState.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cob_VFinishState.EditMode = ControlEditMode.Disable;
+			this.cob_VFinishState.EditMode = ControlEditMode.NoEdit;
 			this.cob_VFinishState.ErroCode = 0;
 			this.cob_VFinishState.LabelWidth = 100;
 			this.cob_VFinishState.LanguageColumn = "VIsConfirmText";
@@ -418,7 +418,7 @@ namespace QUADEDOR.Sal
 			this.numBalance.ControlLabel = "NBalance";
 			this.numBalance.DecimalPlaces = 2;
 			this.numBalance.DisplayOnly = false;
-			this.numBalance.EditMode = ControlEditMode.Disable;
+			this.numBalance.EditMode = ControlEditMode.NoEdit;
 			this.numBalance.ErroCode = 0;
 			this.numBalance.LabelWidth = 100;
 			this.numBalance.LanguageColumn = "NBalance";
@@ -445,12 +445,12 @@ namespace QUADEDOR.Sal
 			this.numBalance.TabStop = false;
 			this.numBalance.TextAlign = HorizontalAlignment.Right;
 			this.numBalance.ThousandSeparator = true;
-			this.numBalance.validType = ValidType.NumberOrDBNull;
+			this.numBalance.validType = ValidType.NumberValidate;
 			this.dtPostingDate.CharacterCase = CharacterCasing.Normal;
 			this.dtPostingDate.ControlDataCol = "DPostingDate";
 			this.dtPostingDate.ControlLabel = "DPostingDate";
 			this.dtPostingDate.DisplayOnly = false;
-			this.dtPostingDate.EditMode = ControlEditMode.Add;
+			this.dtPostingDate.EditMode = ControlEditMode.NewEdit;
 			this.dtPostingDate.ErroCode = 0;
 			this.dtPostingDate.Format = DateTimePickerFormat.Long;
 			this.dtPostingDate.LabelForeColor = SystemColors.ControlText;
@@ -465,7 +465,7 @@ namespace QUADEDOR.Sal
 			this.dtPostingDate.Size = new Size(232, 27);
 			this.dtPostingDate.TabIndex = 6;
 			this.dtPostingDate.TabStop = false;
-			this.dtPostingDate.validType = ValidType.Date;
+			this.dtPostingDate.validType = ValidType.DateTimeValidate;
 			this.cobGatheringMode.BindingAndSetOriginalValue = false;
 			this.cobGatheringMode.CharacterCase = CharacterCasing.Normal;
 			this.cobGatheringMode.ChildControlName = "none";
@@ -474,7 +474,7 @@ namespace QUADEDOR.Sal
 			this.cobGatheringMode.ControlLabel = "VGatheringMode";
 			this.cobGatheringMode.DisplayOnly = false;
 			this.cobGatheringMode.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobGatheringMode.EditMode = ControlEditMode.Add;
+			this.cobGatheringMode.EditMode = ControlEditMode.NewEdit;
 			this.cobGatheringMode.ErroCode = 0;
 			this.cobGatheringMode.LabelWidth = 100;
 			this.cobGatheringMode.LanguageColumn = "VGatheringMode";
@@ -493,7 +493,7 @@ namespace QUADEDOR.Sal
 			this.txtBillNO.ControlImeMode = ImeMode.Disable;
 			this.txtBillNO.ControlLabel = "VBillNO";
 			this.txtBillNO.DisplayOnly = false;
-			this.txtBillNO.EditMode = ControlEditMode.Add;
+			this.txtBillNO.EditMode = ControlEditMode.NewEdit;
 			this.txtBillNO.ErroCode = 0;
 			this.txtBillNO.LabelForeColor = SystemColors.ControlText;
 			this.txtBillNO.LabelWidth = 100;
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
 			this.cobBank.ControlLabel = "VBank";
 			this.cobBank.DisplayOnly = false;
 			this.cobBank.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobBank.EditMode = ControlEditMode.Add;
+			this.cobBank.EditMode = ControlEditMode.NewEdit;
 			this.cobBank.ErroCode = 0;
 			this.cobBank.LabelWidth = 100;
 			this.cobBank.LanguageColumn = "VBank";
@@ -538,7 +538,7 @@ namespace QUADEDOR.Sal
 			this.tbRemark.ControlImeMode = ImeMode.Disable;
 			this.tbRemark.ControlLabel = "VRemark";
 			this.tbRemark.DisplayOnly = false;
-			this.tbRemark.EditMode = ControlEditMode.Disable;
+			this.tbRemark.EditMode = ControlEditMode.NoEdit;
 			this.tbRemark.ErroCode = 0;
 			this.tbRemark.LabelForeColor = SystemColors.ControlText;
 			this.tbRemark.LabelWidth = 100;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Sal
 			this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
 			this.qsOperator.ControlLabel = "NOperatorID";
 			this.qsOperator.DisplayOnly = false;
-			this.qsOperator.EditMode = ControlEditMode.Disable;
+			this.qsOperator.EditMode = ControlEditMode.NoEdit;
 			this.qsOperator.ErroCode = 0;
 			this.qsOperator.ImeMode = ImeMode.Disable;
 			this.qsOperator.IsShowError = true;
@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
 			this.dtOperatorDate.ControlDataCol = "DOperateDate";
 			this.dtOperatorDate.ControlLabel = "DOperateDate";
 			this.dtOperatorDate.DisplayOnly = false;
-			this.dtOperatorDate.EditMode = ControlEditMode.Disable;
+			this.dtOperatorDate.EditMode = ControlEditMode.NoEdit;
 			this.dtOperatorDate.Enabled = false;
 			this.dtOperatorDate.ErroCode = 0;
 			this.dtOperatorDate.Format = DateTimePickerFormat.Long;
@@ -599,13 +599,13 @@ namespace QUADEDOR.Sal
 			this.dtOperatorDate.Size = new Size(232, 27);
 			this.dtOperatorDate.TabIndex = 12;
 			this.dtOperatorDate.TabStop = false;
-			this.dtOperatorDate.validType = ValidType.Date;
+			this.dtOperatorDate.validType = ValidType.DateTimeValidate;
 			this.qsConfirmPerson.CharacterCase = CharacterCasing.Upper;
 			this.qsConfirmPerson.ChildControlName = "none";
 			this.qsConfirmPerson.ControlDataCol = "NConfirmPerson|VConfirmPersonName|VConfirmPersonCode";
 			this.qsConfirmPerson.ControlLabel = "NConfirmPerson";
 			this.qsConfirmPerson.DisplayOnly = false;
-			this.qsConfirmPerson.EditMode = ControlEditMode.Disable;
+			this.qsConfirmPerson.EditMode = ControlEditMode.NoEdit;
 			this.qsConfirmPerson.ErroCode = 0;
 			this.qsConfirmPerson.ImeMode = ImeMode.Disable;
 			this.qsConfirmPerson.IsShowError = true;
@@ -627,7 +627,7 @@ namespace QUADEDOR.Sal
 			this.dtConfirmDate.ControlDataCol = "DConfirmDate";
 			this.dtConfirmDate.ControlLabel = "DConfirmDate";
 			this.dtConfirmDate.DisplayOnly = false;
-			this.dtConfirmDate.EditMode = ControlEditMode.Disable;
+			this.dtConfirmDate.EditMode = ControlEditMode.NoEdit;
 			this.dtConfirmDate.Enabled = false;
 			this.dtConfirmDate.ErroCode = 0;
 			this.dtConfirmDate.Format = DateTimePickerFormat.Long;
@@ -643,7 +643,7 @@ namespace QUADEDOR.Sal
 			this.dtConfirmDate.Size = new Size(232, 27);
 			this.dtConfirmDate.TabIndex = 14;
 			this.dtConfirmDate.TabStop = false;
-			this.dtConfirmDate.validType = ValidType.Date;
+			this.dtConfirmDate.validType = ValidType.DateTimeValidate;
 			this.cobAcctClassQ.BindingAndSetOriginalValue = false;
 			this.cobAcctClassQ.CharacterCase = CharacterCasing.Normal;
 			this.cobAcctClassQ.ChildControlName = "none";
@@ -652,7 +652,7 @@ namespace QUADEDOR.Sal
 			this.cobAcctClassQ.ControlLabel = "VAcctClass";
 			this.cobAcctClassQ.DisplayOnly = false;
 			this.cobAcctClassQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobAcctClassQ.EditMode = ControlEditMode.Edit;
+			this.cobAcctClassQ.EditMode = ControlEditMode.AnyEdit;
 			this.cobAcctClassQ.ErroCode = 0;
 			this.cobAcctClassQ.LabelWidth = 100;
 			this.cobAcctClassQ.LanguageColumn = "VAcctClass";
@@ -674,7 +674,7 @@ namespace QUADEDOR.Sal
 			this.cobUnitFlag.ControlLabel = "VUnitFlagNoVisible";
 			this.cobUnitFlag.DisplayOnly = false;
 			this.cobUnitFlag.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobUnitFlag.EditMode = ControlEditMode.Disable;
+			this.cobUnitFlag.EditMode = ControlEditMode.NoEdit;
 			this.cobUnitFlag.ErroCode = 0;
 			this.cobUnitFlag.LabelWidth = 100;
 			this.cobUnitFlag.LanguageColumn = "VUnitFlag";
@@ -698,7 +698,7 @@ namespace QUADEDOR.Sal
 			this.cobAccType.ControlLabel = "VAcctType";
 			this.cobAccType.DisplayOnly = false;
 			this.cobAccType.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobAccType.EditMode = ControlEditMode.Edit;
+			this.cobAccType.EditMode = ControlEditMode.AnyEdit;
 			this.cobAccType.ErroCode = 0;
 			this.cobAccType.LabelWidth = 100;
 			this.cobAccType.LanguageColumn = "VAcctType";
@@ -717,7 +717,7 @@ namespace QUADEDOR.Sal
 			this.textBoxControl1.ControlImeMode = ImeMode.Hangul;
 			this.textBoxControl1.ControlLabel = "VBillNO";
 			this.textBoxControl1.DisplayOnly = false;
-			this.textBoxControl1.EditMode = ControlEditMode.Edit;
+			this.textBoxControl1.EditMode = ControlEditMode.AnyEdit;
 			this.textBoxControl1.ErroCode = 0;
 			this.textBoxControl1.LabelForeColor = SystemColors.ControlText;
 			this.textBoxControl1.LabelWidth = 100;
@@ -743,7 +743,7 @@ namespace QUADEDOR.Sal
 			this.comboBoxControl3.ControlLabel = "NbatchNo";
 			this.comboBoxControl3.DisplayOnly = false;
 			this.comboBoxControl3.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.comboBoxControl3.EditMode = ControlEditMode.Edit;
+			this.comboBoxControl3.EditMode = ControlEditMode.AnyEdit;
 			this.comboBoxControl3.ErroCode = 0;
 			this.comboBoxControl3.LabelWidth = 80;
 			this.comboBoxControl3.LanguageColumn = "NbatchNo";
@@ -765,7 +765,7 @@ namespace QUADEDOR.Sal
 			this.cobGatheringMode1.ControlLabel = "VGatheringMode";
 			this.cobGatheringMode1.DisplayOnly = false;
 			this.cobGatheringMode1.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobGatheringMode1.EditMode = ControlEditMode.Edit;
+			this.cobGatheringMode1.EditMode = ControlEditMode.AnyEdit;
 			this.cobGatheringMode1.ErroCode = 0;
 			this.cobGatheringMode1.LabelWidth = 100;
 			this.cobGatheringMode1.LanguageColumn = "VGatheringMode";
@@ -787,7 +787,7 @@ namespace QUADEDOR.Sal
 			this.cobBank1.ControlLabel = "VBank";
 			this.cobBank1.DisplayOnly = false;
 			this.cobBank1.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobBank1.EditMode = ControlEditMode.Edit;
+			this.cobBank1.EditMode = ControlEditMode.AnyEdit;
 			this.cobBank1.ErroCode = 0;
 			this.cobBank1.LabelWidth = 80;
 			this.cobBank1.LanguageColumn = "VBank";
@@ -806,7 +806,7 @@ namespace QUADEDOR.Sal
 			this.txtRSapNo.ControlImeMode = ImeMode.Hangul;
 			this.txtRSapNo.ControlLabel = "SAP发票号1";
 			this.txtRSapNo.DisplayOnly = false;
-			this.txtRSapNo.EditMode = ControlEditMode.Edit;
+			this.txtRSapNo.EditMode = ControlEditMode.AnyEdit;
 			this.txtRSapNo.ErroCode = 0;
 			this.txtRSapNo.LabelForeColor = SystemColors.ControlText;
 			this.txtRSapNo.LabelWidth = 100;
@@ -830,7 +830,7 @@ namespace QUADEDOR.Sal
 			this.txtMSapNo.ControlImeMode = ImeMode.Disable;
 			this.txtMSapNo.ControlLabel = "SAP发票号1";
 			this.txtMSapNo.DisplayOnly = false;
-			this.txtMSapNo.EditMode = ControlEditMode.Add;
+			this.txtMSapNo.EditMode = ControlEditMode.NewEdit;
 			this.txtMSapNo.ErroCode = 0;
 			this.txtMSapNo.LabelForeColor = SystemColors.ControlText;
 			this.txtMSapNo.LabelWidth = 100;
@@ -857,7 +857,7 @@ namespace QUADEDOR.Sal
 			this.cob_VIsConfirm.ControlLabel = "VIsConfirm";
 			this.cob_VIsConfirm.DisplayOnly = false;
 			this.cob_VIsConfirm.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cob_VIsConfirm.EditMode = ControlEditMode.Disable;
+			this.cob_VIsConfirm.EditMode = ControlEditMode.NoEdit;
 			this.cob_VIsConfirm.ErroCode = 0;
 			this.cob_VIsConfirm.LabelWidth = 100;
 			this.cob_VIsConfirm.LanguageColumn = "VIsConfirmText";
@@ -877,7 +877,7 @@ namespace QUADEDOR.Sal
 			this.tbc_ID.ControlImeMode = ImeMode.Disable;
 			this.tbc_ID.ControlLabel = "SAP发票号1";
 			this.tbc_ID.DisplayOnly = false;
-			this.tbc_ID.EditMode = ControlEditMode.Add;
+			this.tbc_ID.EditMode = ControlEditMode.NewEdit;
 			this.tbc_ID.ErroCode = 0;
 			this.tbc_ID.LabelForeColor = SystemColors.ControlText;
 			this.tbc_ID.LabelWidth = 100;
@@ -904,7 +904,7 @@ namespace QUADEDOR.Sal
 			this.cobCur.ControlLabel = "userLabel1";
 			this.cobCur.DisplayOnly = false;
 			this.cobCur.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobCur.EditMode = ControlEditMode.Disable;
+			this.cobCur.EditMode = ControlEditMode.NoEdit;
 			this.cobCur.ErroCode = 0;
 			this.cobCur.LabelWidth = 100;
 			this.cobCur.LanguageColumn = "VCurMark";
@@ -927,7 +927,7 @@ namespace QUADEDOR.Sal
 			this.cobClassItem.ControlLabel = "V项目";
 			this.cobClassItem.DisplayOnly = false;
 			this.cobClassItem.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobClassItem.EditMode = ControlEditMode.Add;
+			this.cobClassItem.EditMode = ControlEditMode.NewEdit;
 			this.cobClassItem.ErroCode = 0;
 			this.cobClassItem.LabelWidth = 100;
 			this.cobClassItem.LanguageColumn = "VClassItem";
@@ -947,7 +947,7 @@ namespace QUADEDOR.Sal
 			this.txtVFinanceNO.ControlImeMode = ImeMode.Hangul;
 			this.txtVFinanceNO.ControlLabel = "VFinanceNO";
 			this.txtVFinanceNO.DisplayOnly = false;
-			this.txtVFinanceNO.EditMode = ControlEditMode.Disable;
+			this.txtVFinanceNO.EditMode = ControlEditMode.NoEdit;
 			this.txtVFinanceNO.ErroCode = 0;
 			this.txtVFinanceNO.LabelForeColor = SystemColors.ControlText;
 			this.txtVFinanceNO.LabelWidth = 100;
@@ -1038,9 +1038,9 @@ namespace QUADEDOR.Sal
 		{
 			this.CommonButtons = new ToolButton[]
 			{
-				ToolButton.buttonSaveChange,
-				ToolButton.buttonExport,
-				ToolButton.buttonFind
+				ToolButton.Save,
+				ToolButton.ExportToExcel,
+				ToolButton.Refresh
 			};
 			this.SelfDefineButtons = new string[][]
 			{

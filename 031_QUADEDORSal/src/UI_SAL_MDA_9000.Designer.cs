@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
             exportInfo2.Title = "";
             this.dgvDealer.ExportInformation = exportInfo2;
             this.dgvDealer.GridSupportStyle = global::SOLRIFEN.UI.UserControls.
-            GeneralGrid.eGridSupportStyle.Header;
+            GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDealer.HasSumColumn = false;
             this.dgvDealer.IfHideZero = false;
             this.dgvDealer.IsShowRowNumber = true;
@@ -157,7 +157,7 @@ namespace QUADEDOR.Sal
             DataGridViewSelectionMode.FullRowSelect;
             this.dgvDealer.Size = new global::System.Drawing.Size(792, 508);
             this.dgvDealer.SumRowStyle = global::SOLRIFEN.UI.UserControls.GeneralGrid
-            .eSumRowStyle.OnlyHasSumColumn;
+            .eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDealer.TabIndex = 1;
             this.dgvDealer.TransGroup = null;
             // 

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {
@@ -93,7 +94,7 @@ namespace QUADEDOR.Sal
                 {
                     // The result is only as good as the service's own flag; when an exception is
                     // caught, success stays false and the caller builds no checkboxes.
-                    success = client.GetDealerTypeList(ref dealerTypeList
+                    success = client.GetDealerTypeList(out dealerTypeList
                                                , loginKey);
                 }
                 catch (Exception ex)
@@ -230,7 +231,7 @@ namespace QUADEDOR.Sal
             this.cbkShowStop.ControlDataCol = "";
             this.cbkShowStop.ControlLabel = "*isview";
             this.cbkShowStop.DisplayOnly = false;
-            this.cbkShowStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbkShowStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbkShowStop.ErroCode = 0;
             this.cbkShowStop.IsChanged = false;
             this.cbkShowStop.LanguageColumn = "isview";
@@ -241,7 +242,7 @@ namespace QUADEDOR.Sal
             this.cbkShowStop.TabIndex = 100;
             this.cbkShowStop.TipID = -1;
             this.cbkShowStop.ToolTip = "";
-            this.cbkShowStop.validType = ValidType.Null;
+            this.cbkShowStop.validType = ValidType.None;
             this.cbkShowStop.Size = new System.Drawing.Size(200, 27);
             // The default value 0 is set before the combo is bound to its data source in
             // Initialization. In RetrieveDealerForBrancList, 0 selects non-stopped rows.
@@ -567,7 +568,7 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] {
                      
-                     ToolButton.Print,ToolButton.Preview,ToolButton.Export ,ToolButton.SetPanel,ToolButton.Exit
+                     ToolButton.Print,ToolButton.Preview,ToolButton.ExportToExcel ,ToolButton.Panel,ToolButton.Close
                       };
         }
 
@@ -604,10 +605,10 @@ namespace QUADEDOR.Sal
                 }
                 break;
             // SetPanel is the only tool action that runs without a row-count check.
-            case ToolButton.SetPanel://列设置，列顺序，row高，auto Set Width
+            case ToolButton.Panel://列设置，列顺序，row高，auto Set Width
                 this.dgvDealer.SetPanel();
                 break;
-            case ToolButton.Export:
+            case ToolButton.ExportToExcel:
                 if (this.dgvDealer.Rows.Count > 0)
                 {
                     // Unlike print and preview, export is not wrapped in a try/catch, so an error

@@ -117,7 +117,7 @@ namespace QUADEDOR.Sal
             this.dgvQueryL.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvQueryL.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQueryL.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQueryL.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvQueryL.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQueryL.HideColumnsUndefinedInDataObject = true;
             this.dgvQueryL.IfHideZero = false;
             this.dgvQueryL.IsShowRowNumber = true;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal
             this.rbcVProductType.ControlDataCol = "";
             this.rbcVProductType.ControlLabel = "";
             this.rbcVProductType.DisplayOnly = false;
-            this.rbcVProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbcVProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbcVProductType.ErroCode = 0;
             this.rbcVProductType.ItemLanguagecode1 = "";
             this.rbcVProductType.ItemLanguagecode2 = "";
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Resources;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
@@ -15,6 +14,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
 using System.ComponentModel;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
 
-            CommonButtons = new ToolButton[] { ToolButton.Exit, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Help };
 
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
 
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
             ToolButton sender = (ToolButton)itemIndex;
             switch (sender)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
 
                 default:

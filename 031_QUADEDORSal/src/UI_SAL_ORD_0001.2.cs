@@ -49,16 +49,16 @@ namespace QUADEDOR.Sal
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Import,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
 
             base.SelfDefineButtons = new string[][]
@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
                 // The workflow bar is bound to this form's code and to the current user before its
                 // button events are attached.
                 workFlowBar.WKInit("UI_SAL_ORD_0001", QUADEDOR.Global.RunTimeInformation.Userid, "SALB030C", "A", (string[])null);
-                vorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                vorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 workFlowBar.BeforeToolBarButtonClick += workFlowToolBar1_BeforeToolBarButtonClick;
                 workFlowBar.AfterToolBarButtonClick += workFlowToolBar1_AfterToolBarButtonClick;
                 stats = workFlowBar.PrepareWKState;
@@ -166,12 +166,12 @@ namespace QUADEDOR.Sal
         {
             QUADEDOR.Global.BusinessOrganization organization = QUADEDOR.Global.RunTimeInformation.BusinessOrganization;
 
-            if (organization == QUADEDOR.Global.BusinessOrganization.Dealer
+            if (organization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
                 || organization == QUADEDOR.Global.BusinessOrganization.SubDealer)
             {
                 // "B00" is used for dealers and "B10" for sub-dealers when looking up the related
                 // orgs.
-                string orgCode = organization == QUADEDOR.Global.BusinessOrganization.Dealer ? "B00" : "B10";
+                string orgCode = organization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ? "B00" : "B10";
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList(orgCode);
                 // With an empty list the dealer org stays unassigned, and reading NOrgID below
                 // would then throw unless it was set earlier.

@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.Common.TDS.WorkFlow;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,7 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
-using SOLRIFEN.UI.Common.NORLAVEX.WorkFlow;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -619,7 +620,7 @@ namespace QUADEDOR.Sal
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     {
                         RetrieveMasterList();
                         break;
@@ -633,11 +634,11 @@ namespace QUADEDOR.Sal
                     {
                         // Header changes are saved in preference to line changes. Only one of the
                         // two is saved per click.
-                        if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modified)
+                        if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                         {
                             return SaveMaster();
                         }
-                        if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modified)
+                        if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                         {
                             // When saving lines from the toolbar, null arguments are passed, so
                             // SaveDetailList must work out the order and the lines by itself.
@@ -776,8 +777,8 @@ namespace QUADEDOR.Sal
             base.AcceptText();
             // Any unsaved header or line change blocks the action, so workflow steps and line
             // edits always start from saved data.
-            if (this.CurrentRowState != ContainerState.None
-                || this.SlaveryRowState != ContainerState.None || dgvChildMaintain.GetModifiedRows<DealerOrderDC>().Count > 0)
+            if (this.CurrentRowState != ContainerState.NotModify
+                || this.SlaveryRowState != ContainerState.NotModify || dgvChildMaintain.GetModifiedRows<DealerOrderDC>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;
@@ -805,7 +806,7 @@ namespace QUADEDOR.Sal
             wfDrive.dtstamp = order.DTstamp;
             wfDrive.operatorid = 0;
             Dictionary<object, object> extraInfo = new Dictionary<object, object>();
-            WorkFlowProxyCommon.Freeze(ref wfDrive, null, ref extraInfo);
+            WorkFlowProxyCommon.Freeze(ref wfDrive, null, out extraInfo);
             order.VFinishState = wfDrive.vfinishstate;
         }
         private void unfreeze(ref DealerOrderDC order)
@@ -819,7 +820,7 @@ namespace QUADEDOR.Sal
             wfDrive.remark = "冻结";
             wfDrive.dtstamp = order.DTstamp;
             Dictionary<object, object> extraInfo = new Dictionary<object, object>();
-            WorkFlowProxyCommon.UnFreeze(ref wfDrive, null, ref extraInfo);
+            WorkFlowProxyCommon.UnFreeze(ref wfDrive, null, out extraInfo);
             order.VFinishState = wfDrive.vfinishstate;
         }
         private void RetrieveMasterList()

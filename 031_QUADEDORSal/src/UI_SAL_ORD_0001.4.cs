@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
@@ -12,7 +11,6 @@ using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using LoginKey = QUADEDOR.Proxy.DealerSVCProxy.LoginKey;
-using ErrorDC = QUADEDOR.Proxy.SysTipSourceSvc.ErrorDC;
 
 namespace QUADEDOR.Sal
 {

@@ -272,7 +272,7 @@ namespace QUADEDOR.Sal
             this.vordernoc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vordernoc.ControlLabel = "vorderno";
             this.vordernoc.DisplayOnly = false;
-            this.vordernoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vordernoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vordernoc.ErroCode = 0;
             this.vordernoc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vordernoc.LabelWidth = 100;
@@ -297,7 +297,7 @@ namespace QUADEDOR.Sal
             this.namt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.namt.ControlLabel = "namt";
             this.namt.DisplayOnly = false;
-            this.namt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.namt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.namt.Enabled = false;
             this.namt.ErroCode = 0;
             this.namt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Sal
             this.vissplit.ControlDataCol = "vissplit";
             this.vissplit.ControlLabel = "vissplit";
             this.vissplit.DisplayOnly = false;
-            this.vissplit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vissplit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vissplit.ErroCode = 0;
             this.vissplit.LabelLeft = true;
             this.vissplit.LabelWidth = 100;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             this.vissplit.Size = new System.Drawing.Size(120, 27);
             this.vissplit.TabIndex = 45;
             this.vissplit.Tag = "True";
-            this.vissplit.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vissplit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nbranchid
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.Sal
             this.nbranchid.ControlDataCol = "nbranchid|VBranchName|VBranch";
             this.nbranchid.ControlLabel = "nbranchid";
             this.nbranchid.DisplayOnly = true;
-            this.nbranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.nbranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nbranchid.ErroCode = 0;
             this.nbranchid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nbranchid.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             this.nbranchid.TabIndex = 25;
             this.nbranchid.TabStop = false;
             this.nbranchid.Tag = "True";
-            this.nbranchid.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.nbranchid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vreceiveaddr
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.vreceiveaddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vreceiveaddr.ControlLabel = "vreceiveaddr";
             this.vreceiveaddr.DisplayOnly = false;
-            this.vreceiveaddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vreceiveaddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vreceiveaddr.Enabled = false;
             this.vreceiveaddr.ErroCode = 0;
             this.vreceiveaddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Sal
             this.vtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vtel.ControlLabel = "vtel";
             this.vtel.DisplayOnly = false;
-            this.vtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vtel.ErroCode = 0;
             this.vtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vtel.LabelWidth = 100;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.vmobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vmobil.ControlLabel = "vmobil";
             this.vmobil.DisplayOnly = false;
-            this.vmobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vmobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vmobil.ErroCode = 0;
             this.vmobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vmobil.LabelWidth = 100;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Sal
             this.vreceiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vreceiver.ControlLabel = "vreceiver";
             this.vreceiver.DisplayOnly = false;
-            this.vreceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vreceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vreceiver.ErroCode = 0;
             this.vreceiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vreceiver.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.Sal
             this.vcert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vcert.ControlLabel = "vcert";
             this.vcert.DisplayOnly = false;
-            this.vcert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vcert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vcert.ErroCode = 0;
             this.vcert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vcert.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.vcertno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vcertno.ControlLabel = "vcertno";
             this.vcertno.DisplayOnly = false;
-            this.vcertno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vcertno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vcertno.ErroCode = 0;
             this.vcertno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vcertno.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Sal
             this.vlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vlinkman.ControlLabel = "vlinkman";
             this.vlinkman.DisplayOnly = false;
-            this.vlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vlinkman.ErroCode = 0;
             this.vlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vlinkman.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.vdlrremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vdlrremark.ControlLabel = "vdlrremark";
             this.vdlrremark.DisplayOnly = false;
-            this.vdlrremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vdlrremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vdlrremark.ErroCode = 0;
             this.vdlrremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vdlrremark.LabelWidth = 100;
@@ -584,7 +584,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "vsalearea";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vsalearea.ErroCode = 0;
             this.vsalearea.LabelWidth = 110;
             this.vsalearea.LanguageColumn = "vsalearea";
@@ -597,7 +597,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.Size = new System.Drawing.Size(265, 27);
             this.vsalearea.TabIndex = 15;
             this.vsalearea.Tag = "True";
-            this.vsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ndealerid
             // 
@@ -606,7 +606,7 @@ namespace QUADEDOR.Sal
             this.ndealerid.ControlDataCol = "NDealerId|VDealerShortName|VDealerCode";
             this.ndealerid.ControlLabel = "ndealerid";
             this.ndealerid.DisplayOnly = false;
-            this.ndealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.ndealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ndealerid.Enabled = false;
             this.ndealerid.ErroCode = 0;
             this.ndealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Sal
             this.ndealerid.TabIndex = 10;
             this.ndealerid.TabStop = false;
             this.ndealerid.Tag = "True";
-            this.ndealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.ndealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ndealerid.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.ndealerid_UserAfterDoubleClick);
             // 
             // vorderno
@@ -635,7 +635,7 @@ namespace QUADEDOR.Sal
             this.vorderno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vorderno.ControlLabel = "vorderno";
             this.vorderno.DisplayOnly = false;
-            this.vorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vorderno.ErroCode = 0;
             this.vorderno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vorderno.LabelWidth = 110;
@@ -665,7 +665,7 @@ namespace QUADEDOR.Sal
             this.vcreditacct.ControlLabel = "vcreditacct";
             this.vcreditacct.DisplayOnly = false;
             this.vcreditacct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vcreditacct.ErroCode = 0;
             this.vcreditacct.LabelWidth = 100;
             this.vcreditacct.LanguageColumn = "vcreditacct";
@@ -678,7 +678,7 @@ namespace QUADEDOR.Sal
             this.vcreditacct.Size = new System.Drawing.Size(199, 27);
             this.vcreditacct.TabIndex = 40;
             this.vcreditacct.Tag = "True";
-            this.vcreditacct.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vcreditacct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vurgency
             // 
@@ -690,7 +690,7 @@ namespace QUADEDOR.Sal
             this.vurgency.ControlLabel = "vurgency";
             this.vurgency.DisplayOnly = false;
             this.vurgency.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vurgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vurgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vurgency.ErroCode = 0;
             this.vurgency.LabelWidth = 100;
             this.vurgency.LanguageColumn = "vurgency";
@@ -703,7 +703,7 @@ namespace QUADEDOR.Sal
             this.vurgency.Size = new System.Drawing.Size(219, 30);
             this.vurgency.TabIndex = 35;
             this.vurgency.Tag = "True";
-            this.vurgency.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vurgency.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vordertype
             // 
@@ -715,7 +715,7 @@ namespace QUADEDOR.Sal
             this.vordertype.ControlLabel = "vordertype";
             this.vordertype.DisplayOnly = false;
             this.vordertype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vordertype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vordertype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vordertype.ErroCode = 0;
             this.vordertype.LabelWidth = 100;
             this.vordertype.LanguageColumn = "vordertype";
@@ -728,7 +728,7 @@ namespace QUADEDOR.Sal
             this.vordertype.Size = new System.Drawing.Size(208, 27);
             this.vordertype.TabIndex = 20;
             this.vordertype.Tag = "True";
-            this.vordertype.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vordertype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.vordertype.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.vordertype_ComboxSelectChange);
             // 
             // vtransittype
@@ -741,7 +741,7 @@ namespace QUADEDOR.Sal
             this.vtransittype.ControlLabel = "vtransittype";
             this.vtransittype.DisplayOnly = false;
             this.vtransittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vtransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vtransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vtransittype.ErroCode = 0;
             this.vtransittype.LabelWidth = 100;
             this.vtransittype.LanguageColumn = "vtransittype";
@@ -754,7 +754,7 @@ namespace QUADEDOR.Sal
             this.vtransittype.Size = new System.Drawing.Size(199, 27);
             this.vtransittype.TabIndex = 460;
             this.vtransittype.Tag = "True";
-            this.vtransittype.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vtransittype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vpickuptype
             // 
@@ -766,7 +766,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.ControlLabel = "vpickuptype";
             this.vpickuptype.DisplayOnly = false;
             this.vpickuptype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpickuptype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vpickuptype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vpickuptype.ErroCode = 0;
             this.vpickuptype.LabelWidth = 100;
             this.vpickuptype.LanguageColumn = "vpickuptype";
@@ -779,7 +779,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.Size = new System.Drawing.Size(208, 27);
             this.vpickuptype.TabIndex = 55;
             this.vpickuptype.Tag = "True";
-            this.vpickuptype.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vpickuptype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.vpickuptype.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.vpickuptype_ComboxSelectChange);
             // 
             // vcombintype
@@ -792,7 +792,7 @@ namespace QUADEDOR.Sal
             this.vcombintype.ControlLabel = "vcombintype";
             this.vcombintype.DisplayOnly = false;
             this.vcombintype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcombintype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vcombintype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vcombintype.ErroCode = 0;
             this.vcombintype.LabelWidth = 100;
             this.vcombintype.LanguageColumn = "vcombintype";
@@ -805,7 +805,7 @@ namespace QUADEDOR.Sal
             this.vcombintype.Size = new System.Drawing.Size(219, 27);
             this.vcombintype.TabIndex = 50;
             this.vcombintype.Tag = "True";
-            this.vcombintype.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vcombintype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vordertypec
             // 
@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
             this.vordertypec.ControlLabel = "vordertype";
             this.vordertypec.DisplayOnly = false;
             this.vordertypec.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vordertypec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vordertypec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vordertypec.ErroCode = 0;
             this.vordertypec.LabelWidth = 100;
             this.vordertypec.LanguageColumn = "vordertype";
@@ -829,7 +829,7 @@ namespace QUADEDOR.Sal
             this.vordertypec.SelectedIndex = -1;
             this.vordertypec.Size = new System.Drawing.Size(261, 27);
             this.vordertypec.TabIndex = 46;
-            this.vordertypec.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vordertypec.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vsaleareac
             // 
@@ -841,7 +841,7 @@ namespace QUADEDOR.Sal
             this.vsaleareac.ControlLabel = "vsalearea";
             this.vsaleareac.DisplayOnly = false;
             this.vsaleareac.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsaleareac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vsaleareac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vsaleareac.ErroCode = 0;
             this.vsaleareac.LabelWidth = 100;
             this.vsaleareac.LanguageColumn = "vsalearea";
@@ -853,7 +853,7 @@ namespace QUADEDOR.Sal
             this.vsaleareac.SelectedIndex = -1;
             this.vsaleareac.Size = new System.Drawing.Size(253, 27);
             this.vsaleareac.TabIndex = 47;
-            this.vsaleareac.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vsaleareac.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.vsaleareac.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.vsaleareac_ComboxSelectChange);
             // 
             // vfinishstate
@@ -863,7 +863,7 @@ namespace QUADEDOR.Sal
             this.vfinishstate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vfinishstate.ControlLabel = "vfinishstate";
             this.vfinishstate.DisplayOnly = false;
-            this.vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vfinishstate.ErroCode = 0;
             this.vfinishstate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vfinishstate.LabelWidth = 100;
@@ -903,7 +903,7 @@ namespace QUADEDOR.Sal
             this.dgaccount.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgaccount.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgaccount.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgaccount.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Nav;
+            this.dgaccount.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgaccount.HideColumnsUndefinedInDataObject = true;
             this.dgaccount.IfHideZero = false;
             this.dgaccount.IsShowRowNumber = true;
@@ -939,7 +939,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Nav;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -964,7 +964,7 @@ namespace QUADEDOR.Sal
             this.VPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.VPersonCode.ControlLabel = "VPersonCode";
             this.VPersonCode.DisplayOnly = false;
-            this.VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VPersonCode.ErroCode = 0;
             this.VPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VPersonCode.LabelWidth = 100;
@@ -994,7 +994,7 @@ namespace QUADEDOR.Sal
             this.vpricestrategy.ControlLabel = "vpricestrategy";
             this.vpricestrategy.DisplayOnly = false;
             this.vpricestrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vpricestrategy.ErroCode = 0;
             this.vpricestrategy.LabelWidth = 100;
             this.vpricestrategy.LanguageColumn = "VPriceStrategy";
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.Sal
             this.vpricestrategy.TabIndex = 53;
             this.vpricestrategy.TabStop = false;
             this.vpricestrategy.Tag = "True";
-            this.vpricestrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vpricestrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vremark
             // 
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.Sal
             this.vremark.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
             this.vremark.ControlLabel = "vremark";
             this.vremark.DisplayOnly = false;
-            this.vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vremark.ErroCode = 0;
             this.vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vremark.LabelWidth = 100;
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.ControlLabel = "VCurType";
             this.vcurtype.DisplayOnly = false;
             this.vcurtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vcurtype.ErroCode = 0;
             this.vcurtype.LabelWidth = 60;
             this.vcurtype.LanguageColumn = "VCurType";
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.TabIndex = 52;
             this.vcurtype.TabStop = false;
             this.vcurtype.Tag = "True";
-            this.vcurtype.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.vcurtype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VPlanAttrDesc
             // 
@@ -1073,7 +1073,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.ControlLabel = "VPlanAttrDesc";
             this.VPlanAttrDesc.DisplayOnly = false;
             this.VPlanAttrDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VPlanAttrDesc.ErroCode = 0;
             this.VPlanAttrDesc.LabelWidth = 100;
             this.VPlanAttrDesc.LanguageColumn = "VPlanAttr";
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.Size = new System.Drawing.Size(191, 27);
             this.VPlanAttrDesc.TabIndex = 461;
             this.VPlanAttrDesc.Tag = "True";
-            this.VPlanAttrDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.VPlanAttrDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_frozenSum
             // 
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.Sal
             this.tb_frozenSum.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_frozenSum.ControlLabel = "VFrozenSum";
             this.tb_frozenSum.DisplayOnly = false;
-            this.tb_frozenSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_frozenSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_frozenSum.Enabled = false;
             this.tb_frozenSum.ErroCode = 0;
             this.tb_frozenSum.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNO.LabelWidth = 100;
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.Sal
             this.txb_Presale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_Presale.ControlLabel = "VPreSale";
             this.txb_Presale.DisplayOnly = false;
-            this.txb_Presale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txb_Presale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_Presale.ErroCode = 0;
             this.txb_Presale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_Presale.LabelWidth = 100;
@@ -1177,7 +1177,7 @@ namespace QUADEDOR.Sal
             this.nwhid.ControlDataCol = "nwhid|VWHName|VWHCode";
             this.nwhid.ControlLabel = "nwhid";
             this.nwhid.DisplayOnly = false;
-            this.nwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nwhid.ErroCode = 0;
             this.nwhid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nwhid.IsShowError = true;
@@ -1194,7 +1194,7 @@ namespace QUADEDOR.Sal
             this.nwhid.SubordinateLength = 163;
             this.nwhid.TabIndex = 465;
             this.nwhid.Tag = "True";
-            this.nwhid.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.nwhid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.nwhid.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.nwhid_UserAfterDoubleClick);
             this.nwhid.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.nwhid_AfterSelectedData);
             // 
@@ -1205,7 +1205,7 @@ namespace QUADEDOR.Sal
             this.txb_VOutUnitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VOutUnitType.ControlLabel = "VOutUnitType";
             this.txb_VOutUnitType.DisplayOnly = false;
-            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb_VOutUnitType.ErroCode = 0;
             this.txb_VOutUnitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VOutUnitType.LabelWidth = 100;
@@ -1235,7 +1235,7 @@ namespace QUADEDOR.Sal
             this.cob_VPickPriceStrategy.ControlLabel = "VPickPriceStrategy";
             this.cob_VPickPriceStrategy.DisplayOnly = false;
             this.cob_VPickPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VPickPriceStrategy.ErroCode = 0;
             this.cob_VPickPriceStrategy.LabelWidth = 100;
             this.cob_VPickPriceStrategy.LanguageColumn = "VPickPriceStrategy";
@@ -1249,7 +1249,7 @@ namespace QUADEDOR.Sal
             this.cob_VPickPriceStrategy.TabIndex = 467;
             this.cob_VPickPriceStrategy.TabStop = false;
             this.cob_VPickPriceStrategy.Tag = "True";
-            this.cob_VPickPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cob_VPickPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VExport
             // 
@@ -1258,7 +1258,7 @@ namespace QUADEDOR.Sal
             this.qs_VExport.ControlDataCol = "NExport|VExportText|VExport";
             this.qs_VExport.ControlLabel = "NExport";
             this.qs_VExport.DisplayOnly = false;
-            this.qs_VExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_VExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VExport.ErroCode = 0;
             this.qs_VExport.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VExport.IsShowError = true;
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.Sal
             this.qs_VExport.SubordinateLength = 163;
             this.qs_VExport.TabIndex = 468;
             this.qs_VExport.Tag = "True";
-            this.qs_VExport.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qs_VExport.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_VExport.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qs_VExport_AfterSelectedData);
             // 
             // cbc_VDeliverytType
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.Sal
             this.cbc_VDeliverytType.ControlLabel = "VDeliverytType";
             this.cbc_VDeliverytType.DisplayOnly = false;
             this.cbc_VDeliverytType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VDeliverytType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_VDeliverytType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_VDeliverytType.ErroCode = 0;
             this.cbc_VDeliverytType.LabelWidth = 100;
             this.cbc_VDeliverytType.LanguageColumn = "VDeliverytType";
@@ -1301,7 +1301,7 @@ namespace QUADEDOR.Sal
             this.cbc_VDeliverytType.Size = new System.Drawing.Size(320, 27);
             this.cbc_VDeliverytType.TabIndex = 469;
             this.cbc_VDeliverytType.Tag = "True";
-            this.cbc_VDeliverytType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cbc_VDeliverytType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_VMemo1
             // 
@@ -1310,7 +1310,7 @@ namespace QUADEDOR.Sal
             this.tbc_VMemo1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VMemo1.ControlLabel = "交车时间@";
             this.tbc_VMemo1.DisplayOnly = false;
-            this.tbc_VMemo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_VMemo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VMemo1.ErroCode = 0;
             this.tbc_VMemo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VMemo1.LabelWidth = 100;
@@ -1337,7 +1337,7 @@ namespace QUADEDOR.Sal
             this.tbc_VMemo2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VMemo2.ControlLabel = "接货单位@";
             this.tbc_VMemo2.DisplayOnly = false;
-            this.tbc_VMemo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_VMemo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VMemo2.ErroCode = 0;
             this.tbc_VMemo2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VMemo2.LabelWidth = 100;
@@ -1364,7 +1364,7 @@ namespace QUADEDOR.Sal
             this.tbc_VMemo3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VMemo3.ControlLabel = "交货地点@";
             this.tbc_VMemo3.DisplayOnly = false;
-            this.tbc_VMemo3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_VMemo3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VMemo3.ErroCode = 0;
             this.tbc_VMemo3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VMemo3.LabelWidth = 100;
@@ -1390,7 +1390,7 @@ namespace QUADEDOR.Sal
             this.tbc_VMemo4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VMemo4.ControlLabel = "预计船期@";
             this.tbc_VMemo4.DisplayOnly = false;
-            this.tbc_VMemo4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_VMemo4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VMemo4.ErroCode = 0;
             this.tbc_VMemo4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VMemo4.LabelWidth = 100;
@@ -1416,7 +1416,7 @@ namespace QUADEDOR.Sal
             this.tbc_VMemo5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VMemo5.ControlLabel = "国际运输方式@";
             this.tbc_VMemo5.DisplayOnly = false;
-            this.tbc_VMemo5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_VMemo5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VMemo5.ErroCode = 0;
             this.tbc_VMemo5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VMemo5.LabelWidth = 100;
@@ -1443,7 +1443,7 @@ namespace QUADEDOR.Sal
             this.tbc_VSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VSapNo.ControlLabel = "SAP发票号@";
             this.tbc_VSapNo.DisplayOnly = true;
-            this.tbc_VSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_VSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VSapNo.ErroCode = 0;
             this.tbc_VSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VSapNo.LabelWidth = 60;
@@ -1470,7 +1470,7 @@ namespace QUADEDOR.Sal
             this.tbc_NPlanMainID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NPlanMainID.ControlLabel = "预订单主表ID@";
             this.tbc_NPlanMainID.DisplayOnly = false;
-            this.tbc_NPlanMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_NPlanMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_NPlanMainID.ErroCode = 0;
             this.tbc_NPlanMainID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_NPlanMainID.LabelWidth = 100;
@@ -1500,7 +1500,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleOffice.ControlLabel = "NSaleOffice";
             this.cob_VSaleOffice.DisplayOnly = false;
             this.cob_VSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cob_VSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VSaleOffice.ErroCode = 0;
             this.cob_VSaleOffice.LabelWidth = 100;
             this.cob_VSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1513,7 +1513,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleOffice.Size = new System.Drawing.Size(367, 27);
             this.cob_VSaleOffice.TabIndex = 477;
             this.cob_VSaleOffice.Tag = "True";
-            this.cob_VSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cob_VSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VSaleOffice.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VSaleOffice_ComboxSelectChange);
             // 
             // cob_VSaleOfficeC
@@ -1526,7 +1526,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleOfficeC.ControlLabel = "NSaleOffice";
             this.cob_VSaleOfficeC.DisplayOnly = false;
             this.cob_VSaleOfficeC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleOfficeC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cob_VSaleOfficeC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VSaleOfficeC.ErroCode = 0;
             this.cob_VSaleOfficeC.LabelWidth = 100;
             this.cob_VSaleOfficeC.LanguageColumn = "NSaleOffice";
@@ -1538,7 +1538,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleOfficeC.SelectedIndex = -1;
             this.cob_VSaleOfficeC.Size = new System.Drawing.Size(261, 27);
             this.cob_VSaleOfficeC.TabIndex = 478;
-            this.cob_VSaleOfficeC.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cob_VSaleOfficeC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VSaleOfficeC.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VSaleOfficeC_ComboxSelectChange);
             // 
             // cobVSpecialOrderType
@@ -1551,7 +1551,7 @@ namespace QUADEDOR.Sal
             this.cobVSpecialOrderType.ControlLabel = "VSpecialOrderType";
             this.cobVSpecialOrderType.DisplayOnly = false;
             this.cobVSpecialOrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpecialOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVSpecialOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSpecialOrderType.ErroCode = 0;
             this.cobVSpecialOrderType.LabelWidth = 100;
             this.cobVSpecialOrderType.LanguageColumn = "VSpecialOrderType";
@@ -1564,7 +1564,7 @@ namespace QUADEDOR.Sal
             this.cobVSpecialOrderType.Size = new System.Drawing.Size(232, 27);
             this.cobVSpecialOrderType.TabIndex = 478;
             this.cobVSpecialOrderType.Tag = "False";
-            this.cobVSpecialOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobVSpecialOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVSpecialOrderType.Visible = false;
             // 
             // qsNCollectionDealer
@@ -1574,7 +1574,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionDealer.ControlDataCol = "NCollectionDealer|VCollectionDealerName|VCollectionDealerCode";
             this.qsNCollectionDealer.ControlLabel = "NCollectionDealer";
             this.qsNCollectionDealer.DisplayOnly = false;
-            this.qsNCollectionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNCollectionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCollectionDealer.ErroCode = 0;
             this.qsNCollectionDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCollectionDealer.IsShowError = true;
@@ -1591,7 +1591,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionDealer.SubordinateLength = 163;
             this.qsNCollectionDealer.TabIndex = 479;
             this.qsNCollectionDealer.Tag = "False";
-            this.qsNCollectionDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNCollectionDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNCollectionDealer.Visible = false;
             // 
             // qsNCollectionBranch
@@ -1601,7 +1601,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionBranch.ControlDataCol = "NCollectionBranch|VCollectionBranchName|VCollectionBranchCode";
             this.qsNCollectionBranch.ControlLabel = "NCollectionBranch";
             this.qsNCollectionBranch.DisplayOnly = false;
-            this.qsNCollectionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNCollectionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCollectionBranch.ErroCode = 0;
             this.qsNCollectionBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCollectionBranch.IsShowError = true;
@@ -1618,7 +1618,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionBranch.SubordinateLength = 163;
             this.qsNCollectionBranch.TabIndex = 480;
             this.qsNCollectionBranch.Tag = "False";
-            this.qsNCollectionBranch.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNCollectionBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNCollectionBranch.Visible = false;
             // 
             // numNSpecialbillid
@@ -1628,7 +1628,7 @@ namespace QUADEDOR.Sal
             this.numNSpecialbillid.ControlLabel = "NSpecialbillid";
             this.numNSpecialbillid.DecimalPlaces = 2;
             this.numNSpecialbillid.DisplayOnly = false;
-            this.numNSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSpecialbillid.ErroCode = 0;
             this.numNSpecialbillid.LabelWidth = 100;
             this.numNSpecialbillid.LanguageColumn = "NSpecialbillid";
@@ -1651,7 +1651,7 @@ namespace QUADEDOR.Sal
             this.numNSpecialbillid.Tag = "False";
             this.numNSpecialbillid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSpecialbillid.ThousandSeparator = false;
-            this.numNSpecialbillid.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNSpecialbillid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSpecialbillid.Visible = false;
             // 
             // UI_SAL_ORD_0001

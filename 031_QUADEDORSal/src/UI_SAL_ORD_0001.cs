@@ -5,31 +5,21 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.BaseInterface;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.CommonClass;
 using SOLRIFEN.UI.TaxTool;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Enums;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.ProductSVCProxy;
-using QUADEDOR.Proxy.SaleBillSVCProxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Proxy.SPTAUTHORIZESvc;
 using System.Net.Sockets;
-using QUADEDOR.Proxy.PLAN_MainSVC;
-using Utility = SOLRIFEN.UI.Common.Utility;
-using SOLRIFEN.UI.Common.I.BaseFormBackUp;
-using WordTimeHelper;
 
 #endregion
 

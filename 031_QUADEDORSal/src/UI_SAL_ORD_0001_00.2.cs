@@ -15,10 +15,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SysTipSourceSvc;
-using SOLRIFEN.UI.Common.CustomCommonWorkItem;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.RptQueryCenterSvc;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 
@@ -168,9 +166,9 @@ namespace QUADEDOR.Sal
         {
             // Group and direct-dealer logins fill the office lists from query "26554" keyed by the
             // user and their organisation, and may pick the real dealer.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerGroup || RunTimeInformation.BusinessOrganization == BusinessOrganization.DirectDealer)//集团及经销商登陆
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.DirectDealer)//集团及经销商登陆
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerGroup)//集团登陆
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)//集团登陆
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00"); //取对应组织列表
                     // With no related organisation the holder field is left as it was; if it is
@@ -181,7 +179,7 @@ namespace QUADEDOR.Sal
                     }
                     // The query list (C) and the edit list are bound from the same source but with
                     // different final flags, so their item sets can differ.
-                    this.cob_VSaleOfficeC.BindingSource("26554", new string[] { SOLRIFEN.UI.Global.RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),personorgdcfordealer.NOrgID.ToString() }, "vtext", "nhqid",true);
+                    this.cob_VSaleOfficeC.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),personorgdcfordealer.NOrgID.ToString() }, "vtext", "nhqid",true);
                     if (cob_VSaleOfficeC.ComboxItemsCount > 0)
                     {
                         cob_VSaleOfficeC.SelectedIndex = 0;
@@ -210,7 +208,7 @@ namespace QUADEDOR.Sal
                         cob_VSaleOffice.SelectedIndex = 0;
                     }
                 }
-                this.qsNRealDealer.EditMode = ControlEditMode.Enabled;
+                this.qsNRealDealer.EditMode = ControlEditMode.AnyEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)//销售公司登陆
             {
@@ -221,11 +219,11 @@ namespace QUADEDOR.Sal
                 }
                 // This path selects no first item, unlike the dealer paths, so the lists keep
                 // whatever default the binding leaves.
-                this.cob_VSaleOfficeC.BindingSource("26588", new string[] { SOLRIFEN.UI.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
+                this.cob_VSaleOfficeC.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 this.cob_VSaleOfficeC.Enabled = false;
                 this.cob_VSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 this.cob_VSaleOffice.Enabled = false;
-                this.qsNRealDealer.EditMode = ControlEditMode.ReadOnly;
+                this.qsNRealDealer.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dept || RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerGroupDept)
             {
@@ -237,7 +235,7 @@ namespace QUADEDOR.Sal
         {
             // The array order sets each button's index, which ToolStripItemClick casts back to
             // ToolButton.
-            base.CommonButtons = new ToolButton[10] { ToolButton.buttonRetrieve, ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonCancel, ToolButton.buttonFirst, ToolButton.buttonPrevious, ToolButton.buttonNext, ToolButton.buttonLast, ToolButton.buttonWorkFlow };
+            base.CommonButtons = new ToolButton[10] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.WorkFlowTaskList };
             // Self-defined buttons are numbered after the common ones; AddDetail is the index
             // checked against iButtonIdx.
             base.SelfDefineButtons = new string[][] { new string[1] { "AddDetail" } };
@@ -247,29 +245,29 @@ namespace QUADEDOR.Sal
             iButtonIdx = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     this.AddClick();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Master edits take priority: when the master row is being added or modified,
                     // pending detail changes are not saved by this click.
-                    if (CurrentRowState == ContainerState.Adding || CurrentRowState == ContainerState.Modifing) return SaveMaster();
-                    else if (SlaveryRowState == ContainerState.Adding || SlaveryRowState == ContainerState.Modifing) return SaveDetailList(null,null,null);
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify) return SaveMaster();
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify) return SaveDetailList(null,null,null);
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                      return this.DeleteClick();
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     return this.SubDeleteClick();
-                case ToolButton.buttonFirst:
+                case ToolButton.FirstRecord:
                     break;
-                case ToolButton.buttonPrevious:
+                case ToolButton.PrevRecord:
                     break;
-                case ToolButton.buttonNext:
+                case ToolButton.NextRecord:
                     break;
-                case ToolButton.buttonLast:
+                case ToolButton.LastRecord:
                     break;
                 default:
                     // The custom-button index is reset to 91 at the top of every click, so this
@@ -474,24 +472,24 @@ namespace QUADEDOR.Sal
         {
             // Most header fields are locked for a new order and filled from defaults below; only
             // the remark stays editable.
-            ndealerid.EditMode = ControlEditMode.ReadOnly;
-            nbranchid.EditMode = ControlEditMode.ReadOnly;
-            vcombintype.EditMode = ControlEditMode.ReadOnly;
-            vordertype.EditMode = ControlEditMode.ReadOnly;
-            vsalearea.EditMode = ControlEditMode.ReadOnly;
-            nwhid.EditMode = ControlEditMode.ReadOnly;
-            VPlanAttrDesc.EditMode = ControlEditMode.ReadOnly;
-            vcreditacct.EditMode = ControlEditMode.ReadOnly;
-            qsNRelatingBill.EditMode = ControlEditMode.ReadOnly;
-            txb_VFinanceNO.EditMode = ControlEditMode.ReadOnly;
-            vpickuptype.EditMode = ControlEditMode.ReadOnly;
-            vtransittype.EditMode = ControlEditMode.ReadOnly;
-            qsNSpecialbillid.EditMode = ControlEditMode.ReadOnly;
-            vreceiver.EditMode = ControlEditMode.ReadOnly;
-            vtel.EditMode = ControlEditMode.ReadOnly;
-            vmobil.EditMode = ControlEditMode.ReadOnly;
-            vdlrremark.EditMode = ControlEditMode.ReadOnly;
-            vremark.EditMode = ControlEditMode.Enabled;
+            ndealerid.EditMode = ControlEditMode.NoEdit;
+            nbranchid.EditMode = ControlEditMode.NoEdit;
+            vcombintype.EditMode = ControlEditMode.NoEdit;
+            vordertype.EditMode = ControlEditMode.NoEdit;
+            vsalearea.EditMode = ControlEditMode.NoEdit;
+            nwhid.EditMode = ControlEditMode.NoEdit;
+            VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
+            vcreditacct.EditMode = ControlEditMode.NoEdit;
+            qsNRelatingBill.EditMode = ControlEditMode.NoEdit;
+            txb_VFinanceNO.EditMode = ControlEditMode.NoEdit;
+            vpickuptype.EditMode = ControlEditMode.NoEdit;
+            vtransittype.EditMode = ControlEditMode.NoEdit;
+            qsNSpecialbillid.EditMode = ControlEditMode.NoEdit;
+            vreceiver.EditMode = ControlEditMode.NoEdit;
+            vtel.EditMode = ControlEditMode.NoEdit;
+            vmobil.EditMode = ControlEditMode.NoEdit;
+            vdlrremark.EditMode = ControlEditMode.NoEdit;
+            vremark.EditMode = ControlEditMode.AnyEdit;
           
             this.vcreditacct.Clear();
             this.vpickuptype.Clear();
@@ -499,11 +497,11 @@ namespace QUADEDOR.Sal
             // office of their list.
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
             {
-                this.cob_VSaleOffice.EditMode = ControlEditMode.Enabled;
+                this.cob_VSaleOffice.EditMode = ControlEditMode.AnyEdit;
             }
             else 
             {
-                this.cob_VSaleOffice.EditMode = ControlEditMode.ReadOnly;
+                this.cob_VSaleOffice.EditMode = ControlEditMode.NoEdit;
             }
             if(this.cob_VSaleOffice.ComboxItemsCount != 0)
             {

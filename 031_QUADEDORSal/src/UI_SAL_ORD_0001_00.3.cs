@@ -12,18 +12,13 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
-using DMS.Business;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.TemplateForms;
-using TDS.BusinessFacade.SAL;
 using QUADEDOR.Proxy.OrderSVC;
 using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Word;
-using TDS.UI.Common;
-using TDS.UI.Common.I;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
 namespace QUADEDOR.Sal 
@@ -507,7 +502,7 @@ namespace QUADEDOR.Sal
                     if (tmpResult == DialogResult.Yes)
                     {
                         //通知单
-                        this.qsNRelatingBill.EditMode = ControlEditMode.QuickInput;
+                        this.qsNRelatingBill.EditMode = ControlEditMode.AnyEdit;
                         this.qsNRelatingBill.Focus();
                         this.SetValueForControl("nspecialbillid");
                         return false;
@@ -772,7 +767,7 @@ namespace QUADEDOR.Sal
         private bool SubDeleteClick()
         {
             
-            if (this.SlaveryRowState != ContainerState.ROW_BROWSE)
+            if (this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxError("12051","子表已经修改，请保存后再删除！");
                 return false;
@@ -969,7 +964,7 @@ namespace QUADEDOR.Sal
             // Pending cell edits are committed first, so the row-state tests below see them.
             base.AcceptText();
             //如果主表或子表已经修改不允许修改
-            if (this.CurrentRowState != ContainerState.ROW_BROWSE || this.SlaveryRowState != ContainerState.ROW_BROWSE
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify
                 || this.dgvChildMaintain.GetModifiedRows<DealerOrderDC>().Count > 0)
             {
                 //在修改订单状态前，请保存或取消当前的修改

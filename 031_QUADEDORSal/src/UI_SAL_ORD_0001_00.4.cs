@@ -1,24 +1,18 @@
+using QUADEDOR.Proxy;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.Controls.NewGrid;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.GlobalEntity.UIDC;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Framework.FrameTool;
 using QUADEDOR.Proxy.OrderSVC;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Global.Entity;
-using QUADEDOR.Proxy.ComboxCommonSVC;
-using SOLRIFEN.UI.Constants;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CreditSVCProxy;
-using QUADEDOR.Sal.OrderBlank;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 
 namespace QUADEDOR.Sal
@@ -45,7 +39,7 @@ namespace QUADEDOR.Sal
                     QUADEDOR.Proxy.DealerSVCProxy.LoginKey key = base.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                     try
                     {
-                        client.GetBranchForSal(ref ret, branchid, key);
+                        client.GetBranchForSal(out ret, branchid, key);
                     }
                     catch (Exception ex)
                     {

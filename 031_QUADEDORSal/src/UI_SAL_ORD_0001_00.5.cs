@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.UserInterface;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Filter;
-using SOLRIFEN.UI.Common.TDS.ProcessUtil;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Utilities;
 using System.Data;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Common.Entities;
-using QUADEDOR.Common.Extensions;
 using QUADEDOR.Global;
-using OpenWord = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
 using SOLRIFEN.UI.UserControls;
@@ -434,8 +427,8 @@ where a.nmainid = {2}
             // after cancel, so they cannot drift from the lines already entered.
             if (dgvChildMaintain.RowCount > 0)
             {
-                this.cob_VSaleOffice.EditMode = ControlEditMode.ReadOnly;
-                this.VPlanAttrDesc.EditMode = ControlEditMode.ReadOnly;
+                this.cob_VSaleOffice.EditMode = ControlEditMode.NoEdit;
+                this.VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
             }
         }
         //删除子单据后根据明细行数设置控件是否可用
@@ -660,7 +653,7 @@ where a.nmainid = {2}
             // second pass is what updates the brand data in the details.
             AfterSave();  //通用设置信息
             // The refreshed order goes in at row 0 of the master grid.
-            this.AddRowToGridView(orderdc, SOLRIFEN.UI.UserControls.ContainerState.Browse, dgvMaster, MasterKey, 0);//行号改为0
+            this.AddRowToGridView(orderdc, SOLRIFEN.UI.UserControls.ContainerState.NotModify, dgvMaster, MasterKey, 0);//行号改为0
             this.SetValueToUserControl(orderdc); //将DC中的数据赋值到控件中
             AfterSave();   //通用设置信息 不然明细中品牌信息没有变化
         }
@@ -703,8 +696,8 @@ where a.nmainid = {2}
                 default:
                     break;
             }
-            this.vordertype.EditMode = ControlEditMode.Add;
-            this.vsalearea.EditMode = ControlEditMode.Add;
+            this.vordertype.EditMode = ControlEditMode.NewEdit;
+            this.vsalearea.EditMode = ControlEditMode.NewEdit;
             int rowsChild = this.dgvChildMaintain.Rows.Count;
             // Out unit type "2" locks everything here too, but the code below still sets many
             // fields back to Add mode.
@@ -716,27 +709,27 @@ where a.nmainid = {2}
             //如果CELL行数大于零将哪些信息置为只读
             if (rowsChild > 0)
             {
-                this.vordertype.EditMode = ControlEditMode.ReadOnly;
-                this.vsalearea.EditMode = ControlEditMode.ReadOnly;
-                this.VPlanAttrDesc.EditMode = ControlEditMode.ReadOnly;
-                qsNSpecialbillid.EditMode = ControlEditMode.ReadOnly;
+                this.vordertype.EditMode = ControlEditMode.NoEdit;
+                this.vsalearea.EditMode = ControlEditMode.NoEdit;
+                this.VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
+                qsNSpecialbillid.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 ChangeToolStripButtonEnabled("AddDetail", true);
-                qsNSpecialbillid.EditMode = ControlEditMode.Add;
+                qsNSpecialbillid.EditMode = ControlEditMode.NewEdit;
             }
             // The relating bill stays editable for open orders even when details exist.
-            qsNRelatingBill.EditMode = ControlEditMode.Add;
+            qsNRelatingBill.EditMode = ControlEditMode.NewEdit;
             //预售订单仓库和订货量只读
             if (order.VPreSale == "1")
             {
-                this.nwhid.EditMode = ControlEditMode.ReadOnly;
+                this.nwhid.EditMode = ControlEditMode.NoEdit;
                 dgvChildMaintain.Columns["NQty"].ReadOnly = true;
             }
             else
             {
-                this.nwhid.EditMode = ControlEditMode.Add;
+                this.nwhid.EditMode = ControlEditMode.NewEdit;
                 dgvChildMaintain.Columns["NQty"].ReadOnly = false;
             }
             //按照计划属性修改订货量是否可编辑
@@ -750,21 +743,21 @@ where a.nmainid = {2}
                 dgvChildMaintain.Columns["NQty"].ReadOnly = false;
 
             }
-            this.vpickuptype.EditMode = ControlEditMode.Add;
-            this.vcreditacct.EditMode = ControlEditMode.Add;
-            this.vreceiver.EditMode = ControlEditMode.Add;
+            this.vpickuptype.EditMode = ControlEditMode.NewEdit;
+            this.vcreditacct.EditMode = ControlEditMode.NewEdit;
+            this.vreceiver.EditMode = ControlEditMode.NewEdit;
 
-            this.vtel.EditMode = ControlEditMode.Add;
+            this.vtel.EditMode = ControlEditMode.NewEdit;
 
-            this.vmobil.EditMode = ControlEditMode.Add;
+            this.vmobil.EditMode = ControlEditMode.NewEdit;
 
-            this.vdlrremark.EditMode = ControlEditMode.Add;
+            this.vdlrremark.EditMode = ControlEditMode.NewEdit;
 
-            this.vtransittype.EditMode = ControlEditMode.Add; //加工方式
-            nbranchid.EditMode = ControlEditMode.Add;
-            txb_VFinanceNO.EditMode = ControlEditMode.Add;
-            qsNRealDealer.EditMode = ControlEditMode.Add;
-            vremark.EditMode = ControlEditMode.ReadOnly;
+            this.vtransittype.EditMode = ControlEditMode.NewEdit; //加工方式
+            nbranchid.EditMode = ControlEditMode.NewEdit;
+            txb_VFinanceNO.EditMode = ControlEditMode.NewEdit;
+            qsNRealDealer.EditMode = ControlEditMode.NewEdit;
+            vremark.EditMode = ControlEditMode.NoEdit;
 
             //特殊订单订货量只读
             if (string.IsNullOrEmpty(order.VSpecialOrderType))
@@ -779,33 +772,33 @@ where a.nmainid = {2}
         //设置所有节点是浏览
         protected virtual void SetReadOnlyAll()
         {
-            this.vordertype.EditMode = ControlEditMode.ReadOnly;
-            qsNRealDealer.EditMode = ControlEditMode.ReadOnly;
-            this.vsalearea.EditMode = ControlEditMode.ReadOnly;
+            this.vordertype.EditMode = ControlEditMode.NoEdit;
+            qsNRealDealer.EditMode = ControlEditMode.NoEdit;
+            this.vsalearea.EditMode = ControlEditMode.NoEdit;
 
-            this.nwhid.EditMode = ControlEditMode.ReadOnly;
-            this.vpickuptype.EditMode = ControlEditMode.ReadOnly;
-            this.vcreditacct.EditMode = ControlEditMode.ReadOnly;
-            this.vreceiver.EditMode = ControlEditMode.ReadOnly;
+            this.nwhid.EditMode = ControlEditMode.NoEdit;
+            this.vpickuptype.EditMode = ControlEditMode.NoEdit;
+            this.vcreditacct.EditMode = ControlEditMode.NoEdit;
+            this.vreceiver.EditMode = ControlEditMode.NoEdit;
 
-            this.vtel.EditMode = ControlEditMode.ReadOnly;
+            this.vtel.EditMode = ControlEditMode.NoEdit;
 
-            this.vmobil.EditMode = ControlEditMode.ReadOnly;
+            this.vmobil.EditMode = ControlEditMode.NoEdit;
 
-            this.vdlrremark.EditMode = ControlEditMode.ReadOnly;
+            this.vdlrremark.EditMode = ControlEditMode.NoEdit;
 
-            this.VPlanAttrDesc.EditMode = ControlEditMode.ReadOnly;
-            ndealerid.EditMode = ControlEditMode.ReadOnly;
-            this.vtransittype.EditMode = ControlEditMode.ReadOnly;
+            this.VPlanAttrDesc.EditMode = ControlEditMode.NoEdit;
+            ndealerid.EditMode = ControlEditMode.NoEdit;
+            this.vtransittype.EditMode = ControlEditMode.NoEdit;
 
-            namt.EditMode = ControlEditMode.ReadOnly;
-            nbranchid.EditMode = ControlEditMode.ReadOnly;
-            this.vcombintype.EditMode = ControlEditMode.ReadOnly;
-            this.vfinishstate.EditMode = ControlEditMode.ReadOnly;
+            namt.EditMode = ControlEditMode.NoEdit;
+            nbranchid.EditMode = ControlEditMode.NoEdit;
+            this.vcombintype.EditMode = ControlEditMode.NoEdit;
+            this.vfinishstate.EditMode = ControlEditMode.NoEdit;
             //保区特殊订单
-            this.txb_VFinanceNO.EditMode = ControlEditMode.ReadOnly;
-            qsNSpecialbillid.EditMode = ControlEditMode.ReadOnly;
-            qsNRelatingBill.EditMode = ControlEditMode.ReadOnly;
+            this.txb_VFinanceNO.EditMode = ControlEditMode.NoEdit;
+            qsNSpecialbillid.EditMode = ControlEditMode.NoEdit;
+            qsNRelatingBill.EditMode = ControlEditMode.NoEdit;
         }
 
         //绑定合计样式

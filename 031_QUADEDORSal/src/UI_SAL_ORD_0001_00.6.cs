@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
-using DundasWinChart;
-using QUADEDOR.Common.Global.ConstCode;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.SYS03_MR;
-using QUADEDOR.Proxy.DMSSYS02_WS;
 using QUADEDOR.Global;
 using System.Data;
 using SOLRIFEN.UI.Common;

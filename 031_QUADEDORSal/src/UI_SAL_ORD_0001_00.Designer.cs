@@ -233,7 +233,7 @@ namespace QUADEDOR.Sal
             this.vordernoc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vordernoc.ControlLabel = "vorderno";
             this.vordernoc.DisplayOnly = false;
-            this.vordernoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vordernoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vordernoc.ErroCode = 0;
             this.vordernoc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vordernoc.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Sal
             this.namt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.namt.ControlLabel = "namt";
             this.namt.DisplayOnly = false;
-            this.namt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.namt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.namt.Enabled = false;
             this.namt.ErroCode = 0;
             this.namt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Sal
             this.nbranchid.ControlDataCol = "nbranchid|VBranchName|VBranch";
             this.nbranchid.ControlLabel = "nbranchid";
             this.nbranchid.DisplayOnly = true;
-            this.nbranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.nbranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nbranchid.ErroCode = 0;
             this.nbranchid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nbranchid.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
             this.vreceiveaddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vreceiveaddr.ControlLabel = "vreceiveaddr";
             this.vreceiveaddr.DisplayOnly = false;
-            this.vreceiveaddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vreceiveaddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vreceiveaddr.Enabled = false;
             this.vreceiveaddr.ErroCode = 0;
             this.vreceiveaddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -341,7 +341,7 @@ namespace QUADEDOR.Sal
             this.vtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vtel.ControlLabel = "vtel";
             this.vtel.DisplayOnly = false;
-            this.vtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vtel.ErroCode = 0;
             this.vtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vtel.LabelWidth = 75;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.vmobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vmobil.ControlLabel = "vmobil";
             this.vmobil.DisplayOnly = false;
-            this.vmobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vmobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vmobil.ErroCode = 0;
             this.vmobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vmobil.LabelWidth = 75;
@@ -395,7 +395,7 @@ namespace QUADEDOR.Sal
             this.vreceiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vreceiver.ControlLabel = "vreceiver";
             this.vreceiver.DisplayOnly = false;
-            this.vreceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vreceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vreceiver.ErroCode = 0;
             this.vreceiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vreceiver.LabelWidth = 75;
@@ -422,7 +422,7 @@ namespace QUADEDOR.Sal
             this.vcert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vcert.ControlLabel = "vcert";
             this.vcert.DisplayOnly = false;
-            this.vcert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vcert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcert.ErroCode = 0;
             this.vcert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vcert.LabelWidth = 75;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
             this.vcertno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vcertno.ControlLabel = "vcertno";
             this.vcertno.DisplayOnly = false;
-            this.vcertno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vcertno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcertno.ErroCode = 0;
             this.vcertno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vcertno.LabelWidth = 75;
@@ -476,7 +476,7 @@ namespace QUADEDOR.Sal
             this.vlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vlinkman.ControlLabel = "vlinkman";
             this.vlinkman.DisplayOnly = false;
-            this.vlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vlinkman.ErroCode = 0;
             this.vlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vlinkman.LabelWidth = 75;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.vdlrremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vdlrremark.ControlLabel = "vdlrremark";
             this.vdlrremark.DisplayOnly = false;
-            this.vdlrremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vdlrremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vdlrremark.ErroCode = 0;
             this.vdlrremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vdlrremark.LabelWidth = 75;
@@ -532,7 +532,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "vsalearea";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vsalearea.ErroCode = 0;
             this.vsalearea.LabelWidth = 75;
             this.vsalearea.LanguageColumn = "vsalearea";
@@ -554,7 +554,7 @@ namespace QUADEDOR.Sal
             this.ndealerid.ControlDataCol = "NDealerId|VDealerShortName|VDealerCode";
             this.ndealerid.ControlLabel = "ndealerid";
             this.ndealerid.DisplayOnly = false;
-            this.ndealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.ndealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ndealerid.Enabled = false;
             this.ndealerid.ErroCode = 0;
             this.ndealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -582,7 +582,7 @@ namespace QUADEDOR.Sal
             this.vorderno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vorderno.ControlLabel = "vorderno";
             this.vorderno.DisplayOnly = false;
-            this.vorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vorderno.ErroCode = 0;
             this.vorderno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vorderno.LabelWidth = 75;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Sal
             this.vcreditacct.ControlLabel = "vcreditacct";
             this.vcreditacct.DisplayOnly = false;
             this.vcreditacct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vcreditacct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcreditacct.ErroCode = 0;
             this.vcreditacct.LabelWidth = 75;
             this.vcreditacct.LanguageColumn = "vcreditacct";
@@ -637,7 +637,7 @@ namespace QUADEDOR.Sal
             this.vordertype.ControlLabel = "vordertype";
             this.vordertype.DisplayOnly = false;
             this.vordertype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vordertype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vordertype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vordertype.ErroCode = 0;
             this.vordertype.LabelWidth = 75;
             this.vordertype.LanguageColumn = "vordertype";
@@ -662,7 +662,7 @@ namespace QUADEDOR.Sal
             this.vtransittype.ControlLabel = "vtransittype";
             this.vtransittype.DisplayOnly = false;
             this.vtransittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vtransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vtransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vtransittype.ErroCode = 0;
             this.vtransittype.LabelWidth = 75;
             this.vtransittype.LanguageColumn = "vtransittype";
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.ControlLabel = "vpickuptype";
             this.vpickuptype.DisplayOnly = false;
             this.vpickuptype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpickuptype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vpickuptype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vpickuptype.ErroCode = 0;
             this.vpickuptype.LabelWidth = 75;
             this.vpickuptype.LanguageColumn = "vpickuptype";
@@ -712,7 +712,7 @@ namespace QUADEDOR.Sal
             this.vcombintype.ControlLabel = "vcombintype";
             this.vcombintype.DisplayOnly = false;
             this.vcombintype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcombintype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vcombintype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcombintype.ErroCode = 0;
             this.vcombintype.LabelWidth = 75;
             this.vcombintype.LanguageColumn = "vcombintype";
@@ -737,7 +737,7 @@ namespace QUADEDOR.Sal
             this.vordertypec.ControlLabel = "vordertype";
             this.vordertypec.DisplayOnly = false;
             this.vordertypec.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vordertypec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vordertypec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vordertypec.ErroCode = 0;
             this.vordertypec.LabelWidth = 100;
             this.vordertypec.LanguageColumn = "vordertype";
@@ -761,7 +761,7 @@ namespace QUADEDOR.Sal
             this.vsaleareac.ControlLabel = "vsalearea";
             this.vsaleareac.DisplayOnly = false;
             this.vsaleareac.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsaleareac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.vsaleareac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vsaleareac.ErroCode = 0;
             this.vsaleareac.LabelWidth = 100;
             this.vsaleareac.LanguageColumn = "vsalearea";
@@ -782,7 +782,7 @@ namespace QUADEDOR.Sal
             this.vfinishstate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vfinishstate.ControlLabel = "vfinishstate";
             this.vfinishstate.DisplayOnly = false;
-            this.vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vfinishstate.ErroCode = 0;
             this.vfinishstate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vfinishstate.LabelWidth = 75;
@@ -822,7 +822,7 @@ namespace QUADEDOR.Sal
             this.dgaccount.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgaccount.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgaccount.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgaccount.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgaccount.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgaccount.HideColumnsUndefinedInDataObject = true;
             this.dgaccount.IfHideZero = false;
             this.dgaccount.IsShowRowNumber = true;
@@ -858,7 +858,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -883,7 +883,7 @@ namespace QUADEDOR.Sal
             this.VPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.VPersonCode.ControlLabel = "VPersonCode";
             this.VPersonCode.DisplayOnly = false;
-            this.VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VPersonCode.ErroCode = 0;
             this.VPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VPersonCode.LabelWidth = 75;
@@ -913,7 +913,7 @@ namespace QUADEDOR.Sal
             this.vpricestrategy.ControlLabel = "vpricestrategy";
             this.vpricestrategy.DisplayOnly = false;
             this.vpricestrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vpricestrategy.ErroCode = 0;
             this.vpricestrategy.LabelWidth = 75;
             this.vpricestrategy.LanguageColumn = "VPriceStrategy";
@@ -936,7 +936,7 @@ namespace QUADEDOR.Sal
             this.vremark.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
             this.vremark.ControlLabel = "vremark";
             this.vremark.DisplayOnly = false;
-            this.vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vremark.ErroCode = 0;
             this.vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vremark.LabelWidth = 75;
@@ -966,7 +966,7 @@ namespace QUADEDOR.Sal
             this.vcurtype.ControlLabel = "VCurType";
             this.vcurtype.DisplayOnly = false;
             this.vcurtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.vcurtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vcurtype.ErroCode = 0;
             this.vcurtype.LabelWidth = 75;
             this.vcurtype.LanguageColumn = "VCurType";
@@ -992,7 +992,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.ControlLabel = "VPlanAttrDesc";
             this.VPlanAttrDesc.DisplayOnly = false;
             this.VPlanAttrDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VPlanAttrDesc.ErroCode = 0;
             this.VPlanAttrDesc.LabelWidth = 70;
             this.VPlanAttrDesc.LanguageColumn = "VPlanAttr";
@@ -1014,7 +1014,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNO.DisplayOnly = true;
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNO.LabelWidth = 75;
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.Sal
             this.nwhid.ControlDataCol = "nwhid|VWHName|VWHCode";
             this.nwhid.ControlLabel = "nwhid";
             this.nwhid.DisplayOnly = false;
-            this.nwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.nwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nwhid.ErroCode = 0;
             this.nwhid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nwhid.IsShowError = true;
@@ -1067,7 +1067,7 @@ namespace QUADEDOR.Sal
             this.txb_VOutUnitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VOutUnitType.ControlLabel = "VOutUnitType";
             this.txb_VOutUnitType.DisplayOnly = false;
-            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VOutUnitType.ErroCode = 0;
             this.txb_VOutUnitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VOutUnitType.LabelWidth = 75;
@@ -1097,7 +1097,7 @@ namespace QUADEDOR.Sal
             this.cob_VPickPriceStrategy.ControlLabel = "VPickPriceStrategy";
             this.cob_VPickPriceStrategy.DisplayOnly = false;
             this.cob_VPickPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VPickPriceStrategy.ErroCode = 0;
             this.cob_VPickPriceStrategy.LabelWidth = 85;
             this.cob_VPickPriceStrategy.LanguageColumn = "VPickPriceStrategy";
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleOffice.ControlLabel = "NSaleOffice";
             this.cob_VSaleOffice.DisplayOnly = false;
             this.cob_VSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cob_VSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleOffice.ErroCode = 0;
             this.cob_VSaleOffice.LabelWidth = 75;
             this.cob_VSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleOfficeC.ControlLabel = "NSaleOffice";
             this.cob_VSaleOfficeC.DisplayOnly = false;
             this.cob_VSaleOfficeC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleOfficeC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cob_VSaleOfficeC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleOfficeC.ErroCode = 0;
             this.cob_VSaleOfficeC.LabelWidth = 100;
             this.cob_VSaleOfficeC.LanguageColumn = "NSaleOffice";
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionDealer.ControlDataCol = "NCollectionDealer|VCollectionDealerName|VCollectionDealerCode";
             this.qsNCollectionDealer.ControlLabel = "NCollectionDealer";
             this.qsNCollectionDealer.DisplayOnly = false;
-            this.qsNCollectionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNCollectionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCollectionDealer.ErroCode = 0;
             this.qsNCollectionDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCollectionDealer.IsShowError = true;
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionBranch.ControlDataCol = "NCollectionBranch|VCollectionBranchName|VCollectionBranchCode";
             this.qsNCollectionBranch.ControlLabel = "代收营业网点";
             this.qsNCollectionBranch.DisplayOnly = false;
-            this.qsNCollectionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNCollectionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCollectionBranch.ErroCode = 0;
             this.qsNCollectionBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCollectionBranch.IsShowError = true;
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.Sal
             this.qsNRealDealer.ControlDataCol = "NRealDealer|VRealDealerText|VRealDealer";
             this.qsNRealDealer.ControlLabel = "终端客户";
             this.qsNRealDealer.DisplayOnly = false;
-            this.qsNRealDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNRealDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRealDealer.ErroCode = 0;
             this.qsNRealDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRealDealer.IsShowError = true;
@@ -1286,7 +1286,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "ID";
@@ -1308,7 +1308,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 485;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Between;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // qsNRelatingBill
@@ -1318,7 +1318,7 @@ namespace QUADEDOR.Sal
             this.qsNRelatingBill.ControlDataCol = "NRelatingBill|VPriceFileNO|VPriceFileNO";
             this.qsNRelatingBill.ControlLabel = "价格文件";
             this.qsNRelatingBill.DisplayOnly = false;
-            this.qsNRelatingBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNRelatingBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRelatingBill.ErroCode = 0;
             this.qsNRelatingBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRelatingBill.IsShowError = true;
@@ -1365,7 +1365,7 @@ namespace QUADEDOR.Sal
             this.qsNSpecialbillid.ControlDataCol = "NSpecialbillid|VSpecialbillNO|VSpecialbillNO";
             this.qsNSpecialbillid.ControlLabel = "异地交车委托书";
             this.qsNSpecialbillid.DisplayOnly = false;
-            this.qsNSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpecialbillid.ErroCode = 0;
             this.qsNSpecialbillid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpecialbillid.IsShowError = true;

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.GroupSVC;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;

@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.OrderSVC;
 using DealerClient = QUADEDOR.Proxy.DealerSVCProxy.DealerClient;
 using IDealer = QUADEDOR.Proxy.DealerSVCProxy.IDealer;
 using LoginKey = QUADEDOR.Proxy.DealerSVCProxy.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
 
 #endregion
 
@@ -320,11 +321,11 @@ namespace QUADEDOR.Sal
                 {
                     if (flage == "D")
                     {
-                        client.GetDealer(ref DealerDC, dealerorder.NDealerId, loginKey);
+                        client.GetDealer(out DealerDC, dealerorder.NDealerId, loginKey);
                     }
                     else if (flage == "C")
                     {
-                        client.GetDealer(ref DealerDC, customeorder.NDealerId, loginKey);
+                        client.GetDealer(out DealerDC, customeorder.NDealerId, loginKey);
                     }
                 }
                 catch (Exception ex)
@@ -377,7 +378,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton) itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveProductList();
                     break;
                 
@@ -742,7 +743,7 @@ namespace QUADEDOR.Sal
             this.vrelatingbilltype.DisplayOnly = false;
             this.vrelatingbilltype.DropWindowHeight = 300;
             this.vrelatingbilltype.DropWindowWidth = 300;
-            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vrelatingbilltype.ErroCode = 0;
             this.vrelatingbilltype.IsAssignDropWindowHeight = true;
             this.vrelatingbilltype.IsAssignDropWindowWidth = true;
@@ -755,7 +756,7 @@ namespace QUADEDOR.Sal
             this.vrelatingbilltype.Size = new System.Drawing.Size(365, 27);
             this.vrelatingbilltype.SubordinateLength = 163;
             this.vrelatingbilltype.TabIndex = 1;
-            this.vrelatingbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vrelatingbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // Confirm
             // 
@@ -782,7 +783,7 @@ namespace QUADEDOR.Sal
             this.vbillno.ControlDataCol = "vbillno|vbillno";
             this.vbillno.ControlLabel = "vbillno";
             this.vbillno.DisplayOnly = true;
-            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vbillno.ErroCode = 0;
             this.vbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vbillno.IsShowError = true;
@@ -797,7 +798,7 @@ namespace QUADEDOR.Sal
             this.vbillno.Size = new System.Drawing.Size(306, 27);
             this.vbillno.SubordinateLength = 0;
             this.vbillno.TabIndex = 2;
-            this.vbillno.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vbillno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0003
             // 

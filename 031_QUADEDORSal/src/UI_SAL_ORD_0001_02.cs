@@ -4,24 +4,16 @@ using System.ServiceModel;
 using System.ComponentModel;
 using System.Data;
 using SOLRIFEN.UI.TaxTool;
-using DMS.Model;
-using DMS.Model.Data;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.MessageResource;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Common.Report;
-using QUADEDOR.Common.Report.ControlOrder;
-using QUADEDOR.Common.Resource;
-using QUADEDOR.Common.Resource.Order;
-using QUADEDOR.Common.EmailTemplate;
-using Application = Microsoft.Office.Interop.Word.Application;
 using System.Data.SqlTypes;
+using LoginKey = QUADEDOR.Proxy.OrderSVC.LoginKey;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_ORD_0001_02 : DGMF
@@ -80,7 +72,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Exit, ToolButton.Cancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Close, ToolButton.Cancel };
             this.SelfDefineButtons = new string[][]
             {
                 new string[] {"Confirm"}

@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -158,7 +159,7 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[1][];
             this.SelfDefineButtons[0] = new string[] { "Confirm" };
         }
@@ -170,7 +171,7 @@ namespace QUADEDOR.Sal
             {
                 // Query returns true without reloading; data is loaded only once in the Load
                 // handler.
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     retValue = true;
                     break;
                 default:

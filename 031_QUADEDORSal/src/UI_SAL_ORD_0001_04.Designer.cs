@@ -67,7 +67,7 @@ namespace QUADEDOR.Sal
             this.cob_TechnicPara.ControlLabel = "技术参数@";
             this.cob_TechnicPara.DisplayOnly = false;
             this.cob_TechnicPara.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_TechnicPara.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_TechnicPara.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_TechnicPara.ErroCode = 0;
             this.cob_TechnicPara.LabelWidth = 100;
             this.cob_TechnicPara.LanguageColumn = "VCertParameter";
@@ -79,7 +79,7 @@ namespace QUADEDOR.Sal
             this.cob_TechnicPara.SelectedIndex = -1;
             this.cob_TechnicPara.Size = new System.Drawing.Size(232, 27);
             this.cob_TechnicPara.TabIndex = 1;
-            this.cob_TechnicPara.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_TechnicPara.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_OfficalVehicleType
             // 
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
             this.qs_OfficalVehicleType.ControlDataCol = "|";
             this.qs_OfficalVehicleType.ControlLabel = "公告车型@";
             this.qs_OfficalVehicleType.DisplayOnly = false;
-            this.qs_OfficalVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_OfficalVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_OfficalVehicleType.ErroCode = 0;
             this.qs_OfficalVehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_OfficalVehicleType.IsShowError = true;
@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
             this.qs_OfficalVehicleType.Size = new System.Drawing.Size(369, 27);
             this.qs_OfficalVehicleType.SubordinateLength = 163;
             this.qs_OfficalVehicleType.TabIndex = 2;
-            this.qs_OfficalVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_OfficalVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_BeginDate
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
             this.dt_BeginDate.ControlLabel = "失效日期@";
             this.dt_BeginDate.CustomFormat = "";
             this.dt_BeginDate.DisplayOnly = false;
-            this.dt_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_BeginDate.ErroCode = 0;
             this.dt_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_BeginDate.LabelWidth = 100;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Sal
             this.dt_BeginDate.ShowUpDown = false;
             this.dt_BeginDate.Size = new System.Drawing.Size(232, 27);
             this.dt_BeginDate.TabIndex = 3;
-            this.dt_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date_Time;
+            this.dt_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_EndDate
             // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.Sal
             this.dt_EndDate.ControlLabel = "-";
             this.dt_EndDate.CustomFormat = "";
             this.dt_EndDate.DisplayOnly = false;
-            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_EndDate.ErroCode = 0;
             this.dt_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_EndDate.LabelWidth = 100;
@@ -147,7 +147,7 @@ namespace QUADEDOR.Sal
             this.dt_EndDate.ShowUpDown = false;
             this.dt_EndDate.Size = new System.Drawing.Size(232, 27);
             this.dt_EndDate.TabIndex = 4;
-            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date_Time;
+            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_ORD_0001_04
             // 

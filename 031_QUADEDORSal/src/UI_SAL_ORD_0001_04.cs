@@ -68,7 +68,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonClear, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.buttonClear, ToolButton.Close };
             SelfDefineButtons = new String[][] {
                                          new String[]{"Confirm"},
                                          new String[]{"AfficheDetail"}

@@ -7,6 +7,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
+using LoginKey = QUADEDOR.Proxy.OrderSVC.LoginKey;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -44,7 +45,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retreat, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Retreat, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "Affirm" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -55,7 +56,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Retreat:
                     // Retreat reloads the list, dropping any ticks the user made.
                     GetProductList(); break;
-                case ToolButton.Exit: break;
+                case ToolButton.Close: break;
                 default:
                     // Self-defined buttons are numbered from 91 in the order given in GetButtons:
                     // SelectAll, CanleAll, Affirm.

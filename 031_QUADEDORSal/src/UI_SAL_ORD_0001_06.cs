@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRefresh, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] {
                 new string[] { "Confirm" }
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
 
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonRefresh:
+                case (int)ToolButton.Refresh:
 
                     break;
                 // 91 is the index the base form assigns to the first self-defined button,

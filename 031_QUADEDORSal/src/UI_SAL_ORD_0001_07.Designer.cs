@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
             this.cobVSpecialOrderTypeBill.ControlLabel = "对应单类型";
             this.cobVSpecialOrderTypeBill.DisplayOnly = false;
             this.cobVSpecialOrderTypeBill.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpecialOrderTypeBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobVSpecialOrderTypeBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpecialOrderTypeBill.ErroCode = 0;
             this.cobVSpecialOrderTypeBill.LabelWidth = 100;
             this.cobVSpecialOrderTypeBill.LanguageColumn = "";
@@ -96,7 +96,7 @@ namespace QUADEDOR.Sal
             this.cobVSpecialOrderTypeBill.SelectedIndex = -1;
             this.cobVSpecialOrderTypeBill.Size = new System.Drawing.Size(232, 27);
             this.cobVSpecialOrderTypeBill.TabIndex = 1;
-            this.cobVSpecialOrderTypeBill.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralCode;
+            this.cobVSpecialOrderTypeBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpecialbillid
             // 
@@ -105,7 +105,7 @@ namespace QUADEDOR.Sal
             this.qsSpecialbillid.ControlDataCol = "NSpecialbillid|VSpecialbillNO|VSpecialbillNO";
             this.qsSpecialbillid.ControlLabel = "*对应单编号";
             this.qsSpecialbillid.DisplayOnly = false;
-            this.qsSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpecialbillid.ErroCode = 0;
             this.qsSpecialbillid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpecialbillid.IsShowError = true;
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
             this.qsSpecialbillid.Size = new System.Drawing.Size(256, 27);
             this.qsSpecialbillid.SubordinateLength = 0;
             this.qsSpecialbillid.TabIndex = 2;
-            this.qsSpecialbillid.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralCode;
+            this.qsSpecialbillid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0001_07
             // 

@@ -13,8 +13,8 @@ using System.ServiceModel;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.SpecialPolicySVC;
-using QUADEDOR.Proxy.CQDRebateSVC;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
               
-                case ToolButton.ToolEXIT:
+                case ToolButton.Close:
                     break;
                 case ToolButton.MyDefineIndex0://Confirm
                     result = ConfirmData();
@@ -101,7 +101,7 @@ namespace QUADEDOR.Sal
         #region 工具栏
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolEXIT};
+            this.CommonButtons = new ToolButton[] { ToolButton.Close};
             string[][] self = new string[1][];
            self[0] = new string[] { "Confirm" };
             

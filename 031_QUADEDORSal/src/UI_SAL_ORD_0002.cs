@@ -8,15 +8,13 @@ using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.SalBaseDataMtSVC;
-using QUADEDOR.Proxy.SalOrderMtSVC;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.RequisitionSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SY03SVC;
-using QUADEDOR.Proxy.SubmitVehicleSVC;
-using SOLRIFEN.UI.Common.FlexGridControl;
+using LoginKey = QUADEDOR.Proxy.RequisitionSVC.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Sal
@@ -79,7 +77,7 @@ namespace QUADEDOR.Sal
         /// </summary>  
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Delete, ToolButton.ImportExcel, ToolButton.ExportExcel, ToolButton.Separator };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Delete, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Separator };
             string[][] DefineButton = new string[1][];
             DefineButton[0] = new string[] { "BatchSet" };
             SelfDefineButtons = DefineButton;

@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsChanged = false;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.qsVehicle.DisplayName = "";
             this.qsVehicle.DisplayOnly = false;
             this.qsVehicle.DtSrouce = null;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsChanged = false;
@@ -173,7 +173,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.DisplayName = "";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.DtSrouce = null;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsChanged = false;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsChanged = false;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.qsEmission.DisplayName = "";
             this.qsEmission.DisplayOnly = false;
             this.qsEmission.DtSrouce = null;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsChanged = false;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsChanged = false;
@@ -344,7 +344,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsChanged = false;

@@ -5,17 +5,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.TDS.Bmp;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ImageList;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ListViewEx;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.RequisitionSVC;
+using LoginKey = QUADEDOR.Proxy.RequisitionSVC.LoginKey;
 
 namespace QUADEDOR.Sal
 {
@@ -218,7 +216,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // Six buttons are offered, but ToolStripItemClick acts only on Save.
-            base.CommonButtons = new ToolButton[] { ToolButton.tbLocate, ToolButton.tbSave, ToolButton.tbQuit, ToolButton.tbAdd, ToolButton.tbDelete, ToolButton.tbConfirm };
+            base.CommonButtons = new ToolButton[] { ToolButton.tbLocate, ToolButton.Save, ToolButton.Close, ToolButton.Add, ToolButton.Delete, ToolButton.Confirm };
         }
         /// <summary>
         /// 按钮点击响应事件
@@ -230,12 +228,12 @@ namespace QUADEDOR.Sal
             bool bReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbSave:
+                case ToolButton.Save:
                     bReturn = SaveData();
                     break;
-                case ToolButton.tbDelete:
+                case ToolButton.Delete:
                     break;
-                case ToolButton.tbQuit:
+                case ToolButton.Close:
                     break;
             }
             return bReturn;

@@ -5,18 +5,12 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Bridging;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.GeneralGridColumns;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ConstDefine;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.ProductInfoSVC;
-using QUADEDOR.Proxy.PriceSystemForSVC;
-using QUADEDOR.Proxy.ReportSVC;
 using QUADEDOR.Proxy.DealerSVCProxy;
 
 namespace QUADEDOR.Sal
@@ -392,11 +386,11 @@ namespace QUADEDOR.Sal
                 {
                     if (flage == "D")
                     {
-                        client.GetDealer(ref dealer, dealerorder.NDealerId, loginKey);
+                        client.GetDealer(out dealer, dealerorder.NDealerId, loginKey);
                     }
                     else if (flage == "C")
                     {
-                        client.GetDealer(ref dealer, customeorder.NDealerId, loginKey);
+                        client.GetDealer(out dealer, customeorder.NDealerId, loginKey);
                     }
                 }
                 catch (Exception ex)
@@ -463,12 +457,12 @@ namespace QUADEDOR.Sal
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton._Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveProductList();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton._Cancel:
+                case SOLRIFEN.UI.Common.ToolButton.Cancel:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton._Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
             }
 
@@ -491,7 +485,7 @@ namespace QUADEDOR.Sal
         {
             // Retrieve is not offered as a toolbar button. Loading is started by choosing a bill
             // number or by the retrieve button in the panel.
-            this.CommonButtons = new ToolButton[] { ToolButton._Cancel, ToolButton._Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Close };
 
             if (RunTimeInformation.CustGroupFlag == CustGroup.CG017_velberen)
             {

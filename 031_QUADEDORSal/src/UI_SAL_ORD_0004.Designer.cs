@@ -102,7 +102,7 @@ namespace QUADEDOR.Sal
             this.vlocation.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.vlocation.DisplayOnly = false;
             this.vlocation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vlocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.vlocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vlocation.ErroCode = 0;
             this.vlocation.IsChanged = false;
             this.vlocation.LanguageColumn = "VCURNODE";
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 500;
             this.ddw_saltype.DropWindowWidth = 540;
-            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = true;
             this.ddw_saltype.IsAssignDropWindowWidth = true;

@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Return };
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new[] { new[] { "Affirm" } };
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     GetDateList();
                     break;
-                case ToolButton.Return:
+                case ToolButton.Close:
                     break;
                 default:
                     switch (itemIndex)

@@ -5,10 +5,7 @@ using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using System.Windows.Forms.Design;
 using System.ComponentModel.Design;
-using SOLRIFEN.UI.UserControls.ToolTip;
-using QUADEDOR.Proxy.SAL;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.TDS.Reason;
 
 namespace QUADEDOR.Sal
 {

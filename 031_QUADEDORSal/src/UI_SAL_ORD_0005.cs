@@ -654,11 +654,11 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://回车
+                case ToolButton.Refresh://回车
                     RetrieveProductList();
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
             }
             return true;
@@ -670,8 +670,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                 ToolButton.Retrieve,  //回车
-                 ToolButton.Exit     //退出
+                 ToolButton.Refresh,  //回车
+                 ToolButton.Close     //退出
             };
         }
 
@@ -1174,7 +1174,7 @@ namespace QUADEDOR.Sal
             this.ddw_saltype.DisplayOnly = false;
             this.ddw_saltype.DropWindowHeight = 500;
             this.ddw_saltype.DropWindowWidth = 540;
-            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ddw_saltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ddw_saltype.ErroCode = 0;
             this.ddw_saltype.IsAssignDropWindowHeight = true;
             this.ddw_saltype.IsAssignDropWindowWidth = true;
@@ -1200,7 +1200,7 @@ namespace QUADEDOR.Sal
             this.cob_ProductType.ControlLabel = "产品大类@";
             this.cob_ProductType.DisplayOnly = false;
             this.cob_ProductType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_ProductType.ErroCode = 0;
             this.cob_ProductType.LabelWidth = 100;
             this.cob_ProductType.LanguageColumn = "VProductType";
@@ -1222,7 +1222,7 @@ namespace QUADEDOR.Sal
             this.qs_VProductCode.ControlDataCol = "|";
             this.qs_VProductCode.ControlLabel = "产品代码@";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.Sal
             this.cobvcys.ControlLabel = "乘员数";
             this.cobvcys.DisplayOnly = false;
             this.cobvcys.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvcys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvcys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvcys.ErroCode = 0;
             this.cobvcys.LabelWidth = 60;
             this.cobvcys.LanguageColumn = "";
@@ -1279,7 +1279,7 @@ namespace QUADEDOR.Sal
             this.cobvpl.ControlLabel = "排量";
             this.cobvpl.DisplayOnly = false;
             this.cobvpl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvpl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvpl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvpl.ErroCode = 0;
             this.cobvpl.LabelWidth = 60;
             this.cobvpl.LanguageColumn = "";
@@ -1305,7 +1305,7 @@ namespace QUADEDOR.Sal
             this.cobvks.ControlLabel = "款式";
             this.cobvks.DisplayOnly = false;
             this.cobvks.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvks.ErroCode = 0;
             this.cobvks.LabelWidth = 60;
             this.cobvks.LanguageColumn = "";
@@ -1331,7 +1331,7 @@ namespace QUADEDOR.Sal
             this.cobvcpxl.ControlLabel = "产品系列";
             this.cobvcpxl.DisplayOnly = false;
             this.cobvcpxl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvcpxl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvcpxl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvcpxl.ErroCode = 0;
             this.cobvcpxl.LabelWidth = 60;
             this.cobvcpxl.LanguageColumn = "";
@@ -1354,7 +1354,7 @@ namespace QUADEDOR.Sal
             this.qsVprotype1.ControlDataCol = "|";
             this.qsVprotype1.ControlLabel = "产品分类1";
             this.qsVprotype1.DisplayOnly = false;
-            this.qsVprotype1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVprotype1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVprotype1.ErroCode = 0;
             this.qsVprotype1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprotype1.IsShowError = true;
@@ -1381,7 +1381,7 @@ namespace QUADEDOR.Sal
             this.qsVprotype2.ControlDataCol = "|";
             this.qsVprotype2.ControlLabel = "产品分类2";
             this.qsVprotype2.DisplayOnly = false;
-            this.qsVprotype2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVprotype2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVprotype2.ErroCode = 0;
             this.qsVprotype2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprotype2.IsShowError = true;
@@ -1408,7 +1408,7 @@ namespace QUADEDOR.Sal
             this.cbVflag.ControlDataCol = "";
             this.cbVflag.ControlLabel = "小品种产品";
             this.cbVflag.DisplayOnly = false;
-            this.cbVflag.EditMode = QUADEDOR.Common.ControlEditMode.All;
+            this.cbVflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVflag.ErroCode = 0;
             this.cbVflag.LabelLeft = true;
             this.cbVflag.LabelWidth = 100;
@@ -1420,7 +1420,7 @@ namespace QUADEDOR.Sal
             this.cbVflag.Size = new System.Drawing.Size(120, 27);
             this.cbVflag.TabIndex = 19;
             this.cbVflag.Tag = "True";
-            this.cbVflag.validType = QUADEDOR.Common.ValidType.None;
+            this.cbVflag.validType = SOLRIFEN.UI.Common.ValidType.None;
             // 
             // UI_SAL_ORD_0005
             // 

@@ -44,14 +44,14 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Multi;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
             this.dgvBrowse.MultiSelect = false;
             this.dgvBrowse.Name = "dgvBrowse";
             this.dgvBrowse.PrintInfo = null;
             this.dgvBrowse.RowTemplate.Height = 23;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 548);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Clear;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // UI_SAL_ORD_0007

@@ -11,10 +11,10 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.MdaAccessSVC;
 using System.Data;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -63,12 +63,12 @@ namespace QUADEDOR.Sal
 
             // Each of the three date ranges starts on the first and ends on the last day of the
             // current month.
-            dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);
-            dtCommitEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);
-            dtTradeBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);
-            dtTradeEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);
-            dtPickBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);
-            dtPickEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);
+            dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtCommitEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
+            dtTradeBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtTradeEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
+            dtPickBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtPickEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             // Only the pick-date range is turned on by default; the commit and trade ranges are
             // ignored until their checkboxes are ticked.
             chkPickFlag.ControlValue = "1";
@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
             protected override void GetButtons()
             {
                 //声明系统默认按钮，并且指定使用哪些按钮
-                this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExport, ToolButton.buttonExportAll, ToolButton.buttonExportModel, ToolButton.buttonImport,ToolButton.buttonCancel,ToolButton.buttonCSV };
+                this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.buttonExportModel, ToolButton.Import,ToolButton.Cancel,ToolButton.ExportToExcel };
                 //声明本窗口自定义的按钮
                 this.SelfDefineButtons = new string[][] { new string[]{ "创建订单"} };       
             }
@@ -126,7 +126,7 @@ namespace QUADEDOR.Sal
                 ToolButton button = (ToolButton)itemIndex;
                 switch (button)
                 {
-                    case ToolButton.buttonRetrieve:
+                    case ToolButton.Refresh:
                         result= DoRetrieve();
                         break;    
                     default:
@@ -373,7 +373,7 @@ namespace QUADEDOR.Sal
                             // The service receives every checked row with no order number and
                             // fills orderDC through the out parameter; the returned flag decides
                             // whether the review window opens.
-                            result = client.CreateOrder(vdf, out orderDC, loginKey);
+                            result = client.CreateOrder(vdf, ref orderDC, loginKey);
 
                             //创建订单成功将订单号回显到定单列表”预订单订单号“中
                             string orderNo = orderDC.VOrderNO;
@@ -482,7 +482,7 @@ namespace QUADEDOR.Sal
                 this.qsArea.Clear();
                 this.qsArea.Enabled = false;
                 this.qsDealer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cbcSaleArea.BindingSource("102095", new string[] { RunTimeInformation.Language, nOrgID.ToString() }, "VSaleAreaDesc", "VSaleArea");
                 
                 DataSet defSalearea = new DataSet();
@@ -549,7 +549,7 @@ namespace QUADEDOR.Sal
                 // For type 0 a user linked to sales offices may pick an area from the headquarters
                 // list; otherwise the area is fixed to the user's own A10 organization and the box
                 // is disabled.
-                bool falge = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref  count);
+                bool falge = GlobalClassTDS.IsOperatorRelatingSaleOffice(out count);
 
                 if (falge == true)
                 {
@@ -944,7 +944,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -959,7 +959,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(349, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 11;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtCommitBeginDate
             // 
@@ -968,7 +968,7 @@ namespace QUADEDOR.Sal
             this.dtCommitBeginDate.ControlLabel = "预订单提交日期范围*";
             this.dtCommitBeginDate.CustomFormat = "";
             this.dtCommitBeginDate.DisplayOnly = false;
-            this.dtCommitBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtCommitBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtCommitBeginDate.ErroCode = 0;
             this.dtCommitBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCommitBeginDate.LabelWidth = 120;
@@ -981,7 +981,7 @@ namespace QUADEDOR.Sal
             this.dtCommitBeginDate.ShowUpDown = false;
             this.dtCommitBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtCommitBeginDate.TabIndex = 16;
-            this.dtCommitBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCommitBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtCommitEndDate
             // 
@@ -990,7 +990,7 @@ namespace QUADEDOR.Sal
             this.dtCommitEndDate.ControlLabel = "";
             this.dtCommitEndDate.CustomFormat = "";
             this.dtCommitEndDate.DisplayOnly = false;
-            this.dtCommitEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtCommitEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtCommitEndDate.ErroCode = 0;
             this.dtCommitEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCommitEndDate.LabelWidth = 0;
@@ -1003,7 +1003,7 @@ namespace QUADEDOR.Sal
             this.dtCommitEndDate.ShowUpDown = false;
             this.dtCommitEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtCommitEndDate.TabIndex = 17;
-            this.dtCommitEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCommitEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsArea
             // 
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(349, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 1;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbcSaleArea
             // 
@@ -1039,7 +1039,7 @@ namespace QUADEDOR.Sal
             this.cbcSaleArea.ControlLabel = "销售域";
             this.cbcSaleArea.DisplayOnly = false;
             this.cbcSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcSaleArea.ErroCode = 0;
             this.cbcSaleArea.LabelWidth = 70;
             this.cbcSaleArea.LanguageColumn = "SaleArea";
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.Sal
             this.cbcSaleArea.SelectedIndex = -1;
             this.cbcSaleArea.Size = new System.Drawing.Size(339, 27);
             this.cbcSaleArea.TabIndex = 12;
-            this.cbcSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProduct
             // 
@@ -1060,7 +1060,7 @@ namespace QUADEDOR.Sal
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "产品代码";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -1075,7 +1075,7 @@ namespace QUADEDOR.Sal
             this.qsProduct.Size = new System.Drawing.Size(349, 27);
             this.qsProduct.SubordinateLength = 163;
             this.qsProduct.TabIndex = 19;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtTradeBeginDate
             // 
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.Sal
             this.dtTradeBeginDate.ControlLabel = "预订单需求日期范围*";
             this.dtTradeBeginDate.CustomFormat = "";
             this.dtTradeBeginDate.DisplayOnly = false;
-            this.dtTradeBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtTradeBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtTradeBeginDate.ErroCode = 0;
             this.dtTradeBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTradeBeginDate.LabelWidth = 120;
@@ -1097,7 +1097,7 @@ namespace QUADEDOR.Sal
             this.dtTradeBeginDate.ShowUpDown = false;
             this.dtTradeBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtTradeBeginDate.TabIndex = 20;
-            this.dtTradeBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTradeBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtTradeEndDate
             // 
@@ -1106,7 +1106,7 @@ namespace QUADEDOR.Sal
             this.dtTradeEndDate.ControlLabel = "";
             this.dtTradeEndDate.CustomFormat = "";
             this.dtTradeEndDate.DisplayOnly = false;
-            this.dtTradeEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtTradeEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtTradeEndDate.ErroCode = 0;
             this.dtTradeEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTradeEndDate.LabelWidth = 0;
@@ -1119,7 +1119,7 @@ namespace QUADEDOR.Sal
             this.dtTradeEndDate.ShowUpDown = false;
             this.dtTradeEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtTradeEndDate.TabIndex = 21;
-            this.dtTradeEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTradeEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPickBeginDate
             // 
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.Sal
             this.dtPickBeginDate.ControlLabel = "预订单排产日期范围*";
             this.dtPickBeginDate.CustomFormat = "";
             this.dtPickBeginDate.DisplayOnly = false;
-            this.dtPickBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtPickBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtPickBeginDate.ErroCode = 0;
             this.dtPickBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPickBeginDate.LabelWidth = 120;
@@ -1141,7 +1141,7 @@ namespace QUADEDOR.Sal
             this.dtPickBeginDate.ShowUpDown = false;
             this.dtPickBeginDate.Size = new System.Drawing.Size(240, 27);
             this.dtPickBeginDate.TabIndex = 22;
-            this.dtPickBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPickBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPickEndDate
             // 
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.Sal
             this.dtPickEndDate.ControlLabel = "";
             this.dtPickEndDate.CustomFormat = "";
             this.dtPickEndDate.DisplayOnly = false;
-            this.dtPickEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtPickEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtPickEndDate.ErroCode = 0;
             this.dtPickEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPickEndDate.LabelWidth = 0;
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.Sal
             this.dtPickEndDate.ShowUpDown = false;
             this.dtPickEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtPickEndDate.TabIndex = 23;
-            this.dtPickEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPickEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkCommitFlag
             // 
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.Sal
             this.chkCommitFlag.ControlDataCol = "";
             this.chkCommitFlag.ControlLabel = "";
             this.chkCommitFlag.DisplayOnly = false;
-            this.chkCommitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkCommitFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkCommitFlag.ErroCode = 0;
             this.chkCommitFlag.LabelLeft = true;
             this.chkCommitFlag.LabelWidth = 0;
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.Sal
             this.chkCommitFlag.Name = "chkCommitFlag";
             this.chkCommitFlag.Size = new System.Drawing.Size(20, 27);
             this.chkCommitFlag.TabIndex = 24;
-            this.chkCommitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkCommitFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkTradeFlag
             // 
@@ -1192,7 +1192,7 @@ namespace QUADEDOR.Sal
             this.chkTradeFlag.ControlDataCol = "";
             this.chkTradeFlag.ControlLabel = "";
             this.chkTradeFlag.DisplayOnly = false;
-            this.chkTradeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkTradeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkTradeFlag.ErroCode = 0;
             this.chkTradeFlag.LabelLeft = true;
             this.chkTradeFlag.LabelWidth = 0;
@@ -1203,7 +1203,7 @@ namespace QUADEDOR.Sal
             this.chkTradeFlag.Name = "chkTradeFlag";
             this.chkTradeFlag.Size = new System.Drawing.Size(20, 27);
             this.chkTradeFlag.TabIndex = 25;
-            this.chkTradeFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkTradeFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkPickFlag
             // 
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.Sal
             this.chkPickFlag.ControlDataCol = "";
             this.chkPickFlag.ControlLabel = "";
             this.chkPickFlag.DisplayOnly = false;
-            this.chkPickFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkPickFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkPickFlag.ErroCode = 0;
             this.chkPickFlag.LabelLeft = true;
             this.chkPickFlag.LabelWidth = 0;
@@ -1223,7 +1223,7 @@ namespace QUADEDOR.Sal
             this.chkPickFlag.Name = "chkPickFlag";
             this.chkPickFlag.Size = new System.Drawing.Size(20, 27);
             this.chkPickFlag.TabIndex = 26;
-            this.chkPickFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkPickFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_NSaleOffice
             // 
@@ -1235,7 +1235,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "销售总部";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 80;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1247,7 +1247,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.SelectedIndex = -1;
             this.cob_NSaleOffice.Size = new System.Drawing.Size(349, 27);
             this.cob_NSaleOffice.TabIndex = 28;
-            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFinishState
             // 
@@ -1259,7 +1259,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "完成状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "";
@@ -1271,7 +1271,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.SelectedIndex = -1;
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 29;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0008
             // 

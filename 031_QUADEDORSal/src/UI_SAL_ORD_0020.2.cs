@@ -15,11 +15,10 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SalDlrOtherClaimSvc;
-using QUADEDOR.Proxy.SalOrderPriceSvc;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
-using QUADEDOR.Proxy.SaleProcessSVC;
 using QUADEDOR.Proxy.SysTipSourceSvc;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -539,7 +538,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.save,  ToolButton.query, ToolButton.export, ToolButton.print,  ToolButton.browse, ToolButton.preparation, ToolButton.exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save,  ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print,  ToolButton.Browse, ToolButton.preparation, ToolButton.Close };
             base.SelfDefineButtons = new string[4][] 
                                         { 
                                             new string[1] { "AddDetail" },
@@ -560,16 +559,16 @@ namespace QUADEDOR.Sal
 
             switch (index)
             {
-                case ToolButton.query:
+                case ToolButton.Refresh:
                     Search(true);
                     break;
-                case ToolButton.save:
+                case ToolButton.Save:
                     bool saved = false;
                     // The detail save runs after the master save and overwrites its result. The
                     // return value therefore reflects only the last save that was attempted.
-                    if (CurrentRowState == ContainerState.NEW || CurrentRowState == ContainerState.IDLE)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.NotModify)
                         saved = SaveMaster();
-                    if (this.SlaveryRowState == ContainerState.NEW || this.SlaveryRowState == ContainerState.IDLE)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.NotModify)
                         saved = SaveDetailListForDstr(null, null, null);
                     return saved;
 

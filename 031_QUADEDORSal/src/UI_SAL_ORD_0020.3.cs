@@ -6,20 +6,16 @@ using System.Text;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.ProductItemClassSVC;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SYSCommonSVC;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Common.Constances;
-using QUADEDOR.Proxy.CustomerInfoSvc;
 using QUADEDOR.Proxy.SysTipSourceSvc;
-using QUADEDOR.Proxy.DealerDataSVC;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
-using ReportPreviewControl;
+using LabelText = QUADEDOR.Global.LabelText;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Sal
 {
@@ -57,7 +53,7 @@ namespace QUADEDOR.Sal
             }
             // Work on the order is refused while either the master or the detail container is in
             // an edit state.
-            if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;
@@ -423,7 +419,7 @@ namespace QUADEDOR.Sal
             {
                 return false;
             }
-            if (this.CurrentRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -226,7 +227,7 @@ namespace QUADEDOR.Sal
                     if (OrderDC.VFinishState == "20")
                     {
                         dgvChildMaintain.ReadOnly = false;
-                        this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, true);
+                        this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                         if (OrderDC.VOutUnitType == "2")
                         {
                             this.ChangeToolStripButtonEnabled("AddDetail", true);
@@ -241,7 +242,7 @@ namespace QUADEDOR.Sal
                             // running once when there is at least one row.
                             foreach (DataGridViewRow row in dgvChildMaintain.Rows)
                             {
-                                this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, false);
+                                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                                 
                                 this.dgvChildMaintain.Columns["NQTY"].ReadOnly = true;
                                 this.dgvChildMaintain.Columns["VREMARK"].ReadOnly = true;                               
@@ -255,7 +256,7 @@ namespace QUADEDOR.Sal
                     }
                     else
                     {
-                        this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, false);
+                        this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         this.ChangeToolStripButtonEnabled("AddDetail", false);
                         this.dgvChildMaintain.Columns["NQTY"].ReadOnly = true;
                         this.dgvChildMaintain.Columns["VREMARK"].ReadOnly = true;
@@ -275,7 +276,7 @@ namespace QUADEDOR.Sal
                             this.dgvChildMaintain.Columns["NPROFIT4"].ReadOnly = false;
                             // This turns DelDetail back on even when the "04" branch above turned
                             // it off.
-                            this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, true);
+                            this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                             int i = 0;
                             foreach (DataGridViewRow row in dgvChildMaintain.Rows)
                             {
@@ -295,7 +296,7 @@ namespace QUADEDOR.Sal
                             this.dgvChildMaintain.Columns["NPROFIT2"].ReadOnly = true;
                             this.dgvChildMaintain.Columns["NPROFIT3"].ReadOnly = true;
                             this.dgvChildMaintain.Columns["NPROFIT4"].ReadOnly = true;
-                            this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, false);
+                            this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                             return;
                         }
                     }
@@ -310,7 +311,7 @@ namespace QUADEDOR.Sal
                     {
                         //搬票 
                         this.dgvChildMaintain.ReadOnly = false;
-                        this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, true);
+                        this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                         if (OrderDC.VOutUnitType == "2")
                         {
                             this.ChangeToolStripButtonEnabled("AddDetail", true);
@@ -357,7 +358,7 @@ namespace QUADEDOR.Sal
                     }
                     else
                     {
-                        this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, false);
+                        this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         this.ChangeToolStripButtonEnabled("AddDetail", false);
                         this.dgvChildMaintain.ReadOnly = true;
                        
@@ -373,7 +374,7 @@ namespace QUADEDOR.Sal
                     {
                         //搬票 
                         this.dgvChildMaintain.ReadOnly = false;
-                        this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, true);
+                        this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                         if (OrderDC.VOutUnitType == "2")
                         {
                             this.ChangeToolStripButtonEnabled("AddDetail", true);
@@ -395,7 +396,7 @@ namespace QUADEDOR.Sal
                     }
                     else
                     {
-                        this.ChangeToolStripButtonEnabled(ToolButton.DelDetail, false);
+                        this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         this.ChangeToolStripButtonEnabled("AddDetail", false);
                         this.dgvChildMaintain.ReadOnly = true;
                     }
@@ -431,7 +432,7 @@ namespace QUADEDOR.Sal
         public bool CheckStatus()
         {
             // Passes only when both the header and the detail rows are in Edit state.
-            if (this.CurrentRowState != ContainerState.Edit||this.SlaveryRowState != ContainerState.Edit)
+            if (this.CurrentRowState != ContainerState.Modify||this.SlaveryRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;
@@ -449,7 +450,7 @@ namespace QUADEDOR.Sal
             bool result = true;
             // The credit check runs only for BU users saving a new order. Edits and other groups
             // skip it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BU && CurrentRowState == ContainerState.New)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BU && CurrentRowState == ContainerState.Add)
             {
                 QUADEDOR.Proxy.OrderSVC.DealerOrderDC dc = this.GetSingleDC<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>();
                 //用于检核确认时确认没有超额
@@ -507,7 +508,7 @@ namespace QUADEDOR.Sal
         {
             // fromDate and toDate both come from the current system date, so the balance is
             // queried for a one-day range.
-            DateTime date=SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),SOLRIFEN.UI.Global.DateTimeType.DateTime);
+            DateTime date=SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             string fromDate = date.ToString("yyyy\\/MM\\/dd");
             DateTime date2=SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             string toDate = date2.ToString("yyyy\\/MM\\/dd");

@@ -1,30 +1,16 @@
 namespace QUADEDOR.Sal
 {
-    using DataModel;
-    using DMS.Business;
-    using DMS.Business.VoucherManagement;
-    using DMS.Common;
-    using DMS.Common.Common;
-    using DMS.Common.TDS;
-    using DMS.Common.UI;
-    using DMS.Model;
-    using DMS.Model.Data;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.I;
     using SOLRIFEN.UI.Common.TDS;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
-    using SOLRIFEN.UI.WFVoucher;
-    using SOLRIFEN.UI.WFVoucher.ChildMaintainDetail;
-    using SOLRIFEN.UI.WFVoucher.MasterMaintainDetail;
-    using SOLRIFEN.UI.WFVoucher.Query;
     using SOLRIFEN.UI.WorkFLow;
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using ITDSBus = DMS.Business.ISAL.ITDSBus;
 
     public partial class UI_SAL_ORD_0020 : MTMF1
     {
@@ -223,7 +209,7 @@ namespace QUADEDOR.Sal
             this.tbc_BillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillCode.ControlLabel = "vOrderNO";
             this.tbc_BillCode.DisplayOnly = false;
-            this.tbc_BillCode.EditMode = ControlEditMode.ReadOnly;
+            this.tbc_BillCode.EditMode = ControlEditMode.NoEdit;
             this.tbc_BillCode.Enabled = false;
             this.tbc_BillCode.ErroCode = 0;
             this.tbc_BillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -295,7 +281,7 @@ namespace QUADEDOR.Sal
             this.cbc_IsSplit.ControlDataCol = "vIsSplit";
             this.cbc_IsSplit.ControlLabel = "vIsSplit";
             this.cbc_IsSplit.DisplayOnly = false;
-            this.cbc_IsSplit.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_IsSplit.EditMode = ControlEditMode.NoEdit;
             this.cbc_IsSplit.Enabled = false;
             this.cbc_IsSplit.ErroCode = 0;
             this.cbc_IsSplit.LabelLeft = true;
@@ -309,7 +295,7 @@ namespace QUADEDOR.Sal
             this.cbc_IsSplit.TabIndex = 13;
             this.cbc_IsSplit.TabStop = false;
             this.cbc_IsSplit.Tag = "True";
-            this.cbc_IsSplit.validType = ValidType.BlockString;
+            this.cbc_IsSplit.validType = ValidType.DefaultValidate;
             this.tbc_ReceiveAddr.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.tbc_ReceiveAddr.ControlDataCol = "vReceiveAddr";
             this.tbc_ReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -621,7 +607,7 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.SelectedIndex = -1;
             this.cbc_salAera.Size = new System.Drawing.Size(0xe5, 0x1b);
             this.cbc_salAera.TabIndex = 1;
-            this.cbc_salAera.validType = ValidType.BlockString;
+            this.cbc_salAera.validType = ValidType.DefaultValidate;
             this.cbc_salAera.ComboxSelectChange+=new ComboxSelectChangeHanlder(this.cbc_salAera_ComboxSelectChange);
             this.cbc_orderType.BindingAndSetOriginalValue = false;
             this.cbc_orderType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -643,7 +629,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.SelectedIndex = -1;
             this.cbc_orderType.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cbc_orderType.TabIndex = 2;
-            this.cbc_orderType.validType = ValidType.BlockString;
+            this.cbc_orderType.validType = ValidType.DefaultValidate;
             this.cbc_orderState.BindingAndSetOriginalValue = false;
             this.cbc_orderState.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cbc_orderState.ChildControlName = "none";
@@ -664,7 +650,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderState.SelectedIndex = -1;
             this.cbc_orderState.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cbc_orderState.TabIndex = 3;
-            this.cbc_orderState.validType = ValidType.BlockString;
+            this.cbc_orderState.validType = ValidType.DefaultValidate;
             this.cbc_orderState.ComboxSelectChange+=new ComboxSelectChangeHanlder(this.cbc_orderState_ComboxSelectChange);
             this.cbc_DstrMode.BindingAndSetOriginalValue = false;
             this.cbc_DstrMode.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -686,7 +672,7 @@ namespace QUADEDOR.Sal
             this.cbc_DstrMode.SelectedIndex = -1;
             this.cbc_DstrMode.Size = new System.Drawing.Size(0xf9, 0x1b);
             this.cbc_DstrMode.TabIndex = 4;
-            this.cbc_DstrMode.validType = ValidType.BlockString;
+            this.cbc_DstrMode.validType = ValidType.DefaultValidate;
             this.workFlowToolBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.workFlowToolBar1.Location = new System.Drawing.Point(0, 0x19);
             this.workFlowToolBar1.Name = "workFlowToolBar1";
@@ -702,7 +688,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.ControlDataCol = "NDealerId|VDealerShortName|VDealerCode";
             this.qs_Dealer.ControlLabel = "NDealerId";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = ControlEditMode.ReadOnly;
+            this.qs_Dealer.EditMode = ControlEditMode.NoEdit;
             this.qs_Dealer.Enabled = false;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -721,13 +707,13 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.TabIndex = 0x1c;
             this.qs_Dealer.TabStop = false;
             this.qs_Dealer.Tag = "True";
-            this.qs_Dealer.validType = ValidType.BlockString;
+            this.qs_Dealer.validType = ValidType.DefaultValidate;
             this.qs_Branch.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qs_Branch.ChildControlName = "none";
             this.qs_Branch.ControlDataCol = "NBranchId|VBranchName|VBranch";
             this.qs_Branch.ControlLabel = "NBranchId";
             this.qs_Branch.DisplayOnly = false;
-            this.qs_Branch.EditMode = ControlEditMode.ReadOnly;
+            this.qs_Branch.EditMode = ControlEditMode.NoEdit;
             this.qs_Branch.Enabled = false;
             this.qs_Branch.ErroCode = 0;
             this.qs_Branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -746,13 +732,13 @@ namespace QUADEDOR.Sal
             this.qs_Branch.TabIndex = 0x1d;
             this.qs_Branch.TabStop = false;
             this.qs_Branch.Tag = "True";
-            this.qs_Branch.validType = ValidType.BlockString;
+            this.qs_Branch.validType = ValidType.DefaultValidate;
             this.nc_Amt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.nc_Amt.ControlDataCol = "NAMT";
             this.nc_Amt.ControlLabel = "NAMT";
             this.nc_Amt.DecimalPlaces = 2;
             this.nc_Amt.DisplayOnly = false;
-            this.nc_Amt.EditMode = ControlEditMode.ReadOnly;
+            this.nc_Amt.EditMode = ControlEditMode.NoEdit;
             this.nc_Amt.Enabled = false;
             this.nc_Amt.ErroCode = 0;
             this.nc_Amt.LabelWidth = 70;
@@ -771,7 +757,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.Tag = "True";
             this.nc_Amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nc_Amt.ThousandSeparator = false;
-            this.nc_Amt.validType = ValidType.Decimal;
+            this.nc_Amt.validType = ValidType.NumberValidate;
             this.cbc_CurType.BindingAndSetOriginalValue = false;
             this.cbc_CurType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cbc_CurType.ChildControlName = "none";
@@ -780,7 +766,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "vCurType";
             this.cbc_CurType.DisplayOnly = false;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_CurType.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_CurType.EditMode = ControlEditMode.NoEdit;
             this.cbc_CurType.Enabled = false;
             this.cbc_CurType.ErroCode = 0;
             this.cbc_CurType.LabelWidth = 100;
@@ -795,7 +781,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.TabIndex = 32;
             this.cbc_CurType.TabStop = false;
             this.cbc_CurType.Tag = "True";
-            this.cbc_CurType.validType = ValidType.BlockString;
+            this.cbc_CurType.validType = ValidType.DefaultValidate;
             this.nwhid.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.nwhid.ChildControlName = "none";
             this.nwhid.ControlDataCol = "nwhid|VWHName|VWHCode";
@@ -818,7 +804,7 @@ namespace QUADEDOR.Sal
             this.nwhid.SubordinateLength = 0xa3;
             this.nwhid.TabIndex = 466;
             this.nwhid.Tag = "True";
-            this.nwhid.validType = ValidType.BlockString;
+            this.nwhid.validType = ValidType.DefaultValidate;
             this.nwhid.AfterSelectedData+=new TipControlSelectHanlder(this.nwhid_AfterSelectedData);
             this.cob_VCreditAcct.BindingAndSetOriginalValue = true;
             this.cob_VCreditAcct.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -841,7 +827,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.Size = new System.Drawing.Size(0xde, 0x1b);
             this.cob_VCreditAcct.TabIndex = 467;
             this.cob_VCreditAcct.Tag = "True";
-            this.cob_VCreditAcct.validType = ValidType.BlockString;
+            this.cob_VCreditAcct.validType = ValidType.DefaultValidate;
             this.cob_VOrderType.BindingAndSetOriginalValue = false;
             this.cob_VOrderType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cob_VOrderType.ChildControlName = "none";
@@ -850,7 +836,7 @@ namespace QUADEDOR.Sal
             this.cob_VOrderType.ControlLabel = "vordertype";
             this.cob_VOrderType.DisplayOnly = false;
             this.cob_VOrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VOrderType.EditMode = ControlEditMode.ReadOnly;
+            this.cob_VOrderType.EditMode = ControlEditMode.NoEdit;
             this.cob_VOrderType.ErroCode = 0;
             this.cob_VOrderType.LabelWidth = 100;
             this.cob_VOrderType.LanguageColumn = "vordertype";
@@ -864,7 +850,7 @@ namespace QUADEDOR.Sal
             this.cob_VOrderType.TabIndex = 468;
             this.cob_VOrderType.TabStop = false;
             this.cob_VOrderType.Tag = "True";
-            this.cob_VOrderType.validType = ValidType.BlockString;
+            this.cob_VOrderType.validType = ValidType.DefaultValidate;
             this.cob_VOrderType.ComboxSelectChange+=new ComboxSelectChangeHanlder(this.cob_VOrderType_ComboxSelectChange);
             this.vsalearea.BindingAndSetOriginalValue = true;
             this.vsalearea.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -874,7 +860,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "vsalearea";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = ControlEditMode.ReadOnly;
+            this.vsalearea.EditMode = ControlEditMode.NoEdit;
             this.vsalearea.Enabled = false;
             this.vsalearea.ErroCode = 0;
             this.vsalearea.LabelWidth = 100;
@@ -889,7 +875,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.TabIndex = 469;
             this.vsalearea.TabStop = false;
             this.vsalearea.Tag = "True";
-            this.vsalearea.validType = ValidType.BlockString;
+            this.vsalearea.validType = ValidType.DefaultValidate;
             this.vsalearea.ComboxSelectChange+=new ComboxSelectChangeHanlder(this.vsalearea_ComboxSelectChange);
             this.vpickuptype.BindingAndSetOriginalValue = false;
             this.vpickuptype.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -912,7 +898,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.Size = new System.Drawing.Size(0xdf, 0x1b);
             this.vpickuptype.TabIndex = 470;
             this.vpickuptype.Tag = "True";
-            this.vpickuptype.validType = ValidType.BlockString;
+            this.vpickuptype.validType = ValidType.DefaultValidate;
             this.vpickuptype.ComboxSelectChange+=new ComboxSelectChangeHanlder(this.vpickuptype_ComboxSelectChange);
             this.vtransittype.BindingAndSetOriginalValue = false;
             this.vtransittype.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -936,7 +922,7 @@ namespace QUADEDOR.Sal
             this.vtransittype.Size = new System.Drawing.Size(0xd1, 0x1b);
             this.vtransittype.TabIndex = 471;
             this.vtransittype.Tag = "True";
-            this.vtransittype.validType = ValidType.BlockString;
+            this.vtransittype.validType = ValidType.DefaultValidate;
             this.txb_VOutUnitType.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txb_VOutUnitType.ControlDataCol = "VOutUnitType";
             this.txb_VOutUnitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -1031,7 +1017,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.Size = new System.Drawing.Size(240, 0x1b);
             this.VPlanAttrDesc.TabIndex = 475;
             this.VPlanAttrDesc.Tag = "True";
-            this.VPlanAttrDesc.validType = ValidType.BlockString;
+            this.VPlanAttrDesc.validType = ValidType.DefaultValidate;
             this.dt_DstrBeginDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dt_DstrBeginDate.ControlDataCol = "";
             this.dt_DstrBeginDate.ControlLabel = "起始日期@";
@@ -1050,7 +1036,7 @@ namespace QUADEDOR.Sal
             this.dt_DstrBeginDate.ShowUpDown = false;
             this.dt_DstrBeginDate.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.dt_DstrBeginDate.TabIndex = 5;
-            this.dt_DstrBeginDate.validType = ValidType.Date;
+            this.dt_DstrBeginDate.validType = ValidType.DateTimeValidate;
             this.dt_DstrEndDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dt_DstrEndDate.ControlDataCol = "";
             this.dt_DstrEndDate.ControlLabel = "截止日期@";
@@ -1069,7 +1055,7 @@ namespace QUADEDOR.Sal
             this.dt_DstrEndDate.ShowUpDown = false;
             this.dt_DstrEndDate.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.dt_DstrEndDate.TabIndex = 6;
-            this.dt_DstrEndDate.validType = ValidType.Date;
+            this.dt_DstrEndDate.validType = ValidType.DateTimeValidate;
             this.tbc_NPlanMainID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.tbc_NPlanMainID.ControlDataCol = "NPlanMainID";
             this.tbc_NPlanMainID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -1214,7 +1200,7 @@ namespace QUADEDOR.Sal
             this.tbc_VSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VSapNo.ControlLabel = "SAP发票号@";
             this.tbc_VSapNo.DisplayOnly = true;
-            this.tbc_VSapNo.EditMode = ControlEditMode.ReadOnly;
+            this.tbc_VSapNo.EditMode = ControlEditMode.NoEdit;
             this.tbc_VSapNo.ErroCode = 0;
             this.tbc_VSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VSapNo.LabelWidth = 100;
@@ -1255,7 +1241,7 @@ namespace QUADEDOR.Sal
             this.qs_VExport.SubordinateLength = 0xa3;
             this.qs_VExport.TabIndex = 0x1e4;
             this.qs_VExport.Tag = "True";
-            this.qs_VExport.validType = ValidType.BlockString;
+            this.qs_VExport.validType = ValidType.DefaultValidate;
             this.cbc_VDeliverytType.BindingAndSetOriginalValue = false;
             this.cbc_VDeliverytType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cbc_VDeliverytType.ChildControlName = "none";
@@ -1277,7 +1263,7 @@ namespace QUADEDOR.Sal
             this.cbc_VDeliverytType.Size = new System.Drawing.Size(212, 0x1b);
             this.cbc_VDeliverytType.TabIndex = 0x1e5;
             this.cbc_VDeliverytType.Tag = "True";
-            this.cbc_VDeliverytType.validType = ValidType.BlockString;
+            this.cbc_VDeliverytType.validType = ValidType.DefaultValidate;
             this.qs_VProductCode.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qs_VProductCode.ChildControlName = "none";
             this.qs_VProductCode.ControlDataCol = "|";
@@ -1300,7 +1286,7 @@ namespace QUADEDOR.Sal
             this.qs_VProductCode.SubordinateLength = 0xa3;
             this.qs_VProductCode.TabIndex = 7;
             this.qs_VProductCode.Tag = "True";
-            this.qs_VProductCode.validType = ValidType.BlockString;
+            this.qs_VProductCode.validType = ValidType.DefaultValidate;
             this.cbc_NSaleOfficeC.BindingAndSetOriginalValue = false;
             this.cbc_NSaleOfficeC.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cbc_NSaleOfficeC.ChildControlName = "none";
@@ -1321,7 +1307,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOfficeC.SelectedIndex = -1;
             this.cbc_NSaleOfficeC.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cbc_NSaleOfficeC.TabIndex = 8;
-            this.cbc_NSaleOfficeC.validType = ValidType.BlockString;
+            this.cbc_NSaleOfficeC.validType = ValidType.DefaultValidate;
             this.cbc_NSaleOfficeC.ComboxSelectChange+=new ComboxSelectChangeHanlder(this.cbc_NSaleOfficeC_ComboxSelectChange);
             this.cbc_NSaleOffice.BindingAndSetOriginalValue = false;
             this.cbc_NSaleOffice.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1331,7 +1317,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_NSaleOffice.EditMode = ControlEditMode.NoEdit;
             this.cbc_NSaleOffice.Enabled = false;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
@@ -1346,13 +1332,13 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.TabIndex = 0x1e6;
             this.cbc_NSaleOffice.TabStop = false;
             this.cbc_NSaleOffice.Tag = "True";
-            this.cbc_NSaleOffice.validType = ValidType.BlockString;
+            this.cbc_NSaleOffice.validType = ValidType.DefaultValidate;
             this.txb_VFinanceNO.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txb_VFinanceNO.ControlDataCol = "VFinanceNO";
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = ControlEditMode.ReadOnly;
+            this.txb_VFinanceNO.EditMode = ControlEditMode.NoEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNO.LabelWidth = 100;
@@ -1393,7 +1379,7 @@ namespace QUADEDOR.Sal
             this.cobVSpecialOrderType.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobVSpecialOrderType.TabIndex = 0x1e8;
             this.cobVSpecialOrderType.Tag = "False";
-            this.cobVSpecialOrderType.validType = ValidType.BlockString;
+            this.cobVSpecialOrderType.validType = ValidType.DefaultValidate;
             this.cobVSpecialOrderType.Visible = false;
             this.qsNCollectionDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsNCollectionDealer.ChildControlName = "none";
@@ -1417,7 +1403,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionDealer.SubordinateLength = 0xa3;
             this.qsNCollectionDealer.TabIndex = 0x1e9;
             this.qsNCollectionDealer.Tag = "False";
-            this.qsNCollectionDealer.validType = ValidType.BlockString;
+            this.qsNCollectionDealer.validType = ValidType.DefaultValidate;
             this.qsNCollectionDealer.Visible = false;
             this.qsNCollectionBranch.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsNCollectionBranch.ChildControlName = "none";
@@ -1441,7 +1427,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionBranch.SubordinateLength = 0xa3;
             this.qsNCollectionBranch.TabIndex = 490;
             this.qsNCollectionBranch.Tag = "False";
-            this.qsNCollectionBranch.validType = ValidType.BlockString;
+            this.qsNCollectionBranch.validType = ValidType.DefaultValidate;
             this.qsNCollectionBranch.Visible = false;
             this.numNSpecialbillid.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNSpecialbillid.ControlDataCol = "NSpecialbillid";
@@ -1465,7 +1451,7 @@ namespace QUADEDOR.Sal
             this.numNSpecialbillid.Tag = "False";
             this.numNSpecialbillid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSpecialbillid.ThousandSeparator = false;
-            this.numNSpecialbillid.validType = ValidType.Decimal;
+            this.numNSpecialbillid.validType = ValidType.NumberValidate;
             this.numNSpecialbillid.Visible = false;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -6,21 +6,15 @@ using System.Data;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Exceptions;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Tool;
-using SOLRIFEN.UI.Common.Utility;
-using QUADEDOR.Global.DevFrame;
 using System.ServiceModel;
 
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Sal.Proxy.ApplicationSVC;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.WinFormsUI;
 
-using QUADEDOR.Proxy.DataDictionarySvc;
 
 using OrderSVC = QUADEDOR.Proxy.OrderSVC;
 
@@ -212,7 +206,7 @@ namespace QUADEDOR.Sal
 
             // Both the header and the detail container must be in Browse, so an action never runs
             // over unsaved edits.
-            if (base.CurrentRowState != ContainerState.Browse || base.SlaveryRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;
@@ -523,7 +517,7 @@ namespace QUADEDOR.Sal
             if (this.dgvMaster.Rows.Count == 0) return false;
             if (this.dgvMaster.CurrentRow == null) return false;
             // Only the header state is checked here; the detail state is not.
-            if (base.CurrentRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;

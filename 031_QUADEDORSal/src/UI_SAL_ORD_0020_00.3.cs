@@ -1,12 +1,10 @@
 namespace QUADEDOR.Sal
 {
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.Common.XD;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
-    using SOLRIFEN.UI.Utils.Drawing;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -14,13 +12,10 @@ namespace QUADEDOR.Sal
     using System.Windows.Forms;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
-    using QUADEDOR.Proxy.CommonSvc;
-    using QUADEDOR.Proxy.Locking;
     using QUADEDOR.Proxy.OrderSVC;
-    using QUADEDOR.Proxy.Print;
     using QUADEDOR.Proxy.QueryTemplate;
-    using QUADEDOR.Proxy.SYS_FRM;
     using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Class UI_SAL_ORD_0020_00
@@ -468,7 +463,7 @@ namespace QUADEDOR.Sal
                 if ((orderdc.VFinishState == "10"))
                 {
                     this.dgvChildMaintain.ReadOnly = false;
-                    base.ChangeToolStripButtonEnabled(ToolButton.btnPrint, true);
+                    base.ChangeToolStripButtonEnabled(ToolButton.Print, true);
 
                     // 保证维护状态任何时间都有明细录入功能
                     if (orderdc.VOutUnitType == "2")
@@ -524,7 +519,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     // 不可打印、不可录入明细
-                    base.ChangeToolStripButtonEnabled(ToolButton.btnPrint, false);
+                    base.ChangeToolStripButtonEnabled(ToolButton.Print, false);
 
                     base.ChangeToolStripButtonEnabled("AddDetail", false);
 
@@ -674,7 +669,7 @@ namespace QUADEDOR.Sal
         {
             // Actions are blocked while either the master or the detail is in anything other than
             // browse state.
-            if (this.CurrentRowState != ContainerState.Browser || this.SlaveryRowState != ContainerState.Browser)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;
@@ -688,7 +683,7 @@ namespace QUADEDOR.Sal
             bool check = true;
             // The credit check runs only when inserting and only when the customer group is not
             // 15.
-            if (QUADEDOR.Global.RunTimeInformation.CustomerGroupID != 15 && CurrentRowState == ContainerState.Insert)
+            if (QUADEDOR.Global.RunTimeInformation.CustomerGroupID != 15 && CurrentRowState == ContainerState.Add)
             {
                 DealerOrderDC dc = GetSingleDC<DealerOrderDC>() ;
                 string[] par = new string[] { dc.ID.ToString(), dc.NDealerId.ToString(), dc.VCreditAcct, dc.VUnitFlag, dc.NUsedAMT.ToString() };
@@ -778,7 +773,7 @@ namespace QUADEDOR.Sal
         private decimal GetProfitBalance(string vAcctClass, decimal nOldProfit)
         {
             //取得当前年份第一天
-            string sYearDB = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearFirstDay).ToString("yyyy\\/MM\\/dd");
+            string sYearDB = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin).ToString("yyyy\\/MM\\/dd");
             //取得当前日期
             string sYear = GlobalClass.GetSysDate().ToString("yyyy\\/MM\\/dd");
 

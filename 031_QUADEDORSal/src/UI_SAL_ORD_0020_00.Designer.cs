@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.tbc_BillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillCode.ControlLabel = "vOrderNO";
             this.tbc_BillCode.DisplayOnly = false;
-            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillCode.Enabled = false;
             this.tbc_BillCode.ErroCode = 0;
             this.tbc_BillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Sal
             this.tbc_PriceStrategy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PriceStrategy.ControlLabel = "vPriceStrategyDesc";
             this.tbc_PriceStrategy.DisplayOnly = false;
-            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_PriceStrategy.Enabled = false;
             this.tbc_PriceStrategy.ErroCode = 0;
             this.tbc_PriceStrategy.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -284,7 +284,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ReceiveAddr.ControlLabel = "vReceiveAddr";
             this.tbc_ReceiveAddr.DisplayOnly = false;
-            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ReceiveAddr.Enabled = false;
             this.tbc_ReceiveAddr.ErroCode = 0;
             this.tbc_ReceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -312,7 +312,7 @@ namespace QUADEDOR.Sal
             this.tbc_LinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_LinkMan.ControlLabel = "vLinkMan";
             this.tbc_LinkMan.DisplayOnly = false;
-            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_LinkMan.Enabled = false;
             this.tbc_LinkMan.ErroCode = 0;
             this.tbc_LinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Sal
             this.tbc_Tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Tel.ControlLabel = "vTel";
             this.tbc_Tel.DisplayOnly = false;
-            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Tel.Enabled = false;
             this.tbc_Tel.ErroCode = 0;
             this.tbc_Tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Mobile.ControlLabel = "vMobil";
             this.tbc_Mobile.DisplayOnly = false;
-            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Mobile.Enabled = false;
             this.tbc_Mobile.ErroCode = 0;
             this.tbc_Mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -396,7 +396,7 @@ namespace QUADEDOR.Sal
             this.tbc_Receiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Receiver.ControlLabel = "vReceiver";
             this.tbc_Receiver.DisplayOnly = false;
-            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Receiver.Enabled = false;
             this.tbc_Receiver.ErroCode = 0;
             this.tbc_Receiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             this.tbc_Cert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Cert.ControlLabel = "vCert";
             this.tbc_Cert.DisplayOnly = false;
-            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbc_Cert.Enabled = false;
             this.tbc_Cert.ErroCode = 0;
             this.tbc_Cert.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -452,7 +452,7 @@ namespace QUADEDOR.Sal
             this.tbc_CertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CertNO.ControlLabel = "vCertNO";
             this.tbc_CertNO.DisplayOnly = false;
-            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CertNO.Enabled = false;
             this.tbc_CertNO.ErroCode = 0;
             this.tbc_CertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -480,7 +480,7 @@ namespace QUADEDOR.Sal
             this.tbc_CombinType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CombinType.ControlLabel = "vCombinTypeDesc";
             this.tbc_CombinType.DisplayOnly = false;
-            this.tbc_CombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_CombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CombinType.Enabled = false;
             this.tbc_CombinType.ErroCode = 0;
             this.tbc_CombinType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Sal
             this.tbc_SalOfficeRemark.ControlImeMode = System.Windows.Forms.ImeMode.AlphaFull;
             this.tbc_SalOfficeRemark.ControlLabel = "vRemark";
             this.tbc_SalOfficeRemark.DisplayOnly = false;
-            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_SalOfficeRemark.Enabled = false;
             this.tbc_SalOfficeRemark.ErroCode = 0;
             this.tbc_SalOfficeRemark.ImeMode = System.Windows.Forms.ImeMode.On;
@@ -536,7 +536,7 @@ namespace QUADEDOR.Sal
             this.tbc_State.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_State.ControlLabel = "单据状态";
             this.tbc_State.DisplayOnly = false;
-            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_State.Enabled = false;
             this.tbc_State.ErroCode = 0;
             this.tbc_State.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
             this.tbc_Remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Remark.ControlLabel = "vDLRRemark";
             this.tbc_Remark.DisplayOnly = false;
-            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Remark.Enabled = false;
             this.tbc_Remark.ErroCode = 0;
             this.tbc_Remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -592,7 +592,7 @@ namespace QUADEDOR.Sal
             this.tbc_Operator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Operator.ControlLabel = "VPersonCode";
             this.tbc_Operator.DisplayOnly = false;
-            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Operator.Enabled = false;
             this.tbc_Operator.ErroCode = 0;
             this.tbc_Operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -623,7 +623,7 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.ControlLabel = "销售域@";
             this.cbc_salAera.DisplayOnly = false;
             this.cbc_salAera.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salAera.ErroCode = 0;
             this.cbc_salAera.LabelWidth = 75;
             this.cbc_salAera.LanguageColumn = "vSaleArea";
@@ -635,7 +635,7 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.SelectedIndex = -1;
             this.cbc_salAera.Size = new System.Drawing.Size(207, 27);
             this.cbc_salAera.TabIndex = 1;
-            this.cbc_salAera.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_salAera.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_orderType
             // 
@@ -647,7 +647,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.ControlLabel = "提车单类型@";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 75;
             this.cbc_orderType.LanguageColumn = "vOrderType";
@@ -659,7 +659,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.SelectedIndex = -1;
             this.cbc_orderType.Size = new System.Drawing.Size(207, 27);
             this.cbc_orderType.TabIndex = 2;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_orderState
             // 
@@ -671,7 +671,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderState.ControlLabel = "提车单状态@";
             this.cbc_orderState.DisplayOnly = false;
             this.cbc_orderState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_orderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderState.ErroCode = 0;
             this.cbc_orderState.LabelWidth = 75;
             this.cbc_orderState.LanguageColumn = "vFinishState";
@@ -683,7 +683,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderState.SelectedIndex = -1;
             this.cbc_orderState.Size = new System.Drawing.Size(207, 27);
             this.cbc_orderState.TabIndex = 3;
-            this.cbc_orderState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_orderState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_DstrMode
             // 
@@ -695,7 +695,7 @@ namespace QUADEDOR.Sal
             this.cbc_DstrMode.ControlLabel = "分货方式@";
             this.cbc_DstrMode.DisplayOnly = false;
             this.cbc_DstrMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_DstrMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_DstrMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_DstrMode.ErroCode = 0;
             this.cbc_DstrMode.LabelWidth = 85;
             this.cbc_DstrMode.LanguageColumn = "vDstrMode";
@@ -707,7 +707,7 @@ namespace QUADEDOR.Sal
             this.cbc_DstrMode.SelectedIndex = -1;
             this.cbc_DstrMode.Size = new System.Drawing.Size(216, 27);
             this.cbc_DstrMode.TabIndex = 4;
-            this.cbc_DstrMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_DstrMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // workFlowToolBar1
             // 
@@ -729,7 +729,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.ControlDataCol = "NDealerId|VDealerShortName|VDealerCode";
             this.qs_Dealer.ControlLabel = "NDealerId";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.Enabled = false;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -748,7 +748,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.TabIndex = 28;
             this.qs_Dealer.TabStop = false;
             this.qs_Dealer.Tag = "True";
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_Branch
             // 
@@ -757,7 +757,7 @@ namespace QUADEDOR.Sal
             this.qs_Branch.ControlDataCol = "NBranchId|VBranchName|VBranch";
             this.qs_Branch.ControlLabel = "NBranchId";
             this.qs_Branch.DisplayOnly = false;
-            this.qs_Branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.qs_Branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Branch.Enabled = false;
             this.qs_Branch.ErroCode = 0;
             this.qs_Branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -776,7 +776,7 @@ namespace QUADEDOR.Sal
             this.qs_Branch.TabIndex = 29;
             this.qs_Branch.TabStop = false;
             this.qs_Branch.Tag = "True";
-            this.qs_Branch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Branch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nc_Amt
             // 
@@ -785,7 +785,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.ControlLabel = "NAMT";
             this.nc_Amt.DecimalPlaces = 2;
             this.nc_Amt.DisplayOnly = false;
-            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nc_Amt.Enabled = false;
             this.nc_Amt.ErroCode = 0;
             this.nc_Amt.LabelWidth = 70;
@@ -810,7 +810,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.Tag = "True";
             this.nc_Amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nc_Amt.ThousandSeparator = false;
-            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbc_CurType
             // 
@@ -822,7 +822,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "vCurType";
             this.cbc_CurType.DisplayOnly = false;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CurType.Enabled = false;
             this.cbc_CurType.ErroCode = 0;
             this.cbc_CurType.LabelWidth = 60;
@@ -837,7 +837,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.TabIndex = 32;
             this.cbc_CurType.TabStop = false;
             this.cbc_CurType.Tag = "True";
-            this.cbc_CurType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_CurType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nwhid
             // 
@@ -846,7 +846,7 @@ namespace QUADEDOR.Sal
             this.nwhid.ControlDataCol = "nwhid|VWHName|VWHCode";
             this.nwhid.ControlLabel = "nwhid";
             this.nwhid.DisplayOnly = false;
-            this.nwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nwhid.ErroCode = 0;
             this.nwhid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nwhid.IsShowError = true;
@@ -863,7 +863,7 @@ namespace QUADEDOR.Sal
             this.nwhid.SubordinateLength = 163;
             this.nwhid.TabIndex = 466;
             this.nwhid.Tag = "True";
-            this.nwhid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.nwhid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_VCreditAcct
             // 
@@ -875,7 +875,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.ControlLabel = "vcreditacct";
             this.cob_VCreditAcct.DisplayOnly = false;
             this.cob_VCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VCreditAcct.ErroCode = 0;
             this.cob_VCreditAcct.LabelWidth = 75;
             this.cob_VCreditAcct.LanguageColumn = "vcreditacct";
@@ -889,7 +889,7 @@ namespace QUADEDOR.Sal
             this.cob_VCreditAcct.TabIndex = 467;
             this.cob_VCreditAcct.TabStop = false;
             this.cob_VCreditAcct.Tag = "True";
-            this.cob_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_VOrderType
             // 
@@ -901,7 +901,7 @@ namespace QUADEDOR.Sal
             this.cob_VOrderType.ControlLabel = "vordertype";
             this.cob_VOrderType.DisplayOnly = false;
             this.cob_VOrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.cob_VOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VOrderType.ErroCode = 0;
             this.cob_VOrderType.LabelWidth = 75;
             this.cob_VOrderType.LanguageColumn = "vordertype";
@@ -915,7 +915,7 @@ namespace QUADEDOR.Sal
             this.cob_VOrderType.TabIndex = 468;
             this.cob_VOrderType.TabStop = false;
             this.cob_VOrderType.Tag = "True";
-            this.cob_VOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vsalearea
             // 
@@ -927,7 +927,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.ControlLabel = "vsalearea";
             this.vsalearea.DisplayOnly = false;
             this.vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vsalearea.Enabled = false;
             this.vsalearea.ErroCode = 0;
             this.vsalearea.LabelWidth = 75;
@@ -942,7 +942,7 @@ namespace QUADEDOR.Sal
             this.vsalearea.TabIndex = 469;
             this.vsalearea.TabStop = false;
             this.vsalearea.Tag = "True";
-            this.vsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vpickuptype
             // 
@@ -954,7 +954,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.ControlLabel = "vpickuptype";
             this.vpickuptype.DisplayOnly = false;
             this.vpickuptype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpickuptype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.vpickuptype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vpickuptype.ErroCode = 0;
             this.vpickuptype.LabelWidth = 75;
             this.vpickuptype.LanguageColumn = "vpickuptype";
@@ -967,7 +967,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.Size = new System.Drawing.Size(201, 27);
             this.vpickuptype.TabIndex = 470;
             this.vpickuptype.Tag = "True";
-            this.vpickuptype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vpickuptype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vtransittype
             // 
@@ -979,7 +979,7 @@ namespace QUADEDOR.Sal
             this.vtransittype.ControlLabel = "vtransittype";
             this.vtransittype.DisplayOnly = false;
             this.vtransittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vtransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.vtransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vtransittype.Enabled = false;
             this.vtransittype.ErroCode = 0;
             this.vtransittype.LabelWidth = 75;
@@ -993,7 +993,7 @@ namespace QUADEDOR.Sal
             this.vtransittype.Size = new System.Drawing.Size(181, 27);
             this.vtransittype.TabIndex = 471;
             this.vtransittype.Tag = "True";
-            this.vtransittype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vtransittype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txb_VOutUnitType
             // 
@@ -1002,7 +1002,7 @@ namespace QUADEDOR.Sal
             this.txb_VOutUnitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VOutUnitType.ControlLabel = "VOutUnitType";
             this.txb_VOutUnitType.DisplayOnly = false;
-            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VOutUnitType.ErroCode = 0;
             this.txb_VOutUnitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VOutUnitType.LabelWidth = 60;
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.Sal
             this.txb_VPickPriceStrategyDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VPickPriceStrategyDesc.ControlLabel = "VPickPriceStrategyDesc";
             this.txb_VPickPriceStrategyDesc.DisplayOnly = false;
-            this.txb_VPickPriceStrategyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.txb_VPickPriceStrategyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VPickPriceStrategyDesc.Enabled = false;
             this.txb_VPickPriceStrategyDesc.ErroCode = 0;
             this.txb_VPickPriceStrategyDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.ControlLabel = "VPlanAttrDesc";
             this.VPlanAttrDesc.DisplayOnly = false;
             this.VPlanAttrDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.VPlanAttrDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VPlanAttrDesc.ErroCode = 0;
             this.VPlanAttrDesc.LabelWidth = 80;
             this.VPlanAttrDesc.LanguageColumn = "VPlanAttr";
@@ -1075,7 +1075,7 @@ namespace QUADEDOR.Sal
             this.VPlanAttrDesc.TabIndex = 475;
             this.VPlanAttrDesc.TabStop = false;
             this.VPlanAttrDesc.Tag = "True";
-            this.VPlanAttrDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VPlanAttrDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_DstrBeginDate
             // 
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.Sal
             this.dt_DstrBeginDate.ControlDataCol = "";
             this.dt_DstrBeginDate.ControlLabel = "起始日期@";
             this.dt_DstrBeginDate.DisplayOnly = false;
-            this.dt_DstrBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DstrBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DstrBeginDate.ErroCode = 0;
             this.dt_DstrBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DstrBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1097,7 +1097,7 @@ namespace QUADEDOR.Sal
             this.dt_DstrBeginDate.ShowUpDown = false;
             this.dt_DstrBeginDate.Size = new System.Drawing.Size(217, 27);
             this.dt_DstrBeginDate.TabIndex = 5;
-            this.dt_DstrBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DstrBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_DstrBeginDate.Visible = false;
             // 
             // dt_DstrEndDate
@@ -1106,7 +1106,7 @@ namespace QUADEDOR.Sal
             this.dt_DstrEndDate.ControlDataCol = "";
             this.dt_DstrEndDate.ControlLabel = "截止日期@";
             this.dt_DstrEndDate.DisplayOnly = false;
-            this.dt_DstrEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DstrEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DstrEndDate.ErroCode = 0;
             this.dt_DstrEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DstrEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1120,7 +1120,7 @@ namespace QUADEDOR.Sal
             this.dt_DstrEndDate.ShowUpDown = false;
             this.dt_DstrEndDate.Size = new System.Drawing.Size(197, 27);
             this.dt_DstrEndDate.TabIndex = 6;
-            this.dt_DstrEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DstrEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_DstrEndDate.Visible = false;
             // 
             // qs_VProductCode
@@ -1130,7 +1130,7 @@ namespace QUADEDOR.Sal
             this.qs_VProductCode.ControlDataCol = "|";
             this.qs_VProductCode.ControlLabel = "产品代码@";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -1147,7 +1147,7 @@ namespace QUADEDOR.Sal
             this.qs_VProductCode.SubordinateLength = 163;
             this.qs_VProductCode.TabIndex = 7;
             this.qs_VProductCode.Tag = "True";
-            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_NSaleOfficeC
             // 
@@ -1159,7 +1159,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOfficeC.ControlLabel = "销售总部";
             this.cbc_NSaleOfficeC.DisplayOnly = false;
             this.cbc_NSaleOfficeC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOfficeC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_NSaleOfficeC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOfficeC.ErroCode = 0;
             this.cbc_NSaleOfficeC.LabelWidth = 85;
             this.cbc_NSaleOfficeC.LanguageColumn = "NSaleOffice";
@@ -1171,7 +1171,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOfficeC.SelectedIndex = -1;
             this.cbc_NSaleOfficeC.Size = new System.Drawing.Size(217, 27);
             this.cbc_NSaleOfficeC.TabIndex = 8;
-            this.cbc_NSaleOfficeC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_NSaleOfficeC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_NSaleOffice
             // 
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.Enabled = false;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 75;
@@ -1198,7 +1198,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.TabIndex = 486;
             this.cbc_NSaleOffice.TabStop = false;
             this.cbc_NSaleOffice.Tag = "True";
-            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txb_VFinanceNO
             // 
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb_VFinanceNO.ControlLabel = "VFinanceNO";
             this.txb_VFinanceNO.DisplayOnly = false;
-            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VFinanceNO.ErroCode = 0;
             this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VFinanceNO.LabelWidth = 100;
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionDealer.ControlDataCol = "NCollectionDealer|VCollectionDealerName|VCollectionDealerCode";
             this.qsNCollectionDealer.ControlLabel = "代收经销商";
             this.qsNCollectionDealer.DisplayOnly = false;
-            this.qsNCollectionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNCollectionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCollectionDealer.ErroCode = 0;
             this.qsNCollectionDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCollectionDealer.IsShowError = true;
@@ -1251,7 +1251,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionDealer.SubordinateLength = 98;
             this.qsNCollectionDealer.TabIndex = 489;
             this.qsNCollectionDealer.Tag = "False";
-            this.qsNCollectionDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCollectionDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCollectionBranch
             // 
@@ -1260,7 +1260,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionBranch.ControlDataCol = "NCollectionBranch|VCollectionBranchName|VCollectionBranchCode";
             this.qsNCollectionBranch.ControlLabel = "代收营业网点";
             this.qsNCollectionBranch.DisplayOnly = false;
-            this.qsNCollectionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNCollectionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCollectionBranch.ErroCode = 0;
             this.qsNCollectionBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCollectionBranch.IsShowError = true;
@@ -1277,7 +1277,7 @@ namespace QUADEDOR.Sal
             this.qsNCollectionBranch.SubordinateLength = 221;
             this.qsNCollectionBranch.TabIndex = 490;
             this.qsNCollectionBranch.Tag = "False";
-            this.qsNCollectionBranch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCollectionBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox1
             // 
@@ -1326,7 +1326,7 @@ namespace QUADEDOR.Sal
             this.qsNRelatingBill.ControlDataCol = "NRelatingBill|VPriceFileNO|VPriceFileNO";
             this.qsNRelatingBill.ControlLabel = "价格文件";
             this.qsNRelatingBill.DisplayOnly = false;
-            this.qsNRelatingBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.qsNRelatingBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRelatingBill.ErroCode = 0;
             this.qsNRelatingBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRelatingBill.IsShowError = true;
@@ -1343,7 +1343,7 @@ namespace QUADEDOR.Sal
             this.qsNRelatingBill.SubordinateLength = 0;
             this.qsNRelatingBill.TabIndex = 494;
             this.qsNRelatingBill.TabStop = false;
-            this.qsNRelatingBill.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNRelatingBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -1352,7 +1352,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 35;
             this.numID.LanguageColumn = "ID";
@@ -1374,7 +1374,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 494;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // groupBox3
@@ -1406,7 +1406,7 @@ namespace QUADEDOR.Sal
             this.qsNRealDealer.ControlDataCol = "NRealDealer|VRealDealer|VRealDealerText";
             this.qsNRealDealer.ControlLabel = "终端客户";
             this.qsNRealDealer.DisplayOnly = false;
-            this.qsNRealDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.qsNRealDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRealDealer.ErroCode = 0;
             this.qsNRealDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRealDealer.IsShowError = true;
@@ -1423,7 +1423,7 @@ namespace QUADEDOR.Sal
             this.qsNRealDealer.SubordinateLength = 0;
             this.qsNRealDealer.TabIndex = 495;
             this.qsNRealDealer.TabStop = false;
-            this.qsNRealDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNRealDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSpecialbillid
             // 
@@ -1432,7 +1432,7 @@ namespace QUADEDOR.Sal
             this.qsNSpecialbillid.ControlDataCol = "NSpecialbillid|VSpecialbillNO|VSpecialbillNO";
             this.qsNSpecialbillid.ControlLabel = "异地交车委托书";
             this.qsNSpecialbillid.DisplayOnly = false;
-            this.qsNSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Delete;
+            this.qsNSpecialbillid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpecialbillid.ErroCode = 0;
             this.qsNSpecialbillid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpecialbillid.IsShowError = true;
@@ -1449,7 +1449,7 @@ namespace QUADEDOR.Sal
             this.qsNSpecialbillid.SubordinateLength = 0;
             this.qsNSpecialbillid.TabIndex = 496;
             this.qsNSpecialbillid.TabStop = false;
-            this.qsNSpecialbillid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSpecialbillid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0020_00
             // 

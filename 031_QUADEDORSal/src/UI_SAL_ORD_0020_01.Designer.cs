@@ -67,7 +67,7 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataGridView;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -83,7 +83,7 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 264);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DataSet;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // splitContainer1
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
             this.dgvChild.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvChild.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChild.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataGridView;
+            this.dgvChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChild.HideColumnsUndefinedInDataObject = true;
             this.dgvChild.IfHideZero = false;
             this.dgvChild.IsShowRowNumber = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.Sal
             this.dgvChild.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvChild.ShieldValueChange = false;
             this.dgvChild.Size = new System.Drawing.Size(792, 280);
-            this.dgvChild.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DataSet;
+            this.dgvChild.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvChild.TabIndex = 0;
             // 
             // UI_SAL_ORD_0020_01

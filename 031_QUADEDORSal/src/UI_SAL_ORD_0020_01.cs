@@ -7,6 +7,7 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.RequisitionSVC;
+using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 
 namespace QUADEDOR.Sal
 {

@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "id1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Sal
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // txtNRelationBill
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.txtNRelationBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNRelationBill.ControlLabel = "对应单id1";
             this.txtNRelationBill.DisplayOnly = false;
-            this.txtNRelationBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtNRelationBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNRelationBill.ErroCode = 0;
             this.txtNRelationBill.ForceLengthLimit = false;
             this.txtNRelationBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -249,7 +249,7 @@ namespace QUADEDOR.Sal
             this.txtNRelationBill.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNRelationBill.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNRelationBill.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNRelationBill.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtNRelationBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtNRelationBill.Visible = false;
             // 
             // txtVFaxOrgan
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxOrgan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaxOrgan.ControlLabel = "传真发往单位1";
             this.txtVFaxOrgan.DisplayOnly = false;
-            this.txtVFaxOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFaxOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaxOrgan.ErroCode = 0;
             this.txtVFaxOrgan.ForceLengthLimit = false;
             this.txtVFaxOrgan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxOrgan.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFaxOrgan.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFaxOrgan.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFaxOrgan.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVFaxOrgan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFaxAccept
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxAccept.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaxAccept.ControlLabel = "传真接受人1";
             this.txtVFaxAccept.DisplayOnly = false;
-            this.txtVFaxAccept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFaxAccept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaxAccept.ErroCode = 0;
             this.txtVFaxAccept.ForceLengthLimit = false;
             this.txtVFaxAccept.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -304,7 +304,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxAccept.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFaxAccept.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFaxAccept.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFaxAccept.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVFaxAccept.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFaxAcceptNo
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxAcceptNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaxAcceptNo.ControlLabel = "接收传真号码1";
             this.txtVFaxAcceptNo.DisplayOnly = false;
-            this.txtVFaxAcceptNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFaxAcceptNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaxAcceptNo.ErroCode = 0;
             this.txtVFaxAcceptNo.ForceLengthLimit = false;
             this.txtVFaxAcceptNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxAcceptNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFaxAcceptNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFaxAcceptNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFaxAcceptNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVFaxAcceptNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPhone
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.Sal
             this.txtVPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPhone.ControlLabel = "电话1";
             this.txtVPhone.DisplayOnly = false;
-            this.txtVPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPhone.ErroCode = 0;
             this.txtVPhone.ForceLengthLimit = false;
             this.txtVPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -358,7 +358,7 @@ namespace QUADEDOR.Sal
             this.txtVPhone.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPhone.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPhone.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPhone.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVPhone.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFaxSend
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxSend.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaxSend.ControlLabel = "传真发出人1";
             this.txtVFaxSend.DisplayOnly = false;
-            this.txtVFaxSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFaxSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaxSend.ErroCode = 0;
             this.txtVFaxSend.ForceLengthLimit = false;
             this.txtVFaxSend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -385,7 +385,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxSend.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFaxSend.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFaxSend.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFaxSend.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVFaxSend.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDFaxDate
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.dtcDFaxDate.ControlLabel = "传真日期1";
             this.dtcDFaxDate.CustomFormat = "";
             this.dtcDFaxDate.DisplayOnly = false;
-            this.dtcDFaxDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDFaxDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDFaxDate.ErroCode = 0;
             this.dtcDFaxDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDFaxDate.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.Sal
             this.dtcDFaxDate.ShowUpDown = false;
             this.dtcDFaxDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDFaxDate.TabIndex = 5;
-            this.dtcDFaxDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDFaxDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVFaxSendNo
             // 
@@ -416,7 +416,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxSendNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaxSendNo.ControlLabel = "发出传真号码1";
             this.txtVFaxSendNo.DisplayOnly = false;
-            this.txtVFaxSendNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFaxSendNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaxSendNo.ErroCode = 0;
             this.txtVFaxSendNo.ForceLengthLimit = false;
             this.txtVFaxSendNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -434,7 +434,7 @@ namespace QUADEDOR.Sal
             this.txtVFaxSendNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFaxSendNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFaxSendNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFaxSendNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVFaxSendNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTitle
             // 
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "标题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.ForceLengthLimit = false;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.txtVTitle.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTitle.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTitle.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTitle.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVTitle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMemo1
             // 
@@ -470,7 +470,7 @@ namespace QUADEDOR.Sal
             this.txtVMemo1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo1.ControlLabel = "名头1";
             this.txtVMemo1.DisplayOnly = false;
-            this.txtVMemo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVMemo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMemo1.ErroCode = 0;
             this.txtVMemo1.ForceLengthLimit = false;
             this.txtVMemo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Sal
             this.txtVMemo1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMemo1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMemo1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMemo1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVMemo1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperator
             // 
@@ -497,7 +497,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperator.ControlLabel = "操作日期1";
             this.dtcDOperator.CustomFormat = "";
             this.dtcDOperator.DisplayOnly = false;
-            this.dtcDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperator.ErroCode = 0;
             this.dtcDOperator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOperator.LabelWidth = 100;
@@ -511,7 +511,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperator.TabIndex = 13;
             this.dtcDOperator.TabStop = false;
-            this.dtcDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVText1
             // 
@@ -520,7 +520,7 @@ namespace QUADEDOR.Sal
             this.txtVText1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVText1.ControlLabel = "接货单位1";
             this.txtVText1.DisplayOnly = false;
-            this.txtVText1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVText1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVText1.ErroCode = 0;
             this.txtVText1.ForceLengthLimit = false;
             this.txtVText1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -538,7 +538,7 @@ namespace QUADEDOR.Sal
             this.txtVText1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVText1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVText1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVText1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVText1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVText2
             // 
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             this.txtVText2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVText2.ControlLabel = "交车地点1";
             this.txtVText2.DisplayOnly = false;
-            this.txtVText2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVText2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVText2.ErroCode = 0;
             this.txtVText2.ForceLengthLimit = false;
             this.txtVText2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -565,7 +565,7 @@ namespace QUADEDOR.Sal
             this.txtVText2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVText2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVText2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVText2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVText2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVText4
             // 
@@ -574,7 +574,7 @@ namespace QUADEDOR.Sal
             this.txtVText4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVText4.ControlLabel = "交车时间1";
             this.txtVText4.DisplayOnly = false;
-            this.txtVText4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVText4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVText4.ErroCode = 0;
             this.txtVText4.ForceLengthLimit = false;
             this.txtVText4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -592,7 +592,7 @@ namespace QUADEDOR.Sal
             this.txtVText4.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVText4.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVText4.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVText4.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVText4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVText5
             // 
@@ -601,7 +601,7 @@ namespace QUADEDOR.Sal
             this.txtVText5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVText5.ControlLabel = "国际运输方式1";
             this.txtVText5.DisplayOnly = false;
-            this.txtVText5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVText5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVText5.ErroCode = 0;
             this.txtVText5.ForceLengthLimit = false;
             this.txtVText5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -619,7 +619,7 @@ namespace QUADEDOR.Sal
             this.txtVText5.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVText5.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVText5.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVText5.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVText5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVText6
             // 
@@ -628,7 +628,7 @@ namespace QUADEDOR.Sal
             this.txtVText6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVText6.ControlLabel = "海运船期(或陆路边境交货日期)1";
             this.txtVText6.DisplayOnly = false;
-            this.txtVText6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVText6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVText6.ErroCode = 0;
             this.txtVText6.ForceLengthLimit = false;
             this.txtVText6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -646,7 +646,7 @@ namespace QUADEDOR.Sal
             this.txtVText6.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVText6.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVText6.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVText6.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVText6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVPrintMode
             // 
@@ -655,7 +655,7 @@ namespace QUADEDOR.Sal
             this.cbVPrintMode.ControlDataCol = "VPrintMode";
             this.cbVPrintMode.ControlLabel = "是否打印VIN明细1";
             this.cbVPrintMode.DisplayOnly = false;
-            this.cbVPrintMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVPrintMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVPrintMode.ErroCode = 0;
             this.cbVPrintMode.LabelLeft = true;
             this.cbVPrintMode.LabelWidth = 100;
@@ -666,7 +666,7 @@ namespace QUADEDOR.Sal
             this.cbVPrintMode.Name = "cbVPrintMode";
             this.cbVPrintMode.Size = new System.Drawing.Size(120, 27);
             this.cbVPrintMode.TabIndex = 11;
-            this.cbVPrintMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVPrintMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMemo2
             // 
@@ -675,7 +675,7 @@ namespace QUADEDOR.Sal
             this.txtVMemo2.ControlDataCol = "VMemo2";
             this.txtVMemo2.ControlLabel = "序言1";
             this.txtVMemo2.DisplayOnly = false;
-            this.txtVMemo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVMemo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMemo2.ErroCode = 0;
             this.txtVMemo2.ForceLengthLimit = false;
             this.txtVMemo2.LabelWidth = 100;
@@ -688,7 +688,7 @@ namespace QUADEDOR.Sal
             this.txtVMemo2.SelectionStart = 0;
             this.txtVMemo2.Size = new System.Drawing.Size(726, 63);
             this.txtVMemo2.TabIndex = 10;
-            this.txtVMemo2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVMemo2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMemo3
             // 
@@ -697,7 +697,7 @@ namespace QUADEDOR.Sal
             this.txtVMemo3.ControlDataCol = "VMemo3";
             this.txtVMemo3.ControlLabel = "具体交车要求1";
             this.txtVMemo3.DisplayOnly = false;
-            this.txtVMemo3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVMemo3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMemo3.ErroCode = 0;
             this.txtVMemo3.ForceLengthLimit = false;
             this.txtVMemo3.LabelWidth = 100;
@@ -710,7 +710,7 @@ namespace QUADEDOR.Sal
             this.txtVMemo3.SelectionStart = 0;
             this.txtVMemo3.Size = new System.Drawing.Size(726, 63);
             this.txtVMemo3.TabIndex = 20;
-            this.txtVMemo3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVMemo3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVText3
             // 
@@ -719,7 +719,7 @@ namespace QUADEDOR.Sal
             this.txtVText3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVText3.ControlLabel = "接货联系人及联系电话1";
             this.txtVText3.DisplayOnly = false;
-            this.txtVText3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVText3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVText3.ErroCode = 0;
             this.txtVText3.ForceLengthLimit = false;
             this.txtVText3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -737,7 +737,7 @@ namespace QUADEDOR.Sal
             this.txtVText3.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVText3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVText3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVText3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVText3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperator
             // 
@@ -746,7 +746,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsNOperator.ControlLabel = "操作员id1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -762,7 +762,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 12;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeControl1
             // 
@@ -771,7 +771,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -784,7 +784,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 22;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // UI_SAL_ORD_0020_02

@@ -14,6 +14,7 @@ namespace QUADEDOR.Sal
     using System.Data;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     ///  UI_SAL_ORD_0020_02
@@ -64,7 +65,7 @@ namespace QUADEDOR.Sal
         private void Init()
         {
             this.loginkey = base.GetLoginKey<LoginKey>();
-            base.SelectedStyle = STStyle.SingleDetail;
+            base.SelectedStyle = STStyle.STSP;
             base.HasRetrievePanel = false;
             base.usedPurpose = UsedPurpose.Referenced;
             // The fax date defaults to the system date. A saved requisition loaded in RetrieveData
@@ -91,7 +92,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonPrint, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Print, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "SendRequisitionPrint" } };
         }
 
@@ -105,15 +106,15 @@ namespace QUADEDOR.Sal
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveData();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     returnValue = this.SaveSendRequisitionPrint();
                     break;
 
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     break;
 
                 default:

@@ -57,7 +57,7 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataGrid;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
             this.dgvBrowse.MultiSelect = false;
             this.dgvBrowse.Name = "dgvBrowse";
@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
             this.dgvBrowse.ReadOnly = true;
             this.dgvBrowse.RowTemplate.Height = 23;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 548);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DataGrid;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // UI_SAL_ORD_0021

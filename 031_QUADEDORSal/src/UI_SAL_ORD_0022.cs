@@ -20,6 +20,7 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Proxy.CreditSVCProxy;
     using QUADEDOR.Proxy.OrderSVC;
     using QUADEDOR.Proxy.RequisitionSVC;
+    using CustomerOrderDC = QUADEDOR.Proxy.OrderSVC.CustomerOrderDC;
 
     public class UI_SAL_ORD_0022 : MTMF1
     {
@@ -606,7 +607,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Search, ToolButton.Delete, ToolButton.Save, ToolButton.Print, ToolButton.Cancel };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Save, ToolButton.Print, ToolButton.Cancel };
             this.SelfDefineButtons = new string[][] { new string[] { "ResourceList" }, new string[] { "RelatingBill" }, new string[] { "RelatingReq" }, new string[] { "UpdateOrderPrice" } };
         }
 
@@ -844,7 +845,7 @@ namespace QUADEDOR.Sal
             // index switch that follows. An index is checked against both.
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     this.Search(true);
                     break;
 
@@ -1206,9 +1207,9 @@ namespace QUADEDOR.Sal
             this.tbc_BillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_BillCode.ControlLabel = "vOrderNO";
             this.tbc_BillCode.DisplayOnly = false;
-            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillCode.Enabled = false;
-            this.tbc_BillCode.ErroCode = ((long)(0));
+            this.tbc_BillCode.ErroCode = ((int)(0));
             this.tbc_BillCode.ForceLengthLimit = false;
             this.tbc_BillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_BillCode.LabelWidth = 100;
@@ -1225,7 +1226,7 @@ namespace QUADEDOR.Sal
             this.tbc_BillCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_BillCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_BillCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_BillCode.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_BillCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_SaleArea
             // 
@@ -1234,9 +1235,9 @@ namespace QUADEDOR.Sal
             this.tbc_SaleArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SaleArea.ControlLabel = "vSaleAreaDesc";
             this.tbc_SaleArea.DisplayOnly = false;
-            this.tbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_SaleArea.Enabled = false;
-            this.tbc_SaleArea.ErroCode = ((long)(0));
+            this.tbc_SaleArea.ErroCode = ((int)(0));
             this.tbc_SaleArea.ForceLengthLimit = false;
             this.tbc_SaleArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_SaleArea.LabelWidth = 100;
@@ -1253,7 +1254,7 @@ namespace QUADEDOR.Sal
             this.tbc_SaleArea.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_SaleArea.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_SaleArea.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_SaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_SaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_OrderType
             // 
@@ -1262,9 +1263,9 @@ namespace QUADEDOR.Sal
             this.tbc_OrderType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_OrderType.ControlLabel = "vOrderTypeDesc";
             this.tbc_OrderType.DisplayOnly = false;
-            this.tbc_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_OrderType.Enabled = false;
-            this.tbc_OrderType.ErroCode = ((long)(0));
+            this.tbc_OrderType.ErroCode = ((int)(0));
             this.tbc_OrderType.ForceLengthLimit = false;
             this.tbc_OrderType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_OrderType.LabelWidth = 100;
@@ -1281,7 +1282,7 @@ namespace QUADEDOR.Sal
             this.tbc_OrderType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_OrderType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_OrderType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_OrderType.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_OrderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_Urgnecy
             // 
@@ -1290,9 +1291,9 @@ namespace QUADEDOR.Sal
             this.tbc_Urgnecy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Urgnecy.ControlLabel = "vUrgencyDesc";
             this.tbc_Urgnecy.DisplayOnly = false;
-            this.tbc_Urgnecy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Urgnecy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Urgnecy.Enabled = false;
-            this.tbc_Urgnecy.ErroCode = ((long)(0));
+            this.tbc_Urgnecy.ErroCode = ((int)(0));
             this.tbc_Urgnecy.ForceLengthLimit = false;
             this.tbc_Urgnecy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Urgnecy.LabelWidth = 100;
@@ -1309,7 +1310,7 @@ namespace QUADEDOR.Sal
             this.tbc_Urgnecy.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Urgnecy.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Urgnecy.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Urgnecy.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Urgnecy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_PriceStrategy
             // 
@@ -1318,9 +1319,9 @@ namespace QUADEDOR.Sal
             this.tbc_PriceStrategy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PriceStrategy.ControlLabel = "vPriceStrategyDesc";
             this.tbc_PriceStrategy.DisplayOnly = false;
-            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_PriceStrategy.Enabled = false;
-            this.tbc_PriceStrategy.ErroCode = ((long)(0));
+            this.tbc_PriceStrategy.ErroCode = ((int)(0));
             this.tbc_PriceStrategy.ForceLengthLimit = false;
             this.tbc_PriceStrategy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_PriceStrategy.LabelWidth = 100;
@@ -1337,7 +1338,7 @@ namespace QUADEDOR.Sal
             this.tbc_PriceStrategy.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_PriceStrategy.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_PriceStrategy.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_PriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_PriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_CreditAcct
             // 
@@ -1346,9 +1347,9 @@ namespace QUADEDOR.Sal
             this.tbc_CreditAcct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CreditAcct.ControlLabel = "vCreditAcctName";
             this.tbc_CreditAcct.DisplayOnly = false;
-            this.tbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CreditAcct.Enabled = false;
-            this.tbc_CreditAcct.ErroCode = ((long)(0));
+            this.tbc_CreditAcct.ErroCode = ((int)(0));
             this.tbc_CreditAcct.ForceLengthLimit = false;
             this.tbc_CreditAcct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CreditAcct.LabelWidth = 100;
@@ -1365,7 +1366,7 @@ namespace QUADEDOR.Sal
             this.tbc_CreditAcct.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_CreditAcct.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_CreditAcct.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_CreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_CreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_WH
             // 
@@ -1374,9 +1375,9 @@ namespace QUADEDOR.Sal
             this.tbc_WH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_WH.ControlLabel = "vWHCode";
             this.tbc_WH.DisplayOnly = false;
-            this.tbc_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_WH.Enabled = false;
-            this.tbc_WH.ErroCode = ((long)(0));
+            this.tbc_WH.ErroCode = ((int)(0));
             this.tbc_WH.ForceLengthLimit = false;
             this.tbc_WH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_WH.LabelWidth = 100;
@@ -1393,7 +1394,7 @@ namespace QUADEDOR.Sal
             this.tbc_WH.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_WH.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_WH.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_WH.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_WH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_PickUpType
             // 
@@ -1402,9 +1403,9 @@ namespace QUADEDOR.Sal
             this.tbc_PickUpType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PickUpType.ControlLabel = "vPickUpTypeDesc";
             this.tbc_PickUpType.DisplayOnly = false;
-            this.tbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_PickUpType.Enabled = false;
-            this.tbc_PickUpType.ErroCode = ((long)(0));
+            this.tbc_PickUpType.ErroCode = ((int)(0));
             this.tbc_PickUpType.ForceLengthLimit = false;
             this.tbc_PickUpType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_PickUpType.LabelWidth = 100;
@@ -1421,7 +1422,7 @@ namespace QUADEDOR.Sal
             this.tbc_PickUpType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_PickUpType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_PickUpType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_PickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_PickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_TransitType
             // 
@@ -1430,9 +1431,9 @@ namespace QUADEDOR.Sal
             this.tbc_TransitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_TransitType.ControlLabel = "vTransitTypeDesc";
             this.tbc_TransitType.DisplayOnly = false;
-            this.tbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_TransitType.Enabled = false;
-            this.tbc_TransitType.ErroCode = ((long)(0));
+            this.tbc_TransitType.ErroCode = ((int)(0));
             this.tbc_TransitType.ForceLengthLimit = false;
             this.tbc_TransitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_TransitType.LabelWidth = 100;
@@ -1449,7 +1450,7 @@ namespace QUADEDOR.Sal
             this.tbc_TransitType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_TransitType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_TransitType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_TransitType.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_TransitType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_ReceiveAddr
             // 
@@ -1458,9 +1459,9 @@ namespace QUADEDOR.Sal
             this.tbc_ReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ReceiveAddr.ControlLabel = "vReceiveAddr";
             this.tbc_ReceiveAddr.DisplayOnly = false;
-            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ReceiveAddr.Enabled = false;
-            this.tbc_ReceiveAddr.ErroCode = ((long)(0));
+            this.tbc_ReceiveAddr.ErroCode = ((int)(0));
             this.tbc_ReceiveAddr.ForceLengthLimit = false;
             this.tbc_ReceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ReceiveAddr.LabelWidth = 100;
@@ -1477,7 +1478,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReceiveAddr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_ReceiveAddr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_ReceiveAddr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_ReceiveAddr.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_ReceiveAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_LinkMan
             // 
@@ -1486,9 +1487,9 @@ namespace QUADEDOR.Sal
             this.tbc_LinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_LinkMan.ControlLabel = "vLinkMan";
             this.tbc_LinkMan.DisplayOnly = false;
-            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_LinkMan.Enabled = false;
-            this.tbc_LinkMan.ErroCode = ((long)(0));
+            this.tbc_LinkMan.ErroCode = ((int)(0));
             this.tbc_LinkMan.ForceLengthLimit = false;
             this.tbc_LinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_LinkMan.LabelWidth = 100;
@@ -1505,7 +1506,7 @@ namespace QUADEDOR.Sal
             this.tbc_LinkMan.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_LinkMan.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_LinkMan.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_LinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_LinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_Tel
             // 
@@ -1514,9 +1515,9 @@ namespace QUADEDOR.Sal
             this.tbc_Tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Tel.ControlLabel = "vTel";
             this.tbc_Tel.DisplayOnly = false;
-            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Tel.Enabled = false;
-            this.tbc_Tel.ErroCode = ((long)(0));
+            this.tbc_Tel.ErroCode = ((int)(0));
             this.tbc_Tel.ForceLengthLimit = false;
             this.tbc_Tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Tel.LabelWidth = 100;
@@ -1533,7 +1534,7 @@ namespace QUADEDOR.Sal
             this.tbc_Tel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Tel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Tel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Tel.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Tel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_Mobile
             // 
@@ -1542,9 +1543,9 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Mobile.ControlLabel = "vMobil";
             this.tbc_Mobile.DisplayOnly = false;
-            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Mobile.Enabled = false;
-            this.tbc_Mobile.ErroCode = ((long)(0));
+            this.tbc_Mobile.ErroCode = ((int)(0));
             this.tbc_Mobile.ForceLengthLimit = false;
             this.tbc_Mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Mobile.LabelWidth = 100;
@@ -1561,7 +1562,7 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Mobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Mobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Mobile.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Mobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_Receiver
             // 
@@ -1570,9 +1571,9 @@ namespace QUADEDOR.Sal
             this.tbc_Receiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Receiver.ControlLabel = "vReceiver";
             this.tbc_Receiver.DisplayOnly = false;
-            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Receiver.Enabled = false;
-            this.tbc_Receiver.ErroCode = ((long)(0));
+            this.tbc_Receiver.ErroCode = ((int)(0));
             this.tbc_Receiver.ForceLengthLimit = false;
             this.tbc_Receiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Receiver.LabelWidth = 100;
@@ -1589,7 +1590,7 @@ namespace QUADEDOR.Sal
             this.tbc_Receiver.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Receiver.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Receiver.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Receiver.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Receiver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_Cert
             // 
@@ -1598,9 +1599,9 @@ namespace QUADEDOR.Sal
             this.tbc_Cert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Cert.ControlLabel = "vCert";
             this.tbc_Cert.DisplayOnly = false;
-            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Cert.Enabled = false;
-            this.tbc_Cert.ErroCode = ((long)(0));
+            this.tbc_Cert.ErroCode = ((int)(0));
             this.tbc_Cert.ForceLengthLimit = false;
             this.tbc_Cert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Cert.LabelWidth = 100;
@@ -1617,7 +1618,7 @@ namespace QUADEDOR.Sal
             this.tbc_Cert.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Cert.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Cert.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Cert.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Cert.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_CertNO
             // 
@@ -1626,9 +1627,9 @@ namespace QUADEDOR.Sal
             this.tbc_CertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CertNO.ControlLabel = "vCertNO";
             this.tbc_CertNO.DisplayOnly = false;
-            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CertNO.Enabled = false;
-            this.tbc_CertNO.ErroCode = ((long)(0));
+            this.tbc_CertNO.ErroCode = ((int)(0));
             this.tbc_CertNO.ForceLengthLimit = false;
             this.tbc_CertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CertNO.LabelWidth = 100;
@@ -1645,7 +1646,7 @@ namespace QUADEDOR.Sal
             this.tbc_CertNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_CertNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_CertNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_CertNO.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_CertNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_SalOfficeRemark
             // 
@@ -1654,9 +1655,9 @@ namespace QUADEDOR.Sal
             this.tbc_SalOfficeRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SalOfficeRemark.ControlLabel = "vRemark";
             this.tbc_SalOfficeRemark.DisplayOnly = false;
-            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_SalOfficeRemark.Enabled = false;
-            this.tbc_SalOfficeRemark.ErroCode = ((long)(0));
+            this.tbc_SalOfficeRemark.ErroCode = ((int)(0));
             this.tbc_SalOfficeRemark.ForceLengthLimit = false;
             this.tbc_SalOfficeRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_SalOfficeRemark.LabelWidth = 100;
@@ -1673,7 +1674,7 @@ namespace QUADEDOR.Sal
             this.tbc_SalOfficeRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_SalOfficeRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_SalOfficeRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_SalOfficeRemark.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_SalOfficeRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_State
             // 
@@ -1682,9 +1683,9 @@ namespace QUADEDOR.Sal
             this.tbc_State.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_State.ControlLabel = "vFinishStateDesc";
             this.tbc_State.DisplayOnly = false;
-            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_State.Enabled = false;
-            this.tbc_State.ErroCode = ((long)(0));
+            this.tbc_State.ErroCode = ((int)(0));
             this.tbc_State.ForceLengthLimit = false;
             this.tbc_State.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_State.LabelWidth = 100;
@@ -1701,7 +1702,7 @@ namespace QUADEDOR.Sal
             this.tbc_State.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_State.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_State.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_State.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_State.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tbc_State.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.tbc_State_TextChange);
             // 
             // tbc_Remark
@@ -1711,9 +1712,9 @@ namespace QUADEDOR.Sal
             this.tbc_Remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Remark.ControlLabel = "vDLRRemark";
             this.tbc_Remark.DisplayOnly = false;
-            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Remark.Enabled = false;
-            this.tbc_Remark.ErroCode = ((long)(0));
+            this.tbc_Remark.ErroCode = ((int)(0));
             this.tbc_Remark.ForceLengthLimit = false;
             this.tbc_Remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Remark.LabelWidth = 100;
@@ -1730,7 +1731,7 @@ namespace QUADEDOR.Sal
             this.tbc_Remark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Remark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Remark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Remark.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Remark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_Operator
             // 
@@ -1739,9 +1740,9 @@ namespace QUADEDOR.Sal
             this.tbc_Operator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Operator.ControlLabel = "VPersonCode";
             this.tbc_Operator.DisplayOnly = false;
-            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Operator.Enabled = false;
-            this.tbc_Operator.ErroCode = ((long)(0));
+            this.tbc_Operator.ErroCode = ((int)(0));
             this.tbc_Operator.ForceLengthLimit = false;
             this.tbc_Operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Operator.LabelWidth = 100;
@@ -1758,7 +1759,7 @@ namespace QUADEDOR.Sal
             this.tbc_Operator.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_Operator.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_Operator.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_Operator.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.tbc_Operator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_salAera
             // 
@@ -1770,8 +1771,8 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.ControlLabel = "销售域";
             this.cbc_salAera.DisplayOnly = false;
             this.cbc_salAera.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
-            this.cbc_salAera.ErroCode = ((long)(0));
+            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbc_salAera.ErroCode = ((int)(0));
             this.cbc_salAera.LabelWidth = 100;
             this.cbc_salAera.LanguageColumn = "vSaleArea";
             this.cbc_salAera.LanguageTable = "Order";
@@ -1782,7 +1783,7 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.SelectedIndex = -1;
             this.cbc_salAera.Size = new System.Drawing.Size(198, 27);
             this.cbc_salAera.TabIndex = 1;
-            this.cbc_salAera.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_salAera.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_salAera.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbc_salAera_ComboxSelectChange);
             // 
             // cbc_orderType
@@ -1795,8 +1796,8 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.ControlLabel = "订单类型";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
-            this.cbc_orderType.ErroCode = ((long)(0));
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbc_orderType.ErroCode = ((int)(0));
             this.cbc_orderType.LabelWidth = 100;
             this.cbc_orderType.LanguageColumn = "vOrderType";
             this.cbc_orderType.LanguageTable = "Order";
@@ -1807,7 +1808,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.SelectedIndex = -1;
             this.cbc_orderType.Size = new System.Drawing.Size(201, 27);
             this.cbc_orderType.TabIndex = 2;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_orderState
             // 
@@ -1819,8 +1820,8 @@ namespace QUADEDOR.Sal
             this.cbc_orderState.ControlLabel = "完成状态";
             this.cbc_orderState.DisplayOnly = false;
             this.cbc_orderState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
-            this.cbc_orderState.ErroCode = ((long)(0));
+            this.cbc_orderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbc_orderState.ErroCode = ((int)(0));
             this.cbc_orderState.LabelWidth = 100;
             this.cbc_orderState.LanguageColumn = "vFinishState";
             this.cbc_orderState.LanguageTable = "Order";
@@ -1831,7 +1832,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderState.SelectedIndex = -1;
             this.cbc_orderState.Size = new System.Drawing.Size(201, 27);
             this.cbc_orderState.TabIndex = 3;
-            this.cbc_orderState.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_orderState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_DstrMode
             // 
@@ -1843,8 +1844,8 @@ namespace QUADEDOR.Sal
             this.cbc_DstrMode.ControlLabel = "分货方式";
             this.cbc_DstrMode.DisplayOnly = false;
             this.cbc_DstrMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_DstrMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
-            this.cbc_DstrMode.ErroCode = ((long)(0));
+            this.cbc_DstrMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbc_DstrMode.ErroCode = ((int)(0));
             this.cbc_DstrMode.LabelWidth = 100;
             this.cbc_DstrMode.LanguageColumn = "vDstrMode";
             this.cbc_DstrMode.LanguageTable = "Order";
@@ -1855,7 +1856,7 @@ namespace QUADEDOR.Sal
             this.cbc_DstrMode.SelectedIndex = -1;
             this.cbc_DstrMode.Size = new System.Drawing.Size(170, 27);
             this.cbc_DstrMode.TabIndex = 4;
-            this.cbc_DstrMode.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_DstrMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // workFlowToolBar1
             // 
@@ -1874,9 +1875,9 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.ControlDataCol = "NDealerId|vCustomerName|vCustomerCode";
             this.qs_Dealer.ControlLabel = "NDealerId";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.Enabled = false;
-            this.qs_Dealer.ErroCode = ((long)(0));
+            this.qs_Dealer.ErroCode = ((int)(0));
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
             this.qs_Dealer.LabelWidth = 100;
@@ -1890,7 +1891,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.Size = new System.Drawing.Size(306, 27);
             this.qs_Dealer.SubordinateLength = 140;
             this.qs_Dealer.TabIndex = 29;
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_CurType
             // 
@@ -1902,9 +1903,9 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "vCurType";
             this.cbc_CurType.DisplayOnly = false;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CurType.Enabled = false;
-            this.cbc_CurType.ErroCode = ((long)(0));
+            this.cbc_CurType.ErroCode = ((int)(0));
             this.cbc_CurType.LabelWidth = 100;
             this.cbc_CurType.LanguageColumn = "vCurType";
             this.cbc_CurType.LanguageTable = "Order";
@@ -1915,7 +1916,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.SelectedIndex = -1;
             this.cbc_CurType.Size = new System.Drawing.Size(221, 27);
             this.cbc_CurType.TabIndex = 33;
-            this.cbc_CurType.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_CurType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nc_Amt
             // 
@@ -1924,9 +1925,9 @@ namespace QUADEDOR.Sal
             this.nc_Amt.ControlLabel = "NAMT";
             this.nc_Amt.DecimalPlaces = 2;
             this.nc_Amt.DisplayOnly = false;
-            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nc_Amt.Enabled = false;
-            this.nc_Amt.ErroCode = ((long)(0));
+            this.nc_Amt.ErroCode = ((int)(0));
             this.nc_Amt.LabelWidth = 100;
             this.nc_Amt.LanguageColumn = "NAMT";
             this.nc_Amt.LanguageTable = "Order";
@@ -1948,7 +1949,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.TabStop = false;
             this.nc_Amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nc_Amt.ThousandSeparator = false;
-            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbc_NSaleOffice
             // 
@@ -1960,8 +1961,8 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
-            this.cbc_NSaleOffice.ErroCode = ((long)(0));
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbc_NSaleOffice.ErroCode = ((int)(0));
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
             this.cbc_NSaleOffice.LanguageTable = "ReqPlanC1";
@@ -1972,7 +1973,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cbc_NSaleOffice.TabIndex = 5;
-            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_NSaleOffice2
             // 
@@ -1984,9 +1985,9 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.ControlLabel = "销售总部";
             this.cbc_NSaleOffice2.DisplayOnly = false;
             this.cbc_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Novalidate;
+            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice2.Enabled = false;
-            this.cbc_NSaleOffice2.ErroCode = ((long)(0));
+            this.cbc_NSaleOffice2.ErroCode = ((int)(0));
             this.cbc_NSaleOffice2.LabelWidth = 80;
             this.cbc_NSaleOffice2.LanguageColumn = "NSaleOffice";
             this.cbc_NSaleOffice2.LanguageTable = "ReqPlanC1";
@@ -1997,7 +1998,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.SelectedIndex = -1;
             this.cbc_NSaleOffice2.Size = new System.Drawing.Size(212, 27);
             this.cbc_NSaleOffice2.TabIndex = 35;
-            this.cbc_NSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cbc_NSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0022
             // 

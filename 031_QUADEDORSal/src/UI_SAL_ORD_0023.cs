@@ -144,11 +144,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {           
          
-            this.CommonButtons = new ToolButton[]{ ToolButton.Retrieve, 
+            this.CommonButtons = new ToolButton[]{ ToolButton.Refresh, 
                 ToolButton.RetrieveDetail, 
                 ToolButton.Maintain, 
                 ToolButton.Delete, 
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             // The order of these custom buttons sets which SelfDefine index each one answers to in
@@ -165,7 +165,7 @@ namespace QUADEDOR.Sal
             ToolButton btn = (ToolButton)itemIndex;
             // Retrieve is handled before the switch and falls through to return true. No case in
             // the switch matches it.
-            if (btn == ToolButton.Retrieve)
+            if (btn == ToolButton.Refresh)
             {
                 Search(true);
             }
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
             }
             // A prompt appears when either the master or the detail container is not in Select
             // state. Answering No cancels the action and Yes continues.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Select || this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.Select)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify || this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 DialogResult r = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (r == DialogResult.No)
@@ -641,7 +641,7 @@ namespace QUADEDOR.Sal
             this.tbc_BillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_BillCode.ControlLabel = "vOrderNO";
             this.tbc_BillCode.DisplayOnly = true;
-            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillCode.ErroCode = 0;
             this.tbc_BillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_BillCode.LabelWidth = 100;
@@ -666,7 +666,7 @@ namespace QUADEDOR.Sal
             this.tbc_SaleArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SaleArea.ControlLabel = "vSaleAreaDesc";
             this.tbc_SaleArea.DisplayOnly = true;
-            this.tbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_SaleArea.ErroCode = 0;
             this.tbc_SaleArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_SaleArea.LabelWidth = 100;
@@ -691,7 +691,7 @@ namespace QUADEDOR.Sal
             this.tbc_PlanPro.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PlanPro.ControlLabel = "vPlanAttrDesc";
             this.tbc_PlanPro.DisplayOnly = true;
-            this.tbc_PlanPro.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_PlanPro.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_PlanPro.ErroCode = 0;
             this.tbc_PlanPro.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_PlanPro.LabelWidth = 100;
@@ -717,7 +717,7 @@ namespace QUADEDOR.Sal
             this.tbc_OrderType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_OrderType.ControlLabel = "vOrderTypeDesc";
             this.tbc_OrderType.DisplayOnly = true;
-            this.tbc_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_OrderType.ErroCode = 0;
             this.tbc_OrderType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_OrderType.LabelWidth = 100;
@@ -742,7 +742,7 @@ namespace QUADEDOR.Sal
             this.tbc_Urgnecy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Urgnecy.ControlLabel = "vUrgencyDesc";
             this.tbc_Urgnecy.DisplayOnly = true;
-            this.tbc_Urgnecy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Urgnecy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Urgnecy.ErroCode = 0;
             this.tbc_Urgnecy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Urgnecy.LabelWidth = 100;
@@ -767,7 +767,7 @@ namespace QUADEDOR.Sal
             this.tbc_PriceStrategy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PriceStrategy.ControlLabel = "vPriceStrategyDesc";
             this.tbc_PriceStrategy.DisplayOnly = true;
-            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_PriceStrategy.ErroCode = 0;
             this.tbc_PriceStrategy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_PriceStrategy.LabelWidth = 100;
@@ -792,7 +792,7 @@ namespace QUADEDOR.Sal
             this.tbc_CreditAcct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CreditAcct.ControlLabel = "vCreditAcctName";
             this.tbc_CreditAcct.DisplayOnly = true;
-            this.tbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CreditAcct.ErroCode = 0;
             this.tbc_CreditAcct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CreditAcct.LabelWidth = 100;
@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
             this.tbc_WH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_WH.ControlLabel = "vWHCode";
             this.tbc_WH.DisplayOnly = true;
-            this.tbc_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_WH.ErroCode = 0;
             this.tbc_WH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_WH.LabelWidth = 100;
@@ -842,7 +842,7 @@ namespace QUADEDOR.Sal
             this.tbc_PickUpType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PickUpType.ControlLabel = "vPickUpTypeDesc";
             this.tbc_PickUpType.DisplayOnly = true;
-            this.tbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_PickUpType.ErroCode = 0;
             this.tbc_PickUpType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_PickUpType.LabelWidth = 100;
@@ -867,7 +867,7 @@ namespace QUADEDOR.Sal
             this.tbc_TransitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_TransitType.ControlLabel = "vTransitTypeDesc";
             this.tbc_TransitType.DisplayOnly = true;
-            this.tbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_TransitType.ErroCode = 0;
             this.tbc_TransitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_TransitType.LabelWidth = 100;
@@ -891,7 +891,7 @@ namespace QUADEDOR.Sal
             this.cbc_IsSplit.ControlDataCol = "vIsSplit";
             this.cbc_IsSplit.ControlLabel = "vIsSplit";
             this.cbc_IsSplit.DisplayOnly = true;
-            this.cbc_IsSplit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbc_IsSplit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_IsSplit.ErroCode = 0;
             this.cbc_IsSplit.LabelLeft = true;
             this.cbc_IsSplit.LabelWidth = 100;
@@ -912,7 +912,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ReceiveAddr.ControlLabel = "vReceiveAddr";
             this.tbc_ReceiveAddr.DisplayOnly = true;
-            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ReceiveAddr.ErroCode = 0;
             this.tbc_ReceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ReceiveAddr.LabelWidth = 100;
@@ -937,7 +937,7 @@ namespace QUADEDOR.Sal
             this.tbc_LinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_LinkMan.ControlLabel = "vLinkMan";
             this.tbc_LinkMan.DisplayOnly = true;
-            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_LinkMan.ErroCode = 0;
             this.tbc_LinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_LinkMan.LabelWidth = 100;
@@ -962,7 +962,7 @@ namespace QUADEDOR.Sal
             this.tbc_Tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Tel.ControlLabel = "vTel";
             this.tbc_Tel.DisplayOnly = true;
-            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Tel.ErroCode = 0;
             this.tbc_Tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Tel.LabelWidth = 100;
@@ -987,7 +987,7 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Mobile.ControlLabel = "vMobil";
             this.tbc_Mobile.DisplayOnly = true;
-            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Mobile.ErroCode = 0;
             this.tbc_Mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Mobile.LabelWidth = 100;
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.Sal
             this.tbc_Receiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Receiver.ControlLabel = "vReceiver";
             this.tbc_Receiver.DisplayOnly = true;
-            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Receiver.ErroCode = 0;
             this.tbc_Receiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Receiver.LabelWidth = 100;
@@ -1037,7 +1037,7 @@ namespace QUADEDOR.Sal
             this.tbc_Cert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Cert.ControlLabel = "vCert";
             this.tbc_Cert.DisplayOnly = true;
-            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Cert.ErroCode = 0;
             this.tbc_Cert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Cert.LabelWidth = 100;
@@ -1062,7 +1062,7 @@ namespace QUADEDOR.Sal
             this.tbc_CertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CertNO.ControlLabel = "vCertNO";
             this.tbc_CertNO.DisplayOnly = true;
-            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CertNO.ErroCode = 0;
             this.tbc_CertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CertNO.LabelWidth = 100;
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.Sal
             this.tbc_CombinType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CombinType.ControlLabel = "vCombinTypeDesc";
             this.tbc_CombinType.DisplayOnly = true;
-            this.tbc_CombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_CombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CombinType.ErroCode = 0;
             this.tbc_CombinType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CombinType.LabelWidth = 100;
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.Sal
             this.tbc_SalOfficeRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SalOfficeRemark.ControlLabel = "vRemark";
             this.tbc_SalOfficeRemark.DisplayOnly = true;
-            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_SalOfficeRemark.ErroCode = 0;
             this.tbc_SalOfficeRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_SalOfficeRemark.LabelWidth = 100;
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.Sal
             this.tbc_State.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_State.ControlLabel = "vFinishStateDesc";
             this.tbc_State.DisplayOnly = true;
-            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_State.ErroCode = 0;
             this.tbc_State.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_State.LabelWidth = 100;
@@ -1162,7 +1162,7 @@ namespace QUADEDOR.Sal
             this.tbc_Remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Remark.ControlLabel = "vDLRRemark";
             this.tbc_Remark.DisplayOnly = true;
-            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Remark.ErroCode = 0;
             this.tbc_Remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Remark.LabelWidth = 100;
@@ -1187,7 +1187,7 @@ namespace QUADEDOR.Sal
             this.tbc_Operator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Operator.ControlLabel = "VPersonCode";
             this.tbc_Operator.DisplayOnly = true;
-            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Operator.ErroCode = 0;
             this.tbc_Operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Operator.LabelWidth = 100;
@@ -1215,7 +1215,7 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.ControlLabel = "";
             this.cbc_salAera.DisplayOnly = false;
             this.cbc_salAera.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salAera.ErroCode = 0;
             this.cbc_salAera.LabelWidth = 100;
             this.cbc_salAera.LanguageColumn = "vSaleArea";
@@ -1240,7 +1240,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.ControlLabel = "";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 100;
             this.cbc_orderType.LanguageColumn = "vOrderType";
@@ -1261,7 +1261,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.ControlDataCol = "NDealerId|VDealerShorName|VDealerCode";
             this.qs_Dealer.ControlLabel = "NDealerId";
             this.qs_Dealer.DisplayOnly = true;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -1286,7 +1286,7 @@ namespace QUADEDOR.Sal
             this.qs_Branch.ControlDataCol = "NBranchId|VBranchName|VBranch";
             this.qs_Branch.ControlLabel = "NBranchId";
             this.qs_Branch.DisplayOnly = true;
-            this.qs_Branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_Branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Branch.ErroCode = 0;
             this.qs_Branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Branch.IsShowError = true;
@@ -1311,7 +1311,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.ControlLabel = "NAMT";
             this.nc_Amt.DecimalPlaces = 2;
             this.nc_Amt.DisplayOnly = true;
-            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nc_Amt.ErroCode = 0;
             this.nc_Amt.LabelWidth = 100;
             this.nc_Amt.LanguageColumn = "NAMT";
@@ -1334,7 +1334,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.TabStop = false;
             this.nc_Amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nc_Amt.ThousandSeparator = false;
-            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbc_CurType
             // 
@@ -1346,7 +1346,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "vCurType";
             this.cbc_CurType.DisplayOnly = true;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CurType.Enabled = false;
             this.cbc_CurType.ErroCode = 0;
             this.cbc_CurType.LabelWidth = 100;

@@ -217,7 +217,7 @@ namespace QUADEDOR.Sal
             this.tbc_BillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_BillCode.ControlLabel = "vOrderNO";
             this.tbc_BillCode.DisplayOnly = true;
-            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_BillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_BillCode.Enabled = false;
             this.tbc_BillCode.ErroCode = 0;
             this.tbc_BillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -243,7 +243,7 @@ namespace QUADEDOR.Sal
             this.tbc_SaleArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SaleArea.ControlLabel = "vSaleAreaDesc";
             this.tbc_SaleArea.DisplayOnly = true;
-            this.tbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_SaleArea.Enabled = false;
             this.tbc_SaleArea.ErroCode = 0;
             this.tbc_SaleArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.tbc_OrderType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_OrderType.ControlLabel = "vOrderTypeDesc";
             this.tbc_OrderType.DisplayOnly = true;
-            this.tbc_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_OrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_OrderType.Enabled = false;
             this.tbc_OrderType.ErroCode = 0;
             this.tbc_OrderType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Sal
             this.tbc_Urgnecy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Urgnecy.ControlLabel = "vUrgencyDesc";
             this.tbc_Urgnecy.DisplayOnly = true;
-            this.tbc_Urgnecy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Urgnecy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Urgnecy.Enabled = false;
             this.tbc_Urgnecy.ErroCode = 0;
             this.tbc_Urgnecy.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Sal
             this.tbc_PriceStrategy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PriceStrategy.ControlLabel = "vPriceStrategyDesc";
             this.tbc_PriceStrategy.DisplayOnly = true;
-            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_PriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_PriceStrategy.Enabled = false;
             this.tbc_PriceStrategy.ErroCode = 0;
             this.tbc_PriceStrategy.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Sal
             this.tbc_CreditAcct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CreditAcct.ControlLabel = "vCreditAcctName";
             this.tbc_CreditAcct.DisplayOnly = true;
-            this.tbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_CreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_CreditAcct.Enabled = false;
             this.tbc_CreditAcct.ErroCode = 0;
             this.tbc_CreditAcct.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Sal
             this.tbc_WH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_WH.ControlLabel = "vWHCode";
             this.tbc_WH.DisplayOnly = true;
-            this.tbc_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_WH.Enabled = false;
             this.tbc_WH.ErroCode = 0;
             this.tbc_WH.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Sal
             this.tbc_PickUpType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_PickUpType.ControlLabel = "vPickUpTypeDesc";
             this.tbc_PickUpType.DisplayOnly = true;
-            this.tbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_PickUpType.Enabled = false;
             this.tbc_PickUpType.ErroCode = 0;
             this.tbc_PickUpType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.tbc_TransitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_TransitType.ControlLabel = "vTransitTypeDesc";
             this.tbc_TransitType.DisplayOnly = true;
-            this.tbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_TransitType.Enabled = false;
             this.tbc_TransitType.ErroCode = 0;
             this.tbc_TransitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ReceiveAddr.ControlLabel = "vReceiveAddr";
             this.tbc_ReceiveAddr.DisplayOnly = true;
-            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_ReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_ReceiveAddr.Enabled = false;
             this.tbc_ReceiveAddr.ErroCode = 0;
             this.tbc_ReceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -477,7 +477,7 @@ namespace QUADEDOR.Sal
             this.tbc_LinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_LinkMan.ControlLabel = "vLinkMan";
             this.tbc_LinkMan.DisplayOnly = true;
-            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_LinkMan.Enabled = false;
             this.tbc_LinkMan.ErroCode = 0;
             this.tbc_LinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.tbc_Tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Tel.ControlLabel = "vTel";
             this.tbc_Tel.DisplayOnly = true;
-            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Tel.Enabled = false;
             this.tbc_Tel.ErroCode = 0;
             this.tbc_Tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Mobile.ControlLabel = "vMobil";
             this.tbc_Mobile.DisplayOnly = true;
-            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Mobile.Enabled = false;
             this.tbc_Mobile.ErroCode = 0;
             this.tbc_Mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.tbc_Receiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Receiver.ControlLabel = "vReceiver";
             this.tbc_Receiver.DisplayOnly = true;
-            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Receiver.Enabled = false;
             this.tbc_Receiver.ErroCode = 0;
             this.tbc_Receiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -581,7 +581,7 @@ namespace QUADEDOR.Sal
             this.tbc_Cert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Cert.ControlLabel = "vCert";
             this.tbc_Cert.DisplayOnly = true;
-            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Cert.Enabled = false;
             this.tbc_Cert.ErroCode = 0;
             this.tbc_Cert.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -607,7 +607,7 @@ namespace QUADEDOR.Sal
             this.tbc_CertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CertNO.ControlLabel = "vCertNO";
             this.tbc_CertNO.DisplayOnly = true;
-            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_CertNO.Enabled = false;
             this.tbc_CertNO.ErroCode = 0;
             this.tbc_CertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -633,7 +633,7 @@ namespace QUADEDOR.Sal
             this.tbc_SalOfficeRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SalOfficeRemark.ControlLabel = "vRemark";
             this.tbc_SalOfficeRemark.DisplayOnly = true;
-            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_SalOfficeRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_SalOfficeRemark.Enabled = false;
             this.tbc_SalOfficeRemark.ErroCode = 0;
             this.tbc_SalOfficeRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -659,7 +659,7 @@ namespace QUADEDOR.Sal
             this.tbc_State.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_State.ControlLabel = "vFinishStateDesc";
             this.tbc_State.DisplayOnly = true;
-            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_State.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_State.Enabled = false;
             this.tbc_State.ErroCode = 0;
             this.tbc_State.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -685,7 +685,7 @@ namespace QUADEDOR.Sal
             this.tbc_Remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Remark.ControlLabel = "vDLRRemark";
             this.tbc_Remark.DisplayOnly = true;
-            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Remark.Enabled = false;
             this.tbc_Remark.ErroCode = 0;
             this.tbc_Remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -711,7 +711,7 @@ namespace QUADEDOR.Sal
             this.tbc_Operator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Operator.ControlLabel = "VPersonCode";
             this.tbc_Operator.DisplayOnly = true;
-            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_Operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Operator.Enabled = false;
             this.tbc_Operator.ErroCode = 0;
             this.tbc_Operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -740,7 +740,7 @@ namespace QUADEDOR.Sal
             this.cbc_salAera.ControlLabel = "";
             this.cbc_salAera.DisplayOnly = false;
             this.cbc_salAera.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_salAera.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_salAera.ErroCode = 0;
             this.cbc_salAera.LabelWidth = 100;
             this.cbc_salAera.LanguageColumn = "vSaleArea";
@@ -765,7 +765,7 @@ namespace QUADEDOR.Sal
             this.cbc_orderType.ControlLabel = "";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 100;
             this.cbc_orderType.LanguageColumn = "vOrderType";
@@ -786,7 +786,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.ControlDataCol = "NDealerId|vCustomerName|vCustomerCode";
             this.qs_Dealer.ControlLabel = "NDealerId";
             this.qs_Dealer.DisplayOnly = true;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -814,7 +814,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "vCurType";
             this.cbc_CurType.DisplayOnly = true;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_CurType.Enabled = false;
             this.cbc_CurType.ErroCode = 0;
             this.cbc_CurType.LabelWidth = 100;

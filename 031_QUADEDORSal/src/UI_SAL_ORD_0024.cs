@@ -107,11 +107,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-            {ToolButton.Retrieve,
+            {ToolButton.Refresh,
             ToolButton.self,
             ToolButton.Delete,
             ToolButton.Save, 
-            ToolButton.Exit};
+            ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "ResourceList" }, new string[] { "RelatingBill" }
             , new string[] { "RelatingReq" }
             };
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
         {
             // Retrieve is handled first, then the switch still runs; its ids do not overlap
             // Retrieve, so only one branch acts.
-            if ((ToolButton)itemIndex == ToolButton.Retrieve)
+            if ((ToolButton)itemIndex == ToolButton.Refresh)
             {
                 Search(true);
             }
@@ -345,7 +345,7 @@ namespace QUADEDOR.Sal
             }
             // Unsaved master or detail edits trigger a Yes/No prompt; answering No cancels the
             // action, and Yes continues without saving.
-            if (CurrentRowState != ContainerState.Browsed || SlaveryRowState != ContainerState.Browsed)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 DialogResult var = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (var == DialogResult.No)

@@ -208,7 +208,7 @@ namespace QUADEDOR.Sal
             this.qs_region.ControlDataCol = "|";
             this.qs_region.ControlLabel = "区域@";
             this.qs_region.DisplayOnly = false;
-            this.qs_region.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.qs_region.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_region.ErroCode = 0;
             this.qs_region.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_region.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Sal
             this.qs_region.Size = new System.Drawing.Size(369, 27);
             this.qs_region.SubordinateLength = 163;
             this.qs_region.TabIndex = 2;
-            this.qs_region.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_region.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.Sal
             this.cbc_status.ControlLabel = "结算单状态@";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 100;
             this.cbc_status.LanguageColumn = "vFinishState";
@@ -248,7 +248,7 @@ namespace QUADEDOR.Sal
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(295, 27);
             this.cbc_status.TabIndex = 3;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_billno
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
             this.tb_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_billno.ControlLabel = "结算单号@";
             this.tb_billno.DisplayOnly = false;
-            this.tb_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.tb_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_billno.ErroCode = 0;
             this.tb_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_billno.LabelWidth = 100;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.tb_billno1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_billno1.ControlLabel = "结算单编号@";
             this.tb_billno1.DisplayOnly = false;
-            this.tb_billno1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_billno1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_billno1.ErroCode = 0;
             this.tb_billno1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_billno1.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.cbc_status1.ControlLabel = "结算单状态@";
             this.cbc_status1.DisplayOnly = false;
             this.cbc_status1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_status1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status1.ErroCode = 0;
             this.cbc_status1.LabelWidth = 100;
             this.cbc_status1.LanguageColumn = "vFinishState";
@@ -324,7 +324,7 @@ namespace QUADEDOR.Sal
             this.cbc_status1.Size = new System.Drawing.Size(232, 27);
             this.cbc_status1.TabIndex = 1;
             this.cbc_status1.TabStop = false;
-            this.cbc_status1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_status1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_type
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             this.cbc_type.ControlLabel = "结算单类型@";
             this.cbc_type.DisplayOnly = false;
             this.cbc_type.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.cbc_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_type.ErroCode = 0;
             this.cbc_type.LabelWidth = 100;
             this.cbc_type.LanguageColumn = "vStockSettlementType";
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.cbc_type.SelectedIndex = -1;
             this.cbc_type.Size = new System.Drawing.Size(232, 27);
             this.cbc_type.TabIndex = 2;
-            this.cbc_type.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_type.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_type.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbc_type_ComboxSelectChange);
             // 
             // qs_region1
@@ -358,7 +358,7 @@ namespace QUADEDOR.Sal
             this.qs_region1.ControlDataCol = "nOrgID|vOrgName|vOrgCode";
             this.qs_region1.ControlLabel = "区域@";
             this.qs_region1.DisplayOnly = false;
-            this.qs_region1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.qs_region1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_region1.ErroCode = 0;
             this.qs_region1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_region1.IsShowError = true;
@@ -374,7 +374,7 @@ namespace QUADEDOR.Sal
             this.qs_region1.Size = new System.Drawing.Size(346, 27);
             this.qs_region1.SubordinateLength = 160;
             this.qs_region1.TabIndex = 4;
-            this.qs_region1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_region1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudc_amt
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
             this.nudc_amt.ControlLabel = "金额@";
             this.nudc_amt.DecimalPlaces = 2;
             this.nudc_amt.DisplayOnly = false;
-            this.nudc_amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudc_amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudc_amt.ErroCode = 0;
             this.nudc_amt.LabelWidth = 100;
             this.nudc_amt.LanguageColumn = "NAMT";
@@ -406,7 +406,7 @@ namespace QUADEDOR.Sal
             this.nudc_amt.TabStop = false;
             this.nudc_amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_amt.ThousandSeparator = false;
-            this.nudc_amt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudc_amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudc_realAmt
             // 
@@ -415,7 +415,7 @@ namespace QUADEDOR.Sal
             this.nudc_realAmt.ControlLabel = "实结金额@";
             this.nudc_realAmt.DecimalPlaces = 2;
             this.nudc_realAmt.DisplayOnly = false;
-            this.nudc_realAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudc_realAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudc_realAmt.ErroCode = 0;
             this.nudc_realAmt.LabelWidth = 100;
             this.nudc_realAmt.LanguageColumn = "nFactAmt";
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.nudc_realAmt.TabStop = false;
             this.nudc_realAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_realAmt.ThousandSeparator = false;
-            this.nudc_realAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudc_realAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_operator
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.Sal
             this.qs_operator.ControlDataCol = "nOperator|vOperatorName|vOperatorCode";
             this.qs_operator.ControlLabel = "操作员@";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Sal
             this.qs_operator.SubordinateLength = 163;
             this.qs_operator.TabIndex = 8;
             this.qs_operator.TabStop = false;
-            this.qs_operator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_operator
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.Sal
             this.dt_operator.ControlDataCol = "DTIME";
             this.dt_operator.ControlLabel = "操作时间@";
             this.dt_operator.DisplayOnly = false;
-            this.dt_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operator.ErroCode = 0;
             this.dt_operator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             this.dt_operator.Size = new System.Drawing.Size(232, 27);
             this.dt_operator.TabIndex = 9;
             this.dt_operator.TabStop = false;
-            this.dt_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudc_profit
             // 
@@ -496,7 +496,7 @@ namespace QUADEDOR.Sal
             this.nudc_profit.ControlLabel = "返利@";
             this.nudc_profit.DecimalPlaces = 2;
             this.nudc_profit.DisplayOnly = false;
-            this.nudc_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudc_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudc_profit.ErroCode = 0;
             this.nudc_profit.LabelWidth = 100;
             this.nudc_profit.LanguageColumn = "nProfit";
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             this.nudc_profit.TabStop = false;
             this.nudc_profit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_profit.ThousandSeparator = false;
-            this.nudc_profit.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudc_profit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_id
             // 
@@ -528,7 +528,7 @@ namespace QUADEDOR.Sal
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "id@";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ControlDataCol = "DTstamp";
             this.dt_stamp.ControlLabel = "DTstamp@";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -567,7 +567,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(216, 27);
             this.dt_stamp.TabIndex = 11;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // tb_memo
@@ -577,7 +577,7 @@ namespace QUADEDOR.Sal
             this.tb_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_memo.ControlLabel = "备注@";
             this.tb_memo.DisplayOnly = false;
-            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_memo.ErroCode = 0;
             this.tb_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_memo.LabelWidth = 100;
@@ -605,7 +605,7 @@ namespace QUADEDOR.Sal
             this.cob_VVendor.ControlLabel = "供应商@";
             this.cob_VVendor.DisplayOnly = false;
             this.cob_VVendor.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.cob_VVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VVendor.ErroCode = 0;
             this.cob_VVendor.LabelWidth = 100;
             this.cob_VVendor.LanguageColumn = "VVendorName";
@@ -617,7 +617,7 @@ namespace QUADEDOR.Sal
             this.cob_VVendor.SelectedIndex = -1;
             this.cob_VVendor.Size = new System.Drawing.Size(349, 27);
             this.cob_VVendor.TabIndex = 26;
-            this.cob_VVendor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cob_VVendor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VVendor.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VVendor_ComboxSelectChange);
             // 
             // cbc_VVendorQ
@@ -630,7 +630,7 @@ namespace QUADEDOR.Sal
             this.cbc_VVendorQ.ControlLabel = "供应商@";
             this.cbc_VVendorQ.DisplayOnly = false;
             this.cbc_VVendorQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VVendorQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.cbc_VVendorQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VVendorQ.ErroCode = 0;
             this.cbc_VVendorQ.LabelWidth = 100;
             this.cbc_VVendorQ.LanguageColumn = "VVendorName";
@@ -642,7 +642,7 @@ namespace QUADEDOR.Sal
             this.cbc_VVendorQ.SelectedIndex = -1;
             this.cbc_VVendorQ.Size = new System.Drawing.Size(295, 27);
             this.cbc_VVendorQ.TabIndex = 27;
-            this.cbc_VVendorQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_VVendorQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReceiveWHID
             // 
@@ -651,7 +651,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWHID.ControlDataCol = "NReceiveWHID|VReceiveWHName|VReceiveWHCode";
             this.qsReceiveWHID.ControlLabel = "NReceiveWHID";
             this.qsReceiveWHID.DisplayOnly = false;
-            this.qsReceiveWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.qsReceiveWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReceiveWHID.ErroCode = 0;
             this.qsReceiveWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiveWHID.IsShowError = true;
@@ -667,7 +667,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWHID.Size = new System.Drawing.Size(346, 27);
             this.qsReceiveWHID.SubordinateLength = 140;
             this.qsReceiveWHID.TabIndex = 29;
-            this.qsReceiveWHID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsReceiveWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWHID
             // 
@@ -676,7 +676,7 @@ namespace QUADEDOR.Sal
             this.qsWHID.ControlDataCol = "NWHID|VWHName|VWHCode";
             this.qsWHID.ControlLabel = "NWHID";
             this.qsWHID.DisplayOnly = false;
-            this.qsWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.qsWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHID.ErroCode = 0;
             this.qsWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHID.IsShowError = true;
@@ -692,7 +692,7 @@ namespace QUADEDOR.Sal
             this.qsWHID.Size = new System.Drawing.Size(346, 27);
             this.qsWHID.SubordinateLength = 140;
             this.qsWHID.TabIndex = 28;
-            this.qsWHID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsWHID.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsWHID_AfterSelectedData);
             // 
             // UI_SAL_ORD_0043

@@ -22,6 +22,9 @@ using SalPurSettlementSVCProxy = QUADEDOR.Proxy.SalPurSettlementSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -98,17 +101,17 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAdd,
-                ToolButton.buttonDelete,
-                ToolButton.buttonSubDelete,
-                ToolButton.buttonSave,
-                ToolButton.buttonPrint,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.SubDelete,
+                ToolButton.Save,
+                ToolButton.Print,
                 ToolButton.buttonSelect,
-                ToolButton.buttonFirst,
-                ToolButton.buttonPrev,
-                ToolButton.buttonNext,
-                ToolButton.buttonLast,
-                ToolButton.buttonQuit};
+                ToolButton.FirstRecord,
+                ToolButton.PrevRecord,
+                ToolButton.NextRecord,
+                ToolButton.LastRecord,
+                ToolButton.Close};
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "SubAdd"}
             };
@@ -123,27 +126,27 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:                  //<增加
+                case ToolButton.Add:                  //<增加
                     result = AddInit();
                     break;
-                case ToolButton.buttonDelete:               //<删除
+                case ToolButton.Delete:               //<删除
                     result = Do_Delete();
                     break;
-                case ToolButton.buttonSubDelete:            //<子项删除
+                case ToolButton.SubDelete:            //<子项删除
                     result = Do_SubDelete();
                     break;
                 case ToolButton.buttonSelect:               //查询
                     result = RetrieveData();
                     break;
-                case ToolButton.buttonSave:                 //保存
+                case ToolButton.Save:                 //保存
                     // Header and detail saves run in sequence. When both run, the detail save's
                     // result replaces the header save's result, so a failed header save can still
                     // report true.
-                    if (base.CurrentRowState == ContainerState.Append || base.CurrentRowState == ContainerState.Update)
+                    if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
                     {
                         result = Do_SaveMaster();
                     }
-                    if (base.SlaveryRowState == ContainerState.Append || base.SlaveryRowState == ContainerState.Update)
+                    if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
                     {
                         result = Do_SaveDetail();
                     }
@@ -524,7 +527,7 @@ namespace QUADEDOR.Sal
             // Workflow actions are refused while the header or the detail has unsaved
             // Append/Update changes. Otherwise the workflow would act on data that has not been
             // stored yet.
-            if (base.CurrentRowState == ContainerState.Append || base.CurrentRowState == ContainerState.Update || base.SlaveryRowState == ContainerState.Append || base.SlaveryRowState == ContainerState.Update)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("9138");
                 workFlowBar.NeedContinue = false;
@@ -899,7 +902,7 @@ namespace QUADEDOR.Sal
             bool result = true;
             // New lines can only be added to a header that is already saved. The dialog is seeded
             // from the stored type, area, organisation and warehouses.
-            if (base.CurrentRowState == ContainerState.Append || base.CurrentRowState == ContainerState.Update)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("10428");
                 result = false;

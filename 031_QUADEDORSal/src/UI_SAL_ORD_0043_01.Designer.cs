@@ -81,7 +81,7 @@ namespace QUADEDOR.Sal
             this.cbc_setlMode.ControlLabel = "结算方式@";
             this.cbc_setlMode.DisplayOnly = false;
             this.cbc_setlMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_setlMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Common;
+            this.cbc_setlMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_setlMode.ErroCode = 0;
             this.cbc_setlMode.LabelWidth = 100;
             this.cbc_setlMode.LanguageColumn = "SetlMode";
@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
             this.cbc_setlMode.SelectedIndex = -1;
             this.cbc_setlMode.Size = new System.Drawing.Size(232, 27);
             this.cbc_setlMode.TabIndex = 1;
-            this.cbc_setlMode.validType = SOLRIFEN.UI.UserControls.ValidType.NoBlank;
+            this.cbc_setlMode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dt_outBegin
             // 
@@ -102,7 +102,7 @@ namespace QUADEDOR.Sal
             this.dt_outBegin.ControlLabel = "出库日期@";
             this.dt_outBegin.CustomFormat = "";
             this.dt_outBegin.DisplayOnly = false;
-            this.dt_outBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Common;
+            this.dt_outBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_outBegin.ErroCode = 0;
             this.dt_outBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_outBegin.LabelWidth = 80;
@@ -115,7 +115,7 @@ namespace QUADEDOR.Sal
             this.dt_outBegin.ShowUpDown = false;
             this.dt_outBegin.Size = new System.Drawing.Size(212, 27);
             this.dt_outBegin.TabIndex = 2;
-            this.dt_outBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateNoBlank;
+            this.dt_outBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dt_outEnd
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
             this.dt_outEnd.ControlLabel = "-";
             this.dt_outEnd.CustomFormat = "";
             this.dt_outEnd.DisplayOnly = false;
-            this.dt_outEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Common;
+            this.dt_outEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_outEnd.ErroCode = 0;
             this.dt_outEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_outEnd.LabelWidth = 100;
@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
             this.dt_outEnd.ShowUpDown = false;
             this.dt_outEnd.Size = new System.Drawing.Size(232, 27);
             this.dt_outEnd.TabIndex = 3;
-            this.dt_outEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateNoBlank;
+            this.dt_outEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // UI_SAL_ORD_0043_01
             // 

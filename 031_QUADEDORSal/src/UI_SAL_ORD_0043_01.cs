@@ -10,6 +10,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
+using LoginKey = QUADEDOR.Proxy.SalPurSettlementSVCProxy.LoginKey;
 
 namespace QUADEDOR.Sal
 {
@@ -76,7 +77,7 @@ namespace QUADEDOR.Sal
         {
             // Pagination is listed with the standard buttons; Confirm is added separately below as
             // a self-defined button.
-            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UnCheckAll, ToolButton.Close, ToolButton.Pagination};
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close, ToolButton.Pagination};
 
             //自定义按钮：格式：新增按钮标识 + 按钮的显示文字
             this.SelfDefineButtons = new string[][] {
@@ -92,7 +93,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.CheckAll:
                     b_Result = DoCheckAll();
                     break;
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     b_Result = DoUnCheckAll();
                     break;
                 case ToolButton.Close:

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.ComponentModel;
 using Microsoft.Reporting;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
 
@@ -31,7 +30,7 @@ namespace QUADEDOR.Sal
             this.PurSettlementBillDetailDCBindingSource.DataSource = detailList;
             this.ReportSettlementBillCBindingSource.DataSource = reportList;
             this.ReportPurSettlementBillBindingSource.DataSource = reportList1;
-            this.PaperType = Global.UserPaperSize.报表纸;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.报表纸;
             this.ReportName = "PurSettlementBillReport.rdlc";
         }
 

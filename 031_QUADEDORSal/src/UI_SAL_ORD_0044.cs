@@ -4,13 +4,11 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.Common.TDS;
     using SOLRIFEN.UI.Common.TDS.Global;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Global.StoragePolicy;
     using SOLRIFEN.UI.Interfaces;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using SOLRIFEN.UI.WorkFLow;
-    using SOLRIFEN.UI.WorkFLow.Global;
     using System;
     using System.Collections;
     using System.ComponentModel;
@@ -19,7 +17,6 @@ namespace QUADEDOR.Sal
     using System.Runtime.CompilerServices;
     using System.ServiceModel;
     using System.Windows.Forms;
-    using SOLRIFEN.UI.WorkFlow.Global;
     using QUADEDOR.Global;
     using QUADEDOR.Alderel;
     using QUADEDOR.Proxy;
@@ -29,6 +26,7 @@ namespace QUADEDOR.Sal
     using SalInvoiceSVCProxy = QUADEDOR.Proxy.SalInvoiceSVCProxy;
     using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
     using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// 销售回款
@@ -206,7 +204,7 @@ namespace QUADEDOR.Sal
 
                 this.qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.cob_NSaleOffice2.ControlValueDecimal.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.经销商)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 this.qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
@@ -262,7 +260,7 @@ namespace QUADEDOR.Sal
                                                         SOLRIFEN.UI.Common.ToolButton.Delete,
                                                         SOLRIFEN.UI.Common.ToolButton.SubDelete,
                                                         SOLRIFEN.UI.Common.ToolButton.Save,
-                                                        SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                                                        SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                         SOLRIFEN.UI.Common.ToolButton.Print,
                                                         SOLRIFEN.UI.Common.ToolButton.Panel};
             //自定义工具栏
@@ -293,18 +291,18 @@ namespace QUADEDOR.Sal
                 case SOLRIFEN.UI.Common.ToolButton.SubDelete:
                     bResult = this.Do_SubDelete();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bResult = this.RetrieveData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     // Header and lines are saved in turn. When both are dirty, the returned result
                     // is that of the line save alone.
-                    if (this.CurrentRowState == ContainerState.Append || this.CurrentRowState == ContainerState.Modify)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         bResult = Do_SaveMaster();
                     }
 
-                    if (this.SlaveryRowState == ContainerState.Append || this.SlaveryRowState == ContainerState.Modify)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         bResult = Do_SaveDetail();
                     }
@@ -365,7 +363,7 @@ namespace QUADEDOR.Sal
         {
             // Unsaved header or line edits block any workflow action. The workflow then acts on
             // the stored bill, not on what is on screen.
-            if (CurrentRowState == ContainerState.Append || CurrentRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Append || SlaveryRowState == ContainerState.Modify)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");//请先保存后再提交
                 this.workFlowBar.NeedContinue = false;
@@ -496,8 +494,8 @@ namespace QUADEDOR.Sal
                 // belnofen defaults the outbound date range to today, from the truncated start to
                 // the end of the day.
                 DateTime bvalue, evalue;
-                bvalue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Min);
-                evalue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Max);
+                bvalue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+                evalue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
                 dOutWhDate.SetDefaultValue(bvalue, evalue);
                 qsOrganization.Visible = true;
                 qs_dealerQ.Visible = true;
@@ -968,7 +966,7 @@ namespace QUADEDOR.Sal
 
             // Lines can be added only to a saved header. The dialog needs the stored dealer, area,
             // account and order type.
-            if (this.CurrentRowState == ContainerState.Append || this.CurrentRowState == ContainerState.Modify)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10428");//主单还有修改或者是新增数据尚未保存！，请先保存后再进行添加结算明细的操作
                 bResult = false;
@@ -1689,7 +1687,7 @@ namespace QUADEDOR.Sal
                 return;
             }
             // Dealer users get their parent institution as the sale office and cannot change it.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.经销商)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.OrgId = personOrgDealer.NOrgID;
@@ -1912,7 +1910,7 @@ namespace QUADEDOR.Sal
         {
             // The range runs from the truncated start of today's system date to today. Both ends
             // are sent as yyyy/MM/dd strings.
-            string dmonthenddatestart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Min).ToString("yyyy\\/MM\\/dd");
+            string dmonthenddatestart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin).ToString("yyyy\\/MM\\/dd");
             string dmonthenddateend = GlobalClass.GetSysDate().ToString("yyyy\\/MM\\/dd");
             //经销商
             decimal nDealerID = qs_dealer.ControlValueDecimal;
@@ -2183,7 +2181,7 @@ namespace QUADEDOR.Sal
             this.cob_saleArea.ControlLabel = "销售域@";
             this.cob_saleArea.DisplayOnly = false;
             this.cob_saleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_saleArea.ErroCode = 0;
             this.cob_saleArea.LabelWidth = 80;
             this.cob_saleArea.LanguageColumn = "VSaleArea";
@@ -2207,7 +2205,7 @@ namespace QUADEDOR.Sal
             this.cob_finishState.ControlLabel = "结算单状态@";
             this.cob_finishState.DisplayOnly = false;
             this.cob_finishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_finishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_finishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_finishState.ErroCode = 0;
             this.cob_finishState.LabelWidth = 80;
             this.cob_finishState.LanguageColumn = "VFinishState";
@@ -2228,7 +2226,7 @@ namespace QUADEDOR.Sal
             this.txt_billNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_billNo.ControlLabel = "结算单号@";
             this.txt_billNo.DisplayOnly = false;
-            this.txt_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txt_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_billNo.ErroCode = 0;
             this.txt_billNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_billNo.LabelWidth = 80;
@@ -2253,7 +2251,7 @@ namespace QUADEDOR.Sal
             this.txt_billNo1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_billNo1.ControlLabel = "结算单编号@";
             this.txt_billNo1.DisplayOnly = false;
-            this.txt_billNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txt_billNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_billNo1.ErroCode = 0;
             this.txt_billNo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_billNo1.LabelWidth = 80;
@@ -2279,7 +2277,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer.ControlDataCol = "nDealerID|vDealerDesc|VDealer";
             this.qs_dealer.ControlLabel = "经销商@";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -2307,7 +2305,7 @@ namespace QUADEDOR.Sal
             this.cob_creditAcct.ControlLabel = "信用账户@";
             this.cob_creditAcct.DisplayOnly = false;
             this.cob_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_creditAcct.ErroCode = 0;
             this.cob_creditAcct.LabelWidth = 100;
             this.cob_creditAcct.LanguageColumn = "VCreditAcct";
@@ -2331,7 +2329,7 @@ namespace QUADEDOR.Sal
             this.cob_finishState1.ControlLabel = "结算单状态@";
             this.cob_finishState1.DisplayOnly = false;
             this.cob_finishState1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_finishState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_finishState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_finishState1.ErroCode = 0;
             this.cob_finishState1.LabelWidth = 100;
             this.cob_finishState1.LanguageColumn = "VFinishState";
@@ -2353,7 +2351,7 @@ namespace QUADEDOR.Sal
             this.nu_profit.ControlLabel = "返利@";
             this.nu_profit.DecimalPlaces = 2;
             this.nu_profit.DisplayOnly = false;
-            this.nu_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nu_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nu_profit.ErroCode = 0;
             this.nu_profit.LabelWidth = 45;
             this.nu_profit.LanguageColumn = "NProfit";
@@ -2376,7 +2374,7 @@ namespace QUADEDOR.Sal
             this.nu_profit.TabStop = false;
             this.nu_profit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nu_profit.ThousandSeparator = false;
-            this.nu_profit.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nu_profit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl1
             // 
@@ -2385,7 +2383,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl1.ControlLabel = "金额@";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 50;
             this.numericUpDownControl1.LanguageColumn = "NAMT";
@@ -2408,7 +2406,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl1.TabStop = false;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl2
             // 
@@ -2417,7 +2415,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl2.ControlLabel = "实结金额@";
             this.numericUpDownControl2.DecimalPlaces = 2;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 75;
             this.numericUpDownControl2.LanguageColumn = "NFactAmt";
@@ -2440,7 +2438,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl2.TabStop = false;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_operate
             // 
@@ -2448,7 +2446,7 @@ namespace QUADEDOR.Sal
             this.dt_operate.ControlDataCol = "DOperateTime";
             this.dt_operate.ControlLabel = "操作日期@";
             this.dt_operate.DisplayOnly = false;
-            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operate.ErroCode = 0;
             this.dt_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2463,7 +2461,7 @@ namespace QUADEDOR.Sal
             this.dt_operate.Size = new System.Drawing.Size(212, 27);
             this.dt_operate.TabIndex = 8;
             this.dt_operate.TabStop = false;
-            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_operator
             // 
@@ -2472,7 +2470,7 @@ namespace QUADEDOR.Sal
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员@";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -2498,7 +2496,7 @@ namespace QUADEDOR.Sal
             this.txt_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_memo.ControlLabel = "备注@";
             this.txt_memo.DisplayOnly = false;
-            this.txt_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txt_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_memo.ErroCode = 0;
             this.txt_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_memo.LabelWidth = 80;
@@ -2523,7 +2521,7 @@ namespace QUADEDOR.Sal
             this.txt_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_id.ControlLabel = "id";
             this.txt_id.DisplayOnly = false;
-            this.txt_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txt_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_id.ErroCode = 0;
             this.txt_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_id.LabelWidth = 100;
@@ -2548,7 +2546,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ControlDataCol = "DTstamp";
             this.dt_stamp.ControlLabel = "dtStamp";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2562,7 +2560,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(232, 27);
             this.dt_stamp.TabIndex = 12;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // cob_orderType
@@ -2575,7 +2573,7 @@ namespace QUADEDOR.Sal
             this.cob_orderType.ControlLabel = "订单类型@";
             this.cob_orderType.DisplayOnly = false;
             this.cob_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_orderType.ErroCode = 0;
             this.cob_orderType.LabelWidth = 80;
             this.cob_orderType.LanguageColumn = "VOrderType";
@@ -2599,7 +2597,7 @@ namespace QUADEDOR.Sal
             this.cob_currType.ControlLabel = "币符@";
             this.cob_currType.DisplayOnly = false;
             this.cob_currType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_currType.ErroCode = 0;
             this.cob_currType.LabelWidth = 100;
             this.cob_currType.LanguageColumn = "vCurType";
@@ -2624,7 +2622,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "销售总部";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 100;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -2648,7 +2646,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice2.ControlLabel = "销售总部";
             this.cob_NSaleOffice2.DisplayOnly = false;
             this.cob_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice2.ErroCode = 0;
             this.cob_NSaleOffice2.LabelWidth = 100;
             this.cob_NSaleOffice2.LanguageColumn = "NSaleOffice";
@@ -2672,7 +2670,7 @@ namespace QUADEDOR.Sal
             this.cob_saleArea1.ControlLabel = "销售域";
             this.cob_saleArea1.DisplayOnly = false;
             this.cob_saleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_saleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_saleArea1.ErroCode = 0;
             this.cob_saleArea1.LabelWidth = 80;
             this.cob_saleArea1.LanguageColumn = "VSaleArea";
@@ -2693,7 +2691,7 @@ namespace QUADEDOR.Sal
             this.qs_dealerQ.ControlDataCol = "|";
             this.qs_dealerQ.ControlLabel = "经销商@";
             this.qs_dealerQ.DisplayOnly = false;
-            this.qs_dealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_dealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealerQ.ErroCode = 0;
             this.qs_dealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerQ.IsShowError = true;
@@ -2738,7 +2736,7 @@ namespace QUADEDOR.Sal
             this.qsOrganization.ControlDataCol = "|";
             this.qsOrganization.ControlLabel = "组织机构@";
             this.qsOrganization.DisplayOnly = false;
-            this.qsOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganization.ErroCode = 0;
             this.qsOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganization.IsShowError = true;
@@ -2765,7 +2763,7 @@ namespace QUADEDOR.Sal
             this.txtVFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinanceNO.ControlLabel = "融资编号1";
             this.txtVFinanceNO.DisplayOnly = false;
-            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinanceNO.ErroCode = 0;
             this.txtVFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinanceNO.LabelWidth = 100;

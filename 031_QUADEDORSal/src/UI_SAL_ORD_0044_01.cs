@@ -10,12 +10,15 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using DMS.Framework.General;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SVCCommon;
-using DMS.SVCCommon.Framework;
+using SalInvoiceSVCProxy = QUADEDOR.Proxy.SalInvoiceSVCProxy;
+using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -99,9 +102,9 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.buttonAdd, 
+                ToolButton.Add, 
                 ToolButton.buttonCut,
-                ToolButton.buttonClose, 
+                ToolButton.Close, 
                 ToolButton.buttonZoomIn,
             };
 
@@ -119,13 +122,13 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     result = this.DoCheckAll();
                     break;
                 case ToolButton.buttonCut:
                     result = this.DoUnCheckAll();
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     break;
                 default:
                     // The self-defined Confirm button is handled only for this index.

@@ -51,7 +51,7 @@ namespace QUADEDOR.Sal
             this.SettlementBillCDCBindingSource.DataSource = masterList;
             this.SettlementBillDDCBindingSource.DataSource = detailList;
             this.ReportSettlementBillCBindingSource.DataSource = reportList;
-            this.PaperType = Global.UserPaperSize.A5;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A5;
             this.ReportName = vReportName;
         } 
         #endregion

@@ -239,7 +239,7 @@ namespace QUADEDOR.Sal
             this.txt_billNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_billNo.ControlLabel = "结算单号@";
             this.txt_billNo.DisplayOnly = false;
-            this.txt_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txt_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_billNo.ErroCode = 0;
             this.txt_billNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_billNo.LabelWidth = 80;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 80;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.ControlLabel = "销售总部";
             this.cbc_NSaleOffice2.DisplayOnly = false;
             this.cbc_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice2.Enabled = false;
             this.cbc_NSaleOffice2.ErroCode = 0;
             this.cbc_NSaleOffice2.LabelWidth = 100;
@@ -317,7 +317,7 @@ namespace QUADEDOR.Sal
             this.cob_saleAreaR.ControlLabel = "销售域@";
             this.cob_saleAreaR.DisplayOnly = false;
             this.cob_saleAreaR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleAreaR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_saleAreaR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_saleAreaR.ErroCode = 0;
             this.cob_saleAreaR.LabelWidth = 80;
             this.cob_saleAreaR.LanguageColumn = "VSaleArea";
@@ -342,7 +342,7 @@ namespace QUADEDOR.Sal
             this.cob_finishStateR.ControlLabel = "结算单状态@";
             this.cob_finishStateR.DisplayOnly = false;
             this.cob_finishStateR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_finishStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_finishStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_finishStateR.ErroCode = 0;
             this.cob_finishStateR.LabelWidth = 80;
             this.cob_finishStateR.LanguageColumn = "VFinishState";
@@ -366,7 +366,7 @@ namespace QUADEDOR.Sal
             this.cob_currType.ControlLabel = "币符@";
             this.cob_currType.DisplayOnly = false;
             this.cob_currType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_currType.ErroCode = 0;
             this.cob_currType.LabelWidth = 100;
             this.cob_currType.LanguageColumn = "vCurType";
@@ -392,7 +392,7 @@ namespace QUADEDOR.Sal
             this.cob_orderTypeM.ControlLabel = "订单类型@";
             this.cob_orderTypeM.DisplayOnly = false;
             this.cob_orderTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_orderTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_orderTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_orderTypeM.ErroCode = 0;
             this.cob_orderTypeM.LabelWidth = 80;
             this.cob_orderTypeM.LanguageColumn = "VOrderType";
@@ -415,7 +415,7 @@ namespace QUADEDOR.Sal
             this.txt_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_id.ControlLabel = "id";
             this.txt_id.DisplayOnly = false;
-            this.txt_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txt_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_id.ErroCode = 0;
             this.txt_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_id.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.Sal
             this.txt_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_memo.ControlLabel = "备注@";
             this.txt_memo.DisplayOnly = false;
-            this.txt_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txt_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_memo.ErroCode = 0;
             this.txt_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_memo.LabelWidth = 80;
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员@";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.dt_operate.ControlDataCol = "DOperateTime";
             this.dt_operate.ControlLabel = "操作日期@";
             this.dt_operate.DisplayOnly = false;
-            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operate.ErroCode = 0;
             this.dt_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -510,7 +510,7 @@ namespace QUADEDOR.Sal
             this.dt_operate.TabIndex = 24;
             this.dt_operate.TabStop = false;
             this.dt_operate.Tag = "True";
-            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numericUpDownControl2
             // 
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl2.ControlLabel = "实结金额@";
             this.numericUpDownControl2.DecimalPlaces = 2;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 80;
             this.numericUpDownControl2.LanguageColumn = "NFactAmt";
@@ -543,7 +543,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl2.Tag = "True";
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl1
             // 
@@ -552,7 +552,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl1.ControlLabel = "金额@";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 80;
             this.numericUpDownControl1.LanguageColumn = "NAMT";
@@ -576,7 +576,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl1.Tag = "True";
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nu_profit
             // 
@@ -585,7 +585,7 @@ namespace QUADEDOR.Sal
             this.nu_profit.ControlLabel = "返利@";
             this.nu_profit.DecimalPlaces = 2;
             this.nu_profit.DisplayOnly = false;
-            this.nu_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nu_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nu_profit.ErroCode = 0;
             this.nu_profit.LabelWidth = 100;
             this.nu_profit.LanguageColumn = "NProfit";
@@ -609,7 +609,7 @@ namespace QUADEDOR.Sal
             this.nu_profit.Tag = "True";
             this.nu_profit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nu_profit.ThousandSeparator = false;
-            this.nu_profit.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nu_profit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cob_finishStateM
             // 
@@ -621,7 +621,7 @@ namespace QUADEDOR.Sal
             this.cob_finishStateM.ControlLabel = "结算单状态@";
             this.cob_finishStateM.DisplayOnly = false;
             this.cob_finishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_finishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_finishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_finishStateM.ErroCode = 0;
             this.cob_finishStateM.LabelWidth = 100;
             this.cob_finishStateM.LanguageColumn = "VFinishState";
@@ -647,7 +647,7 @@ namespace QUADEDOR.Sal
             this.cob_creditAcctM.ControlLabel = "信用账户@";
             this.cob_creditAcctM.DisplayOnly = false;
             this.cob_creditAcctM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_creditAcctM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_creditAcctM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_creditAcctM.ErroCode = 0;
             this.cob_creditAcctM.LabelWidth = 100;
             this.cob_creditAcctM.LanguageColumn = "VCreditAcct";
@@ -673,7 +673,7 @@ namespace QUADEDOR.Sal
             this.cob_saleAreaM.ControlLabel = "销售域@";
             this.cob_saleAreaM.DisplayOnly = false;
             this.cob_saleAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_saleAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_saleAreaM.ErroCode = 0;
             this.cob_saleAreaM.LabelWidth = 80;
             this.cob_saleAreaM.LanguageColumn = "VSaleArea";
@@ -696,7 +696,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer.ControlDataCol = "NDealerID|VDealerDesc|VDealer";
             this.qs_dealer.ControlLabel = "经销商@";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -723,7 +723,7 @@ namespace QUADEDOR.Sal
             this.txt_billNoM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_billNoM.ControlLabel = "结算单编号@";
             this.txt_billNoM.DisplayOnly = false;
-            this.txt_billNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txt_billNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_billNoM.ErroCode = 0;
             this.txt_billNoM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_billNoM.LabelWidth = 80;
@@ -749,7 +749,7 @@ namespace QUADEDOR.Sal
             this.dt_confirm.ControlDataCol = "DConfirmDate";
             this.dt_confirm.ControlLabel = "确认日期@";
             this.dt_confirm.DisplayOnly = false;
-            this.dt_confirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_confirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_confirm.ErroCode = 0;
             this.dt_confirm.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_confirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -765,7 +765,7 @@ namespace QUADEDOR.Sal
             this.dt_confirm.TabIndex = 30;
             this.dt_confirm.TabStop = false;
             this.dt_confirm.Tag = "True";
-            this.dt_confirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_confirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_confirm
             // 
@@ -774,7 +774,7 @@ namespace QUADEDOR.Sal
             this.qs_confirm.ControlDataCol = "NConfirmPersonID|VConfirmPersonName|VConfirmPersonCode";
             this.qs_confirm.ControlLabel = "确认人@";
             this.qs_confirm.DisplayOnly = false;
-            this.qs_confirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_confirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_confirm.ErroCode = 0;
             this.qs_confirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_confirm.IsShowError = true;
@@ -800,7 +800,7 @@ namespace QUADEDOR.Sal
             this.dt_audit.ControlDataCol = "DAuditDate";
             this.dt_audit.ControlLabel = "审核日期@";
             this.dt_audit.DisplayOnly = false;
-            this.dt_audit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_audit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_audit.ErroCode = 0;
             this.dt_audit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_audit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -816,7 +816,7 @@ namespace QUADEDOR.Sal
             this.dt_audit.TabIndex = 32;
             this.dt_audit.TabStop = false;
             this.dt_audit.Tag = "True";
-            this.dt_audit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_audit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_auditor
             // 
@@ -825,7 +825,7 @@ namespace QUADEDOR.Sal
             this.qs_auditor.ControlDataCol = "NAuditPersonID|vAuditPersonName|vAuditPersonCode";
             this.qs_auditor.ControlLabel = "审核人@";
             this.qs_auditor.DisplayOnly = false;
-            this.qs_auditor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_auditor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_auditor.ErroCode = 0;
             this.qs_auditor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_auditor.IsShowError = true;
@@ -851,7 +851,7 @@ namespace QUADEDOR.Sal
             this.dt_financial.ControlDataCol = "DFinanceAuditDate";
             this.dt_financial.ControlLabel = "财务审核日期@";
             this.dt_financial.DisplayOnly = false;
-            this.dt_financial.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_financial.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_financial.ErroCode = 0;
             this.dt_financial.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_financial.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -867,7 +867,7 @@ namespace QUADEDOR.Sal
             this.dt_financial.TabIndex = 34;
             this.dt_financial.TabStop = false;
             this.dt_financial.Tag = "True";
-            this.dt_financial.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_financial.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_financial
             // 
@@ -876,7 +876,7 @@ namespace QUADEDOR.Sal
             this.qs_financial.ControlDataCol = "NFinancePersonID|VFinancePersonName|VFinancePersonCode";
             this.qs_financial.ControlLabel = "财务审核人@";
             this.qs_financial.DisplayOnly = false;
-            this.qs_financial.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_financial.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_financial.ErroCode = 0;
             this.qs_financial.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_financial.IsShowError = true;
@@ -906,7 +906,7 @@ namespace QUADEDOR.Sal
             this.cob_orderTypeR.ControlLabel = "订单类型@";
             this.cob_orderTypeR.DisplayOnly = false;
             this.cob_orderTypeR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_orderTypeR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_orderTypeR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_orderTypeR.ErroCode = 0;
             this.cob_orderTypeR.LabelWidth = 80;
             this.cob_orderTypeR.LanguageColumn = "VOrderType";
@@ -926,7 +926,7 @@ namespace QUADEDOR.Sal
             this.dtc_BeginDate.ControlDataCol = "DAuditDate";
             this.dtc_BeginDate.ControlLabel = "日期范围@";
             this.dtc_BeginDate.DisplayOnly = false;
-            this.dtc_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtc_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_BeginDate.ErroCode = 0;
             this.dtc_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_BeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -940,7 +940,7 @@ namespace QUADEDOR.Sal
             this.dtc_BeginDate.ShowUpDown = false;
             this.dtc_BeginDate.Size = new System.Drawing.Size(212, 27);
             this.dtc_BeginDate.TabIndex = 33;
-            this.dtc_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_EndDate
             // 
@@ -948,7 +948,7 @@ namespace QUADEDOR.Sal
             this.dtc_EndDate.ControlDataCol = "";
             this.dtc_EndDate.ControlLabel = "-";
             this.dtc_EndDate.DisplayOnly = false;
-            this.dtc_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtc_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_EndDate.ErroCode = 0;
             this.dtc_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_EndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -962,7 +962,7 @@ namespace QUADEDOR.Sal
             this.dtc_EndDate.ShowUpDown = false;
             this.dtc_EndDate.Size = new System.Drawing.Size(147, 27);
             this.dtc_EndDate.TabIndex = 34;
-            this.dtc_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVFinanceNO
             // 
@@ -971,7 +971,7 @@ namespace QUADEDOR.Sal
             this.txtVFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinanceNO.ControlLabel = "融资编号1";
             this.txtVFinanceNO.DisplayOnly = false;
-            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinanceNO.ErroCode = 0;
             this.txtVFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinanceNO.LabelWidth = 100;
@@ -997,7 +997,7 @@ namespace QUADEDOR.Sal
             this.cbcVOutFlag.ControlDataCol = "";
             this.cbcVOutFlag.ControlLabel = "是否出库";
             this.cbcVOutFlag.DisplayOnly = false;
-            this.cbcVOutFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbcVOutFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcVOutFlag.ErroCode = 0;
             this.cbcVOutFlag.LabelLeft = true;
             this.cbcVOutFlag.LabelWidth = 60;

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.UI_PRT;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UI_ASYN;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
@@ -133,7 +131,7 @@ namespace QUADEDOR.Sal
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B10");
                 dOrgId = personOrgDealer.NOrgID;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商集团)
+            else if (Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A10");
                 dOrgId = personOrgDealer.NOrgID;
@@ -289,8 +287,8 @@ namespace QUADEDOR.Sal
         {
             // A workflow step is blocked while the header or details have unsaved edits, so the
             // step never runs on a bill that differs from the stored one.
-            if (this.CurrentRowState == ContainerState.Insert || this.CurrentRowState == ContainerState.Update
-                || this.SlaveryRowState == ContainerState.Insert || this.SlaveryRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify
+                || this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;
@@ -493,7 +491,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.BaseRetrieve, ToolButton.Save, ToolButton.DeleteMasterDetail, ToolButton.Refresh, ToolButton.Print }; //设置需要独立出来的键
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.DeleteMasterDetail, ToolButton.Refresh, ToolButton.Print }; //设置需要独立出来的键
             this.SelfDefineButtons = new string[][] { new string[] { "SplitApp" }, new string[] { "PrintSaleBill" } }; //自定义
         }
 
@@ -502,17 +500,17 @@ namespace QUADEDOR.Sal
             bool IsSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BaseRetrieve:
+                case ToolButton.Refresh:
                     IsSuccess = RetrieveData();
                     break;
                 case ToolButton.Save:
                     // Header and detail saves run one after another; when both apply, the returned
                     // result is that of the detail save.
-                    if (CurrentRowState == ContainerState.Insert || CurrentRowState == ContainerState.Update)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         IsSuccess = Do_SaveMaster();   //保存表头
                     }
-                    if (SlaveryRowState == ContainerState.Insert || SlaveryRowState == ContainerState.Update)
+                    if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         IsSuccess = Do_SaveDetail(); //保存详细，并重新绑定表头
                     }
@@ -572,7 +570,7 @@ namespace QUADEDOR.Sal
                     {
                         // The server fills strMsg, which is shown in the success message before
                         // the list is reloaded.
-                        flag = bgProxy.SplitSettlementBillC(ref strMsg, curSettlementBillC, bsDetail, loginKey);
+                        flag = bgProxy.SplitSettlementBillC(out strMsg, curSettlementBillC, bsDetail, loginKey);
                         if (flag)
                         {
                             MessageBoxHelper.MessageBoxOK("10932", new string[] { strMsg });
@@ -847,7 +845,7 @@ namespace QUADEDOR.Sal
                 this.cob_finishStateR.BindingSource("23750", new string[] { "SALSETTLEMENTSTATUS", Global.RunTimeInformation.Language, stats, Global.RunTimeInformation.CompanyId.ToString() }, "VItemName", "VItemCode");
             }
             this.cob_finishStateM.BindingSource("SALSETTLEMENTSTATUS");
-            dtc_BeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDayOfMonth);
+            dtc_BeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtc_EndDate.ControlValue = GlobalClass.GetSysDate();
             decimal dealerId = this.qs_dealer.ControlValueDecimal;
             this.cob_saleAreaM.BindingSource("72", new string[] { Global.RunTimeInformation.Language, dealerId.ToString() }, "VSaleAreaDesc", "VSaleArea");
@@ -953,7 +951,7 @@ namespace QUADEDOR.Sal
                 result = false;
                 return result;
             }
-            if (this.CurrentRowState == ContainerState.Insert || this.CurrentRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 result = false;

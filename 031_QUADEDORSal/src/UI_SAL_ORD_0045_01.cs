@@ -75,7 +75,7 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] {
                                                         ToolButton.CheckAll,
-                                                        ToolButton.UnCheckAll,
+                                                        ToolButton.UncheckAll,
                                                         ToolButton.Close,
                                                         this.CurrentCellToolButton
                                                     };
@@ -100,7 +100,7 @@ namespace QUADEDOR.Sal
                     break;
 
                 // 全解除
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     ret = this.DoUnCheckAll();
                     break;
 

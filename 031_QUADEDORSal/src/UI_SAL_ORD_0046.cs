@@ -5,10 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-    using DMS.Business;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.LogInfo;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
@@ -79,7 +77,7 @@ namespace QUADEDOR.Sal
                  new string[] { QUADEDOR.Global.RunTimeInformation.Language, orgid.ToString(), "%" },
                 "id",
                 "vdealername", "vdealer");
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TotalSum;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             // An empty typed list is bound at start so the grid has its columns before the first
             // retrieve.
             dgvMaintain.SetDataSource<QUADEDOR.Proxy.SalInvoiceSVCProxy.VehicleBalanceLimit>("DO_VehicleBalanceLimit", new BindingList<QUADEDOR.Proxy.SalInvoiceSVCProxy.VehicleBalanceLimit>());
@@ -170,7 +168,7 @@ namespace QUADEDOR.Sal
         #endregion
         protected override void GetButtons()
         {
-			   base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {ToolButton.ButtonRetrieve,  ToolButton.ButtonSave, ToolButton.ButtonModifyLog, ToolButton.ButtonExportExcel, ToolButton.ButtonPrint, ToolButton.ButtonPrintView, ToolButton.ButtonPrintSetup, ToolButton.ButtonExit};
+			   base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {ToolButton.Refresh,  ToolButton.Save, ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.ButtonPrintSetup, ToolButton.Close};
 				  base.SelfDefineButtons = new string[][] {  new string [] { "DownSerial"} };
              
         }
@@ -179,15 +177,15 @@ namespace QUADEDOR.Sal
             bool bRet = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.ButtonRetrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bRet = this.RetrieveData();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ButtonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     {
                         bRet = Save_Data();
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.ButtonModifyLog:
+                case SOLRIFEN.UI.Common.ToolButton.ModifyLog:
                     try
                     {
                         //选中记录为空时
@@ -453,7 +451,7 @@ namespace QUADEDOR.Sal
                     this.qs_org.ControlDataCol="|";
                     this.qs_org.ControlLabel="区域";
                     this.qs_org.DisplayOnly=false;
-                    this.qs_org.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.New;
+                    this.qs_org.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.qs_org.ErroCode=0;
                     this.qs_org.ImeMode=System.Windows.Forms.ImeMode.Disable;
                     this.qs_org.IsShowError=true;
@@ -468,7 +466,7 @@ namespace QUADEDOR.Sal
                     this.qs_org.Size=new System.Drawing.Size(326,27);
                     this.qs_org.SubordinateLength=140;
                     this.qs_org.TabIndex=1;
-                    this.qs_org.validType=SOLRIFEN.UI.UserControls.ValidType.All;
+                    this.qs_org.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             //qs_dealer
             //
@@ -477,7 +475,7 @@ namespace QUADEDOR.Sal
                     this.qs_dealer.ControlDataCol="|";
                     this.qs_dealer.ControlLabel="经销商";
                     this.qs_dealer.DisplayOnly=false;
-                    this.qs_dealer.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.New;
+                    this.qs_dealer.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.qs_dealer.ErroCode=0;
                     this.qs_dealer.ImeMode=System.Windows.Forms.ImeMode.Disable;
                     this.qs_dealer.IsShowError=true;
@@ -492,7 +490,7 @@ namespace QUADEDOR.Sal
                     this.qs_dealer.Size=new System.Drawing.Size(326,27);
                     this.qs_dealer.SubordinateLength=140;
                     this.qs_dealer.TabIndex=2;
-                    this.qs_dealer.validType=SOLRIFEN.UI.UserControls.ValidType.All;
+                    this.qs_dealer.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             //cob_nsaleoffice
             //
@@ -504,7 +502,7 @@ namespace QUADEDOR.Sal
                     this.cob_nsaleoffice.ControlLabel="销售总部";
                     this.cob_nsaleoffice.DisplayOnly=false;
                     this.cob_nsaleoffice.DropDwonStyle=System.Windows.Forms.ComboBoxStyle.DropDownList;
-                    this.cob_nsaleoffice.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.New;
+                    this.cob_nsaleoffice.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     this.cob_nsaleoffice.ErroCode=0;
                     this.cob_nsaleoffice.LabelWidth=100;
                     this.cob_nsaleoffice.LanguageColumn="";
@@ -516,7 +514,7 @@ namespace QUADEDOR.Sal
                     this.cob_nsaleoffice.SelectedIndex=-1;
                     this.cob_nsaleoffice.Size=new System.Drawing.Size(232,27);
                     this.cob_nsaleoffice.TabIndex=3;
-                    this.cob_nsaleoffice.validType=SOLRIFEN.UI.UserControls.ValidType.All;
+                    this.cob_nsaleoffice.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             //UI_SAL_ORD_0046
             //

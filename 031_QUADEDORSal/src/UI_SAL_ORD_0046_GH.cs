@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]
-                { ToolButton.Retrieve, ToolButton.SaveData, ToolButton.ModifyRecord,ToolButton.ShowDetail, ToolButton.Up,ToolButton.Down, ToolButton.Edit, ToolButton.Delete };
+                { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify,ToolButton.ShowDetail, ToolButton.PrevRecord,ToolButton.NextRecord, ToolButton.Modify, ToolButton.Delete };
             // The custom "DownSerial" button is reached through the default branch below.
             base.SelfDefineButtons = new string[][] { new string[] { "DownSerial" } };
         }
@@ -195,9 +195,9 @@ namespace QUADEDOR.Sal
             bool isSus = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve: isSus = RetrieveData(); break;
-                case ToolButton.SaveData: isSus = Save_Data(); break;
-                case ToolButton.ModifyRecord:
+                case ToolButton.Refresh: isSus = RetrieveData(); break;
+                case ToolButton.Save: isSus = Save_Data(); break;
+                case ToolButton.Modify:
                     try
                     {
                         // Rows with no ID were never saved and have no change history, so nothing
@@ -251,7 +251,7 @@ namespace QUADEDOR.Sal
                     VehicleBalanceLimitGHList = client.GetVehicleBalanceLimitGHList(orgid, dealer, saleoffice, loginKey);
                     // The sum row style must be set before binding so the totals row is placed at
                     // the top.
-                    dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumAndDesAtTop;
+                    dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
                     // This rebinds with the GH row type and layout, replacing the empty binding
                     // from setup.
                     dgvMaintain.SetDataSource<QUADEDOR.Proxy.SalInvoiceSVCProxy.VehicleBalanceLimitGH>("DO_VehicleBalanceLimit_gh",
@@ -415,7 +415,7 @@ namespace QUADEDOR.Sal
             this.qs_org.ControlDataCol = "|";
             this.qs_org.ControlLabel = "区域";
             this.qs_org.DisplayOnly = false;
-            this.qs_org.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_org.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_org.ErroCode = 0;
             this.qs_org.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_org.IsShowError = true;
@@ -430,7 +430,7 @@ namespace QUADEDOR.Sal
             this.qs_org.Size = new System.Drawing.Size(326, 27);
             this.qs_org.SubordinateLength = 140;
             this.qs_org.TabIndex = 1;
-            this.qs_org.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_org.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_dealer
             // 
@@ -439,7 +439,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "经销商";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -454,7 +454,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer.Size = new System.Drawing.Size(326, 27);
             this.qs_dealer.SubordinateLength = 140;
             this.qs_dealer.TabIndex = 2;
-            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_nsaleoffice
             // 
@@ -466,7 +466,7 @@ namespace QUADEDOR.Sal
             this.cob_nsaleoffice.ControlLabel = "销售总部";
             this.cob_nsaleoffice.DisplayOnly = false;
             this.cob_nsaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_nsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_nsaleoffice.ErroCode = 0;
             this.cob_nsaleoffice.LabelWidth = 100;
             this.cob_nsaleoffice.LanguageColumn = "";
@@ -478,7 +478,7 @@ namespace QUADEDOR.Sal
             this.cob_nsaleoffice.SelectedIndex = -1;
             this.cob_nsaleoffice.Size = new System.Drawing.Size(232, 27);
             this.cob_nsaleoffice.TabIndex = 3;
-            this.cob_nsaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_nsaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0046_GH
             // 

@@ -211,7 +211,7 @@ namespace QUADEDOR.Sal
             this.cbc_status.ControlLabel = "结算单状态@";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 100;
             this.cbc_status.LanguageColumn = "vFinishState";
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal
             this.tb_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_billno.ControlLabel = "结算单号@";
             this.tb_billno.DisplayOnly = false;
-            this.tb_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.tb_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_billno.ErroCode = 0;
             this.tb_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_billno.LabelWidth = 100;
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
             this.tb_billno1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_billno1.ControlLabel = "结算单编号@";
             this.tb_billno1.DisplayOnly = false;
-            this.tb_billno1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_billno1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_billno1.ErroCode = 0;
             this.tb_billno1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_billno1.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.Sal
             this.tb_memo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_memo.ControlLabel = "备注@";
             this.tb_memo.DisplayOnly = false;
-            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_memo.ErroCode = 0;
             this.tb_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_memo.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ControlDataCol = "DTstamp";
             this.dt_stamp.ControlLabel = "DTstamp@";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(216, 27);
             this.dt_stamp.TabIndex = 17;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // tb_id
@@ -332,7 +332,7 @@ namespace QUADEDOR.Sal
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "id@";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -358,7 +358,7 @@ namespace QUADEDOR.Sal
             this.qs_operator.ControlDataCol = "nOperator|vOperatorName|vOperatorCode";
             this.qs_operator.ControlLabel = "操作员@";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Sal
             this.nudc_amt.ControlLabel = "金额@";
             this.nudc_amt.DecimalPlaces = 2;
             this.nudc_amt.DisplayOnly = false;
-            this.nudc_amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudc_amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudc_amt.ErroCode = 0;
             this.nudc_amt.LabelWidth = 100;
             this.nudc_amt.LanguageColumn = "NAMT";
@@ -399,7 +399,7 @@ namespace QUADEDOR.Sal
             this.nudc_amt.TabStop = false;
             this.nudc_amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_amt.ThousandSeparator = false;
-            this.nudc_amt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudc_amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudc_profit
             // 
@@ -408,7 +408,7 @@ namespace QUADEDOR.Sal
             this.nudc_profit.ControlLabel = "返利@";
             this.nudc_profit.DecimalPlaces = 2;
             this.nudc_profit.DisplayOnly = false;
-            this.nudc_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudc_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudc_profit.ErroCode = 0;
             this.nudc_profit.LabelWidth = 100;
             this.nudc_profit.LanguageColumn = "nProfit";
@@ -423,7 +423,7 @@ namespace QUADEDOR.Sal
             this.nudc_profit.TabStop = false;
             this.nudc_profit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_profit.ThousandSeparator = false;
-            this.nudc_profit.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudc_profit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_operator
             // 
@@ -431,7 +431,7 @@ namespace QUADEDOR.Sal
             this.dt_operator.ControlDataCol = "DTIME";
             this.dt_operator.ControlLabel = "操作时间@";
             this.dt_operator.DisplayOnly = false;
-            this.dt_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_operator.ErroCode = 0;
             this.dt_operator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -446,7 +446,7 @@ namespace QUADEDOR.Sal
             this.dt_operator.Size = new System.Drawing.Size(232, 27);
             this.dt_operator.TabIndex = 23;
             this.dt_operator.TabStop = false;
-            this.dt_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudc_realAmt
             // 
@@ -455,7 +455,7 @@ namespace QUADEDOR.Sal
             this.nudc_realAmt.ControlLabel = "实结金额";
             this.nudc_realAmt.DecimalPlaces = 2;
             this.nudc_realAmt.DisplayOnly = false;
-            this.nudc_realAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudc_realAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudc_realAmt.ErroCode = 0;
             this.nudc_realAmt.LabelWidth = 100;
             this.nudc_realAmt.LanguageColumn = "nFactAmt";
@@ -470,7 +470,7 @@ namespace QUADEDOR.Sal
             this.nudc_realAmt.TabStop = false;
             this.nudc_realAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_realAmt.ThousandSeparator = false;
-            this.nudc_realAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudc_realAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_region1
             // 
@@ -479,7 +479,7 @@ namespace QUADEDOR.Sal
             this.qs_region1.ControlDataCol = "nOrgID|vOrgName|vOrgCode";
             this.qs_region1.ControlLabel = "区域@";
             this.qs_region1.DisplayOnly = false;
-            this.qs_region1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_region1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_region1.ErroCode = 0;
             this.qs_region1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_region1.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Sal
             this.cbc_type.ControlLabel = "结算单类型@";
             this.cbc_type.DisplayOnly = false;
             this.cbc_type.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_type.ErroCode = 0;
             this.cbc_type.LabelWidth = 100;
             this.cbc_type.LanguageColumn = "vStockSettlementType";
@@ -533,7 +533,7 @@ namespace QUADEDOR.Sal
             this.cbc_status1.ControlLabel = "结算单状态@";
             this.cbc_status1.DisplayOnly = false;
             this.cbc_status1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_status1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status1.ErroCode = 0;
             this.cbc_status1.LabelWidth = 100;
             this.cbc_status1.LanguageColumn = "vFinishState";
@@ -558,7 +558,7 @@ namespace QUADEDOR.Sal
             this.cob_VVendor.ControlLabel = "供应商@";
             this.cob_VVendor.DisplayOnly = false;
             this.cob_VVendor.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cob_VVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VVendor.ErroCode = 0;
             this.cob_VVendor.LabelWidth = 100;
             this.cob_VVendor.LanguageColumn = "VVendorName";
@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
             this.cbc_VVendorQ.ControlLabel = "供应商@";
             this.cbc_VVendorQ.DisplayOnly = false;
             this.cbc_VVendorQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VVendorQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cbc_VVendorQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VVendorQ.ErroCode = 0;
             this.cbc_VVendorQ.LabelWidth = 100;
             this.cbc_VVendorQ.LanguageColumn = "VVendorName";
@@ -604,7 +604,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWHID.ControlDataCol = "NReceiveWHID|VReceiveWHName|VReceiveWHCode";
             this.qsReceiveWHID.ControlLabel = "NReceiveWHID";
             this.qsReceiveWHID.DisplayOnly = false;
-            this.qsReceiveWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsReceiveWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReceiveWHID.ErroCode = 0;
             this.qsReceiveWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiveWHID.IsShowError = true;
@@ -630,7 +630,7 @@ namespace QUADEDOR.Sal
             this.qsWHID.ControlDataCol = "NWHID|VWHName|VWHCode";
             this.qsWHID.ControlLabel = "NWHID";
             this.qsWHID.DisplayOnly = false;
-            this.qsWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHID.ErroCode = 0;
             this.qsWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHID.IsShowError = true;
@@ -655,7 +655,7 @@ namespace QUADEDOR.Sal
             this.dtc_BeginDate.ControlDataCol = "DAuditDate";
             this.dtc_BeginDate.ControlLabel = "日期范围@";
             this.dtc_BeginDate.DisplayOnly = false;
-            this.dtc_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtc_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_BeginDate.ErroCode = 0;
             this.dtc_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_BeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -669,7 +669,7 @@ namespace QUADEDOR.Sal
             this.dtc_BeginDate.ShowUpDown = false;
             this.dtc_BeginDate.Size = new System.Drawing.Size(212, 27);
             this.dtc_BeginDate.TabIndex = 105;
-            this.dtc_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_EndDate
             // 
@@ -677,7 +677,7 @@ namespace QUADEDOR.Sal
             this.dtc_EndDate.ControlDataCol = "";
             this.dtc_EndDate.ControlLabel = "-";
             this.dtc_EndDate.DisplayOnly = false;
-            this.dtc_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtc_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_EndDate.ErroCode = 0;
             this.dtc_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_EndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -691,7 +691,7 @@ namespace QUADEDOR.Sal
             this.dtc_EndDate.ShowUpDown = false;
             this.dtc_EndDate.Size = new System.Drawing.Size(212, 27);
             this.dtc_EndDate.TabIndex = 106;
-            this.dtc_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_ORD_0047
             // 

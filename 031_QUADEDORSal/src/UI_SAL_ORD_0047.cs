@@ -14,7 +14,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SYS03SVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
 using SOLRIFEN.UI.WorkFLow;
@@ -23,6 +22,13 @@ using QUADEDOR.Alderel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SalPurSettlementSVCProxy = QUADEDOR.Proxy.SalPurSettlementSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -93,7 +99,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "PrintPurBill" } };
         }
 
@@ -103,14 +109,14 @@ namespace QUADEDOR.Sal
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     returnValue = RetrieveData();
                     break;
                 case ToolButton.Add:
                     break;
                 case ToolButton.Modify:
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     // Item index 91 is the self-defined "PrintPurBill" button registered in
@@ -366,7 +372,7 @@ namespace QUADEDOR.Sal
             }
 
             //绑定单据时添加日期范围
-            dtc_BeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BeginOfMonth);
+            dtc_BeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             dtc_EndDate.ControlValue = GlobalClass.GetSysDate();
         }
         #endregion
@@ -382,7 +388,7 @@ namespace QUADEDOR.Sal
             }
             // In Browser or Cancel row state no bill counts as selected, so message 2003 is shown
             // before any grid row is read.
-            if (CurrentRowState == ContainerState.Browser || CurrentRowState == ContainerState.Cancel)
+            if (CurrentRowState == ContainerState.NotModify || CurrentRowState == ContainerState.NotModify)
             {//如果没有选择一条数据返回
                 MessageBoxHelper.MessageBoxWarning("2003");//“您没有选择一条数据”
                 returnvalue = false; 

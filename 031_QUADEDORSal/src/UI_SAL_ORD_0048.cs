@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -246,7 +247,7 @@ namespace QUADEDOR.Sal
             this.txtRBillId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRBillId.ControlLabel = "结算单号1";
             this.txtRBillId.DisplayOnly = false;
-            this.txtRBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtRBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRBillId.ErroCode = 0;
             this.txtRBillId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRBillId.LabelWidth = 100;
@@ -274,7 +275,7 @@ namespace QUADEDOR.Sal
             this.cobRSaleArea.ControlLabel = "销售域1";
             this.cobRSaleArea.DisplayOnly = false;
             this.cobRSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobRSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRSaleArea.ErroCode = 0;
             this.cobRSaleArea.LabelWidth = 100;
             this.cobRSaleArea.LanguageColumn = "VSaleArea";
@@ -286,7 +287,7 @@ namespace QUADEDOR.Sal
             this.cobRSaleArea.SelectedIndex = -1;
             this.cobRSaleArea.Size = new System.Drawing.Size(275, 27);
             this.cobRSaleArea.TabIndex = 0;
-            this.cobRSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobRSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCurrentState
             // 
@@ -298,7 +299,7 @@ namespace QUADEDOR.Sal
             this.cobCurrentState.ControlLabel = "当前状态1";
             this.cobCurrentState.DisplayOnly = false;
             this.cobCurrentState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCurrentState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobCurrentState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCurrentState.ErroCode = 0;
             this.cobCurrentState.LabelWidth = 100;
             this.cobCurrentState.LanguageColumn = "VFinishState";
@@ -310,7 +311,7 @@ namespace QUADEDOR.Sal
             this.cobCurrentState.SelectedIndex = -1;
             this.cobCurrentState.Size = new System.Drawing.Size(250, 27);
             this.cobCurrentState.TabIndex = 1;
-            this.cobCurrentState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCurrentState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMBillId
             // 
@@ -319,7 +320,7 @@ namespace QUADEDOR.Sal
             this.txtMBillId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMBillId.ControlLabel = "结算单编号1";
             this.txtMBillId.DisplayOnly = false;
-            this.txtMBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtMBillId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMBillId.ErroCode = 0;
             this.txtMBillId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMBillId.LabelWidth = 80;
@@ -345,7 +346,7 @@ namespace QUADEDOR.Sal
             this.qsSaleterCode.ControlDataCol = "NDealerID|VDealerDesc|VDealer";
             this.qsSaleterCode.ControlLabel = "经销商代码1";
             this.qsSaleterCode.DisplayOnly = false;
-            this.qsSaleterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsSaleterCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleterCode.ErroCode = 0;
             this.qsSaleterCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleterCode.IsShowError = true;
@@ -361,7 +362,7 @@ namespace QUADEDOR.Sal
             this.qsSaleterCode.Size = new System.Drawing.Size(306, 27);
             this.qsSaleterCode.SubordinateLength = 120;
             this.qsSaleterCode.TabIndex = 1;
-            this.qsSaleterCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSaleterCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReturnType
             // 
@@ -373,7 +374,7 @@ namespace QUADEDOR.Sal
             this.cobReturnType.ControlLabel = "退结算类型1";
             this.cobReturnType.DisplayOnly = false;
             this.cobReturnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReturnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadonlyEnabled;
+            this.cobReturnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobReturnType.ErroCode = 0;
             this.cobReturnType.LabelWidth = 100;
             this.cobReturnType.LanguageColumn = "VReturnSettlementType";
@@ -386,7 +387,7 @@ namespace QUADEDOR.Sal
             this.cobReturnType.Size = new System.Drawing.Size(232, 27);
             this.cobReturnType.TabIndex = 2;
             this.cobReturnType.TabStop = false;
-            this.cobReturnType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobReturnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMSaleArea
             // 
@@ -398,7 +399,7 @@ namespace QUADEDOR.Sal
             this.cobMSaleArea.ControlLabel = "销售域1";
             this.cobMSaleArea.DisplayOnly = false;
             this.cobMSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobMSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMSaleArea.ErroCode = 0;
             this.cobMSaleArea.LabelWidth = 80;
             this.cobMSaleArea.LanguageColumn = "VSaleArea";
@@ -410,7 +411,7 @@ namespace QUADEDOR.Sal
             this.cobMSaleArea.SelectedIndex = -1;
             this.cobMSaleArea.Size = new System.Drawing.Size(212, 27);
             this.cobMSaleArea.TabIndex = 3;
-            this.cobMSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobMSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCreditId
             // 
@@ -422,7 +423,7 @@ namespace QUADEDOR.Sal
             this.cobCreditId.ControlLabel = "信用账户1";
             this.cobCreditId.DisplayOnly = false;
             this.cobCreditId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobCreditId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCreditId.ErroCode = 0;
             this.cobCreditId.LabelWidth = 90;
             this.cobCreditId.LanguageColumn = "VCreditAcct";
@@ -434,7 +435,7 @@ namespace QUADEDOR.Sal
             this.cobCreditId.SelectedIndex = -1;
             this.cobCreditId.Size = new System.Drawing.Size(222, 27);
             this.cobCreditId.TabIndex = 5;
-            this.cobCreditId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCreditId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperatorDate
             // 
@@ -442,7 +443,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateTime";
             this.dtOperatorDate.ControlLabel = "操作日期1";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperatorDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -457,7 +458,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(212, 27);
             this.dtOperatorDate.TabIndex = 9;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperatorCode
             // 
@@ -466,7 +467,7 @@ namespace QUADEDOR.Sal
             this.qsOperatorCode.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsOperatorCode.ControlLabel = "操作员代码1";
             this.qsOperatorCode.DisplayOnly = false;
-            this.qsOperatorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsOperatorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperatorCode.ErroCode = 0;
             this.qsOperatorCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperatorCode.IsShowError = true;
@@ -483,7 +484,7 @@ namespace QUADEDOR.Sal
             this.qsOperatorCode.SubordinateLength = 120;
             this.qsOperatorCode.TabIndex = 10;
             this.qsOperatorCode.TabStop = false;
-            this.qsOperatorCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperatorCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMBillSatus
             // 
@@ -495,7 +496,7 @@ namespace QUADEDOR.Sal
             this.cobMBillSatus.ControlLabel = "结算单状态1";
             this.cobMBillSatus.DisplayOnly = false;
             this.cobMBillSatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMBillSatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cobMBillSatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMBillSatus.ErroCode = 0;
             this.cobMBillSatus.LabelWidth = 80;
             this.cobMBillSatus.LanguageColumn = "VFinishState";
@@ -508,7 +509,7 @@ namespace QUADEDOR.Sal
             this.cobMBillSatus.Size = new System.Drawing.Size(212, 27);
             this.cobMBillSatus.TabIndex = 11;
             this.cobMBillSatus.TabStop = false;
-            this.cobMBillSatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobMBillSatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMark
             // 
@@ -517,7 +518,7 @@ namespace QUADEDOR.Sal
             this.txtMark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMark.ControlLabel = "备注1";
             this.txtMark.DisplayOnly = false;
-            this.txtMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMark.ErroCode = 0;
             this.txtMark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMark.LabelWidth = 80;
@@ -545,7 +546,7 @@ namespace QUADEDOR.Sal
             this.cobCurType.ControlLabel = "币符1";
             this.cobCurType.DisplayOnly = false;
             this.cobCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCurType.ErroCode = 0;
             this.cobCurType.LabelWidth = 80;
             this.cobCurType.LanguageColumn = "VCurTypeDesc";
@@ -557,7 +558,7 @@ namespace QUADEDOR.Sal
             this.cobCurType.SelectedIndex = -1;
             this.cobCurType.Size = new System.Drawing.Size(212, 27);
             this.cobCurType.TabIndex = 12;
-            this.cobCurType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCurType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -566,7 +567,7 @@ namespace QUADEDOR.Sal
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -593,7 +594,7 @@ namespace QUADEDOR.Sal
             this.txtReturnProfit.ControlLabel = "返利1";
             this.txtReturnProfit.DecimalPlaces = 2;
             this.txtReturnProfit.DisplayOnly = false;
-            this.txtReturnProfit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtReturnProfit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReturnProfit.ErroCode = 0;
             this.txtReturnProfit.LabelWidth = 80;
             this.txtReturnProfit.LanguageColumn = "NProfit";
@@ -616,7 +617,7 @@ namespace QUADEDOR.Sal
             this.txtReturnProfit.TabStop = false;
             this.txtReturnProfit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtReturnProfit.ThousandSeparator = false;
-            this.txtReturnProfit.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.txtReturnProfit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtToTalMoney
             // 
@@ -625,7 +626,7 @@ namespace QUADEDOR.Sal
             this.txtToTalMoney.ControlLabel = "金额1";
             this.txtToTalMoney.DecimalPlaces = 2;
             this.txtToTalMoney.DisplayOnly = false;
-            this.txtToTalMoney.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtToTalMoney.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtToTalMoney.ErroCode = 0;
             this.txtToTalMoney.LabelWidth = 80;
             this.txtToTalMoney.LanguageColumn = "NAMT";
@@ -648,7 +649,7 @@ namespace QUADEDOR.Sal
             this.txtToTalMoney.TabStop = false;
             this.txtToTalMoney.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtToTalMoney.ThousandSeparator = false;
-            this.txtToTalMoney.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.txtToTalMoney.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtFactMoney
             // 
@@ -657,7 +658,7 @@ namespace QUADEDOR.Sal
             this.txtFactMoney.ControlLabel = "实结金额1";
             this.txtFactMoney.DecimalPlaces = 2;
             this.txtFactMoney.DisplayOnly = false;
-            this.txtFactMoney.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtFactMoney.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFactMoney.ErroCode = 0;
             this.txtFactMoney.LabelWidth = 80;
             this.txtFactMoney.LanguageColumn = "NFactAmt";
@@ -680,7 +681,7 @@ namespace QUADEDOR.Sal
             this.txtFactMoney.TabStop = false;
             this.txtFactMoney.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFactMoney.ThousandSeparator = false;
-            this.txtFactMoney.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.txtFactMoney.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbc_NSaleOffice
             // 
@@ -692,7 +693,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -704,7 +705,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new System.Drawing.Size(250, 27);
             this.cbc_NSaleOffice.TabIndex = 4;
-            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_NSaleOffice2
             // 
@@ -716,7 +717,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.ControlLabel = "销售总部";
             this.cbc_NSaleOffice2.DisplayOnly = false;
             this.cbc_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice2.ErroCode = 0;
             this.cbc_NSaleOffice2.LabelWidth = 80;
             this.cbc_NSaleOffice2.LanguageColumn = "NSaleOffice";
@@ -728,7 +729,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.SelectedIndex = -1;
             this.cbc_NSaleOffice2.Size = new System.Drawing.Size(212, 27);
             this.cbc_NSaleOffice2.TabIndex = 15;
-            this.cbc_NSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_NSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVPROPERTY
             // 
@@ -740,7 +741,7 @@ namespace QUADEDOR.Sal
             this.cobVPROPERTY.ControlLabel = "代销类型";
             this.cobVPROPERTY.DisplayOnly = false;
             this.cobVPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPROPERTY.ErroCode = 0;
             this.cobVPROPERTY.LabelWidth = 100;
             this.cobVPROPERTY.LanguageColumn = "VPROPERTY";
@@ -752,7 +753,7 @@ namespace QUADEDOR.Sal
             this.cobVPROPERTY.SelectedIndex = -1;
             this.cobVPROPERTY.Size = new System.Drawing.Size(232, 27);
             this.cobVPROPERTY.TabIndex = 16;
-            this.cobVPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobOrderType
             // 
@@ -764,7 +765,7 @@ namespace QUADEDOR.Sal
             this.cobOrderType.ControlLabel = "订单类型1";
             this.cobOrderType.DisplayOnly = false;
             this.cobOrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadonlyEnabled;
+            this.cobOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobOrderType.ErroCode = 0;
             this.cobOrderType.LabelWidth = 80;
             this.cobOrderType.LanguageColumn = "VOrderType";
@@ -777,7 +778,7 @@ namespace QUADEDOR.Sal
             this.cobOrderType.Size = new System.Drawing.Size(212, 27);
             this.cobOrderType.TabIndex = 17;
             this.cobOrderType.TabStop = false;
-            this.cobOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0048
             // 
@@ -921,16 +922,16 @@ namespace QUADEDOR.Sal
 		{
 			base.CommonButtons = new ToolButton[]
 			{
-				ToolButton.buttonAdd,
-				ToolButton.buttonDelete,
-				ToolButton.buttonSave,
-				ToolButton.buttonRetrieve,
+				ToolButton.Add,
+				ToolButton.Delete,
+				ToolButton.Save,
+				ToolButton.Refresh,
 				ToolButton.buttonResume,
-				ToolButton.buttonCancel,
-				ToolButton.buttonPrint,
-				ToolButton.buttonSubDelete,
-				ToolButton.buttonFirst,
-				ToolButton.buttonPrew
+				ToolButton.Cancel,
+				ToolButton.Print,
+				ToolButton.SubDelete,
+				ToolButton.FirstRecord,
+				ToolButton.Preview
 			};
 			base.SelfDefineButtons = new string[][]
 			{
@@ -946,28 +947,28 @@ namespace QUADEDOR.Sal
 			bool result = true;
 			switch ((ToolButton)itemIndex)
 			{
-			case ToolButton.buttonAdd:
+			case ToolButton.Add:
 				result = this.AddMasterData();
 				break;
-			case ToolButton.buttonDelete:
+			case ToolButton.Delete:
 				result = this.DeleteMasterData();
 				break;
-			case ToolButton.buttonRetrieve:
+			case ToolButton.Refresh:
 				result = this.RetrieveMasterList();
 				break;
-			case ToolButton.buttonSave:
+			case ToolButton.Save:
 				// The master is saved before the lines so that a new bill has a server ID first.
 				// If both are dirty, the result of the line save overwrites the master result.
-				if (base.CurrentRowState == ContainerState.AddNew || base.CurrentRowState == ContainerState.Modified)
+				if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
 				{
 					result = this.SaveMasterList();
 				}
-				if (base.SlaveryRowState == ContainerState.AddNew || base.SlaveryRowState == ContainerState.Modified)
+				if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
 				{
 					result = this.SaveSubList();
 				}
 				break;
-			case ToolButton.buttonSubDelete:
+			case ToolButton.SubDelete:
 				result = this.Do_SubDelete();
 				break;
 			default:
@@ -1304,7 +1305,7 @@ namespace QUADEDOR.Sal
 				MessageBoxHelper.MessageBoxWarning("9209");
 				return false;
 			}
-			if (aPSettlementBillCDC.ID != new decimal(0) && base.CurrentRowState != ContainerState.Unchanged)
+			if (aPSettlementBillCDC.ID != new decimal(0) && base.CurrentRowState != ContainerState.NotModify)
 			{
 				MessageBoxHelper.MessageBoxWarning("2003");
 				return false;
@@ -2264,7 +2265,7 @@ namespace QUADEDOR.Sal
 		{
 			// Workflow actions are blocked while the master or its lines have unsaved changes, so
 			// the server never sees an ID or timestamp for a stale copy.
-			if (base.CurrentRowState == ContainerState.AddNew || base.CurrentRowState == ContainerState.Modified || base.SlaveryRowState == ContainerState.AddNew || base.SlaveryRowState == ContainerState.Modified)
+			if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
 			{
 				MessageBoxHelper.MessageBoxWarning("9138");
 				this.workFlowBar.NeedContinue = false;

@@ -98,7 +98,7 @@ namespace QUADEDOR.Sal
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -122,7 +122,7 @@ namespace QUADEDOR.Sal
             this.dtend.ControlDataCol = "dtend";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 20;
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(152, 27);
             this.dtend.TabIndex = 17;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtbegin
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ControlDataCol = "dtbegin";
             this.dtbegin.ControlLabel = "起始日期1";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -154,7 +154,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(232, 27);
             this.dtbegin.TabIndex = 16;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_ORD_0048_01
             // 

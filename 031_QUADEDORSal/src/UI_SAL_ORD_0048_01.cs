@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 /// <summary>
 /// Purpose： 库存成本查询第二页。
@@ -113,8 +114,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {  
-                ToolButton.tlbSelectAll, ToolButton.tlbSelectNone,
-                ToolButton.tlbConfirm, ToolButton.tlbExit
+                ToolButton.CheckAll, ToolButton.UncheckAll,
+                ToolButton.Confirm, ToolButton.Close
 
                 
             };
@@ -140,11 +141,11 @@ namespace QUADEDOR.Sal
             bool blnResult = true;
             switch ((ToolButton)(itemIndex))
             {
-                case ToolButton.tlbSelectAll: //全选
+                case ToolButton.CheckAll: //全选
                     dgvMaintain.SelectAllRow(true);
                     blnResult = true; 
                     break;
-                case ToolButton.tlbSelectNone://全反选
+                case ToolButton.UncheckAll://全反选
                     dgvMaintain.SelectAllRow(false);
                     blnResult = true; 
                     break;
@@ -167,8 +168,8 @@ namespace QUADEDOR.Sal
         {
             // The begin date defaults to the first day of the current month and the end date to
             // today, both truncated from the system date.
-            dtbegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
-            dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
+            dtbegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             //绑定事件 btnRetrieve_ButtonClick
             btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
         }

@@ -23,6 +23,10 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Proxy.QueryTemplate;
     using QUADEDOR.Proxy.SalInvoiceSVCProxy;
     using QUADEDOR.Proxy.SystemSvcProxy;
+    using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+    using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SAL_ORD_0049 : MTMF
     {
@@ -230,7 +234,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Update, ToolButton.Import, ToolButton.Export, ToolButton.Print, ToolButton.Exe };
+            base.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Exe };
             base.SelfDefineButtons = new string[][] { new string[] { "PrintSaleBill" } };
         }
 
@@ -350,7 +354,7 @@ namespace QUADEDOR.Sal
             this.cobRSaleArea.ControlLabel = "销售域1";
             this.cobRSaleArea.DisplayOnly = false;
             this.cobRSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobRSaleArea.EditMode = ControlEditMode.ADD_MODIFY;
+            this.cobRSaleArea.EditMode = ControlEditMode.AnyEdit;
             this.cobRSaleArea.ErroCode = 0;
             this.cobRSaleArea.LabelWidth = 80;
             this.cobRSaleArea.LanguageColumn = "VSaleArea";
@@ -362,7 +366,7 @@ namespace QUADEDOR.Sal
             this.cobRSaleArea.SelectedIndex = -1;
             this.cobRSaleArea.Size = new Size(0x102, 0x1b);
             this.cobRSaleArea.TabIndex = 0;
-            this.cobRSaleArea.validType = ValidType.Text;
+            this.cobRSaleArea.validType = ValidType.DefaultValidate;
             this.cobRBillState.BindingAndSetOriginalValue = false;
             this.cobRBillState.CharacterCase = CharacterCasing.Normal;
             this.cobRBillState.ChildControlName = "none";
@@ -371,7 +375,7 @@ namespace QUADEDOR.Sal
             this.cobRBillState.ControlLabel = "结算单状态1";
             this.cobRBillState.DisplayOnly = false;
             this.cobRBillState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobRBillState.EditMode = ControlEditMode.ADD_MODIFY;
+            this.cobRBillState.EditMode = ControlEditMode.AnyEdit;
             this.cobRBillState.ErroCode = 0;
             this.cobRBillState.LabelWidth = 100;
             this.cobRBillState.LanguageColumn = "VFinishState";
@@ -383,13 +387,13 @@ namespace QUADEDOR.Sal
             this.cobRBillState.SelectedIndex = -1;
             this.cobRBillState.Size = new Size(0xe8, 0x1b);
             this.cobRBillState.TabIndex = 1;
-            this.cobRBillState.validType = ValidType.Text;
+            this.cobRBillState.validType = ValidType.DefaultValidate;
             this.txtRBillId.CharacterCase = CharacterCasing.Upper;
             this.txtRBillId.ControlDataCol = "";
             this.txtRBillId.ControlImeMode = ImeMode.Hangul;
             this.txtRBillId.ControlLabel = "结算单号1";
             this.txtRBillId.DisplayOnly = false;
-            this.txtRBillId.EditMode = ControlEditMode.ADD_MODIFY;
+            this.txtRBillId.EditMode = ControlEditMode.AnyEdit;
             this.txtRBillId.ErroCode = 0;
             this.txtRBillId.LabelForeColor = SystemColors.ControlText;
             this.txtRBillId.LabelWidth = 80;
@@ -411,7 +415,7 @@ namespace QUADEDOR.Sal
             this.txtMBillNo.ControlImeMode = ImeMode.Disable;
             this.txtMBillNo.ControlLabel = "结算单编号1";
             this.txtMBillNo.DisplayOnly = false;
-            this.txtMBillNo.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.txtMBillNo.EditMode = ControlEditMode.NewEdit;
             this.txtMBillNo.ErroCode = 0;
             this.txtMBillNo.LabelForeColor = SystemColors.ControlText;
             this.txtMBillNo.LabelWidth = 80;
@@ -434,7 +438,7 @@ namespace QUADEDOR.Sal
             this.qsSalerCode.ControlDataCol = "NDealerID|VDealerDesc|VDealer";
             this.qsSalerCode.ControlLabel = "经销商代码1";
             this.qsSalerCode.DisplayOnly = false;
-            this.qsSalerCode.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.qsSalerCode.EditMode = ControlEditMode.NewEdit;
             this.qsSalerCode.ErroCode = 0;
             this.qsSalerCode.ImeMode = ImeMode.Disable;
             this.qsSalerCode.IsShowError = true;
@@ -451,12 +455,12 @@ namespace QUADEDOR.Sal
             this.qsSalerCode.SubordinateLength = 130;
             this.qsSalerCode.TabIndex = 1;
             this.qsSalerCode.TabStop = false;
-            this.qsSalerCode.validType = ValidType.Text;
+            this.qsSalerCode.validType = ValidType.DefaultValidate;
             this.dtOperatorDate.CharacterCase = CharacterCasing.Normal;
             this.dtOperatorDate.ControlDataCol = "DOperateTime";
             this.dtOperatorDate.ControlLabel = "操作日期1";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.dtOperatorDate.EditMode = ControlEditMode.NewEdit;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = DateTimePickerFormat.Long;
             this.dtOperatorDate.LabelForeColor = SystemColors.ControlText;
@@ -471,13 +475,13 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new Size(212, 27);
             this.dtOperatorDate.TabIndex = 9;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = ValidType.DATE;
+            this.dtOperatorDate.validType = ValidType.DateTimeValidate;
             this.qsOperatorCode.CharacterCase = CharacterCasing.Upper;
             this.qsOperatorCode.ChildControlName = "none";
             this.qsOperatorCode.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsOperatorCode.ControlLabel = "操作员代码1";
             this.qsOperatorCode.DisplayOnly = false;
-            this.qsOperatorCode.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.qsOperatorCode.EditMode = ControlEditMode.NewEdit;
             this.qsOperatorCode.ErroCode = 0;
             this.qsOperatorCode.ImeMode = ImeMode.Disable;
             this.qsOperatorCode.IsShowError = true;
@@ -494,13 +498,13 @@ namespace QUADEDOR.Sal
             this.qsOperatorCode.SubordinateLength = 130;
             this.qsOperatorCode.TabIndex = 10;
             this.qsOperatorCode.TabStop = false;
-            this.qsOperatorCode.validType = ValidType.Text;
+            this.qsOperatorCode.validType = ValidType.DefaultValidate;
             this.txtRemark.CharacterCase = CharacterCasing.Upper;
             this.txtRemark.ControlDataCol = "VRemark";
             this.txtRemark.ControlImeMode = ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = ControlEditMode.ADD_MODIFY;
+            this.txtRemark.EditMode = ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = SystemColors.ControlText;
             this.txtRemark.LabelWidth = 80;
@@ -522,7 +526,7 @@ namespace QUADEDOR.Sal
             this.txtID1.ControlImeMode = ImeMode.Disable;
             this.txtID1.ControlLabel = "ID1";
             this.txtID1.DisplayOnly = false;
-            this.txtID1.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.txtID1.EditMode = ControlEditMode.NewEdit;
             this.txtID1.ErroCode = 0;
             this.txtID1.LabelForeColor = SystemColors.ControlText;
             this.txtID1.LabelWidth = 100;
@@ -549,7 +553,7 @@ namespace QUADEDOR.Sal
             this.cobReturnType.ControlLabel = "退结算类型1";
             this.cobReturnType.DisplayOnly = false;
             this.cobReturnType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobReturnType.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.cobReturnType.EditMode = ControlEditMode.NewEdit;
             this.cobReturnType.ErroCode = 0;
             this.cobReturnType.LabelWidth = 80;
             this.cobReturnType.LanguageColumn = "VReturnSettlementType";
@@ -562,7 +566,7 @@ namespace QUADEDOR.Sal
             this.cobReturnType.Size = new Size(0xd4, 0x1b);
             this.cobReturnType.TabIndex = 2;
             this.cobReturnType.TabStop = false;
-            this.cobReturnType.validType = ValidType.Text;
+            this.cobReturnType.validType = ValidType.DefaultValidate;
             this.cobMBillState.BindingAndSetOriginalValue = false;
             this.cobMBillState.CharacterCase = CharacterCasing.Normal;
             this.cobMBillState.ChildControlName = "none";
@@ -571,7 +575,7 @@ namespace QUADEDOR.Sal
             this.cobMBillState.ControlLabel = "结算单状态1";
             this.cobMBillState.DisplayOnly = false;
             this.cobMBillState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobMBillState.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.cobMBillState.EditMode = ControlEditMode.NewEdit;
             this.cobMBillState.ErroCode = 0;
             this.cobMBillState.LabelWidth = 80;
             this.cobMBillState.LanguageColumn = "VFinishState";
@@ -584,7 +588,7 @@ namespace QUADEDOR.Sal
             this.cobMBillState.Size = new Size(0xd4, 0x1b);
             this.cobMBillState.TabIndex = 11;
             this.cobMBillState.TabStop = false;
-            this.cobMBillState.validType = ValidType.Text;
+            this.cobMBillState.validType = ValidType.DefaultValidate;
             this.cobCurType.BindingAndSetOriginalValue = false;
             this.cobCurType.CharacterCase = CharacterCasing.Normal;
             this.cobCurType.ChildControlName = "none";
@@ -593,7 +597,7 @@ namespace QUADEDOR.Sal
             this.cobCurType.ControlLabel = "币符1";
             this.cobCurType.DisplayOnly = false;
             this.cobCurType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobCurType.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.cobCurType.EditMode = ControlEditMode.NewEdit;
             this.cobCurType.ErroCode = 0;
             this.cobCurType.LabelWidth = 80;
             this.cobCurType.LanguageColumn = "VCurTypeDesc";
@@ -606,7 +610,7 @@ namespace QUADEDOR.Sal
             this.cobCurType.Size = new Size(0xd4, 0x1b);
             this.cobCurType.TabIndex = 12;
             this.cobCurType.TabStop = false;
-            this.cobCurType.validType = ValidType.Text;
+            this.cobCurType.validType = ValidType.DefaultValidate;
             this.cobMSaleArea.BindingAndSetOriginalValue = false;
             this.cobMSaleArea.CharacterCase = CharacterCasing.Normal;
             this.cobMSaleArea.ChildControlName = "none";
@@ -615,7 +619,7 @@ namespace QUADEDOR.Sal
             this.cobMSaleArea.ControlLabel = "销售域1";
             this.cobMSaleArea.DisplayOnly = false;
             this.cobMSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobMSaleArea.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.cobMSaleArea.EditMode = ControlEditMode.NewEdit;
             this.cobMSaleArea.ErroCode = 0;
             this.cobMSaleArea.LabelWidth = 80;
             this.cobMSaleArea.LanguageColumn = "VSaleArea";
@@ -628,7 +632,7 @@ namespace QUADEDOR.Sal
             this.cobMSaleArea.Size = new Size(0xd4, 0x1b);
             this.cobMSaleArea.TabIndex = 3;
             this.cobMSaleArea.TabStop = false;
-            this.cobMSaleArea.validType = ValidType.Text;
+            this.cobMSaleArea.validType = ValidType.DefaultValidate;
             this.cobOrderType.BindingAndSetOriginalValue = false;
             this.cobOrderType.CharacterCase = CharacterCasing.Normal;
             this.cobOrderType.ChildControlName = "none";
@@ -637,7 +641,7 @@ namespace QUADEDOR.Sal
             this.cobOrderType.ControlLabel = "订单类型1";
             this.cobOrderType.DisplayOnly = false;
             this.cobOrderType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobOrderType.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.cobOrderType.EditMode = ControlEditMode.NewEdit;
             this.cobOrderType.ErroCode = 0;
             this.cobOrderType.LabelWidth = 80;
             this.cobOrderType.LanguageColumn = "VOrderType";
@@ -650,7 +654,7 @@ namespace QUADEDOR.Sal
             this.cobOrderType.Size = new Size(0xd4, 0x1b);
             this.cobOrderType.TabIndex = 4;
             this.cobOrderType.TabStop = false;
-            this.cobOrderType.validType = ValidType.Text;
+            this.cobOrderType.validType = ValidType.DefaultValidate;
             this.cobCreditAcc.BindingAndSetOriginalValue = false;
             this.cobCreditAcc.CharacterCase = CharacterCasing.Normal;
             this.cobCreditAcc.ChildControlName = "none";
@@ -659,7 +663,7 @@ namespace QUADEDOR.Sal
             this.cobCreditAcc.ControlLabel = "信用账户1";
             this.cobCreditAcc.DisplayOnly = false;
             this.cobCreditAcc.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobCreditAcc.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.cobCreditAcc.EditMode = ControlEditMode.NewEdit;
             this.cobCreditAcc.ErroCode = 0;
             this.cobCreditAcc.LabelWidth = 80;
             this.cobCreditAcc.LanguageColumn = "VCreditAcct";
@@ -672,13 +676,13 @@ namespace QUADEDOR.Sal
             this.cobCreditAcc.Size = new Size(0xd4, 0x1b);
             this.cobCreditAcc.TabIndex = 5;
             this.cobCreditAcc.TabStop = false;
-            this.cobCreditAcc.validType = ValidType.Text;
+            this.cobCreditAcc.validType = ValidType.DefaultValidate;
             this.txtProfit.CharacterCase = CharacterCasing.Normal;
             this.txtProfit.ControlDataCol = "NProfit";
             this.txtProfit.ControlLabel = "返利1";
             this.txtProfit.DecimalPlaces = 2;
             this.txtProfit.DisplayOnly = false;
-            this.txtProfit.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.txtProfit.EditMode = ControlEditMode.NewEdit;
             this.txtProfit.ErroCode = 0;
             this.txtProfit.LabelWidth = 80;
             this.txtProfit.LanguageColumn = "NProfit";
@@ -693,13 +697,13 @@ namespace QUADEDOR.Sal
             this.txtProfit.TabStop = false;
             this.txtProfit.TextAlign = HorizontalAlignment.Right;
             this.txtProfit.ThousandSeparator = false;
-            this.txtProfit.validType = ValidType.NUMBER;
+            this.txtProfit.validType = ValidType.NumberValidate;
             this.txtAMT.CharacterCase = CharacterCasing.Normal;
             this.txtAMT.ControlDataCol = "NAMT";
             this.txtAMT.ControlLabel = "金额1";
             this.txtAMT.DecimalPlaces = 2;
             this.txtAMT.DisplayOnly = false;
-            this.txtAMT.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.txtAMT.EditMode = ControlEditMode.NewEdit;
             this.txtAMT.ErroCode = 0;
             this.txtAMT.LabelWidth = 80;
             this.txtAMT.LanguageColumn = "NAMT";
@@ -714,13 +718,13 @@ namespace QUADEDOR.Sal
             this.txtAMT.TabStop = false;
             this.txtAMT.TextAlign = HorizontalAlignment.Right;
             this.txtAMT.ThousandSeparator = false;
-            this.txtAMT.validType = ValidType.NUMBER;
+            this.txtAMT.validType = ValidType.NumberValidate;
             this.txtFactAMT.CharacterCase = CharacterCasing.Normal;
             this.txtFactAMT.ControlDataCol = "NFactAmt";
             this.txtFactAMT.ControlLabel = "实结金额1";
             this.txtFactAMT.DecimalPlaces = 2;
             this.txtFactAMT.DisplayOnly = false;
-            this.txtFactAMT.EditMode = ControlEditMode.NO_EDIT_ADD_RIGHT;
+            this.txtFactAMT.EditMode = ControlEditMode.NewEdit;
             this.txtFactAMT.ErroCode = 0;
             this.txtFactAMT.LabelWidth = 0x41;
             this.txtFactAMT.LanguageColumn = "NFactAmt";
@@ -735,7 +739,7 @@ namespace QUADEDOR.Sal
             this.txtFactAMT.TabStop = false;
             this.txtFactAMT.TextAlign = HorizontalAlignment.Right;
             this.txtFactAMT.ThousandSeparator = false;
-            this.txtFactAMT.validType = ValidType.NUMBER;
+            this.txtFactAMT.validType = ValidType.NumberValidate;
             this.cbc_NSaleOffice.BindingAndSetOriginalValue = false;
             this.cbc_NSaleOffice.CharacterCase = CharacterCasing.Normal;
             this.cbc_NSaleOffice.ChildControlName = "none";
@@ -744,7 +748,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = ControlEditMode.ADD_MODIFY;
+            this.cbc_NSaleOffice.EditMode = ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -756,7 +760,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new Size(0xe8, 0x1b);
             this.cbc_NSaleOffice.TabIndex = 4;
-            this.cbc_NSaleOffice.validType = ValidType.Text;
+            this.cbc_NSaleOffice.validType = ValidType.DefaultValidate;
             this.cbc_NSaleOffice2.BindingAndSetOriginalValue = false;
             this.cbc_NSaleOffice2.CharacterCase = CharacterCasing.Normal;
             this.cbc_NSaleOffice2.ChildControlName = "none";
@@ -765,7 +769,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.ControlLabel = "销售总部";
             this.cbc_NSaleOffice2.DisplayOnly = false;
             this.cbc_NSaleOffice2.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice2.EditMode = ControlEditMode.ADD_MODIFY;
+            this.cbc_NSaleOffice2.EditMode = ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice2.Enabled = false;
             this.cbc_NSaleOffice2.ErroCode = 0;
             this.cbc_NSaleOffice2.LabelWidth = 80;
@@ -778,7 +782,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice2.SelectedIndex = -1;
             this.cbc_NSaleOffice2.Size = new Size(0xd4, 0x1b);
             this.cbc_NSaleOffice2.TabIndex = 15;
-            this.cbc_NSaleOffice2.validType = ValidType.Text;
+            this.cbc_NSaleOffice2.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(792, 573);
@@ -1137,11 +1141,11 @@ namespace QUADEDOR.Sal
             bool flag = true;
             switch ((ToolButton) itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flag = this.RetrieveMasterList();
                     break;
 
-                case ToolButton.Update:
+                case ToolButton.Modify:
                     flag = this.Do_SaveMaster(false);
                     break;
 

@@ -15,6 +15,8 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SAL_ORD_0140 : SOLRIFEN.UI.TemplateForms.MTMF
     {
@@ -89,7 +91,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ShowReport, ToolButton.Check, ToolButton.ViewDetail, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Preview, ToolButton.Check, ToolButton.ViewDetail, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "SettlementAffirm" }, new string[] { "SettlementAffirmCancel" }, new string[] { "PrintSettlement" } };
         }
 
@@ -211,9 +213,9 @@ namespace QUADEDOR.Sal
             this.dtDate1.ControlLabel = "VDate1";
             this.dtDate1.ControlValue = new DateTime(0x7d7, 7, 3, 0, 0, 0, 0);
             this.dtDate1.CustomFormat = "";
-            this.dtDate1.DataType = DataType.VarChar;
+            this.dtDate1.DataType = DataType.String;
             this.dtDate1.DisplayOnly = false;
-            this.dtDate1.EditMode = ControlEditMode.Editable;
+            this.dtDate1.EditMode = ControlEditMode.AnyEdit;
             this.dtDate1.ErroCode = 0;
             this.dtDate1.Format = DateTimePickerFormat.Long;
             this.dtDate1.IsChanged = false;
@@ -230,7 +232,7 @@ namespace QUADEDOR.Sal
             this.dtDate1.TableName = "";
             this.dtDate1.TipID = 0;
             this.dtDate1.ToolTip = "";
-            this.dtDate1.validType = ValidType.DateTime;
+            this.dtDate1.validType = ValidType.DateTimeValidate;
             this.dtDate2.Alias = "";
             this.dtDate2.CharacterCase = CharacterCasing.Normal;
             this.dtDate2.ColName = "";
@@ -238,9 +240,9 @@ namespace QUADEDOR.Sal
             this.dtDate2.ControlLabel = "VDate2";
             this.dtDate2.ControlValue = new DateTime(0x7d7, 7, 3, 0, 0, 0, 0);
             this.dtDate2.CustomFormat = "";
-            this.dtDate2.DataType = DataType.VarChar;
+            this.dtDate2.DataType = DataType.String;
             this.dtDate2.DisplayOnly = false;
-            this.dtDate2.EditMode = ControlEditMode.Editable;
+            this.dtDate2.EditMode = ControlEditMode.AnyEdit;
             this.dtDate2.ErroCode = 0;
             this.dtDate2.Format = DateTimePickerFormat.Long;
             this.dtDate2.IsChanged = false;
@@ -257,7 +259,7 @@ namespace QUADEDOR.Sal
             this.dtDate2.TableName = "";
             this.dtDate2.TipID = 0;
             this.dtDate2.ToolTip = "";
-            this.dtDate2.validType = ValidType.DateTime;
+            this.dtDate2.validType = ValidType.DateTimeValidate;
             this.txtBillNoQ.Alias = "";
             this.txtBillNoQ.CharacterCase = CharacterCasing.Upper;
             this.txtBillNoQ.ColName = "";
@@ -269,9 +271,9 @@ namespace QUADEDOR.Sal
             this.txtBillNoQ.cuteColor2 = SystemColors.ButtonFace;
             this.txtBillNoQ.cuteTransparent1 = 0x40;
             this.txtBillNoQ.cuteTransparent2 = 0x40;
-            this.txtBillNoQ.DataType = DataType.VarChar;
+            this.txtBillNoQ.DataType = DataType.String;
             this.txtBillNoQ.DisplayOnly = false;
-            this.txtBillNoQ.EditMode = ControlEditMode.Editable;
+            this.txtBillNoQ.EditMode = ControlEditMode.AnyEdit;
             this.txtBillNoQ.ErroCode = 0;
             this.txtBillNoQ.IsChanged = false;
             this.txtBillNoQ.LanguageColumn = "VBillNO";
@@ -289,7 +291,7 @@ namespace QUADEDOR.Sal
             this.txtBillNoQ.TextBoxBackColor = Color.White;
             this.txtBillNoQ.TipID = 0;
             this.txtBillNoQ.ToolTip = "";
-            this.txtBillNoQ.validType = ValidType.AllCharater;
+            this.txtBillNoQ.validType = ValidType.DefaultValidate;
             this.txtBillNoM.Alias = "";
             this.txtBillNoM.CharacterCase = CharacterCasing.Upper;
             this.txtBillNoM.ColName = "";
@@ -301,9 +303,9 @@ namespace QUADEDOR.Sal
             this.txtBillNoM.cuteColor2 = SystemColors.ButtonFace;
             this.txtBillNoM.cuteTransparent1 = 0x40;
             this.txtBillNoM.cuteTransparent2 = 0x40;
-            this.txtBillNoM.DataType = DataType.VarChar;
+            this.txtBillNoM.DataType = DataType.String;
             this.txtBillNoM.DisplayOnly = false;
-            this.txtBillNoM.EditMode = ControlEditMode.ReadOnly;
+            this.txtBillNoM.EditMode = ControlEditMode.NoEdit;
             this.txtBillNoM.ErroCode = 0;
             this.txtBillNoM.IsChanged = false;
             this.txtBillNoM.LanguageColumn = "VBillNO";
@@ -322,7 +324,7 @@ namespace QUADEDOR.Sal
             this.txtBillNoM.TextBoxBackColor = Color.White;
             this.txtBillNoM.TipID = 0;
             this.txtBillNoM.ToolTip = "";
-            this.txtBillNoM.validType = ValidType.AllCharater;
+            this.txtBillNoM.validType = ValidType.DefaultValidate;
             this.qsVendor.Alias = "";
             this.qsVendor.CharacterCase = CharacterCasing.Upper;
             this.qsVendor.ChildControlName = "none";
@@ -332,11 +334,11 @@ namespace QUADEDOR.Sal
             this.qsVendor.ControlDataCol = "NVendorID|VVendorName|VVendorCode";
             this.qsVendor.ControlLabel = "NVendorID";
             this.qsVendor.ControlValue = "";
-            this.qsVendor.DataType = DataType.VarChar;
+            this.qsVendor.DataType = DataType.String;
             this.qsVendor.DisplayName = "";
             this.qsVendor.DisplayOnly = false;
             this.qsVendor.DtSrouce = null;
-            this.qsVendor.EditMode = ControlEditMode.ReadOnly;
+            this.qsVendor.EditMode = ControlEditMode.NoEdit;
             this.qsVendor.ErroCode = 0;
             this.qsVendor.ImeMode = ImeMode.Disable;
             this.qsVendor.IsChanged = false;
@@ -358,7 +360,7 @@ namespace QUADEDOR.Sal
             this.qsVendor.TableName = "";
             this.qsVendor.TabStop = false;
             this.qsVendor.ToolTip = "";
-            this.qsVendor.validType = ValidType.AllCharater;
+            this.qsVendor.validType = ValidType.DefaultValidate;
             this.qsWHID.Alias = "";
             this.qsWHID.CharacterCase = CharacterCasing.Upper;
             this.qsWHID.ChildControlName = "none";
@@ -368,11 +370,11 @@ namespace QUADEDOR.Sal
             this.qsWHID.ControlDataCol = "NWHID|VWHName|VWHCode";
             this.qsWHID.ControlLabel = "NWHID";
             this.qsWHID.ControlValue = "";
-            this.qsWHID.DataType = DataType.VarChar;
+            this.qsWHID.DataType = DataType.String;
             this.qsWHID.DisplayName = "";
             this.qsWHID.DisplayOnly = false;
             this.qsWHID.DtSrouce = null;
-            this.qsWHID.EditMode = ControlEditMode.ReadOnly;
+            this.qsWHID.EditMode = ControlEditMode.NoEdit;
             this.qsWHID.ErroCode = 0;
             this.qsWHID.ImeMode = ImeMode.Disable;
             this.qsWHID.IsChanged = false;
@@ -394,7 +396,7 @@ namespace QUADEDOR.Sal
             this.qsWHID.TableName = "";
             this.qsWHID.TabStop = false;
             this.qsWHID.ToolTip = "";
-            this.qsWHID.validType = ValidType.AllCharater;
+            this.qsWHID.validType = ValidType.DefaultValidate;
             this.qsReceiveWHID.Alias = "";
             this.qsReceiveWHID.CharacterCase = CharacterCasing.Upper;
             this.qsReceiveWHID.ChildControlName = "none";
@@ -404,11 +406,11 @@ namespace QUADEDOR.Sal
             this.qsReceiveWHID.ControlDataCol = "NReceiveWHID|VReceiveWHName|VReceiveWHCode";
             this.qsReceiveWHID.ControlLabel = "NReceiveWHID";
             this.qsReceiveWHID.ControlValue = "";
-            this.qsReceiveWHID.DataType = DataType.VarChar;
+            this.qsReceiveWHID.DataType = DataType.String;
             this.qsReceiveWHID.DisplayName = "";
             this.qsReceiveWHID.DisplayOnly = false;
             this.qsReceiveWHID.DtSrouce = null;
-            this.qsReceiveWHID.EditMode = ControlEditMode.ReadOnly;
+            this.qsReceiveWHID.EditMode = ControlEditMode.NoEdit;
             this.qsReceiveWHID.ErroCode = 0;
             this.qsReceiveWHID.ImeMode = ImeMode.Disable;
             this.qsReceiveWHID.IsChanged = false;
@@ -430,7 +432,7 @@ namespace QUADEDOR.Sal
             this.qsReceiveWHID.TableName = "";
             this.qsReceiveWHID.TabStop = false;
             this.qsReceiveWHID.ToolTip = "";
-            this.qsReceiveWHID.validType = ValidType.AllCharater;
+            this.qsReceiveWHID.validType = ValidType.DefaultValidate;
             this.cobState.Alias = "";
             this.cobState.BindingAndSetOriginalValue = false;
             this.cobState.CharacterCase = CharacterCasing.Normal;
@@ -440,10 +442,10 @@ namespace QUADEDOR.Sal
             this.cobState.ControlDataCol = "VState";
             this.cobState.ControlLabel = "VState";
             this.cobState.ControlValue = "";
-            this.cobState.DataType = DataType.VarChar;
+            this.cobState.DataType = DataType.String;
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = ControlEditMode.ReadOnly;
+            this.cobState.EditMode = ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.IsChanged = false;
             this.cobState.LanguageColumn = "VState";
@@ -460,7 +462,7 @@ namespace QUADEDOR.Sal
             this.cobState.TabStop = false;
             this.cobState.TipID = 0;
             this.cobState.ToolTip = "";
-            this.cobState.validType = ValidType.AllCharater;
+            this.cobState.validType = ValidType.DefaultValidate;
             this.txtLinkman.Alias = "";
             this.txtLinkman.CharacterCase = CharacterCasing.Normal;
             this.txtLinkman.ColName = "";
@@ -472,9 +474,9 @@ namespace QUADEDOR.Sal
             this.txtLinkman.cuteColor2 = SystemColors.ButtonFace;
             this.txtLinkman.cuteTransparent1 = 0x40;
             this.txtLinkman.cuteTransparent2 = 0x40;
-            this.txtLinkman.DataType = DataType.VarChar;
+            this.txtLinkman.DataType = DataType.String;
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = ControlEditMode.ReadOnly;
+            this.txtLinkman.EditMode = ControlEditMode.NoEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.IsChanged = false;
             this.txtLinkman.LanguageColumn = "VLinkMan";
@@ -493,7 +495,7 @@ namespace QUADEDOR.Sal
             this.txtLinkman.TextBoxBackColor = Color.White;
             this.txtLinkman.TipID = 0;
             this.txtLinkman.ToolTip = "";
-            this.txtLinkman.validType = ValidType.AllCharater;
+            this.txtLinkman.validType = ValidType.DefaultValidate;
             this.txtTel.Alias = "";
             this.txtTel.CharacterCase = CharacterCasing.Normal;
             this.txtTel.ColName = "";
@@ -505,9 +507,9 @@ namespace QUADEDOR.Sal
             this.txtTel.cuteColor2 = SystemColors.ButtonFace;
             this.txtTel.cuteTransparent1 = 0x40;
             this.txtTel.cuteTransparent2 = 0x40;
-            this.txtTel.DataType = DataType.VarChar;
+            this.txtTel.DataType = DataType.String;
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = ControlEditMode.ReadOnly;
+            this.txtTel.EditMode = ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.IsChanged = false;
             this.txtTel.LanguageColumn = "VTel";
@@ -526,7 +528,7 @@ namespace QUADEDOR.Sal
             this.txtTel.TextBoxBackColor = Color.White;
             this.txtTel.TipID = 0;
             this.txtTel.ToolTip = "";
-            this.txtTel.validType = ValidType.AllCharater;
+            this.txtTel.validType = ValidType.DefaultValidate;
             this.txtMobile.Alias = "";
             this.txtMobile.CharacterCase = CharacterCasing.Normal;
             this.txtMobile.ColName = "";
@@ -538,9 +540,9 @@ namespace QUADEDOR.Sal
             this.txtMobile.cuteColor2 = SystemColors.ButtonFace;
             this.txtMobile.cuteTransparent1 = 0x40;
             this.txtMobile.cuteTransparent2 = 0x40;
-            this.txtMobile.DataType = DataType.VarChar;
+            this.txtMobile.DataType = DataType.String;
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = ControlEditMode.ReadOnly;
+            this.txtMobile.EditMode = ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.IsChanged = false;
             this.txtMobile.LanguageColumn = "VMobil";
@@ -559,7 +561,7 @@ namespace QUADEDOR.Sal
             this.txtMobile.TextBoxBackColor = Color.White;
             this.txtMobile.TipID = 0;
             this.txtMobile.ToolTip = "";
-            this.txtMobile.validType = ValidType.AllCharater;
+            this.txtMobile.validType = ValidType.DefaultValidate;
             this.qsPriceStrategy.Alias = "";
             this.qsPriceStrategy.CharacterCase = CharacterCasing.Upper;
             this.qsPriceStrategy.ChildControlName = "none";
@@ -569,11 +571,11 @@ namespace QUADEDOR.Sal
             this.qsPriceStrategy.ControlDataCol = "NPriceStrategy|VPriceStrategyDesc|VPriceStrategy";
             this.qsPriceStrategy.ControlLabel = "NPriceStrategy";
             this.qsPriceStrategy.ControlValue = "";
-            this.qsPriceStrategy.DataType = DataType.VarChar;
+            this.qsPriceStrategy.DataType = DataType.String;
             this.qsPriceStrategy.DisplayName = "";
             this.qsPriceStrategy.DisplayOnly = false;
             this.qsPriceStrategy.DtSrouce = null;
-            this.qsPriceStrategy.EditMode = ControlEditMode.ReadOnly;
+            this.qsPriceStrategy.EditMode = ControlEditMode.NoEdit;
             this.qsPriceStrategy.ErroCode = 0;
             this.qsPriceStrategy.ImeMode = ImeMode.Disable;
             this.qsPriceStrategy.IsChanged = false;
@@ -595,7 +597,7 @@ namespace QUADEDOR.Sal
             this.qsPriceStrategy.TableName = "";
             this.qsPriceStrategy.TabStop = false;
             this.qsPriceStrategy.ToolTip = "";
-            this.qsPriceStrategy.validType = ValidType.AllCharater;
+            this.qsPriceStrategy.validType = ValidType.DefaultValidate;
             this.cobCurType.Alias = "";
             this.cobCurType.BindingAndSetOriginalValue = false;
             this.cobCurType.CharacterCase = CharacterCasing.Normal;
@@ -605,10 +607,10 @@ namespace QUADEDOR.Sal
             this.cobCurType.ControlDataCol = "VCurType";
             this.cobCurType.ControlLabel = "VCurType";
             this.cobCurType.ControlValue = "";
-            this.cobCurType.DataType = DataType.VarChar;
+            this.cobCurType.DataType = DataType.String;
             this.cobCurType.DisplayOnly = false;
             this.cobCurType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobCurType.EditMode = ControlEditMode.ReadOnly;
+            this.cobCurType.EditMode = ControlEditMode.NoEdit;
             this.cobCurType.ErroCode = 0;
             this.cobCurType.IsChanged = false;
             this.cobCurType.LanguageColumn = "VCurType";
@@ -625,17 +627,17 @@ namespace QUADEDOR.Sal
             this.cobCurType.TabStop = false;
             this.cobCurType.TipID = 0;
             this.cobCurType.ToolTip = "";
-            this.cobCurType.validType = ValidType.AllCharater;
+            this.cobCurType.validType = ValidType.DefaultValidate;
             this.nuAmt.Alias = "";
             this.nuAmt.CharacterCase = CharacterCasing.Normal;
             this.nuAmt.ColName = "";
             this.nuAmt.ControlDataCol = "NAMT";
             this.nuAmt.ControlLabel = "NAMT";
             this.nuAmt.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nuAmt.DataType = DataType.VarChar;
+            this.nuAmt.DataType = DataType.String;
             this.nuAmt.DecimalPlaces = 2;
             this.nuAmt.DisplayOnly = false;
-            this.nuAmt.EditMode = ControlEditMode.ReadOnly;
+            this.nuAmt.EditMode = ControlEditMode.NoEdit;
             this.nuAmt.ErroCode = 0;
             this.nuAmt.IsChanged = false;
             this.nuAmt.LanguageColumn = "NAMT";
@@ -654,7 +656,7 @@ namespace QUADEDOR.Sal
             this.nuAmt.ThousandSeparator = false;
             this.nuAmt.TipID = 0;
             this.nuAmt.ToolTip = "";
-            this.nuAmt.validType = ValidType.Currency;
+            this.nuAmt.validType = ValidType.NumberValidate;
             this.txtOperator.Alias = "";
             this.txtOperator.CharacterCase = CharacterCasing.Normal;
             this.txtOperator.ColName = "";
@@ -666,9 +668,9 @@ namespace QUADEDOR.Sal
             this.txtOperator.cuteColor2 = SystemColors.ButtonFace;
             this.txtOperator.cuteTransparent1 = 0x40;
             this.txtOperator.cuteTransparent2 = 0x40;
-            this.txtOperator.DataType = DataType.VarChar;
+            this.txtOperator.DataType = DataType.String;
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = ControlEditMode.ReadOnly;
+            this.txtOperator.EditMode = ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.IsChanged = false;
             this.txtOperator.LanguageColumn = "NOperator";
@@ -687,7 +689,7 @@ namespace QUADEDOR.Sal
             this.txtOperator.TextBoxBackColor = Color.White;
             this.txtOperator.TipID = 0;
             this.txtOperator.ToolTip = "";
-            this.txtOperator.validType = ValidType.AllCharater;
+            this.txtOperator.validType = ValidType.DefaultValidate;
             this.txtVDate.Alias = "";
             this.txtVDate.CharacterCase = CharacterCasing.Normal;
             this.txtVDate.ColName = "";
@@ -699,9 +701,9 @@ namespace QUADEDOR.Sal
             this.txtVDate.cuteColor2 = SystemColors.ButtonFace;
             this.txtVDate.cuteTransparent1 = 0x40;
             this.txtVDate.cuteTransparent2 = 0x40;
-            this.txtVDate.DataType = DataType.VarChar;
+            this.txtVDate.DataType = DataType.String;
             this.txtVDate.DisplayOnly = false;
-            this.txtVDate.EditMode = ControlEditMode.ReadOnly;
+            this.txtVDate.EditMode = ControlEditMode.NoEdit;
             this.txtVDate.ErroCode = 0;
             this.txtVDate.IsChanged = false;
             this.txtVDate.LanguageColumn = "VDate";
@@ -720,7 +722,7 @@ namespace QUADEDOR.Sal
             this.txtVDate.TextBoxBackColor = Color.White;
             this.txtVDate.TipID = 0;
             this.txtVDate.ToolTip = "";
-            this.txtVDate.validType = ValidType.AllCharater;
+            this.txtVDate.validType = ValidType.DefaultValidate;
             this.txtRemark.Alias = "";
             this.txtRemark.CharacterCase = CharacterCasing.Normal;
             this.txtRemark.ColName = "";
@@ -732,9 +734,9 @@ namespace QUADEDOR.Sal
             this.txtRemark.cuteColor2 = SystemColors.ButtonFace;
             this.txtRemark.cuteTransparent1 = 0x40;
             this.txtRemark.cuteTransparent2 = 0x40;
-            this.txtRemark.DataType = DataType.VarChar;
+            this.txtRemark.DataType = DataType.String;
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = ControlEditMode.ReadOnly;
+            this.txtRemark.EditMode = ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.IsChanged = false;
             this.txtRemark.LanguageColumn = "VRemark";
@@ -753,17 +755,17 @@ namespace QUADEDOR.Sal
             this.txtRemark.TextBoxBackColor = Color.White;
             this.txtRemark.TipID = 0;
             this.txtRemark.ToolTip = "";
-            this.txtRemark.validType = ValidType.AllCharater;
+            this.txtRemark.validType = ValidType.DefaultValidate;
             this.nuTaxRate.Alias = "";
             this.nuTaxRate.CharacterCase = CharacterCasing.Normal;
             this.nuTaxRate.ColName = "";
             this.nuTaxRate.ControlDataCol = "NTaxRate";
             this.nuTaxRate.ControlLabel = "NTaxRate";
             this.nuTaxRate.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nuTaxRate.DataType = DataType.VarChar;
+            this.nuTaxRate.DataType = DataType.String;
             this.nuTaxRate.DecimalPlaces = 2;
             this.nuTaxRate.DisplayOnly = false;
-            this.nuTaxRate.EditMode = ControlEditMode.Editable;
+            this.nuTaxRate.EditMode = ControlEditMode.AnyEdit;
             this.nuTaxRate.ErroCode = 0;
             this.nuTaxRate.IsChanged = false;
             this.nuTaxRate.LanguageColumn = "NTaxRate";
@@ -781,7 +783,7 @@ namespace QUADEDOR.Sal
             this.nuTaxRate.ThousandSeparator = false;
             this.nuTaxRate.TipID = 0;
             this.nuTaxRate.ToolTip = "";
-            this.nuTaxRate.validType = ValidType.Currency;
+            this.nuTaxRate.validType = ValidType.NumberValidate;
             this.nuTaxRate.Visible = false;
             this.nuPrintTime.Alias = "";
             this.nuPrintTime.CharacterCase = CharacterCasing.Normal;
@@ -789,10 +791,10 @@ namespace QUADEDOR.Sal
             this.nuPrintTime.ControlDataCol = "NPrintTime";
             this.nuPrintTime.ControlLabel = "NPrintTime";
             this.nuPrintTime.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nuPrintTime.DataType = DataType.VarChar;
+            this.nuPrintTime.DataType = DataType.String;
             this.nuPrintTime.DecimalPlaces = 0;
             this.nuPrintTime.DisplayOnly = false;
-            this.nuPrintTime.EditMode = ControlEditMode.Editable;
+            this.nuPrintTime.EditMode = ControlEditMode.AnyEdit;
             this.nuPrintTime.ErroCode = 0;
             this.nuPrintTime.IsChanged = false;
             this.nuPrintTime.LanguageColumn = "NPrintTime";
@@ -810,7 +812,7 @@ namespace QUADEDOR.Sal
             this.nuPrintTime.ThousandSeparator = false;
             this.nuPrintTime.TipID = 0;
             this.nuPrintTime.ToolTip = "";
-            this.nuPrintTime.validType = ValidType.Currency;
+            this.nuPrintTime.validType = ValidType.NumberValidate;
             this.nuPrintTime.Visible = false;
             this.chkRepriceFlag.Alias = "";
             this.chkRepriceFlag.CharacterCase = CharacterCasing.Normal;
@@ -819,9 +821,9 @@ namespace QUADEDOR.Sal
             this.chkRepriceFlag.ControlDataCol = "VRePrice";
             this.chkRepriceFlag.ControlLabel = "VRePrice";
             this.chkRepriceFlag.ControlValue = "0";
-            this.chkRepriceFlag.DataType = DataType.VarChar;
+            this.chkRepriceFlag.DataType = DataType.String;
             this.chkRepriceFlag.DisplayOnly = false;
-            this.chkRepriceFlag.EditMode = ControlEditMode.Editable;
+            this.chkRepriceFlag.EditMode = ControlEditMode.AnyEdit;
             this.chkRepriceFlag.ErroCode = 0;
             this.chkRepriceFlag.IsChanged = false;
             this.chkRepriceFlag.LanguageColumn = "VRePrice";
@@ -836,7 +838,7 @@ namespace QUADEDOR.Sal
             this.chkRepriceFlag.TableName = "";
             this.chkRepriceFlag.TipID = -1;
             this.chkRepriceFlag.ToolTip = "";
-            this.chkRepriceFlag.validType = ValidType.AllCharater;
+            this.chkRepriceFlag.validType = ValidType.DefaultValidate;
             this.chkRepriceFlag.Visible = false;
             this.dtRepriceDate.Alias = "";
             this.dtRepriceDate.CharacterCase = CharacterCasing.Normal;
@@ -845,9 +847,9 @@ namespace QUADEDOR.Sal
             this.dtRepriceDate.ControlLabel = "DRePriceDate";
             this.dtRepriceDate.ControlValue = new DateTime(0x7d7, 7, 3, 0, 0, 0, 0);
             this.dtRepriceDate.CustomFormat = "";
-            this.dtRepriceDate.DataType = DataType.VarChar;
+            this.dtRepriceDate.DataType = DataType.String;
             this.dtRepriceDate.DisplayOnly = false;
-            this.dtRepriceDate.EditMode = ControlEditMode.Editable;
+            this.dtRepriceDate.EditMode = ControlEditMode.AnyEdit;
             this.dtRepriceDate.ErroCode = 0;
             this.dtRepriceDate.Format = DateTimePickerFormat.Long;
             this.dtRepriceDate.IsChanged = false;
@@ -864,7 +866,7 @@ namespace QUADEDOR.Sal
             this.dtRepriceDate.TableName = "";
             this.dtRepriceDate.TipID = 0;
             this.dtRepriceDate.ToolTip = "";
-            this.dtRepriceDate.validType = ValidType.DateTime;
+            this.dtRepriceDate.validType = ValidType.DateTimeValidate;
             this.dtRepriceDate.Visible = false;
             this.nuRepricePerson.Alias = "";
             this.nuRepricePerson.CharacterCase = CharacterCasing.Normal;
@@ -872,10 +874,10 @@ namespace QUADEDOR.Sal
             this.nuRepricePerson.ControlDataCol = "NRePricePerson";
             this.nuRepricePerson.ControlLabel = "NRePricePerson";
             this.nuRepricePerson.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nuRepricePerson.DataType = DataType.VarChar;
+            this.nuRepricePerson.DataType = DataType.String;
             this.nuRepricePerson.DecimalPlaces = 0;
             this.nuRepricePerson.DisplayOnly = false;
-            this.nuRepricePerson.EditMode = ControlEditMode.Editable;
+            this.nuRepricePerson.EditMode = ControlEditMode.AnyEdit;
             this.nuRepricePerson.ErroCode = 0;
             this.nuRepricePerson.IsChanged = false;
             this.nuRepricePerson.LanguageColumn = "NRePricePerson";
@@ -893,7 +895,7 @@ namespace QUADEDOR.Sal
             this.nuRepricePerson.ThousandSeparator = false;
             this.nuRepricePerson.TipID = 0;
             this.nuRepricePerson.ToolTip = "";
-            this.nuRepricePerson.validType = ValidType.Currency;
+            this.nuRepricePerson.validType = ValidType.NumberValidate;
             this.nuRepricePerson.Visible = false;
             this.txtReceiver.Alias = "";
             this.txtReceiver.CharacterCase = CharacterCasing.Normal;
@@ -906,9 +908,9 @@ namespace QUADEDOR.Sal
             this.txtReceiver.cuteColor2 = SystemColors.ButtonFace;
             this.txtReceiver.cuteTransparent1 = 0x40;
             this.txtReceiver.cuteTransparent2 = 0x40;
-            this.txtReceiver.DataType = DataType.VarChar;
+            this.txtReceiver.DataType = DataType.String;
             this.txtReceiver.DisplayOnly = false;
-            this.txtReceiver.EditMode = ControlEditMode.Editable;
+            this.txtReceiver.EditMode = ControlEditMode.AnyEdit;
             this.txtReceiver.ErroCode = 0;
             this.txtReceiver.IsChanged = false;
             this.txtReceiver.LanguageColumn = "VReceiver";
@@ -926,7 +928,7 @@ namespace QUADEDOR.Sal
             this.txtReceiver.TextBoxBackColor = Color.White;
             this.txtReceiver.TipID = 0;
             this.txtReceiver.ToolTip = "";
-            this.txtReceiver.validType = ValidType.AllCharater;
+            this.txtReceiver.validType = ValidType.DefaultValidate;
             this.txtReceiver.Visible = false;
             this.nuID.Alias = "";
             this.nuID.CharacterCase = CharacterCasing.Normal;
@@ -934,10 +936,10 @@ namespace QUADEDOR.Sal
             this.nuID.ControlDataCol = "ID";
             this.nuID.ControlLabel = "ID";
             this.nuID.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nuID.DataType = DataType.VarChar;
+            this.nuID.DataType = DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = ControlEditMode.Editable;
+            this.nuID.EditMode = ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -955,7 +957,7 @@ namespace QUADEDOR.Sal
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = ValidType.Currency;
+            this.nuID.validType = ValidType.NumberValidate;
             this.nuID.Visible = false;
             this.chkTConfirmFlag.Alias = "";
             this.chkTConfirmFlag.CharacterCase = CharacterCasing.Normal;
@@ -964,9 +966,9 @@ namespace QUADEDOR.Sal
             this.chkTConfirmFlag.ControlDataCol = "VTConfirmFlag";
             this.chkTConfirmFlag.ControlLabel = "储运结算确认标识";
             this.chkTConfirmFlag.ControlValue = "0";
-            this.chkTConfirmFlag.DataType = DataType.VarChar;
+            this.chkTConfirmFlag.DataType = DataType.String;
             this.chkTConfirmFlag.DisplayOnly = false;
-            this.chkTConfirmFlag.EditMode = ControlEditMode.ReadOnly;
+            this.chkTConfirmFlag.EditMode = ControlEditMode.NoEdit;
             this.chkTConfirmFlag.ErroCode = 0;
             this.chkTConfirmFlag.IsChanged = false;
             this.chkTConfirmFlag.LanguageColumn = "VTConfirmFlag";
@@ -982,7 +984,7 @@ namespace QUADEDOR.Sal
             this.chkTConfirmFlag.TabStop = false;
             this.chkTConfirmFlag.TipID = -1;
             this.chkTConfirmFlag.ToolTip = "";
-            this.chkTConfirmFlag.validType = ValidType.AllCharater;
+            this.chkTConfirmFlag.validType = ValidType.DefaultValidate;
             this.qsTranConfirmPerson.Alias = "";
             this.qsTranConfirmPerson.CharacterCase = CharacterCasing.Upper;
             this.qsTranConfirmPerson.ChildControlName = "none";
@@ -992,11 +994,11 @@ namespace QUADEDOR.Sal
             this.qsTranConfirmPerson.ControlDataCol = "NTranConfirmPerson|VTranConfirmPersonName|VTranConfirmPersonCode";
             this.qsTranConfirmPerson.ControlLabel = "储运确认人员代码";
             this.qsTranConfirmPerson.ControlValue = "";
-            this.qsTranConfirmPerson.DataType = DataType.VarChar;
+            this.qsTranConfirmPerson.DataType = DataType.String;
             this.qsTranConfirmPerson.DisplayName = "";
             this.qsTranConfirmPerson.DisplayOnly = false;
             this.qsTranConfirmPerson.DtSrouce = null;
-            this.qsTranConfirmPerson.EditMode = ControlEditMode.ReadOnly;
+            this.qsTranConfirmPerson.EditMode = ControlEditMode.NoEdit;
             this.qsTranConfirmPerson.ErroCode = 0;
             this.qsTranConfirmPerson.ImeMode = ImeMode.Disable;
             this.qsTranConfirmPerson.IsChanged = false;
@@ -1018,7 +1020,7 @@ namespace QUADEDOR.Sal
             this.qsTranConfirmPerson.TableName = "";
             this.qsTranConfirmPerson.TabStop = false;
             this.qsTranConfirmPerson.ToolTip = "";
-            this.qsTranConfirmPerson.validType = ValidType.AllCharater;
+            this.qsTranConfirmPerson.validType = ValidType.DefaultValidate;
             this.dtTranConfirmTime.Alias = "";
             this.dtTranConfirmTime.CharacterCase = CharacterCasing.Normal;
             this.dtTranConfirmTime.ColName = "";
@@ -1026,9 +1028,9 @@ namespace QUADEDOR.Sal
             this.dtTranConfirmTime.ControlLabel = "储运确认时间";
             this.dtTranConfirmTime.ControlValue = new DateTime(0x7d8, 6, 10, 0x12, 0x33, 0x16, 0x251);
             this.dtTranConfirmTime.CustomFormat = "";
-            this.dtTranConfirmTime.DataType = DataType.VarChar;
+            this.dtTranConfirmTime.DataType = DataType.String;
             this.dtTranConfirmTime.DisplayOnly = false;
-            this.dtTranConfirmTime.EditMode = ControlEditMode.ReadOnly;
+            this.dtTranConfirmTime.EditMode = ControlEditMode.NoEdit;
             this.dtTranConfirmTime.ErroCode = 0;
             this.dtTranConfirmTime.Format = DateTimePickerFormat.Long;
             this.dtTranConfirmTime.IsChanged = false;
@@ -1046,16 +1048,16 @@ namespace QUADEDOR.Sal
             this.dtTranConfirmTime.TabStop = false;
             this.dtTranConfirmTime.TipID = 0;
             this.dtTranConfirmTime.ToolTip = "";
-            this.dtTranConfirmTime.validType = ValidType.DateTime;
+            this.dtTranConfirmTime.validType = ValidType.DateTimeValidate;
             this.rdoTConfirmFlag.Alias = "";
             this.rdoTConfirmFlag.CharacterCase = CharacterCasing.Normal;
             this.rdoTConfirmFlag.ColName = "";
             this.rdoTConfirmFlag.ControlDataCol = "";
             this.rdoTConfirmFlag.ControlLabel = "";
             this.rdoTConfirmFlag.ControlValue = "0";
-            this.rdoTConfirmFlag.DataType = DataType.VarChar;
+            this.rdoTConfirmFlag.DataType = DataType.String;
             this.rdoTConfirmFlag.DisplayOnly = false;
-            this.rdoTConfirmFlag.EditMode = ControlEditMode.Editable;
+            this.rdoTConfirmFlag.EditMode = ControlEditMode.AnyEdit;
             this.rdoTConfirmFlag.ErroCode = 0;
             this.rdoTConfirmFlag.IsChanged = false;
             this.rdoTConfirmFlag.ItemLanguagecode1 = "Confirmed";
@@ -1076,7 +1078,7 @@ namespace QUADEDOR.Sal
             this.rdoTConfirmFlag.TableName = "";
             this.rdoTConfirmFlag.TipID = 0;
             this.rdoTConfirmFlag.ToolTip = "";
-            this.rdoTConfirmFlag.validType = ValidType.AllCharater;
+            this.rdoTConfirmFlag.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x318, 0x23d);
@@ -1102,7 +1104,7 @@ namespace QUADEDOR.Sal
         private void PrintSettlementBill()
         {
             // Printing is refused while the base form is in Browse or ChildBrowse state.
-            if ((SOLRIFEN.UI.UserControls.ContainerState.Browse == base.CurrentRowState) || (SOLRIFEN.UI.UserControls.ContainerState.ChildBrowse == base.CurrentRowState))
+            if ((SOLRIFEN.UI.UserControls.ContainerState.NotModify == base.CurrentRowState) || (SOLRIFEN.UI.UserControls.ContainerState.NotModify == base.CurrentRowState))
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -1191,7 +1193,7 @@ namespace QUADEDOR.Sal
             // The data source names must match the dataset names defined in
             // PurSettlementBill.rdlc, or the report cannot bind its data.
             Microsoft.Reporting.WinForms.ReportDataSource[] sources1 = new Microsoft.Reporting.WinForms.ReportDataSource[] { new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SalPurSettlementSVCProxy_PurSettlementBillDC", purSetBillList), new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SalPurSettlementSVCProxy_PurSettlementBillDetailDC", purSetBillDList), new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Sal_ReportPurSettlementBill", reportPurBillList) };
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint print = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(reportPath, sources1);
+            SOLRIFEN.UI.Global.ReportPrint print = new SOLRIFEN.UI.Global.ReportPrint(reportPath, sources1);
             try
             {
                 try
@@ -1487,10 +1489,10 @@ namespace QUADEDOR.Sal
         {
             if (this.tabControl1.SelectedIndex == 0)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.Exit.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Check.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.ViewDetail.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.ShowReport.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Preview.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 base.ChangeToolStripButtonVisible("SettlementAffirm", true);
                 base.ChangeToolStripButtonVisible("SettlementAffirmCancel", true);
@@ -1500,8 +1502,8 @@ namespace QUADEDOR.Sal
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Check.ToString(), false);
                 base.ChangeToolStripButtonVisible(ToolButton.ViewDetail.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.Exit.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.ShowReport.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Preview.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
                 base.ChangeToolStripButtonVisible("SettlementAffirm", false);
                 base.ChangeToolStripButtonVisible("SettlementAffirmCancel", false);

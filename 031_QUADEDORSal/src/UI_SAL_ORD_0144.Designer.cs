@@ -223,7 +223,7 @@ namespace QUADEDOR.Sal
             this.cob_saleArea.ControlLabel = "销售域@";
             this.cob_saleArea.DisplayOnly = false;
             this.cob_saleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_saleArea.ErroCode = 0;
             this.cob_saleArea.LabelWidth = 80;
             this.cob_saleArea.LanguageColumn = "VSaleArea";
@@ -247,7 +247,7 @@ namespace QUADEDOR.Sal
             this.cob_finishState.ControlLabel = "结算单状态@";
             this.cob_finishState.DisplayOnly = false;
             this.cob_finishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_finishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_finishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_finishState.ErroCode = 0;
             this.cob_finishState.LabelWidth = 80;
             this.cob_finishState.LanguageColumn = "VFinishState";
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
             this.txt_billNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_billNo.ControlLabel = "结算单号@";
             this.txt_billNo.DisplayOnly = false;
-            this.txt_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txt_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_billNo.ErroCode = 0;
             this.txt_billNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_billNo.LabelWidth = 80;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Sal
             this.txt_billNo1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_billNo1.ControlLabel = "结算单编号@";
             this.txt_billNo1.DisplayOnly = false;
-            this.txt_billNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txt_billNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_billNo1.ErroCode = 0;
             this.txt_billNo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_billNo1.LabelWidth = 80;
@@ -319,7 +319,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer.ControlDataCol = "nDealerID|vDealerDesc|VDealer";
             this.qs_dealer.ControlLabel = "经销商@";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.cob_creditAcct.ControlLabel = "信用账户@";
             this.cob_creditAcct.DisplayOnly = false;
             this.cob_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_creditAcct.ErroCode = 0;
             this.cob_creditAcct.LabelWidth = 100;
             this.cob_creditAcct.LanguageColumn = "VCreditAcct";
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.cob_finishState1.ControlLabel = "结算单状态@";
             this.cob_finishState1.DisplayOnly = false;
             this.cob_finishState1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_finishState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_finishState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_finishState1.ErroCode = 0;
             this.cob_finishState1.LabelWidth = 100;
             this.cob_finishState1.LanguageColumn = "VFinishState";
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.nu_profit.ControlLabel = "返利@";
             this.nu_profit.DecimalPlaces = 2;
             this.nu_profit.DisplayOnly = false;
-            this.nu_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nu_profit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nu_profit.ErroCode = 0;
             this.nu_profit.LabelWidth = 45;
             this.nu_profit.LanguageColumn = "NProfit";
@@ -409,7 +409,7 @@ namespace QUADEDOR.Sal
             this.nu_profit.TabStop = false;
             this.nu_profit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nu_profit.ThousandSeparator = false;
-            this.nu_profit.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nu_profit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl1
             // 
@@ -418,7 +418,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl1.ControlLabel = "金额@";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 50;
             this.numericUpDownControl1.LanguageColumn = "NAMT";
@@ -433,7 +433,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl1.TabStop = false;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl2
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl2.ControlLabel = "实结金额@";
             this.numericUpDownControl2.DecimalPlaces = 2;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 75;
             this.numericUpDownControl2.LanguageColumn = "NFactAmt";
@@ -457,7 +457,7 @@ namespace QUADEDOR.Sal
             this.numericUpDownControl2.TabStop = false;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_operate
             // 
@@ -465,7 +465,7 @@ namespace QUADEDOR.Sal
             this.dt_operate.ControlDataCol = "DOperateTime";
             this.dt_operate.ControlLabel = "操作日期@";
             this.dt_operate.DisplayOnly = false;
-            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operate.ErroCode = 0;
             this.dt_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -480,7 +480,7 @@ namespace QUADEDOR.Sal
             this.dt_operate.Size = new System.Drawing.Size(212, 27);
             this.dt_operate.TabIndex = 8;
             this.dt_operate.TabStop = false;
-            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_operator
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.Sal
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员@";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -516,7 +516,7 @@ namespace QUADEDOR.Sal
             this.txt_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_memo.ControlLabel = "备注@";
             this.txt_memo.DisplayOnly = false;
-            this.txt_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txt_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_memo.ErroCode = 0;
             this.txt_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_memo.LabelWidth = 80;
@@ -541,7 +541,7 @@ namespace QUADEDOR.Sal
             this.txt_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_id.ControlLabel = "id";
             this.txt_id.DisplayOnly = false;
-            this.txt_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txt_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_id.ErroCode = 0;
             this.txt_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_id.LabelWidth = 100;
@@ -566,7 +566,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ControlDataCol = "DTstamp";
             this.dt_stamp.ControlLabel = "dtStamp";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -580,7 +580,7 @@ namespace QUADEDOR.Sal
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(232, 27);
             this.dt_stamp.TabIndex = 12;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // cob_currType
@@ -593,7 +593,7 @@ namespace QUADEDOR.Sal
             this.cob_currType.ControlLabel = "币符@";
             this.cob_currType.DisplayOnly = false;
             this.cob_currType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_currType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_currType.ErroCode = 0;
             this.cob_currType.LabelWidth = 100;
             this.cob_currType.LanguageColumn = "vCurType";
@@ -618,7 +618,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "销售总部";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 100;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -643,7 +643,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice2.ControlLabel = "销售总部";
             this.cob_NSaleOffice2.DisplayOnly = false;
             this.cob_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice2.ErroCode = 0;
             this.cob_NSaleOffice2.LabelWidth = 100;
             this.cob_NSaleOffice2.LanguageColumn = "NSaleOffice";
@@ -667,7 +667,7 @@ namespace QUADEDOR.Sal
             this.cob_saleArea1.ControlLabel = "销售域";
             this.cob_saleArea1.DisplayOnly = false;
             this.cob_saleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_saleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_saleArea1.ErroCode = 0;
             this.cob_saleArea1.LabelWidth = 80;
             this.cob_saleArea1.LanguageColumn = "VSaleArea";
@@ -688,7 +688,7 @@ namespace QUADEDOR.Sal
             this.qs_dealerQ.ControlDataCol = "|";
             this.qs_dealerQ.ControlLabel = "经销商@";
             this.qs_dealerQ.DisplayOnly = false;
-            this.qs_dealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_dealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealerQ.ErroCode = 0;
             this.qs_dealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerQ.IsShowError = true;
@@ -714,7 +714,7 @@ namespace QUADEDOR.Sal
             this.qsOrganization.ControlDataCol = "|";
             this.qsOrganization.ControlLabel = "组织机构@";
             this.qsOrganization.DisplayOnly = false;
-            this.qsOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganization.ErroCode = 0;
             this.qsOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganization.IsShowError = true;
@@ -740,7 +740,7 @@ namespace QUADEDOR.Sal
             this.txtVFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinanceNO.ControlLabel = "融资编号1";
             this.txtVFinanceNO.DisplayOnly = false;
-            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinanceNO.ErroCode = 0;
             this.txtVFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinanceNO.LabelWidth = 100;
@@ -769,7 +769,7 @@ namespace QUADEDOR.Sal
             this.cob_orderType.ControlLabel = "订单类型@";
             this.cob_orderType.DisplayOnly = false;
             this.cob_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cob_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_orderType.ErroCode = 0;
             this.cob_orderType.LabelWidth = 80;
             this.cob_orderType.LanguageColumn = "VOrderType";
@@ -793,7 +793,7 @@ namespace QUADEDOR.Sal
             this.cobVPROPERTY.ControlLabel = "代销类型";
             this.cobVPROPERTY.DisplayOnly = false;
             this.cobVPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPROPERTY.ErroCode = 0;
             this.cobVPROPERTY.LabelWidth = 100;
             this.cobVPROPERTY.LanguageColumn = "";
@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
             this.cobVPROPERTYQ.ControlLabel = "代销类型";
             this.cobVPROPERTYQ.DisplayOnly = false;
             this.cobVPROPERTYQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPROPERTYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVPROPERTYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPROPERTYQ.ErroCode = 0;
             this.cobVPROPERTYQ.LabelWidth = 100;
             this.cobVPROPERTYQ.LanguageColumn = "";

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Enumeration;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
@@ -24,6 +23,8 @@ using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using SalInvoiceSVCProxy = QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Sal
@@ -174,11 +175,11 @@ namespace QUADEDOR.Sal
 
             // Changing the maintain office rebinds the dealer list only for roles that can pick
             // dealers. HQ roles reset the dealer to their own organization each time.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaCenter || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supply)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaCenter || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
             {
                 qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_NSaleOffice2.ControlValueDecimal.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
@@ -221,7 +222,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.SubDelete, ToolButton.Save,
-                ToolButton.CenterStockIn, ToolButton.Retrieve, ToolButton.Print, ToolButton.Preview, ToolButton.Panel, ToolButton.Loggings };
+                ToolButton.CenterStockIn, ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Panel, ToolButton.ModifyLog };
             SelfDefineButtons = new string[][] { new string[] { "SubAdd" } };
         }
 
@@ -234,17 +235,17 @@ namespace QUADEDOR.Sal
                 case ToolButton.Add: flage = AddInit(); break; //工具条的"新增"按钮
                 case ToolButton.Delete: flage = Do_Delete(); break; //工具条的"删除数据"按钮
                 case ToolButton.SubDelete: flage = Do_SubDelete(); break; //工具条的"删除子单"按钮
-                case ToolButton.Retrieve: flage = RetrieveData(); break; //工具条的"查询"按钮
+                case ToolButton.Refresh: flage = RetrieveData(); break; //工具条的"查询"按钮
                 // Header and lines are saved in that order when both are dirty. The result of the
                 // line save overwrites the header result, so a header failure is not reported if
                 // the line save then succeeds.
                 case ToolButton.Save:
                     //工具条的"保存"按钮
-                    if (CurrentRowState == ContainerState.AddState || CurrentRowState == ContainerState.ModifyState)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         flage = Do_SaveMaster();
                     }
-                    if (SlaveryRowState == ContainerState.AddState || SlaveryRowState == ContainerState.ModifyState)
+                    if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         flage = Do_SaveDetail();
                     }
@@ -310,7 +311,7 @@ namespace QUADEDOR.Sal
         {
             // Workflow actions are refused while the header or lines have unsaved edits, because
             // the bill would be submitted from server data that the screen does not match.
-            if (CurrentRowState == ContainerState.AddState || CurrentRowState == ContainerState.ModifyState || SlaveryRowState == ContainerState.AddState || SlaveryRowState == ContainerState.ModifyState)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");//在保存主子档信息后执行该操作,请确认是否保存?
                 workFlowBar.NeedContinue = false;
@@ -906,7 +907,7 @@ namespace QUADEDOR.Sal
             bool flage = true;
             // Lines can only be added to a header that has been saved, because the service needs
             // the bill ID.
-            if (this.CurrentRowState == ContainerState.AddState || this.CurrentRowState == ContainerState.ModifyState)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10428");//保存主档后才能进行新增子档的操作
                 flage = false;
@@ -1544,7 +1545,7 @@ namespace QUADEDOR.Sal
                     qs_DealerTextChanged();
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 OrgId = personOrgDealer.NOrgID;
@@ -1557,7 +1558,7 @@ namespace QUADEDOR.Sal
                 qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
                 qs_dealerQ.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaCenter || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supply)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaCenter || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
             {
                 OrgId = RunTimeInformation.CompanyId;
                 cob_NSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);//销售总部
@@ -1784,7 +1785,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private decimal GetProfitBalance(string vAcctClass, decimal nOldProfit)
         {
-            string vStartDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year).ToString("yyyy\\/MM\\/dd");
+            string vStartDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin).ToString("yyyy\\/MM\\/dd");
             string vEndDate = GlobalClass.GetSysDate().ToString("yyyy\\/MM\\/dd");
             string nDealerid = qs_dealer.ControlValueDecimal.ToString();
             string[] para1 = { vStartDate, vEndDate, vAcctClass, "%", "2", nDealerid, "0", "1", RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "0" };

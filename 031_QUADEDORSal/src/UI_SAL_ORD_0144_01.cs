@@ -1,3 +1,4 @@
+using QUADEDOR.Proxy;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -6,15 +7,15 @@ using System.Drawing;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.SaleMasterDataService;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
 
-using QUADEDOR.Proxy.SalInvoiceService;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -108,7 +109,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Button_CheckAll, ToolButton.Button_UnCheckAll,ToolButton.Button_Retrieve, ToolButton.Button_Close };
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll,ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
 
@@ -118,13 +119,13 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.Button_CheckAll:
+                case ToolButton.CheckAll:
                     ret = DoCheckAll();
                     break;
-                case ToolButton.Button_UnCheckAll:
+                case ToolButton.UncheckAll:
                     ret = DoUnCheckAll();
                     break;
-                case ToolButton.Button_Retrieve:
+                case ToolButton.Refresh:
                     break;
                 default:
                     // 91 is taken to be the index of the self-defined "Confirm" button from

@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
             this.qs_NPropertyWHID.ControlDataCol = "NPropertyWHID|VWHName|VWHCode";
             this.qs_NPropertyWHID.ControlLabel = "产权库";
             this.qs_NPropertyWHID.DisplayOnly = false;
-            this.qs_NPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_NPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NPropertyWHID.ErroCode = 0;
             this.qs_NPropertyWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPropertyWHID.IsShowError = true;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.qs_NPropertyWHID.Size = new System.Drawing.Size(296, 27);
             this.qs_NPropertyWHID.SubordinateLength = 140;
             this.qs_NPropertyWHID.TabIndex = 1;
-            this.qs_NPropertyWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_NPropertyWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_VWHCode
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
             this.tb_VWHCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VWHCode.ControlLabel = "产权库代码";
             this.tb_VWHCode.DisplayOnly = false;
-            this.tb_VWHCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VWHCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VWHCode.Enabled = false;
             this.tb_VWHCode.ErroCode = 0;
             this.tb_VWHCode.ForceLengthLimit = false;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.tb_VWHName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VWHName.ControlLabel = "销售资源库名称";
             this.tb_VWHName.DisplayOnly = false;
-            this.tb_VWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VWHName.Enabled = false;
             this.tb_VWHName.ErroCode = 0;
             this.tb_VWHName.ForceLengthLimit = false;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.tb_NProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_NProductId.ControlLabel = "产品ID";
             this.tb_NProductId.DisplayOnly = false;
-            this.tb_NProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NProductId.Enabled = false;
             this.tb_NProductId.ErroCode = 0;
             this.tb_NProductId.ForceLengthLimit = false;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.tb_NInventory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_NInventory.ControlLabel = "库存数量";
             this.tb_NInventory.DisplayOnly = false;
-            this.tb_NInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NInventory.Enabled = false;
             this.tb_NInventory.ErroCode = 0;
             this.tb_NInventory.ForceLengthLimit = false;
@@ -316,7 +316,7 @@ namespace QUADEDOR.Sal
             this.tb_NInit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_NInit.ControlLabel = "期初库存";
             this.tb_NInit.DisplayOnly = false;
-            this.tb_NInit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NInit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NInit.Enabled = false;
             this.tb_NInit.ErroCode = 0;
             this.tb_NInit.ForceLengthLimit = false;
@@ -345,7 +345,7 @@ namespace QUADEDOR.Sal
             this.tb_NAssign.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_NAssign.ControlLabel = "已分配数量";
             this.tb_NAssign.DisplayOnly = false;
-            this.tb_NAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NAssign.Enabled = false;
             this.tb_NAssign.ErroCode = 0;
             this.tb_NAssign.ForceLengthLimit = false;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Sal
             this.tb_VVehicleAttr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VVehicleAttr.ControlLabel = "车辆属性";
             this.tb_VVehicleAttr.DisplayOnly = false;
-            this.tb_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VVehicleAttr.Enabled = false;
             this.tb_VVehicleAttr.ErroCode = 0;
             this.tb_VVehicleAttr.ForceLengthLimit = false;
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
             this.tb_VVehicleAttrText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VVehicleAttrText.ControlLabel = "车辆属性说明";
             this.tb_VVehicleAttrText.DisplayOnly = false;
-            this.tb_VVehicleAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VVehicleAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VVehicleAttrText.Enabled = false;
             this.tb_VVehicleAttrText.ErroCode = 0;
             this.tb_VVehicleAttrText.ForceLengthLimit = false;
@@ -430,7 +430,7 @@ namespace QUADEDOR.Sal
             this.tb_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VRemark.ControlLabel = "备注";
             this.tb_VRemark.DisplayOnly = false;
-            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VRemark.ErroCode = 0;
             this.tb_VRemark.ForceLengthLimit = false;
             this.tb_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -457,7 +457,7 @@ namespace QUADEDOR.Sal
             this.tb_VSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VSalType.ControlLabel = "销售车型";
             this.tb_VSalType.DisplayOnly = false;
-            this.tb_VSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VSalType.Enabled = false;
             this.tb_VSalType.ErroCode = 0;
             this.tb_VSalType.ForceLengthLimit = false;
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.tb_VColorText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VColorText.ControlLabel = "颜色";
             this.tb_VColorText.DisplayOnly = false;
-            this.tb_VColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VColorText.Enabled = false;
             this.tb_VColorText.ErroCode = 0;
             this.tb_VColorText.ForceLengthLimit = false;
@@ -513,7 +513,7 @@ namespace QUADEDOR.Sal
             this.tb_NPropertyWHID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_NPropertyWHID.ControlLabel = "产权库ID";
             this.tb_NPropertyWHID.DisplayOnly = false;
-            this.tb_NPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NPropertyWHID.Enabled = false;
             this.tb_NPropertyWHID.ErroCode = 0;
             this.tb_NPropertyWHID.ForceLengthLimit = false;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Sal
             this.numNLocked.ControlLabel = "锁定数量";
             this.numNLocked.DecimalPlaces = 0;
             this.numNLocked.DisplayOnly = false;
-            this.numNLocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNLocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNLocked.ErroCode = 0;
             this.numNLocked.LabelWidth = 80;
             this.numNLocked.LanguageColumn = "NLocked";
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
             this.numNLocked.TabIndex = 6;
             this.numNLocked.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLocked.ThousandSeparator = false;
-            this.numNLocked.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNLocked.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVehicletype
             // 
@@ -573,7 +573,7 @@ namespace QUADEDOR.Sal
             this.qsVehicletype.ControlDataCol = "NPropertyWHID|VWHName|VWHCode";
             this.qsVehicletype.ControlLabel = "车辆型号";
             this.qsVehicletype.DisplayOnly = false;
-            this.qsVehicletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVehicletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicletype.ErroCode = 0;
             this.qsVehicletype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicletype.IsShowError = true;
@@ -588,7 +588,7 @@ namespace QUADEDOR.Sal
             this.qsVehicletype.Size = new System.Drawing.Size(316, 27);
             this.qsVehicletype.SubordinateLength = 160;
             this.qsVehicletype.TabIndex = 2;
-            this.qsVehicletype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVehicletype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_usable
             // 
@@ -597,7 +597,7 @@ namespace QUADEDOR.Sal
             this.tb_usable.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_usable.ControlLabel = "NUseble";
             this.tb_usable.DisplayOnly = false;
-            this.tb_usable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_usable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_usable.ErroCode = 0;
             this.tb_usable.ForceLengthLimit = false;
             this.tb_usable.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Sal
             this.qsNSalType.ControlDataCol = "|";
             this.qsNSalType.ControlLabel = "userLabel1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -649,7 +649,7 @@ namespace QUADEDOR.Sal
             this.qsNColor.ControlDataCol = "|";
             this.qsNColor.ControlLabel = "userLabel1";
             this.qsNColor.DisplayOnly = false;
-            this.qsNColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNColor.ErroCode = 0;
             this.qsNColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNColor.IsShowError = true;

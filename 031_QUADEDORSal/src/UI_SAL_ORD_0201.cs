@@ -6,12 +6,12 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Resources;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.InvResourceSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey;
 
 
 namespace QUADEDOR.Sal
@@ -35,7 +35,7 @@ namespace QUADEDOR.Sal
             : base()
         {
             InitializeComponent();
-            this.SelectedStyle = STStyle.SingleTable;
+            this.SelectedStyle = STStyle.STDP;
 
         }
 
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Print, ToolButton.Exit, ToolButton.Retrieve };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Print, ToolButton.Close, ToolButton.Refresh };
             string[][] strs = new string[5][];
             strs[0] = new string[] { 
             "HideEmptyRows"
@@ -346,7 +346,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.GetPropertyWHAcctList();
                     break;
                 case ToolButton.Save:

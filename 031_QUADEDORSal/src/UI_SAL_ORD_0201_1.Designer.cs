@@ -79,7 +79,7 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons =  new SOLRIFEN.UI.Common.ToolButton[] { 
              SOLRIFEN.UI.Common.ToolButton.Refresh,
-             SOLRIFEN.UI.Common.ToolButton.Quit
+             SOLRIFEN.UI.Common.ToolButton.Close
             }; 
             this.SelfDefineButtons = new string[][] { 
              new string[]{"SelectAll"},
@@ -94,7 +94,7 @@ namespace QUADEDOR.Sal
                 case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     GetProductList();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.Quit:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 default:
                     if (itemIndex == 91)

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.DataGridUtils;
 namespace QUADEDOR.Sal
 {
     [Title("")]
@@ -38,7 +37,7 @@ namespace QUADEDOR.Sal
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.Exit,
+                SOLRIFEN.UI.Common.ToolButton.Close,
             };
         }
 

@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.qsPlanWHQ.ControlDataCol = "|";
             this.qsPlanWHQ.ControlLabel = "PlanWH";
             this.qsPlanWHQ.DisplayOnly = false;
-            this.qsPlanWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.qsPlanWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPlanWHQ.ErroCode = 0;
             this.qsPlanWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPlanWHQ.IsShowError = true;
@@ -220,7 +220,7 @@ namespace QUADEDOR.Sal
             this.qsPlanWHQ.Size = new System.Drawing.Size(146, 27);
             this.qsPlanWHQ.SubordinateLength = 20;
             this.qsPlanWHQ.TabIndex = 5;
-            this.qsPlanWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsPlanWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsPlanWHQ.Visible = false;
             // 
             // qsPlanWHM
@@ -230,7 +230,7 @@ namespace QUADEDOR.Sal
             this.qsPlanWHM.ControlDataCol = "NPlanWH|VPlanName|VPlanWH";
             this.qsPlanWHM.ControlLabel = "planWHmain";
             this.qsPlanWHM.DisplayOnly = true;
-            this.qsPlanWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.qsPlanWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPlanWHM.Enabled = false;
             this.qsPlanWHM.ErroCode = 0;
             this.qsPlanWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -247,7 +247,7 @@ namespace QUADEDOR.Sal
             this.qsPlanWHM.Size = new System.Drawing.Size(146, 27);
             this.qsPlanWHM.SubordinateLength = 20;
             this.qsPlanWHM.TabIndex = 10;
-            this.qsPlanWHM.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsPlanWHM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsPlanWHM.Visible = false;
             // 
             // txtVehicleType
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleType.ControlLabel = "VSalType";
             this.txtVehicleType.DisplayOnly = true;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleType.LabelWidth = 100;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.txtColor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtColor.ControlLabel = "Color";
             this.txtColor.DisplayOnly = true;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColor.ErroCode = 0;
             this.txtColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtColor.LabelWidth = 100;
@@ -307,7 +307,7 @@ namespace QUADEDOR.Sal
             this.nuInv.ControlLabel = "NInv";
             this.nuInv.DecimalPlaces = 0;
             this.nuInv.DisplayOnly = true;
-            this.nuInv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuInv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuInv.Enabled = false;
             this.nuInv.ErroCode = 0;
             this.nuInv.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.Sal
             this.nuInv.TabIndex = 20;
             this.nuInv.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuInv.ThousandSeparator = false;
-            this.nuInv.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuInv.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuLocked
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.nuLocked.ControlLabel = "NLocked";
             this.nuLocked.DecimalPlaces = 0;
             this.nuLocked.DisplayOnly = true;
-            this.nuLocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuLocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuLocked.Enabled = false;
             this.nuLocked.ErroCode = 0;
             this.nuLocked.LabelWidth = 100;
@@ -362,7 +362,7 @@ namespace QUADEDOR.Sal
             this.nuLocked.TabIndex = 28;
             this.nuLocked.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuLocked.ThousandSeparator = false;
-            this.nuLocked.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuLocked.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuAssign
             // 
@@ -371,7 +371,7 @@ namespace QUADEDOR.Sal
             this.nuAssign.ControlLabel = "NAssign";
             this.nuAssign.DecimalPlaces = 0;
             this.nuAssign.DisplayOnly = true;
-            this.nuAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuAssign.Enabled = false;
             this.nuAssign.ErroCode = 0;
             this.nuAssign.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.nuAssign.TabIndex = 25;
             this.nuAssign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuAssign.ThousandSeparator = false;
-            this.nuAssign.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuAssign.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuRemain
             // 
@@ -403,7 +403,7 @@ namespace QUADEDOR.Sal
             this.nuRemain.ControlLabel = "NRemain";
             this.nuRemain.DecimalPlaces = 0;
             this.nuRemain.DisplayOnly = false;
-            this.nuRemain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuRemain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuRemain.Enabled = false;
             this.nuRemain.ErroCode = 0;
             this.nuRemain.LabelWidth = 100;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Sal
             this.nuRemain.TabIndex = 15;
             this.nuRemain.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuRemain.ThousandSeparator = false;
-            this.nuRemain.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuRemain.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuRemain.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.nuRemain_NumericUpdownValuechanged);
             // 
             // nuRelease
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
             this.nuRelease.ControlLabel = "NRelease";
             this.nuRelease.DecimalPlaces = 0;
             this.nuRelease.DisplayOnly = false;
-            this.nuRelease.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuRelease.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuRelease.ErroCode = 0;
             this.nuRelease.LabelWidth = 100;
             this.nuRelease.LanguageColumn = "NRelease";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
             this.nuRelease.TabIndex = 7;
             this.nuRelease.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuRelease.ThousandSeparator = false;
-            this.nuRelease.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuRelease.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuRelease.NumericKeyUp += new System.Windows.Forms.KeyEventHandler(this.nuRelease_NumericKeyUp);
             this.nuRelease.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.nuRelease_NumericUpdownValuechanged);
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.rtxtRemark.ControlDataCol = "";
             this.rtxtRemark.ControlLabel = "VRemark";
             this.rtxtRemark.DisplayOnly = false;
-            this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtRemark.ErroCode = 0;
             this.rtxtRemark.ForceLengthLimit = false;
             this.rtxtRemark.LabelWidth = 100;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Sal
             this.rtxtRemark.SelectionStart = 0;
             this.rtxtRemark.Size = new System.Drawing.Size(725, 27);
             this.rtxtRemark.TabIndex = 18;
-            this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxtRemark.Visible = false;
             // 
             // nuPlanWHID
@@ -491,7 +491,7 @@ namespace QUADEDOR.Sal
             this.nuPlanWHID.ControlLabel = "NPlanWH";
             this.nuPlanWHID.DecimalPlaces = 0;
             this.nuPlanWHID.DisplayOnly = false;
-            this.nuPlanWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuPlanWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuPlanWHID.ErroCode = 0;
             this.nuPlanWHID.LabelWidth = 100;
             this.nuPlanWHID.LanguageColumn = "";
@@ -513,7 +513,7 @@ namespace QUADEDOR.Sal
             this.nuPlanWHID.TabIndex = 800;
             this.nuPlanWHID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuPlanWHID.ThousandSeparator = false;
-            this.nuPlanWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuPlanWHID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuPlanWHID.Visible = false;
             // 
             // nuProductID
@@ -523,7 +523,7 @@ namespace QUADEDOR.Sal
             this.nuProductID.ControlLabel = "NProductId";
             this.nuProductID.DecimalPlaces = 0;
             this.nuProductID.DisplayOnly = false;
-            this.nuProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nuProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuProductID.ErroCode = 0;
             this.nuProductID.LabelWidth = 100;
             this.nuProductID.LanguageColumn = "";
@@ -545,7 +545,7 @@ namespace QUADEDOR.Sal
             this.nuProductID.TabIndex = 801;
             this.nuProductID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuProductID.ThousandSeparator = false;
-            this.nuProductID.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nuProductID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuProductID.Visible = false;
             // 
             // qsVehicleType
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.qsVehicleType.ControlDataCol = "VVehicleType||VVehicleType";
             this.qsVehicleType.ControlLabel = "VVehicleType";
             this.qsVehicleType.DisplayOnly = false;
-            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleType.ErroCode = 0;
             this.qsVehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleType.IsShowError = true;
@@ -571,7 +571,7 @@ namespace QUADEDOR.Sal
             this.qsVehicleType.Size = new System.Drawing.Size(286, 27);
             this.qsVehicleType.SubordinateLength = 120;
             this.qsVehicleType.TabIndex = 10;
-            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrand
             // 
@@ -580,7 +580,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.ControlDataCol = "VBrandCode|VBrandText|VBrandCode";
             this.qsBrand.ControlLabel = "Brand";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -596,7 +596,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.Size = new System.Drawing.Size(286, 27);
             this.qsBrand.SubordinateLength = 120;
             this.qsBrand.TabIndex = 101;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEmission
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.Sal
             this.qsEmission.ControlDataCol = "VEmission|VEmissionText|VEmission";
             this.qsEmission.ControlLabel = "Emission";
             this.qsEmission.DisplayOnly = false;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsShowError = true;
@@ -621,7 +621,7 @@ namespace QUADEDOR.Sal
             this.qsEmission.Size = new System.Drawing.Size(286, 27);
             this.qsEmission.SubordinateLength = 120;
             this.qsEmission.TabIndex = 101;
-            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaleType
             // 
@@ -630,7 +630,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.ControlDataCol = "VSalType|VSalTypeText|VSalType";
             this.qsSaleType.ControlLabel = "SaleType";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -646,7 +646,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.Size = new System.Drawing.Size(286, 27);
             this.qsSaleType.SubordinateLength = 120;
             this.qsSaleType.TabIndex = 101;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nRemainLim
             // 
@@ -655,7 +655,7 @@ namespace QUADEDOR.Sal
             this.nRemainLim.ControlLabel = "nRemainLim";
             this.nRemainLim.DecimalPlaces = 0;
             this.nRemainLim.DisplayOnly = false;
-            this.nRemainLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nRemainLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nRemainLim.ErroCode = 0;
             this.nRemainLim.LabelWidth = 100;
             this.nRemainLim.LanguageColumn = "NRemainLim";
@@ -677,7 +677,7 @@ namespace QUADEDOR.Sal
             this.nRemainLim.TabIndex = 15;
             this.nRemainLim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nRemainLim.ThousandSeparator = false;
-            this.nRemainLim.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nRemainLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nRemainLim.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.nuRemain_NumericUpdownValuechanged);
             // 
             // NReleaseLim
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             this.NReleaseLim.ControlLabel = "NReleaseLim";
             this.NReleaseLim.DecimalPlaces = 0;
             this.NReleaseLim.DisplayOnly = false;
-            this.NReleaseLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.NReleaseLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NReleaseLim.ErroCode = 0;
             this.NReleaseLim.LabelWidth = 100;
             this.NReleaseLim.LanguageColumn = "NReleaseLim";
@@ -709,7 +709,7 @@ namespace QUADEDOR.Sal
             this.NReleaseLim.TabIndex = 7;
             this.NReleaseLim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NReleaseLim.ThousandSeparator = false;
-            this.NReleaseLim.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.NReleaseLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dateTimeControl1
             // 
@@ -717,7 +717,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlDataCol = "DTstamp";
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -731,7 +731,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 802;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // nAvalible
@@ -741,7 +741,7 @@ namespace QUADEDOR.Sal
             this.nAvalible.ControlLabel = "nAvalible";
             this.nAvalible.DecimalPlaces = 0;
             this.nAvalible.DisplayOnly = true;
-            this.nAvalible.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.nAvalible.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nAvalible.Enabled = false;
             this.nAvalible.ErroCode = 0;
             this.nAvalible.LabelWidth = 100;
@@ -764,7 +764,7 @@ namespace QUADEDOR.Sal
             this.nAvalible.TabIndex = 803;
             this.nAvalible.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nAvalible.ThousandSeparator = false;
-            this.nAvalible.validType = SOLRIFEN.UI.UserControls.ValidType.Decim;
+            this.nAvalible.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVProductCode
             // 
@@ -773,7 +773,7 @@ namespace QUADEDOR.Sal
             this.txtVProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductCode.ControlLabel = "VProductCode";
             this.txtVProductCode.DisplayOnly = false;
-            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VirtualMode;
+            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProductCode.ErroCode = 0;
             this.txtVProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductCode.LabelWidth = 60;

@@ -31,7 +31,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void Initialization()
         {
-            SelectedStyle = STStyle.MasterDetailStandard;
+            SelectedStyle = STStyle.STDP;
             PrimaryKey = "NPlanWH";
             DoCodeGrid = "DO_PLANWHACCTLIST"; 
             loginKey = GetLoginKey<QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey>();
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     RefreshList();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     {
@@ -445,7 +445,7 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.Save, ToolButton.Exit, ToolButton.Cancel };
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.Cancel };
             this.SelfDefineButtons = new string[][]
                                      {
                 new string[] { "HideEmptyRows" }, new string[] { "ShowAll" }, new string[] { "QueryRecords" }, new string[] { "DealMoveInventory" }, new string[] { "CheckResource" }

@@ -66,10 +66,10 @@ namespace QUADEDOR.Sal
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RefreshClick();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.Close();
                     break;
             }
@@ -82,8 +82,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                  SOLRIFEN.UI.Common.ToolButton.Retrieve 
-                , SOLRIFEN.UI.Common.ToolButton.Exit 
+                  SOLRIFEN.UI.Common.ToolButton.Refresh 
+                , SOLRIFEN.UI.Common.ToolButton.Close 
             };
         }
 

@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             this.numPerSaleMin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numPerSaleMin.DecimalPlaces = 0;
             this.numPerSaleMin.DisplayOnly = false;
-            this.numPerSaleMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numPerSaleMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPerSaleMin.ErroCode = 0;
             this.numPerSaleMin.IsChanged = false;
             this.numPerSaleMin.LanguageColumn = "NPreSaleMin";
@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
             this.numPerSaleMin.ThousandSeparator = false;
             this.numPerSaleMin.TipID = 0;
             this.numPerSaleMin.ToolTip = "";
-            this.numPerSaleMin.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numPerSaleMin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbPerSale
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.Sal
             this.cbPerSale.ControlValue = "0";
             this.cbPerSale.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbPerSale.DisplayOnly = false;
-            this.cbPerSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbPerSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbPerSale.ErroCode = 0;
             this.cbPerSale.IsChanged = false;
             this.cbPerSale.LanguageColumn = "VPreSale";
@@ -182,7 +182,7 @@ namespace QUADEDOR.Sal
             this.numRelateWHNum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numRelateWHNum.DecimalPlaces = 0;
             this.numRelateWHNum.DisplayOnly = false;
-            this.numRelateWHNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numRelateWHNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRelateWHNum.Enabled = false;
             this.numRelateWHNum.ErroCode = 0;
             this.numRelateWHNum.IsChanged = false;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Sal
             this.numRelateWHNum.ThousandSeparator = false;
             this.numRelateWHNum.TipID = 0;
             this.numRelateWHNum.ToolTip = "";
-            this.numRelateWHNum.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numRelateWHNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbPropertyCode
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.Sal
             this.tbPropertyCode.cuteTransparent2 = 64;
             this.tbPropertyCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbPropertyCode.DisplayOnly = false;
-            this.tbPropertyCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbPropertyCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbPropertyCode.Enabled = false;
             this.tbPropertyCode.ErroCode = 0;
             this.tbPropertyCode.IsChanged = false;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.tbPropertyWHName.cuteTransparent2 = 64;
             this.tbPropertyWHName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbPropertyWHName.DisplayOnly = false;
-            this.tbPropertyWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbPropertyWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbPropertyWHName.Enabled = false;
             this.tbPropertyWHName.ErroCode = 0;
             this.tbPropertyWHName.IsChanged = false;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
             this.cb_NInterval.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_NInterval.DisplayOnly = false;
             this.cb_NInterval.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_NInterval.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_NInterval.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_NInterval.ErroCode = 0;
             this.cb_NInterval.IsChanged = false;
             this.cb_NInterval.LanguageColumn = "NInterval";
@@ -324,7 +324,7 @@ namespace QUADEDOR.Sal
             this.tb_id.cuteTransparent2 = 64;
             this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.Enabled = false;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
             this.tb_NSaleOfficeType.cuteTransparent2 = 64;
             this.tb_NSaleOfficeType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_NSaleOfficeType.DisplayOnly = false;
-            this.tb_NSaleOfficeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NSaleOfficeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NSaleOfficeType.Enabled = false;
             this.tb_NSaleOfficeType.ErroCode = 0;
             this.tb_NSaleOfficeType.IsChanged = false;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Sal
             this.tb_NSaleOfficeName.cuteTransparent2 = 64;
             this.tb_NSaleOfficeName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_NSaleOfficeName.DisplayOnly = false;
-            this.tb_NSaleOfficeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_NSaleOfficeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NSaleOfficeName.Enabled = false;
             this.tb_NSaleOfficeName.ErroCode = 0;
             this.tb_NSaleOfficeName.IsChanged = false;
@@ -427,7 +427,7 @@ namespace QUADEDOR.Sal
             this.tb_VehicleType.cuteTransparent2 = 64;
             this.tb_VehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VehicleType.DisplayOnly = false;
-            this.tb_VehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VehicleType.Enabled = false;
             this.tb_VehicleType.ErroCode = 0;
             this.tb_VehicleType.IsChanged = false;
@@ -462,7 +462,7 @@ namespace QUADEDOR.Sal
             this.numWHNum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numWHNum.DecimalPlaces = 0;
             this.numWHNum.DisplayOnly = false;
-            this.numWHNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numWHNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numWHNum.Enabled = false;
             this.numWHNum.ErroCode = 0;
             this.numWHNum.IsChanged = false;
@@ -489,7 +489,7 @@ namespace QUADEDOR.Sal
             this.numWHNum.ThousandSeparator = false;
             this.numWHNum.TipID = 0;
             this.numWHNum.ToolTip = "";
-            this.numWHNum.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numWHNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NInventoryMin
             // 
@@ -506,7 +506,7 @@ namespace QUADEDOR.Sal
             this.num_NInventoryMin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.num_NInventoryMin.DecimalPlaces = 0;
             this.num_NInventoryMin.DisplayOnly = false;
-            this.num_NInventoryMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.num_NInventoryMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NInventoryMin.ErroCode = 0;
             this.num_NInventoryMin.IsChanged = false;
             this.num_NInventoryMin.LanguageColumn = "NInventoryMin";
@@ -532,7 +532,7 @@ namespace QUADEDOR.Sal
             this.num_NInventoryMin.ThousandSeparator = false;
             this.num_NInventoryMin.TipID = 0;
             this.num_NInventoryMin.ToolTip = "";
-            this.num_NInventoryMin.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.num_NInventoryMin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NMonthMax
             // 
@@ -549,7 +549,7 @@ namespace QUADEDOR.Sal
             this.num_NMonthMax.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.num_NMonthMax.DecimalPlaces = 0;
             this.num_NMonthMax.DisplayOnly = false;
-            this.num_NMonthMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.num_NMonthMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NMonthMax.ErroCode = 0;
             this.num_NMonthMax.IsChanged = false;
             this.num_NMonthMax.LanguageColumn = "NMonthMax";
@@ -575,7 +575,7 @@ namespace QUADEDOR.Sal
             this.num_NMonthMax.ThousandSeparator = false;
             this.num_NMonthMax.TipID = 0;
             this.num_NMonthMax.ToolTip = "";
-            this.num_NMonthMax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.num_NMonthMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NDayMax
             // 
@@ -592,7 +592,7 @@ namespace QUADEDOR.Sal
             this.num_NDayMax.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.num_NDayMax.DecimalPlaces = 0;
             this.num_NDayMax.DisplayOnly = false;
-            this.num_NDayMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.num_NDayMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NDayMax.ErroCode = 0;
             this.num_NDayMax.IsChanged = false;
             this.num_NDayMax.LanguageColumn = "NDayMax";
@@ -618,7 +618,7 @@ namespace QUADEDOR.Sal
             this.num_NDayMax.ThousandSeparator = false;
             this.num_NDayMax.TipID = 0;
             this.num_NDayMax.ToolTip = "";
-            this.num_NDayMax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.num_NDayMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cb_VDstrMode
             // 
@@ -633,7 +633,7 @@ namespace QUADEDOR.Sal
             this.cb_VDstrMode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VDstrMode.DisplayOnly = false;
             this.cb_VDstrMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VDstrMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VDstrMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VDstrMode.ErroCode = 0;
             this.cb_VDstrMode.IsChanged = false;
             this.cb_VDstrMode.LanguageColumn = "VDstrMode";
@@ -666,7 +666,7 @@ namespace QUADEDOR.Sal
             this.tb_VehicleName.cuteTransparent2 = 64;
             this.tb_VehicleName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VehicleName.DisplayOnly = false;
-            this.tb_VehicleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VehicleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VehicleName.Enabled = false;
             this.tb_VehicleName.ErroCode = 0;
             this.tb_VehicleName.IsChanged = false;
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
             this.cb_VSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.IsChanged = false;
             this.cb_VSaleArea.LanguageColumn = "VSaleArea";
@@ -732,7 +732,7 @@ namespace QUADEDOR.Sal
             this.tb_ColorCode.cuteTransparent2 = 64;
             this.tb_ColorCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_ColorCode.DisplayOnly = false;
-            this.tb_ColorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_ColorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ColorCode.Enabled = false;
             this.tb_ColorCode.ErroCode = 0;
             this.tb_ColorCode.IsChanged = false;
@@ -766,7 +766,7 @@ namespace QUADEDOR.Sal
             this.tb_ColorName.cuteTransparent2 = 64;
             this.tb_ColorName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_ColorName.DisplayOnly = false;
-            this.tb_ColorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_ColorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ColorName.Enabled = false;
             this.tb_ColorName.ErroCode = 0;
             this.tb_ColorName.IsChanged = false;

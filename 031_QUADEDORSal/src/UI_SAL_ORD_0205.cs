@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Grid;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
@@ -15,6 +14,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.InvResourceSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Query,ToolButton.Save,ToolButton.Return 
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh,ToolButton.Save,ToolButton.Close 
             };
         }
 
@@ -437,7 +437,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.GetProductDstrSetup();
                     break;
                 case ToolButton.Save:

@@ -1,4 +1,3 @@
-using DMS;
 using SOLRIFEN.UI;
 namespace QUADEDOR.Sal
 {

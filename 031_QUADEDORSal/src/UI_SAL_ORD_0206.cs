@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DMS;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -196,7 +195,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //ToolButton:枚举类型,包含FORM上要用到的所有按钮
-            ToolButton[] ucButtons = { ToolButton.save, ToolButton.dataSync, ToolButton.print, ToolButton.exit };
+            ToolButton[] ucButtons = { ToolButton.Save, ToolButton.dataSync, ToolButton.Print, ToolButton.Close };
             this.CommonButtons = ucButtons;
 
             string[][] arrUCSelfDefineButtons;

@@ -1,4 +1,3 @@
-using DMS;
 using SOLRIFEN.UI;
 namespace QUADEDOR.Sal
 {
@@ -85,7 +84,7 @@ namespace QUADEDOR.Sal
             this.cobLockType.ControlLabel = "LockType";
             this.cobLockType.DisplayOnly = false;
             this.cobLockType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobLockType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.cobLockType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobLockType.ErroCode = 0;
             this.cobLockType.LabelWidth = ((short)(100));
             this.cobLockType.LanguageColumn = "VLOCKTYPE";
@@ -97,7 +96,7 @@ namespace QUADEDOR.Sal
             this.cobLockType.SelectedIndex = -1;
             this.cobLockType.Size = new System.Drawing.Size(270, 27);
             this.cobLockType.TabIndex = 0;
-            this.cobLockType.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobLockType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -106,7 +105,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -121,7 +120,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(352, 27);
             this.qsDealer.SubordinateLength = 183;
             this.qsDealer.TabIndex = 1;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0207
             // 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -72,7 +71,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            ToolButton[] ucButtons = { ToolButton.encryption,ToolButton.save, ToolButton.dataSync, ToolButton.print, ToolButton.exit };
+            ToolButton[] ucButtons = { ToolButton.encryption,ToolButton.Save, ToolButton.dataSync, ToolButton.Print, ToolButton.Close };
             this.CommonButtons = ucButtons;
         }
         /// <summary>
@@ -88,7 +87,7 @@ namespace QUADEDOR.Sal
 
             switch (buttonIndex)
             {
-                case ToolButton.save:
+                case ToolButton.Save:
                    return SaveRecord();
             }
             return true;

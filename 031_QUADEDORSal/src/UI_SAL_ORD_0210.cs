@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Error;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.DC;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SALDstrSetupSVC;
@@ -48,8 +46,8 @@ namespace QUADEDOR.Sal
             if (base.CommonButtons == null)
                 base.CommonButtons = new ToolButton[] { 
             ToolButton.Delete,ToolButton.Save, 
-            ToolButton.PrintPreview,ToolButton.Print,
-            ToolButton.Exit ,ToolButton.Export,  
+            ToolButton.Preview,ToolButton.Print,
+            ToolButton.Close ,ToolButton.ExportToExcel,  
             };
 
             //添加自定义按钮
@@ -99,14 +97,14 @@ namespace QUADEDOR.Sal
                 #endregion                
 
                 #region 打印功能按钮
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
                 case ToolButton.Print:
                     dgvMaintain.Print();
                     break;
                 #endregion
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                 default:
                     // 91 is the index the toolbar assigns to the self-defined "BatchAdjust"
                     // button; Export shares this branch and does nothing for any other index.

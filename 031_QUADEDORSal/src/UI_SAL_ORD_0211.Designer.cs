@@ -86,10 +86,10 @@ namespace QUADEDOR.Sal {
             0,
             0,
             0});
-            this.nuScore.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.nuScore.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuScore.DecimalPlaces = 0;
             this.nuScore.DisplayOnly = false;
-            this.nuScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nuScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuScore.ErroCode = 0;
             this.nuScore.IsChanged = false;
             this.nuScore.LanguageColumn = "NSCORE";
@@ -115,7 +115,7 @@ namespace QUADEDOR.Sal {
             this.nuScore.ThousandSeparator = false;
             this.nuScore.TipID = 0;
             this.nuScore.ToolTip = "";
-            this.nuScore.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.nuScore.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -128,11 +128,11 @@ namespace QUADEDOR.Sal {
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.ControlValue = "";
-            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "NDealerID";
@@ -150,7 +150,7 @@ namespace QUADEDOR.Sal {
             this.qsDealer.TabIndex = 3;
             this.qsDealer.TableName = "";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsDealer_UserBeforeDoubleClick);
             // 
             // qsInst
@@ -164,11 +164,11 @@ namespace QUADEDOR.Sal {
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "userLabel1";
             this.qsInst.ControlValue = "";
-            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.LanguageColumn = "VInst";
@@ -186,7 +186,7 @@ namespace QUADEDOR.Sal {
             this.qsInst.TabIndex = 2;
             this.qsInst.TableName = "";
             this.qsInst.ToolTip = "";
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsInst.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsInst_UserBeforeDoubleClick);
             this.qsInst.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsInst_UserAfterDoubleClick);
             // 
@@ -201,11 +201,11 @@ namespace QUADEDOR.Sal {
             this.qsEmission.ControlDataCol = "|";
             this.qsEmission.ControlLabel = "userLabel1";
             this.qsEmission.ControlValue = "";
-            this.qsEmission.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsEmission.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsEmission.DisplayName = "";
             this.qsEmission.DisplayOnly = false;
             this.qsEmission.DtSrouce = null;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.IsChanged = false;
             this.qsEmission.LanguageColumn = "VEmission";
@@ -223,7 +223,7 @@ namespace QUADEDOR.Sal {
             this.qsEmission.TabIndex = 5;
             this.qsEmission.TableName = "";
             this.qsEmission.ToolTip = "";
-            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsEmission.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsEmission_UserBeforeDoubleClick);
             this.qsEmission.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsEmission_UserAfterDoubleClick);
             // 
@@ -238,11 +238,11 @@ namespace QUADEDOR.Sal {
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "userLabel1";
             this.qsColor.ControlValue = "";
-            this.qsColor.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsColor.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.IsChanged = false;
             this.qsColor.LanguageColumn = "VColor";
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal {
             this.qsColor.TabIndex = 8;
             this.qsColor.TableName = "";
             this.qsColor.ToolTip = "";
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsColor.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsColor_UserBeforeDoubleClick);
             this.qsColor.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsColor_UserAfterDoubleClick);
             // 
@@ -275,11 +275,11 @@ namespace QUADEDOR.Sal {
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "userLabel1";
             this.qsSaleType.ControlValue = "";
-            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.IsChanged = false;
             this.qsSaleType.LanguageColumn = "VSalType";
@@ -297,7 +297,7 @@ namespace QUADEDOR.Sal {
             this.qsSaleType.TabIndex = 7;
             this.qsSaleType.TableName = "";
             this.qsSaleType.ToolTip = "";
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsSaleType.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSaleType_UserBeforeDoubleClick);
             this.qsSaleType.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSaleType_UserAfterDoubleClick);
             // 
@@ -312,11 +312,11 @@ namespace QUADEDOR.Sal {
             this.qsVehicleType.ControlDataCol = "|";
             this.qsVehicleType.ControlLabel = "userLabel1";
             this.qsVehicleType.ControlValue = "";
-            this.qsVehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsVehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsVehicleType.DisplayName = "";
             this.qsVehicleType.DisplayOnly = false;
             this.qsVehicleType.DtSrouce = null;
-            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVehicleType.ErroCode = 0;
             this.qsVehicleType.IsChanged = false;
             this.qsVehicleType.LanguageColumn = "VVehicleType";
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal {
             this.qsVehicleType.TabIndex = 6;
             this.qsVehicleType.TableName = "";
             this.qsVehicleType.ToolTip = "";
-            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVehicleType.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVehicleType_UserBeforeDoubleClick);
             this.qsVehicleType.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVehicleType_UserAfterDoubleClick);
             // 
@@ -348,10 +348,10 @@ namespace QUADEDOR.Sal {
             this.cbSaleArea.ControlDataCol = "";
             this.cbSaleArea.ControlLabel = "userLabel1";
             this.cbSaleArea.ControlValue = "";
-            this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.IsChanged = false;
             this.cbSaleArea.LanguageColumn = "VSALEAREA";
@@ -367,7 +367,7 @@ namespace QUADEDOR.Sal {
             this.cbSaleArea.TableName = "";
             this.cbSaleArea.TipID = 0;
             this.cbSaleArea.ToolTip = "";
-            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleArea.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbSaleArea_ComboxSelectChange);
             // 
             // qsBrand
@@ -381,11 +381,11 @@ namespace QUADEDOR.Sal {
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "userLabel1";
             this.qsBrand.ControlValue = "";
-            this.qsBrand.DataType = SOLRIFEN.UI.UserControls.DataType.RowVersion;
+            this.qsBrand.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsBrand.DisplayName = "";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.DtSrouce = null;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.IsChanged = false;
             this.qsBrand.LanguageColumn = "VBrand";
@@ -403,7 +403,7 @@ namespace QUADEDOR.Sal {
             this.qsBrand.TabIndex = 4;
             this.qsBrand.TableName = "";
             this.qsBrand.ToolTip = "";
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Len;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBrand.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsBrand_UserBeforeDoubleClick);
             this.qsBrand.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsBrand_UserAfterDoubleClick);
             // 

@@ -73,7 +73,7 @@ namespace QUADEDOR.Sal
             this.qs_brand.ControlDataCol = "VBrand";
             this.qs_brand.ControlLabel = "userLabel1";
             this.qs_brand.DisplayOnly = false;
-            this.qs_brand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_brand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_brand.ErroCode = 0;
             this.qs_brand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_brand.IsShowError = true;
@@ -97,7 +97,7 @@ namespace QUADEDOR.Sal
             this.qs_emission.ControlDataCol = "VEmission";
             this.qs_emission.ControlLabel = "userLabel1";
             this.qs_emission.DisplayOnly = false;
-            this.qs_emission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_emission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_emission.ErroCode = 0;
             this.qs_emission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_emission.IsShowError = true;
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
             this.qs_vehicleType.ControlDataCol = "VVehicleType";
             this.qs_vehicleType.ControlLabel = "userLabel1";
             this.qs_vehicleType.DisplayOnly = false;
-            this.qs_vehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehicleType.ErroCode = 0;
             this.qs_vehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehicleType.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
             this.qs_saleType.ControlDataCol = "VSalType";
             this.qs_saleType.ControlLabel = "userLabel1";
             this.qs_saleType.DisplayOnly = false;
-            this.qs_saleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_saleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_saleType.ErroCode = 0;
             this.qs_saleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_saleType.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
             this.qs_color.ControlDataCol = "VColor";
             this.qs_color.ControlLabel = "userLabel1";
             this.qs_color.DisplayOnly = false;
-            this.qs_color.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_color.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_color.ErroCode = 0;
             this.qs_color.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_color.IsShowError = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
             this.cob_saleofficID.ControlLabel = "userLabel1";
             this.cob_saleofficID.DisplayOnly = false;
             this.cob_saleofficID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_saleofficID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_saleofficID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_saleofficID.ErroCode = 0;
             this.cob_saleofficID.LabelWidth = 100;
             this.cob_saleofficID.LanguageColumn = "NSaleOffice";

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using ProductInfoDC = QUADEDOR.Proxy.ProductMasterDataSVC.ProductInfoDC;
 
 namespace QUADEDOR.Sal
 {
@@ -75,7 +76,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Create };
+            CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Add };
             SelfDefineButtons = new string[][]{
                 new string[] { "ItemPoint" },
                 new string[] { "BatchSet" }

@@ -41,9 +41,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.tbSave,
-                    ToolButton.tbPrint,
-                    ToolButton.tbExit
+                    ToolButton.Save,
+                    ToolButton.Print,
+                    ToolButton.Close
                     };
         }
         /// <summary>
@@ -54,7 +54,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(Int32 toolIndex)
         {
             ToolButton click = (ToolButton)toolIndex;
-            if (click == ToolButton.tbSave)
+            if (click == ToolButton.Save)
             {
                 return SaveCommit();
             }

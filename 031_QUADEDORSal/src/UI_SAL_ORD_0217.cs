@@ -63,10 +63,10 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {            
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.tbSave,
-                    ToolButton.tbRefresh,
-                    ToolButton.tbPrint,
-                    ToolButton.tbExit
+                    ToolButton.Save,
+                    ToolButton.Refresh,
+                    ToolButton.Print,
+                    ToolButton.Close
                     };
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(Int32 toolIndex)
         {
             ToolButton click = (ToolButton)toolIndex;
-            if (click == ToolButton.tbSave)
+            if (click == ToolButton.Save)
             {
                 return SaveCommit();
             }

@@ -11,13 +11,11 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.BusinessEntity.SAL;
-using SOLRIFEN.UI.Util;
 using QUADEDOR.Global;
 
 using QUADEDOR.Proxy.InvResourceSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Sal.WFReferenceForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -116,7 +114,7 @@ namespace QUADEDOR.Sal
             this.qsWH.ControlDataCol = "NWH|VWHName|VWHCode";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -140,7 +138,7 @@ namespace QUADEDOR.Sal
             this.qsNBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrand.ControlLabel = "userLabel1";
             this.qsNBrand.DisplayOnly = false;
-            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrand.ErroCode = 0;
             this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrand.IsShowError = true;
@@ -164,7 +162,7 @@ namespace QUADEDOR.Sal
             this.qsNEmission.ControlDataCol = "NEmission|VEmissionText|VEmission";
             this.qsNEmission.ControlLabel = "userLabel1";
             this.qsNEmission.DisplayOnly = false;
-            this.qsNEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.qsNEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNEmission.ErroCode = 0;
             this.qsNEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEmission.IsShowError = true;
@@ -188,7 +186,7 @@ namespace QUADEDOR.Sal
             this.qsNVehicleType.ControlDataCol = "|";
             this.qsNVehicleType.ControlLabel = "userLabel1";
             this.qsNVehicleType.DisplayOnly = false;
-            this.qsNVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.qsNVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVehicleType.ErroCode = 0;
             this.qsNVehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVehicleType.IsShowError = true;
@@ -212,7 +210,7 @@ namespace QUADEDOR.Sal
             this.qsNSalType.ControlDataCol = "|";
             this.qsNSalType.ControlLabel = "userLabel1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -236,7 +234,7 @@ namespace QUADEDOR.Sal
             this.qsNColor.ControlDataCol = "|";
             this.qsNColor.ControlLabel = "userLabel1";
             this.qsNColor.DisplayOnly = false;
-            this.qsNColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.qsNColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNColor.ErroCode = 0;
             this.qsNColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNColor.IsShowError = true;
@@ -260,7 +258,7 @@ namespace QUADEDOR.Sal
             this.dtvym.ControlLabel = "userLabel1";
             this.dtvym.CustomFormat = "yyyyMM";
             this.dtvym.DisplayOnly = false;
-            this.dtvym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.dtvym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtvym.Enabled = false;
             this.dtvym.ErroCode = 0;
             this.dtvym.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -274,7 +272,7 @@ namespace QUADEDOR.Sal
             this.dtvym.ShowUpDown = false;
             this.dtvym.Size = new System.Drawing.Size(207, 29);
             this.dtvym.TabIndex = 0;
-            this.dtvym.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtvym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_NSaleoffice
             // 
@@ -286,7 +284,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleoffice.ControlLabel = "userLabel1";
             this.cob_NSaleoffice.DisplayOnly = false;
             this.cob_NSaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.cob_NSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleoffice.ErroCode = 0;
             this.cob_NSaleoffice.LabelWidth = 100;
             this.cob_NSaleoffice.LanguageColumn = "NSaleoffice";
@@ -310,7 +308,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleArea.ControlLabel = "userLabel1";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 70;
             this.cob_VSaleArea.LanguageColumn = "VSaleArea";
@@ -368,7 +366,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // The self-defined "SelectNote" button is handled as item 91 in ToolStripItemClick.
-            this.CommonButtons = new ToolButton[] {ToolButton.Modify,ToolButton.Detail,ToolButton.Exit,ToolButton.REFRESH};
+            this.CommonButtons = new ToolButton[] {ToolButton.Modify,ToolButton.Detail,ToolButton.Close,ToolButton.Refresh};
             this.SelfDefineButtons = new string[][] {new string[] { "SelectNote" } };
         }
 

@@ -91,13 +91,13 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[]
             {
-               ToolButton.buttonSave,
-               ToolButton.buttonRetrieve,
-               ToolButton.buttonAppend,
-               ToolButton.buttonDelete,
-               ToolButton.buttonInsert,
-               ToolButton.buttonFind,
-               ToolButton.buttonExit
+               ToolButton.Save,
+               ToolButton.Refresh,
+               ToolButton.Add,
+               ToolButton.Delete,
+               ToolButton.Add,
+               ToolButton.Refresh,
+               ToolButton.Close
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -105,10 +105,10 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     result = this.DoRetrieve();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = this.DOSave();
                     break;
             }
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
             this.qsBuyInDear.ControlDataCol = "|";
             this.qsBuyInDear.ControlLabel = "qsBuyInDear*";
             this.qsBuyInDear.DisplayOnly = false;
-            this.qsBuyInDear.EditMode = ControlEditMode.Normal;
+            this.qsBuyInDear.EditMode = ControlEditMode.AnyEdit;
             this.qsBuyInDear.ErroCode = 0;
             this.qsBuyInDear.ImeMode = ImeMode.Disable;
             this.qsBuyInDear.IsShowError = true;
@@ -323,7 +323,7 @@ namespace QUADEDOR.Sal
             this.qsBuyOutDear.ControlDataCol = "|";
             this.qsBuyOutDear.ControlLabel = "qsBuyOutDear*";
             this.qsBuyOutDear.DisplayOnly = false;
-            this.qsBuyOutDear.EditMode = ControlEditMode.Normal;
+            this.qsBuyOutDear.EditMode = ControlEditMode.AnyEdit;
             this.qsBuyOutDear.ErroCode = 0;
             this.qsBuyOutDear.ImeMode = ImeMode.Disable;
             this.qsBuyOutDear.IsShowError = true;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.numTransferQty.ControlLabel = "numTransferQty*";
             this.numTransferQty.DecimalPlaces = 0;
             this.numTransferQty.DisplayOnly = false;
-            this.numTransferQty.EditMode = ControlEditMode.Normal;
+            this.numTransferQty.EditMode = ControlEditMode.AnyEdit;
             this.numTransferQty.ErroCode = 0;
             this.numTransferQty.LabelWidth = 100;
             this.numTransferQty.LanguageColumn = "TransferQty";
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             this.numTransferQty.TabStop = false;
             this.numTransferQty.TextAlign = HorizontalAlignment.Right;
             this.numTransferQty.ThousandSeparator = false;
-            this.numTransferQty.validType = ValidType.Number;
+            this.numTransferQty.validType = ValidType.NumberValidate;
             // 
             // numExcuteQty
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.numExcuteQty.ControlLabel = "numExcuteQty*";
             this.numExcuteQty.DecimalPlaces = 0;
             this.numExcuteQty.DisplayOnly = false;
-            this.numExcuteQty.EditMode = ControlEditMode.Normal;
+            this.numExcuteQty.EditMode = ControlEditMode.AnyEdit;
             this.numExcuteQty.ErroCode = 0;
             this.numExcuteQty.LabelWidth = 100;
             this.numExcuteQty.LanguageColumn = "numExcuteQty";
@@ -387,7 +387,7 @@ namespace QUADEDOR.Sal
             this.numExcuteQty.TabStop = false;
             this.numExcuteQty.TextAlign = HorizontalAlignment.Right;
             this.numExcuteQty.ThousandSeparator = false;
-            this.numExcuteQty.validType = ValidType.Number;
+            this.numExcuteQty.validType = ValidType.NumberValidate;
             // 
             // UI_SAL_ORD_0220_01
             // 

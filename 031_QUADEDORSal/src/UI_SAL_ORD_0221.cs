@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.InvResourceSVCProxy;
-using SOLRIFEN.UI.Common.Attributes;
 using System.Drawing;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;

@@ -98,7 +98,7 @@ namespace QUADEDOR.Sal
             this.dtvym.ControlLabel = "userLabel1";
             this.dtvym.CustomFormat = "yyyyMM";
             this.dtvym.DisplayOnly = false;
-            this.dtvym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtvym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtvym.Enabled = false;
             this.dtvym.ErroCode = 0;
             this.dtvym.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
             this.dtvym.ShowUpDown = false;
             this.dtvym.Size = new System.Drawing.Size(207, 29);
             this.dtvym.TabIndex = 1;
-            this.dtvym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtvym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_NSaleoffice
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleoffice.ControlLabel = "userLabel1";
             this.cob_NSaleoffice.DisplayOnly = false;
             this.cob_NSaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cob_NSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleoffice.ErroCode = 0;
             this.cob_NSaleoffice.LabelWidth = 100;
             this.cob_NSaleoffice.LanguageColumn = "NSaleoffice";
@@ -136,7 +136,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleoffice.SelectedIndex = -1;
             this.cob_NSaleoffice.Size = new System.Drawing.Size(286, 27);
             this.cob_NSaleoffice.TabIndex = 2;
-            this.cob_NSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cob_NSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_VSaleArea
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleArea.ControlLabel = "userLabel1";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 70;
             this.cob_VSaleArea.LanguageColumn = "VSaleArea";
@@ -160,7 +160,7 @@ namespace QUADEDOR.Sal
             this.cob_VSaleArea.SelectedIndex = -1;
             this.cob_VSaleArea.Size = new System.Drawing.Size(256, 27);
             this.cob_VSaleArea.TabIndex = 3;
-            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsWH
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
             this.qsWH.ControlDataCol = "NWH|VWHName|VWHCode";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
             this.qsWH.Size = new System.Drawing.Size(286, 24);
             this.qsWH.SubordinateLength = 80;
             this.qsWH.TabIndex = 4;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNBrand
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.qsNBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrand.ControlLabel = "userLabel1";
             this.qsNBrand.DisplayOnly = false;
-            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrand.ErroCode = 0;
             this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrand.IsShowError = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.qsNBrand.Size = new System.Drawing.Size(286, 27);
             this.qsNBrand.SubordinateLength = 80;
             this.qsNBrand.TabIndex = 5;
-            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNVehicleType
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.qsNVehicleType.ControlDataCol = "|";
             this.qsNVehicleType.ControlLabel = "userLabel1";
             this.qsNVehicleType.DisplayOnly = false;
-            this.qsNVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVehicleType.ErroCode = 0;
             this.qsNVehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVehicleType.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Sal
             this.qsNVehicleType.Size = new System.Drawing.Size(286, 27);
             this.qsNVehicleType.SubordinateLength = 80;
             this.qsNVehicleType.TabIndex = 7;
-            this.qsNVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNSalType
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
             this.qsNSalType.ControlDataCol = "|";
             this.qsNSalType.ControlLabel = "userLabel1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.qsNSalType.Size = new System.Drawing.Size(286, 27);
             this.qsNSalType.SubordinateLength = 80;
             this.qsNSalType.TabIndex = 8;
-            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNEmission
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.qsNEmission.ControlDataCol = "NEmission|VEmissionText|VEmission";
             this.qsNEmission.ControlLabel = "userLabel1";
             this.qsNEmission.DisplayOnly = false;
-            this.qsNEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNEmission.ErroCode = 0;
             this.qsNEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEmission.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
             this.qsNEmission.Size = new System.Drawing.Size(286, 27);
             this.qsNEmission.SubordinateLength = 80;
             this.qsNEmission.TabIndex = 9;
-            this.qsNEmission.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNEmission.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNColor
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.Sal
             this.qsNColor.ControlDataCol = "|";
             this.qsNColor.ControlLabel = "userLabel1";
             this.qsNColor.DisplayOnly = false;
-            this.qsNColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNColor.ErroCode = 0;
             this.qsNColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNColor.IsShowError = true;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
             this.qsNColor.Size = new System.Drawing.Size(286, 27);
             this.qsNColor.SubordinateLength = 80;
             this.qsNColor.TabIndex = 10;
-            this.qsNColor.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNColor.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_ORD_0229
             // 

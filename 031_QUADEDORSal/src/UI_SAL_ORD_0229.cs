@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 
@@ -56,7 +57,7 @@ namespace QUADEDOR.Sal
         #region ToolStrip
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[3] { ToolButton.buttonClear, ToolButton.buttonCreate, ToolButton.buttonRetrieve };
+            CommonButtons = new ToolButton[3] { ToolButton.buttonClear, ToolButton.Add, ToolButton.Refresh };
 
             //自定义button
             SelfDefineButtons = new string[][]
@@ -96,7 +97,7 @@ namespace QUADEDOR.Sal
         private void UI_SAL_ORD_0229_Load(object sender, EventArgs e)
         {
             dgvMaintain.SetDataSource("TransferModify");
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SpecialSum;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
 
 
             dgvMaintain.SetColumnFormat("NInit", "N0");
@@ -291,14 +292,14 @@ namespace QUADEDOR.Sal
                             // Each listed column is summed into the grid's sum row; a column added
                             // to the grid must also be added here to get a total.
                             List<CellExpCompute> ListExpression = new List<CellExpCompute>();
-                            ListExpression.Add(new CellExpCommon("NInit", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NIn", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NPickQty", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NInv", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NAssign", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NLock", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NOut", CellExpCommon.eExpression.SUM));
-                            ListExpression.Add(new CellExpCommon("NModifyQty", CellExpCommon.eExpression.SUM));
+                            ListExpression.Add(new CellExpCommon("NInit", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NIn", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NPickQty", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NInv", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NAssign", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NLock", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NOut", CellExpCommon.eExpression.Sum));
+                            ListExpression.Add(new CellExpCommon("NModifyQty", CellExpCommon.eExpression.Sum));
 
 
                             List<ExpGroupColumn> ListGroupExpress = new List<ExpGroupColumn>();
@@ -346,7 +347,7 @@ namespace QUADEDOR.Sal
                 {
                     // The form size mode is set before the dialog is shown so the fixed 940x200
                     // size below is the one used.
-                    FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.resetWidth;
+                    FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Other;
 
                     frm.Size = new Size(940, 200);
 

@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.qsDealerID.ControlDataCol = "|";
             this.qsDealerID.ControlLabel = "#经销商";
             this.qsDealerID.DisplayOnly = false;
-            this.qsDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FlexEdit;
+            this.qsDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerID.ErroCode = 0;
             this.qsDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerID.IsShowError = true;
@@ -90,7 +90,7 @@ namespace QUADEDOR.Sal
             this.qsDealerID.Size = new System.Drawing.Size(337, 27);
             this.qsDealerID.SubordinateLength = 163;
             this.qsDealerID.TabIndex = 1;
-            this.qsDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnSelectAll
             // 
@@ -122,7 +122,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = " ";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 5;
             this.cobVType.LanguageColumn = "";
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
             this.cobVType.Size = new System.Drawing.Size(80, 27);
             this.cobVType.TabIndex = 4;
             this.cobVType.TabStop = false;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVType.Visible = false;
             // 
             // UI_SAL_ORD_0270

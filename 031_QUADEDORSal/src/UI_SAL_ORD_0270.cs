@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.LoginService;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
@@ -15,6 +14,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 
 using System.Drawing.Printing;
+using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 
 namespace QUADEDOR.Sal
 {
@@ -47,12 +47,12 @@ namespace QUADEDOR.Sal
     {
       ToolButton[] tbsButtons =
                     new ToolButton[]{
-                        ToolButton.BTN_INSERT,   //新增
-                        ToolButton.BTN_SAVE,     //保存
-                        ToolButton.BTN_EXCEL,    //导出
-                        ToolButton.BTN_EXIT,      //退出
+                        ToolButton.Add,   //新增
+                        ToolButton.Save,     //保存
+                        ToolButton.ExportToExcel,    //导出
+                        ToolButton.Close,      //退出
                         ToolButton.BTN_MESSAGE,   //消息
-                        ToolButton.BTN_HELP      //帮助
+                        ToolButton.Help      //帮助
                     };
 
       this.CommonButtons = tbsButtons;
@@ -69,13 +69,13 @@ namespace QUADEDOR.Sal
 
       switch ((ToolButton)itemIndex)
       {
-        case ToolButton.BTN_RETRIEVE://检索
+        case ToolButton.Refresh://检索
           _isSuccess = RetrieveData();
           break;
-        case ToolButton.BTN_INSERT://新增
+        case ToolButton.Add://新增
           _isSuccess = AddInit();
           break;
-        case ToolButton.BTN_SAVE://保存
+        case ToolButton.Save://保存
           _isSuccess = SaveRecord();
           break;
       }

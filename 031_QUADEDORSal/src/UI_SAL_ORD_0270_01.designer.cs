@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             { 
-              SOLRIFEN.UI.Common.ToolButton.SelectAll,SOLRIFEN.UI.Common.ToolButton.Cancel,
+              SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.Cancel,
               SOLRIFEN.UI.Common.ToolButton.Close
             };
 
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             SOLRIFEN.UI.Common.ToolButton button = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (button)
             {
-                case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     result = true;
                     break;

@@ -276,10 +276,10 @@ namespace QUADEDOR.Sal
         #region  工具栏按钮处理
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{  ToolButton.ToolButtonRetrieve, ToolButton.ToolButtonNew,
-                                               ToolButton.ToolButtonSave   ,ToolButton.ToolButtonSaveAs, 
-                                               ToolButton.ToolButtonDelete , ToolButton.ToolButtonTransfer,ToolButton.ToolButtonPrint,
-                                               ToolButton.ToolButtonExport ,ToolButton.ToolButtonExit };
+            CommonButtons = new ToolButton[]{  ToolButton.Refresh, ToolButton.Add,
+                                               ToolButton.Save   ,ToolButton.ToolButtonSaveAs, 
+                                               ToolButton.Delete , ToolButton.ToolButtonTransfer,ToolButton.Print,
+                                               ToolButton.ExportToExcel ,ToolButton.Close };
 
             SelfDefineButtons = new string[][] { new string[] { "BatchSet" } };
         }
@@ -291,17 +291,17 @@ namespace QUADEDOR.Sal
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolButtonRetrieve:
+                case ToolButton.Refresh:
                     returnValue = DoQuery();
                     break;
-                case ToolButton.ToolButtonSave:
+                case ToolButton.Save:
                     // Save and delete share one service call and differ only in the flag string.
                     returnValue = DoSave("Save");
                     break;
-                case ToolButton.ToolButtonDelete:
+                case ToolButton.Delete:
                     returnValue = DoSave("Del");
                     break;
-                case ToolButton.ToolButtonExit:
+                case ToolButton.Close:
                     Close();
                     break;
                 case ToolButton.ToolButtonTransfer:
@@ -490,7 +490,7 @@ namespace QUADEDOR.Sal
             this.cobVCreditAcct.ControlLabel = "信用账户1";
             this.cobVCreditAcct.DisplayOnly = false;
             this.cobVCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCreditAcct.ErroCode = 0;
             this.cobVCreditAcct.LabelWidth = 90;
             this.cobVCreditAcct.LanguageColumn = "VCreditAcct";
@@ -502,7 +502,7 @@ namespace QUADEDOR.Sal
             this.cobVCreditAcct.SelectedIndex = -1;
             this.cobVCreditAcct.Size = new System.Drawing.Size(256, 27);
             this.cobVCreditAcct.TabIndex = 1;
-            this.cobVCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.cobVCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMode
             // 
@@ -514,7 +514,7 @@ namespace QUADEDOR.Sal
             this.cobVMode.ControlLabel = "付款业务节点1";
             this.cobVMode.DisplayOnly = false;
             this.cobVMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMode.ErroCode = 0;
             this.cobVMode.LabelWidth = 80;
             this.cobVMode.LanguageColumn = "VMode";
@@ -526,7 +526,7 @@ namespace QUADEDOR.Sal
             this.cobVMode.SelectedIndex = -1;
             this.cobVMode.Size = new System.Drawing.Size(246, 27);
             this.cobVMode.TabIndex = 2;
-            this.cobVMode.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.cobVMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVContinent
             // 
@@ -535,7 +535,7 @@ namespace QUADEDOR.Sal
             this.qsVContinent.ControlDataCol = "|";
             this.qsVContinent.ControlLabel = "大洲1";
             this.qsVContinent.DisplayOnly = false;
-            this.qsVContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVContinent.ErroCode = 0;
             this.qsVContinent.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVContinent.IsShowError = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.Sal
             this.qsVContinent.Size = new System.Drawing.Size(256, 27);
             this.qsVContinent.SubordinateLength = 100;
             this.qsVContinent.TabIndex = 3;
-            this.qsVContinent.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.qsVContinent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVCountry
             // 
@@ -559,7 +559,7 @@ namespace QUADEDOR.Sal
             this.qsVCountry.ControlDataCol = "|";
             this.qsVCountry.ControlLabel = "国家1";
             this.qsVCountry.DisplayOnly = false;
-            this.qsVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCountry.ErroCode = 0;
             this.qsVCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCountry.IsShowError = true;
@@ -574,7 +574,7 @@ namespace QUADEDOR.Sal
             this.qsVCountry.Size = new System.Drawing.Size(246, 27);
             this.qsVCountry.SubordinateLength = 100;
             this.qsVCountry.TabIndex = 4;
-            this.qsVCountry.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.qsVCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerId
             // 
@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "经销商1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerId.Size = new System.Drawing.Size(246, 27);
             this.qsNDealerId.SubordinateLength = 100;
             this.qsNDealerId.TabIndex = 5;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCreditAcctW
             // 
@@ -610,7 +610,7 @@ namespace QUADEDOR.Sal
             this.cobVCreditAcctW.ControlLabel = "*信用账户1";
             this.cobVCreditAcctW.DisplayOnly = false;
             this.cobVCreditAcctW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCreditAcctW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVCreditAcctW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCreditAcctW.ErroCode = 0;
             this.cobVCreditAcctW.LabelWidth = 90;
             this.cobVCreditAcctW.LanguageColumn = "VCreditAcct";
@@ -622,7 +622,7 @@ namespace QUADEDOR.Sal
             this.cobVCreditAcctW.SelectedIndex = -1;
             this.cobVCreditAcctW.Size = new System.Drawing.Size(256, 27);
             this.cobVCreditAcctW.TabIndex = 1;
-            this.cobVCreditAcctW.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.cobVCreditAcctW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerIdW
             // 
@@ -631,7 +631,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerIdW.ControlDataCol = "NDealerId|VDealerName|VDealer";
             this.qsNDealerIdW.ControlLabel = "*经销商1";
             this.qsNDealerIdW.DisplayOnly = false;
-            this.qsNDealerIdW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerIdW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdW.ErroCode = 0;
             this.qsNDealerIdW.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdW.IsShowError = true;
@@ -646,7 +646,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerIdW.Size = new System.Drawing.Size(246, 27);
             this.qsNDealerIdW.SubordinateLength = 100;
             this.qsNDealerIdW.TabIndex = 2;
-            this.qsNDealerIdW.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.qsNDealerIdW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVModeW
             // 
@@ -658,7 +658,7 @@ namespace QUADEDOR.Sal
             this.cobVModeW.ControlLabel = "*付款业务节点1";
             this.cobVModeW.DisplayOnly = false;
             this.cobVModeW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVModeW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVModeW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVModeW.ErroCode = 0;
             this.cobVModeW.LabelWidth = 90;
             this.cobVModeW.LanguageColumn = "VMode";
@@ -670,7 +670,7 @@ namespace QUADEDOR.Sal
             this.cobVModeW.SelectedIndex = -1;
             this.cobVModeW.Size = new System.Drawing.Size(256, 27);
             this.cobVModeW.TabIndex = 3;
-            this.cobVModeW.validType = SOLRIFEN.UI.UserControls.ValidType.CBX;
+            this.cobVModeW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudcNPayRate
             // 
@@ -679,7 +679,7 @@ namespace QUADEDOR.Sal
             this.nudcNPayRate.ControlLabel = "*付款比率";
             this.nudcNPayRate.DecimalPlaces = 2;
             this.nudcNPayRate.DisplayOnly = false;
-            this.nudcNPayRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcNPayRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNPayRate.ErroCode = 0;
             this.nudcNPayRate.LabelWidth = 80;
             this.nudcNPayRate.LanguageColumn = "NPayRate";
@@ -701,7 +701,7 @@ namespace QUADEDOR.Sal
             this.nudcNPayRate.TabIndex = 4;
             this.nudcNPayRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNPayRate.ThousandSeparator = false;
-            this.nudcNPayRate.validType = SOLRIFEN.UI.UserControls.ValidType.DEC;
+            this.nudcNPayRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtID
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.Sal
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -728,14 +728,14 @@ namespace QUADEDOR.Sal
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.STR;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "";
@@ -745,7 +745,7 @@ namespace QUADEDOR.Sal
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 5;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.STR;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0300
             // 

@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal
             this.qsPlanNoQ.ControlDataCol = "|";
             this.qsPlanNoQ.ControlLabel = "销售单据编号1";
             this.qsPlanNoQ.DisplayOnly = false;
-            this.qsPlanNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsPlanNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPlanNoQ.ErroCode = 0;
             this.qsPlanNoQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPlanNoQ.IsShowError = true;
@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
             this.qsPlanNoQ.Size = new System.Drawing.Size(226, 27);
             this.qsPlanNoQ.SubordinateLength = 0;
             this.qsPlanNoQ.TabIndex = 4;
-            this.qsPlanNoQ.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsPlanNoQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBillIdQ
             // 
@@ -186,7 +186,7 @@ namespace QUADEDOR.Sal
             this.qsBillIdQ.ControlDataCol = "|";
             this.qsBillIdQ.ControlLabel = "收款ID1";
             this.qsBillIdQ.DisplayOnly = false;
-            this.qsBillIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsBillIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBillIdQ.ErroCode = 0;
             this.qsBillIdQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBillIdQ.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Sal
             this.qsBillIdQ.Size = new System.Drawing.Size(226, 27);
             this.qsBillIdQ.SubordinateLength = 0;
             this.qsBillIdQ.TabIndex = 3;
-            this.qsBillIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsBillIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSapNoQ
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
             this.qsSapNoQ.ControlDataCol = "|";
             this.qsSapNoQ.ControlLabel = "SAP发票号1";
             this.qsSapNoQ.DisplayOnly = false;
-            this.qsSapNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsSapNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSapNoQ.ErroCode = 0;
             this.qsSapNoQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSapNoQ.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.Sal
             this.qsSapNoQ.Size = new System.Drawing.Size(196, 27);
             this.qsSapNoQ.SubordinateLength = 0;
             this.qsSapNoQ.TabIndex = 1;
-            this.qsSapNoQ.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsSapNoQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.Sal
             this.txtUnitID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnitID.ControlLabel = "单位ID1";
             this.txtUnitID.DisplayOnly = false;
-            this.txtUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtUnitID.ErroCode = 0;
             this.txtUnitID.ForceLengthLimit = false;
             this.txtUnitID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
             this.txtUnitID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUnitID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUnitID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.txtUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtUnitID.Visible = false;
             // 
             // cobRelatingBillTypeQ
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             this.cobRelatingBillTypeQ.ControlLabel = "销售单据类型1";
             this.cobRelatingBillTypeQ.DisplayOnly = false;
             this.cobRelatingBillTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRelatingBillTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cobRelatingBillTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRelatingBillTypeQ.ErroCode = 0;
             this.cobRelatingBillTypeQ.LabelWidth = 85;
             this.cobRelatingBillTypeQ.LanguageColumn = "VRelatingBillType";
@@ -287,7 +287,7 @@ namespace QUADEDOR.Sal
             this.cobRelatingBillTypeQ.SelectedIndex = -1;
             this.cobRelatingBillTypeQ.Size = new System.Drawing.Size(217, 27);
             this.cobRelatingBillTypeQ.TabIndex = 2;
-            this.cobRelatingBillTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.cobRelatingBillTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsUnitQ
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
             this.qsUnitQ.ControlDataCol = "|";
             this.qsUnitQ.ControlLabel = "单位1";
             this.qsUnitQ.DisplayOnly = false;
-            this.qsUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsUnitQ.ErroCode = 0;
             this.qsUnitQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnitQ.IsShowError = true;
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.qsUnitQ.Size = new System.Drawing.Size(321, 27);
             this.qsUnitQ.SubordinateLength = 150;
             this.qsUnitQ.TabIndex = 0;
-            this.qsUnitQ.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsUnitQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // spcBrowse
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             this.numBalanceM.ControlLabel = "使用金额1";
             this.numBalanceM.DecimalPlaces = 2;
             this.numBalanceM.DisplayOnly = false;
-            this.numBalanceM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.numBalanceM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBalanceM.ErroCode = 0;
             this.numBalanceM.LabelWidth = 100;
             this.numBalanceM.LanguageColumn = "NBalance";
@@ -397,7 +397,7 @@ namespace QUADEDOR.Sal
             this.numBalanceM.TabIndex = 14;
             this.numBalanceM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBalanceM.ThousandSeparator = true;
-            this.numBalanceM.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numBalanceM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtID
             // 
@@ -406,7 +406,7 @@ namespace QUADEDOR.Sal
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // dtStamp
@@ -435,7 +435,7 @@ namespace QUADEDOR.Sal
             this.dtStamp.ControlLabel = "时间戳1";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 40;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
             this.dtStamp.Size = new System.Drawing.Size(70, 27);
             this.dtStamp.TabIndex = 17;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // qsUnitM
@@ -459,7 +459,7 @@ namespace QUADEDOR.Sal
             this.qsUnitM.ControlDataCol = "VDealer|VDealerName";
             this.qsUnitM.ControlLabel = "单位1";
             this.qsUnitM.DisplayOnly = false;
-            this.qsUnitM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsUnitM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsUnitM.ErroCode = 0;
             this.qsUnitM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnitM.IsShowError = true;
@@ -474,7 +474,7 @@ namespace QUADEDOR.Sal
             this.qsUnitM.Size = new System.Drawing.Size(321, 27);
             this.qsUnitM.SubordinateLength = 150;
             this.qsUnitM.TabIndex = 7;
-            this.qsUnitM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsUnitM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobRelatingBillTypeM
             // 
@@ -486,7 +486,7 @@ namespace QUADEDOR.Sal
             this.cobRelatingBillTypeM.ControlLabel = "销售单据类型1";
             this.cobRelatingBillTypeM.DisplayOnly = false;
             this.cobRelatingBillTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRelatingBillTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cobRelatingBillTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRelatingBillTypeM.ErroCode = 0;
             this.cobRelatingBillTypeM.LabelWidth = 85;
             this.cobRelatingBillTypeM.LanguageColumn = "VRelatingBillType";
@@ -498,7 +498,7 @@ namespace QUADEDOR.Sal
             this.cobRelatingBillTypeM.SelectedIndex = -1;
             this.cobRelatingBillTypeM.Size = new System.Drawing.Size(217, 27);
             this.cobRelatingBillTypeM.TabIndex = 9;
-            this.cobRelatingBillTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.cobRelatingBillTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSapNoM
             // 
@@ -507,7 +507,7 @@ namespace QUADEDOR.Sal
             this.qsSapNoM.ControlDataCol = "VSapNo|VSapNo";
             this.qsSapNoM.ControlLabel = "SAP发票号1";
             this.qsSapNoM.DisplayOnly = false;
-            this.qsSapNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsSapNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSapNoM.ErroCode = 0;
             this.qsSapNoM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSapNoM.IsShowError = true;
@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal
             this.qsSapNoM.Size = new System.Drawing.Size(236, 27);
             this.qsSapNoM.SubordinateLength = 0;
             this.qsSapNoM.TabIndex = 8;
-            this.qsSapNoM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsSapNoM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBillIdM
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.Sal
             this.qsBillIdM.ControlDataCol = "NBillId|VBillNo|NBillId";
             this.qsBillIdM.ControlLabel = "收款ID1";
             this.qsBillIdM.DisplayOnly = false;
-            this.qsBillIdM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsBillIdM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBillIdM.ErroCode = 0;
             this.qsBillIdM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBillIdM.IsShowError = true;
@@ -546,7 +546,7 @@ namespace QUADEDOR.Sal
             this.qsBillIdM.Size = new System.Drawing.Size(224, 27);
             this.qsBillIdM.SubordinateLength = 0;
             this.qsBillIdM.TabIndex = 10;
-            this.qsBillIdM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsBillIdM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCurmarkM
             // 
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.txtCurmarkM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCurmarkM.ControlLabel = "币种1";
             this.txtCurmarkM.DisplayOnly = false;
-            this.txtCurmarkM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtCurmarkM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCurmarkM.ErroCode = 0;
             this.txtCurmarkM.ForceLengthLimit = false;
             this.txtCurmarkM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -574,7 +574,7 @@ namespace QUADEDOR.Sal
             this.txtCurmarkM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCurmarkM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCurmarkM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCurmarkM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.txtCurmarkM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAcctTypeM
             // 
@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
             this.txtAcctTypeM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAcctTypeM.ControlLabel = "经销商付款方式1";
             this.txtAcctTypeM.DisplayOnly = false;
-            this.txtAcctTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtAcctTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAcctTypeM.ErroCode = 0;
             this.txtAcctTypeM.ForceLengthLimit = false;
             this.txtAcctTypeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -602,7 +602,7 @@ namespace QUADEDOR.Sal
             this.txtAcctTypeM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAcctTypeM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAcctTypeM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAcctTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.txtAcctTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPlanNoM
             // 
@@ -611,7 +611,7 @@ namespace QUADEDOR.Sal
             this.qsPlanNoM.ControlDataCol = "NRelatingBill|VPlanNo|VPlanNo";
             this.qsPlanNoM.ControlLabel = "销售单据编号1";
             this.qsPlanNoM.DisplayOnly = false;
-            this.qsPlanNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsPlanNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPlanNoM.ErroCode = 0;
             this.qsPlanNoM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPlanNoM.IsShowError = true;
@@ -626,7 +626,7 @@ namespace QUADEDOR.Sal
             this.qsPlanNoM.Size = new System.Drawing.Size(221, 27);
             this.qsPlanNoM.SubordinateLength = 0;
             this.qsPlanNoM.TabIndex = 13;
-            this.qsPlanNoM.validType = SOLRIFEN.UI.UserControls.ValidType.CodeType;
+            this.qsPlanNoM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtPostingDateM
             // 
@@ -635,7 +635,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDateM.ControlLabel = "收款入帐日期1";
             this.dtPostingDateM.CustomFormat = "";
             this.dtPostingDateM.DisplayOnly = false;
-            this.dtPostingDateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtPostingDateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtPostingDateM.ErroCode = 0;
             this.dtPostingDateM.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDateM.LabelWidth = 85;
@@ -649,7 +649,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDateM.Size = new System.Drawing.Size(217, 27);
             this.dtPostingDateM.TabIndex = 12;
             this.dtPostingDateM.TabStop = false;
-            this.dtPostingDateM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtPostingDateM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // spcTable
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.Sal
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.bgcWithForceLengthLimit;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -707,7 +707,7 @@ namespace QUADEDOR.Sal
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(792, 192);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // gbDetail
@@ -760,7 +760,7 @@ namespace QUADEDOR.Sal
             this.dgvDetail1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.bgcWithForceLengthLimit;
+            this.dgvDetail1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail1.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail1.IfHideZero = false;
             this.dgvDetail1.IsShowRowNumber = true;
@@ -776,7 +776,7 @@ namespace QUADEDOR.Sal
             this.dgvDetail1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail1.ShieldValueChange = false;
             this.dgvDetail1.Size = new System.Drawing.Size(396, 117);
-            this.dgvDetail1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvDetail1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDetail1.TabIndex = 0;
             // 
             // dgvDetail2
@@ -801,7 +801,7 @@ namespace QUADEDOR.Sal
             this.dgvDetail2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.bgcWithForceLengthLimit;
+            this.dgvDetail2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail2.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail2.IfHideZero = false;
             this.dgvDetail2.IsShowRowNumber = true;
@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
             this.dgvDetail2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail2.ShieldValueChange = false;
             this.dgvDetail2.Size = new System.Drawing.Size(386, 117);
-            this.dgvDetail2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvDetail2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDetail2.TabIndex = 0;
             // 
             // UI_SAL_ORD_0310

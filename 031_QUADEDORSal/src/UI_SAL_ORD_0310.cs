@@ -10,6 +10,10 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalFundsUser1SVCProxy;
+using SalFundsUser1SVCProxy = QUADEDOR.Proxy.SalFundsUser1SVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {
@@ -133,13 +137,13 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.buttonNew, 
-                ToolButton.buttonDelete, 
-                ToolButton.buttonSave, 
-                ToolButton.buttonPanel, 
-                ToolButton.buttonPrint, 
-                ToolButton.buttonPrintView, 
-                ToolButton.buttonExit
+                ToolButton.Add, 
+                ToolButton.Delete, 
+                ToolButton.Save, 
+                ToolButton.Panel, 
+                ToolButton.Print, 
+                ToolButton.Preview, 
+                ToolButton.Close
             };
         }
 
@@ -149,25 +153,25 @@ namespace QUADEDOR.Sal
             bool result = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     result = AddData();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DeleteData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = SaveData();
                     break;
-                case ToolButton.buttonPanel:
+                case ToolButton.Panel:
                     result = SetPanel();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     result = PrintData();
                     break;
-                case ToolButton.buttonPrintView:
+                case ToolButton.Preview:
                     result = PreviewData();
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     result = Close_Click();
                     break;
             }
@@ -284,7 +288,7 @@ namespace QUADEDOR.Sal
         private bool AddData()
         {
             //如果当前没有数据行，将现有数据清空
-            if (dgvMaintain.Rows.Count == 0 && gpbMaintain.RecordState != ContainerState.New)
+            if (dgvMaintain.Rows.Count == 0 && gpbMaintain.RecordState != ContainerState.Add)
             {
                 gpbMaintain.Reset();;
             }
@@ -658,7 +662,7 @@ namespace QUADEDOR.Sal
             if (dgvMaintain.Rows.Count == 0) { return; }
             // An Update record state means the maintain panel holds unsaved edits. Before loading
             // another row, the user is asked whether to discard them.
-            if (gpbMaintain.RecordState == ContainerState.Update)//判断主档数据是否被修改
+            if (gpbMaintain.RecordState == ContainerState.Modify)//判断主档数据是否被修改
             {
                 // The waiting dialog is closed first so the question can be seen and answered.
                 WaitingHelper.Close();
@@ -736,7 +740,7 @@ namespace QUADEDOR.Sal
                 {
                     // Save is run through the base toolbar dispatch. Closing continues only if
                     // that save set SaveSuccessfully.
-                    base.ToolStripItemClick((int)ToolButton.buttonSave);
+                    base.ToolStripItemClick((int)ToolButton.Save);
                     if (SaveSuccessfully == true)
                         return true;
                     else

@@ -7,6 +7,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -80,7 +81,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Retrieve, ToolButton.Maintain
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Maintain
             ,ToolButton.Save, ToolButton.Abnegate };           
         }
         /// <summary>
@@ -94,7 +95,7 @@ namespace QUADEDOR.Sal
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     //金额
                     this.numBalance.ControlValue = 0;
                     // New bills start dated today, which also satisfies the posting-date check in
@@ -390,7 +391,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBeginTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.IsChanged = false;
@@ -407,7 +408,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.TableName = "";
             this.dtBeginTimeQ.TipID = 0;
             this.dtBeginTimeQ.ToolTip = "";
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEndTimeQ
             // 
@@ -420,7 +421,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEndTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.IsChanged = false;
@@ -437,7 +438,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.TableName = "";
             this.dtEndTimeQ.TipID = 0;
             this.dtEndTimeQ.ToolTip = "";
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerQ
             // 
@@ -454,7 +455,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.DisplayName = "";
             this.qsDealerQ.DisplayOnly = false;
             this.qsDealerQ.DtSrouce = null;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.IsChanged = false;
             this.qsDealerQ.LanguageColumn = "VDealerCode";
@@ -472,7 +473,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.TabIndex = 2;
             this.qsDealerQ.TableName = "";
             this.qsDealerQ.ToolTip = "";
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInst
             // 
@@ -489,7 +490,7 @@ namespace QUADEDOR.Sal
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.LanguageColumn = "NInstID";
@@ -507,7 +508,7 @@ namespace QUADEDOR.Sal
             this.qsInst.TabIndex = 1;
             this.qsInst.TableName = "";
             this.qsInst.ToolTip = "";
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbRemark
             // 
@@ -523,7 +524,7 @@ namespace QUADEDOR.Sal
             this.tbRemark.cuteTransparent2 = 64;
             this.tbRemark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbRemark.DisplayOnly = false;
-            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbRemark.ErroCode = 0;
             this.tbRemark.IsChanged = false;
             this.tbRemark.LanguageColumn = "VRemark";
@@ -540,7 +541,7 @@ namespace QUADEDOR.Sal
             this.tbRemark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbRemark.TipID = 0;
             this.tbRemark.ToolTip = "";
-            this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -557,7 +558,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.IsChanged = false;
             this.qsOperator.LanguageColumn = "VOperatorCode";
@@ -575,7 +576,7 @@ namespace QUADEDOR.Sal
             this.qsOperator.TabIndex = 7;
             this.qsOperator.TableName = "";
             this.qsOperator.ToolTip = "";
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperatorDate
             // 
@@ -588,7 +589,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.CustomFormat = "";
             this.dtOperatorDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -606,7 +607,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.TableName = "";
             this.dtOperatorDate.TipID = 0;
             this.dtOperatorDate.ToolTip = "";
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAcctType
             // 
@@ -623,7 +624,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.DisplayName = "";
             this.qsAcctType.DisplayOnly = false;
             this.qsAcctType.DtSrouce = null;
-            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsAcctType.ErroCode = 0;
             this.qsAcctType.IsChanged = false;
             this.qsAcctType.LanguageColumn = "VAcctType";
@@ -641,7 +642,7 @@ namespace QUADEDOR.Sal
             this.qsAcctType.TabIndex = 2;
             this.qsAcctType.TableName = "";
             this.qsAcctType.ToolTip = "";
-            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsAcctType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numBalance
             // 
@@ -658,7 +659,7 @@ namespace QUADEDOR.Sal
             this.numBalance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numBalance.DecimalPlaces = 2;
             this.numBalance.DisplayOnly = false;
-            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numBalance.ErroCode = 0;
             this.numBalance.IsChanged = false;
             this.numBalance.LanguageColumn = "NBalance";
@@ -684,7 +685,7 @@ namespace QUADEDOR.Sal
             this.numBalance.ThousandSeparator = true;
             this.numBalance.TipID = 0;
             this.numBalance.ToolTip = "";
-            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumericUpDown;
+            this.numBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtPostingDate
             // 
@@ -697,7 +698,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.CustomFormat = "";
             this.dtPostingDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPostingDate.DisplayOnly = false;
-            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtPostingDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtPostingDate.ErroCode = 0;
             this.dtPostingDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtPostingDate.IsChanged = false;
@@ -714,7 +715,7 @@ namespace QUADEDOR.Sal
             this.dtPostingDate.TableName = "";
             this.dtPostingDate.TipID = 0;
             this.dtPostingDate.ToolTip = "";
-            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.dtPostingDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -731,7 +732,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "VDealerCode";
@@ -749,7 +750,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.TabIndex = 1;
             this.qsDealer.TableName = "";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobIsConfirm
             // 
@@ -764,7 +765,7 @@ namespace QUADEDOR.Sal
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).DataType = SOLRIFEN.UI.UserControls.DataType.String;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).DisplayOnly = false;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).ErroCode = 0;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).IsChanged = false;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).LanguageColumn = "VIsConfirmText";
@@ -780,7 +781,7 @@ namespace QUADEDOR.Sal
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).TableName = "";
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).TipID = 0;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).ToolTip = "";
-            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobIsConfirm)).validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_2015
             // 

@@ -45,7 +45,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Add,
                 ToolButton.Help,                
@@ -68,7 +68,7 @@ namespace QUADEDOR.Sal
                         activeflag = DoSave();
                         break;
                     }
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         activeflag = RetrieveData();
                         break;

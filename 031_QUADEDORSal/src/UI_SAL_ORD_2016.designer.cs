@@ -1,6 +1,4 @@
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.GridViewControl;
-using SOLRIFEN.UI.TaxTool.UserControls;
 using System.Windows.Forms;
 namespace QUADEDOR.Sal
 {

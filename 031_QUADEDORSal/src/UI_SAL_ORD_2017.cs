@@ -8,9 +8,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Actions;
 using SOLRIFEN.UI.WorkFLow;
 using ChartColor = System.Drawing.Color;
+using FixedDiscountInputSVCProxy = QUADEDOR.Proxy.FixedDiscountInputSVCProxy;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_ORD_2017 : DGMF
@@ -133,9 +133,9 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] 
             { 
-                ToolButton.Retrieve, 
+                ToolButton.Refresh, 
                 ToolButton.Filter, 
-                ToolButton.Undo 
+                ToolButton.Cancel 
             };
         }
 
@@ -147,7 +147,7 @@ namespace QUADEDOR.Sal
 
             switch (item)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     OK = RetrieveData("00");
                     break;
             }

@@ -125,7 +125,7 @@ namespace QUADEDOR.Sal
             this.cobCurType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobCurType.DisplayOnly = false;
             this.cobCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCurType.ErroCode = 0;
             this.cobCurType.IsChanged = false;
             this.cobCurType.LanguageColumn = "VCurType";
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.nunAmt.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nunAmt.DecimalPlaces = 2;
             this.nunAmt.DisplayOnly = false;
-            this.nunAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nunAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nunAmt.ErroCode = 0;
             this.nunAmt.IsChanged = false;
             this.nunAmt.LanguageColumn = "NAMT";
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal
             this.nunAmt.ThousandSeparator = true;
             this.nunAmt.TipID = 0;
             this.nunAmt.ToolTip = "";
-            this.nunAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nunAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtPersonCode
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.Sal
             this.txtPersonCode.cuteTransparent2 = 64;
             this.txtPersonCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtPersonCode.DisplayOnly = false;
-            this.txtPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPersonCode.ErroCode = 0;
             this.txtPersonCode.IsChanged = false;
             this.txtPersonCode.LanguageColumn = "vPersonCode";
@@ -235,7 +235,7 @@ namespace QUADEDOR.Sal
             this.tb_vFinishStateDesc.cuteTransparent2 = 64;
             this.tb_vFinishStateDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vFinishStateDesc.DisplayOnly = false;
-            this.tb_vFinishStateDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vFinishStateDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vFinishStateDesc.ErroCode = 0;
             this.tb_vFinishStateDesc.IsChanged = false;
             this.tb_vFinishStateDesc.LanguageColumn = "VFinishState";
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.tb_vDLRRemark.cuteTransparent2 = 64;
             this.tb_vDLRRemark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vDLRRemark.DisplayOnly = false;
-            this.tb_vDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vDLRRemark.ErroCode = 0;
             this.tb_vDLRRemark.IsChanged = false;
             this.tb_vDLRRemark.LanguageColumn = "VDLRRemark";
@@ -303,7 +303,7 @@ namespace QUADEDOR.Sal
             this.tb_vRemark.cuteTransparent2 = 64;
             this.tb_vRemark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vRemark.DisplayOnly = false;
-            this.tb_vRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vRemark.ErroCode = 0;
             this.tb_vRemark.IsChanged = false;
             this.tb_vRemark.LanguageColumn = "VRemark";
@@ -337,7 +337,7 @@ namespace QUADEDOR.Sal
             this.tb_vCombinTypeDesc.cuteTransparent2 = 64;
             this.tb_vCombinTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vCombinTypeDesc.DisplayOnly = false;
-            this.tb_vCombinTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vCombinTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCombinTypeDesc.ErroCode = 0;
             this.tb_vCombinTypeDesc.IsChanged = false;
             this.tb_vCombinTypeDesc.LanguageColumn = "VCombinType";
@@ -371,7 +371,7 @@ namespace QUADEDOR.Sal
             this.tb_vCertNO.cuteTransparent2 = 64;
             this.tb_vCertNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vCertNO.DisplayOnly = false;
-            this.tb_vCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCertNO.ErroCode = 0;
             this.tb_vCertNO.IsChanged = false;
             this.tb_vCertNO.LanguageColumn = "VCertNO";
@@ -405,7 +405,7 @@ namespace QUADEDOR.Sal
             this.tb_vCert.cuteTransparent2 = 64;
             this.tb_vCert.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vCert.DisplayOnly = false;
-            this.tb_vCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCert.ErroCode = 0;
             this.tb_vCert.IsChanged = false;
             this.tb_vCert.LanguageColumn = "VCert";
@@ -439,7 +439,7 @@ namespace QUADEDOR.Sal
             this.tb_vReceiver.cuteTransparent2 = 64;
             this.tb_vReceiver.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vReceiver.DisplayOnly = false;
-            this.tb_vReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vReceiver.ErroCode = 0;
             this.tb_vReceiver.IsChanged = false;
             this.tb_vReceiver.LanguageColumn = "VReceiver";
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.tb_vMobil.cuteTransparent2 = 64;
             this.tb_vMobil.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vMobil.DisplayOnly = false;
-            this.tb_vMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vMobil.ErroCode = 0;
             this.tb_vMobil.IsChanged = false;
             this.tb_vMobil.LanguageColumn = "VMobil";
@@ -507,7 +507,7 @@ namespace QUADEDOR.Sal
             this.tb_vTel.cuteTransparent2 = 64;
             this.tb_vTel.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vTel.DisplayOnly = false;
-            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vTel.ErroCode = 0;
             this.tb_vTel.IsChanged = false;
             this.tb_vTel.LanguageColumn = "VTel";
@@ -541,7 +541,7 @@ namespace QUADEDOR.Sal
             this.tb_vLinkMan.cuteTransparent2 = 64;
             this.tb_vLinkMan.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vLinkMan.DisplayOnly = false;
-            this.tb_vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vLinkMan.ErroCode = 0;
             this.tb_vLinkMan.IsChanged = false;
             this.tb_vLinkMan.LanguageColumn = "VLinkMan";
@@ -575,7 +575,7 @@ namespace QUADEDOR.Sal
             this.tb_vReceiveAddr.cuteTransparent2 = 64;
             this.tb_vReceiveAddr.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vReceiveAddr.DisplayOnly = false;
-            this.tb_vReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vReceiveAddr.ErroCode = 0;
             this.tb_vReceiveAddr.IsChanged = false;
             this.tb_vReceiveAddr.LanguageColumn = "VReceiveAddr";
@@ -609,7 +609,7 @@ namespace QUADEDOR.Sal
             this.qs_vBranch.DisplayName = "";
             this.qs_vBranch.DisplayOnly = false;
             this.qs_vBranch.DtSrouce = null;
-            this.qs_vBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_vBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vBranch.ErroCode = 0;
             this.qs_vBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vBranch.IsChanged = false;
@@ -642,7 +642,7 @@ namespace QUADEDOR.Sal
             this.cb_vIsSplit.ControlValue = "0";
             this.cb_vIsSplit.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vIsSplit.DisplayOnly = false;
-            this.cb_vIsSplit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_vIsSplit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vIsSplit.ErroCode = 0;
             this.cb_vIsSplit.IsChanged = false;
             this.cb_vIsSplit.LanguageColumn = "VIsSplit";
@@ -674,7 +674,7 @@ namespace QUADEDOR.Sal
             this.tb_vTransitTypeDesc.cuteTransparent2 = 64;
             this.tb_vTransitTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vTransitTypeDesc.DisplayOnly = false;
-            this.tb_vTransitTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vTransitTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vTransitTypeDesc.ErroCode = 0;
             this.tb_vTransitTypeDesc.IsChanged = false;
             this.tb_vTransitTypeDesc.LanguageColumn = "VTransitType";
@@ -708,7 +708,7 @@ namespace QUADEDOR.Sal
             this.tb_vPickUpTypeDesc.cuteTransparent2 = 64;
             this.tb_vPickUpTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vPickUpTypeDesc.DisplayOnly = false;
-            this.tb_vPickUpTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_vPickUpTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vPickUpTypeDesc.ErroCode = 0;
             this.tb_vPickUpTypeDesc.IsChanged = false;
             this.tb_vPickUpTypeDesc.LanguageColumn = "VPickUpType";
@@ -742,7 +742,7 @@ namespace QUADEDOR.Sal
             this.tb_vWHName.cuteTransparent2 = 64;
             this.tb_vWHName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vWHName.DisplayOnly = false;
-            this.tb_vWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vWHName.ErroCode = 0;
             this.tb_vWHName.IsChanged = false;
             this.tb_vWHName.LanguageColumn = "nwhid";
@@ -776,7 +776,7 @@ namespace QUADEDOR.Sal
             this.tb_vCreditAcctName.cuteTransparent2 = 64;
             this.tb_vCreditAcctName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vCreditAcctName.DisplayOnly = false;
-            this.tb_vCreditAcctName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vCreditAcctName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCreditAcctName.ErroCode = 0;
             this.tb_vCreditAcctName.IsChanged = false;
             this.tb_vCreditAcctName.LanguageColumn = "VCreditAcct";
@@ -810,7 +810,7 @@ namespace QUADEDOR.Sal
             this.tb_vPriceStrategyDesc.cuteTransparent2 = 64;
             this.tb_vPriceStrategyDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vPriceStrategyDesc.DisplayOnly = false;
-            this.tb_vPriceStrategyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vPriceStrategyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vPriceStrategyDesc.ErroCode = 0;
             this.tb_vPriceStrategyDesc.IsChanged = false;
             this.tb_vPriceStrategyDesc.LanguageColumn = "VPriceStrategy";
@@ -844,7 +844,7 @@ namespace QUADEDOR.Sal
             this.tb_vUrgencyDesc.cuteTransparent2 = 64;
             this.tb_vUrgencyDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vUrgencyDesc.DisplayOnly = false;
-            this.tb_vUrgencyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vUrgencyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vUrgencyDesc.ErroCode = 0;
             this.tb_vUrgencyDesc.IsChanged = false;
             this.tb_vUrgencyDesc.LanguageColumn = "VUrgency";
@@ -878,7 +878,7 @@ namespace QUADEDOR.Sal
             this.tb_vOrderTypeDesc.cuteTransparent2 = 64;
             this.tb_vOrderTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vOrderTypeDesc.DisplayOnly = false;
-            this.tb_vOrderTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vOrderTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vOrderTypeDesc.ErroCode = 0;
             this.tb_vOrderTypeDesc.IsChanged = false;
             this.tb_vOrderTypeDesc.LanguageColumn = "VOrderType";
@@ -912,7 +912,7 @@ namespace QUADEDOR.Sal
             this.tb_vSaleAreaDesc.cuteTransparent2 = 64;
             this.tb_vSaleAreaDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vSaleAreaDesc.DisplayOnly = false;
-            this.tb_vSaleAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vSaleAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vSaleAreaDesc.ErroCode = 0;
             this.tb_vSaleAreaDesc.IsChanged = false;
             this.tb_vSaleAreaDesc.LanguageColumn = "VSaleArea";
@@ -946,7 +946,7 @@ namespace QUADEDOR.Sal
             this.qs_vDealerCode.DisplayName = "";
             this.qs_vDealerCode.DisplayOnly = false;
             this.qs_vDealerCode.DtSrouce = null;
-            this.qs_vDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_vDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vDealerCode.ErroCode = 0;
             this.qs_vDealerCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vDealerCode.IsChanged = false;
@@ -983,7 +983,7 @@ namespace QUADEDOR.Sal
             this.tb_vOrderNO.cuteTransparent2 = 64;
             this.tb_vOrderNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vOrderNO.DisplayOnly = false;
-            this.tb_vOrderNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vOrderNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vOrderNO.ErroCode = 0;
             this.tb_vOrderNO.IsChanged = false;
             this.tb_vOrderNO.LanguageColumn = "VOrderNO";
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.Location = new System.Drawing.Point(0, 0);
             this.generalGrid1.MultiSelect = false;
@@ -1055,7 +1055,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.Size = new System.Drawing.Size(792, 263);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 0;
             this.generalGrid1.TransGroup = null;
             // 

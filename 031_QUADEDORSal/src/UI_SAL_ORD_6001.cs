@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Global.NameHelp;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.Grid.Structure;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 namespace QUADEDOR.Sal
@@ -79,7 +77,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Exit };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close };
         }
         /// <summary>
         /// Only Exit is handled; Refresh falls through without reloading.
@@ -90,7 +88,7 @@ namespace QUADEDOR.Sal
             switch (toolB)
             {
 
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     {
                         this.Close();
                         break;

@@ -8,7 +8,6 @@ using System.Globalization;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.IMS.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
@@ -16,6 +15,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -129,7 +130,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Cancel, ToolButton.Copy, ToolButton.Export, ToolButton.Print, ToolButton.Close};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.CopyRecord, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close};
         }
 
         //工具栏按钮事件触发方法
@@ -138,7 +139,7 @@ namespace QUADEDOR.Sal
             ToolButton eventButton = (ToolButton)itemIndex;
             switch (eventButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         return RetrieveData();
                     }

@@ -155,8 +155,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Export,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.gridset,
                 SOLRIFEN.UI.Common.ToolButton.Print,
@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal
             SOLRIFEN.UI.Common.ToolButton buttonCode = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (buttonCode)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return this.RetrieveData();
                 default:
                     return true;
@@ -732,7 +732,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "Order Distribute";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -743,7 +743,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.Name = "cbOrderDistribute";
             this.cbOrderDistribute.Size = new System.Drawing.Size(85, 27);
             this.cbOrderDistribute.TabIndex = 24;
-            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbHideEmpty
             // 
@@ -752,7 +752,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -763,7 +763,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.Name = "cbHideEmpty";
             this.cbHideEmpty.Size = new System.Drawing.Size(85, 27);
             this.cbHideEmpty.TabIndex = 18;
-            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbRetail
             // 
@@ -772,7 +772,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -783,7 +783,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.Name = "cbRetail";
             this.cbRetail.Size = new System.Drawing.Size(85, 27);
             this.cbRetail.TabIndex = 25;
-            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbInventory
             // 
@@ -792,7 +792,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -803,7 +803,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.Name = "cbInventory";
             this.cbInventory.Size = new System.Drawing.Size(85, 27);
             this.cbInventory.TabIndex = 26;
-            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbAggregateRow
             // 
@@ -812,7 +812,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -823,7 +823,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.Name = "cbAggregateRow";
             this.cbAggregateRow.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateRow.TabIndex = 19;
-            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbOnTheWay
             // 
@@ -832,7 +832,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -843,7 +843,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.Name = "cbOnTheWay";
             this.cbOnTheWay.Size = new System.Drawing.Size(85, 27);
             this.cbOnTheWay.TabIndex = 27;
-            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbOnTheWay.Visible = false;
             // 
             // cbSaleType
@@ -853,7 +853,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.ControlDataCol = "";
             this.cbSaleType.ControlLabel = "SALTYPE";
             this.cbSaleType.DisplayOnly = false;
-            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleType.ErroCode = 0;
             this.cbSaleType.LabelLeft = true;
             this.cbSaleType.LabelWidth = 65;
@@ -864,7 +864,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.Name = "cbSaleType";
             this.cbSaleType.Size = new System.Drawing.Size(85, 27);
             this.cbSaleType.TabIndex = 20;
-            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbDelegateInventory
             // 
@@ -873,7 +873,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -884,7 +884,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.Name = "cbDelegateInventory";
             this.cbDelegateInventory.Size = new System.Drawing.Size(85, 29);
             this.cbDelegateInventory.TabIndex = 28;
-            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbDelegateInventory.Visible = false;
             // 
             // cbAggregateDelegate
@@ -894,7 +894,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -905,7 +905,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.Name = "cbAggregateDelegate";
             this.cbAggregateDelegate.Size = new System.Drawing.Size(85, 25);
             this.cbAggregateDelegate.TabIndex = 31;
-            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbAggregateDelegate.Visible = false;
             // 
             // cbDelegateOnTheWay
@@ -915,7 +915,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -926,7 +926,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.Name = "cbDelegateOnTheWay";
             this.cbDelegateOnTheWay.Size = new System.Drawing.Size(85, 25);
             this.cbDelegateOnTheWay.TabIndex = 29;
-            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbDelegateOnTheWay.Visible = false;
             // 
             // cbBalanceSale
@@ -936,7 +936,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "结算(销售)";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -947,7 +947,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.Name = "cbBalanceSale";
             this.cbBalanceSale.Size = new System.Drawing.Size(85, 27);
             this.cbBalanceSale.TabIndex = 32;
-            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbSaleDelegate
             // 
@@ -956,7 +956,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -967,7 +967,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.Name = "cbSaleDelegate";
             this.cbSaleDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbSaleDelegate.TabIndex = 30;
-            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbSaleDelegate.Visible = false;
             // 
             // cbBrand
@@ -977,7 +977,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "Brand";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainOperate;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 65;
@@ -988,7 +988,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.Name = "cbBrand";
             this.cbBrand.Size = new System.Drawing.Size(85, 27);
             this.cbBrand.TabIndex = 23;
-            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_ORD_6022_GM
             // 

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 #endregion
 

@@ -15,6 +15,9 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -164,10 +167,10 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-            ToolButton.Query ,
-            ToolButton.Refresh,ToolButton.Export,
+            ToolButton.Refresh ,
+            ToolButton.Refresh,ToolButton.ExportToExcel,
             ToolButton.ExpressSearch,ToolButton.ExpressSearchClear,
-            ToolButton.Exit,
+            ToolButton.Close,
             ToolButton.More
             };
         }
@@ -176,7 +179,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton action = (ToolButton)itemIndex;
-            if (action == ToolButton.Query)
+            if (action == ToolButton.Refresh)
             {
                 return RetrieveData();
             }

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Collections.Generic;
 using Excel = Microsoft.Office.Interop.Excel;
-using Word = Microsoft.Office.Interop.Word;
 using System.Globalization;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
@@ -15,6 +14,10 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_ORD_6024_GM : DGMF
@@ -213,12 +216,12 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] {
 												ToolButton.FirstPage,
-												ToolButton.PreviousPage,
-												ToolButton.Query,
+												ToolButton.PrevPage,
+												ToolButton.Refresh,
 												ToolButton.NextPage,
-												ToolButton.Last,
-				                                ToolButton.Export,
-												ToolButton.Leave
+												ToolButton.LastRecord,
+				                                ToolButton.ExportToExcel,
+												ToolButton.Close
 			 };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -226,10 +229,10 @@ namespace QUADEDOR.Sal
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Leave:
+                case ToolButton.Close:
                     return true;
                 // A failed query returns false so the toolbar treats the click as not handled.
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     if (!this.RetrieveData())
                         return false;
                     break;
@@ -987,7 +990,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "Order Distribute";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -998,7 +1001,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.Name = "cbOrderDistribute";
             this.cbOrderDistribute.Size = new System.Drawing.Size(85, 27);
             this.cbOrderDistribute.TabIndex = 24;
-            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbHideEmpty
             // 
@@ -1006,7 +1009,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -1017,7 +1020,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.Name = "cbHideEmpty";
             this.cbHideEmpty.Size = new System.Drawing.Size(85, 27);
             this.cbHideEmpty.TabIndex = 18;
-            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRetail
             // 
@@ -1025,7 +1028,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -1036,7 +1039,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.Name = "cbRetail";
             this.cbRetail.Size = new System.Drawing.Size(85, 27);
             this.cbRetail.TabIndex = 25;
-            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInventory
             // 
@@ -1044,7 +1047,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -1055,7 +1058,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.Name = "cbInventory";
             this.cbInventory.Size = new System.Drawing.Size(85, 27);
             this.cbInventory.TabIndex = 26;
-            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateRow
             // 
@@ -1063,7 +1066,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -1074,7 +1077,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.Name = "cbAggregateRow";
             this.cbAggregateRow.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateRow.TabIndex = 19;
-            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbOnTheWay
             // 
@@ -1082,7 +1085,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -1093,7 +1096,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.Name = "cbOnTheWay";
             this.cbOnTheWay.Size = new System.Drawing.Size(85, 27);
             this.cbOnTheWay.TabIndex = 27;
-            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbOnTheWay.Visible = false;
             // 
             // cbSaleType
@@ -1102,7 +1105,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.ControlDataCol = "";
             this.cbSaleType.ControlLabel = "SALTYPE";
             this.cbSaleType.DisplayOnly = false;
-            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbSaleType.ErroCode = 0;
             this.cbSaleType.LabelLeft = true;
             this.cbSaleType.LabelWidth = 65;
@@ -1113,7 +1116,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.Name = "cbSaleType";
             this.cbSaleType.Size = new System.Drawing.Size(85, 27);
             this.cbSaleType.TabIndex = 20;
-            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbDelegateInventory
             // 
@@ -1121,7 +1124,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -1132,7 +1135,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.Name = "cbDelegateInventory";
             this.cbDelegateInventory.Size = new System.Drawing.Size(85, 29);
             this.cbDelegateInventory.TabIndex = 28;
-            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateInventory.Visible = false;
             // 
             // cbAggregateDelegate
@@ -1141,7 +1144,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -1152,7 +1155,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.Name = "cbAggregateDelegate";
             this.cbAggregateDelegate.Size = new System.Drawing.Size(85, 25);
             this.cbAggregateDelegate.TabIndex = 31;
-            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbAggregateDelegate.Visible = false;
             // 
             // cbDelegateOnTheWay
@@ -1161,7 +1164,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -1172,7 +1175,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.Name = "cbDelegateOnTheWay";
             this.cbDelegateOnTheWay.Size = new System.Drawing.Size(85, 25);
             this.cbDelegateOnTheWay.TabIndex = 29;
-            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateOnTheWay.Visible = false;
             // 
             // cbBalanceSale
@@ -1181,7 +1184,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "结算(销售)";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -1192,7 +1195,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.Name = "cbBalanceSale";
             this.cbBalanceSale.Size = new System.Drawing.Size(85, 27);
             this.cbBalanceSale.TabIndex = 32;
-            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSaleDelegate
             // 
@@ -1200,7 +1203,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -1211,7 +1214,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.Name = "cbSaleDelegate";
             this.cbSaleDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbSaleDelegate.TabIndex = 30;
-            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleDelegate.Visible = false;
             // 
             // cbBrand
@@ -1220,7 +1223,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "Brand";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 65;
@@ -1231,7 +1234,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.Name = "cbBrand";
             this.cbBrand.Size = new System.Drawing.Size(85, 27);
             this.cbBrand.TabIndex = 23;
-            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbReadyForDelivery
             // 
@@ -1240,7 +1243,7 @@ namespace QUADEDOR.Sal
             this.cbReadyForDelivery.ControlLabel = "待发运";
             this.cbReadyForDelivery.Cursor = System.Windows.Forms.Cursors.Default;
             this.cbReadyForDelivery.DisplayOnly = false;
-            this.cbReadyForDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbReadyForDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbReadyForDelivery.ErroCode = 0;
             this.cbReadyForDelivery.LabelLeft = true;
             this.cbReadyForDelivery.LabelWidth = 65;
@@ -1251,7 +1254,7 @@ namespace QUADEDOR.Sal
             this.cbReadyForDelivery.Name = "cbReadyForDelivery";
             this.cbReadyForDelivery.Size = new System.Drawing.Size(85, 27);
             this.cbReadyForDelivery.TabIndex = 34;
-            this.cbReadyForDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbReadyForDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_6024_GM
             // 

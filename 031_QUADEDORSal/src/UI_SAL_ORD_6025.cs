@@ -1,3 +1,4 @@
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 namespace QUADEDOR.Sal
 {
     #region 系统引用

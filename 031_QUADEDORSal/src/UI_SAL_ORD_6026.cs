@@ -12,7 +12,10 @@ using QUADEDOR.Global;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ALDEREL.SVC;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {

@@ -4,28 +4,23 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
-using SOLRIFEN.UI.BusinessProxy;
-using SOLRIFEN.UI.CommonV2;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.DataObjectInfo;
-using SOLRIFEN.UI.Global.UIServiceInfo;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Helper;
 using Dundas.Charting.WinControl;
 
-using DMS.DataObjects;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.UI.Common.V2;
 using System.Data.SqlTypes;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
     /// <summary>
     /// 销售进销存统计表
     /// </summary>
-    public class UI_SAL_ORD_6027 : QueryForm
+    public partial class UI_SAL_ORD_6027 : QueryForm
     {
         private decimal companyID;
 

@@ -12,6 +12,7 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -160,7 +161,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Header1, ToolButton.Retrieve, ToolButton.Quit, ToolButton.Excel, ToolButton.Feedback1, ToolButton.Retrieve1, ToolButton.Feedback2 };
+            CommonButtons = new ToolButton[] { ToolButton.Header1, ToolButton.Refresh, ToolButton.Close, ToolButton.ExportToExcel, ToolButton.Feedback1, ToolButton.Refresh, ToolButton.Feedback2 };
         }
         /// <summary>
         /// 头行功能按钮
@@ -172,7 +173,7 @@ namespace QUADEDOR.Sal
             ToolButton button = (ToolButton)itemIndex;
             // Only Retrieve is handled here. Every other button returns true without doing
             // anything in this method.
-            if (button == ToolButton.Retrieve)//检索
+            if (button == ToolButton.Refresh)//检索
             {
                 return this.RetrieveData();
             }

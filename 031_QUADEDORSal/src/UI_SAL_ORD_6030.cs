@@ -13,6 +13,7 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using CommCtrl = SOLRIFEN.UI.UserControls;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {

@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Drawing;
 using System.ServiceModel;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -140,7 +141,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.BtnRetrieve, ToolButton.BtnExcel, ToolButton.BtnPrint, ToolButton.BtnUpdate, ToolButton.BntMachine, ToolButton.BtnExit, ToolButton.BtnClone };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Modify, ToolButton.BntMachine, ToolButton.Close, ToolButton.BtnClone };
         }
 
         /// <summary>
@@ -152,7 +153,7 @@ namespace QUADEDOR.Sal
             ToolButton btn = (ToolButton)itemIndex;
             switch (btn)
             {
-                case ToolButton.BtnRetrieve:
+                case ToolButton.Refresh:
                     return this.RetrieveData();
                 default:
                     return true;

@@ -127,11 +127,11 @@ namespace QUADEDOR.Sal
         {
             // Query, reset, layout save, layout and quit come from the base form; the two entries
             // below are this screen's own buttons.
-            CommonButtons = new ToolButton[5]{ToolButton.TBQuery,
-                    ToolButton.TBReset,
+            CommonButtons = new ToolButton[5]{ToolButton.Refresh,
+                    ToolButton.Cancel,
                     ToolButton.TBSaveLayout,
                     ToolButton.TBLayOut,
-                    ToolButton.TBQuit};
+                    ToolButton.Close};
             SelfDefineButtons = new string[2][] { 
                     new string[2] { "Query", 
                               "&查询"
@@ -144,10 +144,10 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.TBQuery:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.TBReset:
+                case ToolButton.Cancel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.TBSaveLayout:
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.TBLayOut:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.TBQuit:
+                case ToolButton.Close:
                     break;
                 default:
                     break;

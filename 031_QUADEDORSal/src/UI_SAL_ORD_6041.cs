@@ -4,8 +4,6 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.TDS.Basic;
-using DMS.DAL;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -178,7 +176,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.NEW, ToolButton.SAVE, ToolButton.EDIT, ToolButton.SUBMIT, ToolButton.DELETE};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Submit, ToolButton.Delete};
             this.SelfDefineButtons = new string[][] { new string[] { ButtonConstant.QUERY } };
         }
 
@@ -188,22 +186,22 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.NEW:
+                case ToolButton.Add:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.SAVE:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
-
-                case ToolButton.EDIT:
+                case ToolButton.Save:
                     base.ToolStripItemClick(toolIndex);
                     break;
 
-                case ToolButton.SUBMIT:
+                case ToolButton.Modify:
+                    base.ToolStripItemClick(toolIndex);
+                    break;
+
+                case ToolButton.Submit:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 // Delete is accepted but does nothing; true is still returned.
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     break;
                 default:
                     // Index 91 is the only other index handled. It runs the base handling and then

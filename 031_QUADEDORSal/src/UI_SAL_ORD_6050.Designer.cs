@@ -95,7 +95,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = (SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle)(SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportAggregate);
+            this.dgvTop1.GridSupportStyle = (SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle)(SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData);
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
             this.dgvDown1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDown1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDown1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDown1.GridSupportStyle = (SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle)(SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportAggregate);
+            this.dgvDown1.GridSupportStyle = (SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle)(SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData);
             this.dgvDown1.HideColumnsUndefinedInDataObject = true;
             this.dgvDown1.IfHideZero = false;
             this.dgvDown1.IsShowRowNumber = true;

@@ -7,8 +7,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.NORLAVEX.NorlavexEntities;
-using SOLRIFEN.UI.CommonService;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -16,18 +14,15 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
-using QUADEDOR.Proxy.MDAService;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.WarehouseSvcProxy;
 using QUADEDOR.Alderel;
-using CvtDataBaseType = QUADEDOR.Proxy.CommonServiceProxy.CvtDataBaseType;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using QUADEDOR.Mda;
 using dmsInfoSVC = QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -208,7 +203,7 @@ namespace QUADEDOR.Sal
                         break;
                     #endregion
                     #region 导出Excel
-                    case ToolButton.ExportExcel:
+                    case ToolButton.ExportToExcel:
                         dgvTop1.ExportToExcel();
                         break;
                     #endregion

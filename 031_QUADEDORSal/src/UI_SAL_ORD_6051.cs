@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common;
 using System.Data;
 using Dundas.Charting.WinControl;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Entities;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -15,8 +14,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SUB09ServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -378,7 +378,7 @@ namespace QUADEDOR.Sal
                 case (int)ToolButton.Print:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case (int)ToolButton.Close:

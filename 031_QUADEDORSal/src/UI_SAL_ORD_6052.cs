@@ -13,6 +13,8 @@ using Dundas.Charting.WinControl;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using ChartArea = Dundas.Charting.WinControl.ChartArea;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -410,7 +412,7 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[]
             {
                 ToolButton.Save, ToolButton.Delete, ToolButton.Print,
-                ToolButton.CloseTab
+                ToolButton.Close
             };
 
             //--自定义按钮
@@ -437,7 +439,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Print:  //打印
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.CloseTab: //关闭
+                case ToolButton.Close: //关闭
                     // Closing is handled here and never passed to the base class.
                     this.Close();
                     break;
@@ -470,51 +472,5 @@ namespace QUADEDOR.Sal
         }
     }
 
-    #region 图表统筹所用数据结构
-
-    /// <summary>
-    /// 图表区所有的数据点
-    /// </summary>
-    class PointSeries
-    {
-        private PointInfo[] pl;
-        /// <summary>
-        /// 数据点
-        /// </summary>
-        public PointInfo[] PointsList
-        {
-            get { return pl; }
-            set { pl = value; }
-        }
-    }
-
-
-    /// <summary>
-    /// 图表区的一个数据点
-    /// </summary>
-    class PointInfo
-    {
-        private DateTime dDate;
-        /// <summary>
-        /// 日期
-        /// </summary>
-        public DateTime DDate
-        {
-            get { return dDate; }
-            set { dDate = value; }
-        }
-
-
-        decimal nqty;
-        /// <summary>
-        /// 已结算销售订单数量
-        /// </summary>
-        public decimal NQty
-        {
-            get { return nqty; }
-            set { nqty = value; }
-        }
-    }
-
-    #endregion
+    // PointSeries and PointInfo: the built copies are PointSeries.cs and PointInfo.cs
 }

@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common;
 using System.Data;
 using Dundas.Charting.WinControl;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Entities;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -15,8 +14,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SUB09ServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -379,7 +380,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //common buttons
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Export, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
             //self define buttons
             SelfDefineButtons = new string[][] { new string[] { "Query" },
                                                     new string[] { "GraphStyle", "Switch3D", "Line", "Spline", "StepLine" }
@@ -401,7 +402,7 @@ namespace QUADEDOR.Sal
                 case (int)ToolButton.Print:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case (int)ToolButton.Close:

@@ -471,7 +471,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new[]
-                {ToolButton.Query, ToolButton.Refresh, ToolButton.Export, ToolButton.Exit};
+                {ToolButton.Refresh, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close};
             SelfDefineButtons = new[]
                 {
                     new[] { "Query" }, 
@@ -492,13 +492,13 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
                 default:

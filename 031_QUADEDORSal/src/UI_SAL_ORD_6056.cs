@@ -2,7 +2,6 @@ namespace QUADEDOR.Sal
 {
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.TaxTool.EntityClass;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.WinFormsUI;
@@ -232,7 +231,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Print, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "GraphStyle", "Switch3D", "Line", "Spline", "StepLine" } };
         }
 
@@ -247,7 +246,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton) toolIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
 
@@ -255,7 +254,7 @@ namespace QUADEDOR.Sal
                     base.ToolStripItemClick(toolIndex);
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
 

@@ -12,6 +12,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -318,7 +320,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Display, ToolButton.Add };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Display, ToolButton.Add };
 
 
             this.SelfDefineButtons = new string[][] { 
@@ -345,7 +347,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Save:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.Display:

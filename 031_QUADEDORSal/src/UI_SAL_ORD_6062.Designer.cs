@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DmsPrinting = SOLRIFEN.UI.Printing;
 using SOLRIFEN.UI.Global;
 
 namespace QUADEDOR.Sal

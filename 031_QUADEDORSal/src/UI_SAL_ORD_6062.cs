@@ -9,9 +9,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using Dundas.Charting.WinControl;
-using DMS.Common.SVCCallService;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -250,7 +250,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             SelfDefineButtons = new[] {
 				new[]{ "Query" },
                 new[] { "GraphStyle","Switch3D","Line","Spline","StepLine"}
@@ -270,16 +270,16 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)//具体功能按钮，如果没有在子类中定义过，则调用基类中的方法
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.Print:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

@@ -8,12 +8,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.Attributes;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 
 
 using QUADEDOR.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     /// <summary>

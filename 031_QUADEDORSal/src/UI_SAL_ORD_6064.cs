@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -353,9 +354,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.Exit
+                ToolButton.Close
             };
             base.SelfDefineButtons = new string[][] {   
                 new string[] { "Query" },
@@ -381,7 +382,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
 
@@ -393,7 +394,7 @@ namespace QUADEDOR.Sal
                     base.ToolStripItemClick(toolIndex);
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
 

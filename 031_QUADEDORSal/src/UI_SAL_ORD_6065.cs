@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using Dundas.Charting.WinControl;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -295,7 +296,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Excel, ToolButton.Print, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
             //Chart用到的按钮
 
             SelfDefineButtons = new string[][] { 
@@ -328,7 +329,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.Print:

@@ -5,12 +5,12 @@ using System.Data;
 using System.Drawing;
 using Dundas.Charting.WinControl;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Methods;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_ORD_6066 : SOLRIFEN.UI.TemplateForms.QueryForm

@@ -3,11 +3,7 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.I;
     using SOLRIFEN.UI.Common.TDS.Global;
-    using SOLRIFEN.UI.Descriptions;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.TaxTool.Global;
-    using SOLRIFEN.UI.TaxTool.UIBackEndTool.UIBackEndResStruct;
-    using SOLRIFEN.UI.TaxTool.UIBackEndTool.UIBackEndResStruct.BodyUnits;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -24,11 +20,12 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.QueryTemplate;
-    using QUADEDOR.Proxy.ReportService;
     using QUADEDOR.Proxy.SystemSvcProxy;
-    using QUADEDOR.SVCCommon.DataContract;
-    using QUADEDOR.SVCCommon.DataContract.Descriptions;
-    using QUADEDOR.SVCCommon.DataContract.Descriptions.QueryMethodArguments;
+    using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+    using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+    using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+    using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
     public class UI_SAL_ORD_6090 : FreeBaseForm
     {
@@ -173,7 +170,7 @@ namespace QUADEDOR.Sal
             // IsOperatorRelatingSaleOffice fills userOrgID by reference, but only the returned
             // flag is used below.
             decimal userOrgID = new decimal(0);
-            bool isSaleOrgUser=GlobalClassTDS.IsOperatorRelatingSaleOffice(ref userOrgID);
+            bool isSaleOrgUser=GlobalClassTDS.IsOperatorRelatingSaleOffice(out userOrgID);
             // The identity code set here is sent as a query parameter: "3" for dealer and branch
             // users, "0" for sales-office and company users, "1" for PoolVehicleCompany, and empty
             // otherwise. Dealer and branch users also take their org and branch ids from the
@@ -183,7 +180,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     //根据当前用户的所属组织类型判断其能够的使用权限
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                     {
                         //经销商
                         this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
@@ -299,7 +296,7 @@ namespace QUADEDOR.Sal
                 this.cobCompany.Enabled = false;
             }
             this.cobCompany.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 this.cobCompany.Enabled = false;
             }
@@ -362,7 +359,7 @@ namespace QUADEDOR.Sal
         private void BindingStatClass()
         {
             string[] args;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 this.cobStatClass.BindingSource("10960", args = new string[]
 				{
@@ -536,10 +533,10 @@ namespace QUADEDOR.Sal
         {
             base.CommonButtons = new ToolButton[]
             {
-               ToolButton.Retrieve,
-				ToolButton.Export,
-				ToolButton.Query,
-				ToolButton.PrintPreview,
+               ToolButton.Refresh,
+				ToolButton.ExportToExcel,
+				ToolButton.Refresh,
+				ToolButton.Preview,
 				ToolButton.Print,
 				ToolButton.Save,
 				ToolButton.Close
@@ -555,15 +552,15 @@ namespace QUADEDOR.Sal
                     
                         break;
                     
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return this.btnRetrieve_ButtonClick(null, null);
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     this.dgvDisplay.ExportToExcel();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.dgvDisplay.SetPanel();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     this.dgvDisplay.PrintPreview();
                     break;
                 case ToolButton.Print:
@@ -2725,7 +2722,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "Order Distribute";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -2736,7 +2733,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.Name = "cbOrderDistribute";
             this.cbOrderDistribute.Size = new System.Drawing.Size(85, 27);
             this.cbOrderDistribute.TabIndex = 9;
-            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbHideEmpty
             // 
@@ -2744,7 +2741,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -2755,7 +2752,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.Name = "cbHideEmpty";
             this.cbHideEmpty.Size = new System.Drawing.Size(85, 27);
             this.cbHideEmpty.TabIndex = 0;
-            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRetail
             // 
@@ -2763,7 +2760,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -2774,7 +2771,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.Name = "cbRetail";
             this.cbRetail.Size = new System.Drawing.Size(85, 27);
             this.cbRetail.TabIndex = 10;
-            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateCloum
             // 
@@ -2782,7 +2779,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateCloum.ControlDataCol = "";
             this.cbAggregateCloum.ControlLabel = "Aggregate Cloum";
             this.cbAggregateCloum.DisplayOnly = false;
-            this.cbAggregateCloum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbAggregateCloum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateCloum.ErroCode = 0;
             this.cbAggregateCloum.LabelLeft = true;
             this.cbAggregateCloum.LabelWidth = 65;
@@ -2793,7 +2790,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateCloum.Name = "cbAggregateCloum";
             this.cbAggregateCloum.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateCloum.TabIndex = 1;
-            this.cbAggregateCloum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateCloum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInventory
             // 
@@ -2801,7 +2798,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -2812,7 +2809,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.Name = "cbInventory";
             this.cbInventory.Size = new System.Drawing.Size(85, 27);
             this.cbInventory.TabIndex = 11;
-            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateRow
             // 
@@ -2820,7 +2817,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -2831,7 +2828,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.Name = "cbAggregateRow";
             this.cbAggregateRow.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateRow.TabIndex = 2;
-            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbOnTheWay
             // 
@@ -2839,7 +2836,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -2850,7 +2847,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.Name = "cbOnTheWay";
             this.cbOnTheWay.Size = new System.Drawing.Size(85, 27);
             this.cbOnTheWay.TabIndex = 12;
-            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbOnTheWay.Visible = false;
             // 
             // cbSaleType
@@ -2859,7 +2856,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.ControlDataCol = "";
             this.cbSaleType.ControlLabel = "SALTYPE";
             this.cbSaleType.DisplayOnly = false;
-            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleType.ErroCode = 0;
             this.cbSaleType.LabelLeft = true;
             this.cbSaleType.LabelWidth = 65;
@@ -2870,7 +2867,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.Name = "cbSaleType";
             this.cbSaleType.Size = new System.Drawing.Size(85, 27);
             this.cbSaleType.TabIndex = 3;
-            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleType.Visible = false;
             // 
             // cbDelegateInventory
@@ -2879,7 +2876,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -2890,7 +2887,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.Name = "cbDelegateInventory";
             this.cbDelegateInventory.Size = new System.Drawing.Size(85, 29);
             this.cbDelegateInventory.TabIndex = 13;
-            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateInventory.Visible = false;
             // 
             // cbAggregateDelegate
@@ -2899,7 +2896,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -2910,7 +2907,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.Name = "cbAggregateDelegate";
             this.cbAggregateDelegate.Size = new System.Drawing.Size(85, 25);
             this.cbAggregateDelegate.TabIndex = 16;
-            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbAggregateDelegate.Visible = false;
             // 
             // cbDelegateOnTheWay
@@ -2919,7 +2916,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -2930,7 +2927,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.Name = "cbDelegateOnTheWay";
             this.cbDelegateOnTheWay.Size = new System.Drawing.Size(85, 25);
             this.cbDelegateOnTheWay.TabIndex = 14;
-            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateOnTheWay.Visible = false;
             // 
             // cbBalanceSale
@@ -2939,7 +2936,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "结算(销售)";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -2950,7 +2947,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.Name = "cbBalanceSale";
             this.cbBalanceSale.Size = new System.Drawing.Size(85, 27);
             this.cbBalanceSale.TabIndex = 17;
-            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSaleDelegate
             // 
@@ -2958,7 +2955,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -2969,7 +2966,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.Name = "cbSaleDelegate";
             this.cbSaleDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbSaleDelegate.TabIndex = 15;
-            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleDelegate.Visible = false;
             // 
             // cbBrand
@@ -2978,7 +2975,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "Brand";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 65;
@@ -2989,7 +2986,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.Name = "cbBrand";
             this.cbBrand.Size = new System.Drawing.Size(85, 27);
             this.cbBrand.TabIndex = 6;
-            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbBrand.Visible = false;
             // 
             // cbDelegate
@@ -2998,7 +2995,7 @@ namespace QUADEDOR.Sal
             this.cbDelegate.ControlDataCol = "";
             this.cbDelegate.ControlLabel = "代表处";
             this.cbDelegate.DisplayOnly = false;
-            this.cbDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegate.ErroCode = 0;
             this.cbDelegate.LabelLeft = true;
             this.cbDelegate.LabelWidth = 65;
@@ -3009,7 +3006,7 @@ namespace QUADEDOR.Sal
             this.cbDelegate.Name = "cbDelegate";
             this.cbDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbDelegate.TabIndex = 18;
-            this.cbDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegate.Visible = false;
             // 
             // cbRegion
@@ -3018,7 +3015,7 @@ namespace QUADEDOR.Sal
             this.cbRegion.ControlDataCol = "";
             this.cbRegion.ControlLabel = "区域";
             this.cbRegion.DisplayOnly = false;
-            this.cbRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRegion.ErroCode = 0;
             this.cbRegion.LabelLeft = true;
             this.cbRegion.LabelWidth = 65;
@@ -3029,7 +3026,7 @@ namespace QUADEDOR.Sal
             this.cbRegion.Name = "cbRegion";
             this.cbRegion.Size = new System.Drawing.Size(85, 29);
             this.cbRegion.TabIndex = 19;
-            this.cbRegion.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRegion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbRegion.Visible = false;
             // 
             // gbRetrieve
@@ -3080,7 +3077,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "销售总部";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 100;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -3092,7 +3089,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.SelectedIndex = -1;
             this.cob_NSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cob_NSaleOffice.TabIndex = 9;
-            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numYear
             // 
@@ -3101,7 +3098,7 @@ namespace QUADEDOR.Sal
             this.numYear.ControlLabel = "";
             this.numYear.DecimalPlaces = 0;
             this.numYear.DisplayOnly = false;
-            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numYear.ErroCode = 0;
             this.numYear.LabelWidth = 60;
             this.numYear.LanguageColumn = "VDATE";
@@ -3123,7 +3120,7 @@ namespace QUADEDOR.Sal
             this.numYear.TabIndex = 3;
             this.numYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYear.ThousandSeparator = false;
-            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateRound;
+            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnRetrieve
             // 
@@ -3141,7 +3138,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "--";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 10;
@@ -3154,7 +3151,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(105, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -3162,7 +3159,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "Date";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -3175,7 +3172,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(154, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatClass
             // 
@@ -3187,7 +3184,7 @@ namespace QUADEDOR.Sal
             this.cobStatClass.ControlLabel = "Class";
             this.cobStatClass.DisplayOnly = false;
             this.cobStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatClass.ErroCode = 0;
             this.cobStatClass.LabelWidth = 60;
             this.cobStatClass.LanguageColumn = "cobStatClass";
@@ -3199,7 +3196,7 @@ namespace QUADEDOR.Sal
             this.cobStatClass.SelectedIndex = -1;
             this.cobStatClass.Size = new System.Drawing.Size(169, 27);
             this.cobStatClass.TabIndex = 2;
-            this.cobStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBranchRegion
             // 
@@ -3211,7 +3208,7 @@ namespace QUADEDOR.Sal
             this.cobBranchRegion.ControlLabel = "StatRegion";
             this.cobBranchRegion.DisplayOnly = false;
             this.cobBranchRegion.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBranchRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobBranchRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBranchRegion.ErroCode = 0;
             this.cobBranchRegion.LabelWidth = 70;
             this.cobBranchRegion.LanguageColumn = "cobBranchRegion";
@@ -3223,7 +3220,7 @@ namespace QUADEDOR.Sal
             this.cobBranchRegion.SelectedIndex = -1;
             this.cobBranchRegion.Size = new System.Drawing.Size(165, 27);
             this.cobBranchRegion.TabIndex = 5;
-            this.cobBranchRegion.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBranchRegion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleArea
             // 
@@ -3235,7 +3232,7 @@ namespace QUADEDOR.Sal
             this.cobSaleArea.ControlLabel = "SaleArea";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 80;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -3247,7 +3244,7 @@ namespace QUADEDOR.Sal
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(238, 27);
             this.cobSaleArea.TabIndex = 1;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCompany
             // 
@@ -3259,7 +3256,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "Company";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 60;
             this.cobCompany.LanguageColumn = "NCompanyId";
@@ -3271,7 +3268,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(230, 27);
             this.cobCompany.TabIndex = 0;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatLevel
             // 
@@ -3283,7 +3280,7 @@ namespace QUADEDOR.Sal
             this.cobStatLevel.ControlLabel = "StatLevel";
             this.cobStatLevel.DisplayOnly = false;
             this.cobStatLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobStatLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatLevel.ErroCode = 0;
             this.cobStatLevel.LabelWidth = 70;
             this.cobStatLevel.LanguageColumn = "cobStatLevel";
@@ -3295,7 +3292,7 @@ namespace QUADEDOR.Sal
             this.cobStatLevel.SelectedIndex = -1;
             this.cobStatLevel.Size = new System.Drawing.Size(147, 27);
             this.cobStatLevel.TabIndex = 7;
-            this.cobStatLevel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatData
             // 
@@ -3307,7 +3304,7 @@ namespace QUADEDOR.Sal
             this.cobStatData.ControlLabel = "StatData";
             this.cobStatData.DisplayOnly = false;
             this.cobStatData.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobStatData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatData.ErroCode = 0;
             this.cobStatData.LabelWidth = 70;
             this.cobStatData.LanguageColumn = "cobStatData";
@@ -3319,7 +3316,7 @@ namespace QUADEDOR.Sal
             this.cobStatData.SelectedIndex = -1;
             this.cobStatData.Size = new System.Drawing.Size(142, 27);
             this.cobStatData.TabIndex = 6;
-            this.cobStatData.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatData.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvDisplay
             // 
@@ -3341,7 +3338,7 @@ namespace QUADEDOR.Sal
             this.dgvDisplay.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDisplay.HideColumnsUndefinedInDataObject = true;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;
@@ -3369,7 +3366,7 @@ namespace QUADEDOR.Sal
             this.cobvBrand.ControlLabel = "品牌";
             this.cobvBrand.DisplayOnly = false;
             this.cobvBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvBrand.ErroCode = 0;
             this.cobvBrand.LabelWidth = 40;
             this.cobvBrand.LanguageColumn = "";
@@ -3381,7 +3378,7 @@ namespace QUADEDOR.Sal
             this.cobvBrand.SelectedIndex = -1;
             this.cobvBrand.Size = new System.Drawing.Size(130, 27);
             this.cobvBrand.TabIndex = 10;
-            this.cobvBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvPtdseries
             // 
@@ -3393,7 +3390,7 @@ namespace QUADEDOR.Sal
             this.cobvPtdseries.ControlLabel = "系列";
             this.cobvPtdseries.DisplayOnly = false;
             this.cobvPtdseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvPtdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobvPtdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPtdseries.ErroCode = 0;
             this.cobvPtdseries.LabelWidth = 40;
             this.cobvPtdseries.LanguageColumn = "";
@@ -3405,7 +3402,7 @@ namespace QUADEDOR.Sal
             this.cobvPtdseries.SelectedIndex = -1;
             this.cobvPtdseries.Size = new System.Drawing.Size(139, 27);
             this.cobvPtdseries.TabIndex = 11;
-            this.cobvPtdseries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvPtdseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_6090
             // 

@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "批发";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -150,7 +150,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.Name = "cbOrderDistribute";
             this.cbOrderDistribute.Size = new System.Drawing.Size(85, 27);
             this.cbOrderDistribute.TabIndex = 9;
-            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbHideEmpty
             // 
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.Name = "cbHideEmpty";
             this.cbHideEmpty.Size = new System.Drawing.Size(85, 27);
             this.cbHideEmpty.TabIndex = 0;
-            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRetail
             // 
@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.Name = "cbRetail";
             this.cbRetail.Size = new System.Drawing.Size(85, 27);
             this.cbRetail.TabIndex = 10;
-            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateCloum
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateCloum.ControlDataCol = "";
             this.cbAggregateCloum.ControlLabel = "Aggregate Cloum";
             this.cbAggregateCloum.DisplayOnly = false;
-            this.cbAggregateCloum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbAggregateCloum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateCloum.ErroCode = 0;
             this.cbAggregateCloum.LabelLeft = true;
             this.cbAggregateCloum.LabelWidth = 65;
@@ -207,7 +207,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateCloum.Name = "cbAggregateCloum";
             this.cbAggregateCloum.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateCloum.TabIndex = 1;
-            this.cbAggregateCloum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateCloum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInventory
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.Name = "cbInventory";
             this.cbInventory.Size = new System.Drawing.Size(85, 27);
             this.cbInventory.TabIndex = 11;
-            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateRow
             // 
@@ -234,7 +234,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.Name = "cbAggregateRow";
             this.cbAggregateRow.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateRow.TabIndex = 2;
-            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbOnTheWay
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.Name = "cbOnTheWay";
             this.cbOnTheWay.Size = new System.Drawing.Size(85, 27);
             this.cbOnTheWay.TabIndex = 12;
-            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbOnTheWay.Visible = false;
             // 
             // cbSaleType
@@ -273,7 +273,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.ControlDataCol = "";
             this.cbSaleType.ControlLabel = "SALTYPE";
             this.cbSaleType.DisplayOnly = false;
-            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleType.ErroCode = 0;
             this.cbSaleType.LabelLeft = true;
             this.cbSaleType.LabelWidth = 65;
@@ -284,7 +284,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.Name = "cbSaleType";
             this.cbSaleType.Size = new System.Drawing.Size(85, 27);
             this.cbSaleType.TabIndex = 3;
-            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleType.Visible = false;
             // 
             // cbDelegateInventory
@@ -293,7 +293,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -304,7 +304,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.Name = "cbDelegateInventory";
             this.cbDelegateInventory.Size = new System.Drawing.Size(85, 29);
             this.cbDelegateInventory.TabIndex = 13;
-            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateInventory.Visible = false;
             // 
             // cbAggregateDelegate
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.Name = "cbAggregateDelegate";
             this.cbAggregateDelegate.Size = new System.Drawing.Size(85, 25);
             this.cbAggregateDelegate.TabIndex = 16;
-            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbAggregateDelegate.Visible = false;
             // 
             // cbDelegateOnTheWay
@@ -333,7 +333,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -344,7 +344,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.Name = "cbDelegateOnTheWay";
             this.cbDelegateOnTheWay.Size = new System.Drawing.Size(85, 25);
             this.cbDelegateOnTheWay.TabIndex = 14;
-            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateOnTheWay.Visible = false;
             // 
             // cbBalanceSale
@@ -353,7 +353,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "开票";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.Name = "cbBalanceSale";
             this.cbBalanceSale.Size = new System.Drawing.Size(85, 27);
             this.cbBalanceSale.TabIndex = 17;
-            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSaleDelegate
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.Name = "cbSaleDelegate";
             this.cbSaleDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbSaleDelegate.TabIndex = 15;
-            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleDelegate.Visible = false;
             // 
             // cbBrand
@@ -392,7 +392,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "Brand";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 65;
@@ -403,7 +403,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.Name = "cbBrand";
             this.cbBrand.Size = new System.Drawing.Size(85, 27);
             this.cbBrand.TabIndex = 6;
-            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbBrand.Visible = false;
             // 
             // cbDelegate
@@ -412,7 +412,7 @@ namespace QUADEDOR.Sal
             this.cbDelegate.ControlDataCol = "";
             this.cbDelegate.ControlLabel = "代表处";
             this.cbDelegate.DisplayOnly = false;
-            this.cbDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegate.ErroCode = 0;
             this.cbDelegate.LabelLeft = true;
             this.cbDelegate.LabelWidth = 65;
@@ -423,7 +423,7 @@ namespace QUADEDOR.Sal
             this.cbDelegate.Name = "cbDelegate";
             this.cbDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbDelegate.TabIndex = 18;
-            this.cbDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegate.Visible = false;
             // 
             // cbRegion
@@ -432,7 +432,7 @@ namespace QUADEDOR.Sal
             this.cbRegion.ControlDataCol = "";
             this.cbRegion.ControlLabel = "区域";
             this.cbRegion.DisplayOnly = false;
-            this.cbRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRegion.ErroCode = 0;
             this.cbRegion.LabelLeft = true;
             this.cbRegion.LabelWidth = 65;
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.cbRegion.Name = "cbRegion";
             this.cbRegion.Size = new System.Drawing.Size(85, 29);
             this.cbRegion.TabIndex = 19;
-            this.cbRegion.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRegion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbRegion.Visible = false;
             // 
             // gbRetrieve
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.cobvPtdseries.ControlLabel = "系列";
             this.cobvPtdseries.DisplayOnly = false;
             this.cobvPtdseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvPtdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvPtdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPtdseries.ErroCode = 0;
             this.cobvPtdseries.LabelWidth = 40;
             this.cobvPtdseries.LanguageColumn = "";
@@ -506,7 +506,7 @@ namespace QUADEDOR.Sal
             this.cobvPtdseries.SelectedIndex = -1;
             this.cobvPtdseries.Size = new System.Drawing.Size(135, 27);
             this.cobvPtdseries.TabIndex = 11;
-            this.cobvPtdseries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvPtdseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvBrand
             // 
@@ -518,7 +518,7 @@ namespace QUADEDOR.Sal
             this.cobvBrand.ControlLabel = "品牌";
             this.cobvBrand.DisplayOnly = false;
             this.cobvBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvBrand.ErroCode = 0;
             this.cobvBrand.LabelWidth = 40;
             this.cobvBrand.LanguageColumn = "";
@@ -530,7 +530,7 @@ namespace QUADEDOR.Sal
             this.cobvBrand.SelectedIndex = -1;
             this.cobvBrand.Size = new System.Drawing.Size(130, 27);
             this.cobvBrand.TabIndex = 10;
-            this.cobvBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobvBrand.Visible = false;
             // 
             // cob_NSaleOffice
@@ -543,7 +543,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.ControlLabel = "销售总部";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 100;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -555,7 +555,7 @@ namespace QUADEDOR.Sal
             this.cob_NSaleOffice.SelectedIndex = -1;
             this.cob_NSaleOffice.Size = new System.Drawing.Size(142, 27);
             this.cob_NSaleOffice.TabIndex = 9;
-            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_NSaleOffice.Visible = false;
             // 
             // numYear
@@ -565,7 +565,7 @@ namespace QUADEDOR.Sal
             this.numYear.ControlLabel = "";
             this.numYear.DecimalPlaces = 0;
             this.numYear.DisplayOnly = false;
-            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numYear.ErroCode = 0;
             this.numYear.LabelWidth = 60;
             this.numYear.LanguageColumn = "VDATE";
@@ -587,7 +587,7 @@ namespace QUADEDOR.Sal
             this.numYear.TabIndex = 3;
             this.numYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYear.ThousandSeparator = false;
-            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnRetrieve
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "--";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 10;
@@ -618,7 +618,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(105, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -626,7 +626,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "Date";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -639,7 +639,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(154, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatClass
             // 
@@ -651,7 +651,7 @@ namespace QUADEDOR.Sal
             this.cobStatClass.ControlLabel = "Class";
             this.cobStatClass.DisplayOnly = false;
             this.cobStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatClass.ErroCode = 0;
             this.cobStatClass.LabelWidth = 60;
             this.cobStatClass.LanguageColumn = "cobStatClass";
@@ -663,7 +663,7 @@ namespace QUADEDOR.Sal
             this.cobStatClass.SelectedIndex = -1;
             this.cobStatClass.Size = new System.Drawing.Size(169, 27);
             this.cobStatClass.TabIndex = 2;
-            this.cobStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBranchRegion
             // 
@@ -675,7 +675,7 @@ namespace QUADEDOR.Sal
             this.cobBranchRegion.ControlLabel = "StatRegion";
             this.cobBranchRegion.DisplayOnly = false;
             this.cobBranchRegion.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBranchRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobBranchRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBranchRegion.ErroCode = 0;
             this.cobBranchRegion.LabelWidth = 70;
             this.cobBranchRegion.LanguageColumn = "cobBranchRegion";
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             this.cobBranchRegion.SelectedIndex = -1;
             this.cobBranchRegion.Size = new System.Drawing.Size(165, 27);
             this.cobBranchRegion.TabIndex = 5;
-            this.cobBranchRegion.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBranchRegion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleArea
             // 
@@ -699,7 +699,7 @@ namespace QUADEDOR.Sal
             this.cobSaleArea.ControlLabel = "SaleArea";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 80;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -711,7 +711,7 @@ namespace QUADEDOR.Sal
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(187, 27);
             this.cobSaleArea.TabIndex = 1;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCompany
             // 
@@ -723,7 +723,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "Company";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 60;
             this.cobCompany.LanguageColumn = "NCompanyId";
@@ -735,7 +735,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(112, 27);
             this.cobCompany.TabIndex = 0;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobCompany.Visible = false;
             // 
             // cobStatLevel
@@ -748,7 +748,7 @@ namespace QUADEDOR.Sal
             this.cobStatLevel.ControlLabel = "StatLevel";
             this.cobStatLevel.DisplayOnly = false;
             this.cobStatLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobStatLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatLevel.ErroCode = 0;
             this.cobStatLevel.LabelWidth = 70;
             this.cobStatLevel.LanguageColumn = "cobStatLevel";
@@ -760,7 +760,7 @@ namespace QUADEDOR.Sal
             this.cobStatLevel.SelectedIndex = -1;
             this.cobStatLevel.Size = new System.Drawing.Size(147, 27);
             this.cobStatLevel.TabIndex = 7;
-            this.cobStatLevel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatData
             // 
@@ -772,7 +772,7 @@ namespace QUADEDOR.Sal
             this.cobStatData.ControlLabel = "StatData";
             this.cobStatData.DisplayOnly = false;
             this.cobStatData.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobStatData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatData.ErroCode = 0;
             this.cobStatData.LabelWidth = 70;
             this.cobStatData.LanguageColumn = "cobStatData";
@@ -784,7 +784,7 @@ namespace QUADEDOR.Sal
             this.cobStatData.SelectedIndex = -1;
             this.cobStatData.Size = new System.Drawing.Size(164, 27);
             this.cobStatData.TabIndex = 6;
-            this.cobStatData.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatData.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvDisplay
             // 
@@ -806,7 +806,7 @@ namespace QUADEDOR.Sal
             this.dgvDisplay.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.TDSGRID;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDisplay.HideColumnsUndefinedInDataObject = true;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;
@@ -831,7 +831,7 @@ namespace QUADEDOR.Sal
             this.cbReadyForDelivery.ControlLabel = "待发运";
             this.cbReadyForDelivery.Cursor = System.Windows.Forms.Cursors.Default;
             this.cbReadyForDelivery.DisplayOnly = false;
-            this.cbReadyForDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbReadyForDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbReadyForDelivery.ErroCode = 0;
             this.cbReadyForDelivery.LabelLeft = true;
             this.cbReadyForDelivery.LabelWidth = 65;
@@ -842,7 +842,7 @@ namespace QUADEDOR.Sal
             this.cbReadyForDelivery.Name = "cbReadyForDelivery";
             this.cbReadyForDelivery.Size = new System.Drawing.Size(85, 27);
             this.cbReadyForDelivery.TabIndex = 34;
-            this.cbReadyForDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbReadyForDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_6090_HQ
             // 

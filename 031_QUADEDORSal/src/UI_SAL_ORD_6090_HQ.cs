@@ -13,6 +13,10 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -152,7 +156,7 @@ namespace QUADEDOR.Sal
         {
             decimal FhqOrgID = 0;
             // FhqOrgID is filled by ref but only the bool is used below.
-            bool isSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref FhqOrgID);
+            bool isSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out FhqOrgID);
 
             using (SystemClient proxy = ProxyInstance.GetSystemSvcClient())
             {
@@ -522,7 +526,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //去掉新增、刷新、删除
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.AccessToExcel, ToolButton.OpenSetPanel, ToolButton.Preview, ToolButton.Print, ToolButton.import, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Panel, ToolButton.Preview, ToolButton.Print, ToolButton.Import, ToolButton.ExportToExcel };
         }
 
         /// <summary>
@@ -537,20 +541,20 @@ namespace QUADEDOR.Sal
             {
                 //查询
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
 
                     // The toolbar retrieve runs the same path as the panel button, with null
                     // sender and args.
                     return btnRetrieve_ButtonClick(null, null);
 
                 //导出excel表格
-                case ToolButton.AccessToExcel:
+                case ToolButton.ExportToExcel:
 
                     dgvDisplay.ExportToExcel();
                     break;
 
                 //自定义表头
-                case ToolButton.OpenSetPanel:
+                case ToolButton.Panel:
 
                     dgvDisplay.SetPanel();
 

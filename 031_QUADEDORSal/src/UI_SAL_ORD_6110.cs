@@ -21,6 +21,10 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Mda;
+using DealerOrderDC = QUADEDOR.Proxy.OrderSVC.DealerOrderDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.Sal
 {
@@ -168,7 +172,7 @@ namespace QUADEDOR.Sal
             dtCommitBeginDate = GetCommonEditor("VCommitBeginDate") as DateTimeControl;
             // The begin date defaults to the first moment of the current period returned by
             // TruncDateTime with DateTimeType.First. The end date defaults to now.
-            dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.First);
+            dtCommitBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtCommitEndDate = GetCommonEditor("VCommitEndDate") as DateTimeControl;
             dtCommitEndDate.ControlValue = GlobalClass.GetSysDate();
             if (RunTimeInformation.CustomerGroupID == 15)
@@ -240,10 +244,10 @@ namespace QUADEDOR.Sal
             // vOperFlag records the user's organization kind: "2" dealer or counter dealer, "0"
             // DVS sales office, "1" local office or EU, "9" anything else. A value of "9" blocks
             // querying in BeforeRefresh_Click.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CounterDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CounterDealer)
             {
                 vOperFlag = "2";
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personRelatingOrgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                     // Only the first related organization is used. If the list is empty, personOrg
@@ -525,9 +529,9 @@ namespace QUADEDOR.Sal
             // Dealer users query sale areas with their own organization ID. Sales office users
             // pass "0" for it. If GetPersonRelatingOrg returns null, the dealer branch throws on
             // NOrgID.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CounterDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CounterDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -783,7 +787,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Reset, ToolButton.Query, ToolButton.Quit };
+            CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close };
             // Only TalneRen gets the two print buttons, which arrive as item indexes 93 and 94.
             if (CustGroup.TalneRen == RunTimeInformation.CustGroupFlag)
             {
@@ -1066,7 +1070,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvTop1.ExportInformation = null;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HasSumColumn = false;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -1082,7 +1086,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.RowTemplate.Height = 20;
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.Size = new System.Drawing.Size(792, 492);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             this.dgvTop1.TransGroup = null;
             // 

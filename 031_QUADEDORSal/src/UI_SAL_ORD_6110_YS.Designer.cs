@@ -75,7 +75,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.DynamicColumnTable = ((System.Collections.Generic.Dictionary<string, int>)(resources.GetObject("dgvTop1.DynamicColumnTable")));
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvTop1.ExportInformation = null;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Business;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HasSumColumn = false;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -92,7 +92,7 @@ namespace QUADEDOR.Sal
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 492);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DyLMenu;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 1;
             this.dgvTop1.TransGroup = null;
             // 

@@ -9,12 +9,7 @@ using System;
 using System.Drawing;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Dealer;
-using SOLRIFEN.UI.Dealer.CordialVist;
-using SOLRIFEN.UI.Dealer.DealerData;
 using SOLRIFEN.UI.WinFormsUI;
-using SOLRIFEN.UI.WinFormsUI.Components;
-using SOLRIFEN.UI.WinFormsUI.Dock;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -392,7 +387,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Reset, ToolButton.Query, ToolButton.Export };
+            CommonButtons = new[] { ToolButton.Cancel, ToolButton.Refresh, ToolButton.ExportToExcel };
             // Each entry names a common button this form handles itself. The entries line up with
             // the CommonButtons above.
             SelfDefineButtons = new string[2][];

@@ -83,7 +83,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //设置默认按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Query, ToolButton.First, ToolButton.Back, ToolButton.Last, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.Close, ToolButton.LastRecord, ToolButton.Print };
         }
 
         #endregion

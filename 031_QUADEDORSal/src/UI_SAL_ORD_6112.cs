@@ -34,6 +34,8 @@ namespace QUADEDOR.Sal
             nCompanyID = QUADEDOR.Global.RunTimeInformation.CompanyId;
             vLanguageCode = QUADEDOR.Global.RunTimeInformation.Language;
             Vbillcode = (TextBoxControl)GetCommonEditor("VBillcode");
+            // The move-type condition is a control of the query template like the others; the field was never assigned.
+            VMovetype = (ComboBoxControl)GetCommonEditor("VMovetype");
             // The move type list is loaded from source "6008" for the current language and
             // company, showing VMOVETYPEDESC and storing VMOVETYPE.
             VMovetype.BindingSource("6008", new string[] { vLanguageCode, nCompanyID.ToString() }, "VMOVETYPEDESC", "VMOVETYPE");

@@ -12,10 +12,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TaxTool;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.Data;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.RequisitionSVC;
 using QUADEDOR.Mda;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -138,9 +138,9 @@ namespace QUADEDOR.Sal
             // The default range is today, from a truncated start up to the day's maximum time, so
             // that a whole day is covered. Evritra overrides this with its working-calendar
             // period.
-            dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.WithoutMilliseconds);
+            dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtEndDate = this.GetCommonEditor("VEndDate") as DateTimeControl;
-            dtEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MaxTime);
+            dtEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                 dtBeginDate.ControlValue = GlobalClassTDS.GetWorkingCalendarBeginDate();
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Query, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.Print };
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                  // Only Evritra gets the transport-bill print button that is handled in
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
             bool result = false;
             string reportName = "TransReqBill.rdlc";
             //数据赋值(在打印列表窗体，可以根本传的参数进行操作)
-            using (SOLRIFEN.UI.Common.TDS.Global.ReportPrint printFrom = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(reportName,
+            using (SOLRIFEN.UI.Global.ReportPrint printFrom = new SOLRIFEN.UI.Global.ReportPrint(reportName,
                  new ReportDataSource("QUADEDOR_Proxy_RequisitionSVC_RequisitionDC", purSetBillList),
                  new ReportDataSource("QUADEDOR_Proxy_RequisitionSVC_RequisitionDetailDC", purSetBillDList),
                  new ReportDataSource("QUADEDOR_Sal_ReportPurSettlementBill", reportPurBillList)))

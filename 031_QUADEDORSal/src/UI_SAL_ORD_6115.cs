@@ -7,11 +7,11 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.SalServiceProxy;
 using System.Data.SqlClient;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Mda;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     /// <summary>

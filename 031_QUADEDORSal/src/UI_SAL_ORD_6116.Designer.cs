@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlLabel = "截止日期";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(267, 27);
             this.dtEnd.TabIndex = 71;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlLabel = "起始日期";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(266, 27);
             this.dtBegin.TabIndex = 70;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsColor
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.qsColor.ControlDataCol = "";
             this.qsColor.ControlLabel = "颜色";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Sal
             this.qsColor.Size = new System.Drawing.Size(326, 27);
             this.qsColor.SubordinateLength = 140;
             this.qsColor.TabIndex = 69;
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVehicle
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
             this.qsVehicle.ControlDataCol = "";
             this.qsVehicle.ControlLabel = "车辆型号";
             this.qsVehicle.DisplayOnly = false;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsShowError = true;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.qsVehicle.Size = new System.Drawing.Size(326, 27);
             this.qsVehicle.SubordinateLength = 140;
             this.qsVehicle.TabIndex = 64;
-            this.qsVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVehicle.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVehicle_UserAfterDoubleClick);
             // 
             // qsBrand
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.ControlDataCol = "";
             this.qsBrand.ControlLabel = "品牌";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.qsBrand.Size = new System.Drawing.Size(326, 27);
             this.qsBrand.SubordinateLength = 140;
             this.qsBrand.TabIndex = 68;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBrand.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsBrand_UserAfterDoubleClick);
             // 
             // qsSaleType
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.ControlDataCol = "";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.Size = new System.Drawing.Size(326, 27);
             this.qsSaleType.SubordinateLength = 140;
             this.qsSaleType.TabIndex = 63;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsSaleType.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSaleType_UserAfterDoubleClick);
             // 
             // qsEmission
@@ -254,7 +254,7 @@ namespace QUADEDOR.Sal
             this.qsEmission.ControlDataCol = "";
             this.qsEmission.ControlLabel = "排量";
             this.qsEmission.DisplayOnly = false;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsShowError = true;
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.qsEmission.Size = new System.Drawing.Size(326, 27);
             this.qsEmission.SubordinateLength = 140;
             this.qsEmission.TabIndex = 67;
-            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInst
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
             this.qsInst.ControlDataCol = "";
             this.qsInst.ControlLabel = "区域";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Sal
             this.qsInst.Size = new System.Drawing.Size(326, 27);
             this.qsInst.SubordinateLength = 140;
             this.qsInst.TabIndex = 66;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsInst.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsInst_UserAfterDoubleClick);
             // 
             // qsDealer
@@ -303,7 +303,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(326, 27);
             this.qsDealer.SubordinateLength = 140;
             this.qsDealer.TabIndex = 65;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rbQueryType
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.Sal
             this.rbQueryType.ControlDataCol = "";
             this.rbQueryType.ControlLabel = "查询类型";
             this.rbQueryType.DisplayOnly = false;
-            this.rbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.rbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rbQueryType.ErroCode = 0;
             this.rbQueryType.ItemLanguagecode1 = "VShowProduct";
             this.rbQueryType.ItemLanguagecode2 = "VShowDealer";
@@ -342,7 +342,7 @@ namespace QUADEDOR.Sal
             this.rbQueryType.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rbQueryType.Size = new System.Drawing.Size(292, 28);
             this.rbQueryType.TabIndex = 72;
-            this.rbQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.rbQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_6116
             // 

@@ -427,12 +427,12 @@ namespace QUADEDOR.Sal
         #region 功能按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.New,
+            CommonButtons = new ToolButton[]{ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.Copy,
-                ToolButton.Query,
-                ToolButton.Exit
+                ToolButton.CopyRecord,
+                ToolButton.Refresh,
+                ToolButton.Close
             };
         }
 
@@ -553,11 +553,11 @@ namespace QUADEDOR.Sal
             // These five columns are summed for the totals. The names must match columns in the
             // returned table, and their order matches the five count headers added in
             // GetMultiHeaders.
-            cellExpList.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Addition));
-            cellExpList.Add(new CellExpCommon("preSaleQty", CellExpCommon.eExpression.Addition));
-            cellExpList.Add(new CellExpCommon("preSaleWaitingQty", CellExpCommon.eExpression.Addition));
-            cellExpList.Add(new CellExpCommon("subscription", CellExpCommon.eExpression.Addition));
-            cellExpList.Add(new CellExpCommon("unSubscription", CellExpCommon.eExpression.Addition));
+            cellExpList.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
+            cellExpList.Add(new CellExpCommon("preSaleQty", CellExpCommon.eExpression.Sum));
+            cellExpList.Add(new CellExpCommon("preSaleWaitingQty", CellExpCommon.eExpression.Sum));
+            cellExpList.Add(new CellExpCommon("subscription", CellExpCommon.eExpression.Sum));
+            cellExpList.Add(new CellExpCommon("unSubscription", CellExpCommon.eExpression.Sum));
 
             groupColumnList = new List<ExpGroupColumn>();
 

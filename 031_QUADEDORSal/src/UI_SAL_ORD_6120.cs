@@ -6,16 +6,13 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Helper;
-using QUADEDOR.Common.TDS.Data.DataConvert;
 using QUADEDOR.Proxy;
 using r=SOLRIFEN.UI.Global.LabelText;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControls.DataGridViewColumns;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Report;
 using cmn = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {

@@ -3,8 +3,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Alderel;
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.AlderelVehicleSvcProxy;
-using SOLRIFEN.UI.UserControls.Dialog;
 using SOLRIFEN.UI.Common;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -20,6 +18,9 @@ using DealerDC = QUADEDOR.Proxy.DealerSVCProxy.DealerDC;
 using DealerClient = QUADEDOR.Proxy.DealerSVCProxy.DealerClient;
 using LoginKey = QUADEDOR.Proxy.SystemSvcProxy.LoginKey;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -138,7 +139,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Export, ToolButton.Close, ToolButton.Reset, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Cancel, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "ExamLog" } };
         }
 

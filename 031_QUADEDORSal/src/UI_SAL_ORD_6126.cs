@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
-using BeldaLia.Common.ReportInfo;
 
 namespace QUADEDOR.Sal
 {

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal 
 {

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.WarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -95,7 +96,7 @@ namespace QUADEDOR.Sal
             this.dt_Operate.CustomFormat = "yyyy/MM/dd";
             this.dt_Operate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_Operate.DisplayOnly = false;
-            this.dt_Operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dt_Operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_Operate.ErroCode = 0;
             this.dt_Operate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_Operate.IsChanged = false;
@@ -112,7 +113,7 @@ namespace QUADEDOR.Sal
             this.dt_Operate.TableName = "";
             this.dt_Operate.TipID = 0;
             this.dt_Operate.ToolTip = "";
-            this.dt_Operate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_Operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // Show_cb
             // 
@@ -128,7 +129,7 @@ namespace QUADEDOR.Sal
             this.Show_cb.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.Show_cb.DisplayOnly = false;
             this.Show_cb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Show_cb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.Show_cb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Show_cb.ErroCode = 0;
             this.Show_cb.IsChanged = false;
             this.Show_cb.LanguageColumn = "Show";
@@ -160,7 +161,7 @@ namespace QUADEDOR.Sal
             this.company_cb.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.company_cb.DisplayOnly = false;
             this.company_cb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.company_cb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.company_cb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.company_cb.ErroCode = 0;
             this.company_cb.IsChanged = false;
             this.company_cb.LanguageColumn = "Company";
@@ -192,7 +193,7 @@ namespace QUADEDOR.Sal
             this.ck_cb.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.ck_cb.DisplayOnly = false;
             this.ck_cb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ck_cb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.ck_cb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ck_cb.ErroCode = 0;
             this.ck_cb.IsChanged = false;
             this.ck_cb.LanguageColumn = "Warehouse";
@@ -263,7 +264,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // The custom buttons are matched in ToolStripItemClick by item indexes 91, 92 and 93.
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.tbtnCancle, ToolButton.tbtnExit };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][]
                     {
                         new string[]{"CheckAll"},
@@ -279,9 +280,9 @@ namespace QUADEDOR.Sal
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.tbtnExit:   //退出
+                case (int)ToolButton.Close:   //退出
                     break;
-                case (int)ToolButton.tbtnCancle:  //取消
+                case (int)ToolButton.Cancel:  //取消
                     this.Close();
                     break;
 

@@ -4,18 +4,17 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using DMS.Model;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Controls;
 using System.ServiceModel;
 
-using QUADEDOR.SVCCommon.LogServiceReference;
 
 using QUADEDOR.Global;
 using QUADEDOR.Common;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -127,7 +126,7 @@ namespace QUADEDOR.Sal
             this.qs_vendor.DisplayName = "";
             this.qs_vendor.DisplayOnly = false;
             this.qs_vendor.DtSrouce = null;
-            this.qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vendor.ErroCode = 0;
             this.qs_vendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vendor.IsChanged = false;
@@ -149,7 +148,7 @@ namespace QUADEDOR.Sal
             this.qs_vendor.TabIndex = 1;
             this.qs_vendor.TableName = "";
             this.qs_vendor.ToolTip = "";
-            this.qs_vendor.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qs_vendor.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtBeginTimeQ
             // 
@@ -162,7 +161,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBeginTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.IsChanged = false;
@@ -179,7 +178,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.TableName = "";
             this.dtBeginTimeQ.TipID = 0;
             this.dtBeginTimeQ.ToolTip = "";
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtEndTimeQ
             // 
@@ -192,7 +191,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEndTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.IsChanged = false;
@@ -209,7 +208,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.TableName = "";
             this.dtEndTimeQ.TipID = 0;
             this.dtEndTimeQ.ToolTip = "";
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbc_sum
             // 
@@ -222,7 +221,7 @@ namespace QUADEDOR.Sal
             this.cbc_sum.ControlValue = "0";
             this.cbc_sum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbc_sum.DisplayOnly = false;
-            this.cbc_sum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.cbc_sum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_sum.ErroCode = 0;
             this.cbc_sum.IsChanged = false;
             this.cbc_sum.LanguageColumn = "";
@@ -237,7 +236,7 @@ namespace QUADEDOR.Sal
             this.cbc_sum.TableName = "";
             this.cbc_sum.TipID = -1;
             this.cbc_sum.ToolTip = "";
-            this.cbc_sum.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbc_sum.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // ******************************************
             // 仓库区分
@@ -257,7 +256,7 @@ namespace QUADEDOR.Sal
             this.Cqk_lx.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.Cqk_lx.DisplayOnly = false;
             this.Cqk_lx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Cqk_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.Cqk_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Cqk_lx.ErroCode = 0;
             this.Cqk_lx.IsChanged = false;
             this.Cqk_lx.LanguageColumn = "VCWHNAME";
@@ -273,7 +272,7 @@ namespace QUADEDOR.Sal
             this.Cqk_lx.TableName = "";
             this.Cqk_lx.TipID = 0;
             this.Cqk_lx.ToolTip = "";
-            this.Cqk_lx.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.Cqk_lx.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // ******************************************
             // 进入类型
             // ******************************************
@@ -292,7 +291,7 @@ namespace QUADEDOR.Sal
             this.jsk_lx.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.jsk_lx.DisplayOnly = false;
             this.jsk_lx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.jsk_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.jsk_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.jsk_lx.ErroCode = 0;
             this.jsk_lx.IsChanged = false;
             this.jsk_lx.LanguageColumn = "VSRECVDWHNAME";
@@ -308,7 +307,7 @@ namespace QUADEDOR.Sal
             this.jsk_lx.TableName = "";
             this.jsk_lx.TipID = 0;
             this.jsk_lx.ToolTip = "";
-            this.jsk_lx.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.jsk_lx.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // ******************************************
             // 库
@@ -329,7 +328,7 @@ namespace QUADEDOR.Sal
             this.quickSelect1.DisplayName = "";
             this.quickSelect1.DisplayOnly = false;
             this.quickSelect1.DtSrouce = null;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsChanged = false;
@@ -351,7 +350,7 @@ namespace QUADEDOR.Sal
             this.quickSelect1.TabIndex = 9;
             this.quickSelect1.TableName = "";
             this.quickSelect1.ToolTip = "";
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // quickSelect2
             // 
@@ -368,7 +367,7 @@ namespace QUADEDOR.Sal
             this.quickSelect2.DisplayName = "";
             this.quickSelect2.DisplayOnly = false;
             this.quickSelect2.DtSrouce = null;
-            this.quickSelect2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NeverCanModify;
+            this.quickSelect2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect2.ErroCode = 0;
             this.quickSelect2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect2.IsChanged = false;
@@ -390,7 +389,7 @@ namespace QUADEDOR.Sal
             this.quickSelect2.TabIndex = 11;
             this.quickSelect2.TableName = "";
             this.quickSelect2.ToolTip = "";
-            this.quickSelect2.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.quickSelect2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // 
             // UI_SAL_ORD_6140
@@ -491,7 +490,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.DelRow, ToolButton.AddRow, ToolButton.SaveGrid };
+            CommonButtons = new[] { ToolButton.SubDelete, ToolButton.SubAdd, ToolButton.Save };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

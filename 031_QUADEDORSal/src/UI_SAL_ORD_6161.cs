@@ -5,18 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Headers;
-using SOLRIFEN.UI.Common.Controls;
-using SOLRIFEN.UI.Common.Login;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Enums;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Reports.Verifiers;
-using SOLRIFEN.UI.Reports;
-using SOLRIFEN.UI.SendMessageHelper;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {

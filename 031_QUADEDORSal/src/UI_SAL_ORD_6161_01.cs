@@ -5,6 +5,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
 using Microsoft.Reporting.WinForms;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {

@@ -4,9 +4,7 @@ namespace QUADEDOR.Sal
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
-    using SOLRIFEN.UI.ClassLibrary;
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.Common.WinformsCommon;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.TemplateForms;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using Microsoft.Office.Interop.Excel;
 using QUADEDOR.Common;
+using QueryForm = SOLRIFEN.UI.TemplateForms.QueryForm;
 
 namespace QUADEDOR.Sal
 {

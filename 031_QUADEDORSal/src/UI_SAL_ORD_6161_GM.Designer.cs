@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
             this.qsPropertyWh.ControlDataCol = "|";
             this.qsPropertyWh.ControlLabel = "[销售资源库]";
             this.qsPropertyWh.DisplayOnly = false;
-            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPropertyWh.ErroCode = 0;
             this.qsPropertyWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWh.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Sal
             this.cobVehicleAttr.ControlLabel = "[车辆在库状态]";
             this.cobVehicleAttr.DisplayOnly = false;
             this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVehicleAttr.ErroCode = 0;
 
             this.cobVehicleAttr.LabelWidth = 80;
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlLabel = "[公司]";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 80;
             this.cobCompany.LanguageColumn = "VCompany";

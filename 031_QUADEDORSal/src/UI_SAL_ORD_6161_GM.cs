@@ -9,7 +9,6 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.FormControlsLibrary.WinFormsUI.Controls;
 using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.Sal
@@ -149,12 +148,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRefresh,
-                                                        ToolButton.buttonAdd,
-                                                        ToolButton.buttonEdit,
-                                                        ToolButton.buttonDelete,
-                                                        ToolButton.buttonFilter,
-                                                        ToolButton.buttonExportAll
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,
+                                                        ToolButton.Add,
+                                                        ToolButton.Modify,
+                                                        ToolButton.Delete,
+                                                        ToolButton.Filter,
+                                                        ToolButton.ExportToExcel
                                                     };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
@@ -167,7 +166,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int toolIndex)
         {
             ToolButton tool = (ToolButton)(toolIndex);
-            if (tool == ToolButton.buttonRefresh)
+            if (tool == ToolButton.Refresh)
             {
                 Refresh_Click();
             }
@@ -257,9 +256,9 @@ namespace QUADEDOR.Sal
                     // These columns get footer totals, so their names must match the query's
                     // result columns.
                     List<CellExpCompute> expressions = new List<CellExpCompute>();
-                    expressions.Add(new CellExpCommon("NINV", CellExpCommon.eExpression.sum)); //在库数量
-                    expressions.Add(new CellExpCommon("NUSEABLE", CellExpCommon.eExpression.sum));//可售库存            
-                    expressions.Add(new CellExpCommon("NASSIGN", CellExpCommon.eExpression.sum));//预留车
+                    expressions.Add(new CellExpCommon("NINV", CellExpCommon.eExpression.Sum)); //在库数量
+                    expressions.Add(new CellExpCommon("NUSEABLE", CellExpCommon.eExpression.Sum));//可售库存            
+                    expressions.Add(new CellExpCommon("NASSIGN", CellExpCommon.eExpression.Sum));//预留车
 
                     DataTable data = ds.Tables[0];
                     this.dgvMaintain.SetDataSource("p_sal91_productinv_gm", data, expressions);

@@ -4,13 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Global;
-using QUADEDOR.SVCCommon.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal

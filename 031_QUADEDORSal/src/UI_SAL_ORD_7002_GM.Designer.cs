@@ -94,7 +94,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "Order Distribute";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -134,7 +134,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -154,7 +154,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -174,7 +174,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.ControlDataCol = "";
             this.cbSaleType.ControlLabel = "SALTYPE";
             this.cbSaleType.DisplayOnly = false;
-            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleType.ErroCode = 0;
             this.cbSaleType.LabelLeft = true;
             this.cbSaleType.LabelWidth = 65;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "结算(销售)";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "Brand";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 65;

@@ -5,16 +5,14 @@ using System.Windows.Forms;
 using System.Data;
 using System.Globalization;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.QueryDocHelper;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.NumericUpDown;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControls.GridViewLabelTemplate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 using Proxy = QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Sal
@@ -132,8 +130,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TOOL_SEPARATOR,ToolButton.TOOL_RETRIEVE,ToolButton.TOOL_UPDATE,ToolButton.TOOL_DATAASSISTANT,   
-                ToolButton.TOOL_INSERT, ToolButton.TOOL_RETURN, ToolButton.TOOL_PRINT };
+            CommonButtons = new ToolButton[] { ToolButton.TOOL_SEPARATOR,ToolButton.Refresh,ToolButton.Modify,ToolButton.TOOL_DATAASSISTANT,   
+                ToolButton.Add, ToolButton.Close, ToolButton.Print };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -141,7 +139,7 @@ namespace QUADEDOR.Sal
             ToolButton op = (ToolButton)itemIndex;
             switch (op)
             {
-                case ToolButton.TOOL_RETRIEVE:
+                case ToolButton.Refresh:
                     return this.RetrieveData();
             }
             return true;

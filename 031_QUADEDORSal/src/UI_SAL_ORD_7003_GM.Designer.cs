@@ -107,7 +107,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "Order Distribute";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -118,7 +118,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.Name = "cbOrderDistribute";
             this.cbOrderDistribute.Size = new System.Drawing.Size(85, 27);
             this.cbOrderDistribute.TabIndex = 24;
-            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbHideEmpty
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.Name = "cbHideEmpty";
             this.cbHideEmpty.Size = new System.Drawing.Size(85, 27);
             this.cbHideEmpty.TabIndex = 18;
-            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRetail
             // 
@@ -147,7 +147,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.Name = "cbRetail";
             this.cbRetail.Size = new System.Drawing.Size(85, 27);
             this.cbRetail.TabIndex = 25;
-            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInventory
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -178,7 +178,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.Name = "cbInventory";
             this.cbInventory.Size = new System.Drawing.Size(85, 27);
             this.cbInventory.TabIndex = 26;
-            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateRow
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.Name = "cbAggregateRow";
             this.cbAggregateRow.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateRow.TabIndex = 19;
-            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbOnTheWay
             // 
@@ -207,7 +207,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.Name = "cbOnTheWay";
             this.cbOnTheWay.Size = new System.Drawing.Size(85, 27);
             this.cbOnTheWay.TabIndex = 27;
-            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbOnTheWay.Visible = false;
             // 
             // cbSaleType
@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.ControlDataCol = "";
             this.cbSaleType.ControlLabel = "SALTYPE";
             this.cbSaleType.DisplayOnly = false;
-            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSaleType.ErroCode = 0;
             this.cbSaleType.LabelLeft = true;
             this.cbSaleType.LabelWidth = 65;
@@ -239,7 +239,7 @@ namespace QUADEDOR.Sal
             this.cbSaleType.Name = "cbSaleType";
             this.cbSaleType.Size = new System.Drawing.Size(85, 27);
             this.cbSaleType.TabIndex = 20;
-            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbDelegateInventory
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.Name = "cbDelegateInventory";
             this.cbDelegateInventory.Size = new System.Drawing.Size(85, 29);
             this.cbDelegateInventory.TabIndex = 28;
-            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateInventory.Visible = false;
             // 
             // cbAggregateDelegate
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.Name = "cbAggregateDelegate";
             this.cbAggregateDelegate.Size = new System.Drawing.Size(85, 25);
             this.cbAggregateDelegate.TabIndex = 31;
-            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbAggregateDelegate.Visible = false;
             // 
             // cbDelegateOnTheWay
@@ -290,7 +290,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.Name = "cbDelegateOnTheWay";
             this.cbDelegateOnTheWay.Size = new System.Drawing.Size(85, 25);
             this.cbDelegateOnTheWay.TabIndex = 29;
-            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateOnTheWay.Visible = false;
             // 
             // cbBalanceSale
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "结算(销售)";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.Name = "cbBalanceSale";
             this.cbBalanceSale.Size = new System.Drawing.Size(85, 27);
             this.cbBalanceSale.TabIndex = 32;
-            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSaleDelegate
             // 
@@ -331,7 +331,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -342,7 +342,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.Name = "cbSaleDelegate";
             this.cbSaleDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbSaleDelegate.TabIndex = 30;
-            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleDelegate.Visible = false;
             // 
             // cbBrand
@@ -352,7 +352,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "Brand";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 65;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             this.cbBrand.Name = "cbBrand";
             this.cbBrand.Size = new System.Drawing.Size(85, 27);
             this.cbBrand.TabIndex = 23;
-            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_7003_GM
             // 

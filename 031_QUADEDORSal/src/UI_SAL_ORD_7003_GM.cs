@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SCP = QUADEDOR.Proxy.CommonServiceProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Sal
 {
     /// <summary>
@@ -144,7 +145,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.tbNew, ToolButton.tbEdit, ToolButton.tbSave, ToolButton.tbCopy, ToolButton.tbTask, ToolButton.tbClose };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.CopyRecord, ToolButton.WorkFlowTaskList, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -152,7 +153,7 @@ namespace QUADEDOR.Sal
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.tbRetrieve:
+                case ToolButton.Refresh:
                     if (!RetrieveData()) return false; break;
             }
             return true;

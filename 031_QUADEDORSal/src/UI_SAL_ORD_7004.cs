@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {

@@ -104,7 +104,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.ControlDataCol = "";
             this.cbOrderDistribute.ControlLabel = "Order Distribute";
             this.cbOrderDistribute.DisplayOnly = false;
-            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbOrderDistribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOrderDistribute.ErroCode = 0;
             this.cbOrderDistribute.LabelLeft = true;
             this.cbOrderDistribute.LabelWidth = 65;
@@ -115,7 +115,7 @@ namespace QUADEDOR.Sal
             this.cbOrderDistribute.Name = "cbOrderDistribute";
             this.cbOrderDistribute.Size = new System.Drawing.Size(85, 27);
             this.cbOrderDistribute.TabIndex = 24;
-            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbOrderDistribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbHideEmpty
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.ControlDataCol = "";
             this.cbHideEmpty.ControlLabel = "HideEmpty";
             this.cbHideEmpty.DisplayOnly = false;
-            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbHideEmpty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHideEmpty.ErroCode = 0;
             this.cbHideEmpty.LabelLeft = true;
             this.cbHideEmpty.LabelWidth = 65;
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
             this.cbHideEmpty.Name = "cbHideEmpty";
             this.cbHideEmpty.Size = new System.Drawing.Size(85, 27);
             this.cbHideEmpty.TabIndex = 18;
-            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbHideEmpty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRetail
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.ControlDataCol = "";
             this.cbRetail.ControlLabel = "Retail";
             this.cbRetail.DisplayOnly = false;
-            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbRetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRetail.ErroCode = 0;
             this.cbRetail.LabelLeft = true;
             this.cbRetail.LabelWidth = 65;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.cbRetail.Name = "cbRetail";
             this.cbRetail.Size = new System.Drawing.Size(85, 27);
             this.cbRetail.TabIndex = 25;
-            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbRetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInventory
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.ControlDataCol = "";
             this.cbInventory.ControlLabel = "Inventory";
             this.cbInventory.DisplayOnly = false;
-            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInventory.ErroCode = 0;
             this.cbInventory.LabelLeft = true;
             this.cbInventory.LabelWidth = 65;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal
             this.cbInventory.Name = "cbInventory";
             this.cbInventory.Size = new System.Drawing.Size(85, 27);
             this.cbInventory.TabIndex = 26;
-            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAggregateRow
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.ControlDataCol = "";
             this.cbAggregateRow.ControlLabel = "Aggregate Row";
             this.cbAggregateRow.DisplayOnly = false;
-            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbAggregateRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateRow.ErroCode = 0;
             this.cbAggregateRow.LabelLeft = true;
             this.cbAggregateRow.LabelWidth = 65;
@@ -195,7 +195,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateRow.Name = "cbAggregateRow";
             this.cbAggregateRow.Size = new System.Drawing.Size(85, 27);
             this.cbAggregateRow.TabIndex = 19;
-            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbAggregateRow.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbOnTheWay
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.ControlDataCol = "";
             this.cbOnTheWay.ControlLabel = "OnTheWay";
             this.cbOnTheWay.DisplayOnly = false;
-            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOnTheWay.ErroCode = 0;
             this.cbOnTheWay.LabelLeft = true;
             this.cbOnTheWay.LabelWidth = 65;
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
             this.cbOnTheWay.Name = "cbOnTheWay";
             this.cbOnTheWay.Size = new System.Drawing.Size(85, 27);
             this.cbOnTheWay.TabIndex = 27;
-            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbOnTheWay.Visible = false;
             // 
             // cbDelegateInventory
@@ -225,7 +225,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.ControlDataCol = "";
             this.cbDelegateInventory.ControlLabel = "Delegate Inventory";
             this.cbDelegateInventory.DisplayOnly = false;
-            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbDelegateInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateInventory.ErroCode = 0;
             this.cbDelegateInventory.LabelLeft = true;
             this.cbDelegateInventory.LabelWidth = 65;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateInventory.Name = "cbDelegateInventory";
             this.cbDelegateInventory.Size = new System.Drawing.Size(85, 29);
             this.cbDelegateInventory.TabIndex = 28;
-            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbDelegateInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateInventory.Visible = false;
             // 
             // cbAggregateDelegate
@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.ControlDataCol = "";
             this.cbAggregateDelegate.ControlLabel = "Aggregate Delegate";
             this.cbAggregateDelegate.DisplayOnly = false;
-            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbAggregateDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAggregateDelegate.ErroCode = 0;
             this.cbAggregateDelegate.LabelLeft = true;
             this.cbAggregateDelegate.LabelWidth = 65;
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
             this.cbAggregateDelegate.Name = "cbAggregateDelegate";
             this.cbAggregateDelegate.Size = new System.Drawing.Size(85, 25);
             this.cbAggregateDelegate.TabIndex = 31;
-            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbAggregateDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbAggregateDelegate.Visible = false;
             // 
             // cbDelegateOnTheWay
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.ControlDataCol = "";
             this.cbDelegateOnTheWay.ControlLabel = "Delegate OnTheWay";
             this.cbDelegateOnTheWay.DisplayOnly = false;
-            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbDelegateOnTheWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDelegateOnTheWay.ErroCode = 0;
             this.cbDelegateOnTheWay.LabelLeft = true;
             this.cbDelegateOnTheWay.LabelWidth = 65;
@@ -278,7 +278,7 @@ namespace QUADEDOR.Sal
             this.cbDelegateOnTheWay.Name = "cbDelegateOnTheWay";
             this.cbDelegateOnTheWay.Size = new System.Drawing.Size(85, 25);
             this.cbDelegateOnTheWay.TabIndex = 29;
-            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbDelegateOnTheWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDelegateOnTheWay.Visible = false;
             // 
             // cbBalanceSale
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.ControlDataCol = "";
             this.cbBalanceSale.ControlLabel = "结算(销售)";
             this.cbBalanceSale.DisplayOnly = false;
-            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbBalanceSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBalanceSale.ErroCode = 0;
             this.cbBalanceSale.LabelLeft = true;
             this.cbBalanceSale.LabelWidth = 65;
@@ -299,7 +299,7 @@ namespace QUADEDOR.Sal
             this.cbBalanceSale.Name = "cbBalanceSale";
             this.cbBalanceSale.Size = new System.Drawing.Size(85, 27);
             this.cbBalanceSale.TabIndex = 32;
-            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbBalanceSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSaleDelegate
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.ControlDataCol = "";
             this.cbSaleDelegate.ControlLabel = "Sale Delegate";
             this.cbSaleDelegate.DisplayOnly = false;
-            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleDelegate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleDelegate.ErroCode = 0;
             this.cbSaleDelegate.LabelLeft = true;
             this.cbSaleDelegate.LabelWidth = 65;
@@ -319,7 +319,7 @@ namespace QUADEDOR.Sal
             this.cbSaleDelegate.Name = "cbSaleDelegate";
             this.cbSaleDelegate.Size = new System.Drawing.Size(85, 27);
             this.cbSaleDelegate.TabIndex = 30;
-            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbSaleDelegate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSaleDelegate.Visible = false;
             // 
             // OSAL_ORD_7004_GM

@@ -10,13 +10,14 @@ namespace QUADEDOR.Sal
     using System.Globalization;
     using System.Windows.Forms;
     using QUADEDOR.Global;
-    using QUADEDOR.UI;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public partial class UI_SAL_ORD_7004_GM : DGMF
     {
@@ -146,7 +147,7 @@ namespace QUADEDOR.Sal
         {
 
             // Only Retrieve is acted on; every other toolbar button returns true and does nothing.
-            CommonButtons = new ToolButton[] { ToolButton.Print,ToolButton.Retrieve,  ToolButton.Save, ToolButton.Cancel, ToolButton.Appraise, ToolButton.Confirm,ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Print,ToolButton.Refresh,  ToolButton.Save, ToolButton.Cancel, ToolButton.Appraise, ToolButton.Confirm,ToolButton.Close };
 
         }
         /// <summary>
@@ -160,7 +161,7 @@ namespace QUADEDOR.Sal
             // values.
             ToolButton button = (ToolButton)itemIndex;
 
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 return this.RetrieveData();
             }

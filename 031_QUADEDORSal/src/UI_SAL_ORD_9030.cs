@@ -3,29 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using SOLRIFEN.UI.Common.I10n;
-using SOLRIFEN.UI.Common.I10n.Gregorian;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TaxTool;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.DataServiceProxy;
-using QUADEDOR.Proxy.SpecialDealerSVCProxy;
-using QUADEDOR.Proxy.SystemManagementSVCProxy;
-using QUADEDOR.Alderel.UI;
-using QUADEDOR.Alderel.UI.Alderel_Acc_9020;
-using QUADEDOR.Alderel.UI.Alderel_Prs_9030;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.DataBinding;
-using SOLRIFEN.UI.Global.Compatible;
-using SOLRIFEN.UI.ServiceHandle;
-using QUADEDOR.Mda.UI;
 using QUADEDOR.Sal;
-using QUADEDOR.Sal.UI;
-using QUADEDOR.SVCCommon.UI;
 
 namespace QUADEDOR.Sal
 {

@@ -685,7 +685,7 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.CopyToClipboard,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -709,7 +709,7 @@ namespace QUADEDOR.Sal
             SOLRIFEN.UI.Common.ToolButton toolEnumIndex = (SOLRIFEN.UI.Common.ToolButton)toolIndex;
             switch (toolEnumIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Print:

@@ -2,19 +2,19 @@ namespace QUADEDOR.Sal
 {
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.TDS.Global;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using QUADEDOR.Common.Report;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.SystemSvcProxy;
-    using QUADEDOR.Alderel.Helper;
     using SOLRIFEN.UI.Common.TDS.Global;
     using SOLRIFEN.UI.TemplateForms;
+    using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+    using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_SAL_ORD_9050 : QueryForm
     {
@@ -81,12 +81,12 @@ namespace QUADEDOR.Sal
         private void IdentifyJudge()
         {
             decimal result = Decimal.Zero;
-            bool IsRelatingDealer = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref result);
+            bool IsRelatingDealer = GlobalClassTDS.IsOperatorRelatingSaleOffice(out result);
             using (SystemClient proxy1 = QUADEDOR.Proxy.ProxyInstance.GetSystemSvcClient())
             {
                 try
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                     {
                         vOperFlag = "3";  //经销商
                     }
@@ -340,7 +340,7 @@ namespace QUADEDOR.Sal
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
 
                 decimal result = Decimal.Zero;
-                bool JudeIsRelatingDealer = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref result);
+                bool JudeIsRelatingDealer = GlobalClassTDS.IsOperatorRelatingSaleOffice(out result);
 
                 if (JudeIsRelatingDealer)
                 {
@@ -774,9 +774,9 @@ namespace QUADEDOR.Sal
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
 												{
-													SOLRIFEN.UI.Common.ToolButton.RETRIVE,
-													SOLRIFEN.UI.Common.ToolButton.EXPORT,
-													SOLRIFEN.UI.Common.ToolButton.EXIT
+													SOLRIFEN.UI.Common.ToolButton.Refresh,
+													SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+													SOLRIFEN.UI.Common.ToolButton.Close
 												};
             base.SelfDefineButtons = new string[2][]
 											{

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DMS.Common;                         //代码锁定
 using SOLRIFEN.UI.UserControls;                //代码锁定
 using SOLRIFEN.UI.UserControls.EventAndDelegate;//代码锁定
 using QUADEDOR.Proxy;                        //代码锁定
@@ -12,8 +11,6 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.InventoryReportServiceProxy;
-using QUADEDOR.Common.Report;
 
 namespace QUADEDOR.Sal
 {
@@ -670,9 +667,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.Reset,
-                SOLRIFEN.UI.Common.ToolButton.Query,
-                SOLRIFEN.UI.Common.ToolButton.Exit             
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Close             
             };
 
             SelfDefineButtons = new string[][]{

@@ -173,7 +173,7 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Delete,//删除按钮
                 ToolButton.Save,  //保存按钮                              
-                ToolButton.SelectAll,
+                ToolButton.CheckAll,
                 ToolButton.ClearAll,//清除
                 ToolButton.Close
             };
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Delete:
                     DeleteData();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     CheckAll(true);
                     break;
                 case ToolButton.ClearAll:

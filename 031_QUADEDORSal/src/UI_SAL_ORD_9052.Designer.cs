@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             this.qsOrgan.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsOrgan.ControlLabel = "区域代码";
             this.qsOrgan.DisplayOnly = false;
-            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrgan.ErroCode = 0;
             this.qsOrgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgan.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
             this.cobReYearMonth.ControlLabel = "userLabel1";
             this.cobReYearMonth.DisplayOnly = false;
             this.cobReYearMonth.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobReYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReYearMonth.ErroCode = 0;
             this.cobReYearMonth.LabelWidth = 100;
             this.cobReYearMonth.LanguageColumn = "ReYearMonth";
@@ -209,7 +209,7 @@ namespace QUADEDOR.Sal
             this.cbx_type.ControlLabel = "userLabel1";
             this.cbx_type.DisplayOnly = false;
             this.cbx_type.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cbx_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbx_type.ErroCode = 0;
             this.cbx_type.LabelWidth = 100;
             this.cbx_type.LanguageColumn = "VStatus";

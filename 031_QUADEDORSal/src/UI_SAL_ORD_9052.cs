@@ -5,25 +5,20 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.SalFeeSvcProxy;
-using QUADEDOR.Proxy.StdElementSvcProxy;
-using QUADEDOR.Proxy.SecuritySvcProxy;
-using QUADEDOR.Common.Global;
-using QUADEDOR.Common.Common;
 using SOLRIFEN.UI.UserControls;
 using Microsoft.Office.Interop.Excel;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using DMS.Framework;
-using QUADEDOR.Proxy.SalBusinessPolicySvc;
 using System.Data;
-using QUADEDOR.Proxy.WarehouseSvcProxy;
-using SOLRIFEN.UI.Common.ReportWindow;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Sal;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -52,7 +47,7 @@ namespace QUADEDOR.Sal
 
         public void Init()
         {           
-            this.SelectedStyle = STMM.STStyle.STStyle_STBrowse;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             dealerLogin = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
             systLogin = GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
@@ -208,7 +203,7 @@ namespace QUADEDOR.Sal
         {
             // Only Browse is handled in ToolStripItemClick; the other buttons reach the default
             // branch and do nothing.
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Browse,ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.Undo };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Browse,ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -32,7 +32,7 @@ namespace QUADEDOR.Sal
     public void Init()
     {
       //设置工具栏风格
-      this.SelectedStyle = STMM.STStyle.BrowseMaintain;
+      this.SelectedStyle = STMM.STStyle.STDP;
       //隐藏检索面板
       this.HasRetrievePanel = false;
       // The grid is filled on Load rather than in the constructor, so the first query runs only
@@ -85,8 +85,8 @@ namespace QUADEDOR.Sal
     protected override void GetButtons() {
       //增加工具栏按钮
       base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-              SOLRIFEN.UI.Common.ToolButton.Retrieval,
-              SOLRIFEN.UI.Common.ToolButton.Update,
+              SOLRIFEN.UI.Common.ToolButton.Refresh,
+              SOLRIFEN.UI.Common.ToolButton.Modify,
               SOLRIFEN.UI.Common.ToolButton.Add,
               SOLRIFEN.UI.Common.ToolButton.Clear,
               SOLRIFEN.UI.Common.ToolButton.Delete,
@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
       bool result = true;
       try {
         switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex) {
-          case SOLRIFEN.UI.Common.ToolButton.Retrieval:
+          case SOLRIFEN.UI.Common.ToolButton.Refresh:
             RetrieveProductList();
             break;
          

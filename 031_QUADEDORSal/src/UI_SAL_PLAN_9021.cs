@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Print;
-using DMS.PublicBusinessEntity;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Sal;
@@ -859,7 +858,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HasSumColumn = false;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -875,7 +874,7 @@ namespace QUADEDOR.Sal
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.Size = new System.Drawing.Size(778, 461);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Top;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 0;
             this.generalGrid1.TransGroup = null;
             // 
@@ -911,7 +910,7 @@ namespace QUADEDOR.Sal
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid2.ExportInformation = null;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HasSumColumn = false;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;
@@ -927,7 +926,7 @@ namespace QUADEDOR.Sal
             this.generalGrid2.RowTemplate.Height = 23;
             this.generalGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid2.Size = new System.Drawing.Size(778, 461);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Top;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             this.generalGrid2.TransGroup = null;
             // 
@@ -961,7 +960,7 @@ namespace QUADEDOR.Sal
             this.generalGrid3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid3.ExportInformation = null;
-            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid3.HasSumColumn = false;
             this.generalGrid3.IfHideZero = false;
             this.generalGrid3.IsShowRowNumber = true;
@@ -977,7 +976,7 @@ namespace QUADEDOR.Sal
             this.generalGrid3.RowTemplate.Height = 23;
             this.generalGrid3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid3.Size = new System.Drawing.Size(792, 492);
-            this.generalGrid3.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Top;
+            this.generalGrid3.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid3.TabIndex = 2;
             this.generalGrid3.TransGroup = null;
             // 

@@ -190,7 +190,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -208,7 +208,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxControl1_KeyDown);
             this.textBoxControl1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxControl1_KeyPress);
             this.textBoxControl1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxControl1_KeyUp);
@@ -220,7 +220,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -238,7 +238,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl1
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.ControlDataCol = "VSTOP";
             this.checkBoxControl1.ControlLabel = "";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(230, 27);
             this.checkBoxControl1.TabIndex = 5;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.checkBoxControl1.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl1_CheckedChanged);
             // 
             // dateTimeControl1
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(269, 27);
             this.dateTimeControl1.TabIndex = 6;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl3
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl3.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl3.Visible = false;
             // 
             // cbVisincludetax
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
             this.cbVisincludetax.ControlDataCol = "Visincludetax";
             this.cbVisincludetax.ControlLabel = "是否为含税价1";
             this.cbVisincludetax.DisplayOnly = false;
-            this.cbVisincludetax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVisincludetax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVisincludetax.ErroCode = 0;
             this.cbVisincludetax.LabelLeft = true;
             this.cbVisincludetax.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.Sal
             this.cbVisincludetax.Size = new System.Drawing.Size(120, 27);
             this.cbVisincludetax.TabIndex = 8;
             this.cbVisincludetax.TabStop = false;
-            this.cbVisincludetax.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVisincludetax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PRC_0010
             // 

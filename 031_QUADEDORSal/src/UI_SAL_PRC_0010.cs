@@ -105,15 +105,15 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonAdd,
-                ToolButton.buttonSave,
-                ToolButton.buttonCancle,
-                ToolButton.buttonSubAdd,
-                ToolButton.buttonSubDelete,
-                ToolButton.buttonDelete,
-                ToolButton.buttonImpExcel,
-                ToolButton.buttonExpExcel,
-                ToolButton.buttonFilter,
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.SubAdd,
+                ToolButton.SubDelete,
+                ToolButton.Delete,
+                ToolButton.Import,
+                ToolButton.ExportToExcel,
+                ToolButton.Filter,
                 ToolButton.buttonLanguageLocale
             };
         }
@@ -212,16 +212,16 @@ namespace QUADEDOR.Sal
             {
                 switch ((ToolButton)itemIndex)
                 {
-                    case ToolButton.buttonAdd:
+                    case ToolButton.Add:
                         return Add();
-                    case ToolButton.buttonCancle:
+                    case ToolButton.Cancel:
                         Cancel();
                         break;
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         // The master is saved before the steps so that a new strategy gets its ID
                         // before steps that refer to it are sent. If the master save reports
                         // failure, the step save is skipped.
-                        if (this.CurrentRowState == ContainerState.Insert || this.CurrentRowState == ContainerState.Modify)
+                        if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                         {
                             if (SaveMaster())
                             {
@@ -235,7 +235,7 @@ namespace QUADEDOR.Sal
                         // The step save runs on its own when only the child grid changed. The tree
                         // is rebuilt after each successful save so that new step numbers appear
                         // under their strategy.
-                        if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Insert)
+                        if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add)
                         {
                             if (SaveDetailList())
                             {
@@ -247,7 +247,7 @@ namespace QUADEDOR.Sal
                             }
                         }
                         break;
-                    case ToolButton.buttonDelete:
+                    case ToolButton.Delete:
                         if (this.DeleteClick())
                         {
                             TreeRetrieve();
@@ -255,10 +255,10 @@ namespace QUADEDOR.Sal
                             return true;
                         }
                         return false;
-                    case ToolButton.buttonSubAdd:
+                    case ToolButton.SubAdd:
                         SubAdd();
                         break;
-                    case ToolButton.buttonSubDelete:
+                    case ToolButton.SubDelete:
                         // The tree is rebuilt after a step is deleted, but the child grid is not
                         // reloaded here.
                         if (this.SubDel())
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
                             return true;
                         }
                         return false;
-                    case ToolButton.buttonFilter:
+                    case ToolButton.Filter:
                         // Filter reloads the tree, the master grid and the steps of the current
                         // master row, in that order. The steps come last because GetMainId reads
                         // the master grid, which DataRetrieve has just rebound.

@@ -101,7 +101,7 @@ namespace QUADEDOR.Sal
             this.vPriceTableCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vPriceTableCode.ControlLabel = "userLabel1";
             this.vPriceTableCode.DisplayOnly = false;
-            this.vPriceTableCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.vPriceTableCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vPriceTableCode.ErroCode = 0;
             this.vPriceTableCode.ForceLengthLimit = false;
             this.vPriceTableCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
             this.vPriceTableName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vPriceTableName.ControlLabel = "userLabel1";
             this.vPriceTableName.DisplayOnly = false;
-            this.vPriceTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditLock;
+            this.vPriceTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vPriceTableName.ErroCode = 0;
             this.vPriceTableName.ForceLengthLimit = false;
             this.vPriceTableName.LabelForeColor = System.Drawing.SystemColors.ControlText;

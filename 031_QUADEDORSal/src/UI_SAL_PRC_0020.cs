@@ -149,17 +149,17 @@ namespace QUADEDOR.Sal
             // 设置通用按钮的明称(按钮在窗体中存在)
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Add, 
-                ToolButton.Edit,
+                ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.AddChild,
-                ToolButton.DeleteChild,
+                ToolButton.SubDelete,
                 ToolButton.Save, 
                 ToolButton.Cancel,
                 ToolButton.Refresh,
                 ToolButton.Browse,  
-                ToolButton.CopyAdd, 
-                ToolButton.Language, 
-                ToolButton.Exit 
+                ToolButton.CopyRecord, 
+                ToolButton.MultiLanguage, 
+                ToolButton.Close 
                 
                };
         }
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
                     return false;
                 //删除子节点的
 
-                case ToolButton.DeleteChild:
+                case ToolButton.SubDelete:
                     // The confirmation shows the current row as a 1-based number, so row index 2
                     // is shown as 3.
                     if (MessageBoxHelper.MessageBoxYesNo("9111", (dgvChildMaintain.CurrentRow.Index + 1) + "") == DialogResult.Yes)
@@ -247,10 +247,10 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.Language:
+                case ToolButton.MultiLanguage:
                     OpenMultiLanguageForm();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
                 case ToolButton.Add:
@@ -274,7 +274,7 @@ namespace QUADEDOR.Sal
 
             // The language form opens only while the header is in view state and no detail row is
             // new; otherwise nothing happens.
-            if (CurrentRowState == ContainerState.View && SlaveryRowState != ContainerState.New)
+            if (CurrentRowState == ContainerState.NotModify && SlaveryRowState != ContainerState.Add)
             {
                 // A header row without an ID returns here instead of letting the ID conversion
                 // fail.
@@ -361,7 +361,7 @@ namespace QUADEDOR.Sal
                 {
                     // Header and detail states are checked separately, so a save can write the
                     // header only, the details only, or both in one service session.
-                    if (CurrentRowState != ContainerState.View)
+                    if (CurrentRowState != ContainerState.NotModify)
                     {
 
                         //保存前，先进行数据校验
@@ -372,14 +372,14 @@ namespace QUADEDOR.Sal
                         }
 
                         //根据实体类更改数据状态 
-                        if (CurrentRowState == ContainerState.New)
+                        if (CurrentRowState == ContainerState.Add)
                         {
                             // A new header takes the company of the logged-in user.
                             PriceTableDefineCDC.NCompanyId = loginKey.CompanyId;
                             PriceTableDefineCDC.UpdStatus = "add";
                         }
 
-                        if (CurrentRowState == ContainerState.Edit)
+                        if (CurrentRowState == ContainerState.Modify)
                         {
                             PriceTableDefineCDC.UpdStatus = "upd";
                         }
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
                         saveFlag = true;
                     }
 
-                    if (SlaveryRowState != ContainerState.View)
+                    if (SlaveryRowState != ContainerState.NotModify)
                     {     //明细表的数据
                         bool newFlag = false;
                         bool modifyFlag = false;

@@ -102,7 +102,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.cuteTransparent2 = ((short)(64));
             this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "VAssessSeq";
@@ -120,7 +120,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl1.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl1.TipID = ((short)(0));
             this.textBoxControl1.ToolTip = "";
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl2
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.cuteTransparent2 = ((short)(64));
             this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.IsChanged = false;
             this.textBoxControl2.LanguageColumn = "VAssessSeqDesc";
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl2.TipID = ((short)(0));
             this.textBoxControl2.ToolTip = "";
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PRC_0030
             // 

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
-using DMS.Model;
 using QUADEDOR.Proxy.SalPriceSVCProxy;
 
 namespace QUADEDOR.Sal
@@ -127,16 +126,16 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] {
                             ToolButton.Save,             
                             ToolButton.Delete,
-                            ToolButton.AddLine,
-                            ToolButton.DeleteLine,
-                            ToolButton.DataSave,
-                            ToolButton.DataCancel,
+                            ToolButton.SubAdd,
+                            ToolButton.SubDelete,
+                            ToolButton.Save,
+                            ToolButton.Cancel,
                             ToolButton.DataView,
                             ToolButton.FunctionImporting,
-                            ToolButton.FunctionExit,
-                            ToolButton.Multilingual,
-                            ToolButton.GlobalExit,
-                            ToolButton.DataImport
+                            ToolButton.Close,
+                            ToolButton.MultiLanguage,
+                            ToolButton.Close,
+                            ToolButton.Import
             }; 
 
         }
@@ -152,7 +151,7 @@ namespace QUADEDOR.Sal
             switch (item)
             {
                 //导入
-                case ToolButton.DataImport:
+                case ToolButton.Import:
                     // Setting Issave to true makes this method return true for Import and Save, so
                     // the base class does not continue its own handling of these buttons.
                     Issave = true;
@@ -187,7 +186,7 @@ namespace QUADEDOR.Sal
                             client.Close();
                         }
 	                }
-                case ToolButton.AddLine:
+                case ToolButton.SubAdd:
                     // The new line is tied to the selected master row by its ID. A master ID that
                     // is not numeric throws here.
                     dgvChildMaintain.CurrentRow.Cells["nmainid"].Value = Convert.ToInt32(GetMasterCurrentRow().Cells["ID"].Value);
@@ -195,7 +194,7 @@ namespace QUADEDOR.Sal
                     // number. Steps that were already saved stay read-only.
                     dgvChildMaintain["NStep", dgvChildMaintain.Rows.Count - 1].ReadOnly = false; 
                     break;
-                case ToolButton.DeleteLine:
+                case ToolButton.SubDelete:
                     // The prompt shows a row number counted from 1, while the grid index counts
                     // from 0.
                     if(MessageBoxHelper.MessageBoxYesNo("9111", (dgvChildMaintain.CurrentRow.Index + 1).ToString()) == DialogResult.Yes)
@@ -228,10 +227,10 @@ namespace QUADEDOR.Sal
                     // If the user answers No, the method returns false, so the base class handling
                     // continues.
                     return false;
-                case ToolButton.DataSave:
+                case ToolButton.Save:
                     // Saving runs only when the header or the lines have pending edits, so a
                     // screen in view mode makes no service call.
-                    if (CurrentRowState == ContainerState.Append || CurrentRowState == ContainerState.Modify || SlaveryRowState != ContainerState.View)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify || SlaveryRowState != ContainerState.NotModify)
                     { 
                         DataSave();
                     }
@@ -240,11 +239,11 @@ namespace QUADEDOR.Sal
                     DataView();
                     break;
 
-                case ToolButton.Multilingual:
+                case ToolButton.MultiLanguage:
                     OpenMultiLanguageForm();
                     break;
 
-                case ToolButton.GlobalExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }
@@ -301,10 +300,10 @@ namespace QUADEDOR.Sal
                 try
                 {
                     //主表保存
-                    if (CurrentRowState != ContainerState.View)
+                    if (CurrentRowState != ContainerState.NotModify)
                     {
                         //单头
-                        if (CurrentRowState == ContainerState.Append)
+                        if (CurrentRowState == ContainerState.Add)
                         {
                             // The company is set only on new headers. Existing headers keep the
                             // company they were saved with.
@@ -325,7 +324,7 @@ namespace QUADEDOR.Sal
                     }
 
                     //表身保存
-                    if (SlaveryRowState != ContainerState.View)
+                    if (SlaveryRowState != ContainerState.NotModify)
                     {
                         //处理单身状态
                         bool ADDBOOL = false;
@@ -474,7 +473,7 @@ namespace QUADEDOR.Sal
 
             // Translation opens only when the header is not being edited and no line is being
             // added, so it always works on a saved master row.
-            if (CurrentRowState == ContainerState.View&&SlaveryRowState != ContainerState.Append)
+            if (CurrentRowState == ContainerState.NotModify&&SlaveryRowState != ContainerState.Add)
             {
                 if (Convert.IsDBNull(dgvMaster.CurrentRow.Cells["ID"].Value))
                 {

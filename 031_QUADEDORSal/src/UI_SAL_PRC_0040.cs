@@ -28,7 +28,7 @@ namespace QUADEDOR.Sal
             //是否需要检索栏
             this.HasRetrievePanel = false;
             //浏览模式1或者2
-            this.SelectedStyle = STStyle.StyleTwo;
+            this.SelectedStyle = STStyle.STDP;
 
             //主键
             this.PrimaryKey = "Id";
@@ -67,11 +67,11 @@ namespace QUADEDOR.Sal
             ToolButton[] myButtonsClick = 
             { 
                 ToolButton.Refresh,
-                ToolButton.AddNew,
-                ToolButton.Edit,
+                ToolButton.Add,
+                ToolButton.Modify,
                 ToolButton.Save,
                 ToolButton.Delete, 
-                ToolButton.Language,
+                ToolButton.MultiLanguage,
                 ToolButton.Cancel, 
                 ToolButton.Help
             };
@@ -245,7 +245,7 @@ namespace QUADEDOR.Sal
                     SavePriceTypeList();
                     SetNormalState();
                     break;
-                case (int)ToolButton.AddNew:
+                case (int)ToolButton.Add:
                     SetAddState();
                     break;
                 case (int)ToolButton.Delete:
@@ -257,7 +257,7 @@ namespace QUADEDOR.Sal
                     else return false;
                     break;
                 #region 语言安插（多语言设置）
-                case (int)ToolButton.Language:
+                case (int)ToolButton.MultiLanguage:
 
                     #region 语言安插
                     decimal RecId;

@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.Sal
             this.dgvLeft.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLeft.ShieldValueChange = false;
             this.dgvLeft.Size = new System.Drawing.Size(220, 541);
-            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvLeft.TabIndex = 0;
             // 
             // spcTopDown
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal
             this.dgvTop.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
             this.dgvTop.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop.HideColumnsUndefinedInDataObject = true;
             this.dgvTop.IfHideZero = false;
             this.dgvTop.IsShowRowNumber = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
             this.dgvTop.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop.ShieldValueChange = false;
             this.dgvTop.Size = new System.Drawing.Size(476, 194);
-            this.dgvTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop.TabIndex = 0;
             // 
             // dgvDown
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal
             this.dgvDown.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDown.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDown.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDown.HideColumnsUndefinedInDataObject = true;
             this.dgvDown.IfHideZero = false;
             this.dgvDown.IsShowRowNumber = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Sal
             this.dgvDown.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDown.ShieldValueChange = false;
             this.dgvDown.Size = new System.Drawing.Size(568, 337);
-            this.dgvDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDown.TabIndex = 0;
             // 
             // UI_SAL_PRC_0050

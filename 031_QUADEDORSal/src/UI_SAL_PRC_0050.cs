@@ -8,11 +8,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.Resources;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SalPriceSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             var priceC = GetSingleDCFromGrid<PriceTableCDC>(dgvDown, currIndex);
             priceC.Id = 0;
             priceC.DBegin = GlobalClass.GetSysDate().AddHours(1);
-            var newIndex = AddRowToGridView(priceC, SOLRIFEN.UI.UserControls.ContainerState.Inserted, dgvDown, "Id", currIndex);
+            var newIndex = AddRowToGridView(priceC, SOLRIFEN.UI.UserControls.ContainerState.Add, dgvDown, "Id", currIndex);
             var row = dgvDown.Rows[newIndex];
             row.Cells["DBegin"].ReadOnly = false;
             row.Cells["DEnd"].ReadOnly = false;
@@ -941,13 +941,13 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     AddClick();
                     break;
                 case ToolButton.Cancel:
                     CancelClick();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrievePriceDefineCList();
                     if (dgvLeft.Rows.Count > 0)
                     {
@@ -956,13 +956,13 @@ namespace QUADEDOR.Sal
                         RefreshClick();
                     }
                     break;
-                case ToolButton.CopyRow:
+                case ToolButton.CopyRecord:
                     DuplicateClick();
                     break;
                 case ToolButton.Save:
                     SaveClick();
                     break;
-                case ToolButton.PrintPreView:
+                case ToolButton.Preview:
                     if (dgvDown.Rows.Count <= 0) return true;
                     try
                     {
@@ -984,7 +984,7 @@ namespace QUADEDOR.Sal
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (dgvDown.Rows.Count <= 0) return true;
                     try
                     {
@@ -1003,7 +1003,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Retrieve, ToolButton.CopyRow, ToolButton.Save, ToolButton.PrintPreView, ToolButton.Print, ToolButton.Separator, ToolButton.Cancel, ToolButton.Export };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.CopyRecord, ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Separator, ToolButton.Cancel, ToolButton.ExportToExcel };
         }
 
         private void dgvLeft_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -3,13 +3,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.BaseForms;
 using SOLRIFEN.UI.TaxTool;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
+using SalPriceSVCProxy = QUADEDOR.Proxy.SalPriceSVCProxy;
 
 
 
@@ -148,7 +147,7 @@ namespace QUADEDOR.Sal
             this.txtPriceElement.cuteTransparent2 = 64;
             this.txtPriceElement.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtPriceElement.DisplayOnly = false;
-            this.txtPriceElement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPriceElement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPriceElement.ErroCode = 0;
             this.txtPriceElement.IsChanged = false;
             this.txtPriceElement.LanguageColumn = "VPriceElement";
@@ -181,7 +180,7 @@ namespace QUADEDOR.Sal
             this.txtPriceElementDesc.cuteTransparent2 = 64;
             this.txtPriceElementDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtPriceElementDesc.DisplayOnly = false;
-            this.txtPriceElementDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.txtPriceElementDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPriceElementDesc.ErroCode = 0;
             this.txtPriceElementDesc.IsChanged = false;
             this.txtPriceElementDesc.LanguageColumn = "VPriceElementDesc";
@@ -252,7 +251,7 @@ namespace QUADEDOR.Sal
         private void init()
         {
             // In single-file mode, the browse grid and maintain panel work on one table.
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlySingle; //選用單檔更新模式	
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP; //選用單檔更新模式	
 
             // There is no retrieve panel. DataRetrieve always loads the full list on form load.
             this.HasRetrievePanel = false;
@@ -274,7 +273,7 @@ namespace QUADEDOR.Sal
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Print ,
-                ToolButton.Language ,
+                ToolButton.MultiLanguage ,
                 ToolButton.DepWindow ,
             };
         }
@@ -303,7 +302,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Print:
                     this.dgvSTSPBrowse.Print();
                     break;
-                case ToolButton.Language:
+                case ToolButton.MultiLanguage:
 
                     OpenMultiLanguage();
                     break;
@@ -436,8 +435,8 @@ namespace QUADEDOR.Sal
         {
             // The edit modes are applied again on load: the element code stays read-only and only
             // the description can be changed. The list is loaded after this.
-            this.txtPriceElement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            this.txtPriceElementDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndModify;
+            this.txtPriceElement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtPriceElementDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             DataRetrieve();
         }
     }

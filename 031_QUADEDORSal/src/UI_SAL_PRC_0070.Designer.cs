@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
             this.tb_priceNo.ControlLabel = "userLabel1";
             this.tb_priceNo.Cursor = System.Windows.Forms.Cursors.Default;
             this.tb_priceNo.DisplayOnly = false;
-            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_priceNo.ErroCode = 0;
             this.tb_priceNo.ForceLengthLimit = false;
             this.tb_priceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
             this.textBoxControl2.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -192,7 +192,7 @@ namespace QUADEDOR.Sal
             this.quickSelect1.ControlDataCol = "NApplyid|VApplyName|VApplycode";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -217,7 +217,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "userLabel1";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.ForceLengthLimit = true;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "执行起始日期1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 80;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.Size = new System.Drawing.Size(191, 25);
             this.dateTimeControl1.TabIndex = 6;
             this.dateTimeControl1.Tag = "True";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl2
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 80;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.Size = new System.Drawing.Size(193, 25);
             this.dateTimeControl2.TabIndex = 7;
             this.dateTimeControl2.Tag = "True";
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl5
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl5.ControlLabel = "userLabel1";
             this.textBoxControl5.DisplayOnly = false;
-            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl5.ErroCode = 0;
             this.textBoxControl5.ForceLengthLimit = true;
             this.textBoxControl5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -319,7 +319,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl6.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl6.ControlLabel = "userLabel1";
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.ForceLengthLimit = false;
             this.textBoxControl6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl3.ControlLabel = "userLabel1";
             this.dateTimeControl3.CustomFormat = "";
             this.dateTimeControl3.DisplayOnly = false;
-            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl3.ErroCode = 0;
             this.dateTimeControl3.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl3.LabelWidth = 80;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl3.TabIndex = 11;
             this.dateTimeControl3.TabStop = false;
             this.dateTimeControl3.Tag = "True";
-            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_execBegin
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.ControlLabel = "userLabel1";
             this.dt_execBegin.CustomFormat = "";
             this.dt_execBegin.DisplayOnly = false;
-            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_execBegin.ErroCode = 0;
             this.dt_execBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_execBegin.LabelWidth = 100;
@@ -385,7 +385,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.ShowUpDown = false;
             this.dt_execBegin.Size = new System.Drawing.Size(213, 26);
             this.dt_execBegin.TabIndex = 2;
-            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_execEnd
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.Sal
             this.dt_execEnd.ControlLabel = "userLabel1";
             this.dt_execEnd.CustomFormat = "";
             this.dt_execEnd.DisplayOnly = false;
-            this.dt_execEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_execEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_execEnd.ErroCode = 0;
             this.dt_execEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_execEnd.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.Sal
             this.dt_execEnd.ShowUpDown = false;
             this.dt_execEnd.Size = new System.Drawing.Size(213, 27);
             this.dt_execEnd.TabIndex = 3;
-            this.dt_execEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_execEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_vRegionType
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.Sal
             this.cb_vRegionType.ControlLabel = "userLabel1";
             this.cb_vRegionType.DisplayOnly = false;
             this.cb_vRegionType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vRegionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vRegionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vRegionType.ErroCode = 0;
             this.cb_vRegionType.LabelWidth = 80;
             this.cb_vRegionType.LanguageColumn = "VApplyType";
@@ -442,7 +442,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl4.ControlLabel = "userLabel1";
             this.dateTimeControl4.CustomFormat = "";
             this.dateTimeControl4.DisplayOnly = false;
-            this.dateTimeControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl4.ErroCode = 0;
             this.dateTimeControl4.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl4.LabelWidth = 80;
@@ -456,7 +456,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl4.Size = new System.Drawing.Size(125, 27);
             this.dateTimeControl4.TabIndex = 13;
             this.dateTimeControl4.Tag = "False";
-            this.dateTimeControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl4.Visible = false;
             // 
             // tB_ID
@@ -466,7 +466,7 @@ namespace QUADEDOR.Sal
             this.tB_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tB_ID.ControlLabel = "userLabel1";
             this.tB_ID.DisplayOnly = false;
-            this.tB_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tB_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tB_ID.ErroCode = 0;
             this.tB_ID.ForceLengthLimit = false;
             this.tB_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -495,7 +495,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "userLabel1";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -524,7 +524,7 @@ namespace QUADEDOR.Sal
             this.qsCur.ControlDataCol = "vcurtype|vcurtypename|vcurtype";
             this.qsCur.ControlLabel = "userLabel1";
             this.qsCur.DisplayOnly = false;
-            this.qsCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCur.ErroCode = 0;
             this.qsCur.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCur.IsShowError = true;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Sal
             this.cbc_VNativeCurType.ControlLabel = "本币符";
             this.cbc_VNativeCurType.DisplayOnly = false;
             this.cbc_VNativeCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VNativeCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_VNativeCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_VNativeCurType.ErroCode = 0;
             this.cbc_VNativeCurType.LabelWidth = 80;
             this.cbc_VNativeCurType.LanguageColumn = "VNativeCurType";
@@ -579,7 +579,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 80;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -602,7 +602,7 @@ namespace QUADEDOR.Sal
             this.tbc_VGuarantee.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VGuarantee.ControlLabel = "VGuarantee";
             this.tbc_VGuarantee.DisplayOnly = false;
-            this.tbc_VGuarantee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_VGuarantee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VGuarantee.ErroCode = 0;
             this.tbc_VGuarantee.ForceLengthLimit = true;
             this.tbc_VGuarantee.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -633,7 +633,7 @@ namespace QUADEDOR.Sal
             this.cob_VPriceItem.ControlLabel = "保修条款";
             this.cob_VPriceItem.DisplayOnly = false;
             this.cob_VPriceItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPriceItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_VPriceItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VPriceItem.ErroCode = 0;
             this.cob_VPriceItem.LabelWidth = 80;
             this.cob_VPriceItem.LanguageColumn = "VPriceItem";

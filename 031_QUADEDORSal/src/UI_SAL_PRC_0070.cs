@@ -7,33 +7,29 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Logs.Service.SendEntity;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.MdaItemProxy;
 using QUADEDOR.Proxy.SalPriceSVCProxy;
-using QUADEDOR.SVCCommon.SRV.buyPriceDC;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Logs.Service.SendEntity;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.MdaItemProxy;
 using QUADEDOR.Proxy.SalPriceSVCProxy;
-using QUADEDOR.SVCCommon.SRV.buyPriceDC;
-using QUADEDOR.Proxy.SpSalInvoiceSVCProxy;
 using QUADEDOR.Sal;
+using SalPriceSVCProxy = QUADEDOR.Proxy.SalPriceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -104,15 +100,15 @@ namespace QUADEDOR.Sal
                         comConlMtn.ControlDataCol.ToUpper() == "VFINISHSTATE|VFINISHSTATENAME" ||
                         comConlMtn.ControlDataCol.ToUpper() == "DOPERATE")
                     {
-                        comConlMtn.EditMode = ControlEditMode.ReadOnly;
+                        comConlMtn.EditMode = ControlEditMode.NoEdit;
                     }
                     else if ("NAPPLYID|VAPPLYNAME|VAPPLYCODE".Equals(comConlMtn.ControlDataCol.ToUpper()) && "0".Equals(cb_vRegionType.ControlValue))
                     {
-                        comConlMtn.EditMode = ControlEditMode.ReadOnly;
+                        comConlMtn.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        comConlMtn.EditMode = ControlEditMode.Edit;
+                        comConlMtn.EditMode = ControlEditMode.AnyEdit;
                     }
                 }
             }
@@ -121,7 +117,7 @@ namespace QUADEDOR.Sal
                 foreach (Control Ctrl in this.gpbMaintain.Controls)
                 {
                     ICommonControl comConlMtn = Ctrl as ICommonControl;
-                    comConlMtn.EditMode = ControlEditMode.ReadOnly;
+                    comConlMtn.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -133,7 +129,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Workflow actions run only when neither the header nor the lines have unsaved edits.
             // Otherwise the workflow would act on data that differs from what is stored.
-            if (base.CurrentRowState != ContainerState.ReadOnly || base.SlaveryRowState != ContainerState.ReadOnly)
+            if (base.CurrentRowState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 this.workFlowBar.NeedContinue = false;
@@ -356,7 +352,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void  GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Delete, ToolButton.DeleteLine, ToolButton.Cancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Delete, ToolButton.SubDelete, ToolButton.Cancel };
             SelfDefineButtons = new string[][] { new string[] { "AddProduct" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -370,7 +366,7 @@ namespace QUADEDOR.Sal
                     this.dateTimeControl1.ControlValue = GlobalClass.GetSysDate();
                     // The end date defaults to today truncated to the day. Begin and operate dates
                     // keep the time until save trims them.
-                    this.dateTimeControl2.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+                    this.dateTimeControl2.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
                     this.dateTimeControl3.ControlValue = GlobalClass.GetSysDate();
                     // New files default to region type "2", so the party picker is enabled and
                     // must be filled.
@@ -413,7 +409,7 @@ namespace QUADEDOR.Sal
                         }
                     }
                     break;
-                case ToolButton.DeleteLine:
+                case ToolButton.SubDelete:
                     // Lines can be removed only while the file is in state "00".
                     if (this.cobVFinishState.ControlValueString != "00")
                     {
@@ -639,11 +635,11 @@ namespace QUADEDOR.Sal
                 {
                     // The header is saved first. The returned dc carries the server Id that is
                     // used below to reload the lines.
-                    if (this.CurrentRowState != ContainerState.ReadOnly)
+                    if (this.CurrentRowState != ContainerState.NotModify)
                     {
                         // A new file always starts in entry state "00" and is stamped with the
                         // login company and operator.
-                        if (this.CurrentRowState == ContainerState.NewRow)
+                        if (this.CurrentRowState == ContainerState.Add)
                         {
                             dc.NCompanyId = this.loginkey.CompanyId;
                             dc.NOperatorId = this.loginkey.OperatorId;
@@ -651,7 +647,7 @@ namespace QUADEDOR.Sal
                             dc.VFinishStateName = "录入";
                             dc.UpdStatus = "add";
                         }
-                        if (this.CurrentRowState == ContainerState.Modified)
+                        if (this.CurrentRowState == ContainerState.Modify)
                         {
                             // A modified header with no state is treated as entry state "00".
                             if (dc.VFinishState == null)
@@ -685,7 +681,7 @@ namespace QUADEDOR.Sal
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
                         }
                     }
-                    if (this.SlaveryRowState != ContainerState.ReadOnly)
+                    if (this.SlaveryRowState != ContainerState.NotModify)
                     {
                         bool isAddNewRow = false;       // 明细
                         bool isModifyNewRow = false;    // 明细 

@@ -7,9 +7,7 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Quality;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.MdiForm;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Interfaces;
 using System.ServiceModel;
@@ -94,15 +92,15 @@ namespace QUADEDOR.Sal
                         || item.ControlDataCol.ToUpper() == "VFINISHSTATE|VFINISHSTATENAME"
                         || item.ControlDataCol.ToUpper() == "DOPERATE")
                     {
-                        item.EditMode = ControlEditMode.ReadOnly;
+                        item.EditMode = ControlEditMode.NoEdit;
                     }
                     else if ("NAPPLYID|VAPPLYNAME|VAPPLYCODE".Equals(item.ControlDataCol.ToUpper()) && "0".Equals(cb_vRegionType.ControlValue))
                     {
-                        item.EditMode = ControlEditMode.ReadOnly;
+                        item.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        item.EditMode = ControlEditMode.Update;
+                        item.EditMode = ControlEditMode.AnyEdit;
                     }
                 }
             }
@@ -112,7 +110,7 @@ namespace QUADEDOR.Sal
                 foreach (Control Control in this.gpbMaintain.Controls)
                 {
                     ICommonControl item = Control as ICommonControl;
-                    item.EditMode = ControlEditMode.ReadOnly;
+                    item.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -124,7 +122,7 @@ namespace QUADEDOR.Sal
             // The workflow may run only when both header and detail are in Browser state, so that
             // unsaved edits are never submitted. NeedContinue = false stops the workflow bar from
             // running the action.
-            if (this.CurrentRowState != ContainerState.Browser || this.SlaveryRowState != ContainerState.Browser)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 this.workFlowBar.NeedContinue = false;
@@ -324,7 +322,7 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.New,ToolButton.Save,ToolButton.Cancel,ToolButton.Delete,ToolButton.Query,ToolButton.Top,ToolButton.RefreshTimer};
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,ToolButton.Save,ToolButton.Cancel,ToolButton.Delete,ToolButton.Refresh,ToolButton.FirstRecord,ToolButton.RefreshTimer};
             // Self-defined buttons are added in this order, which is expected to map them to item
             // indexes 91 and 92 in ToolStripItemClick.
             this.SelfDefineButtons = new string[][] { new string[] { "AddProduct" }, new string[] { "vCostDetail" } };
@@ -347,7 +345,7 @@ namespace QUADEDOR.Sal
             {
                 // A new document starts in entry state "00". It is open-ended, valid until
                 // 3000-01-01, and defaults to region type "2".
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.textBoxControl6.ControlValue = QUADEDOR.Global.RunTimeInformation.UserCode;
                     this.cobVFinishState.ControlValue = "00";
                     this.dateTimeControl1.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
@@ -641,9 +639,9 @@ namespace QUADEDOR.Sal
                     #region 保存明细
 
                     //如果是更新点击保存按钮则调用单据更新相关方法
-                    if (CurrentRowState != ContainerState.Browser)
+                    if (CurrentRowState != ContainerState.NotModify)
                     {
-                        if (CurrentRowState == ContainerState.New)
+                        if (CurrentRowState == ContainerState.Add)
                         {
                             singlePriceFIle.NCompanyId = loginkey.CompanyId;
                             singlePriceFIle.NOperatorId = loginkey.OperatorId;
@@ -702,7 +700,7 @@ namespace QUADEDOR.Sal
                     #region 保存发货明细
                     // Detail rows are saved only when the detail grid has been edited. If the
                     // header save failed, this still runs with the old header object.
-                    if (this.SlaveryRowState != ContainerState.Browser)
+                    if (this.SlaveryRowState != ContainerState.NotModify)
                     {
                         bool isExistNew = false;
                         bool isExistUpd = false;
@@ -1137,7 +1135,7 @@ namespace QUADEDOR.Sal
             this.tb_priceNo.ControlLabel = "userLabel1";
             this.tb_priceNo.Cursor = System.Windows.Forms.Cursors.Default;
             this.tb_priceNo.DisplayOnly = false;
-            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_priceNo.ErroCode = 0;
             this.tb_priceNo.ForceLengthLimit = false;
             this.tb_priceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1164,7 +1162,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
             this.textBoxControl2.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -1192,7 +1190,7 @@ namespace QUADEDOR.Sal
             this.quickSelect1.ControlDataCol = "NApplyid|VApplyName|VApplycode";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -1217,7 +1215,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "userLabel1";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.ForceLengthLimit = true;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1245,7 +1243,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.ControlLabel = "执行起始日期1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 90;
@@ -1259,7 +1257,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl1.Size = new System.Drawing.Size(201, 25);
             this.dateTimeControl1.TabIndex = 6;
             this.dateTimeControl1.Tag = "True";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl2
             // 
@@ -1268,7 +1266,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 90;
@@ -1282,7 +1280,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl2.Size = new System.Drawing.Size(203, 25);
             this.dateTimeControl2.TabIndex = 7;
             this.dateTimeControl2.Tag = "True";
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl5
             // 
@@ -1291,7 +1289,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl5.ControlLabel = "userLabel1";
             this.textBoxControl5.DisplayOnly = false;
-            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl5.ErroCode = 0;
             this.textBoxControl5.ForceLengthLimit = true;
             this.textBoxControl5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1319,7 +1317,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl6.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl6.ControlLabel = "userLabel1";
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.ForceLengthLimit = false;
             this.textBoxControl6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1348,7 +1346,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl3.ControlLabel = "userLabel1";
             this.dateTimeControl3.CustomFormat = "";
             this.dateTimeControl3.DisplayOnly = false;
-            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl3.ErroCode = 0;
             this.dateTimeControl3.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl3.LabelWidth = 90;
@@ -1363,7 +1361,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl3.TabIndex = 11;
             this.dateTimeControl3.TabStop = false;
             this.dateTimeControl3.Tag = "True";
-            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_execBegin
             // 
@@ -1372,7 +1370,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.ControlLabel = "userLabel1";
             this.dt_execBegin.CustomFormat = "";
             this.dt_execBegin.DisplayOnly = false;
-            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_execBegin.ErroCode = 0;
             this.dt_execBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_execBegin.LabelWidth = 100;
@@ -1385,7 +1383,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.ShowUpDown = false;
             this.dt_execBegin.Size = new System.Drawing.Size(213, 26);
             this.dt_execBegin.TabIndex = 2;
-            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_execEnd
             // 
@@ -1394,7 +1392,7 @@ namespace QUADEDOR.Sal
             this.dt_execEnd.ControlLabel = "userLabel1";
             this.dt_execEnd.CustomFormat = "";
             this.dt_execEnd.DisplayOnly = false;
-            this.dt_execEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dt_execEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_execEnd.ErroCode = 0;
             this.dt_execEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_execEnd.LabelWidth = 100;
@@ -1407,7 +1405,7 @@ namespace QUADEDOR.Sal
             this.dt_execEnd.ShowUpDown = false;
             this.dt_execEnd.Size = new System.Drawing.Size(213, 27);
             this.dt_execEnd.TabIndex = 3;
-            this.dt_execEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_execEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_vRegionType
             // 
@@ -1419,7 +1417,7 @@ namespace QUADEDOR.Sal
             this.cb_vRegionType.ControlLabel = "userLabel1";
             this.cb_vRegionType.DisplayOnly = false;
             this.cb_vRegionType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vRegionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_vRegionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vRegionType.ErroCode = 0;
             this.cb_vRegionType.LabelWidth = 90;
             this.cb_vRegionType.LanguageColumn = "VApplyType";
@@ -1442,7 +1440,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl4.ControlLabel = "userLabel1";
             this.dateTimeControl4.CustomFormat = "";
             this.dateTimeControl4.DisplayOnly = false;
-            this.dateTimeControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dateTimeControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl4.ErroCode = 0;
             this.dateTimeControl4.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl4.LabelWidth = 80;
@@ -1456,7 +1454,7 @@ namespace QUADEDOR.Sal
             this.dateTimeControl4.Size = new System.Drawing.Size(125, 27);
             this.dateTimeControl4.TabIndex = 13;
             this.dateTimeControl4.Tag = "False";
-            this.dateTimeControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl4.Visible = false;
             // 
             // tB_ID
@@ -1466,7 +1464,7 @@ namespace QUADEDOR.Sal
             this.tB_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tB_ID.ControlLabel = "userLabel1";
             this.tB_ID.DisplayOnly = false;
-            this.tB_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tB_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tB_ID.ErroCode = 0;
             this.tB_ID.ForceLengthLimit = false;
             this.tB_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1495,7 +1493,7 @@ namespace QUADEDOR.Sal
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "userLabel1";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1524,7 +1522,7 @@ namespace QUADEDOR.Sal
             this.qsCur.ControlDataCol = "vcurtype|vcurtypename|vcurtype";
             this.qsCur.ControlLabel = "userLabel1";
             this.qsCur.DisplayOnly = false;
-            this.qsCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCur.ErroCode = 0;
             this.qsCur.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCur.IsShowError = true;
@@ -1553,7 +1551,7 @@ namespace QUADEDOR.Sal
             this.cbc_VNativeCurType.ControlLabel = "本币符";
             this.cbc_VNativeCurType.DisplayOnly = false;
             this.cbc_VNativeCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VNativeCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_VNativeCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_VNativeCurType.ErroCode = 0;
             this.cbc_VNativeCurType.LabelWidth = 80;
             this.cbc_VNativeCurType.LanguageColumn = "VNativeCurType";
@@ -1579,7 +1577,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 90;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -1602,7 +1600,7 @@ namespace QUADEDOR.Sal
             this.tbc_VGuarantee.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VGuarantee.ControlLabel = "VGuarantee";
             this.tbc_VGuarantee.DisplayOnly = false;
-            this.tbc_VGuarantee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tbc_VGuarantee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VGuarantee.ErroCode = 0;
             this.tbc_VGuarantee.ForceLengthLimit = true;
             this.tbc_VGuarantee.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1633,7 +1631,7 @@ namespace QUADEDOR.Sal
             this.cob_VPriceItem.ControlLabel = "保修条款";
             this.cob_VPriceItem.DisplayOnly = false;
             this.cob_VPriceItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPriceItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cob_VPriceItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VPriceItem.ErroCode = 0;
             this.cob_VPriceItem.LabelWidth = 80;
             this.cob_VPriceItem.LanguageColumn = "VPriceItem";

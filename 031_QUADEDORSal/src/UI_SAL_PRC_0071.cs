@@ -11,6 +11,8 @@ using QUADEDOR.Common;
 using QUADEDOR.SYS03;
 using SalPriceSVCProxy = QUADEDOR.Proxy.SalPriceSVCProxy;
 using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -269,7 +271,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "userLabel1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = ControlEditMode.Both;
+            this.qsSalType.EditMode = ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = ImeMode.Disable;
             this.qsSalType.IsShowError = true;

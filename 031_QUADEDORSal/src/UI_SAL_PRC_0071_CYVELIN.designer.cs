@@ -7,6 +7,7 @@ using QUADEDOR.Proxy.SalPriceSVCProxy;
 
 using SOLRIFEN.UI.TemplateForms;
 using System.Windows.Forms;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_PRC_0071_CYVELIN:DGMF
@@ -67,7 +68,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "userLabel1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -82,7 +83,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.Size = new System.Drawing.Size(326, 27);
             this.qsSalType.SubordinateLength = 120;
             this.qsSalType.TabIndex = 6;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.ByClick;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
            
             // 
             // UI_SAL_PRC_0071_CYVELIN

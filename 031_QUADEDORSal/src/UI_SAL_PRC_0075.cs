@@ -6,17 +6,16 @@ using System.ServiceModel;
 using System.Collections;
 using System.ComponentModel;
 
-using SOLRIFEN.UI.DataManager;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Enums;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SalPriceSVCProxy;
 using SOLRIFEN.UI.WorkFLow;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -118,7 +117,7 @@ namespace QUADEDOR.Sal
             this.cob_state.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cob_state.DisplayOnly = false;
             this.cob_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_state.ErroCode = 0;
             this.cob_state.IsChanged = false;
             this.cob_state.LanguageColumn = "VStatus";
@@ -150,7 +149,7 @@ namespace QUADEDOR.Sal
             this.tb_priceNo.cuteTransparent2 = 64;
             this.tb_priceNo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_priceNo.DisplayOnly = false;
-            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_priceNo.ErroCode = 0;
             this.tb_priceNo.IsChanged = false;
             this.tb_priceNo.LanguageColumn = "VPriceFileNo";
@@ -180,7 +179,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.CustomFormat = "";
             this.dt_execBegin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_execBegin.DisplayOnly = false;
-            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_execBegin.ErroCode = 0;
             this.dt_execBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_execBegin.IsChanged = false;
@@ -197,7 +196,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.TableName = "";
             this.dt_execBegin.TipID = 0;
             this.dt_execBegin.ToolTip = "";
-            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_end
             // 
@@ -210,7 +209,7 @@ namespace QUADEDOR.Sal
             this.dt_end.CustomFormat = "";
             this.dt_end.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_end.DisplayOnly = false;
-            this.dt_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dt_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_end.ErroCode = 0;
             this.dt_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_end.IsChanged = false;
@@ -227,7 +226,7 @@ namespace QUADEDOR.Sal
             this.dt_end.TableName = "";
             this.dt_end.TipID = 0;
             this.dt_end.ToolTip = "";
-            this.dt_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PRC_0075
             // 
@@ -426,7 +425,7 @@ namespace QUADEDOR.Sal
             // No self-defined buttons are declared here; the workflow buttons switched in RowEnter
             // live on the workflow bar.
             base.SelfDefineButtons = new string[][] { };
-            CommonButtons = new ToolButton[] { ToolButton.BtnRefresh, ToolButton.BtnExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>

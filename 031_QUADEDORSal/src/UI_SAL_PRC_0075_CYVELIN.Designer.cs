@@ -99,7 +99,7 @@ namespace QUADEDOR.Sal
             this.cob_state.ControlLabel = "VStatus";
             this.cob_state.DisplayOnly = false;
             this.cob_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowMaintain;
+            this.cob_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_state.ErroCode = 0;
             this.cob_state.LabelWidth = 100;
             this.cob_state.LanguageColumn = "VStatus";
@@ -120,7 +120,7 @@ namespace QUADEDOR.Sal
             this.tb_priceNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_priceNo.ControlLabel = "VPriceFile";
             this.tb_priceNo.DisplayOnly = false;
-            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowMaintain;
+            this.tb_priceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_priceNo.ErroCode = 0;
             this.tb_priceNo.ForceLengthLimit = false;
             this.tb_priceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -147,7 +147,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.ControlLabel = "DExecBegin";
             this.dt_execBegin.CustomFormat = "";
             this.dt_execBegin.DisplayOnly = false;
-            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowMaintain;
+            this.dt_execBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_execBegin.ErroCode = 0;
             this.dt_execBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_execBegin.LabelWidth = 100;
@@ -160,7 +160,7 @@ namespace QUADEDOR.Sal
             this.dt_execBegin.ShowUpDown = false;
             this.dt_execBegin.Size = new System.Drawing.Size(211, 27);
             this.dt_execBegin.TabIndex = 2;
-            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_execBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_end
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
             this.dt_end.ControlLabel = "";
             this.dt_end.CustomFormat = "";
             this.dt_end.DisplayOnly = false;
-            this.dt_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowMaintain;
+            this.dt_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_end.ErroCode = 0;
             this.dt_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_end.LabelWidth = 100;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Sal
             this.dt_end.ShowUpDown = false;
             this.dt_end.Size = new System.Drawing.Size(217, 27);
             this.dt_end.TabIndex = 3;
-            this.dt_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PRC_0075_CYVELIN
             // 

@@ -10,6 +10,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalPriceSVCProxy;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.Sal
             //为制定执行日开始结束 FromTo控件赋初始值
             dt_execBegin.ControlValue =
                 SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),
-                    SOLRIFEN.UI.Global.DateTimeType.Day);
+                    SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             // A far-future end date leaves the default range open-ended, so the initial query
             // covers everything from today onward.
             dt_end.ControlValue = new DateTime(3000, 1, 1);
@@ -144,7 +145,7 @@ namespace QUADEDOR.Sal
             //定义需要要启动的窗体左上角的按钮
             CommonButtons = new ToolButton[]{
             ToolButton.ColumnSet,
-                ToolButton.GeneralQuery
+                ToolButton.Refresh
             };
         }
 

@@ -55,7 +55,7 @@ namespace QUADEDOR.Sal
 
                 List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> expCom = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                 //sum运算         
-                expCom.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                expCom.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> expGroupColumnList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                 // Only the first table of the result is bound; nqty is summed with no grouping
                 // columns, so the total covers all rows.
@@ -82,7 +82,7 @@ namespace QUADEDOR.Sal
             // Only Export and Print are offered, so the window never edits the rows.
             this.CommonButtons = new ToolButton[]
                                  {
-                                     ToolButton.Export,
+                                     ToolButton.ExportToExcel,
                                      ToolButton.Print
                                  };
         }

@@ -35,7 +35,7 @@ namespace QUADEDOR.Sal
         private void MyInit()
         {
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SAL_PRC_0090_01");
-            this.SelectedStyle = STStyle.Browse;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SAL_PRC_0090_01_Load);
@@ -53,7 +53,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Extension9, ToolButton.Extension10, ToolButton.Extension11, ToolButton.BTN_Save, ToolButton.Extension12 };
+            this.CommonButtons = new ToolButton[] { ToolButton.Extension9, ToolButton.Extension10, ToolButton.Extension11, ToolButton.Save, ToolButton.Extension12 };
         }
     }
 }

@@ -140,7 +140,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "#公告车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Sal
             this.qsNProductID.ControlDataCol = "|";
             this.qsNProductID.ControlLabel = "#产品";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;

@@ -9,6 +9,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PriceREQBillSVCProxy;
+using PriceREQBillSVCProxy = QUADEDOR.Proxy.PriceREQBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -56,7 +58,7 @@ namespace QUADEDOR.Sal
             this.Text = LabelText.GetFormLayoutControlText("UI_SAL_PRC_0092");
 
             //明细页面选择风格
-            this.SelectedStyle = STMM.STStyle.ModeBrowse;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             this.PrimaryKey = "ID";
             qsSaleType.BindingSource("24040",
@@ -102,9 +104,9 @@ namespace QUADEDOR.Sal
         {
 
             CommonButtons = new ToolButton[] { 
-                                                ToolButton.Select_All, 
-                                                ToolButton.Select_None,
-                                                ToolButton.Edit,
+                                                ToolButton.CheckAll, 
+                                                ToolButton.UncheckAll,
+                                                ToolButton.Modify,
                                                 ToolButton.Close,
                                                 ToolButton.Confirm,
                                                 ToolButton.Cancel
@@ -126,11 +128,11 @@ namespace QUADEDOR.Sal
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Select_All:
+                case ToolButton.CheckAll:
                     this.dgvSTSPBrowse.SelectAllRow(true);
                     bResult = true;
                     break;
-                case ToolButton.Select_None:
+                case ToolButton.UncheckAll:
                     this.dgvSTSPBrowse.SelectAllRow(false);
                     bResult = true;
                     break;

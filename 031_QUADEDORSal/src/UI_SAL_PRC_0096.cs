@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using PriceREQBillSVCProxy = QUADEDOR.Proxy.PriceREQBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -130,13 +131,13 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonSave, 
-                ToolButton.buttonToExcel, 
-                ToolButton.buttonMaintainState, 
-                ToolButton.buttonDelete,
-                ToolButton.buttonPrint, 
-                ToolButton.buttonBrowseState,
-                ToolButton.buttonConfirm
+                ToolButton.Save, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Maintain, 
+                ToolButton.Delete,
+                ToolButton.Print, 
+                ToolButton.Browse,
+                ToolButton.Confirm
              };
         }
         /// <summary>
@@ -147,7 +148,7 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave://保存
+                case ToolButton.Save://保存
                     // Save runs only while the master is being added or modified. In any other
                     // state the click returns true without calling the service.
                     if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
@@ -155,7 +156,7 @@ namespace QUADEDOR.Sal
                         result = SaveMasterList();
                     }
                     break;
-                case ToolButton.buttonToExcel://导出表格
+                case ToolButton.ExportToExcel://导出表格
                     // Export acts on whichever grid last received focus. Before any grid is
                     // entered, this is the master grid.
                     dgvFocus.ExportToExcel();
@@ -1108,7 +1109,7 @@ namespace QUADEDOR.Sal
             this.cobRStatus.ControlLabel = "状态1";
             this.cobRStatus.DisplayOnly = false;
             this.cobRStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobRStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRStatus.ErroCode = 0;
             this.cobRStatus.LabelWidth = 100;
             this.cobRStatus.LanguageColumn = "VFinishState";
@@ -1120,7 +1121,7 @@ namespace QUADEDOR.Sal
             this.cobRStatus.SelectedIndex = -1;
             this.cobRStatus.Size = new System.Drawing.Size(232, 27);
             this.cobRStatus.TabIndex = 1;
-            this.cobRStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobRStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBeginDate
             // 
@@ -1128,7 +1129,7 @@ namespace QUADEDOR.Sal
             this.dtBeginDate.ControlDataCol = "";
             this.dtBeginDate.ControlLabel = "操作日期1";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1142,7 +1143,7 @@ namespace QUADEDOR.Sal
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtBeginDate.TabIndex = 2;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -1150,7 +1151,7 @@ namespace QUADEDOR.Sal
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "*";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1164,7 +1165,7 @@ namespace QUADEDOR.Sal
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(148, 27);
             this.dtEndDate.TabIndex = 3;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtId
             // 
@@ -1173,7 +1174,7 @@ namespace QUADEDOR.Sal
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 100;
@@ -1199,7 +1200,7 @@ namespace QUADEDOR.Sal
             this.qsPriceTableCode.ControlDataCol = "NPriceTableid|VPriceTableText|VPriceTable";
             this.qsPriceTableCode.ControlLabel = "价格单代码1";
             this.qsPriceTableCode.DisplayOnly = false;
-            this.qsPriceTableCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.qsPriceTableCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPriceTableCode.ErroCode = 0;
             this.qsPriceTableCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPriceTableCode.IsShowError = true;
@@ -1216,7 +1217,7 @@ namespace QUADEDOR.Sal
             this.qsPriceTableCode.SubordinateLength = 163;
             this.qsPriceTableCode.TabIndex = 1;
             this.qsPriceTableCode.TabStop = false;
-            this.qsPriceTableCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPriceTableCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatus
             // 
@@ -1228,7 +1229,7 @@ namespace QUADEDOR.Sal
             this.cobStatus.ControlLabel = "状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishState";
@@ -1241,7 +1242,7 @@ namespace QUADEDOR.Sal
             this.cobStatus.Size = new System.Drawing.Size(232, 27);
             this.cobStatus.TabIndex = 2;
             this.cobStatus.TabStop = false;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperatorDate
             // 
@@ -1249,7 +1250,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateTime";
             this.dtOperatorDate.ControlLabel = "操作日期1";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperatorDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1264,7 +1265,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperatorDate.TabIndex = 3;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOperator
             // 
@@ -1273,7 +1274,7 @@ namespace QUADEDOR.Sal
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "操作员1";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOperator.LabelWidth = 100;
@@ -1298,7 +1299,7 @@ namespace QUADEDOR.Sal
             this.dtMBeginDate.ControlDataCol = "DBegin";
             this.dtMBeginDate.ControlLabel = "预计生效日期1";
             this.dtMBeginDate.DisplayOnly = false;
-            this.dtMBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.dtMBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtMBeginDate.ErroCode = 0;
             this.dtMBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtMBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1313,7 +1314,7 @@ namespace QUADEDOR.Sal
             this.dtMBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtMBeginDate.TabIndex = 5;
             this.dtMBeginDate.TabStop = false;
-            this.dtMBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtMBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtFinishDate
             // 
@@ -1321,7 +1322,7 @@ namespace QUADEDOR.Sal
             this.dtFinishDate.ControlDataCol = "DFinishdate";
             this.dtFinishDate.ControlLabel = "实际执行日期1";
             this.dtFinishDate.DisplayOnly = false;
-            this.dtFinishDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.dtFinishDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtFinishDate.ErroCode = 0;
             this.dtFinishDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFinishDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1336,7 +1337,7 @@ namespace QUADEDOR.Sal
             this.dtFinishDate.Size = new System.Drawing.Size(232, 27);
             this.dtFinishDate.TabIndex = 6;
             this.dtFinishDate.TabStop = false;
-            this.dtFinishDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtFinishDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtFinishOperator
             // 
@@ -1345,7 +1346,7 @@ namespace QUADEDOR.Sal
             this.txtFinishOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFinishOperator.ControlLabel = "执行人1";
             this.txtFinishOperator.DisplayOnly = false;
-            this.txtFinishOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.txtFinishOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFinishOperator.ErroCode = 0;
             this.txtFinishOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFinishOperator.LabelWidth = 100;
@@ -1370,7 +1371,7 @@ namespace QUADEDOR.Sal
             this.dtMEndDate.ControlDataCol = "DEnd";
             this.dtMEndDate.ControlLabel = "预计失效日期1";
             this.dtMEndDate.DisplayOnly = false;
-            this.dtMEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.dtMEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtMEndDate.ErroCode = 0;
             this.dtMEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtMEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1385,7 +1386,7 @@ namespace QUADEDOR.Sal
             this.dtMEndDate.Size = new System.Drawing.Size(232, 27);
             this.dtMEndDate.TabIndex = 8;
             this.dtMEndDate.TabStop = false;
-            this.dtMEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtMEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -1394,7 +1395,7 @@ namespace QUADEDOR.Sal
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;

@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TDS.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.WeekCalendar;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.Pagination;
 using QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Sal
@@ -88,7 +85,7 @@ namespace QUADEDOR.Sal
             this.cobSaleArea.ControlLabel = "[销售域]";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LostFocus;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 100;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -100,7 +97,7 @@ namespace QUADEDOR.Sal
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobSaleArea.TabIndex = 1;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPriceStrategy
             // 
@@ -112,7 +109,7 @@ namespace QUADEDOR.Sal
             this.cobPriceStrategy.ControlLabel = "[*价格策略]";
             this.cobPriceStrategy.DisplayOnly = false;
             this.cobPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LostFocus;
+            this.cobPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceStrategy.ErroCode = 0;
             this.cobPriceStrategy.LabelWidth = 100;
             this.cobPriceStrategy.LanguageColumn = "VPriceStrategy";
@@ -124,7 +121,7 @@ namespace QUADEDOR.Sal
             this.cobPriceStrategy.SelectedIndex = -1;
             this.cobPriceStrategy.Size = new System.Drawing.Size(232, 27);
             this.cobPriceStrategy.TabIndex = 2;
-            this.cobPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PRC_0100
             // 
@@ -189,10 +186,10 @@ namespace QUADEDOR.Sal
                 ToolButton.Print,
                 ToolButton.Refresh,
                 ToolButton.Preview,
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.New,
-                ToolButton.Exit
+                ToolButton.Add,
+                ToolButton.Close
             };
             base.SelfDefineButtons = new string[][] {
                 new string[] { "Reset" }

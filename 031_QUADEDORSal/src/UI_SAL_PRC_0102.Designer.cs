@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal
             this.numYear.ControlLabel = "年份@";
             this.numYear.DecimalPlaces = 0;
             this.numYear.DisplayOnly = false;
-            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numYear.ErroCode = 0;
             this.numYear.LabelWidth = 100;
             this.numYear.LanguageColumn = "VY";
@@ -165,7 +165,7 @@ namespace QUADEDOR.Sal
             this.numYear.TabIndex = 0;
             this.numYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYear.ThousandSeparator = false;
-            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numYearM
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Sal
             this.numYearM.ControlLabel = "年份@";
             this.numYearM.DecimalPlaces = 0;
             this.numYearM.DisplayOnly = false;
-            this.numYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numYearM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numYearM.ErroCode = 0;
             this.numYearM.LabelWidth = 100;
             this.numYearM.LanguageColumn = "VY";
@@ -188,7 +188,7 @@ namespace QUADEDOR.Sal
             this.numYearM.TabIndex = 0;
             this.numYearM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYearM.ThousandSeparator = false;
-            this.numYearM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numYearM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsProduct
             // 
@@ -197,7 +197,7 @@ namespace QUADEDOR.Sal
             this.qsProduct.ControlDataCol = "NProduct|VProductText|VProduct";
             this.qsProduct.ControlLabel = "产品种类@";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Sal
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "操作员@";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -249,7 +249,7 @@ namespace QUADEDOR.Sal
             this.dtpOperator.ControlLabel = "操作日期@";
             this.dtpOperator.CustomFormat = "yyyy/MM/dd";
             this.dtpOperator.DisplayOnly = false;
-            this.dtpOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtpOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpOperator.ErroCode = 0;
             this.dtpOperator.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpOperator.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Sal
             this.dtpOperator.Size = new System.Drawing.Size(232, 27);
             this.dtpOperator.TabIndex = 4;
             this.dtpOperator.TabStop = false;
-            this.dtpOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numRate
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.Sal
             this.numRate.ControlLabel = "利润率(%)";
             this.numRate.DecimalPlaces = 2;
             this.numRate.DisplayOnly = false;
-            this.numRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRate.ErroCode = 0;
             this.numRate.LabelWidth = 100;
             this.numRate.LanguageColumn = "NRate";
@@ -286,7 +286,7 @@ namespace QUADEDOR.Sal
             this.numRate.TabIndex = 5;
             this.numRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRate.ThousandSeparator = false;
-            this.numRate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numTemp
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.Sal
             this.numTemp.ControlLabel = "利润率temp";
             this.numTemp.DecimalPlaces = 4;
             this.numTemp.DisplayOnly = false;
-            this.numTemp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numTemp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTemp.ErroCode = 0;
             this.numTemp.LabelWidth = 100;
             this.numTemp.LanguageColumn = "";
@@ -309,7 +309,7 @@ namespace QUADEDOR.Sal
             this.numTemp.TabIndex = 2;
             this.numTemp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTemp.ThousandSeparator = false;
-            this.numTemp.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTemp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numTemp.Visible = false;
             // 
             // UI_SAL_PRC_0102

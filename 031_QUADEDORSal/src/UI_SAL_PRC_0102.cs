@@ -10,11 +10,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.EventArgs;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ExportCostManagerSVCProxy;
 using System.ServiceModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -33,7 +33,7 @@ namespace QUADEDOR.Sal
         void MyInit()
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.ExportCostManagerSVCProxy.LoginKey>();
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyOneGrid;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             base.PrimaryKey = "Id";
 
             this.dgvSTSPBrowse.SetDataSource("DO_ExportRate", new BindingList<ExportRate>());
@@ -65,13 +65,13 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new[]{
-                ToolButton.buQuery,
-                ToolButton.buSave, 
-                ToolButton.buDelete, 
-                ToolButton.buNew,
-                ToolButton.buQuit,
-                ToolButton.buRefresh,
-                ToolButton.buExport,
+                ToolButton.Refresh,
+                ToolButton.Save, 
+                ToolButton.Delete, 
+                ToolButton.Add,
+                ToolButton.Close,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.buExportSet,
                 ToolButton.buClear
             };      
@@ -183,16 +183,16 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buNew:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
               

@@ -5,11 +5,8 @@ using System.Windows.Forms;
 
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using DMS.Common.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Proxy.ExportCostManagerSVCProxy;
-using QUADEDOR.Common.ServiceInterface;
 
 namespace QUADEDOR.Sal
 {
@@ -59,7 +56,7 @@ namespace QUADEDOR.Sal
             // Must run before the two combo bindings below, which read the company and language
             // from this key.
             loginKey = GetLoginKey<QUADEDOR.Proxy.ExportCostManagerSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.hSingleSTLayout;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             // Id identifies rows when the single-record form and the grid are matched.
             this.PrimaryKey = "Id";
             this.HasRetrievePanel = false;
@@ -85,11 +82,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                                    SOLRIFEN.UI.Common.ToolButton.Search, 
+                                    SOLRIFEN.UI.Common.ToolButton.Refresh, 
                                     SOLRIFEN.UI.Common.ToolButton.Save, 
                                     SOLRIFEN.UI.Common.ToolButton.Add,  
                                     SOLRIFEN.UI.Common.ToolButton.Separator, SOLRIFEN.UI.Common.ToolButton.Report,
-                                    SOLRIFEN.UI.Common.ToolButton.Separator, SOLRIFEN.UI.Common.ToolButton.Exit
+                                    SOLRIFEN.UI.Common.ToolButton.Separator, SOLRIFEN.UI.Common.ToolButton.Close
              }; 
         } 
         /// <summary>
@@ -183,7 +180,7 @@ namespace QUADEDOR.Sal
             bool loFlag = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Search:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     loFlag = DoQuery();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -401,7 +398,7 @@ namespace QUADEDOR.Sal
             this.txtItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtItemCode.ControlLabel = "项目类型代码@";
             this.txtItemCode.DisplayOnly = false;
-            this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtItemCode.ErroCode = 0;
             this.txtItemCode.ForceLengthLimit = false;
             this.txtItemCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -430,7 +427,7 @@ namespace QUADEDOR.Sal
             this.txtItemText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtItemText.ControlLabel = "项目类型名称@";
             this.txtItemText.DisplayOnly = false;
-            this.txtItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtItemText.ErroCode = 0;
             this.txtItemText.ForceLengthLimit = false;
             this.txtItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -460,7 +457,7 @@ namespace QUADEDOR.Sal
             this.cobType.ControlLabel = "项目类别@";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 100;
             this.cobType.LanguageColumn = "VTypeM";
@@ -484,7 +481,7 @@ namespace QUADEDOR.Sal
             this.cobMode.ControlLabel = "数值类型@";
             this.cobMode.DisplayOnly = false;
             this.cobMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMode.ErroCode = 0;
             this.cobMode.LabelWidth = 100;
             this.cobMode.LanguageColumn = "VMode1";
@@ -505,7 +502,7 @@ namespace QUADEDOR.Sal
             this.chkCompute.ControlDataCol = "VMode2";
             this.chkCompute.ControlLabel = "自动计算标识@";
             this.chkCompute.DisplayOnly = false;
-            this.chkCompute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkCompute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCompute.ErroCode = 0;
             this.chkCompute.LabelLeft = true;
             this.chkCompute.LabelWidth = 100;
@@ -525,7 +522,7 @@ namespace QUADEDOR.Sal
             this.chkInput.ControlDataCol = "VMode3";
             this.chkInput.ControlLabel = "可输入标识@";
             this.chkInput.DisplayOnly = false;
-            this.chkInput.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkInput.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkInput.ErroCode = 0;
             this.chkInput.LabelLeft = true;
             this.chkInput.LabelWidth = 100;
@@ -545,7 +542,7 @@ namespace QUADEDOR.Sal
             this.chkMustFill.ControlDataCol = "VMode4";
             this.chkMustFill.ControlLabel = "必输项标识@";
             this.chkMustFill.DisplayOnly = false;
-            this.chkMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMustFill.ErroCode = 0;
             this.chkMustFill.LabelLeft = true;
             this.chkMustFill.LabelWidth = 100;
@@ -565,7 +562,7 @@ namespace QUADEDOR.Sal
             this.chkAutoStart.ControlDataCol = "VMode5";
             this.chkAutoStart.ControlLabel = "自动启用标识@";
             this.chkAutoStart.DisplayOnly = false;
-            this.chkAutoStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkAutoStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoStart.ErroCode = 0;
             this.chkAutoStart.LabelLeft = true;
             this.chkAutoStart.LabelWidth = 100;
@@ -585,7 +582,7 @@ namespace QUADEDOR.Sal
             this.txtExpression.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtExpression.ControlLabel = "计算公式@";
             this.txtExpression.DisplayOnly = false;
-            this.txtExpression.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtExpression.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtExpression.ErroCode = 0;
             this.txtExpression.ForceLengthLimit = false;
             this.txtExpression.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -612,7 +609,7 @@ namespace QUADEDOR.Sal
             this.numValue.ControlLabel = "数值@";
             this.numValue.DecimalPlaces = 5;
             this.numValue.DisplayOnly = false;
-            this.numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numValue.ErroCode = 0;
             this.numValue.LabelWidth = 100;
             this.numValue.LanguageColumn = "NValue";
@@ -634,7 +631,7 @@ namespace QUADEDOR.Sal
             this.numValue.TabIndex = 3;
             this.numValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numValue.ThousandSeparator = false;
-            this.numValue.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numValue.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -643,7 +640,7 @@ namespace QUADEDOR.Sal
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注@";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -670,7 +667,7 @@ namespace QUADEDOR.Sal
             this.txtField.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtField.ControlLabel = "返写主表字段名称@";
             this.txtField.DisplayOnly = false;
-            this.txtField.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtField.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtField.ErroCode = 0;
             this.txtField.ForceLengthLimit = false;
             this.txtField.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -698,7 +695,7 @@ namespace QUADEDOR.Sal
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperator.ControlLabel = "操作员@";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
             this.txtOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -726,7 +723,7 @@ namespace QUADEDOR.Sal
             this.dtpOperator.ControlLabel = "操作日期@";
             this.dtpOperator.CustomFormat = "yyyy/MM/dd";
             this.dtpOperator.DisplayOnly = false;
-            this.dtpOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtpOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpOperator.ErroCode = 0;
             this.dtpOperator.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpOperator.LabelWidth = 100;
@@ -740,7 +737,7 @@ namespace QUADEDOR.Sal
             this.dtpOperator.Size = new System.Drawing.Size(232, 27);
             this.dtpOperator.TabIndex = 13;
             this.dtpOperator.TabStop = false;
-            this.dtpOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtpStop
             // 
@@ -749,7 +746,7 @@ namespace QUADEDOR.Sal
             this.dtpStop.ControlLabel = "停用日期@";
             this.dtpStop.CustomFormat = "yyyy/MM/dd";
             this.dtpStop.DisplayOnly = false;
-            this.dtpStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtpStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpStop.ErroCode = 0;
             this.dtpStop.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStop.LabelWidth = 100;
@@ -763,7 +760,7 @@ namespace QUADEDOR.Sal
             this.dtpStop.Size = new System.Drawing.Size(232, 27);
             this.dtpStop.TabIndex = 15;
             this.dtpStop.TabStop = false;
-            this.dtpStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStop
             // 
@@ -772,7 +769,7 @@ namespace QUADEDOR.Sal
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识@";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;

@@ -56,7 +56,7 @@ namespace QUADEDOR.Sal
             this.cobVOrgType.ControlLabel = "VOrgType";
             this.cobVOrgType.DisplayOnly = false;
             this.cobVOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVOrgType.ErroCode = 0;
             this.cobVOrgType.LabelWidth = 100;
             this.cobVOrgType.LanguageColumn = "VOrgType";
@@ -78,7 +78,7 @@ namespace QUADEDOR.Sal
             this.txtVPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPersonCode.ControlLabel = "VPersonCode";
             this.txtVPersonCode.DisplayOnly = false;
-            this.txtVPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonCode.ErroCode = 0;
             this.txtVPersonCode.ForceLengthLimit = false;
             this.txtVPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -105,7 +105,7 @@ namespace QUADEDOR.Sal
             this.txtVPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPersonName.ControlLabel = "VPersonName";
             this.txtVPersonName.DisplayOnly = false;
-            this.txtVPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonName.ErroCode = 0;
             this.txtVPersonName.ForceLengthLimit = false;
             this.txtVPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
             this.quVInstCode.ControlDataCol = "|";
             this.quVInstCode.ControlLabel = "quVInstCode";
             this.quVInstCode.DisplayOnly = false;
-            this.quVInstCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.quVInstCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quVInstCode.ErroCode = 0;
             this.quVInstCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quVInstCode.IsShowError = true;

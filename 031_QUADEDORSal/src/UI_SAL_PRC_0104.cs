@@ -8,10 +8,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Global.Interface;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
-using DMS.CommonDTClass;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
@@ -81,7 +79,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Save:
                     isSuccess = this.DoSave();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:
@@ -94,8 +92,8 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Save,
-                ToolButton.Copy,
-                ToolButton.Exit,
+                ToolButton.CopyRecord,
+                ToolButton.Close,
             };
         }
 
@@ -255,11 +253,11 @@ namespace QUADEDOR.Sal
                     if (this.quVInstCode.ControlValue.ToString() != "")
                     {
                         decimal iorgCode = System.Convert.ToDecimal(this.quVInstCode.ControlValue);
-                        client.GetPersonList1(ref List, QueryConditionDC, iorgCode, this.loginKey);
+                        client.GetPersonList1(out List, QueryConditionDC, iorgCode, this.loginKey);
                     }
                     else
                     {
-                        client.GetPersonList(ref List, QueryConditionDC, this.loginKey);
+                        client.GetPersonList(out List, QueryConditionDC, this.loginKey);
                     }
                     this.dgvLeft.SetDataSource<PersonDC>("DO_PERSONLISTYPNEW", List);
                     this.dgvLeft.SetColumnFormatDate("DStarWorkDate");

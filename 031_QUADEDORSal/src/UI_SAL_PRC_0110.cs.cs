@@ -53,7 +53,7 @@ namespace QUADEDOR.Sal
 
             loginKey_query = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             loginKey = GetLoginKey<QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.SelectSingle;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SAL_PRC_0110_Load);//页面载入事件
            // The workflow bar is set up for this form's TransCode. It stays hidden until the
@@ -151,9 +151,9 @@ namespace QUADEDOR.Sal
                     // (qsNORGQ.EditMode). When it is set, DOAdd and the tab change re-stamp the
                     // dealer from personOrgInfo.
                     qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsNDEALERID.EditMode = ControlEditMode.DisplayOnly;
+                    qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                     qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsNORGQ.EditMode = ControlEditMode.DisplayOnly;
+                    qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DownFirm)
@@ -172,7 +172,7 @@ namespace QUADEDOR.Sal
                 qsNORGQ.BindingSource("26838", Parameters, "NDealerId", "VDealerShortName", "VDealerCode");
 
                 decimal nsaleoffice = 0;
-                bool isrelsaleoffice = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nsaleoffice);
+                bool isrelsaleoffice = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out nsaleoffice);
                 // An operator tied to a sale office gets n_organ = 0. Otherwise the query is
                 // narrowed to the operator's own org id.
                 if (isrelsaleoffice)
@@ -194,9 +194,9 @@ namespace QUADEDOR.Sal
             else
             {
                 qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDEALERID.EditMode = ControlEditMode.DisplayOnly;
+                qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                 qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNORGQ.EditMode = ControlEditMode.DisplayOnly;
+                qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language
                                                                                 , QUADEDOR.Global.RunTimeInformation.Userid.ToString()
                                                                                 , personOrgInfo.NOrgID.ToString()
@@ -326,10 +326,10 @@ namespace QUADEDOR.Sal
             }
             // When the dealer query field is locked, the user belongs to one org. The
             // maintain-side dealer is forced to that org each time the tab changes.
-            if (qsNORGQ.EditMode == ControlEditMode.DisplayOnly)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDEALERID.EditMode = ControlEditMode.DisplayOnly;
+                qsNDEALERID.EditMode = ControlEditMode.NoEdit;
             }
             decimal n_cutomerid = (decimal)qsNDEALERID.ControlValueDecimal;//工作室查询
 
@@ -405,7 +405,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // A workflow step is refused while the maintain panel has unsaved edits. Setting
             // NeedContinue to false stops the workflow action.
-            if (gpbSTDPMaintain.RecordState != ContainerState.Normal)
+            if (gpbSTDPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 workFlowBar.NeedContinue = false;//该操作将会丢失您未保存的记录，请先保存。
@@ -441,25 +441,25 @@ namespace QUADEDOR.Sal
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, true);
                     workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AddOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NewEdit);
                     gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                 }
                 else if (cobVFINISHSTATE.ControlValueString == "10")//提交
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 // On the filing screen both remark fields are always read-only, whatever the
                 // state.
-                txtVAuditremark.EditMode = ControlEditMode.DisplayOnly;
-                txtVConfirmremark.EditMode = ControlEditMode.DisplayOnly;
+                txtVAuditremark.EditMode = ControlEditMode.NoEdit;
+                txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
             }
             if (this.TransCode == "UI_SAL_PRC_0110_01")
             {
@@ -467,16 +467,16 @@ namespace QUADEDOR.Sal
                 // On the review screen every field is read-only. The only exception is the remark
                 // for the current step: the audit remark in state "10" and the confirm remark in
                 // state "20". In other states the remark modes are left as they were.
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 if (cobVFINISHSTATE.ControlValueString == "10")//提交
                 {
-                    txtVAuditremark.EditMode = ControlEditMode.AddOnly;
-                    txtVConfirmremark.EditMode = ControlEditMode.DisplayOnly;
+                    txtVAuditremark.EditMode = ControlEditMode.NewEdit;
+                    txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (cobVFINISHSTATE.ControlValueString == "20")
                 {
-                    txtVAuditremark.EditMode = ControlEditMode.DisplayOnly;
-                    txtVConfirmremark.EditMode = ControlEditMode.AddOnly;
+                    txtVAuditremark.EditMode = ControlEditMode.NoEdit;
+                    txtVConfirmremark.EditMode = ControlEditMode.NewEdit;
                 }
             }
 
@@ -491,8 +491,8 @@ namespace QUADEDOR.Sal
            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                 SOLRIFEN.UI.Common.ToolButton.Print, 
                 SOLRIFEN.UI.Common.ToolButton.Insert, 
-                SOLRIFEN.UI.Common.ToolButton.Detete, 
-                SOLRIFEN.UI.Common.ToolButton.ExcelOut, 
+                SOLRIFEN.UI.Common.ToolButton.Delete, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                 SOLRIFEN.UI.Common.ToolButton.Browse, 
                 SOLRIFEN.UI.Common.ToolButton.Maintain, 
                 SOLRIFEN.UI.Common.ToolButton.Save,
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     isSuccess = DOSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Detete:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     isSuccess = DODelete();
                     break;
             }
@@ -533,10 +533,10 @@ namespace QUADEDOR.Sal
             // This selects the first bound state for the new bill. The double-click and delete
             // rules compare the state with "00".
             cobVFINISHSTATE.SelectedIndex = 0;//状态
-            if (qsNORGQ.EditMode == ControlEditMode.DisplayOnly)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDEALERID.EditMode = ControlEditMode.DisplayOnly;
+                qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                 // The province lookup runs here because this assignment does not go through
                 // qsNDEALERID_AfterSelectedData.
                 setProvinceEnable(qsNDEALERID.ControlValueDecimal);   
@@ -664,12 +664,12 @@ namespace QUADEDOR.Sal
             if (this.TransCode == "UI_SAL_PRC_0110")//申请人才能操作
             {
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Insert, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Detete, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, true);
             }
             else
             {
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Insert, false);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Detete, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
             }
         }
       
@@ -915,7 +915,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -939,7 +939,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -952,7 +952,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -960,7 +960,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -973,7 +973,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -985,7 +985,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1031,7 +1031,7 @@ namespace QUADEDOR.Sal
             this.ID.ControlLabel = "id1";
             this.ID.DecimalPlaces = 2;
             this.ID.DisplayOnly = false;
-            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ID.ErroCode = 0;
             this.ID.LabelWidth = 100;
             this.ID.LanguageColumn = "ID";
@@ -1053,7 +1053,7 @@ namespace QUADEDOR.Sal
             this.ID.TabIndex = 0;
             this.ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ID.ThousandSeparator = false;
-            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.ID.Visible = false;
             // 
             // txtVBillno
@@ -1063,7 +1063,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "申请单号1";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.Sal
             this.qsNDEALERID.ControlDataCol = "NDealerid|VDealername|VDealer";
             this.qsNDEALERID.ControlLabel = "经销商代码1";
             this.qsNDEALERID.DisplayOnly = false;
-            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDEALERID.ErroCode = 0;
             this.qsNDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEALERID.IsShowError = true;
@@ -1114,7 +1114,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "客户代码1";
             this.txtVSpcuscode.DisplayOnly = false;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpcuscode.ErroCode = 0;
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -1139,7 +1139,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "客户名称1";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 100;
@@ -1167,7 +1167,7 @@ namespace QUADEDOR.Sal
             this.cobVSpcustype.ControlLabel = "客户类别1";
             this.cobVSpcustype.DisplayOnly = false;
             this.cobVSpcustype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpcustype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVSpcustype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSpcustype.ErroCode = 0;
             this.cobVSpcustype.LabelWidth = 100;
             this.cobVSpcustype.LanguageColumn = "VSpcustype";
@@ -1188,7 +1188,7 @@ namespace QUADEDOR.Sal
             this.txtVSpindustry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpindustry.ControlLabel = "行业1";
             this.txtVSpindustry.DisplayOnly = false;
-            this.txtVSpindustry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSpindustry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpindustry.ErroCode = 0;
             this.txtVSpindustry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpindustry.LabelWidth = 100;
@@ -1216,7 +1216,7 @@ namespace QUADEDOR.Sal
             this.cobVSpcuslevel.ControlLabel = "客户等级1";
             this.cobVSpcuslevel.DisplayOnly = false;
             this.cobVSpcuslevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpcuslevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVSpcuslevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSpcuslevel.ErroCode = 0;
             this.cobVSpcuslevel.LabelWidth = 100;
             this.cobVSpcuslevel.LanguageColumn = "VSpcuslevel";
@@ -1240,7 +1240,7 @@ namespace QUADEDOR.Sal
             this.cobVEnterproperty.ControlLabel = "企业性质1";
             this.cobVEnterproperty.DisplayOnly = false;
             this.cobVEnterproperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEnterproperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVEnterproperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVEnterproperty.ErroCode = 0;
             this.cobVEnterproperty.LabelWidth = 100;
             this.cobVEnterproperty.LanguageColumn = "VEnterproperty";
@@ -1261,7 +1261,7 @@ namespace QUADEDOR.Sal
             this.txtVMainbusiness.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMainbusiness.ControlLabel = "主营业务1";
             this.txtVMainbusiness.DisplayOnly = false;
-            this.txtVMainbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVMainbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMainbusiness.ErroCode = 0;
             this.txtVMainbusiness.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMainbusiness.LabelWidth = 100;
@@ -1286,7 +1286,7 @@ namespace QUADEDOR.Sal
             this.txtVFstdecisioner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFstdecisioner.ControlLabel = "第一决策人1";
             this.txtVFstdecisioner.DisplayOnly = false;
-            this.txtVFstdecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVFstdecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFstdecisioner.ErroCode = 0;
             this.txtVFstdecisioner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFstdecisioner.LabelWidth = 100;
@@ -1311,7 +1311,7 @@ namespace QUADEDOR.Sal
             this.txtVFstdecisionpost.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFstdecisionpost.ControlLabel = "第一决策人职务1";
             this.txtVFstdecisionpost.DisplayOnly = false;
-            this.txtVFstdecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVFstdecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFstdecisionpost.ErroCode = 0;
             this.txtVFstdecisionpost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFstdecisionpost.LabelWidth = 100;
@@ -1336,7 +1336,7 @@ namespace QUADEDOR.Sal
             this.txtVFstmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFstmobile.ControlLabel = "第一决策人电话1";
             this.txtVFstmobile.DisplayOnly = false;
-            this.txtVFstmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVFstmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFstmobile.ErroCode = 0;
             this.txtVFstmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFstmobile.LabelWidth = 100;
@@ -1361,7 +1361,7 @@ namespace QUADEDOR.Sal
             this.txtVSnddecisioner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSnddecisioner.ControlLabel = "第二决策人1";
             this.txtVSnddecisioner.DisplayOnly = false;
-            this.txtVSnddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSnddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSnddecisioner.ErroCode = 0;
             this.txtVSnddecisioner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSnddecisioner.LabelWidth = 100;
@@ -1386,7 +1386,7 @@ namespace QUADEDOR.Sal
             this.txtVSnddecisionpost.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSnddecisionpost.ControlLabel = "第二决策人职务1";
             this.txtVSnddecisionpost.DisplayOnly = false;
-            this.txtVSnddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSnddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSnddecisionpost.ErroCode = 0;
             this.txtVSnddecisionpost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSnddecisionpost.LabelWidth = 100;
@@ -1411,7 +1411,7 @@ namespace QUADEDOR.Sal
             this.txtVSndmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSndmobile.ControlLabel = "第二决策人电话1";
             this.txtVSndmobile.DisplayOnly = false;
-            this.txtVSndmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSndmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSndmobile.ErroCode = 0;
             this.txtVSndmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSndmobile.LabelWidth = 100;
@@ -1436,7 +1436,7 @@ namespace QUADEDOR.Sal
             this.txtVThddecisioner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVThddecisioner.ControlLabel = "第三决策人1";
             this.txtVThddecisioner.DisplayOnly = false;
-            this.txtVThddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVThddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVThddecisioner.ErroCode = 0;
             this.txtVThddecisioner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVThddecisioner.LabelWidth = 100;
@@ -1461,7 +1461,7 @@ namespace QUADEDOR.Sal
             this.txtVThddecisionpost.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVThddecisionpost.ControlLabel = "第三决策人职务1";
             this.txtVThddecisionpost.DisplayOnly = false;
-            this.txtVThddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVThddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVThddecisionpost.ErroCode = 0;
             this.txtVThddecisionpost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVThddecisionpost.LabelWidth = 100;
@@ -1486,7 +1486,7 @@ namespace QUADEDOR.Sal
             this.txtVThdmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVThdmobile.ControlLabel = "第三决策人电话1";
             this.txtVThdmobile.DisplayOnly = false;
-            this.txtVThdmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVThdmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVThdmobile.ErroCode = 0;
             this.txtVThdmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVThdmobile.LabelWidth = 100;
@@ -1511,7 +1511,7 @@ namespace QUADEDOR.Sal
             this.qsNProvince.ControlDataCol = "NProvince|VProvincetext|VProvince";
             this.qsNProvince.ControlLabel = "省份1";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -1536,7 +1536,7 @@ namespace QUADEDOR.Sal
             this.qsNCity.ControlDataCol = "NCity|VCitytext|VCity";
             this.qsNCity.ControlLabel = "城市1";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -1561,7 +1561,7 @@ namespace QUADEDOR.Sal
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "地址1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -1586,7 +1586,7 @@ namespace QUADEDOR.Sal
             this.txtVZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZip.ControlLabel = "邮编1";
             this.txtVZip.DisplayOnly = false;
-            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVZip.ErroCode = 0;
             this.txtVZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZip.LabelWidth = 100;
@@ -1610,7 +1610,7 @@ namespace QUADEDOR.Sal
             this.dtcDCreatedate.ControlDataCol = "DCreatedate";
             this.dtcDCreatedate.ControlLabel = "建档日期1";
             this.dtcDCreatedate.DisplayOnly = false;
-            this.dtcDCreatedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDCreatedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCreatedate.ErroCode = 0;
             this.dtcDCreatedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCreatedate.LabelWidth = 100;
@@ -1624,7 +1624,7 @@ namespace QUADEDOR.Sal
             this.dtcDCreatedate.Size = new System.Drawing.Size(232, 27);
             this.dtcDCreatedate.TabIndex = 23;
             this.dtcDCreatedate.TabStop = false;
-            this.dtcDCreatedate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCreatedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMainroute
             // 
@@ -1633,7 +1633,7 @@ namespace QUADEDOR.Sal
             this.txtVMainroute.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMainroute.ControlLabel = "主要运营路线及所云货物1";
             this.txtVMainroute.DisplayOnly = false;
-            this.txtVMainroute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVMainroute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMainroute.ErroCode = 0;
             this.txtVMainroute.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMainroute.LabelWidth = 100;
@@ -1658,7 +1658,7 @@ namespace QUADEDOR.Sal
             this.txtVEnvironment.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnvironment.ControlLabel = "车辆使用环境1";
             this.txtVEnvironment.DisplayOnly = false;
-            this.txtVEnvironment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVEnvironment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVEnvironment.ErroCode = 0;
             this.txtVEnvironment.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnvironment.LabelWidth = 100;
@@ -1683,7 +1683,7 @@ namespace QUADEDOR.Sal
             this.txtVDlrlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrlinkman.ControlLabel = "经销商责任人姓名";
             this.txtVDlrlinkman.DisplayOnly = false;
-            this.txtVDlrlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVDlrlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDlrlinkman.ErroCode = 0;
             this.txtVDlrlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrlinkman.LabelWidth = 110;
@@ -1708,7 +1708,7 @@ namespace QUADEDOR.Sal
             this.txtVDlrlinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrlinkmobile.ControlLabel = "经销商责任人电话";
             this.txtVDlrlinkmobile.DisplayOnly = false;
-            this.txtVDlrlinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVDlrlinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDlrlinkmobile.ErroCode = 0;
             this.txtVDlrlinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrlinkmobile.LabelWidth = 110;
@@ -1733,7 +1733,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -1755,7 +1755,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 28;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobVFINISHSTATE
@@ -1768,7 +1768,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFinishstate";
@@ -1789,7 +1789,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -1802,7 +1802,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(156, 27);
             this.dtcDTstamp.TabIndex = 30;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNOperator
@@ -1812,7 +1812,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -1837,7 +1837,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 60;
@@ -1851,7 +1851,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(152, 27);
             this.dtcDOperate.TabIndex = 32;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNAudit
             // 
@@ -1860,7 +1860,7 @@ namespace QUADEDOR.Sal
             this.qsNAudit.ControlDataCol = "NAudit|VAuditname|VAudit";
             this.qsNAudit.ControlLabel = "审核人";
             this.qsNAudit.DisplayOnly = false;
-            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAudit.ErroCode = 0;
             this.qsNAudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAudit.IsShowError = true;
@@ -1885,7 +1885,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.ControlDataCol = "DAudit";
             this.dtcDAudit.ControlLabel = "审核日期";
             this.dtcDAudit.DisplayOnly = false;
-            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAudit.ErroCode = 0;
             this.dtcDAudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAudit.LabelWidth = 100;
@@ -1899,7 +1899,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDAudit.TabIndex = 34;
             this.dtcDAudit.TabStop = false;
-            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAuditremark
             // 
@@ -1908,7 +1908,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditremark.ControlLabel = "审核意见";
             this.txtVAuditremark.DisplayOnly = false;
-            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAuditremark.ErroCode = 0;
             this.txtVAuditremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditremark.LabelWidth = 100;
@@ -1933,7 +1933,7 @@ namespace QUADEDOR.Sal
             this.qsNConfirm.ControlDataCol = "NConfirm|VConfirmname|VConfirm";
             this.qsNConfirm.ControlLabel = "确认人";
             this.qsNConfirm.DisplayOnly = false;
-            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNConfirm.ErroCode = 0;
             this.qsNConfirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfirm.IsShowError = true;
@@ -1958,7 +1958,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.ControlDataCol = "DConfirm";
             this.dtcDConfirm.ControlLabel = "确认日期";
             this.dtcDConfirm.DisplayOnly = false;
-            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDConfirm.ErroCode = 0;
             this.dtcDConfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDConfirm.LabelWidth = 100;
@@ -1972,7 +1972,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.Size = new System.Drawing.Size(232, 27);
             this.dtcDConfirm.TabIndex = 37;
             this.dtcDConfirm.TabStop = false;
-            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVConfirmremark
             // 
@@ -1981,7 +1981,7 @@ namespace QUADEDOR.Sal
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVConfirmremark.ErroCode = 0;
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 100;

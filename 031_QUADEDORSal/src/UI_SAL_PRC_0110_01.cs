@@ -64,7 +64,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.CheckAll ,ToolButton.UnCheckAll,ToolButton.Exit, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll ,ToolButton.UncheckAll,ToolButton.Close, ToolButton.Help };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
 
@@ -77,10 +77,10 @@ namespace QUADEDOR.Sal
                 case ToolButton.CheckAll:
                     running = DoCheckAll();
                     break;
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     running = DoUnCheckAll();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     // Confirm closes the dialog itself, so this branch just passes its result on.

@@ -15,56 +15,18 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.TaxTool;
-using SOLRIFEN.UI.Report;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SYS09;
-using QUADEDOR.Proxy.SYS03;
-using QUADEDOR.Proxy.SYS04;
-using QUADEDOR.Proxy.SYS13;
-using QUADEDOR.Proxy.SYS15;
-using QUADEDOR.Proxy.AppSet;
-using QUADEDOR.Proxy.MessageCenter;
-using QUADEDOR.Proxy.CommonService;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.WindowsFormUI.Report;
-using QUADEDOR.Proxy.Basic;
-using QUADEDOR.Proxy.Report;
-using QUADEDOR.Proxy.ReportSVC;
-using QUADEDOR.Proxy.ReportCalSVC;
-using QUADEDOR.Proxy.ReportSetting;
-using QUADEDOR.Proxy.ReportSettingCategory;
-using QUADEDOR.Proxy.ReportCatCondition;
-using QUADEDOR.Proxy.ReportRelatedTable;
-using QUADEDOR.Proxy.ReportSection;
-using QUADEDOR.Proxy.ReportParam;
-using QUADEDOR.Proxy.ReportRelatedField;
-using QUADEDOR.Proxy.ReportFormat;
-using QUADEDOR.Proxy.ReportSetFormat;
-using QUADEDOR.Proxy.ReportForeignAssist;
-using QUADEDOR.Proxy.ReportConnAssist;
-using QUADEDOR.Proxy.ReportFieldPrompt;
-using QUADEDOR.Proxy.ReportSubtotal;
-using QUADEDOR.Proxy.ReportSort;
-using QUADEDOR.Proxy.ReportWhere;
-using QUADEDOR.Proxy.ReportGlobalSynthesisableRule;
-using QUADEDOR.Proxy.ReportColumnsWidth;
-using QUADEDOR.Proxy.ReportDefinedReport;
-using QUADEDOR.Proxy.ReportRelatedReport;
 
 using SOLRIFEN.UI.Interfaces;
-using QUADEDOR.Proxy.LockSVC;
-using SOLRIFEN.UI.Template.NewControl;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Common.Attribute;
-using QUADEDOR.Proxy.HelpDocSVC;
 using QUADEDOR.Proxy.PriceREQBillSVCProxy;
-using QUADEDOR.Proxy.WorkFlowSVCProxy;
 using QUADEDOR.SVCCommon;
 using System.ServiceModel;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.BaseInfoSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 namespace QUADEDOR.Sal
@@ -96,7 +58,7 @@ namespace QUADEDOR.Sal
             loginKey_query = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey>();
             
-            this.SelectedStyle = STMM.STStyle.CompleteMaintenance;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             // Grid binding, combo sources and the state filters wait for Load, when TransCode is
             // available.
@@ -260,9 +222,9 @@ namespace QUADEDOR.Sal
                     // A SaleOffice user is pinned to their own org in both the query and the
                     // maintain dealer selector. The early return skips the rest of the method.
                     this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNDEALERID.EditMode = ControlEditMode.Disabled;
+                    this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                     this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNORGQ.EditMode = ControlEditMode.Disabled;
+                    this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
                     return;
                 }
 
@@ -297,9 +259,9 @@ namespace QUADEDOR.Sal
             else
             {
                 this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDEALERID.EditMode = ControlEditMode.Disabled;
+                this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNORGQ.EditMode = ControlEditMode.Disabled;
+                this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
 
                 this.cbc_NSaleOffice.BindingSource("26554",
                 new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
@@ -318,7 +280,7 @@ namespace QUADEDOR.Sal
             this.dgvSTDPBrowse.SetDataSource<SpecialCustomBill>("DO_SpecialCustomBill", new BindingList<SpecialCustomBill>());
             // The default query range is the current day, from day start to day end on the system
             // date.
-            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayStart);
+            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.cobVFINISHSTATE.BindingSource("SPECIALSTATE");
             this.cobVSpcustype.BindingSource("SPCUSTYPE");
@@ -399,10 +361,10 @@ namespace QUADEDOR.Sal
             }
             // A locked query dealer means the user is tied to one org, so the maintain dealer is
             // forced to the same org each time the tab changes.
-            if (this.qsNORGQ.EditMode == ControlEditMode.Disabled)
+            if (this.qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDEALERID.EditMode = ControlEditMode.Disabled;
+                this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
             }
             decimal n_dealerid_temp = this.qsNDEALERID.ControlValueDecimal;
             // The province is looked up only when it is still empty, so a province already chosen
@@ -453,7 +415,7 @@ namespace QUADEDOR.Sal
             // AcceptText runs first so the bill read below reflects the latest edits. Workflow
             // actions are allowed only while the maintain panel is in RecordEdit.
             this.AcceptText();
-            if (this.gpbSTDPMaintain.RecordState != ContainerState.RecordEdit)
+            if (this.gpbSTDPMaintain.RecordState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;
@@ -496,13 +458,13 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.buttonSave,
-                    ToolButton.buttonAdd,
-                    ToolButton.buttonDelete,
-                    ToolButton.buttonCopyAdd,
+                    ToolButton.Save,
+                    ToolButton.Add,
+                    ToolButton.Delete,
+                    ToolButton.CopyRecord,
                     ToolButton.buttonTemplet,
                     ToolButton.buttonAssistant,
-                    ToolButton.buttonPrint,
+                    ToolButton.Print,
                     ToolButton.buttonGotoStorm
                 };
         }
@@ -516,13 +478,13 @@ namespace QUADEDOR.Sal
             bool isProcessSuccessful = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isProcessSuccessful = DOSave();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     isProcessSuccessful = DOAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     isProcessSuccessful = DODelete();
                     break;
             }
@@ -541,10 +503,10 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlValue = GlobalClass.GetSysDate();
             this.dtcDCreatedate.ControlValue = GlobalClass.GetSysDate();
             this.cobVFINISHSTATE.SelectedIndex = 0;
-            if (this.qsNORGQ.EditMode == ControlEditMode.Disabled)
+            if (this.qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNDEALERID.EditMode = ControlEditMode.Disabled;
+                this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
             }
             this.numNCompanyid.ControlValue = loginKey.CompanyId;
 
@@ -669,7 +631,7 @@ namespace QUADEDOR.Sal
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, true);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Normal);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
 
                     decimal n_dealerid = this.qsNDEALERID.ControlValueDecimal;
                     if (n_dealerid != 0)
@@ -683,33 +645,33 @@ namespace QUADEDOR.Sal
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disabled);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disabled);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
-                this.txtVAuditremark.EditMode = ControlEditMode.Disabled;
-                this.txtVConfirmremark.EditMode = ControlEditMode.Disabled;
-                this.qsNAudit.EditMode = ControlEditMode.Disabled;
-                this.qsNConfirm.EditMode = ControlEditMode.Disabled;
+                this.txtVAuditremark.EditMode = ControlEditMode.NoEdit;
+                this.txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
+                this.qsNAudit.EditMode = ControlEditMode.NoEdit;
+                this.qsNConfirm.EditMode = ControlEditMode.NoEdit;
 
             }
             //UI_SAL_PRC_0111_01
             if (this.TransCode == "UI_SAL_PRC_0111_01")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disabled);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 if (this.cobVFINISHSTATE.ControlValueString == "10")
                 {
-                    this.txtVAuditremark.EditMode = ControlEditMode.Normal;
-                    this.txtVConfirmremark.EditMode = ControlEditMode.Disabled;
+                    this.txtVAuditremark.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (this.cobVFINISHSTATE.ControlValueString == "20")
                 {
-                    this.txtVAuditremark.EditMode = ControlEditMode.Disabled;
-                    this.txtVConfirmremark.EditMode = ControlEditMode.Normal;
+                    this.txtVAuditremark.EditMode = ControlEditMode.NoEdit;
+                    this.txtVConfirmremark.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             return true;
@@ -723,13 +685,13 @@ namespace QUADEDOR.Sal
         {
             if (this.TransCode == "UI_SAL_PRC_0111")
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
         }
         /// <summary>
@@ -929,7 +891,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -951,7 +913,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -964,13 +926,13 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // dtcDCONFIRMQS
             this.dtcDCONFIRMQS.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -983,7 +945,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // cobVFINISHSTATEQ
             this.cobVFINISHSTATEQ.BindingAndSetOriginalValue = false;
             this.cobVFINISHSTATEQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -993,7 +955,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1015,7 +977,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1035,7 +997,7 @@ namespace QUADEDOR.Sal
             this.ID.ControlLabel = "id1";
             this.ID.DecimalPlaces = 2;
             this.ID.DisplayOnly = false;
-            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ID.ErroCode = 0;
             this.ID.LabelWidth = 100;
             this.ID.LanguageColumn = "ID";
@@ -1049,7 +1011,7 @@ namespace QUADEDOR.Sal
             this.ID.TabIndex = 0;
             this.ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ID.ThousandSeparator = false;
-            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.ID.Visible = false;
             // txtVBillno
             this.txtVBillno.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -1057,7 +1019,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "申请单号1";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -1081,7 +1043,7 @@ namespace QUADEDOR.Sal
             this.qsNDEALERID.ControlDataCol = "NDealerid|VDealername|VDealer";
             this.qsNDEALERID.ControlLabel = "经销商代码1";
             this.qsNDEALERID.DisplayOnly = false;
-            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEALERID.ErroCode = 0;
             this.qsNDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEALERID.IsShowError = true;
@@ -1104,7 +1066,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "客户代码1";
             this.txtVSpcuscode.DisplayOnly = false;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpcuscode.ErroCode = 0;
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -1127,7 +1089,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "客户名称1";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 100;
@@ -1153,7 +1115,7 @@ namespace QUADEDOR.Sal
             this.cobVSpcustype.ControlLabel = "客户类别1";
             this.cobVSpcustype.DisplayOnly = false;
             this.cobVSpcustype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpcustype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSpcustype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpcustype.ErroCode = 0;
             this.cobVSpcustype.LabelWidth = 100;
             this.cobVSpcustype.LanguageColumn = "VSpcustype";
@@ -1172,7 +1134,7 @@ namespace QUADEDOR.Sal
             this.txtVSpindustry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpindustry.ControlLabel = "行业1";
             this.txtVSpindustry.DisplayOnly = false;
-            this.txtVSpindustry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSpindustry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpindustry.ErroCode = 0;
             this.txtVSpindustry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpindustry.LabelWidth = 100;
@@ -1198,7 +1160,7 @@ namespace QUADEDOR.Sal
             this.cobVSpcuslevel.ControlLabel = "客户等级1";
             this.cobVSpcuslevel.DisplayOnly = false;
             this.cobVSpcuslevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpcuslevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSpcuslevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpcuslevel.ErroCode = 0;
             this.cobVSpcuslevel.LabelWidth = 100;
             this.cobVSpcuslevel.LanguageColumn = "VSpcuslevel";
@@ -1220,7 +1182,7 @@ namespace QUADEDOR.Sal
             this.cobVEnterproperty.ControlLabel = "企业性质1";
             this.cobVEnterproperty.DisplayOnly = false;
             this.cobVEnterproperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEnterproperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVEnterproperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVEnterproperty.ErroCode = 0;
             this.cobVEnterproperty.LabelWidth = 100;
             this.cobVEnterproperty.LanguageColumn = "VEnterproperty";
@@ -1239,7 +1201,7 @@ namespace QUADEDOR.Sal
             this.txtVMainbusiness.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMainbusiness.ControlLabel = "主营业务1";
             this.txtVMainbusiness.DisplayOnly = false;
-            this.txtVMainbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMainbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMainbusiness.ErroCode = 0;
             this.txtVMainbusiness.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMainbusiness.LabelWidth = 100;
@@ -1262,7 +1224,7 @@ namespace QUADEDOR.Sal
             this.txtVFstdecisioner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFstdecisioner.ControlLabel = "第一决策人1";
             this.txtVFstdecisioner.DisplayOnly = false;
-            this.txtVFstdecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFstdecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFstdecisioner.ErroCode = 0;
             this.txtVFstdecisioner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFstdecisioner.LabelWidth = 100;
@@ -1285,7 +1247,7 @@ namespace QUADEDOR.Sal
             this.txtVFstdecisionpost.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFstdecisionpost.ControlLabel = "第一决策人职务1";
             this.txtVFstdecisionpost.DisplayOnly = false;
-            this.txtVFstdecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFstdecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFstdecisionpost.ErroCode = 0;
             this.txtVFstdecisionpost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFstdecisionpost.LabelWidth = 100;
@@ -1308,7 +1270,7 @@ namespace QUADEDOR.Sal
             this.txtVFstmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFstmobile.ControlLabel = "第一决策人电话1";
             this.txtVFstmobile.DisplayOnly = false;
-            this.txtVFstmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFstmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFstmobile.ErroCode = 0;
             this.txtVFstmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFstmobile.LabelWidth = 100;
@@ -1331,7 +1293,7 @@ namespace QUADEDOR.Sal
             this.txtVSnddecisioner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSnddecisioner.ControlLabel = "第二决策人1";
             this.txtVSnddecisioner.DisplayOnly = false;
-            this.txtVSnddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSnddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSnddecisioner.ErroCode = 0;
             this.txtVSnddecisioner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSnddecisioner.LabelWidth = 100;
@@ -1354,7 +1316,7 @@ namespace QUADEDOR.Sal
             this.txtVSnddecisionpost.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSnddecisionpost.ControlLabel = "第二决策人职务1";
             this.txtVSnddecisionpost.DisplayOnly = false;
-            this.txtVSnddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSnddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSnddecisionpost.ErroCode = 0;
             this.txtVSnddecisionpost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSnddecisionpost.LabelWidth = 100;
@@ -1377,7 +1339,7 @@ namespace QUADEDOR.Sal
             this.txtVSndmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSndmobile.ControlLabel = "第二决策人电话1";
             this.txtVSndmobile.DisplayOnly = false;
-            this.txtVSndmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSndmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSndmobile.ErroCode = 0;
             this.txtVSndmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSndmobile.LabelWidth = 100;
@@ -1400,7 +1362,7 @@ namespace QUADEDOR.Sal
             this.txtVThddecisioner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVThddecisioner.ControlLabel = "第三决策人1";
             this.txtVThddecisioner.DisplayOnly = false;
-            this.txtVThddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVThddecisioner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVThddecisioner.ErroCode = 0;
             this.txtVThddecisioner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVThddecisioner.LabelWidth = 100;
@@ -1423,7 +1385,7 @@ namespace QUADEDOR.Sal
             this.txtVThddecisionpost.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVThddecisionpost.ControlLabel = "第三决策人职务1";
             this.txtVThddecisionpost.DisplayOnly = false;
-            this.txtVThddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVThddecisionpost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVThddecisionpost.ErroCode = 0;
             this.txtVThddecisionpost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVThddecisionpost.LabelWidth = 100;
@@ -1446,7 +1408,7 @@ namespace QUADEDOR.Sal
             this.txtVThdmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVThdmobile.ControlLabel = "第三决策人电话1";
             this.txtVThdmobile.DisplayOnly = false;
-            this.txtVThdmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVThdmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVThdmobile.ErroCode = 0;
             this.txtVThdmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVThdmobile.LabelWidth = 100;
@@ -1469,7 +1431,7 @@ namespace QUADEDOR.Sal
             this.qsNProvince.ControlDataCol = "NProvince|VProvincetext|VProvince";
             this.qsNProvince.ControlLabel = "省份1";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -1492,7 +1454,7 @@ namespace QUADEDOR.Sal
             this.qsNCity.ControlDataCol = "NCity|VCitytext|VCity";
             this.qsNCity.ControlLabel = "城市1";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -1515,7 +1477,7 @@ namespace QUADEDOR.Sal
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "地址1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -1538,7 +1500,7 @@ namespace QUADEDOR.Sal
             this.txtVZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZip.ControlLabel = "邮编1";
             this.txtVZip.DisplayOnly = false;
-            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZip.ErroCode = 0;
             this.txtVZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZip.LabelWidth = 100;
@@ -1560,7 +1522,7 @@ namespace QUADEDOR.Sal
             this.dtcDCreatedate.ControlDataCol = "DCreatedate";
             this.dtcDCreatedate.ControlLabel = "建档日期1";
             this.dtcDCreatedate.DisplayOnly = false;
-            this.dtcDCreatedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDCreatedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCreatedate.ErroCode = 0;
             this.dtcDCreatedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCreatedate.LabelWidth = 100;
@@ -1574,14 +1536,14 @@ namespace QUADEDOR.Sal
             this.dtcDCreatedate.Size = new System.Drawing.Size(232, 27);
             this.dtcDCreatedate.TabIndex = 23;
             this.dtcDCreatedate.TabStop = false;
-            this.dtcDCreatedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCreatedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtVMainroute
             this.txtVMainroute.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVMainroute.ControlDataCol = "VMainroute";
             this.txtVMainroute.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMainroute.ControlLabel = "主要运营路线及所云货物1";
             this.txtVMainroute.DisplayOnly = false;
-            this.txtVMainroute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMainroute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMainroute.ErroCode = 0;
             this.txtVMainroute.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMainroute.LabelWidth = 100;
@@ -1604,7 +1566,7 @@ namespace QUADEDOR.Sal
             this.txtVEnvironment.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnvironment.ControlLabel = "车辆使用环境1";
             this.txtVEnvironment.DisplayOnly = false;
-            this.txtVEnvironment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVEnvironment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEnvironment.ErroCode = 0;
             this.txtVEnvironment.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnvironment.LabelWidth = 100;
@@ -1627,7 +1589,7 @@ namespace QUADEDOR.Sal
             this.txtVDlrlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrlinkman.ControlLabel = "经销商责任人姓名";
             this.txtVDlrlinkman.DisplayOnly = false;
-            this.txtVDlrlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDlrlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDlrlinkman.ErroCode = 0;
             this.txtVDlrlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrlinkman.LabelWidth = 110;
@@ -1650,7 +1612,7 @@ namespace QUADEDOR.Sal
             this.txtVDlrlinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrlinkmobile.ControlLabel = "经销商责任人电话";
             this.txtVDlrlinkmobile.DisplayOnly = false;
-            this.txtVDlrlinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDlrlinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDlrlinkmobile.ErroCode = 0;
             this.txtVDlrlinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrlinkmobile.LabelWidth = 110;
@@ -1673,7 +1635,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -1687,7 +1649,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 28;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // cobVFINISHSTATE
             this.cobVFINISHSTATE.BindingAndSetOriginalValue = false;
@@ -1698,7 +1660,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFinishstate";
@@ -1717,7 +1679,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -1730,7 +1692,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(156, 27);
             this.dtcDTstamp.TabIndex = 30;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // qsNOperator
             this.qsNOperator.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -1738,7 +1700,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -1761,7 +1723,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 60;
@@ -1775,14 +1737,14 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(152, 27);
             this.dtcDOperate.TabIndex = 32;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // qsNAudit
             this.qsNAudit.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsNAudit.ChildControlName = "none";
             this.qsNAudit.ControlDataCol = "NAudit|VAuditname|VAudit";
             this.qsNAudit.ControlLabel = "审核人";
             this.qsNAudit.DisplayOnly = false;
-            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAudit.ErroCode = 0;
             this.qsNAudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAudit.IsShowError = true;
@@ -1805,7 +1767,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.ControlDataCol = "DAudit";
             this.dtcDAudit.ControlLabel = "审核日期";
             this.dtcDAudit.DisplayOnly = false;
-            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAudit.ErroCode = 0;
             this.dtcDAudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAudit.LabelWidth = 100;
@@ -1819,14 +1781,14 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDAudit.TabIndex = 34;
             this.dtcDAudit.TabStop = false;
-            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtVAuditremark
             this.txtVAuditremark.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVAuditremark.ControlDataCol = "VAuditremark";
             this.txtVAuditremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditremark.ControlLabel = "审核意见";
             this.txtVAuditremark.DisplayOnly = false;
-            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAuditremark.ErroCode = 0;
             this.txtVAuditremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditremark.LabelWidth = 100;
@@ -1849,7 +1811,7 @@ namespace QUADEDOR.Sal
             this.qsNConfirm.ControlDataCol = "NConfirm|VConfirmname|VConfirm";
             this.qsNConfirm.ControlLabel = "确认人";
             this.qsNConfirm.DisplayOnly = false;
-            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNConfirm.ErroCode = 0;
             this.qsNConfirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfirm.IsShowError = true;
@@ -1872,7 +1834,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.ControlDataCol = "DConfirm";
             this.dtcDConfirm.ControlLabel = "确认日期";
             this.dtcDConfirm.DisplayOnly = false;
-            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDConfirm.ErroCode = 0;
             this.dtcDConfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDConfirm.LabelWidth = 100;
@@ -1886,14 +1848,14 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.Size = new System.Drawing.Size(232, 27);
             this.dtcDConfirm.TabIndex = 37;
             this.dtcDConfirm.TabStop = false;
-            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtVConfirmremark
             this.txtVConfirmremark.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVConfirmremark.ControlDataCol = "VConfirmremark";
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVConfirmremark.ErroCode = 0;
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 100;

@@ -243,7 +243,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -337,7 +337,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -381,7 +381,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVBillno
@@ -391,7 +391,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "申请单号";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -417,7 +417,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealername|VDealer";
             this.qsNDealerid.ControlLabel = "经销商";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -442,7 +442,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "客户代码";
             this.txtVSpcuscode.DisplayOnly = true;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpcuscode.ErroCode = 0;
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -467,7 +467,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "客户名称";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 100;
@@ -492,7 +492,7 @@ namespace QUADEDOR.Sal
             this.dtcDVisit.ControlDataCol = "DVisit";
             this.dtcDVisit.ControlLabel = "回访时间";
             this.dtcDVisit.DisplayOnly = false;
-            this.dtcDVisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtcDVisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDVisit.ErroCode = 0;
             this.dtcDVisit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDVisit.LabelWidth = 100;
@@ -505,7 +505,7 @@ namespace QUADEDOR.Sal
             this.dtcDVisit.ShowUpDown = false;
             this.dtcDVisit.Size = new System.Drawing.Size(232, 27);
             this.dtcDVisit.TabIndex = 5;
-            this.dtcDVisit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDVisit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSpcuscontactperson
             // 
@@ -514,7 +514,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscontactperson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscontactperson.ControlLabel = "客户接洽人";
             this.txtVSpcuscontactperson.DisplayOnly = false;
-            this.txtVSpcuscontactperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVSpcuscontactperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpcuscontactperson.ErroCode = 0;
             this.txtVSpcuscontactperson.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscontactperson.LabelWidth = 100;
@@ -539,7 +539,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscontactmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscontactmobile.ControlLabel = "客户接洽人电话";
             this.txtVSpcuscontactmobile.DisplayOnly = false;
-            this.txtVSpcuscontactmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVSpcuscontactmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpcuscontactmobile.ErroCode = 0;
             this.txtVSpcuscontactmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscontactmobile.LabelWidth = 100;
@@ -567,7 +567,7 @@ namespace QUADEDOR.Sal
             this.cobVVisittype.ControlLabel = "回访方式";
             this.cobVVisittype.DisplayOnly = false;
             this.cobVVisittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVisittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobVVisittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVisittype.ErroCode = 0;
             this.cobVVisittype.LabelWidth = 100;
             this.cobVVisittype.LanguageColumn = "VVisittype";
@@ -588,7 +588,7 @@ namespace QUADEDOR.Sal
             this.txtVDlrvisit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrvisit.ControlLabel = "经销商回访人";
             this.txtVDlrvisit.DisplayOnly = false;
-            this.txtVDlrvisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVDlrvisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDlrvisit.ErroCode = 0;
             this.txtVDlrvisit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrvisit.LabelWidth = 100;
@@ -613,7 +613,7 @@ namespace QUADEDOR.Sal
             this.txtVDlrvisitmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrvisitmobile.ControlLabel = "经销商回访电话";
             this.txtVDlrvisitmobile.DisplayOnly = false;
-            this.txtVDlrvisitmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVDlrvisitmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDlrvisitmobile.ErroCode = 0;
             this.txtVDlrvisitmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrvisitmobile.LabelWidth = 100;
@@ -638,7 +638,7 @@ namespace QUADEDOR.Sal
             this.txtVParticipate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVParticipate.ControlLabel = "销售公司参与人";
             this.txtVParticipate.DisplayOnly = false;
-            this.txtVParticipate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVParticipate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVParticipate.ErroCode = 0;
             this.txtVParticipate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVParticipate.LabelWidth = 100;
@@ -663,7 +663,7 @@ namespace QUADEDOR.Sal
             this.txtVIntentionbrand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIntentionbrand.ControlLabel = "意向购车品牌";
             this.txtVIntentionbrand.DisplayOnly = false;
-            this.txtVIntentionbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVIntentionbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIntentionbrand.ErroCode = 0;
             this.txtVIntentionbrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIntentionbrand.LabelWidth = 100;
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             this.dtcDIntention.ControlDataCol = "DIntention";
             this.dtcDIntention.ControlLabel = "意向购车时间";
             this.dtcDIntention.DisplayOnly = false;
-            this.dtcDIntention.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtcDIntention.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDIntention.ErroCode = 0;
             this.dtcDIntention.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDIntention.LabelWidth = 100;
@@ -700,7 +700,7 @@ namespace QUADEDOR.Sal
             this.dtcDIntention.ShowUpDown = false;
             this.dtcDIntention.Size = new System.Drawing.Size(232, 27);
             this.dtcDIntention.TabIndex = 19;
-            this.dtcDIntention.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDIntention.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNIntention
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.Sal
             this.numNIntention.ControlLabel = "意向购车数量";
             this.numNIntention.DecimalPlaces = 2;
             this.numNIntention.DisplayOnly = false;
-            this.numNIntention.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numNIntention.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNIntention.ErroCode = 0;
             this.numNIntention.LabelWidth = 100;
             this.numNIntention.LanguageColumn = "NIntention";
@@ -731,7 +731,7 @@ namespace QUADEDOR.Sal
             this.numNIntention.TabIndex = 20;
             this.numNIntention.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNIntention.ThousandSeparator = false;
-            this.numNIntention.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNIntention.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVIntentionvarieties
             // 
@@ -740,7 +740,7 @@ namespace QUADEDOR.Sal
             this.txtVIntentionvarieties.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIntentionvarieties.ControlLabel = "意向购车品种";
             this.txtVIntentionvarieties.DisplayOnly = false;
-            this.txtVIntentionvarieties.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVIntentionvarieties.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIntentionvarieties.ErroCode = 0;
             this.txtVIntentionvarieties.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIntentionvarieties.LabelWidth = 100;
@@ -765,7 +765,7 @@ namespace QUADEDOR.Sal
             this.txtVInuseproduct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInuseproduct.ControlLabel = "在用车产品";
             this.txtVInuseproduct.DisplayOnly = false;
-            this.txtVInuseproduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInuseproduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInuseproduct.ErroCode = 0;
             this.txtVInuseproduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInuseproduct.LabelWidth = 100;
@@ -790,7 +790,7 @@ namespace QUADEDOR.Sal
             this.txtVInuseprice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInuseprice.ControlLabel = "在用车价格";
             this.txtVInuseprice.DisplayOnly = false;
-            this.txtVInuseprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInuseprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInuseprice.ErroCode = 0;
             this.txtVInuseprice.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInuseprice.LabelWidth = 100;
@@ -815,7 +815,7 @@ namespace QUADEDOR.Sal
             this.txtVInuseservice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInuseservice.ControlLabel = "在用车服务";
             this.txtVInuseservice.DisplayOnly = false;
-            this.txtVInuseservice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInuseservice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInuseservice.ErroCode = 0;
             this.txtVInuseservice.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInuseservice.LabelWidth = 100;
@@ -840,7 +840,7 @@ namespace QUADEDOR.Sal
             this.txtVInusespa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInusespa.ControlLabel = "在用车备品";
             this.txtVInusespa.DisplayOnly = false;
-            this.txtVInusespa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInusespa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInusespa.ErroCode = 0;
             this.txtVInusespa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInusespa.LabelWidth = 100;
@@ -865,7 +865,7 @@ namespace QUADEDOR.Sal
             this.txtVInuseextension.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInuseextension.ControlLabel = "在用车推广";
             this.txtVInuseextension.DisplayOnly = false;
-            this.txtVInuseextension.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInuseextension.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInuseextension.ErroCode = 0;
             this.txtVInuseextension.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInuseextension.LabelWidth = 100;
@@ -890,7 +890,7 @@ namespace QUADEDOR.Sal
             this.txtVInusefance.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInusefance.ControlLabel = "在用车融资";
             this.txtVInusefance.DisplayOnly = false;
-            this.txtVInusefance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInusefance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInusefance.ErroCode = 0;
             this.txtVInusefance.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInusefance.LabelWidth = 100;
@@ -915,7 +915,7 @@ namespace QUADEDOR.Sal
             this.txtVInuseother.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInuseother.ControlLabel = "在用车其他";
             this.txtVInuseother.DisplayOnly = false;
-            this.txtVInuseother.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVInuseother.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInuseother.ErroCode = 0;
             this.txtVInuseother.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInuseother.LabelWidth = 100;
@@ -940,7 +940,7 @@ namespace QUADEDOR.Sal
             this.txtVProblem.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProblem.ControlLabel = "本次走访解决的问题与进展";
             this.txtVProblem.DisplayOnly = false;
-            this.txtVProblem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVProblem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProblem.ErroCode = 0;
             this.txtVProblem.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProblem.LabelWidth = 100;
@@ -965,7 +965,7 @@ namespace QUADEDOR.Sal
             this.txtVNextvisit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNextvisit.ControlLabel = "下次走访内容";
             this.txtVNextvisit.DisplayOnly = false;
-            this.txtVNextvisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVNextvisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNextvisit.ErroCode = 0;
             this.txtVNextvisit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNextvisit.LabelWidth = 100;
@@ -989,7 +989,7 @@ namespace QUADEDOR.Sal
             this.dtcDNextvisit.ControlDataCol = "DNextvisit";
             this.dtcDNextvisit.ControlLabel = "下次走访日期";
             this.dtcDNextvisit.DisplayOnly = false;
-            this.dtcDNextvisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtcDNextvisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDNextvisit.ErroCode = 0;
             this.dtcDNextvisit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDNextvisit.LabelWidth = 100;
@@ -1002,7 +1002,7 @@ namespace QUADEDOR.Sal
             this.dtcDNextvisit.ShowUpDown = false;
             this.dtcDNextvisit.Size = new System.Drawing.Size(232, 27);
             this.dtcDNextvisit.TabIndex = 31;
-            this.dtcDNextvisit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDNextvisit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCompanyid
             // 
@@ -1011,7 +1011,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 32;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDTstamp
             // 
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(56, 27);
             this.dtcDTstamp.TabIndex = 34;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNOperator
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 80;
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(184, 27);
             this.dtcDOperate.TabIndex = 36;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNAudit
             // 
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.Sal
             this.qsNAudit.ControlDataCol = "NAudit|VAuditname|VAudit";
             this.qsNAudit.ControlLabel = "审核人";
             this.qsNAudit.DisplayOnly = false;
-            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAudit.ErroCode = 0;
             this.qsNAudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAudit.IsShowError = true;
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.ControlDataCol = "DAudit";
             this.dtcDAudit.ControlLabel = "审核日期";
             this.dtcDAudit.DisplayOnly = false;
-            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDAudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAudit.ErroCode = 0;
             this.dtcDAudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAudit.LabelWidth = 80;
@@ -1151,7 +1151,7 @@ namespace QUADEDOR.Sal
             this.dtcDAudit.Size = new System.Drawing.Size(183, 27);
             this.dtcDAudit.TabIndex = 38;
             this.dtcDAudit.TabStop = false;
-            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDAudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAuditremark
             // 
@@ -1160,7 +1160,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditremark.ControlLabel = "审核意见";
             this.txtVAuditremark.DisplayOnly = false;
-            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAuditremark.ErroCode = 0;
             this.txtVAuditremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditremark.LabelWidth = 100;
@@ -1185,7 +1185,7 @@ namespace QUADEDOR.Sal
             this.qsNConfirm.ControlDataCol = "NConfirm|VConfirmname|VConfirm";
             this.qsNConfirm.ControlLabel = "确认人";
             this.qsNConfirm.DisplayOnly = false;
-            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNConfirm.ErroCode = 0;
             this.qsNConfirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfirm.IsShowError = true;
@@ -1210,7 +1210,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.ControlDataCol = "DConfirm";
             this.dtcDConfirm.ControlLabel = "确认日期";
             this.dtcDConfirm.DisplayOnly = false;
-            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDConfirm.ErroCode = 0;
             this.dtcDConfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDConfirm.LabelWidth = 80;
@@ -1224,7 +1224,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.Size = new System.Drawing.Size(184, 27);
             this.dtcDConfirm.TabIndex = 41;
             this.dtcDConfirm.TabStop = false;
-            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVConfirmremark
             // 
@@ -1233,7 +1233,7 @@ namespace QUADEDOR.Sal
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVConfirmremark.ErroCode = 0;
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 100;
@@ -1261,7 +1261,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFinishstate";
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.Sal
             this.numVJfkeep.ControlLabel = "vJfkeep1";
             this.numVJfkeep.DecimalPlaces = 0;
             this.numVJfkeep.DisplayOnly = false;
-            this.numVJfkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numVJfkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVJfkeep.ErroCode = 0;
             this.numVJfkeep.LabelWidth = 100;
             this.numVJfkeep.LanguageColumn = "VJfkeep";
@@ -1305,7 +1305,7 @@ namespace QUADEDOR.Sal
             this.numVJfkeep.TabIndex = 44;
             this.numVJfkeep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVJfkeep.ThousandSeparator = false;
-            this.numVJfkeep.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVJfkeep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVDfkeep
             // 
@@ -1314,7 +1314,7 @@ namespace QUADEDOR.Sal
             this.numVDfkeep.ControlLabel = "示例品牌保有量";
             this.numVDfkeep.DecimalPlaces = 0;
             this.numVDfkeep.DisplayOnly = false;
-            this.numVDfkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numVDfkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVDfkeep.ErroCode = 0;
             this.numVDfkeep.LabelWidth = 70;
             this.numVDfkeep.LanguageColumn = "VDfkeep";
@@ -1336,7 +1336,7 @@ namespace QUADEDOR.Sal
             this.numVDfkeep.TabIndex = 45;
             this.numVDfkeep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVDfkeep.ThousandSeparator = false;
-            this.numVDfkeep.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVDfkeep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVZqkeep
             // 
@@ -1345,7 +1345,7 @@ namespace QUADEDOR.Sal
             this.numVZqkeep.ControlLabel = "vZqkeep1";
             this.numVZqkeep.DecimalPlaces = 0;
             this.numVZqkeep.DisplayOnly = false;
-            this.numVZqkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numVZqkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVZqkeep.ErroCode = 0;
             this.numVZqkeep.LabelWidth = 70;
             this.numVZqkeep.LanguageColumn = "VZqkeep";
@@ -1367,7 +1367,7 @@ namespace QUADEDOR.Sal
             this.numVZqkeep.TabIndex = 46;
             this.numVZqkeep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVZqkeep.ThousandSeparator = false;
-            this.numVZqkeep.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVZqkeep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVOmkeep
             // 
@@ -1376,7 +1376,7 @@ namespace QUADEDOR.Sal
             this.numVOmkeep.ControlLabel = "vOmkeep1";
             this.numVOmkeep.DecimalPlaces = 0;
             this.numVOmkeep.DisplayOnly = false;
-            this.numVOmkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numVOmkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVOmkeep.ErroCode = 0;
             this.numVOmkeep.LabelWidth = 70;
             this.numVOmkeep.LanguageColumn = "VOmkeep";
@@ -1398,7 +1398,7 @@ namespace QUADEDOR.Sal
             this.numVOmkeep.TabIndex = 47;
             this.numVOmkeep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVOmkeep.ThousandSeparator = false;
-            this.numVOmkeep.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVOmkeep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVSqkeep
             // 
@@ -1407,7 +1407,7 @@ namespace QUADEDOR.Sal
             this.numVSqkeep.ControlLabel = "vSqkeep1";
             this.numVSqkeep.DecimalPlaces = 0;
             this.numVSqkeep.DisplayOnly = false;
-            this.numVSqkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numVSqkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVSqkeep.ErroCode = 0;
             this.numVSqkeep.LabelWidth = 70;
             this.numVSqkeep.LanguageColumn = "VSqkeep";
@@ -1429,7 +1429,7 @@ namespace QUADEDOR.Sal
             this.numVSqkeep.TabIndex = 48;
             this.numVSqkeep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVSqkeep.ThousandSeparator = false;
-            this.numVSqkeep.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVSqkeep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVQtkeep
             // 
@@ -1438,7 +1438,7 @@ namespace QUADEDOR.Sal
             this.numVQtkeep.ControlLabel = "vQtkeep1";
             this.numVQtkeep.DecimalPlaces = 0;
             this.numVQtkeep.DisplayOnly = false;
-            this.numVQtkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.numVQtkeep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVQtkeep.ErroCode = 0;
             this.numVQtkeep.LabelWidth = 70;
             this.numVQtkeep.LanguageColumn = "VQtkeep";
@@ -1460,7 +1460,7 @@ namespace QUADEDOR.Sal
             this.numVQtkeep.TabIndex = 49;
             this.numVQtkeep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVQtkeep.ThousandSeparator = false;
-            this.numVQtkeep.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVQtkeep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PRC_0113
             // 

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
+using LoginKey = QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey;
 
 namespace QUADEDOR.Sal
 {
@@ -31,7 +32,7 @@ namespace QUADEDOR.Sal
         private void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.Tree;
+            SelectedStyle = STStyle.STSP;
 
             this.PrimaryKey = "ID";
 
@@ -83,10 +84,10 @@ namespace QUADEDOR.Sal
         //初始化关联的公司，本部情况下为办事处，分公司情况下为分公司，经销商情况下为经销商
         private void InitOrgInfo()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supplier || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 //分公司情况下，获取当前登录用户所在的分公司(与分销商不同的地方是需要先获取从属本部)
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supplier)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
                 {
                     //本部情况下获取关联的办事处
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -108,9 +109,9 @@ namespace QUADEDOR.Sal
                     // Branch users are fixed to their own organisation in both dealer fields,
                     // which are made read-only so it cannot be changed.
                     qsNDealerid.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsNDealerid.EditMode = ControlEditMode.ReadOnly;
+                    qsNDealerid.EditMode = ControlEditMode.NoEdit;
                     qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    qsNORGQ.EditMode = ControlEditMode.ReadOnly;
+                    qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Distributor)
@@ -124,7 +125,7 @@ namespace QUADEDOR.Sal
                 decimal pk_korg = new decimal(0);
                 // pk_korg is filled by reference but not read afterwards; only the returned flag
                 // decides n_organ.
-                bool is_OperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref pk_korg);
+                bool is_OperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out pk_korg);
                 if (is_OperatorRelatingSaleOffice)
                 {
                     // An n_organ of 0 becomes the first argument of GetSpecialCustomVisitBill in
@@ -149,9 +150,9 @@ namespace QUADEDOR.Sal
             else
             {
                 qsNDealerid.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDealerid.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerid.EditMode = ControlEditMode.NoEdit;
                 qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNORGQ.EditMode = ControlEditMode.ReadOnly; cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
+                qsNORGQ.EditMode = ControlEditMode.NoEdit; cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
                 if (cbc_NSaleOffice.ComboxItemsCount > 0)
                 {
                     cbc_NSaleOffice.SelectedIndex = 0;
@@ -168,8 +169,8 @@ namespace QUADEDOR.Sal
 
 
             //默认日期范围 时间跨度为当天
-            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfDay);
-            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfDay);
+            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
 
             //绑定状态 
             cobVFINISHSTATE.BindingSource("SPECIALSTATE");
@@ -229,10 +230,10 @@ namespace QUADEDOR.Sal
             //让业务组织控件跟随窗口调整
             //经销商代码获取完毕，给业务组织赋值
 
-            if (qsNORGQ.EditMode == ControlEditMode.ReadOnly)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 qsNDealerid.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDealerid.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
         }
         #endregion
@@ -247,7 +248,7 @@ namespace QUADEDOR.Sal
             // AcceptText runs first so the last edit in a control is committed before RecordState
             // and the single DC are read.
             this.AcceptText();//based have last change already then control action
-            if (gpbSTDPMaintain.RecordState != ContainerState.Exist)
+            if (gpbSTDPMaintain.RecordState != ContainerState.NotModify)
             {
                 //刷新
                 MessageBoxHelper.MessageBoxWarning("9138");
@@ -275,7 +276,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //需要使用的系统按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportExcel, ToolButton.Print, ToolButton.Row, ToolButton.Help, ToolButton.TechSupport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Row, ToolButton.Help, ToolButton.TechSupport };
             //自定义按钮
             this.SelfDefineButtons = new string[][]
             {
@@ -343,10 +344,10 @@ namespace QUADEDOR.Sal
 
             // The same lock rule as the tab switch applies to a new report, so it always starts
             // with the user's organisation as dealer.
-            if (qsNORGQ.EditMode == ControlEditMode.ReadOnly)
+            if (qsNORGQ.EditMode == ControlEditMode.NoEdit)
             {
                 qsNDealerid.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                qsNDealerid.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
             // The company id always comes from the login key, not from user input.
             numNCompanyid.ControlValue = loginKey.CompanyId;
@@ -460,42 +461,42 @@ namespace QUADEDOR.Sal
                     // The whole panel is made editable first, then the snapshot taken in MyInit
                     // restores each control's own mode, so fields the designer marked read-only
                     // stay read-only.
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AddOrUpdate);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                     gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                 }
                 else if (cobVFINISHSTATE.ControlValueString == "10")
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
                     workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 //两个备注控件，必须设置为只读
-                txtVAuditremark.EditMode = ControlEditMode.ReadOnly;
-                txtVConfirmremark.EditMode = ControlEditMode.ReadOnly;
+                txtVAuditremark.EditMode = ControlEditMode.NoEdit;
+                txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
             }
             else if (this.TransCode == "UI_SAL_PRC_0113_01")
             {
                 // Under UI_SAL_PRC_0113_01 every field is read-only; state 10 opens only the audit
                 // remark, 20 only the confirm remark, and any other state leaves both remarks as
                 // they were.
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 if (cobVFINISHSTATE.ControlValueString == "10")
                 {
                     //审核备注可修改，确认备注只读
-                    txtVAuditremark.EditMode = ControlEditMode.AddOrUpdate;
-                    txtVConfirmremark.EditMode = ControlEditMode.ReadOnly;
+                    txtVAuditremark.EditMode = ControlEditMode.AnyEdit;
+                    txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (cobVFINISHSTATE.ControlValueString == "20")
                 {
                     //审核备注只读，确认备注可修改
-                    txtVAuditremark.EditMode = ControlEditMode.ReadOnly;
-                    txtVConfirmremark.EditMode = ControlEditMode.AddOrUpdate;
+                    txtVAuditremark.EditMode = ControlEditMode.NoEdit;
+                    txtVConfirmremark.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             return true;

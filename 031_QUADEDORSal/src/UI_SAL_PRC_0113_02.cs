@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -214,7 +215,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -236,7 +237,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNMainid
@@ -246,7 +247,7 @@ namespace QUADEDOR.Sal
             this.numNMainid.ControlLabel = "nMainid1";
             this.numNMainid.DecimalPlaces = 2;
             this.numNMainid.DisplayOnly = false;
-            this.numNMainid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMainid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMainid.ErroCode = 0;
             this.numNMainid.LabelWidth = 100;
             this.numNMainid.LanguageColumn = "NMainid";
@@ -268,7 +269,7 @@ namespace QUADEDOR.Sal
             this.numNMainid.TabIndex = 1;
             this.numNMainid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMainid.ThousandSeparator = false;
-            this.numNMainid.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNMainid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMainid.Visible = false;
             // 
             // txtVBrand
@@ -278,7 +279,7 @@ namespace QUADEDOR.Sal
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 100;
@@ -303,7 +304,7 @@ namespace QUADEDOR.Sal
             this.txtVModel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVModel.ControlLabel = "型号";
             this.txtVModel.DisplayOnly = false;
-            this.txtVModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVModel.ErroCode = 0;
             this.txtVModel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVModel.LabelWidth = 100;
@@ -328,7 +329,7 @@ namespace QUADEDOR.Sal
             this.txtVQuality.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVQuality.ControlLabel = "载质量";
             this.txtVQuality.DisplayOnly = false;
-            this.txtVQuality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVQuality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVQuality.ErroCode = 0;
             this.txtVQuality.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVQuality.LabelWidth = 100;
@@ -353,7 +354,7 @@ namespace QUADEDOR.Sal
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngine.ControlLabel = "发动机";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngine.LabelWidth = 100;
@@ -378,7 +379,7 @@ namespace QUADEDOR.Sal
             this.txtVGearbox.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGearbox.ControlLabel = "变速箱";
             this.txtVGearbox.DisplayOnly = false;
-            this.txtVGearbox.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVGearbox.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVGearbox.ErroCode = 0;
             this.txtVGearbox.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGearbox.LabelWidth = 100;
@@ -406,7 +407,7 @@ namespace QUADEDOR.Sal
             this.cobVCarriagetype.ControlLabel = "车厢类型";
             this.cobVCarriagetype.DisplayOnly = false;
             this.cobVCarriagetype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCarriagetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVCarriagetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCarriagetype.ErroCode = 0;
             this.cobVCarriagetype.LabelWidth = 100;
             this.cobVCarriagetype.LanguageColumn = "VCarriagetype";
@@ -418,7 +419,7 @@ namespace QUADEDOR.Sal
             this.cobVCarriagetype.SelectedIndex = -1;
             this.cobVCarriagetype.Size = new System.Drawing.Size(232, 27);
             this.cobVCarriagetype.TabIndex = 7;
-            this.cobVCarriagetype.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVCarriagetype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCarriagesize
             // 
@@ -427,7 +428,7 @@ namespace QUADEDOR.Sal
             this.txtVCarriagesize.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCarriagesize.ControlLabel = "车厢尺寸";
             this.txtVCarriagesize.DisplayOnly = false;
-            this.txtVCarriagesize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCarriagesize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCarriagesize.ErroCode = 0;
             this.txtVCarriagesize.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCarriagesize.LabelWidth = 100;
@@ -451,7 +452,7 @@ namespace QUADEDOR.Sal
             this.dtcDBuydate.ControlDataCol = "DBuydate";
             this.dtcDBuydate.ControlLabel = "购买日期";
             this.dtcDBuydate.DisplayOnly = false;
-            this.dtcDBuydate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDBuydate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDBuydate.ErroCode = 0;
             this.dtcDBuydate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBuydate.LabelWidth = 100;
@@ -464,7 +465,7 @@ namespace QUADEDOR.Sal
             this.dtcDBuydate.ShowUpDown = false;
             this.dtcDBuydate.Size = new System.Drawing.Size(232, 27);
             this.dtcDBuydate.TabIndex = 9;
-            this.dtcDBuydate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBuydate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVRemark
             // 
@@ -473,7 +474,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -497,7 +498,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -510,7 +511,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(71, 27);
             this.dtcDTstamp.TabIndex = 11;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // UI_SAL_PRC_0113_02
@@ -601,9 +602,9 @@ namespace QUADEDOR.Sal
 					ToolButton.Delete,
 					ToolButton.Save,
 					ToolButton.Refresh,
-                    ToolButton.Exit,
+                    ToolButton.Close,
                     ToolButton.PrintSetup,
-                    ToolButton.Search,
+                    ToolButton.Refresh,
                     ToolButton.SaveSubj,
                     ToolButton.ResumeSubj
 			};
@@ -632,15 +633,15 @@ namespace QUADEDOR.Sal
                     break;
                 case ToolButton.Print:
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     break;
                 case ToolButton.SaveSubj:
                     break;
                 case ToolButton.ResumeSubj:
                     break;
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
             }
 
@@ -792,7 +793,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
 
-                gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
 
             // The query runs last, after the grid and the combo are bound, so the loaded rows can

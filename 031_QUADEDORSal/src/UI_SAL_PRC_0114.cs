@@ -12,12 +12,12 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.Common.Calculator;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using TCP = QUADEDOR.Proxy.PriceREQBillSVCProxy;
 using CSP = QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -237,7 +237,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.Size = new System.Drawing.Size(369, 27);
             this.qsNORGQ.SubordinateLength = 163;
             this.qsNORGQ.TabIndex = 2;
-            this.qsNORGQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNORGQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDCONFIRMQE
             // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -274,7 +274,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 5;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 4;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -319,7 +319,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(198, 27);
             this.cobVFINISHSTATEQ.TabIndex = 7;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_NSaleOffice
             // 
@@ -331,7 +331,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -343,7 +343,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cbc_NSaleOffice.TabIndex = 9;
-            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_NSaleOffice.Visible = false;
             // 
             // numID
@@ -353,7 +353,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVBillno
@@ -385,7 +385,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "申请单号";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealerName|VDealer";
             this.qsNDealerid.ControlLabel = "原经销商代码";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -427,7 +427,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerid.SubordinateLength = 163;
             this.qsNDealerid.TabIndex = 2;
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpcuscode
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "大客户代码";
             this.txtVSpcuscode.DisplayOnly = true;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpcuscode.ErroCode = 0;
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "大客户名称";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 100;
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             this.qsNNewdealerid.ControlDataCol = "NNewdealerid|VNewdealerName|VNewdealer";
             this.qsNNewdealerid.ControlLabel = "新经销商代码";
             this.qsNNewdealerid.DisplayOnly = false;
-            this.qsNNewdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNNewdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNNewdealerid.ErroCode = 0;
             this.qsNNewdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNNewdealerid.IsShowError = true;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.qsNNewdealerid.Size = new System.Drawing.Size(369, 27);
             this.qsNNewdealerid.SubordinateLength = 163;
             this.qsNNewdealerid.TabIndex = 5;
-            this.qsNNewdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNNewdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCompanyid
             // 
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -534,7 +534,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 6;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobVFINISHSTATE
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFinishstate";
@@ -560,7 +560,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 7;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -568,7 +568,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -581,7 +581,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(92, 27);
             this.dtcDTstamp.TabIndex = 8;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNOperator
@@ -591,7 +591,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员代码";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -608,7 +608,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 9;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -616,7 +616,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -630,7 +630,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 10;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOldconfirm
             // 
@@ -639,7 +639,7 @@ namespace QUADEDOR.Sal
             this.qsNOldconfirm.ControlDataCol = "NOldconfirm|VOldconfirmname|VOldconfirm";
             this.qsNOldconfirm.ControlLabel = "原经销商确认人";
             this.qsNOldconfirm.DisplayOnly = false;
-            this.qsNOldconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.qsNOldconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOldconfirm.ErroCode = 0;
             this.qsNOldconfirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOldconfirm.IsShowError = true;
@@ -656,7 +656,7 @@ namespace QUADEDOR.Sal
             this.qsNOldconfirm.SubordinateLength = 163;
             this.qsNOldconfirm.TabIndex = 11;
             this.qsNOldconfirm.TabStop = false;
-            this.qsNOldconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOldconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOldconfirm
             // 
@@ -664,7 +664,7 @@ namespace QUADEDOR.Sal
             this.dtcDOldconfirm.ControlDataCol = "DOldconfirm";
             this.dtcDOldconfirm.ControlLabel = "原经销商确认日期";
             this.dtcDOldconfirm.DisplayOnly = false;
-            this.dtcDOldconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtcDOldconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOldconfirm.ErroCode = 0;
             this.dtcDOldconfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOldconfirm.LabelWidth = 110;
@@ -678,7 +678,7 @@ namespace QUADEDOR.Sal
             this.dtcDOldconfirm.Size = new System.Drawing.Size(242, 27);
             this.dtcDOldconfirm.TabIndex = 12;
             this.dtcDOldconfirm.TabStop = false;
-            this.dtcDOldconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOldconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOldconfirmremark
             // 
@@ -687,7 +687,7 @@ namespace QUADEDOR.Sal
             this.txtVOldconfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOldconfirmremark.ControlLabel = "原经销商确认意见";
             this.txtVOldconfirmremark.DisplayOnly = false;
-            this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVOldconfirmremark.ErroCode = 0;
             this.txtVOldconfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOldconfirmremark.LabelWidth = 110;
@@ -712,7 +712,7 @@ namespace QUADEDOR.Sal
             this.qsNNewconfirm.ControlDataCol = "NNewconfirm|VNewconfirmname|VNewconfirm";
             this.qsNNewconfirm.ControlLabel = "新经销商确认人";
             this.qsNNewconfirm.DisplayOnly = false;
-            this.qsNNewconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.qsNNewconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNNewconfirm.ErroCode = 0;
             this.qsNNewconfirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNNewconfirm.IsShowError = true;
@@ -729,7 +729,7 @@ namespace QUADEDOR.Sal
             this.qsNNewconfirm.SubordinateLength = 163;
             this.qsNNewconfirm.TabIndex = 14;
             this.qsNNewconfirm.TabStop = false;
-            this.qsNNewconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNNewconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDNewconfirm
             // 
@@ -737,7 +737,7 @@ namespace QUADEDOR.Sal
             this.dtcDNewconfirm.ControlDataCol = "DNewconfirm";
             this.dtcDNewconfirm.ControlLabel = "新经销商确认日期";
             this.dtcDNewconfirm.DisplayOnly = false;
-            this.dtcDNewconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtcDNewconfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDNewconfirm.ErroCode = 0;
             this.dtcDNewconfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDNewconfirm.LabelWidth = 110;
@@ -751,7 +751,7 @@ namespace QUADEDOR.Sal
             this.dtcDNewconfirm.Size = new System.Drawing.Size(242, 27);
             this.dtcDNewconfirm.TabIndex = 15;
             this.dtcDNewconfirm.TabStop = false;
-            this.dtcDNewconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDNewconfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVNewconfirmremark
             // 
@@ -760,7 +760,7 @@ namespace QUADEDOR.Sal
             this.txtVNewconfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNewconfirmremark.ControlLabel = "新经销商确认意见";
             this.txtVNewconfirmremark.DisplayOnly = false;
-            this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVNewconfirmremark.ErroCode = 0;
             this.txtVNewconfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNewconfirmremark.LabelWidth = 110;
@@ -785,7 +785,7 @@ namespace QUADEDOR.Sal
             this.qsNConfirm.ControlDataCol = "NConfirm|VConfirmname|VConfirm";
             this.qsNConfirm.ControlLabel = "大客户室确认人";
             this.qsNConfirm.DisplayOnly = false;
-            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.qsNConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNConfirm.ErroCode = 0;
             this.qsNConfirm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfirm.IsShowError = true;
@@ -802,7 +802,7 @@ namespace QUADEDOR.Sal
             this.qsNConfirm.SubordinateLength = 163;
             this.qsNConfirm.TabIndex = 17;
             this.qsNConfirm.TabStop = false;
-            this.qsNConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDConfirm
             // 
@@ -810,7 +810,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.ControlDataCol = "DConfirm";
             this.dtcDConfirm.ControlLabel = "大客户室确认日期";
             this.dtcDConfirm.DisplayOnly = false;
-            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDConfirm.ErroCode = 0;
             this.dtcDConfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDConfirm.LabelWidth = 110;
@@ -824,7 +824,7 @@ namespace QUADEDOR.Sal
             this.dtcDConfirm.Size = new System.Drawing.Size(242, 27);
             this.dtcDConfirm.TabIndex = 18;
             this.dtcDConfirm.TabStop = false;
-            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVConfirmremark
             // 
@@ -833,7 +833,7 @@ namespace QUADEDOR.Sal
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "大客户室确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVConfirmremark.ErroCode = 0;
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 110;
@@ -957,7 +957,7 @@ namespace QUADEDOR.Sal
             loginKey = GetLoginKey<TCP.LoginKey>();
 
             //STDPMaintain样式为【带查询区的单例样式】
-            SelectedStyle = STMM.STStyle.STDBRAStyle;
+            SelectedStyle = STMM.STStyle.STSP;
             //设置查询表格中默认的主键是ID
             PrimaryKey = "ID";
             //窗体事件
@@ -1049,10 +1049,10 @@ namespace QUADEDOR.Sal
                     {
                         this.qsNDealerid.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
                     }
-                    this.qsNDealerid.EditMode = ControlEditMode.READ;
+                    this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
 
                     this.qsNORGQ.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
-                    this.qsNORGQ.EditMode = ControlEditMode.READ;
+                    this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
 
                     this.nnewdealerid = this.personOrgInfo.NOrgID;
 
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.Sal
                 decimal isExistRelatingOrg = 0;
                 // If the operator belongs to a sales office, n_organ is 0, meaning no single
                 // organization. Otherwise n_organ is the user's own organization.
-                bool IsREx = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(ref isExistRelatingOrg);
+                bool IsREx = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out isExistRelatingOrg);
                 if (IsREx == true)
                 {
                     n_organ = 0;
@@ -1111,10 +1111,10 @@ namespace QUADEDOR.Sal
                 {
                     this.qsNDealerid.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
                 }
-                this.qsNDealerid.EditMode = ControlEditMode.READ;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
 
                 this.qsNORGQ.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
-                this.qsNORGQ.EditMode = ControlEditMode.READ;
+                this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
 
                 this.nnewdealerid = this.personOrgInfo.NOrgID;
 
@@ -1140,8 +1140,8 @@ namespace QUADEDOR.Sal
            this.dgvSTDPBrowse.SetDataSource<TCP.DLRCHANGEBILL>("DO_DLRCHANGEBILL", new BindingList<TCP.DLRCHANGEBILL>());
 
             // The default date range is all of today, from the start of the day to its end.
-            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MinValue);
-            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MaxValue);
+            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             cobVFINISHSTATE.BindingSource("CHANGEDLRSTATE");
 
@@ -1241,13 +1241,13 @@ namespace QUADEDOR.Sal
             // A read-only org query box marks a user bound to one dealer. Switching tabs re-locks
             // the original dealer, because a reset in the base form could otherwise leave it
             // editable or empty.
-            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.READ)
+            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit)
             {
                 if (base.TransCode != "UI_SAL_PRC_0114_02")
                 {
                     this.qsNDealerid.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
                 }
-                this.qsNDealerid.EditMode = ControlEditMode.READ;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
 
 
@@ -1266,7 +1266,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
 
             //如果不是正在修改 或者 正在新增
-            if (this.gpbSTDPMaintain.RecordState != ContainerState.InEdit)
+            if (this.gpbSTDPMaintain.RecordState != ContainerState.Modify)
             {
                 // Workflow actions are allowed only while the record is in edit state; otherwise
                 // warning "9138" is shown and the action is stopped.
@@ -1305,14 +1305,14 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                                                    ToolButton.buttonNew,
-                                                    ToolButton.buttonAdd,
-                                                    ToolButton.buttonDelete,
-                                                    ToolButton.buttonCopy,
-                                                    ToolButton.buttonEdit,
-                                                    ToolButton.buttonSave,
-                                                    ToolButton.buttonUndo,
-                                                    ToolButton.buttonQuit
+                                                    ToolButton.Add,
+                                                    ToolButton.Add,
+                                                    ToolButton.Delete,
+                                                    ToolButton.CopyRecord,
+                                                    ToolButton.Modify,
+                                                    ToolButton.Save,
+                                                    ToolButton.Cancel,
+                                                    ToolButton.Close
             };
         }
         /// <summary>
@@ -1327,19 +1327,19 @@ namespace QUADEDOR.Sal
 
             switch (buttonIndex)
             {
-                case ToolButton.buttonEdit:
+                case ToolButton.Modify:
                     break;
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     flag = DOAdd();
                     break;
-                case ToolButton.buttonUndo:
+                case ToolButton.Cancel:
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     flag = DOSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     flag = DODelete();
                     break;
             }
@@ -1364,10 +1364,10 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.SelectedIndex = 0;
 
             // Users bound to one dealer always file as that dealer.
-            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.READ)
+            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit)
             {
                 this.qsNDealerid.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
-                this.qsNDealerid.EditMode = ControlEditMode.READ;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
             //企业ID
             this.numNCompanyid.ControlValue = loginKey.CompanyId;
@@ -1514,78 +1514,78 @@ namespace QUADEDOR.Sal
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, true);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Add);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NewEdit);
                     this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                 }
                 else if (this.cobVFINISHSTATE.ControlValueString == "10")
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READ);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
                     this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                     this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READ);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 // The filer never writes any confirmation remark, so all three remark boxes are
                 // forced back to read-only after the group-wide change above.
-                this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+                this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             if (base.TransCode == "UI_SAL_PRC_0114_01")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READ);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
                 if (this.cobVFINISHSTATE.ControlValueString == "10")
                 {
-                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
-                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
 
             if (base.TransCode == "UI_SAL_PRC_0114_02")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READ);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
                 if (this.cobVFINISHSTATE.ControlValueString == "20")
                 {
-                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
-                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
 
             if (base.TransCode == "UI_SAL_PRC_0114_03")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READ);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
                 if (this.cobVFINISHSTATE.ControlValueString == "30")
                 {
-                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
-                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+                    this.txtVOldconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVNewconfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
             return true;
@@ -1611,13 +1611,13 @@ namespace QUADEDOR.Sal
             // bills only.
             if (base.TransCode == "UI_SAL_PRC_0114")
             {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Delete, true);
             }
             else
             {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
 
 

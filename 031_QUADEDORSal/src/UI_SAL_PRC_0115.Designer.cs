@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChildMaintain2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildMaintain2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.New;
+            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildMaintain2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildMaintain2.IfHideZero = false;
             this.dgvChildMaintain2.IsShowRowNumber = true;
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
             this.dgvChildBrowse2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChildBrowse2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvChildBrowse2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildBrowse2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.New;
+            this.dgvChildBrowse2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildBrowse2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildBrowse2.IfHideZero = false;
             this.dgvChildBrowse2.IsShowRowNumber = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(61, 27);
             this.cobNSaleOffice.TabIndex = 103;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // qsNDealer
@@ -346,7 +346,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -362,7 +362,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.Size = new System.Drawing.Size(464, 27);
             this.qsNDealer.SubordinateLength = 278;
             this.qsNDealer.TabIndex = 104;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // saleOrganization
             // 
@@ -371,7 +371,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.ControlDataCol = "vAreaText";
             this.saleOrganization.ControlLabel = "商务代表处1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -387,7 +387,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.Size = new System.Drawing.Size(484, 27);
             this.saleOrganization.SubordinateLength = 278;
             this.saleOrganization.TabIndex = 105;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvbillnoQ
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.Sal
             this.txtvbillnoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvbillnoQ.ControlLabel = "结算申请单号";
             this.txtvbillnoQ.DisplayOnly = false;
-            this.txtvbillnoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtvbillnoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvbillnoQ.ErroCode = 0;
             this.txtvbillnoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbillnoQ.LabelWidth = 100;
@@ -421,7 +421,7 @@ namespace QUADEDOR.Sal
             this.txtvpolicynoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvpolicynoQ.ControlLabel = "政策审批单号";
             this.txtvpolicynoQ.DisplayOnly = false;
-            this.txtvpolicynoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtvpolicynoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvpolicynoQ.ErroCode = 0;
             this.txtvpolicynoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvpolicynoQ.LabelWidth = 100;
@@ -446,7 +446,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNDealerid
@@ -478,7 +478,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealerName|VDealer";
             this.qsNDealerid.ControlLabel = "经销商代码";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerid.SubordinateLength = 163;
             this.qsNDealerid.TabIndex = 1;
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLinkman
             // 
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 100;
@@ -528,7 +528,7 @@ namespace QUADEDOR.Sal
             this.txtVLinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkmobile.ControlLabel = "联系电话";
             this.txtVLinkmobile.DisplayOnly = false;
-            this.txtVLinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVLinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkmobile.ErroCode = 0;
             this.txtVLinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkmobile.LabelWidth = 100;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Sal
             this.numNPolicyid.ControlLabel = "nPolicyid1";
             this.numNPolicyid.DecimalPlaces = 2;
             this.numNPolicyid.DisplayOnly = false;
-            this.numNPolicyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNPolicyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPolicyid.ErroCode = 0;
             this.numNPolicyid.LabelWidth = 100;
             this.numNPolicyid.LanguageColumn = "NPolicyid";
@@ -575,7 +575,7 @@ namespace QUADEDOR.Sal
             this.numNPolicyid.TabIndex = 4;
             this.numNPolicyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPolicyid.ThousandSeparator = false;
-            this.numNPolicyid.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNPolicyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPolicyid.Visible = false;
             // 
             // txtVCuslinkman
@@ -585,7 +585,7 @@ namespace QUADEDOR.Sal
             this.txtVCuslinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCuslinkman.ControlLabel = "客户联系人";
             this.txtVCuslinkman.DisplayOnly = false;
-            this.txtVCuslinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCuslinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCuslinkman.ErroCode = 0;
             this.txtVCuslinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCuslinkman.LabelWidth = 100;
@@ -610,7 +610,7 @@ namespace QUADEDOR.Sal
             this.txtVCuslinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCuslinkmobile.ControlLabel = "客户联系电话";
             this.txtVCuslinkmobile.DisplayOnly = false;
-            this.txtVCuslinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCuslinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCuslinkmobile.ErroCode = 0;
             this.txtVCuslinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCuslinkmobile.LabelWidth = 100;
@@ -635,7 +635,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -657,7 +657,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 7;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobVFinishstate
@@ -670,7 +670,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.ControlLabel = "单据状态";
             this.cobVFinishstate.DisplayOnly = false;
             this.cobVFinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishstate.ErroCode = 0;
             this.cobVFinishstate.LabelWidth = 100;
             this.cobVFinishstate.LanguageColumn = "VFinishstate|VFinishstatetext";
@@ -683,7 +683,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishstate.TabIndex = 8;
             this.cobVFinishstate.TabStop = false;
-            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTstamp.TabIndex = 9;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNOperator
@@ -714,7 +714,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -731,7 +731,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 75;
             this.qsNOperator.TabIndex = 10;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -739,7 +739,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 70;
@@ -753,7 +753,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(202, 27);
             this.dtcDOperate.TabIndex = 11;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAuditremark
             // 
@@ -762,7 +762,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditremark.ControlLabel = "审核意见";
             this.txtVAuditremark.DisplayOnly = false;
-            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditremark.ErroCode = 0;
             this.txtVAuditremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditremark.LabelWidth = 100;
@@ -788,7 +788,7 @@ namespace QUADEDOR.Sal
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVConfirmremark.ErroCode = 0;
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 100;
@@ -814,7 +814,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "结算单号";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -840,7 +840,7 @@ namespace QUADEDOR.Sal
             this.txtVPolicyno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPolicyno.ControlLabel = "政策审批单号";
             this.txtVPolicyno.DisplayOnly = true;
-            this.txtVPolicyno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVPolicyno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPolicyno.ErroCode = 0;
             this.txtVPolicyno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPolicyno.LabelWidth = 100;
@@ -864,7 +864,7 @@ namespace QUADEDOR.Sal
             this.dtcDDate.ControlDataCol = "DDate";
             this.dtcDDate.ControlLabel = "提报日期";
             this.dtcDDate.DisplayOnly = false;
-            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDate.ErroCode = 0;
             this.dtcDDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDate.LabelWidth = 100;
@@ -878,7 +878,7 @@ namespace QUADEDOR.Sal
             this.dtcDDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDDate.TabIndex = 16;
             this.dtcDDate.TabStop = false;
-            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSpcuscode
             // 
@@ -887,7 +887,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "客户代码";
             this.txtVSpcuscode.DisplayOnly = false;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcuscode.ErroCode = 0;
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -913,7 +913,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 0;
@@ -939,7 +939,7 @@ namespace QUADEDOR.Sal
             this.txtVInvoicename.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvoicename.ControlLabel = "开票客户名称";
             this.txtVInvoicename.DisplayOnly = false;
-            this.txtVInvoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVInvoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInvoicename.ErroCode = 0;
             this.txtVInvoicename.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInvoicename.LabelWidth = 100;
@@ -965,7 +965,7 @@ namespace QUADEDOR.Sal
             this.numNAmountapplied.ControlLabel = "STD申请金额";
             this.numNAmountapplied.DecimalPlaces = 2;
             this.numNAmountapplied.DisplayOnly = false;
-            this.numNAmountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNAmountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmountapplied.ErroCode = 0;
             this.numNAmountapplied.LabelWidth = 100;
             this.numNAmountapplied.LanguageColumn = "NAmountapplied";
@@ -988,7 +988,7 @@ namespace QUADEDOR.Sal
             this.numNAmountapplied.TabStop = false;
             this.numNAmountapplied.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmountapplied.ThousandSeparator = false;
-            this.numNAmountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNAmountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNProportion
             // 
@@ -997,7 +997,7 @@ namespace QUADEDOR.Sal
             this.numNProportion.ControlLabel = "STD申请比例";
             this.numNProportion.DecimalPlaces = 2;
             this.numNProportion.DisplayOnly = false;
-            this.numNProportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNProportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNProportion.ErroCode = 0;
             this.numNProportion.LabelWidth = 100;
             this.numNProportion.LanguageColumn = "NProportion";
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.Sal
             this.numNProportion.TabStop = false;
             this.numNProportion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProportion.ThousandSeparator = false;
-            this.numNProportion.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNProportion.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAakamountapplied
             // 
@@ -1029,7 +1029,7 @@ namespace QUADEDOR.Sal
             this.numNAakamountapplied.ControlLabel = "AAK申请金额";
             this.numNAakamountapplied.DecimalPlaces = 2;
             this.numNAakamountapplied.DisplayOnly = false;
-            this.numNAakamountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNAakamountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAakamountapplied.ErroCode = 0;
             this.numNAakamountapplied.LabelWidth = 100;
             this.numNAakamountapplied.LanguageColumn = "NAakamountapplied";
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.Sal
             this.numNAakamountapplied.TabStop = false;
             this.numNAakamountapplied.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAakamountapplied.ThousandSeparator = false;
-            this.numNAakamountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNAakamountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAakproportion
             // 
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.Sal
             this.numNAakproportion.ControlLabel = "AAK申请比例";
             this.numNAakproportion.DecimalPlaces = 2;
             this.numNAakproportion.DisplayOnly = false;
-            this.numNAakproportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNAakproportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAakproportion.ErroCode = 0;
             this.numNAakproportion.LabelWidth = 100;
             this.numNAakproportion.LanguageColumn = "NAakproportion";
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.Sal
             this.numNAakproportion.TabStop = false;
             this.numNAakproportion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAakproportion.ThousandSeparator = false;
-            this.numNAakproportion.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNAakproportion.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PRC_0115
             // 

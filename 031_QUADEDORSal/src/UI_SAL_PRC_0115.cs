@@ -67,7 +67,7 @@ namespace QUADEDOR.Sal
                 // the other enabled. State "10" reverses this, and any other state disables both.
                 this.workFlowBar.ChangeWFButtonEnabled("01", false, true);
                 this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                gpbMaintain.ChangeEditMode(ControlEditMode.Modify);
+                gpbMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                 // After switching to Modify, the per-control edit modes saved in MyInit are
                 // restored. Without this, the controls designed as Display, such as the bill
                 // number, the amounts and the remarks, would become editable as well.
@@ -77,13 +77,13 @@ namespace QUADEDOR.Sal
             {
                 this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                 this.workFlowBar.ChangeWFButtonEnabled("01", true, true);
-                gpbMaintain.ChangeEditMode(ControlEditMode.Display);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
                 this.workFlowBar.ChangeWFButtonEnabled("01", false, false);
                 this.workFlowBar.ChangeWFButtonEnabled("01", true, false);
-                gpbMaintain.ChangeEditMode(ControlEditMode.Display);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             return true;
         }
@@ -248,12 +248,12 @@ namespace QUADEDOR.Sal
                     if (lst.Count == 0)
                     {
                         this.dgvChildBrowse2.SetDataSource<PriceREQBillSVCProxy.PolicySettlementD2>("DO_PolicySettlementD2", new BindingList<PriceREQBillSVCProxy.PolicySettlementD2>());
-                        this.gpbMaintain.ChangeEditMode(ControlEditMode.Modify);
+                        this.gpbMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                         this.gpbMaintain.ControlsEditModeRollbackFromMemory();
                     }
                     else
                     {
-                        gpbMaintain.ChangeEditMode(ControlEditMode.Display);
+                        gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     }
                 }
                 catch (Exception ex)
@@ -329,9 +329,9 @@ namespace QUADEDOR.Sal
                 // Dealer and Backup users are fixed to their own organisation: Dealer uses role
                 // "B00" and Backup uses "B10". Both dealer pickers show that organisation and are
                 // locked.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
                 {
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                     {
                         // The returned value is used without a null check. If the user has no
                         // organisation for this role, the array built below throws, and the catch
@@ -348,14 +348,14 @@ namespace QUADEDOR.Sal
                             personOrgDCforDealer.VOrgName,
                             personOrgDCforDealer.VOrgCode
                         };
-                    this.qsNDealer.EditMode = ControlEditMode.Display;
+                    this.qsNDealer.EditMode = ControlEditMode.NoEdit;
 
                     this.qsNDealerid.ControlValue = new string[3] {
                             personOrgDCforDealer.NOrgID.ToString(),
                             personOrgDCforDealer.VOrgName,
                             personOrgDCforDealer.VOrgCode
                         };
-                    this.qsNDealerid.EditMode = ControlEditMode.Display;
+                    this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Kam)
                 {
@@ -368,7 +368,7 @@ namespace QUADEDOR.Sal
                     // A Kam user tied to a sales office picks an area from that office's list.
                     // Otherwise the area is fixed to the user's own "A10" organisation and the
                     // picker is disabled.
-                    bool isOperRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref tmpRegister);
+                    bool isOperRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out tmpRegister);
                     if (isOperRelatingSaleOffice)
                     {
                         // The office's decimal value is passed as a filter, so the area list
@@ -412,9 +412,9 @@ namespace QUADEDOR.Sal
             this.qsNDealer.Clear();
             // This repeats the role rules from cobNSaleOffice_ComboxSelectChange, so an area pick
             // never frees the dealer for Dealer or Backup users.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -428,7 +428,7 @@ namespace QUADEDOR.Sal
                             personOrgDCforDealer.VOrgCode
                         };
 
-                this.qsNDealer.EditMode = ControlEditMode.Display;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
 
                 this.qsNDealerid.ControlValue = new string[3] {
                             personOrgDCforDealer.NOrgID.ToString(),
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
                             personOrgDCforDealer.VOrgCode
                         };
 
-                this.qsNDealerid.EditMode = ControlEditMode.Display;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Kam)
             {
@@ -450,9 +450,9 @@ namespace QUADEDOR.Sal
 
         private void BindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -479,8 +479,8 @@ namespace QUADEDOR.Sal
                             personOrgDCforDealer.VOrgName,
                             personOrgDCforDealer.VOrgCode
                         };
-                this.qsNDealer.EditMode = ControlEditMode.Display;
-                saleOrganization.EditMode = ControlEditMode.Display;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
+                saleOrganization.EditMode = ControlEditMode.NoEdit;
                 // The "SaleDetail" button is hidden for Dealer and Backup users.
                 this.ChangeToolStripButtonVisible("SaleDetail", false);
             }
@@ -495,12 +495,12 @@ namespace QUADEDOR.Sal
                     this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
                     // A Kam user's office list is not set to a first item here. The area binding
                     // below then uses whatever value cobNSaleOffice holds at this point.
-                    this.cobNSaleOffice.EditMode = ControlEditMode.Display;
+                    this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
 
                 decimal tmpRegister = 0;
 
-                bool isOperRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref tmpRegister);
+                bool isOperRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out tmpRegister);
                 if (isOperRelatingSaleOffice)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
                         personOrgDCforDealer.VOrgName,
                         personOrgDCforDealer.VOrgCode
                     };
-                    saleOrganization.EditMode = ControlEditMode.Display;
+                    saleOrganization.EditMode = ControlEditMode.NoEdit;
                 }
 
                 this.SetDealer1Value_SAL0127();
@@ -608,8 +608,8 @@ namespace QUADEDOR.Sal
         {
             #region 按钮事件
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Edit, 
-                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Closing, SOLRIFEN.UI.Common.ToolButton.CancleEdit, 
+                SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Modify, 
+                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Cancel, 
                 SOLRIFEN.UI.Common.ToolButton.Browse};
             //selfDefineButtons指的是除了标准外的其他按钮
             SelfDefineButtons = new string[][] { new string[] { "addpolicyset" } };
@@ -678,7 +678,7 @@ namespace QUADEDOR.Sal
                     if (list.Count > 0)
                     {
                         // The header is locked once detail exists, matching RetrieveSub.
-                        this.gpbMaintain.ChangeEditMode(ControlEditMode.Display);
+                        this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     }
                     this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlementD1>("DO_PolicySettlementD1", list);
                 }
@@ -710,7 +710,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.SelectedIndex = 0;
             // A locked search dealer means a Dealer or Backup user, whose new bill must carry
             // their own organisation.
-            if (this.qsNDealer.EditMode == ControlEditMode.Display)
+            if (this.qsNDealer.EditMode == ControlEditMode.NoEdit)
             {
                 this.qsNDealerid.ControlValue = new string[3] {
                             personOrgDCforDealer.NOrgID.ToString(),
@@ -718,7 +718,7 @@ namespace QUADEDOR.Sal
                             personOrgDCforDealer.VOrgCode
                         };
 
-                this.qsNDealerid.EditMode = ControlEditMode.Display;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
             this.numNCompanyid.ControlValue = this.loginkey.CompanyId;
             return true;
@@ -842,7 +842,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Workflow steps require a saved record that is not being edited. Any other state
             // cancels the step.
-            if (this.gpbMaintain.RecordState != ContainerState.Select)
+            if (this.gpbMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;

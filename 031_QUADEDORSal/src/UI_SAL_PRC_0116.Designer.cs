@@ -273,7 +273,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChildMaintain2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildMaintain2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Auto;
+            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildMaintain2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildMaintain2.IfHideZero = false;
             this.dgvChildMaintain2.IsShowRowNumber = true;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
             this.dgvChildBrowse2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChildBrowse2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvChildBrowse2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildBrowse2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Auto;
+            this.dgvChildBrowse2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildBrowse2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildBrowse2.IfHideZero = false;
             this.dgvChildBrowse2.IsShowRowNumber = true;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = ((short)(0));
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(61, 27);
             this.cobNSaleOffice.TabIndex = 103;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSaleOffice.Visible = false;
             // 
             // qsNDealer
@@ -360,7 +360,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = ((short)(0));
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -376,7 +376,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.Size = new System.Drawing.Size(329, 27);
             this.qsNDealer.SubordinateLength = 143;
             this.qsNDealer.TabIndex = 104;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // saleOrganization
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.ControlDataCol = "vAreaText";
             this.saleOrganization.ControlLabel = "商务代表处1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = ((short)(0));
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.Size = new System.Drawing.Size(349, 27);
             this.saleOrganization.SubordinateLength = 143;
             this.saleOrganization.TabIndex = 105;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtvbillnoQ
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.Sal
             this.txtvbillnoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvbillnoQ.ControlLabel = "结算申请单号";
             this.txtvbillnoQ.DisplayOnly = false;
-            this.txtvbillnoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtvbillnoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvbillnoQ.ErroCode = ((short)(0));
             this.txtvbillnoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbillnoQ.LabelWidth = 100;
@@ -435,7 +435,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = ((short)(0));
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -457,7 +457,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNDealerid
@@ -467,7 +467,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealerName|VDealer";
             this.qsNDealerid.ControlLabel = "经销商代码";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = ((short)(0));
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerid.SubordinateLength = 163;
             this.qsNDealerid.TabIndex = 1;
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVLinkman
             // 
@@ -492,7 +492,7 @@ namespace QUADEDOR.Sal
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = ((short)(0));
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 100;
@@ -517,7 +517,7 @@ namespace QUADEDOR.Sal
             this.txtVLinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkmobile.ControlLabel = "联系电话";
             this.txtVLinkmobile.DisplayOnly = false;
-            this.txtVLinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVLinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkmobile.ErroCode = ((short)(0));
             this.txtVLinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkmobile.LabelWidth = 100;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Sal
             this.numNPolicyid.ControlLabel = "nPolicyid1";
             this.numNPolicyid.DecimalPlaces = 2;
             this.numNPolicyid.DisplayOnly = false;
-            this.numNPolicyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.numNPolicyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPolicyid.ErroCode = ((short)(0));
             this.numNPolicyid.LabelWidth = 100;
             this.numNPolicyid.LanguageColumn = "NPolicyid";
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
             this.numNPolicyid.TabIndex = 4;
             this.numNPolicyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPolicyid.ThousandSeparator = false;
-            this.numNPolicyid.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNPolicyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPolicyid.Visible = false;
             // 
             // txtVCuslinkman
@@ -574,7 +574,7 @@ namespace QUADEDOR.Sal
             this.txtVCuslinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCuslinkman.ControlLabel = "客户联系人";
             this.txtVCuslinkman.DisplayOnly = false;
-            this.txtVCuslinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVCuslinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCuslinkman.ErroCode = ((short)(0));
             this.txtVCuslinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCuslinkman.LabelWidth = 100;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Sal
             this.txtVCuslinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCuslinkmobile.ControlLabel = "客户联系电话";
             this.txtVCuslinkmobile.DisplayOnly = false;
-            this.txtVCuslinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVCuslinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCuslinkmobile.ErroCode = ((short)(0));
             this.txtVCuslinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCuslinkmobile.LabelWidth = 100;
@@ -624,7 +624,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = ((short)(0));
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -646,7 +646,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 7;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobVFinishstate
@@ -659,7 +659,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.ControlLabel = "单据状态";
             this.cobVFinishstate.DisplayOnly = false;
             this.cobVFinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishstate.ErroCode = ((short)(0));
             this.cobVFinishstate.LabelWidth = 100;
             this.cobVFinishstate.LanguageColumn = "VFinishstate|VFinishstatetext";
@@ -672,7 +672,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishstate.TabIndex = 8;
             this.cobVFinishstate.TabStop = false;
-            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDTstamp
             // 
@@ -680,7 +680,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = ((short)(0));
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -693,7 +693,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTstamp.TabIndex = 9;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNOperator
@@ -703,7 +703,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = ((short)(0));
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -720,7 +720,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 75;
             this.qsNOperator.TabIndex = 10;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOperate
             // 
@@ -728,7 +728,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = ((short)(0));
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 70;
@@ -742,7 +742,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(202, 27);
             this.dtcDOperate.TabIndex = 11;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAuditremark
             // 
@@ -751,7 +751,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditremark.ControlLabel = "审核意见";
             this.txtVAuditremark.DisplayOnly = false;
-            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAuditremark.ErroCode = ((short)(0));
             this.txtVAuditremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditremark.LabelWidth = 100;
@@ -776,7 +776,7 @@ namespace QUADEDOR.Sal
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVConfirmremark.ErroCode = ((short)(0));
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 100;
@@ -801,7 +801,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "结算单号";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = ((short)(0));
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -827,7 +827,7 @@ namespace QUADEDOR.Sal
             this.txtVPolicyno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPolicyno.ControlLabel = "政策审批单号";
             this.txtVPolicyno.DisplayOnly = true;
-            this.txtVPolicyno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.txtVPolicyno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPolicyno.ErroCode = ((short)(0));
             this.txtVPolicyno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPolicyno.LabelWidth = 100;
@@ -851,7 +851,7 @@ namespace QUADEDOR.Sal
             this.dtcDDate.ControlDataCol = "DDate";
             this.dtcDDate.ControlLabel = "提报日期";
             this.dtcDDate.DisplayOnly = false;
-            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDate.ErroCode = ((short)(0));
             this.dtcDDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDate.LabelWidth = 100;
@@ -865,7 +865,7 @@ namespace QUADEDOR.Sal
             this.dtcDDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDDate.TabIndex = 16;
             this.dtcDDate.TabStop = false;
-            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSpcuscode
             // 
@@ -874,7 +874,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "客户代码";
             this.txtVSpcuscode.DisplayOnly = false;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcuscode.ErroCode = ((short)(0));
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -900,7 +900,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcusname.ErroCode = ((short)(0));
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 0;
@@ -926,7 +926,7 @@ namespace QUADEDOR.Sal
             this.txtVInvoicename.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvoicename.ControlLabel = "开票客户名称";
             this.txtVInvoicename.DisplayOnly = false;
-            this.txtVInvoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.txtVInvoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInvoicename.ErroCode = ((short)(0));
             this.txtVInvoicename.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInvoicename.LabelWidth = 100;
@@ -952,7 +952,7 @@ namespace QUADEDOR.Sal
             this.numNAmountapplied.ControlLabel = "STD申请金额";
             this.numNAmountapplied.DecimalPlaces = 2;
             this.numNAmountapplied.DisplayOnly = false;
-            this.numNAmountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.numNAmountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmountapplied.ErroCode = ((short)(0));
             this.numNAmountapplied.LabelWidth = 100;
             this.numNAmountapplied.LanguageColumn = "NAmountapplied";
@@ -975,7 +975,7 @@ namespace QUADEDOR.Sal
             this.numNAmountapplied.TabStop = false;
             this.numNAmountapplied.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmountapplied.ThousandSeparator = false;
-            this.numNAmountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAmountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNProportion
             // 
@@ -984,7 +984,7 @@ namespace QUADEDOR.Sal
             this.numNProportion.ControlLabel = "STD申请比例";
             this.numNProportion.DecimalPlaces = 2;
             this.numNProportion.DisplayOnly = false;
-            this.numNProportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.numNProportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNProportion.ErroCode = ((short)(0));
             this.numNProportion.LabelWidth = 100;
             this.numNProportion.LanguageColumn = "NProportion";
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.Sal
             this.numNProportion.TabStop = false;
             this.numNProportion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProportion.ThousandSeparator = false;
-            this.numNProportion.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNProportion.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAakamountapplied
             // 
@@ -1016,7 +1016,7 @@ namespace QUADEDOR.Sal
             this.numNAakamountapplied.ControlLabel = "AAK申请金额";
             this.numNAakamountapplied.DecimalPlaces = 2;
             this.numNAakamountapplied.DisplayOnly = false;
-            this.numNAakamountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.numNAakamountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAakamountapplied.ErroCode = ((short)(0));
             this.numNAakamountapplied.LabelWidth = 100;
             this.numNAakamountapplied.LanguageColumn = "NAakamountapplied";
@@ -1039,7 +1039,7 @@ namespace QUADEDOR.Sal
             this.numNAakamountapplied.TabStop = false;
             this.numNAakamountapplied.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAakamountapplied.ThousandSeparator = false;
-            this.numNAakamountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAakamountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAakproportion
             // 
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.Sal
             this.numNAakproportion.ControlLabel = "AAK申请比例";
             this.numNAakproportion.DecimalPlaces = 2;
             this.numNAakproportion.DisplayOnly = false;
-            this.numNAakproportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PoweredFade;
+            this.numNAakproportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAakproportion.ErroCode = ((short)(0));
             this.numNAakproportion.LabelWidth = 100;
             this.numNAakproportion.LanguageColumn = "NAakproportion";
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.Sal
             this.numNAakproportion.TabStop = false;
             this.numNAakproportion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAakproportion.ThousandSeparator = false;
-            this.numNAakproportion.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAakproportion.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -1079,7 +1079,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = ((short)(0));
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -1092,7 +1092,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 107;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQE
             // 
@@ -1100,7 +1100,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = ((short)(0));
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 108;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -1125,7 +1125,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowAnyTime;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = ((short)(0));
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(194, 27);
             this.cobVFINISHSTATEQ.TabIndex = 109;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PRC_0116
             // 

@@ -17,6 +17,7 @@ using SOLRIFEN.UI.WorkFLow;
 using PolicySettlement = QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlement;
 using PolicySettlementD1 = QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlementD1;
 using PolicySettlementD2 = QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlementD2;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -82,7 +83,7 @@ namespace QUADEDOR.Sal
                 // Fade every maintain control first so only the fields re-enabled below stay
                 // editable; without this, fields enabled for a previous request's state would stay
                 // open.
-                gpbMaintain.ChangeEditMode(ControlEditMode.PoweredFade);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
 
                 // State "10" reopens the audit remark, the detail grid and the two custom buttons
@@ -90,7 +91,7 @@ namespace QUADEDOR.Sal
                 // values leave everything faded.
                 if (cobVFinishstate.ControlValueString == "10")
                 {
-                    txtVAuditremark.EditMode = ControlEditMode.AllowAnyTime;
+                    txtVAuditremark.EditMode = ControlEditMode.AnyEdit;
                     dgvChildMaintain.ReadOnly = false;
 
                     ChangeToolStripButtonEnabled("addpolicyset", true);
@@ -99,7 +100,7 @@ namespace QUADEDOR.Sal
                 }
                 else if (cobVFinishstate.ControlValueString == "20")
                 {
-                    txtVAuditremark.EditMode = ControlEditMode.PoweredFade;
+                    txtVAuditremark.EditMode = ControlEditMode.NoEdit;
                     dgvChildMaintain.ReadOnly = true;
 
                     ChangeToolStripButtonEnabled("addpolicyset", false);
@@ -279,8 +280,8 @@ namespace QUADEDOR.Sal
             SetcobVFINISHSTATEQ();
             // The default query range runs from the first day of the current month to the start of
             // today, using the server date.
-            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BegOfMonth);
-            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BegOfDay);
+            dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
         }
 
         private void SetcobVFINISHSTATEQ()
@@ -323,18 +324,18 @@ namespace QUADEDOR.Sal
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
                     this.qsNDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.qsNDealer.EditMode = ControlEditMode.PoweredFade;
+                    this.qsNDealer.EditMode = ControlEditMode.NoEdit;
                     this.qsNDealerid.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.qsNDealerid.EditMode = ControlEditMode.PoweredFade;
+                    this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     decimal tmpParentInstID = 0;
                     // A dealer user who is linked to a sales office may choose among that office's
                     // organizations. Otherwise the user's own organization is filled in and the
                     // picker is disabled.
-                    bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref tmpParentInstID);
+                    bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out tmpParentInstID);
                     if (isOperatorRelatingSaleOffice)
                     {
                         this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744",
@@ -377,14 +378,14 @@ namespace QUADEDOR.Sal
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
                 this.qsNDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsNDealer.EditMode = ControlEditMode.PoweredFade;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
                 this.qsNDealerid.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsNDealerid.EditMode = ControlEditMode.PoweredFade;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
 
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 SetDealer1Value_SAL0127();
                 return;
@@ -416,13 +417,13 @@ namespace QUADEDOR.Sal
                     this.cobNSaleOffice.SelectedIndex = 0;
                 }
                 this.qsNDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsNDealer.EditMode = ControlEditMode.PoweredFade;
-                this.saleOrganization.EditMode = ControlEditMode.PoweredFade;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
+                this.saleOrganization.EditMode = ControlEditMode.NoEdit;
                 this.ChangeToolStripButtonVisible("SaleDetail", false);
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // For dealers, the sales office list is bound only when an organization is found,
@@ -430,10 +431,10 @@ namespace QUADEDOR.Sal
                 if (personOrgDCforDealer != null)
                 {
                     this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    this.cobNSaleOffice.EditMode = ControlEditMode.PoweredFade;
+                    this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
                 parentInstID = 0;
-                isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref parentInstID);
+                isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out parentInstID);
                 if (isOperatorRelatingSaleOffice)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744",
@@ -442,7 +443,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     this.saleOrganization.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.saleOrganization.EditMode = ControlEditMode.PoweredFade;
+                    this.saleOrganization.EditMode = ControlEditMode.NoEdit;
                 }
                 SetDealer1Value_SAL0127();
                 return;
@@ -532,8 +533,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel,
-                                                    ToolButton.Reset, ToolButton.Print, ToolButton.Exit, ToolButton.Execport};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel,
+                                                    ToolButton.Cancel, ToolButton.Print, ToolButton.Close, ToolButton.Execport};
             // The order of this array fixes the item indices 91 and 92 handled in
             // ToolStripItemClick; reordering it swaps what the two buttons do.
             this.SelfDefineButtons = new string[][] { new string[] {"addpolicyset"}, new string[] { "deletevin" } };
@@ -551,11 +552,11 @@ namespace QUADEDOR.Sal
                     {
                         // Header edits take priority: if both the header and the detail lines are
                         // dirty, only the header is saved on this click.
-                        if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+                        if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                         {
                             return DOSave();
                         }
-                        else if (this.SlaveryRowState == ContainerState.Edit || this.SlaveryRowState == ContainerState.New)
+                        else if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add)
                         {
                             return DoSaveDetail();
                         }
@@ -796,7 +797,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // A workflow step is allowed only when the maintain area has no unsaved edits.
             // Otherwise the step is cancelled through NeedContinue.
-            if (this.gpbMaintain.RecordState != ContainerState.View)
+            if (this.gpbMaintain.RecordState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false; return;

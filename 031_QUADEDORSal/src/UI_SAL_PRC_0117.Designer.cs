@@ -274,7 +274,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChildMaintain2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildMaintain2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvChildMaintain2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildMaintain2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildMaintain2.IfHideZero = false;
             this.dgvChildMaintain2.IsShowRowNumber = true;
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             this.dgvChildBrowse2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChildBrowse2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvChildBrowse2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildBrowse2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvChildBrowse2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildBrowse2.HideColumnsUndefinedInDataObject = true;
             this.dgvChildBrowse2.IfHideZero = false;
             this.dgvChildBrowse2.IsShowRowNumber = true;
@@ -339,7 +339,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -351,7 +351,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(61, 27);
             this.cobNSaleOffice.TabIndex = 103;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // qsNDealer
@@ -361,7 +361,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -377,7 +377,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.Size = new System.Drawing.Size(329, 27);
             this.qsNDealer.SubordinateLength = 143;
             this.qsNDealer.TabIndex = 104;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // saleOrganization
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.ControlDataCol = "vAreaText";
             this.saleOrganization.ControlLabel = "商务代表处1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.Size = new System.Drawing.Size(349, 27);
             this.saleOrganization.SubordinateLength = 143;
             this.saleOrganization.TabIndex = 105;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvbillnoQ
             // 
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
             this.txtvbillnoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvbillnoQ.ControlLabel = "结算申请单号";
             this.txtvbillnoQ.DisplayOnly = false;
-            this.txtvbillnoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtvbillnoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvbillnoQ.ErroCode = 0;
             this.txtvbillnoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbillnoQ.LabelWidth = 100;
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNDealerid
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealerName|VDealer";
             this.qsNDealerid.ControlLabel = "经销商代码";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerid.SubordinateLength = 163;
             this.qsNDealerid.TabIndex = 1;
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLinkman
             // 
@@ -493,7 +493,7 @@ namespace QUADEDOR.Sal
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 100;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Sal
             this.txtVLinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkmobile.ControlLabel = "联系电话";
             this.txtVLinkmobile.DisplayOnly = false;
-            this.txtVLinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkmobile.ErroCode = 0;
             this.txtVLinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkmobile.LabelWidth = 100;
@@ -543,7 +543,7 @@ namespace QUADEDOR.Sal
             this.numNPolicyid.ControlLabel = "nPolicyid1";
             this.numNPolicyid.DecimalPlaces = 2;
             this.numNPolicyid.DisplayOnly = false;
-            this.numNPolicyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNPolicyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPolicyid.ErroCode = 0;
             this.numNPolicyid.LabelWidth = 100;
             this.numNPolicyid.LanguageColumn = "NPolicyid";
@@ -565,7 +565,7 @@ namespace QUADEDOR.Sal
             this.numNPolicyid.TabIndex = 4;
             this.numNPolicyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPolicyid.ThousandSeparator = false;
-            this.numNPolicyid.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNPolicyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPolicyid.Visible = false;
             // 
             // txtVCuslinkman
@@ -575,7 +575,7 @@ namespace QUADEDOR.Sal
             this.txtVCuslinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCuslinkman.ControlLabel = "客户联系人";
             this.txtVCuslinkman.DisplayOnly = false;
-            this.txtVCuslinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCuslinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCuslinkman.ErroCode = 0;
             this.txtVCuslinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCuslinkman.LabelWidth = 100;
@@ -600,7 +600,7 @@ namespace QUADEDOR.Sal
             this.txtVCuslinkmobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCuslinkmobile.ControlLabel = "客户联系电话";
             this.txtVCuslinkmobile.DisplayOnly = false;
-            this.txtVCuslinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCuslinkmobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCuslinkmobile.ErroCode = 0;
             this.txtVCuslinkmobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCuslinkmobile.LabelWidth = 100;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.ControlLabel = "nCompanyid1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -647,7 +647,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyid.TabIndex = 7;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobVFinishstate
@@ -660,7 +660,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.ControlLabel = "单据状态";
             this.cobVFinishstate.DisplayOnly = false;
             this.cobVFinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishstate.ErroCode = 0;
             this.cobVFinishstate.LabelWidth = 100;
             this.cobVFinishstate.LanguageColumn = "VFinishstate|VFinishstatetext";
@@ -673,7 +673,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishstate.TabIndex = 8;
             this.cobVFinishstate.TabStop = false;
-            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -681,7 +681,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "dTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -694,7 +694,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTstamp.TabIndex = 9;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNOperator
@@ -704,7 +704,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -721,7 +721,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 75;
             this.qsNOperator.TabIndex = 10;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -729,7 +729,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 70;
@@ -743,7 +743,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(202, 27);
             this.dtcDOperate.TabIndex = 11;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAuditremark
             // 
@@ -752,7 +752,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditremark.ControlLabel = "审核意见";
             this.txtVAuditremark.DisplayOnly = false;
-            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVAuditremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAuditremark.ErroCode = 0;
             this.txtVAuditremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditremark.LabelWidth = 100;
@@ -777,7 +777,7 @@ namespace QUADEDOR.Sal
             this.txtVConfirmremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVConfirmremark.ControlLabel = "确认意见";
             this.txtVConfirmremark.DisplayOnly = false;
-            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVConfirmremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVConfirmremark.ErroCode = 0;
             this.txtVConfirmremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVConfirmremark.LabelWidth = 100;
@@ -802,7 +802,7 @@ namespace QUADEDOR.Sal
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "结算单号";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -828,7 +828,7 @@ namespace QUADEDOR.Sal
             this.txtVPolicyno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPolicyno.ControlLabel = "政策审批单号";
             this.txtVPolicyno.DisplayOnly = true;
-            this.txtVPolicyno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPolicyno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPolicyno.ErroCode = 0;
             this.txtVPolicyno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPolicyno.LabelWidth = 100;
@@ -852,7 +852,7 @@ namespace QUADEDOR.Sal
             this.dtcDDate.ControlDataCol = "DDate";
             this.dtcDDate.ControlLabel = "提报日期";
             this.dtcDDate.DisplayOnly = false;
-            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDate.ErroCode = 0;
             this.dtcDDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDate.LabelWidth = 100;
@@ -866,7 +866,7 @@ namespace QUADEDOR.Sal
             this.dtcDDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDDate.TabIndex = 16;
             this.dtcDDate.TabStop = false;
-            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSpcuscode
             // 
@@ -875,7 +875,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcuscode.ControlLabel = "客户代码";
             this.txtVSpcuscode.DisplayOnly = false;
-            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVSpcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcuscode.ErroCode = 0;
             this.txtVSpcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcuscode.LabelWidth = 100;
@@ -901,7 +901,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 0;
@@ -927,7 +927,7 @@ namespace QUADEDOR.Sal
             this.txtVInvoicename.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvoicename.ControlLabel = "开票客户名称";
             this.txtVInvoicename.DisplayOnly = false;
-            this.txtVInvoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVInvoicename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInvoicename.ErroCode = 0;
             this.txtVInvoicename.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInvoicename.LabelWidth = 100;
@@ -953,7 +953,7 @@ namespace QUADEDOR.Sal
             this.numNAmountapplied.ControlLabel = "STD申请金额";
             this.numNAmountapplied.DecimalPlaces = 2;
             this.numNAmountapplied.DisplayOnly = false;
-            this.numNAmountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNAmountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmountapplied.ErroCode = 0;
             this.numNAmountapplied.LabelWidth = 100;
             this.numNAmountapplied.LanguageColumn = "NAmountapplied";
@@ -976,7 +976,7 @@ namespace QUADEDOR.Sal
             this.numNAmountapplied.TabStop = false;
             this.numNAmountapplied.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmountapplied.ThousandSeparator = false;
-            this.numNAmountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNAmountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNProportion
             // 
@@ -985,7 +985,7 @@ namespace QUADEDOR.Sal
             this.numNProportion.ControlLabel = "STD申请比例";
             this.numNProportion.DecimalPlaces = 2;
             this.numNProportion.DisplayOnly = false;
-            this.numNProportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNProportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNProportion.ErroCode = 0;
             this.numNProportion.LabelWidth = 100;
             this.numNProportion.LanguageColumn = "NProportion";
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.Sal
             this.numNProportion.TabStop = false;
             this.numNProportion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProportion.ThousandSeparator = false;
-            this.numNProportion.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNProportion.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAakamountapplied
             // 
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.Sal
             this.numNAakamountapplied.ControlLabel = "AAK申请金额";
             this.numNAakamountapplied.DecimalPlaces = 2;
             this.numNAakamountapplied.DisplayOnly = false;
-            this.numNAakamountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNAakamountapplied.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAakamountapplied.ErroCode = 0;
             this.numNAakamountapplied.LabelWidth = 100;
             this.numNAakamountapplied.LanguageColumn = "NAakamountapplied";
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.Sal
             this.numNAakamountapplied.TabStop = false;
             this.numNAakamountapplied.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAakamountapplied.ThousandSeparator = false;
-            this.numNAakamountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNAakamountapplied.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAakproportion
             // 
@@ -1049,7 +1049,7 @@ namespace QUADEDOR.Sal
             this.numNAakproportion.ControlLabel = "AAK申请比例";
             this.numNAakproportion.DecimalPlaces = 2;
             this.numNAakproportion.DisplayOnly = false;
-            this.numNAakproportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNAakproportion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAakproportion.ErroCode = 0;
             this.numNAakproportion.LabelWidth = 100;
             this.numNAakproportion.LanguageColumn = "NAakproportion";
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.Sal
             this.numNAakproportion.TabStop = false;
             this.numNAakproportion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAakproportion.ThousandSeparator = false;
-            this.numNAakproportion.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNAakproportion.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -1080,7 +1080,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "填报日期1";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -1093,7 +1093,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 107;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQE
             // 
@@ -1101,7 +1101,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -1114,7 +1114,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 108;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -1126,7 +1126,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1138,7 +1138,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(194, 27);
             this.cobVFINISHSTATEQ.TabIndex = 109;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PRC_0117
             // 

@@ -6,19 +6,16 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.SessionTableInfo;
-using SOLRIFEN.UI.Common.An;
 using System.ComponentModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PriceREQBillSVCProxy;
-using QUADEDOR.Proxy.PriceREQBillSVCProxy.PriceDC;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SALB181Proxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -75,20 +72,20 @@ namespace QUADEDOR.Sal
                     // Everything is made read-only first, and then only the confirm remark and two
                     // buttons are opened again for state "20". Any other state keeps the whole
                     // group read-only.
-                    gpbMaintain.ChangeEditMode(ControlEditMode.Display);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     dgvChildMaintain.ReadOnly = true;
 
                     // State "20" allows the confirm remark and the add/delete buttons. State "30"
                     // locks them again.
                     if ("20" == cobVFinishstate.ControlValueString)
                     {
-                        txtVConfirmremark.EditMode = ControlEditMode.Editable;
+                        txtVConfirmremark.EditMode = ControlEditMode.AnyEdit;
                         ChangeToolStripButtonEnabled("addpolicyset", true);
                         ChangeToolStripButtonEnabled("deletevin", true);
                     }
                     else if ("30" == cobVFinishstate.ControlValueString)
                     {
-                        txtVConfirmremark.EditMode = ControlEditMode.Display;
+                        txtVConfirmremark.EditMode = ControlEditMode.NoEdit;
                         ChangeToolStripButtonEnabled("addpolicyset", false);
                         ChangeToolStripButtonEnabled("deletevin", false);
                     }
@@ -259,8 +256,8 @@ namespace QUADEDOR.Sal
 
             // The default date range covers all of the current day from the system date, from its
             // minimum time to its maximum time.
-            dtcDCONFIRMQS.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MinTime);
-            dtcDCONFIRMQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MaxTime);
+            dtcDCONFIRMQS.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            dtcDCONFIRMQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
         }
 
         private void SetcobVFINISHSTATEQ()
@@ -296,16 +293,16 @@ namespace QUADEDOR.Sal
                     // organisation and cannot be edited. The query dealer and the maintain dealer
                     // get the same triple of ID, name and code.
                     qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    qsNDealer.EditMode = ControlEditMode.Display;
+                    qsNDealer.EditMode = ControlEditMode.NoEdit;
                     qsNDealerid.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    qsNDealerid.EditMode = ControlEditMode.Display;
+                    qsNDealerid.EditMode = ControlEditMode.NoEdit;
 
                 }
                 else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHM)
                 {
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                     decimal dropdownSalesUnitisRelatingSaleOfficeOrgId = 0;
-                    bool bIsOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref dropdownSalesUnitisRelatingSaleOfficeOrgId);
+                    bool bIsOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out dropdownSalesUnitisRelatingSaleOfficeOrgId);
                     // When the operator already has a link to a sales office, business offices are
                     // listed under the selected sales office. Otherwise the user's own
                     // organisation is forced in and the field is disabled.
@@ -352,9 +349,9 @@ namespace QUADEDOR.Sal
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 this.qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                qsNDealer.EditMode = ControlEditMode.Display;
+                qsNDealer.EditMode = ControlEditMode.NoEdit;
                 this.qsNDealerid.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                qsNDealerid.EditMode = ControlEditMode.Display;
+                qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHM)
             {
@@ -388,8 +385,8 @@ namespace QUADEDOR.Sal
                     this.cobNSaleOffice.SelectedIndex = 0;
                 }
                 this.qsNDealer.ControlValue = new string[] {this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                qsNDealer.EditMode = ControlEditMode.Display;
-                saleOrganization.EditMode = ControlEditMode.Display;
+                qsNDealer.EditMode = ControlEditMode.NoEdit;
+                saleOrganization.EditMode = ControlEditMode.NoEdit;
                 // The "SaleDetail" button is hidden only for these two organisations.
                 ChangeToolStripButtonVisible("SaleDetail", false);
             }
@@ -402,10 +399,10 @@ namespace QUADEDOR.Sal
                 {
                     this.cobNSaleOffice.BindingSource("26588",
                         new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    this.cobNSaleOffice.EditMode = ControlEditMode.Display;
+                    this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
                 decimal dropdownSalesUnitisRelatingSaleOfficeOrgId = 0;
-                bool bIsOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref dropdownSalesUnitisRelatingSaleOfficeOrgId);
+                bool bIsOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out dropdownSalesUnitisRelatingSaleOfficeOrgId);
                 if (bIsOperatorRelatingSaleOffice == true)//说明已经维护过和销售机构关系了
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
@@ -413,7 +410,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     this.saleOrganization.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.saleOrganization.EditMode = ControlEditMode.Display;
+                    this.saleOrganization.EditMode = ControlEditMode.NoEdit;
 
                 }
                 SetDealer1Value_SAL0127();
@@ -482,7 +479,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonInsert, ToolButton.buttonUpdate, ToolButton.buttonCancelRow, ToolButton.buttonSave, ToolButton.buttonCancel ,ToolButton.buttonCancelRow1,ToolButton.buttonPrint 
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.buttonCancelRow, ToolButton.Save, ToolButton.Cancel ,ToolButton.buttonCancelRow1,ToolButton.Print 
             };
 
         }
@@ -496,15 +493,15 @@ namespace QUADEDOR.Sal
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // The master save takes priority. Detail rows are saved only when the master
                     // is not being inserted or updated. If neither is pending, nothing is saved
                     // and true is returned.
-                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Inserting || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Updating)//doSave
+                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)//doSave
                     {
                         return DOSave();
                     }
-                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Updating || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Inserting)
+                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return DoSaveDetail();
                     }
@@ -644,7 +641,7 @@ namespace QUADEDOR.Sal
             AcceptText();
 
             //1.点工作流前，需要保存当前内容
-            if (gpbMaintain.RecordState != ContainerState.Browsing)
+            if (gpbMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");//请先保存当前数据，再执行工作流！
                 workFlowBar.NeedContinue = false;

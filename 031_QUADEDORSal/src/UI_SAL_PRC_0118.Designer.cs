@@ -138,7 +138,7 @@ namespace QUADEDOR.Sal
             this.txt_vVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_vVin.ControlLabel = "VIN码";
             this.txt_vVin.DisplayOnly = false;
-            this.txt_vVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txt_vVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_vVin.ErroCode = 0;
             this.txt_vVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_vVin.LabelWidth = 100;
@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ControlDataCol = "";
             this.dtcDCONFIRMQE.ControlLabel = "-";
             this.dtcDCONFIRMQE.DisplayOnly = false;
-            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDCONFIRMQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQE.ErroCode = 0;
             this.dtcDCONFIRMQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQE.LabelWidth = 20;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQE.ShowUpDown = false;
             this.dtcDCONFIRMQE.Size = new System.Drawing.Size(116, 27);
             this.dtcDCONFIRMQE.TabIndex = 7;
-            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCONFIRMQS
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ControlDataCol = "";
             this.dtcDCONFIRMQS.ControlLabel = "日期范围";
             this.dtcDCONFIRMQS.DisplayOnly = false;
-            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDCONFIRMQS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCONFIRMQS.ErroCode = 0;
             this.dtcDCONFIRMQS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCONFIRMQS.LabelWidth = 100;
@@ -196,7 +196,7 @@ namespace QUADEDOR.Sal
             this.dtcDCONFIRMQS.ShowUpDown = false;
             this.dtcDCONFIRMQS.Size = new System.Drawing.Size(196, 27);
             this.dtcDCONFIRMQS.TabIndex = 6;
-            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCONFIRMQS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -227,7 +227,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNMainId
@@ -237,7 +237,7 @@ namespace QUADEDOR.Sal
             this.numNMainId.ControlLabel = "NMainId1";
             this.numNMainId.DecimalPlaces = 2;
             this.numNMainId.DisplayOnly = false;
-            this.numNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMainId.ErroCode = 0;
             this.numNMainId.LabelWidth = 100;
             this.numNMainId.LanguageColumn = "NMainId";
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             this.numNMainId.TabIndex = 1;
             this.numNMainId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMainId.ThousandSeparator = false;
-            this.numNMainId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMainId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMainId.Visible = false;
             // 
             // qsNDealerid
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealername|VDealer";
             this.qsNDealerid.ControlLabel = "经销商代码";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
             this.cobVSpclevel.ControlLabel = "大客户等级";
             this.cobVSpclevel.DisplayOnly = false;
             this.cobVSpclevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpclevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVSpclevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpclevel.ErroCode = 0;
             this.cobVSpclevel.LabelWidth = 100;
             this.cobVSpclevel.LanguageColumn = "VSpclevel";
@@ -319,7 +319,7 @@ namespace QUADEDOR.Sal
             this.txtVPolicyNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPolicyNo.ControlLabel = "政策审批单号";
             this.txtVPolicyNo.DisplayOnly = false;
-            this.txtVPolicyNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVPolicyNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPolicyNo.ErroCode = 0;
             this.txtVPolicyNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPolicyNo.LabelWidth = 100;
@@ -345,7 +345,7 @@ namespace QUADEDOR.Sal
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "VIN码";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorname|VOperator";
             this.qsNOperator.ControlLabel = "nOperator1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -395,7 +395,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -409,7 +409,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 7;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVSpcFlag
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.Sal
             this.cbVSpcFlag.ControlDataCol = "VSpcFlag";
             this.cbVSpcFlag.ControlLabel = "大客户标识";
             this.cbVSpcFlag.DisplayOnly = false;
-            this.cbVSpcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbVSpcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVSpcFlag.ErroCode = 0;
             this.cbVSpcFlag.LabelLeft = true;
             this.cbVSpcFlag.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.txtVSpcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpcusname.ControlLabel = "客户名称";
             this.txtVSpcusname.DisplayOnly = false;
-            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSpcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpcusname.ErroCode = 0;
             this.txtVSpcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpcusname.LabelWidth = 100;
@@ -463,7 +463,7 @@ namespace QUADEDOR.Sal
             this.dtcDCreatedate.ControlDataCol = "DCreatedate";
             this.dtcDCreatedate.ControlLabel = "零售日期";
             this.dtcDCreatedate.DisplayOnly = false;
-            this.dtcDCreatedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDCreatedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCreatedate.ErroCode = 0;
             this.dtcDCreatedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCreatedate.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.Sal
             this.dtcDCreatedate.Size = new System.Drawing.Size(232, 27);
             this.dtcDCreatedate.TabIndex = 10;
             this.dtcDCreatedate.TabStop = false;
-            this.dtcDCreatedate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCreatedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVInvoicecode
             // 
@@ -486,7 +486,7 @@ namespace QUADEDOR.Sal
             this.txtVInvoicecode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvoicecode.ControlLabel = "发票号";
             this.txtVInvoicecode.DisplayOnly = false;
-            this.txtVInvoicecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVInvoicecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInvoicecode.ErroCode = 0;
             this.txtVInvoicecode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInvoicecode.LabelWidth = 100;
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
             this.txtVProductcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductcode.ControlLabel = "产品代码";
             this.txtVProductcode.DisplayOnly = false;
-            this.txtVProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProductcode.ErroCode = 0;
             this.txtVProductcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductcode.LabelWidth = 100;
@@ -538,7 +538,7 @@ namespace QUADEDOR.Sal
             this.txtVSaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSaltype.ControlLabel = "公告车型";
             this.txtVSaltype.DisplayOnly = false;
-            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSaltype.ErroCode = 0;
             this.txtVSaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSaltype.LabelWidth = 100;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
             this.txtVEngineno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineno.ControlLabel = "发动机号";
             this.txtVEngineno.DisplayOnly = false;
-            this.txtVEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineno.ErroCode = 0;
             this.txtVEngineno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineno.LabelWidth = 100;
@@ -589,7 +589,7 @@ namespace QUADEDOR.Sal
             this.dtcDInvoicedate.ControlDataCol = "DInvoicedate";
             this.dtcDInvoicedate.ControlLabel = "发票零售日期";
             this.dtcDInvoicedate.DisplayOnly = false;
-            this.dtcDInvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDInvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDInvoicedate.ErroCode = 0;
             this.dtcDInvoicedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDInvoicedate.LabelWidth = 100;
@@ -603,7 +603,7 @@ namespace QUADEDOR.Sal
             this.dtcDInvoicedate.Size = new System.Drawing.Size(232, 27);
             this.dtcDInvoicedate.TabIndex = 15;
             this.dtcDInvoicedate.TabStop = false;
-            this.dtcDInvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDInvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PRC_0118
             // 

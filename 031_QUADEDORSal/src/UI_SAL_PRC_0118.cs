@@ -6,12 +6,12 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Attributes;
 using System.ServiceModel;
 
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.PriceREQBillSVCProxy;
 using T = QUADEDOR.Proxy.QueryTemplate;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal
 {
@@ -38,7 +38,7 @@ namespace QUADEDOR.Sal
             // Takes the login key for the pricing service from the base form. Both the query and
             // the save send it.
             this.loginKey = base.GetLoginKey<QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey>();
-            base.SelectedStyle = STStyle.Maintain;
+            base.SelectedStyle = STStyle.STSP;
 
             // "ID" is the primary key column the base maintain template uses for records on this
             // screen.
@@ -62,8 +62,8 @@ namespace QUADEDOR.Sal
             this.cobVSpclevel.BindingSource("SPCUSLEVEL");
             // Defaults the search range to the first day of the current month. The next line sets
             // the end of the range to the month's last day.
-            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDateOfMonth);;
-            this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDateOfMonth);
+            this.dtcDCONFIRMQS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);;
+            this.dtcDCONFIRMQE.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
 
             this.txtVVin.ControlKeyDown += new KeyEventHandler(txtVVin_ControlKeyDown);
             this.cbVSpcFlag.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(cbVSpcFlag_CheckedChanged);
@@ -105,11 +105,11 @@ namespace QUADEDOR.Sal
             // cannot be cleared from the screen. Unchecking restores it to editable.
             if (this.cbVSpcFlag.Checked)//表示大客户标识是1（是大客户）
             { 
-                this.cbVSpcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.cbVSpcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                this.cbVSpcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+                this.cbVSpcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
         #endregion
@@ -171,12 +171,12 @@ namespace QUADEDOR.Sal
                                 if (spcFlag == "1")
                                 {
                                     this.cbVSpcFlag.Checked = true;
-                                    this.cbVSpcFlag.EditMode = ControlEditMode.DisplayOnly;
+                                    this.cbVSpcFlag.EditMode = ControlEditMode.NoEdit;
                                 }
                                 else
                                 {
                                     this.cbVSpcFlag.Checked = false;
-                                    this.cbVSpcFlag.EditMode = ControlEditMode.Update;
+                                    this.cbVSpcFlag.EditMode = ControlEditMode.AnyEdit;
                                 }
                             }
                             //大客户等级
@@ -350,14 +350,14 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonSave
-                ,ToolButton.buttonAdd
-                ,ToolButton.buttonQuery
-                ,ToolButton.buttonOK
-                ,ToolButton.buttonCancel
-                ,ToolButton.buttonSearch
-                ,ToolButton.buttonExit
-                ,ToolButton.buttonValidate
+                ToolButton.Save
+                ,ToolButton.Add
+                ,ToolButton.Refresh
+                ,ToolButton.Ok
+                ,ToolButton.Cancel
+                ,ToolButton.Refresh
+                ,ToolButton.Close
+                ,ToolButton.Check
             
             
             };
@@ -374,10 +374,10 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
                 // Only Add and Save are handled here. Other buttons fall through with true.
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     retVal = this.DOAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     retVal = this.DOSave();
                     break;
 

@@ -13,16 +13,19 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.PartsDCEntityProxy;
-using QUADEDOR.Proxy.PartsOutboundSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
-using SOLRIFEN.UI.Global.LanguageResx;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Global.Expression;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.TemplateForms;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal
 {
@@ -74,11 +77,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-              ToolButton.buttonRetrieve,
-              ToolButton.buttonNew,
-              ToolButton.buttonDelete,
-              ToolButton.buttonUpdate,           
-              ToolButton.buttonExport
+              ToolButton.Refresh,
+              ToolButton.Add,
+              ToolButton.Delete,
+              ToolButton.Modify,           
+              ToolButton.ExportToExcel
             };
         }
 
@@ -135,7 +138,7 @@ namespace QUADEDOR.Sal
                 //检索按钮操作
                 #region 检索按钮操作
 
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     retrieveFlag = this.RetrieveData();
                     break;
 
@@ -556,7 +559,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商@";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.保持页面状态;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -572,7 +575,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 12;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.字母数字;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsArea
             // 
@@ -581,7 +584,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域@";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.保持页面状态;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -597,7 +600,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(369, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 11;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.字母数字;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VXM
             // 
@@ -609,7 +612,7 @@ namespace QUADEDOR.Sal
             this.VXM.DisplayOnly = false;
             this.VXM.DropWindowHeight = 200;
             this.VXM.DropWindowWidth = 200;
-            this.VXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.保持页面状态;
+            this.VXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VXM.ErroCode = 0;
             this.VXM.IsAssignDropWindowHeight = false;
             this.VXM.IsAssignDropWindowWidth = false;
@@ -622,7 +625,7 @@ namespace QUADEDOR.Sal
             this.VXM.Name = "VXM";
             this.VXM.Size = new System.Drawing.Size(234, 27);
             this.VXM.TabIndex = 13;
-            this.VXM.validType = SOLRIFEN.UI.UserControls.ValidType.字母数字;
+            this.VXM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYear
             // 
@@ -631,7 +634,7 @@ namespace QUADEDOR.Sal
             this.dtYear.ControlLabel = "查询年1";
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.保持页面状态;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYear.LabelWidth = 100;
@@ -644,7 +647,7 @@ namespace QUADEDOR.Sal
             this.dtYear.ShowUpDown = true;
             this.dtYear.Size = new System.Drawing.Size(232, 27);
             this.dtYear.TabIndex = 14;
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_QUE_0011_JQ
             // 

@@ -89,7 +89,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -101,7 +101,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOffice.TabIndex = 2;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NormalValid;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // saleOrganization
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.ControlDataCol = "vAreaText";
             this.saleOrganization.ControlLabel = "商务代表处1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -126,7 +126,7 @@ namespace QUADEDOR.Sal
             this.saleOrganization.Size = new System.Drawing.Size(369, 27);
             this.saleOrganization.SubordinateLength = 163;
             this.saleOrganization.TabIndex = 4;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.NormalValid;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealer
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal
             this.qsNDealer.Size = new System.Drawing.Size(369, 27);
             this.qsNDealer.SubordinateLength = 163;
             this.qsNDealer.TabIndex = 5;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NormalValid;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtbegin
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ControlDataCol = "dtbegin";
             this.dtbegin.ControlLabel = "起始日期1";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Sal
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(232, 27);
             this.dtbegin.TabIndex = 12;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
             this.dtend.ControlDataCol = "dtend";
             this.dtend.ControlLabel = "截止日期1";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 100;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(232, 27);
             this.dtend.TabIndex = 13;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsvProductcode
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal
             this.qsvProductcode.ControlDataCol = "vproductcode";
             this.qsvProductcode.ControlLabel = "产品代码1";
             this.qsvProductcode.DisplayOnly = false;
-            this.qsvProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsvProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvProductcode.ErroCode = 0;
             this.qsvProductcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvProductcode.IsShowError = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Sal
             this.qsvProductcode.Size = new System.Drawing.Size(369, 27);
             this.qsvProductcode.SubordinateLength = 163;
             this.qsvProductcode.TabIndex = 14;
-            this.qsvProductcode.validType = SOLRIFEN.UI.UserControls.ValidType.NormalValid;
+            this.qsvProductcode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSaleArea
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.ControlLabel = "销售域";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.Location = new System.Drawing.Point(0, 33);
@@ -240,7 +240,7 @@ namespace QUADEDOR.Sal
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobVSaleArea.TabIndex = 15;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NormalValid;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_voderno
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.Sal
             this.txt_voderno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_voderno.ControlLabel = "订单编号";
             this.txt_voderno.DisplayOnly = false;
-            this.txt_voderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_voderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_voderno.ErroCode = 0;
             this.txt_voderno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_voderno.LabelWidth = 100;

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 using  System.Collections.Generic;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Sal
 {
@@ -103,7 +104,7 @@ namespace QUADEDOR.Sal
             {
                 // The sum row style must be set before data is bound so RetrieveData's nqty sum
                 // has a row to show in.
-                dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Sum;
+                dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
                 dgvMaintain.SetDataSource("DO_UI_SAL_QUE_0012");
                 if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.XY标准)
                 {
@@ -139,8 +140,8 @@ namespace QUADEDOR.Sal
                                                       , "vProductText", "vproductcode");
             // The default range runs from the start of the current month to today, with both ends
             // truncated from the system date.
-            dtbegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
-            dtend.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
+            dtbegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            dtend.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
 
             args = new string[] { QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language };
 
@@ -179,9 +180,9 @@ namespace QUADEDOR.Sal
                 qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
                 // At office level the dealer is fixed to the user's own organization and cannot be
                 // changed.
-                qsNDealer.EditMode = ControlEditMode.Display;
+                qsNDealer.EditMode = ControlEditMode.NoEdit;
                 //商务代表处
-                saleOrganization.EditMode = ControlEditMode.Display;
+                saleOrganization.EditMode = ControlEditMode.NoEdit;
 
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
@@ -192,12 +193,12 @@ namespace QUADEDOR.Sal
                 if (this.personOrgDCforDealer != null)
                 {
                     this.cobNSaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    this.cobNSaleOffice.EditMode = ControlEditMode.Display;
+                    this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
 
                 //经销商代码
                 nDready = 0;
-                IsDealerError = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nDready);
+                IsDealerError = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nDready);
                 if (IsDealerError)
                 {
                     // The sales organization list is filtered by the selected sales office's
@@ -215,7 +216,7 @@ namespace QUADEDOR.Sal
                     // personOrgDCforDealer is read here without a null check, unlike the sales
                     // office binding above.
                     this.saleOrganization.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
-                    this.saleOrganization.EditMode = ControlEditMode.Display;
+                    this.saleOrganization.EditMode = ControlEditMode.NoEdit;
                 }
 
                 // Runs after the sales organization is set, since the dealer list is filtered by
@@ -260,8 +261,8 @@ namespace QUADEDOR.Sal
             bool IsDealerError;
 
             string cMaintainerId = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(); 
-            this.dtbegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
-            this.dtend.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
+            this.dtbegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtend.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
 
 
             //以【产品】为主，显示【产品代码】【产品名称】
@@ -293,9 +294,9 @@ namespace QUADEDOR.Sal
                 cobVSaleArea.BindingSource("102095", args, "VSaleAreaDesc", "VSaleArea", true);
                 //经销商代码
                 qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
-                qsNDealer.EditMode = ControlEditMode.Display;
+                qsNDealer.EditMode = ControlEditMode.NoEdit;
                 //商务代表处
-                saleOrganization.EditMode = ControlEditMode.Display;
+                saleOrganization.EditMode = ControlEditMode.NoEdit;
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
             {
@@ -303,12 +304,12 @@ namespace QUADEDOR.Sal
                 if (this.personOrgDCforDealer != null)
                 {
                     this.cobNSaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    this.cobNSaleOffice.EditMode = ControlEditMode.Display;
+                    this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
 
                 //经销商代码
                 nDready = 0;
-                IsDealerError = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nDready);
+                IsDealerError = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nDready);
                 if (IsDealerError)
                 {
                     this.saleOrganization.BindingSource("vtext"
@@ -322,7 +323,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     this.saleOrganization.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
-                    this.saleOrganization.EditMode = ControlEditMode.Display;
+                    this.saleOrganization.EditMode = ControlEditMode.NoEdit;
                 }
                 args = new string[] { QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language };
 
@@ -475,15 +476,15 @@ namespace QUADEDOR.Sal
             //维护页面中的按钮集合， 
             //所有在工具条上的按钮均可以放入			 
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-            ToolButton.New,
+            ToolButton.Add,
             ToolButton.Delete,
 
             ToolButton.Save,
             ToolButton.Cancel,
 
 			ToolButton.Refresh,
-			ToolButton.Exit,
-			ToolButton.ExportExcel
+			ToolButton.Close,
+			ToolButton.ExportToExcel
 			};
 
         }
@@ -502,7 +503,7 @@ namespace QUADEDOR.Sal
             SOLRIFEN.UI.Common.ToolButton btn = (SOLRIFEN.UI.Common.ToolButton)(itemIndex);
 
             //退出
-            if (btn == SOLRIFEN.UI.Common.ToolButton.Exit)
+            if (btn == SOLRIFEN.UI.Common.ToolButton.Close)
             {
                 this.Close();
             }
@@ -565,7 +566,7 @@ namespace QUADEDOR.Sal
 
                     //经销商代码
                     qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
-                    qsNDealer.EditMode = ControlEditMode.Display;
+                    qsNDealer.EditMode = ControlEditMode.NoEdit;
 
 
                 }
@@ -577,7 +578,7 @@ namespace QUADEDOR.Sal
 
                     //经销商代码
                     decimal nDready = 0;
-                    bool IsDealerError = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nDready);
+                    bool IsDealerError = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nDready);
                     if (IsDealerError)
                     {
                         this.saleOrganization.BindingSource("vtext"
@@ -659,7 +660,7 @@ namespace QUADEDOR.Sal
 
                     //经销商代码
                     qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
-                    qsNDealer.EditMode = ControlEditMode.Display;
+                    qsNDealer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
                 {
@@ -689,7 +690,7 @@ namespace QUADEDOR.Sal
 
                     //经销商代码
                     qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
-                    qsNDealer.EditMode = ControlEditMode.Display;
+                    qsNDealer.EditMode = ControlEditMode.NoEdit;
 
 
                 }

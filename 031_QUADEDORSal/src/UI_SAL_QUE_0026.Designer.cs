@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
             this.rbVType.ControlDataCol = "";
             this.rbVType.ControlLabel = "#";
             this.rbVType.DisplayOnly = false;
-            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVType.ErroCode = 0;
             this.rbVType.ItemLanguagecode1 = "";
             this.rbVType.ItemLanguagecode2 = "";
@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             this.cbShowTotal.ControlDataCol = "";
             this.cbShowTotal.ControlLabel = "#只显示合计";
             this.cbShowTotal.DisplayOnly = false;
-            this.cbShowTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbShowTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbShowTotal.ErroCode = 0;
             this.cbShowTotal.LabelLeft = true;
             this.cbShowTotal.LabelWidth = 80;

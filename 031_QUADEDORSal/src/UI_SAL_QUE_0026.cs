@@ -9,16 +9,15 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;   //控制项
 using SOLRIFEN.UI.UserControls.EventAndDelegate;   //控制项
 using SOLRIFEN.UI.UserControls.Grid; //GRID
-using SOLRIFEN.UI.UserControls.Grid.Enum;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.UserControls.GridColumns; //GRIDCOL
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.Report;
-using QUADEDOR.SAR.Report;
 using SOLRIFEN.UI.Common.TDS;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -176,9 +175,9 @@ namespace QUADEDOR.Sal
             // The default range runs from the first day of the current month to today, using the
             // system date.
             DateTime sDate = GlobalClass.GetSysDate();
-            DateTime sBeginDate = GlobalClass.TruncDateTime(sDate, DateTimeType.Month);
+            DateTime sBeginDate = GlobalClass.TruncDateTime(sDate, DateTimeType.MonthBegin);
             this.tdtDate.SetDefaultValue(sBeginDate, sDate);
-            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.Label;
+            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
         }
 
         /// <summary>
@@ -188,7 +187,7 @@ namespace QUADEDOR.Sal
         {
             ToolButton[] buttons = new ToolButton[]
             {
-                ToolButton.New, ToolButton.Delete, ToolButton.Print, ToolButton.Maintain,ToolButton.Save,ToolButton.Close
+                ToolButton.Add, ToolButton.Delete, ToolButton.Print, ToolButton.Maintain,ToolButton.Save,ToolButton.Close
             };
             CommonButtons = buttons;
         }
@@ -230,7 +229,7 @@ namespace QUADEDOR.Sal
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("11667");
                         result = false;
                         break;
-                    case QUADEDOR.Global.BusinessOrganization.Dealer:
+                    case QUADEDOR.Global.BusinessOrganization.CompanyDealer:
                         this.personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                         // If the lookup returns null, nOrgId keeps its previous value, which is 0
                         // unless it was set earlier.

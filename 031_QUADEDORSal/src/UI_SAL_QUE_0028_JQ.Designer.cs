@@ -85,7 +85,7 @@ namespace QUADEDOR.Sal
             this.cobVItem.ControlLabel = "任务类型";
             this.cobVItem.DisplayOnly = false;
             this.cobVItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVItem.ErroCode = 0;
             this.cobVItem.LabelWidth = 60;
             this.cobVItem.LanguageColumn = "";
@@ -97,7 +97,7 @@ namespace QUADEDOR.Sal
             this.cobVItem.SelectedIndex = -1;
             this.cobVItem.Size = new System.Drawing.Size(162, 27);
             this.cobVItem.TabIndex = 6;
-            this.cobVItem.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cobVItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDate
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.Sal
             this.dtcDate.ControlLabel = "查询年月";
             this.dtcDate.CustomFormat = "yyyy年MM月";
             this.dtcDate.DisplayOnly = false;
-            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDate.ErroCode = 0;
             this.dtcDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDate.LabelWidth = 60;
@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
             this.dtcDate.ShowUpDown = true;
             this.dtcDate.Size = new System.Drawing.Size(161, 27);
             this.dtcDate.TabIndex = 5;
-            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSalOffice
             // 
@@ -131,7 +131,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.ControlLabel = "销售总部";
             this.cobNSalOffice.DisplayOnly = false;
             this.cobNSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOffice.ErroCode = 0;
             this.cobNSalOffice.LabelWidth = 60;
             this.cobNSalOffice.LanguageColumn = "";
@@ -143,7 +143,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOffice.SelectedIndex = -1;
             this.cobNSalOffice.Size = new System.Drawing.Size(192, 27);
             this.cobNSalOffice.TabIndex = 14;
-            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSalOffice.Visible = false;
             // 
             // cobVCompany
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
             this.cobVCompany.ControlLabel = "公司";
             this.cobVCompany.DisplayOnly = false;
             this.cobVCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCompany.ErroCode = 0;
             this.cobVCompany.LabelWidth = 60;
             this.cobVCompany.LanguageColumn = "";
@@ -168,7 +168,7 @@ namespace QUADEDOR.Sal
             this.cobVCompany.SelectedIndex = -1;
             this.cobVCompany.Size = new System.Drawing.Size(192, 27);
             this.cobVCompany.TabIndex = 12;
-            this.cobVCompany.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cobVCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVCompany.Visible = false;
             // 
             // cobVSalArea
@@ -181,7 +181,7 @@ namespace QUADEDOR.Sal
             this.cobVSalArea.ControlLabel = "销售域";
             this.cobVSalArea.DisplayOnly = false;
             this.cobVSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSalArea.ErroCode = 0;
             this.cobVSalArea.LabelWidth = 60;
             this.cobVSalArea.LanguageColumn = "";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.cobVSalArea.SelectedIndex = -1;
             this.cobVSalArea.Size = new System.Drawing.Size(192, 27);
             this.cobVSalArea.TabIndex = 13;
-            this.cobVSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cobVSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVSalArea.Visible = false;
             // 
             // qsNDealerID
@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerID.ControlDataCol = "|";
             this.qsNDealerID.ControlLabel = "经销商";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.qsNDealerID.Size = new System.Drawing.Size(316, 27);
             this.qsNDealerID.SubordinateLength = 180;
             this.qsNDealerID.TabIndex = 16;
-            this.qsNDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.qsNDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOrgID
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.qsNOrgID.ControlDataCol = "|";
             this.qsNOrgID.ControlLabel = "大区";
             this.qsNOrgID.DisplayOnly = false;
-            this.qsNOrgID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNOrgID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgID.ErroCode = 0;
             this.qsNOrgID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgID.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
             this.qsNOrgID.Size = new System.Drawing.Size(306, 27);
             this.qsNOrgID.SubordinateLength = 180;
             this.qsNOrgID.TabIndex = 15;
-            this.qsNOrgID.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.qsNOrgID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_QUE_0028_JQ
             // 

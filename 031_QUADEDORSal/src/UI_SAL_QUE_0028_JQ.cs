@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Global.Context;
 using QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Sal
@@ -81,7 +80,7 @@ namespace QUADEDOR.Sal
             dt.Rows.Add(newDr1);
             this.cobVItem.BindingSource(dt, "DisplayName", "ValueName");
             //绑定条件
-            this.dtcDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateMonth);
+            this.dtcDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             BindingControl();
             BindingRegion();
             BindingDealer();
@@ -90,12 +89,12 @@ namespace QUADEDOR.Sal
             // Subscribed only after the initial binding, so setting the region during load does
             // not rebind the dealers a second time.
             this.qsNOrgID.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNOrgID_TextChanged);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.All;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
         }
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnOpen, ToolButton.btnSave, ToolButton.btnExcel, ToolButton.btnClose };
+            CommonButtons = new ToolButton[] { ToolButton.btnOpen, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
         } 
 
 
@@ -107,10 +106,10 @@ namespace QUADEDOR.Sal
         private void JudgeIdentity()
         {
             //取经销商公司
-            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer) ||
+            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer) ||
                 (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subsidiary))
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }

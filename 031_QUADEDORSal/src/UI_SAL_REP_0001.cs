@@ -19,6 +19,7 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Proxy.DealerSVCProxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using QUADEDOR.Proxy.SystemSvcProxy;
+    using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
     /// <summary>
     /// Sales report form. The constructor loads the login keys, decides the user's access level and
@@ -85,7 +86,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            ToolButton[] buttonArray1 = new ToolButton[] { ToolButton.buttonExport, ToolButton.buttonPrint, ToolButton.buttonPrintPreview, ToolButton.buttonExit };
+            ToolButton[] buttonArray1 = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.Close };
             base.CommonButtons = buttonArray1;
             string[][] textArray2 = new string[][] { new string[] { "AddGuest" } };
             base.SelfDefineButtons = textArray2;
@@ -109,7 +110,7 @@ namespace QUADEDOR.Sal
             DateTime time1 = GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month to the current system
             // time.
-            this.tdtDate.SetDefaultValue(GlobalClass.TruncDateTime(time1, DateTimeType.Month), time1);
+            this.tdtDate.SetDefaultValue(GlobalClass.TruncDateTime(time1, DateTimeType.MonthBegin), time1);
             this.dgvMaintain.SetDataSource("DO_UI_SAL_REP_0001");
             // Headers are set after SetDataSource here and again after each query, so every
             // binding is followed by SetMultiHeaders.
@@ -541,7 +542,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = ControlEditMode.Select;
+            this.qsDealer.EditMode = ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -557,13 +558,13 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new Size(0x171, 0x1b);
             this.qsDealer.SubordinateLength = 0xa3;
             this.qsDealer.TabIndex = 0x10;
-            this.qsDealer.validType = ValidType.String;
+            this.qsDealer.validType = ValidType.DefaultValidate;
             this.qsArea.CharacterCase = CharacterCasing.Upper;
             this.qsArea.ChildControlName = "none";
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = ControlEditMode.Select;
+            this.qsArea.EditMode = ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -579,7 +580,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new Size(0x153, 0x1b);
             this.qsArea.SubordinateLength = 0xa3;
             this.qsArea.TabIndex = 0xf;
-            this.qsArea.validType = ValidType.String;
+            this.qsArea.validType = ValidType.DefaultValidate;
             this.tdtDate.ControlLabel = "日期范围1";
             this.tdtDate.CustomFormat = "yyyy/MM/dd";
             this.tdtDate.DateBoxLength = 0xcb;
@@ -599,7 +600,7 @@ namespace QUADEDOR.Sal
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "销售车型1";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = ControlEditMode.Select;
+            this.qsSaleType.EditMode = ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -615,13 +616,13 @@ namespace QUADEDOR.Sal
             this.qsSaleType.Size = new Size(0x153, 0x1b);
             this.qsSaleType.SubordinateLength = 0xa3;
             this.qsSaleType.TabIndex = 0x12;
-            this.qsSaleType.validType = ValidType.String;
+            this.qsSaleType.validType = ValidType.DefaultValidate;
             this.qsProductCode.CharacterCase = CharacterCasing.Upper;
             this.qsProductCode.ChildControlName = "none";
             this.qsProductCode.ControlDataCol = "|";
             this.qsProductCode.ControlLabel = "产品代码1";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = ControlEditMode.Select;
+            this.qsProductCode.EditMode = ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -637,13 +638,13 @@ namespace QUADEDOR.Sal
             this.qsProductCode.Size = new Size(0x153, 0x1b);
             this.qsProductCode.SubordinateLength = 0xa3;
             this.qsProductCode.TabIndex = 0x12;
-            this.qsProductCode.validType = ValidType.String;
+            this.qsProductCode.validType = ValidType.DefaultValidate;
             this.qsColor.CharacterCase = CharacterCasing.Upper;
             this.qsColor.ChildControlName = "none";
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "车身颜色1";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = ControlEditMode.Select;
+            this.qsColor.EditMode = ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -659,13 +660,13 @@ namespace QUADEDOR.Sal
             this.qsColor.Size = new Size(0x153, 0x1b);
             this.qsColor.SubordinateLength = 0xa3;
             this.qsColor.TabIndex = 0x12;
-            this.qsColor.validType = ValidType.String;
+            this.qsColor.validType = ValidType.DefaultValidate;
             this.qsPdtseries.CharacterCase = CharacterCasing.Upper;
             this.qsPdtseries.ChildControlName = "none";
             this.qsPdtseries.ControlDataCol = "|";
             this.qsPdtseries.ControlLabel = "系列1";
             this.qsPdtseries.DisplayOnly = false;
-            this.qsPdtseries.EditMode = ControlEditMode.Select;
+            this.qsPdtseries.EditMode = ControlEditMode.AnyEdit;
             this.qsPdtseries.ErroCode = 0;
             this.qsPdtseries.ImeMode = ImeMode.Disable;
             this.qsPdtseries.IsShowError = true;
@@ -681,7 +682,7 @@ namespace QUADEDOR.Sal
             this.qsPdtseries.Size = new Size(0x153, 0x1b);
             this.qsPdtseries.SubordinateLength = 0xa3;
             this.qsPdtseries.TabIndex = 0x12;
-            this.qsPdtseries.validType = ValidType.String;
+            this.qsPdtseries.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x318, 0x23d);

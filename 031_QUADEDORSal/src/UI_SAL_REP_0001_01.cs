@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TaxTool;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SAL;
 
 namespace QUADEDOR.Sal
 {
@@ -54,7 +53,7 @@ namespace QUADEDOR.Sal
             loginKey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
 
             this.HasRetrievePanel = false;
-            FormSize = FormMeasure.Tall;
+            FormSize = FormMeasure.Other;
 
             this.Text = LabelText.GetFormLayoutControlText("UI_SAL_REP_0001_01");
             // The query runs on Shown rather than in the constructor, so the window is visible
@@ -67,7 +66,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Browse,ToolButton.Print,ToolButton.Execute,ToolButton.Exit};
+            CommonButtons = new ToolButton[]{ToolButton.Browse,ToolButton.Print,ToolButton.Execute,ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int btnIndex)

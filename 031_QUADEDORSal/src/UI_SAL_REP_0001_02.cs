@@ -178,7 +178,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.ControlDataCol = "|";
             this.qsDealerQ.ControlLabel = "经销商1";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ControlLabel = "日期1";
             this.dtDate.CustomFormat = "yyyy/MM/dd";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 70;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Sal
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(202, 27);
             this.dtDate.TabIndex = 0;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NDEALERID|VDEALERNAME|VDEALER";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -250,7 +250,7 @@ namespace QUADEDOR.Sal
             this.numN1.ControlLabel = "集客数量1";
             this.numN1.DecimalPlaces = 0;
             this.numN1.DisplayOnly = false;
-            this.numN1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numN1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN1.ErroCode = 0;
             this.numN1.LabelWidth = 70;
             this.numN1.LanguageColumn = "N1";
@@ -264,7 +264,7 @@ namespace QUADEDOR.Sal
             this.numN1.TabIndex = 21;
             this.numN1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN1.ThousandSeparator = false;
-            this.numN1.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numN1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN2
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.Sal
             this.numN2.ControlLabel = "线上1";
             this.numN2.DecimalPlaces = 0;
             this.numN2.DisplayOnly = false;
-            this.numN2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numN2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN2.ErroCode = 0;
             this.numN2.LabelWidth = 70;
             this.numN2.LanguageColumn = "N2";
@@ -287,7 +287,7 @@ namespace QUADEDOR.Sal
             this.numN2.TabIndex = 21;
             this.numN2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN2.ThousandSeparator = false;
-            this.numN2.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numN2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN4
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
             this.numN4.ControlLabel = "试驾数量1";
             this.numN4.DecimalPlaces = 0;
             this.numN4.DisplayOnly = false;
-            this.numN4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numN4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN4.ErroCode = 0;
             this.numN4.LabelWidth = 70;
             this.numN4.LanguageColumn = "N4";
@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
             this.numN4.TabIndex = 21;
             this.numN4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN4.ThousandSeparator = false;
-            this.numN4.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numN4.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN5
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.Sal
             this.numN5.ControlLabel = "战败数量1";
             this.numN5.DecimalPlaces = 0;
             this.numN5.DisplayOnly = false;
-            this.numN5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numN5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN5.ErroCode = 0;
             this.numN5.LabelWidth = 70;
             this.numN5.LanguageColumn = "N5";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Sal
             this.numN5.TabIndex = 21;
             this.numN5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN5.ThousandSeparator = false;
-            this.numN5.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numN5.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN3
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.Sal
             this.numN3.ControlLabel = "线下1";
             this.numN3.DecimalPlaces = 0;
             this.numN3.DisplayOnly = false;
-            this.numN3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numN3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN3.ErroCode = 0;
             this.numN3.LabelWidth = 70;
             this.numN3.LanguageColumn = "N3";
@@ -356,7 +356,7 @@ namespace QUADEDOR.Sal
             this.numN3.TabIndex = 22;
             this.numN3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN3.ThousandSeparator = false;
-            this.numN3.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numN3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_REP_0001_02
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.Sal
             systLogin = GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
 
             //设置表单布局
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SPL;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             //设置主键
             PrimaryKey = "Id";
@@ -447,11 +447,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //主界面显示按钮
-            CommonButtons = new ToolButton[] {ToolButton.Create,
+            CommonButtons = new ToolButton[] {ToolButton.Add,
                                               ToolButton.Delete,
                                               
                                               ToolButton.Save,
-                                              ToolButton.Export,
+                                              ToolButton.ExportToExcel,
 
                                               ToolButton.Pagination,
                                               ToolButton.FormatSetting,
@@ -471,7 +471,7 @@ namespace QUADEDOR.Sal
 
             switch (btnIndex)
             {
-                case (int)ToolButton.Create:
+                case (int)ToolButton.Add:
                     DoAdd();
                     break;
 
@@ -498,7 +498,7 @@ namespace QUADEDOR.Sal
             DateTime dtSysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month to today, both taken
             // from the system date rather than the local clock.
-            tdtDate.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSysDate, DateTimeType.DateOfMonthFirst), dtSysDate);
+            tdtDate.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSysDate, DateTimeType.MonthBegin), dtSysDate);
             // The grid is bound to an empty list so its columns and layout appear before the first
             // query.
             dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.JiGuest>(

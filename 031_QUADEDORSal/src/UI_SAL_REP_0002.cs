@@ -19,6 +19,11 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.SVCCommon;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.Sal
 {
@@ -120,7 +125,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -136,7 +141,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(339, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 6;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtMonth
             // 
@@ -145,7 +150,7 @@ namespace QUADEDOR.Sal
             this.dtMonth.ControlLabel = "计划年月1";
             this.dtMonth.CustomFormat = "yyyyMM";
             this.dtMonth.DisplayOnly = false;
-            this.dtMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtMonth.ErroCode = 0;
             this.dtMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtMonth.LabelWidth = 70;
@@ -159,7 +164,7 @@ namespace QUADEDOR.Sal
             this.dtMonth.Size = new System.Drawing.Size(150, 27);
             this.dtMonth.TabIndex = 1;
             this.dtMonth.TabStop = false;
-            this.dtMonth.validType = SOLRIFEN.UI.UserControls.ValidType.YearMonth;
+            this.dtMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numPlanWeek
             // 
@@ -168,7 +173,7 @@ namespace QUADEDOR.Sal
             this.numPlanWeek.ControlLabel = "计划周1";
             this.numPlanWeek.DecimalPlaces = 0;
             this.numPlanWeek.DisplayOnly = false;
-            this.numPlanWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numPlanWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPlanWeek.ErroCode = 0;
             this.numPlanWeek.Increment = new decimal(new int[] {
             0,
@@ -195,7 +200,7 @@ namespace QUADEDOR.Sal
             this.numPlanWeek.TabIndex = 2;
             this.numPlanWeek.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPlanWeek.ThousandSeparator = false;
-            this.numPlanWeek.validType = SOLRIFEN.UI.UserControls.ValidType.InRange;
+            this.numPlanWeek.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkDisplayDealer
             // 
@@ -203,7 +208,7 @@ namespace QUADEDOR.Sal
             this.chkDisplayDealer.ControlDataCol = "";
             this.chkDisplayDealer.ControlLabel = "是否显示经销商1";
             this.chkDisplayDealer.DisplayOnly = false;
-            this.chkDisplayDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkDisplayDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDisplayDealer.ErroCode = 0;
             this.chkDisplayDealer.LabelLeft = true;
             this.chkDisplayDealer.LabelWidth = 100;
@@ -214,7 +219,7 @@ namespace QUADEDOR.Sal
             this.chkDisplayDealer.Name = "chkDisplayDealer";
             this.chkDisplayDealer.Size = new System.Drawing.Size(120, 27);
             this.chkDisplayDealer.TabIndex = 3;
-            this.chkDisplayDealer.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.chkDisplayDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbcSaleArea
             // 
@@ -226,7 +231,7 @@ namespace QUADEDOR.Sal
             this.cbcSaleArea.ControlLabel = "销售域1";
             this.cbcSaleArea.DisplayOnly = false;
             this.cbcSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcSaleArea.ErroCode = 0;
             this.cbcSaleArea.LabelWidth = 70;
             this.cbcSaleArea.LanguageColumn = "SALAREA";
@@ -238,7 +243,7 @@ namespace QUADEDOR.Sal
             this.cbcSaleArea.SelectedIndex = -1;
             this.cbcSaleArea.Size = new System.Drawing.Size(177, 27);
             this.cbcSaleArea.TabIndex = 7;
-            this.cbcSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.cbcSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SAL_REP_0002
             // 
@@ -321,10 +326,10 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.SEARCH,
+                ToolButton.Refresh,
                 ToolButton.EXCEPTION,
-                ToolButton.IMPORTEXEL,
-                ToolButton.SAVE
+                ToolButton.Import,
+                ToolButton.Save
             };
              SelfDefineButtons = new string[][]
             {
@@ -360,7 +365,7 @@ namespace QUADEDOR.Sal
             DateTime dtSYSDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The month defaults to the first of the current server month, using server time
             // rather than the client clock.
-            dtMonth.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSYSDate, DateTimeType.Month); 
+            dtMonth.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSYSDate, DateTimeType.MonthBegin); 
 
             // An empty layout is bound so the headers appear before the first query.
             this.dgvMaintain.SetDataSource("DO_UI_SAL_REP_0002");
@@ -539,7 +544,7 @@ namespace QUADEDOR.Sal
             // id. Users with no organisation pass "0". For any other organisation type the combo
             // stays unbound.
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
 
                 // The "B00" relation is used for sales offices and "B10" for dealers. Its NOrgID

@@ -95,7 +95,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            ToolButton[] buttonArray1 = new ToolButton[] { ToolButton.Create, ToolButton.Print, ToolButton.Export, ToolButton.Exit };
+            ToolButton[] buttonArray1 = new ToolButton[] { ToolButton.Add, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
             base.CommonButtons = buttonArray1;
         }
 
@@ -198,7 +198,7 @@ namespace QUADEDOR.Sal
             // The default range runs from the start of the current year to today, using the date
             // from GlobalClass rather than the local clock; for example, a date of 15 March gives
             // 1 January to 15 March.
-            this.tdtDate.SetDefaultValue(GlobalClass.TruncDateTime(sysDate, DateTimeType.Year), sysDate);
+            this.tdtDate.SetDefaultValue(GlobalClass.TruncDateTime(sysDate, DateTimeType.YearBegin), sysDate);
             // The grid is bound with no data only to lay out columns and headers; no query runs
             // until Retrieve is clicked.
             this.dgvMaintain.SetDataSource("DO_UI_SAL_REP_0003");

@@ -4,7 +4,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.WinFormsUI.Singleton;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +11,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.RequisitionSVC;
-using SOLRIFEN.UI.TaxTool.InstopTaxTool;
 using LoginKey = QUADEDOR.Proxy.RequisitionSVC.LoginKey;
 
 namespace QUADEDOR.Sal
@@ -141,7 +139,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton index = (ToolButton)itemIndex;
-            if (index == ToolButton.Retrieve)
+            if (index == ToolButton.Refresh)
             {
                 Search(true);
                 if (dgvMaster.CurrentRow != null)
@@ -271,7 +269,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[5]
-                {  ToolButton.Retrieve ,ToolButton.Remove,ToolButton.ImportXLS,ToolButton.ExportXLS,ToolButton.Help};
+                {  ToolButton.Refresh ,ToolButton.Remove,ToolButton.Import,ToolButton.ExportToExcel,ToolButton.Help};
 
             SelfDefineButtons = new string[5][]
                 {
@@ -581,7 +579,7 @@ namespace QUADEDOR.Sal
 
             //判断是否在编辑模式下
             // 主表与从表状态不相等则询问是否继续
-            if (CurrentRowState != ContainerState.Default || SlaveryRowState != ContainerState.Default)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == DialogResult.No)
@@ -786,7 +784,7 @@ namespace QUADEDOR.Sal
             this.cbc_state.ControlLabel = "VFinishState";
             this.cbc_state.DisplayOnly = false;
             this.cbc_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_state.ErroCode = 0;
             this.cbc_state.LabelWidth = 100;
             this.cbc_state.LanguageColumn = "VFinishState";
@@ -807,7 +805,7 @@ namespace QUADEDOR.Sal
             this.tbc_reqNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_reqNo.ControlLabel = "VReqNO";
             this.tbc_reqNo.DisplayOnly = false;
-            this.tbc_reqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_reqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_reqNo.ErroCode = 0;
             this.tbc_reqNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_reqNo.LabelWidth = 100;
@@ -832,7 +830,7 @@ namespace QUADEDOR.Sal
             this.tbReqNo_M.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbReqNo_M.ControlLabel = "VReqNO";
             this.tbReqNo_M.DisplayOnly = false;
-            this.tbReqNo_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbReqNo_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbReqNo_M.Enabled = false;
             this.tbReqNo_M.ErroCode = 0;
             this.tbReqNo_M.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -861,7 +859,7 @@ namespace QUADEDOR.Sal
             this.cbMoveType.ControlLabel = "VMoveType";
             this.cbMoveType.DisplayOnly = false;
             this.cbMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbMoveType.Enabled = false;
             this.cbMoveType.ErroCode = 0;
             this.cbMoveType.LabelWidth = 100;
@@ -887,7 +885,7 @@ namespace QUADEDOR.Sal
             this.cbFinishState_M.ControlLabel = "VFinishState";
             this.cbFinishState_M.DisplayOnly = false;
             this.cbFinishState_M.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbFinishState_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbFinishState_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFinishState_M.Enabled = false;
             this.cbFinishState_M.ErroCode = 0;
             this.cbFinishState_M.LabelWidth = 100;
@@ -909,7 +907,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
             this.qsDealer.ControlLabel = "NDealerId";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.Enabled = false;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -938,7 +936,7 @@ namespace QUADEDOR.Sal
             this.cbSaleArea.ControlLabel = "VSaleArea";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.Enabled = false;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
@@ -960,7 +958,7 @@ namespace QUADEDOR.Sal
             this.tbReceiveAddR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbReceiveAddR.ControlLabel = "VReceiveAddr";
             this.tbReceiveAddR.DisplayOnly = false;
-            this.tbReceiveAddR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbReceiveAddR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbReceiveAddR.Enabled = false;
             this.tbReceiveAddR.ErroCode = 0;
             this.tbReceiveAddR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -986,7 +984,7 @@ namespace QUADEDOR.Sal
             this.qsWH.ControlDataCol = "NWHID|VWHName|VWHCode";
             this.qsWH.ControlLabel = "NWHID";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.Enabled = false;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1012,7 +1010,7 @@ namespace QUADEDOR.Sal
             this.tbLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbLinkMan.ControlLabel = "VLinkMan";
             this.tbLinkMan.DisplayOnly = false;
-            this.tbLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbLinkMan.Enabled = false;
             this.tbLinkMan.ErroCode = 0;
             this.tbLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1038,7 +1036,7 @@ namespace QUADEDOR.Sal
             this.tbTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbTel.ControlLabel = "VTel";
             this.tbTel.DisplayOnly = false;
-            this.tbTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbTel.Enabled = false;
             this.tbTel.ErroCode = 0;
             this.tbTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1064,7 +1062,7 @@ namespace QUADEDOR.Sal
             this.tbReceiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbReceiver.ControlLabel = "VReceiver";
             this.tbReceiver.DisplayOnly = false;
-            this.tbReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbReceiver.Enabled = false;
             this.tbReceiver.ErroCode = 0;
             this.tbReceiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1090,7 +1088,7 @@ namespace QUADEDOR.Sal
             this.tbCert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCert.ControlLabel = "VCert";
             this.tbCert.DisplayOnly = false;
-            this.tbCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCert.Enabled = false;
             this.tbCert.ErroCode = 0;
             this.tbCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1116,7 +1114,7 @@ namespace QUADEDOR.Sal
             this.tbCertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCertNO.ControlLabel = "VCertNO";
             this.tbCertNO.DisplayOnly = false;
-            this.tbCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCertNO.Enabled = false;
             this.tbCertNO.ErroCode = 0;
             this.tbCertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1145,7 +1143,7 @@ namespace QUADEDOR.Sal
             this.cbCombinType.ControlLabel = "VCombinType";
             this.cbCombinType.DisplayOnly = false;
             this.cbCombinType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbCombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbCombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCombinType.Enabled = false;
             this.cbCombinType.ErroCode = 0;
             this.cbCombinType.LabelWidth = 100;
@@ -1170,7 +1168,7 @@ namespace QUADEDOR.Sal
             this.cbPickUpType.ControlLabel = "VPickUpType";
             this.cbPickUpType.DisplayOnly = false;
             this.cbPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbPickUpType.Enabled = false;
             this.cbPickUpType.ErroCode = 0;
             this.cbPickUpType.LabelWidth = 100;
@@ -1195,7 +1193,7 @@ namespace QUADEDOR.Sal
             this.cbTransitType.ControlLabel = "VTransitType";
             this.cbTransitType.DisplayOnly = false;
             this.cbTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTransitType.Enabled = false;
             this.cbTransitType.ErroCode = 0;
             this.cbTransitType.LabelWidth = 100;
@@ -1216,7 +1214,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.ControlDataCol = "DOperateTime";
             this.dtOperatorDate.ControlLabel = "DOperateTime";
             this.dtOperatorDate.DisplayOnly = false;
-            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtOperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperatorDate.Enabled = false;
             this.dtOperatorDate.ErroCode = 0;
             this.dtOperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1232,7 +1230,7 @@ namespace QUADEDOR.Sal
             this.dtOperatorDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperatorDate.TabIndex = 109;
             this.dtOperatorDate.TabStop = false;
-            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbRemark
             // 
@@ -1241,7 +1239,7 @@ namespace QUADEDOR.Sal
             this.tbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbRemark.ControlLabel = "VRemark";
             this.tbRemark.DisplayOnly = false;
-            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbRemark.Enabled = false;
             this.tbRemark.ErroCode = 0;
             this.tbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1267,7 +1265,7 @@ namespace QUADEDOR.Sal
             this.tbID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbID.ControlLabel = "ID";
             this.tbID.DisplayOnly = false;
-            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbID.Enabled = false;
             this.tbID.ErroCode = 0;
             this.tbID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1294,7 +1292,7 @@ namespace QUADEDOR.Sal
             this.tbCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCompanyID.ControlLabel = "NCompanyId";
             this.tbCompanyID.DisplayOnly = false;
-            this.tbCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCompanyID.Enabled = false;
             this.tbCompanyID.ErroCode = 0;
             this.tbCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1321,7 +1319,7 @@ namespace QUADEDOR.Sal
             this.tbc_VRelatingCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VRelatingCode.ControlLabel = "VRelatingCode";
             this.tbc_VRelatingCode.DisplayOnly = false;
-            this.tbc_VRelatingCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_VRelatingCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VRelatingCode.Enabled = false;
             this.tbc_VRelatingCode.ErroCode = 0;
             this.tbc_VRelatingCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1347,7 +1345,7 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Mobile.ControlLabel = "VMobil";
             this.tbc_Mobile.DisplayOnly = false;
-            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Mobile.Enabled = false;
             this.tbc_Mobile.ErroCode = 0;
             this.tbc_Mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1376,7 +1374,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "VCurType";
             this.cbc_CurType.DisplayOnly = false;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CurType.Enabled = false;
             this.cbc_CurType.ErroCode = 0;
             this.cbc_CurType.LabelWidth = 100;
@@ -1399,7 +1397,7 @@ namespace QUADEDOR.Sal
             this.tbc_OperatorCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_OperatorCode.ControlLabel = "VOperatorCode";
             this.tbc_OperatorCode.DisplayOnly = false;
-            this.tbc_OperatorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tbc_OperatorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_OperatorCode.Enabled = false;
             this.tbc_OperatorCode.ErroCode = 0;
             this.tbc_OperatorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1429,7 +1427,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType1.ControlLabel = "";
             this.cbc_MoveType1.DisplayOnly = false;
             this.cbc_MoveType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_MoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_MoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_MoveType1.ErroCode = 0;
             this.cbc_MoveType1.LabelWidth = 100;
             this.cbc_MoveType1.LanguageColumn = "";

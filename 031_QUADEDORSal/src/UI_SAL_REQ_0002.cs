@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.ProductVarietySVC;
 using QUADEDOR.Proxy.RequisitionSVC;
 using QUADEDOR.Proxy.AppropriationRequisitionSVCProxy;
 using SOLRIFEN.UI.Global;

@@ -65,14 +65,14 @@ namespace QUADEDOR.Sal
             this.dgvMaster.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaster.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvMaster.ExportInformation = null;
-            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataGrid;
+            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaster.Location = new System.Drawing.Point(0, 0);
             this.dgvMaster.MultiSelect = false;
             this.dgvMaster.Name = "dgvMaster";
             this.dgvMaster.PrintInfo = null;
             this.dgvMaster.RowTemplate.Height = 23;
             this.dgvMaster.Size = new System.Drawing.Size(792, 548);
-            this.dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DataGrid;
+            this.dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaster.TabIndex = 0;
             // 
             // UI_SAL_REQ_0003
@@ -123,7 +123,7 @@ namespace QUADEDOR.Sal
         #region ToolBar
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UnCheckAll, ToolButton.Cancel };
+            base.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Cancel };
             base.SelfDefineButtons = new string[][] { new string[] { "Sure" } };
         }
         #endregion
@@ -327,7 +327,7 @@ namespace QUADEDOR.Sal
                     }
                     palLayout.Focus();
                     break;
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     for (int i = 0; i < dgvMaster.Rows.Count; i++)
                     {
 

@@ -6,9 +6,7 @@ using QUADEDOR;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.I;
-using DMS.SVCCommon;
 using QUADEDOR.SYS03;
-using QUADEDOR.MDA;
 using SOLRIFEN.UI.Common;
 using System.Data.OleDb;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -265,7 +263,7 @@ namespace QUADEDOR.Sal
             this.cbc_state.ControlLabel = "";
             this.cbc_state.DisplayOnly = false;
             this.cbc_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_state.ErroCode = 0;
             this.cbc_state.LabelWidth = 100;
             this.cbc_state.LanguageColumn = "VFinishState";
@@ -277,7 +275,7 @@ namespace QUADEDOR.Sal
             this.cbc_state.SelectedIndex = -1;
             this.cbc_state.Size = new System.Drawing.Size(232, 27);
             this.cbc_state.TabIndex = 1;
-            this.cbc_state.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_state.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //tbc_reqNo
             // 
@@ -286,7 +284,7 @@ namespace QUADEDOR.Sal
             this.tbc_reqNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_reqNo.ControlLabel = "";
             this.tbc_reqNo.DisplayOnly = false;
-            this.tbc_reqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_reqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_reqNo.ErroCode = 0;
             this.tbc_reqNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_reqNo.LabelWidth = 100;
@@ -311,7 +309,7 @@ namespace QUADEDOR.Sal
             this.tbc_Remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Remark.ControlLabel = "VRemark";
             this.tbc_Remark.DisplayOnly = false;
-            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_Remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Remark.ErroCode = 0;
             this.tbc_Remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Remark.LabelWidth = 100;
@@ -337,7 +335,7 @@ namespace QUADEDOR.Sal
             this.tbc_OperatorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_OperatorID.ControlLabel = "NOperator";
             this.tbc_OperatorID.DisplayOnly = false;
-            this.tbc_OperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.tbc_OperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_OperatorID.ErroCode = 0;
             this.tbc_OperatorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_OperatorID.LabelWidth = 100;
@@ -368,7 +366,7 @@ namespace QUADEDOR.Sal
             this.cbc_TransitType.ControlLabel = "VTransitType";
             this.cbc_TransitType.DisplayOnly = false;
             this.cbc_TransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_TransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_TransitType.ErroCode = 0;
             this.cbc_TransitType.LabelWidth = 100;
             this.cbc_TransitType.LanguageColumn = "VTransitType";
@@ -381,7 +379,7 @@ namespace QUADEDOR.Sal
             this.cbc_TransitType.Size = new System.Drawing.Size(245, 27);
             this.cbc_TransitType.TabIndex = 130;
             this.cbc_TransitType.Tag = "True";
-            this.cbc_TransitType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_TransitType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //cbc_PickUpType
             // 
@@ -393,7 +391,7 @@ namespace QUADEDOR.Sal
             this.cbc_PickUpType.ControlLabel = "VPickUpType";
             this.cbc_PickUpType.DisplayOnly = false;
             this.cbc_PickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_PickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_PickUpType.ErroCode = 0;
             this.cbc_PickUpType.LabelWidth = 100;
             this.cbc_PickUpType.LanguageColumn = "VPickUpType";
@@ -406,7 +404,7 @@ namespace QUADEDOR.Sal
             this.cbc_PickUpType.Size = new System.Drawing.Size(232, 27);
             this.cbc_PickUpType.TabIndex = 129;
             this.cbc_PickUpType.Tag = "True";
-            this.cbc_PickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_PickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_PickUpType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cbc_PickUpType_ComboxSelectChange);
             // 
             //cbc_CombinType
@@ -419,7 +417,7 @@ namespace QUADEDOR.Sal
             this.cbc_CombinType.ControlLabel = "VCombinType";
             this.cbc_CombinType.DisplayOnly = false;
             this.cbc_CombinType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_CombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_CombinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CombinType.Enabled = false;
             this.cbc_CombinType.ErroCode = 0;
             this.cbc_CombinType.LabelWidth = 100;
@@ -433,7 +431,7 @@ namespace QUADEDOR.Sal
             this.cbc_CombinType.Size = new System.Drawing.Size(235, 27);
             this.cbc_CombinType.TabIndex = 128;
             this.cbc_CombinType.Tag = "True";
-            this.cbc_CombinType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_CombinType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //tbc_Receiver
             // 
@@ -442,7 +440,7 @@ namespace QUADEDOR.Sal
             this.tbc_Receiver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Receiver.ControlLabel = "VReceiver";
             this.tbc_Receiver.DisplayOnly = false;
-            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_Receiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Receiver.ErroCode = 0;
             this.tbc_Receiver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Receiver.LabelWidth = 100;
@@ -468,7 +466,7 @@ namespace QUADEDOR.Sal
             this.qs_WH.ControlDataCol = "NWHID|VWHName|VWHCode";
             this.qs_WH.ControlLabel = "NWHID";
             this.qs_WH.DisplayOnly = false;
-            this.qs_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.qs_WH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_WH.ErroCode = 0;
             this.qs_WH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_WH.IsShowError = true;
@@ -485,7 +483,7 @@ namespace QUADEDOR.Sal
             this.qs_WH.SubordinateLength = 263;
             this.qs_WH.TabIndex = 120;
             this.qs_WH.Tag = "True";
-            this.qs_WH.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qs_WH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_WH.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_WH_UserAfterDoubleClick);
             // 
             //tbc_ReceiveAddR
@@ -495,7 +493,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReceiveAddR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ReceiveAddR.ControlLabel = "VReceiveAddr";
             this.tbc_ReceiveAddR.DisplayOnly = false;
-            this.tbc_ReceiveAddR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_ReceiveAddR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ReceiveAddR.ErroCode = 0;
             this.tbc_ReceiveAddR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ReceiveAddR.LabelWidth = 100;
@@ -524,7 +522,7 @@ namespace QUADEDOR.Sal
             this.cbc_SaleArea.ControlLabel = "VSaleArea";
             this.cbc_SaleArea.DisplayOnly = false;
             this.cbc_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_SaleArea.ErroCode = 0;
             this.cbc_SaleArea.LabelWidth = 100;
             this.cbc_SaleArea.LanguageColumn = "VSaleArea";
@@ -537,7 +535,7 @@ namespace QUADEDOR.Sal
             this.cbc_SaleArea.Size = new System.Drawing.Size(235, 27);
             this.cbc_SaleArea.TabIndex = 0;
             this.cbc_SaleArea.Tag = "True";
-            this.cbc_SaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_SaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //qs_Dealer
             // 
@@ -546,7 +544,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
             this.qs_Dealer.ControlLabel = "到货单位";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -563,7 +561,7 @@ namespace QUADEDOR.Sal
             this.qs_Dealer.SubordinateLength = 263;
             this.qs_Dealer.TabIndex = 118;
             this.qs_Dealer.Tag = "True";
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_Dealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_Dealer_UserAfterDoubleClick);
             // 
             //cbc_BillState
@@ -576,7 +574,7 @@ namespace QUADEDOR.Sal
             this.cbc_BillState.ControlLabel = "VFinishState";
             this.cbc_BillState.DisplayOnly = false;
             this.cbc_BillState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_BillState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_BillState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_BillState.Enabled = false;
             this.cbc_BillState.ErroCode = 0;
             this.cbc_BillState.LabelWidth = 100;
@@ -590,7 +588,7 @@ namespace QUADEDOR.Sal
             this.cbc_BillState.Size = new System.Drawing.Size(235, 27);
             this.cbc_BillState.TabIndex = 150;
             this.cbc_BillState.Tag = "True";
-            this.cbc_BillState.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_BillState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //cbc_MoveType
             // 
@@ -602,7 +600,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType.ControlLabel = "VMoveType";
             this.cbc_MoveType.DisplayOnly = false;
             this.cbc_MoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_MoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_MoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_MoveType.Enabled = false;
             this.cbc_MoveType.ErroCode = 0;
             this.cbc_MoveType.LabelWidth = 100;
@@ -616,7 +614,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType.Size = new System.Drawing.Size(203, 27);
             this.cbc_MoveType.TabIndex = 116;
             this.cbc_MoveType.Tag = "True";
-            this.cbc_MoveType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_MoveType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_MoveType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbc_MoveType_ComboxSelectChange);
             // 
             //tbc_ReqNo1
@@ -626,7 +624,7 @@ namespace QUADEDOR.Sal
             this.tbc_ReqNo1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_ReqNo1.ControlLabel = "VReqNO";
             this.tbc_ReqNo1.DisplayOnly = false;
-            this.tbc_ReqNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.tbc_ReqNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_ReqNo1.Enabled = false;
             this.tbc_ReqNo1.ErroCode = 0;
             this.tbc_ReqNo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -654,7 +652,7 @@ namespace QUADEDOR.Sal
             this.tbc_LinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_LinkMan.ControlLabel = "VLinkMan";
             this.tbc_LinkMan.DisplayOnly = false;
-            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_LinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_LinkMan.ErroCode = 0;
             this.tbc_LinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_LinkMan.LabelWidth = 100;
@@ -680,7 +678,7 @@ namespace QUADEDOR.Sal
             this.tbc_Tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Tel.ControlLabel = "VTel";
             this.tbc_Tel.DisplayOnly = false;
-            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_Tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Tel.ErroCode = 0;
             this.tbc_Tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Tel.LabelWidth = 100;
@@ -706,7 +704,7 @@ namespace QUADEDOR.Sal
             this.tbc_Cert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Cert.ControlLabel = "VCert";
             this.tbc_Cert.DisplayOnly = false;
-            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_Cert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Cert.ErroCode = 0;
             this.tbc_Cert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Cert.LabelWidth = 100;
@@ -732,7 +730,7 @@ namespace QUADEDOR.Sal
             this.tbc_CertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CertNO.ControlLabel = "VCertNO";
             this.tbc_CertNO.DisplayOnly = false;
-            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_CertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CertNO.ErroCode = 0;
             this.tbc_CertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CertNO.LabelWidth = 100;
@@ -757,7 +755,7 @@ namespace QUADEDOR.Sal
             this.dt_OperatorDate.ControlDataCol = "DOperateTime";
             this.dt_OperatorDate.ControlLabel = "DOperateTime";
             this.dt_OperatorDate.DisplayOnly = false;
-            this.dt_OperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.dt_OperatorDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_OperatorDate.Enabled = false;
             this.dt_OperatorDate.ErroCode = 0;
             this.dt_OperatorDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -774,7 +772,7 @@ namespace QUADEDOR.Sal
             this.dt_OperatorDate.TabIndex = 133;
             this.dt_OperatorDate.TabStop = false;
             this.dt_OperatorDate.Tag = "True";
-            this.dt_OperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_OperatorDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             //tbc_ID
             // 
@@ -783,7 +781,7 @@ namespace QUADEDOR.Sal
             this.tbc_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ID.ControlLabel = "ID";
             this.tbc_ID.DisplayOnly = false;
-            this.tbc_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ID.ErroCode = 0;
             this.tbc_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ID.LabelWidth = 100;
@@ -810,7 +808,7 @@ namespace QUADEDOR.Sal
             this.tbc_CompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_CompanyID.ControlLabel = "NCompanyId";
             this.tbc_CompanyID.DisplayOnly = false;
-            this.tbc_CompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_CompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_CompanyID.ErroCode = 0;
             this.tbc_CompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_CompanyID.LabelWidth = 100;
@@ -837,7 +835,7 @@ namespace QUADEDOR.Sal
             this.tbc_SaleOfficeID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_SaleOfficeID.ControlLabel = "NSaleOffice";
             this.tbc_SaleOfficeID.DisplayOnly = false;
-            this.tbc_SaleOfficeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_SaleOfficeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_SaleOfficeID.ErroCode = 0;
             this.tbc_SaleOfficeID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_SaleOfficeID.LabelWidth = 100;
@@ -864,7 +862,7 @@ namespace QUADEDOR.Sal
             this.tbc_NrelatingID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NrelatingID.ControlLabel = "NRelatingID";
             this.tbc_NrelatingID.DisplayOnly = false;
-            this.tbc_NrelatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_NrelatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_NrelatingID.ErroCode = 0;
             this.tbc_NrelatingID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_NrelatingID.LabelWidth = 100;
@@ -891,7 +889,7 @@ namespace QUADEDOR.Sal
             this.tbc_VRelatingCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VRelatingCode.ControlLabel = "VRelatingCode";
             this.tbc_VRelatingCode.DisplayOnly = false;
-            this.tbc_VRelatingCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_VRelatingCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VRelatingCode.Enabled = false;
             this.tbc_VRelatingCode.ErroCode = 0;
             this.tbc_VRelatingCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -921,7 +919,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType1.ControlLabel = "";
             this.cbc_MoveType1.DisplayOnly = false;
             this.cbc_MoveType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_MoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_MoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_MoveType1.ErroCode = 0;
             this.cbc_MoveType1.LabelWidth = 100;
             this.cbc_MoveType1.LanguageColumn = "";
@@ -934,7 +932,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType1.Size = new System.Drawing.Size(203, 27);
             this.cbc_MoveType1.TabIndex = 142;
             this.cbc_MoveType1.Tag = "False";
-            this.cbc_MoveType1.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_MoveType1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_MoveType1.Visible = false;
             // 
             //tbc_TransGroup
@@ -944,7 +942,7 @@ namespace QUADEDOR.Sal
             this.tbc_TransGroup.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_TransGroup.ControlLabel = "VTransGroup";
             this.tbc_TransGroup.DisplayOnly = false;
-            this.tbc_TransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_TransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_TransGroup.ErroCode = 0;
             this.tbc_TransGroup.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_TransGroup.LabelWidth = 100;
@@ -971,7 +969,7 @@ namespace QUADEDOR.Sal
             this.tbc_Unit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Unit.ControlLabel = "VUnit";
             this.tbc_Unit.DisplayOnly = false;
-            this.tbc_Unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_Unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Unit.ErroCode = 0;
             this.tbc_Unit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Unit.LabelWidth = 100;
@@ -998,7 +996,7 @@ namespace QUADEDOR.Sal
             this.tbc_BranchID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_BranchID.ControlLabel = "NBranchId";
             this.tbc_BranchID.DisplayOnly = false;
-            this.tbc_BranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_BranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BranchID.ErroCode = 0;
             this.tbc_BranchID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_BranchID.LabelWidth = 100;
@@ -1025,7 +1023,7 @@ namespace QUADEDOR.Sal
             this.tbc_Mobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_Mobile.ControlLabel = "VMobil";
             this.tbc_Mobile.DisplayOnly = false;
-            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_Mobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_Mobile.ErroCode = 0;
             this.tbc_Mobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Mobile.LabelWidth = 100;
@@ -1054,7 +1052,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.ControlLabel = "VCurType";
             this.cbc_CurType.DisplayOnly = false;
             this.cbc_CurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_CurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_CurType.Enabled = false;
             this.cbc_CurType.ErroCode = 0;
             this.cbc_CurType.LabelWidth = 100;
@@ -1068,7 +1066,7 @@ namespace QUADEDOR.Sal
             this.cbc_CurType.Size = new System.Drawing.Size(245, 27);
             this.cbc_CurType.TabIndex = 149;
             this.cbc_CurType.Tag = "True";
-            this.cbc_CurType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_CurType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //tbc_OperatorCode
             // 
@@ -1078,7 +1076,7 @@ namespace QUADEDOR.Sal
             this.tbc_OperatorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_OperatorCode.ControlLabel = "VOperatorCode";
             this.tbc_OperatorCode.DisplayOnly = false;
-            this.tbc_OperatorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.tbc_OperatorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_OperatorCode.Enabled = false;
             this.tbc_OperatorCode.ErroCode = 0;
             this.tbc_OperatorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1106,7 +1104,7 @@ namespace QUADEDOR.Sal
             this.tbc_BalanceFreight.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_BalanceFreight.ControlLabel = "VBalanceFreight";
             this.tbc_BalanceFreight.DisplayOnly = false;
-            this.tbc_BalanceFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_BalanceFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BalanceFreight.ErroCode = 0;
             this.tbc_BalanceFreight.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_BalanceFreight.LabelWidth = 100;
@@ -1136,7 +1134,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType2.ControlLabel = "";
             this.cbc_MoveType2.DisplayOnly = false;
             this.cbc_MoveType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_MoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cbc_MoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_MoveType2.ErroCode = 0;
             this.cbc_MoveType2.LabelWidth = 100;
             this.cbc_MoveType2.LanguageColumn = "";
@@ -1149,7 +1147,7 @@ namespace QUADEDOR.Sal
             this.cbc_MoveType2.Size = new System.Drawing.Size(198, 26);
             this.cbc_MoveType2.TabIndex = 153;
             this.cbc_MoveType2.Tag = "False";
-            this.cbc_MoveType2.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_MoveType2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_MoveType2.Visible = false;
             // 
             //dtBeginTimeQ
@@ -1158,7 +1156,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ControlDataCol = "";
             this.dtBeginTimeQ.ControlLabel = "DBeginTime";
             this.dtBeginTimeQ.DisplayOnly = false;
-            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.dtBeginTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginTimeQ.ErroCode = 0;
             this.dtBeginTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginTimeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1172,7 +1170,7 @@ namespace QUADEDOR.Sal
             this.dtBeginTimeQ.ShowUpDown = false;
             this.dtBeginTimeQ.Size = new System.Drawing.Size(232, 27);
             this.dtBeginTimeQ.TabIndex = 3;
-            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             //cb_moveType
             // 
@@ -1184,7 +1182,7 @@ namespace QUADEDOR.Sal
             this.cb_moveType.ControlLabel = "movetype";
             this.cb_moveType.DisplayOnly = false;
             this.cb_moveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_moveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.cb_moveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_moveType.ErroCode = 0;
             this.cb_moveType.LabelWidth = 100;
             this.cb_moveType.LanguageColumn = "VMoveType";
@@ -1196,7 +1194,7 @@ namespace QUADEDOR.Sal
             this.cb_moveType.SelectedIndex = -1;
             this.cb_moveType.Size = new System.Drawing.Size(232, 27);
             this.cb_moveType.TabIndex = 4;
-            this.cb_moveType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cb_moveType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             //dtEndTimeQ
             // 
@@ -1204,7 +1202,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ControlDataCol = "";
             this.dtEndTimeQ.ControlLabel = "-";
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTimeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1218,7 +1216,7 @@ namespace QUADEDOR.Sal
             this.dtEndTimeQ.ShowUpDown = false;
             this.dtEndTimeQ.Size = new System.Drawing.Size(232, 27);
             this.dtEndTimeQ.TabIndex = 5;
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             //qs_ApplyDealer
             // 
@@ -1227,7 +1225,7 @@ namespace QUADEDOR.Sal
             this.qs_ApplyDealer.ControlDataCol = "NReqUnit|VReqUnitName|VReqUnit";
             this.qs_ApplyDealer.ControlLabel = "申请单位";
             this.qs_ApplyDealer.DisplayOnly = false;
-            this.qs_ApplyDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.qs_ApplyDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_ApplyDealer.ErroCode = 0;
             this.qs_ApplyDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_ApplyDealer.IsShowError = true;
@@ -1245,7 +1243,7 @@ namespace QUADEDOR.Sal
             this.qs_ApplyDealer.TabIndex = 0;
             this.qs_ApplyDealer.TabStop = false;
             this.qs_ApplyDealer.Tag = "True";
-            this.qs_ApplyDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qs_ApplyDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_dealer1 到货单位
             // 
@@ -1254,7 +1252,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer1.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
             this.qs_dealer1.ControlLabel = "到货单位";
             this.qs_dealer1.DisplayOnly = false;
-            this.qs_dealer1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.qs_dealer1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer1.ErroCode = 0;
             this.qs_dealer1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer1.IsShowError = true;
@@ -1271,7 +1269,7 @@ namespace QUADEDOR.Sal
             this.qs_dealer1.SubordinateLength = 263;
             this.qs_dealer1.TabIndex = 154;
             this.qs_dealer1.Tag = "False";
-            this.qs_dealer1.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qs_dealer1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_dealer1.Visible = false; 
             // 
             // qs_recAddress 到货地址
@@ -1281,7 +1279,7 @@ namespace QUADEDOR.Sal
             this.qs_recAddress.ControlDataCol = "NBranchid|VBranchName|VBranchCode";
             this.qs_recAddress.ControlLabel = "到货地址";
             this.qs_recAddress.DisplayOnly = false;
-            this.qs_recAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.qs_recAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_recAddress.Enabled = false;
             this.qs_recAddress.ErroCode = 0;
             this.qs_recAddress.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1299,7 +1297,7 @@ namespace QUADEDOR.Sal
             this.qs_recAddress.SubordinateLength = 163;
             this.qs_recAddress.TabIndex = 155;
             this.qs_recAddress.Tag = "True";
-            this.qs_recAddress.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qs_recAddress.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // nc_Amt 金额
             // 
@@ -1308,7 +1306,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.ControlLabel = "NAMT";
             this.nc_Amt.DecimalPlaces = 2;
             this.nc_Amt.DisplayOnly = false;
-            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.nc_Amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nc_Amt.Enabled = false;
             this.nc_Amt.ErroCode = 0;
             this.nc_Amt.LabelWidth = 100;
@@ -1333,7 +1331,7 @@ namespace QUADEDOR.Sal
             this.nc_Amt.Tag = "True";
             this.nc_Amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nc_Amt.ThousandSeparator = false;
-            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.nc_Amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // nuPrintTime 打印次数
             // 
@@ -1342,7 +1340,7 @@ namespace QUADEDOR.Sal
             this.nuPrintTime.ControlLabel = "NPrintTime";
             this.nuPrintTime.DecimalPlaces = 0;
             this.nuPrintTime.DisplayOnly = false;
-            this.nuPrintTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.nuPrintTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuPrintTime.ErroCode = 0;
             this.nuPrintTime.LabelWidth = 100;
             this.nuPrintTime.LanguageColumn = "NPrintTime";
@@ -1365,7 +1363,7 @@ namespace QUADEDOR.Sal
             this.nuPrintTime.Tag = "False";
             this.nuPrintTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuPrintTime.ThousandSeparator = false;
-            this.nuPrintTime.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.nuPrintTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuPrintTime.Visible = false;
             //
             // tbc_VCreditAcct 信用账户
@@ -1375,7 +1373,7 @@ namespace QUADEDOR.Sal
             this.tbc_VCreditAcct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VCreditAcct.ControlLabel = "VCreditAcct";
             this.tbc_VCreditAcct.DisplayOnly = false;
-            this.tbc_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.tbc_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VCreditAcct.ErroCode = 0;
             this.tbc_VCreditAcct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VCreditAcct.LabelWidth = 100;
@@ -1402,7 +1400,7 @@ namespace QUADEDOR.Sal
             this.txb_VOutUnitType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VOutUnitType.ControlLabel = "VOutUnitType";
             this.txb_VOutUnitType.DisplayOnly = false;
-            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txb_VOutUnitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VOutUnitType.ErroCode = 0;
             this.txb_VOutUnitType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VOutUnitType.LabelWidth = 100;
@@ -1429,7 +1427,7 @@ namespace QUADEDOR.Sal
             this.txb_VDlrRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VDlrRemark.ControlLabel = "VDLRRemark";
             this.txb_VDlrRemark.DisplayOnly = false;
-            this.txb_VDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txb_VDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VDlrRemark.ErroCode = 0;
             this.txb_VDlrRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VDlrRemark.LabelWidth = 100;
@@ -1456,7 +1454,7 @@ namespace QUADEDOR.Sal
             this.txtVPropertywhType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPropertywhType.ControlLabel = "VPropertywhType";
             this.txtVPropertywhType.DisplayOnly = false;
-            this.txtVPropertywhType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txtVPropertywhType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPropertywhType.ErroCode = 0;
             this.txtVPropertywhType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPropertywhType.LabelWidth = 100;
@@ -1483,7 +1481,7 @@ namespace QUADEDOR.Sal
             this.txt_NExport.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_NExport.ControlLabel = "txt_NExport";
             this.txt_NExport.DisplayOnly = false;
-            this.txt_NExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_NExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_NExport.ErroCode = 0;
             this.txt_NExport.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_NExport.LabelWidth = 100;
@@ -1510,7 +1508,7 @@ namespace QUADEDOR.Sal
             this.txt_VSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VSapNo.ControlLabel = "txt_VSapNo";
             this.txt_VSapNo.DisplayOnly = false;
-            this.txt_VSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_VSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VSapNo.ErroCode = 0;
             this.txt_VSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VSapNo.LabelWidth = 100;
@@ -1537,7 +1535,7 @@ namespace QUADEDOR.Sal
             this.txt_VDeliverytType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VDeliverytType.ControlLabel = "txt_VDeliverytType";
             this.txt_VDeliverytType.DisplayOnly = false;
-            this.txt_VDeliverytType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_VDeliverytType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VDeliverytType.ErroCode = 0;
             this.txt_VDeliverytType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VDeliverytType.LabelWidth = 100;
@@ -1564,7 +1562,7 @@ namespace QUADEDOR.Sal
             this.txt_NFACTORY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_NFACTORY.ControlLabel = "txt_NFACTORY";
             this.txt_NFACTORY.DisplayOnly = false;
-            this.txt_NFACTORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_NFACTORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_NFACTORY.ErroCode = 0;
             this.txt_NFACTORY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_NFACTORY.LabelWidth = 100;
@@ -1591,7 +1589,7 @@ namespace QUADEDOR.Sal
             this.txt_NDAYS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_NDAYS.ControlLabel = "txt_NDAYS";
             this.txt_NDAYS.DisplayOnly = false;
-            this.txt_NDAYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_NDAYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_NDAYS.ErroCode = 0;
             this.txt_NDAYS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_NDAYS.LabelWidth = 100;
@@ -1618,7 +1616,7 @@ namespace QUADEDOR.Sal
             this.txt_NPYWHID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_NPYWHID.ControlLabel = "txt_NPYWHID";
             this.txt_NPYWHID.DisplayOnly = false;
-            this.txt_NPYWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_NPYWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_NPYWHID.ErroCode = 0;
             this.txt_NPYWHID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_NPYWHID.LabelWidth = 100;
@@ -1645,7 +1643,7 @@ namespace QUADEDOR.Sal
             this.txt_VISONTHEWAYREFORM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VISONTHEWAYREFORM.ControlLabel = "txt_VISONTHEWAYREFORM";
             this.txt_VISONTHEWAYREFORM.DisplayOnly = false;
-            this.txt_VISONTHEWAYREFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_VISONTHEWAYREFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VISONTHEWAYREFORM.ErroCode = 0;
             this.txt_VISONTHEWAYREFORM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VISONTHEWAYREFORM.LabelWidth = 100;
@@ -1672,7 +1670,7 @@ namespace QUADEDOR.Sal
             this.txt_NCERTRECEIVEADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_NCERTRECEIVEADDR.ControlLabel = "txt_NCERTRECEIVEADDR";
             this.txt_NCERTRECEIVEADDR.DisplayOnly = false;
-            this.txt_NCERTRECEIVEADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.txt_NCERTRECEIVEADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_NCERTRECEIVEADDR.ErroCode = 0;
             this.txt_NCERTRECEIVEADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_NCERTRECEIVEADDR.LabelWidth = 100;
@@ -1699,7 +1697,7 @@ namespace QUADEDOR.Sal
             this.qsNSalBranchId.ControlDataCol = "NSalBranchId|VSalBranchName|VSalBranchCode";
             this.qsNSalBranchId.ControlLabel = "NSalBranchId";
             this.qsNSalBranchId.DisplayOnly = false;
-            this.qsNSalBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Available;
+            this.qsNSalBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalBranchId.ErroCode = 0;
             this.qsNSalBranchId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalBranchId.IsShowError = true;
@@ -1716,7 +1714,7 @@ namespace QUADEDOR.Sal
             this.qsNSalBranchId.SubordinateLength = 163;
             this.qsNSalBranchId.TabIndex = 478;
             this.qsNSalBranchId.Tag = "False";
-            this.qsNSalBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNSalBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsNSalBranchId.Visible = false;
             // 
             // UI_SAL_REQ_0004

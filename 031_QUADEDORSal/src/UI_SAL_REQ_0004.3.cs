@@ -5,15 +5,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Common.ExceptionBase;
 using QUADEDOR.Global;
-using QUADEDOR.Mda.DefineMetadata;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.S_BasicdataSetSVC;
 using QUADEDOR.Proxy.RequisitionSVC;
 using QUADEDOR.Proxy.WarehouseProxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Sal
@@ -70,7 +68,7 @@ namespace QUADEDOR.Sal
         {
             if (RunTimeInformation.CustGroupFlag == CustGroup.TAIRAN)
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Edit, ToolButton.Delete, ToolButton.Print, ToolButton.Helptxt, ToolButton.Save, ToolButton.Cancel, ToolButton.Exit };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.Help, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
                 this.SelfDefineButtons = new string[10][] { 
                                                             new string[]{"AddProduct"},
                                                             new string[]{"Confirm"},
@@ -85,7 +83,7 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Edit, ToolButton.Delete, ToolButton.Print, ToolButton.Helptxt, ToolButton.Save, ToolButton.Cancel, ToolButton.Exit };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.Help, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
                 this.SelfDefineButtons = new string[9][] {
                                                             new string[]{"AddProduct"},
                                                             new string[]{"Confirm"},

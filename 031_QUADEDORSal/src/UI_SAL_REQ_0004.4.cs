@@ -10,15 +10,12 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
 
-using QUADEDOR.Proxy.SysProxy;
 using QUADEDOR.Proxy.RequisitionSVC;
-using QUADEDOR.Proxy.InventoryProxy;
 using QUADEDOR.Proxy.WarehouseProxy;
-using QUADEDOR.Proxy.InventoryStateProxy;
 using QUADEDOR.Proxy.ReportProxy;
-using QUADEDOR.Proxy.PriceProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 
 namespace QUADEDOR.Sal
@@ -274,7 +271,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     this.Search(true);
                     // Details are loaded only when the search returned rows, because CurrentRow is
                     // read for the id.

@@ -5,15 +5,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.RequisitionSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls;
-using DMS.ServiceContract;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Query;
-using DMS.ServiceException;
-using RequestAttrType = QUADEDOR.Proxy.RequisitionSVC.RequestAttrType;
-using QUADEDOR.Proxy.SalSVC;
-using QUADEDOR.Proxy.TDSSLSVC;
-using  SOLRIFEN.UI.Common.TDS.Pages;
 
 namespace QUADEDOR.Sal
 {
@@ -28,7 +21,7 @@ namespace QUADEDOR.Sal
         {
             // The reset runs only for a new row; an existing bill keeps its values and only has
             // its pickers, unit, transaction group and pickup type re-applied.
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 vBillCode = "";
                 nBillID  =0;

@@ -5,20 +5,14 @@ using System.ComponentModel;
 using System.Data.Sql;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataAdapter;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Session;
-using SOLRIFEN.UI.Global.SystemContext;
-using SOLRIFEN.UI.Resources;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.RequisitionSVC;
-using QUADEDOR.PublicOperate.ChooseProduct;
-using QUADEDOR.T18.PublicOperate;
-using QUADEDOR.T18.PublicOperate.ChooseProduct;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -246,7 +240,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    proxy.GetVcurType(cbc_MoveType.ControlValue.ToString(), qs_WH.ControlValue.ToString(), out vcurtype, out vcurtypeText, loginkey);
+                    proxy.GetVcurType(cbc_MoveType.ControlValue.ToString(), qs_WH.ControlValue.ToString(), ref vcurtype, ref vcurtypeText, loginkey);
                     this.cbc_CurType.ControlValue = vcurtype;
                 }
                 catch (Exception ex)
@@ -580,7 +574,7 @@ namespace QUADEDOR.Sal
 
             // Flag the child container as modified so the base form treats the inserted and
             // updated rows as pending changes before SaveDetailList collects them.
-            this.SlaveryRowState = ContainerState.Modified;
+            this.SlaveryRowState = ContainerState.Modify;
             tabControl1.Focus();
             if (!SaveDetailList())
             {

@@ -5,16 +5,13 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.TransitPlanSVC;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.ServiceModel;
 using SOLRIFEN.UI.TaxTool;
 using QUADEDOR.Proxy.RequisitionSVC;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControls.Internals;
-using SOLRIFEN.UI.Common.Security;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -389,7 +386,7 @@ namespace QUADEDOR.Sal
             {
                 return false;
             }
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.ReadOnly || base.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.ReadOnly)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify || base.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == DialogResult.No)
@@ -493,7 +490,7 @@ namespace QUADEDOR.Sal
             base.AfterSubDelete();
             // The detail state is forced to ReadOnly before Reset and refresh, so the form is not
             // left treating the detail as being edited.
-            base.SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.ReadOnly;
+            base.SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.NotModify;
             base.Reset();
             this.AfterRefresh();
         }
@@ -581,13 +578,13 @@ namespace QUADEDOR.Sal
             // other groups keep their edit mode.
             if (loginkey.CustGroupId == 9)
             {
-                tbc_Cert.EditMode = ControlEditMode.OnlyReadText;
-                tbc_CertNO.EditMode = ControlEditMode.OnlyReadText;
-                tbc_LinkMan.EditMode = ControlEditMode.OnlyReadText;
-                tbc_ReceiveAddR.EditMode = ControlEditMode.OnlyReadText;
-                tbc_Receiver.EditMode = ControlEditMode.OnlyReadText;
-                tbc_Mobile.EditMode = ControlEditMode.OnlyReadText;
-                tbc_Tel.EditMode = ControlEditMode.OnlyReadText;
+                tbc_Cert.EditMode = ControlEditMode.NoEdit;
+                tbc_CertNO.EditMode = ControlEditMode.NoEdit;
+                tbc_LinkMan.EditMode = ControlEditMode.NoEdit;
+                tbc_ReceiveAddR.EditMode = ControlEditMode.NoEdit;
+                tbc_Receiver.EditMode = ControlEditMode.NoEdit;
+                tbc_Mobile.EditMode = ControlEditMode.NoEdit;
+                tbc_Tel.EditMode = ControlEditMode.NoEdit;
             }
         }
     }

@@ -6,8 +6,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Word;
-using DMS.BusinessLogic;
 using Microsoft.Reporting.WinForms;
 
 namespace QUADEDOR.Sal

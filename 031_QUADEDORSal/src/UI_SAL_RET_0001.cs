@@ -4,8 +4,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using DMS.DataGridViewColumns;
 using QUADEDOR.Proxy;
+using SalPurSettlementSVCProxy = QUADEDOR.Proxy.SalPurSettlementSVCProxy;
 
 namespace QUADEDOR.Sal
 {
@@ -64,9 +64,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Add,         ToolButton.Save,            ToolButton.Retrieve,
+                ToolButton.Add,         ToolButton.Save,            ToolButton.Refresh,
                 ToolButton.Delete,      ToolButton.Refresh,          ToolButton.Divider, 
-                ToolButton.Filter,      ToolButton.Divider,         ToolButton.Exit
+                ToolButton.Filter,      ToolButton.Divider,         ToolButton.Close
             };
         }
 
@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
                     cbVStop.ControlValue = "0";
                     dtcDStop.ControlValue = new DateTime(1900, 1, 1);
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
                 case ToolButton.Save:
@@ -126,10 +126,10 @@ namespace QUADEDOR.Sal
             dtcDStop.ControlValue = new DateTime(1900, 1, 1);
 
             DateTime dt = GlobalClass.GetSysDate();
-            dtcDStartDate.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Day);
+            dtcDStartDate.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.DayBegin);
             // The end date is the system date truncated to month, so a rule added on the 17th gets
             // an end date at or before its start date unless the user changes it.
-            dtcDEndDate.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Month);
+            dtcDEndDate.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
         }
 
         // 保存记录

@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVRebateCode
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.txtVRebateCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRebateCode.ControlLabel = "VRebateCode";
             this.txtVRebateCode.DisplayOnly = false;
-            this.txtVRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRebateCode.ErroCode = 0;
             this.txtVRebateCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRebateCode.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
             this.txtVRebateDescrip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRebateDescrip.ControlLabel = "VRebateDescrip";
             this.txtVRebateDescrip.DisplayOnly = false;
-            this.txtVRebateDescrip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVRebateDescrip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRebateDescrip.ErroCode = 0;
             this.txtVRebateDescrip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRebateDescrip.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
             this.qsVCapitalType.ControlDataCol = "VCapitalType|VCapitalTypeName|VCapitalType";
             this.qsVCapitalType.ControlLabel = "VCapitalType";
             this.qsVCapitalType.DisplayOnly = false;
-            this.qsVCapitalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVCapitalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVCapitalType.ErroCode = 0;
             this.qsVCapitalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCapitalType.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
             this.qsVCapitalType.Size = new System.Drawing.Size(266, 27);
             this.qsVCapitalType.SubordinateLength = 100;
             this.qsVCapitalType.TabIndex = 3;
-            this.qsVCapitalType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVCapitalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVRebateType
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
             this.qsVRebateType.ControlDataCol = "VRebateType|VRebateTypeName|VRebateType";
             this.qsVRebateType.ControlLabel = "VRebateType";
             this.qsVRebateType.DisplayOnly = false;
-            this.qsVRebateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVRebateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVRebateType.ErroCode = 0;
             this.qsVRebateType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVRebateType.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
             this.qsVRebateType.Size = new System.Drawing.Size(256, 27);
             this.qsVRebateType.SubordinateLength = 100;
             this.qsVRebateType.TabIndex = 4;
-            this.qsVRebateType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVRebateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNRebateAmount
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.Sal
             this.numNRebateAmount.ControlLabel = "NRebateAmount";
             this.numNRebateAmount.DecimalPlaces = 4;
             this.numNRebateAmount.DisplayOnly = false;
-            this.numNRebateAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNRebateAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNRebateAmount.ErroCode = 0;
             this.numNRebateAmount.LabelWidth = 100;
             this.numNRebateAmount.LanguageColumn = "NRebateAmount";
@@ -316,7 +316,7 @@ namespace QUADEDOR.Sal
             this.numNRebateAmount.TabIndex = 5;
             this.numNRebateAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRebateAmount.ThousandSeparator = false;
-            this.numNRebateAmount.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRebateAmount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVVehicleType
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
             this.cobVVehicleType.ControlLabel = "VVehicleType";
             this.cobVVehicleType.DisplayOnly = false;
             this.cobVVehicleType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVVehicleType.ErroCode = 0;
             this.cobVVehicleType.LabelWidth = 100;
             this.cobVVehicleType.LanguageColumn = "VVehicleType";
@@ -340,7 +340,7 @@ namespace QUADEDOR.Sal
             this.cobVVehicleType.SelectedIndex = -1;
             this.cobVVehicleType.Size = new System.Drawing.Size(232, 27);
             this.cobVVehicleType.TabIndex = 6;
-            this.cobVVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVStrain
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.Sal
             this.qsVStrain.ControlDataCol = "VStrain|VStrainName|VStrain";
             this.qsVStrain.ControlLabel = "VStrain";
             this.qsVStrain.DisplayOnly = false;
-            this.qsVStrain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVStrain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVStrain.ErroCode = 0;
             this.qsVStrain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStrain.IsShowError = true;
@@ -365,7 +365,7 @@ namespace QUADEDOR.Sal
             this.qsVStrain.Size = new System.Drawing.Size(256, 27);
             this.qsVStrain.SubordinateLength = 100;
             this.qsVStrain.TabIndex = 7;
-            this.qsVStrain.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVStrain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVArea
             // 
@@ -377,7 +377,7 @@ namespace QUADEDOR.Sal
             this.cobVArea.ControlLabel = "VArea";
             this.cobVArea.DisplayOnly = false;
             this.cobVArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVArea.ErroCode = 0;
             this.cobVArea.LabelWidth = 100;
             this.cobVArea.LanguageColumn = "VArea";
@@ -389,7 +389,7 @@ namespace QUADEDOR.Sal
             this.cobVArea.SelectedIndex = -1;
             this.cobVArea.Size = new System.Drawing.Size(232, 27);
             this.cobVArea.TabIndex = 8;
-            this.cobVArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVNetWorkType
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
             this.cobVNetWorkType.ControlLabel = "VNetWorkType";
             this.cobVNetWorkType.DisplayOnly = false;
             this.cobVNetWorkType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVNetWorkType.ErroCode = 0;
             this.cobVNetWorkType.LabelWidth = 100;
             this.cobVNetWorkType.LanguageColumn = "VNetWorkType";
@@ -413,7 +413,7 @@ namespace QUADEDOR.Sal
             this.cobVNetWorkType.SelectedIndex = -1;
             this.cobVNetWorkType.Size = new System.Drawing.Size(232, 27);
             this.cobVNetWorkType.TabIndex = 9;
-            this.cobVNetWorkType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVNetWorkType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVStorageProperty
             // 
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.cobVStorageProperty.ControlLabel = "VStorageProperty";
             this.cobVStorageProperty.DisplayOnly = false;
             this.cobVStorageProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStorageProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVStorageProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVStorageProperty.ErroCode = 0;
             this.cobVStorageProperty.LabelWidth = 100;
             this.cobVStorageProperty.LanguageColumn = "VStorageProperty";
@@ -437,7 +437,7 @@ namespace QUADEDOR.Sal
             this.cobVStorageProperty.SelectedIndex = -1;
             this.cobVStorageProperty.Size = new System.Drawing.Size(232, 27);
             this.cobVStorageProperty.TabIndex = 10;
-            this.cobVStorageProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVStorageProperty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAppointChange
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
             this.cobVAppointChange.ControlLabel = "VAppointChange";
             this.cobVAppointChange.DisplayOnly = false;
             this.cobVAppointChange.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAppointChange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVAppointChange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVAppointChange.ErroCode = 0;
             this.cobVAppointChange.LabelWidth = 100;
             this.cobVAppointChange.LanguageColumn = "VAppointChange";
@@ -461,7 +461,7 @@ namespace QUADEDOR.Sal
             this.cobVAppointChange.SelectedIndex = -1;
             this.cobVAppointChange.Size = new System.Drawing.Size(232, 27);
             this.cobVAppointChange.TabIndex = 11;
-            this.cobVAppointChange.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAppointChange.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDistributorGroup
             // 
@@ -473,7 +473,7 @@ namespace QUADEDOR.Sal
             this.cobVDistributorGroup.ControlLabel = "VDistributorGroup";
             this.cobVDistributorGroup.DisplayOnly = false;
             this.cobVDistributorGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDistributorGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVDistributorGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDistributorGroup.ErroCode = 0;
             this.cobVDistributorGroup.LabelWidth = 100;
             this.cobVDistributorGroup.LanguageColumn = "VDistributorGroup";
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
             this.cobVDistributorGroup.SelectedIndex = -1;
             this.cobVDistributorGroup.Size = new System.Drawing.Size(232, 27);
             this.cobVDistributorGroup.TabIndex = 12;
-            this.cobVDistributorGroup.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDistributorGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNStartDay
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.Sal
             this.numNStartDay.ControlLabel = "NStartDay";
             this.numNStartDay.DecimalPlaces = 2;
             this.numNStartDay.DisplayOnly = false;
-            this.numNStartDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNStartDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNStartDay.ErroCode = 0;
             this.numNStartDay.LabelWidth = 100;
             this.numNStartDay.LanguageColumn = "NStartDay";
@@ -516,7 +516,7 @@ namespace QUADEDOR.Sal
             this.numNStartDay.TabIndex = 13;
             this.numNStartDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNStartDay.ThousandSeparator = false;
-            this.numNStartDay.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNStartDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNEndDay
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.Sal
             this.numNEndDay.ControlLabel = "NEndDay";
             this.numNEndDay.DecimalPlaces = 2;
             this.numNEndDay.DisplayOnly = false;
-            this.numNEndDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNEndDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNEndDay.ErroCode = 0;
             this.numNEndDay.LabelWidth = 100;
             this.numNEndDay.LanguageColumn = "NEndDay";
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             this.numNEndDay.TabIndex = 14;
             this.numNEndDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNEndDay.ThousandSeparator = false;
-            this.numNEndDay.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNEndDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCapital1
             // 
@@ -556,7 +556,7 @@ namespace QUADEDOR.Sal
             this.numNCapital1.ControlLabel = "NCapital1";
             this.numNCapital1.DecimalPlaces = 5;
             this.numNCapital1.DisplayOnly = false;
-            this.numNCapital1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCapital1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCapital1.ErroCode = 0;
             this.numNCapital1.LabelWidth = 100;
             this.numNCapital1.LanguageColumn = "NCapital1";
@@ -578,7 +578,7 @@ namespace QUADEDOR.Sal
             this.numNCapital1.TabIndex = 15;
             this.numNCapital1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCapital1.ThousandSeparator = false;
-            this.numNCapital1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCapital1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNControlNumber1
             // 
@@ -587,7 +587,7 @@ namespace QUADEDOR.Sal
             this.numNControlNumber1.ControlLabel = "NControlNumber1";
             this.numNControlNumber1.DecimalPlaces = 2;
             this.numNControlNumber1.DisplayOnly = false;
-            this.numNControlNumber1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNControlNumber1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNControlNumber1.ErroCode = 0;
             this.numNControlNumber1.LabelWidth = 100;
             this.numNControlNumber1.LanguageColumn = "NControlNumber1";
@@ -609,7 +609,7 @@ namespace QUADEDOR.Sal
             this.numNControlNumber1.TabIndex = 16;
             this.numNControlNumber1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNControlNumber1.ThousandSeparator = false;
-            this.numNControlNumber1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNControlNumber1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCapital2
             // 
@@ -618,7 +618,7 @@ namespace QUADEDOR.Sal
             this.numNCapital2.ControlLabel = "NCapital2";
             this.numNCapital2.DecimalPlaces = 5;
             this.numNCapital2.DisplayOnly = false;
-            this.numNCapital2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCapital2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCapital2.ErroCode = 0;
             this.numNCapital2.LabelWidth = 100;
             this.numNCapital2.LanguageColumn = "NCapital2";
@@ -640,7 +640,7 @@ namespace QUADEDOR.Sal
             this.numNCapital2.TabIndex = 17;
             this.numNCapital2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCapital2.ThousandSeparator = false;
-            this.numNCapital2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCapital2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNControlNumber2
             // 
@@ -649,7 +649,7 @@ namespace QUADEDOR.Sal
             this.numNControlNumber2.ControlLabel = "NControlNumber2";
             this.numNControlNumber2.DecimalPlaces = 2;
             this.numNControlNumber2.DisplayOnly = false;
-            this.numNControlNumber2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNControlNumber2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNControlNumber2.ErroCode = 0;
             this.numNControlNumber2.LabelWidth = 100;
             this.numNControlNumber2.LanguageColumn = "NControlNumber2";
@@ -671,7 +671,7 @@ namespace QUADEDOR.Sal
             this.numNControlNumber2.TabIndex = 18;
             this.numNControlNumber2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNControlNumber2.ThousandSeparator = false;
-            this.numNControlNumber2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNControlNumber2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCapital3
             // 
@@ -680,7 +680,7 @@ namespace QUADEDOR.Sal
             this.numNCapital3.ControlLabel = "NCapital3";
             this.numNCapital3.DecimalPlaces = 5;
             this.numNCapital3.DisplayOnly = false;
-            this.numNCapital3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCapital3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCapital3.ErroCode = 0;
             this.numNCapital3.LabelWidth = 100;
             this.numNCapital3.LanguageColumn = "NCapital3";
@@ -702,7 +702,7 @@ namespace QUADEDOR.Sal
             this.numNCapital3.TabIndex = 19;
             this.numNCapital3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCapital3.ThousandSeparator = false;
-            this.numNCapital3.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCapital3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAppointCapital
             // 
@@ -711,7 +711,7 @@ namespace QUADEDOR.Sal
             this.numNAppointCapital.ControlLabel = "NAppointCapital";
             this.numNAppointCapital.DecimalPlaces = 5;
             this.numNAppointCapital.DisplayOnly = false;
-            this.numNAppointCapital.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNAppointCapital.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNAppointCapital.ErroCode = 0;
             this.numNAppointCapital.LabelWidth = 100;
             this.numNAppointCapital.LanguageColumn = "NAppointCapital";
@@ -733,7 +733,7 @@ namespace QUADEDOR.Sal
             this.numNAppointCapital.TabIndex = 20;
             this.numNAppointCapital.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAppointCapital.ThousandSeparator = false;
-            this.numNAppointCapital.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAppointCapital.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCompanyId
             // 
@@ -742,7 +742,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.ControlLabel = "NCompanyId";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -764,7 +764,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.TabIndex = 21;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // dtcDTstamp
@@ -773,7 +773,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -786,7 +786,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 22;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cbVStop
@@ -795,7 +795,7 @@ namespace QUADEDOR.Sal
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "VStop";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -806,7 +806,7 @@ namespace QUADEDOR.Sal
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 23;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -814,7 +814,7 @@ namespace QUADEDOR.Sal
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "DStop";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 0;
@@ -828,7 +828,7 @@ namespace QUADEDOR.Sal
             this.dtcDStop.Size = new System.Drawing.Size(132, 27);
             this.dtcDStop.TabIndex = 24;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDStartDate
             // 
@@ -836,7 +836,7 @@ namespace QUADEDOR.Sal
             this.dtcDStartDate.ControlDataCol = "DStartDate";
             this.dtcDStartDate.ControlLabel = "DStartDate";
             this.dtcDStartDate.DisplayOnly = false;
-            this.dtcDStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDStartDate.ErroCode = 0;
             this.dtcDStartDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStartDate.LabelWidth = 100;
@@ -849,7 +849,7 @@ namespace QUADEDOR.Sal
             this.dtcDStartDate.ShowUpDown = false;
             this.dtcDStartDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDStartDate.TabIndex = 25;
-            this.dtcDStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDEndDate
             // 
@@ -857,7 +857,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.ControlDataCol = "DEndDate";
             this.dtcDEndDate.ControlLabel = "DEndDate";
             this.dtcDEndDate.DisplayOnly = false;
-            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDEndDate.ErroCode = 0;
             this.dtcDEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEndDate.LabelWidth = 100;
@@ -870,7 +870,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.ShowUpDown = false;
             this.dtcDEndDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDEndDate.TabIndex = 26;
-            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_RET_0001
             // 

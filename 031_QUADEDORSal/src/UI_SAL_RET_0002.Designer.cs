@@ -197,7 +197,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishStateQ.ControlLabel = "单据状态";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "vFinishState";
@@ -209,7 +209,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishStateQ.SelectedIndex = -1;
             this.cobVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateQ.TabIndex = 1;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDStartDateQ
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.Sal
             this.dtcDStartDateQ.ControlLabel = "单据日期";
             this.dtcDStartDateQ.CustomFormat = "yyyy/MM/dd";
             this.dtcDStartDateQ.DisplayOnly = false;
-            this.dtcDStartDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDStartDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDStartDateQ.ErroCode = 0;
             this.dtcDStartDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStartDateQ.LabelWidth = 100;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Sal
             this.dtcDStartDateQ.ShowUpDown = false;
             this.dtcDStartDateQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDStartDateQ.TabIndex = 2;
-            this.dtcDStartDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStartDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(15, 26);
             this.labelControl1.TabIndex = 3;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDEndDateQ
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDateQ.ControlLabel = "";
             this.dtcDEndDateQ.CustomFormat = "yyyy/MM/dd";
             this.dtcDEndDateQ.DisplayOnly = false;
-            this.dtcDEndDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDEndDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDEndDateQ.ErroCode = 0;
             this.dtcDEndDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEndDateQ.LabelWidth = 1;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDateQ.ShowUpDown = false;
             this.dtcDEndDateQ.Size = new System.Drawing.Size(133, 27);
             this.dtcDEndDateQ.TabIndex = 4;
-            this.dtcDEndDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDEndDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVStop
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.Sal
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 0;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSpecialRebateNo
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
             this.txtVSpecialRebateNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpecialRebateNo.ControlLabel = "返利单号1";
             this.txtVSpecialRebateNo.DisplayOnly = false;
-            this.txtVSpecialRebateNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSpecialRebateNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpecialRebateNo.ErroCode = 0;
             this.txtVSpecialRebateNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpecialRebateNo.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             this.qsVRebateType.ControlDataCol = "vRebateType|vRebateTypeName";
             this.qsVRebateType.ControlLabel = "返利类型1";
             this.qsVRebateType.DisplayOnly = false;
-            this.qsVRebateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVRebateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVRebateType.ErroCode = 0;
             this.qsVRebateType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVRebateType.IsShowError = true;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Sal
             this.qsVRebateType.Size = new System.Drawing.Size(369, 27);
             this.qsVRebateType.SubordinateLength = 163;
             this.qsVRebateType.TabIndex = 2;
-            this.qsVRebateType.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.qsVRebateType.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNPopularCategoryId
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
             this.cobNPopularCategoryId.ControlLabel = "畅销类别id1";
             this.cobNPopularCategoryId.DisplayOnly = false;
             this.cobNPopularCategoryId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNPopularCategoryId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNPopularCategoryId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNPopularCategoryId.ErroCode = 0;
             this.cobNPopularCategoryId.LabelWidth = 100;
             this.cobNPopularCategoryId.LanguageColumn = "NPopularCategoryId";
@@ -362,7 +362,7 @@ namespace QUADEDOR.Sal
             this.cobNPopularCategoryId.SelectedIndex = -1;
             this.cobNPopularCategoryId.Size = new System.Drawing.Size(232, 27);
             this.cobNPopularCategoryId.TabIndex = 3;
-            this.cobNPopularCategoryId.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cobNPopularCategoryId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDStartDate
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
             this.dtcDStartDate.ControlDataCol = "DStartDate";
             this.dtcDStartDate.ControlLabel = "起始日期1";
             this.dtcDStartDate.DisplayOnly = false;
-            this.dtcDStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDStartDate.ErroCode = 0;
             this.dtcDStartDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStartDate.LabelWidth = 100;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
             this.dtcDStartDate.ShowUpDown = false;
             this.dtcDStartDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDStartDate.TabIndex = 6;
-            this.dtcDStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDEndDate
             // 
@@ -391,7 +391,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.ControlDataCol = "DEndDate";
             this.dtcDEndDate.ControlLabel = "截止日期1";
             this.dtcDEndDate.DisplayOnly = false;
-            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDEndDate.ErroCode = 0;
             this.dtcDEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEndDate.LabelWidth = 100;
@@ -404,7 +404,7 @@ namespace QUADEDOR.Sal
             this.dtcDEndDate.ShowUpDown = false;
             this.dtcDEndDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDEndDate.TabIndex = 7;
-            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNRebateAmount
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.Sal
             this.numNRebateAmount.ControlLabel = "返利金额1";
             this.numNRebateAmount.DecimalPlaces = 4;
             this.numNRebateAmount.DisplayOnly = false;
-            this.numNRebateAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNRebateAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNRebateAmount.ErroCode = 0;
             this.numNRebateAmount.LabelWidth = 100;
             this.numNRebateAmount.LanguageColumn = "NRebateAmount";
@@ -435,7 +435,7 @@ namespace QUADEDOR.Sal
             this.numNRebateAmount.TabIndex = 8;
             this.numNRebateAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRebateAmount.ThousandSeparator = false;
-            this.numNRebateAmount.validType = SOLRIFEN.UI.UserControls.ValidType.PositveDouble;
+            this.numNRebateAmount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVFinishState
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -460,7 +460,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 9;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 100;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.SelectionStart = 0;
             this.txtVRemark.Size = new System.Drawing.Size(524, 52);
             this.txtVRemark.TabIndex = 10;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOperatorId
             // 
@@ -490,7 +490,7 @@ namespace QUADEDOR.Sal
             this.qsNOperatorId.ControlDataCol = "noperatorid|noperatorname|VOperatorCode";
             this.qsNOperatorId.ControlLabel = "操作员ID1";
             this.qsNOperatorId.DisplayOnly = false;
-            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorId.ErroCode = 0;
             this.qsNOperatorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorId.IsShowError = true;
@@ -507,7 +507,7 @@ namespace QUADEDOR.Sal
             this.qsNOperatorId.SubordinateLength = 163;
             this.qsNOperatorId.TabIndex = 11;
             this.qsNOperatorId.TabStop = false;
-            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDOperateDate
             // 
@@ -515,7 +515,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "操作日期1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Sal
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 12;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -561,7 +561,7 @@ namespace QUADEDOR.Sal
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.PositveDouble;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTstamp
@@ -570,7 +570,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -584,7 +584,7 @@ namespace QUADEDOR.Sal
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 15;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcDStop
@@ -593,7 +593,7 @@ namespace QUADEDOR.Sal
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -607,7 +607,7 @@ namespace QUADEDOR.Sal
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 16;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNPopularId
             // 
@@ -616,7 +616,7 @@ namespace QUADEDOR.Sal
             this.qsNPopularId.ControlDataCol = "NPopularId|vPopularName|vPopularCode";
             this.qsNPopularId.ControlLabel = "对应畅销代码id1";
             this.qsNPopularId.DisplayOnly = false;
-            this.qsNPopularId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNPopularId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPopularId.ErroCode = 0;
             this.qsNPopularId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPopularId.IsShowError = true;
@@ -633,7 +633,7 @@ namespace QUADEDOR.Sal
             this.qsNPopularId.SubordinateLength = 163;
             this.qsNPopularId.TabIndex = 17;
             this.qsNPopularId.TabStop = false;
-            this.qsNPopularId.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.qsNPopularId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSalOfficeQ
             // 
@@ -645,7 +645,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOfficeQ.ControlLabel = "销售总部";
             this.cobNSalOfficeQ.DisplayOnly = false;
             this.cobNSalOfficeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOfficeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSalOfficeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSalOfficeQ.ErroCode = 0;
             this.cobNSalOfficeQ.LabelWidth = 100;
             this.cobNSalOfficeQ.LanguageColumn = "";
@@ -657,7 +657,7 @@ namespace QUADEDOR.Sal
             this.cobNSalOfficeQ.SelectedIndex = -1;
             this.cobNSalOfficeQ.Size = new System.Drawing.Size(232, 27);
             this.cobNSalOfficeQ.TabIndex = 5;
-            this.cobNSalOfficeQ.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cobNSalOfficeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSaleOffice
             // 
@@ -669,7 +669,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -681,7 +681,7 @@ namespace QUADEDOR.Sal
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOffice.TabIndex = 19;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVRegionalType
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.Sal
             this.cobVRegionalType.ControlLabel = "适用区域类型1";
             this.cobVRegionalType.DisplayOnly = false;
             this.cobVRegionalType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRegionalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVRegionalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVRegionalType.ErroCode = 0;
             this.cobVRegionalType.LabelWidth = 100;
             this.cobVRegionalType.LanguageColumn = "VRegionalType";
@@ -705,7 +705,7 @@ namespace QUADEDOR.Sal
             this.cobVRegionalType.SelectedIndex = -1;
             this.cobVRegionalType.Size = new System.Drawing.Size(232, 27);
             this.cobVRegionalType.TabIndex = 20;
-            this.cobVRegionalType.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.cobVRegionalType.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNDistributorId
             // 
@@ -714,7 +714,7 @@ namespace QUADEDOR.Sal
             this.qsNDistributorId.ControlDataCol = "NDistributorId|nOrganName|nOrganCode";
             this.qsNDistributorId.ControlLabel = "经销商id1";
             this.qsNDistributorId.DisplayOnly = false;
-            this.qsNDistributorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDistributorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDistributorId.ErroCode = 0;
             this.qsNDistributorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDistributorId.IsShowError = true;
@@ -731,7 +731,7 @@ namespace QUADEDOR.Sal
             this.qsNDistributorId.SubordinateLength = 163;
             this.qsNDistributorId.TabIndex = 21;
             this.qsNDistributorId.TabStop = false;
-            this.qsNDistributorId.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.qsNDistributorId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // checkBoxControl1
             // 
@@ -739,7 +739,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.ControlDataCol = "";
             this.checkBoxControl1.ControlLabel = "停用标识";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Sal
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl1.TabIndex = 6;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.RealNumber;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_RET_0002
             // 

@@ -5,14 +5,13 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalPurSettlementSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using DMS.Common.Helper;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
 
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TxtExport;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -31,7 +30,7 @@ namespace QUADEDOR.Sal
         {
             loginKey = GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.Single;
+            this.SelectedStyle = STStyle.STSP;
             this.Load += new EventHandler(UI_SAL_RET_0002_Load);
             this.WKInit();
             this.cobNPopularCategoryId.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobNPopularCategoryId_ComboxSelectChange);
@@ -59,8 +58,8 @@ namespace QUADEDOR.Sal
             this.cobVFinishStateQ.ControlValue = "00";
             GlobalClass.GetSysDate();
             DateTime dCur = GlobalClass.GetSysDate();
-            dtcDStartDateQ.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.BeginOfMonth);
-            dtcDEndDateQ.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.EndOfDay);
+            dtcDStartDateQ.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.MonthBegin);
+            dtcDEndDateQ.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.DayEnd);
             qsVRebateType.BindingSource("100435", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "vRebateType", "vRebateTypeName");
             cobNPopularCategoryId.BindingSource("100437", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "VFINPRODUCTTYPE" }, "vnPopularCategoryName", "nPopularCategoryId");
             qsNPopularId.BindingSource("100438", new string[] { cobNPopularCategoryId.ControlValueDecimal.ToString(), RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "nPopularId", "vPopularName", "vPopularCode");
@@ -94,16 +93,16 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAddNew,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonCopy,
-                ToolButton.buttonDelete,
-                ToolButton.buttonSave,
-                ToolButton.buttonCancel,
-                ToolButton.buttonReset,
-                ToolButton.buttonExport,
-                ToolButton.buttonPreview,
-                ToolButton.buttonExit
+                ToolButton.Add,
+                ToolButton.Refresh,
+                ToolButton.CopyRecord,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.Cancel,
+                ToolButton.ExportToExcel,
+                ToolButton.Preview,
+                ToolButton.Close
             };
 
         }
@@ -117,9 +116,9 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.buttonRetrieve: v_Result = this.RetrieveData(); break;
-                case ToolButton.buttonAddNew: this.AddInit(); break;
-                case ToolButton.buttonSave: v_Result = this.DoSave(); break;
+                case ToolButton.Refresh: v_Result = this.RetrieveData(); break;
+                case ToolButton.Add: this.AddInit(); break;
+                case ToolButton.Save: v_Result = this.DoSave(); break;
             }
             return v_Result;
         }
@@ -193,8 +192,8 @@ namespace QUADEDOR.Sal
             cobVFinishState.BindingSource(GlobalClass.GetDictionnaryBycode("SPECIALREBATESTATE"), "VITEMNAME", "VITEMCODE");
             this.cobVFinishState.ControlValue = "00";
             DateTime dCur = GlobalClass.GetSysDate();
-            dtcDStartDate.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.BeginOfMonth);
-            dtcDEndDate.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.EndOfDay);
+            dtcDStartDate.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.MonthBegin);
+            dtcDEndDate.ControlValue = GlobalClass.TruncDateTime(dCur, DateTimeType.DayEnd);
             this.workFlowBar.Enabled = true;
         }
         #endregion
@@ -253,8 +252,8 @@ namespace QUADEDOR.Sal
             // SetControlValueState.
             if (dgvSTDPBrowse.CurrentRow.Cells["VFinishState"].Value.ToString() != "00")
             {
-                qsNPopularId.EditMode = ControlEditMode.Browse;
-                qsNDistributorId.EditMode = ControlEditMode.Browse;
+                qsNPopularId.EditMode = ControlEditMode.NoEdit;
+                qsNDistributorId.EditMode = ControlEditMode.NoEdit;
             }
         }
         /// <summary>
@@ -300,12 +299,12 @@ namespace QUADEDOR.Sal
            
             if (cobNPopularCategoryId.ControlValueDecimal == -1)
             {
-                qsNPopularId.EditMode = ControlEditMode.Browse;
+                qsNPopularId.EditMode = ControlEditMode.NoEdit;
                 qsNPopularId.MustFill = false;
             }
             else
             {                
-                qsNPopularId.EditMode = ControlEditMode.Add;
+                qsNPopularId.EditMode = ControlEditMode.NewEdit;
                 qsNPopularId.MustFill = true;
             }
             // ReloadLabel is called after MustFill changes so the label reflects whether the field
@@ -325,12 +324,12 @@ namespace QUADEDOR.Sal
             qsNDistributorId.Clear();
             if (cobVRegionalType.ControlValueString == "0")
             {
-                qsNDistributorId.EditMode = ControlEditMode.Browse;
+                qsNDistributorId.EditMode = ControlEditMode.NoEdit;
                 qsNDistributorId.MustFill = false;
             }
             else
             {
-                qsNDistributorId.EditMode = ControlEditMode.Add;
+                qsNDistributorId.EditMode = ControlEditMode.NewEdit;
                 qsNDistributorId.BindingSource("100440", new string[] { cobVRegionalType.ControlValueDecimal.ToString(), RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "NDistributorId", "nOrganName", "nOrganCode");
                 qsNDistributorId.MustFill = true;                
             }
@@ -376,7 +375,7 @@ namespace QUADEDOR.Sal
             {
                 // On the maintain tab, workflow actions are refused while the form holds unsaved
                 // edits, so the workflow never acts on data that differs from what is stored.
-                if (this.CurrentRowState != ContainerState.Browse)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("9138");
                     this.workFlowBar.NeedContinue = false;
@@ -485,50 +484,50 @@ namespace QUADEDOR.Sal
             }
             if (_vFinishState == "00" || string.IsNullOrEmpty(_vFinishState))
             {
-                cobNSaleOffice.EditMode = ControlEditMode.Add;
-                qsNPopularId.EditMode = ControlEditMode.Add;
-                qsNDistributorId.EditMode = ControlEditMode.Add;
-                qsVRebateType.EditMode = ControlEditMode.Add;
-                cobNPopularCategoryId.EditMode = ControlEditMode.Add;
-                cobVRegionalType.EditMode = ControlEditMode.Add;
-                dtcDStartDate.EditMode = ControlEditMode.Add;
-                dtcDEndDate.EditMode = ControlEditMode.Add;
-                numNRebateAmount.EditMode = ControlEditMode.Add;
-                txtVRemark.EditMode = ControlEditMode.Add;
-                cbVStop.EditMode = ControlEditMode.Add;
+                cobNSaleOffice.EditMode = ControlEditMode.NewEdit;
+                qsNPopularId.EditMode = ControlEditMode.NewEdit;
+                qsNDistributorId.EditMode = ControlEditMode.NewEdit;
+                qsVRebateType.EditMode = ControlEditMode.NewEdit;
+                cobNPopularCategoryId.EditMode = ControlEditMode.NewEdit;
+                cobVRegionalType.EditMode = ControlEditMode.NewEdit;
+                dtcDStartDate.EditMode = ControlEditMode.NewEdit;
+                dtcDEndDate.EditMode = ControlEditMode.NewEdit;
+                numNRebateAmount.EditMode = ControlEditMode.NewEdit;
+                txtVRemark.EditMode = ControlEditMode.NewEdit;
+                cbVStop.EditMode = ControlEditMode.NewEdit;
                 // These two checks run after the blanket Add settings above so they override them:
                 // no product category (-1) keeps the product picker read-only, and regional type
                 // "0" keeps the distributor picker read-only.
                 if (cobNPopularCategoryId.ControlValueDecimal == -1)
                 {
-                    qsNPopularId.EditMode = ControlEditMode.Browse;
+                    qsNPopularId.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    qsNPopularId.EditMode = ControlEditMode.Add;
+                    qsNPopularId.EditMode = ControlEditMode.NewEdit;
                 }
                 if (cobVRegionalType.ControlValueString == "0")
                 {
-                    qsNDistributorId.EditMode = ControlEditMode.Browse;
+                    qsNDistributorId.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    qsNDistributorId.EditMode = ControlEditMode.Add;
+                    qsNDistributorId.EditMode = ControlEditMode.NewEdit;
                 }
             }
             else
             {
-                cobNSaleOffice.EditMode = ControlEditMode.Browse;
-                qsNPopularId.EditMode = ControlEditMode.Browse;
-                qsNDistributorId.EditMode = ControlEditMode.Browse;
-                qsVRebateType.EditMode = ControlEditMode.Browse;
-                cobNPopularCategoryId.EditMode = ControlEditMode.Browse;
-                cobVRegionalType.EditMode = ControlEditMode.Browse;
-                dtcDStartDate.EditMode = ControlEditMode.Browse;
-                dtcDEndDate.EditMode = ControlEditMode.Browse;
-                numNRebateAmount.EditMode = ControlEditMode.Browse;
-                txtVRemark.EditMode = ControlEditMode.Browse;
-                cbVStop.EditMode = ControlEditMode.Add;
+                cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
+                qsNPopularId.EditMode = ControlEditMode.NoEdit;
+                qsNDistributorId.EditMode = ControlEditMode.NoEdit;
+                qsVRebateType.EditMode = ControlEditMode.NoEdit;
+                cobNPopularCategoryId.EditMode = ControlEditMode.NoEdit;
+                cobVRegionalType.EditMode = ControlEditMode.NoEdit;
+                dtcDStartDate.EditMode = ControlEditMode.NoEdit;
+                dtcDEndDate.EditMode = ControlEditMode.NoEdit;
+                numNRebateAmount.EditMode = ControlEditMode.NoEdit;
+                txtVRemark.EditMode = ControlEditMode.NoEdit;
+                cbVStop.EditMode = ControlEditMode.NewEdit;
             }
         }
     }

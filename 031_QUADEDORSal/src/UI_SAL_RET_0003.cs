@@ -182,7 +182,7 @@ namespace QUADEDOR.Sal
 			this.numID.TabIndex = 0;
 			this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numID.ThousandSeparator = false;
-			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Inter;
+			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numID.Visible = false;
 			// 
 			// dtcDTstamp
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
 			this.dtcDTstamp.ShowUpDown = false;
 			this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
 			this.dtcDTstamp.TabIndex = 2;
-			this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtcDTstamp.Visible = false;
 			// 
 			// cbVStop
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
 			this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
 			this.dtcDOperateDate.TabIndex = 10;
 			this.dtcDOperateDate.TabStop = false;
-			this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsNOperatorId
 			// 
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
 			PrimaryKey = "ID";
 
 			loginkey = GetLoginKey<QUADEDOR.Proxy.SalPurSettlementSVCProxy.LoginKey>();
-			SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OneTableStyle;
+			SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
 
 			//不显示检索面板
 			HasRetrievePanel = false;
@@ -429,9 +429,9 @@ namespace QUADEDOR.Sal
 			// The cast value 12 is a button with no named member in the enumeration.
 			CommonButtons = new ToolButton[]
 			{
-				SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Modify, SOLRIFEN.UI.Common.ToolButton.Save,
-				SOLRIFEN.UI.Common.ToolButton.Retrieve,
-				SOLRIFEN.UI.Common.ToolButton.Exit, (SOLRIFEN.UI.Common.ToolButton) 12
+				SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Modify, SOLRIFEN.UI.Common.ToolButton.Save,
+				SOLRIFEN.UI.Common.ToolButton.Refresh,
+				SOLRIFEN.UI.Common.ToolButton.Close, (SOLRIFEN.UI.Common.ToolButton) 12
 			};
 		}
 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Sal
 			// Only New, Save and Retrieve are handled here; every other button returns true.
 			switch ((SOLRIFEN.UI.Common.ToolButton) itemIndex)
 			{
-				case ToolButton.New:
+				case ToolButton.Add:
 					AddInit();
 					break;
 
@@ -454,7 +454,7 @@ namespace QUADEDOR.Sal
 					flag = SaveRecord();
 					break;
 
-				case ToolButton.Retrieve:
+				case ToolButton.Refresh:
 					flag = DoQuery();
 					break;
 			}

@@ -39,10 +39,10 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                 {
-                    SOLRIFEN.UI.Common.ToolButton.Query,SOLRIFEN.UI.Common.ToolButton.Save,
-                    SOLRIFEN.UI.Common.ToolButton.New,SOLRIFEN.UI.Common.ToolButton.Del,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Save,
+                    SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Delete,
                     SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Cancel,
-                    SOLRIFEN.UI.Common.ToolButton.Exit
+                    SOLRIFEN.UI.Common.ToolButton.Close
                 };
 
             this.SelfDefineButtons = new string[][] { 
@@ -56,7 +56,7 @@ namespace QUADEDOR.Sal
             bool isContinue = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoQuery();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

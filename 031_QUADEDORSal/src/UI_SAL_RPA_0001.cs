@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Printing;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -17,6 +16,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using DealerInvObjectiveSVCProxy = QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
 using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -84,7 +85,7 @@ namespace QUADEDOR.Sal
 
             this.tabSTDP.SelectedIndexChanged += new System.EventHandler(this.tabSTDP_SelectedIndexChanged);
 
-            this.dgvSTDPBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.InSelectedForm;
+            this.dgvSTDPBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             // This adds the tick column read by GetAllSelectedRows2 for multi-row delete and
             // workflow.
             this.dgvSTDPBrowse.AddSelectField2("FlagSelect", false);
@@ -95,13 +96,13 @@ namespace QUADEDOR.Sal
         {
             base.CommonButtons = new ToolButton[]
                                  {
-                                     ToolButton.buttonAdd,
-                                     ToolButton.buttonDelete,
-                                     ToolButton.buttonSave,
-                                     ToolButton.buttonAppend,
-                                     ToolButton.buttonExport,
-                                     ToolButton.buttonPrint,
-                                     ToolButton.buttonVerify,
+                                     ToolButton.Add,
+                                     ToolButton.Delete,
+                                     ToolButton.Save,
+                                     ToolButton.Add,
+                                     ToolButton.ExportToExcel,
+                                     ToolButton.Print,
+                                     ToolButton.Check,
                                      ToolButton.buttonMakeVouch
                                  };
             base.SelfDefineButtons = new string[][] { new string[] { "File" } };
@@ -112,13 +113,13 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch (((ToolButton)btnIndex))
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     this.DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = this.DoDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
                 default:
@@ -137,13 +138,13 @@ namespace QUADEDOR.Sal
         private void UI_SAL_RPA_0001_Shown(object sender, EventArgs e)
         {
             // The query month defaults to next month, the same month DoAdd gives new records.
-            this.dtVMonthQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month).AddMonths(1);
+            this.dtVMonthQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin).AddMonths(1);
             List<CellExpCompute> expCompute = new List<CellExpCompute>();
-            expCompute.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.SUM));
-            expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.SUM));
-            expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.SUM));
-            expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.SUM));
-            expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.SUM));
+            expCompute.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Sum));
             // The empty list sets the columns and sum rows before any query runs. DoQuery rebinds
             // with the same layout and sums.
             this.dgvSTDPBrowse.SetDataSource<DealerInvObjectiveSVCProxy.RegionPromActivity>("DO_UI_SAL_RPA_0001", new BindingList<DealerInvObjectiveSVCProxy.RegionPromActivity>(), expCompute);
@@ -153,7 +154,7 @@ namespace QUADEDOR.Sal
 
             // Save is shown only on the maintain tab, and tabSTDP_SelectedIndexChanged keeps it
             // that way.
-            ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
         }
 
         private bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
@@ -215,11 +216,11 @@ namespace QUADEDOR.Sal
         {
             if (tabSTDP.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
             }
         }
 
@@ -271,7 +272,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Workflow actions are blocked while there are unsaved edits, because the stamp sent
             // would not match the stored record.
-            if (this.CurrentRowState != ContainerState.NormalState)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20023");
                 this.workFlowBar.NeedContinue = false;
@@ -327,11 +328,11 @@ namespace QUADEDOR.Sal
                 {
                     BindingList<DealerInvObjectiveSVCProxy.RegionPromActivity> result = client.GetRegionPromActivityList(tempVFinishState, tempVMonth, orgId, dealerId, this.loginKey);
                     List<CellExpCompute> expCompute = new List<CellExpCompute>();
-                    expCompute.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.SUM));
-                    expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.SUM));
-                    expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.SUM));
-                    expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.SUM));
-                    expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.SUM));
+                    expCompute.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Sum));
                     this.dgvSTDPBrowse.SetDataSource<DealerInvObjectiveSVCProxy.RegionPromActivity>("DO_UI_SAL_RPA_0001", result, expCompute);
 
                     this.dgvSTDPBrowse.ChangeToComboBoxCell("VTYPE", "ACTIVITYTYPE");
@@ -370,8 +371,8 @@ namespace QUADEDOR.Sal
         {
             DateTime dtDBegin = GlobalClass.GetSysDate();
             // New activities default to next month. The begin date is the first day of next month.
-            dtVMonth.ControlValue = GlobalClass.TruncDateTime(dtDBegin, DateTimeType.Month).AddMonths(1);
-            dtDBeginDate.ControlValue = GlobalClass.TruncDateTime(dtDBegin, DateTimeType.Month).AddMonths(1);
+            dtVMonth.ControlValue = GlobalClass.TruncDateTime(dtDBegin, DateTimeType.MonthBegin).AddMonths(1);
+            dtDBeginDate.ControlValue = GlobalClass.TruncDateTime(dtDBegin, DateTimeType.MonthBegin).AddMonths(1);
             dtDEndDate.ControlValue = GlobalClass.TruncDateTime(dtDBegin.AddMonths(1), DateTimeType.NextMonthFirstDay);
             this.dtDOperator.ControlValue = dtDBegin;
             this.SetDealer();
@@ -585,7 +586,7 @@ namespace QUADEDOR.Sal
 
         private void DoFile()
         {
-            if (this.CurrentRowState != ContainerState.NormalState)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -968,7 +969,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ControlLabel = "活动月份1";
             this.dtVMonthQ.CustomFormat = "yyyyMM";
             this.dtVMonthQ.DisplayOnly = false;
-            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVMonthQ.ErroCode = 0;
             this.dtVMonthQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonthQ.LabelWidth = 100;
@@ -981,7 +982,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ShowUpDown = false;
             this.dtVMonthQ.Size = new System.Drawing.Size(160, 27);
             this.dtVMonthQ.TabIndex = 1;
-            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // cobVFinishstateQ
             //
@@ -993,7 +994,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstateQ.ControlLabel = "状态1";
             this.cobVFinishstateQ.DisplayOnly = false;
             this.cobVFinishstateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFinishstateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishstateQ.ErroCode = 0;
             this.cobVFinishstateQ.LabelWidth = 60;
             this.cobVFinishstateQ.LanguageColumn = "VFINISHSTATE";
@@ -1005,7 +1006,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstateQ.SelectedIndex = -1;
             this.cobVFinishstateQ.Size = new System.Drawing.Size(192, 27);
             this.cobVFinishstateQ.TabIndex = 2;
-            this.cobVFinishstateQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValide;
+            this.cobVFinishstateQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // qsDealer
             //
@@ -1014,7 +1015,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NDEALERID|VDEALERNAME|VDEALER";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -1030,7 +1031,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.Size = new System.Drawing.Size(395, 27);
             this.qsDealer.SubordinateLength = 189;
             this.qsDealer.TabIndex = 0;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotValide;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // dtVMonth
             //
@@ -1039,7 +1040,7 @@ namespace QUADEDOR.Sal
             this.dtVMonth.ControlLabel = "活动月份1";
             this.dtVMonth.CustomFormat = "yyyyMM";
             this.dtVMonth.DisplayOnly = false;
-            this.dtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVMonth.ErroCode = 0;
             this.dtVMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonth.LabelWidth = 100;
@@ -1053,7 +1054,7 @@ namespace QUADEDOR.Sal
             this.dtVMonth.Size = new System.Drawing.Size(160, 27);
             this.dtVMonth.TabIndex = 1;
             this.dtVMonth.TabStop = false;
-            this.dtVMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // cobVType
             //
@@ -1065,7 +1066,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = "类型1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 100;
             this.cobVType.LanguageColumn = "VTYPE";
@@ -1077,7 +1078,7 @@ namespace QUADEDOR.Sal
             this.cobVType.SelectedIndex = -1;
             this.cobVType.Size = new System.Drawing.Size(232, 27);
             this.cobVType.TabIndex = 2;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.NotValide;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // txtVTitle
             //
@@ -1086,7 +1087,7 @@ namespace QUADEDOR.Sal
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "活动主题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -1110,7 +1111,7 @@ namespace QUADEDOR.Sal
             this.dtDBeginDate.ControlDataCol = "DBEGINDATE";
             this.dtDBeginDate.ControlLabel = "活动开始日期1";
             this.dtDBeginDate.DisplayOnly = false;
-            this.dtDBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBeginDate.ErroCode = 0;
             this.dtDBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDBeginDate.LabelWidth = 100;
@@ -1123,7 +1124,7 @@ namespace QUADEDOR.Sal
             this.dtDBeginDate.ShowUpDown = false;
             this.dtDBeginDate.Size = new System.Drawing.Size(205, 27);
             this.dtDBeginDate.TabIndex = 4;
-            this.dtDBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // txtVPlace
             //
@@ -1132,7 +1133,7 @@ namespace QUADEDOR.Sal
             this.txtVPlace.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlace.ControlLabel = "地点1";
             this.txtVPlace.DisplayOnly = false;
-            this.txtVPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPlace.ErroCode = 0;
             this.txtVPlace.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlace.LabelWidth = 90;
@@ -1156,7 +1157,7 @@ namespace QUADEDOR.Sal
             this.dtDEndDate.ControlDataCol = "DENDDATE";
             this.dtDEndDate.ControlLabel = "活动结束日期1";
             this.dtDEndDate.DisplayOnly = false;
-            this.dtDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDEndDate.ErroCode = 0;
             this.dtDEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDEndDate.LabelWidth = 90;
@@ -1169,7 +1170,7 @@ namespace QUADEDOR.Sal
             this.dtDEndDate.ShowUpDown = false;
             this.dtDEndDate.Size = new System.Drawing.Size(191, 27);
             this.dtDEndDate.TabIndex = 6;
-            this.dtDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // numNDay
             //
@@ -1178,7 +1179,7 @@ namespace QUADEDOR.Sal
             this.numNDay.ControlLabel = "天数1";
             this.numNDay.DecimalPlaces = 0;
             this.numNDay.DisplayOnly = false;
-            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDay.ErroCode = 0;
             this.numNDay.LabelWidth = 90;
             this.numNDay.LanguageColumn = "NDAY";
@@ -1193,7 +1194,7 @@ namespace QUADEDOR.Sal
             this.numNDay.TabStop = false;
             this.numNDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDay.ThousandSeparator = false;
-            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // numNTarget
             //
@@ -1202,7 +1203,7 @@ namespace QUADEDOR.Sal
             this.numNTarget.ControlLabel = "集客目标(批)1";
             this.numNTarget.DecimalPlaces = 0;
             this.numNTarget.DisplayOnly = false;
-            this.numNTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTarget.ErroCode = 0;
             this.numNTarget.LabelWidth = 100;
             this.numNTarget.LanguageColumn = "NTARGET";
@@ -1216,7 +1217,7 @@ namespace QUADEDOR.Sal
             this.numNTarget.TabIndex = 8;
             this.numNTarget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTarget.ThousandSeparator = false;
-            this.numNTarget.validType = SOLRIFEN.UI.UserControls.ValidType.IncrementNumber;
+            this.numNTarget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // numNH7qty
             //
@@ -1225,7 +1226,7 @@ namespace QUADEDOR.Sal
             this.numNH7qty.ControlLabel = "H7订单目标1";
             this.numNH7qty.DecimalPlaces = 0;
             this.numNH7qty.DisplayOnly = false;
-            this.numNH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNH7qty.ErroCode = 0;
             this.numNH7qty.LabelWidth = 90;
             this.numNH7qty.LanguageColumn = "NH7QTY";
@@ -1239,7 +1240,7 @@ namespace QUADEDOR.Sal
             this.numNH7qty.TabIndex = 9;
             this.numNH7qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNH7qty.ThousandSeparator = false;
-            this.numNH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // numNH5qty
             //
@@ -1248,7 +1249,7 @@ namespace QUADEDOR.Sal
             this.numNH5qty.ControlLabel = "H5订单目标1";
             this.numNH5qty.DecimalPlaces = 0;
             this.numNH5qty.DisplayOnly = false;
-            this.numNH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNH5qty.ErroCode = 0;
             this.numNH5qty.LabelWidth = 90;
             this.numNH5qty.LanguageColumn = "NH5QTY";
@@ -1262,7 +1263,7 @@ namespace QUADEDOR.Sal
             this.numNH5qty.TabIndex = 10;
             this.numNH5qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNH5qty.ThousandSeparator = false;
-            this.numNH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // numNBudget
             //
@@ -1271,7 +1272,7 @@ namespace QUADEDOR.Sal
             this.numNBudget.ControlLabel = "预算申请(元)1";
             this.numNBudget.DecimalPlaces = 2;
             this.numNBudget.DisplayOnly = false;
-            this.numNBudget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNBudget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBudget.ErroCode = 0;
             this.numNBudget.LabelWidth = 90;
             this.numNBudget.LanguageColumn = "NBUDGET";
@@ -1285,7 +1286,7 @@ namespace QUADEDOR.Sal
             this.numNBudget.TabIndex = 11;
             this.numNBudget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBudget.ThousandSeparator = false;
-            this.numNBudget.validType = SOLRIFEN.UI.UserControls.ValidType.IncrementNumber;
+            this.numNBudget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // txtVRemark
             //
@@ -1294,7 +1295,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -1319,7 +1320,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditRemark.ControlLabel = "审核备注1";
             this.txtVAuditRemark.DisplayOnly = false;
-            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditRemark.ErroCode = 0;
             this.txtVAuditRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditRemark.LabelWidth = 100;
@@ -1345,7 +1346,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -1362,7 +1363,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 189;
             this.qsNOperator.TabIndex = 14;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NotValide;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // dtDOperator
             //
@@ -1370,7 +1371,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.ControlDataCol = "DOPERATOR";
             this.dtDOperator.ControlLabel = "操作日期1";
             this.dtDOperator.DisplayOnly = false;
-            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperator.ErroCode = 0;
             this.dtDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperator.LabelWidth = 90;
@@ -1384,7 +1385,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.Size = new System.Drawing.Size(191, 27);
             this.dtDOperator.TabIndex = 15;
             this.dtDOperator.TabStop = false;
-            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // cobVFinishState
             //
@@ -1396,7 +1397,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFINISHSTATE";
@@ -1409,7 +1410,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.Size = new System.Drawing.Size(204, 27);
             this.cobVFinishState.TabIndex = 16;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.NotValide;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // txtVBillNO
             //
@@ -1418,7 +1419,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "活动编号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 70;

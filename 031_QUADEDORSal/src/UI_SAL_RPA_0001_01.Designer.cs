@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal {
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "活动主题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal {
             this.dtDUpload.ControlDataCol = "DUPLOAD";
             this.dtDUpload.ControlLabel = "上传日期1";
             this.dtDUpload.DisplayOnly = false;
-            this.dtDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDUpload.ErroCode = 0;
             this.dtDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDUpload.LabelWidth = 100;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal {
             this.dtDUpload.Size = new System.Drawing.Size(190, 27);
             this.dtDUpload.TabIndex = 5;
             this.dtDUpload.TabStop = false;
-            this.dtDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNUpload
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.Sal {
             this.qsNUpload.ControlDataCol = "NUPLOAD|VUPLOADNAME|VUPLOAD";
             this.qsNUpload.ControlLabel = "上传人1";
             this.qsNUpload.DisplayOnly = false;
-            this.qsNUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNUpload.ErroCode = 0;
             this.qsNUpload.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUpload.IsShowError = true;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal {
             this.txtVFileName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFileName.ControlLabel = "附件标题1";
             this.txtVFileName.DisplayOnly = false;
-            this.txtVFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFileName.ErroCode = 0;
             this.txtVFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFileName.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal {
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;

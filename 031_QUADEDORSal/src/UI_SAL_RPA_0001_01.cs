@@ -28,7 +28,7 @@ namespace QUADEDOR.Sal {
         }
 
         private void MyInit() {
-            this.SelectedStyle = STStyle.MasterSlave;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey>();
             this.HasRetrievePanel = false;
@@ -38,7 +38,7 @@ namespace QUADEDOR.Sal {
         }
 
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.buNew, ToolButton.buQuery, ToolButton.buSave, ToolButton.buDelete, ToolButton.buExit, ToolButton.buCancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.Close, ToolButton.Cancel };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"OpenFile"},
                 new string[]{"Download"}
@@ -48,16 +48,16 @@ namespace QUADEDOR.Sal {
         protected override bool ToolStripItemClick(int itemIndex) {
             bool isSuccess = true;
             switch((ToolButton)itemIndex) {
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     isSuccess = this.DoQuery();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     isSuccess = DoSave();
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     isSuccess = DoDelete();
                     break;
-                case ToolButton.buNew:
+                case ToolButton.Add:
                     isSuccess = AddFile();
                     break;
                 default:

@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ControlLabel = "活动月份1";
             this.dtVMonthQ.CustomFormat = "yyyyMM";
             this.dtVMonthQ.DisplayOnly = false;
-            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVMonthQ.ErroCode = 0;
             this.dtVMonthQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonthQ.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ShowUpDown = false;
             this.dtVMonthQ.Size = new System.Drawing.Size(160, 27);
             this.dtVMonthQ.TabIndex = 1;
-            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishstateQ
             // 
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstateQ.ControlLabel = "状态1";
             this.cobVFinishstateQ.DisplayOnly = false;
             this.cobVFinishstateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFinishstateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishstateQ.ErroCode = 0;
             this.cobVFinishstateQ.LabelWidth = 60;
             this.cobVFinishstateQ.LanguageColumn = "VFINISHSTATE";
@@ -241,7 +241,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishstateQ.SelectedIndex = -1;
             this.cobVFinishstateQ.Size = new System.Drawing.Size(192, 27);
             this.cobVFinishstateQ.TabIndex = 2;
-            this.cobVFinishstateQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFinishstateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NDEALERID|VDEALERNAME|VDEALER";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.SubordinateLength = 189;
             this.qsDealer.TabIndex = 0;
             this.qsDealer.TabStop = false;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtVMonth
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.Sal
             this.dtVMonth.ControlLabel = "活动月份1";
             this.dtVMonth.CustomFormat = "yyyyMM";
             this.dtVMonth.DisplayOnly = false;
-            this.dtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVMonth.ErroCode = 0;
             this.dtVMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonth.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Sal
             this.dtVMonth.Size = new System.Drawing.Size(160, 27);
             this.dtVMonth.TabIndex = 1;
             this.dtVMonth.TabStop = false;
-            this.dtVMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVType
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = "类型1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 100;
             this.cobVType.LanguageColumn = "VTYPE";
@@ -315,7 +315,7 @@ namespace QUADEDOR.Sal
             this.cobVType.Size = new System.Drawing.Size(232, 27);
             this.cobVType.TabIndex = 2;
             this.cobVType.TabStop = false;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTitle
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.Sal
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "活动主题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -349,7 +349,7 @@ namespace QUADEDOR.Sal
             this.dtDBeginDate.ControlDataCol = "DBEGINDATE";
             this.dtDBeginDate.ControlLabel = "活动开始日期1";
             this.dtDBeginDate.DisplayOnly = false;
-            this.dtDBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDBeginDate.ErroCode = 0;
             this.dtDBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDBeginDate.LabelWidth = 100;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             this.dtDBeginDate.Size = new System.Drawing.Size(205, 27);
             this.dtDBeginDate.TabIndex = 4;
             this.dtDBeginDate.TabStop = false;
-            this.dtDBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPlace
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Sal
             this.txtVPlace.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlace.ControlLabel = "地点1";
             this.txtVPlace.DisplayOnly = false;
-            this.txtVPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlace.ErroCode = 0;
             this.txtVPlace.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlace.LabelWidth = 90;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Sal
             this.dtDEndDate.ControlDataCol = "DENDDATE";
             this.dtDEndDate.ControlLabel = "活动结束日期1";
             this.dtDEndDate.DisplayOnly = false;
-            this.dtDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDEndDate.ErroCode = 0;
             this.dtDEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDEndDate.LabelWidth = 90;
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
             this.dtDEndDate.Size = new System.Drawing.Size(191, 27);
             this.dtDEndDate.TabIndex = 6;
             this.dtDEndDate.TabStop = false;
-            this.dtDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNDay
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.Sal
             this.numNDay.ControlLabel = "天数1";
             this.numNDay.DecimalPlaces = 0;
             this.numNDay.DisplayOnly = false;
-            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDay.ErroCode = 0;
             this.numNDay.LabelWidth = 90;
             this.numNDay.LanguageColumn = "NDAY";
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.numNDay.TabStop = false;
             this.numNDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDay.ThousandSeparator = false;
-            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTarget
             // 
@@ -452,7 +452,7 @@ namespace QUADEDOR.Sal
             this.numNTarget.ControlLabel = "集客目标(批)1";
             this.numNTarget.DecimalPlaces = 0;
             this.numNTarget.DisplayOnly = false;
-            this.numNTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTarget.ErroCode = 0;
             this.numNTarget.LabelWidth = 100;
             this.numNTarget.LanguageColumn = "NTARGET";
@@ -475,7 +475,7 @@ namespace QUADEDOR.Sal
             this.numNTarget.TabStop = false;
             this.numNTarget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTarget.ThousandSeparator = false;
-            this.numNTarget.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNTarget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNH7qty
             // 
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
             this.numNH7qty.ControlLabel = "H7订单目标1";
             this.numNH7qty.DecimalPlaces = 0;
             this.numNH7qty.DisplayOnly = false;
-            this.numNH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNH7qty.ErroCode = 0;
             this.numNH7qty.LabelWidth = 90;
             this.numNH7qty.LanguageColumn = "NH7QTY";
@@ -507,7 +507,7 @@ namespace QUADEDOR.Sal
             this.numNH7qty.TabStop = false;
             this.numNH7qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNH7qty.ThousandSeparator = false;
-            this.numNH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNH5qty
             // 
@@ -516,7 +516,7 @@ namespace QUADEDOR.Sal
             this.numNH5qty.ControlLabel = "H5订单目标1";
             this.numNH5qty.DecimalPlaces = 0;
             this.numNH5qty.DisplayOnly = false;
-            this.numNH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNH5qty.ErroCode = 0;
             this.numNH5qty.LabelWidth = 90;
             this.numNH5qty.LanguageColumn = "NH5QTY";
@@ -539,7 +539,7 @@ namespace QUADEDOR.Sal
             this.numNH5qty.TabStop = false;
             this.numNH5qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNH5qty.ThousandSeparator = false;
-            this.numNH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNBudget
             // 
@@ -548,7 +548,7 @@ namespace QUADEDOR.Sal
             this.numNBudget.ControlLabel = "预算申请(元)1";
             this.numNBudget.DecimalPlaces = 2;
             this.numNBudget.DisplayOnly = false;
-            this.numNBudget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNBudget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBudget.ErroCode = 0;
             this.numNBudget.LabelWidth = 90;
             this.numNBudget.LanguageColumn = "NBUDGET";
@@ -571,7 +571,7 @@ namespace QUADEDOR.Sal
             this.numNBudget.TabStop = false;
             this.numNBudget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBudget.ThousandSeparator = false;
-            this.numNBudget.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNBudget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -580,7 +580,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -606,7 +606,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditRemark.ControlLabel = "审核备注1";
             this.txtVAuditRemark.DisplayOnly = false;
-            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAuditRemark.ErroCode = 0;
             this.txtVAuditRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditRemark.LabelWidth = 100;
@@ -631,7 +631,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -648,7 +648,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.SubordinateLength = 189;
             this.qsNOperator.TabIndex = 14;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOperator
             // 
@@ -656,7 +656,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.ControlDataCol = "DOPERATOR";
             this.dtDOperator.ControlLabel = "操作日期1";
             this.dtDOperator.DisplayOnly = false;
-            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperator.ErroCode = 0;
             this.dtDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperator.LabelWidth = 90;
@@ -670,7 +670,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.Size = new System.Drawing.Size(191, 27);
             this.dtDOperator.TabIndex = 15;
             this.dtDOperator.TabStop = false;
-            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -682,7 +682,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFINISHSTATE";
@@ -695,7 +695,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.Size = new System.Drawing.Size(204, 27);
             this.cobVFinishState.TabIndex = 16;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNO
             // 
@@ -704,7 +704,7 @@ namespace QUADEDOR.Sal
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "活动编号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 70;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.ControlDataCol = "|";
             this.qsDealerQ.ControlLabel = "经销商1";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -746,7 +746,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.Size = new System.Drawing.Size(369, 27);
             this.qsDealerQ.SubordinateLength = 163;
             this.qsDealerQ.TabIndex = 14;
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsArea
             // 
@@ -755,7 +755,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -771,7 +771,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(369, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 13;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_RPA_0002
             // 

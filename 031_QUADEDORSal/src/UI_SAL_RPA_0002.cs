@@ -7,15 +7,12 @@ namespace QUADEDOR.Sal
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.ServiceModel;
-    using SOLRIFEN.UI.Common.DSPBase.DataProvider;
-    using SOLRIFEN.UI.Common.UserSettings;
     using SOLRIFEN.UI.Common.TDS.Global;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using QUADEDOR.Proxy;
-    using SOLRIFEN.UI.UserControls.Attribute;
     using QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
     using QUADEDOR.Proxy.DealerSVCProxy;
     using System.ComponentModel;
@@ -60,7 +57,7 @@ namespace QUADEDOR.Sal
             
 
             //查询过滤
-            this.dgvSTDPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvSTDPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             // GetAllSelectedRows2 in the workflow handler reads this selection column.
             this.dgvSTDPBrowse.AddSelectField2("FlagSelect", false);
             BindingMySource();
@@ -68,12 +65,12 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.buttonAdd,
-                ToolButton.buttonSave,
-                ToolButton.buttonDelete,
-                ToolButton.buttonModify,
-                ToolButton.buttonPrint,
-                ToolButton.buttonExit
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Modify,
+                ToolButton.Print,
+                ToolButton.Close
             };
             base.SelfDefineButtons = new string[][] { new string[] { "File" } };
         }
@@ -84,7 +81,7 @@ namespace QUADEDOR.Sal
             ToolButton tb = (ToolButton)btnIndex;
             switch (tb)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     bResult = this.DoSave();
                     break;
                 default:
@@ -103,7 +100,7 @@ namespace QUADEDOR.Sal
         {
             // The query month defaults to the first day of the month after the current server
             // date. For example, the 15th of one month becomes the 1st of the next month.
-            dtVMonthQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month).AddMonths(1);
+            dtVMonthQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin).AddMonths(1);
             List<CellExpCompute> exps = new List<CellExpCompute>();
             exps.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.Persen));
             exps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Persen));
@@ -221,7 +218,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Workflow actions are refused while a record is being edited, so unsaved changes
             // cannot be pushed through the workflow.
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 this.workFlowBar.NeedContinue = false;
@@ -334,7 +331,7 @@ namespace QUADEDOR.Sal
         private void DoFile()
         {
             // Files can only be opened from browse state, not while a record is being edited.
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;

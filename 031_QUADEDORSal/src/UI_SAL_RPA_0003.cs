@@ -15,8 +15,7 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
-using DMS.Business.Common;
-using SOLRIFEN.UI.FuncDebug;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 { 
     /// <summary>
@@ -258,7 +257,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ControlLabel = "活动月份1";
             this.dtVMonthQ.CustomFormat = "yyyyMM";
             this.dtVMonthQ.DisplayOnly = false;
-            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVMonthQ.ErroCode = 0;
             this.dtVMonthQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonthQ.LabelWidth = 100;
@@ -271,7 +270,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ShowUpDown = false;
             this.dtVMonthQ.Size = new System.Drawing.Size(181, 27);
             this.dtVMonthQ.TabIndex = 2;
-            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishStateQ
             // 
@@ -283,7 +282,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishStateQ.ControlLabel = "状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -304,7 +303,7 @@ namespace QUADEDOR.Sal
             this.dtVMonth.ControlLabel = "活动月份1";
             this.dtVMonth.CustomFormat = "yyyyMM";
             this.dtVMonth.DisplayOnly = false;
-            this.dtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVMonth.ErroCode = 0;
             this.dtVMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonth.LabelWidth = 100;
@@ -317,7 +316,7 @@ namespace QUADEDOR.Sal
             this.dtVMonth.ShowUpDown = false;
             this.dtVMonth.Size = new System.Drawing.Size(160, 27);
             this.dtVMonth.TabIndex = 3;
-            this.dtVMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -326,7 +325,7 @@ namespace QUADEDOR.Sal
             this.qsDealer.ControlDataCol = "NDEALERID|VDEALERNAME|VDEALER";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -351,7 +350,7 @@ namespace QUADEDOR.Sal
             this.numNBudget.ControlLabel = "预算申请金额(元)1";
             this.numNBudget.DecimalPlaces = 2;
             this.numNBudget.DisplayOnly = false;
-            this.numNBudget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNBudget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBudget.ErroCode = 0;
             this.numNBudget.LabelWidth = 110;
             this.numNBudget.LanguageColumn = "NBUDGET";
@@ -374,7 +373,7 @@ namespace QUADEDOR.Sal
             this.numNBudget.TabStop = false;
             this.numNBudget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBudget.ThousandSeparator = false;
-            this.numNBudget.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNBudget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVTitle
             // 
@@ -383,7 +382,7 @@ namespace QUADEDOR.Sal
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "活动主题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -409,7 +408,7 @@ namespace QUADEDOR.Sal
             this.numNRebateamt.ControlLabel = "返利金额1";
             this.numNRebateamt.DecimalPlaces = 2;
             this.numNRebateamt.DisplayOnly = false;
-            this.numNRebateamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNRebateamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRebateamt.ErroCode = 0;
             this.numNRebateamt.LabelWidth = 100;
             this.numNRebateamt.LanguageColumn = "NRebateamt";
@@ -431,7 +430,7 @@ namespace QUADEDOR.Sal
             this.numNRebateamt.TabIndex = 7;
             this.numNRebateamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRebateamt.ThousandSeparator = false;
-            this.numNRebateamt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRebateamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNH7qty
             // 
@@ -440,7 +439,7 @@ namespace QUADEDOR.Sal
             this.numNH7qty.ControlLabel = "订单(H7)1";
             this.numNH7qty.DecimalPlaces = 0;
             this.numNH7qty.DisplayOnly = false;
-            this.numNH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNH7qty.ErroCode = 0;
             this.numNH7qty.LabelWidth = 90;
             this.numNH7qty.LanguageColumn = "NH7QTY";
@@ -463,7 +462,7 @@ namespace QUADEDOR.Sal
             this.numNH7qty.TabStop = false;
             this.numNH7qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNH7qty.ThousandSeparator = false;
-            this.numNH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTarget
             // 
@@ -472,7 +471,7 @@ namespace QUADEDOR.Sal
             this.numNTarget.ControlLabel = "集客1";
             this.numNTarget.DecimalPlaces = 0;
             this.numNTarget.DisplayOnly = false;
-            this.numNTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTarget.ErroCode = 0;
             this.numNTarget.LabelWidth = 100;
             this.numNTarget.LanguageColumn = "NTARGET";
@@ -495,7 +494,7 @@ namespace QUADEDOR.Sal
             this.numNTarget.TabStop = false;
             this.numNTarget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTarget.ThousandSeparator = false;
-            this.numNTarget.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNTarget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNH5qty
             // 
@@ -504,7 +503,7 @@ namespace QUADEDOR.Sal
             this.numNH5qty.ControlLabel = "订单(H5)1";
             this.numNH5qty.DecimalPlaces = 0;
             this.numNH5qty.DisplayOnly = false;
-            this.numNH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNH5qty.ErroCode = 0;
             this.numNH5qty.LabelWidth = 90;
             this.numNH5qty.LanguageColumn = "NH5QTY";
@@ -527,7 +526,7 @@ namespace QUADEDOR.Sal
             this.numNH5qty.TabStop = false;
             this.numNH5qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNH5qty.ThousandSeparator = false;
-            this.numNH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRealH5qty
             // 
@@ -536,7 +535,7 @@ namespace QUADEDOR.Sal
             this.numNRealH5qty.ControlLabel = "实际订单(H5)1";
             this.numNRealH5qty.DecimalPlaces = 0;
             this.numNRealH5qty.DisplayOnly = false;
-            this.numNRealH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNRealH5qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRealH5qty.ErroCode = 0;
             this.numNRealH5qty.LabelWidth = 90;
             this.numNRealH5qty.LanguageColumn = "NREALH5QTY";
@@ -558,7 +557,7 @@ namespace QUADEDOR.Sal
             this.numNRealH5qty.TabIndex = 16;
             this.numNRealH5qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRealH5qty.ThousandSeparator = false;
-            this.numNRealH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRealH5qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRealH7qty
             // 
@@ -567,7 +566,7 @@ namespace QUADEDOR.Sal
             this.numNRealH7qty.ControlLabel = "实际订单(H7)1";
             this.numNRealH7qty.DecimalPlaces = 0;
             this.numNRealH7qty.DisplayOnly = false;
-            this.numNRealH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNRealH7qty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRealH7qty.ErroCode = 0;
             this.numNRealH7qty.LabelWidth = 90;
             this.numNRealH7qty.LanguageColumn = "NREALH7QTY";
@@ -589,7 +588,7 @@ namespace QUADEDOR.Sal
             this.numNRealH7qty.TabIndex = 15;
             this.numNRealH7qty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRealH7qty.ThousandSeparator = false;
-            this.numNRealH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRealH7qty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRealTarget
             // 
@@ -598,7 +597,7 @@ namespace QUADEDOR.Sal
             this.numNRealTarget.ControlLabel = "实际集客1";
             this.numNRealTarget.DecimalPlaces = 0;
             this.numNRealTarget.DisplayOnly = false;
-            this.numNRealTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNRealTarget.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRealTarget.ErroCode = 0;
             this.numNRealTarget.LabelWidth = 100;
             this.numNRealTarget.LanguageColumn = "NREALTARGET";
@@ -620,7 +619,7 @@ namespace QUADEDOR.Sal
             this.numNRealTarget.TabIndex = 14;
             this.numNRealTarget.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRealTarget.ThousandSeparator = false;
-            this.numNRealTarget.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNRealTarget.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -629,7 +628,7 @@ namespace QUADEDOR.Sal
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -653,7 +652,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.ControlDataCol = "DOPERATOR";
             this.dtDOperator.ControlLabel = "操作日期1";
             this.dtDOperator.DisplayOnly = false;
-            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperator.ErroCode = 0;
             this.dtDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperator.LabelWidth = 90;
@@ -667,7 +666,7 @@ namespace QUADEDOR.Sal
             this.dtDOperator.Size = new System.Drawing.Size(191, 27);
             this.dtDOperator.TabIndex = 19;
             this.dtDOperator.TabStop = false;
-            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOperator
             // 
@@ -676,7 +675,7 @@ namespace QUADEDOR.Sal
             this.qsNOperator.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -702,7 +701,7 @@ namespace QUADEDOR.Sal
             this.txtVAuditRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditRemark.ControlLabel = "审核备注1";
             this.txtVAuditRemark.DisplayOnly = false;
-            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditRemark.ErroCode = 0;
             this.txtVAuditRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditRemark.LabelWidth = 100;
@@ -731,7 +730,7 @@ namespace QUADEDOR.Sal
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFINISHSTATE";
@@ -753,7 +752,7 @@ namespace QUADEDOR.Sal
             this.qsNBillID.ControlDataCol = "NBILLID|VBILLNO|VBILLNO";
             this.qsNBillID.ControlLabel = "活动编号1";
             this.qsNBillID.DisplayOnly = false;
-            this.qsNBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBillID.ErroCode = 0;
             this.qsNBillID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBillID.IsShowError = true;
@@ -778,7 +777,7 @@ namespace QUADEDOR.Sal
             this.numNRealQty.ControlLabel = "合计订单1";
             this.numNRealQty.DecimalPlaces = 0;
             this.numNRealQty.DisplayOnly = false;
-            this.numNRealQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNRealQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNRealQty.ErroCode = 0;
             this.numNRealQty.LabelWidth = 90;
             this.numNRealQty.LanguageColumn = "NREALQTY";
@@ -801,7 +800,7 @@ namespace QUADEDOR.Sal
             this.numNRealQty.TabStop = false;
             this.numNRealQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRealQty.ThousandSeparator = false;
-            this.numNRealQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRealQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_RPA_0003
             // 
@@ -877,11 +876,11 @@ namespace QUADEDOR.Sal
             DoCodeMasterGrid = "DO_UI_SAL_RPA_0003_C";
             ChildGridDOCode = "DO_UI_SAL_RPA_0003_D";
 
-            dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.BottomSumRowStyle;
+            dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             // The select column feeds GetAllSelectedRows2, used by delete and workflow submit.
             dgvMaster.AddSelectField2("FlagSelect", false);
-            dgvChildBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.BottomSumRowStyle;
-            dgvChildMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.BottomSumRowStyle; 
+            dgvChildBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            dgvChildMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom; 
         
             this.Shown += new EventHandler(UI_SAL_RPA_0003_Shown);
 
@@ -911,9 +910,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //按钮权限
-            ToolButton[] toolBtn = { ToolButton.New, ToolButton.Delete, ToolButton.Save,ToolButton.Insert,
-                                       ToolButton.DeleteDetail,ToolButton.Browse, ToolButton.Retrieve, ToolButton.Cancel, 
-                                       ToolButton.Print, ToolButton.Exit };
+            ToolButton[] toolBtn = { ToolButton.Add, ToolButton.Delete, ToolButton.Save,ToolButton.Insert,
+                                       ToolButton.SubDelete,ToolButton.Browse, ToolButton.Refresh, ToolButton.Cancel, 
+                                       ToolButton.Print, ToolButton.Close };
             this.CommonButtons = toolBtn;
         }
 
@@ -922,7 +921,7 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.DoAdd();
                     break;
                 case ToolButton.Delete:
@@ -931,19 +930,19 @@ namespace QUADEDOR.Sal
                 case ToolButton.Insert:
                     DoSubAdd();
                     break;
-                case ToolButton.DeleteDetail:
+                case ToolButton.SubDelete:
                     result = DoSubDelete();
                     break;
                 case ToolButton.Save:
                     result = DoSave();         
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
                 case ToolButton.Print:
                     
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
             }
             return result;
@@ -957,34 +956,34 @@ namespace QUADEDOR.Sal
         {
             DateTime systemTime = GlobalClass.GetSysDate(); //获取系统日期
             // The query defaults to the first day of the previous month.
-            DateTime date = GlobalClass.TruncDateTime(systemTime,DateTimeType.MONTH).AddMonths(-1);//当前时间的上个月
+            DateTime date = GlobalClass.TruncDateTime(systemTime,DateTimeType.MonthBegin).AddMonths(-1);//当前时间的上个月
 
             dtVMonthQ.ControlValue = date;
 
             List<CellExpCompute> MasterCellExps = new List<CellExpCompute>();
-            MasterCellExps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.SUM));
-            MasterCellExps.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.SUM));
+            MasterCellExps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.Sum));
+            MasterCellExps.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.Sum));
             dgvMaster.SetDataSource<RegionPromActivityCheckC>(DoCodeMasterGrid, new BindingList<RegionPromActivityCheckC>(), MasterCellExps);
             dgvMaster.ChangeToComboBoxCell("VFINISHSTATE", "ACTIVITYCHECKSTATUS");
 
             List<CellExpCompute> ChildCellExps = new List<CellExpCompute>();
-            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             dgvChildBrowse.SetDataSource<RegionPromActivityCheckD>(ChildGridDOCode, new BindingList<RegionPromActivityCheckD>(), ChildCellExps);
             dgvChildBrowse.ChangeToButtonCell("VFILEBUTTON", "附件");
 
             ChildCellExps = new List<CellExpCompute>();
-            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             // The sum row is added separately here rather than passed to SetDataSource as on the
             // other grids.
             dgvChildMaintain.SetDataSource<RegionPromActivityCheckD>(ChildGridDOCode, new BindingList<RegionPromActivityCheckD>());
@@ -1107,7 +1106,7 @@ namespace QUADEDOR.Sal
                     RegionPromActivityCheckC masterDC = GetSingleDC<RegionPromActivityCheckC>();
                     // The maintain tab requires all edits to be saved and the detail row to have
                     // an id. Attachments hang off a stored row.
-                    if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NONE)
+                    if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return;
@@ -1268,7 +1267,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Pending edits must be saved first, because the workflow works from stored rows and
             // timestamps.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NONE) 
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify) 
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 workFlowBar.NeedContinue = false;
@@ -1345,15 +1344,15 @@ namespace QUADEDOR.Sal
 
 
                     List<CellExpCompute> cellExps = new List<CellExpCompute>();
-                    cellExps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.SUM));
+                    cellExps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.Sum));
                     dgvMaster.SetDataSource<RegionPromActivityCheckC>(DoCodeMasterGrid, lstMaster, cellExps);
                     dgvMaster.ChangeToComboBoxCell("VFINISHSTATE", "ACTIVITYCHECKSTATUS");
                 }
@@ -1406,9 +1405,9 @@ namespace QUADEDOR.Sal
         {
             dgvChildBrowse.ChangeToButtonCell("VFILEBUTTON", "附件");
             List<CellExpCompute> ChildCellExps = new List<CellExpCompute>();
-            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             dgvChildBrowse.AddTotalSumRow(ChildCellExps);
         }
 
@@ -1418,9 +1417,9 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildMaintainGrid()
         {
             List<CellExpCompute> ChildCellExps = new List<CellExpCompute>();
-            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+            ChildCellExps.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            ChildCellExps.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             dgvChildMaintain.AddTotalSumRow(ChildCellExps);
             // Detail grid editability follows the same draft rule as SetEnable.
             if (cobVFinishState.ControlValueString == "00")
@@ -1458,9 +1457,9 @@ namespace QUADEDOR.Sal
         private void DoAdd()
         {
             DateTime systemDate = GlobalClass.GetSysDate(); //获取系统日期
-            DateTime systemTime = GlobalClass.TruncDateTime(systemDate, DateTimeType.MONTH); //系统日期为当月第一天
+            DateTime systemTime = GlobalClass.TruncDateTime(systemDate, DateTimeType.MonthBegin); //系统日期为当月第一天
             // The new record's month defaults to the first day of the previous month.
-            DateTime dtDefaultValue = GlobalClass.TruncDateTime(systemTime.AddMonths(-1), DateTimeType.DATE);//系统月份提前一个月
+            DateTime dtDefaultValue = GlobalClass.TruncDateTime(systemTime.AddMonths(-1), DateTimeType.DayBegin);//系统月份提前一个月
             dtVMonth.ControlValue = dtDefaultValue;//日期选择控件默认值设为系统月份的上一月
             // New records default the operator to the logged-in user and the operator date to the
             // system date.
@@ -1619,7 +1618,7 @@ namespace QUADEDOR.Sal
         {
             bool result = true;
             //活动费用回写
-            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.ADD || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.MODIFY)
+            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 decimal nBudget = numNBudget.ControlValueDecimal;
                 decimal nRebateamt = new decimal(0);
@@ -1634,21 +1633,21 @@ namespace QUADEDOR.Sal
                 }
             }
 
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.ADD || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.MODIFY)
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 result = DoSaveMaster();
                 // Reset clears the container states. The detail ADD state is restored so the
                 // detail save below still runs for rows inserted with the master.
-                if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.ADD) 
+                if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add) 
                 {
                     this.Reset();
-                    this.SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.ADD;
+                    this.SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.Add;
                 }
             }
 
             // When both parts are saved, the result of this detail save replaces the master
             // result.
-            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.ADD || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.MODIFY)
+            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 result = DoSaveDetail();
             }
@@ -1825,7 +1824,7 @@ namespace QUADEDOR.Sal
             base.AfterSubDelete();
             // Recalculation only runs when no detail edits are pending. Pending edits are handled
             // by DoSave instead.
-            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.ADD || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.MODIFY)
+            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 return;
             }
@@ -2088,7 +2087,7 @@ namespace QUADEDOR.Sal
             {
                 this.gpbMaintain.Enabled = true;
                 SetChildMatainReadOnly(false);
-                ToolButton[] toolButton = new ToolButton[2] { ToolButton.DeleteDetail, ToolButton.Insert };
+                ToolButton[] toolButton = new ToolButton[2] { ToolButton.SubDelete, ToolButton.Insert };
 
                 this.ChangeToolStripButtonEnabled(toolButton, true);
             }
@@ -2096,7 +2095,7 @@ namespace QUADEDOR.Sal
             {
                 this.gpbMaintain.Enabled = false;
                 SetChildMatainReadOnly(true);
-                ToolButton[] toolButton = new ToolButton[2] { ToolButton.DeleteDetail, ToolButton.Insert };
+                ToolButton[] toolButton = new ToolButton[2] { ToolButton.SubDelete, ToolButton.Insert };
                 this.ChangeToolStripButtonEnabled(toolButton, false);
             }
         }

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 
 namespace QUADEDOR.Sal
@@ -44,11 +45,11 @@ namespace QUADEDOR.Sal
             SlaveryKey = "Id";
             base.DoCodeMasterGrid = "DO_UI_SAL_RPA_0004_C";
             base.ChildGridDOCode = "DO_UI_SAL_RPA_0003_D";
-            this.dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FullStatistics;
+            this.dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaster.AddSelectField2("FlagSelect", false);
             this.dgvMaster.AfterAllSelectCheckedChanged += new SOLRIFEN.UI.UserControls.GeneralGrid.AllSelectCheckedChangedHandler(dgvMaster_AfterAllSelectCheckedChanged);
-            this.dgvChildBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FullStatistics;
-            this.dgvChildMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FullStatistics;
+            this.dgvChildBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            this.dgvChildMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             
             this.Shown += new EventHandler(UI_SAL_RPA_0004_Shown);
             this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);            
@@ -86,14 +87,14 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.btnSave,                
-                ToolButton.btnCommit,
-                ToolButton.btnCancle,
+                ToolButton.Save,                
+                ToolButton.Confirm,
+                ToolButton.Cancel,
                 ToolButton.btnCancelCommit,
-                ToolButton.btnAdd,
-                ToolButton.btnDelete,
-                ToolButton.btnRetrieve,
-                ToolButton.btnPrint
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.Print
             };
         }
         /// <summary>
@@ -107,7 +108,7 @@ namespace QUADEDOR.Sal
             ToolButton btn = (ToolButton)itemIndex;
             switch (btn)
             {
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
                 default:
@@ -125,20 +126,20 @@ namespace QUADEDOR.Sal
             DateTime dt = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default query month is the first day of the previous month. For example, a
             // system date of 15 March gives 1 February.
-            DateTime ldtime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.Month).AddMonths(-1);
+            DateTime ldtime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.MonthBegin).AddMonths(-1);
             this.dtVMonthQ.ControlValue = ldtime;
 
             //汇总计算的表达式（就是应该对哪些列进行sum求和）
             List<CellExpCompute> expCompute = new List<CellExpCompute>();
-            expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.ExpSum));
+            expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.Sum));
 
             //grid 界面汇总 （就是希望进行分组显示、统计）
             List<ExpGroupColumn> express = new List<ExpGroupColumn>();
@@ -157,9 +158,9 @@ namespace QUADEDOR.Sal
             }
             this.dgvMaster.ChangeToComboBoxCell("VFINISHSTATE", "ACTIVITYCHECKSTATUS");
             expCompute = new List<CellExpCompute>();
-            expCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.ExpSum));
+            expCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             this.dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.RegionPromActivityCheckD>(base.ChildGridDOCode, new BindingList<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.RegionPromActivityCheckD>(), expCompute);
             this.dgvChildBrowse.ChangeToButtonCell("VFILEBUTTON", "附件");
             this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.RegionPromActivityCheckD>(base.ChildGridDOCode, new BindingList<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.RegionPromActivityCheckD>());
@@ -167,7 +168,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain.ChangeToButtonCell("VFILEBUTTON", "附件");
             // Save is hidden on the browse tab and shown on the maintain tab, as in
             // tabControl1_SelectedIndexChanged.
-            base.ChangeToolStripButtonVisible(ToolButton.btnSave, false);
+            base.ChangeToolStripButtonVisible(ToolButton.Save, false);
 
         }
 
@@ -204,7 +205,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.RegionPromActivityCheckC RpaMain = base.GetSingleDC<QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.RegionPromActivityCheckC>();
-                    if (base.CurrentRowState != ContainerState.View)
+                    if (base.CurrentRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return;
@@ -232,11 +233,11 @@ namespace QUADEDOR.Sal
         {
             if (tabControl1.SelectedIndex == 0)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.btnSave, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Save, false);
             }
             else
             {
-                base.ChangeToolStripButtonVisible(ToolButton.btnSave, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Save, true);
             }
         }
 
@@ -262,9 +263,9 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildBrowse()
         {
             List<CellExpCompute> expCompute = new List<CellExpCompute>();
-            expCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.ExpSum));
+            expCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             dgvChildBrowse.AddTotalSumRow(expCompute);
         }
 
@@ -275,9 +276,9 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildMaintainGrid()
         {
             List<CellExpCompute> expCompute = new List<CellExpCompute>();
-            expCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.ExpSum));
-            expCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.ExpSum));
+            expCompute.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            expCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
             dgvChildMaintain.AddTotalSumRow(expCompute);
             SetEnable();
         }
@@ -363,7 +364,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // Workflow steps are refused while the current record is being created or edited.
             // Unsaved changes are never pushed through the workflow.
-            if (this.CurrentRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 workFlowBar.NeedContinue = false;
@@ -433,15 +434,15 @@ namespace QUADEDOR.Sal
                     ldto = client.GetRegionPromActivityCheckCList(rpac, loginKey);
                     //汇总计算的表达式（就是应该对哪些列进行sum求和）
                     List<CellExpCompute> expCompute = new List<CellExpCompute>();
-                    expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.ExpSum));
-                    expCompute.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.ExpSum));
+                    expCompute.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NREBATEAMT", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NREALTARGET", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NREALH7QTY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NREALH5QTY", CellExpCommon.eExpression.Sum));
+                    expCompute.Add(new CellExpCommon("NREALQTY", CellExpCommon.eExpression.Sum));
 
                     //grid 界面汇总 （就是希望进行分组显示、统计）
                     List<ExpGroupColumn> express = new List<ExpGroupColumn>();
@@ -511,7 +512,7 @@ namespace QUADEDOR.Sal
             bool isSave = true;
             // Only the Create and Update states reach the service. In View state saving succeeds
             // without doing anything.
-            if (this.CurrentRowState == ContainerState.Create || this.CurrentRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                  isSave = DoSaveMaster();                  
             }

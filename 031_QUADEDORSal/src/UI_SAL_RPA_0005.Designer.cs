@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.ControlDataCol = "|";
             this.qsDealerQ.ControlLabel = "经销商1";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ControlLabel = "活动月份1";
             this.dtVMonthQ.CustomFormat = "yyyyMM";
             this.dtVMonthQ.DisplayOnly = false;
-            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtVMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVMonthQ.ErroCode = 0;
             this.dtVMonthQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVMonthQ.LabelWidth = 100;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
             this.dtVMonthQ.ShowUpDown = false;
             this.dtVMonthQ.Size = new System.Drawing.Size(160, 27);
             this.dtVMonthQ.TabIndex = 19;
-            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.dtVMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVType
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
             this.cobVType.ControlLabel = "类型1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 73;
             this.cobVType.LanguageColumn = "VTYPE";

@@ -19,8 +19,6 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.DealerInvObjectiveSVCProxy;
-using QUADEDOR.Common.Global.Cache;
-using QUADEDOR.Common.Global.Web;
 using QUADEDOR.Proxy;
 
 namespace QUADEDOR.Sal
@@ -61,8 +59,8 @@ namespace QUADEDOR.Sal
             this.DoCodeMasterGrid = "DO_UI_SAL_RPA_0005_C";
             this.ChildGridDOCode = "DO_UI_SAL_RPA_0003_D";
 
-            dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
-            dgvChildBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            dgvChildBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
 
             this.Shown += new EventHandler(UI_SAL_RPA_0005_Shown);
             this.btnBaseRetrieve.ButtonClick += new ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
@@ -73,7 +71,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.STBSave, ToolButton.STBDel, ToolButton.STBRef, ToolButton.STBCan, ToolButton.STBNew, ToolButton.STBColumTag };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.STBRef, ToolButton.STBCan, ToolButton.Add, ToolButton.STBColumTag };
             SelfDefineButtons = new string[][] { new string[] { "File" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -95,7 +93,7 @@ namespace QUADEDOR.Sal
         private void UI_SAL_RPA_0005_Shown(object sender, EventArgs e)
         {
              DateTime sysTime = GlobalClass.GetSysDate();
-             sysTime = GlobalClass.TruncDateTime(sysTime, DateTimeType.Month);
+             sysTime = GlobalClass.TruncDateTime(sysTime, DateTimeType.MonthBegin);
              dtVMonthQ.ControlValue = sysTime;
             List<CellExpCompute> ce = new List<CellExpCompute>(); //列语言与汇总计算
 			ce.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.Sum));
@@ -276,7 +274,7 @@ namespace QUADEDOR.Sal
         {
             // Filing opens the activity for the selected master row only while the screen is
             // browsing. In any other state it warns with message "20023" and does nothing.
-            if (CurrentRowState != ContainerState.Browse)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;

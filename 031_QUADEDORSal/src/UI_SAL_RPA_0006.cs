@@ -101,7 +101,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.ControlDataCol = "|";
             this.qsDealerQ.ControlLabel = "经销商1";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WORK;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -117,7 +117,7 @@ namespace QUADEDOR.Sal
             this.qsDealerQ.Size = new System.Drawing.Size(332, 27);
             this.qsDealerQ.SubordinateLength = 163;
             this.qsDealerQ.TabIndex = 23;
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsArea
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.Sal
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "区域1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WORK;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -142,7 +142,7 @@ namespace QUADEDOR.Sal
             this.qsArea.Size = new System.Drawing.Size(332, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 22;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_RPA_0006
             // 
@@ -215,11 +215,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-       ToolButton.BUTTON_Retrieve,
+       ToolButton.Refresh,
        ToolButton.BUTTON_Select, 
        ToolButton.BUTTON_Finish,
-       ToolButton.BUTTON_Export,
-       ToolButton.BUTTON_Query,
+       ToolButton.ExportToExcel,
+       ToolButton.Refresh,
        ToolButton.BUTTON_Clear,
        };
         }

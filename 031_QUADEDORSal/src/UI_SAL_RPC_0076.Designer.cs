@@ -109,7 +109,7 @@ namespace QUADEDOR.Sal
             this.txtVpriceNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVpriceNo.ControlLabel = "价格文件编号";
             this.txtVpriceNo.DisplayOnly = false;
-            this.txtVpriceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVpriceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVpriceNo.ErroCode = 0;
             this.txtVpriceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVpriceNo.LabelWidth = 100;
@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
             this.cbVstate.ControlLabel = "状态";
             this.cbVstate.DisplayOnly = false;
             this.cbVstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVstate.ErroCode = 0;
             this.cbVstate.LabelWidth = 40;
             this.cbVstate.LanguageColumn = "";
@@ -158,7 +158,7 @@ namespace QUADEDOR.Sal
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "产品";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.UIHelper;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Sal {
     public partial class UI_SAL_RPC_0076 : SOLRIFEN.UI.TemplateForms.DGMF {
@@ -117,7 +117,7 @@ namespace QUADEDOR.Sal {
             //绑定产品
             qsProduct.BindingSource("104598", new string[] { RunTimeInformation.Language }, "nproductid", "vproducttext", "vproductcode");
             //求和
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.GeneralSum;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             //grid绑定
             dgvMaintain.SetDataSource("DO_UI_SAL_RPC_0076");
             //dgvMaintain双击事件
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal {
         /// 定义页面上方要显示的按钮种类
         /// </summary>
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.Export, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace QUADEDOR.Sal {
             bool returnValue = true;
             ToolButton selectedItem = (ToolButton)itemIndex;
             switch (selectedItem) {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
                 default:
@@ -178,7 +178,7 @@ namespace QUADEDOR.Sal {
         public override bool ICanOpenForm() {
             bool returnValue = true;
             // Dealers and branches get warning 11667. Returning false stops the form from opening.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch) {
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch) {
                 MessageBoxHelper.MessageBoxWarning("11667");
                 returnValue = false;
             }

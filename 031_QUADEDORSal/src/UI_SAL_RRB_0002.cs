@@ -15,7 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ReturnRequisitionSVCProxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.classextend;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     public class UI_SAL_RRB_0002 : STMM
@@ -377,7 +377,7 @@ namespace QUADEDOR.Sal
             qsBranch.ControlDataCol = "NBranchId|VBranchName|VBranch";
             qsBranch.ControlLabel = "*NBranchId";
             qsBranch.DisplayOnly = false;
-            qsBranch.EditMode = ControlEditMode.DataControl;
+            qsBranch.EditMode = ControlEditMode.AnyEdit;
             qsBranch.Enabled = false;
             qsBranch.ErroCode = 0;
             qsBranch.ImeMode = ImeMode.Disable;
@@ -395,7 +395,7 @@ namespace QUADEDOR.Sal
             qsBranch.SubordinateLength = 163;
             qsBranch.TabIndex = 354;
             qsBranch.Tag = "True";
-            qsBranch.validType = ValidType.String;
+            qsBranch.validType = ValidType.DefaultValidate;
             // 
             // nuUnitID
             // 
@@ -404,7 +404,7 @@ namespace QUADEDOR.Sal
             nuUnitID.ControlLabel = "NUnitID";
             nuUnitID.DecimalPlaces = 0;
             nuUnitID.DisplayOnly = false;
-            nuUnitID.EditMode = ControlEditMode.DataControl;
+            nuUnitID.EditMode = ControlEditMode.AnyEdit;
             nuUnitID.Enabled = false;
             nuUnitID.ErroCode = 0;
             nuUnitID.LabelWidth = 100;
@@ -420,7 +420,7 @@ namespace QUADEDOR.Sal
             nuUnitID.Tag = "False";
             nuUnitID.TextAlign = HorizontalAlignment.Right;
             nuUnitID.ThousandSeparator = false;
-            nuUnitID.validType = ValidType.Decimal;
+            nuUnitID.validType = ValidType.NumberValidate;
             nuUnitID.Visible = false;
             // 
             // nuID
@@ -430,7 +430,7 @@ namespace QUADEDOR.Sal
             nuID.ControlLabel = "ID";
             nuID.DecimalPlaces = 0;
             nuID.DisplayOnly = false;
-            nuID.EditMode = ControlEditMode.DataControl;
+            nuID.EditMode = ControlEditMode.AnyEdit;
             nuID.ErroCode = 0;
             nuID.LabelWidth = 100;
             nuID.LanguageColumn = "ID";
@@ -445,7 +445,7 @@ namespace QUADEDOR.Sal
             nuID.Tag = "False";
             nuID.TextAlign = HorizontalAlignment.Right;
             nuID.ThousandSeparator = false;
-            nuID.validType = ValidType.Decimal;
+            nuID.validType = ValidType.NumberValidate;
             nuID.Visible = false;
             // 
             // nuProductIDR
@@ -455,7 +455,7 @@ namespace QUADEDOR.Sal
             nuProductIDR.ControlLabel = "NProductIDR";
             nuProductIDR.DecimalPlaces = 0;
             nuProductIDR.DisplayOnly = false;
-            nuProductIDR.EditMode = ControlEditMode.DataControl;
+            nuProductIDR.EditMode = ControlEditMode.AnyEdit;
             nuProductIDR.Enabled = false;
             nuProductIDR.ErroCode = 0;
             nuProductIDR.LabelWidth = 100;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Sal
             nuProductIDR.Tag = "False";
             nuProductIDR.TextAlign = HorizontalAlignment.Right;
             nuProductIDR.ThousandSeparator = false;
-            nuProductIDR.validType = ValidType.Decimal;
+            nuProductIDR.validType = ValidType.NumberValidate;
             nuProductIDR.Visible = false;
             // 
             // dtOperateDate
@@ -480,7 +480,7 @@ namespace QUADEDOR.Sal
             dtOperateDate.ControlDataCol = "DOperateDate";
             dtOperateDate.ControlLabel = "DOperateDate";
             dtOperateDate.DisplayOnly = false;
-            dtOperateDate.EditMode = ControlEditMode.LabelOnly;
+            dtOperateDate.EditMode = ControlEditMode.NoEdit;
             dtOperateDate.Enabled = false;
             dtOperateDate.ErroCode = 0;
             dtOperateDate.Format = DateTimePickerFormat.Long;
@@ -497,7 +497,7 @@ namespace QUADEDOR.Sal
             dtOperateDate.TabIndex = 382;
             dtOperateDate.TabStop = false;
             dtOperateDate.Tag = "True";
-            dtOperateDate.validType = ValidType.DateTime;
+            dtOperateDate.validType = ValidType.DateTimeValidate;
             // 
             // dtDate
             // 
@@ -505,7 +505,7 @@ namespace QUADEDOR.Sal
             dtDate.ControlDataCol = "DDate";
             dtDate.ControlLabel = "DDate";
             dtDate.DisplayOnly = false;
-            dtDate.EditMode = ControlEditMode.LabelOnly;
+            dtDate.EditMode = ControlEditMode.NoEdit;
             dtDate.Enabled = false;
             dtDate.ErroCode = 0;
             dtDate.Format = DateTimePickerFormat.Long;
@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal
             dtDate.TabIndex = 377;
             dtDate.TabStop = false;
             dtDate.Tag = "True";
-            dtDate.validType = ValidType.DateTime;
+            dtDate.validType = ValidType.DateTimeValidate;
             // 
             // nuReturnPrice
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.Sal
             nuReturnPrice.ControlLabel = "NReturnPrice";
             nuReturnPrice.DecimalPlaces = 2;
             nuReturnPrice.DisplayOnly = false;
-            nuReturnPrice.EditMode = ControlEditMode.DataControl;
+            nuReturnPrice.EditMode = ControlEditMode.AnyEdit;
             nuReturnPrice.Enabled = false;
             nuReturnPrice.ErroCode = 0;
             nuReturnPrice.LabelWidth = 100;
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             nuReturnPrice.Tag = "True";
             nuReturnPrice.TextAlign = HorizontalAlignment.Right;
             nuReturnPrice.ThousandSeparator = false;
-            nuReturnPrice.validType = ValidType.Decimal;
+            nuReturnPrice.validType = ValidType.NumberValidate;
             // 
             // nuSalePrice
             // 
@@ -556,7 +556,7 @@ namespace QUADEDOR.Sal
             nuSalePrice.ControlLabel = "NSALPrice";
             nuSalePrice.DecimalPlaces = 2;
             nuSalePrice.DisplayOnly = false;
-            nuSalePrice.EditMode = ControlEditMode.LabelOnly;
+            nuSalePrice.EditMode = ControlEditMode.NoEdit;
             nuSalePrice.Enabled = false;
             nuSalePrice.ErroCode = 0;
             nuSalePrice.LabelWidth = 100;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Sal
             nuSalePrice.Tag = "True";
             nuSalePrice.TextAlign = HorizontalAlignment.Right;
             nuSalePrice.ThousandSeparator = false;
-            nuSalePrice.validType = ValidType.Decimal;
+            nuSalePrice.validType = ValidType.NumberValidate;
             // 
             // nuSpeed
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.Sal
             nuSpeed.ControlLabel = "NSpeed";
             nuSpeed.DecimalPlaces = 0;
             nuSpeed.DisplayOnly = false;
-            nuSpeed.EditMode = ControlEditMode.DataControl;
+            nuSpeed.EditMode = ControlEditMode.AnyEdit;
             nuSpeed.Enabled = false;
             nuSpeed.ErroCode = 0;
             nuSpeed.LabelWidth = 100;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Sal
             nuSpeed.Tag = "True";
             nuSpeed.TextAlign = HorizontalAlignment.Right;
             nuSpeed.ThousandSeparator = false;
-            nuSpeed.validType = ValidType.Decimal;
+            nuSpeed.validType = ValidType.NumberValidate;
             // 
             // nuMaintainTimes
             // 
@@ -607,7 +607,7 @@ namespace QUADEDOR.Sal
             nuMaintainTimes.ControlLabel = "NMaintainTimes";
             nuMaintainTimes.DecimalPlaces = 0;
             nuMaintainTimes.DisplayOnly = false;
-            nuMaintainTimes.EditMode = ControlEditMode.DataControl;
+            nuMaintainTimes.EditMode = ControlEditMode.AnyEdit;
             nuMaintainTimes.Enabled = false;
             nuMaintainTimes.ErroCode = 0;
             nuMaintainTimes.LabelWidth = 100;
@@ -623,7 +623,7 @@ namespace QUADEDOR.Sal
             nuMaintainTimes.Tag = "True";
             nuMaintainTimes.TextAlign = HorizontalAlignment.Right;
             nuMaintainTimes.ThousandSeparator = false;
-            nuMaintainTimes.validType = ValidType.Decimal;
+            nuMaintainTimes.validType = ValidType.NumberValidate;
             // 
             // nuMileage
             // 
@@ -632,7 +632,7 @@ namespace QUADEDOR.Sal
             nuMileage.ControlLabel = "NMileage";
             nuMileage.DecimalPlaces = 4;
             nuMileage.DisplayOnly = false;
-            nuMileage.EditMode = ControlEditMode.DataControl;
+            nuMileage.EditMode = ControlEditMode.AnyEdit;
             nuMileage.Enabled = false;
             nuMileage.ErroCode = 0;
             nuMileage.LabelWidth = 100;
@@ -648,7 +648,7 @@ namespace QUADEDOR.Sal
             nuMileage.Tag = "True";
             nuMileage.TextAlign = HorizontalAlignment.Right;
             nuMileage.ThousandSeparator = false;
-            nuMileage.validType = ValidType.Decimal;
+            nuMileage.validType = ValidType.NumberValidate;
             // 
             // nuLastMainMileage
             // 
@@ -657,7 +657,7 @@ namespace QUADEDOR.Sal
             nuLastMainMileage.ControlLabel = "MainMileage";
             nuLastMainMileage.DecimalPlaces = 4;
             nuLastMainMileage.DisplayOnly = false;
-            nuLastMainMileage.EditMode = ControlEditMode.DataControl;
+            nuLastMainMileage.EditMode = ControlEditMode.AnyEdit;
             nuLastMainMileage.Enabled = false;
             nuLastMainMileage.ErroCode = 0;
             nuLastMainMileage.LabelWidth = 100;
@@ -673,7 +673,7 @@ namespace QUADEDOR.Sal
             nuLastMainMileage.Tag = "True";
             nuLastMainMileage.TextAlign = HorizontalAlignment.Right;
             nuLastMainMileage.ThousandSeparator = false;
-            nuLastMainMileage.validType = ValidType.Decimal;
+            nuLastMainMileage.validType = ValidType.NumberValidate;
             // 
             // txtOperaterCode
             // 
@@ -682,7 +682,7 @@ namespace QUADEDOR.Sal
             txtOperaterCode.ControlImeMode = ImeMode.Disable;
             txtOperaterCode.ControlLabel = "VOperatorCode";
             txtOperaterCode.DisplayOnly = false;
-            txtOperaterCode.EditMode = ControlEditMode.LabelOnly;
+            txtOperaterCode.EditMode = ControlEditMode.NoEdit;
             txtOperaterCode.Enabled = false;
             txtOperaterCode.ErroCode = 0;
             txtOperaterCode.LabelForeColor = SystemColors.ControlText;
@@ -709,7 +709,7 @@ namespace QUADEDOR.Sal
             rtxtDealerOpinion.ControlDataCol = "VDealerOpinion";
             rtxtDealerOpinion.ControlLabel = "VDealerOpinion";
             rtxtDealerOpinion.DisplayOnly = false;
-            rtxtDealerOpinion.EditMode = ControlEditMode.DataControl;
+            rtxtDealerOpinion.EditMode = ControlEditMode.AnyEdit;
             rtxtDealerOpinion.Enabled = false;
             rtxtDealerOpinion.ErroCode = 0;
             rtxtDealerOpinion.ForceLengthLimit = false;
@@ -724,7 +724,7 @@ namespace QUADEDOR.Sal
             rtxtDealerOpinion.Size = new Size(720, 27);
             rtxtDealerOpinion.TabIndex = 379;
             rtxtDealerOpinion.Tag = "True";
-            rtxtDealerOpinion.validType = ValidType.String;
+            rtxtDealerOpinion.validType = ValidType.DefaultValidate;
             // 
             // txtReporter
             // 
@@ -733,7 +733,7 @@ namespace QUADEDOR.Sal
             txtReporter.ControlImeMode = ImeMode.Hangul;
             txtReporter.ControlLabel = "VReporter";
             txtReporter.DisplayOnly = false;
-            txtReporter.EditMode = ControlEditMode.DataControl;
+            txtReporter.EditMode = ControlEditMode.AnyEdit;
             txtReporter.Enabled = false;
             txtReporter.ErroCode = 0;
             txtReporter.LabelForeColor = SystemColors.ControlText;
@@ -759,7 +759,7 @@ namespace QUADEDOR.Sal
             rtxtFailureReason.ControlDataCol = "VFailureReason";
             rtxtFailureReason.ControlLabel = "VFailureReason";
             rtxtFailureReason.DisplayOnly = false;
-            rtxtFailureReason.EditMode = ControlEditMode.DataControl;
+            rtxtFailureReason.EditMode = ControlEditMode.AnyEdit;
             rtxtFailureReason.Enabled = false;
             rtxtFailureReason.ErroCode = 0;
             rtxtFailureReason.ForceLengthLimit = false;
@@ -774,7 +774,7 @@ namespace QUADEDOR.Sal
             rtxtFailureReason.Size = new Size(720, 42);
             rtxtFailureReason.TabIndex = 375;
             rtxtFailureReason.Tag = "True";
-            rtxtFailureReason.validType = ValidType.String;
+            rtxtFailureReason.validType = ValidType.DefaultValidate;
             // 
             // rtxtFailureDesc
             // 
@@ -782,7 +782,7 @@ namespace QUADEDOR.Sal
             rtxtFailureDesc.ControlDataCol = "VFailureDESC";
             rtxtFailureDesc.ControlLabel = "VFailureDESC";
             rtxtFailureDesc.DisplayOnly = false;
-            rtxtFailureDesc.EditMode = ControlEditMode.DataControl;
+            rtxtFailureDesc.EditMode = ControlEditMode.AnyEdit;
             rtxtFailureDesc.Enabled = false;
             rtxtFailureDesc.ErroCode = 0;
             rtxtFailureDesc.ForceLengthLimit = false;
@@ -797,7 +797,7 @@ namespace QUADEDOR.Sal
             rtxtFailureDesc.Size = new Size(719, 42);
             rtxtFailureDesc.TabIndex = 374;
             rtxtFailureDesc.Tag = "True";
-            rtxtFailureDesc.validType = ValidType.String;
+            rtxtFailureDesc.validType = ValidType.DefaultValidate;
             // 
             // cobVehicleStatus
             // 
@@ -809,7 +809,7 @@ namespace QUADEDOR.Sal
             cobVehicleStatus.ControlLabel = "VVehicleStatus";
             cobVehicleStatus.DisplayOnly = false;
             cobVehicleStatus.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobVehicleStatus.EditMode = ControlEditMode.DataControl;
+            cobVehicleStatus.EditMode = ControlEditMode.AnyEdit;
             cobVehicleStatus.Enabled = false;
             cobVehicleStatus.ErroCode = 0;
             cobVehicleStatus.LabelWidth = 100;
@@ -823,7 +823,7 @@ namespace QUADEDOR.Sal
             cobVehicleStatus.Size = new Size(228, 27);
             cobVehicleStatus.TabIndex = 372;
             cobVehicleStatus.Tag = "True";
-            cobVehicleStatus.validType = ValidType.String;
+            cobVehicleStatus.validType = ValidType.DefaultValidate;
             // 
             // cobRodeStatus
             // 
@@ -835,7 +835,7 @@ namespace QUADEDOR.Sal
             cobRodeStatus.ControlLabel = "VRoadStatus";
             cobRodeStatus.DisplayOnly = false;
             cobRodeStatus.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobRodeStatus.EditMode = ControlEditMode.DataControl;
+            cobRodeStatus.EditMode = ControlEditMode.AnyEdit;
             cobRodeStatus.Enabled = false;
             cobRodeStatus.ErroCode = 0;
             cobRodeStatus.LabelWidth = 100;
@@ -849,7 +849,7 @@ namespace QUADEDOR.Sal
             cobRodeStatus.Size = new Size(214, 27);
             cobRodeStatus.TabIndex = 373;
             cobRodeStatus.Tag = "True";
-            cobRodeStatus.validType = ValidType.String;
+            cobRodeStatus.validType = ValidType.DefaultValidate;
             // 
             // dtLastMainDate
             // 
@@ -857,7 +857,7 @@ namespace QUADEDOR.Sal
             dtLastMainDate.ControlDataCol = "DLastMainDate";
             dtLastMainDate.ControlLabel = "DLastMainDate";
             dtLastMainDate.DisplayOnly = false;
-            dtLastMainDate.EditMode = ControlEditMode.DataControl;
+            dtLastMainDate.EditMode = ControlEditMode.AnyEdit;
             dtLastMainDate.Enabled = false;
             dtLastMainDate.ErroCode = 0;
             dtLastMainDate.Format = DateTimePickerFormat.Long;
@@ -873,7 +873,7 @@ namespace QUADEDOR.Sal
             dtLastMainDate.Size = new Size(214, 27);
             dtLastMainDate.TabIndex = 370;
             dtLastMainDate.Tag = "True";
-            dtLastMainDate.validType = ValidType.DateTime;
+            dtLastMainDate.validType = ValidType.DateTimeValidate;
             // 
             // txtMobileTel
             // 
@@ -882,7 +882,7 @@ namespace QUADEDOR.Sal
             txtMobileTel.ControlImeMode = ImeMode.Hangul;
             txtMobileTel.ControlLabel = "VMobile";
             txtMobileTel.DisplayOnly = false;
-            txtMobileTel.EditMode = ControlEditMode.DataControl;
+            txtMobileTel.EditMode = ControlEditMode.AnyEdit;
             txtMobileTel.Enabled = false;
             txtMobileTel.ErroCode = 0;
             txtMobileTel.LabelForeColor = SystemColors.ControlText;
@@ -909,7 +909,7 @@ namespace QUADEDOR.Sal
             txtTel.ControlImeMode = ImeMode.Hangul;
             txtTel.ControlLabel = "VTel";
             txtTel.DisplayOnly = false;
-            txtTel.EditMode = ControlEditMode.DataControl;
+            txtTel.EditMode = ControlEditMode.AnyEdit;
             txtTel.Enabled = false;
             txtTel.ErroCode = 0;
             txtTel.LabelForeColor = SystemColors.ControlText;
@@ -936,7 +936,7 @@ namespace QUADEDOR.Sal
             txtCustomName.ControlImeMode = ImeMode.Hangul;
             txtCustomName.ControlLabel = "VCustomerName";
             txtCustomName.DisplayOnly = false;
-            txtCustomName.EditMode = ControlEditMode.DataControl;
+            txtCustomName.EditMode = ControlEditMode.AnyEdit;
             txtCustomName.Enabled = false;
             txtCustomName.ErroCode = 0;
             txtCustomName.LabelForeColor = SystemColors.ControlText;
@@ -966,7 +966,7 @@ namespace QUADEDOR.Sal
             cobCustomClass.ControlLabel = "VCustomerClass";
             cobCustomClass.DisplayOnly = false;
             cobCustomClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobCustomClass.EditMode = ControlEditMode.DataControl;
+            cobCustomClass.EditMode = ControlEditMode.AnyEdit;
             cobCustomClass.Enabled = false;
             cobCustomClass.ErroCode = 0;
             cobCustomClass.LabelWidth = 100;
@@ -980,7 +980,7 @@ namespace QUADEDOR.Sal
             cobCustomClass.Size = new Size(214, 27);
             cobCustomClass.TabIndex = 365;
             cobCustomClass.Tag = "True";
-            cobCustomClass.validType = ValidType.String;
+            cobCustomClass.validType = ValidType.DefaultValidate;
             // 
             // dtSaleDate
             // 
@@ -988,7 +988,7 @@ namespace QUADEDOR.Sal
             dtSaleDate.ControlDataCol = "DSALDate";
             dtSaleDate.ControlLabel = "DSALDate";
             dtSaleDate.DisplayOnly = false;
-            dtSaleDate.EditMode = ControlEditMode.DataControl;
+            dtSaleDate.EditMode = ControlEditMode.AnyEdit;
             dtSaleDate.Enabled = false;
             dtSaleDate.ErroCode = 0;
             dtSaleDate.Format = DateTimePickerFormat.Long;
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.Sal
             dtSaleDate.Size = new Size(228, 27);
             dtSaleDate.TabIndex = 362;
             dtSaleDate.Tag = "True";
-            dtSaleDate.validType = ValidType.DateTime;
+            dtSaleDate.validType = ValidType.DateTimeValidate;
             // 
             // dtProduce
             // 
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.Sal
             dtProduce.ControlDataCol = "DProduce";
             dtProduce.ControlLabel = "DProduce";
             dtProduce.DisplayOnly = false;
-            dtProduce.EditMode = ControlEditMode.LabelOnly;
+            dtProduce.EditMode = ControlEditMode.NoEdit;
             dtProduce.Enabled = false;
             dtProduce.ErroCode = 0;
             dtProduce.Format = DateTimePickerFormat.Long;
@@ -1029,7 +1029,7 @@ namespace QUADEDOR.Sal
             dtProduce.TabIndex = 361;
             dtProduce.TabStop = false;
             dtProduce.Tag = "True";
-            dtProduce.validType = ValidType.DateTime;
+            dtProduce.validType = ValidType.DateTimeValidate;
             // 
             // txtEngineNO
             // 
@@ -1038,7 +1038,7 @@ namespace QUADEDOR.Sal
             txtEngineNO.ControlImeMode = ImeMode.Disable;
             txtEngineNO.ControlLabel = "*VEngineNO";
             txtEngineNO.DisplayOnly = false;
-            txtEngineNO.EditMode = ControlEditMode.LabelOnly;
+            txtEngineNO.EditMode = ControlEditMode.NoEdit;
             txtEngineNO.Enabled = false;
             txtEngineNO.ErroCode = 0;
             txtEngineNO.LabelForeColor = SystemColors.ControlText;
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.Sal
             txtColor.ControlImeMode = ImeMode.Disable;
             txtColor.ControlLabel = "*VColorText";
             txtColor.DisplayOnly = false;
-            txtColor.EditMode = ControlEditMode.LabelOnly;
+            txtColor.EditMode = ControlEditMode.NoEdit;
             txtColor.Enabled = false;
             txtColor.ErroCode = 0;
             txtColor.LabelForeColor = SystemColors.ControlText;
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.Sal
             txtSaleType.ControlImeMode = ImeMode.Disable;
             txtSaleType.ControlLabel = "*VSalType";
             txtSaleType.DisplayOnly = false;
-            txtSaleType.EditMode = ControlEditMode.LabelOnly;
+            txtSaleType.EditMode = ControlEditMode.NoEdit;
             txtSaleType.Enabled = false;
             txtSaleType.ErroCode = 0;
             txtSaleType.LabelForeColor = SystemColors.ControlText;
@@ -1125,7 +1125,7 @@ namespace QUADEDOR.Sal
             cobReturnType.ControlLabel = "*VReturnType";
             cobReturnType.DisplayOnly = false;
             cobReturnType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobReturnType.EditMode = ControlEditMode.DataControl;
+            cobReturnType.EditMode = ControlEditMode.AnyEdit;
             cobReturnType.Enabled = false;
             cobReturnType.ErroCode = 0;
             cobReturnType.LabelWidth = 100;
@@ -1139,7 +1139,7 @@ namespace QUADEDOR.Sal
             cobReturnType.Size = new Size(242, 27);
             cobReturnType.TabIndex = 355;
             cobReturnType.Tag = "True";
-            cobReturnType.validType = ValidType.String;
+            cobReturnType.validType = ValidType.DefaultValidate;
             // 
             // txtVVIN
             // 
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.Sal
             txtVVIN.ControlImeMode = ImeMode.Hangul;
             txtVVIN.ControlLabel = "*VVIN";
             txtVVIN.DisplayOnly = false;
-            txtVVIN.EditMode = ControlEditMode.DataControl;
+            txtVVIN.EditMode = ControlEditMode.AnyEdit;
             txtVVIN.Enabled = false;
             txtVVIN.ErroCode = 0;
             txtVVIN.LabelForeColor = SystemColors.ControlText;
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.Sal
             txtBillCode.ControlImeMode = ImeMode.Disable;
             txtBillCode.ControlLabel = "VBillCode";
             txtBillCode.DisplayOnly = false;
-            txtBillCode.EditMode = ControlEditMode.LabelOnly;
+            txtBillCode.EditMode = ControlEditMode.NoEdit;
             txtBillCode.Enabled = false;
             txtBillCode.ErroCode = 0;
             txtBillCode.LabelForeColor = SystemColors.ControlText;
@@ -1203,7 +1203,7 @@ namespace QUADEDOR.Sal
             qsDealerM.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             qsDealerM.ControlLabel = "*NDealerID";
             qsDealerM.DisplayOnly = false;
-            qsDealerM.EditMode = ControlEditMode.DataControl;
+            qsDealerM.EditMode = ControlEditMode.AnyEdit;
             qsDealerM.Enabled = false;
             qsDealerM.ErroCode = 0;
             qsDealerM.ImeMode = ImeMode.Disable;
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.Sal
             qsDealerM.SubordinateLength = 163;
             qsDealerM.TabIndex = 352;
             qsDealerM.Tag = "True";
-            qsDealerM.validType = ValidType.String;
+            qsDealerM.validType = ValidType.DefaultValidate;
             qsDealerM.UserAfterDoubleClick += new TipControlEventHanlder1(qsDealerM_UserAfterDoubleClick);
             // 
             // cobSaleAreaM
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.Sal
             cobSaleAreaM.ControlLabel = "*VSaleArea";
             cobSaleAreaM.DisplayOnly = false;
             cobSaleAreaM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobSaleAreaM.EditMode = ControlEditMode.DataControl;
+            cobSaleAreaM.EditMode = ControlEditMode.AnyEdit;
             cobSaleAreaM.Enabled = false;
             cobSaleAreaM.ErroCode = 0;
             cobSaleAreaM.LabelWidth = 100;
@@ -1248,7 +1248,7 @@ namespace QUADEDOR.Sal
             cobSaleAreaM.Size = new Size(242, 27);
             cobSaleAreaM.TabIndex = 353;
             cobSaleAreaM.Tag = "True";
-            cobSaleAreaM.validType = ValidType.String;
+            cobSaleAreaM.validType = ValidType.DefaultValidate;
             // 
             // cobFinishStateM
             // 
@@ -1260,7 +1260,7 @@ namespace QUADEDOR.Sal
             cobFinishStateM.ControlLabel = "VFinishState";
             cobFinishStateM.DisplayOnly = false;
             cobFinishStateM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobFinishStateM.EditMode = ControlEditMode.LabelOnly;
+            cobFinishStateM.EditMode = ControlEditMode.NoEdit;
             cobFinishStateM.Enabled = false;
             cobFinishStateM.ErroCode = 0;
             cobFinishStateM.LabelWidth = 100;
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.Sal
             cobFinishStateM.TabIndex = 357;
             cobFinishStateM.TabStop = false;
             cobFinishStateM.Tag = "True";
-            cobFinishStateM.validType = ValidType.String;
+            cobFinishStateM.validType = ValidType.DefaultValidate;
             // 
             // dtDate1Q
             // 
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.Sal
             dtDate1Q.ControlDataCol = "";
             dtDate1Q.ControlLabel = "DDate";
             dtDate1Q.DisplayOnly = false;
-            dtDate1Q.EditMode = ControlEditMode.DataControl;
+            dtDate1Q.EditMode = ControlEditMode.AnyEdit;
             dtDate1Q.ErroCode = 0;
             dtDate1Q.Format = DateTimePickerFormat.Long;
             dtDate1Q.LabelForeColor = SystemColors.ControlText;
@@ -1297,7 +1297,7 @@ namespace QUADEDOR.Sal
             dtDate1Q.ShowUpDown = false;
             dtDate1Q.Size = new Size(209, 27);
             dtDate1Q.TabIndex = 33;
-            dtDate1Q.validType = ValidType.DateTime;
+            dtDate1Q.validType = ValidType.DateTimeValidate;
             // 
             // qsDealerIDQ
             // 
@@ -1306,7 +1306,7 @@ namespace QUADEDOR.Sal
             qsDealerIDQ.ControlDataCol = "";
             qsDealerIDQ.ControlLabel = "NDealerID";
             qsDealerIDQ.DisplayOnly = false;
-            qsDealerIDQ.EditMode = ControlEditMode.DataControl;
+            qsDealerIDQ.EditMode = ControlEditMode.AnyEdit;
             qsDealerIDQ.ErroCode = 0;
             qsDealerIDQ.ImeMode = ImeMode.Disable;
             qsDealerIDQ.IsShowError = true;
@@ -1322,7 +1322,7 @@ namespace QUADEDOR.Sal
             qsDealerIDQ.Size = new Size(273, 27);
             qsDealerIDQ.SubordinateLength = 107;
             qsDealerIDQ.TabIndex = 2;
-            qsDealerIDQ.validType = ValidType.String;
+            qsDealerIDQ.validType = ValidType.DefaultValidate;
             qsDealerIDQ.UserAfterDoubleClick += new TipControlEventHanlder1(qsDealerIDQ_UserAfterDoubleClick);
             // 
             // cobSaleAreaQ
@@ -1335,7 +1335,7 @@ namespace QUADEDOR.Sal
             cobSaleAreaQ.ControlLabel = "VSaleArea";
             cobSaleAreaQ.DisplayOnly = false;
             cobSaleAreaQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobSaleAreaQ.EditMode = ControlEditMode.DataControl;
+            cobSaleAreaQ.EditMode = ControlEditMode.AnyEdit;
             cobSaleAreaQ.ErroCode = 0;
             cobSaleAreaQ.LabelWidth = 100;
             cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -1347,7 +1347,7 @@ namespace QUADEDOR.Sal
             cobSaleAreaQ.SelectedIndex = -1;
             cobSaleAreaQ.Size = new Size(251, 27);
             cobSaleAreaQ.TabIndex = 1;
-            cobSaleAreaQ.validType = ValidType.String;
+            cobSaleAreaQ.validType = ValidType.DefaultValidate;
             // 
             // dtDate2Q
             // 
@@ -1355,7 +1355,7 @@ namespace QUADEDOR.Sal
             dtDate2Q.ControlDataCol = "";
             dtDate2Q.ControlLabel = "";
             dtDate2Q.DisplayOnly = false;
-            dtDate2Q.EditMode = ControlEditMode.DataControl;
+            dtDate2Q.EditMode = ControlEditMode.AnyEdit;
             dtDate2Q.ErroCode = 0;
             dtDate2Q.Format = DateTimePickerFormat.Long;
             dtDate2Q.LabelForeColor = SystemColors.ControlText;
@@ -1369,7 +1369,7 @@ namespace QUADEDOR.Sal
             dtDate2Q.ShowUpDown = false;
             dtDate2Q.Size = new Size(212, 27);
             dtDate2Q.TabIndex = 3;
-            dtDate2Q.validType = ValidType.DateTime;
+            dtDate2Q.validType = ValidType.DateTimeValidate;
             // 
             // cobFinishStateQ
             // 
@@ -1381,7 +1381,7 @@ namespace QUADEDOR.Sal
             cobFinishStateQ.ControlLabel = "VFinishState";
             cobFinishStateQ.DisplayOnly = false;
             cobFinishStateQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobFinishStateQ.EditMode = ControlEditMode.DataControl;
+            cobFinishStateQ.EditMode = ControlEditMode.AnyEdit;
             cobFinishStateQ.ErroCode = 0;
             cobFinishStateQ.LabelWidth = 100;
             cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -1393,7 +1393,7 @@ namespace QUADEDOR.Sal
             cobFinishStateQ.SelectedIndex = -1;
             cobFinishStateQ.Size = new Size(188, 27);
             cobFinishStateQ.TabIndex = 4;
-            cobFinishStateQ.validType = ValidType.String;
+            cobFinishStateQ.validType = ValidType.DefaultValidate;
             // 
             // tbRemark
             // 
@@ -1402,7 +1402,7 @@ namespace QUADEDOR.Sal
             tbRemark.ControlImeMode = ImeMode.Hangul;
             tbRemark.ControlLabel = "VRemark";
             tbRemark.DisplayOnly = false;
-            tbRemark.EditMode = ControlEditMode.DataControl;
+            tbRemark.EditMode = ControlEditMode.AnyEdit;
             tbRemark.ErroCode = 0;
             tbRemark.LabelForeColor = SystemColors.ControlText;
             tbRemark.LabelWidth = 100;
@@ -1442,7 +1442,7 @@ namespace QUADEDOR.Sal
             txtVOrdertype.ControlImeMode = ImeMode.Disable;
             txtVOrdertype.ControlLabel = "VOrdertype";
             txtVOrdertype.DisplayOnly = false;
-            txtVOrdertype.EditMode = ControlEditMode.LabelOnly;
+            txtVOrdertype.EditMode = ControlEditMode.NoEdit;
             txtVOrdertype.ErroCode = 0;
             txtVOrdertype.LabelForeColor = SystemColors.ControlText;
             txtVOrdertype.LabelWidth = 100;
@@ -1470,7 +1470,7 @@ namespace QUADEDOR.Sal
             txtVProperty.ControlImeMode = ImeMode.Disable;
             txtVProperty.ControlLabel = "VProperty";
             txtVProperty.DisplayOnly = false;
-            txtVProperty.EditMode = ControlEditMode.LabelOnly;
+            txtVProperty.EditMode = ControlEditMode.NoEdit;
             txtVProperty.ErroCode = 0;
             txtVProperty.LabelForeColor = SystemColors.ControlText;
             txtVProperty.LabelWidth = 100;
@@ -1498,7 +1498,7 @@ namespace QUADEDOR.Sal
             txtVUnitflagDesc.ControlImeMode = ImeMode.Disable;
             txtVUnitflagDesc.ControlLabel = "VUnitflagDesc";
             txtVUnitflagDesc.DisplayOnly = false;
-            txtVUnitflagDesc.EditMode = ControlEditMode.LabelOnly;
+            txtVUnitflagDesc.EditMode = ControlEditMode.NoEdit;
             txtVUnitflagDesc.ErroCode = 0;
             txtVUnitflagDesc.LabelForeColor = SystemColors.ControlText;
             txtVUnitflagDesc.LabelWidth = 100;
@@ -1525,7 +1525,7 @@ namespace QUADEDOR.Sal
             txtVOrdertypeDesc.ControlImeMode = ImeMode.Disable;
             txtVOrdertypeDesc.ControlLabel = "VOrdertypeDesc";
             txtVOrdertypeDesc.DisplayOnly = false;
-            txtVOrdertypeDesc.EditMode = ControlEditMode.LabelOnly;
+            txtVOrdertypeDesc.EditMode = ControlEditMode.NoEdit;
             txtVOrdertypeDesc.ErroCode = 0;
             txtVOrdertypeDesc.LabelForeColor = SystemColors.ControlText;
             txtVOrdertypeDesc.LabelWidth = 100;
@@ -1552,7 +1552,7 @@ namespace QUADEDOR.Sal
             txtVPropertyDesc.ControlImeMode = ImeMode.Disable;
             txtVPropertyDesc.ControlLabel = "VPropertyDesc";
             txtVPropertyDesc.DisplayOnly = false;
-            txtVPropertyDesc.EditMode = ControlEditMode.LabelOnly;
+            txtVPropertyDesc.EditMode = ControlEditMode.NoEdit;
             txtVPropertyDesc.ErroCode = 0;
             txtVPropertyDesc.LabelForeColor = SystemColors.ControlText;
             txtVPropertyDesc.LabelWidth = 100;
@@ -1579,7 +1579,7 @@ namespace QUADEDOR.Sal
             txtVUnitflag.ControlImeMode = ImeMode.Disable;
             txtVUnitflag.ControlLabel = "VUnitflag";
             txtVUnitflag.DisplayOnly = false;
-            txtVUnitflag.EditMode = ControlEditMode.LabelOnly;
+            txtVUnitflag.EditMode = ControlEditMode.NoEdit;
             txtVUnitflag.ErroCode = 0;
             txtVUnitflag.LabelForeColor = SystemColors.ControlText;
             txtVUnitflag.LabelWidth = 100;
@@ -1610,7 +1610,7 @@ namespace QUADEDOR.Sal
             cobNSalOfficeId.ControlLabel = "NSalOfficeId";
             cobNSalOfficeId.DisplayOnly = false;
             cobNSalOfficeId.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobNSalOfficeId.EditMode = ControlEditMode.DataControl;
+            cobNSalOfficeId.EditMode = ControlEditMode.AnyEdit;
             cobNSalOfficeId.ErroCode = 0;
             cobNSalOfficeId.LabelWidth = 100;
             cobNSalOfficeId.LanguageColumn = "NSalOfficeId";
@@ -1622,7 +1622,7 @@ namespace QUADEDOR.Sal
             cobNSalOfficeId.SelectedIndex = -1;
             cobNSalOfficeId.Size = new Size(256, 27);
             cobNSalOfficeId.TabIndex = 0;
-            cobNSalOfficeId.validType = ValidType.String;
+            cobNSalOfficeId.validType = ValidType.DefaultValidate;
             // 
             // txtVSalOrgRemark
             // 
@@ -1631,7 +1631,7 @@ namespace QUADEDOR.Sal
             txtVSalOrgRemark.ControlImeMode = ImeMode.Hangul;
             txtVSalOrgRemark.ControlLabel = "商代处审核意见1";
             txtVSalOrgRemark.DisplayOnly = false;
-            txtVSalOrgRemark.EditMode = ControlEditMode.DataControl;
+            txtVSalOrgRemark.EditMode = ControlEditMode.AnyEdit;
             txtVSalOrgRemark.ErroCode = 0;
             txtVSalOrgRemark.LabelForeColor = SystemColors.ControlText;
             txtVSalOrgRemark.LabelWidth = 100;
@@ -1657,7 +1657,7 @@ namespace QUADEDOR.Sal
             numNSalOrgOperator.ControlLabel = "商代处审核人ID1";
             numNSalOrgOperator.DecimalPlaces = 2;
             numNSalOrgOperator.DisplayOnly = false;
-            numNSalOrgOperator.EditMode = ControlEditMode.DataControl;
+            numNSalOrgOperator.EditMode = ControlEditMode.AnyEdit;
             numNSalOrgOperator.ErroCode = 0;
             numNSalOrgOperator.LabelWidth = 100;
             numNSalOrgOperator.LanguageColumn = "NSalOrgOperator";
@@ -1672,7 +1672,7 @@ namespace QUADEDOR.Sal
             numNSalOrgOperator.Tag = "False";
             numNSalOrgOperator.TextAlign = HorizontalAlignment.Right;
             numNSalOrgOperator.ThousandSeparator = false;
-            numNSalOrgOperator.validType = ValidType.Decimal;
+            numNSalOrgOperator.validType = ValidType.NumberValidate;
             numNSalOrgOperator.Visible = false;
             // 
             // dtcDSalOrgDate
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.Sal
             dtcDSalOrgDate.ControlDataCol = "DSalOrgDate";
             dtcDSalOrgDate.ControlLabel = "商代处审核日期1";
             dtcDSalOrgDate.DisplayOnly = false;
-            dtcDSalOrgDate.EditMode = ControlEditMode.LabelOnly;
+            dtcDSalOrgDate.EditMode = ControlEditMode.NoEdit;
             dtcDSalOrgDate.ErroCode = 0;
             dtcDSalOrgDate.LabelForeColor = SystemColors.ControlText;
             dtcDSalOrgDate.LabelWidth = 100;
@@ -1696,7 +1696,7 @@ namespace QUADEDOR.Sal
             dtcDSalOrgDate.TabIndex = 395;
             dtcDSalOrgDate.TabStop = false;
             dtcDSalOrgDate.Tag = "True";
-            dtcDSalOrgDate.validType = ValidType.DateTime;
+            dtcDSalOrgDate.validType = ValidType.DateTimeValidate;
             // 
             // txtVServeRemark
             // 
@@ -1705,7 +1705,7 @@ namespace QUADEDOR.Sal
             txtVServeRemark.ControlImeMode = ImeMode.Hangul;
             txtVServeRemark.ControlLabel = "服务部审核意见1";
             txtVServeRemark.DisplayOnly = false;
-            txtVServeRemark.EditMode = ControlEditMode.DataControl;
+            txtVServeRemark.EditMode = ControlEditMode.AnyEdit;
             txtVServeRemark.ErroCode = 0;
             txtVServeRemark.LabelForeColor = SystemColors.ControlText;
             txtVServeRemark.LabelWidth = 100;
@@ -1731,7 +1731,7 @@ namespace QUADEDOR.Sal
             numNServeOperator.ControlLabel = "服务部审核人ID1";
             numNServeOperator.DecimalPlaces = 2;
             numNServeOperator.DisplayOnly = false;
-            numNServeOperator.EditMode = ControlEditMode.DataControl;
+            numNServeOperator.EditMode = ControlEditMode.AnyEdit;
             numNServeOperator.ErroCode = 0;
             numNServeOperator.LabelWidth = 100;
             numNServeOperator.LanguageColumn = "NServeOperator";
@@ -1746,7 +1746,7 @@ namespace QUADEDOR.Sal
             numNServeOperator.Tag = "False";
             numNServeOperator.TextAlign = HorizontalAlignment.Right;
             numNServeOperator.ThousandSeparator = false;
-            numNServeOperator.validType = ValidType.Decimal;
+            numNServeOperator.validType = ValidType.NumberValidate;
             numNServeOperator.Visible = false;
             // 
             // dtcDServeDate
@@ -1755,7 +1755,7 @@ namespace QUADEDOR.Sal
             dtcDServeDate.ControlDataCol = "DServeDate";
             dtcDServeDate.ControlLabel = "服务部审核日期1";
             dtcDServeDate.DisplayOnly = false;
-            dtcDServeDate.EditMode = ControlEditMode.LabelOnly;
+            dtcDServeDate.EditMode = ControlEditMode.NoEdit;
             dtcDServeDate.ErroCode = 0;
             dtcDServeDate.LabelForeColor = SystemColors.ControlText;
             dtcDServeDate.LabelWidth = 100;
@@ -1770,7 +1770,7 @@ namespace QUADEDOR.Sal
             dtcDServeDate.TabIndex = 398;
             dtcDServeDate.TabStop = false;
             dtcDServeDate.Tag = "True";
-            dtcDServeDate.validType = ValidType.DateTime;
+            dtcDServeDate.validType = ValidType.DateTimeValidate;
             // 
             // numNPlanOperator
             // 
@@ -1779,7 +1779,7 @@ namespace QUADEDOR.Sal
             numNPlanOperator.ControlLabel = "品系计划员审核人ID1";
             numNPlanOperator.DecimalPlaces = 2;
             numNPlanOperator.DisplayOnly = false;
-            numNPlanOperator.EditMode = ControlEditMode.DataControl;
+            numNPlanOperator.EditMode = ControlEditMode.AnyEdit;
             numNPlanOperator.ErroCode = 0;
             numNPlanOperator.LabelWidth = 100;
             numNPlanOperator.LanguageColumn = "NPlanOperator";
@@ -1794,7 +1794,7 @@ namespace QUADEDOR.Sal
             numNPlanOperator.Tag = "False";
             numNPlanOperator.TextAlign = HorizontalAlignment.Right;
             numNPlanOperator.ThousandSeparator = false;
-            numNPlanOperator.validType = ValidType.Decimal;
+            numNPlanOperator.validType = ValidType.NumberValidate;
             numNPlanOperator.Visible = false;
             // 
             // dtcDPlanDate
@@ -1803,7 +1803,7 @@ namespace QUADEDOR.Sal
             dtcDPlanDate.ControlDataCol = "DPlanDate";
             dtcDPlanDate.ControlLabel = "品系计划员审核日期1";
             dtcDPlanDate.DisplayOnly = false;
-            dtcDPlanDate.EditMode = ControlEditMode.LabelOnly;
+            dtcDPlanDate.EditMode = ControlEditMode.NoEdit;
             dtcDPlanDate.ErroCode = 0;
             dtcDPlanDate.LabelForeColor = SystemColors.ControlText;
             dtcDPlanDate.LabelWidth = 100;
@@ -1818,7 +1818,7 @@ namespace QUADEDOR.Sal
             dtcDPlanDate.TabIndex = 400;
             dtcDPlanDate.TabStop = false;
             dtcDPlanDate.Tag = "True";
-            dtcDPlanDate.validType = ValidType.DateTime;
+            dtcDPlanDate.validType = ValidType.DateTimeValidate;
             // 
             // txtVSalOrgOperatorCode
             // 
@@ -1827,7 +1827,7 @@ namespace QUADEDOR.Sal
             txtVSalOrgOperatorCode.ControlImeMode = ImeMode.Disable;
             txtVSalOrgOperatorCode.ControlLabel = "商代处审核人代码1";
             txtVSalOrgOperatorCode.DisplayOnly = false;
-            txtVSalOrgOperatorCode.EditMode = ControlEditMode.LabelOnly;
+            txtVSalOrgOperatorCode.EditMode = ControlEditMode.NoEdit;
             txtVSalOrgOperatorCode.ErroCode = 0;
             txtVSalOrgOperatorCode.LabelForeColor = SystemColors.ControlText;
             txtVSalOrgOperatorCode.LabelWidth = 100;
@@ -1854,7 +1854,7 @@ namespace QUADEDOR.Sal
             txtVServeOperatorCode.ControlImeMode = ImeMode.Disable;
             txtVServeOperatorCode.ControlLabel = "服务部审核人代码1";
             txtVServeOperatorCode.DisplayOnly = false;
-            txtVServeOperatorCode.EditMode = ControlEditMode.LabelOnly;
+            txtVServeOperatorCode.EditMode = ControlEditMode.NoEdit;
             txtVServeOperatorCode.ErroCode = 0;
             txtVServeOperatorCode.LabelForeColor = SystemColors.ControlText;
             txtVServeOperatorCode.LabelWidth = 100;
@@ -1881,7 +1881,7 @@ namespace QUADEDOR.Sal
             txtVPlanOperatorCode.ControlImeMode = ImeMode.Disable;
             txtVPlanOperatorCode.ControlLabel = "品系计划员审人代码1";
             txtVPlanOperatorCode.DisplayOnly = false;
-            txtVPlanOperatorCode.EditMode = ControlEditMode.LabelOnly;
+            txtVPlanOperatorCode.EditMode = ControlEditMode.NoEdit;
             txtVPlanOperatorCode.ErroCode = 0;
             txtVPlanOperatorCode.LabelForeColor = SystemColors.ControlText;
             txtVPlanOperatorCode.LabelWidth = 100;
@@ -1960,7 +1960,7 @@ namespace QUADEDOR.Sal
             // with "SAL10".
             if (loginKey.CustGroupId != 9)//9门户
                 transGroup = "SAL10";//这里是只取出属于主机厂和门户的经销商。				
-            SelectedStyle = STStyle.STMM;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             DoCodeGrid = "DO_RETURNREQUISITIONLIST";
             dgvSTDPBrowse.MultiSelect = false;
@@ -2016,7 +2016,7 @@ namespace QUADEDOR.Sal
             // and SetFinishStateM.
             workFlowToolBar1.WKInit("UI_SAL_RRB_0002", loginKey.OperatorId, "SALB071", "RRB", VRoleCode);
             String stats = workFlowToolBar1.PrepareWKState;
-            ChangeToolStripButtonVisible(ToolButton.GridSave, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
             SetFinishStateQ(stats);
             SetFinishStateM(stats);
         }
@@ -2074,7 +2074,7 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Find, ToolButton.Excel, ToolButton.Browse, ToolButton.Refresh, ToolButton.Print,ToolButton.GridSave };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Browse, ToolButton.Refresh, ToolButton.Print,ToolButton.Save };
         }
         /// <summary>
         /// 得到查询面板上经销商信息
@@ -2088,7 +2088,7 @@ namespace QUADEDOR.Sal
             // leaves the dealer filter unbound.
             if (identity == 1 || identity == 2)
             {
-                qsDealerIDQ.EditMode = ControlEditMode.LabelOnly;
+                qsDealerIDQ.EditMode = ControlEditMode.NoEdit;
                 PersonsRelatingOrganizationDC rel = new PersonsRelatingOrganizationDC();
                 if (Convert.ToInt32(identity) == 1)
                 {
@@ -2107,7 +2107,7 @@ namespace QUADEDOR.Sal
             {//为兼容查询服务站区域直接绑定
 
                 //如果有选择了销售区域那么取就取销售区域的值，否则就返回 % 的结果
-                qsDealerIDQ.EditMode = ControlEditMode.DataControl;
+                qsDealerIDQ.EditMode = ControlEditMode.AnyEdit;
                 string[] para = {
                                 QUADEDOR.Global.RunTimeInformation.Language,
                                 QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(),
@@ -2258,11 +2258,11 @@ namespace QUADEDOR.Sal
             // remark. In every other state both keep the mode they had before.
             if (retReqDCTemp.VFinishState.Equals("10"))
             {//理赔改修意见回填
-                txtVSalOrgRemark.EditMode = ControlEditMode.DataControl;
+                txtVSalOrgRemark.EditMode = ControlEditMode.AnyEdit;
             }
             else if (retReqDCTemp.VFinishState.Equals("40"))
             {//理赔改修意见回填
-                txtVServeRemark.EditMode = ControlEditMode.DataControl;
+                txtVServeRemark.EditMode = ControlEditMode.AnyEdit;
             }
 
             txtBillCode.ControlValue = retReqDCTemp.VBillCode;
@@ -2278,7 +2278,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    client.GetReturnRequisitionListByID(ref retReqOutput, id, loginKey);
+                    client.GetReturnRequisitionListByID(out retReqOutput, id, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -2343,7 +2343,7 @@ namespace QUADEDOR.Sal
                     retRec = GetSingleDC<ReturnRequisitionDC>();
                     // Before the save, the state is forced to "02" whatever the panel shows.
                     retRec.VFinishState = "02";
-                    bReturn = client.SaveReturnRequisition(ref salOfficeId, ref serverTime, ref templateCode, retRec, loginKey);
+                    bReturn = client.SaveReturnRequisition(out salOfficeId, out serverTime, out templateCode, retRec, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -2363,15 +2363,15 @@ namespace QUADEDOR.Sal
         {
             if (this.tabSTDP.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.Find.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.Excel.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Browse.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
             }
             else if (this.tabSTDP.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.Find.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.Excel.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Browse.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
             }
@@ -2381,10 +2381,10 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Find:
+                case ToolButton.Refresh:
                     GetReturnRequisitionList();
                     break;
-                case ToolButton.GridSave:
+                case ToolButton.Save:
                     AuditReturnRequisition();
                     break;
             }
@@ -2400,8 +2400,8 @@ namespace QUADEDOR.Sal
                 // hidden.
                 pnlToolStrip.Size = new Size(792, 25);
                 workFlowToolBar1.Visible = false;
-                ChangeToolStripButtonVisible(ToolButton.Find.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.Excel.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Browse.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
             }
@@ -2409,8 +2409,8 @@ namespace QUADEDOR.Sal
             {
                 pnlToolStrip.Size = new Size(792, 52);
                 workFlowToolBar1.Visible = true;
-                ChangeToolStripButtonVisible(ToolButton.Find.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.Excel.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Browse.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
             }
@@ -2422,7 +2422,7 @@ namespace QUADEDOR.Sal
             {
                 // For customer group 7, no workflow step may run while the row is new or being
                 // edited. Unsaved changes would otherwise be skipped by the step.
-                if (CurrentRowState == ContainerState.Initial || CurrentRowState == ContainerState.Edit)
+                if (CurrentRowState == ContainerState.NotModify || CurrentRowState == ContainerState.Modify)
                 {
                     workFlowToolBar1.NeedContinue = false;
                     MessageBoxHelper.MessageBoxWarning("9138");
@@ -2515,26 +2515,26 @@ namespace QUADEDOR.Sal
             // "10" for groups other than 7 lock the whole panel.
             if (cobFinishStateM.ControlValueString == "40")//返回服务部
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.LabelOnly);
-                txtVSalOrgRemark.EditMode = ControlEditMode.LabelOnly;
-                txtVServeRemark.EditMode = ControlEditMode.DataControl;
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
+                txtVSalOrgRemark.EditMode = ControlEditMode.NoEdit;
+                txtVServeRemark.EditMode = ControlEditMode.AnyEdit;
             }
             else if (cobFinishStateM.ControlValueString == "60")//返回品牌
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.LabelOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else if (cobFinishStateM.ControlValueString == "20")//返回负责人
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.LabelOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else if (cobFinishStateM.ControlValueString == "10" && loginKey.CustGroupId != 7)
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.LabelOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             //客户组不是7时，备注可编辑
             if (loginKey.CustGroupId != 7)
             {
-                tbRemark.EditMode = ControlEditMode.DataControl;
+                tbRemark.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }

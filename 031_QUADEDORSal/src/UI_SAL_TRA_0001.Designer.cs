@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.ControlDataCol = "";
             this.qsNORGQ.ControlLabel = "经销商代码";
             this.qsNORGQ.DisplayOnly = false;
-            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNORGQ.ErroCode = 0;
             this.qsNORGQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGQ.IsShowError = true;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Sal
             this.qsNORGQ.Size = new System.Drawing.Size(369, 27);
             this.qsNORGQ.SubordinateLength = 163;
             this.qsNORGQ.TabIndex = 2;
-            this.qsNORGQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNORGQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(198, 27);
             this.cobVFINISHSTATEQ.TabIndex = 7;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_NSaleOffice
             // 
@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -264,7 +264,7 @@ namespace QUADEDOR.Sal
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cbc_NSaleOffice.TabIndex = 9;
-            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbc_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_NSaleOffice.Visible = false;
             // 
             // txtVtradeNoQ
@@ -274,7 +274,7 @@ namespace QUADEDOR.Sal
             this.txtVtradeNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVtradeNoQ.ControlLabel = "申请单编号";
             this.txtVtradeNoQ.DisplayOnly = false;
-            this.txtVtradeNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVtradeNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVtradeNoQ.ErroCode = 0;
             this.txtVtradeNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVtradeNoQ.LabelWidth = 100;
@@ -299,7 +299,7 @@ namespace QUADEDOR.Sal
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -321,7 +321,7 @@ namespace QUADEDOR.Sal
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumber;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyId
@@ -331,7 +331,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.ControlLabel = "nCompanyId1";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -353,7 +353,7 @@ namespace QUADEDOR.Sal
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumber;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // qsNSALEDEALERID
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             this.qsNSALEDEALERID.ControlDataCol = "NSALEDEALERID|VDEALERNAME|VDEALER";
             this.qsNSALEDEALERID.ControlLabel = "调出经销商";
             this.qsNSALEDEALERID.DisplayOnly = false;
-            this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSALEDEALERID.ErroCode = 0;
             this.qsNSALEDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSALEDEALERID.IsShowError = true;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Sal
             this.qsNSALEDEALERID.Size = new System.Drawing.Size(335, 27);
             this.qsNSALEDEALERID.SubordinateLength = 129;
             this.qsNSALEDEALERID.TabIndex = 2;
-            this.qsNSALEDEALERID.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNSALEDEALERID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNBUYDEALERID
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.Sal
             this.qsNBUYDEALERID.ControlDataCol = "NBUYDEALERID|VBUYDEALERNAME|VBUYDEALER";
             this.qsNBUYDEALERID.ControlLabel = "调入经销商";
             this.qsNBUYDEALERID.DisplayOnly = false;
-            this.qsNBUYDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNBUYDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNBUYDEALERID.ErroCode = 0;
             this.qsNBUYDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBUYDEALERID.IsShowError = true;
@@ -404,7 +404,7 @@ namespace QUADEDOR.Sal
             this.qsNBUYDEALERID.Size = new System.Drawing.Size(335, 27);
             this.qsNBUYDEALERID.SubordinateLength = 129;
             this.qsNBUYDEALERID.TabIndex = 3;
-            this.qsNBUYDEALERID.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNBUYDEALERID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVVIN
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.Sal
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码";
             this.txtVVIN.DisplayOnly = true;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Sal
             this.txtVTRADENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRADENO.ControlLabel = "申请单编号";
             this.txtVTRADENO.DisplayOnly = false;
-            this.txtVTRADENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTRADENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTRADENO.ErroCode = 0;
             this.txtVTRADENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRADENO.LabelWidth = 100;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATORID.ControlDataCol = "NOPERATORID|VOperatorDes|VOperatorCode";
             this.qsNOPERATORID.ControlLabel = "操作员";
             this.qsNOPERATORID.DisplayOnly = false;
-            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPERATORID.ErroCode = 0;
             this.qsNOPERATORID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPERATORID.IsShowError = true;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Sal
             this.qsNOPERATORID.SubordinateLength = 109;
             this.qsNOPERATORID.TabIndex = 6;
             this.qsNOPERATORID.TabStop = false;
-            this.qsNOPERATORID.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNOPERATORID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOPERATEDATE
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATEDATE.ControlDataCol = "DOPERATEDATE";
             this.dtcDOPERATEDATE.ControlLabel = "操作日期";
             this.dtcDOPERATEDATE.DisplayOnly = false;
-            this.dtcDOPERATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPERATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATEDATE.ErroCode = 0;
             this.dtcDOPERATEDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPERATEDATE.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATEDATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPERATEDATE.TabIndex = 7;
             this.dtcDOPERATEDATE.TabStop = false;
-            this.dtcDOPERATEDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPERATEDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -511,7 +511,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "DTSTAMP1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -524,7 +524,7 @@ namespace QUADEDOR.Sal
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 8;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNBUYBRANCHID
@@ -534,7 +534,7 @@ namespace QUADEDOR.Sal
             this.qsNBUYBRANCHID.ControlDataCol = "NBUYBRANCHID|VBuyBranchName|VBuyBranch";
             this.qsNBUYBRANCHID.ControlLabel = "调入营业网点";
             this.qsNBUYBRANCHID.DisplayOnly = false;
-            this.qsNBUYBRANCHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNBUYBRANCHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNBUYBRANCHID.ErroCode = 0;
             this.qsNBUYBRANCHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBUYBRANCHID.IsShowError = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.Sal
             this.qsNBUYBRANCHID.Size = new System.Drawing.Size(336, 27);
             this.qsNBUYBRANCHID.SubordinateLength = 130;
             this.qsNBUYBRANCHID.TabIndex = 9;
-            this.qsNBUYBRANCHID.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNBUYBRANCHID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNSALBRANCHID
             // 
@@ -559,7 +559,7 @@ namespace QUADEDOR.Sal
             this.qsNSALBRANCHID.ControlDataCol = "NSALBRANCHID|VSalBranchName|VSalBranch";
             this.qsNSALBRANCHID.ControlLabel = "调出营业网点";
             this.qsNSALBRANCHID.DisplayOnly = false;
-            this.qsNSALBRANCHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSALBRANCHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSALBRANCHID.ErroCode = 0;
             this.qsNSALBRANCHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSALBRANCHID.IsShowError = true;
@@ -575,7 +575,7 @@ namespace QUADEDOR.Sal
             this.qsNSALBRANCHID.Size = new System.Drawing.Size(336, 27);
             this.qsNSALBRANCHID.SubordinateLength = 130;
             this.qsNSALBRANCHID.TabIndex = 10;
-            this.qsNSALBRANCHID.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNSALBRANCHID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVFINISHSTATE
             // 
@@ -587,7 +587,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -600,7 +600,7 @@ namespace QUADEDOR.Sal
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 11;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVAUDITREMARK
             // 
@@ -609,7 +609,7 @@ namespace QUADEDOR.Sal
             this.txtVAUDITREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAUDITREMARK.ControlLabel = "审核意见";
             this.txtVAUDITREMARK.DisplayOnly = false;
-            this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAUDITREMARK.ErroCode = 0;
             this.txtVAUDITREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAUDITREMARK.LabelWidth = 100;

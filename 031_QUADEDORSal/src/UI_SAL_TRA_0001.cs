@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -46,7 +47,7 @@ namespace QUADEDOR.Sal
             this.loginKey = base.GetLoginKey<QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey>();
 
             // 页面样式设置
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Master;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             // 设置主键
             base.PrimaryKey = "ID";
@@ -201,11 +202,11 @@ namespace QUADEDOR.Sal
                         // pinned to their own organisation.
                         this.qsNSALEDEALERID.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                     }
-                    this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     // The query dealer is locked to the same organisation, so searches cannot
                     // reach other dealers' orders.
                     this.qsNORGQ.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                    this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     // nnewdealerid only takes the user's own organisation for branch staff and
                     // dealer staff; for central staff it stays 0.
                     nnewdealerid = personOrgInfo.NOrgID;
@@ -238,7 +239,7 @@ namespace QUADEDOR.Sal
                 decimal n_savoffice = 0;
                 // n_organ is 0 when the operator is linked to a sale office, and the user's
                 // organisation ID otherwise. The out value written into n_savoffice is not used.
-                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(ref n_savoffice))
+                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(out n_savoffice))
                 {
                     n_organ = 0;
                 }
@@ -267,9 +268,9 @@ namespace QUADEDOR.Sal
                 {
                     this.qsNSALEDEALERID.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                 }
-                this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 nnewdealerid = personOrgInfo.NOrgID;
 
                 this.cbc_NSaleOffice.BindingSource(
@@ -394,7 +395,7 @@ namespace QUADEDOR.Sal
             }
 
             // 非分销中心员工不允许修改调出经销商控件
-            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly)
+            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit)
             {
                 // This repeats the constructor's lock on each tab change, because switching tabs
                 // can rebind the maintain controls and overwrite the source dealer. qsNORGQ being
@@ -403,7 +404,7 @@ namespace QUADEDOR.Sal
                 {
                     this.qsNSALEDEALERID.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                 }
-                this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -418,7 +419,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             // The workflow may only run on a record that has been saved and re-read. Any pending
             // add or edit stops the bar by clearing NeedContinue before a document ID is set.
-            if (this.gpbSTDPMaintain.RecordState != ContainerState.Retrieve)
+            if (this.gpbSTDPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 // Setting NeedContinue to false stops the workflow step after this handler
@@ -449,13 +450,13 @@ namespace QUADEDOR.Sal
             // Toolbar order is set here. ToolStripItemClick casts the clicked index back to
             // ToolButton.
             this.CommonButtons = new ToolButton[] {
-            ToolButton.buttonSave,
-            ToolButton.buttonAdd,
-            ToolButton.buttonDelete,
+            ToolButton.Save,
+            ToolButton.Add,
+            ToolButton.Delete,
             ToolButton.buttonFilterInvalidRecord,
-            ToolButton.buttonLog,
-            ToolButton.buttonLogger,
-            ToolButton.buttonExit,
+            ToolButton.ModifyLog,
+            ToolButton.ModifyLog,
+            ToolButton.Close,
             ToolButton.buttonAccept
             }; 
         }
@@ -472,13 +473,13 @@ namespace QUADEDOR.Sal
             // their handling to the base form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     ok = DOAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     ok = DOSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     ok = DODelete();
                     break;
             }
@@ -501,10 +502,10 @@ namespace QUADEDOR.Sal
             // raises ComboxSelectChange, which sets the panel's edit mode for that state.
             this.cobVFINISHSTATE.SelectedIndex = 0;
             // 非分销中心员工不允许修改调出经销商控件
-            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly)
+            if (this.qsNORGQ.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit)
             {
                 this.qsNSALEDEALERID.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
-                this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsNSALEDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsNSALBRANCHID.BindingSource(
                     "5761",
                     new string[] { 
@@ -661,33 +662,33 @@ namespace QUADEDOR.Sal
                 // read-only, and the audit remark is never editable here.
                 if (cobVFINISHSTATE.ControlValueString == "00")
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Add);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit);
                     this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
                 }
                 else if (cobVFINISHSTATE.ControlValueString == "10")
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
                 else
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
-                this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             // The audit transaction never edits the order itself. The audit remark opens only for
             // state "10".
             if (base.TransCode == "UI_SAL_TRA_0001_01")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
 
                 if (cobVFINISHSTATE.ControlValueString == "10")
                 {
-                    this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                    this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.txtVAUDITREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
             return true;
@@ -702,13 +703,13 @@ namespace QUADEDOR.Sal
             // transaction.
             if (base.TransCode == "UI_SAL_TRA_0001")
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
         }
         /// <summary>

@@ -9,6 +9,8 @@ using QUADEDOR.Proxy.ProductGroupLinkBrandProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using PersonIdentity = SOLRIFEN.UI.Common.TDS.Global.PersonIdentity;
 
 namespace QUADEDOR.Sal
 {
@@ -146,7 +148,7 @@ namespace QUADEDOR.Sal
             this.cobType.ControlLabel = "交易类型";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 60;
             this.cobType.LanguageColumn = "";
@@ -159,7 +161,7 @@ namespace QUADEDOR.Sal
             this.cobType.Size = new System.Drawing.Size(140, 27);
             this.cobType.TabIndex = 8;
             this.cobType.TabStop = false;
-            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobType.Visible = false;
             // 
             // btQuery
@@ -178,7 +180,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -192,7 +194,7 @@ namespace QUADEDOR.Sal
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(147, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -200,7 +202,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +216,7 @@ namespace QUADEDOR.Sal
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(192, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSAleArea
             // 
@@ -226,7 +228,7 @@ namespace QUADEDOR.Sal
             this.cobSAleArea.ControlLabel = "销售域";
             this.cobSAleArea.DisplayOnly = false;
             this.cobSAleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSAleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSAleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSAleArea.ErroCode = 0;
             this.cobSAleArea.LabelWidth = 60;
             this.cobSAleArea.LanguageColumn = "";
@@ -238,7 +240,7 @@ namespace QUADEDOR.Sal
             this.cobSAleArea.SelectedIndex = -1;
             this.cobSAleArea.Size = new System.Drawing.Size(192, 27);
             this.cobSAleArea.TabIndex = 4;
-            this.cobSAleArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSAleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsColor
             // 
@@ -247,7 +249,7 @@ namespace QUADEDOR.Sal
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "车身颜色";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -263,7 +265,7 @@ namespace QUADEDOR.Sal
             this.qsColor.Size = new System.Drawing.Size(329, 27);
             this.qsColor.SubordinateLength = 163;
             this.qsColor.TabIndex = 3;
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -272,7 +274,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "销售车型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -288,7 +290,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.Size = new System.Drawing.Size(329, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 2;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranchId
             // 
@@ -297,7 +299,7 @@ namespace QUADEDOR.Sal
             this.qsBranchId.ControlDataCol = "|";
             this.qsBranchId.ControlLabel = "营业网点";
             this.qsBranchId.DisplayOnly = false;
-            this.qsBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranchId.ErroCode = 0;
             this.qsBranchId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranchId.IsShowError = true;
@@ -313,7 +315,7 @@ namespace QUADEDOR.Sal
             this.qsBranchId.Size = new System.Drawing.Size(329, 27);
             this.qsBranchId.SubordinateLength = 163;
             this.qsBranchId.TabIndex = 1;
-            this.qsBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBranchId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerId
             // 
@@ -322,7 +324,7 @@ namespace QUADEDOR.Sal
             this.qsDealerId.ControlDataCol = "|";
             this.qsDealerId.ControlLabel = "经销商";
             this.qsDealerId.DisplayOnly = false;
-            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerId.ErroCode = 0;
             this.qsDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerId.IsShowError = true;
@@ -338,7 +340,7 @@ namespace QUADEDOR.Sal
             this.qsDealerId.Size = new System.Drawing.Size(329, 27);
             this.qsDealerId.SubordinateLength = 163;
             this.qsDealerId.TabIndex = 0;
-            this.qsDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tabControl
             // 
@@ -382,7 +384,7 @@ namespace QUADEDOR.Sal
             this.generalGridBuy.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridBuy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridBuy.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridBuy.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.HeaderTipText;
+            this.generalGridBuy.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridBuy.HideColumnsUndefinedInDataObject = true;
             this.generalGridBuy.IfHideZero = false;
             this.generalGridBuy.IsShowRowNumber = true;
@@ -431,7 +433,7 @@ namespace QUADEDOR.Sal
             this.generalGridSale.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridSale.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridSale.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridSale.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.HeaderTipText;
+            this.generalGridSale.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridSale.HideColumnsUndefinedInDataObject = true;
             this.generalGridSale.IfHideZero = false;
             this.generalGridSale.IsShowRowNumber = true;
@@ -518,8 +520,8 @@ namespace QUADEDOR.Sal
                                                  ToolButton.Print,
                                                  ToolButton.Delete,
                                                  ToolButton.Save,
-                                                 ToolButton.Cancle,
-                                                 ToolButton.Exit,     
+                                                 ToolButton.Cancel,
+                                                 ToolButton.Close,     
                                                  ToolButton.Close
                                              };                                             
         }
@@ -611,13 +613,13 @@ namespace QUADEDOR.Sal
 			{
 				personorgdcfordealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId,"B10");
 				qsDealerId.ControlValue = new string[]{personorgdcfordealer.NOrgID.ToString(),personorgdcfordealer.VOrgName,personorgdcfordealer.VOrgCode};
-				qsDealerId.EditMode = ControlEditMode.ReadOnly;
+				qsDealerId.EditMode = ControlEditMode.NoEdit;
 			}
 			else
 			{
 				personorgdcforsale = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId,"A10");
 				qsDealerId.BindingSource("3260", new string[]{personorgdcforsale.NOrgID.ToString(),loginKey.CompanyId.ToString(),loginKey.LanguageCode}, "ndealerid", "VDealerShortName", "VDealerCode");
-				qsDealerId.EditMode = ControlEditMode.Edit;
+				qsDealerId.EditMode = ControlEditMode.AnyEdit;
 			}			
 			// The sales area list depends on the sales office of the current user; the selected
 			// area is also used to read the trading parameters in AddClick.
@@ -627,7 +629,7 @@ namespace QUADEDOR.Sal
 			cobType.BindingSource("TREADETYPE");
 			cobType.ControlValue = "0";
 			// The default date range runs from the start of the current month to today.
-			dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),DateTimeType.ByMonth);
+			dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),DateTimeType.MonthBegin);
 			dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 			// Both grids are bound to empty lists at load so their column layouts exist before the
 			// first query.

@@ -16,6 +16,10 @@ using System.Data;
 using ProductGroupLinkBrandProxy = QUADEDOR.Proxy.ProductGroupLinkBrandProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Sal
 {
@@ -176,7 +180,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsProductCode.ControlLabel = "产品代码";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -201,7 +205,7 @@ namespace QUADEDOR.Sal
             this.qsPdtSeries.ControlDataCol = "NPdtSeries|VPdtSeriesText|VPdtSeries";
             this.qsPdtSeries.ControlLabel = "产品系列";
             this.qsPdtSeries.DisplayOnly = false;
-            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsPdtSeries.ErroCode = 0;
             this.qsPdtSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtSeries.IsShowError = true;
@@ -226,7 +230,7 @@ namespace QUADEDOR.Sal
             this.qsCabtype.ControlDataCol = "NCabType|VCabTypeText|VCabType";
             this.qsCabtype.ControlLabel = "内饰颜色";
             this.qsCabtype.DisplayOnly = false;
-            this.qsCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCabtype.ErroCode = 0;
             this.qsCabtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCabtype.IsShowError = true;
@@ -262,7 +266,7 @@ namespace QUADEDOR.Sal
             this.generalGridTreadeBill.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.generalGridTreadeBill.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridTreadeBill.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridTreadeBill.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.WithValueChange;
+            this.generalGridTreadeBill.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridTreadeBill.HideColumnsUndefinedInDataObject = true;
             this.generalGridTreadeBill.IfHideZero = false;
             this.generalGridTreadeBill.IsShowRowNumber = true;
@@ -288,7 +292,7 @@ namespace QUADEDOR.Sal
             this.numId.ControlLabel = "Id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -311,7 +315,7 @@ namespace QUADEDOR.Sal
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // txtVbillno
@@ -321,7 +325,7 @@ namespace QUADEDOR.Sal
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVbillno.ControlLabel = "交易单号";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;
@@ -347,7 +351,7 @@ namespace QUADEDOR.Sal
             this.qsNbuydealerid.ControlDataCol = "Nbuydealerid|Vbuydealername|Vbuydealercode";
             this.qsNbuydealerid.ControlLabel = "买入经销商";
             this.qsNbuydealerid.DisplayOnly = false;
-            this.qsNbuydealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNbuydealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNbuydealerid.ErroCode = 0;
             this.qsNbuydealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbuydealerid.IsShowError = true;
@@ -372,7 +376,7 @@ namespace QUADEDOR.Sal
             this.qsNbuybranchid.ControlDataCol = "Nbuybranchid|Vbuybranchname|Vbuybranchcode";
             this.qsNbuybranchid.ControlLabel = "收车营业网点";
             this.qsNbuybranchid.DisplayOnly = false;
-            this.qsNbuybranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNbuybranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNbuybranchid.ErroCode = 0;
             this.qsNbuybranchid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbuybranchid.IsShowError = true;
@@ -397,7 +401,7 @@ namespace QUADEDOR.Sal
             this.txtVlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVlinkman.ControlLabel = "联系人";
             this.txtVlinkman.DisplayOnly = false;
-            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVlinkman.ErroCode = 0;
             this.txtVlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVlinkman.LabelWidth = 100;
@@ -422,7 +426,7 @@ namespace QUADEDOR.Sal
             this.txtVtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVtel.ControlLabel = "电话";
             this.txtVtel.DisplayOnly = false;
-            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVtel.ErroCode = 0;
             this.txtVtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVtel.LabelWidth = 100;
@@ -447,7 +451,7 @@ namespace QUADEDOR.Sal
             this.txtVreceiveaddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVreceiveaddress.ControlLabel = "收车地址";
             this.txtVreceiveaddress.DisplayOnly = false;
-            this.txtVreceiveaddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVreceiveaddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVreceiveaddress.ErroCode = 0;
             this.txtVreceiveaddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVreceiveaddress.LabelWidth = 100;
@@ -473,7 +477,7 @@ namespace QUADEDOR.Sal
             this.qsVsaltype.ControlDataCol = "Vsaltype|Vsaltypetext|Vsaltype";
             this.qsVsaltype.ControlLabel = "销售车型";
             this.qsVsaltype.DisplayOnly = false;
-            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVsaltype.ErroCode = 0;
             this.qsVsaltype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVsaltype.IsShowError = true;
@@ -498,7 +502,7 @@ namespace QUADEDOR.Sal
             this.qsVcolor.ControlDataCol = "Vcolor|Vcolortext|Vcolor";
             this.qsVcolor.ControlLabel = "车身颜色";
             this.qsVcolor.DisplayOnly = false;
-            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVcolor.ErroCode = 0;
             this.qsVcolor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVcolor.IsShowError = true;
@@ -523,7 +527,7 @@ namespace QUADEDOR.Sal
             this.numNqty.ControlLabel = "申请交易数量";
             this.numNqty.DecimalPlaces = 0;
             this.numNqty.DisplayOnly = false;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNqty.ErroCode = 0;
             this.numNqty.LabelWidth = 100;
             this.numNqty.LanguageColumn = "Nqty";
@@ -545,7 +549,7 @@ namespace QUADEDOR.Sal
             this.numNqty.TabIndex = 8;
             this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNqty.ThousandSeparator = false;
-            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVremark
             // 
@@ -554,7 +558,7 @@ namespace QUADEDOR.Sal
             this.txtVremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVremark.ControlLabel = "备注";
             this.txtVremark.DisplayOnly = false;
-            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVremark.ErroCode = 0;
             this.txtVremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVremark.LabelWidth = 100;
@@ -579,7 +583,7 @@ namespace QUADEDOR.Sal
             this.numNcompanyid.ControlLabel = "公司ID1";
             this.numNcompanyid.DecimalPlaces = 2;
             this.numNcompanyid.DisplayOnly = false;
-            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNcompanyid.ErroCode = 0;
             this.numNcompanyid.LabelWidth = 100;
             this.numNcompanyid.LanguageColumn = "Ncompanyid";
@@ -602,7 +606,7 @@ namespace QUADEDOR.Sal
             this.numNcompanyid.TabStop = false;
             this.numNcompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcompanyid.ThousandSeparator = false;
-            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNcompanyid.Visible = false;
             // 
             // qsNoperator
@@ -612,7 +616,7 @@ namespace QUADEDOR.Sal
             this.qsNoperator.ControlDataCol = "Noperator|Voperatorname|Voperator";
             this.qsNoperator.ControlLabel = "操作员";
             this.qsNoperator.DisplayOnly = false;
-            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNoperator.ErroCode = 0;
             this.qsNoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoperator.IsShowError = true;
@@ -637,7 +641,7 @@ namespace QUADEDOR.Sal
             this.dtcDoperator.ControlDataCol = "Doperator";
             this.dtcDoperator.ControlLabel = "操作时间";
             this.dtcDoperator.DisplayOnly = false;
-            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDoperator.ErroCode = 0;
             this.dtcDoperator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -652,7 +656,7 @@ namespace QUADEDOR.Sal
             this.dtcDoperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDoperator.TabIndex = 14;
             this.dtcDoperator.TabStop = false;
-            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDtstamp
             // 
@@ -660,7 +664,7 @@ namespace QUADEDOR.Sal
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -675,7 +679,7 @@ namespace QUADEDOR.Sal
             this.dtcDtstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtstamp.TabIndex = 20;
             this.dtcDtstamp.TabStop = false;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // cobVtype
@@ -688,7 +692,7 @@ namespace QUADEDOR.Sal
             this.cobVtype.ControlLabel = "交易类型1";
             this.cobVtype.DisplayOnly = false;
             this.cobVtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobVtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVtype.ErroCode = 0;
             this.cobVtype.LabelWidth = 100;
             this.cobVtype.LanguageColumn = "Vtype";
@@ -714,7 +718,7 @@ namespace QUADEDOR.Sal
             this.cobVfinishstate.ControlLabel = "单据状态1";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 100;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -740,7 +744,7 @@ namespace QUADEDOR.Sal
             this.cobVsalearea.ControlLabel = "销售域";
             this.cobVsalearea.DisplayOnly = false;
             this.cobVsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobVsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVsalearea.ErroCode = 0;
             this.cobVsalearea.LabelWidth = 100;
             this.cobVsalearea.LanguageColumn = "Vsalearea";
@@ -762,7 +766,7 @@ namespace QUADEDOR.Sal
             this.qsNsaledealerid.ControlDataCol = "Nsaledealerid|Vsaledealername|Vsaledealercode";
             this.qsNsaledealerid.ControlLabel = "卖出经销商";
             this.qsNsaledealerid.DisplayOnly = false;
-            this.qsNsaledealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNsaledealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNsaledealerid.ErroCode = 0;
             this.qsNsaledealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNsaledealerid.IsShowError = true;
@@ -789,7 +793,7 @@ namespace QUADEDOR.Sal
             this.qsNsalebranchid.ControlDataCol = "Nsalebranchid|Vsalebranchname|Vsalebranchcode";
             this.qsNsalebranchid.ControlLabel = "发车营业网点";
             this.qsNsalebranchid.DisplayOnly = false;
-            this.qsNsalebranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNsalebranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNsalebranchid.ErroCode = 0;
             this.qsNsalebranchid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNsalebranchid.IsShowError = true;
@@ -816,7 +820,7 @@ namespace QUADEDOR.Sal
             this.txtVvin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVvin.ControlLabel = "VIN";
             this.txtVvin.DisplayOnly = false;
-            this.txtVvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVvin.ErroCode = 0;
             this.txtVvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVvin.LabelWidth = 100;
@@ -843,7 +847,7 @@ namespace QUADEDOR.Sal
             this.txtVengine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVengine.ControlLabel = "发动机号";
             this.txtVengine.DisplayOnly = false;
-            this.txtVengine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVengine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVengine.ErroCode = 0;
             this.txtVengine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVengine.LabelWidth = 100;
@@ -869,7 +873,7 @@ namespace QUADEDOR.Sal
             this.dtcDofflinedate.ControlDataCol = "Dofflinedate";
             this.dtcDofflinedate.ControlLabel = "下线日期";
             this.dtcDofflinedate.DisplayOnly = false;
-            this.dtcDofflinedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtcDofflinedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDofflinedate.ErroCode = 0;
             this.dtcDofflinedate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDofflinedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -884,7 +888,7 @@ namespace QUADEDOR.Sal
             this.dtcDofflinedate.Size = new System.Drawing.Size(232, 27);
             this.dtcDofflinedate.TabIndex = 22;
             this.dtcDofflinedate.TabStop = false;
-            this.dtcDofflinedate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDofflinedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDofflinedate.Visible = false;
             // 
             // dtcDdateofin
@@ -893,7 +897,7 @@ namespace QUADEDOR.Sal
             this.dtcDdateofin.ControlDataCol = "Ddateofin";
             this.dtcDdateofin.ControlLabel = "入库日期";
             this.dtcDdateofin.DisplayOnly = false;
-            this.dtcDdateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtcDdateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDdateofin.ErroCode = 0;
             this.dtcDdateofin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDdateofin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -908,7 +912,7 @@ namespace QUADEDOR.Sal
             this.dtcDdateofin.Size = new System.Drawing.Size(232, 27);
             this.dtcDdateofin.TabIndex = 23;
             this.dtcDdateofin.TabStop = false;
-            this.dtcDdateofin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDdateofin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDdateofin.Visible = false;
             // 
             // numNamt
@@ -918,7 +922,7 @@ namespace QUADEDOR.Sal
             this.numNamt.ControlLabel = "交易价格";
             this.numNamt.DecimalPlaces = 2;
             this.numNamt.DisplayOnly = false;
-            this.numNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNamt.ErroCode = 0;
             this.numNamt.LabelWidth = 100;
             this.numNamt.LanguageColumn = "Namt";
@@ -940,7 +944,7 @@ namespace QUADEDOR.Sal
             this.numNamt.TabIndex = 15;
             this.numNamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNamt.ThousandSeparator = false;
-            this.numNamt.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNamt.Visible = false;
             // 
             // numNsalproductid
@@ -950,7 +954,7 @@ namespace QUADEDOR.Sal
             this.numNsalproductid.ControlLabel = "销售产品ID1";
             this.numNsalproductid.DecimalPlaces = 2;
             this.numNsalproductid.DisplayOnly = false;
-            this.numNsalproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNsalproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNsalproductid.ErroCode = 0;
             this.numNsalproductid.LabelWidth = 100;
             this.numNsalproductid.LanguageColumn = "Nsalproductid";
@@ -972,7 +976,7 @@ namespace QUADEDOR.Sal
             this.numNsalproductid.TabIndex = 25;
             this.numNsalproductid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNsalproductid.ThousandSeparator = false;
-            this.numNsalproductid.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNsalproductid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNsalproductid.Visible = false;
             // 
             // txtVconformitycertificate
@@ -982,7 +986,7 @@ namespace QUADEDOR.Sal
             this.txtVconformitycertificate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVconformitycertificate.ControlLabel = "合格证1";
             this.txtVconformitycertificate.DisplayOnly = false;
-            this.txtVconformitycertificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVconformitycertificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVconformitycertificate.ErroCode = 0;
             this.txtVconformitycertificate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVconformitycertificate.LabelWidth = 100;
@@ -1039,8 +1043,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.buttonSave, 
-                ToolButton.buttonCancel
+                ToolButton.Save, 
+                ToolButton.Cancel
             };
         }
 
@@ -1051,7 +1055,7 @@ namespace QUADEDOR.Sal
             ToolButton headButton = (ToolButton)itemIndex;
             switch (headButton)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return SaveClick();
                 default:
                     return true;
@@ -1148,7 +1152,7 @@ namespace QUADEDOR.Sal
                     this.groupBoxControl.CurrentRowIndex = this.generalGridTreadeBill.CurrentRow.Index;
                         // On edit, the quantity is read-only, so a saved bill cannot be turned
                         // into a split request.
-                        this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                        this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
         }
@@ -1165,7 +1169,7 @@ namespace QUADEDOR.Sal
                 {
                     this.qsNbuydealerid.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(this.qsNbuydealerid_TextChanged);
                     this.qsNbuydealerid.ControlValue = new string[] { parent.Personorgdcfordealer.NOrgID.ToString(), parent.Personorgdcfordealer.VOrgName, parent.Personorgdcfordealer.VOrgCode };
-                    qsNbuydealerid.EditMode = ControlEditMode.View;
+                    qsNbuydealerid.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
@@ -1175,7 +1179,7 @@ namespace QUADEDOR.Sal
                 {
                     //经销商信息
                     qsNbuydealerid.BindingSource("3260", new string[] {parent.Personorgdcforsale.NOrgID.ToString(),loginKey.CompanyId.ToString(),loginKey.LanguageCode }, "ndealerid", "VDealerShortName", "VDealerCode");
-                    qsNbuydealerid.EditMode = ControlEditMode.Add;
+                    qsNbuydealerid.EditMode = ControlEditMode.NewEdit;
                 }
             }
                 //销售域
@@ -1366,7 +1370,7 @@ namespace QUADEDOR.Sal
                     DealerSVCProxy.LoginKey loginKey = GetLoginKey<DealerSVCProxy.LoginKey>();
                     try
                     {
-                        client.GetBranchForSal(ref dc, this.qsNbuybranchid.ControlValueDecimal, loginKey);
+                        client.GetBranchForSal(out dc, this.qsNbuybranchid.ControlValueDecimal, loginKey);
                         this.txtVreceiveaddress.ControlValue = dc.VReceiveAddr;
                     }
                     catch (System.Exception ex)
@@ -1404,7 +1408,7 @@ namespace QUADEDOR.Sal
             bool isOK = false;
 
             if (!this.groupBoxControl.ValidateUserInput()) return false;
-            if (this.groupBoxControl.RecordState == ContainerState.View) return false;
+            if (this.groupBoxControl.RecordState == ContainerState.NotModify) return false;
             SalTreadeBill newRecord = new SalTreadeBill();
             newRecord = this.groupBoxControl.GetNeededSaveRecord<SalTreadeBill>();
 
@@ -1466,7 +1470,7 @@ namespace QUADEDOR.Sal
                             {
                                 
                                 this.parent.SetFormToGridTreadeVaule(newRecord);       
-                                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                             }
                             this.groupBoxControl.Reset();
                         }

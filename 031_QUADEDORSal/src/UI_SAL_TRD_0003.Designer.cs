@@ -38,7 +38,7 @@ namespace QUADEDOR.Sal
             // 
             // qsNbuydealerid
             // 
-            this.qsNbuydealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNbuydealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNbuydealerid.Location = new System.Drawing.Point(3, 429);
             this.qsNbuydealerid.MustFill = false;
             this.qsNbuydealerid.TabIndex = 19;
@@ -47,7 +47,7 @@ namespace QUADEDOR.Sal
             // 
             // qsNbuybranchid
             // 
-            this.qsNbuybranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNbuybranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNbuybranchid.Location = new System.Drawing.Point(3, 462);
             this.qsNbuybranchid.MustFill = false;
             this.qsNbuybranchid.TabIndex = 20;
@@ -67,18 +67,18 @@ namespace QUADEDOR.Sal
             // 
             // qsVsaltype
             // 
-            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVsaltype.Location = new System.Drawing.Point(374, 93);
             this.qsVsaltype.TabStop = false;
             // 
             // qsVcolor
             // 
-            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVcolor.TabStop = false;
             // 
             // numNqty
             // 
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNqty.Location = new System.Drawing.Point(371, 152);
             this.numNqty.MustFill = false;
             this.numNqty.TabStop = false;
@@ -154,18 +154,18 @@ namespace QUADEDOR.Sal
             // 
             // qsCabtype
             // 
-            this.qsCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCabtype.Location = new System.Drawing.Point(374, 123);
             this.qsCabtype.TabStop = false;
             // 
             // qsPdtSeries
             // 
-            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPdtSeries.TabStop = false;
             // 
             // qsProductCode
             // 
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProductCode.TabStop = false;
             // 
             // UI_SAL_TRD_0003

@@ -7,26 +7,15 @@ using System.Security.Cryptography;
 
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Common.Proxy;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Proxy.BaseDataProxy;
 using QUADEDOR.Proxy.ProductGroupLinkBrandProxy;
-using DMS.Common;
-using QUADEDOR.Proxy.SalProxy;
 using System.Xml.Serialization;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.UAP;
-using QUADEDOR.Proxy.CarInspectionProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.PDIProxy;
-using QUADEDOR.Proxy.CabinetProxy;
 using Microsoft.Office.Interop.Excel;
 using QUADEDOR.Mda;
-using QUADEDOR.Proxy.ClientProxy;
-using QUADEDOR.Proxy.JsdProxy;
-using QUADEDOR.Proxy.BaseSetProxy;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_TRD_0003 : UI_SAL_TRD_0002

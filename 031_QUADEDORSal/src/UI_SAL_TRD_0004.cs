@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using PersonIdentity = SOLRIFEN.UI.Common.TDS.Global.PersonIdentity;
 
 namespace QUADEDOR.Sal
 {
@@ -135,7 +136,7 @@ namespace QUADEDOR.Sal
             this.cobType.ControlLabel = "交易类型";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 60;
             this.cobType.LanguageColumn = "";
@@ -159,7 +160,7 @@ namespace QUADEDOR.Sal
             this.cobSAleArea.ControlLabel = "销售域";
             this.cobSAleArea.DisplayOnly = false;
             this.cobSAleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSAleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSAleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSAleArea.ErroCode = 0;
             this.cobSAleArea.LabelWidth = 60;
             this.cobSAleArea.LanguageColumn = "";
@@ -180,7 +181,7 @@ namespace QUADEDOR.Sal
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "车身颜色";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -205,7 +206,7 @@ namespace QUADEDOR.Sal
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "销售车型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -230,7 +231,7 @@ namespace QUADEDOR.Sal
             this.qsDealerId.ControlDataCol = "|";
             this.qsDealerId.ControlLabel = "经销商";
             this.qsDealerId.DisplayOnly = false;
-            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerId.ErroCode = 0;
             this.qsDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerId.IsShowError = true;
@@ -258,7 +259,7 @@ namespace QUADEDOR.Sal
             this.cobVfinishstate.ControlLabel = "完成状态";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 100;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -824,7 +825,7 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Save,ToolButton.Cancel, ToolButton.Exit,ToolButton.AdvanceSelect
+                ToolButton.Save,ToolButton.Cancel, ToolButton.Close,ToolButton.AdvanceSelect
             };
             //自定义按钮
             SelfDefineButtons = new string[][] { 

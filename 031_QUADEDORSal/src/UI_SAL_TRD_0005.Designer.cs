@@ -107,7 +107,7 @@ namespace QUADEDOR.Sal
             this.numNTaxRate.ControlLabel = "税率";
             this.numNTaxRate.DecimalPlaces = 2;
             this.numNTaxRate.DisplayOnly = false;
-            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTaxRate.ErroCode = 0;
             this.numNTaxRate.LabelWidth = 100;
             this.numNTaxRate.LanguageColumn = "NTaxRate";
@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             this.numNTaxRate.TabStop = false;
             this.numNTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTaxRate.ThousandSeparator = false;
-            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTax
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             this.numNTax.ControlLabel = "税额";
             this.numNTax.DecimalPlaces = 2;
             this.numNTax.DisplayOnly = false;
-            this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTax.ErroCode = 0;
             this.numNTax.LabelWidth = 100;
             this.numNTax.LanguageColumn = "NTax";
@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal
             this.numNTax.TabStop = false;
             this.numNTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTax.ThousandSeparator = false;
-            this.numNTax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNInvoiceAmt
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Sal
             this.numNInvoiceAmt.ControlLabel = "发票金额";
             this.numNInvoiceAmt.DecimalPlaces = 2;
             this.numNInvoiceAmt.DisplayOnly = false;
-            this.numNInvoiceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNInvoiceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNInvoiceAmt.ErroCode = 0;
             this.numNInvoiceAmt.LabelWidth = 100;
             this.numNInvoiceAmt.LanguageColumn = "NInvoiceAmt";
@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.numNInvoiceAmt.TabStop = false;
             this.numNInvoiceAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNInvoiceAmt.ThousandSeparator = false;
-            this.numNInvoiceAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNInvoiceAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVInvoiceNo
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
             this.txtVInvoiceNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvoiceNo.ControlLabel = "发票号";
             this.txtVInvoiceNo.DisplayOnly = false;
-            this.txtVInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInvoiceNo.ErroCode = 0;
             this.txtVInvoiceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInvoiceNo.LabelWidth = 100;
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal
             this.cobVIinvoiceCategory.ControlLabel = "发票类型";
             this.cobVIinvoiceCategory.DisplayOnly = false;
             this.cobVIinvoiceCategory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVIinvoiceCategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVIinvoiceCategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVIinvoiceCategory.ErroCode = 0;
             this.cobVIinvoiceCategory.LabelWidth = 100;
             this.cobVIinvoiceCategory.LanguageColumn = "VIinvoiceCategory";
@@ -254,7 +254,7 @@ namespace QUADEDOR.Sal
             this.qsProductCode.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsProductCode.ControlLabel = "产品代码";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             this.qsPdtSeries.ControlDataCol = "NPdtSeries|VPdtSeriesText|VPdtSeries";
             this.qsPdtSeries.ControlLabel = "产品系列";
             this.qsPdtSeries.DisplayOnly = false;
-            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPdtSeries.ErroCode = 0;
             this.qsPdtSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtSeries.IsShowError = true;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Sal
             this.qsCabtype.ControlDataCol = "NCabType|VCabTypeText|VCabType";
             this.qsCabtype.ControlLabel = "内饰颜色";
             this.qsCabtype.DisplayOnly = false;
-            this.qsCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCabtype.ErroCode = 0;
             this.qsCabtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCabtype.IsShowError = true;
@@ -332,7 +332,7 @@ namespace QUADEDOR.Sal
             this.numId.ControlLabel = "Id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -355,7 +355,7 @@ namespace QUADEDOR.Sal
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // txtVbillno
@@ -365,7 +365,7 @@ namespace QUADEDOR.Sal
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVbillno.ControlLabel = "交易单号";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;
@@ -391,7 +391,7 @@ namespace QUADEDOR.Sal
             this.qsNbuydealerid.ControlDataCol = "Nbuydealerid|Vbuydealername|Vbuydealercode";
             this.qsNbuydealerid.ControlLabel = "买入经销商";
             this.qsNbuydealerid.DisplayOnly = false;
-            this.qsNbuydealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNbuydealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNbuydealerid.ErroCode = 0;
             this.qsNbuydealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbuydealerid.IsShowError = true;
@@ -417,7 +417,7 @@ namespace QUADEDOR.Sal
             this.qsNbuybranchid.ControlDataCol = "Nbuybranchid|Vbuybranchname|Vbuybranchcode";
             this.qsNbuybranchid.ControlLabel = "收车营业网点";
             this.qsNbuybranchid.DisplayOnly = false;
-            this.qsNbuybranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNbuybranchid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNbuybranchid.ErroCode = 0;
             this.qsNbuybranchid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbuybranchid.IsShowError = true;
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.txtVlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVlinkman.ControlLabel = "联系人";
             this.txtVlinkman.DisplayOnly = false;
-            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVlinkman.ErroCode = 0;
             this.txtVlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVlinkman.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Sal
             this.txtVtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVtel.ControlLabel = "电话";
             this.txtVtel.DisplayOnly = false;
-            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVtel.ErroCode = 0;
             this.txtVtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVtel.LabelWidth = 100;
@@ -495,7 +495,7 @@ namespace QUADEDOR.Sal
             this.txtVreceiveaddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVreceiveaddress.ControlLabel = "收车地址";
             this.txtVreceiveaddress.DisplayOnly = false;
-            this.txtVreceiveaddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVreceiveaddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVreceiveaddress.ErroCode = 0;
             this.txtVreceiveaddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVreceiveaddress.LabelWidth = 100;
@@ -521,7 +521,7 @@ namespace QUADEDOR.Sal
             this.qsVsaltype.ControlDataCol = "Vsaltype|Vsaltypetext|Vsaltype";
             this.qsVsaltype.ControlLabel = "销售车型";
             this.qsVsaltype.DisplayOnly = false;
-            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVsaltype.ErroCode = 0;
             this.qsVsaltype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVsaltype.IsShowError = true;
@@ -547,7 +547,7 @@ namespace QUADEDOR.Sal
             this.qsVcolor.ControlDataCol = "Vcolor|Vcolortext|Vcolor";
             this.qsVcolor.ControlLabel = "车身颜色";
             this.qsVcolor.DisplayOnly = false;
-            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVcolor.ErroCode = 0;
             this.qsVcolor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVcolor.IsShowError = true;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Sal
             this.numNqty.ControlLabel = "申请交易数量";
             this.numNqty.DecimalPlaces = 0;
             this.numNqty.DisplayOnly = false;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNqty.ErroCode = 0;
             this.numNqty.LabelWidth = 100;
             this.numNqty.LanguageColumn = "Nqty";
@@ -596,7 +596,7 @@ namespace QUADEDOR.Sal
             this.numNqty.TabStop = false;
             this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNqty.ThousandSeparator = false;
-            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVremark
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.Sal
             this.txtVremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVremark.ControlLabel = "备注";
             this.txtVremark.DisplayOnly = false;
-            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVremark.ErroCode = 0;
             this.txtVremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVremark.LabelWidth = 100;
@@ -631,7 +631,7 @@ namespace QUADEDOR.Sal
             this.qsNoperator.ControlDataCol = "Noperator|Voperatorname|Voperator";
             this.qsNoperator.ControlLabel = "操作员";
             this.qsNoperator.DisplayOnly = false;
-            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNoperator.ErroCode = 0;
             this.qsNoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoperator.IsShowError = true;
@@ -656,7 +656,7 @@ namespace QUADEDOR.Sal
             this.dtcDoperator.ControlDataCol = "Doperator";
             this.dtcDoperator.ControlLabel = "操作时间";
             this.dtcDoperator.DisplayOnly = false;
-            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDoperator.ErroCode = 0;
             this.dtcDoperator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -671,7 +671,7 @@ namespace QUADEDOR.Sal
             this.dtcDoperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDoperator.TabIndex = 14;
             this.dtcDoperator.TabStop = false;
-            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVsalearea
             // 
@@ -683,7 +683,7 @@ namespace QUADEDOR.Sal
             this.cobVsalearea.ControlLabel = "销售域";
             this.cobVsalearea.DisplayOnly = false;
             this.cobVsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVsalearea.ErroCode = 0;
             this.cobVsalearea.LabelWidth = 100;
             this.cobVsalearea.LanguageColumn = "Vsalearea";
@@ -716,7 +716,7 @@ namespace QUADEDOR.Sal
             this.generalGridTreadeBill.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.generalGridTreadeBill.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridTreadeBill.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridTreadeBill.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.generalGridTreadeBill.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridTreadeBill.HideColumnsUndefinedInDataObject = true;
             this.generalGridTreadeBill.IfHideZero = false;
             this.generalGridTreadeBill.IsShowRowNumber = true;

@@ -45,11 +45,11 @@ namespace QUADEDOR.Sal
             // fields keep their edit mode.
             if (dr.Vfinishstate == "04")
             {
-                cobVIinvoiceCategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.txtVInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.numNInvoiceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                cobVIinvoiceCategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.numNInvoiceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         private void SetSourceToGroupBox(QUADEDOR.Proxy.ProductGroupLinkBrandProxy.SalTreadeBill dr)
@@ -88,7 +88,7 @@ namespace QUADEDOR.Sal
                 return false;
             }
 
-            if (groupBoxControl.RecordState == SOLRIFEN.UI.UserControls.ContainerState.View)
+            if (groupBoxControl.RecordState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 return false;
             }

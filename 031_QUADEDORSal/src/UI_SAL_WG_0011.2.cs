@@ -12,6 +12,9 @@ using System.Collections;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using SalInvoiceSVCProxy = QUADEDOR.Proxy.SalInvoiceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Sal
@@ -285,7 +288,7 @@ namespace QUADEDOR.Sal
             {
                 cbc_NSaleOffice2.SelectedIndex = 0;
             }
-            cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             // set default value for VInvoiceCata
             if (comb_Vinvoicecategory.ComboxItemsCount > 0)
             {
@@ -293,7 +296,7 @@ namespace QUADEDOR.Sal
             }
 
             // The invoice number cannot be typed on a new invoice.
-            vinvoiceno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            vinvoiceno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             return true;
             
         }
@@ -410,7 +413,7 @@ namespace QUADEDOR.Sal
                     SetValueToGrid<SaleInvoicecDC>(dc);
                     // The sales office is locked for a new invoice in AddClick and unlocked again
                     // only after a save succeeds.
-                    cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                    cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     return true;
                 }
                 else
@@ -516,7 +519,7 @@ namespace QUADEDOR.Sal
                 {
                     proxy.SaveSaleInvoiceD(ref dc, ref details, loginKey);
 
-                    AddRowToGridView<SaleInvoicecDC>(dc, ContainerState.Modified, dgvMaster, MasterKey);
+                    AddRowToGridView<SaleInvoicecDC>(dc, ContainerState.Modify, dgvMaster, MasterKey);
                     AfterSave();
                     RetrieveDetail(dc.ID.ToString());
                     DoubleClickCell();
@@ -600,7 +603,7 @@ namespace QUADEDOR.Sal
 
             if (result)
             {
-                AddRowToGridView<SaleInvoicecDC>(dc, ContainerState.Modified, dgvMaster, MasterKey);
+                AddRowToGridView<SaleInvoicecDC>(dc, ContainerState.Modify, dgvMaster, MasterKey);
                 DoubleClickCell();
 
                 dgvChildMaintain.ClearAttributeOfDeleteDataRow();
@@ -715,7 +718,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     proxy.SaleIsAbsolish(ref dc, loginKey);
-                    AddRowToGridView<SaleInvoicecDC>(dc, ContainerState.Modified, dgvMaster, MasterKey);
+                    AddRowToGridView<SaleInvoicecDC>(dc, ContainerState.Modify, dgvMaster, MasterKey);
                     visabolish1.ControlValue = dc.Visabolish;
                     visabolish.ControlValue = dc.Visabolish;
                     // Success messages are switched off only around AfterSave, so the void notice
@@ -807,8 +810,8 @@ namespace QUADEDOR.Sal
                     MessageBoxHelper.MessageBoxWarning("20002", dcRed.ID.ToString());
                     // The red invoice is inserted as an original row at position -1, while the
                     // source invoice row is only refreshed as modified.
-                    AddRowToGridView<SaleInvoicecDC>(dcRed, ContainerState.Original, dgvMaster, MasterKey, -1);
-                    AddRowToGridView<SaleInvoicecDC>(dcMaster, ContainerState.Modified, dgvMaster, MasterKey);
+                    AddRowToGridView<SaleInvoicecDC>(dcRed, ContainerState.NotModify, dgvMaster, MasterKey, -1);
+                    AddRowToGridView<SaleInvoicecDC>(dcMaster, ContainerState.Modify, dgvMaster, MasterKey);
                     visabolish.ControlValue = dcMaster.Visabolish;
 
                 }

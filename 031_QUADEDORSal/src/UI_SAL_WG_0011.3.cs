@@ -3,8 +3,6 @@ using System.IO;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using QUADEDOR.Common.Global;
-using SOLRIFEN.UI.Common.Controls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
@@ -14,6 +12,7 @@ using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Sal
 {
@@ -172,7 +171,7 @@ namespace QUADEDOR.Sal
                     }
                     if (isExportToTax)
                     {
-                        AddRowToGridView<SaleInvoicecDC>(invoice, ContainerState.EDIT, dgvMaster, MasterKey, 0);
+                        AddRowToGridView<SaleInvoicecDC>(invoice, ContainerState.Modify, dgvMaster, MasterKey, 0);
                         AfterSave();
                     }
                 }

@@ -8,17 +8,13 @@ using System.Data;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Common.Util;
 using System.ServiceModel;
 
-using QUADEDOR.Proxy.PDTSVCProxy;
 
-using ExcelLib;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 
-using QUADEDOR.Common.Data;
 
 using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
@@ -85,7 +81,7 @@ namespace QUADEDOR.Sal
                     DealerSVCProxy.LoginKey loginKey = GetLoginKey<DealerSVCProxy.LoginKey>();
                     DealerSVCProxy.DealerForFinDC dealerForFinDC = new DealerSVCProxy.DealerForFinDC();
                     decimal.TryParse(ndealid.ControlValue.ToString(), out nDealerID);
-                    dealerClient.GetDealerForFin(ref dealerForFinDC, nDealerID, loginKey);
+                    dealerClient.GetDealerForFin(out dealerForFinDC, nDealerID, loginKey);
                     if (dealerForFinDC != null)
                     {
                         vcurtype.ControlValue = new string[] { dealerForFinDC.VCurMark, dealerForFinDC.VCurMarkDesc, dealerForFinDC.VCurMark };

@@ -11,13 +11,12 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using System.Collections.Generic;
-using SOLRIFEN.UI.Common.Report;
-using ExControl;
-using SOLRIFEN.UI.ExcelForms;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Common;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 
@@ -210,21 +209,21 @@ namespace QUADEDOR.Sal
             bool isSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case ToolButton.Add:
                     return AddClick();
-                case ToolButton.Update: //保存
+                case ToolButton.Modify: //保存
                     // A pending master change is saved first. Detail rows are saved only when the
                     // master row has no pending change, so one click never saves both.
-                    if ((CurrentRowState == ContainerState.New) || (CurrentRowState == ContainerState.Update))
+                    if ((CurrentRowState == ContainerState.Add) || (CurrentRowState == ContainerState.Modify))
                     {
                         return SaveMaster();
                     }
                     else
                     {
-                        if ((SlaveryRowState == ContainerState.Update) || (SlaveryRowState == ContainerState.New))
+                        if ((SlaveryRowState == ContainerState.Modify) || (SlaveryRowState == ContainerState.Add))
                         {
                             return SaveDetailList(null);
                         }
@@ -255,7 +254,7 @@ namespace QUADEDOR.Sal
                         }
                     }
                     break;
-                case ToolButton.Excel://excel导出
+                case ToolButton.ExportToExcel://excel导出
                     // flag records which grid the user last entered a row in: "0" is the master
                     // grid, "1" is the detail grid. Until a row has been entered, flag is null and
                     // Excel export does nothing.
@@ -319,7 +318,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //设置工具条按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Update, ToolButton.Attchment, ToolButton.Delete, ToolButton.OrderBill, ToolButton.Print, ToolButton.Excel, ToolButton.Exit, ToolButton.CheckAll, ToolButton.UncheckAll };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Attchment, ToolButton.Delete, ToolButton.OrderBill, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.CheckAll, ToolButton.UncheckAll };
             //自定义按钮事件，x行，3列，第一列对应按钮，第二列popmenu位置（0空开始），第三列对应点击方法
             this.SelfDefineButtons = new string[][] { new string[] { "SubAdd2" }, new string[] { "InvoiceAbolish" }, new string[] { "PrintInvoiceDetail" }, new string[] { "RedInvoice" } };
         }
@@ -479,7 +478,7 @@ namespace QUADEDOR.Sal
 
         private void dgvMaster_DoubleClick(object sender, EventArgs e)
         {
-            cbc_NSaleOffice2.EditMode = ControlEditMode.Editable;
+            cbc_NSaleOffice2.EditMode = ControlEditMode.AnyEdit;
         }
 
         /// <summary>
@@ -620,7 +619,7 @@ namespace QUADEDOR.Sal
                     vunit1.BindingSource(ds.Tables["5950"], "vtext", "vitemcode", "2");
                     if (vunit1.ControlValueString == "2")
                     {
-                        vunit1.EditMode = ControlEditMode.Editable;
+                        vunit1.EditMode = ControlEditMode.AnyEdit;
                     }
                     break;
 
@@ -628,7 +627,7 @@ namespace QUADEDOR.Sal
                     vunit.BindingSource(ds.Tables["5950"], "vtext", "vitemcode", "2");
                     if (vunit.ControlValueString == "2")
                     {
-                        vunit.EditMode = ControlEditMode.Editable;
+                        vunit.EditMode = ControlEditMode.AnyEdit;
                     }
                     break;
 
@@ -645,13 +644,13 @@ namespace QUADEDOR.Sal
                     }
                     else if (vunit1_Value.Trim() == "2")
                     {
-                        cbc_NSaleOffice.EditMode = ControlEditMode.ListEdit;
+                        cbc_NSaleOffice.EditMode = ControlEditMode.AnyEdit;
                         cbc_NSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                         ndealid1.BindingSource("26579", new string[] { cbc_NSaleOffice.ControlValueDecimal.ToString(), "%%", loginKey.LanguageCode }, "id", "VDealerShortName", "VDEALER", true);
                     }
                     else
                     {
-                        cbc_NSaleOffice.EditMode = ControlEditMode.Editable;
+                        cbc_NSaleOffice.EditMode = ControlEditMode.AnyEdit;
                         cbc_NSaleOffice.RemoveItems();
                         ndealid1.BindingSource("6139", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ndealerid", "VDealerShortName", "VDealerCode", true);
                     }

@@ -37,7 +37,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         public UI_SAL_WG_0011_01(UI_SAL_WG_0011 parent_wg, string vflag, string nDocId) : this()
         {
-            base.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5;
+            base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A5;
             this.parent_wg = parent_wg;
             this.Text = string.Empty;
             this.nDocId = nDocId;
@@ -77,7 +77,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         public UI_SAL_WG_0011_01(UI_SAL_WG_0021 parent_gz, string vflag, string nDocId) : this()
         {
-            base.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.parent_gz = parent_gz;
             this.Text = string.Empty;
             this.nDocId = nDocId;

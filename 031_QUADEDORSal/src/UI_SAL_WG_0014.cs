@@ -14,9 +14,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 
-using SOLRIFEN.UI.Report;
-using QUADEDOR.Common.Helper;
-using QUADEDOR.DataModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Sal.Settlement;

@@ -78,7 +78,7 @@ namespace QUADEDOR.Sal
             this.Vralatingno.ControlDataCol = "vrelatingno|vrelatingno";
             this.Vralatingno.ControlLabel = "vrelatingno";
             this.Vralatingno.DisplayOnly = false;
-            this.Vralatingno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.Vralatingno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Vralatingno.ErroCode = 0;
             this.Vralatingno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Vralatingno.IsShowError = true;
@@ -93,7 +93,7 @@ namespace QUADEDOR.Sal
             this.Vralatingno.Size = new System.Drawing.Size(419, 27);
             this.Vralatingno.SubordinateLength = 163;
             this.Vralatingno.TabIndex = 0;
-            this.Vralatingno.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.Vralatingno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_WG_0018
             // 

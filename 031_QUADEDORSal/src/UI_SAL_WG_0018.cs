@@ -217,11 +217,11 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
                 //查询
-                case ToolButton.TB_TAG_RETRIEVE:
+                case ToolButton.Refresh:
                     RetrieveSettleList();
                     break;
                 //新规
-                case ToolButton.TB_TAG_NEW:
+                case ToolButton.Add:
                     break;
                 //全选
                 default:
@@ -255,7 +255,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // 工具栏抬头按钮(设置可用的只有[查询],[新规])
-            this.CommonButtons = new ToolButton[] { ToolButton.TB_TAG_RETRIEVE, ToolButton.TB_TAG_NEW };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add };
 
             // 用户自定义按钮
             string[][] selfDefButtons = new string[][]{ 

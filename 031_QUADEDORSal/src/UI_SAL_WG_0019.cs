@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Data;
 using SOLRIFEN.UI.Common.TDS;
 
 

@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
             this.cobSmtype.ControlLabel = "短信类型1";
             this.cobSmtype.DisplayOnly = false;
             this.cobSmtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSmtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobSmtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSmtype.ErroCode = 0;
             this.cobSmtype.LabelWidth = 100;
             this.cobSmtype.LanguageColumn = "Vsmtype";

@@ -41,7 +41,7 @@ namespace QUADEDOR.Sal
             // this key.
             loginkey = GetLoginKey<SMPersonSetupSVCProxy.LoginKey>();
 
-            SelectedStyle = STStyle.Style3;
+            SelectedStyle = STStyle.STSP;
 
             PrimaryKey = "ID";  //只适用于单主键情况 
 
@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Delete,
                 ToolButton.Clear,
                 ToolButton.Save,
@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = btnRetrieveSTSP_ButtonClick(null, null);
                     break;
                 case ToolButton.Delete:

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using System.ComponentModel;
+using SMPersonSetupSVCProxy = QUADEDOR.Proxy.SMPersonSetupSVCProxy;
 
 namespace QUADEDOR.Sal
 {
@@ -48,7 +49,7 @@ namespace QUADEDOR.Sal
         {
             this.loginkey = GetLoginKey<SMPersonSetupSVCProxy.LoginKey>();
             this.Text = LabelText.GetFormLayoutControlText("UI_SYS_999_1");
-            this.SelectedStyle = STStyle.MasterDetail;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SYS_999_1_Load);
@@ -92,12 +93,12 @@ namespace QUADEDOR.Sal
             this.CommonButtons =
                 new ToolButton[] 
             { 
-                ToolButton.ConfirmSelect,
-                ToolButton.CancelSelect, 
-                ToolButton.Search, 
+                ToolButton.Confirm,
+                ToolButton.UncheckAll, 
+                ToolButton.Refresh, 
                 ToolButton.Refresh, 
                 ToolButton.Print, 
-                ToolButton.Exit 
+                ToolButton.Close 
             };
 
             this.SelfDefineButtons =
@@ -117,11 +118,11 @@ namespace QUADEDOR.Sal
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ConfirmSelect:
+                case ToolButton.Confirm:
                     this.dgvSTSPBrowse.SelectAllRow(true);
                     result = true;
                     break;
-                case ToolButton.CancelSelect:
+                case ToolButton.UncheckAll:
                     this.dgvSTSPBrowse.SelectAllRow(false);
                     result = true;
                     break;

@@ -4,7 +4,6 @@ namespace QUADEDOR.Sal
     using System.ComponentModel;
     using System.Windows.Forms;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Classes;
     using SOLRIFEN.UI.Interfaces;
     using Microsoft.Reporting.WinForms;
     using SOLRIFEN.UI.UserControls;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using DMS.Common;
-using DMS.Common.Parameters;
 using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.SalPlan

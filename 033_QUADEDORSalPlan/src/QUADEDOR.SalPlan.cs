@@ -16,6 +16,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CooperateFlatSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SalPlan
 {
@@ -98,7 +99,7 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new ToolButton[]{ToolButton.Delete,
                                              ToolButton.Add,
-                                             ToolButton.Exit};
+                                             ToolButton.Close};
         }
         /// <summary>
         /// Returns true for every button, including Exit, which has no case here.

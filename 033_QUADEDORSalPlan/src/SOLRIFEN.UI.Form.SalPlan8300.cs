@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using QUADEDOR.Proxy;
-using DMS.Business;
 using SOLRIFEN.UI.Common;
 using UI = SOLRIFEN.UI;
 

@@ -56,7 +56,7 @@ namespace QUADEDOR.SalPlan
             this.CommonGenneralGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.CommonGenneralGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.CommonGenneralGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.CommonGenneralGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.X1;
+            this.CommonGenneralGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.CommonGenneralGrid.HideColumnsUndefinedInDataObject = true;
             this.CommonGenneralGrid.IfHideZero = false;
             this.CommonGenneralGrid.IsShowRowNumber = true;
@@ -67,7 +67,7 @@ namespace QUADEDOR.SalPlan
             this.CommonGenneralGrid.Size = new System.Drawing.Size(760, 512);
             this.CommonGenneralGrid.SumRowData = null;
             this.CommonGenneralGrid.SumRowDisplayColumn = null;
-            this.CommonGenneralGrid.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Both;
+            this.CommonGenneralGrid.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.CommonGenneralGrid.SummaryPanelUi = null;
             this.CommonGenneralGrid.TabIndex = 0;
             this.CommonGenneralGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.CommonGenneralGrid_RowPostPaint);

@@ -669,14 +669,14 @@ namespace QUADEDOR.SalPlan
             // total.
             for (int i = 0; i < _ColCount; i++)
             {
-                _tempDCList.Add(new CellExpCommon("M" + (i + 1).ToString(), CellExpCommon.eExpression.SUM));
+                _tempDCList.Add(new CellExpCommon("M" + (i + 1).ToString(), CellExpCommon.eExpression.Sum));
             }
             for (int i = _ColCount; i < _ColCount + _ColCountSubFillItem; i++)
             {
-                _tempDCList.Add(new CellExpCommon("K" + (i - _ColCount + 1).ToString(), CellExpCommon.eExpression.SUM));
+                _tempDCList.Add(new CellExpCommon("K" + (i - _ColCount + 1).ToString(), CellExpCommon.eExpression.Sum));
             }
 
-            _tempDCList.Add(new CellExpCommon("NConfigureItemValueId", CellExpCommon.eExpression.SUM));
+            _tempDCList.Add(new CellExpCommon("NConfigureItemValueId", CellExpCommon.eExpression.Sum));
             BindingList<AuditShortMiddlePlanDC> _GridDataSource = new BindingList<AuditShortMiddlePlanDC>();
             foreach (DataRow _dr in _PlanShowDataTable[_TablePos].Rows)
             {

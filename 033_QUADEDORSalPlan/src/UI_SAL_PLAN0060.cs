@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
 
 using QUADEDOR.Proxy;
+using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -99,7 +100,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve, ToolButton.Add, ToolButton.Insert, ToolButton.Delete, ToolButton.Save, ToolButton.MultiLanguage, ToolButton.Close
+                ToolButton.Refresh, ToolButton.Add, ToolButton.Insert, ToolButton.Delete, ToolButton.Save, ToolButton.MultiLanguage, ToolButton.Close
             };
             this.SelfDefineButtons = new string[][] {
                     new string[] { "ChangeRateDetails", "9026", "نموذج بيع", "nmwdj byea", null},
@@ -288,7 +289,7 @@ namespace QUADEDOR.SalPlan
             
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     GetChangeRate();
                     break;
                 case ToolButton.Save:

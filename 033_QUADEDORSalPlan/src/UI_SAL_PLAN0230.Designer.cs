@@ -71,7 +71,7 @@ namespace QUADEDOR.SalPlan
             this.txtFormCounts.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFormCounts.ControlLabel = "userLabel1";
             this.txtFormCounts.DisplayOnly = false;
-            this.txtFormCounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalReadAndWrite;
+            this.txtFormCounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFormCounts.ErroCode = 0;
             this.txtFormCounts.ForceLengthLimit = false;
             this.txtFormCounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -90,7 +90,7 @@ namespace QUADEDOR.SalPlan
             this.txtFormCounts.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtFormCounts.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtFormCounts.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtFormCounts.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtFormCounts.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsSaleDept
             // 
@@ -99,7 +99,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleDept.ControlDataCol = "|";
             this.qsSaleDept.ControlLabel = "userLabel1";
             this.qsSaleDept.DisplayOnly = false;
-            this.qsSaleDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalReadAndWrite;
+            this.qsSaleDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleDept.ErroCode = 0;
             this.qsSaleDept.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleDept.IsShowError = true;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleDept.SubordinateLength = 120;
             this.qsSaleDept.TabIndex = 7;
             this.qsSaleDept.TabStop = false;
-            this.qsSaleDept.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsSaleDept.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVYM
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
             this.txtVYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVYM.ControlLabel = "userLabel1";
             this.txtVYM.DisplayOnly = false;
-            this.txtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalReadAndWrite;
+            this.txtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVYM.ErroCode = 0;
             this.txtVYM.ForceLengthLimit = false;
             this.txtVYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SalPlan
             this.txtVYM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVYM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVYM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN0230
             // 

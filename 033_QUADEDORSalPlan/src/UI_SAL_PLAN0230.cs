@@ -5,9 +5,10 @@ using System.Data;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.WinFormsUI.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 
 namespace QUADEDOR.SalPlan
@@ -31,11 +32,11 @@ namespace QUADEDOR.SalPlan
         {//主界面具有的按钮 
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  
                                                              SOLRIFEN.UI.Common.ToolButton.Save,
-                                                             SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                                                             SOLRIFEN.UI.Common.ToolButton.Export,
+                                                             SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                                             SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                                              SOLRIFEN.UI.Common.ToolButton.Import,
                                                              SOLRIFEN.UI.Common.ToolButton.Clear,
-                                                             SOLRIFEN.UI.Common.ToolButton.Quit,
+                                                             SOLRIFEN.UI.Common.ToolButton.Close,
                                                              SOLRIFEN.UI.Common.ToolButton.Help
                                                           };
 
@@ -57,7 +58,7 @@ namespace QUADEDOR.SalPlan
                 case (int)SOLRIFEN.UI.Common.ToolButton.Save:
                     r = DoSave();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     r = DoRetrieve();
                     break;
                 // 91 is the item index this handler receives for the custom "vGetVehPlan" button.
@@ -128,7 +129,7 @@ namespace QUADEDOR.SalPlan
                     }
                     else
                     {
-                        this.qsSaleDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        this.qsSaleDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         this.qsSaleDept.BindingSource("5729", new string[2] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VINSTNAME", "VINSTCODE");
                         // nOrgID is set on every successful branch. Later calls (the form-count
                         // lookup and the detail form) read it, so an exception above leaves it at

@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.dtcMissionY.ControlLabel = "userLabel1";
             this.dtcMissionY.CustomFormat = "yyyy";
             this.dtcMissionY.DisplayOnly = false;
-            this.dtcMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcMissionY.ErroCode = 0;
             this.dtcMissionY.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcMissionY.LabelWidth = 80;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan
             this.dtcMissionY.ShowUpDown = true;
             this.dtcMissionY.Size = new System.Drawing.Size(140, 27);
             this.dtcMissionY.TabIndex = 4;
-            this.dtcMissionY.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcMissionY.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobvMissionType
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.cobvMissionType.ControlLabel = "userLabel1";
             this.cobvMissionType.DisplayOnly = false;
             this.cobvMissionType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvMissionType.ErroCode = 0;
             this.cobvMissionType.LabelWidth = 80;
             this.cobvMissionType.LanguageColumn = "vMissionType";
@@ -154,7 +154,7 @@ namespace QUADEDOR.SalPlan
             this.txtOrgName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOrgName.ControlLabel = "userLabel1";
             this.txtOrgName.DisplayOnly = false;
-            this.txtOrgName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOrgName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOrgName.ErroCode = 0;
             this.txtOrgName.ForceLengthLimit = false;
             this.txtOrgName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SalPlan
             this.txtCurrentYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCurrentYM.ControlLabel = "userLabel1";
             this.txtCurrentYM.DisplayOnly = false;
-            this.txtCurrentYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCurrentYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCurrentYM.ErroCode = 0;
             this.txtCurrentYM.ForceLengthLimit = false;
             this.txtCurrentYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SalPlan
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(792, 489);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // UI_SAL_PLAN0300

@@ -15,6 +15,10 @@ using QUADEDOR.Proxy.SalTaskToPressureBalanceSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.Resources;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -118,13 +122,13 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonAdd,
-                                               ToolButton.buttonDelete,
-                                               ToolButton.buttonSave,
-                                               ToolButton.buttonCopy,
-                                               ToolButton.buttonPrintPreview,
-                                               ToolButton.buttonPrint,
-                                               ToolButton.buttonExit};
+            CommonButtons = new ToolButton[] { ToolButton.Add,
+                                               ToolButton.Delete,
+                                               ToolButton.Save,
+                                               ToolButton.CopyRecord,
+                                               ToolButton.Preview,
+                                               ToolButton.Print,
+                                               ToolButton.Close};
 
             SelfDefineButtons = new string[][] { new string[] {"Confirm" },
                                                  new string[] {"CancelConfirm"},
@@ -142,27 +146,27 @@ namespace QUADEDOR.SalPlan
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     ret = DoAdd();
                     break;
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     ret = DoDelete();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     ret = DoSave();
                     break;
 
-                case ToolButton.buttonCopy:
+                case ToolButton.CopyRecord:
                     ret = DoCopyRecord();
                     break;
 
-                case ToolButton.buttonPrintPreview:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
 
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     dgvMaintain.Print();
                     break;
                 default:
@@ -579,11 +583,11 @@ namespace QUADEDOR.SalPlan
                 RunTimeInformation.CurrentYear == year.ToString()
                )
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonAdd, true);
+                ChangeToolStripButtonEnabled(ToolButton.Add, true);
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonAdd, false);
+                ChangeToolStripButtonEnabled(ToolButton.Add, false);
             }
 
             //删除
@@ -592,11 +596,11 @@ namespace QUADEDOR.SalPlan
                 !salTaskBe.VStatus
                )
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
             }
 
 
@@ -605,11 +609,11 @@ namespace QUADEDOR.SalPlan
                 this.dgvMaintain.Rows.Count > 0
                )
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonCopy, true);
+                ChangeToolStripButtonEnabled(ToolButton.CopyRecord, true);
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonCopy, false);
+                ChangeToolStripButtonEnabled(ToolButton.CopyRecord, false);
             }
 
 
@@ -620,11 +624,11 @@ namespace QUADEDOR.SalPlan
                 !salTaskBe.VStatus 
                )
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
             }
 
 

@@ -77,7 +77,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPlanYM.ControlLabel = "userLabel1";
             this.txtVPlanYM.DisplayOnly = false;
-            this.txtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalMode;
+            this.txtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPlanYM.ErroCode = 0;
             this.txtVPlanYM.ForceLengthLimit = false;
             this.txtVPlanYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanYM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPlanYM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPlanYM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVMissionType
             // 
@@ -105,7 +105,7 @@ namespace QUADEDOR.SalPlan
             this.txtVMissionType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMissionType.ControlLabel = "userLabel1";
             this.txtVMissionType.DisplayOnly = false;
-            this.txtVMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalMode;
+            this.txtVMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMissionType.ErroCode = 0;
             this.txtVMissionType.ForceLengthLimit = false;
             this.txtVMissionType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
             this.txtVMissionType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMissionType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMissionType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtQtyTotal
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.txtQtyTotal.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtQtyTotal.ControlLabel = "userLabel1";
             this.txtQtyTotal.DisplayOnly = false;
-            this.txtQtyTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalMode;
+            this.txtQtyTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQtyTotal.ErroCode = 0;
             this.txtQtyTotal.ForceLengthLimit = false;
             this.txtQtyTotal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -152,7 +152,7 @@ namespace QUADEDOR.SalPlan
             this.txtQtyTotal.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtQtyTotal.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtQtyTotal.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtQtyTotal.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtQtyTotal.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtNQtyTotalAdjust
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.txtNQtyTotalAdjust.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNQtyTotalAdjust.ControlLabel = "userLabel1";
             this.txtNQtyTotalAdjust.DisplayOnly = false;
-            this.txtNQtyTotalAdjust.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalMode;
+            this.txtNQtyTotalAdjust.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNQtyTotalAdjust.ErroCode = 0;
             this.txtNQtyTotalAdjust.ForceLengthLimit = false;
             this.txtNQtyTotalAdjust.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SalPlan
             this.txtNQtyTotalAdjust.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNQtyTotalAdjust.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNQtyTotalAdjust.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNQtyTotalAdjust.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtNQtyTotalAdjust.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN0301
             // 

@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] 
             { 
-                ToolButton.Save, ToolButton.Copy, ToolButton.Export, ToolButton.Print,ToolButton.Close
+                ToolButton.Save, ToolButton.CopyRecord, ToolButton.ExportToExcel, ToolButton.Print,ToolButton.Close
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)

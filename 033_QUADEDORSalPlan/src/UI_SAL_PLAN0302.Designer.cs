@@ -72,7 +72,7 @@ namespace QUADEDOR.SalPlan
             this.txtNQtyTotalAdjust.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNQtyTotalAdjust.ControlLabel = "userLabel1";
             this.txtNQtyTotalAdjust.DisplayOnly = false;
-            this.txtNQtyTotalAdjust.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtNQtyTotalAdjust.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNQtyTotalAdjust.ErroCode = 0;
             this.txtNQtyTotalAdjust.ForceLengthLimit = false;
             this.txtNQtyTotalAdjust.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
             this.txtNQtyTotalAdjust.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNQtyTotalAdjust.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNQtyTotalAdjust.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNQtyTotalAdjust.validType = SOLRIFEN.UI.UserControls.ValidType.Str;
+            this.txtNQtyTotalAdjust.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtQtyTotal
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SalPlan
             this.txtQtyTotal.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtQtyTotal.ControlLabel = "userLabel1";
             this.txtQtyTotal.DisplayOnly = false;
-            this.txtQtyTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtQtyTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtQtyTotal.ErroCode = 0;
             this.txtQtyTotal.ForceLengthLimit = false;
             this.txtQtyTotal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.txtQtyTotal.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtQtyTotal.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtQtyTotal.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtQtyTotal.validType = SOLRIFEN.UI.UserControls.ValidType.Str;
+            this.txtQtyTotal.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVMissionType
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             this.txtVMissionType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMissionType.ControlLabel = "userLabel1";
             this.txtVMissionType.DisplayOnly = false;
-            this.txtVMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMissionType.ErroCode = 0;
             this.txtVMissionType.ForceLengthLimit = false;
             this.txtVMissionType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -147,7 +147,7 @@ namespace QUADEDOR.SalPlan
             this.txtVMissionType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMissionType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMissionType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.Str;
+            this.txtVMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVPlanYM
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPlanYM.ControlLabel = "userLabel1";
             this.txtVPlanYM.DisplayOnly = false;
-            this.txtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlanYM.ErroCode = 0;
             this.txtVPlanYM.ForceLengthLimit = false;
             this.txtVPlanYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanYM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPlanYM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPlanYM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Str;
+            this.txtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN0302
             // 

@@ -7,18 +7,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Controls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.Data;
-using SOLRIFEN.UI.UserControls.Grid.Data.Validation;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.RefBaseSVCProxy;
-using QUADEDOR.Proxy.FrmCommonSVCProxy;
-using SOLRIFEN.UI.Controls.Navigator;
 using SalTaskToPressureBalanceSVCProxy = QUADEDOR.Proxy.SalTaskToPressureBalanceSVCProxy;
 
 
@@ -120,7 +114,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buCopyRecord, ToolButton.buUndo, ToolButton.buExit, ToolButton.buCRUDtemp };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CopyRecord, ToolButton.Cancel, ToolButton.Close, ToolButton.buCRUDtemp };
             this.SelfDefineButtons = new string[][] { new string[] { "SelectProduct" } };
         }
 
@@ -131,7 +125,7 @@ namespace QUADEDOR.SalPlan
 
             switch (buttons)
             {
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
                 default:

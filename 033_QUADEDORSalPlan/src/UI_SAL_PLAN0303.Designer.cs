@@ -76,7 +76,7 @@ namespace QUADEDOR.SalPlan
             this.cobProdType.ControlLabel = "userLabel1";
             this.cobProdType.DisplayOnly = false;
             this.cobProdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobProdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProdType.ErroCode = 0;
             this.cobProdType.LabelWidth = 100;
             this.cobProdType.LanguageColumn = "vProductType";
@@ -88,7 +88,7 @@ namespace QUADEDOR.SalPlan
             this.cobProdType.SelectedIndex = -1;
             this.cobProdType.Size = new System.Drawing.Size(232, 27);
             this.cobProdType.TabIndex = 1;
-            this.cobProdType.validType = SOLRIFEN.UI.UserControls.ValidType.NotChecked;
+            this.cobProdType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsSaleType
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "userLabel1";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.Size = new System.Drawing.Size(372, 27);
             this.qsSaleType.SubordinateLength = 163;
             this.qsSaleType.TabIndex = 2;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.NotChecked;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN0303
             // 

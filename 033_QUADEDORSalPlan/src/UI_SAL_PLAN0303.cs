@@ -80,9 +80,9 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.btAllSeleted,
-                ToolButton.btCancelSeleted,
-                ToolButton.btSave 
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Save 
             };
 
             this.SelfDefineButtons = new string[][] {
@@ -97,10 +97,10 @@ namespace QUADEDOR.SalPlan
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btAllSeleted:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.btCancelSeleted:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     break;
                 default:

@@ -76,7 +76,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "userLabel1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.Size = new System.Drawing.Size(332, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 1;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealer
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.Size = new System.Drawing.Size(332, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 2;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcPlanYear
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
             this.dtcPlanYear.ControlLabel = "userLabel1";
             this.dtcPlanYear.CustomFormat = "yyyy";
             this.dtcPlanYear.DisplayOnly = false;
-            this.dtcPlanYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcPlanYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcPlanYear.ErroCode = 0;
             this.dtcPlanYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcPlanYear.LabelWidth = 100;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SalPlan
             this.dtcPlanYear.ShowUpDown = true;
             this.dtcPlanYear.Size = new System.Drawing.Size(162, 27);
             this.dtcPlanYear.TabIndex = 4;
-            this.dtcPlanYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcPlanYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobvMissionType
             // 
@@ -149,7 +149,7 @@ namespace QUADEDOR.SalPlan
             this.cobvMissionType.ControlLabel = "userLabel1";
             this.cobvMissionType.DisplayOnly = false;
             this.cobvMissionType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvMissionType.ErroCode = 0;
             this.cobvMissionType.LabelWidth = 100;
             this.cobvMissionType.LanguageColumn = "vMissionType";
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.cobvMissionType.SelectedIndex = -1;
             this.cobvMissionType.Size = new System.Drawing.Size(197, 27);
             this.cobvMissionType.TabIndex = 3;
-            this.cobvMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN0305
             // 

@@ -256,9 +256,9 @@ namespace QUADEDOR.SalPlan
                         // box shows the person's own organisation.
                         Bic = client.GetBusinessInstitutionById(DealerEntity.NOrgan, _loginKey);
                         this.qsArea.ControlValue = new string[] { Bic.ID.ToString(), Bic.VInstName, Bic.VInstCode };
-                        this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         this.qsDealer.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                        this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         vOperFlag = "2";
                     }
                     else if (client.IsPersonBelongToSaleOffice(_loginKey))//操作者的级别1：只能查看自己办事处下分区和配送商

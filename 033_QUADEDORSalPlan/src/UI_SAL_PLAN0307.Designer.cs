@@ -82,7 +82,7 @@ namespace QUADEDOR.SalPlan
             this.cobvMissionType.ControlLabel = "userLabel1";
             this.cobvMissionType.DisplayOnly = false;
             this.cobvMissionType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.cobvMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvMissionType.ErroCode = ((short)(0));
             this.cobvMissionType.LabelWidth = 100;
             this.cobvMissionType.LanguageColumn = "vMissionType";
@@ -94,7 +94,7 @@ namespace QUADEDOR.SalPlan
             this.cobvMissionType.SelectedIndex = -1;
             this.cobvMissionType.Size = new System.Drawing.Size(252, 27);
             this.cobvMissionType.TabIndex = 7;
-            this.cobvMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.ComText;
+            this.cobvMissionType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //							 
             // dtcPlanYear
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.SalPlan
             this.dtcPlanYear.ControlLabel = "userLabel1";
             this.dtcPlanYear.CustomFormat = "yyyy";
             this.dtcPlanYear.DisplayOnly = false;
-            this.dtcPlanYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.dtcPlanYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcPlanYear.ErroCode = ((short)(0));
             this.dtcPlanYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcPlanYear.LabelWidth = 100;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SalPlan
             this.dtcPlanYear.ShowUpDown = true;
             this.dtcPlanYear.Size = new System.Drawing.Size(162, 27);
             this.dtcPlanYear.TabIndex = 8;
-            this.dtcPlanYear.validType = SOLRIFEN.UI.UserControls.ValidType.ComDateTime;
+            this.dtcPlanYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFirstClass
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.qsFirstClass.ControlDataCol = "|";
             this.qsFirstClass.ControlLabel = "userLabel1";
             this.qsFirstClass.DisplayOnly = false;
-            this.qsFirstClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.qsFirstClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFirstClass.ErroCode = ((short)(0));
             this.qsFirstClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFirstClass.IsShowError = false;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
             this.qsFirstClass.Size = new System.Drawing.Size(296, 27);
             this.qsFirstClass.SubordinateLength = 0;
             this.qsFirstClass.TabIndex = 6;
-            this.qsFirstClass.validType = SOLRIFEN.UI.UserControls.ValidType.ComText;
+            this.qsFirstClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // cobProdGroup
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SalPlan
             this.cobProdGroup.ControlLabel = "userLabel1";
             this.cobProdGroup.DisplayOnly = false;
             this.cobProdGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProdGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.cobProdGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProdGroup.ErroCode = ((short)(0));
             this.cobProdGroup.LabelWidth = 100;
             this.cobProdGroup.LanguageColumn = "NPRODUCTGROUP";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.cobProdGroup.SelectedIndex = -1;
             this.cobProdGroup.Size = new System.Drawing.Size(252, 27);
             this.cobProdGroup.TabIndex = 5;
-            this.cobProdGroup.validType = SOLRIFEN.UI.UserControls.ValidType.ComText;
+            this.cobProdGroup.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobPlanMonth
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMonth.ControlLabel = "计划月1";
             this.cobPlanMonth.DisplayOnly = false;
             this.cobPlanMonth.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPlanMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.cobPlanMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPlanMonth.ErroCode = ((short)(0));
             this.cobPlanMonth.LabelWidth = 80;
             this.cobPlanMonth.LanguageColumn = "vPlanM";
@@ -188,7 +188,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMonth.SelectedIndex = -1;
             this.cobPlanMonth.Size = new System.Drawing.Size(131, 27);
             this.cobPlanMonth.TabIndex = 9;
-            this.cobPlanMonth.validType = SOLRIFEN.UI.UserControls.ValidType.ComText;
+            this.cobPlanMonth.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN0307
             // 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.GlobalDelegationEventArgs;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
@@ -13,8 +12,8 @@ using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SalTaskToPressureBalanceSVCProxy;
 using SalTaskToPressureBalanceProxy = QUADEDOR.Proxy.ProxyInstance;
-using MGRPRODUCTGROUPBEProxy = QUADEDOR.Proxy.MGRPRODUCTGROUPSVCProxy;
-using ProductMatchSVCProxy = QUADEDOR.Proxy.ProductMatchSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -77,7 +76,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Return, ToolButton.Query, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Close, ToolButton.Refresh, ToolButton.Close };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -751,12 +753,12 @@ namespace QUADEDOR.SalPlan
             bool myBB = base.BeforeRefresh_Click();
 
             List<CellExpCompute> cellExps = new List<CellExpCompute>();
-            CellExpCommon exp1 = new CellExpCommon("N1", CellExpCommon.eExpression._Sum);
-            CellExpCommon exp2 = new CellExpCommon("N2", CellExpCommon.eExpression._Sum);
-            CellExpCommon exp3 = new CellExpCommon("N3", CellExpCommon.eExpression._Sum);
-            CellExpCommon exp4 = new CellExpCommon("N4", CellExpCommon.eExpression._Sum);
-            CellExpCommon exp5 = new CellExpCommon("N5", CellExpCommon.eExpression._Sum);
-            CellExpCommon exp6 = new CellExpCommon("N6", CellExpCommon.eExpression._Sum);
+            CellExpCommon exp1 = new CellExpCommon("N1", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp2 = new CellExpCommon("N2", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp3 = new CellExpCommon("N3", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp4 = new CellExpCommon("N4", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp5 = new CellExpCommon("N5", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp6 = new CellExpCommon("N6", CellExpCommon.eExpression.Sum);
 
             cellExps.Add(exp1);
             cellExps.Add(exp2);

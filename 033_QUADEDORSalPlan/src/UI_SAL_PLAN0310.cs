@@ -11,6 +11,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using QUADEDOR.Proxy;
+using SalTaskToPressureBalanceSVCProxy = QUADEDOR.Proxy.SalTaskToPressureBalanceSVCProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -188,7 +190,7 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.DOAdd();
                     break;
 
@@ -215,7 +217,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Cancel, ToolButton.Save, ToolButton.Appoint, ToolButton.Export, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Save, ToolButton.Appoint, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
         }
    
 
@@ -670,7 +672,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYear.ControlLabel = "VPlanY";
             this.dtPlanYear.CustomFormat = "yyyy";
             this.dtPlanYear.DisplayOnly = false;
-            this.dtPlanYear.EditMode = ControlEditMode.Edit;
+            this.dtPlanYear.EditMode = ControlEditMode.AnyEdit;
             this.dtPlanYear.ErroCode = 0;
             this.dtPlanYear.Format = DateTimePickerFormat.Custom;
             this.dtPlanYear.LabelWidth = 100;
@@ -683,7 +685,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYear.ShowUpDown = true;
             this.dtPlanYear.Size = new Size(157, 27);
             this.dtPlanYear.TabIndex = 1;
-            this.dtPlanYear.validType = ValidType.Date;
+            this.dtPlanYear.validType = ValidType.DateTimeValidate;
             // 
             // cobMonth
             // 
@@ -695,7 +697,7 @@ namespace QUADEDOR.SalPlan
             this.cobMonth.ControlLabel = "userLabel1";
             this.cobMonth.DisplayOnly = false;
             this.cobMonth.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobMonth.EditMode = ControlEditMode.Edit;
+            this.cobMonth.EditMode = ControlEditMode.AnyEdit;
             this.cobMonth.ErroCode = 0;
             this.cobMonth.LabelWidth = 100;
             this.cobMonth.LanguageColumn = "VPlanM";

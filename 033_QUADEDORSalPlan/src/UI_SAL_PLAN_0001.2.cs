@@ -6,23 +6,17 @@ using System.Data;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Report;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
-using SOLRIFEN.UI.WinFormsUI.ControlManager;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SalesConfigureServiceProxy;
-using QUADEDOR.Proxy.ReportRequest;
-using QUADEDOR.UI.WinForm;
-using QUADEDOR.UI.WinForm.ReportPreview;
 
 using Size = System.Drawing.Size;
-using QUADEDOR.Global.PermissionRelation;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 #endregion
 
 namespace QUADEDOR.SalPlan

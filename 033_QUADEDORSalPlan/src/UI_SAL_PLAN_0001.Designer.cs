@@ -17,12 +17,12 @@ namespace QUADEDOR.SalPlan
 		{
 			switch (itemIndex)
 			{
-				case ((int)SOLRIFEN.UI.Common.ToolButton.QUERY):
+				case ((int)SOLRIFEN.UI.Common.ToolButton.Refresh):
 					selectedIndex = this.tC.SelectedIndex;
 					this.DoQuery();
 					this.tC.SelectedIndex = selectedIndex;
 					break;
-				case ((int)SOLRIFEN.UI.Common.ToolButton.SAVE):
+				case ((int)SOLRIFEN.UI.Common.ToolButton.Save):
 					selectedIndex = this.tC.SelectedIndex;
 					if (this.SaveClick())
 					{
@@ -34,25 +34,25 @@ namespace QUADEDOR.SalPlan
 						this.tC.SelectedIndex = selectedIndex;
 						return false;
 					}
-				case ((int)SOLRIFEN.UI.Common.ToolButton.EXPORT):
+				case ((int)SOLRIFEN.UI.Common.ToolButton.ExportToExcel):
 					if (this.tC.SelectedIndex == 0)
 					this.gGS.ExportToExcel();
 					if (this.tC.SelectedIndex == 1)
 					this.gGM.ExportToExcel();
 					break;
-				case ((int)SOLRIFEN.UI.Common.ToolButton.PRINTPREVIEW):
+				case ((int)SOLRIFEN.UI.Common.ToolButton.Preview):
 					if (this.tC.SelectedIndex == 0)
 					this.gGS.PrintPreview();
 					if (this.tC.SelectedIndex == 1)
 					this.gGM.PrintPreview();
 					break;
-				case ((int)SOLRIFEN.UI.Common.ToolButton.PRINT):
+				case ((int)SOLRIFEN.UI.Common.ToolButton.Print):
 					if (this.tC.SelectedIndex == 0)
 					this.gGS.Print();
 					if (this.tC.SelectedIndex == 1)
 					this.gGM.Print();
 					break;
-				case ((int)SOLRIFEN.UI.Common.ToolButton.EXIT):
+				case ((int)SOLRIFEN.UI.Common.ToolButton.Close):
 					this.Close();
 					break;//关闭
 				case 91:
@@ -497,17 +497,17 @@ namespace QUADEDOR.SalPlan
 		{
 			base.CommonButtons = new ToolButton[]{
 				//保存
-				ToolButton.SAVE,
+				ToolButton.Save,
 				//导出
-				ToolButton.EXPORT,
+				ToolButton.ExportToExcel,
 				//打印预览
-				ToolButton.PRINTPREVIEW,
+				ToolButton.Preview,
 				//打印
-				ToolButton.PRINT,
+				ToolButton.Print,
 				//查询
-				ToolButton.QUERY,
+				ToolButton.Refresh,
 				//退出
-				ToolButton.EXIT
+				ToolButton.Close
 
 			};
 			base.SelfDefineButtons = new string[][]{

@@ -4,19 +4,18 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using Word = Microsoft.Office.Interop.Word;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Data;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
-using QUADEDOR.Proxy.ReqPlanSvcProxy.Contract;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CommonServiceProxy.Contract;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.ReqPlanSvcProxy.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {

@@ -110,7 +110,7 @@ namespace QUADEDOR.SalPlan
             this.cob_salearea.ControlLabel = "NSaleArea";
             this.cob_salearea.DisplayOnly = false;
             this.cob_salearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_salearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.cob_salearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_salearea.ErroCode = ((short)(0));
             this.cob_salearea.LabelWidth = 100;
             this.cob_salearea.LanguageColumn = "VSaleArea";
@@ -122,7 +122,7 @@ namespace QUADEDOR.SalPlan
             this.cob_salearea.SelectedIndex = -1;
             this.cob_salearea.Size = new System.Drawing.Size(232, 27);
             this.cob_salearea.TabIndex = 4;
-            this.cob_salearea.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cob_salearea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cob_salearea.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_salearea_ComboxSelectChange);
             // 
             // nu_time
@@ -132,7 +132,7 @@ namespace QUADEDOR.SalPlan
             this.nu_time.ControlLabel = "time";
             this.nu_time.DecimalPlaces = 0;
             this.nu_time.DisplayOnly = false;
-            this.nu_time.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT_ONLY;
+            this.nu_time.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nu_time.ErroCode = ((short)(0));
             this.nu_time.LabelWidth = 100;
             this.nu_time.LanguageColumn = "NTimes";
@@ -155,7 +155,7 @@ namespace QUADEDOR.SalPlan
             this.nu_time.TabStop = false;
             this.nu_time.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nu_time.ThousandSeparator = false;
-            this.nu_time.validType = SOLRIFEN.UI.UserControls.ValidType.IntegerNullType;
+            this.nu_time.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_YM
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ControlLabel = "YM";
             this.dt_YM.CustomFormat = "yyyyMM";
             this.dt_YM.DisplayOnly = false;
-            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_YM.Enabled = false;
             this.dt_YM.ErroCode = ((short)(0));
             this.dt_YM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ShowUpDown = false;
             this.dt_YM.Size = new System.Drawing.Size(181, 27);
             this.dt_YM.TabIndex = 1;
-            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateNullType;
+            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_area
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.ControlDataCol = "";
             this.qs_area.ControlLabel = "Area";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.ErroCode = ((short)(0));
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.Size = new System.Drawing.Size(369, 27);
             this.qs_area.SubordinateLength = 163;
             this.qs_area.TabIndex = 0;
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_nSaleOfficeId
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.ControlLabel = "NSALEOFFICE";
             this.cob_nSaleOfficeId.DisplayOnly = false;
             this.cob_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_nSaleOfficeId.ErroCode = ((short)(0));
             this.cob_nSaleOfficeId.LabelWidth = 80;
             this.cob_nSaleOfficeId.LanguageColumn = "NSaleOffice";
@@ -227,7 +227,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.SelectedIndex = -1;
             this.cob_nSaleOfficeId.Size = new System.Drawing.Size(210, 27);
             this.cob_nSaleOfficeId.TabIndex = 6;
-            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gg_shortplan
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.SalPlan
             this.gg_shortplan.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gg_shortplan.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gg_shortplan.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.gg_shortplan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.QuerySupport;
+            this.gg_shortplan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.gg_shortplan.HideColumnsUndefinedInDataObject = true;
             this.gg_shortplan.IfHideZero = false;
             this.gg_shortplan.IsShowRowNumber = true;

@@ -12,11 +12,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.SalSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
+using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
-using QUADEDOR.Sal.ZYTSR;
 
 namespace QUADEDOR.SalPlan
 {
@@ -288,10 +288,10 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new ToolButton[] { 
                 ToolButton.buttonDisplay,
-                ToolButton.buttonSave,
-                ToolButton.buttonExport,               
-                ToolButton.buttonPreview,
-                ToolButton.buttonPrint,
+                ToolButton.Save,
+                ToolButton.ExportToExcel,               
+                ToolButton.Preview,
+                ToolButton.Print,
                 ToolButton.buttonFilter
             };
 
@@ -314,23 +314,23 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.buttonDisplay:
                     this.DataRetrieve();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     this.Save();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     // Print, preview and export do nothing on an empty grid.
                     if (this.gg_shortplan.Rows.Count > 0)
                     {
                         this.gg_shortplan.Print();
                     }
                     break;
-                case ToolButton.buttonPreview:
+                case ToolButton.Preview:
                     if (this.gg_shortplan.Rows.Count > 0)
                     {
                         this.gg_shortplan.PrintPreview();
                     }
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
 
                     if (this.gg_shortplan.Rows.Count > 0)
                     {

@@ -7,20 +7,18 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.SYS03;
 using System.ComponentModel;
-using DMS.Common.DataTypeConverter;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;
-using QUADEDOR.Common.Global;
 using System.ServiceModel;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Security;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.SalPlan.Operation;
+using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -245,7 +243,7 @@ namespace QUADEDOR.SalPlan
                         {
                             // maxPeriod is passed by ref and filled by the service. It is used
                             // only by the locked-period grid.
-                            client.GetMaxPeriod(ref maxPeriod, AreaId, SaleArea, "04", FillYM, loginkey);
+                            client.GetMaxPeriod(out maxPeriod, AreaId, SaleArea, "04", FillYM, loginkey);
                             using (QueryTemplateClient clientQuery = ProxyInstance.GetQueryTemplateClient())
                             {
                                 ds = clientQuery.GetSubFillPlanItem(InstID, PlanType, SaleArea, FillYM, FillTimes, "0", loginKeyQuery);
@@ -309,7 +307,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.Export,ToolButton.PrintPreview , ToolButton.Print
+                ToolButton.ExportToExcel,ToolButton.Preview , ToolButton.Print
                 , ToolButton.Close                   //---Standard Buttons
             };
         }
@@ -322,7 +320,7 @@ namespace QUADEDOR.SalPlan
         {
             switch (itemIndex)
             {
-                case ((int)ToolButton.Export):
+                case ((int)ToolButton.ExportToExcel):
                     if (this.tabControl1.SelectedTab == this.tabPage1)
                     {
                         this.salPlanShowControl1.CommonGenneralGrid.ExportToExcel();
@@ -332,7 +330,7 @@ namespace QUADEDOR.SalPlan
                         this.salPlanShowControl2.CommonGenneralGrid.ExportToExcel();
                     }
                     break;
-                case ((int)ToolButton.PrintPreview):
+                case ((int)ToolButton.Preview):
                     if (this.tabControl1.SelectedTab == this.tabPage1)
                     {
                         if (this.salPlanShowControl1.CommonGenneralGrid.Rows.Count > 0)
@@ -361,7 +359,7 @@ namespace QUADEDOR.SalPlan
 
 
                     break;
-                case ((int)ToolButton.Retrieve):
+                case ((int)ToolButton.Refresh):
                     break;
                 default:
                     // Buttons not handled here return true without calling the base handler.

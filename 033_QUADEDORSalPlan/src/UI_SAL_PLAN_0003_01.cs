@@ -15,7 +15,6 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Utilities;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
@@ -27,6 +26,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using SOLRIFEN.UI.UserControls;
+using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 #endregion
 
 namespace QUADEDOR.SalPlan
@@ -735,7 +736,7 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons = new ToolButton[]{
 				ToolButton.SaveLayOut,
-                ToolButton.PrintPreview,
+                ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.ExportExecl
              
@@ -760,7 +761,7 @@ namespace QUADEDOR.SalPlan
                         dgvView2.ExportToExcel();
                     }
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (tabControl1.SelectedTab == tabPage1 && dgvView1.Rows.Count > 0)
                     {
                         dgvView1.PrintPreview();

@@ -6,35 +6,22 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DataGrid;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.FreeGroupTabsTemplate;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ReportGrid;
-using SOLRIFEN.UI.Utilities;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using QUADEDOR.Proxy.OrgAuthorizationSVC;
-using QUADEDOR.Proxy.TdsMasterDataSVC;
-using QUADEDOR.Proxy.OrgMasterDataSVC;
-using QUADEDOR.Proxy.UserManagementSVC;
-using QUADEDOR.Proxy.ProductAuthorizationSVCProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Forms;
-using QUADEDOR.Common.Forms.MasterDataForm;
-using QUADEDOR.Common.Forms.QueryForm;
-using QUADEDOR.SalPlan.SalePlan_Service;
 using QUADEDOR.Sal;
-using QUADEDOR.Proxy.OverSeaPlanSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common.TDS.Global;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
 
 namespace QUADEDOR.SalPlan
 {

@@ -5,6 +5,8 @@ using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using System.ComponentModel;
 using QUADEDOR.Proxy;
 using System.Data;
+using YearSalPlanSVCProxy = QUADEDOR.Proxy.YearSalPlanSVCProxy;
+using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 
 
 namespace QUADEDOR.SalPlan
@@ -227,7 +229,7 @@ namespace QUADEDOR.SalPlan
                             // maxPeriod is filled by reference only for plan type "04". For every
                             // other type it keeps the 0 set in the constructor when passed to
                             // InitControl.
-                            planClient.GetMaxPeriod(ref maxPeriod, AreaViewId, SaleArea, PlanType, vRegionlYM, loginkey);
+                            planClient.GetMaxPeriod(out maxPeriod, AreaViewId, SaleArea, PlanType, vRegionlYM, loginkey);
                             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
                             {
                                 try
@@ -298,7 +300,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Verify,
                 SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print ,
@@ -315,7 +317,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     // Export, preview and print act on the grid of the visible tab. When tabPage2
                     // is not selected the second control is used.
                     if (tabControl1.SelectedTab == tabPage1)

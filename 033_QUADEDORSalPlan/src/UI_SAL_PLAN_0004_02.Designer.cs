@@ -107,7 +107,7 @@ namespace QUADEDOR.SalPlan
             this.dgvView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvView1.HideColumnsUndefinedInDataObject = true;
             this.dgvView1.IfHideZero = false;
             this.dgvView1.IsShowRowNumber = true;

@@ -6,17 +6,16 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using DMS.Model;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.TDS.Global.Sys01Proxy;
 using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
 using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using UserControls = SOLRIFEN.UI.UserControls;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.SalPlan

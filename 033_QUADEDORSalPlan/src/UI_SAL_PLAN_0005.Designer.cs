@@ -132,11 +132,11 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.ControlDataCol = "vbrandcode";
             this.qs_vbrandcode.ControlLabel = "userLabel1";
             this.qs_vbrandcode.ControlValue = "";
-            this.qs_vbrandcode.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.qs_vbrandcode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_vbrandcode.DisplayName = "";
             this.qs_vbrandcode.DisplayOnly = false;
             this.qs_vbrandcode.DtSrouce = null;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.IsChanged = false;
             this.qs_vbrandcode.LanguageColumn = "vbrandcode";
@@ -154,7 +154,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.TabIndex = 4;
             this.qs_vbrandcode.TableName = "";
             this.qs_vbrandcode.ToolTip = "";
-            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_pai
             // 
@@ -167,11 +167,11 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.ControlDataCol = "paicode";
             this.qs_pai.ControlLabel = "userLabel1";
             this.qs_pai.ControlValue = "";
-            this.qs_pai.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.qs_pai.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_pai.DisplayName = "";
             this.qs_pai.DisplayOnly = false;
             this.qs_pai.DtSrouce = null;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.IsChanged = false;
             this.qs_pai.LanguageColumn= "paicode";
@@ -189,7 +189,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.TabIndex = 5;
             this.qs_pai.TableName = "";
             this.qs_pai.ToolTip = "";
-            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_vehtype
             // 
@@ -202,11 +202,11 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.ControlDataCol = "vehtype";
             this.qs_vehtype.ControlLabel = "userLabel1";
             this.qs_vehtype.ControlValue = "";
-            this.qs_vehtype.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.qs_vehtype.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_vehtype.DisplayName = "";
             this.qs_vehtype.DisplayOnly = false;
             this.qs_vehtype.DtSrouce = null;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.IsChanged = false;
             this.qs_vehtype.LanguageColumn= "vehtype";
@@ -224,7 +224,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.TabIndex = 6;
             this.qs_vehtype.TableName = "";
             this.qs_vehtype.ToolTip = "";
-            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_salaotocode
             // 
@@ -237,11 +237,11 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.ControlDataCol = "salaotocode";
             this.qs_salaotocode.ControlLabel = "userLabel1";
             this.qs_salaotocode.ControlValue = "";
-            this.qs_salaotocode.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.qs_salaotocode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_salaotocode.DisplayName = "";
             this.qs_salaotocode.DisplayOnly = false;
             this.qs_salaotocode.DtSrouce = null;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.IsChanged = false;
             this.qs_salaotocode.LanguageColumn = "salaotocode";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.TabIndex = 7;
             this.qs_salaotocode.TableName = "";
             this.qs_salaotocode.ToolTip = "";
-            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_colorcode
             // 
@@ -272,11 +272,11 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.ControlDataCol = "colorcode";
             this.qs_colorcode.ControlLabel = "userLabel1";
             this.qs_colorcode.ControlValue = "";
-            this.qs_colorcode.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.qs_colorcode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_colorcode.DisplayName = "";
             this.qs_colorcode.DisplayOnly = false;
             this.qs_colorcode.DtSrouce = null;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.IsChanged = false;
             this.qs_colorcode.LanguageColumn = "colorcode";
@@ -294,7 +294,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.TabIndex = 8;
             this.qs_colorcode.TableName = "";
             this.qs_colorcode.ToolTip = "";
-            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_ProductCode
             // 
@@ -307,11 +307,11 @@ namespace QUADEDOR.SalPlan
             this.qs_ProductCode.ControlDataCol = "productCode";
             this.qs_ProductCode.ControlLabel = "userLabel1";
             this.qs_ProductCode.ControlValue = "";
-            this.qs_ProductCode.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.qs_ProductCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_ProductCode.DisplayName = "";
             this.qs_ProductCode.DisplayOnly = false;
             this.qs_ProductCode.DtSrouce = null;
-            this.qs_ProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_ProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_ProductCode.ErroCode = 0;
             this.qs_ProductCode.IsChanged = false;
             this.qs_ProductCode.LanguageColumn = "productCode";
@@ -329,7 +329,7 @@ namespace QUADEDOR.SalPlan
             this.qs_ProductCode.TabIndex = 9;
             this.qs_ProductCode.TableName = "";
             this.qs_ProductCode.ToolTip = "";
-            this.qs_ProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_ProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // cobvcys
             // 
@@ -341,7 +341,7 @@ namespace QUADEDOR.SalPlan
             this.cobvcys.ControlLabel = "乘员数";
             this.cobvcys.DisplayOnly = false;
             this.cobvcys.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvcys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobvcys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvcys.ErroCode = 0;
             this.cobvcys.LabelWidth = 80;
             this.cobvcys.LanguageColumn = "";
@@ -354,7 +354,7 @@ namespace QUADEDOR.SalPlan
             this.cobvcys.Size = new System.Drawing.Size(192, 27);
             this.cobvcys.TabIndex = 20;
             this.cobvcys.Tag = "False";
-            this.cobvcys.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvcys.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobvcys.Visible = false;
             // 
             // cobvpl
@@ -367,7 +367,7 @@ namespace QUADEDOR.SalPlan
             this.cobvpl.ControlLabel = "排量";
             this.cobvpl.DisplayOnly = false;
             this.cobvpl.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvpl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobvpl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvpl.ErroCode = 0;
             this.cobvpl.LabelWidth = 100;
             this.cobvpl.LanguageColumn = "";
@@ -380,7 +380,7 @@ namespace QUADEDOR.SalPlan
             this.cobvpl.Size = new System.Drawing.Size(192, 27);
             this.cobvpl.TabIndex = 19;
             this.cobvpl.Tag = "False";
-            this.cobvpl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvpl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobvpl.Visible = false;
             // 
             // cobvks
@@ -393,7 +393,7 @@ namespace QUADEDOR.SalPlan
             this.cobvks.ControlLabel = "款式";
             this.cobvks.DisplayOnly = false;
             this.cobvks.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobvks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvks.ErroCode = 0;
             this.cobvks.LabelWidth = 80;
             this.cobvks.LanguageColumn = "";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SalPlan
             this.cobvks.Size = new System.Drawing.Size(192, 27);
             this.cobvks.TabIndex = 18;
             this.cobvks.Tag = "False";
-            this.cobvks.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvks.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobvks.Visible = false;
             // 
             // cobvcpxl
@@ -419,7 +419,7 @@ namespace QUADEDOR.SalPlan
             this.cobvcpxl.ControlLabel = "产品系列";
             this.cobvcpxl.DisplayOnly = false;
             this.cobvcpxl.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvcpxl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobvcpxl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvcpxl.ErroCode = 0;
             this.cobvcpxl.LabelWidth = 100;
             this.cobvcpxl.LanguageColumn = "";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SalPlan
             this.cobvcpxl.Size = new System.Drawing.Size(192, 27);
             this.cobvcpxl.TabIndex = 17;
             this.cobvcpxl.Tag = "False";
-            this.cobvcpxl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvcpxl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobvcpxl.Visible = false;
 
             // 
@@ -443,7 +443,7 @@ namespace QUADEDOR.SalPlan
             this.qsVprotype1.ControlDataCol = "|";
             this.qsVprotype1.ControlLabel = "产品分类1";
             this.qsVprotype1.DisplayOnly = false;
-            this.qsVprotype1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVprotype1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVprotype1.ErroCode = 0;
             this.qsVprotype1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprotype1.IsShowError = true;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SalPlan
             this.qsVprotype1.Size = new System.Drawing.Size(369, 27);
             this.qsVprotype1.SubordinateLength = 100;
             this.qsVprotype1.TabIndex = 15;
-            this.qsVprotype1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVprotype1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // 
             // qsVprotype2
@@ -469,7 +469,7 @@ namespace QUADEDOR.SalPlan
             this.qsVprotype2.ControlDataCol = "|";
             this.qsVprotype2.ControlLabel = "产品分类2";
             this.qsVprotype2.DisplayOnly = false;
-            this.qsVprotype2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVprotype2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVprotype2.ErroCode = 0;
             this.qsVprotype2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprotype2.IsShowError = true;
@@ -485,7 +485,7 @@ namespace QUADEDOR.SalPlan
             this.qsVprotype2.Size = new System.Drawing.Size(369, 27);
             this.qsVprotype2.SubordinateLength = 100;
             this.qsVprotype2.TabIndex = 16;
-            this.qsVprotype2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVprotype2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 
             // 
             // cbVflag
@@ -495,7 +495,7 @@ namespace QUADEDOR.SalPlan
             this.cbVflag.ControlDataCol = "";
             this.cbVflag.ControlLabel = "小品种产品";
             this.cbVflag.DisplayOnly = false;
-            this.cbVflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbVflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVflag.ErroCode = 0;
             this.cbVflag.LabelLeft = true;
             this.cbVflag.LabelWidth = 100;
@@ -506,7 +506,7 @@ namespace QUADEDOR.SalPlan
             this.cbVflag.Name = "cbVflag";
             this.cbVflag.Size = new System.Drawing.Size(120, 27);
             this.cbVflag.TabIndex = 17;
-            this.cbVflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVflag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0005
             // 

@@ -8,10 +8,10 @@ using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
-using DMS.Contracts;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.ComponentModel;
 using System.ServiceModel;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -558,9 +558,9 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.TlbSave,
-                    ToolButton.TlbQuery,
-                ToolButton.TlbClose
+                ToolButton.Save,
+                    ToolButton.Refresh,
+                ToolButton.Close
                 };
         }
 
@@ -573,11 +573,11 @@ namespace QUADEDOR.SalPlan
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TlbQuery:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     return true;
 
-                case ToolButton.TlbSave:
+                case ToolButton.Save:
                     if (this.SaveClick())
                     {
                         // The form closes only after SaveClick has succeeded and set itemGrid.
@@ -585,9 +585,9 @@ namespace QUADEDOR.SalPlan
                     }
                     return true;
 
-                case ToolButton.TlbInsert:
+                case ToolButton.Add:
                     return true;
-                case ToolButton.TlbDelete:
+                case ToolButton.Delete:
                     return true;
             }
 

@@ -12,7 +12,6 @@ using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
-using ConfigItemDtlC = QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDtlCDC;
 namespace QUADEDOR.SalPlan
 {
     partial class UI_SAL_PLAN_0006_01
@@ -108,7 +107,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.cuteTransparent2 = 64;
             this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "VAuditMemo";
@@ -126,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TipID = 0;
             this.textBoxControl1.ToolTip = "";
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // comboBoxControl1
             // 
@@ -142,7 +141,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.IsChanged = false;
             this.comboBoxControl1.LanguageColumn = "VAuditCheck";
@@ -158,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.TableName = "";
             this.comboBoxControl1.TipID = 0;
             this.comboBoxControl1.ToolTip = "";
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_area
             // 
@@ -175,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.DisplayName = "";
             this.qs_area.DisplayOnly = false;
             this.qs_area.DtSrouce = null;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.Enabled = false;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -198,7 +197,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.TabIndex = 1;
             this.qs_area.TableName = "";
             this.qs_area.ToolTip = "";
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabControl1
             // 

@@ -8,17 +8,16 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using System.Data;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using QUADEDOR.Proxy.Sal_IO;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
-using QUADEDOR.Proxy.TransOrderSVC;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using TDS.Common;
+using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -237,7 +236,7 @@ namespace QUADEDOR.SalPlan
                         string st = (new DateTime(Convert.ToInt32(FillYM.Substring(0, 4)), Convert.ToInt32(FillYM.Substring(4)), 1)).ToString("yyyyMM");
                         // maxPeriod is filled by ref only for type "04". For every other type it
                         // keeps the 0 set in the constructor.
-                        service.GetMaxPeriod(ref maxPeriod, SaleOffice.ID, SaleArea, "04", st, loginkey);
+                        service.GetMaxPeriod(out maxPeriod, SaleOffice.ID, SaleArea, "04", st, loginkey);
                         using (var ServiceClient = ProxyInstance.GetQueryTemplateClient())
                         {
                         try
@@ -286,23 +285,23 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             //添加保存按钮
-            this.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.btnSave, SOLRIFEN.UI.Common.ToolButton.btnExport, SOLRIFEN.UI.Common.ToolButton.btnPreview, SOLRIFEN.UI.Common.ToolButton.btnPrint, SOLRIFEN.UI.Common.ToolButton.btnHelp };
+            this.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.btnHelp };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     Save();
                     break;
-                case ToolButton.btnExport:
+                case ToolButton.ExportToExcel:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                             salPlanShowControl1.CommonGenneralGrid.ExportToExcel();
                     }
                     break;
-                case ToolButton.btnPreview:
+                case ToolButton.Preview:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         // Preview runs only when the grid has rows. Export on line 528 does not
@@ -313,7 +312,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.btnPrint:
+                case ToolButton.Print:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         if (salPlanShowControl1.CommonGenneralGrid.Rows.Count > 0)

@@ -16,6 +16,7 @@ using QUADEDOR.Global;
 using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
 using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using YearSalPlanSVCProxy = QUADEDOR.Proxy.YearSalPlanSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -125,7 +126,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                            ToolButton.Save, ToolButton.Excel, ToolButton.Preview, ToolButton.Print,ToolButton.Close };
+                            ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print,ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -135,7 +136,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Save:
                     this.Save();
                     break;
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     this.dgvView1.ExportToExcel();
                     break;
                 case ToolButton.Preview:

@@ -97,7 +97,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "VAuditCheck";
@@ -137,7 +137,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(232, 27);
             this.comboBoxControl1.TabIndex = 2;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_area
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.ControlDataCol = "|";
             this.qs_area.ControlLabel = "userLabel1";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.Enabled = false;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.Size = new System.Drawing.Size(369, 27);
             this.qs_area.SubordinateLength = 163;
             this.qs_area.TabIndex = 1;
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabControl1
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.dgvView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.GroupBase;
+            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvView1.HideColumnsUndefinedInDataObject = true;
             this.dgvView1.IfHideZero = false;
             this.dgvView1.IsShowRowNumber = true;

@@ -18,12 +18,13 @@ using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Linq;
-using SOLRIFEN.UI.UserControls.Grid.ColumnEditors;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.ServiceModel;
-using SOLRIFEN.UI.TemplateForms.BaseClass;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
+using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0006_03 : FreeBaseForm
@@ -155,7 +156,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Export, ToolButton.Preview, ToolButton.Print,ToolButton.TransContract };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print,ToolButton.TransContract };
 
             // These two buttons are matched by their array position; ToolStripItemClick receives
             // them as 91 and 92.
@@ -172,7 +173,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Save:
                     Save();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
 
                     dgvView1.ExportToExcel();
                     break;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Globalization;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
@@ -135,7 +134,7 @@ namespace QUADEDOR.SalPlan
             this.Dealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.Dealer.ControlLabel = "Dealer";
             this.Dealer.DisplayOnly = false;
-            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Dealer.ErroCode = 0;
             this.Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Dealer.IsShowError = true;
@@ -151,7 +150,7 @@ namespace QUADEDOR.SalPlan
             this.Dealer.Size = new System.Drawing.Size(386, 27);
             this.Dealer.SubordinateLength = 200;
             this.Dealer.TabIndex = 4;
-            this.Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.Dealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.Dealer_UserAfterDoubleClick);
             // 
             // FillYM
@@ -162,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.FillYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.FillYM.ControlLabel = "FillYM";
             this.FillYM.DisplayOnly = false;
-            this.FillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.FillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.FillYM.Enabled = false;
             this.FillYM.ErroCode = 0;
             this.FillYM.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -191,7 +190,7 @@ namespace QUADEDOR.SalPlan
             this.Times.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.Times.ControlLabel = "Times";
             this.Times.DisplayOnly = false;
-            this.Times.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.Times.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Times.Enabled = false;
             this.Times.ErroCode = 0;
             this.Times.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -223,7 +222,7 @@ namespace QUADEDOR.SalPlan
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(171, 22);
             this.labelControl1.TabIndex = 0;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // SaleArea1
             // 
@@ -235,7 +234,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.ControlLabel = "SaleArea1";
             this.SaleArea1.DisplayOnly = false;
             this.SaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.SaleArea1.ErroCode = 0;
             this.SaleArea1.LabelWidth = 100;
             this.SaleArea1.LanguageColumn = "VSaleArea";
@@ -247,7 +246,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.SelectedIndex = -1;
             this.SaleArea1.Size = new System.Drawing.Size(253, 27);
             this.SaleArea1.TabIndex = 2;
-            this.SaleArea1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.SaleArea1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.SaleArea1.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.SaleArea1_ComboxSelectChange);
             // 
             // cobNSalOfficeId
@@ -260,7 +259,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSalOfficeId.ControlLabel = "NSalOfficeId";
             this.cobNSalOfficeId.DisplayOnly = false;
             this.cobNSalOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNSalOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOfficeId.ErroCode = 0;
             this.cobNSalOfficeId.LabelWidth = 100;
             this.cobNSalOfficeId.LanguageColumn = "NSalOfficeId";
@@ -272,7 +271,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSalOfficeId.SelectedIndex = -1;
             this.cobNSalOfficeId.Size = new System.Drawing.Size(267, 27);
             this.cobNSalOfficeId.TabIndex = 0;
-            this.cobNSalOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobNSalOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // groupBox1
             // 
@@ -321,7 +320,7 @@ namespace QUADEDOR.SalPlan
             this.cobPriceStrategy.ControlLabel = "价格策略@";
             this.cobPriceStrategy.DisplayOnly = true;
             this.cobPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceStrategy.Enabled = false;
             this.cobPriceStrategy.ErroCode = 0;
             this.cobPriceStrategy.LabelWidth = 100;
@@ -334,7 +333,7 @@ namespace QUADEDOR.SalPlan
             this.cobPriceStrategy.SelectedIndex = -1;
             this.cobPriceStrategy.Size = new System.Drawing.Size(232, 27);
             this.cobPriceStrategy.TabIndex = 21;
-            this.cobPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVCreditAcct
             // 
@@ -346,7 +345,7 @@ namespace QUADEDOR.SalPlan
             this.cobVCreditAcct.ControlLabel = "信用账户@";
             this.cobVCreditAcct.DisplayOnly = false;
             this.cobVCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCreditAcct.ErroCode = 0;
             this.cobVCreditAcct.LabelWidth = 100;
             this.cobVCreditAcct.LanguageColumn = "SPEPRODUCTACCT";
@@ -358,7 +357,7 @@ namespace QUADEDOR.SalPlan
             this.cobVCreditAcct.SelectedIndex = -1;
             this.cobVCreditAcct.Size = new System.Drawing.Size(232, 27);
             this.cobVCreditAcct.TabIndex = 20;
-            this.cobVCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0007
             // 

@@ -13,6 +13,8 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -797,8 +799,8 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] {
                 ToolButton.Save, 
                 ToolButton.Cancel,  
-                ToolButton.Retrieve,
-                 ToolButton.Exit
+                ToolButton.Refresh,
+                 ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]{
@@ -823,14 +825,14 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 
                 case ToolButton.Save:
                     return SaveClick();
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
 

@@ -141,10 +141,10 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.buSave, 
-                ToolButton.buCancel,
-                ToolButton.buRetrieve,
-                ToolButton.buExit
+                ToolButton.Save, 
+                ToolButton.Cancel,
+                ToolButton.Refresh,
+                ToolButton.Close
             };
         }
 
@@ -152,10 +152,10 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buRetrieve: //查询
+                case ToolButton.Refresh: //查询
                     DoQuery();
                     break;
-                case ToolButton.buSave:		//保存
+                case ToolButton.Save:		//保存
                     // Focus is moved off the grid first so a pending cell edit is committed, and
                     // CellEndEdit has run, before the values are read.
                     this.pnlLayout.Select();
@@ -173,7 +173,7 @@ namespace QUADEDOR.SalPlan
                         return false;
                     }
                    break;
-                case ToolButton.buExit:		//退出
+                case ToolButton.Close:		//退出
                         this.Close();                
                     break;
                 default:

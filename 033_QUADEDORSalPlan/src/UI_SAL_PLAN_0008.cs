@@ -1,12 +1,10 @@
 using System;
-using QUADEDOR.Common.Config;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using System.Windows.Forms;
-using DMS.Utility;
 using System.ComponentModel;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 
@@ -44,8 +42,8 @@ namespace QUADEDOR.SalPlan
            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Del,
-                SOLRIFEN.UI.Common.ToolButton.Upd,
+                SOLRIFEN.UI.Common.ToolButton.Delete,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.None };
            base.SelfDefineButtons = new string[][] {
@@ -75,7 +73,7 @@ namespace QUADEDOR.SalPlan
                    break;
                case SOLRIFEN.UI.Common.ToolButton.Add:
                    break;
-               case SOLRIFEN.UI.Common.ToolButton.Del:
+               case SOLRIFEN.UI.Common.ToolButton.Delete:
                    if (this.dgvSTSPBrowse.CurrentRow == null)
                    {
                        break;
@@ -139,12 +137,12 @@ namespace QUADEDOR.SalPlan
                 {
                     // Only New and Edit states are sent to the service; any other record state
                     // returns false without a call.
-                    if (this.gpbSTSPMaintain.RecordState == ContainerState.New)
+                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Add)
                     {
                         proxy.SaveFillSubEntry(ref entity, "Add",loginKey);
                         return true;
                     }
-                    else if (this.gpbSTSPMaintain.RecordState == ContainerState.Edit)
+                    else if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
                     {
                         proxy.SaveFillSubEntry(ref entity, "Upd", loginKey);
                         return true;

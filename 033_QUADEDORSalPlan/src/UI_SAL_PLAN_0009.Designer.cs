@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.dgvGridL.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvGridL.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvGridL.ExportInformation = null;
-            this.dgvGridL.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Filter;
+            this.dgvGridL.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvGridL.HasSumColumn = false;
             this.dgvGridL.IfHideZero = false;
             this.dgvGridL.IsShowRowNumber = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SalPlan
             this.dgvGridL.RowTemplate.Height = 20;
             this.dgvGridL.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvGridL.Size = new System.Drawing.Size(764, 417);
-            this.dgvGridL.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SelfDefine;
+            this.dgvGridL.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvGridL.TabIndex = 0;
             this.dgvGridL.TransGroup = null;
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SalPlan
             this.dgvItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItem.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvItem.ExportInformation = null;
-            this.dgvItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Filter;
+            this.dgvItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItem.HasSumColumn = false;
             this.dgvItem.IfHideZero = false;
             this.dgvItem.IsShowRowNumber = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SalPlan
             this.dgvItem.RowTemplate.Height = 20;
             this.dgvItem.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItem.Size = new System.Drawing.Size(764, 161);
-            this.dgvItem.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SelfDefine;
+            this.dgvItem.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvItem.TabIndex = 5;
             this.dgvItem.TransGroup = null;
             // 

@@ -14,6 +14,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -153,7 +154,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Exit};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close};
             // The order of these entries decides which SelfDefine number each button maps to in
             // ToolStripItemClick: SelectItem=1, SelectProduct=2, selectdealer=3, Add=4, Delete=5.
             // Reordering them changes what each button does.
@@ -175,7 +176,7 @@ namespace QUADEDOR.SalPlan
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
                 case ToolButton.SelfDefine1:

@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
         #region 自定义按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.Escape };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close };
 
             //自定义按钮========================
             this.SelfDefineButtons = new string[][] {
@@ -99,7 +99,7 @@ namespace QUADEDOR.SalPlan
         {
 
             SOLRIFEN.UI.Common.ToolButton buttonID = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (buttonID == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (buttonID == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 GetProductList();
             }

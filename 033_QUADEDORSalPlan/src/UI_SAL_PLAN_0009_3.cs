@@ -53,7 +53,7 @@ namespace QUADEDOR.SalPlan
         #region 自定义按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.Escape };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close };
 
             //自定义按钮========================
             this.SelfDefineButtons = new string[][] {
@@ -67,7 +67,7 @@ namespace QUADEDOR.SalPlan
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton buttonID = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (buttonID == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (buttonID == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 RetrieveTreeData();
             }

@@ -175,7 +175,7 @@ namespace QUADEDOR.SalPlan
             this.cb_nFactoryIdmaintain.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_nFactoryIdmaintain.DisplayOnly = false;
             this.cb_nFactoryIdmaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nFactoryIdmaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_nFactoryIdmaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nFactoryIdmaintain.ErroCode = 0;
             this.cb_nFactoryIdmaintain.IsChanged = false;
             this.cb_nFactoryIdmaintain.LanguageColumn = "NFactoryId";
@@ -202,9 +202,9 @@ namespace QUADEDOR.SalPlan
             this.dt_VExeYMmaintain.ControlLabel = "userLabel1";
             this.dt_VExeYMmaintain.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_VExeYMmaintain.CustomFormat = "yyyyMM";
-            this.dt_VExeYMmaintain.DataType = SOLRIFEN.UI.UserControls.DataType.Date;
+            this.dt_VExeYMmaintain.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dt_VExeYMmaintain.DisplayOnly = false;
-            this.dt_VExeYMmaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_VExeYMmaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_VExeYMmaintain.ErroCode = 0;
             this.dt_VExeYMmaintain.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_VExeYMmaintain.IsChanged = false;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SalPlan
             this.dt_VExeYMmaintain.TableName = "";
             this.dt_VExeYMmaintain.TipID = 0;
             this.dt_VExeYMmaintain.ToolTip = "";
-            this.dt_VExeYMmaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_VExeYMmaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_vVerTypemaintain
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vVerTypemaintain.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vVerTypemaintain.DisplayOnly = false;
             this.cb_vVerTypemaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vVerTypemaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vVerTypemaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vVerTypemaintain.ErroCode = 0;
             this.cb_vVerTypemaintain.IsChanged = false;
             this.cb_vVerTypemaintain.LanguageColumn = "VVerType";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SalPlan
             this.tb_NVermaintain.cuteTransparent2 = 64;
             this.tb_NVermaintain.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_NVermaintain.DisplayOnly = false;
-            this.tb_NVermaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_NVermaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NVermaintain.ErroCode = 0;
             this.tb_NVermaintain.IsChanged = false;
             this.tb_NVermaintain.LanguageColumn = "NVermaintain";
@@ -305,7 +305,7 @@ namespace QUADEDOR.SalPlan
             this.cb_Vstatus.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_Vstatus.DisplayOnly = false;
             this.cb_Vstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_Vstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cb_Vstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_Vstatus.ErroCode = 0;
             this.cb_Vstatus.IsChanged = false;
             this.cb_Vstatus.LanguageColumn = "Vstatus";
@@ -353,7 +353,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HasSumColumn = false;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.Location = new System.Drawing.Point(0, 0);
@@ -365,7 +365,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.Size = new System.Drawing.Size(764, 178);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 2;
             this.generalGrid1.TransGroup = null;
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid3.ExportInformation = null;
-            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid3.HasSumColumn = false;
             this.generalGrid3.IfHideZero = false;
             this.generalGrid3.Location = new System.Drawing.Point(0, 0);
@@ -398,7 +398,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid3.RowTemplate.Height = 23;
             this.generalGrid3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid3.Size = new System.Drawing.Size(764, 208);
-            this.generalGrid3.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid3.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid3.TabIndex = 0;
             this.generalGrid3.TransGroup = null;
             // 
@@ -430,7 +430,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid2.ExportInformation = null;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HasSumColumn = false;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.Location = new System.Drawing.Point(3, 3);
@@ -442,7 +442,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.RowTemplate.Height = 23;
             this.generalGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid2.Size = new System.Drawing.Size(764, 431);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             this.generalGrid2.TransGroup = null;
             // 
@@ -460,7 +460,7 @@ namespace QUADEDOR.SalPlan
             this.cb_nFactoryId.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_nFactoryId.DisplayOnly = false;
             this.cb_nFactoryId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nFactoryId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_nFactoryId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nFactoryId.ErroCode = 0;
             this.cb_nFactoryId.IsChanged = false;
             this.cb_nFactoryId.LanguageColumn = "NFactoryId";
@@ -487,9 +487,9 @@ namespace QUADEDOR.SalPlan
             this.dt_VExeYM.ControlLabel = "userLabel1";
             this.dt_VExeYM.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_VExeYM.CustomFormat = "yyyyMM";
-            this.dt_VExeYM.DataType = SOLRIFEN.UI.UserControls.DataType.Date;
+            this.dt_VExeYM.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dt_VExeYM.DisplayOnly = false;
-            this.dt_VExeYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_VExeYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_VExeYM.ErroCode = 0;
             this.dt_VExeYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_VExeYM.IsChanged = false;
@@ -506,7 +506,7 @@ namespace QUADEDOR.SalPlan
             this.dt_VExeYM.TableName = "";
             this.dt_VExeYM.TipID = 0;
             this.dt_VExeYM.ToolTip = "";
-            this.dt_VExeYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_VExeYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // checkBoxControl1
             // 
@@ -519,7 +519,7 @@ namespace QUADEDOR.SalPlan
             this.checkBoxControl1.ControlValue = "0";
             this.checkBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.IsChanged = false;
             this.checkBoxControl1.LanguageColumn = "OnlyShowSum";
@@ -550,7 +550,7 @@ namespace QUADEDOR.SalPlan
             this.tb_NVer.cuteTransparent2 = 64;
             this.tb_NVer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_NVer.DisplayOnly = true;
-            this.tb_NVer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_NVer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NVer.ErroCode = 0;
             this.tb_NVer.IsChanged = false;
             this.tb_NVer.LanguageColumn = "NVer";
@@ -585,7 +585,7 @@ namespace QUADEDOR.SalPlan
             this.tb_Vstatus.cuteTransparent2 = 64;
             this.tb_Vstatus.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_Vstatus.DisplayOnly = false;
-            this.tb_Vstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_Vstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_Vstatus.ErroCode = 0;
             this.tb_Vstatus.IsChanged = false;
             this.tb_Vstatus.LanguageColumn = "Vstatus";
@@ -621,7 +621,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VVerType.cuteTransparent2 = 64;
             this.tb_VVerType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VVerType.DisplayOnly = false;
-            this.tb_VVerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VVerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VVerType.ErroCode = 0;
             this.tb_VVerType.IsChanged = false;
             this.tb_VVerType.LanguageColumn = "VVerType";

@@ -497,12 +497,12 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Add, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
                 SOLRIFEN.UI.Common.ToolButton.Print, 
-                SOLRIFEN.UI.Common.ToolButton.PrintPreview, 
+                SOLRIFEN.UI.Common.ToolButton.Preview, 
                 SOLRIFEN.UI.Common.ToolButton.Set, 
-                SOLRIFEN.UI.Common.ToolButton.Export, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                 SOLRIFEN.UI.Common.ToolButton.Close, 
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.Edit };
+                SOLRIFEN.UI.Common.ToolButton.Modify };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"AddVer"},new string[]{"SelectProduct"},new string []{"Transfer"}
                 ,new string[]{"PrdImp"}//自定义导入方式
@@ -563,7 +563,7 @@ namespace QUADEDOR.SalPlan
                     return this.Issave;
                 // Edit needs a loaded plan (nonzero ID). It copies the plan's header into the
                 // maintain fields, and the lower grid stays shown or hidden according to isscoll.
-                case SOLRIFEN.UI.Common.ToolButton.Edit:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     if (prodcdc == null)
                     {
                         return this.Issave;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SalPlan
 
                     }
                     return this.Issave;
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         if (generalGrid1.RowCount == 0)
@@ -650,7 +650,7 @@ namespace QUADEDOR.SalPlan
                         generalGrid2.SetPanel();
                     }
                     return this.Issave;
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         if (generalGrid1.RowCount == 0)
@@ -703,7 +703,7 @@ namespace QUADEDOR.SalPlan
                             // Creating a revision plan needs a loaded, saved plan. The service
                             // call runs only when the version field reads "10", for the searched
                             // factory and month; the grids are then reloaded.
-                            if (this.CurrentState == SOLRIFEN.UI.UserControls.ContainerState.New)
+                            if (this.CurrentState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                             {
                                 return false;
                             }
@@ -811,7 +811,7 @@ namespace QUADEDOR.SalPlan
                                     {
                                         prodcdc.Vstatus = "10";
                                         ProdPlanCDC pdcdc = new ProdPlanCDC();
-                                        if (prodsrv.SaveProdPlanC(ref pdcdc, prodcdc, this.loginkey) && prodsrv.CreateProdPlanForComp(prodcdc, this.loginkey))
+                                        if (prodsrv.SaveProdPlanC(out pdcdc, prodcdc, this.loginkey) && prodsrv.CreateProdPlanForComp(prodcdc, this.loginkey))
                                         {
                                             MessageBoxHelper.MessageBoxOK("10438");
                                             base.ChangeToolStripButtonEnabled("Transfer", false);
@@ -887,7 +887,7 @@ namespace QUADEDOR.SalPlan
                             prodcdc.Vstatus = "00";
                             prodcdc.NCompanyid = QUADEDOR.Global.RunTimeInformation.CompanyId;
                             ProdPlanCDC outprodcdc = new ProdPlanCDC();
-                            if (prodsrv.SaveProdPlanC(ref outprodcdc, prodcdc, this.loginkey))
+                            if (prodsrv.SaveProdPlanC(out outprodcdc, prodcdc, this.loginkey))
                             {
                                 this.prodcdc = outprodcdc;
                                 this.Issave = true;

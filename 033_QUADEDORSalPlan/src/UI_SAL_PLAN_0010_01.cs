@@ -121,14 +121,14 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ToolQUIT, ToolButton.ToolALLCHOOSE, ToolButton.ToolALLNOTCHOOSE };
+            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.CheckAll, ToolButton.UncheckAll };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.ToolALLCHOOSE:
+                case ToolButton.CheckAll:
                     foreach (DataGridViewRow row in dgvMaintain.Rows)
                     {
                         // Read-only rows are left as they were set at load.
@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.ToolALLNOTCHOOSE:
+                case ToolButton.UncheckAll:
                     foreach (DataGridViewRow row in dgvMaintain.Rows)
                     {
                         if (row.ReadOnly == false)

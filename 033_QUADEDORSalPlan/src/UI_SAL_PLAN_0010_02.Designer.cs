@@ -89,7 +89,7 @@ namespace QUADEDOR.SalPlan
             // 
             this.lbl_label.ControlDataCol = "";
             this.lbl_label.ControlLabel = "以下数据在对照表中不存在";
-            this.lbl_label.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.lbl_label.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lbl_label.ErroCode = 0;
             this.lbl_label.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_label.LanguageColumn = "";

@@ -7,7 +7,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.ProdPlanSVCProxy;

@@ -74,7 +74,7 @@ namespace QUADEDOR.SalPlan
             this.cb_nFactoryId.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_nFactoryId.DisplayOnly = false;
             this.cb_nFactoryId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nFactoryId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_nFactoryId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nFactoryId.ErroCode = 0;
             this.cb_nFactoryId.IsChanged = false;
             this.cb_nFactoryId.LanguageColumn = "NFactoryId";
@@ -107,7 +107,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.DisplayName = "";
             this.qs_colorcode.DisplayOnly = false;
             this.qs_colorcode.DtSrouce = null;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.IsChanged = false;
             this.qs_colorcode.LanguageColumn = "colorcode";
@@ -142,7 +142,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.DisplayName = "";
             this.qs_salaotocode.DisplayOnly = false;
             this.qs_salaotocode.DtSrouce = null;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.IsChanged = false;
             this.qs_salaotocode.LanguageColumn = "salaotocode";
@@ -177,7 +177,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.DisplayName = "";
             this.qs_vehtype.DisplayOnly = false;
             this.qs_vehtype.DtSrouce = null;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.IsChanged = false;
             this.qs_vehtype.LanguageColumn = "vehtype";
@@ -212,7 +212,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.DisplayName = "";
             this.qs_pai.DisplayOnly = false;
             this.qs_pai.DtSrouce = null;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.IsChanged = false;
             this.qs_pai.LanguageColumn = "paicode";
@@ -247,7 +247,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.DisplayName = "";
             this.qs_vbrandcode.DisplayOnly = false;
             this.qs_vbrandcode.DtSrouce = null;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.IsChanged = false;
             this.qs_vbrandcode.LanguageColumn = "vbrandcode";

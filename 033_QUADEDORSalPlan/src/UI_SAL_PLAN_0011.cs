@@ -30,7 +30,7 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.OK,
+                ToolButton.Ok,
                 ToolButton.FastView,
                 ToolButton.Filter,
                 ToolButton.Cancel,
@@ -44,7 +44,7 @@ namespace QUADEDOR.SalPlan
             var toolBtnArguments = (ToolButton)itemIndex;
             switch (toolBtnArguments)
             {
-                case ToolButton.OK:
+                case ToolButton.Ok:
                     // An empty grid returns false without calling DataSave. After a successful
                     // save the grid is reloaded so that rows carry the IDs the service stored.
                     if (this.dgvMaintain.RowCount == 0)

@@ -136,7 +136,7 @@ namespace QUADEDOR.SalPlan
             this.cb_SaleOffice.ControlLabel = "userLabel1";
             this.cb_SaleOffice.DisplayOnly = false;
             this.cb_SaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_SaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_SaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_SaleOffice.ErroCode = 0;
             this.cb_SaleOffice.LabelWidth = 100;
             this.cb_SaleOffice.LanguageColumn = "NSaleOfficeId";
@@ -168,7 +168,7 @@ namespace QUADEDOR.SalPlan
             this.dt_PlanYM.ControlLabel = "userLabel1";
             this.dt_PlanYM.CustomFormat = "yyyyMM";
             this.dt_PlanYM.DisplayOnly = false;
-            this.dt_PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_PlanYM.ErroCode = 0;
             this.dt_PlanYM.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.dt_PlanYM.LabelWidth = 100;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SalPlan
             this.dt_PlanYM.ShowUpDown = false;
             this.dt_PlanYM.Size = new System.Drawing.Size(198, 27);
             this.dt_PlanYM.TabIndex = 0;
-            this.dt_PlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_PlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gg_totalPre
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SalPlan
             this.gg_totalPre.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gg_totalPre.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gg_totalPre.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.gg_totalPre.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.JivaStyle;
+            this.gg_totalPre.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.gg_totalPre.HideColumnsUndefinedInDataObject = true;
             this.gg_totalPre.IfHideZero = false;
             this.gg_totalPre.IsShowRowNumber = true;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.gg_TotalDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gg_TotalDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gg_TotalDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.gg_TotalDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.JivaStyle;
+            this.gg_TotalDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.gg_TotalDetail.HideColumnsUndefinedInDataObject = true;
             this.gg_TotalDetail.IfHideZero = false;
             this.gg_TotalDetail.IsShowRowNumber = true;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SalPlan
             this.gg_TotalDetail1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gg_TotalDetail1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gg_TotalDetail1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.gg_TotalDetail1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.JivaStyle;
+            this.gg_TotalDetail1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.gg_TotalDetail1.HideColumnsUndefinedInDataObject = true;
             this.gg_TotalDetail1.IfHideZero = false;
             this.gg_TotalDetail1.IsShowRowNumber = true;

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.Utility;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Excel;
@@ -18,6 +17,10 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PreAssignSVC;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SalPlan
@@ -110,7 +113,7 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] 
                 { 
                     ToolButton.Save, ToolButton.Preview, ToolButton.Print,
-                    ToolButton.PrintSetup, ToolButton.Export,ToolButton.Exit
+                    ToolButton.PrintSetup, ToolButton.ExportToExcel,ToolButton.Close
                 };
             SelfDefineButtons = new string[][]{
                                               new string[]{"SearchDetail"},
@@ -139,7 +142,7 @@ namespace QUADEDOR.SalPlan
                     gg_TotalDetail1.SetPanel();
                 }
             }
-            else if ((ToolButton)itemIndex == ToolButton.Export)
+            else if ((ToolButton)itemIndex == ToolButton.ExportToExcel)
             {
                 if (tabControl1.SelectedTab == tp_total)
                 {
@@ -560,7 +563,7 @@ namespace QUADEDOR.SalPlan
                     }
                     else
                     {
-                        gg_TotalDetail.SetDataSource("PreAssignPlanTotalDC", client.GetPreAssignPlanTotal(ref authorityPlanFlag, PlanYM, SaleOfficeId, loginKey));
+                        gg_TotalDetail.SetDataSource("PreAssignPlanTotalDC", client.GetPreAssignPlanTotal(out authorityPlanFlag, PlanYM, SaleOfficeId, loginKey));
                     }
                     SetProcuctTypeColorTotalDetail();
                 }
@@ -667,7 +670,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<PreAssignPlanTotalDC> preTotalList = new BindingList<PreAssignPlanTotalDC>();
                     // authorityPlanFlag is passed by ref and set by the service; "1" locks the
                     // month read-only, and other values unlock editing.
-                    preTotalList = client.GetPreAssignPlanTotal(ref authorityPlanFlag, PlanYM, SaleOfficeId, loginKey);
+                    preTotalList = client.GetPreAssignPlanTotal(out authorityPlanFlag, PlanYM, SaleOfficeId, loginKey);
 
                     // When locked, only CancelTransfer stays enabled and all three grids become
                     // read-only.

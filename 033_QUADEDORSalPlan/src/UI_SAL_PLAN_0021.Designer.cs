@@ -154,9 +154,9 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.textBoxControl1.cuteTransparent1 = 64;
             this.textBoxControl1.cuteTransparent2 = 64;
-            this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.Enabled = false;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.textBoxControl1.TipID = 0;
             this.textBoxControl1.ToolTip = "";
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NOCHECK;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nu_NForecastInitialInventory
             // 
@@ -188,10 +188,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nu_NForecastInitialInventory.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.nu_NForecastInitialInventory.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_NForecastInitialInventory.DecimalPlaces = 2;
             this.nu_NForecastInitialInventory.DisplayOnly = false;
-            this.nu_NForecastInitialInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.nu_NForecastInitialInventory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_NForecastInitialInventory.Enabled = false;
             this.nu_NForecastInitialInventory.ErroCode = 0;
             this.nu_NForecastInitialInventory.IsChanged = false;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SalPlan
             this.nu_NForecastInitialInventory.ThousandSeparator = false;
             this.nu_NForecastInitialInventory.TipID = 0;
             this.nu_NForecastInitialInventory.ToolTip = "";
-            this.nu_NForecastInitialInventory.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMALNUMBER;
+            this.nu_NForecastInitialInventory.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // textBoxControl2
             // 
@@ -232,9 +232,9 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.textBoxControl2.cuteTransparent1 = 64;
             this.textBoxControl2.cuteTransparent2 = 64;
-            this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.Enabled = false;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.IsChanged = false;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.textBoxControl2.TipID = 0;
             this.textBoxControl2.ToolTip = "";
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NOCHECK;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nu_NIntendingProdForComp
             // 
@@ -266,10 +266,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nu_NIntendingProdForComp.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.nu_NIntendingProdForComp.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_NIntendingProdForComp.DecimalPlaces = 2;
             this.nu_NIntendingProdForComp.DisplayOnly = false;
-            this.nu_NIntendingProdForComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.nu_NIntendingProdForComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_NIntendingProdForComp.Enabled = false;
             this.nu_NIntendingProdForComp.ErroCode = 0;
             this.nu_NIntendingProdForComp.IsChanged = false;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SalPlan
             this.nu_NIntendingProdForComp.ThousandSeparator = false;
             this.nu_NIntendingProdForComp.TipID = 0;
             this.nu_NIntendingProdForComp.ToolTip = "";
-            this.nu_NIntendingProdForComp.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMALNUMBER;
+            this.nu_NIntendingProdForComp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nu_NIntendingHold
             // 
@@ -310,10 +310,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nu_NIntendingHold.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.nu_NIntendingHold.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_NIntendingHold.DecimalPlaces = 2;
             this.nu_NIntendingHold.DisplayOnly = false;
-            this.nu_NIntendingHold.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.nu_NIntendingHold.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_NIntendingHold.ErroCode = 0;
             this.nu_NIntendingHold.IsChanged = false;
             this.nu_NIntendingHold.LanguageColumn = "NIntendingHold";
@@ -339,7 +339,7 @@ namespace QUADEDOR.SalPlan
             this.nu_NIntendingHold.ThousandSeparator = false;
             this.nu_NIntendingHold.TipID = 0;
             this.nu_NIntendingHold.ToolTip = "";
-            this.nu_NIntendingHold.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMALNUMBER;
+            this.nu_NIntendingHold.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nu_NIntendingHold.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.nu_NForecastInitialInventory_NumericUpdownValuechanged);
             // 
             // nu_NIntendingRelease
@@ -354,10 +354,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nu_NIntendingRelease.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.nu_NIntendingRelease.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_NIntendingRelease.DecimalPlaces = 2;
             this.nu_NIntendingRelease.DisplayOnly = false;
-            this.nu_NIntendingRelease.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.nu_NIntendingRelease.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_NIntendingRelease.ErroCode = 0;
             this.nu_NIntendingRelease.IsChanged = false;
             this.nu_NIntendingRelease.LanguageColumn = "NIntendingRelease";
@@ -383,7 +383,7 @@ namespace QUADEDOR.SalPlan
             this.nu_NIntendingRelease.ThousandSeparator = false;
             this.nu_NIntendingRelease.TipID = 0;
             this.nu_NIntendingRelease.ToolTip = "";
-            this.nu_NIntendingRelease.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMALNUMBER;
+            this.nu_NIntendingRelease.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nu_NIntendingRelease.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.nu_NForecastInitialInventory_NumericUpdownValuechanged);
             // 
             // nu_NAvailableAssign
@@ -398,10 +398,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nu_NAvailableAssign.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.nu_NAvailableAssign.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_NAvailableAssign.DecimalPlaces = 2;
             this.nu_NAvailableAssign.DisplayOnly = false;
-            this.nu_NAvailableAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.nu_NAvailableAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_NAvailableAssign.Enabled = false;
             this.nu_NAvailableAssign.ErroCode = 0;
             this.nu_NAvailableAssign.IsChanged = false;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SalPlan
             this.nu_NAvailableAssign.ThousandSeparator = false;
             this.nu_NAvailableAssign.TipID = 0;
             this.nu_NAvailableAssign.ToolTip = "";
-            this.nu_NAvailableAssign.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMALNUMBER;
+            this.nu_NAvailableAssign.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nu_NTotalDemand
             // 
@@ -442,10 +442,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nu_NTotalDemand.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.nu_NTotalDemand.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nu_NTotalDemand.DecimalPlaces = 2;
             this.nu_NTotalDemand.DisplayOnly = false;
-            this.nu_NTotalDemand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.nu_NTotalDemand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nu_NTotalDemand.Enabled = false;
             this.nu_NTotalDemand.ErroCode = 0;
             this.nu_NTotalDemand.IsChanged = false;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SalPlan
             this.nu_NTotalDemand.ThousandSeparator = false;
             this.nu_NTotalDemand.TipID = 0;
             this.nu_NTotalDemand.ToolTip = "";
-            this.nu_NTotalDemand.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMALNUMBER;
+            this.nu_NTotalDemand.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_0021
             // 

@@ -8,11 +8,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Report;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PreAssignSVC;
-using QUADEDOR.Proxy.BasicSVC;
+using PreAssignSVC = QUADEDOR.Proxy.PreAssignSVC;
 
 
 
@@ -29,7 +28,7 @@ namespace QUADEDOR.SalPlan
         {
             InitializeComponent();
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
         }
 
@@ -75,13 +74,13 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] 
                                   {
-                                    ToolButton.btnRefresh,
-                                    ToolButton.btnEdit,
-                                    ToolButton.btnSave,
+                                    ToolButton.Refresh,
+                                    ToolButton.Modify,
+                                    ToolButton.Save,
                                     
                                     ToolButton.btnSelect,
-                                    ToolButton.btnPrint,
-                                    ToolButton.btnClose
+                                    ToolButton.Print,
+                                    ToolButton.Close
                                   };
         }
 
@@ -91,10 +90,10 @@ namespace QUADEDOR.SalPlan
             ToolButton button = (ToolButton)(itemIndex);
             switch (button)
             {
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     Save();
                     break;
-                case ToolButton.btnRefresh:
+                case ToolButton.Refresh:
                     break;
                 case ToolButton.btnSelect:
                     break;

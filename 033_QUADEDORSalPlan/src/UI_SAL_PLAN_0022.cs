@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PreAssignSVC;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SalPlan
 {
@@ -90,9 +92,9 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new ToolButton[] { ToolButton.btnSaveLayout,
                                                ToolButton.btnCreateGridLayout,
-                                               ToolButton.btnPrint,
-                                               ToolButton.btnExport,
-                                               ToolButton.btnImportXML
+                                               ToolButton.Print,
+                                               ToolButton.ExportToExcel,
+                                               ToolButton.Import
                                              };
         }
 

@@ -98,7 +98,7 @@ namespace QUADEDOR.SalPlan
             //ť
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Export,ToolButton.Design,ToolButton.Commit,ToolButton.Refresh,ToolButton.Close,
+                ToolButton.ExportToExcel,ToolButton.Design,ToolButton.Submit,ToolButton.Refresh,ToolButton.Close,
                 ToolButton.NullButton
             };
 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SalPlan
             {
                 // Confirming collects the ticked rows before closing, so the caller sees the list
                 // once the dialog is gone.
-                case ToolButton.Commit://ȷ
+                case ToolButton.Submit://ȷ
                     this.Save();
                     this.Close();
                     break;

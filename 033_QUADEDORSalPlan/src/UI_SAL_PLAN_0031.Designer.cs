@@ -117,7 +117,7 @@ namespace QUADEDOR.SalPlan
             this.dgvMaster.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaster.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvMaster.ExportInformation = null;
-            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaster.HasSumColumn = false;
             this.dgvMaster.IfHideZero = false;
             this.dgvMaster.Location = new System.Drawing.Point(3, 5);
@@ -131,7 +131,7 @@ namespace QUADEDOR.SalPlan
             this.dgvMaster.RowTemplate.Height = 23;
             this.dgvMaster.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaster.Size = new System.Drawing.Size(772, 429);
-            this.dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvMaster.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaster.TabIndex = 7;
             this.dgvMaster.TransGroup = null;
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.IsChanged = false;
             this.cbSaleArea.LanguageColumn = "VSALEAREA";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.DisplayName = "";
             this.qsArea.DisplayOnly = false;
             this.qsArea.DtSrouce = null;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsChanged = false;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.txtFocus.cuteTransparent2 = 64;
             this.txtFocus.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtFocus.DisplayOnly = false;
-            this.txtFocus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtFocus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFocus.ErroCode = 0;
             this.txtFocus.IsChanged = false;
             this.txtFocus.LanguageColumn = "";
@@ -309,7 +309,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.IsChanged = false;
             this.cbSaleOffice.LanguageColumn = "VSALEOFFICE";
@@ -339,7 +339,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.IsChanged = false;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.TableName = "";
             this.dtPlanningYM.TipID = 0;
             this.dtPlanningYM.ToolTip = "";
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // groupBoxControl1
             // 
@@ -415,7 +415,7 @@ namespace QUADEDOR.SalPlan
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvDetail.ExportInformation = null;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HasSumColumn = false;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.Location = new System.Drawing.Point(0, 0);
@@ -429,7 +429,7 @@ namespace QUADEDOR.SalPlan
             this.dgvDetail.RowTemplate.Height = 23;
             this.dgvDetail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail.Size = new System.Drawing.Size(778, 492);
-            this.dgvDetail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvDetail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDetail.TabIndex = 1;
             this.dgvDetail.TransGroup = null;
             // 
@@ -454,7 +454,7 @@ namespace QUADEDOR.SalPlan
             this.lblProduct.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblProduct.DisplayOnly = true;
             this.lblProduct.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblProduct.ErroCode = 0;
             this.lblProduct.IsChanged = false;
             this.lblProduct.LanguageColumn = "";

@@ -10,9 +10,6 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Validation;
-using SOLRIFEN.UI.SystemHelper;
-using SOLRIFEN.UI.SystemHelper.Datas;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -21,9 +18,11 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.MasterDataSvcProxy;
 using QUADEDOR.Proxy.PreAssignSVC;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 namespace QUADEDOR.SalPlan
@@ -112,7 +111,7 @@ namespace QUADEDOR.SalPlan
             // The self-defined buttons are reached in ToolStripItemClick as indices 91, 92 and 93,
             // in the order listed here: NewDealer, Transfer, CancelTransfer.
             this.CommonButtons = new ToolButton[] { ToolButton.Save,ToolButton.Retr
-                                                       , ToolButton.ClearGrid, ToolButton.PrintReview, ToolButton.Print,  ToolButton.Exc, ToolButton.Exit };
+                                                       , ToolButton.ClearGrid, ToolButton.PrintReview, ToolButton.Print,  ToolButton.Exc, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                                                            new string[] { "NewDealer" },
                                                            new string[] { "Transfer" },
@@ -173,7 +172,7 @@ namespace QUADEDOR.SalPlan
                     if (tabControl1.SelectedIndex == 1)
                         dgvDetail.Print();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 case ToolButton.Exc:
@@ -298,7 +297,7 @@ namespace QUADEDOR.SalPlan
                     // The service returns the balance flag through the ref argument. "1" means the
                     // balance has been transferred (locked), and that flag then decides which
                     // buttons and edits are allowed.
-                    dclist = client.GetBalancePlanTotal(ref tmp_BalanceFlag, s_YM, d_Area
+                    dclist = client.GetBalancePlanTotal(out tmp_BalanceFlag, s_YM, d_Area
                                                               , s_SaleArea,  loginKey);
                     s_BalanceFlag = tmp_BalanceFlag;
                     // When the result is empty, the grid and the Transfer/CancelTransfer buttons

@@ -73,7 +73,7 @@ namespace QUADEDOR.SalPlan
             this.FillYM.ControlLabel = "userLabel1";
             this.FillYM.CustomFormat = "yyyy/MM";
             this.FillYM.DisplayOnly = false;
-            this.FillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.FillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.FillYM.ErroCode = 0;
             this.FillYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.FillYM.LabelWidth = 100;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 100;
             this.cbSaleOffice.LanguageColumn = "VSALEOFFICE";
@@ -110,7 +110,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.SelectedIndex = -1;
             this.cbSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cbSaleOffice.TabIndex = 62;
-            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_BusinessPerson
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.qs_BusinessPerson.ControlDataCol = "";
             this.qs_BusinessPerson.ControlLabel = "业务人员";
             this.qs_BusinessPerson.DisplayOnly = false;
-            this.qs_BusinessPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_BusinessPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_BusinessPerson.ErroCode = 0;
             this.qs_BusinessPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_BusinessPerson.IsShowError = true;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
             this.qs_BusinessPerson.Size = new System.Drawing.Size(326, 27);
             this.qs_BusinessPerson.SubordinateLength = 140;
             this.qs_BusinessPerson.TabIndex = 61;
-            this.qs_BusinessPerson.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_BusinessPerson.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOrgan
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgan.SubordinateLength = 140;
             this.qsOrgan.TabIndex = 60;
             this.qsOrgan.TabStop = false;
-            this.qsOrgan.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOrgan.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // SaleArea1
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.ControlLabel = "SaleArea1";
             this.SaleArea1.DisplayOnly = false;
             this.SaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.SaleArea1.ErroCode = 0;
             this.SaleArea1.LabelWidth = 100;
             this.SaleArea1.LanguageColumn = "VSaleArea";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.SelectedIndex = -1;
             this.SaleArea1.Size = new System.Drawing.Size(266, 27);
             this.SaleArea1.TabIndex = 59;
-            this.SaleArea1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.SaleArea1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealer
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.Size = new System.Drawing.Size(449, 27);
             this.qsDealer.SubordinateLength = 243;
             this.qsDealer.TabIndex = 58;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkReAmount
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
             this.chkReAmount.ControlDataCol = "";
             this.chkReAmount.ControlLabel = "只显示合计";
             this.chkReAmount.DisplayOnly = false;
-            this.chkReAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkReAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReAmount.ErroCode = 0;
             this.chkReAmount.LabelLeft = true;
             this.chkReAmount.LabelWidth = 70;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SalPlan
             this.chkReAmount.Name = "chkReAmount";
             this.chkReAmount.Size = new System.Drawing.Size(90, 27);
             this.chkReAmount.TabIndex = 64;
-            this.chkReAmount.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkReAmount.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0040
             // 

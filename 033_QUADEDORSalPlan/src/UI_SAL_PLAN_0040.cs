@@ -8,7 +8,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.RDLCReport;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
@@ -24,6 +23,7 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.PreAssignSVC;
 using QUADEDOR.Proxy.DataSetSVCProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SalPlan { 
 	/// <summary>
@@ -573,12 +573,12 @@ namespace QUADEDOR.SalPlan {
         protected override void GetButtons()
         {
              CommonButtons = new ToolButton[]{
-                 ToolButton.buttonAdd
-                ,ToolButton.buttonSave
-                ,ToolButton.buttonCancel
-                ,ToolButton.buttonDelete
-                ,ToolButton.buttonRetrieve
-                ,ToolButton.buttonFind
+                 ToolButton.Add
+                ,ToolButton.Save
+                ,ToolButton.Cancel
+                ,ToolButton.Delete
+                ,ToolButton.Refresh
+                ,ToolButton.Refresh
             }; 
 
 			SelfDefineButtons =  new string[][]
@@ -593,10 +593,10 @@ namespace QUADEDOR.SalPlan {
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     if (SaveAreaMonitorDList())
                     {
                         DoQuery();
@@ -717,7 +717,7 @@ namespace QUADEDOR.SalPlan {
                     #region 构造前台展示数据结构
                     BindingList<AreaMonitorDDC> monitorDDC = new BindingList<AreaMonitorDDC>();
                     QUADEDOR.Proxy.ReqPlanSvcProxy.AreaMonitorCDC monitorCDC = new QUADEDOR.Proxy.ReqPlanSvcProxy.AreaMonitorCDC();
-                    monitorDDC = dc.GetAreaMonitorDDCList(ref monitorCDC, d_DealerID, vPlanYM, s_SaleArea, d_OrgID, d_Person, identify, loginKey);
+                    monitorDDC = dc.GetAreaMonitorDDCList(out monitorCDC, d_DealerID, vPlanYM, s_SaleArea, d_OrgID, d_Person, identify, loginKey);
                     vSatatus = monitorCDC.VStatus;
                     AreaMonitorCID = monitorCDC.ID;
                     List<CellExpCompute> list = new List<CellExpCompute>();

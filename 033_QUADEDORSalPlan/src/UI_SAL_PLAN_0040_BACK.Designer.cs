@@ -54,7 +54,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.SaleArea1.DisplayOnly = false;
             this.SaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.SaleArea1.ErroCode = 0;
             this.SaleArea1.IsChanged = false;
             this.SaleArea1.LanguageColumn = "VSaleArea";
@@ -88,7 +88,7 @@ namespace QUADEDOR.SalPlan
             this.FillYM.cuteTransparent2 = 64;
             this.FillYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.FillYM.DisplayOnly = false;
-            this.FillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.FillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.FillYM.Enabled = false;
             this.FillYM.ErroCode = 0;
             this.FillYM.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.Dealer.DisplayName = "";
             this.Dealer.DisplayOnly = false;
             this.Dealer.DtSrouce = null;
-            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Dealer.ErroCode = 0;
             this.Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Dealer.IsChanged = false;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using TDSForm = SOLRIFEN.UI.Common.TDS.Form;
 using TDSGlobal = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
 using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 using SOLRIFEN.UI.UserControls;
@@ -173,8 +172,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons  = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.BtnSave,SOLRIFEN.UI.Common.ToolButton.BtnPrint,SOLRIFEN.UI.Common.ToolButton.BtnPrintPreview,SOLRIFEN.UI.Common.ToolButton.BtnConvertFile,
-                SOLRIFEN.UI.Common.ToolButton.BtnQuery,SOLRIFEN.UI.Common.ToolButton.BtnExit};
+            this.CommonButtons  = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Preview,SOLRIFEN.UI.Common.ToolButton.BtnConvertFile,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Close};
 
             this.SelfDefineButtons = new string[][] { new string[] { "Submission" }, new string[] { "UnSubmission" } };
            
@@ -183,11 +182,11 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.BtnQuery:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoQuery();
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.BtnSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                      // The grid is queried again only after a successful save.
                      // SaveAreaMonitorDList also returns false when no row was modified, so
                      // nothing is refreshed in that case.
@@ -195,15 +194,15 @@ namespace QUADEDOR.SalPlan
                     this.DoQuery();
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.BtnExit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.Close();
 
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.BtnPrint:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.BtnPrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     break;
 
                 case SOLRIFEN.UI.Common.ToolButton.BtnConvertFile:

@@ -15,11 +15,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
-using QUADEDOR.Proxy.RequisitionSvcProxy;
-using QUADEDOR.Proxy.ExWhSalesOrderSVC;
-using QUADEDOR.Proxy.ExRequisitionSVC;
-using SOLRIFEN.UI.Common.TDS.Global.Access;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -126,7 +124,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salearea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_salearea.DisplayOnly = false;
             this.qs_salearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.qs_salearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_salearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_salearea.ErroCode = 0;
             this.qs_salearea.IsChanged = false;
             this.qs_salearea.LanguageColumn = "VSaleArea";
@@ -155,7 +153,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.CustomFormat = "yyyyMM";
             this.dt_YM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_YM.DisplayOnly = false;
-            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_YM.Enabled = false;
             this.dt_YM.ErroCode = 0;
             this.dt_YM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -173,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.TableName = "";
             this.dt_YM.TipID = 0;
             this.dt_YM.ToolTip = "";
-            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_area
             // 
@@ -190,7 +188,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.DisplayName = "";
             this.qs_area.DisplayOnly = false;
             this.qs_area.DtSrouce = null;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area.IsChanged = false;
@@ -236,7 +234,7 @@ namespace QUADEDOR.SalPlan
             this.gg_shortplan.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gg_shortplan.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.gg_shortplan.ExportInformation = null;
-            this.gg_shortplan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.gg_shortplan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.gg_shortplan.HasSumColumn = false;
             this.gg_shortplan.IfHideZero = false;
             this.gg_shortplan.IsShowRowNumber = true;
@@ -252,7 +250,7 @@ namespace QUADEDOR.SalPlan
             this.gg_shortplan.RowTemplate.Height = 23;
             this.gg_shortplan.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gg_shortplan.Size = new System.Drawing.Size(792, 455);
-            this.gg_shortplan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.gg_shortplan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.gg_shortplan.TabIndex = 0;
             this.gg_shortplan.TransGroup = null;
             // 
@@ -361,7 +359,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Query, ToolButton.Print, ToolButton.Priview, ToolButton.Exit };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Priview, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                  new string[] { "Collect" }//汇总
                                                     };
@@ -371,7 +369,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataRetrieve();//查询
                     break;
                 case ToolButton.Print:

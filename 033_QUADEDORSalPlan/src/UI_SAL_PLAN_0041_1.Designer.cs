@@ -57,7 +57,7 @@ namespace QUADEDOR.SalPlan
 			this.textBoxControl1.cuteTransparent2 = 64;
 			this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.textBoxControl1.DisplayOnly = false;
-			this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+			this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.textBoxControl1.ErroCode = 0;
 			this.textBoxControl1.IsChanged = false;
 			this.textBoxControl1.LanguageColumn = "VAuditMemo";
@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
 			this.comboBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.comboBoxControl1.DisplayOnly = false;
 			this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+			this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.comboBoxControl1.ErroCode = 0;
 			this.comboBoxControl1.IsChanged = false;
 			this.comboBoxControl1.LanguageColumn = "VAuditCheck";
@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
 			this.qs_area.DisplayName = "";
 			this.qs_area.DisplayOnly = false;
 			this.qs_area.DtSrouce = null;
-			this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+			this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qs_area.Enabled = false;
 			this.qs_area.ErroCode = 0;
 			this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;

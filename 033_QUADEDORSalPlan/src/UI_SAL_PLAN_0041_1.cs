@@ -274,10 +274,10 @@ namespace QUADEDOR.SalPlan
             //按钮设定
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
            { SOLRIFEN.UI.Common.ToolButton.Save, 
-               SOLRIFEN.UI.Common.ToolButton.Export, 
+               SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                 SOLRIFEN.UI.Common.ToolButton.Print, 
                SOLRIFEN.UI.Common.ToolButton.Preview,
-               SOLRIFEN.UI.Common.ToolButton.Exit};
+               SOLRIFEN.UI.Common.ToolButton.Close};
 			
 
         }
@@ -296,7 +296,7 @@ namespace QUADEDOR.SalPlan
 					return base.ToolStripItemClick(itemIndex);
 				case SOLRIFEN.UI.Common.ToolButton.Print:
 				case SOLRIFEN.UI.Common.ToolButton.Preview:
-				case SOLRIFEN.UI.Common.ToolButton.Export:
+				case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
 					return base.ToolStripItemClick(itemIndex);
 			}
 			return true;

@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "Area";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditingMode;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.Size = new System.Drawing.Size(356, 27);
             this.qsArea.SubordinateLength = 170;
             this.qsArea.TabIndex = 19;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbSaleOffice
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditingMode;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 100;
             this.cbSaleOffice.LanguageColumn = "VSaleOffice";
@@ -131,7 +131,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.SelectedIndex = -1;
             this.cbSaleOffice.Size = new System.Drawing.Size(225, 27);
             this.cbSaleOffice.TabIndex = 18;
-            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // splitContainer2
             // 
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SUPPORT_NONE;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SUPPORT_NONE;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.dgvDisplay.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SUPPORT_NONE;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDisplay.HideColumnsUndefinedInDataObject = true;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;

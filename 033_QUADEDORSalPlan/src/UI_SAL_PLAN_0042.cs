@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.ClassHelpers;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.SalSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 
@@ -19,6 +17,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PreAssignSVC;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -269,12 +268,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.ButtonView,
-                ToolButton.ButtonSave,
-                ToolButton.ButtonPrint,
-                ToolButton.ButtonPrintPreview,
-                ToolButton.ButtonExit,   
-                ToolButton.ButtonClose     
+                ToolButton.Browse,
+                ToolButton.Save,
+                ToolButton.Print,
+                ToolButton.Preview,
+                ToolButton.Close,   
+                ToolButton.Close     
             };
             base.SelfDefineButtons = new string[][] { 
                 new string[] { "PersonTOArea" },
@@ -291,24 +290,24 @@ namespace QUADEDOR.SalPlan
             switch (itemIndex)
             {
                 //查看数据
-                case (int)ToolButton.ButtonView:
+                case (int)ToolButton.Browse:
                     RetrieveData();
                     RetrieveDealerBasicInfo();
                     break;
                 //打印预览
-                case (int)ToolButton.ButtonPrintPreview:
+                case (int)ToolButton.Preview:
                     this.dgvRight.PrintPreview();
                     break;
                 //设置面板
-                case (int)ToolButton.ButtonSetPanel:
+                case (int)ToolButton.Panel:
                     this.dgvRight.SetPanel();
                     break;
                 //打印
-                case (int)ToolButton.ButtonPrint:
+                case (int)ToolButton.Print:
                     this.dgvRight.Print();
                     break;
                 //保存
-                case (int)ToolButton.ButtonSave:
+                case (int)ToolButton.Save:
                     // Moves focus off the grids so any pending cell edit ends before the modified
                     // rows are collected.
                     this.palLayout.Select();
@@ -378,11 +377,11 @@ namespace QUADEDOR.SalPlan
                     if (this.qsArea.ControlValue.ToString() != "")
                     {
                         decimal d_Org = Convert.ToDecimal(this.qsArea.ControlValue);
-                        proxy.GetPersonList1(ref result, dc, d_Org, loginKey2);
+                        proxy.GetPersonList1(out result, dc, d_Org, loginKey2);
                     }
                     else
                     {
-                        proxy.GetPersonList(ref result, dc, loginKey2);
+                        proxy.GetPersonList(out result, dc, loginKey2);
                     }
 
                     //是否过滤人员

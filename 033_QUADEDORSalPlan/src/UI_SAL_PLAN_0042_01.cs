@@ -143,11 +143,11 @@ namespace QUADEDOR.SalPlan
 		{
 			base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7]
 			{
-				SOLRIFEN.UI.Common.ToolButton.Exit,
+				SOLRIFEN.UI.Common.ToolButton.Close,
 				SOLRIFEN.UI.Common.ToolButton.Print,
-				SOLRIFEN.UI.Common.ToolButton.View,
+				SOLRIFEN.UI.Common.ToolButton.Browse,
 				SOLRIFEN.UI.Common.ToolButton.Check,
-				SOLRIFEN.UI.Common.ToolButton.UnCheck,
+				SOLRIFEN.UI.Common.ToolButton.UncheckAll,
 				SOLRIFEN.UI.Common.ToolButton.Save,
 				SOLRIFEN.UI.Common.ToolButton.Add
 			};
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
 				case SOLRIFEN.UI.Common.ToolButton.Check:
 					DoCheck(flag: true);
 					break;
-				case SOLRIFEN.UI.Common.ToolButton.UnCheck:
+				case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
 					DoCheck(flag: false);
 					break;
 				default:

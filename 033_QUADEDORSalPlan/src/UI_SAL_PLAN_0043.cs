@@ -9,13 +9,15 @@ using System.ServiceModel.Channels;
 
 
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.MultiTables;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.SalPlan
 {
@@ -589,11 +591,11 @@ namespace QUADEDOR.SalPlan
             // 框架已经提供按钮处理，在这里只需要说明界面上需要哪些按钮
             // 默认按钮可以不用设置（新增保存、修改保存和查询可以不设置）
             this.CommonButtons = new ToolButton[]{
-                                                    ToolButton.buttonNew,
-                                                    ToolButton.buttonSave,
-                                                    ToolButton.buttonDelete,
-                                                    ToolButton.buttonRetrieve,
-                                                    ToolButton.buttonClose
+                                                    ToolButton.Add,
+                                                    ToolButton.Save,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Refresh,
+                                                    ToolButton.Close
                                                         };
         }
 
@@ -604,10 +606,10 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }
@@ -994,7 +996,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.ControlLabel = "SaleArea1";
             this.SaleArea1.DisplayOnly = false;
             this.SaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SaleArea1.EditMode = ControlEditMode.All;
+            this.SaleArea1.EditMode = ControlEditMode.AnyEdit;
             this.SaleArea1.ErroCode = 0;
             this.SaleArea1.LabelWidth = 100;
             this.SaleArea1.LanguageColumn = "VSaleArea";
@@ -1015,7 +1017,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = ControlEditMode.All;
+            this.qsDealer.EditMode = ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -1039,7 +1041,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgan.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsOrgan.ControlLabel = "区域";
             this.qsOrgan.DisplayOnly = false;
-            this.qsOrgan.EditMode = ControlEditMode.Edit;
+            this.qsOrgan.EditMode = ControlEditMode.AnyEdit;
             this.qsOrgan.ErroCode = 0;
             this.qsOrgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgan.IsShowError = true;
@@ -1064,7 +1066,7 @@ namespace QUADEDOR.SalPlan
             this.qs_BusinessPerson.ControlDataCol = "";
             this.qs_BusinessPerson.ControlLabel = "业务人员";
             this.qs_BusinessPerson.DisplayOnly = false;
-            this.qs_BusinessPerson.EditMode = ControlEditMode.All;
+            this.qs_BusinessPerson.EditMode = ControlEditMode.AnyEdit;
             this.qs_BusinessPerson.ErroCode = 0;
             this.qs_BusinessPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_BusinessPerson.IsShowError = true;
@@ -1092,7 +1094,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = ControlEditMode.All;
+            this.cbSaleOffice.EditMode = ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 100;
             this.cbSaleOffice.LanguageColumn = "VSALEOFFICE";
@@ -1113,7 +1115,7 @@ namespace QUADEDOR.SalPlan
             this.FillYM.ControlLabel = "userLabel1";
             this.FillYM.CustomFormat = "yyyy/MM";
             this.FillYM.DisplayOnly = false;
-            this.FillYM.EditMode = ControlEditMode.All;
+            this.FillYM.EditMode = ControlEditMode.AnyEdit;
             this.FillYM.ErroCode = 0;
             this.FillYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.FillYM.LabelWidth = 100;
@@ -1126,7 +1128,7 @@ namespace QUADEDOR.SalPlan
             this.FillYM.ShowUpDown = true;
             this.FillYM.Size = new System.Drawing.Size(216, 27);
             this.FillYM.TabIndex = 57;
-            this.FillYM.validType = ValidType.Date;
+            this.FillYM.validType = ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0043
             // 

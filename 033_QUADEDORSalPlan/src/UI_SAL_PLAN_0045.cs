@@ -8,12 +8,10 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.Common.I.Common;
 using QUADEDOR.Global;
-using QUADEDOR.SalPlan.SubWin;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SalPlan.SalPlanService;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -418,7 +416,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonReset, ToolButton.buttonQuery, ToolButton.buttonDetail, ToolButton.buttonExport, ToolButton.buttonPrint, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.buttonReset, ToolButton.Refresh, ToolButton.buttonDetail, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
             this.SelfDefineButtons = new string[][]
             {
                 new string[]{"Reset"},

@@ -6,14 +6,10 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.SalPlan;
-using QUADEDOR.Global.SalPlan;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Customer;
 using SOLRIFEN.UI.Excel;
-using QUADEDOR.Proxy.Sal;
-using SOLRIFEN.UI.UserControls.Configuration;
 using SOLRIFEN.UI.UserControls.Grid.Print;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -114,7 +110,7 @@ namespace QUADEDOR.SalPlan
 		{
             // This form offers only view, export and print actions and no editing buttons.
             CommonButtons = new ToolButton[]{ToolButton.Refresh,
-												ToolButton.Export,ToolButton.View,ToolButton.Print,ToolButton.Exit,ToolButton.JesperReport};
+												ToolButton.ExportToExcel,ToolButton.Browse,ToolButton.Print,ToolButton.Close,ToolButton.JesperReport};
 		}
         protected override void SetParameters2()
         {
@@ -216,7 +212,7 @@ namespace QUADEDOR.SalPlan
             this.dgvTop1.Dock = DockStyle.Fill;
             this.dgvTop1.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dgvTop1.ExportInformation = null;
-            this.dgvTop1.GridSupportStyle = GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvTop1.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HasSumColumn = false;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -232,7 +228,7 @@ namespace QUADEDOR.SalPlan
             this.dgvTop1.RowTemplate.Height = 20;
             this.dgvTop1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.Size = new Size(792, 492);
-            this.dgvTop1.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             this.dgvTop1.TransGroup = null;
             // 

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tbExport, ToolButton.tbPrint, ToolButton.tbSetPanel, ToolButton.tbDirectPrint, ToolButton.tbExit };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.tbDirectPrint, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -62,19 +63,19 @@ namespace QUADEDOR.SalPlan
             base.ToolStripItemClick(itemIndex);
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbExport:
+                case ToolButton.ExportToExcel:
                     dgvGrid.ExportToExcel();
                     break;
-                case ToolButton.tbPrint:
+                case ToolButton.Print:
                     dgvGrid.PrintPreview();
                     break;
-                case ToolButton.tbSetPanel:
+                case ToolButton.Panel:
                     dgvGrid.SetPanel();
                     break;
                 case ToolButton.tbDirectPrint:
                     dgvGrid.Print();
                     break;
-                case ToolButton.tbExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
 

@@ -62,7 +62,7 @@ namespace QUADEDOR.SalPlan
             this.dgvGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ExportExcel;
+            this.dgvGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvGrid.HideColumnsUndefinedInDataObject = true;
             this.dgvGrid.IfHideZero = false;
             this.dgvGrid.IsShowRowNumber = true;
@@ -78,7 +78,7 @@ namespace QUADEDOR.SalPlan
             this.dgvGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvGrid.ShieldValueChange = false;
             this.dgvGrid.Size = new System.Drawing.Size(792, 548);
-            this.dgvGrid.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumBottom;
+            this.dgvGrid.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvGrid.TabIndex = 0;
             // 
             // UI_SAL_PLAN_0045_4

@@ -11,7 +11,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Common.TDS.Function;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
@@ -19,6 +18,8 @@ using QUADEDOR.Proxy;
 
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.SYS03;
+using MultiLanguageTextForm = QUADEDOR.Common.MultiLanguageTextForm;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SalPlan
 {
@@ -521,24 +522,24 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buNew:
+                case ToolButton.Add:
                     AddClick();
                     break;
-                case ToolButton.buRefresh:
+                case ToolButton.Refresh:
                     RefreshClick();
                     break;
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     RefreshClick();
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     DeleteClick();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     return SaveClick();
-                case ToolButton.buMultiLanguage:
+                case ToolButton.MultiLanguage:
                     MultiLanguageClick();
                     break;
-                case ToolButton.buExit:
+                case ToolButton.Close:
                     break;
                 default:
                     switch (itemIndex)
@@ -561,13 +562,13 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buNew,                
-                ToolButton.buRefresh,
-            ToolButton.buRetrieve,
-                ToolButton.buDelete,
-                ToolButton.buSave,
-                ToolButton.buExit,
-                ToolButton.buMultiLanguage
+                ToolButton.Add,                
+                ToolButton.Refresh,
+            ToolButton.Refresh,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.Close,
+                ToolButton.MultiLanguage
             };
             SelfDefineButtons = new string[][]
             {

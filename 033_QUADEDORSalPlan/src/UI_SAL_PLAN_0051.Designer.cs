@@ -111,7 +111,7 @@ namespace QUADEDOR.SalPlan
             this.tbxPlanY.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxPlanY.TipID = 0;
             this.tbxPlanY.ToolTip = "";
-            this.tbxPlanY.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.tbxPlanY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.tbxPlanY.Visible = false;
             // 
             // btnCreate
@@ -153,7 +153,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYear.TableName = "";
             this.dtPlanYear.TipID = 0;
             this.dtPlanYear.ToolTip = "";
-            this.dtPlanYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0051
             // 

@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.dt_BeginDate.ControlLabel = "起始日期";
             this.dt_BeginDate.CustomFormat = "";
             this.dt_BeginDate.DisplayOnly = false;
-            this.dt_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_BeginDate.ErroCode = 0;
             this.dt_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_BeginDate.LabelWidth = 100;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
             this.dt_BeginDate.ShowUpDown = false;
             this.dt_BeginDate.Size = new System.Drawing.Size(232, 27);
             this.dt_BeginDate.TabIndex = 1;
-            this.dt_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_EndDate
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.dt_EndDate.ControlLabel = "截止日期";
             this.dt_EndDate.CustomFormat = "";
             this.dt_EndDate.DisplayOnly = false;
-            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_EndDate.ErroCode = 0;
             this.dt_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_EndDate.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.dt_EndDate.ShowUpDown = false;
             this.dt_EndDate.Size = new System.Drawing.Size(232, 27);
             this.dt_EndDate.TabIndex = 2;
-            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txb_MarketBill
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.SalPlan
             this.txb_MarketBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_MarketBill.ControlLabel = "市场活动申请单";
             this.txb_MarketBill.DisplayOnly = false;
-            this.txb_MarketBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txb_MarketBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txb_MarketBill.ErroCode = 0;
             this.txb_MarketBill.ForceLengthLimit = false;
             this.txb_MarketBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SalPlan
             this.txb_MarketBill.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txb_MarketBill.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txb_MarketBill.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txb_MarketBill.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txb_MarketBill.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt2_BeginDate
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
             this.dt2_BeginDate.ControlLabel = "起始日期";
             this.dt2_BeginDate.CustomFormat = "";
             this.dt2_BeginDate.DisplayOnly = false;
-            this.dt2_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt2_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt2_BeginDate.ErroCode = 0;
             this.dt2_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt2_BeginDate.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.dt2_BeginDate.ShowUpDown = false;
             this.dt2_BeginDate.Size = new System.Drawing.Size(232, 27);
             this.dt2_BeginDate.TabIndex = 50;
-            this.dt2_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt2_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt2_EndDate
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.SalPlan
             this.dt2_EndDate.ControlLabel = "截止日期";
             this.dt2_EndDate.CustomFormat = "";
             this.dt2_EndDate.DisplayOnly = false;
-            this.dt2_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt2_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt2_EndDate.ErroCode = 0;
             this.dt2_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt2_EndDate.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.dt2_EndDate.ShowUpDown = false;
             this.dt2_EndDate.Size = new System.Drawing.Size(232, 27);
             this.dt2_EndDate.TabIndex = 60;
-            this.dt2_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt2_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txb2_MarketBill
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
             this.txb2_MarketBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txb2_MarketBill.ControlLabel = "活动代码";
             this.txb2_MarketBill.DisplayOnly = false;
-            this.txb2_MarketBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txb2_MarketBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txb2_MarketBill.Enabled = false;
             this.txb2_MarketBill.ErroCode = 0;
             this.txb2_MarketBill.ForceLengthLimit = false;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SalPlan
             this.txb2_MarketBill.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txb2_MarketBill.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txb2_MarketBill.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txb2_MarketBill.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txb2_MarketBill.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_ActivityType
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.SalPlan
             this.cob_ActivityType.ControlLabel = "活动类型";
             this.cob_ActivityType.DisplayOnly = false;
             this.cob_ActivityType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ActivityType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_ActivityType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_ActivityType.ErroCode = 0;
             this.cob_ActivityType.LabelWidth = 100;
             this.cob_ActivityType.LanguageColumn = "Chdlx";
@@ -316,7 +316,7 @@ namespace QUADEDOR.SalPlan
             this.cob_ActivityType.SelectedIndex = -1;
             this.cob_ActivityType.Size = new System.Drawing.Size(232, 27);
             this.cob_ActivityType.TabIndex = 10;
-            this.cob_ActivityType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_ActivityType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txb_ActivityTopic
             // 
@@ -325,7 +325,7 @@ namespace QUADEDOR.SalPlan
             this.txb_ActivityTopic.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_ActivityTopic.ControlLabel = "活动主题";
             this.txb_ActivityTopic.DisplayOnly = false;
-            this.txb_ActivityTopic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txb_ActivityTopic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txb_ActivityTopic.ErroCode = 0;
             this.txb_ActivityTopic.ForceLengthLimit = false;
             this.txb_ActivityTopic.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -343,7 +343,7 @@ namespace QUADEDOR.SalPlan
             this.txb_ActivityTopic.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txb_ActivityTopic.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txb_ActivityTopic.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txb_ActivityTopic.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txb_ActivityTopic.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_Dhdxgyxjzrq
             // 
@@ -352,7 +352,7 @@ namespace QUADEDOR.SalPlan
             this.dt_Dhdxgyxjzrq.ControlLabel = "活动效果有效起始日期";
             this.dt_Dhdxgyxjzrq.CustomFormat = "";
             this.dt_Dhdxgyxjzrq.DisplayOnly = false;
-            this.dt_Dhdxgyxjzrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_Dhdxgyxjzrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_Dhdxgyxjzrq.ErroCode = 0;
             this.dt_Dhdxgyxjzrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_Dhdxgyxjzrq.LabelWidth = 100;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SalPlan
             this.dt_Dhdxgyxjzrq.ShowUpDown = false;
             this.dt_Dhdxgyxjzrq.Size = new System.Drawing.Size(232, 27);
             this.dt_Dhdxgyxjzrq.TabIndex = 70;
-            this.dt_Dhdxgyxjzrq.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_Dhdxgyxjzrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_Dhdxgyxqsrq
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.SalPlan
             this.dt_Dhdxgyxqsrq.ControlLabel = "活动效果有效截止日期";
             this.dt_Dhdxgyxqsrq.CustomFormat = "";
             this.dt_Dhdxgyxqsrq.DisplayOnly = false;
-            this.dt_Dhdxgyxqsrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_Dhdxgyxqsrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_Dhdxgyxqsrq.ErroCode = 0;
             this.dt_Dhdxgyxqsrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_Dhdxgyxqsrq.LabelWidth = 100;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SalPlan
             this.dt_Dhdxgyxqsrq.ShowUpDown = false;
             this.dt_Dhdxgyxqsrq.Size = new System.Drawing.Size(232, 27);
             this.dt_Dhdxgyxqsrq.TabIndex = 80;
-            this.dt_Dhdxgyxqsrq.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_Dhdxgyxqsrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckb_SupportCharge
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.SalPlan
             this.ckb_SupportCharge.ControlDataCol = "cfyzcbs";
             this.ckb_SupportCharge.ControlLabel = "申请厂商支持费用";
             this.ckb_SupportCharge.DisplayOnly = false;
-            this.ckb_SupportCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.ckb_SupportCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ckb_SupportCharge.ErroCode = 0;
             this.ckb_SupportCharge.LabelLeft = true;
             this.ckb_SupportCharge.LabelWidth = 120;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SalPlan
             this.ckb_SupportCharge.Name = "ckb_SupportCharge";
             this.ckb_SupportCharge.Size = new System.Drawing.Size(140, 27);
             this.ckb_SupportCharge.TabIndex = 90;
-            this.ckb_SupportCharge.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_SupportCharge.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_DtStamp
             // 
@@ -416,7 +416,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DtStamp.ControlLabel = "DtStamp";
             this.dt_DtStamp.CustomFormat = "";
             this.dt_DtStamp.DisplayOnly = false;
-            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_DtStamp.ErroCode = 0;
             this.dt_DtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DtStamp.LabelWidth = 100;
@@ -429,7 +429,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DtStamp.ShowUpDown = false;
             this.dt_DtStamp.Size = new System.Drawing.Size(232, 27);
             this.dt_DtStamp.TabIndex = 18;
-            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_DtStamp.Visible = false;
             // 
             // txb_ID
@@ -439,7 +439,7 @@ namespace QUADEDOR.SalPlan
             this.txb_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_ID.ControlLabel = "userLabel1";
             this.txb_ID.DisplayOnly = false;
-            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txb_ID.ErroCode = 0;
             this.txb_ID.ForceLengthLimit = false;
             this.txb_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SalPlan
             this.txb_ID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txb_ID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txb_ID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txb_ID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txb_ID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txb_ID.Visible = false;
             // 
             // cob_Czt
@@ -470,7 +470,7 @@ namespace QUADEDOR.SalPlan
             this.cob_Czt.ControlLabel = "Czt";
             this.cob_Czt.DisplayOnly = false;
             this.cob_Czt.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_Czt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_Czt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_Czt.Enabled = false;
             this.cob_Czt.ErroCode = 0;
             this.cob_Czt.LabelWidth = 100;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SalPlan
             this.cob_Czt.SelectedIndex = -1;
             this.cob_Czt.Size = new System.Drawing.Size(232, 27);
             this.cob_Czt.TabIndex = 130;
-            this.cob_Czt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_Czt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_Ctbdw
             // 
@@ -492,7 +492,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Ctbdw.ControlDataCol = "Ctbdw|Vtbdwdesc|Vtbdwcode";
             this.qs_Ctbdw.ControlLabel = "Ctbdw";
             this.qs_Ctbdw.DisplayOnly = false;
-            this.qs_Ctbdw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_Ctbdw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_Ctbdw.Enabled = false;
             this.qs_Ctbdw.ErroCode = 0;
             this.qs_Ctbdw.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Ctbdw.Size = new System.Drawing.Size(369, 27);
             this.qs_Ctbdw.SubordinateLength = 163;
             this.qs_Ctbdw.TabIndex = 190;
-            this.qs_Ctbdw.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Ctbdw.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nud_ChargeForecast
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.SalPlan
             this.nud_ChargeForecast.ControlLabel = "费用预估";
             this.nud_ChargeForecast.DecimalPlaces = 2;
             this.nud_ChargeForecast.DisplayOnly = false;
-            this.nud_ChargeForecast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nud_ChargeForecast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nud_ChargeForecast.ErroCode = 0;
             this.nud_ChargeForecast.LabelWidth = 100;
             this.nud_ChargeForecast.LanguageColumn = "Nfyyg";
@@ -539,7 +539,7 @@ namespace QUADEDOR.SalPlan
             this.nud_ChargeForecast.TabIndex = 100;
             this.nud_ChargeForecast.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_ChargeForecast.ThousandSeparator = false;
-            this.nud_ChargeForecast.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nud_ChargeForecast.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nud_SelfAnswer
             // 
@@ -548,7 +548,7 @@ namespace QUADEDOR.SalPlan
             this.nud_SelfAnswer.ControlLabel = "自负费用";
             this.nud_SelfAnswer.DecimalPlaces = 2;
             this.nud_SelfAnswer.DisplayOnly = false;
-            this.nud_SelfAnswer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nud_SelfAnswer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nud_SelfAnswer.ErroCode = 0;
             this.nud_SelfAnswer.LabelWidth = 100;
             this.nud_SelfAnswer.LanguageColumn = "Nzffy";
@@ -570,7 +570,7 @@ namespace QUADEDOR.SalPlan
             this.nud_SelfAnswer.TabIndex = 120;
             this.nud_SelfAnswer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_SelfAnswer.ThousandSeparator = false;
-            this.nud_SelfAnswer.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nud_SelfAnswer.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nud_SupportCharge
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.SalPlan
             this.nud_SupportCharge.ControlLabel = "厂商支持费用";
             this.nud_SupportCharge.DecimalPlaces = 2;
             this.nud_SupportCharge.DisplayOnly = false;
-            this.nud_SupportCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nud_SupportCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nud_SupportCharge.ErroCode = 0;
             this.nud_SupportCharge.LabelWidth = 100;
             this.nud_SupportCharge.LanguageColumn = "Nzcfy";
@@ -601,7 +601,7 @@ namespace QUADEDOR.SalPlan
             this.nud_SupportCharge.TabIndex = 110;
             this.nud_SupportCharge.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_SupportCharge.ThousandSeparator = false;
-            this.nud_SupportCharge.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nud_SupportCharge.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl1
             // 
@@ -610,7 +610,7 @@ namespace QUADEDOR.SalPlan
             this.numericUpDownControl1.ControlLabel = "零售增加数量";
             this.numericUpDownControl1.DecimalPlaces = 0;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "Nlssl";
@@ -632,7 +632,7 @@ namespace QUADEDOR.SalPlan
             this.numericUpDownControl1.TabIndex = 40;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl2
             // 
@@ -641,7 +641,7 @@ namespace QUADEDOR.SalPlan
             this.numericUpDownControl2.ControlLabel = "集客增加数量";
             this.numericUpDownControl2.DecimalPlaces = 0;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 100;
             this.numericUpDownControl2.LanguageColumn = "Njksl";
@@ -663,7 +663,7 @@ namespace QUADEDOR.SalPlan
             this.numericUpDownControl2.TabIndex = 30;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // textBoxControl2
             // 
@@ -672,7 +672,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "Vshrname";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl2.Enabled = false;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
@@ -691,7 +691,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dateTimeControl1
             // 
@@ -700,7 +700,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl1.Enabled = false;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -715,7 +715,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 150;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl4
             // 
@@ -724,7 +724,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "userLabel1";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl4.Enabled = false;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.ForceLengthLimit = false;
@@ -743,7 +743,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl4.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl4.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl4.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dateTimeControl2
             // 
@@ -752,7 +752,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl2.Enabled = false;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -766,7 +766,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl2.TabIndex = 180;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // Czt1
             // 
@@ -778,7 +778,7 @@ namespace QUADEDOR.SalPlan
             this.Czt1.ControlLabel = "Czt1";
             this.Czt1.DisplayOnly = false;
             this.Czt1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Czt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.Czt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.Czt1.Enabled = false;
             this.Czt1.ErroCode = 0;
             this.Czt1.LabelWidth = 100;
@@ -791,7 +791,7 @@ namespace QUADEDOR.SalPlan
             this.Czt1.SelectedIndex = -1;
             this.Czt1.Size = new System.Drawing.Size(232, 27);
             this.Czt1.TabIndex = 150;
-            this.Czt1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.Czt1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0060
             // 

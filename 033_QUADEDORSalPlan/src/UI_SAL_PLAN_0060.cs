@@ -89,15 +89,15 @@ namespace QUADEDOR.SalPlan
         {
             //--要启用的工具栏按键--
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.New, 
-                SOLRIFEN.UI.Common.ToolButton.Exit, 
+                SOLRIFEN.UI.Common.ToolButton.Add, 
+                SOLRIFEN.UI.Common.ToolButton.Close, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Add,  
                
                 SOLRIFEN.UI.Common.ToolButton.EditTableSchema, 
                   SOLRIFEN.UI.Common.ToolButton.Listing, 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve
+                SOLRIFEN.UI.Common.ToolButton.Refresh
                 
             };
             this.SelfDefineButtons = new string[][]{
@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.Close();
                     break;
 

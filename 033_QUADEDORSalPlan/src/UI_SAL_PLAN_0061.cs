@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Data.Query;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
@@ -218,7 +217,7 @@ namespace QUADEDOR.SalPlan
         {
             // The order here only sets which standard buttons appear. The handling is chosen by
             // ToolButton value in ToolStripItemClick.
-            CommonButtons = new ToolButton[] {ToolButton.buttonQuery, ToolButton.buttonNew,  ToolButton.buttonCopy, ToolButton.buttonCancel, ToolButton.buttonSave, ToolButton.buttonReturn };
+            CommonButtons = new ToolButton[] {ToolButton.Refresh, ToolButton.Add,  ToolButton.CopyRecord, ToolButton.Cancel, ToolButton.Save, ToolButton.Close };
           
             SelfDefineButtons = new string[][] { new string[] { "BatchUpdate" }};
             
@@ -539,10 +538,10 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     GetPlanChangeRateDList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // The grid is reloaded only after a successful save, so a failed save leaves
                     // the user's edits on screen.
                     if (SaveSingelPlanChangeRateD())
@@ -551,10 +550,10 @@ namespace QUADEDOR.SalPlan
                         return true;
                     }
                     return false;
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     this.AddClick();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     // The Cancel button is used here to delete the selected rows.
                     if (DeletePlanChangeRateDList())
                     {

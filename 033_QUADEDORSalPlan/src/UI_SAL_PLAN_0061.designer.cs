@@ -94,7 +94,7 @@ namespace QUADEDOR.SalPlan
             this.DealerquickSelect.DisplayName = "";
             this.DealerquickSelect.DisplayOnly = false;
             this.DealerquickSelect.DtSrouce = null;
-            this.DealerquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.DealerquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DealerquickSelect.ErroCode = 0;
             this.DealerquickSelect.IsChanged = false;
             this.DealerquickSelect.LanguageColumn = "NDealerId";
@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.DealerquickSelect.SubordinateLength = 163;
             this.DealerquickSelect.TabIndex = 2;
             this.DealerquickSelect.ToolTip = "";
-            this.DealerquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.DealerquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// BusiInstquickSelect
 			// 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan
             this.BusiInstquickSelect.DisplayName = "";
             this.BusiInstquickSelect.DisplayOnly = false;
             this.BusiInstquickSelect.DtSrouce = null;
-            this.BusiInstquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.BusiInstquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.BusiInstquickSelect.ErroCode = 0;
             this.BusiInstquickSelect.IsChanged = false;
             this.BusiInstquickSelect.LanguageColumn = "VBusinessInstitutionID";
@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
             this.BusiInstquickSelect.SubordinateLength = 163;
             this.BusiInstquickSelect.TabIndex = 3;
             this.BusiInstquickSelect.ToolTip = "";
-            this.BusiInstquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.BusiInstquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// ConfigItemquickSelect
 			// 
@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
             this.ConfigItemquickSelect.DisplayName = "";
             this.ConfigItemquickSelect.DisplayOnly = false;
             this.ConfigItemquickSelect.DtSrouce = null;
-			this.ConfigItemquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+			this.ConfigItemquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ConfigItemquickSelect.ErroCode = 0;
             this.ConfigItemquickSelect.IsChanged = false;
 			this.ConfigItemquickSelect.LanguageColumn = "NConfigItemValueId";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
             this.ConfigItemquickSelect.SubordinateLength = 163;
 			this.ConfigItemquickSelect.TabIndex = 4;
             this.ConfigItemquickSelect.ToolTip = "";
-            this.ConfigItemquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ConfigItemquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			this.ConfigItemquickSelect.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.ConfigItemquickSelect_UserAfterDoubleClick);
 			// 
 			// ProductCodecomboBoxControl
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
 			this.ProductCodecomboBoxControl.ControlValue = "";
 			this.ProductCodecomboBoxControl.DisplayOnly = false;
 			this.ProductCodecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.ProductCodecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+			this.ProductCodecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.ProductCodecomboBoxControl.ErroCode = 0;
 			this.ProductCodecomboBoxControl.IsChanged = false;
 			this.ProductCodecomboBoxControl.LanguageColumn = "VConfigItemValue";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SalPlan
 			this.ProductCodecomboBoxControl.TabIndex = 5;
 			this.ProductCodecomboBoxControl.TipID = 0;
 			this.ProductCodecomboBoxControl.ToolTip = "";
-			this.ProductCodecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.ProductCodecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// FillMonthtextBoxControl
 			// 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SalPlan
 			this.FillMonthtextBoxControl.cuteTransparent1 = 64;
 			this.FillMonthtextBoxControl.cuteTransparent2 = 64;
 			this.FillMonthtextBoxControl.DisplayOnly = false;
-			this.FillMonthtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+			this.FillMonthtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.FillMonthtextBoxControl.ErroCode = 0;
 			this.FillMonthtextBoxControl.IsChanged = false;
 			this.FillMonthtextBoxControl.LanguageColumn = "NFillMonthQty";
@@ -215,7 +215,7 @@ namespace QUADEDOR.SalPlan
 			this.FillMonthtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			this.FillMonthtextBoxControl.TipID = 0;
 			this.FillMonthtextBoxControl.ToolTip = "";
-			this.FillMonthtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.FillMonthtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// FillTimestextBoxControl
 			// 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
 			this.FillTimestextBoxControl.cuteTransparent1 = 64;
 			this.FillTimestextBoxControl.cuteTransparent2 = 64;
 			this.FillTimestextBoxControl.DisplayOnly = false;
-			this.FillTimestextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+			this.FillTimestextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.FillTimestextBoxControl.ErroCode = 0;
 			this.FillTimestextBoxControl.IsChanged = false;
 			this.FillTimestextBoxControl.LanguageColumn = "NFillTimes";
@@ -243,7 +243,7 @@ namespace QUADEDOR.SalPlan
 			this.FillTimestextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			this.FillTimestextBoxControl.TipID = 0;
 			this.FillTimestextBoxControl.ToolTip = "";
-			this.FillTimestextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.FillTimestextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// UI_SAL__PLAN_0061
 			// 

@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
             this.BusiInstquickSelect.DisplayName = "";
             this.BusiInstquickSelect.DisplayOnly = false;
             this.BusiInstquickSelect.DtSrouce = null;
-            this.BusiInstquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.BusiInstquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.BusiInstquickSelect.ErroCode = 0;
             this.BusiInstquickSelect.IsChanged = false;
             this.BusiInstquickSelect.LanguageColumn = "VBusinessInstitutionID";
@@ -95,7 +95,7 @@ namespace QUADEDOR.SalPlan
             this.BusiInstquickSelect.SubordinateLength = 163;
             this.BusiInstquickSelect.TabIndex = 9;
             this.BusiInstquickSelect.ToolTip = "";
-            this.BusiInstquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.BusiInstquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // DealerquickSelect
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.DealerquickSelect.DisplayName = "";
             this.DealerquickSelect.DisplayOnly = false;
             this.DealerquickSelect.DtSrouce = null;
-            this.DealerquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.DealerquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.DealerquickSelect.ErroCode = 0;
             this.DealerquickSelect.IsChanged = false;
             this.DealerquickSelect.LanguageColumn = "NDealerId";
@@ -122,7 +122,7 @@ namespace QUADEDOR.SalPlan
             this.DealerquickSelect.SubordinateLength = 163;
             this.DealerquickSelect.TabIndex = 8;
             this.DealerquickSelect.ToolTip = "";
-            this.DealerquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.DealerquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // FillTimestextBoxControl
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
             this.FillTimestextBoxControl.cuteTransparent1 = 64;
             this.FillTimestextBoxControl.cuteTransparent2 = 64;
             this.FillTimestextBoxControl.DisplayOnly = false;
-            this.FillTimestextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.FillTimestextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.FillTimestextBoxControl.ErroCode = 0;
             this.FillTimestextBoxControl.IsChanged = false;
             this.FillTimestextBoxControl.LanguageColumn = "NFillTimes";
@@ -150,7 +150,7 @@ namespace QUADEDOR.SalPlan
             this.FillTimestextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.FillTimestextBoxControl.TipID = 0;
             this.FillTimestextBoxControl.ToolTip = "";
-            this.FillTimestextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.FillTimestextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ProductCodecomboBoxControl
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.ProductCodecomboBoxControl.ControlValue = "";
             this.ProductCodecomboBoxControl.DisplayOnly = false;
             this.ProductCodecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ProductCodecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.ProductCodecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ProductCodecomboBoxControl.ErroCode = 0;
             this.ProductCodecomboBoxControl.IsChanged = false;
             this.ProductCodecomboBoxControl.LanguageColumn = "VConfigItemValue";
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.ProductCodecomboBoxControl.TabIndex = 11;
             this.ProductCodecomboBoxControl.TipID = 0;
             this.ProductCodecomboBoxControl.ToolTip = "";
-            this.ProductCodecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.ProductCodecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ConfigItemquickSelect
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SalPlan
             this.ConfigItemquickSelect.DisplayName = "";
             this.ConfigItemquickSelect.DisplayOnly = false;
             this.ConfigItemquickSelect.DtSrouce = null;
-            this.ConfigItemquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.ConfigItemquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ConfigItemquickSelect.ErroCode = 0;
             this.ConfigItemquickSelect.IsChanged = false;
             this.ConfigItemquickSelect.LanguageColumn = "NConfigItemValueId";
@@ -201,7 +201,7 @@ namespace QUADEDOR.SalPlan
             this.ConfigItemquickSelect.SubordinateLength = 163;
             this.ConfigItemquickSelect.TabIndex = 10;
             this.ConfigItemquickSelect.ToolTip = "";
-            this.ConfigItemquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.ConfigItemquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.ConfigItemquickSelect.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.ConfigItemquickSelect_UserAfterDoubleClick);
             // 
             // FillMonthtextBoxControl
@@ -215,7 +215,7 @@ namespace QUADEDOR.SalPlan
             this.FillMonthtextBoxControl.cuteTransparent1 = 64;
             this.FillMonthtextBoxControl.cuteTransparent2 = 64;
             this.FillMonthtextBoxControl.DisplayOnly = false;
-            this.FillMonthtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.FillMonthtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.FillMonthtextBoxControl.ErroCode = 0;
             this.FillMonthtextBoxControl.IsChanged = false;
             this.FillMonthtextBoxControl.LanguageColumn = "NFillMonthQty";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SalPlan
             this.FillMonthtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.FillMonthtextBoxControl.TipID = 0;
             this.FillMonthtextBoxControl.ToolTip = "";
-            this.FillMonthtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.FillMonthtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // EndQTYtextBoxControl
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SalPlan
             this.EndQTYtextBoxControl.cuteTransparent1 = 64;
             this.EndQTYtextBoxControl.cuteTransparent2 = 64;
             this.EndQTYtextBoxControl.DisplayOnly = false;
-            this.EndQTYtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.EndQTYtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.EndQTYtextBoxControl.ErroCode = 0;
             this.EndQTYtextBoxControl.IsChanged = false;
             this.EndQTYtextBoxControl.LanguageColumn = "NEndQty";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan
             this.EndQTYtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.EndQTYtextBoxControl.TipID = 0;
             this.EndQTYtextBoxControl.ToolTip = "";
-            this.EndQTYtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.EndQTYtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // BeginQTYtextBoxControl
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SalPlan
             this.BeginQTYtextBoxControl.cuteTransparent1 = 64;
             this.BeginQTYtextBoxControl.cuteTransparent2 = 64;
             this.BeginQTYtextBoxControl.DisplayOnly = false;
-            this.BeginQTYtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.BeginQTYtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.BeginQTYtextBoxControl.ErroCode = 0;
             this.BeginQTYtextBoxControl.IsChanged = false;
             this.BeginQTYtextBoxControl.LanguageColumn = "NBeginQty";
@@ -286,7 +286,7 @@ namespace QUADEDOR.SalPlan
             this.BeginQTYtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.BeginQTYtextBoxControl.TipID = 0;
             this.BeginQTYtextBoxControl.ToolTip = "";
-            this.BeginQTYtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.BeginQTYtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // NMaxtextBoxControl
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SalPlan
             this.NMaxtextBoxControl.cuteTransparent1 = 64;
             this.NMaxtextBoxControl.cuteTransparent2 = 64;
             this.NMaxtextBoxControl.DisplayOnly = false;
-            this.NMaxtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.NMaxtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.NMaxtextBoxControl.ErroCode = 0;
             this.NMaxtextBoxControl.IsChanged = false;
             this.NMaxtextBoxControl.LanguageColumn = "NMax";
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
             this.NMaxtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.NMaxtextBoxControl.TipID = 0;
             this.NMaxtextBoxControl.ToolTip = "";
-            this.NMaxtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.NMaxtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // NMintextBoxControl
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.SalPlan
             this.NMintextBoxControl.cuteTransparent1 = 64;
             this.NMintextBoxControl.cuteTransparent2 = 64;
             this.NMintextBoxControl.DisplayOnly = false;
-            this.NMintextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.NMintextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.NMintextBoxControl.ErroCode = 0;
             this.NMintextBoxControl.IsChanged = false;
             this.NMintextBoxControl.LanguageColumn = "NMin";
@@ -342,7 +342,7 @@ namespace QUADEDOR.SalPlan
             this.NMintextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.NMintextBoxControl.TipID = 0;
             this.NMintextBoxControl.ToolTip = "";
-            this.NMintextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.NMintextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // NSuggestQTYtextBoxControl
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.SalPlan
             this.NSuggestQTYtextBoxControl.cuteTransparent1 = 64;
             this.NSuggestQTYtextBoxControl.cuteTransparent2 = 64;
             this.NSuggestQTYtextBoxControl.DisplayOnly = false;
-            this.NSuggestQTYtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.NSuggestQTYtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.NSuggestQTYtextBoxControl.ErroCode = 0;
             this.NSuggestQTYtextBoxControl.IsChanged = false;
             this.NSuggestQTYtextBoxControl.LanguageColumn = "NSuggestQty";
@@ -370,7 +370,7 @@ namespace QUADEDOR.SalPlan
             this.NSuggestQTYtextBoxControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.NSuggestQTYtextBoxControl.TipID = 0;
             this.NSuggestQTYtextBoxControl.ToolTip = "";
-            this.NSuggestQTYtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Static;
+            this.NSuggestQTYtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // label1
             // 

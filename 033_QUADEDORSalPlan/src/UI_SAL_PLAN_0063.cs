@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CooperateFlatSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -35,10 +36,10 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Add, 
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Export,
-                SOLRIFEN.UI.Common.ToolButton.Quit
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 
@@ -57,7 +58,7 @@ namespace QUADEDOR.SalPlan
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     actionResult = DoSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoRetrieve();
                     break;
 

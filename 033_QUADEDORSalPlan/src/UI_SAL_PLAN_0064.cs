@@ -63,7 +63,7 @@ namespace QUADEDOR.SalPlan
             this.dtReDate.ControlLabel = "年月";
             this.dtReDate.CustomFormat = "yyyy年MM月";
             this.dtReDate.DisplayOnly = false;
-            this.dtReDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReDate.ErroCode = 0;
             this.dtReDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtReDate.LabelWidth = 100;
@@ -76,7 +76,7 @@ namespace QUADEDOR.SalPlan
             this.dtReDate.ShowUpDown = false;
             this.dtReDate.Size = new System.Drawing.Size(190, 27);
             this.dtReDate.TabIndex = 0;
-            this.dtReDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0064
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.List, ToolButton.New, ToolButton.Retrieve, ToolButton.Save, ToolButton.Delete };
+            CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.List, ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Save:

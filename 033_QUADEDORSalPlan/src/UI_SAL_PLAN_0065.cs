@@ -56,7 +56,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.List, ToolButton.Retrieve, ToolButton.Save, ToolButton.Cancel };
+            CommonButtons = new ToolButton[] { ToolButton.List, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel };
             SelfDefineButtons = new string[][] { new string[] { "ActivityRange" } };
         }
 
@@ -270,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_start.ControlLabel = "起始日期";
             this.dtc_start.CustomFormat = "";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(232, 27);
             this.dtc_start.TabIndex = 1;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_end.ControlLabel = "截止日期";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 100;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(232, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_shzt
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_shzt.ControlLabel = "审核状态";
             this.cbc_shzt.DisplayOnly = false;
             this.cbc_shzt.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_shzt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_shzt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_shzt.ErroCode = 0;
             this.cbc_shzt.LabelWidth = 100;
             this.cbc_shzt.LanguageColumn = "";

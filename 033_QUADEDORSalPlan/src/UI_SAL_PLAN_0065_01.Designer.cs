@@ -83,7 +83,7 @@ namespace QUADEDOR.SalPlan
 			this.dgg_product.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgg_product.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgg_product.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgg_product.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Auto;
+			this.dgg_product.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgg_product.HideColumnsUndefinedInDataObject = true;
 			this.dgg_product.IfHideZero = false;
 			this.dgg_product.IsShowRowNumber = true;
@@ -99,7 +99,7 @@ namespace QUADEDOR.SalPlan
 			this.dgg_product.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dgg_product.ShieldValueChange = false;
 			this.dgg_product.Size = new System.Drawing.Size(450, 548);
-			this.dgg_product.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Hide;
+			this.dgg_product.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
 			this.dgg_product.TabIndex = 0;
 			// 
 			// tvc_dealer

@@ -8,7 +8,6 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Events;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 

@@ -3,31 +3,17 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DMS.ModelDataOperation;
-using DMS.ModelDataOperation.DAO;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DMS_W105;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.ModelDataOperation.DAO;
-using SOLRIFEN.UI.Controls.Organization.BP0296V;
-using SOLRIFEN.UI.Controls.Organization.BP0297V;
-using SOLRIFEN.UI.Controls.Organization.BP0298V;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.MST00;
-using SOLRIFEN.UI.Global.WPMService;
-using SOLRIFEN.UI.Pages;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridViewControl;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.Tree;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CooperateFlatSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SalPlanService;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.ExtendedProperty;
 
 
 namespace QUADEDOR.SalPlan
@@ -98,7 +84,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_end.ControlLabel = "截止日期";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 100;
@@ -111,7 +97,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(232, 27);
             this.dtc_end.TabIndex = 4;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_start
             // 
@@ -120,7 +106,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_start.ControlLabel = "起始日期";
             this.dtc_start.CustomFormat = "";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelWidth = 100;
@@ -133,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(232, 27);
             this.dtc_start.TabIndex = 3;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0066
             // 
@@ -271,7 +257,7 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons = new ToolButton[]{
                     ToolButton.Save,//T9G  S8
-                    ToolButton.Exit//T12G  S15
+                    ToolButton.Close//T12G  S15
                 };
         }
 

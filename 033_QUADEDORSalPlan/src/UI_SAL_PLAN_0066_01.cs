@@ -6,7 +6,6 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Events;
 using QUADEDOR.Proxy.QueryTemplate;
 
 

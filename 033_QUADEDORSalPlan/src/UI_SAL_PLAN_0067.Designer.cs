@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
             this.dt_BeginDate.ControlLabel = "起始日期";
             this.dt_BeginDate.CustomFormat = "";
             this.dt_BeginDate.DisplayOnly = false;
-            this.dt_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_BeginDate.ErroCode = 0;
             this.dt_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_BeginDate.LabelWidth = 100;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SalPlan
             this.dt_BeginDate.ShowUpDown = false;
             this.dt_BeginDate.Size = new System.Drawing.Size(232, 27);
             this.dt_BeginDate.TabIndex = 4;
-            this.dt_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_EndDate
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.SalPlan
             this.dt_EndDate.ControlLabel = "截止日期";
             this.dt_EndDate.CustomFormat = "";
             this.dt_EndDate.DisplayOnly = false;
-            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_EndDate.ErroCode = 0;
             this.dt_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_EndDate.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SalPlan
             this.dt_EndDate.ShowUpDown = false;
             this.dt_EndDate.Size = new System.Drawing.Size(232, 27);
             this.dt_EndDate.TabIndex = 5;
-            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txb_MarketBill
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SalPlan
             this.txb_MarketBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_MarketBill.ControlLabel = "市场活动申请单";
             this.txb_MarketBill.DisplayOnly = false;
-            this.txb_MarketBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txb_MarketBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_MarketBill.ErroCode = 0;
             this.txb_MarketBill.ForceLengthLimit = false;
             this.txb_MarketBill.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -13,11 +13,11 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.CommonSVCProxy;
-using QUADEDOR.Proxy.MDASVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CooperateFlatSVCProxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0067 : STMM
@@ -39,7 +39,7 @@ namespace QUADEDOR.SalPlan
 
         private void Init()
         {
-            SelectedStyle = STStyle.OneMaster;
+            SelectedStyle = STStyle.STSP;
             loginkey = GetLoginKey<QUADEDOR.Proxy.CooperateFlatSVCProxy.LoginKey>();
             loginKey1 = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
             loginKey2 = GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();

@@ -12,6 +12,9 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Sal;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -179,7 +182,7 @@ namespace QUADEDOR.SalPlan
             this.dtbegin.ControlLabel = "userLabel1";
             this.dtbegin.CustomFormat = "";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtbegin.LabelWidth = 100;
@@ -192,7 +195,7 @@ namespace QUADEDOR.SalPlan
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(232, 27);
             this.dtbegin.TabIndex = 51;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsCustomer
             // 
@@ -201,7 +204,7 @@ namespace QUADEDOR.SalPlan
             this.qsCustomer.ControlDataCol = "|";
             this.qsCustomer.ControlLabel = "userLabel1";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -216,7 +219,7 @@ namespace QUADEDOR.SalPlan
             this.qsCustomer.Size = new System.Drawing.Size(456, 27);
             this.qsCustomer.SubordinateLength = 210;
             this.qsCustomer.TabIndex = 53;
-            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.ALL;
+            this.qsCustomer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtend
             // 
@@ -225,7 +228,7 @@ namespace QUADEDOR.SalPlan
             this.dtend.ControlLabel = "userLabel1";
             this.dtend.CustomFormat = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtend.LabelWidth = 100;
@@ -238,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(213, 27);
             this.dtend.TabIndex = 52;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // VNOTE
             // 
@@ -247,7 +250,7 @@ namespace QUADEDOR.SalPlan
             this.VNOTE.ControlDataCol = "";
             this.VNOTE.ControlLabel = "label1";
             this.VNOTE.DisplayOnly = false;
-            this.VNOTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.VNOTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VNOTE.ErroCode = 0;
             this.VNOTE.ForceLengthLimit = false;
             this.VNOTE.LabelWidth = 100;
@@ -259,7 +262,7 @@ namespace QUADEDOR.SalPlan
             this.VNOTE.Name = "VNOTE";
             this.VNOTE.Size = new System.Drawing.Size(583, 43);
             this.VNOTE.TabIndex = 0;
-            this.VNOTE.validType = SOLRIFEN.UI.UserControls.ValidType.ALL;
+            this.VNOTE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // panel1
             // 
@@ -490,9 +493,9 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.eExportToExecl,
-                ToolButton.eSelectAll,
+                ToolButton.CheckAll,
                 ToolButton.eCancelAll,
-                ToolButton.eSearch,
+                ToolButton.Refresh,
                 ToolButton.eWord,
                 ToolButton.eExcel,
                 ToolButton.ePageDesign,
@@ -511,10 +514,10 @@ namespace QUADEDOR.SalPlan
             {
                 switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
                 {
-                    case ToolButton.eSearch:
+                    case ToolButton.Refresh:
                         RetrieveProductList(true);
                         break;
-                    case ToolButton.eSelectAll:
+                    case ToolButton.CheckAll:
                         this.dgvSTSPBrowse.SelectAllRow(true);
                         break;
                     case ToolButton.eCancelAll:

@@ -1,6 +1,5 @@
 namespace QUADEDOR.SalPlan
 {
-    using DMS.CommonV2;
     using System.Windows.Forms;
     using QUADEDOR.Mda;
 

@@ -5,20 +5,16 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Customization;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Global;
-using QUADEDOR.Utility;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 
-using DMS.FrameWork;
-using SOLRIFEN.UI.ViewControls;
-using SOLRIFEN.UI.CommonFuncions.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -207,7 +203,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleoffice.ControlDataCol = "NSalOfficeId|VSalOfficeDesc|VinstCode";
             this.qs_saleoffice.ControlLabel = "销售总部";
             this.qs_saleoffice.DisplayOnly = true;
-            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_saleoffice.ErroCode = 0;
             this.qs_saleoffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_saleoffice.IsShowError = true;
@@ -224,7 +220,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleoffice.SubordinateLength = 163;
             this.qs_saleoffice.TabIndex = 0;
             this.qs_saleoffice.TabStop = false;
-            this.qs_saleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_saleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_VSaleArea
             // 
@@ -236,7 +232,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.ControlLabel = "销售域";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 100;
             this.cob_VSaleArea.LanguageColumn = "VSaleArea";
@@ -249,7 +245,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.Size = new System.Drawing.Size(260, 27);
             this.cob_VSaleArea.TabIndex = 1;
             this.cob_VSaleArea.TabStop = false;
-            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_VPlanType
             // 
@@ -261,7 +257,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPlanType.ControlLabel = "计划类型";
             this.cob_VPlanType.DisplayOnly = false;
             this.cob_VPlanType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.cob_VPlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VPlanType.ErroCode = 0;
             this.cob_VPlanType.LabelWidth = 100;
             this.cob_VPlanType.LanguageColumn = "VPlanTypeText";
@@ -274,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPlanType.Size = new System.Drawing.Size(252, 27);
             this.cob_VPlanType.TabIndex = 2;
             this.cob_VPlanType.TabStop = false;
-            this.cob_VPlanType.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_VPlanType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_VPLANMODECODE
             // 
@@ -286,7 +282,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPLANMODECODE.ControlLabel = "计划日历模式";
             this.cob_VPLANMODECODE.DisplayOnly = false;
             this.cob_VPLANMODECODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPLANMODECODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_VPLANMODECODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_VPLANMODECODE.ErroCode = 0;
             this.cob_VPLANMODECODE.LabelWidth = 100;
             this.cob_VPLANMODECODE.LanguageColumn = "VPlanCalender";
@@ -298,7 +294,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPLANMODECODE.SelectedIndex = -1;
             this.cob_VPLANMODECODE.Size = new System.Drawing.Size(230, 27);
             this.cob_VPLANMODECODE.TabIndex = 3;
-            this.cob_VPLANMODECODE.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_VPLANMODECODE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nm_nBeginMonth
             // 
@@ -307,7 +303,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nBeginMonth.ControlLabel = "填报起始月";
             this.nm_nBeginMonth.DecimalPlaces = 0;
             this.nm_nBeginMonth.DisplayOnly = false;
-            this.nm_nBeginMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nm_nBeginMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nm_nBeginMonth.ErroCode = 0;
             this.nm_nBeginMonth.LabelWidth = 100;
             this.nm_nBeginMonth.LanguageColumn = "NBeginMonth";
@@ -329,7 +325,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nBeginMonth.TabIndex = 10;
             this.nm_nBeginMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_nBeginMonth.ThousandSeparator = false;
-            this.nm_nBeginMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nm_nBeginMonth.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_NFillMonthQty
             // 
@@ -338,7 +334,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NFillMonthQty.ControlLabel = "填报月数";
             this.nm_NFillMonthQty.DecimalPlaces = 0;
             this.nm_NFillMonthQty.DisplayOnly = false;
-            this.nm_NFillMonthQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nm_NFillMonthQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nm_NFillMonthQty.ErroCode = 0;
             this.nm_NFillMonthQty.LabelWidth = 100;
             this.nm_NFillMonthQty.LanguageColumn = "NFillMonthQty";
@@ -360,7 +356,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NFillMonthQty.TabIndex = 11;
             this.nm_NFillMonthQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NFillMonthQty.ThousandSeparator = false;
-            this.nm_NFillMonthQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nm_NFillMonthQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_NFillTimes
             // 
@@ -369,7 +365,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NFillTimes.ControlLabel = "填报次数";
             this.nm_NFillTimes.DecimalPlaces = 0;
             this.nm_NFillTimes.DisplayOnly = false;
-            this.nm_NFillTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nm_NFillTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nm_NFillTimes.ErroCode = 0;
             this.nm_NFillTimes.LabelWidth = 100;
             this.nm_NFillTimes.LanguageColumn = "NFillTimes";
@@ -391,7 +387,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NFillTimes.TabIndex = 12;
             this.nm_NFillTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NFillTimes.ThousandSeparator = false;
-            this.nm_NFillTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nm_NFillTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cob_PlanDepositFlag
             // 
@@ -403,7 +399,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanDepositFlag.ControlLabel = "定金使用标识";
             this.cob_PlanDepositFlag.DisplayOnly = false;
             this.cob_PlanDepositFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_PlanDepositFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_PlanDepositFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_PlanDepositFlag.ErroCode = 0;
             this.cob_PlanDepositFlag.LabelWidth = 100;
             this.cob_PlanDepositFlag.LanguageColumn = "VPlanDepositFlag";
@@ -415,7 +411,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanDepositFlag.SelectedIndex = -1;
             this.cob_PlanDepositFlag.Size = new System.Drawing.Size(232, 27);
             this.cob_PlanDepositFlag.TabIndex = 13;
-            this.cob_PlanDepositFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_PlanDepositFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_PlanResassignResult
             // 
@@ -427,7 +423,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanResassignResult.ControlLabel = "计划资源分配结果分类";
             this.cob_PlanResassignResult.DisplayOnly = false;
             this.cob_PlanResassignResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_PlanResassignResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_PlanResassignResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_PlanResassignResult.ErroCode = 0;
             this.cob_PlanResassignResult.LabelWidth = 150;
             this.cob_PlanResassignResult.LanguageColumn = "VPlanResassignResult";
@@ -439,7 +435,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanResassignResult.SelectedIndex = -1;
             this.cob_PlanResassignResult.Size = new System.Drawing.Size(282, 27);
             this.cob_PlanResassignResult.TabIndex = 15;
-            this.cob_PlanResassignResult.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_PlanResassignResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_PlanAuditType
             // 
@@ -451,7 +447,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanAuditType.ControlLabel = "计划审核模式分类";
             this.cob_PlanAuditType.DisplayOnly = false;
             this.cob_PlanAuditType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_PlanAuditType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_PlanAuditType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_PlanAuditType.ErroCode = 0;
             this.cob_PlanAuditType.LabelWidth = 150;
             this.cob_PlanAuditType.LanguageColumn = "VPlanAuditType";
@@ -463,7 +459,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanAuditType.SelectedIndex = -1;
             this.cob_PlanAuditType.Size = new System.Drawing.Size(302, 27);
             this.cob_PlanAuditType.TabIndex = 14;
-            this.cob_PlanAuditType.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.cob_PlanAuditType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtpBeginTime
             // 
@@ -472,7 +468,7 @@ namespace QUADEDOR.SalPlan
             this.dtpBeginTime.ControlLabel = "填报起始时间@";
             this.dtpBeginTime.CustomFormat = "dd HH:mm:ss";
             this.dtpBeginTime.DisplayOnly = false;
-            this.dtpBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtpBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpBeginTime.Enabled = false;
             this.dtpBeginTime.ErroCode = 0;
             this.dtpBeginTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -486,7 +482,7 @@ namespace QUADEDOR.SalPlan
             this.dtpBeginTime.ShowUpDown = true;
             this.dtpBeginTime.Size = new System.Drawing.Size(232, 27);
             this.dtpBeginTime.TabIndex = 16;
-            this.dtpBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtpBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkLimit
             // 
@@ -494,7 +490,7 @@ namespace QUADEDOR.SalPlan
             this.chkLimit.ControlDataCol = "VLIMIT1";
             this.chkLimit.ControlLabel = "计划填报时间限制@";
             this.chkLimit.DisplayOnly = false;
-            this.chkLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkLimit.ErroCode = 0;
             this.chkLimit.LabelLeft = true;
             this.chkLimit.LabelWidth = 150;
@@ -505,7 +501,7 @@ namespace QUADEDOR.SalPlan
             this.chkLimit.Name = "chkLimit";
             this.chkLimit.Size = new System.Drawing.Size(170, 27);
             this.chkLimit.TabIndex = 17;
-            this.chkLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.chkLimit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtpEndTime
             // 
@@ -514,7 +510,7 @@ namespace QUADEDOR.SalPlan
             this.dtpEndTime.ControlLabel = "填报截止时间@";
             this.dtpEndTime.CustomFormat = "dd HH:mm:ss";
             this.dtpEndTime.DisplayOnly = false;
-            this.dtpEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtpEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpEndTime.Enabled = false;
             this.dtpEndTime.ErroCode = 0;
             this.dtpEndTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -528,7 +524,7 @@ namespace QUADEDOR.SalPlan
             this.dtpEndTime.ShowUpDown = true;
             this.dtpEndTime.Size = new System.Drawing.Size(232, 27);
             this.dtpEndTime.TabIndex = 18;
-            this.dtpEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtpEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0070
             // 
@@ -630,9 +626,9 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-				ToolButton.Save, ToolButton.Copy, ToolButton.Delete, 
-				ToolButton.Cancel, ToolButton.History, ToolButton.Find, 
-				ToolButton.First, ToolButton.Last, ToolButton.Exit
+				ToolButton.Save, ToolButton.CopyRecord, ToolButton.Delete, 
+				ToolButton.Cancel, ToolButton.History, ToolButton.Refresh, 
+				ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.Close
 			};
             base.GetButtons();
         }
@@ -652,7 +648,7 @@ namespace QUADEDOR.SalPlan
                     blnReturn = DataDelete();
                     break;
 
-                case ToolButton.Find:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.History:
@@ -747,7 +743,7 @@ namespace QUADEDOR.SalPlan
 
                     switch (CurrentRowState)
                     {
-                        case ContainerState.NEW:
+                        case ContainerState.Add:
                             {
                                 // A new record always starts with its current fill count at 1.
                                 // Updates leave the count as it is.
@@ -756,7 +752,7 @@ namespace QUADEDOR.SalPlan
                             }
                             break;
 
-                        case ContainerState.EDIT:
+                        case ContainerState.Modify:
                             {
                                 dcReturn = client.SavAssignPlanType((int)ActionType.UPDATE, dcInput, loginkey);
                             }

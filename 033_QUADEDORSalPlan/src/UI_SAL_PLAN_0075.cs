@@ -8,6 +8,8 @@ using QUADEDOR.Proxy.CooperateFlatSVCProxy;
 using QUADEDOR.Proxy.CommonServiceAppendSVC;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.CooperateFlatSVCProxy.LoginKey;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SalPlan {
     /// <summary>
@@ -146,10 +148,10 @@ namespace QUADEDOR.SalPlan {
         /// </summary>
         protected override void GetButtons() {
             this.CommonButtons = new ToolButton[] { ToolButton.Save,
-                                                     ToolButton.Refresh, ToolButton.SelectAll,
-                                                     ToolButton.UnSelectAll, ToolButton.Top,
+                                                     ToolButton.Refresh, ToolButton.CheckAll,
+                                                     ToolButton.UncheckAll, ToolButton.Top,
                                                      ToolButton.Bottom, ToolButton.Import,
-                                                     ToolButton.Export };
+                                                     ToolButton.ExportToExcel };
         }
         /// <summary>
         /// 处理工具栏事件
@@ -168,11 +170,11 @@ namespace QUADEDOR.SalPlan {
                 case ToolButton.Save:
                     bReturn = Save_Click();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvRight.SelectAllRow(true);
                     bReturn = true;
                     break;
-                case ToolButton.UnSelectAll:
+                case ToolButton.UncheckAll:
                     dgvRight.SelectAllRow(false);
                     bReturn = true;
                     break;

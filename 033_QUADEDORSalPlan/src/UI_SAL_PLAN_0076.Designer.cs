@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
             this.cobFinishStateR.ControlLabel = "[状态]";
             this.cobFinishStateR.DisplayOnly = false;
             this.cobFinishStateR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishStateR.ErroCode = 0;
             this.cobFinishStateR.LabelWidth = 60;
             this.cobFinishStateR.LanguageColumn = "VFinishState";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealerQ.ControlDataCol = "|";
             this.qsDealerQ.ControlLabel = "[经销商]";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.dtBeginDate.ControlLabel = "[日期范围]";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 80;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SalPlan
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(195, 27);
             this.dtBeginDate.TabIndex = 3;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtEndDate
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SalPlan
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 0;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SalPlan
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(114, 27);
             this.dtEndDate.TabIndex = 4;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNO
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SalPlan
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "[单据编号]";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.ForceLengthLimit = false;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SalPlan
             this.richTextBoxControl1.ControlDataCol = "VAdvice";
             this.richTextBoxControl1.ControlLabel = "[合理化建议]";
             this.richTextBoxControl1.DisplayOnly = false;
-            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.richTextBoxControl1.ErroCode = 0;
             this.richTextBoxControl1.ForceLengthLimit = false;
             this.richTextBoxControl1.LabelWidth = 80;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SalPlan
             this.cobFinishStateM.ControlLabel = "[状态]";
             this.cobFinishStateM.DisplayOnly = false;
             this.cobFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.cobFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateM.ErroCode = 0;
             this.cobFinishStateM.LabelWidth = 80;
             this.cobFinishStateM.LanguageColumn = "VFinishState";
@@ -302,7 +302,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealerM.ControlDataCol = "NDealer|VDealerText|VDealer";
             this.qsDealerM.ControlLabel = "[*经销商]";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerM.IsShowError = true;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SalPlan
             this.qsOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsOperator.ControlLabel = "[录入人员]";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -351,7 +351,7 @@ namespace QUADEDOR.SalPlan
             this.dtOperate.ControlLabel = "[录入日期]";
             this.dtOperate.CustomFormat = "";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperate.LabelWidth = 80;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SalPlan
             this.dtOperate.Size = new System.Drawing.Size(212, 27);
             this.dtOperate.TabIndex = 5;
             this.dtOperate.TabStop = false;
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0076
             // 

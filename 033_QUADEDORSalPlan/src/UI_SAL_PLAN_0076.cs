@@ -11,12 +11,12 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CooperateFlatSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.Global.EnumData;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.Misc;
+using LoginKey = QUADEDOR.Proxy.CooperateFlatSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -103,7 +103,7 @@ namespace QUADEDOR.SalPlan
                 qsDealerM.ControlValue = new String[] { personsRelatingOrganizationDC.NOrgID.ToString(), personsRelatingOrganizationDC.VOrgName, personsRelatingOrganizationDC.VOrgCode };
                 qsDealerQ.ControlValue = new String[] { personsRelatingOrganizationDC.NOrgID.ToString(), personsRelatingOrganizationDC.VOrgName, personsRelatingOrganizationDC.VOrgCode };
             }
-            else if (!GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nOrgID))
+            else if (!GlobalClassTDS.IsOperatorRelatingSaleOffice(out nOrgID))
             {
                 PersonsRelatingOrganizationDC sltOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 if (sltOrgDC.VChoiceFlag)
@@ -153,7 +153,7 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] { 
                 ToolButton.eRetrieve,
                 ToolButton.eAdd,
-                ToolButton.eSave,
+                ToolButton.Save,
                 ToolButton.eExit,
                 ToolButton.eDelete,
                 ToolButton.ePrint,
@@ -175,18 +175,18 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.eRetrieve:
                     result = Refresh_Click();
                     break;
-                case ToolButton.eSave:
+                case ToolButton.Save:
 
                     // Master and detail saves are checked separately, so one click can save both.
                     // When both run, the value returned is the detail save's result.
-                    if (CurrentRowState == ContainerState.EDIT || CurrentRowState == ContainerState.NEW)
+                    if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
                     {
                         result = SaveMaster();
                     }
 
                     // This runs after the master save, so a newly saved master already has its ID
                     // when the detail rows are written.
-                    if (SlaveryRowState == ContainerState.EDIT || SlaveryRowState == ContainerState.NEW)
+                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         result = SaveDetailList();
                     }
@@ -491,7 +491,7 @@ namespace QUADEDOR.SalPlan
         {
             // The workflow may only act on a sheet with no unsaved master or detail edits.
             // NeedContinue = false stops the workflow bar from sending the action.
-            if (CurrentRowState != ContainerState.DEFAULT || dgvChildMaintain.GetModifiedRows2<FDCommunicateD>().Count > 0)
+            if (CurrentRowState != ContainerState.NotModify || dgvChildMaintain.GetModifiedRows2<FDCommunicateD>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;

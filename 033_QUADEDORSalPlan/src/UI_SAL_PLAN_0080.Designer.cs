@@ -141,7 +141,7 @@ namespace QUADEDOR.SalPlan
 			this.txtDealer.cuteTransparent2 = 64;
 			this.txtDealer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.txtDealer.DisplayOnly = false;
-			this.txtDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.txtDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtDealer.ErroCode = 0;
 			this.txtDealer.IsChanged = false;
 			this.txtDealer.LanguageColumn = "VDEALER";
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
 			this.txtDealerSName.cuteTransparent2 = 64;
 			this.txtDealerSName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.txtDealerSName.DisplayOnly = false;
-			this.txtDealerSName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.txtDealerSName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtDealerSName.ErroCode = 0;
 			this.txtDealerSName.IsChanged = false;
 			this.txtDealerSName.LanguageColumn = "VDEALERSHORTNAME";
@@ -207,7 +207,7 @@ namespace QUADEDOR.SalPlan
 			this.txtDealerLName.cuteTransparent2 = 64;
 			this.txtDealerLName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.txtDealerLName.DisplayOnly = false;
-			this.txtDealerLName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.txtDealerLName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtDealerLName.ErroCode = 0;
 			this.txtDealerLName.IsChanged = false;
 			this.txtDealerLName.LanguageColumn = "VDEALERNAME";
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
 			this.qsOrganName.DisplayName = "";
 			this.qsOrganName.DisplayOnly = false;
 			this.qsOrganName.DtSrouce = null;
-			this.qsOrganName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.qsOrganName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsOrganName.ErroCode = 0;
 			this.qsOrganName.IsChanged = false;
 			this.qsOrganName.LanguageColumn = "NORGAN";
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
 			this.cbStop.ControlValue = "0";
 			this.cbStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.cbStop.DisplayOnly = false;
-			this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbStop.ErroCode = 0;
 			this.cbStop.IsChanged = false;
 			this.cbStop.LanguageColumn = "VSTOP";
@@ -300,7 +300,7 @@ namespace QUADEDOR.SalPlan
 			this.dtStop.CustomFormat = "";
 			this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtStop.DisplayOnly = false;
-			this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtStop.Enabled = false;
 			this.dtStop.ErroCode = 0;
 			this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SalPlan
 			this.dtStop.TableName = "";
 			this.dtStop.TipID = 0;
 			this.dtStop.ToolTip = "";
-			this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtCreate
 			// 
@@ -331,7 +331,7 @@ namespace QUADEDOR.SalPlan
 			this.dtCreate.CustomFormat = "";
 			this.dtCreate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtCreate.DisplayOnly = false;
-			this.dtCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+			this.dtCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtCreate.Enabled = false;
 			this.dtCreate.ErroCode = 0;
 			this.dtCreate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SalPlan
 			this.dtCreate.TableName = "";
 			this.dtCreate.TipID = 0;
 			this.dtCreate.ToolTip = "";
-			this.dtCreate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtCreate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// UI_SAL_PLAN_0080
 			// 

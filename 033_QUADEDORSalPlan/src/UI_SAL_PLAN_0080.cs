@@ -3,19 +3,20 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.ServiceModel;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.Business.I;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Sal;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
+using MultiLanguageTextForm = QUADEDOR.Common.MultiLanguageTextForm;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -100,7 +101,7 @@ namespace QUADEDOR.SalPlan
 						count = client.SaveDealerForRemain(dealerForRemain, "add", loginKey);
 					}
 
-					if (gpbSTDPMaintain.RecordState == ContainerState.Update)
+					if (gpbSTDPMaintain.RecordState == ContainerState.Modify)
 					{
 						count = client.SaveDealerForRemain(dealerForRemain, "upd", loginKey);
 					}
@@ -133,10 +134,10 @@ namespace QUADEDOR.SalPlan
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new ToolButton[] {
-                                                      ToolButton.New,ToolButton.Help,    //操作型
+                                                      ToolButton.Add,ToolButton.Help,    //操作型
                                                       ToolButton.Save,ToolButton.Refresh,
-                                                      ToolButton.LanguageSetting,                      //功能型
-                                                      ToolButton.Export, ToolButton.Close				   //加载型
+                                                      ToolButton.MultiLanguage,                      //功能型
+                                                      ToolButton.ExportToExcel, ToolButton.Close				   //加载型
 			};
 		}
 
@@ -145,7 +146,7 @@ namespace QUADEDOR.SalPlan
 			switch ((ToolButton)itemIndex)
 			{
 				#region new Action
-				case ToolButton.New:
+				case ToolButton.Add:
 					// A new record starts with 1900-01-01 as its stop date, the same value
 					// cbStop_CheckedChanged writes when unchecked, so an unstopped dealer always
 					// carries this value.
@@ -166,7 +167,7 @@ namespace QUADEDOR.SalPlan
 					this.RetrieveData();
 					break;
 
-				case ToolButton.LanguageSetting:
+				case ToolButton.MultiLanguage:
 					this.OpenMultiLanguageForm();
 					break;
 
@@ -196,7 +197,7 @@ namespace QUADEDOR.SalPlan
 			// state or a null Id opens nothing.
 			if (this.dgvSTDPBrowse.Rows.Count == 0) return;
 			if (this.dgvSTDPBrowse.CurrentRow == null) return;
-			if (this.CurrentRowState == ContainerState.Browse)
+			if (this.CurrentRowState == ContainerState.NotModify)
 			{
 				if (Convert.IsDBNull(this.dgvSTDPBrowse.CurrentRow.Cells["Id"].Value)) return;
 

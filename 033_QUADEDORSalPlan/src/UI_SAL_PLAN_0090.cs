@@ -8,16 +8,14 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using DMS.Common;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.PreAssignSVC;
-using QUADEDOR.Proxy.CommonSVC;
-using QUADEDOR.Proxy.CommonSVC.HistoryLogSV;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -149,8 +147,8 @@ namespace QUADEDOR.SalPlan
 
         protected override  void GetButtons()
         {//自定义按钮
-            base.CommonButtons = new ToolButton[] { ToolButton.SYS_Retrieve ,ToolButton.SYS_Save ,ToolButton.SYS_Edit, ToolButton.Help,
-                                                            ToolButton.SYS_Exit};
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh ,ToolButton.Save ,ToolButton.Modify, ToolButton.Help,
+                                                            ToolButton.Close};
             // These names must match the strings passed to ChangeToolStripButtonEnabled.
             base.SelfDefineButtons = new string[][] { new string[] { "Affirm" }, new string[] { "AffirmCancel" } };  //有业务需要自定义按钮
         }
@@ -162,7 +160,7 @@ namespace QUADEDOR.SalPlan
 
             switch (toolstripButton)
             {
-                case ToolButton.SYS_Save:
+                case ToolButton.Save:
                     // Moving focus off the grid commits a pending cell edit, so the value being
                     // typed is included in the save.
                     this.pnlLayout.Select();  //将属性编辑器中的值存储到Data中.
@@ -308,7 +306,7 @@ namespace QUADEDOR.SalPlan
                     // the screen keeps its previous state.
                     base.ChangeToolStripButtonEnabled("Affirm", false);
                     base.ChangeToolStripButtonEnabled("AffirmCancel", true);
-                    base.ChangeToolStripButtonEnabled(ToolButton.SYS_Save, false);
+                    base.ChangeToolStripButtonEnabled(ToolButton.Save, false);
 
                     this.dgvMaintain.ReadOnly = true;
                     this.btnCreate.Enabled = false;
@@ -338,7 +336,7 @@ namespace QUADEDOR.SalPlan
                     proxy.UpdSaleOfficeProduceAffirmFlag(GetYM(), SaleOfficeid, "0",loginkey);
                     base.ChangeToolStripButtonEnabled("Affirm", true);
                     base.ChangeToolStripButtonEnabled("AffirmCancel", false);
-                    base.ChangeToolStripButtonEnabled(ToolButton.SYS_Save, true);
+                    base.ChangeToolStripButtonEnabled(ToolButton.Save, true);
 
                     this.dgvMaintain.ReadOnly = false;
 
@@ -413,7 +411,7 @@ namespace QUADEDOR.SalPlan
             {
                 base.ChangeToolStripButtonEnabled("Affirm", false);
                 base.ChangeToolStripButtonEnabled("AffirmCancel", false);
-                base.ChangeToolStripButtonEnabled(ToolButton.SYS_Save, false);
+                base.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 this.btnCreate.Enabled = false;
                 dgvMaintain.ReadOnly = true;
             }
@@ -425,7 +423,7 @@ namespace QUADEDOR.SalPlan
                 {
                     base.ChangeToolStripButtonEnabled("Affirm", false);
                     base.ChangeToolStripButtonEnabled("AffirmCancel", true);
-                    base.ChangeToolStripButtonEnabled(ToolButton.SYS_Save, false);
+                    base.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                     this.btnCreate.Enabled = false;
                     this.dgvMaintain.ReadOnly = true;
                 }
@@ -433,7 +431,7 @@ namespace QUADEDOR.SalPlan
                 {
                     base.ChangeToolStripButtonEnabled("Affirm", true);
                     base.ChangeToolStripButtonEnabled("AffirmCancel", false);
-                    base.ChangeToolStripButtonEnabled(ToolButton.SYS_Save, true);
+                    base.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                     this.btnCreate.Enabled = true;
                     this.dgvMaintain.ReadOnly = false;
                 }
@@ -602,7 +600,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -627,7 +625,7 @@ namespace QUADEDOR.SalPlan
             this.quickSelect1.ControlDataCol = "";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -643,7 +641,7 @@ namespace QUADEDOR.SalPlan
             this.quickSelect1.Size = new System.Drawing.Size(369, 27);
             this.quickSelect1.SubordinateLength = 163;
             this.quickSelect1.TabIndex = 2;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // textBoxControl2
             // 
@@ -652,7 +650,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -677,7 +675,7 @@ namespace QUADEDOR.SalPlan
             this.DTVPlanYM.ControlLabel = "userLabel1";
             this.DTVPlanYM.CustomFormat = "yyyyMM";
             this.DTVPlanYM.DisplayOnly = false;
-            this.DTVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.DTVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.DTVPlanYM.ErroCode = 0;
             this.DTVPlanYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.DTVPlanYM.LabelWidth = 100;
@@ -702,7 +700,7 @@ namespace QUADEDOR.SalPlan
             this.cob_SaleOffice.ControlLabel = "SaleOffice";
             this.cob_SaleOffice.DisplayOnly = false;
             this.cob_SaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cob_SaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_SaleOffice.ErroCode = 0;
             this.cob_SaleOffice.LabelWidth = 100;
             this.cob_SaleOffice.LanguageColumn = "VSaleOffice";
@@ -714,7 +712,7 @@ namespace QUADEDOR.SalPlan
             this.cob_SaleOffice.SelectedIndex = -1;
             this.cob_SaleOffice.Size = new System.Drawing.Size(250, 27);
             this.cob_SaleOffice.TabIndex = 16;
-            this.cob_SaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cob_SaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // btnCreate
             // 

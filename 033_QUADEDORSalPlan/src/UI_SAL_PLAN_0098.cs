@@ -13,6 +13,10 @@ using QUADEDOR.Proxy.PlanCurrencySVCProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -202,7 +206,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.DataType = DataType.String;
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = ControlEditMode.ReadOnly;
+            this.cbFlag.EditMode = ControlEditMode.NoEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.IsChanged = false;
             this.cbFlag.LanguageColumn = "VFlag";
@@ -235,7 +239,7 @@ namespace QUADEDOR.SalPlan
             this.cb_factory.DataType = DataType.String;
             this.cb_factory.DisplayOnly = false;
             this.cb_factory.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_factory.EditMode = ControlEditMode.Editable;
+            this.cb_factory.EditMode = ControlEditMode.AnyEdit;
             this.cb_factory.ErroCode = 0;
             this.cb_factory.IsChanged = false;
             this.cb_factory.LanguageColumn = "";
@@ -268,7 +272,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.DisplayName = "";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.DtSrouce = null;
-            this.qsBrand.EditMode = ControlEditMode.AddOnly;
+            this.qsBrand.EditMode = ControlEditMode.NewEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = ImeMode.Disable;
             this.qsBrand.IsChanged = false;
@@ -308,7 +312,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.DisplayName = "";
             this.qsEmission.DisplayOnly = false;
             this.qsEmission.DtSrouce = null;
-            this.qsEmission.EditMode = ControlEditMode.AddOnly;
+            this.qsEmission.EditMode = ControlEditMode.NewEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = ImeMode.Disable;
             this.qsEmission.IsChanged = false;
@@ -348,7 +352,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.DisplayName = "";
             this.qsVehicle.DisplayOnly = false;
             this.qsVehicle.DtSrouce = null;
-            this.qsVehicle.EditMode = ControlEditMode.AddOnly;
+            this.qsVehicle.EditMode = ControlEditMode.NewEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = ImeMode.Disable;
             this.qsVehicle.IsChanged = false;
@@ -388,7 +392,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = ControlEditMode.AddOnly;
+            this.qsSaleType.EditMode = ControlEditMode.NewEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = ImeMode.Disable;
             this.qsSaleType.IsChanged = false;
@@ -428,7 +432,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = ControlEditMode.AddOnly;
+            this.qsColor.EditMode = ControlEditMode.NewEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = ImeMode.Disable;
             this.qsColor.IsChanged = false;
@@ -468,7 +472,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductCode.cuteTransparent2 = 64;
             this.qsProductCode.DataType = DataType.String;
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = ControlEditMode.Editable;
+            this.qsProductCode.EditMode = ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.IsChanged = false;
             this.qsProductCode.LanguageColumn = "VProductCode";
@@ -504,7 +508,7 @@ namespace QUADEDOR.SalPlan
             this.tb_delayDays.cuteTransparent2 = 64;
             this.tb_delayDays.DataType = DataType.String;
             this.tb_delayDays.DisplayOnly = false;
-            this.tb_delayDays.EditMode = ControlEditMode.Editable;
+            this.tb_delayDays.EditMode = ControlEditMode.AnyEdit;
             this.tb_delayDays.ErroCode = 0;
             this.tb_delayDays.IsChanged = false;
             this.tb_delayDays.LanguageColumn = "";
@@ -535,7 +539,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DataType = DataType.String;
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = ControlEditMode.Editable;
+            this.dtBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = DateTimePickerFormat.Long;
             this.dtBegin.IsChanged = false;
@@ -552,7 +556,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.TableName = "";
             this.dtBegin.TipID = 0;
             this.dtBegin.ToolTip = "";
-            this.dtBegin.validType = ValidType.Date;
+            this.dtBegin.validType = ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -565,7 +569,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DataType = DataType.String;
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = ControlEditMode.Editable;
+            this.dtEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = DateTimePickerFormat.Long;
             this.dtEnd.IsChanged = false;
@@ -582,7 +586,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.TableName = "";
             this.dtEnd.TipID = 0;
             this.dtEnd.ToolTip = "";
-            this.dtEnd.validType = ValidType.Date;
+            this.dtEnd.validType = ValidType.DateTimeValidate;
             // 
             // txID
             // 
@@ -599,7 +603,7 @@ namespace QUADEDOR.SalPlan
             this.txID.cuteTransparent2 = 64;
             this.txID.DataType = DataType.String;
             this.txID.DisplayOnly = false;
-            this.txID.EditMode = ControlEditMode.Editable;
+            this.txID.EditMode = ControlEditMode.AnyEdit;
             this.txID.ErroCode = 0;
             this.txID.IsChanged = false;
             this.txID.LanguageColumn = "";
@@ -635,7 +639,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.cuteTransparent2 = 64;
             this.textBoxControl2.DataType = DataType.String;
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = ControlEditMode.ReadOnly;
+            this.textBoxControl2.EditMode = ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.IsChanged = false;
             this.textBoxControl2.LanguageColumn = "";
@@ -671,7 +675,7 @@ namespace QUADEDOR.SalPlan
             this.txProductID.cuteTransparent2 = 64;
             this.txProductID.DataType = DataType.String;
             this.txProductID.DisplayOnly = false;
-            this.txProductID.EditMode = ControlEditMode.Editable;
+            this.txProductID.EditMode = ControlEditMode.AnyEdit;
             this.txProductID.ErroCode = 0;
             this.txProductID.IsChanged = false;
             this.txProductID.LanguageColumn = "";
@@ -829,15 +833,15 @@ namespace QUADEDOR.SalPlan
         {
 
             this.CommonButtons = new ToolButton[]{
-							ToolButton.buttonAdd,
-							ToolButton.buttonSave,
-							ToolButton.buttonCancel,
-							ToolButton.buttonDelete,
-							ToolButton.buttonFirst,
+							ToolButton.Add,
+							ToolButton.Save,
+							ToolButton.Cancel,
+							ToolButton.Delete,
+							ToolButton.FirstRecord,
 							ToolButton.buttonPrevious,
 							ToolButton.buttonNext,
-							ToolButton.buttonLast,
-							ToolButton.buttonHelp,
+							ToolButton.LastRecord,
+							ToolButton.Help,
 							ToolButton.buttonLeave};
 
 
@@ -860,7 +864,7 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.buttonAdd:         //增加按钮
+                case ToolButton.Add:         //增加按钮
 
                     SetDtBeginAndEnd();
 
@@ -870,12 +874,12 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.buttonLeave:
                     this.Close();
                     break;
-                case ToolButton.buttonSave:       //保存按钮
+                case ToolButton.Save:       //保存按钮
                     SaveData();
                     // The flag is reset to "Z" even when saving fails.
                     cbFlag.ControlValue = "Z";
                     break;
-                case ToolButton.buttonDelete:       //删除按钮
+                case ToolButton.Delete:       //删除按钮
 
                     PlanCurrencyAssessConfigDC dobj = new PlanCurrencyAssessConfigDC();
                     PlanCurrencySVCClient client = ProxyInstance.GetPlanCurrencyClient();
@@ -1217,11 +1221,11 @@ private bool qsVehicle_UserAfterDoubleClick()
             {
                 // Neither branch runs when the container is in neither New nor Edit state, yet the
                 // list is still reloaded and success shown.
-                if (this.gpbSTSPMaintain.RecordState == ContainerState.New)
+                if (this.gpbSTSPMaintain.RecordState == ContainerState.Add)
                 {
                     client.SavePlanCurAccessList("Add", dobj, loginKey);
                 }
-                if (this.gpbSTSPMaintain.RecordState == ContainerState.Edit)
+                if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
                 {
                     // Edit mode reads the timestamp from the first selected grid row, so that row
                     // must be the record loaded into the form; with no row selected this indexer

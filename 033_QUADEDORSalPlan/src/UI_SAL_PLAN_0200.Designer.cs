@@ -127,7 +127,7 @@ namespace QUADEDOR.SalPlan
             this.txtSerial.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSerial.ControlLabel = "userLabel1";
             this.txtSerial.DisplayOnly = false;
-            this.txtSerial.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSerial.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSerial.ErroCode = 0;
             this.txtSerial.ForceLengthLimit = false;
             this.txtSerial.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.cmbSaleArea.ControlLabel = "userLabel1";
             this.cmbSaleArea.DisplayOnly = false;
             this.cmbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cmbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cmbSaleArea.ErroCode = 0;
             this.cmbSaleArea.LabelWidth = 100;
             this.cmbSaleArea.LanguageColumn = "VSaleArea";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SalPlan
             this.cmbState.ControlLabel = "userLabel1";
             this.cmbState.DisplayOnly = false;
             this.cmbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cmbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cmbState.ErroCode = 0;
             this.cmbState.LabelWidth = 100;
             this.cmbState.LanguageColumn = "VPlanState";
@@ -206,7 +206,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleDept.ControlDataCol = "VSaleOfficeCode|VSaleOfficeName";
             this.qsSaleDept.ControlLabel = "userLabel1";
             this.qsSaleDept.DisplayOnly = false;
-            this.qsSaleDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsSaleDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleDept.ErroCode = 0;
             this.qsSaleDept.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleDept.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.SalPlan
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "userLabel1";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.ForceLengthLimit = false;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SalPlan
             this.txtsaleofficeID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtsaleofficeID.ControlLabel = "userLabel1";
             this.txtsaleofficeID.DisplayOnly = false;
-            this.txtsaleofficeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtsaleofficeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtsaleofficeID.ErroCode = 0;
             this.txtsaleofficeID.ForceLengthLimit = false;
             this.txtsaleofficeID.LabelForeColor = System.Drawing.SystemColors.ControlText;

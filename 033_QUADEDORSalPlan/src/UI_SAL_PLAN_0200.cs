@@ -3,19 +3,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Language;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Sal03;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Sal;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Controls;
-using SOLRIFEN.UI.SPTemplateForms;
-using SOLRIFEN.UI.CommonForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -31,7 +27,7 @@ namespace QUADEDOR.SalPlan
         }
         private void Init()
         {
-            this.SelectedStyle = STStyle.Browse;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
 
             this.PrimaryKey = "ID";

@@ -1,35 +1,24 @@
 using System;
 using System.Windows.Forms;
-using SOLRIFEN.UI.UserControls.ExtendedUserControl;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Functions;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.UserControlPage;
 using System.ComponentModel;
-using SOLRIFEN.UI.TemplateForms.Common;
 
-using SOLRIFEN.UI.DisplaySpecification;
 
-using SOLRIFEN.UI.DisplayHelp;
 using System.Data;
-using SOLRIFEN.UI.UserControls.UserControlsHelper;
-using SOLRIFEN.UI.Global.Center;
-using SOLRIFEN.UI.Printing;
-using DevExpress.XtraEditors;
 using Microsoft.Office.Interop.Excel;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
-using System.Windows.Automation;
 using QUADEDOR.Common;
 using Microsoft.Win32;
 using ExcelApplication = Microsoft.Office.Interop.Excel.Application;
-using Word = Microsoft.Office.Interop.Word;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LoginKey = QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -37,9 +26,6 @@ namespace QUADEDOR.SalPlan
     /// </summary>
     public partial class UI_SAL_PLAN_0201 : MTMF1
     {
-        private ComboBoxControl cbc_salArea;
-        private ComboBoxControl cbc_planType;
-        private ComboBoxControl cbc_NSaleOffice;
 
         #region 系统业务操作变化
         private void qs_dealer_AfterSelectedData(object sender, TipSelectEventArgs e)

@@ -4,19 +4,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
-using QUADEDOR.Proxy.BasicCodeSVCProxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
-using QUADEDOR.Proxy.OrderReceiptNewSVCProxy;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -292,7 +290,7 @@ namespace QUADEDOR.SalPlan
             }
             // Cell edits made from code would otherwise leave the detail grid in an edited state.
             // Resetting to None keeps these imported values from counting as a pending user edit.
-            base.SlaveryRowState = ContainerState.None;
+            base.SlaveryRowState = ContainerState.NotModify;
         }
         #region 菜单项设置
         /// <summary>
@@ -517,8 +515,8 @@ namespace QUADEDOR.SalPlan
                         // month 5 this covers the first day of month 2 through the end of month 4,
                         // which is three full months.
                         vdate = ddate.ToString("yyyy\\/MM\\/dd");
-                        vdate1 = GlobalClass.TruncDateTime(ddate.AddMonths(-3), DateTimeType.FirstDayForMonth).ToString("yyyy\\/MM\\/dd");
-                        vdate2 = GlobalClass.TruncDateTime(ddate.AddMonths(-1), DateTimeType.LastDayForMonth).ToString("yyyy\\/MM\\/dd");
+                        vdate1 = GlobalClass.TruncDateTime(ddate.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");
+                        vdate2 = GlobalClass.TruncDateTime(ddate.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");
                         alldetailReqPlan = proxy.GetOrderAdvanceDetailList_TY(System.Convert.ToDecimal(masterKeyValue),
                          nSalofficeId,
                          nDealerId,

@@ -10,11 +10,11 @@ using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.ReportUtility;
 using Microsoft.Office.Interop.Excel;
 using AdvanceOrderSVCProxy = QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 using CreditSVCProxy = QUADEDOR.Proxy.CreditSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -73,7 +73,7 @@ namespace QUADEDOR.SalPlan
                     proxy.SaveAdvanceOrderDetail(ref reqDList, reqC1, nsaleoffice2, loginKey); //调用数据的服务
                     MessageBoxHelper.MessageBoxOK("9022");
                     bResult = true;
-                    SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.DATA_BROWSING;
+                    SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.NotModify;
 
                     //刷新明细表
 
@@ -92,8 +92,8 @@ namespace QUADEDOR.SalPlan
                     ddate = GlobalClass.GetSysDate();  
 
                     vdate = ddate.ToString("yyyy/MM/dd");
-                    vdate1 = GlobalClass.TruncDateTime(ddate.AddMonths(-3), DateTimeType.MonthFirstDay).ToString("yyyy/MM/dd");
-                    vdate2 = GlobalClass.TruncDateTime(ddate.AddMonths(-1), DateTimeType.MonthLastDay).ToString("yyyy/MM/dd");
+                    vdate1 = GlobalClass.TruncDateTime(ddate.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy/MM/dd");
+                    vdate2 = GlobalClass.TruncDateTime(ddate.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy/MM/dd");
                     // The detail list is replaced by a re-query rather than reusing the list sent
                     // to the service, so the grids show what the server holds after the save. Both
                     // the browse grid and the maintain grid are rebound from the same list.

@@ -9,6 +9,7 @@ namespace QUADEDOR.SalPlan
     using System.Drawing;
     using System.Windows.Forms;
     using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
     public partial class UI_SAL_PLAN_0201 : MTMF1
     {

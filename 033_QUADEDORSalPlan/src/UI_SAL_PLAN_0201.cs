@@ -8,12 +8,10 @@ using SOLRIFEN.UI;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.CommonSvcProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.ResourceManageSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SalPlan;
@@ -21,6 +19,7 @@ using AdvanceOrderSVCProxy = QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0201 : SOLRIFEN.UI.TemplateForms.MTMF1
@@ -128,8 +127,8 @@ namespace QUADEDOR.SalPlan
         #region 事件
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Retrieve,ToolButton.AddNew,ToolButton.Save,ToolButton.Delete,
-                                            ToolButton.DetailDelete,ToolButton.Export,ToolButton.Print,ToolButton.CardFirst, ToolButton.CardLast, ToolButton.Exit};
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add,ToolButton.Save,ToolButton.Delete,
+                                            ToolButton.DetailDelete,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.CardFirst, ToolButton.CardLast, ToolButton.Close};
 
             SelfDefineButtons = new string[][] { new string[] { "AddDetail" }, new string[] { "ZeroDeposit" } };
         }
@@ -139,7 +138,7 @@ namespace QUADEDOR.SalPlan
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flag = RetrieveData();
                     if (flag)
                     {
@@ -148,7 +147,7 @@ namespace QUADEDOR.SalPlan
                         IsZeroDeposit = false;
                     }
                     break;
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     flag = AddInit();
                     if (flag)
                     {
@@ -394,7 +393,7 @@ namespace QUADEDOR.SalPlan
             base.AcceptText();
             // The workflow may act only on data that has been saved: any unsaved header, detail
             // state or modified line stops the button.
-            if (base.CurrentRowState != ContainerState.Browse || base.SlaveryRowState != ContainerState.Browse || this.dgvChildMaintain.GetModifiedRows2<ReqPlanD1>().Count > 0)
+            if (base.CurrentRowState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify || this.dgvChildMaintain.GetModifiedRows2<ReqPlanD1>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowToolBar1.NeedContinue = false;
@@ -492,7 +491,7 @@ namespace QUADEDOR.SalPlan
             }
             // An edit to a line while the header is unchanged marks the detail as modified, so
             // Save takes the SaveDetailList path.
-            if (this.CurrentRowState == ContainerState.Browse)
+            if (this.CurrentRowState == ContainerState.NotModify)
             {
                 this.SlaveryRowState = ContainerState.Modify;
             }

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DMS.Model;
 using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.SalPlan
@@ -212,7 +211,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.ControlLabel = "saleArea";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 100;
             this.cbc_salArea.LanguageColumn = "VSaleArea";
@@ -236,7 +235,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType.ControlLabel = "planType";
             this.cbc_planType.DisplayOnly = false;
             this.cbc_planType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_planType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_planType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_planType.ErroCode = 0;
             this.cbc_planType.LabelWidth = 100;
             this.cbc_planType.LanguageColumn = "VSalPlanType";
@@ -257,7 +256,7 @@ namespace QUADEDOR.SalPlan
             this.tb_orderNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_orderNO.ControlLabel = "预订单编号@";
             this.tb_orderNO.DisplayOnly = false;
-            this.tb_orderNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_orderNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_orderNO.ErroCode = 0;
             this.tb_orderNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_orderNO.LabelWidth = 100;
@@ -284,7 +283,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "NOrgId|VDealername|VDealer";
             this.qs_dealer.ControlLabel = "经销商@";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -313,7 +312,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType1.ControlLabel = "计划类型@";
             this.cbc_planType1.DisplayOnly = false;
             this.cbc_planType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_planType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_planType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_planType1.ErroCode = 0;
             this.cbc_planType1.LabelWidth = 90;
             this.cbc_planType1.LanguageColumn = "VSalPlanType";
@@ -338,7 +337,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_priceStra.ControlLabel = "定金价格策略@";
             this.cbc_priceStra.DisplayOnly = false;
             this.cbc_priceStra.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStra.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_priceStra.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_priceStra.ErroCode = 0;
             this.cbc_priceStra.LabelWidth = 80;
             this.cbc_priceStra.LanguageColumn = "VDepositStrategy";
@@ -364,7 +363,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VFinishState.ControlLabel = "预订单状态@";
             this.cbc_VFinishState.DisplayOnly = false;
             this.cbc_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_VFinishState.ErroCode = 0;
             this.cbc_VFinishState.LabelWidth = 100;
             this.cbc_VFinishState.LanguageColumn = "VFinishState";
@@ -390,7 +389,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_dlrType.ControlLabel = "经销商类型@";
             this.cbc_dlrType.DisplayOnly = false;
             this.cbc_dlrType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_dlrType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_dlrType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_dlrType.ErroCode = 0;
             this.cbc_dlrType.LabelWidth = 100;
             this.cbc_dlrType.LanguageColumn = "VDealerType";
@@ -415,7 +414,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_depositFlag.ControlLabel = "定金使用标识@";
             this.cbc_depositFlag.DisplayOnly = false;
             this.cbc_depositFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_depositFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_depositFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_depositFlag.ErroCode = 0;
             this.cbc_depositFlag.LabelWidth = 100;
             this.cbc_depositFlag.LanguageColumn = "VDepositFlag";
@@ -440,7 +439,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_creditAcct.ControlLabel = "信用账户@";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 100;
             this.cbc_creditAcct.LanguageColumn = "VCreditAcct";
@@ -462,7 +461,7 @@ namespace QUADEDOR.SalPlan
             this.tb_operator.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_operator.ControlLabel = "操作员@";
             this.tb_operator.DisplayOnly = false;
-            this.tb_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_operator.ErroCode = 0;
             this.tb_operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_operator.LabelWidth = 100;
@@ -488,7 +487,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operator.ControlDataCol = "DOperate";
             this.dt_operator.ControlLabel = "操作日期@";
             this.dt_operator.DisplayOnly = false;
-            this.dt_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operator.ErroCode = 0;
             this.dt_operator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operator.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -504,7 +503,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operator.TabIndex = 10;
             this.dt_operator.TabStop = false;
             this.dt_operator.Tag = "True";
-            this.dt_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_operator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_comment
             // 
@@ -513,7 +512,7 @@ namespace QUADEDOR.SalPlan
             this.tb_comment.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_comment.ControlLabel = "备注@";
             this.tb_comment.DisplayOnly = false;
-            this.tb_comment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tb_comment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_comment.ErroCode = 0;
             this.tb_comment.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_comment.LabelWidth = 100;
@@ -539,7 +538,7 @@ namespace QUADEDOR.SalPlan
             this.tb_salComment.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_salComment.ControlLabel = "销售备注@";
             this.tb_salComment.DisplayOnly = false;
-            this.tb_salComment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_salComment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_salComment.Enabled = false;
             this.tb_salComment.ErroCode = 0;
             this.tb_salComment.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -570,7 +569,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_curr.ControlLabel = "币符@";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_curr.Enabled = false;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 60;
@@ -622,7 +621,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPickUpType.ControlLabel = "*提货方式@";
             this.cob_VPickUpType.DisplayOnly = false;
             this.cob_VPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cob_VPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VPickUpType.ErroCode = 0;
             this.cob_VPickUpType.LabelWidth = 100;
             this.cob_VPickUpType.LanguageColumn = "VPickUpType";
@@ -645,7 +644,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VExport.ControlDataCol = "NExport|NExportText|VExportCode";
             this.qs_VExport.ControlLabel = "*交货口岸@";
             this.qs_VExport.DisplayOnly = false;
-            this.qs_VExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_VExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VExport.ErroCode = 0;
             this.qs_VExport.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VExport.IsShowError = true;
@@ -671,7 +670,7 @@ namespace QUADEDOR.SalPlan
             this.txb_VSAP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VSAP.ControlLabel = "SAP发票号@";
             this.txb_VSAP.DisplayOnly = false;
-            this.txb_VSAP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txb_VSAP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VSAP.ErroCode = 0;
             this.txb_VSAP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VSAP.LabelWidth = 100;
@@ -697,7 +696,7 @@ namespace QUADEDOR.SalPlan
             this.txb_VPackType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VPackType.ControlLabel = "KD件包装方式@";
             this.txb_VPackType.DisplayOnly = false;
-            this.txb_VPackType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txb_VPackType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VPackType.ErroCode = 0;
             this.txb_VPackType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VPackType.LabelWidth = 100;
@@ -726,7 +725,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VTransitType.ControlLabel = "*运输方式@";
             this.cob_VTransitType.DisplayOnly = false;
             this.cob_VTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cob_VTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VTransitType.ErroCode = 0;
             this.cob_VTransitType.LabelWidth = 100;
             this.cob_VTransitType.LanguageColumn = "VTransitType";
@@ -751,7 +750,7 @@ namespace QUADEDOR.SalPlan
             this.MSCob_VAcctType.DisplayOnly = false;
             this.MSCob_VAcctType.DropWindowHeight = 440;
             this.MSCob_VAcctType.DropWindowWidth = 330;
-            this.MSCob_VAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.MSCob_VAcctType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.MSCob_VAcctType.ErroCode = 0;
             this.MSCob_VAcctType.IsAssignDropWindowHeight = true;
             this.MSCob_VAcctType.IsAssignDropWindowWidth = true;
@@ -774,7 +773,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VPriceFile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VPriceFile.ControlLabel = "价格文件编号@";
             this.tbc_VPriceFile.DisplayOnly = true;
-            this.tbc_VPriceFile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbc_VPriceFile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VPriceFile.ErroCode = 0;
             this.tbc_VPriceFile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VPriceFile.LabelWidth = 100;
@@ -801,7 +800,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NPriceFileId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NPriceFileId.ControlLabel = "价格文件ID@";
             this.tbc_NPriceFileId.DisplayOnly = false;
-            this.tbc_NPriceFileId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbc_NPriceFileId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_NPriceFileId.ErroCode = 0;
             this.tbc_NPriceFileId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_NPriceFileId.LabelWidth = 100;
@@ -831,7 +830,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPriceItem.ControlLabel = "保修条款";
             this.cob_VPriceItem.DisplayOnly = false;
             this.cob_VPriceItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPriceItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VPriceItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VPriceItem.ErroCode = 0;
             this.cob_VPriceItem.LabelWidth = 80;
             this.cob_VPriceItem.LanguageColumn = "VPriceItem";
@@ -857,7 +856,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPickPriceStrategy.ControlLabel = "VPickPriceStrategy";
             this.cob_VPickPriceStrategy.DisplayOnly = false;
             this.cob_VPickPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VPickPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VPickPriceStrategy.ErroCode = 0;
             this.cob_VPickPriceStrategy.LabelWidth = 100;
             this.cob_VPickPriceStrategy.LanguageColumn = "VPickPriceStrategy";
@@ -883,7 +882,7 @@ namespace QUADEDOR.SalPlan
             this.vpricestrategy.ControlLabel = "vprice";
             this.vpricestrategy.DisplayOnly = false;
             this.vpricestrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vpricestrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vpricestrategy.ErroCode = 0;
             this.vpricestrategy.LabelWidth = 100;
             this.vpricestrategy.LanguageColumn = "VPriceStrategy";
@@ -909,7 +908,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice.ControlLabel = "NSaleOffice";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -933,7 +932,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice2.ControlLabel = "销售总部";
             this.cbc_NSaleOffice2.DisplayOnly = false;
             this.cbc_NSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_NSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice2.ErroCode = 0;
             this.cbc_NSaleOffice2.LabelWidth = 100;
             this.cbc_NSaleOffice2.LanguageColumn = "NSaleOffice";
@@ -958,7 +957,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.ControlLabel = "销售域@";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 100;
             this.cob_VSaleArea.LanguageColumn = "VSaleArea";

@@ -75,7 +75,7 @@ namespace QUADEDOR.SalPlan
             this.vrelatingbilltype.DisplayOnly = false;
             this.vrelatingbilltype.DropWindowHeight = 300;
             this.vrelatingbilltype.DropWindowWidth = 300;
-            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vrelatingbilltype.ErroCode = 0;
             this.vrelatingbilltype.IsAssignDropWindowHeight = true;
             this.vrelatingbilltype.IsAssignDropWindowWidth = true;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SalPlan
             this.vbillno.ControlDataCol = "vbillno|vbillno";
             this.vbillno.ControlLabel = "vbillno";
             this.vbillno.DisplayOnly = true;
-            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vbillno.ErroCode = 0;
             this.vbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vbillno.IsShowError = true;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Helper;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
@@ -143,11 +142,11 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Search://查询
+                case ToolButton.Refresh://查询
                     this.RetrieveProductList();
                     break;
 
-                case ToolButton.Exit://退出
+                case ToolButton.Close://退出
                     break;
 
                 default:
@@ -192,8 +191,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Exit,
-                                               ToolButton.Search
+            this.CommonButtons = new ToolButton[] { ToolButton.Close,
+                                               ToolButton.Refresh
                                              };
 
             this.SelfDefineButtons = new string[][]{new string[] {"Select"},

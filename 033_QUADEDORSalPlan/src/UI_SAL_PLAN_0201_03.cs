@@ -10,6 +10,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using ReqPlanD1 = QUADEDOR.Proxy.AdvanceOrderSVCProxy.ReqPlanD1;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SalPlan
@@ -134,7 +135,7 @@ namespace QUADEDOR.SalPlan
         {
             // Besides the common Cancel and Exit buttons, Confirm is the only custom button, and
             // it is handled as item index 91 in ToolStripItemClick.
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonCancel, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
 

@@ -11,13 +11,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.TDS.ConstGlobal;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.PublicQueryDataTable;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.Print;
-using SOLRIFEN.UI.Tip;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
@@ -137,7 +133,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Query, ToolButton.AddNew, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubDelete, ToolButton.Approval, ToolButton.UnApproval, ToolButton.Close, ToolButton.Help };
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubDelete, ToolButton.Approval, ToolButton.UnApproval, ToolButton.Close, ToolButton.Help };
             SelfDefineButtons = new[] { new[] { "AddDetail" }, new[] { "ZeroDeposit" }, new[] { "QueryWH" }, new[] { "QueryMD" } };
         }
         /// <summary>
@@ -150,7 +146,7 @@ namespace QUADEDOR.SalPlan
             bool successfulFinish = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.AddNew:
+                case (int)ToolButton.Add:
                     successfulFinish = DoAdd();
                     break;
                 case (int)ToolButton.Save:
@@ -166,7 +162,7 @@ namespace QUADEDOR.SalPlan
                         successfulFinish = DoSaveSub();
                     }
                     break;
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     successfulFinish = DoQuery();
                     break;
                 case (int)ToolButton.Delete:
@@ -274,7 +270,7 @@ namespace QUADEDOR.SalPlan
                                                        QUADEDOR.Global.RunTimeInformation.UserCode};
             dtcDOPERATE.ControlValue = GlobalClass.GetSysDate();
             numNCOMPANYID.ControlValue = loginKey.CompanyId;
-            cobVSALEAREA.EditMode = ControlEditMode.Modify;
+            cobVSALEAREA.EditMode = ControlEditMode.AnyEdit;
             salHelper.BindingDealerInfo(cobNSALEOFFICE.ControlValueDecimal,
                                       ref qsORG,
                                       ref qsNORGID);
@@ -365,7 +361,7 @@ namespace QUADEDOR.SalPlan
                 // For a new plan, the dealer control copies the query dealer's edit mode, so a
                 // dealer-bound user cannot change dealers.
                 qsNORGID.EditMode = qsNORGIDQ.EditMode;
-                cobVSALEAREA.EditMode = ControlEditMode.Modify;
+                cobVSALEAREA.EditMode = ControlEditMode.AnyEdit;
             }
             SetExportControlSate();
         }
@@ -963,8 +959,8 @@ namespace QUADEDOR.SalPlan
         {
             if (chkMore.Checked)
             {
-                cobVFINISHSTATEQ.EditMode = ControlEditMode.Modify;
-                dtcDateQ.EditMode = ControlEditMode.Modify;
+                cobVFINISHSTATEQ.EditMode = ControlEditMode.AnyEdit;
+                dtcDateQ.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
@@ -1252,7 +1248,7 @@ namespace QUADEDOR.SalPlan
             AcceptText();
             // Workflow actions are blocked while the header or any detail row has unsaved changes,
             // so the server sees the saved data.
-            if (CurrentRowState != ContainerState.Browse || SlaveryRowState != ContainerState.Browse || dgvChildMaintain.GetModifiedRows<SALB001D>().Count > 0)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify || dgvChildMaintain.GetModifiedRows<SALB001D>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");//单据需保存后才有进行工作流操作
                 workFlowBar.NeedContinue = false;
@@ -1593,7 +1589,7 @@ namespace QUADEDOR.SalPlan
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -1615,7 +1611,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(88, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPERATE
@@ -1638,7 +1634,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOPERATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPERATE.TabIndex = 2;
             this.dtcDOPERATE.TabStop = false;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNORGID
             // 
@@ -1694,7 +1690,7 @@ namespace QUADEDOR.SalPlan
             this.numNADAPTBILLID.TabIndex = 4;
             this.numNADAPTBILLID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNADAPTBILLID.ThousandSeparator = false;
-            this.numNADAPTBILLID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNADAPTBILLID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNADAPTBILLID.Visible = false;
             // 
             // numNCOMPANYID
@@ -1726,7 +1722,7 @@ namespace QUADEDOR.SalPlan
             this.numNCOMPANYID.TabIndex = 5;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // cobNFACTORYID

@@ -98,7 +98,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_productSort.ControlLabel = "产品分类";
             this.cbc_productSort.DisplayOnly = false;
             this.cbc_productSort.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_productSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_productSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_productSort.ErroCode = 0;
             this.cbc_productSort.LabelWidth = 100;
             this.cbc_productSort.LanguageColumn = "ProductSort";
@@ -142,7 +142,7 @@ namespace QUADEDOR.SalPlan
             this.dgvTechnique.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTechnique.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTechnique.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTechnique.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvTechnique.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTechnique.HideColumnsUndefinedInDataObject = true;
             this.dgvTechnique.IfHideZero = false;
             this.dgvTechnique.IsShowRowNumber = true;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SalPlan
             this.dgvProduct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProduct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvProduct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvProduct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvProduct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProduct.HideColumnsUndefinedInDataObject = true;
             this.dgvProduct.IfHideZero = false;
             this.dgvProduct.IsShowRowNumber = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SalPlan
             this.cobMachineType.ControlLabel = "品牌";
             this.cobMachineType.DisplayOnly = false;
             this.cobMachineType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMachineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobMachineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMachineType.ErroCode = 0;
             this.cobMachineType.LabelWidth = 100;
             this.cobMachineType.LanguageColumn = "";

@@ -93,7 +93,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_productSort.ControlLabel = "产品分类";
             this.cbc_productSort.DisplayOnly = false;
             this.cbc_productSort.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_productSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_productSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_productSort.ErroCode = 0;
             this.cbc_productSort.LabelWidth = 100;
             this.cbc_productSort.LanguageColumn = "ProductSort";
@@ -114,7 +114,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleVehType.ControlDataCol = "|";
             this.qsSaleVehType.ControlLabel = "销售车型";
             this.qsSaleVehType.DisplayOnly = false;
-            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleVehType.ErroCode = 0;
             this.qsSaleVehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleVehType.IsShowError = true;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SalPlan
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "产品代码";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.qsNewTwoType.ControlDataCol = "|";
             this.qsNewTwoType.ControlLabel = "新二级分类";
             this.qsNewTwoType.DisplayOnly = false;
-            this.qsNewTwoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNewTwoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNewTwoType.ErroCode = 0;
             this.qsNewTwoType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNewTwoType.IsShowError = true;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductType.ControlDataCol = "|";
             this.qsProductType.ControlLabel = "产品系列";
             this.qsProductType.DisplayOnly = false;
-            this.qsProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductType.ErroCode = 0;
             this.qsProductType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductType.IsShowError = true;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
             this.qsEngineFactory.ControlDataCol = "|";
             this.qsEngineFactory.ControlLabel = "发动机厂家";
             this.qsEngineFactory.DisplayOnly = false;
-            this.qsEngineFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEngineFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngineFactory.ErroCode = 0;
             this.qsEngineFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngineFactory.IsShowError = true;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicleState.ControlDataCol = "|";
             this.qsVehicleState.ControlLabel = "车型状态";
             this.qsVehicleState.DisplayOnly = false;
-            this.qsVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleState.ErroCode = 0;
             this.qsVehicleState.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleState.IsShowError = true;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
             this.qsNewThreeType.ControlDataCol = "|";
             this.qsNewThreeType.ControlLabel = "新三级分类";
             this.qsNewThreeType.DisplayOnly = false;
-            this.qsNewThreeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNewThreeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNewThreeType.ErroCode = 0;
             this.qsNewThreeType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNewThreeType.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SalPlan
             this.qsCabType.ControlDataCol = "|";
             this.qsCabType.ControlLabel = "驾驶室类别";
             this.qsCabType.DisplayOnly = false;
-            this.qsCabType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCabType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCabType.ErroCode = 0;
             this.qsCabType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCabType.IsShowError = true;

@@ -2,11 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Common.Exceptions;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
-using QUADEDOR.Proxy.ObjectConfigCommonSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -196,11 +195,11 @@ namespace QUADEDOR.SalPlan
             string vOperatorDate = this.d_operator.ToString("yyyy\\/MM\\/dd");//本月
             // Window start: three months back, snapped to that month's first day. From 2024/05/17
             // this gives 2024/02/01.
-            string vOperatorDateMin = this.d_operator.AddMonths(-3).TruncDateTime(DateTimeType.MonthFirstDate).ToString("yyyy\\/MM\\/dd");//前3个月的第一天
+            string vOperatorDateMin = this.d_operator.AddMonths(-3).TruncDateTime(DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//前3个月的第一天
             // Window end: one month back, snapped to that month's last day. From 2024/05/17 this
             // gives 2024/04/30, so the current month is left out and the window spans three whole
             // months.
-            string vOperatorDateMax = this.d_operator.AddMonths(-1).TruncDateTime(DateTimeType.MonthLastDate).ToString("yyyy\\/MM\\/dd");//前1个月的最后一天
+            string vOperatorDateMax = this.d_operator.AddMonths(-1).TruncDateTime(DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//前1个月的最后一天
 
             // These are positional query parameters for query 20571540. The order must match the
             // query's own parameter order, so add or move entries only together with the query.

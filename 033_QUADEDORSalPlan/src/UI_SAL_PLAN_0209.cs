@@ -15,6 +15,8 @@ namespace QUADEDOR.SalPlan
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
     using QUADEDOR.SYS03;
+using AdvanceOrderSVCProxy = QUADEDOR.Proxy.AdvanceOrderSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_SAL_PLAN_0209 : STMM
     {
@@ -79,11 +81,11 @@ namespace QUADEDOR.SalPlan
                     // this lock is reapplied each time.
                     if ("00".Equals(strSTATE))
                     {
-                        this.numNQty.EditMode = ControlEditMode.DisplayOnly;
+                        this.numNQty.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        this.numNQty.EditMode = ControlEditMode.Modifiable;
+                        this.numNQty.EditMode = ControlEditMode.AnyEdit;
                     }
                 }
             }
@@ -143,7 +145,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.Export, ToolButton.Retrieve, ToolButton.ShowLog, ToolButton.Exit, ToolButton.Print_EDMS, ToolButton.Print, ToolButton.Preview };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Log, ToolButton.Close, ToolButton.Print_EDMS, ToolButton.Print, ToolButton.Preview };
             base.SelfDefineButtons = new string[][] { new string[] { "Delete" } };
         }
 
@@ -151,7 +153,7 @@ namespace QUADEDOR.SalPlan
         {
             this.loginkey = base.GetLoginKey<AdvanceOrderSVCProxy.LoginKey>();
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STMM.STStyle.Browse;
+            base.SelectedStyle = STMM.STStyle.STSP;
             base.HasRetrievePanel = true;
             this.cbcYMQuery.ControlValue = GlobalClass.GetSysDate();
             this.ShowWorkFlowBar = true;
@@ -253,7 +255,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemID.ControlDataCol = "NConfigItemID|VConfigItemText|Vproductitem";
             this.qsNConfigItemID.ControlLabel = "NConfigItemID";
             this.qsNConfigItemID.DisplayOnly = false;
-            this.qsNConfigItemID.EditMode = ControlEditMode.Modifiable;
+            this.qsNConfigItemID.EditMode = ControlEditMode.AnyEdit;
             this.qsNConfigItemID.ErroCode = 0;
             this.qsNConfigItemID.ImeMode = ImeMode.Disable;
             this.qsNConfigItemID.IsShowError = true;
@@ -276,7 +278,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConifigItemValueID.ControlDataCol = "NConfigItemValueID|vConfigItemValueText|VConfigItemValue";
             this.qsNConifigItemValueID.ControlLabel = "NConfigItemValueID";
             this.qsNConifigItemValueID.DisplayOnly = false;
-            this.qsNConifigItemValueID.EditMode = ControlEditMode.Modifiable;
+            this.qsNConifigItemValueID.EditMode = ControlEditMode.AnyEdit;
             this.qsNConifigItemValueID.ErroCode = 0;
             this.qsNConifigItemValueID.ImeMode = ImeMode.Disable;
             this.qsNConifigItemValueID.IsShowError = true;
@@ -299,7 +301,7 @@ namespace QUADEDOR.SalPlan
             this.numNQty.ControlLabel = "NQty";
             this.numNQty.DecimalPlaces = 2;
             this.numNQty.DisplayOnly = false;
-            this.numNQty.EditMode = ControlEditMode.DisplayOnly;
+            this.numNQty.EditMode = ControlEditMode.NoEdit;
             this.numNQty.ErroCode = 0;
             this.numNQty.LabelWidth = 60;
             this.numNQty.LanguageColumn = "NQty";
@@ -313,13 +315,13 @@ namespace QUADEDOR.SalPlan
             this.numNQty.TabIndex = 3;
             this.numNQty.TextAlign = HorizontalAlignment.Right;
             this.numNQty.ThousandSeparator = false;
-            this.numNQty.validType = ValidType.Float;
+            this.numNQty.validType = ValidType.NumberValidate;
             this.qsNOperatorID.CharacterCase = CharacterCasing.Upper;
             this.qsNOperatorID.ChildControlName = "none";
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VPersonName|VPersonCode";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = ControlEditMode.Browse;
+            this.qsNOperatorID.EditMode = ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -341,7 +343,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "DOperate";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = ControlEditMode.Browse;
+            this.dtcDOperate.EditMode = ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 80;
@@ -355,13 +357,13 @@ namespace QUADEDOR.SalPlan
             this.dtcDOperate.Size = new System.Drawing.Size(0xd4, 0x1b);
             this.dtcDOperate.TabIndex = 5;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = ValidType.DateTime;
+            this.dtcDOperate.validType = ValidType.DateTimeValidate;
             this.qsNInstID.CharacterCase = CharacterCasing.Upper;
             this.qsNInstID.ChildControlName = "none";
             this.qsNInstID.ControlDataCol = "NInstID|VInstText|VInstCode";
             this.qsNInstID.ControlLabel = "NInstID";
             this.qsNInstID.DisplayOnly = false;
-            this.qsNInstID.EditMode = ControlEditMode.Modifiable;
+            this.qsNInstID.EditMode = ControlEditMode.AnyEdit;
             this.qsNInstID.ErroCode = 0;
             this.qsNInstID.ImeMode = ImeMode.Disable;
             this.qsNInstID.IsShowError = true;
@@ -384,7 +386,7 @@ namespace QUADEDOR.SalPlan
             this.cbcYMQuery.ControlLabel = "userLabel1";
             this.cbcYMQuery.CustomFormat = "yyyy-MM";
             this.cbcYMQuery.DisplayOnly = false;
-            this.cbcYMQuery.EditMode = ControlEditMode.DisplayOnly;
+            this.cbcYMQuery.EditMode = ControlEditMode.NoEdit;
             this.cbcYMQuery.ErroCode = 0;
             this.cbcYMQuery.LabelForeColor = SystemColors.ControlText;
             this.cbcYMQuery.LabelWidth = 100;
@@ -397,13 +399,13 @@ namespace QUADEDOR.SalPlan
             this.cbcYMQuery.ShowUpDown = false;
             this.cbcYMQuery.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cbcYMQuery.TabIndex = 2;
-            this.cbcYMQuery.validType = ValidType.DateTime;
+            this.cbcYMQuery.validType = ValidType.DateTimeValidate;
             this.numId.CharacterCase = CharacterCasing.Normal;
             this.numId.ControlDataCol = "Id";
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = ControlEditMode.DisplayOnly;
+            this.numId.EditMode = ControlEditMode.NoEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 10;
             this.numId.LanguageColumn = "Id";
@@ -417,14 +419,14 @@ namespace QUADEDOR.SalPlan
             this.numId.TabIndex = 8;
             this.numId.TextAlign = HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = ValidType.Float;
+            this.numId.validType = ValidType.NumberValidate;
             this.numId.Visible = false;
             this.NCompanyID.CharacterCase = CharacterCasing.Normal;
             this.NCompanyID.ControlDataCol = "NCompanyID";
             this.NCompanyID.ControlLabel = "NCompanyID";
             this.NCompanyID.DecimalPlaces = 2;
             this.NCompanyID.DisplayOnly = false;
-            this.NCompanyID.EditMode = ControlEditMode.DisplayOnly;
+            this.NCompanyID.EditMode = ControlEditMode.NoEdit;
             this.NCompanyID.ErroCode = 0;
             this.NCompanyID.LabelWidth = 10;
             this.NCompanyID.LanguageColumn = "NCompanyID";
@@ -438,7 +440,7 @@ namespace QUADEDOR.SalPlan
             this.NCompanyID.TabIndex = 9;
             this.NCompanyID.TextAlign = HorizontalAlignment.Right;
             this.NCompanyID.ThousandSeparator = false;
-            this.NCompanyID.validType = ValidType.Float;
+            this.NCompanyID.validType = ValidType.NumberValidate;
             this.NCompanyID.Visible = false;
             this.cobVSaleArea.BindingAndSetOriginalValue = false;
             this.cobVSaleArea.CharacterCase = CharacterCasing.Normal;
@@ -448,7 +450,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSaleArea.ControlLabel = "VSaleArea";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = ControlEditMode.Modifiable;
+            this.cobVSaleArea.EditMode = ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "VSaleArea";
@@ -467,7 +469,7 @@ namespace QUADEDOR.SalPlan
             this.txtVFinishState.ControlImeMode = ImeMode.Hangul;
             this.txtVFinishState.ControlLabel = "VFinishState";
             this.txtVFinishState.DisplayOnly = false;
-            this.txtVFinishState.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVFinishState.EditMode = ControlEditMode.NoEdit;
             this.txtVFinishState.ErroCode = 0;
             this.txtVFinishState.LabelForeColor = SystemColors.ControlText;
             this.txtVFinishState.LabelWidth = 10;
@@ -490,7 +492,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDYMShow.ControlLabel = "DYMShow";
             this.dtcDYMShow.CustomFormat = "yyyy-MM";
             this.dtcDYMShow.DisplayOnly = false;
-            this.dtcDYMShow.EditMode = ControlEditMode.Modifiable;
+            this.dtcDYMShow.EditMode = ControlEditMode.AnyEdit;
             this.dtcDYMShow.ErroCode = 0;
             this.dtcDYMShow.LabelForeColor = SystemColors.ControlText;
             this.dtcDYMShow.LabelWidth = 0x3c;
@@ -504,7 +506,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDYMShow.Size = new System.Drawing.Size(0xc0, 0x1b);
             this.dtcDYMShow.TabIndex = 12;
             this.dtcDYMShow.TabStop = false;
-            this.dtcDYMShow.validType = ValidType.DateTime;
+            this.dtcDYMShow.validType = ValidType.DateTimeValidate;
             this.cbcStateQuery.BindingAndSetOriginalValue = false;
             this.cbcStateQuery.CharacterCase = CharacterCasing.Normal;
             this.cbcStateQuery.ChildControlName = "none";
@@ -513,7 +515,7 @@ namespace QUADEDOR.SalPlan
             this.cbcStateQuery.ControlLabel = "userLabel1";
             this.cbcStateQuery.DisplayOnly = false;
             this.cbcStateQuery.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbcStateQuery.EditMode = ControlEditMode.DisplayOnly;
+            this.cbcStateQuery.EditMode = ControlEditMode.NoEdit;
             this.cbcStateQuery.ErroCode = 0;
             this.cbcStateQuery.LabelWidth = 100;
             this.cbcStateQuery.LanguageColumn = "VFinishState";
@@ -631,7 +633,7 @@ namespace QUADEDOR.SalPlan
             bool flag = false;
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.AddData();
                     return true;
 
@@ -639,11 +641,11 @@ namespace QUADEDOR.SalPlan
                     flag = this.SaveRecord();
                     return flag;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DataRetrieve();
                     return true;
 
-                case ToolButton.ShowLog:
+                case ToolButton.Log:
                     try
                     {
                         // An empty id means no saved record is loaded, so there is no log to show.

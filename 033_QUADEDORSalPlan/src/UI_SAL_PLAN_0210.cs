@@ -8,24 +8,23 @@ using SOLRIFEN.UI.Common.TDS.Global;
 
 using SOLRIFEN.UI.TemplateForms;    //自由页面的命名空间
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.ReportViewer;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Interface;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.ExceptionHandle;
 
 
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
-using SOLRIFEN.UI.Common.BS;
 using QUADEDOR.Proxy.CreditSVCProxy;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.Grid;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -52,10 +51,10 @@ namespace QUADEDOR.SalPlan
         private SOLRIFEN.UI.UserControls.GroupBoxControl groupBoxControl1;
         private SOLRIFEN.UI.UserControls.ComboBoxControl cbc_planType;
         private SOLRIFEN.UI.UserControls.ComboBoxControl cbc_NSaleOffice;
-        private QUADEDOR.UserControls.DateTimeControl dtcBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobDatetype;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtcBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobDatetype;
         private QUADEDOR.UserControls.CheckBoxControl cb1;
-        private QUADEDOR.UserControls.DateTimeControl dtcEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtcEnd;
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -86,9 +85,9 @@ namespace QUADEDOR.SalPlan
             this.splitContainer3 = new System.Windows.Forms.SplitContainer();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBoxControl1 = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
-            this.dtcEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtcBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobDatetype = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtcEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtcBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobDatetype = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb1 = new QUADEDOR.UserControls.CheckBoxControl();
             this.cbc_NSaleOffice = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cbc_planType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
@@ -218,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.dtcEnd.ControlLabel = "--";
             this.dtcEnd.CustomFormat = "";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEnd.LabelWidth = 20;
@@ -231,7 +230,7 @@ namespace QUADEDOR.SalPlan
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcEnd.TabIndex = 11;
-            this.dtcEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcBegin
             // 
@@ -240,7 +239,7 @@ namespace QUADEDOR.SalPlan
             this.dtcBegin.ControlLabel = "";
             this.dtcBegin.CustomFormat = "";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBegin.LabelWidth = 10;
@@ -253,7 +252,7 @@ namespace QUADEDOR.SalPlan
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(142, 27);
             this.dtcBegin.TabIndex = 10;
-            this.dtcBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobDatetype
             // 
@@ -265,7 +264,7 @@ namespace QUADEDOR.SalPlan
             this.cobDatetype.ControlLabel = "";
             this.cobDatetype.DisplayOnly = false;
             this.cobDatetype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDatetype.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobDatetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDatetype.ErroCode = 0;
             this.cobDatetype.LabelWidth = 10;
             this.cobDatetype.LanguageColumn = "";
@@ -277,7 +276,7 @@ namespace QUADEDOR.SalPlan
             this.cobDatetype.SelectedIndex = -1;
             this.cobDatetype.Size = new System.Drawing.Size(129, 27);
             this.cobDatetype.TabIndex = 9;
-            this.cobDatetype.validType = QUADEDOR.Common.ValidType.None;
+            this.cobDatetype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cb1
             // 
@@ -286,7 +285,7 @@ namespace QUADEDOR.SalPlan
             this.cb1.ControlDataCol = "";
             this.cb1.ControlLabel = "";
             this.cb1.DisplayOnly = false;
-            this.cb1.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cb1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb1.ErroCode = 0;
             this.cb1.LabelLeft = true;
             this.cb1.LabelWidth = 10;
@@ -297,7 +296,7 @@ namespace QUADEDOR.SalPlan
             this.cb1.Name = "cb1";
             this.cb1.Size = new System.Drawing.Size(30, 27);
             this.cb1.TabIndex = 8;
-            this.cb1.validType = QUADEDOR.Common.ValidType.None;
+            this.cb1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_NSaleOffice
             // 
@@ -309,7 +308,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -333,7 +332,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType.ControlLabel = "计划类型";
             this.cbc_planType.DisplayOnly = false;
             this.cbc_planType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_planType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_planType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_planType.ErroCode = 0;
             this.cbc_planType.LabelWidth = 80;
             this.cbc_planType.LanguageColumn = "VSalPlanType";
@@ -364,7 +363,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_planYM.ControlLabel = "计划年月";
             this.tb_planYM.DisplayOnly = false;
-            this.tb_planYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_planYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_planYM.ErroCode = 0;
             this.tb_planYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_planYM.LabelWidth = 100;
@@ -389,7 +388,7 @@ namespace QUADEDOR.SalPlan
             this.tb_period.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_period.ControlLabel = "计划期段";
             this.tb_period.DisplayOnly = false;
-            this.tb_period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_period.ErroCode = 0;
             this.tb_period.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_period.LabelWidth = 100;
@@ -417,7 +416,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.ControlLabel = "销售域";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 80;
             this.cbc_salArea.LanguageColumn = "VSaleArea";
@@ -441,7 +440,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_orderStatus.ControlLabel = "预订单状态";
             this.cbc_orderStatus.DisplayOnly = false;
             this.cbc_orderStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_orderStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderStatus.ErroCode = 0;
             this.cbc_orderStatus.LabelWidth = 100;
             this.cbc_orderStatus.LanguageColumn = "VFinishState";
@@ -474,7 +473,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_order.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_order.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_order.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_order.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgv_order.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_order.HideColumnsUndefinedInDataObject = true;
             this.dgv_order.IfHideZero = false;
             this.dgv_order.IsShowRowNumber = true;
@@ -529,7 +528,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_planResource.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_planResource.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_planResource.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_planResource.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgv_planResource.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_planResource.HideColumnsUndefinedInDataObject = true;
             this.dgv_planResource.IfHideZero = false;
             this.dgv_planResource.IsShowRowNumber = true;
@@ -566,7 +565,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_creditAcct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_creditAcct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_creditAcct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_creditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgv_creditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_creditAcct.HideColumnsUndefinedInDataObject = true;
             this.dgv_creditAcct.IfHideZero = false;
             this.dgv_creditAcct.IsShowRowNumber = true;
@@ -951,12 +950,12 @@ namespace QUADEDOR.SalPlan
             {
                 //语言包id
                 ToolButton.Save
-                ,ToolButton.Retrieve//查询
+                ,ToolButton.Refresh//查询
                 ,ToolButton.Print//打印
-                ,ToolButton.Export
-                ,ToolButton.PrintPreview//打印预览
-                ,ToolButton.SetPanel//设置
-                ,ToolButton.Excel
+                ,ToolButton.ExportToExcel
+                ,ToolButton.Preview//打印预览
+                ,ToolButton.Panel//设置
+                ,ToolButton.ExportToExcel
             };
 
             SelfDefineButtons = new string[][]
@@ -983,7 +982,7 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
               
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isSuccess = RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -992,14 +991,14 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Print:
                     isSuccess = Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     isSuccess = PrintPreview();
                     break;
-                case ToolButton.SetPanel:
+                case ToolButton.Panel:
                     isSuccess = SetPanel();
                   
                     break;
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     isSuccess = ExportToExcel();
                     break;
                 default:
@@ -1202,7 +1201,7 @@ namespace QUADEDOR.SalPlan
             // Same window as in RetrieveData: from the first day of the month three months back to
             // the last day of the previous month, with the current date passed first.
             string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.YearMonth).ToString("yyyy\\/MM\\/dd");//年月开始
-            string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.YearMonth_End).ToString("yyyy\\/MM\\/dd");//年月结束
+            string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
             GetUnPlanResource(orgid, productid, period, vsalarea, vplanym, vplantype, vsysdate, vdate, vdate1);
             GetCreditAcct(orgid, vsalarea);
 
@@ -1675,7 +1674,7 @@ namespace QUADEDOR.SalPlan
                         {
                             try
                             {
-                                isSave = proxy.AddAdvanceOrderAuditRecord(ref planc, ref pland, ref vPlanQTY, this.cbc_NSaleOffice.ControlValueDecimal, loginKey);
+                                isSave = proxy.AddAdvanceOrderAuditRecord(ref planc, ref pland, out vPlanQTY, this.cbc_NSaleOffice.ControlValueDecimal, loginKey);
                                 // The returned plan numbers decide which rows become editable
                                 // after the reload. The first one is selected in the grid.
                                 vplannos.Add(planc.VPlanNo);
@@ -2344,7 +2343,7 @@ namespace QUADEDOR.SalPlan
                 // the first day of the month three months back, and the end is the last day of the
                 // previous month. The current date is also passed, in yyyy/MM/dd form.
                 string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.YearMonth).ToString("yyyy\\/MM\\/dd");//年月开始
-                string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.YearMonth_End).ToString("yyyy\\/MM\\/dd");//年月结束
+                string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
                 GetUnPlanResource(ndealer, nproduct, nPeriod, vSaleArea, vPlanYm, vPlanType, vsysdate, vdate, vdate1);
                 GetCreditAcct(ndealer, vSaleArea);
             }
@@ -2594,7 +2593,7 @@ namespace QUADEDOR.SalPlan
                 DateTime date = GlobalClass.GetSysDate();
                 string vsysdate = date.ToString("yyyy\\/MM\\/dd");
                 string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.YearMonth).ToString("yyyy\\/MM\\/dd");//年月开始
-                string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.YearMonth_End).ToString("yyyy\\/MM\\/dd");//年月结束
+                string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
                 GetUnPlanResource(ndealer, nproduct, nPeriod, vSaleArea, vPlanYm, vPlanType, vsysdate, vdate, vdate1);
                 GetCreditAcct(ndealer, vSaleArea);
             }

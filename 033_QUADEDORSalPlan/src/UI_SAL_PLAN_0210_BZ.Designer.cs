@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.ControlLabel = "完成状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "cobVFinishState";
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 70;
             this.cobNSaleOffice.LanguageColumn = "cobNSaleOffice";
@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSaleArea.ControlLabel = "销售域1";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 70;
             this.cobVSaleArea.LanguageColumn = "cobVSaleArea";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SalPlan
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "经销商1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SalPlan
             this.dtcPlanYM.ControlLabel = "排产年月1";
             this.dtcPlanYM.DisplayOnly = false;
             this.dtcPlanYM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.dtcPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcPlanYM.ErroCode = 0;
             this.dtcPlanYM.LabelWidth = 65;
             this.dtcPlanYM.LanguageColumn = "dtcPlanYM";
@@ -239,7 +239,7 @@ namespace QUADEDOR.SalPlan
             this.rbVType.ControlDataCol = "";
             this.rbVType.ControlLabel = "";
             this.rbVType.DisplayOnly = false;
-            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVType.ErroCode = 0;
             this.rbVType.ItemLanguagecode1 = "";
             this.rbVType.ItemLanguagecode2 = "";
@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
             this.comVFacBase.ControlLabel = "生产基地1";
             this.comVFacBase.DisplayOnly = false;
             this.comVFacBase.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comVFacBase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.comVFacBase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comVFacBase.ErroCode = 0;
             this.comVFacBase.LabelWidth = 65;
             this.comVFacBase.LanguageColumn = "VFacBaseName";
@@ -292,7 +292,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALPLANTYPEQ.ControlLabel = "销售计划类型1";
             this.cobVSALPLANTYPEQ.DisplayOnly = false;
             this.cobVSALPLANTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALPLANTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVSALPLANTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALPLANTYPEQ.ErroCode = 0;
             this.cobVSALPLANTYPEQ.LabelWidth = 100;
             this.cobVSALPLANTYPEQ.LanguageColumn = "VSALPLANTYPE";

@@ -1,8 +1,6 @@
-using DMS.Module;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.SysManage;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -19,6 +17,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SalPlan
 {
@@ -163,14 +163,14 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.btnSave, 
-                ToolButton.btnRetrieve, 
+                ToolButton.Save, 
+                ToolButton.Refresh, 
                 ToolButton.btnPrepare, 
-                ToolButton.btnExport, 
-                ToolButton.btnPrint, 
-                ToolButton.btnPrintPreview, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Print, 
+                ToolButton.Preview, 
                 ToolButton.btnAbort,
-                ToolButton.btnSelectAll,
+                ToolButton.CheckAll,
                 ToolButton.btnCancelAll
             };
             SelfDefineButtons = new string[][]{ 
@@ -194,7 +194,7 @@ namespace QUADEDOR.SalPlan
             bool retrun = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     // Unsaved edits are lost on reload, so the user confirms first and answering
                     // No cancels the retrieve.
                     if (this.bCellValueChange)
@@ -207,10 +207,10 @@ namespace QUADEDOR.SalPlan
                     }
                     retrun = RetrieveData();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     retrun = DoSave();
                     break;
-                case ToolButton.btnSelectAll:
+                case ToolButton.CheckAll:
                     retrun = btnSelectAll_ButtonClick();
                     break;
                 case ToolButton.btnCancelAll:
@@ -439,7 +439,7 @@ namespace QUADEDOR.SalPlan
 
             this.comVFacBase.BindingSource("102266", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "vFacbaseName", "vFacbase", true);
             this.dgvMaintain.SetDataSource<AdvanceOrderAudit>(doName, new BindingList<AdvanceOrderAudit>());
-            this.dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.CalSum;
+            this.dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.SetColumnFormat("NFIRSTAUDITNUM", "N0");
             this.dgvMaintain.SetColumnFormat("NSECONDAUDITNUM", "N0");
             this.dgvMaintain.SetColumnFormat("NAFFIRMNUM", "N0");
@@ -510,7 +510,7 @@ namespace QUADEDOR.SalPlan
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }
                                                     , "vtext", "nfathinstid", false);
                 // Dealer users get a fixed office list limited to their dealer working group.
-                this.cobNSaleOffice.EditMode = ControlEditMode.Edit;
+                this.cobNSaleOffice.EditMode = ControlEditMode.AnyEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
             {
@@ -544,7 +544,7 @@ namespace QUADEDOR.SalPlan
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 // BU and RBU users have the dealer filter set to their own organisation.
                 this.qsNDealerId.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                this.qsNDealerId.EditMode = ControlEditMode.Edit;
+                this.qsNDealerId.EditMode = ControlEditMode.AnyEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {

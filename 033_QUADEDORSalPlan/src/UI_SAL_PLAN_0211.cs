@@ -16,11 +16,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BusinessProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.TemplateForms.TemplateReport;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -152,12 +152,12 @@ namespace QUADEDOR.SalPlan
         #region 按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.BtnRetrieve, 
-                                                  ToolButton.BtnExcel,
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, 
+                                                  ToolButton.ExportToExcel,
                                                   ToolButton.BtnWord,            
                                                   ToolButton.BtnPrintDirect,
-                                                  ToolButton.BtnHelp,
-                                                  ToolButton.BtnLog};
+                                                  ToolButton.Help,
+                                                  ToolButton.Log};
         }
 
         #endregion
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
         {
             ToolButton button = (ToolButton)itemIndex;
 
-            if (button == ToolButton.BtnRetrieve)//查询
+            if (button == ToolButton.Refresh)//查询
             {
                 DoQuery();
             }
@@ -464,7 +464,7 @@ namespace QUADEDOR.SalPlan
             this.cobOrderStatus.ControlLabel = "预订单状态@";
             this.cobOrderStatus.DisplayOnly = false;
             this.cobOrderStatus.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobOrderStatus.EditMode = ControlEditMode.Always;
+            this.cobOrderStatus.EditMode = ControlEditMode.AnyEdit;
             this.cobOrderStatus.ErroCode = 0;
             this.cobOrderStatus.LabelWidth = 100;
             this.cobOrderStatus.LanguageColumn = "VFINISHSTATE";
@@ -489,7 +489,7 @@ namespace QUADEDOR.SalPlan
             this.cobSalArea.ControlLabel = "销售域@";
             this.cobSalArea.DisplayOnly = false;
             this.cobSalArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSalArea.EditMode = ControlEditMode.Always;
+            this.cobSalArea.EditMode = ControlEditMode.AnyEdit;
             this.cobSalArea.ErroCode = 0;
             this.cobSalArea.LabelWidth = 100;
             this.cobSalArea.LanguageColumn = "VSALEAREA";
@@ -514,7 +514,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanType.ControlLabel = "计划类型@";
             this.cobPlanType.DisplayOnly = false;
             this.cobPlanType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobPlanType.EditMode = ControlEditMode.Always;
+            this.cobPlanType.EditMode = ControlEditMode.AnyEdit;
             this.cobPlanType.ErroCode = 0;
             this.cobPlanType.LabelWidth = 100;
             this.cobPlanType.LanguageColumn = "VSALPLANTYPE";
@@ -536,7 +536,7 @@ namespace QUADEDOR.SalPlan
             this.txtPlanYM.ControlImeMode = ImeMode.Hangul;
             this.txtPlanYM.ControlLabel = "计划年月@";
             this.txtPlanYM.DisplayOnly = false;
-            this.txtPlanYM.EditMode = ControlEditMode.Always;
+            this.txtPlanYM.EditMode = ControlEditMode.AnyEdit;
             this.txtPlanYM.ErroCode = 0;
             this.txtPlanYM.ForceLengthLimit = false;
             this.txtPlanYM.LabelForeColor = SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.SalPlan
             this.txtPeriod.ControlImeMode = ImeMode.Hangul;
             this.txtPeriod.ControlLabel = "计划期段序号@";
             this.txtPeriod.DisplayOnly = false;
-            this.txtPeriod.EditMode = ControlEditMode.Always;
+            this.txtPeriod.EditMode = ControlEditMode.AnyEdit;
             this.txtPeriod.ErroCode = 0;
             this.txtPeriod.ForceLengthLimit = false;
             this.txtPeriod.LabelForeColor = SystemColors.ControlText;
@@ -592,7 +592,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowDetail.ControlDataCol = "";
             this.chkShowDetail.ControlLabel = "显示明细@";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = ControlEditMode.Always;
+            this.chkShowDetail.EditMode = ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = false;
             this.chkShowDetail.LabelWidth = 100;
@@ -613,7 +613,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowDealer.ControlDataCol = "";
             this.chkShowDealer.ControlLabel = "显示经销商合计@";
             this.chkShowDealer.DisplayOnly = false;
-            this.chkShowDealer.EditMode = ControlEditMode.Always;
+            this.chkShowDealer.EditMode = ControlEditMode.AnyEdit;
             this.chkShowDealer.ErroCode = 0;
             this.chkShowDealer.LabelLeft = false;
             this.chkShowDealer.LabelWidth = 100;
@@ -634,7 +634,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowArea.ControlDataCol = "";
             this.chkShowArea.ControlLabel = "显示区域合计@";
             this.chkShowArea.DisplayOnly = false;
-            this.chkShowArea.EditMode = ControlEditMode.Always;
+            this.chkShowArea.EditMode = ControlEditMode.AnyEdit;
             this.chkShowArea.ErroCode = 0;
             this.chkShowArea.LabelLeft = false;
             this.chkShowArea.LabelWidth = 100;
@@ -655,7 +655,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowInst.ControlDataCol = "";
             this.chkShowInst.ControlLabel = "显示大区合计@";
             this.chkShowInst.DisplayOnly = false;
-            this.chkShowInst.EditMode = ControlEditMode.Always;
+            this.chkShowInst.EditMode = ControlEditMode.AnyEdit;
             this.chkShowInst.ErroCode = 0;
             this.chkShowInst.LabelLeft = false;
             this.chkShowInst.LabelWidth = 100;
@@ -679,7 +679,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = ControlEditMode.Always;
+            this.cbc_NSaleOffice.EditMode = ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";

@@ -7,12 +7,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using TDS.Command.Daos;
 using System.Data.SqlClient;
-using QUADEDOR.Proxy.BaseInfoSVCProxy;
-using QUADEDOR.Proxy.CommonSVCProxy;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SalPlan
@@ -97,7 +95,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolQUIT, ToolButton.ToolSAVE, ToolButton.ToolPRINT, ToolButton.ToolPRINTGL, ToolButton.ToolHELP };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Print, ToolButton.ToolPRINTGL, ToolButton.Help };
         }
 
       

@@ -67,7 +67,7 @@ namespace QUADEDOR.SalPlan
 
             //初始化GridView
             dgvMaintain.SetDataSource<Salb211dBE>("DO_Salb211dBE_JF", new BindingList<Salb211dBE>());
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             //设置num格式
             dgvMaintain.SetColumnFormat("V3", "N0");
 
@@ -104,8 +104,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolButtonSave, ToolButton.ToolButtonViewReport, ToolButton.ToolButtonPreViewPrint,
-         ToolButton.ToolButtonPrint,ToolButton.ToolButtonUpload,ToolButton.ToolButtonRetrieve,ToolButton.ToolButtonNew};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ToolButtonViewReport, ToolButton.ToolButtonPreViewPrint,
+         ToolButton.Print,ToolButton.ToolButtonUpload,ToolButton.Refresh,ToolButton.Add};
             this.SelfDefineButtons = new String[][] { new string[] { "Save" }, new string[] { "Import" }, new string[] {"Delete"},new string[]{"Query"} };
         }
 
@@ -117,10 +117,10 @@ namespace QUADEDOR.SalPlan
             //基础按钮
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolButtonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
-                case ToolButton.ToolButtonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
                 default:
@@ -251,8 +251,8 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    txtVPlanEdit.EditMode = ControlEditMode.Edit;
-                    dtVPlanYM.EditMode = ControlEditMode.Edit;
+                    txtVPlanEdit.EditMode = ControlEditMode.AnyEdit;
+                    dtVPlanYM.EditMode = ControlEditMode.AnyEdit;
                     BindingList<Salb211dBE> resultList = new BindingList<Salb211dBE>();
                     resultList = client.GetImportAdvordList_JF(vPLANYMValue, vPLANEDITValue, nLASTFLAGValue, loginKey);
 
@@ -542,16 +542,16 @@ namespace QUADEDOR.SalPlan
                 if (resultList != null && resultList.Count > 0)
                 {
                     this.IsSaveNotChangedGrid = true;
-                    txtVPlanEdit.EditMode = ControlEditMode.ReadOnly;
-                    dtVPlanYM.EditMode = ControlEditMode.ReadOnly;
+                    txtVPlanEdit.EditMode = ControlEditMode.NoEdit;
+                    dtVPlanYM.EditMode = ControlEditMode.NoEdit;
                     // While this flag is set SaveProductPlan refuses to run, so imported rows must
                     // be saved or reloaded first.
                     isImport = true;
                 }
                 else
                 {
-                    txtVPlanEdit.EditMode = ControlEditMode.Edit;
-                    dtVPlanYM.EditMode = ControlEditMode.Edit;
+                    txtVPlanEdit.EditMode = ControlEditMode.AnyEdit;
+                    dtVPlanYM.EditMode = ControlEditMode.AnyEdit;
 
                     this.IsSaveNotChangedGrid = false;
                     isImport = false;

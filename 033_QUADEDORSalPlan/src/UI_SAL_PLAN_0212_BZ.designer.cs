@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanEdit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlanEdit.ControlLabel = "[计划版本号]";
             this.txtVPlanEdit.DisplayOnly = false;
-            this.txtVPlanEdit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPlanEdit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPlanEdit.ErroCode = 0;
             this.txtVPlanEdit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlanEdit.LabelWidth = 80;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SalPlan
             this.chkNLastFlag.ControlDataCol = "";
             this.chkNLastFlag.ControlLabel = "[最终版本]";
             this.chkNLastFlag.DisplayOnly = false;
-            this.chkNLastFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkNLastFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNLastFlag.ErroCode = 0;
             this.chkNLastFlag.LabelLeft = true;
             this.chkNLastFlag.LabelWidth = 100;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SalPlan
             this.chkNLastFlag.Name = "chkNLastFlag";
             this.chkNLastFlag.Size = new System.Drawing.Size(120, 27);
             this.chkNLastFlag.TabIndex = 2;
-            this.chkNLastFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.chkNLastFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtVPlanYM
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
             this.dtVPlanYM.ControlLabel = "[计划年月]";
             this.dtVPlanYM.CustomFormat = "yyyyMM";
             this.dtVPlanYM.DisplayOnly = false;
-            this.dtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVPlanYM.ErroCode = 0;
             this.dtVPlanYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVPlanYM.LabelWidth = 80;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
             this.dtVPlanYM.ShowUpDown = true;
             this.dtVPlanYM.Size = new System.Drawing.Size(157, 27);
             this.dtVPlanYM.TabIndex = 3;
-            this.dtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numId
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.numId.ControlLabel = "[Id]";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "";
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.numId.TabIndex = 4;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_0212_BZ
             // 

@@ -11,9 +11,6 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.SalPlan;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using QUADEDOR.Service.GlobalBLL.GlobalILLI;
-using BeldaLia.Client;
-using QUADEDOR.SalPlan.UI;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
@@ -147,12 +144,12 @@ namespace QUADEDOR.SalPlan
                     #region 合计
 
                     List<CellExpCompute> footList = new List<CellExpCompute>();
-                    footList.Add(new CellExpCommon("n1", CellExpCommon.eExpression.SUM));
-                    footList.Add(new CellExpCommon("n2", CellExpCommon.eExpression.SUM));
-                    footList.Add(new CellExpCommon("n3", CellExpCommon.eExpression.SUM));
-                    footList.Add(new CellExpCommon("n4", CellExpCommon.eExpression.SUM));
-                    footList.Add(new CellExpCommon("n5", CellExpCommon.eExpression.SUM));
-                    footList.Add(new CellExpCommon("n6", CellExpCommon.eExpression.SUM));
+                    footList.Add(new CellExpCommon("n1", CellExpCommon.eExpression.Sum));
+                    footList.Add(new CellExpCommon("n2", CellExpCommon.eExpression.Sum));
+                    footList.Add(new CellExpCommon("n3", CellExpCommon.eExpression.Sum));
+                    footList.Add(new CellExpCommon("n4", CellExpCommon.eExpression.Sum));
+                    footList.Add(new CellExpCommon("n5", CellExpCommon.eExpression.Sum));
+                    footList.Add(new CellExpCommon("n6", CellExpCommon.eExpression.Sum));
 
                    
                     List<ExpGroupColumn> groupList = new List<ExpGroupColumn>();//分组列
@@ -224,11 +221,11 @@ namespace QUADEDOR.SalPlan
         {
             // The handler below acts only on QUERY and on the index-91 button. The other listed
             // buttons fall through to the default branch and return true.
-            this.CommonButtons = new ToolButton[] {  ToolButton.QUERY,
-                                                     ToolButton.EDIT,
-                                                     ToolButton.INSERT,
-                                                     ToolButton.DELETE,
-                                                     ToolButton.QUIT,
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh,
+                                                     ToolButton.Modify,
+                                                     ToolButton.Add,
+                                                     ToolButton.Delete,
+                                                     ToolButton.Close,
                                                     };
             SelfDefineButtons = new string[][] { new string[] { "Alltransaction"}                                                                        
                         };
@@ -241,7 +238,7 @@ namespace QUADEDOR.SalPlan
 
             switch (tb)
             {
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;                
 
@@ -354,7 +351,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 70;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSALEOFFICE";
@@ -366,7 +363,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.SelectedIndex = -1;
             this.cobNSALEOFFICEQ.Size = new System.Drawing.Size(109, 27);
             this.cobNSALEOFFICEQ.TabIndex = 30;
-            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSALEOFFICEQ.Visible = false;
             // 
             // cobVSALPLANTYPEQ
@@ -379,7 +376,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALPLANTYPEQ.ControlLabel = "订单类型";
             this.cobVSALPLANTYPEQ.DisplayOnly = false;
             this.cobVSALPLANTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALPLANTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.cobVSALPLANTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSALPLANTYPEQ.ErroCode = 0;
             this.cobVSALPLANTYPEQ.LabelWidth = 100;
             this.cobVSALPLANTYPEQ.LanguageColumn = "VSalPlanTypeDesc|VSALPLANTYPE";
@@ -391,7 +388,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALPLANTYPEQ.SelectedIndex = -1;
             this.cobVSALPLANTYPEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVSALPLANTYPEQ.TabIndex = 31;
-            this.cobVSALPLANTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSALPLANTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSALEAREAQ
             // 
@@ -403,7 +400,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 70;
             this.cobVSALEAREAQ.LanguageColumn = "VSaleAreaDesc|VSALEAREA";
@@ -415,7 +412,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.SelectedIndex = -1;
             this.cobVSALEAREAQ.Size = new System.Drawing.Size(181, 27);
             this.cobVSALEAREAQ.TabIndex = 32;
-            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // tb_planYM
             //
@@ -424,7 +421,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planYM.ControlImeMode = ImeMode.Hangul;
             this.tb_planYM.ControlLabel = "计划年月";
             this.tb_planYM.DisplayOnly = false;
-            this.tb_planYM.EditMode = ControlEditMode.NEW;
+            this.tb_planYM.EditMode = ControlEditMode.NewEdit;
             this.tb_planYM.ErroCode = 0;
             this.tb_planYM.LabelForeColor = SystemColors.ControlText;
             this.tb_planYM.LabelWidth = 70;
@@ -449,7 +446,7 @@ namespace QUADEDOR.SalPlan
             this.tb_period.ControlImeMode = ImeMode.Hangul;
             this.tb_period.ControlLabel = "计划期段";
             this.tb_period.DisplayOnly = false;
-            this.tb_period.EditMode = ControlEditMode.NEW;
+            this.tb_period.EditMode = ControlEditMode.NewEdit;
             this.tb_period.ErroCode = 0;
             this.tb_period.LabelForeColor = SystemColors.ControlText;
             this.tb_period.LabelWidth = 100;
@@ -474,7 +471,7 @@ namespace QUADEDOR.SalPlan
             this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVsaltype.ControlLabel = "销售车型";
             this.txtVsaltype.DisplayOnly = false;
-            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVsaltype.ErroCode = 0;
             this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVsaltype.LabelWidth = 70;
@@ -499,7 +496,7 @@ namespace QUADEDOR.SalPlan
             this.txtVproductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVproductCode.ControlLabel = "产品代码";
             this.txtVproductCode.DisplayOnly = false;
-            this.txtVproductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.txtVproductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVproductCode.ErroCode = 0;
             this.txtVproductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVproductCode.LabelWidth = 70;

@@ -83,7 +83,7 @@ namespace QUADEDOR.SalPlan
             // format of the date control.
             this.dtVPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
             dgvMaintain.SetDataSource("DO_ImportNoPlan");
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Top;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvMaintain.SetColumnFormat("NQty", "N0");
         }
 
@@ -108,8 +108,8 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Query,
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][] { 
@@ -220,16 +220,16 @@ namespace QUADEDOR.SalPlan
                 {
                     //从Excel导入时，不检查新增项修改项
                     this.IsSaveNotChangedGrid = true;
-                    txtVPlanEdit.EditMode = ControlEditMode.Edit;
-                    dtVPlanYM.EditMode = ControlEditMode.Edit;
-                    cobVFinishState.EditMode = ControlEditMode.Edit;
+                    txtVPlanEdit.EditMode = ControlEditMode.AnyEdit;
+                    dtVPlanYM.EditMode = ControlEditMode.AnyEdit;
+                    cobVFinishState.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
                     this.IsSaveNotChangedGrid = false;
-                    txtVPlanEdit.EditMode = ControlEditMode.READ;
-                    dtVPlanYM.EditMode = ControlEditMode.READ;
-                    cobVFinishState.EditMode = ControlEditMode.READ;
+                    txtVPlanEdit.EditMode = ControlEditMode.NoEdit;
+                    dtVPlanYM.EditMode = ControlEditMode.NoEdit;
+                    cobVFinishState.EditMode = ControlEditMode.NoEdit;
                 }
             }
             catch (Exception ex)
@@ -393,7 +393,7 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query: //查询
+                case SOLRIFEN.UI.Common.ToolButton.Refresh: //查询
                     this.RetrieveData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
@@ -442,9 +442,9 @@ namespace QUADEDOR.SalPlan
                     dgvMaintain.Columns["FlagSelect"].Visible = false;
                     //显示整体页面的数据，并设置控件编辑状态
                     this.IsSaveNotChangedGrid = false;
-                    txtVPlanEdit.EditMode = ControlEditMode.READ;
-                    dtVPlanYM.EditMode = ControlEditMode.READ;
-                    cobVFinishState.EditMode = ControlEditMode.READ;
+                    txtVPlanEdit.EditMode = ControlEditMode.NoEdit;
+                    dtVPlanYM.EditMode = ControlEditMode.NoEdit;
+                    cobVFinishState.EditMode = ControlEditMode.NoEdit;
                     isExport = false;
                     // Retrieve puts the screen back into plain view mode: header fields read-only,
                     // the import flag cleared, and the changed-rows check enabled again.
@@ -691,7 +691,7 @@ namespace QUADEDOR.SalPlan
             this.dtVPlanYM.ControlLabel = "计划年月";
             this.dtVPlanYM.CustomFormat = "yyyyMM";
             this.dtVPlanYM.DisplayOnly = false;
-            this.dtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.dtVPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVPlanYM.ErroCode = 0;
             this.dtVPlanYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVPlanYM.LabelWidth = 80;
@@ -704,7 +704,7 @@ namespace QUADEDOR.SalPlan
             this.dtVPlanYM.ShowUpDown = true;
             this.dtVPlanYM.Size = new System.Drawing.Size(184, 27);
             this.dtVPlanYM.TabIndex = 1;
-            this.dtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPlanEdit
             // 
@@ -713,7 +713,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanEdit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlanEdit.ControlLabel = "版本号";
             this.txtVPlanEdit.DisplayOnly = false;
-            this.txtVPlanEdit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.txtVPlanEdit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlanEdit.ErroCode = 0;
             this.txtVPlanEdit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlanEdit.LabelWidth = 60;
@@ -741,7 +741,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.ControlLabel = "状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 50;
             this.cobVFinishState.LanguageColumn = "VFinishStateDesc";

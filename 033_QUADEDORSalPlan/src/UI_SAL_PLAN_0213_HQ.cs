@@ -86,10 +86,10 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new ToolButton[] 
             {
-                ToolButton.Retrieve
+                ToolButton.Refresh
                 ,ToolButton.Trans
                 ,ToolButton.Print
-                ,ToolButton.PrintView
+                ,ToolButton.Preview
                 ,ToolButton.Close 
             
             };
@@ -103,7 +103,7 @@ namespace QUADEDOR.SalPlan
         {
             bool vResult = true;
             ToolButton toolButton = (ToolButton)itemIndex;
-            if (toolButton == ToolButton.Retrieve)
+            if (toolButton == ToolButton.Refresh)
             {
                 vResult = DoQuery();
             }

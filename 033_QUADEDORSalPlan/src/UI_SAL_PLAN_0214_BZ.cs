@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.NewPreOrderSVC;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
@@ -14,6 +13,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls;
 using System.Security.Permissions;
 using System.ComponentModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -79,7 +79,7 @@ namespace QUADEDOR.SalPlan
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "经销商";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.ControlLabel = "状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 60;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SalPlan
             dgvMaintain.AddSelectField2("FlagSelect", false);
 
             dgvMaintain.SetDataSource("DO_ImportNoPlanByDealer");
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.LastRow;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             // The column format and sum row style are set before the first RetrieveData, which
             // adds the total row for NQty.
             dgvMaintain.SetColumnFormat("NQty", "N0");
@@ -218,7 +218,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonUnion, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.buttonUnion, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "ExeNoPlan_1" }, new string[] { "ExeNoPlan_0" } };
         }
 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SalPlan
         {
             bool blnReturn = true;
             ToolButton tbtn = (ToolButton)itemIndex;
-            if (tbtn == ToolButton.buttonRetrieve)
+            if (tbtn == ToolButton.Refresh)
             {
                 RetrieveData();
             }
@@ -389,7 +389,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<ImportNoPlan> resultList = new BindingList<ImportNoPlan>();
                     // orderedRows and resultList are passed by ref, so the service can replace
                     // both. The grid is rebuilt from resultList, not from the rows that were sent.
-                    result = proxy.ExeImportNoPlanByDealer(ref errorMsg, ref orderedRows, ref resultList, vFlag, nDealerId, vFinishState, loginKey);
+                    result = proxy.ExeImportNoPlanByDealer(out errorMsg, ref orderedRows, ref resultList, vFlag, nDealerId, vFinishState, loginKey);
                     // The refreshed rows arrive unselected, so rows whose Id was submitted are
                     // ticked again to show the user which ones were acted on.
                     foreach (ImportNoPlan item in resultList)

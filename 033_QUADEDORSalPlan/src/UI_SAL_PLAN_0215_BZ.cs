@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -118,7 +119,7 @@ namespace QUADEDOR.SalPlan
 		{
 			base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[5]
 			{
-				SOLRIFEN.UI.Common.ToolButton.Exit,
+				SOLRIFEN.UI.Common.ToolButton.Close,
 				SOLRIFEN.UI.Common.ToolButton.Add,
 				SOLRIFEN.UI.Common.ToolButton.Save,
 				SOLRIFEN.UI.Common.ToolButton.Print,

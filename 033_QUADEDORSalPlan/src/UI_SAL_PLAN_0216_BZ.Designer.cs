@@ -136,7 +136,7 @@ namespace QUADEDOR.SalPlan
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = ((ushort)(100));
             this.numID.LanguageColumn = "ID";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SalPlan
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -168,7 +168,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = ((ushort)(100));
@@ -182,7 +182,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDTSTAMP.Size = new System.Drawing.Size(148, 27);
             this.dtcDTSTAMP.TabIndex = 8;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPERATE
@@ -191,7 +191,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOPERATE.ControlDataCol = "DOPERATE";
             this.dtcDOPERATE.ControlLabel = "操作日期1";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPERATE.LabelWidth = ((ushort)(100));
@@ -205,7 +205,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOPERATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPERATE.TabIndex = 13;
             this.dtcDOPERATE.TabStop = false;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNPLANTQTY_OLD
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.numNPLANTQTY_OLD.ControlLabel = "原需求数量1";
             this.numNPLANTQTY_OLD.DecimalPlaces = 0;
             this.numNPLANTQTY_OLD.DisplayOnly = false;
-            this.numNPLANTQTY_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNPLANTQTY_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPLANTQTY_OLD.ErroCode = 0;
             this.numNPLANTQTY_OLD.LabelWidth = ((ushort)(100));
             this.numNPLANTQTY_OLD.LanguageColumn = "NPLANTQTY_OLD";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
             this.numNPLANTQTY_OLD.TabStop = false;
             this.numNPLANTQTY_OLD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLANTQTY_OLD.ThousandSeparator = false;
-            this.numNPLANTQTY_OLD.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNPLANTQTY_OLD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNPRODUCT
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SalPlan
             this.qsNPRODUCT.ControlDataCol = "NPRODUCT|VPRODUCTNAME|VPRODUCT";
             this.qsNPRODUCT.ControlLabel = "产品ID1";
             this.qsNPRODUCT.DisplayOnly = false;
-            this.qsNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPRODUCT.ErroCode = 0;
             this.qsNPRODUCT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPRODUCT.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
             this.numNPLANTQTY_CHG.ControlLabel = "拆分数量1";
             this.numNPLANTQTY_CHG.DecimalPlaces = 0;
             this.numNPLANTQTY_CHG.DisplayOnly = false;
-            this.numNPLANTQTY_CHG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNPLANTQTY_CHG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPLANTQTY_CHG.ErroCode = 0;
             this.numNPLANTQTY_CHG.LabelWidth = ((ushort)(100));
             this.numNPLANTQTY_CHG.LanguageColumn = "NPLANTQTY_CHG";
@@ -295,7 +295,7 @@ namespace QUADEDOR.SalPlan
             this.numNPLANTQTY_CHG.TabStop = false;
             this.numNPLANTQTY_CHG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLANTQTY_CHG.ThousandSeparator = false;
-            this.numNPLANTQTY_CHG.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNPLANTQTY_CHG.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOPERATORID
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.SalPlan
             this.qsNOPERATORID.ControlDataCol = "NOPERATORID|VOPERATORNAME|VOPERATOR";
             this.qsNOPERATORID.ControlLabel = "操作员id1";
             this.qsNOPERATORID.DisplayOnly = false;
-            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPERATORID.ErroCode = 0;
             this.qsNOPERATORID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPERATORID.IsShowError = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SalPlan
             this.numNPLANTQTY_NEW.ControlLabel = "拆分后新单需求数量1";
             this.numNPLANTQTY_NEW.DecimalPlaces = 0;
             this.numNPLANTQTY_NEW.DisplayOnly = false;
-            this.numNPLANTQTY_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNPLANTQTY_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPLANTQTY_NEW.ErroCode = 0;
             this.numNPLANTQTY_NEW.LabelWidth = ((ushort)(100));
             this.numNPLANTQTY_NEW.LanguageColumn = "NPLANTQTY_NEW";
@@ -352,7 +352,7 @@ namespace QUADEDOR.SalPlan
             this.numNPLANTQTY_NEW.TabIndex = 10;
             this.numNPLANTQTY_NEW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLANTQTY_NEW.ThousandSeparator = false;
-            this.numNPLANTQTY_NEW.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNPLANTQTY_NEW.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVFINISHSTATE_NEW
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SalPlan
             this.txtVFINISHSTATE_NEW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFINISHSTATE_NEW.ControlLabel = "拆分后新单完成状态1";
             this.txtVFINISHSTATE_NEW.DisplayOnly = false;
-            this.txtVFINISHSTATE_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFINISHSTATE_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFINISHSTATE_NEW.ErroCode = 0;
             this.txtVFINISHSTATE_NEW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFINISHSTATE_NEW.LabelWidth = ((ushort)(100));
@@ -387,7 +387,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANNO_OLD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANNO_OLD.ControlLabel = "预订单编号1";
             this.txtVPLANNO_OLD.DisplayOnly = false;
-            this.txtVPLANNO_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPLANNO_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLANNO_OLD.ErroCode = 0;
             this.txtVPLANNO_OLD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANNO_OLD.LabelWidth = ((ushort)(100));
@@ -413,7 +413,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANNO_NEW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANNO_NEW.ControlLabel = "拆分后新增预订单编号1";
             this.txtVPLANNO_NEW.DisplayOnly = false;
-            this.txtVPLANNO_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPLANNO_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLANNO_NEW.ErroCode = 0;
             this.txtVPLANNO_NEW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANNO_NEW.LabelWidth = ((ushort)(100));
@@ -439,7 +439,7 @@ namespace QUADEDOR.SalPlan
             this.txtVFINISHSTATE_OLD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFINISHSTATE_OLD.ControlLabel = "完成状态1";
             this.txtVFINISHSTATE_OLD.DisplayOnly = false;
-            this.txtVFINISHSTATE_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFINISHSTATE_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFINISHSTATE_OLD.ErroCode = 0;
             this.txtVFINISHSTATE_OLD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFINISHSTATE_OLD.LabelWidth = ((ushort)(100));
@@ -465,7 +465,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANPRODYM_OLD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANPRODYM_OLD.ControlLabel = "原排产年月1";
             this.txtVPLANPRODYM_OLD.DisplayOnly = false;
-            this.txtVPLANPRODYM_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPLANPRODYM_OLD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLANPRODYM_OLD.ErroCode = 0;
             this.txtVPLANPRODYM_OLD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANPRODYM_OLD.LabelWidth = ((ushort)(100));
@@ -491,7 +491,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANPRODYM_NEW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANPRODYM_NEW.ControlLabel = "新排产年月1";
             this.txtVPLANPRODYM_NEW.DisplayOnly = false;
-            this.txtVPLANPRODYM_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVPLANPRODYM_NEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPLANPRODYM_NEW.ErroCode = 0;
             this.txtVPLANPRODYM_NEW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANPRODYM_NEW.LabelWidth = ((ushort)(100));

@@ -1,4 +1,3 @@
-using DMS.Common.TRANSLATE;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
@@ -8,7 +7,6 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.NewPreOrderSVC;
 using SOLRIFEN.UI.Global;
-using DMSPlugIn.TranslationService;
 using System.ServiceModel;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.ComponentModel;
@@ -25,7 +23,7 @@ namespace QUADEDOR.SalPlan
             InitializeComponent();
 
             this.salb001K = salb001K;
-            this.SelectedStyle = STStyle.INPUT_ONLY;
+            this.SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             this.HasRetrievePanel = false;
             // The login key is read once here and reused for every service call the screen makes.
@@ -39,12 +37,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAdd,
-                ToolButton.buttonSave,
-                ToolButton.buttonRefresh,
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Refresh,
                 ToolButton.buttonCopyNew,
-                ToolButton.buttonCancel,
-                ToolButton.buttonHelp
+                ToolButton.Cancel,
+                ToolButton.Help
             };
         }
 
@@ -53,13 +51,13 @@ namespace QUADEDOR.SalPlan
             bool rtn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     rtn = Do_Save();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     rtn = Do_Add();
                     break;
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     rtn = Do_Refresh();
                     break;
             }

@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishStateS.ControlLabel = "userLabel1";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 100;
             this.cobVFinishStateS.LanguageColumn = "VFinishState";
@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishStateS.SelectedIndex = -1;
             this.cobVFinishStateS.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateS.TabIndex = 1;
-            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcVYMS
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.dtcVYMS.ControlLabel = "userLabel1";
             this.dtcVYMS.CustomFormat = "yyyyMM";
             this.dtcVYMS.DisplayOnly = false;
-            this.dtcVYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcVYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcVYMS.ErroCode = 0;
             this.dtcVYMS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVYMS.LabelWidth = 100;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SalPlan
             this.dtcVYMS.ShowUpDown = true;
             this.dtcVYMS.Size = new System.Drawing.Size(203, 27);
             this.dtcVYMS.TabIndex = 2;
-            this.dtcVYMS.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidate;
+            this.dtcVYMS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNConfigItemIDS
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemIDS.ControlDataCol = "|";
             this.qsNConfigItemIDS.ControlLabel = "userLabel1";
             this.qsNConfigItemIDS.DisplayOnly = false;
-            this.qsNConfigItemIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNConfigItemIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNConfigItemIDS.ErroCode = 0;
             this.qsNConfigItemIDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfigItemIDS.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemIDS.Size = new System.Drawing.Size(369, 27);
             this.qsNConfigItemIDS.SubordinateLength = 163;
             this.qsNConfigItemIDS.TabIndex = 3;
-            this.qsNConfigItemIDS.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsNConfigItemIDS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNConfigItemValueIDS
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemValueIDS.ControlDataCol = "|";
             this.qsNConfigItemValueIDS.ControlLabel = "userLabel1";
             this.qsNConfigItemValueIDS.DisplayOnly = false;
-            this.qsNConfigItemValueIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNConfigItemValueIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNConfigItemValueIDS.ErroCode = 0;
             this.qsNConfigItemValueIDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfigItemValueIDS.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemValueIDS.Size = new System.Drawing.Size(329, 27);
             this.qsNConfigItemValueIDS.SubordinateLength = 163;
             this.qsNConfigItemValueIDS.TabIndex = 4;
-            this.qsNConfigItemValueIDS.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsNConfigItemValueIDS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOperate
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 80;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOperate.Size = new System.Drawing.Size(212, 27);
             this.dtcDOperate.TabIndex = 0;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidate;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOperatorID
             // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SalPlan
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VPersonName|VPersonCode";
             this.qsNOperatorID.ControlLabel = "操作员";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SalPlan
             this.qsNOperatorID.SubordinateLength = 163;
             this.qsNOperatorID.TabIndex = 1;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNConfigItemID
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemID.ControlDataCol = "NConfigItemID|VConfigItemText|Vproductitem";
             this.qsNConfigItemID.ControlLabel = "技术项";
             this.qsNConfigItemID.DisplayOnly = false;
-            this.qsNConfigItemID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNConfigItemID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNConfigItemID.ErroCode = 0;
             this.qsNConfigItemID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfigItemID.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemID.Size = new System.Drawing.Size(349, 27);
             this.qsNConfigItemID.SubordinateLength = 163;
             this.qsNConfigItemID.TabIndex = 2;
-            this.qsNConfigItemID.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsNConfigItemID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNConfigItemValueID
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemValueID.ControlDataCol = "NConfigItemValueID|vConfigItemValueText|VConfigItemValue";
             this.qsNConfigItemValueID.ControlLabel = "技术项值";
             this.qsNConfigItemValueID.DisplayOnly = false;
-            this.qsNConfigItemValueID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNConfigItemValueID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNConfigItemValueID.ErroCode = 0;
             this.qsNConfigItemValueID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfigItemValueID.IsShowError = true;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SalPlan
             this.qsNConfigItemValueID.Size = new System.Drawing.Size(349, 27);
             this.qsNConfigItemValueID.SubordinateLength = 163;
             this.qsNConfigItemValueID.TabIndex = 3;
-            this.qsNConfigItemValueID.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsNConfigItemValueID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcVYM
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.SalPlan
             this.dtcVYM.ControlLabel = "排产年月";
             this.dtcVYM.CustomFormat = "yyyyMM";
             this.dtcVYM.DisplayOnly = false;
-            this.dtcVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcVYM.ErroCode = 0;
             this.dtcVYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVYM.LabelWidth = 80;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SalPlan
             this.dtcVYM.ShowUpDown = true;
             this.dtcVYM.Size = new System.Drawing.Size(184, 27);
             this.dtcVYM.TabIndex = 4;
-            this.dtcVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidate;
+            this.dtcVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 80;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -375,7 +375,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.Size = new System.Drawing.Size(212, 27);
             this.cobVFinishState.TabIndex = 5;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0219
             // 

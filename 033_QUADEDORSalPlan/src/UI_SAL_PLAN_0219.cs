@@ -12,6 +12,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SalPlan
 {
@@ -57,18 +59,18 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[]
             {
                 ToolButton.tbbBaseRetrieve,//查询按钮
-                ToolButton.tbbAdd,
+                ToolButton.Add,
 
-                ToolButton.tbbSave,
+                ToolButton.Save,
                 ToolButton.tbbBaseDelete,
 
-                ToolButton.tbbSubDelete,
+                ToolButton.SubDelete,
 
-                ToolButton.tbbModifyLog,
+                ToolButton.ModifyLog,
                 ToolButton.tbbBaseShowWay,
-                ToolButton.tbbPrint,
+                ToolButton.Print,
                 ToolButton.tbbPageDown,
-                ToolButton.tbbPreview,  //打印预览
+                ToolButton.Preview,  //打印预览
                 ToolButton.tbbPageUp,
             };
             SelfDefineButtons = new String[][]{
@@ -92,24 +94,24 @@ namespace QUADEDOR.SalPlan
                         result = RetrieveData();
                     }
                     break;
-                case ToolButton.tbbAdd:
+                case ToolButton.Add:
                     {
                         result = AddInit();
                     }
                     break;
-                case ToolButton.tbbSave:
+                case ToolButton.Save:
                     {
                         // Master first, then detail. A failed master save breaks out before the
                         // detail save, so lines are never sent for a header that did not save. If
                         // only the detail changed, only SaveDetail runs.
-                        if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Update)
+                        if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                         {
                             result = SaveRecord();
                             if (!result)
                                 break;
                         }
                         if (this.SlaveryRowState == ContainerState.Add ||
-                            this.SlaveryRowState == ContainerState.Update)
+                            this.SlaveryRowState == ContainerState.Modify)
                         {
                             result = SaveDetail();
                             if (!result)
@@ -122,12 +124,12 @@ namespace QUADEDOR.SalPlan
                         result = DeleteMaster();
                     }
                     break;
-                case ToolButton.tbbSubDelete:
+                case ToolButton.SubDelete:
                     {
                         result = DeleteSub();
                     }
                     break;
-                case ToolButton.tbbModifyLog:
+                case ToolButton.ModifyLog:
                     OpenModifyLogForm();
                     break;
                 default:
@@ -184,7 +186,7 @@ namespace QUADEDOR.SalPlan
                 // A workflow action sends DocId and Dtstamp to the server, so unsaved edits on the
                 // maintain tab would not be covered by that stamp. The action is cancelled until
                 // both header and lines are in Browse state.
-                if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+                if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("11228");////请先保存主表表身信息
                     workFlowBar.NeedContinue = false;
@@ -277,7 +279,7 @@ namespace QUADEDOR.SalPlan
                             this.dgvChildMaintain.Columns["NZHQty"].ReadOnly = false;
                             this.dgvChildMaintain.Columns["NQYQty"].ReadOnly = false;
 
-                            ChangeToolStripButtonEnabled(ToolButton.tbbSubDelete, true);
+                            ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                             //添加，复制按钮可用
                             ChangeToolStripButtonEnabled("DoSubAdd", true);
                             // The button is registered as "DoNextValue"; this call and the ones
@@ -291,7 +293,7 @@ namespace QUADEDOR.SalPlan
                             this.dgvChildMaintain.Columns["NZHQty"].ReadOnly = true;
                             this.dgvChildMaintain.Columns["NQYQty"].ReadOnly = true;
                             //删除，添加，复制按钮不可用
-                            ChangeToolStripButtonEnabled(ToolButton.tbbSubDelete, false);
+                            ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                             ChangeToolStripButtonEnabled("DoSubAdd", false);
                             ChangeToolStripButtonEnabled("DONextValue", false);
                         }
@@ -349,14 +351,14 @@ namespace QUADEDOR.SalPlan
 
             // Save, line delete, add and copy start hidden because the form opens on the browse
             // tab; tabControl1_SelectedIndexChanged shows them on the maintain tab.
-            ChangeToolStripButtonVisible(ToolButton.tbbSave, false);
-            ChangeToolStripButtonVisible(ToolButton.tbbSubDelete, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
+            ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             //复制，表身增加不可见
             ChangeToolStripButtonVisible("DoSubAdd", false);
             ChangeToolStripButtonVisible("DoNextValue", false);
 
-            dgvChildBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
-            dgvChildMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            dgvChildBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            dgvChildMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvChildBrowse.SetColumnFormat("NQYQty", "N0");
             dgvChildBrowse.SetColumnFormat("NZXQty", "N0");
             dgvChildBrowse.SetColumnFormat("NZHQty", "N0");
@@ -421,25 +423,25 @@ namespace QUADEDOR.SalPlan
             if (t.SelectedIndex == 1)
             {
                 //修改日志按钮隐藏
-                ChangeToolStripButtonVisible(ToolButton.tbbModifyLog, false);
-                ChangeToolStripButtonVisible(ToolButton.tbbSubDelete, true);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
 
                 //打印按钮隐藏
-                ChangeToolStripButtonVisible(ToolButton.tbbPrint, false);
+                ChangeToolStripButtonVisible(ToolButton.Print, false);
                 //保存按钮可见
-                ChangeToolStripButtonVisible(ToolButton.tbbSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 //复制，表身增加可见
                 ChangeToolStripButtonVisible("DoSubAdd", true);
                 ChangeToolStripButtonVisible("DoNextValue", true);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.tbbModifyLog, true);
-                ChangeToolStripButtonVisible(ToolButton.tbbSubDelete, false);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
 
-                ChangeToolStripButtonVisible(ToolButton.tbbPrint, true);
+                ChangeToolStripButtonVisible(ToolButton.Print, true);
 
-                ChangeToolStripButtonVisible(ToolButton.tbbSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("DoSubAdd", false);
                 ChangeToolStripButtonVisible("DoNextValue", false);
             }
@@ -539,7 +541,7 @@ namespace QUADEDOR.SalPlan
                 this.dgvChildMaintain.Columns["NZHQty"].ReadOnly = false;
                 this.dgvChildMaintain.Columns["NQYQty"].ReadOnly = false;
 
-                ChangeToolStripButtonEnabled(ToolButton.tbbSubDelete, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 //添加，复制按钮可见
                 ChangeToolStripButtonEnabled("DoSubAdd", true);
                 // Visibility is toggled here rather than enabled state, unlike the other two
@@ -553,7 +555,7 @@ namespace QUADEDOR.SalPlan
                 this.dgvChildMaintain.Columns["NZHQty"].ReadOnly = true;
                 this.dgvChildMaintain.Columns["NQYQty"].ReadOnly = true;
                 //删除，添加，复制按钮不可用
-                ChangeToolStripButtonEnabled(ToolButton.tbbSubDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 ChangeToolStripButtonEnabled("DoSubAdd", false);
                 ChangeToolStripButtonVisible("DoNextValue", false);
             }
@@ -646,7 +648,7 @@ namespace QUADEDOR.SalPlan
         private bool AddInit()
         {
             //新增页面，修改日志按钮不可用
-            ChangeToolStripButtonEnabled(ToolButton.tbbModifyLog, false);
+            ChangeToolStripButtonEnabled(ToolButton.ModifyLog, false);
 
             this.cobVFinishState.BindingSource("ASMQUOTA");
 
@@ -681,7 +683,7 @@ namespace QUADEDOR.SalPlan
                 return false;
             }
 
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");////请先保存主表表身信息
                 return false;
@@ -918,7 +920,7 @@ namespace QUADEDOR.SalPlan
         /// <returns></returns>
         private bool DeleteSub()
         {
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");////请先保存主表表身信息
                 return false;

@@ -29,11 +29,11 @@ namespace QUADEDOR.SalPlan
             this.splitContainer3 = new System.Windows.Forms.SplitContainer();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBoxControl1 = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
-            this.dtc_outend = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtc_outbegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtcEnd = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtcBegin = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobDatetype = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtc_outend = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtc_outbegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtcEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtcBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobDatetype = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.cb1 = new QUADEDOR.UserControls.CheckBoxControl();
             this.cbc_NSaleOffice = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.btn_query = new SOLRIFEN.UI.UserControls.ButtonControl();
@@ -156,7 +156,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_outend.ControlLabel = "--";
             this.dtc_outend.CustomFormat = "";
             this.dtc_outend.DisplayOnly = false;
-            this.dtc_outend.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.dtc_outend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_outend.ErroCode = 0;
             this.dtc_outend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_outend.LabelWidth = 20;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_outend.ShowUpDown = false;
             this.dtc_outend.Size = new System.Drawing.Size(144, 27);
             this.dtc_outend.TabIndex = 17;
-            this.dtc_outend.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtc_outend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_outbegin
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_outbegin.ControlLabel = "X3接收日期";
             this.dtc_outbegin.CustomFormat = "";
             this.dtc_outbegin.DisplayOnly = false;
-            this.dtc_outbegin.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.dtc_outbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_outbegin.ErroCode = 0;
             this.dtc_outbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_outbegin.LabelWidth = 80;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_outbegin.ShowUpDown = false;
             this.dtc_outbegin.Size = new System.Drawing.Size(209, 27);
             this.dtc_outbegin.TabIndex = 16;
-            this.dtc_outbegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtc_outbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEnd
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SalPlan
             this.dtcEnd.ControlLabel = "--";
             this.dtcEnd.CustomFormat = "";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEnd.LabelWidth = 20;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SalPlan
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(144, 27);
             this.dtcEnd.TabIndex = 15;
-            this.dtcEnd.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcBegin
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.SalPlan
             this.dtcBegin.ControlLabel = "";
             this.dtcBegin.CustomFormat = "";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBegin.LabelWidth = 10;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SalPlan
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(139, 27);
             this.dtcBegin.TabIndex = 14;
-            this.dtcBegin.validType = QUADEDOR.Common.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobDatetype
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SalPlan
             this.cobDatetype.ControlLabel = "";
             this.cobDatetype.DisplayOnly = false;
             this.cobDatetype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDatetype.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.cobDatetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDatetype.ErroCode = 0;
             this.cobDatetype.LabelWidth = 10;
             this.cobDatetype.LanguageColumn = "";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SalPlan
             this.cobDatetype.SelectedIndex = -1;
             this.cobDatetype.Size = new System.Drawing.Size(129, 27);
             this.cobDatetype.TabIndex = 13;
-            this.cobDatetype.validType = QUADEDOR.Common.ValidType.None;
+            this.cobDatetype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cb1
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
             this.cb1.ControlDataCol = "";
             this.cb1.ControlLabel = "";
             this.cb1.DisplayOnly = false;
-            this.cb1.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.cb1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb1.ErroCode = 0;
             this.cb1.LabelLeft = true;
             this.cb1.LabelWidth = 10;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SalPlan
             this.cb1.Name = "cb1";
             this.cb1.Size = new System.Drawing.Size(30, 27);
             this.cb1.TabIndex = 12;
-            this.cb1.validType = QUADEDOR.Common.ValidType.None;
+            this.cb1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_NSaleOffice
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbc_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 100;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -323,7 +323,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_planYM.ControlLabel = "计划年月";
             this.tb_planYM.DisplayOnly = false;
-            this.tb_planYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tb_planYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_planYM.ErroCode = 0;
             this.tb_planYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_planYM.LabelWidth = 90;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType.ControlLabel = "计划类型";
             this.cbc_planType.DisplayOnly = false;
             this.cbc_planType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_planType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbc_planType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_planType.ErroCode = 0;
             this.cbc_planType.LabelWidth = 80;
             this.cbc_planType.LanguageColumn = "VSalPlanType";
@@ -377,7 +377,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.ControlLabel = "销售域";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 80;
             this.cbc_salArea.LanguageColumn = "VSaleArea";
@@ -402,7 +402,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_orderStatus.ControlLabel = "预订单状态";
             this.cbc_orderStatus.DisplayOnly = false;
             this.cbc_orderStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbc_orderStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderStatus.ErroCode = 0;
             this.cbc_orderStatus.LabelWidth = 100;
             this.cbc_orderStatus.LanguageColumn = "VFinishState";
@@ -424,7 +424,7 @@ namespace QUADEDOR.SalPlan
             this.tb_period.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_period.ControlLabel = "计划期段";
             this.tb_period.DisplayOnly = false;
-            this.tb_period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tb_period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_period.ErroCode = 0;
             this.tb_period.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_period.LabelWidth = 100;
@@ -462,7 +462,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_order.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_order.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_order.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_order.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgv_order.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_order.HideColumnsUndefinedInDataObject = true;
             this.dgv_order.IfHideZero = false;
             this.dgv_order.IsShowRowNumber = true;
@@ -510,7 +510,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_planResource.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_planResource.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_planResource.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_planResource.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgv_planResource.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_planResource.HideColumnsUndefinedInDataObject = true;
             this.dgv_planResource.IfHideZero = false;
             this.dgv_planResource.IsShowRowNumber = true;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_creditAcct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_creditAcct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_creditAcct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_creditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgv_creditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_creditAcct.HideColumnsUndefinedInDataObject = true;
             this.dgv_creditAcct.IfHideZero = false;
             this.dgv_creditAcct.IsShowRowNumber = true;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SalPlan
             this.cb_check.ControlDataCol = "";
             this.cb_check.ControlLabel = "";
             this.cb_check.DisplayOnly = false;
-            this.cb_check.EditMode = QUADEDOR.Common.ControlEditMode.AddAndEdit;
+            this.cb_check.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_check.ErroCode = 0;
             this.cb_check.LabelLeft = true;
             this.cb_check.LabelWidth = 10;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SalPlan
             this.cb_check.Name = "cb_check";
             this.cb_check.Size = new System.Drawing.Size(30, 27);
             this.cb_check.TabIndex = 18;
-            this.cb_check.validType = QUADEDOR.Common.ValidType.None;
+            this.cb_check.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0220
             // 
@@ -645,12 +645,12 @@ namespace QUADEDOR.SalPlan
         private SOLRIFEN.UI.UserControls.GroupBoxControl groupBoxControl1;
         private System.Windows.Forms.GroupBox groupBox1;
         private SOLRIFEN.UI.UserControls.ComboBoxControl cbc_NSaleOffice;
-        private QUADEDOR.UserControls.DateTimeControl dtcEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtcBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobDatetype;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtcEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtcBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobDatetype;
         private QUADEDOR.UserControls.CheckBoxControl cb1;
-        private QUADEDOR.UserControls.DateTimeControl dtc_outend;
-        private QUADEDOR.UserControls.DateTimeControl dtc_outbegin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtc_outend;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtc_outbegin;
         private QUADEDOR.UserControls.CheckBoxControl cb_check;
     }
 }

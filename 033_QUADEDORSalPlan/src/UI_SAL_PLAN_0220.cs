@@ -19,6 +19,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.UserControls;
 using SOLRIFEN.UI.Excel;
 using DataTable = System.Data.DataTable;
+using ComboBoxItem = SOLRIFEN.UI.UserControls.ComboBoxItem;
 
 namespace QUADEDOR.SalPlan
 {
@@ -352,12 +353,12 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] 
 			{ 
-				ToolButton.buttonSave,			
-                ToolButton.buttonRetrieve,			
-                ToolButton.buttonExport,		
-  			    ToolButton.buttonPanel,		
-                ToolButton.buttonPrintPreview,		
-                ToolButton.buttonPrint,
+				ToolButton.Save,			
+                ToolButton.Refresh,			
+                ToolButton.ExportToExcel,		
+  			    ToolButton.Panel,		
+                ToolButton.Preview,		
+                ToolButton.Print,
 			};
             this.SelfDefineButtons = new string[][]{
                 new string[] { "SchedulingAdvanceOrder"},
@@ -372,32 +373,32 @@ namespace QUADEDOR.SalPlan
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     {
                         RetrieveData();
                         break;
                     }
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     {
                         Do_Save();
                         break;
                     }
-                case (int)ToolButton.buttonExport:
+                case (int)ToolButton.ExportToExcel:
                     {
                         ExportToExcel();
                         break;
                     }
-                case (int)ToolButton.buttonPanel:
+                case (int)ToolButton.Panel:
                     {
                         Panel();
                         break;
                     }
-                case (int)ToolButton.buttonPrintPreview:
+                case (int)ToolButton.Preview:
                     {
                         PrintPrivew();
                         break;
                     }
-                case (int)ToolButton.buttonPrint:
+                case (int)ToolButton.Print:
                     {
                         Print();
                         break;
@@ -675,8 +676,8 @@ namespace QUADEDOR.SalPlan
             string LVOrderStatus = cbc_orderStatus.ControlValueString;
             string LVPlanYM = tb_planYM.ControlValueString;
             string LVPlanPeriod = tb_period.ControlValueString;
-            DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtcBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.Begin);
-            DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtcEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.End);
+            DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtcBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtcEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             if (LVPlanYM == "")
             {
                 LVPlanYM = "%";
@@ -995,7 +996,7 @@ namespace QUADEDOR.SalPlan
                     // The service fills the header, the detail and dSerial by ref. They are shown
                     // in the grid, then the grid is requeried and the new plan number is selected
                     // with its quantity unlocked.
-                    result = client.AddAdvanceOrderAuditRecord(ref objOfresC1, ref objOfresD1, ref dSerial, cbc_NSaleOffice.ControlValueDecimal, loginKey);
+                    result = client.AddAdvanceOrderAuditRecord(ref objOfresC1, ref objOfresD1, out dSerial, cbc_NSaleOffice.ControlValueDecimal, loginKey);
                     AddRecordToInterface(objOfresC1, objOfresD1,dSerial);
                     string vmsgPlanno = objOfresC1.VPlanNo;
                     RetrieveData();

@@ -61,7 +61,7 @@ namespace QUADEDOR.SalPlan
         /// <access> protected </access>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buExit, ToolButton.buTPlExcel, ToolButton.buTORExcel, ToolButton.buSearch, ToolButton.buQuery };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.buTPlExcel, ToolButton.buTORExcel, ToolButton.Refresh, ToolButton.Refresh };
         }
 
         /// <access> protected </access>

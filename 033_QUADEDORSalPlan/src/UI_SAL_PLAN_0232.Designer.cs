@@ -60,7 +60,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_saleArea.ControlLabel = "销售域";
             this.cbc_saleArea.DisplayOnly = false;
             this.cbc_saleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_saleArea.ErroCode = 0;
             this.cbc_saleArea.LabelWidth = 80;
             this.cbc_saleArea.LanguageColumn = "VSaleArea";
@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_planYM.ControlLabel = "计划年月";
             this.tb_planYM.DisplayOnly = false;
-            this.tb_planYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_planYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_planYM.ErroCode = 0;
             this.tb_planYM.ForceLengthLimit = false;
             this.tb_planYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ph.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_ph.ControlLabel = "汇总批号";
             this.tb_ph.DisplayOnly = false;
-            this.tb_ph.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_ph.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ph.ErroCode = 0;
             this.tb_ph.ForceLengthLimit = false;
             this.tb_ph.LabelForeColor = System.Drawing.SystemColors.ControlText;

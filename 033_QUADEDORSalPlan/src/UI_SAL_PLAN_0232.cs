@@ -52,8 +52,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save,
-           ToolButton.Quit};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save,
+           ToolButton.Close};
         }
         // 点工具栏按钮事件
         protected override bool ToolStripItemClick(int itemIndex)
@@ -63,7 +63,7 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
                     //数据检索
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();                
                     break;
                 // 保存

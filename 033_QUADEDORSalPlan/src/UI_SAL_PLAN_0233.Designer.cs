@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.ControlLabel = "销售域";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 70;
             this.cbc_salArea.LanguageColumn = "vSaleArea";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "经销商";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.ControlLabel = "状态";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "vFinishState";
@@ -262,7 +262,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "Id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.ForceLengthLimit = false;
             this.tb_id.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -290,7 +290,7 @@ namespace QUADEDOR.SalPlan
             this.dt_stamp.ControlLabel = "dtstamp";
             this.dt_stamp.CustomFormat = "";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SalPlan
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(232, 27);
             this.dt_stamp.TabIndex = 18;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // tb_notype
@@ -313,7 +313,7 @@ namespace QUADEDOR.SalPlan
             this.tb_notype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_notype.ControlLabel = "减产单编号";
             this.tb_notype.DisplayOnly = false;
-            this.tb_notype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_notype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_notype.ErroCode = 0;
             this.tb_notype.ForceLengthLimit = false;
             this.tb_notype.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_planno.ControlLabel = "原预订单编号";
             this.tb_planno.DisplayOnly = false;
-            this.tb_planno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_planno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_planno.ErroCode = 0;
             this.tb_planno.ForceLengthLimit = false;
             this.tb_planno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -372,7 +372,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salAreaM.ControlLabel = "销售域";
             this.cbc_salAreaM.DisplayOnly = false;
             this.cbc_salAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbc_salAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salAreaM.ErroCode = 0;
             this.cbc_salAreaM.LabelWidth = 80;
             this.cbc_salAreaM.LanguageColumn = "vSaleArea";
@@ -394,7 +394,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealerM.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qs_dealerM.ControlLabel = "经销商";
             this.qs_dealerM.DisplayOnly = false;
-            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealerM.ErroCode = 0;
             this.qs_dealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerM.IsShowError = true;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehType.ControlDataCol = "nsaltype|vsaltypetext|vsaltype";
             this.qs_vehType.ControlLabel = "销售车型";
             this.qs_vehType.DisplayOnly = false;
-            this.qs_vehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qs_vehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vehType.ErroCode = 0;
             this.qs_vehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehType.IsShowError = true;
@@ -444,7 +444,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_product.ControlLabel = "产品";
             this.qs_product.DisplayOnly = false;
-            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_product.ErroCode = 0;
             this.qs_product.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_product.IsShowError = true;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SalPlan
             this.tb_price.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_price.ControlLabel = "定金单价";
             this.tb_price.DisplayOnly = false;
-            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_price.ErroCode = 0;
             this.tb_price.ForceLengthLimit = false;
             this.tb_price.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -497,7 +497,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productYM.ControlLabel = "排产年月";
             this.tb_productYM.DisplayOnly = false;
-            this.tb_productYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_productYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productYM.ErroCode = 0;
             this.tb_productYM.ForceLengthLimit = false;
             this.tb_productYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productPeriod.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productPeriod.ControlLabel = "排产期段";
             this.tb_productPeriod.DisplayOnly = false;
-            this.tb_productPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_productPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productPeriod.ErroCode = 0;
             this.tb_productPeriod.ForceLengthLimit = false;
             this.tb_productPeriod.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -553,7 +553,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productQty.ControlLabel = "排产数量";
             this.tb_productQty.DisplayOnly = false;
-            this.tb_productQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_productQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productQty.ErroCode = 0;
             this.tb_productQty.ForceLengthLimit = false;
             this.tb_productQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -581,7 +581,7 @@ namespace QUADEDOR.SalPlan
             this.tb_exeQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_exeQty.ControlLabel = "执行数量";
             this.tb_exeQty.DisplayOnly = false;
-            this.tb_exeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_exeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_exeQty.ErroCode = 0;
             this.tb_exeQty.ForceLengthLimit = false;
             this.tb_exeQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -608,7 +608,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operate.ControlLabel = "操作日期";
             this.dt_operate.CustomFormat = "";
             this.dt_operate.DisplayOnly = false;
-            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operate.ErroCode = 0;
             this.dt_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operate.LabelWidth = 80;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operate.Size = new System.Drawing.Size(212, 27);
             this.dt_operate.TabIndex = 14;
             this.dt_operate.TabStop = false;
-            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_memo
             // 
@@ -631,7 +631,7 @@ namespace QUADEDOR.SalPlan
             this.tb_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_memo.ControlLabel = "备注";
             this.tb_memo.DisplayOnly = false;
-            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_memo.ErroCode = 0;
             this.tb_memo.ForceLengthLimit = false;
             this.tb_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -658,7 +658,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -686,7 +686,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_statusM.ControlLabel = "单据状态";
             this.cbc_statusM.DisplayOnly = false;
             this.cbc_statusM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_statusM.ErroCode = 0;
             this.cbc_statusM.LabelWidth = 70;
             this.cbc_statusM.LanguageColumn = "VFinishState";
@@ -708,7 +708,7 @@ namespace QUADEDOR.SalPlan
             this.qs_relatingID.ControlDataCol = "nRelatingid|nRelatingid";
             this.qs_relatingID.ControlLabel = "对应预订单id";
             this.qs_relatingID.DisplayOnly = true;
-            this.qs_relatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qs_relatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_relatingID.ErroCode = 0;
             this.qs_relatingID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_relatingID.IsShowError = true;
@@ -741,7 +741,7 @@ namespace QUADEDOR.SalPlan
             this.qs_creditAcct.ControlDataCol = "vcreditacct|VCreditAcctName|vcreditacct";
             this.qs_creditAcct.ControlLabel = "信用账户";
             this.qs_creditAcct.DisplayOnly = false;
-            this.qs_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_creditAcct.ErroCode = 0;
             this.qs_creditAcct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_creditAcct.IsShowError = true;
@@ -769,7 +769,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOfficeid.ControlLabel = "销售总部";
             this.cbc_NSaleOfficeid.DisplayOnly = false;
             this.cbc_NSaleOfficeid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOfficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbc_NSaleOfficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOfficeid.ErroCode = 0;
             this.cbc_NSaleOfficeid.LabelWidth = 80;
             this.cbc_NSaleOfficeid.LanguageColumn = "NSaleOffice";
@@ -794,7 +794,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NSaleOffice.ControlLabel = "userLabel1";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 70;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -815,7 +815,7 @@ namespace QUADEDOR.SalPlan
             this.tb_redQty.ControlLabel = "减产数量";
             this.tb_redQty.DecimalPlaces = 2;
             this.tb_redQty.DisplayOnly = false;
-            this.tb_redQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_redQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_redQty.ErroCode = 0;
             this.tb_redQty.LabelWidth = 100;
             this.tb_redQty.LanguageColumn = "nQTY";
@@ -837,7 +837,7 @@ namespace QUADEDOR.SalPlan
             this.tb_redQty.TabIndex = 22;
             this.tb_redQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_redQty.ThousandSeparator = false;
-            this.tb_redQty.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.tb_redQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_0233
             // 

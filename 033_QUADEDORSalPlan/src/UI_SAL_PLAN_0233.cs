@@ -11,12 +11,12 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Common.TDS.Connect.WCFChannel;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReductionBillSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -418,12 +418,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,//查询
+                SOLRIFEN.UI.Common.ToolButton.Refresh,//查询
                 SOLRIFEN.UI.Common.ToolButton.Add,//新增
                 SOLRIFEN.UI.Common.ToolButton.Save,//保存
                 SOLRIFEN.UI.Common.ToolButton.Discard,//删除
                 SOLRIFEN.UI.Common.ToolButton.Discard1,//数据取消
-                SOLRIFEN.UI.Common.ToolButton.Modify1,//数据修改
+                SOLRIFEN.UI.Common.ToolButton.Modify,//数据修改
                 SOLRIFEN.UI.Common.ToolButton.Help};
         }
 
@@ -437,7 +437,7 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
                 case ToolButton.Add:

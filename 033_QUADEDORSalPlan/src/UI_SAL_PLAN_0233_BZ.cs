@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Toolbar;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
@@ -14,13 +13,12 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.ReductionBillSVCProxy;
-using QUADEDOR.Proxy.SalPlanSVCProxy;
-using QUADEDOR.Proxy.ShareSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -290,7 +288,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.ControlLabel = "状态";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "vFinishState";
@@ -311,7 +309,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "Id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -337,7 +335,7 @@ namespace QUADEDOR.SalPlan
             this.tb_notype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_notype.ControlLabel = "减产单编号";
             this.tb_notype.DisplayOnly = false;
-            this.tb_notype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_notype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_notype.ErroCode = 0;
             this.tb_notype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_notype.LabelWidth = 80;
@@ -366,7 +364,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salAreaM.ControlLabel = "销售域";
             this.cbc_salAreaM.DisplayOnly = false;
             this.cbc_salAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_salAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salAreaM.ErroCode = 0;
             this.cbc_salAreaM.LabelWidth = 70;
             this.cbc_salAreaM.LanguageColumn = "vSaleArea";
@@ -387,7 +385,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealerM.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qs_dealerM.ControlLabel = "经销商";
             this.qs_dealerM.DisplayOnly = false;
-            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealerM.ErroCode = 0;
             this.qs_dealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerM.IsShowError = true;
@@ -412,7 +410,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehType.ControlDataCol = "nsaltype|vsaltypetext|vsaltype";
             this.qs_vehType.ControlLabel = "销售车型";
             this.qs_vehType.DisplayOnly = false;
-            this.qs_vehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_vehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vehType.ErroCode = 0;
             this.qs_vehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehType.IsShowError = true;
@@ -438,7 +436,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_product.ControlLabel = "产品";
             this.qs_product.DisplayOnly = false;
-            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_product.ErroCode = 0;
             this.qs_product.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_product.IsShowError = true;
@@ -464,7 +462,7 @@ namespace QUADEDOR.SalPlan
             this.tb_price.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_price.ControlLabel = "定金单价";
             this.tb_price.DisplayOnly = false;
-            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_price.ErroCode = 0;
             this.tb_price.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_price.LabelWidth = 80;
@@ -490,7 +488,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productYM.ControlLabel = "排产年月";
             this.tb_productYM.DisplayOnly = false;
-            this.tb_productYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_productYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productYM.ErroCode = 0;
             this.tb_productYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_productYM.LabelWidth = 100;
@@ -517,7 +515,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productPeriod.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productPeriod.ControlLabel = "排产期段";
             this.tb_productPeriod.DisplayOnly = false;
-            this.tb_productPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_productPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productPeriod.ErroCode = 0;
             this.tb_productPeriod.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_productPeriod.LabelWidth = 100;
@@ -544,7 +542,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productQty.ControlLabel = "排产数量";
             this.tb_productQty.DisplayOnly = false;
-            this.tb_productQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_productQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productQty.ErroCode = 0;
             this.tb_productQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_productQty.LabelWidth = 80;
@@ -570,7 +568,7 @@ namespace QUADEDOR.SalPlan
             this.tb_exeQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_exeQty.ControlLabel = "执行数量";
             this.tb_exeQty.DisplayOnly = false;
-            this.tb_exeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_exeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_exeQty.ErroCode = 0;
             this.tb_exeQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_exeQty.LabelWidth = 60;
@@ -594,7 +592,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operate.ControlDataCol = "DOperator";
             this.dt_operate.ControlLabel = "操作日期";
             this.dt_operate.DisplayOnly = false;
-            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operate.ErroCode = 0;
             this.dt_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -609,7 +607,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operate.Size = new System.Drawing.Size(212, 27);
             this.dt_operate.TabIndex = 14;
             this.dt_operate.TabStop = false;
-            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_memo
             // 
@@ -618,7 +616,7 @@ namespace QUADEDOR.SalPlan
             this.tb_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_memo.ControlLabel = "备注";
             this.tb_memo.DisplayOnly = false;
-            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_memo.ErroCode = 0;
             this.tb_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_memo.LabelWidth = 80;
@@ -643,7 +641,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -672,7 +670,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_statusM.ControlLabel = "单据状态";
             this.cbc_statusM.DisplayOnly = false;
             this.cbc_statusM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_statusM.ErroCode = 0;
             this.cbc_statusM.LabelWidth = 70;
             this.cbc_statusM.LanguageColumn = "VFinishState";
@@ -694,7 +692,7 @@ namespace QUADEDOR.SalPlan
             this.qs_relatingID.ControlDataCol = "nRelatingid|vRelatingno|vRelatingno";
             this.qs_relatingID.ControlLabel = "对应预订单id";
             this.qs_relatingID.DisplayOnly = true;
-            this.qs_relatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_relatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_relatingID.ErroCode = 0;
             this.qs_relatingID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_relatingID.IsShowError = true;
@@ -730,7 +728,7 @@ namespace QUADEDOR.SalPlan
             this.qs_creditAcct.ControlDataCol = "vcreditacct|VCreditAcctName|vcreditacct";
             this.qs_creditAcct.ControlLabel = "信用账户";
             this.qs_creditAcct.DisplayOnly = false;
-            this.qs_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_creditAcct.ErroCode = 0;
             this.qs_creditAcct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_creditAcct.IsShowError = true;
@@ -759,7 +757,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOfficeid.ControlLabel = "销售总部";
             this.cbc_NSaleOfficeid.DisplayOnly = false;
             this.cbc_NSaleOfficeid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOfficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_NSaleOfficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_NSaleOfficeid.ErroCode = 0;
             this.cbc_NSaleOfficeid.LabelWidth = 70;
             this.cbc_NSaleOfficeid.LanguageColumn = "NSaleOffice";
@@ -781,7 +779,7 @@ namespace QUADEDOR.SalPlan
             this.tb_redQty.ControlLabel = "减产数量";
             this.tb_redQty.DecimalPlaces = 0;
             this.tb_redQty.DisplayOnly = false;
-            this.tb_redQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_redQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_redQty.ErroCode = 0;
             this.tb_redQty.LabelWidth = 80;
 		    this.tb_redQty.LanguageColumn = "nQTY";
@@ -803,7 +801,7 @@ namespace QUADEDOR.SalPlan
             this.tb_redQty.TabIndex = 12;
             this.tb_redQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_redQty.ThousandSeparator = false;
-            this.tb_redQty.validType = SOLRIFEN.UI.UserControls.ValidType.Quantity;
+            this.tb_redQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tdtDDate
             // 
@@ -828,7 +826,7 @@ namespace QUADEDOR.SalPlan
             this.txtVAFFIRMMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAFFIRMMEMO.ControlLabel = "综合计划员备注";
             this.txtVAFFIRMMEMO.DisplayOnly = false;
-            this.txtVAFFIRMMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVAFFIRMMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAFFIRMMEMO.ErroCode = 0;
             this.txtVAFFIRMMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAFFIRMMEMO.LabelWidth = 90;
@@ -857,7 +855,7 @@ namespace QUADEDOR.SalPlan
             this.cobVAdvanceOrderState.ControlLabel = "减产时订单状态1";
             this.cobVAdvanceOrderState.DisplayOnly = false;
             this.cobVAdvanceOrderState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdvanceOrderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVAdvanceOrderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdvanceOrderState.ErroCode = 0;
             this.cobVAdvanceOrderState.LabelWidth = 100;
             this.cobVAdvanceOrderState.LanguageColumn = "VAdvanceOrderState";
@@ -952,8 +950,8 @@ namespace QUADEDOR.SalPlan
             dgvSTDPBrowse.AfterRightKeyFilter += dgvSTDPBrowse_AfterRightKeyFilter;
             BindingControl();
             DateTime sysDate = GlobalClass.GetSysDate();
-            DateTime beginDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.FirstDayOfMonth);
-            DateTime endDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.LastDayOfMonth);
+            DateTime beginDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
+            DateTime endDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthEnd);
             tdtDDate.SetDefaultValue(beginDate, endDate);
             ChangeToolStripButtonVisible("QueryProductInfo", false);
             dgvSTDPBrowse.SetDataSource<ReductionBillBE>("DO_ReductionBillBE", new BindingList<ReductionBillBE>());
@@ -997,7 +995,7 @@ namespace QUADEDOR.SalPlan
                 SetSalereaValue();
                 nOrgId = personOrgDealer.NOrgID;
                 qs_dealerM.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qs_dealerM.EditMode = ControlEditMode.Browse;
+                qs_dealerM.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBranch)
@@ -1007,7 +1005,7 @@ namespace QUADEDOR.SalPlan
                 parameters = new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() };
                 cbc_NSaleOfficeid.BindingSource("26588", parameters, "vtext", "nfathinstid", false);
                 cbc_NSaleOfficeid.SelectedIndex = 0;
-                cbc_NSaleOfficeid.EditMode = ControlEditMode.Browse;
+                cbc_NSaleOfficeid.EditMode = ControlEditMode.NoEdit;
                 SetSalereaValue();
                 SetDealerValue_SAL0127();
                 return;
@@ -1051,7 +1049,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Help, ToolButton.Print, ToolButton.Export, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Help, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "QueryProductInfo" } };
         }
 
@@ -1060,7 +1058,7 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
                 case ToolButton.Add:
@@ -1160,10 +1158,10 @@ namespace QUADEDOR.SalPlan
                 gpbSTDPMaintain.Enabled = true;
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
                 {
-                    qs_dealerM.EditMode = ControlEditMode.Browse;
+                    qs_dealerM.EditMode = ControlEditMode.NoEdit;
                     return;
                 }
-                qs_dealerM.EditMode = ControlEditMode.Edit;
+                qs_dealerM.EditMode = ControlEditMode.AnyEdit;
                 return;
             }
             gpbSTDPMaintain.Enabled = false;
@@ -1177,7 +1175,7 @@ namespace QUADEDOR.SalPlan
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
             {
                 qs_dealerM.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qs_dealerM.EditMode = ControlEditMode.Browse;
+                qs_dealerM.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBranch)
             {
@@ -1213,11 +1211,11 @@ namespace QUADEDOR.SalPlan
                         gpbSTDPMaintain.Enabled = true;
                         if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
                         {
-                            qs_dealerM.EditMode = ControlEditMode.Browse;
+                            qs_dealerM.EditMode = ControlEditMode.NoEdit;
                         }
                         else
                         {
-                            qs_dealerM.EditMode = ControlEditMode.Edit;
+                            qs_dealerM.EditMode = ControlEditMode.AnyEdit;
                         }
                     }
                     else
@@ -1321,16 +1319,16 @@ namespace QUADEDOR.SalPlan
                 qs_dealerM.Enabled = false;
                 qs_relatingID.Enabled = false;
                 tb_redQty.Enabled = false;
-                txtVAFFIRMMEMO.EditMode = ControlEditMode.Browse;
+                txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
                 if (cbc_statusM.ControlValueString == "20")
                 {
                     tb_exeQty.Enabled = true;
-                    txtVAFFIRMMEMO.EditMode = ControlEditMode.Edit;
+                    txtVAFFIRMMEMO.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
                     tb_exeQty.Enabled = false;
-                    txtVAFFIRMMEMO.EditMode = ControlEditMode.Browse;
+                    txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
                 }
             }
             return true;
@@ -1460,9 +1458,9 @@ namespace QUADEDOR.SalPlan
             cbc_statusM.ControlValue = "00";
             dt_operate.ControlValue = GlobalClass.GetSysDate();
             qs_operator.ControlValue = new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
-            qs_dealerM.EditMode = ControlEditMode.Edit;
-            tb_memo.EditMode = ControlEditMode.Edit;
-            cobVAdvanceOrderState.EditMode = ControlEditMode.Browse;
+            qs_dealerM.EditMode = ControlEditMode.AnyEdit;
+            tb_memo.EditMode = ControlEditMode.AnyEdit;
+            cobVAdvanceOrderState.EditMode = ControlEditMode.NoEdit;
             return true;
         }
 

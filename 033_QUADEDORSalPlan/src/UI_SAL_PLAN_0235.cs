@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Layout.Templates;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Global;
@@ -273,8 +272,8 @@ namespace QUADEDOR.SalPlan
             // Workflow steps are refused while the form is in Undefined or Browse state. Setting
             // NeedContinue to false stops the toolbar from running the step after the warning is
             // shown.
-            if (this.CurrentRowState == ContainerState.Undefined
-                || this.CurrentRowState == ContainerState.Browse)
+            if (this.CurrentRowState == ContainerState.NotModify
+                || this.CurrentRowState == ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 workFlowToolBar1.NeedContinue = false;
@@ -362,10 +361,10 @@ namespace QUADEDOR.SalPlan
                                   ToolButton.buttonRetrieveSTDP,
                                   ToolButton.buttonSaveSTDP,           
                                   ToolButton.buttonAddSTDP,     
-                                    ToolButton.buttonExit,
+                                    ToolButton.Close,
                                   ToolButton.buttonDeleteSTDP,
                                   ToolButton.buttonBrowseSTDP,
-                                  ToolButton.buttonQuery
+                                  ToolButton.Refresh
 				};
         }
 
@@ -470,8 +469,8 @@ namespace QUADEDOR.SalPlan
                     // summed for the totals.
                     cols.Add(new ExpGroupColumn("Vinstid", "Vinstname", "Vinstname", 0, 0));
                     List<CellExpCompute> computeColumns = new List<CellExpCompute>();
-                    computeColumns.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
-                    computeColumns.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
+                    computeColumns.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
+                    computeColumns.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
                     // On any failure the grid keeps its previous rows and false is returned.
                     this.dgvSTDPBrowse.SetDataSource("DO_ChargeRequisitionBE", dcs, computeColumns, cols, true);
                     blnResult = true;
@@ -808,7 +807,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.ControlLabel = "销售域";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 70;
             this.cbc_salArea.LanguageColumn = "vSaleArea";
@@ -820,7 +819,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new System.Drawing.Size(202, 27);
             this.cbc_salArea.TabIndex = 4;
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_status
             // 
@@ -832,7 +831,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.ControlLabel = "状态";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "vFinishState";
@@ -844,7 +843,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(202, 27);
             this.cbc_status.TabIndex = 6;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_dealer
             // 
@@ -853,7 +852,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "经销商";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -869,7 +868,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.Size = new System.Drawing.Size(276, 27);
             this.qs_dealer.SubordinateLength = 120;
             this.qs_dealer.TabIndex = 5;
-            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // workFlowToolBar1
             // 
@@ -889,7 +888,7 @@ namespace QUADEDOR.SalPlan
             this.tb_billNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_billNo.ControlLabel = "扣款通知单号";
             this.tb_billNo.DisplayOnly = false;
-            this.tb_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_billNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_billNo.ErroCode = 0;
             this.tb_billNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_billNo.LabelWidth = 100;
@@ -915,7 +914,7 @@ namespace QUADEDOR.SalPlan
             this.tb_relatNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_relatNo.ControlLabel = "原预订单编号";
             this.tb_relatNo.DisplayOnly = false;
-            this.tb_relatNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_relatNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_relatNo.ErroCode = 0;
             this.tb_relatNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_relatNo.LabelWidth = 100;
@@ -944,7 +943,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_statusM.ControlLabel = "单据状态";
             this.cbc_statusM.DisplayOnly = false;
             this.cbc_statusM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_statusM.ErroCode = 0;
             this.cbc_statusM.LabelWidth = 100;
             this.cbc_statusM.LanguageColumn = "VFinishState";
@@ -957,7 +956,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_statusM.Size = new System.Drawing.Size(232, 27);
             this.cbc_statusM.TabIndex = 2;
             this.cbc_statusM.TabStop = false;
-            this.cbc_statusM.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cbc_statusM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_isCharge
             // 
@@ -969,7 +968,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_isCharge.ControlLabel = "单据是否扣款";
             this.cbc_isCharge.DisplayOnly = false;
             this.cbc_isCharge.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_isCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_isCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_isCharge.ErroCode = 0;
             this.cbc_isCharge.LabelWidth = 100;
             this.cbc_isCharge.LanguageColumn = "VType";
@@ -981,7 +980,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_isCharge.SelectedIndex = -1;
             this.cbc_isCharge.Size = new System.Drawing.Size(231, 27);
             this.cbc_isCharge.TabIndex = 3;
-            this.cbc_isCharge.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cbc_isCharge.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_product
             // 
@@ -990,7 +989,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.ControlDataCol = "NProductid|VProductText|VProductCode";
             this.qs_product.ControlLabel = "产品";
             this.qs_product.DisplayOnly = false;
-            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_product.ErroCode = 0;
             this.qs_product.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_product.IsShowError = true;
@@ -1007,7 +1006,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.SubordinateLength = 100;
             this.qs_product.TabIndex = 5;
             this.qs_product.TabStop = false;
-            this.qs_product.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.qs_product.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_dealerM
             // 
@@ -1016,7 +1015,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealerM.ControlDataCol = "NDealerid|VDealerShortName|VDealerCode";
             this.qs_dealerM.ControlLabel = "经销商";
             this.qs_dealerM.DisplayOnly = false;
-            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_dealerM.ErroCode = 0;
             this.qs_dealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerM.IsShowError = true;
@@ -1033,7 +1032,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealerM.SubordinateLength = 100;
             this.qs_dealerM.TabIndex = 6;
             this.qs_dealerM.TabStop = false;
-            this.qs_dealerM.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.qs_dealerM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_price
             // 
@@ -1042,7 +1041,7 @@ namespace QUADEDOR.SalPlan
             this.tb_price.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_price.ControlLabel = "定金单价";
             this.tb_price.DisplayOnly = false;
-            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_price.ErroCode = 0;
             this.tb_price.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_price.LabelWidth = 100;
@@ -1068,7 +1067,7 @@ namespace QUADEDOR.SalPlan
             this.nudc_chargeQty.ControlLabel = "扣款数量";
             this.nudc_chargeQty.DecimalPlaces = 2;
             this.nudc_chargeQty.DisplayOnly = false;
-            this.nudc_chargeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudc_chargeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudc_chargeQty.ErroCode = 0;
             this.nudc_chargeQty.LabelWidth = 100;
             this.nudc_chargeQty.LanguageColumn = "NQTY";
@@ -1091,7 +1090,7 @@ namespace QUADEDOR.SalPlan
             this.nudc_chargeQty.TabStop = false;
             this.nudc_chargeQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_chargeQty.ThousandSeparator = false;
-            this.nudc_chargeQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudc_chargeQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudc_amt                   
             // 
@@ -1100,7 +1099,7 @@ namespace QUADEDOR.SalPlan
             this.nudc_amt.ControlLabel = "扣款金额";
             this.nudc_amt.DecimalPlaces = 2;
             this.nudc_amt.DisplayOnly = false;
-            this.nudc_amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudc_amt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudc_amt.ErroCode = 0;
             this.nudc_amt.LabelWidth = 100;
             this.nudc_amt.LanguageColumn = "NAMT";
@@ -1123,7 +1122,7 @@ namespace QUADEDOR.SalPlan
             this.nudc_amt.TabStop = false;
             this.nudc_amt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_amt.ThousandSeparator = false;
-            this.nudc_amt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudc_amt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtc_operate
             // 
@@ -1131,7 +1130,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_operate.ControlDataCol = "DOperator";
             this.dtc_operate.ControlLabel = "操作日期";
             this.dtc_operate.DisplayOnly = false;
-            this.dtc_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_operate.ErroCode = 0;
             this.dtc_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_operate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1146,7 +1145,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_operate.Size = new System.Drawing.Size(232, 27);
             this.dtc_operate.TabIndex = 11;
             this.dtc_operate.TabStop = false;
-            this.dtc_operate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_operator
             // 
@@ -1155,7 +1154,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -1172,7 +1171,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.SubordinateLength = 163;
             this.qs_operator.TabIndex = 12;
             this.qs_operator.TabStop = false;
-            this.qs_operator.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.qs_operator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_memo
             // 
@@ -1181,7 +1180,7 @@ namespace QUADEDOR.SalPlan
             this.tb_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_memo.ControlLabel = "备注";
             this.tb_memo.DisplayOnly = false;
-            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_memo.ErroCode = 0;
             this.tb_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_memo.LabelWidth = 100;
@@ -1209,7 +1208,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_chargeReason.ControlLabel = "扣款原因";
             this.cbc_chargeReason.DisplayOnly = false;
             this.cbc_chargeReason.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_chargeReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_chargeReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_chargeReason.ErroCode = 0;
             this.cbc_chargeReason.LabelWidth = 100;
             this.cbc_chargeReason.LanguageColumn = "VCausation";
@@ -1221,7 +1220,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_chargeReason.SelectedIndex = -1;
             this.cbc_chargeReason.Size = new System.Drawing.Size(256, 27);
             this.cbc_chargeReason.TabIndex = 14;
-            this.cbc_chargeReason.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cbc_chargeReason.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_id
             // 
@@ -1230,7 +1229,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -1255,7 +1254,7 @@ namespace QUADEDOR.SalPlan
             this.dt_stamp.ControlDataCol = "DTStamp";
             this.dt_stamp.ControlLabel = "DTStamp";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1269,7 +1268,7 @@ namespace QUADEDOR.SalPlan
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(232, 27);
             this.dt_stamp.TabIndex = 16;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // cob_NSaleOffice
@@ -1282,7 +1281,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NSaleOffice.ControlLabel = "userLabel1";
             this.cob_NSaleOffice.DisplayOnly = false;
             this.cob_NSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cob_NSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOffice.ErroCode = 0;
             this.cob_NSaleOffice.LabelWidth = 70;
             this.cob_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1294,7 +1293,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NSaleOffice.SelectedIndex = -1;
             this.cob_NSaleOffice.Size = new System.Drawing.Size(276, 27);
             this.cob_NSaleOffice.TabIndex = 7;
-            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cob_NSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSaleoffice
             // 
@@ -1306,7 +1305,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleoffice.ControlLabel = "销售总部id1";
             this.cobNSaleoffice.DisplayOnly = false;
             this.cobNSaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleoffice.ErroCode = 0;
             this.cobNSaleoffice.LabelWidth = 100;
             this.cobNSaleoffice.LanguageColumn = "NSaleoffice";
@@ -1319,7 +1318,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleoffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleoffice.TabIndex = 18;
             this.cobNSaleoffice.TabStop = false;
-            this.cobNSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType._ALL;
+            this.cobNSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVPLANYM
             // 
@@ -1328,7 +1327,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANYM.ControlLabel = "计划年月1";
             this.txtVPLANYM.DisplayOnly = false;
-            this.txtVPLANYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPLANYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLANYM.ErroCode = 0;
             this.txtVPLANYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANYM.LabelWidth = 100;

@@ -18,6 +18,8 @@ using QUADEDOR.Global;
 using System.ServiceModel;
 using QUADEDOR.SalPlan;
 using System.Data.SqlClient;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using ReductionBillSVCProxy = QUADEDOR.Proxy.ReductionBillSVCProxy;
 
 namespace QUADEDOR.SalPlan
 {
@@ -94,7 +96,7 @@ namespace QUADEDOR.SalPlan
             
             base.ChangeToolStripButtonVisible("QueryProductInfo", false);
             dgvSTDPBrowse.SetDataSource<ReductionBillBE>("DO_ReductionBillBE", new BindingList<ReductionBillBE>());
-            dgvSTDPBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.TotalSum;
+            dgvSTDPBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvSTDPBrowse.SetColumnFormat("NQTY", "N0");
             dgvSTDPBrowse.SetColumnFormat("NImpqty", "N0");
             dgvSTDPBrowse.SetColumnFormat("NOldQTY", "N0");
@@ -111,13 +113,13 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonSave, 
-                ToolButton.buttonDelete, 
-                ToolButton.buttonRetrieve, 
-                ToolButton.buttonFirst, 
+                ToolButton.Save, 
+                ToolButton.Delete, 
+                ToolButton.Refresh, 
+                ToolButton.FirstRecord, 
                 ToolButton.buttonNext, 
                 ToolButton.buttonPrevious, 
-                ToolButton.buttonLast};
+                ToolButton.LastRecord};
             this.SelfDefineButtons = new string[][] {
                  new string[] { "QueryProductInfo"}
             };
@@ -129,10 +131,10 @@ namespace QUADEDOR.SalPlan
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     flag = RetrieveData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     flag = Save_Data();
                     break;
             }
@@ -157,7 +159,7 @@ namespace QUADEDOR.SalPlan
             {
                 this.workFlowToolBar1.Visible = false;
                 pnlToolStrip.Size = new Size(792, 25);
-                ChangeToolStripButtonVisible(ToolButton.buttonFirst, true);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
 
             }
             else
@@ -172,20 +174,20 @@ namespace QUADEDOR.SalPlan
                 // workFlowToolBar1_AfterToolBarButtonClick.
                 if (VFinishState == "15")
                 {
-                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Add;
-                    this.txtVPRODUCEMEMO.EditMode = ControlEditMode.Read;
+                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NewEdit;
+                    this.txtVPRODUCEMEMO.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (VFinishState == "20")
                 {
-                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Read;
-                    this.txtVPRODUCEMEMO.EditMode = ControlEditMode.Add;
+                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
+                    this.txtVPRODUCEMEMO.EditMode = ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Read;
-                    this.txtVPRODUCEMEMO.EditMode = ControlEditMode.Read;
+                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
+                    this.txtVPRODUCEMEMO.EditMode = ControlEditMode.NoEdit;
                 }
-                ChangeToolStripButtonVisible(ToolButton.buttonFirst, false);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, false);
 
             }
         }
@@ -200,7 +202,7 @@ namespace QUADEDOR.SalPlan
                 // Department and Executor users are tied to their own organisation, so the dealer
                 // is fixed to it rather than looked up.
                 qs_dealerM.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qs_dealerM.EditMode = ControlEditMode.Read;
+                qs_dealerM.EditMode = ControlEditMode.NoEdit;
             }
             //销售经理、销售文员
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Corporation)
@@ -244,18 +246,18 @@ namespace QUADEDOR.SalPlan
                     string VFinishState = dc.VFinishState;
                     if (VFinishState == "15")
                     {
-                        this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Add;
-                        this.txtVPRODUCEMEMO.EditMode = ControlEditMode.Read;
+                        this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NewEdit;
+                        this.txtVPRODUCEMEMO.EditMode = ControlEditMode.NoEdit;
                     }
                     else if (VFinishState == "20")
                     {
-                        this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Read;
-                        this.txtVPRODUCEMEMO.EditMode = ControlEditMode.Add;
+                        this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
+                        this.txtVPRODUCEMEMO.EditMode = ControlEditMode.NewEdit;
                     }
                     else
                     {
-                        this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Read;
-                        this.txtVPRODUCEMEMO.EditMode = ControlEditMode.Read;
+                        this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
+                        this.txtVPRODUCEMEMO.EditMode = ControlEditMode.NoEdit;
                     }
                     SetValueToGrid<ReductionBillBE>(dc);
                     gpbSTDPMaintain.Reset();
@@ -373,23 +375,23 @@ namespace QUADEDOR.SalPlan
                 qs_relatingID.Enabled = false;
                 tb_redQty.Enabled = false;
 
-                this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Read;
+                this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
                 if (cbc_statusM.ControlValueString == "15")
                 {
-                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Add;
+                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.Read;
+                    this.txtVAFFIRMMEMO.EditMode = ControlEditMode.NoEdit;
                 }
 
                 if (cbc_statusM.ControlValueString == "20")
                 {
-                    tb_exeQty.EditMode = ControlEditMode.Add;
+                    tb_exeQty.EditMode = ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    tb_exeQty.EditMode = ControlEditMode.Read;
+                    tb_exeQty.EditMode = ControlEditMode.NoEdit;
                 }
             }
 
@@ -715,7 +717,7 @@ namespace QUADEDOR.SalPlan
                 // and unknown roles it is 0.
                 nOrgId = personOrgDealer.NOrgID;
                 qs_dealerM.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qs_dealerM.EditMode = ControlEditMode.Read;
+                qs_dealerM.EditMode = ControlEditMode.NoEdit;
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Corporation)
             {
@@ -724,7 +726,7 @@ namespace QUADEDOR.SalPlan
                 ps = new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() };
                 cbc_NSaleOfficeid.BindingSource("26588", ps, "vtext", "nfathinstid", false);
                 cbc_NSaleOfficeid.SelectedIndex = 0;
-                cbc_NSaleOfficeid.EditMode = ControlEditMode.Read;
+                cbc_NSaleOfficeid.EditMode = ControlEditMode.NoEdit;
                 this.SetSalereaValue();
                 SetDealerValue_SAL0127();
             }

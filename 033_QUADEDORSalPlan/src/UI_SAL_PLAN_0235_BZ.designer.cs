@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.ControlLabel = "状态";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "vFinishState";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(202, 27);
             this.cbc_status.TabIndex = 3;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_id
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "Id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
             this.tb_notype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_notype.ControlLabel = "减产单编号";
             this.tb_notype.DisplayOnly = false;
-            this.tb_notype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.tb_notype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_notype.ErroCode = 0;
             this.tb_notype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_notype.LabelWidth = 80;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salAreaM.ControlLabel = "销售域";
             this.cbc_salAreaM.DisplayOnly = false;
             this.cbc_salAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.cbc_salAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_salAreaM.ErroCode = 0;
             this.cbc_salAreaM.LabelWidth = 70;
             this.cbc_salAreaM.LanguageColumn = "vSaleArea";
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salAreaM.Size = new System.Drawing.Size(222, 27);
             this.cbc_salAreaM.TabIndex = 3;
             this.cbc_salAreaM.TabStop = false;
-            this.cbc_salAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cbc_salAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_dealerM
             // 
@@ -323,7 +323,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealerM.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qs_dealerM.ControlLabel = "经销商";
             this.qs_dealerM.DisplayOnly = false;
-            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qs_dealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_dealerM.ErroCode = 0;
             this.qs_dealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealerM.IsShowError = true;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealerM.SubordinateLength = 137;
             this.qs_dealerM.TabIndex = 4;
             this.qs_dealerM.TabStop = false;
-            this.qs_dealerM.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qs_dealerM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_vehType
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehType.ControlDataCol = "nsaltype|vsaltypetext|vsaltype";
             this.qs_vehType.ControlLabel = "销售车型";
             this.qs_vehType.DisplayOnly = false;
-            this.qs_vehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qs_vehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vehType.ErroCode = 0;
             this.qs_vehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehType.IsShowError = true;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehType.SubordinateLength = 140;
             this.qs_vehType.TabIndex = 8;
             this.qs_vehType.TabStop = false;
-            this.qs_vehType.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qs_vehType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_product
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_product.ControlLabel = "产品";
             this.qs_product.DisplayOnly = false;
-            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_product.ErroCode = 0;
             this.qs_product.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_product.IsShowError = true;
@@ -392,7 +392,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.SubordinateLength = 140;
             this.qs_product.TabIndex = 9;
             this.qs_product.TabStop = false;
-            this.qs_product.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qs_product.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_price
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.SalPlan
             this.tb_price.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_price.ControlLabel = "定金单价";
             this.tb_price.DisplayOnly = false;
-            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.tb_price.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_price.ErroCode = 0;
             this.tb_price.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_price.LabelWidth = 80;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productYM.ControlLabel = "排产年月";
             this.tb_productYM.DisplayOnly = false;
-            this.tb_productYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.tb_productYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productYM.ErroCode = 0;
             this.tb_productYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_productYM.LabelWidth = 100;
@@ -454,7 +454,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productPeriod.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productPeriod.ControlLabel = "排产期段";
             this.tb_productPeriod.DisplayOnly = false;
-            this.tb_productPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.tb_productPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productPeriod.ErroCode = 0;
             this.tb_productPeriod.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_productPeriod.LabelWidth = 100;
@@ -481,7 +481,7 @@ namespace QUADEDOR.SalPlan
             this.tb_productQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_productQty.ControlLabel = "排产数量";
             this.tb_productQty.DisplayOnly = false;
-            this.tb_productQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.tb_productQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_productQty.ErroCode = 0;
             this.tb_productQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_productQty.LabelWidth = 80;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SalPlan
             this.tb_exeQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_exeQty.ControlLabel = "执行数量";
             this.tb_exeQty.DisplayOnly = false;
-            this.tb_exeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_exeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_exeQty.ErroCode = 0;
             this.tb_exeQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_exeQty.LabelWidth = 60;
@@ -531,7 +531,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operate.ControlDataCol = "DOperator";
             this.dt_operate.ControlLabel = "操作日期";
             this.dt_operate.DisplayOnly = false;
-            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.dt_operate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_operate.ErroCode = 0;
             this.dt_operate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_operate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SalPlan
             this.dt_operate.Size = new System.Drawing.Size(212, 27);
             this.dt_operate.TabIndex = 14;
             this.dt_operate.TabStop = false;
-            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.IsDate;
+            this.dt_operate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_memo
             // 
@@ -555,7 +555,7 @@ namespace QUADEDOR.SalPlan
             this.tb_memo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_memo.ControlLabel = "备注";
             this.tb_memo.DisplayOnly = false;
-            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.tb_memo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_memo.ErroCode = 0;
             this.tb_memo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_memo.LabelWidth = 80;
@@ -581,7 +581,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "操作员";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -598,7 +598,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.SubordinateLength = 105;
             this.qs_operator.TabIndex = 15;
             this.qs_operator.TabStop = false;
-            this.qs_operator.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qs_operator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_statusM
             // 
@@ -610,7 +610,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_statusM.ControlLabel = "单据状态";
             this.cbc_statusM.DisplayOnly = false;
             this.cbc_statusM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.cbc_statusM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_statusM.ErroCode = 0;
             this.cbc_statusM.LabelWidth = 70;
             this.cbc_statusM.LanguageColumn = "VFinishState";
@@ -623,7 +623,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_statusM.Size = new System.Drawing.Size(221, 27);
             this.cbc_statusM.TabIndex = 5;
             this.cbc_statusM.TabStop = false;
-            this.cbc_statusM.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cbc_statusM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_relatingID
             // 
@@ -632,7 +632,7 @@ namespace QUADEDOR.SalPlan
             this.qs_relatingID.ControlDataCol = "nRelatingid|vRelatingno|vRelatingno";
             this.qs_relatingID.ControlLabel = "对应预订单id";
             this.qs_relatingID.DisplayOnly = true;
-            this.qs_relatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qs_relatingID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_relatingID.ErroCode = 0;
             this.qs_relatingID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_relatingID.IsShowError = true;
@@ -649,7 +649,7 @@ namespace QUADEDOR.SalPlan
             this.qs_relatingID.SubordinateLength = 0;
             this.qs_relatingID.TabIndex = 6;
             this.qs_relatingID.TabStop = false;
-            this.qs_relatingID.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qs_relatingID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // workFlowToolBar1
             // 
@@ -669,7 +669,7 @@ namespace QUADEDOR.SalPlan
             this.qs_creditAcct.ControlDataCol = "vcreditacct|VCreditAcctName|vcreditacct";
             this.qs_creditAcct.ControlLabel = "信用账户";
             this.qs_creditAcct.DisplayOnly = false;
-            this.qs_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qs_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_creditAcct.ErroCode = 0;
             this.qs_creditAcct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_creditAcct.IsShowError = true;
@@ -686,7 +686,7 @@ namespace QUADEDOR.SalPlan
             this.qs_creditAcct.SubordinateLength = 163;
             this.qs_creditAcct.TabIndex = 23;
             this.qs_creditAcct.TabStop = false;
-            this.qs_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qs_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_creditAcct.Visible = false;
             // 
             // cbc_NSaleOfficeid
@@ -712,7 +712,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOfficeid.Size = new System.Drawing.Size(232, 27);
             this.cbc_NSaleOfficeid.TabIndex = 2;
             this.cbc_NSaleOfficeid.TabStop = false;
-            this.cbc_NSaleOfficeid.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cbc_NSaleOfficeid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_redQty
             // 
@@ -721,7 +721,7 @@ namespace QUADEDOR.SalPlan
             this.tb_redQty.ControlLabel = "减产数量";
             this.tb_redQty.DecimalPlaces = 0;
             this.tb_redQty.DisplayOnly = false;
-            this.tb_redQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_redQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_redQty.ErroCode = 0;
             this.tb_redQty.LabelWidth = 80;
             this.tb_redQty.LanguageColumn = "nQTY";
@@ -743,7 +743,7 @@ namespace QUADEDOR.SalPlan
             this.tb_redQty.TabIndex = 12;
             this.tb_redQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_redQty.ThousandSeparator = false;
-            this.tb_redQty.validType = SOLRIFEN.UI.UserControls.ValidType.IsNumber;
+            this.tb_redQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tdtDDate
             // 
@@ -768,7 +768,7 @@ namespace QUADEDOR.SalPlan
             this.txtVAFFIRMMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAFFIRMMEMO.ControlLabel = "综合计划员备注";
             this.txtVAFFIRMMEMO.DisplayOnly = false;
-            this.txtVAFFIRMMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVAFFIRMMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAFFIRMMEMO.ErroCode = 0;
             this.txtVAFFIRMMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAFFIRMMEMO.LabelWidth = 90;
@@ -796,7 +796,7 @@ namespace QUADEDOR.SalPlan
             this.cobVAdvanceOrderState.ControlLabel = "减产时订单状态1";
             this.cobVAdvanceOrderState.DisplayOnly = false;
             this.cobVAdvanceOrderState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdvanceOrderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.cobVAdvanceOrderState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdvanceOrderState.ErroCode = 0;
             this.cobVAdvanceOrderState.LabelWidth = 100;
             this.cobVAdvanceOrderState.LanguageColumn = "VAdvanceOrderState";
@@ -809,7 +809,7 @@ namespace QUADEDOR.SalPlan
             this.cobVAdvanceOrderState.Size = new System.Drawing.Size(232, 27);
             this.cobVAdvanceOrderState.TabIndex = 13;
             this.cobVAdvanceOrderState.TabStop = false;
-            this.cobVAdvanceOrderState.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobVAdvanceOrderState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDAFFIRMPLANDATE
             // 
@@ -817,7 +817,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDAFFIRMPLANDATE.ControlDataCol = "DAFFIRMPLANDATE";
             this.dtcDAFFIRMPLANDATE.ControlLabel = "上线日期";
             this.dtcDAFFIRMPLANDATE.DisplayOnly = false;
-            this.dtcDAFFIRMPLANDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.dtcDAFFIRMPLANDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAFFIRMPLANDATE.ErroCode = 0;
             this.dtcDAFFIRMPLANDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAFFIRMPLANDATE.LabelWidth = 100;
@@ -831,7 +831,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDAFFIRMPLANDATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDAFFIRMPLANDATE.TabIndex = 17;
             this.dtcDAFFIRMPLANDATE.TabStop = false;
-            this.dtcDAFFIRMPLANDATE.validType = SOLRIFEN.UI.UserControls.ValidType.IsDate;
+            this.dtcDAFFIRMPLANDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPRODUCEMEMO
             // 
@@ -840,7 +840,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPRODUCEMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPRODUCEMEMO.ControlLabel = "生产备注1";
             this.txtVPRODUCEMEMO.DisplayOnly = false;
-            this.txtVPRODUCEMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVPRODUCEMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPRODUCEMEMO.ErroCode = 0;
             this.txtVPRODUCEMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPRODUCEMEMO.LabelWidth = 100;
@@ -865,7 +865,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANPRODYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANPRODYM.ControlLabel = "排产年月";
             this.txtVPLANPRODYM.DisplayOnly = false;
-            this.txtVPLANPRODYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.txtVPLANPRODYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLANPRODYM.ErroCode = 0;
             this.txtVPLANPRODYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANPRODYM.LabelWidth = 100;

@@ -154,7 +154,7 @@ namespace QUADEDOR.SalPlan
             this.dt_ym.ControlLabel = "排产年月@";
             this.dt_ym.CustomFormat = "yyyyMM";
             this.dt_ym.DisplayOnly = false;
-            this.dt_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dt_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_ym.ErroCode = 0;
             this.dt_ym.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_ym.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.dt_ym.ShowUpDown = false;
             this.dt_ym.Size = new System.Drawing.Size(194, 27);
             this.dt_ym.TabIndex = 8;
-            this.dt_ym.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.dt_ym.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_calMode
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_calMode.ControlLabel = "日历模式@";
             this.cbc_calMode.DisplayOnly = false;
             this.cbc_calMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_calMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_calMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_calMode.ErroCode = 0;
             this.cbc_calMode.LabelWidth = 70;
 						this.cbc_calMode.LanguageColumn = "vCalendorMode";
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_calMode.Size = new System.Drawing.Size(156, 27);
             this.cbc_calMode.TabIndex = 7;
             this.cbc_calMode.TabStop = false;
-            this.cbc_calMode.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cbc_calMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // btn_query
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.ControlDataCol = "|";
             this.qs_product.ControlLabel = "产品@";
             this.qs_product.DisplayOnly = false;
-            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_product.ErroCode = 0;
             this.qs_product.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_product.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.Size = new System.Drawing.Size(374, 27);
             this.qs_product.SubordinateLength = 163;
             this.qs_product.TabIndex = 5;
-            this.qs_product.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.qs_product.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_saleType
             // 
@@ -234,7 +234,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleType.ControlDataCol = "|";
             this.qs_saleType.ControlLabel = "销售车型@";
             this.qs_saleType.DisplayOnly = false;
-            this.qs_saleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_saleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_saleType.ErroCode = 0;
             this.qs_saleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_saleType.IsShowError = true;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleType.Size = new System.Drawing.Size(316, 27);
             this.qs_saleType.SubordinateLength = 140;
             this.qs_saleType.TabIndex = 4;
-            this.qs_saleType.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.qs_saleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_producePeriod
             // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_producePeriod.ControlLabel = "排产期段@";
             this.cbc_producePeriod.DisplayOnly = false;
             this.cbc_producePeriod.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_producePeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_producePeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_producePeriod.ErroCode = 0;
             this.cbc_producePeriod.LabelWidth = 80;
             this.cbc_producePeriod.LanguageColumn = "NPeriodNo";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_producePeriod.SelectedIndex = -1;
             this.cbc_producePeriod.Size = new System.Drawing.Size(152, 27);
             this.cbc_producePeriod.TabIndex = 2;
-            this.cbc_producePeriod.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cbc_producePeriod.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_saleArea
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_saleArea.ControlLabel = "销售域@";
             this.cbc_saleArea.DisplayOnly = false;
             this.cbc_saleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_saleArea.ErroCode = 0;
             this.cbc_saleArea.LabelWidth = 80;
             this.cbc_saleArea.LanguageColumn = "vSaleArea";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_saleArea.SelectedIndex = -1;
             this.cbc_saleArea.Size = new System.Drawing.Size(212, 27);
             this.cbc_saleArea.TabIndex = 0;
-            this.cbc_saleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cbc_saleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gb_modify
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.SalPlan
             this.cb_product.ControlDataCol = "";
             this.cb_product.ControlLabel = "按产品汇总";
             this.cb_product.DisplayOnly = false;
-            this.cb_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cb_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_product.ErroCode = 0;
             this.cb_product.LabelLeft = true;
             this.cb_product.LabelWidth = 100;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SalPlan
             this.cb_product.Name = "cb_product";
             this.cb_product.Size = new System.Drawing.Size(120, 27);
             this.cb_product.TabIndex = 1;
-            this.cb_product.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cb_product.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_time
             // 
@@ -338,7 +338,7 @@ namespace QUADEDOR.SalPlan
             this.tb_time.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_time.ControlLabel = "变更次数";
             this.tb_time.DisplayOnly = false;
-            this.tb_time.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_time.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_time.ErroCode = 0;
             this.tb_time.ForceLengthLimit = false;
             this.tb_time.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SalPlan
             this.tb_time.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_time.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_time.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_time.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.tb_time.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dgv_maintain
             // 
@@ -379,7 +379,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_maintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_maintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_maintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Enterprise;
+            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_maintain.HideColumnsUndefinedInDataObject = true;
             this.dgv_maintain.IfHideZero = false;
             this.dgv_maintain.IsShowRowNumber = true;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_maintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_maintain.ShieldValueChange = false;
             this.dgv_maintain.Size = new System.Drawing.Size(916, 364);
-            this.dgv_maintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.GrandTotal;
+            this.dgv_maintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_maintain.TabIndex = 0;
             // 
             // UI_SAL_PLAN_0237

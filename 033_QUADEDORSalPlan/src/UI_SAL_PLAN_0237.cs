@@ -16,6 +16,7 @@ using Microsoft.Office;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using System.Data.OleDb;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -50,8 +51,8 @@ namespace QUADEDOR.SalPlan
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Reset, ToolButton.Export
-            , ToolButton.Import, ToolButton.Query, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Reset, ToolButton.ExportToExcel
+            , ToolButton.Import, ToolButton.Refresh, ToolButton.Print };
 
             this.SelfDefineButtons = new string[][]
             {
@@ -72,7 +73,7 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
 
-                case (ToolButton.Enquiry):
+                case (ToolButton.Refresh):
 
                     blnRtn = RetrieveData();
                     break;
@@ -82,7 +83,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Delete:
                     blnRtn = Do_Delete();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     blnRtn = ExportExcel();
                     break;
                 default:

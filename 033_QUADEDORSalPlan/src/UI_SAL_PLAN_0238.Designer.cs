@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ym.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_ym.ControlLabel = "排产年月@";
             this.tb_ym.DisplayOnly = false;
-            this.tb_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_ym.ErroCode = 0;
             this.tb_ym.ForceLengthLimit = false;
             this.tb_ym.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.tb_times.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_times.ControlLabel = "次数@";
             this.tb_times.DisplayOnly = false;
-            this.tb_times.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_times.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_times.ErroCode = 0;
             this.tb_times.ForceLengthLimit = false;
             this.tb_times.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_status.ControlLabel = "状态@";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 100;
             this.cbc_status.LanguageColumn = "VFinishState";
@@ -227,7 +227,7 @@ namespace QUADEDOR.SalPlan
             this.tb_produceMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_produceMemo.ControlLabel = "生产部备注@";
             this.tb_produceMemo.DisplayOnly = false;
-            this.tb_produceMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_produceMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_produceMemo.ErroCode = 0;
             this.tb_produceMemo.ForceLengthLimit = false;
             this.tb_produceMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SalPlan
             this.tb_saleMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_saleMemo.ControlLabel = "销售部备注@";
             this.tb_saleMemo.DisplayOnly = false;
-            this.tb_saleMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_saleMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_saleMemo.ErroCode = 0;
             this.tb_saleMemo.ForceLengthLimit = false;
             this.tb_saleMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "Id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.ForceLengthLimit = false;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SalPlan
             this.dt_stamp.ControlLabel = "dtstamp";
             this.dt_stamp.CustomFormat = "";
             this.dt_stamp.DisplayOnly = false;
-            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_stamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_stamp.ErroCode = 0;
             this.dt_stamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_stamp.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SalPlan
             this.dt_stamp.ShowUpDown = false;
             this.dt_stamp.Size = new System.Drawing.Size(232, 27);
             this.dt_stamp.TabIndex = 6;
-            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_stamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_stamp.Visible = false;
             // 
             // workFlowToolBar1

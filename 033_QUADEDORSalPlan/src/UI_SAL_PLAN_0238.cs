@@ -28,7 +28,7 @@ namespace QUADEDOR.SalPlan
             this.workFlowToolBar1.AfterToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowToolBar1_AfterToolBarButtonClick);
             this.Load += new System.EventHandler(UI_SAL_PLAN_0238_Load);
             //自定义界面内容
-            this.SelectedStyle = STMM.STStyle.OnlyMaintain;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SAL_PLAN_0238");
             // Tells the base form that "Id" is the key of the entity it binds.
@@ -46,8 +46,8 @@ namespace QUADEDOR.SalPlan
             
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Save,
                                                              SOLRIFEN.UI.Common.ToolButton.Cancel,
-                                                             SOLRIFEN.UI.Common.ToolButton.Retrieve, 
-                                                             SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.First
+                                                             SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                                                             SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.FirstRecord
                                                                };
 
         }
@@ -58,7 +58,7 @@ namespace QUADEDOR.SalPlan
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
 
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     returnValue = this.RetrieveData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Cancel:

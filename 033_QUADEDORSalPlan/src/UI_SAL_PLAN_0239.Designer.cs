@@ -63,7 +63,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salType.ControlDataCol = "|";
             this.qs_salType.ControlLabel = "销售车型";
             this.qs_salType.DisplayOnly = false;
-            this.qs_salType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qs_salType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salType.ErroCode = 0;
             this.qs_salType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_salType.IsShowError = true;

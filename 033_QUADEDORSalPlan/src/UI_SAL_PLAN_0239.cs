@@ -57,7 +57,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonCancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel };
             this.SelfDefineButtons = new String[][] { new String[] { "Confirm" } };
         }
 

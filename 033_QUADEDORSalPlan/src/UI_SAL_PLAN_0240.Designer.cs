@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 70;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSALEOFFICE";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qsNORGIDQ.ControlLabel = "经销商id1";
             this.qsNORGIDQ.DisplayOnly = false;
-            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNORGIDQ.ErroCode = 0;
             this.qsNORGIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGIDQ.IsShowError = true;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 70;
             this.cobVSALEAREAQ.LanguageColumn = "VSALEAREA";

@@ -33,7 +33,7 @@ namespace QUADEDOR.SalPlan
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = true;
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Master_Dtl;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             loginkey = GetLoginKey<QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_PLAN_0240_Load);
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -214,7 +214,7 @@ namespace QUADEDOR.SalPlan
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Query, ToolButton.Refresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][]{
                new string[]{"DoSubSave"},  new string[]{"DoNextValue"}
                };
@@ -232,7 +232,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case ToolButton.Add:

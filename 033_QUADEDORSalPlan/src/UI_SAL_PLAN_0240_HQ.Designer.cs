@@ -149,7 +149,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qsNORGIDQ.ControlLabel = "经销商id1";
             this.qsNORGIDQ.DisplayOnly = false;
-            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.bgEdit;
+            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGIDQ.ErroCode = ((short)(0));
             this.qsNORGIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGIDQ.IsShowError = true;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.Size = new System.Drawing.Size(296, 27);
             this.qsNORGIDQ.SubordinateLength = 140;
             this.qsNORGIDQ.TabIndex = 2;
-            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVPRODUCTCODE
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.qsVPRODUCTCODE.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qsVPRODUCTCODE.ControlLabel = "产品代码1";
             this.qsVPRODUCTCODE.DisplayOnly = false;
-            this.qsVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.bgEdit;
+            this.qsVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPRODUCTCODE.ErroCode = ((short)(0));
             this.qsVPRODUCTCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPRODUCTCODE.IsShowError = true;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SalPlan
             this.qsVPRODUCTCODE.Size = new System.Drawing.Size(296, 27);
             this.qsVPRODUCTCODE.SubordinateLength = 140;
             this.qsVPRODUCTCODE.TabIndex = 5;
-            this.qsVPRODUCTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVPRODUCTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0240_HQ
             // 

@@ -42,7 +42,7 @@ namespace QUADEDOR.SalPlan
         {
             PrimaryKey = "ID";
             HasRetrievePanel = true;
-            SelectedStyle = STStyle.Single;
+            SelectedStyle = STStyle.STSP;
             loginkey = GetLoginKey<LoginKey>();
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
             this.Load += new EventHandler(UI_SAL_PLAN_0240_HQ_Load);
@@ -53,7 +53,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
 
             SelfDefineButtons = new string[][] { new string[] { "Sure" } };
         }
@@ -62,7 +62,7 @@ namespace QUADEDOR.SalPlan
         {
             bool blRet = true;
             ToolButton toolButton = (ToolButton)itemIndex;
-            if (toolButton == ToolButton.Retrieve)
+            if (toolButton == ToolButton.Refresh)
             {
                blRet = DoQuery();
             }

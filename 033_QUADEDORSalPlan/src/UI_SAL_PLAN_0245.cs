@@ -24,6 +24,7 @@ namespace QUADEDOR.SalPlan
     using QUADEDOR.Proxy.DealerSVCProxy;
     using QUADEDOR.Sal.SaleOrder;
     using QUADEDOR.SalPlan;
+using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SAL_PLAN_0245 : MTMF1
     {
@@ -370,7 +371,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrive, ToolButton.Save, ToolButton.Print, ToolButton.AddRow, ToolButton.InsertRow, ToolButton.DeleteRow, ToolButton.Clear };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print, ToolButton.AddRow, ToolButton.InsertRow, ToolButton.DeleteRow, ToolButton.Clear };
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OtherGroup)
             {
                 // The two self-defined buttons only exist for the OtherGroup customer group.
@@ -677,7 +678,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.ControlLabel = "saleArea";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = ControlEditMode.Maintain;
+            this.cbc_salArea.EditMode = ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 60;
             this.cbc_salArea.LanguageColumn = "VSaleArea";
@@ -689,7 +690,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new Size(0xda, 0x1b);
             this.cbc_salArea.TabIndex = 1;
-            this.cbc_salArea.validType = ValidType.IsNormalValid;
+            this.cbc_salArea.validType = ValidType.None;
             this.cbc_planType.BindingAndSetOriginalValue = false;
             this.cbc_planType.CharacterCase = CharacterCasing.Normal;
             this.cbc_planType.ChildControlName = "none";
@@ -698,7 +699,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType.ControlLabel = "planType";
             this.cbc_planType.DisplayOnly = false;
             this.cbc_planType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_planType.EditMode = ControlEditMode.Maintain;
+            this.cbc_planType.EditMode = ControlEditMode.AnyEdit;
             this.cbc_planType.ErroCode = 0;
             this.cbc_planType.LabelWidth = 100;
             this.cbc_planType.LanguageColumn = "VSalPlanType";
@@ -710,13 +711,13 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType.SelectedIndex = -1;
             this.cbc_planType.Size = new Size(0xe8, 0x1b);
             this.cbc_planType.TabIndex = 2;
-            this.cbc_planType.validType = ValidType.IsNormalValid;
+            this.cbc_planType.validType = ValidType.None;
             this.tb_orderNO.CharacterCase = CharacterCasing.Normal;
             this.tb_orderNO.ControlDataCol = "VPlanNo";
             this.tb_orderNO.ControlImeMode = ImeMode.Disable;
             this.tb_orderNO.ControlLabel = "预订单编号@";
             this.tb_orderNO.DisplayOnly = false;
-            this.tb_orderNO.EditMode = ControlEditMode.ReadOnly;
+            this.tb_orderNO.EditMode = ControlEditMode.NoEdit;
             this.tb_orderNO.ErroCode = 0;
             this.tb_orderNO.ForceLengthLimit = false;
             this.tb_orderNO.LabelForeColor = SystemColors.ControlText;
@@ -736,13 +737,13 @@ namespace QUADEDOR.SalPlan
             this.tb_orderNO.TextBoxBackColor = SystemColors.Window;
             this.tb_orderNO.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_orderNO.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_orderNO.validType = ValidType.IsNormalValid;
+            this.tb_orderNO.validType = ValidType.None;
             this.qs_dealer.CharacterCase = CharacterCasing.Upper;
             this.qs_dealer.ChildControlName = "none";
             this.qs_dealer.ControlDataCol = "NOrgId|VDealername|VDealer";
             this.qs_dealer.ControlLabel = "经销商@";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = ControlEditMode.ReadOnly;
+            this.qs_dealer.EditMode = ControlEditMode.NoEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -759,7 +760,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.TabIndex = 1;
             this.qs_dealer.TabStop = false;
             this.qs_dealer.Tag = "True";
-            this.qs_dealer.validType = ValidType.IsNormalValid;
+            this.qs_dealer.validType = ValidType.None;
             this.qs_dealer.UserAfterDoubleClick += new TipControlEventHanlder1(this.qs_dealer_UserAfterDoubleClick_1);
             this.cbc_planType1.BindingAndSetOriginalValue = false;
             this.cbc_planType1.CharacterCase = CharacterCasing.Normal;
@@ -769,7 +770,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType1.ControlLabel = "计划类型@";
             this.cbc_planType1.DisplayOnly = false;
             this.cbc_planType1.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_planType1.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_planType1.EditMode = ControlEditMode.NoEdit;
             this.cbc_planType1.ErroCode = 0;
             this.cbc_planType1.LabelWidth = 100;
             this.cbc_planType1.LanguageColumn = "VSalPlanType";
@@ -783,7 +784,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_planType1.TabIndex = 4;
             this.cbc_planType1.TabStop = false;
             this.cbc_planType1.Tag = "True";
-            this.cbc_planType1.validType = ValidType.IsNormalValid;
+            this.cbc_planType1.validType = ValidType.None;
             this.cbc_priceStra.BindingAndSetOriginalValue = false;
             this.cbc_priceStra.CharacterCase = CharacterCasing.Normal;
             this.cbc_priceStra.ChildControlName = "none";
@@ -792,7 +793,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_priceStra.ControlLabel = "定金价格策略@";
             this.cbc_priceStra.DisplayOnly = false;
             this.cbc_priceStra.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_priceStra.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_priceStra.EditMode = ControlEditMode.NoEdit;
             this.cbc_priceStra.ErroCode = 0;
             this.cbc_priceStra.LabelWidth = 80;
             this.cbc_priceStra.LanguageColumn = "VDepositStrategy";
@@ -806,7 +807,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_priceStra.TabIndex = 2;
             this.cbc_priceStra.TabStop = false;
             this.cbc_priceStra.Tag = "True";
-            this.cbc_priceStra.validType = ValidType.IsNormalValid;
+            this.cbc_priceStra.validType = ValidType.None;
             this.cbc_priceStra.Visible = false;
             this.cbc_orderType.BindingAndSetOriginalValue = false;
             this.cbc_orderType.CharacterCase = CharacterCasing.Normal;
@@ -816,7 +817,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_orderType.ControlLabel = "预订单状态@";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_orderType.EditMode = ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 100;
             this.cbc_orderType.LanguageColumn = "VFinishState";
@@ -830,7 +831,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_orderType.TabIndex = 6;
             this.cbc_orderType.TabStop = false;
             this.cbc_orderType.Tag = "True";
-            this.cbc_orderType.validType = ValidType.IsNormalValid;
+            this.cbc_orderType.validType = ValidType.None;
             this.cbc_dlrType.BindingAndSetOriginalValue = false;
             this.cbc_dlrType.CharacterCase = CharacterCasing.Normal;
             this.cbc_dlrType.ChildControlName = "none";
@@ -839,7 +840,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_dlrType.ControlLabel = "经销商类型@";
             this.cbc_dlrType.DisplayOnly = false;
             this.cbc_dlrType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_dlrType.EditMode = ControlEditMode.Maintain;
+            this.cbc_dlrType.EditMode = ControlEditMode.AnyEdit;
             this.cbc_dlrType.ErroCode = 0;
             this.cbc_dlrType.LabelWidth = 100;
             this.cbc_dlrType.LanguageColumn = "VDealerType";
@@ -852,7 +853,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_dlrType.Size = new Size(0xdb, 0x1b);
             this.cbc_dlrType.TabIndex = 7;
             this.cbc_dlrType.Tag = "True";
-            this.cbc_dlrType.validType = ValidType.IsNormalValid;
+            this.cbc_dlrType.validType = ValidType.None;
             this.cbc_depositFlag.BindingAndSetOriginalValue = false;
             this.cbc_depositFlag.CharacterCase = CharacterCasing.Normal;
             this.cbc_depositFlag.ChildControlName = "none";
@@ -861,7 +862,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_depositFlag.ControlLabel = "定金使用标识@";
             this.cbc_depositFlag.DisplayOnly = false;
             this.cbc_depositFlag.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_depositFlag.EditMode = ControlEditMode.Maintain;
+            this.cbc_depositFlag.EditMode = ControlEditMode.AnyEdit;
             this.cbc_depositFlag.Enabled = false;
             this.cbc_depositFlag.ErroCode = 0;
             this.cbc_depositFlag.LabelWidth = 100;
@@ -875,7 +876,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_depositFlag.Size = new Size(0xe7, 0x1b);
             this.cbc_depositFlag.TabIndex = 5;
             this.cbc_depositFlag.Tag = "True";
-            this.cbc_depositFlag.validType = ValidType.IsNormalValid;
+            this.cbc_depositFlag.validType = ValidType.None;
             this.cbc_creditAcct.BindingAndSetOriginalValue = false;
             this.cbc_creditAcct.CharacterCase = CharacterCasing.Normal;
             this.cbc_creditAcct.ChildControlName = "none";
@@ -884,7 +885,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_creditAcct.ControlLabel = "信用账户@";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 100;
             this.cbc_creditAcct.LanguageColumn = "VCreditAcct";
@@ -898,13 +899,13 @@ namespace QUADEDOR.SalPlan
             this.cbc_creditAcct.TabIndex = 8;
             this.cbc_creditAcct.TabStop = false;
             this.cbc_creditAcct.Tag = "True";
-            this.cbc_creditAcct.validType = ValidType.IsNormalValid;
+            this.cbc_creditAcct.validType = ValidType.None;
             this.tb_operator.CharacterCase = CharacterCasing.Upper;
             this.tb_operator.ControlDataCol = "VPersonName";
             this.tb_operator.ControlImeMode = ImeMode.Disable;
             this.tb_operator.ControlLabel = "操作员@";
             this.tb_operator.DisplayOnly = false;
-            this.tb_operator.EditMode = ControlEditMode.ReadOnly;
+            this.tb_operator.EditMode = ControlEditMode.NoEdit;
             this.tb_operator.ErroCode = 0;
             this.tb_operator.ForceLengthLimit = false;
             this.tb_operator.LabelForeColor = SystemColors.ControlText;
@@ -924,13 +925,13 @@ namespace QUADEDOR.SalPlan
             this.tb_operator.TextBoxBackColor = SystemColors.Window;
             this.tb_operator.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_operator.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_operator.validType = ValidType.IsNormalValid;
+            this.tb_operator.validType = ValidType.None;
             this.dt_operator.CharacterCase = CharacterCasing.Normal;
             this.dt_operator.ControlDataCol = "DOperate";
             this.dt_operator.ControlLabel = "操作日期@";
             this.dt_operator.CustomFormat = "";
             this.dt_operator.DisplayOnly = false;
-            this.dt_operator.EditMode = ControlEditMode.ReadOnly;
+            this.dt_operator.EditMode = ControlEditMode.NoEdit;
             this.dt_operator.ErroCode = 0;
             this.dt_operator.Format = DateTimePickerFormat.Long;
             this.dt_operator.LabelWidth = 100;
@@ -945,13 +946,13 @@ namespace QUADEDOR.SalPlan
             this.dt_operator.TabIndex = 10;
             this.dt_operator.TabStop = false;
             this.dt_operator.Tag = "True";
-            this.dt_operator.validType = ValidType.IsDateValid;
+            this.dt_operator.validType = ValidType.DateTimeValidate;
             this.tb_comment.CharacterCase = CharacterCasing.Normal;
             this.tb_comment.ControlDataCol = "VMemo";
             this.tb_comment.ControlImeMode = ImeMode.Disable;
             this.tb_comment.ControlLabel = "备注@";
             this.tb_comment.DisplayOnly = false;
-            this.tb_comment.EditMode = ControlEditMode.ReadOnly;
+            this.tb_comment.EditMode = ControlEditMode.NoEdit;
             this.tb_comment.ErroCode = 0;
             this.tb_comment.ForceLengthLimit = false;
             this.tb_comment.LabelForeColor = SystemColors.ControlText;
@@ -971,13 +972,13 @@ namespace QUADEDOR.SalPlan
             this.tb_comment.TextBoxBackColor = SystemColors.Window;
             this.tb_comment.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_comment.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_comment.validType = ValidType.IsNormalValid;
+            this.tb_comment.validType = ValidType.None;
             this.tb_salComment.CharacterCase = CharacterCasing.Normal;
             this.tb_salComment.ControlDataCol = "VAuditMemo";
             this.tb_salComment.ControlImeMode = ImeMode.Hangul;
             this.tb_salComment.ControlLabel = "销售备注@";
             this.tb_salComment.DisplayOnly = false;
-            this.tb_salComment.EditMode = ControlEditMode.Maintain;
+            this.tb_salComment.EditMode = ControlEditMode.AnyEdit;
             this.tb_salComment.ErroCode = 0;
             this.tb_salComment.ForceLengthLimit = false;
             this.tb_salComment.LabelForeColor = SystemColors.ControlText;
@@ -996,7 +997,7 @@ namespace QUADEDOR.SalPlan
             this.tb_salComment.TextBoxBackColor = SystemColors.Window;
             this.tb_salComment.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_salComment.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_salComment.validType = ValidType.IsNormalValid;
+            this.tb_salComment.validType = ValidType.None;
             this.cbc_curr.BindingAndSetOriginalValue = false;
             this.cbc_curr.CharacterCase = CharacterCasing.Normal;
             this.cbc_curr.ChildControlName = "none";
@@ -1005,7 +1006,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_curr.ControlLabel = "币符@";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = ControlEditMode.ReadOnly;
+            this.cbc_curr.EditMode = ControlEditMode.NoEdit;
             this.cbc_curr.Enabled = false;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 100;
@@ -1020,7 +1021,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_curr.TabIndex = 11;
             this.cbc_curr.TabStop = false;
             this.cbc_curr.Tag = "True";
-            this.cbc_curr.validType = ValidType.IsNormalValid;
+            this.cbc_curr.validType = ValidType.None;
             this.toolStripContainer1.ContentPanel.Size = new Size(0x367, 0x224);
             this.toolStripContainer1.Dock = DockStyle.Fill;
             this.toolStripContainer1.Location = new Point(0, 0);
@@ -1042,7 +1043,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPickUpType.ControlLabel = "*提货方式@";
             this.cob_VPickUpType.DisplayOnly = false;
             this.cob_VPickUpType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VPickUpType.EditMode = ControlEditMode.ReadOnly;
+            this.cob_VPickUpType.EditMode = ControlEditMode.NoEdit;
             this.cob_VPickUpType.ErroCode = 0;
             this.cob_VPickUpType.LabelWidth = 100;
             this.cob_VPickUpType.LanguageColumn = "VPickUpType";
@@ -1056,14 +1057,14 @@ namespace QUADEDOR.SalPlan
             this.cob_VPickUpType.TabIndex = 0x10;
             this.cob_VPickUpType.TabStop = false;
             this.cob_VPickUpType.Tag = "True";
-            this.cob_VPickUpType.validType = ValidType.IsNormalValid;
+            this.cob_VPickUpType.validType = ValidType.None;
             this.cob_VPickUpType.ComboxSelectChange += new ComboxSelectChangeHanlder(this.cob_VPickUpType_ComboxSelectChange);
             this.qs_VExport.CharacterCase = CharacterCasing.Upper;
             this.qs_VExport.ChildControlName = "none";
             this.qs_VExport.ControlDataCol = "NExport|NExportText|VExportCode";
             this.qs_VExport.ControlLabel = "*交货口岸@";
             this.qs_VExport.DisplayOnly = false;
-            this.qs_VExport.EditMode = ControlEditMode.ReadOnly;
+            this.qs_VExport.EditMode = ControlEditMode.NoEdit;
             this.qs_VExport.ErroCode = 0;
             this.qs_VExport.ImeMode = ImeMode.Disable;
             this.qs_VExport.IsShowError = true;
@@ -1080,13 +1081,13 @@ namespace QUADEDOR.SalPlan
             this.qs_VExport.TabIndex = 0x11;
             this.qs_VExport.TabStop = false;
             this.qs_VExport.Tag = "True";
-            this.qs_VExport.validType = ValidType.IsNormalValid;
+            this.qs_VExport.validType = ValidType.None;
             this.txb_VSAP.CharacterCase = CharacterCasing.Upper;
             this.txb_VSAP.ControlDataCol = "VSapNo";
             this.txb_VSAP.ControlImeMode = ImeMode.Disable;
             this.txb_VSAP.ControlLabel = "SAP发票号@";
             this.txb_VSAP.DisplayOnly = false;
-            this.txb_VSAP.EditMode = ControlEditMode.Maintain;
+            this.txb_VSAP.EditMode = ControlEditMode.AnyEdit;
             this.txb_VSAP.ErroCode = 0;
             this.txb_VSAP.ForceLengthLimit = false;
             this.txb_VSAP.LabelForeColor = SystemColors.ControlText;
@@ -1105,13 +1106,13 @@ namespace QUADEDOR.SalPlan
             this.txb_VSAP.TextBoxBackColor = SystemColors.Window;
             this.txb_VSAP.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txb_VSAP.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_VSAP.validType = ValidType.IsNormalValid;
+            this.txb_VSAP.validType = ValidType.None;
             this.txb_VPackType.CharacterCase = CharacterCasing.Upper;
             this.txb_VPackType.ControlDataCol = "VPackType";
             this.txb_VPackType.ControlImeMode = ImeMode.Disable;
             this.txb_VPackType.ControlLabel = "KD件包装方式@";
             this.txb_VPackType.DisplayOnly = false;
-            this.txb_VPackType.EditMode = ControlEditMode.ReadOnly;
+            this.txb_VPackType.EditMode = ControlEditMode.NoEdit;
             this.txb_VPackType.ErroCode = 0;
             this.txb_VPackType.ForceLengthLimit = false;
             this.txb_VPackType.LabelForeColor = SystemColors.ControlText;
@@ -1131,7 +1132,7 @@ namespace QUADEDOR.SalPlan
             this.txb_VPackType.TextBoxBackColor = SystemColors.Window;
             this.txb_VPackType.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txb_VPackType.TextBoxForeColor = SystemColors.WindowText;
-            this.txb_VPackType.validType = ValidType.IsNormalValid;
+            this.txb_VPackType.validType = ValidType.None;
             this.cob_VTransitType.BindingAndSetOriginalValue = false;
             this.cob_VTransitType.CharacterCase = CharacterCasing.Normal;
             this.cob_VTransitType.ChildControlName = "none";
@@ -1140,7 +1141,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VTransitType.ControlLabel = "*运输方式@";
             this.cob_VTransitType.DisplayOnly = false;
             this.cob_VTransitType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VTransitType.EditMode = ControlEditMode.ReadOnly;
+            this.cob_VTransitType.EditMode = ControlEditMode.NoEdit;
             this.cob_VTransitType.ErroCode = 0;
             this.cob_VTransitType.LabelWidth = 100;
             this.cob_VTransitType.LanguageColumn = "VTransitType";
@@ -1154,7 +1155,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VTransitType.TabIndex = 20;
             this.cob_VTransitType.TabStop = false;
             this.cob_VTransitType.Tag = "True";
-            this.cob_VTransitType.validType = ValidType.IsNormalValid;
+            this.cob_VTransitType.validType = ValidType.None;
             this.MSCob_VAcctType.BackColor = SystemColors.Control;
             this.MSCob_VAcctType.CharacterCase = CharacterCasing.Normal;
             this.MSCob_VAcctType.ChildControlName = "none";
@@ -1163,7 +1164,7 @@ namespace QUADEDOR.SalPlan
             this.MSCob_VAcctType.DisplayOnly = false;
             this.MSCob_VAcctType.DropWindowHeight = 800;
             this.MSCob_VAcctType.DropWindowWidth = 300;
-            this.MSCob_VAcctType.EditMode = ControlEditMode.ReadOnly;
+            this.MSCob_VAcctType.EditMode = ControlEditMode.NoEdit;
             this.MSCob_VAcctType.Enabled = false;
             this.MSCob_VAcctType.ErroCode = 0;
             this.MSCob_VAcctType.IsAssignDropWindowHeight = true;
@@ -1179,13 +1180,13 @@ namespace QUADEDOR.SalPlan
             this.MSCob_VAcctType.TabIndex = 0x15;
             this.MSCob_VAcctType.TabStop = false;
             this.MSCob_VAcctType.Tag = "True";
-            this.MSCob_VAcctType.validType = ValidType.IsNormalValid;
+            this.MSCob_VAcctType.validType = ValidType.None;
             this.tbc_VPriceFile.CharacterCase = CharacterCasing.Normal;
             this.tbc_VPriceFile.ControlDataCol = "nPriceFileCode";
             this.tbc_VPriceFile.ControlImeMode = ImeMode.Disable;
             this.tbc_VPriceFile.ControlLabel = "价格文件编号@";
             this.tbc_VPriceFile.DisplayOnly = false;
-            this.tbc_VPriceFile.EditMode = ControlEditMode.ReadOnly;
+            this.tbc_VPriceFile.EditMode = ControlEditMode.NoEdit;
             this.tbc_VPriceFile.ErroCode = 0;
             this.tbc_VPriceFile.ForceLengthLimit = false;
             this.tbc_VPriceFile.LabelForeColor = SystemColors.ControlText;
@@ -1205,14 +1206,14 @@ namespace QUADEDOR.SalPlan
             this.tbc_VPriceFile.TextBoxBackColor = SystemColors.Window;
             this.tbc_VPriceFile.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tbc_VPriceFile.TextBoxForeColor = SystemColors.WindowText;
-            this.tbc_VPriceFile.validType = ValidType.IsNormalValid;
+            this.tbc_VPriceFile.validType = ValidType.None;
             this.tbc_VPriceFile.UserDoubleClick += new TipControlEventHanlder(this.tbc_VPriceFile_UserDoubleClick);
             this.tbc_NPriceFileId.CharacterCase = CharacterCasing.Normal;
             this.tbc_NPriceFileId.ControlDataCol = "NPriceFileId";
             this.tbc_NPriceFileId.ControlImeMode = ImeMode.Hangul;
             this.tbc_NPriceFileId.ControlLabel = "价格文件ID@";
             this.tbc_NPriceFileId.DisplayOnly = false;
-            this.tbc_NPriceFileId.EditMode = ControlEditMode.Maintain;
+            this.tbc_NPriceFileId.EditMode = ControlEditMode.AnyEdit;
             this.tbc_NPriceFileId.ErroCode = 0;
             this.tbc_NPriceFileId.ForceLengthLimit = false;
             this.tbc_NPriceFileId.LabelForeColor = SystemColors.ControlText;
@@ -1231,7 +1232,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NPriceFileId.TextBoxBackColor = SystemColors.Window;
             this.tbc_NPriceFileId.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tbc_NPriceFileId.TextBoxForeColor = SystemColors.WindowText;
-            this.tbc_NPriceFileId.validType = ValidType.IsNormalValid;
+            this.tbc_NPriceFileId.validType = ValidType.None;
             this.tbc_NPriceFileId.Visible = false;
             this.cbc_VUrgency.BindingAndSetOriginalValue = false;
             this.cbc_VUrgency.CharacterCase = CharacterCasing.Normal;
@@ -1241,7 +1242,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VUrgency.ControlLabel = "*审核项目类型@";
             this.cbc_VUrgency.DisplayOnly = false;
             this.cbc_VUrgency.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_VUrgency.EditMode = ControlEditMode.Maintain;
+            this.cbc_VUrgency.EditMode = ControlEditMode.AnyEdit;
             this.cbc_VUrgency.ErroCode = 0;
             this.cbc_VUrgency.LabelWidth = 100;
             this.cbc_VUrgency.LanguageColumn = "VUrgency";
@@ -1254,7 +1255,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VUrgency.Size = new Size(0xf8, 0x1b);
             this.cbc_VUrgency.TabIndex = 0x18;
             this.cbc_VUrgency.Tag = "True";
-            this.cbc_VUrgency.validType = ValidType.IsNormalValid;
+            this.cbc_VUrgency.validType = ValidType.None;
             this.cbc_VFinishStateC.BindingAndSetOriginalValue = false;
             this.cbc_VFinishStateC.CharacterCase = CharacterCasing.Normal;
             this.cbc_VFinishStateC.ChildControlName = "none";
@@ -1263,7 +1264,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VFinishStateC.ControlLabel = "VFinishState";
             this.cbc_VFinishStateC.DisplayOnly = false;
             this.cbc_VFinishStateC.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_VFinishStateC.EditMode = ControlEditMode.Maintain;
+            this.cbc_VFinishStateC.EditMode = ControlEditMode.AnyEdit;
             this.cbc_VFinishStateC.ErroCode = 0;
             this.cbc_VFinishStateC.LabelWidth = 100;
             this.cbc_VFinishStateC.LanguageColumn = "VFinishState";
@@ -1275,7 +1276,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VFinishStateC.SelectedIndex = -1;
             this.cbc_VFinishStateC.Size = new Size(0xff, 0x1b);
             this.cbc_VFinishStateC.TabIndex = 3;
-            this.cbc_VFinishStateC.validType = ValidType.IsNormalValid;
+            this.cbc_VFinishStateC.validType = ValidType.None;
             this.cob_VPriceItem.BindingAndSetOriginalValue = false;
             this.cob_VPriceItem.CharacterCase = CharacterCasing.Normal;
             this.cob_VPriceItem.ChildControlName = "none";
@@ -1284,7 +1285,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPriceItem.ControlLabel = "保修条款";
             this.cob_VPriceItem.DisplayOnly = false;
             this.cob_VPriceItem.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_VPriceItem.EditMode = ControlEditMode.ReadOnly;
+            this.cob_VPriceItem.EditMode = ControlEditMode.NoEdit;
             this.cob_VPriceItem.ErroCode = 0;
             this.cob_VPriceItem.LabelWidth = 80;
             this.cob_VPriceItem.LanguageColumn = "VPriceItem";
@@ -1298,7 +1299,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VPriceItem.TabIndex = 0x19;
             this.cob_VPriceItem.TabStop = false;
             this.cob_VPriceItem.Tag = "True";
-            this.cob_VPriceItem.validType = ValidType.IsNormalValid;
+            this.cob_VPriceItem.validType = ValidType.None;
             this.cbc_NSaleOffice.BindingAndSetOriginalValue = false;
             this.cbc_NSaleOffice.CharacterCase = CharacterCasing.Normal;
             this.cbc_NSaleOffice.ChildControlName = "none";
@@ -1307,7 +1308,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice.ControlLabel = "销售总部";
             this.cbc_NSaleOffice.DisplayOnly = false;
             this.cbc_NSaleOffice.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOffice.EditMode = ControlEditMode.Maintain;
+            this.cbc_NSaleOffice.EditMode = ControlEditMode.AnyEdit;
             this.cbc_NSaleOffice.ErroCode = 0;
             this.cbc_NSaleOffice.LabelWidth = 70;
             this.cbc_NSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1319,7 +1320,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOffice.SelectedIndex = -1;
             this.cbc_NSaleOffice.Size = new Size(0xca, 0x1b);
             this.cbc_NSaleOffice.TabIndex = 4;
-            this.cbc_NSaleOffice.validType = ValidType.IsNormalValid;
+            this.cbc_NSaleOffice.validType = ValidType.None;
             this.cob_NSaleOffice2.BindingAndSetOriginalValue = false;
             this.cob_NSaleOffice2.CharacterCase = CharacterCasing.Normal;
             this.cob_NSaleOffice2.ChildControlName = "none";
@@ -1328,7 +1329,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NSaleOffice2.ControlLabel = "销售总部";
             this.cob_NSaleOffice2.DisplayOnly = false;
             this.cob_NSaleOffice2.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_NSaleOffice2.EditMode = ControlEditMode.ReadOnly;
+            this.cob_NSaleOffice2.EditMode = ControlEditMode.NoEdit;
             this.cob_NSaleOffice2.ErroCode = 0;
             this.cob_NSaleOffice2.LabelWidth = 80;
             this.cob_NSaleOffice2.LanguageColumn = "NSaleOffice";
@@ -1342,13 +1343,13 @@ namespace QUADEDOR.SalPlan
             this.cob_NSaleOffice2.TabIndex = 0x1a;
             this.cob_NSaleOffice2.TabStop = false;
             this.cob_NSaleOffice2.Tag = "True";
-            this.cob_NSaleOffice2.validType = ValidType.IsNormalValid;
+            this.cob_NSaleOffice2.validType = ValidType.None;
             this.qs_VSaleArea.CharacterCase = CharacterCasing.Upper;
             this.qs_VSaleArea.ChildControlName = "none";
             this.qs_VSaleArea.ControlDataCol = "VSaleArea|VSaleAreaDesc";
             this.qs_VSaleArea.ControlLabel = "销售域";
             this.qs_VSaleArea.DisplayOnly = false;
-            this.qs_VSaleArea.EditMode = ControlEditMode.ReadOnly;
+            this.qs_VSaleArea.EditMode = ControlEditMode.NoEdit;
             this.qs_VSaleArea.ErroCode = 0;
             this.qs_VSaleArea.ImeMode = ImeMode.Disable;
             this.qs_VSaleArea.IsShowError = true;
@@ -1365,7 +1366,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VSaleArea.TabIndex = 0x1b;
             this.qs_VSaleArea.TabStop = false;
             this.qs_VSaleArea.Tag = "True";
-            this.qs_VSaleArea.validType = ValidType.IsNormalValid;
+            this.qs_VSaleArea.validType = ValidType.None;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x367, 0x23d);
@@ -1672,14 +1673,14 @@ namespace QUADEDOR.SalPlan
             bool flag = true;
             switch (button)
             {
-                case ToolButton.Retrive:
+                case ToolButton.Refresh:
                     flag = this.RetrieveData();
                     break;
 
                 case ToolButton.Save:
                     // Save only runs for an inserted or changed header. In any other state it
                     // returns true without calling the service.
-                    if ((base.CurrentRowState == ContainerState.Insert) || (base.CurrentRowState == ContainerState.Change))
+                    if ((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Modify))
                     {
                         flag = this.SaveMaster();
                     }

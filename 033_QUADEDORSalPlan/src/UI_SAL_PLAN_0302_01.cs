@@ -100,7 +100,7 @@ namespace QUADEDOR.SalPlan
             this.vrelatingbilltype.DisplayOnly = false;
             this.vrelatingbilltype.DropWindowHeight = 300;
             this.vrelatingbilltype.DropWindowWidth = 300;
-            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vrelatingbilltype.ErroCode = 0;
             this.vrelatingbilltype.IsAssignDropWindowHeight = true;
             this.vrelatingbilltype.IsAssignDropWindowWidth = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
             this.vbillno.ControlDataCol = "vbillno|vbillno";
             this.vbillno.ControlLabel = "vbillno";
             this.vbillno.DisplayOnly = true;
-            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vbillno.ErroCode = 0;
             this.vbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vbillno.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveProductList();
                     break;
 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new ToolButton[]{ 
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve
+                SOLRIFEN.UI.Common.ToolButton.Refresh
             };
 
             SelfDefineButtons = new string[][]{

@@ -93,7 +93,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ym.ControlDataCol = "";
             this.tb_ym.ControlLabel = "排产年月";
             this.tb_ym.DisplayOnly = false;
-            this.tb_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.tb_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ym.ErroCode = 0;
             this.tb_ym.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tb_ym.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ym.ShowUpDown = false;
             this.tb_ym.Size = new System.Drawing.Size(212, 27);
             this.tb_ym.TabIndex = 4;
-            this.tb_ym.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tb_ym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_NHQID
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NHQID.ControlLabel = "销售总部";
             this.cob_NHQID.DisplayOnly = false;
             this.cob_NHQID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NHQID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.cob_NHQID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NHQID.ErroCode = 0;
             this.cob_NHQID.LabelWidth = 70;
             this.cob_NHQID.LanguageColumn = "NSALEOFFICE";
@@ -141,7 +141,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vechType.ControlDataCol = "|";
             this.qs_vechType.ControlLabel = "销售车型";
             this.qs_vechType.DisplayOnly = false;
-            this.qs_vechType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.qs_vechType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vechType.ErroCode = 0;
             this.qs_vechType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vechType.IsShowError = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_saleArea.ControlLabel = "销售域";
             this.cbc_saleArea.DisplayOnly = false;
             this.cbc_saleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_saleArea.ErroCode = 0;
             this.cbc_saleArea.LabelWidth = 70;
             this.cbc_saleArea.LanguageColumn = "vsalearea";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_tradeMode.ControlLabel = "交易方式";
             this.cbc_tradeMode.DisplayOnly = false;
             this.cbc_tradeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_tradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.cbc_tradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_tradeMode.Enabled = false;
             this.cbc_tradeMode.ErroCode = 0;
             this.cbc_tradeMode.LabelWidth = 70;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "交易经销商";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_planno.ControlLabel = "预订单编号";
             this.tb_planno.DisplayOnly = false;
-            this.tb_planno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitedEdit;
+            this.tb_planno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_planno.ErroCode = 0;
             this.tb_planno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_planno.LabelWidth = 70;

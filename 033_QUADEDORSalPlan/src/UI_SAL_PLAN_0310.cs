@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -146,7 +147,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Export, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Close };
         }
         #endregion
 
@@ -156,7 +157,7 @@ namespace QUADEDOR.SalPlan
             bool functionReturn = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     functionReturn = RetrieveData();
                     break;
 

@@ -112,7 +112,7 @@ namespace QUADEDOR.SalPlan
             this.cobSaleOffice.ControlLabel = "销售总部";
             this.cobSaleOffice.DisplayOnly = false;
             this.cobSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleOffice.ErroCode = 0;
             this.cobSaleOffice.LabelWidth = 80;
             this.cobSaleOffice.LanguageColumn = "";
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleVehType.ControlDataCol = "|";
             this.qsSaleVehType.ControlLabel = "车型代码";
             this.qsSaleVehType.DisplayOnly = false;
-            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleVehType.ErroCode = 0;
             this.qsSaleVehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleVehType.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.qsVProductCode.ControlDataCol = "|";
             this.qsVProductCode.ControlLabel = "产品代码";
             this.qsVProductCode.DisplayOnly = false;
-            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProductCode.ErroCode = 0;
             this.qsVProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductCode.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPlanNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlanNo.ControlLabel = "预订单编号";
             this.txtVPlanNo.DisplayOnly = false;
-            this.txtVPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPlanNo.ErroCode = 0;
             this.txtVPlanNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlanNo.LabelWidth = 80;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SalPlan
             this.dtDownDateBegin.ControlDataCol = "";
             this.dtDownDateBegin.ControlLabel = "下线日期";
             this.dtDownDateBegin.DisplayOnly = false;
-            this.dtDownDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDownDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDownDateBegin.ErroCode = 0;
             this.dtDownDateBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDownDateBegin.LabelWidth = 80;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SalPlan
             this.dtDownDateBegin.ShowUpDown = false;
             this.dtDownDateBegin.Size = new System.Drawing.Size(212, 27);
             this.dtDownDateBegin.TabIndex = 9;
-            this.dtDownDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDownDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDownDateBegin.Visible = false;
             // 
             // dtDownDateEnd
@@ -229,7 +229,7 @@ namespace QUADEDOR.SalPlan
             this.dtDownDateEnd.ControlDataCol = "";
             this.dtDownDateEnd.ControlLabel = "";
             this.dtDownDateEnd.DisplayOnly = false;
-            this.dtDownDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDownDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDownDateEnd.ErroCode = 0;
             this.dtDownDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDownDateEnd.LabelWidth = 0;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SalPlan
             this.dtDownDateEnd.ShowUpDown = false;
             this.dtDownDateEnd.Size = new System.Drawing.Size(132, 27);
             this.dtDownDateEnd.TabIndex = 10;
-            this.dtDownDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDownDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDownDateEnd.Visible = false;
             // 
             // cobSaleArea
@@ -255,7 +255,7 @@ namespace QUADEDOR.SalPlan
             this.cobSaleArea.ControlLabel = "销售域";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 60;
             this.cobSaleArea.LanguageColumn = "";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SalPlan
             this.qsVdealer.ControlDataCol = "|";
             this.qsVdealer.ControlLabel = "交易经销商";
             this.qsVdealer.DisplayOnly = false;
-            this.qsVdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdealer.ErroCode = 0;
             this.qsVdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdealer.IsShowError = true;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SalPlan
             this.dtYearMonth.ControlDataCol = "";
             this.dtYearMonth.ControlLabel = "排产年月";
             this.dtYearMonth.DisplayOnly = false;
-            this.dtYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYearMonth.ErroCode = 0;
             this.dtYearMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYearMonth.LabelWidth = 80;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SalPlan
             this.dtYearMonth.ShowUpDown = false;
             this.dtYearMonth.Size = new System.Drawing.Size(212, 27);
             this.dtYearMonth.TabIndex = 11;
-            this.dtYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtYearMonth.Visible = false;
             // 
             // cobTradeMode
@@ -326,7 +326,7 @@ namespace QUADEDOR.SalPlan
             this.cobTradeMode.ControlLabel = "交易方式";
             this.cobTradeMode.DisplayOnly = false;
             this.cobTradeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobTradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobTradeMode.ErroCode = 0;
             this.cobTradeMode.LabelWidth = 80;
             this.cobTradeMode.LanguageColumn = "";
@@ -368,7 +368,7 @@ namespace QUADEDOR.SalPlan
             this.cobSALERECTYPE.ControlLabel = "卖出资源类型";
             this.cobSALERECTYPE.DisplayOnly = false;
             this.cobSALERECTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSALERECTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSALERECTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSALERECTYPE.ErroCode = 0;
             this.cobSALERECTYPE.LabelWidth = 80;
             this.cobSALERECTYPE.LanguageColumn = "";

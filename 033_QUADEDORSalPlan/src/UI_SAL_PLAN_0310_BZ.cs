@@ -3,23 +3,18 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using ComboCondition = SOLRIFEN.UI.Common.ComboCondition;
-using DateCondition = SOLRIFEN.UI.Common.DateCondition;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.UIMetaInfo;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.GlobalEnum;
-using SOLRIFEN.UI.Global.UIConstant;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AdanceOrderTradeSVCProxy;
-using QUADEDOR.Proxy.Basedata;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -113,10 +108,10 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Save,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Insert,
                 ToolButton.Delete,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Help,
                 ToolButton.Close
             };
@@ -127,7 +122,7 @@ namespace QUADEDOR.SalPlan
             bool success = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     success = RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -233,7 +228,7 @@ namespace QUADEDOR.SalPlan
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
                     this.qsVdealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    this.qsVdealer.EditMode = ControlEditMode.ReadOnly;
+                    this.qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)//经销商
@@ -387,7 +382,7 @@ namespace QUADEDOR.SalPlan
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
                     qsVdealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsVdealer.EditMode = ControlEditMode.ReadOnly;
+                    qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)//经销商

@@ -136,7 +136,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NHQID.ControlLabel = "销售总部";
             this.cob_NHQID.DisplayOnly = false;
             this.cob_NHQID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NHQID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_NHQID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NHQID.ErroCode = 0;
             this.cob_NHQID.LabelWidth = 80;
             this.cob_NHQID.LanguageColumn = "NSALEOFFICE";
@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NHQID.SelectedIndex = -1;
             this.cob_NHQID.Size = new System.Drawing.Size(280, 27);
             this.cob_NHQID.TabIndex = 3;
-            this.cob_NHQID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_NHQID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cob_NHQID.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_NHQID_ComboxSelectChange);
             // 
             // btn_retrieve
@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_saleArea.ControlLabel = "销售域";
             this.cbc_saleArea.DisplayOnly = false;
             this.cbc_saleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_saleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_saleArea.ErroCode = 0;
             this.cbc_saleArea.LabelWidth = 80;
             this.cbc_saleArea.LanguageColumn = "vsalearea";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_saleArea.SelectedIndex = -1;
             this.cbc_saleArea.Size = new System.Drawing.Size(280, 27);
             this.cbc_saleArea.TabIndex = 5;
-            this.cbc_saleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_saleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_tradeMode
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_tradeMode.ControlLabel = "交易方式";
             this.cbc_tradeMode.DisplayOnly = false;
             this.cbc_tradeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_tradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_tradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_tradeMode.Enabled = false;
             this.cbc_tradeMode.ErroCode = 0;
             this.cbc_tradeMode.LabelWidth = 70;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_tradeMode.SelectedIndex = -1;
             this.cbc_tradeMode.Size = new System.Drawing.Size(235, 27);
             this.cbc_tradeMode.TabIndex = 6;
-            this.cbc_tradeMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_tradeMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_dealer
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "买入经销商";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.Size = new System.Drawing.Size(339, 27);
             this.qs_dealer.SubordinateLength = 163;
             this.qs_dealer.TabIndex = 4;
-            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_dealer.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qs_dealer_AfterSelectedData_1);
             // 
             // tb_ym
@@ -243,7 +243,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ym.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_ym.ControlLabel = "排产年月";
             this.tb_ym.DisplayOnly = false;
-            this.tb_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_ym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ym.ErroCode = 0;
             this.tb_ym.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_ym.LabelWidth = 60;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_planno.ControlLabel = "预订单编号";
             this.tb_planno.DisplayOnly = false;
-            this.tb_planno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_planno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_planno.ErroCode = 0;
             this.tb_planno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_planno.LabelWidth = 70;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salType.ControlDataCol = "|";
             this.qs_salType.ControlLabel = "销售车型";
             this.qs_salType.DisplayOnly = false;
-            this.qs_salType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_salType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salType.ErroCode = 0;
             this.qs_salType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_salType.IsShowError = true;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salType.Size = new System.Drawing.Size(349, 27);
             this.qs_salType.SubordinateLength = 163;
             this.qs_salType.TabIndex = 0;
-            this.qs_salType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_salType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gpb_credit
             // 
@@ -330,7 +330,7 @@ namespace QUADEDOR.SalPlan
             this.tb_yue.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_yue.ControlLabel = "信用账户余额";
             this.tb_yue.DisplayOnly = false;
-            this.tb_yue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.tb_yue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_yue.Enabled = false;
             this.tb_yue.ErroCode = 0;
             this.tb_yue.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_credit.ControlLabel = "定金信用账户";
             this.cbc_credit.DisplayOnly = false;
             this.cbc_credit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_credit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_credit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_credit.ErroCode = 0;
             this.cbc_credit.LabelWidth = 80;
             this.cbc_credit.LanguageColumn = "vcreditAcct";
@@ -372,7 +372,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_credit.SelectedIndex = -1;
             this.cbc_credit.Size = new System.Drawing.Size(212, 27);
             this.cbc_credit.TabIndex = 0;
-            this.cbc_credit.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_credit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dgv_maintain
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_maintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_maintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_maintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Orignal;
+            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_maintain.HideColumnsUndefinedInDataObject = true;
             this.dgv_maintain.IfHideZero = false;
             this.dgv_maintain.IsShowRowNumber = true;

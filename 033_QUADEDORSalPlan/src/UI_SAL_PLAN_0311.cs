@@ -285,8 +285,8 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Find, SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Export
-                ,SOLRIFEN.UI.Common.ToolButton.Exit,SOLRIFEN.UI.Common.ToolButton.Help};
+                SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.ExportToExcel
+                ,SOLRIFEN.UI.Common.ToolButton.Close,SOLRIFEN.UI.Common.ToolButton.Help};
 
             this.SelfDefineButtons = new string[][]{
                 new string[]{"selectDetail"},
@@ -298,7 +298,7 @@ namespace QUADEDOR.SalPlan
             bool ret = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Find:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     ret = this.RetrieveData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

@@ -16,7 +16,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.DealerResourcesDispatchSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.AdanceOrderTradeSVCProxy;
 
@@ -127,7 +126,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleVehType.ControlDataCol = "|";
             this.qsSaleVehType.ControlLabel = "车型代码";
             this.qsSaleVehType.DisplayOnly = false;
-            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSaleVehType.ErroCode = 0;
             this.qsSaleVehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleVehType.IsShowError = true;
@@ -152,7 +151,7 @@ namespace QUADEDOR.SalPlan
             this.qsVProductCode.ControlDataCol = "|";
             this.qsVProductCode.ControlLabel = "产品代码";
             this.qsVProductCode.DisplayOnly = false;
-            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVProductCode.ErroCode = 0;
             this.qsVProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductCode.IsShowError = true;
@@ -180,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.cobSaleOffice.ControlLabel = "销售总部";
             this.cobSaleOffice.DisplayOnly = false;
             this.cobSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleOffice.ErroCode = 0;
             this.cobSaleOffice.LabelWidth = 80;
             this.cobSaleOffice.LanguageColumn = "";
@@ -204,7 +203,7 @@ namespace QUADEDOR.SalPlan
             this.cobSaleArea.ControlLabel = "销售域";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 80;
             this.cobSaleArea.LanguageColumn = "";
@@ -225,7 +224,7 @@ namespace QUADEDOR.SalPlan
             this.qsVdealer.ControlDataCol = "|";
             this.qsVdealer.ControlLabel = "交易经销商";
             this.qsVdealer.DisplayOnly = false;
-            this.qsVdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVdealer.ErroCode = 0;
             this.qsVdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdealer.IsShowError = true;
@@ -290,7 +289,7 @@ namespace QUADEDOR.SalPlan
             this.tb_yue.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_yue.ControlLabel = "信用账户余额";
             this.tb_yue.DisplayOnly = false;
-            this.tb_yue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_yue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_yue.Enabled = false;
             this.tb_yue.ErroCode = 0;
             this.tb_yue.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -320,7 +319,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_credit.ControlLabel = "信用账户";
             this.cbc_credit.DisplayOnly = false;
             this.cbc_credit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_credit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_credit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_credit.ErroCode = 0;
             this.cbc_credit.LabelWidth = 80;
             this.cbc_credit.LanguageColumn = "";
@@ -429,13 +428,13 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                                    ToolButton.buttonSave,
-                                    ToolButton.buttonRetrieve,
-                                    ToolButton.buttonDelete,
-                                    ToolButton.buttonCancel,
-                                    ToolButton.buttonExcel,
-                                    ToolButton.buttonPrint,
-                                    ToolButton.buttonExit};
+                                    ToolButton.Save,
+                                    ToolButton.Refresh,
+                                    ToolButton.Delete,
+                                    ToolButton.Cancel,
+                                    ToolButton.ExportToExcel,
+                                    ToolButton.Print,
+                                    ToolButton.Close};
 
         }
 
@@ -451,10 +450,10 @@ namespace QUADEDOR.SalPlan
             // true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
                 default: 
@@ -561,7 +560,7 @@ namespace QUADEDOR.SalPlan
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
                     qsVdealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsVdealer.EditMode = ControlEditMode.Browse;
+                    qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
@@ -1111,7 +1110,7 @@ namespace QUADEDOR.SalPlan
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
                     qsVdealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsVdealer.EditMode = ControlEditMode.Browse;
+                    qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
             //获取当前操作员的组织信息

@@ -60,7 +60,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_detail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_detail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_detail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_detail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.X1;
+            this.dgv_detail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_detail.HideColumnsUndefinedInDataObject = true;
             this.dgv_detail.IfHideZero = false;
             this.dgv_detail.IsShowRowNumber = true;
@@ -76,7 +76,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_detail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_detail.ShieldValueChange = false;
             this.dgv_detail.Size = new System.Drawing.Size(792, 548);
-            this.dgv_detail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Both;
+            this.dgv_detail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_detail.TabIndex = 0;
             // 
             // UI_SAL_PLAN_0312

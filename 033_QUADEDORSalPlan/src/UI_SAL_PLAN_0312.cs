@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] 
 			{ 
-				ToolButton.Retrieve,            //---Standard Buttons
+				ToolButton.Refresh,            //---Standard Buttons
 				ToolButton.Close                   //---Standard Buttons
 			};
 
@@ -102,7 +102,7 @@ namespace QUADEDOR.SalPlan
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
             }

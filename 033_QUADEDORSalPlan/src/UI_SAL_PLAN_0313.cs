@@ -17,6 +17,8 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -175,12 +177,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.ExportExcel,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.PrintView,
-                ToolButton.Exit
+                ToolButton.Preview,
+                ToolButton.Close
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -188,7 +190,7 @@ namespace QUADEDOR.SalPlan
             bool res = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     res = this.RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -544,7 +546,7 @@ namespace QUADEDOR.SalPlan
             this.cmbWhSort.ControlLabel = "专属库存分类:";
             this.cmbWhSort.DisplayOnly = false;
             this.cmbWhSort.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbWhSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cmbWhSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbWhSort.ErroCode = 0;
             this.cmbWhSort.LabelWidth = 90;
             this.cmbWhSort.LanguageColumn = "Exclusiveinvtypetext";
@@ -574,7 +576,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vehiStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vehiStatus.ControlLabel = "完整技术描述";
             this.tb_vehiStatus.DisplayOnly = false;
-            this.tb_vehiStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_vehiStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vehiStatus.ErroCode = 0;
             this.tb_vehiStatus.ForceLengthLimit = false;
             this.tb_vehiStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -601,7 +603,7 @@ namespace QUADEDOR.SalPlan
             this.tb_planNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_planNo.ControlLabel = "预订单编号";
             this.tb_planNo.DisplayOnly = false;
-            this.tb_planNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_planNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_planNo.ErroCode = 0;
             this.tb_planNo.ForceLengthLimit = false;
             this.tb_planNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -628,7 +630,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VIN.ControlLabel = "VIN码";
             this.tb_VIN.DisplayOnly = false;
-            this.tb_VIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VIN.ErroCode = 0;
             this.tb_VIN.ForceLengthLimit = false;
             this.tb_VIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -655,7 +657,7 @@ namespace QUADEDOR.SalPlan
             this.qs_product.ControlDataCol = "|";
             this.qs_product.ControlLabel = "产品代码";
             this.qs_product.DisplayOnly = false;
-            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_product.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_product.ErroCode = 0;
             this.qs_product.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_product.IsShowError = true;
@@ -679,7 +681,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehiType.ControlDataCol = "|";
             this.qs_vehiType.ControlLabel = "车辆型号";
             this.qs_vehiType.DisplayOnly = false;
-            this.qs_vehiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_vehiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehiType.ErroCode = 0;
             this.qs_vehiType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehiType.IsShowError = true;
@@ -703,7 +705,7 @@ namespace QUADEDOR.SalPlan
             this.qs_class2nd.ControlDataCol = "|";
             this.qs_class2nd.ControlLabel = "二级分类";
             this.qs_class2nd.DisplayOnly = false;
-            this.qs_class2nd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_class2nd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_class2nd.ErroCode = 0;
             this.qs_class2nd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_class2nd.IsShowError = true;
@@ -727,7 +729,7 @@ namespace QUADEDOR.SalPlan
             this.qs_class1st.ControlDataCol = "|";
             this.qs_class1st.ControlLabel = "一级分类";
             this.qs_class1st.DisplayOnly = false;
-            this.qs_class1st.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_class1st.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_class1st.ErroCode = 0;
             this.qs_class1st.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_class1st.IsShowError = true;
@@ -751,7 +753,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "经销商";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -778,7 +780,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_factory.ControlLabel = "生产工厂";
             this.cbc_factory.DisplayOnly = false;
             this.cbc_factory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_factory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_factory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_factory.ErroCode = 0;
             this.cbc_factory.LabelWidth = 80;
             this.cbc_factory.LanguageColumn = "VFactoryCode";
@@ -799,7 +801,7 @@ namespace QUADEDOR.SalPlan
             this.qs_marketDep.ControlDataCol = "|";
             this.qs_marketDep.ControlLabel = "市场部";
             this.qs_marketDep.DisplayOnly = false;
-            this.qs_marketDep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_marketDep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_marketDep.ErroCode = 0;
             this.qs_marketDep.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_marketDep.IsShowError = true;
@@ -823,7 +825,7 @@ namespace QUADEDOR.SalPlan
             this.qs_inwarehouse.ControlDataCol = "|";
             this.qs_inwarehouse.ControlLabel = "入库仓库";
             this.qs_inwarehouse.DisplayOnly = false;
-            this.qs_inwarehouse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_inwarehouse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_inwarehouse.ErroCode = 0;
             this.qs_inwarehouse.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_inwarehouse.IsShowError = true;
@@ -860,7 +862,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_maintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_maintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_maintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_maintain.HideColumnsUndefinedInDataObject = true;
             this.dgv_maintain.IfHideZero = false;
             this.dgv_maintain.IsShowRowNumber = true;
@@ -876,7 +878,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_maintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_maintain.ShieldValueChange = false;
             this.dgv_maintain.Size = new System.Drawing.Size(956, 360);
-            this.dgv_maintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Hide;
+            this.dgv_maintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_maintain.TabIndex = 0;
             // 
             // UI_SAL_PLAN_0313

@@ -77,7 +77,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -101,7 +101,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             this.cbcTradeMode.ControlLabel = "交易方式";
             this.cbcTradeMode.DisplayOnly = false;
             this.cbcTradeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcTradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.cbcTradeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbcTradeMode.Enabled = false;
             this.cbcTradeMode.ErroCode = 0;
             this.cbcTradeMode.LabelWidth = 70;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SalPlan
             this.txtYM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYM.ControlLabel = "排产年月";
             this.txtYM.DisplayOnly = false;
-            this.txtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.txtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtYM.ErroCode = 0;
             this.txtYM.ForceLengthLimit = false;
             this.txtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SalPlan
             this.txtPlanNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPlanNo.ControlLabel = "预订单编号";
             this.txtPlanNo.DisplayOnly = false;
-            this.txtPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.txtPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPlanNo.ErroCode = 0;
             this.txtPlanNo.ForceLengthLimit = false;
             this.txtPlanNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
             this.dtBeginDate.ControlLabel = "交易日期范围@";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(219, 27);
             this.dtBeginDate.TabIndex = 16;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SalPlan
             this.dtEndDate.ControlLabel = "操作日期@";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 0;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SalPlan
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(119, 27);
             this.dtEndDate.TabIndex = 17;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0314
             // 

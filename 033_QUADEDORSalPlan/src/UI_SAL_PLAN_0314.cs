@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.OSSvcProxy;
-using QUADEDOR.Proxy.SCAdanceSaleSvcProxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
@@ -15,8 +13,10 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
-using QUADEDOR.Proxy.FinanceSvcProxy;
-using QUADEDOR.Proxy.ContractSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -93,12 +93,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-             ToolButton.btnExcel,
-             ToolButton.btnPrint,
-             ToolButton.btnPreview,
+             ToolButton.ExportToExcel,
+             ToolButton.Print,
+             ToolButton.Preview,
              ToolButton.btnSetCondition,
-             ToolButton.btnQuery,
-             ToolButton.bthQuit
+             ToolButton.Refresh,
+             ToolButton.Close
             };
             base.GetButtons();
         }
@@ -114,7 +114,7 @@ namespace QUADEDOR.SalPlan
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.btnQuery://查询
+                case ToolButton.Refresh://查询
                     {
                         flag = this.DoRetrieve();
                     }
@@ -271,7 +271,7 @@ namespace QUADEDOR.SalPlan
             // Trade mode defaults to "0" and is disabled in the designer, so users normally cannot
             // change it. A value passed in myPara can still replace it.
             cbcTradeMode.ControlValue = "0";
-            cbcTradeMode.EditMode = ControlEditMode.Show;
+            cbcTradeMode.EditMode = ControlEditMode.NoEdit;
         }
 
 

@@ -57,7 +57,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -85,7 +85,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "SaleArea";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -106,7 +106,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ControlLabel = "YearMonth";
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.LabelWidth = 100;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ShowUpDown = false;
             this.dtPlanningYM.Size = new System.Drawing.Size(190, 27);
             this.dtPlanningYM.TabIndex = 15;
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_032
             // 

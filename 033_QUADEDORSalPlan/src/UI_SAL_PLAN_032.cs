@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.LayOut;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Chr;
 using System.ComponentModel;
-using SOLRIFEN.UI.Common.Utils;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.PreAssignSVC;
 namespace QUADEDOR.SalPlan
@@ -184,14 +180,14 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.btnDel, SOLRIFEN.UI.Common.ToolButton.btnSave, SOLRIFEN.UI.Common.ToolButton.btnNew, SOLRIFEN.UI.Common.ToolButton.btnExit };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "AutoConfirm", "" } };//默认值
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.btnSave://保存
+                case (int)SOLRIFEN.UI.Common.ToolButton.Save://保存
 
                     // The result is not used here. Reloading after a save goes through AfterSave.
                     if (ModifyData() == true)
@@ -459,7 +455,7 @@ namespace QUADEDOR.SalPlan
                     try
                     {
                         //区域代码：07北京京津 03重庆 01长春 05成都 02上海 06沈阳 04西安 00总部
-                        flag = client.GetMaxPeriod(ref maxPeriod, d_SaleOfficeID, s_SaleArea, "06", s_YM, this.loginKey3);
+                        flag = client.GetMaxPeriod(out maxPeriod, d_SaleOfficeID, s_SaleArea, "06", s_YM, this.loginKey3);
                     }
                     catch
                     {

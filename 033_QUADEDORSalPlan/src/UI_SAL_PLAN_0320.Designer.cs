@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VBillNo.ControlLabel = "申请单编号@";
             this.tbc_VBillNo.DisplayOnly = false;
-            this.tbc_VBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_VBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VBillNo.ErroCode = 0;
             this.tbc_VBillNo.ForceLengthLimit = false;
             this.tbc_VBillNo.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
@@ -212,7 +212,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_VBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_VBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_VBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_VBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_VSAPNo
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VSAPNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VSAPNo.ControlLabel = "发票号@";
             this.tbc_VSAPNo.DisplayOnly = true;
-            this.tbc_VSAPNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tbc_VSAPNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbc_VSAPNo.ErroCode = 0;
             this.tbc_VSAPNo.ForceLengthLimit = false;
             this.tbc_VSAPNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VSAPNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_VSAPNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_VSAPNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_VSAPNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_VSAPNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_VSAPNo.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_VSAPNo_UserDoubleClick);
             // 
             // dtc_Date
@@ -250,7 +250,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_Date.ControlLabel = "日期@";
             this.dtc_Date.CustomFormat = "";
             this.dtc_Date.DisplayOnly = false;
-            this.dtc_Date.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_Date.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_Date.ErroCode = 0;
             this.dtc_Date.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_Date.LabelWidth = 100;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_Date.Size = new System.Drawing.Size(232, 27);
             this.dtc_Date.TabIndex = 2;
             this.dtc_Date.TabStop = false;
-            this.dtc_Date.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_Date.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VCountry
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VCountry.ControlDataCol = "NCountry|VCountryText|VCountry";
             this.qs_VCountry.ControlLabel = "出库国家@";
             this.qs_VCountry.DisplayOnly = false;
-            this.qs_VCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VCountry.ErroCode = 0;
             this.qs_VCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VCountry.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VCountry.Size = new System.Drawing.Size(369, 27);
             this.qs_VCountry.SubordinateLength = 163;
             this.qs_VCountry.TabIndex = 3;
-            this.qs_VCountry.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_VCountry.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_VExport
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VExport.ControlDataCol = "NExport|VExportText|VExport";
             this.qs_VExport.ControlLabel = "到货口岸@";
             this.qs_VExport.DisplayOnly = false;
-            this.qs_VExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VExport.ErroCode = 0;
             this.qs_VExport.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VExport.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VExport.Size = new System.Drawing.Size(369, 27);
             this.qs_VExport.SubordinateLength = 163;
             this.qs_VExport.TabIndex = 4;
-            this.qs_VExport.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_VExport.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_VState
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VState.ControlLabel = "状态@";
             this.cbc_VState.DisplayOnly = false;
             this.cbc_VState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_VState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_VState.ErroCode = 0;
             this.cbc_VState.LabelWidth = 100;
             this.cbc_VState.LanguageColumn = "VFinishState";
@@ -337,7 +337,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VState.Size = new System.Drawing.Size(232, 27);
             this.cbc_VState.TabIndex = 6;
             this.cbc_VState.TabStop = false;
-            this.cbc_VState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_VState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_VRemark
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VRemark.ControlLabel = "收款保障方式说明@";
             this.tbc_VRemark.DisplayOnly = false;
-            this.tbc_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VRemark.ErroCode = 0;
             this.tbc_VRemark.ForceLengthLimit = false;
             this.tbc_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_VRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_VRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V1
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V1.ControlLabel = "左置、右置@";
             this.tbc_V1.DisplayOnly = false;
-            this.tbc_V1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V1.ErroCode = 0;
             this.tbc_V1.ForceLengthLimit = false;
             this.tbc_V1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -391,7 +391,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V1.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V1_UserDoubleClick);
             // 
             // tbc_V2
@@ -401,7 +401,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V2.ControlLabel = "车辆VIN显示年份@";
             this.tbc_V2.DisplayOnly = false;
-            this.tbc_V2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V2.ErroCode = 0;
             this.tbc_V2.ForceLengthLimit = false;
             this.tbc_V2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_VProductCode1
             // 
@@ -428,7 +428,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VProductCode1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VProductCode1.ControlLabel = "生产代码/在何生产代码基础上更改@";
             this.tbc_VProductCode1.DisplayOnly = false;
-            this.tbc_VProductCode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_VProductCode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VProductCode1.ErroCode = 0;
             this.tbc_VProductCode1.ForceLengthLimit = false;
             this.tbc_VProductCode1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -446,7 +446,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VProductCode1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_VProductCode1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_VProductCode1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_VProductCode1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_VProductCode1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V4
             // 
@@ -455,7 +455,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V4.ControlLabel = "是否发动机制动@";
             this.tbc_V4.DisplayOnly = false;
-            this.tbc_V4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V4.ErroCode = 0;
             this.tbc_V4.ForceLengthLimit = false;
             this.tbc_V4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V4.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V4.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V4.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V4.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V5
             // 
@@ -482,7 +482,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V5.ControlLabel = "发动机排量@";
             this.tbc_V5.DisplayOnly = false;
-            this.tbc_V5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V5.ErroCode = 0;
             this.tbc_V5.ForceLengthLimit = false;
             this.tbc_V5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V5.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V5.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V5.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V5.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V5.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V5.Visible = false;
             // 
             // tbc_V6
@@ -510,7 +510,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V6.ControlLabel = "发动机排放@";
             this.tbc_V6.DisplayOnly = false;
-            this.tbc_V6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V6.ErroCode = 0;
             this.tbc_V6.ForceLengthLimit = false;
             this.tbc_V6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -528,7 +528,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V6.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V6.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V6.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V6.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V6.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V6.Visible = false;
             // 
             // tbc_V7
@@ -538,7 +538,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V7.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V7.ControlLabel = "离合器@";
             this.tbc_V7.DisplayOnly = false;
-            this.tbc_V7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V7.ErroCode = 0;
             this.tbc_V7.ForceLengthLimit = false;
             this.tbc_V7.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V7.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V7.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V7.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V7.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V7.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V7.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V7_UserDoubleClick);
             // 
             // tbc_V8
@@ -566,7 +566,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V8.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V8.ControlLabel = "离合器规格@";
             this.tbc_V8.DisplayOnly = false;
-            this.tbc_V8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V8.ErroCode = 0;
             this.tbc_V8.ForceLengthLimit = false;
             this.tbc_V8.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V8.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V8.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V8.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V8.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V8.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V8.Visible = false;
             // 
             // tbc_V9
@@ -594,7 +594,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V9.ControlLabel = "变速器@";
             this.tbc_V9.DisplayOnly = false;
-            this.tbc_V9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V9.ErroCode = 0;
             this.tbc_V9.ForceLengthLimit = false;
             this.tbc_V9.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V9.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V9.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V9.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V9.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V9.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V9.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V9_UserDoubleClick);
             // 
             // tbc_V10
@@ -622,7 +622,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V10.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V10.ControlLabel = "变速器类型@";
             this.tbc_V10.DisplayOnly = false;
-            this.tbc_V10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V10.ErroCode = 0;
             this.tbc_V10.ForceLengthLimit = false;
             this.tbc_V10.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -640,7 +640,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V10.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V10.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V10.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V10.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V10.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V10.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V10_UserDoubleClick);
             // 
             // tbc_V11
@@ -650,7 +650,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V11.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V11.ControlLabel = "变速器档数@";
             this.tbc_V11.DisplayOnly = false;
-            this.tbc_V11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V11.ErroCode = 0;
             this.tbc_V11.ForceLengthLimit = false;
             this.tbc_V11.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -668,7 +668,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V11.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V11.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V11.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V11.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V11.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V11.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V11_UserDoubleClick);
             // 
             // tbc_V12
@@ -678,7 +678,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V12.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V12.ControlLabel = "后桥厂家@";
             this.tbc_V12.DisplayOnly = false;
-            this.tbc_V12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V12.ErroCode = 0;
             this.tbc_V12.ForceLengthLimit = false;
             this.tbc_V12.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -696,7 +696,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V12.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V12.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V12.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V12.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V12.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V12.Visible = false;
             // 
             // tbc_V13
@@ -706,7 +706,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V13.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V13.ControlLabel = "后桥总成@";
             this.tbc_V13.DisplayOnly = false;
-            this.tbc_V13.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V13.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V13.ErroCode = 0;
             this.tbc_V13.ForceLengthLimit = false;
             this.tbc_V13.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -724,7 +724,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V13.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V13.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V13.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V13.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V13.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V13.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V13_UserDoubleClick);
             // 
             // tbc_V14
@@ -734,7 +734,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V14.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V14.ControlLabel = "后桥速比@";
             this.tbc_V14.DisplayOnly = false;
-            this.tbc_V14.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V14.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V14.ErroCode = 0;
             this.tbc_V14.ForceLengthLimit = false;
             this.tbc_V14.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -752,7 +752,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V14.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V14.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V14.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V14.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V14.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V14.Visible = false;
             // 
             // tbc_V15
@@ -762,7 +762,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V15.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V15.ControlLabel = "转向器总成@";
             this.tbc_V15.DisplayOnly = false;
-            this.tbc_V15.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V15.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V15.ErroCode = 0;
             this.tbc_V15.ForceLengthLimit = false;
             this.tbc_V15.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -780,7 +780,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V15.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V15.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V15.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V15.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V15.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V15.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V15_UserDoubleClick);
             // 
             // tbc_V16
@@ -790,7 +790,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V16.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V16.ControlLabel = "转向机国产或进口转向机@";
             this.tbc_V16.DisplayOnly = false;
-            this.tbc_V16.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V16.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V16.ErroCode = 0;
             this.tbc_V16.ForceLengthLimit = false;
             this.tbc_V16.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -808,7 +808,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V16.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V16.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V16.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V16.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V16.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V17
             // 
@@ -817,7 +817,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V17.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V17.ControlLabel = "轮胎@";
             this.tbc_V17.DisplayOnly = false;
-            this.tbc_V17.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V17.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V17.ErroCode = 0;
             this.tbc_V17.ForceLengthLimit = false;
             this.tbc_V17.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -835,7 +835,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V17.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V17.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V17.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V17.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V17.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V17.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V17_UserDoubleClick);
             // 
             // tbc_V18
@@ -845,7 +845,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V18.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V18.ControlLabel = "轮辋@";
             this.tbc_V18.DisplayOnly = false;
-            this.tbc_V18.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V18.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V18.ErroCode = 0;
             this.tbc_V18.ForceLengthLimit = false;
             this.tbc_V18.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -863,7 +863,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V18.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V18.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V18.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V18.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V18.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V18.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V18_UserDoubleClick);
             // 
             // tbc_V19
@@ -873,7 +873,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V19.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V19.ControlLabel = "驾驶室及内饰@";
             this.tbc_V19.DisplayOnly = false;
-            this.tbc_V19.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V19.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V19.ErroCode = 0;
             this.tbc_V19.ForceLengthLimit = false;
             this.tbc_V19.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -891,7 +891,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V19.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V19.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V19.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V19.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V19.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_V19.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tbc_V19_UserDoubleClick);
             // 
             // tbc_V20
@@ -901,7 +901,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V20.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V20.ControlLabel = "车厢形式@";
             this.tbc_V20.DisplayOnly = false;
-            this.tbc_V20.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V20.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V20.ErroCode = 0;
             this.tbc_V20.ForceLengthLimit = false;
             this.tbc_V20.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -919,7 +919,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V20.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V20.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V20.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V20.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V20.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V21
             // 
@@ -928,7 +928,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V21.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V21.ControlLabel = "车厢外形尺寸@";
             this.tbc_V21.DisplayOnly = false;
-            this.tbc_V21.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V21.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V21.ErroCode = 0;
             this.tbc_V21.ForceLengthLimit = false;
             this.tbc_V21.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -946,7 +946,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V21.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V21.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V21.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V21.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V21.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V22
             // 
@@ -955,7 +955,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V22.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V22.ControlLabel = "选装进口件名称@";
             this.tbc_V22.DisplayOnly = false;
-            this.tbc_V22.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V22.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V22.ErroCode = 0;
             this.tbc_V22.ForceLengthLimit = false;
             this.tbc_V22.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -973,7 +973,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V22.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V22.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V22.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V22.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V22.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V23
             // 
@@ -982,7 +982,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V23.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V23.ControlLabel = "随车驾驶员手册（何种语言）@";
             this.tbc_V23.DisplayOnly = false;
-            this.tbc_V23.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V23.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V23.ErroCode = 0;
             this.tbc_V23.ForceLengthLimit = false;
             this.tbc_V23.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V23.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V23.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V23.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V23.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V23.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V24
             // 
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V24.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V24.ControlLabel = "铭牌（何种语言）@";
             this.tbc_V24.DisplayOnly = false;
-            this.tbc_V24.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V24.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V24.ErroCode = 0;
             this.tbc_V24.ForceLengthLimit = false;
             this.tbc_V24.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V24.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V24.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V24.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V24.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V24.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V26
             // 
@@ -1036,7 +1036,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V26.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V26.ControlLabel = "车辆标识（何种语言及字样）@";
             this.tbc_V26.DisplayOnly = false;
-            this.tbc_V26.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V26.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V26.ErroCode = 0;
             this.tbc_V26.ForceLengthLimit = false;
             this.tbc_V26.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V26.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V26.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V26.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V26.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V26.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V27
             // 
@@ -1063,7 +1063,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V27.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V27.ControlLabel = "内部@";
             this.tbc_V27.DisplayOnly = false;
-            this.tbc_V27.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V27.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V27.ErroCode = 0;
             this.tbc_V27.ForceLengthLimit = false;
             this.tbc_V27.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V27.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V27.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V27.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V27.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V27.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V28
             // 
@@ -1090,7 +1090,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V28.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V28.ControlLabel = "外部@";
             this.tbc_V28.DisplayOnly = false;
-            this.tbc_V28.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V28.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V28.ErroCode = 0;
             this.tbc_V28.ForceLengthLimit = false;
             this.tbc_V28.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V28.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V28.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V28.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V28.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V28.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V29
             // 
@@ -1117,7 +1117,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V29.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V29.ControlLabel = "是否防锈@";
             this.tbc_V29.DisplayOnly = false;
-            this.tbc_V29.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V29.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V29.ErroCode = 0;
             this.tbc_V29.ForceLengthLimit = false;
             this.tbc_V29.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1135,7 +1135,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V29.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V29.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V29.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V29.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V29.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_V25
             // 
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V25.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V25.ControlLabel = "车辆标识（何种语言及字样）@";
             this.tbc_V25.DisplayOnly = false;
-            this.tbc_V25.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V25.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V25.ErroCode = 0;
             this.tbc_V25.ForceLengthLimit = false;
             this.tbc_V25.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1162,7 +1162,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V25.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V25.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V25.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V25.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V25.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtbc_V30
             // 
@@ -1171,7 +1171,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_V30.ControlDataCol = "V30";
             this.rtbc_V30.ControlLabel = "其它特殊要求（配置、整备及其它";
             this.rtbc_V30.DisplayOnly = false;
-            this.rtbc_V30.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtbc_V30.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbc_V30.ErroCode = 0;
             this.rtbc_V30.ForceLengthLimit = false;
             this.rtbc_V30.LabelWidth = 100;
@@ -1184,7 +1184,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_V30.SelectionStart = 0;
             this.rtbc_V30.Size = new System.Drawing.Size(776, 56);
             this.rtbc_V30.TabIndex = 38;
-            this.rtbc_V30.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtbc_V30.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_VStateQ
             // 
@@ -1196,7 +1196,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VStateQ.ControlLabel = "状态@";
             this.cbc_VStateQ.DisplayOnly = false;
             this.cbc_VStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_VStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VStateQ.ErroCode = 0;
             this.cbc_VStateQ.LabelWidth = 100;
             this.cbc_VStateQ.LanguageColumn = "VFinishState";
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VStateQ.SelectedIndex = -1;
             this.cbc_VStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbc_VStateQ.TabIndex = 7;
-            this.cbc_VStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_VStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_DOperatorQ1
             // 
@@ -1217,7 +1217,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ1.ControlLabel = "操作日期@";
             this.dt_DOperatorQ1.CustomFormat = "";
             this.dt_DOperatorQ1.DisplayOnly = false;
-            this.dt_DOperatorQ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DOperatorQ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DOperatorQ1.ErroCode = 0;
             this.dt_DOperatorQ1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperatorQ1.LabelWidth = 100;
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ1.ShowUpDown = false;
             this.dt_DOperatorQ1.Size = new System.Drawing.Size(232, 27);
             this.dt_DOperatorQ1.TabIndex = 8;
-            this.dt_DOperatorQ1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DOperatorQ1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DOperatorQ2
             // 
@@ -1239,7 +1239,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ2.ControlLabel = "userLabel1";
             this.dt_DOperatorQ2.CustomFormat = "";
             this.dt_DOperatorQ2.DisplayOnly = false;
-            this.dt_DOperatorQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DOperatorQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DOperatorQ2.ErroCode = 0;
             this.dt_DOperatorQ2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperatorQ2.LabelWidth = 100;
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ2.ShowUpDown = false;
             this.dt_DOperatorQ2.Size = new System.Drawing.Size(232, 27);
             this.dt_DOperatorQ2.TabIndex = 9;
-            this.dt_DOperatorQ2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DOperatorQ2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NProductID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NProductID.ControlLabel = "产品ID@";
             this.tbc_NProductID.DisplayOnly = false;
-            this.tbc_NProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_NProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_NProductID.ErroCode = 0;
             this.tbc_NProductID.ForceLengthLimit = false;
             this.tbc_NProductID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NProductID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_NProductID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_NProductID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_NProductID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_NProductID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_NProductID.Visible = false;
             // 
             // tbc_NPlanid
@@ -1298,7 +1298,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NPlanid.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NPlanid.ControlLabel = "预订单主表ID@";
             this.tbc_NPlanid.DisplayOnly = false;
-            this.tbc_NPlanid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_NPlanid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_NPlanid.ErroCode = 0;
             this.tbc_NPlanid.ForceLengthLimit = false;
             this.tbc_NPlanid.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1316,7 +1316,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NPlanid.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_NPlanid.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_NPlanid.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_NPlanid.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_NPlanid.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tbc_NPlanid.Visible = false;
             // 
             // cbc_VCreditInsurance
@@ -1329,7 +1329,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VCreditInsurance.ControlLabel = "是否投信保@";
             this.cbc_VCreditInsurance.DisplayOnly = false;
             this.cbc_VCreditInsurance.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VCreditInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_VCreditInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VCreditInsurance.ErroCode = 0;
             this.cbc_VCreditInsurance.LabelWidth = 100;
             this.cbc_VCreditInsurance.LanguageColumn = "VCreditInsurance";
@@ -1341,7 +1341,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VCreditInsurance.SelectedIndex = -1;
             this.cbc_VCreditInsurance.Size = new System.Drawing.Size(232, 27);
             this.cbc_VCreditInsurance.TabIndex = 41;
-            this.cbc_VCreditInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_VCreditInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbc_VCreditInsurance.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbc_VCreditInsurance_ComboxSelectChange);
             // 
             // tbc_VAlterFactory
@@ -1351,7 +1351,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VAlterFactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VAlterFactory.ControlLabel = "上装厂家@";
             this.tbc_VAlterFactory.DisplayOnly = false;
-            this.tbc_VAlterFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_VAlterFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VAlterFactory.ErroCode = 0;
             this.tbc_VAlterFactory.ForceLengthLimit = false;
             this.tbc_VAlterFactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1369,7 +1369,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VAlterFactory.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_VAlterFactory.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_VAlterFactory.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_VAlterFactory.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_VAlterFactory.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_VProductCode
             // 
@@ -1378,7 +1378,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VProductCode.ControlLabel = "产品代码@";
             this.tbc_VProductCode.DisplayOnly = false;
-            this.tbc_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VProductCode.ErroCode = 0;
             this.tbc_VProductCode.ForceLengthLimit = false;
             this.tbc_VProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1397,7 +1397,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VProductCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_VProductCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_VProductCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nudc_NCreditInsuranceRate
             // 
@@ -1406,7 +1406,7 @@ namespace QUADEDOR.SalPlan
             this.nudc_NCreditInsuranceRate.ControlLabel = "信保赔付率@";
             this.nudc_NCreditInsuranceRate.DecimalPlaces = 2;
             this.nudc_NCreditInsuranceRate.DisplayOnly = false;
-            this.nudc_NCreditInsuranceRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudc_NCreditInsuranceRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudc_NCreditInsuranceRate.ErroCode = 0;
             this.nudc_NCreditInsuranceRate.LabelWidth = 100;
             this.nudc_NCreditInsuranceRate.LanguageColumn = "NCreditInsuranceRate";
@@ -1428,7 +1428,7 @@ namespace QUADEDOR.SalPlan
             this.nudc_NCreditInsuranceRate.TabIndex = 45;
             this.nudc_NCreditInsuranceRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_NCreditInsuranceRate.ThousandSeparator = false;
-            this.nudc_NCreditInsuranceRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudc_NCreditInsuranceRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbc_V3
             // 
@@ -1437,7 +1437,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_V3.ControlLabel = "发动机";
             this.tbc_V3.DisplayOnly = false;
-            this.tbc_V3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_V3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_V3.ErroCode = 0;
             this.tbc_V3.ForceLengthLimit = false;
             this.tbc_V3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1455,7 +1455,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_V3.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_V3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_V3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_V3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbc_V3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0320
             // 

@@ -13,6 +13,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ExportPlanSVCProxy;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -40,8 +43,8 @@ namespace QUADEDOR.SalPlan
             // The search combo is bound twice; the binding at line 52 replaces this one.
             this.cbc_VStateQ.BindingSource("EXPORTPLANSTATE");
             this.cbc_VState.BindingSource("EXPORTPLANSTATE");
-            this.dt_DOperatorQ1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDayInThisMonth);
-            this.dt_DOperatorQ2.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDayInThisMonth); ;
+            this.dt_DOperatorQ1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
+            this.dt_DOperatorQ2.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin); ;
             this.qs_VCountry.BindingSource("5667", new string[] { RunTimeInformation.Language, RunTimeInformation.CustomerGroupID.ToString() }, "id", "VCountryName", "VCountryCode");
             this.qs_VExport.BindingSource("24670", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VPROPERTYRIGHTWHDESC", "VPROPERTYRIGHTWH");
             this.workFlowBar.WKInit("UI_SAL_PLAN_0320", RunTimeInformation.Userid, "SALB302C", "EXPORTREQ", null);
@@ -103,7 +106,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
-                { ToolButton.Retrieve,
+                { ToolButton.Refresh,
                 ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Print,
@@ -111,9 +114,9 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Delete,
                 ToolButton.SubDelete,
                 ToolButton.CheckData,
-                ToolButton.Copy,
+                ToolButton.CopyRecord,
                 ToolButton.PasteAdd,
-                ToolButton.Export
+                ToolButton.ExportToExcel
                 };
             this.SelfDefineButtons = new string[1][];
             this.SelfDefineButtons[0] = new string[] { "PrintExportPlan" };
@@ -123,14 +126,14 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = this.RetrieveData();
                     break;
                 case ToolButton.Add:
                     this.AddInit();
                     break;
                 case ToolButton.Save:
-                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modified)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         // Only the master row is saved here; lines are saved separately below, and
                         // the two are not sent in one service call.
@@ -138,7 +141,7 @@ namespace QUADEDOR.SalPlan
                     }
                     // This check runs even when the master save just above returned false, so a
                     // master failure can be hidden by a later detail save that sets result again.
-                    if (this.SlaveryRowState == ContainerState.Modified || this.SlaveryRowState == ContainerState.Add)
+                    if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add)
                     {
                         result = this.SaveDetailList();
                     }
@@ -175,7 +178,7 @@ namespace QUADEDOR.SalPlan
             // Printing is blocked while the header has unsaved changes, so the printout matches
             // what is stored.
             if (this.CurrentRowState == ContainerState.Add ||
-                  this.CurrentRowState == ContainerState.Modified)
+                  this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -472,7 +475,7 @@ namespace QUADEDOR.SalPlan
             }
             // Adding a line is allowed only while the child grid is in browse state, so one
             // unsaved add or edit must be saved before the next add.
-            if (this.SlaveryRowState == ContainerState.Browse)
+            if (this.SlaveryRowState == ContainerState.NotModify)
                 return true;
             else
                 return false;
@@ -687,7 +690,7 @@ namespace QUADEDOR.SalPlan
         {
             // Workflow steps are refused while the header or any line has unsaved changes, so the
             // approval always acts on the stored plan.
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse || dgvChildMaintain.GetModifiedRows2<ExportPlanD>().Count > 0)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify || dgvChildMaintain.GetModifiedRows2<ExportPlanD>().Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;

@@ -88,7 +88,7 @@ namespace QUADEDOR.SalPlan
             this.vrelatingbilltype.DisplayOnly = false;
             this.vrelatingbilltype.DropWindowHeight = 300;
             this.vrelatingbilltype.DropWindowWidth = 300;
-            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.vrelatingbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vrelatingbilltype.ErroCode = ((short)(0));
             this.vrelatingbilltype.IsAssignDropWindowHeight = true;
             this.vrelatingbilltype.IsAssignDropWindowWidth = true;
@@ -101,7 +101,7 @@ namespace QUADEDOR.SalPlan
             this.vrelatingbilltype.Size = new System.Drawing.Size(365, 27);
             this.vrelatingbilltype.SubordinateLength = 163;
             this.vrelatingbilltype.TabIndex = 1;
-            this.vrelatingbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vrelatingbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // Confirm
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             this.vbillno.ControlDataCol = "vbillno|vbillno";
             this.vbillno.ControlLabel = "vbillno";
             this.vbillno.DisplayOnly = true;
-            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vbillno.ErroCode = ((short)(0));
             this.vbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vbillno.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SalPlan
             this.vbillno.Size = new System.Drawing.Size(306, 27);
             this.vbillno.SubordinateLength = 0;
             this.vbillno.TabIndex = 2;
-            this.vbillno.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vbillno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_ORD_0003
             // 

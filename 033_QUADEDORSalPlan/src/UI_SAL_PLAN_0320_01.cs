@@ -4,13 +4,8 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DG;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Properties;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Common;
-using SOLRIFEN.UI.UserControls.DG;
-using TDMMBaseClass;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
@@ -122,7 +117,7 @@ namespace QUADEDOR.SalPlan
 
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     RetrieveProductList();
                     break;
                 // Cancel only leaves the switch. The dialog is not closed here.
@@ -149,7 +144,7 @@ namespace QUADEDOR.SalPlan
         {
             //通用按钮
             CommonButtons = new ToolButton[] { 
-                ToolButton.Cancel, ToolButton.Retrieve
+                ToolButton.Cancel, ToolButton.Refresh
             };
 
             SelfDefineButtons =

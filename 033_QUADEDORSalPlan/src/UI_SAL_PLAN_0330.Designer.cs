@@ -114,7 +114,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ1.ControlLabel = "操作日期@";
             this.dt_DOperatorQ1.CustomFormat = "";
             this.dt_DOperatorQ1.DisplayOnly = false;
-            this.dt_DOperatorQ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_DOperatorQ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DOperatorQ1.ErroCode = 0;
             this.dt_DOperatorQ1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperatorQ1.LabelWidth = 100;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ1.ShowUpDown = false;
             this.dt_DOperatorQ1.Size = new System.Drawing.Size(232, 27);
             this.dt_DOperatorQ1.TabIndex = 11;
-            this.dt_DOperatorQ1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DOperatorQ1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ2.ControlLabel = "userLabel1";
             this.dt_DOperatorQ2.CustomFormat = "";
             this.dt_DOperatorQ2.DisplayOnly = false;
-            this.dt_DOperatorQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_DOperatorQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DOperatorQ2.ErroCode = 0;
             this.dt_DOperatorQ2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperatorQ2.LabelWidth = 100;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperatorQ2.ShowUpDown = false;
             this.dt_DOperatorQ2.Size = new System.Drawing.Size(214, 27);
             this.dt_DOperatorQ2.TabIndex = 12;
-            this.dt_DOperatorQ2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DOperatorQ2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbc_VBillNO
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VBillNO.ControlLabel = "申请单编号@";
             this.tbc_VBillNO.DisplayOnly = false;
-            this.tbc_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbc_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VBillNO.ErroCode = 0;
             this.tbc_VBillNO.ForceLengthLimit = false;
             this.tbc_VBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_VSapNo.ControlLabel = "发票号@";
             this.tbc_VSapNo.DisplayOnly = false;
-            this.tbc_VSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_VSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VSapNo.ErroCode = 0;
             this.tbc_VSapNo.ForceLengthLimit = false;
             this.tbc_VSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperator.ControlLabel = "操作日期@";
             this.dt_DOperator.CustomFormat = "";
             this.dt_DOperator.DisplayOnly = false;
-            this.dt_DOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_DOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DOperator.ErroCode = 0;
             this.dt_DOperator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperator.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperator.Size = new System.Drawing.Size(232, 27);
             this.dt_DOperator.TabIndex = 12;
             this.dt_DOperator.TabStop = false;
-            this.dt_DOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbc_VTitle
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VTitle.ControlLabel = "标题@";
             this.tbc_VTitle.DisplayOnly = false;
-            this.tbc_VTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbc_VTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VTitle.ErroCode = 0;
             this.tbc_VTitle.ForceLengthLimit = false;
             this.tbc_VTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_VProduct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VProduct.ControlLabel = "整车生产方@";
             this.tbc_VProduct.DisplayOnly = false;
-            this.tbc_VProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbc_VProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_VProduct.ErroCode = 0;
             this.tbc_VProduct.ForceLengthLimit = false;
             this.tbc_VProduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_VRemark2.ControlDataCol = "VRemark2";
             this.rtbc_VRemark2.ControlLabel = "交货期@";
             this.rtbc_VRemark2.DisplayOnly = false;
-            this.rtbc_VRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbc_VRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbc_VRemark2.ErroCode = 0;
             this.rtbc_VRemark2.ForceLengthLimit = false;
             this.rtbc_VRemark2.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_VRemark3.ControlDataCol = "VRemark3";
             this.rtbc_VRemark3.ControlLabel = "技术要求@";
             this.rtbc_VRemark3.DisplayOnly = false;
-            this.rtbc_VRemark3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbc_VRemark3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbc_VRemark3.ErroCode = 0;
             this.rtbc_VRemark3.ForceLengthLimit = false;
             this.rtbc_VRemark3.LabelWidth = 100;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_VRemark4.ControlDataCol = "VRemark4";
             this.rtbc_VRemark4.ControlLabel = "其它要求@";
             this.rtbc_VRemark4.DisplayOnly = false;
-            this.rtbc_VRemark4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbc_VRemark4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbc_VRemark4.ErroCode = 0;
             this.rtbc_VRemark4.ForceLengthLimit = false;
             this.rtbc_VRemark4.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_VRemark5.ControlDataCol = "VRemark5";
             this.rtbc_VRemark5.ControlLabel = "包装和运输@";
             this.rtbc_VRemark5.DisplayOnly = false;
-            this.rtbc_VRemark5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbc_VRemark5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbc_VRemark5.ErroCode = 0;
             this.rtbc_VRemark5.ForceLengthLimit = false;
             this.rtbc_VRemark5.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NPlanid.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NPlanid.ControlLabel = "预订单主表ID@";
             this.tbc_NPlanid.DisplayOnly = false;
-            this.tbc_NPlanid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbc_NPlanid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_NPlanid.ErroCode = 0;
             this.tbc_NPlanid.ForceLengthLimit = false;
             this.tbc_NPlanid.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SalPlan
             this.rtbc_VRemark6.ControlDataCol = "VRemark6";
             this.rtbc_VRemark6.ControlLabel = "付款和结算方式@";
             this.rtbc_VRemark6.DisplayOnly = false;
-            this.rtbc_VRemark6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbc_VRemark6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbc_VRemark6.ErroCode = 0;
             this.rtbc_VRemark6.ForceLengthLimit = false;
             this.rtbc_VRemark6.LabelWidth = 100;
@@ -441,7 +441,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VStateQ.ControlLabel = "状态@";
             this.cbc_VStateQ.DisplayOnly = false;
             this.cbc_VStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbc_VStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VStateQ.ErroCode = 0;
             this.cbc_VStateQ.LabelWidth = 100;
             this.cbc_VStateQ.LanguageColumn = "VFinishState";
@@ -462,7 +462,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ID.ControlLabel = "ID@";
             this.tbc_ID.DisplayOnly = false;
-            this.tbc_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbc_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ID.ErroCode = 0;
             this.tbc_ID.ForceLengthLimit = false;
             this.tbc_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -493,7 +493,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_VFinishState.ControlLabel = "预订单状态@";
             this.cbc_VFinishState.DisplayOnly = false;
             this.cbc_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_VFinishState.ErroCode = 0;
             this.cbc_VFinishState.LabelWidth = 100;
             this.cbc_VFinishState.LanguageColumn = "VFinishState";
@@ -516,7 +516,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_DDelivery.ControlLabel = "交货期@";
             this.dtc_DDelivery.CustomFormat = "";
             this.dtc_DDelivery.DisplayOnly = false;
-            this.dtc_DDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtc_DDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_DDelivery.ErroCode = 0;
             this.dtc_DDelivery.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_DDelivery.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_DDelivery.ShowUpDown = false;
             this.dtc_DDelivery.Size = new System.Drawing.Size(232, 27);
             this.dtc_DDelivery.TabIndex = 45;
-            this.dtc_DDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_DDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNProductCo
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.SalPlan
             this.numNProductCo.ControlLabel = "NProductCo";
             this.numNProductCo.DecimalPlaces = 0;
             this.numNProductCo.DisplayOnly = false;
-            this.numNProductCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNProductCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNProductCo.ErroCode = 0;
             this.numNProductCo.LabelWidth = 100;
             this.numNProductCo.LanguageColumn = "";
@@ -561,7 +561,7 @@ namespace QUADEDOR.SalPlan
             this.numNProductCo.TabStop = false;
             this.numNProductCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProductCo.ThousandSeparator = false;
-            this.numNProductCo.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNProductCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProductCo.Visible = false;
             // 
             // txtRemark1
@@ -571,7 +571,7 @@ namespace QUADEDOR.SalPlan
             this.txtRemark1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark1.ControlLabel = "序言部分@";
             this.txtRemark1.DisplayOnly = false;
-            this.txtRemark1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark1.ErroCode = 0;
             this.txtRemark1.ForceLengthLimit = false;
             this.txtRemark1.LabelForeColor = System.Drawing.SystemColors.ControlText;

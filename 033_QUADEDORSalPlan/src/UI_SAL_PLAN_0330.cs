@@ -120,12 +120,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new[] { 
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Cancel,
                 ToolButton.Delete,
                 ToolButton.Browse,
-                ToolButton.Exit,
+                ToolButton.Close,
             };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "CreateExportAvisoBill"}, new string[] { "PrintExportAvisoBill" }, new string[]{ "ExportWord" }
@@ -137,7 +137,7 @@ namespace QUADEDOR.SalPlan
             var result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     result = this.AddInit();
                     break;
                 case ToolButton.Browse:
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Save:
                     // Save only acts when there is a new or changed record; otherwise it returns
                     // the default result of true.
-                    if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Update)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         result = this.SaveMaster();
                     }
@@ -224,7 +224,7 @@ namespace QUADEDOR.SalPlan
                 }
                 // The detail state is reset only after a successful save, so that AfterSave treats
                 // the freshly loaded rows as unchanged.
-                this.SlaveryRowState = ContainerState.Initial;
+                this.SlaveryRowState = ContainerState.NotModify;
                 this.AfterSave();
             }
         }
@@ -375,7 +375,7 @@ namespace QUADEDOR.SalPlan
             // A workflow step is refused while the header is being edited or any detail row is
             // modified, so the step always runs on data the server already holds; NeedContinue set
             // to false is what stops the bar.
-            if (this.CurrentRowState != ContainerState.Initial || exportPlanDs.Count > 0)
+            if (this.CurrentRowState != ContainerState.NotModify || exportPlanDs.Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 this.workFlowBar.NeedContinue = false;
@@ -586,7 +586,7 @@ namespace QUADEDOR.SalPlan
                 result = false;
                 return result;
             }
-            if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 result = false;

@@ -1,18 +1,15 @@
 namespace QUADEDOR.SalPlan
 {
-    using DMS.DBERROR;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.TDS;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
     using Microsoft.Office.Interop.Excel;
-    using Microsoft.Office.Interop.Word;
     using Microsoft.Reporting.WinForms;
     using System;
     using System.ComponentModel;
     using System.IO;
     using System.Windows.Forms;
-    using QUADEDOR.Common.Constants;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.ExportPlanSVCProxy;
     using QUADEDOR.SalPlan.SalPlan;
@@ -62,7 +59,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.PrintReport, ToolButton.ExportData, ToolButton.Retrieve };
+            CommonButtons = new ToolButton[] { ToolButton.PrintReport, ToolButton.ExportData, ToolButton.Refresh };
             SelfDefineButtons = new string[][] {
 				new string[] { "PrintSetup" },
 				new string[] {"ExportWord"},

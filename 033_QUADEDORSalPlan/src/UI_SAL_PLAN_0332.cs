@@ -98,10 +98,10 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrieveProductList();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Escape:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.DialogResult = DialogResult.No;
                     break;
                 default:
@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
         #region 自定义按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Escape, SOLRIFEN.UI.Common.ToolButton.Retrieve };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Refresh };
 
             //自定义按钮========================
             this.SelfDefineButtons = new string[][] {

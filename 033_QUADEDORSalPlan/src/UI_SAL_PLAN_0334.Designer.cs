@@ -84,7 +84,7 @@ namespace QUADEDOR.SalPlan {
             this.cobNSalOffice.ControlLabel = "userLabel1";
             this.cobNSalOffice.DisplayOnly = false;
             this.cobNSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobNSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOffice.ErroCode = 0;
             this.cobNSalOffice.LabelWidth = 90;
             this.cobNSalOffice.LanguageColumn = "cobNSalOffice";
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan {
             this.cobNSalOffice.SelectedIndex = -1;
             this.cobNSalOffice.Size = new System.Drawing.Size(234, 27);
             this.cobNSalOffice.TabIndex = 3;
-            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValue;
+            this.cobNSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNOrgId
             // 
@@ -105,7 +105,7 @@ namespace QUADEDOR.SalPlan {
             this.qsNOrgId.ControlDataCol = "|";
             this.qsNOrgId.ControlLabel = "userLabel1";
             this.qsNOrgId.DisplayOnly = false;
-            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgId.ErroCode = 0;
             this.qsNOrgId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgId.IsShowError = true;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan {
             this.qsNOrgId.Size = new System.Drawing.Size(349, 27);
             this.qsNOrgId.SubordinateLength = 163;
             this.qsNOrgId.TabIndex = 4;
-            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValue;
+            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNDealerId
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.SalPlan {
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "userLabel1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan {
             this.qsNDealerId.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerId.SubordinateLength = 163;
             this.qsNDealerId.TabIndex = 5;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValue;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVVin
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SalPlan {
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "VIN码";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 80;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan {
             this.cobVType.ControlLabel = "userLabel1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 0;
             this.cobVType.LanguageColumn = "cobVType";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SalPlan {
             this.cobVType.SelectedIndex = -1;
             this.cobVType.Size = new System.Drawing.Size(134, 27);
             this.cobVType.TabIndex = 7;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValue;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtDate
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan {
             this.dtDate.ControlLabel = "userLabel1";
             this.dtDate.CustomFormat = "yyyy年MM月";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 0;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan {
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(595, 22);
             this.labelControl1.TabIndex = 9;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValue;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbc_salArea
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SalPlan {
             this.cbc_salArea.ControlLabel = "销售域";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSaleArea";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan {
             this.cbc_salArea.Size = new System.Drawing.Size(181, 27);
             this.cbc_salArea.TabIndex = 10;
             this.cbc_salArea.Tag = "True";
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValue;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SAL_PLAN_0334
             // 

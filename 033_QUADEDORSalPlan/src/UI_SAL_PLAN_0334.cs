@@ -14,6 +14,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
+using AdvanceOrderSVCProxy = QUADEDOR.Proxy.AdvanceOrderSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan {
     public partial class UI_SAL_PLAN_0334 : DGMF {
@@ -46,14 +49,14 @@ namespace QUADEDOR.SalPlan {
         }
 
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.First, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.FirstRecord, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "vRelease" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex) {
             bool result = true;
             switch ((ToolButton)itemIndex) { //通用按钮的按钮处理事件
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoRetrieve();
                     break;
             }

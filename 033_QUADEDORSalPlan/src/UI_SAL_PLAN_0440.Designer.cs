@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.saleOrganization.ControlDataCol = "vAreaText";
             this.saleOrganization.ControlLabel = "区域";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SalPlan
             this.cob_SaleArea.ControlLabel = "SaleArea1";
             this.cob_SaleArea.DisplayOnly = false;
             this.cob_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_SaleArea.ErroCode = 0;
             this.cob_SaleArea.LabelWidth = 80;
             this.cob_SaleArea.LanguageColumn = "VSaleArea";
@@ -207,7 +207,7 @@ namespace QUADEDOR.SalPlan
             this.dtVplanymQ.ControlLabel = "计划年月";
             this.dtVplanymQ.CustomFormat = "yyyyMM";
             this.dtVplanymQ.DisplayOnly = false;
-            this.dtVplanymQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVplanymQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVplanymQ.ErroCode = 0;
             this.dtVplanymQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVplanymQ.LabelWidth = 70;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SalPlan
             this.dtVplanymQ.ShowUpDown = false;
             this.dtVplanymQ.Size = new System.Drawing.Size(202, 27);
             this.dtVplanymQ.TabIndex = 29;
-            this.dtVplanymQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVplanymQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkHideTClassProd
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
             this.chkHideTClassProd.ControlDataCol = "";
             this.chkHideTClassProd.ControlLabel = "不显示T类产品";
             this.chkHideTClassProd.DisplayOnly = false;
-            this.chkHideTClassProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkHideTClassProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHideTClassProd.ErroCode = 0;
             this.chkHideTClassProd.LabelLeft = true;
             this.chkHideTClassProd.LabelWidth = 100;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SalPlan
             this.chkPlanQty.ControlDataCol = "";
             this.chkPlanQty.ControlLabel = "计划数";
             this.chkPlanQty.DisplayOnly = false;
-            this.chkPlanQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkPlanQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPlanQty.ErroCode = 0;
             this.chkPlanQty.LabelLeft = true;
             this.chkPlanQty.LabelWidth = 55;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SalPlan
             this.chkAllotQty.ControlDataCol = "";
             this.chkAllotQty.ControlLabel = "分配数";
             this.chkAllotQty.DisplayOnly = false;
-            this.chkAllotQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkAllotQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAllotQty.ErroCode = 0;
             this.chkAllotQty.LabelLeft = true;
             this.chkAllotQty.LabelWidth = 55;

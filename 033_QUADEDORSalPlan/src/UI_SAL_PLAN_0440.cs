@@ -13,6 +13,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -111,7 +113,7 @@ namespace QUADEDOR.SalPlan
                                     personOrgDCforDealer.VOrgName,
                                     personOrgDCforDealer.VOrgCode};
 
-                this.qsNDealer.EditMode = ControlEditMode.DisplayOnly;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area)
             {
@@ -165,8 +167,8 @@ namespace QUADEDOR.SalPlan
                                     personOrgDCforDealer.VOrgName,
                                     personOrgDCforDealer.VOrgCode};
 
-                this.qsNDealer.EditMode = ControlEditMode.DisplayOnly;
-                this.saleOrganization.EditMode = ControlEditMode.DisplayOnly;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
+                this.saleOrganization.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area)
             {
@@ -177,12 +179,12 @@ namespace QUADEDOR.SalPlan
                 if (personOrgDCforDealer != null)
                 {
                     this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    this.cobNSaleOffice.EditMode = ControlEditMode.DisplayOnly;
+                    this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
                 decimal key = 0;
                 // An operator tied to a sale office may choose among its organisations. Otherwise
                 // the user's own organisation is fixed.
-                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(ref key))
+                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(out key))
                 {
                     saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                 }
@@ -192,7 +194,7 @@ namespace QUADEDOR.SalPlan
                                     personOrgDCforDealer.NOrgID.ToString(),
                                     personOrgDCforDealer.VOrgName,
                                     personOrgDCforDealer.VOrgCode};
-                    this.saleOrganization.EditMode = ControlEditMode.DisplayOnly;
+                    this.saleOrganization.EditMode = ControlEditMode.NoEdit;
                 }
                 this.SetDealer1Value_SAL0127();
             }
@@ -227,9 +229,9 @@ namespace QUADEDOR.SalPlan
                 ToolButton.PLAN_APPLY,
                 ToolButton.CHANGE_APPLY,
                 ToolButton.CONFO_PLAN,
-                ToolButton.EXCEL,
-                ToolButton.Query,
-                ToolButton.PRINT
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh,
+                ToolButton.Print
             };
         }
 

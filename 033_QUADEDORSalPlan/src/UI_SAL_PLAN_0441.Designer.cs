@@ -84,7 +84,7 @@ namespace QUADEDOR.SalPlan
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -100,7 +100,7 @@ namespace QUADEDOR.SalPlan
             this.qsNDealer.Size = new System.Drawing.Size(369, 27);
             this.qsNDealer.SubordinateLength = 163;
             this.qsNDealer.TabIndex = 22;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // saleOrganization
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.saleOrganization.ControlDataCol = "vAreaText";
             this.saleOrganization.ControlLabel = "区域";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.saleOrganization.Size = new System.Drawing.Size(156, 27);
             this.saleOrganization.SubordinateLength = 0;
             this.saleOrganization.TabIndex = 21;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.saleOrganization.Visible = false;
             //
             // cobNSaleOffice
@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -150,7 +150,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(127, 27);
             this.cobNSaleOffice.TabIndex = 20;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSaleOffice.Visible = false;
             // 
             // dtVplanymQ
@@ -160,7 +160,7 @@ namespace QUADEDOR.SalPlan
             this.dtVplanymQ.ControlLabel = "年月";
             this.dtVplanymQ.CustomFormat = "yyyyMM";
             this.dtVplanymQ.DisplayOnly = false;
-            this.dtVplanymQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVplanymQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVplanymQ.ErroCode = 0;
             this.dtVplanymQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVplanymQ.LabelWidth = 70;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SalPlan
             this.dtVplanymQ.ShowUpDown = false;
             this.dtVplanymQ.Size = new System.Drawing.Size(170, 27);
             this.dtVplanymQ.TabIndex = 29;
-            this.dtVplanymQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVplanymQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVpdt
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
             this.cobVpdt.ControlLabel = "系列";
             this.cobVpdt.DisplayOnly = false;
             this.cobVpdt.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVpdt.ErroCode = 0;
             this.cobVpdt.LabelWidth = 60;
             this.cobVpdt.LanguageColumn = "";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SalPlan
             this.cobVpdt.SelectedIndex = -1;
             this.cobVpdt.Size = new System.Drawing.Size(186, 27);
             this.cobVpdt.TabIndex = 30;
-            this.cobVpdt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVpdt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0441
             // 

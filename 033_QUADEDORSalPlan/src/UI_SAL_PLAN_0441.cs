@@ -14,12 +14,12 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.Excel;
-using QUADEDOR.Proxy.Mda;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.Sal;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -74,7 +74,7 @@ namespace QUADEDOR.SalPlan
                 // The array order is ID, name, code, matching the columns the dealer list is bound
                 // with.
                 this.qsNDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsNDealer.EditMode = ControlEditMode.DisplayOnlyMode;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.大区)
             {
@@ -132,9 +132,9 @@ namespace QUADEDOR.SalPlan
                 }
 
                 this.qsNDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsNDealer.EditMode = ControlEditMode.DisplayOnlyMode;
+                this.qsNDealer.EditMode = ControlEditMode.NoEdit;
                 // These users see the area but cannot change it.
-                this.saleOrganization.EditMode = ControlEditMode.DisplayOnlyMode;
+                this.saleOrganization.EditMode = ControlEditMode.NoEdit;
             }
             // This is a separate if, not an else, and 总部/品牌部 never match it, so at most one of
             // these branches runs.
@@ -149,13 +149,13 @@ namespace QUADEDOR.SalPlan
                     // returns an organisation.
                     cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }
                                   , "vtext", "nfathinstid");
-                    cobNSaleOffice.EditMode = ControlEditMode.DisplayOnlyMode;
+                    cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
 
                 decimal personId = 0;
                 // When the operator is linked to sales offices, the area can be picked from the
                 // office's list. Otherwise it is locked to the user's own organisation.
-                bool hasOrg = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref personId);
+                bool hasOrg = GlobalClassTDS.IsOperatorRelatingSaleOffice(out personId);
                 if (hasOrg)
                 {
                     saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     saleOrganization.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.saleOrganization.EditMode = ControlEditMode.DisplayOnlyMode;
+                    this.saleOrganization.EditMode = ControlEditMode.NoEdit;
                 }
                 // Runs after the area is set, so the dealer list is filtered by it.
                 SetDealer1Value_SAL0127();
@@ -199,7 +199,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             // Only export, print and view tools are offered; the screen has no editing buttons.
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Print, ToolButton.PrintPreview, ToolButton.PageSet, ToolButton.Rank, ToolButton.Filter, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.PageSet, ToolButton.Rank, ToolButton.Filter, ToolButton.Close };
         }
 
         private void SetDealer1Value_SAL0127()
@@ -269,37 +269,37 @@ namespace QUADEDOR.SalPlan
                     {
                         //表达式
                         List<CellExpCompute> expCellComputeList =
-                            new List<CellExpCompute>() { new CellExpCommon("n1", CellExpCommon.eExpression.求和),
-                                                         new CellExpCommon("n2", CellExpCommon.eExpression.求和),
-                                                         new CellExpCommon("n3", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n4", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n5", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n6", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n7", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n8", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n9", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n10", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n11", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n12", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n13", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n14", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n15", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n16", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n17", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n18", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n19", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n20", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n21", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n22", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n23", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n24", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n25", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n26", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n27", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n28", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n29", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n30", CellExpCommon.eExpression.求和), 
-                                                         new CellExpCommon("n31", CellExpCommon.eExpression.求和) 
+                            new List<CellExpCompute>() { new CellExpCommon("n1", CellExpCommon.eExpression.Sum),
+                                                         new CellExpCommon("n2", CellExpCommon.eExpression.Sum),
+                                                         new CellExpCommon("n3", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n4", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n5", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n6", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n7", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n8", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n9", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n10", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n11", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n12", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n13", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n14", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n15", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n16", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n17", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n18", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n19", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n20", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n21", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n22", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n23", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n24", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n25", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n26", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n27", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n28", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n29", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n30", CellExpCommon.eExpression.Sum), 
+                                                         new CellExpCommon("n31", CellExpCommon.eExpression.Sum) 
                                     };
                         //没有组合列
                         List<ExpGroupColumn> expGroupList = new List<ExpGroupColumn>();

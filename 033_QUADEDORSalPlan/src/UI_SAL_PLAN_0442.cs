@@ -13,6 +13,9 @@ using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.SalPlan
@@ -70,14 +73,14 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.ToolSave,
-                ToolButton.ToolEdit,
-                ToolButton.ToolDelete,
-                ToolButton.ToolPrint,
+                ToolButton.Save,
+                ToolButton.Modify,
+                ToolButton.Delete,
+                ToolButton.Print,
                 ToolButton.ToolPrintAll,
-                ToolButton.ToolHelp,
+                ToolButton.Help,
                 ToolButton.ToolWorkFlow,
-                ToolButton.ToolClose
+                ToolButton.Close
              };
             SelfDefineButtons = new string[][]{new String[]{
                                
@@ -93,7 +96,7 @@ namespace QUADEDOR.SalPlan
             {
                 // Save's result is returned to the base form. Other standard buttons fall through
                 // and return true.
-                case ToolButton.ToolSave: { return SaveRecord(); }
+                case ToolButton.Save: { return SaveRecord(); }
             }
 
             // Custom toolbar buttons are not ToolButton values, so the switch never matches them.
@@ -311,7 +314,7 @@ namespace QUADEDOR.SalPlan
             this.cobPRODUCTREADY.ControlLabel = "产品分类";
             this.cobPRODUCTREADY.DisplayOnly = false;
             this.cobPRODUCTREADY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPRODUCTREADY.EditMode = ControlEditMode.Edit;
+            this.cobPRODUCTREADY.EditMode = ControlEditMode.AnyEdit;
             this.cobPRODUCTREADY.ErroCode = 0;
             this.cobPRODUCTREADY.LabelWidth = 60;
             this.cobPRODUCTREADY.LanguageColumn = "";
@@ -323,7 +326,7 @@ namespace QUADEDOR.SalPlan
             this.cobPRODUCTREADY.SelectedIndex = -1;
             this.cobPRODUCTREADY.Size = new System.Drawing.Size(186, 27);
             this.cobPRODUCTREADY.TabIndex = 31;
-            this.cobPRODUCTREADY.validType = ValidType.NoEmpty;
+            this.cobPRODUCTREADY.validType = ValidType.NotNullValidate;
             // 
             // qsNproduct
             // 
@@ -332,7 +335,7 @@ namespace QUADEDOR.SalPlan
             this.qsNproduct.ControlDataCol = "VDEALER";
             this.qsNproduct.ControlLabel = "产品代码";
             this.qsNproduct.DisplayOnly = false;
-            this.qsNproduct.EditMode = ControlEditMode.Edit;
+            this.qsNproduct.EditMode = ControlEditMode.AnyEdit;
             this.qsNproduct.ErroCode = 0;
             this.qsNproduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproduct.IsShowError = true;
@@ -348,7 +351,7 @@ namespace QUADEDOR.SalPlan
             this.qsNproduct.Size = new System.Drawing.Size(369, 27);
             this.qsNproduct.SubordinateLength = 163;
             this.qsNproduct.TabIndex = 32;
-            this.qsNproduct.validType = ValidType.NoEmpty;
+            this.qsNproduct.validType = ValidType.NotNullValidate;
             // 
             // UI_SAL_PLAN_0442
             // 

@@ -50,7 +50,7 @@ namespace QUADEDOR.SalPlan
             this.cobPRODUCTREADY.ControlLabel = "产品分类";
             this.cobPRODUCTREADY.DisplayOnly = false;
             this.cobPRODUCTREADY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPRODUCTREADY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobPRODUCTREADY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPRODUCTREADY.ErroCode = 0;
             this.cobPRODUCTREADY.LabelWidth = 60;
             this.cobPRODUCTREADY.LanguageColumn = "";
@@ -71,7 +71,7 @@ namespace QUADEDOR.SalPlan
             this.qsVbrand.ControlDataCol = "|";
             this.qsVbrand.ControlLabel = "品牌";
             this.qsVbrand.DisplayOnly = false;
-            this.qsVbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsVbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVbrand.ErroCode = 0;
             this.qsVbrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbrand.IsShowError = true;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             this.qsVpdt.ControlDataCol = "|";
             this.qsVpdt.ControlLabel = "系列";
             this.qsVpdt.DisplayOnly = false;
-            this.qsVpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsVpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVpdt.ErroCode = 0;
             this.qsVpdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVpdt.IsShowError = true;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan
             this.qsVcolor.ControlDataCol = "|";
             this.qsVcolor.ControlLabel = "车身颜色";
             this.qsVcolor.DisplayOnly = false;
-            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsVcolor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVcolor.ErroCode = 0;
             this.qsVcolor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVcolor.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.qsVsaltype.ControlDataCol = "|";
             this.qsVsaltype.ControlLabel = "销售车型";
             this.qsVsaltype.DisplayOnly = false;
-            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVsaltype.ErroCode = 0;
             this.qsVsaltype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVsaltype.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.qsVprod.ControlDataCol = "|";
             this.qsVprod.ControlLabel = "产品代码";
             this.qsVprod.DisplayOnly = false;
-            this.qsVprod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsVprod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVprod.ErroCode = 0;
             this.qsVprod.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprod.IsShowError = true;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SalPlan
             this.qsVcabtype.ControlDataCol = "|";
             this.qsVcabtype.ControlLabel = "内饰颜色";
             this.qsVcabtype.DisplayOnly = false;
-            this.qsVcabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsVcabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVcabtype.ErroCode = 0;
             this.qsVcabtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVcabtype.IsShowError = true;

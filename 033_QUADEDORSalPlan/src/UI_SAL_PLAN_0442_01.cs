@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SYS03.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
-using DMS.Common.Extension;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Util;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.SalPlan
 {

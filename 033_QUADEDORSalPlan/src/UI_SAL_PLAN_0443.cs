@@ -6,38 +6,25 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Mda.Query;
 using SOLRIFEN.UI.Common.I.Public;
 using SOLRIFEN.UI.TemplateForms;
 
-using QUADEDOR.Mda.SMBase;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using QUADEDOR.Mda.Query.Helper;
-using SOLRIFEN.UI.Common.Interface;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.Xml.XPath;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
-using QUADEDOR.BaseData;
 using QUADEDOR.Sal;
 
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.GlobalClass;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.AdvanceOrder;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
-using QUADEDOR.Proxy.PrintDocuments;
-using QUADEDOR.Proxy.OperationAuthority;
-using SOLRIFEN.UI.TemplateForms.Excel;
-using SOLRIFEN.UI.Common.I.System;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Mda;
-using SOLRIFEN.UI.UserControls.Proxy.Vehicle;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Sal.WinForm;
 using QUADEDOR.Global;
+using ColumnSetupInfoDC = SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -149,7 +136,7 @@ namespace QUADEDOR.SalPlan
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
                 }
 
-                qs_area.EditMode = ControlEditMode.DisplayOnly;
+                qs_area.EditMode = ControlEditMode.NoEdit;
                 qs_area.MustFill = false;
                 strFlag = true;
             }
@@ -189,9 +176,9 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new[] {
-                ToolButton.Retrieve,//查询
-                ToolButton.Exit,//退出
-                ToolButton.Export,//导出
+                ToolButton.Refresh,//查询
+                ToolButton.Close,//退出
+                ToolButton.ExportToExcel,//导出
                 ToolButton.Clear,//清空
                 ToolButton.PrintDocuments,//打印
                 ToolButton.DynamicColumn,//动态列
@@ -207,7 +194,7 @@ namespace QUADEDOR.SalPlan
         {
             bool b = true;
             ToolButton index = (ToolButton)itemIndex;
-            if (index == ToolButton.Retrieve)
+            if (index == ToolButton.Refresh)
             {
                 b = DoQuery();
             }
@@ -432,14 +419,14 @@ namespace QUADEDOR.SalPlan
                     // Weekly columns w1 to w5 and monthly columns m1 to m3 get a SUM total row. A
                     // new plan column added to the query needs an entry here to be totalled.
                     List<CellExpCompute> objects = new List<CellExpCompute>();
-                    objects.Add(new CellExpCommon("w1", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("w2", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("w3", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("w4", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("w5", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("m1", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("m2", CellExpCommon.eExpression.SUM));
-                    objects.Add(new CellExpCommon("m3", CellExpCommon.eExpression.SUM));
+                    objects.Add(new CellExpCommon("w1", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("w2", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("w3", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("w4", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("w5", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("m1", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("m2", CellExpCommon.eExpression.Sum));
+                    objects.Add(new CellExpCommon("m3", CellExpCommon.eExpression.Sum));
                     #endregion
 
                     List<ExpGroupColumn> columns = new List<ExpGroupColumn>();
@@ -813,7 +800,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 100;
             this.cobVSALEAREAQ.LanguageColumn = "VSaleArea";
@@ -825,7 +812,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.SelectedIndex = -1;
             this.cobVSALEAREAQ.Size = new System.Drawing.Size(232, 27);
             this.cobVSALEAREAQ.TabIndex = 9;
-            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_YM
             // 
@@ -833,7 +820,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ControlLabel = "填报年月1";
             this.dt_YM.CustomFormat = "yyyyMM";
             this.dt_YM.DisplayOnly = false;
-            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_YM.Enabled = true;
             this.dt_YM.ErroCode = 0;
             this.dt_YM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -847,7 +834,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ShowUpDown = false;
             this.dt_YM.Size = new System.Drawing.Size(181, 27);
             this.dt_YM.TabIndex = 8;
-            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_area
             // 
@@ -855,7 +842,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.ChildControlName = "none";
             this.qs_area.ControlLabel = "组织1";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area.IsShowError = true;
@@ -871,7 +858,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.Size = new System.Drawing.Size(369, 27);
             this.qs_area.SubordinateLength = 163;
             this.qs_area.TabIndex = 7;
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSALEOFFICEQ
             // 
@@ -883,7 +870,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 80;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSaleOffice";
@@ -895,7 +882,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.SelectedIndex = -1;
             this.cobNSALEOFFICEQ.Size = new System.Drawing.Size(210, 27);
             this.cobNSALEOFFICEQ.TabIndex = 10;
-            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSALEOFFICEQ.Visible = false;
             // 
             // qsNORGIDQ
@@ -905,7 +892,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qsNORGIDQ.ControlLabel = "经销商id1";
             this.qsNORGIDQ.DisplayOnly = false;
-            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGIDQ.ErroCode = 0;
             this.qsNORGIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGIDQ.IsShowError = true;
@@ -921,7 +908,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.Size = new System.Drawing.Size(296, 27);
             this.qsNORGIDQ.SubordinateLength = 140;
             this.qsNORGIDQ.TabIndex = 11;
-            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_0443
             // 

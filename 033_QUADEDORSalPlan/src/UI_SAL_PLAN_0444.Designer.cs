@@ -136,7 +136,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ControlLabel = "填报年月1";
             this.dt_YM.CustomFormat = "yyyyMM";
             this.dt_YM.DisplayOnly = false;
-            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_YM.ErroCode = 0;
             this.dt_YM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_YM.LabelWidth = 100;
@@ -149,7 +149,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ShowUpDown = false;
             this.dt_YM.Size = new System.Drawing.Size(181, 27);
             this.dt_YM.TabIndex = 9;
-            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSALEAREAQ
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 100;
             this.cobVSALEAREAQ.LanguageColumn = "VSaleArea";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 80;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSaleOffice";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SalPlan
             this.comCATEGORYQ.ControlLabel = "产品分类1";
             this.comCATEGORYQ.DisplayOnly = false;
             this.comCATEGORYQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comCATEGORYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.comCATEGORYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comCATEGORYQ.ErroCode = 0;
             this.comCATEGORYQ.LabelWidth = 100;
             this.comCATEGORYQ.LanguageColumn = "vreadysaletype";
@@ -234,7 +234,7 @@ namespace QUADEDOR.SalPlan
             this.comLOCK.ControlLabel = "锁定标识";
             this.comLOCK.DisplayOnly = false;
             this.comLOCK.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comLOCK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.comLOCK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comLOCK.ErroCode = 0;
             this.comLOCK.LabelWidth = 100;
             this.comLOCK.LanguageColumn = "";

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.ResultMessage;
-using SOLRIFEN.UI.Global.CustomTypes;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -17,10 +15,12 @@ using QUADEDOR.Global;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.MdaService;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 
 using SOLRIFEN.UI.Common.I.Public;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ColumnSetupInfoDC = SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -74,7 +74,7 @@ namespace QUADEDOR.SalPlan
             // "ID" is the key column the base form uses to identify grid rows.
             base.PrimaryKey = "ID";			//设置数据表格为STMM中数据表格的唯一主键
             base.HasRetrievePanel = true;	//为FormBase查询条件面板设置DateTimeControl
-            base.SelectedStyle = STMM.STStyle.OnlySTSPBrowse;
+            base.SelectedStyle = STMM.STStyle.STSP;
             loginkey = base.GetLoginKey<QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_PLAN_0444_Load);
             // The retrieve-panel button runs the same query as the toolbar Query button.
@@ -156,11 +156,11 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons =
                 new ToolButton[] {
-					 ToolButton.ButtonQuery,
-					 ToolButton.ButtonSave,
-					ToolButton.ButtonCopy,
+					 ToolButton.Refresh,
+					 ToolButton.Save,
+					ToolButton.CopyRecord,
                     ToolButton.ButtonRefresh,
-					 ToolButton.ButtonExit
+					 ToolButton.Close
 				};
 
             // 为销售进度菜单栏，添加"锁定"和"解锁"按钮
@@ -182,7 +182,7 @@ namespace QUADEDOR.SalPlan
             bool blnIsSuccessed = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.ButtonQuery:
+                case (int)ToolButton.Refresh:
                     blnIsSuccessed = DoQuery();
                     break;
                 // Index 91 locks and 92 unlocks. These are the only indexes besides Query that do

@@ -8,21 +8,14 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.Utilities;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
-using QUADEDOR.Proxy.SalPlanSVCProxy;
-using QUADEDOR.Proxy.SalesSVCProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.ExportTransform;
-using PC_DPD = QUADEDOR.Proxy.PartsSVC_DPD;
-using PC_DPDDC = QUADEDOR.Proxy.PartsSVC_DPD.MDX;
-using TDSD = QUADEDOR.Proxy.SalPlanSVCProxy_DPD.MDX;
-using SD_DPD = QUADEDOR.Proxy.SalPlanSVCProxy_DPD;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -121,7 +114,7 @@ namespace QUADEDOR.SalPlan
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
                 }
-                qs_area.EditMode = ControlEditMode.DisplayOnly;
+                qs_area.EditMode = ControlEditMode.NoEdit;
                 qs_area.MustFill = false;
                 strFlag = true;
             }
@@ -171,11 +164,11 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons =  new ToolButton[] {
-				ToolButton.Retrieve,
+				ToolButton.Refresh,
 				ToolButton.Separator,
 				ToolButton.Add,
 				ToolButton.Separator,
-                ToolButton.Export,		
+                ToolButton.ExportToExcel,		
 			};
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -183,7 +176,7 @@ namespace QUADEDOR.SalPlan
             bool isSuccess = true;
             ToolButton toolButton = (ToolButton)itemIndex;
 
-            if (toolButton == ToolButton.Retrieve)
+            if (toolButton == ToolButton.Refresh)
             {
                 isSuccess = DoQuery();
             }
@@ -666,7 +659,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.ControlDataCol = "";
             this.qs_area.ControlLabel = "组织1";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area.IsShowError = true;
@@ -691,7 +684,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qsNORGIDQ.ControlLabel = "经销商id1";
             this.qsNORGIDQ.DisplayOnly = false;
-            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGIDQ.ErroCode = 0;
             this.qsNORGIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGIDQ.IsShowError = true;
@@ -719,7 +712,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 80;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSaleOffice";
@@ -744,7 +737,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 100;
             this.cobVSALEAREAQ.LanguageColumn = "VSaleArea";
@@ -765,7 +758,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ControlLabel = "计划年月1";
             this.dt_YM.CustomFormat = "yyyyMM";
             this.dt_YM.DisplayOnly = false;
-            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_YM.ErroCode = 0;
             this.dt_YM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_YM.LabelWidth = 100;
@@ -778,7 +771,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ShowUpDown = false;
             this.dt_YM.Size = new System.Drawing.Size(181, 27);
             this.dt_YM.TabIndex = 14;
-            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVweekQ
             // 
@@ -790,7 +783,7 @@ namespace QUADEDOR.SalPlan
             this.cobVweekQ.ControlLabel = "计划周";
             this.cobVweekQ.DisplayOnly = false;
             this.cobVweekQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVweekQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVweekQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVweekQ.ErroCode = 0;
             this.cobVweekQ.LabelWidth = 70;
             this.cobVweekQ.LanguageColumn = "";
@@ -811,7 +804,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "[销售车型]";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -836,7 +829,7 @@ namespace QUADEDOR.SalPlan
             this.qsvProductcode.ControlDataCol = "vproductcode";
             this.qsvProductcode.ControlLabel = "产品代码1";
             this.qsvProductcode.DisplayOnly = false;
-            this.qsvProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsvProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvProductcode.ErroCode = 0;
             this.qsvProductcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvProductcode.IsShowError = true;
@@ -860,7 +853,7 @@ namespace QUADEDOR.SalPlan
             this.chkHideTClassProd.ControlDataCol = "";
             this.chkHideTClassProd.ControlLabel = "不显示T类产品";
             this.chkHideTClassProd.DisplayOnly = false;
-            this.chkHideTClassProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkHideTClassProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHideTClassProd.ErroCode = 0;
             this.chkHideTClassProd.LabelLeft = true;
             this.chkHideTClassProd.LabelWidth = 100;

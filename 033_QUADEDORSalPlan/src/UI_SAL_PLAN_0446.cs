@@ -168,7 +168,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
             this.qsNORGIDQ.ControlLabel = "经销商id1";
             this.qsNORGIDQ.DisplayOnly = false;
-            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGIDQ.ErroCode = 0;
             this.qsNORGIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGIDQ.IsShowError = true;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.Size = new System.Drawing.Size(339, 27);
             this.qsNORGIDQ.SubordinateLength = 163;
             this.qsNORGIDQ.TabIndex = 14;
-            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_area
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.ControlDataCol = "|";
             this.qs_area.ControlLabel = "区域";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.Size = new System.Drawing.Size(369, 27);
             this.qs_area.SubordinateLength = 163;
             this.qs_area.TabIndex = 13;
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVItem
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SalPlan
             this.cobVItem.ControlLabel = "查询项目";
             this.cobVItem.DisplayOnly = false;
             this.cobVItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobVItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVItem.ErroCode = 0;
             this.cobVItem.LabelWidth = 60;
             this.cobVItem.LanguageColumn = "";
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan
             this.cobVItem.SelectedIndex = -1;
             this.cobVItem.Size = new System.Drawing.Size(136, 27);
             this.cobVItem.TabIndex = 16;
-            this.cobVItem.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cobVItem.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDate
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDate.ControlLabel = "查询年份";
             this.dtcDate.CustomFormat = "yyyy";
             this.dtcDate.DisplayOnly = false;
-            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDate.ErroCode = 0;
             this.dtcDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDate.LabelWidth = 60;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDate.ShowUpDown = true;
             this.dtcDate.Size = new System.Drawing.Size(132, 27);
             this.dtcDate.TabIndex = 15;
-            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNSALEOFFICEQ
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 80;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSaleOffice";
@@ -279,7 +279,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.SelectedIndex = -1;
             this.cobNSALEOFFICEQ.Size = new System.Drawing.Size(210, 27);
             this.cobNSALEOFFICEQ.TabIndex = 17;
-            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSALEOFFICEQ.Visible = false;
             // 
             // cobVSALEAREAQ
@@ -292,7 +292,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 100;
             this.cobVSALEAREAQ.LanguageColumn = "VSaleArea";
@@ -304,7 +304,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.SelectedIndex = -1;
             this.cobVSALEAREAQ.Size = new System.Drawing.Size(232, 27);
             this.cobVSALEAREAQ.TabIndex = 18;
-            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVSALEAREAQ.Visible = false;
             // 
             // UI_SAL_PLAN_0446
@@ -447,7 +447,7 @@ namespace QUADEDOR.SalPlan
                 }
                 // Agent and assembly-plant users cannot change the area; it comes from their own
                 // organisation.
-                qs_area.EditMode = ControlEditMode.Display;
+                qs_area.EditMode = ControlEditMode.NoEdit;
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sal)
             {
@@ -494,11 +494,11 @@ namespace QUADEDOR.SalPlan
 
             //数组中依次排放按钮序列号：检索、添加、删除、保存、审核、打印、附件
             this.CommonButtons = new ToolButton[] {ToolButton.buttonRetrieveSTSP
-                                                  ,ToolButton.buttonAdd
-                                                  ,ToolButton.buttonDelete
-                                                  ,ToolButton.buttonSave
+                                                  ,ToolButton.Add
+                                                  ,ToolButton.Delete
+                                                  ,ToolButton.Save
                                                   ,ToolButton.buttonAudit
-                                                  ,ToolButton.buttonPrint
+                                                  ,ToolButton.Print
                                                   ,ToolButton.buttonAttachment};
         }
         /// <summary>
@@ -962,19 +962,19 @@ namespace QUADEDOR.SalPlan
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> listCEC = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                         // Columns n1 to n12 are the monthly figures and nall is the yearly total;
                         // each is summed within each vattr group.
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n2", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n3", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n4", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n5", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n6", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n7", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n8", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n9", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n10", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n11", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n12", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nall", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n2", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n3", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n4", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n5", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n6", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n7", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n8", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n9", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n10", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n11", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("n12", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        listCEC.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nall", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
 
 

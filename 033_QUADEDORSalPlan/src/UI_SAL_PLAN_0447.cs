@@ -8,6 +8,7 @@ using SOLRIFEN.UI;
 
 using QUADEDOR.Proxy.AdvanceOrderSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -132,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.QsPdtseries.ControlDataCol = "|";
             this.QsPdtseries.ControlLabel = "系列1";
             this.QsPdtseries.DisplayOnly = false;
-            this.QsPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.QsPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QsPdtseries.ErroCode = 0;
             this.QsPdtseries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QsPdtseries.IsShowError = true;
@@ -157,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDate.ControlLabel = "查询年份";
             this.dtcDate.CustomFormat = "yyyy";
             this.dtcDate.DisplayOnly = false;
-            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDate.ErroCode = 0;
             this.dtcDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDate.LabelWidth = 60;
@@ -170,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDate.ShowUpDown = true;
             this.dtcDate.Size = new System.Drawing.Size(132, 27);
             this.dtcDate.TabIndex = 16;
-            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0447
             // 
@@ -278,11 +279,11 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve, 
-                                                           SOLRIFEN.UI.Common.ToolButton.Quit,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                                                           SOLRIFEN.UI.Common.ToolButton.Close,
                                                            SOLRIFEN.UI.Common.ToolButton.Print,
                                                            SOLRIFEN.UI.Common.ToolButton.Selective,
-                                                           SOLRIFEN.UI.Common.ToolButton.SelectAll,
+                                                           SOLRIFEN.UI.Common.ToolButton.CheckAll,
             };
         }
 

@@ -4,10 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using QUADEDOR.Common.Classes.ClassExtentions;
 using QUADEDOR.Proxy;
 
 using SOLRIFEN.UI.Common.I.Public;
+using AdvanceOrderSVCProxy = QUADEDOR.Proxy.AdvanceOrderSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.SalPlan
 {
@@ -386,7 +387,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDate.ControlDataCol = "";
             this.dtcDate.ControlLabel = "查询日期";
             this.dtcDate.DisplayOnly = false;
-            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDate.ErroCode = 0;
             this.dtcDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDate.LabelWidth = 60;
@@ -399,7 +400,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDate.ShowUpDown = false;
             this.dtcDate.Size = new System.Drawing.Size(175, 27);
             this.dtcDate.TabIndex = 17;
-            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_0448
             // 

@@ -86,7 +86,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qs_Dealer.ControlLabel = "Dealer";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
             this.cob_ExchangeType.ControlLabel = "ExchangeType";
             this.cob_ExchangeType.DisplayOnly = false;
             this.cob_ExchangeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ExchangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_ExchangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_ExchangeType.ErroCode = 0;
             this.cob_ExchangeType.LabelWidth = 80;
             this.cob_ExchangeType.LanguageColumn = "vExchangeType";
@@ -137,7 +137,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanType.ControlLabel = "PlanType";
             this.cob_PlanType.DisplayOnly = false;
             this.cob_PlanType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_PlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_PlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_PlanType.ErroCode = 0;
             this.cob_PlanType.LabelWidth = 80;
             this.cob_PlanType.LanguageColumn = "vPlanType";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
             this.cob_PlanYM.ControlLabel = "";
             this.cob_PlanYM.DisplayOnly = false;
             this.cob_PlanYM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_PlanYM.ErroCode = 0;
             this.cob_PlanYM.LabelWidth = 0;
             this.cob_PlanYM.LanguageColumn = "";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SalPlan
             this.cob_Period.ControlLabel = "";
             this.cob_Period.DisplayOnly = false;
             this.cob_Period.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_Period.ErroCode = 0;
             this.cob_Period.LabelWidth = 0;
             this.cob_Period.LanguageColumn = "";
@@ -211,7 +211,7 @@ namespace QUADEDOR.SalPlan
             this.cob_AutoExchange.ControlLabel = "AutoExchange";
             this.cob_AutoExchange.DisplayOnly = false;
             this.cob_AutoExchange.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_AutoExchange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_AutoExchange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_AutoExchange.ErroCode = 0;
             this.cob_AutoExchange.LabelWidth = 80;
             this.cob_AutoExchange.LanguageColumn = "vAutoExchange";
@@ -236,7 +236,7 @@ namespace QUADEDOR.SalPlan
             this.cob_SaleArea.ControlLabel = "SaleArea";
             this.cob_SaleArea.DisplayOnly = false;
             this.cob_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_SaleArea.ErroCode = 0;
             this.cob_SaleArea.LabelWidth = 80;
             this.cob_SaleArea.LanguageColumn = "VSaleArea";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan
             this.qs_SaleType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qs_SaleType.ControlLabel = "销售车型";
             this.qs_SaleType.DisplayOnly = false;
-            this.qs_SaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_SaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_SaleType.ErroCode = 0;
             this.qs_SaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_SaleType.IsShowError = true;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VProductCode.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_VProductCode.ControlLabel = "产品代码";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSaleOffice.ControlLabel = "NSaleOffice";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 80;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";

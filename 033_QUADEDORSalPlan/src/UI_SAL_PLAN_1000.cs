@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using LoginKey = QUADEDOR.Proxy.PlanExchangeSVC.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -219,7 +220,7 @@ namespace QUADEDOR.SalPlan
             PlanExchangeSVCClient proxy = ProxyInstance.GetPlanExchangeSVCClient();
             try
             {
-                flag = proxy.SavePlanExchange(ref changeId, ref planList, loginKey);
+                flag = proxy.SavePlanExchange(out changeId, ref planList, loginKey);
             }
             catch (System.Exception ex)
             {
@@ -572,7 +573,7 @@ namespace QUADEDOR.SalPlan
         }
         protected override void GetButtons()  
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonQuit, ToolButton.buttonDeleteRow };  //设置默认RIBBONTAB
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close, ToolButton.buttonDeleteRow };  //设置默认RIBBONTAB
             SelfDefineButtons = new string[][] 
             {
                 new string[] { "applyDetail" } 
@@ -583,13 +584,13 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex) 
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     SaveClick();
                     break;
-                case ToolButton.buttonQuit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

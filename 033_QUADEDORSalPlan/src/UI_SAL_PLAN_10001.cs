@@ -6,7 +6,9 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.SYS06SVC;
+using PlanExchangeSVC = QUADEDOR.Proxy.PlanExchangeSVC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -152,7 +154,7 @@ namespace QUADEDOR.SalPlan
                 {
                     // Errors are shown and swallowed here, so isSave stays false and callers see
                     // no exception.
-                    isSave = client.SavePlanExchangeDetail(ref id,ref DT,ref planList, loginKey);
+                    isSave = client.SavePlanExchangeDetail(out id,out DT,ref planList, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -301,7 +303,7 @@ namespace QUADEDOR.SalPlan
         #region 覆盖父类函数（设置按钮）
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Btn_Save, ToolButton.Btn_Query, ToolButton.Btn_Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "applyEx" }, new string[] { "applyExCancel" }
             };
         }
@@ -313,15 +315,15 @@ namespace QUADEDOR.SalPlan
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Btn_Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.Btn_Close:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 // Save is listed as a common button, but this case does nothing, so pressing it
                 // neither saves nor re-queries.
-                case ToolButton.Btn_Save:
+                case ToolButton.Save:
                     {
                         break;
                     }

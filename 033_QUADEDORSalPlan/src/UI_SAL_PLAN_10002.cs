@@ -9,6 +9,8 @@ namespace QUADEDOR.SalPlan
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.PlanExchangeSVC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Dialog listing the replies to one plan exchange bill; the Exchange button files a counter
@@ -149,7 +151,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "Exchange" } };
         }
 
@@ -242,7 +244,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     break;
 

@@ -79,7 +79,7 @@ namespace QUADEDOR.SalPlan
             this.ExchangeType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.ExchangeType.DisplayOnly = false;
             this.ExchangeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ExchangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ExchangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ExchangeType.ErroCode = 0;
             this.ExchangeType.IsChanged = false;
             this.ExchangeType.LanguageColumn = "vExchangeType";
@@ -112,7 +112,7 @@ namespace QUADEDOR.SalPlan
             this.Dealer.DisplayName = "";
             this.Dealer.DisplayOnly = false;
             this.Dealer.DtSrouce = null;
-            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Dealer.ErroCode = 0;
             this.Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.Dealer.IsChanged = false;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SalPlan
             this.PlanType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.PlanType.DisplayOnly = false;
             this.PlanType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.PlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.PlanType.ErroCode = 0;
             this.PlanType.IsChanged = false;
             this.PlanType.LanguageColumn = "vPlanType";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SalPlan
             this.PlanYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.PlanYM.DisplayOnly = false;
             this.PlanYM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.PlanYM.ErroCode = 0;
             this.PlanYM.IsChanged = false;
             this.PlanYM.LanguageColumn = "";
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.Period.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.Period.DisplayOnly = false;
             this.Period.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Period.ErroCode = 0;
             this.Period.IsChanged = false;
             this.Period.LanguageColumn = "";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SalPlan
             this.cb_isAuto.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_isAuto.DisplayOnly = false;
             this.cb_isAuto.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_isAuto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_isAuto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_isAuto.ErroCode = 0;
             this.cb_isAuto.IsChanged = false;
             this.cb_isAuto.LanguageColumn = "vAutoExchange";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.SaleArea.DisplayOnly = false;
             this.SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.SaleArea.ErroCode = 0;
             this.SaleArea.IsChanged = false;
             this.SaleArea.LanguageColumn = "VSaleArea";

@@ -10,6 +10,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -109,7 +110,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Modify,ToolButton.Delete,ToolButton.Search,ToolButton.InputCondition,ToolButton.SelfDefine
+                ToolButton.Modify,ToolButton.Delete,ToolButton.Refresh,ToolButton.InputCondition,ToolButton.SelfDefine
             };
             SelfDefineButtons = new string[][]{
                 new string[]{"InputCondition"},new string[]{"selectdealer"},new string[]{"ImportTarget"}
@@ -125,7 +126,7 @@ namespace QUADEDOR.SalPlan
         {
             // Save and Search fall through to the base form. Indexes 91 to 93 are the custom
             // buttons.
-            if (itemIndex == (int)ToolButton.Save || itemIndex == (int)ToolButton.Search)
+            if (itemIndex == (int)ToolButton.Save || itemIndex == (int)ToolButton.Refresh)
             {
                 //通用按钮不做处理
             }
@@ -280,13 +281,13 @@ namespace QUADEDOR.SalPlan
                         // Conditional and automatic data come from different service calls and
                         // data contracts. The dealer subset is passed in both cases, and an empty
                         // list is passed when no subset was chosen.
-                        client.GetPlanExchangeCond(ref lstcond,Convert.ToDecimal(Dealer.ControlValue),SaleArea.ControlValue.ToString(),ExchangeType.ControlValue.ToString(),PlanType.ControlValue.ToString(),PlanYM.ControlValue.ToString(),nPeriod,dealerIDList,loginKey);
+                        client.GetPlanExchangeCond(out lstcond,Convert.ToDecimal(Dealer.ControlValue),SaleArea.ControlValue.ToString(),ExchangeType.ControlValue.ToString(),PlanType.ControlValue.ToString(),PlanYM.ControlValue.ToString(),nPeriod,dealerIDList,loginKey);
                         dgvMaintain.SetDataSource<QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeCondDC>("PlanExchangeCondDC",lstcond);
                     }
                     else
                     {
                         BindingList<QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeAutoDC> lstauto = new BindingList<QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeAutoDC>();
-                        client.GetPlanExchangeAuto(ref lstauto, Convert.ToDecimal(Dealer.ControlValue), SaleArea.ControlValue.ToString(), ExchangeType.ControlValue.ToString(), PlanType.ControlValue.ToString(), PlanYM.ControlValue.ToString(), nPeriod, dealerIDList,loginKey);
+                        client.GetPlanExchangeAuto(out lstauto, Convert.ToDecimal(Dealer.ControlValue), SaleArea.ControlValue.ToString(), ExchangeType.ControlValue.ToString(), PlanType.ControlValue.ToString(), PlanYM.ControlValue.ToString(), nPeriod, dealerIDList,loginKey);
                         dgvMaintain.SetDataSource<QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeAutoDC>("PlanExchangeAutoDC", lstauto);
                         // Plan type "04" hides the plan-quantity column in the automatic list.
                         if (PlanType.ControlValueString == "04")

@@ -60,7 +60,7 @@ namespace QUADEDOR.SalPlan
             this.dtYM.ControlLabel = "userLabel1";
             this.dtYM.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtYM.CustomFormat = "yyyy";
-            this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.DataTime;
+            this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtYM.DisplayOnly = false;
             this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
             this.dtYM.ErroCode = 0;

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.NSForms;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_1300 : DGMF
@@ -23,7 +22,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.PrintPreview, ToolButton.Print, ToolButton.Edit, ToolButton.Cancel, ToolButton.BillInquiry };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Modify, ToolButton.Cancel, ToolButton.BillInquiry };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -42,7 +41,7 @@ namespace QUADEDOR.SalPlan
                         MessageBoxHelper.MessageBoxWarning("3002");
                     }
                    break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
                 case ToolButton.Print:

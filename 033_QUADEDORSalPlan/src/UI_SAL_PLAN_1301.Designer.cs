@@ -67,9 +67,9 @@ namespace QUADEDOR.SalPlan
             this.dtYM.ControlLabel = "userLabel1";
             this.dtYM.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtYM.CustomFormat = "yyyy";
-            this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.DateTime;
+            this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.IsChanged = false;
@@ -86,7 +86,7 @@ namespace QUADEDOR.SalPlan
             this.dtYM.TableName = "";
             this.dtYM.TipID = 0;
             this.dtYM.ToolTip = "";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1301
             // 

@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Report;
 
 namespace QUADEDOR.SalPlan
 {
@@ -24,7 +23,7 @@ namespace QUADEDOR.SalPlan
         /// on the base form.
         /// </summary>
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[]{ToolButton.Save, ToolButton.PrintView, ToolButton.Print, ToolButton.Filter, ToolButton.Trans, ToolButton.Close};
+            CommonButtons = new ToolButton[]{ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Filter, ToolButton.Trans, ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex) {
@@ -35,7 +34,7 @@ namespace QUADEDOR.SalPlan
                     ModifyData();
                     DataRetrive();
                     break;
-                case ToolButton.PrintView:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
                 case ToolButton.Print:

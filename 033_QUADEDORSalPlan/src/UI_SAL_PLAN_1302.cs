@@ -14,6 +14,8 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -107,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.TableName = "";
             this.comboBoxControl1.TipID = 0;
             this.comboBoxControl1.ToolTip = "";
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoneCheck;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dateTimeControl1
             // 
@@ -192,11 +194,11 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buSave,                 
-                ToolButton.buExit,
+                ToolButton.Save,                 
+                ToolButton.Close,
                 
-                ToolButton.buCommit,
-                ToolButton.buSubmit,
+                ToolButton.Submit,
+                ToolButton.Submit,
                 ToolButton.buAudit};
 
             this.SelfDefineButtons = new string[][] { 
@@ -207,7 +209,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buSave: //"保存":
+                case ToolButton.Save: //"保存":
                     // With no rows, or with an approved plan, or with no added or modified rows,
                     // save returns false and nothing is sent.
                     if (this.dgvMaintain.RowCount == 0)
@@ -243,7 +245,7 @@ namespace QUADEDOR.SalPlan
                     // Returns the flag DataSave set, so the toolbar learns whether the save went
                     // through.
                     return this.ISsave;
-                case ToolButton.buExit: //"退出":
+                case ToolButton.Close: //"退出":
                     this.Close();
                     break;
               

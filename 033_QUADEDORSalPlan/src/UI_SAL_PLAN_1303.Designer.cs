@@ -69,7 +69,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.ControlLabel = "VSaleArea";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 100;
             this.cob_VSaleArea.LanguageColumn = "VSalerea";
@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.SelectedIndex = -1;
             this.cob_VSaleArea.Size = new System.Drawing.Size(266, 27);
             this.cob_VSaleArea.TabIndex = 1;
-            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cob_VSaleArea.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VSaleArea_ComboxSelectChange);
             // 
             // dateTimeControl1
@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "dateTime";
             this.dateTimeControl1.CustomFormat = "yyyy";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimeControl1.LabelWidth = 100;
@@ -104,7 +104,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = true;
             this.dateTimeControl1.Size = new System.Drawing.Size(165, 27);
             this.dateTimeControl1.TabIndex = 3;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_Dealer
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qs_Dealer.ControlLabel = "Dealer";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.Size = new System.Drawing.Size(366, 27);
             this.qs_Dealer.SubordinateLength = 180;
             this.qs_Dealer.TabIndex = 5;
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_nSaleOfficeId
             // 
@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.ControlLabel = "SaleOffice";
             this.cob_nSaleOfficeId.DisplayOnly = false;
             this.cob_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_nSaleOfficeId.ErroCode = 0;
             this.cob_nSaleOfficeId.LabelWidth = 80;
             this.cob_nSaleOfficeId.LanguageColumn = "NSaleOffice";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.SelectedIndex = -1;
             this.cob_nSaleOfficeId.Size = new System.Drawing.Size(260, 27);
             this.cob_nSaleOfficeId.TabIndex = 8;
-            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1303
             // 

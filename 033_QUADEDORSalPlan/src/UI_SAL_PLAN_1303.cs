@@ -14,7 +14,6 @@ using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using LoginKey = QUADEDOR.Proxy.YearSalPlanSVCProxy.LoginKey;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using TransType = QUADEDOR.Global.TransType;
 
 namespace QUADEDOR.SalPlan
 {
@@ -55,13 +54,13 @@ namespace QUADEDOR.SalPlan
         {
             // The custom buttons "commit", "UnSubmission" and "SelectProduct" arrive in
             // ToolStripItemClick as indexes 91, 92 and 93.
-            CommonButtons = new ToolButton[] { ToolButton.BtnSave, ToolButton.BtnCommit, ToolButton.BtnUnSubmission, ToolButton.BtnCancel, ToolButton.BtnAddNew };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Submit, ToolButton.BtnUnSubmission, ToolButton.Cancel, ToolButton.Add };
             SelfDefineButtons = new string[][] { new string[] { "commit" }, new String[] { "UnSubmission" }, new String[] { "SelectProduct" } };//自定义的按钮
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if ((ToolButton)itemIndex == ToolButton.BtnSave)
+            if ((ToolButton)itemIndex == ToolButton.Save)
             {
                 // Save does nothing when the grid holds no new, modified or deleted rows, so no
                 // empty request is sent.
@@ -111,7 +110,7 @@ namespace QUADEDOR.SalPlan
                         MessageBoxHelper.MessageBoxOK("70474");
                         // These button and column changes mirror the "10" branch of DataView, so
                         // the screen matches a reload without calling the service again.
-                        ChangeToolStripButtonEnabled(ToolButton.BtnSave, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
                         ChangeToolStripButtonEnabled("commit", false);
                         ChangeToolStripButtonEnabled("SelectProduct", false);
                         ChangeToolStripButtonEnabled("UnSubmission", true);
@@ -148,7 +147,7 @@ namespace QUADEDOR.SalPlan
                         // returns to the same editable state as status "00" in DataView.
                         client.CommitYearPlan(yearplancdc.ID, "21", ref vStatus, loginkey);       //反提交成功！
                         MessageBoxHelper.MessageBoxOK("60081");
-                        ChangeToolStripButtonEnabled(ToolButton.BtnSave, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, true);
                         ChangeToolStripButtonEnabled("commit", true);
                         ChangeToolStripButtonEnabled("SelectProduct", true);
                         ChangeToolStripButtonEnabled("UnSubmission", false);
@@ -425,7 +424,7 @@ namespace QUADEDOR.SalPlan
                     // become read-only.
                     if (yearplancdc.VStatus == "10")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.BtnSave, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
                         ChangeToolStripButtonEnabled("commit", false);
                         ChangeToolStripButtonEnabled("SelectProduct", false);
                         ChangeToolStripButtonEnabled("UnSubmission", true);
@@ -437,7 +436,7 @@ namespace QUADEDOR.SalPlan
                     else if (yearplancdc.VStatus == "00")
                     {
                         ChangeToolStripButtonEnabled("Commit", true);
-                        ChangeToolStripButtonEnabled(ToolButton.BtnSave, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, true);
                         ChangeToolStripButtonEnabled("SelectProduct", true);
                         ChangeToolStripButtonEnabled("UnSubmission", false);
                         for (int i = 1; i < 13; i++)
@@ -447,7 +446,7 @@ namespace QUADEDOR.SalPlan
                     }
                     else
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.BtnSave, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
                         ChangeToolStripButtonEnabled("commit", false);
                         ChangeToolStripButtonEnabled("SelectProduct", false);
                         ChangeToolStripButtonEnabled("UnSubmission", false);

@@ -91,11 +91,11 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.ControlDataCol = "colorcode";
             this.qs_colorcode.ControlLabel = "userLabel1";
             this.qs_colorcode.ControlValue = "";
-            this.qs_colorcode.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qs_colorcode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_colorcode.DisplayName = "";
             this.qs_colorcode.DisplayOnly = false;
             this.qs_colorcode.DtSrouce = null;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.IsChanged = false;
             this.qs_colorcode.LanguageColumn = "colorcode";
@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.TabIndex = 13;
             this.qs_colorcode.TableName = "";
             this.qs_colorcode.ToolTip = "";
-            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_salaotocode
             // 
@@ -126,11 +126,11 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.ControlDataCol = "salaotocode";
             this.qs_salaotocode.ControlLabel = "userLabel1";
             this.qs_salaotocode.ControlValue = "";
-            this.qs_salaotocode.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qs_salaotocode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_salaotocode.DisplayName = "";
             this.qs_salaotocode.DisplayOnly = false;
             this.qs_salaotocode.DtSrouce = null;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.IsChanged = false;
             this.qs_salaotocode.LanguageColumn = "salaotocode";
@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.TabIndex = 12;
             this.qs_salaotocode.TableName = "";
             this.qs_salaotocode.ToolTip = "";
-            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_vehtype
             // 
@@ -161,11 +161,11 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.ControlDataCol = "vehtype";
             this.qs_vehtype.ControlLabel = "userLabel1";
             this.qs_vehtype.ControlValue = "";
-            this.qs_vehtype.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qs_vehtype.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_vehtype.DisplayName = "";
             this.qs_vehtype.DisplayOnly = false;
             this.qs_vehtype.DtSrouce = null;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.IsChanged = false;
             this.qs_vehtype.LanguageColumn = "vehtype";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.TabIndex = 11;
             this.qs_vehtype.TableName = "";
             this.qs_vehtype.ToolTip = "";
-            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_pai
             // 
@@ -196,11 +196,11 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.ControlDataCol = "paicode";
             this.qs_pai.ControlLabel = "userLabel1";
             this.qs_pai.ControlValue = "";
-            this.qs_pai.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qs_pai.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_pai.DisplayName = "";
             this.qs_pai.DisplayOnly = false;
             this.qs_pai.DtSrouce = null;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.IsChanged = false;
             this.qs_pai.LanguageColumn = "paicode";
@@ -218,7 +218,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.TabIndex = 10;
             this.qs_pai.TableName = "";
             this.qs_pai.ToolTip = "";
-            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_vbrandcode
             // 
@@ -231,11 +231,11 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.ControlDataCol = "vbrandcode";
             this.qs_vbrandcode.ControlLabel = "userLabel1";
             this.qs_vbrandcode.ControlValue = "";
-            this.qs_vbrandcode.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qs_vbrandcode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_vbrandcode.DisplayName = "";
             this.qs_vbrandcode.DisplayOnly = false;
             this.qs_vbrandcode.DtSrouce = null;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.IsChanged = false;
             this.qs_vbrandcode.LanguageColumn = "vbrandcode";
@@ -253,7 +253,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.TabIndex = 9;
             this.qs_vbrandcode.TableName = "";
             this.qs_vbrandcode.ToolTip = "";
-            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // generalGrid1
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddDeleteCheckAll;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.Location = new System.Drawing.Point(0, 0);
             this.generalGrid1.MultiSelect = false;
             this.generalGrid1.Name = "generalGrid1";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.ReadOnlyButNotSetCol = false;
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.Size = new System.Drawing.Size(778, 402);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.HideSum;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 1;
             // 
             // groupBoxControl1

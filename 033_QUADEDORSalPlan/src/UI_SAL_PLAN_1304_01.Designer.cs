@@ -52,9 +52,9 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.ControlLabel = "年";
             this.dt_YM.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_YM.CustomFormat = "yyyy";
-            this.dt_YM.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.dt_YM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_YM.DisplayOnly = false;
-            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modified;
+            this.dt_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_YM.ErroCode = 0;
             this.dt_YM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_YM.IsChanged = false;
@@ -71,7 +71,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YM.TableName = "";
             this.dt_YM.TipID = 0;
             this.dt_YM.ToolTip = "";
-            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_YM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_SaleArea
             // 
@@ -82,10 +82,10 @@ namespace QUADEDOR.SalPlan
             this.cb_SaleArea.ControlDataCol = "";
             this.cb_SaleArea.ControlLabel = "销售域";
             this.cb_SaleArea.ControlValue = "";
-            this.cb_SaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.cb_SaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_SaleArea.DisplayOnly = false;
             this.cb_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modified;
+            this.cb_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_SaleArea.ErroCode = 0;
             this.cb_SaleArea.IsChanged = false;
             this.cb_SaleArea.LanguageColumn = "VSalerea";
@@ -115,11 +115,11 @@ namespace QUADEDOR.SalPlan
             this.qsOrgID.ControlDataCol = "";
             this.qsOrgID.ControlLabel = "审核机构";
             this.qsOrgID.ControlValue = "";
-            this.qsOrgID.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qsOrgID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsOrgID.DisplayName = "";
             this.qsOrgID.DisplayOnly = false;
             this.qsOrgID.DtSrouce = null;
-            this.qsOrgID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modified;
+            this.qsOrgID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrgID.ErroCode = 0;
             this.qsOrgID.IsChanged = false;
             this.qsOrgID.LanguageColumn = "NAuditOrg";

@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Quit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close };
             SelfDefineButtons = new string[][]
                 {
                     new string[] { "CollectYearSalePlan" },//汇总年计划
@@ -321,7 +321,7 @@ namespace QUADEDOR.SalPlan
                     GetYearSaleDealCList();  //执行完成后，刷新左边数据
                     MessageBoxHelper.MessageBoxOK("3001");
                 break;
-                case ToolButton.Query://查询
+                case ToolButton.Refresh://查询
                     GetYearSaleDealCList();  //执行完成后，刷新左边数据
                 break;
                 default:

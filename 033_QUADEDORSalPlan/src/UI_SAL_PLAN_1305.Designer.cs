@@ -83,7 +83,7 @@ namespace QUADEDOR.SalPlan
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear.IsChanged = false;
@@ -100,7 +100,7 @@ namespace QUADEDOR.SalPlan
             this.dtYear.TableName = "";
             this.dtYear.TipID = 0;
             this.dtYear.ToolTip = "";
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tvOrgAndDealer
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.IsChanged = false;
             this.cbSaleArea.LanguageColumn = "VSalerea";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.TableName = "";
             this.cbSaleArea.TipID = 0;
             this.cbSaleArea.ToolTip = "";
-            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOrgan
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgan.DisplayName = "";
             this.qsOrgan.DisplayOnly = false;
             this.qsOrgan.DtSrouce = null;
-            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrgan.ErroCode = 0;
             this.qsOrgan.IsChanged = false;
             this.qsOrgan.LanguageColumn = "VOrgan";
@@ -175,7 +175,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgan.TabIndex = 15;
             this.qsOrgan.TableName = "";
             this.qsOrgan.ToolTip = "";
-            this.qsOrgan.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOrgan.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1305
             // 

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using LoginKey = QUADEDOR.Proxy.YearSalPlanSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -67,8 +68,8 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons = new ToolButton[] { 
                 ToolButton.Save,ToolButton.Delete,
-                ToolButton.Print, ToolButton.PrintPreview,
-                ToolButton.Retrieve, ToolButton.Exit 
+                ToolButton.Print, ToolButton.Preview,
+                ToolButton.Refresh, ToolButton.Close 
 
             };
 
@@ -86,13 +87,13 @@ namespace QUADEDOR.SalPlan
                         MessageBoxHelper.MessageBoxOK("3001");
                     }
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     (this as Form).Close();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                 case ToolButton.Delete:
                 case ToolButton.Print:
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     break;
 
                 default:

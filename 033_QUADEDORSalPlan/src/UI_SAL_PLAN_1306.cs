@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-            {ToolButton.ToolPrint, ToolButton.ToolPreview,ToolButton.ToolAdd,ToolButton.ToolUpdate,ToolButton.ToolExit} ;
+            {ToolButton.Print, ToolButton.Preview,ToolButton.Add,ToolButton.Modify,ToolButton.Close} ;
             // "confirmselect" is the one self-defined button, handled in ToolStripItemClick.
             SelfDefineButtons = new string[][] { 
              new string[]{"confirmselect"},
@@ -176,16 +176,16 @@ namespace QUADEDOR.SalPlan
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolPrint:
+                case ToolButton.Print:
                     dgvRight.PrintPreview();
                     break;
-                case ToolButton.ToolPreview:
+                case ToolButton.Preview:
                     dgvRight.Print();
                     break;
-                case ToolButton.ToolAdd:
+                case ToolButton.Add:
 
                     break;
-                case ToolButton.ToolUpdate:
+                case ToolButton.Modify:
 
                     break;
                 default:
@@ -438,7 +438,7 @@ namespace QUADEDOR.SalPlan
             cbSaleArea.DataType = DataType.String;
             cbSaleArea.DisplayOnly = false;
             cbSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbSaleArea.EditMode = ControlEditMode.Edit;
+            cbSaleArea.EditMode = ControlEditMode.AnyEdit;
             cbSaleArea.ErroCode = 0;
             cbSaleArea.IsChanged = false;
             cbSaleArea.LanguageColumn = "VSALEREA";
@@ -468,7 +468,7 @@ namespace QUADEDOR.SalPlan
             dtPlanYear.CustomFormat = "yyyy";
             dtPlanYear.DataType = DataType.String;
             dtPlanYear.DisplayOnly = false;
-            dtPlanYear.EditMode = ControlEditMode.Edit;
+            dtPlanYear.EditMode = ControlEditMode.AnyEdit;
             dtPlanYear.ErroCode = 0;
             dtPlanYear.Format = DateTimePickerFormat.Custom;
             dtPlanYear.IsChanged = false;
@@ -485,7 +485,7 @@ namespace QUADEDOR.SalPlan
             dtPlanYear.TableName = "";
             dtPlanYear.TipID = 0;
             dtPlanYear.ToolTip = "";
-            dtPlanYear.validType = (SOLRIFEN.UI.UserControls.ValidType)(SOLRIFEN.UI.UserControls.ValidType.DateTime | SOLRIFEN.UI.UserControls.ValidType.None);
+            dtPlanYear.validType = (SOLRIFEN.UI.UserControls.ValidType)(SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate | SOLRIFEN.UI.UserControls.ValidType.None);
             //
             // qs_inst
             //
@@ -502,7 +502,7 @@ namespace QUADEDOR.SalPlan
             this.qs_inst.DisplayName = "";
             this.qs_inst.DisplayOnly = false;
             this.qs_inst.DtSrouce = null;
-            this.qs_inst.EditMode = ControlEditMode.Edit;
+            this.qs_inst.EditMode = ControlEditMode.AnyEdit;
             this.qs_inst.ErroCode = 0;
             this.qs_inst.IsChanged = false;
             this.qs_inst.LanguageColumn = "NOrgId";

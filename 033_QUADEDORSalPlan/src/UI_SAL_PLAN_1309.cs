@@ -9,10 +9,12 @@ using QUADEDOR.Common;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.ModelDataOperation;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
+using YearSalPlanSVCProxy = QUADEDOR.Proxy.YearSalPlanSVCProxy;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SalPlan
 {
@@ -196,8 +198,8 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buQuery, ToolButton.buNew, ToolButton.buDelete, 
-                ToolButton.buExit, ToolButton.None};
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, 
+                ToolButton.Close, ToolButton.None};
 
             if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户)
             {
@@ -215,15 +217,15 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     this.mySaveNodes();
                     break;
 
-                case ToolButton.buNew:
-                case ToolButton.buDelete:
+                case ToolButton.Add:
+                case ToolButton.Delete:
                     break;
 
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     //查找
                     if (this.cbSaleOrg.ControlValue.ToString() != "")
                     {
@@ -233,7 +235,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
 
                                         break;
 
-                case ToolButton.buExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
 
@@ -773,7 +775,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             this.cbSaleArea.ControlLabel = "销售Area";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 80;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -797,7 +799,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             this.cbSaleOrg.ControlLabel = "销售Office";
             this.cbSaleOrg.DisplayOnly = false;
             this.cbSaleOrg.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOrg.ErroCode = 0;
             this.cbSaleOrg.LabelWidth = 80;
             this.cbSaleOrg.LanguageColumn = "VSaleOffice";
@@ -821,7 +823,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             this.cbFlag.ControlLabel = "权限flag";
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.LabelWidth = 80;
             this.cbFlag.LanguageColumn = "VAuthorityFlag";
@@ -866,7 +868,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             this.generalGrid1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -882,7 +884,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(486, 502);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 6;
             this.generalGrid1.Visible = false;
             // 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -131,7 +130,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.ControlLabel = "VSaleArea";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrEdit;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 100;
             this.cob_VSaleArea.LanguageColumn = "VSalerea";
@@ -143,7 +142,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.SelectedIndex = -1;
             this.cob_VSaleArea.Size = new System.Drawing.Size(266, 27);
             this.cob_VSaleArea.TabIndex = 1;
-            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cob_VSaleArea.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VSaleArea_ComboxSelectChange);
             // 
             // dateTimeControl1
@@ -153,7 +152,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "dateTime";
             this.dateTimeControl1.CustomFormat = "yyyy";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrEdit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 100;
@@ -166,7 +165,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = true;
             this.dateTimeControl1.Size = new System.Drawing.Size(165, 27);
             this.dateTimeControl1.TabIndex = 3;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_Dealer
             // 
@@ -175,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qs_Dealer.ControlLabel = "Dealer";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrEdit;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -191,7 +190,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.Size = new System.Drawing.Size(366, 27);
             this.qs_Dealer.SubordinateLength = 180;
             this.qs_Dealer.TabIndex = 5;
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_nSaleOfficeId
             // 
@@ -203,7 +202,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.ControlLabel = "SaleOffice";
             this.cob_nSaleOfficeId.DisplayOnly = false;
             this.cob_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrEdit;
+            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_nSaleOfficeId.ErroCode = 0;
             this.cob_nSaleOfficeId.LabelWidth = 80;
             this.cob_nSaleOfficeId.LanguageColumn = "NSaleOffice";
@@ -215,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.SelectedIndex = -1;
             this.cob_nSaleOfficeId.Size = new System.Drawing.Size(260, 27);
             this.cob_nSaleOfficeId.TabIndex = 8;
-            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1312
             // 
@@ -257,9 +256,9 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                ToolButton.Find,
-                ToolButton.New,
-                ToolButton.Copy,
+                ToolButton.Refresh,
+                ToolButton.Add,
+                ToolButton.CopyRecord,
                 ToolButton.Modify,
                 ToolButton.Delete
                 
@@ -272,7 +271,7 @@ namespace QUADEDOR.SalPlan
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton itemName = (ToolButton)itemIndex;
-            if (itemName == ToolButton.Find)
+            if (itemName == ToolButton.Refresh)
             {
                 DataView();
             }

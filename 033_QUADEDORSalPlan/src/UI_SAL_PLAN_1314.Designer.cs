@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.ControlLabel = "VSaleArea";
             this.cob_VSaleArea.DisplayOnly = false;
             this.cob_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cob_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VSaleArea.ErroCode = 0;
             this.cob_VSaleArea.LabelWidth = 75;
             this.cob_VSaleArea.LanguageColumn = "VSalerea";
@@ -120,7 +120,7 @@ namespace QUADEDOR.SalPlan
             this.cob_VSaleArea.SelectedIndex = -1;
             this.cob_VSaleArea.Size = new System.Drawing.Size(192, 27);
             this.cob_VSaleArea.TabIndex = 3;
-            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cob_VSaleArea.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VSaleArea_ComboxSelectChange);
             // 
             // dateTimeControl1
@@ -130,7 +130,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "dateTime";
             this.dateTimeControl1.CustomFormat = "yyyyMM";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 70;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = true;
             this.dateTimeControl1.Size = new System.Drawing.Size(135, 27);
             this.dateTimeControl1.TabIndex = 6;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_Dealer
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.ControlDataCol = "Id|VDealerName|VDealer";
             this.qs_Dealer.ControlLabel = "Dealer";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SalPlan
             this.qs_Dealer.Size = new System.Drawing.Size(453, 27);
             this.qs_Dealer.SubordinateLength = 277;
             this.qs_Dealer.TabIndex = 5;
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_nSaleOfficeId
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.ControlLabel = "SaleOffice";
             this.cob_nSaleOfficeId.DisplayOnly = false;
             this.cob_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_nSaleOfficeId.ErroCode = 0;
             this.cob_nSaleOfficeId.LabelWidth = 75;
             this.cob_nSaleOfficeId.LanguageColumn = "NSaleOffice";
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.SelectedIndex = -1;
             this.cob_nSaleOfficeId.Size = new System.Drawing.Size(226, 27);
             this.cob_nSaleOfficeId.TabIndex = 2;
-            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobCompany
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
             this.cobCompany.ControlLabel = "Company";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 65;
             this.cobCompany.LanguageColumn = "NCompanyId";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(211, 27);
             this.cobCompany.TabIndex = 1;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsArea
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "VArea*";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.Size = new System.Drawing.Size(302, 27);
             this.qsArea.SubordinateLength = 131;
             this.qsArea.TabIndex = 4;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cb_type
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.SalPlan
             this.cb_type.ControlLabel = "userLabel1";
             this.cb_type.DisplayOnly = false;
             this.cb_type.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cb_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_type.ErroCode = 0;
             this.cb_type.LabelWidth = 100;
             this.cb_type.LanguageColumn = "VSalPlanType";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SalPlan
             this.cb_type.SelectedIndex = -1;
             this.cb_type.Size = new System.Drawing.Size(265, 27);
             this.cb_type.TabIndex = 7;
-            this.cb_type.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_type.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobvPtdseries
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SalPlan
             this.cobvPtdseries.ControlLabel = "系列";
             this.cobvPtdseries.DisplayOnly = false;
             this.cobvPtdseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvPtdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cobvPtdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPtdseries.ErroCode = 0;
             this.cobvPtdseries.LabelWidth = 30;
             this.cobvPtdseries.LanguageColumn = "";
@@ -289,7 +289,7 @@ namespace QUADEDOR.SalPlan
             this.cobvPtdseries.Name = "cobvPtdseries";
             this.cobvPtdseries.Size = new System.Drawing.Size(165, 27);
             this.cobvPtdseries.TabIndex = 9;
-            this.cobvPtdseries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvPtdseries.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobCheck
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SalPlan
             this.cobCheck.ControlDataCol = "";
             this.cobCheck.ControlLabel = "合计行";
             this.cobCheck.DisplayOnly = false;
-            this.cobCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cobCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCheck.ErroCode = 0;
             this.cobCheck.LabelLeft = true;
             this.cobCheck.LabelWidth = 60;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SalPlan
             this.cobCheck.Name = "cobCheck";
             this.cobCheck.Size = new System.Drawing.Size(80, 27);
             this.cobCheck.TabIndex = 10;
-            this.cobCheck.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCheck.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVFinishState
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.ControlLabel = "状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAdd;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 30;
             this.cobVFinishState.LanguageColumn = "";
@@ -332,7 +332,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFinishState.SelectedIndex = -1;
             this.cobVFinishState.Size = new System.Drawing.Size(133, 27);
             this.cobVFinishState.TabIndex = 11;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1314
             // 

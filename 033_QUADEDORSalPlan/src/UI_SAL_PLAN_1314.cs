@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using System.Drawing;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -44,7 +45,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                                                        SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                                                        SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                         SOLRIFEN.UI.Common.ToolButton.NoEdit,
                                                         SOLRIFEN.UI.Common.ToolButton.Help,
                                                         SOLRIFEN.UI.Common.ToolButton.Cancel,
@@ -60,7 +61,7 @@ namespace QUADEDOR.SalPlan
         {
             SOLRIFEN.UI.Common.ToolButton toolButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
 
-            if (toolButton == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (toolButton == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 DataView();
             }
@@ -642,7 +643,7 @@ namespace QUADEDOR.SalPlan
             else if (identity == 0)
             {
                 decimal ss = 0;
-                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(ref ss))
+                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(out ss))
                 {
                     string[] values = new string[] { RunTimeInformation.Language, cob_nSaleOfficeId.ControlValueDecimal.ToString() };
                     qsArea.BindingSource("vtext", "id",

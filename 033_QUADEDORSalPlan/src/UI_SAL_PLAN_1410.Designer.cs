@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.cob_vSaleArea.ControlLabel = "VSaleArea";
             this.cob_vSaleArea.DisplayOnly = false;
             this.cob_vSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_vSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cob_vSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_vSaleArea.ErroCode = 0;
             this.cob_vSaleArea.LabelWidth = 100;
             this.cob_vSaleArea.LanguageColumn = "VSaleArea";
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.cob_vChangeRateType.ControlLabel = "VChangeRateType";
             this.cob_vChangeRateType.DisplayOnly = false;
             this.cob_vChangeRateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_vChangeRateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_vChangeRateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_vChangeRateType.ErroCode = 0;
             this.cob_vChangeRateType.LabelWidth = 100;
             this.cob_vChangeRateType.LanguageColumn = "VChangeRateType";
@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.cob_vSaleArea1.ControlLabel = "VSaleArea";
             this.cob_vSaleArea1.DisplayOnly = false;
             this.cob_vSaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_vSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_vSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_vSaleArea1.ErroCode = 0;
             this.cob_vSaleArea1.LabelWidth = 100;
             this.cob_vSaleArea1.LanguageColumn = "VSaleArea";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.cob_vChangeRateMode.ControlLabel = "VChangeRateMode";
             this.cob_vChangeRateMode.DisplayOnly = false;
             this.cob_vChangeRateMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_vChangeRateMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_vChangeRateMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_vChangeRateMode.ErroCode = 0;
             this.cob_vChangeRateMode.LabelWidth = 100;
             this.cob_vChangeRateMode.LanguageColumn = "VChangeRateMode";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NSalOfficeId.ControlLabel = "NSalOfficeId";
             this.cob_NSalOfficeId.DisplayOnly = false;
             this.cob_NSalOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSalOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cob_NSalOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSalOfficeId.ErroCode = 0;
             this.cob_NSalOfficeId.LabelWidth = 100;
             this.cob_NSalOfficeId.LanguageColumn = "NSalOfficeId";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSalOfficeId1.ControlLabel = "NSalOfficeId";
             this.cob_nSalOfficeId1.DisplayOnly = false;
             this.cob_nSalOfficeId1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nSalOfficeId1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_nSalOfficeId1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_nSalOfficeId1.ErroCode = 0;
             this.cob_nSalOfficeId1.LabelWidth = 100;
             this.cob_nSalOfficeId1.LanguageColumn = "NSalOfficeId";

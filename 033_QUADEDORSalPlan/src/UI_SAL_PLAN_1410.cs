@@ -8,6 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SalPlan
 {
@@ -35,13 +37,13 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{ 
-                                ToolButton.buttonNew, 
-                                ToolButton.buttonDelete,
-                                ToolButton.buttonEdit,
+                                ToolButton.Add, 
+                                ToolButton.Delete,
+                                ToolButton.Modify,
                                 ToolButton.Cancel,
-                                ToolButton.buttonSave,
+                                ToolButton.Save,
                                 ToolButton.buttonBrowse,
-                                ToolButton.buttonClose,
+                                ToolButton.Close,
                                 ToolButton.buttonUndo,
                                 ToolButton.buttonOther          
                             };
@@ -54,7 +56,7 @@ namespace QUADEDOR.SalPlan
         { 
             switch ((ToolButton)itemIndex)
             { 
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     // New sets the result to true and rebinds both office lists and the area lists
                     // before the base form adds a row.
                     issave = true;
@@ -66,7 +68,7 @@ namespace QUADEDOR.SalPlan
                     issave = true;                 
                     break;
 
-                case ToolButton.buttonEdit:
+                case ToolButton.Modify:
                     issave = false;
                     if (cob_nSalOfficeId1.ControlValue.ToString() == "")
                     {
@@ -99,7 +101,7 @@ namespace QUADEDOR.SalPlan
                                 // The service fills savedDC through ref. Its Id is the key for
                                 // reloading the detail rows below, so it must be read only after
                                 // this call succeeds.
-                                if (proxy.SavePlanRateConfigC(ref savedDC, "add", masterDC, loginkey))
+                                if (proxy.SavePlanRateConfigC(out savedDC, "add", masterDC, loginkey))
                                 {
                                     // The order matters. DataView reloads the master grid from the
                                     // retrieve-panel filters and shows the first row's details.
@@ -123,7 +125,7 @@ namespace QUADEDOR.SalPlan
                     }
                     return issave;
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     issave = false;
                     // This is an empty container passed by ref only to satisfy the service
                     // signature. The row being deleted comes from the master grid at
@@ -136,7 +138,7 @@ namespace QUADEDOR.SalPlan
                         {
                             // The master grid is reloaded only when the service reports success.
                             // On failure the grid is left as it was.
-                            if (proxy.SavePlanRateConfigC(ref detailDC, "del", deldc, loginkey)) { issave = true; DataView(); }
+                            if (proxy.SavePlanRateConfigC(out detailDC, "del", deldc, loginkey)) { issave = true; DataView(); }
                         }
                         catch (Exception err)
                         {
@@ -145,7 +147,7 @@ namespace QUADEDOR.SalPlan
                     }
                     return issave;
 
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }

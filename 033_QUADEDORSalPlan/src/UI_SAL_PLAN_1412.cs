@@ -45,7 +45,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Close, ToolButton.PrintView, ToolButton.Print};
+            CommonButtons = new ToolButton[]{ToolButton.Close, ToolButton.Preview, ToolButton.Print};
             // Self-defined buttons arrive in ToolStripItemClick as 91, 92 and 93, in this order:
             // alladd, alldel, Query.
             SelfDefineButtons = new string[][] { new string[] { "alladd" }, new string[] { "alldel" },new string[]{"Query"}};

@@ -115,7 +115,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.DisplayName = "";
             this.qs_colorcode.DisplayOnly = false;
             this.qs_colorcode.DtSrouce = null;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_colorcode.IsChanged = false;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.TabIndex = 8;
             this.qs_colorcode.TableName = "";
             this.qs_colorcode.ToolTip = "";
-            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_colorcode.Visible = false;
             // 
             // qs_salaotocode
@@ -153,7 +153,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.DisplayName = "";
             this.qs_salaotocode.DisplayOnly = false;
             this.qs_salaotocode.DtSrouce = null;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_salaotocode.IsChanged = false;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.TabIndex = 7;
             this.qs_salaotocode.TableName = "";
             this.qs_salaotocode.ToolTip = "";
-            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_salaotocode.Visible = false;
             this.qs_salaotocode.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_salaotocode_UserAfterDoubleClick);
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.DisplayName = "";
             this.qs_vehtype.DisplayOnly = false;
             this.qs_vehtype.DtSrouce = null;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehtype.IsChanged = false;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.TabIndex = 6;
             this.qs_vehtype.TableName = "";
             this.qs_vehtype.ToolTip = "";
-            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_vehtype.Visible = false;
             this.qs_vehtype.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_vehtype_UserAfterDoubleClick);
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.DisplayName = "";
             this.qs_pai.DisplayOnly = false;
             this.qs_pai.DtSrouce = null;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_pai.IsChanged = false;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.TabIndex = 5;
             this.qs_pai.TableName = "";
             this.qs_pai.ToolTip = "";
-            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_pai.Visible = false;
             // 
             // qs_vbrandcode
@@ -269,7 +269,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.DisplayName = "";
             this.qs_vbrandcode.DisplayOnly = false;
             this.qs_vbrandcode.DtSrouce = null;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vbrandcode.IsChanged = false;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.TabIndex = 4;
             this.qs_vbrandcode.TableName = "";
             this.qs_vbrandcode.ToolTip = "";
-            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_vbrandcode.Visible = false;
             this.qs_vbrandcode.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_vbrandcode_UserAfterDoubleClick);
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealercode.DisplayName = "";
             this.qs_dealercode.DisplayOnly = false;
             this.qs_dealercode.DtSrouce = null;
-            this.qs_dealercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_dealercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_dealercode.ErroCode = 0;
             this.qs_dealercode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealercode.IsChanged = false;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealercode.TabIndex = 3;
             this.qs_dealercode.TableName = "";
             this.qs_dealercode.ToolTip = "";
-            this.qs_dealercode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_dealercode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_areacode
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SalPlan
             this.qs_areacode.DisplayName = "";
             this.qs_areacode.DisplayOnly = false;
             this.qs_areacode.DtSrouce = null;
-            this.qs_areacode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_areacode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_areacode.ErroCode = 0;
             this.qs_areacode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_areacode.IsChanged = false;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SalPlan
             this.qs_areacode.TabIndex = 2;
             this.qs_areacode.TableName = "";
             this.qs_areacode.ToolTip = "";
-            this.qs_areacode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_areacode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_salcode
             // 
@@ -382,7 +382,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salcode.DisplayName = "";
             this.qs_salcode.DisplayOnly = true;
             this.qs_salcode.DtSrouce = null;
-            this.qs_salcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.qs_salcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_salcode.ErroCode = 0;
             this.qs_salcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_salcode.IsChanged = false;
@@ -402,7 +402,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salcode.TabIndex = 1;
             this.qs_salcode.TableName = "";
             this.qs_salcode.ToolTip = "";
-            this.qs_salcode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNotValidate;
+            this.qs_salcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // panel4
             // 
@@ -458,10 +458,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_nMax.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_nMax.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_nMax.DecimalPlaces = 0;
             this.nm_nMax.DisplayOnly = false;
-            this.nm_nMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.nm_nMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_nMax.ErroCode = 0;
             this.nm_nMax.IsChanged = false;
             this.nm_nMax.LanguageColumn = "NMin";
@@ -487,7 +487,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nMax.ThousandSeparator = false;
             this.nm_nMax.TipID = 0;
             this.nm_nMax.ToolTip = "";
-            this.nm_nMax.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNumber;
+            this.nm_nMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nMin
             // 
@@ -501,10 +501,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_nMin.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_nMin.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_nMin.DecimalPlaces = 4;
             this.nm_nMin.DisplayOnly = false;
-            this.nm_nMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.nm_nMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_nMin.ErroCode = 0;
             this.nm_nMin.IsChanged = false;
             this.nm_nMin.LanguageColumn = "NRate";
@@ -530,7 +530,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nMin.ThousandSeparator = false;
             this.nm_nMin.TipID = 0;
             this.nm_nMin.ToolTip = "";
-            this.nm_nMin.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNumber;
+            this.nm_nMin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nEndQty
             // 
@@ -544,10 +544,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_nEndQty.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_nEndQty.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_nEndQty.DecimalPlaces = 0;
             this.nm_nEndQty.DisplayOnly = false;
-            this.nm_nEndQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.nm_nEndQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_nEndQty.ErroCode = 0;
             this.nm_nEndQty.IsChanged = false;
             this.nm_nEndQty.LanguageColumn = "NEndQty";
@@ -573,7 +573,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nEndQty.ThousandSeparator = false;
             this.nm_nEndQty.TipID = 0;
             this.nm_nEndQty.ToolTip = "";
-            this.nm_nEndQty.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNumber;
+            this.nm_nEndQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nBeginQty
             // 
@@ -587,10 +587,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_nBeginQty.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_nBeginQty.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_nBeginQty.DecimalPlaces = 0;
             this.nm_nBeginQty.DisplayOnly = false;
-            this.nm_nBeginQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.nm_nBeginQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_nBeginQty.ErroCode = 0;
             this.nm_nBeginQty.IsChanged = false;
             this.nm_nBeginQty.LanguageColumn = "NBeginQty";
@@ -616,7 +616,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nBeginQty.ThousandSeparator = false;
             this.nm_nBeginQty.TipID = 0;
             this.nm_nBeginQty.ToolTip = "";
-            this.nm_nBeginQty.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNumber;
+            this.nm_nBeginQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_1413
             // 

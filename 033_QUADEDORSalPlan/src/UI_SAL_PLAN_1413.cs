@@ -2,21 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using QUADEDOR.Global;
-using QUADEDOR.UI;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using DMS.BroadVision.Global;
 //Table 基础数据 QUADEDOR.Proxy.BaseSVCProxy
-using QUADEDOR.Proxy.BaseSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.UserSvcProxy;
 //Table 销售计划 QUADEDOR.Proxy.PlanSVCProxy                      
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;                       
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.ExportExcelTDS;
-using MeltenoTDS.EventHandle;
-using DMS.Setting.GlobalAttribute;
 using System.ServiceModel;
 //Global QUADEDOR.Global
 using QUADEDOR.Global;

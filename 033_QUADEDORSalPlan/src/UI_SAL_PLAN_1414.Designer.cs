@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nMax.ControlLabel = "最小变动@";
             this.nm_nMax.DecimalPlaces = 0;
             this.nm_nMax.DisplayOnly = false;
-            this.nm_nMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nm_nMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nMax.ErroCode = 0;
             this.nm_nMax.LabelWidth = 100;
             this.nm_nMax.LanguageColumn = "NMin";
@@ -207,7 +207,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nMax.TabIndex = 34;
             this.nm_nMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_nMax.ThousandSeparator = false;
-            this.nm_nMax.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+            this.nm_nMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nMin
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nMin.ControlLabel = "变动率@";
             this.nm_nMin.DecimalPlaces = 4;
             this.nm_nMin.DisplayOnly = false;
-            this.nm_nMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nm_nMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nMin.ErroCode = 0;
             this.nm_nMin.LabelWidth = 90;
             this.nm_nMin.LanguageColumn = "NChangeRate";
@@ -238,7 +238,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nMin.TabIndex = 33;
             this.nm_nMin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_nMin.ThousandSeparator = false;
-            this.nm_nMin.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+            this.nm_nMin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nEndQty
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nEndQty.ControlLabel = "截止数量@";
             this.nm_nEndQty.DecimalPlaces = 0;
             this.nm_nEndQty.DisplayOnly = false;
-            this.nm_nEndQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.nm_nEndQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nEndQty.ErroCode = 0;
             this.nm_nEndQty.LabelWidth = 100;
             this.nm_nEndQty.LanguageColumn = "NEndQty";
@@ -270,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nEndQty.TabStop = false;
             this.nm_nEndQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_nEndQty.ThousandSeparator = false;
-            this.nm_nEndQty.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+            this.nm_nEndQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nBeginQty
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nBeginQty.ControlLabel = "起始数量@";
             this.nm_nBeginQty.DecimalPlaces = 0;
             this.nm_nBeginQty.DisplayOnly = false;
-            this.nm_nBeginQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.nm_nBeginQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nBeginQty.ErroCode = 0;
             this.nm_nBeginQty.LabelWidth = 100;
             this.nm_nBeginQty.LanguageColumn = "NBeginQty";
@@ -302,7 +302,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nBeginQty.TabStop = false;
             this.nm_nBeginQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_nBeginQty.ThousandSeparator = false;
-            this.nm_nBeginQty.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+            this.nm_nBeginQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_colorcode
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.ControlDataCol = "NColor|VColorText|VColor";
             this.qs_colorcode.ControlLabel = "颜色@";
             this.qs_colorcode.DisplayOnly = false;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_colorcode.IsShowError = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.SubordinateLength = 80;
             this.qs_colorcode.TabIndex = 0;
             this.qs_colorcode.TabStop = false;
-            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_colorcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_salaotocode
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qs_salaotocode.ControlLabel = "销售车型@";
             this.qs_salaotocode.DisplayOnly = false;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_salaotocode.IsShowError = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.TabIndex = 0;
             this.qs_salaotocode.TabStop = false;
             this.qs_salaotocode.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_salaotocode_UserAfterDoubleClick);
-            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_salaotocode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_salaotocode.Visible = false;
             // 
             // qs_vehtype
@@ -363,7 +363,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.ControlDataCol = "NVehicleType|VVehicleTypeText|VVehicleType";
             this.qs_vehtype.ControlLabel = "车辆型号@";
             this.qs_vehtype.DisplayOnly = false;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vehtype.IsShowError = true;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.TabIndex = 0;
             this.qs_vehtype.TabStop = false;
             this.qs_vehtype.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_vehtype_UserAfterDoubleClick);
-            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_vehtype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_vehtype.Visible = false;
             // 
             // qs_pai
@@ -390,7 +390,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.ControlDataCol = "NEmission|VEmissionText|VEmission";
             this.qs_pai.ControlLabel = "排量@";
             this.qs_pai.DisplayOnly = false;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_pai.IsShowError = true;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.SubordinateLength = 80;
             this.qs_pai.TabIndex = 0;
             this.qs_pai.TabStop = false;
-            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_pai.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_pai.Visible = false;
             // 
             // qs_vbrandcode
@@ -416,7 +416,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.ControlDataCol = "NBrand|vBrandText|vBrand";
             this.qs_vbrandcode.ControlLabel = "品牌@";
             this.qs_vbrandcode.DisplayOnly = false;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vbrandcode.IsShowError = true;
@@ -433,7 +433,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.TabIndex = 0;
             this.qs_vbrandcode.TabStop = false;
             this.qs_vbrandcode.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_vbrandcode_UserAfterDoubleClick);
-            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_vbrandcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_vbrandcode.Visible = false;
             // 
             // qs_dealercode
@@ -443,7 +443,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealercode.ControlDataCol = "NDealerID|VDealerName|VDealerCode";
             this.qs_dealercode.ControlLabel = "经销商@";
             this.qs_dealercode.DisplayOnly = false;
-            this.qs_dealercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_dealercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealercode.ErroCode = 0;
             this.qs_dealercode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealercode.IsShowError = true;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealercode.SubordinateLength = 163;
             this.qs_dealercode.TabIndex = 0;
             this.qs_dealercode.TabStop = false;
-            this.qs_dealercode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_dealercode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_areacode
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.SalPlan
             this.qs_areacode.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qs_areacode.ControlLabel = "区域@";
             this.qs_areacode.DisplayOnly = false;
-            this.qs_areacode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qs_areacode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_areacode.ErroCode = 0;
             this.qs_areacode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_areacode.IsShowError = true;
@@ -485,7 +485,7 @@ namespace QUADEDOR.SalPlan
             this.qs_areacode.TabIndex = 0;
             this.qs_areacode.TabStop = false;
             this.qs_areacode.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_areacode_UserAfterDoubleClick);
-            this.qs_areacode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qs_areacode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsProductCode
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.ControlLabel = "产品代码@";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ForceLengthLimit = false;
             this.qsProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductCode.TextBoxBackColor = System.Drawing.Color.White;
             this.qsProductCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.qsProductCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsProductCode.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.qsProductCode_UserDoubleClick);
             // 
             // textBoxControl2
@@ -542,7 +542,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.TextBoxBackColor = System.Drawing.SystemColors.ActiveBorder;
             this.textBoxControl2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txID
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.SalPlan
             this.txID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txID.ControlLabel = "userLabel1";
             this.txID.DisplayOnly = false;
-            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txID.ErroCode = 0;
             this.txID.ForceLengthLimit = false;
             this.txID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SalPlan
             this.txID.TextBoxBackColor = System.Drawing.Color.White;
             this.txID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txID.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.txID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txID.Visible = false;
             // 
             // txProductID
@@ -579,7 +579,7 @@ namespace QUADEDOR.SalPlan
             this.txProductID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txProductID.ControlLabel = "userLabel1";
             this.txProductID.DisplayOnly = false;
-            this.txProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.txProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txProductID.ErroCode = 0;
             this.txProductID.ForceLengthLimit = false;
             this.txProductID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -597,7 +597,7 @@ namespace QUADEDOR.SalPlan
             this.txProductID.TextBoxBackColor = System.Drawing.Color.White;
             this.txProductID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txProductID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txProductID.validType = SOLRIFEN.UI.UserControls.ValidType.NOTHING;
+            this.txProductID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txProductID.Visible = false;
             // 
             // dateTimeControl2
@@ -607,7 +607,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl2.ControlLabel = "有效期间@";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 100;
@@ -620,7 +620,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(267, 27);
             this.dateTimeControl2.TabIndex = 43;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl1
             // 
@@ -629,7 +629,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "有效期间@";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -642,7 +642,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(266, 27);
             this.dateTimeControl1.TabIndex = 42;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_1414
             // 

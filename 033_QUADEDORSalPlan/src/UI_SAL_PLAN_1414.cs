@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
-using DMS.Common.DataConvert;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
@@ -91,8 +90,8 @@ namespace QUADEDOR.SalPlan
 
             this.CommonButtons = new ToolButton[]
             { 
-            ToolButton.btQuery,ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Submit,
-            ToolButton.Review,ToolButton.Scrap,ToolButton.Exit   };
+            ToolButton.Refresh,ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Submit,
+            ToolButton.Review,ToolButton.Scrap,ToolButton.Close   };
             this.SelfDefineButtons = new string[][]{
             new string[]{   "Query"  }
             };
@@ -597,14 +596,14 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             { 
-                case ToolButton.New:
+                case ToolButton.Add:
                     // A new record defaults to the whole current run-time month: from the 1st to
                     // the last day, with the last day taken from DaysInMonth. For example, year
                     // 2024 and month 2 give Feb 1 to Feb 29.
                     dateTimeControl1.ControlValue = new DateTime(Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentYear), Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentMonth), 1);
                     dateTimeControl2.ControlValue = new DateTime(Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentYear), Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentMonth), DateTime.DaysInMonth(Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentYear), Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentMonth)));//结束日期                      
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
                 case ToolButton.Save://保存
@@ -643,7 +642,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.btQuery://查询
+                case ToolButton.Refresh://查询
                     this.QueryData();
                     break;
             }
@@ -923,11 +922,11 @@ namespace QUADEDOR.SalPlan
                     // Only the ADD and UPDATE record states send a request. In any other state
                     // nothing is sent to the service, yet the list is still re-queried and the
                     // success message is still shown.
-                    if (this.gpbSTSPMaintain.RecordState == ContainerState.ADD)
+                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Add)
                     {
                         client.SavePlanChangeRateConfigL1("Add", configl, loginkey);
                     }
-                    if (this.gpbSTSPMaintain.RecordState == ContainerState.UPDATE)
+                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
                     {
                         // An update sends back the DTstamp of the selected grid row, which the
                         // service receives with the "Upd" request. This needs a row to be

@@ -4,11 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.DGLibrary;
-using SOLRIFEN.UI.GLibrary;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.FormLibrary;
-using SOLRIFEN.UI.QueryBrowser;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 
@@ -269,7 +265,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-            {ToolButton.Save,ToolButton.Cancel,ToolButton.Modm, ToolButton.Close};
+            {ToolButton.Save,ToolButton.Cancel,ToolButton.Modify, ToolButton.Close};
             SelfDefineButtons = new string[][]
             {
                 new string[]{"AddProduct"}//企划物料添加
@@ -281,7 +277,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Modm:
+                case ToolButton.Modify:
                     break;
                 case ToolButton.Save:
                     if (DataSave())

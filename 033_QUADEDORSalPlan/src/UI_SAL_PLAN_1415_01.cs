@@ -5,16 +5,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MissionSVCProxy;
-using SOLRIFEN.UI.Common.FormTDS.DataGridViewTDS;
-using QUADEDOR.Common.Class;
-using DMS.Common.Dispatcher;
-using DMS.Common;
-using DMS.Common.QueryParameter;
-using DMS.Common.ServiceComponent;
-using SOLRIFEN.UI.Common.FormTDS;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Misc.Dispatcher;
-using QUADEDOR.Mda.Dispatcher;
 
 namespace QUADEDOR.SalPlan
 {

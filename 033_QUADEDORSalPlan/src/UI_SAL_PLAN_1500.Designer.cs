@@ -97,7 +97,7 @@ namespace QUADEDOR.SalPlan
             this.dtpPlanYM.ControlLabel = "计划年月@";
             this.dtpPlanYM.CustomFormat = "yyyyMM";
             this.dtpPlanYM.DisplayOnly = false;
-            this.dtpPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtpPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpPlanYM.ErroCode = 0;
             this.dtpPlanYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpPlanYM.LabelWidth = 80;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SalPlan
             this.dtpPlanYM.ShowUpDown = true;
             this.dtpPlanYM.Size = new System.Drawing.Size(150, 27);
             this.dtpPlanYM.TabIndex = 1;
-            this.dtpPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSalOffice
             // 
@@ -122,7 +122,7 @@ namespace QUADEDOR.SalPlan
             this.cobSalOffice.ControlLabel = "销售总部@";
             this.cobSalOffice.DisplayOnly = false;
             this.cobSalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalOffice.ErroCode = 0;
             this.cobSalOffice.LabelWidth = 80;
             this.cobSalOffice.LanguageColumn = "vSalOffice";
@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
             this.cobSalOffice.SelectedIndex = -1;
             this.cobSalOffice.Size = new System.Drawing.Size(265, 27);
             this.cobSalOffice.TabIndex = 2;
-            this.cobSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSalOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSalArea
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.cobSalArea.ControlLabel = "销售域@";
             this.cobSalArea.DisplayOnly = false;
             this.cobSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalArea.ErroCode = 0;
             this.cobSalArea.LabelWidth = 80;
             this.cobSalArea.LanguageColumn = "vSalArea";
@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
             this.cobSalArea.SelectedIndex = -1;
             this.cobSalArea.Size = new System.Drawing.Size(246, 27);
             this.cobSalArea.TabIndex = 3;
-            this.cobSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkShowDetail
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowDetail.ControlDataCol = "";
             this.chkShowDetail.ControlLabel = "显示明细@";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = false;
             this.chkShowDetail.LabelWidth = 100;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowDetail.Name = "chkShowDetail";
             this.chkShowDetail.Size = new System.Drawing.Size(120, 27);
             this.chkShowDetail.TabIndex = 4;
-            this.chkShowDetail.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkShowDetail.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkShowDealer
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowDealer.ControlDataCol = "";
             this.chkShowDealer.ControlLabel = "显示经销商合计@";
             this.chkShowDealer.DisplayOnly = false;
-            this.chkShowDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDealer.ErroCode = 0;
             this.chkShowDealer.LabelLeft = false;
             this.chkShowDealer.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowDealer.Name = "chkShowDealer";
             this.chkShowDealer.Size = new System.Drawing.Size(120, 27);
             this.chkShowDealer.TabIndex = 5;
-            this.chkShowDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkShowDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkShowArea
             // 
@@ -207,7 +207,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowArea.ControlDataCol = "";
             this.chkShowArea.ControlLabel = "显示区域合计@";
             this.chkShowArea.DisplayOnly = false;
-            this.chkShowArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowArea.ErroCode = 0;
             this.chkShowArea.LabelLeft = false;
             this.chkShowArea.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowArea.Name = "chkShowArea";
             this.chkShowArea.Size = new System.Drawing.Size(120, 27);
             this.chkShowArea.TabIndex = 6;
-            this.chkShowArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkShowArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkShowInst
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowInst.ControlDataCol = "";
             this.chkShowInst.ControlLabel = "显示大区合计@";
             this.chkShowInst.DisplayOnly = false;
-            this.chkShowInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowInst.ErroCode = 0;
             this.chkShowInst.LabelLeft = false;
             this.chkShowInst.LabelWidth = 100;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SalPlan
             this.chkShowInst.Name = "chkShowInst";
             this.chkShowInst.Size = new System.Drawing.Size(120, 27);
             this.chkShowInst.TabIndex = 7;
-            this.chkShowInst.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkShowInst.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1500
             // 

@@ -79,8 +79,8 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
                 ToolButton.ShowFilter,
                 ToolButton.ClearFilter,
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
             ToolButton buttonIndex = (ToolButton)itemIndex;
 
             //// 查询
-            if (buttonIndex == ToolButton.Query)
+            if (buttonIndex == ToolButton.Refresh)
             {
                 this.DoQuery();
             }

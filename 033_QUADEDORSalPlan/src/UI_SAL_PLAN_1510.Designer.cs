@@ -114,7 +114,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vItemCode.ControlLabel = "userLabel1";
             this.tb_vItemCode.DisplayOnly = true;
-            this.tb_vItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.tb_vItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vItemCode.ErroCode = 0;
             this.tb_vItemCode.ForceLengthLimit = false;
             this.tb_vItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vItemCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_vItemCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_vItemCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_vItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.string_;
+            this.tb_vItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tb_vItemCode.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tb_vItemCode_UserDoubleClick);
             // 
             // tb_vItemName
@@ -143,7 +143,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vItemName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vItemName.ControlLabel = "userLabel1";
             this.tb_vItemName.DisplayOnly = true;
-            this.tb_vItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.tb_vItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vItemName.ErroCode = 0;
             this.tb_vItemName.ForceLengthLimit = false;
             this.tb_vItemName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vItemName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_vItemName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_vItemName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_vItemName.validType = SOLRIFEN.UI.UserControls.ValidType.string_;
+            this.tb_vItemName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nm_NPower
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NPower.ControlLabel = "userLabel1";
             this.nm_NPower.DecimalPlaces = 0;
             this.nm_NPower.DisplayOnly = false;
-            this.nm_NPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.nm_NPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NPower.ErroCode = 0;
             this.nm_NPower.LabelWidth = 100;
             this.nm_NPower.LanguageColumn = "NPower";
@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NPower.TabIndex = 2;
             this.nm_NPower.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NPower.ThousandSeparator = false;
-            this.nm_NPower.validType = SOLRIFEN.UI.UserControls.ValidType.decimal_;
+            this.nm_NPower.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cb_VStop
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VStop.ControlDataCol = "VStop";
             this.cb_VStop.ControlLabel = "userLabel1";
             this.cb_VStop.DisplayOnly = false;
-            this.cb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VStop.ErroCode = 0;
             this.cb_VStop.LabelLeft = true;
             this.cb_VStop.LabelWidth = 100;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VStop.Name = "cb_VStop";
             this.cb_VStop.Size = new System.Drawing.Size(117, 27);
             this.cb_VStop.TabIndex = 3;
-            this.cb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.string_;
+            this.cb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cb_VStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cb_VStop_CheckedChanged);
             // 
             // dt_DStop
@@ -223,7 +223,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DStop.ControlLabel = "userLabel1";
             this.dt_DStop.CustomFormat = "";
             this.dt_DStop.DisplayOnly = true;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DStop.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DStop.Size = new System.Drawing.Size(221, 27);
             this.dt_DStop.TabIndex = 4;
             this.dt_DStop.TabStop = false;
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.time_;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_SaleOffice
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SalPlan
             this.cob_SaleOffice.ControlLabel = "SaleOffice";
             this.cob_SaleOffice.DisplayOnly = false;
             this.cob_SaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cob_SaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_SaleOffice.ErroCode = 0;
             this.cob_SaleOffice.LabelWidth = 100;
             this.cob_SaleOffice.LanguageColumn = "VSaleOffice";
@@ -261,7 +261,7 @@ namespace QUADEDOR.SalPlan
             this.cob_SaleOffice.SelectedIndex = -1;
             this.cob_SaleOffice.Size = new System.Drawing.Size(250, 27);
             this.cob_SaleOffice.TabIndex = 17;
-            this.cob_SaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.string_;
+            this.cob_SaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1510
             // 

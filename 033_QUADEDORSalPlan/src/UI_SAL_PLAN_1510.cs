@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.ExtensionsFrame;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Tip;
 using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.SalPlan
@@ -285,16 +283,16 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             // 标准的工具菜单定义
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonAdd,
-                                                    ToolButton.buttonDelete,
-                                                    ToolButton.buttonRetrieve,
-                                                    ToolButton.buttonInsert,
-                                                    ToolButton.buttonSave, 
-                                                    ToolButton.buttonCancel,
-                                                    ToolButton.buttonFirst,
+            base.CommonButtons = new ToolButton[] { ToolButton.Add,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Refresh,
+                                                    ToolButton.Add,
+                                                    ToolButton.Save, 
+                                                    ToolButton.Cancel,
+                                                    ToolButton.FirstRecord,
                                                     ToolButton.buttonPrev,
                                                     ToolButton.buttonLangSet,
-                                                    ToolButton.buttonClose,
+                                                    ToolButton.Close,
                                                     ToolButton.buttonClone };
 
             // 定义自定义菜单
@@ -310,18 +308,18 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     // 关闭
                     this.Close();
                     break;
 
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     // 添加
                     //默认停用时间
                     dt_DStop.ControlValue = new DateTime(1900, 1, 1);
                     break;
               
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // issave starts out false for this save and becomes true only after a service
                     // call returns a positive count. That value is what the method returns to the
                     // base form.
@@ -345,7 +343,7 @@ namespace QUADEDOR.SalPlan
                             // A new header takes its company from the run-time information and its
                             // sales office from the logged-in person, not from the office combo
                             // box.
-                            if (base.CurrentRowState == ContainerState.NewAdd)
+                            if (base.CurrentRowState == ContainerState.Add)
                             {
                                 // A header cannot be added without a configuration item code.
                                 // Child item lookups on the detail grid also depend on this code.
@@ -359,16 +357,16 @@ namespace QUADEDOR.SalPlan
                                 // The service fills dc5 through ref. The grid and the edit
                                 // controls are then refreshed from that returned object, not from
                                 // the edited one, so they pick up values set by the server.
-                                if (proxy.SavePlanPreAssignConfigC(ref dc5, "add", dc, this.loginkey) > 0)
+                                if (proxy.SavePlanPreAssignConfigC(out dc5, "add", dc, this.loginkey) > 0)
                                 {
                                     issave = true;
                                     base.SetValueToGrid<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>(dc5);
                                     base.SetValueToUserControl<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>(dc5);
                                 }
                             }
-                            if (base.CurrentRowState == ContainerState.Modified)
+                            if (base.CurrentRowState == ContainerState.Modify)
                             {
-                                if (proxy.SavePlanPreAssignConfigC(ref dc5, "upd", dc, this.loginkey) > 0)
+                                if (proxy.SavePlanPreAssignConfigC(out dc5, "upd", dc, this.loginkey) > 0)
                                 {
                                     issave = true;
                                     base.SetValueToGrid<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>(dc5);
@@ -377,7 +375,7 @@ namespace QUADEDOR.SalPlan
                             }
                             // Detail rows are sent only after the header branch above has run. For
                             // a new header, dc.Id is the key that new rows receive as NMainId.
-                            if (base.SlaveryRowState == ContainerState.NewAdd || base.SlaveryRowState == ContainerState.Modified)
+                            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
                             {
                                 // The share check runs over every row in the grid (dc3), not only
                                 // over new ones. The sum must be exactly 100. For example, 40 + 35
@@ -454,7 +452,7 @@ namespace QUADEDOR.SalPlan
                     }
                     return this.issave;
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     // 删除
                     bool flag;
                     QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC dc6, dc7;
@@ -469,7 +467,7 @@ namespace QUADEDOR.SalPlan
                     {
                         try
                         {
-                            if (proxy.SavePlanPreAssignConfigC(ref dc7, "del", dc6, this.loginkey) > 0)
+                            if (proxy.SavePlanPreAssignConfigC(out dc7, "del", dc6, this.loginkey) > 0)
                             {
                                 base.SetValueToGrid<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>(dc7);
                                 RetrieveDetail("0");
@@ -489,7 +487,7 @@ namespace QUADEDOR.SalPlan
 
                 // Despite the button name, this branch removes the current detail row. The row is
                 // sent alone, tagged "del", under the key of the current header.
-                case ToolButton.buttonInsert:
+                case ToolButton.Add:
                     // 删除当前明细行
                     base.GetSingleDC<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>();
                     issave = false;
@@ -527,7 +525,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.buttonClone:
                     this.issave = true;
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     
                     break;
             }

@@ -98,7 +98,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VPowerItem.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.cb_VPowerItem.DisplayOnly = false;
             this.cb_VPowerItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VPowerItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cb_VPowerItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VPowerItem.ErroCode = 0;
             this.cb_VPowerItem.IsChanged = false;
             this.cb_VPowerItem.LanguageColumn = "VPowerItem";
@@ -114,7 +114,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VPowerItem.TableName = "";
             this.cb_VPowerItem.TipID = 0;
             this.cb_VPowerItem.ToolTip = "";
-            this.cb_VPowerItem.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cb_VPowerItem.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nm_NPower
             // 
@@ -127,10 +127,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0})));
-            this.nm_NPower.DataType = SOLRIFEN.UI.UserControls.DataType.NumberType;
+            this.nm_NPower.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_NPower.DecimalPlaces = 0;
             this.nm_NPower.DisplayOnly = false;
-            this.nm_NPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nm_NPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NPower.ErroCode = 0;
             this.nm_NPower.IsChanged = false;
             this.nm_NPower.LanguageColumn = "NPower";
@@ -156,7 +156,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NPower.ThousandSeparator = false;
             this.nm_NPower.TipID = 0;
             this.nm_NPower.ToolTip = "";
-            this.nm_NPower.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nm_NPower.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_1511
             // 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.TDSServiceProxy;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.FilterControls;
 using System.ServiceModel;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 
@@ -30,7 +28,7 @@ namespace QUADEDOR.SalPlan
         {
             InitializeComponent();
             // This form shows only the single-panel layout and has no retrieve panel.
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlySTSP;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             loginkey = GetLoginKey<QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey>();
             this.HasRetrievePanel = false;
             this.configcid = nmainid ;
@@ -89,8 +87,8 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
                 SOLRIFEN.UI.Common.ToolButton.Print, 
-                SOLRIFEN.UI.Common.ToolButton.Export, 
-                SOLRIFEN.UI.Common.ToolButton.Exit };
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
+                SOLRIFEN.UI.Common.ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -112,7 +110,7 @@ namespace QUADEDOR.SalPlan
                             // A row counts as new only when the container is in Created state and
                             // has no Id yet. The parent configuration id is stamped on it before
                             // the "add" call so the entry belongs to this configuration.
-                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Created && single.Id == 0)
+                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add && single.Id == 0)
                             {
                                 single.NMainId = configcid;
                                 // A service result greater than zero means the write succeeded.
@@ -133,7 +131,7 @@ namespace QUADEDOR.SalPlan
                             // This is a separate check, not an else branch. The Created and
                             // Modified states exclude each other, so at most one call runs per
                             // save.
-                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modified)
+                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                             {
                                 if (proxy.SavePlanPreAssignConfigD4("upd", single, configcid, loginkey) > 0)  //修改数据
                                 {
@@ -192,12 +190,12 @@ namespace QUADEDOR.SalPlan
 
                     return issave;
 
-                case SOLRIFEN.UI.Common.ToolButton.Exit:       //退出
+                case SOLRIFEN.UI.Common.ToolButton.Close:       //退出
                     this.Close();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Print:       //打印
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Export:       //导出
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:       //导出
                     break;
             }
             // Create, Print, Export and Exit return the current value of issave, which the last

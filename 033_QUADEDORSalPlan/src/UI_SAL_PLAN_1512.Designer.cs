@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VMode.DisplayOnly = false;
             this.cb_VMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyTabStop;
+            this.cb_VMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VMode.ErroCode = 0;
             this.cb_VMode.IsChanged = false;
             this.cb_VMode.LanguageColumn = "VMode";
@@ -165,10 +165,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_NPower.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_NPower.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_NPower.DecimalPlaces = 0;
             this.nm_NPower.DisplayOnly = false;
-            this.nm_NPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nm_NPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NPower.ErroCode = 0;
             this.nm_NPower.IsChanged = false;
             this.nm_NPower.LanguageColumn = "NPower";
@@ -194,7 +194,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NPower.ThousandSeparator = false;
             this.nm_NPower.TipID = 0;
             this.nm_NPower.ToolTip = "";
-            this.nm_NPower.validType = SOLRIFEN.UI.UserControls.ValidType.IntGreaterZero;
+            this.nm_NPower.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_DBeginDate
             // 
@@ -205,9 +205,9 @@ namespace QUADEDOR.SalPlan
             this.dt_DBeginDate.ControlLabel = "userLabel1";
             this.dt_DBeginDate.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_DBeginDate.CustomFormat = "";
-            this.dt_DBeginDate.DataType = SOLRIFEN.UI.UserControls.DataType.DateTime;
+            this.dt_DBeginDate.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dt_DBeginDate.DisplayOnly = false;
-            this.dt_DBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DBeginDate.ErroCode = 0;
             this.dt_DBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DBeginDate.IsChanged = false;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DBeginDate.TableName = "";
             this.dt_DBeginDate.TipID = 0;
             this.dt_DBeginDate.ToolTip = "";
-            this.dt_DBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.dt_DBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dt_DEndDate
             // 
@@ -235,9 +235,9 @@ namespace QUADEDOR.SalPlan
             this.dt_DEndDate.ControlLabel = "userLabel1";
             this.dt_DEndDate.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_DEndDate.CustomFormat = "";
-            this.dt_DEndDate.DataType = SOLRIFEN.UI.UserControls.DataType.DateTime;
+            this.dt_DEndDate.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dt_DEndDate.DisplayOnly = false;
-            this.dt_DEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DEndDate.ErroCode = 0;
             this.dt_DEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DEndDate.IsChanged = false;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DEndDate.TableName = "";
             this.dt_DEndDate.TipID = 0;
             this.dt_DEndDate.ToolTip = "";
-            this.dt_DEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.dt_DEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nm_NBeginM
             // 
@@ -268,10 +268,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_NBeginM.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_NBeginM.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_NBeginM.DecimalPlaces = 0;
             this.nm_NBeginM.DisplayOnly = false;
-            this.nm_NBeginM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nm_NBeginM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NBeginM.ErroCode = 0;
             this.nm_NBeginM.IsChanged = false;
             this.nm_NBeginM.LanguageColumn = "NBeginM";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NBeginM.ThousandSeparator = false;
             this.nm_NBeginM.TipID = 0;
             this.nm_NBeginM.ToolTip = "";
-            this.nm_NBeginM.validType = SOLRIFEN.UI.UserControls.ValidType.IntGreaterZero;
+            this.nm_NBeginM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_NEndM
             // 
@@ -311,10 +311,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.nm_NEndM.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.nm_NEndM.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_NEndM.DecimalPlaces = 0;
             this.nm_NEndM.DisplayOnly = false;
-            this.nm_NEndM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nm_NEndM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NEndM.ErroCode = 0;
             this.nm_NEndM.IsChanged = false;
             this.nm_NEndM.LanguageColumn = "NEndM";
@@ -340,7 +340,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NEndM.ThousandSeparator = false;
             this.nm_NEndM.TipID = 0;
             this.nm_NEndM.ToolTip = "";
-            this.nm_NEndM.validType = SOLRIFEN.UI.UserControls.ValidType.IntGreaterZero;
+            this.nm_NEndM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_1512
             // 

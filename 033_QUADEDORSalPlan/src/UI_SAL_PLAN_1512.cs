@@ -107,11 +107,11 @@ namespace QUADEDOR.SalPlan
 										 ToolButton.Add,
 										 ToolButton.Delete,
 										 ToolButton.Save,
-										 ToolButton.Export,
+										 ToolButton.ExportToExcel,
 										 ToolButton.Print,
-										 ToolButton.Exit,
+										 ToolButton.Close,
 										 ToolButton.UnDo,
-										 ToolButton.Copy
+										 ToolButton.CopyRecord
 									 };
 		}
 
@@ -136,13 +136,13 @@ namespace QUADEDOR.SalPlan
 			{
 				#region 退出
 
-				case ToolButton.Exit:
+				case ToolButton.Close:
 					this.Close();
 					break;
 				#endregion
 
 				#region 复制
-				case ToolButton.Copy:
+				case ToolButton.CopyRecord:
 					// Copy only sets issave and returns true; no data is sent.
 					issave = true;
 					break;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SalPlan
 							// the row has no id (0); an update needs a non-zero id. In any other
 							// combination nothing is sent and issave stays false, so the method
 							// returns false.
-							if (base.CurrentRowState == ContainerState.ModeAdd && dc1.Id == 0)
+							if (base.CurrentRowState == ContainerState.Add && dc1.Id == 0)
 							{
 								// A new row is tied to the parent key before it is sent.
 								dc1.NMainId = this.configcid;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SalPlan
 									DataView();
 								}
 							}
-							if (base.CurrentRowState == ContainerState.ModeUpdate && dc1.Id != 0)
+							if (base.CurrentRowState == ContainerState.Modify && dc1.Id != 0)
 							{
 								if (client.SavePlanPreAssignConfigD2("upd", dc1, configcid, loginkey) > 0)
 								{
@@ -242,7 +242,7 @@ namespace QUADEDOR.SalPlan
 						try
 						{
 							//删除某行记录
-							if (base.CurrentRowState != ContainerState.ModeAdd)
+							if (base.CurrentRowState != ContainerState.Add)
 							{
 								if (client2.SavePlanPreAssignConfigD2("del", dc2, configcid, loginkey) > 0)
 								{

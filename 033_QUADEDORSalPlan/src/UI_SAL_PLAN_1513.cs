@@ -5,8 +5,7 @@ using SOLRIFEN.UI.Common; // For using ToolButton
 using QUADEDOR.Proxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.PlanAuditSvcProxy;
-using QUADEDOR.Common.ModelBase;
+using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 
 namespace QUADEDOR.SalPlan
 {
@@ -42,7 +41,7 @@ namespace QUADEDOR.SalPlan
         #region Methods
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Quit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "alladd" }, 
                 new string[] { "alldel" },
@@ -138,7 +137,7 @@ namespace QUADEDOR.SalPlan
                 this.dgvMaintain.TransGroup = "SAL56";
                 this.dgvMaintain.SetDataSource<PlanMasterDataSvcProxy.PlanPreAssignConfigL3DC>("PlanPreAssignConfigL3DC", this.l3dcs);
             }
-            if ((ToolButton)itemIndex == ToolButton.Quit)
+            if ((ToolButton)itemIndex == ToolButton.Close)
             {
                 this.Close();
             }

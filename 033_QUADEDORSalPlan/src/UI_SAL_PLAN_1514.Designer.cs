@@ -74,7 +74,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NScore.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_NScore.DecimalPlaces = 0;
             this.nm_NScore.DisplayOnly = false;
-            this.nm_NScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nm_NScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NScore.ErroCode = 0;
             this.nm_NScore.IsChanged = false;
             this.nm_NScore.LanguageColumn = "NScore";
@@ -92,7 +92,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NScore.ThousandSeparator = false;
             this.nm_NScore.TipID = 0;
             this.nm_NScore.ToolTip = "";
-            this.nm_NScore.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nm_NScore.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_colorcode
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.DisplayName = "";
             this.qs_colorcode.DisplayOnly = false;
             this.qs_colorcode.DtSrouce = null;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.IsChanged = false;
             this.qs_colorcode.LanguageColumn = "colorcode";
@@ -144,7 +144,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.DisplayName = "";
             this.qs_salaotocode.DisplayOnly = false;
             this.qs_salaotocode.DtSrouce = null;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.IsChanged = false;
             this.qs_salaotocode.LanguageColumn = "salaotocode";
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.DisplayName = "";
             this.qs_vehtype.DisplayOnly = false;
             this.qs_vehtype.DtSrouce = null;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.IsChanged = false;
             this.qs_vehtype.LanguageColumn = "vehtype";
@@ -215,7 +215,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.DisplayName = "";
             this.qs_pai.DisplayOnly = false;
             this.qs_pai.DtSrouce = null;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.IsChanged = false;
             this.qs_pai.LanguageColumn = "paicode";
@@ -250,7 +250,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.DisplayName = "";
             this.qs_vbrandcode.DisplayOnly = false;
             this.qs_vbrandcode.DtSrouce = null;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.IsChanged = false;
             this.qs_vbrandcode.LanguageColumn = "vbrandcode";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealercode.DisplayName = "";
             this.qs_dealercode.DisplayOnly = false;
             this.qs_dealercode.DtSrouce = null;
-            this.qs_dealercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_dealercode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealercode.ErroCode = 0;
             this.qs_dealercode.IsChanged = false;
             this.qs_dealercode.LanguageColumn = "dealercode";
@@ -320,7 +320,7 @@ namespace QUADEDOR.SalPlan
             this.qs_areacode.DisplayName = "";
             this.qs_areacode.DisplayOnly = false;
             this.qs_areacode.DtSrouce = null;
-            this.qs_areacode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_areacode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_areacode.ErroCode = 0;
             this.qs_areacode.IsChanged = false;
             this.qs_areacode.LanguageColumn = "areacode";
@@ -355,7 +355,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salcode.DisplayName = "";
             this.qs_salcode.DisplayOnly = true;
             this.qs_salcode.DtSrouce = null;
-            this.qs_salcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_salcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salcode.ErroCode = 0;
             this.qs_salcode.IsChanged = false;
             this.qs_salcode.LanguageColumn = "salcode";

@@ -13,6 +13,8 @@ using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {

@@ -5,6 +5,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -43,7 +44,7 @@ namespace QUADEDOR.SalPlan
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Add, 
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Quit   
+                SOLRIFEN.UI.Common.ToolButton.Close   
            
             };
 
@@ -62,7 +63,7 @@ namespace QUADEDOR.SalPlan
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
 
-                case SOLRIFEN.UI.Common.ToolButton.Quit://退出
+                case SOLRIFEN.UI.Common.ToolButton.Close://退出
                    
                     this.Close();
                     break;

@@ -83,7 +83,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vitem.ControlLabel = "VItemCode";
             this.cb_vitem.DisplayOnly = false;
             this.cb_vitem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vitem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mixed;
+            this.cb_vitem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vitem.ErroCode = 0;
             this.cb_vitem.LabelWidth = 100;
             this.cb_vitem.LanguageColumn = "VItemCode";
@@ -95,7 +95,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vitem.SelectedIndex = -1;
             this.cb_vitem.Size = new System.Drawing.Size(230, 27);
             this.cb_vitem.TabIndex = 1;
-            this.cb_vitem.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cb_vitem.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_varea
             // 
@@ -104,7 +104,7 @@ namespace QUADEDOR.SalPlan
             this.qs_varea.ControlDataCol = "VArea";
             this.qs_varea.ControlLabel = "Area";
             this.qs_varea.DisplayOnly = false;
-            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mixed;
+            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_varea.ErroCode = 0;
             this.qs_varea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_varea.IsShowError = true;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
             this.qs_varea.Size = new System.Drawing.Size(326, 27);
             this.qs_varea.SubordinateLength = 120;
             this.qs_varea.TabIndex = 3;
-            this.qs_varea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_varea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qs_varea.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_varea_UserBeforeDoubleClick);
             this.qs_varea.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_varea_UserAfterDoubleClick);
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vdealer.ControlDataCol = "VDealerCode";
             this.qs_vdealer.ControlLabel = "VDealer";
             this.qs_vdealer.DisplayOnly = false;
-            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mixed;
+            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdealer.ErroCode = 0;
             this.qs_vdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdealer.IsShowError = true;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vdealer.Size = new System.Drawing.Size(326, 27);
             this.qs_vdealer.SubordinateLength = 120;
             this.qs_vdealer.TabIndex = 4;
-            this.qs_vdealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_vdealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_nSaleOfficeId
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.ControlLabel = "SaleOffice";
             this.cob_nSaleOfficeId.DisplayOnly = false;
             this.cob_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mixed;
+            this.cob_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_nSaleOfficeId.ErroCode = 0;
             this.cob_nSaleOfficeId.LabelWidth = 80;
             this.cob_nSaleOfficeId.LanguageColumn = "NSaleOffice";
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
             this.cob_nSaleOfficeId.SelectedIndex = -1;
             this.cob_nSaleOfficeId.Size = new System.Drawing.Size(260, 27);
             this.cob_nSaleOfficeId.TabIndex = 8;
-            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cob_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1610
             // 

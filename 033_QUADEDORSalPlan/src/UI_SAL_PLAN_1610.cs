@@ -18,6 +18,7 @@ using LoginKey = QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using RunTimeInformation = QUADEDOR.Global.RunTimeInformation;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 
 namespace QUADEDOR.SalPlan
@@ -282,12 +283,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.buttonQuery,
-                ToolButton.buttonSave,
-                ToolButton.buttonDelete, 
-                ToolButton.buttonAdd, 
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.Delete, 
+                ToolButton.Add, 
                 ToolButton.buttonBatchAdd,
-                ToolButton.buttonCopy, 
+                ToolButton.CopyRecord, 
                 ToolButton.buttonBatchUpdate 
             };
             SelfDefineButtons = new string[][]{ 
@@ -302,7 +303,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     state = "del";
                     if (SaveCommit())
                     {
@@ -310,14 +311,14 @@ namespace QUADEDOR.SalPlan
                         return true;
                     }
                     return false;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     if (SaveCommit())
                     {
                         MessageBoxHelper.MessageBoxOK("3001");
                         return true;
                     }
                     return false;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     DataView();
                     return true;
                 default:

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
-using SOLRIFEN.UI.WinFormsUI.NSForms;
 
 namespace QUADEDOR.SalPlan
 {
@@ -53,7 +52,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.OK,ToolButton.Cancel };
+            CommonButtons = new ToolButton[] {  ToolButton.Ok,ToolButton.Cancel };
             SelfDefineButtons =
                     new string[][]
                     {
@@ -68,7 +67,7 @@ namespace QUADEDOR.SalPlan
         {
 
             ToolButton toolButton = (ToolButton)toolIndex;
-            if (toolButton == ToolButton.OK)
+            if (toolButton == ToolButton.Ok)
             {
                 GetCheckedDealerInfoList();
                 DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -87,11 +87,11 @@ namespace QUADEDOR.SalPlan
 					}
 					break;
 
-				case (int) SOLRIFEN.UI.Common.ToolButton.Exit:
+				case (int) SOLRIFEN.UI.Common.ToolButton.Close:
 					this.Close();
 					break;
 
-				case (int) SOLRIFEN.UI.Common.ToolButton.ExportExcel:
+				case (int) SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
 					if (tabControl1.SelectedIndex == 0)
 					{
 						this.dgvWeek.ExportToExcel();

@@ -6,10 +6,12 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.Classes.ClassC;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PreAssignSVC = QUADEDOR.Proxy.PreAssignSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {

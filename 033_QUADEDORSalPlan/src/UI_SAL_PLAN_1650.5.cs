@@ -1,14 +1,11 @@
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.GridHelper;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.InfoBar;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using QUADEDOR.Global;
-using QUADEDOR.Mda.DMSDataServiceManager;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_1650 : SOLRIFEN.UI.TemplateForms.FreeBaseForm

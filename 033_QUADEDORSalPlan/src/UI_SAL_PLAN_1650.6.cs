@@ -1,7 +1,6 @@
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using DMS.Common;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using System.Collections.Generic;

@@ -1,37 +1,21 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.Proxy;
-using SOLRIFEN.UI.ContractProxy.Mda;
 using QUADEDOR.Common;
-using QUADEDOR.Common.AssistFunction;
-using SOLRIFEN.UI.Utility;
 
 using System.ServiceModel;
-using QUADEDOR.Proxy.Proxy_New.ServiceReference_New;
 
-using QUADEDOR.Common.Proxy.ServiceReference_New;
-using SOLRIFEN.UI.Common.ProxyUICommon;
 using SOLRIFEN.UI.WinFormsUI;
 using System.Data.OleDb;
-using QUADEDOR.Common.Controls;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using SOLRIFEN.UI.Common.TDS.Security;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using SOLRIFEN.UI.Common.TDS.ComponentSetting;
-using SOLRIFEN.UI.Common.TDS.ComponentSetting.BaseForm;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SAL;
-using QUADEDOR.SalV2;
-using QUADEDOR.SYS;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.SalMac;
 
 
 namespace QUADEDOR.SalPlan

@@ -1,9 +1,7 @@
 namespace QUADEDOR.SalPlan
 {
-    using DMS.Model;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
-    using SOLRIFEN.UI.Util;
     using Microsoft.Reporting.WinForms;
     using System;
     using System.Collections.Generic;

@@ -147,7 +147,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvWeek.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWeek.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWeek.HideColumnsUndefinedInDataObject = true;
             this.dgvWeek.IfHideZero = false;
             this.dgvWeek.IsShowRowNumber = true;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek.ShieldValueChange = false;
             this.dgvWeek.Size = new System.Drawing.Size(778, 402);
-            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AllCol;
+            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWeek.TabIndex = 0;
             this.dgvWeek.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWeek_CellClick);
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "Area";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.Size = new System.Drawing.Size(356, 27);
             this.qsArea.SubordinateLength = 170;
             this.qsArea.TabIndex = 16;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsArea.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsArea_UserAfterDoubleClick);
             // 
             // cbSaleOffice
@@ -245,7 +245,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 100;
             this.cbSaleOffice.LanguageColumn = "VSaleOffice";
@@ -257,7 +257,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.SelectedIndex = -1;
             this.cbSaleOffice.Size = new System.Drawing.Size(225, 27);
             this.cbSaleOffice.TabIndex = 15;
-            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbSaleOffice.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbSaleOffice_ComboxSelectChange);
             // 
             // cbSaleArea
@@ -270,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "SaleArea";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -282,7 +282,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.SelectedIndex = -1;
             this.cbSaleArea.Size = new System.Drawing.Size(269, 27);
             this.cbSaleArea.TabIndex = 14;
-            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtPlanningYM
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ControlLabel = "DateTime";
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.LabelWidth = 100;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ShowUpDown = true;
             this.dtPlanningYM.Size = new System.Drawing.Size(183, 27);
             this.dtPlanningYM.TabIndex = 13;
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.Size = new System.Drawing.Size(356, 27);
             this.qsDealer.SubordinateLength = 170;
             this.qsDealer.TabIndex = 12;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsDealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsDealer_UserAfterDoubleClick);
             this.qsDealer.Leave += new System.EventHandler(this.qsDealer_Leave);
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.SalPlan
             this.lblProduct.ControlDataCol = "";
             this.lblProduct.ControlLabel = "ProductCode...";
             this.lblProduct.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblProduct.ErroCode = 0;
             this.lblProduct.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblProduct.LanguageColumn = "";
@@ -395,7 +395,7 @@ namespace QUADEDOR.SalPlan
             this.lblProduct.Padding = new System.Windows.Forms.Padding(3);
             this.lblProduct.Size = new System.Drawing.Size(774, 21);
             this.lblProduct.TabIndex = 1;
-            this.lblProduct.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblProduct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gbpWeek1
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvWeek1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWeek1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWeek1.HideColumnsUndefinedInDataObject = true;
             this.dgvWeek1.IfHideZero = false;
             this.dgvWeek1.IsShowRowNumber = true;
@@ -448,7 +448,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek1.ShieldValueChange = false;
             this.dgvWeek1.Size = new System.Drawing.Size(778, 488);
-            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AllCol;
+            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWeek1.TabIndex = 0;
             // 
             // cobPlanMode
@@ -461,7 +461,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMode.ControlLabel = "PlanMode";
             this.cobPlanMode.DisplayOnly = false;
             this.cobPlanMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPlanMode.ErroCode = 0;
             this.cobPlanMode.LabelWidth = 100;
             this.cobPlanMode.LanguageColumn = "PlanMode";
@@ -474,7 +474,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMode.Size = new System.Drawing.Size(226, 27);
             this.cobPlanMode.TabIndex = 17;
             this.cobPlanMode.TabStop = false;
-            this.cobPlanMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobPlanMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1650
             // 

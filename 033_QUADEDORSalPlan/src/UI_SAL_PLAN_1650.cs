@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.Business;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -9,12 +8,11 @@ using QUADEDOR.Global;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.UserControls.Enums;
-using QUADEDOR.Report.Model.Results;
 using Microsoft.Reporting.WinForms;
-using DMS.Control;
-using DMS.Util;
 using SOLRIFEN.UI.Common;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -505,7 +503,7 @@ namespace QUADEDOR.SalPlan
           /// </summary>
           protected override void GetButtons()
         {
-          base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.ToolQuery, SOLRIFEN.UI.Common.ToolButton.ToolSelectDealerOne, SOLRIFEN.UI.Common.ToolButton.ToolMoveToHead, SOLRIFEN.UI.Common.ToolButton.ToolMoveToBack, SOLRIFEN.UI.Common.ToolButton.ToolAdjustOutPlan, SOLRIFEN.UI.Common.ToolButton.ToolAllAdjust, SOLRIFEN.UI.Common.ToolButton.ToolVehiclePostingAdjust, SOLRIFEN.UI.Common.ToolButton.ToolClose};
+          base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ToolSelectDealerOne, SOLRIFEN.UI.Common.ToolButton.ToolMoveToHead, SOLRIFEN.UI.Common.ToolButton.ToolMoveToBack, SOLRIFEN.UI.Common.ToolButton.ToolAdjustOutPlan, SOLRIFEN.UI.Common.ToolButton.ToolAllAdjust, SOLRIFEN.UI.Common.ToolButton.ToolVehiclePostingAdjust, SOLRIFEN.UI.Common.ToolButton.Close};
             base.SelfDefineButtons = new string[][]{ new string[]{"Query"}, new string[]{"selectdealer"}, new string[]{"MoveToHead"},new string[]{"MoveToBack"},new string[]{"AdjustOutPlan"},new string[]{"AllAdjust"} };
         }
     }

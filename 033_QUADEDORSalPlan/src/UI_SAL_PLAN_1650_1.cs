@@ -9,6 +9,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.PreAssignSVC;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -257,7 +258,7 @@ namespace QUADEDOR.SalPlan
             this.cb_beforeAdjustWeek.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_beforeAdjustWeek.DisplayOnly = false;
             this.cb_beforeAdjustWeek.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_beforeAdjustWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_beforeAdjustWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_beforeAdjustWeek.ErroCode = 0;
             this.cb_beforeAdjustWeek.IsChanged = false;
             this.cb_beforeAdjustWeek.LabelWidth = 100;
@@ -290,7 +291,7 @@ namespace QUADEDOR.SalPlan
             this.cb_afterAdjustWeek.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_afterAdjustWeek.DisplayOnly = false;
             this.cb_afterAdjustWeek.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_afterAdjustWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_afterAdjustWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_afterAdjustWeek.ErroCode = 0;
             this.cb_afterAdjustWeek.IsChanged = false;
             this.cb_afterAdjustWeek.LabelWidth = 100;
@@ -320,7 +321,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.IsChanged = false;
@@ -338,7 +339,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.TableName = "";
             this.dtPlanningYM.TipID = 0;
             this.dtPlanningYM.ToolTip = "";
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -357,7 +358,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsChanged = false;

@@ -5,7 +5,6 @@ namespace QUADEDOR.SalPlan
     using System.Windows.Forms;
     using System.ComponentModel;
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.UserControls.Grid.Validate;
     using SOLRIFEN.UI.UserControls.Grid.Expression;
     using SOLRIFEN.UI.TemplateForms;
     using QUADEDOR.Proxy.PreAssignSVC;
@@ -15,7 +14,6 @@ namespace QUADEDOR.SalPlan
     using SOLRIFEN.UI.Global;
     using System.Drawing;
     using SOLRIFEN.UI.UserControls.Grid.Headers;
-    using SOLRIFEN.UI.UserControls.KOGDPRegister;
     public class UI_SAL_PLAN_1651 : FreeBaseForm
     {
         // 登录凭据
@@ -370,13 +368,13 @@ namespace QUADEDOR.SalPlan
             //只需要 保存 更多 打印预览 打印 导出Excel 退出
 
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonSave,  
-                ToolButton.buttonExcel, 
-                ToolButton.buttonPrintPreview,
+                ToolButton.Save,  
+                ToolButton.ExportToExcel, 
+                ToolButton.Preview,
                 ToolButton.buttonPrintSet, 
-                ToolButton.buttonPrint, 
+                ToolButton.Print, 
                 ToolButton.buttonMore,
-                ToolButton.buttonExit };
+                ToolButton.Close };
 
         }
         /// <summary>
@@ -387,7 +385,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Moving focus to the hidden text box takes focus away from the grid. That
                     // ends any cell edit still in progress, so the value just typed is in the
                     // bound row before the modified rows are collected.
@@ -404,16 +402,16 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.buttonPrintSet:
                     this.dgvOutPlan.SetPanel();
                     break;
-                case ToolButton.buttonPrintPreview:
+                case ToolButton.Preview:
                     this.dgvOutPlan.PrintPreview();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     this.dgvOutPlan.Print();
                     break;
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     this.dgvOutPlan.ExportToExcel();
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 case ToolButton.buttonMore:
@@ -813,7 +811,7 @@ namespace QUADEDOR.SalPlan
             this.dgvOutPlan.Dock = DockStyle.Fill;
             this.dgvOutPlan.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dgvOutPlan.ExportInformation = null;
-            this.dgvOutPlan.GridSupportStyle = GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvOutPlan.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvOutPlan.HasSumColumn = false;
             this.dgvOutPlan.IfHideZero = false;
             this.dgvOutPlan.IsShowRowNumber = true;
@@ -829,7 +827,7 @@ namespace QUADEDOR.SalPlan
             this.dgvOutPlan.RowTemplate.Height = 23;
             this.dgvOutPlan.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvOutPlan.Size = new Size(792, 548);
-            this.dgvOutPlan.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvOutPlan.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvOutPlan.TabIndex = 0;
             this.dgvOutPlan.TransGroup = null;
             // 
@@ -848,7 +846,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.cuteTransparent2 = 64;
             this.textBoxControl1.DataType = DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "";

@@ -73,7 +73,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsChanged = false;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.TabIndex = 0;
             this.qsDealer.TableName = "";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtPlanningYM
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.IsChanged = false;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicleType.DisplayName = "";
             this.qsVehicleType.DisplayOnly = false;
             this.qsVehicleType.DtSrouce = null;
-            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleType.ErroCode = 0;
             this.qsVehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleType.IsChanged = false;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicleType.TabIndex = 2;
             this.qsVehicleType.TableName = "";
             this.qsVehicleType.ToolTip = "";
-            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsColor
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsChanged = false;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.TabIndex = 3;
             this.qsColor.TableName = "";
             this.qsColor.ToolTip = "";
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numMoveQty
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
             this.numMoveQty.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numMoveQty.DecimalPlaces = 0;
             this.numMoveQty.DisplayOnly = false;
-            this.numMoveQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numMoveQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMoveQty.Enabled = false;
             this.numMoveQty.ErroCode = 0;
             this.numMoveQty.IsChanged = false;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SalPlan
             this.numMoveQty.ThousandSeparator = false;
             this.numMoveQty.TipID = 0;
             this.numMoveQty.ToolTip = "";
-            this.numMoveQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMoveQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMovedQty
             // 
@@ -271,10 +271,10 @@ namespace QUADEDOR.SalPlan
             0,
             0,
             0});
-            this.numMovedQty.DataType = SOLRIFEN.UI.UserControls.DataType.Numeric;
+            this.numMovedQty.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.numMovedQty.DecimalPlaces = 0;
             this.numMovedQty.DisplayOnly = false;
-            this.numMovedQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numMovedQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMovedQty.ErroCode = 0;
             this.numMovedQty.IsChanged = false;
             this.numMovedQty.IsShowUpdownButton = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SalPlan
             this.numMovedQty.ThousandSeparator = false;
             this.numMovedQty.TipID = 0;
             this.numMovedQty.ToolTip = "";
-            this.numMovedQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMovedQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtHeadOutWeek
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SalPlan
             this.txtHeadOutWeek.cuteTransparent2 = 64;
             this.txtHeadOutWeek.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtHeadOutWeek.DisplayOnly = false;
-            this.txtHeadOutWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtHeadOutWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtHeadOutWeek.ErroCode = 0;
             this.txtHeadOutWeek.IsChanged = false;
             this.txtHeadOutWeek.LabelWidth = 100;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SalPlan
             this.txtHeadOutWeek.TextBoxBackColor = System.Drawing.Color.White;
             this.txtHeadOutWeek.TipID = 0;
             this.txtHeadOutWeek.ToolTip = "";
-            this.txtHeadOutWeek.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.txtHeadOutWeek.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbHeadInWeek
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SalPlan
             this.cbHeadInWeek.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbHeadInWeek.DisplayOnly = false;
             this.cbHeadInWeek.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbHeadInWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbHeadInWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHeadInWeek.ErroCode = 0;
             this.cbHeadInWeek.IsChanged = false;
             this.cbHeadInWeek.LabelWidth = 100;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SalPlan
             this.cbHeadInWeek.TableName = "";
             this.cbHeadInWeek.TipID = 0;
             this.cbHeadInWeek.ToolTip = "";
-            this.cbHeadInWeek.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.cbHeadInWeek.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBackInWeek
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.SalPlan
             this.txtBackInWeek.cuteTransparent2 = 64;
             this.txtBackInWeek.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtBackInWeek.DisplayOnly = false;
-            this.txtBackInWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBackInWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBackInWeek.ErroCode = 0;
             this.txtBackInWeek.IsChanged = false;
             this.txtBackInWeek.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SalPlan
             this.txtBackInWeek.TextBoxBackColor = System.Drawing.Color.White;
             this.txtBackInWeek.TipID = 0;
             this.txtBackInWeek.ToolTip = "";
-            this.txtBackInWeek.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.txtBackInWeek.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbBackOutWeek
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.SalPlan
             this.cbBackOutWeek.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbBackOutWeek.DisplayOnly = false;
             this.cbBackOutWeek.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBackOutWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbBackOutWeek.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBackOutWeek.ErroCode = 0;
             this.cbBackOutWeek.IsChanged = false;
             this.cbBackOutWeek.LabelWidth = 100;
@@ -440,7 +440,7 @@ namespace QUADEDOR.SalPlan
             this.cbBackOutWeek.TableName = "";
             this.cbBackOutWeek.TipID = 0;
             this.cbBackOutWeek.ToolTip = "";
-            this.cbBackOutWeek.validType = SOLRIFEN.UI.UserControls.ValidType.Variable;
+            this.cbBackOutWeek.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1653
             // 

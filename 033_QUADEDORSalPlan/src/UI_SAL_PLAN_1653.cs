@@ -137,7 +137,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Print, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -151,7 +151,7 @@ namespace QUADEDOR.SalPlan
                        MessageBoxHelper.MessageBoxOK("10242");
 
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 case ToolButton.Print:

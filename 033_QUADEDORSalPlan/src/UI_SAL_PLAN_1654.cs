@@ -106,7 +106,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             //退出，选择范围全选，选择范围全不选，选择范围反选，选择有分配的网点，确定提交
-            CommonButtons = new ToolButton[] { ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Close };
             // The custom buttons appear to be numbered from 91 in this order, matching the checks
             // in ToolStripItemClick. Reordering them changes which action each button runs.
             SelfDefineButtons = new string[][] { 
@@ -131,7 +131,7 @@ namespace QUADEDOR.SalPlan
         {
             // Exit closes the form but falls through; itemIndex cannot also match the custom
             // values, so no other branch runs.
-            if ((ToolButton)itemIndex == ToolButton.Exit) 
+            if ((ToolButton)itemIndex == ToolButton.Close) 
             {
                 this.Close();
             }   

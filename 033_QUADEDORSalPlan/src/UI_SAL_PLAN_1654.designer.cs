@@ -53,14 +53,14 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = global::SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = global::SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.Location = new System.Drawing.Point(0, 0);
             this.generalGrid1.MultiSelect = false;
             this.generalGrid1.Name = "generalGrid1";
             this.generalGrid1.PrintInfo = null;
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.Size = new System.Drawing.Size(778, 394);
-            this.generalGrid1.SumRowStyle = global::SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSumRow;
+            this.generalGrid1.SumRowStyle = global::SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 1;
            // 
             // UI_SAL_PLAN_1654

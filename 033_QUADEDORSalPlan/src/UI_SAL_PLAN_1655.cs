@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.DataGridViewEx;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.PreAssignSVC;

@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "销售域";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -198,7 +198,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.ControlLabel = "标识";
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.LabelWidth = 100;
             this.cbFlag.LanguageColumn = "VFlag";
@@ -219,7 +219,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.ControlLabel = "截止日期";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(267, 27);
             this.dtEnd.TabIndex = 62;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.ControlLabel = "起始日期";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(266, 27);
             this.dtBegin.TabIndex = 61;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsColor
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.ControlDataCol = "NColor|VColorText|VColor";
             this.qsColor.ControlLabel = "颜色";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.ControlDataCol = "NVehicleType|VVehicleTypeText|VVehicleType";
             this.qsVehicle.ControlLabel = "车辆型号";
             this.qsVehicle.DisplayOnly = false;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.ControlDataCol = "NBrand|vBrandText|vBrand";
             this.qsBrand.ControlLabel = "品牌";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.ControlDataCol = "NEmission|VEmissionText|VEmission";
             this.qsEmission.ControlLabel = "排量";
             this.qsEmission.DisplayOnly = false;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsShowError = true;
@@ -392,7 +392,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsInst.ControlLabel = "区域";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "NDealerID|VDealerShortName|VDealer";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -446,7 +446,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea1.ControlLabel = "销售域";
             this.cbSaleArea1.DisplayOnly = false;
             this.cbSaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cbSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea1.ErroCode = 0;
             this.cbSaleArea1.LabelWidth = 100;
             this.cbSaleArea1.LanguageColumn = "VSaleArea";
@@ -470,7 +470,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag1.ControlLabel = "标识";
             this.cbFlag1.DisplayOnly = false;
             this.cbFlag1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cbFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag1.ErroCode = 0;
             this.cbFlag1.LabelWidth = 100;
             this.cbFlag1.LanguageColumn = "VFlag";
@@ -491,7 +491,7 @@ namespace QUADEDOR.SalPlan
             this.txID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txID.ControlLabel = "userLabel1";
             this.txID.DisplayOnly = false;
-            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txID.ErroCode = 0;
             this.txID.ForceLengthLimit = false;
             this.txID.LabelWidth = 100;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SalPlan
             this.tbTopLim.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbTopLim.ControlLabel = "上限";
             this.tbTopLim.DisplayOnly = false;
-            this.tbTopLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tbTopLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbTopLim.ErroCode = 0;
             this.tbTopLim.ForceLengthLimit = false;
             this.tbTopLim.LabelWidth = 100;
@@ -531,7 +531,7 @@ namespace QUADEDOR.SalPlan
             this.tbTopLim.TabIndex = 66;
             this.tbTopLim.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbTopLim.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbTopLim.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbTopLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbButtonLim
             // 
@@ -540,7 +540,7 @@ namespace QUADEDOR.SalPlan
             this.tbButtonLim.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbButtonLim.ControlLabel = "底限";
             this.tbButtonLim.DisplayOnly = false;
-            this.tbButtonLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tbButtonLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbButtonLim.ErroCode = 0;
             this.tbButtonLim.ForceLengthLimit = false;
             this.tbButtonLim.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.SalPlan
             this.tbButtonLim.TabIndex = 65;
             this.tbButtonLim.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbButtonLim.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbButtonLim.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbButtonLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsProductCode
             // 
@@ -564,7 +564,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductCode.ControlDataCol = "NProductid|VProductText|VProductCode";
             this.qsProductCode.ControlLabel = "产品";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -516,13 +517,13 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[]
                {
-                   ToolButton.buttonAdd,
-                   ToolButton.buttonCopy,
-                   ToolButton.buttonDelete,
-                   ToolButton.buttonEdit,
-                   ToolButton.buttonView,
-                   ToolButton.buttonSave,
-                   ToolButton.buttonExit
+                   ToolButton.Add,
+                   ToolButton.CopyRecord,
+                   ToolButton.Delete,
+                   ToolButton.Modify,
+                   ToolButton.Browse,
+                   ToolButton.Save,
+                   ToolButton.Close
                };
 
             // These custom buttons are handled in ToolStripItemClick as transfertodealday and
@@ -547,7 +548,7 @@ namespace QUADEDOR.SalPlan
                     }
                     
                     //如果查询到资料bTF为TRUE，否则bTF为FALSE
-                    PlanCurrencyExchangeConfigDCList = client.GetPlanCurExchangeConfigList(ref bTF, OperationFlag, VFlag, QueryType, SalOrgID, VSaleArea, InstID, VDealer, VProductLevel, VBrand, VEmission, VVehicle, VSaleType, VColor, TopLimit, ButtomLimit, loginKey);
+                    PlanCurrencyExchangeConfigDCList = client.GetPlanCurExchangeConfigList(out bTF, OperationFlag, VFlag, QueryType, SalOrgID, VSaleArea, InstID, VDealer, VProductLevel, VBrand, VEmission, VVehicle, VSaleType, VColor, TopLimit, ButtomLimit, loginKey);
                     // bTF is set by the service only when rows were found. Otherwise an empty list
                     // is bound so the grid clears instead of keeping stale rows.
                     if (bTF)
@@ -574,15 +575,15 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
                 // A new record starts with the current-month default date range.
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                        SetBeginDateAndEndDate();
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     Close();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return SaveData();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     QUADEDOR.Proxy.PlanCurrencySVCProxy.PlanCurrencyExchangeConfigDC TheSelectPlanCurrencyExchangeConfigDC; //获取选中的计划对象
                     using (QUADEDOR.Proxy.PlanCurrencySVCProxy.PlanCurrencySVCClient client = QUADEDOR.Proxy.ProxyInstance.GetPlanCurrencyClient())
                     {
@@ -834,7 +835,7 @@ namespace QUADEDOR.SalPlan
                     {
                         client.SavePlanCurExchangeList1("Add", TheEditPlanCurrencyExchangeConfigDC, loginKey);
                     }
-                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Edit)
+                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
                     {
                         // Edit depends on a selected grid row; the timestamp comes from that row,
                         // not from the form.

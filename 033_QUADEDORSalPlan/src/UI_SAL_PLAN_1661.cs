@@ -6,12 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.CommonType;
-using SOLRIFEN.UI.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using DMSWindows.Plugin.PluginHelper;
-using QUADEDOR.Proxy.CommonMetadataProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.PlanCurrencySVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
@@ -120,7 +116,7 @@ namespace QUADEDOR.SalPlan
             this.cbLevel.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
             this.cbLevel.DisplayOnly = false;
             this.cbLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbLevel.ErroCode = 0;
             this.cbLevel.IsChanged = false;
             this.cbLevel.LanguageColumn = "VLevel";
@@ -136,7 +132,7 @@ namespace QUADEDOR.SalPlan
             this.cbLevel.TableName = "";
             this.cbLevel.TipID = 0;
             this.cbLevel.ToolTip = "";
-            this.cbLevel.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbLevel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbLevel.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbLevel_ComboxSelectChange);
             // 
             // cbSalOrg
@@ -152,7 +148,7 @@ namespace QUADEDOR.SalPlan
             this.cbSalOrg.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
             this.cbSalOrg.DisplayOnly = false;
             this.cbSalOrg.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalOrg.ErroCode = 0;
             this.cbSalOrg.IsChanged = false;
             this.cbSalOrg.LanguageColumn = "NSalOrg";
@@ -168,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.cbSalOrg.TableName = "";
             this.cbSalOrg.TipID = 0;
             this.cbSalOrg.ToolTip = "";
-            this.cbSalOrg.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbSalOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbSalOrg.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbSalOrg_ComboxSelectChange);
             // 
             // cbSaleArea
@@ -184,7 +180,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.IsChanged = false;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -200,7 +196,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.TableName = "";
             this.cbSaleArea.TipID = 0;
             this.cbSaleArea.ToolTip = "";
-            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbSaleArea.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbSaleArea_ComboxSelectChange);
             // 
             // qsSaleType
@@ -218,7 +214,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.IsChanged = false;
             this.qsSaleType.IsReturnValueAndName = true;
@@ -237,7 +233,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.TabIndex = 10;
             this.qsSaleType.TableName = "";
             this.qsSaleType.ToolTip = "";
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsSaleType.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSaleType_UserAfterDoubleClick);
             // 
             // qsEmission
@@ -255,7 +251,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.DisplayName = "";
             this.qsEmission.DisplayOnly = false;
             this.qsEmission.DtSrouce = null;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.IsChanged = false;
             this.qsEmission.IsReturnValueAndName = true;
@@ -274,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.TabIndex = 8;
             this.qsEmission.TableName = "";
             this.qsEmission.ToolTip = "";
-            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsEmission.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsBrand
             // 
@@ -291,7 +287,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.DisplayName = "";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.DtSrouce = null;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.IsChanged = false;
             this.qsBrand.IsReturnValueAndName = true;
@@ -310,7 +306,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.TabIndex = 7;
             this.qsBrand.TableName = "";
             this.qsBrand.ToolTip = "";
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsBrand.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsBrand_UserAfterDoubleClick);
             // 
             // qsInst
@@ -328,7 +324,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.IsReturnValueAndName = true;
@@ -347,7 +343,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.TabIndex = 4;
             this.qsInst.TableName = "";
             this.qsInst.ToolTip = "";
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsInst.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsInst_UserAfterDoubleClick);
             // 
             // cbQueryType
@@ -363,7 +359,7 @@ namespace QUADEDOR.SalPlan
             this.cbQueryType.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
             this.cbQueryType.DisplayOnly = false;
             this.cbQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbQueryType.ErroCode = 0;
             this.cbQueryType.IsChanged = false;
             this.cbQueryType.LanguageColumn = "QueryType";
@@ -379,7 +375,7 @@ namespace QUADEDOR.SalPlan
             this.cbQueryType.TableName = "";
             this.cbQueryType.TipID = 0;
             this.cbQueryType.ToolTip = "";
-            this.cbQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbFlag
             // 
@@ -394,7 +390,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.IsChanged = false;
             this.cbFlag.LanguageColumn = "VFlag";
@@ -410,7 +406,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.TableName = "";
             this.cbFlag.TipID = 0;
             this.cbFlag.ToolTip = "";
-            this.cbFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealer
             // 
@@ -427,7 +423,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.IsReturnValueAndName = true;
@@ -446,7 +442,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.TabIndex = 5;
             this.qsDealer.TableName = "";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVehicle
             // 
@@ -463,7 +459,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.DisplayName = "";
             this.qsVehicle.DisplayOnly = false;
             this.qsVehicle.DtSrouce = null;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.IsChanged = false;
             this.qsVehicle.IsReturnValueAndName = true;
@@ -482,7 +478,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.TabIndex = 9;
             this.qsVehicle.TableName = "";
             this.qsVehicle.ToolTip = "";
-            this.qsVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsVehicle.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVehicle_UserAfterDoubleClick);
             // 
             // qsColor
@@ -500,7 +496,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.IsChanged = false;
             this.qsColor.IsReturnValueAndName = true;
@@ -519,7 +515,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.TabIndex = 11;
             this.qsColor.TableName = "";
             this.qsColor.ToolTip = "";
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // groupBox2
             // 
@@ -545,9 +541,9 @@ namespace QUADEDOR.SalPlan
             this.tbTopLim.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbTopLim.cuteTransparent1 = 64;
             this.tbTopLim.cuteTransparent2 = 64;
-            this.tbTopLim.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.tbTopLim.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.tbTopLim.DisplayOnly = false;
-            this.tbTopLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbTopLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbTopLim.ErroCode = 0;
             this.tbTopLim.IsChanged = false;
             this.tbTopLim.LanguageColumn = "NMaxAmt";
@@ -564,7 +560,7 @@ namespace QUADEDOR.SalPlan
             this.tbTopLim.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbTopLim.TipID = 0;
             this.tbTopLim.ToolTip = "";
-            this.tbTopLim.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.tbTopLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbButtonLim
             // 
@@ -578,9 +574,9 @@ namespace QUADEDOR.SalPlan
             this.tbButtonLim.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbButtonLim.cuteTransparent1 = 64;
             this.tbButtonLim.cuteTransparent2 = 64;
-            this.tbButtonLim.DataType = SOLRIFEN.UI.UserControls.DataType.Int;
+            this.tbButtonLim.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.tbButtonLim.DisplayOnly = false;
-            this.tbButtonLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbButtonLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbButtonLim.ErroCode = 0;
             this.tbButtonLim.IsChanged = false;
             this.tbButtonLim.LanguageColumn = "NMinAmt";
@@ -597,7 +593,7 @@ namespace QUADEDOR.SalPlan
             this.tbButtonLim.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbButtonLim.TipID = 0;
             this.tbButtonLim.ToolTip = "";
-            this.tbButtonLim.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.tbButtonLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_1661
             // 

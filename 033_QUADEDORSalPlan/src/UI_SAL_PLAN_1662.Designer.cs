@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "销售域";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.ControlDataCol = "NColor|VColorText|VColor";
             this.qsColor.ControlLabel = "颜色";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.ControlDataCol = "NVehicleType|VVehicleTypeText|VVehicleType";
             this.qsVehicle.ControlLabel = "车辆型号";
             this.qsVehicle.DisplayOnly = false;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsShowError = true;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.ControlDataCol = "NBrand|vBrandText|vBrand";
             this.qsBrand.ControlLabel = "品牌";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.ControlDataCol = "NEmission|VEmissionText|VEmission";
             this.qsEmission.ControlLabel = "排量";
             this.qsEmission.DisplayOnly = false;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsInst.ControlLabel = "区域";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "NDealerID|VDealerShortName|VDealer";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea1.ControlLabel = "销售域";
             this.cbSaleArea1.DisplayOnly = false;
             this.cbSaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cbSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea1.ErroCode = 0;
             this.cbSaleArea1.LabelWidth = 100;
             this.cbSaleArea1.LanguageColumn = "VSaleArea";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SalPlan
             this.txID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txID.ControlLabel = "userLabel1";
             this.txID.DisplayOnly = false;
-            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txID.ErroCode = 0;
             this.txID.LabelWidth = 100;
             this.txID.LanguageColumn = "";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ControlLabel = "YearMonth";
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.LabelWidth = 100;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ShowUpDown = false;
             this.dtPlanningYM.Size = new System.Drawing.Size(190, 27);
             this.dtPlanningYM.TabIndex = 17;
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbPlanYM
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.SalPlan
             this.tbPlanYM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbPlanYM.ControlLabel = "YearMonth";
             this.tbPlanYM.DisplayOnly = false;
-            this.tbPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbPlanYM.ErroCode = 0;
             this.tbPlanYM.LabelWidth = 100;
             this.tbPlanYM.LanguageColumn = "VPLANNINGYM";
@@ -458,7 +458,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductCode.ControlDataCol = "NProductID|VProductCode|VProductText";
             this.qsProductCode.ControlLabel = "产品代码";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;

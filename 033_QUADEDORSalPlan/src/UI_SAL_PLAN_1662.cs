@@ -11,6 +11,14 @@ using SOLRIFEN.UI.Interfaces;
 using System.ServiceModel;
 
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.TemplateForms;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using PlanCurrencySVCProxy = QUADEDOR.Proxy.PlanCurrencySVCProxy;
+using PlanExchangeSVC = QUADEDOR.Proxy.PlanExchangeSVC;
+using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_1662 : SOLRIFEN.UI.TemplateForms.STMM
@@ -33,7 +41,7 @@ namespace QUADEDOR.SalPlan
             InitializeComponent();
 
             PrimaryKey = "ID";
-            SelectedStyle = STMM.STStyle.OnlyOne;
+            SelectedStyle = STMM.STStyle.STSP;
 
             this.nUserID = RunTimeInformation.Userid;
             this.nCompanyID = RunTimeInformation.CompanyId;
@@ -455,7 +463,7 @@ namespace QUADEDOR.SalPlan
                                      ToolButton.Save,                                
                                      ToolButton.Cancel,
                                      ToolButton.Print,
-                                     ToolButton.Exit
+                                     ToolButton.Close
                                       };
             SelfDefineButtons = new string[][] { new string[]{"Execute"},
                                                  new string[]{"cancelexecute"}};
@@ -679,12 +687,12 @@ namespace QUADEDOR.SalPlan
                     // New records always start unexecuted with VFlag "0". Edits keep the row's
                     // current flag and timestamp, which the service receives along with the
                     // changes.
-                    if (this.gpbSTSPMaintain.RecordState == ContainerState.New)
+                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Add)
                     {
                         exAdjustDC.VFlag = "0";
                         client.SavePlanCurrencyExchangeAdjust(exAdjustDC, loginKey);
                     }
-                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Edit)
+                    if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
                     {
                         // This reads the first selected grid row, so it relies on the
                         // single-selection style set in the constructor.

@@ -48,7 +48,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolQUIT, ToolButton.ToolHELP };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Help };
             // Custom buttons appear in this order; ToolStripItemClick treats indices 91, 92 and 93
             // as Query, alladd and alldel.
             this.SelfDefineButtons = new string[][] 
@@ -70,7 +70,7 @@ namespace QUADEDOR.SalPlan
 
             switch (button)
             {
-                case ToolButton.ToolHELP:
+                case ToolButton.Help:
                     return base.ToolStripItemClick(itemIndex);
             }
 

@@ -93,7 +93,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SalPlan
             this.cbSalOrg.ControlLabel = "销售总部";
             this.cbSalOrg.DisplayOnly = false;
             this.cbSalOrg.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalOrg.ErroCode = 0;
             this.cbSalOrg.LabelWidth = 100;
             this.cbSalOrg.LanguageColumn = "NSalOrg";
@@ -141,7 +141,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "区域";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "销售域";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.ControlLabel = "标识";
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.LabelWidth = 100;
             this.cbFlag.LanguageColumn = "VFlag";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
             this.tbc_NHighSaleQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_NHighSaleQty.ControlLabel = "userLabel1";
             this.tbc_NHighSaleQty.DisplayOnly = false;
-            this.tbc_NHighSaleQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_NHighSaleQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_NHighSaleQty.ErroCode = 0;
             this.tbc_NHighSaleQty.ForceLengthLimit = false;
             this.tbc_NHighSaleQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "userLabel1";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.ForceLengthLimit = false;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "userLabel1";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;

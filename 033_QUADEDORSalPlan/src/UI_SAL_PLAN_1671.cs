@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -82,7 +83,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                 ToolButton.buttonQuit
+                 ToolButton.Close
             };
             SelfDefineButtons = new string[][] { 
                new string[] {"Sure"}

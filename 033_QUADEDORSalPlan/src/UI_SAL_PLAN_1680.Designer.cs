@@ -180,7 +180,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.ControlLabel = "标识";
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.LabelWidth = 100;
             this.cbFlag.LanguageColumn = "VFlag";
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "销售域";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea1.ControlLabel = "销售域";
             this.cbSaleArea1.DisplayOnly = false;
             this.cbSaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbSaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea1.ErroCode = 0;
             this.cbSaleArea1.LabelWidth = 100;
             this.cbSaleArea1.LanguageColumn = "VSaleArea";
@@ -252,7 +252,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag1.ControlLabel = "标识";
             this.cbFlag1.DisplayOnly = false;
             this.cbFlag1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag1.ErroCode = 0;
             this.cbFlag1.LabelWidth = 100;
             this.cbFlag1.LanguageColumn = "VFlag";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsInst.ControlLabel = "区域";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "NDealerID|VDealerShortName|VDealer";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.ControlDataCol = "NEmission|VEmissionText|VEmission";
             this.qsEmission.ControlLabel = "排量";
             this.qsEmission.DisplayOnly = false;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsShowError = true;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.ControlDataCol = "NBrand|vBrandText|vBrand";
             this.qsBrand.ControlLabel = "品牌";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.ControlDataCol = "NVehicleType|VVehicleTypeText|VVehicleType";
             this.qsVehicle.ControlLabel = "车辆型号";
             this.qsVehicle.DisplayOnly = false;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsShowError = true;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.ControlDataCol = "NColor|VColorText|VColor";
             this.qsColor.ControlLabel = "颜色";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.ControlLabel = "截止日期";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -466,7 +466,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(267, 27);
             this.dtEnd.TabIndex = 45;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.ControlLabel = "起始日期";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(266, 27);
             this.dtBegin.TabIndex = 44;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txProductID
             // 
@@ -497,7 +497,7 @@ namespace QUADEDOR.SalPlan
             this.txProductID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txProductID.ControlLabel = "userLabel1";
             this.txProductID.DisplayOnly = false;
-            this.txProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txProductID.ErroCode = 0;
             this.txProductID.ForceLengthLimit = false;
             this.txProductID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SalPlan
             this.txID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txID.ControlLabel = "userLabel1";
             this.txID.DisplayOnly = false;
-            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txID.ErroCode = 0;
             this.txID.ForceLengthLimit = false;
             this.txID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -553,7 +553,7 @@ namespace QUADEDOR.SalPlan
             this.tbTopLim.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbTopLim.ControlLabel = "截止数量";
             this.tbTopLim.DisplayOnly = false;
-            this.tbTopLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tbTopLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbTopLim.ErroCode = 0;
             this.tbTopLim.ForceLengthLimit = false;
             this.tbTopLim.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -571,7 +571,7 @@ namespace QUADEDOR.SalPlan
             this.tbTopLim.TextBoxBackColor = System.Drawing.Color.White;
             this.tbTopLim.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbTopLim.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbTopLim.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbTopLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbButtonLim
             // 
@@ -580,7 +580,7 @@ namespace QUADEDOR.SalPlan
             this.tbButtonLim.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbButtonLim.ControlLabel = "起始数量";
             this.tbButtonLim.DisplayOnly = false;
-            this.tbButtonLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tbButtonLim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbButtonLim.ErroCode = 0;
             this.tbButtonLim.ForceLengthLimit = false;
             this.tbButtonLim.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -598,7 +598,7 @@ namespace QUADEDOR.SalPlan
             this.tbButtonLim.TextBoxBackColor = System.Drawing.Color.White;
             this.tbButtonLim.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbButtonLim.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbButtonLim.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbButtonLim.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_NPrice
             // 
@@ -607,7 +607,7 @@ namespace QUADEDOR.SalPlan
             this.tb_NPrice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_NPrice.ControlLabel = "单台计划货币";
             this.tb_NPrice.DisplayOnly = false;
-            this.tb_NPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tb_NPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NPrice.ErroCode = 0;
             this.tb_NPrice.ForceLengthLimit = false;
             this.tb_NPrice.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -634,7 +634,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductCode.ControlDataCol = "NProductid|VProductText|VProductCode";
             this.qsProductCode.ControlLabel = "产品";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;

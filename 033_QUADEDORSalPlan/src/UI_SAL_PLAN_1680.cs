@@ -13,11 +13,10 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Global;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Module;
-using QUADEDOR.Common.Engine;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Report;
-using QUADEDOR.Common.Common;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -534,9 +533,9 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons = new ToolButton[]
                 {
-                    ToolButton.New, ToolButton.Save, ToolButton.Delete, 
-                    ToolButton.Edit, ToolButton.Cancel,ToolButton.Import,ToolButton.Export,
-                    ToolButton.Refresh,ToolButton.Exit
+                    ToolButton.Add, ToolButton.Save, ToolButton.Delete, 
+                    ToolButton.Modify, ToolButton.Cancel,ToolButton.Import,ToolButton.ExportToExcel,
+                    ToolButton.Refresh,ToolButton.Close
                 };
            
 
@@ -558,7 +557,7 @@ namespace QUADEDOR.SalPlan
                     {
                         dgvSTSPBrowse.TransGroup = "SAL62";
                     }
-                    pcaconfigs = client.GetPlanCurAssessConfigList(ref Flag, OperationFlag, VFlag,QueryType, SalOrgID, VSaleArea, InstID, VDealer,
+                    pcaconfigs = client.GetPlanCurAssessConfigList(out Flag, OperationFlag, VFlag,QueryType, SalOrgID, VSaleArea, InstID, VDealer,
             VProductLevel, VBrand, VEmission, VVehicle, VSaleType, VColor,StartNum,EndNum,SinglePlanNum, this.loginKey);
                     // The service reports success through Flag. On failure the grid is given an
                     // empty list instead of partial data.
@@ -596,7 +595,7 @@ namespace QUADEDOR.SalPlan
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     SetDtBeginAndEnd();
                     // A new record under flag "G" hides both quantity limits, as the flag-change
                     // handlers do.
@@ -607,7 +606,7 @@ namespace QUADEDOR.SalPlan
                     }
                     
                     break;
-                case ToolButton.Exit:           //退出
+                case ToolButton.Close:           //退出
                     this.Close();
                     break;
                 
@@ -866,7 +865,7 @@ namespace QUADEDOR.SalPlan
                     {
                        client.SavePlanCurAccessList("Add", pccdc, loginKey); 
                     }
-                    if (this.gpbSTSPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+                    if (this.gpbSTSPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         // This reads the timestamp from the first selected grid row, so in Edit
                         // state that row must be the record being edited.

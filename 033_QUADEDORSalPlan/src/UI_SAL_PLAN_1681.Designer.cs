@@ -85,7 +85,7 @@ namespace QUADEDOR.SalPlan
             this.cbLevel.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbLevel.DisplayOnly = false;
             this.cbLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbLevel.ErroCode = 0;
             this.cbLevel.IsChanged = false;
             this.cbLevel.LanguageColumn = "VLevel";
@@ -118,7 +118,7 @@ namespace QUADEDOR.SalPlan
             this.cbSalOrg.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSalOrg.DisplayOnly = false;
             this.cbSalOrg.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalOrg.ErroCode = 0;
             this.cbSalOrg.IsChanged = false;
             this.cbSalOrg.LanguageColumn = "NSalOrg";
@@ -151,7 +151,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.IsChanged = false;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFlag.ErroCode = 0;
             this.cbFlag.IsChanged = false;
             this.cbFlag.LanguageColumn = "VFlag";
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsChanged = false;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.DisplayName = "";
             this.qsEmission.DisplayOnly = false;
             this.qsEmission.DtSrouce = null;
-            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEmission.ErroCode = 0;
             this.qsEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmission.IsChanged = false;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsChanged = false;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SalPlan
             this.cbQueryType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbQueryType.DisplayOnly = false;
             this.cbQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbQueryType.ErroCode = 0;
             this.cbQueryType.IsChanged = false;
             this.cbQueryType.LanguageColumn = "QueryType";
@@ -362,7 +362,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsChanged = false;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.DisplayName = "";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.DtSrouce = null;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsChanged = false;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.DisplayName = "";
             this.qsVehicle.DisplayOnly = false;
             this.qsVehicle.DtSrouce = null;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsChanged = false;
@@ -475,7 +475,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsChanged = false;
@@ -523,9 +523,9 @@ namespace QUADEDOR.SalPlan
             this.tbBeginNum.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbBeginNum.cuteTransparent1 = 64;
             this.tbBeginNum.cuteTransparent2 = 64;
-            this.tbBeginNum.DataType = SOLRIFEN.UI.UserControls.DataType.Number;
+            this.tbBeginNum.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.tbBeginNum.DisplayOnly = false;
-            this.tbBeginNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbBeginNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbBeginNum.ErroCode = 0;
             this.tbBeginNum.IsChanged = false;
             this.tbBeginNum.LanguageColumn = "NBeginQty";
@@ -543,7 +543,7 @@ namespace QUADEDOR.SalPlan
             this.tbBeginNum.TextBoxBackColor = System.Drawing.Color.White;
             this.tbBeginNum.TipID = 0;
             this.tbBeginNum.ToolTip = "";
-            this.tbBeginNum.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbBeginNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbEndNum
             // 
@@ -558,9 +558,9 @@ namespace QUADEDOR.SalPlan
             this.tbEndNum.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbEndNum.cuteTransparent1 = 64;
             this.tbEndNum.cuteTransparent2 = 64;
-            this.tbEndNum.DataType = SOLRIFEN.UI.UserControls.DataType.Number;
+            this.tbEndNum.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.tbEndNum.DisplayOnly = false;
-            this.tbEndNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbEndNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbEndNum.ErroCode = 0;
             this.tbEndNum.IsChanged = false;
             this.tbEndNum.LanguageColumn = "NEndQty";
@@ -578,7 +578,7 @@ namespace QUADEDOR.SalPlan
             this.tbEndNum.TextBoxBackColor = System.Drawing.Color.White;
             this.tbEndNum.TipID = 0;
             this.tbEndNum.ToolTip = "";
-            this.tbEndNum.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbEndNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbSinglePrice
             // 
@@ -593,9 +593,9 @@ namespace QUADEDOR.SalPlan
             this.tbSinglePrice.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbSinglePrice.cuteTransparent1 = 64;
             this.tbSinglePrice.cuteTransparent2 = 64;
-            this.tbSinglePrice.DataType = SOLRIFEN.UI.UserControls.DataType.Number;
+            this.tbSinglePrice.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.tbSinglePrice.DisplayOnly = false;
-            this.tbSinglePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbSinglePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbSinglePrice.ErroCode = 0;
             this.tbSinglePrice.IsChanged = false;
             this.tbSinglePrice.LanguageColumn = "NPrice";
@@ -613,7 +613,7 @@ namespace QUADEDOR.SalPlan
             this.tbSinglePrice.TextBoxBackColor = System.Drawing.Color.White;
             this.tbSinglePrice.TipID = 0;
             this.tbSinglePrice.ToolTip = "";
-            this.tbSinglePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbSinglePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLAN_1681
             // 

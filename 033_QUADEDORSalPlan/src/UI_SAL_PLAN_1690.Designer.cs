@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleoffice.ControlDataCol = "VSaleOffice";
             this.qs_saleoffice.ControlLabel = "SaleOffice";
             this.qs_saleoffice.DisplayOnly = false;
-            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_saleoffice.ErroCode = 0;
             this.qs_saleoffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_saleoffice.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SalPlan
             this.qs_varea.ControlDataCol = "VArea";
             this.qs_varea.ControlLabel = "Area";
             this.qs_varea.DisplayOnly = false;
-            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_varea.ErroCode = 0;
             this.qs_varea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_varea.IsShowError = true;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vdealer.ControlDataCol = "VDealerCode";
             this.qs_vdealer.ControlLabel = "VDealer";
             this.qs_vdealer.DisplayOnly = false;
-            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdealer.ErroCode = 0;
             this.qs_vdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdealer.IsShowError = true;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SalPlan
             this.dt_StartDate.ControlLabel = "DOperate";
             this.dt_StartDate.CustomFormat = "";
             this.dt_StartDate.DisplayOnly = false;
-            this.dt_StartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_StartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_StartDate.ErroCode = 0;
             this.dt_StartDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_StartDate.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SalPlan
             this.dt_StartDate.ShowUpDown = false;
             this.dt_StartDate.Size = new System.Drawing.Size(213, 27);
             this.dt_StartDate.TabIndex = 4;
-            this.dt_StartDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_StartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_EndDate
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SalPlan
             this.dt_EndDate.ControlLabel = "-";
             this.dt_EndDate.CustomFormat = "";
             this.dt_EndDate.DisplayOnly = false;
-            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_EndDate.ErroCode = 0;
             this.dt_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_EndDate.LabelWidth = 100;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SalPlan
             this.dt_EndDate.ShowUpDown = false;
             this.dt_EndDate.Size = new System.Drawing.Size(213, 27);
             this.dt_EndDate.TabIndex = 5;
-            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_applyNO
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SalPlan
             this.tb_applyNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_applyNO.ControlLabel = "applyNO";
             this.tb_applyNO.DisplayOnly = false;
-            this.tb_applyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_applyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_applyNO.ErroCode = 0;
             this.tb_applyNO.ForceLengthLimit = false;
             this.tb_applyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VDealer_M.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
             this.qs_VDealer_M.ControlLabel = "VDealer";
             this.qs_VDealer_M.DisplayOnly = false;
-            this.qs_VDealer_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_VDealer_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDealer_M.ErroCode = 0;
             this.qs_VDealer_M.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDealer_M.IsShowError = true;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SalPlan
             this.tb_PlanCurrency.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_PlanCurrency.ControlLabel = "NRequestAmt";
             this.tb_PlanCurrency.DisplayOnly = false;
-            this.tb_PlanCurrency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_PlanCurrency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_PlanCurrency.ErroCode = 0;
             this.tb_PlanCurrency.ForceLengthLimit = false;
             this.tb_PlanCurrency.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -377,7 +377,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VMemo.ControlLabel = "VMemo";
             this.tb_VMemo.DisplayOnly = false;
-            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMemo.ErroCode = 0;
             this.tb_VMemo.ForceLengthLimit = false;
             this.tb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -404,7 +404,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VStatusNow.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VStatusNow.ControlLabel = "VStatusNow";
             this.tb_VStatusNow.DisplayOnly = false;
-            this.tb_VStatusNow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VStatusNow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VStatusNow.ErroCode = 0;
             this.tb_VStatusNow.ForceLengthLimit = false;
             this.tb_VStatusNow.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -433,7 +433,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperate.ControlLabel = "DOperate";
             this.dt_DOperate.CustomFormat = "";
             this.dt_DOperate.DisplayOnly = false;
-            this.dt_DOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_DOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DOperate.ErroCode = 0;
             this.dt_DOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperate.LabelWidth = 100;
@@ -447,7 +447,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DOperate.Size = new System.Drawing.Size(211, 27);
             this.dt_DOperate.TabIndex = 6;
             this.dt_DOperate.TabStop = false;
-            this.dt_DOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_operator
             // 
@@ -456,7 +456,7 @@ namespace QUADEDOR.SalPlan
             this.qs_operator.ControlDataCol = "NOperatorId|VOperatorName|VOperatorCode";
             this.qs_operator.ControlLabel = "VOperatorCode";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -481,7 +481,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VStatusDescDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VStatusDescDesc.ControlLabel = "VStatusDesc";
             this.tb_VStatusDescDesc.DisplayOnly = false;
-            this.tb_VStatusDescDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VStatusDescDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VStatusDescDesc.ErroCode = 0;
             this.tb_VStatusDescDesc.ForceLengthLimit = false;
             this.tb_VStatusDescDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -15,6 +15,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Sal;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {  
@@ -42,7 +44,7 @@ namespace QUADEDOR.SalPlan
         public UI_SAL_PLAN_1690()
         {
             InitializeComponent();
-            this.SelectedStyle = STStyle.MasterDetailBrowseMaintain;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "Id";
             init();
         }
@@ -103,7 +105,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton.GoMaintain,
                 ToolButton.Cancel,
                 ToolButton.Close
-                ,ToolButton.Retrieve
+                ,ToolButton.Refresh
             };
             SelfDefineButtons = new[]
             {
@@ -197,7 +199,7 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     PersonDC dcper = new PersonDC();
-                    if (client.GetPerson(ref dcper, RunTimeInformation.Userid, systLogin))
+                    if (client.GetPerson(out dcper, RunTimeInformation.Userid, systLogin))
                     {
                         this.qs_operator.ControlValue = new string[] { RunTimeInformation.Userid.ToString(), dcper.VPersonName, dcper.VPersonCode };
                     }
@@ -224,7 +226,7 @@ namespace QUADEDOR.SalPlan
         {
             // The amount must pass the Float check before the base save runs. A value that fails
             // the check stops the save.
-            if (!CommonControlValidate.IsValidate(ValidType.Float, this.tb_PlanCurrency.ControlValue))
+            if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, this.tb_PlanCurrency.ControlValue))
             {
                 MessageBoxHelper.MessageBoxWarning("10373");
                 return false;

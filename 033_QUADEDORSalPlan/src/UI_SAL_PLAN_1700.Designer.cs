@@ -102,7 +102,7 @@ namespace QUADEDOR.SalPlan
             this.cb_nSaleOfficeId.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_nSaleOfficeId.DisplayOnly = false;
             this.cb_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.cb_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nSaleOfficeId.ErroCode = 0;
             this.cb_nSaleOfficeId.IsChanged = false;
             this.cb_nSaleOfficeId.LanguageColumn = "NSaleOfficeId";
@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.IsChanged = false;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.DisplayName = "";
             this.qsArea.DisplayOnly = false;
             this.qsArea.DtSrouce = null;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.IsChanged = false;
             this.qsArea.IsReturnValueAndName = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.IsReturnValueAndName = true;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SalPlan
             this.tb_YM.cuteTransparent2 = 64;
             this.tb_YM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_YM.DisplayOnly = true;
-            this.tb_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_YM.ErroCode = 0;
             this.tb_YM.IsChanged = false;
             this.tb_YM.LanguageColumn = "VPlanningYM";
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
             this.tb_NPeriodNo.cuteTransparent2 = 64;
             this.tb_NPeriodNo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_NPeriodNo.DisplayOnly = false;
-            this.tb_NPeriodNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_NPeriodNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NPeriodNo.ErroCode = 0;
             this.tb_NPeriodNo.IsChanged = false;
             this.tb_NPeriodNo.LanguageColumn = "NPeriodNo";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SalPlan
             this.qs_colorcode.DisplayName = "";
             this.qs_colorcode.DisplayOnly = false;
             this.qs_colorcode.DtSrouce = null;
-            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qs_colorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_colorcode.ErroCode = 0;
             this.qs_colorcode.IsChanged = false;
             this.qs_colorcode.IsReturnValueAndName = true;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SalPlan
             this.qs_salaotocode.DisplayName = "";
             this.qs_salaotocode.DisplayOnly = false;
             this.qs_salaotocode.DtSrouce = null;
-            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qs_salaotocode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salaotocode.ErroCode = 0;
             this.qs_salaotocode.IsChanged = false;
             this.qs_salaotocode.IsReturnValueAndName = true;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vehtype.DisplayName = "";
             this.qs_vehtype.DisplayOnly = false;
             this.qs_vehtype.DtSrouce = null;
-            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qs_vehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vehtype.ErroCode = 0;
             this.qs_vehtype.IsChanged = false;
             this.qs_vehtype.IsReturnValueAndName = true;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SalPlan
             this.qs_pai.DisplayName = "";
             this.qs_pai.DisplayOnly = false;
             this.qs_pai.DtSrouce = null;
-            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qs_pai.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_pai.ErroCode = 0;
             this.qs_pai.IsChanged = false;
             this.qs_pai.IsReturnValueAndName = true;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vbrandcode.DisplayName = "";
             this.qs_vbrandcode.DisplayOnly = false;
             this.qs_vbrandcode.DtSrouce = null;
-            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllMode;
+            this.qs_vbrandcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vbrandcode.ErroCode = 0;
             this.qs_vbrandcode.IsChanged = false;
             this.qs_vbrandcode.IsReturnValueAndName = true;

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.PreAssignSVC;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -688,11 +689,11 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonNew,     //仿铧絚桭婯竚
-                ToolButton.buttonSave,    //竚恁擅
-                ToolButton.buttonFind,    //樟芞
-                ToolButton.buttonModify,  //郔寞
-                ToolButton.buttonClose    //摯閉婯竚
+                ToolButton.Add,     //仿铧絚桭婯竚
+                ToolButton.Save,    //竚恁擅
+                ToolButton.Refresh,    //樟芞
+                ToolButton.Modify,  //郔寞
+                ToolButton.Close    //摯閉婯竚
         };
             
             SelfDefineButtons = new string[][]{
@@ -710,15 +711,15 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.buttonFind:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonModify:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonNew:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonClose:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 default:
                     if (itemIndex == 91)

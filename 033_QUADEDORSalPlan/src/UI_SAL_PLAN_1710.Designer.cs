@@ -68,7 +68,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.CustomFormat = "yyyyMM";
             this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimeControl1.IsChanged = false;
@@ -85,7 +85,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.TableName = "";
             this.dateTimeControl1.TipID = 0;
             this.dateTimeControl1.ToolTip = "";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkOnlyAgg
             // 
@@ -98,7 +98,7 @@ namespace QUADEDOR.SalPlan
             this.chkOnlyAgg.ControlValue = "0";
             this.chkOnlyAgg.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.chkOnlyAgg.DisplayOnly = false;
-            this.chkOnlyAgg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.chkOnlyAgg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkOnlyAgg.ErroCode = 0;
             this.chkOnlyAgg.IsChanged = false;
             this.chkOnlyAgg.LanguageColumn = "";
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.IsChanged = false;
             this.comboBoxControl1.LanguageColumn = "VSaleOffice";
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = ((System.Data.DataTable)(null));
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.IsChanged = false;
             this.qsInst.IsReturnValueAndName = true;

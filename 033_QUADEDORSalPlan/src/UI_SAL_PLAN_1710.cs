@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Configure;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
@@ -15,6 +14,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using System.Windows.Forms.VisualStyles;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {

@@ -79,7 +79,7 @@ namespace QUADEDOR.SalPlan
             this.dtYearMonth.CustomFormat = "yyyyMM";
             this.dtYearMonth.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtYearMonth.DisplayOnly = false;
-            this.dtYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtYearMonth.ErroCode = 0;
             this.dtYearMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYearMonth.IsChanged = false;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SalPlan
             this.cobSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modefiy;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.IsChanged = false;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -127,7 +127,7 @@ namespace QUADEDOR.SalPlan
             this.cobSaleArea.TableName = "";
             this.cobSaleArea.TipID = 0;
             this.cobSaleArea.ToolTip = "";
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsSaleOffice
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleOffice.DisplayName = "";
             this.qsSaleOffice.DisplayOnly = false;
             this.qsSaleOffice.DtSrouce = null;
-            this.qsSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modefiy;
+            this.qsSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleOffice.ErroCode = 0;
             this.qsSaleOffice.IsChanged = false;
             this.qsSaleOffice.LanguageColumn = "VSALEOFFICE";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleOffice.TabIndex = 2;
             this.qsSaleOffice.TableName = "";
             this.qsSaleOffice.ToolTip = "";
-            this.qsSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkOnlyShowSum
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SalPlan
             this.chkOnlyShowSum.ControlValue = "0";
             this.chkOnlyShowSum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.chkOnlyShowSum.DisplayOnly = false;
-            this.chkOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modefiy;
+            this.chkOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOnlyShowSum.ErroCode = 0;
             this.chkOnlyShowSum.IsChanged = false;
             this.chkOnlyShowSum.LanguageColumn = "NONLYSHOWSUM";
@@ -189,7 +189,7 @@ namespace QUADEDOR.SalPlan
             this.chkOnlyShowSum.TabIndex = 4;
             this.chkOnlyShowSum.TableName = "";
             this.chkOnlyShowSum.ToolTip = "";
-            this.chkOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.chkOnlyShowSum.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkOnlyShowSum_CheckedChanged);
             // 
             // UI_SAL_PLAN_1720

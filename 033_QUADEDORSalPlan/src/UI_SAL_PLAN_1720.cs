@@ -76,7 +76,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.iSave, ToolButton.iExport, ToolButton.iPrint, ToolButton.iHelp, ToolButton.iQuit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.iExport, ToolButton.Print, ToolButton.Help, ToolButton.Close };
 
             Decimal customerGroupId;
             customerGroupId = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SalPlan
         {
             // Indices 91–94 are the self-defined buttons in the order GetButtons lists them;
             // reordering that array changes which action each index runs.
-            if ((ToolButton)itemIndex == ToolButton.iSave)
+            if ((ToolButton)itemIndex == ToolButton.Save)
             {
                 SaveData();
             }

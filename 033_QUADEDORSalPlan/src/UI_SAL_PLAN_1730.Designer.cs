@@ -82,7 +82,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleoffice.ControlDataCol = "VSaleOffice";
             this.qs_saleoffice.ControlLabel = "SaleOffice";
             this.qs_saleoffice.DisplayOnly = false;
-            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_saleoffice.ErroCode = 0;
             this.qs_saleoffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_saleoffice.IsShowError = true;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SalPlan
             this.qs_varea.ControlDataCol = "VArea";
             this.qs_varea.ControlLabel = "Area";
             this.qs_varea.DisplayOnly = false;
-            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_varea.ErroCode = 0;
             this.qs_varea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_varea.IsShowError = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vdealer.ControlDataCol = "VDealerCode";
             this.qs_vdealer.ControlLabel = "VDealer";
             this.qs_vdealer.DisplayOnly = false;
-            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdealer.ErroCode = 0;
             this.qs_vdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdealer.IsShowError = true;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.dt_StartDate.ControlLabel = "DOperate";
             this.dt_StartDate.CustomFormat = "";
             this.dt_StartDate.DisplayOnly = false;
-            this.dt_StartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_StartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_StartDate.ErroCode = 0;
             this.dt_StartDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_StartDate.LabelWidth = 100;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
             this.dt_StartDate.ShowUpDown = false;
             this.dt_StartDate.Size = new System.Drawing.Size(213, 27);
             this.dt_StartDate.TabIndex = 4;
-            this.dt_StartDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_StartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_Enddate
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.dt_Enddate.ControlLabel = "-";
             this.dt_Enddate.CustomFormat = "";
             this.dt_Enddate.DisplayOnly = false;
-            this.dt_Enddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_Enddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_Enddate.ErroCode = 0;
             this.dt_Enddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_Enddate.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SalPlan
             this.dt_Enddate.ShowUpDown = false;
             this.dt_Enddate.Size = new System.Drawing.Size(213, 27);
             this.dt_Enddate.TabIndex = 5;
-            this.dt_Enddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_Enddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_state
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
             this.cob_state.ControlLabel = "VStatus";
             this.cob_state.DisplayOnly = false;
             this.cob_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_state.ErroCode = 0;
             this.cob_state.LabelWidth = 100;
             this.cob_state.LanguageColumn = "VStatus";

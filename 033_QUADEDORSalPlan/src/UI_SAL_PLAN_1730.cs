@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using QUADEDOR.Proxy.PlanCurrencySVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
@@ -15,6 +14,8 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -185,7 +186,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             // CommonButtons and SelfDefineButtons set which toolbar buttons the base form shows.
-            CommonButtons = new[] { ToolButton.Save,ToolButton.Query,ToolButton.Submit ,ToolButton.Confirm,ToolButton.ReturnButton,ToolButton.Revert};
+            CommonButtons = new[] { ToolButton.Save,ToolButton.Refresh,ToolButton.Submit ,ToolButton.Confirm,ToolButton.Close,ToolButton.Revert};
 
             SelfDefineButtons = new string[][]
             {
@@ -204,7 +205,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     return true;
                 case ToolButton.Save:

@@ -72,7 +72,7 @@ namespace QUADEDOR.SalPlan
             this.qs_vdealer.ControlDataCol = "VDealerCode";
             this.qs_vdealer.ControlLabel = "VDealer";
             this.qs_vdealer.DisplayOnly = false;
-            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_vdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdealer.ErroCode = 0;
             this.qs_vdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdealer.IsShowError = true;
@@ -97,7 +97,7 @@ namespace QUADEDOR.SalPlan
             this.qs_saleoffice.ControlDataCol = "VSaleOffice";
             this.qs_saleoffice.ControlLabel = "SaleOffice";
             this.qs_saleoffice.DisplayOnly = false;
-            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_saleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_saleoffice.ErroCode = 0;
             this.qs_saleoffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_saleoffice.IsShowError = true;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan
             this.qs_varea.ControlDataCol = "VArea";
             this.qs_varea.ControlLabel = "Area";
             this.qs_varea.DisplayOnly = false;
-            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_varea.ErroCode = 0;
             this.qs_varea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_varea.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YearMonth.ControlLabel = "YearMonth";
             this.dt_YearMonth.CustomFormat = "yyyy年MM月";
             this.dt_YearMonth.DisplayOnly = false;
-            this.dt_YearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dt_YearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_YearMonth.ErroCode = 0;
             this.dt_YearMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_YearMonth.LabelWidth = 100;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SalPlan
             this.dt_YearMonth.ShowUpDown = true;
             this.dt_YearMonth.Size = new System.Drawing.Size(201, 27);
             this.dt_YearMonth.TabIndex = 7;
-            this.dt_YearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_YearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DEndDate
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DEndDate.ControlLabel = "DEndDate";
             this.dt_DEndDate.CustomFormat = "yyyy年MM月";
             this.dt_DEndDate.DisplayOnly = false;
-            this.dt_DEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dt_DEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DEndDate.ErroCode = 0;
             this.dt_DEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_DEndDate.LabelWidth = 100;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DEndDate.ShowUpDown = true;
             this.dt_DEndDate.Size = new System.Drawing.Size(201, 27);
             this.dt_DEndDate.TabIndex = 13;
-            this.dt_DEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_1740
             // 

@@ -7,19 +7,18 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Utilities;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.Common.Util;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanCurrencySVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using DealerSVC = QUADEDOR.Proxy.DealerSVCProxy;
-using BaseSet = QUADEDOR.Proxy.BasicInfoSvcProxy;
 using PlanCurrencySVCProxy = QUADEDOR.Proxy.PlanCurrencySVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using CommonSvc = QUADEDOR.Proxy.CommonServiceProxy;
 using System.ServiceModel;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -335,11 +334,11 @@ namespace QUADEDOR.SalPlan
         {
             //自定义按钮
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonSave, 
-                ToolButton.buttonClose,
-                ToolButton.buttonNew,
-                ToolButton.buttonExport,
-                ToolButton.buttonDelete,
+                ToolButton.Save, 
+                ToolButton.Close,
+                ToolButton.Add,
+                ToolButton.ExportToExcel,
+                ToolButton.Delete,
                 ToolButton.None};
             // These self-defined buttons are handled by the item indexes 91, 92 and 93 in
             // ToolStripItemClick.
@@ -356,7 +355,7 @@ namespace QUADEDOR.SalPlan
             base.ToolStripItemClick(itemIndex);
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:  //保存
+                case ToolButton.Save:  //保存
                     SaveCash();
                     break;
             }

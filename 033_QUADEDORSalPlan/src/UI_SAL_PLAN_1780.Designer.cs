@@ -72,7 +72,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商@";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             this.dtpYM.ControlLabel = "年月@";
             this.dtpYM.CustomFormat = "yyyy/MM";
             this.dtpYM.DisplayOnly = false;
-            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpYM.ErroCode = 0;
             this.dtpYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYM.LabelWidth = 100;
@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.dtpYM.ShowUpDown = true;
             this.dtpYM.Size = new System.Drawing.Size(232, 27);
             this.dtpYM.TabIndex = 2;
-            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_1780
             // 

@@ -66,7 +66,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             //查询按钮
-            CommonButtons = new ToolButton[] { ToolButton.Query };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh };
             //导入
             SelfDefineButtons = new string[][]{
 																	   new string[] { ToolStripItemNames.Query },

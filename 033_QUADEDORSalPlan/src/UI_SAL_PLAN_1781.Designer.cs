@@ -73,7 +73,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商@";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -88,7 +88,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 1;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtpYM
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.SalPlan
             this.dtpYM.ControlLabel = "年月@";
             this.dtpYM.CustomFormat = "yyyy/MM";
             this.dtpYM.DisplayOnly = false;
-            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtpYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpYM.ErroCode = 0;
             this.dtpYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpYM.LabelWidth = 100;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SalPlan
             this.dtpYM.ShowUpDown = true;
             this.dtpYM.Size = new System.Drawing.Size(232, 27);
             this.dtpYM.TabIndex = 2;
-            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.NullAble;
+            this.dtpYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1781
             // 

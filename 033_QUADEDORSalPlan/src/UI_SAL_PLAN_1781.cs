@@ -13,8 +13,6 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ExcelTaskInSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SYS07001SVCProxy;
-using QUADEDOR.SalPlan.UserResource;
 
 namespace QUADEDOR.SalPlan
 {
@@ -60,7 +58,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Apply };
+            CommonButtons = new ToolButton[] { ToolButton.Submit };
 
             //增加自定义按钮
             SelfDefineButtons = new string[][] { 

@@ -85,7 +85,7 @@ namespace QUADEDOR.SalPlan
             this.dtVYM.CustomFormat = "yyyyMM";
             this.dtVYM.DataType = SOLRIFEN.UI.UserControls.DataType.SingleQuotes;
             this.dtVYM.DisplayOnly = false;
-            this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVYM.ErroCode = 0;
             this.dtVYM.Format = DateTimePickerFormat.Custom;
             this.dtVYM.IsChanged = false;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SalPlan
             this.dtVYM.TableName = "";
             this.dtVYM.TipID = 0;
             this.dtVYM.ToolTip = "";
-            this.dtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.unnecessary;
+            this.dtVYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1801
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.tbSave, ToolButton.tbPrint, ToolButton.tbDirectPrint, ToolButton.tbSetPanel, ToolButton.tbExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.tbSave, ToolButton.Print, ToolButton.tbDirectPrint, ToolButton.Panel, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "SaleDealersSelect" } };
         }
 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
                     blInput.Add(NewDC);
                     // The list goes by ref with one seed row holding the month; the service
                     // replaces it, and the grid is rebound only when the result is not null.
-                    device.GetMoneyForPlan(ref blInput, NewDC.VYM, loginkey);
+                    device.GetMoneyForPlan(out blInput, NewDC.VYM, loginkey);
                     if (blInput != null)
                     {
                         dgvMaintain.SetDataSource<QUADEDOR.Proxy.PlanExchangeSVC.MoneyForPlanDC>("MoneyForPlanDC", blInput);

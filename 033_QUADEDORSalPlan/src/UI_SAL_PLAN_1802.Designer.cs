@@ -30,7 +30,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" } };
         }
 
@@ -70,7 +70,7 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     BindingList<SaleDealersDC> infos = new BindingList<SaleDealersDC>();
-                    proxy.GetSaleDealers(ref infos, module, loginkey);
+                    proxy.GetSaleDealers(out infos, module, loginkey);
                     if (infos != null)
                     {
                         dgvMaintain.SetDataSource<SaleDealersDC>("SaleDealers", infos);
@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
                     UI_SAL_PLAN_1801 ui = new UI_SAL_PLAN_1801();
                     ui.PassValue(module);
                     BindingList<SaleDealersDC> allData = GetAllRowsFromGrid2<SaleDealersDC>(dgvMaintain);
-                    proxy.GetSaleDealers(ref allData, module, loginkey);
+                    proxy.GetSaleDealers(out allData, module, loginkey);
 
                     BindingList<MoneyForPlanDC> sendData = new BindingList<MoneyForPlanDC>();
 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
                     ui.PassValue(module);
 
                     BindingList<SaleDealersDC> allData = GetAllRowsFromGrid2<SaleDealersDC>(dgvMaintain);
-                    proxy.GetSaleDealers(ref allData, module, loginkey);
+                    proxy.GetSaleDealers(out allData, module, loginkey);
 
                     BindingList<MoneyForPlanDC> sendData = new BindingList<MoneyForPlanDC>();
 

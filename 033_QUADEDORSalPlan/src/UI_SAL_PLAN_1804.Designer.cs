@@ -73,7 +73,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vRuleCode.cuteTransparent2 = 64;
             this.tb_vRuleCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vRuleCode.DisplayOnly = false;
-            this.tb_vRuleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.tb_vRuleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vRuleCode.ErroCode = 0;
             this.tb_vRuleCode.IsChanged = false;
             this.tb_vRuleCode.LanguageColumn = "VRuleCode";
@@ -106,7 +106,7 @@ namespace QUADEDOR.SalPlan
             this.tb_vRuleExplain.cuteTransparent2 = 64;
             this.tb_vRuleExplain.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vRuleExplain.DisplayOnly = false;
-            this.tb_vRuleExplain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_vRuleExplain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vRuleExplain.ErroCode = 0;
             this.tb_vRuleExplain.IsChanged = false;
             this.tb_vRuleExplain.LanguageColumn = "VRuleExplain";
@@ -136,7 +136,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vStop.ControlValue = "0";
             this.cb_vStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vStop.DisplayOnly = false;
-            this.cb_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cb_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vStop.ErroCode = 0;
             this.cb_vStop.IsChanged = false;
             this.cb_vStop.LanguageColumn = "VStop";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.dt_dStop.CustomFormat = "";
             this.dt_dStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_dStop.DisplayOnly = false;
-            this.dt_dStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_dStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_dStop.ErroCode = 0;
             this.dt_dStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_dStop.IsChanged = false;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SalPlan
             this.dt_dStop.TableName = "";
             this.dt_dStop.TipID = 0;
             this.dt_dStop.ToolTip = "";
-            this.dt_dStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_dStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nm_NQty
             // 
@@ -191,10 +191,10 @@ namespace QUADEDOR.SalPlan
             this.nm_NQty.ControlDataCol = "NQty";
             this.nm_NQty.ControlLabel = "userLabel1";
             this.nm_NQty.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nm_NQty.DataType = SOLRIFEN.UI.UserControls.DataType.Numeric;
+            this.nm_NQty.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_NQty.DecimalPlaces = 0;
             this.nm_NQty.DisplayOnly = false;
-            this.nm_NQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nm_NQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NQty.ErroCode = 0;
             this.nm_NQty.IsChanged = false;
             this.nm_NQty.LanguageColumn = "NQty";
@@ -212,7 +212,7 @@ namespace QUADEDOR.SalPlan
             this.nm_NQty.ThousandSeparator = false;
             this.nm_NQty.TipID = 0;
             this.nm_NQty.ToolTip = "";
-            this.nm_NQty.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nm_NQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nm_nUsedQty
             // 
@@ -222,10 +222,10 @@ namespace QUADEDOR.SalPlan
             this.nm_nUsedQty.ControlDataCol = "NUsedQty";
             this.nm_nUsedQty.ControlLabel = "userLabel1";
             this.nm_nUsedQty.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nm_nUsedQty.DataType = SOLRIFEN.UI.UserControls.DataType.Numeric;
+            this.nm_nUsedQty.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.nm_nUsedQty.DecimalPlaces = 0;
             this.nm_nUsedQty.DisplayOnly = false;
-            this.nm_nUsedQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nm_nUsedQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_nUsedQty.ErroCode = 0;
             this.nm_nUsedQty.IsChanged = false;
             this.nm_nUsedQty.LanguageColumn = "NUsedQty";
@@ -243,7 +243,7 @@ namespace QUADEDOR.SalPlan
             this.nm_nUsedQty.ThousandSeparator = false;
             this.nm_nUsedQty.TipID = 0;
             this.nm_nUsedQty.ToolTip = "";
-            this.nm_nUsedQty.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nm_nUsedQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_DBegin
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DBegin.CustomFormat = "";
             this.dt_DBegin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_DBegin.DisplayOnly = false;
-            this.dt_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DBegin.ErroCode = 0;
             this.dt_DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DBegin.IsChanged = false;
@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DBegin.TableName = "";
             this.dt_DBegin.TipID = 0;
             this.dt_DBegin.ToolTip = "";
-            this.dt_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DEnd
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DEnd.CustomFormat = "";
             this.dt_DEnd.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_DEnd.DisplayOnly = false;
-            this.dt_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DEnd.ErroCode = 0;
             this.dt_DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DEnd.IsChanged = false;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DEnd.TableName = "";
             this.dt_DEnd.TipID = 0;
             this.dt_DEnd.ToolTip = "";
-            this.dt_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_VQueryOrder
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VQueryOrder.cuteTransparent2 = 64;
             this.tb_VQueryOrder.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VQueryOrder.DisplayOnly = false;
-            this.tb_VQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_VQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VQueryOrder.ErroCode = 0;
             this.tb_VQueryOrder.IsChanged = false;
             this.tb_VQueryOrder.LanguageColumn = "VQueryOrder";

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanExchangeSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -110,7 +111,7 @@ namespace QUADEDOR.SalPlan
                     issave = true;
                     break;
 
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     dt_dStop.ControlValue = new DateTime(1900, 1, 1);
                     // The default period for a new rule starts on the first day of the current
                     // system month.
@@ -159,7 +160,7 @@ namespace QUADEDOR.SalPlan
                     var client = ProxyInstance.GetPlanExchangeSVCClient();
                     try {
 
-                        if (CurrentRowState != ContainerState.Query) {
+                        if (CurrentRowState != ContainerState.NotModify) {
                             var list1 = new BindingList<AdjustProduceRuleCDC>();
                             var meesagedc = gpbMaintain.GetNeededSaveRecord<AdjustProduceRuleCDC>();
                             // A begin date on or after the end date only raises warning 10415; the
@@ -173,7 +174,7 @@ namespace QUADEDOR.SalPlan
                             // modifiedMains is passed by ref and the code reads element 0 after
                             // success, so the service is expected to return the saved header with
                             // its ID filled in.
-                            if (client.SaveAdjustProduceRuleC(ref modifiedMains, list1, loginkey)) {
+                            if (client.SaveAdjustProduceRuleC(out modifiedMains, list1, loginkey)) {
                                 SetValueToGrid(modifiedMains[0]);
                                 SetValueToUserControl(modifiedMains[0]);
                                 issave = true;
@@ -204,7 +205,7 @@ namespace QUADEDOR.SalPlan
                                 }
                             }
                         }
-                       else if (SlaveryRowState != ContainerState.Query) {
+                       else if (SlaveryRowState != ContainerState.NotModify) {
                             if (newProcess.Count > 0) {
                                 for (int i = 0; i < newProcess.Count; i++) {
                                     newProcess[i].NMainId = GetSingleDC<AdjustProduceRuleCDC>().ID;

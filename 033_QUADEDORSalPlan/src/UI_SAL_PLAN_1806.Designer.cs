@@ -66,9 +66,9 @@ namespace QUADEDOR.SalPlan
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "label1";
             this.labelControl2.ControlValue = null;
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.StringControl;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.DisplayOnly = true;
-            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.IsChanged = false;
             this.labelControl2.LanguageColumn = "dec";
@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
             this.labelControl2.TabIndex = 1;
             this.labelControl2.TableName = "";
             this.labelControl2.ToolTip = "";
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.UnValidate;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // labelControl1
             // 
@@ -91,9 +91,9 @@ namespace QUADEDOR.SalPlan
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "label1";
             this.labelControl1.ControlValue = null;
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.StringControl;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.DisplayOnly = true;
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.IsChanged = false;
             this.labelControl1.LanguageColumn = "add";
@@ -106,7 +106,7 @@ namespace QUADEDOR.SalPlan
             this.labelControl1.TabIndex = 0;
             this.labelControl1.TableName = "";
             this.labelControl1.ToolTip = "";
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.UnValidate;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // splitContainer1
             // 
@@ -125,14 +125,14 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Multiple;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.Location = new System.Drawing.Point(0, 0);
             this.generalGrid1.MultiSelect = false;
             this.generalGrid1.Name = "generalGrid1";
             this.generalGrid1.PrintInfo = null;
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.Size = new System.Drawing.Size(387, 479);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 0;
             // 
             // generalGrid2
@@ -141,14 +141,14 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid2.ExportInformation = null;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Multiple;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.Location = new System.Drawing.Point(0, 0);
             this.generalGrid2.MultiSelect = false;
             this.generalGrid2.Name = "generalGrid2";
             this.generalGrid2.PrintInfo = null;
             this.generalGrid2.RowTemplate.Height = 23;
             this.generalGrid2.Size = new System.Drawing.Size(401, 479);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             // 
             // UI_SAL_PLAN_1806

@@ -9,9 +9,6 @@ using SOLRIFEN.UI.UserControls.Grid.Print;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanExchangeSVC;
-using DMS.Common.SystemBaseCode;
-using DMS.Model.I;
-using SOLRIFEN.UI.Sys.PopWind;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Linq;
 using System.ServiceModel;
@@ -47,7 +44,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<ProductDC> list1 = new BindingList<ProductDC>();
                     // The service fills both lists by reference: the first goes to the add grid,
                     // the second to the remove grid.
-                    proxy.GetProduct(ref list, ref list1, nmainid, loginkey);
+                    proxy.GetProduct(out list, out list1, nmainid, loginkey);
                     generalGrid1.SetDataSource<ProductDC>("Productbywz", list);
                     generalGrid2.SetDataSource<ProductDC>("Productbywz", list1);
                 }
@@ -68,7 +65,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-				{ ToolButton.Print, ToolButton.PrintPreview,  ToolButton.Cancel,ToolButton.Save };
+				{ ToolButton.Print, ToolButton.Preview,  ToolButton.Cancel,ToolButton.Save };
             SelfDefineButtons = new string[][]
                 {
                 new string[] { "addproductallsel"},
@@ -87,7 +84,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (generalGrid1.CurrentRow != null)
                     {
                         generalGrid1.PrintPreview();

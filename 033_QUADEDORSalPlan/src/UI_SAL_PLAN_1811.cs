@@ -8,6 +8,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton.TransformToMaster,
                 ToolButton.Discard,
                 ToolButton.SaveChanges,
-                ToolButton.Export
+                ToolButton.ExportToExcel
             };
 
             this.SelfDefineButtons = new string[][]{
@@ -206,7 +207,7 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     // DRData is passed by ref and filled by the service.
-                    client.GetPlanExchangeAutoDetail(ref DRData, _PlanExcageDC.NDealerId, _PlanExcageDC.VSaleArea, _PlanExcageDC.VExchangeType,
+                    client.GetPlanExchangeAutoDetail(out DRData, _PlanExcageDC.NDealerId, _PlanExcageDC.VSaleArea, _PlanExcageDC.VExchangeType,
                     _PlanExcageDC.VPlanType, _PlanExcageDC.VPlanYM, _PlanExcageDC.NPeriod.ToString(),
                     _PlanExcageDC.NProductID, dealerIDList, loginKey);
 

@@ -55,7 +55,7 @@ namespace QUADEDOR.SalPlan
             this.qs_productcode.DisplayName = "";
             this.qs_productcode.DisplayOnly = false;
             this.qs_productcode.DtSrouce = null;
-            this.qs_productcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_productcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_productcode.ErroCode = 0;
             this.qs_productcode.IsChanged = false;
             this.qs_productcode.LanguageColumn = "";
@@ -71,7 +71,7 @@ namespace QUADEDOR.SalPlan
             this.qs_productcode.TabIndex = 0;
             this.qs_productcode.TableName = "";
             this.qs_productcode.ToolTip = "";
-            this.qs_productcode.validType = SOLRIFEN.UI.UserControls.ValidType.UnValid;
+            this.qs_productcode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // Period
             // 
@@ -85,7 +85,7 @@ namespace QUADEDOR.SalPlan
             this.Period.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.Period.DisplayOnly = false;
             this.Period.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Period.ErroCode = 0;
             this.Period.IsChanged = false;
             this.Period.LanguageColumn = "";
@@ -100,7 +100,7 @@ namespace QUADEDOR.SalPlan
             this.Period.TableName = "";
             this.Period.TipID = 0;
             this.Period.ToolTip = "";
-            this.Period.validType = SOLRIFEN.UI.UserControls.ValidType.UnValid;
+            this.Period.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1812
             // 

@@ -4,11 +4,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 
 using QUADEDOR.Proxy.PlanExchangeSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -41,7 +41,7 @@ namespace QUADEDOR.SalPlan
 			{
 				ToolButton.Save,
 				ToolButton.Delete,
-				ToolButton.Exit
+				ToolButton.Close
 			};
         }
 

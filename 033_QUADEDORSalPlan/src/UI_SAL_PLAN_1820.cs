@@ -12,8 +12,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.I.Global;
-using QUADEDOR.Proxy.VehicleSVC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             this.Dealer.DisplayName = "";
             this.Dealer.DisplayOnly = false;
             this.Dealer.DtSrouce = null;
-            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Dealer.ErroCode = 0;
             this.Dealer.IsChanged = false;
             this.Dealer.LanguageColumn = "VDealer";
@@ -146,7 +146,7 @@ namespace QUADEDOR.SalPlan
             this.Dealer.TabIndex = 1;
             this.Dealer.TableName = "";
             this.Dealer.ToolTip = "";
-            this.Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.Dealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.Dealer_UserAfterDoubleClick);
             //
             // ExchangeType
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
             this.ExchangeType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.ExchangeType.DisplayOnly = false;
             this.ExchangeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ExchangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.ExchangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ExchangeType.ErroCode = 0;
             this.ExchangeType.IsChanged = false;
             this.ExchangeType.LanguageColumn = "vExchangeType";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SalPlan
             this.ExchangeType.TableName = "";
             this.ExchangeType.TipID = 0;
             this.ExchangeType.ToolTip = "";
-            this.ExchangeType.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.ExchangeType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // PlanType
             //
@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.PlanType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.PlanType.DisplayOnly = false;
             this.PlanType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.PlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.PlanType.ErroCode = 0;
             this.PlanType.IsChanged = false;
             this.PlanType.LanguageColumn = "vPlanType";
@@ -209,7 +209,7 @@ namespace QUADEDOR.SalPlan
             this.PlanType.TableName = "";
             this.PlanType.TipID = 0;
             this.PlanType.ToolTip = "";
-            this.PlanType.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.PlanType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.PlanType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.PlanType_ComboxSelectChange);
             //
             // PlanYM
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.PlanYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.PlanYM.DisplayOnly = false;
             this.PlanYM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.PlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.PlanYM.ErroCode = 0;
             this.PlanYM.IsChanged = false;
             this.PlanYM.LanguageColumn = "";
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.PlanYM.TableName = "";
             this.PlanYM.TipID = 0;
             this.PlanYM.ToolTip = "";
-            this.PlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.PlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.PlanYM.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.PlanYM_ComboxSelectChange);
             //
             // Period
@@ -257,7 +257,7 @@ namespace QUADEDOR.SalPlan
             this.Period.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.Period.DisplayOnly = false;
             this.Period.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.Period.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Period.ErroCode = 0;
             this.Period.IsChanged = false;
             this.Period.LanguageColumn = "";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
             this.Period.TableName = "";
             this.Period.TipID = 0;
             this.Period.ToolTip = "";
-            this.Period.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.Period.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // AutoExchange
             //
@@ -288,7 +288,7 @@ namespace QUADEDOR.SalPlan
             this.AutoExchange.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.AutoExchange.DisplayOnly = false;
             this.AutoExchange.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.AutoExchange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.AutoExchange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.AutoExchange.ErroCode = 0;
             this.AutoExchange.IsChanged = false;
             this.AutoExchange.LanguageColumn = "vAutoExchange";
@@ -304,7 +304,7 @@ namespace QUADEDOR.SalPlan
             this.AutoExchange.TableName = "";
             this.AutoExchange.TipID = 0;
             this.AutoExchange.ToolTip = "";
-            this.AutoExchange.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.AutoExchange.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // SaleArea1
             //
@@ -319,7 +319,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.SaleArea1.DisplayOnly = false;
             this.SaleArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.SaleArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.SaleArea1.ErroCode = 0;
             this.SaleArea1.IsChanged = false;
             this.SaleArea1.LanguageColumn = "VSaleArea";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SalPlan
             this.SaleArea1.TableName = "";
             this.SaleArea1.TipID = 0;
             this.SaleArea1.ToolTip = "";
-            this.SaleArea1.validType = SOLRIFEN.UI.UserControls.ValidType.ControlsList;
+            this.SaleArea1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             //
             // UI_SAL_PLAN_1820
             //
@@ -701,7 +701,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                 ToolButton.tlbRetrieve,                 ToolButton.tlbExit
+                 ToolButton.Refresh,                 ToolButton.Close
             };
             //新增自定义按钮
 
@@ -717,10 +717,10 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tlbRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.tlbExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

@@ -125,7 +125,7 @@ namespace QUADEDOR.SalPlan
             this.qsPersonQ.DisplayName = "";
             this.qsPersonQ.DisplayOnly = false;
             this.qsPersonQ.DtSrouce = null;
-            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPersonQ.ErroCode = 0;
             this.qsPersonQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPersonQ.IsChanged = false;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYMQ.CustomFormat = "yyyyMM";
             this.dtPlanYMQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanYMQ.DisplayOnly = false;
-            this.dtPlanYMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtPlanYMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYMQ.ErroCode = 0;
             this.dtPlanYMQ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanYMQ.IsChanged = false;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYMQ.TableName = "";
             this.dtPlanYMQ.TipID = 0;
             this.dtPlanYMQ.ToolTip = "";
-            this.dtPlanYMQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanYMQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOrgQ
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgQ.DisplayName = "";
             this.qsOrgQ.DisplayOnly = false;
             this.qsOrgQ.DtSrouce = null;
-            this.qsOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrgQ.ErroCode = 0;
             this.qsOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgQ.IsChanged = false;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYM.CustomFormat = "yyyyMM";
             this.dtPlanYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanYM.DisplayOnly = false;
-            this.dtPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewOnly;
+            this.dtPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtPlanYM.ErroCode = 0;
             this.dtPlanYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanYM.IsChanged = false;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYM.TabStop = false;
             this.dtPlanYM.TipID = 0;
             this.dtPlanYM.ToolTip = "";
-            this.dtPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOrg
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrg.DisplayName = "";
             this.qsOrg.DisplayOnly = false;
             this.qsOrg.DtSrouce = null;
-            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrg.ErroCode = 0;
             this.qsOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrg.IsChanged = false;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
             this.qsPerson.DisplayName = "";
             this.qsPerson.DisplayOnly = false;
             this.qsPerson.DtSrouce = null;
-            this.qsPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPerson.ErroCode = 0;
             this.qsPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPerson.IsChanged = false;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SalPlan
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -393,7 +393,7 @@ namespace QUADEDOR.SalPlan
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SalPlan
             this.dtOperateDate.TabStop = false;
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobExamMark
             // 
@@ -428,7 +428,7 @@ namespace QUADEDOR.SalPlan
             this.cobExamMark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobExamMark.DisplayOnly = false;
             this.cobExamMark.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobExamMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobExamMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobExamMark.ErroCode = 0;
             this.cobExamMark.IsChanged = false;
             this.cobExamMark.LabelWidth = 100;
@@ -463,7 +463,7 @@ namespace QUADEDOR.SalPlan
             this.txtID.cuteTransparent2 = 64;
             this.txtID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.IsChanged = false;
             this.txtID.LabelWidth = 100;

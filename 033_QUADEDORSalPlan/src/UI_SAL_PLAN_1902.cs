@@ -12,11 +12,12 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.SalModuleBsSvcProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SalPlan
 {
@@ -315,12 +316,12 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.New,
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,
                                                    ToolButton.Save,
                                                    ToolButton.Delete,
-                                                   ToolButton.Retrieve,
-                                                   ToolButton.ImportExcel,
-                                                   ToolButton.ExportExcel,
+                                                   ToolButton.Refresh,
+                                                   ToolButton.Import,
+                                                   ToolButton.ExportToExcel,
                                                    ToolButton.ExportFormat,
                                                    ToolButton.Close,
                                                    ToolButton.Help};
@@ -336,7 +337,7 @@ namespace QUADEDOR.SalPlan
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.New:
+                case (int)ToolButton.Add:
                     this.Add_Click();
                     break;
                 case (int)ToolButton.Save:
@@ -627,11 +628,11 @@ namespace QUADEDOR.SalPlan
         {
             // Master changes are saved first. Detail changes wait for the next Save, because only
             // one of the two branches runs per click.
-            if (base.CurrentRowState == ContainerState.AddNew || base.CurrentRowState == ContainerState.Update)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
             {
                 return SaveMaster();
             }
-            if (base.SlaveryRowState == ContainerState.AddNew || base.SlaveryRowState == ContainerState.Update)
+            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
             {
                 return this.SaveDetail();
             }
@@ -812,8 +813,8 @@ namespace QUADEDOR.SalPlan
         {
             // Submitting or withdrawing is refused while master or detail edits are unsaved, so a
             // state change cannot bypass pending changes.
-            if (base.CurrentRowState == ContainerState.AddNew || base.CurrentRowState == ContainerState.Update 
-                || base.SlaveryRowState == ContainerState.AddNew || base.SlaveryRowState == ContainerState.Update)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify 
+                || base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10424");
                 return false;

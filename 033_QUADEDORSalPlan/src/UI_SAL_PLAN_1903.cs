@@ -4,29 +4,23 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using SOLRIFEN.UI.Customize.Report.ExportReport;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.TDS.DCProperty;
-using SOLRIFEN.UI.Common.TDS.Enums;
-using SOLRIFEN.UI.Sql;
 
 using QUADEDOR.Common;
-using QUADEDOR.Common.Reports;
 
 using QUADEDOR.Global;
-using QUADEDOR.Global.ChildForms;
-using QUADEDOR.Global.SendMailHelp;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.MdaSvcProxy;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
-using QUADEDOR.SalPlan.UDLCForms;
 
 namespace QUADEDOR.SalPlan
 {
@@ -103,7 +97,7 @@ namespace QUADEDOR.SalPlan
         {
             //此方法须重写	           
             this.CommonButtons = new ToolButton[]{
-                ToolButton.Save,ToolButton.Export};
+                ToolButton.Save,ToolButton.ExportToExcel};
         }
 
         //响应按钮单击事件

@@ -9,11 +9,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Validation;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.SYS03.Global;
 using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -186,7 +185,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CopyPasteAddDataRow;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -234,7 +233,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CopyPasteAddDataRow;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HideColumnsUndefinedInDataObject = true;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;
@@ -259,7 +258,7 @@ namespace QUADEDOR.SalPlan
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "*区域";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -275,7 +274,7 @@ namespace QUADEDOR.SalPlan
             this.quickSelect1.Size = new System.Drawing.Size(369, 27);
             this.quickSelect1.SubordinateLength = 163;
             this.quickSelect1.TabIndex = 1;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.AllCanNull;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.quickSelect1.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.quickSelect1_UserAfterDoubleClick_1);
             // 
             // buttonControl1
@@ -330,7 +329,7 @@ namespace QUADEDOR.SalPlan
             this.qsPersonQ.ControlDataCol = "NPersonID|VPerson|VOperator";
             this.qsPersonQ.ControlLabel = "NPersonID";
             this.qsPersonQ.DisplayOnly = false;
-            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPersonQ.ErroCode = 0;
             this.qsPersonQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPersonQ.IsShowError = true;
@@ -346,7 +345,7 @@ namespace QUADEDOR.SalPlan
             this.qsPersonQ.Size = new System.Drawing.Size(226, 27);
             this.qsPersonQ.SubordinateLength = 60;
             this.qsPersonQ.TabIndex = 6;
-            this.qsPersonQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllCanNull;
+            this.qsPersonQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dateTimeControl1
             // 
@@ -355,7 +354,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "计划月份";
             this.dateTimeControl1.CustomFormat = "yyyyMM";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 100;
@@ -481,7 +480,7 @@ namespace QUADEDOR.SalPlan
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.Save,ToolButton.Exit };
+            CommonButtons = new ToolButton[] {ToolButton.Save,ToolButton.Close };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

@@ -156,7 +156,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYMQ.CustomFormat = "yyyyMM";
             this.dtPlanYMQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanYMQ.DisplayOnly = false;
-            this.dtPlanYMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtPlanYMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYMQ.ErroCode = 0;
             this.dtPlanYMQ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanYMQ.IsChanged = false;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYMQ.TableName = "";
             this.dtPlanYMQ.TipID = 0;
             this.dtPlanYMQ.ToolTip = "";
-            this.dtPlanYMQ.validType = SOLRIFEN.UI.UserControls.ValidType.Like;
+            this.dtPlanYMQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOrgQ
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgQ.DisplayName = "";
             this.qsOrgQ.DisplayOnly = false;
             this.qsOrgQ.DtSrouce = null;
-            this.qsOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrgQ.ErroCode = 0;
             this.qsOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgQ.IsChanged = false;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgQ.TabIndex = 6;
             this.qsOrgQ.TableName = "";
             this.qsOrgQ.ToolTip = "";
-            this.qsOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsPersonQ
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SalPlan
             this.qsPersonQ.DisplayName = "";
             this.qsPersonQ.DisplayOnly = false;
             this.qsPersonQ.DtSrouce = null;
-            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPersonQ.ErroCode = 0;
             this.qsPersonQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPersonQ.IsChanged = false;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan
             this.qsPersonQ.TabIndex = 7;
             this.qsPersonQ.TableName = "";
             this.qsPersonQ.ToolTip = "";
-            this.qsPersonQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPersonQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsPerson
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SalPlan
             this.qsPerson.DisplayName = "";
             this.qsPerson.DisplayOnly = false;
             this.qsPerson.DtSrouce = null;
-            this.qsPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPerson.ErroCode = 0;
             this.qsPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPerson.IsChanged = false;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SalPlan
             this.qsPerson.TableName = "";
             this.qsPerson.TabStop = false;
             this.qsPerson.ToolTip = "";
-            this.qsPerson.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPerson.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtOperateDate
             // 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SalPlan
             this.dtOperateDate.TabStop = false;
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Like;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtID
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.SalPlan
             this.txtID.cuteTransparent2 = 64;
             this.txtID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.IsChanged = false;
             this.txtID.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SalPlan
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TipID = 0;
             this.txtID.ToolTip = "";
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtID.Visible = false;
             // 
             // cobExamMark
@@ -386,7 +386,7 @@ namespace QUADEDOR.SalPlan
             this.cobExamMark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobExamMark.DisplayOnly = false;
             this.cobExamMark.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobExamMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobExamMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobExamMark.ErroCode = 0;
             this.cobExamMark.IsChanged = false;
             this.cobExamMark.LabelWidth = 100;
@@ -404,7 +404,7 @@ namespace QUADEDOR.SalPlan
             this.cobExamMark.TabStop = false;
             this.cobExamMark.TipID = 0;
             this.cobExamMark.ToolTip = "";
-            this.cobExamMark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobExamMark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOperator
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.SalPlan
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -447,7 +447,7 @@ namespace QUADEDOR.SalPlan
             this.qsOperator.TableName = "";
             this.qsOperator.TabStop = false;
             this.qsOperator.ToolTip = "";
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOrg
             // 
@@ -466,7 +466,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrg.DisplayName = "";
             this.qsOrg.DisplayOnly = false;
             this.qsOrg.DtSrouce = null;
-            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOrg.ErroCode = 0;
             this.qsOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrg.IsChanged = false;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrg.TableName = "";
             this.qsOrg.TabStop = false;
             this.qsOrg.ToolTip = "";
-            this.qsOrg.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtPlanYM
             // 
@@ -503,7 +503,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYM.CustomFormat = "yyyyMM";
             this.dtPlanYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanYM.DisplayOnly = false;
-            this.dtPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtPlanYM.ErroCode = 0;
             this.dtPlanYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanYM.IsChanged = false;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYM.TabStop = false;
             this.dtPlanYM.TipID = 0;
             this.dtPlanYM.ToolTip = "";
-            this.dtPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Like;
+            this.dtPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCopyID
             // 
@@ -539,7 +539,7 @@ namespace QUADEDOR.SalPlan
             this.txtCopyID.cuteTransparent2 = 64;
             this.txtCopyID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtCopyID.DisplayOnly = false;
-            this.txtCopyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtCopyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCopyID.ErroCode = 0;
             this.txtCopyID.IsChanged = false;
             this.txtCopyID.LabelWidth = 100;
@@ -558,7 +558,7 @@ namespace QUADEDOR.SalPlan
             this.txtCopyID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCopyID.TipID = 0;
             this.txtCopyID.ToolTip = "";
-            this.txtCopyID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtCopyID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtCopyID.Visible = false;
             // 
             // txtEditionNum
@@ -576,7 +576,7 @@ namespace QUADEDOR.SalPlan
             this.txtEditionNum.cuteTransparent2 = 64;
             this.txtEditionNum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtEditionNum.DisplayOnly = false;
-            this.txtEditionNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEditionNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEditionNum.ErroCode = 0;
             this.txtEditionNum.IsChanged = false;
             this.txtEditionNum.LabelWidth = 100;
@@ -596,7 +596,7 @@ namespace QUADEDOR.SalPlan
             this.txtEditionNum.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEditionNum.TipID = 0;
             this.txtEditionNum.ToolTip = "";
-            this.txtEditionNum.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtEditionNum.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_1905
             // 
@@ -876,8 +876,8 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-             ToolButton.Retrieve, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete,ToolButton.Browse,
-             ToolButton.Exit, ToolButton.Add,ToolButton.Detail };
+             ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete,ToolButton.Browse,
+             ToolButton.Close, ToolButton.Add,ToolButton.Detail };
             this.SelfDefineButtons = new string[][] { new string[] { "Submission" } };
         }
 
@@ -1147,12 +1147,12 @@ namespace QUADEDOR.SalPlan
         {
             // The master row is checked first, so when both master and detail are dirty only the
             // master is saved on this click and the details wait for the next Save.
-            if (base.CurrentRowState == ContainerState.AddNew || base.CurrentRowState == ContainerState.Modified)//保存本行数据
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)//保存本行数据
             {
                 return this.SaveMaster();
             }
 
-            if (base.SlaveryRowState == ContainerState.AddNew || base.SlaveryRowState == ContainerState.Modified)//保存本行数据
+            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)//保存本行数据
             {
                 return this.SaveDetail();
             }
@@ -1269,7 +1269,7 @@ namespace QUADEDOR.SalPlan
             // Submitting is refused while the master or any detail row holds unsaved changes, so
             // the server never receives a state change for data the user still sees differently;
             // the user must save first and submit again.
-            if (base.CurrentRowState == ContainerState.AddNew || base.CurrentRowState == ContainerState.Modified || base.SlaveryRowState == ContainerState.AddNew || base.SlaveryRowState == ContainerState.Modified)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10424");//当前数据未保存，您要先保存数据吗？
                 return false;

@@ -16,7 +16,8 @@ using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Global.Enum;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -156,7 +157,7 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] 
 			{ 
-				ToolButton.buttonExportExcel
+				ToolButton.ExportToExcel
                 
             };
         }
@@ -166,7 +167,7 @@ namespace QUADEDOR.SalPlan
             ToolButton bt = (ToolButton)itemIndex;
             switch (bt)
             {
-                case ToolButton.buttonExportExcel:
+                case ToolButton.ExportToExcel:
                     {
                         // Exports whichever grid is on the visible tab: generalGrid1 for the
                         // browse tab, generalGrid2 otherwise.
@@ -541,7 +542,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
             this.generalGrid1.Location = new System.Drawing.Point(3, 3);
@@ -556,7 +557,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(916, 468);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 0;
             // 
             // tabPage4
@@ -590,7 +591,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;
             this.generalGrid2.Location = new System.Drawing.Point(3, 3);
@@ -605,7 +606,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid2.ShieldValueChange = false;
             this.generalGrid2.Size = new System.Drawing.Size(778, 468);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             // 
             // quickSelect1
@@ -615,7 +616,7 @@ namespace QUADEDOR.SalPlan
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "区域";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -685,7 +686,7 @@ namespace QUADEDOR.SalPlan
             this.qsPersonQ.ControlDataCol = "NPersonID|VPerson|VOperator";
             this.qsPersonQ.ControlLabel = "NPersonID";
             this.qsPersonQ.DisplayOnly = false;
-            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsPersonQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPersonQ.ErroCode = 0;
             this.qsPersonQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPersonQ.IsShowError = true;
@@ -709,7 +710,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "计划月份";
             this.dateTimeControl1.CustomFormat = "yyyyMM";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimeControl1.LabelWidth = 100;
@@ -722,7 +723,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(181, 27);
             this.dateTimeControl1.TabIndex = 5;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_1906
             // 

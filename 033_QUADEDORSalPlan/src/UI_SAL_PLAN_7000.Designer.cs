@@ -74,7 +74,7 @@ namespace QUADEDOR.SalPlan
             this.dtpBegin.ControlLabel = "预订单提交起始日期@";
             this.dtpBegin.CustomFormat = "";
             this.dtpBegin.DisplayOnly = false;
-            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpBegin.ErroCode = 0;
             this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpBegin.LabelWidth = 150;
@@ -87,7 +87,7 @@ namespace QUADEDOR.SalPlan
             this.dtpBegin.ShowUpDown = false;
             this.dtpBegin.Size = new System.Drawing.Size(282, 27);
             this.dtpBegin.TabIndex = 0;
-            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtpEnd
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             this.dtpEnd.ControlLabel = "预订单提交结束日期@";
             this.dtpEnd.CustomFormat = "";
             this.dtpEnd.DisplayOnly = false;
-            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpEnd.ErroCode = 0;
             this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpEnd.LabelWidth = 0;
@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             this.dtpEnd.ShowUpDown = false;
             this.dtpEnd.Size = new System.Drawing.Size(132, 27);
             this.dtpEnd.TabIndex = 1;
-            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -118,7 +118,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "NOrgId|VDealername|VDealer";
             this.qsDealer.ControlLabel = "经销商@";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SalPlan
             this.txtSAP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSAP.ControlLabel = "发票号@";
             this.txtSAP.DisplayOnly = false;
-            this.txtSAP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtSAP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSAP.ErroCode = 0;
             this.txtSAP.ForceLengthLimit = false;
             this.txtSAP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
             this.txtSalNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalNo.ControlLabel = "通报单编号@";
             this.txtSalNo.DisplayOnly = false;
-            this.txtSalNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtSalNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalNo.ErroCode = 0;
             this.txtSalNo.ForceLengthLimit = false;
             this.txtSalNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SalPlan
             this.cobMakeFactory.ControlLabel = "制造厂家@";
             this.cobMakeFactory.DisplayOnly = false;
             this.cobMakeFactory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMakeFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobMakeFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMakeFactory.ErroCode = 0;
             this.cobMakeFactory.LabelWidth = 100;
             this.cobMakeFactory.LanguageColumn = "vmakefactory";

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.ToolButtons;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using WeifenLuo.WinFormsUI.Docking;
-using SOLRIFEN.UI.UserControls.Grid.Columns;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.WorkFLow;
@@ -59,11 +57,11 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Query,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.PrintPreview,
-                ToolButton.Exit,
+                ToolButton.Preview,
+                ToolButton.Close,
                 ToolButton.EditFaultPolt
                 };
         }
@@ -149,7 +147,7 @@ namespace QUADEDOR.SalPlan
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Query)
+            if (button == ToolButton.Refresh)
             {
                 DoQuery();
             }

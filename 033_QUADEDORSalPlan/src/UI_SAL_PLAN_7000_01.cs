@@ -5,12 +5,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using QUADEDOR.Common.TDSObject;
-using SOLRIFEN.UI.Common.CommonObject;
 
 namespace QUADEDOR.SalPlan
 {    
@@ -64,11 +61,11 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] 
 			{
 				ToolButton.Reset,
-				ToolButton.Retrieve,
+				ToolButton.Refresh,
 				ToolButton.Save,
-				ToolButton.GridAdd,
-				ToolButton.GridInsert,
-				ToolButton.GridCopy,
+				ToolButton.Add,
+				ToolButton.Insert,
+				ToolButton.CopyRecord,
 				ToolButton.Delete
 			};
         }
@@ -82,7 +79,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     if (!RetrieveData()) { return false;}                  
                     break;                
                 default:

@@ -4,30 +4,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DMS.ModelDataOperation;
-using DMS.ModelDataOperation.DAO;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DMS_W105;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.ModelDataOperation.DAO;
-using SOLRIFEN.UI.Controls.Organization.BP0296V;
-using SOLRIFEN.UI.Controls.Organization.BP0297V;
-using SOLRIFEN.UI.Controls.Organization.BP0298V;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.MST00;
-using SOLRIFEN.UI.Global.WPMService;
-using SOLRIFEN.UI.Pages;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridViewControl;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.Tree;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SalPlanService;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.ExtendedProperty;
 
 
 namespace QUADEDOR.SalPlan
@@ -107,7 +93,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_begin.ControlLabel = "Date";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 80;
@@ -120,13 +106,13 @@ namespace QUADEDOR.SalPlan
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(212, 27);
             this.dtc_begin.TabIndex = 2;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -144,7 +130,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_end.ControlLabel = "";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 0;
@@ -157,7 +143,7 @@ namespace QUADEDOR.SalPlan
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(132, 27);
             this.dtc_end.TabIndex = 4;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VDealer
             // 
@@ -166,7 +152,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VDealer.ControlDataCol = "|";
             this.qs_VDealer.ControlLabel = "VDealer";
             this.qs_VDealer.DisplayOnly = false;
-            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDealer.ErroCode = 0;
             this.qs_VDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDealer.IsShowError = true;
@@ -251,7 +237,7 @@ namespace QUADEDOR.SalPlan
                     API_GetToolButton(API_ListFunction.Cancel),//T4G  S3
                     API_GetToolButton(API_ListFunction.Save),//T9G  S8
                     ToolButton.Add,//
-                    ToolButton.Exit//T12G  S15
+                    ToolButton.Close//T12G  S15
                 };
         }
 
@@ -267,7 +253,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton btn = (ToolButton)itemIndex;
 
                 #region Retrieve
-                if (btn == ToolButton.Retrieve)
+                if (btn == ToolButton.Refresh)
                 {
                     RetrieveData();
                 }

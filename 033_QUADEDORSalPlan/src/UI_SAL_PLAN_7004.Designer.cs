@@ -75,7 +75,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VDealer.ControlDataCol = "|";
             this.qs_VDealer.ControlLabel = "VDealer";
             this.qs_VDealer.DisplayOnly = false;
-            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndQuickSelect;
+            this.qs_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDealer.ErroCode = 0;
             this.qs_VDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDealer.IsShowError = true;
@@ -90,7 +90,7 @@ namespace QUADEDOR.SalPlan
             this.qs_VDealer.Size = new System.Drawing.Size(369, 27);
             this.qs_VDealer.SubordinateLength = 163;
             this.qs_VDealer.TabIndex = 1;
-            this.qs_VDealer.validType = SOLRIFEN.UI.UserControls.ValidType.AllCanInput;
+            this.qs_VDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_PLAN_7004
             // 

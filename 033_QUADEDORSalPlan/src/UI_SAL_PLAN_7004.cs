@@ -211,13 +211,13 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                  ToolButton.buRetrieve,      
-                ToolButton.buCreate,            
-                ToolButton.buDelete,      
-                ToolButton.buSave,    
-                ToolButton.buCancel,                      
-                ToolButton.buQuery,    
-                ToolButton.buExit 
+                  ToolButton.Refresh,      
+                ToolButton.Add,            
+                ToolButton.Delete,      
+                ToolButton.Save,    
+                ToolButton.Cancel,                      
+                ToolButton.Refresh,    
+                ToolButton.Close 
             };
         }
         protected override Boolean ToolStripItemClick(Int32 itemIndex)
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton calledToolButton = (ToolButton)itemIndex;
                 switch (calledToolButton)
                 {
-                    case ToolButton.buRetrieve:
+                    case ToolButton.Refresh:
                         RetrieveData();    //加载 按钮
                         break;                    
                     default:

@@ -3,7 +3,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.Common;
 namespace QUADEDOR.SalPlan
 {

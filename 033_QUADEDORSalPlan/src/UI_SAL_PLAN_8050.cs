@@ -5,11 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Forms.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Utility;
-using TDSCMsg;
-using QUADEDOR.Localization;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -471,10 +467,10 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.buttonDelete,
-                ToolButton.buttonRefresh,
-                ToolButton.buttonClose,
-                ToolButton.buttonSearcher,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.Close,
+                ToolButton.Refresh,
                 ToolButton.buttonSelect
             };
 

@@ -80,10 +80,10 @@ namespace QUADEDOR.SalPlan
             // 设置在工具栏上显示的按钮
 
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Excel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
         }

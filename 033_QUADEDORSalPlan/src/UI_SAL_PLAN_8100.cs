@@ -11,9 +11,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.ReportSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -448,7 +451,7 @@ namespace QUADEDOR.SalPlan
         #endregion
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Reset, ToolButton.Refresh, ToolButton.SaveAs, ToolButton.Exit, ToolButton.Visible };
+            this.CommonButtons = new ToolButton[] { ToolButton.Reset, ToolButton.Refresh, ToolButton.SaveAs, ToolButton.Close, ToolButton.Visible };
             this.SelfDefineButtons = new string[][] {
                 new string[] {"Reset"},
                 new string[] {"Query"},

@@ -8,20 +8,16 @@ using SOLRIFEN.UI.Common.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 
-using QUADEDOR.Proxy.SalesSvc;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ParameterSvcProxy;
-using QUADEDOR.Proxy.WorkFlowSvcProxy;
-using QUADEDOR.Proxy.SalesPlanSvc;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
 using QUADEDOR.Global;
-using QUADEDOR.Common.Functions;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {

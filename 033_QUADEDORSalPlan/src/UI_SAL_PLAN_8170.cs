@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.WinFormsUI;
-using SOLRIFEN.UI.TemplateFactory;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
@@ -14,6 +12,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 
 namespace QUADEDOR.SalPlan
 {
@@ -822,7 +823,7 @@ namespace QUADEDOR.SalPlan
             this.CommonButtons = new ToolButton[] {
               
                   ToolButton.Reset,
-                  ToolButton.Query,
+                  ToolButton.Refresh,
                   ToolButton.Spec,
                   ToolButton.Refresh,
                   ToolButton.Print   

@@ -1,18 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using Word = Microsoft.Office.Interop.Word;
 
-using DMS.Model;
-using DMS.Report;
-using SOLRIFEN.UI.Public;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.LibraryUII.SAL_DIM;
 
-using DMS.Public;
-using DMS.BusinessLogic;
-using SOLRIFEN.UI.LibraryUII;
-using DMS.ReportDataSource;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
@@ -20,9 +11,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
 
-using QUADEDOR.Proxy.Sal.Client.ClientInterface;
-using QUADEDOR.Proxy.Sal.Client;
-using QUADEDOR.Proxy.PageProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI;
 

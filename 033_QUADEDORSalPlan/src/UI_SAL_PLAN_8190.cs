@@ -4,12 +4,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls;
-using DMS.Model;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 #endregion
 
 namespace QUADEDOR.SalPlan

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.UI;
 using SOLRIFEN.UI.Global;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -15,8 +14,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.ServiceModel;
-using Microsoft.Office.Interop.Word;
-using Application = Microsoft.Office.Interop.Word.Application;
 
 namespace QUADEDOR.SalPlan
 {

@@ -4,13 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 
 using SOLRIFEN.UI.UserControls;
-using DMS.BusinessEntity;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.UI;
-using SOLRIFEN.UI.Common.UI.DataGridViewColumnStyle;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ResourceProxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
@@ -19,14 +15,9 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS;
-using TDSDataCollection;
 using Microsoft.Office.Interop.Excel;
-using QUADEDOR.ResourceProxy.SelectReportSV;
-using TDSReport;
 using DataTable = System.Data.DataTable;
-using QUADEDOR.Proxy.XianDivideSvcProxy;
-using SOLRIFEN.UI.Common.UI.Report;
-using Microsoft.Office.Interop.Word;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -504,7 +495,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.NEW, ToolButton.CANCEL, ToolButton.MODIFY, ToolButton.UPDATE, ToolButton.SELECT, ToolButton.SELFDEFINED };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.MODIFY, ToolButton.UPDATE, ToolButton.SELECT, ToolButton.SELFDEFINED };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "selectdealer" } };
         }
 

@@ -93,7 +93,7 @@ namespace QUADEDOR.SalPlan
         {
              this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {             
             SOLRIFEN.UI.Common.ToolButton.Refresh, 
-            SOLRIFEN.UI.Common.ToolButton.Export,            
+            SOLRIFEN.UI.Common.ToolButton.ExportToExcel,            
             SOLRIFEN.UI.Common.ToolButton.Close,            
             SOLRIFEN.UI.Common.ToolButton.Print,
             SOLRIFEN.UI.Common.ToolButton.PrintConfigure };

@@ -5,20 +5,20 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Global.Class;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Cirrus;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.WinFormsUI.LayoutForm;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SalPlan;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -127,7 +127,7 @@ namespace QUADEDOR.SalPlan
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.GroupSum;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -293,14 +293,14 @@ namespace QUADEDOR.SalPlan
             base.BeforeRefresh_Click();
             List<CellExpCompute> lstExpAction = new List<CellExpCompute>()
             {
-                new CellExpCommon("nsaleqty", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("ndistancemodulus", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("nassignamt", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("ncolligatenicetyrate", CellExpCommon.eExpression.AVERAGE),//平均值
-                new CellExpCommon("naps", CellExpCommon.eExpression.AVERAGE),
-                new CellExpCommon("NAssignQty", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPickQty", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NReqQty", CellExpCommon.eExpression.SUM)
+                new CellExpCommon("nsaleqty", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("ndistancemodulus", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("nassignamt", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("ncolligatenicetyrate", CellExpCommon.eExpression.Avg),//平均值
+                new CellExpCommon("naps", CellExpCommon.eExpression.Avg),
+                new CellExpCommon("NAssignQty", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPickQty", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NReqQty", CellExpCommon.eExpression.Sum)
             };
             List<ExpGroupColumn> lstExp = new List<ExpGroupColumn>()
                 {
@@ -408,12 +408,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
                 ToolButton.Modify,
                 ToolButton.Caculate,
-                ToolButton.Export};
+                ToolButton.ExportToExcel};
             SelfDefineButtons = new string[][]{
                 new string []{"Reset"},
                 new string []{"Query"}

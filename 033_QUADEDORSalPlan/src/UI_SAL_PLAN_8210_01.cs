@@ -6,7 +6,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -112,13 +111,13 @@ namespace QUADEDOR.SalPlan
             List<CellExpCompute> lstCec = new List<CellExpCompute>();
 
             //维度字段计算规则
-            lstCec.Add(new CellExpCommon("nassignqty", CellExpCommon.eExpression.SUM));
-            lstCec.Add(new CellExpCommon("nreqqty", CellExpCommon.eExpression.SUM));
-            lstCec.Add(new CellExpCommon("npickqty", CellExpCommon.eExpression.SUM));
+            lstCec.Add(new CellExpCommon("nassignqty", CellExpCommon.eExpression.Sum));
+            lstCec.Add(new CellExpCommon("nreqqty", CellExpCommon.eExpression.Sum));
+            lstCec.Add(new CellExpCommon("npickqty", CellExpCommon.eExpression.Sum));
 
             // The rate column is summed like the quantity columns, so the group subtotal is the
             // sum of the row rates.
-            lstCec.Add(new CellExpCommon("ncolligatenicetyrate", CellExpCommon.eExpression.SUM));
+            lstCec.Add(new CellExpCommon("ncolligatenicetyrate", CellExpCommon.eExpression.Sum));
            
            
             List<ExpGroupColumn> lstGc = new List<ExpGroupColumn>();

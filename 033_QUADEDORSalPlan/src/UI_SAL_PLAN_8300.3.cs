@@ -1,9 +1,7 @@
-using DMS.Model;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.Utility;
 using Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;
@@ -11,13 +9,9 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using Microsoft.Office.Interop.Word;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.PreAssignSVC;
-using QUADEDOR.Sal.SAL0401SVC;
-using QUADEDOR.Mda.MDA0201SVC;
-using QUADEDOR.Mda.MDA0404SVC;
-using QUADEDOR.Mda.MDA0213SVC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SalPlan
 {

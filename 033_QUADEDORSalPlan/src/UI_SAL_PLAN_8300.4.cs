@@ -3,19 +3,17 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Enums;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using SOLRIFEN.UI.UserControls.Grid.Columns;
-using SOLRIFEN.UI.UserControls.Grid.Rows;
 using System.Collections.Generic;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControls.Grid.Cells;
-using SOLRIFEN.UI.UserControls.Grid.Css;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {

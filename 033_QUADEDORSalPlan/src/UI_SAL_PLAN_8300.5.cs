@@ -2,22 +2,16 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Mediator;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.DataHandler;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using QUADEDOR.Common.Helper;
 
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_8300 : FreeBaseForm
     {
-        int identity = 0;
 
-        int nMaxPeriod = 0;
 
-        string[,] calendarWeek;
 
         /// <summary>
         /// Builds the two header rows for the grid. Index 0 is the upper row with the week labels,

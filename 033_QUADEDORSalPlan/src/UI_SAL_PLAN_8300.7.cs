@@ -1,19 +1,7 @@
 using System.Collections.Generic;
-using DCC_NRD_I;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.Grid.DataGroupCondition;
-using SOLRIFEN.UI.UserControls.Grid.DataGroupCondition.Impls;
-using SOLRIFEN.UI.UserControls.Grid.Events;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using SOLRIFEN.UI.UserControls.Grid.MergeCell;
-using SOLRIFEN.UI.UserControls.Grid.MergeCell.Impls;
-using SOLRIFEN.UI.UserControls.Grid.SpecialProcess;
-using SOLRIFEN.UI.UserControls.Grid.SpecialProcess.Impls;
-using SOLRIFEN.UI.Utility;
-using NRD.I.Role01.Impls;
-using NIns2 = NRD.I.Role01;
-using NIns = NRD.I.Role01.Impls.Sys;
 using SOLRIFEN.UI.UserControls;
 
 

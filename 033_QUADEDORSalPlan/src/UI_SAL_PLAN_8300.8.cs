@@ -163,7 +163,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvWeek.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWeek.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DMS;
+            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWeek.HideColumnsUndefinedInDataObject = true;
             this.dgvWeek.IfHideZero = false;
             this.dgvWeek.IsShowRowNumber = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek.ShieldValueChange = false;
             this.dgvWeek.Size = new System.Drawing.Size(778, 402);
-            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Always;
+            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWeek.TabIndex = 0;
             // 
             // panel1
@@ -225,7 +225,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NCompanyId.ControlLabel = "nCompany";
             this.cob_NCompanyId.DisplayOnly = false;
             this.cob_NCompanyId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cob_NCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NCompanyId.ErroCode = 0;
             this.cob_NCompanyId.LabelWidth = 100;
             this.cob_NCompanyId.LanguageColumn = "NCompanyId";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NCompanyId.SelectedIndex = -1;
             this.cob_NCompanyId.Size = new System.Drawing.Size(275, 27);
             this.cob_NCompanyId.TabIndex = 18;
-            this.cob_NCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.cob_NCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobPlanMode
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMode.Size = new System.Drawing.Size(206, 27);
             this.cobPlanMode.TabIndex = 17;
             this.cobPlanMode.TabStop = false;
-            this.cobPlanMode.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.cobPlanMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsArea
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "Area";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.Size = new System.Drawing.Size(356, 27);
             this.qsArea.SubordinateLength = 170;
             this.qsArea.TabIndex = 16;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsArea.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsArea_UserAfterDoubleClick);
             // 
             // cbSaleOffice
@@ -299,7 +299,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 80;
             this.cbSaleOffice.LanguageColumn = "VSaleOffice";
@@ -311,7 +311,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.SelectedIndex = -1;
             this.cbSaleOffice.Size = new System.Drawing.Size(205, 27);
             this.cbSaleOffice.TabIndex = 15;
-            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbSaleArea
             // 
@@ -323,7 +323,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "SaleArea";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.SelectedIndex = -1;
             this.cbSaleArea.Size = new System.Drawing.Size(275, 27);
             this.cbSaleArea.TabIndex = 14;
-            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtPlanningYM
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ControlLabel = "DateTime";
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.LabelWidth = 80;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.Size = new System.Drawing.Size(336, 27);
             this.qsDealer.SubordinateLength = 170;
             this.qsDealer.TabIndex = 12;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsDealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsDealer_UserAfterDoubleClick);
             // 
             // tapProductAdjust
@@ -437,7 +437,7 @@ namespace QUADEDOR.SalPlan
             this.lblProduct.ControlDataCol = "";
             this.lblProduct.ControlLabel = "ProductCode...";
             this.lblProduct.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblProduct.ErroCode = 0;
             this.lblProduct.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblProduct.LanguageColumn = "";
@@ -447,7 +447,7 @@ namespace QUADEDOR.SalPlan
             this.lblProduct.Padding = new System.Windows.Forms.Padding(3);
             this.lblProduct.Size = new System.Drawing.Size(774, 21);
             this.lblProduct.TabIndex = 1;
-            this.lblProduct.validType = SOLRIFEN.UI.UserControls.ValidType.InputString;
+            this.lblProduct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gbpWeek1
             // 
@@ -484,7 +484,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvWeek1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWeek1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DMS;
+            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWeek1.HideColumnsUndefinedInDataObject = true;
             this.dgvWeek1.IfHideZero = false;
             this.dgvWeek1.IsShowRowNumber = true;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek1.ShieldValueChange = false;
             this.dgvWeek1.Size = new System.Drawing.Size(778, 488);
-            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Always;
+            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWeek1.TabIndex = 0;
             // 
             // UI_SAL_PLAN_8300

@@ -15,6 +15,7 @@ namespace QUADEDOR.SalPlan
     using QUADEDOR.Proxy.PreAssignSVC;
     using QUADEDOR.Proxy.ReqPlanSvcProxy;
     using QUADEDOR.Proxy.SystemSvcProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
     public partial class UI_SAL_PLAN_8300 : FreeBaseForm
     {
@@ -502,7 +503,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.btnExportToExcel, ToolButton.btnCustomGroup, ToolButton.btnPreviewGrid, ToolButton.btnPageSetting, ToolButton.btnPrintGrid, ToolButton.btnExit, ToolButton.btnLocate };
+            base.CommonButtons = new ToolButton[] { ToolButton.btnExportToExcel, ToolButton.btnCustomGroup, ToolButton.btnPreviewGrid, ToolButton.btnPageSetting, ToolButton.btnPrintGrid, ToolButton.Close, ToolButton.btnLocate };
             // The two self-defined buttons arrive in ToolStripItemClick as item indexes 91
             // ("Query") and 92 ("selectdealer"), checked in its default branch.
             base.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "selectdealer" } };
@@ -585,7 +586,7 @@ namespace QUADEDOR.SalPlan
                     }
                     break;
 
-                case ToolButton.btnExit:
+                case ToolButton.Close:
                     base.Close();
                     break;
 

@@ -155,7 +155,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvWeek.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWeek.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.C1GridControlAndContextMenuStrip;
+            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWeek.HideColumnsUndefinedInDataObject = true;
             this.dgvWeek.IfHideZero = false;
             this.dgvWeek.IsShowRowNumber = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek.ShieldValueChange = false;
             this.dgvWeek.Size = new System.Drawing.Size(778, 402);
-            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FooterAndPinnedBottom;
+            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWeek.TabIndex = 0;
             // 
             // panel1
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.cob_NCompanyId.ControlLabel = "nCompany";
             this.cob_NCompanyId.DisplayOnly = false;
             this.cob_NCompanyId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cob_NCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NCompanyId.ErroCode = 0;
             this.cob_NCompanyId.LabelWidth = 100;
             this.cob_NCompanyId.LanguageColumn = "NCompanyId";
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMode.ControlLabel = "PlanMode";
             this.cobPlanMode.DisplayOnly = false;
             this.cobPlanMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPlanMode.ErroCode = 0;
             this.cobPlanMode.LabelWidth = 100;
             this.cobPlanMode.LanguageColumn = "PlanMode";
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "Area";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 100;
             this.cbSaleOffice.LanguageColumn = "VSaleOffice";
@@ -315,7 +315,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlLabel = "SaleArea";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSaleArea";
@@ -336,7 +336,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ControlLabel = "DateTime";
             this.dtPlanningYM.CustomFormat = "yyyyMM";
             this.dtPlanningYM.DisplayOnly = false;
-            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanningYM.ErroCode = 0;
             this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanningYM.LabelWidth = 80;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ShowUpDown = true;
             this.dtPlanningYM.Size = new System.Drawing.Size(163, 27);
             this.dtPlanningYM.TabIndex = 13;
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -441,7 +441,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvWeek1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWeek1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.C1GridControlAndContextMenuStrip;
+            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWeek1.HideColumnsUndefinedInDataObject = true;
             this.dgvWeek1.IfHideZero = false;
             this.dgvWeek1.IsShowRowNumber = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SalPlan
             this.dgvWeek1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek1.ShieldValueChange = false;
             this.dgvWeek1.Size = new System.Drawing.Size(778, 517);
-            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FooterAndPinnedBottom;
+            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWeek1.TabIndex = 0;
             // 
             // UI_SAL_PLAN_8300_GM

@@ -2,18 +2,6 @@ using System.Collections.Generic;
 using QUADEDOR;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using SOLRIFEN.UI.Util;
-using SOLRIFEN.UI.Util.Support;
-using SOLRIFEN.UI.Util.Jumper;
-using SOLRIFEN.UI.Util.Proxy.Generic;
-using SOLRIFEN.UI.Util.Param;
-using SOLRIFEN.UI.UserControls.Var;
-using SOLRIFEN.UI.DataUtil;
-using SOLRIFEN.UI.DataDB;
-using SOLRIFEN.UI.Bases;
-using SOLRIFEN.UI.Proxy;
-using SOLRIFEN.UI.Kernel;
-using SOLRIFEN.UI.PO;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 

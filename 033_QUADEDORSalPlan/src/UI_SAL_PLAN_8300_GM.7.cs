@@ -3,29 +3,14 @@
 using System.Windows.Forms;
 
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.Toolbar;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Controls;
-using SOLRIFEN.UI.Dictionary;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.MdiParentHandlers;
-using SOLRIFEN.UI.Message.Validation;
-using DMS.Entity.CConstant;
-using DMS.BMS.CConstant;
-using DMS.BMS.DataAcquirer;
-using G00Entity = DMS.Entity.G00;
-using DMS.Entity.CommonEntity;
 
-using MDAEntity = DMS.Entity.Mda;
-using SalEntity = DMS.Entity.Sal;
 using QUADEDOR.Proxy;
 using QUADEDOR.Mda;
 using QUADEDOR.Sal;
 using Microsoft.Reporting.WinForms;
 using System.Collections.Generic;
-using SalEntity1 = DMS.Entity.Sal;
-using SOLRIFEN.UI.Global.Report;
-using ExcelServices;
 
 #endregion
 

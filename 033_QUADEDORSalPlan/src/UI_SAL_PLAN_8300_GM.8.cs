@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using Evvelor.TDS.VOs;
-using Evvelor.TDS.VOs.Mda;
-using Evvelor.Infrastructure.CommunicationService.Sys;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.Dialog;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Utility;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 

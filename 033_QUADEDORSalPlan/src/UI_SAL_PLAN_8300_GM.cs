@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using TDCommonFunctionDLL;
 using System.Data;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Mda.ServerAgent.CommonSvc;
-using DMS.Common;
 using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.SalPlan
@@ -130,7 +127,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Export,ToolButton.GroupSelect, ToolButton.Preview, ToolButton.ColumSeting, ToolButton.Print, ToolButton.Exit, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel,ToolButton.GroupSelect, ToolButton.Preview, ToolButton.ColumSeting, ToolButton.Print, ToolButton.Close, ToolButton.Close };
             // The order of self-defined buttons determines their item indexes, which
             // ToolStripItemClick tests as 91 and 92.
             SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { CommonFunction.StandardizedQueryFunction + "dealer" } };
@@ -188,7 +185,7 @@ namespace QUADEDOR.SalPlan
                         this.Close();
                         break;
                     }
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     {
                         if (tabControl1.SelectedIndex == 0)
                         {
@@ -316,7 +313,7 @@ namespace QUADEDOR.SalPlan
                     break;
                 // Exit goes straight to the base handler; the shared fall-through return below
                 // does the same for every other handled case.
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     return base.ToolStripItemClick(itemIndex); 
             }
             return base.ToolStripItemClick(itemIndex);

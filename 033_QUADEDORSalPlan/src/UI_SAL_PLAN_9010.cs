@@ -4,11 +4,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Common.GlobalVar;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Sal;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -401,7 +403,7 @@ namespace QUADEDOR.SalPlan
                 decimal a = 0;
                 // The operator's link to a sale office decides whether the channel list is
                 // browsable or fixed to the operator's own organisation.
-                bool b = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref a);        //判断操作员是否是海外人员
+                bool b = GlobalClassTDS.IsOperatorRelatingSaleOffice(out a);        //判断操作员是否是海外人员
                 if (b)   //海外人员登录
                 {
                     qsOrgan.BindingSource("vtext", "ID", "nparentinstid", "5744",
@@ -492,7 +494,7 @@ namespace QUADEDOR.SalPlan
             decimal d = new decimal(0);
             // The overseas check is made before the role chain. It ranks below both head-office
             // roles but above dealer staff.
-            bool bo = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref d);
+            bool bo = GlobalClassTDS.IsOperatorRelatingSaleOffice(out d);
 
             using (SystemClient client = ProxyInstance.GetSystemSvcClient())
             {

@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.qsCompany.ControlDataCol = "|";
             this.qsCompany.ControlLabel = "销售公司1";
             this.qsCompany.DisplayOnly = false;
-            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompany.ErroCode = 0;
             this.qsCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompany.IsShowError = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SalPlan
             this.cb_type.ControlLabel = "计划类型1";
             this.cb_type.DisplayOnly = false;
             this.cb_type.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_type.ErroCode = 0;
             this.cb_type.LabelWidth = 100;
             this.cb_type.LanguageColumn = "VSalPlanType";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
             this.qs_dealer.ControlDataCol = "|";
             this.qs_dealer.ControlLabel = "经销商1";
             this.qs_dealer.DisplayOnly = false;
-            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dealer.ErroCode = 0;
             this.qs_dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_dealer.IsShowError = true;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SalPlan
             this.area.ControlDataCol = "|";
             this.area.ControlLabel = "区域1";
             this.area.DisplayOnly = false;
-            this.area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.area.ErroCode = 0;
             this.area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.area.IsShowError = true;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SalPlan
             this.cb_salinst.ControlLabel = "销售域1";
             this.cb_salinst.DisplayOnly = false;
             this.cb_salinst.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_salinst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_salinst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_salinst.ErroCode = 0;
             this.cb_salinst.LabelWidth = 100;
             this.cb_salinst.LanguageColumn = "Norgan";
@@ -295,7 +295,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vsalearea.ControlLabel = "填报年月1";
             this.cb_vsalearea.DisplayOnly = false;
             this.cb_vsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vsalearea.ErroCode = 0;
             this.cb_vsalearea.LabelWidth = 100;
             this.cb_vsalearea.LanguageColumn = "VSaleArea";
@@ -317,7 +317,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ntimes.ControlLabel = "填报次数1";
             this.tb_ntimes.DecimalPlaces = 0;
             this.tb_ntimes.DisplayOnly = false;
-            this.tb_ntimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_ntimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_ntimes.ErroCode = 0;
             this.tb_ntimes.LabelWidth = 100;
             this.tb_ntimes.LanguageColumn = "NTimes";
@@ -340,7 +340,7 @@ namespace QUADEDOR.SalPlan
             this.tb_ntimes.TabStop = false;
             this.tb_ntimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_ntimes.ThousandSeparator = false;
-            this.tb_ntimes.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tb_ntimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_vfillym
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.SalPlan
             this.dt_vfillym.ControlLabel = "userLabel1";
             this.dt_vfillym.CustomFormat = "yyyyMM";
             this.dt_vfillym.DisplayOnly = false;
-            this.dt_vfillym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_vfillym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_vfillym.ErroCode = 0;
             this.dt_vfillym.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_vfillym.LabelWidth = 100;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SalPlan
             this.dt_vfillym.ShowUpDown = false;
             this.dt_vfillym.Size = new System.Drawing.Size(181, 27);
             this.dt_vfillym.TabIndex = 1;
-            this.dt_vfillym.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_vfillym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVStatus
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.SalPlan
             this.cobVStatus.ControlLabel = "计划状态1";
             this.cobVStatus.DisplayOnly = false;
             this.cobVStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatus.ErroCode = 0;
             this.cobVStatus.LabelWidth = 100;
             this.cobVStatus.LanguageColumn = "Vstatus";

@@ -10,7 +10,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.LineStockSvcProxy;
 using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
@@ -28,6 +27,8 @@ using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using PlanModePeriodCDC = QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanModePeriodCDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -663,7 +664,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Submit, ToolButton.Toexcel, ToolButton.PrintPreview, ToolButton.Print, ToolButton.Filter,
+            CommonButtons = new ToolButton[] { ToolButton.Submit, ToolButton.Toexcel, ToolButton.Preview, ToolButton.Print, ToolButton.Filter,
                                                      ToolButton.Help };
         }
 
@@ -727,7 +728,7 @@ namespace QUADEDOR.SalPlan
 
                     break;
 
-                case ToolButton.PrintPreview:  //print preview
+                case ToolButton.Preview:  //print preview
                     if (this.tabControl1.SelectedTab == this.tabPage1)
                     {
                         // Printing is skipped on an empty grid.

@@ -8,19 +8,18 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.DataGridViewCommonColDataGrid;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ParameterSvcProxy;
-using QUADEDOR.Proxy.SalesSvc;
-using QUADEDOR.Proxy.SalesPlanSvc;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
 using QUADEDOR.Global;
-using QUADEDOR.Common.Functions;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 
 namespace QUADEDOR.SalPlan

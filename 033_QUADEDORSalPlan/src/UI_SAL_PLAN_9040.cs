@@ -3,17 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DMS.Model;
 using SOLRIFEN.UI.Global;
-using DMS.BusinessLogic;
-using DMS.ReportDataSource;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.Sal.Client.ClientInterface;
-using QUADEDOR.Proxy.Sal.Client;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 

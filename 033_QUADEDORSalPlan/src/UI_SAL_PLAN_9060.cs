@@ -8,13 +8,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.Common.TDS.GlobalLog;
-using SOLRIFEN.UI.Forms;
-using SOLRIFEN.UI.Common.I.Help;
-using QUADEDOR.Global.Global;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -299,7 +297,7 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
                 // A sales-office operator linked to the office can choose any area office under
                 // the selected office. Otherwise the user's own A10 organisation is fixed and
                 // locked.
-                bool check = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref parentOffice);
+                bool check = GlobalClassTDS.IsOperatorRelatingSaleOffice(out parentOffice);
                 if (check)
                 {
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cb_salinst.ControlValueDecimal.ToString() }, "Vinstcode");

@@ -88,7 +88,7 @@ namespace QUADEDOR.SalPlan
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "Area";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleOffice.ControlLabel = "SaleOffice";
             this.cbSaleOffice.DisplayOnly = false;
             this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSaleOffice.ErroCode = 0;
             this.cbSaleOffice.LabelWidth = 100;
             this.cbSaleOffice.LanguageColumn = "VSaleOffice";
@@ -137,7 +137,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VCarryNumb.ControlLabel = "userLabel1";
             this.cb_VCarryNumb.DisplayOnly = false;
             this.cb_VCarryNumb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCarryNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cb_VCarryNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCarryNumb.ErroCode = 0;
             this.cb_VCarryNumb.LabelWidth = 100;
             this.cb_VCarryNumb.LanguageColumn = "VCarryNumb";
@@ -188,7 +188,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMissionY.ControlLabel = "userLabel1";
             this.cb_VMissionY.DisplayOnly = false;
             this.cb_VMissionY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cb_VMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VMissionY.ErroCode = 0;
             this.cb_VMissionY.LabelWidth = 100;
             this.cb_VMissionY.LanguageColumn = "VMissionY";
@@ -212,7 +212,7 @@ namespace QUADEDOR.SalPlan
             this.cb_Choose.ControlLabel = "userLabel1";
             this.cb_Choose.DisplayOnly = false;
             this.cb_Choose.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_Choose.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cb_Choose.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_Choose.ErroCode = 0;
             this.cb_Choose.LabelWidth = 100;
             this.cb_Choose.LanguageColumn = "QueryType";
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan
             this.radioButtonControl1.ControlDataCol = "";
             this.radioButtonControl1.ControlLabel = "userLabel1";
             this.radioButtonControl1.DisplayOnly = false;
-            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.radioButtonControl1.ErroCode = 0;
             this.radioButtonControl1.ItemLanguagecode1 = "allThings";
             this.radioButtonControl1.ItemLanguagecode2 = "tapDetail";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "MM月";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SalPlan
             this.dtEnd.ShowUpDown = true;
             this.dtEnd.Size = new System.Drawing.Size(174, 27);
             this.dtEnd.TabIndex = 24;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "MM月";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 100;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SalPlan
             this.dtBegin.ShowUpDown = true;
             this.dtBegin.Size = new System.Drawing.Size(172, 27);
             this.dtBegin.TabIndex = 25;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtSalMonth
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SalPlan
             this.dtSalMonth.ControlLabel = "userLabel1";
             this.dtSalMonth.CustomFormat = "MM月";
             this.dtSalMonth.DisplayOnly = false;
-            this.dtSalMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtSalMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtSalMonth.ErroCode = 0;
             this.dtSalMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtSalMonth.LabelWidth = 100;
@@ -317,7 +317,7 @@ namespace QUADEDOR.SalPlan
             this.dtSalMonth.ShowUpDown = true;
             this.dtSalMonth.Size = new System.Drawing.Size(172, 27);
             this.dtSalMonth.TabIndex = 26;
-            this.dtSalMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtSalMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_9070
             // 

@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.MdaTableStructure;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.LanguageCodeTable;
-using SOLRIFEN.UI.Global.Resources;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
@@ -18,6 +15,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
@@ -365,9 +364,9 @@ namespace QUADEDOR.SalPlan
             base.CommonButtons = new ToolButton[] {
                 ToolButton.Print,
                 ToolButton.Preview,
-                ToolButton.Retrieve
+                ToolButton.Refresh
                 ,ToolButton.Close
-                ,ToolButton.ImportExcel
+                ,ToolButton.Import
             };
         }
 

@@ -151,7 +151,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMissionNumb.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_VMissionNumb.DisplayOnly = false;
             this.cb_VMissionNumb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VMissionNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VMissionNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VMissionNumb.ErroCode = 0;
             this.cb_VMissionNumb.IsChanged = false;
             this.cb_VMissionNumb.LanguageColumn = "VMissionNumb";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMissionY.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_VMissionY.DisplayOnly = false;
             this.cb_VMissionY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VMissionY.ErroCode = 0;
             this.cb_VMissionY.IsChanged = false;
             this.cb_VMissionY.LanguageColumn = "VMissionY";
@@ -283,7 +283,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VYNCarry.ControlValue = "0";
             this.cb_VYNCarry.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_VYNCarry.DisplayOnly = false;
-            this.cb_VYNCarry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VYNCarry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VYNCarry.ErroCode = 0;
             this.cb_VYNCarry.IsChanged = false;
             this.cb_VYNCarry.LanguageColumn = "VYNCarry";
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VMissionNumb.cuteTransparent2 = 64;
             this.tb_VMissionNumb.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.tb_VMissionNumb.DisplayOnly = false;
-            this.tb_VMissionNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VMissionNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMissionNumb.ErroCode = 0;
             this.tb_VMissionNumb.IsChanged = false;
             this.tb_VMissionNumb.LanguageColumn = "VMissionNumb";
@@ -351,7 +351,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.cuteTransparent2 = 64;
             this.tb_id.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "";
@@ -383,7 +383,7 @@ namespace QUADEDOR.SalPlan
             this.dt_VMissionYView.CustomFormat = "yyyy";
             this.dt_VMissionYView.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.dt_VMissionYView.DisplayOnly = false;
-            this.dt_VMissionYView.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dt_VMissionYView.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_VMissionYView.ErroCode = 0;
             this.dt_VMissionYView.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dt_VMissionYView.IsChanged = false;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SalPlan
             this.dt_VMissionYView.TableName = "";
             this.dt_VMissionYView.TipID = 0;
             this.dt_VMissionYView.ToolTip = "";
-            this.dt_VMissionYView.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_VMissionYView.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_VMissionExp
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VMissionExp.cuteTransparent2 = 64;
             this.tb_VMissionExp.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.tb_VMissionExp.DisplayOnly = false;
-            this.tb_VMissionExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_VMissionExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMissionExp.ErroCode = 0;
             this.tb_VMissionExp.IsChanged = false;
             this.tb_VMissionExp.LanguageColumn = "VMissionExp";
@@ -452,7 +452,7 @@ namespace QUADEDOR.SalPlan
             this.nm_VEditionNum.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.nm_VEditionNum.DecimalPlaces = 0;
             this.nm_VEditionNum.DisplayOnly = false;
-            this.nm_VEditionNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nm_VEditionNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_VEditionNum.ErroCode = 0;
             this.nm_VEditionNum.IsChanged = false;
             this.nm_VEditionNum.LanguageColumn = "VEditionNum";
@@ -479,7 +479,7 @@ namespace QUADEDOR.SalPlan
             this.nm_VEditionNum.ThousandSeparator = false;
             this.nm_VEditionNum.TipID = 0;
             this.nm_VEditionNum.ToolTip = "";
-            this.nm_VEditionNum.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nm_VEditionNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cb_VMissionType
             // 
@@ -495,7 +495,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMissionType.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_VMissionType.DisplayOnly = false;
             this.cb_VMissionType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VMissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VMissionType.ErroCode = 0;
             this.cb_VMissionType.IsChanged = false;
             this.cb_VMissionType.LanguageColumn = "VMissionType";
@@ -528,7 +528,7 @@ namespace QUADEDOR.SalPlan
             this.cb_SalOffice.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_SalOffice.DisplayOnly = false;
             this.cb_SalOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_SalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_SalOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_SalOffice.ErroCode = 0;
             this.cb_SalOffice.IsChanged = false;
             this.cb_SalOffice.LanguageColumn = "NMaintainorgiD";
@@ -561,7 +561,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VSaleArea.DataType = default(SOLRIFEN.UI.UserControls.DataType);
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.IsChanged = false;
             this.cb_VSaleArea.LanguageColumn = "VSaleArea";
@@ -600,7 +600,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HasSumColumn = false;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.Location = new System.Drawing.Point(0, 0);
@@ -614,7 +614,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.Size = new System.Drawing.Size(778, 296);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 2;
             this.generalGrid1.TransGroup = null;
             this.generalGrid1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.generalGrid1_CellClick);
@@ -690,7 +690,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid2.ExportInformation = null;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HasSumColumn = false;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.Location = new System.Drawing.Point(0, 0);
@@ -704,7 +704,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.RowTemplate.Height = 23;
             this.generalGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid2.Size = new System.Drawing.Size(772, 211);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             this.generalGrid2.TransGroup = null;
             // 
@@ -756,7 +756,7 @@ namespace QUADEDOR.SalPlan
             this.dgvAddtion.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAddtion.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvAddtion.ExportInformation = null;
-            this.dgvAddtion.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvAddtion.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvAddtion.HasSumColumn = false;
             this.dgvAddtion.IfHideZero = false;
             this.dgvAddtion.Location = new System.Drawing.Point(0, 0);
@@ -770,7 +770,7 @@ namespace QUADEDOR.SalPlan
             this.dgvAddtion.RowTemplate.Height = 23;
             this.dgvAddtion.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvAddtion.Size = new System.Drawing.Size(772, 262);
-            this.dgvAddtion.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvAddtion.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvAddtion.TabIndex = 0;
             this.dgvAddtion.TransGroup = null;
             // 

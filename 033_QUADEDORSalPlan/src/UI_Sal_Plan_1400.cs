@@ -16,6 +16,11 @@ using System.ComponentModel;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using MissionSVCProxy = QUADEDOR.Proxy.MissionSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -174,10 +179,10 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { ToolButton.IncreaseNew, 
-                                        ToolButton.ButtonSave, 
-                                        ToolButton.Retrieve, 
-                                        ToolButton.ButtonCancel, 
-                                        ToolButton.Quit };
+                                        ToolButton.Save, 
+                                        ToolButton.Refresh, 
+                                        ToolButton.Cancel, 
+                                        ToolButton.Close };
 
             SelfDefineButtons = new string[][]{
             new string[]{"DivRule"},
@@ -194,7 +199,7 @@ namespace QUADEDOR.SalPlan
             ToolButton btnSelected = (ToolButton)itemIndex;
             switch (btnSelected)
             {
-                case ToolButton.ButtonSave:
+                case ToolButton.Save:
 
                     if (tabControl1.SelectedTab == tabPage1)
                     {
@@ -223,7 +228,7 @@ namespace QUADEDOR.SalPlan
                     cb_VYNCarry.Checked = false;
                     nm_VEditionNum.ControlValue = GetEdition();
                     break;
-                case ToolButton.ButtonCancel:
+                case ToolButton.Cancel:
                     // Cancel restores the last loaded or saved header. If that header has no ID,
                     // the edit panel is disabled again.
                     SetValueToMaintain(usedtocanceldc);
@@ -232,7 +237,7 @@ namespace QUADEDOR.SalPlan
                         groupBoxControl2.Enabled = false;
                     }
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // Unsaved changes in the header panel need the user's confirmation before a
                     // reload replaces them. After a confirmed reload the details are not
                     // refreshed.
@@ -256,7 +261,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.Quit:
+                case ToolButton.Close:
                     Close();
                     break;
                 default:

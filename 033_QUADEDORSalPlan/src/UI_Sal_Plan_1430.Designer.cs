@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VCarryNumb.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VCarryNumb.DisplayOnly = false;
             this.cb_VCarryNumb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCarryNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_VCarryNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCarryNumb.ErroCode = 0;
             this.cb_VCarryNumb.IsChanged = false;
             this.cb_VCarryNumb.LanguageColumn = "VCarryNumb";
@@ -151,7 +151,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VCarryNumb.TableName = "";
             this.cb_VCarryNumb.TipID = 0;
             this.cb_VCarryNumb.ToolTip = "";
-            this.cb_VCarryNumb.validType = SOLRIFEN.UI.UserControls.ValidType.LanguageMustFill;
+            this.cb_VCarryNumb.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_VMissionY
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMissionY.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VMissionY.DisplayOnly = false;
             this.cb_VMissionY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_VMissionY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VMissionY.ErroCode = 0;
             this.cb_VMissionY.IsChanged = false;
             this.cb_VMissionY.LanguageColumn = "VMissionY";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMissionY.TableName = "";
             this.cb_VMissionY.TipID = 0;
             this.cb_VMissionY.ToolTip = "";
-            this.cb_VMissionY.validType = SOLRIFEN.UI.UserControls.ValidType.LanguageMustFill;
+            this.cb_VMissionY.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tabControl1
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.span;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HasSumColumn = false;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.Location = new System.Drawing.Point(3, 3);
@@ -236,7 +236,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.Size = new System.Drawing.Size(778, 460);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Fix;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 0;
             this.generalGrid1.TransGroup = null;
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vMissionYmaintain.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vMissionYmaintain.DisplayOnly = false;
             this.cb_vMissionYmaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vMissionYmaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_vMissionYmaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vMissionYmaintain.ErroCode = 0;
             this.cb_vMissionYmaintain.IsChanged = false;
             this.cb_vMissionYmaintain.LanguageColumn = "VMissionY";
@@ -322,7 +322,7 @@ namespace QUADEDOR.SalPlan
             this.cb_vMissionYmaintain.TableName = "";
             this.cb_vMissionYmaintain.TipID = 0;
             this.cb_vMissionYmaintain.ToolTip = "";
-            this.cb_vMissionYmaintain.validType = SOLRIFEN.UI.UserControls.ValidType.LanguageMustFill;
+            this.cb_vMissionYmaintain.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dt_DCarrydate
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DCarrydate.CustomFormat = "";
             this.dt_DCarrydate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_DCarrydate.DisplayOnly = false;
-            this.dt_DCarrydate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeMode;
+            this.dt_DCarrydate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DCarrydate.ErroCode = 0;
             this.dt_DCarrydate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DCarrydate.IsChanged = false;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SalPlan
             this.dt_DCarrydate.TableName = "";
             this.dt_DCarrydate.TipID = 0;
             this.dt_DCarrydate.ToolTip = "";
-            this.dt_DCarrydate.validType = SOLRIFEN.UI.UserControls.ValidType.MustFill;
+            this.dt_DCarrydate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_VStatus
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VStatus.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VStatus.DisplayOnly = false;
             this.cb_VStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_VStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VStatus.ErroCode = 0;
             this.cb_VStatus.IsChanged = false;
             this.cb_VStatus.LanguageColumn = "VStatus";
@@ -384,7 +384,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VStatus.TableName = "";
             this.cb_VStatus.TipID = 0;
             this.cb_VStatus.ToolTip = "";
-            this.cb_VStatus.validType = SOLRIFEN.UI.UserControls.ValidType.LanguageMustFill;
+            this.cb_VStatus.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_VCarryNumb
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VCarryNumb.cuteTransparent2 = ((byte)(64));
             this.tb_VCarryNumb.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_VCarryNumb.DisplayOnly = false;
-            this.tb_VCarryNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeMode;
+            this.tb_VCarryNumb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VCarryNumb.ErroCode = 0;
             this.tb_VCarryNumb.IsChanged = false;
             this.tb_VCarryNumb.LanguageColumn = "VCarryNumb";
@@ -419,7 +419,7 @@ namespace QUADEDOR.SalPlan
             this.tb_VCarryNumb.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_VCarryNumb.TipID = 0;
             this.tb_VCarryNumb.ToolTip = "";
-            this.tb_VCarryNumb.validType = SOLRIFEN.UI.UserControls.ValidType.LanguageMustFill;
+            this.tb_VCarryNumb.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_id
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.cuteTransparent2 = ((byte)(64));
             this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "";
@@ -454,7 +454,7 @@ namespace QUADEDOR.SalPlan
             this.tb_id.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_id.TipID = 0;
             this.tb_id.ToolTip = "";
-            this.tb_id.validType = SOLRIFEN.UI.UserControls.ValidType.LanguageMustFill;
+            this.tb_id.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.tb_id.Visible = false;
             // 
             // splitContainer3
@@ -512,7 +512,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid2.ExportInformation = null;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.span;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HasSumColumn = false;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.Location = new System.Drawing.Point(0, 0);
@@ -524,7 +524,7 @@ namespace QUADEDOR.SalPlan
             this.generalGrid2.RowTemplate.Height = 23;
             this.generalGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid2.Size = new System.Drawing.Size(778, 325);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Fix;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             this.generalGrid2.TransGroup = null;
             // 

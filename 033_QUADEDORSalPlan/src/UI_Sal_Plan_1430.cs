@@ -111,7 +111,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.btNew,ToolButton.btSave,ToolButton.btSearch,ToolButton.btUndo,ToolButton.btClose};
+            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Save,ToolButton.Refresh,ToolButton.btUndo,ToolButton.Close};
             SelfDefineButtons = new string[][]{ new string[] { "Audit"},new string[]{"AuditCancel"},new string[]{"CancelCommit"},new string[]{"Submission"}};
         }
 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btSearch:
+                case ToolButton.Refresh:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         GetSalYearCarry();
@@ -129,7 +129,7 @@ namespace QUADEDOR.SalPlan
                         GetMission();
                     }
                     break;
-                case ToolButton.btSave:
+                case ToolButton.Save:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         // Pending edits in the maintain panel switch to the maintain tab so that
@@ -161,7 +161,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.btNew:
+                case ToolButton.Add:
                     if (!allowAdd())
                     {
                         MessageBoxHelper.MessageBoxWarning("10593");
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
                     }
                     AddClick();
                     break;
-                case ToolButton.btClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 case ToolButton.btUndo:

@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
             this.cb_NMaintainorgiD.ControlLabel = "userLabel1";
             this.cb_NMaintainorgiD.DisplayOnly = false;
             this.cb_NMaintainorgiD.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_NMaintainorgiD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_NMaintainorgiD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_NMaintainorgiD.ErroCode = 0;
             this.cb_NMaintainorgiD.LabelWidth = 100;
             this.cb_NMaintainorgiD.LanguageColumn = "VTaskOrgName";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SalPlan
             this.cb_NMaintainorgiDUp.ControlLabel = "userLabel1";
             this.cb_NMaintainorgiDUp.DisplayOnly = false;
             this.cb_NMaintainorgiDUp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_NMaintainorgiDUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_NMaintainorgiDUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_NMaintainorgiDUp.ErroCode = 0;
             this.cb_NMaintainorgiDUp.LabelWidth = 100;
             this.cb_NMaintainorgiDUp.LanguageColumn = "VSupOrgName";
@@ -211,7 +211,7 @@ namespace QUADEDOR.SalPlan
             this.grid_tab1_up.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_tab1_up.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_tab1_up.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_tab1_up.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.grid_tab1_up.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_tab1_up.IfHideZero = false;
             this.grid_tab1_up.IsShowRowNumber = true;
             this.grid_tab1_up.Location = new System.Drawing.Point(0, 0);
@@ -226,7 +226,7 @@ namespace QUADEDOR.SalPlan
             this.grid_tab1_up.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grid_tab1_up.ShieldValueChange = false;
             this.grid_tab1_up.Size = new System.Drawing.Size(778, 160);
-            this.grid_tab1_up.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.grid_tab1_up.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.grid_tab1_up.TabIndex = 0;
             // 
             // grid_tab1_down
@@ -249,7 +249,7 @@ namespace QUADEDOR.SalPlan
             this.grid_tab1_down.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_tab1_down.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_tab1_down.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_tab1_down.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.grid_tab1_down.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_tab1_down.IfHideZero = false;
             this.grid_tab1_down.IsShowRowNumber = true;
             this.grid_tab1_down.Location = new System.Drawing.Point(0, 0);
@@ -264,7 +264,7 @@ namespace QUADEDOR.SalPlan
             this.grid_tab1_down.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grid_tab1_down.ShieldValueChange = false;
             this.grid_tab1_down.Size = new System.Drawing.Size(778, 301);
-            this.grid_tab1_down.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.grid_tab1_down.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.grid_tab1_down.TabIndex = 0;
             // 
             // tabPage2
@@ -319,7 +319,7 @@ namespace QUADEDOR.SalPlan
             this.qsVProductItem1.ControlDataCol = "|";
             this.qsVProductItem1.ControlLabel = "ProductItem";
             this.qsVProductItem1.DisplayOnly = false;
-            this.qsVProductItem1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVProductItem1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProductItem1.ErroCode = 0;
             this.qsVProductItem1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductItem1.IsShowError = true;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SalPlan
             this.cb_NMaintainorgiDtab2.ControlLabel = "userLabel1";
             this.cb_NMaintainorgiDtab2.DisplayOnly = false;
             this.cb_NMaintainorgiDtab2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_NMaintainorgiDtab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_NMaintainorgiDtab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_NMaintainorgiDtab2.ErroCode = 0;
             this.cb_NMaintainorgiDtab2.LabelWidth = 100;
             this.cb_NMaintainorgiDtab2.LanguageColumn = "NOrgID";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SalPlan
             this.grid_tab2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_tab2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_tab2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_tab2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.grid_tab2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_tab2.IfHideZero = false;
             this.grid_tab2.IsShowRowNumber = true;
             this.grid_tab2.Location = new System.Drawing.Point(0, 0);
@@ -421,7 +421,7 @@ namespace QUADEDOR.SalPlan
             this.grid_tab2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grid_tab2.ShieldValueChange = false;
             this.grid_tab2.Size = new System.Drawing.Size(778, 465);
-            this.grid_tab2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.grid_tab2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.grid_tab2.TabIndex = 0;
             // 
             // UI_Sal_Plan_1450

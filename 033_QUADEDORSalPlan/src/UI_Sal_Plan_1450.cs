@@ -10,16 +10,13 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.TDS.Print;
-using DMS.Model;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Global;
-using TDS.Security.ClientFacade;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CommonServiceProxy.CommonServiceSVC;
 using SOLRIFEN.UI.WinFormsUI;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
 {
@@ -161,7 +158,7 @@ namespace QUADEDOR.SalPlan
         #region common button and self define button
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tsbSave, ToolButton.tsbShowSearch, ToolButton.tsbClose };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.tsbShowSearch, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "MissionAccept"},
                 new string[] { "PreAssign" }, 
@@ -183,15 +180,15 @@ namespace QUADEDOR.SalPlan
             #region common button click
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tsbSave:
+                case ToolButton.Save:
                     SavePreAssignDetail();
                     return false;
-                case ToolButton.tsbClose:
+                case ToolButton.Close:
                     this.Close();
                     return false;
-                case ToolButton.tsbDelete:
+                case ToolButton.Delete:
                     break;
-                case ToolButton.tsbCancel:
+                case ToolButton.Cancel:
                     return false;
                 default:
                     break;

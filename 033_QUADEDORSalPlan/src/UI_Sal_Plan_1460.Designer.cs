@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Global.TDS.Common;
 using QUADEDOR.Proxy;
 
 namespace QUADEDOR.SalPlan
@@ -175,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.txtID.TextBoxBackColor = System.Drawing.Color.White;
             this.txtID.TipID = 0;
             this.txtID.ToolTip = "";
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtID.Visible = false;
             // 
             // cbAudit
@@ -208,7 +207,7 @@ namespace QUADEDOR.SalPlan
             this.cbAudit.TableName = "";
             this.cbAudit.TipID = 0;
             this.cbAudit.ToolTip = "";
-            this.cbAudit.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbAudit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // splitContainer2
             // 
@@ -245,7 +244,7 @@ namespace QUADEDOR.SalPlan
             this.dgvCarryUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCarryUp.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvCarryUp.ExportInformation = null;
-            this.dgvCarryUp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Hand;
+            this.dgvCarryUp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCarryUp.HasSumColumn = false;
             this.dgvCarryUp.IfHideZero = false;
             this.dgvCarryUp.Location = new System.Drawing.Point(0, 0);
@@ -257,7 +256,7 @@ namespace QUADEDOR.SalPlan
             this.dgvCarryUp.RowTemplate.Height = 23;
             this.dgvCarryUp.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCarryUp.Size = new System.Drawing.Size(778, 119);
-            this.dgvCarryUp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SpecifiedColumns;
+            this.dgvCarryUp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvCarryUp.TabIndex = 0;
             this.dgvCarryUp.TransGroup = null;
             // 
@@ -278,7 +277,7 @@ namespace QUADEDOR.SalPlan
             this.dgvCarryDown.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCarryDown.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvCarryDown.ExportInformation = null;
-            this.dgvCarryDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Hand;
+            this.dgvCarryDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCarryDown.HasSumColumn = false;
             this.dgvCarryDown.IfHideZero = false;
             this.dgvCarryDown.Location = new System.Drawing.Point(0, 0);
@@ -290,7 +289,7 @@ namespace QUADEDOR.SalPlan
             this.dgvCarryDown.RowTemplate.Height = 23;
             this.dgvCarryDown.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCarryDown.Size = new System.Drawing.Size(778, 336);
-            this.dgvCarryDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SpecifiedColumns;
+            this.dgvCarryDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvCarryDown.TabIndex = 0;
             this.dgvCarryDown.TransGroup = null;
             // 
@@ -385,7 +384,7 @@ namespace QUADEDOR.SalPlan
             this.qsProductItem.TabIndex = 2;
             this.qsProductItem.TableName = "";
             this.qsProductItem.ToolTip = "";
-            this.qsProductItem.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.qsProductItem.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbOrg
             // 
@@ -417,7 +416,7 @@ namespace QUADEDOR.SalPlan
             this.cbOrg.TableName = "";
             this.cbOrg.TipID = 0;
             this.cbOrg.ToolTip = "";
-            this.cbOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dgvDetail
             // 
@@ -436,7 +435,7 @@ namespace QUADEDOR.SalPlan
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvDetail.ExportInformation = null;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Hand;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HasSumColumn = false;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.Location = new System.Drawing.Point(0, 0);
@@ -448,7 +447,7 @@ namespace QUADEDOR.SalPlan
             this.dgvDetail.RowTemplate.Height = 23;
             this.dgvDetail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail.Size = new System.Drawing.Size(778, 461);
-            this.dgvDetail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SpecifiedColumns;
+            this.dgvDetail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDetail.TabIndex = 0;
             this.dgvDetail.TransGroup = null;
             // 

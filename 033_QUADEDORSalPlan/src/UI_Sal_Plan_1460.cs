@@ -7,13 +7,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Global.TDS.Common;
 using QUADEDOR.Proxy.MissionSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_Sal_Plan_1460 :  FreeBaseForm
@@ -98,7 +98,7 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new List<SOLRIFEN.UI.Common.ToolButton>(new SOLRIFEN.UI.Common.ToolButton[] {
                SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Exit,
+                SOLRIFEN.UI.Common.ToolButton.Close,
             });
         }
 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     SaveData();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.Close();
                     break;
                 default:

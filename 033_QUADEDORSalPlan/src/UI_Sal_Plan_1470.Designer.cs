@@ -121,7 +121,7 @@ namespace QUADEDOR.SalPlan
             this.qsVSaleOffice.DisplayName = "";
             this.qsVSaleOffice.DisplayOnly = false;
             this.qsVSaleOffice.DtSrouce = null;
-            this.qsVSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSaleOffice.ErroCode = 0;
             this.qsVSaleOffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSaleOffice.IsChanged = false;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SalPlan
             this.GridYear.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GridYear.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.GridYear.ExportInformation = null;
-            this.GridYear.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.WithAll;
+            this.GridYear.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.GridYear.HasSumColumn = false;
             this.GridYear.IfHideZero = false;
             this.GridYear.Location = new System.Drawing.Point(3, 3);
@@ -196,7 +196,7 @@ namespace QUADEDOR.SalPlan
             this.GridYear.RowTemplate.Height = 23;
             this.GridYear.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridYear.Size = new System.Drawing.Size(719, 474);
-            this.GridYear.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.InTopwithoutCaption;
+            this.GridYear.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.GridYear.TabIndex = 0;
             this.GridYear.TransGroup = null;
             this.GridYear.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridYear_CellDoubleClick);
@@ -251,7 +251,7 @@ namespace QUADEDOR.SalPlan
             this.GridDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GridDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.GridDetail.ExportInformation = null;
-            this.GridDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.WithAll;
+            this.GridDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.GridDetail.HasSumColumn = false;
             this.GridDetail.IfHideZero = false;
             this.GridDetail.Location = new System.Drawing.Point(3, 3);
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
             this.GridDetail.RowTemplate.Height = 23;
             this.GridDetail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridDetail.Size = new System.Drawing.Size(778, 460);
-            this.GridDetail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.InTopwithoutCaption;
+            this.GridDetail.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.GridDetail.TabIndex = 1;
             this.GridDetail.TransGroup = null;
             // 

@@ -12,9 +12,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MissionSVCProxy;
-using QUADEDOR.Common.Utilities;
-using QUADEDOR.Mda.Plan;
 using QUADEDOR.Mda;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_Sal_Plan_1470 : FreeBaseForm
@@ -112,8 +111,8 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.Query,
-                ToolButton.Exit};
+                ToolButton.Refresh,
+                ToolButton.Close};
         }
 
         private bool Search()
@@ -145,13 +144,13 @@ namespace QUADEDOR.SalPlan
             var toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     {
                         // Query loads for the role-based NOrgID, unlike the search-area button,
                         // which uses the selected organization.
                         return Search();
                     }
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     {
                         this.Close();
                         break;

@@ -7,6 +7,7 @@ using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
+using SaleBillD = QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillD;
 
 
 namespace QUADEDOR.SPA01
@@ -101,9 +102,9 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{       
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.Exit};
+                ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.DataProxy;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
@@ -56,7 +55,7 @@ namespace QUADEDOR.SPA01 {
       /// 取得按钮
       /// </summary>
       protected override void GetButtons() {
-         this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Query, ToolButton.Save, ToolButton.Cancel };
+         this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel };
          this.SelfDefineButtons = new string[][] { new string[] { "ExcelModel" }, new string[] { "ImportFromExcel" } };
       }
 
@@ -66,13 +65,13 @@ namespace QUADEDOR.SPA01 {
       protected override bool ToolStripItemClick(int itemIndex) {
          var result = true;
          switch ((ToolButton)itemIndex) {
-            case ToolButton.Excel:
+            case ToolButton.ExportToExcel:
                this.dgvSTSPBrowse.ExportToExcel();
                break;
             case ToolButton.Save:
                result = this.DoSave();
                break;
-            case ToolButton.Query:
+            case ToolButton.Refresh:
                result = this.DoQuery();
                break;
             default:

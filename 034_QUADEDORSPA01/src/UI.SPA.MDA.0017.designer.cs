@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVDlr.ControlDataCol = "VDlr";
             this.qsVDlr.ControlLabel = "服务站代码1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVDlr.Size = new System.Drawing.Size(319, 27);
             this.qsVDlr.SubordinateLength = 143;
             this.qsVDlr.TabIndex = 2;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBsns
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVBsns.ControlDataCol = "VBsns";
             this.qsVBsns.ControlLabel = "业务类型代码1";
             this.qsVBsns.DisplayOnly = false;
-            this.qsVBsns.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVBsns.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBsns.ErroCode = 0;
             this.qsVBsns.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBsns.IsShowError = true;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVBsns.Size = new System.Drawing.Size(319, 27);
             this.qsVBsns.SubordinateLength = 143;
             this.qsVBsns.TabIndex = 3;
-            this.qsVBsns.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsVBsns.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVDlr1
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVDlr1.ControlDataCol = "NDlr|VDlrname|VDlr";
             this.qsVDlr1.ControlLabel = "服务站代码1";
             this.qsVDlr1.DisplayOnly = false;
-            this.qsVDlr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVDlr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVDlr1.ErroCode = 0;
             this.qsVDlr1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr1.IsShowError = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVDlr1.SubordinateLength = 143;
             this.qsVDlr1.TabIndex = 5;
             this.qsVDlr1.TabStop = false;
-            this.qsVDlr1.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsVDlr1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBsns1
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVBsns1.ControlDataCol = "NBsnsid|VBsnsname|VBsns";
             this.qsVBsns1.ControlLabel = "业务类型代码1";
             this.qsVBsns1.DisplayOnly = false;
-            this.qsVBsns1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVBsns1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVBsns1.ErroCode = 0;
             this.qsVBsns1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBsns1.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVBsns1.SubordinateLength = 143;
             this.qsVBsns1.TabIndex = 6;
             this.qsVBsns1.TabStop = false;
-            this.qsVBsns1.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsVBsns1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVPickupType
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVPickupType.ControlLabel = "提货方式1";
             this.cobVPickupType.DisplayOnly = false;
             this.cobVPickupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPickupType.ErroCode = 0;
             this.cobVPickupType.LabelWidth = 90;
             this.cobVPickupType.LanguageColumn = "VPickupType";
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVPickupType.Size = new System.Drawing.Size(222, 27);
             this.cobVPickupType.TabIndex = 7;
             this.cobVPickupType.TabStop = false;
-            this.cobVPickupType.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobVPickupType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNDay
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA01 {
             this.numNDay.ControlLabel = "天数1";
             this.numNDay.DecimalPlaces = 2;
             this.numNDay.DisplayOnly = false;
-            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDay.ErroCode = 0;
             this.numNDay.LabelWidth = 90;
             this.numNDay.LanguageColumn = "NDay";
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA01 {
             this.numNDay.TabIndex = 8;
             this.numNDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDay.ThousandSeparator = false;
-            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric_Pos_2;
+            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_MDA_0017
             // 

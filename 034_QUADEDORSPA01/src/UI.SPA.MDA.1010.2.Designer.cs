@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA01
             this.qsWh.ControlDataCol = "";
             this.qsWh.ControlLabel = "订货仓库1";
             this.qsWh.DisplayOnly = false;
-            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWh.ErroCode = 0;
             this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWh.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SPA01
             this.qsChildWh.ControlDataCol = "NCHILDWH|VCHILDWHNAME|VCHILDWH";
             this.qsChildWh.ControlLabel = "订货子库1";
             this.qsChildWh.DisplayOnly = false;
-            this.qsChildWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsChildWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsChildWh.ErroCode = 0;
             this.qsChildWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsChildWh.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA01
             this.cobVAbc.ControlLabel = "ABC分类1";
             this.cobVAbc.DisplayOnly = false;
             this.cobVAbc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobVAbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAbc.ErroCode = 0;
             this.cobVAbc.LabelWidth = 100;
             this.cobVAbc.LanguageColumn = "VABC";

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using SOLRIFEN.UI.DataControlers;
 
 namespace QUADEDOR.SPA01
 {
@@ -61,7 +60,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         private void MyInit()
         {
-            this.SelectedStyle = STMM.STStyle.SingleTabSplit11;
+            this.SelectedStyle = STMM.STStyle.STSP;
             loginkeyMda = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
             loginkeyDSet = GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SPA_MDA_1010_2_Load);
@@ -106,10 +105,10 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Save,
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Print,
-                ToolButton.Exit};
+                ToolButton.Close};
         }
         /// <summary>
         /// 工具栏按钮点击事件
@@ -122,30 +121,30 @@ namespace QUADEDOR.SPA01
             {
                 // Retrieve is not listed in GetButtons, so querying normally comes from the
                 // retrieve button rather than the toolbar.
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     break;
                 case ToolButton.Save:
                     // Only Save passes its result back. New and Delete fall through to true even
                     // when the call failed and showed an error.
                     return this.DoSave();
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.DoAdd();
                     break;
                 case ToolButton.Delete:
                     this.DoDelete();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     break;
-                case ToolButton.Audit:
+                case ToolButton.Check:
                     break;
                 case ToolButton.UnAudit:
                     break;
                 case ToolButton.Running:
                     break;
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     break;
             }
             return true;

@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA01
             this.txtQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQuery.ControlLabel = "userLabel1";
             this.txtQuery.DisplayOnly = false;
-            this.txtQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQuery.ErroCode = 0;
             this.txtQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQuery.LabelWidth = 0;

@@ -11,17 +11,13 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Profiles;
-using SOLRIFEN.UI.SYS;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Utils;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
-using QUADEDOR.SPA01.SupportClasses;
 
 using DataSet=System.Data.DataSet;
 using DataTable=System.Data.DataTable;
@@ -194,9 +190,9 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new[] {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.ReSet,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Detail,
                 ToolButton.Add,
                 ToolButton.Delete
@@ -223,7 +219,7 @@ namespace QUADEDOR.SPA01
             // and custom buttons fall through to the second.
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveData((decimal)0, string.Empty);
                     break;
                 case ToolButton.ReSet:
@@ -242,7 +238,7 @@ namespace QUADEDOR.SPA01
                         lblAll_Click(lblAll, new EventArgs());
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Detail:
@@ -257,7 +253,7 @@ namespace QUADEDOR.SPA01
                     break;
                 case ToolButton.Add:
                     break;
-                case ToolButton.Edit:
+                case ToolButton.Modify:
                     break;
                 case ToolButton.Delete:
                     break;

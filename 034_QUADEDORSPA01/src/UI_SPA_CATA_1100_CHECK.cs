@@ -98,10 +98,10 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
         protected override void GetButtons()
         {            
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {     
-                   SOLRIFEN.UI.Common.ToolButton.btnRetrieve
-                  , SOLRIFEN.UI.Common.ToolButton.btnSave
-                  , SOLRIFEN.UI.Common.ToolButton.btnDelete
-                  , SOLRIFEN.UI.Common.ToolButton.btnInsert
+                   SOLRIFEN.UI.Common.ToolButton.Refresh
+                  , SOLRIFEN.UI.Common.ToolButton.Save
+                  , SOLRIFEN.UI.Common.ToolButton.Delete
+                  , SOLRIFEN.UI.Common.ToolButton.Insert
                   , SOLRIFEN.UI.Common.ToolButton.btnSaveAs 
                   };
         }
@@ -114,7 +114,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
             bool boTsi = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.btnRetrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     boTsi = DoQuery();
                     break;
                 default:

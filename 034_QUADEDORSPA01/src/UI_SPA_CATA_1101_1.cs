@@ -50,13 +50,13 @@ namespace QUADEDOR.SPA01 {
         }
         protected override void GetButtons() {
             this.CommonButtons = new ToolButton[] {
-            ToolButton.Retrieve, 
+            ToolButton.Refresh, 
             ToolButton.Save,
             ToolButton.Insert,
-            ToolButton.Update,
+            ToolButton.Modify,
             ToolButton.Delete,
-            ToolButton.DgvGoTop,
-            ToolButton.DataExport,
+            ToolButton.FirstRecord,
+            ToolButton.ExportToExcel,
             };
         }
 
@@ -65,7 +65,7 @@ namespace QUADEDOR.SPA01 {
         /// </summary>
         protected override bool ToolStripItemClick(int itemIndex) {
             switch ((ToolButton)itemIndex) {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetriveData();
                     break;
                 case ToolButton.Save:

@@ -85,7 +85,7 @@ namespace QUADEDOR.SPA01
         {   //页面ToollStrip栏按钮
             // Add and Save are listed but do nothing in ToolStripItemClick; import runs through
             // the custom buttons.
-            CommonButtons = new ToolButton[2] { ToolButton.buttonAdd, ToolButton.buttonSave };//常用按钮
+            CommonButtons = new ToolButton[2] { ToolButton.Add, ToolButton.Save };//常用按钮
             SelfDefineButtons = new string[4][]//自定义按钮 
             {
                 new string[] { "SelectPath"},//选择文件夹浏览
@@ -99,10 +99,10 @@ namespace QUADEDOR.SPA01
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonAdd://新增
+                case (int)ToolButton.Add://新增
                     break;
 
-                case (int)ToolButton.buttonSave://保存
+                case (int)ToolButton.Save://保存
                     break;
 
                 default://自定义按钮

@@ -144,12 +144,12 @@ namespace QUADEDOR.SPA01
 		{
 			base.CommonButtons = new ToolButton[]
 			{
-				ToolButton.First,
-				ToolButton.Previous,
-				ToolButton.Next,
-				ToolButton.Last,
-				ToolButton.Export,
-				ToolButton.Retrieve,
+				ToolButton.FirstRecord,
+				ToolButton.PrevRecord,
+				ToolButton.NextRecord,
+				ToolButton.LastRecord,
+				ToolButton.ExportToExcel,
+				ToolButton.Refresh,
 				ToolButton.Close
 			};
 		}
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA01
 			this.txtVSpa.ControlImeMode = ImeMode.Hangul;
 			this.txtVSpa.ControlLabel = "备件代码";
 			this.txtVSpa.DisplayOnly = false;
-			this.txtVSpa.EditMode = ControlEditMode.Edit;
+			this.txtVSpa.EditMode = ControlEditMode.AnyEdit;
 			this.txtVSpa.ErroCode = 0;
 			this.txtVSpa.LabelForeColor = SystemColors.ControlText;
 			this.txtVSpa.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
 			this.txtVRepSpa.ControlImeMode = ImeMode.Hangul;
 			this.txtVRepSpa.ControlLabel = "替换备件代码";
 			this.txtVRepSpa.DisplayOnly = false;
-			this.txtVRepSpa.EditMode = ControlEditMode.Edit;
+			this.txtVRepSpa.EditMode = ControlEditMode.AnyEdit;
 			this.txtVRepSpa.ErroCode = 0;
 			this.txtVRepSpa.LabelForeColor = SystemColors.ControlText;
 			this.txtVRepSpa.LabelWidth = 100;

@@ -3,7 +3,6 @@ namespace QUADEDOR.SPA01
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.Interfaces;
-    using SOLRIFEN.UI.Loading;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using System;
@@ -505,7 +504,7 @@ namespace QUADEDOR.SPA01
             // The login key is fetched before the Load handler is attached. Both the load binding
             // and every service call read it.
             loginkey = GetLoginKey<Proxy.SpaBaseMdaSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.SelfDef;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SAL_MDA_0010_Load);
             this.ckbStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(ckbStop_CheckedChanged);
@@ -576,7 +575,7 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new ToolButton[]{ToolButton.Add,
                                                   ToolButton.Save,
-                                                  ToolButton.Query,
+                                                  ToolButton.Refresh,
                                                   ToolButton.MultiLanguage };
             //客製化按鈕
             if (GlobalClass.GetParameter("SPABSNBUTTON") == "1")
@@ -640,7 +639,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
 
                 case ToolButton.Add:

@@ -55,9 +55,9 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buQuery,              
-                ToolButton.buSave,                
-                ToolButton.buCancel,
+                ToolButton.Refresh,              
+                ToolButton.Save,                
+                ToolButton.Cancel,
                 ToolButton.buExtend  // 导出
             };
         }
@@ -66,9 +66,9 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {                
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     return DoQuery();                
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     return DoSave();                
                 default:
                     return true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA01
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgv.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv.IfHideZero = false;
             this.dgv.IsShowRowNumber = true;
             this.dgv.Location = new System.Drawing.Point(0, 0);

@@ -79,11 +79,11 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new ToolButton[] { 
            
-            ToolButton.buttonRetrieve,
-            ToolButton.buttonSave,
-            ToolButton.buttonSelectAll,
-            ToolButton.buttonSelectNone,
-            ToolButton.buttonExit
+            ToolButton.Refresh,
+            ToolButton.Save,
+            ToolButton.CheckAll,
+            ToolButton.UncheckAll,
+            ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][] { 
@@ -101,17 +101,17 @@ namespace QUADEDOR.SPA01
             bool ret = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     ret = this.DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     ret = this.DoSave();
                     break;
-                case ToolButton.buttonSelectAll:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     ret = true;
                     break;
-                case ToolButton.buttonSelectNone:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     ret = true;
                     break;

@@ -73,11 +73,11 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                    ToolButton.btnRetrieve,
-                    ToolButton.btnSave,
-                    ToolButton.btnSelectAll,
-                    ToolButton.btnDeselectAll,
-                    ToolButton.btnFirst,
+                    ToolButton.Refresh,
+                    ToolButton.Save,
+                    ToolButton.CheckAll,
+                    ToolButton.UncheckAll,
+                    ToolButton.FirstRecord,
                     ToolButton.btnGo,
 	                };
             // One custom button, "ReCheck"; its click reaches ToolStripItemClick as an index
@@ -99,17 +99,17 @@ namespace QUADEDOR.SPA01
             bool isRefreshQueryTable = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     isRefreshQueryTable = DoQuery();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     isRefreshQueryTable = DoSave();
                     break;
-                case ToolButton.btnSelectAll:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     isRefreshQueryTable = true;
                     break;
-                case ToolButton.btnDeselectAll:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     isRefreshQueryTable = true;
                     break;

@@ -38,7 +38,7 @@ namespace QUADEDOR.SPA01
             //设置登录信息
             loginkey = GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.SelectionStyle;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SPA_MDA_0010_01_Load);
             this.Shown += new EventHandler(UI_SPA_MDA_0010_01_Shown);
@@ -118,13 +118,13 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonSave, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close };
             // Only the Talviza customer group gets the import and export buttons, which take the
             // IDs buttonOther+1 and buttonOther+2.
             if (RunTimeInformation.CustGroupFlag == CustGroup.Talviza)
             {
                 this.SelfDefineButtons = new string[][] { 
-                    new string[] { ((int)ToolButton.buttonSave).ToString() },
+                    new string[] { ((int)ToolButton.Save).ToString() },
                     new string[] { ((int)(ToolButton.buttonOther) + 1).ToString() },
                     new string[] { ((int)(ToolButton.buttonOther) + 2).ToString() }
                 };
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA01
             else
             {
                 this.SelfDefineButtons = new string[][] { 
-                    new string[] { ((int)ToolButton.buttonSave).ToString() }
+                    new string[] { ((int)ToolButton.Save).ToString() }
                 };
             }
         }
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA01
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool ret = true;
-            if ((ToolButton)itemIndex == ToolButton.buttonQuery)
+            if ((ToolButton)itemIndex == ToolButton.Refresh)
             {
                 string vclandertype = this.comVcalender.ControlValueString;
                 DoQuery(vclandertype);

@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA01 {
             this.dgvupmain.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvupmain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvupmain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvupmain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.none;
+            this.dgvupmain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvupmain.HideColumnsUndefinedInDataObject = true;
             this.dgvupmain.IfHideZero = false;
             this.dgvupmain.IsShowRowNumber = true;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA01 {
             this.txtvbsnstype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvbsnstype.ControlLabel = "业务类型代码";
             this.txtvbsnstype.DisplayOnly = false;
-            this.txtvbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtvbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvbsnstype.ErroCode = 0;
             this.txtvbsnstype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbsnstype.LabelWidth = 100;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA01 {
             this.txtvbstypename.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvbstypename.ControlLabel = "业务类型名称";
             this.txtvbstypename.DisplayOnly = false;
-            this.txtvbstypename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtvbstypename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvbstypename.ErroCode = 0;
             this.txtvbstypename.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbstypename.LabelWidth = 100;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA01 {
             this.comVcalender.ControlLabel = "订货日历类型";
             this.comVcalender.DisplayOnly = false;
             this.comVcalender.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comVcalender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdite;
+            this.comVcalender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comVcalender.ErroCode = 0;
             this.comVcalender.LabelWidth = 100;
             this.comVcalender.LanguageColumn = "Vcalender";

@@ -95,11 +95,11 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.SelectAll,
-                ToolButton.DeselectAll,
-                ToolButton.AddNew,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Add,
                 ToolButton.Delete
             };
 
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:   //查詢
+                case ToolButton.Refresh:   //查詢
                     isProcessed = DoQuery();
                     break;
 
@@ -126,12 +126,12 @@ namespace QUADEDOR.SPA01
                     isProcessed = DoSave();
                     break;
 
-                case ToolButton.SelectAll:  //全選
+                case ToolButton.CheckAll:  //全選
                     dgvMaintain.SelectAllRow(true);
                     isProcessed = true;
                     break;
 
-                case ToolButton.DeselectAll:    //全不選
+                case ToolButton.UncheckAll:    //全不選
                     dgvMaintain.SelectAllRow(false);
                     isProcessed = true;
                     break;

@@ -38,12 +38,12 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
             SOLRIFEN.UI.Common.ToolButton.Save,
-            SOLRIFEN.UI.Common.ToolButton.Retrieve,
+            SOLRIFEN.UI.Common.ToolButton.Refresh,
             SOLRIFEN.UI.Common.ToolButton.Delete,
-            SOLRIFEN.UI.Common.ToolButton.Query,
+            SOLRIFEN.UI.Common.ToolButton.Refresh,
             SOLRIFEN.UI.Common.ToolButton.Insert,
-            SOLRIFEN.UI.Common.ToolButton.InsertNewRow,
-            SOLRIFEN.UI.Common.ToolButton.Exit
+            SOLRIFEN.UI.Common.ToolButton.SubAdd,
+            SOLRIFEN.UI.Common.ToolButton.Close
 
             };
         }
@@ -53,7 +53,7 @@ namespace QUADEDOR.SPA01
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
 
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return DoSave();

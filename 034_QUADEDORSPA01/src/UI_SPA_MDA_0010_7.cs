@@ -7,9 +7,7 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using System.Collections.Generic;
-using SOLRIFEN.UI.TemplateForms.OrderedDataModel;
 using System.ComponentModel;
-using SOLRIFEN.UI.SearchBox;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
@@ -51,21 +49,21 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                                                  ToolButton.ButtonSave,
-                                                  ToolButton.ButtonDelete,
-                                                  ToolButton.ButtonQuery,
-                                                  ToolButton.buttonCancel};
+                                                  ToolButton.Save,
+                                                  ToolButton.Delete,
+                                                  ToolButton.Refresh,
+                                                  ToolButton.Cancel};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.ButtonQuery:
+                case (int)ToolButton.Refresh:
                     return this.DoQuery();
-                case (int)ToolButton.ButtonSave:
+                case (int)ToolButton.Save:
                     return this.DoSave();
-                case (int)ToolButton.ButtonDelete:
+                case (int)ToolButton.Delete:
                     return this.DoDelete();
             }
             return true;

@@ -61,8 +61,8 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             { 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,  
-                SOLRIFEN.UI.Common.ToolButton.ExportAll,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,  
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.ExportTemplate,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Cancel
@@ -82,11 +82,11 @@ namespace QUADEDOR.SPA01
             this.AcceptText();
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     if (gpbRetrieve.ValidateUserInput()) { result = DoRetrieve(); }
                     else { result = false; }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ExportAll:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
                 // Returns directly, so the result of the popup alone decides the outcome.
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA01
             this.qsBsnsType.ControlDataCol = "|";
             this.qsBsnsType.ControlLabel = "*业务类型1";
             this.qsBsnsType.DisplayOnly = false;
-            this.qsBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBsnsType.ErroCode = 0;
             this.qsBsnsType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBsnsType.IsShowError = true;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SPA01
             this.qsStrategy.ControlDataCol = "|";
             this.qsStrategy.ControlLabel = "*分货策略1";
             this.qsStrategy.DisplayOnly = false;
-            this.qsStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStrategy.ErroCode = 0;
             this.qsStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStrategy.IsShowError = true;

@@ -63,7 +63,7 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-             ToolButton.buttonSave,ToolButton.buttonRetrieve,ToolButton.buttonExcel,ToolButton.buttonExit
+             ToolButton.Save,ToolButton.Refresh,ToolButton.ExportToExcel,ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][] {
@@ -84,11 +84,11 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve: return DoRetrieve();
-                case ToolButton.buttonExcel:
+                case ToolButton.Refresh: return DoRetrieve();
+                case ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isSuccessful = DoSave();
                     break;
                 default:

@@ -53,7 +53,7 @@ namespace QUADEDOR.SPA01
             this.qsBill.ControlDataCol = "|";
             this.qsBill.ControlLabel = "userLabel1";
             this.qsBill.DisplayOnly = false;
-            this.qsBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBill.ErroCode = 0;
             this.qsBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBill.IsShowError = false;
@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA01
             this.qsBsns.ControlDataCol = "|";
             this.qsBsns.ControlLabel = "userLabel1";
             this.qsBsns.DisplayOnly = false;
-            this.qsBsns.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsBsns.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBsns.ErroCode = 0;
             this.qsBsns.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBsns.IsShowError = false;

@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.DataBinding;
-using SOLRIFEN.UI.Controls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Tools;
 using SOLRIFEN.UI.Interfaces;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 namespace QUADEDOR.SPA01
 {
     public partial class UI_SPA_MDA_0012 : SOLRIFEN.UI.TemplateForms.LRGT
@@ -263,7 +261,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Retrieve, ToolButton.Export, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             // The two self-defined buttons arrive in ToolStripItemClick as item indexes 91
             // (CompareData) and 92 (SelfDefine).
             SelfDefineButtons = new string[][] { new string[] { "CompareData" }, new string[] { "SelfDefine" } };
@@ -273,7 +271,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQurey();
                 case ToolButton.Save:
                     return DoSave();

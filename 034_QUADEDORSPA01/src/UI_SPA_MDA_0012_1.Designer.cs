@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA01
             this.cobDftstatus.ControlLabel = "userLabel1";
             this.cobDftstatus.DisplayOnly = false;
             this.cobDftstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDftstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobDftstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDftstatus.ErroCode = 0;
             this.cobDftstatus.LabelWidth = 100;
             this.cobDftstatus.LanguageColumn = "VDFTSTATUS";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA01
             this.cobDftstatus.SelectedIndex = -1;
             this.cobDftstatus.Size = new System.Drawing.Size(203, 27);
             this.cobDftstatus.TabIndex = 4;
-            this.cobDftstatus.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobDftstatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBussType
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA01
             this.qsBussType.ControlDataCol = "VBUSSTYPE|VBSNSTYPENAME|VBUSSTYPE";
             this.qsBussType.ControlLabel = "userLabel1";
             this.qsBussType.DisplayOnly = false;
-            this.qsBussType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsBussType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBussType.ErroCode = 0;
             this.qsBussType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBussType.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA01
             this.qsBussType.SubordinateLength = 163;
             this.qsBussType.TabIndex = 2;
             this.qsBussType.TabStop = false;
-            this.qsBussType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBussType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbPreferred
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA01
             this.ckbPreferred.ControlDataCol = "VPREFERRED";
             this.ckbPreferred.ControlLabel = "userLabel1";
             this.ckbPreferred.DisplayOnly = false;
-            this.ckbPreferred.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.ckbPreferred.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbPreferred.ErroCode = 0;
             this.ckbPreferred.LabelLeft = true;
             this.ckbPreferred.LabelWidth = 100;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA01
             this.ckbPreferred.Name = "ckbPreferred";
             this.ckbPreferred.Size = new System.Drawing.Size(120, 27);
             this.ckbPreferred.TabIndex = 3;
-            this.ckbPreferred.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbPreferred.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBillType
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA01
             this.qsBillType.ControlDataCol = "VBILLTYPE|VBILLTYPENAME|VBILLTYPE";
             this.qsBillType.ControlLabel = "userLabel1";
             this.qsBillType.DisplayOnly = false;
-            this.qsBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBillType.ErroCode = 0;
             this.qsBillType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBillType.IsShowError = true;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA01
             this.qsBillType.SubordinateLength = 163;
             this.qsBillType.TabIndex = 1;
             this.qsBillType.TabStop = false;
-            this.qsBillType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gb1
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA01
             this.cobCopyMode.ControlLabel = "userLabel1";
             this.cobCopyMode.DisplayOnly = false;
             this.cobCopyMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCopyMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobCopyMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCopyMode.ErroCode = 0;
             this.cobCopyMode.LabelWidth = 100;
             this.cobCopyMode.LanguageColumn = "VCOPYMODE";
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA01
             this.cobCopyMode.SelectedIndex = -1;
             this.cobCopyMode.Size = new System.Drawing.Size(203, 27);
             this.cobCopyMode.TabIndex = 7;
-            this.cobCopyMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCopyMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelWidth = 30;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA01
             this.txtID.TabStop = false;
             this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtBillType
@@ -322,7 +322,7 @@ namespace QUADEDOR.SPA01
             this.txtBillType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillType.ControlLabel = "userLabel1";
             this.txtBillType.DisplayOnly = false;
-            this.txtBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillType.ErroCode = 0;
             this.txtBillType.ForceLengthLimit = false;
             this.txtBillType.LabelWidth = 40;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA01
             this.txtBillType.TabStop = false;
             this.txtBillType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtBillType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtBillType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtBillType.Visible = false;
             // 
             // txtBussType
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA01
             this.txtBussType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBussType.ControlLabel = "userLabel1";
             this.txtBussType.DisplayOnly = false;
-            this.txtBussType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtBussType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBussType.ErroCode = 0;
             this.txtBussType.ForceLengthLimit = false;
             this.txtBussType.LabelWidth = 40;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA01
             this.txtBussType.TabIndex = 15;
             this.txtBussType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtBussType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtBussType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtBussType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtBussType.Visible = false;
             // 
             // txtNCO
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA01
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "userLabel1";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.ForceLengthLimit = false;
             this.txtNCO.LabelWidth = 30;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SPA01
             this.txtNCO.TabStop = false;
             this.txtNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNCO.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtNCO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtNCO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtNCO.Visible = false;
             // 
             // qsBefBsnsType
@@ -399,7 +399,7 @@ namespace QUADEDOR.SPA01
             this.qsBefBsnsType.ControlDataCol = "VBEFBSNSTYPE|VBefBsnsTypeName|VBEFBSNSTYPE";
             this.qsBefBsnsType.ControlLabel = "userLabel1";
             this.qsBefBsnsType.DisplayOnly = false;
-            this.qsBefBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsBefBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBefBsnsType.ErroCode = 0;
             this.qsBefBsnsType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBefBsnsType.IsShowError = true;
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA01
             this.qsBefBsnsType.Size = new System.Drawing.Size(369, 27);
             this.qsBefBsnsType.SubordinateLength = 163;
             this.qsBefBsnsType.TabIndex = 6;
-            this.qsBefBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBefBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCopyRule
             // 
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA01
             this.cobCopyRule.ControlLabel = "userLabel1";
             this.cobCopyRule.DisplayOnly = false;
             this.cobCopyRule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCopyRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobCopyRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCopyRule.ErroCode = 0;
             this.cobCopyRule.LabelWidth = 100;
             this.cobCopyRule.LanguageColumn = "VCOPYRULE";
@@ -438,7 +438,7 @@ namespace QUADEDOR.SPA01
             this.cobCopyRule.SelectedIndex = -1;
             this.cobCopyRule.Size = new System.Drawing.Size(203, 27);
             this.cobCopyRule.TabIndex = 8;
-            this.cobCopyRule.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCopyRule.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDTstamp
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.SPA01
             this.dtDTstamp.ControlLabel = "userLabel1";
             this.dtDTstamp.CustomFormat = "";
             this.dtDTstamp.DisplayOnly = false;
-            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDTstamp.ErroCode = 0;
             this.dtDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDTstamp.LabelWidth = 100;
@@ -461,7 +461,7 @@ namespace QUADEDOR.SPA01
             this.dtDTstamp.Size = new System.Drawing.Size(160, 27);
             this.dtDTstamp.TabIndex = 13;
             this.dtDTstamp.TabStop = false;
-            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTstamp.Visible = false;
             // 
             // qsBefBillType
@@ -471,7 +471,7 @@ namespace QUADEDOR.SPA01
             this.qsBefBillType.ControlDataCol = "VBEFBILLTYPE|VBefBillTypeName2|VBEFBILLTYPE";
             this.qsBefBillType.ControlLabel = "userLabel1";
             this.qsBefBillType.DisplayOnly = false;
-            this.qsBefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsBefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBefBillType.ErroCode = 0;
             this.qsBefBillType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBefBillType.IsShowError = true;
@@ -486,7 +486,7 @@ namespace QUADEDOR.SPA01
             this.qsBefBillType.Size = new System.Drawing.Size(369, 27);
             this.qsBefBillType.SubordinateLength = 163;
             this.qsBefBillType.TabIndex = 5;
-            this.qsBefBillType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBefBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobQtyCtrlMode
             // 
@@ -498,7 +498,7 @@ namespace QUADEDOR.SPA01
             this.cobQtyCtrlMode.ControlLabel = "userLabel1";
             this.cobQtyCtrlMode.DisplayOnly = false;
             this.cobQtyCtrlMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQtyCtrlMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobQtyCtrlMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobQtyCtrlMode.ErroCode = 0;
             this.cobQtyCtrlMode.LabelWidth = 100;
             this.cobQtyCtrlMode.LanguageColumn = "VQTYCTRLMODE";
@@ -510,7 +510,7 @@ namespace QUADEDOR.SPA01
             this.cobQtyCtrlMode.SelectedIndex = -1;
             this.cobQtyCtrlMode.Size = new System.Drawing.Size(203, 27);
             this.cobQtyCtrlMode.TabIndex = 10;
-            this.cobQtyCtrlMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobQtyCtrlMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbNegFlag
             // 
@@ -519,7 +519,7 @@ namespace QUADEDOR.SPA01
             this.ckbNegFlag.ControlDataCol = "VNEGFLAG";
             this.ckbNegFlag.ControlLabel = "userLabel1";
             this.ckbNegFlag.DisplayOnly = false;
-            this.ckbNegFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.ckbNegFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbNegFlag.ErroCode = 0;
             this.ckbNegFlag.LabelLeft = true;
             this.ckbNegFlag.LabelWidth = 100;
@@ -530,7 +530,7 @@ namespace QUADEDOR.SPA01
             this.ckbNegFlag.Name = "ckbNegFlag";
             this.ckbNegFlag.Size = new System.Drawing.Size(120, 27);
             this.ckbNegFlag.TabIndex = 9;
-            this.ckbNegFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbNegFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gb2
             // 

@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Interfaces;
+using LoginKey = QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA01
 {
@@ -149,12 +150,12 @@ namespace QUADEDOR.SPA01
 
             //如果使用10个以上按钮使用此方法,并且在此方法中登记公共按钮
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonNew,
-                ToolButton.buttonSave,
-                ToolButton.buttonDel,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonExit,
-                ToolButton.buttonHelp,
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.Close,
+                ToolButton.Help,
                 ToolButton.buttonDesigner
             };
 
@@ -175,13 +176,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buttonDel:
+                case ToolButton.Delete:
                     return DoDel();
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     return DoAdd();
                 default:
                     break;

@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 
 namespace QUADEDOR.SPA01
@@ -66,10 +67,10 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonSave,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonNew,
-                ToolButton.buttonCancel
+                ToolButton.Save,
+                ToolButton.Refresh,
+                ToolButton.Add,
+                ToolButton.Cancel
             };
         }
 
@@ -77,10 +78,10 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     DoSave();
                     break;
                 default:

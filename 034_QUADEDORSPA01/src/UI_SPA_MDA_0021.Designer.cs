@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA01
             this.qsVtaxtype.ControlDataCol = "vtaxtypecode";
             this.qsVtaxtype.ControlLabel = "税控分类代码1";
             this.qsVtaxtype.DisplayOnly = false;
-            this.qsVtaxtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.qsVtaxtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVtaxtype.ErroCode = 0;
             this.qsVtaxtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVtaxtype.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA01
             this.qsVtaxtypem.ControlDataCol = "vtaxtypecode|vtaxtypename";
             this.qsVtaxtypem.ControlLabel = "税控分类代码1";
             this.qsVtaxtypem.DisplayOnly = false;
-            this.qsVtaxtypem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.qsVtaxtypem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVtaxtypem.ErroCode = 0;
             this.qsVtaxtypem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVtaxtypem.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
             this.tb_spatop.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spatop.ControlLabel = "备件开头码";
             this.tb_spatop.DisplayOnly = false;
-            this.tb_spatop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.tb_spatop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spatop.ErroCode = 0;
             this.tb_spatop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spatop.LabelWidth = 100;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA01
             this.tb_spatopname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spatopname.ControlLabel = "备件开头码名称";
             this.tb_spatopname.DisplayOnly = false;
-            this.tb_spatopname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.tb_spatopname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spatopname.ErroCode = 0;
             this.tb_spatopname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spatopname.LabelWidth = 100;

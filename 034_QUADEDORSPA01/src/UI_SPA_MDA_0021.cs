@@ -35,7 +35,7 @@ namespace QUADEDOR.SPA01
             loginkey = GetLoginKey<LoginKey>();
 
             //四合一界面风格
-            this.SelectedStyle = STStyle.Style03;
+            this.SelectedStyle = STStyle.STSP;
 
             // The base form uses ID as the key of the grid rows.
             this.PrimaryKey = "ID";
@@ -50,7 +50,7 @@ namespace QUADEDOR.SPA01
 
 
             this.Load += new EventHandler(UI_SPA_MDA_0021_Load);
-            this.btnRetrieveSTSP.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
+            this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
             
         }
 
@@ -67,29 +67,29 @@ namespace QUADEDOR.SPA01
             {
                 this.CommonButtons = new ToolButton[] {
                    
-                    ToolButton.buttonExcel,
-                    ToolButton.buttonInsert,
-                    ToolButton.buttonDelete,
-                    ToolButton.buttonSave,
-                    ToolButton.buttonQuery,
-                    ToolButton.buttonCancel,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Insert,
+                    ToolButton.Delete,
+                    ToolButton.Save,
+                    ToolButton.Refresh,
+                    ToolButton.Cancel,
                     ToolButton.buttonColumnSave,
                     ToolButton.buttonColumnDefault,
-                    ToolButton.buttonClose,
-                    ToolButton.buttonPrint
+                    ToolButton.Close,
+                    ToolButton.Print
                 };
             }
             else
             {
                 this.CommonButtons = new ToolButton[] {
-                    ToolButton.buttonExcel,
-                    ToolButton.buttonInsert,
-                    ToolButton.buttonSave,
-                    ToolButton.buttonQuery,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Insert,
+                    ToolButton.Save,
+                    ToolButton.Refresh,
                     ToolButton.buttonColumnSave,
                     ToolButton.buttonColumnDefault,
-                    ToolButton.buttonClose,
-                    ToolButton.buttonPrint
+                    ToolButton.Close,
+                    ToolButton.Print
 
                 };
             }
@@ -108,16 +108,16 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     this.dgvSTSPBrowse.ExportToExcel();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     reVal = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     reVal = DoDelete();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     reVal = DoQuery();
                     break;
                 default:

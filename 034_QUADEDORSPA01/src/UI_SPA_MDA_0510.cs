@@ -5,6 +5,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using Config = QUADEDOR.Global.RunTimeInformation;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 namespace QUADEDOR.SPA01
 {
     /// <summary>
@@ -92,11 +93,11 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print, 
-                SOLRIFEN.UI.Common.ToolButton.SelectAll,
-                SOLRIFEN.UI.Common.ToolButton.DeselectAll,
+                SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                SOLRIFEN.UI.Common.ToolButton.UncheckAll,
                 
             };
             // The single custom button is ReCheck, which ToolStripItemClick matches as
@@ -111,13 +112,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return DoSave();
-                case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     return DoCheckAll(true);
-                case SOLRIFEN.UI.Common.ToolButton.DeselectAll:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     return DoCheckAll(false);
                 // FirstButtonIndex+1 is the first custom button, and its position must match the
                 // order in SelfDefineButtons.

@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA01
             this.txtVSpaArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSpaArea.ControlLabel = "userLabel1";
             this.txtVSpaArea.DisplayOnly = false;
-            this.txtVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpaArea.ErroCode = 0;
             this.txtVSpaArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaArea.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA01
             this.txtVSpaAreaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaAreaName.ControlLabel = "userLabel1";
             this.txtVSpaAreaName.DisplayOnly = false;
-            this.txtVSpaAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSpaAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaAreaName.ErroCode = 0;
             this.txtVSpaAreaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaAreaName.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA01
             this.cbVSellMode.ControlLabel = "userLabel1";
             this.cbVSellMode.DisplayOnly = false;
             this.cbVSellMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSellMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVSellMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSellMode.ErroCode = 0;
             this.cbVSellMode.LabelWidth = 100;
             this.cbVSellMode.LanguageColumn = "VSellModeName";
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA01
             this.cbVSellMode.SelectedIndex = -1;
             this.cbVSellMode.Size = new System.Drawing.Size(232, 27);
             this.cbVSellMode.TabIndex = 3;
-            this.cbVSellMode.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cbVSellMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSpaGroup
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA01
             this.cbVSpaGroup.ControlLabel = "userLabel1";
             this.cbVSpaGroup.DisplayOnly = false;
             this.cbVSpaGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSpaGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVSpaGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSpaGroup.ErroCode = 0;
             this.cbVSpaGroup.LabelWidth = 100;
             this.cbVSpaGroup.LanguageColumn = "VSpaGroupName";//JIRA:211966
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA01
             this.cbVSpaGroup.SelectedIndex = -1;
             this.cbVSpaGroup.Size = new System.Drawing.Size(232, 27);
             this.cbVSpaGroup.TabIndex = 4;
-            this.cbVSpaGroup.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cbVSpaGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbVStop
             // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SPA01
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "userLabel1";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 80;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.ckbVStop.Name = "ckbVStop";
             this.ckbVStop.Size = new System.Drawing.Size(100, 27);
             this.ckbVStop.TabIndex = 7;
-            this.ckbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.ckbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA01
             this.txtDStop.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDStop.ControlLabel = "userLabel1";
             this.txtDStop.DisplayOnly = false;
-            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDStop.ErroCode = 0;
             this.txtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDStop.LabelWidth = 0;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA01
             this.dtDStamp.ControlDataCol = "DTstamp";
             this.dtDStamp.ControlLabel = "userLabel1";
             this.dtDStamp.DisplayOnly = false;
-            this.dtDStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStamp.ErroCode = 0;
             this.dtDStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA01
             this.dtDStamp.Size = new System.Drawing.Size(232, 27);
             this.dtDStamp.TabIndex = 10;
             this.dtDStamp.TabStop = false;
-            this.dtDStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDStamp.Visible = false;
             // 
             // txtNCO
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA01
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "userLabel1";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCO.LabelWidth = 100;
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA01
             this.numNDay.ControlLabel = "numNDay";
             this.numNDay.DecimalPlaces = 2;
             this.numNDay.DisplayOnly = false;
-            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDay.ErroCode = 0;
             this.numNDay.LabelWidth = 120;
             this.numNDay.LanguageColumn = "NDay";
@@ -407,7 +407,7 @@ namespace QUADEDOR.SPA01
             this.numNDay.TabIndex = 6;
             this.numNDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDay.ThousandSeparator = false;
-            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVFlag
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA01
             this.cobVFlag.ControlLabel = "cobVFlag";
             this.cobVFlag.DisplayOnly = false;
             this.cobVFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFlag.ErroCode = 0;
             this.cobVFlag.LabelWidth = 100;
             this.cobVFlag.LanguageColumn = "VFlag";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA01
             this.cobVFlag.Size = new System.Drawing.Size(232, 27);
             this.cobVFlag.TabIndex = 2;
             this.cobVFlag.TabStop = false;
-            this.cobVFlag.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobVFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVFlag.Visible = false;
             // 
             // cobVRefSpaArea
@@ -445,7 +445,7 @@ namespace QUADEDOR.SPA01
             this.cobVRefSpaArea.ControlLabel = "cobVRefSpaArea";
             this.cobVRefSpaArea.DisplayOnly = false;
             this.cobVRefSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRefSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVRefSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVRefSpaArea.ErroCode = 0;
             this.cobVRefSpaArea.LabelWidth = 100;
             this.cobVRefSpaArea.LanguageColumn = "VRefSpaArea";
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA01
             this.cobVRefSpaArea.SelectedIndex = -1;
             this.cobVRefSpaArea.Size = new System.Drawing.Size(232, 27);
             this.cobVRefSpaArea.TabIndex = 5;
-            this.cobVRefSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobVRefSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSpaHQ
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.SPA01
             this.cobNSpaHQ.ControlLabel = "备件总部";
             this.cobNSpaHQ.DisplayOnly = false;
             this.cobNSpaHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSpaHQ.ErroCode = 0;
             this.cobNSpaHQ.LabelWidth = 100;
             this.cobNSpaHQ.LanguageColumn = "NSpaHQ";
@@ -481,7 +481,7 @@ namespace QUADEDOR.SPA01
             this.cobNSpaHQ.SelectedIndex = -1;
             this.cobNSpaHQ.Size = new System.Drawing.Size(232, 27);
             this.cobNSpaHQ.TabIndex = 12;
-            this.cobNSpaHQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobNSpaHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // UI_SPA_MDA_0520

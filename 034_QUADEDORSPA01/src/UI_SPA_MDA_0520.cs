@@ -5,7 +5,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Properties;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.SYS03;
@@ -43,7 +42,7 @@ namespace QUADEDOR.SPA01
         {
             //初始化登录信息
             loginkey = base.GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.MS;   //设置单表样式
+            SelectedStyle = STStyle.STSP;   //设置单表样式
             // Single-table layout without a query panel; the list always loads everything for the
             // login.
             HasRetrievePanel = false;    //是否有查询条件
@@ -79,7 +78,7 @@ namespace QUADEDOR.SPA01
 
             // Wired on Load, after the designer has set the initial Checked state, so that setup
             // does not overwrite the stop date.
-            ckbVStop.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(ckbVStop_CheckedChanged);
+            ckbVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(ckbVStop_CheckedChanged);
 
             //获取通用类型
             this.cobNSpaHQ.BindingSource(this.InitArgs.GetTipSource(0), "Vtext", "id", true);
@@ -159,13 +158,13 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new ToolButton[] 
              {
-                 ToolButton.SBNew,      //新规
-                 ToolButton.SBModify,   //修改
-                 ToolButton.SBSave,     //保存
-                 ToolButton.SBQuery,    //查询
+                 ToolButton.Add,      //新规
+                 ToolButton.Modify,   //修改
+                 ToolButton.Save,     //保存
+                 ToolButton.Refresh,    //查询
                  ToolButton.SBLock,     //锁定
                  ToolButton.SBUnlock,   //解锁
-                 ToolButton.SBMultiLanguage  //多语言
+                 ToolButton.MultiLanguage  //多语言
              };
             string[][] sSelfDefineButtons = new string[][]
             {
@@ -183,13 +182,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SBQuery:    //查询
+                case ToolButton.Refresh:    //查询
                     return DoQuery();
-                case ToolButton.SBSave:     //保存
+                case ToolButton.Save:     //保存
                     return DoSave();
-                case ToolButton.SBNew:      //新规
+                case ToolButton.Add:      //新规
                     return DoAdd();
-                case ToolButton.SBMultiLanguage:    //多语言
+                case ToolButton.MultiLanguage:    //多语言
                     return DoMultiLanguage();
                 default:
                     {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using QUADEDOR;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Controls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.WinFormsUI;
@@ -68,16 +67,16 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.OK, ToolButton.DELETE, ToolButton.SAVE, ToolButton.INSERT, ToolButton.UPDATE, ToolButton.CLOSE, ToolButton.QUERY };
+            base.CommonButtons = new ToolButton[] { ToolButton.Ok, ToolButton.Delete, ToolButton.Save, ToolButton.Insert, ToolButton.Modify, ToolButton.Close, ToolButton.Refresh };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     return DoSave();
             }
             // Buttons not handled here fall through and report success.

@@ -6,6 +6,7 @@ namespace QUADEDOR.SPA01
     using System;
     using System.ComponentModel;
     using QUADEDOR.Proxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
     public partial class UI_SPA_MDA_0520_2 : DGMF
     {
@@ -84,7 +85,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.First, ToolButton.Query, ToolButton.Save, ToolButton.Export, ToolButton.Print, ToolButton.Exit, ToolButton.Set };
+            this.CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close, ToolButton.Set };
         }
 
         private void Myinit()
@@ -116,7 +117,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Save:
                     return this.DoSave();
 
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return this.DoQuery();
             }
             // Buttons other than Save and Query are reported as handled without any local action.

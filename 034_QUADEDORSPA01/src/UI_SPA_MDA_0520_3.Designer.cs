@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA01
             this.cobOrgType.ControlLabel = "cobOrgType";
             this.cobOrgType.DisplayOnly = false;
             this.cobOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOrgType.ErroCode = 0;
             this.cobOrgType.LabelWidth = 100;
             this.cobOrgType.LanguageColumn = "vOrgType";
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA01
             this.txtPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPersonName.ControlLabel = "txtPersonName";
             this.txtPersonName.DisplayOnly = false;
-            this.txtPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPersonName.ErroCode = 0;
             this.txtPersonName.ForceLengthLimit = false;
             this.txtPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA01
             this.txtPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPersonCode.ControlLabel = "txtPersonCode";
             this.txtPersonCode.DisplayOnly = false;
-            this.txtPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPersonCode.ErroCode = 0;
             this.txtPersonCode.ForceLengthLimit = false;
             this.txtPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA01
             this.qsOrgCode.ControlDataCol = "|";
             this.qsOrgCode.ControlLabel = "qsOrgCode";
             this.qsOrgCode.DisplayOnly = false;
-            this.qsOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOrgCode.ErroCode = 0;
             this.qsOrgCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgCode.IsShowError = true;

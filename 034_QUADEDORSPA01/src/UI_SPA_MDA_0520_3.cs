@@ -7,7 +7,6 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
-using SOLRIFEN.UI.UserControls.ComboGrid;
 
 namespace QUADEDOR.SPA01
 {
@@ -84,14 +83,14 @@ namespace QUADEDOR.SPA01
             //参照TDSClient/DMS.UI.Common/ToolButton.cs 进行设置
             CommonButtons = new ToolButton[]{               
                 ToolButton.Save,                           
-                ToolButton.Retrieval,
+                ToolButton.Refresh,
                 ToolButton.Insert,
                 ToolButton.Check,
-                ToolButton.Uncheck,
-                ToolButton.Display,
+                ToolButton.UncheckAll,
+                ToolButton.Browse,
                 ToolButton.Cancel,
-                ToolButton.New,
-                ToolButton.Exit
+                ToolButton.Add,
+                ToolButton.Close
             };
 
         }
@@ -108,8 +107,8 @@ namespace QUADEDOR.SPA01
             {
                 case ToolButton.Save: functionReturn = DoSave(); break;
                 case ToolButton.Check: functionReturn = DoCheck(true); break;
-                case ToolButton.Uncheck: functionReturn = DoCheck(false); break;
-                case ToolButton.Retrieval: functionReturn = DoQuery(); break;
+                case ToolButton.UncheckAll: functionReturn = DoCheck(false); break;
+                case ToolButton.Refresh: functionReturn = DoQuery(); break;
 
             }
             return functionReturn;

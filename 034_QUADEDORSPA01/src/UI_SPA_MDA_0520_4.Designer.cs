@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA01 {
             this.qsbsnstypeCode.ControlDataCol = "|";
             this.qsbsnstypeCode.ControlLabel = "qsbsnstypeCode";
             this.qsbsnstypeCode.DisplayOnly = false;
-            this.qsbsnstypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsbsnstypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsbsnstypeCode.ErroCode = 0;
             this.qsbsnstypeCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsbsnstypeCode.IsShowError = true;

@@ -62,12 +62,12 @@ namespace QUADEDOR.SPA01 {
             this.CommonButtons = new ToolButton[] {
             
             ToolButton.Save,
-            ToolButton.Retrieve,
+            ToolButton.Refresh,
             ToolButton.Insert,
             ToolButton.Delete,
-            ToolButton.Update,
-            ToolButton.DgvGoTop,
-            ToolButton.DataExport
+            ToolButton.Modify,
+            ToolButton.FirstRecord,
+            ToolButton.ExportToExcel
             };
         }
 
@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA01 {
                 case ToolButton.Save:
                     ret = this.DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     ret = this.DoQuery();
                     break;
             }

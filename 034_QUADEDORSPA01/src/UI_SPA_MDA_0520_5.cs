@@ -7,6 +7,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
     
 namespace QUADEDOR.SPA01
 {
@@ -65,7 +66,7 @@ namespace QUADEDOR.SPA01
         #region Button点击事件
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.New, ToolButton.Export, ToolButton.Delete, ToolButton.Copy, ToolButton.Filte };
+            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Filter };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -77,7 +78,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Save:
                     _flag = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     _flag = DoQuery();
                     break;
             }
@@ -226,7 +227,7 @@ namespace QUADEDOR.SPA01
             this.qswh.ControlDataCol = "|";
             this.qswh.ControlLabel = "qswh";
             this.qswh.DisplayOnly = false;
-            this.qswh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qswh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qswh.ErroCode = 0;
             this.qswh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qswh.IsShowError = true;

@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVSpaArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSpaArea.ControlLabel = "userLabel1";
             this.txtVSpaArea.DisplayOnly = false;
-            this.txtVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpaArea.ErroCode = 0;
             this.txtVSpaArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaArea.LabelWidth = 100;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVSpaAreaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaAreaName.ControlLabel = "userLabel1";
             this.txtVSpaAreaName.DisplayOnly = false;
-            this.txtVSpaAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSpaAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaAreaName.ErroCode = 0;
             this.txtVSpaAreaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaAreaName.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA01 {
             this.cbVSellMode.ControlLabel = "userLabel1";
             this.cbVSellMode.DisplayOnly = false;
             this.cbVSellMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSellMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSellMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSellMode.ErroCode = 0;
             this.cbVSellMode.LabelWidth = 100;
             this.cbVSellMode.LanguageColumn = "VSellModeName";
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA01 {
             this.cbVSpaGroup.ControlLabel = "userLabel1";
             this.cbVSpaGroup.DisplayOnly = false;
             this.cbVSpaGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSpaGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSpaGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSpaGroup.ErroCode = 0;
             this.cbVSpaGroup.LabelWidth = 100;
             this.cbVSpaGroup.LanguageColumn = "VSpaGroupName";
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA01 {
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "userLabel1";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 80;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA01 {
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA01 {
             this.txtDStop.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDStop.ControlLabel = "userLabel1";
             this.txtDStop.DisplayOnly = false;
-            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDStop.ErroCode = 0;
             this.txtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDStop.LabelWidth = 0;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA01 {
             this.dtDStamp.ControlDataCol = "DTstamp";
             this.dtDStamp.ControlLabel = "userLabel1";
             this.dtDStamp.DisplayOnly = false;
-            this.dtDStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStamp.ErroCode = 0;
             this.dtDStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA01 {
             this.dtDStamp.Size = new System.Drawing.Size(232, 27);
             this.dtDStamp.TabIndex = 10;
             this.dtDStamp.TabStop = false;
-            this.dtDStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDStamp.Visible = false;
             // 
             // txtNCO
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA01 {
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "userLabel1";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCO.LabelWidth = 100;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA01 {
             this.numNDay.ControlLabel = "numNDay";
             this.numNDay.DecimalPlaces = 2;
             this.numNDay.DisplayOnly = false;
-            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDay.ErroCode = 0;
             this.numNDay.LabelWidth = 120;
             this.numNDay.LanguageColumn = "NDay";
@@ -389,7 +389,7 @@ namespace QUADEDOR.SPA01 {
             this.numNDay.TabIndex = 6;
             this.numNDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDay.ThousandSeparator = false;
-            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDay.Visible = false;
             // 
             // cobVFlag
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVFlag.ControlLabel = "cobVFlag";
             this.cobVFlag.DisplayOnly = false;
             this.cobVFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFlag.ErroCode = 0;
             this.cobVFlag.LabelWidth = 100;
             this.cobVFlag.LanguageColumn = "VFlag";
@@ -428,7 +428,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVRefSpaArea.ControlLabel = "cobVRefSpaArea";
             this.cobVRefSpaArea.DisplayOnly = false;
             this.cobVRefSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRefSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVRefSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVRefSpaArea.ErroCode = 0;
             this.cobVRefSpaArea.LabelWidth = 100;
             this.cobVRefSpaArea.LanguageColumn = "VRefSpaArea";
@@ -453,7 +453,7 @@ namespace QUADEDOR.SPA01 {
             this.cobNSpaHQ.ControlLabel = "备件总部";
             this.cobNSpaHQ.DisplayOnly = false;
             this.cobNSpaHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSpaHQ.ErroCode = 0;
             this.cobNSpaHQ.LabelWidth = 100;
             this.cobNSpaHQ.LanguageColumn = "NSpaHQ";

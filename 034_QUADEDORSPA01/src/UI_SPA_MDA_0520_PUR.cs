@@ -28,7 +28,7 @@ namespace QUADEDOR.SPA01 {
             loginkey = GetLoginKey<LoginKey>();
             // Browse-only style with no retrieve panel: the list always comes from DoQuery on load
             // and on the query button.
-            this.SelectedStyle = STMM.STStyle.OnlyBrowse;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Load += UI_SPA_MDA_0520_PUR_Load;
 
@@ -107,8 +107,8 @@ namespace QUADEDOR.SPA01 {
         }
 
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] {ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonDel,ToolButton.buttonQry,
-                ToolButton.buttonShowMsg, ToolButton.buttonExit, ToolButton.buttonLang};
+            this.CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Save, ToolButton.Delete,ToolButton.Refresh,
+                ToolButton.buttonShowMsg, ToolButton.Close, ToolButton.MultiLanguage};
             string[][] fbi = new string[5][];
             fbi[0] = new string[] { "CreditGroup" };
             fbi[1] = new string[] { "InvoiceType" };
@@ -120,13 +120,13 @@ namespace QUADEDOR.SPA01 {
 
         protected override bool ToolStripItemClick(int itemIndex) {
             switch ((ToolButton)itemIndex) {
-                case ToolButton.buttonQry:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
-                case ToolButton.buttonLang:
+                case ToolButton.MultiLanguage:
                     return this.DoMultiLanguage();
             }
 

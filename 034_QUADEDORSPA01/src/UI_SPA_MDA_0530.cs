@@ -114,17 +114,17 @@ namespace QUADEDOR.SPA01
         {
             // Button order here decides what appears on the toolbar; Retrieve and Save are handled
             // below.
-            CommonButtons = new ToolButton[4] { ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonSeparator, ToolButton.buttonFreeze };
+            CommonButtons = new ToolButton[4] { ToolButton.Save, ToolButton.Refresh, ToolButton.buttonSeparator, ToolButton.buttonFreeze };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     return DoQuery();//1
 
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     return DoSave();
 
                 default:

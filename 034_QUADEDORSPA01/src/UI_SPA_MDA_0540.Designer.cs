@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA01
             this.qs_VDlr.ControlDataCol = "NDlrId|VDlr|VDlrName";
             this.qs_VDlr.ControlLabel = "VDlr";
             this.qs_VDlr.DisplayOnly = false;
-            this.qs_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.qs_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDlr.ErroCode = 0;
             this.qs_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDlr.IsShowError = true;
@@ -84,7 +84,7 @@ namespace QUADEDOR.SPA01
             this.qs_VDlr.Size = new System.Drawing.Size(369, 27);
             this.qs_VDlr.SubordinateLength = 163;
             this.qs_VDlr.TabIndex = 0;
-            this.qs_VDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_0540
             // 

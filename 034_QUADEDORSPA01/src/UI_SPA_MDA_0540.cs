@@ -46,8 +46,8 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7]{ ToolButton.buttonRetrieve, ToolButton.buttonSave
-                ,ToolButton.buttonSeparator, ToolButton.buttonFreeze, ToolButton.buttonHelp, ToolButton.buttonCheck, ToolButton.buttonCancelCheck };
+            CommonButtons = new ToolButton[7]{ ToolButton.Refresh, ToolButton.Save
+                ,ToolButton.buttonSeparator, ToolButton.buttonFreeze, ToolButton.Help, ToolButton.Check, ToolButton.buttonCancelCheck };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -56,13 +56,13 @@ namespace QUADEDOR.SPA01
 
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     Do_QueryDlr();
                     break;
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     bResult = Do_Save();
                     break;
-                case (int)ToolButton.buttonCheck:
+                case (int)ToolButton.Check:
                     Do_Check(true);
                     break;
                 case (int)ToolButton.buttonCancelCheck:

@@ -17,7 +17,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
-using QUADEDOR.Proxy.ProxyReport;
 using QUADEDOR.SYS03;
 
 namespace QUADEDOR.SPA01
@@ -103,15 +102,15 @@ namespace QUADEDOR.SPA01
             SpaHQPara spaParameter = base.GetSingleDC<SpaHQPara>();
             if (spaParameter.VAlterFlag == "1")
             {
-                txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
-                cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
-                ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+                txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             // VIsDict "1" binds the drop-down from a dictionary code and "2" from a tip id; both
             // hide the text box and checkbox and make the drop-down required. Any other value
@@ -181,9 +180,9 @@ namespace QUADEDOR.SPA01
             // alter flag is "1".
             if (spaParameter.VLeafFlag == "0")
             {
-                txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             // Called last so the maintain group reflects the edit modes and visibility set above.
@@ -198,13 +197,13 @@ namespace QUADEDOR.SPA01
             this.CommonButtons =
                 new ToolButton[]
                 {
-                    ToolButton.buttonSave, 
-                    ToolButton.buttonDelete,
-                    ToolButton.buttonRetrieve,    //Query
-                    ToolButton.buttonModifyLog,  //ModifyLog
+                    ToolButton.Save, 
+                    ToolButton.Delete,
+                    ToolButton.Refresh,    //Query
+                    ToolButton.ModifyLog,  //ModifyLog
                     ToolButton.buttonMargin,   //Check
-                    ToolButton.buttonCancel,
-                    ToolButton.buttonMultiLanguage
+                    ToolButton.Cancel,
+                    ToolButton.MultiLanguage
                 };
         }
 
@@ -213,13 +212,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     return this.DoMultiLanguage();
-                case ToolButton.buttonModifyLog:
+                case ToolButton.ModifyLog:
                     // Returns true whether or not the history form opened.
                     this.DoModifyLog();
                     return true;
@@ -486,7 +485,7 @@ namespace QUADEDOR.SPA01
             this.txtNodeName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNodeName.ControlLabel = "userLabel1";
             this.txtNodeName.DisplayOnly = false;
-            this.txtNodeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNodeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNodeName.ErroCode = 0;
             this.txtNodeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNodeName.LabelWidth = 100;
@@ -512,7 +511,7 @@ namespace QUADEDOR.SPA01
             this.txtParaValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParaValue.ControlLabel = "userLabel1";
             this.txtParaValue.DisplayOnly = false;
-            this.txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParaValue.ErroCode = 0;
             this.txtParaValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaValue.LabelWidth = 100;
@@ -537,7 +536,7 @@ namespace QUADEDOR.SPA01
             this.txtParaType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParaType.ControlLabel = "userLabel1";
             this.txtParaType.DisplayOnly = false;
-            this.txtParaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtParaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParaType.ErroCode = 0;
             this.txtParaType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaType.LabelWidth = 100;
@@ -563,7 +562,7 @@ namespace QUADEDOR.SPA01
             this.txtParaLength.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParaLength.ControlLabel = "userLabel1";
             this.txtParaLength.DisplayOnly = false;
-            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParaLength.ErroCode = 0;
             this.txtParaLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaLength.LabelWidth = 100;
@@ -589,7 +588,7 @@ namespace QUADEDOR.SPA01
             this.txtPrecision.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPrecision.ControlLabel = "userLabel1";
             this.txtPrecision.DisplayOnly = false;
-            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPrecision.ErroCode = 0;
             this.txtPrecision.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPrecision.LabelWidth = 100;
@@ -618,7 +617,7 @@ namespace QUADEDOR.SPA01
             this.cobParaValue.ControlLabel = "userLabel1";
             this.cobParaValue.DisplayOnly = false;
             this.cobParaValue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobParaValue.ErroCode = 0;
             this.cobParaValue.LabelWidth = 100;
             this.cobParaValue.LanguageColumn = "VPARAVALUE";
@@ -639,7 +638,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -664,7 +663,7 @@ namespace QUADEDOR.SPA01
             this.ckcParaValue.ControlDataCol = "";
             this.ckcParaValue.ControlLabel = "userLabel1";
             this.ckcParaValue.DisplayOnly = false;
-            this.ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckcParaValue.ErroCode = 0;
             this.ckcParaValue.LabelLeft = true;
             this.ckcParaValue.LabelWidth = 100;

@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA01
             this.cobWHType.ControlLabel = "userLabel1";
             this.cobWHType.DisplayOnly = false;
             this.cobWHType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobWHType.ErroCode = 0;
             this.cobWHType.LabelWidth = 70;
             this.cobWHType.LanguageColumn = "WhType";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA01
             this.qsPsn.ControlDataCol = "NPsn|VPsnName|VPsnCode";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.ControlDataCol = "NWh|VWhName|VWhCode";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA01
             this.qsquerypsn.ControlDataCol = "NPsn|VPsnName|VPsnCode";
             this.qsquerypsn.ControlLabel = "userLabel1";
             this.qsquerypsn.DisplayOnly = false;
-            this.qsquerypsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsquerypsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsquerypsn.ErroCode = 0;
             this.qsquerypsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsquerypsn.IsShowError = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA01
             this.qsquerywh.ControlDataCol = "NWh|VWhName|VWhCode";
             this.qsquerywh.ControlLabel = "userLabel1";
             this.qsquerywh.DisplayOnly = false;
-            this.qsquerywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsquerywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsquerywh.ErroCode = 0;
             this.qsquerywh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsquerywh.IsShowError = true;

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA01
 {
@@ -40,7 +41,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         private void MyInit()
         {
-            this.SelectedStyle = STMM.STStyle.Maintenance;
+            this.SelectedStyle = STMM.STStyle.STSP;
             loginkey = this.GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SPA_MDA_0600_Load);
@@ -120,9 +121,9 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             //定义工具栏。
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolButton_New, ToolButton.ToolButton_Delete,ToolButton.ToolButton_Save
-                ,ToolButton.ToolButton_Modify,ToolButton.ToolButton_Query, ToolButton.ToolButton_ExecuteQuery,ToolButton.ToolButton_Print
-                , ToolButton.ToolButton_Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete,ToolButton.Save
+                ,ToolButton.Modify,ToolButton.Refresh, ToolButton.Refresh,ToolButton.Print
+                , ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "AdminForWHLIST" }, new string[] { "MULPSNTOWH" }
             };
         }
@@ -135,11 +136,11 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolButton_ExecuteQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.ToolButton_Save:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.ToolButton_Delete:
+                case ToolButton.Delete:
                     return DoDel();
                 default:
                     {

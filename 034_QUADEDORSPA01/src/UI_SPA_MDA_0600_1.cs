@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA01
 {
@@ -50,8 +51,8 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.btnUpdate, ToolButton.btnSave, ToolButton.btnCheckAll, ToolButton.btnNoCheckAll,ToolButton.btnRetrieve,
-                ToolButton.btnDelete, ToolButton.btnPrint, ToolButton.btnExport, ToolButton.btnClose
+                ToolButton.Modify, ToolButton.Save, ToolButton.CheckAll, ToolButton.UncheckAll,ToolButton.Refresh,
+                ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]
@@ -68,13 +69,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.btnCheckAll:
+                case ToolButton.CheckAll:
                     return DoCheckAll(true);
-                case ToolButton.btnNoCheckAll:
+                case ToolButton.UncheckAll:
                     return DoCheckAll(false);
                 default:
                     switch (itemIndex)
@@ -455,7 +456,7 @@ and a.nco = {0}"
             this.qsPsn.ControlDataCol = "NPsn|VPsnName|VPsnCode";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Common;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using DMS.ExceptionInfo;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
@@ -103,11 +101,11 @@ namespace QUADEDOR.SPA01
             // CLEAR unticks every row of the current grid. ReCheck inverts the ticks.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.SELECTALL:
+                case ToolButton.CheckAll:
                     return DoCheckAll(true);
                 case ToolButton.CLEAR:
                     return DoCheckAll(false);

@@ -99,7 +99,7 @@ namespace QUADEDOR.SPA01
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "userLabel1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RetriveOnly;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = false;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA01
             this.qsArea.Size = new System.Drawing.Size(306, 27);
             this.qsArea.SubordinateLength = 140;
             this.qsArea.TabIndex = 106;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoNull;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsPsn
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA01
             this.qsPsn.ControlDataCol = "|";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RetriveOnly;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA01
             this.qsPsn.Size = new System.Drawing.Size(306, 27);
             this.qsPsn.SubordinateLength = 140;
             this.qsPsn.TabIndex = 105;
-            this.qsPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NoNull;
+            this.qsPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsWH
             // 
@@ -149,7 +149,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RetriveOnly;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = false;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.Size = new System.Drawing.Size(306, 27);
             this.qsWH.SubordinateLength = 140;
             this.qsWH.TabIndex = 104;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoNull;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SPA_MDA_0605
             // 

@@ -2,35 +2,19 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.ServiceModel;
-using SOLRIFEN.UI.Annotations;
-using SOLRIFEN.UI.Calendar;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Language;
-using SOLRIFEN.UI.Common.UserAccount;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.ProxyAdaptors.WCF;
-using SOLRIFEN.UI.Global.ProxyAdaptors.WCF.Calendar;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.CommonClass;
-using SOLRIFEN.UI.UserControls.GroupBoxOperation;
-using DMS.Resources;
-using DMS.SqlUtility.SqlParser;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 
 //Custom
 using SOLRIFEN.UI.Common.TDS;
-using DMS.EBP.BusinessServices.SVCCommon.ServiceInterface;
 using SOLRIFEN.UI.Common.I;
-using DMS.EBP.Entity.Module.SVCCommon.Excel;
-using SOLRIFEN.UI.UserControls.IntelliPad;
-using SOLRIFEN.UI.TemplateForms.BaseForm;
-using SOLRIFEN.UI.Common.TDS.ServiceInterface;
-using SOLRIFEN.UI.Common.TDS.Entity;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.SPA01
@@ -152,7 +136,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.APP, ToolButton.CHECKALL, ToolButton.CANCEL, ToolButton.QUERY, ToolButton.EXPORT, ToolButton.CLOSE };
+            this.CommonButtons = new ToolButton[] { ToolButton.APP, ToolButton.CheckAll, ToolButton.Cancel, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "inout" } };
         }
 
@@ -168,14 +152,14 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     return DoQuery();
 
-                case ToolButton.CHECKALL:
+                case ToolButton.CheckAll:
                     bCheckAll = true;
                     return DoCheck(bCheckAll);
 
-                case ToolButton.CANCEL:
+                case ToolButton.Cancel:
                     bCheckAll = false;
                     return DoCheck(bCheckAll);
 

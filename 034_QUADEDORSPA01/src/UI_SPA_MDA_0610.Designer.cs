@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsTask.ControlDataCol = "VIsTask";
             this.ckb_VIsTask.ControlLabel = "提货任务标识1";
             this.ckb_VIsTask.DisplayOnly = false;
-            this.ckb_VIsTask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.ckb_VIsTask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckb_VIsTask.ErroCode = 0;
             this.ckb_VIsTask.LabelLeft = true;
             this.ckb_VIsTask.LabelWidth = 120;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsTask.Name = "ckb_VIsTask";
             this.ckb_VIsTask.Size = new System.Drawing.Size(140, 27);
             this.ckb_VIsTask.TabIndex = 5;
-            this.ckb_VIsTask.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VIsTask.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckb_VIsMinTask
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsMinTask.ControlDataCol = "VIsMinTask";
             this.ckb_VIsMinTask.ControlLabel = "最小提货单标识1";
             this.ckb_VIsMinTask.DisplayOnly = false;
-            this.ckb_VIsMinTask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.ckb_VIsMinTask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckb_VIsMinTask.ErroCode = 0;
             this.ckb_VIsMinTask.LabelLeft = true;
             this.ckb_VIsMinTask.LabelWidth = 100;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsMinTask.Name = "ckb_VIsMinTask";
             this.ckb_VIsMinTask.Size = new System.Drawing.Size(120, 27);
             this.ckb_VIsMinTask.TabIndex = 4;
-            this.ckb_VIsMinTask.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VIsMinTask.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckb_VStop
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.ControlDataCol = "VStop";
             this.ckb_VStop.ControlLabel = "停用标识1";
             this.ckb_VStop.DisplayOnly = false;
-            this.ckb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.ckb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckb_VStop.ErroCode = 0;
             this.ckb_VStop.LabelLeft = true;
             this.ckb_VStop.LabelWidth = 100;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.Name = "ckb_VStop";
             this.ckb_VStop.Size = new System.Drawing.Size(120, 27);
             this.ckb_VStop.TabIndex = 14;
-            this.ckb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DStop
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ControlDataCol = "DStop";
             this.dtc_DStop.ControlLabel = "停用日期1";
             this.dtc_DStop.DisplayOnly = false;
-            this.dtc_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DStop.Enabled = false;
             this.dtc_DStop.ErroCode = 0;
             this.dtc_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ShowUpDown = false;
             this.dtc_DStop.Size = new System.Drawing.Size(167, 27);
             this.dtc_DStop.TabIndex = 15;
-            this.dtc_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckb_VIsSvc
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsSvc.ControlDataCol = "VIsSvc";
             this.ckb_VIsSvc.ControlLabel = "保用金额标识1";
             this.ckb_VIsSvc.DisplayOnly = false;
-            this.ckb_VIsSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.ckb_VIsSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckb_VIsSvc.ErroCode = 0;
             this.ckb_VIsSvc.LabelLeft = true;
             this.ckb_VIsSvc.LabelWidth = 120;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsSvc.Name = "ckb_VIsSvc";
             this.ckb_VIsSvc.Size = new System.Drawing.Size(140, 27);
             this.ckb_VIsSvc.TabIndex = 3;
-            this.ckb_VIsSvc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VIsSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_VRebateText
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VRebateText.ControlLabel = "返利名称1";
             this.txt_VRebateText.DisplayOnly = false;
-            this.txt_VRebateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txt_VRebateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRebateText.ErroCode = 0;
             this.txt_VRebateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRebateText.LabelWidth = 95;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VRebateCode.ControlLabel = "返利代码1";
             this.txt_VRebateCode.DisplayOnly = false;
-            this.txt_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txt_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRebateCode.ErroCode = 0;
             this.txt_VRebateCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRebateCode.LabelWidth = 120;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA01
             this.cob_VRebateType.ControlLabel = "返利类型1";
             this.cob_VRebateType.DisplayOnly = false;
             this.cob_VRebateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VRebateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cob_VRebateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VRebateType.ErroCode = 0;
             this.cob_VRebateType.LabelWidth = 120;
             this.cob_VRebateType.LanguageColumn = "VRebateTypeText";
@@ -344,7 +344,7 @@ namespace QUADEDOR.SPA01
             this.cob_VRebateType.SelectedIndex = -1;
             this.cob_VRebateType.Size = new System.Drawing.Size(299, 27);
             this.cob_VRebateType.TabIndex = 13;
-            this.cob_VRebateType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VRebateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblpercent
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA01
             this.lblpercent.Name = "lblpercent";
             this.lblpercent.Size = new System.Drawing.Size(11, 27);
             this.lblpercent.TabIndex = 12;
-            this.lblpercent.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.lblpercent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkISMULSVC
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA01
             this.chkISMULSVC.ControlDataCol = "VISMULSVC";
             this.chkISMULSVC.ControlLabel = "保用金额倍数返利1";
             this.chkISMULSVC.DisplayOnly = false;
-            this.chkISMULSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkISMULSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkISMULSVC.ErroCode = 0;
             this.chkISMULSVC.LabelLeft = true;
             this.chkISMULSVC.LabelWidth = 120;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SPA01
             this.chkISMULSVC.Name = "chkISMULSVC";
             this.chkISMULSVC.Size = new System.Drawing.Size(145, 27);
             this.chkISMULSVC.TabIndex = 9;
-            this.chkISMULSVC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkISMULSVC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkISRTNAMT
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.SPA01
             this.chkISRTNAMT.ControlDataCol = "VISRTNAMT";
             this.chkISRTNAMT.ControlLabel = "一级代理补偿返利1";
             this.chkISRTNAMT.DisplayOnly = false;
-            this.chkISRTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkISRTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkISRTNAMT.ErroCode = 0;
             this.chkISRTNAMT.LabelLeft = true;
             this.chkISRTNAMT.LabelWidth = 120;
@@ -397,7 +397,7 @@ namespace QUADEDOR.SPA01
             this.chkISRTNAMT.Name = "chkISRTNAMT";
             this.chkISRTNAMT.Size = new System.Drawing.Size(140, 27);
             this.chkISRTNAMT.TabIndex = 11;
-            this.chkISRTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkISRTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.SPA01
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(11, 27);
             this.labelControl1.TabIndex = 17;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl2
             // 
@@ -427,7 +427,7 @@ namespace QUADEDOR.SPA01
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(11, 27);
             this.labelControl2.TabIndex = 22;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numIsTask
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.SPA01
             this.numIsTask.ControlLabel = "任务完成率下限1";
             this.numIsTask.DecimalPlaces = 2;
             this.numIsTask.DisplayOnly = false;
-            this.numIsTask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numIsTask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numIsTask.ErroCode = 0;
             this.numIsTask.LabelWidth = 95;
             this.numIsTask.LanguageColumn = "NISTASK";
@@ -458,7 +458,7 @@ namespace QUADEDOR.SPA01
             this.numIsTask.TabIndex = 6;
             this.numIsTask.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numIsTask.ThousandSeparator = false;
-            this.numIsTask.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numIsTask.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numISSVC
             // 
@@ -467,7 +467,7 @@ namespace QUADEDOR.SPA01
             this.numISSVC.ControlLabel = "保用金额倍数1";
             this.numISSVC.DecimalPlaces = 0;
             this.numISSVC.DisplayOnly = false;
-            this.numISSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numISSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numISSVC.ErroCode = 0;
             this.numISSVC.LabelWidth = 90;
             this.numISSVC.LanguageColumn = "NISSVC";
@@ -489,7 +489,7 @@ namespace QUADEDOR.SPA01
             this.numISSVC.TabIndex = 10;
             this.numISSVC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numISSVC.ThousandSeparator = false;
-            this.numISSVC.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numISSVC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numIsDoneUp
             // 
@@ -498,7 +498,7 @@ namespace QUADEDOR.SPA01
             this.numIsDoneUp.ControlLabel = "任务完成率上限1";
             this.numIsDoneUp.DecimalPlaces = 2;
             this.numIsDoneUp.DisplayOnly = false;
-            this.numIsDoneUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numIsDoneUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numIsDoneUp.ErroCode = 0;
             this.numIsDoneUp.LabelWidth = 95;
             this.numIsDoneUp.LanguageColumn = "NISDONEUP";
@@ -520,7 +520,7 @@ namespace QUADEDOR.SPA01
             this.numIsDoneUp.TabIndex = 8;
             this.numIsDoneUp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numIsDoneUp.ThousandSeparator = false;
-            this.numIsDoneUp.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numIsDoneUp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numISRTNAMT
             // 
@@ -529,7 +529,7 @@ namespace QUADEDOR.SPA01
             this.numISRTNAMT.ControlLabel = "返利1";
             this.numISRTNAMT.DecimalPlaces = 2;
             this.numISRTNAMT.DisplayOnly = false;
-            this.numISRTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numISRTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numISRTNAMT.ErroCode = 0;
             this.numISRTNAMT.LabelWidth = 80;
             this.numISRTNAMT.LanguageColumn = "NISRTNAMT";
@@ -551,7 +551,7 @@ namespace QUADEDOR.SPA01
             this.numISRTNAMT.TabIndex = 12;
             this.numISRTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numISRTNAMT.ThousandSeparator = false;
-            this.numISRTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numISRTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckb_VIsDone
             // 
@@ -559,7 +559,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsDone.ControlDataCol = "VISDONE";
             this.ckb_VIsDone.ControlLabel = "按任务完成率返利1";
             this.ckb_VIsDone.DisplayOnly = false;
-            this.ckb_VIsDone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.ckb_VIsDone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckb_VIsDone.Enabled = false;
             this.ckb_VIsDone.ErroCode = 0;
             this.ckb_VIsDone.LabelLeft = true;
@@ -571,7 +571,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VIsDone.Name = "ckb_VIsDone";
             this.ckb_VIsDone.Size = new System.Drawing.Size(130, 27);
             this.ckb_VIsDone.TabIndex = 23;
-            this.ckb_VIsDone.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VIsDone.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_0610
             // 

@@ -133,11 +133,11 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.Copy,SOLRIFEN.UI.Common.ToolButton.DeleteChild,SOLRIFEN.UI.Common.ToolButton.InsertChild,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,SOLRIFEN.UI.Common.ToolButton.SubDelete,SOLRIFEN.UI.Common.ToolButton.SubAdd,
                 SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Insert,SOLRIFEN.UI.Common.ToolButton.DeleteRow,
-                SOLRIFEN.UI.Common.ToolButton.Top};
+                SOLRIFEN.UI.Common.ToolButton.Insert,SOLRIFEN.UI.Common.ToolButton.SubDelete,
+                SOLRIFEN.UI.Common.ToolButton.FirstRecord};
             DefButton();
         }
 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA01
 
             switch ((SOLRIFEN.UI.Common.ToolButton)btnIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.Do_Query();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Add:
@@ -166,14 +166,14 @@ namespace QUADEDOR.SPA01
                     // Header and details are saved independently, each only when its container is
                     // new or edited. If both are saved, result reflects the child save alone, so a
                     // failed header save can be masked.
-                    if (this.CurrentRowState == ContainerState.NewAndEdit
-                        || this.CurrentRowState == ContainerState.New)
+                    if (this.CurrentRowState == ContainerState.Modify
+                        || this.CurrentRowState == ContainerState.Add)
                     {
                         result = this.Do_Save();
                     }
 
-                    if (this.SlaveryRowState == ContainerState.NewAndEdit
-                        || this.SlaveryRowState == ContainerState.New)
+                    if (this.SlaveryRowState == ContainerState.Modify
+                        || this.SlaveryRowState == ContainerState.Add)
                     {
                         result = this.Do_SaveChild();
                     }
@@ -181,14 +181,14 @@ namespace QUADEDOR.SPA01
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
                     result = this.Do_Delete();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.DeleteChild:
+                case SOLRIFEN.UI.Common.ToolButton.SubDelete:
                     result = this.Do_DeleteChild();
                     if (result)
                     {
                         MessageBoxHelper.MessageBoxOK("9069");
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Copy:
+                case SOLRIFEN.UI.Common.ToolButton.CopyRecord:
                 case SOLRIFEN.UI.Common.ToolButton.Modify:
                     break;
             }
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA01
                 return deleteSucceed;
             }
 
-            if (!this.TB_BtnBeforeClick(this.tscBase, ToolButton.DeleteChild.ToString()))
+            if (!this.TB_BtnBeforeClick(this.tscBase, ToolButton.SubDelete.ToString()))
             {
                 return deleteSucceed;
             }
@@ -583,19 +583,19 @@ namespace QUADEDOR.SPA01
 
             if (tab.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.Copy, true);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.InsertChild, true);
-                ChangeToolStripButtonVisible(ToolButton.DeleteChild, true);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
 
                 ChangeToolStripButtonVisible("DealUnRabateProduct", true);
                 ChangeToolStripButtonVisible("DealUnRabateAmt", true);
                 ChangeToolStripButtonVisible("ModifyLog", true);
 
-                ChangeToolStripButtonVisible(ToolButton.Retrieve, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.Insert, false);
-                ChangeToolStripButtonVisible(ToolButton.DeleteRow, false);
-                ChangeToolStripButtonVisible(ToolButton.Top, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, false);
 
                 // Entering the maintain tab re-applies the enabled and required state from the
                 // current checkboxes. Data binding can set Checked without the toggle handlers
@@ -649,20 +649,20 @@ namespace QUADEDOR.SPA01
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.Retrieve, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Insert, true);
-                ChangeToolStripButtonVisible(ToolButton.DeleteRow, true);
-                ChangeToolStripButtonVisible(ToolButton.Top, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
 
-                ChangeToolStripButtonVisible(ToolButton.Copy, false);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
 
                 ChangeToolStripButtonVisible("DealUnRabateProduct", false);
                 ChangeToolStripButtonVisible("DealUnRabateAmt", false);
                 ChangeToolStripButtonVisible("ModifyLog", false);
 
-                ChangeToolStripButtonVisible(ToolButton.InsertChild, false);
-                ChangeToolStripButtonVisible(ToolButton.DeleteChild, false);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             }
         }
 

@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA01
             this.qs_VVDr.ControlDataCol = "NVdr|VVdrText|VVdrCode";
             this.qs_VVDr.ControlLabel = "VVdr";
             this.qs_VVDr.DisplayOnly = false;
-            this.qs_VVDr.EditMode = ControlEditMode.AddOnly;
+            this.qs_VVDr.EditMode = ControlEditMode.NewEdit;
             this.qs_VVDr.ErroCode = 0;
             this.qs_VVDr.ImeMode = ImeMode.Disable;
             this.qs_VVDr.IsShowError = false;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateCode.ControlImeMode = ImeMode.Disable;
             this.txt_VRebateCode.ControlLabel = "VRebateCode";
             this.txt_VRebateCode.DisplayOnly = false;
-            this.txt_VRebateCode.EditMode = ControlEditMode.ReadOnly;
+            this.txt_VRebateCode.EditMode = ControlEditMode.NoEdit;
             this.txt_VRebateCode.ErroCode = 0;
             this.txt_VRebateCode.ForceLengthLimit = false;
             this.txt_VRebateCode.LabelForeColor = SystemColors.ControlText;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.ControlDataCol = "VStop";
             this.ckb_VStop.ControlLabel = "VStop";
             this.ckb_VStop.DisplayOnly = false;
-            this.ckb_VStop.EditMode = ControlEditMode.Editable;
+            this.ckb_VStop.EditMode = ControlEditMode.AnyEdit;
             this.ckb_VStop.ErroCode = 0;
             this.ckb_VStop.LabelLeft = true;
             this.ckb_VStop.LabelWidth = 100;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ControlLabel = "DStop";
             this.dtc_DStop.CustomFormat = "";
             this.dtc_DStop.DisplayOnly = false;
-            this.dtc_DStop.EditMode = ControlEditMode.Editable;
+            this.dtc_DStop.EditMode = ControlEditMode.AnyEdit;
             this.dtc_DStop.Enabled = false;
             this.dtc_DStop.ErroCode = 0;
             this.dtc_DStop.Format = DateTimePickerFormat.Long;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ShowUpDown = false;
             this.dtc_DStop.Size = new Size(232, 27);
             this.dtc_DStop.TabIndex = 5;
-            this.dtc_DStop.validType = ValidType.Date;
+            this.dtc_DStop.validType = ValidType.DateTimeValidate;
             // 
             // qsVSpaClass
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaClass.ControlDataCol = "VSpaType|VSpaTypeText";
             this.qsVSpaClass.ControlLabel = "userLabel1";
             this.qsVSpaClass.DisplayOnly = false;
-            this.qsVSpaClass.EditMode = ControlEditMode.AddOnly;
+            this.qsVSpaClass.EditMode = ControlEditMode.NewEdit;
             this.qsVSpaClass.ErroCode = 0;
             this.qsVSpaClass.ImeMode = ImeMode.Disable;
             this.qsVSpaClass.IsShowError = true;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA01
         private void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.HG;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             HasRetrievePanel = false;
             this.Text = LabelText.GetToolButtonText("DealUnRabateProduct");
             Load += new EventHandler(Page_Load);
@@ -355,11 +355,11 @@ namespace QUADEDOR.SPA01
             CommonButtons = new ToolButton[] {
 				                      ToolButton.Add, 
                                       ToolButton.Modify,
-                                      ToolButton.Query,
+                                      ToolButton.Refresh,
                                       ToolButton.Cmd,
                                       ToolButton.Save,
-                                      ToolButton.Export,
-                                      ToolButton.Exit
+                                      ToolButton.ExportToExcel,
+                                      ToolButton.Close
                                      };
         }
 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA01
             bool Result = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 case ToolButton.Save:

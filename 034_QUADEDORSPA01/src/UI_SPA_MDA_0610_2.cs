@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.UiBinding;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
@@ -56,7 +55,7 @@ namespace QUADEDOR.SPA01
             this.loginKey = base.GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
             // These settings come after InitializeComponent, so they override anything the
             // designer set.
-            this.SelectedStyle = STStyle.MasterOnly;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetToolButtonText("ModifyLog");
             // Page_Load runs when the form is first shown, after the constructors have finished,
@@ -75,7 +74,7 @@ namespace QUADEDOR.SPA01
         {
             // Only Query and Cancel appear on this form's toolbar.
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonQuery,  ToolButton.buttonCancel
+                ToolButton.Refresh,  ToolButton.Cancel
             };
         }
         #endregion
@@ -93,7 +92,7 @@ namespace QUADEDOR.SPA01
             // Every button index returns true; only Query runs code here.
             switch (btnIndex)
             {
-                case (int)ToolButton.buttonQuery:
+                case (int)ToolButton.Refresh:
                     DoQuery();
                     break;
                 default:
@@ -265,7 +264,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VRebateCode.ControlLabel = "VRebateCode";
             this.txt_VRebateCode.DisplayOnly = false;
-            this.txt_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txt_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VRebateCode.ErroCode = 0;
             this.txt_VRebateCode.ForceLengthLimit = false;
             this.txt_VRebateCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -283,7 +282,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_VRebateCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_VRebateCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckb_VStop
             // 
@@ -292,7 +291,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.ControlDataCol = "VStop";
             this.ckb_VStop.ControlLabel = "VStop";
             this.ckb_VStop.DisplayOnly = false;
-            this.ckb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.ckb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckb_VStop.ErroCode = 0;
             this.ckb_VStop.LabelLeft = true;
             this.ckb_VStop.LabelWidth = 100;
@@ -303,7 +302,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.Name = "ckb_VStop";
             this.ckb_VStop.Size = new System.Drawing.Size(120, 27);
             this.ckb_VStop.TabIndex = 3;
-            this.ckb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DStop
             // 
@@ -312,7 +311,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ControlLabel = "DStop";
             this.dtc_DStop.CustomFormat = "";
             this.dtc_DStop.DisplayOnly = false;
-            this.dtc_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtc_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_DStop.Enabled = false;
             this.dtc_DStop.ErroCode = 0;
             this.dtc_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -326,7 +325,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ShowUpDown = false;
             this.dtc_DStop.Size = new System.Drawing.Size(232, 27);
             this.dtc_DStop.TabIndex = 4;
-            this.dtc_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateAndTime;
+            this.dtc_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_VGuaranteeType
             // 
@@ -338,7 +337,7 @@ namespace QUADEDOR.SPA01
             this.cob_VGuaranteeType.ControlLabel = "VGuaranteeTypeText";
             this.cob_VGuaranteeType.DisplayOnly = false;
             this.cob_VGuaranteeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VGuaranteeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Multi;
+            this.cob_VGuaranteeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VGuaranteeType.ErroCode = 0;
             this.cob_VGuaranteeType.LabelWidth = 100;
             this.cob_VGuaranteeType.LanguageColumn = "VGuaranteeTypeText";
@@ -351,7 +350,7 @@ namespace QUADEDOR.SPA01
             this.cob_VGuaranteeType.Size = new System.Drawing.Size(232, 27);
             this.cob_VGuaranteeType.TabIndex = 2;
             this.cob_VGuaranteeType.TabStop = false;
-            this.cob_VGuaranteeType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VGuaranteeType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_0610_2
             // 

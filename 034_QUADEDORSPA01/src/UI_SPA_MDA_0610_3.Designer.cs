@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VRebateCode.ControlLabel = "VRebateCode";
             this.txt_VRebateCode.DisplayOnly = false;
-            this.txt_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txt_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VRebateCode.ErroCode = 0;
             this.txt_VRebateCode.ForceLengthLimit = false;
             this.txt_VRebateCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA01
             this.txt_VRebateCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_VRebateCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_VRebateCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckb_VStop
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.ControlDataCol = "VStop";
             this.ckb_VStop.ControlLabel = "VStop";
             this.ckb_VStop.DisplayOnly = false;
-            this.ckb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.ckb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckb_VStop.ErroCode = 0;
             this.ckb_VStop.LabelLeft = true;
             this.ckb_VStop.LabelWidth = 100;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA01
             this.ckb_VStop.Name = "ckb_VStop";
             this.ckb_VStop.Size = new System.Drawing.Size(120, 27);
             this.ckb_VStop.TabIndex = 3;
-            this.ckb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckb_VStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DStop
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ControlLabel = "DStop";
             this.dtc_DStop.CustomFormat = "";
             this.dtc_DStop.DisplayOnly = false;
-            this.dtc_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtc_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_DStop.Enabled = false;
             this.dtc_DStop.ErroCode = 0;
             this.dtc_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA01
             this.dtc_DStop.ShowUpDown = false;
             this.dtc_DStop.Size = new System.Drawing.Size(232, 27);
             this.dtc_DStop.TabIndex = 4;
-            this.dtc_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_VGuaranteeType
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA01
             this.cob_VGuaranteeType.ControlLabel = "VGuaranteeTypeText";
             this.cob_VGuaranteeType.DisplayOnly = false;
             this.cob_VGuaranteeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VGuaranteeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cob_VGuaranteeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_VGuaranteeType.ErroCode = 0;
             this.cob_VGuaranteeType.LabelWidth = 100;
             this.cob_VGuaranteeType.LanguageColumn = "VGuaranteeTypeText";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
             this.cob_VGuaranteeType.Size = new System.Drawing.Size(232, 27);
             this.cob_VGuaranteeType.TabIndex = 2;
             this.cob_VGuaranteeType.TabStop = false;
-            this.cob_VGuaranteeType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VGuaranteeType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_0610_03
             // 

@@ -8,6 +8,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
+using SpaNobenenfitDuskSub = QUADEDOR.Proxy.SpaMdaSVCProxy.SpaNobenenfitDuskSub;
+using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 namespace QUADEDOR.SPA01
 {
     public partial class UI_SPA_MDA_0610_3 : STMM
@@ -50,7 +52,7 @@ namespace QUADEDOR.SPA01
         private void MyInit()
         {
             loginKey = GetLoginKey<SpaMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.TBC;
+            this.SelectedStyle = STStyle.STDP;
             this.HasRetrievePanel = false;
             this.Text = LabelText.GetToolButtonText("DealUnRabateAmt");
             //注册Load
@@ -67,11 +69,11 @@ namespace QUADEDOR.SPA01
         //没有使用默认的ToolButton，添加新的ToolButton
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.NEW, 
-                                               ToolButton.UPDATE, 
-                                               ToolButton.QUERY, 
-                                               ToolButton.CONFIRM, 
-                                               ToolButton.SAVE, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, 
+                                               ToolButton.Modify, 
+                                               ToolButton.Refresh, 
+                                               ToolButton.Confirm, 
+                                               ToolButton.Save, 
                                                ToolButton.LEFT_OUT,
                                                ToolButton.RIGHT_OUT
                                               };
@@ -83,14 +85,14 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)btnIndex)
             {
-                 case ToolButton.QUERY:
+                 case ToolButton.Refresh:
                      DoQuery();
                      break;
-                 case ToolButton.SAVE:
+                 case ToolButton.Save:
                      // Only SAVE can report no change; QUERY and NEW always return true.
                      billChanged = DoSave();
                      break;
-                 case ToolButton.NEW:
+                 case ToolButton.Add:
                      DoAdd();
                      break;
             }

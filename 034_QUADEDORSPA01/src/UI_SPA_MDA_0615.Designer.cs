@@ -62,7 +62,7 @@ namespace QUADEDOR.SPA01
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "userLabel1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = false;
@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA01
             this.qsArea.Size = new System.Drawing.Size(306, 27);
             this.qsArea.SubordinateLength = 140;
             this.qsArea.TabIndex = 109;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPsn
             // 
@@ -86,7 +86,7 @@ namespace QUADEDOR.SPA01
             this.qsPsn.ControlDataCol = "|";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA01
             this.qsPsn.Size = new System.Drawing.Size(306, 27);
             this.qsPsn.SubordinateLength = 140;
             this.qsPsn.TabIndex = 108;
-            this.qsPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWH
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = false;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.Size = new System.Drawing.Size(306, 27);
             this.qsWH.SubordinateLength = 140;
             this.qsWH.TabIndex = 107;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_0615
             // 

@@ -1,20 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AxShockwaveFlashObjects;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Diff;
-using SOLRIFEN.UI.Common.IntermediaryAdapter;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ExceptionProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.Proxy.WhMdaSVCProxy;
-using QUADEDOR.Proxy.WhSofSVCProxy;
 using LoginKey = QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey;
 using WhArea = QUADEDOR.Proxy.SpaMdaSVCProxy.WhArea;
 
@@ -71,8 +65,8 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new[]            
                                     {
-                                        ToolButton.Refresh, ToolButton.CheckAll, ToolButton.CanelAll,
-                                        ToolButton.Query, ToolButton.ExportToExcel,ToolButton.Save
+                                        ToolButton.Refresh, ToolButton.CheckAll, ToolButton.UncheckAll,
+                                        ToolButton.Refresh, ToolButton.ExportToExcel,ToolButton.Save
                                     };
 
             SelfDefineButtons = new[]
@@ -89,9 +83,9 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: return DoQuery();
+                case ToolButton.Refresh: return DoQuery();
                 case ToolButton.CheckAll: bCheckAll = true; return DoCheck(bCheckAll);
-                case ToolButton.CanelAll: bCheckAll = false; return DoCheck(bCheckAll);
+                case ToolButton.UncheckAll: bCheckAll = false; return DoCheck(bCheckAll);
                 case ToolButton.Save: return DoSave(); 
                 default:
                     // 91 is matched here as the index of the self-defined "inout" button, which

@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA01
             this.dgvProg.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvProg.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvProg.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DateGridView;
+            this.dgvProg.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProg.HideColumnsUndefinedInDataObject = true;
             this.dgvProg.IfHideZero = false;
             this.dgvProg.IsShowRowNumber = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA01
             this.qsVstdstype.ControlDataCol = "|";
             this.qsVstdstype.ControlLabel = "标准业务类型1";
             this.qsVstdstype.DisplayOnly = false;
-            this.qsVstdstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.qsVstdstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVstdstype.ErroCode = 0;
             this.qsVstdstype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVstdstype.IsShowError = true;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA01
             this.qsVstdstype.Size = new System.Drawing.Size(341, 27);
             this.qsVstdstype.SubordinateLength = 112;
             this.qsVstdstype.TabIndex = 1;
-            this.qsVstdstype.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsVstdstype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gbStd
             // 
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA01
             this.dgvStd.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvStd.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvStd.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvStd.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DateGridView;
+            this.dgvStd.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvStd.HideColumnsUndefinedInDataObject = true;
             this.dgvStd.IfHideZero = false;
             this.dgvStd.IsShowRowNumber = true;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA01
             this.dgvAll.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvAll.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAll.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvAll.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DateGridView;
+            this.dgvAll.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvAll.HideColumnsUndefinedInDataObject = true;
             this.dgvAll.IfHideZero = false;
             this.dgvAll.IsShowRowNumber = true;

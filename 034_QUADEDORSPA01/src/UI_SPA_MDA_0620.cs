@@ -10,6 +10,8 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SPADataSetSVCProxy = QUADEDOR.Proxy.SPADataSetSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 
 namespace QUADEDOR.SPA01
@@ -32,22 +34,22 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.SAVE,
-                ToolButton.DELETE,
-                ToolButton.REFRESH,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Refresh,
                 ToolButton.BACK,
                 ToolButton.GET,
-                ToolButton.EDIT,
-                ToolButton.EXIT
+                ToolButton.Modify,
+                ToolButton.Close
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     return DoSave ();
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     return DoDelete();
                 default:
                     return true;

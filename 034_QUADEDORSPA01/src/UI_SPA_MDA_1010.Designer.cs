@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA01 {
             this.qsWH.ControlDataCol = "NWh|VWhName|VWhCode";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA01 {
             this.qsWH.Size = new System.Drawing.Size(369, 27);
             this.qsWH.SubordinateLength = 163;
             this.qsWH.TabIndex = 2;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVSNAME
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVSNAME.ControlDataCol = "ndisdlr|VSpaCntrName|VSpaCntr";
             this.qsVSNAME.ControlLabel = "直属备品中心";
             this.qsVSNAME.DisplayOnly = false;
-            this.qsVSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVSNAME.ErroCode = 0;
             this.qsVSNAME.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSNAME.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVSNAME.TabIndex = 142;
             this.qsVSNAME.TabStop = false;
             this.qsVSNAME.Tag = "True";
-            this.qsVSNAME.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsVSNAME.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkAgentFlag
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA01 {
             this.chkAgentFlag.ControlDataCol = "VAgentFlag";
             this.chkAgentFlag.ControlLabel = "代理库标识1";
             this.chkAgentFlag.DisplayOnly = true;
-            this.chkAgentFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkAgentFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAgentFlag.ErroCode = 0;
             this.chkAgentFlag.LabelLeft = true;
             this.chkAgentFlag.LabelWidth = 75;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SPA01 {
             this.chkAgentFlag.Size = new System.Drawing.Size(95, 29);
             this.chkAgentFlag.TabIndex = 141;
             this.chkAgentFlag.Tag = "True";
-            this.chkAgentFlag.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkAgentFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkMonitor
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SPA01 {
             this.chkMonitor.ControlDataCol = "VMonitor";
             this.chkMonitor.ControlLabel = "监控库标识1";
             this.chkMonitor.DisplayOnly = false;
-            this.chkMonitor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkMonitor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMonitor.ErroCode = 0;
             this.chkMonitor.LabelLeft = true;
             this.chkMonitor.LabelWidth = 80;
@@ -325,7 +325,7 @@ namespace QUADEDOR.SPA01 {
             this.chkMonitor.Size = new System.Drawing.Size(100, 25);
             this.chkMonitor.TabIndex = 140;
             this.chkMonitor.Tag = "True";
-            this.chkMonitor.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkMonitor.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsnCntr
             // 
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA01 {
             this.qsnCntr.ControlDataCol = "ndisdlr|vdisdlrname|VDisDlr";
             this.qsnCntr.ControlLabel = "备品中心";
             this.qsnCntr.DisplayOnly = false;
-            this.qsnCntr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsnCntr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsnCntr.ErroCode = 0;
             this.qsnCntr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnCntr.IsShowError = true;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SPA01 {
             this.qsnCntr.TabIndex = 139;
             this.qsnCntr.TabStop = false;
             this.qsnCntr.Tag = "True";
-            this.qsnCntr.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsnCntr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsDealer
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA01 {
             this.qsDealer.ControlLabel = "监控单位";
             this.qsDealer.Cursor = System.Windows.Forms.Cursors.Default;
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA01 {
             this.qsDealer.SubordinateLength = 106;
             this.qsDealer.TabIndex = 138;
             this.qsDealer.Tag = "True";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkPurResFlag
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA01 {
             this.chkPurResFlag.ControlDataCol = "vPurResFlag";
             this.chkPurResFlag.ControlLabel = "采购查询资源库标识1";
             this.chkPurResFlag.DisplayOnly = false;
-            this.chkPurResFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkPurResFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPurResFlag.ErroCode = 0;
             this.chkPurResFlag.Font = new System.Drawing.Font("宋体", 8.5F);
             this.chkPurResFlag.LabelLeft = true;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA01 {
             this.chkPurResFlag.Size = new System.Drawing.Size(93, 42);
             this.chkPurResFlag.TabIndex = 137;
             this.chkPurResFlag.Tag = "True";
-            this.chkPurResFlag.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkPurResFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.chkPurResFlag.Visible = false;
             // 
             // cbVPreFalse
@@ -409,7 +409,7 @@ namespace QUADEDOR.SPA01 {
             this.cbVPreFalse.ControlDataCol = "VPreFalse";
             this.cbVPreFalse.ControlLabel = "防伪标识1";
             this.cbVPreFalse.DisplayOnly = false;
-            this.cbVPreFalse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cbVPreFalse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVPreFalse.ErroCode = 0;
             this.cbVPreFalse.LabelLeft = true;
             this.cbVPreFalse.LabelWidth = 60;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA01 {
             this.cbVPreFalse.Size = new System.Drawing.Size(80, 27);
             this.cbVPreFalse.TabIndex = 136;
             this.cbVPreFalse.Tag = "True";
-            this.cbVPreFalse.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.cbVPreFalse.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkFacFlag
             // 
@@ -429,7 +429,7 @@ namespace QUADEDOR.SPA01 {
             this.chkFacFlag.ControlDataCol = "vFacFlag";
             this.chkFacFlag.ControlLabel = "厂家件库标识1";
             this.chkFacFlag.DisplayOnly = true;
-            this.chkFacFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkFacFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFacFlag.ErroCode = 0;
             this.chkFacFlag.LabelLeft = true;
             this.chkFacFlag.LabelWidth = 80;
@@ -441,7 +441,7 @@ namespace QUADEDOR.SPA01 {
             this.chkFacFlag.Size = new System.Drawing.Size(100, 27);
             this.chkFacFlag.TabIndex = 135;
             this.chkFacFlag.Tag = "True";
-            this.chkFacFlag.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkFacFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtFirstInvDate
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA01 {
             this.txtFirstInvDate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFirstInvDate.ControlLabel = "最初储备日期";
             this.txtFirstInvDate.DisplayOnly = false;
-            this.txtFirstInvDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFirstInvDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFirstInvDate.ErroCode = 0;
             this.txtFirstInvDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFirstInvDate.LabelWidth = 85;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SPA01 {
             this.txtNmonitoRamt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNmonitoRamt.ControlLabel = "监控额度1";
             this.txtNmonitoRamt.DisplayOnly = false;
-            this.txtNmonitoRamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNmonitoRamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNmonitoRamt.ErroCode = 0;
             this.txtNmonitoRamt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNmonitoRamt.LabelWidth = 70;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SPA01 {
             this.dtStamp.ControlDataCol = "DTSTAMP";
             this.dtStamp.ControlLabel = "stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -519,7 +519,7 @@ namespace QUADEDOR.SPA01 {
             this.dtStamp.TabIndex = 132;
             this.dtStamp.TabStop = false;
             this.dtStamp.Tag = "False";
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.mayNull;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -529,7 +529,7 @@ namespace QUADEDOR.SPA01 {
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -557,7 +557,7 @@ namespace QUADEDOR.SPA01 {
             this.txtcompanyid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtcompanyid.ControlLabel = "userLabel1";
             this.txtcompanyid.DisplayOnly = false;
-            this.txtcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtcompanyid.ErroCode = 0;
             this.txtcompanyid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtcompanyid.LabelWidth = 40;
@@ -585,7 +585,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVADDR.ControlLabel = "地址1";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 70;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVCERTNO.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVCERTNO.ControlLabel = "证件号1";
             this.txtVCERTNO.DisplayOnly = false;
-            this.txtVCERTNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVCERTNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCERTNO.ErroCode = 0;
             this.txtVCERTNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCERTNO.LabelWidth = 70;
@@ -637,7 +637,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVCERT.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVCERT.ControlLabel = "有效证件1";
             this.txtVCERT.DisplayOnly = false;
-            this.txtVCERT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVCERT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCERT.ErroCode = 0;
             this.txtVCERT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCERT.LabelWidth = 70;
@@ -663,7 +663,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 70;
@@ -689,7 +689,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVTEL.ControlLabel = "电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 70;
@@ -715,7 +715,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 70;
@@ -741,7 +741,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNRLTWH.ControlDataCol = "NRLTWH|VrltName|Vrltwh";
             this.qsNRLTWH.ControlLabel = "对应仓库1";
             this.qsNRLTWH.DisplayOnly = false;
-            this.qsNRLTWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsNRLTWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRLTWH.ErroCode = 0;
             this.qsNRLTWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRLTWH.IsShowError = true;
@@ -758,7 +758,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNRLTWH.SubordinateLength = 101;
             this.qsNRLTWH.TabIndex = 123;
             this.qsNRLTWH.Tag = "True";
-            this.qsNRLTWH.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsNRLTWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNCOUNTY
             // 
@@ -767,7 +767,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNCOUNTY.ControlDataCol = "NCOUNTY|vcounty|vcountycode";
             this.qsNCOUNTY.ControlLabel = "区县1";
             this.qsNCOUNTY.DisplayOnly = false;
-            this.qsNCOUNTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsNCOUNTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCOUNTY.ErroCode = 0;
             this.qsNCOUNTY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCOUNTY.IsShowError = true;
@@ -784,7 +784,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNCOUNTY.SubordinateLength = 86;
             this.qsNCOUNTY.TabIndex = 122;
             this.qsNCOUNTY.Tag = "True";
-            this.qsNCOUNTY.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsNCOUNTY.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNCITY
             // 
@@ -793,7 +793,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNCITY.ControlDataCol = "NCITY|vcity|vcitycode";
             this.qsNCITY.ControlLabel = "城市1";
             this.qsNCITY.DisplayOnly = false;
-            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCITY.ErroCode = 0;
             this.qsNCITY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCITY.IsShowError = true;
@@ -810,7 +810,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNCITY.SubordinateLength = 93;
             this.qsNCITY.TabIndex = 121;
             this.qsNCITY.Tag = "True";
-            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsvprovince
             // 
@@ -819,7 +819,7 @@ namespace QUADEDOR.SPA01 {
             this.qsvprovince.ControlDataCol = "NPROVINCE|vprovince|vprovincecode";
             this.qsvprovince.ControlLabel = "省份1";
             this.qsvprovince.DisplayOnly = false;
-            this.qsvprovince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsvprovince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvprovince.ErroCode = 0;
             this.qsvprovince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvprovince.IsShowError = true;
@@ -836,7 +836,7 @@ namespace QUADEDOR.SPA01 {
             this.qsvprovince.SubordinateLength = 101;
             this.qsvprovince.TabIndex = 120;
             this.qsvprovince.Tag = "True";
-            this.qsvprovince.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsvprovince.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkvstop
             // 
@@ -844,7 +844,7 @@ namespace QUADEDOR.SPA01 {
             this.chkvstop.ControlDataCol = "VSTOP";
             this.chkvstop.ControlLabel = "停用标识1";
             this.chkvstop.DisplayOnly = false;
-            this.chkvstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkvstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvstop.ErroCode = 0;
             this.chkvstop.LabelLeft = true;
             this.chkvstop.LabelWidth = 100;
@@ -856,7 +856,7 @@ namespace QUADEDOR.SPA01 {
             this.chkvstop.Size = new System.Drawing.Size(120, 27);
             this.chkvstop.TabIndex = 119;
             this.chkvstop.Tag = "True";
-            this.chkvstop.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkvstop.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtDSTOP
             // 
@@ -864,7 +864,7 @@ namespace QUADEDOR.SPA01 {
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "停用日期1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -880,7 +880,7 @@ namespace QUADEDOR.SPA01 {
             this.dtDSTOP.TabIndex = 118;
             this.dtDSTOP.TabStop = false;
             this.dtDSTOP.Tag = "True";
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.mayNull;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSNAME
             // 
@@ -889,7 +889,7 @@ namespace QUADEDOR.SPA01 {
             this.txtVSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSNAME.ControlLabel = "userLabel1";
             this.txtVSNAME.DisplayOnly = false;
-            this.txtVSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSNAME.ErroCode = 0;
             this.txtVSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSNAME.LabelWidth = 70;
@@ -916,7 +916,7 @@ namespace QUADEDOR.SPA01 {
             this.chkVMGTLOCFLAG.ControlDataCol = "VMGTLOCFLAG";
             this.chkVMGTLOCFLAG.ControlLabel = "管理库位1";
             this.chkVMGTLOCFLAG.DisplayOnly = false;
-            this.chkVMGTLOCFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkVMGTLOCFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVMGTLOCFLAG.ErroCode = 0;
             this.chkVMGTLOCFLAG.LabelLeft = true;
             this.chkVMGTLOCFLAG.LabelWidth = 100;
@@ -928,7 +928,7 @@ namespace QUADEDOR.SPA01 {
             this.chkVMGTLOCFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVMGTLOCFLAG.TabIndex = 116;
             this.chkVMGTLOCFLAG.Tag = "True";
-            this.chkVMGTLOCFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkVMGTLOCFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkVMGTINVFLAG
             // 
@@ -936,7 +936,7 @@ namespace QUADEDOR.SPA01 {
             this.chkVMGTINVFLAG.ControlDataCol = "VMGTINVFLAG";
             this.chkVMGTINVFLAG.ControlLabel = "管理库存1";
             this.chkVMGTINVFLAG.DisplayOnly = false;
-            this.chkVMGTINVFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkVMGTINVFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVMGTINVFLAG.ErroCode = 0;
             this.chkVMGTINVFLAG.LabelLeft = true;
             this.chkVMGTINVFLAG.LabelWidth = 60;
@@ -948,7 +948,7 @@ namespace QUADEDOR.SPA01 {
             this.chkVMGTINVFLAG.Size = new System.Drawing.Size(80, 27);
             this.chkVMGTINVFLAG.TabIndex = 115;
             this.chkVMGTINVFLAG.Tag = "True";
-            this.chkVMGTINVFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkVMGTINVFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkVSALFLAG
             // 
@@ -956,7 +956,7 @@ namespace QUADEDOR.SPA01 {
             this.chkVSALFLAG.ControlDataCol = "VSALNOUSEFLAG";
             this.chkVSALFLAG.ControlLabel = "销售不可用标识1";
             this.chkVSALFLAG.DisplayOnly = false;
-            this.chkVSALFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkVSALFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSALFLAG.ErroCode = 0;
             this.chkVSALFLAG.LabelLeft = true;
             this.chkVSALFLAG.LabelWidth = 100;
@@ -968,7 +968,7 @@ namespace QUADEDOR.SPA01 {
             this.chkVSALFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVSALFLAG.TabIndex = 114;
             this.chkVSALFLAG.Tag = "True";
-            this.chkVSALFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkVSALFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.chkVSALFLAG.Visible = false;
             // 
             // qsNDFTTRC
@@ -978,7 +978,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNDFTTRC.ControlDataCol = "NDFTTRC|VDftTRCname|vDftTRCcode";
             this.qsNDFTTRC.ControlLabel = "默认承运商1";
             this.qsNDFTTRC.DisplayOnly = false;
-            this.qsNDFTTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsNDFTTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDFTTRC.ErroCode = 0;
             this.qsNDFTTRC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDFTTRC.IsShowError = true;
@@ -995,7 +995,7 @@ namespace QUADEDOR.SPA01 {
             this.qsNDFTTRC.SubordinateLength = 101;
             this.qsNDFTTRC.TabIndex = 113;
             this.qsNDFTTRC.Tag = "True";
-            this.qsNDFTTRC.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsNDFTTRC.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVWHGROUP
             // 
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVWHGROUP.ControlLabel = "仓库组1";
             this.cobVWHGROUP.DisplayOnly = false;
             this.cobVWHGROUP.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWHGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobVWHGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVWHGROUP.ErroCode = 0;
             this.cobVWHGROUP.LabelWidth = 70;
             this.cobVWHGROUP.LanguageColumn = "VWHGROUP";
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVWHGROUP.Size = new System.Drawing.Size(232, 27);
             this.cobVWHGROUP.TabIndex = 112;
             this.cobVWHGROUP.Tag = "True";
-            this.cobVWHGROUP.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.cobVWHGROUP.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVWHCLASS
             // 
@@ -1032,7 +1032,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVWHCLASS.ControlLabel = "仓库分类1";
             this.cobVWHCLASS.DisplayOnly = false;
             this.cobVWHCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWHCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobVWHCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVWHCLASS.ErroCode = 0;
             this.cobVWHCLASS.LabelWidth = 70;
             this.cobVWHCLASS.LanguageColumn = "VWHCLASS";
@@ -1045,7 +1045,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVWHCLASS.Size = new System.Drawing.Size(243, 27);
             this.cobVWHCLASS.TabIndex = 111;
             this.cobVWHCLASS.Tag = "True";
-            this.cobVWHCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.cobVWHCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVWHATTR
             // 
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVWHATTR.ControlLabel = "仓库属性1";
             this.cobVWHATTR.DisplayOnly = false;
             this.cobVWHATTR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWHATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobVWHATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVWHATTR.ErroCode = 0;
             this.cobVWHATTR.LabelWidth = 70;
             this.cobVWHATTR.LanguageColumn = "VWHATTR";
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVWHATTR.Size = new System.Drawing.Size(247, 27);
             this.cobVWHATTR.TabIndex = 110;
             this.cobVWHATTR.Tag = "True";
-            this.cobVWHATTR.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.cobVWHATTR.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsBlnWh
             // 
@@ -1079,7 +1079,7 @@ namespace QUADEDOR.SPA01 {
             this.qsBlnWh.ControlDataCol = "NBLNWH|VJSwhname|vblnwh";
             this.qsBlnWh.ControlLabel = "结算仓库1";
             this.qsBlnWh.DisplayOnly = false;
-            this.qsBlnWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsBlnWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBlnWh.ErroCode = 0;
             this.qsBlnWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnWh.IsShowError = true;
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.SPA01 {
             this.qsBlnWh.SubordinateLength = 86;
             this.qsBlnWh.TabIndex = 109;
             this.qsBlnWh.Tag = "True";
-            this.qsBlnWh.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsBlnWh.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsBlnVdr
             // 
@@ -1105,7 +1105,7 @@ namespace QUADEDOR.SPA01 {
             this.qsBlnVdr.ControlDataCol = "NBLNVDR|Vblnvdrname|Vblnvdrcode";
             this.qsBlnVdr.ControlLabel = "结算供应商1";
             this.qsBlnVdr.DisplayOnly = false;
-            this.qsBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBlnVdr.ErroCode = 0;
             this.qsBlnVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnVdr.IsShowError = true;
@@ -1122,7 +1122,7 @@ namespace QUADEDOR.SPA01 {
             this.qsBlnVdr.SubordinateLength = 97;
             this.qsBlnVdr.TabIndex = 108;
             this.qsBlnVdr.Tag = "True";
-            this.qsBlnVdr.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsBlnVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsProp
             // 
@@ -1131,7 +1131,7 @@ namespace QUADEDOR.SPA01 {
             this.qsProp.ControlDataCol = "NPROPUNIT|VPropname|Vprop";
             this.qsProp.ControlLabel = "产权1";
             this.qsProp.DisplayOnly = false;
-            this.qsProp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsProp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProp.ErroCode = 0;
             this.qsProp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProp.IsShowError = true;
@@ -1149,7 +1149,7 @@ namespace QUADEDOR.SPA01 {
             this.qsProp.TabIndex = 107;
             this.qsProp.TabStop = false;
             this.qsProp.Tag = "True";
-            this.qsProp.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsProp.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVPROPCLASS
             // 
@@ -1161,7 +1161,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVPROPCLASS.ControlLabel = "产权属性1";
             this.cobVPROPCLASS.DisplayOnly = false;
             this.cobVPROPCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPROPCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVPROPCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVPROPCLASS.ErroCode = 0;
             this.cobVPROPCLASS.LabelWidth = 70;
             this.cobVPROPCLASS.LanguageColumn = "VPROPCLASS";
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SPA01 {
             this.cobVPROPCLASS.TabIndex = 106;
             this.cobVPROPCLASS.TabStop = false;
             this.cobVPROPCLASS.Tag = "True";
-            this.cobVPROPCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.cobVPROPCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtWhText
             // 
@@ -1184,7 +1184,7 @@ namespace QUADEDOR.SPA01 {
             this.txtWhText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWhText.ControlLabel = "仓库名称1";
             this.txtWhText.DisplayOnly = false;
-            this.txtWhText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtWhText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtWhText.ErroCode = 0;
             this.txtWhText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWhText.LabelWidth = 70;
@@ -1211,7 +1211,7 @@ namespace QUADEDOR.SPA01 {
             this.txtWh.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWh.ControlLabel = "仓库代码1";
             this.txtWh.DisplayOnly = false;
-            this.txtWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtWh.ErroCode = 0;
             this.txtWh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWh.LabelWidth = 70;
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVNet.ControlDataCol = "|";
             this.qsVNet.ControlLabel = "userLabel1";
             this.qsVNet.DisplayOnly = false;
-            this.qsVNet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsVNet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVNet.ErroCode = 0;
             this.qsVNet.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVNet.IsShowError = true;
@@ -1255,7 +1255,7 @@ namespace QUADEDOR.SPA01 {
             this.qsVNet.SubordinateLength = 116;
             this.qsVNet.TabIndex = 144;
             this.qsVNet.Tag = "False";
-            this.qsVNet.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsVNet.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qsVNet.Visible = false;
             // 
             // nudTurnOver
@@ -1265,7 +1265,7 @@ namespace QUADEDOR.SPA01 {
             this.nudTurnOver.ControlLabel = "监控件库周转期(天)1";
             this.nudTurnOver.DecimalPlaces = 0;
             this.nudTurnOver.DisplayOnly = false;
-            this.nudTurnOver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudTurnOver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudTurnOver.ErroCode = 0;
             this.nudTurnOver.LabelWidth = 150;
             this.nudTurnOver.LanguageColumn = "NWhttime";
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.SPA01 {
             this.nudTurnOver.TabStop = false;
             this.nudTurnOver.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudTurnOver.ThousandSeparator = false;
-            this.nudTurnOver.validType = SOLRIFEN.UI.UserControls.ValidType.Range;
+            this.nudTurnOver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // DWhBuild
             // 
@@ -1296,7 +1296,7 @@ namespace QUADEDOR.SPA01 {
             this.DWhBuild.ControlDataCol = "DWhBuild";
             this.DWhBuild.ControlLabel = "创建时间";
             this.DWhBuild.DisplayOnly = false;
-            this.DWhBuild.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.DWhBuild.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.DWhBuild.ErroCode = 0;
             this.DWhBuild.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DWhBuild.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1312,7 +1312,7 @@ namespace QUADEDOR.SPA01 {
             this.DWhBuild.TabIndex = 146;
             this.DWhBuild.TabStop = false;
             this.DWhBuild.Tag = "True";
-            this.DWhBuild.validType = SOLRIFEN.UI.UserControls.ValidType.mayNull;
+            this.DWhBuild.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWHBuild
             // 
@@ -1321,7 +1321,7 @@ namespace QUADEDOR.SPA01 {
             this.qsWHBuild.ControlDataCol = "NWhBuild|VWHBuildname|VWHBuild";
             this.qsWHBuild.ControlLabel = "创建人";
             this.qsWHBuild.DisplayOnly = false;
-            this.qsWHBuild.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsWHBuild.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWHBuild.ErroCode = 0;
             this.qsWHBuild.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHBuild.IsShowError = true;
@@ -1339,7 +1339,7 @@ namespace QUADEDOR.SPA01 {
             this.qsWHBuild.TabIndex = 147;
             this.qsWHBuild.TabStop = false;
             this.qsWHBuild.Tag = "True";
-            this.qsWHBuild.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsWHBuild.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // nudLongitude
             // 
@@ -1348,7 +1348,7 @@ namespace QUADEDOR.SPA01 {
             this.nudLongitude.ControlLabel = "经度";
             this.nudLongitude.DecimalPlaces = 6;
             this.nudLongitude.DisplayOnly = false;
-            this.nudLongitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.nudLongitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudLongitude.ErroCode = 0;
             this.nudLongitude.LabelWidth = 50;
             this.nudLongitude.LanguageColumn = "NLongitude";
@@ -1370,7 +1370,7 @@ namespace QUADEDOR.SPA01 {
             this.nudLongitude.TabIndex = 149;
             this.nudLongitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudLongitude.ThousandSeparator = false;
-            this.nudLongitude.validType = SOLRIFEN.UI.UserControls.ValidType.Range;
+            this.nudLongitude.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudLatitude
             // 
@@ -1379,7 +1379,7 @@ namespace QUADEDOR.SPA01 {
             this.nudLatitude.ControlLabel = "纬度";
             this.nudLatitude.DecimalPlaces = 6;
             this.nudLatitude.DisplayOnly = false;
-            this.nudLatitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.nudLatitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudLatitude.ErroCode = 0;
             this.nudLatitude.LabelWidth = 50;
             this.nudLatitude.LanguageColumn = "NLatitude";
@@ -1401,7 +1401,7 @@ namespace QUADEDOR.SPA01 {
             this.nudLatitude.TabIndex = 150;
             this.nudLatitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudLatitude.ThousandSeparator = false;
-            this.nudLatitude.validType = SOLRIFEN.UI.UserControls.ValidType.Range;
+            this.nudLatitude.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkPdStrategy
             // 
@@ -1409,7 +1409,7 @@ namespace QUADEDOR.SPA01 {
             this.chkPdStrategy.ControlDataCol = "VPdStrategy";
             this.chkPdStrategy.ControlLabel = "参与计算分货策略";
             this.chkPdStrategy.DisplayOnly = false;
-            this.chkPdStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkPdStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPdStrategy.ErroCode = 0;
             this.chkPdStrategy.LabelLeft = true;
             this.chkPdStrategy.LabelWidth = 120;
@@ -1421,7 +1421,7 @@ namespace QUADEDOR.SPA01 {
             this.chkPdStrategy.Size = new System.Drawing.Size(140, 25);
             this.chkPdStrategy.TabIndex = 151;
             this.chkPdStrategy.Tag = "True";
-            this.chkPdStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkPdStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkTppWarehouse
             // 
@@ -1429,7 +1429,7 @@ namespace QUADEDOR.SPA01 {
             this.chkTppWarehouse.ControlDataCol = "VTppWarehouse";
             this.chkTppWarehouse.ControlLabel = "三包计划仓库标识";
             this.chkTppWarehouse.DisplayOnly = false;
-            this.chkTppWarehouse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkTppWarehouse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkTppWarehouse.ErroCode = 0;
             this.chkTppWarehouse.LabelLeft = true;
             this.chkTppWarehouse.LabelWidth = 120;
@@ -1441,7 +1441,7 @@ namespace QUADEDOR.SPA01 {
             this.chkTppWarehouse.Size = new System.Drawing.Size(140, 25);
             this.chkTppWarehouse.TabIndex = 152;
             this.chkTppWarehouse.Tag = "True";
-            this.chkTppWarehouse.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkTppWarehouse.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsCorrLibrary
             // 
@@ -1450,7 +1450,7 @@ namespace QUADEDOR.SPA01 {
             this.qsCorrLibrary.ControlDataCol = "NCorrLibrary|VCorrLibraryName|VCorrLibraryCode";
             this.qsCorrLibrary.ControlLabel = "对应呆滞库";
             this.qsCorrLibrary.DisplayOnly = false;
-            this.qsCorrLibrary.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.qsCorrLibrary.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorrLibrary.ErroCode = 0;
             this.qsCorrLibrary.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorrLibrary.IsShowError = true;
@@ -1467,7 +1467,7 @@ namespace QUADEDOR.SPA01 {
             this.qsCorrLibrary.SubordinateLength = 101;
             this.qsCorrLibrary.TabIndex = 153;
             this.qsCorrLibrary.Tag = "True";
-            this.qsCorrLibrary.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.qsCorrLibrary.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // chkBoxFlag
             // 
@@ -1475,7 +1475,7 @@ namespace QUADEDOR.SPA01 {
             this.chkBoxFlag.ControlDataCol = "VMGBOXFLAG";
             this.chkBoxFlag.ControlLabel = "箱号管理";
             this.chkBoxFlag.DisplayOnly = false;
-            this.chkBoxFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.chkBoxFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkBoxFlag.ErroCode = 0;
             this.chkBoxFlag.LabelLeft = true;
             this.chkBoxFlag.LabelWidth = 60;
@@ -1487,7 +1487,7 @@ namespace QUADEDOR.SPA01 {
             this.chkBoxFlag.Size = new System.Drawing.Size(80, 25);
             this.chkBoxFlag.TabIndex = 154;
             this.chkBoxFlag.Tag = "True";
-            this.chkBoxFlag.validType = SOLRIFEN.UI.UserControls.ValidType.cannotNull;
+            this.chkBoxFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SPA_MDA_1010
             // 

@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using WarehouseDC = QUADEDOR.Proxy.SpaMdaSVCProxy.Warehouse;
 namespace QUADEDOR.SPA01 {
     public partial class UI_SPA_MDA_1010 : STMM {
@@ -24,7 +25,7 @@ namespace QUADEDOR.SPA01 {
         protected override void BeginInit() {
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
             ///样式
-            this.SelectedStyle = STStyle.TABSTDP;
+            this.SelectedStyle = STStyle.STDP;
             ///指定主键字段
             this.PrimaryKey = "Id";
 
@@ -47,10 +48,10 @@ namespace QUADEDOR.SPA01 {
         }
         protected override void GetButtons() {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.btnAdd, ToolButton.btnSave, ToolButton.btnQuery,
-                ToolButton.btnDelete, ToolButton.btnCopy,
-                ToolButton.btnImport, ToolButton.ShowMulti, ToolButton.btnLev,
-                ToolButton.btnCancel
+                ToolButton.Add, ToolButton.Save, ToolButton.Refresh,
+                ToolButton.Delete, ToolButton.CopyRecord,
+                ToolButton.Import, ToolButton.ShowMulti, ToolButton.btnLev,
+                ToolButton.Cancel
             };
 
             this.SelfDefineButtons = new string[][] {
@@ -66,17 +67,17 @@ namespace QUADEDOR.SPA01 {
             const int rightAdd = 91;
             const int rightPosOrder = 92;
             switch (itemIndex) {
-                case (int)ToolButton.btnAdd:
+                case (int)ToolButton.Add:
                     return DoAdd();
-                case (int)ToolButton.btnSave:
+                case (int)ToolButton.Save:
                     return DoSave();
-                case (int)ToolButton.btnQuery:
+                case (int)ToolButton.Refresh:
                     return DoQuery();
                 case (int)ToolButton.ShowMulti:
                     return this.ShowMulti();
-                case (int)ToolButton.btnCopy:
+                case (int)ToolButton.CopyRecord:
                     return DoCopy();
-                case (int)ToolButton.btnCancel:
+                case (int)ToolButton.Cancel:
                     return DoCancel();
                 case rightAdd:
                     return Dopursupplymode();
@@ -88,8 +89,8 @@ namespace QUADEDOR.SPA01 {
 
         private bool DoCancel()
         {
-            txtWh.EditMode = ControlEditMode.Add;
-            txtWhText.EditMode = ControlEditMode.Add;
+            txtWh.EditMode = ControlEditMode.NewEdit;
+            txtWhText.EditMode = ControlEditMode.NewEdit;
             return true;
         }
 
@@ -181,38 +182,38 @@ namespace QUADEDOR.SPA01 {
             if (chkAgentFlag.Checked) {
                 qsnCntr.MustFill =  true;
                 qsnCntr.ReloadLabel();
-                qsnCntr.EditMode = ControlEditMode.AddOrUpdate;
+                qsnCntr.EditMode = ControlEditMode.AnyEdit;
             }
             else {
                 qsnCntr.MustFill = false;
                 qsnCntr.ReloadLabel();
-                qsnCntr.EditMode = ControlEditMode.ReadOnly;
+                qsnCntr.EditMode = ControlEditMode.NoEdit;
                 qsnCntr.Clear();
             }
             if (chkMonitor.Checked) {
                 qsDealer.MustFill = true;
                 qsDealer.ReloadLabel();
-                qsDealer.EditMode = ControlEditMode.AddOrUpdate;
+                qsDealer.EditMode = ControlEditMode.AnyEdit;
                 // Detaching before attaching keeps exactly one handler subscribed however often
                 // this runs.
                 qsDealer.AfterSelectedData -= new TipControlSelectHanlder(qsDealer_AfterSelectedData);
                 qsDealer.AfterSelectedData += new TipControlSelectHanlder(qsDealer_AfterSelectedData);
-                nudTurnOver.EditMode = ControlEditMode.AddOrUpdate;
+                nudTurnOver.EditMode = ControlEditMode.AnyEdit;
             }
             else {
                 qsDealer.MustFill = false;
                 qsDealer.ReloadLabel();
-                qsDealer.EditMode = ControlEditMode.ReadOnly;
+                qsDealer.EditMode = ControlEditMode.NoEdit;
                 qsDealer.Clear();
-                nudTurnOver.EditMode = ControlEditMode.ReadOnly;
+                nudTurnOver.EditMode = ControlEditMode.NoEdit;
             }
             return result;
         }
 
         private bool DoCopy()
         {
-            txtWh.EditMode = ControlEditMode.AddOrUpdate;
-            txtWhText.EditMode = ControlEditMode.AddOrUpdate;
+            txtWh.EditMode = ControlEditMode.AnyEdit;
+            txtWhText.EditMode = ControlEditMode.AnyEdit;
             return true;
         }
 
@@ -275,8 +276,8 @@ namespace QUADEDOR.SPA01 {
             }
             // Code and name are re-locked to add-only whether or not the save succeeded, undoing
             // DoCopy.
-            txtWh.EditMode = ControlEditMode.Add;
-            txtWhText.EditMode = ControlEditMode.Add;
+            txtWh.EditMode = ControlEditMode.NewEdit;
+            txtWhText.EditMode = ControlEditMode.NewEdit;
             return result;
         }
 
@@ -291,8 +292,8 @@ namespace QUADEDOR.SPA01 {
             
             txtWh.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             txtWhText.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
-            txtNmonitoRamt.EditMode = ControlEditMode.ReadOnly;
-            txtFirstInvDate.EditMode = ControlEditMode.ReadOnly;
+            txtNmonitoRamt.EditMode = ControlEditMode.NoEdit;
+            txtFirstInvDate.EditMode = ControlEditMode.NoEdit;
 
             // The literal 142893954 is the only property unit that enables the three-guarantee
             // plan flag and the linked slow-moving warehouse; every other unit makes both
@@ -300,14 +301,14 @@ namespace QUADEDOR.SPA01 {
             // and after a property pick, so all three must change together.
             if (!string.IsNullOrEmpty(qsProp.ControlValueString) && qsProp.ControlValueDecimal == 142893954)
             {
-                chkTppWarehouse.EditMode = ControlEditMode.AddOrUpdate;
-                qsCorrLibrary.EditMode = ControlEditMode.AddOrUpdate;
+                chkTppWarehouse.EditMode = ControlEditMode.AnyEdit;
+                qsCorrLibrary.EditMode = ControlEditMode.AnyEdit;
                 qsCorrLibrary.BindingSource("107865", new string[] { RunTimeInformation.Language, qsProp.ControlValueString }, "id", "vwhName", "vwh");
             }
             else
             {
-                chkTppWarehouse.EditMode = ControlEditMode.ReadOnly;
-                qsCorrLibrary.EditMode = ControlEditMode.ReadOnly;
+                chkTppWarehouse.EditMode = ControlEditMode.NoEdit;
+                qsCorrLibrary.EditMode = ControlEditMode.NoEdit;
                 qsCorrLibrary.ControlValue = new string[] { "", "", "" };
             }
 
@@ -407,13 +408,13 @@ namespace QUADEDOR.SPA01 {
             if (chkAgentFlag.Checked) {
                 qsnCntr.MustFill = true;
                 qsnCntr.ReloadLabel();
-                qsnCntr.EditMode = ControlEditMode.AddOrUpdate;
+                qsnCntr.EditMode = ControlEditMode.AnyEdit;
                 qsnCntr.BindingSource("101147", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "ndisdlr", "vdisdlrname", "VDisDlr");
             }
             else {
                 qsnCntr.MustFill = false;
                 qsnCntr.ReloadLabel();
-                qsnCntr.EditMode = ControlEditMode.ReadOnly;
+                qsnCntr.EditMode = ControlEditMode.NoEdit;
                 qsnCntr.Clear();
             }
         }
@@ -421,26 +422,26 @@ namespace QUADEDOR.SPA01 {
         void chkMonitor_CheckedChanged(string controlName) {
             if (chkMonitor.Checked) {
                 qsDealer.ReloadLabel();
-                qsDealer.EditMode = ControlEditMode.AddOrUpdate;
+                qsDealer.EditMode = ControlEditMode.AnyEdit;
                 qsDealer.BindingSource("101139", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NDLR", "VDealerShortName", "VDealer");
                 qsDealer.AfterSelectedData -= new TipControlSelectHanlder(qsDealer_AfterSelectedData);
                 qsDealer.AfterSelectedData += new TipControlSelectHanlder(qsDealer_AfterSelectedData);
 
                 qsVNet.ReloadLabel();
-                qsVNet.EditMode = ControlEditMode.AddOrUpdate;
-                nudTurnOver.EditMode = ControlEditMode.AddOrUpdate;
+                qsVNet.EditMode = ControlEditMode.AnyEdit;
+                nudTurnOver.EditMode = ControlEditMode.AnyEdit;
             }
             else {
                 qsDealer.MustFill = false;
                 qsDealer.ReloadLabel();
-                qsDealer.EditMode = ControlEditMode.ReadOnly;
+                qsDealer.EditMode = ControlEditMode.NoEdit;
                 qsDealer.Clear();
 
                 qsVNet.MustFill = false;
                 qsVNet.ReloadLabel();
-                qsVNet.EditMode = ControlEditMode.ReadOnly;
+                qsVNet.EditMode = ControlEditMode.NoEdit;
                 qsVNet.Clear();
-                nudTurnOver.EditMode = ControlEditMode.ReadOnly;
+                nudTurnOver.EditMode = ControlEditMode.NoEdit;
                 // Unmonitored warehouses have their turnover period reset to 0, not left at the
                 // old value.
                 nudTurnOver.ControlValue = 0;
@@ -557,14 +558,14 @@ namespace QUADEDOR.SPA01 {
 
             if (!string.IsNullOrEmpty(qsProp.ControlValueString) && qsProp.ControlValueDecimal == 142893954)
             {
-                chkTppWarehouse.EditMode = ControlEditMode.AddOrUpdate;
-                qsCorrLibrary.EditMode = ControlEditMode.AddOrUpdate;
+                chkTppWarehouse.EditMode = ControlEditMode.AnyEdit;
+                qsCorrLibrary.EditMode = ControlEditMode.AnyEdit;
                 qsCorrLibrary.BindingSource("107865", new string[] { RunTimeInformation.Language, qsProp.ControlValueString }, "id", "vwhName", "vwh");
             }
             else
             {
-                chkTppWarehouse.EditMode = ControlEditMode.ReadOnly;
-                qsCorrLibrary.EditMode = ControlEditMode.ReadOnly;
+                chkTppWarehouse.EditMode = ControlEditMode.NoEdit;
+                qsCorrLibrary.EditMode = ControlEditMode.NoEdit;
                 qsCorrLibrary.ControlValue = new string[] { "", "", "" };
             }
         }
@@ -595,14 +596,14 @@ namespace QUADEDOR.SPA01 {
         {
             if (!string.IsNullOrEmpty(qsProp.ControlValueString) && qsProp.ControlValueDecimal == 142893954)
             {
-                chkTppWarehouse.EditMode = ControlEditMode.AddOrUpdate;
-                qsCorrLibrary.EditMode = ControlEditMode.AddOrUpdate;
+                chkTppWarehouse.EditMode = ControlEditMode.AnyEdit;
+                qsCorrLibrary.EditMode = ControlEditMode.AnyEdit;
                 qsCorrLibrary.BindingSource("107865", new string[] { RunTimeInformation.Language, qsProp.ControlValueString }, "id", "vwhName", "vwh");
             }
             else
             {
-                chkTppWarehouse.EditMode = ControlEditMode.ReadOnly;
-                qsCorrLibrary.EditMode = ControlEditMode.ReadOnly;
+                chkTppWarehouse.EditMode = ControlEditMode.NoEdit;
+                qsCorrLibrary.EditMode = ControlEditMode.NoEdit;
                 qsCorrLibrary.ControlValue = new string[] { "", "", "" };
             }
             return true;

@@ -67,7 +67,7 @@ namespace QUADEDOR.SPA01
             this.qsJSwh.ControlDataCol = "|";
             this.qsJSwh.ControlLabel = "集散地1";
             this.qsJSwh.DisplayOnly = false;
-            this.qsJSwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.qsJSwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsJSwh.ErroCode = 0;
             this.qsJSwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsJSwh.IsShowError = true;

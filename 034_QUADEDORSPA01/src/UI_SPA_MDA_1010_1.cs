@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Delete, ToolButton.Insert, ToolButton.Modify,
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Insert, ToolButton.Modify,
                                               ToolButton.Browse, ToolButton.Cancel };
 
             SelfDefineButtons = new string[][] { new string[] { "Save" } };
@@ -68,7 +68,7 @@ namespace QUADEDOR.SPA01
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     DoQuery();
                     return true;
                 case 91:

@@ -3,31 +3,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.ServiceModel;
-using SOLRIFEN.UI.Annotations;
-using SOLRIFEN.UI.Calendar;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Language;
-using SOLRIFEN.UI.Common.UserAccount;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.ProxyAdaptors.WCF;
-using SOLRIFEN.UI.Global.ProxyAdaptors.WCF.Calendar;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.CommonClass;
-using SOLRIFEN.UI.UserControls.GroupBoxOperation;
-using DMS.Resources;
-using DMS.SqlUtility.SqlParser;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SOLRIFEN.UI.Common.TDS;
-using DMS.EBP.BusinessServices.SVCCommon.ServiceInterface;
 using SOLRIFEN.UI.Common.I;
-using DMS.EBP.Entity.Module.SVCCommon.Excel;
-using SOLRIFEN.UI.UserControls.IntelliPad;
-using SOLRIFEN.UI.TemplateForms.BaseForm;
-using SOLRIFEN.UI.Common.TDS.ServiceInterface;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.SPA01
@@ -72,14 +57,14 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()//5按钮的使用1025F8
         {
             // 设置保存 查询 关闭按钮可用
-            this.CommonButtons = new ToolButton[] { ToolButton.APP, ToolButton.QUERY, ToolButton.CLOSE };
+            this.CommonButtons = new ToolButton[] { ToolButton.APP, ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.QUERY:
+                case (int)ToolButton.Refresh:
                     return DoQueryByButton();
 
                      // The APP button is the save action for this screen.

@@ -170,7 +170,7 @@ this.txtM_Vwharea.ControlDataCol = "VAREA";
 this.txtM_Vwharea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 this.txtM_Vwharea.ControlLabel = "userLabel1";
 this.txtM_Vwharea.DisplayOnly = false;
-this.txtM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+this.txtM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.txtM_Vwharea.ErroCode = 0;
 this.txtM_Vwharea.ForceLengthLimit = false;
 this.txtM_Vwharea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -189,7 +189,7 @@ this.txtM_Vwharea.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 this.txtM_Vwharea.TextBoxBackColor = System.Drawing.SystemColors.Window;
 this.txtM_Vwharea.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 this.txtM_Vwharea.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-this.txtM_Vwharea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.txtM_Vwharea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // txtM_Vareaname
 // 
@@ -198,7 +198,7 @@ this.txtM_Vareaname.ControlDataCol = "vAreaNAME";
 this.txtM_Vareaname.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 this.txtM_Vareaname.ControlLabel = "userLabel1";
 this.txtM_Vareaname.DisplayOnly = false;
-this.txtM_Vareaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+this.txtM_Vareaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.txtM_Vareaname.ErroCode = 0;
 this.txtM_Vareaname.ForceLengthLimit = false;
 this.txtM_Vareaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -217,7 +217,7 @@ this.txtM_Vareaname.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 this.txtM_Vareaname.TextBoxBackColor = System.Drawing.SystemColors.Window;
 this.txtM_Vareaname.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 this.txtM_Vareaname.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-this.txtM_Vareaname.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.txtM_Vareaname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // cobM_Vareclass
 // 
@@ -229,7 +229,7 @@ this.cobM_Vareclass.ControlDataCol = "VAREACLASS|VAREACLASSDESC";
 this.cobM_Vareclass.ControlLabel = "userLabel1";
 this.cobM_Vareclass.DisplayOnly = false;
 this.cobM_Vareclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-this.cobM_Vareclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+this.cobM_Vareclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.cobM_Vareclass.ErroCode = 0;
 this.cobM_Vareclass.LabelWidth = 70;
 this.cobM_Vareclass.LanguageColumn = "VAREACLASS";
@@ -241,7 +241,7 @@ this.cobM_Vareclass.Name = "cobM_Vareclass";
 this.cobM_Vareclass.SelectedIndex = -1;
 this.cobM_Vareclass.Size = new System.Drawing.Size(203, 27);
 this.cobM_Vareclass.TabIndex = 4;
-this.cobM_Vareclass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.cobM_Vareclass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // ckbM_Bstop
 // 
@@ -250,7 +250,7 @@ this.ckbM_Bstop.Checked = false;
 this.ckbM_Bstop.ControlDataCol = "VSTOP";
 this.ckbM_Bstop.ControlLabel = "userLabel1";
 this.ckbM_Bstop.DisplayOnly = false;
-this.ckbM_Bstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+this.ckbM_Bstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.ckbM_Bstop.ErroCode = 0;
 this.ckbM_Bstop.LabelLeft = true;
 this.ckbM_Bstop.LabelWidth = 70;
@@ -261,7 +261,7 @@ this.ckbM_Bstop.MustFill = false;
 this.ckbM_Bstop.Name = "ckbM_Bstop";
 this.ckbM_Bstop.Size = new System.Drawing.Size(90, 27);
 this.ckbM_Bstop.TabIndex = 6;
-this.ckbM_Bstop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.ckbM_Bstop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // dtcM_Dstop
 // 
@@ -284,7 +284,7 @@ this.dtcM_Dstop.ShowUpDown = false;
 this.dtcM_Dstop.Size = new System.Drawing.Size(203, 27);
 this.dtcM_Dstop.TabIndex = 7;
 this.dtcM_Dstop.TabStop = false;
-this.dtcM_Dstop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+this.dtcM_Dstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 // 
 // qsR_Vwh
 // 
@@ -293,7 +293,7 @@ this.qsR_Vwh.ChildControlName = "none";
 this.qsR_Vwh.ControlDataCol = "|";
 this.qsR_Vwh.ControlLabel = "userLabel1";
 this.qsR_Vwh.DisplayOnly = false;
-this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.qsR_Vwh.ErroCode = 0;
 this.qsR_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
 this.qsR_Vwh.IsShowError = false;
@@ -308,7 +308,7 @@ this.qsR_Vwh.RefreshData = true;
 this.qsR_Vwh.Size = new System.Drawing.Size(204, 27);
 this.qsR_Vwh.SubordinateLength = 0;
 this.qsR_Vwh.TabIndex = 1;
-this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // qsR_Vwhname
 // 
@@ -317,7 +317,7 @@ this.qsR_Vwhname.ChildControlName = "none";
 this.qsR_Vwhname.ControlDataCol = "|";
 this.qsR_Vwhname.ControlLabel = "userLabel1";
 this.qsR_Vwhname.DisplayOnly = false;
-this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.qsR_Vwhname.ErroCode = 0;
 this.qsR_Vwhname.ImeMode = System.Windows.Forms.ImeMode.Disable;
 this.qsR_Vwhname.IsShowError = false;
@@ -332,7 +332,7 @@ this.qsR_Vwhname.RefreshData = true;
 this.qsR_Vwhname.Size = new System.Drawing.Size(204, 27);
 this.qsR_Vwhname.SubordinateLength = 0;
 this.qsR_Vwhname.TabIndex = 2;
-this.qsR_Vwhname.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.qsR_Vwhname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // ckbM_BflagPDA
 // 
@@ -341,7 +341,7 @@ this.ckbM_BflagPDA.Checked = false;
 this.ckbM_BflagPDA.ControlDataCol = "VPDA";
 this.ckbM_BflagPDA.ControlLabel = "PDAFlag";
 this.ckbM_BflagPDA.DisplayOnly = false;
-this.ckbM_BflagPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+this.ckbM_BflagPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.ckbM_BflagPDA.ErroCode = 0;
 this.ckbM_BflagPDA.LabelLeft = true;
 this.ckbM_BflagPDA.LabelWidth = 70;
@@ -352,7 +352,7 @@ this.ckbM_BflagPDA.MustFill = false;
 this.ckbM_BflagPDA.Name = "ckbM_BflagPDA";
 this.ckbM_BflagPDA.Size = new System.Drawing.Size(90, 27);
 this.ckbM_BflagPDA.TabIndex = 5;
-this.ckbM_BflagPDA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.ckbM_BflagPDA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // qsWH
 // 
@@ -361,7 +361,7 @@ this.qsWH.ChildControlName = "none";
 this.qsWH.ControlDataCol = "NWh|Vwhname|Vwh";
 this.qsWH.ControlLabel = "userLabel1";
 this.qsWH.DisplayOnly = false;
-this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 this.qsWH.ErroCode = 0;
 this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
 this.qsWH.IsShowError = true;
@@ -376,7 +376,7 @@ this.qsWH.RefreshData = true;
 this.qsWH.Size = new System.Drawing.Size(342, 27);
 this.qsWH.SubordinateLength = 163;
 this.qsWH.TabIndex = 1;
-this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 // 
 // UI_SPA_MDA_1020
 // 

@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SPA01.Helper;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -29,7 +30,7 @@ this.MyInit();
 private void MyInit()
 {
 this.loginKey = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
-this.SelectedStyle = STStyle.STMM;
+this.SelectedStyle = STStyle.STSP;
 
 // ManageIds must run before the tip IDs are looked up below, because util is only created there.
 ManageIds();
@@ -74,7 +75,7 @@ return this.DoQuery();
 
 protected override void GetButtons()
 {
-this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonDelete, ToolButton.buttonCopy, ToolButton.buttonQuery, ToolButton.buttonMulti, ToolButton.buttonExit };
+this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Refresh, ToolButton.buttonMulti, ToolButton.Close };
 //这个界面的单独处理，使频道内注意批量护住按钮!!!!!
 this.SelfDefineButtons = new string[][] { new string[] { "BatchStop" } };
 }
@@ -83,17 +84,17 @@ protected override bool ToolStripItemClick(int itemIndex)
 {
 switch ((ToolButton)itemIndex)
 {
-case ToolButton.buttonCopy:
+case ToolButton.CopyRecord:
 return this.DoCopy();
-case ToolButton.buttonSave:
+case ToolButton.Save:
 return this.DoSave();
-case ToolButton.buttonQuery:
+case ToolButton.Refresh:
 return this.DoQuery();
 case ToolButton.buttonMulti:
 return this.ShowMulti();
-case ToolButton.buttonAdd:
+case ToolButton.Add:
 return this.DoAdd();
-case ToolButton.buttonCancel:
+case ToolButton.Cancel:
 return this.DoCancel();
 default:
 // Index 91 is taken as the self-defined "BatchStop" button. It only acts on the first tab, and any
@@ -103,7 +104,7 @@ if (itemIndex == 91 && this.tabSTSP.SelectedIndex == 0)
 
 // Batch stop works on the grid rows, so unsaved NEW or MODIFIED data must be saved first;
 // otherwise the popup would show rows that differ from the edit panel.
-if (this.CurrentRowState == ContainerState.NEW || this.CurrentRowState == ContainerState.MODIFIED)
+if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
 {
 MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
 return false;
@@ -171,8 +172,8 @@ SetValueToGrid(rd);
 }
 
 // Area code and name go back to read-only after every save attempt.
-txtM_Vwharea.EditMode = ControlEditMode.ReadOnly;
-txtM_Vareaname.EditMode = ControlEditMode.ReadOnly;
+txtM_Vwharea.EditMode = ControlEditMode.NoEdit;
+txtM_Vareaname.EditMode = ControlEditMode.NoEdit;
 
 return isSave;
 }

@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA01
             this.txtM_Vwharea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vwharea.ControlLabel = "userLabel1";
             this.txtM_Vwharea.DisplayOnly = false;
-            this.txtM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.txtM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vwharea.ErroCode = 0;
             this.txtM_Vwharea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vwharea.LabelWidth = 70;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA01
             this.txtM_Vareaname.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vareaname.ControlLabel = "userLabel1";
             this.txtM_Vareaname.DisplayOnly = false;
-            this.txtM_Vareaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.txtM_Vareaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vareaname.ErroCode = 0;
             this.txtM_Vareaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vareaname.LabelWidth = 70;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA01
             this.cobM_Vareclass.ControlLabel = "userLabel1";
             this.cobM_Vareclass.DisplayOnly = false;
             this.cobM_Vareclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vareclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.cobM_Vareclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vareclass.ErroCode = 0;
             this.cobM_Vareclass.LabelWidth = 70;
             this.cobM_Vareclass.LanguageColumn = "VAREACLASS";
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA01
             this.cobM_Vareclass.Size = new System.Drawing.Size(203, 27);
             this.cobM_Vareclass.TabIndex = 4;
             this.cobM_Vareclass.TabStop = false;
-            this.cobM_Vareclass.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobM_Vareclass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbM_Bstop
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
             this.ckbM_Bstop.ControlDataCol = "VSTOP";
             this.ckbM_Bstop.ControlLabel = "userLabel1";
             this.ckbM_Bstop.DisplayOnly = false;
-            this.ckbM_Bstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.ckbM_Bstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbM_Bstop.ErroCode = 0;
             this.ckbM_Bstop.LabelLeft = true;
             this.ckbM_Bstop.LabelWidth = 70;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA01
             this.ckbM_Bstop.Size = new System.Drawing.Size(90, 27);
             this.ckbM_Bstop.TabIndex = 6;
             this.ckbM_Bstop.TabStop = false;
-            this.ckbM_Bstop.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbM_Bstop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcM_Dstop
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA01
             this.dtcM_Dstop.ControlDataCol = "DSTOP";
             this.dtcM_Dstop.ControlLabel = "";
             this.dtcM_Dstop.DisplayOnly = false;
-            this.dtcM_Dstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.dtcM_Dstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_Dstop.ErroCode = 0;
             this.dtcM_Dstop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_Dstop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA01
             this.dtcM_Dstop.Size = new System.Drawing.Size(203, 27);
             this.dtcM_Dstop.TabIndex = 7;
             this.dtcM_Dstop.TabStop = false;
-            this.dtcM_Dstop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Dstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsR_Vwh
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwh.ControlDataCol = "|";
             this.qsR_Vwh.ControlLabel = "userLabel1";
             this.qsR_Vwh.DisplayOnly = false;
-            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_CONDITION_MODE;
+            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vwh.ErroCode = 0;
             this.qsR_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwh.IsShowError = false;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwh.Size = new System.Drawing.Size(204, 27);
             this.qsR_Vwh.SubordinateLength = 0;
             this.qsR_Vwh.TabIndex = 1;
-            this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsR_Vwhname
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwhname.ControlDataCol = "|";
             this.qsR_Vwhname.ControlLabel = "userLabel1";
             this.qsR_Vwhname.DisplayOnly = false;
-            this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_CONDITION_MODE;
+            this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vwhname.ErroCode = 0;
             this.qsR_Vwhname.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwhname.IsShowError = false;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwhname.Size = new System.Drawing.Size(204, 27);
             this.qsR_Vwhname.SubordinateLength = 0;
             this.qsR_Vwhname.TabIndex = 2;
-            this.qsR_Vwhname.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsR_Vwhname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbM_BflagPDA
             // 
@@ -323,7 +323,7 @@ namespace QUADEDOR.SPA01
             this.ckbM_BflagPDA.ControlDataCol = "VPDA";
             this.ckbM_BflagPDA.ControlLabel = "PDAFlag";
             this.ckbM_BflagPDA.DisplayOnly = false;
-            this.ckbM_BflagPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.ckbM_BflagPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbM_BflagPDA.ErroCode = 0;
             this.ckbM_BflagPDA.LabelLeft = true;
             this.ckbM_BflagPDA.LabelWidth = 70;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA01
             this.ckbM_BflagPDA.Size = new System.Drawing.Size(90, 27);
             this.ckbM_BflagPDA.TabIndex = 5;
             this.ckbM_BflagPDA.TabStop = false;
-            this.ckbM_BflagPDA.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbM_BflagPDA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWH
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.ControlDataCol = "NWh|Vwhname|Vwh";
             this.qsWH.ControlLabel = "userLabel1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT_MODE;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA01
             this.qsWH.SubordinateLength = 163;
             this.qsWH.TabIndex = 1;
             this.qsWH.TabStop = false;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1020_1
             // 

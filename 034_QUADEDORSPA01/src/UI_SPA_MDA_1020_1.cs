@@ -10,15 +10,13 @@ namespace QUADEDOR.SPA01
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
-    using SOLRIFEN.UI.WinFormsUI.Reporting.ViewerBridge;
-    using SOLRIFEN.UI.WinFormsUI.ReportPublished;
     using QUADEDOR.SPA01.Helper;
     using QUADEDOR.Proxy;
     using QUADEDOR.Global;
-    using QUADEDOR.SVCCommon.DataContracts;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.SpaMdaSVCProxy;
     using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Class UI_SPA_MDA_1020_1.
@@ -76,7 +74,7 @@ namespace QUADEDOR.SPA01
             // service call uses its language code and company id.
             this.loginKey = base.GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
 
-            this.SelectedStyle = STStyle.STMM;
+            this.SelectedStyle = STStyle.STSP;
             ManageIds();
             // Must run before the lookup ids are chosen below, since it sets nDlr_Auth and that
             // value picks the restricted lookup.
@@ -132,12 +130,12 @@ namespace QUADEDOR.SPA01
             // listed here are the same for every user.
             this.CommonButtons = new[]
             {
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonSelectAll,
-                ToolButton.buttonDeselectAll,
-                ToolButton.buttonSave,
-                ToolButton.buttonInsert,
-                ToolButton.buttonDelete,
+                ToolButton.Refresh,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Save,
+                ToolButton.Insert,
+                ToolButton.Delete,
             };
 
             this.SelfDefineButtons = new string[][] 
@@ -156,13 +154,13 @@ namespace QUADEDOR.SPA01
             bool isSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSelectAll:
+                case ToolButton.CheckAll:
                     isSuccess = this.DoSelectAllRow(true);
                     break;
-                case ToolButton.buttonDeselectAll:
+                case ToolButton.UncheckAll:
                     isSuccess = this.DoSelectAllRow(false);
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();
                 default:
                     // 91 is the index reached by the self-defined "Save" button, which has no

@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA01
             this.txtM_Vloc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vloc.ControlLabel = "userLabel1";
             this.txtM_Vloc.DisplayOnly = false;
-            this.txtM_Vloc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtM_Vloc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtM_Vloc.ErroCode = 0;
             this.txtM_Vloc.ForceLengthLimit = false;
             this.txtM_Vloc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA01
             this.txtM_Vloc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtM_Vloc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtM_Vloc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtM_Vloc.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.txtM_Vloc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVUSEFLAG
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA01
             this.chkVUSEFLAG.ControlDataCol = "VUSEFLAG";
             this.chkVUSEFLAG.ControlLabel = "userLabel1";
             this.chkVUSEFLAG.DisplayOnly = false;
-            this.chkVUSEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVUSEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVUSEFLAG.ErroCode = 0;
             this.chkVUSEFLAG.LabelLeft = true;
             this.chkVUSEFLAG.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA01
             this.chkVUSEFLAG.Name = "chkVUSEFLAG";
             this.chkVUSEFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVUSEFLAG.TabIndex = 6;
-            this.chkVUSEFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.chkVUSEFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVCHECKFLAG
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA01
             this.chkVCHECKFLAG.ControlDataCol = "VCHECKFLAG";
             this.chkVCHECKFLAG.ControlLabel = "userLabel1";
             this.chkVCHECKFLAG.DisplayOnly = false;
-            this.chkVCHECKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVCHECKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVCHECKFLAG.ErroCode = 0;
             this.chkVCHECKFLAG.LabelLeft = true;
             this.chkVCHECKFLAG.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA01
             this.chkVCHECKFLAG.Name = "chkVCHECKFLAG";
             this.chkVCHECKFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVCHECKFLAG.TabIndex = 7;
-            this.chkVCHECKFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.chkVCHECKFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkstop
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SPA01
             this.chkstop.ControlDataCol = "VSTOP";
             this.chkstop.ControlLabel = "userLabel1";
             this.chkstop.DisplayOnly = false;
-            this.chkstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkstop.ErroCode = 0;
             this.chkstop.LabelLeft = true;
             this.chkstop.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA01
             this.chkstop.Name = "chkstop";
             this.chkstop.Size = new System.Drawing.Size(120, 27);
             this.chkstop.TabIndex = 8;
-            this.chkstop.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.chkstop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtstop
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA01
             this.dtstop.ControlLabel = "userLabel1";
             this.dtstop.CustomFormat = "";
             this.dtstop.DisplayOnly = false;
-            this.dtstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VisitOnly;
+            this.dtstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtstop.ErroCode = 0;
             this.dtstop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtstop.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SPA01
             this.dtstop.Size = new System.Drawing.Size(232, 27);
             this.dtstop.TabIndex = 9;
             this.dtstop.TabStop = false;
-            this.dtstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAll;
+            this.dtstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl2
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ControlLabel = "stamp";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 40;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(56, 27);
             this.dateTimeControl2.TabIndex = 10;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAll;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // textBoxControl3
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "ID";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl3.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl3.Visible = false;
             // 
             // qsR_Vwhname
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwhname.ControlDataCol = "VWhName";
             this.qsR_Vwhname.ControlLabel = "userLabel1";
             this.qsR_Vwhname.DisplayOnly = false;
-            this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vwhname.ErroCode = 0;
             this.qsR_Vwhname.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwhname.IsShowError = true;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwhname.Size = new System.Drawing.Size(186, 27);
             this.qsR_Vwhname.SubordinateLength = 0;
             this.qsR_Vwhname.TabIndex = 6;
-            this.qsR_Vwhname.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.qsR_Vwhname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsR_Vwh
             // 
@@ -351,7 +351,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwh.ControlDataCol = "VWH";
             this.qsR_Vwh.ControlLabel = "userLabel1";
             this.qsR_Vwh.DisplayOnly = false;
-            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vwh.ErroCode = 0;
             this.qsR_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwh.IsShowError = true;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwh.Size = new System.Drawing.Size(186, 27);
             this.qsR_Vwh.SubordinateLength = 0;
             this.qsR_Vwh.TabIndex = 5;
-            this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsR_Narea
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Narea.ControlDataCol = "|";
             this.qsR_Narea.ControlLabel = "userLabel1";
             this.qsR_Narea.DisplayOnly = false;
-            this.qsR_Narea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsR_Narea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Narea.ErroCode = 0;
             this.qsR_Narea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Narea.IsShowError = false;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Narea.Size = new System.Drawing.Size(186, 27);
             this.qsR_Narea.SubordinateLength = 0;
             this.qsR_Narea.TabIndex = 7;
-            this.qsR_Narea.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.qsR_Narea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNRLTLOC
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.SPA01
             this.qsNRLTLOC.ControlDataCol = "NRLTLOC|VRLTLOC|VRLTLOC";
             this.qsNRLTLOC.ControlLabel = "userLabel1";
             this.qsNRLTLOC.DisplayOnly = false;
-            this.qsNRLTLOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNRLTLOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRLTLOC.ErroCode = 0;
             this.qsNRLTLOC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRLTLOC.IsShowError = true;
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA01
             this.qsNRLTLOC.Size = new System.Drawing.Size(234, 27);
             this.qsNRLTLOC.SubordinateLength = 0;
             this.qsNRLTLOC.TabIndex = 3;
-            this.qsNRLTLOC.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.qsNRLTLOC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAbc
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.SPA01
             this.txtVAbc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAbc.ControlLabel = "abc分类1";
             this.txtVAbc.DisplayOnly = false;
-            this.txtVAbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVAbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAbc.ErroCode = 0;
             this.txtVAbc.ForceLengthLimit = false;
             this.txtVAbc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SPA01
             this.txtVAbc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVAbc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVAbc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVAbc.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.txtVAbc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobM_Vloctype
             // 
@@ -454,7 +454,7 @@ namespace QUADEDOR.SPA01
             this.cobM_Vloctype.ControlLabel = "库位类型1";
             this.cobM_Vloctype.DisplayOnly = false;
             this.cobM_Vloctype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vloctype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobM_Vloctype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vloctype.ErroCode = 0;
             this.cobM_Vloctype.LabelWidth = 100;
             this.cobM_Vloctype.LanguageColumn = "VLoctype";
@@ -466,7 +466,7 @@ namespace QUADEDOR.SPA01
             this.cobM_Vloctype.SelectedIndex = -1;
             this.cobM_Vloctype.Size = new System.Drawing.Size(232, 27);
             this.cobM_Vloctype.TabIndex = 4;
-            this.cobM_Vloctype.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.cobM_Vloctype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsM_Vwharea
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.SPA01
             this.qsM_Vwharea.ControlDataCol = "NArea|VAreaNAME|VArea";
             this.qsM_Vwharea.ControlLabel = "库区";
             this.qsM_Vwharea.DisplayOnly = false;
-            this.qsM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_Vwharea.ErroCode = 0;
             this.qsM_Vwharea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vwharea.IsShowError = true;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SPA01
             this.qsM_Vwharea.Size = new System.Drawing.Size(226, 27);
             this.qsM_Vwharea.SubordinateLength = 110;
             this.qsM_Vwharea.TabIndex = 12;
-            this.qsM_Vwharea.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.qsM_Vwharea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsM_Vwh
             // 
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA01
             this.qsM_Vwh.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qsM_Vwh.ControlLabel = "仓库";
             this.qsM_Vwh.DisplayOnly = false;
-            this.qsM_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsM_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vwh.ErroCode = 0;
             this.qsM_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vwh.IsShowError = true;
@@ -515,7 +515,7 @@ namespace QUADEDOR.SPA01
             this.qsM_Vwh.SubordinateLength = 110;
             this.qsM_Vwh.TabIndex = 13;
             this.qsM_Vwh.TabStop = false;
-            this.qsM_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.qsM_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1030
             // 

@@ -16,7 +16,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SPA01.Helper;
-using SOLRIFEN.UI.Global.Util;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 #endregion
 
@@ -50,7 +51,7 @@ namespace QUADEDOR.SPA01
         void MyInit()
         {
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = STMM.STStyle.TwoSingleGrid;
+            this.SelectedStyle = STMM.STStyle.STDP;
             // ManageIds must come before the QuickSelect bindings below, because util is created
             // there and util.TipId only resolves names registered by SetTipIds.
             ManageIds();
@@ -121,17 +122,17 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-            ToolButton.buttonCopy,
-            ToolButton.buttonSave, 
+            ToolButton.CopyRecord,
+            ToolButton.Save, 
             ToolButton.buttonLocate, 
-            ToolButton.buttonDelete, 
+            ToolButton.Delete, 
             ToolButton.buttonSelect,
-            ToolButton.buttonSelectAll,
-            ToolButton.buttonPrint,
+            ToolButton.CheckAll,
+            ToolButton.Print,
             ToolButton.buttonPrintMore,
-            ToolButton.buttonCopyAsNew,
-            ToolButton.buttonExit,
-            ToolButton.buttonAudit
+            ToolButton.CopyRecord,
+            ToolButton.Close,
+            ToolButton.Check
             };
 
             // Six button groups. Their order decides the item indexes 91 to 96 that
@@ -181,11 +182,11 @@ namespace QUADEDOR.SPA01
             switch ((ToolButton)itemIndex)
             {
                 //复制                
-                case ToolButton.buttonCopy:
+                case ToolButton.CopyRecord:
                     return DoCopy();
                   
                 //保存                
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
 
                 //查询                
@@ -193,15 +194,15 @@ namespace QUADEDOR.SPA01
                     return DoQuery();
                 
                 //删除                
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
 
                 //激活选择项     
-                case ToolButton.buttonSelectAll:                    
+                case ToolButton.CheckAll:                    
                     this.dgvSTSPBrowse.SelectAllRow(true);
                     return true;
                 //取消选择项     
-                case ToolButton.buttonUnSelectAll:
+                case ToolButton.UncheckAll:
                     this.dgvSTSPBrowse.SelectAllRow(false);
                     return true;
                 default:
@@ -305,7 +306,7 @@ namespace QUADEDOR.SPA01
                 }
                 // The location code is locked again after a save. DoCopy is the only path that
                 // unlocks it, so a saved code cannot be edited in place.
-                this.txtM_Vloc.EditMode = ControlEditMode.Query;
+                this.txtM_Vloc.EditMode = ControlEditMode.NoEdit;
             }
 
             return flag;
@@ -374,7 +375,7 @@ namespace QUADEDOR.SPA01
         {
             // Copy only unlocks the location code. The other fields keep the copied values, so
             // saving with a new code creates another location.
-            this.txtM_Vloc.EditMode = ControlEditMode.Edit;
+            this.txtM_Vloc.EditMode = ControlEditMode.AnyEdit;
             
             return true;
 
@@ -578,11 +579,11 @@ namespace QUADEDOR.SPA01
              
             if (isCanDel.Equals("1"))
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
         }
 

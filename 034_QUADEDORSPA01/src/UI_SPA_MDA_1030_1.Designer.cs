@@ -73,7 +73,7 @@ namespace QUADEDOR.SPA01
             this.txtStartLoc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStartLoc.ControlLabel = "起始库位号1";
             this.txtStartLoc.DisplayOnly = false;
-            this.txtStartLoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtStartLoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStartLoc.ErroCode = 0;
             this.txtStartLoc.ForceLengthLimit = false;
             this.txtStartLoc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA01
             this.txtStartLoc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStartLoc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStartLoc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStartLoc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtStartLoc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numQuantity
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA01
             this.numQuantity.ControlLabel = "数量1";
             this.numQuantity.DecimalPlaces = 0;
             this.numQuantity.DisplayOnly = false;
-            this.numQuantity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.numQuantity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numQuantity.ErroCode = 0;
             this.numQuantity.LabelWidth = 100;
             this.numQuantity.LanguageColumn = "nQuantity";
@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA01
             this.numQuantity.TabIndex = 2;
             this.numQuantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numQuantity.ThousandSeparator = false;
-            this.numQuantity.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numQuantity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_MDA_1030_1
             // 

@@ -29,7 +29,7 @@ namespace QUADEDOR.SPA01
         {
             // The set of standard buttons is fixed here. The custom BuildLoc button is declared
             // separately through SelfDefineButtons.
-            CommonButtons = new ToolButton[] { ToolButton.Execl, ToolButton.Execl, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.Close };
             string[][] btnName = {
 				new string[]{ "BuildLoc"    }//自定义按钮文本
 			};
@@ -44,7 +44,7 @@ namespace QUADEDOR.SPA01
 
             // Both Excel buttons in CommonButtons map to the same ToolButton value, so either one
             // exports the grid as it currently stands.
-            if (buttonclicked == ToolButton.Execl)
+            if (buttonclicked == ToolButton.ExportToExcel)
                 this.dgvMaintain.ExportToExcel();
             if (itemIndex == 91)
             { blnSuccess = DoBuildLoc(); }

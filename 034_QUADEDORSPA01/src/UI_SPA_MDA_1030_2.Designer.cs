@@ -149,7 +149,7 @@ namespace QUADEDOR.SPA01
             this.txtM_Vloc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vloc.ControlLabel = "userLabel1";
             this.txtM_Vloc.DisplayOnly = false;
-            this.txtM_Vloc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtM_Vloc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vloc.ErroCode = 0;
             this.txtM_Vloc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vloc.LabelWidth = 100;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA01
             this.chkVUSEFLAG.ControlDataCol = "VUSEFLAG";
             this.chkVUSEFLAG.ControlLabel = "userLabel1";
             this.chkVUSEFLAG.DisplayOnly = false;
-            this.chkVUSEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVUSEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVUSEFLAG.ErroCode = 0;
             this.chkVUSEFLAG.LabelLeft = true;
             this.chkVUSEFLAG.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA01
             this.chkVCHECKFLAG.ControlDataCol = "VCHECKFLAG";
             this.chkVCHECKFLAG.ControlLabel = "userLabel1";
             this.chkVCHECKFLAG.DisplayOnly = false;
-            this.chkVCHECKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVCHECKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVCHECKFLAG.ErroCode = 0;
             this.chkVCHECKFLAG.LabelLeft = true;
             this.chkVCHECKFLAG.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA01
             this.chkstop.ControlDataCol = "VSTOP";
             this.chkstop.ControlLabel = "userLabel1";
             this.chkstop.DisplayOnly = false;
-            this.chkstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkstop.ErroCode = 0;
             this.chkstop.LabelLeft = true;
             this.chkstop.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA01
             this.dtstop.ControlDataCol = "DSTOP";
             this.dtstop.ControlLabel = "userLabel1";
             this.dtstop.DisplayOnly = false;
-            this.dtstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtstop.ErroCode = 0;
             this.dtstop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtstop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA01
             this.dtstop.Size = new System.Drawing.Size(232, 27);
             this.dtstop.TabIndex = 9;
             this.dtstop.TabStop = false;
-            this.dtstop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl2
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ControlDataCol = "DTStamp";
             this.dateTimeControl2.ControlLabel = "stamp";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.Size = new System.Drawing.Size(56, 27);
             this.dateTimeControl2.TabIndex = 10;
             this.dateTimeControl2.TabStop = false;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // textBoxControl3
@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "ID";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwhname.ControlDataCol = "VWhName";
             this.qsR_Vwhname.ControlLabel = "userLabel1";
             this.qsR_Vwhname.DisplayOnly = false;
-            this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsR_Vwhname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsR_Vwhname.ErroCode = 0;
             this.qsR_Vwhname.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwhname.IsShowError = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Vwh.ControlDataCol = "VWH";
             this.qsR_Vwh.ControlLabel = "userLabel1";
             this.qsR_Vwh.DisplayOnly = false;
-            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsR_Vwh.ErroCode = 0;
             this.qsR_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwh.IsShowError = true;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA01
             this.qsR_Narea.ControlDataCol = "|";
             this.qsR_Narea.ControlLabel = "userLabel1";
             this.qsR_Narea.DisplayOnly = false;
-            this.qsR_Narea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsR_Narea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsR_Narea.ErroCode = 0;
             this.qsR_Narea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Narea.IsShowError = false;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA01
             this.qsNRLTLOC.ControlDataCol = "NRLTLOC|VRLTLOC|VRLTLOC";
             this.qsNRLTLOC.ControlLabel = "userLabel1";
             this.qsNRLTLOC.DisplayOnly = false;
-            this.qsNRLTLOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNRLTLOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRLTLOC.ErroCode = 0;
             this.qsNRLTLOC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRLTLOC.IsShowError = true;
@@ -410,7 +410,7 @@ namespace QUADEDOR.SPA01
             this.txtVAbc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAbc.ControlLabel = "abc分类1";
             this.txtVAbc.DisplayOnly = false;
-            this.txtVAbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVAbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAbc.ErroCode = 0;
             this.txtVAbc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAbc.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SPA01
             this.cobM_Vloctype.ControlLabel = "库位类型1";
             this.cobM_Vloctype.DisplayOnly = false;
             this.cobM_Vloctype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vloctype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobM_Vloctype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vloctype.ErroCode = 0;
             this.cobM_Vloctype.LabelWidth = 100;
             this.cobM_Vloctype.LanguageColumn = "VLoctype";
@@ -461,7 +461,7 @@ namespace QUADEDOR.SPA01
             this.qsM_Vwharea.ControlDataCol = "NArea|VAreaNAME|VArea";
             this.qsM_Vwharea.ControlLabel = "库区";
             this.qsM_Vwharea.DisplayOnly = false;
-            this.qsM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsM_Vwharea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_Vwharea.ErroCode = 0;
             this.qsM_Vwharea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vwharea.IsShowError = true;
@@ -487,7 +487,7 @@ namespace QUADEDOR.SPA01
             this.qsM_Vwh.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qsM_Vwh.ControlLabel = "仓库";
             this.qsM_Vwh.DisplayOnly = false;
-            this.qsM_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsM_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_Vwh.ErroCode = 0;
             this.qsM_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vwh.IsShowError = true;

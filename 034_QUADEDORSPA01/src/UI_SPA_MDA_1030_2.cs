@@ -4,22 +4,17 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Enumerate;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.BaseSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
-using GridViewUtils = SOLRIFEN.UI.Global.GridViewUtils;
 
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.UIControls;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.SPA01.Helper;
-using QUADEDOR.SPA01.Parameter;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.Enumerate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA01
@@ -136,7 +131,7 @@ namespace QUADEDOR.SPA01
                 ToolButton.buttonSelect,
                 ToolButton.buttonAllRow,
                 ToolButton.buttonNotAllRow,
-                ToolButton.buttonSave,
+                ToolButton.Save,
                 ToolButton.buttonVerify,
                 ToolButton.buttonCancelVerify
             };

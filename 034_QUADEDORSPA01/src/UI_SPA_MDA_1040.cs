@@ -108,13 +108,13 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buAdd,
-                ToolButton.buSave,
-                ToolButton.buQuery,
-                ToolButton.buModify,
-                ToolButton.buDelete,
-                ToolButton.buImport,
-                ToolButton.buCancel, 
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Refresh,
+                ToolButton.Modify,
+                ToolButton.Delete,
+                ToolButton.Import,
+                ToolButton.Cancel, 
                 ToolButton.buTurn, //刷新按钮
                 ToolButton.buExtend // 导出
             };
@@ -134,9 +134,9 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
                 default:
                     // Index 91 is not a ToolButton case here, so it is matched by number;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA01
             this.dgvMaintain.SetDataSource<Vendor>(sDataObj, list);
 
             //添加按钮权限的处理
-            ChangeToolStripButtonVisible(ToolButton.buAdd, addFlag);
+            ChangeToolStripButtonVisible(ToolButton.Add, addFlag);
         }
 
         private bool qsName_UserAfterDoubleClick()
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA01
             this.qsCode.ControlDataCol = "|";
             this.qsCode.ControlLabel = "userLabel1";
             this.qsCode.DisplayOnly = false;
-            this.qsCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCode.ErroCode = 0;
             this.qsCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCode.IsShowError = true;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA01
             this.qsName.ControlDataCol = "|";
             this.qsName.ControlLabel = "userLabel1";
             this.qsName.DisplayOnly = false;
-            this.qsName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsName.ErroCode = 0;
             this.qsName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsName.IsShowError = false;

@@ -5,17 +5,15 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.DataGridView;
 using SOLRIFEN.UI.Interfaces;
-using DMS.Common.DataTables;
 using SOLRIFEN.UI.TemplateForms;
 using System.Resources;
 using System.Data;
-using SOLRIFEN.UI.Global.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -31,7 +29,7 @@ namespace QUADEDOR.SPA01
         {
             if (tabControl1.SelectedTab == tabPageBase)
             {
-                if (gpbBase.RecordState != ContainerState.Select)
+                if (gpbBase.RecordState != ContainerState.NotModify)
                 {
                     DialogResult result = MessageBoxHelper.MessageBoxYesNo("20279");
                     if (result == DialogResult.No)
@@ -53,9 +51,9 @@ namespace QUADEDOR.SPA01
                 // Default payment term for a new vendor.
                 txtNPAYTERM.ControlValue = 99;
 
-                txtVVENDORCODE.EditMode = ControlEditMode.Required;
-                txtvVdrLName.EditMode = ControlEditMode.Required;
-                txtvVdrName.EditMode = ControlEditMode.Required;
+                txtVVENDORCODE.EditMode = ControlEditMode.AnyEdit;
+                txtvVdrLName.EditMode = ControlEditMode.AnyEdit;
+                txtvVdrName.EditMode = ControlEditMode.AnyEdit;
 
                 // Picks the first vendor type so the required field starts out filled. If the list
                 // is empty it is left blank.
@@ -65,7 +63,7 @@ namespace QUADEDOR.SPA01
                 //有上次部门,则开启部门编辑状态
                 if (vDisFlag)
                 {
-                    qsDis.EditMode = ControlEditMode.Enable;
+                    qsDis.EditMode = ControlEditMode.AnyEdit;
                     qsDis.ControlValue = new string[]{
                     nDis.ToString(),
                     vDisName,
@@ -83,7 +81,7 @@ namespace QUADEDOR.SPA01
                 }
                 else
                 {
-                    qsDis.EditMode = ControlEditMode.Required;
+                    qsDis.EditMode = ControlEditMode.AnyEdit;
                 }
 
                 //当SCM，有阀门选项需设置默认值0,
@@ -97,7 +95,7 @@ namespace QUADEDOR.SPA01
             else if (tabControl1.SelectedTab == tabPageSpa)
             {
                 // Unsaved edits on this tab are only discarded after a Yes.
-                if (gpbSpa.RecordState != ContainerState.Select)
+                if (gpbSpa.RecordState != ContainerState.NotModify)
                 {
                     DialogResult result = MessageBoxHelper.MessageBoxYesNo("20279");
                     if (result == DialogResult.No)
@@ -118,7 +116,7 @@ namespace QUADEDOR.SPA01
             }
             else if (tabControl1.SelectedTab == tabPageSvc)
             {
-                if (gpbSvc.RecordState != ContainerState.Select)
+                if (gpbSvc.RecordState != ContainerState.NotModify)
                 {
                     DialogResult result = MessageBoxHelper.MessageBoxYesNo("20279");
                     if (result == DialogResult.No)
@@ -174,10 +172,10 @@ namespace QUADEDOR.SPA01
 
             // If all four groups are unchanged there is nothing to save, so it returns false
             // without calling the service or showing a message.
-            if (gpbBase.RecordState == ContainerState.Select &&
-                gpbSvc.RecordState == ContainerState.Select &&
-                gpbFin.RecordState == ContainerState.Select &&
-                gpbSpa.RecordState == ContainerState.Select)
+            if (gpbBase.RecordState == ContainerState.NotModify &&
+                gpbSvc.RecordState == ContainerState.NotModify &&
+                gpbFin.RecordState == ContainerState.NotModify &&
+                gpbSpa.RecordState == ContainerState.NotModify)
             {
                 return false;
             }
@@ -198,7 +196,7 @@ namespace QUADEDOR.SPA01
                     if (tabControl1.SelectedTab == tabPageBase)
                     {
                         beTemp = gpbBase.ValidateUserInput();
-                        if (beTemp && gpbBase.RecordState != ContainerState.Select)
+                        if (beTemp && gpbBase.RecordState != ContainerState.NotModify)
                         {
                             be_Vendor = gpbBase.GetNeededSaveRecord<Vendor>();
                             // Records without a subsystem default to "SPA".
@@ -277,7 +275,7 @@ namespace QUADEDOR.SPA01
                         if (nid == 0) return false;//未保存供应商信息
 
                         beTemp = gpbSpa.ValidateUserInput();
-                        if (beTemp && gpbSpa.RecordState != ContainerState.Select)
+                        if (beTemp && gpbSpa.RecordState != ContainerState.NotModify)
                         {
                             BindingList<VendorForSpa> lstSpa = new BindingList<VendorForSpa>();
 
@@ -291,7 +289,7 @@ namespace QUADEDOR.SPA01
                             beTemp = client.SavvdrList_Pur(ref lstSpa, loginkey);
                             be_Spa = lstSpa;
 
-                            AddRowToGridView<VendorForSpa>(lstSpa[0], ContainerState.Insert, dgvSpa, "ID", -1);
+                            AddRowToGridView<VendorForSpa>(lstSpa[0], ContainerState.Add, dgvSpa, "ID", -1);
                             dgvSpa.Focus();
                             gpbSpa.SetChanged(false);
                             beTemp = true;
@@ -306,7 +304,7 @@ namespace QUADEDOR.SPA01
 
                         beTemp = gpbSvc.ValidateUserInput();
 
-                        if (beTemp && gpbSvc.RecordState != ContainerState.Select)
+                        if (beTemp && gpbSvc.RecordState != ContainerState.NotModify)
                         {
                             BindingList<VendorForSvc> listSvc = new BindingList<VendorForSvc>();
 
@@ -333,11 +331,11 @@ namespace QUADEDOR.SPA01
                             // existing one replaces its row.
                             if (vendorForSvc.ID == 0)
                             {
-                                AddRowToGridView<VendorForSvc>(listSvc[0], ContainerState.Insert, dgvSvc, "ID", -1);
+                                AddRowToGridView<VendorForSvc>(listSvc[0], ContainerState.Add, dgvSvc, "ID", -1);
                             }
                             else
                             {
-                                AddRowToGridView<VendorForSvc>(listSvc[0], ContainerState.Update, dgvSvc, "ID", -1);
+                                AddRowToGridView<VendorForSvc>(listSvc[0], ContainerState.Modify, dgvSvc, "ID", -1);
                             }
 
                             dgvSvc.Focus();
@@ -656,7 +654,7 @@ namespace QUADEDOR.SPA01
                 MessageBoxHelper.MessageBoxWarning("20430");
                 return false;
             }
-            if (gpbFin.RecordState != ContainerState.Select)
+            if (gpbFin.RecordState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("20279");
                 if (result == DialogResult.No)
@@ -696,7 +694,7 @@ namespace QUADEDOR.SPA01
             // Validation has already run and may have flagged fields, but an unsaved vendor still
             // stops the save here.
             if (nid == 0) return false;//未保存供应商信息
-            if (beTemp && gpbFin.RecordState != ContainerState.Select)
+            if (beTemp && gpbFin.RecordState != ContainerState.NotModify)
             {
                 BindingList<VendorForFin> lstFin = new BindingList<VendorForFin>();
 

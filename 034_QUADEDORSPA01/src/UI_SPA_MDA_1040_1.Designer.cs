@@ -5,7 +5,6 @@ namespace QUADEDOR.SPA01
     using System.Drawing;
     using System.Windows.Forms;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.CommonLibrary;
     using System.ServiceModel;
     using System.Xml.Serialization;
 
@@ -156,7 +155,7 @@ namespace QUADEDOR.SPA01
             this.comvvdrclass.ControlLabel = "userLabel1";
             this.comvvdrclass.DisplayOnly = false;
             this.comvvdrclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comvvdrclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comvvdrclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comvvdrclass.ErroCode = 0;
             this.comvvdrclass.LabelWidth = 100;
             this.comvvdrclass.LanguageColumn = "VVdrClass";
@@ -168,7 +167,7 @@ namespace QUADEDOR.SPA01
             this.comvvdrclass.SelectedIndex = -1;
             this.comvvdrclass.Size = new System.Drawing.Size(346, 27);
             this.comvvdrclass.TabIndex = 28;
-            this.comvvdrclass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.comvvdrclass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tabControl1
             // 
@@ -241,7 +240,7 @@ namespace QUADEDOR.SPA01
             this.cobVVendorType.ControlLabel = "VVendorType";
             this.cobVVendorType.DisplayOnly = false;
             this.cobVVendorType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVendorType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVVendorType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVendorType.ErroCode = 0;
             this.cobVVendorType.LabelWidth = 100;
             this.cobVVendorType.LanguageColumn = "VVendorType";
@@ -254,7 +253,7 @@ namespace QUADEDOR.SPA01
             this.cobVVendorType.Size = new System.Drawing.Size(232, 27);
             this.cobVVendorType.TabIndex = 59;
             this.cobVVendorType.Tag = "True";
-            this.cobVVendorType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVVendorType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl4
             // 
@@ -262,7 +261,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl4.ControlDataCol = "VLUBEFLAG";
             this.checkBoxControl4.ControlLabel = "VLUBEFLAG";
             this.checkBoxControl4.DisplayOnly = false;
-            this.checkBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl4.ErroCode = 0;
             this.checkBoxControl4.LabelLeft = true;
             this.checkBoxControl4.LabelWidth = 100;
@@ -273,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl4.Name = "checkBoxControl4";
             this.checkBoxControl4.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl4.TabIndex = 32;
-            this.checkBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl2
             // 
@@ -281,7 +280,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl2.ControlDataCol = "VPLANFLAG";
             this.checkBoxControl2.ControlLabel = "VPLANFLAG";
             this.checkBoxControl2.DisplayOnly = false;
-            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl2.ErroCode = 0;
             this.checkBoxControl2.LabelLeft = true;
             this.checkBoxControl2.LabelWidth = 100;
@@ -292,7 +291,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl2.Name = "checkBoxControl2";
             this.checkBoxControl2.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl2.TabIndex = 31;
-            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl1
             // 
@@ -300,7 +299,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl1.ControlDataCol = "VFACFLAG";
             this.checkBoxControl1.ControlLabel = "VFACFLAG";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -311,7 +310,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl1.TabIndex = 30;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVBLNFLAG
             // 
@@ -319,7 +318,7 @@ namespace QUADEDOR.SPA01
             this.chkVBLNFLAG.ControlDataCol = "VBLNFLAG";
             this.chkVBLNFLAG.ControlLabel = "VBLNFLAG";
             this.chkVBLNFLAG.DisplayOnly = false;
-            this.chkVBLNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVBLNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVBLNFLAG.ErroCode = 0;
             this.chkVBLNFLAG.LabelLeft = true;
             this.chkVBLNFLAG.LabelWidth = 100;
@@ -330,7 +329,7 @@ namespace QUADEDOR.SPA01
             this.chkVBLNFLAG.Name = "chkVBLNFLAG";
             this.chkVBLNFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVBLNFLAG.TabIndex = 29;
-            this.chkVBLNFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVBLNFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAddr
             // 
@@ -339,7 +338,7 @@ namespace QUADEDOR.SPA01
             this.txtAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddr.ControlLabel = "userLabel1";
             this.txtAddr.DisplayOnly = false;
-            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddr.ErroCode = 0;
             this.txtAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddr.LabelWidth = 100;
@@ -364,7 +363,7 @@ namespace QUADEDOR.SPA01
             this.numericUpDownControl1.ControlLabel = "userLabel1";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "";
@@ -386,7 +385,7 @@ namespace QUADEDOR.SPA01
             this.numericUpDownControl1.TabIndex = 26;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.Visible = false;
             // 
             // qsDis
@@ -396,7 +395,7 @@ namespace QUADEDOR.SPA01
             this.qsDis.ControlDataCol = "NDis|VDisName|VDisCode";
             this.qsDis.ControlLabel = "userLabel1";
             this.qsDis.DisplayOnly = false;
-            this.qsDis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDis.ErroCode = 0;
             this.qsDis.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDis.IsShowError = true;
@@ -412,7 +411,7 @@ namespace QUADEDOR.SPA01
             this.qsDis.Size = new System.Drawing.Size(346, 27);
             this.qsDis.SubordinateLength = 140;
             this.qsDis.TabIndex = 24;
-            this.qsDis.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDis.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVZIP
             // 
@@ -421,7 +420,7 @@ namespace QUADEDOR.SPA01
             this.txtVZIP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZIP.ControlLabel = "userLabel1";
             this.txtVZIP.DisplayOnly = false;
-            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZIP.ErroCode = 0;
             this.txtVZIP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZIP.LabelWidth = 100;
@@ -446,7 +445,7 @@ namespace QUADEDOR.SPA01
             this.txtVCORP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCORP.ControlLabel = "userLabel1";
             this.txtVCORP.DisplayOnly = false;
-            this.txtVCORP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCORP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCORP.ErroCode = 0;
             this.txtVCORP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCORP.LabelWidth = 100;
@@ -470,7 +469,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -484,7 +483,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.ShowUpDown = false;
             this.dtDSTOP.Size = new System.Drawing.Size(218, 27);
             this.dtDSTOP.TabIndex = 27;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVSTOP
             // 
@@ -492,7 +491,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -503,7 +502,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOP.TabIndex = 26;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREMARK
             // 
@@ -512,7 +511,7 @@ namespace QUADEDOR.SPA01
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "userLabel1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -537,7 +536,7 @@ namespace QUADEDOR.SPA01
             this.qsNCOUNTYID.ControlDataCol = "NCOUNTYID|VCountyName|VCounty";
             this.qsNCOUNTYID.ControlLabel = "userLabel1";
             this.qsNCOUNTYID.DisplayOnly = false;
-            this.qsNCOUNTYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNCOUNTYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCOUNTYID.ErroCode = 0;
             this.qsNCOUNTYID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCOUNTYID.IsShowError = true;
@@ -553,7 +552,7 @@ namespace QUADEDOR.SPA01
             this.qsNCOUNTYID.Size = new System.Drawing.Size(346, 27);
             this.qsNCOUNTYID.SubordinateLength = 140;
             this.qsNCOUNTYID.TabIndex = 22;
-            this.qsNCOUNTYID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCOUNTYID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCITY
             // 
@@ -562,7 +561,7 @@ namespace QUADEDOR.SPA01
             this.qsNCITY.ControlDataCol = "NCITY|VCityName|VCityCode";
             this.qsNCITY.ControlLabel = "userLabel1";
             this.qsNCITY.DisplayOnly = false;
-            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCITY.ErroCode = 0;
             this.qsNCITY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCITY.IsShowError = true;
@@ -578,7 +577,7 @@ namespace QUADEDOR.SPA01
             this.qsNCITY.Size = new System.Drawing.Size(346, 27);
             this.qsNCITY.SubordinateLength = 140;
             this.qsNCITY.TabIndex = 21;
-            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -587,7 +586,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -612,7 +611,7 @@ namespace QUADEDOR.SPA01
             this.qsNPROVINCE.ControlDataCol = "NPROVINCE|VProvinceName|VProvince";
             this.qsNPROVINCE.ControlLabel = "userLabel1";
             this.qsNPROVINCE.DisplayOnly = false;
-            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPROVINCE.ErroCode = 0;
             this.qsNPROVINCE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROVINCE.IsShowError = true;
@@ -628,7 +627,7 @@ namespace QUADEDOR.SPA01
             this.qsNPROVINCE.Size = new System.Drawing.Size(346, 27);
             this.qsNPROVINCE.SubordinateLength = 140;
             this.qsNPROVINCE.TabIndex = 20;
-            this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVURL
             // 
@@ -637,7 +636,7 @@ namespace QUADEDOR.SPA01
             this.txtVURL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVURL.ControlLabel = "userLabel1";
             this.txtVURL.DisplayOnly = false;
-            this.txtVURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVURL.ErroCode = 0;
             this.txtVURL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVURL.LabelWidth = 100;
@@ -662,7 +661,7 @@ namespace QUADEDOR.SPA01
             this.txtvVdrLName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvVdrLName.ControlLabel = "userLabel1";
             this.txtvVdrLName.DisplayOnly = false;
-            this.txtvVdrLName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvVdrLName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvVdrLName.ErroCode = 0;
             this.txtvVdrLName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVdrLName.LabelWidth = 100;
@@ -687,7 +686,7 @@ namespace QUADEDOR.SPA01
             this.txtvVdrName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvVdrName.ControlLabel = "userLabel1";
             this.txtvVdrName.DisplayOnly = false;
-            this.txtvVdrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvVdrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvVdrName.ErroCode = 0;
             this.txtvVdrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVdrName.LabelWidth = 100;
@@ -712,7 +711,7 @@ namespace QUADEDOR.SPA01
             this.txtVVENDORCODE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVENDORCODE.ControlLabel = "userLabel1";
             this.txtVVENDORCODE.DisplayOnly = false;
-            this.txtVVENDORCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVENDORCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVENDORCODE.ErroCode = 0;
             this.txtVVENDORCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVENDORCODE.LabelWidth = 100;
@@ -736,7 +735,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.ControlDataCol = "dtstamp";
             this.dtStamp.ControlLabel = "userLabel1";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -750,7 +749,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtStamp.TabIndex = 13;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID_Base
@@ -760,7 +759,7 @@ namespace QUADEDOR.SPA01
             this.txtID_Base.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID_Base.ControlLabel = "userLabel1";
             this.txtID_Base.DisplayOnly = false;
-            this.txtID_Base.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID_Base.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID_Base.ErroCode = 0;
             this.txtID_Base.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID_Base.LabelWidth = 100;
@@ -824,7 +823,7 @@ namespace QUADEDOR.SPA01
             this.dgvSpa.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSpa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpa.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpa.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DefaultStyle;
+            this.dgvSpa.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpa.HideColumnsUndefinedInDataObject = true;
             this.dgvSpa.IfHideZero = false;
             this.dgvSpa.IsShowRowNumber = true;
@@ -885,7 +884,7 @@ namespace QUADEDOR.SPA01
             this.qsNDFTWH.ControlDataCol = "NDFTWH|VDFTWHNAME|VDFTWH";
             this.qsNDFTWH.ControlLabel = "userLabel1";
             this.qsNDFTWH.DisplayOnly = false;
-            this.qsNDFTWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDFTWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDFTWH.ErroCode = 0;
             this.qsNDFTWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDFTWH.IsShowError = true;
@@ -901,7 +900,7 @@ namespace QUADEDOR.SPA01
             this.qsNDFTWH.Size = new System.Drawing.Size(306, 27);
             this.qsNDFTWH.SubordinateLength = 100;
             this.qsNDFTWH.TabIndex = 55;
-            this.qsNDFTWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDFTWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVSENDSCMFLAG
             // 
@@ -909,7 +908,7 @@ namespace QUADEDOR.SPA01
             this.chkVSENDSCMFLAG.ControlDataCol = "VSENDSCMFLAG";
             this.chkVSENDSCMFLAG.ControlLabel = "VSENDSCMFLAG";
             this.chkVSENDSCMFLAG.DisplayOnly = false;
-            this.chkVSENDSCMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVSENDSCMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSENDSCMFLAG.ErroCode = 0;
             this.chkVSENDSCMFLAG.LabelLeft = true;
             this.chkVSENDSCMFLAG.LabelWidth = 100;
@@ -920,7 +919,7 @@ namespace QUADEDOR.SPA01
             this.chkVSENDSCMFLAG.Name = "chkVSENDSCMFLAG";
             this.chkVSENDSCMFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVSENDSCMFLAG.TabIndex = 54;
-            this.chkVSENDSCMFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSENDSCMFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSpaPurArea
             // 
@@ -932,7 +931,7 @@ namespace QUADEDOR.SPA01
             this.cobSpaPurArea.ControlLabel = "采购域1";
             this.cobSpaPurArea.DisplayOnly = false;
             this.cobSpaPurArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaPurArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSpaPurArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaPurArea.ErroCode = 0;
             this.cobSpaPurArea.LabelWidth = 100;
             this.cobSpaPurArea.LanguageColumn = "VSpaArea";
@@ -944,7 +943,7 @@ namespace QUADEDOR.SPA01
             this.cobSpaPurArea.SelectedIndex = -1;
             this.cobSpaPurArea.Size = new System.Drawing.Size(214, 27);
             this.cobSpaPurArea.TabIndex = 53;
-            this.cobSpaPurArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSpaPurArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMainIDSpa
             // 
@@ -953,7 +952,7 @@ namespace QUADEDOR.SPA01
             this.numMainIDSpa.ControlLabel = "userLabel1";
             this.numMainIDSpa.DecimalPlaces = 2;
             this.numMainIDSpa.DisplayOnly = false;
-            this.numMainIDSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numMainIDSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMainIDSpa.ErroCode = 0;
             this.numMainIDSpa.LabelWidth = 100;
             this.numMainIDSpa.LanguageColumn = "";
@@ -975,7 +974,7 @@ namespace QUADEDOR.SPA01
             this.numMainIDSpa.TabIndex = 52;
             this.numMainIDSpa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMainIDSpa.ThousandSeparator = false;
-            this.numMainIDSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numMainIDSpa.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMainIDSpa.Visible = false;
             // 
             // label2
@@ -995,7 +994,7 @@ namespace QUADEDOR.SPA01
             this.txtVLINKMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLINKMOBILE.ControlLabel = "userLabel1";
             this.txtVLINKMOBILE.DisplayOnly = false;
-            this.txtVLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMOBILE.ErroCode = 0;
             this.txtVLINKMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMOBILE.LabelWidth = 100;
@@ -1020,7 +1019,7 @@ namespace QUADEDOR.SPA01
             this.txtVLINKTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLINKTEL.ControlLabel = "userLabel1";
             this.txtVLINKTEL.DisplayOnly = false;
-            this.txtVLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKTEL.ErroCode = 0;
             this.txtVLINKTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKTEL.LabelWidth = 100;
@@ -1045,7 +1044,7 @@ namespace QUADEDOR.SPA01
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "userLabel1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -1070,7 +1069,7 @@ namespace QUADEDOR.SPA01
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTEL.ControlLabel = "userLabel1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -1095,7 +1094,7 @@ namespace QUADEDOR.SPA01
             this.numNPURAHEAD.ControlLabel = "userLabel1";
             this.numNPURAHEAD.DecimalPlaces = 0;
             this.numNPURAHEAD.DisplayOnly = false;
-            this.numNPURAHEAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNPURAHEAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPURAHEAD.ErroCode = 0;
             this.numNPURAHEAD.LabelWidth = 100;
             this.numNPURAHEAD.LanguageColumn = "NPURAHEAD";
@@ -1117,7 +1116,7 @@ namespace QUADEDOR.SPA01
             this.numNPURAHEAD.TabIndex = 39;
             this.numNPURAHEAD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPURAHEAD.ThousandSeparator = false;
-            this.numNPURAHEAD.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNPURAHEAD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDPURSTOP
             // 
@@ -1125,7 +1124,7 @@ namespace QUADEDOR.SPA01
             this.dtDPURSTOP.ControlDataCol = "DPURSTOP";
             this.dtDPURSTOP.ControlLabel = "userLabel1";
             this.dtDPURSTOP.DisplayOnly = false;
-            this.dtDPURSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDPURSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDPURSTOP.ErroCode = 0;
             this.dtDPURSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPURSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1139,7 +1138,7 @@ namespace QUADEDOR.SPA01
             this.dtDPURSTOP.ShowUpDown = false;
             this.dtDPURSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtDPURSTOP.TabIndex = 50;
-            this.dtDPURSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDPURSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVPURSTOPFLAG
             // 
@@ -1147,7 +1146,7 @@ namespace QUADEDOR.SPA01
             this.chkVPURSTOPFLAG.ControlDataCol = "VPURSTOPFLAG";
             this.chkVPURSTOPFLAG.ControlLabel = "userLabel1";
             this.chkVPURSTOPFLAG.DisplayOnly = false;
-            this.chkVPURSTOPFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVPURSTOPFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVPURSTOPFLAG.ErroCode = 0;
             this.chkVPURSTOPFLAG.LabelLeft = true;
             this.chkVPURSTOPFLAG.LabelWidth = 100;
@@ -1158,7 +1157,7 @@ namespace QUADEDOR.SPA01
             this.chkVPURSTOPFLAG.Name = "chkVPURSTOPFLAG";
             this.chkVPURSTOPFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVPURSTOPFLAG.TabIndex = 49;
-            this.chkVPURSTOPFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVPURSTOPFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREMARKSpa
             // 
@@ -1167,7 +1166,7 @@ namespace QUADEDOR.SPA01
             this.txtVREMARKSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARKSpa.ControlLabel = "userLabel1";
             this.txtVREMARKSpa.DisplayOnly = false;
-            this.txtVREMARKSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREMARKSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARKSpa.ErroCode = 0;
             this.txtVREMARKSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARKSpa.LabelWidth = 100;
@@ -1192,7 +1191,7 @@ namespace QUADEDOR.SPA01
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMOBILE.ControlLabel = "userLabel1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 100;
@@ -1217,7 +1216,7 @@ namespace QUADEDOR.SPA01
             this.txtVFAX.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFAX.ControlLabel = "userLabel1";
             this.txtVFAX.DisplayOnly = false;
-            this.txtVFAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVFAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAX.ErroCode = 0;
             this.txtVFAX.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAX.LabelWidth = 100;
@@ -1242,7 +1241,7 @@ namespace QUADEDOR.SPA01
             this.txtVCHARGE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCHARGE.ControlLabel = "userLabel1";
             this.txtVCHARGE.DisplayOnly = false;
-            this.txtVCHARGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCHARGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCHARGE.ErroCode = 0;
             this.txtVCHARGE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCHARGE.LabelWidth = 100;
@@ -1267,7 +1266,7 @@ namespace QUADEDOR.SPA01
             this.qsNBLNVDR.ControlDataCol = "NBLNVDR|VBlnVdrName|VBlnVdr";
             this.qsNBLNVDR.ControlLabel = "userLabel1";
             this.qsNBLNVDR.DisplayOnly = false;
-            this.qsNBLNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBLNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBLNVDR.ErroCode = 0;
             this.qsNBLNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBLNVDR.IsShowError = true;
@@ -1283,7 +1282,7 @@ namespace QUADEDOR.SPA01
             this.qsNBLNVDR.Size = new System.Drawing.Size(369, 27);
             this.qsNBLNVDR.SubordinateLength = 163;
             this.qsNBLNVDR.TabIndex = 40;
-            this.qsNBLNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNBLNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVVDRLEVEL
             // 
@@ -1295,7 +1294,7 @@ namespace QUADEDOR.SPA01
             this.cobVVDRLEVEL.ControlLabel = "userLabel1";
             this.cobVVDRLEVEL.DisplayOnly = false;
             this.cobVVDRLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVDRLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVVDRLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVDRLEVEL.ErroCode = 0;
             this.cobVVDRLEVEL.LabelWidth = 100;
             this.cobVVDRLEVEL.LanguageColumn = "VVDRLEVEL";
@@ -1307,7 +1306,7 @@ namespace QUADEDOR.SPA01
             this.cobVVDRLEVEL.SelectedIndex = -1;
             this.cobVVDRLEVEL.Size = new System.Drawing.Size(232, 28);
             this.cobVVDRLEVEL.TabIndex = 37;
-            this.cobVVDRLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVVDRLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVVDRCLASS
             // 
@@ -1319,7 +1318,7 @@ namespace QUADEDOR.SPA01
             this.cobVVDRCLASS.ControlLabel = "userLabel1";
             this.cobVVDRCLASS.DisplayOnly = false;
             this.cobVVDRCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVDRCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVVDRCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVDRCLASS.ErroCode = 0;
             this.cobVVDRCLASS.LabelWidth = 100;
             this.cobVVDRCLASS.LanguageColumn = "VVDRCLASS";
@@ -1331,7 +1330,7 @@ namespace QUADEDOR.SPA01
             this.cobVVDRCLASS.SelectedIndex = -1;
             this.cobVVDRCLASS.Size = new System.Drawing.Size(248, 27);
             this.cobVVDRCLASS.TabIndex = 36;
-            this.cobVVDRCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVVDRCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNameSpa
             // 
@@ -1340,7 +1339,7 @@ namespace QUADEDOR.SPA01
             this.txtNameSpa.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNameSpa.ControlLabel = "userLabel1";
             this.txtNameSpa.DisplayOnly = false;
-            this.txtNameSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtNameSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNameSpa.ErroCode = 0;
             this.txtNameSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNameSpa.LabelWidth = 100;
@@ -1366,7 +1365,7 @@ namespace QUADEDOR.SPA01
             this.txtCodeSpa.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCodeSpa.ControlLabel = "userLabel1";
             this.txtCodeSpa.DisplayOnly = false;
-            this.txtCodeSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtCodeSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCodeSpa.ErroCode = 0;
             this.txtCodeSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCodeSpa.LabelWidth = 100;
@@ -1391,7 +1390,7 @@ namespace QUADEDOR.SPA01
             this.dtstamp1.ControlDataCol = "DTStamp";
             this.dtstamp1.ControlLabel = "userLabel1";
             this.dtstamp1.DisplayOnly = false;
-            this.dtstamp1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtstamp1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtstamp1.ErroCode = 0;
             this.dtstamp1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtstamp1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1405,7 +1404,7 @@ namespace QUADEDOR.SPA01
             this.dtstamp1.ShowUpDown = false;
             this.dtstamp1.Size = new System.Drawing.Size(232, 27);
             this.dtstamp1.TabIndex = 33;
-            this.dtstamp1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtstamp1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtstamp1.Visible = false;
             // 
             // txtSpaID
@@ -1415,7 +1414,7 @@ namespace QUADEDOR.SPA01
             this.txtSpaID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaID.ControlLabel = "userLabel1";
             this.txtSpaID.DisplayOnly = false;
-            this.txtSpaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaID.ErroCode = 0;
             this.txtSpaID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaID.LabelWidth = 100;
@@ -1478,7 +1477,7 @@ namespace QUADEDOR.SPA01
             this.dgvSvc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSvc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSvc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSvc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DefaultStyle;
+            this.dgvSvc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSvc.HideColumnsUndefinedInDataObject = true;
             this.dgvSvc.IfHideZero = false;
             this.dgvSvc.IsShowRowNumber = true;
@@ -1540,7 +1539,7 @@ namespace QUADEDOR.SPA01
             this.chkVSelfFlag.ControlDataCol = "VSelfFlag";
             this.chkVSelfFlag.ControlLabel = "厂内标识";
             this.chkVSelfFlag.DisplayOnly = false;
-            this.chkVSelfFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVSelfFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSelfFlag.ErroCode = 0;
             this.chkVSelfFlag.LabelLeft = true;
             this.chkVSelfFlag.LabelWidth = 60;
@@ -1551,7 +1550,7 @@ namespace QUADEDOR.SPA01
             this.chkVSelfFlag.Name = "chkVSelfFlag";
             this.chkVSelfFlag.Size = new System.Drawing.Size(80, 27);
             this.chkVSelfFlag.TabIndex = 59;
-            this.chkVSelfFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSelfFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVdrDutyClass
             // 
@@ -1563,7 +1562,7 @@ namespace QUADEDOR.SPA01
             this.cobVdrDutyClass.ControlLabel = "责任属性";
             this.cobVdrDutyClass.DisplayOnly = false;
             this.cobVdrDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVdrDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVdrDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVdrDutyClass.ErroCode = 0;
             this.cobVdrDutyClass.LabelWidth = 70;
             this.cobVdrDutyClass.LanguageColumn = "VVDRDUTYCLASS";
@@ -1575,7 +1574,7 @@ namespace QUADEDOR.SPA01
             this.cobVdrDutyClass.SelectedIndex = -1;
             this.cobVdrDutyClass.Size = new System.Drawing.Size(159, 27);
             this.cobVdrDutyClass.TabIndex = 58;
-            this.cobVdrDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVdrDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
@@ -1590,7 +1589,7 @@ namespace QUADEDOR.SPA01
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(92, 27);
             this.labelControl1.TabIndex = 57;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl1.Visible = false;
             // 
             // numericUpDownControl2
@@ -1600,7 +1599,7 @@ namespace QUADEDOR.SPA01
             this.numericUpDownControl2.ControlLabel = "索赔单自动确认时间1";
             this.numericUpDownControl2.DecimalPlaces = 0;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 100;
             this.numericUpDownControl2.LanguageColumn = "NAutoaffirmtime";
@@ -1622,7 +1621,7 @@ namespace QUADEDOR.SPA01
             this.numericUpDownControl2.TabIndex = 56;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl2.Visible = false;
             // 
             // chkvClmonJect
@@ -1631,7 +1630,7 @@ namespace QUADEDOR.SPA01
             this.chkvClmonJect.ControlDataCol = "VClmonJect";
             this.chkvClmonJect.ControlLabel = "索赔对象标识11";
             this.chkvClmonJect.DisplayOnly = false;
-            this.chkvClmonJect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkvClmonJect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvClmonJect.ErroCode = 0;
             this.chkvClmonJect.LabelLeft = true;
             this.chkvClmonJect.LabelWidth = 100;
@@ -1642,7 +1641,7 @@ namespace QUADEDOR.SPA01
             this.chkvClmonJect.Name = "chkvClmonJect";
             this.chkvClmonJect.Size = new System.Drawing.Size(120, 27);
             this.chkvClmonJect.TabIndex = 55;
-            this.chkvClmonJect.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkvClmonJect.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMainIDSvc
             // 
@@ -1651,7 +1650,7 @@ namespace QUADEDOR.SPA01
             this.numMainIDSvc.ControlLabel = "userLabel1";
             this.numMainIDSvc.DecimalPlaces = 2;
             this.numMainIDSvc.DisplayOnly = false;
-            this.numMainIDSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numMainIDSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMainIDSvc.ErroCode = 0;
             this.numMainIDSvc.LabelWidth = 100;
             this.numMainIDSvc.LanguageColumn = "";
@@ -1674,7 +1673,7 @@ namespace QUADEDOR.SPA01
             this.numMainIDSvc.Tag = "False";
             this.numMainIDSvc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMainIDSvc.ThousandSeparator = false;
-            this.numMainIDSvc.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numMainIDSvc.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMainIDSvc.Visible = false;
             // 
             // cobSvcArea
@@ -1687,7 +1686,7 @@ namespace QUADEDOR.SPA01
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -1699,7 +1698,7 @@ namespace QUADEDOR.SPA01
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 36;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPriceTable
             // 
@@ -1711,7 +1710,7 @@ namespace QUADEDOR.SPA01
             this.cobPriceTable.ControlLabel = "价格表";
             this.cobPriceTable.DisplayOnly = false;
             this.cobPriceTable.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceTable.ErroCode = 0;
             this.cobPriceTable.LabelWidth = 50;
             this.cobPriceTable.LanguageColumn = "NPriceTable";
@@ -1723,7 +1722,7 @@ namespace QUADEDOR.SPA01
             this.cobPriceTable.SelectedIndex = -1;
             this.cobPriceTable.Size = new System.Drawing.Size(152, 27);
             this.cobPriceTable.TabIndex = 47;
-            this.cobPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numScale
             // 
@@ -1732,7 +1731,7 @@ namespace QUADEDOR.SPA01
             this.numScale.ControlLabel = "userLabel1";
             this.numScale.DecimalPlaces = 2;
             this.numScale.DisplayOnly = false;
-            this.numScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numScale.ErroCode = 0;
             this.numScale.LabelWidth = 100;
             this.numScale.LanguageColumn = "nScale";
@@ -1754,7 +1753,7 @@ namespace QUADEDOR.SPA01
             this.numScale.TabIndex = 41;
             this.numScale.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numScale.ThousandSeparator = false;
-            this.numScale.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numScale.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDSTOPSvc
             // 
@@ -1762,7 +1761,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOPSvc.ControlDataCol = "DSTOP";
             this.dtDSTOPSvc.ControlLabel = "userLabel1";
             this.dtDSTOPSvc.DisplayOnly = false;
-            this.dtDSTOPSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDSTOPSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSTOPSvc.ErroCode = 0;
             this.dtDSTOPSvc.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOPSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1776,7 +1775,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOPSvc.ShowUpDown = false;
             this.dtDSTOPSvc.Size = new System.Drawing.Size(186, 27);
             this.dtDSTOPSvc.TabIndex = 46;
-            this.dtDSTOPSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSTOPSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVSTOPSvc
             // 
@@ -1784,7 +1783,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPSvc.ControlDataCol = "VSTOP";
             this.chkVSTOPSvc.ControlLabel = "userLabel1";
             this.chkVSTOPSvc.DisplayOnly = false;
-            this.chkVSTOPSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVSTOPSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOPSvc.ErroCode = 0;
             this.chkVSTOPSvc.LabelLeft = true;
             this.chkVSTOPSvc.LabelWidth = 100;
@@ -1795,7 +1794,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPSvc.Name = "chkVSTOPSvc";
             this.chkVSTOPSvc.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOPSvc.TabIndex = 48;
-            this.chkVSTOPSvc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSTOPSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREMARKSvc
             // 
@@ -1804,7 +1803,7 @@ namespace QUADEDOR.SPA01
             this.txtVREMARKSvc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARKSvc.ControlLabel = "userLabel1";
             this.txtVREMARKSvc.DisplayOnly = false;
-            this.txtVREMARKSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREMARKSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARKSvc.ErroCode = 0;
             this.txtVREMARKSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARKSvc.LabelWidth = 100;
@@ -1829,7 +1828,7 @@ namespace QUADEDOR.SPA01
             this.txtVLINKMOBILESvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLINKMOBILESvc.ControlLabel = "userLabel1";
             this.txtVLINKMOBILESvc.DisplayOnly = false;
-            this.txtVLINKMOBILESvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMOBILESvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMOBILESvc.ErroCode = 0;
             this.txtVLINKMOBILESvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMOBILESvc.LabelWidth = 100;
@@ -1854,7 +1853,7 @@ namespace QUADEDOR.SPA01
             this.txtVLINKTELSvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLINKTELSvc.ControlLabel = "userLabel1";
             this.txtVLINKTELSvc.DisplayOnly = false;
-            this.txtVLINKTELSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKTELSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKTELSvc.ErroCode = 0;
             this.txtVLINKTELSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKTELSvc.LabelWidth = 100;
@@ -1879,7 +1878,7 @@ namespace QUADEDOR.SPA01
             this.txtVLINKMANSvc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMANSvc.ControlLabel = "userLabel1";
             this.txtVLINKMANSvc.DisplayOnly = false;
-            this.txtVLINKMANSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMANSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMANSvc.ErroCode = 0;
             this.txtVLINKMANSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMANSvc.LabelWidth = 100;
@@ -1904,7 +1903,7 @@ namespace QUADEDOR.SPA01
             this.txtVCHARGEMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCHARGEMOBILE.ControlLabel = "userLabel1";
             this.txtVCHARGEMOBILE.DisplayOnly = false;
-            this.txtVCHARGEMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCHARGEMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCHARGEMOBILE.ErroCode = 0;
             this.txtVCHARGEMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCHARGEMOBILE.LabelWidth = 100;
@@ -1929,7 +1928,7 @@ namespace QUADEDOR.SPA01
             this.txtVCHARGETEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCHARGETEL.ControlLabel = "userLabel1";
             this.txtVCHARGETEL.DisplayOnly = false;
-            this.txtVCHARGETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCHARGETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCHARGETEL.ErroCode = 0;
             this.txtVCHARGETEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCHARGETEL.LabelWidth = 100;
@@ -1954,7 +1953,7 @@ namespace QUADEDOR.SPA01
             this.txtVFAXSvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFAXSvc.ControlLabel = "userLabel1";
             this.txtVFAXSvc.DisplayOnly = false;
-            this.txtVFAXSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVFAXSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAXSvc.ErroCode = 0;
             this.txtVFAXSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAXSvc.LabelWidth = 100;
@@ -1979,7 +1978,7 @@ namespace QUADEDOR.SPA01
             this.txtVCHARGESvc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCHARGESvc.ControlLabel = "userLabel1";
             this.txtVCHARGESvc.DisplayOnly = false;
-            this.txtVCHARGESvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCHARGESvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCHARGESvc.ErroCode = 0;
             this.txtVCHARGESvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCHARGESvc.LabelWidth = 100;
@@ -2004,7 +2003,7 @@ namespace QUADEDOR.SPA01
             this.qsNBLNMFR.ControlDataCol = "NBLNMFR|VBlnMfrName|VBlnMfr";
             this.qsNBLNMFR.ControlLabel = "userLabel1";
             this.qsNBLNMFR.DisplayOnly = false;
-            this.qsNBLNMFR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBLNMFR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBLNMFR.ErroCode = 0;
             this.qsNBLNMFR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBLNMFR.IsShowError = true;
@@ -2021,7 +2020,7 @@ namespace QUADEDOR.SPA01
             this.qsNBLNMFR.SubordinateLength = 163;
             this.qsNBLNMFR.TabIndex = 33;
             this.qsNBLNMFR.Tag = "True";
-            this.qsNBLNMFR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNBLNMFR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMFRCLASS
             // 
@@ -2033,7 +2032,7 @@ namespace QUADEDOR.SPA01
             this.cobVMFRCLASS.ControlLabel = "userLabel1";
             this.cobVMFRCLASS.DisplayOnly = false;
             this.cobVMFRCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMFRCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVMFRCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMFRCLASS.ErroCode = 0;
             this.cobVMFRCLASS.LabelWidth = 100;
             this.cobVMFRCLASS.LanguageColumn = "VMFRCLASS";
@@ -2045,7 +2044,7 @@ namespace QUADEDOR.SPA01
             this.cobVMFRCLASS.SelectedIndex = -1;
             this.cobVMFRCLASS.Size = new System.Drawing.Size(232, 27);
             this.cobVMFRCLASS.TabIndex = 32;
-            this.cobVMFRCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVMFRCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVdrLNameSvc
             // 
@@ -2054,7 +2053,7 @@ namespace QUADEDOR.SPA01
             this.txtVVdrLNameSvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVdrLNameSvc.ControlLabel = "userLabel1";
             this.txtVVdrLNameSvc.DisplayOnly = false;
-            this.txtVVdrLNameSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtVVdrLNameSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVdrLNameSvc.ErroCode = 0;
             this.txtVVdrLNameSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVdrLNameSvc.LabelWidth = 100;
@@ -2080,7 +2079,7 @@ namespace QUADEDOR.SPA01
             this.txtVVENDORCODESvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVENDORCODESvc.ControlLabel = "userLabel1";
             this.txtVVENDORCODESvc.DisplayOnly = false;
-            this.txtVVENDORCODESvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtVVENDORCODESvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVENDORCODESvc.ErroCode = 0;
             this.txtVVENDORCODESvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVENDORCODESvc.LabelWidth = 100;
@@ -2105,7 +2104,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl1.ControlDataCol = "DTStamp";
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2120,7 +2119,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl1.Size = new System.Drawing.Size(104, 27);
             this.dateTimeControl1.TabIndex = 37;
             this.dateTimeControl1.Tag = "False";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // txtSvcID
@@ -2130,7 +2129,7 @@ namespace QUADEDOR.SPA01
             this.txtSvcID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcID.ControlLabel = "userLabel1";
             this.txtSvcID.DisplayOnly = false;
-            this.txtSvcID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSvcID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcID.ErroCode = 0;
             this.txtSvcID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcID.LabelWidth = 100;
@@ -2200,7 +2199,7 @@ namespace QUADEDOR.SPA01
             this.numBlnRate.ControlLabel = "userLabel1";
             this.numBlnRate.DecimalPlaces = 4;
             this.numBlnRate.DisplayOnly = false;
-            this.numBlnRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numBlnRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBlnRate.ErroCode = 0;
             this.numBlnRate.LabelWidth = 100;
             this.numBlnRate.LanguageColumn = "NBLNRATE";
@@ -2222,7 +2221,7 @@ namespace QUADEDOR.SPA01
             this.numBlnRate.TabIndex = 57;
             this.numBlnRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBlnRate.ThousandSeparator = false;
-            this.numBlnRate.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numBlnRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numTax
             // 
@@ -2231,7 +2230,7 @@ namespace QUADEDOR.SPA01
             this.numTax.ControlLabel = "userLabel1";
             this.numTax.DecimalPlaces = 0;
             this.numTax.DisplayOnly = false;
-            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTax.ErroCode = 0;
             this.numTax.LabelWidth = 100;
             this.numTax.LanguageColumn = "NTAX";
@@ -2253,7 +2252,7 @@ namespace QUADEDOR.SPA01
             this.numTax.TabIndex = 56;
             this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTax.ThousandSeparator = false;
-            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMainIDFin
             // 
@@ -2262,7 +2261,7 @@ namespace QUADEDOR.SPA01
             this.numMainIDFin.ControlLabel = "userLabel1";
             this.numMainIDFin.DecimalPlaces = 2;
             this.numMainIDFin.DisplayOnly = false;
-            this.numMainIDFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numMainIDFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMainIDFin.ErroCode = 0;
             this.numMainIDFin.LabelWidth = 100;
             this.numMainIDFin.LanguageColumn = "";
@@ -2284,7 +2283,7 @@ namespace QUADEDOR.SPA01
             this.numMainIDFin.TabIndex = 55;
             this.numMainIDFin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMainIDFin.ThousandSeparator = false;
-            this.numMainIDFin.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numMainIDFin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMainIDFin.Visible = false;
             // 
             // txtvOpenaccount
@@ -2294,7 +2293,7 @@ namespace QUADEDOR.SPA01
             this.txtvOpenaccount.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvOpenaccount.ControlLabel = "userLabel1";
             this.txtvOpenaccount.DisplayOnly = false;
-            this.txtvOpenaccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvOpenaccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvOpenaccount.ErroCode = 0;
             this.txtvOpenaccount.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvOpenaccount.LabelWidth = 100;
@@ -2322,7 +2321,7 @@ namespace QUADEDOR.SPA01
             this.cobvBankattr.ControlLabel = "userLabel1";
             this.cobvBankattr.DisplayOnly = false;
             this.cobvBankattr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBankattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvBankattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvBankattr.ErroCode = 0;
             this.cobvBankattr.LabelWidth = 100;
             this.cobvBankattr.LanguageColumn = "vBankattr";
@@ -2334,7 +2333,7 @@ namespace QUADEDOR.SPA01
             this.cobvBankattr.SelectedIndex = -1;
             this.cobvBankattr.Size = new System.Drawing.Size(232, 27);
             this.cobvBankattr.TabIndex = 41;
-            this.cobvBankattr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvBankattr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNPAYTERM
             // 
@@ -2343,7 +2342,7 @@ namespace QUADEDOR.SPA01
             this.txtNPAYTERM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNPAYTERM.ControlLabel = "userLabel1";
             this.txtNPAYTERM.DisplayOnly = false;
-            this.txtNPAYTERM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNPAYTERM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNPAYTERM.ErroCode = 0;
             this.txtNPAYTERM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNPAYTERM.LabelWidth = 100;
@@ -2371,7 +2370,7 @@ namespace QUADEDOR.SPA01
             this.cobVINVCTYPE.ControlLabel = "userLabel1";
             this.cobVINVCTYPE.DisplayOnly = false;
             this.cobVINVCTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVINVCTYPE.ErroCode = 0;
             this.cobVINVCTYPE.LabelWidth = 100;
             this.cobVINVCTYPE.LanguageColumn = "VINVCTYPE";
@@ -2383,7 +2382,7 @@ namespace QUADEDOR.SPA01
             this.cobVINVCTYPE.SelectedIndex = -1;
             this.cobVINVCTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVINVCTYPE.TabIndex = 48;
-            this.cobVINVCTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVINVCTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREMARKFin
             // 
@@ -2392,7 +2391,7 @@ namespace QUADEDOR.SPA01
             this.txtVREMARKFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARKFin.ControlLabel = "userLabel1";
             this.txtVREMARKFin.DisplayOnly = false;
-            this.txtVREMARKFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREMARKFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARKFin.ErroCode = 0;
             this.txtVREMARKFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARKFin.LabelWidth = 100;
@@ -2420,7 +2419,7 @@ namespace QUADEDOR.SPA01
             this.cobVINCRATE.ControlLabel = "userLabel1";
             this.cobVINCRATE.DisplayOnly = false;
             this.cobVINCRATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVINCRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVINCRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVINCRATE.ErroCode = 0;
             this.cobVINCRATE.LabelWidth = 100;
             this.cobVINCRATE.LanguageColumn = "VINCRATE";
@@ -2432,7 +2431,7 @@ namespace QUADEDOR.SPA01
             this.cobVINCRATE.SelectedIndex = -1;
             this.cobVINCRATE.Size = new System.Drawing.Size(232, 27);
             this.cobVINCRATE.TabIndex = 51;
-            this.cobVINCRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVINCRATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVPAUSEPAYFLAG
             // 
@@ -2440,7 +2439,7 @@ namespace QUADEDOR.SPA01
             this.chkVPAUSEPAYFLAG.ControlDataCol = "VPAUSEPAYFLAG";
             this.chkVPAUSEPAYFLAG.ControlLabel = "userLabel1";
             this.chkVPAUSEPAYFLAG.DisplayOnly = false;
-            this.chkVPAUSEPAYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVPAUSEPAYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVPAUSEPAYFLAG.ErroCode = 0;
             this.chkVPAUSEPAYFLAG.LabelLeft = true;
             this.chkVPAUSEPAYFLAG.LabelWidth = 100;
@@ -2451,7 +2450,7 @@ namespace QUADEDOR.SPA01
             this.chkVPAUSEPAYFLAG.Name = "chkVPAUSEPAYFLAG";
             this.chkVPAUSEPAYFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVPAUSEPAYFLAG.TabIndex = 50;
-            this.chkVPAUSEPAYFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVPAUSEPAYFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCUR
             // 
@@ -2463,7 +2462,7 @@ namespace QUADEDOR.SPA01
             this.cobVCUR.ControlLabel = "userLabel1";
             this.cobVCUR.DisplayOnly = false;
             this.cobVCUR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVCUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCUR.ErroCode = 0;
             this.cobVCUR.LabelWidth = 100;
             this.cobVCUR.LanguageColumn = "VCUR";
@@ -2475,7 +2474,7 @@ namespace QUADEDOR.SPA01
             this.cobVCUR.SelectedIndex = -1;
             this.cobVCUR.Size = new System.Drawing.Size(232, 27);
             this.cobVCUR.TabIndex = 46;
-            this.cobVCUR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCUR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -2494,7 +2493,7 @@ namespace QUADEDOR.SPA01
             this.txtVREGADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREGADDR.ControlLabel = "userLabel1";
             this.txtVREGADDR.DisplayOnly = false;
-            this.txtVREGADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREGADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREGADDR.ErroCode = 0;
             this.txtVREGADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREGADDR.LabelWidth = 100;
@@ -2519,7 +2518,7 @@ namespace QUADEDOR.SPA01
             this.txtVTAXREGNUM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTAXREGNUM.ControlLabel = "userLabel1";
             this.txtVTAXREGNUM.DisplayOnly = false;
-            this.txtVTAXREGNUM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTAXREGNUM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTAXREGNUM.ErroCode = 0;
             this.txtVTAXREGNUM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTAXREGNUM.LabelWidth = 100;
@@ -2544,7 +2543,7 @@ namespace QUADEDOR.SPA01
             this.txtVBANKACCT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBANKACCT.ControlLabel = "userLabel1";
             this.txtVBANKACCT.DisplayOnly = false;
-            this.txtVBANKACCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBANKACCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBANKACCT.ErroCode = 0;
             this.txtVBANKACCT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBANKACCT.LabelWidth = 100;
@@ -2569,7 +2568,7 @@ namespace QUADEDOR.SPA01
             this.txtVBANK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBANK.ControlLabel = "userLabel1";
             this.txtVBANK.DisplayOnly = false;
-            this.txtVBANK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBANK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBANK.ErroCode = 0;
             this.txtVBANK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBANK.LabelWidth = 100;
@@ -2594,7 +2593,7 @@ namespace QUADEDOR.SPA01
             this.txtVVdrLNameFin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVdrLNameFin.ControlLabel = "userLabel1";
             this.txtVVdrLNameFin.DisplayOnly = false;
-            this.txtVVdrLNameFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtVVdrLNameFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVdrLNameFin.ErroCode = 0;
             this.txtVVdrLNameFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVdrLNameFin.LabelWidth = 100;
@@ -2620,7 +2619,7 @@ namespace QUADEDOR.SPA01
             this.txtVVENDORCODEFin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVENDORCODEFin.ControlLabel = "userLabel1";
             this.txtVVENDORCODEFin.DisplayOnly = false;
-            this.txtVVENDORCODEFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtVVENDORCODEFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVENDORCODEFin.ErroCode = 0;
             this.txtVVENDORCODEFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVENDORCODEFin.LabelWidth = 100;
@@ -2645,7 +2644,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ControlDataCol = "DTStamp";
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2659,7 +2658,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl2.TabIndex = 54;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // txtFinID
@@ -2669,7 +2668,7 @@ namespace QUADEDOR.SPA01
             this.txtFinID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFinID.ControlLabel = "userLabel1";
             this.txtFinID.DisplayOnly = false;
-            this.txtFinID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtFinID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFinID.ErroCode = 0;
             this.txtFinID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFinID.LabelWidth = 100;

@@ -4,17 +4,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Enums;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.PubPurSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
  
-using QUADEDOR.Proxy.ConSVCProxy;
 
 namespace QUADEDOR.SPA01
 {
@@ -287,7 +286,7 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
 			{
 				 SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Save,  
-                  SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.ConnectionCheck,  SOLRIFEN.UI.Common.ToolButton.Exit
+                  SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.ConnectionCheck,  SOLRIFEN.UI.Common.ToolButton.Close
 			};
         }
 
@@ -317,7 +316,7 @@ namespace QUADEDOR.SPA01
                     return DoPrint(); 
                 case SOLRIFEN.UI.Common.ToolButton.ShowMulti:
                     return ShowMulti();
-                case SOLRIFEN.UI.Common.ToolButton.ViewModifyLog:
+                case SOLRIFEN.UI.Common.ToolButton.ModifyLog:
                     ViewModifyLog();
                     break;
                 default:
@@ -348,7 +347,7 @@ namespace QUADEDOR.SPA01
             // distributor ID.
             if (vDisFlag == true)
             {
-                qsDis.EditMode = ControlEditMode.CanNotEdit;
+                qsDis.EditMode = ControlEditMode.NoEdit;
                 qsDis.ControlValue = new string[] { nDis.ToString(), vDisName, vDisCode };
                 if (nDis == 0)
                 {
@@ -365,7 +364,7 @@ namespace QUADEDOR.SPA01
             {
                 // The distributor can be changed on screen, but the value is not written back to
                 // the database.
-                qsDis.EditMode = ControlEditMode.CanEditOnUIButDoNotUpdateDB;
+                qsDis.EditMode = ControlEditMode.AnyEdit;
 
             }
 
@@ -463,7 +462,7 @@ namespace QUADEDOR.SPA01
                 }
                 else
                 {
-                    gpbFin.ChangeEditMode(ControlEditMode.CanNotEdit);
+                    gpbFin.ChangeEditMode(ControlEditMode.NoEdit);
                 }
             }
             else if (!finFlagW && !addFlag)
@@ -483,7 +482,7 @@ namespace QUADEDOR.SPA01
                 }
                 else
                 {
-                    gpbSvc.ChangeEditMode(ControlEditMode.CanNotEdit);
+                    gpbSvc.ChangeEditMode(ControlEditMode.NoEdit);
                 }
             }
             else if (!svcFlagW && !addFlag)
@@ -502,7 +501,7 @@ namespace QUADEDOR.SPA01
                 }
                 else
                 {
-                    gpbSpa.ChangeEditMode(ControlEditMode.CanNotEdit);
+                    gpbSpa.ChangeEditMode(ControlEditMode.NoEdit);
                 }
             }
             else if (!purFlagW && !addFlag)
@@ -585,10 +584,10 @@ namespace QUADEDOR.SPA01
         void UI_SPA_MDA_1040_1_FormClosing(object sender, FormClosingEventArgs e)
         {
             //根据是否修改过来判断是不是要关掉
-            if (gpbBase.RecordState == ContainerState.New || gpbBase.RecordState == ContainerState.Updated ||
-                gpbSpa.RecordState == ContainerState.New || gpbSpa.RecordState == ContainerState.Updated ||
-                gpbFin.RecordState == ContainerState.New || gpbFin.RecordState == ContainerState.Updated ||
-                gpbSvc.RecordState == ContainerState.New || gpbSvc.RecordState == ContainerState.Updated                
+            if (gpbBase.RecordState == ContainerState.Add || gpbBase.RecordState == ContainerState.Modify ||
+                gpbSpa.RecordState == ContainerState.Add || gpbSpa.RecordState == ContainerState.Modify ||
+                gpbFin.RecordState == ContainerState.Add || gpbFin.RecordState == ContainerState.Modify ||
+                gpbSvc.RecordState == ContainerState.Add || gpbSvc.RecordState == ContainerState.Modify                
                 )
             {
                 // Answering No keeps the form open. Answering Yes only lets it close; nothing here
@@ -609,10 +608,10 @@ namespace QUADEDOR.SPA01
         void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
         {
             //根据是否修改过来判断是不是要关掉
-            if (gpbBase.RecordState == ContainerState.New || gpbBase.RecordState == ContainerState.Updated ||
-                gpbSpa.RecordState == ContainerState.New || gpbSpa.RecordState == ContainerState.Updated ||
-                gpbFin.RecordState == ContainerState.New || gpbFin.RecordState == ContainerState.Updated ||
-                gpbSvc.RecordState == ContainerState.New || gpbSvc.RecordState == ContainerState.Updated
+            if (gpbBase.RecordState == ContainerState.Add || gpbBase.RecordState == ContainerState.Modify ||
+                gpbSpa.RecordState == ContainerState.Add || gpbSpa.RecordState == ContainerState.Modify ||
+                gpbFin.RecordState == ContainerState.Add || gpbFin.RecordState == ContainerState.Modify ||
+                gpbSvc.RecordState == ContainerState.Add || gpbSvc.RecordState == ContainerState.Modify
                 )
             {
                 // Answering Yes discards edits in all four groups before the switch. The Selected
@@ -669,7 +668,7 @@ namespace QUADEDOR.SPA01
 
             if (vDisFlag == true)
             {
-                qsDis.EditMode = ControlEditMode.CanNotEdit;
+                qsDis.EditMode = ControlEditMode.NoEdit;
                 qsDis.ControlValue = new string[] { nDis.ToString(), vDisName, vDisCode };
 
                 if (nDis == 0)
@@ -685,7 +684,7 @@ namespace QUADEDOR.SPA01
             }
             else
             {
-                qsDis.EditMode = ControlEditMode.CanEditOnUIButDoNotUpdateDB;
+                qsDis.EditMode = ControlEditMode.AnyEdit;
 
             }
             
@@ -728,9 +727,9 @@ namespace QUADEDOR.SPA01
             }
             else
             {
-                gpbFin.ChangeEditMode(ControlEditMode.CanNotEdit);
-                gpbSpa.ChangeEditMode(ControlEditMode.CanNotEdit);
-                gpbSvc.ChangeEditMode(ControlEditMode.CanNotEdit);
+                gpbFin.ChangeEditMode(ControlEditMode.NoEdit);
+                gpbSpa.ChangeEditMode(ControlEditMode.NoEdit);
+                gpbSvc.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
         #endregion

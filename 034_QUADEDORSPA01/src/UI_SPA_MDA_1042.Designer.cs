@@ -123,7 +123,7 @@ namespace QUADEDOR.SPA01
             this.qsqueryvdrfir.ControlDataCol = "NVdr1|VVdr1Name|VVdr1";
             this.qsqueryvdrfir.ControlLabel = "一级厂家1";
             this.qsqueryvdrfir.DisplayOnly = false;
-            this.qsqueryvdrfir.EditMode = ControlEditMode.Both;
+            this.qsqueryvdrfir.EditMode = ControlEditMode.AnyEdit;
             this.qsqueryvdrfir.ErroCode = 0;
             this.qsqueryvdrfir.ImeMode = ImeMode.Disable;
             this.qsqueryvdrfir.IsShowError = true;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA01
             this.qsqueryvdrsen.ControlDataCol = "NVdr2|VVdr2Name|VVdr2";
             this.qsqueryvdrsen.ControlLabel = "二级厂家1";
             this.qsqueryvdrsen.DisplayOnly = false;
-            this.qsqueryvdrsen.EditMode = ControlEditMode.Both;
+            this.qsqueryvdrsen.EditMode = ControlEditMode.AnyEdit;
             this.qsqueryvdrsen.ErroCode = 0;
             this.qsqueryvdrsen.ImeMode = ImeMode.Disable;
             this.qsqueryvdrsen.IsShowError = true;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA01
             this.qsvdrsen.ControlDataCol = "NVdr2|VVdr2Name|VVdr2";
             this.qsvdrsen.ControlLabel = "二级厂家2";
             this.qsvdrsen.DisplayOnly = false;
-            this.qsvdrsen.EditMode = ControlEditMode.Both;
+            this.qsvdrsen.EditMode = ControlEditMode.AnyEdit;
             this.qsvdrsen.ErroCode = 0;
             this.qsvdrsen.ImeMode = ImeMode.Disable;
             this.qsvdrsen.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA01
             this.qsvdrfir.ControlDataCol = "NVdr1|VVdr1Name|VVdr1";
             this.qsvdrfir.ControlLabel = "一级厂家2";
             this.qsvdrfir.DisplayOnly = false;
-            this.qsvdrfir.EditMode = ControlEditMode.Both;
+            this.qsvdrfir.EditMode = ControlEditMode.AnyEdit;
             this.qsvdrfir.ErroCode = 0;
             this.qsvdrfir.ImeMode = ImeMode.Disable;
             this.qsvdrfir.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA01
             this.chkbstop.ControlDataCol = "VStop";
             this.chkbstop.ControlLabel = "停用标识1";
             this.chkbstop.DisplayOnly = false;
-            this.chkbstop.EditMode = ControlEditMode.Both;
+            this.chkbstop.EditMode = ControlEditMode.AnyEdit;
             this.chkbstop.ErroCode = 0;
             this.chkbstop.LabelLeft = true;
             this.chkbstop.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA01
             this.dtstop.ControlDataCol = "DStop";
             this.dtstop.ControlLabel = "停用日期1";
             this.dtstop.DisplayOnly = false;
-            this.dtstop.EditMode = ControlEditMode.None;
+            this.dtstop.EditMode = ControlEditMode.NoEdit;
             this.dtstop.ErroCode = 0;
             this.dtstop.LabelForeColor = SystemColors.ControlText;
             this.dtstop.LabelWidth = 80;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA01
             this.dtstop.Size = new Size(200, 27);
             this.dtstop.TabIndex = 3;
             this.dtstop.TabStop = false;
-            this.dtstop.validType = ValidType.Date;
+            this.dtstop.validType = ValidType.DateTimeValidate;
             // 
             // qsstoppsn
             // 
@@ -264,7 +264,7 @@ namespace QUADEDOR.SPA01
             this.qsstoppsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
             this.qsstoppsn.ControlLabel = "停用人1";
             this.qsstoppsn.DisplayOnly = false;
-            this.qsstoppsn.EditMode = ControlEditMode.None;
+            this.qsstoppsn.EditMode = ControlEditMode.NoEdit;
             this.qsstoppsn.ErroCode = 0;
             this.qsstoppsn.ImeMode = ImeMode.Disable;
             this.qsstoppsn.IsShowError = true;

@@ -13,6 +13,8 @@ using QUADEDOR.Global;
 using System.ServiceModel;
 using System.ComponentModel;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA01
 {
@@ -56,7 +58,7 @@ namespace QUADEDOR.SPA01
         /// <summary>
         /// Handles a click on the stop checkbox. Checking it stamps the stop date with the system
         /// date and the stop person with the current user, and unchecking clears both. The user
-        /// cannot type either value, because both controls use ControlEditMode.None.
+        /// cannot type either value, because both controls use ControlEditMode.NoEdit.
         /// </summary>
         private void chkbstop_ItemClicked(object sender, EventArgs e)
         {
@@ -96,11 +98,11 @@ namespace QUADEDOR.SPA01
              ToolButton.Insert,
              ToolButton.Delete,
              ToolButton.Sum,
-             ToolButton.Mod,
+             ToolButton.Modify,
              ToolButton.Save,
-             ToolButton.Query,
+             ToolButton.Refresh,
              ToolButton.Browse,
-             ToolButton.Exit,
+             ToolButton.Close,
              ToolButton.Code,
              ToolButton.ModifyLog
              };
@@ -118,7 +120,7 @@ namespace QUADEDOR.SPA01
             bool reVal = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     reVal = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -130,7 +132,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Delete:
                     reVal = DoDelete();
                     break;
-                case ToolButton.Mod:
+                case ToolButton.Modify:
                     break;
                 case ToolButton.Sum:
                     break;

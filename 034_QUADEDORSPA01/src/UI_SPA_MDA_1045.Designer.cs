@@ -63,9 +63,9 @@ namespace QUADEDOR.SPA01
             this.qsName.ControlDataCol = "|";
             this.qsName.ControlLabel = "userLabel1";
             this.qsName.DisplayOnly = false;
-            this.qsName.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(((SOLRIFEN.UI.UserControls.ControlEditMode.LimitDigit | 
-            SOLRIFEN.UI.UserControls.ControlEditMode.LimitSearch)
-            | SOLRIFEN.UI.UserControls.ControlEditMode.LimitLength)));
+            this.qsName.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(((SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit | 
+            SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)
+            | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)));
             this.qsName.ErroCode = 0;
             this.qsName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsName.IsShowError = false;
@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA01
             this.qsName.Size = new System.Drawing.Size(267, 27);
             this.qsName.SubordinateLength = 0;
             this.qsName.TabIndex = 4;
-            this.qsName.validType = SOLRIFEN.UI.UserControls.ValidType.Standard;
+            this.qsName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCode
             // 
@@ -90,9 +90,9 @@ namespace QUADEDOR.SPA01
             this.qsCode.ControlDataCol = "|";
             this.qsCode.ControlLabel = "userLabel1";
             this.qsCode.DisplayOnly = false;
-            this.qsCode.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(((SOLRIFEN.UI.UserControls.ControlEditMode.LimitDigit | 
-            SOLRIFEN.UI.UserControls.ControlEditMode.LimitSearch)
-            | SOLRIFEN.UI.UserControls.ControlEditMode.LimitLength)));
+            this.qsCode.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(((SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit | 
+            SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)
+            | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)));
             this.qsCode.ErroCode = 0;
             this.qsCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCode.IsShowError = true;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA01
             this.qsCode.Size = new System.Drawing.Size(206, 27);
             this.qsCode.SubordinateLength = 0;
             this.qsCode.TabIndex = 3;
-            this.qsCode.validType = SOLRIFEN.UI.UserControls.ValidType.Standard;
+            this.qsCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1045
             // 

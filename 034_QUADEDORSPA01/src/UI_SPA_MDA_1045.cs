@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Utility;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SOLRIFEN.UI;
@@ -49,8 +48,8 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             
-            base.CommonButtons = new ToolButton[] { ToolButton.BtnAdd, ToolButton.BtnEdit, ToolButton.BtnSave, ToolButton.BtnCancel
-                , ToolButton.BtnDelete, ToolButton.BtnUndelete, ToolButton.BtnDataCopy, ToolButton.BtnRetrieve};
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel
+                , ToolButton.Delete, ToolButton.BtnUndelete, ToolButton.CopyRecord, ToolButton.Refresh};
 
         }
         protected override Boolean ToolStripItemClick(int itemIndex)
@@ -59,9 +58,9 @@ namespace QUADEDOR.SPA01
             // without doing anything in this form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BtnSave:
+                case ToolButton.Save:
                     return this.DoSave();//保存
-                case ToolButton.BtnRetrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();//查询
                 default:
                     return true;

@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACLASS.ControlLabel = "备件分类1";
             this.cobVSPACLASS.DisplayOnly = false;
             this.cobVSPACLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.cobVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPACLASS.ErroCode = 0;
             this.cobVSPACLASS.LabelWidth = 70;
             this.cobVSPACLASS.LanguageColumn = "VSPACLASS";
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACLASS.SelectedIndex = -1;
             this.cobVSPACLASS.Size = new System.Drawing.Size(170, 27);
             this.cobVSPACLASS.TabIndex = 1;
-            this.cobVSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSPACATEGORY
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACATEGORY.ControlLabel = "备件类别1";
             this.cobVSPACATEGORY.DisplayOnly = false;
             this.cobVSPACATEGORY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPACATEGORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.cobVSPACATEGORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPACATEGORY.ErroCode = 0;
             this.cobVSPACATEGORY.LabelWidth = 70;
             this.cobVSPACATEGORY.LanguageColumn = "VSPACATEGORY";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACATEGORY.SelectedIndex = -1;
             this.cobVSPACATEGORY.Size = new System.Drawing.Size(196, 27);
             this.cobVSPACATEGORY.TabIndex = 2;
-            this.cobVSPACATEGORY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSPACATEGORY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVSPA
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.ControlDataCol = "|";
             this.qsVSPA.ControlLabel = "userLabel1";
             this.qsVSPA.DisplayOnly = false;
-            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSPA.ErroCode = 0;
             this.qsVSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPA.IsShowError = false;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.Size = new System.Drawing.Size(196, 27);
             this.qsVSPA.SubordinateLength = 0;
             this.qsVSPA.TabIndex = 11;
-            this.qsVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVSPA.Visible = false;
             // 
             // qsVSpaName
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.ControlDataCol = "|";
             this.qsVSpaName.ControlLabel = "备件名称1";
             this.qsVSpaName.DisplayOnly = false;
-            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpaName.ErroCode = 0;
             this.qsVSpaName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpaName.IsShowError = false;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.Size = new System.Drawing.Size(198, 27);
             this.qsVSpaName.SubordinateLength = 0;
             this.qsVSpaName.TabIndex = 7;
-            this.qsVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkstop
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA01
             this.chkstop.ControlDataCol = "";
             this.chkstop.ControlLabel = "停用标识1";
             this.chkstop.DisplayOnly = false;
-            this.chkstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.chkstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkstop.ErroCode = 0;
             this.chkstop.LabelLeft = true;
             this.chkstop.LabelWidth = 70;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA01
             this.chkstop.Name = "chkstop";
             this.chkstop.Size = new System.Drawing.Size(90, 27);
             this.chkstop.TabIndex = 3;
-            this.chkstop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkstop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVCOMFLAG
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA01
             this.chkVCOMFLAG.ControlDataCol = "";
             this.chkVCOMFLAG.ControlLabel = "常用件标识1";
             this.chkVCOMFLAG.DisplayOnly = false;
-            this.chkVCOMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.chkVCOMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVCOMFLAG.ErroCode = 0;
             this.chkVCOMFLAG.LabelLeft = true;
             this.chkVCOMFLAG.LabelWidth = 80;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA01
             this.chkVCOMFLAG.Name = "chkVCOMFLAG";
             this.chkVCOMFLAG.Size = new System.Drawing.Size(100, 27);
             this.chkVCOMFLAG.TabIndex = 4;
-            this.chkVCOMFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVCOMFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDFTVDR
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA01
             this.qsNDFTVDR.ControlDataCol = "|";
             this.qsNDFTVDR.ControlLabel = "默认供应商1";
             this.qsNDFTVDR.DisplayOnly = false;
-            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDFTVDR.ErroCode = 0;
             this.qsNDFTVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDFTVDR.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA01
             this.qsNDFTVDR.Size = new System.Drawing.Size(357, 27);
             this.qsNDFTVDR.SubordinateLength = 181;
             this.qsNDFTVDR.TabIndex = 8;
-            this.qsNDFTVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDFTVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numRowNum
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA01
             this.numRowNum.ControlLabel = "最大命中数1";
             this.numRowNum.DecimalPlaces = 0;
             this.numRowNum.DisplayOnly = false;
-            this.numRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.numRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRowNum.ErroCode = 0;
             this.numRowNum.LabelWidth = 80;
             this.numRowNum.LanguageColumn = "MaxLimit";
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA01
             this.numRowNum.TabIndex = 5;
             this.numRowNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRowNum.ThousandSeparator = false;
-            this.numRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbR_Bmatchflag
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA01
             this.ckbR_Bmatchflag.ControlDataCol = "";
             this.ckbR_Bmatchflag.ControlLabel = "配套件标识1";
             this.ckbR_Bmatchflag.DisplayOnly = false;
-            this.ckbR_Bmatchflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.ckbR_Bmatchflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbR_Bmatchflag.ErroCode = 0;
             this.ckbR_Bmatchflag.LabelLeft = true;
             this.ckbR_Bmatchflag.LabelWidth = 70;
@@ -351,7 +351,7 @@ namespace QUADEDOR.SPA01
             this.ckbR_Bmatchflag.Name = "ckbR_Bmatchflag";
             this.ckbR_Bmatchflag.Size = new System.Drawing.Size(90, 27);
             this.ckbR_Bmatchflag.TabIndex = 9;
-            this.ckbR_Bmatchflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbR_Bmatchflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpa
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.SPA01
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "备件代码1";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpa.LabelWidth = 70;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA01
             this.ckbWbzde.ControlDataCol = "";
             this.ckbWbzde.ControlLabel = "仓储外包装定额为01";
             this.ckbWbzde.DisplayOnly = false;
-            this.ckbWbzde.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Design;
+            this.ckbWbzde.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbWbzde.ErroCode = 0;
             this.ckbWbzde.LabelLeft = true;
             this.ckbWbzde.LabelWidth = 120;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SPA01
             this.ckbWbzde.Name = "ckbWbzde";
             this.ckbWbzde.Size = new System.Drawing.Size(140, 27);
             this.ckbWbzde.TabIndex = 10;
-            this.ckbWbzde.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbWbzde.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1050
             // 

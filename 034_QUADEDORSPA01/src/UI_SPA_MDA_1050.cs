@@ -15,6 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SYS03;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA01
 {
@@ -140,29 +141,29 @@ namespace QUADEDOR.SPA01
                 {
                     this.CommonButtons = new[] 
                     { 
-                        ToolButton.ADD, 
-                        ToolButton.QUERY, 
-                        ToolButton.Multilanguage, 
-                        ToolButton.SAVE, 
-                        ToolButton.CANCEL, 
-                        ToolButton.DELETE, 
-                        ToolButton.HELP, 
-                        ToolButton.LEAVE 
+                        ToolButton.Add, 
+                        ToolButton.Refresh, 
+                        ToolButton.MultiLanguage, 
+                        ToolButton.Save, 
+                        ToolButton.Cancel, 
+                        ToolButton.Delete, 
+                        ToolButton.Help, 
+                        ToolButton.Close 
                     };
                 }
                 else
                 {
                     this.CommonButtons = new[] 
                     { 
-                        ToolButton.ADD, 
-                        ToolButton.QUERY, 
+                        ToolButton.Add, 
+                        ToolButton.Refresh, 
                         ToolButton.ShowData, 
-                        ToolButton.Multilanguage, 
-                        ToolButton.SAVE, 
-                        ToolButton.CANCEL, 
-                        ToolButton.DELETE, 
-                        ToolButton.HELP, 
-                        ToolButton.LEAVE 
+                        ToolButton.MultiLanguage, 
+                        ToolButton.Save, 
+                        ToolButton.Cancel, 
+                        ToolButton.Delete, 
+                        ToolButton.Help, 
+                        ToolButton.Close 
                     };
                 }
                 
@@ -173,27 +174,27 @@ namespace QUADEDOR.SPA01
                 {
                     this.CommonButtons = new[] 
                     { 
-                        ToolButton.QUERY, 
-                        ToolButton.Multilanguage, 
-                        ToolButton.SAVE, 
-                        ToolButton.CANCEL, 
-                        ToolButton.DELETE, 
-                        ToolButton.HELP, 
-                        ToolButton.LEAVE
+                        ToolButton.Refresh, 
+                        ToolButton.MultiLanguage, 
+                        ToolButton.Save, 
+                        ToolButton.Cancel, 
+                        ToolButton.Delete, 
+                        ToolButton.Help, 
+                        ToolButton.Close
                     };
                 }
                 else
                 {
                     this.CommonButtons = new[] 
                     { 
-                        ToolButton.QUERY, 
+                        ToolButton.Refresh, 
                         ToolButton.ShowData, 
-                        ToolButton.Multilanguage, 
-                        ToolButton.SAVE, 
-                        ToolButton.CANCEL, 
-                        ToolButton.DELETE, 
-                        ToolButton.HELP, 
-                        ToolButton.LEAVE 
+                        ToolButton.MultiLanguage, 
+                        ToolButton.Save, 
+                        ToolButton.Cancel, 
+                        ToolButton.Delete, 
+                        ToolButton.Help, 
+                        ToolButton.Close 
                     };
                 }
 
@@ -225,11 +226,11 @@ namespace QUADEDOR.SPA01
             // through to the custom-button switch below.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.ADD:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.Multilanguage:
+                case ToolButton.MultiLanguage:
                     return DoMultiLanguage();
             }
 
@@ -410,7 +411,7 @@ namespace QUADEDOR.SPA01
                                 {
                                     try
                                     {
-                                        result = spaCommonProxy.MasterExcelToJF(ds, loginkeySet, ref ds1);
+                                        result = spaCommonProxy.MasterExcelToJF(ds, loginkeySet, out ds1);
                                     }
                                     catch (Exception ex)
                                     {
@@ -835,11 +836,11 @@ namespace QUADEDOR.SPA01
                                         // renamed columns.
                                         if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
                                         {
-                                            result = spaCommonProxy.MasterExcelToST(ds, loginkeySet, ref ds1);
+                                            result = spaCommonProxy.MasterExcelToST(ds, loginkeySet, out ds1);
                                         }
                                         else
                                         {
-                                            result = spaCommonProxy.MasterExcelToTY(ds, loginkeySet, ref ds1);
+                                            result = spaCommonProxy.MasterExcelToTY(ds, loginkeySet, out ds1);
                                         }
                                     }
                                     catch (Exception ex)
@@ -1016,7 +1017,7 @@ namespace QUADEDOR.SPA01
                             {
                                 try
                                 {
-                                    result = spaCommonProxy.MasterExcelTo(ds, loginkeySet, ref ds1);
+                                    result = spaCommonProxy.MasterExcelTo(ds, loginkeySet, out ds1);
                                 }
                                 catch (Exception ex)
                                 {

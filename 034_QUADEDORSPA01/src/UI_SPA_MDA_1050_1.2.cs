@@ -11,14 +11,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls;
-using Common.GlobalMethod;
-using QUADEDOR.UI.PUB;
-using QUADEDOR.UI.PUB.ClassDefine;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.Proxy.SYSSetSVCProxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -100,11 +97,11 @@ namespace QUADEDOR.SPA01
                 if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(
                     QUADEDOR.Global.RunTimeInformation.Userid, "ALTERNAME", "01"))
                 {
-                    txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                    txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
 
                 // Colour is mandatory here, so the label is reloaded to show the required mark
@@ -125,7 +122,7 @@ namespace QUADEDOR.SPA01
             {
                 // This branch resets every config-dependent control, so part-name editing is
                 // always allowed when the config is off.
-                this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.chkVMODIFYFLAG.Visible = false;
                 this.cobVSeasonClass.Visible = false;
                 this.txtVOrderSpa.Visible = false;
@@ -505,12 +502,12 @@ namespace QUADEDOR.SPA01
             // read-only.
             if (displayFlag)
             {
-                this.gpbBase.ChangeEditMode(ControlEditMode.Display);
-                this.gpbPack.ChangeEditMode(ControlEditMode.Display);
-                this.gpbPur.ChangeEditMode(ControlEditMode.Display);
-                this.gpbSal.ChangeEditMode(ControlEditMode.Display);
-                this.gpbSvc.ChangeEditMode(ControlEditMode.Display);
-                this.gpbWh.ChangeEditMode(ControlEditMode.Display);
+                this.gpbBase.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbPack.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbPur.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbSal.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbSvc.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbWh.ChangeEditMode(ControlEditMode.NoEdit);
             }
             if (showBaseFalg == false)
             {

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 #endregion
 
@@ -45,7 +46,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (gpbPack.RecordState != ContainerState.Saved)
+            if (gpbPack.RecordState != ContainerState.NotModify)
             {
                 // Only on the total-sum row can the user choose to drop the edits and move on.
                 if (dgvPack.IsTotalSumRow(dgvPack.CurrentRow))
@@ -89,7 +90,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (this.gpbPack.RecordState != ContainerState.Saved)
+            if (this.gpbPack.RecordState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -140,7 +141,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (gpbPur.RecordState != ContainerState.Saved)
+            if (gpbPur.RecordState != ContainerState.NotModify)
             {
                 if (dgvPur.IsTotalSumRow(dgvPur.CurrentRow))
                 {
@@ -177,7 +178,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (this.gpbPur.RecordState != ContainerState.Saved)
+            if (this.gpbPur.RecordState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -218,7 +219,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (gpbSal.RecordState != ContainerState.Saved)
+            if (gpbSal.RecordState != ContainerState.NotModify)
             {
                 if (dgvSal.IsTotalSumRow(dgvSal.CurrentRow))
                 {
@@ -254,7 +255,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (this.gpbSal.RecordState != ContainerState.Saved)
+            if (this.gpbSal.RecordState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -299,7 +300,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (gpbSvc.RecordState != ContainerState.Saved)
+            if (gpbSvc.RecordState != ContainerState.NotModify)
             {
                 if (dgvSvc.IsTotalSumRow(dgvSvc.CurrentRow))
                 {
@@ -336,7 +337,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (this.gpbSvc.RecordState != ContainerState.Saved)
+            if (this.gpbSvc.RecordState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -381,7 +382,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (gpbWh.RecordState != ContainerState.Saved)
+            if (gpbWh.RecordState != ContainerState.NotModify)
             {
                 if (dgvWH.IsTotalSumRow(dgvWH.CurrentRow))
                 {
@@ -417,7 +418,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (this.gpbWh.RecordState != ContainerState.Saved)
+            if (this.gpbWh.RecordState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -535,12 +536,12 @@ namespace QUADEDOR.SPA01
         /// </summary>
         private void tabMain_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            if (this.gpbBase.RecordState == ContainerState.New || this.gpbBase.RecordState == ContainerState.Modified ||
-                this.gpbPack.RecordState == ContainerState.New || this.gpbPack.RecordState == ContainerState.Modified ||
-                this.gpbPur.RecordState == ContainerState.New || this.gpbPur.RecordState == ContainerState.Modified ||
-                this.gpbSal.RecordState == ContainerState.New || this.gpbSal.RecordState == ContainerState.Modified ||
-                this.gpbSvc.RecordState == ContainerState.New || this.gpbSvc.RecordState == ContainerState.Modified ||
-                this.gpbWh.RecordState == ContainerState.New || this.gpbWh.RecordState == ContainerState.Modified)
+            if (this.gpbBase.RecordState == ContainerState.Add || this.gpbBase.RecordState == ContainerState.Modify ||
+                this.gpbPack.RecordState == ContainerState.Add || this.gpbPack.RecordState == ContainerState.Modify ||
+                this.gpbPur.RecordState == ContainerState.Add || this.gpbPur.RecordState == ContainerState.Modify ||
+                this.gpbSal.RecordState == ContainerState.Add || this.gpbSal.RecordState == ContainerState.Modify ||
+                this.gpbSvc.RecordState == ContainerState.Add || this.gpbSvc.RecordState == ContainerState.Modify ||
+                this.gpbWh.RecordState == ContainerState.Add || this.gpbWh.RecordState == ContainerState.Modify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -564,8 +565,8 @@ namespace QUADEDOR.SPA01
                         }
                         // The part code and name become read-only in both branches once the user
                         // has agreed to discard the edits.
-                        this.txtVSPA.EditMode = ControlEditMode.View;
-                        this.txtVSpaName.EditMode = ControlEditMode.View;
+                        this.txtVSPA.EditMode = ControlEditMode.NoEdit;
+                        this.txtVSpaName.EditMode = ControlEditMode.NoEdit;
                         this.gpbBase.Reset();
                         this.gpbPack.Reset();
                         this.gpbPur.Reset();
@@ -577,8 +578,8 @@ namespace QUADEDOR.SPA01
                     }
                     else
                     {
-                        this.txtVSPA.EditMode = ControlEditMode.View;
-                        this.txtVSpaName.EditMode = ControlEditMode.View;
+                        this.txtVSPA.EditMode = ControlEditMode.NoEdit;
+                        this.txtVSpaName.EditMode = ControlEditMode.NoEdit;
                         this.gpbBase.Reset();
                         this.gpbPack.Reset();
                         this.gpbPur.Reset();
@@ -641,12 +642,12 @@ namespace QUADEDOR.SPA01
         /// </summary>
         private void UI_SPA_MDA_1050_1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.gpbBase.RecordState == ContainerState.New || this.gpbBase.RecordState == ContainerState.Modified ||
-                this.gpbPack.RecordState == ContainerState.New || this.gpbPack.RecordState == ContainerState.Modified ||
-                this.gpbPur.RecordState == ContainerState.New || this.gpbPur.RecordState == ContainerState.Modified ||
-                this.gpbSal.RecordState == ContainerState.New || this.gpbSal.RecordState == ContainerState.Modified ||
-                this.gpbSvc.RecordState == ContainerState.New || this.gpbSvc.RecordState == ContainerState.Modified ||
-                this.gpbWh.RecordState == ContainerState.New || this.gpbWh.RecordState == ContainerState.Modified)
+            if (this.gpbBase.RecordState == ContainerState.Add || this.gpbBase.RecordState == ContainerState.Modify ||
+                this.gpbPack.RecordState == ContainerState.Add || this.gpbPack.RecordState == ContainerState.Modify ||
+                this.gpbPur.RecordState == ContainerState.Add || this.gpbPur.RecordState == ContainerState.Modify ||
+                this.gpbSal.RecordState == ContainerState.Add || this.gpbSal.RecordState == ContainerState.Modify ||
+                this.gpbSvc.RecordState == ContainerState.Add || this.gpbSvc.RecordState == ContainerState.Modify ||
+                this.gpbWh.RecordState == ContainerState.Add || this.gpbWh.RecordState == ContainerState.Modify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == System.Windows.Forms.DialogResult.No)
@@ -854,9 +855,9 @@ namespace QUADEDOR.SPA01
                 CommonButtons = new ToolButton[] 
             {
                  ToolButton.Modify 
-                ,ToolButton.PreView
+                ,ToolButton.Preview
                 ,ToolButton.Print
-                ,ToolButton.Exit
+                ,ToolButton.Close
                 ,ToolButton.SelfDefine
             };
             }
@@ -869,9 +870,9 @@ namespace QUADEDOR.SPA01
                 ,ToolButton.Discard 
                 ,ToolButton.Modify 
                     
-                ,ToolButton.PreView
+                ,ToolButton.Preview
                 ,ToolButton.Print
-                ,ToolButton.Exit
+                ,ToolButton.Close
                 ,ToolButton.SelfDefine
             };
             }
@@ -884,12 +885,12 @@ namespace QUADEDOR.SPA01
                      ToolButton.Add
                     ,ToolButton.Discard
                     ,ToolButton.Cancel
-                    ,ToolButton.Copy
+                    ,ToolButton.CopyRecord
 
                     ,ToolButton.Modify 
-                    ,ToolButton.PreView
+                    ,ToolButton.Preview
                     ,ToolButton.Print
-                    ,ToolButton.Exit
+                    ,ToolButton.Close
                     ,ToolButton.SelfDefine
                 };
             }
@@ -911,7 +912,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Add:
                     result = this.DoAdd();
                     break;
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     result = this.DoCopyRecord();
                     break;
                 case ToolButton.Save:
@@ -923,18 +924,18 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Modify:
                     result = this.DoModifyLog();
                     break;
-                case ToolButton.PreView:
+                case ToolButton.Preview:
                     result = this.DoPreview();
                     break;
                 case ToolButton.Print:
                     result = this.DoPrint();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     result = true;
                     break;
                 case ToolButton.Delete:
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     break;
                 case ToolButton.Discard:
                     break;

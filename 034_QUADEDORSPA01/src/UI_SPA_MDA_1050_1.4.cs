@@ -19,12 +19,12 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected virtual bool DoAdd()
         {
-            if (gpbBase.RecordState == ContainerState.Added || gpbBase.RecordState == ContainerState.Modified ||
-                gpbPack.RecordState == ContainerState.Added || gpbPack.RecordState == ContainerState.Modified ||
-                gpbPur.RecordState == ContainerState.Added || gpbPur.RecordState == ContainerState.Modified ||
-                gpbSal.RecordState == ContainerState.Added || gpbSal.RecordState == ContainerState.Modified ||
-                gpbSvc.RecordState == ContainerState.Added || gpbSvc.RecordState == ContainerState.Modified ||
-                gpbWh.RecordState == ContainerState.Added || gpbWh.RecordState == ContainerState.Modified)
+            if (gpbBase.RecordState == ContainerState.Add || gpbBase.RecordState == ContainerState.Modify ||
+                gpbPack.RecordState == ContainerState.Add || gpbPack.RecordState == ContainerState.Modify ||
+                gpbPur.RecordState == ContainerState.Add || gpbPur.RecordState == ContainerState.Modify ||
+                gpbSal.RecordState == ContainerState.Add || gpbSal.RecordState == ContainerState.Modify ||
+                gpbSvc.RecordState == ContainerState.Add || gpbSvc.RecordState == ContainerState.Modify ||
+                gpbWh.RecordState == ContainerState.Add || gpbWh.RecordState == ContainerState.Modify)
             {
                 DialogResult a = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (a == DialogResult.No)
@@ -54,13 +54,13 @@ namespace QUADEDOR.SPA01
                 if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_MDA_1050_03", loginKey.CompanyId) == "0")
                 {
                     txtVSPA.MustFill = false;
-                    txtVSPA.EditMode = ControlEditMode.Disabled;
+                    txtVSPA.EditMode = ControlEditMode.NoEdit;
                     txtVOrderSpa.MustFill = true;
                 }
                 else
                 {
                     txtVSPA.MustFill = true;
-                    txtVSPA.EditMode = ControlEditMode.Modify;
+                    txtVSPA.EditMode = ControlEditMode.AnyEdit;
                     txtVOrderSpa.MustFill = false;
                 }
             }
@@ -177,8 +177,8 @@ namespace QUADEDOR.SPA01
             gpbWh.SetChanged(false);
 
 
-            txtVSPA.EditMode = ControlEditMode.ReadOnly;
-            txtVSpaName.EditMode = ControlEditMode.ReadOnly;
+            txtVSPA.EditMode = ControlEditMode.NoEdit;
+            txtVSpaName.EditMode = ControlEditMode.NoEdit;
 
             return true;
         }
@@ -342,12 +342,12 @@ namespace QUADEDOR.SPA01
             // typed is included.
             AcceptText();
 
-            if (gpbBase.RecordState != ContainerState.Added && gpbBase.RecordState != ContainerState.Modified &&
-               gpbPack.RecordState != ContainerState.Added && gpbPack.RecordState != ContainerState.Modified &&
-               gpbPur.RecordState != ContainerState.Added && gpbPur.RecordState != ContainerState.Modified &&
-               gpbSal.RecordState != ContainerState.Added && gpbSal.RecordState != ContainerState.Modified &&
-               gpbSvc.RecordState != ContainerState.Added && gpbSvc.RecordState != ContainerState.Modified &&
-               gpbWh.RecordState != ContainerState.Added && gpbWh.RecordState != ContainerState.Modified)
+            if (gpbBase.RecordState != ContainerState.Add && gpbBase.RecordState != ContainerState.Modify &&
+               gpbPack.RecordState != ContainerState.Add && gpbPack.RecordState != ContainerState.Modify &&
+               gpbPur.RecordState != ContainerState.Add && gpbPur.RecordState != ContainerState.Modify &&
+               gpbSal.RecordState != ContainerState.Add && gpbSal.RecordState != ContainerState.Modify &&
+               gpbSvc.RecordState != ContainerState.Add && gpbSvc.RecordState != ContainerState.Modify &&
+               gpbWh.RecordState != ContainerState.Add && gpbWh.RecordState != ContainerState.Modify)
             {
                 return false;
             }
@@ -480,7 +480,7 @@ namespace QUADEDOR.SPA01
                             // Each returned row is merged into the grid with "ID" as the key
                             // column. The service's copy, including any new ID, replaces the
                             // editor and the cancel snapshot.
-                            this.AddRowToGridView<SparePartPur>(item, ContainerState.Modified, this.dgvPur, "ID");
+                            this.AddRowToGridView<SparePartPur>(item, ContainerState.Modify, this.dgvPur, "ID");
 
                             gpbPur.SetValueToUserControl<SparePartPur>(item);
                             be_PurCancel = item;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SPA01
                         gpbPack.Reset();
                         foreach (SparePartPack item in list)
                         {
-                            this.AddRowToGridView<SparePartPack>(item, ContainerState.Modified, this.dgvPack, "ID");
+                            this.AddRowToGridView<SparePartPack>(item, ContainerState.Modify, this.dgvPack, "ID");
 
                             gpbPack.SetValueToUserControl<SparePartPack>(item);
                             be_PackCancel = item;
@@ -545,7 +545,7 @@ namespace QUADEDOR.SPA01
                         gpbSal.Reset();
                         foreach (SparePartSal item in list)
                         {
-                            this.AddRowToGridView<SparePartSal>(item, ContainerState.Modified, this.dgvSal, "ID");
+                            this.AddRowToGridView<SparePartSal>(item, ContainerState.Modify, this.dgvSal, "ID");
 
                             gpbSal.SetValueToUserControl<SparePartSal>(item);
                             be_SalCancel = item;
@@ -594,11 +594,11 @@ namespace QUADEDOR.SPA01
                         {
                             if (id > 0)
                             {
-                                this.AddRowToGridView<SparePartSvc>(item, ContainerState.Modified, this.dgvSvc, "ID");
+                                this.AddRowToGridView<SparePartSvc>(item, ContainerState.Modify, this.dgvSvc, "ID");
                             }
                             else
                             {
-                                this.AddRowToGridView<SparePartSvc>(item, ContainerState.Added, this.dgvSvc, "ID");
+                                this.AddRowToGridView<SparePartSvc>(item, ContainerState.Add, this.dgvSvc, "ID");
                             }
                             gpbSvc.SetValueToUserControl<SparePartSvc>(item);
                             be_SvcCancel = item;
@@ -631,7 +631,7 @@ namespace QUADEDOR.SPA01
                         gpbWh.Reset();
                         foreach (SparePartWh item in list)
                         {
-                            this.AddRowToGridView<SparePartWh>(item, ContainerState.Modified, this.dgvWH, "ID");
+                            this.AddRowToGridView<SparePartWh>(item, ContainerState.Modify, this.dgvWH, "ID");
 
                             gpbWh.SetValueToUserControl<SparePartWh>(item);
                             be_WhCancel = item;
@@ -651,14 +651,14 @@ namespace QUADEDOR.SPA01
                     gpbSvc.SetChanged(false);
                     gpbWh.SetChanged(false);
 
-                    this.txtVSPA.EditMode = ControlEditMode.ReadOnly;
+                    this.txtVSPA.EditMode = ControlEditMode.NoEdit;
                     if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "ALTERNAME", "01") == true)
                     {
-                        this.txtVSpaName.EditMode = ControlEditMode.Modify;
+                        this.txtVSpaName.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        this.txtVSpaName.EditMode = ControlEditMode.ReadOnly;
+                        this.txtVSpaName.EditMode = ControlEditMode.NoEdit;
                     }
                 }
                 return returnFlag;

@@ -12,12 +12,12 @@ namespace QUADEDOR.SPA01
 		/// </summary>
 		protected virtual bool DoCopyRecord()
 		{
-			if (gpbBase.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit || gpbBase.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New
-			|| gpbPack.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit || gpbPack.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New
-			|| gpbPur.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit || gpbPur.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New
-			|| gpbSal.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit || gpbSal.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New
-			|| gpbSvc.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit || gpbSvc.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New
-			|| gpbWh.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit || gpbWh.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New)
+			if (gpbBase.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify || gpbBase.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add
+			|| gpbPack.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify || gpbPack.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add
+			|| gpbPur.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify || gpbPur.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add
+			|| gpbSal.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify || gpbSal.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add
+			|| gpbSvc.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify || gpbSvc.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add
+			|| gpbWh.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify || gpbWh.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add)
 			
 			{
 				DialogResult myMessageDialogResult = SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNo("1003");
@@ -27,8 +27,8 @@ namespace QUADEDOR.SPA01
 				}
 			}
 
-			txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-			txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+			txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
 			if (tabMain.SelectedTab == tabBase)
 			{
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA01
 		#region 开窗操作
 		protected virtual void Form_SpaMatch()
 		{
-			if (gpbBase.RecordState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+			if (gpbBase.RecordState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
 			{
 				return;
 			}

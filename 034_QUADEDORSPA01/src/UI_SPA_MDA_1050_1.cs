@@ -1,10 +1,7 @@
 using System.Windows.Forms;
-using DMS.CORE;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.SVCAPI;
-using TDS.WinForm.Common;
 using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.SPA01

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SPA01
 {
@@ -106,14 +107,14 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.MainID, ToolButton.New, ToolButton.Export, ToolButton.Delete, ToolButton.Copy, ToolButton.Filte };
+            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Refresh, ToolButton.MainID, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Filter };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();

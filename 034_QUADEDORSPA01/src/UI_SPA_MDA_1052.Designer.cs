@@ -65,7 +65,7 @@ namespace QUADEDOR.SPA01
             this.rbcStop.ControlDataCol = "";
             this.rbcStop.ControlLabel = "";
             this.rbcStop.DisplayOnly = false;
-            this.rbcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustEdit;
+            this.rbcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbcStop.ErroCode = 0;
             this.rbcStop.ItemLanguagecode1 = "";
             this.rbcStop.ItemLanguagecode2 = "";

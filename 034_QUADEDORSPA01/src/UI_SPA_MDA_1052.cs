@@ -7,7 +7,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using DMS.ExceptionInfo;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
@@ -171,7 +170,7 @@ namespace QUADEDOR.SPA01
             {
                 try
                 {
-                    clientProxy.SaveSpaStopReason(ref dsdetail, stopreasen, loginkey, ref dsresult);
+                    clientProxy.SaveSpaStopReason(ref dsdetail, stopreasen, loginkey, out dsresult);
                     rt = true;
                 }
                 catch (Exception ex)

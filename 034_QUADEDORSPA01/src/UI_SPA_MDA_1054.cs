@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -281,7 +282,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACLASS.ControlLabel = "物料分类";
             this.cobVSPACLASS.DisplayOnly = false;
             this.cobVSPACLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSPACLASS.ErroCode = 0;
             this.cobVSPACLASS.LabelWidth = 60;
             this.cobVSPACLASS.LanguageColumn = "VSPACLASS";
@@ -293,7 +294,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACLASS.SelectedIndex = -1;
             this.cobVSPACLASS.Size = new System.Drawing.Size(200, 27);
             this.cobVSPACLASS.TabIndex = 62;
-            this.cobVSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudNWEIGHT
             // 
@@ -302,7 +303,7 @@ namespace QUADEDOR.SPA01
             this.nudNWEIGHT.ControlLabel = "毛重(KG)";
             this.nudNWEIGHT.DecimalPlaces = 2;
             this.nudNWEIGHT.DisplayOnly = false;
-            this.nudNWEIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.nudNWEIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNWEIGHT.ErroCode = 0;
             this.nudNWEIGHT.LabelWidth = 80;
             this.nudNWEIGHT.LanguageColumn = "NWEIGHT";
@@ -324,7 +325,7 @@ namespace QUADEDOR.SPA01
             this.nudNWEIGHT.TabIndex = 61;
             this.nudNWEIGHT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNWEIGHT.ThousandSeparator = false;
-            this.nudNWEIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.FloatNumeric;
+            this.nudNWEIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtCreateDate
             // 
@@ -332,7 +333,7 @@ namespace QUADEDOR.SPA01
             this.dtCreateDate.ControlDataCol = "DCREATE";
             this.dtCreateDate.ControlLabel = "CreateDate";
             this.dtCreateDate.DisplayOnly = false;
-            this.dtCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtCreateDate.ErroCode = 0;
             this.dtCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +348,7 @@ namespace QUADEDOR.SPA01
             this.dtCreateDate.Size = new System.Drawing.Size(191, 27);
             this.dtCreateDate.TabIndex = 32;
             this.dtCreateDate.TabStop = false;
-            this.dtCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtCreateDate.Visible = false;
             // 
             // qsNRetailer
@@ -357,7 +358,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailer.ControlDataCol = "NRETAILER|VRETAILERNAME|VRETAILERCODE";
             this.qsNRetailer.ControlLabel = "分销商";
             this.qsNRetailer.DisplayOnly = false;
-            this.qsNRetailer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNRetailer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRetailer.ErroCode = 0;
             this.qsNRetailer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRetailer.IsShowError = true;
@@ -373,7 +374,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailer.Size = new System.Drawing.Size(299, 27);
             this.qsNRetailer.SubordinateLength = 93;
             this.qsNRetailer.TabIndex = 60;
-            this.qsNRetailer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNRetailer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStamp
             // 
@@ -381,7 +382,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.ControlDataCol = "DTSTAMP";
             this.dtStamp.ControlLabel = "userLabel1";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -396,7 +397,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.Size = new System.Drawing.Size(36, 24);
             this.dtStamp.TabIndex = 47;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // dtDSTOPSALE
@@ -405,7 +406,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOPSALE.ControlDataCol = "DSTOPSALE";
             this.dtDSTOPSALE.ControlLabel = "停售日期";
             this.dtDSTOPSALE.DisplayOnly = false;
-            this.dtDSTOPSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtDSTOPSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDSTOPSALE.ErroCode = 0;
             this.dtDSTOPSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOPSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -419,7 +420,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOPSALE.ShowUpDown = false;
             this.dtDSTOPSALE.Size = new System.Drawing.Size(160, 27);
             this.dtDSTOPSALE.TabIndex = 59;
-            this.dtDSTOPSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOPSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVUNITS
             // 
@@ -431,7 +432,7 @@ namespace QUADEDOR.SPA01
             this.cobVUNITS.ControlLabel = "计量单位";
             this.cobVUNITS.DisplayOnly = false;
             this.cobVUNITS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUNITS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVUNITS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVUNITS.ErroCode = 0;
             this.cobVUNITS.LabelWidth = 60;
             this.cobVUNITS.LanguageColumn = "VUNITS";
@@ -443,7 +444,7 @@ namespace QUADEDOR.SPA01
             this.cobVUNITS.SelectedIndex = -1;
             this.cobVUNITS.Size = new System.Drawing.Size(200, 27);
             this.cobVUNITS.TabIndex = 58;
-            this.cobVUNITS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVUNITS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOPPURCHASE
             // 
@@ -451,7 +452,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOPPURCHASE.ControlDataCol = "DSTOPPURCHASE";
             this.dtDSTOPPURCHASE.ControlLabel = "停采日期";
             this.dtDSTOPPURCHASE.DisplayOnly = false;
-            this.dtDSTOPPURCHASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtDSTOPPURCHASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDSTOPPURCHASE.ErroCode = 0;
             this.dtDSTOPPURCHASE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOPPURCHASE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -465,7 +466,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOPPURCHASE.ShowUpDown = false;
             this.dtDSTOPPURCHASE.Size = new System.Drawing.Size(160, 27);
             this.dtDSTOPPURCHASE.TabIndex = 35;
-            this.dtDSTOPPURCHASE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOPPURCHASE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudNSALEPKGS
             // 
@@ -474,7 +475,7 @@ namespace QUADEDOR.SPA01
             this.nudNSALEPKGS.ControlLabel = "销售包装数";
             this.nudNSALEPKGS.DecimalPlaces = 0;
             this.nudNSALEPKGS.DisplayOnly = false;
-            this.nudNSALEPKGS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.nudNSALEPKGS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNSALEPKGS.ErroCode = 0;
             this.nudNSALEPKGS.LabelWidth = 80;
             this.nudNSALEPKGS.LanguageColumn = "NSALEPKGS";
@@ -496,7 +497,7 @@ namespace QUADEDOR.SPA01
             this.nudNSALEPKGS.TabIndex = 53;
             this.nudNSALEPKGS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNSALEPKGS.ThousandSeparator = false;
-            this.nudNSALEPKGS.validType = SOLRIFEN.UI.UserControls.ValidType.FloatNumeric;
+            this.nudNSALEPKGS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // textVSPAALIAS
             // 
@@ -505,7 +506,7 @@ namespace QUADEDOR.SPA01
             this.textVSPAALIAS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVSPAALIAS.ControlLabel = "物料别称";
             this.textVSPAALIAS.DisplayOnly = false;
-            this.textVSPAALIAS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.textVSPAALIAS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textVSPAALIAS.ErroCode = 0;
             this.textVSPAALIAS.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.textVSPAALIAS.LabelWidth = 80;
@@ -530,7 +531,7 @@ namespace QUADEDOR.SPA01
             this.textVDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVDesc.ControlLabel = "描述";
             this.textVDesc.DisplayOnly = false;
-            this.textVDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.textVDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textVDesc.ErroCode = 0;
             this.textVDesc.ForceLengthLimit = true;
             this.textVDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -555,7 +556,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl3.ControlDataCol = "DTSTAMP";
             this.dateTimeControl3.ControlLabel = "userLabel1";
             this.dateTimeControl3.DisplayOnly = false;
-            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl3.ErroCode = 0;
             this.dateTimeControl3.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -570,7 +571,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl3.Size = new System.Drawing.Size(36, 24);
             this.dateTimeControl3.TabIndex = 47;
             this.dateTimeControl3.TabStop = false;
-            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl3.Visible = false;
             // 
             // textBoxControl4
@@ -580,7 +581,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "ID";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl4.LabelWidth = 15;
@@ -606,7 +607,7 @@ namespace QUADEDOR.SPA01
             this.dtSTOP.ControlDataCol = "DSTOP";
             this.dtSTOP.ControlLabel = "停用日期";
             this.dtSTOP.DisplayOnly = false;
-            this.dtSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtSTOP.ErroCode = 0;
             this.dtSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -620,7 +621,7 @@ namespace QUADEDOR.SPA01
             this.dtSTOP.ShowUpDown = false;
             this.dtSTOP.Size = new System.Drawing.Size(160, 27);
             this.dtSTOP.TabIndex = 45;
-            this.dtSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVSTOP
             // 
@@ -628,7 +629,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 80;
@@ -639,7 +640,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(100, 27);
             this.chkVSTOP.TabIndex = 44;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVSTOPSALE
             // 
@@ -647,7 +648,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPSALE.ControlDataCol = "VSTOPSALE";
             this.chkVSTOPSALE.ControlLabel = "停售标识";
             this.chkVSTOPSALE.DisplayOnly = false;
-            this.chkVSTOPSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkVSTOPSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOPSALE.ErroCode = 0;
             this.chkVSTOPSALE.LabelLeft = true;
             this.chkVSTOPSALE.LabelWidth = 80;
@@ -658,7 +659,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPSALE.Name = "chkVSTOPSALE";
             this.chkVSTOPSALE.Size = new System.Drawing.Size(100, 27);
             this.chkVSTOPSALE.TabIndex = 27;
-            this.chkVSTOPSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSTOPSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVSTOPPURCHASE
             // 
@@ -666,7 +667,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPPURCHASE.ControlDataCol = "VSTOPPURCHASE";
             this.chkVSTOPPURCHASE.ControlLabel = "停采标识";
             this.chkVSTOPPURCHASE.DisplayOnly = false;
-            this.chkVSTOPPURCHASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkVSTOPPURCHASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOPPURCHASE.ErroCode = 0;
             this.chkVSTOPPURCHASE.LabelLeft = true;
             this.chkVSTOPPURCHASE.LabelWidth = 80;
@@ -677,7 +678,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPPURCHASE.Name = "chkVSTOPPURCHASE";
             this.chkVSTOPPURCHASE.Size = new System.Drawing.Size(100, 27);
             this.chkVSTOPPURCHASE.TabIndex = 26;
-            this.chkVSTOPPURCHASE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSTOPPURCHASE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudNSAFEINVQTY
             // 
@@ -686,7 +687,7 @@ namespace QUADEDOR.SPA01
             this.nudNSAFEINVQTY.ControlLabel = "安全库存";
             this.nudNSAFEINVQTY.DecimalPlaces = 0;
             this.nudNSAFEINVQTY.DisplayOnly = false;
-            this.nudNSAFEINVQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.nudNSAFEINVQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNSAFEINVQTY.ErroCode = 0;
             this.nudNSAFEINVQTY.LabelWidth = 80;
             this.nudNSAFEINVQTY.LanguageColumn = "NSAFEINVQTY";
@@ -708,7 +709,7 @@ namespace QUADEDOR.SPA01
             this.nudNSAFEINVQTY.TabIndex = 24;
             this.nudNSAFEINVQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNSAFEINVQTY.ThousandSeparator = false;
-            this.nudNSAFEINVQTY.validType = SOLRIFEN.UI.UserControls.ValidType.FloatNumeric;
+            this.nudNSAFEINVQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVCOLOR
             // 
@@ -720,7 +721,7 @@ namespace QUADEDOR.SPA01
             this.cbVCOLOR.ControlLabel = "颜色";
             this.cbVCOLOR.DisplayOnly = false;
             this.cbVCOLOR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVCOLOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVCOLOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVCOLOR.ErroCode = 0;
             this.cbVCOLOR.LabelWidth = 80;
             this.cbVCOLOR.LanguageColumn = "VCOLOR";
@@ -732,7 +733,7 @@ namespace QUADEDOR.SPA01
             this.cbVCOLOR.SelectedIndex = -1;
             this.cbVCOLOR.Size = new System.Drawing.Size(220, 27);
             this.cbVCOLOR.TabIndex = 21;
-            this.cbVCOLOR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVCOLOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textVSPEC
             // 
@@ -741,7 +742,7 @@ namespace QUADEDOR.SPA01
             this.textVSPEC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVSPEC.ControlLabel = "规格型号";
             this.textVSPEC.DisplayOnly = false;
-            this.textVSPEC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.textVSPEC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textVSPEC.ErroCode = 0;
             this.textVSPEC.ForceLengthLimit = true;
             this.textVSPEC.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -767,7 +768,7 @@ namespace QUADEDOR.SPA01
             this.nudNSALEPRICE.ControlLabel = "销售价格";
             this.nudNSALEPRICE.DecimalPlaces = 2;
             this.nudNSALEPRICE.DisplayOnly = false;
-            this.nudNSALEPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.nudNSALEPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNSALEPRICE.ErroCode = 0;
             this.nudNSALEPRICE.LabelWidth = 80;
             this.nudNSALEPRICE.LanguageColumn = "NSALEPRICE";
@@ -789,7 +790,7 @@ namespace QUADEDOR.SPA01
             this.nudNSALEPRICE.TabIndex = 16;
             this.nudNSALEPRICE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNSALEPRICE.ThousandSeparator = false;
-            this.nudNSALEPRICE.validType = SOLRIFEN.UI.UserControls.ValidType.FloatNumeric;
+            this.nudNSALEPRICE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudNPURCHASEPRICE
             // 
@@ -798,7 +799,7 @@ namespace QUADEDOR.SPA01
             this.nudNPURCHASEPRICE.ControlLabel = "采购价格";
             this.nudNPURCHASEPRICE.DecimalPlaces = 2;
             this.nudNPURCHASEPRICE.DisplayOnly = false;
-            this.nudNPURCHASEPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.nudNPURCHASEPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNPURCHASEPRICE.ErroCode = 0;
             this.nudNPURCHASEPRICE.LabelWidth = 80;
             this.nudNPURCHASEPRICE.LanguageColumn = "NPURCHASEPRICE";
@@ -820,7 +821,7 @@ namespace QUADEDOR.SPA01
             this.nudNPURCHASEPRICE.TabIndex = 15;
             this.nudNPURCHASEPRICE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNPURCHASEPRICE.ThousandSeparator = false;
-            this.nudNPURCHASEPRICE.validType = SOLRIFEN.UI.UserControls.ValidType.FloatNumeric;
+            this.nudNPURCHASEPRICE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // textVSpaName
             // 
@@ -829,7 +830,7 @@ namespace QUADEDOR.SPA01
             this.textVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVSpaName.ControlLabel = "物料名称";
             this.textVSpaName.DisplayOnly = false;
-            this.textVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.textVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textVSpaName.ErroCode = 0;
             this.textVSpaName.ForceLengthLimit = true;
             this.textVSpaName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -857,7 +858,7 @@ namespace QUADEDOR.SPA01
             this.textVSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textVSPA.ControlLabel = "物料代码";
             this.textVSPA.DisplayOnly = false;
-            this.textVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.textVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textVSPA.ErroCode = 0;
             this.textVSPA.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.textVSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -884,7 +885,7 @@ namespace QUADEDOR.SPA01
             this.textVSPAQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textVSPAQ.ControlLabel = "物料代码";
             this.textVSPAQ.DisplayOnly = false;
-            this.textVSPAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.textVSPAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textVSPAQ.ErroCode = 0;
             this.textVSPAQ.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.textVSPAQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -910,7 +911,7 @@ namespace QUADEDOR.SPA01
             this.textVSpaNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textVSpaNameQ.ControlLabel = "物料名称";
             this.textVSpaNameQ.DisplayOnly = false;
-            this.textVSpaNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.textVSpaNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textVSpaNameQ.ErroCode = 0;
             this.textVSpaNameQ.ForceLengthLimit = true;
             this.textVSpaNameQ.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -936,7 +937,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPQ.ControlDataCol = "VSTOP";
             this.chkVSTOPQ.ControlLabel = "停用标识";
             this.chkVSTOPQ.DisplayOnly = false;
-            this.chkVSTOPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkVSTOPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOPQ.ErroCode = 0;
             this.chkVSTOPQ.LabelLeft = true;
             this.chkVSTOPQ.LabelWidth = 60;
@@ -947,7 +948,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOPQ.Name = "chkVSTOPQ";
             this.chkVSTOPQ.Size = new System.Drawing.Size(80, 27);
             this.chkVSTOPQ.TabIndex = 45;
-            this.chkVSTOPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVSTOPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVNOSALEPRICEQ
             // 
@@ -955,7 +956,7 @@ namespace QUADEDOR.SPA01
             this.chkVNOSALEPRICEQ.ControlDataCol = "VNOSALEPRICE";
             this.chkVNOSALEPRICEQ.ControlLabel = "无销售价格";
             this.chkVNOSALEPRICEQ.DisplayOnly = false;
-            this.chkVNOSALEPRICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkVNOSALEPRICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVNOSALEPRICEQ.ErroCode = 0;
             this.chkVNOSALEPRICEQ.LabelLeft = true;
             this.chkVNOSALEPRICEQ.LabelWidth = 80;
@@ -966,7 +967,7 @@ namespace QUADEDOR.SPA01
             this.chkVNOSALEPRICEQ.Name = "chkVNOSALEPRICEQ";
             this.chkVNOSALEPRICEQ.Size = new System.Drawing.Size(100, 27);
             this.chkVNOSALEPRICEQ.TabIndex = 46;
-            this.chkVNOSALEPRICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVNOSALEPRICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVNOPURPRICEQ
             // 
@@ -974,7 +975,7 @@ namespace QUADEDOR.SPA01
             this.chkVNOPURPRICEQ.ControlDataCol = "VNOPURPRICE";
             this.chkVNOPURPRICEQ.ControlLabel = "无采购价格";
             this.chkVNOPURPRICEQ.DisplayOnly = false;
-            this.chkVNOPURPRICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkVNOPURPRICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVNOPURPRICEQ.ErroCode = 0;
             this.chkVNOPURPRICEQ.LabelLeft = true;
             this.chkVNOPURPRICEQ.LabelWidth = 80;
@@ -985,7 +986,7 @@ namespace QUADEDOR.SPA01
             this.chkVNOPURPRICEQ.Name = "chkVNOPURPRICEQ";
             this.chkVNOPURPRICEQ.Size = new System.Drawing.Size(100, 27);
             this.chkVNOPURPRICEQ.TabIndex = 47;
-            this.chkVNOPURPRICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVNOPURPRICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNRetailerQ
             // 
@@ -994,7 +995,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailerQ.ControlDataCol = "NRetailer|VRetailerName|vRetailerCode";
             this.qsNRetailerQ.ControlLabel = "分销商";
             this.qsNRetailerQ.DisplayOnly = false;
-            this.qsNRetailerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNRetailerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRetailerQ.ErroCode = 0;
             this.qsNRetailerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRetailerQ.IsShowError = true;
@@ -1010,7 +1011,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailerQ.Size = new System.Drawing.Size(297, 27);
             this.qsNRetailerQ.SubordinateLength = 121;
             this.qsNRetailerQ.TabIndex = 61;
-            this.qsNRetailerQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNRetailerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSPACLASSQ
             // 
@@ -1022,7 +1023,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACLASSQ.ControlLabel = "物料分类";
             this.cobVSPACLASSQ.DisplayOnly = false;
             this.cobVSPACLASSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPACLASSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVSPACLASSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSPACLASSQ.ErroCode = 0;
             this.cobVSPACLASSQ.LabelWidth = 60;
             this.cobVSPACLASSQ.LanguageColumn = "VSPACLASS";
@@ -1034,7 +1035,7 @@ namespace QUADEDOR.SPA01
             this.cobVSPACLASSQ.SelectedIndex = -1;
             this.cobVSPACLASSQ.Size = new System.Drawing.Size(200, 27);
             this.cobVSPACLASSQ.TabIndex = 63;
-            this.cobVSPACLASSQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSPACLASSQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl1
             // 
@@ -1042,7 +1043,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl1.ControlDataCol = "VNOPURPRICE";
             this.checkBoxControl1.ControlLabel = "无采购价格";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 80;
@@ -1053,7 +1054,7 @@ namespace QUADEDOR.SPA01
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(100, 27);
             this.checkBoxControl1.TabIndex = 64;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.checkBoxControl1.Visible = false;
             // 
             // UI_SPA_MDA_1054
@@ -1121,7 +1122,7 @@ namespace QUADEDOR.SPA01
 
             PrimaryKey = "ID";
 
-            SelectedStyle = STMM.STStyle.DoubleWithTab1;
+            SelectedStyle = STMM.STStyle.STDP;
 
             IdentifyJudge();
 
@@ -1182,22 +1183,22 @@ namespace QUADEDOR.SPA01
                         if (!string.IsNullOrEmpty(subFlag) && subFlag=="1")
                         {
                             qsNRetailer.ControlValue = new[] { personRelatingOrgList[0].NOrgID.ToString(), personRelatingOrgList[0].VOrgName, personRelatingOrgList[0].VOrgCode };
-                            qsNRetailer.EditMode = ControlEditMode.ReadOnly;
+                            qsNRetailer.EditMode = ControlEditMode.NoEdit;
 
                             qsNRetailerQ.ControlValue = new[] { personRelatingOrgList[0].NOrgID.ToString(), personRelatingOrgList[0].VOrgName, personRelatingOrgList[0].VOrgCode };
-                            qsNRetailerQ.EditMode = ControlEditMode.ReadOnly;
+                            qsNRetailerQ.EditMode = ControlEditMode.NoEdit;
                         }
 
                         else
                         {
                             qsNRetailer.BindingSource("108865", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER",
                                 "VRETAILERNAME", "VRETAILERCODE", true);
-                            qsNRetailer.EditMode = ControlEditMode.AddOnly;
+                            qsNRetailer.EditMode = ControlEditMode.NewEdit;
                             qsNRetailer.MustFill = true;
 
                             qsNRetailerQ.BindingSource("108865", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER",
                                 "VRETAILERNAME", "VRETAILERCODE", true);
-                            qsNRetailerQ.EditMode = ControlEditMode.AddOnly;
+                            qsNRetailerQ.EditMode = ControlEditMode.NewEdit;
                         }
 
                     }
@@ -1210,24 +1211,24 @@ namespace QUADEDOR.SPA01
                 {
                     qsNRetailer.BindingSource("108865", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER",
                                 "VRETAILERNAME", "VRETAILERCODE", true);
-                    qsNRetailer.EditMode = ControlEditMode.AddOnly;
+                    qsNRetailer.EditMode = ControlEditMode.NewEdit;
                     qsNRetailer.MustFill = true;
 
                     qsNRetailerQ.BindingSource("108865", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER",
                                 "VRETAILERNAME", "VRETAILERCODE", true);
-                    qsNRetailerQ.EditMode = ControlEditMode.AddOnly;
+                    qsNRetailerQ.EditMode = ControlEditMode.NewEdit;
                 }
             }
             else if (identity == 7 || identity == 6)
             {
                 qsNRetailer.BindingSource("108865", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER",
                                 "VRETAILERNAME", "VRETAILERCODE", true);
-                qsNRetailer.EditMode = ControlEditMode.AddOnly;
+                qsNRetailer.EditMode = ControlEditMode.NewEdit;
                 qsNRetailer.MustFill = true;
 
                 qsNRetailerQ.BindingSource("108865", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER",
                                 "VRETAILERNAME", "VRETAILERCODE", true);
-                qsNRetailerQ.EditMode = ControlEditMode.AddOnly;
+                qsNRetailerQ.EditMode = ControlEditMode.NewEdit;
             }
         }
 
@@ -1256,17 +1257,17 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new[]
                                 {
-                                    ToolButton.New,
+                                    ToolButton.Add,
                                     ToolButton.Delete,
-                                    ToolButton.Query ,
+                                    ToolButton.Refresh ,
                                     ToolButton.Save ,
                                     ToolButton.Browse ,
                                     ToolButton.Modify,
                                     ToolButton.Cancel ,
                                     ToolButton.Check,
-                                    ToolButton.OptionLog ,
+                                    ToolButton.ModifyLog ,
                                     ToolButton.Halt,
-                                    ToolButton.ImportFromExcel
+                                    ToolButton.Import
                                 };
 
             SelfDefineButtons = new[]{
@@ -1281,7 +1282,7 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     //Excel导入后需刷新数据
                     return DoQuery();
 
@@ -1738,7 +1739,7 @@ namespace QUADEDOR.SPA01
                         {
                             try
                             {
-                                returnFlag = proxy.MasterExcelToRetailer(nOrgID, dsInput, loginkeySet, ref returnDs);
+                                returnFlag = proxy.MasterExcelToRetailer(nOrgID, dsInput, loginkeySet, out returnDs);
                             }
                             catch(Exception ex)
                             {
@@ -1816,33 +1817,33 @@ namespace QUADEDOR.SPA01
         {
             if (tabSTDP.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.New, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                ChangeToolStripButtonVisible(ToolButton.Query, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Browse, true);
                 ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Check, true);
-                ChangeToolStripButtonVisible(ToolButton.OptionLog, true);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
                 ChangeToolStripButtonVisible(ToolButton.Halt, true);
-                ChangeToolStripButtonVisible(ToolButton.ImportFromExcel, true);
+                ChangeToolStripButtonVisible(ToolButton.Import, true);
                 ChangeToolStripButtonVisible("ExcelModel", true);
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.New, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                ChangeToolStripButtonVisible(ToolButton.Query, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Check, true);
-                ChangeToolStripButtonVisible(ToolButton.OptionLog, true);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
                 ChangeToolStripButtonVisible(ToolButton.Halt, true);
-                ChangeToolStripButtonVisible(ToolButton.ImportFromExcel, true);
+                ChangeToolStripButtonVisible(ToolButton.Import, true);
                 ChangeToolStripButtonVisible("ExcelModel", false);
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
             }

@@ -3,9 +3,7 @@ using System.Data;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.Utilities;
 using SOLRIFEN.UI.UserControls;
-using TDS.UI;
 
 namespace QUADEDOR.SPA01
 {

@@ -6,7 +6,6 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Interface;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -21,6 +20,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -39,15 +39,15 @@ namespace QUADEDOR.SPA01
         /// <summary>
         /// 基本资料Panel
         /// </summary>
-        protected DMS.UI.UserControls.GroupBoxControl gpbBase;
+        protected SOLRIFEN.UI.UserControls.GroupBoxControl gpbBase;
         /// <summary>
         /// 时间戳
         /// </summary>
-        protected DMS.UI.UserControls.DateTimeControl dtStamp;
+        protected SOLRIFEN.UI.UserControls.DateTimeControl dtStamp;
         /// <summary>
         /// 分销商快选
         /// </summary>
-        protected DMS.UI.UserControls.QuickSelect qsNRetailerQ;
+        protected SOLRIFEN.UI.UserControls.QuickSelect qsNRetailerQ;
         /// <summary>
         /// 客户名称
         /// </summary>
@@ -75,7 +75,7 @@ namespace QUADEDOR.SPA01
         /// <summary>
         /// 停用时间
         /// </summary>
-        protected DMS.UI.UserControls.DateTimeControl dtSTOP;
+        protected SOLRIFEN.UI.UserControls.DateTimeControl dtSTOP;
         /// <summary>
         /// 停用
         /// </summary>
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA01
         /// <summary>
         /// 建档日期
         /// </summary>
-        protected DMS.UI.UserControls.DateTimeControl dtDCreate;
+        protected SOLRIFEN.UI.UserControls.DateTimeControl dtDCreate;
         private TextBoxControl txtVEmail;
         private TextBoxControl txtVURL;
         /// <summary>
@@ -186,34 +186,34 @@ namespace QUADEDOR.SPA01
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gpbBase = new DMS.UI.UserControls.GroupBoxControl(this.components);
-            this.groupBoxControl1 = new DMS.UI.UserControls.GroupBoxControl(this.components);
-            this.dtDCreate = new DMS.UI.UserControls.DateTimeControl();
-            this.txtVLinkMan = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVStopReason = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVMemo = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVFax = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVZip = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVMobil = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVTEL = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVAddr = new DMS.UI.UserControls.TextBoxControl();
-            this.qsNCity = new DMS.UI.UserControls.QuickSelect();
-            this.qsNProvince = new DMS.UI.UserControls.QuickSelect();
-            this.cobVDealerLevel = new DMS.UI.UserControls.ComboBoxControl();
-            this.nudNDiscount = new DMS.UI.UserControls.NumericUpDownControl();
-            this.qsNRetailer = new DMS.UI.UserControls.QuickSelect();
-            this.dtStamp = new DMS.UI.UserControls.DateTimeControl();
-            this.txtVDealerShortName = new DMS.UI.UserControls.TextBoxControl();
-            this.txtID = new DMS.UI.UserControls.TextBoxControl();
-            this.dtSTOP = new DMS.UI.UserControls.DateTimeControl();
-            this.chkVSTOP = new DMS.UI.UserControls.CheckBoxControl();
-            this.txtVDealerName = new DMS.UI.UserControls.TextBoxControl();
-            this.textVDealer = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVDealerQ = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVDealerNameQ = new DMS.UI.UserControls.TextBoxControl();
-            this.qsNRetailerQ = new DMS.UI.UserControls.QuickSelect();
-            this.txtVEmail = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVURL = new DMS.UI.UserControls.TextBoxControl();
+            this.gpbBase = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.groupBoxControl1 = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.dtDCreate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txtVLinkMan = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVStopReason = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVMemo = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVFax = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVZip = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVMobil = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVTEL = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVAddr = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qsNCity = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsNProvince = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobVDealerLevel = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.nudNDiscount = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.qsNRetailer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dtStamp = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txtVDealerShortName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtSTOP = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.chkVSTOP = new SOLRIFEN.UI.UserControls.CheckBoxControl();
+            this.txtVDealerName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.textVDealer = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVDealerQ = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVDealerNameQ = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qsNRetailerQ = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtVEmail = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVURL = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA01
             this.dtDCreate.ControlDataCol = "DCreate";
             this.dtDCreate.ControlLabel = "建档日期";
             this.dtDCreate.DisplayOnly = false;
-            this.dtDCreate.EditMode = DMS.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCreate.ErroCode = 0;
             this.dtDCreate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCreate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SPA01
             this.dtDCreate.Size = new System.Drawing.Size(208, 27);
             this.dtDCreate.TabIndex = 76;
             this.dtDCreate.TabStop = false;
-            this.dtDCreate.validType = DMS.UI.UserControls.ValidType.NoBankDate;
+            this.dtDCreate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVLinkMan
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA01
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "联系人";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.ForceLengthLimit = true;
             this.txtVLinkMan.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA01
             this.txtVStopReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStopReason.ControlLabel = "停用原因";
             this.txtVStopReason.DisplayOnly = false;
-            this.txtVStopReason.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVStopReason.ErroCode = 0;
             this.txtVStopReason.ForceLengthLimit = true;
             this.txtVStopReason.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -441,7 +441,7 @@ namespace QUADEDOR.SPA01
             this.txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "备注";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.ForceLengthLimit = true;
             this.txtVMemo.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -468,7 +468,7 @@ namespace QUADEDOR.SPA01
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFax.ControlLabel = "传真";
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.ForceLengthLimit = true;
             this.txtVFax.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -495,7 +495,7 @@ namespace QUADEDOR.SPA01
             this.txtVZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZip.ControlLabel = "邮编";
             this.txtVZip.DisplayOnly = false;
-            this.txtVZip.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVZip.ErroCode = 0;
             this.txtVZip.ForceLengthLimit = true;
             this.txtVZip.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SPA01
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil.ControlLabel = "移动电话";
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.ForceLengthLimit = true;
             this.txtVMobil.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -541,7 +541,7 @@ namespace QUADEDOR.SPA01
             this.txtVMobil.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMobil.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMobil.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMobil.validType = DMS.UI.UserControls.ValidType.Mobil;
+            this.txtVMobil.validType = SOLRIFEN.UI.UserControls.ValidType.Mobil;
             // 
             // txtVTEL
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.SPA01
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "联系电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.ForceLengthLimit = true;
             this.txtVTEL.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SPA01
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddr.ControlLabel = "地址";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.ForceLengthLimit = true;
             this.txtVAddr.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -604,7 +604,7 @@ namespace QUADEDOR.SPA01
             this.qsNCity.ControlDataCol = "NCity|VCityName|VCityCode";
             this.qsNCity.ControlLabel = "城市";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -620,7 +620,7 @@ namespace QUADEDOR.SPA01
             this.qsNCity.Size = new System.Drawing.Size(296, 27);
             this.qsNCity.SubordinateLength = 130;
             this.qsNCity.TabIndex = 64;
-            this.qsNCity.validType = DMS.UI.UserControls.ValidType.CanNull;
+            this.qsNCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProvince
             // 
@@ -629,7 +629,7 @@ namespace QUADEDOR.SPA01
             this.qsNProvince.ControlDataCol = "NProvince|VProvinceName|VProvinceCode";
             this.qsNProvince.ControlLabel = "省份";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -645,7 +645,7 @@ namespace QUADEDOR.SPA01
             this.qsNProvince.Size = new System.Drawing.Size(296, 27);
             this.qsNProvince.SubordinateLength = 130;
             this.qsNProvince.TabIndex = 63;
-            this.qsNProvince.validType = DMS.UI.UserControls.ValidType.CanNull;
+            this.qsNProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDealerLevel
             // 
@@ -657,7 +657,7 @@ namespace QUADEDOR.SPA01
             this.cobVDealerLevel.ControlLabel = "客户级别";
             this.cobVDealerLevel.DisplayOnly = false;
             this.cobVDealerLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDealerLevel.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.cobVDealerLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDealerLevel.ErroCode = 0;
             this.cobVDealerLevel.LabelWidth = 60;
             this.cobVDealerLevel.LanguageColumn = "VDealerLevelDesc";
@@ -669,7 +669,7 @@ namespace QUADEDOR.SPA01
             this.cobVDealerLevel.SelectedIndex = -1;
             this.cobVDealerLevel.Size = new System.Drawing.Size(210, 27);
             this.cobVDealerLevel.TabIndex = 62;
-            this.cobVDealerLevel.validType = DMS.UI.UserControls.ValidType.CanNull;
+            this.cobVDealerLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudNDiscount
             // 
@@ -678,7 +678,7 @@ namespace QUADEDOR.SPA01
             this.nudNDiscount.ControlLabel = "折扣";
             this.nudNDiscount.DecimalPlaces = 2;
             this.nudNDiscount.DisplayOnly = false;
-            this.nudNDiscount.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.nudNDiscount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNDiscount.ErroCode = 0;
             this.nudNDiscount.LabelWidth = 60;
             this.nudNDiscount.LanguageColumn = "NDiscount";
@@ -700,7 +700,7 @@ namespace QUADEDOR.SPA01
             this.nudNDiscount.TabIndex = 61;
             this.nudNDiscount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNDiscount.ThousandSeparator = false;
-            this.nudNDiscount.validType = DMS.UI.UserControls.ValidType.NoNegative;
+            this.nudNDiscount.validType = SOLRIFEN.UI.UserControls.ValidType.NoNegative;
             // 
             // qsNRetailer
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailer.ControlDataCol = "NRETAILER|VRETAILERNAME|VRETAILERCODE";
             this.qsNRetailer.ControlLabel = "分销商";
             this.qsNRetailer.DisplayOnly = false;
-            this.qsNRetailer.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.qsNRetailer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRetailer.ErroCode = 0;
             this.qsNRetailer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRetailer.IsShowError = true;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailer.Size = new System.Drawing.Size(296, 27);
             this.qsNRetailer.SubordinateLength = 130;
             this.qsNRetailer.TabIndex = 60;
-            this.qsNRetailer.validType = DMS.UI.UserControls.ValidType.CanNull;
+            this.qsNRetailer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStamp
             // 
@@ -733,7 +733,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.ControlDataCol = "DTSTAMP";
             this.dtStamp.ControlLabel = "userLabel1";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -748,7 +748,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.Size = new System.Drawing.Size(36, 24);
             this.dtStamp.TabIndex = 47;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = DMS.UI.UserControls.ValidType.NoBankDate;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtVDealerShortName
@@ -758,7 +758,7 @@ namespace QUADEDOR.SPA01
             this.txtVDealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerShortName.ControlLabel = "客户简称";
             this.txtVDealerShortName.DisplayOnly = false;
-            this.txtVDealerShortName.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDealerShortName.ErroCode = 0;
             this.txtVDealerShortName.ImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerShortName.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -784,7 +784,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 15;
@@ -810,7 +810,7 @@ namespace QUADEDOR.SPA01
             this.dtSTOP.ControlDataCol = "DSTOP";
             this.dtSTOP.ControlLabel = "停用日期";
             this.dtSTOP.DisplayOnly = false;
-            this.dtSTOP.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.dtSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtSTOP.ErroCode = 0;
             this.dtSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -824,7 +824,7 @@ namespace QUADEDOR.SPA01
             this.dtSTOP.ShowUpDown = false;
             this.dtSTOP.Size = new System.Drawing.Size(160, 27);
             this.dtSTOP.TabIndex = 45;
-            this.dtSTOP.validType = DMS.UI.UserControls.ValidType.NoBankDate;
+            this.dtSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVSTOP
             // 
@@ -832,7 +832,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 80;
@@ -843,7 +843,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(100, 27);
             this.chkVSTOP.TabIndex = 44;
-            this.chkVSTOP.validType = DMS.UI.UserControls.ValidType.CanNull;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDealerName
             // 
@@ -852,7 +852,7 @@ namespace QUADEDOR.SPA01
             this.txtVDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerName.ControlLabel = "客户名称";
             this.txtVDealerName.DisplayOnly = false;
-            this.txtVDealerName.EditMode = DMS.UI.UserControls.ControlEditMode.Modify;
+            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDealerName.ErroCode = 0;
             this.txtVDealerName.ForceLengthLimit = true;
             this.txtVDealerName.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -880,7 +880,7 @@ namespace QUADEDOR.SPA01
             this.textVDealer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textVDealer.ControlLabel = "客户代码";
             this.textVDealer.DisplayOnly = false;
-            this.textVDealer.EditMode = DMS.UI.UserControls.ControlEditMode.Modify;
+            this.textVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textVDealer.ErroCode = 0;
             this.textVDealer.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.textVDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -907,7 +907,7 @@ namespace QUADEDOR.SPA01
             this.txtVDealerQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealerQ.ControlLabel = "客户代码";
             this.txtVDealerQ.DisplayOnly = false;
-            this.txtVDealerQ.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDealerQ.ErroCode = 0;
             this.txtVDealerQ.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVDealerQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -933,7 +933,7 @@ namespace QUADEDOR.SPA01
             this.txtVDealerNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerNameQ.ControlLabel = "客户名称";
             this.txtVDealerNameQ.DisplayOnly = false;
-            this.txtVDealerNameQ.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVDealerNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDealerNameQ.ErroCode = 0;
             this.txtVDealerNameQ.ForceLengthLimit = true;
             this.txtVDealerNameQ.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -960,7 +960,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailerQ.ControlDataCol = "NRetailer|VRetailerName|vRetailerCode";
             this.qsNRetailerQ.ControlLabel = "分销商";
             this.qsNRetailerQ.DisplayOnly = false;
-            this.qsNRetailerQ.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.qsNRetailerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRetailerQ.ErroCode = 0;
             this.qsNRetailerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRetailerQ.IsShowError = true;
@@ -976,7 +976,7 @@ namespace QUADEDOR.SPA01
             this.qsNRetailerQ.Size = new System.Drawing.Size(297, 27);
             this.qsNRetailerQ.SubordinateLength = 121;
             this.qsNRetailerQ.TabIndex = 61;
-            this.qsNRetailerQ.validType = DMS.UI.UserControls.ValidType.CanNull;
+            this.qsNRetailerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVEmail
             // 
@@ -985,7 +985,7 @@ namespace QUADEDOR.SPA01
             this.txtVEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEmail.ControlLabel = "Email";
             this.txtVEmail.DisplayOnly = false;
-            this.txtVEmail.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVEmail.ErroCode = 0;
             this.txtVEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEmail.LabelWidth = 60;
@@ -1011,7 +1011,7 @@ namespace QUADEDOR.SPA01
             this.txtVURL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVURL.ControlLabel = "网址";
             this.txtVURL.DisplayOnly = false;
-            this.txtVURL.EditMode = DMS.UI.UserControls.ControlEditMode.Add;
+            this.txtVURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVURL.ErroCode = 0;
             this.txtVURL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVURL.LabelWidth = 60;
@@ -1104,7 +1104,7 @@ namespace QUADEDOR.SPA01
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
             loginKey1 = GetLoginKey<QUADEDOR.Proxy.DataSetSVCProxy.LoginKey>();
             PrimaryKey = "ID";
-            SelectedStyle = STMM.STStyle.M;
+            SelectedStyle = STMM.STStyle.STSP;
             IdentifyJudge();
             BindingSource();
             GetEvents();
@@ -1162,19 +1162,19 @@ namespace QUADEDOR.SPA01
                         if (!string.IsNullOrEmpty(vSubSaleFlag) && vSubSaleFlag == "1")
                         {
                             qsNRetailer.ControlValue = new string[] { personOrgs[0].NOrgID.ToString(), personOrgs[0].VOrgName, personOrgs[0].VOrgCode };
-                            qsNRetailer.EditMode = ControlEditMode.ReadOnly;
+                            qsNRetailer.EditMode = ControlEditMode.NoEdit;
 
                             qsNRetailerQ.ControlValue = new string[] { personOrgs[0].NOrgID.ToString(), personOrgs[0].VOrgName, personOrgs[0].VOrgCode };
-                            qsNRetailerQ.EditMode = ControlEditMode.ReadOnly;
+                            qsNRetailerQ.EditMode = ControlEditMode.NoEdit;
                         }
                         else
                         {
                             qsNRetailer.BindingSource("108865", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER", "VRETAILERNAME", "VRETAILERCODE", true);
-                            qsNRetailer.EditMode = ControlEditMode.Add;
+                            qsNRetailer.EditMode = ControlEditMode.NewEdit;
                             qsNRetailer.MustFill = true;
 
                             qsNRetailerQ.BindingSource("108865", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER", "VRETAILERNAME", "VRETAILERCODE", true);
-                            qsNRetailerQ.EditMode = ControlEditMode.Add;
+                            qsNRetailerQ.EditMode = ControlEditMode.NewEdit;
                         }
                     }    
                 }                       
@@ -1185,21 +1185,21 @@ namespace QUADEDOR.SPA01
                 if(personOrgs.Count>0)
                 {
                     qsNRetailer.BindingSource("108865", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER", "VRETAILERNAME", "VRETAILERCODE", true);
-                    qsNRetailer.EditMode = ControlEditMode.Add;
+                    qsNRetailer.EditMode = ControlEditMode.NewEdit;
                     qsNRetailer.MustFill = true;
 
                     qsNRetailerQ.BindingSource("108865", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER", "VRETAILERNAME", "VRETAILERCODE", true);
-                    qsNRetailerQ.EditMode = ControlEditMode.Add;
+                    qsNRetailerQ.EditMode = ControlEditMode.NewEdit;
                 }              
             }
             else if (identity == 7 || identity == 6)
             {
                 qsNRetailer.BindingSource("108865", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER", "VRETAILERNAME", "VRETAILERCODE", true);
-                qsNRetailer.EditMode = ControlEditMode.Add;
+                qsNRetailer.EditMode = ControlEditMode.NewEdit;
                 qsNRetailer.MustFill = true;
 
                 qsNRetailerQ.BindingSource("108865", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NRETAILER", "VRETAILERNAME", "VRETAILERCODE", true);
-                qsNRetailerQ.EditMode = ControlEditMode.Add;
+                qsNRetailerQ.EditMode = ControlEditMode.NewEdit;
             }
         }
         /// <summary>
@@ -1266,9 +1266,9 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                                  ToolButton.New, ToolButton.Save, ToolButton.Query, ToolButton.Delete, 
+                                  ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Delete, 
                                   ToolButton.Cancel, ToolButton.Import, ToolButton.Attachment, ToolButton.DbcLookback,
-                                  ToolButton.Undelete, ToolButton.Print, ToolButton.Exit
+                                  ToolButton.Undelete, ToolButton.Print, ToolButton.Close
                                   };
 
             SelfDefineButtons = new string[][]{new string[]{"ConfigUserInfo"}};
@@ -1284,7 +1284,7 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:           // 查询
+                case ToolButton.Refresh:           // 查询
                     isSuccess = DoQuery();
                     break;
                 case ToolButton.Import:
@@ -1519,9 +1519,9 @@ namespace QUADEDOR.SPA01
         {
             if (tabSTDP.SelectedIndex == 0)//按钮设置为Browse
             {
-                ChangeToolStripButtonVisible(ToolButton.New, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
-                ChangeToolStripButtonVisible(ToolButton.Query, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Import, false);
@@ -1529,14 +1529,14 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.DbcLookback, true);
                 ChangeToolStripButtonVisible(ToolButton.Undelete, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
-                ChangeToolStripButtonVisible(ToolButton.Exit, true);
+                ChangeToolStripButtonVisible(ToolButton.Close, true);
                 ChangeToolStripButtonVisible("ConfigUserInfo", false);
             }
             else ////按钮设置为Maintain
             {
-                ChangeToolStripButtonVisible(ToolButton.New, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.Query, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Import, true);
@@ -1544,7 +1544,7 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.DbcLookback, true);
                 ChangeToolStripButtonVisible(ToolButton.Undelete, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
-                ChangeToolStripButtonVisible(ToolButton.Exit, true);
+                ChangeToolStripButtonVisible(ToolButton.Close, true);
                 ChangeToolStripButtonVisible("ConfigUserInfo", true);
             }
         }

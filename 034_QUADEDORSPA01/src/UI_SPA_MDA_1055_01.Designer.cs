@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA01
             this.qsVuserQ.ControlDataCol = "ID|VUSERNAME|VPERSONCODE";
             this.qsVuserQ.ControlLabel = "登录用户名";
             this.qsVuserQ.DisplayOnly = false;
-            this.qsVuserQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsVuserQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVuserQ.ErroCode = 0;
             this.qsVuserQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVuserQ.IsShowError = true;
@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA01
             this.tbxUsername.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxUsername.ControlLabel = "登录用户名";
             this.tbxUsername.DisplayOnly = false;
-            this.tbxUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tbxUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxUsername.ErroCode = 0;
             this.tbxUsername.ImeMode = System.Windows.Forms.ImeMode.Close;
             this.tbxUsername.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA01
             this.mtxPwd.ControlDataCol = "vPWD";
             this.mtxPwd.ControlLabel = "登录口令";
             this.mtxPwd.DisplayOnly = false;
-            this.mtxPwd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.mtxPwd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mtxPwd.ErroCode = 0;
             this.mtxPwd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.mtxPwd.IsPassword = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA01
             this.ckbxStopFlag.ControlDataCol = "VStopFlag";
             this.ckbxStopFlag.ControlLabel = "停用标识";
             this.ckbxStopFlag.DisplayOnly = false;
-            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlag.ErroCode = 0;
             this.ckbxStopFlag.LabelLeft = true;
             this.ckbxStopFlag.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeStop.ControlDataCol = "DStopDate";
             this.dateTimeStop.ControlLabel = "停用日期";
             this.dateTimeStop.DisplayOnly = true;
-            this.dateTimeStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.dateTimeStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeStop.Enabled = false;
             this.dateTimeStop.ErroCode = 0;
             this.dateTimeStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeStop.Size = new System.Drawing.Size(200, 27);
             this.dateTimeStop.TabIndex = 361;
             this.dateTimeStop.TabStop = false;
-            this.dateTimeStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbxPersonCodeM
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA01
             this.tbxPersonCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxPersonCodeM.ControlLabel = "人员代码";
             this.tbxPersonCodeM.DisplayOnly = false;
-            this.tbxPersonCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tbxPersonCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbxPersonCodeM.ErroCode = 0;
             this.tbxPersonCodeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxPersonCodeM.LabelWidth = 100;

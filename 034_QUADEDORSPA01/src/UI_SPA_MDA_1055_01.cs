@@ -8,6 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA01
 {
@@ -39,7 +41,7 @@ namespace QUADEDOR.SPA01
         private void Init()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.StyleB;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "Id";//È±Ê¡Ö÷¼ü
             RetrieveContainer.LastFocusControl = btnRetrieveSTSP;//»ñµÃÄ¬ÈÏÊä½ÓÏó
             this.Load += new EventHandler(UI_SPA_MDA_1055_01_Load);
@@ -106,8 +108,8 @@ namespace QUADEDOR.SPA01
                                                    ToolButton.Delete,
                                                    ToolButton.Save,
                                                    ToolButton.Refresh,
-                                                   ToolButton.Edit, 
-                                                   ToolButton.Next};
+                                                   ToolButton.Modify, 
+                                                   ToolButton.NextRecord};
         }
         /// <summary>
         /// ¹¤¾ßÀ¸°´Å¥ÊÂ¼þ
@@ -119,7 +121,7 @@ namespace QUADEDOR.SPA01
             switch ((ToolButton)itemIndex)
             {
                 //¼ì¼°
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return RetrieveData();
                     //É¾³ý
                 case ToolButton.Delete:

@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.ControlDataCol = "|";
             this.qsVSPA.ControlLabel = "userLabel1";
             this.qsVSPA.DisplayOnly = false;
-            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSPA.ErroCode = 0;
             this.qsVSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPA.IsShowError = false;
@@ -123,7 +123,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.Size = new System.Drawing.Size(206, 27);
             this.qsVSPA.SubordinateLength = 0;
             this.qsVSPA.TabIndex = 1;
-            this.qsVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVSpaName
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.ControlDataCol = "|";
             this.qsVSpaName.ControlLabel = "userLabel1";
             this.qsVSpaName.DisplayOnly = false;
-            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpaName.ErroCode = 0;
             this.qsVSpaName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpaName.IsShowError = false;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.Size = new System.Drawing.Size(206, 27);
             this.qsVSpaName.SubordinateLength = 0;
             this.qsVSpaName.TabIndex = 2;
-            this.qsVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpaMaintain
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaMaintain.ControlDataCol = "NMAINID|VspaName|Vspa";
             this.qsSpaMaintain.ControlLabel = "userLabel1";
             this.qsSpaMaintain.DisplayOnly = false;
-            this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.INPUT;
+            this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaMaintain.ErroCode = 0;
             this.qsSpaMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaMaintain.IsShowError = true;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaMaintain.SubordinateLength = 163;
             this.qsSpaMaintain.TabIndex = 0;
             this.qsSpaMaintain.TabStop = false;
-            this.qsSpaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSpaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSubSpa
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA01
             this.qsSubSpa.ControlDataCol = "NSUBSPA|VsubSpaName|VsubSpa";
             this.qsSubSpa.ControlLabel = "userLabel1";
             this.qsSubSpa.DisplayOnly = false;
-            this.qsSubSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsSubSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSubSpa.ErroCode = 0;
             this.qsSubSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSubSpa.IsShowError = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA01
             this.qsSubSpa.Size = new System.Drawing.Size(369, 27);
             this.qsSubSpa.SubordinateLength = 163;
             this.qsSubSpa.TabIndex = 1;
-            this.qsSubSpa.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSubSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNQTY
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA01
             this.numNQTY.ControlLabel = "userLabel1";
             this.numNQTY.DecimalPlaces = 0;
             this.numNQTY.DisplayOnly = false;
-            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNQTY.ErroCode = 0;
             this.numNQTY.LabelWidth = 100;
             this.numNQTY.LanguageColumn = "NQTY";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
             this.numNQTY.TabIndex = 2;
             this.numNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQTY.ThousandSeparator = false;
-            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.decimalType;
+            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVSTOP
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 80;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(100, 27);
             this.chkVSTOP.TabIndex = 3;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOP
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.Size = new System.Drawing.Size(170, 27);
             this.dtDSTOP.TabIndex = 4;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "id";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 20;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ControlDataCol = "dtstamp";
             this.dateTimeControl2.ControlLabel = "dtstamp";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(83, 27);
             this.dateTimeControl2.TabIndex = 6;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // chkPurSuiteFlag
@@ -329,7 +329,7 @@ namespace QUADEDOR.SPA01
             this.chkPurSuiteFlag.ControlDataCol = "vPurSuiteFlag";
             this.chkPurSuiteFlag.ControlLabel = "采购强制配套标识1";
             this.chkPurSuiteFlag.DisplayOnly = false;
-            this.chkPurSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.chkPurSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPurSuiteFlag.ErroCode = 0;
             this.chkPurSuiteFlag.LabelLeft = true;
             this.chkPurSuiteFlag.LabelWidth = 110;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA01
             this.chkPurSuiteFlag.Name = "chkPurSuiteFlag";
             this.chkPurSuiteFlag.Size = new System.Drawing.Size(130, 27);
             this.chkPurSuiteFlag.TabIndex = 5;
-            this.chkPurSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkPurSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkSalSuiteFlag
             // 
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA01
             this.chkSalSuiteFlag.ControlDataCol = "vSalSuiteFlag";
             this.chkSalSuiteFlag.ControlLabel = "销售强制配套标识1";
             this.chkSalSuiteFlag.DisplayOnly = false;
-            this.chkSalSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.chkSalSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSalSuiteFlag.ErroCode = 0;
             this.chkSalSuiteFlag.LabelLeft = true;
             this.chkSalSuiteFlag.LabelWidth = 110;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA01
             this.chkSalSuiteFlag.Name = "chkSalSuiteFlag";
             this.chkSalSuiteFlag.Size = new System.Drawing.Size(130, 27);
             this.chkSalSuiteFlag.TabIndex = 6;
-            this.chkSalSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkSalSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer1
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaName.ControlDataCol = "|";
             this.qsSpaName.ControlLabel = "子件名称";
             this.qsSpaName.DisplayOnly = false;
-            this.qsSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaName.ErroCode = 0;
             this.qsSpaName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaName.IsShowError = true;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaName.Size = new System.Drawing.Size(259, 27);
             this.qsSpaName.SubordinateLength = 0;
             this.qsSpaName.TabIndex = 2;
-            this.qsSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpa
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SPA01
             this.qsSpa.ControlDataCol = "|";
             this.qsSpa.ControlLabel = "子件代码";
             this.qsSpa.DisplayOnly = false;
-            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpa.ErroCode = 0;
             this.qsSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpa.IsShowError = true;
@@ -440,7 +440,7 @@ namespace QUADEDOR.SPA01
             this.qsSpa.Size = new System.Drawing.Size(219, 27);
             this.qsSpa.SubordinateLength = 0;
             this.qsSpa.TabIndex = 1;
-            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -490,7 +490,7 @@ namespace QUADEDOR.SPA01
             this.dgvSpaMaster.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaMaster.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaMaster.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+            this.dgvSpaMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaMaster.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaMaster.IfHideZero = false;
             this.dgvSpaMaster.IsShowRowNumber = true;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SPA01
             this.dgvSpaChild.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaChild.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaChild.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+            this.dgvSpaChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaChild.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaChild.IfHideZero = false;
             this.dgvSpaChild.IsShowRowNumber = true;

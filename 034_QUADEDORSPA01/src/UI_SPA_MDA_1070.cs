@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA01
         }
         protected override void GetButtons()    //获得本窗体的功能按钮并放在对应button数组内 
         {
-            CommonButtons = new ToolButton[] { ToolButton.EDIT, ToolButton.ADD, ToolButton.DELETE, ToolButton.MOVE_FIRST, ToolButton.MOVE_END, ToolButton.REFRESH, ToolButton.SAVE };
+            CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Add, ToolButton.Delete, ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.Refresh, ToolButton.Save };
             SelfDefineButtons = new string[][]{
                 /*自定义按钮要求*/
                 /*1.图片大小：16x16
@@ -128,15 +128,15 @@ namespace QUADEDOR.SPA01
             // From the purchase screen the form is view-only, so add, save and delete are hidden.
             if (vTranscode == "UI_SPA_PUR_2025_1")
             {
-                ChangeToolStripButtonVisible(ToolButton.ADD, false);
-                ChangeToolStripButtonVisible(ToolButton.SAVE, false);
-                ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.ADD, true);
-                ChangeToolStripButtonVisible(ToolButton.SAVE, true);
-                ChangeToolStripButtonVisible(ToolButton.DELETE, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
 
             }
             // From the sales screen the query runs at once with empty filters.
@@ -315,9 +315,9 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SAVE: return DoSave();
-                case ToolButton.DELETE: return DoDelete();
-                case ToolButton.ADD: return DoAdd();
+                case ToolButton.Save: return DoSave();
+                case ToolButton.Delete: return DoDelete();
+                case ToolButton.Add: return DoAdd();
                 default: break;
             }
             if (itemIndex == 91)//添加配套子件
@@ -412,7 +412,7 @@ namespace QUADEDOR.SPA01
             }
             finally
             {
-                client.Dispose();
+                ((IDisposable)client).Dispose();
             }
             // After a delete, the sub-parts are reloaded for the current master row.
             if (isSuccess)
@@ -668,7 +668,7 @@ namespace QUADEDOR.SPA01
             }
             finally
             {
-                client.Dispose();
+                ((IDisposable)client).Dispose();
             }
             // After saving, the whole master list is reloaded and the first kit is shown. The
             // saved row is selected only if it belongs to that first kit. The self-entry lock is
@@ -773,7 +773,7 @@ namespace QUADEDOR.SPA01
             }
             finally
             {
-                client.Dispose();
+                ((IDisposable)client).Dispose();
             }
             if (isSuccess)
             {

@@ -7,10 +7,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SpaDPModSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.Proxy.SpaSaleSVCProxy;
-using QUADEDOR.Proxy.CrmSetSVCProxy;
 using SOLRIFEN.UI.WinFormsUI;
 
 namespace QUADEDOR.SPA01
@@ -102,7 +99,7 @@ namespace QUADEDOR.SPA01
         {
             //初始化变量
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.MasterChild;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             //绑定事件
             this.chkVSTOP.CheckedChanged +=
@@ -160,8 +157,8 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
            
-            this.CommonButtons = new ToolButton[]{ ToolButton.buttonAdd,ToolButton.buttonSave,
-                ToolButton.buttonDelete,ToolButton.buttonClose};
+            this.CommonButtons = new ToolButton[]{ ToolButton.Add,ToolButton.Save,
+                ToolButton.Delete,ToolButton.Close};
         }
         #endregion 窗体初始化
 
@@ -176,15 +173,15 @@ namespace QUADEDOR.SPA01
             // This caller gets a read-only view with Add, Save and Delete hidden.
             if (vTranscode == "UI_SPA_PUR_2025_1")
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
             }
 
             // This caller queries at load time with the values passed to the constructor.
@@ -204,13 +201,13 @@ namespace QUADEDOR.SPA01
             // Any button not listed here returns true and does nothing.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonFind:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return this.DoDelete();
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
             }
 

@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.ControlDataCol = "|";
             this.qsVSPA.ControlLabel = "userLabel1";
             this.qsVSPA.DisplayOnly = false;
-            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVSPA.ErroCode = 0;
             this.qsVSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPA.IsShowError = false;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.Size = new System.Drawing.Size(206, 27);
             this.qsVSPA.SubordinateLength = 0;
             this.qsVSPA.TabIndex = 1;
-            this.qsVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.qsVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVSpaName
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.ControlDataCol = "|";
             this.qsVSpaName.ControlLabel = "userLabel1";
             this.qsVSpaName.DisplayOnly = false;
-            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVSpaName.ErroCode = 0;
             this.qsVSpaName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpaName.IsShowError = false;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.Size = new System.Drawing.Size(206, 27);
             this.qsVSpaName.SubordinateLength = 0;
             this.qsVSpaName.TabIndex = 2;
-            this.qsVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.qsVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpaMaintain
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaMaintain.ControlDataCol = "NMAINID|VspaName|Vspa";
             this.qsSpaMaintain.ControlLabel = "userLabel1";
             this.qsSpaMaintain.DisplayOnly = false;
-            this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValidateLostFocus;
+            this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaMaintain.ErroCode = 0;
             this.qsSpaMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaMaintain.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaMaintain.SubordinateLength = 163;
             this.qsSpaMaintain.TabIndex = 0;
             this.qsSpaMaintain.TabStop = false;
-            this.qsSpaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.qsSpaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSubSpa
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA01
             this.qsSubSpa.ControlDataCol = "NSUBSPA|VsubSpaName|VsubSpa";
             this.qsSubSpa.ControlLabel = "userLabel1";
             this.qsSubSpa.DisplayOnly = false;
-            this.qsSubSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.qsSubSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSubSpa.ErroCode = 0;
             this.qsSubSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSubSpa.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.qsSubSpa.Size = new System.Drawing.Size(369, 27);
             this.qsSubSpa.SubordinateLength = 163;
             this.qsSubSpa.TabIndex = 1;
-            this.qsSubSpa.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.qsSubSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNQTY
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA01
             this.numNQTY.ControlLabel = "userLabel1";
             this.numNQTY.DecimalPlaces = 0;
             this.numNQTY.DisplayOnly = false;
-            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNQTY.ErroCode = 0;
             this.numNQTY.LabelWidth = 100;
             this.numNQTY.LanguageColumn = "NQTY";
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA01
             this.numNQTY.TabIndex = 2;
             this.numNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQTY.ThousandSeparator = false;
-            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumeNoZero;
+            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVSTOP
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 80;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(100, 27);
             this.chkVSTOP.TabIndex = 3;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOP
             // 
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.Size = new System.Drawing.Size(170, 27);
             this.dtDSTOP.TabIndex = 4;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateNotNull;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SPA01
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "id";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 20;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ControlDataCol = "dtstamp";
             this.dateTimeControl2.ControlLabel = "dtstamp";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(83, 27);
             this.dateTimeControl2.TabIndex = 6;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateNotNull;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // chkPurSuiteFlag
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA01
             this.chkPurSuiteFlag.ControlDataCol = "vPurSuiteFlag";
             this.chkPurSuiteFlag.ControlLabel = "采购强制配套标识1";
             this.chkPurSuiteFlag.DisplayOnly = false;
-            this.chkPurSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.chkPurSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkPurSuiteFlag.ErroCode = 0;
             this.chkPurSuiteFlag.LabelLeft = true;
             this.chkPurSuiteFlag.LabelWidth = 110;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA01
             this.chkPurSuiteFlag.Name = "chkPurSuiteFlag";
             this.chkPurSuiteFlag.Size = new System.Drawing.Size(130, 27);
             this.chkPurSuiteFlag.TabIndex = 5;
-            this.chkPurSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.chkPurSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkSalSuiteFlag
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA01
             this.chkSalSuiteFlag.ControlDataCol = "vSalSuiteFlag";
             this.chkSalSuiteFlag.ControlLabel = "销售强制配套标识1";
             this.chkSalSuiteFlag.DisplayOnly = false;
-            this.chkSalSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EntryOnly;
+            this.chkSalSuiteFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkSalSuiteFlag.ErroCode = 0;
             this.chkSalSuiteFlag.LabelLeft = true;
             this.chkSalSuiteFlag.LabelWidth = 110;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA01
             this.chkSalSuiteFlag.Name = "chkSalSuiteFlag";
             this.chkSalSuiteFlag.Size = new System.Drawing.Size(130, 27);
             this.chkSalSuiteFlag.TabIndex = 6;
-            this.chkSalSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCheck;
+            this.chkSalSuiteFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1070_old
             // 

@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA01
             this.qsVSPA.ControlDataCol = "|";
             this.qsVSPA.ControlLabel = "userLabel1";
             this.qsVSPA.DisplayOnly = false;
-            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSPA.ErroCode = 0;
             this.qsVSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPA.IsShowError = false;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaName.ControlDataCol = "|";
             this.qsVSpaName.ControlLabel = "userLabel1";
             this.qsVSpaName.DisplayOnly = false;
-            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpaName.ErroCode = 0;
             this.qsVSpaName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpaName.IsShowError = false;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA01
             this.qsSpaMaintain.ControlDataCol = "NMAINID|VspaName|Vspa";
             this.qsSpaMaintain.ControlLabel = "userLabel1";
             this.qsSpaMaintain.DisplayOnly = false;
-            this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyWhenInsert;
+            this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSpaMaintain.ErroCode = 0;
             this.qsSpaMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaMaintain.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA01
             this.qsvSubSpa.ControlDataCol = "NSubSpa|VSubSpaName|VSubSpa";
             this.qsvSubSpa.ControlLabel = "userLabel1";
             this.qsvSubSpa.DisplayOnly = false;
-            this.qsvSubSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsvSubSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvSubSpa.ErroCode = 0;
             this.qsvSubSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvSubSpa.IsShowError = true;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.CustomFormat = "";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA01
             this.dtDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtDSTOP.TabIndex = 6;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVSTOP
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ControlLabel = "dtstamp";
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelWidth = 50;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SPA01
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(83, 27);
             this.dateTimeControl2.TabIndex = 8;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // txtID
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -343,7 +343,7 @@ namespace QUADEDOR.SPA01
             this.numQty.ControlLabel = "userLabel1";
             this.numQty.DecimalPlaces = 0;
             this.numQty.DisplayOnly = false;
-            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numQty.ErroCode = 0;
             this.numQty.Increment = new decimal(new int[] {
             1,
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA01
             this.numQty.TabIndex = 9;
             this.numQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numQty.ThousandSeparator = false;
-            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.Positive_Integer;
+            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_MDA_1080
             // 

@@ -16,6 +16,7 @@ namespace QUADEDOR.SPA01
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SpaMdaSVCProxy;
     using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
     #endregion
 
     /// <Name>
@@ -40,7 +41,7 @@ namespace QUADEDOR.SPA01
             // The login key is fetched first because every lookup binding and service call below
             // passes its language code or company ID.
             this.loginkey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
 
             this.Load += new EventHandler(UI_SPA_MDA_1080_Load);
@@ -95,26 +96,26 @@ namespace QUADEDOR.SPA01
             if (RunTimeInformation.CustGroupFlag == CustGroup.HI)
             {
                 this.CommonButtons = new ToolButton[] {
-                           ToolButton.tooButtonSave
-                          ,ToolButton.toolButtonAdd
-                          ,ToolButton.toolButtonQuery
-                          ,ToolButton.toolButtonDelete
+                           ToolButton.Save
+                          ,ToolButton.Add
+                          ,ToolButton.Refresh
+                          ,ToolButton.Delete
                           ,ToolButton.toolButtonReset
-                          ,ToolButton.toolButtonCopy
-                          ,ToolButton.toolButtonClose
+                          ,ToolButton.CopyRecord
+                          ,ToolButton.Close
                           ,ToolButton.toolButtonProp } ;
             }
             else
             {
                 this.CommonButtons = new ToolButton[] {
-                           ToolButton.tooButtonSave
-                          ,ToolButton.toolButtonAdd
-                          ,ToolButton.toolButtonQuery
-                          ,ToolButton.toolButtonDelete
+                           ToolButton.Save
+                          ,ToolButton.Add
+                          ,ToolButton.Refresh
+                          ,ToolButton.Delete
                           ,ToolButton.toolButtonReset
-                          ,ToolButton.toolButtonCopy
-                          ,ToolButton.toolButtonMultiLan
-                          ,ToolButton.toolButtonClose
+                          ,ToolButton.CopyRecord
+                          ,ToolButton.MultiLanguage
+                          ,ToolButton.Close
                           ,ToolButton.toolButtonProp } ;
             }
         }
@@ -127,13 +128,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.toolButtonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.tooButtonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.toolButtonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.toolButtonMultiLan:
+                case ToolButton.MultiLanguage:
                     return DoMultiLanguage();
                 default:
                     break;

@@ -33,7 +33,7 @@ namespace QUADEDOR.SPA01
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaCreateItemSVCProxy.LoginKey>();
 
 
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyGrid;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             this.PrimaryKey = "Id";
 
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Insert, 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Save , 
                 SOLRIFEN.UI.Common.ToolButton.Close  };
         }
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrieveData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

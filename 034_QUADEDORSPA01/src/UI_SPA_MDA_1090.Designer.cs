@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA01
 			this.qsVSPA.ControlDataCol = "|";
 			this.qsVSPA.ControlLabel = "userLabel1";
 			this.qsVSPA.DisplayOnly = false;
-			this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsVSPA.ErroCode = 0;
 			this.qsVSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVSPA.IsShowError = false;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA01
 			this.qsRepSpa.ControlDataCol = "|";
 			this.qsRepSpa.ControlLabel = "userLabel1";
 			this.qsRepSpa.DisplayOnly = false;
-			this.qsRepSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsRepSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsRepSpa.ErroCode = 0;
 			this.qsRepSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsRepSpa.IsShowError = false;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA01
 			this.qsSpaMaintain.ControlDataCol = "nmainid|vspaname|vspa";
 			this.qsSpaMaintain.ControlLabel = "userLabel1";
 			this.qsSpaMaintain.DisplayOnly = false;
-			this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+			this.qsSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsSpaMaintain.ErroCode = 0;
 			this.qsSpaMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsSpaMaintain.IsShowError = true;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA01
 			this.qsVrepSpa.ControlDataCol = "NREPSPA|VREPSPAName|vrepspa";
 			this.qsVrepSpa.ControlLabel = "userLabel1";
 			this.qsVrepSpa.DisplayOnly = false;
-			this.qsVrepSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsVrepSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsVrepSpa.ErroCode = 0;
 			this.qsVrepSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVrepSpa.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA01
 			this.chkVREVERSEFLAG.ControlDataCol = "VREVERSEFLAG";
 			this.chkVREVERSEFLAG.ControlLabel = "userLabel1";
 			this.chkVREVERSEFLAG.DisplayOnly = false;
-			this.chkVREVERSEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.chkVREVERSEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkVREVERSEFLAG.ErroCode = 0;
 			this.chkVREVERSEFLAG.LabelLeft = true;
 			this.chkVREVERSEFLAG.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA01
 			this.chkVStop.ControlDataCol = "VStop";
 			this.chkVStop.ControlLabel = "userLabel1";
 			this.chkVStop.DisplayOnly = false;
-			this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkVStop.ErroCode = 0;
 			this.chkVStop.LabelLeft = true;
 			this.chkVStop.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA01
 			this.dtDStop.ControlDataCol = "dstop";
 			this.dtDStop.ControlLabel = "userLabel1";
 			this.dtDStop.DisplayOnly = false;
-			this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtDStop.ErroCode = 0;
 			this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA01
 			this.dtDStop.Size = new System.Drawing.Size(194, 27);
 			this.dtDStop.TabIndex = 4;
 			this.dtDStop.TabStop = false;
-			this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// textBoxControl1
 			// 
@@ -351,7 +351,7 @@ namespace QUADEDOR.SPA01
 			this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.textBoxControl1.ControlLabel = "userLabel1";
 			this.textBoxControl1.DisplayOnly = false;
-			this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.textBoxControl1.ErroCode = 0;
 			this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.textBoxControl1.LabelWidth = 0;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA01
 			this.dateTimeControl2.ControlDataCol = "dtstamp";
 			this.dateTimeControl2.ControlLabel = "userLabel1";
 			this.dateTimeControl2.DisplayOnly = false;
-			this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dateTimeControl2.ErroCode = 0;
 			this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA01
 			this.dateTimeControl2.ShowUpDown = false;
 			this.dateTimeControl2.Size = new System.Drawing.Size(33, 27);
 			this.dateTimeControl2.TabIndex = 6;
-			this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dateTimeControl2.Visible = false;
 			// 
 			// txtRepReason
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA01
 			this.txtRepReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtRepReason.ControlLabel = "替换原因1";
 			this.txtRepReason.DisplayOnly = false;
-			this.txtRepReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtRepReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtRepReason.ErroCode = 0;
 			this.txtRepReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtRepReason.LabelWidth = 80;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA01
 			this.txtReclass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtReclass.ControlLabel = "替换分类1";
 			this.txtReclass.DisplayOnly = false;
-			this.txtReclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtReclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtReclass.ErroCode = 0;
 			this.txtReclass.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtReclass.LabelWidth = 80;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SPA01
 			this.txtvsite.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtvsite.ControlLabel = "所属部件1";
 			this.txtvsite.DisplayOnly = false;
-			this.txtvsite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtvsite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtvsite.ErroCode = 0;
 			this.txtvsite.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtvsite.LabelWidth = 80;

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -93,16 +94,16 @@ namespace QUADEDOR.SPA01
 		/// </summary>
 		private void MyInit()
 		{
-			this.SelectedStyle = STStyle.OnlyMaintain;
+			this.SelectedStyle = STStyle.STSP;
 			this.loginKey = GetLoginKey<LoginKey>();
 			this.loginkeySet = GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>();
 
 			this.PrimaryKey = "ID";
 
-			qsVSPA.UserAfterDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsVSPA_UserAfterDoubleClick);
+			qsVSPA.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsVSPA_UserAfterDoubleClick);
 			qsSpaMaintain.UserAfterDoubleClick += qsSpaMaintain_UserAfterDoubleClick;
 			btnRetrieveSTSP.ButtonClick += btnRetrieveSTSP_ButtonClick;
-            chkVStop.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(chkVStop_CheckedChanged);
+            chkVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(chkVStop_CheckedChanged);
 			this.Load += UI_SPA_MDA_1090_Load;
 
             // 如果从物料选择调用的时候。部显示明细
@@ -285,7 +286,7 @@ namespace QUADEDOR.SPA01
 					ToolButton.Delete, 
 					ToolButton.Browse, 
 					ToolButton.Submit, 
-					ToolButton.Audit, 
+					ToolButton.Check, 
 					ToolButton.Cancelaudit, 
 					ToolButton.Print, 
 					ToolButton.White, 

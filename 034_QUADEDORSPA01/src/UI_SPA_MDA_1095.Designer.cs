@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA01
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.CustomFormat = "";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelWidth = 100;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA01
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(212, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReEnd
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA01
             this.dtReEnd.ControlLabel = "userLabel1";
             this.dtReEnd.CustomFormat = "";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelWidth = 0;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA01
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(112, 27);
             this.dtReEnd.TabIndex = 2;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSalpromtnoSel
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA01
             this.txtVSalpromtnoSel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalpromtnoSel.ControlLabel = "userLabel1";
             this.txtVSalpromtnoSel.DisplayOnly = false;
-            this.txtVSalpromtnoSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVSalpromtnoSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalpromtnoSel.ErroCode = 0;
             this.txtVSalpromtnoSel.LabelWidth = 100;
             this.txtVSalpromtnoSel.LanguageColumn = "VSALPROMTNO";
@@ -196,13 +196,13 @@ namespace QUADEDOR.SPA01
             this.txtVSalpromtnoSel.TabIndex = 3;
             this.txtVSalpromtnoSel.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVSalpromtnoSel.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVSalpromtnoSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSalpromtnoSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl2
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "-";
-            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA01
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(12, 27);
             this.labelControl2.TabIndex = 0;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSalpromtno
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.SPA01
             this.txtVSalpromtno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSalpromtno.ControlLabel = "userLabel1";
             this.txtVSalpromtno.DisplayOnly = false;
-            this.txtVSalpromtno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalpromtno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalpromtno.ErroCode = 0;
             this.txtVSalpromtno.LabelWidth = 100;
             this.txtVSalpromtno.LanguageColumn = "VSALPROMTNO";
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA01
             this.txtVSalpromtno.TabStop = false;
             this.txtVSalpromtno.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVSalpromtno.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVSalpromtno.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSalpromtno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillType
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA01
             this.txtVBillType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillType.ControlLabel = "userLabel1";
             this.txtVBillType.DisplayOnly = false;
-            this.txtVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillType.ErroCode = 0;
             this.txtVBillType.LabelWidth = 100;
             this.txtVBillType.LanguageColumn = "vBillType";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA01
             this.txtVBillType.TabIndex = 2;
             this.txtVBillType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVBillType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVBillType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRemark
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SPA01
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "userLabel1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelWidth = 100;
             this.txtVRemark.LanguageColumn = "VRemark";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA01
             this.txtVRemark.TabIndex = 4;
             this.txtVRemark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelWidth = 100;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SPA01
             this.txtId.TabIndex = 8;
             this.txtId.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // chkVStop
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA01
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "userLabel1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SPA01
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 6;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStop
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA01
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.CustomFormat = "";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SPA01
             this.dtDStop.Size = new System.Drawing.Size(232, 27);
             this.dtDStop.TabIndex = 7;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOprt
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA01
             this.dtDOprt.ControlLabel = "userLabel1";
             this.dtDOprt.CustomFormat = "";
             this.dtDOprt.DisplayOnly = false;
-            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOprt.ErroCode = 0;
             this.dtDOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOprt.LabelWidth = 100;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA01
             this.dtDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtDOprt.TabIndex = 5;
             this.dtDOprt.TabStop = false;
-            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOprtor
             // 
@@ -382,7 +382,7 @@ namespace QUADEDOR.SPA01
             this.qsNOprtor.ControlDataCol = "nOprtor|vOprtor|vOprtorName";
             this.qsNOprtor.ControlLabel = "userLabel1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -398,7 +398,7 @@ namespace QUADEDOR.SPA01
             this.qsNOprtor.SubordinateLength = 0;
             this.qsNOprtor.TabIndex = 3;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1095
             // 

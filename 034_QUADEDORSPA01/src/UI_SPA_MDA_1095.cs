@@ -15,6 +15,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using CheckBoxControl = SOLRIFEN.UI.UserControls.CheckBoxControl;
 using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
 using LabelControl = SOLRIFEN.UI.UserControls.LabelControl;
@@ -84,8 +85,8 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new[]
                                 {
-                                    ToolButton.tlbbtAdd, ToolButton.tlbbtDel, ToolButton.tlbbtSave,
-                                    ToolButton.tlbbtMultiLanguage, ToolButton.tlbbtGodDaily,
+                                    ToolButton.Add, ToolButton.Delete, ToolButton.Save,
+                                    ToolButton.MultiLanguage, ToolButton.tlbbtGodDaily,
                                     ToolButton.tlbbtGodYearly, ToolButton.tlbbtGodRange
                                 };
 
@@ -117,16 +118,16 @@ namespace QUADEDOR.SPA01
             switch ((ToolButton) itemIndex)
             {
                     //common button
-                case ToolButton.tlbbtAdd:
+                case ToolButton.Add:
                     l_bReturn = AddData();
                     break;
-                case ToolButton.tlbbtDel:
+                case ToolButton.Delete:
                     l_bReturn = DeleteData();
                     break;
-                case ToolButton.tlbbtSave:
+                case ToolButton.Save:
                     l_bReturn = SaveData();
                     break;
-                case ToolButton.tlbbtMultiLanguage:
+                case ToolButton.MultiLanguage:
                     l_bReturn = DoMultiLanguage();
                     break;
                 default:
@@ -359,11 +360,11 @@ namespace QUADEDOR.SPA01
         private bool SaveData()
         {
             bool l_bReturn = false;
-            if (CurrentRowState == ContainerState.ADD || CurrentRowState == ContainerState.EDIT)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 l_bReturn = DoSaveRecord();
             }
-            if (SlaveryRowState == ContainerState.ADD || SlaveryRowState == ContainerState.EDIT)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 l_bReturn = DoSaveDetail();
             }
@@ -524,8 +525,8 @@ namespace QUADEDOR.SPA01
         private bool CanSubmmit()
         {
             bool l_bReturn = false;
-            if (CurrentRowState == ContainerState.EDIT || CurrentRowState == ContainerState.ADD ||
-                SlaveryRowState == ContainerState.EDIT || SlaveryRowState == ContainerState.ADD)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add ||
+                SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("20178");
                 return l_bReturn;

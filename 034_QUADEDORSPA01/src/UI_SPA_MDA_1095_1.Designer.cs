@@ -72,7 +72,7 @@ namespace QUADEDOR.SPA01
             this.qsVSpaClass.ControlDataCol = "|";
             this.qsVSpaClass.ControlLabel = "userLabel1";
             this.qsVSpaClass.DisplayOnly = false;
-            this.qsVSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpaClass.ErroCode = 0;
             this.qsVSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpaClass.IsShowError = true;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA01
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "userLabel1";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.LabelWidth = 75;
             this.txtVSpa.LanguageColumn = "vSpa";
@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA01
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "userLabel1";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.LabelWidth = 75;
             this.txtVSpaName.LanguageColumn = "vSpaName";

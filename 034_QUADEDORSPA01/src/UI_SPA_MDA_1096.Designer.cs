@@ -57,7 +57,7 @@ namespace QUADEDOR.SPA01
             this.cobItem.ControlLabel = "userLabel1";
             this.cobItem.DisplayOnly = false;
             this.cobItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobItem.ErroCode = 0;
             this.cobItem.LabelWidth = 100;
             this.cobItem.LanguageColumn = "vitem";
@@ -78,7 +78,7 @@ namespace QUADEDOR.SPA01
             this.qsItemValue.ControlDataCol = "|";
             this.qsItemValue.ControlLabel = "userLabel1";
             this.qsItemValue.DisplayOnly = false;
-            this.qsItemValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsItemValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsItemValue.ErroCode = 0;
             this.qsItemValue.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsItemValue.IsShowError = true;

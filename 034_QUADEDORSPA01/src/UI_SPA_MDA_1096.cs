@@ -78,9 +78,9 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.BTN_Save,
+                ToolButton.Save,
                 ToolButton.BTN_Execute,
-                ToolButton.BTN_Import,
+                ToolButton.Import,
                 ToolButton.BTN_Download};
             // This customer group gets two extra custom buttons for bulk part import; the custom
             // button indices start at 91 in the order listed, so 94 and 95 exist only for this
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA01
                 {
                     try
                     {
-                        client.SpaExcePartMulAttr(dsExcel, loginkey, ref dsResult);
+                        client.SpaExcePartMulAttr(dsExcel, loginkey, out dsResult);
                     }
                     catch (Exception ex)
                     {
@@ -379,12 +379,12 @@ namespace QUADEDOR.SPA01
                     // the column layout that was read.
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_MDA_1096_01", loginkey.CompanyId) == "1")
                     {
-                        client.SaveDateJF(ref ds, cobItem.ControlValueString, qsItemValue.CodeValue, loginkey, ref c);
+                        client.SaveDateJF(ref ds, cobItem.ControlValueString, qsItemValue.CodeValue, loginkey, out c);
                         flag = true;
                     }
                     else
                     {
-                        client.SaveDate(ref ds, cobItem.ControlValueString, qsItemValue.CodeValue, loginkey, ref c); 
+                        client.SaveDate(ref ds, cobItem.ControlValueString, qsItemValue.CodeValue, loginkey, out c); 
                         flag = true;
                     }
                     

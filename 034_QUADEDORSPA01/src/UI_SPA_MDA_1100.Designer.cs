@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.ControlDataCol = "dtstamp";
             this.dtStamp.ControlLabel = "userLabel1";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtStamp.LabelWidth = 100;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA01
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(15, 27);
             this.dtStamp.TabIndex = 5;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // cbxCom
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA01
             this.cbxCom.ControlDataCol = "vComFlag";
             this.cbxCom.ControlLabel = "userLabel1";
             this.cbxCom.DisplayOnly = false;
-            this.cbxCom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbxCom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxCom.ErroCode = 0;
             this.cbxCom.LabelLeft = true;
             this.cbxCom.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA01
             this.qsPropunit.ControlDataCol = "NSPACNT|VSPACNTNAME|VSPACNT";
             this.qsPropunit.ControlLabel = "userLabel1";
             this.qsPropunit.DisplayOnly = false;
-            this.qsPropunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.qsPropunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropunit.ErroCode = 0;
             this.qsPropunit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropunit.IsShowError = true;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 10;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA01
             this.txtVwstrategy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVwstrategy.ControlLabel = "Vwhstrategy";
             this.txtVwstrategy.DisplayOnly = false;
-            this.txtVwstrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVwstrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVwstrategy.ErroCode = 0;
             this.txtVwstrategy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVwstrategy.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA01
             this.txtVstrategy.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVstrategy.ControlLabel = "Vstrategy";
             this.txtVstrategy.DisplayOnly = false;
-            this.txtVstrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVstrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVstrategy.ErroCode = 0;
             this.txtVstrategy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVstrategy.LabelWidth = 100;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA01
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA01
             this.dgvItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItem.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItem.HideColumnsUndefinedInDataObject = true;
             this.dgvItem.IfHideZero = false;
             this.dgvItem.IsShowRowNumber = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SPA01
             this.cbSalAreaMaintain.ControlLabel = "*SaleArea";
             this.cbSalAreaMaintain.DisplayOnly = false;
             this.cbSalAreaMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSalAreaMaintain.ErroCode = 0;
             this.cbSalAreaMaintain.LabelWidth = 70;
             this.cbSalAreaMaintain.LanguageColumn = "VSalArea";

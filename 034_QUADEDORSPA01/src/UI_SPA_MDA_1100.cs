@@ -59,7 +59,7 @@ namespace QUADEDOR.SPA01
             this.dgvMain.Enter += dgvMain_Enter;
             this.dgvMain.AfterRightKeyFilter += dgvMain_AfterRightKeyFilter;
             this.dgvMain.AfterSortData += dgvMain_AfterSortData;
-            this.cbSalAreaMaintain.ComboxSelectChange += new EventAndDelegate.ComboxSelectChangeHanlder(cbSalAreaMaintain_ComboxSelectChange);
+            this.cbSalAreaMaintain.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cbSalAreaMaintain_ComboxSelectChange);
         }
 
         /// <summary>
@@ -77,11 +77,11 @@ namespace QUADEDOR.SPA01
                   ToolButton.Save,     
                   ToolButton.Cancel,  
                   ToolButton.Add,  
-                  ToolButton.PrintPreview ,   
+                  ToolButton.Preview ,   
                   ToolButton.Print,   
                   ToolButton.Refresh,      
-                  ToolButton.btnLan, 
-                  ToolButton.btnSearch
+                  ToolButton.MultiLanguage, 
+                  ToolButton.Refresh
             };
         }
 
@@ -100,15 +100,15 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.btnLan:
+                case ToolButton.MultiLanguage:
                     result = this.DoMultiLanguage();
                     break;
-                case ToolButton.btnSearch:
+                case ToolButton.Refresh:
                     result = this.DoRetrieve();
                     break;
                 // Print and preview act on whichever grid holds focus. If neither has focus,
                 // nothing happens.
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (this.dgvMain.ContainsFocus) { this.dgvMain.PrintPreview(); }
                     if (this.dgvItem.ContainsFocus) { this.dgvItem.PrintPreview(); }
                     break;
@@ -117,13 +117,13 @@ namespace QUADEDOR.SPA01
                     if (this.dgvMain.ContainsFocus) { this.dgvMain.Print(); }
                     if (this.dgvItem.ContainsFocus) { this.dgvItem.Print(); }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     break;
                 case ToolButton.Delete:
                     break;
                 case ToolButton.Import:
                     break;
-                case ToolButton.CommonSearch:
+                case ToolButton.Refresh:
                     break;
             }
             return result;
@@ -316,7 +316,7 @@ namespace QUADEDOR.SPA01
         private bool dgvMain_BeforeRowEnter(object sender, DataGridViewCellEventArgs e)
         {
             bool result = true;
-            if (this.gpbMaintain.RecordState != ContainerState.Select)
+            if (this.gpbMaintain.RecordState != ContainerState.NotModify)
             {
                 result = (MessageBoxHelper.MessageBoxYesNo("20087") == System.Windows.Forms.DialogResult.Yes);
             }
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA01
 
             this.qsPropunit.BindingSource("103202", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ndisid", "vdisname", "vdis");
             //用户触发‘没有供应商’
-            this.cbxCom.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(cbxCom_CheckedChanged);
+            this.cbxCom.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(cbxCom_CheckedChanged);
             #endregion
             // When WHBYSALAREA is "1", the sales area is shown and required. Otherwise it is bound
             // but hidden and optional, and SetLeftDG hides the area columns.
@@ -377,7 +377,7 @@ namespace QUADEDOR.SPA01
         void dgvMain_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             bool isCurrowFocus = false;
-            if (this.gpbMaintain.RecordState != ContainerState.Select)
+            if (this.gpbMaintain.RecordState != ContainerState.NotModify)
             {
                 isCurrowFocus = (MessageBoxHelper.MessageBoxYesNo("20087") == System.Windows.Forms.DialogResult.Yes);
 
@@ -453,7 +453,7 @@ namespace QUADEDOR.SPA01
             {
                 try
                 {
-                    client.SpaWhStrateg_GetDataC(ref iBindingList, loginKey);
+                    client.SpaWhStrateg_GetDataC(out iBindingList, loginKey);
                     this.dgvMain.SetDataSource<SpaWhStrategC>(s_LDataObject, iBindingList);
                     this.dgvMain.ChangeToCheckBoxCell("VCOMFLAG");
 
@@ -508,7 +508,7 @@ namespace QUADEDOR.SPA01
             {
                 try
                 {
-                    client.SpaWhStrateg_GetData(ref iBindingList, vOperation, vspaarea, loginKey);
+                    client.SpaWhStrateg_GetData(out iBindingList, vOperation, vspaarea, loginKey);
                     // The "BS" selection column is added before the data is bound. CheckNseq reads
                     // it.
                     this.dgvItem.AddSelectField("BS");
@@ -575,14 +575,14 @@ namespace QUADEDOR.SPA01
         {
             if (cbxCom.Checked)
             {
-                this.qsPropunit.EditMode = ControlEditMode.FixedNotEdit;
+                this.qsPropunit.EditMode = ControlEditMode.NoEdit;
                 this.qsPropunit.Enabled = false;
                 this.qsPropunit.MustFill = false;
                 this.qsPropunit.ClearControlValue();
             }
             else
             {
-                this.qsPropunit.EditMode = ControlEditMode.Default;
+                this.qsPropunit.EditMode = ControlEditMode.AnyEdit;
                 this.qsPropunit.MustFill = true;
             }
         }

@@ -10,7 +10,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.TemplateForms.EventAndDelegate;
 using QUADEDOR.Proxy;
 
 // 导入WCF服务的命名空间
@@ -209,7 +208,7 @@ namespace QUADEDOR.SPA01
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 0;
             this.numID.LanguageColumn = "ID";
@@ -232,7 +231,7 @@ namespace QUADEDOR.SPA01
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVPortMaintain
@@ -242,7 +241,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPortMaintain.ControlLabel = "VPORT";
             this.txtVPortMaintain.DisplayOnly = false;
-            this.txtVPortMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PrimaryKeyOnly;
+            this.txtVPortMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPortMaintain.ErroCode = 0;
             this.txtVPortMaintain.ForceLengthLimit = true;
             this.txtVPortMaintain.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -263,7 +262,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortMaintain.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPortMaintain.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPortMaintain.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPortMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVPortMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPortNameMaintain
             // 
@@ -272,7 +271,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortNameMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPortNameMaintain.ControlLabel = "VPORTNAME";
             this.txtVPortNameMaintain.DisplayOnly = false;
-            this.txtVPortNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVPortNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPortNameMaintain.ErroCode = 0;
             this.txtVPortNameMaintain.ForceLengthLimit = true;
             this.txtVPortNameMaintain.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -292,7 +291,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortNameMaintain.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPortNameMaintain.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPortNameMaintain.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPortNameMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVPortNameMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAdress
             // 
@@ -301,7 +300,7 @@ namespace QUADEDOR.SPA01
             this.txtVAdress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdress.ControlLabel = "VAdress";
             this.txtVAdress.DisplayOnly = false;
-            this.txtVAdress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVAdress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdress.ErroCode = 0;
             this.txtVAdress.ForceLengthLimit = true;
             this.txtVAdress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -320,7 +319,7 @@ namespace QUADEDOR.SPA01
             this.txtVAdress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVAdress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVAdress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVAdress.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVAdress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLinkMan
             // 
@@ -329,7 +328,7 @@ namespace QUADEDOR.SPA01
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "VLinkMan";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.ForceLengthLimit = true;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -348,7 +347,7 @@ namespace QUADEDOR.SPA01
             this.txtVLinkMan.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLinkMan.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLinkMan.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTel
             // 
@@ -357,7 +356,7 @@ namespace QUADEDOR.SPA01
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "VTel";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.ForceLengthLimit = true;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -376,7 +375,7 @@ namespace QUADEDOR.SPA01
             this.txtVTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMobile
             // 
@@ -385,7 +384,7 @@ namespace QUADEDOR.SPA01
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "VMobile";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.ForceLengthLimit = true;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -404,7 +403,7 @@ namespace QUADEDOR.SPA01
             this.txtVMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -413,7 +412,7 @@ namespace QUADEDOR.SPA01
             this.dtcDStop.ControlLabel = "DStop";
             this.dtcDStop.CustomFormat = "";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoUpdate;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDStop.LabelWidth = 80;
@@ -428,7 +427,7 @@ namespace QUADEDOR.SPA01
             this.dtcDStop.TabIndex = 10;
             this.dtcDStop.TabStop = false;
             this.dtcDStop.Tag = "True";
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCompany
             // 
@@ -437,7 +436,7 @@ namespace QUADEDOR.SPA01
             this.numNCompany.ControlLabel = "NCompany";
             this.numNCompany.DecimalPlaces = 2;
             this.numNCompany.DisplayOnly = false;
-            this.numNCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.numNCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompany.ErroCode = 0;
             this.numNCompany.LabelWidth = 0;
             this.numNCompany.LanguageColumn = "NCompany";
@@ -460,7 +459,7 @@ namespace QUADEDOR.SPA01
             this.numNCompany.Tag = "False";
             this.numNCompany.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompany.ThousandSeparator = false;
-            this.numNCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCompany.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompany.Visible = false;
             // 
             // dtcDTstamp
@@ -470,7 +469,7 @@ namespace QUADEDOR.SPA01
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.CustomFormat = "";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDTstamp.LabelWidth = 0;
@@ -484,7 +483,7 @@ namespace QUADEDOR.SPA01
             this.dtcDTstamp.Size = new System.Drawing.Size(30, 27);
             this.dtcDTstamp.TabIndex = 12;
             this.dtcDTstamp.Tag = "False";
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // chkVStop
@@ -494,7 +493,7 @@ namespace QUADEDOR.SPA01
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "VStop";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 60;
@@ -506,7 +505,7 @@ namespace QUADEDOR.SPA01
             this.chkVStop.Size = new System.Drawing.Size(80, 27);
             this.chkVStop.TabIndex = 9;
             this.chkVStop.Tag = "True";
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPortSearch
             // 
@@ -515,7 +514,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortSearch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPortSearch.ControlLabel = "VPORT";
             this.txtVPortSearch.DisplayOnly = false;
-            this.txtVPortSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVPortSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPortSearch.ErroCode = 0;
             this.txtVPortSearch.ForceLengthLimit = true;
             this.txtVPortSearch.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -534,7 +533,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortSearch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPortSearch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPortSearch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPortSearch.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVPortSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPortNameSearch
             // 
@@ -543,7 +542,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortNameSearch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPortNameSearch.ControlLabel = "VPortName";
             this.txtVPortNameSearch.DisplayOnly = false;
-            this.txtVPortNameSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtVPortNameSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPortNameSearch.ErroCode = 0;
             this.txtVPortNameSearch.ForceLengthLimit = true;
             this.txtVPortNameSearch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -561,7 +560,7 @@ namespace QUADEDOR.SPA01
             this.txtVPortNameSearch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPortNameSearch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPortNameSearch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPortNameSearch.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.txtVPortNameSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCountry
             // 
@@ -570,7 +569,7 @@ namespace QUADEDOR.SPA01
             this.qsCountry.ControlDataCol = "NCountry|VCountry|VCountryCode";
             this.qsCountry.ControlLabel = "Country1";
             this.qsCountry.DisplayOnly = false;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.ErroCode = 0;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountry.IsShowError = true;
@@ -585,7 +584,7 @@ namespace QUADEDOR.SPA01
             this.qsCountry.Size = new System.Drawing.Size(319, 27);
             this.qsCountry.SubordinateLength = 133;
             this.qsCountry.TabIndex = 8;
-            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVHarborFlag
             // 
@@ -597,7 +596,7 @@ namespace QUADEDOR.SPA01
             this.cobVHarborFlag.ControlLabel = "港口类别1";
             this.cobVHarborFlag.DisplayOnly = false;
             this.cobVHarborFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVHarborFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.cobVHarborFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVHarborFlag.ErroCode = 0;
             this.cobVHarborFlag.LabelWidth = 80;
             this.cobVHarborFlag.LanguageColumn = "VHarborFlagName";
@@ -609,7 +608,7 @@ namespace QUADEDOR.SPA01
             this.cobVHarborFlag.SelectedIndex = -1;
             this.cobVHarborFlag.Size = new System.Drawing.Size(212, 27);
             this.cobVHarborFlag.TabIndex = 3;
-            this.cobVHarborFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.cobVHarborFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1101
             // 
@@ -672,15 +671,15 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-				ToolButton.buttonInsert,
-                ToolButton.buttonNew,
-				ToolButton.buttonSave,
-				ToolButton.buttonCopy,
-                ToolButton.buttonDelete,
-                ToolButton.buttonCancel,
-                ToolButton.buttonMessageLanguage,
-				ToolButton.buttonRetrieve,
-                ToolButton.buttonExit
+				ToolButton.Insert,
+                ToolButton.Add,
+				ToolButton.Save,
+				ToolButton.CopyRecord,
+                ToolButton.Delete,
+                ToolButton.Cancel,
+                ToolButton.MultiLanguage,
+				ToolButton.Refresh,
+                ToolButton.Close
                 };
         }
 
@@ -702,18 +701,18 @@ namespace QUADEDOR.SPA01
             switch ((ToolButton)itemIndex)
             {
                 //包含Insert与New 
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     // Only New starts a fresh record here; the other cases report their result
                     // back to the toolbar.
                     InitAdd();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     blnOperateResult = DoRetrieve();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blnOperateResult = DoSave();
                     break;
-                case ToolButton.buttonMessageLanguage:
+                case ToolButton.MultiLanguage:
                     blnOperateResult = DoMultiLanguage();
                     break;
             }
@@ -727,7 +726,7 @@ namespace QUADEDOR.SPA01
         {
             // 取得登录信息
 			loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.Default;
+            SelectedStyle = STStyle.STSP;
             // Must match numID's ControlDataCol "ID", the hidden key field that DoMultiLanguage
             // reads.
             PrimaryKey = "ID";

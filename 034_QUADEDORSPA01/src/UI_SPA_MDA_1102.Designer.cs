@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA01
             this.txtFreight.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFreight.ControlLabel = "货运代理代码#";
             this.txtFreight.DisplayOnly = false;
-            this.txtFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFreight.ErroCode = 0;
             this.txtFreight.ForceLengthLimit = true;
             this.txtFreight.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA01
             this.txtFreightName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFreightName.ControlLabel = "货运代理名称#";
             this.txtFreightName.DisplayOnly = false;
-            this.txtFreightName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtFreightName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFreightName.ErroCode = 0;
             this.txtFreightName.ForceLengthLimit = true;
             this.txtFreightName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA01
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "地址#";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.ForceLengthLimit = true;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA01
             this.txtLink.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLink.ControlLabel = "联系人#";
             this.txtLink.DisplayOnly = false;
-            this.txtLink.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtLink.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLink.ErroCode = 0;
             this.txtLink.ForceLengthLimit = true;
             this.txtLink.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "电话#";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = true;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobile.ControlLabel = "移动电话#";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = true;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SPA01
             this.txtConMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConMobile.ControlLabel = "移动电话#";
             this.txtConMobile.DisplayOnly = false;
-            this.txtConMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtConMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConMobile.ErroCode = 0;
             this.txtConMobile.ForceLengthLimit = true;
             this.txtConMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA01
             this.txtConTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConTel.ControlLabel = "电话#";
             this.txtConTel.DisplayOnly = false;
-            this.txtConTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtConTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConTel.ErroCode = 0;
             this.txtConTel.ForceLengthLimit = true;
             this.txtConTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA01
             this.txtConLink.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConLink.ControlLabel = "收货人#";
             this.txtConLink.DisplayOnly = false;
-            this.txtConLink.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtConLink.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConLink.ErroCode = 0;
             this.txtConLink.ForceLengthLimit = true;
             this.txtConLink.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -403,7 +403,7 @@ namespace QUADEDOR.SPA01
             this.txtConAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConAddress.ControlLabel = "收货地址#";
             this.txtConAddress.DisplayOnly = false;
-            this.txtConAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtConAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConAddress.ErroCode = 0;
             this.txtConAddress.ForceLengthLimit = true;
             this.txtConAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -430,7 +430,7 @@ namespace QUADEDOR.SPA01
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注#";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = true;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA01
             this.cbStop.ControlDataCol = "VSTOP";
             this.cbStop.ControlLabel = "停用标识#";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.ControlLabel = "停用日期#";
             this.dtStop.CustomFormat = "yyyy-MM-dd";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStop.LabelWidth = 100;
@@ -491,7 +491,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 14;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFreight
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA01
             this.qsFreight.ControlDataCol = "|";
             this.qsFreight.ControlLabel = "货运代理代码#";
             this.qsFreight.DisplayOnly = false;
-            this.qsFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFreight.ErroCode = 0;
             this.qsFreight.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFreight.IsShowError = true;
@@ -524,7 +524,7 @@ namespace QUADEDOR.SPA01
             this.qsFreightName.ControlDataCol = "|";
             this.qsFreightName.ControlLabel = "货运代理名称#";
             this.qsFreightName.DisplayOnly = false;
-            this.qsFreightName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFreightName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFreightName.ErroCode = 0;
             this.qsFreightName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFreightName.IsShowError = true;
@@ -548,7 +548,7 @@ namespace QUADEDOR.SPA01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID#";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;

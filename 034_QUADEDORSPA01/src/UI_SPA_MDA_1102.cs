@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Interface;
-using SOLRIFEN.UI.NET;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ExtendedControl;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 
@@ -33,7 +30,7 @@ namespace QUADEDOR.SPA01
             //主键
             PrimaryKey = "ID";
             //选择明细行数类型
-            SelectedStyle = STStyle.STSingle;
+            SelectedStyle = STStyle.STSP;
             RetrieveContainer.FirstFocusControl = qsFreight;
             RetrieveContainer.LastFocusControl = btnRetrieveSTSP;
             MaintainContainer.FirstFocusControl = txtFreight;
@@ -110,15 +107,15 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new[]{
-                                       ToolButton.BIADD,
-                                       ToolButton.BIINSERT,
-                                       ToolButton.BISAVE,
-                                       ToolButton.BIDELETE,
-                                       ToolButton.BICANCEL,
-                                       ToolButton.BIMULTILANGUAGE,
+                                       ToolButton.Add,
+                                       ToolButton.Insert,
+                                       ToolButton.Save,
+                                       ToolButton.Delete,
+                                       ToolButton.Cancel,
+                                       ToolButton.MultiLanguage,
                                        ToolButton.BIPAGESETUP,
-                                       ToolButton.BIPRINTPREVIEW,
-                                       ToolButton.BIPRINT                                       
+                                       ToolButton.Preview,
+                                       ToolButton.Print                                       
             };
         }
 
@@ -136,18 +133,18 @@ namespace QUADEDOR.SPA01
                 // template. Retrieve is accepted here even though it is not in the button list.
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.BIRETRIEVE:  // 查询工具栏				
+                    case ToolButton.Refresh:  // 查询工具栏				
                         l_IsSuccess = DoRetrieve();
                         break;
-                    case ToolButton.BISAVE: //保存工具栏
+                    case ToolButton.Save: //保存工具栏
                         l_IsSuccess = DoSave();
                         break;
-                    case ToolButton.BIMULTILANGUAGE:
+                    case ToolButton.MultiLanguage:
                         l_IsSuccess = DoMultiLanguage();
                         break;
-                    case ToolButton.BICANCEL:
+                    case ToolButton.Cancel:
                         break;
-                    case ToolButton.BIDELETE:
+                    case ToolButton.Delete:
                         break;
                     default:
                         break;

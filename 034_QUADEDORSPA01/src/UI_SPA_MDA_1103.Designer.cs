@@ -70,7 +70,7 @@ namespace QUADEDOR.SPA01
             this.qsSpacnt.ControlDataCol = "|";
             this.qsSpacnt.ControlLabel = "对应备品中心1";
             this.qsSpacnt.DisplayOnly = false;
-            this.qsSpacnt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsSpacnt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpacnt.ErroCode = 0;
             this.qsSpacnt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpacnt.IsShowError = false;
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA01
             this.qsWhStrateg.ControlDataCol = "|";
             this.qsWhStrateg.ControlLabel = "分货策略代码1";
             this.qsWhStrateg.DisplayOnly = false;
-            this.qsWhStrateg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsWhStrateg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWhStrateg.ErroCode = 0;
             this.qsWhStrateg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWhStrateg.IsShowError = false;

@@ -6,16 +6,13 @@ using SOLRIFEN.UI.TemplateForms;
 using System.Collections.Generic;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ExtendUserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using SOLRIFEN.UI.UserControls.Grid.CellControl;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.Grid.Cells;
 using QUADEDOR.Proxy.SpawhoperationSVCProxy;
 
 
@@ -88,11 +85,11 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons =
                   new ToolButton[] {
-                                        ToolButton.buttonSave ,
-                                        ToolButton.buttonCancel,
-                                        ToolButton.buttonExport,
-                                        ToolButton.buttonImport,
-                                        ToolButton.buttonQuery,
+                                        ToolButton.Save ,
+                                        ToolButton.Cancel,
+                                        ToolButton.ExportToExcel,
+                                        ToolButton.Import,
+                                        ToolButton.Refresh,
                                         ToolButton.buttonSystemMessages
                                      };
 
@@ -109,7 +106,7 @@ namespace QUADEDOR.SPA01
 
             // Action
             ToolButton tStripbutton = (ToolButton)itemIndex;
-            if (tStripbutton == ToolButton.buttonSave)
+            if (tStripbutton == ToolButton.Save)
             {
                 returnVal = DoSave();
             }

@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA01
             this.dtBegin.ControlLabel = "起始日期#";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA01
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA01
             this.dtEnd.ControlLabel = "截止日期#";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA01
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsCur
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA01
             this.qsCur.ControlDataCol = "NCUR|VCURNAME|VCUR";
             this.qsCur.ControlLabel = "货币#";
             this.qsCur.DisplayOnly = false;
-            this.qsCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCur.ErroCode = 0;
             this.qsCur.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCur.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA01
             this.nuRate.ControlLabel = "汇率#";
             this.nuRate.DecimalPlaces = 8;
             this.nuRate.DisplayOnly = false;
-            this.nuRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nuRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuRate.ErroCode = 0;
             this.nuRate.LabelWidth = 100;
             this.nuRate.LanguageColumn = "NRATE";
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA01
             this.nuRate.TabIndex = 3;
             this.nuRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuRate.ThousandSeparator = false;
-            this.nuRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_MDA_1104
             // 

@@ -32,7 +32,7 @@ namespace QUADEDOR.SPA01
         {
             // The base form uses "ID" to identify the selected record.
             this.PrimaryKey = "ID";
-            base.SelectedStyle = STStyle.ItemSelected;
+            base.SelectedStyle = STStyle.STSP;
             this.MaintainContainer.FirstFocusControl = this.dtBegin;
             l_loginkey = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
             // Must run after the login key is fetched, because the lookup parameters come from it.
@@ -56,8 +56,8 @@ namespace QUADEDOR.SPA01
         {
 
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]   {
-                ToolButton.btnRetrieve,ToolButton.btnAdd,ToolButton.btnCopy,ToolButton.btnDelete
-                ,ToolButton.btnSave,ToolButton.btnCancel,ToolButton.btnSaveAs,ToolButton.btnPrint,ToolButton.btnPageSetting};
+                ToolButton.Refresh,ToolButton.Add,ToolButton.CopyRecord,ToolButton.Delete
+                ,ToolButton.Save,ToolButton.Cancel,ToolButton.btnSaveAs,ToolButton.Print,ToolButton.btnPageSetting};
 
         }
         /// <summary>
@@ -72,16 +72,16 @@ namespace QUADEDOR.SPA01
                 switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
                 {
 
-                    case SOLRIFEN.UI.Common.ToolButton.btnAdd:
+                    case SOLRIFEN.UI.Common.ToolButton.Add:
                         DoAdd();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.btnDelete:
+                    case SOLRIFEN.UI.Common.ToolButton.Delete:
                         boRe = DoDelete();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.btnRetrieve:
+                    case SOLRIFEN.UI.Common.ToolButton.Refresh:
                         boRe = DoRetrieve();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.btnSave:
+                    case SOLRIFEN.UI.Common.ToolButton.Save:
                         boRe = DoSave();
                         break;
                     default:

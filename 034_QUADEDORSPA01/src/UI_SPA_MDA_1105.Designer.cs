@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA01
             this.tbCntrCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbCntrCode.ControlLabel = "*中心代码1";
             this.tbCntrCode.DisplayOnly = false;
-            this.tbCntrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyNew;
+            this.tbCntrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbCntrCode.ErroCode = 0;
             this.tbCntrCode.ForceLengthLimit = false;
             this.tbCntrCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA01
             this.tbCntrCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbCntrCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbCntrCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbCntrCode.validType = SOLRIFEN.UI.UserControls.ValidType.CnChar;
+            this.tbCntrCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbCntrNm
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA01
             this.tbCntrNm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbCntrNm.ControlLabel = "*中心名称1";
             this.tbCntrNm.DisplayOnly = false;
-            this.tbCntrNm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyModify;
+            this.tbCntrNm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbCntrNm.ErroCode = 0;
             this.tbCntrNm.ForceLengthLimit = false;
             this.tbCntrNm.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA01
             this.tbCntrNm.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbCntrNm.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbCntrNm.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbCntrNm.validType = SOLRIFEN.UI.UserControls.ValidType.CnChar;
+            this.tbCntrNm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbPhone
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA01
             this.tbPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbPhone.ControlLabel = "电话1";
             this.tbPhone.DisplayOnly = false;
-            this.tbPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyModify;
+            this.tbPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbPhone.ErroCode = 0;
             this.tbPhone.ForceLengthLimit = false;
             this.tbPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA01
             this.tbPhone.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbPhone.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbPhone.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbPhone.validType = SOLRIFEN.UI.UserControls.ValidType.NumAndEn;
+            this.tbPhone.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbLinkman
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA01
             this.tbLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbLinkman.ControlLabel = "联系人1";
             this.tbLinkman.DisplayOnly = false;
-            this.tbLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyModify;
+            this.tbLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbLinkman.ErroCode = 0;
             this.tbLinkman.ForceLengthLimit = false;
             this.tbLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA01
             this.tbLinkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbLinkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbLinkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.CnChar;
+            this.tbLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbRemark
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.tbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbRemark.ControlLabel = "备注1";
             this.tbRemark.DisplayOnly = false;
-            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyModify;
+            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbRemark.ErroCode = 0;
             this.tbRemark.ForceLengthLimit = false;
             this.tbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA01
             this.tbRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.CnChar;
+            this.tbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbAddress
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA01
             this.tbAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbAddress.ControlLabel = "收货地址1";
             this.tbAddress.DisplayOnly = false;
-            this.tbAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyModify;
+            this.tbAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbAddress.ErroCode = 0;
             this.tbAddress.ForceLengthLimit = false;
             this.tbAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA01
             this.tbAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbAddress.validType = SOLRIFEN.UI.UserControls.ValidType.CnChar;
+            this.tbAddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA01
             this.dtDate.Size = new System.Drawing.Size(171, 27);
             this.dtDate.TabIndex = 6;
             this.dtDate.TabStop = false;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStop
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.Size = new System.Drawing.Size(151, 27);
             this.dtStop.TabIndex = 7;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbStop
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SPA01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "停用标识1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyModify;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 60;
@@ -383,7 +383,7 @@ namespace QUADEDOR.SPA01
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(80, 27);
             this.cbStop.TabIndex = 8;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.CnChar;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_1105
             // 

@@ -9,6 +9,7 @@ using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -42,7 +43,7 @@ namespace QUADEDOR.SPA01
         {
             // "ID" must match the grid column that DoMultiLanguage and the dialogs read.
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.OnlyMaintain;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             gpbSTSPRetrieve.Visible = false;
             this.MaintainContainer.FirstFocusControl = tbCntrCode;
@@ -57,7 +58,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buAdd, ToolButton.buDelete, ToolButton.buSave, ToolButton.buRetrieve, ToolButton.buMultiLanguage, ToolButton.buExit, ToolButton.buOption };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Close, ToolButton.buOption };
             // The order of these entries is the order the default branch above handles them: unit
             // registration first, then related persons.
             this.SelfDefineButtons = new string[][] { new string[] { "UnionWH","单位注册" },new string[]{ "toPerson","关联人员" } };
@@ -73,12 +74,12 @@ namespace QUADEDOR.SPA01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.buAdd: this.DoAdd(); break;
-                    case ToolButton.buRetrieve: isSuccess = this.DoRetrieve(); break;
-                    case ToolButton.buSave: isSuccess = this.DoSave(); break;
+                    case ToolButton.Add: this.DoAdd(); break;
+                    case ToolButton.Refresh: isSuccess = this.DoRetrieve(); break;
+                    case ToolButton.Save: isSuccess = this.DoSave(); break;
                     // Returns directly, so the catch below only handles exceptions thrown while
                     // the dialog is being built or shown.
-                    case ToolButton.buMultiLanguage: return this.DoMultiLanguage();
+                    case ToolButton.MultiLanguage: return this.DoMultiLanguage();
 
                     default:
                         // 91 and 92 are not ToolButton values. They are routed here to the two

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Application;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
@@ -45,7 +44,7 @@ namespace QUADEDOR.SPA01
         private void myInit()
         {
             loginkey = this.GetLoginKey<LoginKey>();
-            this.SelectedStyle = STMM.STStyle.SelfControl;
+            this.SelectedStyle = STMM.STStyle.STSP;
             HasRetrievePanel = false;
             this.Load += UI_SPA_MDA_1105_1_Load;
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_MDA_1105_1");
@@ -55,7 +54,7 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Query     
+                ToolButton.Refresh     
                 ,ToolButton.Add
                 ,ToolButton.Delete
                 ,ToolButton.Close
@@ -73,7 +72,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 

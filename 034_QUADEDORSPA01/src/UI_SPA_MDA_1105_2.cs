@@ -2,10 +2,7 @@ namespace QUADEDOR.SPA01
 {
     using SOLRIFEN.UI;
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.FC;
-    using SOLRIFEN.UI.FC.FCEventArgs;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.TDS.Extends;
     using SOLRIFEN.UI.TemplateForms;
     using System;
     using System.Collections;
@@ -159,7 +156,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            ToolButton[] toolButtons = new ToolButton[] { ToolButton.OpenQuery, ToolButton.Save, ToolButton.Cancel, ToolButton.Exit, ToolButton.ExportToExcel };
+            ToolButton[] toolButtons = new ToolButton[] { ToolButton.OpenQuery, ToolButton.Save, ToolButton.Cancel, ToolButton.Close, ToolButton.ExportToExcel };
             base.CommonButtons = toolButtons;
             string[][] strArray = new string[1][];
             string[] textArray1 = new string[] { "Save" };
@@ -277,7 +274,7 @@ namespace QUADEDOR.SPA01
 
                 case ToolButton.Save:
                 case ToolButton.Cancel:
-                case ToolButton.Exit:
+                case ToolButton.Close:
                 case ToolButton.ExportToExcel:
                     return true;
             }

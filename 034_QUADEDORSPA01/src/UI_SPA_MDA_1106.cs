@@ -16,6 +16,8 @@ namespace QUADEDOR.SPA01
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SPA_MDA_1106 : STMM
     {
@@ -40,7 +42,7 @@ namespace QUADEDOR.SPA01
         private void Init()
         {
             this.loginkeySet = base.GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>();
-            base.SelectedStyle = STStyle.DPSP;
+            base.SelectedStyle = STStyle.STDP;
             base.PrimaryKey = "Id";
             this.RetrieveContainer.FirstFocusControl = this.txtSubGroup_R;
             this.RetrieveContainer.LastFocusControl = this.btnRetrieveSTSP;
@@ -73,20 +75,20 @@ namespace QUADEDOR.SPA01
         {
             // Self-defined buttons are grouped in arrays. The last group places the two import
             // actions under ImportFromExcel.
-            base.CommonButtons = new ToolButton[] { ToolButton.tbAdd, ToolButton.tbModify, ToolButton.tbCancel, ToolButton.tbSave, ToolButton.tbRetrieve, ToolButton.tbLngLoc, ToolButton.tbDelete, ToolButton.tbExit, ToolButton.tbImport };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Delete, ToolButton.Close, ToolButton.Import };
             base.SelfDefineButtons = new string[][] { new string[] { "UnionSpa" },new string[] { "RelatingProduct" },new string[] { "ImportFromExcel", "ImportGroupSpa", "ImportGroupProduct" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.tbRetrieve:
+                case ToolButton.Refresh:
                     return this.RetrieveData();
 
-                case ToolButton.tbSave:
+                case ToolButton.Save:
                     return this.SaveData();
 
-                case ToolButton.tbLngLoc:
+                case ToolButton.MultiLanguage:
                     return this.MultiLanguage();
             }
             // Self-defined buttons arrive as raw indices rather than ToolButton members, so they
@@ -213,7 +215,7 @@ namespace QUADEDOR.SPA01
         {
             // The translation, part-link and product-link pop-ups need a browsed row. In any other
             // state a message is shown, and an empty grid returns false without one.
-            if (base.CurrentRowState != ContainerState.Browsed)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("9020");
                 return false;
@@ -230,7 +232,7 @@ namespace QUADEDOR.SPA01
         }
         private bool RelatingSPA()
         {
-            if (base.CurrentRowState != ContainerState.Browsed)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("9138");
                 return false;
@@ -249,7 +251,7 @@ namespace QUADEDOR.SPA01
         }
         private bool RelatingProduct()
         {
-            if (base.CurrentRowState != ContainerState.Browsed)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("9138");
                 return false;
@@ -463,7 +465,7 @@ namespace QUADEDOR.SPA01
                     {
                         // The whole renamed sheet is sent in one call. The service reports failed
                         // rows through returnDataSet.
-                        IsTrue = client.SubGroupAndSpa(dsExcel, this.loginkeySet, ref returnDataSet);
+                        IsTrue = client.SubGroupAndSpa(dsExcel, this.loginkeySet, out returnDataSet);
                     }
                     catch (Exception ex)
                     {
@@ -476,7 +478,7 @@ namespace QUADEDOR.SPA01
                     {
                         if (client != null)
                         {
-                            client.Dispose();
+                            ((IDisposable)client).Dispose();
                         }
                     }
                     // The total is taken from the sheet after the call, so it includes rows the
@@ -638,7 +640,7 @@ namespace QUADEDOR.SPA01
                     {
                         // The product import follows the same contract as SubGroupAndSpa: rows in
                         // the first returned table count as not imported.
-                        IsTrue = client.ProduAndSubgroupImport(dsExcel, this.loginkeySet, ref returnDataSet);
+                        IsTrue = client.ProduAndSubgroupImport(dsExcel, this.loginkeySet, out returnDataSet);
                     }
                     catch (Exception ex)
                     {
@@ -650,7 +652,7 @@ namespace QUADEDOR.SPA01
                     {
                         if (client != null)
                         {
-                            client.Dispose();
+                            ((IDisposable)client).Dispose();
                         }
                     }
                     allTotalNumber = dsExcel.Tables[0].Rows.Count;
@@ -781,7 +783,7 @@ namespace QUADEDOR.SPA01
             this.txtVSubGroup.ControlImeMode = ImeMode.Disable;
             this.txtVSubGroup.ControlLabel = "子组代码1";
             this.txtVSubGroup.DisplayOnly = false;
-            this.txtVSubGroup.EditMode = ControlEditMode.Add;
+            this.txtVSubGroup.EditMode = ControlEditMode.NewEdit;
             this.txtVSubGroup.ErroCode = 0;
             this.txtVSubGroup.ForceLengthLimit = false;
             this.txtVSubGroup.LabelForeColor = SystemColors.ControlText;
@@ -799,13 +801,13 @@ namespace QUADEDOR.SPA01
             this.txtVSubGroup.TextBoxBackColor = SystemColors.Window;
             this.txtVSubGroup.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVSubGroup.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVSubGroup.validType = ValidType.Text;
+            this.txtVSubGroup.validType = ValidType.DefaultValidate;
             this.txtVSubGroupName.CharacterCase = CharacterCasing.Upper;
             this.txtVSubGroupName.ControlDataCol = "VSubGroupName";
             this.txtVSubGroupName.ControlImeMode = ImeMode.HangulFull;
             this.txtVSubGroupName.ControlLabel = "子组名称1";
             this.txtVSubGroupName.DisplayOnly = false;
-            this.txtVSubGroupName.EditMode = ControlEditMode.Add;
+            this.txtVSubGroupName.EditMode = ControlEditMode.NewEdit;
             this.txtVSubGroupName.ErroCode = 0;
             this.txtVSubGroupName.ForceLengthLimit = false;
             this.txtVSubGroupName.LabelForeColor = SystemColors.ControlText;
@@ -823,7 +825,7 @@ namespace QUADEDOR.SPA01
             this.txtVSubGroupName.TextBoxBackColor = SystemColors.Window;
             this.txtVSubGroupName.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVSubGroupName.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVSubGroupName.validType = ValidType.Text;
+            this.txtVSubGroupName.validType = ValidType.DefaultValidate;
             this.cobVSubGroupClass.BindingAndSetOriginalValue = false;
             this.cobVSubGroupClass.CharacterCase = CharacterCasing.Normal;
             this.cobVSubGroupClass.ChildControlName = "none";
@@ -832,7 +834,7 @@ namespace QUADEDOR.SPA01
             this.cobVSubGroupClass.ControlLabel = "子组类别1";
             this.cobVSubGroupClass.DisplayOnly = false;
             this.cobVSubGroupClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVSubGroupClass.EditMode = ControlEditMode.Add;
+            this.cobVSubGroupClass.EditMode = ControlEditMode.NewEdit;
             this.cobVSubGroupClass.ErroCode = 0;
             this.cobVSubGroupClass.LabelWidth = 100;
             this.cobVSubGroupClass.LanguageColumn = "VSubGroupClass";
@@ -844,13 +846,13 @@ namespace QUADEDOR.SPA01
             this.cobVSubGroupClass.SelectedIndex = -1;
             this.cobVSubGroupClass.Size = new System.Drawing.Size(210, 0x1b);
             this.cobVSubGroupClass.TabIndex = 2;
-            this.cobVSubGroupClass.validType = ValidType.Text;
+            this.cobVSubGroupClass.validType = ValidType.DefaultValidate;
             this.cbVStop.CharacterCase = CharacterCasing.Normal;
             this.cbVStop.Checked = false;
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = ControlEditMode.Add;
+            this.cbVStop.EditMode = ControlEditMode.NewEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -861,13 +863,13 @@ namespace QUADEDOR.SPA01
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 0x1b);
             this.cbVStop.TabIndex = 3;
-            this.cbVStop.validType = ValidType.Text;
+            this.cbVStop.validType = ValidType.DefaultValidate;
             this.dtcDStop.CharacterCase = CharacterCasing.Normal;
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.CustomFormat = "";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.Format = DateTimePickerFormat.Long;
             this.dtcDStop.LabelWidth = 80;
@@ -881,13 +883,13 @@ namespace QUADEDOR.SPA01
             this.dtcDStop.Size = new System.Drawing.Size(200, 0x1b);
             this.dtcDStop.TabIndex = 4;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = ValidType.Date;
+            this.dtcDStop.validType = ValidType.DateTimeValidate;
             this.txtSubGroupName_R.CharacterCase = CharacterCasing.Upper;
             this.txtSubGroupName_R.ControlDataCol = "VSubGroupName";
             this.txtSubGroupName_R.ControlImeMode = ImeMode.HangulFull;
             this.txtSubGroupName_R.ControlLabel = "子组名称1";
             this.txtSubGroupName_R.DisplayOnly = false;
-            this.txtSubGroupName_R.EditMode = ControlEditMode.Add;
+            this.txtSubGroupName_R.EditMode = ControlEditMode.NewEdit;
             this.txtSubGroupName_R.ErroCode = 0;
             this.txtSubGroupName_R.ForceLengthLimit = false;
             this.txtSubGroupName_R.LabelForeColor = SystemColors.ControlText;
@@ -905,13 +907,13 @@ namespace QUADEDOR.SPA01
             this.txtSubGroupName_R.TextBoxBackColor = SystemColors.Window;
             this.txtSubGroupName_R.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtSubGroupName_R.TextBoxForeColor = SystemColors.WindowText;
-            this.txtSubGroupName_R.validType = ValidType.Text;
+            this.txtSubGroupName_R.validType = ValidType.DefaultValidate;
             this.txtSubGroup_R.CharacterCase = CharacterCasing.Upper;
             this.txtSubGroup_R.ControlDataCol = "VSubGroup";
             this.txtSubGroup_R.ControlImeMode = ImeMode.Disable;
             this.txtSubGroup_R.ControlLabel = "子组代码1";
             this.txtSubGroup_R.DisplayOnly = false;
-            this.txtSubGroup_R.EditMode = ControlEditMode.Add;
+            this.txtSubGroup_R.EditMode = ControlEditMode.NewEdit;
             this.txtSubGroup_R.ErroCode = 0;
             this.txtSubGroup_R.ForceLengthLimit = false;
             this.txtSubGroup_R.LabelForeColor = SystemColors.ControlText;
@@ -929,7 +931,7 @@ namespace QUADEDOR.SPA01
             this.txtSubGroup_R.TextBoxBackColor = SystemColors.Window;
             this.txtSubGroup_R.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtSubGroup_R.TextBoxForeColor = SystemColors.WindowText;
-            this.txtSubGroup_R.validType = ValidType.Text;
+            this.txtSubGroup_R.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(790, 0x23b);

@@ -48,7 +48,7 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve, ToolButton.Save,ToolButton.Filter,ToolButton.New,
+                ToolButton.Refresh, ToolButton.Save,ToolButton.Filter,ToolButton.Add,
                 ToolButton.Print
             };
         }
@@ -59,7 +59,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://Enter
+                case ToolButton.Refresh://Enter
                     stateFlag = "1";
                     return this.RetrieveData();
                 case ToolButton.Save://儲存

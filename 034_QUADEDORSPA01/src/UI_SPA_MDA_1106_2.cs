@@ -6,14 +6,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.DataBinding;
-using SOLRIFEN.UI.Controls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Tools;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Generic;
+using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 namespace QUADEDOR.SPA01
 {
     public partial class UI_SPA_MDA_1106_2 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -53,15 +50,15 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save
-                , ToolButton.Cancel, ToolButton.Export, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save
+                , ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     stateFlag = "1";
                     return RetrieveData();
                 case ToolButton.Save:

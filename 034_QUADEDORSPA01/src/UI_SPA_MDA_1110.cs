@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Application;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
@@ -35,7 +34,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save,                                             
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save,                                             
                 ToolButton.Cancel, ToolButton.Add, ToolButton.Delete, ToolButton.Close, ToolButton.Print };
         }
 
@@ -43,7 +42,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoRetrive();
                 case ToolButton.Save:
                     return DoSave();

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SOLRIFEN.UI.WinFormsUI;
+using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 
 namespace QUADEDOR.SPA01
 {
@@ -135,14 +136,14 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.Export, ToolButton.New };
+            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Add };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // Only Retrieve and Save do work here; other buttons return true and are left
                     // to the base form.
                     return DoQuery();

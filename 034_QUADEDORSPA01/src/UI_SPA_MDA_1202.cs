@@ -8,7 +8,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.BusinessDataObject;
 using System.ServiceModel;
 #endregion
 namespace QUADEDOR.SPA01
@@ -52,10 +51,10 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 ToolButton.Save,//保存
-                ToolButton.Query, //查询
+                ToolButton.Refresh, //查询
                 ToolButton.Delete,//删除
                 ToolButton.Cancel,//恢复
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             // The last field, "DownwardCascade", is the button index, and ToolStripItemClick
@@ -70,7 +69,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case ToolButton.Query:	
+                case ToolButton.Refresh:	
                 
                     return DoQuery();
                

@@ -42,12 +42,12 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 ToolButton.Save,//保存
-                ToolButton.Query, //查询
+                ToolButton.Refresh, //查询
                 ToolButton.Delete,//删除
-                ToolButton.SelectAll,
-                ToolButton.CancelSelectAll,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
                 ToolButton.Blank,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
 
@@ -62,7 +62,7 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:			//查询工具栏按钮按下             
+                case ToolButton.Refresh:			//查询工具栏按钮按下             
                     flag = DoQuery();
                     break;
                 case ToolButton.Save:           //保存工具栏按钮按下
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA01
             WaitingHelper.ShowByRule("10205");
             // qsOprt.ControlValue filters the main list by the chosen operator; this form does not
             // check it, so an empty value is passed through to the query unchanged.
-            string[] paras = new string[] { this.loginkey.CompanyId.ToString(), loginkey.LanguageCode, "MAIN", qsOprt.ControlValue };
+            string[] paras = new string[] { this.loginkey.CompanyId.ToString(), loginkey.LanguageCode, "MAIN", Convert.ToString(qsOprt.ControlValue) };
             DataSet ds = new DataSet();
 
             using (Proxy.QueryTemplate.QueryTemplateClient proxy = Proxy.ProxyInstance.GetQueryTemplateClient())

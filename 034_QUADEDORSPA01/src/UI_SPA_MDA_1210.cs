@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSaveQuit, ToolButton.buttonQuery, ToolButton.buttonSave, ToolButton.buttonQuit};
+            this.CommonButtons = new ToolButton[] { ToolButton.buttonSaveQuit, ToolButton.Refresh, ToolButton.Save, ToolButton.Close};
 
         }
 
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
                 // Save-and-quit performs the save only; every other button falls through and
                 // returns true.

@@ -3,15 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.SQLReport;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -205,7 +204,7 @@ namespace QUADEDOR.SPA01
             this.qsbeginProvince.ControlDataCol = "NBEGINPROVINCE|VBEGINPROVINCENAME|VBEGINPROVINCE";
             this.qsbeginProvince.ControlLabel = "*起始省份1";
             this.qsbeginProvince.DisplayOnly = false;
-            this.qsbeginProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsbeginProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsbeginProvince.ErroCode = 0;
             this.qsbeginProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsbeginProvince.IsShowError = true;
@@ -221,7 +220,7 @@ namespace QUADEDOR.SPA01
             this.qsbeginProvince.Size = new System.Drawing.Size(252, 27);
             this.qsbeginProvince.SubordinateLength = 106;
             this.qsbeginProvince.TabIndex = 1;
-            this.qsbeginProvince.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsbeginProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsbegincity
             // 
@@ -230,7 +229,7 @@ namespace QUADEDOR.SPA01
             this.qsbegincity.ControlDataCol = "NBEGINCITY|VBEGINCITYNAME|VBEGINCITY";
             this.qsbegincity.ControlLabel = "*起始城市1";
             this.qsbegincity.DisplayOnly = false;
-            this.qsbegincity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsbegincity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsbegincity.ErroCode = 0;
             this.qsbegincity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsbegincity.IsShowError = true;
@@ -246,7 +245,7 @@ namespace QUADEDOR.SPA01
             this.qsbegincity.Size = new System.Drawing.Size(252, 27);
             this.qsbegincity.SubordinateLength = 106;
             this.qsbegincity.TabIndex = 2;
-            this.qsbegincity.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsbegincity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsbeginCounty
             // 
@@ -255,7 +254,7 @@ namespace QUADEDOR.SPA01
             this.qsbeginCounty.ControlDataCol = "NBEGINCOUNTY|VBEGINCOUNTYNAME|VBEGINCOUNTY";
             this.qsbeginCounty.ControlLabel = "*起始区县1";
             this.qsbeginCounty.DisplayOnly = false;
-            this.qsbeginCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsbeginCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsbeginCounty.ErroCode = 0;
             this.qsbeginCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsbeginCounty.IsShowError = true;
@@ -271,7 +270,7 @@ namespace QUADEDOR.SPA01
             this.qsbeginCounty.Size = new System.Drawing.Size(252, 27);
             this.qsbeginCounty.SubordinateLength = 106;
             this.qsbeginCounty.TabIndex = 3;
-            this.qsbeginCounty.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsbeginCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEndCounty
             // 
@@ -280,7 +279,7 @@ namespace QUADEDOR.SPA01
             this.qsEndCounty.ControlDataCol = "NENDCOUNTY|VENDCOUNTYNAME|VENDCOUNTY";
             this.qsEndCounty.ControlLabel = "*终止区县1";
             this.qsEndCounty.DisplayOnly = false;
-            this.qsEndCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsEndCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsEndCounty.ErroCode = 0;
             this.qsEndCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEndCounty.IsShowError = true;
@@ -296,7 +295,7 @@ namespace QUADEDOR.SPA01
             this.qsEndCounty.Size = new System.Drawing.Size(252, 27);
             this.qsEndCounty.SubordinateLength = 106;
             this.qsEndCounty.TabIndex = 6;
-            this.qsEndCounty.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsEndCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEndCity
             // 
@@ -305,7 +304,7 @@ namespace QUADEDOR.SPA01
             this.qsEndCity.ControlDataCol = "NENDCITY|VENDCITYNAME|VENDCITY";
             this.qsEndCity.ControlLabel = "*终止城市1";
             this.qsEndCity.DisplayOnly = false;
-            this.qsEndCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsEndCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsEndCity.ErroCode = 0;
             this.qsEndCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEndCity.IsShowError = true;
@@ -321,7 +320,7 @@ namespace QUADEDOR.SPA01
             this.qsEndCity.Size = new System.Drawing.Size(252, 27);
             this.qsEndCity.SubordinateLength = 106;
             this.qsEndCity.TabIndex = 5;
-            this.qsEndCity.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsEndCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEndProvince
             // 
@@ -330,7 +329,7 @@ namespace QUADEDOR.SPA01
             this.qsEndProvince.ControlDataCol = "NENDPROVINCE|VENDPROVINCENAME|VENDPROVINCE";
             this.qsEndProvince.ControlLabel = "*终止省份1";
             this.qsEndProvince.DisplayOnly = false;
-            this.qsEndProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsEndProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsEndProvince.ErroCode = 0;
             this.qsEndProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEndProvince.IsShowError = true;
@@ -346,7 +345,7 @@ namespace QUADEDOR.SPA01
             this.qsEndProvince.Size = new System.Drawing.Size(252, 27);
             this.qsEndProvince.SubordinateLength = 106;
             this.qsEndProvince.TabIndex = 4;
-            this.qsEndProvince.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsEndProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numDay
             // 
@@ -355,7 +354,7 @@ namespace QUADEDOR.SPA01
             this.numDay.ControlLabel = "运输天数1";
             this.numDay.DecimalPlaces = 1;
             this.numDay.DisplayOnly = false;
-            this.numDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numDay.ErroCode = 0;
             this.numDay.LabelWidth = 80;
             this.numDay.LanguageColumn = "NTransDay";
@@ -377,7 +376,7 @@ namespace QUADEDOR.SPA01
             this.numDay.TabIndex = 7;
             this.numDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDay.ThousandSeparator = false;
-            this.numDay.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsOprt
             // 
@@ -386,7 +385,7 @@ namespace QUADEDOR.SPA01
             this.qsOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -403,7 +402,7 @@ namespace QUADEDOR.SPA01
             this.qsOprt.SubordinateLength = 106;
             this.qsOprt.TabIndex = 9;
             this.qsOprt.TabStop = false;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // collapsibleSplitter1
             // 
@@ -425,7 +424,7 @@ namespace QUADEDOR.SPA01
             this.chxStop.ControlDataCol = "VSTOP";
             this.chxStop.ControlLabel = "停用标识1";
             this.chxStop.DisplayOnly = false;
-            this.chxStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chxStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chxStop.ErroCode = 0;
             this.chxStop.LabelLeft = true;
             this.chxStop.LabelWidth = 80;
@@ -436,7 +435,7 @@ namespace QUADEDOR.SPA01
             this.chxStop.Name = "chxStop";
             this.chxStop.Size = new System.Drawing.Size(100, 27);
             this.chxStop.TabIndex = 11;
-            this.chxStop.validType = SOLRIFEN.UI.UserControls.ValidType.QS;
+            this.chxStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOprt
             // 
@@ -444,7 +443,7 @@ namespace QUADEDOR.SPA01
             this.dtOprt.ControlDataCol = "DOPRT";
             this.dtOprt.ControlLabel = "操作时间1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOprt.LabelWidth = 80;
@@ -458,7 +457,7 @@ namespace QUADEDOR.SPA01
             this.dtOprt.Size = new System.Drawing.Size(212, 27);
             this.dtOprt.TabIndex = 12;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStop
             // 
@@ -466,7 +465,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.ControlDataCol = "DSTOP";
             this.dtStop.ControlLabel = "停用时间1";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtStop.LabelWidth = 80;
@@ -480,7 +479,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.Size = new System.Drawing.Size(212, 27);
             this.dtStop.TabIndex = 13;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numKM
             // 
@@ -489,7 +488,7 @@ namespace QUADEDOR.SPA01
             this.numKM.ControlLabel = "公里数1";
             this.numKM.DecimalPlaces = 2;
             this.numKM.DisplayOnly = false;
-            this.numKM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numKM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numKM.ErroCode = 0;
             this.numKM.LabelWidth = 80;
             this.numKM.LanguageColumn = "NKM";
@@ -511,7 +510,7 @@ namespace QUADEDOR.SPA01
             this.numKM.TabIndex = 14;
             this.numKM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numKM.ThousandSeparator = false;
-            this.numKM.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numKM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtTrasPath
             // 
@@ -520,7 +519,7 @@ namespace QUADEDOR.SPA01
             this.txtTrasPath.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTrasPath.ControlLabel = "路径代码1";
             this.txtTrasPath.DisplayOnly = false;
-            this.txtTrasPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtTrasPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTrasPath.ErroCode = 0;
             this.txtTrasPath.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTrasPath.LabelWidth = 80;
@@ -546,7 +545,7 @@ namespace QUADEDOR.SPA01
             this.txtTrasName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTrasName.ControlLabel = "路径说明1";
             this.txtTrasName.DisplayOnly = false;
-            this.txtTrasName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTrasName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTrasName.ErroCode = 0;
             this.txtTrasName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTrasName.LabelWidth = 80;
@@ -571,7 +570,7 @@ namespace QUADEDOR.SPA01
             this.txtTrasPathQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTrasPathQ.ControlLabel = "路径代码1";
             this.txtTrasPathQ.DisplayOnly = false;
-            this.txtTrasPathQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTrasPathQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTrasPathQ.ErroCode = 0;
             this.txtTrasPathQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTrasPathQ.LabelWidth = 60;
@@ -596,7 +595,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -681,7 +680,7 @@ namespace QUADEDOR.SPA01
             // "ID" must match the ID column read from the grid when deleting and the hidden txtID
             // bound to it.
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.BrowseAndDBGrid;
+            this.SelectedStyle = STStyle.STSP;
 
             this.Load += new EventHandler(UI_SPA_MDA_1301_Load);
         }
@@ -692,13 +691,13 @@ namespace QUADEDOR.SPA01
                 ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.Exit,
+                ToolButton.Close,
 
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Import,
 
                 ToolButton.Check,
-                ToolButton.Send,
+                ToolButton.Submit,
                 ToolButton.History
             };
         }

@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA01
             this.qsOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA01
             this.chxStop.ControlDataCol = "VSTOP";
             this.chxStop.ControlLabel = "停用标识1";
             this.chxStop.DisplayOnly = false;
-            this.chxStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chxStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chxStop.ErroCode = 0;
             this.chxStop.LabelLeft = true;
             this.chxStop.LabelWidth = 80;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA01
             this.dtOprt.ControlDataCol = "DOPRT";
             this.dtOprt.ControlLabel = "操作时间1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOprt.LabelWidth = 60;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SPA01
             this.dtOprt.Size = new System.Drawing.Size(192, 27);
             this.dtOprt.TabIndex = 12;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStop
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.ControlDataCol = "DSTOP";
             this.dtStop.ControlLabel = "停用时间1";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtStop.LabelWidth = 60;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA01
             this.dtStop.Size = new System.Drawing.Size(192, 27);
             this.dtStop.TabIndex = 13;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -264,7 +264,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA01
             this.nudFee.ControlLabel = "费率单价1";
             this.nudFee.DecimalPlaces = 2;
             this.nudFee.DisplayOnly = false;
-            this.nudFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nudFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudFee.ErroCode = 0;
             this.nudFee.LabelWidth = 80;
             this.nudFee.LanguageColumn = "NFEE";
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA01
             this.nudFee.TabIndex = 18;
             this.nudFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudFee.ThousandSeparator = false;
-            this.nudFee.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudGWCoef
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SPA01
             this.nudGWCoef.ControlLabel = "毛重系数（KG)1";
             this.nudGWCoef.DecimalPlaces = 2;
             this.nudGWCoef.DisplayOnly = false;
-            this.nudGWCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nudGWCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudGWCoef.ErroCode = 0;
             this.nudGWCoef.LabelWidth = 100;
             this.nudGWCoef.LanguageColumn = "NGWCOEF";
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA01
             this.nudGWCoef.TabIndex = 19;
             this.nudGWCoef.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudGWCoef.ThousandSeparator = false;
-            this.nudGWCoef.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudGWCoef.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudPriceCoef
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA01
             this.nudPriceCoef.ControlLabel = "单价系数1";
             this.nudPriceCoef.DecimalPlaces = 2;
             this.nudPriceCoef.DisplayOnly = false;
-            this.nudPriceCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nudPriceCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudPriceCoef.ErroCode = 0;
             this.nudPriceCoef.LabelWidth = 80;
             this.nudPriceCoef.LanguageColumn = "nPriceCoef";
@@ -350,7 +350,7 @@ namespace QUADEDOR.SPA01
             this.nudPriceCoef.TabIndex = 20;
             this.nudPriceCoef.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudPriceCoef.ThousandSeparator = false;
-            this.nudPriceCoef.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudPriceCoef.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsCarrier
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA01
             this.qsCarrier.ControlDataCol = "NCarrier|VCarriername|vCarrier";
             this.qsCarrier.ControlLabel = "承运商1";
             this.qsCarrier.DisplayOnly = false;
-            this.qsCarrier.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCarrier.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCarrier.ErroCode = 0;
             this.qsCarrier.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCarrier.IsShowError = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA01
             this.qsTransPath.ControlDataCol = "ntranspath|vtranspathname|vtranspath";
             this.qsTransPath.ControlLabel = "运输路径1";
             this.qsTransPath.DisplayOnly = false;
-            this.qsTransPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTransPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransPath.ErroCode = 0;
             this.qsTransPath.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransPath.IsShowError = true;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SPA01
             this.cbxTransType.ControlLabel = "运输方式1";
             this.cbxTransType.DisplayOnly = false;
             this.cbxTransType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxTransType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbxTransType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxTransType.ErroCode = 0;
             this.cbxTransType.LabelWidth = 80;
             this.cbxTransType.LanguageColumn = "VTRANSTYPE";
@@ -436,7 +436,7 @@ namespace QUADEDOR.SPA01
             this.cbxtransTypeq.ControlLabel = "运输方式1";
             this.cbxtransTypeq.DisplayOnly = false;
             this.cbxtransTypeq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxtransTypeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbxtransTypeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxtransTypeq.ErroCode = 0;
             this.cbxtransTypeq.LabelWidth = 60;
             this.cbxtransTypeq.LanguageColumn = "VTRANSTYPE";
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA01
             this.qsTransPathq.ControlDataCol = "";
             this.qsTransPathq.ControlLabel = "运输路径1";
             this.qsTransPathq.DisplayOnly = false;
-            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransPathq.ErroCode = 0;
             this.qsTransPathq.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransPathq.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SPA01
             this.qsCarrierQ.ControlDataCol = "";
             this.qsCarrierQ.ControlLabel = "承运商1";
             this.qsCarrierQ.DisplayOnly = false;
-            this.qsCarrierQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCarrierQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCarrierQ.ErroCode = 0;
             this.qsCarrierQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCarrierQ.IsShowError = true;

@@ -8,8 +8,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Global.ControlStateMachine;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {      
@@ -68,15 +68,15 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new ToolButton[] 
                 {
                     ToolButton.buDetail,
-                    ToolButton.buSave,
-                    ToolButton.buCancel,
-                    ToolButton.buAdd,
-                    ToolButton.buRetrieve,
-                    ToolButton.buDelete,
+                    ToolButton.Save,
+                    ToolButton.Cancel,
+                    ToolButton.Add,
+                    ToolButton.Refresh,
+                    ToolButton.Delete,
                     ToolButton.buLocate,
                     ToolButton.buActive,
-                    ToolButton.buExit,
-                    ToolButton.buExcel
+                    ToolButton.Close,
+                    ToolButton.ExportToExcel
                 };
         }
 
@@ -87,13 +87,13 @@ namespace QUADEDOR.SPA01
             // base class handler still runs.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     InvokeBaseMethod = DoAdd();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     InvokeBaseMethod = SaveClick();
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     InvokeBaseMethod = DeleteMaster();
                     break;
             }

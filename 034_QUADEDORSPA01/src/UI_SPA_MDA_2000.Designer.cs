@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA01
             this.txtnBillID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtnBillID.ControlLabel = "单据ID1";
             this.txtnBillID.DisplayOnly = false;
-            this.txtnBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtnBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtnBillID.ErroCode = ((short)(0));
             this.txtnBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnBillID.LabelWidth = 50;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA01
             this.txtDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDlr.ControlLabel = "服务站ID1";
             this.txtDlr.DisplayOnly = false;
-            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlr.ErroCode = ((short)(0));
             this.txtDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlr.LabelWidth = 50;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA01
             this.txtNBRCH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBRCH.ControlLabel = "网点1";
             this.txtNBRCH.DisplayOnly = false;
-            this.txtNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNBRCH.ErroCode = ((short)(0));
             this.txtNBRCH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNBRCH.LabelWidth = 20;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA01
             this.txtBilltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBilltype.ControlLabel = "单据类型1";
             this.txtBilltype.DisplayOnly = false;
-            this.txtBilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtBilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBilltype.ErroCode = ((short)(0));
             this.txtBilltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBilltype.LabelWidth = 20;
@@ -323,7 +323,7 @@ namespace QUADEDOR.SPA01
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "附件备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = ((short)(0));
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 80;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA01
             this.txtRoute.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRoute.ControlLabel = "附件路径1";
             this.txtRoute.DisplayOnly = false;
-            this.txtRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRoute.ErroCode = ((short)(0));
             this.txtRoute.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRoute.LabelWidth = 20;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA01
             this.dtUpload.Size = new System.Drawing.Size(196, 27);
             this.dtUpload.TabIndex = 8;
             this.dtUpload.TabStop = false;
-            this.dtUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateAndTime;
+            this.dtUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOprtorText
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.SPA01
             this.txtNOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNOprtor.ControlLabel = "上传人1";
             this.txtNOprtor.DisplayOnly = false;
-            this.txtNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNOprtor.ErroCode = ((short)(0));
             this.txtNOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNOprtor.LabelWidth = 50;

@@ -6,13 +6,11 @@ using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.MessageBox;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Report;
 using System.Diagnostics;
 using System.IO;
 
@@ -75,13 +73,13 @@ namespace QUADEDOR.SPA01
         {
             if (vWriteFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.buttonDetailQuery, ToolButton.buttonCancel, ToolButton.buttonPrint};
+                this.CommonButtons = new ToolButton[] { ToolButton.buttonDetailQuery, ToolButton.Cancel, ToolButton.Print};
 
                 this.SelfDefineButtons = new string[][] { new string[] { "OpenFile" }, new string[] { "Download" }, };
             }
             else
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDetailQuery, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonCancel ,ToolButton.buttonPrint };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.buttonDetailQuery, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel ,ToolButton.Print };
 
                 this.SelfDefineButtons = new string[][] { new string[] { "OpenFile" }, new string[] { "Download" }, };
             }
@@ -97,13 +95,13 @@ namespace QUADEDOR.SPA01
 
                     retValue = DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     retValue = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     retValue = DoDelete();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     retValue = AddFile();
                     break;
                 default:

@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA01
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "事务码1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectOnly;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -83,7 +83,7 @@ namespace QUADEDOR.SPA01
             this.quickSelect2.ControlDataCol = "|";
             this.quickSelect2.ControlLabel = "单据类型1";
             this.quickSelect2.DisplayOnly = false;
-            this.quickSelect2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectOnly;
+            this.quickSelect2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect2.ErroCode = 0;
             this.quickSelect2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect2.IsShowError = true;

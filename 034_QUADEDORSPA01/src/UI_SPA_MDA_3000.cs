@@ -4,7 +4,6 @@ namespace QUADEDOR.SPA01
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.WinFormsUI.Runtime;
     using System;
     using System.Windows.Forms;
 
@@ -31,8 +30,8 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {   ToolButton.Query, ToolButton.Save,
-                     ToolButton.Export, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] {   ToolButton.Refresh, ToolButton.Save,
+                     ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -41,7 +40,7 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     // Query loads the left grid only, as the QueryL key names it; Save sends SAVE
                     // to the same base routine, whose result becomes the click result.
                     bResult = this.DoDataProcess("QueryL");

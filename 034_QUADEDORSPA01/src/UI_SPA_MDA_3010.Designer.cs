@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA01
             this.numNmbl.ControlLabel = "目标率1";
             this.numNmbl.DecimalPlaces = 2;
             this.numNmbl.DisplayOnly = false;
-            this.numNmbl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNmbl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNmbl.ErroCode = 0;
             this.numNmbl.LabelWidth = 100;
             this.numNmbl.LanguageColumn = "Nmbl";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA01
             this.numNmbl.TabIndex = 1;
             this.numNmbl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNmbl.ThousandSeparator = false;
-            this.numNmbl.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNmbl.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobCabc
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA01
             this.cobCabc.ControlLabel = "ABC分类1";
             this.cobCabc.DisplayOnly = false;
             this.cobCabc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobCabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCabc.ErroCode = 0;
             this.cobCabc.LabelWidth = 100;
             this.cobCabc.LanguageColumn = "Cabc";
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA01
             this.cobCabc.SelectedIndex = -1;
             this.cobCabc.Size = new System.Drawing.Size(232, 27);
             this.cobCabc.TabIndex = 2;
-            this.cobCabc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCabc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA01
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "DTStamp1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA01
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTStamp.TabIndex = 3;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA01
             this.numID.TabIndex = 4;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNco
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA01
             this.numNco.ControlLabel = "Nco1";
             this.numNco.DecimalPlaces = 2;
             this.numNco.DisplayOnly = false;
-            this.numNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNco.ErroCode = 0;
             this.numNco.LabelWidth = 100;
             this.numNco.LanguageColumn = "Nco";
@@ -261,7 +261,7 @@ namespace QUADEDOR.SPA01
             this.numNco.TabIndex = 5;
             this.numNco.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNco.ThousandSeparator = false;
-            this.numNco.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNco.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNco.Visible = false;
             // 
             // dtcDoprt
@@ -270,7 +270,7 @@ namespace QUADEDOR.SPA01
             this.dtcDoprt.ControlDataCol = "Doprt";
             this.dtcDoprt.ControlLabel = "Doprt1";
             this.dtcDoprt.DisplayOnly = false;
-            this.dtcDoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDoprt.ErroCode = 0;
             this.dtcDoprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDoprt.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA01
             this.dtcDoprt.ShowUpDown = false;
             this.dtcDoprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDoprt.TabIndex = 7;
-            this.dtcDoprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDoprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDoprt.Visible = false;
             // 
             // qsNoprt
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA01
             this.qsNoprt.ControlDataCol = "Noprt|VOprtName|VOprtCode";
             this.qsNoprt.ControlLabel = "noprt1";
             this.qsNoprt.DisplayOnly = false;
-            this.qsNoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNoprt.ErroCode = 0;
             this.qsNoprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoprt.IsShowError = true;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA01
             this.qsNoprt.Size = new System.Drawing.Size(372, 27);
             this.qsNoprt.SubordinateLength = 163;
             this.qsNoprt.TabIndex = 8;
-            this.qsNoprt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNoprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNoprt.Visible = false;
             // 
             // UI_SPA_MDA_3010

@@ -10,6 +10,7 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA01
@@ -30,7 +31,7 @@ namespace QUADEDOR.SPA01
         {
             // The key must be loaded before any service call, since every call sends it.
             loginKey = GetLoginKey<Proxy.SpaBaseMdaSVCProxy.LoginKey>();
-            SelectedStyle = STMM.STStyle.StyleB;
+            SelectedStyle = STMM.STStyle.STSP;
             PrimaryKey = "ID";
             HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SPA_MDA_3010_Load);
@@ -45,7 +46,7 @@ namespace QUADEDOR.SPA01
         void UI_SPA_MDA_3010_Load(object sender, EventArgs e)
         {
             // The ABC list is bound before the first retrieve so loaded rows can show their class.
-            cobCabc.BindingSource(GlobalClass.GetDictionnaryBycode("SPAABC"), GlobalClass.DictDataCol, GlobalClass.DictDataCol);
+            cobCabc.BindingSource(GlobalClass.GetDictionnaryBycode("SPAABC"), SOLRIFEN.UI.Global.GlobalClass.DictDataCol, SOLRIFEN.UI.Global.GlobalClass.DictDataCol);
             DataRetrieve();
         }
         #endregion
@@ -54,13 +55,13 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-               ToolButton.New,
+               ToolButton.Add,
                ToolButton.Clean,
-               ToolButton.Retrieve, 
+               ToolButton.Refresh, 
                ToolButton.Save, 
                ToolButton.Filter,           
-               ToolButton.First,  
-               ToolButton.Last, 
+               ToolButton.FirstRecord,  
+               ToolButton.LastRecord, 
                ToolButton.DATest,
                ToolButton.Close,
                ToolButton.DataProcess,
@@ -74,13 +75,13 @@ namespace QUADEDOR.SPA01
             // Buttons not handled here return true and do nothing.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     bResult = DataRetrieve();
                     break;
                 case ToolButton.Save:
                     bResult = SaveData();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     bResult = DOAdd();
                     break;
                 case ToolButton.Delete:

@@ -13,6 +13,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -44,7 +45,7 @@ namespace QUADEDOR.SPA01
             // Must run before any retrieve or save, since both calls pass this key to the service.
             loginKey = GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.BrowseMaintain;
+            this.SelectedStyle = STStyle.STSP;
             // ID is the key that the base form uses to match the maintained record to its grid
             // row.
             this.PrimaryKey = "ID";
@@ -72,7 +73,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Retrieve, ToolButton.Insert, ToolButton.Delete, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Insert, ToolButton.Delete, ToolButton.Print, ToolButton.Close };
         }
 
         /// <summary>
@@ -86,7 +87,7 @@ namespace QUADEDOR.SPA01
             // Only Retrieve, Add and Save are handled here; the other buttons return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     blnResult = DataRetrieve();
                     break;
                 case ToolButton.Add:
@@ -472,7 +473,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl7.ControlDataCol = "";
             this.labelControl7.ControlLabel = "操作员代码1";
-            this.labelControl7.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl7.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl7.ErroCode = 0;
             this.labelControl7.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl7.LanguageColumn = "VOperatorCode";
@@ -487,7 +488,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl6.ControlDataCol = "";
             this.labelControl6.ControlLabel = "操作日期1";
-            this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl6.ErroCode = 0;
             this.labelControl6.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl6.LanguageColumn = "Doprt";
@@ -502,7 +503,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl5.ControlDataCol = "labelControl5";
             this.labelControl5.ControlLabel = "第(n-61)至(n-90)天1";
-            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl5.ErroCode = 0;
             this.labelControl5.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl5.LanguageColumn = "labelControl5";
@@ -517,7 +518,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl4.ControlDataCol = "labelControl4";
             this.labelControl4.ControlLabel = "第(n-31)至(n-60)天1";
-            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl4.ErroCode = 0;
             this.labelControl4.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl4.LanguageColumn = "labelControl4";
@@ -532,7 +533,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl3.ControlDataCol = "labelControl3";
             this.labelControl3.ControlLabel = "第(n-1)至(n-30)天1";
-            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl3.ErroCode = 0;
             this.labelControl3.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl3.LanguageColumn = "labelControl3";
@@ -547,7 +548,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl2.ControlDataCol = "labelControl2";
             this.labelControl2.ControlLabel = "时间1";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "labelControl2";
@@ -562,7 +563,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl1.ControlDataCol = "labelControl1";
             this.labelControl1.ControlLabel = "权重1";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "labelControl1";
@@ -579,7 +580,7 @@ namespace QUADEDOR.SPA01
             this.dtcDoprt.ControlDataCol = "Doprt";
             this.dtcDoprt.ControlLabel = "";
             this.dtcDoprt.DisplayOnly = false;
-            this.dtcDoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.dtcDoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDoprt.ErroCode = 0;
             this.dtcDoprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDoprt.LabelWidth = 0;
@@ -593,7 +594,7 @@ namespace QUADEDOR.SPA01
             this.dtcDoprt.Size = new System.Drawing.Size(100, 27);
             this.dtcDoprt.TabIndex = 0;
             this.dtcDoprt.TabStop = false;
-            this.dtcDoprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDoprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numXn1
             // 
@@ -602,7 +603,7 @@ namespace QUADEDOR.SPA01
             this.numXn1.ControlLabel = "N-1月(新件)1";
             this.numXn1.DecimalPlaces = 2;
             this.numXn1.DisplayOnly = false;
-            this.numXn1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numXn1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numXn1.ErroCode = 0;
             this.numXn1.LabelWidth = 0;
             this.numXn1.LanguageColumn = "Xn1";
@@ -624,7 +625,7 @@ namespace QUADEDOR.SPA01
             this.numXn1.TabIndex = 1;
             this.numXn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numXn1.ThousandSeparator = false;
-            this.numXn1.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numXn1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numXn2
             // 
@@ -633,7 +634,7 @@ namespace QUADEDOR.SPA01
             this.numXn2.ControlLabel = "N-2月(新件)1";
             this.numXn2.DecimalPlaces = 2;
             this.numXn2.DisplayOnly = false;
-            this.numXn2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numXn2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numXn2.ErroCode = 0;
             this.numXn2.LabelWidth = 0;
             this.numXn2.LanguageColumn = "Xn2";
@@ -655,7 +656,7 @@ namespace QUADEDOR.SPA01
             this.numXn2.TabIndex = 2;
             this.numXn2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numXn2.ThousandSeparator = false;
-            this.numXn2.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numXn2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numXn3
             // 
@@ -664,7 +665,7 @@ namespace QUADEDOR.SPA01
             this.numXn3.ControlLabel = "N-3月(新件)1";
             this.numXn3.DecimalPlaces = 2;
             this.numXn3.DisplayOnly = false;
-            this.numXn3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numXn3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numXn3.ErroCode = 0;
             this.numXn3.LabelWidth = 0;
             this.numXn3.LanguageColumn = "Xn3";
@@ -686,7 +687,7 @@ namespace QUADEDOR.SPA01
             this.numXn3.TabIndex = 3;
             this.numXn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numXn3.ThousandSeparator = false;
-            this.numXn3.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numXn3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOperator
             // 
@@ -695,7 +696,7 @@ namespace QUADEDOR.SPA01
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsNOperator.ControlLabel = "操作员ID1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -721,7 +722,7 @@ namespace QUADEDOR.SPA01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -743,7 +744,7 @@ namespace QUADEDOR.SPA01
             this.numID.TabIndex = 12;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNco
@@ -753,7 +754,7 @@ namespace QUADEDOR.SPA01
             this.numNco.ControlLabel = "Nco1";
             this.numNco.DecimalPlaces = 2;
             this.numNco.DisplayOnly = false;
-            this.numNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNco.ErroCode = 0;
             this.numNco.LabelWidth = 20;
             this.numNco.LanguageColumn = "Nco";
@@ -775,7 +776,7 @@ namespace QUADEDOR.SPA01
             this.numNco.TabIndex = 13;
             this.numNco.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNco.ThousandSeparator = false;
-            this.numNco.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNco.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNco.Visible = false;
             // 
             // dtcDtstamp
@@ -784,7 +785,7 @@ namespace QUADEDOR.SPA01
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtstamp.LabelWidth = 20;
@@ -797,7 +798,7 @@ namespace QUADEDOR.SPA01
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(55, 27);
             this.dtcDtstamp.TabIndex = 14;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // groupBox2
@@ -842,7 +843,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl15.ControlDataCol = "labelControl15";
             this.labelControl15.ControlLabel = "第(n-151)至(n-180)天1";
-            this.labelControl15.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl15.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl15.ErroCode = 0;
             this.labelControl15.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl15.LanguageColumn = "labelControl15";
@@ -857,7 +858,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl14.ControlDataCol = "labelControl14";
             this.labelControl14.ControlLabel = "第(n-121)至(n-150)天1";
-            this.labelControl14.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl14.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl14.ErroCode = 0;
             this.labelControl14.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl14.LanguageColumn = "labelControl14";
@@ -872,7 +873,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl13.ControlDataCol = "labelControl13";
             this.labelControl13.ControlLabel = "第(n-91)至(n-120)天1";
-            this.labelControl13.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl13.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl13.ErroCode = 0;
             this.labelControl13.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl13.LanguageColumn = "labelControl13";
@@ -887,7 +888,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl12.ControlDataCol = "labelControl5";
             this.labelControl12.ControlLabel = "第(n-61)至(n-90)天1";
-            this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl12.ErroCode = 0;
             this.labelControl12.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl12.LanguageColumn = "labelControl5";
@@ -902,7 +903,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl11.ControlDataCol = "labelControl4";
             this.labelControl11.ControlLabel = "第(n-31)至(n-60)天1";
-            this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl11.ErroCode = 0;
             this.labelControl11.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl11.LanguageColumn = "labelControl4";
@@ -917,7 +918,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl10.ControlDataCol = "labelControl3";
             this.labelControl10.ControlLabel = "第(n-1)至(n-30)天1";
-            this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl10.ErroCode = 0;
             this.labelControl10.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl10.LanguageColumn = "labelControl3";
@@ -932,7 +933,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl9.ControlDataCol = "";
             this.labelControl9.ControlLabel = "权重1";
-            this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl9.ErroCode = 0;
             this.labelControl9.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl9.LanguageColumn = "labelControl1";
@@ -947,7 +948,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl8.ControlDataCol = "";
             this.labelControl8.ControlLabel = "时间1";
-            this.labelControl8.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl8.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl8.ErroCode = 0;
             this.labelControl8.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl8.LanguageColumn = "labelControl2";
@@ -965,7 +966,7 @@ namespace QUADEDOR.SPA01
             this.numN1.ControlLabel = "N-1月1";
             this.numN1.DecimalPlaces = 2;
             this.numN1.DisplayOnly = false;
-            this.numN1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numN1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numN1.ErroCode = 0;
             this.numN1.LabelWidth = 0;
             this.numN1.LanguageColumn = "N1";
@@ -987,7 +988,7 @@ namespace QUADEDOR.SPA01
             this.numN1.TabIndex = 8;
             this.numN1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN1.ThousandSeparator = false;
-            this.numN1.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numN1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN2
             // 
@@ -996,7 +997,7 @@ namespace QUADEDOR.SPA01
             this.numN2.ControlLabel = "N-2月1";
             this.numN2.DecimalPlaces = 2;
             this.numN2.DisplayOnly = false;
-            this.numN2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numN2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numN2.ErroCode = 0;
             this.numN2.LabelWidth = 0;
             this.numN2.LanguageColumn = "N2";
@@ -1018,7 +1019,7 @@ namespace QUADEDOR.SPA01
             this.numN2.TabIndex = 9;
             this.numN2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN2.ThousandSeparator = false;
-            this.numN2.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numN2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN3
             // 
@@ -1027,7 +1028,7 @@ namespace QUADEDOR.SPA01
             this.numN3.ControlLabel = "N-3月1";
             this.numN3.DecimalPlaces = 2;
             this.numN3.DisplayOnly = false;
-            this.numN3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numN3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numN3.ErroCode = 0;
             this.numN3.LabelWidth = 0;
             this.numN3.LanguageColumn = "N3";
@@ -1049,7 +1050,7 @@ namespace QUADEDOR.SPA01
             this.numN3.TabIndex = 10;
             this.numN3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN3.ThousandSeparator = false;
-            this.numN3.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numN3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN4
             // 
@@ -1058,7 +1059,7 @@ namespace QUADEDOR.SPA01
             this.numN4.ControlLabel = "N-4月1";
             this.numN4.DecimalPlaces = 2;
             this.numN4.DisplayOnly = false;
-            this.numN4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numN4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numN4.ErroCode = 0;
             this.numN4.LabelWidth = 0;
             this.numN4.LanguageColumn = "N4";
@@ -1080,7 +1081,7 @@ namespace QUADEDOR.SPA01
             this.numN4.TabIndex = 11;
             this.numN4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN4.ThousandSeparator = false;
-            this.numN4.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numN4.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN5
             // 
@@ -1089,7 +1090,7 @@ namespace QUADEDOR.SPA01
             this.numN5.ControlLabel = "N-5月1";
             this.numN5.DecimalPlaces = 2;
             this.numN5.DisplayOnly = false;
-            this.numN5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numN5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numN5.ErroCode = 0;
             this.numN5.LabelWidth = 0;
             this.numN5.LanguageColumn = "N5";
@@ -1111,7 +1112,7 @@ namespace QUADEDOR.SPA01
             this.numN5.TabIndex = 12;
             this.numN5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN5.ThousandSeparator = false;
-            this.numN5.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numN5.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN6
             // 
@@ -1120,7 +1121,7 @@ namespace QUADEDOR.SPA01
             this.numN6.ControlLabel = "N-6月1";
             this.numN6.DecimalPlaces = 2;
             this.numN6.DisplayOnly = false;
-            this.numN6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numN6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numN6.ErroCode = 0;
             this.numN6.LabelWidth = 0;
             this.numN6.LanguageColumn = "N6";
@@ -1142,7 +1143,7 @@ namespace QUADEDOR.SPA01
             this.numN6.TabIndex = 13;
             this.numN6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN6.ThousandSeparator = false;
-            this.numN6.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numN6.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_MDA_3011
             // 

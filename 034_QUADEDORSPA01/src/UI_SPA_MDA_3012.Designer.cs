@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA01
             this.qsVWH.ControlDataCol = "|";
             this.qsVWH.ControlLabel = "仓库代码1";
             this.qsVWH.DisplayOnly = false;
-            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVWH.ErroCode = 0;
             this.qsVWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWH.IsShowError = true;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA01
             this.cobvABC.ControlLabel = "ABC分类1";
             this.cobvABC.DisplayOnly = false;
             this.cobvABC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobvABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvABC.ErroCode = 0;
             this.cobvABC.LabelWidth = 100;
             this.cobvABC.LanguageColumn = "VABC";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA01
             this.cobvABCM.ControlLabel = "ABC分类1";
             this.cobvABCM.DisplayOnly = false;
             this.cobvABCM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvABCM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobvABCM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvABCM.ErroCode = 0;
             this.cobvABCM.LabelWidth = 100;
             this.cobvABCM.LanguageColumn = "VABC";
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA01
             this.qsVWHM.ControlDataCol = "NWH|VWHName|VWHCode";
             this.qsVWHM.ControlLabel = "仓库代码1";
             this.qsVWHM.DisplayOnly = false;
-            this.qsVWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsVWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVWHM.ErroCode = 0;
             this.qsVWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWHM.IsShowError = true;

@@ -8,6 +8,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SPA01
@@ -28,7 +29,7 @@ namespace QUADEDOR.SPA01
         private void MyInit()
         {
             loginKey = base.GetLoginKey<SpaBaseMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.DT;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             // The browse and maintain warehouse pickers share one lookup, filtered by the user's
             // language and company. They differ only in their designer settings: the maintain
@@ -36,8 +37,8 @@ namespace QUADEDOR.SPA01
             this.qsVWH.BindingSource("102614", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() }, "id", "VWHName", "VWHCode");
             this.qsVWHM.BindingSource("102614", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() }, "id", "VWHName", "VWHCode");
             // The trailing true is passed only to the search combo, not to the maintain combo.
-            this.cobvABC.BindingSource(GlobalClass.GetDictionnaryBycode("SPAABC"), GlobalClass.DictDataCol, GlobalClass.DictDataCol, true);
-            this.cobvABCM.BindingSource(GlobalClass.GetDictionnaryBycode("SPAABC"), GlobalClass.DictDataCol, GlobalClass.DictDataCol);
+            this.cobvABC.BindingSource(GlobalClass.GetDictionnaryBycode("SPAABC"), SOLRIFEN.UI.Global.GlobalClass.DictDataCol, SOLRIFEN.UI.Global.GlobalClass.DictDataCol, true);
+            this.cobvABCM.BindingSource(GlobalClass.GetDictionnaryBycode("SPAABC"), SOLRIFEN.UI.Global.GlobalClass.DictDataCol, SOLRIFEN.UI.Global.GlobalClass.DictDataCol);
             this.Load += new EventHandler(this.UI_SPA_MDA_3012_Load);
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
         }
@@ -48,16 +49,16 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, 
-                                                        ToolButton.buttonDelete,
-                                           ToolButton.buttonQuery, 
-                                           ToolButton.buttonSave, 
-                                                        ToolButton.buttonMoveFirst,
-                                                        ToolButton.buttonMovePre,
-                                                        ToolButton.buttonMoveNext,
-                                                        ToolButton.buttonMoveLast,
-                                                        ToolButton.buttonClose,
-                                                        ToolButton.buttonPrint
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, 
+                                                        ToolButton.Delete,
+                                           ToolButton.Refresh, 
+                                           ToolButton.Save, 
+                                                        ToolButton.FirstRecord,
+                                                        ToolButton.PrevRecord,
+                                                        ToolButton.NextRecord,
+                                                        ToolButton.LastRecord,
+                                                        ToolButton.Close,
+                                                        ToolButton.Print
                                                       };//设置具体应用到的按钮
         }
 
@@ -70,16 +71,16 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     Success = DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     Success = DoDelete();   
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     Success = DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     Success = DoSave();
                     break;
                 default: break;

@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA01
             this.qsNWHM.ControlDataCol = "NWHM|VWHMText|VWHM";
             this.qsNWHM.ControlLabel = "[*母库]";
             this.qsNWHM.DisplayOnly = false;
-            this.qsNWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWHM.ErroCode = 0;
             this.qsNWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHM.IsShowError = true;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA01
             this.qsNWHM.Size = new System.Drawing.Size(349, 27);
             this.qsNWHM.SubordinateLength = 163;
             this.qsNWHM.TabIndex = 0;
-            this.qsNWHM.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNWHM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNWHS
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA01
             this.qsNWHS.ControlDataCol = "NWHS|VWHSText|VWHS";
             this.qsNWHS.ControlLabel = "[*子库]";
             this.qsNWHS.DisplayOnly = false;
-            this.qsNWHS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNWHS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWHS.ErroCode = 0;
             this.qsNWHS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHS.IsShowError = true;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA01
             this.qsNWHS.Size = new System.Drawing.Size(349, 27);
             this.qsNWHS.SubordinateLength = 163;
             this.qsNWHS.TabIndex = 1;
-            this.qsNWHS.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNWHS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNDelTime
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA01
             this.numNDelTime.ControlLabel = "[*母库到子库调拨到货周期]";
             this.numNDelTime.DecimalPlaces = 2;
             this.numNDelTime.DisplayOnly = false;
-            this.numNDelTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNDelTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDelTime.ErroCode = 0;
             this.numNDelTime.LabelWidth = 200;
             this.numNDelTime.LanguageColumn = "NDelTime";
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA01
             this.numNDelTime.TabIndex = 2;
             this.numNDelTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDelTime.ThousandSeparator = false;
-            this.numNDelTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDelTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOprt
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA01
             this.qsNOprt.ControlDataCol = "NOprt|VOprtText|VOprt";
             this.qsNOprt.ControlLabel = "[操作员]";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA01
             this.qsNOprt.SubordinateLength = 163;
             this.qsNOprt.TabIndex = 3;
             this.qsNOprt.TabStop = false;
-            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOprt
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA01
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "[操作日期]";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 80;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SPA01
             this.dtcDOprt.Size = new System.Drawing.Size(212, 27);
             this.dtcDOprt.TabIndex = 4;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA01
             this.numId.ControlLabel = "Id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -326,7 +326,7 @@ namespace QUADEDOR.SPA01
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // numNCo
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA01
             this.numNCo.ControlLabel = "NCo1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 100;
             this.numNCo.LanguageColumn = "NCo";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA01
             this.numNCo.TabStop = false;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // dtcDTstamp
@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA01
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SPA01
             this.dtcDTstamp.Size = new System.Drawing.Size(50, 27);
             this.dtcDTstamp.TabIndex = 7;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // UI_SPA_MDA_3014

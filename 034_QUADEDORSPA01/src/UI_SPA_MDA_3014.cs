@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -27,7 +28,7 @@ namespace QUADEDOR.SPA01
             loginkey = GetLoginKey<QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey>();
 
             //设置为查询维护单表联动模式
-            SelectedStyle = STStyle.STMM;
+            SelectedStyle = STStyle.STSP;
 
             //设置主键，新增时自动带出主键和本行操作模式
             PrimaryKey = "Id";
@@ -44,13 +45,13 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.New,			//2:新增按钮
-                                                ToolButton.Edit,		//4:编辑按钮
+            CommonButtons = new ToolButton[]{ToolButton.Add,			//2:新增按钮
+                                                ToolButton.Modify,		//4:编辑按钮
                                                 ToolButton.Delete,		//3:删除按钮
                                                 ToolButton.Save,		//6:保存按钮	
-                                                ToolButton.Retrieve,	//7:查询按钮								
+                                                ToolButton.Refresh,	//7:查询按钮								
                                                 ToolButton.Cancel,		//10:取消按钮
-                                                ToolButton.Exports,		//11:导出
+                                                ToolButton.ExportToExcel,		//11:导出
                                                 ToolButton.Print		//12:输出按钮;
                                             };
         }
@@ -64,13 +65,13 @@ namespace QUADEDOR.SPA01
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.New:		//2 新增;
+                case ToolButton.Add:		//2 新增;
                     InitAdd();
                     break;
                 case ToolButton.Save:		//6 保存;
                     blnReturn = DoSave();
                     break;
-                case ToolButton.Retrieve:	//7 查询;
+                case ToolButton.Refresh:	//7 查询;
                     blnReturn = DoRetrieve();
                     break;
                 case ToolButton.Delete:	//3 删除

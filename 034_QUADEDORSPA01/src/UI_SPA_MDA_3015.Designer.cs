@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA01
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "[ckbVStop]";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 70;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA01
             this.dtDStamp.ControlDataCol = "DTstamp";
             this.dtDStamp.ControlLabel = "[dtDStamp]";
             this.dtDStamp.DisplayOnly = false;
-            this.dtDStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStamp.ErroCode = 0;
             this.dtDStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA01
             this.dtDStamp.Size = new System.Drawing.Size(109, 27);
             this.dtDStamp.TabIndex = 11;
             this.dtDStamp.TabStop = false;
-            this.dtDStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDStamp.Visible = false;
             // 
             // qs_NPSNTYPE
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA01
             this.qs_NPSNTYPE.ControlLabel = "[qs_NPSNTYPE]";
             this.qs_NPSNTYPE.Cursor = System.Windows.Forms.Cursors.Hand;
             this.qs_NPSNTYPE.DisplayOnly = false;
-            this.qs_NPSNTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qs_NPSNTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NPSNTYPE.ErroCode = 0;
             this.qs_NPSNTYPE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPSNTYPE.IsShowError = true;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA01
             this.qs_NPSN.ControlDataCol = "NPSN|VPSNNAME|VPSN";
             this.qs_NPSN.ControlLabel = "[qs_NPSN]";
             this.qs_NPSN.DisplayOnly = false;
-            this.qs_NPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qs_NPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NPSN.ErroCode = 0;
             this.qs_NPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPSN.IsShowError = true;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA01
             this.txtDStop.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDStop.ControlLabel = "[txtDStop]";
             this.txtDStop.DisplayOnly = false;
-            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDStop.ErroCode = 0;
             this.txtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDStop.LabelWidth = 70;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA01
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "[txtNCO]";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCO.LabelWidth = 70;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "[txtID]";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 70;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA01
             this.qs_NSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qs_NSTOPPSN.ControlLabel = "[qs_NSTOPPSN]";
             this.qs_NSTOPPSN.DisplayOnly = false;
-            this.qs_NSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qs_NSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NSTOPPSN.ErroCode = 0;
             this.qs_NSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NSTOPPSN.IsShowError = true;

@@ -1,7 +1,6 @@
 #region using
 
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Resource;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -13,7 +12,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SVCCommon;
-using DMS.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion using
 
@@ -46,7 +45,7 @@ namespace QUADEDOR.SPA01
             // every service call read it.
             loginkey = GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.OnlySTSP;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SPA_MDA_0315_Load);
             // "ID" matches the ControlDataCol of the hidden txtID, which links grid rows to the
@@ -74,8 +73,8 @@ namespace QUADEDOR.SPA01
         /// <summary> Gets the buttons.</summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Delete,
-                                                    ToolButton.Query,ToolButton.Print,ToolButton.Export,ToolButton.PrintList,ToolButton.Exit,ToolButton.Reset};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete,
+                                                    ToolButton.Refresh,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close,ToolButton.Reset};
         }
 
         /// <summary> Tools the strip item click.</summary>
@@ -85,13 +84,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return this.DoQuery();
 
                 case ToolButton.Save:
                     return this.DoSave();
 
-                case ToolButton.New:
+                case ToolButton.Add:
                     return this.DoAdd();
 
                 default:

@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA01
             this.qs_VBSNSTYPE.ControlDataCol = "VBSNSTYPE|VBSNSTYPENAME|VBSNSTYPE";
             this.qs_VBSNSTYPE.ControlLabel = "[qs_VBSNSTYPE]";
             this.qs_VBSNSTYPE.DisplayOnly = false;
-            this.qs_VBSNSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_VBSNSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VBSNSTYPE.ErroCode = 0;
             this.qs_VBSNSTYPE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VBSNSTYPE.IsShowError = true;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA01
             this.qs_VBSNSTYPE.SubordinateLength = 110;
             this.qs_VBSNSTYPE.TabIndex = 19;
             this.qs_VBSNSTYPE.TabStop = false;
-            this.qs_VBSNSTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.qs_VBSNSTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NWH
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA01
             this.qs_NWH.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_NWH.ControlLabel = "[qs_NWH]";
             this.qs_NWH.DisplayOnly = false;
-            this.qs_NWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_NWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NWH.ErroCode = 0;
             this.qs_NWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWH.IsShowError = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA01
             this.qs_NWH.SubordinateLength = 110;
             this.qs_NWH.TabIndex = 20;
             this.qs_NWH.TabStop = false;
-            this.qs_NWH.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.qs_NWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NBRANCH
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA01
             this.qs_NBRANCH.ControlDataCol = "NBRANCH|VBRANCHNAME|VBRANCH";
             this.qs_NBRANCH.ControlLabel = "[qs_NBRANCH]";
             this.qs_NBRANCH.DisplayOnly = false;
-            this.qs_NBRANCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_NBRANCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NBRANCH.ErroCode = 0;
             this.qs_NBRANCH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NBRANCH.IsShowError = true;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA01
             this.qs_NBRANCH.SubordinateLength = 150;
             this.qs_NBRANCH.TabIndex = 21;
             this.qs_NBRANCH.TabStop = false;
-            this.qs_NBRANCH.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.qs_NBRANCH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNCO
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA01
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "[txtNCO]";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCO.LabelWidth = 70;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "[txtID]";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 70;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SPA01
             this.dtc_begin.ControlDataCol = "";
             this.dtc_begin.ControlLabel = "操作日期";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA01
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(169, 27);
             this.dtc_begin.TabIndex = 8;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA01
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA01
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(111, 27);
             this.dtc_end.TabIndex = 9;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // num_NGET
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA01
             this.num_NGET.ControlLabel = "[num_NGET]";
             this.num_NGET.DecimalPlaces = 2;
             this.num_NGET.DisplayOnly = false;
-            this.num_NGET.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.num_NGET.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_NGET.ErroCode = 0;
             this.num_NGET.LabelWidth = 100;
             this.num_NGET.LanguageColumn = "NGET";
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA01
             this.num_NGET.TabIndex = 25;
             this.num_NGET.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NGET.ThousandSeparator = false;
-            this.num_NGET.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_NGET.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // t_DOPRT
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.SPA01
             this.t_DOPRT.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.t_DOPRT.ControlLabel = "[t_DOPRT]";
             this.t_DOPRT.DisplayOnly = false;
-            this.t_DOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.t_DOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.t_DOPRT.ErroCode = 0;
             this.t_DOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.t_DOPRT.LabelWidth = 70;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SPA01
             this.t_NOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.t_NOPRT.ControlLabel = "[t_NOPRT]";
             this.t_NOPRT.DisplayOnly = false;
-            this.t_NOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.t_NOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.t_NOPRT.ErroCode = 0;
             this.t_NOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.t_NOPRT.IsShowError = true;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SPA01
             this.t_NOPRT.SubordinateLength = 110;
             this.t_NOPRT.TabIndex = 27;
             this.t_NOPRT.TabStop = false;
-            this.t_NOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.t_NOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_MDA_3016
             // 

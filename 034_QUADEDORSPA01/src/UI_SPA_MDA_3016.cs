@@ -7,8 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Language;
-using SOLRIFEN.UI.Permission;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -17,6 +15,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA01
 {
@@ -40,7 +39,7 @@ namespace QUADEDOR.SPA01
             // 初始化登录Key值（即函数的最后一个参数）
             this.loginkey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STMM.STStyle.DP;
+            this.SelectedStyle = STMM.STStyle.STDP;
 
             // The handler registered here binds lookups that read loginkey, so loginkey has to be
             // assigned above before the form loads.
@@ -79,12 +78,12 @@ namespace QUADEDOR.SPA01
                 , SOLRIFEN.UI.Common.ToolButton.Delete
                 , SOLRIFEN.UI.Common.ToolButton.QueryArea
                
-                , SOLRIFEN.UI.Common.ToolButton.Retrieve
+                , SOLRIFEN.UI.Common.ToolButton.Refresh
 
 
 				,SOLRIFEN.UI.Common.ToolButton.CellWidthAutoSet
-                , SOLRIFEN.UI.Common.ToolButton.ExportExcel
-                , SOLRIFEN.UI.Common.ToolButton.Exit};
+                , SOLRIFEN.UI.Common.ToolButton.ExportToExcel
+                , SOLRIFEN.UI.Common.ToolButton.Close};
 
             this.SelfDefineButtons = new string[][]
                 {
@@ -96,7 +95,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     // Only these cases pass their own result on. Export and import always report
                     // true.
                     return DoQuery();
@@ -110,7 +109,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Delete:
                     return DoDelete();
 
-                case SOLRIFEN.UI.Common.ToolButton.ExportExcel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     // Export is skipped when the grid is empty.
                     if (this.dgvSTSPBrowse.Rows.Count > 0)
                     {
@@ -260,7 +259,7 @@ namespace QUADEDOR.SPA01
                                 //调用webservice导入数据
                                 DataSet ResultDs = new DataSet();
                                 decimal Result = 0;
-                                SVCHelper.ImpExcelDataSet(ds, ref ResultDs, "p_spac39_import", ref Result, "DO_PromiseDeliveryTime", true);
+                                SVCHelper.ImpExcelDataSet(ds, out ResultDs, "p_spac39_import", ref Result, "DO_PromiseDeliveryTime", true);
 
                                 // The list is reloaded after the import call, so imported rows
                                 // appear within the current date range.

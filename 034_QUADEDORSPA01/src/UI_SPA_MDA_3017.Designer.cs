@@ -84,7 +84,7 @@ namespace QUADEDOR.SPA01
             this.cbxseries.ControlLabel = "系列1";
             this.cbxseries.DisplayOnly = false;
             this.cbxseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxseries.ErroCode = 0;
             this.cbxseries.LabelWidth = 40;
             this.cbxseries.LanguageColumn = "VSERIES";
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA01
             this.cobvABC.ControlLabel = "[cobvABC]";
             this.cobvABC.DisplayOnly = false;
             this.cobvABC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobvABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvABC.ErroCode = 0;
             this.cobvABC.LabelWidth = 60;
             this.cobvABC.LanguageColumn = "Vabc";
@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA01
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA01
             this.txtNY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNY.ControlLabel = "[txtNY]";
             this.txtNY.DisplayOnly = false;
-            this.txtNY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtNY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNY.ErroCode = 0;
             this.txtNY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNY.LabelWidth = 60;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA01
             this.tb_gysdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_gysdm.ControlLabel = "tb_gysdm";
             this.tb_gysdm.DisplayOnly = false;
-            this.tb_gysdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tb_gysdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_gysdm.ErroCode = 0;
             this.tb_gysdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_gysdm.LabelWidth = 70;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA01
             this.qsBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsBrand.ControlLabel = "品牌1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA01
             this.tb_ccydm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_ccydm.ControlLabel = "tb_ccydm";
             this.tb_ccydm.DisplayOnly = false;
-            this.tb_ccydm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tb_ccydm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ccydm.ErroCode = 0;
             this.tb_ccydm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_ccydm.LabelWidth = 60;

@@ -13,7 +13,6 @@ using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.SVCCommon;
-using SOLRIFEN.UI.TDS;
 
 namespace QUADEDOR.SPA01
 {
@@ -133,7 +132,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Retrieve, ToolButton.Save, ToolButton.Update, ToolButton.Cancel};
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel};
 
             SelfDefineButtons = new string[][] { 
                 new string[] {"DownwardCascade" },
@@ -149,7 +148,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();
@@ -407,7 +406,7 @@ namespace QUADEDOR.SPA01
                             sds.Tables.Add(dt);
                             DataSet retDs = new DataSet();
                             decimal processId = 0;
-                            SVCHelper.ImpExcelDataSet(sds, ref retDs, "p_spai02_import", ref processId, vLc, true);
+                            SVCHelper.ImpExcelDataSet(sds, out retDs, "p_spai02_import", ref processId, vLc, true);
 
                             // The user chooses whether to requery after the import. Declining
                             // leaves the grid showing the rows from before the import.

@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA01
             this.txtDStop.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDStop.ControlLabel = "停用日期";
             this.txtDStop.DisplayOnly = false;
-            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDStop.ErroCode = 0;
             this.txtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDStop.LabelWidth = 70;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA01
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "[ckbVStop]";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 70;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA01
             this.ckbVStop.Name = "ckbVStop";
             this.ckbVStop.Size = new System.Drawing.Size(90, 27);
             this.ckbVStop.TabIndex = 68;
-            this.ckbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.ckbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NOPRT
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA01
             this.qs_NOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qs_NOPRT.ControlLabel = "[qs_NOPRT]";
             this.qs_NOPRT.DisplayOnly = false;
-            this.qs_NOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qs_NOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NOPRT.ErroCode = 0;
             this.qs_NOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NOPRT.IsShowError = true;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA01
             this.qs_NOPRT.SubordinateLength = 115;
             this.qs_NOPRT.TabIndex = 75;
             this.qs_NOPRT.TabStop = false;
-            this.qs_NOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.qs_NOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_doprt
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA01
             this.tb_doprt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_doprt.ControlLabel = "操作日期";
             this.tb_doprt.DisplayOnly = false;
-            this.tb_doprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tb_doprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_doprt.ErroCode = 0;
             this.tb_doprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_doprt.LabelWidth = 70;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA01
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "备注";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 60;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA01
             this.tb_pcdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_pcdm.ControlLabel = "*频次模型代码";
             this.tb_pcdm.DisplayOnly = false;
-            this.tb_pcdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.tb_pcdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_pcdm.ErroCode = 0;
             this.tb_pcdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_pcdm.LabelWidth = 85;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA01
             this.tb_pcmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_pcmc.ControlLabel = "*频次模型名称";
             this.tb_pcmc.DisplayOnly = false;
-            this.tb_pcmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.tb_pcmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_pcmc.ErroCode = 0;
             this.tb_pcmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_pcmc.LabelWidth = 85;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA01
             this.tb_pcsx.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_pcsx.ControlLabel = "*频次有效时限";
             this.tb_pcsx.DisplayOnly = false;
-            this.tb_pcsx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.tb_pcsx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_pcsx.ErroCode = 0;
             this.tb_pcsx.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_pcsx.LabelWidth = 85;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SPA01
             this.month.Name = "month";
             this.month.Size = new System.Drawing.Size(50, 27);
             this.month.TabIndex = 83;
-            this.month.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.month.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // l_compute
             // 
@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA01
             this.l_compute.Name = "l_compute";
             this.l_compute.Size = new System.Drawing.Size(95, 29);
             this.l_compute.TabIndex = 85;
-            this.l_compute.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.l_compute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // la_one
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.SPA01
             this.la_one.Name = "la_one";
             this.la_one.Size = new System.Drawing.Size(50, 24);
             this.la_one.TabIndex = 92;
-            this.la_one.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.la_one.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // la_two
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SPA01
             this.la_two.Name = "la_two";
             this.la_two.Size = new System.Drawing.Size(50, 24);
             this.la_two.TabIndex = 93;
-            this.la_two.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.la_two.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // la_three
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SPA01
             this.la_three.Name = "la_three";
             this.la_three.Size = new System.Drawing.Size(50, 24);
             this.la_three.TabIndex = 95;
-            this.la_three.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.la_three.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // la_four
             // 
@@ -439,7 +439,7 @@ namespace QUADEDOR.SPA01
             this.la_four.Name = "la_four";
             this.la_four.Size = new System.Drawing.Size(50, 24);
             this.la_four.TabIndex = 96;
-            this.la_four.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.la_four.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // la_five
             // 
@@ -454,7 +454,7 @@ namespace QUADEDOR.SPA01
             this.la_five.Name = "la_five";
             this.la_five.Size = new System.Drawing.Size(50, 24);
             this.la_five.TabIndex = 97;
-            this.la_five.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.la_five.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // la_six
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.SPA01
             this.la_six.Name = "la_six";
             this.la_six.Size = new System.Drawing.Size(50, 24);
             this.la_six.TabIndex = 98;
-            this.la_six.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.la_six.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // l_month
             // 
@@ -484,7 +484,7 @@ namespace QUADEDOR.SPA01
             this.l_month.Name = "l_month";
             this.l_month.Size = new System.Drawing.Size(50, 27);
             this.l_month.TabIndex = 100;
-            this.l_month.validType = SOLRIFEN.UI.UserControls.ValidType.NoNeedValidate;
+            this.l_month.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // num_xs1
             // 
@@ -493,7 +493,7 @@ namespace QUADEDOR.SPA01
             this.num_xs1.ControlLabel = "月均频次=";
             this.num_xs1.DecimalPlaces = 4;
             this.num_xs1.DisplayOnly = false;
-            this.num_xs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.num_xs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs1.ErroCode = 0;
             this.num_xs1.LabelWidth = 62;
             this.num_xs1.LanguageColumn = "";
@@ -516,7 +516,7 @@ namespace QUADEDOR.SPA01
             this.num_xs1.TabStop = false;
             this.num_xs1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs1.ThousandSeparator = false;
-            this.num_xs1.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.num_xs1.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // num_xs2
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SPA01
             this.num_xs2.ControlLabel = "x n-1月频次+";
             this.num_xs2.DecimalPlaces = 4;
             this.num_xs2.DisplayOnly = false;
-            this.num_xs2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.num_xs2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs2.ErroCode = 0;
             this.num_xs2.LabelWidth = 77;
             this.num_xs2.LanguageColumn = "";
@@ -548,7 +548,7 @@ namespace QUADEDOR.SPA01
             this.num_xs2.TabStop = false;
             this.num_xs2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs2.ThousandSeparator = false;
-            this.num_xs2.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.num_xs2.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // num_xs3
             // 
@@ -557,7 +557,7 @@ namespace QUADEDOR.SPA01
             this.num_xs3.ControlLabel = "x n-2月频次+";
             this.num_xs3.DecimalPlaces = 4;
             this.num_xs3.DisplayOnly = false;
-            this.num_xs3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.num_xs3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs3.ErroCode = 0;
             this.num_xs3.LabelWidth = 77;
             this.num_xs3.LanguageColumn = "";
@@ -580,7 +580,7 @@ namespace QUADEDOR.SPA01
             this.num_xs3.TabStop = false;
             this.num_xs3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs3.ThousandSeparator = false;
-            this.num_xs3.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.num_xs3.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // num_xs4
             // 
@@ -589,7 +589,7 @@ namespace QUADEDOR.SPA01
             this.num_xs4.ControlLabel = "x n-3月频次+";
             this.num_xs4.DecimalPlaces = 4;
             this.num_xs4.DisplayOnly = false;
-            this.num_xs4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.num_xs4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs4.ErroCode = 0;
             this.num_xs4.LabelWidth = 77;
             this.num_xs4.LanguageColumn = "";
@@ -612,7 +612,7 @@ namespace QUADEDOR.SPA01
             this.num_xs4.TabStop = false;
             this.num_xs4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs4.ThousandSeparator = false;
-            this.num_xs4.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.num_xs4.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // num_xs5
             // 
@@ -621,7 +621,7 @@ namespace QUADEDOR.SPA01
             this.num_xs5.ControlLabel = "x n-4月频次+";
             this.num_xs5.DecimalPlaces = 4;
             this.num_xs5.DisplayOnly = false;
-            this.num_xs5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.num_xs5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs5.ErroCode = 0;
             this.num_xs5.LabelWidth = 77;
             this.num_xs5.LanguageColumn = "";
@@ -644,7 +644,7 @@ namespace QUADEDOR.SPA01
             this.num_xs5.TabStop = false;
             this.num_xs5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs5.ThousandSeparator = false;
-            this.num_xs5.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.num_xs5.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // num_xs6
             // 
@@ -653,7 +653,7 @@ namespace QUADEDOR.SPA01
             this.num_xs6.ControlLabel = "x n-5月频次+";
             this.num_xs6.DecimalPlaces = 4;
             this.num_xs6.DisplayOnly = false;
-            this.num_xs6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.num_xs6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs6.ErroCode = 0;
             this.num_xs6.LabelWidth = 77;
             this.num_xs6.LanguageColumn = "";
@@ -676,7 +676,7 @@ namespace QUADEDOR.SPA01
             this.num_xs6.TabStop = false;
             this.num_xs6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs6.ThousandSeparator = false;
-            this.num_xs6.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.num_xs6.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // tb_yjpc
             // 
@@ -685,7 +685,7 @@ namespace QUADEDOR.SPA01
             this.tb_yjpc.ControlLabel = "*标准月均频次≥";
             this.tb_yjpc.DecimalPlaces = 4;
             this.tb_yjpc.DisplayOnly = false;
-            this.tb_yjpc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.tb_yjpc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_yjpc.ErroCode = 0;
             this.tb_yjpc.LabelWidth = 95;
             this.tb_yjpc.LanguageColumn = "";
@@ -708,7 +708,7 @@ namespace QUADEDOR.SPA01
             this.tb_yjpc.TabStop = false;
             this.tb_yjpc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_yjpc.ThousandSeparator = false;
-            this.tb_yjpc.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.tb_yjpc.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // UI_SPA_MDA_3019
             // 

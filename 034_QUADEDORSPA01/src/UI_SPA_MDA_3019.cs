@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA01
@@ -33,7 +34,7 @@ namespace QUADEDOR.SPA01
         {
             // Fetched once at construction and reused for every service call on this form.
             this.loginkey = this.GetLoginKey<Proxy.SpaMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.MaintainAndBrowse;
+            this.SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SPA_MDA_3019_Load);
             // The grid and save logic match rows by the ID column.
@@ -56,11 +57,11 @@ namespace QUADEDOR.SPA01
                 ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.Query,
-                ToolButton.Cancle,
-                ToolButton.Prew,
-                ToolButton.Next,
-                ToolButton.Exit,
+                ToolButton.Refresh,
+                ToolButton.Cancel,
+                ToolButton.Preview,
+                ToolButton.NextRecord,
+                ToolButton.Close,
                 ToolButton.Remark};
         }
 

@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Data;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using System;
@@ -78,11 +77,11 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[6] {ToolButton.Modify,
-                                               ToolButton.Retrieve,
+                                               ToolButton.Refresh,
                                                ToolButton.Check,
-                                               ToolButton.CheckNone,
-                                               ToolButton.SelectAll,
-                                               ToolButton.SelectNone};
+                                               ToolButton.UncheckAll,
+                                               ToolButton.CheckAll,
+                                               ToolButton.UncheckAll};
 
             SelfDefineButtons = new string[][] { new string[] { "ReCheck" } };
         }
@@ -96,13 +95,13 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Modify:
                     return DoSave();
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     return DoCheckAll(true);
-                case ToolButton.SelectNone:
+                case ToolButton.UncheckAll:
                     return DoCheckAll(false);
                 default:
                     // 91 is the index this form's ToolStripItemClick gets for the self-defined

@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA01
             this.num_xs6.ControlLabel = "x n-5月频次+";
             this.num_xs6.DecimalPlaces = 4;
             this.num_xs6.DisplayOnly = false;
-            this.num_xs6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_xs6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs6.ErroCode = 0;
             this.num_xs6.LabelWidth = 77;
             this.num_xs6.LanguageColumn = "";
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA01
             this.num_xs6.TabStop = false;
             this.num_xs6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs6.ThousandSeparator = false;
-            this.num_xs6.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_xs6.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_xs5
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA01
             this.num_xs5.ControlLabel = "x n-4月频次+";
             this.num_xs5.DecimalPlaces = 4;
             this.num_xs5.DisplayOnly = false;
-            this.num_xs5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_xs5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs5.ErroCode = 0;
             this.num_xs5.LabelWidth = 77;
             this.num_xs5.LanguageColumn = "";
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA01
             this.num_xs5.TabStop = false;
             this.num_xs5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs5.ThousandSeparator = false;
-            this.num_xs5.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_xs5.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_xs4
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA01
             this.num_xs4.ControlLabel = "x n-3月频次+";
             this.num_xs4.DecimalPlaces = 4;
             this.num_xs4.DisplayOnly = false;
-            this.num_xs4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_xs4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs4.ErroCode = 0;
             this.num_xs4.LabelWidth = 77;
             this.num_xs4.LanguageColumn = "";
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA01
             this.num_xs4.TabStop = false;
             this.num_xs4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs4.ThousandSeparator = false;
-            this.num_xs4.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_xs4.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_xs3
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.SPA01
             this.num_xs3.ControlLabel = "x n-2月频次+";
             this.num_xs3.DecimalPlaces = 4;
             this.num_xs3.DisplayOnly = false;
-            this.num_xs3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_xs3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs3.ErroCode = 0;
             this.num_xs3.LabelWidth = 77;
             this.num_xs3.LanguageColumn = "";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA01
             this.num_xs3.TabStop = false;
             this.num_xs3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs3.ThousandSeparator = false;
-            this.num_xs3.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_xs3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_xs2
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA01
             this.num_xs2.ControlLabel = "x n-1月频次+";
             this.num_xs2.DecimalPlaces = 4;
             this.num_xs2.DisplayOnly = false;
-            this.num_xs2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_xs2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs2.ErroCode = 0;
             this.num_xs2.LabelWidth = 77;
             this.num_xs2.LanguageColumn = "";
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA01
             this.num_xs2.TabStop = false;
             this.num_xs2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs2.ThousandSeparator = false;
-            this.num_xs2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_xs2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_xs1
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA01
             this.num_xs1.ControlLabel = "月均频次=";
             this.num_xs1.DecimalPlaces = 4;
             this.num_xs1.DisplayOnly = false;
-            this.num_xs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_xs1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_xs1.ErroCode = 0;
             this.num_xs1.LabelWidth = 62;
             this.num_xs1.LanguageColumn = "";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA01
             this.num_xs1.TabStop = false;
             this.num_xs1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_xs1.ThousandSeparator = false;
-            this.num_xs1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_xs1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // la_six
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.SPA01
             this.tb_pcsx.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_pcsx.ControlLabel = "*数据有效时限";
             this.tb_pcsx.DisplayOnly = false;
-            this.tb_pcsx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_pcsx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_pcsx.ErroCode = 0;
             this.tb_pcsx.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_pcsx.LabelWidth = 85;
@@ -475,7 +475,7 @@ namespace QUADEDOR.SPA01
             this.tb_pcmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_pcmc.ControlLabel = "*MDA模型名称";
             this.tb_pcmc.DisplayOnly = false;
-            this.tb_pcmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_pcmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_pcmc.ErroCode = 0;
             this.tb_pcmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_pcmc.LabelWidth = 85;
@@ -501,7 +501,7 @@ namespace QUADEDOR.SPA01
             this.tb_pcdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_pcdm.ControlLabel = "*MDA模型代码";
             this.tb_pcdm.DisplayOnly = false;
-            this.tb_pcdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_pcdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_pcdm.ErroCode = 0;
             this.tb_pcdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_pcdm.LabelWidth = 85;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SPA01
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "备注";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 60;
@@ -553,7 +553,7 @@ namespace QUADEDOR.SPA01
             this.tb_doprt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_doprt.ControlLabel = "操作日期";
             this.tb_doprt.DisplayOnly = false;
-            this.tb_doprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_doprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_doprt.ErroCode = 0;
             this.tb_doprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_doprt.LabelWidth = 70;
@@ -579,7 +579,7 @@ namespace QUADEDOR.SPA01
             this.qs_NOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qs_NOPRT.ControlLabel = "[qs_NOPRT]";
             this.qs_NOPRT.DisplayOnly = false;
-            this.qs_NOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_NOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NOPRT.ErroCode = 0;
             this.qs_NOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NOPRT.IsShowError = true;
@@ -605,7 +605,7 @@ namespace QUADEDOR.SPA01
             this.txtDStop.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDStop.ControlLabel = "停用日期";
             this.txtDStop.DisplayOnly = false;
-            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDStop.ErroCode = 0;
             this.txtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDStop.LabelWidth = 70;
@@ -630,7 +630,7 @@ namespace QUADEDOR.SPA01
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "[ckbVStop]";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 70;

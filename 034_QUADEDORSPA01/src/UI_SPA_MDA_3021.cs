@@ -1,22 +1,13 @@
 using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using DMS.Model;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using DMS.Common;
-using DMS.Business.Service;
-using DMS.Common.Common;
 using SOLRIFEN.UI.UserControls;
-using DMS.Model.SqlModel;
-using DMS.MVP.View;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.SpaComSVCProxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.SpaOrdSVCProxy;
-using DMS.Common.Log;
 
 namespace QUADEDOR.SPA01
 {
@@ -39,7 +30,7 @@ namespace QUADEDOR.SPA01
         protected void BeginInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.SpaMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Huge;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Load += new System.EventHandler(UI_SPA_MDA_3021_Load);
             // Rows are identified by their ID column.
@@ -70,7 +61,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Query, ToolButton.Save, ToolButton.Export, ToolButton.Print, ToolButton.Refresh, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>
@@ -82,7 +73,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:                    
                     return DoSave();

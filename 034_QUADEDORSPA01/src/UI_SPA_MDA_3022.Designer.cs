@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA01
             this.qsDealerQ.ControlDataCol = "NDLR|VDLRTEXT|VDLR";
             this.qsDealerQ.ControlLabel = "服务站";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditQuery;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA01
             this.qsDealerQ.Size = new System.Drawing.Size(340, 27);
             this.qsDealerQ.SubordinateLength = 174;
             this.qsDealerQ.TabIndex = 4;
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.AlphaNumeric;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudFundBalance
             // 
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA01
             this.nudFundBalance.ControlLabel = "最低资金控制金额";
             this.nudFundBalance.DecimalPlaces = 2;
             this.nudFundBalance.DisplayOnly = false;
-            this.nudFundBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditQuery;
+            this.nudFundBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudFundBalance.ErroCode = 0;
             this.nudFundBalance.LabelWidth = 120;
             this.nudFundBalance.LanguageColumn = "NFundBalance";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA01
             this.nudFundBalance.TabIndex = 10;
             this.nudFundBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudFundBalance.ThousandSeparator = false;
-            this.nudFundBalance.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNumeric;
+            this.nudFundBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDealer
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA01
             this.qsDealer.ControlDataCol = "NDLR|VDLRTEXT|VDLR";
             this.qsDealer.ControlLabel = "服务站";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA01
             this.qsDealer.SubordinateLength = 131;
             this.qsDealer.TabIndex = 5;
             this.qsDealer.TabStop = false;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.AlphaNumeric;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect1
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA01
             this.quickSelect1.ControlDataCol = "NDLR|VDLRTEXT|VDLR";
             this.quickSelect1.ControlLabel = "服务站";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA01
             this.quickSelect1.SubordinateLength = 131;
             this.quickSelect1.TabIndex = 11;
             this.quickSelect1.TabStop = false;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.AlphaNumeric;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.quickSelect1.Visible = false;
             // 
             // UI_SPA_MDA_3022

@@ -27,7 +27,7 @@ namespace QUADEDOR.SPA01
             loginKey = this.GetLoginKey<LoginKey>();
 
             //设置界面的显示方式，一次性加载数据、按需加载数据、按SingleDC按需加载数据，只针对Maintain加载方式
-            this.SelectedStyle = STMM.STStyle.ByFormSDC;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             //设置SetSingleDCValue表的主键
             this.PrimaryKey = "Id";
@@ -76,13 +76,13 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                                                   ToolButton.buttonAdd,
-                                                   ToolButton.buttonCopy,
-                                                   ToolButton.buttonDelete,
-                                                   ToolButton.buttonSave,
-                                                   ToolButton.buttonRetrieve,
-                                                   ToolButton.buttonFind,
-                                                   ToolButton.buttonExit,
+                                                   ToolButton.Add,
+                                                   ToolButton.CopyRecord,
+                                                   ToolButton.Delete,
+                                                   ToolButton.Save,
+                                                   ToolButton.Refresh,
+                                                   ToolButton.Refresh,
+                                                   ToolButton.Close,
                                                    ToolButton.buttonStockTransfer
                                                };
         }
@@ -92,13 +92,13 @@ namespace QUADEDOR.SPA01
             switch ((ToolButton)itemIndex)
             {
                 //检索
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     // Only Retrieve and Save are handled here; other buttons return true and are
                     // left to the base form.
                     return this.RetrieveData();
 
                 //保存
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.SaveData();
                 default:
                     return true;

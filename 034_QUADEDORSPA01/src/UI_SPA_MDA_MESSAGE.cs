@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using SaleBillD = QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillD;
 
 namespace QUADEDOR.SPA01
 {
@@ -389,7 +390,7 @@ namespace QUADEDOR.SPA01
         {
             // The window only views the results, so the toolbar is limited to row filtering and
             // export.
-            CommonButtons = new ToolButton[] { ToolButton.FilterByRow, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Filter, ToolButton.ExportToExcel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -48,9 +48,9 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new ToolButton[] { 
                     ToolButton.Save, 
-                    ToolButton.Export
+                    ToolButton.ExportToExcel
                     , ToolButton.Print
-                    , ToolButton.Exit };
+                    , ToolButton.Close };
             // No custom buttons; an empty array rather than null keeps the base form's button
             // building uniform.
             this.SelfDefineButtons = new string[][] { };

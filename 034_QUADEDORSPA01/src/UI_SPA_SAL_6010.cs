@@ -116,12 +116,12 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.BTN_Save,
+                ToolButton.Save,
                 ToolButton.BTN_Execute,
-                ToolButton.BTN_Import,
+                ToolButton.Import,
                 ToolButton.BTN_Download,
-                ToolButton.BTN_CheckAll,
-                ToolButton.BTN_UnCheckAll};
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll};
             // The custom "ReCheck" button arrives in ToolStripItemClick as index 91, the first
             // custom index.
             SelfDefineButtons = new string[][] { new string[] { "ReCheck" } }; 
@@ -133,11 +133,11 @@ namespace QUADEDOR.SPA01
             {
                 case ToolButton.BTN_Execute:
                     return DoQuery();                    
-                case ToolButton.BTN_Save:
+                case ToolButton.Save:
                     return  DoSave();       
-                case ToolButton.BTN_CheckAll:
+                case ToolButton.CheckAll:
                     return DoCheckAll(true);
-                case ToolButton.BTN_UnCheckAll:
+                case ToolButton.UncheckAll:
                      return DoCheckAll(false);
                 default:
                      // 91 is the first custom button, "ReCheck", which inverts every tick on the

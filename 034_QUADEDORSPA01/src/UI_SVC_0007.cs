@@ -18,6 +18,7 @@ using SOLRIFEN.UI.TemplateForms;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using System.ServiceModel.Configuration;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA01
@@ -161,16 +162,16 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonIns,
-                ToolButton.buttonDel,
-                ToolButton.buttonQuery,
+                ToolButton.Insert,
+                ToolButton.Delete,
+                ToolButton.Refresh,
                 ToolButton.buttonBrow,
-                ToolButton.buttonSave,
+                ToolButton.Save,
                 ToolButton.buttonIgnore,
-                ToolButton.buttonCancel,
-                ToolButton.buttonExit,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonHelp
+                ToolButton.Cancel,
+                ToolButton.Close,
+                ToolButton.Refresh,
+                ToolButton.Help
                 };
         }
 
@@ -191,14 +192,14 @@ namespace QUADEDOR.SPA01
             {
 
 
-                case ToolButton.buttonIns:  //新增
+                case ToolButton.Insert:  //新增
                     DoAdd();
                     return true;
 
-                case ToolButton.buttonQuery://查询
+                case ToolButton.Refresh://查询
                     return DoQuery();
 
-                case ToolButton.buttonSave:    //保存             
+                case ToolButton.Save:    //保存             
                     return DoSave();
 
                 default:
@@ -331,8 +332,8 @@ namespace QUADEDOR.SPA01
                 MessageBoxHelper.MessageBoxWarning("20795");
                 SetValueToGrid<Vendor>(vendorlist[0]);
 
-                txtvdrname.EditMode = ControlEditMode.DisplayOnly;
-                txtvdrlongname.EditMode = ControlEditMode.DisplayOnly;
+                txtvdrname.EditMode = ControlEditMode.NoEdit;
+                txtvdrlongname.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -341,8 +342,8 @@ namespace QUADEDOR.SPA01
                 txtvdrname.Clear();
                 txtvdrlongname.Clear();
 
-                txtvdrname.EditMode = ControlEditMode.Normal;
-                txtvdrlongname.EditMode = ControlEditMode.Normal;
+                txtvdrname.EditMode = ControlEditMode.AnyEdit;
+                txtvdrlongname.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -436,16 +437,16 @@ namespace QUADEDOR.SPA01
             if (this.tabSTDP.SelectedIndex == 0)
             {
 
-                ChangeToolStripButtonVisible(ToolButton.buttonDel, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.buttonBrow, true);
             }
             else if (this.tabSTDP.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonDel, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.buttonBrow, false);
             }
         }
@@ -650,7 +651,7 @@ namespace QUADEDOR.SPA01
             this.qsvdr1.ControlDataCol = "|";
             this.qsvdr1.ControlLabel = "供应商11";
             this.qsvdr1.DisplayOnly = false;
-            this.qsvdr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsvdr1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsvdr1.ErroCode = 0;
             this.qsvdr1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvdr1.IsShowError = true;
@@ -667,7 +668,7 @@ namespace QUADEDOR.SPA01
             this.qsvdr1.SubordinateLength = 163;
             this.qsvdr1.TabIndex = 1;
             this.qsvdr1.TabStop = false;
-            this.qsvdr1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsvdr1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsvdr2
             // 
@@ -676,7 +677,7 @@ namespace QUADEDOR.SPA01
             this.qsvdr2.ControlDataCol = "|";
             this.qsvdr2.ControlLabel = "二级厂家11";
             this.qsvdr2.DisplayOnly = false;
-            this.qsvdr2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsvdr2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvdr2.ErroCode = 0;
             this.qsvdr2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvdr2.IsShowError = true;
@@ -692,7 +693,7 @@ namespace QUADEDOR.SPA01
             this.qsvdr2.Size = new System.Drawing.Size(369, 27);
             this.qsvdr2.SubordinateLength = 163;
             this.qsvdr2.TabIndex = 2;
-            this.qsvdr2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsvdr2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsvdrmain
             // 
@@ -701,7 +702,7 @@ namespace QUADEDOR.SPA01
             this.qsvdrmain.ControlDataCol = "|";
             this.qsvdrmain.ControlLabel = "责任厂家1";
             this.qsvdrmain.DisplayOnly = false;
-            this.qsvdrmain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsvdrmain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsvdrmain.ErroCode = 0;
             this.qsvdrmain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvdrmain.IsShowError = true;
@@ -718,7 +719,7 @@ namespace QUADEDOR.SPA01
             this.qsvdrmain.SubordinateLength = 163;
             this.qsvdrmain.TabIndex = 0;
             this.qsvdrmain.TabStop = false;
-            this.qsvdrmain.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsvdrmain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsvdrmain.Visible = false;
             // 
             // txtvdrname
@@ -728,7 +729,7 @@ namespace QUADEDOR.SPA01
             this.txtvdrname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvdrname.ControlLabel = "二级厂家简称11";
             this.txtvdrname.DisplayOnly = false;
-            this.txtvdrname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvdrname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvdrname.ErroCode = 0;
             this.txtvdrname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvdrname.LabelWidth = 100;
@@ -753,7 +754,7 @@ namespace QUADEDOR.SPA01
             this.txtvdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvdr.ControlLabel = "二级厂家代码11";
             this.txtvdr.DisplayOnly = false;
-            this.txtvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvdr.ErroCode = 0;
             this.txtvdr.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtvdr.LabelWidth = 100;
@@ -778,7 +779,7 @@ namespace QUADEDOR.SPA01
             this.chkvfaultspa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.chkvfaultspa.ControlLabel = "损坏件标识11";
             this.chkvfaultspa.DisplayOnly = false;
-            this.chkvfaultspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkvfaultspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvfaultspa.ErroCode = 0;
             this.chkvfaultspa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.chkvfaultspa.LabelWidth = 100;
@@ -803,7 +804,7 @@ namespace QUADEDOR.SPA01
             this.txtvdrlongname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvdrlongname.ControlLabel = "二级厂家名称11";
             this.txtvdrlongname.DisplayOnly = false;
-            this.txtvdrlongname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvdrlongname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvdrlongname.ErroCode = 0;
             this.txtvdrlongname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvdrlongname.LabelWidth = 100;
@@ -828,7 +829,7 @@ namespace QUADEDOR.SPA01
             this.qsCity.ControlDataCol = "NCity|VCityName|VCityCode";
             this.qsCity.ControlLabel = "城市11";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -844,7 +845,7 @@ namespace QUADEDOR.SPA01
             this.qsCity.Size = new System.Drawing.Size(229, 27);
             this.qsCity.SubordinateLength = 73;
             this.qsCity.TabIndex = 1;
-            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProvince
             // 
@@ -853,7 +854,7 @@ namespace QUADEDOR.SPA01
             this.qsProvince.ControlDataCol = "NProvince|VProvinceName|VProvince";
             this.qsProvince.ControlLabel = "省区11";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -869,7 +870,7 @@ namespace QUADEDOR.SPA01
             this.qsProvince.Size = new System.Drawing.Size(229, 27);
             this.qsProvince.SubordinateLength = 73;
             this.qsProvince.TabIndex = 5;
-            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCounty
             // 
@@ -878,7 +879,7 @@ namespace QUADEDOR.SPA01
             this.qsCounty.ControlDataCol = "NCountyID|VCountyName|VCounty";
             this.qsCounty.ControlLabel = "区县11";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;
@@ -894,7 +895,7 @@ namespace QUADEDOR.SPA01
             this.qsCounty.Size = new System.Drawing.Size(229, 27);
             this.qsCounty.SubordinateLength = 73;
             this.qsCounty.TabIndex = 6;
-            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCorp
             // 
@@ -903,7 +904,7 @@ namespace QUADEDOR.SPA01
             this.txtVCorp.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorp.ControlLabel = "法人11";
             this.txtVCorp.DisplayOnly = false;
-            this.txtVCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorp.ErroCode = 0;
             this.txtVCorp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorp.LabelWidth = 100;
@@ -928,7 +929,7 @@ namespace QUADEDOR.SPA01
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "电话11";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -953,7 +954,7 @@ namespace QUADEDOR.SPA01
             this.txtVZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZip.ControlLabel = "邮编11";
             this.txtVZip.DisplayOnly = false;
-            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZip.ErroCode = 0;
             this.txtVZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZip.LabelWidth = 100;
@@ -978,7 +979,7 @@ namespace QUADEDOR.SPA01
             this.txtVURL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVURL.ControlLabel = "网址11";
             this.txtVURL.DisplayOnly = false;
-            this.txtVURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVURL.ErroCode = 0;
             this.txtVURL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVURL.LabelWidth = 100;
@@ -1003,7 +1004,7 @@ namespace QUADEDOR.SPA01
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注11";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -1027,7 +1028,7 @@ namespace QUADEDOR.SPA01
             this.dtDStartUp.ControlDataCol = "DStartUp";
             this.dtDStartUp.ControlLabel = "启用日期11";
             this.dtDStartUp.DisplayOnly = false;
-            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUp.ErroCode = 0;
             this.dtDStartUp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDStartUp.LabelWidth = 100;
@@ -1040,7 +1041,7 @@ namespace QUADEDOR.SPA01
             this.dtDStartUp.ShowUpDown = false;
             this.dtDStartUp.Size = new System.Drawing.Size(232, 27);
             this.dtDStartUp.TabIndex = 12;
-            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDStopToVdr
             // 
@@ -1048,7 +1049,7 @@ namespace QUADEDOR.SPA01
             this.dtDStopToVdr.ControlDataCol = "DStopToVdr";
             this.dtDStopToVdr.ControlLabel = "停用日期11";
             this.dtDStopToVdr.DisplayOnly = false;
-            this.dtDStopToVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDStopToVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStopToVdr.ErroCode = 0;
             this.dtDStopToVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDStopToVdr.LabelWidth = 100;
@@ -1062,7 +1063,7 @@ namespace QUADEDOR.SPA01
             this.dtDStopToVdr.Size = new System.Drawing.Size(232, 27);
             this.dtDStopToVdr.TabIndex = 13;
             this.dtDStopToVdr.TabStop = false;
-            this.dtDStopToVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStopToVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVStopToVdr
             // 
@@ -1070,7 +1071,7 @@ namespace QUADEDOR.SPA01
             this.chkVStopToVdr.ControlDataCol = "VStopToVdr";
             this.chkVStopToVdr.ControlLabel = "停用对应关系11";
             this.chkVStopToVdr.DisplayOnly = false;
-            this.chkVStopToVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVStopToVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStopToVdr.ErroCode = 0;
             this.chkVStopToVdr.LabelLeft = true;
             this.chkVStopToVdr.LabelWidth = 100;
@@ -1081,7 +1082,7 @@ namespace QUADEDOR.SPA01
             this.chkVStopToVdr.Name = "chkVStopToVdr";
             this.chkVStopToVdr.Size = new System.Drawing.Size(120, 27);
             this.chkVStopToVdr.TabIndex = 14;
-            this.chkVStopToVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVStopToVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsStartUpPsn
             // 
@@ -1090,7 +1091,7 @@ namespace QUADEDOR.SPA01
             this.qsStartUpPsn.ControlDataCol = "NStartUpPsn|VStartUpPsnName|VStartUpPsn";
             this.qsStartUpPsn.ControlLabel = "启用人11";
             this.qsStartUpPsn.DisplayOnly = false;
-            this.qsStartUpPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsStartUpPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsStartUpPsn.ErroCode = 0;
             this.qsStartUpPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStartUpPsn.IsShowError = true;
@@ -1107,7 +1108,7 @@ namespace QUADEDOR.SPA01
             this.qsStartUpPsn.SubordinateLength = 163;
             this.qsStartUpPsn.TabIndex = 15;
             this.qsStartUpPsn.TabStop = false;
-            this.qsStartUpPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsStartUpPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsStopToVdrPsn
             // 
@@ -1116,7 +1117,7 @@ namespace QUADEDOR.SPA01
             this.qsStopToVdrPsn.ControlDataCol = "NStopToVdrPsn|VStopToVdrPsnName|VStopToVdrPsn";
             this.qsStopToVdrPsn.ControlLabel = "停用人11";
             this.qsStopToVdrPsn.DisplayOnly = false;
-            this.qsStopToVdrPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsStopToVdrPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsStopToVdrPsn.ErroCode = 0;
             this.qsStopToVdrPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStopToVdrPsn.IsShowError = true;
@@ -1133,7 +1134,7 @@ namespace QUADEDOR.SPA01
             this.qsStopToVdrPsn.SubordinateLength = 163;
             this.qsStopToVdrPsn.TabIndex = 16;
             this.qsStopToVdrPsn.TabStop = false;
-            this.qsStopToVdrPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsStopToVdrPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVStop
             // 
@@ -1141,7 +1142,7 @@ namespace QUADEDOR.SPA01
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识11";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 20;
@@ -1152,7 +1153,7 @@ namespace QUADEDOR.SPA01
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(40, 27);
             this.chkVStop.TabIndex = 17;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkVStop.Visible = false;
             // 
             // txtID
@@ -1162,7 +1163,7 @@ namespace QUADEDOR.SPA01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;

@@ -41,7 +41,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Insert, ToolButton.Delete, ToolButton.LookUp, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Insert, ToolButton.Delete, ToolButton.LookUp, ToolButton.Close };
         }
 
         private void InitializeComponent()
@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
             this.dtYear.ControlLabel = "[结算年份]";
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = ControlEditMode.Read_Only;
+            this.dtYear.EditMode = ControlEditMode.NoEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.LabelForeColor = SystemColors.ControlText;
             this.dtYear.LabelWidth = 100;
@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             this.dtYear.Size = new System.Drawing.Size(0xa8, 0x1b);
             this.dtYear.TabIndex = 0x13;
             this.dtYear.Tag = "True";
-            this.dtYear.validType = ValidType.CheckNotNull;
+            this.dtYear.validType = ValidType.NotNullValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     if (!this.Refresh_Click())
                     {
                         return false;

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 
 

@@ -3,6 +3,7 @@ using System.IO;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
 using System.Xml.Serialization;
+using CertificateSVCProxy = QUADEDOR.Proxy.CertificateSVCProxy;
 
 namespace QUADEDOR.Alderel
 {

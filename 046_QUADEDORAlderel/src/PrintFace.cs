@@ -1,6 +1,4 @@
-using QUADEDOR.Proxy.Proxy_SD_Misc;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Log;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 

@@ -15,11 +15,8 @@ using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Alderel;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.Client.BasicInformation;
-using QUADEDOR.Proxy.DriverTextManageProxy;
-using QUADEDOR.Function.Print;
-using QUADEDOR.Function.CardCenter;
 using QUADEDOR.Proxy.QueryTemplate;
+using WarehouseJobMDC = QUADEDOR.Proxy.ReportProxy.WarehouseJobMDC;
 
 
 namespace QUADEDOR.Alderel

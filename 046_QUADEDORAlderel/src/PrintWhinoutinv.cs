@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Filter,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.TuningView
             };
             this.CommonButtons = CommonButtons;
@@ -596,7 +596,7 @@ namespace QUADEDOR.Alderel
             // Binds an initial layout before any data arrives. DoRetrieve may bind again with a
             // different layout name.
             this.dgvMaintain.SetDataSource("p_alderel90_search_whinoutinv_d");
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
 
             // The return value is ignored. On failure the grid keeps the empty layout bound just
             // above.
@@ -645,15 +645,15 @@ namespace QUADEDOR.Alderel
                     var dt = resultSet.Tables[0];   
 
                     #region 行公式列
-                    List<UserControls.Grid.Expression.CellExpCompute> celComputes = 
-                        new List<UserControls.Grid.Expression.CellExpCompute>();
+                    List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> celComputes = 
+                        new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     // The offline-in columns, at any of the three periods, use the InWarehouseDC
                     // layout and a summed NNUM column with no grouping.
                     if (new List<string> { "NTHISOFFLINEIN", "NTHISOFFLINEINMON", "NTHISOFFLINEINY" }
                         .Contains(vColumnName))
                     {
-                        celComputes.Add(new UserControls.Grid.Expression.CellExpCommon(
-                            "NNUM", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        celComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(
+                            "NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         // This match is case-sensitive, while the query above received vColumnName
                         // upper-cased. A lower-case name reaches the service but matches neither
                         // branch, so the grid stays empty.
@@ -666,19 +666,19 @@ namespace QUADEDOR.Alderel
                         new List<string>(){"NTHISOTHERIN","NTHISOTHERINMON","NTHISOTHERINY"}.Contains(vColumnName)||
                         new List<string>(){"NTHISOTHEROUT","NTHISOTHEROUTMON","NTHISOTHEROUTY"}.Contains(vColumnName))
                     {
-                        celComputes.Add(new UserControls.Grid.Expression.CellExpCommon(
-                            "nsl", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                        celComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(
+                            "nsl", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         // Grouping nests in the order added: brand, then series, then model, then
                         // sales type. Reordering the list changes the grouping tree.
-                        List<UserControls.Grid.Expression.ExpGroupColumn> groupColumns =
-                            new List<UserControls.Grid.Expression.ExpGroupColumn>();
-                        groupColumns.Add(new UserControls.Grid.Expression.ExpGroupColumn(
+                        List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> groupColumns =
+                            new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
+                        groupColumns.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn(
                             "vbrand", "VBrandText", "品牌", "vbrandtext"));
-                        groupColumns.Add(new UserControls.Grid.Expression.ExpGroupColumn(
+                        groupColumns.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn(
                             "vpdtseries", "vpdtseriestext", "品系", "vpdtseriestext"));
-                        groupColumns.Add(new UserControls.Grid.Expression.ExpGroupColumn(
+                        groupColumns.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn(
                             "vvehicletype", "VVehicleType", "车型型号", "vvehicletype"));
-                        groupColumns.Add(new UserControls.Grid.Expression.ExpGroupColumn(
+                        groupColumns.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn(
                             "vsaltype", "vsaltype", "销售车型", "vsaltype"));
                         // Sums the nsl column within each group. The layout name matches the one
                         // bound at Load.

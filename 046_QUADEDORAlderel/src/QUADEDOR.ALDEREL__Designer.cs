@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.dtcBeginDate.ControlDataCol = "";
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 0;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEndDate
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 1;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnQuery
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.ControlDataCol = "NTRUID|VTRUText|VTRU";
             this.qsTruQ.ControlLabel = "VTru";
             this.qsTruQ.DisplayOnly = false;
-            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTruQ.ErroCode = 0;
             this.qsTruQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruQ.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.Size = new System.Drawing.Size(339, 27);
             this.qsTruQ.SubordinateLength = 163;
             this.qsTruQ.TabIndex = 2;
-            this.qsTruQ.validType = SOLRIFEN.UI.UserControls.ValidType.SelectOne;
+            this.qsTruQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbcState
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.cbcState.ControlLabel = "userLabel1";
             this.cbcState.DisplayOnly = false;
             this.cbcState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcState.ErroCode = 0;
             this.cbcState.LabelWidth = 100;
             this.cbcState.LanguageColumn = "VFINISHSTATE";
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
             this.cbcState.SelectedIndex = -1;
             this.cbcState.Size = new System.Drawing.Size(232, 27);
             this.cbcState.TabIndex = 3;
-            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.SelectOne;
+            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPickupType
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.cobPickupType.ControlLabel = "提货方式1";
             this.cobPickupType.DisplayOnly = false;
             this.cobPickupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPickupType.ErroCode = 0;
             this.cobPickupType.LabelWidth = 100;
             this.cobPickupType.LanguageColumn = "vpickuptype";
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.cobPickupType.SelectedIndex = -1;
             this.cobPickupType.Size = new System.Drawing.Size(232, 27);
             this.cobPickupType.TabIndex = 5;
-            this.cobPickupType.validType = SOLRIFEN.UI.UserControls.ValidType.SelectOne;
+            this.cobPickupType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_081
             // 

@@ -91,7 +91,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserName.ControlLabel = "[操作员名称]";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.ForceLengthLimit = false;
             this.txtUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -109,7 +109,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUserName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUserName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtUserCode
             // 
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel
             this.txtUserCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserCode.ControlLabel = "[操作员代码]";
             this.txtUserCode.DisplayOnly = false;
-            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserCode.ErroCode = 0;
             this.txtUserCode.ForceLengthLimit = false;
             this.txtUserCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.txtUserCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUserCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUserCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUserCode.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.txtUserCode.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_ALDEREL_MDA_055
             // 

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -102,12 +103,12 @@ namespace QUADEDOR.Alderel
             if (base.usedPurpose == UsedPurpose.Maintain)
             {
                 this.CommonButtons = new ToolButton[] { 
-                    ToolButton.btn_Retrieve, 
+                    ToolButton.Refresh, 
                     ToolButton.Add, 
                     ToolButton.Delete, 
                     ToolButton.CopyRecord,
                     ToolButton.Save, 
-                    ToolButton.btn_Modify,
+                    ToolButton.Modify,
                     ToolButton.Cancel, 
                     ToolButton.Refresh, 
                     ToolButton.Close 

@@ -93,7 +93,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDate.ControlLabel = "到货日期范围";
             this.dtBeginReceiveDate.CustomFormat = "";
             this.dtBeginReceiveDate.DisplayOnly = false;
-            this.dtBeginReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.dtBeginReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginReceiveDate.ErroCode = 0;
             this.dtBeginReceiveDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginReceiveDate.LabelWidth = 80;
@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDate.ShowUpDown = false;
             this.dtBeginReceiveDate.Size = new System.Drawing.Size(191, 27);
             this.dtBeginReceiveDate.TabIndex = 2;
-            this.dtBeginReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndReceiveDate
             // 
@@ -115,7 +115,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDate.ControlLabel = "userLabel1";
             this.dtEndReceiveDate.CustomFormat = "";
             this.dtEndReceiveDate.DisplayOnly = false;
-            this.dtEndReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.dtEndReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndReceiveDate.ErroCode = 0;
             this.dtEndReceiveDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndReceiveDate.LabelWidth = 100;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDate.ShowUpDown = false;
             this.dtEndReceiveDate.Size = new System.Drawing.Size(211, 27);
             this.dtEndReceiveDate.TabIndex = 4;
-            this.dtEndReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginOutDate
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutDate.ControlLabel = "出库日期范围";
             this.dtBeginOutDate.CustomFormat = "";
             this.dtBeginOutDate.DisplayOnly = false;
-            this.dtBeginOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.dtBeginOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginOutDate.ErroCode = 0;
             this.dtBeginOutDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginOutDate.LabelWidth = 80;
@@ -150,7 +150,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutDate.ShowUpDown = false;
             this.dtBeginOutDate.Size = new System.Drawing.Size(191, 27);
             this.dtBeginOutDate.TabIndex = 5;
-            this.dtBeginOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndOutDate
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutDate.ControlLabel = "userLabel1";
             this.dtEndOutDate.CustomFormat = "";
             this.dtEndOutDate.DisplayOnly = false;
-            this.dtEndOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.dtEndOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndOutDate.ErroCode = 0;
             this.dtEndOutDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndOutDate.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutDate.ShowUpDown = false;
             this.dtEndOutDate.Size = new System.Drawing.Size(211, 27);
             this.dtEndOutDate.TabIndex = 6;
-            this.dtEndOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkReceiveFlag
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.chkReceiveFlag.ControlDataCol = "";
             this.chkReceiveFlag.ControlLabel = "userLabel1";
             this.chkReceiveFlag.DisplayOnly = false;
-            this.chkReceiveFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.chkReceiveFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReceiveFlag.ErroCode = 0;
             this.chkReceiveFlag.LabelLeft = true;
             this.chkReceiveFlag.LabelWidth = 0;
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
             this.chkReceiveFlag.Name = "chkReceiveFlag";
             this.chkReceiveFlag.Size = new System.Drawing.Size(20, 27);
             this.chkReceiveFlag.TabIndex = 7;
-            this.chkReceiveFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkReceiveFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkOutWHFlag
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWHFlag.ControlDataCol = "";
             this.chkOutWHFlag.ControlLabel = "userLabel1";
             this.chkOutWHFlag.DisplayOnly = false;
-            this.chkOutWHFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.chkOutWHFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutWHFlag.ErroCode = 0;
             this.chkOutWHFlag.LabelLeft = true;
             this.chkOutWHFlag.LabelWidth = 0;
@@ -212,7 +212,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWHFlag.Name = "chkOutWHFlag";
             this.chkOutWHFlag.Size = new System.Drawing.Size(20, 27);
             this.chkOutWHFlag.TabIndex = 8;
-            this.chkOutWHFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkOutWHFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UC_ALDEREL_FEE_003_01
             // 

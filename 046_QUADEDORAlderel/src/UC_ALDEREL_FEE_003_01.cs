@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using SOLRIFEN.UI.Common.CommonInterface;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
@@ -71,13 +70,13 @@ namespace QUADEDOR.Alderel
         {
             //本表单使用哪些公共的ToolButtons
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-				SOLRIFEN.UI.Common.ToolButton.Retrieve,  /*0 重新检索*/ 
+				SOLRIFEN.UI.Common.ToolButton.Refresh,  /*0 重新检索*/ 
 				SOLRIFEN.UI.Common.ToolButton.Modify,  /*1 保存*/
-				SOLRIFEN.UI.Common.ToolButton.SelectAll, /*设置全选*/
+				SOLRIFEN.UI.Common.ToolButton.CheckAll, /*设置全选*/
                 SOLRIFEN.UI.Common.ToolButton.RecoverAll, /*设置反选*/
-                SOLRIFEN.UI.Common.ToolButton.Pint,   /*5 列印*/
+                SOLRIFEN.UI.Common.ToolButton.Print,   /*5 列印*/
 				SOLRIFEN.UI.Common.ToolButton.LayoutManager, /*布局管理*/
-				SOLRIFEN.UI.Common.ToolButton.Exit  /*9 退出*/ };
+				SOLRIFEN.UI.Common.ToolButton.Close  /*9 退出*/ };
 
             this.SelfDefineButtons = new string[][]
             {
@@ -94,7 +93,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve: DataView(true); break;
+                case SOLRIFEN.UI.Common.ToolButton.Refresh: DataView(true); break;
                 case SOLRIFEN.UI.Common.ToolButton.Modify: return ModifyData();
                 default:
                     // 91 and 92 are the indexes of the two self-defined buttons, which select or

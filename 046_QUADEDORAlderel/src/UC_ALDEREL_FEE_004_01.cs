@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.TransportFeeSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -42,7 +43,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.F1, ToolButton.Enter, ToolButton.Exit, ToolButton.Preview };
+            CommonButtons = new[] { ToolButton.Help, ToolButton.Enter, ToolButton.Close, ToolButton.Preview };
             SelfDefineButtons = new[] { new[] { "ImportFromExcel" }, new[] { "Save" } };
         }
 

@@ -12,7 +12,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
-using QUADEDOR.Proxy.ALDERELMoveStatSVCProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -324,11 +326,11 @@ namespace QUADEDOR.Alderel
             // Both date pairs on this tab default to the period from the start of the current
             // month to the end of today, so a query with the defaults covers the whole month to
             // date.
-            this.dtOutWHBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.StartOfMonth);
-            this.dtOutWHEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfDay);
+            this.dtOutWHBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            this.dtOutWHEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
 
-            this.dtCombinBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.StartOfMonth);
-            this.dtCombinEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfDay);
+            this.dtCombinBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            this.dtCombinEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
 
             #endregion
 
@@ -506,7 +508,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Preview, ToolButton.Panel, ToolButton.Print, ToolButton.Accept };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Panel, ToolButton.Print, ToolButton.Ok };
         }
 
         /// <summary>
@@ -523,16 +525,16 @@ namespace QUADEDOR.Alderel
                 case (int)ToolButton.Print:
                     this.Print_Click();
                     break;
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     this.ExportToExcel_Click();
                     break;
                 case (int)ToolButton.Panel:
                     this.Panel_Click();
                     break;
-                case (int)ToolButton.Reset:
+                case (int)ToolButton.Refresh:
                     this.Reset_Click();
                     break;
-                case (int)ToolButton.Accept:
+                case (int)ToolButton.Ok:
                     // Focus is moved to the tool strip first so that pressing Enter does not also
                     // fire whichever button had focus, which would run the query twice.
                     this.pnlToolStrip.Select(); //移开焦点，避免回车时焦点所在的按钮被触发

@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
                     ToolButton.Cancel,
                     ToolButton.Close,
                     ToolButton.Print,
-                    ToolButton.buttonPageSetup,
+                    ToolButton.Panel,
                     ToolButton.Delete,
                     ToolButton.buttonSeprator,
                     ToolButton.buttonNavigator

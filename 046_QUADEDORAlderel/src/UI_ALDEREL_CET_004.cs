@@ -18,6 +18,7 @@ namespace QUADEDOR.Alderel
     using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
     using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
     using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_ALDEREL_CET_004 : STMM
     {
@@ -74,13 +75,13 @@ namespace QUADEDOR.Alderel
         private bool cobSalCompany_ComboxSelectChange(object sender, EventArgs e)
         {
             decimal controlValueDecimal = this.cobSalCompany.ControlValueDecimal;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALE_COMPANY)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrgOfComDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, controlValueDecimal);
                 this.qsDealerM.ControlValue = new string[] { personRelatingOrgOfComDealer.NOrgID.ToString(), personRelatingOrgOfComDealer.VOrgName, personRelatingOrgOfComDealer.VOrgCode };
                 this.qsDealerM.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DEALER)
+            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
             {
                 this.qsDealerM.Clear();
             }
@@ -93,13 +94,13 @@ namespace QUADEDOR.Alderel
         private bool cobSalCompanyQ_ComboxSelectChange(object sender, EventArgs e)
         {
             decimal controlValueDecimal = this.cobSalCompanyQ.ControlValueDecimal;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALE_COMPANY)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrgOfComDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, controlValueDecimal);
                 this.qsDealerQ.ControlValue = new string[] { personRelatingOrgOfComDealer.NOrgID.ToString(), personRelatingOrgOfComDealer.VOrgName, personRelatingOrgOfComDealer.VOrgCode };
                 this.qsDealerQ.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DEALER)
+            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
             {
                 this.qsDealerQ.Clear();
             }
@@ -118,7 +119,7 @@ namespace QUADEDOR.Alderel
         private bool Add_Click()
         {
             this.cobSalCompany.ControlValue = RunTimeInformation.CompanyId;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 this.qsDealerM.ControlValue = new string[] { this.personsRelatingDealer.NOrgID.ToString(), this.personsRelatingDealer.VOrgName, this.personsRelatingDealer.VOrgCode };
                 this.qsDealerM.Enabled = false;
@@ -205,9 +206,9 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool flag = true;
-            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALE_COMPANY))
+            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company))
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     this.cobSalCompany.EditMode = ControlEditMode.NoEdit;
                     this.cobSalCompanyQ.Enabled = false;
@@ -1345,7 +1346,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.Add, ToolButton.CellClick, ToolButton.Delete, ToolButton.Save, ToolButton.Browse, ToolButton.Retrieve, ToolButton.Maintain, ToolButton.Cancel, ToolButton.RetrieveException, ToolButton.Help
+                ToolButton.Add, ToolButton.CellClick, ToolButton.Delete, ToolButton.Save, ToolButton.Browse, ToolButton.Refresh, ToolButton.Maintain, ToolButton.Cancel, ToolButton.RetrieveException, ToolButton.Help
              };
         }
 

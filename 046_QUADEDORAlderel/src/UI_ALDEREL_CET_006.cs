@@ -8,7 +8,6 @@ using QUADEDOR.Proxy.CertificateSVCProxy;
 using QUADEDOR.Alderel.CertificateRequestService;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.SystemFrameWork;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;

@@ -61,7 +61,7 @@ namespace QUADEDOR.Alderel
             dtUpload1.ControlLabel = "DeliveryDate";
             dtUpload1.CustomFormat = "";
             dtUpload1.DisplayOnly = false;
-            dtUpload1.EditMode = ControlEditMode.QueryCondition;
+            dtUpload1.EditMode = ControlEditMode.AnyEdit;
             dtUpload1.ErroCode = 0;
             dtUpload1.Format = DateTimePickerFormat.Long;
             dtUpload1.LabelWidth = 80;
@@ -74,13 +74,13 @@ namespace QUADEDOR.Alderel
             dtUpload1.ShowUpDown = false;
             dtUpload1.Size = new Size(200, 27);
             dtUpload1.TabIndex = 0;
-            dtUpload1.validType = ValidType.NoFilter;
+            dtUpload1.validType = ValidType.NoCheck;
             dtUpload2.CharacterCase = CharacterCasing.Normal;
             dtUpload2.ControlDataCol = "";
             dtUpload2.ControlLabel = "--";
             dtUpload2.CustomFormat = "";
             dtUpload2.DisplayOnly = false;
-            dtUpload2.EditMode = ControlEditMode.QueryCondition;
+            dtUpload2.EditMode = ControlEditMode.AnyEdit;
             dtUpload2.ErroCode = 0;
             dtUpload2.Format = DateTimePickerFormat.Long;
             dtUpload2.LabelWidth = 10;
@@ -93,7 +93,7 @@ namespace QUADEDOR.Alderel
             dtUpload2.ShowUpDown = false;
             dtUpload2.Size = new Size(130, 27);
             dtUpload2.TabIndex = 0;
-            dtUpload2.validType = ValidType.NoFilter;
+            dtUpload2.validType = ValidType.NoCheck;
             // The upload-date controls are created in code, so they must be added to gbRetrieve
             // here to appear in the retrieve area.
             this.gbRetrieve.Controls.Add(dtUpload1);

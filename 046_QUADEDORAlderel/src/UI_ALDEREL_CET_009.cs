@@ -9,11 +9,10 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CertificateSVCProxy;
 
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.SysInterface;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
-using DMS.Framework;
 using QUADEDOR.Alderel.CertificateRequestService;
+using CertificateSVCProxy = QUADEDOR.Proxy.CertificateSVCProxy;
 
 
 namespace QUADEDOR.Alderel
@@ -52,7 +51,7 @@ namespace QUADEDOR.Alderel
             this.dtUpload1.ControlLabel = "DeliveryDate";
             this.dtUpload1.CustomFormat = "";
             this.dtUpload1.DisplayOnly = false;
-            this.dtUpload1.EditMode = ControlEditMode.Modify;
+            this.dtUpload1.EditMode = ControlEditMode.AnyEdit;
             this.dtUpload1.ErroCode = ((short)(0));
             this.dtUpload1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtUpload1.LabelWidth = 80;
@@ -65,7 +64,7 @@ namespace QUADEDOR.Alderel
             this.dtUpload1.ShowUpDown = false;
             this.dtUpload1.Size = new System.Drawing.Size(200, 27);
             this.dtUpload1.TabIndex = 0;
-            this.dtUpload1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtUpload1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtUpload2
             // 
@@ -74,7 +73,7 @@ namespace QUADEDOR.Alderel
             this.dtUpload2.ControlLabel = "--";
             this.dtUpload2.CustomFormat = "";
             this.dtUpload2.DisplayOnly = false;
-            this.dtUpload2.EditMode = ControlEditMode.Modify;
+            this.dtUpload2.EditMode = ControlEditMode.AnyEdit;
             this.dtUpload2.ErroCode = ((short)(0));
             this.dtUpload2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtUpload2.LabelWidth = 10;
@@ -87,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.dtUpload2.ShowUpDown = false;
             this.dtUpload2.Size = new System.Drawing.Size(130, 27);
             this.dtUpload2.TabIndex = 0;
-            this.dtUpload2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtUpload2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             this.gbRetrieve.Controls.Add(this.dtUpload1);
             this.gbRetrieve.Controls.Add(this.dtUpload2);

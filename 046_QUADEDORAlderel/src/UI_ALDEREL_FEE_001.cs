@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.TransportFeeSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -179,9 +180,9 @@ namespace QUADEDOR.Alderel
             this.dt_startUp.ControlLabel = "DStartUp";
             this.dt_startUp.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_startUp.CustomFormat = "";
-            this.dt_startUp.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.dt_startUp.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_startUp.DisplayOnly = false;
-            this.dt_startUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.dt_startUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_startUp.ErroCode = 0;
             this.dt_startUp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_startUp.IsChanged = false;
@@ -198,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.dt_startUp.TableName = "";
             this.dt_startUp.TipID = 0;
             this.dt_startUp.ToolTip = "";
-            this.dt_startUp.validType = SOLRIFEN.UI.UserControls.ValidType.DATETIME;
+            this.dt_startUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VSPTProBrand
             // 
@@ -211,11 +212,11 @@ namespace QUADEDOR.Alderel
             this.qs_VSPTProBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qs_VSPTProBrand.ControlLabel = "Brand";
             this.qs_VSPTProBrand.ControlValue = "";
-            this.qs_VSPTProBrand.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_VSPTProBrand.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_VSPTProBrand.DisplayName = "";
             this.qs_VSPTProBrand.DisplayOnly = false;
             this.qs_VSPTProBrand.DtSrouce = null;
-            this.qs_VSPTProBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qs_VSPTProBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VSPTProBrand.ErroCode = 0;
             this.qs_VSPTProBrand.IsChanged = false;
             this.qs_VSPTProBrand.LanguageColumn = "VSPTProBrand";
@@ -234,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.qs_VSPTProBrand.TableName = "";
             this.qs_VSPTProBrand.TipRule = "-1";
             this.qs_VSPTProBrand.ToolTip = "";
-            this.qs_VSPTProBrand.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qs_VSPTProBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VPhysicalWH
             // 
@@ -247,11 +248,11 @@ namespace QUADEDOR.Alderel
             this.qs_VPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qs_VPhysicalWH.ControlLabel = "VPhysicalWH";
             this.qs_VPhysicalWH.ControlValue = "";
-            this.qs_VPhysicalWH.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_VPhysicalWH.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_VPhysicalWH.DisplayName = "";
             this.qs_VPhysicalWH.DisplayOnly = false;
             this.qs_VPhysicalWH.DtSrouce = null;
-            this.qs_VPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qs_VPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPhysicalWH.ErroCode = 0;
             this.qs_VPhysicalWH.IsChanged = false;
             this.qs_VPhysicalWH.LanguageColumn = "VPhysicalWH";
@@ -270,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.qs_VPhysicalWH.TableName = "";
             this.qs_VPhysicalWH.TipRule = "-1";
             this.qs_VPhysicalWH.ToolTip = "";
-            this.qs_VPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qs_VPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VRationFreight
             // 
@@ -281,9 +282,9 @@ namespace QUADEDOR.Alderel
             this.cb_VRationFreight.ControlDataCol = "VRationFreight";
             this.cb_VRationFreight.ControlLabel = "VRationFreight";
             this.cb_VRationFreight.ControlValue = "0";
-            this.cb_VRationFreight.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.cb_VRationFreight.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VRationFreight.DisplayOnly = false;
-            this.cb_VRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.cb_VRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VRationFreight.ErroCode = 0;
             this.cb_VRationFreight.IsChanged = false;
             this.cb_VRationFreight.LanguageColumn = "VRationFreight";
@@ -298,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.cb_VRationFreight.TableName = "";
             this.cb_VRationFreight.TipID = -1;
             this.cb_VRationFreight.ToolTip = "";
-            this.cb_VRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cb_VRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_VRationFreight.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cb_VRationFreight_CheckedChanged);
             // 
             // cb_VRoadMaintace
@@ -310,9 +311,9 @@ namespace QUADEDOR.Alderel
             this.cb_VRoadMaintace.ControlDataCol = "VRoadMaintace";
             this.cb_VRoadMaintace.ControlLabel = "VRoadMaintace";
             this.cb_VRoadMaintace.ControlValue = "0";
-            this.cb_VRoadMaintace.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.cb_VRoadMaintace.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VRoadMaintace.DisplayOnly = false;
-            this.cb_VRoadMaintace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.cb_VRoadMaintace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VRoadMaintace.ErroCode = 0;
             this.cb_VRoadMaintace.IsChanged = false;
             this.cb_VRoadMaintace.LanguageColumn = "VRoadMaintace";
@@ -327,7 +328,7 @@ namespace QUADEDOR.Alderel
             this.cb_VRoadMaintace.TableName = "";
             this.cb_VRoadMaintace.TipID = -1;
             this.cb_VRoadMaintace.ToolTip = "";
-            this.cb_VRoadMaintace.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cb_VRoadMaintace.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VInsurance
             // 
@@ -338,9 +339,9 @@ namespace QUADEDOR.Alderel
             this.cb_VInsurance.ControlDataCol = "VInsurance";
             this.cb_VInsurance.ControlLabel = "VInsurance";
             this.cb_VInsurance.ControlValue = "0";
-            this.cb_VInsurance.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.cb_VInsurance.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VInsurance.DisplayOnly = false;
-            this.cb_VInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.cb_VInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VInsurance.ErroCode = 0;
             this.cb_VInsurance.IsChanged = false;
             this.cb_VInsurance.LanguageColumn = "VInsurance";
@@ -355,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.cb_VInsurance.TableName = "";
             this.cb_VInsurance.TipID = -1;
             this.cb_VInsurance.ToolTip = "";
-            this.cb_VInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cb_VInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_DStartUp
             // 
@@ -366,9 +367,9 @@ namespace QUADEDOR.Alderel
             this.dt_DStartUp.ControlLabel = "DStartUp";
             this.dt_DStartUp.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dt_DStartUp.CustomFormat = "";
-            this.dt_DStartUp.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.dt_DStartUp.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_DStartUp.DisplayOnly = false;
-            this.dt_DStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dt_DStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DStartUp.ErroCode = 0;
             this.dt_DStartUp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DStartUp.IsChanged = false;
@@ -385,7 +386,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStartUp.TableName = "";
             this.dt_DStartUp.TipID = 0;
             this.dt_DStartUp.ToolTip = "";
-            this.dt_DStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DATETIME;
+            this.dt_DStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_VSPTProVehType
             // 
@@ -398,11 +399,11 @@ namespace QUADEDOR.Alderel
             this.qs_VSPTProVehType.ControlDataCol = "NVehicleType|VVehicleTypeText|VVehicleType";
             this.qs_VSPTProVehType.ControlLabel = "VSPTProVehType";
             this.qs_VSPTProVehType.ControlValue = "";
-            this.qs_VSPTProVehType.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_VSPTProVehType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_VSPTProVehType.DisplayName = "";
             this.qs_VSPTProVehType.DisplayOnly = false;
             this.qs_VSPTProVehType.DtSrouce = null;
-            this.qs_VSPTProVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qs_VSPTProVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VSPTProVehType.ErroCode = 0;
             this.qs_VSPTProVehType.IsChanged = false;
             this.qs_VSPTProVehType.LanguageColumn = "VSPTProVehType";
@@ -421,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.qs_VSPTProVehType.TableName = "";
             this.qs_VSPTProVehType.TipRule = "-1";
             this.qs_VSPTProVehType.ToolTip = "";
-            this.qs_VSPTProVehType.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qs_VSPTProVehType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_VSPTProVehType.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_VSPTProVehType_UserBeforeDoubleClick);
             // 
             // qs_VSPTProCode
@@ -435,11 +436,11 @@ namespace QUADEDOR.Alderel
             this.qs_VSPTProCode.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_VSPTProCode.ControlLabel = "VSPTProCode";
             this.qs_VSPTProCode.ControlValue = "";
-            this.qs_VSPTProCode.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_VSPTProCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_VSPTProCode.DisplayName = "";
             this.qs_VSPTProCode.DisplayOnly = false;
             this.qs_VSPTProCode.DtSrouce = null;
-            this.qs_VSPTProCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qs_VSPTProCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VSPTProCode.ErroCode = 0;
             this.qs_VSPTProCode.IsChanged = false;
             this.qs_VSPTProCode.LanguageColumn = "VSPTProCode";
@@ -458,7 +459,7 @@ namespace QUADEDOR.Alderel
             this.qs_VSPTProCode.TableName = "";
             this.qs_VSPTProCode.TipRule = "-1";
             this.qs_VSPTProCode.ToolTip = "";
-            this.qs_VSPTProCode.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qs_VSPTProCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_VSPTProCode.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_VSPTProCode_UserBeforeDoubleClick);
             // 
             // num_feePrice
@@ -473,10 +474,10 @@ namespace QUADEDOR.Alderel
                                                                        0,
                                                                        0,
                                                                        0});
-            this.num_feePrice.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.num_feePrice.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.num_feePrice.DecimalPlaces = 2;
             this.num_feePrice.DisplayOnly = false;
-            this.num_feePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.num_feePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_feePrice.ErroCode = 0;
             this.num_feePrice.IsChanged = false;
             this.num_feePrice.LanguageColumn = "NFeePrice";
@@ -502,7 +503,7 @@ namespace QUADEDOR.Alderel
             this.num_feePrice.ThousandSeparator = false;
             this.num_feePrice.TipID = 0;
             this.num_feePrice.ToolTip = "";
-            this.num_feePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NUMERIC;
+            this.num_feePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_rationFreigt
             // 
@@ -516,10 +517,10 @@ namespace QUADEDOR.Alderel
                                                                            0,
                                                                            0,
                                                                            0});
-            this.num_rationFreigt.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.num_rationFreigt.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.num_rationFreigt.DecimalPlaces = 2;
             this.num_rationFreigt.DisplayOnly = false;
-            this.num_rationFreigt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.num_rationFreigt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_rationFreigt.ErroCode = 0;
             this.num_rationFreigt.IsChanged = false;
             this.num_rationFreigt.LanguageColumn = "NRationFreight";
@@ -545,7 +546,7 @@ namespace QUADEDOR.Alderel
             this.num_rationFreigt.ThousandSeparator = false;
             this.num_rationFreigt.TipID = 0;
             this.num_rationFreigt.ToolTip = "";
-            this.num_rationFreigt.validType = SOLRIFEN.UI.UserControls.ValidType.NUMERIC;
+            this.num_rationFreigt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_FEE_001
             // 
@@ -585,7 +586,7 @@ namespace QUADEDOR.Alderel
         public UI_ALDEREL_FEE_001()
         {
             InitializeComponent();
-            SelectedStyle = STStyle.BOTTOM;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "Id";
             // The login key is kept for every lookup binding and service call on this screen.
             loginKey = GetLoginKey<LoginKey>(); 
@@ -615,7 +616,7 @@ namespace QUADEDOR.Alderel
         #region Standard template Method
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.BTN_INSERT, ToolButton.BTN_DELETE, ToolButton.BTN_COPY, ToolButton.BTN_APPROVE, ToolButton.BTN_REVERSE, ToolButton.BTN_GENERAL, ToolButton.BTN_SAVE, ToolButton.BTN_IMPORT, ToolButton.BTN_CLOSE, ToolButton.BTN_HELP };
+            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Check, ToolButton.BTN_REVERSE, ToolButton.BTN_GENERAL, ToolButton.Save, ToolButton.Import, ToolButton.Close, ToolButton.Help };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -625,14 +626,14 @@ namespace QUADEDOR.Alderel
             // like every other button.
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.BTN_SAVE:
+                case ToolButton.Save:
                     return SaveCommit();  
-                case ToolButton.BTN_DELETE:
+                case ToolButton.Delete:
                     return DeleteRecord();
-                case ToolButton.BTN_IMPORT:
+                case ToolButton.Import:
                     DataView();
                     return true;
-                case ToolButton.BTN_INSERT:
+                case ToolButton.Insert:
                     // A new record starts with the ration freight checkbox unchecked, so its
                     // amount field is disabled to match.
                     num_rationFreigt.Enabled = false;

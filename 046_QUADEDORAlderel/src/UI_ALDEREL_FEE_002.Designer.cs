@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
             this.qsVPHYSICALWH.DisplayName = "";
             this.qsVPHYSICALWH.DisplayOnly = false;
             this.qsVPHYSICALWH.DtSrouce = null;
-            this.qsVPHYSICALWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVPHYSICALWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPHYSICALWH.ErroCode = 0;
             this.qsVPHYSICALWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPHYSICALWH.IsChanged = false;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.cobFeeType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobFeeType.DisplayOnly = false;
             this.cobFeeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFeeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFeeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFeeType.ErroCode = 0;
             this.cobFeeType.IsChanged = false;
             this.cobFeeType.LanguageColumn = "VFEETYPE";

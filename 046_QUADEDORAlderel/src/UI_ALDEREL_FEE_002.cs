@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.TemplateForms;
 using TransportFeeSVCProxy = QUADEDOR.Proxy.TransportFeeSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -25,8 +26,8 @@ namespace QUADEDOR.Alderel
        #region 公共控件事件
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.BT_Save, ToolButton.BT_Retrieve, 
-                ToolButton.BT_Delete,ToolButton.BT_Append,ToolButton.BT_PrintPreview,ToolButton.BT_Print,ToolButton.BT_Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, 
+                ToolButton.Delete,ToolButton.Add,ToolButton.Preview,ToolButton.Print,ToolButton.Close };
             // Custom buttons are reached through the default case by index: 91 fills the price
             // down and 92 opens the change log.
             SelfDefineButtons = new string[][] { new string[] { "DownSerial" },new string[]   { "CHANGELOG" }  };
@@ -41,7 +42,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BT_Save:
+                case ToolButton.Save:
                     if (ModifyData())
                     {
                         DataRetrieve();
@@ -52,15 +53,15 @@ namespace QUADEDOR.Alderel
                         return false;
                     }
 
-                case ToolButton.BT_Retrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
 
-                case ToolButton.BT_PrintPreview:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
 
-                case ToolButton.BT_Print:
+                case ToolButton.Print:
                     dgvMaintain.Print();
                     break;
 

@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFeeBillCode.ControlLabel = "#费用单号";
             this.txtFeeBillCode.DisplayOnly = false;
-            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFeeBillCode.ErroCode = 0;
             this.txtFeeBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCode.LabelWidth = 100;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "[备注]";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.txtInvoice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoice.ControlLabel = "发票号";
             this.txtInvoice.DisplayOnly = false;
-            this.txtInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvoice.ErroCode = 0;
             this.txtInvoice.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoice.LabelWidth = 100;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemQ.ControlDataCol = "";
             this.qsFeeItemQ.ControlLabel = "[*费用项目]";
             this.qsFeeItemQ.DisplayOnly = false;
-            this.qsFeeItemQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFeeItemQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFeeItemQ.ErroCode = 0;
             this.qsFeeItemQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFeeItemQ.IsShowError = true;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             this.DBegin.ControlDataCol = "";
             this.DBegin.ControlLabel = "[费用单据日期范围]";
             this.DBegin.DisplayOnly = false;
-            this.DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DBegin.ErroCode = 0;
             this.DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -320,7 +320,7 @@ namespace QUADEDOR.Alderel
             this.DBegin.ShowUpDown = false;
             this.DBegin.Size = new System.Drawing.Size(212, 27);
             this.DBegin.TabIndex = 6;
-            this.DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // DEnd
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             this.DEnd.ControlDataCol = "";
             this.DEnd.ControlLabel = "userLabel1";
             this.DEnd.DisplayOnly = false;
-            this.DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DEnd.ErroCode = 0;
             this.DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
             this.DEnd.ShowUpDown = false;
             this.DEnd.Size = new System.Drawing.Size(192, 27);
             this.DEnd.TabIndex = 7;
-            this.DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperateDate
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "#操作时间";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(214, 27);
             this.dtOperateDate.TabIndex = 14;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillDate
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.ControlDataCol = "DBillDate";
             this.dtBillDate.ControlLabel = "#单据时间";
             this.dtBillDate.DisplayOnly = false;
-            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillDate.ErroCode = 0;
             this.dtBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.ShowUpDown = false;
             this.dtBillDate.Size = new System.Drawing.Size(214, 27);
             this.dtBillDate.TabIndex = 7;
-            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBalanceCorp
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorp.ControlDataCol = "NBalanceCorpID|VBalanceCorpText|VBalanceCorp";
             this.qsBalanceCorp.ControlLabel = "[*结算单位]";
             this.qsBalanceCorp.DisplayOnly = false;
-            this.qsBalanceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsBalanceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBalanceCorp.ErroCode = 0;
             this.qsBalanceCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBalanceCorp.IsShowError = true;
@@ -421,7 +421,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "DBegin";
             this.dtBegin.ControlLabel = "#费用发生日期范围";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -436,7 +436,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.Size = new System.Drawing.Size(207, 27);
             this.dtBegin.TabIndex = 5;
             this.dtBegin.TabStop = false;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "DEnd";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -459,7 +459,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.Size = new System.Drawing.Size(198, 27);
             this.dtEnd.TabIndex = 6;
             this.dtEnd.TabStop = false;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnExeP
             // 
@@ -479,7 +479,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemM.ControlDataCol = "VFeeItemCode|VFeeItemText";
             this.qsFeeItemM.ControlLabel = "#*费用项目";
             this.qsFeeItemM.DisplayOnly = false;
-            this.qsFeeItemM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsFeeItemM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFeeItemM.ErroCode = 0;
             this.qsFeeItemM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFeeItemM.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "单据状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.Enabled = false;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
@@ -534,7 +534,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 80;
             this.cobSaleCompany.LanguageColumn = "vSaleCompany";
@@ -558,7 +558,7 @@ namespace QUADEDOR.Alderel
             this.cobUnitQ.ControlLabel = "[*结算单位标识]";
             this.cobUnitQ.DisplayOnly = false;
             this.cobUnitQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitQ.ErroCode = 0;
             this.cobUnitQ.LabelWidth = 100;
             this.cobUnitQ.LanguageColumn = "VUnit";
@@ -579,7 +579,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorpQ.ControlDataCol = "";
             this.qsBalanceCorpQ.ControlLabel = "[结算单位]";
             this.qsBalanceCorpQ.DisplayOnly = false;
-            this.qsBalanceCorpQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBalanceCorpQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBalanceCorpQ.ErroCode = 0;
             this.qsBalanceCorpQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBalanceCorpQ.IsShowError = true;
@@ -607,7 +607,7 @@ namespace QUADEDOR.Alderel
             this.cobUnitM.ControlLabel = "[*结算单位标识]";
             this.cobUnitM.DisplayOnly = false;
             this.cobUnitM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobUnitM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobUnitM.ErroCode = 0;
             this.cobUnitM.LabelWidth = 100;
             this.cobUnitM.LanguageColumn = "VUnit";
@@ -629,7 +629,7 @@ namespace QUADEDOR.Alderel
             this.numInvoiceFee.ControlLabel = "[发票金额]";
             this.numInvoiceFee.DecimalPlaces = 2;
             this.numInvoiceFee.DisplayOnly = false;
-            this.numInvoiceFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numInvoiceFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numInvoiceFee.ErroCode = 0;
             this.numInvoiceFee.LabelWidth = 100;
             this.numInvoiceFee.LanguageColumn = "NInvoiceFee";
@@ -643,7 +643,7 @@ namespace QUADEDOR.Alderel
             this.numInvoiceFee.TabIndex = 21;
             this.numInvoiceFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInvoiceFee.ThousandSeparator = false;
-            this.numInvoiceFee.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numInvoiceFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsOperator
             // 
@@ -652,7 +652,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorText|VOperatorCode";
             this.qsOperator.ControlLabel = "[操作员]";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -678,7 +678,7 @@ namespace QUADEDOR.Alderel
             this.numFee.ControlLabel = "[费用金额]";
             this.numFee.DecimalPlaces = 2;
             this.numFee.DisplayOnly = false;
-            this.numFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numFee.ErroCode = 0;
             this.numFee.LabelWidth = 100;
             this.numFee.LanguageColumn = "NFee";
@@ -693,7 +693,7 @@ namespace QUADEDOR.Alderel
             this.numFee.TabStop = false;
             this.numFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numFee.ThousandSeparator = false;
-            this.numFee.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMinusFee
             // 
@@ -702,7 +702,7 @@ namespace QUADEDOR.Alderel
             this.numMinusFee.ControlLabel = "[其它费用]";
             this.numMinusFee.DecimalPlaces = 2;
             this.numMinusFee.DisplayOnly = false;
-            this.numMinusFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numMinusFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMinusFee.ErroCode = 0;
             this.numMinusFee.LabelWidth = 100;
             this.numMinusFee.LanguageColumn = "NMinusFee";
@@ -717,7 +717,7 @@ namespace QUADEDOR.Alderel
             this.numMinusFee.TabStop = false;
             this.numMinusFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMinusFee.ThousandSeparator = false;
-            this.numMinusFee.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMinusFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNetFee
             // 
@@ -726,7 +726,7 @@ namespace QUADEDOR.Alderel
             this.numNetFee.ControlLabel = "[应计费用]";
             this.numNetFee.DecimalPlaces = 2;
             this.numNetFee.DisplayOnly = false;
-            this.numNetFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNetFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNetFee.ErroCode = 0;
             this.numNetFee.LabelWidth = 100;
             this.numNetFee.LanguageColumn = "NNetFee";
@@ -741,7 +741,7 @@ namespace QUADEDOR.Alderel
             this.numNetFee.TabStop = false;
             this.numNetFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNetFee.ThousandSeparator = false;
-            this.numNetFee.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNetFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numDistanceTotal
             // 
@@ -750,7 +750,7 @@ namespace QUADEDOR.Alderel
             this.numDistanceTotal.ControlLabel = "[合计运输里程]";
             this.numDistanceTotal.DecimalPlaces = 2;
             this.numDistanceTotal.DisplayOnly = false;
-            this.numDistanceTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numDistanceTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numDistanceTotal.ErroCode = 0;
             this.numDistanceTotal.LabelWidth = 100;
             this.numDistanceTotal.LanguageColumn = "NDistanceTotal";
@@ -765,7 +765,7 @@ namespace QUADEDOR.Alderel
             this.numDistanceTotal.TabStop = false;
             this.numDistanceTotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDistanceTotal.ThousandSeparator = false;
-            this.numDistanceTotal.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numDistanceTotal.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl1
             // 
@@ -774,7 +774,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.ControlLabel = "[合计数量]";
             this.numericUpDownControl1.DecimalPlaces = 0;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "NNumTotal";
@@ -789,7 +789,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.TabStop = false;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtFeeBillCodeQ
             // 
@@ -798,7 +798,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFeeBillCodeQ.ControlLabel = "费用单号";
             this.txtFeeBillCodeQ.DisplayOnly = false;
-            this.txtFeeBillCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtFeeBillCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFeeBillCodeQ.ErroCode = 0;
             this.txtFeeBillCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCodeQ.LabelWidth = 80;
@@ -826,7 +826,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishStateQ.ControlLabel = "单据状态";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -847,7 +847,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl2.ControlLabel = "[扣款总计]";
             this.numericUpDownControl2.DecimalPlaces = 2;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 100;
             this.numericUpDownControl2.LanguageColumn = "NSumDeduct";
@@ -862,7 +862,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl2.TabStop = false;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl3
             // 
@@ -871,7 +871,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl3.ControlLabel = "[补偿总计]";
             this.numericUpDownControl3.DecimalPlaces = 2;
             this.numericUpDownControl3.DisplayOnly = false;
-            this.numericUpDownControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numericUpDownControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl3.ErroCode = 0;
             this.numericUpDownControl3.LabelWidth = 100;
             this.numericUpDownControl3.LanguageColumn = "NSumCompensate";
@@ -886,7 +886,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl3.TabStop = false;
             this.numericUpDownControl3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl3.ThousandSeparator = false;
-            this.numericUpDownControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNFeeSubsidy
             // 
@@ -895,7 +895,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.ControlLabel = "[运费补贴]";
             this.numNFeeSubsidy.DecimalPlaces = 2;
             this.numNFeeSubsidy.DisplayOnly = false;
-            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNFeeSubsidy.ErroCode = 0;
             this.numNFeeSubsidy.LabelWidth = 100;
             this.numNFeeSubsidy.LanguageColumn = "NFeeSubsidy";
@@ -911,7 +911,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.Tag = "True";
             this.numNFeeSubsidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFeeSubsidy.ThousandSeparator = false;
-            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_FEE_003
             // 

@@ -19,6 +19,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ReportProxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using LoginKey = QUADEDOR.Proxy.DealWithFeeSVC.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -119,7 +121,7 @@ namespace QUADEDOR.Alderel
             if (personOrgDC.VChoiceFlag)
             {
                 qsBalanceCorpQ.ControlValue = new string[] { personOrgDC.NOrgID.ToString(), personOrgDC.VOrgName, personOrgDC.VOrgCode };
-                qsBalanceCorpQ.EditMode = ControlEditMode.Disable;
+                qsBalanceCorpQ.EditMode = ControlEditMode.NoEdit;
             }
 
             ComponentModelSet();
@@ -274,15 +276,15 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[]
                                      {
-                                         ToolButton.Retrieve,
-                                         ToolButton.Detail,
+                                         ToolButton.Refresh,
+                                         ToolButton.Browse,
                                          ToolButton.Save,
-                                         ToolButton.Append,
+                                         ToolButton.Add,
                                          ToolButton.Delete,
                                          ToolButton.Submit,
                                          ToolButton.Print,
-                                         ToolButton.Export,
-                                         ToolButton.Exit,
+                                         ToolButton.ExportToExcel,
+                                         ToolButton.Close,
                                      };
             SelfDefineButtons = new string[][]
                                     {
@@ -497,7 +499,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
 
                     #region 查询动作
                     DataView();
@@ -1114,14 +1116,14 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     //保存主单信息
-                    if (CurrentRowState != ContainerState.View)
+                    if (CurrentRowState != ContainerState.NotModify)
                     {
                         client.SaveALDERELFeeM(ref FeeMDC, loginkey);
                         SetValueToGrid<ALDERELFeeMDC>(FeeMDC);
                         sucess = true;
                     }
                     //保存明细
-                    if (SlaveryRowState != ContainerState.View)
+                    if (SlaveryRowState != ContainerState.NotModify)
                     {
                         bool isAdded = false;
                         bool isModified = false;
@@ -1179,7 +1181,7 @@ namespace QUADEDOR.Alderel
                             // The service returns the recalculated master in FFeeMDC. Its totals
                             // replace the header fields, and the details are reloaded so the grid
                             // shows server values.
-                            client.SaveALDERELFeeS(ref newOption, ref FFeeMDC, loginkey);
+                            client.SaveALDERELFeeS(ref newOption, out FFeeMDC, loginkey);
                             SetValueToGrid<ALDERELFeeMDC>(FFeeMDC);
 
                             numFee.ControlValue = FFeeMDC.NFee;

@@ -27,7 +27,7 @@ namespace QUADEDOR.Alderel
         {
             this.Text = LabelText.GetToolButtonText("PrintFreightBill");
             ReportName = "PrintFeeBill_JQ.rdlc";
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5_H;
+            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5;
             // The report file is loaded from the Report folder under the current directory, so
             // that file must ship alongside the program.
             rptViewer.LocalReport.ReportPath = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory
@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
 
             switch (button)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     // Exit closes the dialog by returning the recorded print outcome rather than a
                     // fixed result.
                     this.DialogResult = print;

@@ -81,7 +81,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.cuteTransparent2 = 64;
             this.txtWHJobNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.IsChanged = false;
             this.txtWHJobNO.LanguageColumn = "VWHJobNO";

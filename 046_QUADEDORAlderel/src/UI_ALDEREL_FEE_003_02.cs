@@ -7,7 +7,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.DataModel;
 using System.ComponentModel;
 using QUADEDOR.Proxy;
 
@@ -21,7 +20,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         public decimal id = 0;
         private QUADEDOR.Proxy.DealWithFeeSVC.LoginKey loginkey = new Proxy.DealWithFeeSVC.LoginKey();
-        private ContainerState currentState = ContainerState.Browse;
+        private ContainerState currentState = ContainerState.NotModify;
         public UI_ALDEREL_FEE_003_02()
         {
             InitializeComponent();
@@ -226,7 +225,7 @@ namespace QUADEDOR.Alderel
                 {
                     // Rows are only sent after a cell has changed since the screen loaded. A Save
                     // straight after loading sends nothing.
-                    if (this.currentState != ContainerState.Browse)
+                    if (this.currentState != ContainerState.NotModify)
                     {
                         // The list is passed by ref, so the service may replace it. The grid is
                         // then reloaded from the service, not from this list.
@@ -256,7 +255,7 @@ namespace QUADEDOR.Alderel
                 return;
             }
 
-            this.currentState = ContainerState.Edit;
+            this.currentState = ContainerState.Modify;
             if (this.dgvMaintain.Columns[e.ColumnIndex].Name == "VCheckFlag")
             {
                 // A null flag counts as unticked, so the confirmed fee becomes 0.

@@ -10,6 +10,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -69,7 +70,7 @@ namespace QUADEDOR.Alderel
 			this.dgvBrowse.Dock = DockStyle.Fill;
 			this.dgvBrowse.EditMode = DataGridViewEditMode.EditOnEnter;
 			this.dgvBrowse.ExportInformation = null;
-			this.dgvBrowse.GridSupportStyle = GeneralGrid.eGridSupportStyle.WithPager;
+			this.dgvBrowse.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvBrowse.HasSumColumn = false;
 			this.dgvBrowse.IfHideZero = false;
 			this.dgvBrowse.IsShowRowNumber = true;
@@ -85,7 +86,7 @@ namespace QUADEDOR.Alderel
 			this.dgvBrowse.RowTemplate.Height = 20;
 			this.dgvBrowse.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			this.dgvBrowse.Size = new Size(792, 492);
-			this.dgvBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.AutoTotal;
+			this.dgvBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
 			this.dgvBrowse.TabIndex = 1;
 			this.dgvBrowse.TransGroup = null;
 			base.AutoScaleDimensions = new SizeF(6f, 12f);

@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.dtStartBegin.ControlDataCol = "";
             this.dtStartBegin.ControlLabel = "启用日期";
             this.dtStartBegin.DisplayOnly = false;
-            this.dtStartBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtStartBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartBegin.ErroCode = 0;
             this.dtStartBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStartBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.dtStartBegin.ShowUpDown = false;
             this.dtStartBegin.Size = new System.Drawing.Size(190, 27);
             this.dtStartBegin.TabIndex = 3;
-            this.dtStartBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStartBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStartEnd
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.dtStartEnd.ControlDataCol = "";
             this.dtStartEnd.ControlLabel = "userLabel1";
             this.dtStartEnd.DisplayOnly = false;
-            this.dtStartEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtStartEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartEnd.ErroCode = 0;
             this.dtStartEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStartEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.dtStartEnd.ShowUpDown = false;
             this.dtStartEnd.Size = new System.Drawing.Size(92, 27);
             this.dtStartEnd.TabIndex = 4;
-            this.dtStartEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStartEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWhM
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.qsWhM.ControlDataCol = "nphysicalwhid|VPhysicalWHText|VPhysicalWH";
             this.qsWhM.ControlLabel = "发运仓库";
             this.qsWhM.DisplayOnly = false;
-            this.qsWhM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsWhM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWhM.ErroCode = 0;
             this.qsWhM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWhM.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
             this.qsTransitVehType.ControlDataCol = "NSPTProID|VSPTProText|VSPTProCode";
             this.qsTransitVehType.ControlLabel = "运输车型";
             this.qsTransitVehType.DisplayOnly = false;
-            this.qsTransitVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTransitVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransitVehType.ErroCode = 0;
             this.qsTransitVehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransitVehType.IsShowError = true;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Alderel
             this.qsProvinceM.ControlDataCol = "NProvince|VProvinceText|VProvince";
             this.qsProvinceM.ControlLabel = "到货省区";
             this.qsProvinceM.DisplayOnly = false;
-            this.qsProvinceM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsProvinceM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvinceM.ErroCode = 0;
             this.qsProvinceM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvinceM.IsShowError = true;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
             this.qsCountyM.ControlDataCol = "NCountyID|VCountyText|VCountyCode";
             this.qsCountyM.ControlLabel = "到货市县";
             this.qsCountyM.DisplayOnly = false;
-            this.qsCountyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCountyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountyM.ErroCode = 0;
             this.qsCountyM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountyM.IsShowError = true;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Alderel
             this.qsTransitType.ControlDataCol = "VTransitType|VTransitTypeText|VTransitType";
             this.qsTransitType.ControlLabel = "运输方式";
             this.qsTransitType.DisplayOnly = false;
-            this.qsTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransitType.ErroCode = 0;
             this.qsTransitType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransitType.IsShowError = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.Alderel
             this.numFeeAmt.ControlLabel = "单价";
             this.numFeeAmt.DecimalPlaces = 2;
             this.numFeeAmt.DisplayOnly = false;
-            this.numFeeAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numFeeAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numFeeAmt.ErroCode = 0;
             this.numFeeAmt.LabelWidth = 100;
             this.numFeeAmt.LanguageColumn = "NFeePrice";
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.numFeeAmt.TabIndex = 5;
             this.numFeeAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numFeeAmt.ThousandSeparator = false;
-            this.numFeeAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numFeeAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCutFee
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.numNCutFee.ControlLabel = "扣款";
             this.numNCutFee.DecimalPlaces = 2;
             this.numNCutFee.DisplayOnly = false;
-            this.numNCutFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCutFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCutFee.ErroCode = 0;
             this.numNCutFee.LabelWidth = 60;
             this.numNCutFee.LanguageColumn = "NCutFee";
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
             this.numNCutFee.TabIndex = 6;
             this.numNCutFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCutFee.ThousandSeparator = false;
-            this.numNCutFee.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCutFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDStartUpMntn
             // 
@@ -391,7 +391,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUpMntn.ControlDataCol = "DStartUp";
             this.dtDStartUpMntn.ControlLabel = "启用日期";
             this.dtDStartUpMntn.DisplayOnly = false;
-            this.dtDStartUpMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDStartUpMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUpMntn.ErroCode = 0;
             this.dtDStartUpMntn.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStartUpMntn.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -405,7 +405,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUpMntn.ShowUpDown = false;
             this.dtDStartUpMntn.Size = new System.Drawing.Size(232, 27);
             this.dtDStartUpMntn.TabIndex = 7;
-            this.dtDStartUpMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDStartUpMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOprt
             // 
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel
             this.txtOprt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprt.ControlLabel = "操作员";
             this.txtOprt.DisplayOnly = false;
-            this.txtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprt.ErroCode = 0;
             this.txtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprt.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "操作日期";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -454,7 +454,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 9;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWhR
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.Alderel
             this.qsWhR.ControlDataCol = "nphysicalwhid|VPhysicalWHText|VPhysicalWH";
             this.qsWhR.ControlLabel = "发运仓库";
             this.qsWhR.DisplayOnly = false;
-            this.qsWhR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsWhR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWhR.ErroCode = 0;
             this.qsWhR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWhR.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Alderel
             this.qsProvinceR.ControlDataCol = "NProvince|VProvinceText|VProvince";
             this.qsProvinceR.ControlLabel = "到货省区";
             this.qsProvinceR.DisplayOnly = false;
-            this.qsProvinceR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsProvinceR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvinceR.ErroCode = 0;
             this.qsProvinceR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvinceR.IsShowError = true;
@@ -513,7 +513,7 @@ namespace QUADEDOR.Alderel
             this.qsCountyR.ControlDataCol = "NCityID|VCityText|VCITYCODE";
             this.qsCountyR.ControlLabel = "到货市县";
             this.qsCountyR.DisplayOnly = false;
-            this.qsCountyR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCountyR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountyR.ErroCode = 0;
             this.qsCountyR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountyR.IsShowError = true;
@@ -541,7 +541,7 @@ namespace QUADEDOR.Alderel
             this.cobStateR.ControlLabel = "[状态]";
             this.cobStateR.DisplayOnly = false;
             this.cobStateR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobStateR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStateR.ErroCode = 0;
             this.cobStateR.LabelWidth = 100;
             this.cobStateR.LanguageColumn = "VState";
@@ -565,7 +565,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "[状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "VState";
@@ -587,7 +587,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.ControlDataCol = "NCity|VCityText|VCityCode";
             this.qsCity.ControlLabel = "到货市县";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;

@@ -33,7 +33,7 @@ namespace QUADEDOR.Alderel
             // The login key is read first because every lookup binding and service call below
             // passes it.
             loginkey = this.GetLoginKey<QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.Style2;
+            SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "Id";
             this.BindingDate();
             GetEvents();
@@ -88,8 +88,8 @@ namespace QUADEDOR.Alderel
             DateTime sysdate = GlobalClass.GetSysDate();
             // The search range defaults to the current month: the start is the system date
             // truncated to the month and the end is the system date truncated with the End mode.
-            dtStartBegin.ControlValue = GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.Month);
-            dtStartEnd.ControlValue = GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.End);
+            dtStartBegin.ControlValue = GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            dtStartEnd.ControlValue = GlobalClass.TruncDateTime(sysdate, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             
             this.qsWhM.BindingSource("5709", new string[2] { loginkey.LanguageCode, QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() }, "NPhysicalWHID", "VPhysicalWHName", "VPhysicalWHCode");
             this.qsWhR.BindingSource("5709", new string[2] { loginkey.LanguageCode, QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() }, "NPhysicalWHID", "VPhysicalWHName", "VPhysicalWHCode");
@@ -140,13 +140,13 @@ namespace QUADEDOR.Alderel
             this.CommonButtons = new ToolButton[]{ToolButton.Add,
                                                 ToolButton.Delete,
                                                 ToolButton.Save,
-                                                ToolButton.Query,
+                                                ToolButton.Refresh,
                                                 ToolButton.GoTo,
-                                                ToolButton.SelectAll,
-                                                ToolButton.NotSelectAll,
+                                                ToolButton.CheckAll,
+                                                ToolButton.UncheckAll,
                                                 ToolButton.STMMStyle,
                                                 ToolButton.Help,
-                                                ToolButton.Exit,
+                                                ToolButton.Close,
                                                 ToolButton.SetTemplate,
                                                 ToolButton.Close
                                                 };
@@ -164,16 +164,16 @@ namespace QUADEDOR.Alderel
             {
                 case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Delete:
                     return DoDelete();
                 case ToolButton.Save:
                     return DoSave();
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvSTSPBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.NotSelectAll:
+                case ToolButton.UncheckAll:
                     this.dgvSTSPBrowse.SelectAllRow(false);
                     break;
                 default:
@@ -283,8 +283,8 @@ namespace QUADEDOR.Alderel
 
             // Both dates are cut to the day, so a start date of today passes even if it is earlier
             // in the day than now. A start date of yesterday is rejected.
-            DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
-            if (GlobalClass.TruncDateTime(feePrice2.DStartUp, SOLRIFEN.UI.Global.DateTimeType.Day) < sysDate)
+            DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            if (GlobalClass.TruncDateTime(feePrice2.DStartUp, SOLRIFEN.UI.Global.DateTimeType.DayBegin) < sysDate)
             {
                 MessageBoxHelper.MessageBoxWarning("70458"); //启用时间不能小于当前日期
                 return false;
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
                 feePrice2.VFeeType = "01";//提干
                 // The start date is stored without its time part, so records compare by calendar
                 // day.
-                feePrice2.DStartUp = GlobalClass.TruncDateTime(feePrice2.DStartUp, SOLRIFEN.UI.Global.DateTimeType.Day);
+                feePrice2.DStartUp = GlobalClass.TruncDateTime(feePrice2.DStartUp, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             }
 
             using (QUADEDOR.Proxy.TransportFeeSVCProxy.TransportFeeSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetTransportFeeClient())
@@ -434,7 +434,7 @@ namespace QUADEDOR.Alderel
             string state = this.cobState.ControlValueString;
             if (state == "1")
             {                 //启用
-                this.gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly);
+                this.gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 this.ChangeToolStripButtonEnabled("Audit", false);
                 this.ChangeToolStripButtonEnabled("BlankOut", true);                
             }
@@ -450,7 +450,7 @@ namespace QUADEDOR.Alderel
                 else
                 { //制单界面
 
-                    this.gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly);
+                    this.gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
 
                 this.ChangeToolStripButtonEnabled("Audit", true);

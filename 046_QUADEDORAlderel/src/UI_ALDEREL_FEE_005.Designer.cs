@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel {
             this.qsVPhysicalWHQ.ControlDataCol = "|";
             this.qsVPhysicalWHQ.ControlLabel = "qsVPhysicalWH";
             this.qsVPhysicalWHQ.DisplayOnly = false;
-            this.qsVPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPhysicalWHQ.ErroCode = 0;
             this.qsVPhysicalWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPhysicalWHQ.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel {
             this.dtBegin.ControlLabel = "DStartUp";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel {
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(199, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.Alderel {
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 13;
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel {
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(113, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNBrandM
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.Alderel {
             this.qsNBrandM.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrandM.ControlLabel = "NBrand";
             this.qsNBrandM.DisplayOnly = false;
-            this.qsNBrandM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBrandM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrandM.ErroCode = 0;
             this.qsNBrandM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrandM.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel {
             this.qsVPhysicalWHM.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsVPhysicalWHM.ControlLabel = "NPhysicalWHID";
             this.qsVPhysicalWHM.DisplayOnly = false;
-            this.qsVPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPhysicalWHM.ErroCode = 0;
             this.qsVPhysicalWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPhysicalWHM.IsShowError = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel {
             this.chkVInsurance.ControlDataCol = "VInsurance";
             this.chkVInsurance.ControlLabel = "VInsurance";
             this.chkVInsurance.DisplayOnly = false;
-            this.chkVInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVInsurance.ErroCode = 0;
             this.chkVInsurance.LabelLeft = true;
             this.chkVInsurance.LabelWidth = 100;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel {
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -372,7 +372,7 @@ namespace QUADEDOR.Alderel {
             this.chkVRationFreight.ControlDataCol = "VRationFreight";
             this.chkVRationFreight.ControlLabel = "VRationFreight";
             this.chkVRationFreight.DisplayOnly = false;
-            this.chkVRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVRationFreight.ErroCode = 0;
             this.chkVRationFreight.LabelLeft = true;
             this.chkVRationFreight.LabelWidth = 100;
@@ -392,7 +392,7 @@ namespace QUADEDOR.Alderel {
             this.numNFeePrice.ControlLabel = "NFeePrice";
             this.numNFeePrice.DecimalPlaces = 2;
             this.numNFeePrice.DisplayOnly = false;
-            this.numNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFeePrice.ErroCode = 0;
             this.numNFeePrice.LabelWidth = 100;
             this.numNFeePrice.LanguageColumn = "nFeePrice";
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel {
             this.numNFeePrice.TabIndex = 8;
             this.numNFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFeePrice.ThousandSeparator = false;
-            this.numNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDOperateDate
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel {
             this.dtDOperateDate.ControlLabel = "DOperateDate";
             this.dtDOperateDate.CustomFormat = "";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOperateDate.LabelWidth = 100;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel {
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 14;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNRationFreight
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Alderel {
             this.numNRationFreight.ControlLabel = "NRationFreight";
             this.numNRationFreight.DecimalPlaces = 2;
             this.numNRationFreight.DisplayOnly = false;
-            this.numNRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRationFreight.ErroCode = 0;
             this.numNRationFreight.LabelWidth = 100;
             this.numNRationFreight.LanguageColumn = "NRationFreight";
@@ -468,7 +468,7 @@ namespace QUADEDOR.Alderel {
             this.numNRationFreight.TabIndex = 6;
             this.numNRationFreight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRationFreight.ThousandSeparator = false;
-            this.numNRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDStartUp
             // 
@@ -477,7 +477,7 @@ namespace QUADEDOR.Alderel {
             this.dtDStartUp.ControlLabel = "DStartUp";
             this.dtDStartUp.CustomFormat = "";
             this.dtDStartUp.DisplayOnly = false;
-            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUp.ErroCode = 0;
             this.dtDStartUp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStartUp.LabelWidth = 100;
@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel {
             this.dtDStartUp.ShowUpDown = false;
             this.dtDStartUp.Size = new System.Drawing.Size(232, 27);
             this.dtDStartUp.TabIndex = 15;
-            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSalType
             // 
@@ -499,7 +499,7 @@ namespace QUADEDOR.Alderel {
             this.qsNSalType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsNSalType.ControlLabel = "NSalType";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -523,7 +523,7 @@ namespace QUADEDOR.Alderel {
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "NProductID";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.Alderel {
             this.cobVTransitType.ControlLabel = "VTransitType";
             this.cobVTransitType.DisplayOnly = false;
             this.cobVTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTransitType.ErroCode = 0;
             this.cobVTransitType.LabelWidth = 100;
             this.cobVTransitType.LanguageColumn = "VTransitType";
@@ -574,7 +574,7 @@ namespace QUADEDOR.Alderel {
             this.cobVStateM.ControlLabel = "VState";
             this.cobVStateM.DisplayOnly = false;
             this.cobVStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStateM.ErroCode = 0;
             this.cobVStateM.LabelWidth = 100;
             this.cobVStateM.LanguageColumn = "VState";
@@ -596,7 +596,7 @@ namespace QUADEDOR.Alderel {
             this.numNReformCoefficient.ControlLabel = "NReformCoefficient";
             this.numNReformCoefficient.DecimalPlaces = 2;
             this.numNReformCoefficient.DisplayOnly = false;
-            this.numNReformCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNReformCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNReformCoefficient.ErroCode = 0;
             this.numNReformCoefficient.LabelWidth = 100;
             this.numNReformCoefficient.LanguageColumn = "NReformCoefficient";
@@ -618,7 +618,7 @@ namespace QUADEDOR.Alderel {
             this.numNReformCoefficient.TabIndex = 12;
             this.numNReformCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNReformCoefficient.ThousandSeparator = false;
-            this.numNReformCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNReformCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNBCCoefficient
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.Alderel {
             this.numNBCCoefficient.ControlLabel = "NBCCoefficient";
             this.numNBCCoefficient.DecimalPlaces = 2;
             this.numNBCCoefficient.DisplayOnly = false;
-            this.numNBCCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNBCCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBCCoefficient.ErroCode = 0;
             this.numNBCCoefficient.LabelWidth = 100;
             this.numNBCCoefficient.LanguageColumn = "NBCCoefficient";
@@ -649,7 +649,7 @@ namespace QUADEDOR.Alderel {
             this.numNBCCoefficient.TabIndex = 11;
             this.numNBCCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBCCoefficient.ThousandSeparator = false;
-            this.numNBCCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBCCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numChangedRate
             // 
@@ -658,7 +658,7 @@ namespace QUADEDOR.Alderel {
             this.numChangedRate.ControlLabel = "userLabel1";
             this.numChangedRate.DecimalPlaces = 2;
             this.numChangedRate.DisplayOnly = false;
-            this.numChangedRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numChangedRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numChangedRate.ErroCode = 0;
             this.numChangedRate.LabelWidth = 100;
             this.numChangedRate.LanguageColumn = "nChangedRate";
@@ -680,7 +680,7 @@ namespace QUADEDOR.Alderel {
             this.numChangedRate.TabIndex = 9;
             this.numChangedRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numChangedRate.ThousandSeparator = false;
-            this.numChangedRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numChangedRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVStateQ
             // 
@@ -692,7 +692,7 @@ namespace QUADEDOR.Alderel {
             this.cobVStateQ.ControlLabel = "VState";
             this.cobVStateQ.DisplayOnly = false;
             this.cobVStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStateQ.ErroCode = 0;
             this.cobVStateQ.LabelWidth = 70;
             this.cobVStateQ.LanguageColumn = "VState";
@@ -713,7 +713,7 @@ namespace QUADEDOR.Alderel {
             this.qsNBrandQ.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrandQ.ControlLabel = "NBrand";
             this.qsNBrandQ.DisplayOnly = false;
-            this.qsNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrandQ.ErroCode = 0;
             this.qsNBrandQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrandQ.IsShowError = true;
@@ -737,7 +737,7 @@ namespace QUADEDOR.Alderel {
             this.dtFailureDateQ.ControlLabel = "[截止日期]";
             this.dtFailureDateQ.CustomFormat = "";
             this.dtFailureDateQ.DisplayOnly = false;
-            this.dtFailureDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtFailureDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDateQ.ErroCode = 0;
             this.dtFailureDateQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDateQ.LabelWidth = 70;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Alderel {
             this.dtFailureDateQ.ShowUpDown = false;
             this.dtFailureDateQ.Size = new System.Drawing.Size(190, 27);
             this.dtFailureDateQ.TabIndex = 7;
-            this.dtFailureDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtFailureDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtFailureDate
             // 
@@ -759,7 +759,7 @@ namespace QUADEDOR.Alderel {
             this.dtFailureDate.ControlLabel = "[截止日期]";
             this.dtFailureDate.CustomFormat = "";
             this.dtFailureDate.DisplayOnly = false;
-            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDate.ErroCode = 0;
             this.dtFailureDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDate.LabelWidth = 100;
@@ -772,7 +772,7 @@ namespace QUADEDOR.Alderel {
             this.dtFailureDate.ShowUpDown = false;
             this.dtFailureDate.Size = new System.Drawing.Size(220, 27);
             this.dtFailureDate.TabIndex = 16;
-            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_FEE_005
             // 

@@ -10,6 +10,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.TransportFeeSVCProxy;
 using FeePrice = QUADEDOR.Proxy.TransportFeeSVCProxy.FeePrice3;
 using LoginKey = QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel {
     /// <summary>
@@ -164,8 +165,8 @@ namespace QUADEDOR.Alderel {
             //查询区维护区需求时间的绑定
 
 
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndMonth);
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginMonth);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtFailureDateQ.ControlValue = new DateTime(3000, 1, 1);
             //自定义失效日期栏位
             dtFailureDate.ControlValue = new DateTime(3000, 1, 1);
@@ -181,8 +182,8 @@ namespace QUADEDOR.Alderel {
             CommonButtons = new[]
                                 {
                                     ToolButton.Add, ToolButton.Delete, ToolButton.Cacluate, 
-                                    ToolButton.Save, ToolButton.Query, ToolButton.HistoryQuery, 
-                                    ToolButton.Print, ToolButton.ImportExcel, ToolButton.Export,
+                                    ToolButton.Save, ToolButton.Refresh, ToolButton.Refresh, 
+                                    ToolButton.Print, ToolButton.Import, ToolButton.ExportToExcel,
                                     ToolButton.BrowsePublish, ToolButton.JYSysBIPrint
                                 };
             //设置自定义按钮
@@ -211,7 +212,7 @@ namespace QUADEDOR.Alderel {
             switch ((ToolButton)itemIndex) {
                 case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Delete:
                     return DoDelete();
@@ -289,8 +290,8 @@ namespace QUADEDOR.Alderel {
                 p.VSPTTransGroup = "SPTINWAREHOUSE";
                 p.NCompanyID = loginkey.CompanyId;
                 p.VFeeType = "01";
-                p.DStartUp = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(p.DStartUp, DateTimeType.BeginDate);
-                p.DFailureDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(p.DFailureDate, DateTimeType.BeginDate);
+                p.DStartUp = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(p.DStartUp, DateTimeType.DayBegin);
+                p.DFailureDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(p.DFailureDate, DateTimeType.DayBegin);
             }
             using (TransportFeeSVCClient proxy = ProxyInstance.GetTransportFeeClient()) {
                 try {
@@ -337,7 +338,7 @@ namespace QUADEDOR.Alderel {
             // The edit modes saved in MyInit are restored first, since AfterRowSwitch may have
             // left the panel read-only for an approved row.
             gpbSTSPMaintain.ControlsEditModeRollbackFromMemory();
-            dtDStartUp.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginDate);
+            dtDStartUp.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtDOperateDate.ControlValue = GlobalClass.GetSysDate();
             qsNOperator.ControlValue = new[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
             cobVStateM.ControlValue = "0";
@@ -562,9 +563,9 @@ namespace QUADEDOR.Alderel {
             // Approved rows are shown read-only, except that the expiry date stays editable so an
             // approved price can still be closed.
             if (state == "1") {
-                gpbSTSPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                 //增加日期栏位的特殊处理
-                this.dtFailureDate.EditMode = ControlEditMode.Edit;
+                this.dtFailureDate.EditMode = ControlEditMode.AnyEdit;
             }
             else {
                 gpbSTSPMaintain.ControlsEditModeRollbackFromMemory();

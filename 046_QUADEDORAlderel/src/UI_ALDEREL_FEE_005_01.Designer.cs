@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.numChangedRate.ControlLabel = "userLabel1";
             this.numChangedRate.DecimalPlaces = 2;
             this.numChangedRate.DisplayOnly = false;
-            this.numChangedRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numChangedRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numChangedRate.ErroCode = 0;
             this.numChangedRate.LabelWidth = 100;
             this.numChangedRate.LanguageColumn = "nChangedRate";
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
             this.numChangedRate.TabIndex = 101;
             this.numChangedRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numChangedRate.ThousandSeparator = false;
-            this.numChangedRate.validType = SOLRIFEN.UI.UserControls.ValidType.NotPass;
+            this.numChangedRate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numericUpDownNFeePrice
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownNFeePrice.ControlLabel = "NFeePrice";
             this.numericUpDownNFeePrice.DecimalPlaces = 2;
             this.numericUpDownNFeePrice.DisplayOnly = false;
-            this.numericUpDownNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numericUpDownNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownNFeePrice.ErroCode = 0;
             this.numericUpDownNFeePrice.LabelWidth = 100;
             this.numericUpDownNFeePrice.LanguageColumn = "nFeePrice";
@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownNFeePrice.TabIndex = 46;
             this.numericUpDownNFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownNFeePrice.ThousandSeparator = false;
-            this.numericUpDownNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NotPass;
+            this.numericUpDownNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnClose
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ControlLabel = "DStartUp";
             this.dtDStartUp.CustomFormat = "";
             this.dtDStartUp.DisplayOnly = false;
-            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUp.ErroCode = 0;
             this.dtDStartUp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStartUp.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ShowUpDown = false;
             this.dtDStartUp.Size = new System.Drawing.Size(220, 27);
             this.dtDStartUp.TabIndex = 43;
-            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.NonEmpty;
+            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numNRationFreight
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.numNRationFreight.ControlLabel = "NRationFreight";
             this.numNRationFreight.DecimalPlaces = 2;
             this.numNRationFreight.DisplayOnly = false;
-            this.numNRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRationFreight.ErroCode = 0;
             this.numNRationFreight.LabelWidth = 100;
             this.numNRationFreight.LanguageColumn = "NRationFreight";
@@ -257,7 +257,7 @@ namespace QUADEDOR.Alderel
             this.numNRationFreight.TabIndex = 42;
             this.numNRationFreight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRationFreight.ThousandSeparator = false;
-            this.numNRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NotPass;
+            this.numNRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVInsurance
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.cbVInsurance.ControlDataCol = "VInsurance";
             this.cbVInsurance.ControlLabel = "VInsurance";
             this.cbVInsurance.DisplayOnly = false;
-            this.cbVInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVInsurance.ErroCode = 0;
             this.cbVInsurance.LabelLeft = true;
             this.cbVInsurance.LabelWidth = 100;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.cbVInsurance.Name = "cbVInsurance";
             this.cbVInsurance.Size = new System.Drawing.Size(120, 27);
             this.cbVInsurance.TabIndex = 41;
-            this.cbVInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbVInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cbVRationFreight
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.Alderel
             this.cbVRationFreight.ControlDataCol = "VRationFreight";
             this.cbVRationFreight.ControlLabel = "VRationFreight";
             this.cbVRationFreight.DisplayOnly = false;
-            this.cbVRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVRationFreight.ErroCode = 0;
             this.cbVRationFreight.LabelLeft = true;
             this.cbVRationFreight.LabelWidth = 100;
@@ -297,7 +297,7 @@ namespace QUADEDOR.Alderel
             this.cbVRationFreight.Name = "cbVRationFreight";
             this.cbVRationFreight.Size = new System.Drawing.Size(120, 27);
             this.cbVRationFreight.TabIndex = 40;
-            this.cbVRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbVRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNPhysicalWHID
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             this.qsNPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsNPhysicalWHID.ControlLabel = "NPhysicalWHID";
             this.qsNPhysicalWHID.DisplayOnly = false;
-            this.qsNPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPhysicalWHID.ErroCode = 0;
             this.qsNPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPhysicalWHID.IsShowError = true;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.qsNPhysicalWHID.Size = new System.Drawing.Size(266, 27);
             this.qsNPhysicalWHID.SubordinateLength = 100;
             this.qsNPhysicalWHID.TabIndex = 39;
-            this.qsNPhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNPhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobPropertyType
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             this.cobPropertyType.ControlLabel = "产权库类型";
             this.cobPropertyType.DisplayOnly = false;
             this.cobPropertyType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPropertyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobPropertyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPropertyType.ErroCode = 0;
             this.cobPropertyType.LabelWidth = 100;
             this.cobPropertyType.LanguageColumn = "VPropertyRightWHTypeDesc";
@@ -345,7 +345,7 @@ namespace QUADEDOR.Alderel
             this.cobPropertyType.SelectedIndex = -1;
             this.cobPropertyType.Size = new System.Drawing.Size(246, 27);
             this.cobPropertyType.TabIndex = 38;
-            this.cobPropertyType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobPropertyType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNProductID
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "NProductID";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -369,7 +369,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.Size = new System.Drawing.Size(206, 27);
             this.qsNProductID.SubordinateLength = 0;
             this.qsNProductID.TabIndex = 37;
-            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNSaleType
             // 
@@ -378,7 +378,7 @@ namespace QUADEDOR.Alderel
             this.qsNSaleType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsNSaleType.ControlLabel = "NSalType";
             this.qsNSaleType.DisplayOnly = false;
-            this.qsNSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSaleType.ErroCode = 0;
             this.qsNSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSaleType.IsShowError = true;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.qsNSaleType.Size = new System.Drawing.Size(206, 27);
             this.qsNSaleType.SubordinateLength = 0;
             this.qsNSaleType.TabIndex = 36;
-            this.qsNSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNBrand
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrand.ControlLabel = "NBrand";
             this.qsNBrand.DisplayOnly = false;
-            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrand.ErroCode = 0;
             this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrand.IsShowError = true;
@@ -417,7 +417,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.Size = new System.Drawing.Size(266, 27);
             this.qsNBrand.SubordinateLength = 100;
             this.qsNBrand.TabIndex = 35;
-            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobVTransitType
             // 
@@ -429,7 +429,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.ControlLabel = "VTransitType";
             this.cobVTransitType.DisplayOnly = false;
             this.cobVTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTransitType.ErroCode = 0;
             this.cobVTransitType.LabelWidth = 100;
             this.cobVTransitType.LanguageColumn = "VTransitType";
@@ -441,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.SelectedIndex = -1;
             this.cobVTransitType.Size = new System.Drawing.Size(207, 27);
             this.cobVTransitType.TabIndex = 47;
-            this.cobVTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobVTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // numNReformCoefficient
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.Alderel
             this.numNReformCoefficient.ControlLabel = "NReformCoefficient";
             this.numNReformCoefficient.DecimalPlaces = 2;
             this.numNReformCoefficient.DisplayOnly = false;
-            this.numNReformCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNReformCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNReformCoefficient.ErroCode = 0;
             this.numNReformCoefficient.LabelWidth = 100;
             this.numNReformCoefficient.LanguageColumn = "NReformCoefficient";
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.numNReformCoefficient.TabIndex = 48;
             this.numNReformCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNReformCoefficient.ThousandSeparator = false;
-            this.numNReformCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NotPass;
+            this.numNReformCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNBCCoefficient
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.numNBCCoefficient.ControlLabel = "NBCCoefficient";
             this.numNBCCoefficient.DecimalPlaces = 2;
             this.numNBCCoefficient.DisplayOnly = false;
-            this.numNBCCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNBCCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBCCoefficient.ErroCode = 0;
             this.numNBCCoefficient.LabelWidth = 100;
             this.numNBCCoefficient.LanguageColumn = "NBCCoefficient";
@@ -503,7 +503,7 @@ namespace QUADEDOR.Alderel
             this.numNBCCoefficient.TabIndex = 49;
             this.numNBCCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBCCoefficient.ThousandSeparator = false;
-            this.numNBCCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NotPass;
+            this.numNBCCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtFailureDate
             // 
@@ -512,7 +512,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ControlLabel = "[截止日期]";
             this.dtFailureDate.CustomFormat = "";
             this.dtFailureDate.DisplayOnly = false;
-            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDate.ErroCode = 0;
             this.dtFailureDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDate.LabelWidth = 100;
@@ -525,7 +525,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ShowUpDown = false;
             this.dtFailureDate.Size = new System.Drawing.Size(220, 27);
             this.dtFailureDate.TabIndex = 102;
-            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.NonEmpty;
+            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_ALDEREL_FEE_005_01
             // 

@@ -1,15 +1,13 @@
 using System;
 using System.Windows.Forms;
-using DMS.ProcessRight;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.Forms;
-using DMS.BusinessEntity;
 using QUADEDOR.Proxy.TransportFeeSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -29,8 +27,8 @@ namespace QUADEDOR.Alderel
 			//
 			InitializeComponent();
 
-            this.FormSize = FormMeasure.Third;
-            this.gpbMantainControl.ChangeEditMode(ControlEditMode.Edit);
+            this.FormSize = FormMeasure.Other;
+            this.gpbMantainControl.ChangeEditMode(ControlEditMode.AnyEdit);
             MyInit();
             
 		}
@@ -181,20 +179,20 @@ namespace QUADEDOR.Alderel
             feePriceInfo.DFailureDate = dtFailureDate.ControlValueDateTime;
             // Dates are truncated before comparing, so a start date equal to today passes even
             // though the current time is later in the day.
-            DateTime dateSys = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateTime);
+            DateTime dateSys = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // The checks run in order: start not before today, end not before start, end not
             // before today. Only the first failing check is reported.
-            if (GlobalClass.TruncDateTime(feePriceInfo.DStartUp, DateTimeType.DateTime) < dateSys)
+            if (GlobalClass.TruncDateTime(feePriceInfo.DStartUp, DateTimeType.DayBegin) < dateSys)
             {
                 MessageBoxHelper.MessageBoxWarning("70911");//开始日期应大于或者等于当前日期！
                 return false;
             }
-            if (GlobalClass.TruncDateTime(feePriceInfo.DFailureDate, DateTimeType.DateTime) < GlobalClass.TruncDateTime(feePriceInfo.DStartUp, DateTimeType.DateTime))
+            if (GlobalClass.TruncDateTime(feePriceInfo.DFailureDate, DateTimeType.DayBegin) < GlobalClass.TruncDateTime(feePriceInfo.DStartUp, DateTimeType.DayBegin))
             {
                 MessageBoxHelper.MessageBoxWarning("71056");//截止日期必须大于等于有效日期
                 return false;
             }
-            if (GlobalClass.TruncDateTime(feePriceInfo.DFailureDate, DateTimeType.DateTime) < dateSys)
+            if (GlobalClass.TruncDateTime(feePriceInfo.DFailureDate, DateTimeType.DayBegin) < dateSys)
             {
                 MessageBoxHelper.MessageBoxWarning("71067");//截止日期必须大于等于当前系统日期
                 return false;
@@ -280,7 +278,7 @@ namespace QUADEDOR.Alderel
         {
             // The start date defaults to today's server date, which is the earliest value the
             // confirm check allows.
-            dtDStartUp.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateTime);
+            dtDStartUp.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.qsNBrand.BindingSource("3661", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "nbrand", "vBrandText", "vbrand");
             this.cobPropertyType.BindingSource("6041", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "PropertywhTypeText", "PropertywhType");
         }

@@ -9,6 +9,9 @@ using System.ComponentModel;
 using QUADEDOR.Global;
 using System.Data;
 using QUADEDOR.Proxy;
+using TransportFeeSVCProxy = QUADEDOR.Proxy.TransportFeeSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -37,8 +40,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Export, 
-                                               ToolButton.Separator, ToolButton.Exit, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, 
+                                               ToolButton.Separator, ToolButton.Close, ToolButton.Help };
 
             //自定义按钮
             SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };

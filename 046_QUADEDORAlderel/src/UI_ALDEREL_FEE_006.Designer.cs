@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVFeeItem
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.txtVFeeItem.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFeeItem.ControlLabel = "VFeeItem";
             this.txtVFeeItem.DisplayOnly = false;
-            this.txtVFeeItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVFeeItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFeeItem.ErroCode = 0;
             this.txtVFeeItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFeeItem.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.txtVFeeItemText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFeeItemText.ControlLabel = "VFeeItemText";
             this.txtVFeeItemText.DisplayOnly = false;
-            this.txtVFeeItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVFeeItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFeeItemText.ErroCode = 0;
             this.txtVFeeItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFeeItemText.LabelWidth = 100;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.numNPrice.ControlLabel = "NPrice";
             this.numNPrice.DecimalPlaces = 2;
             this.numNPrice.DisplayOnly = false;
-            this.numNPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPrice.ErroCode = 0;
             this.numNPrice.LabelWidth = 100;
             this.numNPrice.LanguageColumn = "NPrice";
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.numNPrice.TabIndex = 3;
             this.numNPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPrice.ThousandSeparator = false;
-            this.numNPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTaxRate
             // 
@@ -254,7 +254,7 @@ namespace QUADEDOR.Alderel
             this.numNTaxRate.ControlLabel = "NTaxRate";
             this.numNTaxRate.DecimalPlaces = 2;
             this.numNTaxRate.DisplayOnly = false;
-            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTaxRate.ErroCode = 0;
             this.numNTaxRate.LabelWidth = 100;
             this.numNTaxRate.LanguageColumn = "NTaxRate";
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
             this.numNTaxRate.TabIndex = 4;
             this.numNTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTaxRate.ThousandSeparator = false;
-            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVStop
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.Alderel
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "VStop";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "DStop";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 0;
@@ -317,7 +317,7 @@ namespace QUADEDOR.Alderel
             this.dtcDStop.Size = new System.Drawing.Size(132, 27);
             this.dtcDStop.TabIndex = 6;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStopPerson
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.Alderel
             this.qsNStopPerson.ControlDataCol = "NStopPerson|VStopPersonText|VStopPerson";
             this.qsNStopPerson.ControlLabel = "NStopPerson";
             this.qsNStopPerson.DisplayOnly = false;
-            this.qsNStopPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNStopPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStopPerson.ErroCode = 0;
             this.qsNStopPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStopPerson.IsShowError = true;
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.numNCompanyID.ControlLabel = "NCompanyID";
             this.numNCompanyID.DecimalPlaces = 2;
             this.numNCompanyID.DisplayOnly = false;
-            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyID.ErroCode = 0;
             this.numNCompanyID.LabelWidth = 100;
             this.numNCompanyID.LanguageColumn = "NCompanyID";
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.numNCompanyID.TabIndex = 8;
             this.numNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyID.ThousandSeparator = false;
-            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyID.Visible = false;
             // 
             // qsNOperator
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 10;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_FEE_006
             // 

@@ -31,7 +31,7 @@ namespace QUADEDOR.Alderel
             loginkey = GetLoginKey<LoginKey>();
 
             //choose tp2 for maintaining grid
-            SelectedStyle = TemplateForms.STMM.STStyle.STStyleTp2;
+            SelectedStyle = TemplateForms.STMM.STStyle.STSP;
 
             //unvisible retrieve grid
             HasRetrievePanel = false;
@@ -39,7 +39,7 @@ namespace QUADEDOR.Alderel
             PrimaryKey = "ID";
 
             // 停用CheckBox
-            cbVStop.CheckedChanged += new UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(cbVStop_CheckedChanged);
+            cbVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(cbVStop_CheckedChanged);
 
             // 查询
             DoQuery();
@@ -47,34 +47,34 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new Common.ToolButton[] {
-				Common.ToolButton.Add,
-				Common.ToolButton.Save,
-				Common.ToolButton.MultiLanguage,
-				Common.ToolButton.Query,
-				Common.ToolButton.Cancel,
-				Common.ToolButton.Search,
-				Common.ToolButton.Exit
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
+				SOLRIFEN.UI.Common.ToolButton.Add,
+				SOLRIFEN.UI.Common.ToolButton.Save,
+				SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
+				SOLRIFEN.UI.Common.ToolButton.Refresh,
+				SOLRIFEN.UI.Common.ToolButton.Cancel,
+				SOLRIFEN.UI.Common.ToolButton.Refresh,
+				SOLRIFEN.UI.Common.ToolButton.Close
 			};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            switch ((Common.ToolButton)itemIndex)
+            switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case Common.ToolButton.Add:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     return DoAdd();
-                case Common.ToolButton.Search:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
-                case Common.ToolButton.Save:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     return DoSave();
-                case Common.ToolButton.Cancel:
+                case SOLRIFEN.UI.Common.ToolButton.Cancel:
                     // Cancel clears only the fee code and its text. The other fields keep their
                     // values.
                     txtVFeeItem.ControlValue = null;
                     txtVFeeItemText.ControlValue = null;
                     return true;
-                case Common.ToolButton.MultiLanguage:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     return MultiLanguageTextClick();
                 default:
                     return true;

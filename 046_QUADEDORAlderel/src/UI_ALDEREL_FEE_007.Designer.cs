@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDateQ.ControlDataCol = "";
             this.dtFailureDateQ.ControlLabel = "[截止日期]";
             this.dtFailureDateQ.DisplayOnly = false;
-            this.dtFailureDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtFailureDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDateQ.ErroCode = 0;
             this.dtFailureDateQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDateQ.ShowUpDown = false;
             this.dtFailureDateQ.Size = new System.Drawing.Size(190, 27);
             this.dtFailureDateQ.TabIndex = 13;
-            this.dtFailureDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtFailureDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNBrandQ
             // 
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandQ.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrandQ.ControlLabel = "NBrand";
             this.qsNBrandQ.DisplayOnly = false;
-            this.qsNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrandQ.ErroCode = 0;
             this.qsNBrandQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrandQ.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandQ.Size = new System.Drawing.Size(236, 27);
             this.qsNBrandQ.SubordinateLength = 100;
             this.qsNBrandQ.TabIndex = 9;
-            this.qsNBrandQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsNBrandQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVStateQ
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateQ.ControlLabel = "VState";
             this.cobVStateQ.DisplayOnly = false;
             this.cobVStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStateQ.ErroCode = 0;
             this.cobVStateQ.LabelWidth = 70;
             this.cobVStateQ.LanguageColumn = "VState";
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateQ.SelectedIndex = -1;
             this.cobVStateQ.Size = new System.Drawing.Size(164, 27);
             this.cobVStateQ.TabIndex = 10;
-            this.cobVStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.cobVStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVPhysicalWHQ
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWHQ.ControlDataCol = "|";
             this.qsVPhysicalWHQ.ControlLabel = "qsVPhysicalWH";
             this.qsVPhysicalWHQ.DisplayOnly = false;
-            this.qsVPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPhysicalWHQ.ErroCode = 0;
             this.qsVPhysicalWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPhysicalWHQ.IsShowError = true;
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWHQ.Size = new System.Drawing.Size(266, 27);
             this.qsVPhysicalWHQ.SubordinateLength = 100;
             this.qsVPhysicalWHQ.TabIndex = 8;
-            this.qsVPhysicalWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsVPhysicalWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(113, 27);
             this.dtEnd.TabIndex = 12;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "DStartUp";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(199, 27);
             this.dtBegin.TabIndex = 11;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             // 
             // dtFailureDate
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ControlDataCol = "DFailureDate";
             this.dtFailureDate.ControlLabel = "[截止日期]";
             this.dtFailureDate.DisplayOnly = false;
-            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDate.ErroCode = 0;
             this.dtFailureDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -341,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ShowUpDown = false;
             this.dtFailureDate.Size = new System.Drawing.Size(220, 27);
             this.dtFailureDate.TabIndex = 33;
-            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNProductID
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "NProductID";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.Size = new System.Drawing.Size(206, 27);
             this.qsNProductID.SubordinateLength = 0;
             this.qsNProductID.TabIndex = 19;
-            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalType
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsNSalType.ControlLabel = "NSalType";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -391,7 +391,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.Size = new System.Drawing.Size(206, 27);
             this.qsNSalType.SubordinateLength = 0;
             this.qsNSalType.TabIndex = 18;
-            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStartUp
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ControlDataCol = "DStartUp";
             this.dtDStartUp.ControlLabel = "DStartUp";
             this.dtDStartUp.DisplayOnly = false;
-            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUp.ErroCode = 0;
             this.dtDStartUp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStartUp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -413,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ShowUpDown = false;
             this.dtDStartUp.Size = new System.Drawing.Size(232, 27);
             this.dtDStartUp.TabIndex = 32;
-            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNRationFreight
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.numNRationFreight.ControlLabel = "NRationFreight";
             this.numNRationFreight.DecimalPlaces = 2;
             this.numNRationFreight.DisplayOnly = false;
-            this.numNRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRationFreight.ErroCode = 0;
             this.numNRationFreight.LabelWidth = 100;
             this.numNRationFreight.LanguageColumn = "NRationFreight";
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel
             this.numNRationFreight.TabIndex = 23;
             this.numNRationFreight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRationFreight.ThousandSeparator = false;
-            this.numNRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numNRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDOperateDate
             // 
@@ -452,7 +452,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "DOperateDate";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisPlay;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -467,7 +467,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 31;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNFeePrice
             // 
@@ -476,7 +476,7 @@ namespace QUADEDOR.Alderel
             this.numNFeePrice.ControlLabel = "NFeePrice";
             this.numNFeePrice.DecimalPlaces = 2;
             this.numNFeePrice.DisplayOnly = false;
-            this.numNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFeePrice.ErroCode = 0;
             this.numNFeePrice.LabelWidth = 100;
             this.numNFeePrice.LanguageColumn = "nFeePrice";
@@ -498,7 +498,7 @@ namespace QUADEDOR.Alderel
             this.numNFeePrice.TabIndex = 25;
             this.numNFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFeePrice.ThousandSeparator = false;
-            this.numNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVRationFreight
             // 
@@ -506,7 +506,7 @@ namespace QUADEDOR.Alderel
             this.chkVRationFreight.ControlDataCol = "VRationFreight";
             this.chkVRationFreight.ControlLabel = "VRationFreight";
             this.chkVRationFreight.DisplayOnly = false;
-            this.chkVRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVRationFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVRationFreight.ErroCode = 0;
             this.chkVRationFreight.LabelLeft = true;
             this.chkVRationFreight.LabelWidth = 100;
@@ -517,7 +517,7 @@ namespace QUADEDOR.Alderel
             this.chkVRationFreight.Name = "chkVRationFreight";
             this.chkVRationFreight.Size = new System.Drawing.Size(120, 27);
             this.chkVRationFreight.TabIndex = 22;
-            this.chkVRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.chkVRationFreight.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperator
             // 
@@ -526,7 +526,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisPlay;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -543,7 +543,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.SubordinateLength = 100;
             this.qsNOperator.TabIndex = 30;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVInsurance
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
             this.chkVInsurance.ControlDataCol = "VInsurance";
             this.chkVInsurance.ControlLabel = "VInsurance";
             this.chkVInsurance.DisplayOnly = false;
-            this.chkVInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVInsurance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVInsurance.ErroCode = 0;
             this.chkVInsurance.LabelLeft = true;
             this.chkVInsurance.LabelWidth = 100;
@@ -562,7 +562,7 @@ namespace QUADEDOR.Alderel
             this.chkVInsurance.Name = "chkVInsurance";
             this.chkVInsurance.Size = new System.Drawing.Size(120, 27);
             this.chkVInsurance.TabIndex = 21;
-            this.chkVInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.chkVInsurance.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVPhysicalWHM
             // 
@@ -571,7 +571,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWHM.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsVPhysicalWHM.ControlLabel = "NPhysicalWHID";
             this.qsVPhysicalWHM.DisplayOnly = false;
-            this.qsVPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPhysicalWHM.ErroCode = 0;
             this.qsVPhysicalWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPhysicalWHM.IsShowError = true;
@@ -587,7 +587,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWHM.Size = new System.Drawing.Size(266, 27);
             this.qsVPhysicalWHM.SubordinateLength = 100;
             this.qsVPhysicalWHM.TabIndex = 20;
-            this.qsVPhysicalWHM.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsVPhysicalWHM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNBrandM
             // 
@@ -596,7 +596,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandM.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrandM.ControlLabel = "NBrand";
             this.qsNBrandM.DisplayOnly = false;
-            this.qsNBrandM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNBrandM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrandM.ErroCode = 0;
             this.qsNBrandM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrandM.IsShowError = true;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandM.Size = new System.Drawing.Size(266, 27);
             this.qsNBrandM.SubordinateLength = 100;
             this.qsNBrandM.TabIndex = 17;
-            this.qsNBrandM.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.qsNBrandM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVTransitType
             // 
@@ -624,7 +624,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.ControlLabel = "VTransitType";
             this.cobVTransitType.DisplayOnly = false;
             this.cobVTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTransitType.ErroCode = 0;
             this.cobVTransitType.LabelWidth = 100;
             this.cobVTransitType.LanguageColumn = "VTransitType";
@@ -636,7 +636,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.SelectedIndex = -1;
             this.cobVTransitType.Size = new System.Drawing.Size(232, 27);
             this.cobVTransitType.TabIndex = 24;
-            this.cobVTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.cobVTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVStateM
             // 
@@ -648,7 +648,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateM.ControlLabel = "VState";
             this.cobVStateM.DisplayOnly = false;
             this.cobVStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisPlay;
+            this.cobVStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVStateM.ErroCode = 0;
             this.cobVStateM.LabelWidth = 100;
             this.cobVStateM.LanguageColumn = "VState";
@@ -661,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateM.Size = new System.Drawing.Size(232, 27);
             this.cobVStateM.TabIndex = 27;
             this.cobVStateM.TabStop = false;
-            this.cobVStateM.validType = SOLRIFEN.UI.UserControls.ValidType.CheckOnSaving;
+            this.cobVStateM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNReformCoefficient
             // 
@@ -670,7 +670,7 @@ namespace QUADEDOR.Alderel
             this.numNReformCoefficient.ControlLabel = "NReformCoefficient";
             this.numNReformCoefficient.DecimalPlaces = 2;
             this.numNReformCoefficient.DisplayOnly = false;
-            this.numNReformCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNReformCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNReformCoefficient.ErroCode = 0;
             this.numNReformCoefficient.LabelWidth = 100;
             this.numNReformCoefficient.LanguageColumn = "NReformCoefficient";
@@ -692,7 +692,7 @@ namespace QUADEDOR.Alderel
             this.numNReformCoefficient.TabIndex = 29;
             this.numNReformCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNReformCoefficient.ThousandSeparator = false;
-            this.numNReformCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numNReformCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNBCCoefficient
             // 
@@ -701,7 +701,7 @@ namespace QUADEDOR.Alderel
             this.numNBCCoefficient.ControlLabel = "NBCCoefficient";
             this.numNBCCoefficient.DecimalPlaces = 2;
             this.numNBCCoefficient.DisplayOnly = false;
-            this.numNBCCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNBCCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBCCoefficient.ErroCode = 0;
             this.numNBCCoefficient.LabelWidth = 100;
             this.numNBCCoefficient.LanguageColumn = "NBCCoefficient";
@@ -723,7 +723,7 @@ namespace QUADEDOR.Alderel
             this.numNBCCoefficient.TabIndex = 28;
             this.numNBCCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBCCoefficient.ThousandSeparator = false;
-            this.numNBCCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numNBCCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_FEE_007
             // 

@@ -184,7 +184,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFeeBillCode.ControlLabel = "#费用单号";
             this.txtFeeBillCode.DisplayOnly = false;
-            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFeeBillCode.ErroCode = 0;
             this.txtFeeBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCode.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.txtReMark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReMark.ControlLabel = "#备注";
             this.txtReMark.DisplayOnly = false;
-            this.txtReMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtReMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReMark.ErroCode = 0;
             this.txtReMark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReMark.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.txtNetFee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNetFee.ControlLabel = "#应计费用";
             this.txtNetFee.DisplayOnly = false;
-            this.txtNetFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNetFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNetFee.ErroCode = 0;
             this.txtNetFee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNetFee.LabelWidth = 100;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Alderel
             this.txtInvoice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoice.ControlLabel = "发票号";
             this.txtInvoice.DisplayOnly = false;
-            this.txtInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvoice.ErroCode = 0;
             this.txtInvoice.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoice.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Alderel
             this.txtFee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFee.ControlLabel = "#费用金额";
             this.txtFee.DisplayOnly = false;
-            this.txtFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFee.ErroCode = 0;
             this.txtFee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFee.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.txtMinusFee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMinusFee.ControlLabel = "#其它费用";
             this.txtMinusFee.DisplayOnly = false;
-            this.txtMinusFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtMinusFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMinusFee.ErroCode = 0;
             this.txtMinusFee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMinusFee.LabelWidth = 100;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Alderel
             this.txtOperatorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperatorText.ControlLabel = "#操作员姓名";
             this.txtOperatorText.DisplayOnly = false;
-            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperatorText.ErroCode = 0;
             this.txtOperatorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOperatorText.LabelWidth = 100;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Alderel
             this.txtUnit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnit.ControlLabel = "#结算单位标识";
             this.txtUnit.DisplayOnly = false;
-            this.txtUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtUnit.ErroCode = 0;
             this.txtUnit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnit.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemQ.ControlDataCol = "";
             this.qsFeeItemQ.ControlLabel = "VFeeItemText";
             this.qsFeeItemQ.DisplayOnly = false;
-            this.qsFeeItemQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFeeItemQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFeeItemQ.ErroCode = 0;
             this.qsFeeItemQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFeeItemQ.IsShowError = true;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel
             this.DBegin.ControlDataCol = "";
             this.DBegin.ControlLabel = "DateArea";
             this.DBegin.DisplayOnly = false;
-            this.DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DBegin.ErroCode = 0;
             this.DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Alderel
             this.DBegin.ShowUpDown = false;
             this.DBegin.Size = new System.Drawing.Size(232, 27);
             this.DBegin.TabIndex = 2;
-            this.DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // DEnd
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.Alderel
             this.DEnd.ControlDataCol = "";
             this.DEnd.ControlLabel = "userLabel1";
             this.DEnd.DisplayOnly = false;
-            this.DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DEnd.ErroCode = 0;
             this.DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -450,7 +450,7 @@ namespace QUADEDOR.Alderel
             this.DEnd.ShowUpDown = false;
             this.DEnd.Size = new System.Drawing.Size(132, 27);
             this.DEnd.TabIndex = 3;
-            this.DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperateDate
             // 
@@ -458,7 +458,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "#操作时间";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -473,7 +473,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperateDate.TabIndex = 14;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillDate
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.ControlDataCol = "DBillDate";
             this.dtBillDate.ControlLabel = "#单据时间";
             this.dtBillDate.DisplayOnly = false;
-            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillDate.ErroCode = 0;
             this.dtBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -495,7 +495,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.ShowUpDown = false;
             this.dtBillDate.Size = new System.Drawing.Size(232, 27);
             this.dtBillDate.TabIndex = 6;
-            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsCompanyText
             // 
@@ -504,7 +504,7 @@ namespace QUADEDOR.Alderel
             this.qsCompanyText.ControlDataCol = "";
             this.qsCompanyText.ControlLabel = "VBalanceCorp";
             this.qsCompanyText.DisplayOnly = false;
-            this.qsCompanyText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCompanyText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyText.ErroCode = 0;
             this.qsCompanyText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyText.IsShowError = true;
@@ -528,7 +528,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "DBegin";
             this.dtBegin.ControlLabel = "#费用发生日期范围";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "DEnd";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFeeItemM
             // 
@@ -573,7 +573,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemM.ControlDataCol = "VFeeItemCode|VFeeItemText";
             this.qsFeeItemM.ControlLabel = "#*费用项目";
             this.qsFeeItemM.DisplayOnly = false;
-            this.qsFeeItemM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFeeItemM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFeeItemM.ErroCode = 0;
             this.qsFeeItemM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFeeItemM.IsShowError = true;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorp.ControlDataCol = "NBalanceCorpID|VBalanceCorpText|VBalanceCorp";
             this.qsBalanceCorp.ControlLabel = "#*结算单位";
             this.qsBalanceCorp.DisplayOnly = false;
-            this.qsBalanceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBalanceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBalanceCorp.ErroCode = 0;
             this.qsBalanceCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBalanceCorp.IsShowError = true;
@@ -626,7 +626,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "单据状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.Enabled = false;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
@@ -652,7 +652,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelType.ControlLabel = "VSPTType";
             this.cobAlderelType.DisplayOnly = false;
             this.cobAlderelType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobAlderelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobAlderelType.ErroCode = 0;
             this.cobAlderelType.LabelWidth = 100;
             this.cobAlderelType.LanguageColumn = "Vspttypetext";
@@ -677,7 +677,7 @@ namespace QUADEDOR.Alderel
             this.cobOtherType.ControlLabel = "VOtherType";
             this.cobOtherType.DisplayOnly = false;
             this.cobOtherType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOtherType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobOtherType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOtherType.ErroCode = 0;
             this.cobOtherType.LabelWidth = 100;
             this.cobOtherType.LanguageColumn = "Vothertypetext";
@@ -701,7 +701,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelTypeWh.ControlLabel = "运费类型";
             this.cobAlderelTypeWh.DisplayOnly = false;
             this.cobAlderelTypeWh.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobAlderelTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobAlderelTypeWh.ErroCode = 0;
             this.cobAlderelTypeWh.LabelWidth = 100;
             this.cobAlderelTypeWh.LanguageColumn = "Vspttypetext";
@@ -726,7 +726,7 @@ namespace QUADEDOR.Alderel
             this.cobOtherTypeWh.ControlLabel = "特殊费用类型";
             this.cobOtherTypeWh.DisplayOnly = false;
             this.cobOtherTypeWh.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOtherTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobOtherTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOtherTypeWh.ErroCode = 0;
             this.cobOtherTypeWh.LabelWidth = 100;
             this.cobOtherTypeWh.LanguageColumn = "VOTHERTYPETEXT";
@@ -750,7 +750,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishStateQ.ControlLabel = "单据状态";
             this.cobFinishStateQ.DisplayOnly = false;
             this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStateQ.ErroCode = 0;
             this.cobFinishStateQ.LabelWidth = 100;
             this.cobFinishStateQ.LanguageColumn = "VFinishState";
@@ -771,7 +771,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFeeBillCodeQ.ControlLabel = "#费用单号";
             this.txtFeeBillCodeQ.DisplayOnly = false;
-            this.txtFeeBillCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtFeeBillCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFeeBillCodeQ.ErroCode = 0;
             this.txtFeeBillCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCodeQ.LabelWidth = 100;

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -77,14 +78,14 @@ namespace QUADEDOR.Alderel
             ToolButton.Add,
             ToolButton.SubAdd,
             ToolButton.SubDelete,
-            ToolButton.Retrieve,
-            ToolButton.Export,
+            ToolButton.Refresh,
+            ToolButton.ExportToExcel,
             ToolButton.Save,
             ToolButton.Cancel,
             ToolButton.Delete,
-            ToolButton.Refurbish,
+            ToolButton.Refresh,
             ToolButton.AllColumn,
-            ToolButton.Query,
+            ToolButton.Refresh,
             ToolButton.Print
         };
             this.SelfDefineButtons = new string[][]
@@ -102,7 +103,7 @@ namespace QUADEDOR.Alderel
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     returnValue = this.DataView();
                     break;
                 case ToolButton.Add:
@@ -473,7 +474,7 @@ namespace QUADEDOR.Alderel
                     {
                         // A bill number is requested only when registering a new bill. Editing
                         // keeps the existing VFeeBillCode.
-                        if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Register)
+                        if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                         {
                             string DocNo = client.GetBillNo("FYDH", loginkey);
                             finsFree.VFeeBillCode = DocNo;
@@ -503,7 +504,7 @@ namespace QUADEDOR.Alderel
                             QUADEDOR.Proxy.DealWithFeeSVC.ALDERELFeeMDC header = new QUADEDOR.Proxy.DealWithFeeSVC.ALDERELFeeMDC();
                             // The returned SaveList replaces the maintain grid source, so rows
                             // saved as "add" become existing rows with server Ids.
-                            client.SaveALDERELFeeS(ref SaveList, ref header, loginkey);
+                            client.SaveALDERELFeeS(ref SaveList, out header, loginkey);
                             this.SetValueToGrid(header);
                             this.dgvChildMaintain.SetDataSource(this.ChildGridDOCode, SaveList);
                             this.dgvChildMaintain.SetColumnFormatCurrency(new string[] { "NNetFee" });
@@ -700,7 +701,7 @@ namespace QUADEDOR.Alderel
                     try
                     {
                         QUADEDOR.Proxy.DealWithFeeSVC.ALDERELFeeMDC header = new QUADEDOR.Proxy.DealWithFeeSVC.ALDERELFeeMDC();
-                        client.SaveALDERELFeeS(ref arr, ref header, this.loginkey);
+                        client.SaveALDERELFeeS(ref arr, out header, this.loginkey);
                         MessageBoxHelper.MessageBoxOK("9069");
                     }
                     catch (Exception ex)

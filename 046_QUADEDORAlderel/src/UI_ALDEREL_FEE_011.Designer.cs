@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemQ.ControlDataCol = "";
             this.qsFeeItemQ.ControlLabel = "[*费用项目]";
             this.qsFeeItemQ.DisplayOnly = false;
-            this.qsFeeItemQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsFeeItemQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFeeItemQ.ErroCode = 0;
             this.qsFeeItemQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFeeItemQ.IsShowError = true;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemQ.Size = new System.Drawing.Size(285, 27);
             this.qsFeeItemQ.SubordinateLength = 119;
             this.qsFeeItemQ.TabIndex = 107;
-            this.qsFeeItemQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsFeeItemQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // DBegin
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.DBegin.ControlDataCol = "";
             this.DBegin.ControlLabel = "[费用单据日期范围]";
             this.DBegin.DisplayOnly = false;
-            this.DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DBegin.ErroCode = 0;
             this.DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.DBegin.ShowUpDown = false;
             this.DBegin.Size = new System.Drawing.Size(202, 27);
             this.DBegin.TabIndex = 108;
-            this.DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // DEnd
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.DEnd.ControlDataCol = "";
             this.DEnd.ControlLabel = "userLabel1";
             this.DEnd.DisplayOnly = false;
-            this.DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DEnd.ErroCode = 0;
             this.DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.DEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -326,7 +326,7 @@ namespace QUADEDOR.Alderel
             this.DEnd.ShowUpDown = false;
             this.DEnd.Size = new System.Drawing.Size(192, 27);
             this.DEnd.TabIndex = 109;
-            this.DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBalanceCorpQ
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorpQ.ControlDataCol = "";
             this.qsBalanceCorpQ.ControlLabel = "[结算单位]";
             this.qsBalanceCorpQ.DisplayOnly = false;
-            this.qsBalanceCorpQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBalanceCorpQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBalanceCorpQ.ErroCode = 0;
             this.qsBalanceCorpQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBalanceCorpQ.IsShowError = true;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorpQ.Size = new System.Drawing.Size(275, 27);
             this.qsBalanceCorpQ.SubordinateLength = 119;
             this.qsBalanceCorpQ.TabIndex = 110;
-            this.qsBalanceCorpQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsBalanceCorpQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleCompany
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 80;
             this.cobSaleCompany.LanguageColumn = "vSaleCompany";
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.SelectedIndex = -1;
             this.cobSaleCompany.Size = new System.Drawing.Size(265, 27);
             this.cobSaleCompany.TabIndex = 111;
-            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobUnitQ
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.cobUnitQ.ControlLabel = "[*结算单位标识]";
             this.cobUnitQ.DisplayOnly = false;
             this.cobUnitQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobUnitQ.ErroCode = 0;
             this.cobUnitQ.LabelWidth = 100;
             this.cobUnitQ.LanguageColumn = "VUnit";
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.cobUnitQ.SelectedIndex = -1;
             this.cobUnitQ.Size = new System.Drawing.Size(250, 27);
             this.cobUnitQ.TabIndex = 112;
-            this.cobUnitQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobUnitQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAlderelType
             // 
@@ -411,7 +411,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelType.ControlLabel = "[运费类型]";
             this.cobAlderelType.DisplayOnly = false;
             this.cobAlderelType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobAlderelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAlderelType.ErroCode = 0;
             this.cobAlderelType.LabelWidth = 100;
             this.cobAlderelType.LanguageColumn = "Vspttypetext";
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelType.SelectedIndex = -1;
             this.cobAlderelType.Size = new System.Drawing.Size(250, 27);
             this.cobAlderelType.TabIndex = 113;
-            this.cobAlderelType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobAlderelType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobOtherType
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.cobOtherType.ControlLabel = "[特殊费用类型]";
             this.cobOtherType.DisplayOnly = false;
             this.cobOtherType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOtherType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobOtherType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOtherType.ErroCode = 0;
             this.cobOtherType.LabelWidth = 90;
             this.cobOtherType.LanguageColumn = "Vothertypetext";
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel
             this.cobOtherType.SelectedIndex = -1;
             this.cobOtherType.Size = new System.Drawing.Size(205, 27);
             this.cobOtherType.TabIndex = 114;
-            this.cobOtherType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobOtherType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobOtherTypeWh
             // 
@@ -459,7 +459,7 @@ namespace QUADEDOR.Alderel
             this.cobOtherTypeWh.ControlLabel = "VOTHERTYPE";
             this.cobOtherTypeWh.DisplayOnly = false;
             this.cobOtherTypeWh.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOtherTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobOtherTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobOtherTypeWh.ErroCode = 0;
             this.cobOtherTypeWh.LabelWidth = 110;
             this.cobOtherTypeWh.LanguageColumn = "VOTHERTYPETEXT";
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.cobOtherTypeWh.Size = new System.Drawing.Size(234, 27);
             this.cobOtherTypeWh.TabIndex = 32;
             this.cobOtherTypeWh.TabStop = false;
-            this.cobOtherTypeWh.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobOtherTypeWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAlderelTypeWh
             // 
@@ -484,7 +484,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelTypeWh.ControlLabel = "Vspttype";
             this.cobAlderelTypeWh.DisplayOnly = false;
             this.cobAlderelTypeWh.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobAlderelTypeWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobAlderelTypeWh.ErroCode = 0;
             this.cobAlderelTypeWh.LabelWidth = 100;
             this.cobAlderelTypeWh.LanguageColumn = "Vspttypetext";
@@ -497,7 +497,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelTypeWh.Size = new System.Drawing.Size(216, 27);
             this.cobAlderelTypeWh.TabIndex = 31;
             this.cobAlderelTypeWh.TabStop = false;
-            this.cobAlderelTypeWh.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobAlderelTypeWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numDistanceTotal
             // 
@@ -506,7 +506,7 @@ namespace QUADEDOR.Alderel
             this.numDistanceTotal.ControlLabel = "#合计运输里程";
             this.numDistanceTotal.DecimalPlaces = 0;
             this.numDistanceTotal.DisplayOnly = false;
-            this.numDistanceTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numDistanceTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numDistanceTotal.ErroCode = 0;
             this.numDistanceTotal.LabelWidth = 100;
             this.numDistanceTotal.LanguageColumn = "NDistanceTotal";
@@ -529,7 +529,7 @@ namespace QUADEDOR.Alderel
             this.numDistanceTotal.TabStop = false;
             this.numDistanceTotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDistanceTotal.ThousandSeparator = false;
-            this.numDistanceTotal.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numDistanceTotal.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobFinishState
             // 
@@ -541,7 +541,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "单据状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.Enabled = false;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 110;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.Size = new System.Drawing.Size(234, 27);
             this.cobFinishState.TabIndex = 30;
             this.cobFinishState.TabStop = false;
-            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBalanceCorp
             // 
@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorp.ControlDataCol = "NBalanceCorpID|VBalanceCorpText|VBalanceCorp";
             this.qsBalanceCorp.ControlLabel = "#*结算单位";
             this.qsBalanceCorp.DisplayOnly = false;
-            this.qsBalanceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBalanceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBalanceCorp.ErroCode = 0;
             this.qsBalanceCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBalanceCorp.IsShowError = true;
@@ -581,7 +581,7 @@ namespace QUADEDOR.Alderel
             this.qsBalanceCorp.SubordinateLength = 90;
             this.qsBalanceCorp.TabIndex = 26;
             this.qsBalanceCorp.TabStop = false;
-            this.qsBalanceCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsBalanceCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFeeItemM
             // 
@@ -590,7 +590,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemM.ControlDataCol = "VFeeItemCode|VFeeItemText";
             this.qsFeeItemM.ControlLabel = "#*费用项目";
             this.qsFeeItemM.DisplayOnly = false;
-            this.qsFeeItemM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFeeItemM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFeeItemM.ErroCode = 0;
             this.qsFeeItemM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFeeItemM.IsShowError = true;
@@ -607,7 +607,7 @@ namespace QUADEDOR.Alderel
             this.qsFeeItemM.SubordinateLength = 91;
             this.qsFeeItemM.TabIndex = 25;
             this.qsFeeItemM.TabStop = false;
-            this.qsFeeItemM.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsFeeItemM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -615,7 +615,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "DBegin";
             this.dtBegin.ControlLabel = "#费用发生日期范围";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -630,7 +630,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.Size = new System.Drawing.Size(234, 27);
             this.dtBegin.TabIndex = 28;
             this.dtBegin.TabStop = false;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillDate
             // 
@@ -638,7 +638,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.ControlDataCol = "DBillDate";
             this.dtBillDate.ControlLabel = "#单据时间";
             this.dtBillDate.DisplayOnly = false;
-            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBillDate.ErroCode = 0;
             this.dtBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -653,7 +653,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.Size = new System.Drawing.Size(214, 33);
             this.dtBillDate.TabIndex = 29;
             this.dtBillDate.TabStop = false;
-            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperateDate
             // 
@@ -661,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "#操作时间";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -676,7 +676,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(224, 27);
             this.dtOperateDate.TabIndex = 35;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtUnit
             // 
@@ -685,7 +685,7 @@ namespace QUADEDOR.Alderel
             this.txtUnit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnit.ControlLabel = "#结算单位标识";
             this.txtUnit.DisplayOnly = false;
-            this.txtUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtUnit.ErroCode = 0;
             this.txtUnit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnit.LabelWidth = 100;
@@ -711,7 +711,7 @@ namespace QUADEDOR.Alderel
             this.txtOperatorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperatorText.ControlLabel = "#操作员姓名";
             this.txtOperatorText.DisplayOnly = false;
-            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperatorText.ErroCode = 0;
             this.txtOperatorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOperatorText.LabelWidth = 110;
@@ -737,7 +737,7 @@ namespace QUADEDOR.Alderel
             this.txtMinusFee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMinusFee.ControlLabel = "#其它费用";
             this.txtMinusFee.DisplayOnly = false;
-            this.txtMinusFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtMinusFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMinusFee.ErroCode = 0;
             this.txtMinusFee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMinusFee.LabelWidth = 110;
@@ -763,7 +763,7 @@ namespace QUADEDOR.Alderel
             this.txtFee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFee.ControlLabel = "#费用金额";
             this.txtFee.DisplayOnly = false;
-            this.txtFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFee.ErroCode = 0;
             this.txtFee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFee.LabelWidth = 100;
@@ -789,7 +789,7 @@ namespace QUADEDOR.Alderel
             this.txtInvoice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoice.ControlLabel = "发票号";
             this.txtInvoice.DisplayOnly = false;
-            this.txtInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInvoice.ErroCode = 0;
             this.txtInvoice.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoice.LabelWidth = 100;
@@ -815,7 +815,7 @@ namespace QUADEDOR.Alderel
             this.txtNetFee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNetFee.ControlLabel = "#应计费用";
             this.txtNetFee.DisplayOnly = false;
-            this.txtNetFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNetFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNetFee.ErroCode = 0;
             this.txtNetFee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNetFee.LabelWidth = 100;
@@ -841,7 +841,7 @@ namespace QUADEDOR.Alderel
             this.txtReMark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReMark.ControlLabel = "#备注";
             this.txtReMark.DisplayOnly = false;
-            this.txtReMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtReMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReMark.ErroCode = 0;
             this.txtReMark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReMark.LabelWidth = 100;
@@ -867,7 +867,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFeeBillCode.ControlLabel = "#费用单号";
             this.txtFeeBillCode.DisplayOnly = false;
-            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFeeBillCode.ErroCode = 0;
             this.txtFeeBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCode.LabelWidth = 100;
@@ -896,7 +896,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateQ.ControlLabel = "[*单据状态]";
             this.cobVStateQ.DisplayOnly = false;
             this.cobVStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStateQ.ErroCode = 0;
             this.cobVStateQ.LabelWidth = 100;
             this.cobVStateQ.LanguageColumn = "VFinishState";
@@ -908,7 +908,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateQ.SelectedIndex = -1;
             this.cobVStateQ.Size = new System.Drawing.Size(191, 27);
             this.cobVStateQ.TabIndex = 115;
-            this.cobVStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -917,7 +917,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "#审核人姓名";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 110;
@@ -942,7 +942,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ControlDataCol = "DAdt";
             this.dateTimeControl1.ControlLabel = "#审核时间";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -957,7 +957,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.Size = new System.Drawing.Size(214, 27);
             this.dateTimeControl1.TabIndex = 38;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl2
             // 
@@ -966,7 +966,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl2.ControlLabel = "#上报人姓名";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -991,7 +991,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl2.ControlDataCol = "DReporter";
             this.dateTimeControl2.ControlLabel = "#上报时间";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1006,7 +1006,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl2.Size = new System.Drawing.Size(214, 27);
             this.dateTimeControl2.TabIndex = 40;
             this.dateTimeControl2.TabStop = false;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl3
             // 
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl3.ControlLabel = "#二审人姓名";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 110;
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl3.ControlDataCol = "DSecAdt";
             this.dateTimeControl3.ControlLabel = "#二审时间";
             this.dateTimeControl3.DisplayOnly = false;
-            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl3.ErroCode = 0;
             this.dateTimeControl3.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1055,7 +1055,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl3.Size = new System.Drawing.Size(214, 27);
             this.dateTimeControl3.TabIndex = 42;
             this.dateTimeControl3.TabStop = false;
-            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl4
             // 
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl4.ControlLabel = "#发票金额";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl4.LabelWidth = 100;
@@ -1090,7 +1090,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFeeBillCodeQ.ControlLabel = "#费用单号";
             this.txtFeeBillCodeQ.DisplayOnly = false;
-            this.txtFeeBillCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtFeeBillCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFeeBillCodeQ.ErroCode = 0;
             this.txtFeeBillCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCodeQ.LabelWidth = 100;
@@ -1115,7 +1115,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl3.ControlLabel = "[补偿总计]";
             this.numericUpDownControl3.DecimalPlaces = 2;
             this.numericUpDownControl3.DisplayOnly = false;
-            this.numericUpDownControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl3.ErroCode = 0;
             this.numericUpDownControl3.LabelWidth = 100;
             this.numericUpDownControl3.LanguageColumn = "NSumCompensate";
@@ -1138,7 +1138,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl3.TabStop = false;
             this.numericUpDownControl3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl3.ThousandSeparator = false;
-            this.numericUpDownControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numericUpDownControl3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl2
             // 
@@ -1147,7 +1147,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl2.ControlLabel = "[扣款总计]";
             this.numericUpDownControl2.DecimalPlaces = 2;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 100;
             this.numericUpDownControl2.LanguageColumn = "NSumDeduct";
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl2.TabStop = false;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNFeeSubsidy
             // 
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.ControlLabel = "[运费补贴]";
             this.numNFeeSubsidy.DecimalPlaces = 2;
             this.numNFeeSubsidy.DisplayOnly = false;
-            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNFeeSubsidy.ErroCode = 0;
             this.numNFeeSubsidy.LabelWidth = 100;
             this.numNFeeSubsidy.LanguageColumn = "NFeeSubsidy";
@@ -1203,7 +1203,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.Tag = "True";
             this.numNFeeSubsidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFeeSubsidy.ThousandSeparator = false;
-            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_FEE_011
             // 

@@ -9,8 +9,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Global.Report;
-using QUADEDOR.Proxy.ClientFramework;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealWithFeeSVC;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -70,8 +68,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.AddNew, ToolButton.AddADetail, ToolButton.Save,
-             ToolButton.Check, ToolButton.UnCheck,ToolButton.Delete, ToolButton.Retrieve, ToolButton.Exit };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Add, ToolButton.SubAdd, ToolButton.Save,
+             ToolButton.Check, ToolButton.UncheckAll,ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "PrintFreightBill" } };
             
 
@@ -87,7 +85,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -96,10 +94,10 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Check:
                     //全选
                     return DoCheck(true);
-                case ToolButton.UnCheck:
+                case ToolButton.UncheckAll:
                     //全不选
                     return DoCheck(false);
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     // 91 is the index the base form gives to the self-defined "PrintFreightBill"
@@ -218,7 +216,7 @@ namespace QUADEDOR.Alderel
             this.workFlowBar.NeedContinue = false;
             // Workflow steps are refused while the form is in any edit state, so unsaved edits are
             // not mixed with a state change.
-            if (CurrentRowState != ContainerState.Inquiry)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -333,7 +331,7 @@ namespace QUADEDOR.Alderel
                 {
                     // Detail lines are saved only when the detail part is in an edit state and at
                     // least one line changed; otherwise nothing is sent and true comes back.
-                    if (SlaveryRowState != ContainerState.Inquiry)
+                    if (SlaveryRowState != ContainerState.NotModify)
                     {
                         if (modifiedRows != null && modifiedRows.Count != 0)
                         {
@@ -349,7 +347,7 @@ namespace QUADEDOR.Alderel
                                 // An empty master object goes with the lines; the lines come back
                                 // by ref and are rebound, so the grid then shows only the rows
                                 // that were saved.
-                                client.SaveALDERELFeeS(ref modifiedRows,ref dc, loginKey);
+                                client.SaveALDERELFeeS(ref modifiedRows,out dc, loginKey);
                                 dgvChildMaintain.SetDataSource(this.ChildGridDOCode, modifiedRows);
                                 // Rebinding drops the column formats, so the currency formats are
                                 // set again.
@@ -523,7 +521,7 @@ namespace QUADEDOR.Alderel
             var sysDate = GlobalClass.GetSysDate();
             // The search range starts on the first day of the current month; Load then sets DBegin
             // again to the current system date, so on screen the range is today only.
-            this.DBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Month);
+            this.DBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             this.DEnd.ControlValue = GlobalClass.GetSysDate();
         }
 

@@ -3,23 +3,16 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ServiceModel;
-using DMS.Business;
-using DMS.Business.Cryptography;
-using DMS.CodeGenerator;
-using DMS.Common;
-using DMS.Common.Common;
-using DMS.Model;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.DataOperation;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Toolbar;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using WeifenLuo.WinFormsUI.Docking;
-using TDS.UI.Controls;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -182,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ColumnsResizable;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HasSumColumn = false;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -198,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.RowTemplate.Height = 20;
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.HideRowHeadColumn;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.TransGroup = null;
             // 

@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDate.ControlDataCol = "VReceiveDate";
             this.dtBeginReceiveDate.ControlLabel = "到货日期范围";
             this.dtBeginReceiveDate.DisplayOnly = false;
-            this.dtBeginReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtBeginReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginReceiveDate.ErroCode = 0;
             this.dtBeginReceiveDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginReceiveDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDate.ShowUpDown = false;
             this.dtBeginReceiveDate.Size = new System.Drawing.Size(211, 27);
             this.dtBeginReceiveDate.TabIndex = 2;
-            this.dtBeginReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndReceiveDate
             // 
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDate.ControlDataCol = "";
             this.dtEndReceiveDate.ControlLabel = "userLabel1";
             this.dtEndReceiveDate.DisplayOnly = false;
-            this.dtEndReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtEndReceiveDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndReceiveDate.ErroCode = 0;
             this.dtEndReceiveDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndReceiveDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDate.ShowUpDown = false;
             this.dtEndReceiveDate.Size = new System.Drawing.Size(211, 27);
             this.dtEndReceiveDate.TabIndex = 4;
-            this.dtEndReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndReceiveDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginOutDate
             // 
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutDate.ControlDataCol = "";
             this.dtBeginOutDate.ControlLabel = "出库日期范围";
             this.dtBeginOutDate.DisplayOnly = false;
-            this.dtBeginOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtBeginOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginOutDate.ErroCode = 0;
             this.dtBeginOutDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginOutDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutDate.ShowUpDown = false;
             this.dtBeginOutDate.Size = new System.Drawing.Size(211, 27);
             this.dtBeginOutDate.TabIndex = 5;
-            this.dtBeginOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndOutDate
             // 
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutDate.ControlDataCol = "";
             this.dtEndOutDate.ControlLabel = "userLabel1";
             this.dtEndOutDate.DisplayOnly = false;
-            this.dtEndOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtEndOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndOutDate.ErroCode = 0;
             this.dtEndOutDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndOutDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutDate.ShowUpDown = false;
             this.dtEndOutDate.Size = new System.Drawing.Size(211, 27);
             this.dtEndOutDate.TabIndex = 6;
-            this.dtEndOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFreightQ
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.cobFreightQ.ControlLabel = "*运费结算标识";
             this.cobFreightQ.DisplayOnly = false;
             this.cobFreightQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFreightQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobFreightQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobFreightQ.ErroCode = 0;
             this.cobFreightQ.LabelWidth = 100;
             this.cobFreightQ.LanguageColumn = "VFreight";
@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel
             this.cobFreightQ.SelectedIndex = -1;
             this.cobFreightQ.Size = new System.Drawing.Size(195, 27);
             this.cobFreightQ.TabIndex = 9;
-            this.cobFreightQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFreightQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_FEE_012
             // 

@@ -13,8 +13,7 @@ using QUADEDOR.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using SOLRIFEN.UI.WinFormsUI;
-using QUADEDOR.UI.BasicPrint;
-using SOLRIFEN.UI.Common.Framework;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -66,7 +65,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //公共按键
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonModify, ToolButton.buttonSave, ToolButton.buttonCanel, ToolButton.buttonExport, ToolButton.buttonQuit, ToolButton.buttonRetrieve2 };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Refresh };
             //定义按钮
             this.SelfDefineButtons = new string[][]    
             {
@@ -85,7 +84,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)itemIndex;
 
             //查询
-            if (button == ToolButton.buttonRetrieve)
+            if (button == ToolButton.Refresh)
             {
                 DataView(true);
             }

@@ -11,13 +11,13 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.INET.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AlderelITFProxy;
 using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using LoginKey = QUADEDOR.Proxy.AlderelITFProxy.LoginKey;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.Alderel
 {
@@ -73,7 +73,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Language, ToolButton.Panel, ToolButton.PrintPreview, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.MultiLanguage, ToolButton.Panel, ToolButton.Preview, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "SaveLocalDBSetting" }, new string[] { "SaveCollectModeSetting" }, new string[] { "BeginToCollect" } };
         }
 
@@ -85,7 +85,7 @@ namespace QUADEDOR.Alderel
 
             switch (itemIndex)
             {
-                case (int)ToolButton.Language:
+                case (int)ToolButton.MultiLanguage:
                     GetTDSV2ITFInfo();
                     break;
                 case (int)ButtonNo1:
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
                     {
                         dgvData.SetPanel();
                     }
-                    else if (itemIndex == (int)ToolButton.PrintPreview)//打印预览
+                    else if (itemIndex == (int)ToolButton.Preview)//打印预览
                     {
                         if (dgvData.Rows.Count > 0)
                         {
@@ -498,9 +498,9 @@ namespace QUADEDOR.Alderel
             this.txtDBName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDBName.cuteTransparent1 = 64;
             this.txtDBName.cuteTransparent2 = 64;
-            this.txtDBName.DataType = SOLRIFEN.UI.UserControls.DataType.无;
+            this.txtDBName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDBName.DisplayOnly = false;
-            this.txtDBName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.可编辑;
+            this.txtDBName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDBName.ErroCode = 0;
             this.txtDBName.IsChanged = false;
             this.txtDBName.LanguageColumn = "DBName";
@@ -518,7 +518,7 @@ namespace QUADEDOR.Alderel
             this.txtDBName.TextBoxBackColor = System.Drawing.Color.White;
             this.txtDBName.TipID = 0;
             this.txtDBName.ToolTip = "";
-            this.txtDBName.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.txtDBName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtPassword
             // 
@@ -533,9 +533,9 @@ namespace QUADEDOR.Alderel
             this.txtPassword.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtPassword.cuteTransparent1 = 64;
             this.txtPassword.cuteTransparent2 = 64;
-            this.txtPassword.DataType = SOLRIFEN.UI.UserControls.DataType.无;
+            this.txtPassword.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtPassword.DisplayOnly = false;
-            this.txtPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.可编辑;
+            this.txtPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPassword.ErroCode = 0;
             this.txtPassword.IsChanged = false;
             this.txtPassword.LanguageColumn = "Password";
@@ -553,7 +553,7 @@ namespace QUADEDOR.Alderel
             this.txtPassword.TextBoxBackColor = System.Drawing.Color.White;
             this.txtPassword.TipID = 0;
             this.txtPassword.ToolTip = "";
-            this.txtPassword.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.txtPassword.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtDBType
             // 
@@ -568,9 +568,9 @@ namespace QUADEDOR.Alderel
             this.txtDBType.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDBType.cuteTransparent1 = 64;
             this.txtDBType.cuteTransparent2 = 64;
-            this.txtDBType.DataType = SOLRIFEN.UI.UserControls.DataType.无;
+            this.txtDBType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDBType.DisplayOnly = false;
-            this.txtDBType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.可编辑;
+            this.txtDBType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDBType.ErroCode = 0;
             this.txtDBType.IsChanged = false;
             this.txtDBType.LanguageColumn = "DBType";
@@ -588,7 +588,7 @@ namespace QUADEDOR.Alderel
             this.txtDBType.TextBoxBackColor = System.Drawing.Color.White;
             this.txtDBType.TipID = 0;
             this.txtDBType.ToolTip = "";
-            this.txtDBType.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.txtDBType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtUserName
             // 
@@ -603,9 +603,9 @@ namespace QUADEDOR.Alderel
             this.txtUserName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtUserName.cuteTransparent1 = 64;
             this.txtUserName.cuteTransparent2 = 64;
-            this.txtUserName.DataType = SOLRIFEN.UI.UserControls.DataType.无;
+            this.txtUserName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.可编辑;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.IsChanged = false;
             this.txtUserName.LanguageColumn = "UserName";
@@ -623,7 +623,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.TextBoxBackColor = System.Drawing.Color.White;
             this.txtUserName.TipID = 0;
             this.txtUserName.ToolTip = "";
-            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtServerIP
             // 
@@ -638,9 +638,9 @@ namespace QUADEDOR.Alderel
             this.txtServerIP.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtServerIP.cuteTransparent1 = 64;
             this.txtServerIP.cuteTransparent2 = 64;
-            this.txtServerIP.DataType = SOLRIFEN.UI.UserControls.DataType.无;
+            this.txtServerIP.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtServerIP.DisplayOnly = false;
-            this.txtServerIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.可编辑;
+            this.txtServerIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtServerIP.ErroCode = 0;
             this.txtServerIP.IsChanged = false;
             this.txtServerIP.LanguageColumn = "ServerIP";
@@ -658,7 +658,7 @@ namespace QUADEDOR.Alderel
             this.txtServerIP.TextBoxBackColor = System.Drawing.Color.White;
             this.txtServerIP.TipID = 0;
             this.txtServerIP.ToolTip = "";
-            this.txtServerIP.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.txtServerIP.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gbBottom
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.Alderel
             this.dgvData.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvData.ExportInformation = null;
-            this.dgvData.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CommonFunc;
+            this.dgvData.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvData.HasSumColumn = false;
             this.dgvData.IfHideZero = false;
             this.dgvData.Location = new System.Drawing.Point(3, 17);
@@ -703,7 +703,7 @@ namespace QUADEDOR.Alderel
             this.dgvData.RowTemplate.Height = 23;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(786, 434);
-            this.dgvData.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FirstColumnTotal;
+            this.dgvData.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvData.TabIndex = 0;
             this.dgvData.TransGroup = null;
             // 

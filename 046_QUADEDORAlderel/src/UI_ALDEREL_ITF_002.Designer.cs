@@ -80,7 +80,7 @@ namespace QUADEDOR.Alderel
             this.txtDBName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDBName.ControlLabel = "DBName";
             this.txtDBName.DisplayOnly = false;
-            this.txtDBName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtDBName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDBName.ErroCode = 0;
             this.txtDBName.ForceLengthLimit = false;
             this.txtDBName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.txtDBName.TextBoxBackColor = System.Drawing.Color.White;
             this.txtDBName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDBName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDBName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtDBName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPassword
             // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.txtPassword.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPassword.ControlLabel = "Password";
             this.txtPassword.DisplayOnly = false;
-            this.txtPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPassword.ErroCode = 0;
             this.txtPassword.ForceLengthLimit = false;
             this.txtPassword.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.txtPassword.TextBoxBackColor = System.Drawing.Color.White;
             this.txtPassword.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPassword.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPassword.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtPassword.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtUserName
             // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserName.ControlLabel = "UserName";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.ForceLengthLimit = false;
             this.txtUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.TextBoxBackColor = System.Drawing.Color.White;
             this.txtUserName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUserName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtServerIP
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             this.txtServerIP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtServerIP.ControlLabel = "ServerIP";
             this.txtServerIP.DisplayOnly = false;
-            this.txtServerIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtServerIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtServerIP.ErroCode = 0;
             this.txtServerIP.ForceLengthLimit = false;
             this.txtServerIP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.txtServerIP.TextBoxBackColor = System.Drawing.Color.White;
             this.txtServerIP.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtServerIP.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtServerIP.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtServerIP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbBottom
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.dgvData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvData.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvData.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editing;
+            this.dgvData.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvData.HideColumnsUndefinedInDataObject = true;
             this.dgvData.IfHideZero = false;
             this.dgvData.IsShowRowNumber = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.ShieldValueChange = false;
             this.dgvData.Size = new System.Drawing.Size(786, 434);
-            this.dgvData.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Designate;
+            this.dgvData.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvData.TabIndex = 0;
             // 
             // cobDBType
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.cobDBType.ControlLabel = "数据库类型1";
             this.cobDBType.DisplayOnly = false;
             this.cobDBType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDBType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDBType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDBType.ErroCode = 0;
             this.cobDBType.LabelWidth = 100;
             this.cobDBType.LanguageColumn = "DBType";
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.cobDBType.SelectedIndex = -1;
             this.cobDBType.Size = new System.Drawing.Size(214, 27);
             this.cobDBType.TabIndex = 5;
-            this.cobDBType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobDBType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_ITF_002
             // 

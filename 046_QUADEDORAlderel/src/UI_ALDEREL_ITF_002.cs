@@ -12,11 +12,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AlderelITFProxy;
-using SOLRIFEN.UI.Controller;
-using SOLRIFEN.UI.DAL;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TemplateObject.ControlDC;
 
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 

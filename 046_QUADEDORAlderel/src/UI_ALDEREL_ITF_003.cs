@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Run, ToolButton.Stop };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Run, ToolButton.Stop };
             base.SelfDefineButtons = new string[][] { new string[] { "SaveLocalDBSetting" }, new string[] { "SaveCollectModeSetting" }, new string[] { "BeginToCollect" } };
         }
 
@@ -217,7 +217,7 @@ namespace QUADEDOR.Alderel
             this.dgvData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvData.Dock = DockStyle.Fill;
             this.dgvData.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvData.GridSupportStyle = GeneralGrid.eGridSupportStyle.GridSupportStyle1;
+            this.dgvData.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvData.HideColumnsUndefinedInDataObject = true;
             this.dgvData.IfHideZero = false;
             this.dgvData.IsShowRowNumber = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.Alderel
             this.cobDBType.ControlLabel = "数据库类型1";
             this.cobDBType.DisplayOnly = false;
             this.cobDBType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobDBType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdateAndDelete;
+            this.cobDBType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDBType.ErroCode = 0;
             this.cobDBType.LabelWidth = 100;
             this.cobDBType.LanguageColumn = "DBType";
@@ -274,13 +274,13 @@ namespace QUADEDOR.Alderel
             this.cobDBType.SelectedIndex = -1;
             this.cobDBType.Size = new Size(0xd6, 0x1b);
             this.cobDBType.TabIndex = 5;
-            this.cobDBType.validType = SOLRIFEN.UI.UserControls.ValidType.NormalText;
+            this.cobDBType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDBName.CharacterCase = CharacterCasing.Normal;
             this.txtDBName.ControlDataCol = "";
             this.txtDBName.ControlImeMode = ImeMode.Hangul;
             this.txtDBName.ControlLabel = "DBName";
             this.txtDBName.DisplayOnly = false;
-            this.txtDBName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdateAndDelete;
+            this.txtDBName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDBName.ErroCode = 0;
             this.txtDBName.LabelForeColor = SystemColors.ControlText;
             this.txtDBName.LabelWidth = 100;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
             this.txtPassword.ControlImeMode = ImeMode.Disable;
             this.txtPassword.ControlLabel = "Password";
             this.txtPassword.DisplayOnly = false;
-            this.txtPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdateAndDelete;
+            this.txtPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPassword.ErroCode = 0;
             this.txtPassword.LabelForeColor = SystemColors.ControlText;
             this.txtPassword.LabelWidth = 100;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.ControlImeMode = ImeMode.Hangul;
             this.txtUserName.ControlLabel = "UserName";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdateAndDelete;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.LabelForeColor = SystemColors.ControlText;
             this.txtUserName.LabelWidth = 100;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.txtServerIP.ControlImeMode = ImeMode.Hangul;
             this.txtServerIP.ControlLabel = "ServerIP";
             this.txtServerIP.DisplayOnly = false;
-            this.txtServerIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdateAndDelete;
+            this.txtServerIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtServerIP.ErroCode = 0;
             this.txtServerIP.LabelForeColor = SystemColors.ControlText;
             this.txtServerIP.LabelWidth = 100;

@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.ControlDataCol = "DNewDate";
             this.dtDNewDate.ControlLabel = "userLabel1";
             this.dtDNewDate.DisplayOnly = false;
-            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDNewDate.ErroCode = 0;
             this.dtDNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDNewDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.Size = new System.Drawing.Size(235, 27);
             this.dtDNewDate.TabIndex = 21;
             this.dtDNewDate.TabStop = false;
-            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_nOperatorID
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_nOperatorID.ControlLabel = "userLabel1";
             this.qs_nOperatorID.DisplayOnly = false;
-            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nOperatorID.ErroCode = 0;
             this.qs_nOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nOperatorID.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel
             this.txtVTaxNumber.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTaxNumber.ControlLabel = "novisible";
             this.txtVTaxNumber.DisplayOnly = false;
-            this.txtVTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTaxNumber.ErroCode = 0;
             this.txtVTaxNumber.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTaxNumber.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.ControlDataCol = "NCityID|VCityName|VCityCode";
             this.qsCity.ControlLabel = "NCityID";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -297,7 +297,7 @@ namespace QUADEDOR.Alderel
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.ControlDataCol = "NProvinceID|VPRovinceName|VProvinceCode";
             this.qsProvince.ControlLabel = "NProvinceID";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -343,7 +343,7 @@ namespace QUADEDOR.Alderel
             this.txtVOperatorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOperatorName.ControlLabel = "userLabel1";
             this.txtVOperatorName.DisplayOnly = false;
-            this.txtVOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperatorName.ErroCode = 0;
             this.txtVOperatorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOperatorName.LabelWidth = 100;
@@ -370,7 +370,7 @@ namespace QUADEDOR.Alderel
             this.txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVE_mail.ControlLabel = "userLabel1";
             this.txtVE_mail.DisplayOnly = false;
-            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVE_mail.ErroCode = 0;
             this.txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVE_mail.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.ControlDataCol = "DCompactBegin";
             this.dtDCompactBegin.ControlLabel = "合同有效时间";
             this.dtDCompactBegin.DisplayOnly = false;
-            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDCompactBegin.ErroCode = 0;
             this.dtDCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -408,7 +408,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.ShowUpDown = false;
             this.dtDCompactBegin.Size = new System.Drawing.Size(224, 27);
             this.dtDCompactBegin.TabIndex = 15;
-            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBank
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.Alderel
             this.txtVBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBank.ControlLabel = "userLabel1";
             this.txtVBank.DisplayOnly = false;
-            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBank.ErroCode = 0;
             this.txtVBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBank.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "userLabel1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -467,7 +467,7 @@ namespace QUADEDOR.Alderel
             this.txtVAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAccounts.ControlLabel = "userLabel1";
             this.txtVAccounts.DisplayOnly = false;
-            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAccounts.ErroCode = 0;
             this.txtVAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAccounts.LabelWidth = 100;
@@ -492,7 +492,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "novisible";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMemo.LabelWidth = 100;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpration.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpration.ControlLabel = "userLabel1";
             this.txtVCorpration.DisplayOnly = false;
-            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpration.ErroCode = 0;
             this.txtVCorpration.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpration.LabelWidth = 100;
@@ -543,7 +543,7 @@ namespace QUADEDOR.Alderel
             this.txtVPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPrincipal.ControlLabel = "userLabel1";
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPrincipal.LabelWidth = 100;
@@ -568,7 +568,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "userLabel1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -593,7 +593,7 @@ namespace QUADEDOR.Alderel
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFax.ControlLabel = "userLabel1";
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFax.LabelWidth = 100;
@@ -618,7 +618,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil.ControlLabel = "userLabel1";
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil.LabelWidth = 100;
@@ -643,7 +643,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "userLabel1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -669,7 +669,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpShortName.ControlLabel = "userLabel1";
             this.txtVCorpShortName.DisplayOnly = false;
-            this.txtVCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpShortName.ErroCode = 0;
             this.txtVCorpShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpShortName.LabelWidth = 100;
@@ -694,7 +694,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpName.ControlLabel = "userLabel1";
             this.txtVCorpName.DisplayOnly = false;
-            this.txtVCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpName.ErroCode = 0;
             this.txtVCorpName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpName.LabelWidth = 100;
@@ -719,7 +719,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCorpCode.ControlLabel = "userLabel1";
             this.txtVCorpCode.DisplayOnly = false;
-            this.txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCorpCode.ErroCode = 0;
             this.txtVCorpCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpCode.LabelWidth = 100;
@@ -744,7 +744,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.ControlDataCol = "DCompactEnd";
             this.dtDCompactEnd.ControlLabel = "";
             this.dtDCompactEnd.DisplayOnly = false;
-            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDCompactEnd.ErroCode = 0;
             this.dtDCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -758,7 +758,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.ShowUpDown = false;
             this.dtDCompactEnd.Size = new System.Drawing.Size(222, 27);
             this.dtDCompactEnd.TabIndex = 16;
-            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDStop
             // 
@@ -766,7 +766,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.ControlDataCol = "DStop";
             this.dtDStop.ControlLabel = "";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -781,7 +781,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.Size = new System.Drawing.Size(212, 27);
             this.dtDStop.TabIndex = 4;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVRegistAddress
             // 
@@ -790,7 +790,7 @@ namespace QUADEDOR.Alderel
             this.txtVRegistAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRegistAddress.ControlLabel = "userLabel1";
             this.txtVRegistAddress.DisplayOnly = false;
-            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRegistAddress.ErroCode = 0;
             this.txtVRegistAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRegistAddress.LabelWidth = 100;
@@ -815,7 +815,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -844,7 +844,7 @@ namespace QUADEDOR.Alderel
             this.cobSubSystem.ControlLabel = "VSubSystem";
             this.cobSubSystem.DisplayOnly = false;
             this.cobSubSystem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSubSystem.ErroCode = 0;
             this.cobSubSystem.LabelWidth = 100;
             this.cobSubSystem.LanguageColumn = "VSubSystem";
@@ -866,7 +866,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCounty.ControlLabel = "NCountyID";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;

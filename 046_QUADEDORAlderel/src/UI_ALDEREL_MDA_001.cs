@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.DataAccess.SearchCondition;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
-using QUADEDOR.Criteria;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 namespace QUADEDOR.Alderel
 {
@@ -47,16 +46,16 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                                                SOLRIFEN.UI.Common.ToolButton.New,
-                                                SOLRIFEN.UI.Common.ToolButton.ChangeLog,
+                                                SOLRIFEN.UI.Common.ToolButton.Add,
+                                                SOLRIFEN.UI.Common.ToolButton.ModifyLog,
                                                 SOLRIFEN.UI.Common.ToolButton.Save,
-                                                SOLRIFEN.UI.Common.ToolButton.Edit,         
+                                                SOLRIFEN.UI.Common.ToolButton.Modify,         
                                                 SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
                                                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                                                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                                                SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                 SOLRIFEN.UI.Common.ToolButton.Remove,
-                                                SOLRIFEN.UI.Common.ToolButton.Copy,
+                                                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                                                 SOLRIFEN.UI.Common.ToolButton.Print,
                                                 SOLRIFEN.UI.Common.ToolButton.Preview,
                                                 SOLRIFEN.UI.Common.ToolButton.Close} ;
@@ -87,25 +86,25 @@ namespace QUADEDOR.Alderel
                 #endregion
                 #region 検索データボタンをクリック時処理
                 //プロセスを初期化する
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataRetrieve();
                     break;
                 #endregion
                 #region 新規ボタンをクリック時処理
                 //プロセスを新規する
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     AddData();
                     break;
                 #endregion
                 #region 修正ボタンをクリック時処理
                 //単位情報修正する
-                case SOLRIFEN.UI.Common.ToolButton.Edit:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     txtVCorpCode.ControlValue = "";
                     break;
                 #endregion
                 #region 変更履aボタンをクリック時処理
                 //变更履歴
-                case SOLRIFEN.UI.Common.ToolButton.ChangeLog:
+                case SOLRIFEN.UI.Common.ToolButton.ModifyLog:
                     return ModifyLogList();
                 #endregion
                 default:
@@ -121,7 +120,7 @@ namespace QUADEDOR.Alderel
         {
             // Translations open only for a loaded detail that has a current row. The row's _Id and
             // VCorpCode are passed to the translation form.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.LoadDetail)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 return false;
             }
@@ -196,7 +195,7 @@ namespace QUADEDOR.Alderel
             // Eメール
             string s = this.txtVE_mail.ControlValueString;
             // An empty e-mail is allowed. Only a non-empty value is checked for mail-address form.
-            if (!string.IsNullOrEmpty(s) && !CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.MailAddress, s))
+            if (!string.IsNullOrEmpty(s) && !CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.Email, s))
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("60004");
                 return false;

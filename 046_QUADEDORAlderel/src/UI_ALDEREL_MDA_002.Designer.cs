@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpCode.cuteTransparent2 = 64;
             this.txtVCorpCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVCorpCode.DisplayOnly = false;
-            this.txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCorpCode.ErroCode = 0;
             this.txtVCorpCode.IsChanged = false;
             this.txtVCorpCode.LabelWidth = 100;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpName.cuteTransparent2 = 64;
             this.txtVCorpName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVCorpName.DisplayOnly = false;
-            this.txtVCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpName.ErroCode = 0;
             this.txtVCorpName.IsChanged = false;
             this.txtVCorpName.LabelWidth = 100;
@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpShortName.cuteTransparent2 = 64;
             this.txtVCorpShortName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVCorpShortName.DisplayOnly = false;
-            this.txtVCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpShortName.ErroCode = 0;
             this.txtVCorpShortName.IsChanged = false;
             this.txtVCorpShortName.LabelWidth = 100;
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.cuteTransparent2 = 64;
             this.txtVTel.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.IsChanged = false;
             this.txtVTel.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobil.cuteTransparent2 = 64;
             this.txtVMobil.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.IsChanged = false;
             this.txtVMobil.LabelWidth = 100;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel
             this.txtVFax.cuteTransparent2 = 64;
             this.txtVFax.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.IsChanged = false;
             this.txtVFax.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.CustomFormat = "";
             this.dtDCompactBegin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDCompactBegin.DisplayOnly = false;
-            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDCompactBegin.ErroCode = 0;
             this.dtDCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactBegin.IsChanged = false;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.TableName = "";
             this.dtDCompactBegin.TipID = 0;
             this.dtDCompactBegin.ToolTip = "";
-            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDCompactEnd
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.CustomFormat = "";
             this.dtDCompactEnd.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDCompactEnd.DisplayOnly = false;
-            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDCompactEnd.ErroCode = 0;
             this.dtDCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactEnd.IsChanged = false;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.TableName = "";
             this.dtDCompactEnd.TipID = 0;
             this.dtDCompactEnd.ToolTip = "";
-            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVStop
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.cbVStop.ControlValue = "0";
             this.cbVStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.IsChanged = false;
             this.cbVStop.LabelWidth = 100;
@@ -475,7 +475,7 @@ namespace QUADEDOR.Alderel
             this.txtVBank.cuteTransparent2 = 64;
             this.txtVBank.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVBank.DisplayOnly = false;
-            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBank.ErroCode = 0;
             this.txtVBank.IsChanged = false;
             this.txtVBank.LabelWidth = 100;
@@ -511,7 +511,7 @@ namespace QUADEDOR.Alderel
             this.txtVAccounts.cuteTransparent2 = 64;
             this.txtVAccounts.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVAccounts.DisplayOnly = false;
-            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAccounts.ErroCode = 0;
             this.txtVAccounts.IsChanged = false;
             this.txtVAccounts.LabelWidth = 100;
@@ -547,7 +547,7 @@ namespace QUADEDOR.Alderel
             this.txtVE_mail.cuteTransparent2 = 64;
             this.txtVE_mail.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVE_mail.DisplayOnly = false;
-            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVE_mail.ErroCode = 0;
             this.txtVE_mail.IsChanged = false;
             this.txtVE_mail.LabelWidth = 100;
@@ -583,7 +583,7 @@ namespace QUADEDOR.Alderel
             this.txtVRegistAddress.cuteTransparent2 = 64;
             this.txtVRegistAddress.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVRegistAddress.DisplayOnly = false;
-            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRegistAddress.ErroCode = 0;
             this.txtVRegistAddress.IsChanged = false;
             this.txtVRegistAddress.LabelWidth = 100;
@@ -619,7 +619,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.cuteTransparent2 = 64;
             this.txtVAddress.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.IsChanged = false;
             this.txtVAddress.LabelWidth = 100;
@@ -657,7 +657,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.DisplayName = "";
             this.qsProvince.DisplayOnly = false;
             this.qsProvince.DtSrouce = null;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsChanged = false;
@@ -700,7 +700,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.DisplayName = "";
             this.qsCity.DisplayOnly = false;
             this.qsCity.DtSrouce = null;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsChanged = false;
@@ -742,7 +742,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo.cuteTransparent2 = 64;
             this.txtVMemo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.IsChanged = false;
             this.txtVMemo.LabelWidth = 100;
@@ -778,7 +778,7 @@ namespace QUADEDOR.Alderel
             this.txtVPrincipal.cuteTransparent2 = 64;
             this.txtVPrincipal.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.IsChanged = false;
             this.txtVPrincipal.LabelWidth = 100;
@@ -814,7 +814,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpration.cuteTransparent2 = 64;
             this.txtVCorpration.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVCorpration.DisplayOnly = false;
-            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpration.ErroCode = 0;
             this.txtVCorpration.IsChanged = false;
             this.txtVCorpration.LabelWidth = 100;
@@ -850,7 +850,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.cuteTransparent2 = 64;
             this.txtVLinkMan.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.IsChanged = false;
             this.txtVLinkMan.LabelWidth = 100;
@@ -882,7 +882,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.CustomFormat = "";
             this.dtDNewDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDNewDate.DisplayOnly = false;
-            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDNewDate.ErroCode = 0;
             this.dtDNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDNewDate.IsChanged = false;
@@ -901,7 +901,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.TabStop = false;
             this.dtDNewDate.TipID = 0;
             this.dtDNewDate.ToolTip = "";
-            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDStop
             // 
@@ -914,7 +914,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.CustomFormat = "";
             this.dtDStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.IsChanged = false;
@@ -933,7 +933,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.TabStop = false;
             this.dtDStop.TipID = 0;
             this.dtDStop.ToolTip = "";
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVTaxNumber
             // 
@@ -951,7 +951,7 @@ namespace QUADEDOR.Alderel
             this.txtVTaxNumber.cuteTransparent2 = 64;
             this.txtVTaxNumber.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVTaxNumber.DisplayOnly = false;
-            this.txtVTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTaxNumber.ErroCode = 0;
             this.txtVTaxNumber.IsChanged = false;
             this.txtVTaxNumber.LabelWidth = 100;
@@ -989,7 +989,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.DisplayName = "";
             this.qs_nOperatorID.DisplayOnly = false;
             this.qs_nOperatorID.DtSrouce = null;
-            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nOperatorID.ErroCode = 0;
             this.qs_nOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nOperatorID.IsChanged = false;
@@ -1031,7 +1031,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.cuteTransparent2 = 64;
             this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.IsChanged = false;
             this.textBoxControl2.LabelWidth = 100;
@@ -1068,7 +1068,7 @@ namespace QUADEDOR.Alderel
             this.txtSubSystem.cuteTransparent2 = 64;
             this.txtSubSystem.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtSubSystem.DisplayOnly = false;
-            this.txtSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSubSystem.ErroCode = 0;
             this.txtSubSystem.IsChanged = false;
             this.txtSubSystem.LabelWidth = 100;
@@ -1107,7 +1107,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.DisplayName = "";
             this.qsCounty.DisplayOnly = false;
             this.qsCounty.DtSrouce = null;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsChanged = false;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.STDPSVCProxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 
 namespace QUADEDOR.Alderel
@@ -52,14 +51,14 @@ namespace QUADEDOR.Alderel
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.MultiLanguageButton,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
-                SOLRIFEN.UI.Common.ToolButton.New,
+                SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Copy,
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Password,
             };
         }
@@ -79,12 +78,12 @@ namespace QUADEDOR.Alderel
                         // falls through to the base handler after its own step.
                         return ModifyData();
                     }
-                case SOLRIFEN.UI.Common.ToolButton.MultiLanguageButton:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     {
                         OpenMultiLanguage();
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     {
                         DataRetrieve();
                         break;
@@ -99,7 +98,7 @@ namespace QUADEDOR.Alderel
                         txtVCorpCode.ControlValue = "";
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.Edit:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     {
                         break;
                     }
@@ -120,7 +119,7 @@ namespace QUADEDOR.Alderel
         {
             // Texts in other languages are opened only in InsertOrUpdata state and with a current
             // row.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.InsertOrUpdata)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Modify)
             { //没有选中数据
                 return false;
             }

@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // dtNewDate
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.dtNewDate.ControlLabel = "userLabel1";
             this.dtNewDate.CustomFormat = "";
             this.dtNewDate.DisplayOnly = false;
-            this.dtNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.dtNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtNewDate.Enabled = false;
             this.dtNewDate.ErroCode = 0;
             this.dtNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dtNewDate.Size = new System.Drawing.Size(232, 27);
             this.dtNewDate.TabIndex = 23;
             this.dtNewDate.TabStop = false;
-            this.dtNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtMemo
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.txtMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMemo.ControlLabel = "userLabel1";
             this.txtMemo.DisplayOnly = false;
-            this.txtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMemo.ErroCode = 0;
             this.txtMemo.ForceLengthLimit = false;
             this.txtMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Alderel
             this.txtMemo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMemo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMemo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMemo.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtMemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRegistAddress
             // 
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.txtRegistAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRegistAddress.ControlLabel = "userLabel1";
             this.txtRegistAddress.DisplayOnly = false;
-            this.txtRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRegistAddress.ErroCode = 0;
             this.txtRegistAddress.ForceLengthLimit = false;
             this.txtRegistAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.txtRegistAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRegistAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRegistAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRegistAddress.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtRegistAddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAddress
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.Alderel
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "userLabel1";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.ForceLengthLimit = false;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -309,7 +309,7 @@ namespace QUADEDOR.Alderel
             this.txtAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAddress.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtAddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTaxNo
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.txtTaxNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTaxNo.ControlLabel = "userLabel1";
             this.txtTaxNo.DisplayOnly = false;
-            this.txtTaxNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtTaxNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTaxNo.ErroCode = 0;
             this.txtTaxNo.ForceLengthLimit = false;
             this.txtTaxNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.txtTaxNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTaxNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTaxNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTaxNo.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtTaxNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAccounts
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.Alderel
             this.txtAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAccounts.ControlLabel = "userLabel1";
             this.txtAccounts.DisplayOnly = false;
-            this.txtAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAccounts.ErroCode = 0;
             this.txtAccounts.ForceLengthLimit = false;
             this.txtAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.txtAccounts.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAccounts.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAccounts.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAccounts.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtAccounts.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBank
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Alderel
             this.txtBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBank.ControlLabel = "userLabel1";
             this.txtBank.DisplayOnly = false;
-            this.txtBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBank.ErroCode = 0;
             this.txtBank.ForceLengthLimit = false;
             this.txtBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.txtBank.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBank.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBank.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBank.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtBank.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtE_mail
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.txtE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtE_mail.ControlLabel = "userLabel1";
             this.txtE_mail.DisplayOnly = false;
-            this.txtE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtE_mail.ErroCode = 0;
             this.txtE_mail.ForceLengthLimit = false;
             this.txtE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -417,7 +417,7 @@ namespace QUADEDOR.Alderel
             this.txtE_mail.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtE_mail.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtE_mail.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtE_mail.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtE_mail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCorpration
             // 
@@ -426,7 +426,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpration.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCorpration.ControlLabel = "userLabel1";
             this.txtCorpration.DisplayOnly = false;
-            this.txtCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCorpration.ErroCode = 0;
             this.txtCorpration.ForceLengthLimit = false;
             this.txtCorpration.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpration.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCorpration.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCorpration.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCorpration.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtCorpration.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPrincipal
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.txtPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPrincipal.ControlLabel = "userLabel1";
             this.txtPrincipal.DisplayOnly = false;
-            this.txtPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPrincipal.ErroCode = 0;
             this.txtPrincipal.ForceLengthLimit = false;
             this.txtPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Alderel
             this.txtPrincipal.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPrincipal.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPrincipal.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPrincipal.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtPrincipal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtLinkMan
             // 
@@ -480,7 +480,7 @@ namespace QUADEDOR.Alderel
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "userLabel1";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.ForceLengthLimit = false;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -498,7 +498,7 @@ namespace QUADEDOR.Alderel
             this.txtLinkMan.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLinkMan.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLinkMan.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl6
             // 
@@ -507,7 +507,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl6.ControlLabel = "userLabel1";
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.ForceLengthLimit = false;
             this.textBoxControl6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -525,7 +525,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl6.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl6.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl6.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl6.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.textBoxControl6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMobil
             // 
@@ -534,7 +534,7 @@ namespace QUADEDOR.Alderel
             this.txtMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobil.ControlLabel = "userLabel1";
             this.txtMobil.DisplayOnly = false;
-            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobil.ErroCode = 0;
             this.txtMobil.ForceLengthLimit = false;
             this.txtMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -552,7 +552,7 @@ namespace QUADEDOR.Alderel
             this.txtMobil.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobil.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobil.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobil.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtMobil.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTel
             // 
@@ -561,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "userLabel1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -579,7 +579,7 @@ namespace QUADEDOR.Alderel
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chbStop
             // 
@@ -588,7 +588,7 @@ namespace QUADEDOR.Alderel
             this.chbStop.ControlDataCol = "VStop";
             this.chbStop.ControlLabel = "userLabel1";
             this.chbStop.DisplayOnly = false;
-            this.chbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.chbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbStop.ErroCode = 0;
             this.chbStop.LabelLeft = true;
             this.chbStop.LabelWidth = 100;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Alderel
             this.chbStop.Name = "chbStop";
             this.chbStop.Size = new System.Drawing.Size(117, 27);
             this.chbStop.TabIndex = 26;
-            this.chbStop.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.chbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chbStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chbStop_CheckedChanged);
             // 
             // txtCorpShortName
@@ -609,7 +609,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCorpShortName.ControlLabel = "userLabel1";
             this.txtCorpShortName.DisplayOnly = false;
-            this.txtCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCorpShortName.ErroCode = 0;
             this.txtCorpShortName.ForceLengthLimit = false;
             this.txtCorpShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -627,7 +627,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpShortName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCorpShortName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCorpShortName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCorpShortName.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtCorpShortName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCorpName
             // 
@@ -636,7 +636,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCorpName.ControlLabel = "userLabel1";
             this.txtCorpName.DisplayOnly = false;
-            this.txtCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCorpName.ErroCode = 0;
             this.txtCorpName.ForceLengthLimit = false;
             this.txtCorpName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -654,7 +654,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCorpName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCorpName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCorpName.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtCorpName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCorpCode
             // 
@@ -663,7 +663,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCorpCode.ControlLabel = "userLabel1";
             this.txtCorpCode.DisplayOnly = false;
-            this.txtCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryOnly;
+            this.txtCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCorpCode.ErroCode = 0;
             this.txtCorpCode.ForceLengthLimit = false;
             this.txtCorpCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -682,7 +682,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCorpCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCorpCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCorpCode.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtCorpCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtCompactBegin
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.Alderel
             this.dtCompactBegin.ControlLabel = "userLabel1";
             this.dtCompactBegin.CustomFormat = "";
             this.dtCompactBegin.DisplayOnly = false;
-            this.dtCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.dtCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCompactBegin.ErroCode = 0;
             this.dtCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCompactBegin.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.Alderel
             this.dtCompactBegin.ShowUpDown = false;
             this.dtCompactBegin.Size = new System.Drawing.Size(239, 27);
             this.dtCompactBegin.TabIndex = 14;
-            this.dtCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtCompactEnd
             // 
@@ -713,7 +713,7 @@ namespace QUADEDOR.Alderel
             this.dtCompactEnd.ControlLabel = "userLabel1";
             this.dtCompactEnd.CustomFormat = "";
             this.dtCompactEnd.DisplayOnly = false;
-            this.dtCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.dtCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCompactEnd.ErroCode = 0;
             this.dtCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCompactEnd.LabelWidth = 100;
@@ -726,7 +726,7 @@ namespace QUADEDOR.Alderel
             this.dtCompactEnd.ShowUpDown = false;
             this.dtCompactEnd.Size = new System.Drawing.Size(239, 27);
             this.dtCompactEnd.TabIndex = 15;
-            this.dtCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStop
             // 
@@ -735,7 +735,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ControlLabel = "userLabel1";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 27;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProvince
             // 
@@ -759,7 +759,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.ControlDataCol = "NProvinceID|VProvinceName|VProvinceCode";
             this.qsProvince.ControlLabel = "NProvinceID";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -774,7 +774,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.Size = new System.Drawing.Size(226, 27);
             this.qsProvince.SubordinateLength = 70;
             this.qsProvince.TabIndex = 6;
-            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsProvince.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsProvinceCode_UserAfterDoubleClick);
             // 
             // qsCity
@@ -784,7 +784,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.ControlDataCol = "NCityID|VCityName|VCityCode";
             this.qsCity.ControlLabel = "userLabel1";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -799,7 +799,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.Size = new System.Drawing.Size(246, 27);
             this.qsCity.SubordinateLength = 90;
             this.qsCity.TabIndex = 7;
-            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsCity.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCityCode_UserBeforeDoubleClick);
             // 
             // qsOperator
@@ -809,7 +809,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.Enabled = false;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -826,7 +826,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 163;
             this.qsOperator.TabIndex = 25;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCounty
             // 
@@ -835,7 +835,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCounty.ControlLabel = "NCountyID";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;
@@ -850,7 +850,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.Size = new System.Drawing.Size(256, 31);
             this.qsCounty.SubordinateLength = 90;
             this.qsCounty.TabIndex = 5;
-            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPostCode
             // 
@@ -859,7 +859,7 @@ namespace QUADEDOR.Alderel
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPostCode.ControlLabel = "VPostCode";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.ForceLengthLimit = false;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -877,7 +877,7 @@ namespace QUADEDOR.Alderel
             this.txtVPostCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPostCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPostCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.txtVPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVInsuranceType
             // 
@@ -889,7 +889,7 @@ namespace QUADEDOR.Alderel
             this.cobVInsuranceType.ControlLabel = "投保类别1";
             this.cobVInsuranceType.DisplayOnly = false;
             this.cobVInsuranceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVInsuranceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.cobVInsuranceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVInsuranceType.ErroCode = 0;
             this.cobVInsuranceType.LabelWidth = 100;
             this.cobVInsuranceType.LanguageColumn = "VInsuranceType";
@@ -901,7 +901,7 @@ namespace QUADEDOR.Alderel
             this.cobVInsuranceType.SelectedIndex = -1;
             this.cobVInsuranceType.Size = new System.Drawing.Size(232, 27);
             this.cobVInsuranceType.TabIndex = 29;
-            this.cobVInsuranceType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonType;
+            this.cobVInsuranceType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNInsuranceFee
             // 
@@ -910,7 +910,7 @@ namespace QUADEDOR.Alderel
             this.numNInsuranceFee.ControlLabel = "NInsuranceFee";
             this.numNInsuranceFee.DecimalPlaces = 2;
             this.numNInsuranceFee.DisplayOnly = false;
-            this.numNInsuranceFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modification;
+            this.numNInsuranceFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNInsuranceFee.ErroCode = 0;
             this.numNInsuranceFee.Increment = new decimal(new int[] {
             1,
@@ -937,7 +937,7 @@ namespace QUADEDOR.Alderel
             this.numNInsuranceFee.TabIndex = 30;
             this.numNInsuranceFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNInsuranceFee.ThousandSeparator = false;
-            this.numNInsuranceFee.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNInsuranceFee.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_MDA_003_01
             // 

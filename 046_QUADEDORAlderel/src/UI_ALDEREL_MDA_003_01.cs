@@ -14,6 +14,8 @@ using DataTable = System.Data.DataTable;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -32,7 +34,7 @@ namespace QUADEDOR.Alderel
             InitializeComponent();
 
             // 为STMM初期化
-            base.SelectedStyle = STStyle.A;
+            base.SelectedStyle = STStyle.STDP;
             // This form has no retrieve panel, so the query button always lists every agent.
             base.HasRetrievePanel = false;
 
@@ -54,12 +56,12 @@ namespace QUADEDOR.Alderel
             base.CommonButtons = new ToolButton[] { 
                     ToolButton.Add,    // 新増
                     ToolButton.Modify,  // 変更
-                    ToolButton.Clear,   // クリア
-                    ToolButton.Retrieve,    // 照会
+                    ToolButton.Refresh,   // クリア
+                    ToolButton.Refresh,    // 照会
                     ToolButton.Save,    // 保存
-                    ToolButton.Language,   // 多国語登録
+                    ToolButton.MultiLanguage,   // 多国語登録
                     ToolButton.BrowsePrint,     // 印刷プレビュー
-                    ToolButton.BrowsePreview,   // 印刷
+                    ToolButton.Preview,   // 印刷
                     ToolButton.Filter,   // フィルタ
                     ToolButton.AutoSum,   // 自動合計
                     ToolButton.Close    // 閉じる
@@ -104,7 +106,7 @@ namespace QUADEDOR.Alderel
                     break;
 
                 // 【クリア】ボタン
-                case ToolButton.Clear:
+                case ToolButton.Refresh:
                     // Clear empties only the code and the two name fields. The other inputs keep
                     // their values.
                     txtCorpCode.Clear();
@@ -116,12 +118,12 @@ namespace QUADEDOR.Alderel
 
 
                 // 【照会】ボタン
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
 
                 // 【多言語登録】ボタン
-                case ToolButton.Language:
+                case ToolButton.MultiLanguage:
                     // An empty ID means the record has never been saved, so the multi-language
                     // form has no key to open against.
                     if (txtID.ControlValue.ToString() == "")
@@ -148,7 +150,7 @@ namespace QUADEDOR.Alderel
                     break;
 
                 // 【印刷】ボタン
-                case ToolButton.BrowsePreview:
+                case ToolButton.Preview:
                     dgvSTDPBrowse.Print();
                     break;
 
@@ -229,7 +231,7 @@ namespace QUADEDOR.Alderel
                     // The operator is filled in only when GetPerson reports success. If the lookup
                     // fails the operator field keeps its old value and the error is shown, but the
                     // add still goes on.
-                    if (proxy.GetPerson(ref person, RunTimeInformation.Userid, loginKey2))
+                    if (proxy.GetPerson(out person, RunTimeInformation.Userid, loginKey2))
                     {
                         qsOperator.ControlValue = new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
                     }
@@ -342,11 +344,11 @@ namespace QUADEDOR.Alderel
             // Everyone else gets a query-only field.
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01") == false)
             {
-                txtCorpCode.EditMode = ControlEditMode.QueryOnly;
+                txtCorpCode.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtCorpCode.EditMode = ControlEditMode.Modification;
+                txtCorpCode.EditMode = ControlEditMode.AnyEdit;
             }
 
             // Retrieve runs after the lookups are bound, so the first selected row can show

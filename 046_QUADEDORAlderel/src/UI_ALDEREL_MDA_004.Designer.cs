@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "ID";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCorpCode.ControlLabel = "userLabel1";
             this.txtVCorpCode.DisplayOnly = false;
-            this.txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOTEMPTY;
+            this.txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpCode.ErroCode = 0;
             this.txtVCorpCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpCode.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpName.ControlLabel = "userLabel1";
             this.txtVCorpName.DisplayOnly = false;
-            this.txtVCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVCorpName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCorpName.ErroCode = 0;
             this.txtVCorpName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpName.LabelWidth = 100;
@@ -291,7 +291,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpShortName.ControlLabel = "userLabel1";
             this.txtVCorpShortName.DisplayOnly = false;
-            this.txtVCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVCorpShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCorpShortName.ErroCode = 0;
             this.txtVCorpShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpShortName.LabelWidth = 100;
@@ -316,7 +316,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "userLabel1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -341,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil.ControlLabel = "userLabel1";
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFax.ControlLabel = "userLabel1";
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFax.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.ControlDataCol = "DCompactBegin";
             this.dtDCompactBegin.ControlLabel = "userLabel1";
             this.dtDCompactBegin.DisplayOnly = false;
-            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCompactBegin.ErroCode = 0;
             this.dtDCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -404,7 +404,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.ShowUpDown = false;
             this.dtDCompactBegin.Size = new System.Drawing.Size(213, 26);
             this.dtDCompactBegin.TabIndex = 11;
-            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDCompactEnd
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.ControlDataCol = "DCompactEnd";
             this.dtDCompactEnd.ControlLabel = "userLabel1";
             this.dtDCompactEnd.DisplayOnly = false;
-            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCompactEnd.ErroCode = 0;
             this.dtDCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.ShowUpDown = false;
             this.dtDCompactEnd.Size = new System.Drawing.Size(222, 27);
             this.dtDCompactEnd.TabIndex = 12;
-            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVStop
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.Alderel
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "userLabel1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -445,7 +445,7 @@ namespace QUADEDOR.Alderel
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(117, 27);
             this.cbVStop.TabIndex = 3;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cbVStop_CheckedChanged);
             // 
             // txtVBank
@@ -455,7 +455,7 @@ namespace QUADEDOR.Alderel
             this.txtVBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBank.ControlLabel = "userLabel1";
             this.txtVBank.DisplayOnly = false;
-            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBank.ErroCode = 0;
             this.txtVBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBank.LabelWidth = 100;
@@ -480,7 +480,7 @@ namespace QUADEDOR.Alderel
             this.txtVAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAccounts.ControlLabel = "userLabel1";
             this.txtVAccounts.DisplayOnly = false;
-            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAccounts.ErroCode = 0;
             this.txtVAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAccounts.LabelWidth = 100;
@@ -505,7 +505,7 @@ namespace QUADEDOR.Alderel
             this.txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVE_mail.ControlLabel = "userLabel1";
             this.txtVE_mail.DisplayOnly = false;
-            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVE_mail.ErroCode = 0;
             this.txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVE_mail.LabelWidth = 100;
@@ -530,7 +530,7 @@ namespace QUADEDOR.Alderel
             this.txtVRegistAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRegistAddress.ControlLabel = "userLabel1";
             this.txtVRegistAddress.DisplayOnly = false;
-            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRegistAddress.ErroCode = 0;
             this.txtVRegistAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRegistAddress.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "userLabel1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -580,7 +580,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.ControlDataCol = "NProvinceID|VPRovinceName|VProvinceCode";
             this.qsProvince.ControlLabel = "NProvinceID";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -596,7 +596,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.Size = new System.Drawing.Size(246, 31);
             this.qsProvince.SubordinateLength = 80;
             this.qsProvince.TabIndex = 4;
-            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsCity
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.ControlDataCol = "NCityID|VCityName|VCityCode";
             this.qsCity.ControlLabel = "NCityID";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -621,7 +621,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.Size = new System.Drawing.Size(226, 31);
             this.qsCity.SubordinateLength = 60;
             this.qsCity.TabIndex = 5;
-            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsCity.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCity_UserBeforeDoubleClick);
             // 
             // txtVMemo
@@ -631,7 +631,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "userLabel1";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMemo.LabelWidth = 100;
@@ -656,7 +656,7 @@ namespace QUADEDOR.Alderel
             this.txtVPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPrincipal.ControlLabel = "userLabel1";
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPrincipal.LabelWidth = 100;
@@ -681,7 +681,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpration.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpration.ControlLabel = "userLabel1";
             this.txtVCorpration.DisplayOnly = false;
-            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCorpration.ErroCode = 0;
             this.txtVCorpration.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCorpration.LabelWidth = 100;
@@ -706,7 +706,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "userLabel1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.ControlDataCol = "DStop";
             this.dtDStop.ControlLabel = "";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -745,7 +745,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.Size = new System.Drawing.Size(250, 22);
             this.dtDStop.TabIndex = 3;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVTaxNumber
             // 
@@ -755,7 +755,7 @@ namespace QUADEDOR.Alderel
             this.txtVTaxNumber.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTaxNumber.ControlLabel = "userLabel1";
             this.txtVTaxNumber.DisplayOnly = false;
-            this.txtVTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.txtVTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTaxNumber.ErroCode = 0;
             this.txtVTaxNumber.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTaxNumber.LabelWidth = 100;
@@ -780,7 +780,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_nOperatorID.ControlLabel = "userLabel1";
             this.qs_nOperatorID.DisplayOnly = false;
-            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nOperatorID.ErroCode = 0;
             this.qs_nOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nOperatorID.IsShowError = true;
@@ -797,7 +797,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.SubordinateLength = 80;
             this.qs_nOperatorID.TabIndex = 22;
             this.qs_nOperatorID.TabStop = false;
-            this.qs_nOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qs_nOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtDNewDate
             // 
@@ -805,7 +805,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.ControlDataCol = "DNewDate";
             this.dtDNewDate.ControlLabel = "userLabel1";
             this.dtDNewDate.DisplayOnly = false;
-            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDNewDate.ErroCode = 0;
             this.dtDNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDNewDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -820,7 +820,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.Size = new System.Drawing.Size(267, 28);
             this.dtDNewDate.TabIndex = 21;
             this.dtDNewDate.TabStop = false;
-            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl2
             // 
@@ -829,7 +829,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -858,7 +858,7 @@ namespace QUADEDOR.Alderel
             this.cobSubSystem.ControlLabel = "VSubSystem";
             this.cobSubSystem.DisplayOnly = false;
             this.cobSubSystem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSubSystem.ErroCode = 0;
             this.cobSubSystem.LabelWidth = 100;
             this.cobSubSystem.LanguageColumn = "VSubSystem";
@@ -871,7 +871,7 @@ namespace QUADEDOR.Alderel
             this.cobSubSystem.Size = new System.Drawing.Size(248, 26);
             this.cobSubSystem.TabIndex = 23;
             this.cobSubSystem.TabStop = false;
-            this.cobSubSystem.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobSubSystem.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsCounty
             // 
@@ -880,7 +880,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCounty.ControlLabel = "NCountyID";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;
@@ -896,7 +896,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.Size = new System.Drawing.Size(260, 31);
             this.qsCounty.SubordinateLength = 94;
             this.qsCounty.TabIndex = 6;
-            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbVDummyFlag
             // 
@@ -904,7 +904,7 @@ namespace QUADEDOR.Alderel
             this.cbVDummyFlag.ControlDataCol = "VDummyFlag";
             this.cbVDummyFlag.ControlLabel = "虚拟承运商标识1";
             this.cbVDummyFlag.DisplayOnly = false;
-            this.cbVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+            this.cbVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVDummyFlag.ErroCode = 0;
             this.cbVDummyFlag.LabelLeft = true;
             this.cbVDummyFlag.LabelWidth = 100;
@@ -915,7 +915,7 @@ namespace QUADEDOR.Alderel
             this.cbVDummyFlag.Name = "cbVDummyFlag";
             this.cbVDummyFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVDummyFlag.TabIndex = 173;
-            this.cbVDummyFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cbVDummyFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_ALDEREL_MDA_004
             // 

@@ -40,17 +40,17 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Sys02CopyAdd,             //1.Copy a new
-                SOLRIFEN.UI.Common.ToolButton.Sys02Modify,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Sys02FieldDefinition,
-                SOLRIFEN.UI.Common.ToolButton.Sys02Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Sys02New,                 //2.Refreshed
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Add,                 //2.Refreshed
                 SOLRIFEN.UI.Common.ToolButton.MultiLanguage,            //3.Multi Language
                 SOLRIFEN.UI.Common.ToolButton.Sys02ValidData,
-                SOLRIFEN.UI.Common.ToolButton.Sys02Delete,              //4.Deleted
+                SOLRIFEN.UI.Common.ToolButton.Delete,              //4.Deleted
                 SOLRIFEN.UI.Common.ToolButton.ModifyLog,                 //5. Toolbar display audit log query entrance
-                SOLRIFEN.UI.Common.ToolButton.WinExitProgram,              //Exit the Form
+                SOLRIFEN.UI.Common.ToolButton.Close,              //Exit the Form
                 SOLRIFEN.UI.Common.ToolButton.RuleOfTimeSequence,
-                SOLRIFEN.UI.Common.ToolButton.Sys02Return,
+                SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Sys02FieldRefreshed
             };
         }
@@ -61,7 +61,7 @@ namespace QUADEDOR.Alderel
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
                 //'Modify'
-                case SOLRIFEN.UI.Common.ToolButton.Sys02Modify:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     // Modify returns here and never reaches base.ToolStripItemClick. Every other
                     // button falls through to the base call at the end.
                     return ModifyData();
@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
                 case SOLRIFEN.UI.Common.ToolButton.Sys02CopyAdd:
                     this.AddData();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Sys02Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataRetrieve();
                     break;
                 //修改日志查询入口
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Sys02New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     this.txtVCorpCode.ControlValue = "";
                     dtDNewDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
         {
             // The texts can only be opened in browse state with a row selected. Otherwise this
             // returns false and opens nothing.
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.BROWSE)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 return false;
             }
@@ -285,11 +285,11 @@ namespace QUADEDOR.Alderel
             // in.
             if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+                txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOTEMPTY;
+                txtVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             string result = SOLRIFEN.UI.Global.GlobalClass.GetParameter("UI_ALDEREL_TRA_022_01");

@@ -71,7 +71,7 @@ namespace QUADEDOR.Alderel
             // tabs.
             this.IsExistDataOperateAuthority = GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "SPTFLATCARINDICATING", "03");
             // The user cannot edit this flag. Only AddData sets it, from the system parameter.
-            this.cek_VAuthenticateFlag.EditMode = ControlEditMode.Read;
+            this.cek_VAuthenticateFlag.EditMode = ControlEditMode.NoEdit;
         }
 
         private void AddData()
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             }
             // An empty mobile number is allowed. Only a non-empty value must pass the
             // mobile-number check.
-            if (!string.IsNullOrEmpty(this.tb_VMobil.ControlValue.ToString()) && !CommonControlValidate.IsValidate(ValidType.MobileNumber, this.tb_VMobil.ControlValue.ToString()))
+            if (!string.IsNullOrEmpty(this.tb_VMobil.ControlValue.ToString()) && !CommonControlValidate.IsValidate(ValidType.Mobile, this.tb_VMobil.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70005");
                 return flag;
@@ -254,7 +254,7 @@ namespace QUADEDOR.Alderel
                 this.OrgCode = "B30";
                 this.personOrgDC = personRelatingOrg;
                 this.qs_TransportCorpCode.ControlValue = new string[] { personRelatingOrg.NOrgID.ToString(), personRelatingOrg.VOrgName, personRelatingOrg.VOrgCode };
-                this.qs_TransportCorpCode.EditMode = ControlEditMode.Read;
+                this.qs_TransportCorpCode.EditMode = ControlEditMode.NoEdit;
                 return personRelatingOrg.NOrgID;
             }
             return new decimal(-1);
@@ -262,7 +262,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Copy, ToolButton.Modify, ToolButton.UpdateModified, ToolButton.CancelModify, ToolButton.Refresh, ToolButton.Multilingual, ToolButton.ChangeLog, ToolButton.Preview, ToolButton.VersionList, ToolButton.Print, ToolButton.Close, ToolButton.Page };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, ToolButton.Modify, ToolButton.UpdateModified, ToolButton.Cancel, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.ModifyLog, ToolButton.Preview, ToolButton.VersionList, ToolButton.Print, ToolButton.Close, ToolButton.Page };
             // Declares the StopLog button that the default branch of ToolStripItemClick handles.
             base.SelfDefineButtons = new string[][] { new string[] { "StopLog" } };
         }
@@ -344,7 +344,7 @@ namespace QUADEDOR.Alderel
 
                 // Copy blanks the code, name and short name. These fields are required, so the
                 // copy must be given new ones before it can be saved.
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     this.tb_VTransportUnit.ControlValue = "";
                     this.tb_VTransportUnitName.ControlValue = "";
                     this.tb_VTransportUnitShortName.ControlValue = "";
@@ -354,7 +354,7 @@ namespace QUADEDOR.Alderel
                     this.DataView();
                     break;
 
-                case ToolButton.Multilingual:
+                case ToolButton.MultiLanguage:
                     this.OpenMultiLanguage();
                     break;
 
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     return this.DataSave();
 
-                case ToolButton.ChangeLog:
+                case ToolButton.ModifyLog:
                 {
                     try
                     {
@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
             this.cb_VExternal.BindingSource<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC>(dictionnaryBycode, "VItemName", "VItemCode", false);
             BindingList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC> list2 = GlobalClassTDS.GetDictionnaryBycode("TRULEVEL");
             this.cbTruLevel.BindingSource<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC>(list2, "VItemName", "VItemCode", false);
-            this.qsStopOperator.EditMode = ControlEditMode.Read;
+            this.qsStopOperator.EditMode = ControlEditMode.NoEdit;
             this.qsProvince.UserAfterDoubleClick += new TipControlEventHanlder1(this.qsProvince_UserAfterDoubleClick);
             this.qsCity.UserAfterDoubleClick += new TipControlEventHanlder1(this.qsCity_UserAfterDoubleClick);
             this.qsCounty.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qsCounty_UserBeforeDoubleClick);
@@ -446,15 +446,15 @@ namespace QUADEDOR.Alderel
             {
                 // With the ALTERNAME 01 authority the code and name fields stay editable. Without
                 // it they can only be entered when adding.
-                this.tb_VTransportUnit.EditMode = ControlEditMode.DDCLKAlways;
-                this.tb_VTransportUnitShortName.EditMode = ControlEditMode.DDCLKAlways;
-                this.tb_VTransportUnitName.EditMode = ControlEditMode.DDCLKAlways;
+                this.tb_VTransportUnit.EditMode = ControlEditMode.AnyEdit;
+                this.tb_VTransportUnitShortName.EditMode = ControlEditMode.AnyEdit;
+                this.tb_VTransportUnitName.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.tb_VTransportUnit.EditMode = ControlEditMode.Add;
-                this.tb_VTransportUnitShortName.EditMode = ControlEditMode.Add;
-                this.tb_VTransportUnitName.EditMode = ControlEditMode.Add;
+                this.tb_VTransportUnit.EditMode = ControlEditMode.AnyEdit;
+                this.tb_VTransportUnitShortName.EditMode = ControlEditMode.AnyEdit;
+                this.tb_VTransportUnitName.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -616,7 +616,7 @@ namespace QUADEDOR.Alderel
             this.qs_TransportCorpCode.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_TransportCorpCode.ControlLabel = "userLabel1";
             this.qs_TransportCorpCode.DisplayOnly = false;
-            this.qs_TransportCorpCode.EditMode = ControlEditMode.DDCLKAlways;
+            this.qs_TransportCorpCode.EditMode = ControlEditMode.AnyEdit;
             this.qs_TransportCorpCode.ErroCode = 0;
             this.qs_TransportCorpCode.ImeMode = ImeMode.Disable;
             this.qs_TransportCorpCode.IsShowError = true;
@@ -633,12 +633,12 @@ namespace QUADEDOR.Alderel
             this.qs_TransportCorpCode.SubordinateLength = 120;
             this.qs_TransportCorpCode.TabIndex = 0;
             this.qs_TransportCorpCode.Tag = "True";
-            this.qs_TransportCorpCode.validType = ValidType.NoValidate;
+            this.qs_TransportCorpCode.validType = ValidType.NoCheck;
             this.cek_VStop.Checked = false;
             this.cek_VStop.ControlDataCol = "VStop";
             this.cek_VStop.ControlLabel = "userLabel1";
             this.cek_VStop.DisplayOnly = false;
-            this.cek_VStop.EditMode = ControlEditMode.DDCLKAlways;
+            this.cek_VStop.EditMode = ControlEditMode.AnyEdit;
             this.cek_VStop.ErroCode = 0;
             this.cek_VStop.LabelLeft = true;
             this.cek_VStop.LabelWidth = 100;
@@ -650,12 +650,12 @@ namespace QUADEDOR.Alderel
             this.cek_VStop.Size = new Size(120, 0x1b);
             this.cek_VStop.TabIndex = 0x1d;
             this.cek_VStop.Tag = "True";
-            this.cek_VStop.validType = ValidType.NoValidate;
+            this.cek_VStop.validType = ValidType.NoCheck;
             this.cek_VStop.CheckedChanged += new CheckBoxControlCheckedChanged(this.cek_VStop_CheckedChanged);
             this.dt_DStop.CharacterCase = CharacterCasing.Normal;
             this.dt_DStop.ControlDataCol = "DStop";
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = ControlEditMode.Read;
+            this.dt_DStop.EditMode = ControlEditMode.NoEdit;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = DateTimePickerFormat.Long;
             this.dt_DStop.LabelForeColor = SystemColors.ControlText;
@@ -670,13 +670,13 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.Size = new Size(0x76, 0x1b);
             this.dt_DStop.TabIndex = 30;
             this.dt_DStop.TabStop = false;
-            this.dt_DStop.validType = ValidType.Date;
+            this.dt_DStop.validType = ValidType.DateTimeValidate;
             this.tb_VTransportUnit.CharacterCase = CharacterCasing.Upper;
             this.tb_VTransportUnit.ControlDataCol = "VTransportUnit";
             this.tb_VTransportUnit.ControlImeMode = ImeMode.Disable;
             this.tb_VTransportUnit.ControlLabel = "userLabel1";
             this.tb_VTransportUnit.DisplayOnly = false;
-            this.tb_VTransportUnit.EditMode = ControlEditMode.Add;
+            this.tb_VTransportUnit.EditMode = ControlEditMode.AnyEdit;
             this.tb_VTransportUnit.ErroCode = 0;
             this.tb_VTransportUnit.LabelForeColor = SystemColors.ControlText;
             this.tb_VTransportUnit.LabelWidth = 100;
@@ -699,7 +699,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnitName.ControlImeMode = ImeMode.Hangul;
             this.tb_VTransportUnitName.ControlLabel = "userLabel1";
             this.tb_VTransportUnitName.DisplayOnly = false;
-            this.tb_VTransportUnitName.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VTransportUnitName.EditMode = ControlEditMode.AnyEdit;
             this.tb_VTransportUnitName.ErroCode = 0;
             this.tb_VTransportUnitName.LabelForeColor = SystemColors.ControlText;
             this.tb_VTransportUnitName.LabelWidth = 100;
@@ -721,7 +721,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnitShortName.ControlImeMode = ImeMode.Hangul;
             this.tb_VTransportUnitShortName.ControlLabel = "userLabel1";
             this.tb_VTransportUnitShortName.DisplayOnly = false;
-            this.tb_VTransportUnitShortName.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VTransportUnitShortName.EditMode = ControlEditMode.AnyEdit;
             this.tb_VTransportUnitShortName.ErroCode = 0;
             this.tb_VTransportUnitShortName.LabelForeColor = SystemColors.ControlText;
             this.tb_VTransportUnitShortName.LabelWidth = 100;
@@ -743,7 +743,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.ControlDataCol = "NPROVINCEID|VPROVINCENAME|VPROVINCECODE";
             this.qsProvince.ControlLabel = "NPROVINCEID";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = ControlEditMode.DDCLKAlways;
+            this.qsProvince.EditMode = ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -760,13 +760,13 @@ namespace QUADEDOR.Alderel
             this.qsProvince.SubordinateLength = 0x37;
             this.qsProvince.TabIndex = 4;
             this.qsProvince.Tag = "True";
-            this.qsProvince.validType = ValidType.NoValidate;
+            this.qsProvince.validType = ValidType.NoCheck;
             this.qsCity.CharacterCase = CharacterCasing.Upper;
             this.qsCity.ChildControlName = "none";
             this.qsCity.ControlDataCol = "NCITYID|VCityName|VCityCode";
             this.qsCity.ControlLabel = "NCITYID";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = ControlEditMode.DDCLKAlways;
+            this.qsCity.EditMode = ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -783,13 +783,13 @@ namespace QUADEDOR.Alderel
             this.qsCity.SubordinateLength = 0x37;
             this.qsCity.TabIndex = 5;
             this.qsCity.Tag = "True";
-            this.qsCity.validType = ValidType.NoValidate;
+            this.qsCity.validType = ValidType.NoCheck;
             this.qsCity.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qs_VCityCode_UserBeforeDoubleClick);
             this.cek_VAuthenticateFlag.Checked = false;
             this.cek_VAuthenticateFlag.ControlDataCol = "VAuthenticateFlag";
             this.cek_VAuthenticateFlag.ControlLabel = "userLabel1";
             this.cek_VAuthenticateFlag.DisplayOnly = false;
-            this.cek_VAuthenticateFlag.EditMode = ControlEditMode.Read;
+            this.cek_VAuthenticateFlag.EditMode = ControlEditMode.NoEdit;
             this.cek_VAuthenticateFlag.ErroCode = 0;
             this.cek_VAuthenticateFlag.LabelLeft = true;
             this.cek_VAuthenticateFlag.LabelWidth = 100;
@@ -802,13 +802,13 @@ namespace QUADEDOR.Alderel
             this.cek_VAuthenticateFlag.TabIndex = 7;
             this.cek_VAuthenticateFlag.TabStop = false;
             this.cek_VAuthenticateFlag.Tag = "True";
-            this.cek_VAuthenticateFlag.validType = ValidType.NoValidate;
+            this.cek_VAuthenticateFlag.validType = ValidType.NoCheck;
             this.qs_NOperator.CharacterCase = CharacterCasing.Upper;
             this.qs_NOperator.ChildControlName = "none";
             this.qs_NOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_NOperator.ControlLabel = "userLabel1";
             this.qs_NOperator.DisplayOnly = false;
-            this.qs_NOperator.EditMode = ControlEditMode.Read;
+            this.qs_NOperator.EditMode = ControlEditMode.NoEdit;
             this.qs_NOperator.ErroCode = 0;
             this.qs_NOperator.ImeMode = ImeMode.Disable;
             this.qs_NOperator.IsShowError = true;
@@ -826,13 +826,13 @@ namespace QUADEDOR.Alderel
             this.qs_NOperator.TabIndex = 0x1b;
             this.qs_NOperator.TabStop = false;
             this.qs_NOperator.Tag = "True";
-            this.qs_NOperator.validType = ValidType.NoValidate;
+            this.qs_NOperator.validType = ValidType.NoCheck;
             this.tb_VTel.CharacterCase = CharacterCasing.Upper;
             this.tb_VTel.ControlDataCol = "VTel";
             this.tb_VTel.ControlImeMode = ImeMode.Hangul;
             this.tb_VTel.ControlLabel = "userLabel1";
             this.tb_VTel.DisplayOnly = false;
-            this.tb_VTel.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VTel.EditMode = ControlEditMode.AnyEdit;
             this.tb_VTel.ErroCode = 0;
             this.tb_VTel.LabelForeColor = SystemColors.ControlText;
             this.tb_VTel.LabelWidth = 100;
@@ -854,7 +854,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMobil.ControlImeMode = ImeMode.Hangul;
             this.tb_VMobil.ControlLabel = "userLabel1";
             this.tb_VMobil.DisplayOnly = false;
-            this.tb_VMobil.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VMobil.EditMode = ControlEditMode.AnyEdit;
             this.tb_VMobil.ErroCode = 0;
             this.tb_VMobil.LabelForeColor = SystemColors.ControlText;
             this.tb_VMobil.LabelWidth = 100;
@@ -876,7 +876,7 @@ namespace QUADEDOR.Alderel
             this.tb_VFax.ControlImeMode = ImeMode.Hangul;
             this.tb_VFax.ControlLabel = "userLabel1";
             this.tb_VFax.DisplayOnly = false;
-            this.tb_VFax.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VFax.EditMode = ControlEditMode.AnyEdit;
             this.tb_VFax.ErroCode = 0;
             this.tb_VFax.LabelForeColor = SystemColors.ControlText;
             this.tb_VFax.LabelWidth = 100;
@@ -898,7 +898,7 @@ namespace QUADEDOR.Alderel
             this.tb_VLinkMan.ControlImeMode = ImeMode.Hangul;
             this.tb_VLinkMan.ControlLabel = "userLabel1";
             this.tb_VLinkMan.DisplayOnly = false;
-            this.tb_VLinkMan.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VLinkMan.EditMode = ControlEditMode.AnyEdit;
             this.tb_VLinkMan.ErroCode = 0;
             this.tb_VLinkMan.LabelForeColor = SystemColors.ControlText;
             this.tb_VLinkMan.LabelWidth = 100;
@@ -920,7 +920,7 @@ namespace QUADEDOR.Alderel
             this.tb_VPrincipal.ControlImeMode = ImeMode.Hangul;
             this.tb_VPrincipal.ControlLabel = "userLabel1";
             this.tb_VPrincipal.DisplayOnly = false;
-            this.tb_VPrincipal.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VPrincipal.EditMode = ControlEditMode.AnyEdit;
             this.tb_VPrincipal.ErroCode = 0;
             this.tb_VPrincipal.LabelForeColor = SystemColors.ControlText;
             this.tb_VPrincipal.LabelWidth = 100;
@@ -942,7 +942,7 @@ namespace QUADEDOR.Alderel
             this.tb_VCorpration.ControlImeMode = ImeMode.Hangul;
             this.tb_VCorpration.ControlLabel = "userLabel1";
             this.tb_VCorpration.DisplayOnly = false;
-            this.tb_VCorpration.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VCorpration.EditMode = ControlEditMode.AnyEdit;
             this.tb_VCorpration.ErroCode = 0;
             this.tb_VCorpration.LabelForeColor = SystemColors.ControlText;
             this.tb_VCorpration.LabelWidth = 100;
@@ -964,7 +964,7 @@ namespace QUADEDOR.Alderel
             this.tb_VRegistAddress.ControlImeMode = ImeMode.Hangul;
             this.tb_VRegistAddress.ControlLabel = "userLabel1";
             this.tb_VRegistAddress.DisplayOnly = false;
-            this.tb_VRegistAddress.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VRegistAddress.EditMode = ControlEditMode.AnyEdit;
             this.tb_VRegistAddress.ErroCode = 0;
             this.tb_VRegistAddress.LabelForeColor = SystemColors.ControlText;
             this.tb_VRegistAddress.LabelWidth = 100;
@@ -986,7 +986,7 @@ namespace QUADEDOR.Alderel
             this.tb_VBank.ControlImeMode = ImeMode.Hangul;
             this.tb_VBank.ControlLabel = "userLabel1";
             this.tb_VBank.DisplayOnly = false;
-            this.tb_VBank.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VBank.EditMode = ControlEditMode.AnyEdit;
             this.tb_VBank.ErroCode = 0;
             this.tb_VBank.LabelForeColor = SystemColors.ControlText;
             this.tb_VBank.LabelWidth = 100;
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.Alderel
             this.tb_VE_mail.ControlImeMode = ImeMode.Hangul;
             this.tb_VE_mail.ControlLabel = "userLabel1";
             this.tb_VE_mail.DisplayOnly = false;
-            this.tb_VE_mail.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VE_mail.EditMode = ControlEditMode.AnyEdit;
             this.tb_VE_mail.ErroCode = 0;
             this.tb_VE_mail.LabelForeColor = SystemColors.ControlText;
             this.tb_VE_mail.LabelWidth = 100;
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTaxNumber.ControlImeMode = ImeMode.Hangul;
             this.tb_VTaxNumber.ControlLabel = "userLabel1";
             this.tb_VTaxNumber.DisplayOnly = false;
-            this.tb_VTaxNumber.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VTaxNumber.EditMode = ControlEditMode.AnyEdit;
             this.tb_VTaxNumber.ErroCode = 0;
             this.tb_VTaxNumber.LabelForeColor = SystemColors.ControlText;
             this.tb_VTaxNumber.LabelWidth = 100;
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMemo.ControlImeMode = ImeMode.Hangul;
             this.tb_VMemo.ControlLabel = "userLabel1";
             this.tb_VMemo.DisplayOnly = false;
-            this.tb_VMemo.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VMemo.EditMode = ControlEditMode.AnyEdit;
             this.tb_VMemo.ErroCode = 0;
             this.tb_VMemo.LabelForeColor = SystemColors.ControlText;
             this.tb_VMemo.LabelWidth = 100;
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.Alderel
             this.tb_VAddress.ControlImeMode = ImeMode.Hangul;
             this.tb_VAddress.ControlLabel = "userLabel1";
             this.tb_VAddress.DisplayOnly = false;
-            this.tb_VAddress.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VAddress.EditMode = ControlEditMode.AnyEdit;
             this.tb_VAddress.ErroCode = 0;
             this.tb_VAddress.LabelForeColor = SystemColors.ControlText;
             this.tb_VAddress.LabelWidth = 100;
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.Alderel
             this.tb_VAccounts.ControlImeMode = ImeMode.Hangul;
             this.tb_VAccounts.ControlLabel = "userLabel1";
             this.tb_VAccounts.DisplayOnly = false;
-            this.tb_VAccounts.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_VAccounts.EditMode = ControlEditMode.AnyEdit;
             this.tb_VAccounts.ErroCode = 0;
             this.tb_VAccounts.LabelForeColor = SystemColors.ControlText;
             this.tb_VAccounts.LabelWidth = 100;
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.Alderel
             this.num_NCapacity.ControlLabel = "userLabel1";
             this.num_NCapacity.DecimalPlaces = 0;
             this.num_NCapacity.DisplayOnly = false;
-            this.num_NCapacity.EditMode = ControlEditMode.DDCLKAlways;
+            this.num_NCapacity.EditMode = ControlEditMode.AnyEdit;
             this.num_NCapacity.ErroCode = 0;
             this.num_NCapacity.LabelWidth = 110;
             this.num_NCapacity.LanguageColumn = "NCapacity";
@@ -1132,12 +1132,12 @@ namespace QUADEDOR.Alderel
             this.num_NCapacity.TabIndex = 0x16;
             this.num_NCapacity.TextAlign = HorizontalAlignment.Right;
             this.num_NCapacity.ThousandSeparator = false;
-            this.num_NCapacity.validType = ValidType.LimitDegit;
+            this.num_NCapacity.validType = ValidType.NumberValidate;
             this.dt_DNewDate.CharacterCase = CharacterCasing.Normal;
             this.dt_DNewDate.ControlDataCol = "DNewDate";
             this.dt_DNewDate.ControlLabel = "userLabel1";
             this.dt_DNewDate.DisplayOnly = false;
-            this.dt_DNewDate.EditMode = ControlEditMode.Read;
+            this.dt_DNewDate.EditMode = ControlEditMode.NoEdit;
             this.dt_DNewDate.ErroCode = 0;
             this.dt_DNewDate.Format = DateTimePickerFormat.Long;
             this.dt_DNewDate.LabelForeColor = SystemColors.ControlText;
@@ -1152,12 +1152,12 @@ namespace QUADEDOR.Alderel
             this.dt_DNewDate.Size = new Size(0xda, 0x1b);
             this.dt_DNewDate.TabIndex = 0x1c;
             this.dt_DNewDate.TabStop = false;
-            this.dt_DNewDate.validType = ValidType.Date;
+            this.dt_DNewDate.validType = ValidType.DateTimeValidate;
             this.dt_DCompactBegin.CharacterCase = CharacterCasing.Normal;
             this.dt_DCompactBegin.ControlDataCol = "DCompactBegin";
             this.dt_DCompactBegin.ControlLabel = "userLabel1";
             this.dt_DCompactBegin.DisplayOnly = false;
-            this.dt_DCompactBegin.EditMode = ControlEditMode.DDCLKAlways;
+            this.dt_DCompactBegin.EditMode = ControlEditMode.AnyEdit;
             this.dt_DCompactBegin.ErroCode = 0;
             this.dt_DCompactBegin.Format = DateTimePickerFormat.Long;
             this.dt_DCompactBegin.LabelForeColor = SystemColors.ControlText;
@@ -1171,12 +1171,12 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactBegin.ShowUpDown = false;
             this.dt_DCompactBegin.Size = new Size(0xd6, 0x1b);
             this.dt_DCompactBegin.TabIndex = 14;
-            this.dt_DCompactBegin.validType = ValidType.Date;
+            this.dt_DCompactBegin.validType = ValidType.DateTimeValidate;
             this.dt_DCompactEnd.CharacterCase = CharacterCasing.Normal;
             this.dt_DCompactEnd.ControlDataCol = "DCompactEnd";
             this.dt_DCompactEnd.ControlLabel = "userLabel1";
             this.dt_DCompactEnd.DisplayOnly = false;
-            this.dt_DCompactEnd.EditMode = ControlEditMode.DDCLKAlways;
+            this.dt_DCompactEnd.EditMode = ControlEditMode.AnyEdit;
             this.dt_DCompactEnd.ErroCode = 0;
             this.dt_DCompactEnd.Format = DateTimePickerFormat.Long;
             this.dt_DCompactEnd.LabelForeColor = SystemColors.ControlText;
@@ -1190,7 +1190,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactEnd.ShowUpDown = false;
             this.dt_DCompactEnd.Size = new Size(0xd7, 0x1b);
             this.dt_DCompactEnd.TabIndex = 15;
-            this.dt_DCompactEnd.validType = ValidType.Date;
+            this.dt_DCompactEnd.validType = ValidType.DateTimeValidate;
             this.cb_VExternal.BindingAndSetOriginalValue = false;
             this.cb_VExternal.CharacterCase = CharacterCasing.Normal;
             this.cb_VExternal.ChildControlName = "none";
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.Alderel
             this.cb_VExternal.ControlLabel = "userLabel1";
             this.cb_VExternal.DisplayOnly = false;
             this.cb_VExternal.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_VExternal.EditMode = ControlEditMode.DDCLKAlways;
+            this.cb_VExternal.EditMode = ControlEditMode.AnyEdit;
             this.cb_VExternal.ErroCode = 0;
             this.cb_VExternal.LabelWidth = 70;
             this.cb_VExternal.LanguageColumn = "VEXTERNALName";
@@ -1211,13 +1211,13 @@ namespace QUADEDOR.Alderel
             this.cb_VExternal.SelectedIndex = -1;
             this.cb_VExternal.Size = new Size(0xc6, 0x1b);
             this.cb_VExternal.TabIndex = 0x17;
-            this.cb_VExternal.validType = ValidType.NoValidate;
+            this.cb_VExternal.validType = ValidType.NoCheck;
             this.tb_ID.CharacterCase = CharacterCasing.Upper;
             this.tb_ID.ControlDataCol = "ID";
             this.tb_ID.ControlImeMode = ImeMode.Hangul;
             this.tb_ID.ControlLabel = "Id";
             this.tb_ID.DisplayOnly = false;
-            this.tb_ID.EditMode = ControlEditMode.DDCLKAlways;
+            this.tb_ID.EditMode = ControlEditMode.AnyEdit;
             this.tb_ID.ErroCode = 0;
             this.tb_ID.LabelForeColor = SystemColors.ControlText;
             this.tb_ID.LabelWidth = 100;
@@ -1240,7 +1240,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCounty.ControlLabel = "NCountyID";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = ControlEditMode.DDCLKAlways;
+            this.qsCounty.EditMode = ControlEditMode.AnyEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = ImeMode.Disable;
             this.qsCounty.IsShowError = true;
@@ -1257,12 +1257,12 @@ namespace QUADEDOR.Alderel
             this.qsCounty.SubordinateLength = 0x37;
             this.qsCounty.TabIndex = 6;
             this.qsCounty.Tag = "True";
-            this.qsCounty.validType = ValidType.NoValidate;
+            this.qsCounty.validType = ValidType.NoCheck;
             this.cbVGPSFlag.Checked = false;
             this.cbVGPSFlag.ControlDataCol = "VGPSFlag";
             this.cbVGPSFlag.ControlLabel = "VGPSFlag";
             this.cbVGPSFlag.DisplayOnly = false;
-            this.cbVGPSFlag.EditMode = ControlEditMode.DDCLKAlways;
+            this.cbVGPSFlag.EditMode = ControlEditMode.AnyEdit;
             this.cbVGPSFlag.ErroCode = 0;
             this.cbVGPSFlag.LabelLeft = true;
             this.cbVGPSFlag.LabelWidth = 100;
@@ -1273,12 +1273,12 @@ namespace QUADEDOR.Alderel
             this.cbVGPSFlag.Name = "cbVGPSFlag";
             this.cbVGPSFlag.Size = new Size(120, 0x1b);
             this.cbVGPSFlag.TabIndex = 0x18;
-            this.cbVGPSFlag.validType = ValidType.NoValidate;
+            this.cbVGPSFlag.validType = ValidType.NoCheck;
             this.cbVDummyFlag.Checked = false;
             this.cbVDummyFlag.ControlDataCol = "VDummyFlag";
             this.cbVDummyFlag.ControlLabel = "VDummyFlag";
             this.cbVDummyFlag.DisplayOnly = false;
-            this.cbVDummyFlag.EditMode = ControlEditMode.DDCLKAlways;
+            this.cbVDummyFlag.EditMode = ControlEditMode.AnyEdit;
             this.cbVDummyFlag.ErroCode = 0;
             this.cbVDummyFlag.LabelLeft = true;
             this.cbVDummyFlag.LabelWidth = 100;
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.Alderel
             this.cbVDummyFlag.Name = "cbVDummyFlag";
             this.cbVDummyFlag.Size = new Size(120, 0x1b);
             this.cbVDummyFlag.TabIndex = 0x19;
-            this.cbVDummyFlag.validType = ValidType.NoValidate;
+            this.cbVDummyFlag.validType = ValidType.NoCheck;
             this.cbTruLevel.BindingAndSetOriginalValue = false;
             this.cbTruLevel.CharacterCase = CharacterCasing.Normal;
             this.cbTruLevel.ChildControlName = "none";
@@ -1297,7 +1297,7 @@ namespace QUADEDOR.Alderel
             this.cbTruLevel.ControlLabel = "VTruLevel";
             this.cbTruLevel.DisplayOnly = false;
             this.cbTruLevel.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbTruLevel.EditMode = ControlEditMode.DDCLKAlways;
+            this.cbTruLevel.EditMode = ControlEditMode.AnyEdit;
             this.cbTruLevel.ErroCode = 0;
             this.cbTruLevel.LabelWidth = 100;
             this.cbTruLevel.LanguageColumn = "VTruLevel";
@@ -1309,13 +1309,13 @@ namespace QUADEDOR.Alderel
             this.cbTruLevel.SelectedIndex = -1;
             this.cbTruLevel.Size = new Size(0xe8, 0x1b);
             this.cbTruLevel.TabIndex = 0x1a;
-            this.cbTruLevel.validType = ValidType.NoValidate;
+            this.cbTruLevel.validType = ValidType.NoCheck;
             this.qsStopOperator.CharacterCase = CharacterCasing.Upper;
             this.qsStopOperator.ChildControlName = "none";
             this.qsStopOperator.ControlDataCol = "NStopPerson|VStopPersonName|VStopPerson";
             this.qsStopOperator.ControlLabel = "userLabel1";
             this.qsStopOperator.DisplayOnly = false;
-            this.qsStopOperator.EditMode = ControlEditMode.Read;
+            this.qsStopOperator.EditMode = ControlEditMode.NoEdit;
             this.qsStopOperator.ErroCode = 0;
             this.qsStopOperator.ImeMode = ImeMode.Disable;
             this.qsStopOperator.IsShowError = true;
@@ -1333,12 +1333,12 @@ namespace QUADEDOR.Alderel
             this.qsStopOperator.TabIndex = 0x1f;
             this.qsStopOperator.TabStop = false;
             this.qsStopOperator.Tag = "True";
-            this.qsStopOperator.validType = ValidType.NoValidate;
+            this.qsStopOperator.validType = ValidType.NoCheck;
             this.chkVNoReFuel.Checked = false;
             this.chkVNoReFuel.ControlDataCol = "VNoReFuel";
             this.chkVNoReFuel.ControlLabel = "[运输商不加油]";
             this.chkVNoReFuel.DisplayOnly = false;
-            this.chkVNoReFuel.EditMode = ControlEditMode.DDCLKAlways;
+            this.chkVNoReFuel.EditMode = ControlEditMode.AnyEdit;
             this.chkVNoReFuel.ErroCode = 0;
             this.chkVNoReFuel.LabelLeft = true;
             this.chkVNoReFuel.LabelWidth = 100;
@@ -1349,12 +1349,12 @@ namespace QUADEDOR.Alderel
             this.chkVNoReFuel.Name = "chkVNoReFuel";
             this.chkVNoReFuel.Size = new Size(120, 0x1b);
             this.chkVNoReFuel.TabIndex = 0x20;
-            this.chkVNoReFuel.validType = ValidType.NoValidate;
+            this.chkVNoReFuel.validType = ValidType.NoCheck;
             this.chkDefault.Checked = false;
             this.chkDefault.ControlDataCol = "VDefault";
             this.chkDefault.ControlLabel = "[默认指派标识]";
             this.chkDefault.DisplayOnly = false;
-            this.chkDefault.EditMode = ControlEditMode.DDCLKAlways;
+            this.chkDefault.EditMode = ControlEditMode.AnyEdit;
             this.chkDefault.ErroCode = 0;
             this.chkDefault.LabelLeft = true;
             this.chkDefault.LabelWidth = 100;
@@ -1365,13 +1365,13 @@ namespace QUADEDOR.Alderel
             this.chkDefault.Name = "chkDefault";
             this.chkDefault.Size = new Size(120, 0x1b);
             this.chkDefault.TabIndex = 0x23;
-            this.chkDefault.validType = ValidType.NoValidate;
+            this.chkDefault.validType = ValidType.NoCheck;
             this.txtTransportUnitV1.CharacterCase = CharacterCasing.Normal;
             this.txtTransportUnitV1.ControlDataCol = "VRemark";
             this.txtTransportUnitV1.ControlImeMode = ImeMode.Hangul;
             this.txtTransportUnitV1.ControlLabel = "V1运输商代码";
             this.txtTransportUnitV1.DisplayOnly = false;
-            this.txtTransportUnitV1.EditMode = ControlEditMode.DDCLKAlways;
+            this.txtTransportUnitV1.EditMode = ControlEditMode.AnyEdit;
             this.txtTransportUnitV1.ErroCode = 0;
             this.txtTransportUnitV1.LabelForeColor = SystemColors.ControlText;
             this.txtTransportUnitV1.LabelWidth = 100;

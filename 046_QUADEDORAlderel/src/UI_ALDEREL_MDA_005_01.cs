@@ -9,6 +9,7 @@ using QUADEDOR.Global;
 
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using System.Collections.Generic;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -80,13 +81,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                        ToolButton.Query, 	
-						ToolButton.AddInto,
+                        ToolButton.Refresh, 	
+						ToolButton.Add,
 						ToolButton.Refresh,
 						ToolButton.ProtectData,
 						ToolButton.Switch,         
-                        ToolButton.Exit,
-						ToolButton.Exits
+                        ToolButton.Close,
+						ToolButton.Close
                         };
         }
 
@@ -97,7 +98,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)itemIndex;
             
             //快速查询
-            if(button == ToolButton.Query)
+            if(button == ToolButton.Refresh)
             {
                 this.DataView();
             }
@@ -299,7 +300,7 @@ namespace QUADEDOR.Alderel
             this.qsVTransportUnit_Q.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsVTransportUnit_Q.ControlLabel = "userLabel1";
             this.qsVTransportUnit_Q.DisplayOnly = false;
-            this.qsVTransportUnit_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWriteAdd;
+            this.qsVTransportUnit_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTransportUnit_Q.ErroCode = 0;
             this.qsVTransportUnit_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTransportUnit_Q.IsShowError = true;
@@ -314,7 +315,7 @@ namespace QUADEDOR.Alderel
             this.qsVTransportUnit_Q.Size = new System.Drawing.Size(316, 27);
             this.qsVTransportUnit_Q.SubordinateLength = 130;
             this.qsVTransportUnit_Q.TabIndex = 3;
-            this.qsVTransportUnit_Q.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVTransportUnit_Q.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEndDate
             // 
@@ -323,7 +324,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "-";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWriteAdd;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 15;
@@ -336,7 +337,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(147, 27);
             this.dtEndDate.TabIndex = 5;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginDate
             // 
@@ -345,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "userLabel1";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWriteAdd;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 90;
@@ -358,7 +359,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(202, 27);
             this.dtBeginDate.TabIndex = 4;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_MDA_005_01
             // 

@@ -13,7 +13,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.TDS.PublicFunctions;
 
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -25,6 +24,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.SYS03;
+using ALDERELMasterDataSVCProxy = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 
 namespace QUADEDOR.Alderel
 {

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.DMSExceptions;
 using System.IO;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;

@@ -10,6 +10,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -79,10 +81,10 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[] 
                                            {
-                                               ToolButton.tbAdd,
-                                               ToolButton.tbDelete,
-                                               ToolButton.tbRefresh,  
-                                                ToolButton.tbClose,
+                                               ToolButton.Add,
+                                               ToolButton.Delete,
+                                               ToolButton.Refresh,  
+                                                ToolButton.Close,
                                                 ToolButton.tbLocate
                                             };
         }
@@ -101,7 +103,7 @@ namespace QUADEDOR.Alderel
             {
                 // Only Refresh is handled here; the other buttons fall through and the click still
                 // reports success.
-                case ToolButton.tbRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
             }
@@ -248,7 +250,7 @@ namespace QUADEDOR.Alderel
             this.txtMobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobil.ControlLabel = "[定位手机]";
             this.txtMobil.DisplayOnly = false;
-            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobil.ErroCode = 0;
             this.txtMobil.ForceLengthLimit = false;
             this.txtMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -266,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.txtMobil.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobil.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobil.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobil.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtMobil.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -275,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[采集时间范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -288,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -297,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -310,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_MDA_007_01
             // 

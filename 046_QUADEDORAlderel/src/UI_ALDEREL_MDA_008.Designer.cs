@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.qs_TransportCorpCode.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_TransportCorpCode.ControlLabel = "userLabel1";
             this.qs_TransportCorpCode.DisplayOnly = false;
-            this.qs_TransportCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_TransportCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_TransportCorpCode.ErroCode = 0;
             this.qs_TransportCorpCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_TransportCorpCode.IsShowError = true;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.cek_VStop.ControlDataCol = "VStop";
             this.cek_VStop.ControlLabel = "userLabel1";
             this.cek_VStop.DisplayOnly = false;
-            this.cek_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cek_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cek_VStop.ErroCode = 0;
             this.cek_VStop.LabelLeft = true;
             this.cek_VStop.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.ControlLabel = "";
             this.dt_DStop.CustomFormat = "";
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DStop.LabelWidth = 100;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.Size = new System.Drawing.Size(218, 27);
             this.dt_DStop.TabIndex = 2;
             this.dt_DStop.TabStop = false;
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_VTransportUnit
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VTransportUnit.ControlLabel = "userLabel1";
             this.tb_VTransportUnit.DisplayOnly = false;
-            this.tb_VTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTransportUnit.ErroCode = 0;
             this.tb_VTransportUnit.ForceLengthLimit = false;
             this.tb_VTransportUnit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnitName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VTransportUnitName.ControlLabel = "userLabel1";
             this.tb_VTransportUnitName.DisplayOnly = false;
-            this.tb_VTransportUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VTransportUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTransportUnitName.ErroCode = 0;
             this.tb_VTransportUnitName.ForceLengthLimit = false;
             this.tb_VTransportUnitName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnitShortName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VTransportUnitShortName.ControlLabel = "userLabel1";
             this.tb_VTransportUnitShortName.DisplayOnly = false;
-            this.tb_VTransportUnitShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VTransportUnitShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTransportUnitShortName.ErroCode = 0;
             this.tb_VTransportUnitShortName.ForceLengthLimit = false;
             this.tb_VTransportUnitShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.qs_VProvinceCode.ControlDataCol = "NPROVINCEID|VPROVINCENAME|VPROVINCECODE";
             this.qs_VProvinceCode.ControlLabel = "userLabel1";
             this.qs_VProvinceCode.DisplayOnly = false;
-            this.qs_VProvinceCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_VProvinceCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProvinceCode.ErroCode = 0;
             this.qs_VProvinceCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProvinceCode.IsShowError = true;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.qs_VCityCode.ControlDataCol = "NCITYID|VCityName|VCityCode";
             this.qs_VCityCode.ControlLabel = "userLabel1";
             this.qs_VCityCode.DisplayOnly = false;
-            this.qs_VCityCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_VCityCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VCityCode.ErroCode = 0;
             this.qs_VCityCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VCityCode.IsShowError = true;
@@ -371,7 +371,7 @@ namespace QUADEDOR.Alderel
             this.cek_VAuthenticateFlag.ControlDataCol = "VAuthenticateFlag";
             this.cek_VAuthenticateFlag.ControlLabel = "userLabel1";
             this.cek_VAuthenticateFlag.DisplayOnly = false;
-            this.cek_VAuthenticateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cek_VAuthenticateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cek_VAuthenticateFlag.ErroCode = 0;
             this.cek_VAuthenticateFlag.LabelLeft = true;
             this.cek_VAuthenticateFlag.LabelWidth = 100;
@@ -391,7 +391,7 @@ namespace QUADEDOR.Alderel
             this.qs_NOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_NOperator.ControlLabel = "userLabel1";
             this.qs_NOperator.DisplayOnly = false;
-            this.qs_NOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_NOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NOperator.ErroCode = 0;
             this.qs_NOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NOperator.IsShowError = true;
@@ -416,7 +416,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VTel.ControlLabel = "userLabel1";
             this.tb_VTel.DisplayOnly = false;
-            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTel.ErroCode = 0;
             this.tb_VTel.ForceLengthLimit = false;
             this.tb_VTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VMobil.ControlLabel = "userLabel1";
             this.tb_VMobil.DisplayOnly = false;
-            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMobil.ErroCode = 0;
             this.tb_VMobil.ForceLengthLimit = false;
             this.tb_VMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.tb_VFax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VFax.ControlLabel = "userLabel1";
             this.tb_VFax.DisplayOnly = false;
-            this.tb_VFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VFax.ErroCode = 0;
             this.tb_VFax.ForceLengthLimit = false;
             this.tb_VFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.Alderel
             this.tb_VLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VLinkMan.ControlLabel = "userLabel1";
             this.tb_VLinkMan.DisplayOnly = false;
-            this.tb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VLinkMan.ErroCode = 0;
             this.tb_VLinkMan.ForceLengthLimit = false;
             this.tb_VLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -528,7 +528,7 @@ namespace QUADEDOR.Alderel
             this.tb_VPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VPrincipal.ControlLabel = "userLabel1";
             this.tb_VPrincipal.DisplayOnly = false;
-            this.tb_VPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VPrincipal.ErroCode = 0;
             this.tb_VPrincipal.ForceLengthLimit = false;
             this.tb_VPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -556,7 +556,7 @@ namespace QUADEDOR.Alderel
             this.tb_VCorpration.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VCorpration.ControlLabel = "userLabel1";
             this.tb_VCorpration.DisplayOnly = false;
-            this.tb_VCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VCorpration.ErroCode = 0;
             this.tb_VCorpration.ForceLengthLimit = false;
             this.tb_VCorpration.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -584,7 +584,7 @@ namespace QUADEDOR.Alderel
             this.tb_VRegistAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VRegistAddress.ControlLabel = "userLabel1";
             this.tb_VRegistAddress.DisplayOnly = false;
-            this.tb_VRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VRegistAddress.ErroCode = 0;
             this.tb_VRegistAddress.ForceLengthLimit = false;
             this.tb_VRegistAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Alderel
             this.tb_VBank.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VBank.ControlLabel = "userLabel1";
             this.tb_VBank.DisplayOnly = false;
-            this.tb_VBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VBank.ErroCode = 0;
             this.tb_VBank.ForceLengthLimit = false;
             this.tb_VBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -640,7 +640,7 @@ namespace QUADEDOR.Alderel
             this.tb_VE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VE_mail.ControlLabel = "userLabel1";
             this.tb_VE_mail.DisplayOnly = false;
-            this.tb_VE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VE_mail.ErroCode = 0;
             this.tb_VE_mail.ForceLengthLimit = false;
             this.tb_VE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -668,7 +668,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTaxNumber.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VTaxNumber.ControlLabel = "userLabel1";
             this.tb_VTaxNumber.DisplayOnly = false;
-            this.tb_VTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTaxNumber.ErroCode = 0;
             this.tb_VTaxNumber.ForceLengthLimit = false;
             this.tb_VTaxNumber.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -696,7 +696,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VMemo.ControlLabel = "userLabel1";
             this.tb_VMemo.DisplayOnly = false;
-            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMemo.ErroCode = 0;
             this.tb_VMemo.ForceLengthLimit = false;
             this.tb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -724,7 +724,7 @@ namespace QUADEDOR.Alderel
             this.tb_VAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VAddress.ControlLabel = "userLabel1";
             this.tb_VAddress.DisplayOnly = false;
-            this.tb_VAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VAddress.ErroCode = 0;
             this.tb_VAddress.ForceLengthLimit = false;
             this.tb_VAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -752,7 +752,7 @@ namespace QUADEDOR.Alderel
             this.tb_VAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VAccounts.ControlLabel = "userLabel1";
             this.tb_VAccounts.DisplayOnly = false;
-            this.tb_VAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_VAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VAccounts.ErroCode = 0;
             this.tb_VAccounts.ForceLengthLimit = false;
             this.tb_VAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -780,7 +780,7 @@ namespace QUADEDOR.Alderel
             this.num_NCapacity.ControlLabel = "userLabel1";
             this.num_NCapacity.DecimalPlaces = 0;
             this.num_NCapacity.DisplayOnly = false;
-            this.num_NCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.num_NCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NCapacity.ErroCode = 0;
             this.num_NCapacity.LabelWidth = 100;
             this.num_NCapacity.LanguageColumn = "NCapacity";
@@ -803,7 +803,7 @@ namespace QUADEDOR.Alderel
             this.num_NCapacity.TabStop = false;
             this.num_NCapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NCapacity.ThousandSeparator = false;
-            this.num_NCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.num_NCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_DNewDate
             // 
@@ -812,7 +812,7 @@ namespace QUADEDOR.Alderel
             this.dt_DNewDate.ControlLabel = "userLabel1";
             this.dt_DNewDate.CustomFormat = "";
             this.dt_DNewDate.DisplayOnly = false;
-            this.dt_DNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_DNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DNewDate.ErroCode = 0;
             this.dt_DNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DNewDate.LabelWidth = 100;
@@ -826,7 +826,7 @@ namespace QUADEDOR.Alderel
             this.dt_DNewDate.Size = new System.Drawing.Size(218, 27);
             this.dt_DNewDate.TabIndex = 26;
             this.dt_DNewDate.TabStop = false;
-            this.dt_DNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DCompactBegin
             // 
@@ -835,7 +835,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactBegin.ControlLabel = "userLabel1";
             this.dt_DCompactBegin.CustomFormat = "";
             this.dt_DCompactBegin.DisplayOnly = false;
-            this.dt_DCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_DCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DCompactBegin.ErroCode = 0;
             this.dt_DCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DCompactBegin.LabelWidth = 100;
@@ -849,7 +849,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactBegin.Size = new System.Drawing.Size(214, 27);
             this.dt_DCompactBegin.TabIndex = 27;
             this.dt_DCompactBegin.TabStop = false;
-            this.dt_DCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DCompactEnd
             // 
@@ -858,7 +858,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactEnd.ControlLabel = "userLabel1";
             this.dt_DCompactEnd.CustomFormat = "";
             this.dt_DCompactEnd.DisplayOnly = false;
-            this.dt_DCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_DCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DCompactEnd.ErroCode = 0;
             this.dt_DCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DCompactEnd.LabelWidth = 100;
@@ -872,7 +872,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactEnd.Size = new System.Drawing.Size(215, 27);
             this.dt_DCompactEnd.TabIndex = 28;
             this.dt_DCompactEnd.TabStop = false;
-            this.dt_DCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_VExternal
             // 
@@ -884,7 +884,7 @@ namespace QUADEDOR.Alderel
             this.cb_VExternal.ControlLabel = "userLabel1";
             this.cb_VExternal.DisplayOnly = false;
             this.cb_VExternal.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VExternal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_VExternal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VExternal.ErroCode = 0;
             this.cb_VExternal.LabelWidth = 100;
             this.cb_VExternal.LanguageColumn = "VEXTERNAL";

@@ -5,17 +5,15 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Popup;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.Support;
 using System.Web.Services.Protocols;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Support.CLComponents;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
+using InDC = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.InDC;
 
 namespace QUADEDOR.Alderel
 {
@@ -64,12 +62,12 @@ namespace QUADEDOR.Alderel
         {
 
             this.CommonButtons = new ToolButton[]{
-				ToolButton.buSave,
-				ToolButton.buExit,
+				ToolButton.Save,
+				ToolButton.Close,
 				ToolButton.buDefine,
-				ToolButton.buCopy,
+				ToolButton.CopyRecord,
                 ToolButton.buOrgnaztion,
-				ToolButton.buHelp};
+				ToolButton.Help};
 
         }
 
@@ -77,7 +75,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     // Save returns its own result and skips the base handler; the other buttons
                     // fall through to it.
                     return this.DataSave();

@@ -7,7 +7,6 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Common.DataRuleHelper;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
@@ -281,7 +280,7 @@ namespace QUADEDOR.Alderel
             this.cb_vFlatcarState.ControlLabel = "[运输车状态]";
             this.cb_vFlatcarState.DisplayOnly = false;
             this.cb_vFlatcarState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vFlatcarState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cb_vFlatcarState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_vFlatcarState.ErroCode = 0;
             this.cb_vFlatcarState.LabelWidth = 100;
             this.cb_vFlatcarState.LanguageColumn = "VFlatcarState";
@@ -294,7 +293,7 @@ namespace QUADEDOR.Alderel
             this.cb_vFlatcarState.Size = new System.Drawing.Size(232, 27);
             this.cb_vFlatcarState.TabIndex = 12;
             this.cb_vFlatcarState.TabStop = false;
-            this.cb_vFlatcarState.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.cb_vFlatcarState.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // label3
             // 
@@ -312,7 +311,7 @@ namespace QUADEDOR.Alderel
             this.tb_nLength.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_nLength.ControlLabel = "[运输车长]";
             this.tb_nLength.DisplayOnly = false;
-            this.tb_nLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_nLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_nLength.ErroCode = 0;
             this.tb_nLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nLength.LabelWidth = 100;
@@ -338,7 +337,7 @@ namespace QUADEDOR.Alderel
             this.tb_nWidth.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_nWidth.ControlLabel = "[运输车宽]";
             this.tb_nWidth.DisplayOnly = false;
-            this.tb_nWidth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_nWidth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_nWidth.ErroCode = 0;
             this.tb_nWidth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nWidth.LabelWidth = 100;
@@ -364,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.tb_nHeight.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_nHeight.ControlLabel = "[运输车高]";
             this.tb_nHeight.DisplayOnly = false;
-            this.tb_nHeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_nHeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_nHeight.ErroCode = 0;
             this.tb_nHeight.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nHeight.LabelWidth = 100;
@@ -390,7 +389,7 @@ namespace QUADEDOR.Alderel
             this.num_nCapacity.ControlLabel = "[承运定额]";
             this.num_nCapacity.DecimalPlaces = 0;
             this.num_nCapacity.DisplayOnly = false;
-            this.num_nCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.num_nCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_nCapacity.Enabled = false;
             this.num_nCapacity.ErroCode = 0;
             this.num_nCapacity.LabelWidth = 100;
@@ -414,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.num_nCapacity.TabStop = false;
             this.num_nCapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_nCapacity.ThousandSeparator = false;
-            this.num_nCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.num_nCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_dNewDate
             // 
@@ -422,7 +421,7 @@ namespace QUADEDOR.Alderel
             this.dt_dNewDate.ControlDataCol = "DNewDate";
             this.dt_dNewDate.ControlLabel = "[建档日期]";
             this.dt_dNewDate.DisplayOnly = true;
-            this.dt_dNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dt_dNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_dNewDate.Enabled = false;
             this.dt_dNewDate.ErroCode = 0;
             this.dt_dNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -438,7 +437,7 @@ namespace QUADEDOR.Alderel
             this.dt_dNewDate.Size = new System.Drawing.Size(232, 27);
             this.dt_dNewDate.TabIndex = 11;
             this.dt_dNewDate.TabStop = false;
-            this.dt_dNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_dNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_vMemo
             // 
@@ -447,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.tb_vMemo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vMemo.ControlLabel = "[备注]";
             this.tb_vMemo.DisplayOnly = false;
-            this.tb_vMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vMemo.ErroCode = 0;
             this.tb_vMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vMemo.LabelWidth = 100;
@@ -473,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.tb_vFlatcarStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vFlatcarStatus.ControlLabel = "[运输车型号]";
             this.tb_vFlatcarStatus.DisplayOnly = false;
-            this.tb_vFlatcarStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vFlatcarStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vFlatcarStatus.ErroCode = 0;
             this.tb_vFlatcarStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFlatcarStatus.LabelWidth = 100;
@@ -499,7 +498,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qs_nTransportUnitID.ControlLabel = "[运输商]";
             this.qs_nTransportUnitID.DisplayOnly = false;
-            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nTransportUnitID.ErroCode = 0;
             this.qs_nTransportUnitID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportUnitID.IsShowError = true;
@@ -516,7 +515,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID.SubordinateLength = 120;
             this.qs_nTransportUnitID.TabIndex = 18;
             this.qs_nTransportUnitID.TabStop = false;
-            this.qs_nTransportUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nTransportUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_nTransportCorpID
             // 
@@ -525,7 +524,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpID.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_nTransportCorpID.ControlLabel = "[承运商]";
             this.qs_nTransportCorpID.DisplayOnly = false;
-            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nTransportCorpID.ErroCode = 0;
             this.qs_nTransportCorpID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportCorpID.IsShowError = true;
@@ -542,7 +541,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpID.SubordinateLength = 120;
             this.qs_nTransportCorpID.TabIndex = 15;
             this.qs_nTransportCorpID.TabStop = false;
-            this.qs_nTransportCorpID.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nTransportCorpID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dt_dStop
             // 
@@ -550,7 +549,7 @@ namespace QUADEDOR.Alderel
             this.dt_dStop.ControlDataCol = "DStop";
             this.dt_dStop.ControlLabel = "[停用日期]";
             this.dt_dStop.DisplayOnly = false;
-            this.dt_dStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dt_dStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_dStop.ErroCode = 0;
             this.dt_dStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_dStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -565,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.dt_dStop.Size = new System.Drawing.Size(232, 27);
             this.dt_dStop.TabIndex = 20;
             this.dt_dStop.TabStop = false;
-            this.dt_dStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_dStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // c_b_vStop
             // 
@@ -573,7 +572,7 @@ namespace QUADEDOR.Alderel
             this.c_b_vStop.ControlDataCol = "VStop";
             this.c_b_vStop.ControlLabel = "[停用标识]";
             this.c_b_vStop.DisplayOnly = false;
-            this.c_b_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.c_b_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.c_b_vStop.ErroCode = 0;
             this.c_b_vStop.LabelLeft = true;
             this.c_b_vStop.LabelWidth = 100;
@@ -585,7 +584,7 @@ namespace QUADEDOR.Alderel
             this.c_b_vStop.Size = new System.Drawing.Size(117, 27);
             this.c_b_vStop.TabIndex = 19;
             this.c_b_vStop.TabStop = false;
-            this.c_b_vStop.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.c_b_vStop.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // c_b_vAuthenticateFlag
             // 
@@ -593,7 +592,7 @@ namespace QUADEDOR.Alderel
             this.c_b_vAuthenticateFlag.ControlDataCol = "VAuthenticateFlag";
             this.c_b_vAuthenticateFlag.ControlLabel = "[认证标志]";
             this.c_b_vAuthenticateFlag.DisplayOnly = false;
-            this.c_b_vAuthenticateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.c_b_vAuthenticateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.c_b_vAuthenticateFlag.ErroCode = 0;
             this.c_b_vAuthenticateFlag.LabelLeft = true;
             this.c_b_vAuthenticateFlag.LabelWidth = 100;
@@ -604,7 +603,7 @@ namespace QUADEDOR.Alderel
             this.c_b_vAuthenticateFlag.Name = "c_b_vAuthenticateFlag";
             this.c_b_vAuthenticateFlag.Size = new System.Drawing.Size(121, 27);
             this.c_b_vAuthenticateFlag.TabIndex = 16;
-            this.c_b_vAuthenticateFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.c_b_vAuthenticateFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_nSecondDriverID
             // 
@@ -613,7 +612,7 @@ namespace QUADEDOR.Alderel
             this.qs_nSecondDriverID.ControlDataCol = "NSecondDriverID|VSecondDriverName|VSecondDriverCode";
             this.qs_nSecondDriverID.ControlLabel = "[副司机]";
             this.qs_nSecondDriverID.DisplayOnly = false;
-            this.qs_nSecondDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_nSecondDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nSecondDriverID.ErroCode = 0;
             this.qs_nSecondDriverID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nSecondDriverID.IsShowError = true;
@@ -630,7 +629,7 @@ namespace QUADEDOR.Alderel
             this.qs_nSecondDriverID.SubordinateLength = 80;
             this.qs_nSecondDriverID.TabIndex = 14;
             this.qs_nSecondDriverID.TabStop = false;
-            this.qs_nSecondDriverID.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nSecondDriverID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_nMasterDriverID
             // 
@@ -639,7 +638,7 @@ namespace QUADEDOR.Alderel
             this.qs_nMasterDriverID.ControlDataCol = "NMasterDriverID|VMasterDriverName|VMasterDriverCode";
             this.qs_nMasterDriverID.ControlLabel = "[主司机]";
             this.qs_nMasterDriverID.DisplayOnly = false;
-            this.qs_nMasterDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_nMasterDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nMasterDriverID.ErroCode = 0;
             this.qs_nMasterDriverID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nMasterDriverID.IsShowError = true;
@@ -656,7 +655,7 @@ namespace QUADEDOR.Alderel
             this.qs_nMasterDriverID.SubordinateLength = 80;
             this.qs_nMasterDriverID.TabIndex = 13;
             this.qs_nMasterDriverID.TabStop = false;
-            this.qs_nMasterDriverID.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nMasterDriverID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tb_vMobil
             // 
@@ -665,7 +664,7 @@ namespace QUADEDOR.Alderel
             this.tb_vMobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vMobil.ControlLabel = "[移动电话]";
             this.tb_vMobil.DisplayOnly = false;
-            this.tb_vMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vMobil.ErroCode = 0;
             this.tb_vMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vMobil.LabelWidth = 100;
@@ -691,7 +690,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vTel.ControlLabel = "[联系电话]";
             this.tb_vTel.DisplayOnly = false;
-            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vTel.ErroCode = 0;
             this.tb_vTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTel.LabelWidth = 100;
@@ -717,7 +716,7 @@ namespace QUADEDOR.Alderel
             this.tb_vLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vLinkMan.ControlLabel = "[联系人]";
             this.tb_vLinkMan.DisplayOnly = false;
-            this.tb_vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vLinkMan.ErroCode = 0;
             this.tb_vLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vLinkMan.LabelWidth = 100;
@@ -743,7 +742,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTrailerLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vTrailerLicensePlate.ControlLabel = "[挂车牌照]";
             this.tb_vTrailerLicensePlate.DisplayOnly = false;
-            this.tb_vTrailerLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vTrailerLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vTrailerLicensePlate.ErroCode = 0;
             this.tb_vTrailerLicensePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTrailerLicensePlate.LabelWidth = 100;
@@ -769,7 +768,7 @@ namespace QUADEDOR.Alderel
             this.tb_vLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vLicensePlate.ControlLabel = "[运输车牌照]";
             this.tb_vLicensePlate.DisplayOnly = false;
-            this.tb_vLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_vLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vLicensePlate.Enabled = false;
             this.tb_vLicensePlate.ErroCode = 0;
             this.tb_vLicensePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -796,7 +795,7 @@ namespace QUADEDOR.Alderel
             this.tb_vFlatcar.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vFlatcar.ControlLabel = "[*运输车代码]";
             this.tb_vFlatcar.DisplayOnly = false;
-            this.tb_vFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tb_vFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vFlatcar.Enabled = false;
             this.tb_vFlatcar.ErroCode = 0;
             this.tb_vFlatcar.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -823,7 +822,7 @@ namespace QUADEDOR.Alderel
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "userLabel1";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonUpdate;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -849,7 +848,7 @@ namespace QUADEDOR.Alderel
             this.nm_NexPireYears.ControlLabel = "[运输车报废年限]";
             this.nm_NexPireYears.DecimalPlaces = 0;
             this.nm_NexPireYears.DisplayOnly = false;
-            this.nm_NexPireYears.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.nm_NexPireYears.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_NexPireYears.ErroCode = 0;
             this.nm_NexPireYears.LabelWidth = 100;
             this.nm_NexPireYears.LanguageColumn = "NexPireYears";
@@ -872,7 +871,7 @@ namespace QUADEDOR.Alderel
             this.nm_NexPireYears.TabStop = false;
             this.nm_NexPireYears.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NexPireYears.ThousandSeparator = false;
-            this.nm_NexPireYears.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nm_NexPireYears.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_DLicensePlateDate
             // 
@@ -880,7 +879,7 @@ namespace QUADEDOR.Alderel
             this.dt_DLicensePlateDate.ControlDataCol = "DLicensePlateDate";
             this.dt_DLicensePlateDate.ControlLabel = "[运输车上牌照日期]";
             this.dt_DLicensePlateDate.DisplayOnly = false;
-            this.dt_DLicensePlateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dt_DLicensePlateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DLicensePlateDate.ErroCode = 0;
             this.dt_DLicensePlateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DLicensePlateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -895,7 +894,7 @@ namespace QUADEDOR.Alderel
             this.dt_DLicensePlateDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DLicensePlateDate.TabIndex = 23;
             this.dt_DLicensePlateDate.TabStop = false;
-            this.dt_DLicensePlateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_DLicensePlateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_nTransportCorpIDtab1
             // 
@@ -904,7 +903,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpIDtab1.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_nTransportCorpIDtab1.ControlLabel = "userLabel1";
             this.qs_nTransportCorpIDtab1.DisplayOnly = false;
-            this.qs_nTransportCorpIDtab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonUpdate;
+            this.qs_nTransportCorpIDtab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_nTransportCorpIDtab1.ErroCode = 0;
             this.qs_nTransportCorpIDtab1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportCorpIDtab1.IsShowError = true;
@@ -920,7 +919,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpIDtab1.Size = new System.Drawing.Size(369, 27);
             this.qs_nTransportCorpIDtab1.SubordinateLength = 163;
             this.qs_nTransportCorpIDtab1.TabIndex = 0;
-            this.qs_nTransportCorpIDtab1.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nTransportCorpIDtab1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tb_vFlatcartab1
             // 
@@ -929,7 +928,7 @@ namespace QUADEDOR.Alderel
             this.tb_vFlatcartab1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vFlatcartab1.ControlLabel = "userLabel1";
             this.tb_vFlatcartab1.DisplayOnly = false;
-            this.tb_vFlatcartab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonUpdate;
+            this.tb_vFlatcartab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vFlatcartab1.ErroCode = 0;
             this.tb_vFlatcartab1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFlatcartab1.LabelWidth = 100;
@@ -957,7 +956,7 @@ namespace QUADEDOR.Alderel
             this.cb_vFlatcarState_Q.ControlLabel = "VFlatcarState";
             this.cb_vFlatcarState_Q.DisplayOnly = false;
             this.cb_vFlatcarState_Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vFlatcarState_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonUpdate;
+            this.cb_vFlatcarState_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_vFlatcarState_Q.ErroCode = 0;
             this.cb_vFlatcarState_Q.LabelWidth = 100;
             this.cb_vFlatcarState_Q.LanguageColumn = "VFlatcarState";
@@ -969,7 +968,7 @@ namespace QUADEDOR.Alderel
             this.cb_vFlatcarState_Q.SelectedIndex = -1;
             this.cb_vFlatcarState_Q.Size = new System.Drawing.Size(207, 27);
             this.cb_vFlatcarState_Q.TabIndex = 4;
-            this.cb_vFlatcarState_Q.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.cb_vFlatcarState_Q.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tb_vLicensePlatetab1
             // 
@@ -978,7 +977,7 @@ namespace QUADEDOR.Alderel
             this.tb_vLicensePlatetab1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vLicensePlatetab1.ControlLabel = "userLabel1";
             this.tb_vLicensePlatetab1.DisplayOnly = false;
-            this.tb_vLicensePlatetab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonUpdate;
+            this.tb_vLicensePlatetab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vLicensePlatetab1.ErroCode = 0;
             this.tb_vLicensePlatetab1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vLicensePlatetab1.LabelWidth = 100;
@@ -1003,7 +1002,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitIDtab1.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qs_nTransportUnitIDtab1.ControlLabel = "userLabel1";
             this.qs_nTransportUnitIDtab1.DisplayOnly = false;
-            this.qs_nTransportUnitIDtab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonUpdate;
+            this.qs_nTransportUnitIDtab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_nTransportUnitIDtab1.ErroCode = 0;
             this.qs_nTransportUnitIDtab1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportUnitIDtab1.IsShowError = true;
@@ -1019,7 +1018,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitIDtab1.Size = new System.Drawing.Size(369, 27);
             this.qs_nTransportUnitIDtab1.SubordinateLength = 163;
             this.qs_nTransportUnitIDtab1.TabIndex = 2;
-            this.qs_nTransportUnitIDtab1.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nTransportUnitIDtab1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tb_VPostCode
             // 
@@ -1028,7 +1027,7 @@ namespace QUADEDOR.Alderel
             this.tb_VPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VPostCode.ControlLabel = "[邮编]";
             this.tb_VPostCode.DisplayOnly = false;
-            this.tb_VPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb_VPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VPostCode.ErroCode = 0;
             this.tb_VPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VPostCode.LabelWidth = 100;
@@ -1054,7 +1053,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_nOperatorID.ControlLabel = "[操作员代码]";
             this.qs_nOperatorID.DisplayOnly = false;
-            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nOperatorID.ErroCode = 0;
             this.qs_nOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nOperatorID.IsShowError = true;
@@ -1071,7 +1070,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.SubordinateLength = 120;
             this.qs_nOperatorID.TabIndex = 28;
             this.qs_nOperatorID.TabStop = false;
-            this.qs_nOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qs_nOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // ckbVDummyFlag
             // 
@@ -1079,7 +1078,7 @@ namespace QUADEDOR.Alderel
             this.ckbVDummyFlag.ControlDataCol = "VDummyFlag";
             this.ckbVDummyFlag.ControlLabel = "虚拟运输车标识1";
             this.ckbVDummyFlag.DisplayOnly = false;
-            this.ckbVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.ckbVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVDummyFlag.ErroCode = 0;
             this.ckbVDummyFlag.LabelLeft = true;
             this.ckbVDummyFlag.LabelWidth = 100;
@@ -1091,7 +1090,7 @@ namespace QUADEDOR.Alderel
             this.ckbVDummyFlag.Size = new System.Drawing.Size(120, 27);
             this.ckbVDummyFlag.TabIndex = 77;
             this.ckbVDummyFlag.TabStop = false;
-            this.ckbVDummyFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.ckbVDummyFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtDriverMobil
             // 
@@ -1100,7 +1099,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriverMobil.ControlLabel = "[主司机移动电话]";
             this.txtDriverMobil.DisplayOnly = false;
-            this.txtDriverMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtDriverMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverMobil.ErroCode = 0;
             this.txtDriverMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDriverMobil.LabelWidth = 105;
@@ -1126,7 +1125,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriverTel.ControlLabel = "[主司机联系电话]";
             this.txtDriverTel.DisplayOnly = false;
-            this.txtDriverTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtDriverTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverTel.ErroCode = 0;
             this.txtDriverTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDriverTel.LabelWidth = 105;
@@ -1371,7 +1370,7 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Retrieve, ToolButton.Update, ToolButton.Delete, ToolButton.Reset, ToolButton.Print, ToolButton.Details, ToolButton.Close, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.Print, ToolButton.Browse, ToolButton.Close, ToolButton.Close };
         }
 
         /// <summary>
@@ -1427,7 +1426,7 @@ namespace QUADEDOR.Alderel
 
                     return DataSave();
 //.........查询
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     if (WhichOrg() == -1)
                     {
                         MessageBoxHelper.MessageBoxWarning("5"); //没有操作权限
@@ -1438,7 +1437,7 @@ namespace QUADEDOR.Alderel
                     }
                     break;
 
-                case ToolButton.Details:
+                case ToolButton.Browse:
 //记录日志
                     try
                     {

@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_NPhysicalWHID.ControlLabel = "userLabel1";
             this.qs_NPhysicalWHID.DisplayOnly = false;
-            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NPhysicalWHID.ErroCode = 0;
             this.qs_NPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID.IsShowError = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.Size = new System.Drawing.Size(246, 27);
             this.qs_NPhysicalWHID.SubordinateLength = 80;
             this.qs_NPhysicalWHID.TabIndex = 1;
-            this.qs_NPhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_NPhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_PhysicalWHID
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.Alderel
             this.qs_PhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_PhysicalWHID.ControlLabel = "userLabel1";
             this.qs_PhysicalWHID.DisplayOnly = false;
-            this.qs_PhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_PhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_PhysicalWHID.ErroCode = 0;
             this.qs_PhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_PhysicalWHID.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Alderel
             this.qs_PhysicalWHID.Size = new System.Drawing.Size(246, 27);
             this.qs_PhysicalWHID.SubordinateLength = 80;
             this.qs_PhysicalWHID.TabIndex = 2;
-            this.qs_PhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_PhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.checkBoxControl1.ControlDataCol = "VStop";
             this.checkBoxControl1.ControlLabel = "userLabel1";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Alderel
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(122, 27);
             this.checkBoxControl1.TabIndex = 13;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.checkBoxControl1.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl1_CheckedChanged);
             // 
             // dtStop
@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -317,7 +317,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.Size = new System.Drawing.Size(209, 27);
             this.dtStop.TabIndex = 0;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobWHAreaAttr
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.Alderel
             this.cobWHAreaAttr.ControlLabel = "userLabel1";
             this.cobWHAreaAttr.DisplayOnly = false;
             this.cobWHAreaAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHAreaAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWHAreaAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWHAreaAttr.ErroCode = 0;
             this.cobWHAreaAttr.LabelWidth = 100;
             this.cobWHAreaAttr.LanguageColumn = "VWHAREAATTR";
@@ -341,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.cobWHAreaAttr.SelectedIndex = -1;
             this.cobWHAreaAttr.Size = new System.Drawing.Size(194, 27);
             this.cobWHAreaAttr.TabIndex = 14;
-            this.cobWHAreaAttr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWHAreaAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobWHAreaType
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.Alderel
             this.cobWHAreaType.ControlLabel = "V库区类型";
             this.cobWHAreaType.DisplayOnly = false;
             this.cobWHAreaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHAreaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWHAreaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWHAreaType.ErroCode = 0;
             this.cobWHAreaType.LabelWidth = 100;
             this.cobWHAreaType.LanguageColumn = "VWHAreaType";
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             this.cobWHAreaType.SelectedIndex = -1;
             this.cobWHAreaType.Size = new System.Drawing.Size(232, 27);
             this.cobWHAreaType.TabIndex = 5;
-            this.cobWHAreaType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWHAreaType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // NWHACapacity
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.NWHACapacity.ControlLabel = "userLabel1";
             this.NWHACapacity.DecimalPlaces = 0;
             this.NWHACapacity.DisplayOnly = false;
-            this.NWHACapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.NWHACapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NWHACapacity.ErroCode = 0;
             this.NWHACapacity.LabelWidth = 100;
             this.NWHACapacity.LanguageColumn = "NWHACapacity";
@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.NWHACapacity.TabIndex = 10;
             this.NWHACapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NWHACapacity.ThousandSeparator = false;
-            this.NWHACapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.NWHACapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // NWHADistance
             // 
@@ -405,7 +405,7 @@ namespace QUADEDOR.Alderel
             this.NWHADistance.ControlLabel = "userLabel1";
             this.NWHADistance.DecimalPlaces = 0;
             this.NWHADistance.DisplayOnly = false;
-            this.NWHADistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.NWHADistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NWHADistance.ErroCode = 0;
             this.NWHADistance.LabelWidth = 100;
             this.NWHADistance.LanguageColumn = "NWHADistance";
@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
             this.NWHADistance.TabIndex = 11;
             this.NWHADistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NWHADistance.ThousandSeparator = false;
-            this.NWHADistance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.NWHADistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkAutoLocate
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.chkAutoLocate.ControlDataCol = "VAutoLocate";
             this.chkAutoLocate.ControlLabel = "[自动分配库位标识]";
             this.chkAutoLocate.DisplayOnly = false;
-            this.chkAutoLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkAutoLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoLocate.ErroCode = 0;
             this.chkAutoLocate.LabelLeft = true;
             this.chkAutoLocate.LabelWidth = 120;
@@ -446,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.chkAutoLocate.Name = "chkAutoLocate";
             this.chkAutoLocate.Size = new System.Drawing.Size(140, 27);
             this.chkAutoLocate.TabIndex = 12;
-            this.chkAutoLocate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkAutoLocate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobWHAreaState
             // 
@@ -458,7 +458,7 @@ namespace QUADEDOR.Alderel
             this.cobWHAreaState.ControlLabel = "V库区状态";
             this.cobWHAreaState.DisplayOnly = false;
             this.cobWHAreaState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHAreaState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWHAreaState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWHAreaState.ErroCode = 0;
             this.cobWHAreaState.LabelWidth = 100;
             this.cobWHAreaState.LanguageColumn = "VWHAreaState";
@@ -470,7 +470,7 @@ namespace QUADEDOR.Alderel
             this.cobWHAreaState.SelectedIndex = -1;
             this.cobWHAreaState.Size = new System.Drawing.Size(210, 27);
             this.cobWHAreaState.TabIndex = 15;
-            this.cobWHAreaState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWHAreaState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_VMemo
             // 
@@ -479,7 +479,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VMemo.ControlLabel = "userLabel1";
             this.tb_VMemo.DisplayOnly = false;
-            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VMemo.ErroCode = 0;
             this.tb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VMemo.LabelWidth = 100;
@@ -504,7 +504,7 @@ namespace QUADEDOR.Alderel
             this.qsStopOperator.ControlDataCol = "NStopPerson|VStopPersonName|VStopPerson";
             this.qsStopOperator.ControlLabel = "userLabel1";
             this.qsStopOperator.DisplayOnly = false;
-            this.qsStopOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+            this.qsStopOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsStopOperator.ErroCode = 0;
             this.qsStopOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStopOperator.IsShowError = true;
@@ -521,7 +521,7 @@ namespace QUADEDOR.Alderel
             this.qsStopOperator.SubordinateLength = 80;
             this.qsStopOperator.TabIndex = 35;
             this.qsStopOperator.TabStop = false;
-            this.qsStopOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsStopOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNLength1
             // 
@@ -530,7 +530,7 @@ namespace QUADEDOR.Alderel
             this.numNLength1.ControlLabel = "[长度范围]";
             this.numNLength1.DecimalPlaces = 2;
             this.numNLength1.DisplayOnly = false;
-            this.numNLength1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNLength1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNLength1.ErroCode = 0;
             this.numNLength1.LabelWidth = 100;
             this.numNLength1.LanguageColumn = "NLength";
@@ -552,7 +552,7 @@ namespace QUADEDOR.Alderel
             this.numNLength1.TabIndex = 36;
             this.numNLength1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLength1.ThousandSeparator = false;
-            this.numNLength1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLength1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLength2
             // 
@@ -561,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.numNLength2.ControlLabel = "-";
             this.numNLength2.DecimalPlaces = 2;
             this.numNLength2.DisplayOnly = false;
-            this.numNLength2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNLength2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNLength2.ErroCode = 0;
             this.numNLength2.LabelWidth = 100;
             this.numNLength2.LanguageColumn = "NLength2";
@@ -583,7 +583,7 @@ namespace QUADEDOR.Alderel
             this.numNLength2.TabIndex = 37;
             this.numNLength2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLength2.ThousandSeparator = false;
-            this.numNLength2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLength2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVPdtSeriesText
             // 
@@ -592,7 +592,7 @@ namespace QUADEDOR.Alderel
             this.txtVPdtSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPdtSeriesText.ControlLabel = "[品系]";
             this.txtVPdtSeriesText.DisplayOnly = true;
-            this.txtVPdtSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPdtSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPdtSeriesText.ErroCode = 0;
             this.txtVPdtSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPdtSeriesText.LabelWidth = 100;

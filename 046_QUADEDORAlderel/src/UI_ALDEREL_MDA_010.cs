@@ -21,7 +21,7 @@ namespace QUADEDOR.Alderel
 
         public UI_ALDEREL_MDA_010()
         {
-            this.SelectedStyle = STStyle.SubAndMaintain;
+            this.SelectedStyle = STStyle.STSP;
             InitializeComponent();
             // BeginInit reads loginkey for the tip rules, so it must be filled here before those
             // rules are built.
@@ -34,7 +34,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.btConfirm, ToolButton.btCancel, ToolButton.btDelete, ToolButton.btSave, ToolButton.btSearch, ToolButton.btLogModify, ToolButton.btQuery, ToolButton.btBrow, ToolButton.btExcel, ToolButton.btPrint, ToolButton.btHelp};
+            this.CommonButtons = new ToolButton[] { ToolButton.Ok, ToolButton.Cancel, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.ModifyLog, ToolButton.Refresh, ToolButton.btBrow, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help};
             this.SelfDefineButtons = new string[][] { new string[] { "StopLog" }, new string[] { "PdtSeries" } };
             
         }
@@ -122,13 +122,13 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btSave:
+                case ToolButton.Save:
                     // Save returns at once, so the base handler does not run for it.
                     return ModifyData();
                 case ToolButton.btBrow:
                     DataRetrieve();
                     break;
-                case ToolButton.btLogModify:
+                case ToolButton.ModifyLog:
                     try
                     {
                         // An empty key means no row is selected, and nothing is shown.
@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                     break;
-                case ToolButton.btCancel:
+                case ToolButton.Cancel:
                     break;
             }
 

@@ -8,15 +8,13 @@ using SOLRIFEN.UI.Common;
 
 using QUADEDOR.Proxy.QueryTemplate;
 
-using QUADEDOR.Common.I.Excution;
 
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.I.TDS.COMS;
 using SOLRIFEN.UI.UserControls;
 
 using System.ServiceModel;
-using SOLRIFEN.UI.TemplateForms.TDS;
 using SOLRIFEN.UI.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 #endregion
 
@@ -76,11 +74,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                    ToolButton.buttonRefresh,
-                    ToolButton.buttonFetch,
-                    ToolButton.buttonQuery,
-                    ToolButton.buttonExcel,
-                    ToolButton.buttonClose,
+                    ToolButton.Refresh,
+                    ToolButton.Refresh,
+                    ToolButton.Refresh,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Close,
                     ToolButton.buttonPara,
                     ToolButton.buttonCaption
                 };
@@ -89,7 +87,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.buttonFetch)
+            if (tb == ToolButton.Refresh)
             {
                 //查询
                 DataView();

@@ -12,6 +12,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Alderel
@@ -103,9 +105,9 @@ namespace QUADEDOR.Alderel
             CommonButtons = new ToolButton[] { 
                 ToolButton.Save, 
                 ToolButton.Refresh, 
-                ToolButton.LayOut, 
-                ToolButton.ExportData, 
-                ToolButton.ImportData,
+                ToolButton.Panel, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Import,
                 ToolButton.Close,
                 ToolButton.Help
             };

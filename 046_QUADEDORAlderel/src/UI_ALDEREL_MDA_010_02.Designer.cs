@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             this.tb_userCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_userCode.ControlLabel = "库区代码1";
             this.tb_userCode.DisplayOnly = false;
-            this.tb_userCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_userCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_userCode.ErroCode = 0;
             this.tb_userCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_userCode.LabelWidth = 100;
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.tb_userName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_userName.ControlLabel = "库区名称1";
             this.tb_userName.DisplayOnly = false;
-            this.tb_userName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_userName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_userName.ErroCode = 0;
             this.tb_userName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_userName.LabelWidth = 100;
@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_NPhysicalWHID.ControlLabel = "物理仓库代码1";
             this.qs_NPhysicalWHID.DisplayOnly = false;
-            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NPhysicalWHID.ErroCode = 0;
             this.qs_NPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID.IsShowError = true;

@@ -10,13 +10,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Grid;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using LoginKey = QUADEDOR.Proxy.StorageMajorDataSVCProxy.LoginKey;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_NPhysicalWHID.ControlLabel = "NPhysicalWHID";
             this.qs_NPhysicalWHID.DisplayOnly = false;
-            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NPhysicalWHID.ErroCode = 0;
             this.qs_NPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID.IsShowError = true;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.qs_NWHAreaID.ControlDataCol = "NWHAreaID|VWHAreaName|VWHAreaCode";
             this.qs_NWHAreaID.ControlLabel = "NWHAreaID";
             this.qs_NWHAreaID.DisplayOnly = false;
-            this.qs_NWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_NWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NWHAreaID.ErroCode = 0;
             this.qs_NWHAreaID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWHAreaID.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID_m.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_NPhysicalWHID_m.ControlLabel = "NPhysicalWHID";
             this.qs_NPhysicalWHID_m.DisplayOnly = false;
-            this.qs_NPhysicalWHID_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qs_NPhysicalWHID_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NPhysicalWHID_m.ErroCode = 0;
             this.qs_NPhysicalWHID_m.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID_m.IsShowError = true;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.qs_NWHAreaID_m.ControlDataCol = "NWHAreaID|VWHAreaName|VWHAreaCode";
             this.qs_NWHAreaID_m.ControlLabel = "NWHAreaID";
             this.qs_NWHAreaID_m.DisplayOnly = false;
-            this.qs_NWHAreaID_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qs_NWHAreaID_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_NWHAreaID_m.ErroCode = 0;
             this.qs_NWHAreaID_m.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWHAreaID_m.IsShowError = true;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.num_NRowNum.ControlLabel = "NRowNum";
             this.num_NRowNum.DecimalPlaces = 0;
             this.num_NRowNum.DisplayOnly = false;
-            this.num_NRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NRowNum.ErroCode = 0;
             this.num_NRowNum.LabelWidth = 100;
             this.num_NRowNum.LanguageColumn = "NRowNum";
@@ -267,13 +267,13 @@ namespace QUADEDOR.Alderel
             this.num_NRowNum.TabIndex = 2;
             this.num_NRowNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NRowNum.ThousandSeparator = false;
-            this.num_NRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.UnSignedInt;
+            this.num_NRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.num_NColumnNum.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.num_NColumnNum.ControlDataCol = "NColumnNum";
             this.num_NColumnNum.ControlLabel = "NColumnNum";
             this.num_NColumnNum.DecimalPlaces = 0;
             this.num_NColumnNum.DisplayOnly = false;
-            this.num_NColumnNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NColumnNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NColumnNum.ErroCode = 0;
             this.num_NColumnNum.LabelWidth = 100;
             this.num_NColumnNum.LanguageColumn = "NColumnNum";
@@ -295,13 +295,13 @@ namespace QUADEDOR.Alderel
             this.num_NColumnNum.TabIndex = 4;
             this.num_NColumnNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NColumnNum.ThousandSeparator = false;
-            this.num_NColumnNum.validType = SOLRIFEN.UI.UserControls.ValidType.UnSignedInt;
+            this.num_NColumnNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.tb_VWHLocate.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.tb_VWHLocate.ControlDataCol = "VWHLocate";
             this.tb_VWHLocate.ControlImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.tb_VWHLocate.ControlLabel = "VWHLocate";
             this.tb_VWHLocate.DisplayOnly = false;
-            this.tb_VWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_VWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VWHLocate.ErroCode = 0;
             this.tb_VWHLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VWHLocate.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.cek_VStop.ControlDataCol = "VStop";
             this.cek_VStop.ControlLabel = "VStop";
             this.cek_VStop.DisplayOnly = false;
-            this.cek_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cek_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cek_VStop.ErroCode = 0;
             this.cek_VStop.LabelLeft = true;
             this.cek_VStop.LabelWidth = 97;
@@ -339,7 +339,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.ControlDataCol = "DStop";
             this.dt_DStop.ControlLabel = "userLabel1";
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -354,7 +354,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.Size = new System.Drawing.Size(214, 38);
             this.dt_DStop.TabIndex = 11;
             this.dt_DStop.TabStop = false;
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.cb_VWHLType.BindingAndSetOriginalValue = false;
             this.cb_VWHLType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cb_VWHLType.ChildControlName = "none";
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.cb_VWHLType.ControlLabel = "VWHLType";
             this.cb_VWHLType.DisplayOnly = false;
             this.cb_VWHLType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VWHLType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cb_VWHLType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VWHLType.ErroCode = 0;
             this.cb_VWHLType.LabelWidth = 100;
             this.cb_VWHLType.LanguageColumn = "VWHLType";
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
             this.cb_VWHLState.ControlLabel = "VWHLState";
             this.cb_VWHLState.DisplayOnly = false;
             this.cb_VWHLState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VWHLState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cb_VWHLState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VWHLState.ErroCode = 0;
             this.cb_VWHLState.LabelWidth = 100;
             this.cb_VWHLState.LanguageColumn = "VWHLState";
@@ -403,7 +403,7 @@ namespace QUADEDOR.Alderel
             this.num_NRowDistance.ControlLabel = "NRowDistance";
             this.num_NRowDistance.DecimalPlaces = 2;
             this.num_NRowDistance.DisplayOnly = false;
-            this.num_NRowDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NRowDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NRowDistance.ErroCode = 0;
             this.num_NRowDistance.LabelWidth = 100;
             this.num_NRowDistance.LanguageColumn = "NRowDistance";
@@ -425,13 +425,13 @@ namespace QUADEDOR.Alderel
             this.num_NRowDistance.TabIndex = 3;
             this.num_NRowDistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NRowDistance.ThousandSeparator = false;
-            this.num_NRowDistance.validType = SOLRIFEN.UI.UserControls.ValidType.UnSignedInt;
+            this.num_NRowDistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.num_NColumnDistance.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.num_NColumnDistance.ControlDataCol = "NColumnDistance";
             this.num_NColumnDistance.ControlLabel = "NColumnDistance";
             this.num_NColumnDistance.DecimalPlaces = 2;
             this.num_NColumnDistance.DisplayOnly = false;
-            this.num_NColumnDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NColumnDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NColumnDistance.ErroCode = 0;
             this.num_NColumnDistance.LabelWidth = 100;
             this.num_NColumnDistance.LanguageColumn = "NColumnDistance";
@@ -453,13 +453,13 @@ namespace QUADEDOR.Alderel
             this.num_NColumnDistance.TabIndex = 5;
             this.num_NColumnDistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NColumnDistance.ThousandSeparator = false;
-            this.num_NColumnDistance.validType = SOLRIFEN.UI.UserControls.ValidType.UnSignedInt;
+            this.num_NColumnDistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.num_NWHLdistance.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.num_NWHLdistance.ControlDataCol = "NWHLdistance";
             this.num_NWHLdistance.ControlLabel = "NWHLdistance";
             this.num_NWHLdistance.DecimalPlaces = 2;
             this.num_NWHLdistance.DisplayOnly = false;
-            this.num_NWHLdistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.num_NWHLdistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NWHLdistance.ErroCode = 0;
             this.num_NWHLdistance.LabelWidth = 100;
             this.num_NWHLdistance.LanguageColumn = "NWHLdistance";
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.num_NWHLdistance.TabIndex = 7;
             this.num_NWHLdistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NWHLdistance.ThousandSeparator = false;
-            this.num_NWHLdistance.validType = SOLRIFEN.UI.UserControls.ValidType.UnSignedInt;
+            this.num_NWHLdistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 573);
@@ -533,7 +533,7 @@ namespace QUADEDOR.Alderel
         public UI_ALDEREL_MDA_011()
         {
             InitializeComponent();
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             // The ViewModify history lookup reads the grid's "ID" cell as well, so the two must
             // name the same column.
             this.PrimaryKey = "ID";
@@ -568,8 +568,8 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.New,
-                ToolButton.Retrieve,
+            this.CommonButtons = new ToolButton[]{ToolButton.Add,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Cancel,
                 ToolButton.Add,
@@ -578,7 +578,7 @@ namespace QUADEDOR.Alderel
                 ToolButton.Back,
                 ToolButton.First2,
                 ToolButton.Previous2,
-                ToolButton.Exit};
+                ToolButton.Close};
 
             this.SelfDefineButtons = new string[][] { new string[]{"BatchAdd"},
             new string[]{"ImportFromExcel"}};
@@ -589,10 +589,10 @@ namespace QUADEDOR.Alderel
             {
                 case ToolButton.Save:
                     return this.DataSave();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DataView();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.dt_DStop.ControlValue = new DateTime(1900, 1, 1);
                     // New records start with state and type code "01". The state box is ReadOnly,
                     // so only this default reaches a new record.
@@ -688,17 +688,17 @@ namespace QUADEDOR.Alderel
             bool result = false;
             // All three distances must pass the unsigned check before anything is sent. Each
             // failure shows the same warning.
-            if (!CommonControlValidate.IsValidate(ValidType.UnSignedInt, this.num_NColumnDistance.ControlValue.ToString()))
+            if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, this.num_NColumnDistance.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70024");
                 return result;
             }
-            if (!CommonControlValidate.IsValidate(ValidType.UnSignedInt, this.num_NRowDistance.ControlValue.ToString()))
+            if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, this.num_NRowDistance.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70024");
                 return result;
             }
-            if (!CommonControlValidate.IsValidate(ValidType.UnSignedInt, this.num_NWHLdistance.ControlValue.ToString()))
+            if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, this.num_NWHLdistance.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70024");
                 return result;

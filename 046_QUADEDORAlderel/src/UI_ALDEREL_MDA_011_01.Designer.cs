@@ -62,7 +62,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_NPhysicalWHID.ControlLabel = "VPhysicalWHCode";
             this.qs_NPhysicalWHID.DisplayOnly = false;
-            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NPhysicalWHID.ErroCode = 0;
             this.qs_NPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID.IsShowError = true;
@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.Size = new System.Drawing.Size(369, 27);
             this.qs_NPhysicalWHID.SubordinateLength = 163;
             this.qs_NPhysicalWHID.TabIndex = 0;
-            this.qs_NPhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_NPhysicalWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_NWHAreaID
             // 
@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.qs_NWHAreaID.ControlDataCol = "NWHAreaID|VWHAreaName|VWHAreaCode";
             this.qs_NWHAreaID.ControlLabel = "VWHAreaCode";
             this.qs_NWHAreaID.DisplayOnly = false;
-            this.qs_NWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.qs_NWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NWHAreaID.ErroCode = 0;
             this.qs_NWHAreaID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWHAreaID.IsShowError = true;
@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
             this.qs_NWHAreaID.Size = new System.Drawing.Size(369, 27);
             this.qs_NWHAreaID.SubordinateLength = 163;
             this.qs_NWHAreaID.TabIndex = 1;
-            this.qs_NWHAreaID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_NWHAreaID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_NWHAreaID.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_NWHAreaID_UserBeforeDoubleClick);
             // 
             // num_NRow
@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.num_NRow.ControlLabel = "NRow";
             this.num_NRow.DecimalPlaces = 0;
             this.num_NRow.DisplayOnly = false;
-            this.num_NRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.num_NRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NRow.ErroCode = 0;
             this.num_NRow.LabelWidth = 100;
             this.num_NRow.LanguageColumn = "NRow";
@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.num_NRow.TabIndex = 4;
             this.num_NRow.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NRow.ThousandSeparator = false;
-            this.num_NRow.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.num_NRow.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NColumnNum
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
             this.num_NColumnNum.ControlLabel = "NColumnNum";
             this.num_NColumnNum.DecimalPlaces = 0;
             this.num_NColumnNum.DisplayOnly = false;
-            this.num_NColumnNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.num_NColumnNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NColumnNum.ErroCode = 0;
             this.num_NColumnNum.LabelWidth = 100;
             this.num_NColumnNum.LanguageColumn = "NBeginColumnNum";
@@ -164,7 +164,7 @@ namespace QUADEDOR.Alderel
             this.num_NColumnNum.TabIndex = 7;
             this.num_NColumnNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NColumnNum.ThousandSeparator = false;
-            this.num_NColumnNum.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.num_NColumnNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btn_OK
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.num_NColumn.ControlLabel = "NColumn";
             this.num_NColumn.DecimalPlaces = 0;
             this.num_NColumn.DisplayOnly = false;
-            this.num_NColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.num_NColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NColumn.ErroCode = 0;
             this.num_NColumn.LabelWidth = 100;
             this.num_NColumn.LanguageColumn = "NColumn";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel
             this.num_NColumn.TabIndex = 8;
             this.num_NColumn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NColumn.ThousandSeparator = false;
-            this.num_NColumn.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.num_NColumn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // num_NRowNum
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.num_NRowNum.ControlLabel = "NRowNum";
             this.num_NRowNum.DecimalPlaces = 0;
             this.num_NRowNum.DisplayOnly = false;
-            this.num_NRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.num_NRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_NRowNum.ErroCode = 0;
             this.num_NRowNum.LabelWidth = 100;
             this.num_NRowNum.LanguageColumn = "NBeginRowNum";
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.num_NRowNum.TabIndex = 3;
             this.num_NRowNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NRowNum.ThousandSeparator = false;
-            this.num_NRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.num_NRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numColumnDistance
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
             this.numColumnDistance.ControlLabel = "NColumnDistance";
             this.numColumnDistance.DecimalPlaces = 2;
             this.numColumnDistance.DisplayOnly = false;
-            this.numColumnDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.numColumnDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numColumnDistance.ErroCode = 0;
             this.numColumnDistance.LabelWidth = 100;
             this.numColumnDistance.LanguageColumn = "NColumnDistance";
@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
             this.numColumnDistance.TabIndex = 9;
             this.numColumnDistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numColumnDistance.ThousandSeparator = false;
-            this.numColumnDistance.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.numColumnDistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numRowDistance
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Alderel
             this.numRowDistance.ControlLabel = "NRowDistance";
             this.numRowDistance.DecimalPlaces = 2;
             this.numRowDistance.DisplayOnly = false;
-            this.numRowDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.numRowDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRowDistance.ErroCode = 0;
             this.numRowDistance.LabelWidth = 100;
             this.numRowDistance.LanguageColumn = "NRowDistance";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             this.numRowDistance.TabIndex = 5;
             this.numRowDistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRowDistance.ThousandSeparator = false;
-            this.numRowDistance.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.numRowDistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numColumnAdd
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
             this.numColumnAdd.ControlLabel = "NColumnAdd";
             this.numColumnAdd.DecimalPlaces = 2;
             this.numColumnAdd.DisplayOnly = false;
-            this.numColumnAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.numColumnAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numColumnAdd.ErroCode = 0;
             this.numColumnAdd.LabelWidth = 100;
             this.numColumnAdd.LanguageColumn = "NColumnAdd";
@@ -364,7 +364,7 @@ namespace QUADEDOR.Alderel
             this.numColumnAdd.TabIndex = 10;
             this.numColumnAdd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numColumnAdd.ThousandSeparator = false;
-            this.numColumnAdd.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.numColumnAdd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numRowAdd
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel
             this.numRowAdd.ControlLabel = "NRowAdd";
             this.numRowAdd.DecimalPlaces = 2;
             this.numRowAdd.DisplayOnly = false;
-            this.numRowAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ColumNameOnly;
+            this.numRowAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRowAdd.ErroCode = 0;
             this.numRowAdd.LabelWidth = 100;
             this.numRowAdd.LanguageColumn = "NRowAdd";
@@ -395,7 +395,7 @@ namespace QUADEDOR.Alderel
             this.numRowAdd.TabIndex = 6;
             this.numRowAdd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRowAdd.ThousandSeparator = false;
-            this.numRowAdd.validType = SOLRIFEN.UI.UserControls.ValidType.UnsignedFloat;
+            this.numRowAdd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_MDA_011_01
             // 

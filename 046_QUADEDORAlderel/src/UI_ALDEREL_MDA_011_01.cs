@@ -1,11 +1,8 @@
 using System;
-using SOLRIFEN.UI.Global.AppConfig;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.SVCProxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DynamicFormControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Interfaces;
@@ -97,13 +94,13 @@ namespace QUADEDOR.Alderel
 
             // The distance fields are not must-fill, so they are checked here on their own. Both
             // failures show the same message.
-            if (!CommonControlValidate.IsValidate(ValidType.UnsignedFloat, numColumnDistance.ControlValue.ToString()))
+            if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, numColumnDistance.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70024");
                 return false;
             }
 
-            if (!CommonControlValidate.IsValidate(ValidType.UnsignedFloat, numRowDistance.ControlValue.ToString()))
+            if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, numRowDistance.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70024");
                 return false;

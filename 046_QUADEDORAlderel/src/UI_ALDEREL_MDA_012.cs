@@ -149,8 +149,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {  ToolButton.Save,
-                                                ToolButton.Query,
-                                                ToolButton.Return,
+                                                ToolButton.Refresh,
+                                                ToolButton.Close,
                                                 ToolButton.Exchange, 
                                                 ToolButton.Close, 
                                                 ToolButton.Add,
@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveOperatorList();
                     break;
                 case ToolButton.Save:

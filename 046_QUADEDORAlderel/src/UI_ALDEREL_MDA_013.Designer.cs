@@ -57,7 +57,7 @@ namespace QUADEDOR.Alderel
             this.tb_userCode.cuteTransparent2 = 64;
             this.tb_userCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_userCode.DisplayOnly = false;
-            this.tb_userCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.tb_userCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_userCode.ErroCode = 0;
             this.tb_userCode.IsChanged = false;
             this.tb_userCode.LanguageColumn = "VOperatorCode";
@@ -90,7 +90,7 @@ namespace QUADEDOR.Alderel
             this.tb_userName.cuteTransparent2 = 64;
             this.tb_userName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_userName.DisplayOnly = false;
-            this.tb_userName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.tb_userName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_userName.ErroCode = 0;
             this.tb_userName.IsChanged = false;
             this.tb_userName.LanguageColumn = "VOperatorName";

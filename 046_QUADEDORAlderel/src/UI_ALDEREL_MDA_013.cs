@@ -12,6 +12,7 @@ using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
+using PersonDC = QUADEDOR.Proxy.SystemSvcProxy.PersonDC;
 
 namespace QUADEDOR.Alderel
 {
@@ -123,12 +124,12 @@ namespace QUADEDOR.Alderel
         {
             //获取菜单项
             CommonButtons = new ToolButton[] {
-            ToolButton.buttonGet,
-            ToolButton.buttonSave,
-            ToolButton.buttonDelete,
-            ToolButton.buttonPrint,
-            ToolButton.buttonQuit,
-            ToolButton.buttonRetrieve,
+            ToolButton.Refresh,
+            ToolButton.Save,
+            ToolButton.Delete,
+            ToolButton.Print,
+            ToolButton.Close,
+            ToolButton.Refresh,
             ToolButton.buttonViewAuditInfo
             };
 
@@ -142,10 +143,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveOperatorList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return SaveClick();
                 default:
                     // 91, 92 and 93 are the indexes given to the self-defined buttons SelectAll,

@@ -52,10 +52,10 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[] { 
                         ToolButton.ProtectData,
-                        ToolButton.Query,
+                        ToolButton.Refresh,
                         ToolButton.Refresh, 
-                        ToolButton.Exit,
-                        ToolButton.Exits
+                        ToolButton.Close,
+                        ToolButton.Close
                         };   
         }
 

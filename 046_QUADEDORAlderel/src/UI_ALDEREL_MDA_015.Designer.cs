@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.chkFlag.ControlDataCol = "VFlag";
             this.chkFlag.ControlLabel = "VFlag";
             this.chkFlag.DisplayOnly = false;
-            this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFlag.ErroCode = 0;
             this.chkFlag.LabelLeft = true;
             this.chkFlag.LabelWidth = 100;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.txtStartFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStartFlag.ControlLabel = "[起点类型]";
             this.txtStartFlag.DisplayOnly = false;
-            this.txtStartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.txtStartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStartFlag.Enabled = false;
             this.txtStartFlag.ErroCode = 0;
             this.txtStartFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "txtIDNovisible";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Can_Not_Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
             this.cbChannel.ControlLabel = "TChannel";
             this.cbChannel.DisplayOnly = false;
             this.cbChannel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.cbChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbChannel.ErroCode = 0;
             this.cbChannel.LabelWidth = 100;
             this.cbChannel.LanguageColumn = "VTChannel";
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.numDistance.ControlLabel = "发运Distance";
             this.numDistance.DecimalPlaces = 2;
             this.numDistance.DisplayOnly = false;
-            this.numDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.numDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numDistance.ErroCode = 0;
             this.numDistance.LabelWidth = 100;
             this.numDistance.LanguageColumn = "NDISTANCE";
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.numDistance.TabIndex = 5;
             this.numDistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDistance.ThousandSeparator = false;
-            this.numDistance.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numDistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbProfitableWeight
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.cbProfitableWeight.ControlLabel = "Weight";
             this.cbProfitableWeight.DisplayOnly = false;
             this.cbProfitableWeight.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbProfitableWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.cbProfitableWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbProfitableWeight.ErroCode = 0;
             this.cbProfitableWeight.LabelWidth = 100;
             this.cbProfitableWeight.LanguageColumn = "NProfitableWeight";
@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel
             this.txtAlarmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAlarmAddr.ControlLabel = "报警地址";
             this.txtAlarmAddr.DisplayOnly = false;
-            this.txtAlarmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.txtAlarmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAlarmAddr.ErroCode = 0;
             this.txtAlarmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAlarmAddr.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.numCallBackHours.ControlLabel = "AfterCall转折增量(小时)";
             this.numCallBackHours.DecimalPlaces = 0;
             this.numCallBackHours.DisplayOnly = false;
-            this.numCallBackHours.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.numCallBackHours.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCallBackHours.ErroCode = 0;
             this.numCallBackHours.LabelWidth = 100;
             this.numCallBackHours.LanguageColumn = "NTURNAFTERCALLBACK";
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.numCallBackHours.TabIndex = 13;
             this.numCallBackHours.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCallBackHours.ThousandSeparator = false;
-            this.numCallBackHours.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCallBackHours.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numSendDays
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.numSendDays.ControlLabel = "发运days";
             this.numSendDays.DecimalPlaces = 2;
             this.numSendDays.DisplayOnly = false;
-            this.numSendDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.numSendDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSendDays.ErroCode = 0;
             this.numSendDays.LabelWidth = 100;
             this.numSendDays.LanguageColumn = "NDAYS";
@@ -343,7 +343,7 @@ namespace QUADEDOR.Alderel
             this.numSendDays.TabIndex = 6;
             this.numSendDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSendDays.ThousandSeparator = false;
-            this.numSendDays.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numSendDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsStartAddr
             // 
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.qsStartAddr.ControlDataCol = "|";
             this.qsStartAddr.ControlLabel = "StartAddr";
             this.qsStartAddr.DisplayOnly = false;
-            this.qsStartAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.qsStartAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStartAddr.Enabled = false;
             this.qsStartAddr.ErroCode = 0;
             this.qsStartAddr.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -378,7 +378,7 @@ namespace QUADEDOR.Alderel
             this.qsEndAddr.ControlDataCol = "|";
             this.qsEndAddr.ControlLabel = "终止地址";
             this.qsEndAddr.DisplayOnly = false;
-            this.qsEndAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.qsEndAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEndAddr.Enabled = false;
             this.qsEndAddr.ErroCode = 0;
             this.qsEndAddr.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -404,7 +404,7 @@ namespace QUADEDOR.Alderel
             this.numTurnHours.ControlLabel = "AfterAlarm转折增量(小时)";
             this.numTurnHours.DecimalPlaces = 0;
             this.numTurnHours.DisplayOnly = false;
-            this.numTurnHours.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.numTurnHours.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTurnHours.ErroCode = 0;
             this.numTurnHours.LabelWidth = 100;
             this.numTurnHours.LanguageColumn = "NTURNAFTERALARM";
@@ -426,7 +426,7 @@ namespace QUADEDOR.Alderel
             this.numTurnHours.TabIndex = 12;
             this.numTurnHours.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTurnHours.ThousandSeparator = false;
-            this.numTurnHours.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTurnHours.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numAlarmDays
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.numAlarmDays.ControlLabel = "报警Days";
             this.numAlarmDays.DecimalPlaces = 2;
             this.numAlarmDays.DisplayOnly = false;
-            this.numAlarmDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.numAlarmDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAlarmDays.ErroCode = 0;
             this.numAlarmDays.LabelWidth = 100;
             this.numAlarmDays.LanguageColumn = "NALARMDAYS";
@@ -457,7 +457,7 @@ namespace QUADEDOR.Alderel
             this.numAlarmDays.TabIndex = 11;
             this.numAlarmDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAlarmDays.ThousandSeparator = false;
-            this.numAlarmDays.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numAlarmDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtEndFlag
             // 
@@ -466,7 +466,7 @@ namespace QUADEDOR.Alderel
             this.txtEndFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEndFlag.ControlLabel = "终止标识";
             this.txtEndFlag.DisplayOnly = false;
-            this.txtEndFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.txtEndFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEndFlag.Enabled = false;
             this.txtEndFlag.ErroCode = 0;
             this.txtEndFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Alderel
             this.cobTransitType.ControlLabel = "运输方式";
             this.cobTransitType.DisplayOnly = false;
             this.cobTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+            this.cobTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransitType.ErroCode = 0;
             this.cobTransitType.LabelWidth = 100;
             this.cobTransitType.LanguageColumn = "VTransitType";

@@ -86,11 +86,11 @@ namespace QUADEDOR.Alderel
             // Only users with the SPTDISTANCE/01 right may change the audit flag.
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "SPTDISTANCE", "01"))
             {
-                this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ExtensibleEdit;
+                this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Can_Not_Edit;
+                this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             #region 供应链
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             // committed before validation reads it.
             this.gpbMaintain.Select();
             // Nothing is saved in browse state; the method then returns false.
-            if (this.gpbMaintain.RecordState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (this.gpbMaintain.RecordState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 if (!this.gpbMaintain.ValidateUserInput())
                 {
@@ -385,8 +385,8 @@ namespace QUADEDOR.Alderel
         #region 公共Button的点击方法
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7] { SOLRIFEN.UI.Common.ToolButton.OpLog, SOLRIFEN.UI.Common.ToolButton.Query,
-                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Execute, SOLRIFEN.UI.Common.ToolButton.Copy, 
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7] { SOLRIFEN.UI.Common.ToolButton.ModifyLog, SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Execute, SOLRIFEN.UI.Common.ToolButton.CopyRecord, 
                 SOLRIFEN.UI.Common.ToolButton.Maintain, SOLRIFEN.UI.Common.ToolButton.Delete };
             this.SelfDefineButtons = new string[][]{ new string[]{"QueryDistance"},
             new string[]{"ReinforceMileage"},
@@ -399,12 +399,12 @@ namespace QUADEDOR.Alderel
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveSingleData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return this.mySaveData();
-                case SOLRIFEN.UI.Common.ToolButton.OpLog:
+                case SOLRIFEN.UI.Common.ToolButton.ModifyLog:
                     // The log opens only for a saved record; an empty or unparsable ID leaves
                     // logdecimal at 0 and nothing happens.
                     decimal logdecimal = 0;

@@ -10,6 +10,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 
 
 namespace QUADEDOR.Alderel
@@ -37,7 +39,7 @@ namespace QUADEDOR.Alderel
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.StorageMajorDataSVCProxy.LoginKey>();
             qLoginKey = GetLoginKey<QueryTemplate.LoginKey>();
-            SelectedStyle = STStyle.Browse;
+            SelectedStyle = STStyle.STSP;
         }
         #endregion
         #region private void UI_ALDEREL_MDA_015_01_Load(object sender, EventArgs e)
@@ -185,12 +187,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ 
-               SOLRIFEN.UI.Common.ToolButton.New, 
+               SOLRIFEN.UI.Common.ToolButton.Add, 
                SOLRIFEN.UI.Common.ToolButton.Browse,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.Close
          };
         }
         #endregion
@@ -206,11 +208,11 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton btn = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (btn)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Browse:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     Close();
                     break;
                 default:
@@ -479,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.qsStartProvince.ControlDataCol = "NProvinceID|VPRovinceName|VProvinceCode";
             this.qsStartProvince.ControlLabel = "NStartProvince";
             this.qsStartProvince.DisplayOnly = false;
-            this.qsStartProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Allway;
+            this.qsStartProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStartProvince.ErroCode = 0;
             this.qsStartProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStartProvince.IsShowError = true;
@@ -494,7 +496,7 @@ namespace QUADEDOR.Alderel
             this.qsStartProvince.Size = new System.Drawing.Size(266, 31);
             this.qsStartProvince.SubordinateLength = 100;
             this.qsStartProvince.TabIndex = 10;
-            this.qsStartProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsStartProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEndProvince
             // 
@@ -503,7 +505,7 @@ namespace QUADEDOR.Alderel
             this.qsEndProvince.ControlDataCol = "NProvinceID|VPRovinceName|VProvinceCode";
             this.qsEndProvince.ControlLabel = "NEndProvince";
             this.qsEndProvince.DisplayOnly = false;
-            this.qsEndProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Allway;
+            this.qsEndProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEndProvince.ErroCode = 0;
             this.qsEndProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEndProvince.IsShowError = true;
@@ -518,7 +520,7 @@ namespace QUADEDOR.Alderel
             this.qsEndProvince.Size = new System.Drawing.Size(266, 31);
             this.qsEndProvince.SubordinateLength = 100;
             this.qsEndProvince.TabIndex = 20;
-            this.qsEndProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsEndProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsStartCity
             // 
@@ -527,7 +529,7 @@ namespace QUADEDOR.Alderel
             this.qsStartCity.ControlDataCol = "NCityID|VCityName|VCityCode";
             this.qsStartCity.ControlLabel = "NStartCity";
             this.qsStartCity.DisplayOnly = false;
-            this.qsStartCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Allway;
+            this.qsStartCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStartCity.ErroCode = 0;
             this.qsStartCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStartCity.IsShowError = true;
@@ -542,7 +544,7 @@ namespace QUADEDOR.Alderel
             this.qsStartCity.Size = new System.Drawing.Size(266, 27);
             this.qsStartCity.SubordinateLength = 100;
             this.qsStartCity.TabIndex = 30;
-            this.qsStartCity.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsStartCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEndCity
             // 
@@ -551,7 +553,7 @@ namespace QUADEDOR.Alderel
             this.qsEndCity.ControlDataCol = "NCityID|VCityName|VCityCode";
             this.qsEndCity.ControlLabel = "NEndCity";
             this.qsEndCity.DisplayOnly = false;
-            this.qsEndCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Allway;
+            this.qsEndCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEndCity.ErroCode = 0;
             this.qsEndCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEndCity.IsShowError = true;
@@ -566,7 +568,7 @@ namespace QUADEDOR.Alderel
             this.qsEndCity.Size = new System.Drawing.Size(266, 27);
             this.qsEndCity.SubordinateLength = 100;
             this.qsEndCity.TabIndex = 40;
-            this.qsEndCity.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsEndCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsStartAddr
             // 
@@ -575,7 +577,7 @@ namespace QUADEDOR.Alderel
             this.qsStartAddr.ControlDataCol = "|";
             this.qsStartAddr.ControlLabel = "NStartAddr";
             this.qsStartAddr.DisplayOnly = false;
-            this.qsStartAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Allway;
+            this.qsStartAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStartAddr.ErroCode = 0;
             this.qsStartAddr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStartAddr.IsShowError = true;
@@ -590,7 +592,7 @@ namespace QUADEDOR.Alderel
             this.qsStartAddr.Size = new System.Drawing.Size(266, 27);
             this.qsStartAddr.SubordinateLength = 100;
             this.qsStartAddr.TabIndex = 50;
-            this.qsStartAddr.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsStartAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEndAddr
             // 
@@ -599,7 +601,7 @@ namespace QUADEDOR.Alderel
             this.qsEndAddr.ControlDataCol = "|";
             this.qsEndAddr.ControlLabel = "NEndAddr";
             this.qsEndAddr.DisplayOnly = false;
-            this.qsEndAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Allway;
+            this.qsEndAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEndAddr.ErroCode = 0;
             this.qsEndAddr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEndAddr.IsShowError = true;
@@ -614,7 +616,7 @@ namespace QUADEDOR.Alderel
             this.qsEndAddr.Size = new System.Drawing.Size(266, 27);
             this.qsEndAddr.SubordinateLength = 100;
             this.qsEndAddr.TabIndex = 60;
-            this.qsEndAddr.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsEndAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_015_01
             // 

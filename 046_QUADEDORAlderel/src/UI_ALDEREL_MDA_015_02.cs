@@ -6,6 +6,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -97,7 +99,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Reflesh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.PartIn, ToolButton.PartOut, ToolButton.Default, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.PartIn, ToolButton.PartOut, ToolButton.Default, ToolButton.Close };
         }
 
         /// <summary>
@@ -108,7 +110,7 @@ namespace QUADEDOR.Alderel
             // Only Refresh, Add and Save are handled here; every button click returns true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Reflesh:
+                case ToolButton.Refresh:
                     this.Refresh_Click();
                     break;
                 case ToolButton.Add:

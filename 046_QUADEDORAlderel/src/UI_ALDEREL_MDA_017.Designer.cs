@@ -93,9 +93,9 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "DateBound";
             this.dtBegin.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtBegin.CustomFormat = "";
-            this.dtBegin.DataType = SOLRIFEN.UI.UserControls.DataType.DataTime;
+            this.dtBegin.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.IsChanged = false;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.TableName = "";
             this.dtBegin.TipID = 0;
             this.dtBegin.ToolTip = "";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtEnd
             // 
@@ -123,9 +123,9 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtEnd.CustomFormat = "";
-            this.dtEnd.DataType = SOLRIFEN.UI.UserControls.DataType.DataTime;
+            this.dtEnd.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.IsChanged = false;
@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.TableName = "";
             this.dtEnd.TipID = 0;
             this.dtEnd.ToolTip = "";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsWH
             // 
@@ -155,11 +155,11 @@ namespace QUADEDOR.Alderel
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "WhCode";
             this.qsWH.ControlValue = "";
-            this.qsWH.DataType = SOLRIFEN.UI.UserControls.DataType.DataTime;
+            this.qsWH.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.qsWH.DisplayName = "";
             this.qsWH.DisplayOnly = false;
             this.qsWH.DtSrouce = null;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.IsChanged = false;
             this.qsWH.LanguageColumn = "VWH";
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.qsWH.TableName = "";
             this.qsWH.TipRule = "-1";
             this.qsWH.ToolTip = "";
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.IsDisplayID;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 

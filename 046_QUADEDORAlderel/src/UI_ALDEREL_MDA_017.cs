@@ -3,21 +3,21 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using QUADEDOR.DC;
-using QUADEDOR.MessageInfo;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
-using QUADEDOR.UI.Alderel;
 using helper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
-using DataGridViewColumn = SOLRIFEN.UI.UserControls.DataGridViewColumn;
-using GroupBox = SOLRIFEN.UI.UserControls.GroupBox;
+using DataGridViewColumn = System.Windows.Forms.DataGridViewColumn;
+using GroupBox = System.Windows.Forms.GroupBox;
 using System.ComponentModel;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
+using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Alderel
@@ -86,9 +86,9 @@ namespace QUADEDOR.Alderel
                 ToolButton.Delete,
                 ToolButton.Cancel,
                 ToolButton.Save,
-                ToolButton.Retrieve,
-                ToolButton.Exit,
-                ToolButton.PrintSetup};
+                ToolButton.Refresh,
+                ToolButton.Close,
+                ToolButton.Panel};
             base.SelfDefineButtons = new string[][]{ 
                 new string[]{"BatchModify"},
                 new string[]{"BatchDelete"},
@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Delete:
                     return myDeleteData();
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     btnRetrieve_ButtonClick(null, null);
                     break;
 
@@ -369,10 +369,10 @@ namespace QUADEDOR.Alderel
                 // Every time on the slot must fall on the slot's own date once truncated to the
                 // day. A slot dated the 5th whose collection ends at 00:10 on the 6th is rejected
                 // here, before anything goes to the service.
-                if (GlobalClass.TruncDateTime(data.DDate, DateTimeType.Day) != GlobalClass.TruncDateTime(data.DFetchingBegin, DateTimeType.Day)
-                    || GlobalClass.TruncDateTime(data.DDate, DateTimeType.Day) != GlobalClass.TruncDateTime(data.DFetchingEnd, DateTimeType.Day)
-                    || GlobalClass.TruncDateTime(data.DDate, DateTimeType.Day) != GlobalClass.TruncDateTime(data.DPrepareBegin, DateTimeType.Day)
-                    || GlobalClass.TruncDateTime(data.DDate, DateTimeType.Day) != GlobalClass.TruncDateTime(data.DPrepareEnd, DateTimeType.Day))
+                if (GlobalClass.TruncDateTime(data.DDate, DateTimeType.DayBegin) != GlobalClass.TruncDateTime(data.DFetchingBegin, DateTimeType.DayBegin)
+                    || GlobalClass.TruncDateTime(data.DDate, DateTimeType.DayBegin) != GlobalClass.TruncDateTime(data.DFetchingEnd, DateTimeType.DayBegin)
+                    || GlobalClass.TruncDateTime(data.DDate, DateTimeType.DayBegin) != GlobalClass.TruncDateTime(data.DPrepareBegin, DateTimeType.DayBegin)
+                    || GlobalClass.TruncDateTime(data.DDate, DateTimeType.DayBegin) != GlobalClass.TruncDateTime(data.DPrepareEnd, DateTimeType.DayBegin))
                 {
                     MessageBoxHelper.MessageBoxWarning("70690");
                     return false;

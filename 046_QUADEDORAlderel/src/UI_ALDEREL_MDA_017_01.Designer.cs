@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.dtFetchEnd.ControlLabel = "提车结束Time";
             this.dtFetchEnd.CustomFormat = "HH:mm";
             this.dtFetchEnd.DisplayOnly = false;
-            this.dtFetchEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtFetchEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFetchEnd.ErroCode = 0;
             this.dtFetchEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtFetchEnd.LabelWidth = 100;
@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.dtFetchEnd.ShowUpDown = true;
             this.dtFetchEnd.Size = new System.Drawing.Size(232, 27);
             this.dtFetchEnd.TabIndex = 36;
-            this.dtFetchEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Unlimit;
+            this.dtFetchEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtFetchBegin
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.dtFetchBegin.ControlLabel = "提车开始Time";
             this.dtFetchBegin.CustomFormat = "HH:mm";
             this.dtFetchBegin.DisplayOnly = false;
-            this.dtFetchBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtFetchBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFetchBegin.ErroCode = 0;
             this.dtFetchBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtFetchBegin.LabelWidth = 100;
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.dtFetchBegin.ShowUpDown = true;
             this.dtFetchBegin.Size = new System.Drawing.Size(232, 27);
             this.dtFetchBegin.TabIndex = 35;
-            this.dtFetchBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Unlimit;
+            this.dtFetchBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtPreEnd
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.dtPreEnd.ControlLabel = "备车结束Time";
             this.dtPreEnd.CustomFormat = "HH:mm";
             this.dtPreEnd.DisplayOnly = false;
-            this.dtPreEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtPreEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPreEnd.ErroCode = 0;
             this.dtPreEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPreEnd.LabelWidth = 100;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.dtPreEnd.ShowUpDown = true;
             this.dtPreEnd.Size = new System.Drawing.Size(232, 27);
             this.dtPreEnd.TabIndex = 34;
-            this.dtPreEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Unlimit;
+            this.dtPreEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtPreBegin
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.dtPreBegin.ControlLabel = "备车开始Time";
             this.dtPreBegin.CustomFormat = "HH:mm";
             this.dtPreBegin.DisplayOnly = false;
-            this.dtPreBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtPreBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPreBegin.ErroCode = 0;
             this.dtPreBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPreBegin.LabelWidth = 100;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.dtPreBegin.ShowUpDown = true;
             this.dtPreBegin.Size = new System.Drawing.Size(232, 27);
             this.dtPreBegin.TabIndex = 33;
-            this.dtPreBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Unlimit;
+            this.dtPreBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // nudMax
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.nudMax.ControlLabel = "自提Max";
             this.nudMax.DecimalPlaces = 0;
             this.nudMax.DisplayOnly = false;
-            this.nudMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.nudMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudMax.ErroCode = 0;
             this.nudMax.LabelWidth = 100;
             this.nudMax.LanguageColumn = "NMAXNUM";
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.nudMax.TabIndex = 32;
             this.nudMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudMax.ThousandSeparator = false;
-            this.nudMax.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudSeq
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.nudSeq.ControlLabel = "JiePai";
             this.nudSeq.DecimalPlaces = 0;
             this.nudSeq.DisplayOnly = false;
-            this.nudSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.nudSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudSeq.ErroCode = 0;
             this.nudSeq.LabelWidth = 100;
             this.nudSeq.LanguageColumn = "NSEQUENCE";
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.nudSeq.TabIndex = 31;
             this.nudSeq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudSeq.ThousandSeparator = false;
-            this.nudSeq.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudSeq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chbCover
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.chbCover.ControlDataCol = "";
             this.chbCover.ControlLabel = "Cover已有记录";
             this.chbCover.DisplayOnly = false;
-            this.chbCover.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chbCover.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbCover.ErroCode = 0;
             this.chbCover.LabelLeft = true;
             this.chbCover.LabelWidth = 100;
@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel
             this.chbCover.Name = "chbCover";
             this.chbCover.Size = new System.Drawing.Size(117, 27);
             this.chbCover.TabIndex = 39;
-            this.chbCover.validType = SOLRIFEN.UI.UserControls.ValidType.NString;
+            this.chbCover.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chbCover.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chbCover_CheckedChanged);
             // 
             // chbSunday
@@ -257,7 +257,7 @@ namespace QUADEDOR.Alderel
             this.chbSunday.ControlDataCol = "";
             this.chbSunday.ControlLabel = "周日Excute";
             this.chbSunday.DisplayOnly = false;
-            this.chbSunday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chbSunday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbSunday.ErroCode = 0;
             this.chbSunday.LabelLeft = true;
             this.chbSunday.LabelWidth = 100;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.chbSunday.Name = "chbSunday";
             this.chbSunday.Size = new System.Drawing.Size(117, 27);
             this.chbSunday.TabIndex = 38;
-            this.chbSunday.validType = SOLRIFEN.UI.UserControls.ValidType.NString;
+            this.chbSunday.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chbSunday.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chbSunday_CheckedChanged);
             // 
             // chbSaturday
@@ -278,7 +278,7 @@ namespace QUADEDOR.Alderel
             this.chbSaturday.ControlDataCol = "";
             this.chbSaturday.ControlLabel = "周六Excute";
             this.chbSaturday.DisplayOnly = false;
-            this.chbSaturday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chbSaturday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbSaturday.ErroCode = 0;
             this.chbSaturday.LabelLeft = true;
             this.chbSaturday.LabelWidth = 100;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.chbSaturday.Name = "chbSaturday";
             this.chbSaturday.Size = new System.Drawing.Size(117, 27);
             this.chbSaturday.TabIndex = 37;
-            this.chbSaturday.validType = SOLRIFEN.UI.UserControls.ValidType.NString;
+            this.chbSaturday.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chbSaturday.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chbSaturday_CheckedChanged);
             // 
             // dtEnd
@@ -299,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "截止Date";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 30;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Unlimit;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtBegin
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "起始Date";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 29;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Unlimit;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsWH
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.Alderel
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库Code";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -358,7 +358,7 @@ namespace QUADEDOR.Alderel
             this.qsWH.Size = new System.Drawing.Size(369, 27);
             this.qsWH.SubordinateLength = 163;
             this.qsWH.TabIndex = 28;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.NString;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // buttonControl2
             // 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataGridViewCommon;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
@@ -30,7 +29,7 @@ namespace QUADEDOR.Alderel
 
         public void myInit()
         {
-            this.FormSize = BaseForm.FormMeasure.DataShow;
+            this.FormSize = BaseForm.FormMeasure.Other;
             loginKey = GetLoginKey<LoginKey>();
             b_Saturday = false;
             b_Sunday = false;

@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
             this.qsVWH.ControlDataCol = "|";
             this.qsVWH.ControlLabel = "仓库Code";
             this.qsVWH.DisplayOnly = false;
-            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVWH.ErroCode = 0;
             this.qsVWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWH.IsShowError = true;
@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.dt_DEnd.ControlLabel = "截止Date";
             this.dt_DEnd.CustomFormat = "";
             this.dt_DEnd.DisplayOnly = false;
-            this.dt_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DEnd.ErroCode = 0;
             this.dt_DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DEnd.LabelWidth = 100;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.dt_DEnd.ShowUpDown = false;
             this.dt_DEnd.Size = new System.Drawing.Size(232, 27);
             this.dt_DEnd.TabIndex = 6;
-            this.dt_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DBegin
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.dt_DBegin.ControlLabel = "起始Date";
             this.dt_DBegin.CustomFormat = "";
             this.dt_DBegin.DisplayOnly = false;
-            this.dt_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DBegin.ErroCode = 0;
             this.dt_DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DBegin.LabelWidth = 100;
@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.dt_DBegin.ShowUpDown = false;
             this.dt_DBegin.Size = new System.Drawing.Size(232, 27);
             this.dt_DBegin.TabIndex = 5;
-            this.dt_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_MDA_017_02
             // 

@@ -7,9 +7,9 @@ using System.ServiceModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using DMS.I.Common.Enumerate.UserControlEnum;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel

@@ -4,12 +4,12 @@ using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Controls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
+using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -230,15 +230,15 @@ namespace QUADEDOR.Alderel
             // The order of this array decides which toolbar buttons appear. The switch in
             // ToolStripItemClick matches on ToolButton values, not on positions.
             CommonButtons = new ToolButton[]{ 
-            ToolButton.buttonNew,      //Add
-            ToolButton.buttonRetrieve, //Retrieve
-            ToolButton.buttonDelete,   //Delete
-            ToolButton.buttonModify,   //Modify
-            ToolButton.buttonImport,   //Import
-            ToolButton.buttonExport, //Export
-            ToolButton.buttonClear, //Clear
-            ToolButton.buttonReturn,  //Return
-            ToolButton.buttonPrint    //Print
+            ToolButton.Add,      //Add
+            ToolButton.Refresh, //Retrieve
+            ToolButton.Delete,   //Delete
+            ToolButton.Modify,   //Modify
+            ToolButton.Import,   //Import
+            ToolButton.ExportToExcel, //Export
+            ToolButton.Refresh, //Clear
+            ToolButton.Close,  //Return
+            ToolButton.Print    //Print
             };
 
             // Self-defined buttons are dispatched by index in ToolStripItemClick: 91 is Delete, 92
@@ -253,16 +253,16 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonNew:
+                case (int)ToolButton.Add:
                     {
                         return this.AddTheRightOfSelfFetchingList();
                     }
-                case (int)ToolButton.buttonModify:
+                case (int)ToolButton.Modify:
                     {
                         return ModifyData();
                     }
                 
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     {
                         DataRetrieve();
                         break;
@@ -597,7 +597,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "VColor|VColorName|VColor";
             this.qsColor.ControlLabel = "[颜色]";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -621,7 +621,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.ControlDataCol = "VSalType|VSalTypeName|VSalType";
             this.qsSalType.ControlLabel = "销售车型#";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -645,7 +645,7 @@ namespace QUADEDOR.Alderel
             this.qsBrand.ControlDataCol = "VBrand|VBrandName|VBrand";
             this.qsBrand.ControlLabel = "品牌#";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -669,7 +669,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "VDealer|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "经销商#";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -693,7 +693,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleOffice.ControlDataCol = "NSaleOffice|VSaleOfficeName|VSaleOffice";
             this.qsSaleOffice.ControlLabel = "[*销售总部]";
             this.qsSaleOffice.DisplayOnly = false;
-            this.qsSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleOffice.ErroCode = 0;
             this.qsSaleOffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleOffice.IsShowError = true;
@@ -720,7 +720,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";

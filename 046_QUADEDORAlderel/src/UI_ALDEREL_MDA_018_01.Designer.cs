@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.numAvailableDays.ControlLabel = "有效天数#";
             this.numAvailableDays.DecimalPlaces = 0;
             this.numAvailableDays.DisplayOnly = false;
-            this.numAvailableDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numAvailableDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAvailableDays.ErroCode = 0;
             this.numAvailableDays.LabelWidth = 100;
             this.numAvailableDays.LanguageColumn = "NAvailableDays";
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
             this.numAvailableDays.TabIndex = 72;
             this.numAvailableDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAvailableDays.ThousandSeparator = false;
-            this.numAvailableDays.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.numAvailableDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsColor
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "VColor|VColorName|VColor";
             this.qsColor.ControlLabel = "userLabel11";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.ControlDataCol = "VSalType|VSalTypeName|VSalType";
             this.qsSalType.ControlLabel = "userLabel1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -212,7 +212,7 @@ namespace QUADEDOR.Alderel
             this.qsBrand.ControlDataCol = "VBrand|VBrandName|VBrand";
             this.qsBrand.ControlLabel = "userLabel1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "VDealer|VDealerName|VDealer";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleOffice.ControlDataCol = "NSaleOffice|VSaleOfficeName|VSaleOffice";
             this.qsSaleOffice.ControlLabel = "[*销售总部]";
             this.qsSaleOffice.DisplayOnly = false;
-            this.qsSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleOffice.ErroCode = 0;
             this.qsSaleOffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleOffice.IsShowError = true;

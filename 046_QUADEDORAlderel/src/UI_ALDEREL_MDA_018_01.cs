@@ -7,6 +7,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -32,7 +33,7 @@ namespace QUADEDOR.Alderel
             // available.
             if (this.DesignMode)
                 return;
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Middle;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Normal;
             this.loginKey = this.GetLoginKey<LoginKey>();
             if (vFlag == "Add")
             {

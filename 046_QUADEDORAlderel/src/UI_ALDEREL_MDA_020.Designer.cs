@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.txtTransitVehicleType.cuteTransparent2 = 64;
             this.txtTransitVehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTransitVehicleType.DisplayOnly = false;
-            this.txtTransitVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTransitVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTransitVehicleType.ErroCode = 0;
             this.txtTransitVehicleType.IsChanged = false;
             this.txtTransitVehicleType.LabelWidth = 100;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.txtTransitVehicleTypeName.cuteTransparent2 = 64;
             this.txtTransitVehicleTypeName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTransitVehicleTypeName.DisplayOnly = false;
-            this.txtTransitVehicleTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTransitVehicleTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTransitVehicleTypeName.ErroCode = 0;
             this.txtTransitVehicleTypeName.IsChanged = false;
             this.txtTransitVehicleTypeName.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.numCNTPerPlate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numCNTPerPlate.DecimalPlaces = 0;
             this.numCNTPerPlate.DisplayOnly = false;
-            this.numCNTPerPlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numCNTPerPlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCNTPerPlate.ErroCode = 0;
             this.numCNTPerPlate.IsChanged = false;
             this.numCNTPerPlate.IsShowUpdownButton = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.numCNTPerPlate.ThousandSeparator = false;
             this.numCNTPerPlate.TipID = 0;
             this.numCNTPerPlate.ToolTip = "";
-            this.numCNTPerPlate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numCNTPerPlate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbxSTOP
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
             this.cbxSTOP.ControlValue = "0";
             this.cbxSTOP.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbxSTOP.DisplayOnly = false;
-            this.cbxSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbxSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbxSTOP.ErroCode = 0;
             this.cbxSTOP.IsChanged = false;
             this.cbxSTOP.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             this.dtSTOP.CustomFormat = "";
             this.dtSTOP.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtSTOP.DisplayOnly = false;
-            this.dtSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtSTOP.Enabled = false;
             this.dtSTOP.ErroCode = 0;
             this.dtSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -325,7 +325,7 @@ namespace QUADEDOR.Alderel
             this.dtSTOP.TableName = "";
             this.dtSTOP.TipID = 0;
             this.dtSTOP.ToolTip = "";
-            this.dtSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtMemo
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
             this.txtMemo.cuteTransparent2 = 64;
             this.txtMemo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtMemo.DisplayOnly = false;
-            this.txtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMemo.ErroCode = 0;
             this.txtMemo.IsChanged = false;
             this.txtMemo.LabelWidth = 100;
@@ -378,7 +378,7 @@ namespace QUADEDOR.Alderel
             this.txtID.cuteTransparent2 = 64;
             this.txtID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.IsChanged = false;
             this.txtID.LabelWidth = 100;
@@ -415,7 +415,7 @@ namespace QUADEDOR.Alderel
             this.numUnitPrice.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numUnitPrice.DecimalPlaces = 2;
             this.numUnitPrice.DisplayOnly = false;
-            this.numUnitPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numUnitPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numUnitPrice.ErroCode = 0;
             this.numUnitPrice.IsChanged = false;
             this.numUnitPrice.IsShowUpdownButton = true;
@@ -443,7 +443,7 @@ namespace QUADEDOR.Alderel
             this.numUnitPrice.ThousandSeparator = false;
             this.numUnitPrice.TipID = 0;
             this.numUnitPrice.ToolTip = "";
-            this.numUnitPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numUnitPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_MDA_020
             // 

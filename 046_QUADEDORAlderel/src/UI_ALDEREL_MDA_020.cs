@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -16,7 +17,7 @@ namespace QUADEDOR.Alderel
         public UI_ALDEREL_MDA_020()
         {
             InitializeComponent();
-            SelectedStyle = STStyle.None;
+            SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.loginKey = GetLoginKey<LoginKey>();
             // Matches txtID's ControlDataCol, the hidden field holding the record key.
@@ -25,30 +26,30 @@ namespace QUADEDOR.Alderel
             // Users without it may edit both, overriding the designer's ReadOnly default.
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                this.txtTransitVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.txtTransitVehicleTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.txtTransitVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtTransitVehicleTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                this.txtTransitVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-                this.txtTransitVehicleTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+                this.txtTransitVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtTransitVehicleTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                                                                    SOLRIFEN.UI.Common.ToolButton.Update,
-                                                                    SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                                                                    SOLRIFEN.UI.Common.ToolButton.NewRow,
+                                                                    SOLRIFEN.UI.Common.ToolButton.Modify,
+                                                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                                                    SOLRIFEN.UI.Common.ToolButton.Add,
                                                                     SOLRIFEN.UI.Common.ToolButton.Save,
                                                                     SOLRIFEN.UI.Common.ToolButton.Delete,
                                                                     SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
-                                                                    SOLRIFEN.UI.Common.ToolButton.PrintPreview,
+                                                                    SOLRIFEN.UI.Common.ToolButton.Preview,
                                                                     SOLRIFEN.UI.Common.ToolButton.Print,
-                                                                    SOLRIFEN.UI.Common.ToolButton.Find,
-                                                                    SOLRIFEN.UI.Common.ToolButton.Clear,
-                                                                    SOLRIFEN.UI.Common.ToolButton.Exit
+                                                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                                                    SOLRIFEN.UI.Common.ToolButton.Close
                                                                 };
         }
 
@@ -56,10 +57,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.DataRetrieve();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.NewRow:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     // A new row starts with the stop date at 1900-01-01. This is the same value
                     // cbxSTOP_CheckedChanged writes when the stop flag is cleared.
                     this.dtSTOP.ControlValue = new DateTime(1900, 1, 1);
@@ -87,15 +88,15 @@ namespace QUADEDOR.Alderel
                         MessageBoxHelper.MessageBoxWarning("9020");
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     this.dgvSTSPBrowse.PrintPreview();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     this.dgvSTSPBrowse.Print();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Find:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Clear:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     break;
             }
 

@@ -80,7 +80,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.CustomFormat = "";
             this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.IsChanged = false;
@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeControl2
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl2.CustomFormat = "";
             this.dateTimeControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.IsChanged = false;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl2.TableName = "";
             this.dateTimeControl2.TipID = 0;
             this.dateTimeControl2.ToolTip = "";
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.cuteTransparent2 = 64;
             this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "VMemo";
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.cbStop.ControlValue = "0";
             this.cbStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.IsChanged = false;
             this.cbStop.LanguageColumn = "VStop";
@@ -208,7 +208,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.DisplayName = "";
             this.qsVOperatorText.DisplayOnly = false;
             this.qsVOperatorText.DtSrouce = null;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsChanged = false;

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_MDA_021 : SOLRIFEN.UI.TemplateForms.MTMF
@@ -50,10 +51,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query://Retrieve
+                case ToolButton.Refresh://Retrieve
                     this.DataView();
                     break;
-                case ToolButton.New://Insert
+                case ToolButton.Add://Insert
                     this.AddData();
                     break;
                 case ToolButton.Save://Save
@@ -95,7 +96,7 @@ namespace QUADEDOR.Alderel
                     // Reached only when the delete call threw, so the base handler still runs
                     // after the error message.
                     break;
-                case ToolButton.Delete2://Delete2
+                case ToolButton.Delete://Delete2
                     // The prompt shows the one-based row number, so the first row reads as 1.
                     var result = MessageBoxHelper.MessageBoxYesNo("9111", new string[] { (dgvChildMaintain.CurrentRow.Index + 1).ToString() });
                     if (result == DialogResult.Yes)
@@ -135,7 +136,7 @@ namespace QUADEDOR.Alderel
                     {
                         return false;
                     }
-                case ToolButton.AddDetail:
+                case ToolButton.SubAdd:
                     // A new detail row takes the current master's ID as its foreign key;
                     // Convert.ToInt32 throws if that ID is empty or not numeric.
                     this.dgvChildMaintain.CurrentRow.Cells["nmainid"].Value = Convert.ToInt32(this.GetMasterCurrentRow().Cells["ID"].Value);
@@ -147,7 +148,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.New, ToolButton.Save, ToolButton.Undo, ToolButton.Delete, ToolButton.AddDetail, ToolButton.Delete2, ToolButton.Print, ToolButton.PrintPreview, ToolButton.PrintSet, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubAdd, ToolButton.Delete, ToolButton.Print, ToolButton.Preview, ToolButton.Panel, ToolButton.Close };
         }
         //查询
         private void DataView()
@@ -243,13 +244,13 @@ namespace QUADEDOR.Alderel
                 {
                     // The master is saved only when it has a new or modified record; any other
                     // state keeps the empty action string.
-                    if (this.CurrentRowState != ContainerState.NoRecord)
+                    if (this.CurrentRowState != ContainerState.NotModify)
                     {
-                        if (this.CurrentRowState == ContainerState.New)
+                        if (this.CurrentRowState == ContainerState.Add)
                         {
                             update = "add";
                         }
-                        if (this.CurrentRowState == ContainerState.Modified)
+                        if (this.CurrentRowState == ContainerState.Modify)
                         {
                             update = "update";
                         }
@@ -262,7 +263,7 @@ namespace QUADEDOR.Alderel
 
                     // Details are saved separately from the master; if the master call throws, the
                     // catch returns and no detail save is tried.
-                    if (this.SlaveryRowState != ContainerState.NoRecord)
+                    if (this.SlaveryRowState != ContainerState.NotModify)
                     {
                         bool NewState = false;
                         bool ModifiedState = false;

@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.txtVPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPersonCode.ControlLabel = "userLabel1";
             this.txtVPersonCode.DisplayOnly = false;
-            this.txtVPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonCode.ErroCode = 0;
             this.txtVPersonCode.ForceLengthLimit = false;
             this.txtVPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.txtVPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPersonName.ControlLabel = "userLabel1";
             this.txtVPersonName.DisplayOnly = false;
-            this.txtVPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonName.ErroCode = 0;
             this.txtVPersonName.ForceLengthLimit = false;
             this.txtVPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -243,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.cbVSex.ControlLabel = "userLabel1";
             this.cbVSex.DisplayOnly = false;
             this.cbVSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSex.ErroCode = 0;
             this.cbVSex.LabelWidth = 100;
             this.cbVSex.LanguageColumn = "VSex";
@@ -267,7 +267,7 @@ namespace QUADEDOR.Alderel
             this.cbVSubSystem.ControlLabel = "cbVSubSystem";
             this.cbVSubSystem.DisplayOnly = false;
             this.cbVSubSystem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSubSystem.ErroCode = 0;
             this.cbVSubSystem.LabelWidth = 100;
             this.cbVSubSystem.LanguageColumn = "VSubSystem";
@@ -291,7 +291,7 @@ namespace QUADEDOR.Alderel
             this.cbVEducation.ControlLabel = "userLabel1";
             this.cbVEducation.DisplayOnly = false;
             this.cbVEducation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVEducation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVEducation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVEducation.ErroCode = 0;
             this.cbVEducation.LabelWidth = 100;
             this.cbVEducation.LanguageColumn = "VEducation";
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsVPhysicalWH.ControlLabel = "userLabel1";
             this.qsVPhysicalWH.DisplayOnly = false;
-            this.qsVPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPhysicalWH.ErroCode = 0;
             this.qsVPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPhysicalWH.IsShowError = true;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsVOperatorText.ControlLabel = "userLabel1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlLabel = "userLabel1";
             this.dtDOperateDate.CustomFormat = "";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOperateDate.LabelWidth = 100;
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(227, 27);
             this.dtDOperateDate.TabIndex = 7;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVFlag
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.cbVFlag.ControlLabel = "userLabel1";
             this.cbVFlag.DisplayOnly = false;
             this.cbVFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFlag.ErroCode = 0;
             this.cbVFlag.LabelWidth = 100;
             this.cbVFlag.LanguageColumn = "VFlag";
@@ -408,7 +408,7 @@ namespace QUADEDOR.Alderel
             this.dtDCreateDate.ControlLabel = "userLabel1";
             this.dtDCreateDate.CustomFormat = "";
             this.dtDCreateDate.DisplayOnly = false;
-            this.dtDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCreateDate.ErroCode = 0;
             this.dtDCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCreateDate.LabelWidth = 100;
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.dtDCreateDate.Size = new System.Drawing.Size(227, 27);
             this.dtDCreateDate.TabIndex = 8;
             this.dtDCreateDate.TabStop = false;
-            this.dtDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkvstop
             // 
@@ -431,7 +431,7 @@ namespace QUADEDOR.Alderel
             this.chkvstop.ControlDataCol = "VStop";
             this.chkvstop.ControlLabel = "userLabel1";
             this.chkvstop.DisplayOnly = false;
-            this.chkvstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkvstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvstop.ErroCode = 0;
             this.chkvstop.LabelLeft = true;
             this.chkvstop.LabelWidth = 100;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Alderel
             this.dtDstop.ControlLabel = "userLabel1";
             this.dtDstop.CustomFormat = "";
             this.dtDstop.DisplayOnly = false;
-            this.dtDstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDstop.ErroCode = 0;
             this.dtDstop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDstop.LabelWidth = 0;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Alderel
             this.dtDstop.ShowUpDown = false;
             this.dtDstop.Size = new System.Drawing.Size(132, 27);
             this.dtDstop.TabIndex = 14;
-            this.dtDstop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFlagQ
             // 
@@ -476,7 +476,7 @@ namespace QUADEDOR.Alderel
             this.cobVFlagQ.ControlLabel = "userLabel1";
             this.cobVFlagQ.DisplayOnly = false;
             this.cobVFlagQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFlagQ.ErroCode = 0;
             this.cobVFlagQ.LabelWidth = 100;
             this.cobVFlagQ.LanguageColumn = "VFlag";
@@ -497,7 +497,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWHQ.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsVPhysicalWHQ.ControlLabel = "userLabel1";
             this.qsVPhysicalWHQ.DisplayOnly = false;
-            this.qsVPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPhysicalWHQ.ErroCode = 0;
             this.qsVPhysicalWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPhysicalWHQ.IsShowError = true;
@@ -521,7 +521,7 @@ namespace QUADEDOR.Alderel
             this.txtVPersonNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPersonNameQ.ControlLabel = "userLabel1";
             this.txtVPersonNameQ.DisplayOnly = false;
-            this.txtVPersonNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPersonNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonNameQ.ErroCode = 0;
             this.txtVPersonNameQ.ForceLengthLimit = false;
             this.txtVPersonNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -548,7 +548,7 @@ namespace QUADEDOR.Alderel
             this.txtVPersonCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPersonCodeQ.ControlLabel = "userLabel1";
             this.txtVPersonCodeQ.DisplayOnly = false;
-            this.txtVPersonCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPersonCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonCodeQ.ErroCode = 0;
             this.txtVPersonCodeQ.ForceLengthLimit = false;
             this.txtVPersonCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -33,7 +34,7 @@ namespace QUADEDOR.Alderel
 
         private void Init()
         {
-            this.SelectedStyle = STStyle.SingleMaintenance;
+            this.SelectedStyle = STStyle.STSP;
             this.loginkey = GetLoginKey<LoginKey>();
             // ModifyData does not use this key to tell a new record from an edit; it checks
             // whether ID is 0.
@@ -80,11 +81,11 @@ namespace QUADEDOR.Alderel
             bool dd = this.InitArgs.TDSGetOperateRight("ALTERNAME", "01");
             if (dd == true)
             {
-                txtVPersonCode.EditMode = ControlEditMode.Editable;
+                txtVPersonCode.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVPersonCode.EditMode = ControlEditMode.ReadOnly;
+                txtVPersonCode.EditMode = ControlEditMode.NoEdit;
             }
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
             // The grid is filled once on load, using whatever the filter controls hold at that
@@ -109,18 +110,18 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.SingleNew,
-                ToolButton.SingleSave,
-                 ToolButton.SingleSearch,
-                  ToolButton.OpenQuery,
+            CommonButtons = new ToolButton[] {  ToolButton.Add,
+                ToolButton.Save,
+                 ToolButton.Refresh,
+                  ToolButton.Refresh,
                 
                    ToolButton.MultiLanguage,
                    ToolButton.SingleAlter,
-                ToolButton.Alter,
-                ToolButton.Undo,
+                ToolButton.Modify,
+                ToolButton.Cancel,
                 ToolButton.Confirm,
-                 ToolButton.Discard,
-                  ToolButton.Exit
+                 ToolButton.Cancel,
+                  ToolButton.Close
                  
             };
             SelfDefineButtons = new string[][] { 
@@ -138,7 +139,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.OpenQuery:
+                case ToolButton.Refresh:
                     {
                         DataRetrieve();
                         break;
@@ -155,7 +156,7 @@ namespace QUADEDOR.Alderel
                         OpenMultiLanguage();
                         break;
                     }
-                case ToolButton.SingleNew:
+                case ToolButton.Add:
                     {
                         AddData();
                         break;
@@ -238,7 +239,7 @@ namespace QUADEDOR.Alderel
         {
             // Multilingual text opens only in browse state with a current row. Otherwise the
             // method returns false and nothing opens.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl2
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStop
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "userLabel1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(117, 27);
             this.chkStop.TabIndex = 6;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl1_CheckedChanged);
             // 
             // dtOperateDate
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlLabel = "userLabel1";
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(247, 27);
             this.dtOperateDate.TabIndex = 8;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVTchannel
             // 
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.cbVTchannel.ControlLabel = "userLabel1";
             this.cbVTchannel.DisplayOnly = false;
             this.cbVTchannel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVTchannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.cbVTchannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVTchannel.ErroCode = 0;
             this.cbVTchannel.LabelWidth = 100;
             this.cbVTchannel.LanguageColumn = "VTchannel";
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.cbVTchannel.SelectedIndex = -1;
             this.cbVTchannel.Size = new System.Drawing.Size(247, 25);
             this.cbVTchannel.TabIndex = 11;
-            this.cbVTchannel.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.cbVTchannel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbNChannelRadius
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.cbNChannelRadius.ControlLabel = "userLabel1";
             this.cbNChannelRadius.DisplayOnly = false;
             this.cbNChannelRadius.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbNChannelRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.cbNChannelRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbNChannelRadius.ErroCode = 0;
             this.cbNChannelRadius.LabelWidth = 100;
             this.cbNChannelRadius.LanguageColumn = "NChannelRadiusText";
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             this.cbNChannelRadius.SelectedIndex = -1;
             this.cbNChannelRadius.Size = new System.Drawing.Size(247, 27);
             this.cbNChannelRadius.TabIndex = 18;
-            this.cbNChannelRadius.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.cbNChannelRadius.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl3
             // 
@@ -315,7 +315,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl3.ControlLabel = "userLabel1";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl3.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ControlLabel = "userLabel1";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ShowUpDown = false;
             this.dtStop.Size = new System.Drawing.Size(247, 27);
             this.dtStop.TabIndex = 0;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl4
             // 
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl4.ControlLabel = "userLabel1";
             this.textBoxControl4.DisplayOnly = true;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.ForceLengthLimit = false;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl4.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl4.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl4.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl4.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.textBoxControl4_UserDoubleClick);
             // 
             // textBoxControl5
@@ -394,7 +394,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl5.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl5.ControlLabel = "userLabel1";
             this.textBoxControl5.DisplayOnly = false;
-            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl5.ErroCode = 0;
             this.textBoxControl5.ForceLengthLimit = false;
             this.textBoxControl5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -413,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl5.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl5.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl5.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl5.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl6
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl6.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl6.ControlLabel = "userLabel1";
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.ForceLengthLimit = false;
             this.textBoxControl6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl6.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl6.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl6.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl6.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbNChannelRadius1
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.cbNChannelRadius1.ControlLabel = "userLabel1";
             this.cbNChannelRadius1.DisplayOnly = false;
             this.cbNChannelRadius1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbNChannelRadius1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.cbNChannelRadius1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbNChannelRadius1.ErroCode = 0;
             this.cbNChannelRadius1.LabelWidth = 100;
             this.cbNChannelRadius1.LanguageColumn = "NChannelRadius1Text";
@@ -465,7 +465,7 @@ namespace QUADEDOR.Alderel
             this.cbNChannelRadius1.SelectedIndex = -1;
             this.cbNChannelRadius1.Size = new System.Drawing.Size(232, 27);
             this.cbNChannelRadius1.TabIndex = 23;
-            this.cbNChannelRadius1.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.cbNChannelRadius1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl8
             // 
@@ -474,7 +474,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl8.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl8.ControlLabel = "userLabel1";
             this.textBoxControl8.DisplayOnly = false;
-            this.textBoxControl8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.textBoxControl8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl8.ErroCode = 0;
             this.textBoxControl8.ForceLengthLimit = false;
             this.textBoxControl8.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -492,7 +492,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl8.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl8.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl8.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl8.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.textBoxControl8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl8.Visible = false;
             // 
             // qsOperator
@@ -502,7 +502,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorText|VOperator";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Light;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 100;
             this.qsOperator.TabIndex = 26;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_030
             // 

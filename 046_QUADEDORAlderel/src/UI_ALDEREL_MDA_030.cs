@@ -7,16 +7,14 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.FlatcarSVC;
-using QUADEDOR.Proxy.OrganizationSVC;
-using QUADEDOR.Proxy.DataSetSVC;
-using QUADEDOR.Global.CommonService;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.BizLogicDelegate;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.CommonDataSetTableAdapters;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.FlatcarSVC.LoginKey;
+using TipControlEventArgs = SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventArgs;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 namespace QUADEDOR.Alderel
@@ -48,7 +46,7 @@ namespace QUADEDOR.Alderel
         #region init
         private void init()
         {
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.DataGridViewSingleSelect;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             loginkey = this.GetLoginKey<LoginKey>();
             // This must match the ControlDataCol of the hidden textBoxControl8 ("_ID"), which
@@ -62,8 +60,8 @@ namespace QUADEDOR.Alderel
         #region GetButtons
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.buttonSave, 
-                ToolButton.buttonAdd,ToolButton.buttonDelete,ToolButton.buttonSeparator,ToolButton.buttonModify, ToolButton.buttonRetrieve, ToolButton.buttonSeparator,ToolButton.buttonSeparator2,ToolButton.buttonSeparator3,ToolButton.buttonSeparator4,ToolButton.buttonSeparator5,ToolButton.buttonGenerateReport};
+            this.CommonButtons = new ToolButton[] {ToolButton.Save, 
+                ToolButton.Add,ToolButton.Delete,ToolButton.buttonSeparator,ToolButton.Modify, ToolButton.Refresh, ToolButton.buttonSeparator,ToolButton.buttonSeparator2,ToolButton.buttonSeparator3,ToolButton.buttonSeparator4,ToolButton.buttonSeparator5,ToolButton.buttonGenerateReport};
         }
         #endregion
 
@@ -73,16 +71,16 @@ namespace QUADEDOR.Alderel
             {
                 // Modify returns its own result and skips the base handler. The other buttons fall
                 // through to the base.
-                case ToolButton.buttonModify:
+                case ToolButton.Modify:
                     dtOperateDate.ControlValue = GlobalClass.GetSysDate();
                     return ModifyData();
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     AddData();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     // The vehicle box is cleared before the base delete runs.
                     textBoxControl4.ControlValue = "";
                     break;
@@ -149,7 +147,7 @@ namespace QUADEDOR.Alderel
             FlatcarChannelRadiusDC baseDC = GetSingleDC<FlatcarChannelRadiusDC>();
             // Only new rows take the vehicle picked in the tip form and the login company.
             // Existing rows keep the values they already have.
-            if (CurrentRowState == ContainerState.New)
+            if (CurrentRowState == ContainerState.Add)
             {
                 baseDC.NFlatcarID = nFlatcarID;
                 baseDC.NCompanyID = loginkey.CompanyId;
@@ -176,19 +174,19 @@ namespace QUADEDOR.Alderel
                         // baseDC, ID, nFlatcarID and DOP are passed by ref, so each call can
                         // change what the next call sends and what is written back to the grid
                         // afterwards.
-                        proxy.SavFlatcarChannel(ref baseDC, ref ID, ref nFlatcarID, ref DOP, "C10", nTRCID, nTRUID, loginkey);
+                        proxy.SavFlatcarChannel(ref baseDC, out ID, out nFlatcarID, out DOP, "C10", nTRCID, nTRUID, loginkey);
                     }
                     PersonsRelatingOrganizationDC DC2 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                     if (DC2.VChoiceFlag == true)
                     {
-                        proxy.SavFlatcarChannel(ref baseDC, ref ID, ref nFlatcarID, ref DOP, "B30", nTRCID, nTRUID, loginkey);
+                        proxy.SavFlatcarChannel(ref baseDC, out ID, out nFlatcarID, out DOP, "B30", nTRCID, nTRUID, loginkey);
                     }
                     PersonsRelatingOrganizationDC DC3 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
                     if (DC3.VChoiceFlag == true)
                     {
-                        proxy.SavFlatcarChannel(ref baseDC, ref ID, ref nFlatcarID, ref DOP, "B40", nTRCID, nTRUID, loginkey);
+                        proxy.SavFlatcarChannel(ref baseDC, out ID, out nFlatcarID, out DOP, "B40", nTRCID, nTRUID, loginkey);
                     }
-                    proxy.SavFlatcarChannel(ref baseDC, ref ID, ref nFlatcarID, ref DOP, "C10", nTRCID, nTRUID, loginkey);
+                    proxy.SavFlatcarChannel(ref baseDC, out ID, out nFlatcarID, out DOP, "C10", nTRCID, nTRUID, loginkey);
                 }
                 catch
                 {

@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHQ.ControlDataCol = "";
             this.qsPhysicalWHQ.ControlLabel = "VPhysicalWH";
             this.qsPhysicalWHQ.DisplayOnly = false;
-            this.qsPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHQ.ErroCode = 0;
             this.qsPhysicalWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHQ.IsShowError = true;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHQ.Size = new System.Drawing.Size(246, 27);
             this.qsPhysicalWHQ.SubordinateLength = 80;
             this.qsPhysicalWHQ.TabIndex = 1;
-            this.qsPhysicalWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPhysicalWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtAvaiableDateQ
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDateQ.ControlDataCol = "";
             this.dtAvaiableDateQ.ControlLabel = "DAvaiableDate";
             this.dtAvaiableDateQ.DisplayOnly = false;
-            this.dtAvaiableDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtAvaiableDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtAvaiableDateQ.ErroCode = 0;
             this.dtAvaiableDateQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAvaiableDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDateQ.ShowUpDown = false;
             this.dtAvaiableDateQ.Size = new System.Drawing.Size(211, 27);
             this.dtAvaiableDateQ.TabIndex = 2;
-            this.dtAvaiableDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAvaiableDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPhysicalWHM
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHM.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWHM.ControlLabel = "VPhysicalWH";
             this.qsPhysicalWHM.DisplayOnly = false;
-            this.qsPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHM.ErroCode = 0;
             this.qsPhysicalWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHM.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHM.SubordinateLength = 80;
             this.qsPhysicalWHM.TabIndex = 3;
             this.qsPhysicalWHM.Tag = "True";
-            this.qsPhysicalWHM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPhysicalWHM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsPhysicalWHM.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsPhysicalWHM_UserAfterDoubleClick);
             // 
             // qsVOperatorText
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.ControlDataCol = "NOperatorID|VOperatorText|VOperatorCode";
             this.qsVOperatorText.ControlLabel = "VOperatorCode";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.TabIndex = 14;
             this.qsVOperatorText.TabStop = false;
             this.qsVOperatorText.Tag = "True";
-            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobChannel
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
             this.cobChannel.ControlLabel = "VTchannel";
             this.cobChannel.DisplayOnly = false;
             this.cobChannel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobChannel.ErroCode = 0;
             this.cobChannel.LabelWidth = 100;
             this.cobChannel.LanguageColumn = "VTchannel";
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             this.cobChannel.Size = new System.Drawing.Size(247, 27);
             this.cobChannel.TabIndex = 6;
             this.cobChannel.Tag = "True";
-            this.cobChannel.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobChannel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobChannelRadius
             // 
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
             this.cobChannelRadius.ControlLabel = "NChannelRadius";
             this.cobChannelRadius.DisplayOnly = false;
             this.cobChannelRadius.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobChannelRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobChannelRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobChannelRadius.ErroCode = 0;
             this.cobChannelRadius.LabelWidth = 100;
             this.cobChannelRadius.LanguageColumn = "NChannelRadiusL";
@@ -314,7 +314,7 @@ namespace QUADEDOR.Alderel
             this.cobChannelRadius.TabIndex = 7;
             this.cobChannelRadius.TabStop = false;
             this.cobChannelRadius.Tag = "True";
-            this.cobChannelRadius.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobChannelRadius.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperateDate
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "DOperateDate";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.TabIndex = 15;
             this.dtOperateDate.TabStop = false;
             this.dtOperateDate.Tag = "True";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtAvaiableDateM
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDateM.ControlDataCol = "DAvaiableDate";
             this.dtAvaiableDateM.ControlLabel = "[启用日期]";
             this.dtAvaiableDateM.DisplayOnly = false;
-            this.dtAvaiableDateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtAvaiableDateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtAvaiableDateM.ErroCode = 0;
             this.dtAvaiableDateM.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAvaiableDateM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDateM.Size = new System.Drawing.Size(171, 27);
             this.dtAvaiableDateM.TabIndex = 13;
             this.dtAvaiableDateM.Tag = "True";
-            this.dtAvaiableDateM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAvaiableDateM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuNFeePrice
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.Alderel
             this.nuNFeePrice.ControlLabel = "NFeePrice";
             this.nuNFeePrice.DecimalPlaces = 2;
             this.nuNFeePrice.DisplayOnly = false;
-            this.nuNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nuNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuNFeePrice.ErroCode = 0;
             this.nuNFeePrice.LabelWidth = 70;
             this.nuNFeePrice.LanguageColumn = "NFeePrice";
@@ -393,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.nuNFeePrice.Tag = "True";
             this.nuNFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNFeePrice.ThousandSeparator = false;
-            this.nuNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobChannelRadius1
             // 
@@ -405,7 +405,7 @@ namespace QUADEDOR.Alderel
             this.cobChannelRadius1.ControlLabel = "载止通道半径";
             this.cobChannelRadius1.DisplayOnly = false;
             this.cobChannelRadius1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobChannelRadius1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobChannelRadius1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobChannelRadius1.ErroCode = 0;
             this.cobChannelRadius1.LabelWidth = 100;
             this.cobChannelRadius1.LanguageColumn = "NChannelRadius1";
@@ -418,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.cobChannelRadius1.Size = new System.Drawing.Size(247, 27);
             this.cobChannelRadius1.TabIndex = 8;
             this.cobChannelRadius1.Tag = "True";
-            this.cobChannelRadius1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobChannelRadius1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDateQEnd.ControlDataCol = "";
             this.dtAvaiableDateQEnd.ControlLabel = "DAvaiableDate";
             this.dtAvaiableDateQEnd.DisplayOnly = false;
-            this.dtAvaiableDateQEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtAvaiableDateQEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtAvaiableDateQEnd.ErroCode = 0;
             this.dtAvaiableDateQEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAvaiableDateQEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDateQEnd.ShowUpDown = false;
             this.dtAvaiableDateQEnd.Size = new System.Drawing.Size(211, 27);
             this.dtAvaiableDateQEnd.TabIndex = 3;
-            this.dtAvaiableDateQEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAvaiableDateQEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTransitVehtype
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.Alderel
             this.qsTransitVehtype.ControlDataCol = "NTransitVehtypeID|VTransitVehtypeDesc|VTransitVehtype";
             this.qsTransitVehtype.ControlLabel = "[运输车型]";
             this.qsTransitVehtype.DisplayOnly = false;
-            this.qsTransitVehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTransitVehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransitVehtype.ErroCode = 0;
             this.qsTransitVehtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransitVehtype.IsShowError = true;
@@ -486,7 +486,7 @@ namespace QUADEDOR.Alderel
             this.qsTransitVehtype.SubordinateLength = 0;
             this.qsTransitVehtype.TabIndex = 4;
             this.qsTransitVehtype.Tag = "True";
-            this.qsTransitVehtype.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsTransitVehtype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVTransitType
             // 
@@ -498,7 +498,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.ControlLabel = "VTransitType";
             this.cobVTransitType.DisplayOnly = false;
             this.cobVTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTransitType.ErroCode = 0;
             this.cobVTransitType.LabelWidth = 100;
             this.cobVTransitType.LanguageColumn = "VTransitType";
@@ -511,7 +511,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.Size = new System.Drawing.Size(232, 27);
             this.cobVTransitType.TabIndex = 11;
             this.cobVTransitType.Tag = "True";
-            this.cobVTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTrc
             // 
@@ -520,7 +520,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "NTrcID|VTrcText|VTrc";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -537,7 +537,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.SubordinateLength = 80;
             this.qsTrc.TabIndex = 5;
             this.qsTrc.Tag = "True";
-            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtFailureDate
             // 
@@ -545,7 +545,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ControlDataCol = "DFailureDate";
             this.dtFailureDate.ControlLabel = "[截止日期]";
             this.dtFailureDate.DisplayOnly = false;
-            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDate.ErroCode = 0;
             this.dtFailureDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -559,7 +559,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ShowUpDown = false;
             this.dtFailureDate.Size = new System.Drawing.Size(211, 27);
             this.dtFailureDate.TabIndex = 16;
-            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -568,7 +568,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -590,7 +590,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 17;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNFeeSubsidy
@@ -600,7 +600,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.ControlLabel = "[运费补贴]";
             this.numNFeeSubsidy.DecimalPlaces = 2;
             this.numNFeeSubsidy.DisplayOnly = false;
-            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFeeSubsidy.ErroCode = 0;
             this.numNFeeSubsidy.LabelWidth = 70;
             this.numNFeeSubsidy.LanguageColumn = "NFeeSubsidy";
@@ -623,7 +623,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.Tag = "True";
             this.numNFeeSubsidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFeeSubsidy.ThousandSeparator = false;
-            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_MDA_031
             // 

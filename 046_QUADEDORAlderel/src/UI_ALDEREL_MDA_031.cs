@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.LocalizationUI;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using DMS.BE.Exception;
-using SOLRIFEN.UI.UserControls.UserControlService.MenuBar;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -18,6 +15,7 @@ using System.Data.OracleClient;
 using QUADEDOR.Proxy.FlatcarSVC;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -27,7 +25,7 @@ namespace QUADEDOR.Alderel
 
         public UI_ALDEREL_MDA_031()
         {
-            SelectedStyle = STMM.STStyle.OnlySTDP;
+            SelectedStyle = STMM.STStyle.STDP;
             InitializeComponent();
             loginkey = base.GetLoginKey<LoginKey>();
             // Rows are identified by _ID, which is bound to the hidden numID control.
@@ -49,13 +47,13 @@ namespace QUADEDOR.Alderel
                 ToolButton.Add,   
                 ToolButton.Cancel,
                 ToolButton.Modify,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Reject,
                 ToolButton.HelpfulInfomation,
                 ToolButton.CustomizationColumns,
-                ToolButton.EnterQuery,
-                ToolButton.OutPut
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel
              };
             this.SelfDefineButtons = new string[][] { new string[] { "BatchMaintain" },
                                                       new string[] { "ImportFromExcel" } 
@@ -96,7 +94,7 @@ namespace QUADEDOR.Alderel
                 case (int)SOLRIFEN.UI.Common.ToolButton.Cancel:
                     Cancel();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.DataRetrieve();
                     break;
                 case (int)SOLRIFEN.UI.Common.ToolButton.Modify:

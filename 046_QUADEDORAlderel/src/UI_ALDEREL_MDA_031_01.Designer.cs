@@ -110,7 +110,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ControlDataCol = "DFailureDate";
             this.dtFailureDate.ControlLabel = "[截止日期]";
             this.dtFailureDate.DisplayOnly = false;
-            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDate.ErroCode = 0;
             this.dtFailureDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtFailureDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ShowUpDown = false;
             this.dtFailureDate.Size = new System.Drawing.Size(211, 27);
             this.dtFailureDate.TabIndex = 10;
-            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // mscobChannel
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             this.mscobChannel.DisplayOnly = false;
             this.mscobChannel.DropWindowHeight = 200;
             this.mscobChannel.DropWindowWidth = 200;
-            this.mscobChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.mscobChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mscobChannel.ErroCode = 0;
             this.mscobChannel.IsAssignDropWindowHeight = false;
             this.mscobChannel.IsAssignDropWindowWidth = false;
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.cobVTransitType.ControlLabel = "VTransitType";
             this.cobVTransitType.DisplayOnly = false;
             this.cobVTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobVTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTransitType.ErroCode = 0;
             this.cobVTransitType.LabelWidth = 100;
             this.cobVTransitType.LanguageColumn = "VTransitType";
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.qsTransitVehtype.ControlDataCol = "VVehicleType|VVehicleType";
             this.qsTransitVehtype.ControlLabel = "[运输车型]";
             this.qsTransitVehtype.DisplayOnly = false;
-            this.qsTransitVehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsTransitVehtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransitVehtype.ErroCode = 0;
             this.qsTransitVehtype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransitVehtype.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qsPhysicalWH.ControlLabel = "VPhysicalWH";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.nuNFeePrice.ControlLabel = "NFeePrice";
             this.nuNFeePrice.DecimalPlaces = 2;
             this.nuNFeePrice.DisplayOnly = false;
-            this.nuNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.nuNFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuNFeePrice.ErroCode = 0;
             this.nuNFeePrice.LabelWidth = 100;
             this.nuNFeePrice.LanguageColumn = "NFeePrice";
@@ -253,7 +253,7 @@ namespace QUADEDOR.Alderel
             this.nuNFeePrice.TabIndex = 5;
             this.nuNFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNFeePrice.ThousandSeparator = false;
-            this.nuNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.nuNFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobChannelRadius1
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel
             this.cobChannelRadius1.ControlLabel = "NChannelRadius";
             this.cobChannelRadius1.DisplayOnly = false;
             this.cobChannelRadius1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobChannelRadius1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobChannelRadius1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobChannelRadius1.ErroCode = 0;
             this.cobChannelRadius1.LabelWidth = 100;
             this.cobChannelRadius1.LanguageColumn = "NChannelRadius1";
@@ -285,7 +285,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "DOperateDate";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(212, 27);
             this.dtOperateDate.TabIndex = 12;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobChannelRadius
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.cobChannelRadius.ControlLabel = "NChannelRadius";
             this.cobChannelRadius.DisplayOnly = false;
             this.cobChannelRadius.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobChannelRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobChannelRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobChannelRadius.ErroCode = 0;
             this.cobChannelRadius.LabelWidth = 100;
             this.cobChannelRadius.LanguageColumn = "NChannelRadius";
@@ -332,7 +332,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDate.ControlDataCol = "DAvaiableDate";
             this.dtAvaiableDate.ControlLabel = "DAvaiableDate";
             this.dtAvaiableDate.DisplayOnly = false;
-            this.dtAvaiableDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtAvaiableDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtAvaiableDate.ErroCode = 0;
             this.dtAvaiableDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAvaiableDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.dtAvaiableDate.ShowUpDown = false;
             this.dtAvaiableDate.Size = new System.Drawing.Size(212, 27);
             this.dtAvaiableDate.TabIndex = 9;
-            this.dtAvaiableDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAvaiableDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "VOperatorText";
             this.qsOperator.ControlLabel = "VOperatorText";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -380,7 +380,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "NTrcID|VTrcText|VTrc";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.ControlLabel = "[运费补贴]";
             this.numNFeeSubsidy.DecimalPlaces = 2;
             this.numNFeeSubsidy.DisplayOnly = false;
-            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numNFeeSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFeeSubsidy.ErroCode = 0;
             this.numNFeeSubsidy.LabelWidth = 100;
             this.numNFeeSubsidy.LanguageColumn = "NFeeSubsidy";
@@ -429,7 +429,7 @@ namespace QUADEDOR.Alderel
             this.numNFeeSubsidy.Tag = "True";
             this.numNFeeSubsidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFeeSubsidy.ThousandSeparator = false;
-            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNFeeSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_MDA_031_01
             // 

@@ -9,7 +9,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FlatcarSVC;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Global.Message;
+using FlatcarSVC = QUADEDOR.Proxy.FlatcarSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {

@@ -8,6 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -234,10 +236,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //添加公用按钮
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.New,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Add,
                                                                   SOLRIFEN.UI.Common.ToolButton.Save,
                                                                   SOLRIFEN.UI.Common.ToolButton.Modify,
-                                                                  SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                                                                  SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                                   SOLRIFEN.UI.Common.ToolButton.Availability,
                                                                   SOLRIFEN.UI.Common.ToolButton.Print};
 
@@ -255,10 +257,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     myAddData();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -295,8 +297,8 @@ namespace QUADEDOR.Alderel
                 case 92:
                     return DataTransfer();
                 case 5:
-                case (int)ToolButton.New:
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Add:
+                case (int)ToolButton.Refresh:
                     return base.ToolStripItemClick(itemIndex);
                 default:
                     // Any other index returns true without calling the base handler, so common
@@ -845,7 +847,7 @@ namespace QUADEDOR.Alderel
             this.qsCompanyQ.ControlDataCol = "|";
             this.qsCompanyQ.ControlLabel = "Company";
             this.qsCompanyQ.DisplayOnly = false;
-            this.qsCompanyQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsCompanyQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyQ.ErroCode = 0;
             this.qsCompanyQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyQ.IsShowError = true;
@@ -861,7 +863,7 @@ namespace QUADEDOR.Alderel
             this.qsCompanyQ.Size = new System.Drawing.Size(336, 27);
             this.qsCompanyQ.SubordinateLength = 150;
             this.qsCompanyQ.TabIndex = 5;
-            this.qsCompanyQ.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsCompanyQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWHQ
             // 
@@ -870,7 +872,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHQ.ControlDataCol = "|";
             this.qsPhysicalWHQ.ControlLabel = "PhysicalWH";
             this.qsPhysicalWHQ.DisplayOnly = false;
-            this.qsPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsPhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHQ.ErroCode = 0;
             this.qsPhysicalWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHQ.IsShowError = true;
@@ -886,7 +888,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHQ.Size = new System.Drawing.Size(336, 27);
             this.qsPhysicalWHQ.SubordinateLength = 150;
             this.qsPhysicalWHQ.TabIndex = 4;
-            this.qsPhysicalWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsPhysicalWHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtPrepareEnd
             // 
@@ -895,7 +897,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareEnd.ControlLabel = "userLabel1";
             this.dtPrepareEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtPrepareEnd.DisplayOnly = false;
-            this.dtPrepareEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.dtPrepareEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPrepareEnd.ErroCode = 0;
             this.dtPrepareEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPrepareEnd.LabelWidth = 100;
@@ -908,7 +910,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareEnd.ShowUpDown = false;
             this.dtPrepareEnd.Size = new System.Drawing.Size(244, 27);
             this.dtPrepareEnd.TabIndex = 4;
-            this.dtPrepareEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtPrepareEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPrepareBegin
             // 
@@ -917,7 +919,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareBegin.ControlLabel = "PrepareDate";
             this.dtPrepareBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtPrepareBegin.DisplayOnly = false;
-            this.dtPrepareBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.dtPrepareBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPrepareBegin.ErroCode = 0;
             this.dtPrepareBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPrepareBegin.LabelWidth = 100;
@@ -930,7 +932,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareBegin.ShowUpDown = false;
             this.dtPrepareBegin.Size = new System.Drawing.Size(246, 27);
             this.dtPrepareBegin.TabIndex = 3;
-            this.dtPrepareBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtPrepareBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPhysicalWHM
             // 
@@ -939,7 +941,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHM.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWHM.ControlLabel = "PhysicalWH";
             this.qsPhysicalWHM.DisplayOnly = false;
-            this.qsPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHM.ErroCode = 0;
             this.qsPhysicalWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHM.IsShowError = true;
@@ -955,7 +957,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHM.Size = new System.Drawing.Size(336, 27);
             this.qsPhysicalWHM.SubordinateLength = 160;
             this.qsPhysicalWHM.TabIndex = 7;
-            this.qsPhysicalWHM.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsPhysicalWHM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWH
             // 
@@ -964,7 +966,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "PropertyWH";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -980,7 +982,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(369, 27);
             this.qsPropertyWH.SubordinateLength = 163;
             this.qsPropertyWH.TabIndex = 6;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCompanyM
             // 
@@ -989,7 +991,7 @@ namespace QUADEDOR.Alderel
             this.qsCompanyM.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsCompanyM.ControlLabel = "Company";
             this.qsCompanyM.DisplayOnly = false;
-            this.qsCompanyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsCompanyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyM.ErroCode = 0;
             this.qsCompanyM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyM.IsShowError = true;
@@ -1005,7 +1007,7 @@ namespace QUADEDOR.Alderel
             this.qsCompanyM.Size = new System.Drawing.Size(369, 27);
             this.qsCompanyM.SubordinateLength = 163;
             this.qsCompanyM.TabIndex = 8;
-            this.qsCompanyM.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsCompanyM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbMoveType
             // 
@@ -1017,7 +1019,7 @@ namespace QUADEDOR.Alderel
             this.cbMoveType.ControlLabel = "MoveType";
             this.cbMoveType.DisplayOnly = false;
             this.cbMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.cbMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbMoveType.ErroCode = 0;
             this.cbMoveType.LabelWidth = 100;
             this.cbMoveType.LanguageColumn = "VMoveType";
@@ -1029,7 +1031,7 @@ namespace QUADEDOR.Alderel
             this.cbMoveType.SelectedIndex = -1;
             this.cbMoveType.Size = new System.Drawing.Size(265, 27);
             this.cbMoveType.TabIndex = 9;
-            this.cbMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.cbMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtColor
             // 
@@ -1038,7 +1040,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtColor.ControlLabel = "Color";
             this.txtColor.DisplayOnly = false;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColor.Enabled = false;
             this.txtColor.ErroCode = 0;
             this.txtColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1065,7 +1067,7 @@ namespace QUADEDOR.Alderel
             this.txtSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSaleType.ControlLabel = "SaleType";
             this.txtSaleType.DisplayOnly = false;
-            this.txtSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.txtSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSaleType.Enabled = false;
             this.txtSaleType.ErroCode = 0;
             this.txtSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1092,7 +1094,7 @@ namespace QUADEDOR.Alderel
             this.dtOffEnd.ControlLabel = "userLabel1";
             this.dtOffEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOffEnd.DisplayOnly = false;
-            this.dtOffEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.dtOffEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffEnd.ErroCode = 0;
             this.dtOffEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOffEnd.LabelWidth = 100;
@@ -1105,7 +1107,7 @@ namespace QUADEDOR.Alderel
             this.dtOffEnd.ShowUpDown = false;
             this.dtOffEnd.Size = new System.Drawing.Size(248, 27);
             this.dtOffEnd.TabIndex = 16;
-            this.dtOffEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOffEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperate
             // 
@@ -1113,7 +1115,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ControlDataCol = "DOperateDate";
             this.dtOperate.ControlLabel = "OperateDate";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.Enabled = false;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1128,7 +1130,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.Size = new System.Drawing.Size(201, 27);
             this.dtOperate.TabIndex = 19;
             this.dtOperate.TabStop = false;
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOffBegin
             // 
@@ -1137,7 +1139,7 @@ namespace QUADEDOR.Alderel
             this.dtOffBegin.ControlLabel = "OffLineDate";
             this.dtOffBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOffBegin.DisplayOnly = false;
-            this.dtOffBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.dtOffBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffBegin.ErroCode = 0;
             this.dtOffBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOffBegin.LabelWidth = 110;
@@ -1150,7 +1152,7 @@ namespace QUADEDOR.Alderel
             this.dtOffBegin.ShowUpDown = false;
             this.dtOffBegin.Size = new System.Drawing.Size(261, 27);
             this.dtOffBegin.TabIndex = 15;
-            this.dtOffBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOffBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsSaleCompany
             // 
@@ -1159,7 +1161,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleCompany.ControlDataCol = "NSalCorpID|VSalCorpText|VSalCorp";
             this.qsSaleCompany.ControlLabel = "SaleCompany";
             this.qsSaleCompany.DisplayOnly = false;
-            this.qsSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleCompany.ErroCode = 0;
             this.qsSaleCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleCompany.IsShowError = true;
@@ -1175,7 +1177,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleCompany.Size = new System.Drawing.Size(346, 27);
             this.qsSaleCompany.SubordinateLength = 160;
             this.qsSaleCompany.TabIndex = 5;
-            this.qsSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProductID
             // 
@@ -1184,7 +1186,7 @@ namespace QUADEDOR.Alderel
             this.txtProductID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductID.ControlLabel = "";
             this.txtProductID.DisplayOnly = false;
-            this.txtProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.txtProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductID.ErroCode = 0;
             this.txtProductID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductID.LabelWidth = 100;
@@ -1210,7 +1212,7 @@ namespace QUADEDOR.Alderel
             this.txtProductText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductText.ControlLabel = "ProductText";
             this.txtProductText.DisplayOnly = false;
-            this.txtProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.txtProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductText.Enabled = false;
             this.txtProductText.ErroCode = 0;
             this.txtProductText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1237,7 +1239,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductCode.ControlLabel = "Product";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 100;
@@ -1266,7 +1268,7 @@ namespace QUADEDOR.Alderel
             this.cbRestrictFlag.ControlLabel = "受限Flag";
             this.cbRestrictFlag.DisplayOnly = false;
             this.cbRestrictFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbRestrictFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Special;
+            this.cbRestrictFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRestrictFlag.ErroCode = 0;
             this.cbRestrictFlag.LabelWidth = 100;
             this.cbRestrictFlag.LanguageColumn = "VType";
@@ -1279,7 +1281,7 @@ namespace QUADEDOR.Alderel
             this.cbRestrictFlag.Size = new System.Drawing.Size(232, 27);
             this.cbRestrictFlag.TabIndex = 0;
             this.cbRestrictFlag.TabStop = false;
-            this.cbRestrictFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.cbRestrictFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactory
             // 
@@ -1288,7 +1290,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactory.ControlLabel = "Produce厂家";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseStatus;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -1304,7 +1306,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.Size = new System.Drawing.Size(336, 27);
             this.qsFactory.SubordinateLength = 160;
             this.qsFactory.TabIndex = 38;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -1330,7 +1332,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 80;
             this.qsOperator.TabIndex = 39;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_032
             // 

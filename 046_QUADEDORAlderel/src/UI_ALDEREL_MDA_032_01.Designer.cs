@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "VInst";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "VArea";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorText|VOperatorCode";
             this.qsOperator.ControlLabel = "VOperatorCode";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactory.ControlLabel = "Produce厂家";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareBegin.ControlLabel = "PrepareDate";
             this.dtPrepareBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtPrepareBegin.DisplayOnly = false;
-            this.dtPrepareBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPrepareBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPrepareBegin.ErroCode = 0;
             this.dtPrepareBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPrepareBegin.LabelWidth = 100;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareBegin.ShowUpDown = false;
             this.dtPrepareBegin.Size = new System.Drawing.Size(251, 27);
             this.dtPrepareBegin.TabIndex = 9;
-            this.dtPrepareBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtPrepareBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtPrepareEnd
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareEnd.ControlLabel = "userLabel1";
             this.dtPrepareEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtPrepareEnd.DisplayOnly = false;
-            this.dtPrepareEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPrepareEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPrepareEnd.ErroCode = 0;
             this.dtPrepareEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPrepareEnd.LabelWidth = 100;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             this.dtPrepareEnd.ShowUpDown = false;
             this.dtPrepareEnd.Size = new System.Drawing.Size(246, 27);
             this.dtPrepareEnd.TabIndex = 10;
-            this.dtPrepareEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtPrepareEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -307,7 +307,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleCompany.ControlDataCol = "NSalCorpID|VSalCorpText|VSalCorp";
             this.qsSaleCompany.ControlLabel = "SaleCompany";
             this.qsSaleCompany.DisplayOnly = false;
-            this.qsSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleCompany.ErroCode = 0;
             this.qsSaleCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleCompany.IsShowError = true;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ControlLabel = "OperateDate";
             this.dtOperate.CustomFormat = "yyyy-MM-dd";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.Enabled = false;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.Size = new System.Drawing.Size(204, 27);
             this.dtOperate.TabIndex = 15;
             this.dtOperate.TabStop = false;
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOffBegin
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.Alderel
             this.dtOffBegin.ControlLabel = "OffLineDate";
             this.dtOffBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOffBegin.DisplayOnly = false;
-            this.dtOffBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOffBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffBegin.ErroCode = 0;
             this.dtOffBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtOffBegin.LabelWidth = 110;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Alderel
             this.dtOffBegin.ShowUpDown = false;
             this.dtOffBegin.Size = new System.Drawing.Size(260, 27);
             this.dtOffBegin.TabIndex = 12;
-            this.dtOffBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOffBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOffEnd
             // 
@@ -377,7 +377,7 @@ namespace QUADEDOR.Alderel
             this.dtOffEnd.ControlLabel = "userLabel1";
             this.dtOffEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOffEnd.DisplayOnly = false;
-            this.dtOffEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOffEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffEnd.ErroCode = 0;
             this.dtOffEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtOffEnd.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.dtOffEnd.ShowUpDown = false;
             this.dtOffEnd.Size = new System.Drawing.Size(245, 27);
             this.dtOffEnd.TabIndex = 13;
-            this.dtOffEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOffEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbMoveType
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.Alderel
             this.cbMoveType.ControlLabel = "MoveType";
             this.cbMoveType.DisplayOnly = false;
             this.cbMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbMoveType.ErroCode = 0;
             this.cbMoveType.LabelWidth = 100;
             this.cbMoveType.LanguageColumn = "VMoveType";
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "PropertyWH";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "PhysicalWH";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductCode.ControlLabel = "Product";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.ForceLengthLimit = false;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.Alderel
             this.txtProductText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductText.ControlLabel = "ProductText";
             this.txtProductText.DisplayOnly = false;
-            this.txtProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductText.Enabled = false;
             this.txtProductText.ErroCode = 0;
             this.txtProductText.ForceLengthLimit = false;
@@ -530,7 +530,7 @@ namespace QUADEDOR.Alderel
             this.txtProductID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductID.ControlLabel = "";
             this.txtProductID.DisplayOnly = false;
-            this.txtProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductID.ErroCode = 0;
             this.txtProductID.ForceLengthLimit = false;
             this.txtProductID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.cbTechFlat.ControlLabel = "Flat";
             this.cbTechFlat.DisplayOnly = false;
             this.cbTechFlat.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTechFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbTechFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTechFlat.ErroCode = 0;
             this.cbTechFlat.LabelWidth = 100;
             this.cbTechFlat.LanguageColumn = "VFlat";
@@ -586,7 +586,7 @@ namespace QUADEDOR.Alderel
             this.cbRestrictFlag.ControlLabel = "受限Flag";
             this.cbRestrictFlag.DisplayOnly = false;
             this.cbRestrictFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbRestrictFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbRestrictFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRestrictFlag.ErroCode = 0;
             this.cbRestrictFlag.LabelWidth = 100;
             this.cbRestrictFlag.LanguageColumn = "VType";
@@ -628,7 +628,7 @@ namespace QUADEDOR.Alderel
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;
@@ -644,7 +644,7 @@ namespace QUADEDOR.Alderel
             this.dgvMain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMain.ShieldValueChange = false;
             this.dgvMain.Size = new System.Drawing.Size(792, 247);
-            this.dgvMain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvMain.TabIndex = 0;
             // 
             // UI_ALDEREL_MDA_032_01

@@ -10,7 +10,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
-using SOLRIFEN.UI.UserControls.CommonSecurity;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {

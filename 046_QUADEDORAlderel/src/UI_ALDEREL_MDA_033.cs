@@ -15,6 +15,9 @@ namespace QUADEDOR.Alderel
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.FlatcarSVC;
     using QUADEDOR.SYS03;
+    using LoginKey = QUADEDOR.Proxy.FlatcarSVC.LoginKey;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_ALDEREL_MDA_033 : STMM
     {
@@ -253,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.tb_vCorpCode.cuteTransparent2 = 0x40;
             this.tb_vCorpCode.DataType = DataType.String;
             this.tb_vCorpCode.DisplayOnly = false;
-            this.tb_vCorpCode.EditMode = ControlEditMode.Display;
+            this.tb_vCorpCode.EditMode = ControlEditMode.NoEdit;
             this.tb_vCorpCode.ErroCode = 0;
             this.tb_vCorpCode.IsChanged = false;
             this.tb_vCorpCode.LanguageColumn = "VTransportCorp";
@@ -286,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.tb_vCorpName.cuteTransparent2 = 0x40;
             this.tb_vCorpName.DataType = DataType.String;
             this.tb_vCorpName.DisplayOnly = false;
-            this.tb_vCorpName.EditMode = ControlEditMode.Display;
+            this.tb_vCorpName.EditMode = ControlEditMode.NoEdit;
             this.tb_vCorpName.ErroCode = 0;
             this.tb_vCorpName.IsChanged = false;
             this.tb_vCorpName.LanguageColumn = "VTransportCorpText";
@@ -352,7 +355,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTransportUnit.cuteTransparent2 = 0x40;
             this.tb_vTransportUnit.DataType = DataType.String;
             this.tb_vTransportUnit.DisplayOnly = false;
-            this.tb_vTransportUnit.EditMode = ControlEditMode.Display;
+            this.tb_vTransportUnit.EditMode = ControlEditMode.NoEdit;
             this.tb_vTransportUnit.ErroCode = 0;
             this.tb_vTransportUnit.IsChanged = false;
             this.tb_vTransportUnit.LanguageColumn = "VTransportUnit";
@@ -385,7 +388,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTransportUnitName.cuteTransparent2 = 0x40;
             this.tb_vTransportUnitName.DataType = DataType.String;
             this.tb_vTransportUnitName.DisplayOnly = true;
-            this.tb_vTransportUnitName.EditMode = ControlEditMode.Display;
+            this.tb_vTransportUnitName.EditMode = ControlEditMode.NoEdit;
             this.tb_vTransportUnitName.ErroCode = 0;
             this.tb_vTransportUnitName.IsChanged = false;
             this.tb_vTransportUnitName.LanguageColumn = "VTransportUnitText";
@@ -414,7 +417,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOperateDate.CustomFormat = "";
             this.dt_DOperateDate.DataType = DataType.String;
             this.dt_DOperateDate.DisplayOnly = false;
-            this.dt_DOperateDate.EditMode = ControlEditMode.Display;
+            this.dt_DOperateDate.EditMode = ControlEditMode.NoEdit;
             this.dt_DOperateDate.ErroCode = 0;
             this.dt_DOperateDate.Format = DateTimePickerFormat.Long;
             this.dt_DOperateDate.IsChanged = false;
@@ -446,7 +449,7 @@ namespace QUADEDOR.Alderel
             this.qs_NOperatorID.DisplayName = "";
             this.qs_NOperatorID.DisplayOnly = false;
             this.qs_NOperatorID.DtSrouce = null;
-            this.qs_NOperatorID.EditMode = ControlEditMode.Display;
+            this.qs_NOperatorID.EditMode = ControlEditMode.NoEdit;
             this.qs_NOperatorID.ErroCode = 0;
             this.qs_NOperatorID.ImeMode = ImeMode.Disable;
             this.qs_NOperatorID.IsChanged = false;
@@ -517,7 +520,7 @@ namespace QUADEDOR.Alderel
             this.c_b_VConfirmFlag.ControlValue = "0";
             this.c_b_VConfirmFlag.DataType = DataType.String;
             this.c_b_VConfirmFlag.DisplayOnly = false;
-            this.c_b_VConfirmFlag.EditMode = ControlEditMode.Display;
+            this.c_b_VConfirmFlag.EditMode = ControlEditMode.NoEdit;
             this.c_b_VConfirmFlag.ErroCode = 0;
             this.c_b_VConfirmFlag.IsChanged = false;
             this.c_b_VConfirmFlag.LabelWidth = 100;
@@ -544,7 +547,7 @@ namespace QUADEDOR.Alderel
             this.c_b_VAssignFlag.ControlValue = "0";
             this.c_b_VAssignFlag.DataType = DataType.String;
             this.c_b_VAssignFlag.DisplayOnly = false;
-            this.c_b_VAssignFlag.EditMode = ControlEditMode.Display;
+            this.c_b_VAssignFlag.EditMode = ControlEditMode.NoEdit;
             this.c_b_VAssignFlag.ErroCode = 0;
             this.c_b_VAssignFlag.IsChanged = false;
             this.c_b_VAssignFlag.LabelWidth = 100;
@@ -575,7 +578,7 @@ namespace QUADEDOR.Alderel
             this.txtID.cuteTransparent2 = 0x40;
             this.txtID.DataType = DataType.String;
             this.txtID.DisplayOnly = true;
-            this.txtID.EditMode = ControlEditMode.Display;
+            this.txtID.EditMode = ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.IsChanged = false;
             this.txtID.LanguageColumn = "";
@@ -623,7 +626,7 @@ namespace QUADEDOR.Alderel
             this.numAvaiableDays.ThousandSeparator = false;
             this.numAvaiableDays.TipID = 0;
             this.numAvaiableDays.ToolTip = "";
-            this.numAvaiableDays.validType = ValidType.Integer;
+            this.numAvaiableDays.validType = ValidType.NumberValidate;
             this.dtRCDefaultDate.Alias = "";
             this.dtRCDefaultDate.CharacterCase = CharacterCasing.Normal;
             this.dtRCDefaultDate.ColName = "";
@@ -678,7 +681,7 @@ namespace QUADEDOR.Alderel
             this.numRCDefaultAvaiableDays.ThousandSeparator = false;
             this.numRCDefaultAvaiableDays.TipID = 0;
             this.numRCDefaultAvaiableDays.ToolTip = "";
-            this.numRCDefaultAvaiableDays.validType = ValidType.Integer;
+            this.numRCDefaultAvaiableDays.validType = ValidType.NumberValidate;
             this.gpReadCard.Controls.Add(this.label1);
             this.gpReadCard.Controls.Add(this.cobCOM);
             this.gpReadCard.Controls.Add(this.dtRCDefaultDate);
@@ -894,7 +897,7 @@ namespace QUADEDOR.Alderel
                 // decides the real value.
                 this.bHasRight = true;
                 this.loginkey = base.GetLoginKey<LoginKey>();
-                base.SelectedStyle = STStyle.SingleTableNoEdit;
+                base.SelectedStyle = STStyle.STSP;
                 base.PrimaryKey = "ID";
                 this.qs_NFlatcarID.AfterSelectedData += new TipControlSelectHanlder(this.qs_NFlatcarID_AfterSelectedData);
                 this.qs_NFlatcarID.IsReturnValueAndName = false;
@@ -1017,7 +1020,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Maintain, ToolButton.Browse, ToolButton.Save, ToolButton.Copy, ToolButton.BackTo, ToolButton.Print, ToolButton.Add, ToolButton.Export, ToolButton.Delete, ToolButton.Cancel, ToolButton.Exit, ToolButton.Clear };
+            base.CommonButtons = new ToolButton[] { ToolButton.Maintain, ToolButton.Browse, ToolButton.Save, ToolButton.CopyRecord, ToolButton.BackTo, ToolButton.Print, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close, ToolButton.Refresh };
             base.SelfDefineButtons = new string[][] { new string[] { "StartToReadCard" }, new string[] { "StopReadCard" }, new string[] { "MuDiXianLu" } };
         }
 
@@ -1065,7 +1068,7 @@ namespace QUADEDOR.Alderel
                 dc.NOperatorID = RunTimeInformation.Userid;
             }
             // In browse state nothing is sent and the method returns false.
-            if (base.CurrentRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 using (FlatcarSVCClient client = ProxyInstance.GetFlatcarSVCClient())
                 {
@@ -1162,7 +1165,7 @@ namespace QUADEDOR.Alderel
         {
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     base.Close();
                     return true;
 
@@ -1173,7 +1176,7 @@ namespace QUADEDOR.Alderel
                     this.dt_DDate_M.ControlValue = this.dtRCDefaultDate.ControlValue;
                     return true;
 
-                case ToolButton.Clear:
+                case ToolButton.Refresh:
                     this.qs_NFlatcarID.ControlValue = new string[] { "", "", "" };
                     return true;
 

@@ -5,6 +5,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -127,7 +129,7 @@ namespace QUADEDOR.Alderel
 		/// </summary>
 		protected override void GetButtons()
 		{
-			this.CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Refresh,ToolButton.Save,ToolButton.Switch,ToolButton.ProtectData,ToolButton.Exit};
+			this.CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Refresh,ToolButton.Save,ToolButton.Switch,ToolButton.ProtectData,ToolButton.Close};
 		}
 
 		protected override bool ToolStripItemClick(int itemIndex)

@@ -61,7 +61,7 @@ namespace QUADEDOR.Alderel
             this.cobSubSystem.ControlLabel = "[所属系统]";
             this.cobSubSystem.DisplayOnly = false;
             this.cobSubSystem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSubSystem.ErroCode = 0;
             this.cobSubSystem.LabelWidth = 100;
             this.cobSubSystem.LanguageColumn = "VSubSystem";

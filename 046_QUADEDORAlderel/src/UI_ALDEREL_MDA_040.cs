@@ -9,6 +9,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -87,9 +88,9 @@ namespace QUADEDOR.Alderel
             ToolButton.Add,
             ToolButton.Delete,
             ToolButton.Save,
-            ToolButton.Reset,
+            ToolButton.Refresh,
             ToolButton.Cancel,
-            ToolButton.Exit
+            ToolButton.Close
             };
         }
 
@@ -112,7 +113,7 @@ namespace QUADEDOR.Alderel
                     }
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
 
@@ -124,11 +125,11 @@ namespace QUADEDOR.Alderel
                     bSuccess = SaveData();
                     break;
 
-                case ToolButton.Reset:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     // When the user answers Yes, the data is saved before exiting. The exit goes
                     // ahead even if the save fails.
                     if (bModified)

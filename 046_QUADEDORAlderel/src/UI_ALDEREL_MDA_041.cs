@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Class;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
@@ -12,12 +11,12 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using QUADEDOR.Proxy;
 
-using UserInfo = QUADEDOR.Proxy.Login90SVCProxy.UserInfo;
 using Dgvc = System.Windows.Forms.DataGridViewCell;
 using Dgvr = System.Windows.Forms.DataGridViewRow;
 using Dgv = System.Windows.Forms.DataGridView;
 using DataGridViewCellEventArgs = System.Windows.Forms.DataGridViewCellEventArgs;
 using DataGridViewColumn = System.Windows.Forms.DataGridViewColumn;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -85,10 +84,10 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                ToolButton.New, ToolButton.Add, ToolButton.Save, 
-                ToolButton.Export, ToolButton.ImportFile,
-                ToolButton.Delete, ToolButton.Reset, ToolButton.Lvl, 
-                ToolButton.Cancel, ToolButton.Retrieve, ToolButton.StartFlow 
+                ToolButton.Add, ToolButton.Add, ToolButton.Save, 
+                ToolButton.ExportToExcel, ToolButton.Import,
+                ToolButton.Delete, ToolButton.Refresh, ToolButton.Lvl, 
+                ToolButton.Cancel, ToolButton.Refresh, ToolButton.StartFlow 
             };
         }
 
@@ -112,10 +111,10 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     SaveData();
                     break;
-                case ToolButton.Reset:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     DataRetrieve();
                     break;
                 case ToolButton.Cancel:

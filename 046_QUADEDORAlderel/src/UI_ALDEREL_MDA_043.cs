@@ -9,13 +9,13 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
-using TDS.UI.Control.ChildForm;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FlatcarSVC;
 using FlatcarSVC = QUADEDOR.Proxy.FlatcarSVC;
 using System.Linq;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -120,18 +120,18 @@ namespace QUADEDOR.Alderel
                
                 base.CommonButtons = new ToolButton[]
                 {
-                     ToolButton.tbAdd,//新增配对工作
-                     ToolButton.tbDelete,//删除
-                     ToolButton.tbSave, //保存
-                     ToolButton.tbEdit,//修改
-                     ToolButton.tbSubAdd,//新增工作样式
-                     ToolButton.tbSubDel,//删除工作样式
-                     ToolButton.tbRetrieve,//刷新
-                     ToolButton.tbFind,//查询
+                     ToolButton.Add,//新增配对工作
+                     ToolButton.Delete,//删除
+                     ToolButton.Save, //保存
+                     ToolButton.Modify,//修改
+                     ToolButton.SubAdd,//新增工作样式
+                     ToolButton.SubDelete,//删除工作样式
+                     ToolButton.Refresh,//刷新
+                     ToolButton.Refresh,//查询
                      ToolButton.tbRowExe,//锁
                      ToolButton.tbRowCancel,//解锁
-                     ToolButton.tbCancel,//撤销
-                     ToolButton.tbClose  //关闭
+                     ToolButton.Cancel,//撤销
+                     ToolButton.Close  //关闭
               
                 };
              }
@@ -141,32 +141,32 @@ namespace QUADEDOR.Alderel
                   ToolButton enumItemIndex = (ToolButton)itemIndex;
                   switch (enumItemIndex)
                   {
-                      case ToolButton.tbAdd:
+                      case ToolButton.Add:
                           // A new master starts with the current user and system date as operator
                           // and operating time, and mFlag routes the next save to the master.
                           this.tx_operatorName.ControlValue = QUADEDOR.Global.RunTimeInformation.UserName;
                           this.dt_OpeartingTime.ControlValue=GlobalClass.GetSysDate();
                           this.mFlag = true;
                       break;
-                      case ToolButton.tbSave:
+                      case ToolButton.Save:
                       save();
                       break;
-                      case ToolButton.tbClose:
+                      case ToolButton.Close:
                       this.Close();
                       break;
-                      case ToolButton.tbSubAdd:
+                      case ToolButton.SubAdd:
                       // Adding detail rows means the next save goes to saveMixCarrySDC unless the
                       // master row is in edit.
                       this.mFlag = false;
                       this.SubAdd();
                       break;
-                      case ToolButton.tbRetrieve:
+                      case ToolButton.Refresh:
                       this.RetrieveData();
                       break;
-                      case ToolButton.tbDelete:
+                      case ToolButton.Delete:
                       this.DeleteMixedMDC();
                       break;
-                      case ToolButton.tbSubDel:
+                      case ToolButton.SubDelete:
                       // With no current detail row the button is refused; otherwise the user must
                       // confirm with message 9111, which is given the row index.
                       if (dgvChildMaintain.CurrentRow == null)
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
                          // The master record is saved when a master add is pending (mFlag set by
                          // tbAdd, cleared by tbSubAdd) or the master row is in edit; otherwise the
                          // detail rows are saved instead.
-                         if (this.mFlag==true|| base.CurrentRowState == ContainerState.Edit)
+                         if (this.mFlag==true|| base.CurrentRowState == ContainerState.Modify)
                              saveMixCarryMDC();
                          else
                              saveMixCarrySDC();
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
 
                  // After an add, the list passed by ref comes back from the service holding the
                  // stored record, so its _ID is shown in the code box and written to the grid.
-                 if (base.CurrentRowState == ContainerState.New)
+                 if (base.CurrentRowState == ContainerState.Add)
                  {
                      this.tx_mixedCarryCode.ControlValue = MixCarryM[0]._ID;
                      base.SetValueToGrid<FlatcarSVC.MixedCarryMDC>(MixCarryM[0]);
@@ -551,11 +551,11 @@ namespace QUADEDOR.Alderel
                   this.qs_flatcarType.ControlDataCol = "VFlatcarType|VFlatcarTypeText";
                   this.qs_flatcarType.ControlLabel = "userLabel1";
                   this.qs_flatcarType.ControlValue = "";
-                  this.qs_flatcarType.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+                  this.qs_flatcarType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.qs_flatcarType.DisplayName = "";
                   this.qs_flatcarType.DisplayOnly = false;
                   this.qs_flatcarType.DtSrouce = null;
-                  this.qs_flatcarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                  this.qs_flatcarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.qs_flatcarType.ErroCode = 0;
                   this.qs_flatcarType.IsChanged = false;
                   this.qs_flatcarType.IsReturnValueAndName = true;
@@ -586,9 +586,9 @@ namespace QUADEDOR.Alderel
                   this.dt_OpeartingTime.ControlLabel = "userLabel1";
                   this.dt_OpeartingTime.ControlValue = new System.DateTime(2008, 4, 7, 8, 35, 37, 390);
                   this.dt_OpeartingTime.CustomFormat = "";
-                  this.dt_OpeartingTime.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+                  this.dt_OpeartingTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.dt_OpeartingTime.DisplayOnly = false;
-                  this.dt_OpeartingTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                  this.dt_OpeartingTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dt_OpeartingTime.ErroCode = 0;
                   this.dt_OpeartingTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dt_OpeartingTime.IsChanged = false;
@@ -605,7 +605,7 @@ namespace QUADEDOR.Alderel
                   this.dt_OpeartingTime.TableName = "";
                   this.dt_OpeartingTime.TipID = 0;
                   this.dt_OpeartingTime.ToolTip = "";
-                  this.dt_OpeartingTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+                  this.dt_OpeartingTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // Vstop
                   // 
@@ -616,9 +616,9 @@ namespace QUADEDOR.Alderel
                   this.Vstop.ControlDataCol = "VStop";
                   this.Vstop.ControlLabel = "userLabel1";
                   this.Vstop.ControlValue = "0";
-                  this.Vstop.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+                  this.Vstop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.Vstop.DisplayOnly = false;
-                  this.Vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                  this.Vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.Vstop.ErroCode = 0;
                   this.Vstop.IsChanged = false;
                   this.Vstop.LanguageColumn = "VStop";
@@ -648,9 +648,9 @@ namespace QUADEDOR.Alderel
                   this.tx_operatorName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                   this.tx_operatorName.cuteTransparent1 = 64;
                   this.tx_operatorName.cuteTransparent2 = 64;
-                  this.tx_operatorName.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+                  this.tx_operatorName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.tx_operatorName.DisplayOnly = false;
-                  this.tx_operatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                  this.tx_operatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.tx_operatorName.ErroCode = 0;
                   this.tx_operatorName.IsChanged = false;
                   this.tx_operatorName.LanguageColumn = "VOperatorText";
@@ -681,9 +681,9 @@ namespace QUADEDOR.Alderel
                   this.tx_mixedCarryCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                   this.tx_mixedCarryCode.cuteTransparent1 = 64;
                   this.tx_mixedCarryCode.cuteTransparent2 = 64;
-                  this.tx_mixedCarryCode.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+                  this.tx_mixedCarryCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.tx_mixedCarryCode.DisplayOnly = false;
-                  this.tx_mixedCarryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                  this.tx_mixedCarryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.tx_mixedCarryCode.ErroCode = 0;
                   this.tx_mixedCarryCode.IsChanged = false;
                   this.tx_mixedCarryCode.LanguageColumn = "_ID";
@@ -711,9 +711,9 @@ namespace QUADEDOR.Alderel
                   this.dtStop.ControlLabel = "userLabel1";
                   this.dtStop.ControlValue = new System.DateTime(2008, 4, 8, 17, 14, 42, 593);
                   this.dtStop.CustomFormat = "";
-                  this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+                  this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.dtStop.DisplayOnly = true;
-                  this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                  this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtStop.ErroCode = 0;
                   this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtStop.IsChanged = false;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Alderel
                   this.dtStop.TableName = "";
                   this.dtStop.TipID = 0;
                   this.dtStop.ToolTip = "";
-                  this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+                  this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // UI_ALDEREL_MDA_043
                   // 

@@ -143,9 +143,9 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.ControlValue = new System.DateTime(2008, 3, 26, 13, 46, 14, 796);
             this.dateTimeControl1.CustomFormat = "";
-            this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.NONE;
+            this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dateTimeControl1.DisplayOnly = true;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.Enabled = false;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.TableName = "";
             this.dateTimeControl1.TipID = ((short)(0));
             this.dateTimeControl1.ToolTip = "";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DATE_AND_TIME;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVehicleLengthType
             // 
@@ -176,11 +176,11 @@ namespace QUADEDOR.Alderel
             this.qsVehicleLengthType.ControlDataCol = "VVehicleLengthType|VVehicleLengthTypeDesc";
             this.qsVehicleLengthType.ControlLabel = "userLabel1";
             this.qsVehicleLengthType.ControlValue = "";
-            this.qsVehicleLengthType.DataType = SOLRIFEN.UI.UserControls.DataType.NONE;
+            this.qsVehicleLengthType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsVehicleLengthType.DisplayName = "";
             this.qsVehicleLengthType.DisplayOnly = true;
             this.qsVehicleLengthType.DtSrouce = null;
-            this.qsVehicleLengthType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVehicleLengthType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVehicleLengthType.ErroCode = 0;
             this.qsVehicleLengthType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleLengthType.IsChanged = false;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
             this.qsVehicleLengthType.TableName = "";
             this.qsVehicleLengthType.TipRule = "-1";
             this.qsVehicleLengthType.ToolTip = "";
-            this.qsVehicleLengthType.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsVehicleLengthType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // textBoxControl2
             // 
@@ -217,9 +217,9 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.textBoxControl2.cuteTransparent1 = 64;
             this.textBoxControl2.cuteTransparent2 = 64;
-            this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.NONE;
+            this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl2.DisplayOnly = true;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralEdit;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.IsChanged = false;
             this.textBoxControl2.LanguageColumn = "VVehicleModelType";
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl2.TipID = ((short)(0));
             this.textBoxControl2.ToolTip = "";
-            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.textBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.textBoxControl2.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.textBoxControl2_UserDoubleClick);
             // 
             // qsOperator
@@ -251,11 +251,11 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorCode|NOperatorName";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.ControlValue = "";
-            this.qsOperator.DataType = SOLRIFEN.UI.UserControls.DataType.NONE;
+            this.qsOperator.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralEdit;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.TableName = "";
             this.qsOperator.TipRule = "-1";
             this.qsOperator.ToolTip = "";
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_ALDEREL_MDA_044
             // 

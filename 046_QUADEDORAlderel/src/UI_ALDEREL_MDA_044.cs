@@ -11,7 +11,7 @@ using System.ComponentModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.FormExternal;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -31,7 +31,7 @@ namespace QUADEDOR.Alderel
         private void Init()
         {
             loginkey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.SingleForm;
+            SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
         }
 
@@ -41,14 +41,14 @@ namespace QUADEDOR.Alderel
             // buttons are left to the template.
             CommonButtons = new ToolButton[]{
                                                 ToolButton.Function1,
-                                                ToolButton.New,
-                                                ToolButton.Copy,
+                                                ToolButton.Add,
+                                                ToolButton.CopyRecord,
                                                 ToolButton.Delete,
                                                 ToolButton.Save,
-                                                ToolButton.RePrint,
+                                                ToolButton.Print,
                                                 ToolButton.Cancel,
                                                 ToolButton.Function2,
-                                                ToolButton.Exit
+                                                ToolButton.Close
 
                                             };
         }
@@ -64,7 +64,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Function2:
                     GetVehicleLengthTypeList();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     // Operation time comes from the server clock, not the local machine, so new
                     // rows agree across clients.
                     dateTimeControl1.ControlValue = GlobalClass.GetSysDate();

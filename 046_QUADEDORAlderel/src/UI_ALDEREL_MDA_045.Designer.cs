@@ -4,10 +4,6 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using System.ComponentModel;
-using QUADEDOR.Proxy.UserRightProxy;
-using QUADEDOR.Proxy.DealerDevProxy;
-using QUADEDOR.Proxy.FIBaseDataProxy;
-using QUADEDOR.Proxy.InstitutionSetupProxy;
 using WarehouseJobProxy = QUADEDOR.Proxy.WarehouseJobProxy;
 
 namespace QUADEDOR.Alderel
@@ -123,7 +119,7 @@ namespace QUADEDOR.Alderel
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "Inst";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -138,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.qsInst.Size = new System.Drawing.Size(316, 27);
             this.qsInst.SubordinateLength = 130;
             this.qsInst.TabIndex = 1;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAgency
             // 
@@ -147,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.qsAgency.ControlDataCol = "|";
             this.qsAgency.ControlLabel = "Agency";
             this.qsAgency.DisplayOnly = false;
-            this.qsAgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsAgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAgency.ErroCode = 0;
             this.qsAgency.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAgency.IsShowError = true;
@@ -162,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.qsAgency.Size = new System.Drawing.Size(316, 27);
             this.qsAgency.SubordinateLength = 130;
             this.qsAgency.TabIndex = 2;
-            this.qsAgency.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsAgency.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -171,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -186,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(316, 27);
             this.qsDealer.SubordinateLength = 130;
             this.qsDealer.TabIndex = 3;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -195,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "Branch";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -210,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.Size = new System.Drawing.Size(316, 27);
             this.qsBranch.SubordinateLength = 130;
             this.qsBranch.TabIndex = 4;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtm_begin
             // 
@@ -219,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.dtm_begin.ControlLabel = "userLabel1";
             this.dtm_begin.CustomFormat = "";
             this.dtm_begin.DisplayOnly = false;
-            this.dtm_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtm_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtm_begin.ErroCode = 0;
             this.dtm_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtm_begin.LabelWidth = 100;
@@ -232,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dtm_begin.ShowUpDown = false;
             this.dtm_begin.Size = new System.Drawing.Size(222, 27);
             this.dtm_begin.TabIndex = 6;
-            this.dtm_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtm_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             
             // 
             // dtm_end
@@ -242,7 +238,7 @@ namespace QUADEDOR.Alderel
             this.dtm_end.ControlLabel = "userLabel1";
             this.dtm_end.CustomFormat = "";
             this.dtm_end.DisplayOnly = false;
-            this.dtm_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtm_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtm_end.ErroCode = 0;
             this.dtm_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtm_end.LabelWidth = 100;
@@ -255,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.dtm_end.ShowUpDown = false;
             this.dtm_end.Size = new System.Drawing.Size(232, 27);
             this.dtm_end.TabIndex = 7;
-            this.dtm_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtm_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
    
             // 
             // chbvstop
@@ -265,7 +261,7 @@ namespace QUADEDOR.Alderel
             this.chbvstop.ControlDataCol = "vstop";
             this.chbvstop.ControlLabel = "vstop";
             this.chbvstop.DisplayOnly = false;
-            this.chbvstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chbvstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbvstop.ErroCode = 0;
             this.chbvstop.LabelLeft = true;
             this.chbvstop.LabelWidth = 70;
@@ -276,7 +272,7 @@ namespace QUADEDOR.Alderel
             this.chbvstop.Name = "chbvstop";
             this.chbvstop.Size = new System.Drawing.Size(90, 27);
             this.chbvstop.TabIndex = 6;
-            this.chbvstop.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.chbvstop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_045
             // 

@@ -8,16 +8,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonService;
-using QUADEDOR.Proxy.DealerDevProxy;
-using QUADEDOR.Proxy.FIBaseDataProxy;
-using QUADEDOR.Proxy.InfoPublishProxy;
-using QUADEDOR.Proxy.InstitutionSetupProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.RDCenterProxy;
-using QUADEDOR.Proxy.ALDERELProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using WarehouseJobProxy = QUADEDOR.Proxy.WarehouseJobProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -72,8 +66,8 @@ namespace QUADEDOR.Alderel
                 // With the stop filter off, the range starts at the first day of the current year
                 // and ends today. A system date in mid-March gives January 1 through that March
                 // day.
-                dtm_begin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
-                dtm_end.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+                dtm_begin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
+                dtm_end.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             }
 
         }
@@ -125,12 +119,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.BatchMaintain,
                 ToolButton.UnchainRestrict,
                 ToolButton.RestrictedRequisition,
-                ToolButton.Query,
-                ToolButton.Exit
+                ToolButton.Refresh,
+                ToolButton.Close
 
             };
 
@@ -153,7 +147,7 @@ namespace QUADEDOR.Alderel
             switch (itemIndex)
             {
 
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     this.RetrieveProductList();
                     break;
                 // 批量限量维护窗体

@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.TableName = "";
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBegin.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.IsChanged = false;
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.TableName = "";
             this.dtBegin.TipID = 0;
             this.dtBegin.ToolTip = "";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEnd.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.IsChanged = false;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.TableName = "";
             this.dtEnd.TipID = 0;
             this.dtEnd.ToolTip = "";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsChanged = false;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.DisplayName = "";
             this.qsBranch.DisplayOnly = false;
             this.qsBranch.DtSrouce = null;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsChanged = false;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsChanged = false;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             this.qsAgency.DisplayName = "";
             this.qsAgency.DisplayOnly = false;
             this.qsAgency.DtSrouce = null;
-            this.qsAgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsAgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAgency.ErroCode = 0;
             this.qsAgency.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAgency.IsChanged = false;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
             exportInfo1.SheetName = "sheetNoname";
             exportInfo1.Title = "";
             this.dgvProductInfo.ExportInformation = exportInfo1;
-            this.dgvProductInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ForEdit;
+            this.dgvProductInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProductInfo.HasSumColumn = false;
             this.dgvProductInfo.IfHideZero = false;
             this.dgvProductInfo.Location = new System.Drawing.Point(3, 17);
@@ -466,7 +466,7 @@ namespace QUADEDOR.Alderel
             this.dgvProductInfo.RowTemplate.Height = 23;
             this.dgvProductInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvProductInfo.Size = new System.Drawing.Size(780, 307);
-            this.dgvProductInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvProductInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvProductInfo.TabIndex = 1;
             this.dgvProductInfo.TransGroup = null;
             // 

@@ -10,6 +10,8 @@ using QUADEDOR.Proxy.WarehouseJobProxy;
 using System.ComponentModel;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using SOLRIFEN.UI.Excel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Alderel

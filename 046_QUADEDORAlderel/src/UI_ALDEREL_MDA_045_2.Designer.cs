@@ -9,6 +9,7 @@ using System.ComponentModel;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -198,14 +199,14 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new[]
             {
-                ToolButton.STRetrieveSTSP,            
-                ToolButton.STCheckAllSTSP,
-                ToolButton.STCheckNoneSTSP,                 
-                ToolButton.STInsertSTDP,
-                ToolButton.STDeleteSTDP,
-                ToolButton.STSaveSTDP,
-                ToolButton.STCancelSTDP,
-                ToolButton.STCloseSTDP,
+                ToolButton.Refresh,            
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,                 
+                ToolButton.Insert,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.Close,
             };
 
             this.SelfDefineButtons = new string[][]
@@ -220,13 +221,13 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.STCheckAllSTSP:
+                case ToolButton.CheckAll:
                     dgvSTSPBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.STCheckNoneSTSP:
+                case ToolButton.UncheckAll:
                     dgvSTSPBrowse.SelectAllRow(false);
                     break;
-                case ToolButton.STRetrieveSTSP:
+                case ToolButton.Refresh:
                     RetrieveProductList();
                     break;
                 default:

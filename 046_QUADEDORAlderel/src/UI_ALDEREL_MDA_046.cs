@@ -33,7 +33,7 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[7] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Copy, ToolButton.Print, ToolButton.Import };
+            this.CommonButtons = new ToolButton[7] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Print, ToolButton.Import };
             this.SelfDefineButtons = new string[1][] { new string[] { "BatchMaintain" } };
         }
         private bool btnRetrieve_ButtonClick(object sender, EventArgs e)

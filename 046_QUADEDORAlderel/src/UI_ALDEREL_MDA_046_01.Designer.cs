@@ -101,11 +101,11 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsOperator.ControlLabel = "NOperatorID";
             this.qsOperator.ControlValue = "";
-            this.qsOperator.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.qsOperator.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBaseOperate;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.TableName = "";
             this.qsOperator.TipRule = "-1";
             this.qsOperator.ToolTip = "";
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtOperateDate
             // 
@@ -138,9 +138,9 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlLabel = "DOperateDate";
             this.dtOperateDate.ControlValue = new System.DateTime(2008, 6, 10, 18, 51, 22, 593);
             this.dtOperateDate.CustomFormat = "";
-            this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBaseOperate;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -157,7 +157,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.TableName = "";
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Today_None;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numPrice
             // 
@@ -171,10 +171,10 @@ namespace QUADEDOR.Alderel
             0,
             0,
             0});
-            this.numPrice.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.numPrice.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numPrice.DecimalPlaces = 2;
             this.numPrice.DisplayOnly = false;
-            this.numPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.numPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPrice.ErroCode = 0;
             this.numPrice.IsChanged = false;
             this.numPrice.LanguageColumn = "NPrice";
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.numPrice.ThousandSeparator = false;
             this.numPrice.TipID = 0;
             this.numPrice.ToolTip = "";
-            this.numPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumericType;
+            this.numPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numFreeDays
             // 
@@ -214,10 +214,10 @@ namespace QUADEDOR.Alderel
             0,
             0,
             0});
-            this.numFreeDays.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.numFreeDays.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numFreeDays.DecimalPlaces = 2;
             this.numFreeDays.DisplayOnly = false;
-            this.numFreeDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.numFreeDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numFreeDays.ErroCode = 0;
             this.numFreeDays.IsChanged = false;
             this.numFreeDays.LanguageColumn = "NFreeDays";
@@ -243,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.numFreeDays.ThousandSeparator = false;
             this.numFreeDays.TipID = 0;
             this.numFreeDays.ToolTip = "";
-            this.numFreeDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumericType;
+            this.numFreeDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDealer
             // 
@@ -256,11 +256,11 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.ControlValue = "";
-            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsChanged = false;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.TableName = "";
             this.qsDealer.TipRule = "-1";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsInst
             // 
@@ -295,11 +295,11 @@ namespace QUADEDOR.Alderel
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "Inst";
             this.qsInst.ControlValue = "";
-            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsChanged = false;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.qsInst.TableName = "";
             this.qsInst.TipRule = "-1";
             this.qsInst.ToolTip = "";
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsAgency
             // 
@@ -334,11 +334,11 @@ namespace QUADEDOR.Alderel
             this.qsAgency.ControlDataCol = "|";
             this.qsAgency.ControlLabel = "Agency";
             this.qsAgency.ControlValue = "";
-            this.qsAgency.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.qsAgency.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsAgency.DisplayName = "";
             this.qsAgency.DisplayOnly = false;
             this.qsAgency.DtSrouce = null;
-            this.qsAgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.qsAgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAgency.ErroCode = 0;
             this.qsAgency.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAgency.IsChanged = false;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel
             this.qsAgency.TableName = "";
             this.qsAgency.TipRule = "-1";
             this.qsAgency.ToolTip = "";
-            this.qsAgency.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsAgency.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // btnCancel
             // 

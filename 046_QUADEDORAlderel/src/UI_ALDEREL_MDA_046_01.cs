@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.WarehouseJobProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {

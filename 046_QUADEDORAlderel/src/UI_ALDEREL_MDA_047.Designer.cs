@@ -55,7 +55,7 @@ namespace QUADEDOR.Alderel
             this.txtUserCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserCode.ControlLabel = "userLabel1";
             this.txtUserCode.DisplayOnly = false;
-            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserCode.ErroCode = 0;
             this.txtUserCode.ForceLengthLimit = false;
             this.txtUserCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -82,7 +82,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserName.ControlLabel = "userLabel1";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.ForceLengthLimit = false;
             this.txtUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;

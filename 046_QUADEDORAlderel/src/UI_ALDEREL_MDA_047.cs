@@ -8,13 +8,13 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SpecialControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.WinFormsUI;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -59,14 +59,14 @@ namespace QUADEDOR.Alderel
             CommonButtons = new ToolButton[]
             {
                ToolButton.Save, //保存按钮
-               ToolButton.Retrieve,//查找按钮
-               ToolButton.SelectAll,//全选
+               ToolButton.Refresh,//查找按钮
+               ToolButton.CheckAll,//全选
                ToolButton.SelectReverse,//反选
                ToolButton.Insert,//新增
                ToolButton.Delete,//删除
-               ToolButton.Export,//导出Excel
+               ToolButton.ExportToExcel,//导出Excel
                ToolButton.Filter,//过滤
-               ToolButton.Exit//退出
+               ToolButton.Close//退出
             };
             SelfDefineButtons = new[]
             {
@@ -86,11 +86,11 @@ namespace QUADEDOR.Alderel
                     blnResult = SaveData();
                     break;
 
-                case ToolButton.Retrieve://查询
+                case ToolButton.Refresh://查询
                     blnResult = RetrieveOperatorList();
                     break;
 
-                case ToolButton.SelectAll://全选
+                case ToolButton.CheckAll://全选
                     // Select all and clear touch only the permission grid, never the operator
                     // grid.
                     dgvRight.SelectAllRow(true);

@@ -68,7 +68,7 @@ namespace QUADEDOR.Alderel
             this.txtUserCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserCode.ControlLabel = "userLabel1";
             this.txtUserCode.DisplayOnly = false;
-            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserCode.ErroCode = 0;
             this.txtUserCode.ForceLengthLimit = false;
             this.txtUserCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.txtUserCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUserCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUserCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUserCode.validType = SOLRIFEN.UI.UserControls.ValidType.NotSpecially;
+            this.txtUserCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtUserName
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserName.ControlLabel = "userLabel1";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.ForceLengthLimit = false;
             this.txtUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUserName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUserName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.NotSpecially;
+            this.txtUserName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 

@@ -63,15 +63,15 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[] 
             {  
-                ToolButton.tbEdit, 
-                ToolButton.tbRetrieve, 
-                ToolButton.tbSelectAllRows, 
+                ToolButton.Modify, 
+                ToolButton.Refresh, 
+                ToolButton.CheckAll, 
                 ToolButton.tbClearAllRows, 
-                ToolButton.tbSave, 
-                ToolButton.tbPrint, 
-                ToolButton.tbExport,
-                ToolButton.tbHelp,
-                ToolButton.tbExit 
+                ToolButton.Save, 
+                ToolButton.Print, 
+                ToolButton.ExportToExcel,
+                ToolButton.Help,
+                ToolButton.Close 
             };
         }
 
@@ -86,13 +86,13 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbSave:
+                case ToolButton.Save:
                     isSuccess = SaveData();
                     break;
-                case ToolButton.tbRetrieve:
+                case ToolButton.Refresh:
                     isSuccess = RetrieveOperatorList();
                     break;                
-                case ToolButton.tbSelectAllRows:
+                case ToolButton.CheckAll:
                     dgvRight.SelectAllRow(true);
                     isSuccess = true;
                     break;

@@ -63,7 +63,7 @@ namespace QUADEDOR.Alderel
             this.txtUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserName.ControlLabel = "[操作员名称]";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.ForceLengthLimit = false;
             this.txtUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -90,7 +90,7 @@ namespace QUADEDOR.Alderel
             this.txtUserCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserCode.ControlLabel = "[操作员代码]";
             this.txtUserCode.DisplayOnly = false;
-            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserCode.ErroCode = 0;
             this.txtUserCode.ForceLengthLimit = false;
             this.txtUserCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -183,14 +184,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.tbRefresh,
-                ToolButton.tbSave,
-                ToolButton.tbCheckAll,
-                ToolButton.tbUncheckAll,
-                ToolButton.tbPrint,
-                ToolButton.tbExport,
-                ToolButton.tbPageSetup,
-                ToolButton.tbClose 
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Print,
+                ToolButton.ExportToExcel,
+                ToolButton.Panel,
+                ToolButton.Close 
                 };
             this.SelfDefineButtons = new string[][]{
                 new string[] { "ManageLog" }
@@ -206,17 +207,17 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbSave:       //保存
+                case ToolButton.Save:       //保存
                     bResult = Save_Click();
                     break;
-                case ToolButton.tbRefresh:      //刷新
+                case ToolButton.Refresh:      //刷新
                     bResult = Refresh_Click();
                     break;                               
-                case ToolButton.tbCheckAll:       // 全选
+                case ToolButton.CheckAll:       // 全选
                     this.dgvRight.SelectAllRow(true);
                     bResult = true;
                     break;
-                case ToolButton.tbUncheckAll:     // 全不选
+                case ToolButton.UncheckAll:     // 全不选
                     this.dgvRight.SelectAllRow(false);
                     bResult = true;
                     break;

@@ -150,7 +150,7 @@ namespace QUADEDOR.Alderel
             this.qsID.ControlDataCol = "ID|VPropertyRightWHDesc|VPropertyRightWH";
             this.qsID.ControlLabel = "ID";
             this.qsID.DisplayOnly = false;
-            this.qsID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsID.ErroCode = 0;
             this.qsID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsID.IsShowError = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.cobVPropertyRightWHType.ControlLabel = "VPropertyRightWHType";
             this.cobVPropertyRightWHType.DisplayOnly = false;
             this.cobVPropertyRightWHType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPropertyRightWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVPropertyRightWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPropertyRightWHType.ErroCode = 0;
             this.cobVPropertyRightWHType.LabelWidth = 150;
             this.cobVPropertyRightWHType.LanguageColumn = "VPROPERTYWHTYPE";
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.dtcDstop.ControlDataCol = "Dstop";
             this.dtcDstop.ControlLabel = "Dstop";
             this.dtcDstop.DisplayOnly = false;
-            this.dtcDstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDstop.ErroCode = 0;
             this.dtcDstop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDstop.LabelWidth = 0;
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.dtcDstop.Size = new System.Drawing.Size(132, 27);
             this.dtcDstop.TabIndex = 3;
             this.dtcDstop.TabStop = false;
-            this.dtcDstop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCompanyID
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.numNCompanyID.ControlLabel = "NCompanyID";
             this.numNCompanyID.DecimalPlaces = 2;
             this.numNCompanyID.DisplayOnly = false;
-            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyID.ErroCode = 0;
             this.numNCompanyID.LabelWidth = 100;
             this.numNCompanyID.LanguageColumn = "NCompanyID";
@@ -246,7 +246,7 @@ namespace QUADEDOR.Alderel
             this.numNCompanyID.TabStop = false;
             this.numNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyID.ThousandSeparator = false;
-            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyID.Visible = false;
             // 
             // qsNProvince
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.qsNProvince.ControlDataCol = "NProvince|VProvinceName|VProvince";
             this.qsNProvince.ControlLabel = "NProvince";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.qsNCity.ControlDataCol = "NCity|VCityName|VCity";
             this.qsNCity.ControlLabel = "NCity";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.qsNCountyID.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsNCountyID.ControlLabel = "NCountyID";
             this.qsNCountyID.DisplayOnly = false;
-            this.qsNCountyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNCountyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCountyID.ErroCode = 0;
             this.qsNCountyID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCountyID.IsShowError = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMobil.ControlLabel = "VMobil";
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkMan.ControlLabel = "VLinkMan";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -385,7 +385,7 @@ namespace QUADEDOR.Alderel
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "VStop";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.nPropertyWhQuery.ControlDataCol = "ID";
             this.nPropertyWhQuery.ControlLabel = "ID";
             this.nPropertyWhQuery.DisplayOnly = false;
-            this.nPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.nPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nPropertyWhQuery.ErroCode = 0;
             this.nPropertyWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nPropertyWhQuery.IsShowError = true;

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -280,7 +281,7 @@ namespace QUADEDOR.Alderel
 				//删除
 				ToolButton.SubDelete,
                 //查询
-				ToolButton.Retrieve,
+				ToolButton.Refresh,
 				//保存
 				ToolButton.Save,
                 //撤销
@@ -303,7 +304,7 @@ namespace QUADEDOR.Alderel
             ToolButton tool = (ToolButton)itemIndex;
             switch (tool)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     //查询
                     DataView();
                     break;
@@ -378,7 +379,7 @@ namespace QUADEDOR.Alderel
         protected override bool BeforeAddSubRow()
         {
             // Child rows cannot be added while the detail is read-only or in read-new state.
-            if (SlaveryRowState == ContainerState.ReadNew || SlaveryRowState == ContainerState.ReadOnly)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("2002");
                 return false;
@@ -526,8 +527,8 @@ namespace QUADEDOR.Alderel
             bool result = false;
             // Editing is blocked while the master or the detail is in ReadOnly or ReadNew state.
             // Callers are expected to stop when this returns false.
-            if (CurrentRowState == ContainerState.ReadOnly || CurrentRowState == ContainerState.ReadNew
-                || SlaveryRowState == ContainerState.ReadOnly || SlaveryRowState == ContainerState.ReadNew)
+            if (CurrentRowState == ContainerState.NotModify || CurrentRowState == ContainerState.Add
+                || SlaveryRowState == ContainerState.NotModify || SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("20178");//出错啦，主表编辑状态为查看或新增，子表编辑状态为查看或新增！请联系管理员。
                 return result;

@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[7] { ToolButton.ToolButtonRefresh,ToolButton.ToolButtonInsert,ToolButton.ToolButtonDelete,ToolButton.ToolButtonSave,ToolButton.ToolButtonClear,ToolButton.ToolButtonExit,ToolButton.ToolButtonGridSet };
+            base.CommonButtons = new ToolButton[7] { ToolButton.Refresh,ToolButton.Insert,ToolButton.Delete,ToolButton.Save,ToolButton.Refresh,ToolButton.Close,ToolButton.Panel };
         }
          
         /// <summary>
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             // match on self-defined offsets.
             ToolButton tbtn = (ToolButton)itemIndex;
 
-            if (tbtn == ToolButton.ToolButtonRefresh)
+            if (tbtn == ToolButton.Refresh)
             {
                 DataView();
             }

@@ -64,7 +64,7 @@ namespace QUADEDOR.Alderel
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "注：电子标签扫描枪代码在扫描枪的背面";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.labelControl1.ForeColor = System.Drawing.Color.Red;
@@ -84,7 +84,7 @@ namespace QUADEDOR.Alderel
             this.txt_ElecTagScanner.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_ElecTagScanner.ControlLabel = "扫描枪";
             this.txt_ElecTagScanner.DisplayOnly = false;
-            this.txt_ElecTagScanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_ElecTagScanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ElecTagScanner.ErroCode = 0;
             this.txt_ElecTagScanner.ForceLengthLimit = false;
             this.txt_ElecTagScanner.LabelForeColor = System.Drawing.Color.Black;

@@ -32,17 +32,17 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolRefresh, ToolButton.ToolSave, ToolButton.ToolClose, ToolButton.ToolPassword };//工具栏按钮使用                 
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.ToolPassword };//工具栏按钮使用                 
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
-                case ToolButton.ToolSave:
+                case ToolButton.Save:
                     // The save result goes back to the base form; every other button falls through
                     // to true.
                     return Save_Click();

@@ -129,8 +129,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.btRetrieveDetail,ToolButton.btDeleteDetail, ToolButton.btAdd, ToolButton.btSave,
-												ToolButton.btnBrowse, ToolButton.btnRetrieve, ToolButton.btnMaintain, ToolButton.btPrint,ToolButton.btnCancel,ToolButton.btnExit};
+            CommonButtons = new ToolButton[]{ToolButton.btRetrieveDetail,ToolButton.SubDelete, ToolButton.Add, ToolButton.Save,
+												ToolButton.Browse, ToolButton.Refresh, ToolButton.Maintain, ToolButton.Print,ToolButton.Cancel,ToolButton.Close};
 
             SelfDefineButtons = new string[][] { new string[] { "BatchMaintain" } };
         }
@@ -141,19 +141,19 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btSave:
+                case ToolButton.Save:
                     bReturn = DoSave();
                     break;
 
-                case ToolButton.btAdd:
+                case ToolButton.Add:
                     bReturn = AddData();
                     break;
 
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
 
-                case ToolButton.btDeleteDetail:
+                case ToolButton.SubDelete:
                     bReturn = DeleteData();
                     break;
 
@@ -260,12 +260,12 @@ namespace QUADEDOR.Alderel
 
             // The header is saved only when its state is exactly AddRow or AddRow|ModifyRow; a
             // state of ModifyRow alone does not reach DoSaveRecord here.
-            if (CurrentRowState == (ContainerState.AddRow | ContainerState.ModifyRow) || CurrentRowState == ContainerState.AddRow)
+            if (CurrentRowState == (ContainerState.Add | ContainerState.Modify) || CurrentRowState == ContainerState.Add)
             {
                 isSuccess = DoSaveRecord();
             }
             //提交Detail Grid
-            if (SlaveryRowState == ContainerState.ModifyRow)
+            if (SlaveryRowState == ContainerState.Modify)
             {
                 // When both header and detail are saved, the detail result replaces the header
                 // result as the return value.
@@ -558,7 +558,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -580,7 +580,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 1;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // cobVUPType
@@ -593,7 +593,7 @@ namespace QUADEDOR.Alderel
             this.cobVUPType.ControlLabel = "VUPType";
             this.cobVUPType.DisplayOnly = false;
             this.cobVUPType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUPType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVUPType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVUPType.ErroCode = 0;
             this.cobVUPType.LabelWidth = 100;
             this.cobVUPType.LanguageColumn = "VUPType";
@@ -606,7 +606,7 @@ namespace QUADEDOR.Alderel
             this.cobVUPType.Size = new System.Drawing.Size(232, 27);
             this.cobVUPType.TabIndex = 0;
             this.cobVUPType.TabStop = false;
-            this.cobVUPType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVUPType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNElecTagScannerUP
             // 
@@ -615,7 +615,7 @@ namespace QUADEDOR.Alderel
             this.qsNElecTagScannerUP.ControlDataCol = "NElecTagScannerUP|VElecTagScannerUPText|VElecTagScannerUP";
             this.qsNElecTagScannerUP.ControlLabel = "NElecTagScannerUP";
             this.qsNElecTagScannerUP.DisplayOnly = false;
-            this.qsNElecTagScannerUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNElecTagScannerUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNElecTagScannerUP.ErroCode = 0;
             this.qsNElecTagScannerUP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNElecTagScannerUP.IsShowError = true;
@@ -632,7 +632,7 @@ namespace QUADEDOR.Alderel
             this.qsNElecTagScannerUP.SubordinateLength = 163;
             this.qsNElecTagScannerUP.TabIndex = 3;
             this.qsNElecTagScannerUP.TabStop = false;
-            this.qsNElecTagScannerUP.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNElecTagScannerUP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperatorID
             // 
@@ -641,7 +641,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperator";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -658,7 +658,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.SubordinateLength = 163;
             this.qsNOperatorID.TabIndex = 5;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -666,7 +666,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "DOperate";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -680,7 +680,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 6;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -688,7 +688,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -701,7 +701,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 2;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNElecTagScannerUPQuery
@@ -711,7 +711,7 @@ namespace QUADEDOR.Alderel
             this.qsNElecTagScannerUPQuery.ControlDataCol = "NElecTagScannerUP";
             this.qsNElecTagScannerUPQuery.ControlLabel = "NElecTagScannerUP";
             this.qsNElecTagScannerUPQuery.DisplayOnly = false;
-            this.qsNElecTagScannerUPQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsNElecTagScannerUPQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNElecTagScannerUPQuery.ErroCode = 0;
             this.qsNElecTagScannerUPQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNElecTagScannerUPQuery.IsShowError = true;
@@ -727,7 +727,7 @@ namespace QUADEDOR.Alderel
             this.qsNElecTagScannerUPQuery.Size = new System.Drawing.Size(369, 27);
             this.qsNElecTagScannerUPQuery.SubordinateLength = 163;
             this.qsNElecTagScannerUPQuery.TabIndex = 1;
-            this.qsNElecTagScannerUPQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNElecTagScannerUPQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVElecTagScanner
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.Alderel
             this.txtVElecTagScanner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVElecTagScanner.ControlLabel = "VElecTagScanner";
             this.txtVElecTagScanner.DisplayOnly = false;
-            this.txtVElecTagScanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVElecTagScanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVElecTagScanner.ErroCode = 0;
             this.txtVElecTagScanner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElecTagScanner.LabelWidth = 100;
@@ -765,7 +765,7 @@ namespace QUADEDOR.Alderel
             this.cobVUPTypeSearch.ControlLabel = "VUPType";
             this.cobVUPTypeSearch.DisplayOnly = false;
             this.cobVUPTypeSearch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUPTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.cobVUPTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVUPTypeSearch.ErroCode = 0;
             this.cobVUPTypeSearch.LabelWidth = 100;
             this.cobVUPTypeSearch.LanguageColumn = "VUPType";
@@ -777,7 +777,7 @@ namespace QUADEDOR.Alderel
             this.cobVUPTypeSearch.SelectedIndex = -1;
             this.cobVUPTypeSearch.Size = new System.Drawing.Size(232, 27);
             this.cobVUPTypeSearch.TabIndex = 1;
-            this.cobVUPTypeSearch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVUPTypeSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_052
             // 

@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             this.cobVUPTypeSearch.ControlLabel = "使用点类型1";
             this.cobVUPTypeSearch.DisplayOnly = false;
             this.cobVUPTypeSearch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUPTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVUPTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVUPTypeSearch.ErroCode = 0;
             this.cobVUPTypeSearch.LabelWidth = 100;
             this.cobVUPTypeSearch.LanguageColumn = "VUPType";
@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
             this.cobVUPTypeSearch.SelectedIndex = -1;
             this.cobVUPTypeSearch.Size = new System.Drawing.Size(232, 27);
             this.cobVUPTypeSearch.TabIndex = 2;
-            this.cobVUPTypeSearch.validType = SOLRIFEN.UI.UserControls.ValidType.TextOnly;
+            this.cobVUPTypeSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // combOperateType
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.combOperateType.ControlLabel = "操作类型1";
             this.combOperateType.DisplayOnly = false;
             this.combOperateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.combOperateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.combOperateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.combOperateType.ErroCode = 0;
             this.combOperateType.LabelWidth = 100;
             this.combOperateType.LanguageColumn = "voperationtypetext";
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.combOperateType.SelectedIndex = -1;
             this.combOperateType.Size = new System.Drawing.Size(232, 27);
             this.combOperateType.TabIndex = 3;
-            this.combOperateType.validType = SOLRIFEN.UI.UserControls.ValidType.TextOnly;
+            this.combOperateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_052_01
             // 

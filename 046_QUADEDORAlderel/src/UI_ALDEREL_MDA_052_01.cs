@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using LoginKeyS = QUADEDOR.Proxy.StorageMajorDataSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -101,9 +102,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonRetrieve, ToolButton.buttonInsert, 
-                ToolButton.buttonDelete, ToolButton.buttonExcel,
-             ToolButton.buttonUndo, ToolButton.buttonNew, ToolButton.buttonClose};
+                ToolButton.Refresh, ToolButton.Insert, 
+                ToolButton.Delete, ToolButton.ExportToExcel,
+             ToolButton.Cancel, ToolButton.Add, ToolButton.Close};
             this.SelfDefineButtons = new string[][] { new string[] { "Save"}, 
             new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "ReCheck" } };
         }
@@ -112,10 +113,10 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve://调用查询方法
+                case ToolButton.Refresh://调用查询方法
                     this.RetrieveData();
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

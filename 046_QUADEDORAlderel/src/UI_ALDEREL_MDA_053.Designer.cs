@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel {
             this.tbVBCFactory.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbVBCFactory.ControlLabel = "[背车]";
             this.tbVBCFactory.DisplayOnly = false;
-            this.tbVBCFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tbVBCFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVBCFactory.ErroCode = 0;
             this.tbVBCFactory.ForceLengthLimit = false;
             this.tbVBCFactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel {
             this.tbVBCFactory.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbVBCFactory.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbVBCFactory.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbVBCFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbVBCFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProvince
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel {
             this.qsNProvince.ControlDataCol = "NProvince|VProvinceText|VProvinceCode";
             this.qsNProvince.ControlLabel = "NProvince";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel {
             this.qsNProvince.Size = new System.Drawing.Size(369, 27);
             this.qsNProvince.SubordinateLength = 163;
             this.qsNProvince.TabIndex = 3;
-            this.qsNProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCounty
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel {
             this.qsNCounty.ControlDataCol = "NCounty|VCountyText|VCountyCode";
             this.qsNCounty.ControlLabel = "NCounty";
             this.qsNCounty.DisplayOnly = false;
-            this.qsNCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCounty.ErroCode = 0;
             this.qsNCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCounty.IsShowError = true;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel {
             this.qsNCounty.Size = new System.Drawing.Size(369, 27);
             this.qsNCounty.SubordinateLength = 163;
             this.qsNCounty.TabIndex = 5;
-            this.qsNCounty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCorporation
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel {
             this.txtVCorporation.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorporation.ControlLabel = "VCorporation";
             this.txtVCorporation.DisplayOnly = false;
-            this.txtVCorporation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCorporation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorporation.ErroCode = 0;
             this.txtVCorporation.ForceLengthLimit = false;
             this.txtVCorporation.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel {
             this.txtVCorporation.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCorporation.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCorporation.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCorporation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVCorporation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBank
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel {
             this.txtVBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBank.ControlLabel = "VBank";
             this.txtVBank.DisplayOnly = false;
-            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBank.ErroCode = 0;
             this.txtVBank.ForceLengthLimit = false;
             this.txtVBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Alderel {
             this.txtVBank.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBank.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBank.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBank.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVBank.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLinkman
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel {
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "VLinkman";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.ForceLengthLimit = false;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel {
             this.txtVLinkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLinkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLinkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTaxno
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel {
             this.txtVTaxno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTaxno.ControlLabel = "VTaxno";
             this.txtVTaxno.DisplayOnly = false;
-            this.txtVTaxno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTaxno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTaxno.ErroCode = 0;
             this.txtVTaxno.ForceLengthLimit = false;
             this.txtVTaxno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel {
             this.txtVTaxno.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTaxno.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTaxno.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTaxno.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTaxno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperatorID
             // 
@@ -330,7 +330,7 @@ namespace QUADEDOR.Alderel {
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperator";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel {
             this.qsNOperatorID.SubordinateLength = 75;
             this.qsNOperatorID.TabIndex = 18;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbVBCFactoryLText
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.Alderel {
             this.tbVBCFactoryLText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbVBCFactoryLText.ControlLabel = "VBCFactoryLText";
             this.tbVBCFactoryLText.DisplayOnly = false;
-            this.tbVBCFactoryLText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tbVBCFactoryLText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVBCFactoryLText.ErroCode = 0;
             this.tbVBCFactoryLText.ForceLengthLimit = false;
             this.tbVBCFactoryLText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel {
             this.tbVBCFactoryLText.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbVBCFactoryLText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbVBCFactoryLText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbVBCFactoryLText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbVBCFactoryLText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVCityText
             // 
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel {
             this.qsVCityText.ControlDataCol = "NCity|VCityText|VCityCode";
             this.qsVCityText.ControlLabel = "NCity";
             this.qsVCityText.DisplayOnly = false;
-            this.qsVCityText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVCityText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCityText.ErroCode = 0;
             this.qsVCityText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCityText.IsShowError = true;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel {
             this.qsVCityText.Size = new System.Drawing.Size(369, 27);
             this.qsVCityText.SubordinateLength = 163;
             this.qsVCityText.TabIndex = 4;
-            this.qsVCityText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVCityText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbVBCFactoryText
             // 
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel {
             this.tbVBCFactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbVBCFactoryText.ControlLabel = "VBCFactoryText";
             this.tbVBCFactoryText.DisplayOnly = false;
-            this.tbVBCFactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tbVBCFactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVBCFactoryText.ErroCode = 0;
             this.tbVBCFactoryText.ForceLengthLimit = false;
             this.tbVBCFactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Alderel {
             this.tbVBCFactoryText.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbVBCFactoryText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbVBCFactoryText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbVBCFactoryText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbVBCFactoryText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAddr
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.Alderel {
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddr.ControlLabel = "VAddr";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.ForceLengthLimit = false;
             this.txtVAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Alderel {
             this.txtVAddr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVAddr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVAddr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVAddr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPrincipal
             // 
@@ -460,7 +460,7 @@ namespace QUADEDOR.Alderel {
             this.txtVPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPrincipal.ControlLabel = "VPrincipal";
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.ForceLengthLimit = false;
             this.txtVPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -478,7 +478,7 @@ namespace QUADEDOR.Alderel {
             this.txtVPrincipal.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPrincipal.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPrincipal.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPrincipal.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVPrincipal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMobile
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.Alderel {
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "VMobile";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.ForceLengthLimit = false;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -505,7 +505,7 @@ namespace QUADEDOR.Alderel {
             this.txtVMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTel
             // 
@@ -514,7 +514,7 @@ namespace QUADEDOR.Alderel {
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "VTel";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.ForceLengthLimit = false;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -532,7 +532,7 @@ namespace QUADEDOR.Alderel {
             this.txtVTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAccounts
             // 
@@ -541,7 +541,7 @@ namespace QUADEDOR.Alderel {
             this.txtVAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAccounts.ControlLabel = "VAccounts";
             this.txtVAccounts.DisplayOnly = false;
-            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAccounts.ErroCode = 0;
             this.txtVAccounts.ForceLengthLimit = false;
             this.txtVAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -559,7 +559,7 @@ namespace QUADEDOR.Alderel {
             this.txtVAccounts.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVAccounts.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVAccounts.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVAccounts.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVAccounts.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFax
             // 
@@ -568,7 +568,7 @@ namespace QUADEDOR.Alderel {
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFax.ControlLabel = "VFax";
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.ForceLengthLimit = false;
             this.txtVFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -586,7 +586,7 @@ namespace QUADEDOR.Alderel {
             this.txtVFax.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFax.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFax.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFax.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVFax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVZip
             // 
@@ -595,7 +595,7 @@ namespace QUADEDOR.Alderel {
             this.txtVZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZip.ControlLabel = "VZip";
             this.txtVZip.DisplayOnly = false;
-            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZip.ErroCode = 0;
             this.txtVZip.ForceLengthLimit = false;
             this.txtVZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -613,7 +613,7 @@ namespace QUADEDOR.Alderel {
             this.txtVZip.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVZip.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVZip.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVZip.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVZip.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOperate
             // 
@@ -622,7 +622,7 @@ namespace QUADEDOR.Alderel {
             this.dtDOperate.ControlLabel = "DOperate";
             this.dtDOperate.CustomFormat = "";
             this.dtDOperate.DisplayOnly = false;
-            this.dtDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperate.ErroCode = 0;
             this.dtDOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOperate.LabelWidth = 100;
@@ -636,7 +636,7 @@ namespace QUADEDOR.Alderel {
             this.dtDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperate.TabIndex = 19;
             this.dtDOperate.TabStop = false;
-            this.dtDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbStop
             // 
@@ -645,7 +645,7 @@ namespace QUADEDOR.Alderel {
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -656,7 +656,7 @@ namespace QUADEDOR.Alderel {
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(119, 27);
             this.cbStop.TabIndex = 17;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStop
             // 
@@ -665,7 +665,7 @@ namespace QUADEDOR.Alderel {
             this.dtDStop.ControlLabel = "DStop";
             this.dtDStop.CustomFormat = "";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.LabelWidth = 100;
@@ -679,7 +679,7 @@ namespace QUADEDOR.Alderel {
             this.dtDStop.Size = new System.Drawing.Size(212, 27);
             this.dtDStop.TabIndex = 20;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNCompanyID
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.Alderel {
             this.cobNCompanyID.ControlLabel = "公司1";
             this.cobNCompanyID.DisplayOnly = false;
             this.cobNCompanyID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCompanyID.ErroCode = 0;
             this.cobNCompanyID.LabelWidth = 100;
             this.cobNCompanyID.LanguageColumn = "NCompanyID";
@@ -703,7 +703,7 @@ namespace QUADEDOR.Alderel {
             this.cobNCompanyID.SelectedIndex = -1;
             this.cobNCompanyID.Size = new System.Drawing.Size(232, 27);
             this.cobNCompanyID.TabIndex = 21;
-            this.cobNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_053
             // 

@@ -14,6 +14,7 @@ namespace QUADEDOR.Alderel
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
     using QUADEDOR.SYS03;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     #endregion
 
@@ -243,9 +244,9 @@ namespace QUADEDOR.Alderel
             // toolbar
             this.CommonButtons = new ToolButton[] 
                                       {
-                ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.UndoRetrieve, ToolButton.Update, ToolButton.MultiLanguage, 
+                ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.UndoRetrieve, ToolButton.Modify, ToolButton.MultiLanguage, 
                 ToolButton.Print, ToolButton.SaveAs, ToolButton.ExportToExcel, 
-                ToolButton.Exit, ToolButton.Retrieve};
+                ToolButton.Close, ToolButton.Refresh};
         }
 
         /// <summary>
@@ -297,7 +298,7 @@ namespace QUADEDOR.Alderel
         private bool OpenMultiLanguage()
         {
             // Translations open only in browse state, not while a record is being added or edited.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

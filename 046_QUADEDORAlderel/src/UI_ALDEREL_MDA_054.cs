@@ -5,11 +5,9 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.I.Enumerate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.DataGridViewEx;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
@@ -17,6 +15,7 @@ using QUADEDOR.Proxy.GPSBusinessSVCProxy;
 
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -36,7 +35,7 @@ namespace QUADEDOR.Alderel
         public UI_ALDEREL_MDA_054()
         {
             InitializeComponent();
-            base.SelectedStyle = STMM.STStyle.OnlySTSP;
+            base.SelectedStyle = STMM.STStyle.STSP;
             Init();//初始化体系变量及部分控件绑定数据源
 
             this.Load += new EventHandler(UI_ALDEREL_MDA_054_Load);
@@ -93,31 +92,31 @@ namespace QUADEDOR.Alderel
             // of the cell values, so the flag must format as "True" and the state as "1".
             if ("True".Equals(useFlag) && "1".Equals(useState))
             {
-                cbVUseFlag.EditMode = ControlEditMode.Browse;
+                cbVUseFlag.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                cbVUseFlag.EditMode = ControlEditMode.Disable;
+                cbVUseFlag.EditMode = ControlEditMode.NoEdit;
             }
             // An in-use record leaves both the transport unit and the GPS number browsable and
             // returns early, skipping the unused-record rules below.
             if ("True".Equals(useFlag))
             {
-                qsTruM.EditMode = ControlEditMode.Browse;
-                numGPS.EditMode = ControlEditMode.Browse;
+                qsTruM.EditMode = ControlEditMode.AnyEdit;
+                numGPS.EditMode = ControlEditMode.AnyEdit;
                 return;
             }
             // This branch reads the checkbox control, not the entered row, so it depends on the
             // detail controls already holding this row's values when RowEnter fires.
             if (cbVUseFlag.ControlValueString.Equals("0"))
             {
-                qsTruM.EditMode = ControlEditMode.Disable;
+                qsTruM.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsTruM.EditMode = ControlEditMode.Browse;
+                qsTruM.EditMode = ControlEditMode.AnyEdit;
             }
-            numGPS.EditMode = ControlEditMode.Disable;
+            numGPS.EditMode = ControlEditMode.NoEdit;
         }
 
         private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)
@@ -155,13 +154,13 @@ namespace QUADEDOR.Alderel
             // edited depends on the use flag currently shown.
             if (cbVUseFlag.Checked)
             {
-                qsTruM.EditMode = ControlEditMode.Update;
-                numGPS.EditMode = ControlEditMode.Update;
+                qsTruM.EditMode = ControlEditMode.AnyEdit;
+                numGPS.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsTruM.EditMode = ControlEditMode.Disable;
-                numGPS.EditMode = ControlEditMode.Disable;
+                qsTruM.EditMode = ControlEditMode.NoEdit;
+                numGPS.EditMode = ControlEditMode.NoEdit;
             }
            
         }
@@ -178,11 +177,11 @@ namespace QUADEDOR.Alderel
             // editable.
             if (cbVUseState.ControlValue.ToString() == "0")
             {
-                cbVNatureState.EditMode = ControlEditMode.Disable;
+                cbVNatureState.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cbVNatureState.EditMode = ControlEditMode.Browse;
+                cbVNatureState.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
 
@@ -220,8 +219,8 @@ namespace QUADEDOR.Alderel
                 if (personOrgTru.VChoiceFlag == true)
                 {
                     qsTruQ.ControlValue = new string[] { personOrgTru.NOrgID.ToString(), personOrgTru.VOrgName, personOrgTru.VOrgCode };
-                    qsTruQ.EditMode = ControlEditMode.Browse;
-                    qsTruM.EditMode = ControlEditMode.Browse;
+                    qsTruQ.EditMode = ControlEditMode.AnyEdit;
+                    qsTruM.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -247,17 +246,17 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.buttonAdd,
-                ToolButton.buttonImport,
-                ToolButton.buttonDelete,
-                ToolButton.buttonCopy,
-                ToolButton.buttonSave,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonExcel,
-                ToolButton.buttonFilter,
-                ToolButton.buttonSetColumn,
-                ToolButton.buttonUndo,
-                ToolButton.buttonQuit
+                ToolButton.Add,
+                ToolButton.Import,
+                ToolButton.Delete,
+                ToolButton.CopyRecord,
+                ToolButton.Save,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Filter,
+                ToolButton.Panel,
+                ToolButton.Cancel,
+                ToolButton.Close
             };
             base.SelfDefineButtons = new string[][] { 
                                                     new string[]{"ImportFromExcel"},
@@ -275,16 +274,16 @@ namespace QUADEDOR.Alderel
             bool tooBool = true;
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonRetrieve://查询
+                case ToolButton.Refresh://查询
                     GetGPSInfoList(true);
                     break;                
-                case ToolButton.buttonCopy://复制
+                case ToolButton.CopyRecord://复制
                     DoCopy();
                     break;
-                case ToolButton.buttonSave://保存
+                case ToolButton.Save://保存
                     tooBool= SaveGPSInfoList();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
                 default:
@@ -321,9 +320,9 @@ namespace QUADEDOR.Alderel
              cbVUseState.ControlValue = "0";
              dtDOperate.ControlValue = GlobalClass.GetSysDate();
             // 新增的时候，将运输单位和是否使用置不可编辑
-             qsTruM.EditMode = ControlEditMode.Disable;
-             numGPS.EditMode = ControlEditMode.Disable;
-             cbVNatureState.EditMode = ControlEditMode.Disable;
+             qsTruM.EditMode = ControlEditMode.NoEdit;
+             numGPS.EditMode = ControlEditMode.NoEdit;
+             cbVNatureState.EditMode = ControlEditMode.NoEdit;
         }
 
         /// <summary>
@@ -377,7 +376,7 @@ namespace QUADEDOR.Alderel
         {
             // Pending edits are lost by ResetState, so the user must confirm before the import
             // form opens. Answering No cancels the import.
-            if (CurrentRowState != ContainerState.ReadOnly)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 DialogResult reDr = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (reDr == DialogResult.No)
@@ -398,7 +397,7 @@ namespace QUADEDOR.Alderel
                 // Imported rows are added as New rows that are not yet saved, keyed on "ID".
                 foreach (GPSInfo t in updateList)
                 {
-                    AddRowToGridView<GPSInfo>(t, ContainerState.New, dgvSTSPBrowse, "ID");
+                    AddRowToGridView<GPSInfo>(t, ContainerState.Add, dgvSTSPBrowse, "ID");
                 }
             }
         }
@@ -646,7 +645,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.ControlDataCol = "NTru|VTruText|VTru";
             this.qsTruQ.ControlLabel = "VTru";
             this.qsTruQ.DisplayOnly = false;
-            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsTruQ.ErroCode = 0;
             this.qsTruQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruQ.IsShowError = true;
@@ -662,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.Size = new System.Drawing.Size(369, 27);
             this.qsTruQ.SubordinateLength = 163;
             this.qsTruQ.TabIndex = 0;
-            this.qsTruQ.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsTruQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTruM
             // 
@@ -671,7 +670,7 @@ namespace QUADEDOR.Alderel
             this.qsTruM.ControlDataCol = "NTru|VTruText|VTru";
             this.qsTruM.ControlLabel = "VTru";
             this.qsTruM.DisplayOnly = false;
-            this.qsTruM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsTruM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTruM.ErroCode = 0;
             this.qsTruM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruM.IsShowError = true;
@@ -688,7 +687,7 @@ namespace QUADEDOR.Alderel
             this.qsTruM.SubordinateLength = 133;
             this.qsTruM.TabIndex = 2;
             this.qsTruM.TabStop = false;
-            this.qsTruM.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsTruM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVNatureState
             // 
@@ -700,7 +699,7 @@ namespace QUADEDOR.Alderel
             this.cbVNatureState.ControlLabel = "VNatureState";
             this.cbVNatureState.DisplayOnly = false;
             this.cbVNatureState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVNatureState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cbVNatureState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVNatureState.ErroCode = 0;
             this.cbVNatureState.LabelWidth = 100;
             this.cbVNatureState.LanguageColumn = "VNatureState";
@@ -712,7 +711,7 @@ namespace QUADEDOR.Alderel
             this.cbVNatureState.SelectedIndex = -1;
             this.cbVNatureState.Size = new System.Drawing.Size(232, 27);
             this.cbVNatureState.TabIndex = 4;
-            this.cbVNatureState.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.cbVNatureState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVUseState
             // 
@@ -724,7 +723,7 @@ namespace QUADEDOR.Alderel
             this.cbVUseState.ControlLabel = "VUseState";
             this.cbVUseState.DisplayOnly = false;
             this.cbVUseState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVUseState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbVUseState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVUseState.ErroCode = 0;
             this.cbVUseState.LabelWidth = 100;
             this.cbVUseState.LanguageColumn = "VUseState";
@@ -737,7 +736,7 @@ namespace QUADEDOR.Alderel
             this.cbVUseState.Size = new System.Drawing.Size(232, 27);
             this.cbVUseState.TabIndex = 5;
             this.cbVUseState.TabStop = false;
-            this.cbVUseState.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.cbVUseState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVUseFlag
             // 
@@ -745,7 +744,7 @@ namespace QUADEDOR.Alderel
             this.cbVUseFlag.ControlDataCol = "VUseFlag";
             this.cbVUseFlag.ControlLabel = "VUseFlag";
             this.cbVUseFlag.DisplayOnly = false;
-            this.cbVUseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cbVUseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVUseFlag.ErroCode = 0;
             this.cbVUseFlag.LabelLeft = true;
             this.cbVUseFlag.LabelWidth = 100;
@@ -756,7 +755,7 @@ namespace QUADEDOR.Alderel
             this.cbVUseFlag.Name = "cbVUseFlag";
             this.cbVUseFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVUseFlag.TabIndex = 6;
-            this.cbVUseFlag.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.cbVUseFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStartUp
             // 
@@ -764,7 +763,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ControlDataCol = "DStartUp";
             this.dtDStartUp.ControlLabel = "";
             this.dtDStartUp.DisplayOnly = false;
-            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUp.ErroCode = 0;
             this.dtDStartUp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStartUp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -779,7 +778,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.Size = new System.Drawing.Size(232, 27);
             this.dtDStartUp.TabIndex = 7;
             this.dtDStartUp.TabStop = false;
-            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -788,7 +787,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperator";
             this.qsOperator.ControlLabel = "NOperatorID";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -805,7 +804,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 103;
             this.qsOperator.TabIndex = 8;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOperate
             // 
@@ -813,7 +812,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperate.ControlDataCol = "DOperate";
             this.dtDOperate.ControlLabel = "DOperate";
             this.dtDOperate.DisplayOnly = false;
-            this.dtDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOperate.ErroCode = 0;
             this.dtDOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -828,7 +827,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperate.Size = new System.Drawing.Size(212, 27);
             this.dtDOperate.TabIndex = 9;
             this.dtDOperate.TabStop = false;
-            this.dtDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -837,7 +836,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "ID";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -863,7 +862,7 @@ namespace QUADEDOR.Alderel
             this.numGPS.ControlLabel = "[GPS]";
             this.numGPS.DecimalPlaces = 0;
             this.numGPS.DisplayOnly = false;
-            this.numGPS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numGPS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numGPS.ErroCode = 0;
             this.numGPS.LabelWidth = 100;
             this.numGPS.LanguageColumn = "VGPS";
@@ -885,7 +884,7 @@ namespace QUADEDOR.Alderel
             this.numGPS.TabIndex = 3;
             this.numGPS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numGPS.ThousandSeparator = false;
-            this.numGPS.validType = SOLRIFEN.UI.UserControls.ValidType.数字;
+            this.numGPS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_MDA_054
             // 

@@ -19,6 +19,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy.GPSBusinessSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -59,9 +61,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonSave,
-                ToolButton.buttonExcel,
-                ToolButton.buttonHelp
+                ToolButton.Save,
+                ToolButton.ExportToExcel,
+                ToolButton.Help
                 };
             SelfDefineButtons = new string[1][] { 
                 new string[]{ "ImportFromExcel" }
@@ -73,7 +75,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     result = DoSave();
                     break;
                 case BTEN_IMPEXCEL:

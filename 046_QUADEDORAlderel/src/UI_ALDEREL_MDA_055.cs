@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Common.TDS;
 using System.ServiceModel;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -136,11 +137,11 @@ namespace QUADEDOR.Alderel
             {
                  ToolButton.Save
                 ,ToolButton.Refresh
-                ,ToolButton.SelectAll
-                ,ToolButton.CancelSelect
-                ,ToolButton.Copy
+                ,ToolButton.CheckAll
+                ,ToolButton.UncheckAll
+                ,ToolButton.CopyRecord
                 ,ToolButton.Paste
-                ,ToolButton.HelpLocal
+                ,ToolButton.Help
                 ,ToolButton.DeleteSelf4
             };
             SelfDefineButtons = new string[][]{new string[]{"ManageLog"}};
@@ -161,13 +162,13 @@ namespace QUADEDOR.Alderel
                         bSuccessed = Refresh_Click();
                     }
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     {   //全选
                         dgvRight.SelectAllRow(true);
                         bSuccessed = true;
                         break;
                     }
-                case ToolButton.CancelSelect:
+                case ToolButton.UncheckAll:
                     {   //全清
                         dgvRight.SelectAllRow(false);
                         bSuccessed = true;

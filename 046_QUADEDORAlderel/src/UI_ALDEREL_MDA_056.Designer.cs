@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.qs_TransportCorpCode.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_TransportCorpCode.ControlLabel = "userLabel1";
             this.qs_TransportCorpCode.DisplayOnly = false;
-            this.qs_TransportCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qs_TransportCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_TransportCorpCode.ErroCode = 0;
             this.qs_TransportCorpCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_TransportCorpCode.IsShowError = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.cek_VStop.ControlDataCol = "VStop";
             this.cek_VStop.ControlLabel = "userLabel1";
             this.cek_VStop.DisplayOnly = false;
-            this.cek_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cek_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cek_VStop.ErroCode = 0;
             this.cek_VStop.LabelLeft = true;
             this.cek_VStop.LabelWidth = 100;
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.ControlLabel = "";
             this.dt_DStop.CustomFormat = "";
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DStop.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.dt_DStop.Size = new System.Drawing.Size(218, 27);
             this.dt_DStop.TabIndex = 3;
             this.dt_DStop.TabStop = false;
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeint;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_VTransportUnit
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VTransportUnit.ControlLabel = "userLabel1";
             this.tb_VTransportUnit.DisplayOnly = false;
-            this.tb_VTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.tb_VTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VTransportUnit.ErroCode = 0;
             this.tb_VTransportUnit.ForceLengthLimit = false;
             this.tb_VTransportUnit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnitName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VTransportUnitName.ControlLabel = "userLabel1";
             this.tb_VTransportUnitName.DisplayOnly = false;
-            this.tb_VTransportUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VTransportUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VTransportUnitName.ErroCode = 0;
             this.tb_VTransportUnitName.ForceLengthLimit = false;
             this.tb_VTransportUnitName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTransportUnitShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VTransportUnitShortName.ControlLabel = "userLabel1";
             this.tb_VTransportUnitShortName.DisplayOnly = false;
-            this.tb_VTransportUnitShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VTransportUnitShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VTransportUnitShortName.ErroCode = 0;
             this.tb_VTransportUnitShortName.ForceLengthLimit = false;
             this.tb_VTransportUnitShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -325,7 +325,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.ControlDataCol = "NPROVINCEID|VPROVINCENAME|VPROVINCECODE";
             this.qsProvince.ControlLabel = "NPROVINCEID";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -349,7 +349,7 @@ namespace QUADEDOR.Alderel
             this.qsCity.ControlDataCol = "NCITYID|VCityName|VCityCode";
             this.qsCity.ControlLabel = "NCITYID";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.qs_NOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_NOperator.ControlLabel = "userLabel1";
             this.qs_NOperator.DisplayOnly = false;
-            this.qs_NOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.qs_NOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NOperator.ErroCode = 0;
             this.qs_NOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NOperator.IsShowError = true;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VTel.ControlLabel = "userLabel1";
             this.tb_VTel.DisplayOnly = false;
-            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VTel.ErroCode = 0;
             this.tb_VTel.ForceLengthLimit = false;
             this.tb_VTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VMobil.ControlLabel = "userLabel1";
             this.tb_VMobil.DisplayOnly = false;
-            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VMobil.ErroCode = 0;
             this.tb_VMobil.ForceLengthLimit = false;
             this.tb_VMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -453,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.tb_VFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VFax.ControlLabel = "userLabel1";
             this.tb_VFax.DisplayOnly = false;
-            this.tb_VFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VFax.ErroCode = 0;
             this.tb_VFax.ForceLengthLimit = false;
             this.tb_VFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -480,7 +480,7 @@ namespace QUADEDOR.Alderel
             this.tb_VLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VLinkMan.ControlLabel = "userLabel1";
             this.tb_VLinkMan.DisplayOnly = false;
-            this.tb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VLinkMan.ErroCode = 0;
             this.tb_VLinkMan.ForceLengthLimit = false;
             this.tb_VLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -507,7 +507,7 @@ namespace QUADEDOR.Alderel
             this.tb_VPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VPrincipal.ControlLabel = "userLabel1";
             this.tb_VPrincipal.DisplayOnly = false;
-            this.tb_VPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VPrincipal.ErroCode = 0;
             this.tb_VPrincipal.ForceLengthLimit = false;
             this.tb_VPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -534,7 +534,7 @@ namespace QUADEDOR.Alderel
             this.tb_VCorpration.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VCorpration.ControlLabel = "userLabel1";
             this.tb_VCorpration.DisplayOnly = false;
-            this.tb_VCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VCorpration.ErroCode = 0;
             this.tb_VCorpration.ForceLengthLimit = false;
             this.tb_VCorpration.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.tb_VRegistAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VRegistAddress.ControlLabel = "userLabel1";
             this.tb_VRegistAddress.DisplayOnly = false;
-            this.tb_VRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VRegistAddress.ErroCode = 0;
             this.tb_VRegistAddress.ForceLengthLimit = false;
             this.tb_VRegistAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -588,7 +588,7 @@ namespace QUADEDOR.Alderel
             this.tb_VBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VBank.ControlLabel = "userLabel1";
             this.tb_VBank.DisplayOnly = false;
-            this.tb_VBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VBank.ErroCode = 0;
             this.tb_VBank.ForceLengthLimit = false;
             this.tb_VBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -615,7 +615,7 @@ namespace QUADEDOR.Alderel
             this.tb_VE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VE_mail.ControlLabel = "userLabel1";
             this.tb_VE_mail.DisplayOnly = false;
-            this.tb_VE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VE_mail.ErroCode = 0;
             this.tb_VE_mail.ForceLengthLimit = false;
             this.tb_VE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -642,7 +642,7 @@ namespace QUADEDOR.Alderel
             this.tb_VTaxNumber.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VTaxNumber.ControlLabel = "userLabel1";
             this.tb_VTaxNumber.DisplayOnly = false;
-            this.tb_VTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VTaxNumber.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VTaxNumber.ErroCode = 0;
             this.tb_VTaxNumber.ForceLengthLimit = false;
             this.tb_VTaxNumber.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -669,7 +669,7 @@ namespace QUADEDOR.Alderel
             this.tb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VMemo.ControlLabel = "userLabel1";
             this.tb_VMemo.DisplayOnly = false;
-            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VMemo.ErroCode = 0;
             this.tb_VMemo.ForceLengthLimit = false;
             this.tb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -696,7 +696,7 @@ namespace QUADEDOR.Alderel
             this.tb_VAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VAddress.ControlLabel = "userLabel1";
             this.tb_VAddress.DisplayOnly = false;
-            this.tb_VAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VAddress.ErroCode = 0;
             this.tb_VAddress.ForceLengthLimit = false;
             this.tb_VAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -723,7 +723,7 @@ namespace QUADEDOR.Alderel
             this.tb_VAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VAccounts.ControlLabel = "userLabel1";
             this.tb_VAccounts.DisplayOnly = false;
-            this.tb_VAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_VAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_VAccounts.ErroCode = 0;
             this.tb_VAccounts.ForceLengthLimit = false;
             this.tb_VAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Alderel
             this.num_NCapacity.ControlLabel = "userLabel1";
             this.num_NCapacity.DecimalPlaces = 0;
             this.num_NCapacity.DisplayOnly = false;
-            this.num_NCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.num_NCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.num_NCapacity.ErroCode = 0;
             this.num_NCapacity.Increment = new decimal(new int[] {
             1,
@@ -777,7 +777,7 @@ namespace QUADEDOR.Alderel
             this.num_NCapacity.TabIndex = 28;
             this.num_NCapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_NCapacity.ThousandSeparator = false;
-            this.num_NCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.num_NCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_DNewDate
             // 
@@ -786,7 +786,7 @@ namespace QUADEDOR.Alderel
             this.dt_DNewDate.ControlLabel = "userLabel1";
             this.dt_DNewDate.CustomFormat = "";
             this.dt_DNewDate.DisplayOnly = false;
-            this.dt_DNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.dt_DNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DNewDate.ErroCode = 0;
             this.dt_DNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DNewDate.LabelWidth = 100;
@@ -800,7 +800,7 @@ namespace QUADEDOR.Alderel
             this.dt_DNewDate.Size = new System.Drawing.Size(218, 27);
             this.dt_DNewDate.TabIndex = 27;
             this.dt_DNewDate.TabStop = false;
-            this.dt_DNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeint;
+            this.dt_DNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DCompactBegin
             // 
@@ -809,7 +809,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactBegin.ControlLabel = "userLabel1";
             this.dt_DCompactBegin.CustomFormat = "";
             this.dt_DCompactBegin.DisplayOnly = false;
-            this.dt_DCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dt_DCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_DCompactBegin.ErroCode = 0;
             this.dt_DCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DCompactBegin.LabelWidth = 100;
@@ -822,7 +822,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactBegin.ShowUpDown = false;
             this.dt_DCompactBegin.Size = new System.Drawing.Size(214, 27);
             this.dt_DCompactBegin.TabIndex = 17;
-            this.dt_DCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeint;
+            this.dt_DCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_DCompactEnd
             // 
@@ -831,7 +831,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactEnd.ControlLabel = "userLabel1";
             this.dt_DCompactEnd.CustomFormat = "";
             this.dt_DCompactEnd.DisplayOnly = false;
-            this.dt_DCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dt_DCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_DCompactEnd.ErroCode = 0;
             this.dt_DCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DCompactEnd.LabelWidth = 100;
@@ -844,7 +844,7 @@ namespace QUADEDOR.Alderel
             this.dt_DCompactEnd.ShowUpDown = false;
             this.dt_DCompactEnd.Size = new System.Drawing.Size(215, 27);
             this.dt_DCompactEnd.TabIndex = 18;
-            this.dt_DCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeint;
+            this.dt_DCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_ID
             // 
@@ -853,7 +853,7 @@ namespace QUADEDOR.Alderel
             this.tb_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_ID.ControlLabel = "Id";
             this.tb_ID.DisplayOnly = false;
-            this.tb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.tb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_ID.ErroCode = 0;
             this.tb_ID.ForceLengthLimit = false;
             this.tb_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -881,7 +881,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCounty.ControlLabel = "NCountyID";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;

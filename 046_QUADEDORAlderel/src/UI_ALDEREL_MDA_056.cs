@@ -15,6 +15,8 @@ using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using ALDERELMasterDataSVCProxy = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -88,15 +90,15 @@ namespace QUADEDOR.Alderel
             {
                 // Users with the ALTERNAME right can fill the code and names when adding. Everyone
                 // else gets ModifyOnly, which is also the designer default for the code field.
-                tb_VTransportUnit.EditMode = ControlEditMode.AddOnly;
-                tb_VTransportUnitShortName.EditMode = ControlEditMode.AddOnly;
-                tb_VTransportUnitName.EditMode = ControlEditMode.AddOnly;
+                tb_VTransportUnit.EditMode = ControlEditMode.NewEdit;
+                tb_VTransportUnitShortName.EditMode = ControlEditMode.NewEdit;
+                tb_VTransportUnitName.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                tb_VTransportUnit.EditMode = ControlEditMode.ModifyOnly;
-                tb_VTransportUnitShortName.EditMode = ControlEditMode.ModifyOnly;
-                tb_VTransportUnitName.EditMode = ControlEditMode.ModifyOnly;
+                tb_VTransportUnit.EditMode = ControlEditMode.AnyEdit;
+                tb_VTransportUnitShortName.EditMode = ControlEditMode.AnyEdit;
+                tb_VTransportUnitName.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -109,11 +111,11 @@ namespace QUADEDOR.Alderel
                 ToolButton.Cancel,                
                 ToolButton.MultiLanguage,
                 ToolButton.Help,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Print,
                 ToolButton.Preview,
                 ToolButton.Log,//添加日志按钮
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
 
@@ -128,7 +130,7 @@ namespace QUADEDOR.Alderel
                     // Save returns its own result and skips the base handler. The other buttons
                     // fall through to base.ToolStripItemClick.
                     return DataSave();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Cancel:
@@ -256,7 +258,7 @@ namespace QUADEDOR.Alderel
 
             // The mobile number is checked only when one is entered, so an empty field saves.
             // ControlValue must not be null here, since ToString is called on it.
-            if (!String.IsNullOrEmpty(tb_VMobil.ControlValue.ToString()) && !CommonControlValidate.IsValidate(ValidType.CellPhoneValidate, tb_VMobil.ControlValue.ToString()))
+            if (!String.IsNullOrEmpty(tb_VMobil.ControlValue.ToString()) && !CommonControlValidate.IsValidate(ValidType.Mobile, tb_VMobil.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70005");
                 return result;
@@ -271,7 +273,7 @@ namespace QUADEDOR.Alderel
                 {
                     // Company and operator are stamped only on add, so a modify keeps the values
                     // already stored.
-                    if (CurrentRowState == ContainerState.AddOnly)
+                    if (CurrentRowState == ContainerState.Add)
                     {
                         transportUnitDc.NCompanyID = QUADEDOR.Global.RunTimeInformation.CompanyId;
                         transportUnitDc.NOperatorID = QUADEDOR.Global.RunTimeInformation.Userid;

@@ -7,8 +7,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.StatusLog;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -65,7 +65,7 @@ namespace QUADEDOR.Alderel
 		{
 			loginKey = this.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
 
-			this.SelectedStyle = STMM.STStyle.OnlyMaintain_0;
+			this.SelectedStyle = STMM.STStyle.STDP;
 			this.PrimaryKey = "ID";
 			this.HasRetrievePanel = true;
 
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
 		/// </summary>
 		protected override void GetButtons()
 		{
-			base.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonCreate,  ToolButton.buttonAudit,  ToolButton.buttonSave, ToolButton.buttonApprove, ToolButton.buttonVoucherAbandon,  ToolButton.buttonDimission, ToolButton.buttonRestart, ToolButton.buttonClose,ToolButton.buttonUploadEx };
+			base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add,  ToolButton.Check,  ToolButton.Save, ToolButton.Check, ToolButton.buttonVoucherAbandon,  ToolButton.buttonDimission, ToolButton.buttonRestart, ToolButton.Close,ToolButton.buttonUploadEx };
 
 			base.SelfDefineButtons = new string[][] { new string[] { "StopLog" } };
 		}
@@ -154,17 +154,17 @@ namespace QUADEDOR.Alderel
 			switch ((ToolButton)itemIndex)
 			{
 				//查询
-				case ToolButton.buttonQuery:
+				case ToolButton.Refresh:
 					result = DataRetrieve();
 					break;
 
 				//新建
-				case ToolButton.buttonCreate:
+				case ToolButton.Add:
 					result = DOAdd();
 					break;
 
 				//保存点击事件
-				case ToolButton.buttonSave:
+				case ToolButton.Save:
 					result = SaveData();
 					break;
 				
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
 			{
 				var dealerForBranchHeaderBindingList = new BindingList<QUADEDOR.Proxy.DealerSVCProxy.DealerForBranchDC>();
 				result = proxy.GetDealerForBranchList(
-					 ref dealerForBranchHeaderBindingList, this.qsNdealer.ControlValueDecimal, loginKey);
+					 out dealerForBranchHeaderBindingList, this.qsNdealer.ControlValueDecimal, loginKey);
 				this.dgvSTDPBrowse.SetDataSource("DO_DealerForBranch", dealerForBranchHeaderBindingList);
 				this.dgvSTDPBrowse.ChangeToComboBoxCell("VSTOPREASON", "STOPREASON");
 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
 				dealerForBranch = GetSingleDC<QUADEDOR.Proxy.DealerSVCProxy.DealerForBranchDC>();
 				//Email只能输入邮箱格式的字符
 				if (!string.IsNullOrEmpty(dealerForBranch.VE_mail) &&
-					   !CommonControlValidate.IsValidate(ValidType.Mail, dealerForBranch.VE_mail))
+					   !CommonControlValidate.IsValidate(ValidType.Email, dealerForBranch.VE_mail))
 				{
 					MessageBoxHelper.MessageBoxWarning("60004");
 					return false;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
 				DateTime newDTstamp = default(DateTime);
 				// The service returns the stored ID and time stamp through the ref arguments. They
 				// are copied back before the grid row is set, so a new row gets its real key.
-				result = proxy.SaveBranch(ref newID, ref newDTstamp, dealerForBranch, loginKey);
+				result = proxy.SaveBranch(out newID, out newDTstamp, dealerForBranch, loginKey);
 				dealerForBranch.ID = newID;
 				dealerForBranch.DTstamp = newDTstamp;
 				if (result)
@@ -321,13 +321,13 @@ namespace QUADEDOR.Alderel
 				{
 					qsNStopperson.ControlValue = new string[] {RunTimeInformation.Userid.ToString(),RunTimeInformation.UserName,RunTimeInformation.UserCode};
 					cobVStopReason.MustFill = true;
-					cobVStopReason.EditMode = ControlEditMode.AlwaysEdit;
+					cobVStopReason.EditMode = ControlEditMode.AnyEdit;
 				}
 				else
 				{
 					qsNStopperson.Clear();
 					cobVStopReason.Clear();
-					cobVStopReason.EditMode = ControlEditMode.Disable;
+					cobVStopReason.EditMode = ControlEditMode.NoEdit;
 					cobVStopReason.MustFill = false;
 				}
 		}
@@ -852,7 +852,7 @@ namespace QUADEDOR.Alderel
 			this.numNRegionRadius.ControlLabel = "网点辐射半径1";
 			this.numNRegionRadius.DecimalPlaces = 2;
 			this.numNRegionRadius.DisplayOnly = false;
-			this.numNRegionRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.numNRegionRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNRegionRadius.ErroCode = 0;
 			this.numNRegionRadius.LabelWidth = 100;
 			this.numNRegionRadius.LanguageColumn = "NRegionRadius";
@@ -874,7 +874,7 @@ namespace QUADEDOR.Alderel
 			this.numNRegionRadius.TabIndex = 14;
 			this.numNRegionRadius.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNRegionRadius.ThousandSeparator = false;
-			this.numNRegionRadius.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+			this.numNRegionRadius.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// qsNRegionID
 			// 
@@ -883,7 +883,7 @@ namespace QUADEDOR.Alderel
 			this.qsNRegionID.ControlDataCol = "NRegionID|VRegionName|VRegionCode";
 			this.qsNRegionID.ControlLabel = "地区ID1";
 			this.qsNRegionID.DisplayOnly = false;
-			this.qsNRegionID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNRegionID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNRegionID.ErroCode = 0;
 			this.qsNRegionID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNRegionID.IsShowError = true;
@@ -899,7 +899,7 @@ namespace QUADEDOR.Alderel
 			this.qsNRegionID.Size = new System.Drawing.Size(369, 27);
 			this.qsNRegionID.SubordinateLength = 163;
 			this.qsNRegionID.TabIndex = 8;
-			this.qsNRegionID.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNRegionID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNCountryID
 			// 
@@ -908,7 +908,7 @@ namespace QUADEDOR.Alderel
 			this.qsNCountryID.ControlDataCol = "NCountryID|VCountryName|VCountryCode";
 			this.qsNCountryID.ControlLabel = "国家ID1";
 			this.qsNCountryID.DisplayOnly = false;
-			this.qsNCountryID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNCountryID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNCountryID.ErroCode = 0;
 			this.qsNCountryID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNCountryID.IsShowError = true;
@@ -924,7 +924,7 @@ namespace QUADEDOR.Alderel
 			this.qsNCountryID.Size = new System.Drawing.Size(359, 27);
 			this.qsNCountryID.SubordinateLength = 163;
 			this.qsNCountryID.TabIndex = 7;
-			this.qsNCountryID.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNCountryID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNContinentID
 			// 
@@ -933,7 +933,7 @@ namespace QUADEDOR.Alderel
 			this.qsNContinentID.ControlDataCol = "NContinentID|VContinentName|VContinentCode";
 			this.qsNContinentID.ControlLabel = "洲ID1";
 			this.qsNContinentID.DisplayOnly = false;
-			this.qsNContinentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNContinentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNContinentID.ErroCode = 0;
 			this.qsNContinentID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNContinentID.IsShowError = true;
@@ -949,7 +949,7 @@ namespace QUADEDOR.Alderel
 			this.qsNContinentID.Size = new System.Drawing.Size(369, 27);
 			this.qsNContinentID.SubordinateLength = 163;
 			this.qsNContinentID.TabIndex = 6;
-			this.qsNContinentID.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNContinentID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNMainID
 			// 
@@ -958,7 +958,7 @@ namespace QUADEDOR.Alderel
 			this.qsNMainID.ControlDataCol = "NMainID|vDealerShortName|vDealer";
 			this.qsNMainID.ControlLabel = "经销商ID1";
 			this.qsNMainID.DisplayOnly = false;
-			this.qsNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNMainID.ErroCode = 0;
 			this.qsNMainID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNMainID.IsShowError = true;
@@ -974,7 +974,7 @@ namespace QUADEDOR.Alderel
 			this.qsNMainID.Size = new System.Drawing.Size(369, 27);
 			this.qsNMainID.SubordinateLength = 163;
 			this.qsNMainID.TabIndex = 0;
-			this.qsNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVBranch
 			// 
@@ -983,7 +983,7 @@ namespace QUADEDOR.Alderel
 			this.txtVBranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVBranch.ControlLabel = "营业网点代码1";
 			this.txtVBranch.DisplayOnly = false;
-			this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVBranch.ErroCode = 0;
 			this.txtVBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVBranch.LabelWidth = 100;
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.Alderel
 			this.txtVBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVBranchName.ControlLabel = "营业网点簡称1";
 			this.txtVBranchName.DisplayOnly = false;
-			this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVBranchName.ErroCode = 0;
 			this.txtVBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVBranchName.LabelWidth = 100;
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.Alderel
 			this.txtVBranchNameLong.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVBranchNameLong.ControlLabel = "营业网点名称1";
 			this.txtVBranchNameLong.DisplayOnly = false;
-			this.txtVBranchNameLong.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVBranchNameLong.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVBranchNameLong.ErroCode = 0;
 			this.txtVBranchNameLong.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVBranchNameLong.LabelWidth = 100;
@@ -1058,7 +1058,7 @@ namespace QUADEDOR.Alderel
 			this.txtVReceiver1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVReceiver1.ControlLabel = "收车人11";
 			this.txtVReceiver1.DisplayOnly = false;
-			this.txtVReceiver1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVReceiver1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVReceiver1.ErroCode = 0;
 			this.txtVReceiver1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVReceiver1.LabelWidth = 100;
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.Alderel
 			this.txtVMarkOfCertificate1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVMarkOfCertificate1.ControlLabel = "证件号11";
 			this.txtVMarkOfCertificate1.DisplayOnly = false;
-			this.txtVMarkOfCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVMarkOfCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVMarkOfCertificate1.ErroCode = 0;
 			this.txtVMarkOfCertificate1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVMarkOfCertificate1.LabelWidth = 100;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.Alderel
 			this.txtVReceiver2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVReceiver2.ControlLabel = "收车人21";
 			this.txtVReceiver2.DisplayOnly = false;
-			this.txtVReceiver2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVReceiver2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVReceiver2.ErroCode = 0;
 			this.txtVReceiver2.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVReceiver2.LabelWidth = 100;
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.Alderel
 			this.txtVMarkOfCertificate2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVMarkOfCertificate2.ControlLabel = "证件号21";
 			this.txtVMarkOfCertificate2.DisplayOnly = false;
-			this.txtVMarkOfCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVMarkOfCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVMarkOfCertificate2.ErroCode = 0;
 			this.txtVMarkOfCertificate2.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVMarkOfCertificate2.LabelWidth = 100;
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.Alderel
 			this.txtVLinkMan1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVLinkMan1.ControlLabel = "联系人11";
 			this.txtVLinkMan1.DisplayOnly = false;
-			this.txtVLinkMan1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVLinkMan1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVLinkMan1.ErroCode = 0;
 			this.txtVLinkMan1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVLinkMan1.LabelWidth = 100;
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.Alderel
 			this.txtVTEL1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVTEL1.ControlLabel = "联系电话11";
 			this.txtVTEL1.DisplayOnly = false;
-			this.txtVTEL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVTEL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVTEL1.ErroCode = 0;
 			this.txtVTEL1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVTEL1.LabelWidth = 100;
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.Alderel
 			this.txtVMobil1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVMobil1.ControlLabel = "移动电话11";
 			this.txtVMobil1.DisplayOnly = false;
-			this.txtVMobil1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVMobil1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVMobil1.ErroCode = 0;
 			this.txtVMobil1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVMobil1.LabelWidth = 100;
@@ -1233,7 +1233,7 @@ namespace QUADEDOR.Alderel
 			this.txtVLinkMan2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVLinkMan2.ControlLabel = "联系人21";
 			this.txtVLinkMan2.DisplayOnly = false;
-			this.txtVLinkMan2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVLinkMan2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVLinkMan2.ErroCode = 0;
 			this.txtVLinkMan2.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVLinkMan2.LabelWidth = 100;
@@ -1258,7 +1258,7 @@ namespace QUADEDOR.Alderel
 			this.txtVMobil2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVMobil2.ControlLabel = "移动电话21";
 			this.txtVMobil2.DisplayOnly = false;
-			this.txtVMobil2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVMobil2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVMobil2.ErroCode = 0;
 			this.txtVMobil2.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVMobil2.LabelWidth = 100;
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.Alderel
 			this.numNAheadDays.ControlLabel = "发运提前期1";
 			this.numNAheadDays.DecimalPlaces = 2;
 			this.numNAheadDays.DisplayOnly = false;
-			this.numNAheadDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.numNAheadDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNAheadDays.ErroCode = 0;
 			this.numNAheadDays.LabelWidth = 100;
 			this.numNAheadDays.LanguageColumn = "NAheadDays";
@@ -1305,7 +1305,7 @@ namespace QUADEDOR.Alderel
 			this.numNAheadDays.TabIndex = 2;
 			this.numNAheadDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNAheadDays.ThousandSeparator = false;
-			this.numNAheadDays.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+			this.numNAheadDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// qsNProvince
 			// 
@@ -1314,7 +1314,7 @@ namespace QUADEDOR.Alderel
 			this.qsNProvince.ControlDataCol = "NProvince|VProvinceName|VProvinceCode";
 			this.qsNProvince.ControlLabel = "省份id1";
 			this.qsNProvince.DisplayOnly = false;
-			this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNProvince.ErroCode = 0;
 			this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNProvince.IsShowError = true;
@@ -1330,7 +1330,7 @@ namespace QUADEDOR.Alderel
 			this.qsNProvince.Size = new System.Drawing.Size(369, 27);
 			this.qsNProvince.SubordinateLength = 163;
 			this.qsNProvince.TabIndex = 9;
-			this.qsNProvince.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNCountyID
 			// 
@@ -1339,7 +1339,7 @@ namespace QUADEDOR.Alderel
 			this.qsNCountyID.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
 			this.qsNCountyID.ControlLabel = "县ID1";
 			this.qsNCountyID.DisplayOnly = false;
-			this.qsNCountyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNCountyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNCountyID.ErroCode = 0;
 			this.qsNCountyID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNCountyID.IsShowError = true;
@@ -1355,7 +1355,7 @@ namespace QUADEDOR.Alderel
 			this.qsNCountyID.Size = new System.Drawing.Size(359, 27);
 			this.qsNCountyID.SubordinateLength = 163;
 			this.qsNCountyID.TabIndex = 11;
-			this.qsNCountyID.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNCountyID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cbVTEMPRECEIVEADDR
 			// 
@@ -1363,7 +1363,7 @@ namespace QUADEDOR.Alderel
 			this.cbVTEMPRECEIVEADDR.ControlDataCol = "VTEMPRECEIVEADDR";
 			this.cbVTEMPRECEIVEADDR.ControlLabel = "临时到货地标识1";
 			this.cbVTEMPRECEIVEADDR.DisplayOnly = false;
-			this.cbVTEMPRECEIVEADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.cbVTEMPRECEIVEADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cbVTEMPRECEIVEADDR.ErroCode = 0;
 			this.cbVTEMPRECEIVEADDR.LabelLeft = true;
 			this.cbVTEMPRECEIVEADDR.LabelWidth = 100;
@@ -1375,7 +1375,7 @@ namespace QUADEDOR.Alderel
 			this.cbVTEMPRECEIVEADDR.Size = new System.Drawing.Size(120, 27);
 			this.cbVTEMPRECEIVEADDR.TabIndex = 1;
 			this.cbVTEMPRECEIVEADDR.TabStop = false;
-			this.cbVTEMPRECEIVEADDR.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.cbVTEMPRECEIVEADDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// numNLONGITUDE
 			// 
@@ -1384,7 +1384,7 @@ namespace QUADEDOR.Alderel
 			this.numNLONGITUDE.ControlLabel = "经度1";
 			this.numNLONGITUDE.DecimalPlaces = 2;
 			this.numNLONGITUDE.DisplayOnly = false;
-			this.numNLONGITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.numNLONGITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNLONGITUDE.ErroCode = 0;
 			this.numNLONGITUDE.LabelWidth = 100;
 			this.numNLONGITUDE.LanguageColumn = "NLONGITUDE";
@@ -1406,7 +1406,7 @@ namespace QUADEDOR.Alderel
 			this.numNLONGITUDE.TabIndex = 12;
 			this.numNLONGITUDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNLONGITUDE.ThousandSeparator = false;
-			this.numNLONGITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+			this.numNLONGITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// numNLATITUDE
 			// 
@@ -1415,7 +1415,7 @@ namespace QUADEDOR.Alderel
 			this.numNLATITUDE.ControlLabel = "纬度1";
 			this.numNLATITUDE.DecimalPlaces = 2;
 			this.numNLATITUDE.DisplayOnly = false;
-			this.numNLATITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.numNLATITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNLATITUDE.ErroCode = 0;
 			this.numNLATITUDE.LabelWidth = 100;
 			this.numNLATITUDE.LanguageColumn = "NLATITUDE";
@@ -1437,7 +1437,7 @@ namespace QUADEDOR.Alderel
 			this.numNLATITUDE.TabIndex = 13;
 			this.numNLATITUDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNLATITUDE.ThousandSeparator = false;
-			this.numNLATITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+			this.numNLATITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// txtVE_mail
 			// 
@@ -1446,7 +1446,7 @@ namespace QUADEDOR.Alderel
 			this.txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVE_mail.ControlLabel = "E_mail1";
 			this.txtVE_mail.DisplayOnly = false;
-			this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVE_mail.ErroCode = 0;
 			this.txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVE_mail.LabelWidth = 100;
@@ -1471,7 +1471,7 @@ namespace QUADEDOR.Alderel
 			this.qsNCity.ControlDataCol = "NCity|VCityName|VCityCode";
 			this.qsNCity.ControlLabel = "城市id1";
 			this.qsNCity.DisplayOnly = false;
-			this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNCity.ErroCode = 0;
 			this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNCity.IsShowError = true;
@@ -1487,7 +1487,7 @@ namespace QUADEDOR.Alderel
 			this.qsNCity.Size = new System.Drawing.Size(369, 27);
 			this.qsNCity.SubordinateLength = 163;
 			this.qsNCity.TabIndex = 10;
-			this.qsNCity.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVMemo
 			// 
@@ -1495,7 +1495,7 @@ namespace QUADEDOR.Alderel
 			this.txtVMemo.ControlDataCol = "VMemo";
 			this.txtVMemo.ControlLabel = "VMemo";
 			this.txtVMemo.DisplayOnly = false;
-			this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVMemo.ErroCode = 0;
 			this.txtVMemo.ForceLengthLimit = false;
 			this.txtVMemo.LabelWidth = 100;
@@ -1508,14 +1508,14 @@ namespace QUADEDOR.Alderel
 			this.txtVMemo.SelectionStart = 0;
 			this.txtVMemo.Size = new System.Drawing.Size(736, 47);
 			this.txtVMemo.TabIndex = 28;
-			this.txtVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.txtVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// chkVStop
 			// 
 			this.chkVStop.ControlDataCol = "VStop|DStop";
 			this.chkVStop.ControlLabel = "userLabel";
 			this.chkVStop.ControlValueBool = false;
-			this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkVStop.LabelWidth = 100;
 			this.chkVStop.LanguageColumn = "VStop";
 			this.chkVStop.LanguageTable = "DealerForBranch";
@@ -1532,7 +1532,7 @@ namespace QUADEDOR.Alderel
 			this.numID.ControlLabel = "ID";
 			this.numID.DecimalPlaces = 2;
 			this.numID.DisplayOnly = false;
-			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numID.ErroCode = 0;
 			this.numID.LabelWidth = 100;
 			this.numID.LanguageColumn = "ID";
@@ -1554,7 +1554,7 @@ namespace QUADEDOR.Alderel
 			this.numID.TabIndex = 32;
 			this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numID.ThousandSeparator = false;
-			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numID.Visible = false;
 			// 
 			// dtcDTstamp
@@ -1563,7 +1563,7 @@ namespace QUADEDOR.Alderel
 			this.dtcDTstamp.ControlDataCol = "DTstamp";
 			this.dtcDTstamp.ControlLabel = "DTstamp";
 			this.dtcDTstamp.DisplayOnly = false;
-			this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDTstamp.ErroCode = 0;
 			this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDTstamp.LabelWidth = 100;
@@ -1576,7 +1576,7 @@ namespace QUADEDOR.Alderel
 			this.dtcDTstamp.ShowUpDown = false;
 			this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
 			this.dtcDTstamp.TabIndex = 33;
-			this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtcDTstamp.Visible = false;
 			// 
 			// cobVCertificate1
@@ -1589,7 +1589,7 @@ namespace QUADEDOR.Alderel
 			this.cobVCertificate1.ControlLabel = "有效证件11";
 			this.cobVCertificate1.DisplayOnly = false;
 			this.cobVCertificate1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.cobVCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVCertificate1.ErroCode = 0;
 			this.cobVCertificate1.LabelWidth = 100;
 			this.cobVCertificate1.LanguageColumn = "VCertificate1";
@@ -1601,7 +1601,7 @@ namespace QUADEDOR.Alderel
 			this.cobVCertificate1.SelectedIndex = -1;
 			this.cobVCertificate1.Size = new System.Drawing.Size(232, 27);
 			this.cobVCertificate1.TabIndex = 21;
-			this.cobVCertificate1.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.cobVCertificate1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobVCertificate2
 			// 
@@ -1613,7 +1613,7 @@ namespace QUADEDOR.Alderel
 			this.cobVCertificate2.ControlLabel = "有效证件21";
 			this.cobVCertificate2.DisplayOnly = false;
 			this.cobVCertificate2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.cobVCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVCertificate2.ErroCode = 0;
 			this.cobVCertificate2.LabelWidth = 100;
 			this.cobVCertificate2.LanguageColumn = "VCertificate2";
@@ -1625,7 +1625,7 @@ namespace QUADEDOR.Alderel
 			this.cobVCertificate2.SelectedIndex = -1;
 			this.cobVCertificate2.Size = new System.Drawing.Size(232, 27);
 			this.cobVCertificate2.TabIndex = 26;
-			this.cobVCertificate2.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.cobVCertificate2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVTEL2
 			// 
@@ -1634,7 +1634,7 @@ namespace QUADEDOR.Alderel
 			this.txtVTEL2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVTEL2.ControlLabel = "联系电话21";
 			this.txtVTEL2.DisplayOnly = false;
-			this.txtVTEL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVTEL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVTEL2.ErroCode = 0;
 			this.txtVTEL2.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVTEL2.LabelWidth = 100;
@@ -1662,7 +1662,7 @@ namespace QUADEDOR.Alderel
 			this.cobVStopReason.ControlLabel = "停用原因1";
 			this.cobVStopReason.DisplayOnly = false;
 			this.cobVStopReason.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.cobVStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobVStopReason.ErroCode = 0;
 			this.cobVStopReason.LabelWidth = 60;
 			this.cobVStopReason.LanguageColumn = "VStopReason";
@@ -1675,7 +1675,7 @@ namespace QUADEDOR.Alderel
 			this.cobVStopReason.Size = new System.Drawing.Size(192, 27);
 			this.cobVStopReason.TabIndex = 30;
 			this.cobVStopReason.TabStop = false;
-			this.cobVStopReason.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.cobVStopReason.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNStopperson
 			// 
@@ -1684,7 +1684,7 @@ namespace QUADEDOR.Alderel
 			this.qsNStopperson.ControlDataCol = "NStopperson|VStopperson|VStoppersonName";
 			this.qsNStopperson.ControlLabel = "停用人ID1";
 			this.qsNStopperson.DisplayOnly = false;
-			this.qsNStopperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.qsNStopperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsNStopperson.ErroCode = 0;
 			this.qsNStopperson.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNStopperson.IsShowError = true;
@@ -1701,7 +1701,7 @@ namespace QUADEDOR.Alderel
 			this.qsNStopperson.SubordinateLength = 163;
 			this.qsNStopperson.TabIndex = 31;
 			this.qsNStopperson.TabStop = false;
-			this.qsNStopperson.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNStopperson.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNdealer
 			// 
@@ -1710,7 +1710,7 @@ namespace QUADEDOR.Alderel
 			this.qsNdealer.ControlDataCol = "NMainID|vDealerShortName|vDealer";
 			this.qsNdealer.ControlLabel = "经销商ID1";
 			this.qsNdealer.DisplayOnly = false;
-			this.qsNdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.qsNdealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNdealer.ErroCode = 0;
 			this.qsNdealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNdealer.IsShowError = true;
@@ -1726,7 +1726,7 @@ namespace QUADEDOR.Alderel
 			this.qsNdealer.Size = new System.Drawing.Size(369, 27);
 			this.qsNdealer.SubordinateLength = 163;
 			this.qsNdealer.TabIndex = 1;
-			this.qsNdealer.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+			this.qsNdealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVReceiveAddr
 			// 
@@ -1735,7 +1735,7 @@ namespace QUADEDOR.Alderel
 			this.txtVReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVReceiveAddr.ControlLabel = "VReceiveAddr";
 			this.txtVReceiveAddr.DisplayOnly = false;
-			this.txtVReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+			this.txtVReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVReceiveAddr.ErroCode = 0;
 			this.txtVReceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVReceiveAddr.LabelWidth = 100;

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using System.Web.Services.Protocols;
 using QUADEDOR.Proxy.ReportProxy;
-using QUADEDOR.Proxy.MasterDataProxy;
 using QUADEDOR.Proxy;
 
 
@@ -55,12 +54,12 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[] {
                 ToolButton.Delete,
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Import,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Input,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
         #region 重写工具栏单击事件(左右列表显示时)
@@ -75,7 +74,7 @@ namespace QUADEDOR.Alderel
             bool ret = true;
             ToolButton kind = (ToolButton)itemIndex;
 
-            if (kind == ToolButton.Query)
+            if (kind == ToolButton.Refresh)
             {
                 ret = DataView();
             }

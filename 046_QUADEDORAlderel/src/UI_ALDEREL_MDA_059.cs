@@ -59,7 +59,7 @@ namespace QUADEDOR.Alderel
 			this.txtHGZ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtHGZ.ControlLabel = "[合格证地址]";
 			this.txtHGZ.DisplayOnly = false;
-			this.txtHGZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Alpha;
+			this.txtHGZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtHGZ.ErroCode = 0;
 			this.txtHGZ.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtHGZ.LabelWidth = 100;
@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
 			this.txtYZXZS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtYZXZS.ControlLabel = "[一致性证书地址]";
 			this.txtYZXZS.DisplayOnly = false;
-			this.txtYZXZS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Alpha;
+			this.txtYZXZS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtYZXZS.ErroCode = 0;
 			this.txtYZXZS.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtYZXZS.LabelWidth = 120;
@@ -146,8 +146,8 @@ namespace QUADEDOR.Alderel
 			this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
 				SOLRIFEN.UI.Common.ToolButton.Refresh,
 				SOLRIFEN.UI.Common.ToolButton.Save,
-				SOLRIFEN.UI.Common.ToolButton.Return,
-				SOLRIFEN.UI.Common.ToolButton.Exit
+				SOLRIFEN.UI.Common.ToolButton.Close,
+				SOLRIFEN.UI.Common.ToolButton.Close
 			};
 		}
 		protected override bool ToolStripItemClick(int itemIndex)

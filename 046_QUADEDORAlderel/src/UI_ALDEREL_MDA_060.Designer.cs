@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsNPropertyWHID.ControlLabel = "NPropertyWHID";
             this.qsNPropertyWHID.DisplayOnly = false;
-            this.qsNPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPropertyWHID.ErroCode = 0;
             this.qsNPropertyWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPropertyWHID.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID.Size = new System.Drawing.Size(369, 27);
             this.qsNPropertyWHID.SubordinateLength = 163;
             this.qsNPropertyWHID.TabIndex = 2;
-            this.qsNPropertyWHID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNPropertyWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperatorID
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorText|VOperator";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.SubordinateLength = 163;
             this.qsNOperatorID.TabIndex = 7;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.ControlDataCol = "DOperateDate";
             this.dtcDOperate.ControlLabel = "DOperate";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperate.TabIndex = 8;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -241,7 +241,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 9;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTstamp
@@ -250,7 +250,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 10;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsNPropertyWHID1
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID1.ControlDataCol = "NPropertyRightWHID|VPropertyRightWHText|VPropertyRightWH";
             this.qsNPropertyWHID1.ControlLabel = "NPropertyWHID";
             this.qsNPropertyWHID1.DisplayOnly = false;
-            this.qsNPropertyWHID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNPropertyWHID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPropertyWHID1.ErroCode = 0;
             this.qsNPropertyWHID1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPropertyWHID1.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID1.Size = new System.Drawing.Size(369, 27);
             this.qsNPropertyWHID1.SubordinateLength = 163;
             this.qsNPropertyWHID1.TabIndex = 11;
-            this.qsNPropertyWHID1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNPropertyWHID1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_MDA_060
             // 

@@ -81,9 +81,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonView, ToolButton.buttonCancel, ToolButton.buttonInsert,
-                                              ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonRetrieve,
-                                              ToolButton.buttonReport, ToolButton.buttonPrint, ToolButton.buttonExport, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Cancel, ToolButton.Insert,
+                                              ToolButton.Save, ToolButton.Delete, ToolButton.Refresh,
+                                              ToolButton.Print, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
 
             SelfDefineButtons = new string[][] { new string[] { "StopLog" } };
         }
@@ -94,16 +94,16 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave: // 存檔
+                case ToolButton.Save: // 存檔
                     lResult = DoSave();
                     break;
-                case ToolButton.buttonInsert: // 新增
+                case ToolButton.Insert: // 新增
                     lResult = AddData();
                     break;
-                case ToolButton.buttonRetrieve: // 查詢
+                case ToolButton.Refresh: // 查詢
                     DataRetrieve();
                     break;
-                case ToolButton.buttonDelete: // 刪除
+                case ToolButton.Delete: // 刪除
                     lResult = DeleteData();
                     break;
                 default: // 其他功能
@@ -262,8 +262,8 @@ namespace QUADEDOR.Alderel
             bool lResult = false;
 
             // Master State
-            if (this.CurrentRowState == ContainerState.Insert ||
-                this.CurrentRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Add ||
+                this.CurrentRowState == ContainerState.Modify)
             {
                 lResult = DoSaveRecord();
             }
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             // Detail lines are saved after the master, and the result of the detail save
             // overwrites the master's; a failed master save followed by a good detail save reports
             // success.
-            if (this.SlaveryRowState == ContainerState.Update)
+            if (this.SlaveryRowState == ContainerState.Modify)
             {
                 lResult = DoSaveDetail();
             }

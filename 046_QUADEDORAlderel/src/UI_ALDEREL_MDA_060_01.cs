@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -55,8 +56,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.Exit
-                                                    ,ToolButton.Retrieve
+            this.CommonButtons = new ToolButton[] {  ToolButton.Close
+                                                    ,ToolButton.Refresh
                                                     ,ToolButton.Insert
                                                     ,ToolButton.Save
                                                     ,ToolButton.Cancel
@@ -67,7 +68,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Retrieve)
+            if (tb == ToolButton.Refresh)
             {
                 DataView();
             }

@@ -1,3 +1,4 @@
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.Alderel
 {
     using SOLRIFEN.UI.Common;
@@ -123,14 +124,14 @@ namespace QUADEDOR.Alderel
                 {
                     DealerDC ddc = client.GetDealerByID(personRelatingOrg.NOrgID, base.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>());
                     this.qsNUnitQ.ControlValue = new string[] { ddc.ID.ToString(), ddc.VDealerName, ddc.VDealer };
-                    this.qsNUnitQ.EditMode = ControlEditMode.ReadOnly;
+                    this.qsNUnitQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.New, ToolButton.Modify, ToolButton.Delete, ToolButton.Cance, ToolButton.Exit, ToolButton.ViewReport };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close, ToolButton.Print };
         }
 
         private void Init()
@@ -195,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.qscompanyid.ControlDataCol = "|";
             this.qscompanyid.ControlLabel = "userLabel1";
             this.qscompanyid.DisplayOnly = false;
-            this.qscompanyid.EditMode = ControlEditMode.Validate;
+            this.qscompanyid.EditMode = ControlEditMode.AnyEdit;
             this.qscompanyid.ErroCode = 0;
             this.qscompanyid.ImeMode = ImeMode.Disable;
             this.qscompanyid.IsShowError = true;
@@ -211,7 +212,7 @@ namespace QUADEDOR.Alderel
             this.qscompanyid.Size = new System.Drawing.Size(0x171, 14);
             this.qscompanyid.SubordinateLength = 0xa3;
             this.qscompanyid.TabIndex = 3;
-            this.qscompanyid.validType = ValidType.Text;
+            this.qscompanyid.validType = ValidType.DefaultValidate;
             this.qscompanyid.Visible = false;
             this.cobSALComany.BindingAndSetOriginalValue = false;
             this.cobSALComany.CharacterCase = CharacterCasing.Normal;
@@ -221,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.cobSALComany.ControlLabel = "[销售公司]";
             this.cobSALComany.DisplayOnly = false;
             this.cobSALComany.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSALComany.EditMode = ControlEditMode.Validate;
+            this.cobSALComany.EditMode = ControlEditMode.AnyEdit;
             this.cobSALComany.ErroCode = 0;
             this.cobSALComany.LabelWidth = 80;
             this.cobSALComany.LanguageColumn = "vsalcorpname";
@@ -233,13 +234,13 @@ namespace QUADEDOR.Alderel
             this.cobSALComany.SelectedIndex = -1;
             this.cobSALComany.Size = new System.Drawing.Size(0xfd, 0x1b);
             this.cobSALComany.TabIndex = 0;
-            this.cobSALComany.validType = ValidType.Text;
+            this.cobSALComany.validType = ValidType.DefaultValidate;
             this.qsNUnitQ.CharacterCase = CharacterCasing.Upper;
             this.qsNUnitQ.ChildControlName = "none";
             this.qsNUnitQ.ControlDataCol = "";
             this.qsNUnitQ.ControlLabel = "[经销商]";
             this.qsNUnitQ.DisplayOnly = false;
-            this.qsNUnitQ.EditMode = ControlEditMode.Validate;
+            this.qsNUnitQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNUnitQ.ErroCode = 0;
             this.qsNUnitQ.ImeMode = ImeMode.Disable;
             this.qsNUnitQ.IsShowError = true;
@@ -255,13 +256,13 @@ namespace QUADEDOR.Alderel
             this.qsNUnitQ.Size = new System.Drawing.Size(0x15d, 0x1b);
             this.qsNUnitQ.SubordinateLength = 0xa3;
             this.qsNUnitQ.TabIndex = 5;
-            this.qsNUnitQ.validType = ValidType.Text;
+            this.qsNUnitQ.validType = ValidType.DefaultValidate;
             this.txtElecTag.CharacterCase = CharacterCasing.Upper;
             this.txtElecTag.ControlDataCol = "";
             this.txtElecTag.ControlImeMode = ImeMode.Disable;
             this.txtElecTag.ControlLabel = "[扫描枪号]";
             this.txtElecTag.DisplayOnly = false;
-            this.txtElecTag.EditMode = ControlEditMode.Validate;
+            this.txtElecTag.EditMode = ControlEditMode.AnyEdit;
             this.txtElecTag.ErroCode = 0;
             this.txtElecTag.LabelForeColor = SystemColors.ControlText;
             this.txtElecTag.LabelWidth = 80;
@@ -286,7 +287,7 @@ namespace QUADEDOR.Alderel
             this.cobValidFlag.ControlLabel = "[有效标识]";
             this.cobValidFlag.DisplayOnly = false;
             this.cobValidFlag.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobValidFlag.EditMode = ControlEditMode.Validate;
+            this.cobValidFlag.EditMode = ControlEditMode.AnyEdit;
             this.cobValidFlag.ErroCode = 0;
             this.cobValidFlag.LabelWidth = 80;
             this.cobValidFlag.LanguageColumn = "VALIDFLAG";
@@ -298,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.cobValidFlag.SelectedIndex = -1;
             this.cobValidFlag.Size = new System.Drawing.Size(0xcb, 0x1b);
             this.cobValidFlag.TabIndex = 50;
-            this.cobValidFlag.validType = ValidType.Text;
+            this.cobValidFlag.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -354,7 +355,7 @@ namespace QUADEDOR.Alderel
 
                     // A value that passes the DataBaseSafetyCode check and is not empty blocks the
                     // save, so rows are rejected only when this test returns true.
-                    if ((CommonControlValidate.IsValidate(ValidType.DataBaseSafetyCode, Jf0206.Jf0306.ToString()) == true))
+                    if ((CommonControlValidate.IsValidate(ValidType.DefaultValidate, Jf0206.Jf0306.ToString()) == true))
                     {
                         if (Jf0206.Jf0306.ToString() != "")
                         {
@@ -401,7 +402,7 @@ namespace QUADEDOR.Alderel
                     flag = this.Save_Click();
                     break;
 
-                case ToolButton.Cance:
+                case ToolButton.Cancel:
                     flag = this.DataView();
                     break;
             }

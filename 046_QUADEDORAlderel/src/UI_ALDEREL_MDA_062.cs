@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
             this.loginkey = base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Load += new EventHandler(UI_ALDEREL_MDA_062_Load);
             // The default range runs from midnight today to the current system time.
-            DateTime begin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Day);
+            DateTime begin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime end = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             this.tdcImportDate.SetDefaultValue(begin, end);
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
         { 
             // ImportFromExcel is the only self-defined button, so it is reached as
             // ToolButtonSelfDefine + 1; other indexes fall through and return true.
-            CommonButtons = new ToolButton[5] { ToolButton.ToolButtonNew, ToolButton.ToolButtonSave, ToolButton.ToolButtonClear, ToolButton.ToolButtonExit, ToolButton.ToolButtonGridSet };
+            CommonButtons = new ToolButton[5] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Close, ToolButton.Panel };
             SelfDefineButtons = new string[1][] { new String[]{"ImportFromExcel"} };
              
         }

@@ -31,7 +31,7 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[4] { ToolButton.ToolButtonSave, ToolButton.ToolButtonImportFromExcel, ToolButton.ToolButtonClear, ToolButton.ToolButtonExit };
+            CommonButtons = new ToolButton[4] { ToolButton.Save, ToolButton.Import, ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[3][] { new string[] { "Save" }, new string[] { "ImportFromExcel" }, new string[] { "Clear" } }; 
         }
 
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
                 {
                     // binddt is passed by reference, so after this call it holds the rows as the
                     // service returned them, not the rows read from the sheet.
-                    result = client.SaveImportCarLockCodeList(ref binddt, ref returnValue, ref returnMessage, "import", loginkey);
+                    result = client.SaveImportCarLockCodeList(ref binddt, out returnValue, out returnMessage, "import", loginkey);
                     WaitingHelper.Close();
                     dgvMaintain.SetDataSource<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode>("DO_UI_ALDEREL_MDA_062_01", binddt);
                     if (result == false)
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
                 {
                     // This call is made with the "save" flag, unlike the import step which uses
                     // "import".
-                    result = client.SaveImportCarLockCodeList(ref binddt, ref returnValue, ref returnMessage, "save", loginkey);
+                    result = client.SaveImportCarLockCodeList(ref binddt, out returnValue, out returnMessage, "save", loginkey);
                     MessageBoxHelper.MessageBoxWarning("3001");
                 }
                 catch (Exception ex)

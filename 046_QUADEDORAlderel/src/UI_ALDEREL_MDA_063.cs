@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Alderel.I;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using SOLRIFEN.UI.UserControls;
@@ -75,7 +74,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Confirm, ToolButton.Export, ToolButton.Create, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Confirm, ToolButton.ExportToExcel, ToolButton.Add, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                 new string[] {"ExcelModel"}
                 , new string[] {"Clear"}
@@ -147,7 +146,7 @@ namespace QUADEDOR.Alderel
 
                     // The "import" mode checks the rows. The list is passed by ref, and the
                     // service returns it with per-row results such as VErrMsg.
-                    Result = so.SaveImportPDAInfoList(ref list, ref errCode, ref errMsg, "import", string.Empty, loginkey);
+                    Result = so.SaveImportPDAInfoList(ref list, out errCode, out errMsg, "import", string.Empty, loginkey);
                     WaitingHelper.Close();
                     // The grid is bound before the result is checked, so rows come back on screen
                     // even when the check fails.
@@ -224,7 +223,7 @@ namespace QUADEDOR.Alderel
                 {
                     // The "save" mode carries the device type, either "alderel" or "svc". The "import"
                     // call in DoSelectExcel passes an empty type instead.
-                    Result = client.SaveImportPDAInfoList(ref list, ref errCode, ref errMsg, "save", IsAlderelOrSvcPDA, loginkey);
+                    Result = client.SaveImportPDAInfoList(ref list, out errCode, out errMsg, "save", IsAlderelOrSvcPDA, loginkey);
                     MessageBoxHelper.MessageBoxWarning("70979");
 
 
@@ -404,7 +403,7 @@ namespace QUADEDOR.Alderel
             this.cbAlderelPDA.ControlDataCol = "";
             this.cbAlderelPDA.ControlLabel = "物流手持机1";
             this.cbAlderelPDA.DisplayOnly = false;
-            this.cbAlderelPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbAlderelPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAlderelPDA.ErroCode = 0;
             this.cbAlderelPDA.LabelLeft = true;
             this.cbAlderelPDA.LabelWidth = 100;
@@ -423,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.cbSvcPDA.ControlDataCol = "";
             this.cbSvcPDA.ControlLabel = "服务手持机1";
             this.cbSvcPDA.DisplayOnly = false;
-            this.cbSvcPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbSvcPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSvcPDA.ErroCode = 0;
             this.cbSvcPDA.LabelLeft = true;
             this.cbSvcPDA.LabelWidth = 100;
@@ -443,7 +442,7 @@ namespace QUADEDOR.Alderel
             this.txtFileName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFileName.ControlLabel = "文件1";
             this.txtFileName.DisplayOnly = false;
-            this.txtFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFileName.ErroCode = 0;
             this.txtFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFileName.LabelWidth = 100;

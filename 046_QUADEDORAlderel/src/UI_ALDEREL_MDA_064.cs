@@ -1,3 +1,4 @@
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.Alderel {
     using System;
     using System.ComponentModel;
@@ -12,6 +13,8 @@ namespace QUADEDOR.Alderel {
     using QUADEDOR.Proxy.ProductMasterDataSVC;
     using QUADEDOR.Proxy.SystemSvcProxy;
     using QUADEDOR.Proxy.WarehouseJobProxy;
+    using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// -------------------------------------------------------------------------------------
@@ -173,11 +176,11 @@ namespace QUADEDOR.Alderel {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Save,
                 ToolButton.Refresh,
-                ToolButton.SelAll,
-                ToolButton.SelNone,
-                ToolButton.AddNew,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Add,
                 ToolButton.Delete,
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             // Custom button "ManageLog" opens the change log; its click arrives as item index 91.
@@ -201,11 +204,11 @@ namespace QUADEDOR.Alderel {
                     blnSuccess = this.Refresh_Click();
                     break;
 
-                case ToolButton.SelAll:
+                case ToolButton.CheckAll:
                     this.dgvRight.SelectAllRow(true);
                     blnSuccess = true;
                     break;
-                case ToolButton.SelNone:
+                case ToolButton.UncheckAll:
                     this.dgvRight.SelectAllRow(false);
                     blnSuccess = true;
                     break;
@@ -462,7 +465,7 @@ namespace QUADEDOR.Alderel {
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "[销售车型]";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;

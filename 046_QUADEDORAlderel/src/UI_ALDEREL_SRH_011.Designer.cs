@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
           this.cobPropertyWhType.ControlLabel = "[仓库类型]";
           this.cobPropertyWhType.DisplayOnly = false;
           this.cobPropertyWhType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cobPropertyWhType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.cobPropertyWhType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cobPropertyWhType.ErroCode = 0;
           this.cobPropertyWhType.LabelWidth = 100;
           this.cobPropertyWhType.LanguageColumn = "VPropertyWhType";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
           this.qsPropertyWh.ControlDataCol = "|";
           this.qsPropertyWh.ControlLabel = "[销售资源库]";
           this.qsPropertyWh.DisplayOnly = false;
-          this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.qsPropertyWh.ErroCode = 0;
           this.qsPropertyWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsPropertyWh.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
           this.qsPhysicalWh.ControlDataCol = "|";
           this.qsPhysicalWh.ControlLabel = "[物理库]";
           this.qsPhysicalWh.DisplayOnly = false;
-          this.qsPhysicalWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.qsPhysicalWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.qsPhysicalWh.ErroCode = 0;
           this.qsPhysicalWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsPhysicalWh.IsShowError = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
           this.txtWHArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
           this.txtWHArea.ControlLabel = "[库区]";
           this.txtWHArea.DisplayOnly = false;
-          this.txtWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.txtWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.txtWHArea.ErroCode = 0;
           this.txtWHArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
           this.txtWHArea.LabelWidth = 60;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
           this.txtWHLocate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
           this.txtWHLocate.ControlLabel = "[库位]";
           this.txtWHLocate.DisplayOnly = false;
-          this.txtWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.txtWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.txtWHLocate.ErroCode = 0;
           this.txtWHLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
           this.txtWHLocate.LabelWidth = 60;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
           this.cobVehicleAttr.ControlLabel = "[车辆属性]";
           this.cobVehicleAttr.DisplayOnly = false;
           this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cobVehicleAttr.ErroCode = 0;
           this.cobVehicleAttr.LabelWidth = 100;
           this.cobVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
           this.cobVehicleAttrList.ControlLabel = "[车辆属性分类]";
           this.cobVehicleAttrList.DisplayOnly = false;
           this.cobVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cobVehicleAttrList.ErroCode = 0;
           this.cobVehicleAttrList.LabelWidth = 100;
           this.cobVehicleAttrList.LanguageColumn = "VVehicleAttrList";
@@ -320,7 +320,7 @@ namespace QUADEDOR.Alderel
           this.dtBegin.ControlDataCol = "";
           this.dtBegin.ControlLabel = "[日期范围]";
           this.dtBegin.DisplayOnly = false;
-          this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.dtBegin.ErroCode = 0;
           this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
           this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Alderel
           this.dtBegin.ShowUpDown = false;
           this.dtBegin.Size = new System.Drawing.Size(220, 27);
           this.dtBegin.TabIndex = 9;
-          this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+          this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
           // 
           // dtEnd
           // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
           this.dtEnd.ControlDataCol = "";
           this.dtEnd.ControlLabel = "userLabel1";
           this.dtEnd.DisplayOnly = false;
-          this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.dtEnd.ErroCode = 0;
           this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
           this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
           this.dtEnd.ShowUpDown = false;
           this.dtEnd.Size = new System.Drawing.Size(220, 27);
           this.dtEnd.TabIndex = 10;
-          this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+          this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
           // 
           // chkShowSum
           // 
@@ -364,7 +364,7 @@ namespace QUADEDOR.Alderel
           this.chkShowSum.ControlDataCol = "";
           this.chkShowSum.ControlLabel = "[只显示合计]";
           this.chkShowSum.DisplayOnly = false;
-          this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.chkShowSum.ErroCode = 0;
           this.chkShowSum.LabelLeft = true;
           this.chkShowSum.LabelWidth = 100;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
           this.qsProductCode.ControlDataCol = "";
           this.qsProductCode.ControlLabel = "[产品代码]";
           this.qsProductCode.DisplayOnly = false;
-          this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.qsProductCode.ErroCode = 0;
           this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsProductCode.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.Alderel
           this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
           this.txtVin.ControlLabel = "[VIN码]";
           this.txtVin.DisplayOnly = false;
-          this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.txtVin.ErroCode = 0;
           this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
           this.txtVin.LabelWidth = 80;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
           this.cobDateType.ControlLabel = "[日期类型]";
           this.cobDateType.DisplayOnly = false;
           this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cobDateType.ErroCode = 0;
           this.cobDateType.LabelWidth = 100;
           this.cobDateType.LanguageColumn = "VDateType";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Alderel
           this.dtYM.ControlLabel = "[查询年月]";
           this.dtYM.CustomFormat = "yyyyMM";
           this.dtYM.DisplayOnly = false;
-          this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+          this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.dtYM.ErroCode = 0;
           this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
           this.dtYM.LabelWidth = 100;
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
           this.dtYM.Size = new System.Drawing.Size(168, 27);
           this.dtYM.TabIndex = 17;
           this.dtYM.Tag = "True";
-          this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+          this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
           // 
           // UI_ALDEREL_SRH_011
           // 

@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -182,9 +183,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                ToolButton.Retrieve,
                 ToolButton.Refresh,
-                ToolButton.Choose,
+                ToolButton.Refresh,
+                ToolButton.CheckAll,
                 ToolButton.Cancel,
                 ToolButton.Close,
                 ToolButton.Save,
@@ -341,7 +342,7 @@ namespace QUADEDOR.Alderel
                         List<CellExpCompute> list = new List<CellExpCompute>();
                         // AMOUNT is the only summed column, and it is the same column
                         // GetSumGroupRows adds up.
-                        list.Add(new CellExpCommon("AMOUNT", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                        list.Add(new CellExpCommon("AMOUNT", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         dgvMaintain.SetDataSourceForLinQDmy("DO_SEARCHINVENTORY", resultTable, list, parentCols, true);
 
                         dgvMaintain.SetColumnFormatDateTime("DOFFLINEDATE");

@@ -149,7 +149,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWh.ControlDataCol = "|";
             this.qsPropertyWh.ControlLabel = "[销售资源库]";
             this.qsPropertyWh.DisplayOnly = false;
-            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWh.ErroCode = 0;
             this.qsPropertyWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWh.IsShowError = true;
@@ -190,7 +190,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWh.Size = new System.Drawing.Size(266, 27);
             this.qsPropertyWh.SubordinateLength = 120;
             this.qsPropertyWh.TabIndex = 3;
-            this.qsPropertyWh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWh
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWh.ControlDataCol = "|";
             this.qsPhysicalWh.ControlLabel = "[物理库]";
             this.qsPhysicalWh.DisplayOnly = false;
-            this.qsPhysicalWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWh.ErroCode = 0;
             this.qsPhysicalWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWh.IsShowError = true;
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWh.Size = new System.Drawing.Size(254, 27);
             this.qsPhysicalWh.SubordinateLength = 120;
             this.qsPhysicalWh.TabIndex = 4;
-            this.qsPhysicalWh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPhysicalWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVehicleAttrList
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttrList.ControlLabel = "[车辆在库状态分类]";
             this.cobVehicleAttrList.DisplayOnly = false;
             this.cobVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttrList.ErroCode = 0;
             this.cobVehicleAttrList.LabelWidth = 120;
             this.cobVehicleAttrList.LanguageColumn = "VVehicleAttrList";
@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttrList.SelectedIndex = -1;
             this.cobVehicleAttrList.Size = new System.Drawing.Size(224, 27);
             this.cobVehicleAttrList.TabIndex = 10;
-            this.cobVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVehicleAttr
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.ControlLabel = "[车辆属性]";
             this.cobVehicleAttr.DisplayOnly = false;
             this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttr.ErroCode = 0;
             this.cobVehicleAttr.LabelWidth = 80;
             this.cobVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.SelectedIndex = -1;
             this.cobVehicleAttr.Size = new System.Drawing.Size(187, 27);
             this.cobVehicleAttr.TabIndex = 9;
-            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "[VIN码]";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 75;
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[入库班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.SelectedIndex = -1;
             this.cobTeam.Size = new System.Drawing.Size(187, 27);
             this.cobTeam.TabIndex = 12;
-            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactory
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "|";
             this.qsFactory.ControlLabel = "[生产厂家]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -337,7 +337,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.Size = new System.Drawing.Size(254, 27);
             this.qsFactory.SubordinateLength = 120;
             this.qsFactory.TabIndex = 17;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSum
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 18;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtInWHBegin
             // 
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.ControlLabel = "[入库起始时间]";
             this.dtInWHBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHBegin.DisplayOnly = false;
-            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHBegin.ErroCode = 0;
             this.dtInWHBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHBegin.LabelWidth = 100;
@@ -378,7 +378,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.ShowUpDown = false;
             this.dtInWHBegin.Size = new System.Drawing.Size(260, 27);
             this.dtInWHBegin.TabIndex = 15;
-            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtInWHEnd
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.ControlLabel = "[入库截止时间]";
             this.dtInWHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHEnd.DisplayOnly = false;
-            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHEnd.ErroCode = 0;
             this.dtInWHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHEnd.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.ShowUpDown = false;
             this.dtInWHEnd.Size = new System.Drawing.Size(258, 27);
             this.dtInWHEnd.TabIndex = 16;
-            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobProductCorp
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[*制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 80;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -424,7 +424,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.SelectedIndex = -1;
             this.cobProductCorp.Size = new System.Drawing.Size(269, 27);
             this.cobProductCorp.TabIndex = 19;
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_012
             // 

@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.New, ToolButton.Refresh, ToolButton.Print, ToolButton.BefClose, ToolButton.Exit, ToolButton.Quit, ToolButton.Export };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Print, ToolButton.Close, ToolButton.Close, ToolButton.Close, ToolButton.ExportToExcel };
             SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 

@@ -14,8 +14,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.I;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ALDERELQueryStatSVCProxy = QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
+using WarehouseProxy = QUADEDOR.Proxy.WarehouseProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -129,8 +130,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.ButtonNew,ToolButton.ButtonRetrieve, ToolButton.ButtonRefresh,ToolButton.ButtonSave,ToolButton.ButtonDelete,ToolButton.ButtonClose,
-                ToolButton.ButtonExport};
+            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Refresh, ToolButton.Refresh,ToolButton.Save,ToolButton.Delete,ToolButton.Close,
+                ToolButton.ExportToExcel};
 
             SelfDefineButtons = new string[][]{
                 new string[]{ QUADEDOR.Global.CommandKeyConst.SELF_RESET}
@@ -145,7 +146,7 @@ namespace QUADEDOR.Alderel
 
             switch (tool)
             {
-                 case ToolButton.ButtonRefresh:
+                 case ToolButton.Refresh:
                     //刷新
                     Refresh_Click();
                     break;

@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //控制顯示出來的按鈕
-            this.CommonButtons = new ToolButton[] { ToolButton.First, ToolButton.Reload, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.Refresh, ToolButton.Help };
 
             //自定義button
             this.SelfDefineButtons = new string[][] 
@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
 
             switch (buttonType)
             {
-                case ToolButton.Reload:     // 重新整理
+                case ToolButton.Refresh:     // 重新整理
                     this.RetrieveData();
                     break;
             }

@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.Dock = DockStyle.Fill;
             this.dgvBrowse.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HasSumColumn = false;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.RowTemplate.Height = 20;
             this.dgvBrowse.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.Size = new Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.TransGroup = null;
             base.AutoScaleDimensions = new SizeF(6f, 12f);

@@ -11,11 +11,11 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.AuthenticateService;
-using QUADEDOR.Proxy.CommonService;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -135,8 +135,8 @@ namespace QUADEDOR.Alderel
                 ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.Cancel,
-                ToolButton.Query,
-                ToolButton.Exit};
+                ToolButton.Refresh,
+                ToolButton.Close};
             base.SelfDefineButtons = new string[][]{
                 new string[]{"Reset"}};
         }
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
                         // Each group level is keyed by one code column and labelled by a text
                         // column. totalNum is summed per group.
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> ceList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                        ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                        ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> expColList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vinst2code", "vinst1text", "大区", "vinst1text", 0, 1, 0));
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vinst3code", "vinst2text", "省公司", "vinst2text", 0, 2, 0));
@@ -281,7 +281,7 @@ namespace QUADEDOR.Alderel
                     else if (RunTimeInformation.CustGroupFlag == CustGroup.GARNEREL)
                     {
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> ceList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                        ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                        ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> expColList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vinst2code", "vinst1text", "大区", "vinst1text", 0, 1, 0));
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vinst3code", "vinst2text", "省区", "vinst2text", 0, 2, 0));
@@ -292,7 +292,7 @@ namespace QUADEDOR.Alderel
                     else if (RunTimeInformation.CustGroupFlag == CustGroup.ELRIDEX)
                     {
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> ceList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                        ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                        ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> expColList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                         // This customer group groups only by emission (VEMISSION).
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("VEMISSION", "VEMISSION", "排量", "VEMISSION", 6, 7, 6));
@@ -826,7 +826,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -841,7 +841,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 1;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -850,7 +850,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "[营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -865,7 +865,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.Size = new System.Drawing.Size(369, 27);
             this.qsBranch.SubordinateLength = 163;
             this.qsBranch.TabIndex = 2;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaleType
             // 
@@ -874,7 +874,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "[销售车型]";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -889,7 +889,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleType.Size = new System.Drawing.Size(369, 27);
             this.qsSaleType.SubordinateLength = 163;
             this.qsSaleType.TabIndex = 4;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrand
             // 
@@ -898,7 +898,7 @@ namespace QUADEDOR.Alderel
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "[品牌]";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -913,7 +913,7 @@ namespace QUADEDOR.Alderel
             this.qsBrand.Size = new System.Drawing.Size(369, 27);
             this.qsBrand.SubordinateLength = 163;
             this.qsBrand.TabIndex = 3;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsColor
             // 
@@ -922,7 +922,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "[颜色]";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -937,7 +937,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.Size = new System.Drawing.Size(369, 27);
             this.qsColor.SubordinateLength = 163;
             this.qsColor.TabIndex = 5;
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProduct
             // 
@@ -946,7 +946,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -961,7 +961,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.Size = new System.Drawing.Size(369, 27);
             this.qsProduct.SubordinateLength = 163;
             this.qsProduct.TabIndex = 6;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProperty
             // 
@@ -973,7 +973,7 @@ namespace QUADEDOR.Alderel
             this.cobProperty.ControlLabel = "[产权属性]";
             this.cobProperty.DisplayOnly = false;
             this.cobProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProperty.ErroCode = 0;
             this.cobProperty.LabelWidth = 100;
             this.cobProperty.LanguageColumn = "VPROPERTY";
@@ -985,7 +985,7 @@ namespace QUADEDOR.Alderel
             this.cobProperty.SelectedIndex = -1;
             this.cobProperty.Size = new System.Drawing.Size(204, 27);
             this.cobProperty.TabIndex = 7;
-            this.cobProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobProperty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rdoInWH
             // 
@@ -1029,7 +1029,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[*销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 100;
             this.cobSaleCompany.LanguageColumn = "VSaleCompany";
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.SelectedIndex = -1;
             this.cobSaleCompany.Size = new System.Drawing.Size(281, 27);
             this.cobSaleCompany.TabIndex = 16;
-            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_014
             // 

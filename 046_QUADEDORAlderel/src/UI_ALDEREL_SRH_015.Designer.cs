@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             this.tb_vin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vin.ControlLabel = "[VIn码] ";
             this.tb_vin.DisplayOnly = false;
-            this.tb_vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT_QUERY_MODE;
+            this.tb_vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vin.ErroCode = 0;
             this.tb_vin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vin.LabelWidth = 100;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.tb_vengine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vengine.ControlLabel = "[发动机]";
             this.tb_vengine.DisplayOnly = false;
-            this.tb_vengine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT_QUERY_MODE;
+            this.tb_vengine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vengine.ErroCode = 0;
             this.tb_vengine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vengine.LabelWidth = 100;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.chkDate.ControlDataCol = "";
             this.chkDate.ControlLabel = "[下线日期范围]";
             this.chkDate.DisplayOnly = false;
-            this.chkDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT_QUERY_MODE;
+            this.chkDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDate.ErroCode = 0;
             this.chkDate.LabelLeft = true;
             this.chkDate.LabelWidth = 100;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.chkDate.Name = "chkDate";
             this.chkDate.Size = new System.Drawing.Size(120, 27);
             this.chkDate.TabIndex = 4;
-            this.chkDate.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.chkDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProductID
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "|";
             this.qsNProductID.ControlLabel = "[产品代码]";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT_QUERY_MODE;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = false;
@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.Size = new System.Drawing.Size(349, 28);
             this.qsNProductID.SubordinateLength = 163;
             this.qsNProductID.TabIndex = 5;
-            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalType
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.ControlDataCol = "|";
             this.qsNSalType.ControlLabel = "[车型代码]";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT_QUERY_MODE;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.Size = new System.Drawing.Size(369, 27);
             this.qsNSalType.SubordinateLength = 163;
             this.qsNSalType.TabIndex = 6;
-            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.NullValid;
+            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //        
             //UI_ALDEREL_SRH_015
             // 

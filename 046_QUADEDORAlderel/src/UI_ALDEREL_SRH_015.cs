@@ -6,12 +6,12 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using DMS.MainForm;
 using QUADEDOR.Alderel;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -92,8 +92,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.Query, ToolButton.Include1, ToolButton.Excel, 
-                                                ToolButton.Print, ToolButton.Preview, ToolButton.PageSetup, 
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Include1, ToolButton.ExportToExcel, 
+                                                ToolButton.Print, ToolButton.Preview, ToolButton.Panel, 
                                                 ToolButton.Close};
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton cBTool = (ToolButton)itemIndex;
-            if (cBTool == ToolButton.Query)
+            if (cBTool == ToolButton.Refresh)
             {
                 DataView();
             }

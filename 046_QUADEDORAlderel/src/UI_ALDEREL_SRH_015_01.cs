@@ -90,7 +90,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Modify, ToolButton.Delete, ToolButton.CopyNew, ToolButton.Cancel };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Cancel };
         }
 
         private void Initialization()
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.txtReqNO.ControlImeMode = ImeMode.Hangul;
             this.txtReqNO.ControlLabel = "[通知单编号]";
             this.txtReqNO.DisplayOnly = false;
-            this.txtReqNO.EditMode = ControlEditMode.DataBind;
+            this.txtReqNO.EditMode = ControlEditMode.AnyEdit;
             this.txtReqNO.ErroCode = 0;
             this.txtReqNO.LabelForeColor = SystemColors.ControlText;
             this.txtReqNO.LabelWidth = 100;

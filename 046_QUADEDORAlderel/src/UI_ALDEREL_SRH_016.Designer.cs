@@ -2,13 +2,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.I.Biz;
-using SOLRIFEN.UI.Common.I.Interfaced;
-using SOLRIFEN.UI.Common.TDS.Biz;
-using SOLRIFEN.UI.Common.TDS.Interfaced;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Grid;
 
@@ -131,7 +126,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MultiSumInSumLine;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -156,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -172,8 +167,8 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(356, 27);
             this.qsPhysicalWH.SubordinateLength = 150;
             this.qsPhysicalWH.TabIndex = 7;
-            this.qsPhysicalWH.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.CanOverstepStockVolumn | SOLRIFEN.UI.UserControls.ValidType.CanOverstepBackupVolumn) 
-            | SOLRIFEN.UI.UserControls.ValidType.SpecialFlag)));
+            this.qsPhysicalWH.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate) 
+            | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // qsPropertyWH
             // 
@@ -182,7 +177,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -198,8 +193,8 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(356, 27);
             this.qsPropertyWH.SubordinateLength = 150;
             this.qsPropertyWH.TabIndex = 6;
-            this.qsPropertyWH.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.CanOverstepStockVolumn | SOLRIFEN.UI.UserControls.ValidType.CanOverstepBackupVolumn) 
-            | SOLRIFEN.UI.UserControls.ValidType.SpecialFlag)));
+            this.qsPropertyWH.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate) 
+            | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // chkShowSum
             // 
@@ -207,7 +202,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -218,8 +213,8 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 8;
-            this.chkShowSum.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.CanOverstepStockVolumn | SOLRIFEN.UI.UserControls.ValidType.CanOverstepBackupVolumn) 
-            | SOLRIFEN.UI.UserControls.ValidType.SpecialFlag)));
+            this.chkShowSum.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate) 
+            | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // dtDate
             // 
@@ -227,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlDataCol = "";
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -240,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(232, 27);
             this.dtDate.TabIndex = 5;
-            this.dtDate.validType = ((SOLRIFEN.UI.UserControls.ValidType)((SOLRIFEN.UI.UserControls.ValidType.CanOnlyNumber | SOLRIFEN.UI.UserControls.ValidType.NoSave)));
+            this.dtDate.validType = ((SOLRIFEN.UI.UserControls.ValidType)((SOLRIFEN.UI.UserControls.ValidType.NumberValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // checkNotUnionFlag
             // 
@@ -248,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.checkNotUnionFlag.ControlDataCol = "NotUnionFlag";
             this.checkNotUnionFlag.ControlLabel = "不显示合计1";
             this.checkNotUnionFlag.DisplayOnly = false;
-            this.checkNotUnionFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.checkNotUnionFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkNotUnionFlag.ErroCode = 0;
             this.checkNotUnionFlag.LabelLeft = true;
             this.checkNotUnionFlag.LabelWidth = 90;
@@ -259,8 +254,8 @@ namespace QUADEDOR.Alderel
             this.checkNotUnionFlag.Name = "checkNotUnionFlag";
             this.checkNotUnionFlag.Size = new System.Drawing.Size(110, 27);
             this.checkNotUnionFlag.TabIndex = 14;
-            this.checkNotUnionFlag.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.CanOverstepStockVolumn | SOLRIFEN.UI.UserControls.ValidType.CanOverstepBackupVolumn) 
-            | SOLRIFEN.UI.UserControls.ValidType.SpecialFlag)));
+            this.checkNotUnionFlag.validType = ((SOLRIFEN.UI.UserControls.ValidType)(((SOLRIFEN.UI.UserControls.ValidType.DefaultValidate | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate) 
+            | SOLRIFEN.UI.UserControls.ValidType.DefaultValidate)));
             // 
             // UI_ALDEREL_SRH_016
             // 

@@ -4,13 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.I.Biz;
-using SOLRIFEN.UI.Common.I.Interfaced;
-using SOLRIFEN.UI.Common.TDS.Biz;
-using SOLRIFEN.UI.Common.TDS.Interfaced;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
@@ -18,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_SRH_016 : DGMF
@@ -108,11 +104,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {   ToolButton.btnQuery
-                                                             , ToolButton.btnRefresh
-                                                             , ToolButton.btnExit
-                                                             , ToolButton.btnExport
-                                                             ,ToolButton.btnPrint
+            CommonButtons = new ToolButton[] {   ToolButton.Refresh
+                                                             , ToolButton.Refresh
+                                                             , ToolButton.Close
+                                                             , ToolButton.ExportToExcel
+                                                             ,ToolButton.Print
                                                              };
             SelfDefineButtons = new string[][] { 
                                                  new string[]{"Reset","重置"}
@@ -128,7 +124,7 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         protected override bool ToolStripItemClick(int toolIndex)
         {
-            if (((ToolButton)toolIndex) == ToolButton.btnRefresh)
+            if (((ToolButton)toolIndex) == ToolButton.Refresh)
             {
                 // Only Refresh and the custom buttons are handled here; every other button returns
                 // true without action.
@@ -185,7 +181,7 @@ namespace QUADEDOR.Alderel
                     var expr = new List<CellExpCompute>();
                     foreach (string s in columnTotal)
                     {
-                        expr.Add(new CellExpCommon(s, CellExpCommon.eExpression.SumToTotalSum));
+                        expr.Add(new CellExpCommon(s, CellExpCommon.eExpression.Sum));
                     }
 
                     List<ExpGroupColumn> column = new List<ExpGroupColumn>();

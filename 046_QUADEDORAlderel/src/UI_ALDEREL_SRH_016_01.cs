@@ -98,11 +98,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7] {   SOLRIFEN.UI.Common.ToolButton.ToFirstPage,     
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7] {   SOLRIFEN.UI.Common.ToolButton.FirstRecord,     
                                                                 SOLRIFEN.UI.Common.ToolButton.Refresh, 
-                                                                SOLRIFEN.UI.Common.ToolButton.ToLastPage,
-                                                                SOLRIFEN.UI.Common.ToolButton.Copy,     
-                                                                SOLRIFEN.UI.Common.ToolButton.Export, 
+                                                                SOLRIFEN.UI.Common.ToolButton.LastRecord,
+                                                                SOLRIFEN.UI.Common.ToolButton.CopyRecord,     
+                                                                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                                                                 SOLRIFEN.UI.Common.ToolButton.Print,           
                                                                 SOLRIFEN.UI.Common.ToolButton.Help
                                                               };

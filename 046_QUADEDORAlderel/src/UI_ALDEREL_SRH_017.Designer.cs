@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(369, 27);
             this.qsPropertyWH.SubordinateLength = 163;
             this.qsPropertyWH.TabIndex = 1;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtYM
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "[年月]";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 100;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ShowUpDown = true;
             this.dtYM.Size = new System.Drawing.Size(176, 27);
             this.dtYM.TabIndex = 2;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeYM;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_017
             // 

@@ -139,12 +139,12 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                             SOLRIFEN.UI.Common.ToolButton.Maintain		//Show UI_xxx_RVT_0xx
-                        ,   SOLRIFEN.UI.Common.ToolButton.New			//New Record UI_xxx_DET_0xx_Add
+                        ,   SOLRIFEN.UI.Common.ToolButton.Add			//New Record UI_xxx_DET_0xx_Add
                         ,   SOLRIFEN.UI.Common.ToolButton.Refresh		//Retrieve Again
                         ,   SOLRIFEN.UI.Common.ToolButton.Save			//Save Changes
                         ,   SOLRIFEN.UI.Common.ToolButton.Delete		//Delete Selected Row
                         ,   SOLRIFEN.UI.Common.ToolButton.Print		//Print Report
-                        ,   SOLRIFEN.UI.Common.ToolButton.Reset        //Reset
+                        ,   SOLRIFEN.UI.Common.ToolButton.Refresh        //Reset
                      };
 
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };

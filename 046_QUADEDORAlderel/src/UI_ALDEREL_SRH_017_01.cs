@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using SOLRIFEN.UI.Global;
-using DMS.DBManager;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 
@@ -101,7 +100,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //按钮组
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.SelfDefine, ToolButton.SelfDefine };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.SelfDefine, ToolButton.SelfDefine };
 
             //自定义按钮
 
@@ -117,7 +116,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Retrieve)
+            if (tb == ToolButton.Refresh)
             {
                 RetrieveData();
             }

@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWHID.ControlDataCol = "|";
             this.qsPropertyWHID.ControlLabel = "[产权库]";
             this.qsPropertyWHID.DisplayOnly = false;
-            this.qsPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHID.ErroCode = 0;
             this.qsPropertyWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHID.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.qsphysicalWHID.ControlDataCol = "|";
             this.qsphysicalWHID.ControlLabel = "[物理库]";
             this.qsphysicalWHID.DisplayOnly = false;
-            this.qsphysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsphysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsphysicalWHID.ErroCode = 0;
             this.qsphysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsphysicalWHID.IsShowError = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "[颜色]";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "[销售车型]";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "[品牌]";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.Alderel
             this.ctrlDbegin.ControlDataCol = "";
             this.ctrlDbegin.ControlLabel = "[日期范围]";
             this.ctrlDbegin.DisplayOnly = false;
-            this.ctrlDbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDbegin.ErroCode = 0;
             this.ctrlDbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.ctrlDbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.ctrlDbegin.ShowUpDown = false;
             this.ctrlDbegin.Size = new System.Drawing.Size(232, 27);
             this.ctrlDbegin.TabIndex = 7;
-            this.ctrlDbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.ctrlDbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ctrlDEnd
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.ctrlDEnd.ControlDataCol = "";
             this.ctrlDEnd.ControlLabel = "[下达截至日期]";
             this.ctrlDEnd.DisplayOnly = false;
-            this.ctrlDEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDEnd.ErroCode = 0;
             this.ctrlDEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.ctrlDEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             this.ctrlDEnd.ShowUpDown = false;
             this.ctrlDEnd.Size = new System.Drawing.Size(132, 27);
             this.ctrlDEnd.TabIndex = 8;
-            this.ctrlDEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.ctrlDEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPdtSeries
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.Alderel
             this.qsPdtSeries.ControlDataCol = "|";
             this.qsPdtSeries.ControlLabel = "[产品系列]";
             this.qsPdtSeries.DisplayOnly = false;
-            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPdtSeries.ErroCode = 0;
             this.qsPdtSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtSeries.IsShowError = true;
@@ -325,7 +325,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "vdatetype";

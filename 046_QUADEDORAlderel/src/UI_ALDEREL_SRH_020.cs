@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 
-using SOLRIFEN.UI.ReportHelper;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.Common.UserInfo;
 
 namespace QUADEDOR.Alderel
 {
@@ -23,11 +21,11 @@ namespace QUADEDOR.Alderel
         {
             // The toolbar shows only preview, search, print, Excel export and exit.
             this.CommonButtons = new ToolButton[]{
-            ToolButton.PrintView, 
+            ToolButton.Preview, 
             ToolButton.Browse, 
             ToolButton.Print,
-            ToolButton.Excel, 
-            ToolButton.ExitOnly};
+            ToolButton.ExportToExcel, 
+            ToolButton.Close};
         }
         /// <summary>
         /// 工具栏按钮按下事件
@@ -44,7 +42,7 @@ namespace QUADEDOR.Alderel
                         DataView();
                         break;
                     }
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     {
 
                     //DGMF Excel按钮事件，用户可继续编写自己的代码，如果没有，请在此函数内注释掉
@@ -65,7 +63,7 @@ namespace QUADEDOR.Alderel
                         }
                         break;
                     }
-                case ToolButton.PrintView:
+                case ToolButton.Preview:
                     {
                         //DGMF PrintView按钮事件，用户可继续编写自己的代码，如果没有，请在此函数内注释掉
                         if (this.dgvMaintain.RowCount == 0)

@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.qsBranchIn.DisplayName = "";
             this.qsBranchIn.DisplayOnly = false;
             this.qsBranchIn.DtSrouce = null;
-            this.qsBranchIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBranchIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranchIn.ErroCode = 0;
             this.qsBranchIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranchIn.IsChanged = false;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.qsBranchIn.TableName = "";
             this.qsBranchIn.TipRule = "-1";
             this.qsBranchIn.ToolTip = "";
-            this.qsBranchIn.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsBranchIn.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsBranchOut
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.qsBranchOut.DisplayName = "";
             this.qsBranchOut.DisplayOnly = false;
             this.qsBranchOut.DtSrouce = null;
-            this.qsBranchOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBranchOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranchOut.ErroCode = 0;
             this.qsBranchOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranchOut.IsChanged = false;
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.qsBranchOut.TableName = "";
             this.qsBranchOut.TipRule = "-1";
             this.qsBranchOut.ToolTip = "";
-            this.qsBranchOut.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsBranchOut.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealerIn
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerIn.DisplayName = "";
             this.qsDealerIn.DisplayOnly = false;
             this.qsDealerIn.DtSrouce = null;
-            this.qsDealerIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealerIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerIn.ErroCode = 0;
             this.qsDealerIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIn.IsChanged = false;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerIn.TableName = "";
             this.qsDealerIn.TipRule = "-1";
             this.qsDealerIn.ToolTip = "";
-            this.qsDealerIn.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsDealerIn.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealerOut
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerOut.DisplayName = "";
             this.qsDealerOut.DisplayOnly = false;
             this.qsDealerOut.DtSrouce = null;
-            this.qsDealerOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealerOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerOut.ErroCode = 0;
             this.qsDealerOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerOut.IsChanged = false;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerOut.TableName = "";
             this.qsDealerOut.TipRule = "-1";
             this.qsDealerOut.ToolTip = "";
-            this.qsDealerOut.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsDealerOut.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gpbReadCard
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.cuteTransparent2 = 64;
             this.txtVIN.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.IsChanged = false;
             this.txtVIN.LanguageColumn = "";
@@ -344,7 +344,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TipID = 0;
             this.txtVIN.ToolTip = "";
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gpbVehicle
             // 
@@ -381,7 +381,7 @@ namespace QUADEDOR.Alderel
             this.dgvVehicle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvVehicle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvVehicle.ExportInformation = null;
-            this.dgvVehicle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.InteractiveTracking;
+            this.dgvVehicle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvVehicle.HasSumColumn = false;
             this.dgvVehicle.IfHideZero = false;
             this.dgvVehicle.IsShowRowNumber = true;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.dgvVehicle.RowTemplate.Height = 23;
             this.dgvVehicle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvVehicle.Size = new System.Drawing.Size(783, 386);
-            this.dgvVehicle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumAndAvg;
+            this.dgvVehicle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvVehicle.TabIndex = 0;
             this.dgvVehicle.TransGroup = null;
             // 

@@ -46,7 +46,7 @@ namespace QUADEDOR.Alderel
 		{
 			AddCOM();
 
-			FormSize = FormMeasure.Nomal;
+			FormSize = FormMeasure.Normal;
 
 			this.bEnterReplateTab = false;
 
@@ -79,7 +79,7 @@ namespace QUADEDOR.Alderel
 			this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
 			{ 
 				SOLRIFEN.UI.Common.ToolButton.Panel,
-				SOLRIFEN.UI.Common.ToolButton.CloseWindow
+				SOLRIFEN.UI.Common.ToolButton.Close
 			};
 
 			this.SelfDefineButtons = new string[][] 
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
 				// An empty string tells the timer that no card was read.
 				return "";
 			}
-			if (nrong.cardType != CardType.VehicleCard)
+			if (nrong.cardType != CardType.VehicleCarCard)
 			{
 				MessageBoxHelper.MessageBoxWarning("70688");
 				return "";
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
                 dgvVehicle.SetDataSource<StockOfDLRDC>("DO_STOCKOFDLR", new BindingList<StockOfDLRDC>());
             }
 
-            base.AddRowToGridView<StockOfDLRDC>(bdl[0], ContainerState.IsNewForTransData, dgvVehicle);
+            base.AddRowToGridView<StockOfDLRDC>(bdl[0], ContainerState.Add, dgvVehicle);
 
         }
 

@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             this.qsBranchIn.ControlDataCol = "|";
             this.qsBranchIn.ControlLabel = "BranchIn";
             this.qsBranchIn.DisplayOnly = false;
-            this.qsBranchIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsBranchIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranchIn.ErroCode = 0;
             this.qsBranchIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranchIn.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.qsBranchOut.ControlDataCol = "|";
             this.qsBranchOut.ControlLabel = "BranchOut";
             this.qsBranchOut.DisplayOnly = false;
-            this.qsBranchOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsBranchOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranchOut.ErroCode = 0;
             this.qsBranchOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranchOut.IsShowError = true;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerIn.ControlDataCol = "|";
             this.qsDealerIn.ControlLabel = "DealerIn";
             this.qsDealerIn.DisplayOnly = false;
-            this.qsDealerIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsDealerIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerIn.ErroCode = 0;
             this.qsDealerIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIn.IsShowError = true;
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerOut.ControlDataCol = "|";
             this.qsDealerOut.ControlLabel = "DealerOut";
             this.qsDealerOut.DisplayOnly = false;
-            this.qsDealerOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsDealerOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerOut.ErroCode = 0;
             this.qsDealerOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerOut.IsShowError = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.dgvVehicle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvVehicle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvVehicle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvVehicle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvVehicle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvVehicle.HideColumnsUndefinedInDataObject = true;
             this.dgvVehicle.IfHideZero = false;
             this.dgvVehicle.IsShowRowNumber = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Alderel
             this.dgvVehicle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvVehicle.ShieldValueChange = false;
             this.dgvVehicle.Size = new System.Drawing.Size(783, 386);
-            this.dgvVehicle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvVehicle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvVehicle.TabIndex = 0;
             // 
             // tReadCard

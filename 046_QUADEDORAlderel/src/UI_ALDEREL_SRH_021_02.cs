@@ -6,7 +6,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ComponentModel;
-using QUADEDOR.Proxy.FactoryOrderSVCProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -59,7 +58,7 @@ namespace QUADEDOR.Alderel
             UserIdentity.DealerID = this.personOrgDealer.NOrgID;
 
             //设置窗体大小固定
-            this.FormSize = FormMeasure.Default;
+            this.FormSize = FormMeasure.Normal;
             this.bEnterReplateTab = false;
 
             SOLRIFEN.UI.Global.GlobalClass.GetParameter("READCARDORBARCODE");
@@ -96,7 +95,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tbGridSetting, ToolButton.tbExit };
+            CommonButtons = new ToolButton[] { ToolButton.Panel, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "StartToReadCard" },
                 new string[] { "StopReadCard" } 
@@ -111,7 +110,7 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)ToolButton.tbGridSetting)//GridEdit
+            if (itemIndex == (int)ToolButton.Panel)//GridEdit
             {
                 dgvVehicle.SetPanel();
             }
@@ -351,7 +350,7 @@ namespace QUADEDOR.Alderel
                 this.dgvVehicle.SetDataSource("DO_STOCKOFDLR", new BindingList<QUADEDOR.Proxy.StockManageSVCProxy.StockOfDLRDC>());
             }
             // Only the first record returned for the VIN is added.
-            this.AddRowToGridView<QUADEDOR.Proxy.StockManageSVCProxy.StockOfDLRDC>(stockOfDLRList[0], ContainerState.Editable, dgvVehicle, "");
+            this.AddRowToGridView<QUADEDOR.Proxy.StockManageSVCProxy.StockOfDLRDC>(stockOfDLRList[0], ContainerState.Modify, dgvVehicle, "");
 
         }
         private void txtVIN_ControlKeyDown(object sender, KeyEventArgs e)
@@ -395,7 +394,7 @@ namespace QUADEDOR.Alderel
         private string ReadCard()
         {
             QUADEDOR.SYS03.CommonCardInfo info = new QUADEDOR.SYS03.CommonCardInfo();
-            if (reader.ReadCardMainData_Timer(out info))
+            if (reader.ReadCardMainData_Timer(ref info))
             {
                 return info.vehicleCardinfo.vin;
             }

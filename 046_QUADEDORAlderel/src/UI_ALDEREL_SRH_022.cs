@@ -11,6 +11,7 @@ namespace QUADEDOR.Alderel
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.WarehouseProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Monthly parts report screen: a query over warehouse, brand, sales type, colour and product

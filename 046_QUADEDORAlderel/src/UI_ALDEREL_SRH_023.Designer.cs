@@ -73,7 +73,7 @@ namespace QUADEDOR.Alderel
             this.dtcEnd.CustomFormat = "";
             this.dtcEnd.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEnd.IsChanged = false;
@@ -90,7 +90,7 @@ namespace QUADEDOR.Alderel
             this.dtcEnd.TableName = "";
             this.dtcEnd.TipID = 0;
             this.dtcEnd.ToolTip = "";
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcBegin
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.dtcBegin.CustomFormat = "";
             this.dtcBegin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBegin.IsChanged = false;
@@ -120,7 +120,7 @@ namespace QUADEDOR.Alderel
             this.dtcBegin.TableName = "";
             this.dtcBegin.TipID = 0;
             this.dtcBegin.ToolTip = "";
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbFactory
             // 
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.cbFactory.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbFactory.DisplayOnly = false;
             this.cbFactory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFactory.ErroCode = 0;
             this.cbFactory.IsChanged = false;
             this.cbFactory.LanguageColumn = "";
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.cbFactory.TableName = "";
             this.cbFactory.TipID = 0;
             this.cbFactory.ToolTip = "";
-            this.cbFactory.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbState
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.cbState.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.IsChanged = false;
             this.cbState.LanguageColumn = "";
@@ -184,7 +184,7 @@ namespace QUADEDOR.Alderel
             this.cbState.TableName = "";
             this.cbState.TipID = 0;
             this.cbState.ToolTip = "";
-            this.cbState.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvBrowse
             // 
@@ -207,7 +207,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.UniversalGridSupportEvery;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HasSumColumn = false;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.RowTemplate.Height = 20;
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 373);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.MultiSumRow;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.TransGroup = null;
             // 

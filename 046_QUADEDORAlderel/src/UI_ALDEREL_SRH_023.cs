@@ -7,17 +7,13 @@ using System.IO;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using DMS.EntityDataAccess.DbVistor;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.WarehouseDocProxy;
-using QUADEDOR.Proxy.PurchaseProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using QUADEDOR.Proxy.WarehouseStockProxy;
-using QUADEDOR.Proxy.PartsPlanSaleProxy;
 using QUADEDOR.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_SRH_023 : QueryForm

@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using CommonProxy = SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -220,11 +221,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-				ToolButton.Reset,
+				ToolButton.Refresh,
 				ToolButton.Refresh,
 				ToolButton.Separator,
 				ToolButton.Print,
-				ToolButton.Export,
+				ToolButton.ExportToExcel,
 				ToolButton.Bottom,
 				ToolButton.Close };
             // The order here fixes the index each custom button is given in ToolStripItemClick.
@@ -362,7 +363,7 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> ltCompute = new List<CellExpCompute>();
                     // Only NNUM is totalled, so the sum row and the "totals only" view show
                     // quantity alone.
-                    ltCompute.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.SUM));
+                    ltCompute.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
 
                     dgvMaintain.SetDataSource("p_sptc090_seach_lplan",
                                                 dtMaintain, ltCompute, ltGroup, true);
@@ -481,7 +482,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Number;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -496,7 +497,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.RowHead;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             // 
@@ -510,7 +511,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 100;
             this.cobSaleCompany.LanguageColumn = "VSaleCompany";
@@ -522,7 +523,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.SelectedIndex = -1;
             this.cobSaleCompany.Size = new System.Drawing.Size(369, 27);
             this.cobSaleCompany.TabIndex = 19;
-            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -531,7 +532,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -546,7 +547,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 17;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -555,7 +556,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "[营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -570,7 +571,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.Size = new System.Drawing.Size(369, 27);
             this.qsBranch.SubordinateLength = 163;
             this.qsBranch.TabIndex = 18;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSum
             // 
@@ -579,7 +580,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -590,7 +591,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 20;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_024
             // 

@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
 
                 qsDealer.BindingSource("5809", new String[] { RunTimeInformation.Language, cobSaleCompany.ControlValueDecimal.ToString(), RunTimeInformation.Userid.ToString() }, "ID", "VDEALERNAME", "VDEALER", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 // A company id of 0 means nothing is selected, so the dealer and branch are
                 // cleared instead of looking up the organisation.
@@ -177,10 +177,10 @@ namespace QUADEDOR.Alderel
             bool IsRetrieve = true;
 
             //值用户初始化销售公司和经销商
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
                || RunTimeInformation.BusinessOrganization == BusinessOrganization.批售部)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     // Dealer users look up their organisation under "B00" and may still change the
                     // company. Wholesale users look it up under "B10" with the company box locked.
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAppend,  ToolButton.buttonRefresh, ToolButton.buttonModify, ToolButton.buttonDelete, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonExport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add,  ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int toolIndex)
         {
             ToolButton btn = (ToolButton)toolIndex;
-            if (btn == ToolButton.buttonRefresh)//刷新按钮，对应快捷键为：F7
+            if (btn == ToolButton.Refresh)//刷新按钮，对应快捷键为：F7
             {
                 Refresh_Click();
             }
@@ -291,7 +291,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private void Reset_Click()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
                || RunTimeInformation.BusinessOrganization == BusinessOrganization.批售部)
             {
                 if (qsBranch.Enabled == true)
@@ -484,7 +484,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.LayoutWithOperating;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -500,7 +500,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.OnlySumRow;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             // 
             // cobSaleCompany
@@ -513,7 +513,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ByCondition;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 100;
             this.cobSaleCompany.LanguageColumn = "VSaleCompany";
@@ -525,7 +525,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.SelectedIndex = -1;
             this.cobSaleCompany.Size = new System.Drawing.Size(369, 27);
             this.cobSaleCompany.TabIndex = 23;
-            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -534,7 +534,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ByCondition;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -549,7 +549,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 21;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "[营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ByCondition;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.Size = new System.Drawing.Size(369, 27);
             this.qsBranch.SubordinateLength = 163;
             this.qsBranch.TabIndex = 22;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkOutWH
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWH.ControlDataCol = "";
             this.chkOutWH.ControlLabel = "[出库]";
             this.chkOutWH.DisplayOnly = false;
-            this.chkOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ByCondition;
+            this.chkOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutWH.ErroCode = 0;
             this.chkOutWH.LabelLeft = true;
             this.chkOutWH.LabelWidth = 100;
@@ -593,7 +593,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWH.Name = "chkOutWH";
             this.chkOutWH.Size = new System.Drawing.Size(120, 27);
             this.chkOutWH.TabIndex = 24;
-            this.chkOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkInWH
             // 
@@ -602,7 +602,7 @@ namespace QUADEDOR.Alderel
             this.chkInWH.ControlDataCol = "";
             this.chkInWH.ControlLabel = "[入库]";
             this.chkInWH.DisplayOnly = false;
-            this.chkInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ByCondition;
+            this.chkInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkInWH.ErroCode = 0;
             this.chkInWH.LabelLeft = true;
             this.chkInWH.LabelWidth = 100;
@@ -613,7 +613,7 @@ namespace QUADEDOR.Alderel
             this.chkInWH.Name = "chkInWH";
             this.chkInWH.Size = new System.Drawing.Size(120, 27);
             this.chkInWH.TabIndex = 25;
-            this.chkInWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_024_01
             // 

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.WinformsControls;
 using System.Runtime.Serialization.Json;
 using SOLRIFEN.UI.Common;
-using AK;
 
 
 namespace QUADEDOR.Alderel

@@ -6,16 +6,14 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.Developer;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.UIConfig;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
-using DMS.MainForm;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -90,7 +88,7 @@ namespace QUADEDOR.Alderel
         {
             //基类ToolStripItemClick
             base.ToolStripItemClick(toolIndex);
-            if ((ToolButton)toolIndex == ToolButton.Clear)
+            if ((ToolButton)toolIndex == ToolButton.Refresh)
             {
                 // Clear resets the month back to the current one after the base class has cleared
                 // the other conditions.

@@ -2,11 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Excel;
-using SOLRIFEN.UI.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -66,10 +67,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                            SOLRIFEN.UI.Common.ToolButton.Edit,
-                            SOLRIFEN.UI.Common.ToolButton.New,
+                            SOLRIFEN.UI.Common.ToolButton.Modify,
+                            SOLRIFEN.UI.Common.ToolButton.Add,
                             SOLRIFEN.UI.Common.ToolButton.Refresh,
-                            SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                            SOLRIFEN.UI.Common.ToolButton.Refresh,
                             SOLRIFEN.UI.Common.ToolButton.Print
                         };
 

@@ -54,10 +54,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                                SOLRIFEN.UI.Common.ToolButton.Edit,
-                                SOLRIFEN.UI.Common.ToolButton.New,
+                                SOLRIFEN.UI.Common.ToolButton.Modify,
+                                SOLRIFEN.UI.Common.ToolButton.Add,
                                 SOLRIFEN.UI.Common.ToolButton.Refresh,
-                                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                                SOLRIFEN.UI.Common.ToolButton.Refresh,
                                 SOLRIFEN.UI.Common.ToolButton.Print
                             };
         }

@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "D日期范围";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 120;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(213, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "D日期范围";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(193, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtWHJobNO
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHJobNO.ControlLabel = "V仓库作业单号";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.LabelWidth = 100;
             this.txtWHJobNO.LanguageColumn = "VWHJobNO";
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.TabIndex = 2;
             this.txtWHJobNO.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtWHJobNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtWHJobNO.Visible = false;
             // 
             // btnRetrieve
@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadReceive.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadReceive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadReceive.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadReceive.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadReceive.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadReceive.IfHideZero = false;
             this.dgvItfadReceive.IsShowRowNumber = true;
             this.dgvItfadReceive.Location = new System.Drawing.Point(3, 3);
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadReceive.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadReceive.ShieldValueChange = false;
             this.dgvItfadReceive.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadReceive.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadReceive.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadReceive.TabIndex = 0;
             // 
             // tabItfadWHJob
@@ -367,7 +367,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadWHJob.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadWHJob.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadWHJob.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadWHJob.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadWHJob.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadWHJob.IfHideZero = false;
             this.dgvItfadWHJob.IsShowRowNumber = true;
             this.dgvItfadWHJob.Location = new System.Drawing.Point(3, 3);
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadWHJob.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadWHJob.ShieldValueChange = false;
             this.dgvItfadWHJob.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadWHJob.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadWHJob.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadWHJob.TabIndex = 1;
             // 
             // tabItfadOut
@@ -416,7 +416,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadOut.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadOut.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadOut.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadOut.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadOut.IfHideZero = false;
             this.dgvItfadOut.IsShowRowNumber = true;
             this.dgvItfadOut.Location = new System.Drawing.Point(3, 3);
@@ -431,7 +431,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadOut.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadOut.ShieldValueChange = false;
             this.dgvItfadOut.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadOut.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadOut.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadOut.TabIndex = 1;
             // 
             // tabItfadOfflinein
@@ -465,7 +465,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadOfflinein.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadOfflinein.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadOfflinein.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadOfflinein.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadOfflinein.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadOfflinein.IfHideZero = false;
             this.dgvItfadOfflinein.IsShowRowNumber = true;
             this.dgvItfadOfflinein.Location = new System.Drawing.Point(3, 3);
@@ -480,7 +480,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadOfflinein.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadOfflinein.ShieldValueChange = false;
             this.dgvItfadOfflinein.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadOfflinein.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadOfflinein.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadOfflinein.TabIndex = 1;
             // 
             // tabItfadLocateCHG
@@ -514,7 +514,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadLocateCHG.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadLocateCHG.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadLocateCHG.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadLocateCHG.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadLocateCHG.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadLocateCHG.IfHideZero = false;
             this.dgvItfadLocateCHG.IsShowRowNumber = true;
             this.dgvItfadLocateCHG.Location = new System.Drawing.Point(3, 3);
@@ -529,7 +529,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadLocateCHG.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadLocateCHG.ShieldValueChange = false;
             this.dgvItfadLocateCHG.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadLocateCHG.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadLocateCHG.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadLocateCHG.TabIndex = 1;
             // 
             // tabItfadInternalInWH
@@ -563,7 +563,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadInternalInWH.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadInternalInWH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadInternalInWH.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadInternalInWH.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadInternalInWH.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadInternalInWH.IfHideZero = false;
             this.dgvItfadInternalInWH.IsShowRowNumber = true;
             this.dgvItfadInternalInWH.Location = new System.Drawing.Point(3, 3);
@@ -578,7 +578,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadInternalInWH.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadInternalInWH.ShieldValueChange = false;
             this.dgvItfadInternalInWH.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadInternalInWH.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadInternalInWH.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadInternalInWH.TabIndex = 1;
             // 
             // tabItfadFlatcar
@@ -612,7 +612,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadFlatcar.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadFlatcar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadFlatcar.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadFlatcar.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadFlatcar.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadFlatcar.IfHideZero = false;
             this.dgvItfadFlatcar.IsShowRowNumber = true;
             this.dgvItfadFlatcar.Location = new System.Drawing.Point(3, 3);
@@ -627,7 +627,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadFlatcar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadFlatcar.ShieldValueChange = false;
             this.dgvItfadFlatcar.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadFlatcar.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadFlatcar.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadFlatcar.TabIndex = 1;
             // 
             // tabItfadDealer
@@ -661,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadDealer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItfadDealer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvItfadDealer.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvItfadDealer.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Simple;
+            this.dgvItfadDealer.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvItfadDealer.IfHideZero = false;
             this.dgvItfadDealer.IsShowRowNumber = true;
             this.dgvItfadDealer.Location = new System.Drawing.Point(3, 3);
@@ -676,7 +676,7 @@ namespace QUADEDOR.Alderel
             this.dgvItfadDealer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItfadDealer.ShieldValueChange = false;
             this.dgvItfadDealer.Size = new System.Drawing.Size(778, 453);
-            this.dgvItfadDealer.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumOnTop;
+            this.dgvItfadDealer.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvItfadDealer.TabIndex = 1;
             // 
             // UI_ALDEREL_SRH_033
@@ -796,11 +796,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                                SOLRIFEN.UI.Common.ToolButton.Export, 
+                                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                                 SOLRIFEN.UI.Common.ToolButton.Preview, 
                                 SOLRIFEN.UI.Common.ToolButton.Panel,
                                 SOLRIFEN.UI.Common.ToolButton.Print, 
-                                SOLRIFEN.UI.Common.ToolButton.Exit};
+                                SOLRIFEN.UI.Common.ToolButton.Close};
             //自定义按钮在这里添加！
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" } };
         }
@@ -818,7 +818,7 @@ namespace QUADEDOR.Alderel
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     Print_Click();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     ExportToExcel_Click();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Panel:

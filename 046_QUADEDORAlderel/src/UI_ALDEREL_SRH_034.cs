@@ -4,18 +4,15 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.MasterDataService;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SalStockServices;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SvrOrganizationServiceReference;
-using SalStockManageService;
 using SOLRIFEN.UI.Common;
+using TemplateForms = SOLRIFEN.UI.TemplateForms;
 
 /*未提车分析表*/
 
@@ -47,8 +44,8 @@ namespace QUADEDOR.Alderel
             // BindDataSource adds this same handler again, so each company change runs
             // cobSaleCompany_ComboxSelectChange twice; the second run rebinds or reassigns
             // qsDealer with the same values.
-            this.cobSaleCompany.ComboxSelectChange += new UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobSaleCompany_ComboxSelectChange);
-            this.btnRetrieve.ButtonClick += new UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            this.cobSaleCompany.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobSaleCompany_ComboxSelectChange);
+            this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             
             // This runs from the constructor, before Shown, so the company assignment below fires
             // the change handler while nOrgID, nDealerID and personOrgDealer still hold their
@@ -62,9 +59,9 @@ namespace QUADEDOR.Alderel
         private void BindDataSource()
         {
             //选择销售公司值变化执行事件
-            this.cobSaleCompany.ComboxSelectChange += new UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobSaleCompany_ComboxSelectChange);
+            this.cobSaleCompany.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobSaleCompany_ComboxSelectChange);
             //经销商双击事件
-            qsDealer.UserBeforeDoubleClick += new UserControls.EventAndDelegate.TipControlEventHanlder1(qsDealer_UserBeforeDoubleClick);
+            qsDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsDealer_UserBeforeDoubleClick);
 
             //绑定销售公司
             cobSaleCompany.BindingSource("23380", new String[] { RunTimeInformation.Language, Convert.ToString(RunTimeInformation.Userid), }, "VCOMPANYNAME", "ID", true);
@@ -93,7 +90,7 @@ namespace QUADEDOR.Alderel
                 // or dealer limit from these two.
                 qsDealer.BindingSource("3666", new string[] { nOrgID.ToString(), nDealerID.ToString(), RunTimeInformation.Language, cobSaleCompany.ControlValueDecimal.ToString() }, "NDEALERID", "VDEALERNAME", "VDEALER", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {//用户类型为经销商
                 // ControlValueDecimal gives 0 when no company is chosen; the dealer is cleared
                 // rather than looked up with company 0.
@@ -148,7 +145,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnRetrieve, ToolButton.btnCancel, ToolButton.btnRefresh, ToolButton.btnFirst, ToolButton.btnPrevious, ToolButton.btnNext, ToolButton.btnPrint };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
         /// <summary>
@@ -177,9 +174,9 @@ namespace QUADEDOR.Alderel
             PersonsRelatingOrganizationDC personOrg;
 
             //经销商，厂家主机构
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商 || RunTimeInformation.BusinessOrganization == BusinessOrganization.厂家主机构)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.厂家主机构)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     // Dealer users get their organisation with code B00 and manufacturer
                     // main-organisation users with B10; for both the dealer is fixed to that
@@ -263,7 +260,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.btnRefresh:
+                case ToolButton.Refresh:
                     this.Refresh_Click();
                     break;
                 default:
@@ -368,7 +365,7 @@ namespace QUADEDOR.Alderel
             // for that company.
             cobSaleCompany.ControlValue = RunTimeInformation.CompanyId;//默认当前销售公司
             //用户不是经销商、厂家主机构
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.经销商 && RunTimeInformation.BusinessOrganization != BusinessOrganization.厂家主机构)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer && RunTimeInformation.BusinessOrganization != BusinessOrganization.厂家主机构)
             {
                 qsDealer.Clear();
             }
@@ -462,7 +459,7 @@ namespace QUADEDOR.Alderel
         this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
         this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
         this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-        this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SetColumnByDatatable;
+        this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
         this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
         this.dgvBrowse.IfHideZero = false;
         this.dgvBrowse.IsShowRowNumber = true;
@@ -478,7 +475,7 @@ namespace QUADEDOR.Alderel
         this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.dgvBrowse.ShieldValueChange = false;
         this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-        this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AddAfterAllRows;
+        this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
         this.dgvBrowse.TabIndex = 1;
         // 
         // cobSaleCompany
@@ -491,7 +488,7 @@ namespace QUADEDOR.Alderel
         this.cobSaleCompany.ControlLabel = "[销售公司]";
         this.cobSaleCompany.DisplayOnly = false;
         this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+        this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.cobSaleCompany.ErroCode = 0;
         this.cobSaleCompany.LabelWidth = 100;
         this.cobSaleCompany.LanguageColumn = "VSaleCompany";
@@ -503,7 +500,7 @@ namespace QUADEDOR.Alderel
         this.cobSaleCompany.SelectedIndex = -1;
         this.cobSaleCompany.Size = new System.Drawing.Size(281, 27);
         this.cobSaleCompany.TabIndex = 18;
-        this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+        this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
         // 
         // qsDealer
         // 
@@ -512,7 +509,7 @@ namespace QUADEDOR.Alderel
         this.qsDealer.ControlDataCol = "|";
         this.qsDealer.ControlLabel = "[经销商]";
         this.qsDealer.DisplayOnly = false;
-        this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+        this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.qsDealer.ErroCode = 0;
         this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsDealer.IsShowError = true;
@@ -527,7 +524,7 @@ namespace QUADEDOR.Alderel
         this.qsDealer.Size = new System.Drawing.Size(369, 27);
         this.qsDealer.SubordinateLength = 163;
         this.qsDealer.TabIndex = 17;
-        this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+        this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
         // 
         // qsPropertyWH
         // 
@@ -536,7 +533,7 @@ namespace QUADEDOR.Alderel
         this.qsPropertyWH.ControlDataCol = "|";
         this.qsPropertyWH.ControlLabel = "[销售资源库]";
         this.qsPropertyWH.DisplayOnly = false;
-        this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+        this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.qsPropertyWH.ErroCode = 0;
         this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsPropertyWH.IsShowError = true;
@@ -551,7 +548,7 @@ namespace QUADEDOR.Alderel
         this.qsPropertyWH.Size = new System.Drawing.Size(369, 27);
         this.qsPropertyWH.SubordinateLength = 163;
         this.qsPropertyWH.TabIndex = 19;
-        this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+        this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
         // 
         // UI_ALDEREL_SRH_034
         // 

@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWHDateOfTransport.ControlDataCol = "";
             this.chkOutWHDateOfTransport.ControlLabel = "userLabel1";
             this.chkOutWHDateOfTransport.DisplayOnly = false;
-            this.chkOutWHDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkOutWHDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutWHDateOfTransport.ErroCode = 0;
             this.chkOutWHDateOfTransport.LabelLeft = true;
             this.chkOutWHDateOfTransport.LabelWidth = 0;
@@ -341,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCorpOfTransport.ControlLabel = "[销售公司]";
             this.cobSaleCorpOfTransport.DisplayOnly = false;
             this.cobSaleCorpOfTransport.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCorpOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobSaleCorpOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCorpOfTransport.ErroCode = 0;
             this.cobSaleCorpOfTransport.LabelWidth = 70;
             this.cobSaleCorpOfTransport.LanguageColumn = "VSaleCompany";
@@ -362,7 +362,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutWHOfTransport.ControlLabel = "[出库日期]";
             this.dtBeginOutWHOfTransport.CustomFormat = "";
             this.dtBeginOutWHOfTransport.DisplayOnly = false;
-            this.dtBeginOutWHOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginOutWHOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginOutWHOfTransport.ErroCode = 0;
             this.dtBeginOutWHOfTransport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginOutWHOfTransport.LabelWidth = 100;
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutWHOfTransport.ShowUpDown = false;
             this.dtBeginOutWHOfTransport.Size = new System.Drawing.Size(212, 27);
             this.dtBeginOutWHOfTransport.TabIndex = 5;
-            this.dtBeginOutWHOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginOutWHOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndOutWHOfTransport
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutWHOfTransport.ControlLabel = "userLabel1";
             this.dtEndOutWHOfTransport.CustomFormat = "";
             this.dtEndOutWHOfTransport.DisplayOnly = false;
-            this.dtEndOutWHOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndOutWHOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndOutWHOfTransport.ErroCode = 0;
             this.dtEndOutWHOfTransport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndOutWHOfTransport.LabelWidth = 100;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutWHOfTransport.ShowUpDown = false;
             this.dtEndOutWHOfTransport.Size = new System.Drawing.Size(212, 27);
             this.dtEndOutWHOfTransport.TabIndex = 6;
-            this.dtEndOutWHOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndOutWHOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTruOfTransport
             // 
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.qsTruOfTransport.ControlDataCol = "|";
             this.qsTruOfTransport.ControlLabel = "[运输商]";
             this.qsTruOfTransport.DisplayOnly = false;
-            this.qsTruOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.qsTruOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTruOfTransport.ErroCode = 0;
             this.qsTruOfTransport.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruOfTransport.IsShowError = true;
@@ -430,7 +430,7 @@ namespace QUADEDOR.Alderel
             this.chkReceiveDateOfTransport.ControlDataCol = "";
             this.chkReceiveDateOfTransport.ControlLabel = "userLabel1";
             this.chkReceiveDateOfTransport.DisplayOnly = false;
-            this.chkReceiveDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkReceiveDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReceiveDateOfTransport.ErroCode = 0;
             this.chkReceiveDateOfTransport.LabelLeft = true;
             this.chkReceiveDateOfTransport.LabelWidth = 0;
@@ -450,7 +450,7 @@ namespace QUADEDOR.Alderel
             this.qsTrcOfTransport.ControlDataCol = "|";
             this.qsTrcOfTransport.ControlLabel = "[承运商]";
             this.qsTrcOfTransport.DisplayOnly = false;
-            this.qsTrcOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.qsTrcOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcOfTransport.ErroCode = 0;
             this.qsTrcOfTransport.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcOfTransport.IsShowError = true;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDateOfTransport.ControlLabel = "[到货日期]";
             this.dtBeginReceiveDateOfTransport.CustomFormat = "";
             this.dtBeginReceiveDateOfTransport.DisplayOnly = false;
-            this.dtBeginReceiveDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginReceiveDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginReceiveDateOfTransport.ErroCode = 0;
             this.dtBeginReceiveDateOfTransport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginReceiveDateOfTransport.LabelWidth = 100;
@@ -496,7 +496,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDateOfTransport.ShowUpDown = false;
             this.dtBeginReceiveDateOfTransport.Size = new System.Drawing.Size(212, 27);
             this.dtBeginReceiveDateOfTransport.TabIndex = 10;
-            this.dtBeginReceiveDateOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginReceiveDateOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndReceiveDateOfTransport
             // 
@@ -505,7 +505,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDateOfTransport.ControlLabel = "DReceiveDate";
             this.dtEndReceiveDateOfTransport.CustomFormat = "";
             this.dtEndReceiveDateOfTransport.DisplayOnly = false;
-            this.dtEndReceiveDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndReceiveDateOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndReceiveDateOfTransport.ErroCode = 0;
             this.dtEndReceiveDateOfTransport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndReceiveDateOfTransport.LabelWidth = 100;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDateOfTransport.ShowUpDown = false;
             this.dtEndReceiveDateOfTransport.Size = new System.Drawing.Size(212, 27);
             this.dtEndReceiveDateOfTransport.TabIndex = 11;
-            this.dtEndReceiveDateOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndReceiveDateOfTransport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMoveTypeOfTransport
             // 
@@ -530,7 +530,7 @@ namespace QUADEDOR.Alderel
             this.cobMoveTypeOfTransport.ControlLabel = "[移动类型]";
             this.cobMoveTypeOfTransport.DisplayOnly = false;
             this.cobMoveTypeOfTransport.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveTypeOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobMoveTypeOfTransport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveTypeOfTransport.ErroCode = 0;
             this.cobMoveTypeOfTransport.LabelWidth = 100;
             this.cobMoveTypeOfTransport.LanguageColumn = "MoveType";
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
             this.chkRateOfTransportOnlyShowSum.ControlDataCol = "";
             this.chkRateOfTransportOnlyShowSum.ControlLabel = "[只显示合计]";
             this.chkRateOfTransportOnlyShowSum.DisplayOnly = false;
-            this.chkRateOfTransportOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkRateOfTransportOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkRateOfTransportOnlyShowSum.ErroCode = 0;
             this.chkRateOfTransportOnlyShowSum.LabelLeft = true;
             this.chkRateOfTransportOnlyShowSum.LabelWidth = 100;
@@ -603,7 +603,7 @@ namespace QUADEDOR.Alderel
             this.dgvQueryLOfTransport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvQueryLOfTransport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQueryLOfTransport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQueryLOfTransport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvQueryLOfTransport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQueryLOfTransport.HideColumnsUndefinedInDataObject = true;
             this.dgvQueryLOfTransport.IfHideZero = false;
             this.dgvQueryLOfTransport.IsShowRowNumber = true;
@@ -619,7 +619,7 @@ namespace QUADEDOR.Alderel
             this.dgvQueryLOfTransport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvQueryLOfTransport.ShieldValueChange = false;
             this.dgvQueryLOfTransport.Size = new System.Drawing.Size(400, 176);
-            this.dgvQueryLOfTransport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvQueryLOfTransport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvQueryLOfTransport.TabIndex = 0;
             // 
             // dgvQueryROfTransport
@@ -642,7 +642,7 @@ namespace QUADEDOR.Alderel
             this.dgvQueryROfTransport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvQueryROfTransport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQueryROfTransport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQueryROfTransport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvQueryROfTransport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQueryROfTransport.HideColumnsUndefinedInDataObject = true;
             this.dgvQueryROfTransport.IfHideZero = false;
             this.dgvQueryROfTransport.IsShowRowNumber = true;
@@ -658,7 +658,7 @@ namespace QUADEDOR.Alderel
             this.dgvQueryROfTransport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvQueryROfTransport.ShieldValueChange = false;
             this.dgvQueryROfTransport.Size = new System.Drawing.Size(368, 176);
-            this.dgvQueryROfTransport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvQueryROfTransport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvQueryROfTransport.TabIndex = 0;
             // 
             // dgvRateOfTransport
@@ -681,7 +681,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfTransport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRateOfTransport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRateOfTransport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRateOfTransport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRateOfTransport.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRateOfTransport.HideColumnsUndefinedInDataObject = true;
             this.dgvRateOfTransport.IfHideZero = false;
             this.dgvRateOfTransport.IsShowRowNumber = true;
@@ -697,7 +697,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfTransport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRateOfTransport.ShieldValueChange = false;
             this.dgvRateOfTransport.Size = new System.Drawing.Size(778, 213);
-            this.dgvRateOfTransport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvRateOfTransport.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRateOfTransport.TabIndex = 0;
             this.dgvRateOfTransport.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRateOfTransport_ColumnHeaderMouseClick);
             // 
@@ -762,7 +762,7 @@ namespace QUADEDOR.Alderel
             this.dtCombinBeginDateOutWH.ControlLabel = "DCombinDate";
             this.dtCombinBeginDateOutWH.CustomFormat = "";
             this.dtCombinBeginDateOutWH.DisplayOnly = false;
-            this.dtCombinBeginDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtCombinBeginDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCombinBeginDateOutWH.ErroCode = 0;
             this.dtCombinBeginDateOutWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCombinBeginDateOutWH.LabelWidth = 100;
@@ -775,7 +775,7 @@ namespace QUADEDOR.Alderel
             this.dtCombinBeginDateOutWH.ShowUpDown = false;
             this.dtCombinBeginDateOutWH.Size = new System.Drawing.Size(212, 27);
             this.dtCombinBeginDateOutWH.TabIndex = 19;
-            this.dtCombinBeginDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtCombinBeginDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMoveTypeOutWH
             // 
@@ -787,7 +787,7 @@ namespace QUADEDOR.Alderel
             this.cobMoveTypeOutWH.ControlLabel = "VMoveType";
             this.cobMoveTypeOutWH.DisplayOnly = false;
             this.cobMoveTypeOutWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveTypeOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobMoveTypeOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveTypeOutWH.ErroCode = 0;
             this.cobMoveTypeOutWH.LabelWidth = 100;
             this.cobMoveTypeOutWH.LanguageColumn = "MoveType";
@@ -808,7 +808,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHBeginDateOutWH.ControlLabel = "DOutDate";
             this.dtOutWHBeginDateOutWH.CustomFormat = "";
             this.dtOutWHBeginDateOutWH.DisplayOnly = false;
-            this.dtOutWHBeginDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtOutWHBeginDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutWHBeginDateOutWH.ErroCode = 0;
             this.dtOutWHBeginDateOutWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOutWHBeginDateOutWH.LabelWidth = 100;
@@ -821,7 +821,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHBeginDateOutWH.ShowUpDown = false;
             this.dtOutWHBeginDateOutWH.Size = new System.Drawing.Size(212, 27);
             this.dtOutWHBeginDateOutWH.TabIndex = 10;
-            this.dtOutWHBeginDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtOutWHBeginDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOutWHEndDateOutWH
             // 
@@ -830,7 +830,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHEndDateOutWH.ControlLabel = "userLabel1";
             this.dtOutWHEndDateOutWH.CustomFormat = "";
             this.dtOutWHEndDateOutWH.DisplayOnly = false;
-            this.dtOutWHEndDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtOutWHEndDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutWHEndDateOutWH.ErroCode = 0;
             this.dtOutWHEndDateOutWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOutWHEndDateOutWH.LabelWidth = 100;
@@ -843,7 +843,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHEndDateOutWH.ShowUpDown = false;
             this.dtOutWHEndDateOutWH.Size = new System.Drawing.Size(212, 27);
             this.dtOutWHEndDateOutWH.TabIndex = 11;
-            this.dtOutWHEndDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtOutWHEndDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobInterval
             // 
@@ -855,7 +855,7 @@ namespace QUADEDOR.Alderel
             this.cobInterval.ControlLabel = "V间隔标准";
             this.cobInterval.DisplayOnly = false;
             this.cobInterval.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInterval.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobInterval.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInterval.ErroCode = 0;
             this.cobInterval.LabelWidth = 100;
             this.cobInterval.LanguageColumn = "NInterval";
@@ -875,7 +875,7 @@ namespace QUADEDOR.Alderel
             this.rdoCombinFlag.ControlDataCol = "";
             this.rdoCombinFlag.ControlLabel = "";
             this.rdoCombinFlag.DisplayOnly = false;
-            this.rdoCombinFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.rdoCombinFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoCombinFlag.ErroCode = 0;
             this.rdoCombinFlag.ItemLanguagecode1 = "combined";
             this.rdoCombinFlag.ItemLanguagecode2 = "uncombined";
@@ -901,7 +901,7 @@ namespace QUADEDOR.Alderel
             this.dtCombinEndDateOutWH.ControlLabel = "userLabel1";
             this.dtCombinEndDateOutWH.CustomFormat = "";
             this.dtCombinEndDateOutWH.DisplayOnly = false;
-            this.dtCombinEndDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtCombinEndDateOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCombinEndDateOutWH.ErroCode = 0;
             this.dtCombinEndDateOutWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCombinEndDateOutWH.LabelWidth = 100;
@@ -914,7 +914,7 @@ namespace QUADEDOR.Alderel
             this.dtCombinEndDateOutWH.ShowUpDown = false;
             this.dtCombinEndDateOutWH.Size = new System.Drawing.Size(212, 27);
             this.dtCombinEndDateOutWH.TabIndex = 16;
-            this.dtCombinEndDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtCombinEndDateOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkOutWHInTimeOnlyShowSum
             // 
@@ -923,7 +923,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWHInTimeOnlyShowSum.ControlDataCol = "";
             this.chkOutWHInTimeOnlyShowSum.ControlLabel = "VOnlyShowSum";
             this.chkOutWHInTimeOnlyShowSum.DisplayOnly = false;
-            this.chkOutWHInTimeOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkOutWHInTimeOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutWHInTimeOnlyShowSum.ErroCode = 0;
             this.chkOutWHInTimeOnlyShowSum.LabelLeft = true;
             this.chkOutWHInTimeOnlyShowSum.LabelWidth = 100;
@@ -965,7 +965,7 @@ namespace QUADEDOR.Alderel
             this.dgvOutWHInTimeRate.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOutWHInTimeRate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOutWHInTimeRate.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvOutWHInTimeRate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvOutWHInTimeRate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvOutWHInTimeRate.HideColumnsUndefinedInDataObject = true;
             this.dgvOutWHInTimeRate.IfHideZero = false;
             this.dgvOutWHInTimeRate.IsShowRowNumber = true;
@@ -981,7 +981,7 @@ namespace QUADEDOR.Alderel
             this.dgvOutWHInTimeRate.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvOutWHInTimeRate.ShieldValueChange = false;
             this.dgvOutWHInTimeRate.Size = new System.Drawing.Size(778, 423);
-            this.dgvOutWHInTimeRate.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvOutWHInTimeRate.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvOutWHInTimeRate.TabIndex = 1;
             // 
             // tabBrowse
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginPlanOfPrepare.ControlLabel = "[发运计划生成日期]";
             this.dtBeginPlanOfPrepare.CustomFormat = "";
             this.dtBeginPlanOfPrepare.DisplayOnly = false;
-            this.dtBeginPlanOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginPlanOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginPlanOfPrepare.ErroCode = 0;
             this.dtBeginPlanOfPrepare.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginPlanOfPrepare.LabelWidth = 120;
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginPlanOfPrepare.ShowUpDown = false;
             this.dtBeginPlanOfPrepare.Size = new System.Drawing.Size(231, 27);
             this.dtBeginPlanOfPrepare.TabIndex = 4;
-            this.dtBeginPlanOfPrepare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginPlanOfPrepare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndPlanOfPrepare
             // 
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.Alderel
             this.dtEndPlanOfPrepare.ControlLabel = "userLabel1";
             this.dtEndPlanOfPrepare.CustomFormat = "";
             this.dtEndPlanOfPrepare.DisplayOnly = false;
-            this.dtEndPlanOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndPlanOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndPlanOfPrepare.ErroCode = 0;
             this.dtEndPlanOfPrepare.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndPlanOfPrepare.LabelWidth = 100;
@@ -1109,7 +1109,7 @@ namespace QUADEDOR.Alderel
             this.dtEndPlanOfPrepare.ShowUpDown = false;
             this.dtEndPlanOfPrepare.Size = new System.Drawing.Size(209, 27);
             this.dtEndPlanOfPrepare.TabIndex = 5;
-            this.dtEndPlanOfPrepare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndPlanOfPrepare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkRateOfPrepareOnlyShowSum
             // 
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.Alderel
             this.chkRateOfPrepareOnlyShowSum.ControlDataCol = "";
             this.chkRateOfPrepareOnlyShowSum.ControlLabel = "[只显示合计]";
             this.chkRateOfPrepareOnlyShowSum.DisplayOnly = false;
-            this.chkRateOfPrepareOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkRateOfPrepareOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkRateOfPrepareOnlyShowSum.ErroCode = 0;
             this.chkRateOfPrepareOnlyShowSum.LabelLeft = true;
             this.chkRateOfPrepareOnlyShowSum.LabelWidth = 100;
@@ -1147,7 +1147,7 @@ namespace QUADEDOR.Alderel
             this.chkPlanDateOfPrepare.ControlDataCol = "";
             this.chkPlanDateOfPrepare.ControlLabel = "userLabel1";
             this.chkPlanDateOfPrepare.DisplayOnly = false;
-            this.chkPlanDateOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkPlanDateOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPlanDateOfPrepare.ErroCode = 0;
             this.chkPlanDateOfPrepare.LabelLeft = true;
             this.chkPlanDateOfPrepare.LabelWidth = 0;
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorpOfPrepare.ControlLabel = "[销售公司]";
             this.cobSalCorpOfPrepare.DisplayOnly = false;
             this.cobSalCorpOfPrepare.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorpOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobSalCorpOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorpOfPrepare.ErroCode = 0;
             this.cobSalCorpOfPrepare.LabelWidth = 70;
             this.cobSalCorpOfPrepare.LanguageColumn = "VSalCorp";
@@ -1191,7 +1191,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWHDateOfPrepare.ControlDataCol = "";
             this.chkOutWHDateOfPrepare.ControlLabel = "userLabel1";
             this.chkOutWHDateOfPrepare.DisplayOnly = false;
-            this.chkOutWHDateOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkOutWHDateOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutWHDateOfPrepare.ErroCode = 0;
             this.chkOutWHDateOfPrepare.LabelLeft = true;
             this.chkOutWHDateOfPrepare.LabelWidth = 0;
@@ -1211,7 +1211,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutWHOfPrepare.ControlLabel = "[出库日期]";
             this.dtBeginOutWHOfPrepare.CustomFormat = "";
             this.dtBeginOutWHOfPrepare.DisplayOnly = false;
-            this.dtBeginOutWHOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginOutWHOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginOutWHOfPrepare.ErroCode = 0;
             this.dtBeginOutWHOfPrepare.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginOutWHOfPrepare.LabelWidth = 120;
@@ -1224,7 +1224,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutWHOfPrepare.ShowUpDown = false;
             this.dtBeginOutWHOfPrepare.Size = new System.Drawing.Size(231, 27);
             this.dtBeginOutWHOfPrepare.TabIndex = 9;
-            this.dtBeginOutWHOfPrepare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginOutWHOfPrepare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTrcOfPrepare
             // 
@@ -1233,7 +1233,7 @@ namespace QUADEDOR.Alderel
             this.qsTrcOfPrepare.ControlDataCol = "|";
             this.qsTrcOfPrepare.ControlLabel = "[承运商]";
             this.qsTrcOfPrepare.DisplayOnly = false;
-            this.qsTrcOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.qsTrcOfPrepare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcOfPrepare.ErroCode = 0;
             this.qsTrcOfPrepare.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcOfPrepare.IsShowError = true;
@@ -1257,7 +1257,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutWHOfPrePare.ControlLabel = "userLabel1";
             this.dtEndOutWHOfPrePare.CustomFormat = "";
             this.dtEndOutWHOfPrePare.DisplayOnly = false;
-            this.dtEndOutWHOfPrePare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndOutWHOfPrePare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndOutWHOfPrePare.ErroCode = 0;
             this.dtEndOutWHOfPrePare.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndOutWHOfPrePare.LabelWidth = 100;
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutWHOfPrePare.ShowUpDown = false;
             this.dtEndOutWHOfPrePare.Size = new System.Drawing.Size(209, 27);
             this.dtEndOutWHOfPrePare.TabIndex = 10;
-            this.dtEndOutWHOfPrePare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndOutWHOfPrePare.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvRateOfPrepare
             // 
@@ -1292,7 +1292,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfPrepare.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRateOfPrepare.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRateOfPrepare.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRateOfPrepare.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRateOfPrepare.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRateOfPrepare.HideColumnsUndefinedInDataObject = true;
             this.dgvRateOfPrepare.IfHideZero = false;
             this.dgvRateOfPrepare.IsShowRowNumber = true;
@@ -1308,7 +1308,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfPrepare.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRateOfPrepare.ShieldValueChange = false;
             this.dgvRateOfPrepare.Size = new System.Drawing.Size(778, 423);
-            this.dgvRateOfPrepare.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvRateOfPrepare.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRateOfPrepare.TabIndex = 0;
             // 
             // tabOutWHInTimeRate
@@ -1395,7 +1395,7 @@ namespace QUADEDOR.Alderel
             this.chkOutWHDateOfLeave.ControlDataCol = "";
             this.chkOutWHDateOfLeave.ControlLabel = "userLabel1";
             this.chkOutWHDateOfLeave.DisplayOnly = false;
-            this.chkOutWHDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkOutWHDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutWHDateOfLeave.ErroCode = 0;
             this.chkOutWHDateOfLeave.LabelLeft = true;
             this.chkOutWHDateOfLeave.LabelWidth = 0;
@@ -1415,7 +1415,7 @@ namespace QUADEDOR.Alderel
             this.chkLeaveDateOfLeave.ControlDataCol = "";
             this.chkLeaveDateOfLeave.ControlLabel = "userLabel1";
             this.chkLeaveDateOfLeave.DisplayOnly = false;
-            this.chkLeaveDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkLeaveDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLeaveDateOfLeave.ErroCode = 0;
             this.chkLeaveDateOfLeave.LabelLeft = true;
             this.chkLeaveDateOfLeave.LabelWidth = 0;
@@ -1435,7 +1435,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutWHOfLeave.ControlLabel = "[出库日期]";
             this.dtBeginOutWHOfLeave.CustomFormat = "";
             this.dtBeginOutWHOfLeave.DisplayOnly = false;
-            this.dtBeginOutWHOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginOutWHOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginOutWHOfLeave.ErroCode = 0;
             this.dtBeginOutWHOfLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginOutWHOfLeave.LabelWidth = 80;
@@ -1448,7 +1448,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOutWHOfLeave.ShowUpDown = false;
             this.dtBeginOutWHOfLeave.Size = new System.Drawing.Size(191, 27);
             this.dtBeginOutWHOfLeave.TabIndex = 3;
-            this.dtBeginOutWHOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginOutWHOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndOutWHOfLeave
             // 
@@ -1457,7 +1457,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutWHOfLeave.ControlLabel = "userLabel1";
             this.dtEndOutWHOfLeave.CustomFormat = "";
             this.dtEndOutWHOfLeave.DisplayOnly = false;
-            this.dtEndOutWHOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndOutWHOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndOutWHOfLeave.ErroCode = 0;
             this.dtEndOutWHOfLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndOutWHOfLeave.LabelWidth = 100;
@@ -1470,7 +1470,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOutWHOfLeave.ShowUpDown = false;
             this.dtEndOutWHOfLeave.Size = new System.Drawing.Size(209, 27);
             this.dtEndOutWHOfLeave.TabIndex = 4;
-            this.dtEndOutWHOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndOutWHOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkRateOfLeaveOnlyShowSum
             // 
@@ -1479,7 +1479,7 @@ namespace QUADEDOR.Alderel
             this.chkRateOfLeaveOnlyShowSum.ControlDataCol = "";
             this.chkRateOfLeaveOnlyShowSum.ControlLabel = "[只显示合计]";
             this.chkRateOfLeaveOnlyShowSum.DisplayOnly = false;
-            this.chkRateOfLeaveOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkRateOfLeaveOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkRateOfLeaveOnlyShowSum.ErroCode = 0;
             this.chkRateOfLeaveOnlyShowSum.LabelLeft = true;
             this.chkRateOfLeaveOnlyShowSum.LabelWidth = 100;
@@ -1511,7 +1511,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorpOfLeave.ControlLabel = "[销售公司]";
             this.cobSalCorpOfLeave.DisplayOnly = false;
             this.cobSalCorpOfLeave.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorpOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobSalCorpOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorpOfLeave.ErroCode = 0;
             this.cobSalCorpOfLeave.LabelWidth = 70;
             this.cobSalCorpOfLeave.LanguageColumn = "VSalCorp";
@@ -1532,7 +1532,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginLeaveDateOfLeave.ControlLabel = "[启运日期]";
             this.dtBeginLeaveDateOfLeave.CustomFormat = "";
             this.dtBeginLeaveDateOfLeave.DisplayOnly = false;
-            this.dtBeginLeaveDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginLeaveDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginLeaveDateOfLeave.ErroCode = 0;
             this.dtBeginLeaveDateOfLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginLeaveDateOfLeave.LabelWidth = 80;
@@ -1545,7 +1545,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginLeaveDateOfLeave.ShowUpDown = false;
             this.dtBeginLeaveDateOfLeave.Size = new System.Drawing.Size(191, 27);
             this.dtBeginLeaveDateOfLeave.TabIndex = 8;
-            this.dtBeginLeaveDateOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginLeaveDateOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTrcOfLeave
             // 
@@ -1554,7 +1554,7 @@ namespace QUADEDOR.Alderel
             this.qsTrcOfLeave.ControlDataCol = "|";
             this.qsTrcOfLeave.ControlLabel = "[承运商]";
             this.qsTrcOfLeave.DisplayOnly = false;
-            this.qsTrcOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.qsTrcOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcOfLeave.ErroCode = 0;
             this.qsTrcOfLeave.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcOfLeave.IsShowError = true;
@@ -1578,7 +1578,7 @@ namespace QUADEDOR.Alderel
             this.dtEndLeaveDateOfLeave.ControlLabel = "userLabel1";
             this.dtEndLeaveDateOfLeave.CustomFormat = "";
             this.dtEndLeaveDateOfLeave.DisplayOnly = false;
-            this.dtEndLeaveDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndLeaveDateOfLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndLeaveDateOfLeave.ErroCode = 0;
             this.dtEndLeaveDateOfLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndLeaveDateOfLeave.LabelWidth = 100;
@@ -1591,7 +1591,7 @@ namespace QUADEDOR.Alderel
             this.dtEndLeaveDateOfLeave.ShowUpDown = false;
             this.dtEndLeaveDateOfLeave.Size = new System.Drawing.Size(209, 27);
             this.dtEndLeaveDateOfLeave.TabIndex = 9;
-            this.dtEndLeaveDateOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndLeaveDateOfLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvRateOfLeave
             // 
@@ -1613,7 +1613,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfLeave.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRateOfLeave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRateOfLeave.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRateOfLeave.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRateOfLeave.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRateOfLeave.HideColumnsUndefinedInDataObject = true;
             this.dgvRateOfLeave.IfHideZero = false;
             this.dgvRateOfLeave.IsShowRowNumber = true;
@@ -1629,7 +1629,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfLeave.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRateOfLeave.ShieldValueChange = false;
             this.dgvRateOfLeave.Size = new System.Drawing.Size(778, 423);
-            this.dgvRateOfLeave.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvRateOfLeave.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRateOfLeave.TabIndex = 0;
             // 
             // tabRateOfReceive
@@ -1705,7 +1705,7 @@ namespace QUADEDOR.Alderel
             this.chkLeaveDateOfReceive.ControlDataCol = "";
             this.chkLeaveDateOfReceive.ControlLabel = "userLabel1";
             this.chkLeaveDateOfReceive.DisplayOnly = false;
-            this.chkLeaveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkLeaveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLeaveDateOfReceive.ErroCode = 0;
             this.chkLeaveDateOfReceive.LabelLeft = true;
             this.chkLeaveDateOfReceive.LabelWidth = 0;
@@ -1725,7 +1725,7 @@ namespace QUADEDOR.Alderel
             this.chkReceiveDateOfReceive.ControlDataCol = "";
             this.chkReceiveDateOfReceive.ControlLabel = "userLabel1";
             this.chkReceiveDateOfReceive.DisplayOnly = false;
-            this.chkReceiveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkReceiveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReceiveDateOfReceive.ErroCode = 0;
             this.chkReceiveDateOfReceive.LabelLeft = true;
             this.chkReceiveDateOfReceive.LabelWidth = 0;
@@ -1745,7 +1745,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginLeaveDateOfReceive.ControlLabel = "[启运日期]";
             this.dtBeginLeaveDateOfReceive.CustomFormat = "";
             this.dtBeginLeaveDateOfReceive.DisplayOnly = false;
-            this.dtBeginLeaveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginLeaveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginLeaveDateOfReceive.ErroCode = 0;
             this.dtBeginLeaveDateOfReceive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginLeaveDateOfReceive.LabelWidth = 80;
@@ -1758,7 +1758,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginLeaveDateOfReceive.ShowUpDown = false;
             this.dtBeginLeaveDateOfReceive.Size = new System.Drawing.Size(191, 27);
             this.dtBeginLeaveDateOfReceive.TabIndex = 3;
-            this.dtBeginLeaveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginLeaveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndLeaveDateOfReceive
             // 
@@ -1767,7 +1767,7 @@ namespace QUADEDOR.Alderel
             this.dtEndLeaveDateOfReceive.ControlLabel = "userLabel1";
             this.dtEndLeaveDateOfReceive.CustomFormat = "";
             this.dtEndLeaveDateOfReceive.DisplayOnly = false;
-            this.dtEndLeaveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndLeaveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndLeaveDateOfReceive.ErroCode = 0;
             this.dtEndLeaveDateOfReceive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndLeaveDateOfReceive.LabelWidth = 100;
@@ -1780,7 +1780,7 @@ namespace QUADEDOR.Alderel
             this.dtEndLeaveDateOfReceive.ShowUpDown = false;
             this.dtEndLeaveDateOfReceive.Size = new System.Drawing.Size(209, 27);
             this.dtEndLeaveDateOfReceive.TabIndex = 4;
-            this.dtEndLeaveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndLeaveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkRateOfReceiveOnlyShowSum
             // 
@@ -1789,7 +1789,7 @@ namespace QUADEDOR.Alderel
             this.chkRateOfReceiveOnlyShowSum.ControlDataCol = "";
             this.chkRateOfReceiveOnlyShowSum.ControlLabel = "[只显示合计]";
             this.chkRateOfReceiveOnlyShowSum.DisplayOnly = false;
-            this.chkRateOfReceiveOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkRateOfReceiveOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkRateOfReceiveOnlyShowSum.ErroCode = 0;
             this.chkRateOfReceiveOnlyShowSum.LabelLeft = true;
             this.chkRateOfReceiveOnlyShowSum.LabelWidth = 100;
@@ -1821,7 +1821,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorpOfReceive.ControlLabel = "[销售公司]";
             this.cobSalCorpOfReceive.DisplayOnly = false;
             this.cobSalCorpOfReceive.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorpOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobSalCorpOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorpOfReceive.ErroCode = 0;
             this.cobSalCorpOfReceive.LabelWidth = 80;
             this.cobSalCorpOfReceive.LanguageColumn = "VSalCorp";
@@ -1842,7 +1842,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDateOfReceive.ControlLabel = "[到货日期]";
             this.dtBeginReceiveDateOfReceive.CustomFormat = "";
             this.dtBeginReceiveDateOfReceive.DisplayOnly = false;
-            this.dtBeginReceiveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginReceiveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginReceiveDateOfReceive.ErroCode = 0;
             this.dtBeginReceiveDateOfReceive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginReceiveDateOfReceive.LabelWidth = 80;
@@ -1855,7 +1855,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDateOfReceive.ShowUpDown = false;
             this.dtBeginReceiveDateOfReceive.Size = new System.Drawing.Size(191, 27);
             this.dtBeginReceiveDateOfReceive.TabIndex = 8;
-            this.dtBeginReceiveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginReceiveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTrcOfReceive
             // 
@@ -1864,7 +1864,7 @@ namespace QUADEDOR.Alderel
             this.qsTrcOfReceive.ControlDataCol = "|";
             this.qsTrcOfReceive.ControlLabel = "[承运商]";
             this.qsTrcOfReceive.DisplayOnly = false;
-            this.qsTrcOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.qsTrcOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcOfReceive.ErroCode = 0;
             this.qsTrcOfReceive.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcOfReceive.IsShowError = true;
@@ -1888,7 +1888,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDateOfReceive.ControlLabel = "userLabel1";
             this.dtEndReceiveDateOfReceive.CustomFormat = "";
             this.dtEndReceiveDateOfReceive.DisplayOnly = false;
-            this.dtEndReceiveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndReceiveDateOfReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndReceiveDateOfReceive.ErroCode = 0;
             this.dtEndReceiveDateOfReceive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndReceiveDateOfReceive.LabelWidth = 100;
@@ -1901,7 +1901,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDateOfReceive.ShowUpDown = false;
             this.dtEndReceiveDateOfReceive.Size = new System.Drawing.Size(209, 27);
             this.dtEndReceiveDateOfReceive.TabIndex = 9;
-            this.dtEndReceiveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndReceiveDateOfReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvRateOfReceive
             // 
@@ -1923,7 +1923,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfReceive.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRateOfReceive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRateOfReceive.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRateOfReceive.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRateOfReceive.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRateOfReceive.HideColumnsUndefinedInDataObject = true;
             this.dgvRateOfReceive.IfHideZero = false;
             this.dgvRateOfReceive.IsShowRowNumber = true;
@@ -1939,7 +1939,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfReceive.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRateOfReceive.ShieldValueChange = false;
             this.dgvRateOfReceive.Size = new System.Drawing.Size(778, 423);
-            this.dgvRateOfReceive.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvRateOfReceive.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRateOfReceive.TabIndex = 0;
             // 
             // tabRateOfTransport
@@ -2026,7 +2026,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginPlanOfLogistics.ControlLabel = "[发运计划生成日期]";
             this.dtBeginPlanOfLogistics.CustomFormat = "";
             this.dtBeginPlanOfLogistics.DisplayOnly = false;
-            this.dtBeginPlanOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginPlanOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginPlanOfLogistics.ErroCode = 0;
             this.dtBeginPlanOfLogistics.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginPlanOfLogistics.LabelWidth = 120;
@@ -2039,7 +2039,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginPlanOfLogistics.ShowUpDown = false;
             this.dtBeginPlanOfLogistics.Size = new System.Drawing.Size(231, 27);
             this.dtBeginPlanOfLogistics.TabIndex = 14;
-            this.dtBeginPlanOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginPlanOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndPlanOfLogistics
             // 
@@ -2048,7 +2048,7 @@ namespace QUADEDOR.Alderel
             this.dtEndPlanOfLogistics.ControlLabel = "userLabel1";
             this.dtEndPlanOfLogistics.CustomFormat = "";
             this.dtEndPlanOfLogistics.DisplayOnly = false;
-            this.dtEndPlanOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndPlanOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndPlanOfLogistics.ErroCode = 0;
             this.dtEndPlanOfLogistics.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndPlanOfLogistics.LabelWidth = 100;
@@ -2061,7 +2061,7 @@ namespace QUADEDOR.Alderel
             this.dtEndPlanOfLogistics.ShowUpDown = false;
             this.dtEndPlanOfLogistics.Size = new System.Drawing.Size(209, 27);
             this.dtEndPlanOfLogistics.TabIndex = 15;
-            this.dtEndPlanOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndPlanOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkRateOfLogisticsOnlyShowSum
             // 
@@ -2070,7 +2070,7 @@ namespace QUADEDOR.Alderel
             this.chkRateOfLogisticsOnlyShowSum.ControlDataCol = "";
             this.chkRateOfLogisticsOnlyShowSum.ControlLabel = "[只显示合计]";
             this.chkRateOfLogisticsOnlyShowSum.DisplayOnly = false;
-            this.chkRateOfLogisticsOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkRateOfLogisticsOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkRateOfLogisticsOnlyShowSum.ErroCode = 0;
             this.chkRateOfLogisticsOnlyShowSum.LabelLeft = true;
             this.chkRateOfLogisticsOnlyShowSum.LabelWidth = 100;
@@ -2099,7 +2099,7 @@ namespace QUADEDOR.Alderel
             this.chkPlanDateOfLogistics.ControlDataCol = "";
             this.chkPlanDateOfLogistics.ControlLabel = "userLabel1";
             this.chkPlanDateOfLogistics.DisplayOnly = false;
-            this.chkPlanDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkPlanDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPlanDateOfLogistics.ErroCode = 0;
             this.chkPlanDateOfLogistics.LabelLeft = true;
             this.chkPlanDateOfLogistics.LabelWidth = 0;
@@ -2122,7 +2122,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorpOfLogistics.ControlLabel = "[销售公司]";
             this.cobSalCorpOfLogistics.DisplayOnly = false;
             this.cobSalCorpOfLogistics.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorpOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobSalCorpOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorpOfLogistics.ErroCode = 0;
             this.cobSalCorpOfLogistics.LabelWidth = 70;
             this.cobSalCorpOfLogistics.LanguageColumn = "VSalCorp";
@@ -2143,7 +2143,7 @@ namespace QUADEDOR.Alderel
             this.chkReceiveDateOfLogistics.ControlDataCol = "";
             this.chkReceiveDateOfLogistics.ControlLabel = "userLabel1";
             this.chkReceiveDateOfLogistics.DisplayOnly = false;
-            this.chkReceiveDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkReceiveDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReceiveDateOfLogistics.ErroCode = 0;
             this.chkReceiveDateOfLogistics.LabelLeft = true;
             this.chkReceiveDateOfLogistics.LabelWidth = 0;
@@ -2163,7 +2163,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDateOfLogistics.ControlLabel = "[到货日期]";
             this.dtBeginReceiveDateOfLogistics.CustomFormat = "";
             this.dtBeginReceiveDateOfLogistics.DisplayOnly = false;
-            this.dtBeginReceiveDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginReceiveDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginReceiveDateOfLogistics.ErroCode = 0;
             this.dtBeginReceiveDateOfLogistics.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginReceiveDateOfLogistics.LabelWidth = 120;
@@ -2176,7 +2176,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginReceiveDateOfLogistics.ShowUpDown = false;
             this.dtBeginReceiveDateOfLogistics.Size = new System.Drawing.Size(231, 27);
             this.dtBeginReceiveDateOfLogistics.TabIndex = 19;
-            this.dtBeginReceiveDateOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginReceiveDateOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTrcOfLogistics
             // 
@@ -2185,7 +2185,7 @@ namespace QUADEDOR.Alderel
             this.qsTrcOfLogistics.ControlDataCol = "|";
             this.qsTrcOfLogistics.ControlLabel = "[承运商]";
             this.qsTrcOfLogistics.DisplayOnly = false;
-            this.qsTrcOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.qsTrcOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcOfLogistics.ErroCode = 0;
             this.qsTrcOfLogistics.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcOfLogistics.IsShowError = true;
@@ -2209,7 +2209,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDateOfLogistics.ControlLabel = "userLabel1";
             this.dtEndReceiveDateOfLogistics.CustomFormat = "";
             this.dtEndReceiveDateOfLogistics.DisplayOnly = false;
-            this.dtEndReceiveDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndReceiveDateOfLogistics.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndReceiveDateOfLogistics.ErroCode = 0;
             this.dtEndReceiveDateOfLogistics.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndReceiveDateOfLogistics.LabelWidth = 100;
@@ -2222,7 +2222,7 @@ namespace QUADEDOR.Alderel
             this.dtEndReceiveDateOfLogistics.ShowUpDown = false;
             this.dtEndReceiveDateOfLogistics.Size = new System.Drawing.Size(209, 27);
             this.dtEndReceiveDateOfLogistics.TabIndex = 20;
-            this.dtEndReceiveDateOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndReceiveDateOfLogistics.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvRateOfLogistics
             // 
@@ -2244,7 +2244,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfLogistics.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRateOfLogistics.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRateOfLogistics.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRateOfLogistics.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRateOfLogistics.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRateOfLogistics.HideColumnsUndefinedInDataObject = true;
             this.dgvRateOfLogistics.IfHideZero = false;
             this.dgvRateOfLogistics.IsShowRowNumber = true;
@@ -2260,7 +2260,7 @@ namespace QUADEDOR.Alderel
             this.dgvRateOfLogistics.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRateOfLogistics.ShieldValueChange = false;
             this.dgvRateOfLogistics.Size = new System.Drawing.Size(778, 423);
-            this.dgvRateOfLogistics.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvRateOfLogistics.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRateOfLogistics.TabIndex = 0;
             // 
             // tabFIFORate
@@ -2336,7 +2336,7 @@ namespace QUADEDOR.Alderel
             this.cobSalType.ControlLabel = "VSalType";
             this.cobSalType.DisplayOnly = false;
             this.cobSalType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalType.ErroCode = 0;
             this.cobSalType.LabelWidth = 100;
             this.cobSalType.LanguageColumn = "VSalType";
@@ -2357,7 +2357,7 @@ namespace QUADEDOR.Alderel
             this.chkFIFORateOnlyShowSum.ControlDataCol = "";
             this.chkFIFORateOnlyShowSum.ControlLabel = "VOnlyShowSum";
             this.chkFIFORateOnlyShowSum.DisplayOnly = false;
-            this.chkFIFORateOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkFIFORateOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFIFORateOnlyShowSum.ErroCode = 0;
             this.chkFIFORateOnlyShowSum.LabelLeft = true;
             this.chkFIFORateOnlyShowSum.LabelWidth = 100;
@@ -2387,7 +2387,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "VYM";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.LabelWidth = 100;
@@ -2400,7 +2400,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ShowUpDown = true;
             this.dtYM.Size = new System.Drawing.Size(180, 27);
             this.dtYM.TabIndex = 1;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobColorText
             // 
@@ -2412,7 +2412,7 @@ namespace QUADEDOR.Alderel
             this.cobColorText.ControlLabel = "VColorText";
             this.cobColorText.DisplayOnly = false;
             this.cobColorText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobColorText.ErroCode = 0;
             this.cobColorText.LabelWidth = 100;
             this.cobColorText.LanguageColumn = "VColorText";
@@ -2436,7 +2436,7 @@ namespace QUADEDOR.Alderel
             this.cobBrand.ControlLabel = "VBrand";
             this.cobBrand.DisplayOnly = false;
             this.cobBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBrand.ErroCode = 0;
             this.cobBrand.LabelWidth = 100;
             this.cobBrand.LanguageColumn = "VBrand";
@@ -2460,7 +2460,7 @@ namespace QUADEDOR.Alderel
             this.cobPropertywhType.ControlLabel = "VPropertywhType";
             this.cobPropertywhType.DisplayOnly = false;
             this.cobPropertywhType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPropertywhType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.cobPropertywhType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPropertywhType.ErroCode = 0;
             this.cobPropertywhType.LabelWidth = 100;
             this.cobPropertywhType.LanguageColumn = "VPropertywhType";
@@ -2494,7 +2494,7 @@ namespace QUADEDOR.Alderel
             this.dgvFIFORate.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFIFORate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFIFORate.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvFIFORate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvFIFORate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvFIFORate.HideColumnsUndefinedInDataObject = true;
             this.dgvFIFORate.IfHideZero = false;
             this.dgvFIFORate.IsShowRowNumber = true;
@@ -2510,7 +2510,7 @@ namespace QUADEDOR.Alderel
             this.dgvFIFORate.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvFIFORate.ShieldValueChange = false;
             this.dgvFIFORate.Size = new System.Drawing.Size(778, 423);
-            this.dgvFIFORate.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvFIFORate.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvFIFORate.TabIndex = 0;
             // 
             // tabCarryPowerRate
@@ -2580,7 +2580,7 @@ namespace QUADEDOR.Alderel
             this.chkCarryPowerRateOnlyShowSum.ControlDataCol = "";
             this.chkCarryPowerRateOnlyShowSum.ControlLabel = "VOnlyShowSum";
             this.chkCarryPowerRateOnlyShowSum.DisplayOnly = false;
-            this.chkCarryPowerRateOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.chkCarryPowerRateOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCarryPowerRateOnlyShowSum.ErroCode = 0;
             this.chkCarryPowerRateOnlyShowSum.LabelLeft = true;
             this.chkCarryPowerRateOnlyShowSum.LabelWidth = 100;
@@ -2600,7 +2600,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "DBeginDate";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 100;
@@ -2613,7 +2613,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(213, 27);
             this.dtBeginDate.TabIndex = 15;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -2622,7 +2622,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 100;
@@ -2635,7 +2635,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(213, 27);
             this.dtEndDate.TabIndex = 16;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnRetrieveCarryPowerRate
             // 
@@ -2667,7 +2667,7 @@ namespace QUADEDOR.Alderel
             this.dgvCarryPowerRate.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCarryPowerRate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCarryPowerRate.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCarryPowerRate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvCarryPowerRate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCarryPowerRate.HideColumnsUndefinedInDataObject = true;
             this.dgvCarryPowerRate.IfHideZero = false;
             this.dgvCarryPowerRate.IsShowRowNumber = true;
@@ -2683,7 +2683,7 @@ namespace QUADEDOR.Alderel
             this.dgvCarryPowerRate.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCarryPowerRate.ShieldValueChange = false;
             this.dgvCarryPowerRate.Size = new System.Drawing.Size(778, 453);
-            this.dgvCarryPowerRate.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvCarryPowerRate.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvCarryPowerRate.TabIndex = 0;
             // 
             // UI_ALDEREL_SRH_035

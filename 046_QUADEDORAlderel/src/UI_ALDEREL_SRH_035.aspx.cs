@@ -19,6 +19,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -284,9 +286,9 @@ namespace QUADEDOR.Alderel
             // Both ranges start at the beginning of today and end at the end of today, so a
             // default query covers just the current day.
             this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dgvRateOfLogistics.SetDateTimeColumnDisplayTime(true);
 
             this.chkPlanDateOfLogistics.Checked = true;
@@ -320,9 +322,9 @@ namespace QUADEDOR.Alderel
             // again.
             this.qsTrcOfLogistics.Clear();
             this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
         }
 
         private void QueryRateOfLogistics()
@@ -471,9 +473,9 @@ namespace QUADEDOR.Alderel
             BindingTrcOfReceive();
 
             this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dgvRateOfReceive.SetDateTimeColumnDisplayTime(true);
 
             this.chkLeaveDateOfReceive.Checked = true;
@@ -503,9 +505,9 @@ namespace QUADEDOR.Alderel
             this.cobSalCorpOfReceive.ControlValue = RunTimeInformation.CompanyId;
             this.qsTrcOfReceive.Clear();
             this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            this.dtEndReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndDay);
+            this.dtEndReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
         }
 
         private void QueryRateOfReceive()

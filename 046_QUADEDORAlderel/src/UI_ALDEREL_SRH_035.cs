@@ -7,7 +7,6 @@ using SOLRIFEN.UI.UserControls.Grid;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.Grid.Helper;
 
 namespace QUADEDOR.Alderel
 {
@@ -84,8 +83,8 @@ namespace QUADEDOR.Alderel
                     lstGroupCols.Add(new ExpGroupColumn("VINST4", "VINST4TEXT", "VINST4TEXT"));
 
                     List<CellExpCompute> lstFooter = new List<CellExpCompute>();
-                    lstFooter.Add(new CellExpCommon("NOUTWH", CellExpCommon.eExpression.SUM));
-                    lstFooter.Add(new CellExpCommon("NOUTWHNUM", CellExpCommon.eExpression.SUM));
+                    lstFooter.Add(new CellExpCommon("NOUTWH", CellExpCommon.eExpression.Sum));
+                    lstFooter.Add(new CellExpCommon("NOUTWHNUM", CellExpCommon.eExpression.Sum));
 
                     // Grid setup must come before the expression cell and percent format, because
                     // those refer to columns that only exist once the source is bound.
@@ -222,15 +221,15 @@ namespace QUADEDOR.Alderel
         {
             // Each range is reset to run from the start of the current month to the end of today,
             // both taken from the system date.
-            this.dtBeginOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BegainOfMonth);
-            this.dtEndOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
-            this.dtBeginReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BegainOfMonth);
-            this.dtEndReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+            this.dtBeginOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtEndOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
+            this.dtBeginReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtEndReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
-            this.dtOutWHBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BegainOfMonth);
-            this.dtOutWHEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
-            this.dtCombinBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BegainOfMonth);
-            this.dtCombinEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+            this.dtOutWHBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtOutWHEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
+            this.dtCombinBeginDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtCombinEndDateOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             this.ResetTabRateOfPrepare();
             this.ResetTabRateOfLeave();
@@ -479,10 +478,10 @@ namespace QUADEDOR.Alderel
             this.cobMoveTypeOfTransport.BindingSource("10860", new string[] { loginKey.LanguageCode }, "VMOVETYPEDESC", "VMOVETYPE", true);
 
             //基准数据绑定
-            this.dtBeginOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BegainOfMonth);
-            this.dtEndOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
-            this.dtBeginReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BegainOfMonth);
-            this.dtEndReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+            this.dtBeginOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtEndOutWHOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
+            this.dtBeginReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtEndReceiveDateOfTransport.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             //基准数据绑定
             cobSaleCorpOfTransport.BindingSource("23380", new string[] { Global.RunTimeInformation.Language, 
@@ -682,8 +681,8 @@ namespace QUADEDOR.Alderel
                     {
                         Console.WriteLine("vShowSum:" + vShowSum);
                         List<CellExpCompute> lstSum = new List<CellExpCompute>();
-                        lstSum.Add(new CellExpCommon("NOUTWH", CellExpCommon.eExpression.SUM));
-                        lstSum.Add(new CellExpCommon("NRECEIVENUM", CellExpCommon.eExpression.SUM));
+                        lstSum.Add(new CellExpCommon("NOUTWH", CellExpCommon.eExpression.Sum));
+                        lstSum.Add(new CellExpCommon("NRECEIVENUM", CellExpCommon.eExpression.Sum));
 
 
                         this.dgvRateOfTransport.SetDataSource("P_ALDEREL90_SEARCH_INTIMERECEIVERT", newdt, lstSum, lstGroupCols, true);

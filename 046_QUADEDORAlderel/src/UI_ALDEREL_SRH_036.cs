@@ -3,15 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Lib.Function;
-using SOLRIFEN.UI.Lib.Report;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ProductDisposition;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -30,8 +28,8 @@ namespace QUADEDOR.Alderel
             dgvMaintain.SetDateTimeColumnDisplayTime(true);
             // The default range runs from the start of the current month to today. Reset_Click
             // restores the same range.
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthStart);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Today);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             RegisterEnvent();
             BindingDataSource();
         }
@@ -82,8 +80,8 @@ namespace QUADEDOR.Alderel
             CommonButtons =
                 new[]
                     {
-                        ToolButton.tbAdd, ToolButton.tbModify, ToolButton.tbDelete, ToolButton.tbSave,
-                        ToolButton.tbReject,ToolButton.tbRetrieve,ToolButton.tbExit
+                        ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save,
+                        ToolButton.tbReject,ToolButton.Refresh,ToolButton.Close
                     };
             SelfDefineButtons = new[] { new[] { "Reset" } };
         }
@@ -97,7 +95,7 @@ namespace QUADEDOR.Alderel
             var toolButton = (ToolButton)toolIndex;
             switch (toolButton)
             {
-                case ToolButton.tbRetrieve:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
 
@@ -168,7 +166,7 @@ namespace QUADEDOR.Alderel
                                       strVin,
                                       strEngine,
                                       GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime,DateTimeType.Hour).ToString("yyyy/MM/dd HH:mm:ss"),
-                                      GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime,DateTimeType.Today).ToString("yyyy/MM/dd HH:mm:ss"),
+                                      GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime,DateTimeType.DayBegin).ToString("yyyy/MM/dd HH:mm:ss"),
                                       RunTimeInformation.Userid.ToString(),
                                       RunTimeInformation.CompanyId.ToString(),
                                       RunTimeInformation.Language 
@@ -209,8 +207,8 @@ namespace QUADEDOR.Alderel
             // The dates are reassigned after clearing, so the range goes back to month start
             // through today instead of staying empty.
             gpbRetrieve.ClearControlsValue();
-            dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthStart);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Today);
+            dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             return true;
         }
     }

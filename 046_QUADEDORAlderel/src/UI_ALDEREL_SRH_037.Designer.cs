@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.cobTPlanState.ControlLabel = "[发运计划状态]";
             this.cobTPlanState.DisplayOnly = false;
             this.cobTPlanState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTPlanState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.cobTPlanState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTPlanState.ErroCode = 0;
             this.cobTPlanState.LabelWidth = 110;
             this.cobTPlanState.LanguageColumn = "vtransportplanstate";
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.cobTPlanState.SelectedIndex = -1;
             this.cobTPlanState.Size = new System.Drawing.Size(213, 27);
             this.cobTPlanState.TabIndex = 11;
-            this.cobTPlanState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobTPlanState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTPlanNO
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.txtTPlanNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTPlanNO.ControlLabel = "[发运计划单编号]";
             this.txtTPlanNO.DisplayOnly = false;
-            this.txtTPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.txtTPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTPlanNO.ErroCode = 0;
             this.txtTPlanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTPlanNO.LabelWidth = 110;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.cobWHJobState.ControlLabel = "[仓库作业状态]";
             this.cobWHJobState.DisplayOnly = false;
             this.cobWHJobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.cobWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWHJobState.ErroCode = 0;
             this.cobWHJobState.LabelWidth = 110;
             this.cobWHJobState.LanguageColumn = "VWHJobState";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel
             this.cobWHJobState.SelectedIndex = -1;
             this.cobWHJobState.Size = new System.Drawing.Size(213, 27);
             this.cobWHJobState.TabIndex = 8;
-            this.cobWHJobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWHJobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtWHJobNO
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHJobNO.ControlLabel = "[仓库作业单编号]";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWHJobNO.LabelWidth = 110;
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOfOutWH.ControlLabel = "userLabel1";
             this.dtEndOfOutWH.CustomFormat = "yyyy-MM-dd";
             this.dtEndOfOutWH.DisplayOnly = false;
-            this.dtEndOfOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.dtEndOfOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndOfOutWH.ErroCode = 0;
             this.dtEndOfOutWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEndOfOutWH.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOfOutWH.ShowUpDown = false;
             this.dtEndOfOutWH.Size = new System.Drawing.Size(201, 27);
             this.dtEndOfOutWH.TabIndex = 5;
-            this.dtEndOfOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndOfOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginOfOutWH
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOfOutWH.ControlLabel = "[日期范围]";
             this.dtBeginOfOutWH.CustomFormat = "yyyy-MM-dd";
             this.dtBeginOfOutWH.DisplayOnly = false;
-            this.dtBeginOfOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.dtBeginOfOutWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginOfOutWH.ErroCode = 0;
             this.dtBeginOfOutWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBeginOfOutWH.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOfOutWH.ShowUpDown = false;
             this.dtBeginOfOutWH.Size = new System.Drawing.Size(201, 27);
             this.dtBeginOfOutWH.TabIndex = 4;
-            this.dtBeginOfOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginOfOutWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobTransportType
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.cobTransportType.ControlLabel = "[运输类型]";
             this.cobTransportType.DisplayOnly = false;
             this.cobTransportType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransportType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.cobTransportType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransportType.ErroCode = 0;
             this.cobTransportType.LabelWidth = 100;
             this.cobTransportType.LanguageColumn = "VTransportType";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             this.cobTransportType.SelectedIndex = -1;
             this.cobTransportType.Size = new System.Drawing.Size(228, 27);
             this.cobTransportType.TabIndex = 6;
-            this.cobTransportType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobTransportType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTrc
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "|";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -358,7 +358,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.Size = new System.Drawing.Size(301, 27);
             this.qsTrc.SubordinateLength = 115;
             this.qsTrc.TabIndex = 10;
-            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCorp
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 100;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(303, 27);
             this.cobSalCorp.TabIndex = 7;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkSum
             // 
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.chkSum.ControlDataCol = "";
             this.chkSum.ControlLabel = "[显示合计]";
             this.chkSum.DisplayOnly = false;
-            this.chkSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.chkSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSum.ErroCode = 0;
             this.chkSum.LabelLeft = true;
             this.chkSum.LabelWidth = 100;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.chkSum.Name = "chkSum";
             this.chkSum.Size = new System.Drawing.Size(120, 27);
             this.chkSum.TabIndex = 14;
-            this.chkSum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateType
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "VDateType";
@@ -425,7 +425,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(232, 27);
             this.cobDateType.TabIndex = 15;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "[VIN码]";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -458,7 +458,7 @@ namespace QUADEDOR.Alderel
             this.ckboutwhdummyflag.ControlDataCol = "";
             this.ckboutwhdummyflag.ControlLabel = "[虚拟出库]";
             this.ckboutwhdummyflag.DisplayOnly = false;
-            this.ckboutwhdummyflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.On;
+            this.ckboutwhdummyflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckboutwhdummyflag.ErroCode = 0;
             this.ckboutwhdummyflag.LabelLeft = true;
             this.ckboutwhdummyflag.LabelWidth = 70;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Alderel
             this.ckboutwhdummyflag.Name = "ckboutwhdummyflag";
             this.ckboutwhdummyflag.Size = new System.Drawing.Size(90, 27);
             this.ckboutwhdummyflag.TabIndex = 17;
-            this.ckboutwhdummyflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckboutwhdummyflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_037
             // 

@@ -11,12 +11,12 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.SplitTable;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -60,8 +60,8 @@ namespace QUADEDOR.Alderel
             //仓库作业状态
             this.cobWHJobState.BindingSource(SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictionnaryBycode("TRANSPORTJOBSTATE"), "VItemName", "VItemCode", true);
             //日期范围
-            this.dtBeginOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);
-            this.dtEndOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);
+            this.dtBeginOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.dtEndOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             //承运商
             BindingTrc();
             //销售公司
@@ -253,12 +253,12 @@ namespace QUADEDOR.Alderel
             //样式  枚举：GlobalStructure.ToolButton+按钮名称  例：GlobalStructure.ToolButton.Edit 修改按钮
             base.CommonButtons = new ToolButton[] 
             {
-                ToolButton.buttonQuery,
-                ToolButton.buttonExcel,
-                ToolButton.buttonPrint,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
                 ToolButton.buttonLocking,
                 ToolButton.buttonUnlocking,
-                ToolButton.buttonExit
+                ToolButton.Close
             };
 
             //用标签初始化自定义按钮 :  {SelfDefineButtons.继承:样式:A1NEW;B1ADD;修改;保存;重设;生成;删除}
@@ -280,10 +280,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     // Cost columns are re-hidden before export so the spreadsheet does not include
                     // columns the user may not view.
                     dgvBrowse.SetPanel();
@@ -434,11 +434,11 @@ namespace QUADEDOR.Alderel
 
                     //创建求和列
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> expComputeList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nnum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.EETsum));
-                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nreceivenum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.EETsum));
-                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("npreparenum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.EETsum));
-                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("noutnum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.EETsum));
-                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NONTHEWAYNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.EETsum));
+                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nnum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nreceivenum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("npreparenum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("noutnum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NONTHEWAYNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> ExpGroupColumnList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                     // Grouping needs at least one non-empty group definition to work, so VTJOBNO
@@ -494,8 +494,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private void Reset_Click()
         {
-            this.dtBeginOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);
-            this.dtEndOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);
+            this.dtBeginOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.dtEndOfOutWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.cobTPlanState.Clear();
             this.cobWHJobState.Clear();
             if (qsTrc.Enabled)

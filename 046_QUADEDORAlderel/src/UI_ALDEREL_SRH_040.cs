@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -42,7 +43,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.Cancel, ToolButton.Export, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -48,7 +49,7 @@ namespace QUADEDOR.Alderel
         {
             // Retrieve is wired to btnRetrieve in the designer, so this method only handles
             // Refresh and Reset.
-            CommonButtons = new[] { ToolButton.Export, ToolButton.Refresh, ToolButton.Retrieve, ToolButton.F1, ToolButton.Enter, ToolButton.Exit, ToolButton.Preview };
+            CommonButtons = new[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Refresh, ToolButton.Help, ToolButton.Enter, ToolButton.Close, ToolButton.Preview };
 
             SelfDefineButtons = new[] { new[] { "Reset" } };
         }

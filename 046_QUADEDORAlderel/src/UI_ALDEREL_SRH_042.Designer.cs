@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 100;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 100;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[入库日期范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(217, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(217, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVIN
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "[VIN码]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;

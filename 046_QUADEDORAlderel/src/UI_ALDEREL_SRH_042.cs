@@ -14,6 +14,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -79,11 +81,11 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool result = true;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FOURS)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 cobSalCorp.Enabled = false;
             }
@@ -111,12 +113,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.RETRIEVE,
-                                            ToolButton.REFRESH,
-                                            ToolButton.SAVE,
-                                            ToolButton.CANCEL,
-                                            ToolButton.DELETE,
-                                            ToolButton.ADD, ToolButton.DUPLICATE};
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,
+                                            ToolButton.Refresh,
+                                            ToolButton.Save,
+                                            ToolButton.Cancel,
+                                            ToolButton.Delete,
+                                            ToolButton.Add, ToolButton.CopyRecord};
             SelfDefineButtons = new string[][]{new string[]{ "Reset" }};
         }
 
@@ -125,7 +127,7 @@ namespace QUADEDOR.Alderel
             ToolButton index = (ToolButton)toolIndex;
             switch (index)
             {
-                case ToolButton.REFRESH:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
                 default:

@@ -73,7 +73,7 @@ namespace QUADEDOR.Alderel
 			this.cobSalCorp.ControlLabel = "[*销售公司]";
 			this.cobSalCorp.DisplayOnly = false;
 			this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+			this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobSalCorp.ErroCode = 0;
 			this.cobSalCorp.LabelWidth = 80;
 			this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
 			this.dtYear.ControlLabel = "[年份]";
 			this.dtYear.CustomFormat = "yyyy";
 			this.dtYear.DisplayOnly = false;
-			this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+			this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtYear.ErroCode = 0;
 			this.dtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtYear.LabelWidth = 80;
@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
 			this.dtYear.ShowUpDown = true;
 			this.dtYear.Size = new System.Drawing.Size(137, 27);
 			this.dtYear.TabIndex = 5;
-			this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsTransportCorp
 			// 
@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
 			this.qsTransportCorp.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
 			this.qsTransportCorp.ControlLabel = "[承运商]";
 			this.qsTransportCorp.DisplayOnly = false;
-			this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+			this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsTransportCorp.ErroCode = 0;
 			this.qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsTransportCorp.IsShowError = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
 			this.qsTransportUnit.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
 			this.qsTransportUnit.ControlLabel = "运输商1";
 			this.qsTransportUnit.DisplayOnly = false;
-			this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+			this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsTransportUnit.ErroCode = 0;
 			this.qsTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsTransportUnit.IsShowError = true;

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -43,7 +44,7 @@ namespace QUADEDOR.Alderel
 		}
 		protected override void GetButtons()
 		{
-			CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Refresh, ToolButton.Delete, ToolButton.Save, ToolButton.Undo, ToolButton.Print, ToolButton.Exit };
+			CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
 			SelfDefineButtons = new string[][] { new string[] { "Reset", "", "23199/1.bmp", "Reset", "Clear" } };
 		}
 		protected override bool ToolStripItemClick(int toolIndex)
@@ -164,8 +165,8 @@ namespace QUADEDOR.Alderel
 		}
 		private bool qsTransportCorp_UserBeforeDoubleClick()
 		{
-			if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTransport ||
-				RunTimeInformation.BusinessOrganization == BusinessOrganization.Transport)
+			if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters ||
+				RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
 			{
 				qsTransportUnit.BindingSource("6001",
 					new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, qsTransportUnit.ControlValueString },

@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[*销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 80;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(299, 27);
             this.cobSalCorp.TabIndex = 6;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTransportCorp
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportCorp.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsTransportCorp.ControlLabel = "[承运商]";
             this.qsTransportCorp.DisplayOnly = false;
-            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportCorp.ErroCode = 0;
             this.qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportCorp.IsShowError = true;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportCorp.Size = new System.Drawing.Size(256, 27);
             this.qsTransportCorp.SubordinateLength = 110;
             this.qsTransportCorp.TabIndex = 7;
-            this.qsTransportCorp.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.qsTransportCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYM
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "[年月]";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.LabelWidth = 80;
@@ -145,7 +145,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ShowUpDown = true;
             this.dtYM.Size = new System.Drawing.Size(150, 27);
             this.dtYM.TabIndex = 8;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTransportUnit
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportUnit.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsTransportUnit.ControlLabel = "[运输商]";
             this.qsTransportUnit.DisplayOnly = false;
-            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportUnit.ErroCode = 0;
             this.qsTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportUnit.IsShowError = true;
@@ -169,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportUnit.Size = new System.Drawing.Size(349, 27);
             this.qsTransportUnit.SubordinateLength = 163;
             this.qsTransportUnit.TabIndex = 9;
-            this.qsTransportUnit.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+            this.qsTransportUnit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_043_01
             // 

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls;
-using DMS.CallService;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
@@ -71,13 +70,13 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Save,
-                ToolButton.Reset,
+                ToolButton.Refresh,
                 ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.Print,
-                ToolButton.Exit,
+                ToolButton.Close,
             };
 
             this.SelfDefineButtons = new string[][] 
@@ -185,7 +184,7 @@ namespace QUADEDOR.Alderel
             // Reset leaves the transport unit unchanged and does not query again; the month goes
             // back to the first of the current month.
             this.qsTransportCorp.Clear();
-            this.dtYM.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Month);
+            this.dtYM.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 
             return true;
         }

@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -65,7 +66,7 @@ namespace QUADEDOR.Alderel
             cobSalCorp.ControlValue = RunTimeInformation.CompanyId;
 
             //质保审核日期范围默认为当前年初至当天
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.CUSTSVC_BEGDATE);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // Begin is the system date truncated by the CUSTSVC_BEGDATE rule and end is the system
             // date, so the default range ends today.
             dtEnd.ControlValue = GlobalClass.GetSysDate();
@@ -126,11 +127,11 @@ namespace QUADEDOR.Alderel
 
             // Sales company, C-in-D and C users may change the sales company. Dealer users are
             // locked to the default one.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALCORP)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 cobSalCorp.Enabled = false;
             }
@@ -174,13 +175,13 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Refresh, 
                 ToolButton.Save,
                 ToolButton.Apply,
                 ToolButton.Cancel,
                 ToolButton.Delete,
-                ToolButton.Exit               
+                ToolButton.Close               
             };
             SelfDefineButtons = new string[][] 
             {
@@ -320,7 +321,7 @@ namespace QUADEDOR.Alderel
                 cobSalCorp.SelectedIndex = 0;
             }
             //质保审核日期范围默认为当前年初至当天
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.CUSTSVC_BEGDATE);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // Uses the same default range rule as Init.
             dtEnd.ControlValue = GlobalClass.GetSysDate();
             //质保手续审核员 默认是  空

@@ -93,7 +93,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[*制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.入力;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 80;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -105,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.SelectedIndex = -1;
             this.cobProductCorp.Size = new System.Drawing.Size(291, 27);
             this.cobProductCorp.TabIndex = 2;
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.字符型;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCorp
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[*销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.入力;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 80;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(291, 27);
             this.cobSalCorp.TabIndex = 7;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.字符型;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[质保审核日期范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.入力;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 120;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(238, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "[质保审核日期截止]";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.入力;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 120;
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(238, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "[质保审核员]";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.入力;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.Size = new System.Drawing.Size(336, 27);
             this.qsOperator.SubordinateLength = 115;
             this.qsOperator.TabIndex = 8;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.字符型;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_044
             // 

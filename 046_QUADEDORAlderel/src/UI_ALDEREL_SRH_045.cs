@@ -9,6 +9,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -59,8 +60,8 @@ namespace QUADEDOR.Alderel
             cobMesCorp.BindingSource("23380", new String[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "VCOMPANYNAME", "ID");
             // The default range covers today from its minimum to its maximum time, so the first
             // query returns the whole current day.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Min);
-            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Max);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
         }
 
         private bool cobMesCorp_ComboxSelectChange(object sender, EventArgs e)
@@ -112,7 +113,7 @@ namespace QUADEDOR.Alderel
         #region 工具栏方法
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Insert, ToolButton.Delete, ToolButton.Exit, ToolButton.Retrieve };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Insert, ToolButton.Delete, ToolButton.Close, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
         protected override bool ToolStripItemClick(int toolIndex)
@@ -384,7 +385,7 @@ namespace QUADEDOR.Alderel
             this.cobDataItem.ControlLabel = "[查询数据项目]";
             this.cobDataItem.DisplayOnly = false;
             this.cobDataItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobDataItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataItem.ErroCode = 0;
             this.cobDataItem.LabelWidth = 100;
             this.cobDataItem.LanguageColumn = "VDataItem";
@@ -396,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.cobDataItem.SelectedIndex = -1;
             this.cobDataItem.Size = new System.Drawing.Size(324, 27);
             this.cobDataItem.TabIndex = 7;
-            this.cobDataItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactory
             // 
@@ -405,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "|";
             this.qsFactory.ControlLabel = "[生产厂家]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -421,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.Size = new System.Drawing.Size(349, 27);
             this.qsFactory.SubordinateLength = 163;
             this.qsFactory.TabIndex = 6;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -430,7 +431,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[起始时间]";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 80;
@@ -443,7 +444,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(234, 27);
             this.dtBegin.TabIndex = 8;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -452,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "[截止时间]";
             this.dtEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -465,7 +466,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(260, 27);
             this.dtEnd.TabIndex = 9;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMesCorp
             // 
@@ -477,7 +478,7 @@ namespace QUADEDOR.Alderel
             this.cobMesCorp.ControlLabel = "[*制造公司]";
             this.cobMesCorp.DisplayOnly = false;
             this.cobMesCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMesCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobMesCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMesCorp.ErroCode = 0;
             this.cobMesCorp.LabelWidth = 100;
             this.cobMesCorp.LanguageColumn = "VProductCorp";
@@ -489,7 +490,7 @@ namespace QUADEDOR.Alderel
             this.cobMesCorp.SelectedIndex = -1;
             this.cobMesCorp.Size = new System.Drawing.Size(324, 27);
             this.cobMesCorp.TabIndex = 5;
-            this.cobMesCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobMesCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProduct
             // 
@@ -498,7 +499,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -514,7 +515,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.Size = new System.Drawing.Size(206, 27);
             this.qsProduct.SubordinateLength = 0;
             this.qsProduct.TabIndex = 11;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtGroupNO
             // 
@@ -523,7 +524,7 @@ namespace QUADEDOR.Alderel
             this.txtGroupNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGroupNO.ControlLabel = "[生产指令号]";
             this.txtGroupNO.DisplayOnly = false;
-            this.txtGroupNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtGroupNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGroupNO.ErroCode = 0;
             this.txtGroupNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGroupNO.LabelWidth = 100;
@@ -548,7 +549,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderPanBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUnderPanBegin.ControlLabel = "[底盘号范围]";
             this.txtUnderPanBegin.DisplayOnly = false;
-            this.txtUnderPanBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtUnderPanBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnderPanBegin.ErroCode = 0;
             this.txtUnderPanBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnderPanBegin.LabelWidth = 100;
@@ -573,7 +574,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderPanEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUnderPanEnd.ControlLabel = "[VIN码]";
             this.txtUnderPanEnd.DisplayOnly = false;
-            this.txtUnderPanEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtUnderPanEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnderPanEnd.ErroCode = 0;
             this.txtUnderPanEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnderPanEnd.LabelWidth = 100;

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Report;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Proxy_SA_Misc;
-using QUADEDOR.Proxy.Proxy_ALDEREL;
 using QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel
@@ -62,7 +59,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //慣用ボタンのパラメーター設定
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Refresh, ToolButton.Delete, ToolButton.Import, ToolButton.Export, ToolButton.PageSetup, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Panel, ToolButton.Print };
 
 
             //自前ボタンのパラメーター設定
@@ -438,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "[VIN码]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -456,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngine
             // 
@@ -465,7 +462,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.ForceLengthLimit = false;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -483,7 +480,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEngine.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_046
             // 

@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
             this.cobCardType.ControlLabel = "[识别卡类型]";
             this.cobCardType.DisplayOnly = false;
             this.cobCardType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCardType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_Edit;
+            this.cobCardType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCardType.ErroCode = 0;
             this.cobCardType.LabelWidth = 100;
             this.cobCardType.LanguageColumn = "VCardType";
@@ -100,7 +100,7 @@ namespace QUADEDOR.Alderel
             this.cobCardType.SelectedIndex = -1;
             this.cobCardType.Size = new System.Drawing.Size(196, 27);
             this.cobCardType.TabIndex = 1;
-            this.cobCardType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCardType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCardState
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.cobCardState.ControlLabel = "[识别卡状态]";
             this.cobCardState.DisplayOnly = false;
             this.cobCardState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCardState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_Edit;
+            this.cobCardState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCardState.ErroCode = 0;
             this.cobCardState.LabelWidth = 100;
             this.cobCardState.LanguageColumn = "VCardState";
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.cobCardState.SelectedIndex = -1;
             this.cobCardState.Size = new System.Drawing.Size(196, 27);
             this.cobCardState.TabIndex = 5;
-            this.cobCardState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCardState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCode
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "[代码]";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_Edit;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.txtCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtName
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "[名称]";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_Edit;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtName.ErroCode = 0;
             this.txtName.ForceLengthLimit = false;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.txtName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 100;
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(197, 27);
             this.dtBegin.TabIndex = 6;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeLegal;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 100;
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(197, 27);
             this.dtEnd.TabIndex = 7;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeLegal;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_047
             // 

@@ -54,12 +54,12 @@ namespace QUADEDOR.Alderel
         override protected void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                                                ToolButton.SRefresh, 
+                                                ToolButton.Refresh, 
                                                 ToolButton.Screening, 
-                                                ToolButton.Exit
+                                                ToolButton.Close
                                                 
 												, ToolButton.ExportToExcel
-                                                , ToolButton.PrintView
+                                                , ToolButton.Preview
                                                 };
 
             base.SelfDefineButtons = new string[][] {
@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel
             ToolButton tb = (ToolButton)toolIndex;
             switch (tb)
             {
-                case ToolButton.SRefresh:
+                case ToolButton.Refresh:
                     this.Refresh_Click();
                     break;
                 default:

@@ -9,10 +9,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using Button = SOLRIFEN.UI.UserControls.Button;
-using DataGridView = SOLRIFEN.UI.UserControls.DataGridView;
+using Button = System.Windows.Forms.Button;
+using DataGridView = System.Windows.Forms.DataGridView;
 using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
 using QuickSelect = SOLRIFEN.UI.UserControls.QuickSelect;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.Alderel
@@ -97,7 +99,7 @@ namespace QUADEDOR.Alderel
             CommonButtons = new[]
             {
                 ToolButton.Save, ToolButton.Cancel,
-                ToolButton.Refresh, ToolButton.AddNew, ToolButton.Delete,
+                ToolButton.Refresh, ToolButton.Add, ToolButton.Delete,
                 ToolButton.Maintain,
                 ToolButton.Seperator
             };
@@ -348,7 +350,7 @@ namespace QUADEDOR.Alderel
             this.qsVehicleModelType.ControlDataCol = "";
             this.qsVehicleModelType.ControlLabel = "[公告车型]";
             this.qsVehicleModelType.DisplayOnly = false;
-            this.qsVehicleModelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsVehicleModelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleModelType.ErroCode = 0;
             this.qsVehicleModelType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleModelType.IsShowError = true;
@@ -372,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.dtExpiryBegin.ControlLabel = "[公告实效日期]";
             this.dtExpiryBegin.CustomFormat = "";
             this.dtExpiryBegin.DisplayOnly = false;
-            this.dtExpiryBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtExpiryBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtExpiryBegin.ErroCode = 0;
             this.dtExpiryBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtExpiryBegin.LabelWidth = 100;
@@ -385,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.dtExpiryBegin.ShowUpDown = false;
             this.dtExpiryBegin.Size = new System.Drawing.Size(232, 27);
             this.dtExpiryBegin.TabIndex = 5;
-            this.dtExpiryBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtExpiryBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtExpiryEnd
             // 
@@ -394,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.dtExpiryEnd.ControlLabel = "";
             this.dtExpiryEnd.CustomFormat = "";
             this.dtExpiryEnd.DisplayOnly = false;
-            this.dtExpiryEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtExpiryEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtExpiryEnd.ErroCode = 0;
             this.dtExpiryEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtExpiryEnd.LabelWidth = 20;
@@ -407,7 +409,7 @@ namespace QUADEDOR.Alderel
             this.dtExpiryEnd.ShowUpDown = false;
             this.dtExpiryEnd.Size = new System.Drawing.Size(139, 27);
             this.dtExpiryEnd.TabIndex = 6;
-            this.dtExpiryEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtExpiryEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCompany
             // 
@@ -419,7 +421,7 @@ namespace QUADEDOR.Alderel
             this.cobCompany.ControlLabel = "[公司名称]";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 100;
             this.cobCompany.LanguageColumn = "VCompanyText";

@@ -13,15 +13,10 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.DataService;
-using QUADEDOR.Proxy.DTSOrderProcProxy;
-using QUADEDOR.Proxy.DTSProxy;
-using QUADEDOR.Proxy.PubServiceProxy;
-using QUADEDOR.Proxy.QueryStatSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.SYS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -115,7 +110,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -128,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(217, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -137,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -150,7 +145,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(217, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMainClass
             // 
@@ -162,7 +157,7 @@ namespace QUADEDOR.Alderel
             this.cobMainClass.ControlLabel = "[产品大类]";
             this.cobMainClass.DisplayOnly = false;
             this.cobMainClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMainClass.ErroCode = 0;
             this.cobMainClass.LabelWidth = 100;
             this.cobMainClass.LanguageColumn = "VMainClass";
@@ -174,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.cobMainClass.SelectedIndex = -1;
             this.cobMainClass.Size = new System.Drawing.Size(205, 27);
             this.cobMainClass.TabIndex = 3;
-            this.cobMainClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobMainClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCorp
             // 
@@ -186,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 100;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -198,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(336, 27);
             this.cobSalCorp.TabIndex = 4;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPickupType
             // 
@@ -210,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.cobPickupType.ControlLabel = "[提货方式]";
             this.cobPickupType.DisplayOnly = false;
             this.cobPickupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPickupType.ErroCode = 0;
             this.cobPickupType.LabelWidth = 100;
             this.cobPickupType.LanguageColumn = "VPickupType";
@@ -222,7 +217,7 @@ namespace QUADEDOR.Alderel
             this.cobPickupType.SelectedIndex = -1;
             this.cobPickupType.Size = new System.Drawing.Size(205, 27);
             this.cobPickupType.TabIndex = 5;
-            this.cobPickupType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobPickupType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTransitType
             // 
@@ -234,7 +229,7 @@ namespace QUADEDOR.Alderel
             this.cobTransitType.ControlLabel = "[运输方式]";
             this.cobTransitType.DisplayOnly = false;
             this.cobTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransitType.ErroCode = 0;
             this.cobTransitType.LabelWidth = 100;
             this.cobTransitType.LanguageColumn = "VTransitType";
@@ -246,7 +241,7 @@ namespace QUADEDOR.Alderel
             this.cobTransitType.SelectedIndex = -1;
             this.cobTransitType.Size = new System.Drawing.Size(209, 27);
             this.cobTransitType.TabIndex = 6;
-            this.cobTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_049
             // 
@@ -296,7 +291,7 @@ namespace QUADEDOR.Alderel
             cobSalCorp.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
             // The begin date is truncated to midnight of today and the end date keeps the current
             // time. Only the date part of each is sent to the query.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateOnly); ;
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin); ;
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             this.cobMainClass.BindingSource("24588", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "vtext", "vitemcode", true);
             cobPickupType.BindingSource(GlobalClassTDS.GetDictionnaryBycode("PICKUPTYPE"), "VItemName", "VITEMCODE", true);
@@ -429,7 +424,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.Quit,ToolButton.Refresh};
+            CommonButtons = new ToolButton[] {ToolButton.Close,ToolButton.Refresh};
             SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
@@ -574,7 +569,7 @@ namespace QUADEDOR.Alderel
             {
                 cobSalCorp.SelectedIndex = 0;
             }
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateOnly); ;
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin); ;
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             // This rebinds the list from the last load, which drops values the user set through
             // the tip picker, provided SetDataSource does not copy the list.

@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
             this.cobTransitType.ControlLabel = "[运输方式]";
             this.cobTransitType.DisplayOnly = false;
             this.cobTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.cobTransitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransitType.ErroCode = 0;
             this.cobTransitType.LabelWidth = 100;
             this.cobTransitType.LanguageColumn = "VTransitType";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.cobTransitType.SelectedIndex = -1;
             this.cobTransitType.Size = new System.Drawing.Size(209, 27);
             this.cobTransitType.TabIndex = 12;
-            this.cobTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralText;
+            this.cobTransitType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(217, 27);
             this.dtBegin.TabIndex = 7;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMainClass
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
             this.cobMainClass.ControlLabel = "[产品大类]";
             this.cobMainClass.DisplayOnly = false;
             this.cobMainClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.cobMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMainClass.ErroCode = 0;
             this.cobMainClass.LabelWidth = 100;
             this.cobMainClass.LanguageColumn = "VMainClass";
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             this.cobMainClass.SelectedIndex = -1;
             this.cobMainClass.Size = new System.Drawing.Size(205, 27);
             this.cobMainClass.TabIndex = 9;
-            this.cobMainClass.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralText;
+            this.cobMainClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCorp
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 100;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(336, 27);
             this.cobSalCorp.TabIndex = 10;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralText;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(217, 27);
             this.dtEnd.TabIndex = 8;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_050
             // 

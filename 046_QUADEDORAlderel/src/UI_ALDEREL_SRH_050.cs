@@ -9,13 +9,12 @@ using System.ServiceModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using DmsDataReader;
-using DmsDataReader.DmsDataStruct;
-using DmsValid;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -43,7 +42,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.BindingSource("23380", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString() }, "VCOMPANYNAME", "ID");
             this.cobSalCorp.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
 
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             this.cobMainClass.BindingSource("24588", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "vtext", "vitemcode", true);
@@ -92,7 +91,7 @@ namespace QUADEDOR.Alderel
                     cobSalCorp.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 cobSalCorp.Enabled = true;
             }
@@ -127,7 +126,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSelect, ToolButton.buttonRefresh, ToolButton.buttonAdd, ToolButton.buttonRemove, ToolButton.buttonModify, ToolButton.buttonSave, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Modify, ToolButton.Save, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
@@ -139,7 +138,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int toolIndex)
         {
             ToolButton index = (ToolButton)toolIndex;
-            if (ToolButton.buttonRefresh == index)
+            if (ToolButton.Refresh == index)
             {
                 Refresh_Click();
             }
@@ -246,7 +245,7 @@ namespace QUADEDOR.Alderel
                 // Init.
                 this.cobSalCorp.SelectedIndex = 0;
             }
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             // Rebinding to the cached list undoes picks only if those edits did not change the
             // cached objects themselves.

@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -105,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(217, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.PureString;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCorp
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 100;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(336, 27);
             this.cobSalCorp.TabIndex = 13;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(217, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.PureString;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTrc
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "";
             this.qsTrc.ControlLabel = "[*承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.Size = new System.Drawing.Size(296, 28);
             this.qsTrc.SubordinateLength = 120;
             this.qsTrc.TabIndex = 3;
-            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_051
             // 

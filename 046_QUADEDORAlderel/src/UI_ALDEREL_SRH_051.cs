@@ -46,7 +46,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.BindingSource("23380", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString() }, "VCOMPANYNAME", "ID");
             this.cobSalCorp.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
             //绑定日期
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             //绑定承运商
             this.BindingTrc();
@@ -158,13 +158,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.New, 
+                ToolButton.Add, 
                 ToolButton.Separator,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save, 
                 ToolButton.Cancel,
                 ToolButton.Delete, 
-                ToolButton.Exit };
+                ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                 new string[]{"Reset"}//重置
             };
@@ -177,7 +177,7 @@ namespace QUADEDOR.Alderel
             ToolButton toolButton = (ToolButton)toolIndex;
             switch (toolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
             }       
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
 
                     List<CellExpCompute> computeColumns = new List<CellExpCompute>();
                     // NAMT is summed for each group.
-                    computeColumns.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+                    computeColumns.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetDataSource("P_ALDEREL90_SEARCH_REPORT03",
                         dataTable, computeColumns, groupColumns, true);
                 }
@@ -299,7 +299,7 @@ namespace QUADEDOR.Alderel
 
             this.qsTrc.Clear();
 
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 
             // Rebinds the left grid to the list from the last fetch.

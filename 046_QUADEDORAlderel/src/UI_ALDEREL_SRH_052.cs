@@ -51,7 +51,7 @@ namespace QUADEDOR.Alderel
             cobSalCorp.ControlValue = Global.RunTimeInformation.CompanyId;
 
 			// The default range runs from today's midnight to the current server time.
-			dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Date);
+			dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 			dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             qsPropertyWH.BindingSource("10061", new string[] { QUADEDOR.Global.RunTimeInformation.Language, Global.RunTimeInformation.Userid.ToString() }, "NPropertyWHID", "VPropertyWHText", "VPROPERTYWH"); 
@@ -162,7 +162,7 @@ namespace QUADEDOR.Alderel
                     qsTRC.ControlValue = new string[] { transportUnitDc.NTransportCorpID.ToString(), transportUnitDc.VCorpName, transportUnitDc.VCorpCode };
                     qsTRC.Enabled = false;
                 }
-				else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleCompany)//销售公司
+				else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Company)//销售公司
 				{
                     cobSalCorp.Enabled = true;
                 }
@@ -217,13 +217,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{             
-                    ToolButton.新增,
-                    ToolButton.刷新,
-                    ToolButton.修改,
-                    ToolButton.删除,
-                    ToolButton.保存,
-                    ToolButton.选择,
-                    ToolButton.审核
+                    ToolButton.Add,
+                    ToolButton.Refresh,
+                    ToolButton.Modify,
+                    ToolButton.Delete,
+                    ToolButton.Save,
+                    ToolButton.CheckAll,
+                    ToolButton.Check
             };
             base.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
@@ -238,7 +238,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)toolIndex;
             switch (button)
             {
-                case ToolButton.刷新:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
             }
@@ -330,17 +330,17 @@ namespace QUADEDOR.Alderel
                     // further down are worked out from those totals, so any column a rate formula
                     // uses must stay in this list.
                     var cellExpressions = new List<CellExpCompute>();
-                    cellExpressions.Add(new CellExpCommon("NPLANNUM", CellExpCommon.eExpression.SUM));
-                    cellExpressions.Add(new CellExpCommon("NOUTWHNUM", CellExpCommon.eExpression.SUM));//出库数
-                    cellExpressions.Add(new CellExpCommon("NOUTWH", CellExpCommon.eExpression.SUM));
-                    cellExpressions.Add(new CellExpCommon("NOUTWHNUMEXPECTED", CellExpCommon.eExpression.SUM));//应出数
-                    cellExpressions.Add(new CellExpCommon("NLEAVE", CellExpCommon.eExpression.SUM));
-                    cellExpressions.Add(new CellExpCommon("NLEAVENUM", CellExpCommon.eExpression.SUM));//离去数
-                    cellExpressions.Add(new CellExpCommon("NLEAVENUMEXPECTED", CellExpCommon.eExpression.SUM));
-                    cellExpressions.Add(new CellExpCommon("NRECEIVE", CellExpCommon.eExpression.SUM));
-                    cellExpressions.Add(new CellExpCommon("NRECEIVENUM", CellExpCommon.eExpression.SUM));//接收数
-                    cellExpressions.Add(new CellExpCommon("NRECEIVENUM2", CellExpCommon.eExpression.SUM));
-                    cellExpressions.Add(new CellExpCommon("NRECEIVENUMEXPECTED", CellExpCommon.eExpression.SUM));
+                    cellExpressions.Add(new CellExpCommon("NPLANNUM", CellExpCommon.eExpression.Sum));
+                    cellExpressions.Add(new CellExpCommon("NOUTWHNUM", CellExpCommon.eExpression.Sum));//出库数
+                    cellExpressions.Add(new CellExpCommon("NOUTWH", CellExpCommon.eExpression.Sum));
+                    cellExpressions.Add(new CellExpCommon("NOUTWHNUMEXPECTED", CellExpCommon.eExpression.Sum));//应出数
+                    cellExpressions.Add(new CellExpCommon("NLEAVE", CellExpCommon.eExpression.Sum));
+                    cellExpressions.Add(new CellExpCommon("NLEAVENUM", CellExpCommon.eExpression.Sum));//离去数
+                    cellExpressions.Add(new CellExpCommon("NLEAVENUMEXPECTED", CellExpCommon.eExpression.Sum));
+                    cellExpressions.Add(new CellExpCommon("NRECEIVE", CellExpCommon.eExpression.Sum));
+                    cellExpressions.Add(new CellExpCommon("NRECEIVENUM", CellExpCommon.eExpression.Sum));//接收数
+                    cellExpressions.Add(new CellExpCommon("NRECEIVENUM2", CellExpCommon.eExpression.Sum));
+                    cellExpressions.Add(new CellExpCommon("NRECEIVENUMEXPECTED", CellExpCommon.eExpression.Sum));
 
                     // The rate expressions and percent formats are applied after SetDataSource, so
                     // they act on the grid as it has just been bound.
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
         private bool Reset_Click()
         {
             if (cobSalCorp.ComboxItemsCount > 0) cobSalCorp.SelectedIndex = 0;
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Date);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtEnd.ControlValue = GlobalClass.GetSysDate();
             dgvQueryL.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", saleInstList);
             return true;

@@ -80,7 +80,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWh.ControlDataCol = "|";
             this.qsPhysicalWh.ControlLabel = "[*物理库]";
             this.qsPhysicalWh.DisplayOnly = false;
-            this.qsPhysicalWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnRestricted;
+            this.qsPhysicalWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWh.ErroCode = 0;
             this.qsPhysicalWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWh.IsShowError = true;
@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWh.Size = new System.Drawing.Size(336, 27);
             this.qsPhysicalWh.SubordinateLength = 150;
             this.qsPhysicalWh.TabIndex = 4;
-            this.qsPhysicalWh.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsPhysicalWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate
             // 
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.CustomFormat = "";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnRestricted;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate.LabelWidth = 100;
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(215, 27);
             this.dtDate.TabIndex = 5;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkShowSum
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnRestricted;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -137,7 +137,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 7;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_053
             // 

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -70,7 +71,7 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-               SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Reset,
+               SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Refresh,
                SOLRIFEN.UI.Common.ToolButton.Maintain_Update, SOLRIFEN.UI.Common.ToolButton.Maintain_Delete, SOLRIFEN.UI.Common.ToolButton.Close
                , SOLRIFEN.UI.Common.ToolButton.Print
             };
@@ -146,7 +147,7 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> logs = new List<CellExpCompute>();
                     foreach (string slog in log)
                     {
-                        logs.Add(new CellExpCommon(slog, CellExpCommon.eExpression.SUM));
+                        logs.Add(new CellExpCommon(slog, CellExpCommon.eExpression.Sum));
                     }
 
                     List<ExpGroupColumn> list = new List<ExpGroupColumn>();

@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[仓库基地]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             this.qsNVendor.ControlDataCol = "|";
             this.qsNVendor.ControlLabel = "[供应商]";
             this.qsNVendor.DisplayOnly = false;
-            this.qsNVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVendor.ErroCode = 0;
             this.qsNVendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVendor.IsShowError = true;

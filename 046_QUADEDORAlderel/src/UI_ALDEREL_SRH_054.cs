@@ -33,7 +33,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExport, ToolButton.buttonExit, ToolButton.buttonGrid, ToolButton.buttonColumnManagement };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.buttonGrid, ToolButton.Panel };
             this.SelfDefineButtons = new string[][]
             {
                 new string[] { "PrintHandovervoucher" }, //打印
@@ -49,7 +49,7 @@ namespace QUADEDOR.Alderel
         {
             ToolButton item = (ToolButton)itemIndex;
             //除常用工具栏按钮外统一按自定义处理
-            if (item == ToolButton.buttonRetrieve)
+            if (item == ToolButton.Refresh)
             {
                 DataView(); //数据查询
             }
@@ -168,11 +168,11 @@ namespace QUADEDOR.Alderel
                     // These column names feed the grid's SUM totals row. They must match columns
                     // in the result table.
                     List<CellExpCompute> expComputes = new List<CellExpCompute>();
-                    expComputes.Add(new CellExpCommon("NOFFLINEIN", CellExpCommon.eExpression.SUM));
-                    expComputes.Add(new CellExpCommon("nofflineout", CellExpCommon.eExpression.SUM));
-                    expComputes.Add(new CellExpCommon("nreturnfactory", CellExpCommon.eExpression.SUM));
-                    expComputes.Add(new CellExpCommon("nstockinout", CellExpCommon.eExpression.SUM));
-                    expComputes.Add(new CellExpCommon("nfactin", CellExpCommon.eExpression.SUM));
+                    expComputes.Add(new CellExpCommon("NOFFLINEIN", CellExpCommon.eExpression.Sum));
+                    expComputes.Add(new CellExpCommon("nofflineout", CellExpCommon.eExpression.Sum));
+                    expComputes.Add(new CellExpCommon("nreturnfactory", CellExpCommon.eExpression.Sum));
+                    expComputes.Add(new CellExpCommon("nstockinout", CellExpCommon.eExpression.Sum));
+                    expComputes.Add(new CellExpCommon("nfactin", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_054", ds.Tables[0], expComputes);
                     this.SetMultiHeaders();
                 }

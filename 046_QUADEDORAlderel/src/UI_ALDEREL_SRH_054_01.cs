@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.CommonService;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.SYS03;
 using QUADEDOR.SYS03.TemplateForms;
 using SOLRIFEN.UI.TemplateForms;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.Alderel
 {
     /// <summary>

@@ -109,7 +109,7 @@ namespace QUADEDOR.Alderel
             this.cobvelectagoperationtype.ControlLabel = "[扫描纪录类型]";
             this.cobvelectagoperationtype.DisplayOnly = false;
             this.cobvelectagoperationtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvelectagoperationtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobvelectagoperationtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvelectagoperationtype.ErroCode = 0;
             this.cobvelectagoperationtype.LabelWidth = 90;
             this.cobvelectagoperationtype.LanguageColumn = "VELECTAGOPERATIONTYPETEXT";
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.cobvelectagoperationtype.SelectedIndex = -1;
             this.cobvelectagoperationtype.Size = new System.Drawing.Size(195, 27);
             this.cobvelectagoperationtype.TabIndex = 2;
-            this.cobvelectagoperationtype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvelectagoperationtype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[单位代码]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(349, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 3;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleCompany
             // 
@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 70;
             this.cobSaleCompany.LanguageColumn = "VSaleCompany";
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.SelectedIndex = -1;
             this.cobSaleCompany.Size = new System.Drawing.Size(234, 27);
             this.cobSaleCompany.TabIndex = 4;
-            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSearchType
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.cobSearchType.ControlLabel = "[查询类型]";
             this.cobSearchType.DisplayOnly = false;
             this.cobSearchType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSearchType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobSearchType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSearchType.ErroCode = 0;
             this.cobSearchType.LabelWidth = 70;
             this.cobSearchType.LanguageColumn = "velectagscanstatetext";
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
             this.cobSearchType.SelectedIndex = -1;
             this.cobSearchType.Size = new System.Drawing.Size(175, 27);
             this.cobSearchType.TabIndex = 5;
-            this.cobSearchType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSearchType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_056
             // 

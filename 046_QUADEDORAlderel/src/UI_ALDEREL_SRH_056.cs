@@ -3,12 +3,13 @@ using System.Windows.Forms;
 using System.Data;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonService;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using System.Data.SqlClient;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -59,9 +60,9 @@ namespace QUADEDOR.Alderel
             CommonButtons = new ToolButton[]
               {
                   ToolButton.Preview,//预览
-                  ToolButton.Export,//导出
+                  ToolButton.ExportToExcel,//导出
                   ToolButton.Print,//打印
-                  ToolButton.Exit, //退出
+                  ToolButton.Close, //退出
               };
         }
 
@@ -234,15 +235,15 @@ namespace QUADEDOR.Alderel
             PersonsRelatingOrganizationDC result = new PersonsRelatingOrganizationDC();
 
             //B10为销售公司,B00为配件经销商
-            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
-                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesCompany))
+            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company))
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesCompany)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
                 {
 
                     // A sales-company user is fixed to their own company, and the dealer picker is
                     // filled from their B10 link.
-                    cobSaleCompany.EditMode = ControlEditMode.Default;//|enable(0,1,2,3)|
+                    cobSaleCompany.EditMode = ControlEditMode.AnyEdit;//|enable(0,1,2,3)|
                     cobSaleCompany.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
                     result = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
@@ -250,7 +251,7 @@ namespace QUADEDOR.Alderel
                 {
                     // A spare-parts dealer cannot change the sales company, and their dealer is
                     // fixed from the B00 link.
-                    cobSaleCompany.EditMode = ControlEditMode.DisplayOnly;//|enable(0,1,2,3)|
+                    cobSaleCompany.EditMode = ControlEditMode.NoEdit;//|enable(0,1,2,3)|
                     result = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
                 this.qsDealer.ControlValue = new string[] { result.NOrgID.ToString(), result.VOrgName, result.VOrgCode };
@@ -267,7 +268,7 @@ namespace QUADEDOR.Alderel
                 // Otherwise a B40 link is required, and without it the form closes.
                 if (result.VChoiceFlag)
                 {
-                    cobSaleCompany.EditMode = ControlEditMode.DisplayOnly;//|enable(0,1,2,3)|
+                    cobSaleCompany.EditMode = ControlEditMode.NoEdit;//|enable(0,1,2,3)|
 
                 }
                 else

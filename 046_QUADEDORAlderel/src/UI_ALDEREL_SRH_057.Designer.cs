@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.cobVInOutTypeCode.ControlLabel = "[入出库类型]";
             this.cobVInOutTypeCode.DisplayOnly = false;
             this.cobVInOutTypeCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVInOutTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearchMod;
+            this.cobVInOutTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVInOutTypeCode.ErroCode = 0;
             this.cobVInOutTypeCode.LabelWidth = 90;
             this.cobVInOutTypeCode.LanguageColumn = "VInOutTypeCode";
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.cobVInOutTypeCode.SelectedIndex = -1;
             this.cobVInOutTypeCode.Size = new System.Drawing.Size(195, 27);
             this.cobVInOutTypeCode.TabIndex = 2;
-            this.cobVInOutTypeCode.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVInOutTypeCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWh
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWh.ControlDataCol = "|";
             this.qsPropertyWh.ControlLabel = "[销售资源库]";
             this.qsPropertyWh.DisplayOnly = false;
-            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearchMod;
+            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWh.ErroCode = 0;
             this.qsPropertyWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWh.IsShowError = true;
@@ -149,7 +149,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWh.Size = new System.Drawing.Size(332, 27);
             this.qsPropertyWh.SubordinateLength = 163;
             this.qsPropertyWh.TabIndex = 3;
-            this.qsPropertyWh.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPropertyWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVPropertyRightWHType
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             this.cobVPropertyRightWHType.ControlLabel = "[仓库类型]";
             this.cobVPropertyRightWHType.DisplayOnly = false;
             this.cobVPropertyRightWHType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPropertyRightWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearchMod;
+            this.cobVPropertyRightWHType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPropertyRightWHType.ErroCode = 0;
             this.cobVPropertyRightWHType.LabelWidth = 70;
             this.cobVPropertyRightWHType.LanguageColumn = "VPropertyWhType";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.cobVPropertyRightWHType.SelectedIndex = -1;
             this.cobVPropertyRightWHType.Size = new System.Drawing.Size(175, 27);
             this.cobVPropertyRightWHType.TabIndex = 5;
-            this.cobVPropertyRightWHType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVPropertyRightWHType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVExportFlag
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.cobVExportFlag.ControlLabel = "出口车标识";
             this.cobVExportFlag.DisplayOnly = false;
             this.cobVExportFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVExportFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearchMod;
+            this.cobVExportFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVExportFlag.ErroCode = 0;
             this.cobVExportFlag.LabelWidth = 75;
             this.cobVExportFlag.LanguageColumn = "";
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.cobVExportFlag.SelectedIndex = -1;
             this.cobVExportFlag.Size = new System.Drawing.Size(138, 27);
             this.cobVExportFlag.TabIndex = 36;
-            this.cobVExportFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVExportFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_057
             // 

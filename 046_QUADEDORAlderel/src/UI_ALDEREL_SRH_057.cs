@@ -27,7 +27,7 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Modify, ToolButton.Retrieve, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -35,7 +35,7 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DataView();
                     break;
                 case ToolButton.Delete:
@@ -43,7 +43,7 @@ namespace QUADEDOR.Alderel
                     // falls through and returns true.
                     if (this.dgvMaintain.RowCount == 0) return false;
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     if (this.dgvMaintain.RowCount == 0) return false;
                     break;
                 case ToolButton.Modify:
@@ -59,10 +59,10 @@ namespace QUADEDOR.Alderel
         {
             //设置时间栏位的默认值为当天8点-次日8点
 
-            DateTime sd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Start).AddHours(8);
+            DateTime sd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin).AddHours(8);
             // The default window is 8:00 today to 8:00 tomorrow, e.g. 05-01 08:00 to 05-02 08:00,
             // a full 24 hours rather than one calendar day.
-            DateTime ed = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Start).AddDays(1).AddHours(8);
+            DateTime ed = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin).AddDays(1).AddHours(8);
             this.dtSearch.SetDefaultValue(sd, ed);
             this.cobVInOutTypeCode.BindingSource("INOUTFLAG");
             this.cobVPropertyRightWHType.BindingSource("6041", new string[] { this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "PropertywhTypeText", "PropertywhType", true);

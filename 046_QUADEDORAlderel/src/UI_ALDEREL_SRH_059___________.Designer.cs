@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "|";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.cobConformityFlag.ControlLabel = "[合格证签收标识]";
             this.cobConformityFlag.DisplayOnly = false;
             this.cobConformityFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobConformityFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobConformityFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobConformityFlag.ErroCode = 0;
             this.cobConformityFlag.LabelWidth = 100;
             this.cobConformityFlag.LanguageColumn = "vconformityflag";

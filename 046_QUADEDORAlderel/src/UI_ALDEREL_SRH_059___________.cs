@@ -8,7 +8,6 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
-using SOLRIFEN.UI.UserControls.DGV;
 using System.Data.Common;
 namespace QUADEDOR.Alderel
 {
@@ -31,14 +30,14 @@ namespace QUADEDOR.Alderel
         #region 工具栏
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.ToExcel, ToolButton.Close, ToolButton.Return, ToolButton.Maximize };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Close, ToolButton.Maximize };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Delete:
@@ -49,7 +48,7 @@ namespace QUADEDOR.Alderel
                         return false;
                     }
                     break;
-                case ToolButton.ToExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -73,7 +72,7 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_SRH_059_Load(object sender, EventArgs e)
         {
             GetUserDestiny();
-            DateTime nowDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
+            DateTime nowDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime nowEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);//结束日期     
             dtSearch.SetDefaultValue(nowDateTime, nowEnd);
             qsTrc.UserBeforeDoubleClick += new TipControlEventHanlder1(qsTrc_UserBeforeDoubleClick);
@@ -154,7 +153,7 @@ namespace QUADEDOR.Alderel
         {
             // Organisation type decides which filters are prefilled and disabled; any other type
             // leaves both boxes open.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Carriage)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters)
             {
                 var person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(this.loginkey.OperatorId, "B30");//获取承运商信息
 

@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Active;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.Size = new System.Drawing.Size(349, 27);
             this.qsTru.SubordinateLength = 163;
             this.qsTru.TabIndex = 3;
-            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.Char_Num;
+            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTrc
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "|";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Active;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.Size = new System.Drawing.Size(369, 27);
             this.qsTrc.SubordinateLength = 163;
             this.qsTrc.TabIndex = 4;
-            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.Char_Num;
+            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtyearMonth
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.dtyearMonth.ControlLabel = "[年月]";
             this.dtyearMonth.CustomFormat = "yyyy-MM";
             this.dtyearMonth.DisplayOnly = false;
-            this.dtyearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Active;
+            this.dtyearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtyearMonth.ErroCode = 0;
             this.dtyearMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtyearMonth.LabelWidth = 100;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.dtyearMonth.ShowUpDown = false;
             this.dtyearMonth.Size = new System.Drawing.Size(232, 27);
             this.dtyearMonth.TabIndex = 5;
-            this.dtyearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Time_Char_Num;
+            this.dtyearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_060
             // 
@@ -196,21 +196,21 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                                      {
-                                           SOLRIFEN.UI.Common.ToolButton.View,
+                                           SOLRIFEN.UI.Common.ToolButton.Browse,
                                            SOLRIFEN.UI.Common.ToolButton.Print,
-                                           SOLRIFEN.UI.Common.ToolButton.PrintView,
-                                           SOLRIFEN.UI.Common.ToolButton.Exit,
-                                           SOLRIFEN.UI.Common.ToolButton.Print23
+                                           SOLRIFEN.UI.Common.ToolButton.Preview,
+                                           SOLRIFEN.UI.Common.ToolButton.Close,
+                                           SOLRIFEN.UI.Common.ToolButton.Print
                                      };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.View:
+                case SOLRIFEN.UI.Common.ToolButton.Browse:
                     this.DataView();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.PrintView:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     {
                         if (this.dgvMaintain.RowCount == 0) return false;
 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
 
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Print23:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     {
                         if (this.dgvMaintain.RowCount == 0) return false;
 

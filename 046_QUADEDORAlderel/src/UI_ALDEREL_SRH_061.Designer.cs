@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyCanSelect;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.cobvItemFlag.ControlLabel = "[项目标识]";
             this.cobvItemFlag.DisplayOnly = false;
             this.cobvItemFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvItemFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyCanSelect;
+            this.cobvItemFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvItemFlag.ErroCode = 0;
             this.cobvItemFlag.LabelWidth = 90;
             this.cobvItemFlag.LanguageColumn = "vflagtext";

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.V2;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
@@ -12,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -29,7 +29,7 @@ namespace QUADEDOR.Alderel
         #region 基本工具栏事件
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonCheck, ToolButton.buttonPageSet, ToolButton.buttonPrint, ToolButton.buttonExit, ToolButton.buttonExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.Panel, ToolButton.Print, ToolButton.Close, ToolButton.ExportToExcel };
 
         }
 
@@ -41,7 +41,7 @@ namespace QUADEDOR.Alderel
             ToolButton buttonItems = (ToolButton)itemIndex;
             switch (buttonItems)
             {
-                case ToolButton.buttonCheck://查询
+                case ToolButton.Check://查询
                     this.DataView();
                     break;
 

@@ -11,7 +11,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.UserControls.Grid.Cells;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -40,12 +40,12 @@ namespace QUADEDOR.Alderel
             // tbDetails is not in this button set, so its case in ToolStripItemClick only runs if
             // that button is added.
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.tbRetrieve,
-                    ToolButton.tbModify,
-                    ToolButton.tbDelete,
-                    ToolButton.tbAdd,
-                    ToolButton.tbExit,
-                    ToolButton.tbHelp
+                    ToolButton.Refresh,
+                    ToolButton.Modify,
+                    ToolButton.Delete,
+                    ToolButton.Add,
+                    ToolButton.Close,
+                    ToolButton.Help
                    };
         }
 
@@ -54,13 +54,13 @@ namespace QUADEDOR.Alderel
             //单击工具栏按扭动作分派
             switch ((ToolButton)itemIndex)
             {
-                case ((ToolButton)ToolButton.tbRetrieve):
+                case ((ToolButton)ToolButton.Refresh):
                     {
                         //触发查询按扭执行单击动作
                         DataView();
                         break;
                     }
-                case ((ToolButton)ToolButton.tbDelete):
+                case ((ToolButton)ToolButton.Delete):
                     {
                         // Delete, modify and details are refused while the grid is empty.
                         if (this.dgvMaintain.RowCount == 0)
@@ -69,7 +69,7 @@ namespace QUADEDOR.Alderel
                         }
                         break;
                     }
-                case ((ToolButton)ToolButton.tbModify):
+                case ((ToolButton)ToolButton.Modify):
                     {
                         if (this.dgvMaintain.RowCount == 0)
                         {
@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
 
                         break;
                     }
-                case ((ToolButton)ToolButton.tbDetails):
+                case ((ToolButton)ToolButton.Browse):
                     {
                         if (this.dgvMaintain.RowCount == 0)
                         {

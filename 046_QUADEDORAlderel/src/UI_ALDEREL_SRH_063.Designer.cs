@@ -100,7 +100,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Active;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.Size = new System.Drawing.Size(339, 27);
             this.qsTru.SubordinateLength = 163;
             this.qsTru.TabIndex = 2;
-            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.Char_Num;
+            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_063
             // 
@@ -162,23 +162,23 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.View,
+                SOLRIFEN.UI.Common.ToolButton.Browse,
                                     SOLRIFEN.UI.Common.ToolButton.Print,
-                                    SOLRIFEN.UI.Common.ToolButton.PrintView,
-                                   SOLRIFEN.UI.Common.ToolButton.Export,
+                                    SOLRIFEN.UI.Common.ToolButton.Preview,
+                                   SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                     SOLRIFEN.UI.Common.ToolButton.Save,
-                                    SOLRIFEN.UI.Common.ToolButton.Exit,
-                                    SOLRIFEN.UI.Common.ToolButton.Print23
+                                    SOLRIFEN.UI.Common.ToolButton.Close,
+                                    SOLRIFEN.UI.Common.ToolButton.Print
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.View:
+                case SOLRIFEN.UI.Common.ToolButton.Browse:
                     this.DataView();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.PrintView:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     {
                         if (this.dgvMaintain.RowCount == 0) return false;
 
@@ -190,7 +190,7 @@ namespace QUADEDOR.Alderel
 
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Print23:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     {
                         if (this.dgvMaintain.RowCount == 0) return false;
 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
         private bool bHasRight;//用户权限标识
         private void UI_ALDEREL_SRH_063_Load(object sender, EventArgs e)
         {
-            DateTime dtChange = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.TruncTODAY);
+            DateTime dtChange = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             DateTime dtChange2 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.TruncCurrWeek);
             this.dtSearch.SetDefaultValue(dtChange2, dtChange);
 

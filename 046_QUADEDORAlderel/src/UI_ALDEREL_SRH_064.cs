@@ -34,7 +34,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //绑定查询主表按钮事件
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Undo, ToolButton.Cancel, ToolButton.Print, ToolButton.Delete, ToolButton.Add };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Cancel, ToolButton.Print, ToolButton.Delete, ToolButton.Add };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -49,7 +49,7 @@ namespace QUADEDOR.Alderel
 
                 // Undo, Save and Add return false when the grid has no rows. With data they fall
                 // through to true, and this class does nothing more for them.
-                case ToolButton.Undo://撤销
+                case ToolButton.Cancel://撤销
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -78,8 +78,8 @@ namespace QUADEDOR.Alderel
         {
             
             // The default range is the start of the current year to today.
-            DateTime beginTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
-            DateTime endTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            DateTime beginTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
+            DateTime endTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtSearch.SetDefaultValue(beginTime, endTime);
            
 
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.ControlDataCol = "";
             this.RbRegisterFlag.ControlLabel = "RbRegisterFlag";
             this.RbRegisterFlag.DisplayOnly = false;
-            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotReadOnly;
+            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RbRegisterFlag.ErroCode = 0;
             this.RbRegisterFlag.ItemLanguagecode1 = "Audited";
             this.RbRegisterFlag.ItemLanguagecode2 = "NotAudited";
@@ -287,7 +287,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.RbRegisterFlag.Size = new System.Drawing.Size(358, 30);
             this.RbRegisterFlag.TabIndex = 2;
-            this.RbRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RbRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_064
             // 

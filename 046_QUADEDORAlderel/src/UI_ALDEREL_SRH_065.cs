@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.ControlDataCol = "|";
             this.qsnPropertyWhQuery.ControlLabel = "[仓库代码]";
             this.qsnPropertyWhQuery.DisplayOnly = false;
-            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPropertyWhQuery.ErroCode = 0;
             this.qsnPropertyWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPropertyWhQuery.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                            ToolButton.Retrieve,ToolButton.New, ToolButton.Modify, ToolButton.Delete,ToolButton.Export
+                            ToolButton.Refresh,ToolButton.Add, ToolButton.Modify, ToolButton.Delete,ToolButton.ExportToExcel
                         };
         }
 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     return true;
                 case ToolButton.Modify:
@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
                             return false;
                         break;
                     }
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     {
                         if (dgvMaintain.RowCount == 0)
                             return false;

@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DataCanDrillDown;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             // 
             // dtDate
@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlDataCol = "";
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -145,7 +145,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(232, 27);
             this.dtDate.TabIndex = 5;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsnPropertyWhQuery
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.ControlDataCol = "|";
             this.qsnPropertyWhQuery.ControlLabel = "[仓库代码]";
             this.qsnPropertyWhQuery.DisplayOnly = false;
-            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPropertyWhQuery.ErroCode = 0;
             this.qsnPropertyWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPropertyWhQuery.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.Size = new System.Drawing.Size(339, 27);
             this.qsnPropertyWhQuery.SubordinateLength = 163;
             this.qsnPropertyWhQuery.TabIndex = 6;
-            this.qsnPropertyWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsnPropertyWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_066
             // 

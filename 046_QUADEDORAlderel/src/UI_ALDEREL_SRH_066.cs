@@ -12,6 +12,7 @@ using QUADEDOR.Proxy;
 
 using QueryTemplateService = QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -54,12 +55,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{ 
-                ToolButton.Retrieve, 
-                ToolButton.Append, 
-                ToolButton.Update,
-                ToolButton.Copy, 
+                ToolButton.Refresh, 
+                ToolButton.Add, 
+                ToolButton.Modify,
+                ToolButton.CopyRecord, 
                 ToolButton.Delete,
-                ToolButton.Exit};
+                ToolButton.Close};
         }
 
         /// <summary>
@@ -71,7 +72,7 @@ namespace QUADEDOR.Alderel
 
             switch (tb)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
                 default:
@@ -125,7 +126,7 @@ namespace QUADEDOR.Alderel
 
                     foreach (string gc in groupcols)
                     {
-                        expresss.Add(new CellExpCommon(gc, CellExpCommon.eExpression.SUM));
+                        expresss.Add(new CellExpCommon(gc, CellExpCommon.eExpression.Sum));
                     }
 
                     List<ExpGroupColumn> groups = new List<ExpGroupColumn>();

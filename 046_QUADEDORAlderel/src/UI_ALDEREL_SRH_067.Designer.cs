@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.ControlDataCol = "";
             this.RbRegisterFlag.ControlLabel = "";
             this.RbRegisterFlag.DisplayOnly = false;
-            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Ignore;
+            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RbRegisterFlag.ErroCode = 0;
             this.RbRegisterFlag.ItemLanguagecode1 = "vflag1";
             this.RbRegisterFlag.ItemLanguagecode2 = "vflag0";
@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.RbRegisterFlag.Size = new System.Drawing.Size(358, 30);
             this.RbRegisterFlag.TabIndex = 0;
-            this.RbRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RbRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_067
             // 

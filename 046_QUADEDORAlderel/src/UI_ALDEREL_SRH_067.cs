@@ -22,19 +22,19 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[7]{ToolButton.Add,
-                                           ToolButton.Clear,
+                                           ToolButton.Refresh,
                                            ToolButton.Delete,
                                            ToolButton.Save,
-                                           ToolButton.Find,
-                                           ToolButton.ExportExcel,
-                                           ToolButton.Retrieve};
+                                           ToolButton.Refresh,
+                                           ToolButton.ExportToExcel,
+                                           ToolButton.Refresh};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Delete:
@@ -47,7 +47,7 @@ namespace QUADEDOR.Alderel
                     if (dgvMaintain.RowCount == 0)
                         return false;
                     break;
-                case ToolButton.Clear:
+                case ToolButton.Refresh:
                     if (dgvMaintain.RowCount == 0)
                         return false;
                     break;
@@ -101,9 +101,9 @@ namespace QUADEDOR.Alderel
 
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellExps =
                     new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINVCNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NOUTNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINVCNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NOUTNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                     // Only the first table of the result is shown; an empty DataSet throws here
                     // and is reported by the catch block.

@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserImput;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.Size = new System.Drawing.Size(339, 27);
             this.qsTru.SubordinateLength = 163;
             this.qsTru.TabIndex = 2;
-            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.RdZero;
+            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_068
             // 

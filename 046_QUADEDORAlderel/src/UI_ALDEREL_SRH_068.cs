@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using DMS.WindowsEforms;
 using System.Resources;
 
 using QUADEDOR.Proxy;
@@ -14,6 +13,7 @@ using System.Data;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -47,13 +47,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                                                    ToolButton.tbRetrieve,
-                                                    ToolButton.tbModify,
-                                                    ToolButton.tbDelete,
-                                                    ToolButton.tbAdd,
-                                                    ToolButton.tbExit,
-                                                    ToolButton.tbHelp
-                                                   ,ToolButton.tbDetails
+                                                    ToolButton.Refresh,
+                                                    ToolButton.Modify,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Add,
+                                                    ToolButton.Close,
+                                                    ToolButton.Help
+                                                   ,ToolButton.Browse
                                                   };
         }
 
@@ -62,13 +62,13 @@ namespace QUADEDOR.Alderel
             //单击工具栏按扭动作分派
             switch ((ToolButton)itemIndex)
             {
-                case ((ToolButton)ToolButton.tbRetrieve):
+                case ((ToolButton)ToolButton.Refresh):
                     {
                         //触发查询按扭执行单击动作
                         DataView();
                         break;
                     }
-                case ((ToolButton)ToolButton.tbDelete):
+                case ((ToolButton)ToolButton.Delete):
                     {
                         // Delete, modify and details are refused while the grid is empty, so they
                         // never act on a missing row.
@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
                         }
                         break;
                     }
-                case ((ToolButton)ToolButton.tbModify):
+                case ((ToolButton)ToolButton.Modify):
                     {
                         if (this.dgvMaintain.RowCount == 0)
                         {
@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
 
                         break;
                     }
-                case ((ToolButton)ToolButton.tbDetails):
+                case ((ToolButton)ToolButton.Browse):
                     {
                         if (this.dgvMaintain.RowCount == 0)
                         {
@@ -109,7 +109,7 @@ namespace QUADEDOR.Alderel
             // The LastWeek value goes to SetDefaultValue first and the StartTime value second;
             // keep that argument order if either line changes.
             DateTime dEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastWeek);
-            DateTime dBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.StartTime);
+            DateTime dBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtSearch.SetDefaultValue(dEnd, dBegin);
 
             // Binds the grid layout with no data so the columns appear before the first query.

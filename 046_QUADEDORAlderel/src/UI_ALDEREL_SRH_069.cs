@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -47,7 +48,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                            ToolButton.Retrieve,ToolButton.New, ToolButton.Modify, ToolButton.Delete, ToolButton.Query, ToolButton.Export, ToolButton.Print
+                            ToolButton.Refresh,ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print
                         };
         }
 
@@ -57,7 +58,7 @@ namespace QUADEDOR.Alderel
             // Every other button falls through to true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     return true;
                 case ToolButton.Modify:
@@ -72,7 +73,7 @@ namespace QUADEDOR.Alderel
                             return false;
                         break;
                     }
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     {
                         if (dgvMaintain.RowCount == 0)
                             return false;
@@ -283,7 +284,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonService;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.Alderel
@@ -75,7 +74,7 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton.tbE,
                         SOLRIFEN.UI.Common.ToolButton.tbF,
             SOLRIFEN.UI.Common.ToolButton.tbR,
-            SOLRIFEN.UI.Common.ToolButton.tbView
+            SOLRIFEN.UI.Common.ToolButton.Browse
                         
             };
         }
@@ -222,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -247,7 +246,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill.ControlDataCol = "|";
             this.qsInvCheckBill.ControlLabel = "[盘点单号]";
             this.qsInvCheckBill.DisplayOnly = false;
-            this.qsInvCheckBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInvCheckBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckBill.ErroCode = 0;
             this.qsInvCheckBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckBill.IsShowError = true;
@@ -272,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.qsvpropertywh.ControlDataCol = "|";
             this.qsvpropertywh.ControlLabel = "[单位代码]";
             this.qsvpropertywh.DisplayOnly = false;
-            this.qsvpropertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsvpropertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvpropertywh.ErroCode = 0;
             this.qsvpropertywh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvpropertywh.IsShowError = true;
@@ -297,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.txtSCJNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSCJNO.ControlLabel = "手持机编号1";
             this.txtSCJNO.DisplayOnly = false;
-            this.txtSCJNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSCJNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSCJNO.ErroCode = 0;
             this.txtSCJNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSCJNO.LabelWidth = 100;

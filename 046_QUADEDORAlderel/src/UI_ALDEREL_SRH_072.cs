@@ -10,6 +10,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel
 {
@@ -43,13 +44,13 @@ namespace QUADEDOR.Alderel
         {
             base.CommonButtons = new ToolButton[] 
             {
-				ToolButton.TBView,
-                ToolButton.TBQuery,
+				ToolButton.Browse,
+                ToolButton.Refresh,
                 ToolButton.TBRowLock,
-                ToolButton.TBCancel,
-				ToolButton.TBExit,
-                ToolButton.TBPrint,
-                ToolButton.TBPreview
+                ToolButton.Cancel,
+				ToolButton.Close,
+                ToolButton.Print,
+                ToolButton.Preview
 			};
             // Adds one self-defined button labelled by the "Query" text key; it is handled by
             // index in ToolStripItemClick.
@@ -64,21 +65,21 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TBView:
+                case ToolButton.Browse:
                     DataView();
                     break;
-                case ToolButton.TBCancel:
+                case ToolButton.Cancel:
                     // Returning false when the grid has no rows stops cancel, query and row lock
                     // from acting on an empty grid.
                     if (this.dgvMaintain.RowCount == 0) { return false; }
                     break;
-                case ToolButton.TBQuery:
+                case ToolButton.Refresh:
                     if (this.dgvMaintain.RowCount == 0) { return false; }
                     break;
                 case ToolButton.TBRowLock:
                     if (this.dgvMaintain.RowCount == 0) { return false; }
                     break;
-                case ToolButton.TBExit:
+                case ToolButton.Close:
                     break;
                 default:
                     // Index 91 is the self-defined query button, so it runs the same query as
@@ -121,7 +122,7 @@ namespace QUADEDOR.Alderel
                     ds = proxy.GetQueryResultsByQueryID(21142362, param, loginkey);
                     List<CellExpCompute> cellList = new List<CellExpCompute>();
                     // NNUM gets a PLUS expression, producing the quantity total row.
-                    cellList.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.PLUS));
+                    cellList.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
                     // Assumes the result holds at least one table; if it has none, the exception
                     // is shown by the catch block.
                     DataTable dtoriginal = ds.Tables[0];

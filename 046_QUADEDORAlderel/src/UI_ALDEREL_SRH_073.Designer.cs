@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 70;
             this.cobDateType.LanguageColumn = "DateType";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.qsNDeal.ControlDataCol = "|";
             this.qsNDeal.ControlLabel = "[經銷商]";
             this.qsNDeal.DisplayOnly = false;
-            this.qsNDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDeal.ErroCode = 0;
             this.qsNDeal.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDeal.IsShowError = false;
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportCorp.ControlDataCol = "|";
             this.qsTransportCorp.ControlLabel = "承运商1";
             this.qsTransportCorp.DisplayOnly = false;
-            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportCorp.ErroCode = 0;
             this.qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportCorp.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportUnit.ControlDataCol = "|";
             this.qsTransportUnit.ControlLabel = "运输商1";
             this.qsTransportUnit.DisplayOnly = false;
-            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportUnit.ErroCode = 0;
             this.qsTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportUnit.IsShowError = true;
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTTRSPORTCLASS.ControlLabel = "运输类型1";
             this.cobSPTTRSPORTCLASS.DisplayOnly = false;
             this.cobSPTTRSPORTCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPTTRSPORTCLASS.ErroCode = 0;
             this.cobSPTTRSPORTCLASS.LabelWidth = 70;
             this.cobSPTTRSPORTCLASS.LanguageColumn = "VTransportType";
@@ -316,7 +316,7 @@ namespace QUADEDOR.Alderel
             this.propertywh.ControlDataCol = "vpropertywh|VPROPERTYWHNAME|vpropertywh";
             this.propertywh.ControlLabel = "销售资源库1";
             this.propertywh.DisplayOnly = false;
-            this.propertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.propertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.propertywh.ErroCode = 0;
             this.propertywh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.propertywh.IsShowError = true;
@@ -341,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.txtvtjobno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvtjobno.ControlLabel = "运输作业单号1";
             this.txtvtjobno.DisplayOnly = false;
-            this.txtvtjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvtjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvtjobno.ErroCode = 0;
             this.txtvtjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvtjobno.LabelWidth = 80;
@@ -369,7 +369,7 @@ namespace QUADEDOR.Alderel
             this.comboVpdtseriestext.ControlLabel = "车型分类1";
             this.comboVpdtseriestext.DisplayOnly = false;
             this.comboVpdtseriestext.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboVpdtseriestext.ErroCode = 0;
             this.comboVpdtseriestext.LabelWidth = 60;
             this.comboVpdtseriestext.LanguageColumn = "vpdtseriestext";
@@ -394,7 +394,7 @@ namespace QUADEDOR.Alderel
             this.cobCompany.ControlLabel = "销售公司1";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 70;
             this.cobCompany.LanguageColumn = "NSalCorpID";
@@ -413,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.chkShowGroup.ControlDataCol = "";
             this.chkShowGroup.ControlLabel = "[显示分组]";
             this.chkShowGroup.DisplayOnly = false;
-            this.chkShowGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkShowGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowGroup.ErroCode = 0;
             this.chkShowGroup.LabelLeft = true;
             this.chkShowGroup.LabelWidth = 70;

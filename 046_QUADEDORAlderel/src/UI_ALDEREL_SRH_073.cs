@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.ReportProxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -46,12 +47,12 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                ToolButton.Retrieve, 
+                ToolButton.Refresh, 
                 ToolButton.Add, 
                 ToolButton.Modify, 
                 ToolButton.Delete, 
                 ToolButton.Separator,
-                ToolButton.Separator,                 ToolButton.Exit
+                ToolButton.Separator,                 ToolButton.Close
             };
             SelfDefineButtons = new string[][]
             {
@@ -68,7 +69,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Add:
@@ -430,7 +431,7 @@ namespace QUADEDOR.Alderel
                     qsTransportCorp.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportCorporation)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
             {
                 PersonsRelatingOrganizationDC o_personRelatingOrganizationDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
                 qsTransportUnit.ControlValue = new string[] { o_personRelatingOrganizationDC.NOrgID + "", o_personRelatingOrganizationDC.VOrgName, o_personRelatingOrganizationDC.VOrgCode };

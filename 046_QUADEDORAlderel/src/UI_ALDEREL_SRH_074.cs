@@ -48,7 +48,7 @@ namespace QUADEDOR.Alderel
 			SOLRIFEN.UI.Common.ToolButton.tbP,
             SOLRIFEN.UI.Common.ToolButton.tbR,
             SOLRIFEN.UI.Common.ToolButton.tbF,
-            SOLRIFEN.UI.Common.ToolButton.tbView
+            SOLRIFEN.UI.Common.ToolButton.Browse
             };
         }
 
@@ -69,7 +69,7 @@ namespace QUADEDOR.Alderel
                 case SOLRIFEN.UI.Common.ToolButton.tbP:
                     if (dgvMaintain.RowCount == 0) return false;
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tbView:
+                case SOLRIFEN.UI.Common.ToolButton.Browse:
                     if (dgvMaintain.RowCount == 0) return false;
                     break;
             }
@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
             // Despite the names, endDateTime is the start of last month and beginDateTime the
             // start of this month; SetDefaultValue takes them in that order.
             DateTime endDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), (SOLRIFEN.UI.Global.DateTimeType)(SOLRIFEN.UI.Global.DateTimeType.BeginOfLastMonth));
-            DateTime beginDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), (SOLRIFEN.UI.Global.DateTimeType)( SOLRIFEN.UI.Global.DateTimeType.BeginOfThisMonth));
+            DateTime beginDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), (SOLRIFEN.UI.Global.DateTimeType)( SOLRIFEN.UI.Global.DateTimeType.MonthBegin));
             //日期
             dtSearch.SetDefaultValue(endDateTime, beginDateTime);
             
@@ -184,7 +184,7 @@ namespace QUADEDOR.Alderel
                 {
                     // Finance users cannot change the dealer, so their queries stay on their own
                     // organisation looked up with type B10.
-                    this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                    personsRelatingOrg = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 else
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.ControlDataCol = "|";
             this.qsNDealerid.ControlLabel = "[經銷商]";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;

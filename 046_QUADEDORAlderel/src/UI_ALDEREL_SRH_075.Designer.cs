@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddCtrl;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AddCtrl;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             // 
             // chkShowSum
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditbyEveryRow;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -149,7 +149,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 8;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtDate
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlDataCol = "";
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditbyEveryRow;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(232, 27);
             this.dtDate.TabIndex = 5;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_075
             // 

@@ -9,6 +9,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel
 {
@@ -62,13 +64,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{
-                ToolButton.TBQuery,
-				ToolButton.TBView,
-				ToolButton.TBCancel,
-				ToolButton.TBExit,
-				ToolButton.TBOutput,
-				ToolButton.TBPreview,
-				ToolButton.TBPrint,
+                ToolButton.Refresh,
+				ToolButton.Browse,
+				ToolButton.Cancel,
+				ToolButton.Close,
+				ToolButton.ExportToExcel,
+				ToolButton.Preview,
+				ToolButton.Print,
 			};
         }
         #endregion
@@ -78,28 +80,28 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.TBView:
+                case ToolButton.Browse:
                     {
                         Refresh_Click();
                         break;
                     }
-                case ToolButton.TBCancel:
+                case ToolButton.Cancel:
                     {
                         break;
                     }
-                case ToolButton.TBExit:
+                case ToolButton.Close:
                     {
                         break;
                     }
-                case ToolButton.TBOutput:
+                case ToolButton.ExportToExcel:
                     {
                         break;
                     }
-                case ToolButton.TBPreview:
+                case ToolButton.Preview:
                     {
                         break;
                     }
-                case ToolButton.TBPrint:
+                case ToolButton.Print:
                     {
                         break;
                     }
@@ -147,7 +149,7 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> cecList = new List<CellExpCompute>();
                     foreach (string name in strExpressionColNames)
                     {
-                        cecList.Add(new CellExpCommon(name, CellExpCommon.eExpression.PLUS));
+                        cecList.Add(new CellExpCommon(name, CellExpCommon.eExpression.Sum));
                     }
 
 

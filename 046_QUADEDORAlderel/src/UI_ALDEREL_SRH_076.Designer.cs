@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataUndefColsHide;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FrozenRowFirst;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             // 
             // dtDate
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.Size = new System.Drawing.Size(168, 27);
             this.dtDate.TabIndex = 1;
             this.dtDate.Tag = "True";
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoDataType
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.numNOutDay.Tag = "True";
             this.numNOutDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutDay.ThousandSeparator = false;
-            this.numNOutDay.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNOutDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCabtype
             // 

@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
         private void BindingDataSource()
         {
             // Defaults the query month to today, truncated to the day.
-            dtDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
+            dtDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             string l = QUADEDOR.Global.RunTimeInformation.Language;
             //品系
             comboVpdtseriestext.BindingSource("101204", new string[] { "014", l, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "vitemcode", true);
@@ -466,7 +466,7 @@ namespace QUADEDOR.Alderel
             #region 0717代码修改
 
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CenterDealerShop ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.JVDealer)
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CenterDealerShop)
                 {
@@ -492,12 +492,12 @@ namespace QUADEDOR.Alderel
 							personOrgDCforDealer.VOrgCode
 							};
                 //控件只显示不能输入
-                qsDealerId.EditMode = ControlEditMode.FormEdit;
+                qsDealerId.EditMode = ControlEditMode.AnyEdit;
 
                 //商代处
-                qsOrganId.EditMode = ControlEditMode.FormEdit;
+                qsOrganId.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // When no organisation is found, the sales office stays unbound, but the else
@@ -507,12 +507,12 @@ namespace QUADEDOR.Alderel
                     cobNSaleOffice.BindingSource("26588", new string[] { l, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
                     if (this.cobNSaleOffice.ComboxItemsCount > 0)
                         cobNSaleOffice.SelectedIndex = 0;
-                    cobNSaleOffice.EditMode = ControlEditMode.FormEdit;
+                    cobNSaleOffice.EditMode = ControlEditMode.AnyEdit;
 
                 }
 
                 decimal p_par = 0;
-                bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref p_par);
+                bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out p_par);
                 if (isOperatorRelatingSaleOffice)
                 {
                     // The organisation list is filtered by the sales office chosen above, so the
@@ -530,7 +530,7 @@ namespace QUADEDOR.Alderel
 							personOrgDCforDealer.VOrgCode
 							};
                     //商代处
-                    qsOrganId.EditMode = ControlEditMode.FormEdit;
+                    qsOrganId.EditMode = ControlEditMode.AnyEdit;
 
                 }
 

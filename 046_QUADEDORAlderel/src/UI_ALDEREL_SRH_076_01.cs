@@ -90,12 +90,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.Excel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Apply,
-                SOLRIFEN.UI.Common.ToolButton.Find,
-                SOLRIFEN.UI.Common.ToolButton.Duplicate,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                 SOLRIFEN.UI.Common.ToolButton.Delete
             };
 
@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
             // The index is cast straight to ToolButton, so the indexes the base form passes must
             // equal the enum values.
             SOLRIFEN.UI.Common.ToolButton SelectedButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (SelectedButton == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (SelectedButton == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 DataView();
             }

@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CheckStyle;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.GrandSum;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             // 
             // dtDate
@@ -166,8 +166,8 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[查询年月]";
             this.dtDate.CustomFormat = "yyyyMM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.dtDate.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
             this.dtDate.LanguageColumn = "dtbegin";
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.Size = new System.Drawing.Size(168, 27);
             this.dtDate.TabIndex = 1;
             this.dtDate.Tag = "True";
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoDataType
             // 
@@ -189,8 +189,8 @@ namespace QUADEDOR.Alderel
             this.rdoDataType.ControlDataCol = "";
             this.rdoDataType.ControlLabel = "[日期标准]";
             this.rdoDataType.DisplayOnly = false;
-            this.rdoDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.rdoDataType.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.rdoDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.rdoDataType.ErroCode = 0;
             this.rdoDataType.ItemLanguagecode1 = "VOffline";
             this.rdoDataType.ItemLanguagecode2 = "VInWH";
             this.rdoDataType.ItemLanguageTablecode = "UI_ALDEREL_SRH_013";
@@ -207,7 +207,7 @@ namespace QUADEDOR.Alderel
             this.rdoDataType.Size = new System.Drawing.Size(358, 30);
             this.rdoDataType.TabIndex = 2;
             this.rdoDataType.Tag = "True";
-            this.rdoDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rdoDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerId
             // 
@@ -216,8 +216,8 @@ namespace QUADEDOR.Alderel
             this.qsDealerId.ControlDataCol = "|";
             this.qsDealerId.ControlLabel = "#经销商";
             this.qsDealerId.DisplayOnly = false;
-            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.qsDealerId.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsDealerId.ErroCode = 0;
             this.qsDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerId.IsShowError = true;
             this.qsDealerId.LabelWidth = 100;
@@ -233,7 +233,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerId.SubordinateLength = 120;
             this.qsDealerId.TabIndex = 11;
             this.qsDealerId.Tag = "True";
-            this.qsDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOrganId
             // 
@@ -242,8 +242,8 @@ namespace QUADEDOR.Alderel
             this.qsOrganId.ControlDataCol = "|";
             this.qsOrganId.ControlLabel = "#商代处";
             this.qsOrganId.DisplayOnly = false;
-            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.qsOrganId.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsOrganId.ErroCode = 0;
             this.qsOrganId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganId.IsShowError = true;
             this.qsOrganId.LabelWidth = 100;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Alderel
             this.qsOrganId.SubordinateLength = 120;
             this.qsOrganId.TabIndex = 8;
             this.qsOrganId.Tag = "True";
-            this.qsOrganId.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsOrganId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSaleOffice
             // 
@@ -271,8 +271,8 @@ namespace QUADEDOR.Alderel
             this.cobNSaleOffice.ControlLabel = "#销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.cobNSaleOffice.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "cobNSaleOffice";
             this.cobNSaleOffice.LanguageTable = "UI_SAL_QUE_0021";
@@ -284,7 +284,7 @@ namespace QUADEDOR.Alderel
             this.cobNSaleOffice.Size = new System.Drawing.Size(235, 27);
             this.cobNSaleOffice.TabIndex = 5;
             this.cobNSaleOffice.Tag = "True";
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSum
             // 
@@ -292,8 +292,8 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.chkShowSum.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
             this.chkShowSum.LanguageColumn = "VShowSum";
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 18;
             this.chkShowSum.Tag = "True";
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNOutDay
             // 
@@ -313,8 +313,8 @@ namespace QUADEDOR.Alderel
             this.numNOutDay.ControlLabel = "超期天数1";
             this.numNOutDay.DecimalPlaces = 0;
             this.numNOutDay.DisplayOnly = false;
-            this.numNOutDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.numNOutDay.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.numNOutDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.numNOutDay.ErroCode = 0;
             this.numNOutDay.LabelWidth = 100;
             this.numNOutDay.LanguageColumn = "nday";
             this.numNOutDay.LanguageTable = "SALB068";
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.numNOutDay.Tag = "True";
             this.numNOutDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutDay.ThousandSeparator = false;
-            this.numNOutDay.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNOutDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCabtype
             // 
@@ -345,8 +345,8 @@ namespace QUADEDOR.Alderel
             this.txtVCabtype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCabtype.ControlLabel = "#驾驶室类型";
             this.txtVCabtype.DisplayOnly = false;
-            this.txtVCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVCabtype.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVCabtype.ErroCode = 0;
             this.txtVCabtype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabtype.LabelWidth = 100;
             this.txtVCabtype.LanguageColumn = "qsNCabtype";
@@ -371,8 +371,8 @@ namespace QUADEDOR.Alderel
             this.txtVgearboxandstallstext.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVgearboxandstallstext.ControlLabel = "#变速箱厂家及型号";
             this.txtVgearboxandstallstext.DisplayOnly = false;
-            this.txtVgearboxandstallstext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVgearboxandstallstext.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVgearboxandstallstext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVgearboxandstallstext.ErroCode = 0;
             this.txtVgearboxandstallstext.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVgearboxandstallstext.LabelWidth = 110;
             this.txtVgearboxandstallstext.LanguageColumn = "qsNGearboxandmodel";
@@ -397,8 +397,8 @@ namespace QUADEDOR.Alderel
             this.txtVDriveForm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriveForm.ControlLabel = "#驱动型式";
             this.txtVDriveForm.DisplayOnly = false;
-            this.txtVDriveForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVDriveForm.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVDriveForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVDriveForm.ErroCode = 0;
             this.txtVDriveForm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriveForm.LabelWidth = 100;
             this.txtVDriveForm.LanguageColumn = "qsNDriveForm";
@@ -423,8 +423,8 @@ namespace QUADEDOR.Alderel
             this.txtVRealaxleassembly.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleassembly.ControlLabel = "#后桥";
             this.txtVRealaxleassembly.DisplayOnly = false;
-            this.txtVRealaxleassembly.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVRealaxleassembly.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVRealaxleassembly.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVRealaxleassembly.ErroCode = 0;
             this.txtVRealaxleassembly.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleassembly.LabelWidth = 100;
             this.txtVRealaxleassembly.LanguageColumn = "qsNRealaxleassembly";
@@ -449,8 +449,8 @@ namespace QUADEDOR.Alderel
             this.txtVEngfactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngfactory.ControlLabel = "#发动机厂家";
             this.txtVEngfactory.DisplayOnly = false;
-            this.txtVEngfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVEngfactory.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVEngfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVEngfactory.ErroCode = 0;
             this.txtVEngfactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngfactory.LabelWidth = 100;
             this.txtVEngfactory.LanguageColumn = "qsNEngfactory";
@@ -475,8 +475,8 @@ namespace QUADEDOR.Alderel
             this.txtVWheelbase.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWheelbase.ControlLabel = "#轴距";
             this.txtVWheelbase.DisplayOnly = false;
-            this.txtVWheelbase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVWheelbase.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVWheelbase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVWheelbase.ErroCode = 0;
             this.txtVWheelbase.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelbase.LabelWidth = 100;
             this.txtVWheelbase.LanguageColumn = "qsNWheelbase";
@@ -501,8 +501,8 @@ namespace QUADEDOR.Alderel
             this.txtVEnginetype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnginetype.ControlLabel = "#功率";
             this.txtVEnginetype.DisplayOnly = false;
-            this.txtVEnginetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVEnginetype.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVEnginetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVEnginetype.ErroCode = 0;
             this.txtVEnginetype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnginetype.LabelWidth = 100;
             this.txtVEnginetype.LanguageColumn = "qsNEnginetype";
@@ -527,8 +527,8 @@ namespace QUADEDOR.Alderel
             this.txtVRealaxleSpeed.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleSpeed.ControlLabel = "#后桥速比";
             this.txtVRealaxleSpeed.DisplayOnly = false;
-            this.txtVRealaxleSpeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.txtVRealaxleSpeed.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.txtVRealaxleSpeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVRealaxleSpeed.ErroCode = 0;
             this.txtVRealaxleSpeed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleSpeed.LabelWidth = 100;
             this.txtVRealaxleSpeed.LanguageColumn = "qsNREALAXLESPEED";
@@ -556,8 +556,8 @@ namespace QUADEDOR.Alderel
             this.comboVpdtseriestext.ControlLabel = "[品系]";
             this.comboVpdtseriestext.DisplayOnly = false;
             this.comboVpdtseriestext.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
-            this.comboVpdtseriestext.ErroCode = SOLRIFEN.UI.UserControls.ErroCodeType.NoError;
+            this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.comboVpdtseriestext.ErroCode = 0;
             this.comboVpdtseriestext.LabelWidth = 100;
             this.comboVpdtseriestext.LanguageColumn = "vpdtseriestext";
             this.comboVpdtseriestext.LanguageTable = "UI_SAL_QUE_0004";
@@ -569,7 +569,7 @@ namespace QUADEDOR.Alderel
             this.comboVpdtseriestext.Size = new System.Drawing.Size(232, 27);
             this.comboVpdtseriestext.TabIndex = 14;
             this.comboVpdtseriestext.Tag = "True";
-            this.comboVpdtseriestext.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.comboVpdtseriestext.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_077
             // 

@@ -253,7 +253,7 @@ namespace QUADEDOR.Alderel
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
                 SOLRIFEN.UI.Common.ToolButton.Seperator,
-                SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel,SOLRIFEN.UI.Common.ToolButton.Report,
+                SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel,SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellExpCommonArrS = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     foreach (String col in fieldNames)
                     {
-                        cellExpCommonArrS.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.GrandSum));
+                        cellExpCommonArrS.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     }
                     DataTable dt = mstDS.Tables[0];
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_076", dt, cellExpCommonArrS);
@@ -411,10 +411,10 @@ namespace QUADEDOR.Alderel
             string sLanguage = QUADEDOR.Global.RunTimeInformation.Language;
             decimal _companyId = QUADEDOR.Global.RunTimeInformation.CompanyId;
             string sCompanyId = _companyId.ToString();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerService || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerSale)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 //查询Login人所在经销商的信息
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerService)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
                     personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
 
@@ -439,8 +439,8 @@ namespace QUADEDOR.Alderel
                 this.qsDealerId.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
 
 
-                this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OfficeSales)
             {
@@ -452,10 +452,10 @@ namespace QUADEDOR.Alderel
                     {
                         this.cobNSaleOffice.SelectedIndex = 0;
                     }
-                    this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 decimal nstid = 0;
-                bool _ExistRule = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nstid);
+                bool _ExistRule = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out nstid);
                 if (_ExistRule)
                 {
                     // The branch list is filtered by the sales office chosen just above, so it
@@ -468,7 +468,7 @@ namespace QUADEDOR.Alderel
                     // organisation is fixed as the branch and cannot be changed. The null check
                     // above does not cover this line.
                     this.qsOrganId.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 // The dealer list is rebuilt once the branch is known, so that it starts out
                 // limited to that branch.

@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "[查询年月]";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 100;
@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.Size = new System.Drawing.Size(168, 27);
             this.dtYM.TabIndex = 2;
             this.dtYM.Tag = "True";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkShowDetail
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.Alderel
             this.chkShowDetail.ControlDataCol = "NotUnionFlag";
             this.chkShowDetail.ControlLabel = "[只显示明细]";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = true;
             this.chkShowDetail.LabelWidth = 90;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -148,7 +148,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWh.ControlDataCol = "|";
             this.qsPropertyWh.ControlLabel = "[销售资源库]";
             this.qsPropertyWh.DisplayOnly = false;
-            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWh.ErroCode = 0;
             this.qsPropertyWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWh.IsShowError = true;

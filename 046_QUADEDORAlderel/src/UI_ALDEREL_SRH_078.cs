@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using ProxyQueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -25,7 +26,7 @@ namespace QUADEDOR.Alderel
         {
             // The default is the first day of the current month from the system date, so the
             // report opens on the month in progress.
-            dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             btnRetrieve.ButtonClick += btnRetrieve_ButtonClick;
             chkShowSum.CheckedChanged += new CheckBoxControlCheckedChanged(chkShowSum_CheckedChanged);
             chkShowDetail.CheckedChanged += new CheckBoxControlCheckedChanged(chkShowDetail_CheckedChanged);
@@ -83,8 +84,8 @@ namespace QUADEDOR.Alderel
         #region 工具栏
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Retrieve, ToolButton.AddLevel, ToolButton.DeleteLevel, ToolButton.QueryLevel,
-                                              ToolButton.Export,ToolButton.Close,ToolButton.Print};
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.AddLevel, ToolButton.DeleteLevel, ToolButton.QueryLevel,
+                                              ToolButton.ExportToExcel,ToolButton.Close,ToolButton.Print};
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -92,7 +93,7 @@ namespace QUADEDOR.Alderel
             var toolButton = (ToolButton)toolIndex;
             switch (toolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
             }

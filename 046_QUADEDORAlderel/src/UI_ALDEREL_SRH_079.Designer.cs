@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[查询年月]";
             this.dtDate.CustomFormat = "yyyyMM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.Size = new System.Drawing.Size(168, 27);
             this.dtDate.TabIndex = 1;
             this.dtDate.Tag = "True";
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoDataType
             // 
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.rdoDataType.ControlDataCol = "";
             this.rdoDataType.ControlLabel = "[日期标准]";
             this.rdoDataType.DisplayOnly = false;
-            this.rdoDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.rdoDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoDataType.ErroCode = 0;
             this.rdoDataType.ItemLanguagecode1 = "VOffline";
             this.rdoDataType.ItemLanguagecode2 = "VInWH";
@@ -177,7 +177,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.numNOutDay.ControlLabel = "超期天数1";
             this.numNOutDay.DecimalPlaces = 0;
             this.numNOutDay.DisplayOnly = false;
-            this.numNOutDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.numNOutDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOutDay.ErroCode = 0;
             this.numNOutDay.LabelWidth = 100;
             this.numNOutDay.LanguageColumn = "nday";
@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.numNOutDay.Tag = "True";
             this.numNOutDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutDay.ThousandSeparator = false;
-            this.numNOutDay.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNOutDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCabtype
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
             this.txtVCabtype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCabtype.ControlLabel = "#驾驶室类型";
             this.txtVCabtype.DisplayOnly = false;
-            this.txtVCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVCabtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCabtype.ErroCode = 0;
             this.txtVCabtype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabtype.LabelWidth = 100;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.txtVgearboxandstallstext.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVgearboxandstallstext.ControlLabel = "#变速箱厂家及型号";
             this.txtVgearboxandstallstext.DisplayOnly = false;
-            this.txtVgearboxandstallstext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVgearboxandstallstext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVgearboxandstallstext.ErroCode = 0;
             this.txtVgearboxandstallstext.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVgearboxandstallstext.LabelWidth = 110;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.txtVDriveForm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriveForm.ControlLabel = "#驱动型式";
             this.txtVDriveForm.DisplayOnly = false;
-            this.txtVDriveForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVDriveForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDriveForm.ErroCode = 0;
             this.txtVDriveForm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriveForm.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.txtVRealaxleassembly.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleassembly.ControlLabel = "#后桥";
             this.txtVRealaxleassembly.DisplayOnly = false;
-            this.txtVRealaxleassembly.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVRealaxleassembly.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRealaxleassembly.ErroCode = 0;
             this.txtVRealaxleassembly.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleassembly.LabelWidth = 100;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Alderel
             this.txtVEngfactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngfactory.ControlLabel = "#发动机厂家";
             this.txtVEngfactory.DisplayOnly = false;
-            this.txtVEngfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVEngfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngfactory.ErroCode = 0;
             this.txtVEngfactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngfactory.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel
             this.txtVWheelbase.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWheelbase.ControlLabel = "#轴距";
             this.txtVWheelbase.DisplayOnly = false;
-            this.txtVWheelbase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVWheelbase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVWheelbase.ErroCode = 0;
             this.txtVWheelbase.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelbase.LabelWidth = 100;
@@ -386,7 +386,7 @@ namespace QUADEDOR.Alderel
             this.txtVEnginetype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEnginetype.ControlLabel = "#功率";
             this.txtVEnginetype.DisplayOnly = false;
-            this.txtVEnginetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVEnginetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEnginetype.ErroCode = 0;
             this.txtVEnginetype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEnginetype.LabelWidth = 100;
@@ -412,7 +412,7 @@ namespace QUADEDOR.Alderel
             this.txtVRealaxleSpeed.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRealaxleSpeed.ControlLabel = "#后桥速比";
             this.txtVRealaxleSpeed.DisplayOnly = false;
-            this.txtVRealaxleSpeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.txtVRealaxleSpeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRealaxleSpeed.ErroCode = 0;
             this.txtVRealaxleSpeed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealaxleSpeed.LabelWidth = 100;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.comboVpdtseriestext.ControlLabel = "[品系]";
             this.comboVpdtseriestext.DisplayOnly = false;
             this.comboVpdtseriestext.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboVpdtseriestext.ErroCode = 0;
             this.comboVpdtseriestext.LabelWidth = 100;
             this.comboVpdtseriestext.LanguageColumn = "vpdtseriestext";
@@ -463,7 +463,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWh.ControlDataCol = "|";
             this.qsPropertyWh.ControlLabel = "[销售资源库]";
             this.qsPropertyWh.DisplayOnly = false;
-            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_EDIT;
+            this.qsPropertyWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWh.ErroCode = 0;
             this.qsPropertyWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWh.IsShowError = true;

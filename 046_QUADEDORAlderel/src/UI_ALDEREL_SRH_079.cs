@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -93,7 +94,7 @@ namespace QUADEDOR.Alderel
         {
             // The default month is the current server date truncated to the month; only its yyyyMM
             // form is sent.
-            dtDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.月);
+            dtDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             string Language = QUADEDOR.Global.RunTimeInformation.Language;
             string VCompanyid = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString();
             // Conditions "014", language and company pick the product-line list; the value shown
@@ -252,8 +253,8 @@ namespace QUADEDOR.Alderel
         {
             // The toolbar shows New, Delete, Save and other buttons, but ToolStripItemClick only
             // acts on Refresh.
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonNew, ToolButton.buttonRefresh, ToolButton.buttonDelete, 
-            ToolButton.buttonSave, ToolButton.buttonUndo, ToolButton.buttonLog, ToolButton.buttonExit};
+            this.CommonButtons = new ToolButton[]{ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, 
+            ToolButton.Save, ToolButton.Cancel, ToolButton.ModifyLog, ToolButton.Close};
         }
 
         /// <summary>
@@ -264,7 +265,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)toolIndex;
             switch (button)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
 

@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -131,7 +131,7 @@ namespace QUADEDOR.Alderel
             this.qsBCFatory.ControlDataCol = "|";
             this.qsBCFatory.ControlLabel = " [背车厂]";
             this.qsBCFatory.DisplayOnly = false;
-            this.qsBCFatory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsBCFatory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBCFatory.ErroCode = 0;
             this.qsBCFatory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBCFatory.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTBCFLAG.ControlLabel = "[拖背标识]";
             this.cobSPTBCFLAG.DisplayOnly = false;
             this.cobSPTBCFLAG.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTBCFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobSPTBCFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSPTBCFLAG.ErroCode = 0;
             this.cobSPTBCFLAG.LabelWidth = 70;
             this.cobSPTBCFLAG.LanguageColumn = "SPTBCFLAG";
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;

@@ -8,9 +8,6 @@ using System.ServiceModel;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.Contracts.SP90002;
-using QUADEDOR.Proxy.Contracts.SP90008;
-using QUADEDOR.Proxy.OrgSepServiceProxy42;
 using SOLRIFEN.UI.UserControls;
 
 
@@ -39,8 +36,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TbQuery, ToolButton.TbExportExcel, ToolButton.TbExportPdf, ToolButton.TbPrint,
-                ToolButton.TbExit, ToolButton.TbAbout, ToolButton.TbRandomColor };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.Print,
+                ToolButton.Close, ToolButton.TbAbout, ToolButton.TbRandomColor };
         }
 
 
@@ -75,9 +72,9 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(chkShowSum_CheckedChanged);
    
             //默认日期
-            DateTime dtmNow = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.CurrentMonthFirstDay);
+            DateTime dtmNow = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             // The default range runs from the first to the last day of the current month.
-            DateTime dtmQXGYMFirst = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.CurrentMonthLastDay);
+            DateTime dtmQXGYMFirst = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
 
             dtSearch.SetDefaultValue(dtmNow, dtmQXGYMFirst);
 
@@ -112,10 +109,10 @@ namespace QUADEDOR.Alderel
             // Print and both exports return false when the grid has no rows and true otherwise.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TbQuery:
+                case ToolButton.Refresh:
                     this.DataView();
                     break;
-                case ToolButton.TbPrint:
+                case ToolButton.Print:
                     //调用打印功能 
                     if (dgvMaintain.RowCount == 0)
                     {
@@ -123,14 +120,14 @@ namespace QUADEDOR.Alderel
                     }
 
                     break;
-                case ToolButton.TbExportPdf:
+                case ToolButton.ExportToExcel:
                     //调用导出功能
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
                     }
                     break;
-                case ToolButton.TbExportExcel:
+                case ToolButton.ExportToExcel:
                     //调用导出功能
                     if (dgvMaintain.RowCount == 0)
                     {

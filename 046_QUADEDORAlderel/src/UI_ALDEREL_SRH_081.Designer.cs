@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTWHFEECLASS.ControlLabel = "[费用类别]";
             this.cobSPTWHFEECLASS.DisplayOnly = false;
             this.cobSPTWHFEECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTWHFEECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+            this.cobSPTWHFEECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPTWHFEECLASS.ErroCode = 0;
             this.cobSPTWHFEECLASS.LabelWidth = 70;
             this.cobSPTWHFEECLASS.LanguageColumn = "VCostType";
@@ -115,7 +115,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTWHFEECLASS.SelectedIndex = -1;
             this.cobSPTWHFEECLASS.Size = new System.Drawing.Size(202, 27);
             this.cobSPTWHFEECLASS.TabIndex = 2;
-            this.cobSPTWHFEECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSPTWHFEECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSPTTRSPORTCLASS
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTTRSPORTCLASS.ControlLabel = "[运输类型]";
             this.cobSPTTRSPORTCLASS.DisplayOnly = false;
             this.cobSPTTRSPORTCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPTTRSPORTCLASS.ErroCode = 0;
             this.cobSPTTRSPORTCLASS.LabelWidth = 70;
             this.cobSPTTRSPORTCLASS.LanguageColumn = "VTransportType";
@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTTRSPORTCLASS.SelectedIndex = -1;
             this.cobSPTTRSPORTCLASS.Size = new System.Drawing.Size(202, 27);
             this.cobSPTTRSPORTCLASS.TabIndex = 3;
-            this.cobSPTTRSPORTCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSPTTRSPORTCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillRangeFrom
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.Alderel
             this.txtBillRangeFrom.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillRangeFrom.ControlLabel = "[单号范围]";
             this.txtBillRangeFrom.DisplayOnly = false;
-            this.txtBillRangeFrom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+            this.txtBillRangeFrom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillRangeFrom.ErroCode = 0;
             this.txtBillRangeFrom.ForceLengthLimit = false;
             this.txtBillRangeFrom.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.txtBillRangeFrom.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillRangeFrom.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillRangeFrom.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillRangeFrom.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtBillRangeFrom.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillRangeTo
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.txtBillRangeTo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillRangeTo.ControlLabel = "userLabel1";
             this.txtBillRangeTo.DisplayOnly = false;
-            this.txtBillRangeTo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnable;
+            this.txtBillRangeTo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillRangeTo.ErroCode = 0;
             this.txtBillRangeTo.ForceLengthLimit = false;
             this.txtBillRangeTo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.txtBillRangeTo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillRangeTo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillRangeTo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillRangeTo.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtBillRangeTo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtSearch
             // 

@@ -5,13 +5,12 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Service;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.Common.XML;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -36,14 +35,14 @@ namespace QUADEDOR.Alderel
         {
             // Only Retrieve is handled in ToolStripItemClick; the other buttons fall to the
             // default branch and return true.
-            CommonButtons = new ToolButton[] { ToolButton.tbnRetrieve, ToolButton.tbnSaveAsExcel, ToolButton.tbnPrint, ToolButton.tbnHelp, ToolButton.tbnClose };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help, ToolButton.Close };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton eButton = (ToolButton)itemIndex;
             switch (eButton)
             {
-                case ToolButton.tbnRetrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 default:
@@ -59,7 +58,7 @@ namespace QUADEDOR.Alderel
             // The default payment date range runs from the start of today to the current system
             // time.
             DateTime dt = GlobalClass.GetSysDate();
-            DateTime dt1 = GlobalClass.TruncDateTime(dt, DateTimeType.DayStart);
+            DateTime dt1 = GlobalClass.TruncDateTime(dt, DateTimeType.DayBegin);
             DateTime dt2 = dt;
             //起始结束日期框赋默认值
             dtSearch.SetDefaultValue(dt1, dt2);
@@ -134,9 +133,9 @@ namespace QUADEDOR.Alderel
                     {
                         #region 表达式
                         List<CellExpCompute> cells = new List<CellExpCompute>();
-                        cells.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.SUM));
-                        cells.Add(new CellExpCommon("NOBTAIN", CellExpCommon.eExpression.SUM));
-                        cells.Add(new CellExpCommon("NAMOUNT", CellExpCommon.eExpression.SUM));
+                        cells.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
+                        cells.Add(new CellExpCommon("NOBTAIN", CellExpCommon.eExpression.Sum));
+                        cells.Add(new CellExpCommon("NAMOUNT", CellExpCommon.eExpression.Sum));
                         #endregion
 
                         this.dgvMaintain.SetDataSource("DO_OILBILLSEARCHE", ds.Tables[0], cells);

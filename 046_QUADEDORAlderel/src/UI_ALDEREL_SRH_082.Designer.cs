@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.cobSaleCompany.ControlLabel = "[*销售公司]";
             this.cobSaleCompany.DisplayOnly = false;
             this.cobSaleCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSaleCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleCompany.ErroCode = 0;
             this.cobSaleCompany.LabelWidth = 70;
             this.cobSaleCompany.LanguageColumn = "VSaleCompany";
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -145,7 +145,7 @@ namespace QUADEDOR.Alderel
             this.dtTO.ControlLabel = "userLabel1";
             this.dtTO.CustomFormat = "";
             this.dtTO.DisplayOnly = false;
-            this.dtTO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtTO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTO.ErroCode = 0;
             this.dtTO.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTO.LabelWidth = 0;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.dtTO.ShowUpDown = false;
             this.dtTO.Size = new System.Drawing.Size(132, 27);
             this.dtTO.TabIndex = 10;
-            this.dtTO.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTO.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtForm
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.dtForm.ControlLabel = "日期范围1";
             this.dtForm.CustomFormat = "";
             this.dtForm.DisplayOnly = false;
-            this.dtForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtForm.ErroCode = 0;
             this.dtForm.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtForm.LabelWidth = 70;
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel
             this.dtForm.ShowUpDown = false;
             this.dtForm.Size = new System.Drawing.Size(202, 27);
             this.dtForm.TabIndex = 11;
-            this.dtForm.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtForm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "[状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 70;
             this.cobState.LanguageColumn = "VSTATE";
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.numNDeliverySeq.ControlLabel = "付车序号1";
             this.numNDeliverySeq.DecimalPlaces = 0;
             this.numNDeliverySeq.DisplayOnly = false;
-            this.numNDeliverySeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNDeliverySeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDeliverySeq.ErroCode = 0;
             this.numNDeliverySeq.LabelWidth = 70;
             this.numNDeliverySeq.LanguageColumn = "nDeliverySeq";
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.numNDeliverySeq.TabIndex = 14;
             this.numNDeliverySeq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDeliverySeq.ThousandSeparator = false;
-            this.numNDeliverySeq.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNDeliverySeq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // textBoxControl1
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.txtvdeliverygate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvdeliverygate.ControlLabel = "提车门号1";
             this.txtvdeliverygate.DisplayOnly = false;
-            this.txtvdeliverygate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtvdeliverygate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvdeliverygate.ErroCode = 0;
             this.txtvdeliverygate.ForceLengthLimit = false;
             this.txtvdeliverygate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Alderel
             this.txtvtjobno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvtjobno.ControlLabel = "运输作业单号1";
             this.txtvtjobno.DisplayOnly = false;
-            this.txtvtjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtvtjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvtjobno.ErroCode = 0;
             this.txtvtjobno.ForceLengthLimit = false;
             this.txtvtjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             this.cobvTransittype.ControlLabel = "[运输方式]";
             this.cobvTransittype.DisplayOnly = false;
             this.cobvTransittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvTransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvTransittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvTransittype.ErroCode = 0;
             this.cobvTransittype.LabelWidth = 70;
             this.cobvTransittype.LanguageColumn = "VTransitType";
@@ -349,7 +349,7 @@ namespace QUADEDOR.Alderel
             this.qsVProductCode.ControlDataCol = "|";
             this.qsVProductCode.ControlLabel = "产品代码1";
             this.qsVProductCode.DisplayOnly = false;
-            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProductCode.ErroCode = 0;
             this.qsVProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductCode.IsShowError = false;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel
             this.qsvwh.ControlDataCol = "|";
             this.qsvwh.ControlLabel = "查询仓库1";
             this.qsvwh.DisplayOnly = false;
-            this.qsvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvwh.ErroCode = 0;
             this.qsvwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvwh.IsShowError = false;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTTRSPORTCLASS.ControlLabel = "运输类型1";
             this.cobSPTTRSPORTCLASS.DisplayOnly = false;
             this.cobSPTTRSPORTCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPTTRSPORTCLASS.ErroCode = 0;
             this.cobSPTTRSPORTCLASS.LabelWidth = 70;
             this.cobSPTTRSPORTCLASS.LanguageColumn = "VTransportType";

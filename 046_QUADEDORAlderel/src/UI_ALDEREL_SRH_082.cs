@@ -2,16 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.UserControls.Enumerates;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.RemoteInteraction;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Component.ActiponReport;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -39,8 +37,8 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_SRH_082_Load(object sender, EventArgs e)
         {
             this.loginkey = GetLoginKey<LoginKey>();
-            this.dtForm.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
-            this.dtTO.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
+            this.dtForm.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtTO.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
 
             //初始化下拉列表
             this.cobSaleCompany.BindingSource("23380", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }
@@ -110,8 +108,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btQuery, ToolButton.btPrint, ToolButton.btExport, ToolButton.btImport, ToolButton.btAdd,
-                   ToolButton.btSave};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Add,
+                   ToolButton.Save};
             SelfDefineButtons =new string[][] { new string[] {"SearchByVWharea"} };
         }
 
@@ -119,7 +117,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.btQuery)
+            if (tb == ToolButton.Refresh)
             {
                 this.RetrieveCList();
             }
@@ -196,9 +194,9 @@ namespace QUADEDOR.Alderel
                     }
                     //补充后台没有计算的列。
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellExpCompute = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    cellExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SIGMA));
-                    cellExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NOUTNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SIGMA));
-                    cellExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NONTHEWAYNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SIGMA));
+                    cellExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NOUTNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NONTHEWAYNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     this.dgvLeft.SetDataSource("DO_UI_ALDEREL_SRH_082C", ds.Tables[0], cellExpCompute);
 
                 }

@@ -83,7 +83,7 @@ namespace QUADEDOR.Alderel
             this.qsOrganId.ControlDataCol = "|";
             this.qsOrganId.ControlLabel = "#商代处";
             this.qsOrganId.DisplayOnly = false;
-            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganId.ErroCode = 0;
             this.qsOrganId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganId.IsShowError = true;
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerId.ControlDataCol = "|";
             this.qsDealerId.ControlLabel = "#经销商";
             this.qsDealerId.DisplayOnly = false;
-            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerId.ErroCode = 0;
             this.qsDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerId.IsShowError = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.cobNSaleOffice.ControlLabel = "#销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 70;
             this.cobNSaleOffice.LanguageColumn = "cobNSaleOffice";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.qsVProductCode.ControlDataCol = "|";
             this.qsVProductCode.ControlLabel = "#产品代码";
             this.qsVProductCode.DisplayOnly = false;
-            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProductCode.ErroCode = 0;
             this.qsVProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductCode.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.ControlDataCol = "";
             this.RbRegisterFlag.ControlLabel = "RbRegisterFlag";
             this.RbRegisterFlag.DisplayOnly = false;
-            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RbRegisterFlag.ErroCode = 0;
             this.RbRegisterFlag.ItemLanguagecode1 = "YES";
             this.RbRegisterFlag.ItemLanguagecode2 = "NO";
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.cb_VSaleArea.ControlLabel = "销售域1";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 70;
             this.cb_VSaleArea.LanguageColumn = "VSaleArea";

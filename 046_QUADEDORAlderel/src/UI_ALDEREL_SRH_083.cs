@@ -12,6 +12,8 @@ using System.Collections.Generic;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -38,7 +40,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Print, ToolButton.PrintPreview, ToolButton.Export, ToolButton.DisplayColumn, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.ExportToExcel, ToolButton.DisplayColumn, ToolButton.Close };
         }
 
         /// <summary>
@@ -63,7 +65,7 @@ namespace QUADEDOR.Alderel
 
         void UI_ALDEREL_SRH_083_Load(object sender, EventArgs e)
         {
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.StandardSum;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             // The yes/no flag starts at "0". Some levels then lock it, so "0" is the value those
             // users always send.
             this.RbRegisterFlag.ControlValue = "0";
@@ -105,14 +107,14 @@ namespace QUADEDOR.Alderel
                 // so searches are always limited to it.
                 qsDealerId.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
 
-                qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 // The sale area list is rebound on an office change only for the two regional
                 // levels. Other levels keep the list bound at load.
                 string[] strings1 = { loginKey.LanguageCode, loginKey.OperatorId.ToString(), cobNSaleOffice.ControlValue.ToString(), loginKey.CompanyId.ToString() };
                 this.cb_VSaleArea.BindingSource("26564", strings1, "vtext", "VSALEAREA", "", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 decimal dealerID = 0;
@@ -127,8 +129,8 @@ namespace QUADEDOR.Alderel
                 else
                 {
                     qsOrganId.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
 
                 // This must run after qsOrganId is set, because SetDealer1Value_SAL0127 reads the
@@ -161,7 +163,7 @@ namespace QUADEDOR.Alderel
 
             // The default range starts at the first day of the current month, and both ends come
             // from the server date rather than the local clock.
-            DateTime dateBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            DateTime dateBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime dateEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstAndLast);
             dtSearch.SetDefaultValue(dateBegin, dateEnd);
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.地级市大区)
@@ -187,11 +189,11 @@ namespace QUADEDOR.Alderel
 
                 qsDealerId.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
 
-                qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // Only a dealer user with a related organisation gets the office preset and
@@ -206,7 +208,7 @@ namespace QUADEDOR.Alderel
 
                     // The office is locked once it is preselected, so a dealer cannot switch to
                     // another headquarters.
-                    cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 decimal dealerID = 0;
                 var where = GlobalClassTDS.IsOperatorRelatingSaleOffice(out dealerID);
@@ -217,8 +219,8 @@ namespace QUADEDOR.Alderel
                 else
                 {
                     qsOrganId.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
 
                 SetDealer1Value_SAL0127();

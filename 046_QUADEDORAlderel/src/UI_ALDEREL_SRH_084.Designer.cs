@@ -13,6 +13,7 @@ using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public class UI_ALDEREL_SRH_084 : DGMF
@@ -50,8 +51,8 @@ namespace QUADEDOR.Alderel
             this.CommonButtons = new ToolButton[] { ToolButton.SpcLine, 
                                                     ToolButton.SpcLine, 
                                                     ToolButton.Wihtiao,
-                                                    ToolButton.Excel,
-                                                    ToolButton.Exit};
+                                                    ToolButton.ExportToExcel,
+                                                    ToolButton.Close};
         }
 
         /// <summary>
@@ -63,7 +64,7 @@ namespace QUADEDOR.Alderel
         {
             bool result = true;
             ToolButton btnIndex = (ToolButton)itemIndex;
-            if (btnIndex == ToolButton.Exit)
+            if (btnIndex == ToolButton.Close)
             {
                 this.Close();
             }
@@ -77,7 +78,7 @@ namespace QUADEDOR.Alderel
         /// <param name="e"></param>
         private void UI_ALDEREL_SRH_084_Load(object sender, EventArgs e)
         {
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_084");
             SetBindingSource();
             string language = loginKey.LanguageCode;
@@ -146,7 +147,7 @@ namespace QUADEDOR.Alderel
             string language = RunTimeInformation.Language;
 
             string company = RunTimeInformation.CompanyId.ToString();
-            this.dtSearch.SetDefaultValue(GlobalClass.GetSysDate().TruncDateTime(DateTimeType.Day), GlobalClass.GetSysDate().TruncDateTime(DateTimeType.Date));
+            this.dtSearch.SetDefaultValue(GlobalClass.GetSysDate().TruncDateTime(DateTimeType.DayBegin), GlobalClass.GetSysDate().TruncDateTime(DateTimeType.DayBegin));
 
             this.cobVmovetype.BindingSource("5701", new String[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "VConfigurationText", "VConfiguration", "VConfiguration", false);
             cobVteam.BindingSource("TEAM", true);
@@ -441,8 +442,8 @@ namespace QUADEDOR.Alderel
             this.qsProductcode.ControlDataCol = "|";
             this.qsProductcode.ControlLabel = "产品代码1";
             this.qsProductcode.DisplayOnly = false;
-            this.qsProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsProductcode.ErroCode = ((uint)(0u));
+            this.qsProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsProductcode.ErroCode = ((int)(0));
             this.qsProductcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductcode.IsShowError = false;
             this.qsProductcode.LabelWidth = 70;
@@ -457,7 +458,7 @@ namespace QUADEDOR.Alderel
             this.qsProductcode.Size = new System.Drawing.Size(423, 27);
             this.qsProductcode.SubordinateLength = 156;
             this.qsProductcode.TabIndex = 2;
-            this.qsProductcode.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsProductcode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtSearch
             // 
@@ -482,8 +483,8 @@ namespace QUADEDOR.Alderel
             this.qsVSalType.ControlDataCol = "|";
             this.qsVSalType.ControlLabel = "车型代码1";
             this.qsVSalType.DisplayOnly = false;
-            this.qsVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsVSalType.ErroCode = ((uint)(0u));
+            this.qsVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsVSalType.ErroCode = ((int)(0));
             this.qsVSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSalType.IsShowError = true;
             this.qsVSalType.LabelWidth = 70;
@@ -498,7 +499,7 @@ namespace QUADEDOR.Alderel
             this.qsVSalType.Size = new System.Drawing.Size(264, 27);
             this.qsVSalType.SubordinateLength = 0;
             this.qsVSalType.TabIndex = 9;
-            this.qsVSalType.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsVSalType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsDriver
             // 
@@ -507,8 +508,8 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "驾驶员1";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsDriver.ErroCode = ((uint)(0u));
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsDriver.ErroCode = ((int)(0));
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
             this.qsDriver.LabelWidth = 55;
@@ -523,7 +524,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(161, 27);
             this.qsDriver.SubordinateLength = 0;
             this.qsDriver.TabIndex = 10;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsOpertorcode
             // 
@@ -532,8 +533,8 @@ namespace QUADEDOR.Alderel
             this.qsOpertorcode.ControlDataCol = "|";
             this.qsOpertorcode.ControlLabel = "操作员代码1";
             this.qsOpertorcode.DisplayOnly = false;
-            this.qsOpertorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsOpertorcode.ErroCode = ((uint)(0u));
+            this.qsOpertorcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsOpertorcode.ErroCode = ((int)(0));
             this.qsOpertorcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOpertorcode.IsShowError = true;
             this.qsOpertorcode.LabelWidth = 70;
@@ -548,7 +549,7 @@ namespace QUADEDOR.Alderel
             this.qsOpertorcode.Size = new System.Drawing.Size(176, 27);
             this.qsOpertorcode.SubordinateLength = 0;
             this.qsOpertorcode.TabIndex = 11;
-            this.qsOpertorcode.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsOpertorcode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsQlfMan
             // 
@@ -557,8 +558,8 @@ namespace QUADEDOR.Alderel
             this.qsQlfMan.ControlDataCol = "|";
             this.qsQlfMan.ControlLabel = "质检员1";
             this.qsQlfMan.DisplayOnly = false;
-            this.qsQlfMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsQlfMan.ErroCode = ((uint)(0u));
+            this.qsQlfMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsQlfMan.ErroCode = ((int)(0));
             this.qsQlfMan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQlfMan.IsShowError = true;
             this.qsQlfMan.LabelWidth = 55;
@@ -573,7 +574,7 @@ namespace QUADEDOR.Alderel
             this.qsQlfMan.Size = new System.Drawing.Size(161, 27);
             this.qsQlfMan.SubordinateLength = 0;
             this.qsQlfMan.TabIndex = 13;
-            this.qsQlfMan.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsQlfMan.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsReceiver
             // 
@@ -582,8 +583,8 @@ namespace QUADEDOR.Alderel
             this.qsReceiver.ControlDataCol = "|";
             this.qsReceiver.ControlLabel = "收车员代码1";
             this.qsReceiver.DisplayOnly = false;
-            this.qsReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsReceiver.ErroCode = ((uint)(0u));
+            this.qsReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsReceiver.ErroCode = ((int)(0));
             this.qsReceiver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiver.IsShowError = true;
             this.qsReceiver.LabelWidth = 70;
@@ -598,7 +599,7 @@ namespace QUADEDOR.Alderel
             this.qsReceiver.Size = new System.Drawing.Size(176, 27);
             this.qsReceiver.SubordinateLength = 0;
             this.qsReceiver.TabIndex = 14;
-            this.qsReceiver.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsReceiver.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVoldWhArea
             // 
@@ -607,8 +608,8 @@ namespace QUADEDOR.Alderel
             this.qsVoldWhArea.ControlDataCol = "|";
             this.qsVoldWhArea.ControlLabel = "原库区代码1";
             this.qsVoldWhArea.DisplayOnly = false;
-            this.qsVoldWhArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsVoldWhArea.ErroCode = ((uint)(0u));
+            this.qsVoldWhArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsVoldWhArea.ErroCode = ((int)(0));
             this.qsVoldWhArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVoldWhArea.IsShowError = true;
             this.qsVoldWhArea.LabelWidth = 70;
@@ -623,7 +624,7 @@ namespace QUADEDOR.Alderel
             this.qsVoldWhArea.Size = new System.Drawing.Size(199, 27);
             this.qsVoldWhArea.SubordinateLength = 0;
             this.qsVoldWhArea.TabIndex = 15;
-            this.qsVoldWhArea.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsVoldWhArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVnewWhArea
             // 
@@ -632,8 +633,8 @@ namespace QUADEDOR.Alderel
             this.qsVnewWhArea.ControlDataCol = "|";
             this.qsVnewWhArea.ControlLabel = "新库区代码1";
             this.qsVnewWhArea.DisplayOnly = false;
-            this.qsVnewWhArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsVnewWhArea.ErroCode = ((uint)(0u));
+            this.qsVnewWhArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsVnewWhArea.ErroCode = ((int)(0));
             this.qsVnewWhArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVnewWhArea.IsShowError = true;
             this.qsVnewWhArea.LabelWidth = 70;
@@ -648,7 +649,7 @@ namespace QUADEDOR.Alderel
             this.qsVnewWhArea.Size = new System.Drawing.Size(264, 27);
             this.qsVnewWhArea.SubordinateLength = 0;
             this.qsVnewWhArea.TabIndex = 16;
-            this.qsVnewWhArea.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsVnewWhArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVwh
             // 
@@ -657,8 +658,8 @@ namespace QUADEDOR.Alderel
             this.qsVwh.ControlDataCol = "|";
             this.qsVwh.ControlLabel = "对方仓库1";
             this.qsVwh.DisplayOnly = false;
-            this.qsVwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsVwh.ErroCode = ((uint)(0u));
+            this.qsVwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsVwh.ErroCode = ((int)(0));
             this.qsVwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVwh.IsShowError = true;
             this.qsVwh.LabelWidth = 55;
@@ -673,7 +674,7 @@ namespace QUADEDOR.Alderel
             this.qsVwh.Size = new System.Drawing.Size(249, 27);
             this.qsVwh.SubordinateLength = 0;
             this.qsVwh.TabIndex = 17;
-            this.qsVwh.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsVwh.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNqueryWh
             // 
@@ -682,8 +683,8 @@ namespace QUADEDOR.Alderel
             this.qsNqueryWh.ControlDataCol = "|";
             this.qsNqueryWh.ControlLabel = "查询仓库1";
             this.qsNqueryWh.DisplayOnly = false;
-            this.qsNqueryWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.qsNqueryWh.ErroCode = ((uint)(0u));
+            this.qsNqueryWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsNqueryWh.ErroCode = ((int)(0));
             this.qsNqueryWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNqueryWh.IsShowError = true;
             this.qsNqueryWh.LabelWidth = 70;
@@ -698,7 +699,7 @@ namespace QUADEDOR.Alderel
             this.qsNqueryWh.Size = new System.Drawing.Size(196, 27);
             this.qsNqueryWh.SubordinateLength = 0;
             this.qsNqueryWh.TabIndex = 19;
-            this.qsNqueryWh.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.qsNqueryWh.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVteam
             // 
@@ -710,8 +711,8 @@ namespace QUADEDOR.Alderel
             this.cobVteam.ControlLabel = "入出班次1";
             this.cobVteam.DisplayOnly = false;
             this.cobVteam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.cobVteam.ErroCode = ((uint)(0u));
+            this.cobVteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cobVteam.ErroCode = ((int)(0));
             this.cobVteam.LabelWidth = 70;
             this.cobVteam.LanguageColumn = "Vteam";
             this.cobVteam.LanguageTable = "UI_ALDEREL_SRH_084";
@@ -722,7 +723,7 @@ namespace QUADEDOR.Alderel
             this.cobVteam.SelectedIndex = -1;
             this.cobVteam.Size = new System.Drawing.Size(176, 27);
             this.cobVteam.TabIndex = 20;
-            this.cobVteam.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.cobVteam.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVmovetype
             // 
@@ -735,8 +736,8 @@ namespace QUADEDOR.Alderel
             this.cobVmovetype.ControlLabel = "[*移动类型]";
             this.cobVmovetype.DisplayOnly = false;
             this.cobVmovetype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVmovetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-            this.cobVmovetype.ErroCode = ((uint)(0u));
+            this.cobVmovetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cobVmovetype.ErroCode = ((int)(0));
             this.cobVmovetype.LabelWidth = 70;
             this.cobVmovetype.LanguageColumn = "MoveType";
             this.cobVmovetype.LanguageTable = "P_ALDEREL90_SEARCH_INTIMERECEIVERT";
@@ -746,7 +747,7 @@ namespace QUADEDOR.Alderel
             this.cobVmovetype.Name = "cobVmovetype";
             this.cobVmovetype.Size = new System.Drawing.Size(236, 27);
             this.cobVmovetype.TabIndex = 25;
-            this.cobVmovetype.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.cobVmovetype.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_ALDEREL_SRH_084
             // 

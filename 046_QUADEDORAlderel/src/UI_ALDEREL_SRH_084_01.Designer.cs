@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.qsProductcode.ControlDataCol = "|";
             this.qsProductcode.ControlLabel = "产品代码1";
             this.qsProductcode.DisplayOnly = false;
-            this.qsProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProductcode.ErroCode = 0;
             this.qsProductcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductcode.IsShowError = false;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.qsSaletype.ControlDataCol = "|";
             this.qsSaletype.ControlLabel = "车型代码1";
             this.qsSaletype.DisplayOnly = false;
-            this.qsSaletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsSaletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSaletype.ErroCode = 0;
             this.qsSaletype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaletype.IsShowError = false;
@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.qsProducttext.ControlDataCol = "|";
             this.qsProducttext.ControlLabel = "产品名称1";
             this.qsProducttext.DisplayOnly = false;
-            this.qsProducttext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsProducttext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProducttext.ErroCode = 0;
             this.qsProducttext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProducttext.IsShowError = false;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.qsMovetype.ControlDataCol = "|";
             this.qsMovetype.ControlLabel = "移动类型1";
             this.qsMovetype.DisplayOnly = false;
-            this.qsMovetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsMovetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsMovetype.ErroCode = 0;
             this.qsMovetype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMovetype.IsShowError = false;

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Data;
 using QUADEDOR.Global;
 
 namespace QUADEDOR.Alderel
@@ -119,7 +118,7 @@ namespace QUADEDOR.Alderel
         // ----------------------------------------------------
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Exports,ToolButton.Imports,ToolButton.DetailQuerySeting,
+            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Import,ToolButton.DetailQuerySeting,
                                                     ToolButton.UploadFiles,ToolButton.AdjustColumnsWidth,ToolButton.Close };
         }
 
@@ -148,7 +147,7 @@ namespace QUADEDOR.Alderel
         {
             // Sets the total row at the bottom of the grid. It must be set before the data source,
             // so the layout is built with it.
-            this.dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom; 
+            this.dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom; 
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_084_1");
 
             // Each read-only QuickSelect gets a three-element value: "0", the display text, then
@@ -199,7 +198,7 @@ namespace QUADEDOR.Alderel
                 ds = client.GetQueryResultsByQueryID(decimal.Parse("21187285"), para, this.loginKey);
 
                 List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> exps = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                
                 this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_084_1", ds.Tables[0]);
                 WaitingHelper.Close();

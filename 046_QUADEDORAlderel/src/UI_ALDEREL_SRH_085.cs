@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.ActiveUpdate;
 using SOLRIFEN.UI.Global;
-using TDS.Framework.ExceptionHandling;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -13,7 +11,6 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.CompanyMaintenanceForList;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
 
@@ -76,8 +73,8 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> lstExp = new List<CellExpCompute>();
                     // Totals are summed for NNUM and NINQTY only. Any other numeric column stays
                     // unsummed.
-                    lstExp.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.SUM));
-                    lstExp.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.SUM));
+                    lstExp.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
+                    lstExp.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> lstGroup = new List<ExpGroupColumn>();
                     // Rows are grouped by dealer first, then by product within each dealer. The
                     // order of this list sets the nesting.
@@ -133,19 +130,19 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                    ToolButton.Retrieve,
-                    ToolButton.New,
+                    ToolButton.Refresh,
+                    ToolButton.Add,
                     ToolButton.Cancel,
                     ToolButton.Save,
-                    ToolButton.Export,
+                    ToolButton.ExportToExcel,
                     ToolButton.Print,
-                    ToolButton.Close3
+                    ToolButton.Close
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton btnIndex = (ToolButton)itemIndex;
-            if (btnIndex == ToolButton.Retrieve)
+            if (btnIndex == ToolButton.Refresh)
             {
                 DataView();
             }
@@ -157,7 +154,7 @@ namespace QUADEDOR.Alderel
         {
             // The default range is the whole current month, from its first day to its last, based
             // on the system date.
-            DateTime dtStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthStart);
+            DateTime dtStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             dtSearch.SetDefaultValue(dtStart, dtEnd);
             // "%" is passed as the last parameter of list 6084 together with the operator, so the

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -45,7 +46,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //绑定查询主表按钮事件
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Undo, ToolButton.Cancel, ToolButton.Print, ToolButton.Delete, ToolButton.Add };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Cancel, ToolButton.Print, ToolButton.Delete, ToolButton.Add };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -67,8 +68,8 @@ namespace QUADEDOR.Alderel
 
             // The default range runs from the start of the current year to today, each truncated
             // by GlobalClass from the system date.
-            DateTime beginTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
-            DateTime endTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            DateTime beginTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
+            DateTime endTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtSearch.SetDefaultValue(beginTime, endTime);
 
 
@@ -145,7 +146,7 @@ namespace QUADEDOR.Alderel
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellExpCollection = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     // NNUM on each group row is the sum of its child rows, so dealer and product
                     // totals are worked out in the grid, not by the query.
-                    cellExpCollection.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.子级求和));
+                    cellExpCollection.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> rowExpCollection = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                     rowExpCollection.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("VDEALER", ""));
                     rowExpCollection.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("VPRODUCTCODE", ""));
@@ -285,7 +286,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotReadOnly;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -302,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.SubordinateLength = 128;
             this.qsPropertyWH.TabIndex = 12;
             this.qsPropertyWH.Tag = "True";
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_086
             // 

@@ -39,8 +39,8 @@ namespace QUADEDOR.Alderel
             //查询，复制，导出，打印，帮助
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                                                    { SOLRIFEN.UI.Common.ToolButton.Refresh,
-                                                     SOLRIFEN.UI.Common.ToolButton.Copy,
-                                                     SOLRIFEN.UI.Common.ToolButton.Export,
+                                                     SOLRIFEN.UI.Common.ToolButton.CopyRecord,
+                                                     SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                                      SOLRIFEN.UI.Common.ToolButton.Print,
                                                      SOLRIFEN.UI.Common.ToolButton.Help
                                                    };
@@ -71,14 +71,14 @@ namespace QUADEDOR.Alderel
                     }
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.Copy: //复制
+                case SOLRIFEN.UI.Common.ToolButton.CopyRecord: //复制
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
                     }
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.Export: //导出
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel: //导出
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.ControlDataCol = "|";
             this.qsnPropertyWhQuery.ControlLabel = "[仓库代码]";
             this.qsnPropertyWhQuery.DisplayOnly = false;
-            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPropertyWhQuery.ErroCode = 0;
             this.qsnPropertyWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPropertyWhQuery.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.ControlDataCol = "";
             this.RbRegisterFlag.ControlLabel = "";
             this.RbRegisterFlag.DisplayOnly = false;
-            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RbRegisterFlag.ErroCode = 0;
             this.RbRegisterFlag.ItemLanguagecode1 = "VZK";
             this.RbRegisterFlag.ItemLanguagecode2 = "VZT";
@@ -314,7 +314,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.CustomFormat = "yyyy/MM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 70;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(202, 27);
             this.dtDate.TabIndex = 12;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_087
             // 

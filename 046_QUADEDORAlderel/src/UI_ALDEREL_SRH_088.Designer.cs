@@ -62,7 +62,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTvele.ControlLabel = "[有效标识]";
             this.cobSPTvele.DisplayOnly = false;
             this.cobSPTvele.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTvele.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSPTvele.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPTvele.ErroCode = 0;
             this.cobSPTvele.LabelWidth = 70;
             this.cobSPTvele.LanguageColumn = "velectagscanstatetext";

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.ActiveUpdate;
 using SOLRIFEN.UI.Global;
-using TDS.Framework.ExceptionHandling;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -12,7 +10,6 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.CompanyMaintenanceForList;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
 
@@ -104,17 +101,17 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                    ToolButton.Retrieve,
-                    ToolButton.New,
+                    ToolButton.Refresh,
+                    ToolButton.Add,
                     ToolButton.Save,
-                    ToolButton.Export,
+                    ToolButton.ExportToExcel,
                     ToolButton.Print
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton btnIndex = (ToolButton)itemIndex;
-            if (btnIndex == ToolButton.Retrieve)
+            if (btnIndex == ToolButton.Refresh)
             {
                 DataView();
             }
@@ -126,7 +123,7 @@ namespace QUADEDOR.Alderel
             // Only one system-date read is used, so the start and end values cannot fall on
             // different days.
             DateTime now = GlobalClass.GetSysDate();
-            DateTime dtStart = GlobalClass.TruncDateTime(now, DateTimeType.MonthStart);
+            DateTime dtStart = GlobalClass.TruncDateTime(now, DateTimeType.MonthBegin);
             // The default range runs from the start of the month up to now, not to the month end.
             DateTime dtEnd = now;
             dtSearch.SetDefaultValue(dtStart, dtEnd);

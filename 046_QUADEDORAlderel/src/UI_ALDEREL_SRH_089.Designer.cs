@@ -91,7 +91,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
             this.qsVTJob.ControlDataCol = "|";
             this.qsVTJob.ControlLabel = "[运输作业单号]";
             this.qsVTJob.DisplayOnly = false;
-            this.qsVTJob.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVTJob.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTJob.ErroCode = 0;
             this.qsVTJob.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTJob.IsShowError = false;

@@ -10,6 +10,7 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 /// <summary>
 /// Note    : 出库单在途未送达跟踪
@@ -51,7 +52,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Add, ToolButton.Remove, ToolButton.Save, ToolButton.Restore, ToolButton.Quit, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Save, ToolButton.Restore, ToolButton.Close, ToolButton.Print };
         }
 
         /// <summary>
@@ -62,12 +63,12 @@ namespace QUADEDOR.Alderel
             ToolButton actionType = (ToolButton)itemIndex;
             switch (actionType)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 // Append, Delete and Print are refused when the grid is empty. Returning false
                 // stops the toolbar action.
-                case ToolButton.Append:
+                case ToolButton.Add:
                     if (this.dgvMaintain.RowCount == 0) return false;
                     break;
                 case ToolButton.Delete:
@@ -88,8 +89,8 @@ namespace QUADEDOR.Alderel
         void UI_ALDEREL_SRH_089_Load(object sender, EventArgs e)
         {
             // The default range covers the whole current day, from its start to its end.
-            DateTime startDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.TruncDay);
-            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfDay);
+            DateTime startDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dtSearch.SetDefaultValue(startDate, endDate);
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             qsTru.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsTru_UserBeforeDoubleClick);

@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.ControlDataCol = "|";
             this.qsNDealerid.ControlLabel = "[经銷商]";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify_UnAdd;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.SubordinateLength = 163;
             this.qsNDealerid.TabIndex = 10;
             this.qsNDealerid.Tag = "True";
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.CannotBeEmpty;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsPropertyWH
             // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[仓库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify_UnAdd;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.SubordinateLength = 128;
             this.qsPropertyWH.TabIndex = 11;
             this.qsPropertyWH.Tag = "True";
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.CannotBeEmpty;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // rdoRegisterFlag
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.rdoRegisterFlag.ControlDataCol = "";
             this.rdoRegisterFlag.ControlLabel = "RbRegisterFlag";
             this.rdoRegisterFlag.DisplayOnly = false;
-            this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify_UnAdd;
+            this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoRegisterFlag.ErroCode = 0;
             this.rdoRegisterFlag.ItemLanguagecode1 = "Audited";
             this.rdoRegisterFlag.ItemLanguagecode2 = "NotAudited";
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.rdoRegisterFlag.Size = new System.Drawing.Size(358, 29);
             this.rdoRegisterFlag.TabIndex = 12;
             this.rdoRegisterFlag.Tag = "True";
-            this.rdoRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.CannotBeEmpty;
+            this.rdoRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_ALDEREL_SRH_090
             // 

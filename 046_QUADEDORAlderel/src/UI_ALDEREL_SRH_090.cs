@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -45,7 +46,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Print, ToolButton.Export, ToolButton.Clear, ToolButton.Close, ToolButton.Help, ToolButton.PrintPreview };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close, ToolButton.Help, ToolButton.Preview };
         }
         /// <summary>
         /// 工具栏按钮点击事件
@@ -56,10 +57,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     // With an empty grid, returning false stops export, print and print preview;
                     // other buttons fall through to true.
                     if (dgvMaintain.RowCount == 0)
@@ -73,7 +74,7 @@ namespace QUADEDOR.Alderel
                         return false;
                     }
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -99,8 +100,8 @@ namespace QUADEDOR.Alderel
             // The default range starts at the first day of the current month. The end date is
             // truncated to the year, so by default it falls at the start of the year, before the
             // start date.
-            DateTime dtStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
-            DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
+            DateTime dtStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
             dtSearch.SetDefaultValue(dtStart, dtEnd); 
             //快选控件数据初始化
             string[] searchvalue;
@@ -166,7 +167,7 @@ namespace QUADEDOR.Alderel
                     WaitingHelper.ShowByRule("70301");
                     dsSearchResult = client.GetQueryResultsByQueryID(21175167M, values, loginkey);
                     List<CellExpCompute> lstExpressionCell = new List<CellExpCompute>();
-                    lstExpressionCell.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.SUM));
+                    lstExpressionCell.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> lstGroup = new List<ExpGroupColumn>();
                     lstGroup.Add(new ExpGroupColumn("VDEALER", ""));
                     lstGroup.Add(new ExpGroupColumn("VPRODUCTCODE", ""));

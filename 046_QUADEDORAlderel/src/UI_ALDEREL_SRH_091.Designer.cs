@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
         	this.qsNDealerid.ControlDataCol = "|";
         	this.qsNDealerid.ControlLabel = "[经銷商]";
         	this.qsNDealerid.DisplayOnly = false;
-        	this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        	this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.qsNDealerid.ErroCode = 0;
         	this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
         	this.qsNDealerid.IsShowError = true;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
         	this.qsNDealerid.SubordinateLength = 163;
         	this.qsNDealerid.TabIndex = 10;
         	this.qsNDealerid.Tag = "True";
-        	this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.InputOrSelect;
+        	this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// qsPropertyWH
         	// 
@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
         	this.qsPropertyWH.ControlDataCol = "|";
         	this.qsPropertyWH.ControlLabel = "[仓库]";
         	this.qsPropertyWH.DisplayOnly = false;
-        	this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        	this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.qsPropertyWH.ErroCode = 0;
         	this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
         	this.qsPropertyWH.IsShowError = true;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
         	this.qsPropertyWH.SubordinateLength = 128;
         	this.qsPropertyWH.TabIndex = 11;
         	this.qsPropertyWH.Tag = "True";
-        	this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.InputOrSelect;
+        	this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// rdoRegisterFlag
         	// 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
         	this.rdoRegisterFlag.ControlDataCol = "";
         	this.rdoRegisterFlag.ControlLabel = "RbRegisterFlag";
         	this.rdoRegisterFlag.DisplayOnly = false;
-        	this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        	this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.rdoRegisterFlag.ErroCode = 0;
         	this.rdoRegisterFlag.ItemLanguagecode1 = "Audited";
         	this.rdoRegisterFlag.ItemLanguagecode2 = "NotAudited";
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
         	this.rdoRegisterFlag.Size = new System.Drawing.Size(358, 29);
         	this.rdoRegisterFlag.TabIndex = 12;
         	this.rdoRegisterFlag.Tag = "True";
-        	this.rdoRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.InputOrSelect;
+        	this.rdoRegisterFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// txtvin
         	// 
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
         	this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
         	this.txtvin.ControlLabel = "VIN码";
         	this.txtvin.DisplayOnly = false;
-        	this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        	this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.txtvin.ErroCode = 0;
         	this.txtvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
         	this.txtvin.LabelWidth = 70;
@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel
         	this.chkShowSum.ControlDataCol = "";
         	this.chkShowSum.ControlLabel = "[只显示合计]";
         	this.chkShowSum.DisplayOnly = false;
-        	this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        	this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.chkShowSum.ErroCode = 0;
         	this.chkShowSum.LabelLeft = true;
         	this.chkShowSum.LabelWidth = 100;
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
         	this.chkShowSum.Name = "chkShowSum";
         	this.chkShowSum.Size = new System.Drawing.Size(120, 27);
         	this.chkShowSum.TabIndex = 14;
-        	this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.InputOrSelect;
+        	this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// UI_ALDEREL_SRH_091
         	// 

@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.Grid.Print;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -43,12 +44,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {   
-                    ToolButton.btnQuery,
-                    ToolButton.btnPrint,
-                    ToolButton.btnPreview,
-                    ToolButton.btnExport,
-                    ToolButton.btnClose,
-                    ToolButton.btnExit,
+                    ToolButton.Refresh,
+                    ToolButton.Print,
+                    ToolButton.Preview,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Close,
+                    ToolButton.Close,
                     ToolButton.btnToolTip
                 };
         }
@@ -58,7 +59,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)ToolButton.btnQuery)
+            if (itemIndex == (int)ToolButton.Refresh)
             {
                 this.DataView();
             }
@@ -77,9 +78,9 @@ namespace QUADEDOR.Alderel
 
             //默认时间
 
-            DateTime dbBeginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthFirstDay);
+            DateTime dbBeginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // The default range is the whole current month, from its first to its last day.
-            DateTime dbEndDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthLastDay);
+            DateTime dbEndDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             this.dtSearch.SetDefaultValue(dbBeginDate, dbEndDate);
 
             qsNDealerid.BindingSource("3672", new string[] { loginkey.LanguageCode, QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString(), loginkey.OperatorId.ToString() }, "ID", "VDEALERNAME", "VDEALER");
@@ -178,7 +179,7 @@ namespace QUADEDOR.Alderel
                     dsResult = client.GetQueryResultsByQueryID(21181373, paramet, loginkey);
                     
                     List<CellExpCompute> NumExp = new List<CellExpCompute>();
-                    NumExp.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.sum));
+                    NumExp.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
 					string VRegisterFlag = rdoRegisterFlag.ControlValueString;
 					List<ExpGroupColumn> expGroupCol = new List<ExpGroupColumn>();
                     // "1" groups by warehouse, then dealer, then product code; retail has no

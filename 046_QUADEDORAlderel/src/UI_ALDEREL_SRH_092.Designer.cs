@@ -72,7 +72,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.CustomFormat = "yyyy/MM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 70;
@@ -85,7 +85,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(202, 27);
             this.dtDate.TabIndex = 13;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDate.Load += new System.EventHandler(this.dtDate_Load);
             // 
             // UI_ALDEREL_SRH_092

@@ -51,7 +51,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Add, ToolButton.Remove, ToolButton.Save, ToolButton.Restore, ToolButton.Quit, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Save, ToolButton.Restore, ToolButton.Close, ToolButton.Print };
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace QUADEDOR.Alderel
             ToolButton actionType = (ToolButton)itemIndex;
             switch (actionType)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 default:
@@ -131,21 +131,21 @@ namespace QUADEDOR.Alderel
 
                     // 汇总：
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NONTHEWAY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NONTHEWAY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NDUMMYINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NDUMMYINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NMONITORINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NMONITORINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NMONITORONTHEWAY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NMONITORONTHEWAY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NJGINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NJGINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NJGONTHEWAY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NJGONTHEWAY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstcecCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon
-                                            ("NTOTAL", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                                            ("NTOTAL", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                     // Data and totals are set together, so the totals always match the rows just
                     // loaded.

@@ -10,7 +10,6 @@ using SOLRIFEN.UI.UserControls;
 using System.Data.OracleClient;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Validation;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
@@ -49,10 +48,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-             ToolButton.Query,
-             ToolButton.View,
+             ToolButton.Refresh,
+             ToolButton.Browse,
              ToolButton.Delete,
-             ToolButton.Exit,
+             ToolButton.Close,
              ToolButton.Tuisong};
         }
 
@@ -62,7 +61,7 @@ namespace QUADEDOR.Alderel
             
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Insert:
@@ -71,7 +70,7 @@ namespace QUADEDOR.Alderel
                         return false;
 
                     break;
-                case ToolButton.View:
+                case ToolButton.Browse:
                     if (this.dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -143,7 +142,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.ControlDataCol = "|";
             this.qsnPropertyWhQuery.ControlLabel = "[仓库代码]";
             this.qsnPropertyWhQuery.DisplayOnly = false;
-            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPropertyWhQuery.ErroCode = 0;
             this.qsnPropertyWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPropertyWhQuery.IsShowError = true;
@@ -159,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.Size = new System.Drawing.Size(342, 27);
             this.qsnPropertyWhQuery.SubordinateLength = 163;
             this.qsnPropertyWhQuery.TabIndex = 3;
-            this.qsnPropertyWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.stringType;
+            this.qsnPropertyWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtSearch
             // 
@@ -206,7 +205,7 @@ namespace QUADEDOR.Alderel
         {
             #region 初始化条件
             // By default the range runs from midnight today to the current time.
-            DateTime datBegin1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DateOnly);
+            DateTime datBegin1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime datEnd1 = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             this.dtSearch.SetDefaultValue(datBegin1, datEnd1);
             this.dgvMaintain.SetDateTimeColumnDisplayTime(true);

@@ -12,8 +12,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.UserControls.ExCon;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -89,14 +89,14 @@ namespace QUADEDOR.Alderel
         private void Initialization()
         {
             // The month field defaults to the month before the current system date.
-            dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month).AddMonths(-1);
+            dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin).AddMonths(-1);
         }
 
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]
 				{
-					ToolButton.New, ToolButton.Edit, ToolButton.Refresh, ToolButton.Save, ToolButton.Void,
+					ToolButton.Add, ToolButton.Modify, ToolButton.Refresh, ToolButton.Save, ToolButton.Void,
 					ToolButton.Print,ToolButton.Help
 				};
 
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "[查询年月]";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.Size = new System.Drawing.Size(168, 27);
             this.dtYM.TabIndex = 3;
             this.dtYM.Tag = "True";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkShowDetail
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.Alderel
             this.chkShowDetail.ControlDataCol = "NotUnionFlag";
             this.chkShowDetail.ControlLabel = "[只显示明细]";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = true;
             this.chkShowDetail.LabelWidth = 90;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             this.chkShowDetail.Name = "chkShowDetail";
             this.chkShowDetail.Size = new System.Drawing.Size(110, 27);
             this.chkShowDetail.TabIndex = 18;
-            this.chkShowDetail.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.chkShowDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSum
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -398,7 +398,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 17;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_094
             // 

@@ -46,7 +46,7 @@ namespace QUADEDOR.Alderel
         void UI_ALDEREL_SRH_094_01_Load(object sender, EventArgs e)
         {
             // The sum row is placed at the top, above the quantity rows.
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.ToTop;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_094_01");
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_ALDEREL_SRH_094_01"); 
             // Data loads once when the form opens; the Retrieve button has no handler in
@@ -58,8 +58,8 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {       
-                SOLRIFEN.UI.Common.ToolButton.Retrieve, 
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 
@@ -69,7 +69,7 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton act = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (act)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.Close();
                     break;
                 default:

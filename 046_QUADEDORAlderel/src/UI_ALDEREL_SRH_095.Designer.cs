@@ -76,7 +76,7 @@ namespace QUADEDOR.Alderel
             this.dtbegin.ControlLabel = "日期1";
             this.dtbegin.CustomFormat = "yyyy年MM月dd日";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(255, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // propertywh
             // 
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.propertywh.ControlDataCol = "vpropertywh|VPROPERTYWHNAME|vpropertywh";
             this.propertywh.ControlLabel = "销售资源库1";
             this.propertywh.DisplayOnly = false;
-            this.propertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.propertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.propertywh.ErroCode = 0;
             this.propertywh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.propertywh.IsShowError = true;

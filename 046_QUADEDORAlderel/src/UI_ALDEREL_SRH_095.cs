@@ -7,9 +7,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.Common.Enum.RetrieveSettings;
-using SOLRIFEN.UI.UserControls.Data;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -83,7 +82,7 @@ namespace QUADEDOR.Alderel
         // ----------------------------------------------------
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Exports,ToolButton.Imports,ToolButton.DetailQuerySeting,
+            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Import,ToolButton.DetailQuerySeting,
                                                     ToolButton.UploadFiles,ToolButton.AdjustColumnsWidth,ToolButton.Close };
         }
 
@@ -147,29 +146,29 @@ namespace QUADEDOR.Alderel
                 // Each quantity column gets a sum expression and the "N0" format, which shows a
                 // thousands separator and no decimals, e.g. 12345.6 is shown as "12,346".
                 List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> exps = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("niniyear", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("niniyear", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("niniyear", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nini", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nini", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nini", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthisstockin", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthisstockin", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nthisstockin", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthisstockinmon", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthisstockinmon", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nthisstockinmon", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthisstockiny", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthisstockiny", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nthisstockiny", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthissalout", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthissalout", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nthissalout", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthissaloutmon", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthissaloutmon", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nthissaloutmon", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthissalouty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthissalouty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nthissalouty", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ninvertory", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ninvertory", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("ninvertory", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqyjkinvertory", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqyjkinvertory", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nqyjkinvertory", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nykontheway", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nykontheway", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("nykontheway", "N0");
-                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("njkontheway", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                exps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("njkontheway", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvMaintain.SetColumnFormat("njkontheway", "N0");
                 List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> grouplist = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>(); //用于增加分组合计行
                 // Adds a subtotal row for each group of rows sharing vpropertywhgrp, labelled from

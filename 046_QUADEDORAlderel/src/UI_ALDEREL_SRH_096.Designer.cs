@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.ControlDataCol = "|";
             this.qsnPropertyWhQuery.ControlLabel = "[单位代码]";
             this.qsnPropertyWhQuery.DisplayOnly = false;
-            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsnPropertyWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPropertyWhQuery.ErroCode = 0;
             this.qsnPropertyWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPropertyWhQuery.IsShowError = true;
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel
             this.qsnPropertyWhQuery.Size = new System.Drawing.Size(339, 27);
             this.qsnPropertyWhQuery.SubordinateLength = 163;
             this.qsnPropertyWhQuery.TabIndex = 3;
-            this.qsnPropertyWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsnPropertyWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtSearch
             // 

@@ -1,14 +1,14 @@
 using System;
 using System.Data;
-using SOLRIFEN.UI.Adapter;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Utility;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 
 namespace  QUADEDOR.Alderel
@@ -28,9 +28,9 @@ namespace  QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new Enum[] {   //添加组件默认提供的按钮 详见帮助文档的枚举
-                                SOLRIFEN.UI.Common.ToolButton.RETRIEVE,
-                                SOLRIFEN.UI.Common.ToolButton.VIEW,
-                                SOLRIFEN.UI.Common.ToolButton.HELP //帮助
+                                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                SOLRIFEN.UI.Common.ToolButton.Browse,
+                                SOLRIFEN.UI.Common.ToolButton.Help //帮助
                             };
         }
         /// <summary>
@@ -41,18 +41,18 @@ namespace  QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.RETRIEVE:           //检索
+                case ToolButton.Refresh:           //检索
                     this.DataView();
                     break;
-                case ToolButton.EXIT:              //退出
+                case ToolButton.Close:              //退出
                     if (this.dgvMaintain.RowCount == 0)
                         return false;
                     break;
-                case ToolButton.VIEW:             //详细
+                case ToolButton.Browse:             //详细
                     if (this.dgvMaintain.RowCount == 0)
                         return false;
                     break;
-                case ToolButton.CLEAN:            //清空
+                case ToolButton.Refresh:            //清空
                     if (this.dgvMaintain.RowCount == 0)
                         return false;
                     break;
@@ -66,8 +66,8 @@ namespace  QUADEDOR.Alderel
             // The default range is the current month from its first to its last day, both taken
             // from GlobalClass.GetSysDate. For example, a system date of 15 March gives 1 March to
             // 31 March.
-            DateTime firstDateToMonth = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDateToMonth);
-            DateTime firstDateToMonthLast = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.LastDateToMonth);
+            DateTime firstDateToMonth = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            DateTime firstDateToMonthLast = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             dtSearch.SetDefaultValue(firstDateToMonth, firstDateToMonthLast);
             dgvMaintain.SetDateTimeColumnDisplayTime(true);
             string LanguageCode = this.loginkey.LanguageCode;

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -38,14 +39,14 @@ namespace QUADEDOR.Alderel
         {
             // Only Retrieve is handled in ToolStripItemClick; the other buttons rely on whatever
             // the base form does.
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Remove, ToolButton.Template, ToolButton.Edit, ToolButton.Close, ToolButton.DataExport};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Template, ToolButton.Modify, ToolButton.Close, ToolButton.ExportToExcel};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DataView();
                     break;
             }
@@ -196,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.CustomFormat = "yyyy/MM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 70;
@@ -209,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(202, 27);
             this.dtDate.TabIndex = 13;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDate.Load += new System.EventHandler(this.dtDate_Load);
             // 
             // UI_ALDEREL_SRH_097

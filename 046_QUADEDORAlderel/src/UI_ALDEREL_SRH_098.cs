@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 namespace QUADEDOR.Alderel
@@ -90,7 +91,7 @@ namespace QUADEDOR.Alderel
             cobSalCorp.ControlLabel = "[*销售公司]";
             cobSalCorp.DisplayOnly = false;
             cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobSalCorp.EditMode = ControlEditMode.Edit;
+            cobSalCorp.EditMode = ControlEditMode.AnyEdit;
             cobSalCorp.ErroCode = 0;
             cobSalCorp.LabelWidth = 80;
             cobSalCorp.LanguageColumn = "VSalCorp";
@@ -111,7 +112,7 @@ namespace QUADEDOR.Alderel
             qsTransportCorp.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             qsTransportCorp.ControlLabel = "[承运商]";
             qsTransportCorp.DisplayOnly = false;
-            qsTransportCorp.EditMode = ControlEditMode.Edit;
+            qsTransportCorp.EditMode = ControlEditMode.AnyEdit;
             qsTransportCorp.ErroCode = 0;
             qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsTransportCorp.IsShowError = true;
@@ -135,7 +136,7 @@ namespace QUADEDOR.Alderel
             qsTransportUnit.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             qsTransportUnit.ControlLabel = "运输商1";
             qsTransportUnit.DisplayOnly = false;
-            qsTransportUnit.EditMode = ControlEditMode.Edit;
+            qsTransportUnit.EditMode = ControlEditMode.AnyEdit;
             qsTransportUnit.ErroCode = 0;
             qsTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsTransportUnit.IsShowError = true;
@@ -159,7 +160,7 @@ namespace QUADEDOR.Alderel
             dateYear.ControlLabel = "年月1";
             dateYear.CustomFormat = "yyyyMM";
             dateYear.DisplayOnly = false;
-            dateYear.EditMode = ControlEditMode.Edit;
+            dateYear.EditMode = ControlEditMode.AnyEdit;
             dateYear.ErroCode = 0;
             dateYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dateYear.LabelWidth = 60;
@@ -172,7 +173,7 @@ namespace QUADEDOR.Alderel
             dateYear.ShowUpDown = false;
             dateYear.Size = new System.Drawing.Size(174, 27);
             dateYear.TabIndex = 13;
-            dateYear.validType = ValidType.Date;
+            dateYear.validType = ValidType.DateTimeValidate;
             // 
             // checkBoxYM
             // 
@@ -180,7 +181,7 @@ namespace QUADEDOR.Alderel
             checkBoxYM.ControlDataCol = "checkBoxYM";
             checkBoxYM.ControlLabel = "按年查询1";
             checkBoxYM.DisplayOnly = false;
-            checkBoxYM.EditMode = ControlEditMode.Edit;
+            checkBoxYM.EditMode = ControlEditMode.AnyEdit;
             checkBoxYM.ErroCode = 0;
             checkBoxYM.LabelLeft = true;
             checkBoxYM.LabelWidth = 100;
@@ -242,7 +243,7 @@ namespace QUADEDOR.Alderel
         {
             // Role-based locking runs before the data sources are bound in BindingSource below.
             GetUserDestiny();
-            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.eFirst;
+            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_098");
             BindingSource();
         }
@@ -263,7 +264,7 @@ namespace QUADEDOR.Alderel
             // The date defaults to the current date truncated to the start of the year, so January
             // of this year is preselected.
             dateYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),
-                SOLRIFEN.UI.Global.DateTimeType.Year);
+                SOLRIFEN.UI.Global.DateTimeType.YearBegin);
         }
 
         protected override void GetButtons()
@@ -271,12 +272,12 @@ namespace QUADEDOR.Alderel
             CommonButtons = new[]
             {
                 ToolButton.Print,
-                ToolButton.PageSetup,
-                ToolButton.PrintSetup,
+                ToolButton.Panel,
+                ToolButton.Panel,
                 ToolButton.Separator,
-                ToolButton.Exceltable,
-                ToolButton.Exit,
-                ToolButton.Retrieve
+                ToolButton.ExportToExcel,
+                ToolButton.Close,
+                ToolButton.Refresh
             };
         }
 
@@ -292,11 +293,11 @@ namespace QUADEDOR.Alderel
             switch ((ToolButton) itemIndex)
             {
                     //检索
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
                     //退出
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
             }
@@ -330,7 +331,7 @@ namespace QUADEDOR.Alderel
                     break;
                 // A unit user is locked to their own unit, and the unit's parent carrier is looked
                 // up so both filters are fixed together.
-                case BusinessOrganization.CarrierUnit:
+                case BusinessOrganization.Transporters:
                     var personOrgCarUnit = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "B40");
                     qsTransportUnit.ControlValue = new[]
                     {
@@ -421,7 +422,7 @@ namespace QUADEDOR.Alderel
         {
             // Sales-company and admin users get the company-wide unit source; other roles get a
             // source keyed by user id.
-            if ((RunTimeInformation.BusinessOrganization==BusinessOrganization.SaleCompany)||(RunTimeInformation.BusinessOrganization==BusinessOrganization.Admin))
+            if ((RunTimeInformation.BusinessOrganization==BusinessOrganization.Company)||(RunTimeInformation.BusinessOrganization==BusinessOrganization.Admin))
             {  
                 qsTransportUnit.BindingSource("6001", new[]
                 {

@@ -110,7 +110,7 @@ namespace QUADEDOR.Alderel
             qsNDealerid.ControlDataCol = "nunitid|vdealershortname|vdealer";
             qsNDealerid.ControlLabel = "[物主名称]";
             qsNDealerid.DisplayOnly = false;
-            qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsNDealerid.ErroCode = 0;
             qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsNDealerid.IsShowError = true;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             qsNDealerid.SubordinateLength = 120;
             qsNDealerid.TabIndex = 10;
             qsNDealerid.Tag = "True";
-            qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             qsNDealerid.Visible = false;
             // 
             // qsPhysicalWH
@@ -137,7 +137,7 @@ namespace QUADEDOR.Alderel
             qsPhysicalWH.ControlDataCol = "NPHYSICALWHID | VPHYSICALWHTEXT|VPHYSICALWH";
             qsPhysicalWH.ControlLabel = "[物理库]";
             qsPhysicalWH.DisplayOnly = false;
-            qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsPhysicalWH.ErroCode = 0;
             qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsPhysicalWH.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             qsPhysicalWH.SubordinateLength = 128;
             qsPhysicalWH.TabIndex = 11;
             qsPhysicalWH.Tag = "True";
-            qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtvin
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtvin.ControlLabel = "[VIN码]";
             txtvin.DisplayOnly = false;
-            txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtvin.ErroCode = 0;
             txtvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtvin.LabelWidth = 70;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
             qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             qsPropertyWH.ControlLabel = "[销售资源库]";
             qsPropertyWH.DisplayOnly = false;
-            qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsPropertyWH.ErroCode = 0;
             qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsPropertyWH.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.Alderel
             qsPropertyWH.Size = new System.Drawing.Size(305, 27);
             qsPropertyWH.SubordinateLength = 129;
             qsPropertyWH.TabIndex = 14;
-            qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbCorpid
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             cbCorpid.ControlLabel = "[*销售公司]";
             cbCorpid.DisplayOnly = false;
             cbCorpid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cbCorpid.ErroCode = 0;
             cbCorpid.LabelWidth = 80;
             cbCorpid.LanguageColumn = "NCompany";
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             cbCorpid.SelectedIndex = -1;
             cbCorpid.Size = new System.Drawing.Size(212, 27);
             cbCorpid.TabIndex = 15;
-            cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_SRH_100
             // 

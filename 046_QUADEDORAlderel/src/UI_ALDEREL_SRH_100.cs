@@ -5,18 +5,13 @@ using System.Windows.Forms;
 using System.Data;
 
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.Business;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Broker;
-using QUADEDOR.Proxy.ControlsTipUC;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Css.BM.EXTW.I;
 
 namespace QUADEDOR.Alderel
 {
@@ -40,14 +35,14 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retreive, ToolButton.Save, ToolButton.Query, ToolButton.Print, ToolButton.PrintPreview, ToolButton.Exit, ToolButton.Excel,ToolButton.ExcelH};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Close, ToolButton.ExportToExcel,ToolButton.ExcelH};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retreive:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Save:
@@ -68,8 +63,8 @@ namespace QUADEDOR.Alderel
         {
             // Default search range runs from the first day of the current month to today, both
             // taken from the server date truncated to month and day.
-            DateTime dateBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
-            DateTime dateEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            DateTime dateBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime dateEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             //登录公司绑定
             cbCorpid.BindingSource("26598", new string[] {QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
             // Changing the company clears the store and owner selections, since both lookups are

@@ -9,6 +9,9 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 
 using SOLRIFEN.UI.TemplateForms;
+using TipSelectEventArgs = SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using TipControlEventHanlder1 = SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1;
 
 namespace QUADEDOR.Alderel
 {
@@ -29,7 +32,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Cmd_Query, ToolButton.Cmd_Save, ToolButton.Cmd_Delete, ToolButton.Cmd_Copy, ToolButton.Cmd_Add, ToolButton.Cmd_Close, ToolButton.Cmd_Lapse };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Add, ToolButton.Close, ToolButton.Cmd_Lapse };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -38,7 +41,7 @@ namespace QUADEDOR.Alderel
             // every click reports as handled.
             ToolButton tb = (ToolButton)itemIndex;
 
-            if (tb == ToolButton.Cmd_Query)
+            if (tb == ToolButton.Refresh)
             {
                 DataView();
             }
@@ -50,8 +53,8 @@ namespace QUADEDOR.Alderel
         {
             // The default range runs from the start to the end of the current month on the system
             // date.
-            DateTime beginTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
-            DateTime endTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfMonth);
+            DateTime beginTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime endTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
 
             cbCorpid.BindingSource("26598", new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
             cbCorpid.ComboxSelectChange += new ComboxSelectChangeHanlder(cbCorpid_ComboxSelectChange);

@@ -28,13 +28,13 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Update,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Cancel, 
                 SOLRIFEN.UI.Common.ToolButton.Insert,                 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Export
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel
             };
         }
 
@@ -42,7 +42,7 @@ namespace QUADEDOR.Alderel
         {
             SOLRIFEN.UI.Common.ToolButton act = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             // Only Retrieve is handled here; the other buttons fall through with true.
-            if (act == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (act == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 this.DataView();
             }
@@ -59,8 +59,8 @@ namespace QUADEDOR.Alderel
         {
            // The default range covers the whole current day, taken from the system date rather
            // than the local clock.
-           DateTime dtNow = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateMin);//截取当前时间的日期的最小时间
-           DateTime dtMax = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateMax);//截取当前时间的日期的最大时间
+           DateTime dtNow = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);//截取当前时间的日期的最小时间
+           DateTime dtMax = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);//截取当前时间的日期的最大时间
            cbCorpid.BindingSource("26598", new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");   //用用户信息绑定公司(客户)信息
            cbCorpid.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cbCorpid_ComboxSelectChange);
            this.dtSearch.SetDefaultValue(dtNow, dtMax);

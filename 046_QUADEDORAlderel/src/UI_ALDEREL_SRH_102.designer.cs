@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.ControlDataCol = "nunitid|vdealershortname|vdealer";
             this.qsNDealerid.ControlLabel = "[物主名称]";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearhOnly;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.SubordinateLength = 131;
             this.qsNDealerid.TabIndex = 10;
             this.qsNDealerid.Tag = "True";
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qsNDealerid.Visible = false;
             // 
             // qsPhysicalWH
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPHYSICALWHID | VPHYSICALWHTEXT|VPHYSICALWH";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearhOnly;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.SubordinateLength = 128;
             this.qsPhysicalWH.TabIndex = 11;
             this.qsPhysicalWH.Tag = "True";
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtvin
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.Alderel
             this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvin.ControlLabel = "[VIN码]";
             this.txtvin.DisplayOnly = false;
-            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearhOnly;
+            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvin.ErroCode = 0;
             this.txtvin.ForceLengthLimit = false;
             this.txtvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.txtvin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtvin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtvin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtvin.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.txtvin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPropertyWH
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearhOnly;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -207,7 +207,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(308, 27);
             this.qsPropertyWH.SubordinateLength = 129;
             this.qsPropertyWH.TabIndex = 14;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cbCorpid
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.ControlLabel = "[*销售公司]";
             this.cbCorpid.DisplayOnly = false;
             this.cbCorpid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearhOnly;
+            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCorpid.ErroCode = 0;
             this.cbCorpid.LabelWidth = 80;
             this.cbCorpid.LanguageColumn = "NCompany";
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.SelectedIndex = -1;
             this.cbCorpid.Size = new System.Drawing.Size(212, 27);
             this.cbCorpid.TabIndex = 16;
-            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_ALDEREL_SRH_102
             // 

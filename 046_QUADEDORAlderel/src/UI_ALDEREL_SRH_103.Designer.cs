@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.ControlDataCol = "nunitid|vdealershortname|vdealer";
             this.qsNDealerid.ControlLabel = "[物主名称]";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerid.Enabled = false;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -131,7 +131,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPHYSICALWHID | VPHYSICALWHTEXT|VPHYSICALWH";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -157,7 +157,7 @@ namespace QUADEDOR.Alderel
             this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvin.ControlLabel = "[VIN码]";
             this.txtvin.DisplayOnly = false;
-            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvin.Enabled = false;
             this.txtvin.ErroCode = 0;
             this.txtvin.ForceLengthLimit = false;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.ControlLabel = "[*销售公司]";
             this.cbCorpid.DisplayOnly = false;
             this.cbCorpid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCorpid.ErroCode = 0;
             this.cbCorpid.LabelWidth = 80;
             this.cbCorpid.LanguageColumn = "NCompany";

@@ -7,6 +7,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -23,7 +24,7 @@ namespace QUADEDOR.Alderel
         {
 
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                    SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.Add,
                     SOLRIFEN.UI.Common.ToolButton.Modify,
                     SOLRIFEN.UI.Common.ToolButton.Delete ,
@@ -42,7 +43,7 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton tb = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (tb)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataView();
                     break;
             }
@@ -52,8 +53,8 @@ namespace QUADEDOR.Alderel
         {
             // Default range is the whole current month by server date, e.g. the 1st to the last
             // day of that month.
-            DateTime begin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
-            DateTime end = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfMonth);
+            DateTime begin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime end = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             cbCorpid.BindingSource("26598", new string[] { Convert.ToString(RunTimeInformation.Userid), RunTimeInformation.Language },
                 "VCOMPANYNAME", "ID", "vcompanycode");
             cbCorpid.ComboxSelectChange += new ComboxSelectChangeHanlder(cbCorpid_ComboxSelectChange);
@@ -129,13 +130,13 @@ namespace QUADEDOR.Alderel
                     // Each listed column gets a SUM total row in the grid; column names must match
                     // those returned by the query.
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cePlus = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINIYEAR", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINI", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISINMON", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISINY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISOUTMON", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISOUTY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINVENTORY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINIYEAR", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINI", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISINMON", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISINY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISOUTMON", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTHISOUTY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cePlus.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINVENTORY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_103", ds.Tables[0], cePlus);
 
                 }

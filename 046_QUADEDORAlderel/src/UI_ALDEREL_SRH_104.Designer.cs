@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
             this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvin.ControlLabel = "[VIN码]";
             this.txtvin.DisplayOnly = false;
-            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvin.ErroCode = 0;
             this.txtvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvin.LabelWidth = 70;
@@ -141,7 +141,7 @@ namespace QUADEDOR.Alderel
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "[车型代码]";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 70;
@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductCode.ControlLabel = "[产品代码]";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 70;
@@ -208,7 +208,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "检验员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.Size = new System.Drawing.Size(276, 27);
             this.qsOperator.SubordinateLength = 120;
             this.qsOperator.TabIndex = 18;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.非空;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtCheckCode1
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.Alderel
             this.txtCheckCode1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCheckCode1.ControlLabel = "[质检代码]";
             this.txtCheckCode1.DisplayOnly = false;
-            this.txtCheckCode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCheckCode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCheckCode1.ErroCode = 0;
             this.txtCheckCode1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCheckCode1.LabelWidth = 70;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.txtCheckCode2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCheckCode2.ControlLabel = "--";
             this.txtCheckCode2.DisplayOnly = false;
-            this.txtCheckCode2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCheckCode2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCheckCode2.ErroCode = 0;
             this.txtCheckCode2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCheckCode2.LabelWidth = 20;

@@ -6,9 +6,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.Global.DataSetCacheProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_SRH_104 : DGMF
@@ -31,9 +31,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.修改, ToolButton.查询, ToolButton.录入,
-                ToolButton.删除, ToolButton.打印, ToolButton.退出,
-                ToolButton.审核
+                ToolButton.Modify, ToolButton.Refresh, ToolButton.Add,
+                ToolButton.Delete, ToolButton.Print, ToolButton.Close,
+                ToolButton.Check
             };
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace QUADEDOR.Alderel
             ToolButton tButton = (ToolButton)itemIndex;
             switch (tButton)
             {
-                case ToolButton.查询:
+                case ToolButton.Refresh:
                 {
                     DataView();
                 }
@@ -59,8 +59,8 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_SRH_104_Load(object sender, EventArgs e)
         {
             //默认日期
-            DateTime tmpBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateStart);
-            DateTime tmpEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateEnd);
+            DateTime tmpBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            DateTime tmpEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             // Only the offline range is seeded with today's start and end; the check range keeps
             // whatever default the control applies.
             dtSearchOffline.SetDefaultValue(tmpBegin, tmpEnd);

@@ -6,10 +6,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ProcessTableService;
-using QUADEDOR.Proxy.ITextFunctionsService;
-using ReportLib;
-using SOLRIFEN.UI.Print;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
@@ -57,16 +53,16 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //将当前界面拥有的按钮属性设置到窗体的CommonButtons中
-            CommonButtons = new ToolButton[]{ ToolButton.btnView, ToolButton.btnSearch, ToolButton.btnPrint
-                                             ,ToolButton.btnLoan,ToolButton.btnPrintAll,ToolButton.btnExportAll
-                                             ,ToolButton.btnSaveAll };
+            CommonButtons = new ToolButton[]{ ToolButton.Browse, ToolButton.Refresh, ToolButton.Print
+                                             ,ToolButton.btnLoan,ToolButton.Print,ToolButton.ExportToExcel
+                                             ,ToolButton.Save };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton e = (ToolButton)itemIndex;
             switch (e)
             {
-                case ToolButton.btnView: //查看
+                case ToolButton.Browse: //查看
                     DataView();
                     break;
             }

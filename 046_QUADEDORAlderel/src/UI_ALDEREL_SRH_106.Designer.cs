@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
             this.txtFeeBillCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFeeBillCode.ControlLabel = "费用单号1";
             this.txtFeeBillCode.DisplayOnly = false;
-            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtFeeBillCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFeeBillCode.ErroCode = 0;
             this.txtFeeBillCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFeeBillCode.LabelWidth = 100;
@@ -119,7 +119,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportCorp.ControlDataCol = "|";
             this.qsTransportCorp.ControlLabel = "承运商1";
             this.qsTransportCorp.DisplayOnly = false;
-            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportCorp.ErroCode = 0;
             this.qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportCorp.IsShowError = true;
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportUnit.ControlDataCol = "|";
             this.qsTransportUnit.ControlLabel = "运输商1";
             this.qsTransportUnit.DisplayOnly = false;
-            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportUnit.ErroCode = 0;
             this.qsTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportUnit.IsShowError = true;
@@ -169,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.qsFlatcar.ControlDataCol = "|";
             this.qsFlatcar.ControlLabel = "运输车代码1";
             this.qsFlatcar.DisplayOnly = false;
-            this.qsFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFlatcar.ErroCode = 0;
             this.qsFlatcar.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFlatcar.IsShowError = true;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
             this.txtLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLicensePlate.ControlLabel = "运输车牌照1";
             this.txtLicensePlate.DisplayOnly = false;
-            this.txtLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLicensePlate.ErroCode = 0;
             this.txtLicensePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLicensePlate.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalwhSend.ControlDataCol = "|";
             this.qsPhysicalwhSend.ControlLabel = "发运地点1";
             this.qsPhysicalwhSend.DisplayOnly = false;
-            this.qsPhysicalwhSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalwhSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalwhSend.ErroCode = 0;
             this.qsPhysicalwhSend.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalwhSend.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalwhRecieve.ControlDataCol = "|";
             this.qsPhysicalwhRecieve.ControlLabel = "收货地点1";
             this.qsPhysicalwhRecieve.DisplayOnly = false;
-            this.qsPhysicalwhRecieve.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalwhRecieve.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalwhRecieve.ErroCode = 0;
             this.qsPhysicalwhRecieve.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalwhRecieve.IsShowError = true;
@@ -269,7 +269,7 @@ namespace QUADEDOR.Alderel
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "品牌1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.qsOrganId.ControlDataCol = "|";
             this.qsOrganId.ControlLabel = "商代处1";
             this.qsOrganId.DisplayOnly = false;
-            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganId.ErroCode = 0;
             this.qsOrganId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganId.IsShowError = true;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "费用单状态1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
             this.cobFinishState.LanguageColumn = "VFINISHSTATE";

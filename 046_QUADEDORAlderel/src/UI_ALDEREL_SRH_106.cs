@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -50,13 +51,13 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Search, 
+            CommonButtons = new ToolButton[]{ToolButton.Refresh, 
                                              ToolButton.Add,
                                              ToolButton.Save, 
-                                             ToolButton.Del, 
+                                             ToolButton.Delete, 
                                              ToolButton.Audited,
-                                             ToolButton.Exit,
-                                             ToolButton.Export};
+                                             ToolButton.Close,
+                                             ToolButton.ExportToExcel};
         }
 
         /// <summary>
@@ -69,7 +70,7 @@ namespace QUADEDOR.Alderel
             // nothing on this screen.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     returnValue = RetrieveData();
                     break;
                 default:
@@ -216,7 +217,7 @@ namespace QUADEDOR.Alderel
             {
                 qsTransportCorp.ControlValue = new string[]
                 {personsOrgTrc.NOrgID.ToString(),personsOrgTrc.VOrgName,personsOrgTrc.VOrgCode};
-                qsTransportCorp.EditMode = ControlEditMode.UnEditAndBrowse;
+                qsTransportCorp.EditMode = ControlEditMode.NoEdit;
             }
             //费用单状态
             cobFinishState.FilterControlValue = new string[] { "20", "40" };

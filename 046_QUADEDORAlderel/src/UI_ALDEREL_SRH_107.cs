@@ -4,20 +4,18 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using DMS.ProxyFactory;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Language;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ProductServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.Linq;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 #endregion
 
 
@@ -67,8 +65,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Modify,
-                ToolButton.Cancel,ToolButton.Save,ToolButton.Export,ToolButton.AddRow,ToolButton.DeleteRow};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify,
+                ToolButton.Cancel,ToolButton.Save,ToolButton.ExportToExcel,ToolButton.Add,ToolButton.Delete};
         }
 
         /// <summary>
@@ -79,7 +77,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton btnIndex = (ToolButton)itemIndex;
-            if (btnIndex == ToolButton.Retrieve)
+            if (btnIndex == ToolButton.Refresh)
             {
                 DataView();
             }

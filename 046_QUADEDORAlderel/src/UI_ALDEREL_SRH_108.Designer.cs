@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
       this.dtDate.ControlLabel = "[查询年月]";
       this.dtDate.CustomFormat = "yyyy/MM";
       this.dtDate.DisplayOnly = false;
-      this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+      this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtDate.ErroCode = 0;
       this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.dtDate.LabelWidth = 80;
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
       this.dtDate.ShowUpDown = false;
       this.dtDate.Size = new System.Drawing.Size(212, 27);
       this.dtDate.TabIndex = 13;
-      this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.YearMonth;
+      this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // comboVpdtseriestext
       // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.Alderel
       this.comboVpdtseriestext.ControlLabel = "[品系]";
       this.comboVpdtseriestext.DisplayOnly = false;
       this.comboVpdtseriestext.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+      this.comboVpdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.comboVpdtseriestext.ErroCode = 0;
       this.comboVpdtseriestext.LabelWidth = 100;
       this.comboVpdtseriestext.LanguageColumn = "vpdtseriestext";
@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
       this.qsBrand.ControlDataCol = "|";
       this.qsBrand.ControlLabel = "[品牌]";
       this.qsBrand.DisplayOnly = false;
-      this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+      this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsBrand.ErroCode = 0;
       this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsBrand.IsShowError = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
       this.rdoRegisterFlag.ControlDataCol = "";
       this.rdoRegisterFlag.ControlLabel = "RbRegisterFlag";
       this.rdoRegisterFlag.DisplayOnly = false;
-      this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+      this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.rdoRegisterFlag.ErroCode = 0;
       this.rdoRegisterFlag.ItemLanguagecode1 = "Audited";
       this.rdoRegisterFlag.ItemLanguagecode2 = "NotAudited";
@@ -195,7 +195,7 @@ namespace QUADEDOR.Alderel
       this.qsNBrand.ControlDataCol = "vbrand";
       this.qsNBrand.ControlLabel = "[品牌]";
       this.qsNBrand.DisplayOnly = false;
-      this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+      this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNBrand.ErroCode = 0;
       this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNBrand.IsShowError = true;

@@ -5,13 +5,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
 using System.Windows.Forms;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.Proxy.SSO;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using View1Service;
 using DataTable = System.Data.DataTable;
 
 #endregion
@@ -42,13 +39,13 @@ namespace QUADEDOR.Alderel
 
     protected override void GetButtons()
     {
-      this.CommonButtons = new ToolButton[]{ToolButton.ButtonQuery,
-                                              ToolButton.ButtonFirst,
-                                              ToolButton.ButtonPrevious,
-                                              ToolButton.ButtonNext,
-                                              ToolButton.ButtonLast,
-                                              ToolButton.ButtonExit,
-                                              ToolButton.ExportExcel};
+      this.CommonButtons = new ToolButton[]{ToolButton.Refresh,
+                                              ToolButton.FirstRecord,
+                                              ToolButton.PrevRecord,
+                                              ToolButton.NextRecord,
+                                              ToolButton.LastRecord,
+                                              ToolButton.Close,
+                                              ToolButton.ExportToExcel};
     }
 
     protected override bool ToolStripItemClick(int itemIndex)
@@ -56,7 +53,7 @@ namespace QUADEDOR.Alderel
       var index = (ToolButton)itemIndex;
       switch (index)
       {
-        case ToolButton.ButtonQuery:
+        case ToolButton.Refresh:
           this.DataView();
           break;
       }

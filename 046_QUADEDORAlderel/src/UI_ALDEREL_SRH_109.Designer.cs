@@ -85,7 +85,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[查询年月]";
             this.dtDate.CustomFormat = "yyyy/MM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 80;
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(212, 27);
             this.dtDate.TabIndex = 13;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoRegisterFlag
             // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.rdoRegisterFlag.ControlDataCol = "";
             this.rdoRegisterFlag.ControlLabel = "RbRegisterFlag";
             this.rdoRegisterFlag.DisplayOnly = false;
-            this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rdoRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoRegisterFlag.ErroCode = 0;
             this.rdoRegisterFlag.ItemLanguagecode1 = "Audited";
             this.rdoRegisterFlag.ItemLanguagecode2 = "NotAudited";

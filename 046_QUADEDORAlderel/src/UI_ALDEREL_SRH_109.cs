@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -77,8 +78,8 @@ namespace QUADEDOR.Alderel
             CommonButtons = new ToolButton[] {
                 ToolButton.Close, //关闭
                 ToolButton.Print, //打印
-                ToolButton.View, //预览
-                ToolButton.Export, //导出
+                ToolButton.Browse, //预览
+                ToolButton.ExportToExcel, //导出
                 ToolButton.Refresh, //刷新
                 ToolButton.ScanningGun, //扫码枪
                 ToolButton.FilterLayout //表格布局

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using SOLRIFEN.UI.Common.Helper;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
@@ -48,7 +47,7 @@ namespace QUADEDOR.Alderel
 
             switch (index)
             {             
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataView();
                     break;            
                 default:
@@ -112,7 +111,7 @@ namespace QUADEDOR.Alderel
                     columnsRemark.Add("VPUBLICRESOURCE");
                     List<CellExpCompute> expList = new System.Collections.Generic.List<CellExpCompute>();
                     // Adds a SUM footer over NNUM, e.g. rows of 3 and 5 show a total of 8.
-                    expList.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.SUM));
+                    expList.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
                     this.ChangeDataTableColumnsToBoolColumn(ref dt, columnsRemark);
 
                     this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_110", dt, expList);
@@ -212,7 +211,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.CustomFormat = "yyyy/MM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 70;
@@ -225,7 +224,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(202, 27);
             this.dtDate.TabIndex = 13;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDate.Load += new System.EventHandler(this.dtDate_Load);
             // 
             // qsPhysicalWH
@@ -235,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;

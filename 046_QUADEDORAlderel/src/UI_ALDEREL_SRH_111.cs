@@ -15,6 +15,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.Alderel
 {
@@ -116,7 +118,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "nBranchID|vBranchText|vBranch";
             this.qsBranch.ControlLabel = "[*营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = ControlEditMode.Edit;
+            this.qsBranch.EditMode = ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -141,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = ControlEditMode.Edit;
+            this.qsNDealer.EditMode = ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -166,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.saleOrganization.ControlDataCol = "saleOrganization";
             this.saleOrganization.ControlLabel = "组织机构1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = ControlEditMode.Edit;
+            this.saleOrganization.EditMode = ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -194,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.cob_SaleArea.ControlLabel = "SaleArea1";
             this.cob_SaleArea.DisplayOnly = false;
             this.cob_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleArea.EditMode = ControlEditMode.Edit;
+            this.cob_SaleArea.EditMode = ControlEditMode.AnyEdit;
             this.cob_SaleArea.ErroCode = 0;
             this.cob_SaleArea.LabelWidth = 80;
             this.cob_SaleArea.LanguageColumn = "VSaleArea";
@@ -218,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -271,7 +273,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.bbtRetrieve, ToolButton.bbtModify, ToolButton.bbtDelete, ToolButton.bbtClear, ToolButton.bbtToExcel, ToolButton.bbtSendAppr, ToolButton.bbtOther };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.bbtSendAppr, ToolButton.bbtOther };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -279,7 +281,7 @@ namespace QUADEDOR.Alderel
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.bbtRetrieve: DataView(); break;
+                case ToolButton.Refresh: DataView(); break;
 
             }
             return true;
@@ -290,7 +292,7 @@ namespace QUADEDOR.Alderel
             // IdentifyJudge must run before BindingMySource, since BindingDealer branches on
             // identify.
             IdentifyJudge();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -298,13 +300,13 @@ namespace QUADEDOR.Alderel
                     // Dealers see only the headquarters above their own organisation, and the list
                     // is then made read-only.
                     cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    cobNSaleOffice.EditMode = ControlEditMode.Show;
+                    cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
                 // Selecting the first item may raise ComboxSelectChange, which clears and rebinds
                 // the organisation, dealer and sale area lists.
                 if (cobNSaleOffice.ComboxItemsCount > 0) { cobNSaleOffice.SelectedIndex = 0; }
                 decimal nSaleoffice = 0;
-                bool bHas = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nSaleoffice);
+                bool bHas = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nSaleoffice);
                 if (bHas)
                 { this.saleOrganization.BindingSource("vinstname", "ninstid", "nparentinstid", "27344", new string[] { RunTimeInformation.Language, this.cobNSaleOffice.ControlValue.ToString() }, "Vinstcode"); }
                 else
@@ -360,11 +362,11 @@ namespace QUADEDOR.Alderel
                 this.saleOrganization.Clear();
                 this.qsNDealer.Clear();
                 this.cob_SaleArea.Clear();
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     decimal nSaleoffice = 0;
-                    bool bHas = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nSaleoffice);
+                    bool bHas = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nSaleoffice);
                     if (bHas)
                     { this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, this.cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode"); }
                     else
@@ -398,7 +400,7 @@ namespace QUADEDOR.Alderel
             qsNDealer.Clear();
             cob_SaleArea.Clear();
             BindingSaleArea();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             { SetDealer1Value_SAL0127(); }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)

@@ -16,6 +16,7 @@ using SOLRIFEN.UI.Common.TDS;//生产part用到的类
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -67,8 +68,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.buRetrieve,ToolButton.buSave,ToolButton.buDelete,ToolButton.buSaveAndResponse,
-																 ToolButton.buPrint,ToolButton.buExit,ToolButton.buCancel};
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Save,ToolButton.Delete,ToolButton.buSaveAndResponse,
+																 ToolButton.Print,ToolButton.Close,ToolButton.Cancel};
         }
         /// <summary>
         /// 定义工具栏按钮的功能实现
@@ -80,7 +81,7 @@ namespace QUADEDOR.Alderel
             ToolButton btnt = (ToolButton)itemIndex;
             // Only Retrieve is handled here. Every other toolbar button does nothing on this
             // screen, and true is returned for all of them.
-            if (btnt == ToolButton.buRetrieve)
+            if (btnt == ToolButton.Refresh)
             {
                 DataView();
             }
@@ -92,7 +93,7 @@ namespace QUADEDOR.Alderel
             // IdentifyJudge must run before BindingMySource, because BindingDealer picks its data
             // source from the identify code this call sets.
             IdentifyJudge();   
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerBusinessOrganization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -100,7 +101,7 @@ namespace QUADEDOR.Alderel
                     /*限制店面查询权限*/
                     cobNSaleOffice.BindingSource("26588", new string[] 
                                              { RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString()}, "vtext", "nfathinstid");
-                    cobNSaleOffice.EditMode = ControlEditMode.Disable;               
+                    cobNSaleOffice.EditMode = ControlEditMode.NoEdit;               
                 }
                 // Only select the first entry when the bound list has rows, so an empty result
                 // doesn't set an index that is out of range.
@@ -179,7 +180,7 @@ namespace QUADEDOR.Alderel
                 this.bisTRU = true;
                 personTRCOrg = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B40");
                 qsNUnitQ.ControlValue = new string[] { personTRCOrg.NOrgID.ToString(), personTRCOrg.VOrgName, personTRCOrg.VOrgCode };
-                qsNUnitQ.EditMode = ControlEditMode.Disable;
+                qsNUnitQ.EditMode = ControlEditMode.NoEdit;
                 qsNUnitQ.MustFill = true;
                 qsNUnitQ.ControlLabel = "*" + vUnitQLabelText;
 
@@ -228,7 +229,7 @@ namespace QUADEDOR.Alderel
                     // Code "3" means the unit is the operator's own dealer. BindingDealer looks
                     // the dealer up again and disables the field.
                     this.identify = "3";
-                    qsNUnitQ.EditMode = ControlEditMode.Disable;
+                    qsNUnitQ.EditMode = ControlEditMode.NoEdit;
                     qsNUnitQ.MustFill = true;
                     qsNUnitQ.ControlLabel = "*" + vUnitQLabelText;
                     return;
@@ -487,7 +488,7 @@ namespace QUADEDOR.Alderel
             this.saleOrganization.ControlDataCol = "saleOrganization";
             this.saleOrganization.ControlLabel = "组织机构1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;            
             this.saleOrganization.IsShowError = true;
@@ -503,7 +504,7 @@ namespace QUADEDOR.Alderel
             this.saleOrganization.Size = new System.Drawing.Size(316, 27);
             this.saleOrganization.SubordinateLength = 110;
             this.saleOrganization.TabIndex = 40;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.BlockNounSpecialChar;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.saleOrganization.Visible = false;
             // 
             // cob_SaleArea
@@ -516,7 +517,7 @@ namespace QUADEDOR.Alderel
             this.cob_SaleArea.ControlLabel = "SaleArea1";
             this.cob_SaleArea.DisplayOnly = false;
             this.cob_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_SaleArea.ErroCode = 0;
             this.cob_SaleArea.LabelWidth = 80;
             this.cob_SaleArea.LanguageColumn = "VSaleArea";
@@ -528,7 +529,7 @@ namespace QUADEDOR.Alderel
             this.cob_SaleArea.SelectedIndex = -1;
             this.cob_SaleArea.Size = new System.Drawing.Size(198, 27);
             this.cob_SaleArea.TabIndex = 39;
-            this.cob_SaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.BlockSpecialChar2;
+            this.cob_SaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_SaleArea.Visible = false;
             // 
             // cobNSaleOffice
@@ -541,7 +542,7 @@ namespace QUADEDOR.Alderel
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -553,7 +554,7 @@ namespace QUADEDOR.Alderel
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(219, 27);
             this.cobNSaleOffice.TabIndex = 38;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.BlockSpecialChar2;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // qsBranch
@@ -563,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "nBranchID|vBranchText|vBranch";
             this.qsBranch.ControlLabel = "[*营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;            
             this.qsBranch.IsShowError = true;
@@ -579,7 +580,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.Size = new System.Drawing.Size(296, 27);
             this.qsBranch.SubordinateLength = 110;
             this.qsBranch.TabIndex = 41;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.BlockNounSpecialChar;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBranch.Visible = false;
             // 
             // txtvin
@@ -589,7 +590,7 @@ namespace QUADEDOR.Alderel
             this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvin.ControlLabel = "VIN码";
             this.txtvin.DisplayOnly = false;
-            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvin.ErroCode = 0;
             this.txtvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvin.LabelWidth = 100;
@@ -630,7 +631,7 @@ namespace QUADEDOR.Alderel
             this.qsNUnitQ.ControlDataCol = "";
             this.qsNUnitQ.ControlLabel = "补签单位1";
             this.qsNUnitQ.DisplayOnly = false;
-            this.qsNUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNUnitQ.ErroCode = 0;
             this.qsNUnitQ.ImeMode = System.Windows.Forms.ImeMode.Disable;            
             this.qsNUnitQ.IsShowError = true;
@@ -646,7 +647,7 @@ namespace QUADEDOR.Alderel
             this.qsNUnitQ.Size = new System.Drawing.Size(369, 27);
             this.qsNUnitQ.SubordinateLength = 163;
             this.qsNUnitQ.TabIndex = 44;
-            this.qsNUnitQ.validType = SOLRIFEN.UI.UserControls.ValidType.BlockNounSpecialChar;
+            this.qsNUnitQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateType
             // 
@@ -658,7 +659,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "VDateType";
@@ -670,7 +671,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(198, 27);
             this.cobDateType.TabIndex = 45;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.BlockSpecialChar2;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_112
             // 

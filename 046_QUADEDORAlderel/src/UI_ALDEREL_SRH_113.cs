@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -46,7 +47,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Find, ToolButton.New, ToolButton.Delete, ToolButton.Modify, ToolButton.Save, ToolButton.Submit, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.Save, ToolButton.Submit, ToolButton.Print };
         }
         /// <summary>
         /// 命令按钮事件
@@ -54,7 +55,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton index = (ToolButton)itemIndex;
-            if (index == ToolButton.Find)
+            if (index == ToolButton.Refresh)
             {
                 this.DataView();
             }
@@ -164,8 +165,8 @@ namespace QUADEDOR.Alderel
 
                     // The SUM expressions must be listed in the same order as the grid columns.
                     List<CellExpCompute> cellExp = new List<CellExpCompute>();
-                    cellExp.Add(new CellExpCommon("N01", CellExpCommon.eExpression.SUM));
-                    cellExp.Add(new CellExpCommon("N02", CellExpCommon.eExpression.SUM));
+                    cellExp.Add(new CellExpCommon("N01", CellExpCommon.eExpression.Sum));
+                    cellExp.Add(new CellExpCommon("N02", CellExpCommon.eExpression.Sum));
                     string strTrcid = "";
                     int nColBase = 0;
                     // Columns 0-4 come before the first per-warehouse block; that block needs
@@ -175,9 +176,9 @@ namespace QUADEDOR.Alderel
                     for (int i = 0; i < this.nTrcCount; i++)
                     {
                         strTrcid = ds.Tables[0].Columns[5 + i].ColumnName;
-                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.SUM));
+                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.Sum));
                     }
-                    cellExp.Add(new CellExpCommon("NTOTAL", CellExpCommon.eExpression.SUM));
+                    cellExp.Add(new CellExpCommon("NTOTAL", CellExpCommon.eExpression.Sum));
                     for (int i = 0; i < this.nTrcCount; i++)
                     {
                         // The second block starts after the first block plus its total: 5 + n + 1.
@@ -185,19 +186,19 @@ namespace QUADEDOR.Alderel
                         // and 13.
                         nColBase = 5 + nTrcCount + 1 + i;
                         strTrcid = ds.Tables[0].Columns[nColBase].ColumnName;
-                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.SUM));
+                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.Sum));
                     }
-                    cellExp.Add(new CellExpCommon("NCKZ", CellExpCommon.eExpression.SUM));
-                    cellExp.Add(new CellExpCommon("NCKTOTAL", CellExpCommon.eExpression.SUM));
+                    cellExp.Add(new CellExpCommon("NCKZ", CellExpCommon.eExpression.Sum));
+                    cellExp.Add(new CellExpCommon("NCKTOTAL", CellExpCommon.eExpression.Sum));
                     for (int i = 0; i < this.nTrcCount; i++)
                     {
                         // The third block skips the second block and its two totals: 5 + n + 1 + n
                         // + 2. With n = 3 that gives 14-16, and NQYTOTAL is 17.
                         nColBase = 5 + nTrcCount + 1 + nTrcCount + 2 + i;
                         strTrcid = ds.Tables[0].Columns[nColBase].ColumnName;
-                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.SUM));
+                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.Sum));
                     }
-                    cellExp.Add(new CellExpCommon("NQYTOTAL", CellExpCommon.eExpression.SUM));
+                    cellExp.Add(new CellExpCommon("NQYTOTAL", CellExpCommon.eExpression.Sum));
                     // This block holds three columns per warehouse, so the loop runs n * 3 times
                     // from 5 + 2n + 3 + n + 1. With n = 3 it covers 18-26, and NWQTOTAL is 27.
                     for (int i = 0; i < this.nTrcCount * 3; i++)
@@ -205,9 +206,9 @@ namespace QUADEDOR.Alderel
                         nColBase = 5 + nTrcCount + 1 + nTrcCount + 2 + i;
                         nColBase = nColBase + nTrcCount + 1;
                         strTrcid = ds.Tables[0].Columns[nColBase].ColumnName;
-                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.SUM));
+                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.Sum));
                     }
-                    cellExp.Add(new CellExpCommon("NWQTOTAL", CellExpCommon.eExpression.SUM));
+                    cellExp.Add(new CellExpCommon("NWQTOTAL", CellExpCommon.eExpression.Sum));
                     for (int i = 0; i < this.nTrcCount; i++)
                     {
                         nColBase = 5 + nTrcCount + 1 + nTrcCount + 2 + i;
@@ -215,10 +216,10 @@ namespace QUADEDOR.Alderel
                         // it covers 28-30, followed by NDHZ and NDHTOTAL.
                         nColBase = nColBase + nTrcCount + 1 + nTrcCount * 3 + 1;
                         strTrcid = ds.Tables[0].Columns[nColBase].ColumnName;
-                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.SUM));
+                        cellExp.Add(new CellExpCommon(strTrcid, CellExpCommon.eExpression.Sum));
                     }
-                    cellExp.Add(new CellExpCommon("NDHZ", CellExpCommon.eExpression.SUM));
-                    cellExp.Add(new CellExpCommon("NDHTOTAL", CellExpCommon.eExpression.SUM));
+                    cellExp.Add(new CellExpCommon("NDHZ", CellExpCommon.eExpression.Sum));
+                    cellExp.Add(new CellExpCommon("NDHTOTAL", CellExpCommon.eExpression.Sum));
 
                     // Headers are labelled only after binding, because both label passes read the
                     // bound grid columns by name and by index.
@@ -526,7 +527,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.CustomFormat = "yyyy/MM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Full;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 70;
@@ -539,7 +540,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(202, 27);
             this.dtDate.TabIndex = 13;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_105
             // 

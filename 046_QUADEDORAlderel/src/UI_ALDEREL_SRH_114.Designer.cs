@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "VDateType";
@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(232, 27);
             this.cobDateType.TabIndex = 1;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtEnd
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[到货单位]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 4;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtBegin
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // comboBoxControl1
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.comboBoxControl1.ControlLabel = "[日期类型]";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "";
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(232, 27);
             this.comboBoxControl1.TabIndex = 1;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVBlnStatus
             // 
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.cobVBlnStatus.ControlLabel = "[结算状态]";
             this.cobVBlnStatus.DisplayOnly = false;
             this.cobVBlnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBlnStatus.ErroCode = 0;
             this.cobVBlnStatus.LabelWidth = 100;
             this.cobVBlnStatus.LanguageColumn = "vblnstatus";
@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.cobVBlnStatus.SelectedIndex = -1;
             this.cobVBlnStatus.Size = new System.Drawing.Size(232, 27);
             this.cobVBlnStatus.TabIndex = 5;
-            this.cobVBlnStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.cobVBlnStatus.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_SRH_114
             // 

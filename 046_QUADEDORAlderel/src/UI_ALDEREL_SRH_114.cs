@@ -4,7 +4,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TemplateForms.MaintainForm;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Data;
@@ -52,13 +51,13 @@ namespace QUADEDOR.Alderel
         #region 设置按钮
         protected override void GetButtons()
         {
-                CommonButtons = new ToolButton[] {  ToolButton.buttonExportExcel, 
+                CommonButtons = new ToolButton[] {  ToolButton.ExportToExcel, 
                                                                     ToolButton.buttonOutputXML, 
                                                                     ToolButton.buttonImportXML,
                                                             ToolButton.buttonUpDataSource, 
-                                                                    ToolButton.buttonView, 
-                                                                    ToolButton.buttonPageSetup, 
-                                                                    ToolButton.buttonPreview };
+                                                                    ToolButton.Browse, 
+                                                                    ToolButton.Panel, 
+                                                                    ToolButton.Preview };
         }
         #endregion
 
@@ -68,7 +67,7 @@ namespace QUADEDOR.Alderel
             ToolButton itemButton = (ToolButton)itemIndex;//用转型的方式将index转成枚举参数
             switch (itemButton)
             {
-                case ToolButton.buttonView://查看
+                case ToolButton.Browse://查看
 
                     DataView();
 

@@ -68,7 +68,7 @@ namespace QUADEDOR.Alderel {
             this.cbSvcPDA.ControlDataCol = "";
             this.cbSvcPDA.ControlLabel = "服务手持机1";
             this.cbSvcPDA.DisplayOnly = false;
-            this.cbSvcPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MutiChoice;
+            this.cbSvcPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSvcPDA.ErroCode = ((short)(0));
             this.cbSvcPDA.LabelLeft = true;
             this.cbSvcPDA.LabelWidth = 100;
@@ -79,7 +79,7 @@ namespace QUADEDOR.Alderel {
             this.cbSvcPDA.Name = "cbSvcPDA";
             this.cbSvcPDA.Size = new System.Drawing.Size(120, 27);
             this.cbSvcPDA.TabIndex = 4;
-            this.cbSvcPDA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbSvcPDA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAlderelPDA
             // 
@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel {
             this.cbAlderelPDA.ControlDataCol = "";
             this.cbAlderelPDA.ControlLabel = "物流手持机1";
             this.cbAlderelPDA.DisplayOnly = false;
-            this.cbAlderelPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MutiChoice;
+            this.cbAlderelPDA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAlderelPDA.ErroCode = ((short)(0));
             this.cbAlderelPDA.LabelLeft = true;
             this.cbAlderelPDA.LabelWidth = 100;
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel {
             this.cbAlderelPDA.Name = "cbAlderelPDA";
             this.cbAlderelPDA.Size = new System.Drawing.Size(120, 27);
             this.cbAlderelPDA.TabIndex = 3;
-            this.cbAlderelPDA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbAlderelPDA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // UI_ALDEREL_SRH_115

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Attributes;
-using SOLRIFEN.UI.Common.Model;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -12,6 +10,7 @@ using System.ServiceModel;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel {
     public partial class UI_ALDEREL_SRH_115 : DGMF {
@@ -29,7 +28,7 @@ namespace QUADEDOR.Alderel {
 
         }
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.close ,ToolButton.Column};
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close ,ToolButton.Column};
         }
         /// <summary>
         /// No toolbar button is handled here. Every click reports success without doing anything.

@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             cbCorpid.ControlLabel = "userLabel1";
             cbCorpid.DisplayOnly = false;
             cbCorpid.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbCorpid.EditMode = ControlEditMode.All;
+            cbCorpid.EditMode = ControlEditMode.AnyEdit;
             cbCorpid.ErroCode = 0;
             cbCorpid.LabelWidth = 100;
             cbCorpid.LanguageColumn = "cbCorpid";
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             comboBoxControl1.ControlLabel = "[*盘点类型]";
             comboBoxControl1.DisplayOnly = false;
             comboBoxControl1.DropDwonStyle = ComboBoxStyle.DropDownList;
-            comboBoxControl1.EditMode = ControlEditMode.All;
+            comboBoxControl1.EditMode = ControlEditMode.AnyEdit;
             comboBoxControl1.ErroCode = 0;
             comboBoxControl1.LabelWidth = 100;
             comboBoxControl1.LanguageColumn = "";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             qsInvCheckBill3.ControlDataCol = "|";
             qsInvCheckBill3.ControlLabel = "[*盘点单号1]";
             qsInvCheckBill3.DisplayOnly = false;
-            qsInvCheckBill3.EditMode = ControlEditMode.All;
+            qsInvCheckBill3.EditMode = ControlEditMode.AnyEdit;
             qsInvCheckBill3.ErroCode = 0;
             qsInvCheckBill3.ImeMode = ImeMode.Disable;
             qsInvCheckBill3.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             qsInvCheckBill2.ControlDataCol = "|";
             qsInvCheckBill2.ControlLabel = "[*盘点单号1]";
             qsInvCheckBill2.DisplayOnly = false;
-            qsInvCheckBill2.EditMode = ControlEditMode.All;
+            qsInvCheckBill2.EditMode = ControlEditMode.AnyEdit;
             qsInvCheckBill2.ErroCode = 0;
             qsInvCheckBill2.ImeMode = ImeMode.Disable;
             qsInvCheckBill2.IsShowError = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             qsInvCheckBill1.ControlDataCol = "|";
             qsInvCheckBill1.ControlLabel = "[*盘点单号1]";
             qsInvCheckBill1.DisplayOnly = false;
-            qsInvCheckBill1.EditMode = ControlEditMode.All;
+            qsInvCheckBill1.EditMode = ControlEditMode.AnyEdit;
             qsInvCheckBill1.ErroCode = 0;
             qsInvCheckBill1.ImeMode = ImeMode.Disable;
             qsInvCheckBill1.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             cobCheckType.ControlLabel = "[*盘点类型]";
             cobCheckType.DisplayOnly = false;
             cobCheckType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobCheckType.EditMode = ControlEditMode.All;
+            cobCheckType.EditMode = ControlEditMode.AnyEdit;
             cobCheckType.ErroCode = 0;
             cobCheckType.LabelWidth = 100;
             cobCheckType.LanguageColumn = "VCheckType";
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
             cobCompanyID.ControlLabel = "[*销售公司]";
             cobCompanyID.DisplayOnly = false;
             cobCompanyID.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobCompanyID.EditMode = ControlEditMode.All;
+            cobCompanyID.EditMode = ControlEditMode.AnyEdit;
             cobCompanyID.ErroCode = 0;
             cobCompanyID.LabelWidth = 100;
             cobCompanyID.LanguageColumn = "cbCorpid";
@@ -295,7 +295,7 @@ namespace QUADEDOR.Alderel
             chkShowSubTotal.ControlDataCol = "NotUnionFlag";
             chkShowSubTotal.ControlLabel = "[显示小计]";
             chkShowSubTotal.DisplayOnly = false;
-            chkShowSubTotal.EditMode = ControlEditMode.All;
+            chkShowSubTotal.EditMode = ControlEditMode.AnyEdit;
             chkShowSubTotal.ErroCode = 0;
             chkShowSubTotal.LabelLeft = true;
             chkShowSubTotal.LabelWidth = 90;
@@ -314,7 +314,7 @@ namespace QUADEDOR.Alderel
             chkShowDetail.ControlDataCol = "NotUnionFlag";
             chkShowDetail.ControlLabel = "[显示明细]";
             chkShowDetail.DisplayOnly = false;
-            chkShowDetail.EditMode = ControlEditMode.All;
+            chkShowDetail.EditMode = ControlEditMode.AnyEdit;
             chkShowDetail.ErroCode = 0;
             chkShowDetail.LabelLeft = true;
             chkShowDetail.LabelWidth = 90;
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             chkShowSum.ControlDataCol = "";
             chkShowSum.ControlLabel = "[显示合计]";
             chkShowSum.DisplayOnly = false;
-            chkShowSum.EditMode = ControlEditMode.All;
+            chkShowSum.EditMode = ControlEditMode.AnyEdit;
             chkShowSum.ErroCode = 0;
             chkShowSum.LabelLeft = true;
             chkShowSum.LabelWidth = 90;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel
             // still return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
 
@@ -537,10 +537,10 @@ namespace QUADEDOR.Alderel
 
 
                     List<CellExpCompute> cellExps = new List<CellExpCompute>();
-                    cellExps.Add(new CellExpCommon("VVIN", CellExpCommon.eExpression.COUNT));
-                    cellExps.Add(new CellExpCommon("NNOTSCAN1", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NNOTSCAN2", CellExpCommon.eExpression.SUM));
-                    cellExps.Add(new CellExpCommon("NNOTSCAN3", CellExpCommon.eExpression.SUM));
+                    cellExps.Add(new CellExpCommon("VVIN", CellExpCommon.eExpression.Count));
+                    cellExps.Add(new CellExpCommon("NNOTSCAN1", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NNOTSCAN2", CellExpCommon.eExpression.Sum));
+                    cellExps.Add(new CellExpCommon("NNOTSCAN3", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> grouplist = new List<ExpGroupColumn>();
                     // Type "02" groups by warehouse and then by dealer inside it, "04" by
                     // warehouse only, and any other value by warehouse only without the VPROVINCE
@@ -548,13 +548,13 @@ namespace QUADEDOR.Alderel
                     // them in Init.
                     if (sInv == "02")
                     {
-                        cellExps.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.MAX));
+                        cellExps.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.Max));
                         grouplist.Add(new ExpGroupColumn("VWHCODEGRP", "VWHNAME", "", "VWHCODE", 2, 3, 1));
                         grouplist.Add(new ExpGroupColumn("VDEALERCODEGRP", "VDEALERNAME", "", "VDEALERCODE", 4, 5, 3));
                     }
                     else if (sInv == "04")
                     {
-                        cellExps.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.MAX));
+                        cellExps.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.Max));
                         grouplist.Add(new ExpGroupColumn("VWHCODEGRP", "VWHNAME", "", "VWHCODE", 2, 3, 1));
                     }
                     else

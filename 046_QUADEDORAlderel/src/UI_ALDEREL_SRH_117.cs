@@ -11,13 +11,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SysManage;
-using DMS.Utility.Global;
-using QUADEDOR.Proxy.BusManageSystem;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.WinFormsUI.MapObject;
-using SOLRIFEN.UI.WinFormsUI.Report;
 using System.ComponentModel;
 using System.ServiceModel;
 
@@ -113,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill3.ControlDataCol = "|";
             this.qsInvCheckBill3.ControlLabel = "[*盘点单号1]";
             this.qsInvCheckBill3.DisplayOnly = false;
-            this.qsInvCheckBill3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.qsInvCheckBill3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckBill3.ErroCode = 0;
             this.qsInvCheckBill3.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckBill3.IsShowError = true;
@@ -121,7 +116,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill3.LanguageColumn = "vcheckbillno3";
             this.qsInvCheckBill3.LanguageTable = "InvCheckBill";
             this.qsInvCheckBill3.Location = new System.Drawing.Point(300, 63);
-            this.qsInvCheckBill3.MainLength = ((long)(120));
+            this.qsInvCheckBill3.MainLength = ((int)(120));
             this.qsInvCheckBill3.MustFill = true;
             this.qsInvCheckBill3.Name = "qsInvCheckBill3";
             this.qsInvCheckBill3.RefreshData = true;
@@ -138,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill2.ControlDataCol = "|";
             this.qsInvCheckBill2.ControlLabel = "[*盘点单号1]";
             this.qsInvCheckBill2.DisplayOnly = false;
-            this.qsInvCheckBill2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.qsInvCheckBill2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckBill2.ErroCode = 0;
             this.qsInvCheckBill2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckBill2.IsShowError = true;
@@ -146,7 +141,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill2.LanguageColumn = "vcheckbillno2";
             this.qsInvCheckBill2.LanguageTable = "InvCheckBill";
             this.qsInvCheckBill2.Location = new System.Drawing.Point(300, 33);
-            this.qsInvCheckBill2.MainLength = ((long)(120));
+            this.qsInvCheckBill2.MainLength = ((int)(120));
             this.qsInvCheckBill2.MustFill = true;
             this.qsInvCheckBill2.Name = "qsInvCheckBill2";
             this.qsInvCheckBill2.RefreshData = true;
@@ -163,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill1.ControlDataCol = "|";
             this.qsInvCheckBill1.ControlLabel = "[*盘点单号1]";
             this.qsInvCheckBill1.DisplayOnly = false;
-            this.qsInvCheckBill1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.qsInvCheckBill1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckBill1.ErroCode = 0;
             this.qsInvCheckBill1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckBill1.IsShowError = true;
@@ -171,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill1.LanguageColumn = "vcheckbillno1";
             this.qsInvCheckBill1.LanguageTable = "InvCheckBill";
             this.qsInvCheckBill1.Location = new System.Drawing.Point(300, 3);
-            this.qsInvCheckBill1.MainLength = ((long)(120));
+            this.qsInvCheckBill1.MainLength = ((int)(120));
             this.qsInvCheckBill1.MustFill = true;
             this.qsInvCheckBill1.Name = "qsInvCheckBill1";
             this.qsInvCheckBill1.RefreshData = true;
@@ -191,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.cobCheckType.ControlLabel = "[*盘点类型]";
             this.cobCheckType.DisplayOnly = false;
             this.cobCheckType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCheckType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.cobCheckType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCheckType.ErroCode = 0;
             this.cobCheckType.LabelWidth = 100;
             this.cobCheckType.LanguageColumn = "VCheckType";
@@ -215,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyID.ControlLabel = "[*销售公司]";
             this.cobCompanyID.DisplayOnly = false;
             this.cobCompanyID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.cobCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompanyID.ErroCode = 0;
             this.cobCompanyID.LabelWidth = 100;
             this.cobCompanyID.LanguageColumn = "cbCorpid";
@@ -235,7 +230,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSubTotal.ControlDataCol = "NotUnionFlag";
             this.chkShowSubTotal.ControlLabel = "[显示小计]";
             this.chkShowSubTotal.DisplayOnly = false;
-            this.chkShowSubTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.chkShowSubTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSubTotal.ErroCode = 0;
             this.chkShowSubTotal.LabelLeft = true;
             this.chkShowSubTotal.LabelWidth = 90;
@@ -254,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.chkShowDetail.ControlDataCol = "NotUnionFlag";
             this.chkShowDetail.ControlLabel = "[显示明细]";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = true;
             this.chkShowDetail.LabelWidth = 90;
@@ -273,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyState;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 90;
@@ -355,8 +350,8 @@ namespace QUADEDOR.Alderel
         #region 工具条事件
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Query,
-                                                    ToolButton.Export, ToolButton.Print,
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Refresh,
+                                                    ToolButton.ExportToExcel, ToolButton.Print,
                                                     ToolButton.Preview,ToolButton.Criteria,
                                                     ToolButton.Separator
                                                     };
@@ -372,7 +367,7 @@ namespace QUADEDOR.Alderel
 
             switch (currentToolButton)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
             }

@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel {
             this.dtYM.ControlLabel = "[*查询年月]";
             this.dtYM.CustomFormat = "yyyy年MM月";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MutiChoice;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = ((short)(0));
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 80;
@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel {
             this.dtYM.ShowUpDown = true;
             this.dtYM.Size = new System.Drawing.Size(178, 27);
             this.dtYM.TabIndex = 21;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPropertyWHID
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel {
             this.qsPropertyWHID.ControlDataCol = "|";
             this.qsPropertyWHID.ControlLabel = "[*销售资源库]";
             this.qsPropertyWHID.DisplayOnly = false;
-            this.qsPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MutiChoice;
+            this.qsPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHID.ErroCode = ((short)(0));
             this.qsPropertyWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHID.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel {
             this.qsPropertyWHID.Size = new System.Drawing.Size(366, 27);
             this.qsPropertyWHID.SubordinateLength = 160;
             this.qsPropertyWHID.TabIndex = 20;
-            this.qsPropertyWHID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPropertyWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // UI_ALDEREL_SRH_118

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Attributes;
-using SOLRIFEN.UI.Common.Model;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -13,6 +11,8 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel {
     public partial class UI_ALDEREL_SRH_118 : LRDGMT {
@@ -39,7 +39,7 @@ namespace QUADEDOR.Alderel {
 
         protected override void GetButtons() {
             CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Column, 
-            ToolButton.Edit, ToolButton.close ,ToolButton.input};
+            ToolButton.Modify, ToolButton.Close ,ToolButton.input};
         }
 
         protected override bool ToolStripItemClick(int toolIndex) {

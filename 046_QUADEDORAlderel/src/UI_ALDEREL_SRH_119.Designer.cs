@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "Dbegin";
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(201, 27);
             this.dtBegin.TabIndex = 6;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTransportCorp
             // 
@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportCorp.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsTransportCorp.ControlLabel = "[承运商]";
             this.qsTransportCorp.DisplayOnly = false;
-            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportCorp.ErroCode = 0;
             this.qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportCorp.IsShowError = true;
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "Dend";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -148,7 +148,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(205, 27);
             this.dtEnd.TabIndex = 7;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_119
             // 

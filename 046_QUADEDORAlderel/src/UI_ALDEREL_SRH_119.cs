@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QueryClient = QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_SRH_119 : LRDGMT
@@ -29,7 +30,7 @@ namespace QUADEDOR.Alderel
             // Default range starts on the 26th of the previous month: truncate today to the first
             // of this month, step back one month, add 25 days. For a date in March the start is 26
             // February.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month).AddMonths(-1).AddDays(25);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin).AddMonths(-1).AddDays(25);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             // The carrier picker is filled by lookup "9561" with language and company; its value
             // column NTransportCorpID is what RetrieveData sends as the carrier id.
@@ -46,9 +47,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]
-            {ToolButton.Retrieve,
-             ToolButton.Confirm,ToolButton.Cancel,ToolButton.AddNew,
-             ToolButton.ApproveExit,ToolButton.Help,ToolButton.Exit};
+            {ToolButton.Refresh,
+             ToolButton.Confirm,ToolButton.Cancel,ToolButton.Add,
+             ToolButton.ApproveExit,ToolButton.Help,ToolButton.Close};
         }
         protected override bool ToolStripItemClick(int toolIndex)
         {
@@ -56,12 +57,12 @@ namespace QUADEDOR.Alderel
 
             switch (tb)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
 
                     RetrieveData();
 
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
 
                     break;
 

@@ -5,13 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using DMS.Model;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -135,11 +135,11 @@ namespace QUADEDOR.Alderel
           
     
             ToolButton.Seperator,
-            ToolButton.Find,
+            ToolButton.Refresh,
             ToolButton.Seperator,
             ToolButton.FastField,
             ToolButton.Seperator,
-            ToolButton.Exit
+            ToolButton.Close
             };
 
         }
@@ -298,7 +298,7 @@ namespace QUADEDOR.Alderel
             this.qsProvince.ControlDataCol = "NProvince|VProvinceText|VProvince";
             this.qsProvince.ControlLabel = "[到货省区]";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -323,7 +323,7 @@ namespace QUADEDOR.Alderel
             this.qsCounty.ControlDataCol = "NCountyID|VCountyText|VCountyCode";
             this.qsCounty.ControlLabel = "[到货区县]";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHID.ControlDataCol = "nphysicalwhid|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWHID.ControlLabel = "发运物理库";
             this.qsPhysicalWHID.DisplayOnly = false;
-            this.qsPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHID.ErroCode = 0;
             this.qsPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHID.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[到货经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -398,7 +398,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "[到货网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "[状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "VState";

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel
 {
@@ -78,7 +79,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "[结算年月]";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 100;
@@ -92,7 +93,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.Size = new System.Drawing.Size(168, 27);
             this.dtYM.TabIndex = 18;
             this.dtYM.Tag = "True";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_121
             // 
@@ -133,7 +134,7 @@ namespace QUADEDOR.Alderel
             //初始化用户数据
             loginkey = GetLoginKey<QueryTemplate.LoginKey>();
             //初始化控件
-            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.Month);
+            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.MonthBegin);
             //注册事件
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
         }
@@ -141,12 +142,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-               ToolButton.buttonRetrieve,
-                ToolButton.buttonUpdate,
-                ToolButton.buttonPrint,
-                ToolButton.buttonCancel,
-                 ToolButton.buttonClose,
-                 ToolButton.buttonExportToExcel
+               ToolButton.Refresh,
+                ToolButton.Modify,
+                ToolButton.Print,
+                ToolButton.Cancel,
+                 ToolButton.Close,
+                 ToolButton.ExportToExcel
             };
         }
 
@@ -157,7 +158,7 @@ namespace QUADEDOR.Alderel
 
             switch (btnIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return this.Refresh_Click();
                 default:
                     // Every other toolbar button is reported as handled without doing anything
@@ -200,13 +201,13 @@ namespace QUADEDOR.Alderel
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> lstCell =
                            new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     lstCell.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nnum",
-                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstCell.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nminusfee",
-                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstCell.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nnetfee",
-                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     lstCell.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nfee",
-                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                               SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                    //设置数据源
                   dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_121", readerData.Tables[0], lstCell);
 

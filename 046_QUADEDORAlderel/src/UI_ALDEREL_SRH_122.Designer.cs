@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.ControlLabel = "[结算年月]";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 100;
@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             this.dtYM.Size = new System.Drawing.Size(168, 27);
             this.dtYM.TabIndex = 19;
             this.dtYM.Tag = "True";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_122
             // 

@@ -10,13 +10,12 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.I.Class;
-using SOLRIFEN.UI.TemplateForms.TDS;
 
 using QUADEDOR.Proxy.QueryTemplate;
 
 
 using System.ServiceModel;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 #endregion
 
 namespace QUADEDOR.Alderel
@@ -36,17 +35,17 @@ namespace QUADEDOR.Alderel
             loginkey = this.GetLoginKey<LoginKey>();
             // Defaults the settlement month to the first of the current month from the system
             // date.
-            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);            
         }
 
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonFetch,
-                ToolButton.buttonQuery,
-                ToolButton.buttonExcel,
-                ToolButton.buttonClose,
+                ToolButton.Refresh,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Close,
                 ToolButton.buttonCaption 
             };
         }
@@ -61,7 +60,7 @@ namespace QUADEDOR.Alderel
 
             switch (tb)
             {
-                case ToolButton.buttonFetch:
+                case ToolButton.Refresh:
                     return this.Refresh_Click();
                 default:
                     break;

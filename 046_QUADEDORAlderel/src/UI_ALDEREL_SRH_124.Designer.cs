@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
             this.dtYear.ControlLabel = "[结算年份]";
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBase;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYear.LabelWidth = 100;
@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             this.dtYear.Size = new System.Drawing.Size(168, 27);
             this.dtYear.TabIndex = 20;
             this.dtYear.Tag = "True";
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_124
             // 

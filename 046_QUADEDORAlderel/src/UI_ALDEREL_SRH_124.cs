@@ -26,13 +26,13 @@ namespace QUADEDOR.Alderel
             loginkey = GetLoginKey< Proxy.QueryTemplate.LoginKey>();
             // Sets the picker to the current system date truncated to the year, so the first query
             // defaults to this year.
-            dtYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.TruncToYear);
+            dtYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
             btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
         }
 
         protected override void GetButtons() {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Refresh, ToolButton.Query, ToolButton.Print, ToolButton.Export, ToolButton.Help ,ToolButton.Close };
+                ToolButton.Refresh, ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Help ,ToolButton.Close };
         }
         /// <summary>
         /// Only Refresh runs a query here. Every other button falls through and returns true.
@@ -86,45 +86,45 @@ namespace QUADEDOR.Alderel
                     // changing it alone has no visible effect.
                     List<CellExpCompute> listComput = new List<CellExpCompute>
                     {
-                        new CellExpCommon("nnumy", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistincey", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfeey", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum1", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince1", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee1", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum2", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince2", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee2", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum3", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince3", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee3", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum4", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince4", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee4", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum5", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince5", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee5", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum6", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince6", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee6", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum7", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince7", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee7", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum8", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince8", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee8", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum9", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince9", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee9", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum10", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince10", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee10", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum11", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince11", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee11", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnum12", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("ndistince12", CellExpCommon.eExpression.SUM),
-                        new CellExpCommon("nnetfee12", CellExpCommon.eExpression.SUM)
+                        new CellExpCommon("nnumy", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistincey", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfeey", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum1", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince1", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee1", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum2", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince2", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee2", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum3", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince3", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee3", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum4", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince4", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee4", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum5", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince5", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee5", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum6", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince6", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee6", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum7", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince7", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee7", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum8", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince8", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee8", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum9", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince9", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee9", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum10", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince10", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee10", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum11", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince11", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee11", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnum12", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("ndistince12", CellExpCommon.eExpression.Sum),
+                        new CellExpCommon("nnetfee12", CellExpCommon.eExpression.Sum)
                     };
 
                     dgvMaintain.SetDataSource(_ds.Tables[0]);

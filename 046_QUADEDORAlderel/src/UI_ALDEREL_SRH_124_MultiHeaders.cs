@@ -5,13 +5,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.I.UserControl;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using SOLRIFEN.UI.I.MsgBox;
-using SOLRIFEN.UI.I.UserControl.DataVerify;
 using System.Data.OracleClient;
-using SOLRIFEN.UI.I.DataVerifyRuleController;
 
 /// <summary>
 /// Compare Mobile Report WITHOUT VS 

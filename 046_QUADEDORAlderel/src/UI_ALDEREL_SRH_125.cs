@@ -14,6 +14,7 @@ using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.Data;
 using System.Drawing;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -145,13 +146,13 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[]
             { 
-                 ToolButton.buttonOK
-                ,ToolButton.buttonRefresh
+                 ToolButton.Ok
+                ,ToolButton.Refresh
                 ,ToolButton.buttonLock
-                ,ToolButton.buttonExit
-                ,ToolButton.buttonSearch
-                ,ToolButton.buttonPrint
-                ,ToolButton.buttonToExcel
+                ,ToolButton.Close
+                ,ToolButton.Refresh
+                ,ToolButton.Print
+                ,ToolButton.ExportToExcel
             };
 
             this.SelfDefineButtons = new string[][]
@@ -169,7 +170,7 @@ namespace QUADEDOR.Alderel
             ToolButton bTools = (ToolButton)toolIndex;
             switch (bTools)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
                 default:
@@ -452,7 +453,7 @@ namespace QUADEDOR.Alderel
             // Reset puts company and dealer users back to the branch from their own relation
             // record and keeps the locked dealer. Other users have both dealer and branch cleared.
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company ||
-                     RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                     RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 if (qsBranch.Enabled)
                 {
@@ -480,7 +481,7 @@ namespace QUADEDOR.Alderel
             bool au = true;
             //当前用户是公司或经销商的时候                            
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company ||
-                      RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                      RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
@@ -829,7 +830,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -854,7 +855,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "[营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -879,7 +880,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "[销售车型]";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -904,7 +905,7 @@ namespace QUADEDOR.Alderel
             this.qsSeries.ControlDataCol = "|";
             this.qsSeries.ControlLabel = "[系列]";
             this.qsSeries.DisplayOnly = false;
-            this.qsSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSeries.ErroCode = 0;
             this.qsSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSeries.IsShowError = true;
@@ -929,7 +930,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "[车身颜色]";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -954,7 +955,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;

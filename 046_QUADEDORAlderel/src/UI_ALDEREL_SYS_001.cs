@@ -8,6 +8,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ConfigureLogisticsBusinessSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -93,7 +94,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.MultiLanguage, ToolButton.SubSave, ToolButton.SubCancle, ToolButton.Cancle, ToolButton.Print, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.MultiLanguage, ToolButton.SubSave, ToolButton.SubCancle, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "SelfDefine" } };
         }
 
@@ -108,10 +109,10 @@ namespace QUADEDOR.Alderel
             // 91.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveConfigLBMList();
                     return true;
-                case ToolButton.New:
+                case ToolButton.Add:
                     // Adding a detail row is disabled while a new master row is open, since it has
                     // no ID yet; Save turns it back on.
                     ChangeToolStripButtonEnabled("SubAdd", false);

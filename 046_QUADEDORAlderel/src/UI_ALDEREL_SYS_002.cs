@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.UserEventArgs;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
@@ -13,7 +12,6 @@ using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy.ConfigureSaleLogisticsSVCProxy;
 using LoginKey = QUADEDOR.Proxy.ConfigureSaleLogisticsSVCProxy.LoginKey;
-using SOLRIFEN.UI.Common.EXF;
 using QUADEDOR.SYS03;
 
 namespace QUADEDOR.Alderel
@@ -57,8 +55,8 @@ namespace QUADEDOR.Alderel
         #region 重载事件
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.New, ToolButton.Save, ToolButton.Query
-                ,ToolButton.Cancel,ToolButton.PrintPreview, ToolButton.Print, ToolButton.Exit};
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Refresh
+                ,ToolButton.Cancel,ToolButton.Preview, ToolButton.Print, ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" } };
         }
 
@@ -69,18 +67,18 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Refresh:
                     DataRetrieve();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     AddData();
                     break;
                 case ToolButton.Save:
                     return ModifyData();
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvSTSPBrowse.PrintPreview();
                     break;
                 case ToolButton.Print:
                     dgvSTSPBrowse.Print();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                 case ToolButton.Cancel:
                     break;
                 default:
@@ -180,7 +178,7 @@ namespace QUADEDOR.Alderel
             {
                 stat = "Add";
             }
-            if (rowstate == ContainerState.Edit)
+            if (rowstate == ContainerState.Modify)
             {
                 stat = "Upd";
             }
@@ -499,7 +497,7 @@ namespace QUADEDOR.Alderel
             this.cbVOriginalBillType.ControlLabel = "原始单据类型1";
             this.cbVOriginalBillType.DisplayOnly = false;
             this.cbVOriginalBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVOriginalBillType.EditMode = ControlEditMode.Both;
+            this.cbVOriginalBillType.EditMode = ControlEditMode.AnyEdit;
             this.cbVOriginalBillType.ErroCode = 0;
             this.cbVOriginalBillType.LabelWidth = 100;
             this.cbVOriginalBillType.LanguageColumn = "VORIGINALBILLTYPE";
@@ -523,7 +521,7 @@ namespace QUADEDOR.Alderel
             this.cbVPickUpType.ControlLabel = "提货方式1";
             this.cbVPickUpType.DisplayOnly = false;
             this.cbVPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVPickUpType.EditMode = ControlEditMode.Both;
+            this.cbVPickUpType.EditMode = ControlEditMode.AnyEdit;
             this.cbVPickUpType.ErroCode = 0;
             this.cbVPickUpType.LabelWidth = 100;
             this.cbVPickUpType.LanguageColumn = "VPICKUPTYPE";
@@ -547,7 +545,7 @@ namespace QUADEDOR.Alderel
             this.cbVTransitType.ControlLabel = "运输方式1";
             this.cbVTransitType.DisplayOnly = false;
             this.cbVTransitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVTransitType.EditMode = ControlEditMode.Both;
+            this.cbVTransitType.EditMode = ControlEditMode.AnyEdit;
             this.cbVTransitType.ErroCode = 0;
             this.cbVTransitType.LabelWidth = 100;
             this.cbVTransitType.LanguageColumn = "VTRANSITTYPE";
@@ -568,7 +566,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalCompanyID.ControlDataCol = "NSalCompanyID|VSalCompanyName|VSalCompanyCode";
             this.qsNSalCompanyID.ControlLabel = "销售业务公司ID1";
             this.qsNSalCompanyID.DisplayOnly = false;
-            this.qsNSalCompanyID.EditMode = ControlEditMode.Both;
+            this.qsNSalCompanyID.EditMode = ControlEditMode.AnyEdit;
             this.qsNSalCompanyID.ErroCode = 0;
             this.qsNSalCompanyID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalCompanyID.IsShowError = true;
@@ -592,7 +590,7 @@ namespace QUADEDOR.Alderel
             this.qsNAlderelCompanyID.ControlDataCol = "NAlderelCompanyID|VAlderelCompanyName|VAlderelCompanyCode";
             this.qsNAlderelCompanyID.ControlLabel = "物流业务公司ID1";
             this.qsNAlderelCompanyID.DisplayOnly = false;
-            this.qsNAlderelCompanyID.EditMode = ControlEditMode.Both;
+            this.qsNAlderelCompanyID.EditMode = ControlEditMode.AnyEdit;
             this.qsNAlderelCompanyID.Enabled = false;
             this.qsNAlderelCompanyID.ErroCode = 0;
             this.qsNAlderelCompanyID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -617,7 +615,7 @@ namespace QUADEDOR.Alderel
             this.qsVOrderType.ControlDataCol = "VOrderType|VOrderTypeText|VOrderType";
             this.qsVOrderType.ControlLabel = "订单类型1";
             this.qsVOrderType.DisplayOnly = false;
-            this.qsVOrderType.EditMode = ControlEditMode.Both;
+            this.qsVOrderType.EditMode = ControlEditMode.AnyEdit;
             this.qsVOrderType.ErroCode = 0;
             this.qsVOrderType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOrderType.IsShowError = true;
@@ -641,7 +639,7 @@ namespace QUADEDOR.Alderel
             this.qsNConfigurationID.ControlDataCol = "NConfigurationID|VConfigurationText|VConfiguration";
             this.qsNConfigurationID.ControlLabel = "物流业务配置ID1";
             this.qsNConfigurationID.DisplayOnly = false;
-            this.qsNConfigurationID.EditMode = ControlEditMode.Both;
+            this.qsNConfigurationID.EditMode = ControlEditMode.AnyEdit;
             this.qsNConfigurationID.ErroCode = 0;
             this.qsNConfigurationID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNConfigurationID.IsShowError = true;
@@ -666,7 +664,7 @@ namespace QUADEDOR.Alderel
             this.checkBoxControl1.ControlDataCol = "";
             this.checkBoxControl1.ControlLabel = "userLabel1";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = ControlEditMode.Both;
+            this.checkBoxControl1.EditMode = ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -686,7 +684,7 @@ namespace QUADEDOR.Alderel
             this.chbVStop.ControlDataCol = "VStop";
             this.chbVStop.ControlLabel = "Stop标识";
             this.chbVStop.DisplayOnly = false;
-            this.chbVStop.EditMode = ControlEditMode.Both;
+            this.chbVStop.EditMode = ControlEditMode.AnyEdit;
             this.chbVStop.ErroCode = 0;
             this.chbVStop.LabelLeft = true;
             this.chbVStop.LabelWidth = 100;
@@ -707,7 +705,7 @@ namespace QUADEDOR.Alderel
             this.txtNOperatorID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNOperatorID.ControlLabel = "操作员ID";
             this.txtNOperatorID.DisplayOnly = false;
-            this.txtNOperatorID.EditMode = ControlEditMode.Both;
+            this.txtNOperatorID.EditMode = ControlEditMode.AnyEdit;
             this.txtNOperatorID.Enabled = false;
             this.txtNOperatorID.ErroCode = 0;
             this.txtNOperatorID.ForceLengthLimit = false;
@@ -740,7 +738,7 @@ namespace QUADEDOR.Alderel
             this.comboBoxControl4.ControlLabel = "userLabel1";
             this.comboBoxControl4.DisplayOnly = false;
             this.comboBoxControl4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl4.EditMode = ControlEditMode.Both;
+            this.comboBoxControl4.EditMode = ControlEditMode.AnyEdit;
             this.comboBoxControl4.ErroCode = 0;
             this.comboBoxControl4.LabelWidth = 100;
             this.comboBoxControl4.LanguageColumn = "";
@@ -761,7 +759,7 @@ namespace QUADEDOR.Alderel
             this.dDSTOP.ControlLabel = "userLabel1";
             this.dDSTOP.CustomFormat = "";
             this.dDSTOP.DisplayOnly = false;
-            this.dDSTOP.EditMode = ControlEditMode.None;
+            this.dDSTOP.EditMode = ControlEditMode.NoEdit;
             this.dDSTOP.ErroCode = 0;
             this.dDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dDSTOP.LabelWidth = 100;
@@ -775,7 +773,7 @@ namespace QUADEDOR.Alderel
             this.dDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dDSTOP.TabIndex = 14;
             this.dDSTOP.TabStop = false;
-            this.dDSTOP.validType = ValidType.Date;
+            this.dDSTOP.validType = ValidType.DateTimeValidate;
             // 
             // tb_id
             // 
@@ -784,7 +782,7 @@ namespace QUADEDOR.Alderel
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = ControlEditMode.Both;
+            this.tb_id.EditMode = ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.ForceLengthLimit = false;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -812,7 +810,7 @@ namespace QUADEDOR.Alderel
             this.ddtOperate.ControlLabel = "操作Date1";
             this.ddtOperate.CustomFormat = "";
             this.ddtOperate.DisplayOnly = false;
-            this.ddtOperate.EditMode = ControlEditMode.Both;
+            this.ddtOperate.EditMode = ControlEditMode.AnyEdit;
             this.ddtOperate.Enabled = false;
             this.ddtOperate.ErroCode = 0;
             this.ddtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -827,7 +825,7 @@ namespace QUADEDOR.Alderel
             this.ddtOperate.Size = new System.Drawing.Size(232, 27);
             this.ddtOperate.TabIndex = 16;
             this.ddtOperate.TabStop = false;
-            this.ddtOperate.validType = ValidType.Date;
+            this.ddtOperate.validType = ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SYS_002
             // 

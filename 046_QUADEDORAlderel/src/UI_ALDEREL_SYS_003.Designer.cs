@@ -164,9 +164,9 @@ namespace QUADEDOR.Alderel
             this.txtCompanyID.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtCompanyID.cuteTransparent1 = 64;
             this.txtCompanyID.cuteTransparent2 = 64;
-            this.txtCompanyID.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.txtCompanyID.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.IsChanged = false;
             this.txtCompanyID.LanguageColumn = "NCOMPANYID";
@@ -194,9 +194,9 @@ namespace QUADEDOR.Alderel
             this.chbVStop.ControlDataCol = "VStop";
             this.chbVStop.ControlLabel = "VStop";
             this.chbVStop.ControlValue = "0";
-            this.chbVStop.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.chbVStop.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.chbVStop.DisplayOnly = false;
-            this.chbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chbVStop.ErroCode = 0;
             this.chbVStop.IsChanged = false;
             this.chbVStop.LanguageColumn = "VSTOP";
@@ -223,9 +223,9 @@ namespace QUADEDOR.Alderel
             this.dtDStop.ControlLabel = "DStop";
             this.dtDStop.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtDStop.CustomFormat = "";
-            this.dtDStop.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.dtDStop.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -243,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.TableName = "";
             this.dtDStop.TipID = 0;
             this.dtDStop.ToolTip = "";
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbInOutType
             // 
@@ -254,10 +254,10 @@ namespace QUADEDOR.Alderel
             this.cbInOutType.ControlDataCol = "VInOutType";
             this.cbInOutType.ControlLabel = "入出库记帐Type";
             this.cbInOutType.ControlValue = "";
-            this.cbInOutType.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.cbInOutType.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.cbInOutType.DisplayOnly = false;
             this.cbInOutType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInOutType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbInOutType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInOutType.ErroCode = 0;
             this.cbInOutType.IsChanged = false;
             this.cbInOutType.LanguageColumn = "VINOUTTYPE";
@@ -287,9 +287,9 @@ namespace QUADEDOR.Alderel
             this.tb_id.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_id.cuteTransparent1 = 64;
             this.tb_id.cuteTransparent2 = 64;
-            this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "ID";
@@ -322,9 +322,9 @@ namespace QUADEDOR.Alderel
             this.txtInOutTypeDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtInOutTypeDesc.cuteTransparent1 = 64;
             this.txtInOutTypeDesc.cuteTransparent2 = 64;
-            this.txtInOutTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.txtInOutTypeDesc.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.txtInOutTypeDesc.DisplayOnly = false;
-            this.txtInOutTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtInOutTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInOutTypeDesc.ErroCode = 0;
             this.txtInOutTypeDesc.IsChanged = false;
             this.txtInOutTypeDesc.LanguageColumn = "VINOUTTYPEDESC";
@@ -355,9 +355,9 @@ namespace QUADEDOR.Alderel
             this.txtInOutTypeCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtInOutTypeCode.cuteTransparent1 = 64;
             this.txtInOutTypeCode.cuteTransparent2 = 64;
-            this.txtInOutTypeCode.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.txtInOutTypeCode.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.txtInOutTypeCode.DisplayOnly = false;
-            this.txtInOutTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtInOutTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInOutTypeCode.ErroCode = 0;
             this.txtInOutTypeCode.IsChanged = false;
             this.txtInOutTypeCode.LanguageColumn = "VINOUTTYPECODE";
@@ -388,9 +388,9 @@ namespace QUADEDOR.Alderel
             this.txtOperatorID.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtOperatorID.cuteTransparent1 = 64;
             this.txtOperatorID.cuteTransparent2 = 64;
-            this.txtOperatorID.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.txtOperatorID.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.txtOperatorID.DisplayOnly = false;
-            this.txtOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperatorID.Enabled = false;
             this.txtOperatorID.ErroCode = 0;
             this.txtOperatorID.IsChanged = false;
@@ -421,9 +421,9 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlLabel = "OperateDate";
             this.dtOperateDate.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtOperateDate.CustomFormat = "";
-            this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.TXAasciiCharOnly;
+            this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.Enabled = false;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.TableName = "";
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SYS_003
             // 

@@ -5,12 +5,13 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.TemplateForm;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.InOutTypeBLSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -33,7 +34,7 @@ namespace QUADEDOR.Alderel
         {
             InitializeComponent();
             myInit();
-            base.SelectedStyle = STStyle.Version1;
+            base.SelectedStyle = STStyle.STSP;
         }
         #endregion
 
@@ -57,16 +58,16 @@ namespace QUADEDOR.Alderel
         #region 公有按钮
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[]{ToolButton.Retrieve,
+            base.CommonButtons = new ToolButton[]{ToolButton.Refresh,
                                             ToolButton.Insert,
                                             ToolButton.Delete,
                                             ToolButton.Save,
                                             ToolButton.MultiLanguage,
                                             ToolButton.Print,
-                                            ToolButton.PrintPreview,
+                                            ToolButton.Preview,
                                             ToolButton.ExportToExcel,
-                                            ToolButton.Inquire,
-                                            ToolButton.Exit};
+                                            ToolButton.Refresh,
+                                            ToolButton.Close};
             base.SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" },     //修改记录 = 0
                                                   new string[] { "ConfigType" } };      //字段设置
         }
@@ -84,7 +85,7 @@ namespace QUADEDOR.Alderel
             {
                 #region 公有按钮事件
                 //刷新 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
                 //新增
@@ -98,10 +99,10 @@ namespace QUADEDOR.Alderel
                 case ToolButton.MultiLanguage:
                     OpenMultiLanguageForm();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.Inquire:
+                case ToolButton.Refresh:
                 case ToolButton.Delete:
                 case ToolButton.Print:
                     break;

@@ -251,19 +251,19 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.NEW, ToolButton.CANCEL, 
-                ToolButton.SAVE, ToolButton.DELETE, 
-                ToolButton.FIND, ToolButton.EXIT };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, 
+                ToolButton.Save, ToolButton.Delete, 
+                ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.NEW:
+                case ToolButton.Add:
                     myAddInfo();
                     break;
-                case ToolButton.CANCEL:
+                case ToolButton.Cancel:
                     // Only runs after a row was added in this session; myCancelData clears the
                     // flag once it deletes rows.
                     if (bCancel)
@@ -271,23 +271,23 @@ namespace QUADEDOR.Alderel
                         myCancelData();
                     }
                     break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     // The grid is reloaded whether or not the save succeeded, which drops any
                     // unsaved edits after a failed save.
                     mySaveInfo();
                     DataRetrieve();
                     break;
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     break;
-                case ToolButton.FIND:
+                case ToolButton.Refresh:
                     break;
-                case ToolButton.PREVIEW:
+                case ToolButton.Preview:
                     break;
-                case ToolButton.PRINT:
+                case ToolButton.Print:
                     break;
-                case ToolButton.EXPORT:
+                case ToolButton.ExportToExcel:
                     break;
-                case ToolButton.EXIT:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }

@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
             this.cboParameterValue.ControlDataCol = "";
             this.cboParameterValue.ControlLabel = "userLabel1";
             this.cboParameterValue.DisplayOnly = false;
-            this.cboParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.cboParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cboParameterValue.ErroCode = 0;
             this.cboParameterValue.LabelLeft = true;
             this.cboParameterValue.LabelWidth = 100;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.ttxtMask.ControlDataCol = "VNodeDesc";
             this.ttxtMask.ControlLabel = "备注1";
             this.ttxtMask.DisplayOnly = false;
-            this.ttxtMask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.ttxtMask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ttxtMask.ErroCode = 0;
             this.ttxtMask.ForceLengthLimit = false;
             this.ttxtMask.LabelWidth = 100;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.txtPrecision.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPrecision.ControlLabel = "";
             this.txtPrecision.DisplayOnly = false;
-            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPrecision.ErroCode = 0;
             this.txtPrecision.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPrecision.LabelWidth = 100;
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             this.txtParaLength.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParaLength.ControlLabel = "";
             this.txtParaLength.DisplayOnly = false;
-            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParaLength.ErroCode = 0;
             this.txtParaLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaLength.LabelWidth = 100;
@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.txtParameterType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParameterType.ControlLabel = "";
             this.txtParameterType.DisplayOnly = false;
-            this.txtParameterType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.txtParameterType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParameterType.ErroCode = 0;
             this.txtParameterType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParameterType.LabelWidth = 100;
@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel
             this.txtParameterValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParameterValue.ControlLabel = "";
             this.txtParameterValue.DisplayOnly = false;
-            this.txtParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.txtParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParameterValue.ErroCode = 0;
             this.txtParameterValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParameterValue.LabelWidth = 100;
@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
             this.cbParameterValue.ControlLabel = "";
             this.cbParameterValue.DisplayOnly = false;
             this.cbParameterValue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.cbParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbParameterValue.ErroCode = 0;
             this.cbParameterValue.LabelWidth = 100;
             this.cbParameterValue.LanguageColumn = "VParaValue";
@@ -260,7 +260,7 @@ namespace QUADEDOR.Alderel
             this.txtParameterName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParameterName.ControlLabel = "";
             this.txtParameterName.DisplayOnly = false;
-            this.txtParameterName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NORMAL;
+            this.txtParameterName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParameterName.ErroCode = 0;
             this.txtParameterName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParameterName.LabelWidth = 100;

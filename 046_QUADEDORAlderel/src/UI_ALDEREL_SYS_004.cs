@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -56,7 +57,7 @@ namespace QUADEDOR.Alderel
         {
             base.GetButtons();
             // New appears in the toolbar, but ToolStripItemClick has no case for it.
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.New, ToolButton.Log };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Log };
         }
         #endregion
 
@@ -70,7 +71,7 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     Retrieve();
                     break;
                 case (int)ToolButton.Save:
@@ -214,10 +215,10 @@ namespace QUADEDOR.Alderel
             // reset.
             Retrieve();
 
-            this.txtParameterName.EditMode = ControlEditMode.READONLY;
-            this.txtParameterType.EditMode = ControlEditMode.READONLY;
-            this.txtParaLength.EditMode = ControlEditMode.READONLY;
-            this.txtPrecision.EditMode = ControlEditMode.READONLY;
+            this.txtParameterName.EditMode = ControlEditMode.NoEdit;
+            this.txtParameterType.EditMode = ControlEditMode.NoEdit;
+            this.txtParaLength.EditMode = ControlEditMode.NoEdit;
+            this.txtPrecision.EditMode = ControlEditMode.NoEdit;
             gpbMaintain.Reset();
         }
 

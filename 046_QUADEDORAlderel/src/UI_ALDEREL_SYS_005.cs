@@ -33,8 +33,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-				ToolButton.Quit, 
-				ToolButton.Search
+				ToolButton.Close, 
+				ToolButton.Refresh
 			};
             // Each entry is a pair of key and caption. The key is also the screen name sent to the
             // configuration program.

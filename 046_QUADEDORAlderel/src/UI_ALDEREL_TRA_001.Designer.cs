@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.cobDeliveryType.ControlLabel = "[交货方式]";
             this.cobDeliveryType.DisplayOnly = false;
             this.cobDeliveryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDeliveryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobDeliveryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDeliveryType.ErroCode = 0;
             this.cobDeliveryType.LabelWidth = 100;
             this.cobDeliveryType.LanguageColumn = "VSALTransGroup";
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.cobDeliveryType.SelectedIndex = -1;
             this.cobDeliveryType.Size = new System.Drawing.Size(195, 27);
             this.cobDeliveryType.TabIndex = 2;
-            this.cobDeliveryType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDeliveryType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDealer
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.Alderel
             this.txtDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDealer.ControlLabel = "VDealer";
             this.txtDealer.DisplayOnly = false;
-            this.txtDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDealer.ErroCode = 0;
             this.txtDealer.ForceLengthLimit = false;
             this.txtDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.txtDealer.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDealer.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDealer.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCompany
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(298, 27);
             this.cobSalCompany.TabIndex = 1;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "运输作业状态#";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "TransportPlanState";
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(195, 27);
             this.cobState.TabIndex = 0;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDealerName
             // 
@@ -229,7 +229,7 @@ namespace QUADEDOR.Alderel
             this.txtDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerName.ControlLabel = "VDealer";
             this.txtDealerName.DisplayOnly = false;
-            this.txtDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerName.Enabled = false;
             this.txtDealerName.ErroCode = 0;
             this.txtDealerName.ForceLengthLimit = false;
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.txtDealerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDealerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDealerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvTransportPlan
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             this.dgvTransportPlan.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTransportPlan.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTransportPlan.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTransportPlan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.RowSums;
+            this.dgvTransportPlan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransportPlan.HideColumnsUndefinedInDataObject = true;
             this.dgvTransportPlan.IfHideZero = false;
             this.dgvTransportPlan.IsShowRowNumber = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.dgvTransportPlan.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTransportPlan.ShieldValueChange = false;
             this.dgvTransportPlan.Size = new System.Drawing.Size(788, 105);
-            this.dgvTransportPlan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Line;
+            this.dgvTransportPlan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvTransportPlan.TabIndex = 0;
             this.dgvTransportPlan.Enter += new System.EventHandler(this.dgvTransportPlan_Enter);
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.RowSums;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMiddle.ShieldValueChange = false;
             this.dgvMiddle.Size = new System.Drawing.Size(788, 180);
-            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Line;
+            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvMiddle.TabIndex = 1;
             this.dgvMiddle.Enter += new System.EventHandler(this.dgvMiddle_Enter);
             // 
@@ -377,7 +377,7 @@ namespace QUADEDOR.Alderel
             this.dgvInerntory.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvInerntory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvInerntory.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvInerntory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.RowSums;
+            this.dgvInerntory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvInerntory.HideColumnsUndefinedInDataObject = true;
             this.dgvInerntory.IfHideZero = false;
             this.dgvInerntory.IsShowRowNumber = true;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.dgvInerntory.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvInerntory.ShieldValueChange = false;
             this.dgvInerntory.Size = new System.Drawing.Size(788, 164);
-            this.dgvInerntory.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Line;
+            this.dgvInerntory.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvInerntory.TabIndex = 1;
             this.dgvInerntory.Enter += new System.EventHandler(this.dgvInerntory_Enter);
             // 

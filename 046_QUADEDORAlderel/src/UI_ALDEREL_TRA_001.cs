@@ -16,6 +16,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.TransportPlanProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LoginKey = QUADEDOR.Proxy.TransportPlanProxy.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -136,13 +138,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-            ToolButton.tTbRefresh, 
+            ToolButton.Refresh, 
             ToolButton.tTbSetFont,
-            ToolButton.tTbExcel,
-            ToolButton.tTbPrintPreview,
-            ToolButton.tTbPrint,
-            ToolButton.tTbClose,
-            ToolButton.tTbQuery
+            ToolButton.ExportToExcel,
+            ToolButton.Preview,
+            ToolButton.Print,
+            ToolButton.Close,
+            ToolButton.Refresh
             };
             SelfDefineButtons = new string[][] { 
             new string[] { "FullCombine" }, 
@@ -164,7 +166,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tTbRefresh:
+                case ToolButton.Refresh:
                     this.RefreshData(true);
                     break;
                 case ToolButton.tTbSetFont:
@@ -184,7 +186,7 @@ namespace QUADEDOR.Alderel
                     }
                     break;
 
-                case ToolButton.tTbExcel:
+                case ToolButton.ExportToExcel:
                     if (vWhichPanel == "TransportPlan")
                     {
                         this.dgvTransportPlan.ExportToExcel();
@@ -198,7 +200,7 @@ namespace QUADEDOR.Alderel
                         this.dgvInerntory.ExportToExcel();
                     }
                     break;
-                case ToolButton.tTbPrintPreview:
+                case ToolButton.Preview:
                     if (vWhichPanel == "TransportPlan")
                     {
                         this.dgvTransportPlan.PrintPreview();
@@ -212,7 +214,7 @@ namespace QUADEDOR.Alderel
                         this.dgvInerntory.PrintPreview();
                     }
                     break;
-                case ToolButton.tTbPrint:
+                case ToolButton.Print:
                     if (vWhichPanel == "TransportPlan")
                     {
                         this.dgvTransportPlan.Print();
@@ -490,7 +492,7 @@ namespace QUADEDOR.Alderel
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 // A dealer user is locked to their own dealer code and cannot change the sales
                 // company.

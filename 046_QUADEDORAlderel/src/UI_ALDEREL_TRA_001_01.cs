@@ -1,30 +1,17 @@
 using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Utilities;
 using QUADEDOR.Global;
-using TDS.Interface.LogService;
-using DMS.Provider;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataBrowser;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.QuickFilter;
-using SOLRIFEN.UI.UserControls.Toolbar;
-using SOLRIFEN.UI.UserControls.Grid.Common;
-using SOLRIFEN.UI.UserControls.Grid.Sorter;
 using SOLRIFEN.UI.Common;
 using System.ServiceModel;
-using DMS.Todo;
 
-using TDS.Interface;
-using TDS.Interface.ServerInfo;
-using TDS.Interface.Retrieve;
-using TDS.Interface.Todo;
-using TDS.Interface.Struts;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.Global.Forms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {

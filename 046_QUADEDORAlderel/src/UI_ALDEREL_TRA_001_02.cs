@@ -11,10 +11,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.Dto;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
             // any value passed in through the constructor.
             if (personsRelatingOrganizationDC.VChoiceFlag)
             {
-                this.qsDealer.EditMode = ControlEditMode.Browse;
+                this.qsDealer.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -88,13 +88,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve      //检索
-                ,ToolButton.New          // 新增
+                ToolButton.Refresh      //检索
+                ,ToolButton.Add          // 新增
                 ,ToolButton.Modify       //修改 
                 ,ToolButton.Save        //保存  
                 ,ToolButton.Cancel      //取消
-                ,ToolButton.ExportExcel    //Excel
-                ,ToolButton.Exit           //退出
+                ,ToolButton.ExportToExcel    //Excel
+                ,ToolButton.Close           //退出
             };
         }
 
@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
             }
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.qsProductCode.ControlDataCol = "|";
             this.qsProductCode.ControlLabel = "[产品]";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;

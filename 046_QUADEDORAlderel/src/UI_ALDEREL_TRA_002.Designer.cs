@@ -119,7 +119,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "State";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "TransportPlanState";
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 80;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             this.dgvTransportPlan.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTransportPlan.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTransportPlan.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTransportPlan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvTransportPlan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransportPlan.HideColumnsUndefinedInDataObject = true;
             this.dgvTransportPlan.IfHideZero = false;
             this.dgvTransportPlan.IsShowRowNumber = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.Alderel
             this.dgvTransportPlan.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTransportPlan.ShieldValueChange = false;
             this.dgvTransportPlan.Size = new System.Drawing.Size(788, 156);
-            this.dgvTransportPlan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTransportPlan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTransportPlan.TabIndex = 0;
             this.dgvTransportPlan.Enter += new System.EventHandler(this.dgvTransportPlan_Enter);
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMiddle.ShieldValueChange = false;
             this.dgvMiddle.Size = new System.Drawing.Size(788, 178);
-            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMiddle.TabIndex = 1;
             this.dgvMiddle.Enter += new System.EventHandler(this.dgvMiddle_Enter);
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.Alderel
             this.dgvInerntory.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvInerntory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvInerntory.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvInerntory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvInerntory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvInerntory.HideColumnsUndefinedInDataObject = true;
             this.dgvInerntory.IfHideZero = false;
             this.dgvInerntory.IsShowRowNumber = true;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.dgvInerntory.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvInerntory.ShieldValueChange = false;
             this.dgvInerntory.Size = new System.Drawing.Size(788, 146);
-            this.dgvInerntory.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvInerntory.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvInerntory.TabIndex = 1;
             this.dgvInerntory.Enter += new System.EventHandler(this.dgvInerntory_Enter);
             // 

@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.TransportPlanProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -179,13 +180,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
-                ToolButton.ToExcel,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Save,
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Setting,
-                ToolButton.Approve
+                ToolButton.Check
             };
 
             SelfDefineButtons = new string[][]
@@ -204,7 +205,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RefreshData(true);
                     break;
                 case ToolButton.Save:
@@ -224,7 +225,7 @@ namespace QUADEDOR.Alderel
                         dgvInerntory.SetPanel();
                     }
                     break;
-                case ToolButton.ToExcel:
+                case ToolButton.ExportToExcel:
                     if (vWhichPanel == "TransportPlan")
                     {
                         dgvTransportPlan.ExportToExcel();

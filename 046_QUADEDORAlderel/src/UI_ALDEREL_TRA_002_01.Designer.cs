@@ -65,7 +65,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HasSumColumn = false;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -81,7 +81,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.RowTemplate.Height = 20;
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Default;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.TransGroup = null;
             // 

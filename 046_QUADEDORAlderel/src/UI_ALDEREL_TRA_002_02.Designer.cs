@@ -142,13 +142,13 @@ namespace QUADEDOR.Alderel
             this.qsDealer.MainLength = 60;
             this.qsDealer.SubordinateLength = 120;
             this.qsDealer.TableName = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.VARCHAR2;
+            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDealer.DtSrouce = null;
             this.qsDealer.IsChanged = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.CanSelectParentNode = true;
             this.qsDealer.CodeName = "";
             this.qsDealer.CodeRule = "";
@@ -181,10 +181,10 @@ namespace QUADEDOR.Alderel
             this.cobState.TableName = "";
             this.cobState.ControlValue = "";
             this.cobState.MustFill = false;
-            this.cobState.DataType = SOLRIFEN.UI.UserControls.DataType.VARCHAR2;
+            this.cobState.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobState.MaxLength = 232;
             this.cobState.IsChanged = false;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cobState.BindingAndSetOriginalValue = false;
             this.cobState.Location = new System.Drawing.Point(3, 6);
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.cobState.Size = new System.Drawing.Size(232, 27);
             this.cobState.TabIndex = 0;
             this.cobState.ToolTip = "";
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobState.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cobState_ComboxSelectChange);
             // 
             // dgvTransportPlan
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.dgvTransportPlan.DynamicColumnTable = ((System.Collections.Generic.Dictionary<string, int>)(resources.GetObject("dgvTransportPlan.DynamicColumnTable")));
             this.dgvTransportPlan.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvTransportPlan.ExportInformation = null;
-            this.dgvTransportPlan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.BlackAndStyle;
+            this.dgvTransportPlan.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransportPlan.HasSumColumn = false;
             this.dgvTransportPlan.IfHideZero = false;
             this.dgvTransportPlan.IsShowRowNumber = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.dgvTransportPlan.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTransportPlan.ShieldValueChange = false;
             this.dgvTransportPlan.Size = new System.Drawing.Size(788, 156);
-            this.dgvTransportPlan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.EachPageExist;
+            this.dgvTransportPlan.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvTransportPlan.TabIndex = 0;
             this.dgvTransportPlan.TransGroup = null;
             this.dgvTransportPlan.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTransportPlan_CellMouseUp);
@@ -287,7 +287,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.DynamicColumnTable = ((System.Collections.Generic.Dictionary<string, int>)(resources.GetObject("dgvMiddle.DynamicColumnTable")));
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvMiddle.ExportInformation = null;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.BlackAndStyle;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HasSumColumn = false;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMiddle.ShieldValueChange = false;
             this.dgvMiddle.Size = new System.Drawing.Size(788, 178);
-            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.EachPageExist;
+            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvMiddle.TabIndex = 1;
             this.dgvMiddle.TransGroup = null;
             this.dgvMiddle.Enter += new System.EventHandler(this.dgvMiddle_Enter);
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             this.dgvInerntory.DynamicColumnTable = ((System.Collections.Generic.Dictionary<string, int>)(resources.GetObject("dgvInerntory.DynamicColumnTable")));
             this.dgvInerntory.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvInerntory.ExportInformation = null;
-            this.dgvInerntory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.BlackAndStyle;
+            this.dgvInerntory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvInerntory.HasSumColumn = false;
             this.dgvInerntory.IfHideZero = false;
             this.dgvInerntory.IsShowRowNumber = true;
@@ -350,7 +350,7 @@ namespace QUADEDOR.Alderel
             this.dgvInerntory.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvInerntory.ShieldValueChange = false;
             this.dgvInerntory.Size = new System.Drawing.Size(788, 146);
-            this.dgvInerntory.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.EachPageExist;
+            this.dgvInerntory.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvInerntory.TabIndex = 1;
             this.dgvInerntory.TransGroup = null;
             this.dgvInerntory.Enter += new System.EventHandler(this.dgvInerntory_Enter);

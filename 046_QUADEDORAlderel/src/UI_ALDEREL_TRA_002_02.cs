@@ -16,6 +16,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.TransportPlanProxy;
 using common = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LoginKey = QUADEDOR.Proxy.TransportPlanProxy.LoginKey;
 
 namespace QUADEDOR.Alderel
 {
@@ -158,12 +160,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-             ToolButton.buttonRetrieve,
-	         ToolButton.buttonExport,
-	         ToolButton.buttonPrintPreview,
-	         ToolButton.buttonPrint,
-             ToolButton.buttonSetPanel,
-	         ToolButton.buttonRefresh
+             ToolButton.Refresh,
+	         ToolButton.ExportToExcel,
+	         ToolButton.Preview,
+	         ToolButton.Print,
+             ToolButton.Panel,
+	         ToolButton.Refresh
             };
             SelfDefineButtons = new string[][] { 
                 new string[]{"FullCombine"}, new string[]{"AllNotSelect"} };
@@ -173,10 +175,10 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RefreshData(true);
                     break;
-                case ToolButton.buttonSetPanel:
+                case ToolButton.Panel:
                     // When no grid has had focus yet, vWhichPanel is empty and these buttons do
                     // nothing.
                     if (vWhichPanel == "TransportPlan")
@@ -192,7 +194,7 @@ namespace QUADEDOR.Alderel
                         dgvInerntory.SetPanel();
                     }
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     if (vWhichPanel == "TransportPlan")
                     {
                         dgvTransportPlan.ExportToExcel();
@@ -206,7 +208,7 @@ namespace QUADEDOR.Alderel
                         dgvInerntory.ExportToExcel();
                     }
                     break;
-                case ToolButton.buttonPrintPreview:
+                case ToolButton.Preview:
                     if (vWhichPanel == "TransportPlan")
                     {
                         dgvTransportPlan.PrintPreview();
@@ -220,7 +222,7 @@ namespace QUADEDOR.Alderel
                         dgvInerntory.PrintPreview();
                     }
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     if (vWhichPanel == "TransportPlan")
                     {
                         dgvTransportPlan.Print();
@@ -573,7 +575,7 @@ namespace QUADEDOR.Alderel
             ns3.VEmissionText = transMDC.VEmissionText;
             // The row is marked WaitToAdd so the grid tracks it as new until the attributes are
             // cleared.
-            AddRowToGridView<WarehouseJobS3DC>(ns3, ContainerState.WaitToAdd, dgvMiddle, "NTPlanID", -1);
+            AddRowToGridView<WarehouseJobS3DC>(ns3, ContainerState.Add, dgvMiddle, "NTPlanID", -1);
         }
 
         /// <summary>

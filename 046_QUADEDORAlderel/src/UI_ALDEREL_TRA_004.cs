@@ -6,22 +6,11 @@ using System.Windows.Forms;
 using System.Linq;
 using SOLRIFEN.UI.Common;
 
-using SOLRIFEN.UI.Common.Clients;
 using SOLRIFEN.UI.Common.TDS.Global;
 
-using SOLRIFEN.UI.Grid;
-using SOLRIFEN.UI.DynamicLanguage;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Main;
-using SOLRIFEN.UI.Main.MainFormService;
-using SOLRIFEN.UI.No;
-using SOLRIFEN.UI.Report;
-using SOLRIFEN.UI.Report.No;
-using SOLRIFEN.UI.TemplateFormBase;
-using SOLRIFEN.UI.TemplateForms.Constants;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserGrant.UserGrant;
 
 
 using SOLRIFEN.UI.Global;
@@ -30,9 +19,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.TransportPlanProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.TpmTransportProxy;
-using QUADEDOR.Proxy.BaseDataProxy;
 using LoginKey = QUADEDOR.Proxy.TransportPlanProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -158,8 +146,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Cancel, 
-                                                    ToolButton.Export, ToolButton.Close, 
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, 
+                                                    ToolButton.ExportToExcel, ToolButton.Close, 
                                                     ToolButton.Filter, ToolButton.Print };
            this.SelfDefineButtons = new string[][] { new string[] { "FullCombine" }, new string[] { "CancelCombine" }
                                                        , new string[] { "DeleteTransportPlan" }, new string[] { "AllNotSelect"}, new string[]{"ToAuto"}};
@@ -169,7 +157,7 @@ namespace QUADEDOR.Alderel
         {
             int k;
             ToolButton buttonKind = (ToolButton)itemIndex;
-            if (buttonKind == ToolButton.Retrieve)
+            if (buttonKind == ToolButton.Refresh)
             {
                 //显示配载计划数据  
                 GetTransportPlanList();
@@ -521,7 +509,7 @@ namespace QUADEDOR.Alderel
             newDCM3.VTyreType = currentDC.VTyreType;
             newDCM3.VTyreTypeText = currentDC.VTyreTypeText;
 
-            AddRowToGridView<WarehouseJobS3DC>(newDCM3, ContainerState.New, dgvRight, "NTPlanID", -1);
+            AddRowToGridView<WarehouseJobS3DC>(newDCM3, ContainerState.Add, dgvRight, "NTPlanID", -1);
         }
 
         private void RemoveCurrentUnCheckedRow(string tPlanNO)
@@ -792,7 +780,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = ControlEditMode.Edit;
+            this.qsDealer.EditMode = ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -820,7 +808,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "State";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = ControlEditMode.Edit;
+            this.cobState.EditMode = ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 90;
             this.cobState.LanguageColumn = "TransportPlanState";
@@ -853,7 +841,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 80;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";

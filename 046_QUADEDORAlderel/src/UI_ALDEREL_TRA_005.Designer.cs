@@ -76,7 +76,7 @@ namespace QUADEDOR.Alderel
             this.cobWHJobState.ControlLabel = "WHJobState";
             this.cobWHJobState.DisplayOnly = false;
             this.cobWHJobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWHJobState.ErroCode = 0;
             this.cobWHJobState.LabelWidth = 100;
             this.cobWHJobState.LanguageColumn = "VFinishState";
@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
             this.cobWHJobState.SelectedIndex = -1;
             this.cobWHJobState.Size = new System.Drawing.Size(232, 27);
             this.cobWHJobState.TabIndex = 1;
-            this.cobWHJobState.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cobWHJobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 5;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 
@@ -131,7 +131,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "DBeginDate";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(204, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "DEndDate";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(204, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSalCompany
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -190,7 +190,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(275, 27);
             this.cobSalCompany.TabIndex = 4;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_005
             // 

@@ -16,6 +16,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using System.Data;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using WarehouseJobMDC = QUADEDOR.Proxy.WarehouseJobProxy.WarehouseJobMDC;
 
 namespace QUADEDOR.Alderel
 {
@@ -103,10 +105,10 @@ namespace QUADEDOR.Alderel
                     isHaveDestiny = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalCompany 
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company 
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalCompany)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
                     cobSalCompany.Enabled = false;
                     relationdcs = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -142,7 +144,7 @@ namespace QUADEDOR.Alderel
 
             // A dealer user's dealer differs by sales company, so it is looked up again for each
             // company chosen. Other users must pick a dealer again.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 PersonsRelatingOrganizationDC relationdcs = GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, nCompanyID);
                 qsDealer.ControlValue = new string[] { relationdcs.NOrgID.ToString(), relationdcs.VOrgName, relationdcs.VOrgCode }; //回填部门商信息
@@ -392,7 +394,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ToPrint, ToolButton.Export, ToolButton.Help, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Help, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Affirm" }, new string[] { "PrintPickupCarBill" } };
         }
 

@@ -15,6 +15,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SYS03;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -133,7 +135,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.New, ToolButton.Operationlog, ToolButton.Modify, ToolButton.Delete, ToolButton.Exit, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.ModifyLog, ToolButton.Modify, ToolButton.Delete, ToolButton.Close, ToolButton.Help };
             SelfDefineButtons = new string[][] {new string[]{"PickUpAffirm"},
                                                 new string[]{"PickUpCancel"},
                                                 new string[]{"SpecifyVIN"}
@@ -158,12 +160,12 @@ namespace QUADEDOR.Alderel
                         return ijFlg;
                     }
                     return false;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     #region
                     this.myRetrieveJobMInfo();
                     #endregion
                     break;
-                case ToolButton.Operationlog://日志
+                case ToolButton.ModifyLog://日志
                     try
                     {
                         #region 修改日志
@@ -806,7 +808,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "Dealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -821,7 +823,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(386, 27);
             this.qsDealer.SubordinateLength = 190;
             this.qsDealer.TabIndex = 8;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.AllSpaceCheck;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbWHJobState
             // 
@@ -833,7 +835,7 @@ namespace QUADEDOR.Alderel
             this.cbWHJobState.ControlLabel = "WHJobState";
             this.cbWHJobState.DisplayOnly = false;
             this.cbWHJobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbWHJobState.ErroCode = 0;
             this.cbWHJobState.LabelWidth = 100;
             this.cbWHJobState.LanguageColumn = "VWHJobState";
@@ -845,7 +847,7 @@ namespace QUADEDOR.Alderel
             this.cbWHJobState.SelectedIndex = -1;
             this.cbWHJobState.Size = new System.Drawing.Size(191, 27);
             this.cbWHJobState.TabIndex = 3;
-            this.cbWHJobState.validType = SOLRIFEN.UI.UserControls.ValidType.AllSpaceCheck;
+            this.cbWHJobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // buttonControl1
             // 
@@ -864,7 +866,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "DEndDate";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -877,7 +879,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(198, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -886,7 +888,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "DBeginDate";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -899,7 +901,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(198, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobMoveType
             // 
@@ -911,7 +913,7 @@ namespace QUADEDOR.Alderel
             this.cobMoveType.ControlLabel = "VMoveType";
             this.cobMoveType.DisplayOnly = false;
             this.cobMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMoveType.ErroCode = 0;
             this.cobMoveType.LabelWidth = 100;
             this.cobMoveType.LanguageColumn = "VMoveType";
@@ -923,7 +925,7 @@ namespace QUADEDOR.Alderel
             this.cobMoveType.SelectedIndex = -1;
             this.cobMoveType.Size = new System.Drawing.Size(212, 27);
             this.cobMoveType.TabIndex = 4;
-            this.cobMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.AllSpaceCheck;
+            this.cobMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCompany
             // 
@@ -935,7 +937,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -947,7 +949,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(278, 27);
             this.cobSalCompany.TabIndex = 7;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.AllSpaceCheck;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_006
             // 

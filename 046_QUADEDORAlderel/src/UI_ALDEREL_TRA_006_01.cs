@@ -50,7 +50,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Sure" }, new string[] { "Cancel" } };
         }
 
@@ -59,7 +59,7 @@ namespace QUADEDOR.Alderel
             // Self-defined buttons arrive as 91 ("Sure") and 92 ("Cancel"), in the order
             // GetButtons declares them; reordering SelfDefineButtons swaps these actions.
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Exit)
+            if (tb == ToolButton.Close)
             {
                 this.Close();
             }

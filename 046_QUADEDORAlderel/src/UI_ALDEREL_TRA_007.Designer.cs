@@ -1,4 +1,3 @@
-using SOLRIFEN.UI.Common.I.RunningInformation;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.Alderel
@@ -88,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.cbTransJobState.ControlLabel = "TransJobState";
             this.cbTransJobState.DisplayOnly = false;
             this.cbTransJobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTransJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotNull;
+            this.cbTransJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTransJobState.ErroCode = 0;
             this.cbTransJobState.LabelWidth = 100;
             this.cbTransJobState.LanguageColumn = "VTransJobState";
@@ -100,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.cbTransJobState.SelectedIndex = -1;
             this.cbTransJobState.Size = new System.Drawing.Size(232, 27);
             this.cbTransJobState.TabIndex = 7;
-            this.cbTransJobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbTransJobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 
@@ -119,7 +118,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintBCBill.ControlDataCol = "";
             this.chkPrintBCBill.ControlLabel = "[自动打印背车单]";
             this.chkPrintBCBill.DisplayOnly = false;
-            this.chkPrintBCBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotNull;
+            this.chkPrintBCBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintBCBill.ErroCode = 0;
             this.chkPrintBCBill.LabelLeft = true;
             this.chkPrintBCBill.LabelWidth = 140;
@@ -130,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintBCBill.Name = "chkPrintBCBill";
             this.chkPrintBCBill.Size = new System.Drawing.Size(160, 27);
             this.chkPrintBCBill.TabIndex = 12;
-            this.chkPrintBCBill.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkPrintBCBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_007
             // 

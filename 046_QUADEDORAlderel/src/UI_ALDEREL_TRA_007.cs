@@ -4,12 +4,10 @@ namespace QUADEDOR.Alderel
 	using SOLRIFEN.UI.Common.I;
 	using SOLRIFEN.UI.Common.I.PublicFunctions;
 	using SOLRIFEN.UI.Common.TDS.Global;
-	using SOLRIFEN.UI.UserControls.Common.Enumerations;
 	using SOLRIFEN.UI.Global;
 	using SOLRIFEN.UI.TemplateForms;
 	using SOLRIFEN.UI.UserControls;
 	using SOLRIFEN.UI.UserControls.EventAndDelegate;
-	using SOLRIFEN.UI.UserControls.MTFunction;
 	using System;
 	using System.ComponentModel;
 	using System.Data;
@@ -21,9 +19,8 @@ namespace QUADEDOR.Alderel
 	using QUADEDOR.Proxy.CommonServiceProxy;
 	using QUADEDOR.Proxy.QueryTemplate;
 	using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
-	using QUADEDOR.Proxy.StorageMajorDataSVCProxy.Enumerations;
-	using QUADEDOR.Proxy.TransitOrderSVCProxy.Enumerations;
 	using QUADEDOR.Proxy.WarehouseJobProxy;
+	using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 	/// <summary>
 	/// 车辆指派管理(0.1)
@@ -91,7 +88,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbSave, ToolButton.tbDelete, ToolButton.tbAdd, ToolButton.tbEdit, ToolButton.tbExit, ToolButton.tbPrint, ToolButton.tbView };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Modify, ToolButton.Close, ToolButton.Print, ToolButton.Browse };
             this.SelfDefineButtons = new string[][] 
                                                 {new string[]{ "Assign"},//派车
                                                 new string[]{ "AssignCancel"},//取消上一次指派的车
@@ -140,7 +137,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
 
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.tbPrint)
+            if (tb == ToolButton.Print)
             {
                 buttonControl1_ButtonClick(null, null);
             }

@@ -8,6 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.MidWHSVC;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -227,8 +229,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Delete,ToolButton.Cancel,ToolButton.Save,ToolButton.Retrieve,ToolButton.SaveAs,ToolButton.Undo,
-            ToolButton.New,ToolButton.Modify,ToolButton.Separator,ToolButton.Exit};
+            CommonButtons = new ToolButton[]{ToolButton.Delete,ToolButton.Cancel,ToolButton.Save,ToolButton.Refresh,ToolButton.SaveAs,ToolButton.Cancel,
+            ToolButton.Add,ToolButton.Modify,ToolButton.Separator,ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -239,7 +241,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Cancel:
                     baseReturnValue = Cancel_Click();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     baseReturnValue = Refresh_Click();
                     break;
                 case ToolButton.Save:

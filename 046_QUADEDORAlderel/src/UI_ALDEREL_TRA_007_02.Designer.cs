@@ -76,7 +76,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "[运输商]";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Single;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -100,7 +100,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Single;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "[运输作业状态]";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Single;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
             this.cobFinishState.LanguageColumn = "VFinishState";

@@ -10,12 +10,6 @@ using MB = SOLRIFEN.UI.Global.MessageBoxHelper;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common.TDS.Global;
-using MetadataSVC = QUADEDOR.Proxy.MetadataSVCProxy;
-using TDSMetadataSVC = QUADEDOR.Proxy.TDSMetadataSVCProxy;
-using InfoPortal = QUADEDOR.Proxy.InfoPortalSVCProxy;
-using TDSInfoPortal = QUADEDOR.Proxy.TDSInfoPortalSVCProxy;
-using CommonSVC = QUADEDOR.Proxy.CommonSVCProxy;
-using TDSCommonSVC = QUADEDOR.Proxy.TDSCommonSVCProxy;
 using ALDERELMasterDataSVC = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 namespace QUADEDOR.Alderel
 {
@@ -97,12 +91,12 @@ namespace QUADEDOR.Alderel
             this.CommonButtons = new ToolButton[] 
             { 
                 ToolButton.Refresh, 
-                ToolButton.Report,
-                ToolButton.ExportData,
                 ToolButton.Print,
-                ToolButton.PrintPreview,
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
+                ToolButton.Preview,
                 ToolButton.CombileImport,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)

@@ -120,7 +120,7 @@ namespace QUADEDOR.Alderel
             this.cbTransJobState.ControlLabel = "TransJobState";
             this.cbTransJobState.DisplayOnly = false;
             this.cbTransJobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTransJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbTransJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTransJobState.ErroCode = 0;
             this.cbTransJobState.LabelWidth = 100;
             this.cbTransJobState.LanguageColumn = "VTransJobState";
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.cbTransDealerType.ControlLabel = "TRUType";
             this.cbTransDealerType.DisplayOnly = false;
             this.cbTransDealerType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTransDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbTransDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTransDealerType.ErroCode = 0;
             this.cbTransDealerType.LabelWidth = 100;
             this.cbTransDealerType.LanguageColumn = "VTRUType";
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.qsTRC.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsTRC.ControlLabel = "TRC承运商";
             this.qsTRC.DisplayOnly = false;
-            this.qsTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTRC.ErroCode = 0;
             this.qsTRC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTRC.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintBCBill.ControlDataCol = "";
             this.chkPrintBCBill.ControlLabel = "[是否自动打印背车单]";
             this.chkPrintBCBill.DisplayOnly = false;
-            this.chkPrintBCBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.chkPrintBCBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintBCBill.ErroCode = 0;
             this.chkPrintBCBill.LabelLeft = true;
             this.chkPrintBCBill.LabelWidth = 140;

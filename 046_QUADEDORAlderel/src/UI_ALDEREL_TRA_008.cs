@@ -8,13 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using DMS.Model;
 using System.Linq;
-using SOLRIFEN.UI.Exceptions;
-using SOLRIFEN.UI.Helper;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.TDS.BE.QueryPlan;
-using SOLRIFEN.UI.Common.TDS.Helper;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
@@ -25,6 +20,7 @@ using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using ReportProxy = QUADEDOR.Proxy.ReportProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -111,7 +107,7 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.Export, ToolButton.TemplateExport, ToolButton.Save, ToolButton.Close, ToolButton.Query};
+            CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.ExportToExcel, ToolButton.TemplateExport, ToolButton.Save, ToolButton.Close, ToolButton.Refresh};
             SelfDefineButtons = new string[][] { new string[] { "Assign"}, new string[] { "AssignCancel" }, new string[] { "MidWH" }, new string[] { "ExportAssignReference" }, new string[] { "PreviewTakeBill" }, new string[] { "PrintTakeBill" } ,new string[]{"printPriewBCBill"},new string[]{"printBCBill"}};
         }
         private void CustomizeToolStripButton()
@@ -160,7 +156,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Find:
+                case ToolButton.Refresh:
                     buttonControl1_ButtonClick(null, null);//查询按钮
                     break;
                 case ToolButton.Save:

@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "userLabel1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
             this.cobFinishState.LanguageColumn = "VFinishState";
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpID.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_nTransportCorpID.ControlLabel = "userLabel1";
             this.qs_nTransportCorpID.DisplayOnly = false;
-            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportCorpID.ErroCode = 0;
             this.qs_nTransportCorpID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportCorpID.IsShowError = true;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qs_nTransportUnitID.ControlLabel = "userLabel1";
             this.qs_nTransportUnitID.DisplayOnly = false;
-            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportUnitID.ErroCode = 0;
             this.qs_nTransportUnitID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportUnitID.IsShowError = true;
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintAssignFlatcarBill.ControlDataCol = "";
             this.chkPrintAssignFlatcarBill.ControlLabel = "[自动打印派车单]";
             this.chkPrintAssignFlatcarBill.DisplayOnly = false;
-            this.chkPrintAssignFlatcarBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.chkPrintAssignFlatcarBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintAssignFlatcarBill.ErroCode = 0;
             this.chkPrintAssignFlatcarBill.LabelLeft = true;
             this.chkPrintAssignFlatcarBill.LabelWidth = 120;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTJobNO.LabelWidth = 100;

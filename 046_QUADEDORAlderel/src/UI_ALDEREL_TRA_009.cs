@@ -7,7 +7,6 @@ using System.ComponentModel;
 /* UI业务逻辑 */
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataGridUtility;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -15,6 +14,12 @@ using SOLRIFEN.UI.Common.TDS;
 /* 服务调用 */
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using WarehouseJobProxy = QUADEDOR.Proxy.WarehouseJobProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ALDERELMasterDataSVCProxy = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using ReportProxy = QUADEDOR.Proxy.ReportProxy;
 #endregion using
 
 namespace QUADEDOR.Alderel
@@ -410,7 +415,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbRetrieve,ToolButton.tbSave, ToolButton.tbCancel,ToolButton.tbNew,ToolButton.tbDelete ,ToolButton.tbExport,ToolButton.tbPreview};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Save, ToolButton.Cancel,ToolButton.Add,ToolButton.Delete ,ToolButton.ExportToExcel,ToolButton.Preview};
             this.SelfDefineButtons = new string[][] {
                 new string[]{"AssignFlatCar"},
                 new string[]{"AssignFlatCarCancel"},        
@@ -434,32 +439,32 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton itemB = (ToolButton)itemIndex;
-            if (itemB == ToolButton.tbRetrieve)
+            if (itemB == ToolButton.Refresh)
             {
                 this.DataView();
                 return true;
             }
-            else if (itemB == ToolButton.tbSave)
+            else if (itemB == ToolButton.Save)
             {
                 return true;
             }
-            else if (itemB == ToolButton.tbCancel)
+            else if (itemB == ToolButton.Cancel)
             {
                 return true;
             }
-            else if (itemB == ToolButton.tbNew)
+            else if (itemB == ToolButton.Add)
             {
                 return true;
             }
-            else if (itemB == ToolButton.tbDelete)
+            else if (itemB == ToolButton.Delete)
             {
                 return true;
             }
-            else if (itemB == ToolButton.tbExport)
+            else if (itemB == ToolButton.ExportToExcel)
             {
                 return true;
             }
-            else if (itemB == ToolButton.tbPreview)
+            else if (itemB == ToolButton.Preview)
             {
                 return true;
             }

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Proxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -15,6 +14,8 @@ using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
+using WarehouseJobProxy = QUADEDOR.Proxy.WarehouseJobProxy;
+using ReportProxy = QUADEDOR.Proxy.ReportProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -104,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.cobWHJobState.ControlLabel = "仓库作业状态1";
             this.cobWHJobState.DisplayOnly = false;
             this.cobWHJobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWHJobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWHJobState.ErroCode = 0;
             this.cobWHJobState.LabelWidth = 100;
             this.cobWHJobState.LanguageColumn = "VWHJobState";
@@ -125,7 +126,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -152,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.cobPickupType.ControlLabel = "提货方式1";
             this.cobPickupType.DisplayOnly = false;
             this.cobPickupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPickupType.ErroCode = 0;
             this.cobPickupType.LabelWidth = 100;
             this.cobPickupType.LanguageColumn = "VPICKUPTYPE";
@@ -173,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.numNDeliverySeq.ControlLabel = "下一付车序号1";
             this.numNDeliverySeq.DecimalPlaces = 0;
             this.numNDeliverySeq.DisplayOnly = false;
-            this.numNDeliverySeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNDeliverySeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDeliverySeq.ErroCode = 0;
             this.numNDeliverySeq.LabelWidth = 100;
             this.numNDeliverySeq.LanguageColumn = "NDeliverySeq";
@@ -188,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.numNDeliverySeq.TabStop = false;
             this.numNDeliverySeq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDeliverySeq.ThousandSeparator = false;
-            this.numNDeliverySeq.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDeliverySeq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkAutoPrintOutBill
             // 
@@ -197,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.chkAutoPrintOutBill.ControlDataCol = "";
             this.chkAutoPrintOutBill.ControlLabel = "自动打印出库单1";
             this.chkAutoPrintOutBill.DisplayOnly = false;
-            this.chkAutoPrintOutBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkAutoPrintOutBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoPrintOutBill.ErroCode = 0;
             this.chkAutoPrintOutBill.LabelLeft = true;
             this.chkAutoPrintOutBill.LabelWidth = 110;
@@ -217,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.qsVTJOBNO.ControlDataCol = "|";
             this.qsVTJOBNO.ControlLabel = "运输作业单号1";
             this.qsVTJOBNO.DisplayOnly = false;
-            this.qsVTJOBNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVTJOBNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTJOBNO.ErroCode = 0;
             this.qsVTJOBNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTJOBNO.IsShowError = true;
@@ -469,8 +470,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Delete, 
-                                    ToolButton.Insert, ToolButton.InsertFromTemp, ToolButton.Copy ,ToolButton.Refresh};
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, 
+                                    ToolButton.Insert, ToolButton.InsertFromTemp, ToolButton.CopyRecord ,ToolButton.Refresh};
 
             // HQ users get the pickup bill button instead of the outbound bill button, in the same
             // third place.
@@ -490,7 +491,7 @@ namespace QUADEDOR.Alderel
             Boolean result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         myRetrieveDataM();
                         break;

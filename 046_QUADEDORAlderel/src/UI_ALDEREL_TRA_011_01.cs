@@ -14,6 +14,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LoginKey = QUADEDOR.Proxy.WarehouseJobProxy.LoginKey;
 
 #endregion
 
@@ -22,7 +23,7 @@ namespace QUADEDOR.Alderel
     /// <summary>
     ///     延期申请维护
     /// </summary>
-    public class UI_ALDEREL_TRA_011_01 : DGMF
+    public partial class UI_ALDEREL_TRA_011_01 : DGMF
     {
         private PersonsRelatingOrganizationDC personOrgWH = new PersonsRelatingOrganizationDC();
         private PersonsRelatingOrganizationDC personOrgDealer = new PersonsRelatingOrganizationDC();
@@ -118,7 +119,7 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_TRA_011_01_Load(object sender, EventArgs e)
         {
             //----默认时间设置为当天开始或结束时间------
-            dtAuditDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End), GlobalClass.GetSysDate());
+            dtAuditDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd), GlobalClass.GetSysDate());
 
 
             rdoAuditFlag.ControlValue = "0"; // 审核标识 0 否 1是
@@ -338,7 +339,7 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new[] {  ToolButton.Refresh,
                 ToolButton.Add, ToolButton.Delete, ToolButton.Save,
-                ToolButton.Commit, ToolButton.Cancel, ToolButton.ApplyFor, ToolButton.DemandPlan,
+                ToolButton.Submit, ToolButton.Cancel, ToolButton.ApplyFor, ToolButton.DemandPlan,
                 ToolButton.Identification, ToolButton.Close};
             // The order of this array fixes the item indexes handled in ToolStripItemClick.
             SelfDefineButtons = new[] { new[] { "Audit" }, new[] { "AuditCancel" }, new[] { "Commit" }, new[] { "CancelCommit" },new[]{ "ReturnBack" }

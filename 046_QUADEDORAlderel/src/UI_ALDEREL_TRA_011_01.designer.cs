@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.ForceLengthLimit = false;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel
             this.rdoAuditFlag.ControlDataCol = "";
             this.rdoAuditFlag.ControlLabel = "[审核标识]";
             this.rdoAuditFlag.DisplayOnly = false;
-            this.rdoAuditFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.rdoAuditFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoAuditFlag.ErroCode = 0;
             this.rdoAuditFlag.ItemLanguagecode1 = "Audited";
             this.rdoAuditFlag.ItemLanguagecode2 = "NotAudited";
@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.cobPostPoneState.ControlLabel = "[延期申请状态]";
             this.cobPostPoneState.DisplayOnly = false;
             this.cobPostPoneState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPostPoneState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobPostPoneState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPostPoneState.ErroCode = 0;
             this.cobPostPoneState.LabelWidth = 100;
             this.cobPostPoneState.LanguageColumn = "VApplyState";

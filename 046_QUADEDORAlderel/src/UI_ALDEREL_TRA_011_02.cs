@@ -11,8 +11,8 @@ using SOLRIFEN.UI.Common;
 using System.Data;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using QUADEDOR.Proxy.DataSetSVC;
 using SOLRIFEN.UI.TemplateForms;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_TRA_011_02 : DGMF
@@ -60,8 +60,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {            
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Export, ToolButton.Print,
-                ToolButton.PrintPreview, ToolButton.Focus, ToolButton.Select,  ToolButton.Find, ToolButton.Scale };     
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print,
+                ToolButton.Preview, ToolButton.Focus, ToolButton.CheckAll,  ToolButton.Refresh, ToolButton.Scale };     
         }
 
         protected override bool ToolStripItemClick(int toolIndex)

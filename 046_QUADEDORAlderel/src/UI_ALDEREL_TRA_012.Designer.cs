@@ -110,7 +110,7 @@ namespace QUADEDOR.Alderel
             this.cbFinishState.ControlLabel = "仓库作业状态";
             this.cbFinishState.DisplayOnly = false;
             this.cbFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.cbFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbFinishState.ErroCode = 0;
             this.cbFinishState.LabelWidth = 100;
             this.cbFinishState.LanguageColumn = "VFinishState";
@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
             this.cbFinishState.SelectedIndex = -1;
             this.cbFinishState.Size = new System.Drawing.Size(181, 27);
             this.cbFinishState.TabIndex = 3;
-            this.cbFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -131,7 +131,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "NDealerID|VDealerText|VDealerCode";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(286, 27);
             this.qsDealer.SubordinateLength = 150;
             this.qsDealer.TabIndex = 9;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbFlatCarCode
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.tbFlatCarCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbFlatCarCode.ControlLabel = "运输车代码";
             this.tbFlatCarCode.DisplayOnly = false;
-            this.tbFlatCarCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.tbFlatCarCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbFlatCarCode.ErroCode = 0;
             this.tbFlatCarCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbFlatCarCode.LabelWidth = 80;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.tbLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbLicensePlate.ControlLabel = "运输车牌照";
             this.tbLicensePlate.DisplayOnly = false;
-            this.tbLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.tbLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbLicensePlate.ErroCode = 0;
             this.tbLicensePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbLicensePlate.LabelWidth = 70;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "";
             this.qsPhysicalWH.ControlLabel = "物理库";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(336, 27);
             this.qsPhysicalWH.SubordinateLength = 150;
             this.qsPhysicalWH.TabIndex = 8;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPickUpType
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.cobPickUpType.ControlLabel = "提货方式#";
             this.cobPickUpType.DisplayOnly = false;
             this.cobPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.cobPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPickUpType.ErroCode = 0;
             this.cobPickUpType.LabelWidth = 70;
             this.cobPickUpType.LanguageColumn = "VPickUpType";
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.cobPickUpType.SelectedIndex = -1;
             this.cobPickUpType.Size = new System.Drawing.Size(153, 27);
             this.cobPickUpType.TabIndex = 4;
-            this.cobPickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobPickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkPrintPrepareBill
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintPrepareBill.ControlDataCol = "";
             this.chkPrintPrepareBill.ControlLabel = "[自动打印整备单]";
             this.chkPrintPrepareBill.DisplayOnly = false;
-            this.chkPrintPrepareBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.chkPrintPrepareBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkPrintPrepareBill.ErroCode = 0;
             this.chkPrintPrepareBill.LabelLeft = true;
             this.chkPrintPrepareBill.LabelWidth = 120;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintPrepareBill.Name = "chkPrintPrepareBill";
             this.chkPrintPrepareBill.Size = new System.Drawing.Size(140, 27);
             this.chkPrintPrepareBill.TabIndex = 12;
-            this.chkPrintPrepareBill.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkPrintPrepareBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtWHJobNO
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHJobNO.ControlLabel = "[仓库作业单号]";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWHJobNO.LabelWidth = 110;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintDriverSTool.ControlDataCol = "";
             this.chkPrintDriverSTool.ControlLabel = "[自动打印随车工具]";
             this.chkPrintDriverSTool.DisplayOnly = false;
-            this.chkPrintDriverSTool.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.chkPrintDriverSTool.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkPrintDriverSTool.ErroCode = 0;
             this.chkPrintDriverSTool.LabelLeft = true;
             this.chkPrintDriverSTool.LabelWidth = 120;
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintDriverSTool.Name = "chkPrintDriverSTool";
             this.chkPrintDriverSTool.Size = new System.Drawing.Size(140, 27);
             this.chkPrintDriverSTool.TabIndex = 13;
-            this.chkPrintDriverSTool.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkPrintDriverSTool.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTJobNO
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoChange;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTJobNO.LabelWidth = 100;

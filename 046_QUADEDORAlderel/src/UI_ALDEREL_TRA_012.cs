@@ -10,9 +10,8 @@ using SOLRIFEN.UI.UserControls;          //部分用到
 using SOLRIFEN.UI.UserControls.EventAndDelegate;//部分用到
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using SOLRIFEN.UI.CommonService;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using DataGridViewCheckBoxColumn = SOLRIFEN.UI.UserControls.DataGridViewCheckBoxColumn;
+using DataGridViewCheckBoxColumn = System.Windows.Forms.DataGridViewCheckBoxColumn;
 
 
 using QUADEDOR.Proxy.WarehouseJobProxy;
@@ -21,8 +20,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.ReportProxy;
 using LoginKey = QUADEDOR.Proxy.WarehouseJobProxy.LoginKey;
 using Loginkey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
-using LoginKeys = QUADEDOR.Proxy.DataTransmission.LoginKey;
-using QUADEDOR.Proxy.DataTransmission;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -118,11 +116,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.New, //新規
-                ToolButton.Retrieve, //检索
-                ToolButton.Edit, //保存
+                ToolButton.Add, //新規
+                ToolButton.Refresh, //检索
+                ToolButton.Modify, //保存
                 ToolButton.Delete, //删除
-                ToolButton.Excel, //excel导出
+                ToolButton.ExportToExcel, //excel导出
                 ToolButton.Close //关闭
             };
             this.SelfDefineButtons = new string[][] {
@@ -347,7 +345,7 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     GetPrepareWHJobList();
                     break;
                 // No action. This button is hidden in CustomizeToolStripButton.

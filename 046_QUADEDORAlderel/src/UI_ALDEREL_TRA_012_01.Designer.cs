@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
             this.tbSumNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbSumNum.ControlLabel = "数量";
             this.tbSumNum.DisplayOnly = false;
-            this.tbSumNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbSumNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbSumNum.Enabled = false;
             this.tbSumNum.ErroCode = 0;
             this.tbSumNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
             this.tbSelectNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbSelectNum.ControlLabel = "已选择数";
             this.tbSelectNum.DisplayOnly = false;
-            this.tbSelectNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbSelectNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbSelectNum.Enabled = false;
             this.tbSelectNum.ErroCode = 0;
             this.tbSelectNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.cbWHAreaID.ControlLabel = "库区";
             this.cbWHAreaID.DisplayOnly = false;
             this.cbWHAreaID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbWHAreaID.ErroCode = 0;
             this.cbWHAreaID.LabelWidth = 100;
             this.cbWHAreaID.LanguageColumn = "WH";
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.dtStartTime.ControlDataCol = "";
             this.dtStartTime.ControlLabel = "下线日期";
             this.dtStartTime.DisplayOnly = false;
-            this.dtStartTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtStartTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartTime.ErroCode = 0;
             this.dtStartTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStartTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -177,7 +177,7 @@ namespace QUADEDOR.Alderel
             this.dtStartTime.ShowUpDown = false;
             this.dtStartTime.Size = new System.Drawing.Size(232, 27);
             this.dtStartTime.TabIndex = 4;
-            this.dtStartTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStartTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndTime
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.dtEndTime.ControlDataCol = "";
             this.dtEndTime.ControlLabel = "userLabel1";
             this.dtEndTime.DisplayOnly = false;
-            this.dtEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTime.ErroCode = 0;
             this.dtEndTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.dtEndTime.ShowUpDown = false;
             this.dtEndTime.Size = new System.Drawing.Size(232, 27);
             this.dtEndTime.TabIndex = 5;
-            this.dtEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVin
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;

@@ -172,8 +172,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,SOLRIFEN.UI.Common.ToolButton.ClearRetrieve, SOLRIFEN.UI.Common.ToolButton.Print, 
-                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.New};
+                SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Print, 
+                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Add};
             this.SelfDefineButtons = new string[][] { 
                 new string[] { QUADEDOR.Global.ALDERELPrepareButtons.Prepare.ToString() },
                 new string[] {  QUADEDOR.Global.ALDERELPrepareButtons.CancelPrepare.ToString()},
@@ -436,7 +436,7 @@ namespace QUADEDOR.Alderel
                     // The service sets vLogflag by ref; the automatic prints below run only when
                     // it comes back "1", together with their system parameter and the caller's
                     // flag.
-                    bResult = sVCProxy.SavPrepareWHJob(ref vLogflag,DCList, prepareWarehouseJob.VWHJobNO,
+                    bResult = sVCProxy.SavPrepareWHJob(out vLogflag,DCList, prepareWarehouseJob.VWHJobNO,
                         prepareWarehouseJob.VVehicleAttr, prepareWarehouseJob.NProductID, nAlderelProductID,prepareWarehouseJob.NOwnDealerID,prepareWarehouseJob.NPlanID, loginKey);
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     if (bResult)
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
             // ToolButton, and the others as ALDERELPrepareButtons values.
             SOLRIFEN.UI.Common.ToolButton toolButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
 
-            if (toolButton == SOLRIFEN.UI.Common.ToolButton.ClearRetrieve)
+            if (toolButton == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 dgvMaintain.FilterReset();
             }

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Global;
 using System.Text;
+using LoginKey = QUADEDOR.Proxy.WarehouseJobProxy.LoginKey;
 
 namespace QUADEDOR.Alderel
 {

@@ -16,6 +16,7 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.SYS03.TemplateForms;
 
 using Microsoft.Reporting.WinForms;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 #endregion
 
@@ -63,7 +64,7 @@ namespace QUADEDOR.Alderel
 
             switch (btn)
             {
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     this.DialogResult = print;
                     break;
                 default:

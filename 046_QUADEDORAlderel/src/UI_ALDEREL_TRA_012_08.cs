@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Global;
 using Common = SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03.TemplateForms;
-using TDS = QUADEDOR.Proxy.StorageTransferProxy;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_TRA_012_08 : W_CustomPrintReport
@@ -44,7 +43,7 @@ namespace QUADEDOR.Alderel
             this.rptViewer.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Alderel_PrintPrepareBill", printDS));
             // The report file is loaded from a Report folder under the current directory at run
             // time, so it must be deployed there.
-            this.rptViewer.LocalReport.ReportPath = Common.PublicFunctions.PublicClass.CurrentDirectory + @"\Report\" + this.ReportName;
+            this.rptViewer.LocalReport.ReportPath = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory + @"\Report\" + this.ReportName;
             this.Load += new EventHandler(UI_ALDEREL_TRA_012_08_Load);
         }
 

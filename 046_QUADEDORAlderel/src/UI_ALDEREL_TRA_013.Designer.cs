@@ -76,9 +76,9 @@ namespace QUADEDOR.Alderel
             this.tbWHJobNo.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbWHJobNo.cuteTransparent1 = 64;
             this.tbWHJobNo.cuteTransparent2 = 64;
-            this.tbWHJobNo.DataType = SOLRIFEN.UI.UserControls.DataType.ALL;
+            this.tbWHJobNo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbWHJobNo.DisplayOnly = false;
-            this.tbWHJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbWHJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbWHJobNo.ErroCode = 0;
             this.tbWHJobNo.IsChanged = false;
             this.tbWHJobNo.LanguageColumn = "WHJobNo";

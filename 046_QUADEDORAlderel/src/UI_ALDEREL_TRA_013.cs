@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] {ToolButton.Retrieve,ToolButton.Save,ToolButton.CRA,ToolButton.PA,ToolButton.Export,ToolButton.Help,ToolButton.Exit};
+            base.CommonButtons = new ToolButton[] {ToolButton.Refresh,ToolButton.Save,ToolButton.CRA,ToolButton.PA,ToolButton.ExportToExcel,ToolButton.Help,ToolButton.Close};
             base.SelfDefineButtons = new string[][] { new string[] { "ConnectCOM" }, new string[] { "CloseCOM" } };
         }
         #endregion
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     GetChangePrepareList();
                     break;
                 case ToolButton.Save:

@@ -105,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.tb_vin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vin.ControlLabel = "VIN码";
             this.tb_vin.DisplayOnly = false;
-            this.tb_vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAddWrite;
+            this.tb_vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vin.ErroCode = 0;
             this.tb_vin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vin.LabelWidth = 50;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.dt_from.ControlLabel = "InPreAreaDate";
             this.dt_from.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dt_from.DisplayOnly = false;
-            this.dt_from.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAddWrite;
+            this.dt_from.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_from.ErroCode = 0;
             this.dt_from.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_from.LabelWidth = 100;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.dt_from.ShowUpDown = false;
             this.dt_from.Size = new System.Drawing.Size(240, 27);
             this.dt_from.TabIndex = 1;
-            this.dt_from.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dt_from.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_to
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.dt_to.ControlLabel = "";
             this.dt_to.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dt_to.DisplayOnly = false;
-            this.dt_to.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAddWrite;
+            this.dt_to.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_to.ErroCode = 0;
             this.dt_to.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_to.LabelWidth = 100;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.dt_to.ShowUpDown = false;
             this.dt_to.Size = new System.Drawing.Size(240, 27);
             this.dt_to.TabIndex = 2;
-            this.dt_to.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dt_to.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoInOutOption
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.rdoInOutOption.ControlDataCol = "";
             this.rdoInOutOption.ControlLabel = "";
             this.rdoInOutOption.DisplayOnly = false;
-            this.rdoInOutOption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAddWrite;
+            this.rdoInOutOption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoInOutOption.ErroCode = 0;
             this.rdoInOutOption.ItemLanguagecode1 = "VOutPrepareWH";
             this.rdoInOutOption.ItemLanguagecode2 = "VInPrepareWH";
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.rdoInOutOption.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rdoInOutOption.Size = new System.Drawing.Size(197, 30);
             this.rdoInOutOption.TabIndex = 5;
-            this.rdoInOutOption.validType = SOLRIFEN.UI.UserControls.ValidType.LetterDigit;
+            this.rdoInOutOption.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tReadCard
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[经手司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAddWrite;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(236, 27);
             this.qsDriver.SubordinateLength = 80;
             this.qsDriver.TabIndex = 8;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.LetterDigit;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 

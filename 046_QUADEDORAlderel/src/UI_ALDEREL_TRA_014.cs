@@ -13,6 +13,10 @@ using QUADEDOR.Proxy.TransportPlanProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 
 namespace QUADEDOR.Alderel
@@ -137,7 +141,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.Exit, ToolButton.Retrieve, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Close, ToolButton.Refresh, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "InPrepareArea" }, new string[] { "OutPrepareArea" }, new string[] { "StartToReadCard" }, new string[] { "StopReadCard" } };
         }
 
@@ -323,11 +327,11 @@ namespace QUADEDOR.Alderel
             // vehicle card and a driver card can be read in either order across separate ticks.
             if (reader.ReadCardMainData_Timer(ref info))
             {
-                if (info.cardType == CardType.Vehicle)
+                if (info.cardType == CardType.VehicleCarCard)
                 {
                     tb_vin.ControlValue = info.vehicleCardinfo.vin;
                 }
-                else if (info.cardType == CardType.Driver)
+                else if (info.cardType == CardType.DriverCard)
                 {
                     SetDriverValueByCode(qsDriver, info.driverInfo.DriverCode);
                 }

@@ -157,7 +157,7 @@ namespace QUADEDOR.Alderel
             this.txtFlatCar.ControlImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtFlatCar.ControlLabel = "FlatCar";
             this.txtFlatCar.DisplayOnly = false;
-            this.txtFlatCar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtFlatCar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFlatCar.Enabled = false;
             this.txtFlatCar.ErroCode = 0;
             this.txtFlatCar.ForceLengthLimit = false;
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.txtFlatCar.TextBoxBackColor = System.Drawing.Color.White;
             this.txtFlatCar.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtFlatCar.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtFlatCar.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultRegex;
+            this.txtFlatCar.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "Physical Warehouse Code";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(126, 27);
             this.qsPhysicalWH.SubordinateLength = 0;
             this.qsPhysicalWH.TabIndex = 13;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultRegex;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rbReady
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.Alderel
             this.rbReady.ControlDataCol = "";
             this.rbReady.ControlLabel = "";
             this.rbReady.DisplayOnly = false;
-            this.rbReady.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rbReady.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbReady.ErroCode = 0;
             this.rbReady.ItemLanguagecode1 = "Ready";
             this.rbReady.ItemLanguagecode2 = "NotReady";
@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.rbReady.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rbReady.Size = new System.Drawing.Size(188, 30);
             this.rbReady.TabIndex = 14;
-            this.rbReady.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultRegex;
+            this.rbReady.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvFlatcarPrepare
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.dgvFlatcarPrepare.DefaultCellStyle = dataGridViewCellStyle3;
             this.dgvFlatcarPrepare.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFlatcarPrepare.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvFlatcarPrepare.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Style1;
+            this.dgvFlatcarPrepare.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvFlatcarPrepare.HideColumnsUndefinedInDataObject = true;
             this.dgvFlatcarPrepare.IfHideZero = false;
             this.dgvFlatcarPrepare.IsShowRowNumber = true;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.dgvFlatcarPrepare.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvFlatcarPrepare.ShieldValueChange = false;
             this.dgvFlatcarPrepare.Size = new System.Drawing.Size(786, 196);
-            this.dgvFlatcarPrepare.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvFlatcarPrepare.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvFlatcarPrepare.TabIndex = 0;
             this.dgvFlatcarPrepare.Enter += new System.EventHandler(this.dgvFlatcarPrepare_Enter);
             this.dgvFlatcarPrepare.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvFlatcarPrepare_RowEnter);
@@ -345,7 +345,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.DefaultCellStyle = dataGridViewCellStyle8;
             this.dgvMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Style1;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -369,7 +369,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMiddle.ShieldValueChange = false;
             this.dgvMiddle.Size = new System.Drawing.Size(786, 139);
-            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvMiddle.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMiddle.TabIndex = 1;
             this.dgvMiddle.Enter += new System.EventHandler(this.dgvMiddle_Enter);
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.dgvLoadway.DefaultCellStyle = dataGridViewCellStyle13;
             this.dgvLoadway.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLoadway.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLoadway.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Style1;
+            this.dgvLoadway.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLoadway.HideColumnsUndefinedInDataObject = true;
             this.dgvLoadway.IfHideZero = false;
             this.dgvLoadway.IsShowRowNumber = true;
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.dgvLoadway.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLoadway.ShieldValueChange = false;
             this.dgvLoadway.Size = new System.Drawing.Size(786, 140);
-            this.dgvLoadway.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvLoadway.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvLoadway.TabIndex = 1;
             this.dgvLoadway.Enter += new System.EventHandler(this.dgvLoadway_Enter);
             // 

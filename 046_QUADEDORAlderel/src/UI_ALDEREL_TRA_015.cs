@@ -10,6 +10,7 @@ using QUADEDOR.SYS03;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -140,11 +141,11 @@ namespace QUADEDOR.Alderel
         {
             ////画面上会用到的按钮
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{                     
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,  
+                SOLRIFEN.UI.Common.ToolButton.Refresh,  
                 SOLRIFEN.UI.Common.ToolButton.Set,
                 SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.New};
+                SOLRIFEN.UI.Common.ToolButton.Add};
 
             ////画面上会用到的自定义按钮
             this.SelfDefineButtons = new[]{
@@ -171,7 +172,7 @@ namespace QUADEDOR.Alderel
             //先根据系统进行基础按钮的操作
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     btnRetrieve_ButtonClick(null, null);
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Set:
@@ -500,12 +501,12 @@ namespace QUADEDOR.Alderel
             {
                 string vFlatCarCode = string.Empty;
 
-                if (cardinfo.cardType == CardType.FLATCARD)//平车
+                if (cardinfo.cardType == CardType.FlatCarCard)//平车
                 {
                     vFlatCarCode = cardinfo.flatCarInfo.FlatCarCode;
                     txtFlatCar.ControlValue = vFlatCarCode;
                 }
-                else if (cardinfo.cardType == CardType.DRIVERCARD)//司机卡
+                else if (cardinfo.cardType == CardType.DriverCard)//司机卡
                 {
                     vFlatCarCode = GetFlatCarCodeByDriverCode(cardinfo.driverInfo.DriverCode);
                 }

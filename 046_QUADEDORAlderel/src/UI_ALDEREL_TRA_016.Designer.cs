@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "[销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -225,7 +225,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(240, 27);
             this.cobSalCompany.TabIndex = 0;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.txtWarehouseJobBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWarehouseJobBill.ControlLabel = "[仓库作业单号]";
             this.txtWarehouseJobBill.DisplayOnly = false;
-            this.txtWarehouseJobBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtWarehouseJobBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWarehouseJobBill.ErroCode = 0;
             this.txtWarehouseJobBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWarehouseJobBill.LabelWidth = 100;
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTJobNO.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.dgvWarehouseJobM.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvWarehouseJobM.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWarehouseJobM.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWarehouseJobM.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Auto;
+            this.dgvWarehouseJobM.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWarehouseJobM.HideColumnsUndefinedInDataObject = true;
             this.dgvWarehouseJobM.IfHideZero = false;
             this.dgvWarehouseJobM.IsShowRowNumber = true;
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Auto;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -402,7 +402,7 @@ namespace QUADEDOR.Alderel
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Auto;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;
@@ -485,7 +485,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtElecTag.ControlLabel = "[电子标签]";
             this.txtElecTag.DisplayOnly = false;
-            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtElecTag.ErroCode = 0;
             this.txtElecTag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtElecTag.LabelWidth = 80;
@@ -510,7 +510,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -535,7 +535,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[经手司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(236, 27);
             this.qsDriver.SubordinateLength = 75;
             this.qsDriver.TabIndex = 7;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtElecTagSeq
             // 
@@ -560,7 +560,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTagSeq.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtElecTagSeq.ControlLabel = "[序列号]";
             this.txtElecTagSeq.DisplayOnly = false;
-            this.txtElecTagSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtElecTagSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtElecTagSeq.ErroCode = 0;
             this.txtElecTagSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtElecTagSeq.LabelWidth = 80;
@@ -616,7 +616,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 45;
             this.cobCOM.LanguageColumn = "";
@@ -629,7 +629,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.Size = new System.Drawing.Size(127, 27);
             this.cobCOM.TabIndex = 10;
             this.cobCOM.Tag = "True";
-            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkPrintOutWHHandBill
             // 
@@ -637,7 +637,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHHandBill.ControlDataCol = "";
             this.chkPrintOutWHHandBill.ControlLabel = "[自动打印出库交接单]";
             this.chkPrintOutWHHandBill.DisplayOnly = false;
-            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintOutWHHandBill.ErroCode = 0;
             this.chkPrintOutWHHandBill.LabelLeft = true;
             this.chkPrintOutWHHandBill.LabelWidth = 140;
@@ -648,7 +648,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHHandBill.Name = "chkPrintOutWHHandBill";
             this.chkPrintOutWHHandBill.Size = new System.Drawing.Size(160, 27);
             this.chkPrintOutWHHandBill.TabIndex = 2;
-            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTeam
             // 
@@ -660,7 +660,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "Team";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 60;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -672,7 +672,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.SelectedIndex = -1;
             this.cobTeam.Size = new System.Drawing.Size(163, 27);
             this.cobTeam.TabIndex = 1;
-            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkPrintOutWHCard
             // 
@@ -680,7 +680,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHCard.ControlDataCol = "";
             this.chkPrintOutWHCard.ControlLabel = "自动打印出门证";
             this.chkPrintOutWHCard.DisplayOnly = false;
-            this.chkPrintOutWHCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkPrintOutWHCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintOutWHCard.ErroCode = 0;
             this.chkPrintOutWHCard.LabelLeft = true;
             this.chkPrintOutWHCard.LabelWidth = 140;
@@ -691,7 +691,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHCard.Name = "chkPrintOutWHCard";
             this.chkPrintOutWHCard.Size = new System.Drawing.Size(160, 27);
             this.chkPrintOutWHCard.TabIndex = 11;
-            this.chkPrintOutWHCard.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkPrintOutWHCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_016
             // 

@@ -2,11 +2,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Report.UI.ReportClient;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.I.TipModule;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,6 +15,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -536,8 +536,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //设置界面"常用功能按钮"显示项目。比如：商品车入库，不使用“查看”,“删除”,"复制添加","审核","复制取消",“修改”,“输出”
-            this.CommonButtons = new ToolButton[] { ToolButton.TBtnOutput, ToolButton.TBtnPRintPreview,
-                        ToolButton.TBtnPrint,ToolButton.TBtnExcel,ToolButton.TBtnHelp};
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview,
+                        ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Help};
             //设置界面“自定义功能按钮”显示项目。主要是那些自己加入的功能按钮
 
             this.SelfDefineButtons = new string[][]{	new string[]{"ExecuteOutOfStore"}
@@ -565,7 +565,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TBtnExcel:
+                case ToolButton.ExportToExcel:
                     // vWhichPanel is set by each grid's Enter event and picks the grid these
                     // toolbar actions use.
                     if (this.vWhichPanel == "dgvWarehouseJobM")
@@ -581,7 +581,7 @@ namespace QUADEDOR.Alderel
                         this.dgvBottom.ExportToExcel();
                     }
                     break;
-                case ToolButton.TBtnOutput:
+                case ToolButton.ExportToExcel:
                     if (this.vWhichPanel == "dgvWarehouseJobM")
                     {
                         this.dgvWarehouseJobM.SetPanel();
@@ -595,7 +595,7 @@ namespace QUADEDOR.Alderel
                         this.dgvBottom.SetPanel();
                     }
                     break;
-                case ToolButton.TBtnPRintPreview:
+                case ToolButton.Preview:
                     if (this.vWhichPanel=="dgvWarehouseJobM")
                     {
                         this.dgvWarehouseJobM.PrintPreview();
@@ -609,7 +609,7 @@ namespace QUADEDOR.Alderel
                         this.dgvBottom.PrintPreview();
                     }
                     break;
-                case ToolButton.TBtnPrint:
+                case ToolButton.Print:
                     if (this.vWhichPanel == "dgvWarehouseJobM")
                     {
                         this.dgvWarehouseJobM.Print();
@@ -1130,7 +1130,7 @@ namespace QUADEDOR.Alderel
                     WaitingHelper.ShowByRule("70318");
                     // preparemode and bParallel come back from the server and decide the messages,
                     // refresh and printing below. They must be read only after this call returns.
-                    wsClient.SavOutWHJobM2VIN(ref preparemode, ref bParallel, vWarehouseJobNo, vTJobNO
+                    wsClient.SavOutWHJobM2VIN(out preparemode, out bParallel, vWarehouseJobNo, vTJobNO
                         ,vin, vTeam, ndriver
                         ,vElecTagScanner, "", loginKey);
                 }
@@ -1360,10 +1360,10 @@ namespace QUADEDOR.Alderel
         private void tReadCard_Tick(object sender, EventArgs e)
         {
             CommonCardInfo cardInfo = new CommonCardInfo();
-            if (reader.ReadCardMainData_Timer(out cardInfo))
+            if (reader.ReadCardMainData_Timer(ref cardInfo))
             {
                 //判断类型
-                if (cardInfo.cardType == CardType.CxCard)
+                if (cardInfo.cardType == CardType.VehicleCarCard)
                 {
                     txtVin.ControlValue = cardInfo.vehicleCardinfo.vin;
                     // A vehicle card must resolve to a single job. Otherwise nothing is posted.
@@ -1372,7 +1372,7 @@ namespace QUADEDOR.Alderel
                         return;
                     }
                 }
-                else if (cardInfo.cardType == CardType.SjCard)
+                else if (cardInfo.cardType == CardType.DriverCard)
                 {
                     // A driver card sets the driver and then posts with whatever VIN is already in
                     // the box.

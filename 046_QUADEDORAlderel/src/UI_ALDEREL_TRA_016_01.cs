@@ -120,7 +120,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHJobNO.ControlLabel = "仓库作业单号";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.ForceLengthLimit = false;
             this.txtWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtWHJobNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtWHJobNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.CommonText;
+            this.txtWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCompany
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "[销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -162,7 +162,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(262, 27);
             this.cobSalCompany.TabIndex = 2;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.CommonText;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTJobNO
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.ForceLengthLimit = false;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.TextBoxBackColor = System.Drawing.Color.White;
             this.txtTJobNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTJobNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.CommonText;
+            this.txtTJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_016_01
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
 
             this.cobSalCompany.ComboxSelectChange += this.cobSalCompany_ComboxSelectChange;
             this.cobSalCompany.BindingSource("23380", new string[]{QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString()}, "VCOMPANYNAME", "ID", true);
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 // A dealer user cannot change the sales company. It stays at the value passed in
                 // by the parent form.
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.TipPara tipPara = new SOLRIFEN.UI.Common.TipPara();
             // Dealer and head-office users search jobs within their own dealer. Other users search
             // by user and company instead.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
             {
                 tipPara.TipId = 8060;
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
         {
             decimal nSalCompany = this.cobSalCompany.ControlValueDecimal;
             SOLRIFEN.UI.Common.TipPara tipPara = new SOLRIFEN.UI.Common.TipPara();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
             {
                 tipPara.TipId = 100380 ;
@@ -385,9 +385,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-               SOLRIFEN.UI.Common.ToolButton.btnQuery,
-               SOLRIFEN.UI.Common.ToolButton.btnRefresh,
-               SOLRIFEN.UI.Common.ToolButton.btnClose,
+               SOLRIFEN.UI.Common.ToolButton.Refresh,
+               SOLRIFEN.UI.Common.ToolButton.Refresh,
+               SOLRIFEN.UI.Common.ToolButton.Close,
                SOLRIFEN.UI.Common.ToolButton.btnLocate, 
                SOLRIFEN.UI.Common.ToolButton.btnCustom1 };
 
@@ -411,7 +411,7 @@ namespace QUADEDOR.Alderel
 
             // Refresh is checked before the switch because it is a common button and the switch
             // only handles custom indexes.
-            if (toolButton == SOLRIFEN.UI.Common.ToolButton.btnRefresh)
+            if (toolButton == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 return Refresh_Click(true);
             }

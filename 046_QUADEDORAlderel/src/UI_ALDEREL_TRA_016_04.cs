@@ -6,15 +6,13 @@ using Microsoft.Reporting.WinForms;
 using System.ComponentModel;
 using GlobalRunTime = QUADEDOR.Global.RunTimeInformation;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.BasicInformation;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using QUADEDOR.Proxy.UIBase;
-using QUADEDOR.SYS03.HandleAttachment;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Alderel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReportProxy;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -78,7 +76,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)btnIndex;
             // On close the form returns OK only if a print went through, and Cancel otherwise. The
             // caller can use this to tell whether printing took place.
-            if (button == ToolButton.buttonClosed)
+            if (button == ToolButton.Close)
             {
                 DialogResult = print;
             }
@@ -100,7 +98,7 @@ namespace QUADEDOR.Alderel
             // The server procedure runs before printing. Its errors are shown but do not stop the
             // print, so a bill can print even if that procedure call failed.
             Execute_P_alderel04_sptb002c1(vWHJobNOIn);
-            this.PaperType = UserPaperSize.HalfA4;
+            this.PaperType = UserPaperSize.A5;
             base.PrintReport();
             print = DialogResult.OK;
         }

@@ -7,9 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.TDS.General;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Grid;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
@@ -23,6 +21,12 @@ using QUADEDOR.Proxy.ReportProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
+using TipControlEventArgs = SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventArgs;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
+using WarehouseJobMDC = QUADEDOR.Proxy.WarehouseJobProxy.WarehouseJobMDC;
+using InDC = QUADEDOR.Proxy.WarehouseJobProxy.InDC;
 
 namespace QUADEDOR.Alderel
 {
@@ -1159,11 +1163,11 @@ namespace QUADEDOR.Alderel
         private void tReadCard_Tick(object sender, EventArgs e)
         {
             CommonCardInfo car = new CommonCardInfo();
-            if (reader.ReadCardMainData_Timer(out car))
+            if (reader.ReadCardMainData_Timer(ref car))
             {
                 // Only vehicle cards are accepted. Any other card type is rejected with a warning,
                 // and the timer keeps polling.
-                if (car.cardType != CardType.Vehicle)
+                if (car.cardType != CardType.VehicleCarCard)
                 {
                     MessageBoxHelper.MessageBoxWarning("扫描的卡片不是车辆卡片");
                     return;
@@ -1855,7 +1859,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = ImeMode.Off;
             this.txtWHJobNO.ControlLabel = "WHJobNO";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = ControlEditMode.Both;
+            this.txtWHJobNO.EditMode = ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.ForceLengthLimit = false;
             this.txtWHJobNO.LabelForeColor = SystemColors.ControlText;
@@ -1891,7 +1895,7 @@ namespace QUADEDOR.Alderel
             this.qsBranch.ControlDataCol = "NBranchID|VBranchName|VBranch";
             this.qsBranch.ControlLabel = "nBranchID";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = ControlEditMode.Both;
+            this.qsBranch.EditMode = ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -1915,7 +1919,7 @@ namespace QUADEDOR.Alderel
             this.qsReceiverUnit.ControlDataCol = "|";
             this.qsReceiverUnit.ControlLabel = "ReceiverUnit";
             this.qsReceiverUnit.DisplayOnly = false;
-            this.qsReceiverUnit.EditMode = ControlEditMode.Both;
+            this.qsReceiverUnit.EditMode = ControlEditMode.AnyEdit;
             this.qsReceiverUnit.ErroCode = 0;
             this.qsReceiverUnit.ImeMode = ImeMode.Disable;
             this.qsReceiverUnit.IsShowError = true;
@@ -1952,7 +1956,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTag.ControlImeMode = ImeMode.Disable;
             this.txtElecTag.ControlLabel = "[电子标签]";
             this.txtElecTag.DisplayOnly = false;
-            this.txtElecTag.EditMode = ControlEditMode.Both;
+            this.txtElecTag.EditMode = ControlEditMode.AnyEdit;
             this.txtElecTag.ErroCode = 0;
             this.txtElecTag.ForceLengthLimit = false;
             this.txtElecTag.LabelForeColor = SystemColors.ControlText;
@@ -1979,7 +1983,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = ImeMode.Off;
             this.txtVin.ControlLabel = "[VIN]";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = ControlEditMode.Both;
+            this.txtVin.EditMode = ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = SystemColors.ControlText;
@@ -2006,7 +2010,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTagSeq.ControlImeMode = ImeMode.Disable;
             this.txtElecTagSeq.ControlLabel = "[序列号]";
             this.txtElecTagSeq.DisplayOnly = false;
-            this.txtElecTagSeq.EditMode = ControlEditMode.Both;
+            this.txtElecTagSeq.EditMode = ControlEditMode.AnyEdit;
             this.txtElecTagSeq.ErroCode = 0;
             this.txtElecTagSeq.ForceLengthLimit = false;
             this.txtElecTagSeq.LabelForeColor = SystemColors.ControlText;
@@ -2036,7 +2040,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "Team";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = ControlEditMode.Both;
+            this.cobTeam.EditMode = ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 100;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -2073,7 +2077,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = ControlEditMode.Both;
+            this.cobCOM.EditMode = ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 100;
             this.cobCOM.LanguageColumn = "";
@@ -2094,7 +2098,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintReceiveCarReplyBill.ControlDataCol = "";
             this.chkPrintReceiveCarReplyBill.ControlLabel = "[自动打印收车回单]";
             this.chkPrintReceiveCarReplyBill.DisplayOnly = false;
-            this.chkPrintReceiveCarReplyBill.EditMode = ControlEditMode.Both;
+            this.chkPrintReceiveCarReplyBill.EditMode = ControlEditMode.AnyEdit;
             this.chkPrintReceiveCarReplyBill.ErroCode = 0;
             this.chkPrintReceiveCarReplyBill.LabelLeft = true;
             this.chkPrintReceiveCarReplyBill.LabelWidth = 140;
@@ -2117,7 +2121,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "[*销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = ControlEditMode.Both;
+            this.cobSalCompany.EditMode = ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -2138,7 +2142,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = ImeMode.Disable;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = ControlEditMode.Both;
+            this.txtTJobNO.EditMode = ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.ForceLengthLimit = false;
             this.txtTJobNO.LabelForeColor = SystemColors.ControlText;

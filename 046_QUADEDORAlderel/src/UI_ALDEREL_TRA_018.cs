@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -316,18 +317,18 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] 
-			{ ToolButton.buttonAdd,
-              ToolButton.buttonCancel,
-              ToolButton.buttonDelete,
-              ToolButton.buttonModify,
-              ToolButton.buttonSubmit,
-              ToolButton.buttonSave,
-              ToolButton.buttonSubAdd,
-              ToolButton.buttonSubDelete,
-              ToolButton.buttonExit,
-              ToolButton.buttonExport,
-              ToolButton.buttonFilter,
-              ToolButton.buttonPrint
+			{ ToolButton.Add,
+              ToolButton.Cancel,
+              ToolButton.Delete,
+              ToolButton.Modify,
+              ToolButton.Submit,
+              ToolButton.Save,
+              ToolButton.SubAdd,
+              ToolButton.SubDelete,
+              ToolButton.Close,
+              ToolButton.ExportToExcel,
+              ToolButton.Filter,
+              ToolButton.Print
             };
             this.SelfDefineButtons = new string[][]
 			{
@@ -348,7 +349,7 @@ namespace QUADEDOR.Alderel
             {
                 // On Add, the operator defaults to the logged-on user, and the bill date and load
                 // start default to the system date.
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     //设置默认值
                     cobBusinessType.ControlValue = "INNERMOVEOUT";
 
@@ -363,31 +364,31 @@ namespace QUADEDOR.Alderel
                     dtBillDate.ControlValue = GlobalClass.GetSysDate();
                     dtUpLoadDate.ControlValue = GlobalClass.GetSysDate();
                     break;
-                case ToolButton.buttonSubAdd:
+                case ToolButton.SubAdd:
                     return SubAdd_Click();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // While the master is being edited, only the master is saved. In browse state,
                     // child rows are saved only when a line is new or modified. Otherwise Save
                     // does nothing and still returns true.
-                    if (CurrentRowState != ContainerState.Browser)
+                    if (CurrentRowState != ContainerState.NotModify)
                     {
                         return SaveWHJobNOM();
                     }
                     else
                     {
-                        if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.New)
+                        if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                         {
                             return SaveDetail();
                         }
                     }
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     GetWHJobNOM();
                     vFlag=string.Empty;
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DeleteRecord();
-                case ToolButton.buttonSubDelete:
+                case ToolButton.SubDelete:
                     return SubItemDelete();
                 default:
                     // Index 91 submits the job with flag "P" and index 92 withdraws it with flag
@@ -741,7 +742,7 @@ namespace QUADEDOR.Alderel
             // These guards run in order: no rows, then unsaved edits on either grid, then no
             // current row. Only after these is the line count checked.
             if (dgvMaster.Rows.Count == 0) return;
-            if (CurrentRowState != ContainerState.Browser || SlaveryRowState != ContainerState.Browser)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("10424");
                 return;
@@ -1031,7 +1032,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.cuteTransparent2 = 64;
             this.txtWHJobNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.IsChanged = false;
             this.txtWHJobNO.LanguageColumn = "VWHJobNO";
@@ -1068,7 +1069,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.cuteTransparent2 = 64;
             this.txtTJobNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.IsChanged = false;
             this.txtTJobNO.LanguageColumn = "VTJobNO";
@@ -1103,7 +1104,7 @@ namespace QUADEDOR.Alderel
             this.cobState.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.IsChanged = false;
             this.cobState.LanguageColumn = "VFinishState";
@@ -1133,7 +1134,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.CustomFormat = "yyyy-MM-dd";
             this.dtBillDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBillDate.DisplayOnly = false;
-            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtBillDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBillDate.ErroCode = 0;
             this.dtBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillDate.IsChanged = false;
@@ -1151,7 +1152,7 @@ namespace QUADEDOR.Alderel
             this.dtBillDate.TabStop = false;
             this.dtBillDate.TipID = 0;
             this.dtBillDate.ToolTip = "";
-            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -1168,7 +1169,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -1209,7 +1210,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.DisplayName = "";
             this.qsPropertyWH.DisplayOnly = false;
             this.qsPropertyWH.DtSrouce = null;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsChanged = false;
@@ -1250,7 +1251,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveInPhysicalWH.DisplayName = "";
             this.qsMoveInPhysicalWH.DisplayOnly = false;
             this.qsMoveInPhysicalWH.DtSrouce = null;
-            this.qsMoveInPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsMoveInPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMoveInPhysicalWH.ErroCode = 0;
             this.qsMoveInPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMoveInPhysicalWH.IsChanged = false;
@@ -1291,7 +1292,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveOutPhysicalWH.DisplayName = "";
             this.qsMoveOutPhysicalWH.DisplayOnly = false;
             this.qsMoveOutPhysicalWH.DtSrouce = null;
-            this.qsMoveOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsMoveOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMoveOutPhysicalWH.ErroCode = 0;
             this.qsMoveOutPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMoveOutPhysicalWH.IsChanged = false;
@@ -1332,7 +1333,7 @@ namespace QUADEDOR.Alderel
             this.qsFlatCar.DisplayName = "";
             this.qsFlatCar.DisplayOnly = false;
             this.qsFlatCar.DtSrouce = null;
-            this.qsFlatCar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFlatCar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFlatCar.ErroCode = 0;
             this.qsFlatCar.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFlatCar.IsChanged = false;
@@ -1369,7 +1370,7 @@ namespace QUADEDOR.Alderel
             this.dtUpLoadDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtUpLoadDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtUpLoadDate.DisplayOnly = false;
-            this.dtUpLoadDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtUpLoadDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtUpLoadDate.ErroCode = 0;
             this.dtUpLoadDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtUpLoadDate.IsChanged = false;
@@ -1386,7 +1387,7 @@ namespace QUADEDOR.Alderel
             this.dtUpLoadDate.TableName = "";
             this.dtUpLoadDate.TipID = 0;
             this.dtUpLoadDate.ToolTip = "";
-            this.dtUpLoadDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtUpLoadDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -1403,7 +1404,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.cuteTransparent2 = 64;
             this.txtRemark.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.IsChanged = false;
             this.txtRemark.LanguageColumn = "VSPTRemark";
@@ -1438,7 +1439,7 @@ namespace QUADEDOR.Alderel
             this.qsLoadWay.DisplayName = "";
             this.qsLoadWay.DisplayOnly = false;
             this.qsLoadWay.DtSrouce = null;
-            this.qsLoadWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsLoadWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsLoadWay.ErroCode = 0;
             this.qsLoadWay.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsLoadWay.IsChanged = false;
@@ -1478,7 +1479,7 @@ namespace QUADEDOR.Alderel
             this.cobBusinessType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobBusinessType.DisplayOnly = false;
             this.cobBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBusinessType.ErroCode = 0;
             this.cobBusinessType.IsChanged = false;
             this.cobBusinessType.LanguageColumn = "VMoveType";
@@ -1512,7 +1513,7 @@ namespace QUADEDOR.Alderel
             this.qsRWHJobNO.DisplayName = "";
             this.qsRWHJobNO.DisplayOnly = false;
             this.qsRWHJobNO.DtSrouce = null;
-            this.qsRWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsRWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRWHJobNO.ErroCode = 0;
             this.qsRWHJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRWHJobNO.IsChanged = false;

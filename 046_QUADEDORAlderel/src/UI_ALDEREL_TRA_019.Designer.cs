@@ -72,7 +72,7 @@ namespace QUADEDOR.Alderel
             this.qsOutPhysicalWH.ControlDataCol = "|";
             this.qsOutPhysicalWH.ControlLabel = "Out physical warehouse";
             this.qsOutPhysicalWH.DisplayOnly = false;
-            this.qsOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataItemOnly;
+            this.qsOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOutPhysicalWH.ErroCode = 0;
             this.qsOutPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOutPhysicalWH.IsShowError = true;
@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.qsOutPhysicalWH.Size = new System.Drawing.Size(286, 27);
             this.qsOutPhysicalWH.SubordinateLength = 120;
             this.qsOutPhysicalWH.TabIndex = 0;
-            this.qsOutPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.RepeatEntryNotAllow;
+            this.qsOutPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTJobNO
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
             this.qsTJobNO.ControlDataCol = "|";
             this.qsTJobNO.ControlLabel = "Transport job number";
             this.qsTJobNO.DisplayOnly = false;
-            this.qsTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataItemOnly;
+            this.qsTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTJobNO.ErroCode = 0;
             this.qsTJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTJobNO.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.qsTJobNO.Size = new System.Drawing.Size(229, 27);
             this.qsTJobNO.SubordinateLength = 3;
             this.qsTJobNO.TabIndex = 1;
-            this.qsTJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.RepeatEntryNotAllow;
+            this.qsTJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsTJobNO.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsTJobNO_UserBeforeDoubleClick);
             // 
             // txtVIN
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "Vin";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataItemOnly;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.RepeatEntryNotAllow;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.txtPrintJobNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPrintJobNum.ControlLabel = "打印运输作业单号";
             this.txtPrintJobNum.DisplayOnly = false;
-            this.txtPrintJobNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataItemOnly;
+            this.txtPrintJobNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPrintJobNum.ErroCode = 0;
             this.txtPrintJobNum.ForceLengthLimit = false;
             this.txtPrintJobNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -207,7 +207,7 @@ namespace QUADEDOR.Alderel
             this.txtPrintJobNum.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPrintJobNum.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPrintJobNum.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPrintJobNum.validType = SOLRIFEN.UI.UserControls.ValidType.RepeatEntryNotAllow;
+            this.txtPrintJobNum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_019
             // 

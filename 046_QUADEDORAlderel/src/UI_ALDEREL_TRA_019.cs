@@ -12,13 +12,12 @@ using System.Linq;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BaseDataProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.AlderelProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using QUADEDOR.Proxy.ReportProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -119,7 +118,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]
-												{ ToolButton.ExecBtn,  ToolButton.RetrieveBtn, ToolButton.SaveBtn, ToolButton.DeleteBtn,ToolButton.ExitBtn, ToolButton.ReflashBtn};
+												{ ToolButton.ExecBtn,  ToolButton.Refresh, ToolButton.Save, ToolButton.Delete,ToolButton.Close, ToolButton.Refresh};
 
             base.SelfDefineButtons = new string[][]
 												{new string[] { "ExecuteOutOfStore" },
@@ -137,7 +136,7 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.RetrieveBtn:
+                case (int)ToolButton.Refresh:
                     return btnRetrieve_ButtonClick(null, null);
                 // These cases follow the order of SelfDefineButtons: execute, start reading, stop
                 // reading, print. Keep the two lists in step when adding or moving a button.

@@ -12,10 +12,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Proxy;
-using SerialNumberProxy = QUADEDOR.Proxy.SerialNumberProxy;
 using QUADEDOR.Global;
-using CarCardDispatchProxy = QUADEDOR.Proxy.CarCardDispatchProxy;
-using QUADEDOR.Proxy.VehicleInventoryProxy;
 using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
@@ -113,11 +110,11 @@ namespace QUADEDOR.Alderel
             this.qsPHYCIAL.ControlDataCol = "|";
             this.qsPHYCIAL.ControlLabel = "NMPhysicalWHID";
             this.qsPHYCIAL.ControlValue = "";
-            this.qsPHYCIAL.DataType = SOLRIFEN.UI.UserControls.DataType.VARCHAR2;
+            this.qsPHYCIAL.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsPHYCIAL.DisplayName = "";
             this.qsPHYCIAL.DisplayOnly = false;
             this.qsPHYCIAL.DtSrouce = null;
-            this.qsPHYCIAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsPHYCIAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPHYCIAL.ErroCode = 0;
             this.qsPHYCIAL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPHYCIAL.IsChanged = false;
@@ -156,9 +153,9 @@ namespace QUADEDOR.Alderel
             this.txtVIN.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtVIN.cuteTransparent1 = 64;
             this.txtVIN.cuteTransparent2 = 64;
-            this.txtVIN.DataType = SOLRIFEN.UI.UserControls.DataType.VARCHAR2;
+            this.txtVIN.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.IsChanged = false;
             this.txtVIN.LanguageColumn = "VVIN";
@@ -190,11 +187,11 @@ namespace QUADEDOR.Alderel
             this.qsVTJobNO.ControlDataCol = "|";
             this.qsVTJobNO.ControlLabel = "InternalOutWHJob";
             this.qsVTJobNO.ControlValue = "";
-            this.qsVTJobNO.DataType = SOLRIFEN.UI.UserControls.DataType.VARCHAR2;
+            this.qsVTJobNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsVTJobNO.DisplayName = "";
             this.qsVTJobNO.DisplayOnly = false;
             this.qsVTJobNO.DtSrouce = null;
-            this.qsVTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTJobNO.ErroCode = 0;
             this.qsVTJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTJobNO.IsChanged = false;

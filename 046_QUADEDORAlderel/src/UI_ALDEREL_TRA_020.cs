@@ -56,10 +56,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve, //检索
-                ToolButton.Update, //保存
+                ToolButton.Refresh, //检索
+                ToolButton.Modify, //保存
                 ToolButton.Security,  //权限    
-                ToolButton.Report, //打印
+                ToolButton.Print, //打印
                 ToolButton.Cancel}; //取消
             SelfDefineButtons = new string[][] { 
                 new string[] { "AutomatismWH" }, new string[] { "StartToReadCard" }, 
@@ -69,7 +69,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-          if (button == ToolButton.Retrieve)
+          if (button == ToolButton.Refresh)
           { 
             //库房工车权限判断
                PersonsRelatingOrganizationDC p1 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -332,10 +332,10 @@ namespace QUADEDOR.Alderel
             cardInfo = new CommonCardInfo();
             // Reads once per tick at the 1000 ms interval set in AutoReadCard; a failed read just
             // waits for the next tick.
-            if (reader.ReadCardMainData_Timer(out cardInfo))//读取数据成功
+            if (reader.ReadCardMainData_Timer(ref cardInfo))//读取数据成功
             {
                 // A card of any other type is rejected with a warning and the timer keeps running.
-                if (cardInfo.cardType != CardType.Vehicle)
+                if (cardInfo.cardType != CardType.VehicleCarCard)
                 {
                     MessageBoxHelper.MessageBoxWarning("70688");
                     return;

@@ -13,7 +13,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
-using QUADEDOR.Alderel.ReportDataSource;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -202,13 +202,13 @@ namespace QUADEDOR.Alderel
         {
             // VVIN is the row key used by the base form to find and refresh grid rows.
             this.PrimaryKey = "VVIN";
-            this.SelectedStyle = STStyle.ClickCheckBox;
+            this.SelectedStyle = STStyle.STSP;
             this.loginKey = this.GetLoginKey<LoginKey>();
             // The search defaults to today: from its start to its end.
             dtBeginOfInWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate()
                     , DateTimeType.None);
             dtEndOfInWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate()
-                , DateTimeType.End);
+                , DateTimeType.DayEnd);
             txtVinQ.ControlKeyDown += tb_VVin_ControlKeyDown;
             txtVNWHLocate.ControlKeyDown += txtVNWHLocate_ControlKeyDown;
             txtVNWHLocate.UserDoubleClick += new TipControlEventHanlder(txtVNWHLocate_UserDoubleClick);
@@ -478,8 +478,8 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel,
-                ToolButton.CheckAll, ToolButton.Export, ToolButton.Print, ToolButton.PrintList, ToolButton.SelectAll, ToolButton.UnCheckAll};
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel,
+                ToolButton.CheckAll, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Print, ToolButton.CheckAll, ToolButton.UncheckAll};
             // ToolStripItemClick handles these self-defined buttons as indexes 91 to 95. Keep this
             // order in step with those numbers.
             base.SelfDefineButtons = new string[][] { 
@@ -496,17 +496,17 @@ namespace QUADEDOR.Alderel
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     btnRetrieveSTSP_ButtonClick(null, null);
                     break;
                 case ToolButton.Save:
                     returnValue = SaveRecord();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvSTSPBrowse.SelectAllRow(true);
                     returnValue = true;
                     break;
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     dgvSTSPBrowse.SelectAllRow(false);
                     returnValue = true;
                     break;
@@ -578,9 +578,9 @@ namespace QUADEDOR.Alderel
             // The range is widened to whole days, from the start of the begin day to the end of
             // the end day. Picking the same date twice therefore covers that full day.
             DateTime dBeginOfInWH =
-                GlobalClass.TruncDateTime(dtBeginOfInWH.ControlValueDateTime, DateTimeType.Begin);
+                GlobalClass.TruncDateTime(dtBeginOfInWH.ControlValueDateTime, DateTimeType.DayBegin);
             DateTime dEndOfInWH =
-                GlobalClass.TruncDateTime(dtEndOfInWH.ControlValueDateTime, DateTimeType.End);
+                GlobalClass.TruncDateTime(dtEndOfInWH.ControlValueDateTime, DateTimeType.DayEnd);
             // The waiting box is closed on every path below, including a failed call, because the
             // exception is caught and list stays null.
             WaitingHelper.ShowByRule("70301");
@@ -1225,7 +1225,7 @@ namespace QUADEDOR.Alderel
             this.qs_PhysicalWHQ.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qs_PhysicalWHQ.ControlLabel = "[物理库]";
             this.qs_PhysicalWHQ.DisplayOnly = false;
-            this.qs_PhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.qs_PhysicalWHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_PhysicalWHQ.ErroCode = 0;
             this.qs_PhysicalWHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_PhysicalWHQ.IsShowError = true;
@@ -1249,7 +1249,7 @@ namespace QUADEDOR.Alderel
             this.qs_VProductCode.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_VProductCode.ControlLabel = "[产品代码]";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = false;
@@ -1273,7 +1273,7 @@ namespace QUADEDOR.Alderel
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "VVin";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.ForceLengthLimit = false;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.Alderel
             this.txtVinM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVinM.ControlLabel = "VVIN";
             this.txtVinM.DisplayOnly = false;
-            this.txtVinM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVinM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVinM.ErroCode = 0;
             this.txtVinM.ForceLengthLimit = false;
             this.txtVinM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1328,7 +1328,7 @@ namespace QUADEDOR.Alderel
             this.tb_VSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VSalType.ControlLabel = "VSalType";
             this.tb_VSalType.DisplayOnly = false;
-            this.tb_VSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VSalType.ErroCode = 0;
             this.tb_VSalType.ForceLengthLimit = false;
             this.tb_VSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1356,7 +1356,7 @@ namespace QUADEDOR.Alderel
             this.tb_VColorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VColorText.ControlLabel = "VColorText";
             this.tb_VColorText.DisplayOnly = false;
-            this.tb_VColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VColorText.ErroCode = 0;
             this.tb_VColorText.ForceLengthLimit = false;
             this.tb_VColorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1384,7 +1384,7 @@ namespace QUADEDOR.Alderel
             this.tb_VEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VEngine.ControlLabel = "VEngine";
             this.tb_VEngine.DisplayOnly = false;
-            this.tb_VEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VEngine.ErroCode = 0;
             this.tb_VEngine.ForceLengthLimit = false;
             this.tb_VEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1412,7 +1412,7 @@ namespace QUADEDOR.Alderel
             this.tb_VProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VProductCode.ControlLabel = "VProductCode";
             this.tb_VProductCode.DisplayOnly = false;
-            this.tb_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VProductCode.ErroCode = 0;
             this.tb_VProductCode.ForceLengthLimit = false;
             this.tb_VProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1440,7 +1440,7 @@ namespace QUADEDOR.Alderel
             this.tb_Certificate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_Certificate.ControlLabel = "Certificate";
             this.tb_Certificate.DisplayOnly = false;
-            this.tb_Certificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_Certificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_Certificate.ErroCode = 0;
             this.tb_Certificate.ForceLengthLimit = false;
             this.tb_Certificate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1468,7 +1468,7 @@ namespace QUADEDOR.Alderel
             this.tb_NProductID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_NProductID.ControlLabel = "NProductID";
             this.tb_NProductID.DisplayOnly = false;
-            this.tb_NProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_NProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_NProductID.ErroCode = 0;
             this.tb_NProductID.ForceLengthLimit = false;
             this.tb_NProductID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1496,7 +1496,7 @@ namespace QUADEDOR.Alderel
             this.qs_VVehicleAttrList.ControlDataCol = "VVehicleAttrList|VVehicleAttrListText";
             this.qs_VVehicleAttrList.ControlLabel = "VVehicleAttrList";
             this.qs_VVehicleAttrList.DisplayOnly = false;
-            this.qs_VVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_VVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VVehicleAttrList.ErroCode = 0;
             this.qs_VVehicleAttrList.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VVehicleAttrList.IsShowError = true;
@@ -1521,7 +1521,7 @@ namespace QUADEDOR.Alderel
             this.qs_VVehicleAttr.ControlDataCol = "VVehicleAttr|VVehicleAttrText";
             this.qs_VVehicleAttr.ControlLabel = "VVehicleAttr";
             this.qs_VVehicleAttr.DisplayOnly = false;
-            this.qs_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VVehicleAttr.ErroCode = 0;
             this.qs_VVehicleAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VVehicleAttr.IsShowError = true;
@@ -1546,7 +1546,7 @@ namespace QUADEDOR.Alderel
             this.qs_oldWHArea.ControlDataCol = "NWHAreaID|VWHAreaText|VWHArea";
             this.qs_oldWHArea.ControlLabel = "oldWHArea";
             this.qs_oldWHArea.DisplayOnly = false;
-            this.qs_oldWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_oldWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oldWHArea.ErroCode = 0;
             this.qs_oldWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oldWHArea.IsShowError = true;
@@ -1571,7 +1571,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWHM.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWHM.ControlLabel = "VPhysicalWH";
             this.qsPhysicalWHM.DisplayOnly = false;
-            this.qsPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsPhysicalWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPhysicalWHM.ErroCode = 0;
             this.qsPhysicalWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHM.IsShowError = true;
@@ -1597,7 +1597,7 @@ namespace QUADEDOR.Alderel
             this.qs_newArea.ControlDataCol = "NNWHAreaID|VNWHAreaText|VNWHArea";
             this.qs_newArea.ControlLabel = "newArea";
             this.qs_newArea.DisplayOnly = false;
-            this.qs_newArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.qs_newArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_newArea.ErroCode = 0;
             this.qs_newArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_newArea.IsShowError = true;
@@ -1622,7 +1622,7 @@ namespace QUADEDOR.Alderel
             this.tb_oldLocate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_oldLocate.ControlLabel = "oldLocate";
             this.tb_oldLocate.DisplayOnly = false;
-            this.tb_oldLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_oldLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_oldLocate.ErroCode = 0;
             this.tb_oldLocate.ForceLengthLimit = false;
             this.tb_oldLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1650,7 +1650,7 @@ namespace QUADEDOR.Alderel
             this.txtNWHLocate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNWHLocate.ControlLabel = "新库位ID";
             this.txtNWHLocate.DisplayOnly = false;
-            this.txtNWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNWHLocate.ErroCode = 0;
             this.txtNWHLocate.ForceLengthLimit = false;
             this.txtNWHLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1679,7 +1679,7 @@ namespace QUADEDOR.Alderel
             this.txtVNWHLocate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNWHLocate.ControlLabel = "新库位编号";
             this.txtVNWHLocate.DisplayOnly = false;
-            this.txtVNWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.txtVNWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNWHLocate.ErroCode = 0;
             this.txtVNWHLocate.ForceLengthLimit = false;
             this.txtVNWHLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1706,7 +1706,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintWHLocatePanel.ControlDataCol = "";
             this.chkPrintWHLocatePanel.ControlLabel = "[自动打印库看板]";
             this.chkPrintWHLocatePanel.DisplayOnly = false;
-            this.chkPrintWHLocatePanel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.chkPrintWHLocatePanel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintWHLocatePanel.ErroCode = 0;
             this.chkPrintWHLocatePanel.LabelLeft = true;
             this.chkPrintWHLocatePanel.LabelWidth = 120;
@@ -1726,7 +1726,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "[备注]";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1753,7 +1753,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOfInWH.ControlLabel = "[入库日期范围]";
             this.dtBeginOfInWH.CustomFormat = "";
             this.dtBeginOfInWH.DisplayOnly = false;
-            this.dtBeginOfInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.dtBeginOfInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginOfInWH.ErroCode = 0;
             this.dtBeginOfInWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginOfInWH.LabelWidth = 100;
@@ -1766,7 +1766,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginOfInWH.ShowUpDown = false;
             this.dtBeginOfInWH.Size = new System.Drawing.Size(217, 27);
             this.dtBeginOfInWH.TabIndex = 4;
-            this.dtBeginOfInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBeginOfInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndOfInWH
             // 
@@ -1775,7 +1775,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOfInWH.ControlLabel = "userLabel1";
             this.dtEndOfInWH.CustomFormat = "";
             this.dtEndOfInWH.DisplayOnly = false;
-            this.dtEndOfInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.dtEndOfInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndOfInWH.ErroCode = 0;
             this.dtEndOfInWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndOfInWH.LabelWidth = 100;
@@ -1788,7 +1788,7 @@ namespace QUADEDOR.Alderel
             this.dtEndOfInWH.ShowUpDown = false;
             this.dtEndOfInWH.Size = new System.Drawing.Size(217, 27);
             this.dtEndOfInWH.TabIndex = 5;
-            this.dtEndOfInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndOfInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtDriver
             // 
@@ -1797,7 +1797,7 @@ namespace QUADEDOR.Alderel
             this.txtDriver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriver.ControlLabel = "[倒车司机]";
             this.txtDriver.DisplayOnly = false;
-            this.txtDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.txtDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDriver.ErroCode = 0;
             this.txtDriver.ForceLengthLimit = false;
             this.txtDriver.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1824,7 +1824,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDriverText.ControlLabel = "txtDriverText";
             this.txtDriverText.DisplayOnly = false;
-            this.txtDriverText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDriverText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverText.ErroCode = 0;
             this.txtDriverText.ForceLengthLimit = false;
             this.txtDriverText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1852,7 +1852,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriverID.ControlLabel = "司机ID";
             this.txtDriverID.DisplayOnly = false;
-            this.txtDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.txtDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDriverID.ErroCode = 0;
             this.txtDriverID.ForceLengthLimit = false;
             this.txtDriverID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1880,7 +1880,7 @@ namespace QUADEDOR.Alderel
             this.txtVPlanNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPlanNO.ControlLabel = "VPlanNO";
             this.txtVPlanNO.DisplayOnly = false;
-            this.txtVPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlanNO.ErroCode = 0;
             this.txtVPlanNO.ForceLengthLimit = false;
             this.txtVPlanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1908,7 +1908,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsNDealerID.ControlLabel = "NDealerID";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -1933,7 +1933,7 @@ namespace QUADEDOR.Alderel
             this.qs_WHAreaSearch.ControlDataCol = "";
             this.qs_WHAreaSearch.ControlLabel = "[库区]";
             this.qs_WHAreaSearch.DisplayOnly = false;
-            this.qs_WHAreaSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanWrite;
+            this.qs_WHAreaSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_WHAreaSearch.ErroCode = 0;
             this.qs_WHAreaSearch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_WHAreaSearch.IsShowError = true;

@@ -16,6 +16,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using QUADEDOR.Proxy.ReportProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using WarehouseJobMDC = QUADEDOR.Proxy.WarehouseJobProxy.WarehouseJobMDC;
 
 namespace QUADEDOR.Alderel
 {
@@ -120,7 +122,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qs_nTransportUnitID.ControlLabel = "userLabel1";
             this.qs_nTransportUnitID.DisplayOnly = false;
-            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportUnitID.ErroCode = 0;
             this.qs_nTransportUnitID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportUnitID.IsShowError = true;
@@ -145,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpID.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_nTransportCorpID.ControlLabel = "userLabel1";
             this.qs_nTransportCorpID.DisplayOnly = false;
-            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportCorpID.ErroCode = 0;
             this.qs_nTransportCorpID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportCorpID.IsShowError = true;
@@ -173,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "VFinishState";
@@ -193,7 +195,7 @@ namespace QUADEDOR.Alderel
             this.ckboutwhdummyflag.ControlDataCol = "";
             this.ckboutwhdummyflag.ControlLabel = "[虚拟出库]";
             this.ckboutwhdummyflag.DisplayOnly = false;
-            this.ckboutwhdummyflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.ckboutwhdummyflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckboutwhdummyflag.ErroCode = 0;
             this.ckboutwhdummyflag.LabelLeft = true;
             this.ckboutwhdummyflag.LabelWidth = 70;
@@ -212,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.ckbdummytrc.ControlDataCol = "";
             this.ckbdummytrc.ControlLabel = "[虚拟承运商]";
             this.ckbdummytrc.DisplayOnly = false;
-            this.ckbdummytrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.ckbdummytrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbdummytrc.ErroCode = 0;
             this.ckbdummytrc.LabelLeft = true;
             this.ckbdummytrc.LabelWidth = 80;
@@ -609,13 +611,13 @@ namespace QUADEDOR.Alderel
         #region 导航栏按钮与方法
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Query,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                                 SOLRIFEN.UI.Common.ToolButton.Browse,
                                                                 SOLRIFEN.UI.Common.ToolButton.Save,
-                                                                SOLRIFEN.UI.Common.ToolButton.Export,
+                                                                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                                                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                                 SOLRIFEN.UI.Common.ToolButton.Print,
-                                                                SOLRIFEN.UI.Common.ToolButton.Exit}; //说明：Save功能为[登账]
+                                                                SOLRIFEN.UI.Common.ToolButton.Close}; //说明：Save功能为[登账]
             this.SelfDefineButtons = new string[][] {
                 new string[] { "ChangeFlatCar" },       // 编辑车辆
                 new string[] { "MidWH" },               // 加入中心仓发运
@@ -728,11 +730,11 @@ namespace QUADEDOR.Alderel
             ToolButton itemTag = (ToolButton)itemIndex;
             switch (itemTag)
             {
-                case ToolButton.Query: //query
+                case ToolButton.Refresh: //query
                     //该按钮设为刷新
                     this.DataView();
                     break;
-                case ToolButton.Exit: //Exit
+                case ToolButton.Close: //Exit
                     this.Close();
                     break;
             }

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using System.Web;
 using System.ServiceModel;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -23,7 +24,7 @@ namespace QUADEDOR.Alderel
         {
             InitializeComponent();
             this.loginkey = this.GetLoginKey<LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SelfTab;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             this.PrimaryKey = "VVIN";
             //日期型显示到分秒
             this.dgvSTDPBrowse.SetDateTimeColumnDisplayTime(true);
@@ -297,7 +298,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
-            { ToolButton.Retrieve,ToolButton.Modify,ToolButton.AllCopy, ToolButton.ClearCondition,ToolButton.AllRetrieve,ToolButton.Browse,ToolButton.ClearDisplay, ToolButton.Save };
+            { ToolButton.Refresh,ToolButton.Modify,ToolButton.CopyRecord, ToolButton.Refresh,ToolButton.Refresh,ToolButton.Browse,ToolButton.Refresh, ToolButton.Save };
 
             this.SelfDefineButtons = new string[][] { new string[] { "DownConnect" } ,
                                                       new string[] { "AllSave" } ,
@@ -316,7 +317,7 @@ namespace QUADEDOR.Alderel
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.AllRetrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.DataView();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
             this.qs_VPropertyWH.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qs_VPropertyWH.ControlLabel = "NPropertyWHID";
             this.qs_VPropertyWH.DisplayOnly = false;
-            this.qs_VPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPropertyWH.ErroCode = 0;
             this.qs_VPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPropertyWH.IsShowError = true;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qs_NPhysicalWHID.ControlLabel = "NPhysicalWHID";
             this.qs_NPhysicalWHID.DisplayOnly = false;
-            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_NPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NPhysicalWHID.ErroCode = 0;
             this.qs_NPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.qs_VPropertyWH1.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qs_VPropertyWH1.ControlLabel = "NPropertyWHID";
             this.qs_VPropertyWH1.DisplayOnly = false;
-            this.qs_VPropertyWH1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_VPropertyWH1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VPropertyWH1.ErroCode = 0;
             this.qs_VPropertyWH1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPropertyWH1.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Alderel
             this.qs_NPhysicalWHID1.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qs_NPhysicalWHID1.ControlLabel = "NPhysicalWHID";
             this.qs_NPhysicalWHID1.DisplayOnly = false;
-            this.qs_NPhysicalWHID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_NPhysicalWHID1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NPhysicalWHID1.ErroCode = 0;
             this.qs_NPhysicalWHID1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NPhysicalWHID1.IsShowError = true;
@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
             this.qs_NWHAreaID.ControlDataCol = "NWHAreaID|VWHAreaText|VWHArea";
             this.qs_NWHAreaID.ControlLabel = "NWHAreaID";
             this.qs_NWHAreaID.DisplayOnly = false;
-            this.qs_NWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_NWHAreaID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NWHAreaID.ErroCode = 0;
             this.qs_NWHAreaID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWHAreaID.IsShowError = true;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Alderel
             this.tb_vSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vSalType.ControlLabel = "VSalType";
             this.tb_vSalType.DisplayOnly = false;
-            this.tb_vSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_vSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vSalType.ErroCode = 0;
             this.tb_vSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vSalType.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace QUADEDOR.Alderel
             this.tb_VColor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VColor.ControlLabel = "VColor";
             this.tb_VColor.DisplayOnly = false;
-            this.tb_VColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VColor.ErroCode = 0;
             this.tb_VColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VColor.LabelWidth = 100;
@@ -420,7 +420,7 @@ namespace QUADEDOR.Alderel
             this.tb_VEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VEngine.ControlLabel = "VEngine";
             this.tb_VEngine.DisplayOnly = false;
-            this.tb_VEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VEngine.ErroCode = 0;
             this.tb_VEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VEngine.LabelWidth = 100;
@@ -446,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.tb_VConformityCertificate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VConformityCertificate.ControlLabel = "VConformityCertificate";
             this.tb_VConformityCertificate.DisplayOnly = false;
-            this.tb_VConformityCertificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VConformityCertificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VConformityCertificate.ErroCode = 0;
             this.tb_VConformityCertificate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VConformityCertificate.LabelWidth = 100;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOffLineDate.ControlDataCol = "DOffLineDate";
             this.dt_DOffLineDate.ControlLabel = "DOffLineDate";
             this.dt_DOffLineDate.DisplayOnly = false;
-            this.dt_DOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_DOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DOffLineDate.ErroCode = 0;
             this.dt_DOffLineDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOffLineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -486,7 +486,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOffLineDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DOffLineDate.TabIndex = 0;
             this.dt_DOffLineDate.TabStop = false;
-            this.dt_DOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateOfNow;
+            this.dt_DOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_VPrepareFlag
             // 
@@ -498,7 +498,7 @@ namespace QUADEDOR.Alderel
             this.cb_VPrepareFlag.ControlLabel = "VPrepareFlag";
             this.cb_VPrepareFlag.DisplayOnly = false;
             this.cb_VPrepareFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VPrepareFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VPrepareFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VPrepareFlag.ErroCode = 0;
             this.cb_VPrepareFlag.LabelWidth = 100;
             this.cb_VPrepareFlag.LanguageColumn = "VPrepareFlag";
@@ -519,7 +519,7 @@ namespace QUADEDOR.Alderel
             this.tb_VProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VProductCode.ControlLabel = "VProductCode";
             this.tb_VProductCode.DisplayOnly = false;
-            this.tb_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VProductCode.ErroCode = 0;
             this.tb_VProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VProductCode.LabelWidth = 100;
@@ -544,7 +544,7 @@ namespace QUADEDOR.Alderel
             this.dt_DDateOfIn.ControlDataCol = "DDateOfIn";
             this.dt_DDateOfIn.ControlLabel = "DDateOfIn";
             this.dt_DDateOfIn.DisplayOnly = false;
-            this.dt_DDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_DDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DDateOfIn.ErroCode = 0;
             this.dt_DDateOfIn.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DDateOfIn.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -559,7 +559,7 @@ namespace QUADEDOR.Alderel
             this.dt_DDateOfIn.Size = new System.Drawing.Size(232, 27);
             this.dt_DDateOfIn.TabIndex = 0;
             this.dt_DDateOfIn.TabStop = false;
-            this.dt_DDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DateOfNow;
+            this.dt_DDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_VSelectFlag
             // 
@@ -568,7 +568,7 @@ namespace QUADEDOR.Alderel
             this.tb_VSelectFlag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VSelectFlag.ControlLabel = "VSelectFlag";
             this.tb_VSelectFlag.DisplayOnly = false;
-            this.tb_VSelectFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VSelectFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VSelectFlag.ErroCode = 0;
             this.tb_VSelectFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VSelectFlag.LabelWidth = 100;
@@ -597,7 +597,7 @@ namespace QUADEDOR.Alderel
             this.cb_VVehicleAttr.ControlLabel = "VVehicleAttr";
             this.cb_VVehicleAttr.DisplayOnly = false;
             this.cb_VVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cb_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VVehicleAttr.ErroCode = 0;
             this.cb_VVehicleAttr.LabelWidth = 100;
             this.cb_VVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -622,7 +622,7 @@ namespace QUADEDOR.Alderel
             this.cb_VVehicleAttrList.ControlLabel = "VVehicleAttrList";
             this.cb_VVehicleAttrList.DisplayOnly = false;
             this.cb_VVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cb_VVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VVehicleAttrList.ErroCode = 0;
             this.cb_VVehicleAttrList.LabelWidth = 100;
             this.cb_VVehicleAttrList.LanguageColumn = "VVehicleAttrList";
@@ -693,7 +693,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN_Q.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN_Q.ControlLabel = "VVin";
             this.txtVIN_Q.DisplayOnly = false;
-            this.txtVIN_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVIN_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN_Q.ErroCode = 0;
             this.txtVIN_Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN_Q.LabelWidth = 100;
@@ -718,7 +718,7 @@ namespace QUADEDOR.Alderel
             this.dtOffBegin.ControlLabel = "OffLineDate";
             this.dtOffBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOffBegin.DisplayOnly = false;
-            this.dtOffBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOffBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffBegin.ErroCode = 0;
             this.dtOffBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOffBegin.LabelWidth = 100;
@@ -731,7 +731,7 @@ namespace QUADEDOR.Alderel
             this.dtOffBegin.ShowUpDown = false;
             this.dtOffBegin.Size = new System.Drawing.Size(255, 27);
             this.dtOffBegin.TabIndex = 4;
-            this.dtOffBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateOfNow;
+            this.dtOffBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnQuery
             // 
@@ -751,7 +751,7 @@ namespace QUADEDOR.Alderel
             this.dtOffEnd.ControlLabel = "userLabel1";
             this.dtOffEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOffEnd.DisplayOnly = false;
-            this.dtOffEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOffEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffEnd.ErroCode = 0;
             this.dtOffEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOffEnd.LabelWidth = 100;
@@ -764,7 +764,7 @@ namespace QUADEDOR.Alderel
             this.dtOffEnd.ShowUpDown = false;
             this.dtOffEnd.Size = new System.Drawing.Size(255, 27);
             this.dtOffEnd.TabIndex = 5;
-            this.dtOffEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateOfNow;
+            this.dtOffEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFactory
             // 
@@ -773,7 +773,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactory.ControlLabel = "NFactoryID";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -822,7 +822,7 @@ namespace QUADEDOR.Alderel
             this.dgvProductConditon.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProductConditon.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvProductConditon.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvProductConditon.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Operation;
+            this.dgvProductConditon.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProductConditon.HideColumnsUndefinedInDataObject = true;
             this.dgvProductConditon.IfHideZero = false;
             this.dgvProductConditon.IsShowRowNumber = true;
@@ -847,7 +847,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "NWHLocate";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -873,7 +873,7 @@ namespace QUADEDOR.Alderel
             this.nm_NWHLocateID.ControlLabel = "NWHLocate";
             this.nm_NWHLocateID.DecimalPlaces = 0;
             this.nm_NWHLocateID.DisplayOnly = false;
-            this.nm_NWHLocateID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nm_NWHLocateID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nm_NWHLocateID.ErroCode = 0;
             this.nm_NWHLocateID.LabelWidth = 100;
             this.nm_NWHLocateID.LanguageColumn = "NWHLocate";
@@ -896,7 +896,7 @@ namespace QUADEDOR.Alderel
             this.nm_NWHLocateID.TabStop = false;
             this.nm_NWHLocateID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NWHLocateID.ThousandSeparator = false;
-            this.nm_NWHLocateID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nm_NWHLocateID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nm_NWHLocateID.Visible = false;
             // 
             // txtVin
@@ -906,7 +906,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VVin";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;

@@ -201,7 +201,7 @@ namespace QUADEDOR.Alderel
             this.tbVWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbVWHJobNO.ControlLabel = "仓库作业单号";
             this.tbVWHJobNO.DisplayOnly = true;
-            this.tbVWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbVWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVWHJobNO.ErroCode = 0;
             this.tbVWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbVWHJobNO.LabelWidth = 100;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.tbVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbVVIN.ControlLabel = "VVIN码";
             this.tbVVIN.DisplayOnly = false;
-            this.tbVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbVVIN.ErroCode = 0;
             this.tbVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbVVIN.LabelWidth = 100;
@@ -253,7 +253,7 @@ namespace QUADEDOR.Alderel
             this.tbID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbID.ControlLabel = "ID";
             this.tbID.DisplayOnly = false;
-            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbID.ErroCode = 0;
             this.tbID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbID.LabelWidth = 100;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.cbVVehicleAttr.ControlLabel = "车辆属性";
             this.cbVVehicleAttr.DisplayOnly = false;
             this.cbVVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVVehicleAttr.ErroCode = 0;
             this.cbVVehicleAttr.LabelWidth = 100;
             this.cbVVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.cbVVehicleAttr.SelectedIndex = -1;
             this.cbVVehicleAttr.Size = new System.Drawing.Size(232, 27);
             this.cbVVehicleAttr.TabIndex = 3;
-            this.cbVVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.NotSpace;
+            this.cbVVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVVehicleAttr.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbVVehicleAttr_ComboxSelectChange);
             // 
             // cbVVehicleAttrList
@@ -307,7 +307,7 @@ namespace QUADEDOR.Alderel
             this.cbVVehicleAttrList.ControlLabel = "车辆属性分类";
             this.cbVVehicleAttrList.DisplayOnly = false;
             this.cbVVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVVehicleAttrList.ErroCode = 0;
             this.cbVVehicleAttrList.LabelWidth = 100;
             this.cbVVehicleAttrList.LanguageColumn = "VVehicleAttrList";
@@ -319,7 +319,7 @@ namespace QUADEDOR.Alderel
             this.cbVVehicleAttrList.SelectedIndex = -1;
             this.cbVVehicleAttrList.Size = new System.Drawing.Size(236, 27);
             this.cbVVehicleAttrList.TabIndex = 4;
-            this.cbVVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.NotSpace;
+            this.cbVVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVInFlag
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.cbVInFlag.ControlDataCol = "VInFlag";
             this.cbVInFlag.ControlLabel = "入库标识";
             this.cbVInFlag.DisplayOnly = false;
-            this.cbVInFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVInFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVInFlag.Enabled = false;
             this.cbVInFlag.ErroCode = 0;
             this.cbVInFlag.LabelLeft = true;
@@ -339,7 +339,7 @@ namespace QUADEDOR.Alderel
             this.cbVInFlag.Name = "cbVInFlag";
             this.cbVInFlag.Size = new System.Drawing.Size(117, 27);
             this.cbVInFlag.TabIndex = 6;
-            this.cbVInFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotSpace;
+            this.cbVInFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOperateDate
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "操作日期";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.Enabled = false;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 7;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOperatorID
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorText|VOperatorCode";
             this.qsNOperatorID.ControlLabel = "操作员";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.Enabled = false;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.SubordinateLength = 163;
             this.qsNOperatorID.TabIndex = 8;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.NotSpace;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbNWHJobNO
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.tbNWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbNWHJobNO.ControlLabel = "仓库作业单号";
             this.tbNWHJobNO.DisplayOnly = false;
-            this.tbNWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbNWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbNWHJobNO.ErroCode = 0;
             this.tbNWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbNWHJobNO.LabelWidth = 100;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Alderel
             this.Ninwhid.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.Ninwhid.ControlLabel = "userLabel1";
             this.Ninwhid.DisplayOnly = false;
-            this.Ninwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.Ninwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Ninwhid.ErroCode = 0;
             this.Ninwhid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.Ninwhid.LabelWidth = 100;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "-";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEndDate.LabelWidth = 15;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(116, 27);
             this.dtEndDate.TabIndex = 6;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginDate
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlDataCol = "";
             this.dtBeginDate.ControlLabel = "定义入库日期范围1";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBeginDate.LabelWidth = 150;
@@ -485,7 +485,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(251, 27);
             this.dtBeginDate.TabIndex = 7;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_024
             // 

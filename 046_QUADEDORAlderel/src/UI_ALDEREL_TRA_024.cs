@@ -8,6 +8,9 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using STMM = SOLRIFEN.UI.TemplateForms.STMM;
 
 namespace QUADEDOR.Alderel {
 
@@ -19,14 +22,14 @@ namespace QUADEDOR.Alderel {
         public UI_ALDEREL_TRA_024() {
             this.InitializeComponent();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.BrowseOrderByBrowse;
+            this.SelectedStyle = STMM.STStyle.STSP;
         }
         //窗口装载
         private void UI_ALDEREL_TRA_024_Load(object sender, EventArgs e) {
             this.loginKey = GetLoginKey<LoginKey>();
             //系统日期
-            this.dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.MonthBeginDate);
-            this.dtEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.EndDate);
+            this.dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.MonthBegin);
+            this.dtEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.DayEnd);
             //车辆属性
             this.cbVVehicleAttr.BindingSource(GlobalClass.GetDictionnaryBycode("VEHICLEATTR"), "VItemName", "VItemCode");
             this.cbVVehicleAttrList.BindingSource(GlobalClass.GetDictionnaryBycode("VEHICLEATTRLIST"), "VItemName", "VItemCode", true);
@@ -87,8 +90,8 @@ namespace QUADEDOR.Alderel {
                         return;
                     }
                     //将时间范围转换为日期格式前后变成00:00:00
-                    string beginDate = GlobalClass.TruncDateTime(dtBeginDate.ControlValueDateTime, DateTimeType.BeginDate).ToString("yyyy\\/MM\\/dd");
-                    string endDate = GlobalClass.TruncDateTime(dtEndDate.ControlValueDateTime, DateTimeType.EndDate).ToString("yyyy\\/MM\\/dd");
+                    string beginDate = GlobalClass.TruncDateTime(dtBeginDate.ControlValueDateTime, DateTimeType.DayBegin).ToString("yyyy\\/MM\\/dd");
+                    string endDate = GlobalClass.TruncDateTime(dtEndDate.ControlValueDateTime, DateTimeType.DayEnd).ToString("yyyy\\/MM\\/dd");
                     BindingList<InWHVINAttributeDC> bdc = new BindingList<InWHVINAttributeDC>();
                     // The flag must be refreshed from the radio buttons just before the call,
                     // because myInFlag holds whatever the last query left in it.
@@ -154,10 +157,10 @@ namespace QUADEDOR.Alderel {
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.New,          //新增
+                ToolButton.Add,          //新增
                 ToolButton.Save,              //保存
                 ToolButton.Cancel,               //取消 
-                ToolButton.Inquire,       //检索
+                ToolButton.Refresh,       //检索
                 ToolButton.Delete       //删除
             };
         }
@@ -166,7 +169,7 @@ namespace QUADEDOR.Alderel {
         protected override bool ToolStripItemClick(Int32 itemIndex) {
             ToolButton item = (ToolButton)itemIndex;
             switch (item) {
-                case ToolButton.New:
+                case ToolButton.Add:
                     // A new record starts with attribute "0", which keeps the sub-category
                     // disabled. The operator is the current login.
                     this.cbVVehicleAttr.ControlValue = "0";
@@ -177,7 +180,7 @@ namespace QUADEDOR.Alderel {
                     // Save returns its own result directly, so the base handler is not run for
                     // this button.
                     return this.SaveInWHVINAttrList();
-                case ToolButton.Inquire:
+                case ToolButton.Refresh:
                     this.GetInWHVINAttrList();
                     break;
                 default:

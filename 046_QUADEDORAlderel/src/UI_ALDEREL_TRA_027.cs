@@ -11,6 +11,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -68,7 +70,7 @@ namespace QUADEDOR.Alderel
             // The login key is loaded first because GetPersonRelating, BindingMySource and every
             // service call below read its operator, company and language values.
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.StorageMajorDataSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.Retrieve_Browse_Maintain;
+            this.SelectedStyle = STStyle.STDP;
 
             //主键列
             this.PrimaryKey = "ID";
@@ -121,10 +123,10 @@ namespace QUADEDOR.Alderel
         {
             // The order of this array is the order of the buttons on the toolbar; separators count
             // as entries.
-            CommonButtons = new ToolButton[]{ToolButton.ToolItemAdd, ToolButton.ToolItemDelete
-                ,ToolButton.ToolItemSave, ToolButton.ToolItemUndo,ToolButton.ToolItemSep,
-                ToolButton.ToolItemRetrieve,ToolButton.ToolItemSep,ToolButton.ToolItemWorkflowHistory,
-                ToolButton.ToolItemWorkflowSimulate,ToolButton.ToolItemSep,ToolButton.ToolItemExit};
+            CommonButtons = new ToolButton[]{ToolButton.Add, ToolButton.Delete
+                ,ToolButton.Save, ToolButton.Cancel,ToolButton.ToolItemSep,
+                ToolButton.Refresh,ToolButton.ToolItemSep,ToolButton.ToolItemWorkflowHistory,
+                ToolButton.ToolItemWorkflowSimulate,ToolButton.ToolItemSep,ToolButton.Close};
         }
 
         /// <summary>
@@ -137,16 +139,16 @@ namespace QUADEDOR.Alderel
             bool bIsOk = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolItemAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.ToolItemSave:
+                case ToolButton.Save:
                     bIsOk = DoSave();
                     break;
-                case ToolButton.ToolItemDelete:
+                case ToolButton.Delete:
                     bIsOk = DoDelete();
                     break;
-                case ToolButton.ToolItemRetrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
             }
@@ -443,7 +445,7 @@ namespace QUADEDOR.Alderel
                 // For TRU staff the unit is fixed to their own organisation and locked on every
                 // add.
                 this.qsNUnit.ControlValue = new string[] { personTRU.NOrgID.ToString(), personTRU.VOrgName, personTRU.VOrgCode };
-                qsNUnit.EditMode = ControlEditMode.NotEdit;
+                qsNUnit.EditMode = ControlEditMode.NoEdit;
             }
         }
         
@@ -591,8 +593,8 @@ namespace QUADEDOR.Alderel
                     _vDlrCode = dealer.VDealer;
                     _vDlrText = dealer.VDealerName;
 
-                    qsNUnit.EditMode = ControlEditMode.NotEdit;
-                    qsNUnitQ.EditMode = ControlEditMode.NotEdit;
+                    qsNUnit.EditMode = ControlEditMode.NoEdit;
+                    qsNUnitQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
 
@@ -605,8 +607,8 @@ namespace QUADEDOR.Alderel
                 PersonsRelatingOrganizationDC personTRU = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B40");
                 qsNUnitQ.ControlValue = new string[] { personTRU.NOrgID.ToString(), personTRU.VOrgName, personTRU.VOrgCode };
                 qsNUnit.ControlValue = new string[] { personTRU.NOrgID.ToString(), personTRU.VOrgName, personTRU.VOrgCode };
-                qsNUnit.EditMode = ControlEditMode.NotEdit;
-                qsNUnitQ.EditMode = ControlEditMode.NotEdit;
+                qsNUnit.EditMode = ControlEditMode.NoEdit;
+                qsNUnitQ.EditMode = ControlEditMode.NoEdit;
             }
 
             // 仓库人员
@@ -738,7 +740,7 @@ namespace QUADEDOR.Alderel
             workFlowBar.NeedContinue = false;
 
             // 如果不是浏览状态或者无单据时不能发生业务，退出
-            if (this.CurrentRowState != ContainerState.rowState_Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 // Workflow steps are refused while a record is being added or edited; warning
                 // "20023" is shown.

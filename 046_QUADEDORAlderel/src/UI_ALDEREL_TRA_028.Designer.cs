@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.qsNUnitQ.ControlDataCol = "";
             this.qsNUnitQ.ControlLabel = "补签单位1";
             this.qsNUnitQ.DisplayOnly = false;
-            this.qsNUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsNUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNUnitQ.ErroCode = 0;
             this.qsNUnitQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUnitQ.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
             this.txtVBillNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNOQ.ControlLabel = "申请单号1";
             this.txtVBillNOQ.DisplayOnly = false;
-            this.txtVBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNOQ.ErroCode = 0;
             this.txtVBillNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNOQ.LabelWidth = 100;
@@ -320,7 +320,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateQ.ControlLabel = "申请单状态1";
             this.cobVStateQ.DisplayOnly = false;
             this.cobVStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStateQ.ErroCode = 0;
             this.cobVStateQ.LabelWidth = 100;
             this.cobVStateQ.LanguageColumn = "VSTATE";
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.ControlDataCol = "VVIN|VVIN";
             this.qsVVin.ControlLabel = "VIN码1";
             this.qsVVin.DisplayOnly = false;
-            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVVin.ErroCode = 0;
             this.qsVVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVin.IsShowError = true;
@@ -451,7 +451,7 @@ namespace QUADEDOR.Alderel
             this.cobVVehicleAttr.ControlLabel = "车辆属性1";
             this.cobVVehicleAttr.DisplayOnly = false;
             this.cobVVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVVehicleAttr.ErroCode = 0;
             this.cobVVehicleAttr.LabelWidth = 100;
             this.cobVVehicleAttr.LanguageColumn = "VVEHICLEATTRTEXT";
@@ -473,7 +473,7 @@ namespace QUADEDOR.Alderel
             this.qsVLastClmDlrText.ControlDataCol = "NLastClmDlr|VLastClmDlrText|VLastClmDlrText";
             this.qsVLastClmDlrText.ControlLabel = "末次索赔服务站1";
             this.qsVLastClmDlrText.DisplayOnly = false;
-            this.qsVLastClmDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVLastClmDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVLastClmDlrText.ErroCode = 0;
             this.qsVLastClmDlrText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVLastClmDlrText.IsShowError = true;
@@ -498,7 +498,7 @@ namespace QUADEDOR.Alderel
             this.ckbVIsClaim.ControlDataCol = "VIsClaim";
             this.ckbVIsClaim.ControlLabel = "是否索赔1";
             this.ckbVIsClaim.DisplayOnly = false;
-            this.ckbVIsClaim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.ckbVIsClaim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVIsClaim.ErroCode = 0;
             this.ckbVIsClaim.LabelLeft = true;
             this.ckbVIsClaim.LabelWidth = 100;
@@ -519,7 +519,7 @@ namespace QUADEDOR.Alderel
             this.qsVMntnDlrText.ControlDataCol = "NMntnDlr|VMntnDlrText|VMntnDlrText";
             this.qsVMntnDlrText.ControlLabel = "首保服务站1";
             this.qsVMntnDlrText.DisplayOnly = false;
-            this.qsVMntnDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVMntnDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVMntnDlrText.ErroCode = 0;
             this.qsVMntnDlrText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVMntnDlrText.IsShowError = true;
@@ -544,7 +544,7 @@ namespace QUADEDOR.Alderel
             this.ckbVIsMntn.ControlDataCol = "VIsMntn";
             this.ckbVIsMntn.ControlLabel = "是否首保1";
             this.ckbVIsMntn.DisplayOnly = false;
-            this.ckbVIsMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.ckbVIsMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVIsMntn.ErroCode = 0;
             this.ckbVIsMntn.LabelLeft = true;
             this.ckbVIsMntn.LabelWidth = 100;
@@ -565,7 +565,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemedyReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemedyReason.ControlLabel = "申请补发原因1";
             this.txtVRemedyReason.DisplayOnly = false;
-            this.txtVRemedyReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVRemedyReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRemedyReason.ErroCode = 0;
             this.txtVRemedyReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemedyReason.LabelWidth = 100;
@@ -591,7 +591,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.ControlDataCol = "NOPERATORID|VOperatorText|VOperatorText";
             this.qsVOperatorText.ControlLabel = "申请人1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -616,7 +616,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "操作日期1";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -630,7 +630,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(223, 27);
             this.dtDOperateDate.TabIndex = 14;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNDeduAmt
             // 
@@ -639,7 +639,7 @@ namespace QUADEDOR.Alderel
             this.numNDeduAmt.ControlLabel = "扣款金额1";
             this.numNDeduAmt.DecimalPlaces = 2;
             this.numNDeduAmt.DisplayOnly = false;
-            this.numNDeduAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.numNDeduAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDeduAmt.ErroCode = 0;
             this.numNDeduAmt.LabelWidth = 60;
             this.numNDeduAmt.LanguageColumn = "NDeduAmt";
@@ -661,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.numNDeduAmt.TabIndex = 13;
             this.numNDeduAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDeduAmt.ThousandSeparator = false;
-            this.numNDeduAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDeduAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVPrincipal
             // 
@@ -670,7 +670,7 @@ namespace QUADEDOR.Alderel
             this.txtVPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPrincipal.ControlLabel = "负责人1";
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPrincipal.LabelWidth = 100;
@@ -696,7 +696,7 @@ namespace QUADEDOR.Alderel
             this.txtVPosition.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPosition.ControlLabel = "车辆所在位置1";
             this.txtVPosition.DisplayOnly = false;
-            this.txtVPosition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVPosition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPosition.ErroCode = 0;
             this.txtVPosition.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPosition.LabelWidth = 100;
@@ -722,7 +722,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "手机1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 65;
@@ -748,7 +748,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 60;
@@ -774,7 +774,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -800,7 +800,7 @@ namespace QUADEDOR.Alderel
             this.numNRemedyTimes.ControlLabel = "电子标签补发次数1";
             this.numNRemedyTimes.DecimalPlaces = 0;
             this.numNRemedyTimes.DisplayOnly = false;
-            this.numNRemedyTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNRemedyTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNRemedyTimes.ErroCode = 0;
             this.numNRemedyTimes.LabelWidth = 110;
             this.numNRemedyTimes.LanguageColumn = "NRemedyTimes";
@@ -823,7 +823,7 @@ namespace QUADEDOR.Alderel
             this.numNRemedyTimes.TabStop = false;
             this.numNRemedyTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRemedyTimes.ThousandSeparator = false;
-            this.numNRemedyTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRemedyTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVEngine
             // 
@@ -832,7 +832,7 @@ namespace QUADEDOR.Alderel
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngine.LabelWidth = 70;
@@ -861,7 +861,7 @@ namespace QUADEDOR.Alderel
             this.cobVState.ControlLabel = "申请单状态1";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VSTATE";
@@ -883,7 +883,7 @@ namespace QUADEDOR.Alderel
             this.qsNUnit.ControlDataCol = "NELECTREMEDYUNIT|VELECTREMEDYUNITTEXT|VELECTREMEDYUNITCODE";
             this.qsNUnit.ControlLabel = "补签单位1";
             this.qsNUnit.DisplayOnly = false;
-            this.qsNUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNUnit.ErroCode = 0;
             this.qsNUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUnit.IsShowError = true;
@@ -909,7 +909,7 @@ namespace QUADEDOR.Alderel
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "申请单号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 100;
@@ -967,7 +967,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "通信地址1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -992,7 +992,7 @@ namespace QUADEDOR.Alderel
             this.txtVUnitName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUnitName.ControlLabel = "单位名称1";
             this.txtVUnitName.DisplayOnly = false;
-            this.txtVUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUnitName.ErroCode = 0;
             this.txtVUnitName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUnitName.LabelWidth = 80;
@@ -1018,7 +1018,7 @@ namespace QUADEDOR.Alderel
             this.txtVZIP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZIP.ControlLabel = "邮政编码1";
             this.txtVZIP.DisplayOnly = false;
-            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZIP.ErroCode = 0;
             this.txtVZIP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZIP.LabelWidth = 80;
@@ -1043,7 +1043,7 @@ namespace QUADEDOR.Alderel
             this.qsNCity.ControlDataCol = "NCity|VCity|VCity";
             this.qsNCity.ControlLabel = "所在城市1";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -1068,7 +1068,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWHTel.ControlLabel = "联系电话1";
             this.txtVWHTel.DisplayOnly = false;
-            this.txtVWHTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVWHTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVWHTel.ErroCode = 0;
             this.txtVWHTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWHTel.LabelWidth = 70;
@@ -1093,7 +1093,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWHLinkman.ControlLabel = "仓库联系人1";
             this.txtVWHLinkman.DisplayOnly = false;
-            this.txtVWHLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVWHLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVWHLinkman.ErroCode = 0;
             this.txtVWHLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWHLinkman.LabelWidth = 80;
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.Alderel
             this.qsVWH.ControlDataCol = "NWH|VWH|VWH";
             this.qsVWH.ControlLabel = "仓库代码1";
             this.qsVWH.DisplayOnly = false;
-            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVWH.ErroCode = 0;
             this.qsVWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWH.IsShowError = true;
@@ -1143,7 +1143,7 @@ namespace QUADEDOR.Alderel
             this.qsNProvince.ControlDataCol = "NProvince|VProvinceText|VProvinceText";
             this.qsNProvince.ControlLabel = "省份1";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.Alderel
             this.txtVRefuseReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRefuseReason.ControlLabel = "拒绝原因1";
             this.txtVRefuseReason.DisplayOnly = false;
-            this.txtVRefuseReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVRefuseReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRefuseReason.ErroCode = 0;
             this.txtVRefuseReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRefuseReason.LabelWidth = 100;
@@ -1246,7 +1246,7 @@ namespace QUADEDOR.Alderel
             this.qsNAdt.ControlDataCol = "NAdt|VAdtText|VAdtText";
             this.qsNAdt.ControlLabel = "审核人1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -1271,7 +1271,7 @@ namespace QUADEDOR.Alderel
             this.dtDAdt.ControlDataCol = "DAdt";
             this.dtDAdt.ControlLabel = "审核日期1";
             this.dtDAdt.DisplayOnly = false;
-            this.dtDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAdt.ErroCode = 0;
             this.dtDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAdt.LabelWidth = 80;
@@ -1285,7 +1285,7 @@ namespace QUADEDOR.Alderel
             this.dtDAdt.Size = new System.Drawing.Size(203, 27);
             this.dtDAdt.TabIndex = 31;
             this.dtDAdt.TabStop = false;
-            this.dtDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVMailType
             // 
@@ -1297,7 +1297,7 @@ namespace QUADEDOR.Alderel
             this.cobVMailType.ControlLabel = "邮寄方式1";
             this.cobVMailType.DisplayOnly = false;
             this.cobVMailType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMailType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.cobVMailType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMailType.ErroCode = 0;
             this.cobVMailType.LabelWidth = 80;
             this.cobVMailType.LanguageColumn = "VMailType";
@@ -1321,7 +1321,7 @@ namespace QUADEDOR.Alderel
             this.cobVIsMail.ControlLabel = "送达方式1";
             this.cobVIsMail.DisplayOnly = false;
             this.cobVIsMail.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVIsMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.cobVIsMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVIsMail.ErroCode = 0;
             this.cobVIsMail.LabelWidth = 100;
             this.cobVIsMail.LanguageColumn = "VIsMail";
@@ -1342,7 +1342,7 @@ namespace QUADEDOR.Alderel
             this.qsNPASTEMAN.ControlDataCol = "NPASTEMAN|VPASTEMANText|VPASTEMANText";
             this.qsNPASTEMAN.ControlLabel = "粘贴人1";
             this.qsNPASTEMAN.DisplayOnly = false;
-            this.qsNPASTEMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNPASTEMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPASTEMAN.ErroCode = 0;
             this.qsNPASTEMAN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPASTEMAN.IsShowError = true;
@@ -1368,7 +1368,7 @@ namespace QUADEDOR.Alderel
             this.qsNCONSIGNEE.ControlDataCol = "NCONSIGNEE|VCONSIGNEETEXT|VCONSIGNEETEXT";
             this.qsNCONSIGNEE.ControlLabel = "收件人1";
             this.qsNCONSIGNEE.DisplayOnly = false;
-            this.qsNCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCONSIGNEE.ErroCode = 0;
             this.qsNCONSIGNEE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCONSIGNEE.IsShowError = true;
@@ -1394,7 +1394,7 @@ namespace QUADEDOR.Alderel
             this.txtVNotPasteRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNotPasteRemark.ControlLabel = "未粘贴说明1";
             this.txtVNotPasteRemark.DisplayOnly = false;
-            this.txtVNotPasteRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVNotPasteRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVNotPasteRemark.ErroCode = 0;
             this.txtVNotPasteRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNotPasteRemark.LabelWidth = 100;
@@ -1419,7 +1419,7 @@ namespace QUADEDOR.Alderel
             this.dtDPasteDate.ControlDataCol = "DPasteDate";
             this.dtDPasteDate.ControlLabel = "粘贴日期1";
             this.dtDPasteDate.DisplayOnly = false;
-            this.dtDPasteDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDPasteDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPasteDate.ErroCode = 0;
             this.dtDPasteDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDPasteDate.LabelWidth = 80;
@@ -1433,7 +1433,7 @@ namespace QUADEDOR.Alderel
             this.dtDPasteDate.Size = new System.Drawing.Size(174, 27);
             this.dtDPasteDate.TabIndex = 41;
             this.dtDPasteDate.TabStop = false;
-            this.dtDPasteDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPasteDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtVConsigDate
             // 
@@ -1441,7 +1441,7 @@ namespace QUADEDOR.Alderel
             this.dtVConsigDate.ControlDataCol = "DConsigDate";
             this.dtVConsigDate.ControlLabel = "收件日期1";
             this.dtVConsigDate.DisplayOnly = false;
-            this.dtVConsigDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtVConsigDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVConsigDate.ErroCode = 0;
             this.dtVConsigDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVConsigDate.LabelWidth = 80;
@@ -1455,7 +1455,7 @@ namespace QUADEDOR.Alderel
             this.dtVConsigDate.Size = new System.Drawing.Size(174, 27);
             this.dtVConsigDate.TabIndex = 39;
             this.dtVConsigDate.TabStop = false;
-            this.dtVConsigDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVConsigDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gb4
             // 
@@ -1493,7 +1493,7 @@ namespace QUADEDOR.Alderel
             this.qsNPostPrintMan.ControlDataCol = "NPostPrintMan|VPostPrintManText|VPostPrintManText";
             this.qsNPostPrintMan.ControlLabel = "快递打印人1";
             this.qsNPostPrintMan.DisplayOnly = false;
-            this.qsNPostPrintMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNPostPrintMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPostPrintMan.ErroCode = 0;
             this.qsNPostPrintMan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPostPrintMan.IsShowError = true;
@@ -1519,7 +1519,7 @@ namespace QUADEDOR.Alderel
             this.qsNFinishMan.ControlDataCol = "NFINISHMAN|VFINISHMANText|VFINISHMANText|VFINISHMANText";
             this.qsNFinishMan.ControlLabel = "完成人1";
             this.qsNFinishMan.DisplayOnly = false;
-            this.qsNFinishMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNFinishMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFinishMan.ErroCode = 0;
             this.qsNFinishMan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFinishMan.IsShowError = true;
@@ -1544,7 +1544,7 @@ namespace QUADEDOR.Alderel
             this.dtVPrintDate.ControlDataCol = "DPrintDate";
             this.dtVPrintDate.ControlLabel = "打印日期1";
             this.dtVPrintDate.DisplayOnly = false;
-            this.dtVPrintDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtVPrintDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVPrintDate.ErroCode = 0;
             this.dtVPrintDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVPrintDate.LabelWidth = 60;
@@ -1558,7 +1558,7 @@ namespace QUADEDOR.Alderel
             this.dtVPrintDate.Size = new System.Drawing.Size(154, 27);
             this.dtVPrintDate.TabIndex = 37;
             this.dtVPrintDate.TabStop = false;
-            this.dtVPrintDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVPrintDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPostNo
             // 
@@ -1567,7 +1567,7 @@ namespace QUADEDOR.Alderel
             this.txtVPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPostNo.ControlLabel = "快递号1";
             this.txtVPostNo.DisplayOnly = false;
-            this.txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostNo.ErroCode = 0;
             this.txtVPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostNo.LabelWidth = 60;
@@ -1592,7 +1592,7 @@ namespace QUADEDOR.Alderel
             this.dtDFinishDate.ControlDataCol = "DFinishDate";
             this.dtDFinishDate.ControlLabel = "完成日期1";
             this.dtDFinishDate.DisplayOnly = false;
-            this.dtDFinishDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDFinishDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDFinishDate.ErroCode = 0;
             this.dtDFinishDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDFinishDate.LabelWidth = 60;
@@ -1606,7 +1606,7 @@ namespace QUADEDOR.Alderel
             this.dtDFinishDate.Size = new System.Drawing.Size(154, 27);
             this.dtDFinishDate.TabIndex = 34;
             this.dtDFinishDate.TabStop = false;
-            this.dtDFinishDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDFinishDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_028
             // 

@@ -7,11 +7,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
-using SOLRIFEN.UI.TemplateForms.STMM;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.TemplateForms.STDPWFORM_FORM;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -30,7 +30,7 @@ namespace QUADEDOR.Alderel
         private void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.单据检索;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";
             //绑定我的数据源
             BindingMySource();
@@ -67,10 +67,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {    
-                                                            ToolButton.Next, ToolButton.Save,
-                                                            ToolButton.Retrieve, ToolButton.Modify,
+                                                            ToolButton.NextRecord, ToolButton.Save,
+                                                            ToolButton.Refresh, ToolButton.Modify,
                                                             ToolButton.Delete, ToolButton.Print,                      
-                                                            ToolButton.First, ToolButton.Last
+                                                            ToolButton.FirstRecord, ToolButton.LastRecord
                                                          };         
         }
 
@@ -91,7 +91,7 @@ namespace QUADEDOR.Alderel
                     break;
                 #endregion
                 #region 查询
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 #endregion
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             workFlowBar.NeedContinue = false;
             // Workflow steps are allowed only while the form is in browse state. This keeps
             // unsaved edits from being overtaken by a state change made on the server.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -378,12 +378,12 @@ namespace QUADEDOR.Alderel
             if (this.cobVIsMail.ControlValueString == "0")
             {
                 this.cobVMailType.ControlValue = "";
-                this.cobVMailType.EditMode = ControlEditMode.DisplayOnly;
+                this.cobVMailType.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.cobVMailType.ControlValue = "1";
-                this.cobVMailType.EditMode = ControlEditMode.FullEdit;
+                this.cobVMailType.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }

@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.qsNUnitQ.ControlDataCol = "";
             this.qsNUnitQ.ControlLabel = "补签单位1";
             this.qsNUnitQ.DisplayOnly = false;
-            this.qsNUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNUnitQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNUnitQ.ErroCode = 0;
             this.qsNUnitQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUnitQ.IsShowError = true;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Alderel
             this.txtVBillNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNOQ.ControlLabel = "申请单号1";
             this.txtVBillNOQ.DisplayOnly = false;
-            this.txtVBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNOQ.ErroCode = 0;
             this.txtVBillNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNOQ.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.cobVStateQ.ControlLabel = "申请单状态1";
             this.cobVStateQ.DisplayOnly = false;
             this.cobVStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStateQ.ErroCode = 0;
             this.cobVStateQ.LabelWidth = 100;
             this.cobVStateQ.LanguageColumn = "VSTATE";
@@ -405,7 +405,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.ControlDataCol = "VVIN|VVIN";
             this.qsVVin.ControlLabel = "VIN码1";
             this.qsVVin.DisplayOnly = false;
-            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVVin.ErroCode = 0;
             this.qsVVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVin.IsShowError = true;
@@ -434,7 +434,7 @@ namespace QUADEDOR.Alderel
             this.cobVVehicleAttr.ControlLabel = "车辆属性1";
             this.cobVVehicleAttr.DisplayOnly = false;
             this.cobVVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cobVVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVVehicleAttr.ErroCode = 0;
             this.cobVVehicleAttr.LabelWidth = 100;
             this.cobVVehicleAttr.LanguageColumn = "VVEHICLEATTRTEXT";
@@ -456,7 +456,7 @@ namespace QUADEDOR.Alderel
             this.qsVLastClmDlrText.ControlDataCol = "NLastClmDlr|VLastClmDlrText|VLastClmDlrText";
             this.qsVLastClmDlrText.ControlLabel = "末次索赔服务站1";
             this.qsVLastClmDlrText.DisplayOnly = false;
-            this.qsVLastClmDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsVLastClmDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVLastClmDlrText.ErroCode = 0;
             this.qsVLastClmDlrText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVLastClmDlrText.IsShowError = true;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.ckbVIsClaim.ControlDataCol = "VIsClaim";
             this.ckbVIsClaim.ControlLabel = "是否索赔1";
             this.ckbVIsClaim.DisplayOnly = false;
-            this.ckbVIsClaim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.ckbVIsClaim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVIsClaim.ErroCode = 0;
             this.ckbVIsClaim.LabelLeft = true;
             this.ckbVIsClaim.LabelWidth = 100;
@@ -502,7 +502,7 @@ namespace QUADEDOR.Alderel
             this.qsVMntnDlrText.ControlDataCol = "NMntnDlr|VMntnDlrText|VMntnDlrText";
             this.qsVMntnDlrText.ControlLabel = "首保服务站1";
             this.qsVMntnDlrText.DisplayOnly = false;
-            this.qsVMntnDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsVMntnDlrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVMntnDlrText.ErroCode = 0;
             this.qsVMntnDlrText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVMntnDlrText.IsShowError = true;
@@ -527,7 +527,7 @@ namespace QUADEDOR.Alderel
             this.ckbVIsMntn.ControlDataCol = "VIsMntn";
             this.ckbVIsMntn.ControlLabel = "是否首保1";
             this.ckbVIsMntn.DisplayOnly = false;
-            this.ckbVIsMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.ckbVIsMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVIsMntn.ErroCode = 0;
             this.ckbVIsMntn.LabelLeft = true;
             this.ckbVIsMntn.LabelWidth = 100;
@@ -548,7 +548,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemedyReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemedyReason.ControlLabel = "申请补发原因1";
             this.txtVRemedyReason.DisplayOnly = false;
-            this.txtVRemedyReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVRemedyReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRemedyReason.ErroCode = 0;
             this.txtVRemedyReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemedyReason.LabelWidth = 100;
@@ -574,7 +574,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.ControlDataCol = "NOPERATORID|VOperatorText|VOperatorText";
             this.qsVOperatorText.ControlLabel = "申请人1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "操作日期1";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -613,7 +613,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(223, 27);
             this.dtDOperateDate.TabIndex = 14;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNDeduAmt
             // 
@@ -622,7 +622,7 @@ namespace QUADEDOR.Alderel
             this.numNDeduAmt.ControlLabel = "扣款金额1";
             this.numNDeduAmt.DecimalPlaces = 2;
             this.numNDeduAmt.DisplayOnly = false;
-            this.numNDeduAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.numNDeduAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDeduAmt.ErroCode = 0;
             this.numNDeduAmt.LabelWidth = 60;
             this.numNDeduAmt.LanguageColumn = "NDeduAmt";
@@ -645,7 +645,7 @@ namespace QUADEDOR.Alderel
             this.numNDeduAmt.TabStop = false;
             this.numNDeduAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDeduAmt.ThousandSeparator = false;
-            this.numNDeduAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDeduAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVPrincipal
             // 
@@ -654,7 +654,7 @@ namespace QUADEDOR.Alderel
             this.txtVPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPrincipal.ControlLabel = "负责人1";
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPrincipal.LabelWidth = 100;
@@ -680,7 +680,7 @@ namespace QUADEDOR.Alderel
             this.txtVPosition.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPosition.ControlLabel = "车辆所在位置1";
             this.txtVPosition.DisplayOnly = false;
-            this.txtVPosition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVPosition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPosition.ErroCode = 0;
             this.txtVPosition.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPosition.LabelWidth = 100;
@@ -706,7 +706,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "手机1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 65;
@@ -732,7 +732,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 60;
@@ -758,7 +758,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -784,7 +784,7 @@ namespace QUADEDOR.Alderel
             this.numNRemedyTimes.ControlLabel = "电子标签补发次数1";
             this.numNRemedyTimes.DecimalPlaces = 0;
             this.numNRemedyTimes.DisplayOnly = false;
-            this.numNRemedyTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.numNRemedyTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNRemedyTimes.ErroCode = 0;
             this.numNRemedyTimes.LabelWidth = 110;
             this.numNRemedyTimes.LanguageColumn = "NRemedyTimes";
@@ -807,7 +807,7 @@ namespace QUADEDOR.Alderel
             this.numNRemedyTimes.TabStop = false;
             this.numNRemedyTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRemedyTimes.ThousandSeparator = false;
-            this.numNRemedyTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRemedyTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVEngine
             // 
@@ -816,7 +816,7 @@ namespace QUADEDOR.Alderel
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngine.LabelWidth = 70;
@@ -845,7 +845,7 @@ namespace QUADEDOR.Alderel
             this.cobVState.ControlLabel = "申请单状态1";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VSTATE";
@@ -867,7 +867,7 @@ namespace QUADEDOR.Alderel
             this.qsNUnit.ControlDataCol = "NELECTREMEDYUNIT|VELECTREMEDYUNITTEXT|VELECTREMEDYUNITCODE";
             this.qsNUnit.ControlLabel = "补签单位1";
             this.qsNUnit.DisplayOnly = false;
-            this.qsNUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNUnit.ErroCode = 0;
             this.qsNUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUnit.IsShowError = true;
@@ -893,7 +893,7 @@ namespace QUADEDOR.Alderel
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "申请单号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 100;
@@ -951,7 +951,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "通信地址1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -977,7 +977,7 @@ namespace QUADEDOR.Alderel
             this.txtVUnitName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUnitName.ControlLabel = "单位名称1";
             this.txtVUnitName.DisplayOnly = false;
-            this.txtVUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUnitName.ErroCode = 0;
             this.txtVUnitName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUnitName.LabelWidth = 80;
@@ -1003,7 +1003,7 @@ namespace QUADEDOR.Alderel
             this.txtVZIP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZIP.ControlLabel = "邮政编码1";
             this.txtVZIP.DisplayOnly = false;
-            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZIP.ErroCode = 0;
             this.txtVZIP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZIP.LabelWidth = 80;
@@ -1029,7 +1029,7 @@ namespace QUADEDOR.Alderel
             this.qsNCity.ControlDataCol = "NCity|VCity|VCity";
             this.qsNCity.ControlLabel = "所在城市1";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -1055,7 +1055,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWHTel.ControlLabel = "联系电话1";
             this.txtVWHTel.DisplayOnly = false;
-            this.txtVWHTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVWHTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVWHTel.ErroCode = 0;
             this.txtVWHTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWHTel.LabelWidth = 70;
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWHLinkman.ControlLabel = "仓库联系人1";
             this.txtVWHLinkman.DisplayOnly = false;
-            this.txtVWHLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVWHLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVWHLinkman.ErroCode = 0;
             this.txtVWHLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWHLinkman.LabelWidth = 80;
@@ -1107,7 +1107,7 @@ namespace QUADEDOR.Alderel
             this.qsVWH.ControlDataCol = "NWH|VWH|VWH";
             this.qsVWH.ControlLabel = "仓库代码1";
             this.qsVWH.DisplayOnly = false;
-            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVWH.ErroCode = 0;
             this.qsVWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWH.IsShowError = true;
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.Alderel
             this.qsNProvince.ControlDataCol = "NProvince|VProvinceText|VProvinceText";
             this.qsNProvince.ControlLabel = "省份1";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.Alderel
             this.txtVRefuseReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRefuseReason.ControlLabel = "拒绝原因1";
             this.txtVRefuseReason.DisplayOnly = false;
-            this.txtVRefuseReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVRefuseReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRefuseReason.ErroCode = 0;
             this.txtVRefuseReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRefuseReason.LabelWidth = 100;
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.Alderel
             this.qsNAdt.ControlDataCol = "NAdt|VAdtText|VAdtText";
             this.qsNAdt.ControlLabel = "审核人1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.Alderel
             this.dtDAdt.ControlDataCol = "DAdt";
             this.dtDAdt.ControlLabel = "审核日期1";
             this.dtDAdt.DisplayOnly = false;
-            this.dtDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAdt.ErroCode = 0;
             this.dtDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAdt.LabelWidth = 80;
@@ -1277,7 +1277,7 @@ namespace QUADEDOR.Alderel
             this.dtDAdt.Size = new System.Drawing.Size(203, 27);
             this.dtDAdt.TabIndex = 31;
             this.dtDAdt.TabStop = false;
-            this.dtDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVMailType
             // 
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.Alderel
             this.cobVMailType.ControlLabel = "邮寄方式1";
             this.cobVMailType.DisplayOnly = false;
             this.cobVMailType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMailType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cobVMailType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVMailType.ErroCode = 0;
             this.cobVMailType.LabelWidth = 80;
             this.cobVMailType.LanguageColumn = "VMailType";
@@ -1314,7 +1314,7 @@ namespace QUADEDOR.Alderel
             this.cobVIsMail.ControlLabel = "送达方式1";
             this.cobVIsMail.DisplayOnly = false;
             this.cobVIsMail.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVIsMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cobVIsMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVIsMail.ErroCode = 0;
             this.cobVIsMail.LabelWidth = 100;
             this.cobVIsMail.LanguageColumn = "VIsMail";
@@ -1336,7 +1336,7 @@ namespace QUADEDOR.Alderel
             this.qsNPASTEMAN.ControlDataCol = "NPASTEMAN|VPASTEMANText|VPASTEMANText";
             this.qsNPASTEMAN.ControlLabel = "粘贴人1";
             this.qsNPASTEMAN.DisplayOnly = false;
-            this.qsNPASTEMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNPASTEMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPASTEMAN.ErroCode = 0;
             this.qsNPASTEMAN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPASTEMAN.IsShowError = true;
@@ -1362,7 +1362,7 @@ namespace QUADEDOR.Alderel
             this.qsNCONSIGNEE.ControlDataCol = "NCONSIGNEE|VCONSIGNEETEXT|VCONSIGNEETEXT";
             this.qsNCONSIGNEE.ControlLabel = "收件人1";
             this.qsNCONSIGNEE.DisplayOnly = false;
-            this.qsNCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCONSIGNEE.ErroCode = 0;
             this.qsNCONSIGNEE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCONSIGNEE.IsShowError = true;
@@ -1388,7 +1388,7 @@ namespace QUADEDOR.Alderel
             this.txtVNotPasteRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNotPasteRemark.ControlLabel = "未粘贴说明1";
             this.txtVNotPasteRemark.DisplayOnly = false;
-            this.txtVNotPasteRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVNotPasteRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVNotPasteRemark.ErroCode = 0;
             this.txtVNotPasteRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNotPasteRemark.LabelWidth = 100;
@@ -1413,7 +1413,7 @@ namespace QUADEDOR.Alderel
             this.dtDPasteDate.ControlDataCol = "DPasteDate";
             this.dtDPasteDate.ControlLabel = "粘贴日期1";
             this.dtDPasteDate.DisplayOnly = false;
-            this.dtDPasteDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtDPasteDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPasteDate.ErroCode = 0;
             this.dtDPasteDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDPasteDate.LabelWidth = 80;
@@ -1427,7 +1427,7 @@ namespace QUADEDOR.Alderel
             this.dtDPasteDate.Size = new System.Drawing.Size(174, 27);
             this.dtDPasteDate.TabIndex = 41;
             this.dtDPasteDate.TabStop = false;
-            this.dtDPasteDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPasteDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtVConsigDate
             // 
@@ -1435,7 +1435,7 @@ namespace QUADEDOR.Alderel
             this.dtVConsigDate.ControlDataCol = "DConsigDate";
             this.dtVConsigDate.ControlLabel = "收件日期1";
             this.dtVConsigDate.DisplayOnly = false;
-            this.dtVConsigDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtVConsigDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVConsigDate.ErroCode = 0;
             this.dtVConsigDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVConsigDate.LabelWidth = 80;
@@ -1449,7 +1449,7 @@ namespace QUADEDOR.Alderel
             this.dtVConsigDate.Size = new System.Drawing.Size(174, 27);
             this.dtVConsigDate.TabIndex = 39;
             this.dtVConsigDate.TabStop = false;
-            this.dtVConsigDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVConsigDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gb4
             // 
@@ -1487,7 +1487,7 @@ namespace QUADEDOR.Alderel
             this.qsNPostPrintMan.ControlDataCol = "NPostPrintMan|VPostPrintManText|VPostPrintManText";
             this.qsNPostPrintMan.ControlLabel = "快递打印人1";
             this.qsNPostPrintMan.DisplayOnly = false;
-            this.qsNPostPrintMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNPostPrintMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPostPrintMan.ErroCode = 0;
             this.qsNPostPrintMan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPostPrintMan.IsShowError = true;
@@ -1513,7 +1513,7 @@ namespace QUADEDOR.Alderel
             this.qsNFinishMan.ControlDataCol = "NFINISHMAN|VFINISHMANText|VFINISHMANText|VFINISHMANText";
             this.qsNFinishMan.ControlLabel = "完成人1";
             this.qsNFinishMan.DisplayOnly = false;
-            this.qsNFinishMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNFinishMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFinishMan.ErroCode = 0;
             this.qsNFinishMan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFinishMan.IsShowError = true;
@@ -1538,7 +1538,7 @@ namespace QUADEDOR.Alderel
             this.dtVPrintDate.ControlDataCol = "DPrintDate";
             this.dtVPrintDate.ControlLabel = "打印日期1";
             this.dtVPrintDate.DisplayOnly = false;
-            this.dtVPrintDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtVPrintDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVPrintDate.ErroCode = 0;
             this.dtVPrintDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVPrintDate.LabelWidth = 60;
@@ -1552,7 +1552,7 @@ namespace QUADEDOR.Alderel
             this.dtVPrintDate.Size = new System.Drawing.Size(154, 27);
             this.dtVPrintDate.TabIndex = 37;
             this.dtVPrintDate.TabStop = false;
-            this.dtVPrintDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVPrintDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPostNo
             // 
@@ -1561,7 +1561,7 @@ namespace QUADEDOR.Alderel
             this.txtVPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPostNo.ControlLabel = "快递号1";
             this.txtVPostNo.DisplayOnly = false;
-            this.txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostNo.ErroCode = 0;
             this.txtVPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostNo.LabelWidth = 60;
@@ -1586,7 +1586,7 @@ namespace QUADEDOR.Alderel
             this.dtDFinishDate.ControlDataCol = "DFinishDate";
             this.dtDFinishDate.ControlLabel = "完成日期1";
             this.dtDFinishDate.DisplayOnly = false;
-            this.dtDFinishDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dtDFinishDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDFinishDate.ErroCode = 0;
             this.dtDFinishDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDFinishDate.LabelWidth = 60;
@@ -1600,7 +1600,7 @@ namespace QUADEDOR.Alderel
             this.dtDFinishDate.Size = new System.Drawing.Size(154, 27);
             this.dtDFinishDate.TabIndex = 34;
             this.dtDFinishDate.TabStop = false;
-            this.dtDFinishDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDFinishDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_029
             // 

@@ -6,14 +6,13 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.FunctionTool;
 using SOLRIFEN.UI.Common.TDS.Global;
 using Microsoft.Reporting.WinForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
-    using QUADEDOR.Alderel.CommonClasses;
-    using QUADEDOR.Alderel.ToolClasses;
 
     public partial class UI_ALDEREL_TRA_029 : SOLRIFEN.UI.TemplateForms.STMM
     {
@@ -62,12 +61,12 @@ namespace QUADEDOR.Alderel
             //通用按钮
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                 { 
-                    SOLRIFEN.UI.Common.ToolButton.add,
-                    SOLRIFEN.UI.Common.ToolButton.save,
-                    SOLRIFEN.UI.Common.ToolButton.retrieve,
+                    SOLRIFEN.UI.Common.ToolButton.Add,
+                    SOLRIFEN.UI.Common.ToolButton.Save,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.workflow,
-                    SOLRIFEN.UI.Common.ToolButton.filter,
-                    SOLRIFEN.UI.Common.ToolButton.exit 
+                    SOLRIFEN.UI.Common.ToolButton.Filter,
+                    SOLRIFEN.UI.Common.ToolButton.Close 
                 };
             
             //自定义按钮
@@ -85,10 +84,10 @@ namespace QUADEDOR.Alderel
             bool bIsExecuteSucceed = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.save:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     bIsExecuteSucceed = DoSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 default:
@@ -134,7 +133,7 @@ namespace QUADEDOR.Alderel
             // including the early returns, leaves the workflow call to this handler alone.
             this.workFlowBar.NeedContinue = false;
 
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browser)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -199,11 +198,11 @@ namespace QUADEDOR.Alderel
                 //如果选择快递邮寄，显示“快递号”
                 if (vo.VState == "40" && vo.VIsMail == "1")
                 {
-                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
 
@@ -229,11 +228,11 @@ namespace QUADEDOR.Alderel
                 //如果选择快递邮寄，显示“快递号”
                 if (vo.VState == "40" && vo.VIsMail == "1")
                 {
-                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+                    txtVPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
         }
@@ -418,7 +417,7 @@ namespace QUADEDOR.Alderel
         private void PrintEMSFace()
         {
             //判断数据的状态
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browser)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;

@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.cbState.ControlLabel = "ChangeState";
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.LabelWidth = 100;
             this.cbState.LanguageColumn = "VReqState";
@@ -241,7 +241,7 @@ namespace QUADEDOR.Alderel
             this.txtWhJobNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWhJobNo.ControlLabel = "JobNO";
             this.txtWhJobNo.DisplayOnly = true;
-            this.txtWhJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtWhJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWhJobNo.ErroCode = 0;
             this.txtWhJobNo.ForceLengthLimit = false;
             this.txtWhJobNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeInVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtChangeInVIN.ControlLabel = "ChangeInVIN";
             this.txtChangeInVIN.DisplayOnly = true;
-            this.txtChangeInVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtChangeInVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeInVIN.ErroCode = 0;
             this.txtChangeInVIN.ForceLengthLimit = false;
             this.txtChangeInVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.txtWhJobID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWhJobID.ControlLabel = "userLabel1";
             this.txtWhJobID.DisplayOnly = false;
-            this.txtWhJobID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtWhJobID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWhJobID.ErroCode = 0;
             this.txtWhJobID.ForceLengthLimit = false;
             this.txtWhJobID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeInAttrText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeInAttrText.ControlLabel = "ChangeInAttrText";
             this.txtChangeInAttrText.DisplayOnly = false;
-            this.txtChangeInAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtChangeInAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeInAttrText.Enabled = false;
             this.txtChangeInAttrText.ErroCode = 0;
             this.txtChangeInAttrText.ForceLengthLimit = false;
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeInAttr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeInAttr.ControlLabel = "ChangeInAttr";
             this.txtChangeInAttr.DisplayOnly = false;
-            this.txtChangeInAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtChangeInAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeInAttr.Enabled = false;
             this.txtChangeInAttr.ErroCode = 0;
             this.txtChangeInAttr.ForceLengthLimit = false;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
             this.cbState1.ControlLabel = "ChangeState";
             this.cbState1.DisplayOnly = false;
             this.cbState1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.cbState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState1.Enabled = false;
             this.cbState1.ErroCode = 0;
             this.cbState1.LabelWidth = 100;
@@ -405,7 +405,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeOutVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtChangeOutVIN.ControlLabel = "ChangeOutVIN";
             this.txtChangeOutVIN.DisplayOnly = true;
-            this.txtChangeOutVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtChangeOutVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeOutVIN.ErroCode = 0;
             this.txtChangeOutVIN.ForceLengthLimit = false;
             this.txtChangeOutVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -433,7 +433,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeOutAttr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeOutAttr.ControlLabel = "ChangeOutAttr";
             this.txtChangeOutAttr.DisplayOnly = false;
-            this.txtChangeOutAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtChangeOutAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeOutAttr.Enabled = false;
             this.txtChangeOutAttr.ErroCode = 0;
             this.txtChangeOutAttr.ForceLengthLimit = false;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeOutAttrText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeOutAttrText.ControlLabel = "ChangeOutAttrText";
             this.txtChangeOutAttrText.DisplayOnly = false;
-            this.txtChangeOutAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtChangeOutAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeOutAttrText.Enabled = false;
             this.txtChangeOutAttrText.ErroCode = 0;
             this.txtChangeOutAttrText.ForceLengthLimit = false;
@@ -492,7 +492,7 @@ namespace QUADEDOR.Alderel
             this.cbChangeType.ControlLabel = "ChangeType";
             this.cbChangeType.DisplayOnly = false;
             this.cbChangeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbChangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.cbChangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbChangeType.ErroCode = 0;
             this.cbChangeType.LabelWidth = 100;
             this.cbChangeType.LanguageColumn = "VChangeType";
@@ -514,7 +514,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlLabel = "OperateDate";
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.Enabled = false;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -528,7 +528,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ShowUpDown = false;
             this.dtOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperateDate.TabIndex = 12;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtReason
             // 
@@ -537,7 +537,7 @@ namespace QUADEDOR.Alderel
             this.txtReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReason.ControlLabel = "【换车原因】";
             this.txtReason.DisplayOnly = false;
-            this.txtReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReason.ErroCode = 0;
             this.txtReason.ForceLengthLimit = false;
             this.txtReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.txtOperatorText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOperatorText.ControlLabel = "OperatorText";
             this.txtOperatorText.DisplayOnly = false;
-            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperatorText.Enabled = false;
             this.txtOperatorText.ErroCode = 0;
             this.txtOperatorText.ForceLengthLimit = false;
@@ -592,7 +592,7 @@ namespace QUADEDOR.Alderel
             this.txtOperator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOperator.ControlLabel = "VOperator";
             this.txtOperator.DisplayOnly = false;
-            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperator.Enabled = false;
             this.txtOperator.ErroCode = 0;
             this.txtOperator.ForceLengthLimit = false;
@@ -620,7 +620,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "【备注】";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -647,7 +647,7 @@ namespace QUADEDOR.Alderel
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "【换车申请单号】";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.ForceLengthLimit = false;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -675,7 +675,7 @@ namespace QUADEDOR.Alderel
             this.txtDeliveryGate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDeliveryGate.ControlLabel = "【付车门】";
             this.txtDeliveryGate.DisplayOnly = false;
-            this.txtDeliveryGate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtDeliveryGate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDeliveryGate.ErroCode = 0;
             this.txtDeliveryGate.ForceLengthLimit = false;
             this.txtDeliveryGate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -702,7 +702,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[录入时间]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -715,7 +715,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -724,7 +724,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -737,7 +737,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNphysicalwhid
             // 
@@ -746,7 +746,7 @@ namespace QUADEDOR.Alderel
             this.numNphysicalwhid.ControlLabel = "物理库id";
             this.numNphysicalwhid.DecimalPlaces = 2;
             this.numNphysicalwhid.DisplayOnly = false;
-            this.numNphysicalwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.numNphysicalwhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNphysicalwhid.ErroCode = 0;
             this.numNphysicalwhid.LabelWidth = 100;
             this.numNphysicalwhid.LanguageColumn = "";
@@ -768,7 +768,7 @@ namespace QUADEDOR.Alderel
             this.numNphysicalwhid.TabIndex = 18;
             this.numNphysicalwhid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNphysicalwhid.ThousandSeparator = false;
-            this.numNphysicalwhid.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNphysicalwhid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNphysicalwhid.Visible = false;
             // 
             // UI_ALDEREL_TRA_030

@@ -10,9 +10,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.BasicDataProxy;
 using QUADEDOR.Proxy.ReportProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_TRA_030 : STMM
@@ -41,7 +41,7 @@ namespace QUADEDOR.Alderel
             loginKey = base.GetLoginKey<QUADEDOR.Proxy.WarehouseJobProxy.LoginKey>();
 
             //设置页面样式
-            this.SelectedStyle = STStyle.Vertical;
+            this.SelectedStyle = STStyle.STSP;
 
             //设置主键   
             this.PrimaryKey = "ID";
@@ -55,7 +55,7 @@ namespace QUADEDOR.Alderel
             string[] condition = { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language };
 
             //日期
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtEnd.ControlValue = GlobalClass.GetSysDate();
             //换车状态
             cbState.BindingSource("5926", condition, "vtext", "vitemcode");
@@ -133,8 +133,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //公用按钮:插入/删除/查询/保存/主键复制/打印/帮助/退出
-            this.CommonButtons = new ToolButton[] {ToolButton.Insert, ToolButton.Delete, ToolButton.Retrieve, 
-            ToolButton.Save, ToolButton.Print, ToolButton.Help, ToolButton.Exit};
+            this.CommonButtons = new ToolButton[] {ToolButton.Insert, ToolButton.Delete, ToolButton.Refresh, 
+            ToolButton.Save, ToolButton.Print, ToolButton.Help, ToolButton.Close};
 
             //自定义按钮
             this.SelfDefineButtons = new string[][] { 
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
 
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
 
                     btnRetrieveSTSP_ButtonClick(null, null);
 

@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.cbState.ControlLabel = "ChangeState";
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.LabelWidth = 100;
             this.cbState.LanguageColumn = "VReqState";
@@ -261,7 +261,7 @@ namespace QUADEDOR.Alderel
             this.cbChangeType.ControlLabel = "ChangeType";
             this.cbChangeType.DisplayOnly = false;
             this.cbChangeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbChangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cbChangeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbChangeType.Enabled = false;
             this.cbChangeType.ErroCode = 0;
             this.cbChangeType.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.Alderel
             this.txtOperatorID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOperatorID.ControlLabel = "OperatorID";
             this.txtOperatorID.DisplayOnly = false;
-            this.txtOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperatorID.Enabled = false;
             this.txtOperatorID.ErroCode = 0;
             this.txtOperatorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -309,7 +309,7 @@ namespace QUADEDOR.Alderel
             this.txtOperatorText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOperatorText.ControlLabel = "OperatorText";
             this.txtOperatorText.DisplayOnly = false;
-            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperatorText.Enabled = false;
             this.txtOperatorText.ErroCode = 0;
             this.txtOperatorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -338,7 +338,7 @@ namespace QUADEDOR.Alderel
             this.cbState1.ControlLabel = "ChangeState";
             this.cbState1.DisplayOnly = false;
             this.cbState1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cbState1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState1.Enabled = false;
             this.cbState1.ErroCode = 0;
             this.cbState1.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeOutAttr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeOutAttr.ControlLabel = "ChangeOutAttr";
             this.txtChangeOutAttr.DisplayOnly = false;
-            this.txtChangeOutAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtChangeOutAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeOutAttr.Enabled = false;
             this.txtChangeOutAttr.ErroCode = 0;
             this.txtChangeOutAttr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -386,7 +386,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeOutAttrText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeOutAttrText.ControlLabel = "ChangeOutAttrText";
             this.txtChangeOutAttrText.DisplayOnly = false;
-            this.txtChangeOutAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtChangeOutAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeOutAttrText.Enabled = false;
             this.txtChangeOutAttrText.ErroCode = 0;
             this.txtChangeOutAttrText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -412,7 +412,7 @@ namespace QUADEDOR.Alderel
             this.txtWhJobNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWhJobNo.ControlLabel = "JobNO";
             this.txtWhJobNo.DisplayOnly = false;
-            this.txtWhJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtWhJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWhJobNo.Enabled = false;
             this.txtWhJobNo.ErroCode = 0;
             this.txtWhJobNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeInAttr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeInAttr.ControlLabel = "ChangeInAttr";
             this.txtChangeInAttr.DisplayOnly = false;
-            this.txtChangeInAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtChangeInAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeInAttr.Enabled = false;
             this.txtChangeInAttr.ErroCode = 0;
             this.txtChangeInAttr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeInAttrText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeInAttrText.ControlLabel = "ChangeInAttrText";
             this.txtChangeInAttrText.DisplayOnly = false;
-            this.txtChangeInAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtChangeInAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeInAttrText.Enabled = false;
             this.txtChangeInAttrText.ErroCode = 0;
             this.txtChangeInAttrText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel
             this.txtWhJobID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWhJobID.ControlLabel = "userLabel1";
             this.txtWhJobID.DisplayOnly = false;
-            this.txtWhJobID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtWhJobID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWhJobID.ErroCode = 0;
             this.txtWhJobID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWhJobID.LabelWidth = 100;
@@ -515,7 +515,7 @@ namespace QUADEDOR.Alderel
             this.dtAudting.ControlDataCol = "DAudting";
             this.dtAudting.ControlLabel = "AudtingDate";
             this.dtAudting.DisplayOnly = false;
-            this.dtAudting.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtAudting.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtAudting.Enabled = false;
             this.dtAudting.ErroCode = 0;
             this.dtAudting.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -530,7 +530,7 @@ namespace QUADEDOR.Alderel
             this.dtAudting.ShowUpDown = false;
             this.dtAudting.Size = new System.Drawing.Size(232, 27);
             this.dtAudting.TabIndex = 27;
-            this.dtAudting.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtAudting.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAssessor
             // 
@@ -539,7 +539,7 @@ namespace QUADEDOR.Alderel
             this.txtAssessor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAssessor.ControlLabel = "Assessor";
             this.txtAssessor.DisplayOnly = false;
-            this.txtAssessor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtAssessor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAssessor.Enabled = false;
             this.txtAssessor.ErroCode = 0;
             this.txtAssessor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -565,7 +565,7 @@ namespace QUADEDOR.Alderel
             this.txtAssessorText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAssessorText.ControlLabel = "AssessorText";
             this.txtAssessorText.DisplayOnly = false;
-            this.txtAssessorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtAssessorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAssessorText.Enabled = false;
             this.txtAssessorText.ErroCode = 0;
             this.txtAssessorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -602,7 +602,7 @@ namespace QUADEDOR.Alderel
             this.dgvPrint.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvPrint.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPrint.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPrint.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DESIGN_STYLE;
+            this.dgvPrint.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPrint.HideColumnsUndefinedInDataObject = true;
             this.dgvPrint.IfHideZero = false;
             this.dgvPrint.IsShowRowNumber = true;
@@ -627,7 +627,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "OperateDate";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.Enabled = false;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -642,7 +642,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ShowUpDown = false;
             this.dtOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtOperateDate.TabIndex = 24;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtChangeOutVIN
             // 
@@ -651,7 +651,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeOutVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeOutVIN.ControlLabel = "ChangeOutVIN";
             this.txtChangeOutVIN.DisplayOnly = false;
-            this.txtChangeOutVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtChangeOutVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeOutVIN.Enabled = false;
             this.txtChangeOutVIN.ErroCode = 0;
             this.txtChangeOutVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -677,7 +677,7 @@ namespace QUADEDOR.Alderel
             this.txtChangeInVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChangeInVIN.ControlLabel = "ChangeInVIN";
             this.txtChangeInVIN.DisplayOnly = false;
-            this.txtChangeInVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtChangeInVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChangeInVIN.Enabled = false;
             this.txtChangeInVIN.ErroCode = 0;
             this.txtChangeInVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -702,7 +702,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -716,7 +716,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 102;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -724,7 +724,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[录入时间]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -738,7 +738,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 101;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_031
             // 
@@ -802,7 +802,7 @@ namespace QUADEDOR.Alderel
             // The login key is read once, at construction, and is reused for every service call on
             // this form.
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.WarehouseJobProxy.LoginKey>();
-            SelectedStyle = STStyle.MasterDetail;
+            SelectedStyle = STStyle.STDP;
             PrimaryKey = "ID";
         }
 
@@ -818,18 +818,18 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Date;
             // The default range runs from the start of the current month to the current system
             // time, taken from GetSysDate rather than the local clock.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Month);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
         }
 
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-			        ToolButton.Retrieve,
+			        ToolButton.Refresh,
 			        ToolButton.Insert,
 			        ToolButton.Delete,
 			        ToolButton.Save,
-			        ToolButton.Copy,
+			        ToolButton.CopyRecord,
 			        ToolButton.Print
 		    };
             SelfDefineButtons = new string[][] {
@@ -843,7 +843,7 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     this.RetrieveData();
                     break;
                 // 91, 92 and 93 are matched by their raw index values, not by ToolButton members.

@@ -4,12 +4,11 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.DataAccess;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using TDS.Common;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -198,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.Dock = DockStyle.Fill;
             this.dgvBrowse.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dgvBrowse.ExportInformation = null;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HasSumColumn = false;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -214,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.RowTemplate.Height = 20;
             this.dgvBrowse.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.Size = new Size(792, 492);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.TransGroup = null;
             // 

@@ -159,7 +159,7 @@ namespace QUADEDOR.Alderel
             this.chkAutoAssignLocate.ControlDataCol = "";
             this.chkAutoAssignLocate.ControlLabel = "[自动分配库位]";
             this.chkAutoAssignLocate.DisplayOnly = false;
-            this.chkAutoAssignLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkAutoAssignLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoAssignLocate.ErroCode = 0;
             this.chkAutoAssignLocate.LabelLeft = true;
             this.chkAutoAssignLocate.LabelWidth = 120;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintWHLocatePanel.ControlDataCol = "";
             this.chkPrintWHLocatePanel.ControlLabel = "[自动打印库看板]";
             this.chkPrintWHLocatePanel.DisplayOnly = false;
-            this.chkPrintWHLocatePanel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkPrintWHLocatePanel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintWHLocatePanel.ErroCode = 0;
             this.chkPrintWHLocatePanel.LabelLeft = true;
             this.chkPrintWHLocatePanel.LabelWidth = 120;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.txtWHLocateID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWHLocateID.ControlLabel = "新库位ID";
             this.txtWHLocateID.DisplayOnly = false;
-            this.txtWHLocateID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtWHLocateID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWHLocateID.ErroCode = 0;
             this.txtWHLocateID.ForceLengthLimit = false;
             this.txtWHLocateID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriverID.ControlLabel = "司机ID";
             this.txtDriverID.DisplayOnly = false;
-            this.txtDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDriverID.ErroCode = 0;
             this.txtDriverID.ForceLengthLimit = false;
             this.txtDriverID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.txtDriver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriver.ControlLabel = "[倒车司机]";
             this.txtDriver.DisplayOnly = false;
-            this.txtDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDriver.ErroCode = 0;
             this.txtDriver.ForceLengthLimit = false;
             this.txtDriver.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDriverText.ControlLabel = "txtDriverText";
             this.txtDriverText.DisplayOnly = false;
-            this.txtDriverText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtDriverText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverText.ErroCode = 0;
             this.txtDriverText.ForceLengthLimit = false;
             this.txtDriverText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "[*VVIN]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.txtWHLocate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHLocate.ControlLabel = "新库位编号";
             this.txtWHLocate.DisplayOnly = false;
-            this.txtWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHLocate.ErroCode = 0;
             this.txtWHLocate.ForceLengthLimit = false;
             this.txtWHLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -417,7 +417,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.ControlDataCol = "NNWHAreaID|VNWHAreaText|VNWHArea";
             this.qsWHArea.ControlLabel = "newArea";
             this.qsWHArea.DisplayOnly = false;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHName|VPhysicalWHCode";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -489,7 +489,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NormalDataGridView;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -505,7 +505,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 374);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.OnlyNumberColumn;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 0;
             // 
             // txtVPlanNO
@@ -515,7 +515,7 @@ namespace QUADEDOR.Alderel
             this.txtVPlanNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPlanNO.ControlLabel = "VPlanNO";
             this.txtVPlanNO.DisplayOnly = false;
-            this.txtVPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlanNO.ErroCode = 0;
             this.txtVPlanNO.ForceLengthLimit = false;
             this.txtVPlanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -543,7 +543,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsNDealerID.ControlLabel = "NDealerID";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;

@@ -10,6 +10,8 @@ using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.StockManageSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -277,9 +279,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //获取general form中点击事件
-            base.CommonButtons = new ToolButton[] { ToolButton.bbtnSave, 
-                                    ToolButton.bbtnRefresh, ToolButton.bbtnPanel, ToolButton.bbtnExecl,
-                                    ToolButton.bbtnNew, ToolButton.bbtnDelete, ToolButton.bbtnClose, ToolButton.bbtnHelp }; 
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, 
+                                    ToolButton.Refresh, ToolButton.Panel, ToolButton.ExportToExcel,
+                                    ToolButton.Add, ToolButton.Delete, ToolButton.Close, ToolButton.Help }; 
             base.SelfDefineButtons = new string[][] { new string[] { "BeginReadCard" }, //设置自定义按钮开启刷卡器读取车钥匙和司机卡
                                                       new string[] { "EndReadCard" }
                                                     };  //设置自定义按钮关闭刷卡器读取车钥匙和司机卡
@@ -288,15 +290,15 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)(int)itemIndex)
             {
-                case ToolButton.bbtnRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click(true);
                     break;
-                case ToolButton.bbtnSave:
+                case ToolButton.Save:
                     return Save_Click();
-                case ToolButton.bbtnPanel:
+                case ToolButton.Panel:
                     dgvBrowse.SetPanel();
                     break;
-                case ToolButton.bbtnExecl:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 default:
@@ -352,8 +354,8 @@ namespace QUADEDOR.Alderel
 
             // The query covers the current calendar month, taking first and last day from the
             // server date rather than the local clock.
-            string TBeg = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDayOfMonth).ToString("yyyy/MM/dd HH:mm:ss");
-            string TEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDayOfMonth).ToString("yyyy/MM/dd HH:mm:ss");
+            string TBeg = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin).ToString("yyyy/MM/dd HH:mm:ss");
+            string TEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd).ToString("yyyy/MM/dd HH:mm:ss");
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient serviceProxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
@@ -519,11 +521,11 @@ namespace QUADEDOR.Alderel
             // card looks the driver up, and any other card type warns and returns before saving.
             if (reader.ReadCardMainData_Timer(ref commonCard))
             {
-                if (commonCard.cardType == CardType.Car)
+                if (commonCard.cardType == CardType.VehicleCarCard)
                 {
                     txtVIN.ControlValue = commonCard.vehicleCardinfo.vin;
                 }
-                else if (commonCard.cardType == CardType.Driver)
+                else if (commonCard.cardType == CardType.DriverCard)
                 {
                     // The result of the lookup is ignored here, so the save below still runs when
                     // the driver code has no match; Save_Click then rejects it through the driver

@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.DisplayName = "";
             this.qsPhysicalWH.DisplayOnly = true;
             this.qsPhysicalWH.DtSrouce = null;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsChanged = false;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.TableName = "";
             this.qsPhysicalWH.TipRule = "-1";
             this.qsPhysicalWH.ToolTip = "";
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperateDate
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.CustomFormat = "yyyy-MM-dd";
             this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -253,7 +253,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.TableName = "";
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbPhysicalWH
             // 
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.tbPhysicalWH.cuteTransparent2 = 64;
             this.tbPhysicalWH.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbPhysicalWH.DisplayOnly = false;
-            this.tbPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbPhysicalWH.Enabled = false;
             this.tbPhysicalWH.ErroCode = 0;
             this.tbPhysicalWH.IsChanged = false;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             this.tbPhysicalWH.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbPhysicalWH.TipID = 0;
             this.tbPhysicalWH.ToolTip = "";
-            this.tbPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbPhysicalWHName
             // 
@@ -305,7 +305,7 @@ namespace QUADEDOR.Alderel
             this.tbPhysicalWHName.cuteTransparent2 = 64;
             this.tbPhysicalWHName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbPhysicalWHName.DisplayOnly = false;
-            this.tbPhysicalWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbPhysicalWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbPhysicalWHName.Enabled = false;
             this.tbPhysicalWHName.ErroCode = 0;
             this.tbPhysicalWHName.IsChanged = false;
@@ -323,7 +323,7 @@ namespace QUADEDOR.Alderel
             this.tbPhysicalWHName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbPhysicalWHName.TipID = 0;
             this.tbPhysicalWHName.ToolTip = "";
-            this.tbPhysicalWHName.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbPhysicalWHName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbProductCode
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel
             this.tbProductCode.cuteTransparent2 = 64;
             this.tbProductCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbProductCode.DisplayOnly = false;
-            this.tbProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbProductCode.Enabled = false;
             this.tbProductCode.ErroCode = 0;
             this.tbProductCode.IsChanged = false;
@@ -358,7 +358,7 @@ namespace QUADEDOR.Alderel
             this.tbProductCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbProductCode.TipID = 0;
             this.tbProductCode.ToolTip = "";
-            this.tbProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbSaleType
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.tbSaleType.cuteTransparent2 = 64;
             this.tbSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbSaleType.DisplayOnly = false;
-            this.tbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbSaleType.Enabled = false;
             this.tbSaleType.ErroCode = 0;
             this.tbSaleType.IsChanged = false;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.tbSaleType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbSaleType.TipID = 0;
             this.tbSaleType.ToolTip = "";
-            this.tbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbColor
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.Alderel
             this.tbColor.cuteTransparent2 = 64;
             this.tbColor.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbColor.DisplayOnly = false;
-            this.tbColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbColor.Enabled = false;
             this.tbColor.ErroCode = 0;
             this.tbColor.IsChanged = false;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Alderel
             this.tbColor.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbColor.TipID = 0;
             this.tbColor.ToolTip = "";
-            this.tbColor.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numATRate
             // 
@@ -445,7 +445,7 @@ namespace QUADEDOR.Alderel
             this.numATRate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numATRate.DecimalPlaces = 5;
             this.numATRate.DisplayOnly = false;
-            this.numATRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.numATRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numATRate.Enabled = false;
             this.numATRate.ErroCode = 0;
             this.numATRate.IsChanged = false;
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.numATRate.ThousandSeparator = false;
             this.numATRate.TipID = 0;
             this.numATRate.ToolTip = "";
-            this.numATRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numATRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMTRate
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.Alderel
             this.numMTRate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numMTRate.DecimalPlaces = 5;
             this.numMTRate.DisplayOnly = false;
-            this.numMTRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.numMTRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMTRate.ErroCode = 0;
             this.numMTRate.IsChanged = false;
             this.numMTRate.LanguageColumn = "NMtRate";
@@ -515,7 +515,7 @@ namespace QUADEDOR.Alderel
             this.numMTRate.ThousandSeparator = false;
             this.numMTRate.TipID = 0;
             this.numMTRate.ToolTip = "";
-            this.numMTRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMTRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtOperate
             // 
@@ -528,7 +528,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.CustomFormat = "";
             this.dtOperate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.Enabled = false;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -546,7 +546,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.TableName = "";
             this.dtOperate.TipID = 0;
             this.dtOperate.ToolTip = "";
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperater
             // 
@@ -563,7 +563,7 @@ namespace QUADEDOR.Alderel
             this.qsOperater.DisplayName = "";
             this.qsOperater.DisplayOnly = false;
             this.qsOperater.DtSrouce = null;
-            this.qsOperater.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.qsOperater.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperater.Enabled = false;
             this.qsOperater.ErroCode = 0;
             this.qsOperater.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -585,7 +585,7 @@ namespace QUADEDOR.Alderel
             this.qsOperater.TableName = "";
             this.qsOperater.TipRule = "-1";
             this.qsOperater.ToolTip = "";
-            this.qsOperater.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsOperater.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbID
             // 
@@ -602,7 +602,7 @@ namespace QUADEDOR.Alderel
             this.tbID.cuteTransparent2 = 64;
             this.tbID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbID.DisplayOnly = false;
-            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbID.ErroCode = 0;
             this.tbID.IsChanged = false;
             this.tbID.LanguageColumn = "ID";
@@ -619,7 +619,7 @@ namespace QUADEDOR.Alderel
             this.tbID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbID.TipID = 0;
             this.tbID.ToolTip = "";
-            this.tbID.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tbID.Visible = false;
             // 
             // tbPhysicalID
@@ -637,7 +637,7 @@ namespace QUADEDOR.Alderel
             this.tbPhysicalID.cuteTransparent2 = 64;
             this.tbPhysicalID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbPhysicalID.DisplayOnly = false;
-            this.tbPhysicalID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Update;
+            this.tbPhysicalID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbPhysicalID.Enabled = false;
             this.tbPhysicalID.ErroCode = 0;
             this.tbPhysicalID.IsChanged = false;
@@ -655,7 +655,7 @@ namespace QUADEDOR.Alderel
             this.tbPhysicalID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbPhysicalID.TipID = 0;
             this.tbPhysicalID.ToolTip = "";
-            this.tbPhysicalID.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.tbPhysicalID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tbPhysicalID.Visible = false;
             // 
             // UI_ALDEREL_TRA_033
@@ -699,7 +699,7 @@ namespace QUADEDOR.Alderel
             // "ID" matches tbID's data column, so each rate row is identified by its hidden ID
             // field.
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STStyle.TabOnly;
+            base.SelectedStyle = STStyle.STSP;
             // The date picker is hidden but still set on load; only the physical warehouse is used
             // when retrieving.
             this.dtOperateDate.Visible = false;
@@ -724,14 +724,14 @@ namespace QUADEDOR.Alderel
         {
             base.CommonButtons = new ToolButton[]{
                 ToolButton.Close,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
               	ToolButton.Prepare,
                	ToolButton.Confirm,
-                ToolButton.Change,
-                ToolButton.Approve,
+                ToolButton.Modify,
+                ToolButton.Check,
                 ToolButton.Print,
-                ToolButton.Export
+                ToolButton.ExportToExcel
                        };
             // This adds a single custom toolbar button; see the 91 index in ToolStripItemClick.
             base.SelfDefineButtons = new string[1][] { new string[1] { "ComputeProductOutWHRate" } };
@@ -807,7 +807,7 @@ namespace QUADEDOR.Alderel
                     if (SaveProductOutWHRate())
                         GetProductOutWHRateList();
                     break;
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     GetProductOutWHRateList();
                     break;
                 default:

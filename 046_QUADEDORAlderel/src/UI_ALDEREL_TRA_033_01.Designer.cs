@@ -68,9 +68,9 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "截止日期";
             this.dtEndDate.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtEndDate.CustomFormat = "yyyy-MM-dd";
-            this.dtEndDate.DataType = SOLRIFEN.UI.UserControls.DataType.System_DateTime;
+            this.dtEndDate.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.IsChanged = false;
@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.TableName = "";
             this.dtEndDate.TipID = 0;
             this.dtEndDate.ToolTip = "";
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStartDate
             // 
@@ -98,9 +98,9 @@ namespace QUADEDOR.Alderel
             this.dtStartDate.ControlLabel = "起始日期";
             this.dtStartDate.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtStartDate.CustomFormat = "yyyy-MM-dd";
-            this.dtStartDate.DataType = SOLRIFEN.UI.UserControls.DataType.System_DateTime;
+            this.dtStartDate.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtStartDate.DisplayOnly = false;
-            this.dtStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStartDate.ErroCode = 0;
             this.dtStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStartDate.IsChanged = false;
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.dtStartDate.TableName = "";
             this.dtStartDate.TipID = 0;
             this.dtStartDate.ToolTip = "";
-            this.dtStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsPhysicalWH
             // 
@@ -130,11 +130,11 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "物理仓库";
             this.qsPhysicalWH.ControlValue = "";
-            this.qsPhysicalWH.DataType = SOLRIFEN.UI.UserControls.DataType.System_String;
+            this.qsPhysicalWH.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsPhysicalWH.DisplayName = "";
             this.qsPhysicalWH.DisplayOnly = true;
             this.qsPhysicalWH.DtSrouce = null;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.IsChanged = false;
             this.qsPhysicalWH.LanguageColumn = "VPhysicalWH";

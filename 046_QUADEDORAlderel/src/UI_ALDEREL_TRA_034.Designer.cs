@@ -82,7 +82,7 @@ namespace QUADEDOR.Alderel
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "TRANSPORTJOBSTATE";
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.qs_VTRC.ControlDataCol = "ID|VTRCText|VTRC";
             this.qs_VTRC.ControlLabel = "userLabel1";
             this.qs_VTRC.DisplayOnly = false;
-            this.qs_VTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VTRC.ErroCode = 0;
             this.qs_VTRC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VTRC.IsShowError = true;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.qs_VTRU.ControlDataCol = "ID|VTRUText|VTRU";
             this.qs_VTRU.ControlLabel = "userLabel1";
             this.qs_VTRU.DisplayOnly = false;
-            this.qs_VTRU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VTRU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VTRU.ErroCode = 0;
             this.qs_VTRU.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VTRU.IsShowError = true;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(201, 27);
             this.dtBegin.TabIndex = 6;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(201, 27);
             this.dtEnd.TabIndex = 7;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_034
             // 

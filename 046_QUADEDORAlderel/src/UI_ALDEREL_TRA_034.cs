@@ -12,9 +12,6 @@ using st = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using System.ComponentModel;
-using SOLRIFEN.UI.Global.vcert;
-using SOLRIFEN.UI.PrintManager;
-using SOLRIFEN.UI.Data;
 using System.Data.OracleClient;
 using Microsoft.Reporting.WinForms;
 using System.Xml.Serialization;
@@ -45,8 +42,8 @@ namespace QUADEDOR.Alderel
             this.bModifyFrightFlag = GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginkey.OperatorId, "SPTRETURNREGISTER", "01");
             // The default range is the current server month, e.g. 2024-05-01 to the end of
             // 2024-05, based on GetSysDate rather than the local clock.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BeginOfMonth);
-            this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfMonth);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
         }
 
         /// <summary>
@@ -315,7 +312,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Save,ToolButton.Refresh,ToolButton.Authorize,ToolButton.Close,ToolButton.OutputExcel,ToolButton.Find,ToolButton.ImportExcel,ToolButton.Print
+                ToolButton.Save,ToolButton.Refresh,ToolButton.Authorize,ToolButton.Close,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Import,ToolButton.Print
             };
             this.SelfDefineButtons = new string[][]
             {

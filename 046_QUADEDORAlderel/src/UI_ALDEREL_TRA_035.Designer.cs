@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
             this.txtVengineSearch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVengineSearch.ControlLabel = "[发动机号]";
             this.txtVengineSearch.DisplayOnly = false;
-            this.txtVengineSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVengineSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVengineSearch.ErroCode = 0;
             this.txtVengineSearch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVengineSearch.LabelWidth = 70;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.cobPrinter.ControlLabel = "Printer";
             this.cobPrinter.DisplayOnly = false;
             this.cobPrinter.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPrinter.ErroCode = 0;
             this.cobPrinter.LabelWidth = 100;
             this.cobPrinter.LanguageColumn = "";
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 60;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Alderel
             this.textNBDNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textNBDNO.ControlLabel = "[北斗编号]";
             this.textNBDNO.DisplayOnly = false;
-            this.textNBDNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.textNBDNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textNBDNO.ErroCode = 0;
             this.textNBDNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textNBDNO.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderpanNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUnderpanNO.ControlLabel = "[底盘号]";
             this.txtUnderpanNO.DisplayOnly = false;
-            this.txtUnderpanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtUnderpanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnderpanNO.ErroCode = 0;
             this.txtUnderpanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnderpanNO.LabelWidth = 100;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
             this.txtLVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLVin.ControlLabel = "[VIN左半部]";
             this.txtLVin.DisplayOnly = false;
-            this.txtLVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtLVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLVin.Enabled = false;
             this.txtLVin.ErroCode = 0;
             this.txtLVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "|";
             this.qsFactory.ControlLabel = "[生产工厂]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Alderel
             this.txtVVINM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINM.ControlLabel = "VIN";
             this.txtVVINM.DisplayOnly = false;
-            this.txtVVINM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVVINM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINM.ErroCode = 0;
             this.txtVVINM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINM.LabelWidth = 100;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
             this.txtCertColorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCertColorText.ControlLabel = "#合格证颜色";
             this.txtCertColorText.DisplayOnly = false;
-            this.txtCertColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtCertColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCertColorText.Enabled = false;
             this.txtCertColorText.ErroCode = 0;
             this.txtCertColorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -411,7 +411,7 @@ namespace QUADEDOR.Alderel
             this.dtInWH.ControlDataCol = "";
             this.dtInWH.ControlLabel = "IInWH";
             this.dtInWH.DisplayOnly = false;
-            this.dtInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWH.Enabled = false;
             this.dtInWH.ErroCode = 0;
             this.dtInWH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
             this.dtInWH.Size = new System.Drawing.Size(232, 27);
             this.dtInWH.TabIndex = 16;
             this.dtInWH.Tag = "True";
-            this.dtInWH.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtEngine
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "Engine号";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -462,7 +462,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtColor.ControlLabel = "Color";
             this.txtColor.DisplayOnly = false;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtColor.Enabled = false;
             this.txtColor.ErroCode = 0;
             this.txtColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "SalType";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.Enabled = false;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;

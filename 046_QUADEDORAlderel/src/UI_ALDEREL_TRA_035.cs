@@ -5,24 +5,19 @@ using System.IO;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Language;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using BeldaLia.Communication.V1_1;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.DataSet;
-using QUADEDOR.DataSet.AttributeExtension;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.ReportHelper;
 using QUADEDOR.Proxy.StockManageSVCProxy;
-using QUADEDOR.SYS03.UC;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.InWarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -426,7 +421,7 @@ namespace QUADEDOR.Alderel
             // must be exactly 11 letters or digits, or the save stops with warning 71328.
             if (this.textNBDNO.ControlValue.ToString() != "" && this.textNBDNO.ControlValue.ToString() != "0")
             {
-                if (!CommonControlValidate.IsValidate(ValidType.JustCharacterOrNumber, this.textNBDNO.ControlValue.ToString()) || (this.textNBDNO.ControlValue.ToString()).Length != 11)
+                if (!CommonControlValidate.IsValidate(ValidType.DefaultValidate, this.textNBDNO.ControlValue.ToString()) || (this.textNBDNO.ControlValue.ToString()).Length != 11)
                 {
                     MessageBoxHelper.MessageBoxWarning("71328");
                     return false;
@@ -509,12 +504,12 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[]
             {
-               ToolButton.Retrieve,
+               ToolButton.Refresh,
                ToolButton.Save,
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Print,
-                ToolButton.Exit
+                ToolButton.Close
             };
             this.SelfDefineButtons = new string[][]
             {
@@ -533,7 +528,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.myRetrieveData();
                     break;
                 case ToolButton.Save:
@@ -543,7 +538,7 @@ namespace QUADEDOR.Alderel
                         this.mySaveData();
                     }
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
 

@@ -4,11 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Const;
 using QUADEDOR.Global;
-using QUADEDOR.Helper;
 using QUADEDOR.Proxy;
 using StockManageSVCProxy = QUADEDOR.Proxy.StockManageSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -84,7 +83,7 @@ namespace QUADEDOR.Alderel
             qs_propertyWare.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             qs_propertyWare.ControlLabel = "propertyWare";
             qs_propertyWare.DisplayOnly = false;
-            qs_propertyWare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            qs_propertyWare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qs_propertyWare.ErroCode = 0;
             qs_propertyWare.ImeMode = ImeMode.Disable;
             qs_propertyWare.IsShowError = true;
@@ -106,7 +105,7 @@ namespace QUADEDOR.Alderel
             qs_VPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             qs_VPhysicalWH.ControlLabel = "VPhysicalWH";
             qs_VPhysicalWH.DisplayOnly = false;
-            qs_VPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            qs_VPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qs_VPhysicalWH.ErroCode = 0;
             qs_VPhysicalWH.ImeMode = ImeMode.Disable;
             qs_VPhysicalWH.IsShowError = true;
@@ -128,7 +127,7 @@ namespace QUADEDOR.Alderel
             qs_saleType.ControlDataCol = "VSalType";
             qs_saleType.ControlLabel = "VSalType";
             qs_saleType.DisplayOnly = false;
-            qs_saleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            qs_saleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qs_saleType.ErroCode = 0;
             qs_saleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qs_saleType.IsShowError = true;
@@ -150,7 +149,7 @@ namespace QUADEDOR.Alderel
             qs_color.ControlDataCol = "VColor";
             qs_color.ControlLabel = "VColor";
             qs_color.DisplayOnly = false;
-            qs_color.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            qs_color.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qs_color.ErroCode = 0;
             qs_color.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qs_color.IsShowError = true;
@@ -175,7 +174,7 @@ namespace QUADEDOR.Alderel
             cb_VVehicleAttr.ControlLabel = "VVehicleAttr";
             cb_VVehicleAttr.DisplayOnly = false;
             cb_VVehicleAttr.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cb_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            cb_VVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cb_VVehicleAttr.ErroCode = 0;
             cb_VVehicleAttr.LabelWidth = 100;
             cb_VVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -282,11 +281,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ SOLRIFEN.UI.Common.ToolButton.Query//刷新
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ SOLRIFEN.UI.Common.ToolButton.Refresh//刷新
                                                             , SOLRIFEN.UI.Common.ToolButton.Add//新建
                                                             , SOLRIFEN.UI.Common.ToolButton.Modify
                                                             , SOLRIFEN.UI.Common.ToolButton.Save //保存
-                                                            , SOLRIFEN.UI.Common.ToolButton.Exit //退出 
+                                                            , SOLRIFEN.UI.Common.ToolButton.Close //退出 
                                                             , SOLRIFEN.UI.Common.ToolButton.Print //打印 
                                                             };
             SelfDefineButtons = new string[][] { new[] { GlobalString.ActionString.LockedDeal }};
@@ -301,7 +300,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataView();
                     break;
                 // The custom lock button has no ToolButton member, so its toolbar index 91 is cast

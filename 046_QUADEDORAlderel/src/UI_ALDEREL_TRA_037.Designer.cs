@@ -76,7 +76,7 @@ namespace QUADEDOR.Alderel
             this.tb__ID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb__ID.ControlLabel = "userLabel1";
             this.tb__ID.DisplayOnly = false;
-            this.tb__ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb__ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb__ID.ErroCode = 0;
             this.tb__ID.ForceLengthLimit = false;
             this.tb__ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             this.tb_VReceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VReceiveAddr.ControlLabel = "userLabel1";
             this.tb_VReceiveAddr.DisplayOnly = false;
-            this.tb_VReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VReceiveAddr.ErroCode = 0;
             this.tb_VReceiveAddr.ForceLengthLimit = false;
             this.tb_VReceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.tb_VWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VWHJobNO.ControlLabel = "userLabel1";
             this.tb_VWHJobNO.DisplayOnly = false;
-            this.tb_VWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VWHJobNO.ErroCode = 0;
             this.tb_VWHJobNO.ForceLengthLimit = false;
             this.tb_VWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.tb_VOperatorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VOperatorText.ControlLabel = "userLabel1";
             this.tb_VOperatorText.DisplayOnly = false;
-            this.tb_VOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VOperatorText.ErroCode = 0;
             this.tb_VOperatorText.ForceLengthLimit = false;
             this.tb_VOperatorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOperateDate.ControlLabel = "userLabel1";
             this.dt_DOperateDate.CustomFormat = "";
             this.dt_DOperateDate.DisplayOnly = false;
-            this.dt_DOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_DOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DOperateDate.ErroCode = 0;
             this.dt_DOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DOperateDate.LabelWidth = 100;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOperateDate.Size = new System.Drawing.Size(210, 27);
             this.dt_DOperateDate.TabIndex = 0;
             this.dt_DOperateDate.TabStop = false;
-            this.dt_DOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "NBranchIDNovisible";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.Enabled = false;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
@@ -241,7 +241,7 @@ namespace QUADEDOR.Alderel
             this.txtBranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranch.ControlLabel = "userLabel1";
             this.txtBranch.DisplayOnly = false;
-            this.txtBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBranch.ErroCode = 0;
             this.txtBranch.ForceLengthLimit = false;
             this.txtBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.txtBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBranchName.ControlLabel = "userLabel1";
             this.txtBranchName.DisplayOnly = false;
-            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBranchName.Enabled = false;
             this.txtBranchName.ErroCode = 0;
             this.txtBranchName.ForceLengthLimit = false;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "VState";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "VState";

@@ -10,12 +10,11 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Global.AssemblyStandard.Exceptions;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using SOLRIFEN.UI.Global.AssemblyStandard.WindowsFormControls;
 using System.ServiceModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -39,8 +38,8 @@ namespace QUADEDOR.Alderel
         #region Toobar Button Event
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Copy, 
-                ToolButton.Delete, ToolButton.Retrieve,ToolButton.Save,ToolButton.CancelSave, ToolButton.Exit, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, 
+                ToolButton.Delete, ToolButton.Refresh,ToolButton.Save,ToolButton.Cancel, ToolButton.Close, 
                 ToolButton.SetupDefault,ToolButton.LayoutResetToSetupDefault, 
                 ToolButton.ChildCancelSave, ToolButton.SubDelete };
 
@@ -51,7 +50,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     // A new order starts in state 0, stamped with the logged-in user's name and
                     // the server date.
                     cobState.ControlValue = "0";
@@ -62,13 +61,13 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     save();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
-                case ToolButton.CancelSave:
+                case ToolButton.Cancel:
                     mFlag = false;
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
                 case ToolButton.Delete:
@@ -169,14 +168,14 @@ namespace QUADEDOR.Alderel
         {
             // The header is saved first so that a newly added header has its _ID before detail
             // lines copy it into NMainID.
-            if (CurrentRowState != ContainerState.Retrieve)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 SaveNotFullCombinMlist();
             }
 
             // Detail lines are saved only when the child grid is in New or Update state; a
             // header-only change skips this.
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Update)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 SaveNotFullCombinSlist();
             }
@@ -485,7 +484,7 @@ namespace QUADEDOR.Alderel
             // opened later.
             if (state != 0)
             {
-                txtBranch.EditMode = ControlEditMode.DisplayOnly;
+                txtBranch.EditMode = ControlEditMode.NoEdit;
                 ChangeToolStripButtonVisible("Save", false);
                 ChangeToolStripButtonVisible("Delete", false);
                 ChangeToolStripButtonVisible("SubDelete", false);

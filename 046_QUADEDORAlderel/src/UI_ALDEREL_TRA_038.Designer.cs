@@ -72,7 +72,7 @@ namespace QUADEDOR.Alderel
             this.qtArea.DisplayName = "";
             this.qtArea.DisplayOnly = false;
             this.qtArea.DtSrouce = null;
-            this.qtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qtArea.ErroCode = 0;
             this.qtArea.IsChanged = false;
             this.qtArea.IsReturnValueAndName = true;
@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             this.qtArea.TableName = "";
             this.qtArea.TipRule = "-1";
             this.qtArea.ToolTip = "";
-            this.qtArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qtArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qtInst
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.Alderel
             this.qtInst.DisplayName = "";
             this.qtInst.DisplayOnly = false;
             this.qtInst.DtSrouce = null;
-            this.qtInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qtInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qtInst.ErroCode = 0;
             this.qtInst.IsChanged = false;
             this.qtInst.IsReturnValueAndName = true;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.qtInst.TipRule = "-1";
             this.qtInst.ToolTip = "";
             this.qtInst.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qtInst_UserBeforeDoubleClick);
-            this.qtInst.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qtInst.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qtDealer
             // 
@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.qtDealer.DisplayName = "";
             this.qtDealer.DisplayOnly = false;
             this.qtDealer.DtSrouce = null;
-            this.qtDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qtDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qtDealer.ErroCode = 0;
             this.qtDealer.IsChanged = false;
             this.qtDealer.IsReturnValueAndName = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.qtDealer.TipRule = "-1";
             this.qtDealer.ToolTip = "";
             this.qtDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qtDealer_UserBeforeDoubleClick);
-            this.qtDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qtDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // Query
             // 

@@ -7,6 +7,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using QUADEDOR.Proxy.TransportPlanProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -201,7 +202,7 @@ namespace QUADEDOR.Alderel
         #region 按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Margin, ToolButton.Modify, ToolButton.Undo, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Margin, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "BatchMaintain" }, new string[] { "ClearProductCondition" } };
         }
         /// <summary>
@@ -272,7 +273,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton type = (ToolButton)itemIndex;
-            if (type == ToolButton.Retrieve)
+            if (type == ToolButton.Refresh)
             {
                 this.Query_ButtonClick(null,null);
             }

@@ -7,13 +7,10 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.UserControls.Rule;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using Microsoft.Reporting.WinForms;
-using SOLRIFEN.UI.UserControls.Report;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.LogInfo;
 
 namespace QUADEDOR.Alderel
 {
@@ -492,7 +489,7 @@ namespace QUADEDOR.Alderel
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "userLabel1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -516,7 +513,7 @@ namespace QUADEDOR.Alderel
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "userLabel1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -553,7 +550,7 @@ namespace QUADEDOR.Alderel
             this.dgvProductCondition.ColumnHeadersDefaultCellStyle = columnHeaderStyle;
             this.dgvProductCondition.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProductCondition.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvProductCondition.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvProductCondition.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProductCondition.IfHideZero = false;
             this.dgvProductCondition.IsShowRowNumber = true;
             this.dgvProductCondition.Location = new System.Drawing.Point(3, 97);
@@ -568,7 +565,7 @@ namespace QUADEDOR.Alderel
             this.dgvProductCondition.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvProductCondition.ShieldValueChange = false;
             this.dgvProductCondition.Size = new System.Drawing.Size(758, 312);
-            this.dgvProductCondition.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvProductCondition.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvProductCondition.TabIndex = 1;
             // 
             // qsDealer
@@ -578,7 +575,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -631,7 +628,7 @@ namespace QUADEDOR.Alderel
             this.tb_Nscore.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_Nscore.ControlLabel = "userLabel1";
             this.tb_Nscore.DisplayOnly = false;
-            this.tb_Nscore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tb_Nscore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_Nscore.ErroCode = 0;
             this.tb_Nscore.LabelWidth = 100;
             this.tb_Nscore.LanguageColumn = "NScore";

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.ControlDataBound;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.Sys;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
@@ -13,6 +11,9 @@ using QUADEDOR.Proxy;
 using System.ServiceModel;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using QUADEDOR.Global;
+using StorageMajorDataSVCProxy = QUADEDOR.Proxy.StorageMajorDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -68,7 +69,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonNew, ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonModify, ToolButton.buttonDelete, ToolButton.buttonCopy, ToolButton.buttonExit, ToolButton.buttonPrint };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Close, ToolButton.Print };
         }
 
         /// <summary>
@@ -83,10 +84,10 @@ namespace QUADEDOR.Alderel
             bool bRet = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:       //保存
+                case ToolButton.Save:       //保存
                     bRet = DoSave();
                     break;
-                case ToolButton.buttonRetrieve:   //检索
+                case ToolButton.Refresh:   //检索
                     DoRetrieve();
                     break;
                 default:
@@ -128,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.workFlowBar.NeedContinue = false;
             // Workflow steps run only in the maintain view (EDIT state). In any other state the
             // user gets warning 20023 and nothing is sent.
-            if (this.CurrentRowState != ContainerState.EDIT)
+            if (this.CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -213,11 +214,11 @@ namespace QUADEDOR.Alderel
                 editingElectRemedybill = base.GetSingleDC<VElectRemedyBill>();
                 if (editingElectRemedybill.VState == "60")
                 {
-                    this.txtVNotPasteRemark.EditMode = ControlEditMode.ENABLE;
+                    this.txtVNotPasteRemark.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.txtVNotPasteRemark.EditMode = ControlEditMode.DISABLE;
+                    this.txtVNotPasteRemark.EditMode = ControlEditMode.NoEdit;
                 }
 
             }
@@ -240,11 +241,11 @@ namespace QUADEDOR.Alderel
 
                 if (editingElectRemedybill.VState == "60")
                 {
-                    this.txtVNotPasteRemark.EditMode = ControlEditMode.ENABLE;
+                    this.txtVNotPasteRemark.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.txtVNotPasteRemark.EditMode = ControlEditMode.DISABLE;
+                    this.txtVNotPasteRemark.EditMode = ControlEditMode.NoEdit;
                 }
 
             }

@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTJobNO.ControlLabel = "[运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTJobNO.LabelWidth = 100;
@@ -207,7 +207,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHCard.ControlDataCol = "";
             this.chkPrintOutWHCard.ControlLabel = "自动打印出门证";
             this.chkPrintOutWHCard.DisplayOnly = false;
-            this.chkPrintOutWHCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkPrintOutWHCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintOutWHCard.ErroCode = 0;
             this.chkPrintOutWHCard.LabelLeft = true;
             this.chkPrintOutWHCard.LabelWidth = 100;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.qsVin.ControlDataCol = "|";
             this.qsVin.ControlLabel = "扫描VIN出库";
             this.qsVin.DisplayOnly = false;
-            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVin.ErroCode = 0;
             this.qsVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVin.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.Alderel
             this.qsFlatCar.ControlDataCol = "|";
             this.qsFlatCar.ControlLabel = "FlatCar";
             this.qsFlatCar.DisplayOnly = false;
-            this.qsFlatCar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsFlatCar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFlatCar.ErroCode = 0;
             this.qsFlatCar.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFlatCar.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveInPhysicalWH.ControlDataCol = "|";
             this.qsMoveInPhysicalWH.ControlLabel = "MoveInPhysicalWH";
             this.qsMoveInPhysicalWH.DisplayOnly = false;
-            this.qsMoveInPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsMoveInPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMoveInPhysicalWH.ErroCode = 0;
             this.qsMoveInPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMoveInPhysicalWH.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
             this.qsLoadWay.ControlDataCol = "|";
             this.qsLoadWay.ControlLabel = "装车道";
             this.qsLoadWay.DisplayOnly = false;
-            this.qsLoadWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsLoadWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsLoadWay.ErroCode = 0;
             this.qsLoadWay.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsLoadWay.IsShowError = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginLoadDate.ControlLabel = "装车时间";
             this.dtBeginLoadDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBeginLoadDate.DisplayOnly = false;
-            this.dtBeginLoadDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBeginLoadDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginLoadDate.ErroCode = 0;
             this.dtBeginLoadDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBeginLoadDate.LabelWidth = 100;
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginLoadDate.ShowUpDown = false;
             this.dtBeginLoadDate.Size = new System.Drawing.Size(258, 27);
             this.dtBeginLoadDate.TabIndex = 6;
-            this.dtBeginLoadDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBeginLoadDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsMoveOutPhysicalWH
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveOutPhysicalWH.ControlDataCol = "|";
             this.qsMoveOutPhysicalWH.ControlLabel = "MoveOutPhysicalWH";
             this.qsMoveOutPhysicalWH.DisplayOnly = false;
-            this.qsMoveOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsMoveOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMoveOutPhysicalWH.ErroCode = 0;
             this.qsMoveOutPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMoveOutPhysicalWH.IsShowError = true;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "PropertyWH";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.ControlLabel = "[入库截止时间]";
             this.dtInWHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHEnd.DisplayOnly = false;
-            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHEnd.ErroCode = 0;
             this.dtInWHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHEnd.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.Size = new System.Drawing.Size(255, 27);
             this.dtInWHEnd.TabIndex = 8;
             this.dtInWHEnd.Tag = "True";
-            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtInWHBegin
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.ControlLabel = "入库起始时间";
             this.dtInWHBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHBegin.DisplayOnly = false;
-            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHBegin.ErroCode = 0;
             this.dtInWHBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHBegin.LabelWidth = 100;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.Size = new System.Drawing.Size(258, 27);
             this.dtInWHBegin.TabIndex = 7;
             this.dtInWHBegin.Tag = "True";
-            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProduct
             // 
@@ -470,7 +470,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -499,7 +499,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleState.ControlLabel = "[状态信息]";
             this.cobVehicleState.DisplayOnly = false;
             this.cobVehicleState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleState.ErroCode = 0;
             this.cobVehicleState.LabelWidth = 100;
             this.cobVehicleState.LanguageColumn = "VVehicleState";
@@ -519,7 +519,7 @@ namespace QUADEDOR.Alderel
             this.chkFlag.ControlDataCol = "";
             this.chkFlag.ControlLabel = "userLabel1";
             this.chkFlag.DisplayOnly = false;
-            this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFlag.ErroCode = 0;
             this.chkFlag.LabelLeft = true;
             this.chkFlag.LabelWidth = 0;
@@ -538,7 +538,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintInterOutBill.ControlDataCol = "";
             this.chkPrintInterOutBill.ControlLabel = "自动打印内部出库单";
             this.chkPrintInterOutBill.DisplayOnly = false;
-            this.chkPrintInterOutBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkPrintInterOutBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintInterOutBill.ErroCode = 0;
             this.chkPrintInterOutBill.LabelLeft = true;
             this.chkPrintInterOutBill.LabelWidth = 120;

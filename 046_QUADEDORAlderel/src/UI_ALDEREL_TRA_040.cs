@@ -12,7 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using QUADEDOR.SYS03.SYS0332;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -210,16 +210,16 @@ namespace QUADEDOR.Alderel
             if (state == "01")
             {
                 dgvMaintain.SetDataSource<InternalMoveOut>("DO_UI_ALDEREL_TRA_040", new BindingList<InternalMoveOut>());
-                ChangeToolStripButtonEnabled(ToolButton.SelectAllButtonIndex, true);
-                ChangeToolStripButtonEnabled(ToolButton.CleanSelectedButtonIndex, true);
+                ChangeToolStripButtonEnabled(ToolButton.CheckAll, true);
+                ChangeToolStripButtonEnabled(ToolButton.UncheckAll, true);
                 ChangeToolStripButtonEnabled(ToolButton.InvertSelectedButtonIndex, true);
                 ChangeToolStripButtonEnabled("INNERMOVEOUT", true);
             }
             else
             {
                 dgvMaintain.SetDataSource<InternalMoveOut>("DO_UI_ALDEREL_TRA_040_OUTWH", new BindingList<InternalMoveOut>());
-                ChangeToolStripButtonEnabled(ToolButton.SelectAllButtonIndex, false);
-                ChangeToolStripButtonEnabled(ToolButton.CleanSelectedButtonIndex, false);
+                ChangeToolStripButtonEnabled(ToolButton.CheckAll, false);
+                ChangeToolStripButtonEnabled(ToolButton.UncheckAll, false);
                 ChangeToolStripButtonEnabled(ToolButton.InvertSelectedButtonIndex, false);
                 ChangeToolStripButtonEnabled("INNERMOVEOUT", false);
             }
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
         #region 基类方法重载
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.RefreshButtonIndex, ToolButton.SelectAllButtonIndex, ToolButton.CleanSelectedButtonIndex, ToolButton.InvertSelectedButtonIndex, ToolButton.ExportButtonIndex, ToolButton.LayoutButtonIndex, ToolButton.LanguageButtonIndex, ToolButton.CloseButtonIndex, ToolButton.HelpButtonIndex };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.InvertSelectedButtonIndex, ToolButton.ExportToExcel, ToolButton.Panel, ToolButton.MultiLanguage, ToolButton.Close, ToolButton.Help };
 
             // The order of these entries fixes their item indexes handled in ToolStripItemClick.
             SelfDefineButtons = new string[][] {
@@ -322,13 +322,13 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.RefreshButtonIndex: // 刷新数据
+                case (int)ToolButton.Refresh: // 刷新数据
                     this.Refresh_Click(true);
                     break;
-                case (int)ToolButton.SelectAllButtonIndex: // 全选
+                case (int)ToolButton.CheckAll: // 全选
                     dgvMaintain.SelectAllRow(true);
                     break;
-                case (int)ToolButton.CleanSelectedButtonIndex: // 取消选择
+                case (int)ToolButton.UncheckAll: // 取消选择
                     dgvMaintain.SelectAllRow(false);
                     break;
                 case (int)ToolButton.InvertSelectedButtonIndex:
@@ -622,7 +622,7 @@ namespace QUADEDOR.Alderel
                     string sTJobNO=string.Empty;
                     // The service fills sTJobNO with the job number of this move-out; both print
                     // steps use it, so printing must stay after this call.
-                    client.ExecuteInternalMoveOut(ref sTJobNO, stockList, nLoadWay, dt_BeginLoadDate, vRemrk, loginkey);
+                    client.ExecuteInternalMoveOut(out sTJobNO, stockList, nLoadWay, dt_BeginLoadDate, vRemrk, loginkey);
 
                     // The waiting box is closed before printing because the print paths can show
                     // their own messages.

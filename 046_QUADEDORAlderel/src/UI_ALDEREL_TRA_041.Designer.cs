@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.qsVin.ControlDataCol = "|";
             this.qsVin.ControlLabel = "扫描VIN码入库";
             this.qsVin.DisplayOnly = false;
-            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVin.ErroCode = 0;
             this.qsVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVin.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.qsVin.Size = new System.Drawing.Size(256, 27);
             this.qsVin.SubordinateLength = 0;
             this.qsVin.TabIndex = 15;
-            this.qsVin.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByNone;
+            this.qsVin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsMoveOutPhysicalWH
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveOutPhysicalWH.ControlDataCol = "|";
             this.qsMoveOutPhysicalWH.ControlLabel = "MoveOutPhysicalWH";
             this.qsMoveOutPhysicalWH.DisplayOnly = false;
-            this.qsMoveOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsMoveOutPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMoveOutPhysicalWH.ErroCode = 0;
             this.qsMoveOutPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMoveOutPhysicalWH.IsShowError = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveOutPhysicalWH.Size = new System.Drawing.Size(336, 27);
             this.qsMoveOutPhysicalWH.SubordinateLength = 150;
             this.qsMoveOutPhysicalWH.TabIndex = 4;
-            this.qsMoveOutPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByNone;
+            this.qsMoveOutPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPropertyWH
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "PropertyWH";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(336, 27);
             this.qsPropertyWH.SubordinateLength = 150;
             this.qsPropertyWH.TabIndex = 3;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByNone;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtOutWHEnd
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHEnd.ControlLabel = "[出库截止时间]";
             this.dtOutWHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOutWHEnd.DisplayOnly = false;
-            this.dtOutWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.dtOutWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutWHEnd.ErroCode = 0;
             this.dtOutWHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOutWHEnd.LabelWidth = 100;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHEnd.Size = new System.Drawing.Size(255, 27);
             this.dtOutWHEnd.TabIndex = 9;
             this.dtOutWHEnd.Tag = "True";
-            this.dtOutWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByDataTime;
+            this.dtOutWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOutWHBegin
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHBegin.ControlLabel = "出库日期范围";
             this.dtOutWHBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOutWHBegin.DisplayOnly = false;
-            this.dtOutWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.dtOutWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutWHBegin.ErroCode = 0;
             this.dtOutWHBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOutWHBegin.LabelWidth = 100;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWHBegin.Size = new System.Drawing.Size(258, 27);
             this.dtOutWHBegin.TabIndex = 8;
             this.dtOutWHBegin.Tag = "True";
-            this.dtOutWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByDataTime;
+            this.dtOutWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProduct
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.SubordinateLength = 150;
             this.qsProduct.TabIndex = 7;
             this.qsProduct.Tag = "True";
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByNone;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsMoveInPhysicalWH
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.qsMoveInPhysicalWH.ControlDataCol = "|";
             this.qsMoveInPhysicalWH.ControlLabel = "MoveInPhysicalWH";
             this.qsMoveInPhysicalWH.DisplayOnly = false;
-            this.qsMoveInPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsMoveInPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMoveInPhysicalWH.ErroCode = 0;
             this.qsMoveInPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMoveInPhysicalWH.IsShowError = true;
@@ -315,14 +315,14 @@ namespace QUADEDOR.Alderel
             this.qsMoveInPhysicalWH.Size = new System.Drawing.Size(336, 27);
             this.qsMoveInPhysicalWH.SubordinateLength = 150;
             this.qsMoveInPhysicalWH.TabIndex = 6;
-            this.qsMoveInPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByNone;
+            this.qsMoveInPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkFlag
             // 
             this.chkFlag.Checked = false;
             this.chkFlag.ControlLabel = "userLabel1";
             this.chkFlag.DisplayOnly = false;
-            this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.chkFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFlag.ErroCode = 0;
             this.chkFlag.LabelLeft = true;
             this.chkFlag.LabelWidth = 0;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.chkFlag.Name = "chkFlag";
             this.chkFlag.Size = new System.Drawing.Size(20, 27);
             this.chkFlag.TabIndex = 12;
-            this.chkFlag.validType = SOLRIFEN.UI.UserControls.ValidType.CheckByNone;
+            this.chkFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_ALDEREL_TRA_041
             // 

@@ -8,14 +8,10 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.DataGridView;
-using SOLRIFEN.UI.Common.COM;
-using SOLRIFEN.UI.Common.PubEnum;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using SOLRIFEN.UI.Common.Office;
-using SOLRIFEN.UI.Common.ExcelExport;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -184,15 +180,15 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                                              ToolButton.STBREFRESH
-                                              ,ToolButton.STBSELECTALL
-                                              ,ToolButton.STBSELECTNONE
+                                              ToolButton.Refresh
+                                              ,ToolButton.CheckAll
+                                              ,ToolButton.UncheckAll
                                               ,ToolButton.STBINVERSE
-                                              ,ToolButton.STBEXIT
-                                              ,ToolButton.STBFIND  //查询
-                                              ,ToolButton.STBEXPORT
-                                              ,ToolButton.STBPRINT
-                                              ,ToolButton.STBHELP
+                                              ,ToolButton.Close
+                                              ,ToolButton.Refresh  //查询
+                                              ,ToolButton.ExportToExcel
+                                              ,ToolButton.Print
+                                              ,ToolButton.Help
                                               };
             SelfDefineButtons = new string[][] 
             {
@@ -203,13 +199,13 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.STBREFRESH:     //刷新
+                case ToolButton.Refresh:     //刷新
                     Refresh_Click(true);
                     break;
-                case ToolButton.STBSELECTALL:   //全选
+                case ToolButton.CheckAll:   //全选
                     dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.STBSELECTNONE: //全消
+                case ToolButton.UncheckAll: //全消
                     dgvMaintain.SelectAllRow(false);
                     break;
                 case ToolButton.STBINVERSE:     //反选

@@ -33,13 +33,13 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.ExecuteQuery,
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,
                          ToolButton.Save,
                          ToolButton.Print,
-                         ToolButton.PrintPreview,
+                         ToolButton.Preview,
             ToolButton.Delete,
             ToolButton.Issue,
-            ToolButton.Exit,};
+            ToolButton.Close,};
             SelfDefineButtons = new string[][]{
            new string[]{"BatchSet",}};
         }
@@ -48,7 +48,7 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex) 
             {
-                case ToolButton.ExecuteQuery:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
                 case ToolButton.Save:

@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.DisplayName = "";
             this.qsPhysicalWH.DisplayOnly = false;
             this.qsPhysicalWH.DtSrouce = null;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDelete;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsChanged = false;
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.TableName = "";
             this.qsPhysicalWH.TipRule = "-1";
             this.qsPhysicalWH.ToolTip = "";
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numScore
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.numScore.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numScore.DecimalPlaces = 2;
             this.numScore.DisplayOnly = false;
-            this.numScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDelete;
+            this.numScore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numScore.ErroCode = 0;
             this.numScore.IsChanged = false;
             this.numScore.LanguageColumn = "NNum";
@@ -164,7 +164,7 @@ namespace QUADEDOR.Alderel
             this.numScore.ThousandSeparator = false;
             this.numScore.TipID = 0;
             this.numScore.ToolTip = "";
-            this.numScore.validType = SOLRIFEN.UI.UserControls.ValidType.numeric;
+            this.numScore.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsSalType
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.DisplayName = "";
             this.qsSalType.DisplayOnly = false;
             this.qsSalType.DtSrouce = null;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDelete;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsChanged = false;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.TableName = "";
             this.qsSalType.TipRule = "-1";
             this.qsSalType.ToolTip = "";
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsColor
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDelete;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsChanged = false;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.TableName = "";
             this.qsColor.TipRule = "-1";
             this.qsColor.ToolTip = "";
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnConfirm
             // 

@@ -191,10 +191,10 @@ namespace QUADEDOR.Alderel
             this.cobFactory.ControlDataCol = "";
             this.cobFactory.ControlLabel = "vFactory";
             this.cobFactory.ControlValue = "";
-            this.cobFactory.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.cobFactory.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobFactory.DisplayOnly = false;
             this.cobFactory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFactory.ErroCode = 0;
             this.cobFactory.IsChanged = false;
             this.cobFactory.LanguageColumn = "vfactory";
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.cobFactory.TableName = "";
             this.cobFactory.TipID = 0;
             this.cobFactory.ToolTip = "";
-            this.cobFactory.validType = SOLRIFEN.UI.UserControls.ValidType.IllegalCharacter;
+            this.cobFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -244,9 +244,9 @@ namespace QUADEDOR.Alderel
             this.txtVin.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtVin.cuteTransparent1 = 64;
             this.txtVin.cuteTransparent2 = 64;
-            this.txtVin.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.txtVin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.IsChanged = false;
             this.txtVin.LanguageColumn = "";
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.TextBoxBackColor = System.Drawing.Color.White;
             this.txtVin.TipID = 0;
             this.txtVin.ToolTip = "";
-            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.IllegalCharacter;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbBaseCondition
             // 
@@ -317,9 +317,9 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "d操作日期范围";
             this.dtBegin.ControlValue = new System.DateTime(2008, 6, 10, 18, 51, 22, 593);
             this.dtBegin.CustomFormat = "";
-            this.dtBegin.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.dtBegin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.IsChanged = false;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.TableName = "";
             this.dtBegin.TipID = 0;
             this.dtBegin.ToolTip = "";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -347,9 +347,9 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.ControlValue = new System.DateTime(2008, 6, 10, 18, 51, 22, 593);
             this.dtEnd.CustomFormat = "";
-            this.dtEnd.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.dtEnd.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.IsChanged = false;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.TableName = "";
             this.dtEnd.TipID = 0;
             this.dtEnd.ToolTip = "";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoOption
             // 
@@ -376,9 +376,9 @@ namespace QUADEDOR.Alderel
             this.rdoOption.ControlDataCol = "";
             this.rdoOption.ControlLabel = "";
             this.rdoOption.ControlValue = "0";
-            this.rdoOption.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.rdoOption.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.rdoOption.DisplayOnly = false;
-            this.rdoOption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rdoOption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoOption.ErroCode = 0;
             this.rdoOption.IsChanged = false;
             this.rdoOption.ItemLanguagecode1 = "inwh";
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.rdoOption.TableName = "";
             this.rdoOption.TipID = 0;
             this.rdoOption.ToolTip = "";
-            this.rdoOption.validType = SOLRIFEN.UI.UserControls.ValidType.IllegalCharacter;
+            this.rdoOption.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvBrowse
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.Alderel
             exportInfo1.SheetName = "sheetNoname";
             exportInfo1.Title = "";
             this.dgvBrowse.ExportInformation = exportInfo1;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Printing;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HasSumColumn = false;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.RowTemplate.Height = 23;
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 414);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.RecordCount;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 1;
             this.dgvBrowse.TransGroup = null;
             // 
@@ -484,10 +484,10 @@ namespace QUADEDOR.Alderel
             this.cobReturnType.ControlDataCol = "";
             this.cobReturnType.ControlLabel = "VReturnType";
             this.cobReturnType.ControlValue = "";
-            this.cobReturnType.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.cobReturnType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobReturnType.DisplayOnly = false;
             this.cobReturnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReturnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobReturnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReturnType.ErroCode = 0;
             this.cobReturnType.IsChanged = false;
             this.cobReturnType.LanguageColumn = "VReturnType";
@@ -503,7 +503,7 @@ namespace QUADEDOR.Alderel
             this.cobReturnType.TableName = "";
             this.cobReturnType.TipID = 0;
             this.cobReturnType.ToolTip = "";
-            this.cobReturnType.validType = SOLRIFEN.UI.UserControls.ValidType.IllegalCharacter;
+            this.cobReturnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_051
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.Alderel
         {
             // Only these standard toolbar buttons are offered. Refresh, Print, Preview and Display
             // are handled in ToolStripItemClick.
-            ToolButton[] commontButtons ={ ToolButton.tlbRefresh, ToolButton.tlbPrint, ToolButton.tlbPreview, ToolButton.tlbDisplay, ToolButton.tlbSave };
+            ToolButton[] commontButtons ={ ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.tlbDisplay, ToolButton.Save };
             CommonButtons = commontButtons;
             // These are the custom toolbar buttons. CustomizeToolStripButton finds the first three
             // by these names, so renaming one breaks its show/hide.
@@ -601,16 +601,16 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tlbRefresh:
+                case ToolButton.Refresh:
                     this.Refresh_Click(true);
                     break;
                 case ToolButton.tlbDisplay:
                     dgvBrowse.SetPanel();
                     break;
-                case ToolButton.tlbPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.tlbPrint:
+                case ToolButton.Print:
                     dgvBrowse.Print();
                     break;
                 default:
@@ -764,7 +764,7 @@ namespace QUADEDOR.Alderel
             // card's VIN is copied in.
             if (reader.ReadCardMainData_Timer(ref commonCardInfo))
             {
-                if (commonCardInfo.cardType != CardType.vehicleCard)
+                if (commonCardInfo.cardType != CardType.VehicleCarCard)
                 {
                     MessageBoxHelper.MessageBoxWarning("70688");
                     return;

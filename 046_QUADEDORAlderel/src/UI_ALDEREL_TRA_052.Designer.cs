@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerQ.DisplayName = "";
             this.qsDealerQ.DisplayOnly = false;
             this.qsDealerQ.DtSrouce = null;
-            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+            this.qsDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerQ.IsChanged = false;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerQ.TableName = "";
             this.qsDealerQ.TipRule = "-1";
             this.qsDealerQ.ToolTip = "";
-            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsDealerQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerM
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerM.DisplayName = "";
             this.qsDealerM.DisplayOnly = false;
             this.qsDealerM.DtSrouce = null;
-            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+            this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerM.IsChanged = false;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.qsDealerM.TableName = "";
             this.qsDealerM.TipRule = "-1";
             this.qsDealerM.ToolTip = "";
-            this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.DisplayName = "";
             this.qsOperator.DisplayOnly = false;
             this.qsOperator.DtSrouce = null;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISPLAY;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsChanged = false;
@@ -262,7 +262,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.TabStop = false;
             this.qsOperator.TipRule = "-1";
             this.qsOperator.ToolTip = "";
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperateDate
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISPLAY;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.IsChanged = false;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.TabStop = false;
             this.dtOperateDate.TipID = 0;
             this.dtOperateDate.ToolTip = "";
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNum
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.numNum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numNum.DecimalPlaces = 0;
             this.numNum.DisplayOnly = false;
-            this.numNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+            this.numNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNum.ErroCode = 0;
             this.numNum.IsChanged = false;
             this.numNum.LanguageColumn = "NNum";
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.numNum.ThousandSeparator = false;
             this.numNum.TipID = 0;
             this.numNum.ToolTip = "";
-            this.numNum.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numDays
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.Alderel
             this.numDays.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numDays.DecimalPlaces = 0;
             this.numDays.DisplayOnly = false;
-            this.numDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+            this.numDays.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numDays.ErroCode = 0;
             this.numDays.IsChanged = false;
             this.numDays.LanguageColumn = "NDays";
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             this.numDays.ThousandSeparator = false;
             this.numDays.TipID = 0;
             this.numDays.ToolTip = "";
-            this.numDays.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numDays.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // textBoxControl1
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.cuteTransparent2 = 64;
             this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QUERY;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "ID";
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TipID = 0;
             this.textBoxControl1.ToolTip = "";
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl1.Visible = false;
             // 
             // UI_ALDEREL_TRA_052

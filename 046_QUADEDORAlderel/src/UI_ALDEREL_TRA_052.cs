@@ -3,11 +3,11 @@ using System;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using System.Windows.Forms;
-using SOLRIFEN.UI.LanguageHelper;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.TransportPlanProxy;
+using TransportPlanProxy = QUADEDOR.Proxy.TransportPlanProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -61,13 +61,13 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {    
-                    ToolButton.Exit
+                    ToolButton.Close
                 ,   ToolButton.Refresh
                 ,   ToolButton.Add
                 ,   ToolButton.Delete
                 ,   ToolButton.Save
                 ,   ToolButton.Sort
-                ,   ToolButton.Find
+                ,   ToolButton.Refresh
                 ,   ToolButton.NavigateTo
                 ,   ToolButton.Print
                 ,   ToolButton.UnLockData

@@ -47,9 +47,9 @@ namespace QUADEDOR.Alderel
         #region ButtonSetting
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, 
-            ToolButton.ReferQuery, ToolButton.LocatingQuery, 
-            ToolButton.New, ToolButton.Modify, ToolButton.Separator, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, 
+            ToolButton.Refresh, ToolButton.Refresh, 
+            ToolButton.Add, ToolButton.Modify, ToolButton.Separator, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -60,14 +60,14 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     baseReturnValue = SaveData();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     baseReturnValue = RetrieveLeftList();
                     break;
-                case ToolButton.ReferQuery:
+                case ToolButton.Refresh:
                     dgvRight.SelectAllRow(true);
                     baseReturnValue = true;
                     break;
-                case ToolButton.LocatingQuery:
+                case ToolButton.Refresh:
                     dgvRight.SelectAllRow(false);
                     baseReturnValue = true;
                     break;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
                         {
                             foreach (var v in modifiedLeftRows)
                             {
-                                this.AddRowToGridView<VehInspectionConfig>(v, ContainerState.ReadOnly, dgvLeft, "ID");
+                                this.AddRowToGridView<VehInspectionConfig>(v, ContainerState.NotModify, dgvLeft, "ID");
                             }
 
                             RefreshData();

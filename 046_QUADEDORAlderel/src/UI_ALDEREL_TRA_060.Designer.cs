@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.ControlDataCol = "VVIN|VVIN";
             this.qsVVin.ControlLabel = "[*VIN]";
             this.qsVVin.DisplayOnly = false;
-            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVin.ErroCode = 0;
             this.qsVVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVin.IsShowError = true;
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.Size = new System.Drawing.Size(246, 27);
             this.qsVVin.SubordinateLength = 0;
             this.qsVVin.TabIndex = 11;
-            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "检验员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -150,7 +150,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 163;
             this.qsOperator.TabIndex = 4;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate
             // 
@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.ControlDataCol = "";
             this.dtDate.ControlLabel = "检查日期1";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.dtDate.Size = new System.Drawing.Size(236, 27);
             this.dtDate.TabIndex = 3;
             this.dtDate.TabStop = false;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProduct
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "产品代码1";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.SubordinateLength = 0;
             this.qsProduct.TabIndex = 2;
             this.qsProduct.TabStop = false;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInspectionNo
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.Alderel
             this.txtInspectionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInspectionNo.ControlLabel = "检验单号1";
             this.txtInspectionNo.DisplayOnly = false;
-            this.txtInspectionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtInspectionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInspectionNo.ErroCode = 0;
             this.txtInspectionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInspectionNo.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.qsVSalType.ControlDataCol = "|";
             this.qsVSalType.ControlLabel = "车型代码1";
             this.qsVSalType.DisplayOnly = false;
-            this.qsVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSalType.Enabled = false;
             this.qsVSalType.ErroCode = 0;
             this.qsVSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.qsVSalType.Size = new System.Drawing.Size(294, 27);
             this.qsVSalType.SubordinateLength = 0;
             this.qsVSalType.TabIndex = 10;
-            this.qsVSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsVSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvDetail
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.Alderel
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.RedisplayUponChange;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;

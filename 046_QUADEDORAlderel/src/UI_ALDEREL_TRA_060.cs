@@ -9,6 +9,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.VehInspectionSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
  
 namespace QUADEDOR.Alderel
 {
@@ -60,20 +62,20 @@ namespace QUADEDOR.Alderel
             // from the chosen VIN.
             if (_bflag)
             {
-                qsVVin.EditMode = ControlEditMode.Normal;
+                qsVVin.EditMode = ControlEditMode.AnyEdit;
                 qsVVin.Enabled = false;
                 qsVSalType.Visible = false;
                 qsVSalType.Enabled = false;
             }
             else
             {
-                qsVVin.EditMode = ControlEditMode.Query;
+                qsVVin.EditMode = ControlEditMode.AnyEdit;
                 qsVVin.Enabled = true;
                 qsVSalType.Visible = true;
                 qsVSalType.Enabled = false;
 
                 qsOperator.Enabled = true;
-                qsOperator.EditMode = ControlEditMode.Query;
+                qsOperator.EditMode = ControlEditMode.AnyEdit;
             }
         }
         /// <summary>
@@ -91,8 +93,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.butQuery,  ToolButton.butSave, ToolButton.butCancel
-                ,ToolButton.butExit,ToolButton.butHelp};        
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh,  ToolButton.Save, ToolButton.Cancel
+                ,ToolButton.Close,ToolButton.Help};        
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -102,13 +104,13 @@ namespace QUADEDOR.Alderel
             switch ((ToolButton)itemIndex)
             {
               
-                case ToolButton.butQuery:
+                case ToolButton.Refresh:
                     result = QueryData();
                     break;
-                case ToolButton.butSave:
+                case ToolButton.Save:
                     result = SaveData();
                     break;
-                case ToolButton.butCancel:
+                case ToolButton.Cancel:
                     result = CancelData();
                     break;
             }

@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.qsvWHJobNo.ControlDataCol = "|";
             this.qsvWHJobNo.ControlLabel = "仓库作业单号1";
             this.qsvWHJobNo.DisplayOnly = false;
-            this.qsvWHJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsvWHJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvWHJobNo.ErroCode = 0;
             this.qsvWHJobNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvWHJobNo.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.txtvSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvSapNo.ControlLabel = "发票号1";
             this.txtvSapNo.DisplayOnly = false;
-            this.txtvSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvSapNo.ErroCode = 0;
             this.txtvSapNo.ForceLengthLimit = false;
             this.txtvSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.qsnPhyMidWHID.ControlDataCol = "|";
             this.qsnPhyMidWHID.ControlLabel = "地址码1";
             this.qsnPhyMidWHID.DisplayOnly = false;
-            this.qsnPhyMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsnPhyMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPhyMidWHID.ErroCode = 0;
             this.qsnPhyMidWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPhyMidWHID.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.qsnProMidWHID.ControlDataCol = "|";
             this.qsnProMidWHID.ControlLabel = "收车口岸1";
             this.qsnProMidWHID.DisplayOnly = false;
-            this.qsnProMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsnProMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnProMidWHID.ErroCode = 0;
             this.qsnProMidWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnProMidWHID.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "发票号1";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.cobCom.ControlLabel = "COM1";
             this.cobCom.DisplayOnly = false;
             this.cobCom.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCom.ErroCode = 0;
             this.cobCom.LabelWidth = 100;
             this.cobCom.LanguageColumn = "vCom";
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
             this.cobJobCode.ControlLabel = "班次代码1";
             this.cobJobCode.DisplayOnly = false;
             this.cobJobCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobJobCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobJobCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobJobCode.ErroCode = 0;
             this.cobJobCode.LabelWidth = 100;
             this.cobJobCode.LanguageColumn = "vJobCode";
@@ -385,7 +385,7 @@ namespace QUADEDOR.Alderel
             this.dgvQuery.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvQuery.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQuery.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQuery.HideColumnsUndefinedInDataObject = true;
             this.dgvQuery.IfHideZero = false;
             this.dgvQuery.IsShowRowNumber = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.dgvQuery.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvQuery.ShieldValueChange = false;
             this.dgvQuery.Size = new System.Drawing.Size(792, 399);
-            this.dgvQuery.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSumRow;
+            this.dgvQuery.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvQuery.TabIndex = 0;
             // 
             // UI_ALDEREL_TRA_061

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MidWHSVC;
 using QUADEDOR.SYS03;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.Alderel
@@ -64,7 +65,7 @@ namespace QUADEDOR.Alderel
             // blocked, and ChangeToolButtonShowType shows the read-card buttons in the same case.
             if (_ReadCardCode == "0")
             {
-                txtVIN.EditMode = ControlEditMode.ReadOnly;
+                txtVIN.EditMode = ControlEditMode.NoEdit;
             }
 
             qsnProMidWHID.BindingSource("24878", new string[2] { loginKey.OperatorId.ToString(), loginKey.LanguageCode }, "ID", "VPROPERTYWHTEXT", "VPROPERTYWH");
@@ -121,7 +122,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             // 工具栏按钮
-            CommonButtons = new ToolButton[] { ToolButton.查询, ToolButton.表格设置, ToolButton.打印预览, ToolButton.打印 };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Panel, ToolButton.Preview, ToolButton.Print };
             // 用户自定义按钮
             SelfDefineButtons = new string[][]{new string[]{"ExecuteInStation"}, 
                                                                new string[]{"CheckVehicle"},
@@ -142,19 +143,19 @@ namespace QUADEDOR.Alderel
             switch ((ToolButton)itemIndex)
             {
                 // 刷新
-                case ToolButton.刷新:
+                case ToolButton.Refresh:
                     blnValidate = DoQuery();
                     break;
                 // 表格设置
-                case ToolButton.表格设置:
+                case ToolButton.Panel:
                     dgvQuery.SetPanel();
                     break;
                 // 打印预览
-                case ToolButton.打印预览:
+                case ToolButton.Preview:
                     dgvQuery.PrintPreview();
                     break;
                 // 打印
-                case ToolButton.打印:
+                case ToolButton.Print:
                     dgvQuery.Print();
                     break;
                 default:
@@ -712,7 +713,7 @@ namespace QUADEDOR.Alderel
                 return;
             }
 
-            if (commeoninfo.cardType != CardType.Vehicle)
+            if (commeoninfo.cardType != CardType.VehicleCarCard)
             {
                 return;
             }
@@ -841,7 +842,7 @@ namespace QUADEDOR.Alderel
         {
             // Only a typed value of exactly 17 characters triggers receiving. Shorter or longer
             // input is left in the box and Enter is not consumed.
-            if (txtVIN.EditMode == ControlEditMode.Edit
+            if (txtVIN.EditMode == ControlEditMode.AnyEdit
                 && e.KeyCode == Keys.Enter
                 && txtVIN.ControlValueString.Length == 17)
             {

@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.qsvWHJobNo.ControlDataCol = "|";
             this.qsvWHJobNo.ControlLabel = "仓库作业单号1";
             this.qsvWHJobNo.DisplayOnly = false;
-            this.qsvWHJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsvWHJobNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvWHJobNo.ErroCode = 0;
             this.qsvWHJobNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvWHJobNo.IsShowError = true;
@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.qsvWHJobNo.Size = new System.Drawing.Size(236, 27);
             this.qsvWHJobNo.SubordinateLength = 0;
             this.qsvWHJobNo.TabIndex = 4;
-            this.qsvWHJobNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsvWHJobNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvSapNo
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.txtvSapNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvSapNo.ControlLabel = "发票号1";
             this.txtvSapNo.DisplayOnly = false;
-            this.txtvSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtvSapNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvSapNo.ErroCode = 0;
             this.txtvSapNo.ForceLengthLimit = false;
             this.txtvSapNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
             this.txtvSapNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtvSapNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtvSapNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtvSapNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtvSapNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsnPhyMidWHID
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.qsnPhyMidWHID.ControlDataCol = "|";
             this.qsnPhyMidWHID.ControlLabel = "地址码1";
             this.qsnPhyMidWHID.DisplayOnly = false;
-            this.qsnPhyMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsnPhyMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnPhyMidWHID.ErroCode = 0;
             this.qsnPhyMidWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnPhyMidWHID.IsShowError = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.qsnPhyMidWHID.Size = new System.Drawing.Size(319, 27);
             this.qsnPhyMidWHID.SubordinateLength = 163;
             this.qsnPhyMidWHID.TabIndex = 3;
-            this.qsnPhyMidWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsnPhyMidWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsnProMidWHID
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.qsnProMidWHID.ControlDataCol = "|";
             this.qsnProMidWHID.ControlLabel = "启运口岸1";
             this.qsnProMidWHID.DisplayOnly = false;
-            this.qsnProMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsnProMidWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnProMidWHID.ErroCode = 0;
             this.qsnProMidWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnProMidWHID.IsShowError = true;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Alderel
             this.qsnProMidWHID.Size = new System.Drawing.Size(319, 27);
             this.qsnProMidWHID.SubordinateLength = 163;
             this.qsnProMidWHID.TabIndex = 2;
-            this.qsnProMidWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsnProMidWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "发票号1";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbSetupR
             // 
@@ -332,7 +332,7 @@ namespace QUADEDOR.Alderel
             this.cobCom.ControlLabel = "COM1";
             this.cobCom.DisplayOnly = false;
             this.cobCom.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobCom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCom.ErroCode = 0;
             this.cobCom.LabelWidth = 100;
             this.cobCom.LanguageColumn = "vCom";
@@ -344,7 +344,7 @@ namespace QUADEDOR.Alderel
             this.cobCom.SelectedIndex = -1;
             this.cobCom.Size = new System.Drawing.Size(232, 27);
             this.cobCom.TabIndex = 1;
-            this.cobCom.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCom.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobJobCode
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.cobJobCode.ControlLabel = "班次代码1";
             this.cobJobCode.DisplayOnly = false;
             this.cobJobCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobJobCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobJobCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobJobCode.ErroCode = 0;
             this.cobJobCode.LabelWidth = 100;
             this.cobJobCode.LanguageColumn = "vJobCode";
@@ -368,7 +368,7 @@ namespace QUADEDOR.Alderel
             this.cobJobCode.SelectedIndex = -1;
             this.cobJobCode.Size = new System.Drawing.Size(232, 27);
             this.cobJobCode.TabIndex = 0;
-            this.cobJobCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobJobCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvQuery
             // 
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.dgvQuery.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvQuery.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQuery.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Both;
+            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQuery.HideColumnsUndefinedInDataObject = true;
             this.dgvQuery.IfHideZero = false;
             this.dgvQuery.IsShowRowNumber = true;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.dgvQuery.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvQuery.ShieldValueChange = false;
             this.dgvQuery.Size = new System.Drawing.Size(792, 399);
-            this.dgvQuery.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SelectedRow;
+            this.dgvQuery.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvQuery.TabIndex = 0;
             // 
             // UI_ALDEREL_TRA_062

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.MidWHSVC;
 using QUADEDOR.SYS03;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -50,7 +51,7 @@ namespace QUADEDOR.Alderel
             // ChangeToolButtonShowType.
             if (controlCode == "0")
             {
-                txtVIN.EditMode = ControlEditMode.ReadOnly;
+                txtVIN.EditMode = ControlEditMode.NoEdit;
             }
 
             this.qsnProMidWHID.BindingSource("24878", new string[] { loginKey.OperatorId.ToString(), loginKey.LanguageCode }, "ID", "VPROPERTYWHTEXT","VPROPERTYWH");
@@ -92,7 +93,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {           
-            base.CommonButtons = new ToolButton[] { ToolButton.buSetup, ToolButton.buPrintPreview, ToolButton.buPrint, ToolButton.buExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.buSetup, ToolButton.Preview, ToolButton.Print, ToolButton.Close };
             this.SelfDefineButtons = new string[][]
             {
                 new string[] { "ExecuteOutStation" },
@@ -116,16 +117,16 @@ namespace QUADEDOR.Alderel
             AcceptText();
             switch (itemIndex)
             {
-                case (int)ToolButton.buRetrieve:
+                case (int)ToolButton.Refresh:
                     con = DoQuery();
                     break;
                 case (int)ToolButton.buSetup:
                     this.dgvQuery.SetPanel();
                     break;
-                case (int)ToolButton.buPrintPreview:
+                case (int)ToolButton.Preview:
                     dgvQuery.PrintPreview();
                     break;
-                case (int)ToolButton.buPrint:
+                case (int)ToolButton.Print:
                     this.dgvQuery.Print();
                     break;
                 default:
@@ -468,9 +469,9 @@ namespace QUADEDOR.Alderel
         {
             CommonCardInfo commInfo = new CommonCardInfo();
             // This assumes DoReadCardBegin created the reader before the timer started.
-            if (reader.ReadCardMainData_Timer(out commInfo))
+            if (reader.ReadCardMainData_Timer(ref commInfo))
             {
-                if (commInfo.cardType == CardType.Vehicle)
+                if (commInfo.cardType == CardType.VehicleCarCard)
                 {
                     txtVIN.ControlValue = commInfo.vehicleCardinfo.vin;
                     // Pending messages are pumped so the VIN shows before matching. The timer is
@@ -561,7 +562,7 @@ namespace QUADEDOR.Alderel
 
         private void txtVIN_ControlKeyDown(object sender, KeyEventArgs e)
         {
-            if (txtVIN.EditMode == ControlEditMode.Both && e.KeyCode == System.Windows.Forms.Keys.Enter)
+            if (txtVIN.EditMode == ControlEditMode.AnyEdit && e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
                 // Only a full 17-character VIN is processed. Shorter input stays in the box and
                 // the Enter key is not handled.

@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Alderel
             this.txtVShipName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVShipName.ControlLabel = "船次1";
             this.txtVShipName.DisplayOnly = false;
-            this.txtVShipName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVShipName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVShipName.ErroCode = 0;
             this.txtVShipName.ForceLengthLimit = true;
             this.txtVShipName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.txtVPickupBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPickupBillNo.ControlLabel = "提单号1";
             this.txtVPickupBillNo.DisplayOnly = false;
-            this.txtVPickupBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVPickupBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPickupBillNo.ErroCode = 0;
             this.txtVPickupBillNo.ForceLengthLimit = true;
             this.txtVPickupBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Alderel
             this.txtVDeslinkMethod.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDeslinkMethod.ControlLabel = "货代联系方式1";
             this.txtVDeslinkMethod.DisplayOnly = false;
-            this.txtVDeslinkMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVDeslinkMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDeslinkMethod.ErroCode = 0;
             this.txtVDeslinkMethod.ForceLengthLimit = true;
             this.txtVDeslinkMethod.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.dtcDArrive.ControlLabel = "预计到达日期1";
             this.dtcDArrive.CustomFormat = "";
             this.dtcDArrive.DisplayOnly = false;
-            this.dtcDArrive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDArrive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDArrive.ErroCode = 0;
             this.dtcDArrive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDArrive.LabelWidth = 100;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Alderel
             this.dtcDArrive.ShowUpDown = false;
             this.dtcDArrive.Size = new System.Drawing.Size(232, 27);
             this.dtcDArrive.TabIndex = 7;
-            this.dtcDArrive.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDArrive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDLeave
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.dtcDLeave.ControlLabel = "启运日期1";
             this.dtcDLeave.CustomFormat = "";
             this.dtcDLeave.DisplayOnly = false;
-            this.dtcDLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDLeave.ErroCode = 0;
             this.dtcDLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDLeave.LabelWidth = 100;
@@ -317,7 +317,7 @@ namespace QUADEDOR.Alderel
             this.dtcDLeave.ShowUpDown = false;
             this.dtcDLeave.Size = new System.Drawing.Size(232, 27);
             this.dtcDLeave.TabIndex = 11;
-            this.dtcDLeave.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPost
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.Alderel
             this.dtcDPost.ControlLabel = "寄单日期1";
             this.dtcDPost.CustomFormat = "";
             this.dtcDPost.DisplayOnly = false;
-            this.dtcDPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPost.ErroCode = 0;
             this.dtcDPost.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDPost.LabelWidth = 100;
@@ -339,7 +339,7 @@ namespace QUADEDOR.Alderel
             this.dtcDPost.ShowUpDown = false;
             this.dtcDPost.Size = new System.Drawing.Size(232, 27);
             this.dtcDPost.TabIndex = 12;
-            this.dtcDPost.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPost.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDDelivery
             // 
@@ -348,7 +348,7 @@ namespace QUADEDOR.Alderel
             this.dtcDDelivery.ControlLabel = "交单日期1";
             this.dtcDDelivery.CustomFormat = "";
             this.dtcDDelivery.DisplayOnly = false;
-            this.dtcDDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDDelivery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDelivery.ErroCode = 0;
             this.dtcDDelivery.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDelivery.LabelWidth = 100;
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.dtcDDelivery.ShowUpDown = false;
             this.dtcDDelivery.Size = new System.Drawing.Size(232, 27);
             this.dtcDDelivery.TabIndex = 13;
-            this.dtcDDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDelivery.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOperateDate
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlLabel = "操作日期1";
             this.dtcDOperateDate.CustomFormat = "";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 16;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAcceptRemit
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.dtcDAcceptRemit.ControlLabel = "预计收汇日期1";
             this.dtcDAcceptRemit.CustomFormat = "";
             this.dtcDAcceptRemit.DisplayOnly = false;
-            this.dtcDAcceptRemit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDAcceptRemit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAcceptRemit.ErroCode = 0;
             this.dtcDAcceptRemit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDAcceptRemit.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.dtcDAcceptRemit.ShowUpDown = false;
             this.dtcDAcceptRemit.Size = new System.Drawing.Size(232, 27);
             this.dtcDAcceptRemit.TabIndex = 10;
-            this.dtcDAcceptRemit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAcceptRemit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -418,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishStateText";
@@ -440,7 +440,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsNPropertyWHID.ControlLabel = "装船口岸l";
             this.qsNPropertyWHID.DisplayOnly = false;
-            this.qsNPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsNPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPropertyWHID.ErroCode = 0;
             this.qsNPropertyWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPropertyWHID.IsShowError = true;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Alderel
             this.qsNPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHAddr|VPhysicalWH";
             this.qsNPhysicalWHID.ControlLabel = "地址码1";
             this.qsNPhysicalWHID.DisplayOnly = false;
-            this.qsNPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsNPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPhysicalWHID.ErroCode = 0;
             this.qsNPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPhysicalWHID.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Alderel
             this.qsNDestinationPort.ControlDataCol = "NDestinationPort|VDestinationPortText|VDestinationPort";
             this.qsNDestinationPort.ControlLabel = "目的口岸l";
             this.qsNDestinationPort.DisplayOnly = false;
-            this.qsNDestinationPort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsNDestinationPort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDestinationPort.ErroCode = 0;
             this.qsNDestinationPort.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDestinationPort.IsShowError = true;
@@ -512,7 +512,7 @@ namespace QUADEDOR.Alderel
             this.txtVPortAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPortAddr.ControlLabel = "目的港口地址1";
             this.txtVPortAddr.DisplayOnly = false;
-            this.txtVPortAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVPortAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPortAddr.ErroCode = 0;
             this.txtVPortAddr.ForceLengthLimit = true;
             this.txtVPortAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -539,7 +539,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "操作员l";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHIDS.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsNPropertyWHIDS.ControlLabel = "装船口岸l";
             this.qsNPropertyWHIDS.DisplayOnly = false;
-            this.qsNPropertyWHIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsNPropertyWHIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPropertyWHIDS.ErroCode = 0;
             this.qsNPropertyWHIDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPropertyWHIDS.IsShowError = true;
@@ -588,7 +588,7 @@ namespace QUADEDOR.Alderel
             this.qsNDestinationPortS.ControlDataCol = "NDestinationPort|VDestinationPortText|VDestinationPort";
             this.qsNDestinationPortS.ControlLabel = "目的口岸l";
             this.qsNDestinationPortS.DisplayOnly = false;
-            this.qsNDestinationPortS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsNDestinationPortS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDestinationPortS.ErroCode = 0;
             this.qsNDestinationPortS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDestinationPortS.IsShowError = true;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Alderel
             this.qsNPhysicalWHIDS.ControlDataCol = "NPhysicalWHID|VPhysicalWHAddrText|VPhysicalWHAddr";
             this.qsNPhysicalWHIDS.ControlLabel = "地址码1";
             this.qsNPhysicalWHIDS.DisplayOnly = false;
-            this.qsNPhysicalWHIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsNPhysicalWHIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPhysicalWHIDS.ErroCode = 0;
             this.qsNPhysicalWHIDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPhysicalWHIDS.IsShowError = true;
@@ -636,7 +636,7 @@ namespace QUADEDOR.Alderel
             this.txtVPickupBillNoS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPickupBillNoS.ControlLabel = "提单号1";
             this.txtVPickupBillNoS.DisplayOnly = false;
-            this.txtVPickupBillNoS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVPickupBillNoS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPickupBillNoS.ErroCode = 0;
             this.txtVPickupBillNoS.ForceLengthLimit = false;
             this.txtVPickupBillNoS.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -663,7 +663,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ControlLabel = "时间戳1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -676,7 +676,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(55, 27);
             this.dateTimeControl1.TabIndex = 18;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // cobVFinishStateS
@@ -689,7 +689,7 @@ namespace QUADEDOR.Alderel
             this.cobVFinishStateS.ControlLabel = "状态1";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 100;
             this.cobVFinishStateS.LanguageColumn = "VFinishStateText";

@@ -25,7 +25,7 @@ namespace QUADEDOR.Alderel
         {
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.MidWHSVC.LoginKey>();
 
-            this.SelectedStyle = STStyle.Double;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "Id";
             // The current edit modes are saved here so that they can be restored later with
             // ControlsEditModeRollbackFromMemory.
@@ -67,7 +67,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.WorkFlow };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.WorkFlow };
             this.SelfDefineButtons = new string[][] { new string[] { "LoadShipDetail" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     {
                         this.InitAdd();
                         break;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
         {
             // Workflow steps run only in Browse state, so unsaved edits are never pushed through
             // approval.
-            if (!this.CurrentRowState.Equals(ContainerState.Browse))
+            if (!this.CurrentRowState.Equals(ContainerState.NotModify))
             {
                 MessageBoxHelper.MessageBoxOK("70739");
                 workFlowBar.NeedContinue = false;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Alderel
         {
             // Loading vehicles is blocked while a record is being edited. An empty grid returns
             // without a message because there is no record to load into.
-            if (this.CurrentRowState.Equals(ContainerState.Edit))
+            if (this.CurrentRowState.Equals(ContainerState.Modify))
             {
                 MessageBoxHelper.MessageBoxOK("70739");
                 return;
@@ -398,25 +398,25 @@ namespace QUADEDOR.Alderel
              // "03" makes the whole group read-only.
              string select = this.cobVFinishState.ControlValueString;
             if("01".Equals(select)){
-                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.DataEdit);
-                this.cobVFinishState.EditMode = ControlEditMode.ReadOnly;
-                this.qsNOperator.EditMode = ControlEditMode.ReadOnly;
-                this.dtcDOperateDate.EditMode = ControlEditMode.ReadOnly;
+                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
+                this.cobVFinishState.EditMode = ControlEditMode.NoEdit;
+                this.qsNOperator.EditMode = ControlEditMode.NoEdit;
+                this.dtcDOperateDate.EditMode = ControlEditMode.NoEdit;
             }
             if("02".Equals(select)){
-                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.DataEdit);
+                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                 this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
-                this.cobVFinishState.EditMode = ControlEditMode.ReadOnly;
-                this.qsNOperator.EditMode = ControlEditMode.ReadOnly;
-                this.dtcDOperateDate.EditMode = ControlEditMode.ReadOnly;
-                this.qsNPropertyWHID.EditMode = ControlEditMode.ReadOnly;
-                this.qsNPhysicalWHID.EditMode = ControlEditMode.ReadOnly;
-                this.qsNDestinationPort.EditMode = ControlEditMode.ReadOnly;
-                this.txtVPickupBillNo.EditMode = ControlEditMode.ReadOnly;
+                this.cobVFinishState.EditMode = ControlEditMode.NoEdit;
+                this.qsNOperator.EditMode = ControlEditMode.NoEdit;
+                this.dtcDOperateDate.EditMode = ControlEditMode.NoEdit;
+                this.qsNPropertyWHID.EditMode = ControlEditMode.NoEdit;
+                this.qsNPhysicalWHID.EditMode = ControlEditMode.NoEdit;
+                this.qsNDestinationPort.EditMode = ControlEditMode.NoEdit;
+                this.txtVPickupBillNo.EditMode = ControlEditMode.NoEdit;
             }
             if ("03".Equals(select))
             {
-                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             return true;
         }

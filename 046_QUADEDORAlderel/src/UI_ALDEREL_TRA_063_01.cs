@@ -28,7 +28,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Save, ToolButton.Query, ToolButton.History, ToolButton.Delete, ToolButton.Save, ToolButton.Delete, ToolButton.Query, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Save, ToolButton.Refresh, ToolButton.History, ToolButton.Delete, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "AddVinIntoShip" } };
         }
 
@@ -39,7 +39,7 @@ namespace QUADEDOR.Alderel
             {
                 case ToolButton.Delete: ret = DODelete();
                     break;
-                case ToolButton.Query: DoQuery();
+                case ToolButton.Refresh: DoQuery();
                     break;
                 case ToolButton.Save: ret = DoSave();
                     break;

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.DataGridView.NewCommonDataGridView;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MidWHSVC;
 
@@ -45,15 +44,15 @@ namespace QUADEDOR.Alderel
         {
             base.CommonButtons = new ToolButton[]
             {
-                ToolButton.btnSave,
-                ToolButton.btnSelectAll,
-                ToolButton.btnUnselectAll,
-                ToolButton.btnCopy,
-                ToolButton.btnAddRow,
-                ToolButton.btnDelete,
-                ToolButton.btnInsertRow,
-                ToolButton.btnExit,
-                ToolButton.btnImport
+                ToolButton.Save,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.CopyRecord,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Add,
+                ToolButton.Close,
+                ToolButton.Import
             };
         }
 
@@ -66,11 +65,11 @@ namespace QUADEDOR.Alderel
             bool flag = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.btnSelectAll:
+                case (int)ToolButton.CheckAll:
                     return this.DoCheck(true);
-                case (int)ToolButton.btnUnselectAll:
+                case (int)ToolButton.UncheckAll:
                     return this.DoCheck(false);
-                case (int)ToolButton.btnSave:
+                case (int)ToolButton.Save:
                     return this.DOSave();
                 default:
                     return flag;
@@ -309,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsNPropertyWHID.ControlLabel = "装船口岸l";
             this.qsNPropertyWHID.DisplayOnly = false;
-            this.qsNPropertyWHID.EditMode = ControlEditMode.Edit;
+            this.qsNPropertyWHID.EditMode = ControlEditMode.AnyEdit;
             this.qsNPropertyWHID.ErroCode = 0;
             this.qsNPropertyWHID.ImeMode = ImeMode.Disable;
             this.qsNPropertyWHID.IsShowError = true;
@@ -333,7 +332,7 @@ namespace QUADEDOR.Alderel
             this.qsNPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHAddr|VPhysicalWH";
             this.qsNPhysicalWHID.ControlLabel = "地址码1";
             this.qsNPhysicalWHID.DisplayOnly = false;
-            this.qsNPhysicalWHID.EditMode = ControlEditMode.Edit;
+            this.qsNPhysicalWHID.EditMode = ControlEditMode.AnyEdit;
             this.qsNPhysicalWHID.ErroCode = 0;
             this.qsNPhysicalWHID.ImeMode = ImeMode.Disable;
             this.qsNPhysicalWHID.IsShowError = true;
@@ -357,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHJOBNO.ControlImeMode = ImeMode.Hangul;
             this.txtVWHJOBNO.ControlLabel = "仓库作业单号1";
             this.txtVWHJOBNO.DisplayOnly = false;
-            this.txtVWHJOBNO.EditMode = ControlEditMode.Edit;
+            this.txtVWHJOBNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVWHJOBNO.ErroCode = 0;
             this.txtVWHJOBNO.ForceLengthLimit = true;
             this.txtVWHJOBNO.LabelForeColor = SystemColors.ControlText;
@@ -384,7 +383,7 @@ namespace QUADEDOR.Alderel
             this.txtVSAPNO.ControlImeMode = ImeMode.Hangul;
             this.txtVSAPNO.ControlLabel = "发票号1";
             this.txtVSAPNO.DisplayOnly = false;
-            this.txtVSAPNO.EditMode = ControlEditMode.Edit;
+            this.txtVSAPNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVSAPNO.ErroCode = 0;
             this.txtVSAPNO.ForceLengthLimit = true;
             this.txtVSAPNO.LabelForeColor = SystemColors.ControlText;

@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numID.LabelWidth = 100;
@@ -212,7 +212,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNWHJobID
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.numNWHJobID.ControlLabel = "NWHJobID";
             this.numNWHJobID.DecimalPlaces = 2;
             this.numNWHJobID.DisplayOnly = false;
-            this.numNWHJobID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNWHJobID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNWHJobID.ErroCode = 0;
             this.numNWHJobID.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNWHJobID.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.numNWHJobID.TabIndex = 1;
             this.numNWHJobID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWHJobID.ThousandSeparator = false;
-            this.numNWHJobID.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNWHJobID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNWHJobID.Visible = false;
             // 
             // txtVWHJobno
@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHJobno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVWHJobno.ControlLabel = "NWHJOBID";
             this.txtVWHJobno.DisplayOnly = false;
-            this.txtVWHJobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVWHJobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVWHJobno.ErroCode = 0;
             this.txtVWHJobno.ForceLengthLimit = false;
             this.txtVWHJobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.txtVWHJobno.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVWHJobno.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVWHJobno.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVWHJobno.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVWHJobno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVInsuranceNO
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
             this.txtVInsuranceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInsuranceNO.ControlLabel = "VInsuranceNO";
             this.txtVInsuranceNO.DisplayOnly = false;
-            this.txtVInsuranceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVInsuranceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInsuranceNO.ErroCode = 0;
             this.txtVInsuranceNO.ForceLengthLimit = false;
             this.txtVInsuranceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.txtVInsuranceNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInsuranceNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInsuranceNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInsuranceNO.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVInsuranceNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVin
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVin.ControlLabel = "VVin";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.ForceLengthLimit = false;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.txtVVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVin.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDBeginDate
             // 
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBeginDate.ControlLabel = "DBeginDate";
             this.dtcDBeginDate.CustomFormat = "yyyy-MM-dd";
             this.dtcDBeginDate.DisplayOnly = false;
-            this.dtcDBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtcDBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDBeginDate.ErroCode = 0;
             this.dtcDBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDBeginDate.LabelWidth = 100;
@@ -344,7 +344,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBeginDate.ShowUpDown = false;
             this.dtcDBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDBeginDate.TabIndex = 6;
-            this.dtcDBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtcDBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDEndDate
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.Alderel
             this.dtcDEndDate.ControlLabel = "DEndDate";
             this.dtcDEndDate.CustomFormat = "yyyy-MM-dd";
             this.dtcDEndDate.DisplayOnly = false;
-            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDEndDate.ErroCode = 0;
             this.dtcDEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDEndDate.LabelWidth = 0;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.dtcDEndDate.ShowUpDown = false;
             this.dtcDEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcDEndDate.TabIndex = 7;
-            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtcDEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNAmount
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.numNAmount.ControlLabel = "NAmount";
             this.numNAmount.DecimalPlaces = 2;
             this.numNAmount.DisplayOnly = false;
-            this.numNAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmount.ErroCode = 0;
             this.numNAmount.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNAmount.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             this.numNAmount.TabIndex = 8;
             this.numNAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmount.ThousandSeparator = false;
-            this.numNAmount.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNAmount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPremium
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.numNPremium.ControlLabel = "NPremium";
             this.numNPremium.DecimalPlaces = 2;
             this.numNPremium.DisplayOnly = false;
-            this.numNPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPremium.ErroCode = 0;
             this.numNPremium.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNPremium.LabelWidth = 100;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel
             this.numNPremium.TabIndex = 9;
             this.numNPremium.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPremium.ThousandSeparator = false;
-            this.numNPremium.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNPremium.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNThirdParty
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.numNThirdParty.ControlLabel = "NThirdParty";
             this.numNThirdParty.DecimalPlaces = 2;
             this.numNThirdParty.DisplayOnly = false;
-            this.numNThirdParty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNThirdParty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNThirdParty.ErroCode = 0;
             this.numNThirdParty.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNThirdParty.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Alderel
             this.numNThirdParty.TabIndex = 11;
             this.numNThirdParty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNThirdParty.ThousandSeparator = false;
-            this.numNThirdParty.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNThirdParty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNThirdPartyPremium
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel
             this.numNThirdPartyPremium.ControlLabel = "NThirdPartyPremium";
             this.numNThirdPartyPremium.DecimalPlaces = 2;
             this.numNThirdPartyPremium.DisplayOnly = false;
-            this.numNThirdPartyPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNThirdPartyPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNThirdPartyPremium.ErroCode = 0;
             this.numNThirdPartyPremium.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNThirdPartyPremium.LabelWidth = 100;
@@ -462,7 +462,7 @@ namespace QUADEDOR.Alderel
             this.numNThirdPartyPremium.TabIndex = 12;
             this.numNThirdPartyPremium.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNThirdPartyPremium.ThousandSeparator = false;
-            this.numNThirdPartyPremium.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNThirdPartyPremium.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDDate
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.Alderel
             this.dtcDDate.ControlLabel = "DDate";
             this.dtcDDate.CustomFormat = "yyyy-MM-dd";
             this.dtcDDate.DisplayOnly = false;
-            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDate.ErroCode = 0;
             this.dtcDDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDDate.LabelWidth = 100;
@@ -485,7 +485,7 @@ namespace QUADEDOR.Alderel
             this.dtcDDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDDate.TabIndex = 13;
             this.dtcDDate.TabStop = false;
-            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNPersonnel
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.Alderel
             this.numNPersonnel.ControlLabel = "";
             this.numNPersonnel.DecimalPlaces = 2;
             this.numNPersonnel.DisplayOnly = false;
-            this.numNPersonnel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNPersonnel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPersonnel.ErroCode = 0;
             this.numNPersonnel.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNPersonnel.LabelWidth = 100;
@@ -509,7 +509,7 @@ namespace QUADEDOR.Alderel
             this.numNPersonnel.TabIndex = 14;
             this.numNPersonnel.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPersonnel.ThousandSeparator = false;
-            this.numNPersonnel.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNPersonnel.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPersonnelPremium
             // 
@@ -518,7 +518,7 @@ namespace QUADEDOR.Alderel
             this.numNPersonnelPremium.ControlLabel = "NPersonnelPremium";
             this.numNPersonnelPremium.DecimalPlaces = 2;
             this.numNPersonnelPremium.DisplayOnly = false;
-            this.numNPersonnelPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNPersonnelPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPersonnelPremium.ErroCode = 0;
             this.numNPersonnelPremium.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNPersonnelPremium.LabelWidth = 100;
@@ -533,7 +533,7 @@ namespace QUADEDOR.Alderel
             this.numNPersonnelPremium.TabIndex = 15;
             this.numNPersonnelPremium.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPersonnelPremium.ThousandSeparator = false;
-            this.numNPersonnelPremium.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNPersonnelPremium.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRefit
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.Alderel
             this.numNRefit.ControlLabel = "NRefit";
             this.numNRefit.DecimalPlaces = 2;
             this.numNRefit.DisplayOnly = false;
-            this.numNRefit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNRefit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRefit.ErroCode = 0;
             this.numNRefit.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNRefit.LabelWidth = 100;
@@ -557,7 +557,7 @@ namespace QUADEDOR.Alderel
             this.numNRefit.TabIndex = 17;
             this.numNRefit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRefit.ThousandSeparator = false;
-            this.numNRefit.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNRefit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRefitPremium
             // 
@@ -566,7 +566,7 @@ namespace QUADEDOR.Alderel
             this.numNRefitPremium.ControlLabel = "NRefitPremium";
             this.numNRefitPremium.DecimalPlaces = 2;
             this.numNRefitPremium.DisplayOnly = false;
-            this.numNRefitPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.numNRefitPremium.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRefitPremium.ErroCode = 0;
             this.numNRefitPremium.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNRefitPremium.LabelWidth = 100;
@@ -581,7 +581,7 @@ namespace QUADEDOR.Alderel
             this.numNRefitPremium.TabIndex = 18;
             this.numNRefitPremium.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRefitPremium.ThousandSeparator = false;
-            this.numNRefitPremium.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNRefitPremium.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPrintNum
             // 
@@ -590,7 +590,7 @@ namespace QUADEDOR.Alderel
             this.numNPrintNum.ControlLabel = "NPrintNum";
             this.numNPrintNum.DecimalPlaces = 2;
             this.numNPrintNum.DisplayOnly = false;
-            this.numNPrintNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.numNPrintNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPrintNum.ErroCode = 0;
             this.numNPrintNum.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNPrintNum.LabelWidth = 100;
@@ -606,7 +606,7 @@ namespace QUADEDOR.Alderel
             this.numNPrintNum.TabStop = false;
             this.numNPrintNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPrintNum.ThousandSeparator = false;
-            this.numNPrintNum.validType = SOLRIFEN.UI.UserControls.ValidType.DECIMAL;
+            this.numNPrintNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVPayFlag
             // 
@@ -618,7 +618,7 @@ namespace QUADEDOR.Alderel
             this.cobVPayFlag.ControlLabel = "VPayFlag";
             this.cobVPayFlag.DisplayOnly = false;
             this.cobVPayFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPayFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.cobVPayFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPayFlag.ErroCode = 0;
             this.cobVPayFlag.LabelWidth = 100;
             this.cobVPayFlag.LanguageColumn = "VPayFlagText";
@@ -630,7 +630,7 @@ namespace QUADEDOR.Alderel
             this.cobVPayFlag.SelectedIndex = -1;
             this.cobVPayFlag.Size = new System.Drawing.Size(232, 27);
             this.cobVPayFlag.TabIndex = 20;
-            this.cobVPayFlag.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cobVPayFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVInvoiceNO
             // 
@@ -639,7 +639,7 @@ namespace QUADEDOR.Alderel
             this.txtVInvoiceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvoiceNO.ControlLabel = "VInvoiceNO";
             this.txtVInvoiceNO.DisplayOnly = false;
-            this.txtVInvoiceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.txtVInvoiceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInvoiceNO.ErroCode = 0;
             this.txtVInvoiceNO.ForceLengthLimit = false;
             this.txtVInvoiceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -657,7 +657,7 @@ namespace QUADEDOR.Alderel
             this.txtVInvoiceNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvoiceNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvoiceNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvoiceNO.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVInvoiceNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNInsuranceCorp
             // 
@@ -666,7 +666,7 @@ namespace QUADEDOR.Alderel
             this.qsNInsuranceCorp.ControlDataCol = "NInsuranceCorp|VInsuranceCorpText|VInsurancecorp";
             this.qsNInsuranceCorp.ControlLabel = "NInsuranceCorp";
             this.qsNInsuranceCorp.DisplayOnly = false;
-            this.qsNInsuranceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.qsNInsuranceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNInsuranceCorp.ErroCode = 0;
             this.qsNInsuranceCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInsuranceCorp.IsShowError = true;
@@ -681,7 +681,7 @@ namespace QUADEDOR.Alderel
             this.qsNInsuranceCorp.Size = new System.Drawing.Size(369, 27);
             this.qsNInsuranceCorp.SubordinateLength = 163;
             this.qsNInsuranceCorp.TabIndex = 22;
-            this.qsNInsuranceCorp.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsNInsuranceCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVPaymentMode
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.Alderel
             this.cobVPaymentMode.ControlLabel = "VPaymentMode";
             this.cobVPaymentMode.DisplayOnly = false;
             this.cobVPaymentMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPaymentMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.cobVPaymentMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPaymentMode.ErroCode = 0;
             this.cobVPaymentMode.LabelWidth = 100;
             this.cobVPaymentMode.LanguageColumn = "VPaymentMode";
@@ -705,7 +705,7 @@ namespace QUADEDOR.Alderel
             this.cobVPaymentMode.SelectedIndex = -1;
             this.cobVPaymentMode.Size = new System.Drawing.Size(232, 27);
             this.cobVPaymentMode.TabIndex = 23;
-            this.cobVPaymentMode.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cobVPaymentMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNTruID
             // 
@@ -714,7 +714,7 @@ namespace QUADEDOR.Alderel
             this.qsNTruID.ControlDataCol = "NTruID|VTruText|VTru";
             this.qsNTruID.ControlLabel = "NTruID";
             this.qsNTruID.DisplayOnly = false;
-            this.qsNTruID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNTruID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTruID.ErroCode = 0;
             this.qsNTruID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTruID.IsShowError = true;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Alderel
             this.qsNTruID.SubordinateLength = 163;
             this.qsNTruID.TabIndex = 24;
             this.qsNTruID.TabStop = false;
-            this.qsNTruID.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsNTruID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRemark
             // 
@@ -739,7 +739,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -757,7 +757,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperateDate
             // 
@@ -766,7 +766,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.CustomFormat = "yyyy-MM-dd";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -780,7 +780,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 26;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNProductID
             // 
@@ -789,7 +789,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "NPRODUCTID";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -805,7 +805,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.SubordinateLength = 163;
             this.qsNProductID.TabIndex = 28;
             this.qsNProductID.TabStop = false;
-            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -814,7 +814,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDTstamp.LabelWidth = 100;
@@ -827,7 +827,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 31;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cbVFreight
@@ -837,7 +837,7 @@ namespace QUADEDOR.Alderel
             this.cbVFreight.ControlDataCol = "VFreight";
             this.cbVFreight.ControlLabel = "VFreight";
             this.cbVFreight.DisplayOnly = false;
-            this.cbVFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cbVFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVFreight.ErroCode = 0;
             this.cbVFreight.LabelLeft = true;
             this.cbVFreight.LabelWidth = 100;
@@ -849,7 +849,7 @@ namespace QUADEDOR.Alderel
             this.cbVFreight.Size = new System.Drawing.Size(120, 27);
             this.cbVFreight.TabIndex = 32;
             this.cbVFreight.TabStop = false;
-            this.cbVFreight.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cbVFreight.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperatorID
             // 
@@ -858,7 +858,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VPersonName|VPersonCode";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -874,7 +874,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.SubordinateLength = 163;
             this.qsNOperatorID.TabIndex = 33;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsNOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBeginDate
             // 
@@ -883,7 +883,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "userLabel1";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 100;
@@ -896,7 +896,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtBeginDate.TabIndex = 0;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -905,7 +905,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 0;
@@ -918,7 +918,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtEndDate.TabIndex = 1;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTjobno
             // 
@@ -927,7 +927,7 @@ namespace QUADEDOR.Alderel
             this.qsTjobno.ControlDataCol = "VTJobNO";
             this.qsTjobno.ControlLabel = "VTJobNO";
             this.qsTjobno.DisplayOnly = false;
-            this.qsTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.qsTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTjobno.ErroCode = 0;
             this.qsTjobno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTjobno.IsShowError = true;
@@ -942,7 +942,7 @@ namespace QUADEDOR.Alderel
             this.qsTjobno.Size = new System.Drawing.Size(206, 27);
             this.qsTjobno.SubordinateLength = 0;
             this.qsTjobno.TabIndex = 2;
-            this.qsTjobno.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsTjobno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbcInsuranceNO
             // 
@@ -951,7 +951,7 @@ namespace QUADEDOR.Alderel
             this.tbcInsuranceNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbcInsuranceNO.ControlLabel = "userLabel1";
             this.tbcInsuranceNO.DisplayOnly = false;
-            this.tbcInsuranceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.tbcInsuranceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbcInsuranceNO.ErroCode = 0;
             this.tbcInsuranceNO.ForceLengthLimit = false;
             this.tbcInsuranceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -969,7 +969,7 @@ namespace QUADEDOR.Alderel
             this.tbcInsuranceNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbcInsuranceNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbcInsuranceNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbcInsuranceNO.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.tbcInsuranceNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbcPayment
             // 
@@ -981,7 +981,7 @@ namespace QUADEDOR.Alderel
             this.cbcPayment.ControlLabel = "[缴费方式]";
             this.cbcPayment.DisplayOnly = false;
             this.cbcPayment.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcPayment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.cbcPayment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcPayment.ErroCode = 0;
             this.cbcPayment.LabelWidth = 70;
             this.cbcPayment.LanguageColumn = "VPAYMENTMODE";
@@ -993,7 +993,7 @@ namespace QUADEDOR.Alderel
             this.cbcPayment.SelectedIndex = -1;
             this.cbcPayment.Size = new System.Drawing.Size(202, 27);
             this.cbcPayment.TabIndex = 4;
-            this.cbcPayment.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cbcPayment.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVState
             // 
@@ -1005,7 +1005,7 @@ namespace QUADEDOR.Alderel
             this.cobVState.ControlLabel = "VState";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VStateText";
@@ -1018,7 +1018,7 @@ namespace QUADEDOR.Alderel
             this.cobVState.Size = new System.Drawing.Size(232, 27);
             this.cobVState.TabIndex = 34;
             this.cobVState.TabStop = false;
-            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVEngine
             // 
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.Alderel
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngine.ControlLabel = "VEngine";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.ForceLengthLimit = false;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1046,7 +1046,7 @@ namespace QUADEDOR.Alderel
             this.txtVEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVEngine.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNBrand
             // 
@@ -1055,7 +1055,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.ControlDataCol = "NBrand|VBrandText|VBrandText";
             this.qsNBrand.ControlLabel = "品牌ID1";
             this.qsNBrand.DisplayOnly = false;
-            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBrand.ErroCode = 0;
             this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrand.IsShowError = true;
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.SubordinateLength = 0;
             this.qsNBrand.TabIndex = 36;
             this.qsNBrand.TabStop = false;
-            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalType
             // 
@@ -1080,7 +1080,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.ControlDataCol = "NSalType|VSalType|VSalType";
             this.qsNSalType.ControlLabel = "销售车型ID1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.SubordinateLength = 0;
             this.qsNSalType.TabIndex = 37;
             this.qsNSalType.TabStop = false;
-            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTjobno
             // 
@@ -1105,7 +1105,7 @@ namespace QUADEDOR.Alderel
             this.txtVTjobno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTjobno.ControlLabel = "VTjobno";
             this.txtVTjobno.DisplayOnly = false;
-            this.txtVTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTjobno.ErroCode = 0;
             this.txtVTjobno.ForceLengthLimit = false;
             this.txtVTjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.Alderel
             this.txtVTjobno.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTjobno.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTjobno.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTjobno.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtVTjobno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNextInsuranceBill
             // 
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.Alderel
             this.txtNextInsuranceBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNextInsuranceBill.ControlLabel = "[下一保险单号]";
             this.txtNextInsuranceBill.DisplayOnly = false;
-            this.txtNextInsuranceBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtNextInsuranceBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNextInsuranceBill.ErroCode = 0;
             this.txtNextInsuranceBill.ForceLengthLimit = false;
             this.txtNextInsuranceBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1152,7 +1152,7 @@ namespace QUADEDOR.Alderel
             this.txtNextInsuranceBill.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNextInsuranceBill.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNextInsuranceBill.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNextInsuranceBill.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.txtNextInsuranceBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNInsuranceCorp
             // 
@@ -1164,7 +1164,7 @@ namespace QUADEDOR.Alderel
             this.cobNInsuranceCorp.ControlLabel = "[保险公司]";
             this.cobNInsuranceCorp.DisplayOnly = false;
             this.cobNInsuranceCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNInsuranceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDITABLE;
+            this.cobNInsuranceCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNInsuranceCorp.ErroCode = 0;
             this.cobNInsuranceCorp.LabelWidth = 70;
             this.cobNInsuranceCorp.LanguageColumn = "NINSURANCECORP";
@@ -1176,7 +1176,7 @@ namespace QUADEDOR.Alderel
             this.cobNInsuranceCorp.SelectedIndex = -1;
             this.cobNInsuranceCorp.Size = new System.Drawing.Size(178, 27);
             this.cobNInsuranceCorp.TabIndex = 7;
-            this.cobNInsuranceCorp.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cobNInsuranceCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_065
             // 

@@ -38,12 +38,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Search,
-            SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Exit,
-            SOLRIFEN.UI.Common.ToolButton.SelectAll,SOLRIFEN.UI.Common.ToolButton.UnSelectAll,
-            SOLRIFEN.UI.Common.ToolButton.CmnSaveUpdate, SOLRIFEN.UI.Common.ToolButton.CmnUndoUpdataByTable,
-            SOLRIFEN.UI.Common.ToolButton.CmnDeleteByTable, SOLRIFEN.UI.Common.ToolButton.ExtendFunction
-            ,SOLRIFEN.UI.Common.ToolButton.SearchPage};
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh,
+            SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Close,
+            SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+            SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.CmnUndoUpdataByTable,
+            SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.ExtendFunction
+            ,SOLRIFEN.UI.Common.ToolButton.Refresh};
             this.SelfDefineButtons = new string[][]{new string[]{"AbolishInsuranceBill"},
             new string[]{"PrintInsuranceBill"},new string[]{"AllSave"}};
         }
@@ -58,13 +58,13 @@ namespace QUADEDOR.Alderel
                     //数据保存
                     isClickSuccessed = DataSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Search:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     isClickSuccessed = DataView();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     SelectAllRow(true);
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.UnSelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     SelectAllRow(false);
                     break;
                 default:
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
                     {
                         // After a successful void the panel is made read-only. The grid is still
                         // updated from the returned bill whether or not the call succeeded.
-                        this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.READONLY);
+                        this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                     }
                     SetValueToGrid<QUADEDOR.Proxy.WarehouseJobProxy.InsuranceBill>(insuranceBill);
                     gpbSTDPMaintain.Reset();
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel
             if (this.cobVState.ControlValueString.Equals("1") ||
                 this.numNPrintNum.ControlValueDecimal >0)
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.READONLY);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             else
             {

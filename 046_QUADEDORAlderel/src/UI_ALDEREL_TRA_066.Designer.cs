@@ -76,7 +76,7 @@ namespace QUADEDOR.Alderel
             this.qsWHJobNO.ControlDataCol = "|";
             this.qsWHJobNO.ControlLabel = "userLabel1";
             this.qsWHJobNO.DisplayOnly = false;
-            this.qsWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputAndSelect;
+            this.qsWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHJobNO.ErroCode = 0;
             this.qsWHJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHJobNO.IsShowError = false;
@@ -91,7 +91,7 @@ namespace QUADEDOR.Alderel
             this.qsWHJobNO.Size = new System.Drawing.Size(206, 27);
             this.qsWHJobNO.SubordinateLength = 0;
             this.qsWHJobNO.TabIndex = 3;
-            this.qsWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.ALLCanNotBeNULL;
+            this.qsWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_ALDEREL_TRA_066
             // 

@@ -8,15 +8,13 @@ using Microsoft.Reporting.WinForms;
 using System.ComponentModel;
 using GlobalRunTime = QUADEDOR.Global.RunTimeInformation;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.BasicInformation;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using QUADEDOR.Proxy.UIBase;
-using QUADEDOR.SYS03.HandleAttachment;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReportProxy;
 using QUADEDOR.Alderel;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -107,7 +105,7 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonRetrieve, ToolButton.buttonPrint, ToolButton.buttonFilter,  ToolButton.buttonSave, ToolButton.buttonDeselectall, ToolButton.buttonSelectall,  ToolButton.buttonUpdate, ToolButton.buttonClosed, ToolButton.buttonExcel
+                ToolButton.Refresh, ToolButton.Print, ToolButton.Filter,  ToolButton.Save, ToolButton.UncheckAll, ToolButton.CheckAll,  ToolButton.Modify, ToolButton.Close, ToolButton.ExportToExcel
             };
 
             // Two custom buttons are defined. ToolStripItemClick sends indexes 91 and 92 to
@@ -127,15 +125,15 @@ namespace QUADEDOR.Alderel
             // processed.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
 
-                case ToolButton.buttonSelectall:
+                case ToolButton.CheckAll:
                     this.dgvRight.SelectAllRow(true);
                     break;
 
-                case ToolButton.buttonDeselectall:
+                case ToolButton.UncheckAll:
                     this.dgvRight.SelectAllRow(false);
                     break;
 

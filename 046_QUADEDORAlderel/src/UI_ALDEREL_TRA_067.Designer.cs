@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.qsVTJob.ControlDataCol = "vtjobno";
             this.qsVTJob.ControlLabel = "[运输作业单号]";
             this.qsVTJob.DisplayOnly = false;
-            this.qsVTJob.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVTJob.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTJob.ErroCode = 0;
             this.qsVTJob.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTJob.IsShowError = false;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             this.qsVTJob.Size = new System.Drawing.Size(206, 27);
             this.qsVTJob.SubordinateLength = 0;
             this.qsVTJob.TabIndex = 3;
-            this.qsVTJob.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVTJob.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
             this.txtZC.ControlImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtZC.ControlLabel = "[整车]";
             this.txtZC.DisplayOnly = false;
-            this.txtZC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtZC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtZC.ErroCode = 0;
             this.txtZC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtZC.LabelWidth = 50;
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.txtDP.ControlImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtDP.ControlLabel = "[底盘]";
             this.txtDP.DisplayOnly = false;
-            this.txtDP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtDP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDP.ErroCode = 0;
             this.txtDP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDP.LabelWidth = 50;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.lbCertNum.Size = new System.Drawing.Size(114, 27);
             this.lbCertNum.TabIndex = 5;
             this.lbCertNum.TabStop = false;
-            this.lbCertNum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.lbCertNum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comboVCertcorp
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.comboVCertcorp.ControlLabel = "制造厂名称1";
             this.comboVCertcorp.DisplayOnly = false;
             this.comboVCertcorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboVCertcorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.comboVCertcorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboVCertcorp.ErroCode = 0;
             this.comboVCertcorp.LabelWidth = 100;
             this.comboVCertcorp.LanguageColumn = "VCertcorp";
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.comboVCertcorp.SelectedIndex = -1;
             this.comboVCertcorp.Size = new System.Drawing.Size(324, 27);
             this.comboVCertcorp.TabIndex = 1;
-            this.comboVCertcorp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.comboVCertcorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comBase
             // 
@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
             this.comBase.ControlLabel = "[基地]";
             this.comBase.DisplayOnly = false;
             this.comBase.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.comBase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comBase.ErroCode = 0;
             this.comBase.LabelWidth = 100;
             this.comBase.LanguageColumn = "vproductbase";
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.comBase.SelectedIndex = -1;
             this.comBase.Size = new System.Drawing.Size(232, 27);
             this.comBase.TabIndex = 2;
-            this.comBase.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.comBase.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_067
             // 

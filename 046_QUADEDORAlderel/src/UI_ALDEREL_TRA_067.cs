@@ -5,7 +5,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
-using QUADEDOR.Proxy.TMS_BaseInfo;
 using QUADEDOR.Proxy.BusinessHallSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
@@ -13,11 +12,11 @@ using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.MBomSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Alderel.JFHegezhengPrint;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -66,14 +65,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-             ToolButton.Retrieve,
-             ToolButton.UnSelectAll,
-             ToolButton.SelectAll,
+             ToolButton.Refresh,
+             ToolButton.UncheckAll,
+             ToolButton.CheckAll,
              ToolButton.Save,
              ToolButton.Delete,
-             ToolButton.Clear,
+             ToolButton.Refresh,
              ToolButton.Delete,
-             ToolButton.Exit,
+             ToolButton.Close,
              ToolButton.Help
             };
             this.SelfDefineButtons = new DMS.Model.Data.SubButtonInfo[][] { new DMS.Model.Data.SubButtonInfo[] { new DMS.Model.Data.SubButtonInfo("PrintCert") } };
@@ -83,13 +82,13 @@ namespace QUADEDOR.Alderel
             bool blnRel = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvRight.SelectAllRow(true);
                     break;
-                case ToolButton.UnSelectAll:
+                case ToolButton.UncheckAll:
                     this.dgvRight.SelectAllRow(false);
                     break;
                 default:

@@ -83,7 +83,7 @@ namespace QUADEDOR.Alderel
             this.qsVTJob.ControlDataCol = "vtjobno|vtjobno|vtjobno";
             this.qsVTJob.ControlLabel = "userLabel1";
             this.qsVTJob.DisplayOnly = false;
-            this.qsVTJob.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.qsVTJob.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTJob.ErroCode = 0;
             this.qsVTJob.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTJob.IsShowError = false;

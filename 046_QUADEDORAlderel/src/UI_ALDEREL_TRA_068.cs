@@ -14,6 +14,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.Web.Services.Protocols;
 using System.Web.Services;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using WarehouseJobProxy = QUADEDOR.Proxy.WarehouseJobProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -64,15 +66,15 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.QUERY,
-                ToolButton.SelectAll,
-                ToolButton.CancelSelectAll,
-                ToolButton.NEW,
-                ToolButton.EDIT,
-                ToolButton.DELETE,
-                ToolButton.SAVE,
-                ToolButton.HELP,
-                ToolButton.EXIT
+                ToolButton.Refresh,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Add,
+                ToolButton.Modify,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.Help,
+                ToolButton.Close
             };
             SelfDefineButtons = new string[][] { new string[] { "PRintOutWHBill" } };
         }
@@ -88,17 +90,17 @@ namespace QUADEDOR.Alderel
             switch ((ToolButton)itemIndex)
             {
                 //检索（刷新数据）
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
 
                 //全选
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvRight.SelectAllRow(true);
                     break;
 
                 //取消全选
-                case ToolButton.CancelSelectAll:
+                case ToolButton.UncheckAll:
                     this.dgvRight.SelectAllRow(false);
                     break;
 

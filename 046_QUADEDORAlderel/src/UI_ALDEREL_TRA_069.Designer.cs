@@ -57,7 +57,7 @@ namespace QUADEDOR.Alderel
             this.qsWHJobNO.ControlDataCol = "|";
             this.qsWHJobNO.ControlLabel = "userLabel1";
             this.qsWHJobNO.DisplayOnly = false;
-            this.qsWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHJobNO.ErroCode = 0;
             this.qsWHJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHJobNO.IsShowError = false;

@@ -69,14 +69,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve, 
+                ToolButton.Refresh, 
                 ToolButton.Insert,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.SelectAll,
+                ToolButton.CheckAll,
                 ToolButton.SelectNoneAll,
-                ToolButton.Undo,
-                ToolButton.Exit,
+                ToolButton.Cancel,
+                ToolButton.Close,
                 ToolButton.Help
             };
             SelfDefineButtons = new string[][]
@@ -91,10 +91,10 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvRight.SelectAllRow(true);
                     break;
                 case ToolButton.SelectNoneAll:

@@ -74,7 +74,7 @@ namespace QUADEDOR.Alderel
             this.cbVstateQ.ControlLabel = "userLabel1";
             this.cbVstateQ.DisplayOnly = false;
             this.cbVstateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVstateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbVstateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVstateQ.ErroCode = 0;
             this.cbVstateQ.LabelWidth = 100;
             this.cbVstateQ.LanguageColumn = "cbVStateQ";
@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "userLabel1";
             this.dtBeginDate.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBeginDate.LabelWidth = 90;
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(224, 27);
             this.dtBeginDate.TabIndex = 3;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "";
             this.dtEndDate.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEndDate.LabelWidth = 15;
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(150, 27);
             this.dtEndDate.TabIndex = 4;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // buttonControl1
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.Alderel
             this.qsNDeal.ControlDataCol = "ID|VDEALERNAME|VDEALER";
             this.qsNDeal.ControlLabel = "NDeal";
             this.qsNDeal.DisplayOnly = false;
-            this.qsNDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDeal.ErroCode = 0;
             this.qsNDeal.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDeal.IsShowError = true;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "userLabel1";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "DateType";

@@ -119,7 +119,7 @@ namespace QUADEDOR.Alderel
             string cobValue = this.cobDateType.ControlValueString;
             DateTime SysDate = GlobalClass.GetSysDate();
             DateTime sysDateYestoday = SysDate.AddDays(-1);
-            DateTime tomorrow = GlobalClass.TruncDateTime(SysDate, DateTimeType.Day);
+            DateTime tomorrow = GlobalClass.TruncDateTime(SysDate, DateTimeType.DayBegin);
             // Any value other than "0", including an empty selection, gets the actual-shipping
             // window.
             if (cobValue == "0")//当时间类型选择为计划发运日期，默认时间为当前日期减一天+20——第二天+08：00
@@ -167,8 +167,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-              ToolButton.Retrieve,ToolButton.Append,ToolButton.Modify,ToolButton.Delete, ToolButton.ApplyAudit
-                ,ToolButton.Audit, ToolButton.CancelAudit
+              ToolButton.Refresh,ToolButton.Add,ToolButton.Modify,ToolButton.Delete, ToolButton.ApplyAudit
+                ,ToolButton.Check, ToolButton.CancelAudit
             };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Submission"},new string[]{"UnSubmission"},new string[]{"Confirm"},new string[]{"AffirmCancel"}
@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     DataView();
                     break;
                 // The numbers 91 to 96 follow the order of SelfDefineButtons in GetButtons;

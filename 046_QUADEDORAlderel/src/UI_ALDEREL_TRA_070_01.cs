@@ -12,6 +12,10 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using PurchaseProductInfoSVCProxy = QUADEDOR.Proxy.PurchaseProductInfoSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -116,7 +120,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "userLabel1";
             this.dtBeginDate.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = ControlEditMode.Both;
+            this.dtBeginDate.EditMode = ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.LabelForeColor = SystemColors.ControlText;
             this.dtBeginDate.LabelWidth = 90;
@@ -129,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new Size(237, 27);
             this.dtBeginDate.TabIndex = 8;
-            this.dtBeginDate.validType = ValidType.Date;
+            this.dtBeginDate.validType = ValidType.DateTimeValidate;
             // 
             // cobDateType
             // 
@@ -141,7 +145,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "userLabel1";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = ControlEditMode.Both;
+            this.cobDateType.EditMode = ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "DateType";
@@ -162,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "-";
             this.dtEndDate.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = ControlEditMode.Both;
+            this.dtEndDate.EditMode = ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.LabelForeColor = SystemColors.ControlText;
             this.dtEndDate.LabelWidth = 15;
@@ -175,7 +179,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new Size(162, 27);
             this.dtEndDate.TabIndex = 9;
-            this.dtEndDate.validType = ValidType.Date;
+            this.dtEndDate.validType = ValidType.DateTimeValidate;
             // 
             // cbVstateQ
             // 
@@ -187,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.cbVstateQ.ControlLabel = "userLabel1";
             this.cbVstateQ.DisplayOnly = false;
             this.cbVstateQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbVstateQ.EditMode = ControlEditMode.Both;
+            this.cbVstateQ.EditMode = ControlEditMode.AnyEdit;
             this.cbVstateQ.ErroCode = 0;
             this.cbVstateQ.LabelWidth = 100;
             this.cbVstateQ.LanguageColumn = "cbVStateQ";
@@ -209,7 +213,7 @@ namespace QUADEDOR.Alderel
             this.qsNDeal.ControlDataCol = "ID|VDEALERNAME|VDEALER";
             this.qsNDeal.ControlLabel = "NDeal";
             this.qsNDeal.DisplayOnly = false;
-            this.qsNDeal.EditMode = ControlEditMode.Both;
+            this.qsNDeal.EditMode = ControlEditMode.AnyEdit;
             this.qsNDeal.ErroCode = 0;
             this.qsNDeal.ImeMode = ImeMode.Disable;
             this.qsNDeal.IsShowError = true;
@@ -320,7 +324,7 @@ namespace QUADEDOR.Alderel
             DateTime dtSysDate = GlobalClass.GetSysDate();
 
             DateTime dtYday = dtSysDate.AddDays(-1);
-            DateTime dtToday = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.Day);
+            DateTime dtToday = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.DayBegin);
 
             // "0" is the night shift (yesterday 20:00 to today 08:00); any other code, or no
             // selection, gives the day shift of today 08:00 to 20:00.
@@ -366,11 +370,11 @@ namespace QUADEDOR.Alderel
         {
             // 页面级操作功能按钮权限
             CommonButtons = new ToolButton[] {
-                                         ToolButton.New,//新建
+                                         ToolButton.Add,//新建
                                          ToolButton.Modify,//修改
                                          ToolButton.Save,//保存
                                          ToolButton.Delete,//删除
-                                         ToolButton.Query,//查询
+                                         ToolButton.Refresh,//查询
                                          ToolButton.Confirm,//确认
                                          ToolButton.ExitWithBuffer//退出
                                 };
@@ -394,7 +398,7 @@ namespace QUADEDOR.Alderel
 
             switch (ToolType)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     stripOut = DataView();
                     break;
                 default:

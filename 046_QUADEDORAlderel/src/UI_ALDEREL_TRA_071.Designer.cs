@@ -67,7 +67,7 @@ namespace QUADEDOR.Alderel
             this.cbVstateQ.ControlLabel = "userLabel1";
             this.cbVstateQ.DisplayOnly = false;
             this.cbVstateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVstateQ.EditMode = ControlEditMode.Normal;
+            this.cbVstateQ.EditMode = ControlEditMode.AnyEdit;
             this.cbVstateQ.ErroCode = 0;
             this.cbVstateQ.LabelWidth = 100;
             this.cbVstateQ.LanguageColumn = "cbVStateQ";
@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             this.qsBCFatory.ControlDataCol = "NBCFactory|VBCFactorytext|VBCFactory";
             this.qsBCFatory.ControlLabel = "VBCFactory";
             this.qsBCFatory.DisplayOnly = false;
-            this.qsBCFatory.EditMode = ControlEditMode.Normal;
+            this.qsBCFatory.EditMode = ControlEditMode.AnyEdit;
             this.qsBCFatory.ErroCode = 0;
             this.qsBCFatory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBCFatory.IsShowError = true;
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "[提交日期范围]";
             this.dtBeginDate.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = ControlEditMode.Normal;
+            this.dtBeginDate.EditMode = ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBeginDate.LabelWidth = 100;
@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(234, 27);
             this.dtBeginDate.TabIndex = 5;
-            this.dtBeginDate.validType = ValidType.DateTime;
+            this.dtBeginDate.validType = ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "";
             this.dtEndDate.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = ControlEditMode.Normal;
+            this.dtEndDate.EditMode = ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEndDate.LabelWidth = 15;
@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(150, 27);
             this.dtEndDate.TabIndex = 6;
-            this.dtEndDate.validType = ValidType.DateTime;
+            this.dtEndDate.validType = ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_071
             // 

@@ -7,12 +7,12 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using System.Web.Services.Protocols;
-using QUADEDOR.Proxy.MasterDataProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -51,7 +51,7 @@ namespace QUADEDOR.Alderel
 
             // Default range is today 08:00 to today 20:00 on the server date, e.g. 08:00 to 20:00
             // on the same day.
-            dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Date).AddHours(8);
+            dtBeginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin).AddHours(8);
             DateTime date = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             dtEndDate.ControlValue = new DateTime(date.Year, date.Month, date.Day, 20, 0, 0);
         }
@@ -146,13 +146,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Delete,
                 ToolButton.Save,
                 ToolButton.Import,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Input,
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             // Custom buttons map in order to item indexes 91 to 95 in ToolStripItemClick;
@@ -177,7 +177,7 @@ namespace QUADEDOR.Alderel
         {
             bool ret = true;
             ToolButton kind = (ToolButton)itemIndex;
-            if (kind == ToolButton.Query)
+            if (kind == ToolButton.Refresh)
             {
                 DoRetrieve();
             }
@@ -281,7 +281,7 @@ namespace QUADEDOR.Alderel
             if (org.VChoiceFlag)
             {
                 qsBCFatory.ControlValue = new string[] { org.NOrgID.ToString(), org.VOrgName, org.VOrgCode };
-                qsBCFatory.EditMode = ControlEditMode.ReadOnly;
+                qsBCFatory.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

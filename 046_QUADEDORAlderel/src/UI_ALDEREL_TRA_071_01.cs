@@ -7,6 +7,7 @@ namespace QUADEDOR.Alderel
     using QUADEDOR.SYS03.TemplateForms;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.TDS.Global;
+    using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
 
     public partial class UI_ALDEREL_TRA_071_01 : W_CustomPrintReport
     {
@@ -56,7 +57,7 @@ namespace QUADEDOR.Alderel
             bool flag = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     {
                         base.DialogResult = this.print;
                     }

@@ -1,10 +1,12 @@
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using WarehouseJobProxy = QUADEDOR.Proxy.WarehouseJobProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 namespace QUADEDOR.Alderel
 {
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.I;
     using SOLRIFEN.UI.Common.TDS.Global;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Global.CommonObject;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -107,7 +109,7 @@ namespace QUADEDOR.Alderel
             this.qsTruID.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTruID.ControlLabel = "userLabel1";
             this.qsTruID.DisplayOnly = false;
-            this.qsTruID.EditMode = ControlEditMode.Edit;
+            this.qsTruID.EditMode = ControlEditMode.AnyEdit;
             this.qsTruID.ErroCode = 0;
             this.qsTruID.ImeMode = ImeMode.Disable;
             this.qsTruID.IsShowError = true;
@@ -132,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.rbcAssign.ControlDataCol = "";
             this.rbcAssign.ControlLabel = "userLabel1";
             this.rbcAssign.DisplayOnly = false;
-            this.rbcAssign.EditMode = ControlEditMode.Edit;
+            this.rbcAssign.EditMode = ControlEditMode.AnyEdit;
             this.rbcAssign.ErroCode = 0;
             this.rbcAssign.ItemLanguagecode1 = "AssignGPS";
             this.rbcAssign.ItemLanguagecode2 = "NotAssignGPS";
@@ -441,7 +443,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.BTfind, ToolButton.BTquery, ToolButton.BTexit, ToolButton.BTcancel, ToolButton.BTsave, ToolButton.BTadd, ToolButton.BTlogInquiry };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Close, ToolButton.Cancel, ToolButton.Save, ToolButton.Add, ToolButton.ModifyLog };
             SelfDefineButtons = new string[][] { new string[] { "AssignGPS" }, new string[] { "AssignGPSCancel" }, new string[] { "ModifyGpsPath" } };
         }
 
@@ -450,7 +452,7 @@ namespace QUADEDOR.Alderel
 
             #region
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.BTquery)
+            if (tb == ToolButton.Refresh)
             {
                 this.DataView();
             }

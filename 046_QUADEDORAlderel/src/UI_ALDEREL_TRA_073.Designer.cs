@@ -81,7 +81,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.ControlDataCol = "NTRUID|VTRUText|VTRU";
             this.qsTruQ.ControlLabel = "VTru";
             this.qsTruQ.DisplayOnly = false;
-            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTruQ.ErroCode = 0;
             this.qsTruQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruQ.IsShowError = true;
@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
             this.radioButtonControl1.ControlDataCol = "";
             this.radioButtonControl1.ControlLabel = "userLabel1";
             this.radioButtonControl1.DisplayOnly = false;
-            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.radioButtonControl1.ErroCode = 0;
             this.radioButtonControl1.ItemLanguagecode1 = "Done";
             this.radioButtonControl1.ItemLanguagecode2 = "Undo";

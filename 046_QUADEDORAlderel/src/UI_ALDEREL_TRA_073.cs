@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.Core.EntityExtendAttr;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -69,7 +68,7 @@ namespace QUADEDOR.Alderel
 
          protected override void GetButtons()
          {
-             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Export, SOLRIFEN.UI.Common.ToolButton.Print };
+             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Print };
              this.SelfDefineButtons = new string[][] { new string[] { "SavPreDealGPSReturn" }, new string[] { "SavCancelPreDealGPSReturn" } }; //自定义的按钮，与字符资源的值对应
          }
 
@@ -79,7 +78,7 @@ namespace QUADEDOR.Alderel
 
              switch (itemIndex)
              {
-                 case (int)SOLRIFEN.UI.Common.ToolButton.Query:        //查询
+                 case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:        //查询
                      this.DoRetrieve();
                      break;
 
@@ -247,7 +246,7 @@ namespace QUADEDOR.Alderel
             {
                 this.orgFlag = false;
                 this.qsTruQ.ControlValue = new string[] { org.NOrgID.ToString(), org.VOrgName, org.VOrgCode };
-                this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+                this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 return;
             }
             org = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");                        //车队

@@ -160,8 +160,8 @@ namespace QUADEDOR.Alderel
                 ToolButton.buttonExecute,
                 ToolButton.buttonPermit,
                 ToolButton.buttonCancelPermit,
-                ToolButton.buttonExcel,
-                ToolButton.buttonHelp
+                ToolButton.ExportToExcel,
+                ToolButton.Help
                 };
 
             SelfDefineButtons = new string[1][] { 
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "userLabel1";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;

@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.ControlDataCol = "NTRUID|VTRUText|VTRU";
             this.qsTruQ.ControlLabel = "VTru";
             this.qsTruQ.DisplayOnly = false;
-            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTruQ.ErroCode = 0;
             this.qsTruQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruQ.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.Size = new System.Drawing.Size(339, 27);
             this.qsTruQ.SubordinateLength = 163;
             this.qsTruQ.TabIndex = 3;
-            this.qsTruQ.validType = SOLRIFEN.UI.UserControls.ValidType.Character;
+            this.qsTruQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // radioButtonControl1
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
             this.radioButtonControl1.ControlDataCol = "";
             this.radioButtonControl1.ControlLabel = "userLabel1";
             this.radioButtonControl1.DisplayOnly = false;
-            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.radioButtonControl1.ErroCode = 0;
             this.radioButtonControl1.ItemLanguagecode1 = "Dealed";
             this.radioButtonControl1.ItemLanguagecode2 = "Dealing";
@@ -131,7 +131,7 @@ namespace QUADEDOR.Alderel
             this.radioButtonControl1.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.radioButtonControl1.Size = new System.Drawing.Size(292, 29);
             this.radioButtonControl1.TabIndex = 5;
-            this.radioButtonControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Character;
+            this.radioButtonControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // buttonControl1
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.ControlLabel = "运输作业单状态1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
             this.cobFinishState.LanguageColumn = "TRANSPORTJOBSTATE";
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishState.SelectedIndex = -1;
             this.cobFinishState.Size = new System.Drawing.Size(240, 27);
             this.cobFinishState.TabIndex = 12;
-            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Character;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "出库日期范围1";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(209, 27);
             this.dtBegin.TabIndex = 13;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 12;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(117, 27);
             this.dtEnd.TabIndex = 14;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_TRA_075
             // 

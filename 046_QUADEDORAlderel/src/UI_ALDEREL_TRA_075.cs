@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using GPSBusinessSVCProxy = QUADEDOR.Proxy.GPSBusinessSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -124,7 +125,7 @@ namespace QUADEDOR.Alderel
             DateTime dtime = GlobalClass.GetSysDate();
 
             //获取当前时间
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtime, DateTimeType.Month);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtime, DateTimeType.MonthBegin);
             dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             cobFinishState.BindingSource("5925", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "VTEXT", "VITEMCODE", true);
@@ -340,12 +341,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Filter,
                 ToolButton.Format,
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.Exit,
+                ToolButton.Close,
                 ToolButton.Browse  } ;
             // 自定义按钮文本
 
@@ -362,7 +363,7 @@ namespace QUADEDOR.Alderel
             ToolButton ItemIndex = (ToolButton)itemIndex;
             switch (ItemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // 查询
                     DoRetrieve();
                     break;

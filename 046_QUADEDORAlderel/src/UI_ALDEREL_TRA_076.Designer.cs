@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel
             this.cobVGPSFREIGHTUNLOCK.ControlLabel = "运费结算解锁状态1";
             this.cobVGPSFREIGHTUNLOCK.DisplayOnly = false;
             this.cobVGPSFREIGHTUNLOCK.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVGPSFREIGHTUNLOCK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobVGPSFREIGHTUNLOCK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVGPSFREIGHTUNLOCK.ErroCode = 0;
             this.cobVGPSFREIGHTUNLOCK.LabelWidth = 110;
             this.cobVGPSFREIGHTUNLOCK.LanguageColumn = "VGPSFREIGHTUNLOCKTEXT";
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "运输商1";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsCorp.ControlLabel = "承运商1";
             this.qsCorp.DisplayOnly = false;
-            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorp.ErroCode = 0;
             this.qsCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorp.IsShowError = true;

@@ -50,7 +50,7 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Edit, ToolButton.Save, ToolButton.Export, ToolButton.Close, ToolButton.Language, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.MultiLanguage, ToolButton.Help };
             this.SelfDefineButtons = new string[][] { 
                 new string[]{"Submission"}, 
                 new string[]{"UnSubmission"},
@@ -66,7 +66,7 @@ namespace QUADEDOR.Alderel
 
             // Buttons 91 to 94 are the four self-defined buttons in the order listed in
             // GetButtons: submit, cancel submit, confirm, cancel confirm.
-            if (thisButton == ToolButton.Retrieve)
+            if (thisButton == ToolButton.Refresh)
             {
                 return DoRetrieve();
             }

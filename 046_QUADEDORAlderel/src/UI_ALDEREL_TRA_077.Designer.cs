@@ -74,7 +74,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsCorp.ControlLabel = "userLabel1";
             this.qsCorp.DisplayOnly = false;
-            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorp.ErroCode = 0;
             this.qsCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorp.IsShowError = true;
@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.Size = new System.Drawing.Size(369, 27);
             this.qsCorp.SubordinateLength = 163;
             this.qsCorp.TabIndex = 0;
-            this.qsCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTru
             // 
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "userLabel1";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.Size = new System.Drawing.Size(369, 27);
             this.qsTru.SubordinateLength = 163;
             this.qsTru.TabIndex = 1;
-            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbcState
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.cbcState.ControlLabel = "userLabel1";
             this.cbcState.DisplayOnly = false;
             this.cbcState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcState.ErroCode = 0;
             this.cbcState.LabelWidth = 100;
             this.cbcState.LanguageColumn = "VState";
@@ -137,7 +137,7 @@ namespace QUADEDOR.Alderel
             this.cbcState.SelectedIndex = -1;
             this.cbcState.Size = new System.Drawing.Size(232, 27);
             this.cbcState.TabIndex = 2;
-            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numCtrlMaxNO
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
             this.numCtrlMaxNO.ControlLabel = "userLabel1";
             this.numCtrlMaxNO.DecimalPlaces = 0;
             this.numCtrlMaxNO.DisplayOnly = false;
-            this.numCtrlMaxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.numCtrlMaxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCtrlMaxNO.ErroCode = 0;
             this.numCtrlMaxNO.LabelWidth = 100;
             this.numCtrlMaxNO.LanguageColumn = "maxNO";
@@ -169,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.numCtrlMaxNO.TabStop = false;
             this.numCtrlMaxNO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCtrlMaxNO.ThousandSeparator = false;
-            this.numCtrlMaxNO.validType = SOLRIFEN.UI.UserControls.ValidType.IntAndNull;
+            this.numCtrlMaxNO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnQuery
             // 

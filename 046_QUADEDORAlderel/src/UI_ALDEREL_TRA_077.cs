@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using TransportUnitDC = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportUnitDC;
 using System.ServiceModel;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -127,9 +128,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.ButtonQry, 
-                ToolButton.ButtonNew, ToolButton.ButtonDelete, ToolButton.ButtonUpd, 
-                ToolButton.ButtonDetail, ToolButton.ButtonExit,ToolButton.ButtonAudit
+                ToolButton.Refresh, 
+                ToolButton.Add, ToolButton.Delete, ToolButton.Modify, 
+                ToolButton.Browse, ToolButton.Close,ToolButton.Check
             };
 
             SelfDefineButtons = new string[][]{
@@ -146,7 +147,7 @@ namespace QUADEDOR.Alderel
             ToolButton currentBtn = (ToolButton)itemIndex;
             switch (currentBtn)
             {                
-                case ToolButton.ButtonQry:    // 查找
+                case ToolButton.Refresh:    // 查找
                     DataView();
                     break;
                 default:

@@ -81,7 +81,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "userLabel1";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsCorp.ControlLabel = "userLabel1";
             this.qsCorp.DisplayOnly = false;
-            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorp.ErroCode = 0;
             this.qsCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorp.IsShowError = true;
@@ -212,13 +212,13 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh
                                                            ,SOLRIFEN.UI.Common.ToolButton.Print
                                                            ,SOLRIFEN.UI.Common.ToolButton.Save
                                                            ,SOLRIFEN.UI.Common.ToolButton.Open
                                                            ,SOLRIFEN.UI.Common.ToolButton.Close
                                                            ,SOLRIFEN.UI.Common.ToolButton.Cancel 
-                                                           ,SOLRIFEN.UI.Common.ToolButton.Refeash};
+                                                           ,SOLRIFEN.UI.Common.ToolButton.Refresh};
             SelfDefineButtons = new string[][] {
                                                      new string[]{"Confirm"},
                                                      new string[]{"NotConfirm"}
@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
             bool bRtn = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DataView();
                     break;
                 // 91 and 92 are the indexes given to the two self-defined buttons from GetButtons,

@@ -95,13 +95,13 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.FirstPage,
                 ToolButton.BeforePage,
                 ToolButton.NextPage,
                 ToolButton.LastPage,
-                ToolButton.QueryApply,
-                ToolButton.Exit
+                ToolButton.Refresh,
+                ToolButton.Close
             };
 
             // Each inner array adds one button. ToolStripItemClick expects these two at 91 and 92,
@@ -121,7 +121,7 @@ namespace QUADEDOR.Alderel
 
             ToolButton item = (ToolButton)itemIndex;  
 
-            if (item == ToolButton.Query)
+            if (item == ToolButton.Refresh)
             {
                 DataView();
             }
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.cbcState.ControlLabel = "userLabel1";
             this.cbcState.DisplayOnly = false;
             this.cbcState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcState.ErroCode = 0;
             this.cbcState.LabelWidth = 100;
             this.cbcState.LanguageColumn = "VState";
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "userLabel1";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsCorp.ControlLabel = "userLabel1";
             this.qsCorp.DisplayOnly = false;
-            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorp.ErroCode = 0;
             this.qsCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorp.IsShowError = true;

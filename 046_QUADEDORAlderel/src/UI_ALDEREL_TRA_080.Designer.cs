@@ -79,7 +79,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsTru.ControlLabel = "userLabel1";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode._Normal;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.Size = new System.Drawing.Size(316, 27);
             this.qsTru.SubordinateLength = 130;
             this.qsTru.TabIndex = 9;
-            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType._Normal;
+            this.qsTru.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCorp
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsCorp.ControlLabel = "userLabel1";
             this.qsCorp.DisplayOnly = false;
-            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode._Normal;
+            this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorp.ErroCode = 0;
             this.qsCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorp.IsShowError = true;
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel
             this.qsCorp.Size = new System.Drawing.Size(316, 27);
             this.qsCorp.SubordinateLength = 130;
             this.qsCorp.TabIndex = 8;
-            this.qsCorp.validType = SOLRIFEN.UI.UserControls.ValidType._Normal;
+            this.qsCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_080
             // 

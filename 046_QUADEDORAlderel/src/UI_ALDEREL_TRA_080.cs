@@ -13,7 +13,6 @@ using QUADEDOR.Proxy.GPSBusinessSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
-using BindingAndValidate;
 
 namespace QUADEDOR.Alderel
 {
@@ -118,8 +117,8 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.ButtonQuery,ToolButton.ButtonSelectAll,ToolButton.ButtonInverse,
-                ToolButton.ButtonClearSelect,ToolButton.ButtonClearAll,ToolButton.ButtonExit,ToolButton.ButtonPrintGrid 
+                ToolButton.Refresh,ToolButton.CheckAll,ToolButton.ButtonInverse,
+                ToolButton.UncheckAll,ToolButton.UncheckAll,ToolButton.Close,ToolButton.Print 
             };
 
             SelfDefineButtons = new String[][]
@@ -133,7 +132,7 @@ namespace QUADEDOR.Alderel
         {
             Boolean flag = true;
             ToolButton t = (ToolButton)itemIndex;
-            if (t == ToolButton.ButtonQuery)
+            if (t == ToolButton.Refresh)
             {
                 DataView();
             }

@@ -13,12 +13,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ReportProxy;
-using QUADEDOR.Proxy.VehicleScheduleProxy;
-using QUADEDOR.Proxy.ContainerProxy;
-using QUADEDOR.Proxy.CommonProxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -109,10 +107,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Print,
                 ToolButton.Visiable,
-                ToolButton.ExitX
+                ToolButton.Close
             };
             SelfDefineButtons = new string[][] {
                 new string[] { "PreviewTakeBill" },
@@ -133,7 +131,7 @@ namespace QUADEDOR.Alderel
             // does nothing.
             switch (itemIndex)
             {
-                case (int)ToolButton.Query://查询
+                case (int)ToolButton.Refresh://查询
                     DataView();
                     break;
                 case 91: //预览图形报表
@@ -243,7 +241,7 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_TRA_081_Load(object sender, EventArgs e)
         {
             //查询
-            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.StartDay);
+            dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtcEndDate.ControlValue = GlobalClass.GetSysDate();
 
             dgvLeft.SetDataSource("DO_PRINTTAKEVICHLEBILL");

@@ -61,7 +61,7 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton btnNo = (SOLRIFEN.UI.Common.ToolButton)btnIndex;
             switch (btnNo)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     // Closing through Exit returns OK only if a print was done in this window.
                     this.DialogResult = print;
                     break;

@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
 			this.rbcCheckFlag.ControlDataCol = "";
 			this.rbcCheckFlag.ControlLabel = "userLabel1";
 			this.rbcCheckFlag.DisplayOnly = false;
-			this.rbcCheckFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+			this.rbcCheckFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.rbcCheckFlag.ErroCode = 0;
 			this.rbcCheckFlag.ItemLanguagecode1 = "Audited";
 			this.rbcCheckFlag.ItemLanguagecode2 = "NotAudited";
@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
 			this.dtcBeginDate.ControlLabel = "userLabel1";
 			this.dtcBeginDate.CustomFormat = "";
 			this.dtcBeginDate.DisplayOnly = false;
-			this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+			this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcBeginDate.ErroCode = 0;
 			this.dtcBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcBeginDate.LabelWidth = 100;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
 			this.dtcBeginDate.ShowUpDown = false;
 			this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
 			this.dtcBeginDate.TabIndex = 1;
-			this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcEndDate
 			// 
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
 			this.dtcEndDate.ControlLabel = "userLabel1";
 			this.dtcEndDate.CustomFormat = "";
 			this.dtcEndDate.DisplayOnly = false;
-			this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+			this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcEndDate.ErroCode = 0;
 			this.dtcEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcEndDate.LabelWidth = 0;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
 			this.dtcEndDate.ShowUpDown = false;
 			this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
 			this.dtcEndDate.TabIndex = 2;
-			this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// btnQuery
 			// 
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
 			this.qsCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
 			this.qsCorp.ControlLabel = "userLabel1";
 			this.qsCorp.DisplayOnly = false;
-			this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+			this.qsCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsCorp.ErroCode = 0;
 			this.qsCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsCorp.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
 			this.qsTru.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
 			this.qsTru.ControlLabel = "userLabel1";
 			this.qsTru.DisplayOnly = false;
-			this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+			this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsTru.ErroCode = 0;
 			this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsTru.IsShowError = true;

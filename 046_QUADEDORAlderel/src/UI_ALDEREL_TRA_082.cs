@@ -15,6 +15,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -175,23 +176,23 @@ namespace QUADEDOR.Alderel
 				ChangeToolStripButtonEnabled("Audit", true);
 				ChangeToolStripButtonEnabled("AuditCancel", false);
 				//没有审核的话不能自己填写日期
-				dtcBeginDate.EditMode = ControlEditMode.Query;
-				dtcEndDate.EditMode = ControlEditMode.Query;
+				dtcBeginDate.EditMode = ControlEditMode.AnyEdit;
+				dtcEndDate.EditMode = ControlEditMode.AnyEdit;
 			}
 			else
 			{
 				ChangeToolStripButtonEnabled("Audit", false);
 				ChangeToolStripButtonEnabled("AuditCancel", true);
 				//已审核的需要填日期
-				dtcBeginDate.EditMode = ControlEditMode.Init;
-				dtcEndDate.EditMode = ControlEditMode.Init;
+				dtcBeginDate.EditMode = ControlEditMode.AnyEdit;
+				dtcEndDate.EditMode = ControlEditMode.AnyEdit;
 			}
 		}
 		
 		#region 写死柯亮按钮
 		protected override void GetButtons()
 		{
-			CommonButtons = new ToolButton[] { ToolButton.Query,ToolButton.CheckAll,ToolButton.UnCheckAll,ToolButton.Add,ToolButton.Dele,ToolButton.Save,ToolButton.Print,ToolButton.Exit,ToolButton.Default };
+			CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Print,ToolButton.Close,ToolButton.Default };
 			SelfDefineButtons = new string[][] { 
 				new string[] { "Audit" } , 
 				new string[] { "AuditCancel" } , 
@@ -205,7 +206,7 @@ namespace QUADEDOR.Alderel
 			switch ((ToolButton)itemIndex)
 			{
 				#region 查询
-				case ToolButton.Query:
+				case ToolButton.Refresh:
 					DataView();
 					break;
 				#endregion
@@ -217,7 +218,7 @@ namespace QUADEDOR.Alderel
 				#endregion
 
 				#region 反选
-				case ToolButton.UnCheckAll:
+				case ToolButton.UncheckAll:
 					returnValue=DoUnCheckAll();
 					break;
 				#endregion
@@ -307,8 +308,8 @@ namespace QUADEDOR.Alderel
 			ChangeToolStripButtonEnabled("Audit", true);
 			ChangeToolStripButtonEnabled("AuditCancel", false);
 			//没有审核的话不能自己填写日期
-			dtcBeginDate.EditMode = ControlEditMode.Query;
-			dtcEndDate.EditMode = ControlEditMode.Query;
+			dtcBeginDate.EditMode = ControlEditMode.AnyEdit;
+			dtcEndDate.EditMode = ControlEditMode.AnyEdit;
 		}
 		#endregion
 		
@@ -578,10 +579,10 @@ namespace QUADEDOR.Alderel
 					// throws when VCorpName is null.
 					nTransportCorpID = model.NTransportCorpID;
 					this.qsTru.ControlValue = new string[] { lm.NOrgID.ToString(), lm.VOrgName, lm.VOrgCode };
-					qsTru.EditMode = ControlEditMode.Query;
+					qsTru.EditMode = ControlEditMode.AnyEdit;
 					
 					this.qsCorp.ControlValue = new string[] { model.NTransportCorpID.ToString(), model.VCorpName.ToString(), model.VCorpCode };
-					qsCorp.EditMode = ControlEditMode.Query;
+					qsCorp.EditMode = ControlEditMode.AnyEdit;
 				}
 			}
 			else

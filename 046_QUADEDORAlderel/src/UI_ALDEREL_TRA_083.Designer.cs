@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintHCBillDetail.ControlDataCol = "";
             this.chkPrintHCBillDetail.ControlLabel = "[自动换车明细]";
             this.chkPrintHCBillDetail.DisplayOnly = false;
-            this.chkPrintHCBillDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkPrintHCBillDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintHCBillDetail.ErroCode = 0;
             this.chkPrintHCBillDetail.LabelLeft = true;
             this.chkPrintHCBillDetail.LabelWidth = 140;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel
             this.cobVstate.ControlLabel = "申请单状态1";
             this.cobVstate.DisplayOnly = false;
             this.cobVstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVstate.ErroCode = 0;
             this.cobVstate.LabelWidth = 100;
             this.cobVstate.LanguageColumn = "VState";
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "司机代码1";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "班次1";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 100;
             this.cobTeam.LanguageColumn = "Team";
@@ -269,7 +269,7 @@ namespace QUADEDOR.Alderel
             this.qsVBILLNO.ControlDataCol = "|";
             this.qsVBILLNO.ControlLabel = "换车申请单号1";
             this.qsVBILLNO.DisplayOnly = false;
-            this.qsVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBILLNO.ErroCode = 0;
             this.qsVBILLNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBILLNO.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VIN1";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 100;
@@ -319,7 +319,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtElecTag.ControlLabel = "电子标签1";
             this.txtElecTag.DisplayOnly = false;
-            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtElecTag.ErroCode = 0;
             this.txtElecTag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtElecTag.LabelWidth = 100;
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Fixed;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 45;
             this.cobCOM.LanguageColumn = "";

@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
       
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Execute, ToolButton.Confirm, ToolButton.Export, ToolButton.ConfirmOne, ToolButton.Clear, ToolButton.Exit,ToolButton.ConfirmTwo};
+            CommonButtons = new ToolButton[] { ToolButton.Execute, ToolButton.Confirm, ToolButton.ExportToExcel, ToolButton.ConfirmOne, ToolButton.Refresh, ToolButton.Close,ToolButton.ConfirmTwo};
             // The order of these entries fixes the indexes handled in ToolStripItemClick.
             // Reordering them changes which action each button runs.
             SelfDefineButtons = new string[][] { new string[] { "HCIN" }, new string[] { "HCOut" },new string[] { "PrintHCBillDetail" },new string[] { "OpenComOfElecTag" },new string[] { "CloseComOfElecTag" } };
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Execute:
                     DataView();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 default:

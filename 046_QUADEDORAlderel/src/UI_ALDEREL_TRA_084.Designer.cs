@@ -103,7 +103,7 @@ namespace QUADEDOR.Alderel
             this.RbRegisterFlag.ControlDataCol = "";
             this.RbRegisterFlag.ControlLabel = "RbRegisterFlag";
             this.RbRegisterFlag.DisplayOnly = false;
-            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RbRegisterFlag.ErroCode = 0;
             this.RbRegisterFlag.ItemLanguagecode1 = "Registed";
             this.RbRegisterFlag.ItemLanguagecode2 = "Unregisted";
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.qsTrc.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsTrc.ControlLabel = "qsTrc";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.dtRegisterTimeBegin.ControlDataCol = "RegisterTimeBegin";
             this.dtRegisterTimeBegin.ControlLabel = "dtRegisterTimeBegin";
             this.dtRegisterTimeBegin.DisplayOnly = false;
-            this.dtRegisterTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtRegisterTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtRegisterTimeBegin.ErroCode = 0;
             this.dtRegisterTimeBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtRegisterTimeBegin.LabelWidth = 80;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.dtRegisterTimeBegin.ShowUpDown = false;
             this.dtRegisterTimeBegin.Size = new System.Drawing.Size(180, 27);
             this.dtRegisterTimeBegin.TabIndex = 1;
-            this.dtRegisterTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtRegisterTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtRegisterTimeEnd
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.dtRegisterTimeEnd.ControlDataCol = "";
             this.dtRegisterTimeEnd.ControlLabel = "";
             this.dtRegisterTimeEnd.DisplayOnly = false;
-            this.dtRegisterTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtRegisterTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtRegisterTimeEnd.ErroCode = 0;
             this.dtRegisterTimeEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtRegisterTimeEnd.LabelWidth = 13;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
             this.dtRegisterTimeEnd.ShowUpDown = false;
             this.dtRegisterTimeEnd.Size = new System.Drawing.Size(113, 27);
             this.dtRegisterTimeEnd.TabIndex = 2;
-            this.dtRegisterTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtRegisterTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTru
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.qsTru.ControlDataCol = "|";
             this.qsTru.ControlLabel = "qsTru";
             this.qsTru.DisplayOnly = false;
-            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsTru.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTru.ErroCode = 0;
             this.qsTru.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTru.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.qsWHJobNO.ControlDataCol = "|";
             this.qsWHJobNO.ControlLabel = "[运输作业单]";
             this.qsWHJobNO.DisplayOnly = false;
-            this.qsWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHJobNO.ErroCode = 0;
             this.qsWHJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHJobNO.IsShowError = false;

@@ -11,13 +11,13 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Global.TreeNode;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -45,8 +45,8 @@ namespace QUADEDOR.Alderel
         private void RegisterEvent()
         {
             //开始/结束时间
-            dtRegisterTimeBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateOnlyMinTime);
-            dtRegisterTimeEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateOnlyMaxTime);
+            dtRegisterTimeBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            dtRegisterTimeEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             qsTrc.UserBeforeDoubleClick += new TipControlEventHanlder1(qsTrc_UserBeforeDoubleClick);
             qsTrc.AfterSelectedData += new TipControlSelectHanlder(qsTrc_AfterSelectedData);
             qsTru.UserBeforeDoubleClick += new TipControlEventHanlder1(qsTru_UserBeforeDoubleClick);
@@ -123,13 +123,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.BtnQuery, 
-                ToolButton.btnSave, 
-                ToolButton.btnDelete, 
-                ToolButton.btnExcel, 
-                ToolButton.btnPrint, 
-                ToolButton.btnCreat,
-                ToolButton.BtnExit 
+                ToolButton.Refresh, 
+                ToolButton.Save, 
+                ToolButton.Delete, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Print, 
+                ToolButton.Add,
+                ToolButton.Close 
             };
                 
             SelfDefineButtons = new string[][] {
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             bool ret = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.BtnQuery:
+                case (int)ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 // 91, 92 and 93 follow the order of SelfDefineButtons in GetButtons: ReCheck,
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
         {
             // Company users are locked to their company only when VChoiceFlag is set. Unit users
             // are always locked to both their unit and its parent company.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportCorp)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
             {
                 PersonsRelatingOrganizationDC b30 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                 if (b30.VChoiceFlag)
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
                     qsTrc.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportUnit)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
             {
                 PersonsRelatingOrganizationDC b40 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
 

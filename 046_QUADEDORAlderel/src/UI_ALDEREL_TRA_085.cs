@@ -15,6 +15,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using WarehouseJobMDC = QUADEDOR.Proxy.WarehouseJobProxy.WarehouseJobMDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -545,8 +547,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbButtonQuery, ToolButton.tbButtonExport,
-            ToolButton.tbButtonExcelLead, ToolButton.tbButtonTableCustom, ToolButton.tbButtonParamCustom, ToolButton.tbButtonSelect, ToolButton.tbButtonCancelSelect };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,
+            ToolButton.tbButtonExcelLead, ToolButton.tbButtonTableCustom, ToolButton.tbButtonParamCustom, ToolButton.CheckAll, ToolButton.UncheckAll };
 
             this.SelfDefineButtons = new string[][] {
                 new string[]{"Assign"},
@@ -574,7 +576,7 @@ namespace QUADEDOR.Alderel
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.tbButtonQuery:
+                case (int)ToolButton.Refresh:
                     DataView();
                     break;
                 case AssignButtonIndex:

@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.qsTJobNO.ControlDataCol = "|";
             this.qsTJobNO.ControlLabel = "[运输作业单号]";
             this.qsTJobNO.DisplayOnly = false;
-            this.qsTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTJobNO.ErroCode = 0;
             this.qsTJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTJobNO.IsShowError = true;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
             this.qsTJobNO.Size = new System.Drawing.Size(226, 27);
             this.qsTJobNO.SubordinateLength = 0;
             this.qsTJobNO.TabIndex = 9;
-            this.qsTJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsTJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[收车单位]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -139,7 +139,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(306, 27);
             this.qsDealer.SubordinateLength = 120;
             this.qsDealer.TabIndex = 8;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSalCompany
             // 
@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "[销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(308, 27);
             this.cobSalCompany.TabIndex = 3;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[单据形成日期]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -184,7 +184,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(208, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(209, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobOperationType
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.Alderel
             this.cobOperationType.ControlLabel = "[操作类型]";
             this.cobOperationType.DisplayOnly = false;
             this.cobOperationType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOperationType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobOperationType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOperationType.ErroCode = 0;
             this.cobOperationType.LabelWidth = 100;
             this.cobOperationType.LanguageColumn = "VOPERATIONTYPE";
@@ -229,7 +229,7 @@ namespace QUADEDOR.Alderel
             this.cobOperationType.SelectedIndex = -1;
             this.cobOperationType.Size = new System.Drawing.Size(209, 27);
             this.cobOperationType.TabIndex = 7;
-            this.cobOperationType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobOperationType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_090
             // 

@@ -5,10 +5,10 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataGridSelectControl;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -40,13 +40,13 @@ namespace QUADEDOR.Alderel
             // Print and export go through ToolStripItemClick, which cancels them when the grid is
             // empty.
             this.CommonButtons = new ToolButton[] {                                 
-			    ToolButton.btnRetrieve,
-                ToolButton.btnPrint,
-                ToolButton.btnExport,
+			    ToolButton.Refresh,
+                ToolButton.Print,
+                ToolButton.ExportToExcel,
                 ToolButton.Font,
-                ToolButton.btnColumnConfig,
-                ToolButton.btnHelp,
-                ToolButton.btnExit
+                ToolButton.Panel,
+                ToolButton.Help,
+                ToolButton.Close
             };
 
             // The fifth field, "91", is the item index that ToolStripItemClick sends to Signin.
@@ -64,17 +64,17 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:         //Retrieve
+                case ToolButton.Refresh:         //Retrieve
                     this.DataView();            //查询Datas
                     break;
-                case ToolButton.btnPrint:
+                case ToolButton.Print:
                     // Returning false stops printing when there is nothing to print.
                     if (this.dgvMaintain.RowCount == 0)
                     {
                         return false;
                     }
                     break;
-                case ToolButton.btnExport:
+                case ToolButton.ExportToExcel:
                     // Returning false stops exporting when there is nothing to export.
                     if (this.dgvMaintain.RowCount == 0)
                     {
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_TRA_090");
             // The default range runs from the first day of the current month to the current system
             // date.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             // Operation types come from list 103168, filtered by the login company.
             this.cobOperationType.BindingSource("103168", new string[] { this.loginkey.CompanyId.ToString(), this.loginkey.LanguageCode }, "vtext", "vitemcode", true);

@@ -46,7 +46,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //本业务组件需要的按钮
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Reset, SOLRIFEN.UI.Common.ToolButton.Toolbar, SOLRIFEN.UI.Common.ToolButton.Exit, SOLRIFEN.UI.Common.ToolButton.Print };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Toolbar, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Print };
             //本业务组件除了常规的按钮外，自定义的按钮定义
             this.SelfDefineButtons = new string[][] { new string[] { "PrintContent" }, new string[] { "PrintTakeBill" } };
         }
@@ -61,7 +61,7 @@ namespace QUADEDOR.Alderel
             // Only Retrieve is matched through the enum; the two custom print buttons arrive as
             // raw indexes 91 and 92.
             SOLRIFEN.UI.Common.ToolButton btnNo = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (btnNo == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (btnNo == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 this.DataView();
             }
@@ -91,10 +91,10 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_TRA_091_Load(object sender, EventArgs e)
         {
             //初始化时间控件，设置默认时间为系统时间
-            DateTime dtBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
+            DateTime dtBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // Defaults the range to the whole current month, from its first day to its last, taken
             // from the system date.
-            DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfMonth);
+            DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             this.dtSearch.SetDefaultValue(dtBegin, dtEnd);
             //绑定数据集到界面
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_TRA_091");

@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "[销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(308, 27);
             this.cobSalCompany.TabIndex = 4;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOutCertReceiveAddr
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.qsOutCertReceiveAddr.ControlDataCol = "|";
             this.qsOutCertReceiveAddr.ControlLabel = "[签出单位]";
             this.qsOutCertReceiveAddr.DisplayOnly = false;
-            this.qsOutCertReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsOutCertReceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOutCertReceiveAddr.ErroCode = 0;
             this.qsOutCertReceiveAddr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOutCertReceiveAddr.IsShowError = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.Alderel
             this.qsOutCertReceiveAddr.Size = new System.Drawing.Size(306, 27);
             this.qsOutCertReceiveAddr.SubordinateLength = 120;
             this.qsOutCertReceiveAddr.TabIndex = 9;
-            this.qsOutCertReceiveAddr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOutCertReceiveAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_092
             // 

@@ -12,6 +12,7 @@ using QUADEDOR.Alderel;
 using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Proxy.ReportProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -43,7 +44,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Stop, ToolButton.Abrogate, ToolButton.Delete, ToolButton.Print, ToolButton.Export, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Stop, ToolButton.Abrogate, ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
 
             // These two custom buttons arrive in ToolStripItemClick as indices 91 and 92, in this
             // order.
@@ -83,7 +84,7 @@ namespace QUADEDOR.Alderel
                     }
 
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -111,8 +112,8 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_TRA_092_Load(object sender, EventArgs e)
         {
             // The default range runs from the start of the current month to the end of today.
-            DateTime dt_begin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
-            DateTime dt_end = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);
+            DateTime dt_begin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime dt_end = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dtSearch.SetDefaultValue(dt_begin, dt_end);
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_TRA_092");
 
@@ -158,7 +159,7 @@ namespace QUADEDOR.Alderel
                     System.Data.DataSet ds = new DataSet();
                     ds = client.GetQueryResultsByQueryID(21046758, strArry, this.loginkey);
                     List<CellExpCompute> listCellExp = new List<CellExpCompute>();
-                    listCellExp.Add(new CellExpCommon("VVIN", CellExpCommon.eExpression.SUM));
+                    listCellExp.Add(new CellExpCommon("VVIN", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> listGroupColumn = new List<ExpGroupColumn>();
                     listGroupColumn.Add(new ExpGroupColumn("VOLDCERTRECEIVEADDR", ""));
                     // Group rows are added here, so the print methods must skip them when they

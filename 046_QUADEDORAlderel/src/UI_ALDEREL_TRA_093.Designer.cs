@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "[单据状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "vtext";
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(232, 27);
             this.cobState.TabIndex = 2;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // workFlowBar
             // 

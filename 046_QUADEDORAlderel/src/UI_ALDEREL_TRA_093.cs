@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Helpers;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.IffCommon;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -34,11 +32,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                                                ToolButton.Retrieve,
+                                                ToolButton.Refresh,
                                                    ToolButton.Save,
                                                 ToolButton.Cancel,
-                                                ToolButton.Delete,ToolButton.New,ToolButton.Edit,
-                                                ToolButton.FirstLine};
+                                                ToolButton.Delete,ToolButton.Add,ToolButton.Modify,
+                                                ToolButton.FirstRecord};
 
             this.SelfDefineButtons = new string[][] { 
                    new string[] { "PrintContent" },
@@ -56,7 +54,7 @@ namespace QUADEDOR.Alderel
             ToolButton e = (ToolButton)itemIndex;
             switch (e)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
             }
@@ -80,8 +78,8 @@ namespace QUADEDOR.Alderel
         /// <param name="e"></param>
         private void UI_ALDEREL_TRA_093_Load(object sender, EventArgs e)
         {
-            DateTime StatTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfYear);
-            DateTime EndTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfYear);
+            DateTime StatTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
+            DateTime EndTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearEnd);
             this.dtSearch.SetDefaultValue(StatTime,EndTime);
 
             dgvMaintain.SetDataSource("DO_UI_ALDEREL_TRA_093");

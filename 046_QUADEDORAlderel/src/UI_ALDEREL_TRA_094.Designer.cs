@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
             this.qsVendor.ControlDataCol = "|";
             this.qsVendor.ControlLabel = "[供应商]";
             this.qsVendor.DisplayOnly = false;
-            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.新增或编辑;
+            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVendor.ErroCode = 0;
             this.qsVendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVendor.IsShowError = true;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.qsVendor.Size = new System.Drawing.Size(296, 27);
             this.qsVendor.SubordinateLength = 140;
             this.qsVendor.TabIndex = 1;
-            this.qsVendor.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsVendor.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVbillno
             // 
@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "[采购结算单号]";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.新增或编辑;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.新增或编辑;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 100;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.SelectedIndex = -1;
             this.cobTeam.Size = new System.Drawing.Size(205, 27);
             this.cobTeam.TabIndex = 3;
-            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkShowSum
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[只显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.新增或编辑;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 4;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_ALDEREL_TRA_094
             // 

@@ -15,6 +15,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ReportProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -76,9 +77,9 @@ namespace QUADEDOR.Alderel
                         var gc = new List<CellExpCompute>();
                         var gcs = new List<ExpGroupColumn>();
                         gcs.Add(new ExpGroupColumn("VPRODUCTCODE", "VPRODUCTCODE", "VPRODUCTCODE"));
-                        gc.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM));
-                        gc.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.SUM));
-                        gc.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+                        gc.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+                        gc.Add(new CellExpCommon("NPRICE", CellExpCommon.eExpression.Sum));
+                        gc.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
                         // Detail lines are grouped by product code, with quantity, price and
                         // amount summed per group.
                         dgvRight.SetDataSource("DO_UI_ALDEREL_TRA_094D", Set.Tables[0], gc, gcs, true);
@@ -108,7 +109,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Query,ToolButton.CheckAllRow,ToolButton.UncheckAllRow,ToolButton.Print,ToolButton.Export,ToolButton.Search,ToolButton.Visual,ToolButton.Save,ToolButton.Close
+                ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Visual,ToolButton.Save,ToolButton.Close
                 
             };
 
@@ -127,13 +128,13 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
-                case ToolButton.CheckAllRow:
+                case ToolButton.CheckAll:
                     dgvLeft.SelectAllRow(true);
                     break;
-                case ToolButton.UncheckAllRow:
+                case ToolButton.UncheckAll:
                     dgvLeft.SelectAllRow(false);
                     break;
                 default:
@@ -214,8 +215,8 @@ namespace QUADEDOR.Alderel
                         var dt = Set.Tables[0];
 
                         var gc = new List<CellExpCompute>();
-                        gc.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.SUM));
-                        gc.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
+                        gc.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
+                        gc.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
                         dgvLeft.SetDataSource("DO_UI_ALDEREL_TRA_094C", dt, gc);
 
                         dgvLeft.SetColumnFormat("NAMT", "#,###.00");

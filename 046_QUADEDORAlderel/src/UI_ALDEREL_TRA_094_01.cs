@@ -10,7 +10,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.Collections.Generic;
 using SOLRIFEN.UI.UserControls;
-using TDS.UI.Common;
 namespace QUADEDOR.Alderel {
 	/// <summary>
 	/// 采购结算查询
@@ -52,12 +51,12 @@ namespace QUADEDOR.Alderel {
             _vTeam = vTeam;
         }
 		protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.BtnNew, ToolButton.BtnModify, ToolButton.BtnSave, ToolButton.BtnDelete, ToolButton.BtnRetrieve, ToolButton.BtnExport, ToolButton.BtnReturn };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
         }
 		protected override bool ToolStripItemClick(int itemIndex) {
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb) {
-                case ToolButton.BtnRetrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 default:
@@ -258,7 +257,7 @@ namespace QUADEDOR.Alderel {
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "[采购结算单号]";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;
@@ -283,7 +282,7 @@ namespace QUADEDOR.Alderel {
             this.qsVendor.ControlDataCol = "|";
             this.qsVendor.ControlLabel = "[供应商]";
             this.qsVendor.DisplayOnly = false;
-            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVendor.ErroCode = 0;
             this.qsVendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVendor.IsShowError = true;
@@ -299,7 +298,7 @@ namespace QUADEDOR.Alderel {
             this.qsVendor.Size = new System.Drawing.Size(326, 27);
             this.qsVendor.SubordinateLength = 140;
             this.qsVendor.TabIndex = 4;
-            this.qsVendor.validType = SOLRIFEN.UI.UserControls.ValidType.LostFocus;
+            this.qsVendor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTeam
             // 
@@ -311,7 +310,7 @@ namespace QUADEDOR.Alderel {
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 100;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -323,7 +322,7 @@ namespace QUADEDOR.Alderel {
             this.cobTeam.SelectedIndex = -1;
             this.cobTeam.Size = new System.Drawing.Size(205, 27);
             this.cobTeam.TabIndex = 6;
-            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.LostFocus;
+            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_094_01
             // 

@@ -12,7 +12,7 @@ using SOLRIFEN.UI.UserControls;
 using System.Data;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.ServiceModel;
-using QUADEDOR.Proxy.DataSetSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -55,8 +55,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Export, ToolButton.Print,
-                ToolButton.PrintPreview, ToolButton.Find,ToolButton.Scale,ToolButton.Select };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print,
+                ToolButton.Preview, ToolButton.Refresh,ToolButton.Scale,ToolButton.CheckAll };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.cobVSeasonSearch.ControlLabel = "VSeason";
             this.cobVSeasonSearch.DisplayOnly = false;
             this.cobVSeasonSearch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSeasonSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVSeasonSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSeasonSearch.ErroCode = 0;
             this.cobVSeasonSearch.LabelWidth = 100;
             this.cobVSeasonSearch.LanguageColumn = "VSeason";
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBegin.ControlDataCol = "DBegin";
             this.dtcDBegin.ControlLabel = "DBegin";
             this.dtcDBegin.DisplayOnly = false;
-            this.dtcDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDBegin.ErroCode = 0;
             this.dtcDBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBegin.LabelWidth = 100;
@@ -184,7 +184,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBegin.ShowUpDown = false;
             this.dtcDBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDBegin.TabIndex = 0;
-            this.dtcDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDEnd
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
             this.dtcDEnd.ControlDataCol = "DEnd";
             this.dtcDEnd.ControlLabel = "DEnd";
             this.dtcDEnd.DisplayOnly = false;
-            this.dtcDEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDEnd.ErroCode = 0;
             this.dtcDEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEnd.LabelWidth = 100;
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.dtcDEnd.ShowUpDown = false;
             this.dtcDEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDEnd.TabIndex = 1;
-            this.dtcDEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 2;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNOperator
@@ -246,7 +246,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 6;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 7;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobVSeason
@@ -319,7 +319,7 @@ namespace QUADEDOR.Alderel
             this.cobVSeason.ControlLabel = "VSeason";
             this.cobVSeason.DisplayOnly = false;
             this.cobVSeason.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSeason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVSeason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSeason.ErroCode = 0;
             this.cobVSeason.LabelWidth = 100;
             this.cobVSeason.LanguageColumn = "VSeason";
@@ -338,7 +338,7 @@ namespace QUADEDOR.Alderel
             this.vstop.ControlDataCol = "VStop|DStop";
             this.vstop.ControlLabel = "[停用标识]";
             this.vstop.ControlValueBool = false;
-            this.vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vstop.LabelWidth = 100;
             this.vstop.LanguageColumn = "VStop";
             this.vstop.LanguageTable = "FuelSeason";

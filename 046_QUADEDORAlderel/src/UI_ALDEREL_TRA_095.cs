@@ -8,6 +8,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BusinessHallSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -23,7 +24,7 @@ namespace QUADEDOR.Alderel
         {
             //加载权限
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.Browse;
+            SelectedStyle = STStyle.STSP;
             // "ID" matches the ControlDataCol of the hidden numID control, which identifies the
             // record to save or delete.
             PrimaryKey = "ID";
@@ -61,14 +62,14 @@ namespace QUADEDOR.Alderel
                 ToolButton.Browse,
                 ToolButton.Add,
                 ToolButton.Delete,
-                ToolButton.Search,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Import,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Confirm,
                 ToolButton.Cancel,
-                ToolButton.Excel,
-                ToolButton.Exit};
+                ToolButton.ExportToExcel,
+                ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -77,7 +78,7 @@ namespace QUADEDOR.Alderel
             // itemIndex is read as a ToolButton. Buttons not handled here leave the result true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     result = DataRetrieve();
                     break;
                 case ToolButton.Add:
@@ -108,8 +109,8 @@ namespace QUADEDOR.Alderel
             dtcDOperateDate.ControlValue = GlobalClass.GetSysDate();
             // The new season defaults to the current month. For example, a system date of 15 March
             // gives a begin date of 1 March and an end date of 31 March.
-            dtcDBegin.ControlValue =GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDay);
-            dtcDEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDay);          
+            dtcDBegin.ControlValue =GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtcDEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);          
             return result;
         }
         #region 条件查询信息

@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.cobVFuelTypeSearch.ControlLabel = "[油料类别]";
             this.cobVFuelTypeSearch.DisplayOnly = false;
             this.cobVFuelTypeSearch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFuelTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cobVFuelTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFuelTypeSearch.ErroCode = 0;
             this.cobVFuelTypeSearch.LabelWidth = 100;
             this.cobVFuelTypeSearch.LanguageColumn = "VFuelType";
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBegin.ControlDataCol = "DBegin";
             this.dtcDBegin.ControlLabel = "DBegin";
             this.dtcDBegin.DisplayOnly = false;
-            this.dtcDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.dtcDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDBegin.ErroCode = 0;
             this.dtcDBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBegin.LabelWidth = 100;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBegin.ShowUpDown = false;
             this.dtcDBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDBegin.TabIndex = 0;
-            this.dtcDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 2;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNOperator
@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 6;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 7;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // vstop
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.vstop.ControlDataCol = "VStop|DStop";
             this.vstop.ControlLabel = "[停用标识]";
             this.vstop.ControlValueBool = false;
-            this.vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vstop.LabelWidth = 100;
             this.vstop.LanguageColumn = "VStop";
             this.vstop.LanguageTable = "FuelPrice";
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.cobVFuelType.ControlLabel = "VFuelType";
             this.cobVFuelType.DisplayOnly = false;
             this.cobVFuelType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFuelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cobVFuelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFuelType.ErroCode = 0;
             this.cobVFuelType.LabelWidth = 100;
             this.cobVFuelType.LanguageColumn = "VFuelType";
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.numNPrice.ControlLabel = "NPrice";
             this.numNPrice.DecimalPlaces = 2;
             this.numNPrice.DisplayOnly = false;
-            this.numNPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.numNPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPrice.ErroCode = 0;
             this.numNPrice.LabelWidth = 100;
             this.numNPrice.LanguageColumn = "NPrice";
@@ -353,7 +353,7 @@ namespace QUADEDOR.Alderel
             this.numNPrice.TabIndex = 10;
             this.numNPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPrice.ThousandSeparator = true;
-            this.numNPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_ALDEREL_TRA_096
             // 

@@ -6,10 +6,9 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using System.ServiceProcess;
 using System.ServiceModel;
-using SOLRIFEN.UI.TemplateForms.EventUtil;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.Client.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -29,7 +28,7 @@ namespace QUADEDOR.Alderel
             // Read once here; the same key is sent with every service call and supplies the
             // company ID stamped on saved and deleted prices.
             loginKey = GetLoginKey<QUADEDOR.Proxy.BusinessHallSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.StyleA;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = true;
             this.Load += new EventHandler(UI_ALDEREL_TRA_096_Load);
@@ -53,8 +52,8 @@ namespace QUADEDOR.Alderel
 
             // The search range defaults from the first day of the current year to today, both
             // truncated from the server's system date.
-            DateTime dtBeginSearch = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
-            DateTime dtEndSearch = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            DateTime dtBeginSearch = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
+            DateTime dtEndSearch = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtcDBeginSearch.SetDefaultValue(dtBeginSearch, dtEndSearch);
 
             // An empty list is bound first so the grid has its columns before any retrieve is run.
@@ -66,7 +65,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonUpdate, ToolButton.buttonDelete, ToolButton.buttonRefresh, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonCopy, ToolButton.buttonSaveAsNew, ToolButton.buttonStop, ToolButton.buttonQuit, ToolButton.buttonSelectColumn };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.CopyRecord, ToolButton.buttonSaveAsNew, ToolButton.buttonStop, ToolButton.Close, ToolButton.Panel };
         }
 
         /// <summary>
@@ -78,16 +77,16 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRefresh: //刷新
+                case ToolButton.Refresh: //刷新
                     result = DataRetrieve();
                     break;
-                case ToolButton.buttonAdd: //添加
+                case ToolButton.Add: //添加
                     result = DOAdd();
                     break;
-                case ToolButton.buttonSave: //保存
+                case ToolButton.Save: //保存
                     result = SaveData();
                     break;
-                case ToolButton.buttonDelete: //删除
+                case ToolButton.Delete: //删除
                     result = DeleteData();
                     break;
             }

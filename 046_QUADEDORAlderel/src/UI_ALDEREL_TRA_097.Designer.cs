@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 2;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNOperator
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 5;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperateDate
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -207,7 +207,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 6;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 7;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // vstop
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.vstop.ControlDataCol = "VStopFlag|DStopDate";
             this.vstop.ControlLabel = "[停用标识]";
             this.vstop.ControlValueBool = false;
-            this.vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vstop.LabelWidth = 100;
             this.vstop.LanguageColumn = "VStop";
             this.vstop.LanguageTable = "FuelPrice";
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel
             this.cobVFuelType.ControlLabel = "VFuelType";
             this.cobVFuelType.DisplayOnly = false;
             this.cobVFuelType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFuelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFuelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFuelType.ErroCode = 0;
             this.cobVFuelType.LabelWidth = 100;
             this.cobVFuelType.LanguageColumn = "VFuelType";
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.cobVFuelType.SelectedIndex = -1;
             this.cobVFuelType.Size = new System.Drawing.Size(232, 27);
             this.cobVFuelType.TabIndex = 9;
-            this.cobVFuelType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFuelType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNFuelConsumption
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.numNFuelConsumption.ControlLabel = "[百公里油耗]";
             this.numNFuelConsumption.DecimalPlaces = 2;
             this.numNFuelConsumption.DisplayOnly = false;
-            this.numNFuelConsumption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNFuelConsumption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFuelConsumption.ErroCode = 0;
             this.numNFuelConsumption.LabelWidth = 100;
             this.numNFuelConsumption.LanguageColumn = "NFuelConsumption";
@@ -299,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.numNFuelConsumption.TabIndex = 10;
             this.numNFuelConsumption.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFuelConsumption.ThousandSeparator = true;
-            this.numNFuelConsumption.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNFuelConsumption.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNProductIDSearch
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductIDSearch.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductIDSearch.ControlLabel = "NProductID";
             this.qsNProductIDSearch.DisplayOnly = false;
-            this.qsNProductIDSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNProductIDSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductIDSearch.ErroCode = 0;
             this.qsNProductIDSearch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductIDSearch.IsShowError = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductIDSearch.Size = new System.Drawing.Size(206, 27);
             this.qsNProductIDSearch.SubordinateLength = 0;
             this.qsNProductIDSearch.TabIndex = 17;
-            this.qsNProductIDSearch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNProductIDSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalTypeSearch
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalTypeSearch.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsNSalTypeSearch.ControlLabel = "NSalType";
             this.qsNSalTypeSearch.DisplayOnly = false;
-            this.qsNSalTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNSalTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalTypeSearch.ErroCode = 0;
             this.qsNSalTypeSearch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalTypeSearch.IsShowError = true;
@@ -349,7 +349,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalTypeSearch.Size = new System.Drawing.Size(206, 27);
             this.qsNSalTypeSearch.SubordinateLength = 0;
             this.qsNSalTypeSearch.TabIndex = 16;
-            this.qsNSalTypeSearch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNSalTypeSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProductID
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "NProductID";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.Size = new System.Drawing.Size(206, 27);
             this.qsNProductID.SubordinateLength = 0;
             this.qsNProductID.TabIndex = 13;
-            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalType
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.ControlDataCol = "NSalType|VSalTypeText|VSalType";
             this.qsNSalType.ControlLabel = "NSalType";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel
             this.qsNSalType.Size = new System.Drawing.Size(206, 27);
             this.qsNSalType.SubordinateLength = 0;
             this.qsNSalType.TabIndex = 12;
-            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNBrand
             // 
@@ -408,7 +408,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrand.ControlLabel = "NBrand";
             this.qsNBrand.DisplayOnly = false;
-            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrand.ErroCode = 0;
             this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrand.IsShowError = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.Size = new System.Drawing.Size(266, 27);
             this.qsNBrand.SubordinateLength = 100;
             this.qsNBrand.TabIndex = 11;
-            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNBrandSearch
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandSearch.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsNBrandSearch.ControlLabel = "NBrand";
             this.qsNBrandSearch.DisplayOnly = false;
-            this.qsNBrandSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNBrandSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrandSearch.ErroCode = 0;
             this.qsNBrandSearch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrandSearch.IsShowError = true;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandSearch.Size = new System.Drawing.Size(266, 27);
             this.qsNBrandSearch.SubordinateLength = 100;
             this.qsNBrandSearch.TabIndex = 14;
-            this.qsNBrandSearch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNBrandSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_097
             // 

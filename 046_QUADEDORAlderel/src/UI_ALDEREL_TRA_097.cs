@@ -10,6 +10,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.BusinessHallSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using BusinessHallSVCProxy = QUADEDOR.Proxy.BusinessHallSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -32,7 +34,7 @@ namespace QUADEDOR.Alderel
         {
             loginKey = GetLoginKey<BusinessHallSVCProxy.LoginKey>();
 
-            this.SelectedStyle = STStyle.OnlyBrowse;
+            this.SelectedStyle = STStyle.STSP;
             // ID is the key the base form uses to find the current record.
             this.PrimaryKey = "ID";
             //添加检索面板
@@ -77,7 +79,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, 
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, 
                                                  ToolButton.Add,
                                                  ToolButton.Delete,
                                                  ToolButton.Browse_Edit, 
@@ -101,7 +103,7 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     returnValue = DataRetrieve();
                     break;
                 case ToolButton.Add:

@@ -10,6 +10,8 @@ using QUADEDOR.Proxy.BusinessHallSVCProxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -40,8 +42,8 @@ namespace QUADEDOR.Alderel
             CommonButtons = new ToolButton[] { 
                 ToolButton.Save, 
                 ToolButton.Print,
-                ToolButton.Undo,
-                ToolButton.Exit,            
+                ToolButton.Cancel,
+                ToolButton.Close,            
                 ToolButton.Help   
             };
         }

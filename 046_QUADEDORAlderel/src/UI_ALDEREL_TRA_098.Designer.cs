@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.dtcBeginDate.ControlDataCol = "";
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -100,7 +100,7 @@ namespace QUADEDOR.Alderel
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 0;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEndDate
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 1;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnQuery
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.Alderel
             this.qsTruQ.ControlDataCol = "NTRUID|VTRUText|VTRU";
             this.qsTruQ.ControlLabel = "VTru";
             this.qsTruQ.DisplayOnly = false;
-            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsTruQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTruQ.ErroCode = 0;
             this.qsTruQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTruQ.IsShowError = true;
@@ -169,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.cbcState.ControlLabel = "userLabel1";
             this.cbcState.DisplayOnly = false;
             this.cbcState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcState.ErroCode = 0;
             this.cbcState.LabelWidth = 100;
             this.cbcState.LanguageColumn = "VFINISHSTATE";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
             this.cobPickupType.ControlLabel = "提货方式1";
             this.cobPickupType.DisplayOnly = false;
             this.cobPickupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPickupType.ErroCode = 0;
             this.cobPickupType.LabelWidth = 100;
             this.cobPickupType.LanguageColumn = "vpickuptype";

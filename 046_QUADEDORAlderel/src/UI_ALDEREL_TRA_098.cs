@@ -1,6 +1,5 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.WSModelTransShare;
 using SOLRIFEN.UI.Global;
 using System.Data;
 using System.Windows.Forms;
@@ -11,11 +10,10 @@ using QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using System.ComponentModel;
 using System;
-using SOLRIFEN.UI.Common.I.WebServer;
-using SOLRIFEN.UI.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReportProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -70,7 +68,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-           ToolButton.Refresh,ToolButton.Add,ToolButton.Delete,ToolButton.Exit
+           ToolButton.Refresh,ToolButton.Add,ToolButton.Delete,ToolButton.Close
             };
             SelfDefineButtons = new string[][]{
             new string[] { "PreviewTakeBill" },

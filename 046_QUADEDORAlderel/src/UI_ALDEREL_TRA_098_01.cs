@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SYS03.TemplateForms;
+using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
 
 
 namespace QUADEDOR.Alderel

@@ -11,13 +11,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.MDMSVCProxy;
 using QUADEDOR.Proxy.TransportFeeSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.Common.TDS.SystemPublicClass;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.WarehouseJobV2;
 using System.Data.OracleClient;
 
 
@@ -56,7 +53,7 @@ namespace QUADEDOR.Alderel
             // uses when nothing is ticked.
             this.cobSPTTRSPORTCLASS.ControlValue = lsc;
             //默认查询条件
-            System.DateTime currdate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayStart);
+            System.DateTime currdate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // Both date ranges default to the whole of the server's current day, from day start to
             // day end, not the local clock.
             System.DateTime enddate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
@@ -81,14 +78,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-            ToolButton.Query, 
+            ToolButton.Refresh, 
             ToolButton.Save, 
             ToolButton.Check,
             ToolButton.CheckAll,
             ToolButton.Delete, 
             ToolButton.Cancel, 
             ToolButton.Print,
-            ToolButton.Exit 
+            ToolButton.Close 
             };
             SelfDefineButtons = new string[][] { 
             new string[]{ "Freeze" }, 
@@ -108,7 +105,7 @@ namespace QUADEDOR.Alderel
             this.AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bResult = this.DoRetrieve();
                     break;
                 case ToolButton.Check:
@@ -173,7 +170,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool qsTransportCorp_UserBeforeDoubleClick()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportCenter || RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportBureau)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters || RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
             {
                 this.qsTransportCorp.BindingSource("102274", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() },
                "NTransportCorpID", "VCorpName", "VCorpCode");
@@ -749,7 +746,7 @@ namespace QUADEDOR.Alderel
             this.cobSPTTRSPORTCLASS.ControlLabel = "运输类型1";
             this.cobSPTTRSPORTCLASS.DisplayOnly = false;
             this.cobSPTTRSPORTCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSPTTRSPORTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPTTRSPORTCLASS.ErroCode = 0;
             this.cobSPTTRSPORTCLASS.LabelWidth = 70;
             this.cobSPTTRSPORTCLASS.LanguageColumn = "VTransportType";
@@ -785,7 +782,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPHYSICALWHID | VPHYSICALWHTEXT|VPHYSICALWH";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -810,7 +807,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "nunitid|vdealershortname|vdealer";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -835,7 +832,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportCorp.ControlDataCol = "NTransportCorpID|VCorpName|vcorpcode";
             this.qsTransportCorp.ControlLabel = "[承运商]";
             this.qsTransportCorp.DisplayOnly = false;
-            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportCorp.ErroCode = 0;
             this.qsTransportCorp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportCorp.IsShowError = true;
@@ -860,7 +857,7 @@ namespace QUADEDOR.Alderel
             this.qsTransportUnit.ControlDataCol = "|";
             this.qsTransportUnit.ControlLabel = "[运输商]";
             this.qsTransportUnit.DisplayOnly = false;
-            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransportUnit.ErroCode = 0;
             this.qsTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransportUnit.IsShowError = true;
@@ -884,7 +881,7 @@ namespace QUADEDOR.Alderel
             this.ckb_freezeflag.ControlDataCol = "";
             this.ckb_freezeflag.ControlLabel = "[已冻结]";
             this.ckb_freezeflag.DisplayOnly = false;
-            this.ckb_freezeflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckb_freezeflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckb_freezeflag.ErroCode = 0;
             this.ckb_freezeflag.LabelLeft = true;
             this.ckb_freezeflag.LabelWidth = 70;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.PackManageSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using StockManageSVCProxyLoginKey = QUADEDOR.Proxy.StockManageSVCProxy.LoginKey;
 
@@ -58,22 +57,22 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new[]
                                 {
-                                    Common.ToolButton.Save,
-                                    Common.ToolButton.Retrieve,
-                                    Common.ToolButton.PrintPreview,
-                                    Common.ToolButton.Insert,
-                                    Common.ToolButton.Delete,
-                                    Common.ToolButton.Export,
-                                    Common.ToolButton.Close,
+                                    SOLRIFEN.UI.Common.ToolButton.Save,
+                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                    SOLRIFEN.UI.Common.ToolButton.Preview,
+                                    SOLRIFEN.UI.Common.ToolButton.Insert,
+                                    SOLRIFEN.UI.Common.ToolButton.Delete,
+                                    SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                                    SOLRIFEN.UI.Common.ToolButton.Close,
                                 };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            Common.ToolButton button = (Common.ToolButton)itemIndex;
+            SOLRIFEN.UI.Common.ToolButton button = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (button)
             {
-                case Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     {
                         DataView();
                         break;

@@ -7,8 +7,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.CommonSVC;
 using SOLRIFEN.UI.Common.TDS.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -89,7 +90,7 @@ namespace QUADEDOR.Alderel
             cobKeepVehicleState.BindingSource("SPTKEEPWHVEHCILESTATE");//代管车辆状态
             // The tag box is read-only and disabled. It is filled only by GetElecTagVIN.
             txtElecTag.MaxLength = 17;
-            txtElecTag.EditMode = ControlEditMode.ReadOnly;
+            txtElecTag.EditMode = ControlEditMode.NoEdit;
             txtElecTag.Enabled = false;
         }
         /// <summary>
@@ -97,7 +98,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSearch, ToolButton.buttonPrint, ToolButton.buttonExit, ToolButton.buttonAdd, ToolButton.ButtonHelp };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Close, ToolButton.Add, ToolButton.Help };
             this.SelfDefineButtons = new string[][] { new string[] { "ExecuteInStore" } };
         }
 
@@ -669,7 +670,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH_que.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH_que.ControlLabel = "[销售资源库]";
             this.qsPropertyWH_que.DisplayOnly = false;
-            this.qsPropertyWH_que.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsPropertyWH_que.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH_que.ErroCode = 0;
             this.qsPropertyWH_que.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH_que.IsShowError = true;
@@ -685,7 +686,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH_que.Size = new System.Drawing.Size(326, 27);
             this.qsPropertyWH_que.SubordinateLength = 120;
             this.qsPropertyWH_que.TabIndex = 0;
-            this.qsPropertyWH_que.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsPropertyWH_que.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVINQue
             // 
@@ -694,7 +695,7 @@ namespace QUADEDOR.Alderel
             this.txtVINQue.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVINQue.ControlLabel = "[VIN码]";
             this.txtVINQue.DisplayOnly = false;
-            this.txtVINQue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVINQue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINQue.ErroCode = 0;
             this.txtVINQue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINQue.LabelWidth = 100;
@@ -772,7 +773,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 40;
             this.cobCOM.LanguageColumn = "";
@@ -784,7 +785,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.SelectedIndex = -1;
             this.cobCOM.Size = new System.Drawing.Size(134, 22);
             this.cobCOM.TabIndex = 16;
-            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobCOM.Visible = false;
             // 
             // qsVVin
@@ -794,7 +795,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.ControlDataCol = "VVIN|VVIN";
             this.qsVVin.ControlLabel = "[*VIN]";
             this.qsVVin.DisplayOnly = false;
-            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVin.ErroCode = 0;
             this.qsVVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVin.IsShowError = true;
@@ -810,7 +811,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.Size = new System.Drawing.Size(246, 27);
             this.qsVVin.SubordinateLength = 0;
             this.qsVVin.TabIndex = 7;
-            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtcDOperate
             // 
@@ -818,7 +819,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.ControlDataCol = "DOperateDate";
             this.dtcDOperate.ControlLabel = "DOperate";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 30;
@@ -831,7 +832,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.ShowUpDown = false;
             this.dtcDOperate.Size = new System.Drawing.Size(131, 27);
             this.dtcDOperate.TabIndex = 15;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOperate.Visible = false;
             // 
             // dtcDTstamp
@@ -840,7 +841,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 30;
@@ -853,7 +854,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(114, 27);
             this.dtcDTstamp.TabIndex = 14;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numID
@@ -863,7 +864,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -885,7 +886,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 13;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.numID.Visible = false;
             // 
             // txtElecTag
@@ -895,7 +896,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtElecTag.ControlLabel = "[电子标签]";
             this.txtElecTag.DisplayOnly = false;
-            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtElecTag.Enabled = false;
             this.txtElecTag.ErroCode = 0;
             this.txtElecTag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -925,7 +926,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.ControlLabel = "[*销售公司]";
             this.cbCorpid.DisplayOnly = false;
             this.cbCorpid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCorpid.ErroCode = 0;
             this.cbCorpid.LabelWidth = 100;
             this.cbCorpid.LanguageColumn = "NCompany";
@@ -937,7 +938,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.SelectedIndex = -1;
             this.cbCorpid.Size = new System.Drawing.Size(349, 27);
             this.cbCorpid.TabIndex = 2;
-            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtEngine
             // 
@@ -946,7 +947,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 80;
@@ -971,7 +972,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPHYSICALWHID | VPHYSICALWHTEXT|VPHYSICALWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -987,7 +988,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(349, 27);
             this.qsPhysicalWH.SubordinateLength = 163;
             this.qsPhysicalWH.TabIndex = 4;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsProduct
             // 
@@ -996,7 +997,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = true;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -1013,7 +1014,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.SubordinateLength = 163;
             this.qsProduct.TabIndex = 17;
             this.qsProduct.TabStop = false;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsDealer
             // 
@@ -1022,7 +1023,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "nunitid|vdealershortname|vdealer";
             this.qsDealer.ControlLabel = "[*物主名称]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -1038,7 +1039,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(349, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 6;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsWHArea
             // 
@@ -1047,7 +1048,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.ControlDataCol = "|";
             this.qsWHArea.ControlLabel = "[库区代码]";
             this.qsWHArea.DisplayOnly = false;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -1063,7 +1064,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.Size = new System.Drawing.Size(306, 27);
             this.qsWHArea.SubordinateLength = 120;
             this.qsWHArea.TabIndex = 5;
-            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPropertyWH
             // 
@@ -1072,7 +1073,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -1088,7 +1089,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(326, 27);
             this.qsPropertyWH.SubordinateLength = 120;
             this.qsPropertyWH.TabIndex = 3;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsDriver
             // 
@@ -1097,7 +1098,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[倒车司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -1113,7 +1114,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(349, 27);
             this.qsDriver.SubordinateLength = 163;
             this.qsDriver.TabIndex = 8;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobKeepVehicleState
             // 
@@ -1125,7 +1126,7 @@ namespace QUADEDOR.Alderel
             this.cobKeepVehicleState.ControlLabel = "[*代管车辆状态]";
             this.cobKeepVehicleState.DisplayOnly = false;
             this.cobKeepVehicleState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobKeepVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobKeepVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobKeepVehicleState.ErroCode = 0;
             this.cobKeepVehicleState.LabelWidth = 100;
             this.cobKeepVehicleState.LanguageColumn = "vkeepvehiclestate";
@@ -1137,7 +1138,7 @@ namespace QUADEDOR.Alderel
             this.cobKeepVehicleState.SelectedIndex = -1;
             this.cobKeepVehicleState.Size = new System.Drawing.Size(232, 27);
             this.cobKeepVehicleState.TabIndex = 9;
-            this.cobKeepVehicleState.validType = SOLRIFEN.UI.UserControls.ValidType.DoNotCheck;
+            this.cobKeepVehicleState.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtKeepRemark
             // 
@@ -1146,7 +1147,7 @@ namespace QUADEDOR.Alderel
             this.txtKeepRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtKeepRemark.ControlLabel = "[代管备注]";
             this.txtKeepRemark.DisplayOnly = false;
-            this.txtKeepRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtKeepRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtKeepRemark.ErroCode = 0;
             this.txtKeepRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtKeepRemark.LabelWidth = 100;
@@ -1183,7 +1184,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ValueListStyle;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;

@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH_que.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH_que.ControlLabel = "[销售资源库]";
             this.qsPropertyWH_que.DisplayOnly = false;
-            this.qsPropertyWH_que.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWH_que.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH_que.ErroCode = 0;
             this.qsPropertyWH_que.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH_que.IsShowError = true;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH_que.Size = new System.Drawing.Size(326, 27);
             this.qsPropertyWH_que.SubordinateLength = 120;
             this.qsPropertyWH_que.TabIndex = 0;
-            this.qsPropertyWH_que.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsPropertyWH_que.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVINQue
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel
             this.txtVINQue.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVINQue.ControlLabel = "[VIN码]";
             this.txtVINQue.DisplayOnly = false;
-            this.txtVINQue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVINQue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINQue.ErroCode = 0;
             this.txtVINQue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINQue.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.ControlDataCol = "VVIN|VVIN";
             this.qsVVin.ControlLabel = "[*VIN]";
             this.qsVVin.DisplayOnly = false;
-            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVin.ErroCode = 0;
             this.qsVVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVin.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Alderel
             this.qsVVin.Size = new System.Drawing.Size(206, 27);
             this.qsVVin.SubordinateLength = 0;
             this.qsVVin.TabIndex = 7;
-            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.ControlDataCol = "DOperateDate";
             this.dtcDOperate.ControlLabel = "DOperate";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 30;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperate.ShowUpDown = false;
             this.dtcDOperate.Size = new System.Drawing.Size(131, 27);
             this.dtcDOperate.TabIndex = 15;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOperate.Visible = false;
             // 
             // dtcDTstamp
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 30;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(114, 27);
             this.dtcDTstamp.TabIndex = 14;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numID
@@ -313,7 +313,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 13;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtElecTag
@@ -345,7 +345,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtElecTag.ControlLabel = "[电子标签]";
             this.txtElecTag.DisplayOnly = false;
-            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtElecTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtElecTag.Enabled = false;
             this.txtElecTag.ErroCode = 0;
             this.txtElecTag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.ControlLabel = "[*销售公司]";
             this.cbCorpid.DisplayOnly = false;
             this.cbCorpid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCorpid.ErroCode = 0;
             this.cbCorpid.LabelWidth = 100;
             this.cbCorpid.LanguageColumn = "NCompany";
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.SelectedIndex = -1;
             this.cbCorpid.Size = new System.Drawing.Size(350, 27);
             this.cbCorpid.TabIndex = 2;
-            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngine
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 80;
@@ -421,7 +421,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPHYSICALWHID | VPHYSICALWHTEXT|VPHYSICALWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(349, 27);
             this.qsPhysicalWH.SubordinateLength = 163;
             this.qsPhysicalWH.TabIndex = 4;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProduct
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = true;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -463,7 +463,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.SubordinateLength = 163;
             this.qsProduct.TabIndex = 17;
             this.qsProduct.TabStop = false;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "nunitid|vdealershortname|vdealer";
             this.qsDealer.ControlLabel = "[*物主名称]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(349, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 6;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWHArea
             // 
@@ -497,7 +497,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.ControlDataCol = "|";
             this.qsWHArea.ControlLabel = "[库区代码]";
             this.qsWHArea.DisplayOnly = false;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -513,7 +513,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.Size = new System.Drawing.Size(306, 27);
             this.qsWHArea.SubordinateLength = 120;
             this.qsWHArea.TabIndex = 5;
-            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWH
             // 
@@ -522,7 +522,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -538,7 +538,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(326, 27);
             this.qsPropertyWH.SubordinateLength = 120;
             this.qsPropertyWH.TabIndex = 3;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDriver
             // 
@@ -547,7 +547,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[倒车司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -563,7 +563,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(369, 27);
             this.qsDriver.SubordinateLength = 163;
             this.qsDriver.TabIndex = 8;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvBrowse
             // 
@@ -584,7 +584,7 @@ namespace QUADEDOR.Alderel
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;

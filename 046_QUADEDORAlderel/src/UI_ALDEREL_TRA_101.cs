@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.EntityInterface;
-using SOLRIFEN.UI.Common.OrderButtonState;
-using SOLRIFEN.UI.Common.TDS.Service;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -103,7 +100,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //设置公用按钮的状态
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Separate,ToolButton.Clear, ToolButton.Exit, ToolButton.Separate };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Separate,ToolButton.Refresh, ToolButton.Close, ToolButton.Separate };
             //增加的按钮
             SelfDefineButtons = new string[][] { new string[] { "ExecuteOutOfStore", LabelText.GetLanguageText(785990) } }; 
             
@@ -327,7 +324,7 @@ namespace QUADEDOR.Alderel
 
 
         qsVVin.ControlKeyDown += new KeyEventHandler(qsVVin_ControlKeyDown);
-        txtElecTag.EditMode = ControlEditMode.Disable;
+        txtElecTag.EditMode = ControlEditMode.NoEdit;
     }
 
     void UI_ALDEREL_TRA_101_Load(object sender, EventArgs e)

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.PurchaseProductInfoSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using LoginKey = QUADEDOR.Proxy.PurchaseProductInfoSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -65,8 +66,8 @@ namespace QUADEDOR.Alderel
 		/// </summary>
 		private void BindingSource()
 		{
-			this.dtbegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
-			this.dtend.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+			this.dtbegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+			this.dtend.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 			this.cobVBillTypeQ.BindingSource("102139", new string[] { RunTimeInformation.CompanyId.ToString() }, "VItemName", "VItemCode", true);
 			string[] array = new string[] { this.m_LoginKey.LanguageCode, this.m_LoginKey.CompanyId.ToString(), this.m_LoginKey.OperatorId.ToString() };
 			this.qsNDealerIdQ.BindingSource("102140", array, "nDealerId", "vDeptName", "vDeptCode", true);
@@ -112,8 +113,8 @@ namespace QUADEDOR.Alderel
 						dealerByID.VDealerName,
 						dealerByID.VDealer
 					};
-					this.qsNDealerId.EditMode = ControlEditMode.ReadOnly;
-					this.qsNDealerIdQ.EditMode = ControlEditMode.ReadOnly;
+					this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
+					this.qsNDealerIdQ.EditMode = ControlEditMode.NoEdit;
 				}
 			}
 		}
@@ -126,16 +127,16 @@ namespace QUADEDOR.Alderel
 		{
 			this.CommonButtons = new ToolButton[]
 			{
-				ToolButton.buttonSave,
-				ToolButton.buttonNew,
-				ToolButton.buttonDelete,
-				ToolButton.buttonCancel,
-				ToolButton.buttonPrint,
-				ToolButton.buttonPreview,
-				ToolButton.buttonSelect,
-				ToolButton.buttonHelp,
-				ToolButton.buttonQuery,
-				ToolButton.buttonExit
+				ToolButton.Save,
+				ToolButton.Add,
+				ToolButton.Delete,
+				ToolButton.Cancel,
+				ToolButton.Print,
+				ToolButton.Preview,
+				ToolButton.CheckAll,
+				ToolButton.Help,
+				ToolButton.Refresh,
+				ToolButton.Close
 			};
 			this.SelfDefineButtons = new string[][]
 			{
@@ -149,16 +150,16 @@ namespace QUADEDOR.Alderel
 			bool result = true;
 			switch ((ToolButton)itemIndex)
 			{
-			case ToolButton.buttonQuery:
+			case ToolButton.Refresh:
 				result = this.DoQuery();
 				break;
-			case ToolButton.buttonNew:
+			case ToolButton.Add:
 				result = this.DOAdd();
 				break;
-			case ToolButton.buttonSave:
+			case ToolButton.Save:
 				result = this.DOSave();
 				break;
-			case ToolButton.buttonDelete:
+			case ToolButton.Delete:
 				result = this.DODelete();
 				break;
 			default:
@@ -881,7 +882,7 @@ namespace QUADEDOR.Alderel
 			this.txtVBillno.ControlImeMode = ImeMode.Hangul;
 			this.txtVBillno.ControlLabel = "申请单号1";
 			this.txtVBillno.DisplayOnly = false;
-			this.txtVBillno.EditMode = ControlEditMode.ReadOnly;
+			this.txtVBillno.EditMode = ControlEditMode.NoEdit;
 			this.txtVBillno.ErroCode = 0;
 			this.txtVBillno.LabelForeColor = SystemColors.ControlText;
 			this.txtVBillno.LabelWidth = 100;
@@ -907,7 +908,7 @@ namespace QUADEDOR.Alderel
 			this.cobVFinishState.ControlLabel = "申请单状态1";
 			this.cobVFinishState.DisplayOnly = false;
 			this.cobVFinishState.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobVFinishState.EditMode = ControlEditMode.ReadOnly;
+			this.cobVFinishState.EditMode = ControlEditMode.NoEdit;
 			this.cobVFinishState.ErroCode = 0;
 			this.cobVFinishState.LabelWidth = 100;
 			this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -926,7 +927,7 @@ namespace QUADEDOR.Alderel
 			this.qsNDealerId.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
 			this.qsNDealerId.ControlLabel = "申请单位Id1";
 			this.qsNDealerId.DisplayOnly = false;
-			this.qsNDealerId.EditMode = ControlEditMode.Editable;
+			this.qsNDealerId.EditMode = ControlEditMode.AnyEdit;
 			this.qsNDealerId.ErroCode = 0;
 			this.qsNDealerId.ImeMode = ImeMode.Disable;
 			this.qsNDealerId.IsShowError = true;
@@ -951,7 +952,7 @@ namespace QUADEDOR.Alderel
 			this.cobVBillType.ControlLabel = "申请类型1";
 			this.cobVBillType.DisplayOnly = false;
 			this.cobVBillType.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobVBillType.EditMode = ControlEditMode.Editable;
+			this.cobVBillType.EditMode = ControlEditMode.AnyEdit;
 			this.cobVBillType.ErroCode = 0;
 			this.cobVBillType.LabelWidth = 100;
 			this.cobVBillType.LanguageColumn = "VBillType";
@@ -969,7 +970,7 @@ namespace QUADEDOR.Alderel
 			this.txtVVIN.ControlImeMode = ImeMode.Hangul;
 			this.txtVVIN.ControlLabel = "VIN码1";
 			this.txtVVIN.DisplayOnly = false;
-			this.txtVVIN.EditMode = ControlEditMode.Editable;
+			this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
 			this.txtVVIN.ErroCode = 0;
 			this.txtVVIN.LabelForeColor = SystemColors.ControlText;
 			this.txtVVIN.LabelWidth = 100;
@@ -991,7 +992,7 @@ namespace QUADEDOR.Alderel
 			this.qsNBranchId.ControlDataCol = "NBranchId|VBranchName|VBranchCode";
 			this.qsNBranchId.ControlLabel = "网点1";
 			this.qsNBranchId.DisplayOnly = false;
-			this.qsNBranchId.EditMode = ControlEditMode.ReadOnly;
+			this.qsNBranchId.EditMode = ControlEditMode.NoEdit;
 			this.qsNBranchId.ErroCode = 0;
 			this.qsNBranchId.ImeMode = ImeMode.Disable;
 			this.qsNBranchId.IsShowError = true;
@@ -1014,7 +1015,7 @@ namespace QUADEDOR.Alderel
 			this.txtVElecTagScanner.ControlImeMode = ImeMode.Hangul;
 			this.txtVElecTagScanner.ControlLabel = "扫描枪代码1";
 			this.txtVElecTagScanner.DisplayOnly = false;
-			this.txtVElecTagScanner.EditMode = ControlEditMode.ReadOnly;
+			this.txtVElecTagScanner.EditMode = ControlEditMode.NoEdit;
 			this.txtVElecTagScanner.ErroCode = 0;
 			this.txtVElecTagScanner.LabelForeColor = SystemColors.ControlText;
 			this.txtVElecTagScanner.LabelWidth = 100;
@@ -1037,7 +1038,7 @@ namespace QUADEDOR.Alderel
 			this.txtVUseElecTagCode.ControlImeMode = ImeMode.Hangul;
 			this.txtVUseElecTagCode.ControlLabel = "应使用扫描枪代码1";
 			this.txtVUseElecTagCode.DisplayOnly = false;
-			this.txtVUseElecTagCode.EditMode = ControlEditMode.ReadOnly;
+			this.txtVUseElecTagCode.EditMode = ControlEditMode.NoEdit;
 			this.txtVUseElecTagCode.ErroCode = 0;
 			this.txtVUseElecTagCode.LabelForeColor = SystemColors.ControlText;
 			this.txtVUseElecTagCode.LabelWidth = 110;
@@ -1059,7 +1060,7 @@ namespace QUADEDOR.Alderel
 			this.dtcDScannerDate.ControlDataCol = "DScannerDate";
 			this.dtcDScannerDate.ControlLabel = "扫描日期1";
 			this.dtcDScannerDate.DisplayOnly = false;
-			this.dtcDScannerDate.EditMode = ControlEditMode.ReadOnly;
+			this.dtcDScannerDate.EditMode = ControlEditMode.NoEdit;
 			this.dtcDScannerDate.ErroCode = 0;
 			this.dtcDScannerDate.LabelForeColor = SystemColors.ControlText;
 			this.dtcDScannerDate.LabelWidth = 100;
@@ -1073,7 +1074,7 @@ namespace QUADEDOR.Alderel
 			this.dtcDScannerDate.Size = new Size(232, 27);
 			this.dtcDScannerDate.TabIndex = 12;
 			this.dtcDScannerDate.TabStop = false;
-			this.dtcDScannerDate.validType = ValidType.Date;
+			this.dtcDScannerDate.validType = ValidType.DateTimeValidate;
 			this.cobVReason.BindingAndSetOriginalValue = false;
 			this.cobVReason.CharacterCase = CharacterCasing.Normal;
 			this.cobVReason.ChildControlName = "none";
@@ -1082,7 +1083,7 @@ namespace QUADEDOR.Alderel
 			this.cobVReason.ControlLabel = "申请原因1";
 			this.cobVReason.DisplayOnly = false;
 			this.cobVReason.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobVReason.EditMode = ControlEditMode.Editable;
+			this.cobVReason.EditMode = ControlEditMode.AnyEdit;
 			this.cobVReason.ErroCode = 0;
 			this.cobVReason.LabelWidth = 100;
 			this.cobVReason.LanguageColumn = "VReason";
@@ -1100,7 +1101,7 @@ namespace QUADEDOR.Alderel
 			this.txtVRemark.ControlImeMode = ImeMode.Hangul;
 			this.txtVRemark.ControlLabel = "扫描备注1";
 			this.txtVRemark.DisplayOnly = false;
-			this.txtVRemark.EditMode = ControlEditMode.ReadOnly;
+			this.txtVRemark.EditMode = ControlEditMode.NoEdit;
 			this.txtVRemark.ErroCode = 0;
 			this.txtVRemark.LabelForeColor = SystemColors.ControlText;
 			this.txtVRemark.LabelWidth = 100;
@@ -1123,7 +1124,7 @@ namespace QUADEDOR.Alderel
 			this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
 			this.qsNOperatorID.ControlLabel = "操作员ID1";
 			this.qsNOperatorID.DisplayOnly = false;
-			this.qsNOperatorID.EditMode = ControlEditMode.ReadOnly;
+			this.qsNOperatorID.EditMode = ControlEditMode.NoEdit;
 			this.qsNOperatorID.ErroCode = 0;
 			this.qsNOperatorID.ImeMode = ImeMode.Disable;
 			this.qsNOperatorID.IsShowError = true;
@@ -1145,7 +1146,7 @@ namespace QUADEDOR.Alderel
 			this.dtcDOperateDate.ControlDataCol = "DOperateDate";
 			this.dtcDOperateDate.ControlLabel = "操作时间1";
 			this.dtcDOperateDate.DisplayOnly = false;
-			this.dtcDOperateDate.EditMode = ControlEditMode.ReadOnly;
+			this.dtcDOperateDate.EditMode = ControlEditMode.NoEdit;
 			this.dtcDOperateDate.ErroCode = 0;
 			this.dtcDOperateDate.LabelForeColor = SystemColors.ControlText;
 			this.dtcDOperateDate.LabelWidth = 100;
@@ -1159,12 +1160,12 @@ namespace QUADEDOR.Alderel
 			this.dtcDOperateDate.Size = new Size(232, 27);
 			this.dtcDOperateDate.TabIndex = 15;
 			this.dtcDOperateDate.TabStop = false;
-			this.dtcDOperateDate.validType = ValidType.Date;
+			this.dtcDOperateDate.validType = ValidType.DateTimeValidate;
 			this.dtcDTStamp.CharacterCase = CharacterCasing.Normal;
 			this.dtcDTStamp.ControlDataCol = "DTStamp";
 			this.dtcDTStamp.ControlLabel = "时间戳1";
 			this.dtcDTStamp.DisplayOnly = false;
-			this.dtcDTStamp.EditMode = ControlEditMode.Editable;
+			this.dtcDTStamp.EditMode = ControlEditMode.AnyEdit;
 			this.dtcDTStamp.ErroCode = 0;
 			this.dtcDTStamp.LabelForeColor = SystemColors.ControlText;
 			this.dtcDTStamp.LabelWidth = 100;
@@ -1177,14 +1178,14 @@ namespace QUADEDOR.Alderel
 			this.dtcDTStamp.ShowUpDown = false;
 			this.dtcDTStamp.Size = new Size(232, 27);
 			this.dtcDTStamp.TabIndex = 16;
-			this.dtcDTStamp.validType = ValidType.Date;
+			this.dtcDTStamp.validType = ValidType.DateTimeValidate;
 			this.dtcDTStamp.Visible = false;
 			this.txtVEngineNo.CharacterCase = CharacterCasing.Upper;
 			this.txtVEngineNo.ControlDataCol = "VEngineNo";
 			this.txtVEngineNo.ControlImeMode = ImeMode.Hangul;
 			this.txtVEngineNo.ControlLabel = "发动机号1";
 			this.txtVEngineNo.DisplayOnly = false;
-			this.txtVEngineNo.EditMode = ControlEditMode.ReadOnly;
+			this.txtVEngineNo.EditMode = ControlEditMode.NoEdit;
 			this.txtVEngineNo.ErroCode = 0;
 			this.txtVEngineNo.LabelForeColor = SystemColors.ControlText;
 			this.txtVEngineNo.LabelWidth = 100;
@@ -1207,7 +1208,7 @@ namespace QUADEDOR.Alderel
 			this.qsVWHJobNO.ControlDataCol = "VWHJobNO|VWHJobNO";
 			this.qsVWHJobNO.ControlLabel = "运输作业单1";
 			this.qsVWHJobNO.DisplayOnly = false;
-			this.qsVWHJobNO.EditMode = ControlEditMode.Editable;
+			this.qsVWHJobNO.EditMode = ControlEditMode.AnyEdit;
 			this.qsVWHJobNO.ErroCode = 0;
 			this.qsVWHJobNO.ImeMode = ImeMode.Disable;
 			this.qsVWHJobNO.IsShowError = true;
@@ -1229,7 +1230,7 @@ namespace QUADEDOR.Alderel
 			this.txtVNoScanReason.ControlImeMode = ImeMode.Hangul;
 			this.txtVNoScanReason.ControlLabel = "未扫描原因1";
 			this.txtVNoScanReason.DisplayOnly = false;
-			this.txtVNoScanReason.EditMode = ControlEditMode.Editable;
+			this.txtVNoScanReason.EditMode = ControlEditMode.AnyEdit;
 			this.txtVNoScanReason.ErroCode = 0;
 			this.txtVNoScanReason.LabelForeColor = SystemColors.ControlText;
 			this.txtVNoScanReason.LabelWidth = 100;
@@ -1273,7 +1274,7 @@ namespace QUADEDOR.Alderel
 			this.txtVAuditRemark.ControlImeMode = ImeMode.Hangul;
 			this.txtVAuditRemark.ControlLabel = "审核意见1";
 			this.txtVAuditRemark.DisplayOnly = false;
-			this.txtVAuditRemark.EditMode = ControlEditMode.ReadOnly;
+			this.txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
 			this.txtVAuditRemark.ErroCode = 0;
 			this.txtVAuditRemark.LabelForeColor = SystemColors.ControlText;
 			this.txtVAuditRemark.LabelWidth = 100;
@@ -1296,7 +1297,7 @@ namespace QUADEDOR.Alderel
 			this.qsNAuditPersonId.ControlDataCol = "NAuditPersonId|VExamPersonName|VExamPersonCode";
 			this.qsNAuditPersonId.ControlLabel = "审核人id1";
 			this.qsNAuditPersonId.DisplayOnly = false;
-			this.qsNAuditPersonId.EditMode = ControlEditMode.ReadOnly;
+			this.qsNAuditPersonId.EditMode = ControlEditMode.NoEdit;
 			this.qsNAuditPersonId.ErroCode = 0;
 			this.qsNAuditPersonId.ImeMode = ImeMode.Disable;
 			this.qsNAuditPersonId.IsShowError = true;
@@ -1318,7 +1319,7 @@ namespace QUADEDOR.Alderel
 			this.dtcDAuditDate.ControlDataCol = "DAuditDate";
 			this.dtcDAuditDate.ControlLabel = "审核时间1";
 			this.dtcDAuditDate.DisplayOnly = false;
-			this.dtcDAuditDate.EditMode = ControlEditMode.ReadOnly;
+			this.dtcDAuditDate.EditMode = ControlEditMode.NoEdit;
 			this.dtcDAuditDate.ErroCode = 0;
 			this.dtcDAuditDate.LabelForeColor = SystemColors.ControlText;
 			this.dtcDAuditDate.LabelWidth = 100;
@@ -1332,12 +1333,12 @@ namespace QUADEDOR.Alderel
 			this.dtcDAuditDate.Size = new Size(232, 27);
 			this.dtcDAuditDate.TabIndex = 2;
 			this.dtcDAuditDate.TabStop = false;
-			this.dtcDAuditDate.validType = ValidType.Date;
+			this.dtcDAuditDate.validType = ValidType.DateTimeValidate;
 			this.dtend.CharacterCase = CharacterCasing.Normal;
 			this.dtend.ControlDataCol = "";
 			this.dtend.ControlLabel = "";
 			this.dtend.DisplayOnly = false;
-			this.dtend.EditMode = ControlEditMode.Editable;
+			this.dtend.EditMode = ControlEditMode.AnyEdit;
 			this.dtend.ErroCode = 0;
 			this.dtend.LabelForeColor = SystemColors.ControlText;
 			this.dtend.LabelWidth = 5;
@@ -1350,13 +1351,13 @@ namespace QUADEDOR.Alderel
 			this.dtend.ShowUpDown = false;
 			this.dtend.Size = new Size(137, 27);
 			this.dtend.TabIndex = 2;
-			this.dtend.validType = ValidType.Date;
+			this.dtend.validType = ValidType.DateTimeValidate;
 			this.qsNDealerIdQ.CharacterCase = CharacterCasing.Upper;
 			this.qsNDealerIdQ.ChildControlName = "none";
 			this.qsNDealerIdQ.ControlDataCol = "|";
 			this.qsNDealerIdQ.ControlLabel = "申请单位1";
 			this.qsNDealerIdQ.DisplayOnly = false;
-			this.qsNDealerIdQ.EditMode = ControlEditMode.Editable;
+			this.qsNDealerIdQ.EditMode = ControlEditMode.AnyEdit;
 			this.qsNDealerIdQ.ErroCode = 0;
 			this.qsNDealerIdQ.ImeMode = ImeMode.Disable;
 			this.qsNDealerIdQ.IsShowError = true;
@@ -1378,7 +1379,7 @@ namespace QUADEDOR.Alderel
 			this.textBoxControl1.ControlImeMode = ImeMode.Hangul;
 			this.textBoxControl1.ControlLabel = "申请单号1";
 			this.textBoxControl1.DisplayOnly = false;
-			this.textBoxControl1.EditMode = ControlEditMode.Editable;
+			this.textBoxControl1.EditMode = ControlEditMode.AnyEdit;
 			this.textBoxControl1.ErroCode = 0;
 			this.textBoxControl1.LabelForeColor = SystemColors.ControlText;
 			this.textBoxControl1.LabelWidth = 100;
@@ -1403,7 +1404,7 @@ namespace QUADEDOR.Alderel
 			this.cobVBillTypeQ.ControlLabel = "操作类型1";
 			this.cobVBillTypeQ.DisplayOnly = false;
 			this.cobVBillTypeQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobVBillTypeQ.EditMode = ControlEditMode.Editable;
+			this.cobVBillTypeQ.EditMode = ControlEditMode.AnyEdit;
 			this.cobVBillTypeQ.ErroCode = 0;
 			this.cobVBillTypeQ.LabelWidth = 100;
 			this.cobVBillTypeQ.LanguageColumn = "VBillType";
@@ -1424,7 +1425,7 @@ namespace QUADEDOR.Alderel
 			this.cobVFinishStateQ.ControlLabel = "单据状态1";
 			this.cobVFinishStateQ.DisplayOnly = false;
 			this.cobVFinishStateQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobVFinishStateQ.EditMode = ControlEditMode.Editable;
+			this.cobVFinishStateQ.EditMode = ControlEditMode.AnyEdit;
 			this.cobVFinishStateQ.ErroCode = 0;
 			this.cobVFinishStateQ.LabelWidth = 100;
 			this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -1441,7 +1442,7 @@ namespace QUADEDOR.Alderel
 			this.dtbegin.ControlDataCol = "";
 			this.dtbegin.ControlLabel = "操作日期1";
 			this.dtbegin.DisplayOnly = false;
-			this.dtbegin.EditMode = ControlEditMode.Editable;
+			this.dtbegin.EditMode = ControlEditMode.AnyEdit;
 			this.dtbegin.ErroCode = 0;
 			this.dtbegin.LabelForeColor = SystemColors.ControlText;
 			this.dtbegin.LabelWidth = 100;
@@ -1454,13 +1455,13 @@ namespace QUADEDOR.Alderel
 			this.dtbegin.ShowUpDown = false;
 			this.dtbegin.Size = new Size(232, 27);
 			this.dtbegin.TabIndex = 7;
-			this.dtbegin.validType = ValidType.Date;
+			this.dtbegin.validType = ValidType.DateTimeValidate;
 			this.txtVReturnBackReason.CharacterCase = CharacterCasing.Upper;
 			this.txtVReturnBackReason.ControlDataCol = "VReturnBackReason";
 			this.txtVReturnBackReason.ControlImeMode = ImeMode.Hangul;
 			this.txtVReturnBackReason.ControlLabel = "撤回原因1";
 			this.txtVReturnBackReason.DisplayOnly = false;
-			this.txtVReturnBackReason.EditMode = ControlEditMode.ReadOnly;
+			this.txtVReturnBackReason.EditMode = ControlEditMode.NoEdit;
 			this.txtVReturnBackReason.ErroCode = 0;
 			this.txtVReturnBackReason.LabelForeColor = SystemColors.ControlText;
 			this.txtVReturnBackReason.LabelWidth = 100;

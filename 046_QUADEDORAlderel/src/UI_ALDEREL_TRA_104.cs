@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Validator;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -73,7 +72,7 @@ namespace QUADEDOR.Alderel
             this.gbp1.Enabled = false;
             // This login key goes with every purchase service call made by this screen.
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.PurchaseProductInfoSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.SD;//tab页选择类型
+            this.SelectedStyle = STStyle.STDP;//tab页选择类型
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(UI_ALDEREL_TRA_104_Load);
             btnRetrieveSTDP.ButtonClick += new ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
@@ -121,8 +120,8 @@ namespace QUADEDOR.Alderel
         {
             // The date range defaults to today, from the start of the day to its end, taken from
             // the system date the global helper returns.
-            this.dtbegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Begin);
-            this.dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.End);
+            this.dtbegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.cobVBillTypeQ.BindingSource("102139", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VItemName", "VItemCode", true);
 
             // The dealer lookups are filtered by the login's language, company and operator, so
@@ -164,15 +163,15 @@ namespace QUADEDOR.Alderel
                     DealerDC dto = client.GetDealerByID(pror.NOrgID, GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>());
                     this.qsNDealerId.ControlValue = new string[] { dto.ID.ToString(), dto.VDealerName, dto.VDealer };
                     this.qsNDealerIdQ.ControlValue = new string[] { dto.ID.ToString(), dto.VDealerName, dto.VDealer };
-                    this.qsNDealerId.EditMode = ControlEditMode.DisplayOnly;
-                    this.qsNDealerIdQ.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
+                    this.qsNDealerIdQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
         #endregion
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Save, ToolButton.Submit, ToolButton.Print, ToolButton.Export, ToolButton.Retrieve, ToolButton.Exit };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Save, ToolButton.Submit, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{new string[]{"AuditARB"}
                 ,new string[]{"CancelAuditARB"}
             ,new string[]{"ReturnBack"}
@@ -186,7 +185,7 @@ namespace QUADEDOR.Alderel
             bool rtnFlag = true;
             ToolButton mi = (ToolButton)itemIndex;
             //查询
-            if (mi == ToolButton.Retrieve)
+            if (mi == ToolButton.Refresh)
             {
                 rtnFlag = DoQuery();//查询
             }
@@ -278,8 +277,8 @@ namespace QUADEDOR.Alderel
                 this.ChangeToolStripButtonEnabled("CancelAuditARB", false);
                 this.ChangeToolStripButtonEnabled("AuditARB", true);
                 this.ChangeToolStripButtonEnabled("ReturnBack", true);
-                txtVAuditRemark.EditMode = ControlEditMode.Insert;
-                txtVReturnBackReason.EditMode = ControlEditMode.Insert;
+                txtVAuditRemark.EditMode = ControlEditMode.AnyEdit;
+                txtVReturnBackReason.EditMode = ControlEditMode.AnyEdit;
                 txtVAuditRemark.Focus();              
             }
             else if (nrf.VFinishState == "20")
@@ -287,8 +286,8 @@ namespace QUADEDOR.Alderel
                 this.ChangeToolStripButtonEnabled("CancelAuditARB", true);
                 this.ChangeToolStripButtonEnabled("AuditARB", false);
                 this.ChangeToolStripButtonEnabled("ReturnBack", false);
-                txtVAuditRemark.EditMode = ControlEditMode.DisplayOnly;
-                txtVReturnBackReason.EditMode = ControlEditMode.DisplayOnly;
+                txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
+                txtVReturnBackReason.EditMode = ControlEditMode.NoEdit;
             }
             else 
             {
@@ -353,12 +352,12 @@ namespace QUADEDOR.Alderel
             // The audit remark can be edited only while the request is at status "10".
             if (rfid.VFinishState == "10")
             {
-                txtVAuditRemark.EditMode = ControlEditMode.Insert;
+                txtVAuditRemark.EditMode = ControlEditMode.AnyEdit;
                 txtVAuditRemark.Focus();
             }
             else
             {
-                txtVAuditRemark.EditMode = ControlEditMode.DisplayOnly;
+                txtVAuditRemark.EditMode = ControlEditMode.NoEdit;
             }  
         }
         /// <summary>
@@ -705,7 +704,7 @@ namespace QUADEDOR.Alderel
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "申请单号1";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -734,7 +733,7 @@ namespace QUADEDOR.Alderel
             this.cobVFinishState.ControlLabel = "申请单状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -756,7 +755,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerId.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
             this.qsNDealerId.ControlLabel = "申请单位Id1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -784,7 +783,7 @@ namespace QUADEDOR.Alderel
             this.cobVBillType.ControlLabel = "申请类型1";
             this.cobVBillType.DisplayOnly = false;
             this.cobVBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBillType.ErroCode = 0;
             this.cobVBillType.LabelWidth = 100;
             this.cobVBillType.LanguageColumn = "VBillType";
@@ -805,7 +804,7 @@ namespace QUADEDOR.Alderel
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -830,7 +829,7 @@ namespace QUADEDOR.Alderel
             this.qsNBranchId.ControlDataCol = "NBranchId|VBranchName|VBranchCode";
             this.qsNBranchId.ControlLabel = "网点1";
             this.qsNBranchId.DisplayOnly = false;
-            this.qsNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNBranchId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBranchId.ErroCode = 0;
             this.qsNBranchId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBranchId.IsShowError = true;
@@ -856,7 +855,7 @@ namespace QUADEDOR.Alderel
             this.txtVElecTagScanner.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVElecTagScanner.ControlLabel = "扫描枪代码1";
             this.txtVElecTagScanner.DisplayOnly = false;
-            this.txtVElecTagScanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVElecTagScanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElecTagScanner.ErroCode = 0;
             this.txtVElecTagScanner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElecTagScanner.LabelWidth = 100;
@@ -882,7 +881,7 @@ namespace QUADEDOR.Alderel
             this.txtVUseElecTagCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUseElecTagCode.ControlLabel = "应使用扫描枪代码1";
             this.txtVUseElecTagCode.DisplayOnly = false;
-            this.txtVUseElecTagCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVUseElecTagCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUseElecTagCode.ErroCode = 0;
             this.txtVUseElecTagCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUseElecTagCode.LabelWidth = 110;
@@ -907,7 +906,7 @@ namespace QUADEDOR.Alderel
             this.dtcDScannerDate.ControlDataCol = "DScannerDate";
             this.dtcDScannerDate.ControlLabel = "扫描日期1";
             this.dtcDScannerDate.DisplayOnly = false;
-            this.dtcDScannerDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDScannerDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDScannerDate.ErroCode = 0;
             this.dtcDScannerDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDScannerDate.LabelWidth = 100;
@@ -921,7 +920,7 @@ namespace QUADEDOR.Alderel
             this.dtcDScannerDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDScannerDate.TabIndex = 12;
             this.dtcDScannerDate.TabStop = false;
-            this.dtcDScannerDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDScannerDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVReason
             // 
@@ -933,7 +932,7 @@ namespace QUADEDOR.Alderel
             this.cobVReason.ControlLabel = "申请原因1";
             this.cobVReason.DisplayOnly = false;
             this.cobVReason.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVReason.ErroCode = 0;
             this.cobVReason.LabelWidth = 100;
             this.cobVReason.LanguageColumn = "VReason";
@@ -954,7 +953,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "扫描备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -980,7 +979,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsNOperatorID.ControlLabel = "操作员ID1";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -1005,7 +1004,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "操作时间1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -1019,7 +1018,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 15;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTStamp
             // 
@@ -1027,7 +1026,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -1040,7 +1039,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTStamp.TabIndex = 16;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // txtVEngineNo
@@ -1050,7 +1049,7 @@ namespace QUADEDOR.Alderel
             this.txtVEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNo.ControlLabel = "发动机号1";
             this.txtVEngineNo.DisplayOnly = false;
-            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNo.ErroCode = 0;
             this.txtVEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNo.LabelWidth = 100;
@@ -1076,7 +1075,7 @@ namespace QUADEDOR.Alderel
             this.qsVWHJobNO.ControlDataCol = "VWHJobNO|VWHJobNO";
             this.qsVWHJobNO.ControlLabel = "运输作业单1";
             this.qsVWHJobNO.DisplayOnly = false;
-            this.qsVWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVWHJobNO.ErroCode = 0;
             this.qsVWHJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWHJobNO.IsShowError = true;
@@ -1101,7 +1100,7 @@ namespace QUADEDOR.Alderel
             this.txtVNoScanReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNoScanReason.ControlLabel = "未扫描原因1";
             this.txtVNoScanReason.DisplayOnly = false;
-            this.txtVNoScanReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVNoScanReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNoScanReason.ErroCode = 0;
             this.txtVNoScanReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNoScanReason.LabelWidth = 100;
@@ -1154,7 +1153,7 @@ namespace QUADEDOR.Alderel
             this.txtVAuditRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAuditRemark.ControlLabel = "审核意见1";
             this.txtVAuditRemark.DisplayOnly = false;
-            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVAuditRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAuditRemark.ErroCode = 0;
             this.txtVAuditRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAuditRemark.LabelWidth = 100;
@@ -1180,7 +1179,7 @@ namespace QUADEDOR.Alderel
             this.qsNAuditPersonId.ControlDataCol = "NAuditPersonId|VExamPersonName|VExamPersonCode";
             this.qsNAuditPersonId.ControlLabel = "审核人id1";
             this.qsNAuditPersonId.DisplayOnly = false;
-            this.qsNAuditPersonId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNAuditPersonId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAuditPersonId.ErroCode = 0;
             this.qsNAuditPersonId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAuditPersonId.IsShowError = true;
@@ -1205,7 +1204,7 @@ namespace QUADEDOR.Alderel
             this.dtcDAuditDate.ControlDataCol = "DAuditDate";
             this.dtcDAuditDate.ControlLabel = "审核时间1";
             this.dtcDAuditDate.DisplayOnly = false;
-            this.dtcDAuditDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDAuditDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAuditDate.ErroCode = 0;
             this.dtcDAuditDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAuditDate.LabelWidth = 100;
@@ -1219,7 +1218,7 @@ namespace QUADEDOR.Alderel
             this.dtcDAuditDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDAuditDate.TabIndex = 2;
             this.dtcDAuditDate.TabStop = false;
-            this.dtcDAuditDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDAuditDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -1227,7 +1226,7 @@ namespace QUADEDOR.Alderel
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 5;
@@ -1240,7 +1239,7 @@ namespace QUADEDOR.Alderel
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(137, 27);
             this.dtend.TabIndex = 2;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerIdQ
             // 
@@ -1249,7 +1248,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerIdQ.ControlDataCol = "|";
             this.qsNDealerIdQ.ControlLabel = "申请单位1";
             this.qsNDealerIdQ.DisplayOnly = false;
-            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdQ.ErroCode = 0;
             this.qsNDealerIdQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdQ.IsShowError = true;
@@ -1274,7 +1273,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "申请单号1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -1302,7 +1301,7 @@ namespace QUADEDOR.Alderel
             this.cobVBillTypeQ.ControlLabel = "操作类型1";
             this.cobVBillTypeQ.DisplayOnly = false;
             this.cobVBillTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBillTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVBillTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBillTypeQ.ErroCode = 0;
             this.cobVBillTypeQ.LabelWidth = 100;
             this.cobVBillTypeQ.LanguageColumn = "VBillType";
@@ -1326,7 +1325,7 @@ namespace QUADEDOR.Alderel
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -1346,7 +1345,7 @@ namespace QUADEDOR.Alderel
             this.dtbegin.ControlDataCol = "";
             this.dtbegin.ControlLabel = "操作日期1";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -1359,7 +1358,7 @@ namespace QUADEDOR.Alderel
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(232, 27);
             this.dtbegin.TabIndex = 7;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVReturnBackReason
             // 
@@ -1368,7 +1367,7 @@ namespace QUADEDOR.Alderel
             this.txtVReturnBackReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReturnBackReason.ControlLabel = "撤回原因1";
             this.txtVReturnBackReason.DisplayOnly = false;
-            this.txtVReturnBackReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVReturnBackReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReturnBackReason.ErroCode = 0;
             this.txtVReturnBackReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReturnBackReason.LabelWidth = 100;

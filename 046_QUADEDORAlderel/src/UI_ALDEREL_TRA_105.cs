@@ -38,14 +38,14 @@ namespace QUADEDOR.Alderel
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.loginkey = this.GetLoginKey<QUADEDOR.Proxy.InWarehouseProxy.LoginKey>();
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.ATL;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(this.UI_ALDEREL_TRA_105_Load);
         }
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[3] { ToolButton.Save, ToolButton.Exit,ToolButton.EasySearch };
+            this.CommonButtons = new ToolButton[3] { ToolButton.Save, ToolButton.Close,ToolButton.Refresh };
 
             this.SelfDefineButtons = new string[2][]
              { new string[1] { "ImportFromExcel" },
@@ -404,7 +404,7 @@ namespace QUADEDOR.Alderel
             this.txtOldVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOldVIN.ControlLabel = "原VIN码1";
             this.txtOldVIN.DisplayOnly = false;
-            this.txtOldVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtOldVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOldVIN.ErroCode = 0;
             this.txtOldVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOldVIN.LabelWidth = 100;
@@ -429,7 +429,7 @@ namespace QUADEDOR.Alderel
             this.txtNewVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNewVin.ControlLabel = "新VIN码1";
             this.txtNewVin.DisplayOnly = false;
-            this.txtNewVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtNewVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNewVin.ErroCode = 0;
             this.txtNewVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNewVin.LabelWidth = 100;

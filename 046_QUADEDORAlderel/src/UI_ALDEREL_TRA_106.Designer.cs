@@ -110,7 +110,7 @@ namespace QUADEDOR.Alderel
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "vdatetype";
@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "[运输作业状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "VFinishState";
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsNDealerID.ControlLabel = "[到货单位]";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;

@@ -1,6 +1,5 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -53,8 +52,8 @@ namespace QUADEDOR.Alderel
 
             cobState.BindingSource<DataDictionaryItemDC>(SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictionnaryBycode("TRANSPORTPLANSTATE"), "VItemName", "VItemCode", "00");
 
-            DateTime dateS = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Day);
-            DateTime dateE = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.OneDayEnding);
+            DateTime dateS = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            DateTime dateE = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
 
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnQuery_ButtonClick);
             dgvMaintain.CellDoubleClick += new DataGridViewCellEventHandler(dgvMaintain_CellDoubleClick);
@@ -167,9 +166,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve, ToolButton.Delete, ToolButton.SelectAll, ToolButton.CancelAll,
+                ToolButton.Refresh, ToolButton.Delete, ToolButton.CheckAll, ToolButton.Cancel,
                 ToolButton.Save, ToolButton.ASCExcel, ToolButton.TemplateExcel,
-                ToolButton.ImportExcel,ToolButton.Exit};
+                ToolButton.Import,ToolButton.Close};
 
             SelfDefineButtons = new string[][]{
                 new string[]{"PrintOutOfStoreBill"}
@@ -188,12 +187,12 @@ namespace QUADEDOR.Alderel
             AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     blResult = DoRetrieve();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     return DoCheck(true);
-                case ToolButton.CancelAll:
+                case ToolButton.Cancel:
                     return DoCheck(false);
                 default:
                     // Numbers 91 to 95 match the order of SelfDefineButtons: stock-out bill,

@@ -62,13 +62,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonUndo,
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonRetrieve,
+            SOLRIFEN.UI.Common.ToolButton.Cancel,
+            SOLRIFEN.UI.Common.ToolButton.Refresh,
             SOLRIFEN.UI.Common.ToolButton.ToolButtonRedo,
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonCopy,
+            SOLRIFEN.UI.Common.ToolButton.CopyRecord,
             SOLRIFEN.UI.Common.ToolButton.ToolButtonPaste,
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonCancel,
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonHelp
+            SOLRIFEN.UI.Common.ToolButton.Cancel,
+            SOLRIFEN.UI.Common.ToolButton.Help
             };
         }
 
@@ -80,7 +80,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton btn = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (btn == SOLRIFEN.UI.Common.ToolButton.ToolButtonRetrieve)
+            if (btn == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 this.DataView();
             }

@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.txtVPath.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPath.ControlLabel = "路径代码1";
             this.txtVPath.DisplayOnly = false;
-            this.txtVPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPath.ErroCode = 0;
             this.txtVPath.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPath.LabelWidth = 100;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.txtVLeave.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLeave.ControlLabel = "起始地1";
             this.txtVLeave.DisplayOnly = false;
-            this.txtVLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLeave.ErroCode = 0;
             this.txtVLeave.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLeave.LabelWidth = 100;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.txtVDestination.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDestination.ControlLabel = "目的地1";
             this.txtVDestination.DisplayOnly = false;
-            this.txtVDestination.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVDestination.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDestination.ErroCode = 0;
             this.txtVDestination.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDestination.LabelWidth = 100;
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             this.txtVpassLocation.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVpassLocation.ControlLabel = "途径位置1";
             this.txtVpassLocation.DisplayOnly = false;
-            this.txtVpassLocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVpassLocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVpassLocation.ErroCode = 0;
             this.txtVpassLocation.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVpassLocation.LabelWidth = 100;

@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.GPSBusinessSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -60,7 +61,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[7] { ToolButton.buSave, ToolButton.buQuery, ToolButton.buModifyLog, ToolButton.buCopy, ToolButton.buExport, ToolButton.buPrint, ToolButton.buClear };
+            this.CommonButtons = new ToolButton[7] { ToolButton.Save, ToolButton.Refresh, ToolButton.ModifyLog, ToolButton.CopyRecord, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Refresh };
             this.SelfDefineButtons = new string[2][] { new string[]{ ButtonActions.ImportFromExcel }, new string[]{ ButtonActions.StopLog } };
         }
 
@@ -70,13 +71,13 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     bResult = this.DoSave();
                     break;
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     bResult = this.DoQuery();
                     break;
-                case ToolButton.buModifyLog:
+                case ToolButton.ModifyLog:
                     bResult = this.DoModifyLog();
                     break;
                 default:

@@ -33,8 +33,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[4] { ToolButton.Save, ToolButton.Clear,
-                ToolButton.Exit ,ToolButton.EasySearch};
+            this.CommonButtons = new ToolButton[4] { ToolButton.Save, ToolButton.Refresh,
+                ToolButton.Close ,ToolButton.Refresh};
 
             this.SelfDefineButtons = new string[2][]
              { new string[1] { "ImportFromExcel" },

@@ -42,10 +42,10 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                 SOLRIFEN.UI.Common.ToolButton.ToolButtonSeperator,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonClose,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonExport,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonExportTo,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonHelp
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Help
             };
         }
 

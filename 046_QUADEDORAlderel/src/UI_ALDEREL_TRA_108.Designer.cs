@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[扫车辆锁时间]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // btnRetrieve
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -184,7 +184,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // gbScanVehicleLock
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "[VIN码]";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.txtPlainCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPlainCode.ControlLabel = "[锁编码]";
             this.txtPlainCode.DisplayOnly = false;
-            this.txtPlainCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPlainCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPlainCode.ErroCode = 0;
             this.txtPlainCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPlainCode.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.txtLockCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLockCode.ControlLabel = "[暗码]";
             this.txtLockCode.DisplayOnly = false;
-            this.txtLockCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtLockCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLockCode.ErroCode = 0;
             this.txtLockCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLockCode.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NativeSupport;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;

@@ -103,13 +103,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonClose,
-                ToolButton.buttonExport,
+                ToolButton.Close,
+                ToolButton.ExportToExcel,
                 ToolButton.buttonReportSetup,
-                ToolButton.buttonPrintView,
-                ToolButton.buttonPrint,
-                ToolButton.buttonSave,
-                ToolButton.buttonRefresh
+                ToolButton.Preview,
+                ToolButton.Print,
+                ToolButton.Save,
+                ToolButton.Refresh
                 };
         }
 
@@ -121,23 +121,23 @@ namespace QUADEDOR.Alderel
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Only Save passes its own result back to the toolbar; every other button ends
                     // with true.
                     return DoSave();
                 case ToolButton.buttonReportSetup:
                     this.dgvMain.SetPanel();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonPrintView:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     this.dgvMain.PrintPreview();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.buttonPrint:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     this.dgvMain.Print();
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     this.dgvMain.ExportToExcel();
                     break;
             }

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.Core;
 using SOLRIFEN.UI.Global;
 
 //封锁方案1功能
@@ -138,7 +137,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtColor.ControlLabel = "[颜色]";
             this.txtColor.DisplayOnly = false;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColor.ErroCode = 0;
             this.txtColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtColor.LabelWidth = 100;
@@ -164,7 +163,7 @@ namespace QUADEDOR.Alderel
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalType.ControlLabel = "[销售车型]";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 100;
@@ -190,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "|";
             this.qsFactory.ControlLabel = "[生产工厂]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -207,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.SubordinateLength = 163;
             this.qsFactory.TabIndex = 6;
             this.qsFactory.TabStop = false;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtInWH
             // 
@@ -215,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.dtInWH.ControlDataCol = "";
             this.dtInWH.ControlLabel = "[入库日期]";
             this.dtInWH.DisplayOnly = false;
-            this.dtInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWH.ErroCode = 0;
             this.dtInWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWH.LabelWidth = 100;
@@ -229,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.dtInWH.Size = new System.Drawing.Size(232, 27);
             this.dtInWH.TabIndex = 5;
             this.dtInWH.TabStop = false;
-            this.dtInWH.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProduct
             // 
@@ -238,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -255,7 +254,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.SubordinateLength = 163;
             this.qsProduct.TabIndex = 4;
             this.qsProduct.TabStop = false;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtPlainCode
             // 
@@ -264,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.txtPlainCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPlainCode.ControlLabel = "[封锁码]";
             this.txtPlainCode.DisplayOnly = false;
-            this.txtPlainCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtPlainCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPlainCode.ErroCode = 0;
             this.txtPlainCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPlainCode.LabelWidth = 100;
@@ -290,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -316,7 +315,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderpanNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUnderpanNO.ControlLabel = "[底盘号]";
             this.txtUnderpanNO.DisplayOnly = false;
-            this.txtUnderpanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtUnderpanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnderpanNO.ErroCode = 0;
             this.txtUnderpanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnderpanNO.LabelWidth = 100;
@@ -342,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "[VIN码]";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -394,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "[VIN码]";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQ.LabelWidth = 100;
@@ -419,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineQ.ControlLabel = "[发动机号]";
             this.txtEngineQ.DisplayOnly = false;
-            this.txtEngineQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtEngineQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineQ.ErroCode = 0;
             this.txtEngineQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineQ.LabelWidth = 100;

@@ -81,7 +81,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "[VIn码] ";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotSet;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "[发动机]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotSet;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -41,12 +41,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {  
-            ToolButton.butModify, 
-             ToolButton.butSave, 
-            ToolButton.butRefresh,
-            ToolButton.butCancel, 
-            ToolButton.butClose,
-            ToolButton.butPrint };
+            ToolButton.Modify, 
+             ToolButton.Save, 
+            ToolButton.Refresh,
+            ToolButton.Cancel, 
+            ToolButton.Close,
+            ToolButton.Print };
 
             this.SelfDefineButtons = new string[][]{
                 new string[]{"ClearVin"},
@@ -66,7 +66,7 @@ namespace QUADEDOR.Alderel
 
             switch (toolButton)
             {
-                case ToolButton.butRefresh:
+                case ToolButton.Refresh:
                     return Refresh_Click(true);
             }
 

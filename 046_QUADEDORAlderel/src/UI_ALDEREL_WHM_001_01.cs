@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.QueryTemplate;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -29,8 +30,8 @@ namespace QUADEDOR.Alderel
 			btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
 
 			// The default range is the current system day, from its start to its end of day.
-			dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Day);
-			dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+			dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+			dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 		}
 
 		private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
@@ -42,12 +43,12 @@ namespace QUADEDOR.Alderel
 		{
 			base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                 {
-                    SOLRIFEN.UI.Common.ToolButton.Control_Retrieve,    
-                    SOLRIFEN.UI.Common.ToolButton.Control_Modify,                     
-                    SOLRIFEN.UI.Common.ToolButton.Control_Delete,  
-					SOLRIFEN.UI.Common.ToolButton.Control_Approve, 
- 		            SOLRIFEN.UI.Common.ToolButton.Control_Close,
-                    SOLRIFEN.UI.Common.ToolButton.Control_Submit
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,    
+                    SOLRIFEN.UI.Common.ToolButton.Modify,                     
+                    SOLRIFEN.UI.Common.ToolButton.Delete,  
+					SOLRIFEN.UI.Common.ToolButton.Check, 
+ 		            SOLRIFEN.UI.Common.ToolButton.Close,
+                    SOLRIFEN.UI.Common.ToolButton.Submit
                 };
 		}
 
@@ -57,7 +58,7 @@ namespace QUADEDOR.Alderel
 
 			switch (tb)
 			{
-				case SOLRIFEN.UI.Common.ToolButton.Control_Retrieve:
+				case SOLRIFEN.UI.Common.ToolButton.Refresh:
 					return Refresh_Click();
 			}
 			// Buttons other than Retrieve report success without doing anything here.

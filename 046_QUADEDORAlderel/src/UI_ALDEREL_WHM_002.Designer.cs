@@ -141,7 +141,7 @@ namespace QUADEDOR.Alderel
             this.qsBJEnvirprotectionQ.ControlDataCol = "|";
             this.qsBJEnvirprotectionQ.ControlLabel = "[销售地和形式]";
             this.qsBJEnvirprotectionQ.DisplayOnly = false;
-            this.qsBJEnvirprotectionQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBJEnvirprotectionQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBJEnvirprotectionQ.ErroCode = 0;
             this.qsBJEnvirprotectionQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBJEnvirprotectionQ.IsShowError = true;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
             this.qsEngineTypeQ.ControlDataCol = "|";
             this.qsEngineTypeQ.ControlLabel = "[发动机]";
             this.qsEngineTypeQ.DisplayOnly = false;
-            this.qsEngineTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEngineTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngineTypeQ.ErroCode = 0;
             this.qsEngineTypeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngineTypeQ.IsShowError = true;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[*制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 100;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFACTORYID|VFACTORYTEXT|VFACTORY";
             this.qsFactory.ControlLabel = "[*生产工厂]";
             this.qsFactory.DisplayOnly = true;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Alderel
             this.qsBJEnvirprotection.ControlDataCol = "NBJENVIRPROTECTION|VBJENVIRPROTECTIONTEXT|VBJENVIRPROTECTION";
             this.qsBJEnvirprotection.ControlLabel = "[*销售地和形式]";
             this.qsBJEnvirprotection.DisplayOnly = false;
-            this.qsBJEnvirprotection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBJEnvirprotection.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBJEnvirprotection.ErroCode = 0;
             this.qsBJEnvirprotection.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBJEnvirprotection.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Alderel
             this.qsEngineType.ControlDataCol = "NENGINETYPE|VENGINETYPETEXT|VENGINETYPE";
             this.qsEngineType.ControlLabel = "[*发动机]";
             this.qsEngineType.DisplayOnly = false;
-            this.qsEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngineType.ErroCode = 0;
             this.qsEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngineType.IsShowError = true;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPROPERTYWHID|VPROPERTYWHTEXT|VPROPERTYWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPHYSICALWHID|VPHYSICALWHTEXT|VPHYSICALWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = true;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -343,7 +343,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlDataCol = "DOPERATE";
             this.dtOperateDate.ControlLabel = "[操作日期]";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOperateDate.LabelWidth = 100;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(191, 27);
             this.dtOperateDate.TabIndex = 11;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOPERATORID|VOPERATORTEXT|VOPERATOR";
             this.qsOperator.ControlLabel = "[操作员]";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -391,7 +391,7 @@ namespace QUADEDOR.Alderel
             this.chkStop.ControlDataCol = "VSTOP";
             this.chkStop.ControlLabel = "[停用标识]";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -410,7 +410,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ControlDataCol = "DSTOP";
             this.dtStop.ControlLabel = "[停用日期]";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.Size = new System.Drawing.Size(199, 27);
             this.dtStop.TabIndex = 22;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -456,7 +456,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 23;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_ALDEREL_WHM_002

@@ -8,6 +8,7 @@ using QUADEDOR.SYS03;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -57,16 +58,16 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //设定参照模式的ToolStrip
-            CommonButtons = new ToolButton[] {ToolButton.iSNORAdd,
-                                                                ToolButton.iSNORModify,
-                                                                ToolButton.iSNORSearch,
-                                                                ToolButton.iSNORSave,
-                                                                ToolButton.iSNORRefresh,
-                                                                ToolButton.iSNORReturn,
-                                                                ToolButton.iSNORDelete,
+            CommonButtons = new ToolButton[] {ToolButton.Add,
+                                                                ToolButton.Modify,
+                                                                ToolButton.Refresh,
+                                                                ToolButton.Save,
+                                                                ToolButton.Refresh,
+                                                                ToolButton.Close,
+                                                                ToolButton.Delete,
                                                                 ToolButton.iSNORModifiedShow,
                                                                 ToolButton.iSINORPageNavigate,
-                                                                ToolButton.iSNORExit,
+                                                                ToolButton.Close,
             };
             // Each inner array defines one self-defined toolbar button; the single
             // "ImportFromExcel" entry is the one handled by index 91 below.
@@ -85,13 +86,13 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.iSNORSave:
+                case ToolButton.Save:
                     result = Save_Click();
                     break;
-                case ToolButton.iSNORRefresh:
+                case ToolButton.Refresh:
                     result = Refresh_Click();
                     break;
-                case ToolButton.iSNORAdd:
+                case ToolButton.Add:
                     result = Add_Click();
                     break;
                 default:

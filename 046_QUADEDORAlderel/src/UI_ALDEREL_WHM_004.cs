@@ -18,6 +18,8 @@ using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -276,7 +278,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -289,7 +291,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.Size = new System.Drawing.Size(142, 27);
             this.cobTeam.TabIndex = 7;
             this.cobTeam.Tag = "True";
-            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // btnInWarehouse
             // 
@@ -339,7 +341,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOQ.ControlDataCol = "VExportBillNO|VExportBillNO|VExportBillNO";
             this.qsExportBillNOQ.ControlLabel = "[通报单号]";
             this.qsExportBillNOQ.DisplayOnly = false;
-            this.qsExportBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsExportBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsExportBillNOQ.ErroCode = 0;
             this.qsExportBillNOQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNOQ.IsShowError = true;
@@ -356,7 +358,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOQ.SubordinateLength = 3;
             this.qsExportBillNOQ.TabIndex = 27;
             this.qsExportBillNOQ.Tag = "False";
-            this.qsExportBillNOQ.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsExportBillNOQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsExportBillNOQ.Visible = false;
             // 
             // cobProductCorpR
@@ -368,7 +370,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpR.ControlLabel = "[*制造公司]";
             this.cobProductCorpR.DisplayOnly = false;
             this.cobProductCorpR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobProductCorpR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpR.ErroCode = 0;
             this.cobProductCorpR.LabelWidth = 60;
             this.cobProductCorpR.LanguageColumn = "VProductCorp";
@@ -381,7 +383,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpR.Size = new System.Drawing.Size(231, 27);
             this.cobProductCorpR.TabIndex = 23;
             this.cobProductCorpR.Tag = "True";
-            this.cobProductCorpR.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.cobProductCorpR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cob_InOutTeam
             // 
@@ -392,7 +394,7 @@ namespace QUADEDOR.Alderel
             this.cob_InOutTeam.ControlLabel = "班次";
             this.cob_InOutTeam.DisplayOnly = false;
             this.cob_InOutTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_InOutTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_InOutTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_InOutTeam.ErroCode = 0;
             this.cob_InOutTeam.LabelWidth = 60;
             this.cob_InOutTeam.LanguageColumn = "VTeam";
@@ -405,7 +407,7 @@ namespace QUADEDOR.Alderel
             this.cob_InOutTeam.Size = new System.Drawing.Size(201, 27);
             this.cob_InOutTeam.TabIndex = 25;
             this.cob_InOutTeam.Tag = "True";
-            this.cob_InOutTeam.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.cob_InOutTeam.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFactoryR
             // 
@@ -414,7 +416,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.ControlDataCol = "|";
             this.qsFactoryR.ControlLabel = "生产工厂";
             this.qsFactoryR.DisplayOnly = true;
-            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryR.ErroCode = 0;
             this.qsFactoryR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryR.IsShowError = true;
@@ -431,7 +433,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.SubordinateLength = 82;
             this.qsFactoryR.TabIndex = 24;
             this.qsFactoryR.Tag = "True";
-            this.qsFactoryR.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsFactoryR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtBegin
             // 
@@ -439,7 +441,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "开始日期";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -453,7 +455,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.Size = new System.Drawing.Size(201, 27);
             this.dtBegin.TabIndex = 21;
             this.dtBegin.Tag = "True";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnInWarehouseCount
             // 
@@ -472,7 +474,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "截止日期";
             this.dtEnd.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 60;
@@ -486,7 +488,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.Size = new System.Drawing.Size(201, 27);
             this.dtEnd.TabIndex = 22;
             this.dtEnd.Tag = "True";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Auto;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblOfflineCount
             // 
@@ -508,7 +510,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "VPhysicalWH";
             this.qsPhysicalWH.DisplayOnly = true;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -525,7 +527,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.SubordinateLength = 90;
             this.qsPhysicalWH.TabIndex = 5;
             this.qsPhysicalWH.Tag = "True";
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsWHArea
             // 
@@ -533,7 +535,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.ChildControlName = "none";
             this.qsWHArea.ControlLabel = "WHArea";
             this.qsWHArea.DisplayOnly = true;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -550,7 +552,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.SubordinateLength = 100;
             this.qsWHArea.TabIndex = 6;
             this.qsWHArea.Tag = "True";
-            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsPropertyWH
             // 
@@ -559,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "销售资源库";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -577,7 +579,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.TabIndex = 4;
             this.qsPropertyWH.TabStop = false;
             this.qsPropertyWH.Tag = "True";
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFactoryM
             // 
@@ -586,7 +588,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactoryM.ControlLabel = "NFactoryID";
             this.qsFactoryM.DisplayOnly = true;
-            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryM.ErroCode = 0;
             this.qsFactoryM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryM.IsShowError = true;
@@ -603,7 +605,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.SubordinateLength = 90;
             this.qsFactoryM.TabIndex = 3;
             this.qsFactoryM.Tag = "True";
-            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // pnlRight
             // 
@@ -621,7 +623,7 @@ namespace QUADEDOR.Alderel
             this.txtInBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInBillNO.ControlLabel = "[预定单号]";
             this.txtInBillNO.DisplayOnly = false;
-            this.txtInBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtInBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInBillNO.ErroCode = 0;
             this.txtInBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInBillNO.LabelWidth = 70;
@@ -647,7 +649,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "Vdealer|vdealertext";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = true;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -665,7 +667,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.TabIndex = 12;
             this.qsDealer.TabStop = false;
             this.qsDealer.Tag = "True";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVin
             // 
@@ -674,7 +676,7 @@ namespace QUADEDOR.Alderel
             this.qsVin.ControlDataCol = "Vin";
             this.qsVin.ControlLabel = "[Vin]";
             this.qsVin.DisplayOnly = false;
-            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVin.ErroCode = 0;
             this.qsVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVin.IsShowError = true;
@@ -691,7 +693,7 @@ namespace QUADEDOR.Alderel
             this.qsVin.SubordinateLength = 0;
             this.qsVin.TabIndex = 15;
             this.qsVin.Tag = "True";
-            this.qsVin.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsVin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobCOM
             // 
@@ -702,7 +704,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 45;
             this.cobCOM.Location = new System.Drawing.Point(470, 33);
@@ -713,7 +715,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.Size = new System.Drawing.Size(107, 27);
             this.cobCOM.TabIndex = 9;
             this.cobCOM.Tag = "True";
-            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsProduct
             // 
@@ -722,7 +724,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = true;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -740,7 +742,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.TabIndex = 8;
             this.qsProduct.TabStop = false;
             this.qsProduct.Tag = "True";
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtEngine
             // 
@@ -748,7 +750,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = true;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 70;
@@ -777,7 +779,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpM.ControlLabel = "[*制造公司]";
             this.cobProductCorpM.DisplayOnly = false;
             this.cobProductCorpM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpM.ErroCode = 0;
             this.cobProductCorpM.LabelWidth = 80;
             this.cobProductCorpM.LanguageColumn = "VProductCorp";
@@ -790,7 +792,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpM.Size = new System.Drawing.Size(246, 27);
             this.cobProductCorpM.TabIndex = 2;
             this.cobProductCorpM.Tag = "True";
-            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsExportBillNOM
             // 
@@ -799,7 +801,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOM.ControlDataCol = "VExportBillNO|VExportBillNO|VExportBillNO";
             this.qsExportBillNOM.ControlLabel = "[通报单号]";
             this.qsExportBillNOM.DisplayOnly = false;
-            this.qsExportBillNOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsExportBillNOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsExportBillNOM.ErroCode = 0;
             this.qsExportBillNOM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNOM.IsShowError = true;
@@ -816,7 +818,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOM.SubordinateLength = 0;
             this.qsExportBillNOM.TabIndex = 13;
             this.qsExportBillNOM.Tag = "False";
-            this.qsExportBillNOM.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsExportBillNOM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsExportBillNOM.Visible = false;
             // 
             // pnlBottom
@@ -847,7 +849,7 @@ namespace QUADEDOR.Alderel
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NoButtons;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;
@@ -872,7 +874,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTagVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtElecTagVin.ControlLabel = "[电子标签]";
             this.txtElecTagVin.DisplayOnly = false;
-            this.txtElecTagVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtElecTagVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtElecTagVin.ErroCode = 0;
             this.txtElecTagVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtElecTagVin.LabelWidth = 70;
@@ -897,7 +899,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleType.ControlLabel = "[车型代码]";
             this.txtVehicleType.DisplayOnly = true;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleType.LabelWidth = 80;
@@ -923,7 +925,7 @@ namespace QUADEDOR.Alderel
             this.qsScrutator.ChildControlName = "none";
             this.qsScrutator.ControlLabel = "[质检员]";
             this.qsScrutator.DisplayOnly = false;
-            this.qsScrutator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsScrutator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsScrutator.ErroCode = 0;
             this.qsScrutator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsScrutator.IsShowError = true;
@@ -941,7 +943,7 @@ namespace QUADEDOR.Alderel
             this.qsScrutator.TabIndex = 14;
             this.qsScrutator.TabStop = false;
             this.qsScrutator.Tag = "True";
-            this.qsScrutator.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsScrutator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtElecTagSeq
             // 
@@ -950,7 +952,7 @@ namespace QUADEDOR.Alderel
             this.txtElecTagSeq.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtElecTagSeq.ControlLabel = "[序列号]";
             this.txtElecTagSeq.DisplayOnly = false;
-            this.txtElecTagSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtElecTagSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtElecTagSeq.ErroCode = 0;
             this.txtElecTagSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtElecTagSeq.LabelWidth = 70;
@@ -976,7 +978,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[倒车司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -992,7 +994,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(236, 27);
             this.qsDriver.SubordinateLength = 80;
             this.qsDriver.TabIndex = 18;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVcolortext
             // 
@@ -1001,7 +1003,7 @@ namespace QUADEDOR.Alderel
             this.txtVcolortext.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVcolortext.ControlLabel = "颜色1";
             this.txtVcolortext.DisplayOnly = false;
-            this.txtVcolortext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVcolortext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVcolortext.ErroCode = 0;
             this.txtVcolortext.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVcolortext.LabelWidth = 40;
@@ -1025,7 +1027,7 @@ namespace QUADEDOR.Alderel
             this.chkAutoAssignLocate.Checked = false;
             this.chkAutoAssignLocate.ControlLabel = "[自动分配库位]";
             this.chkAutoAssignLocate.DisplayOnly = false;
-            this.chkAutoAssignLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkAutoAssignLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoAssignLocate.ErroCode = 0;
             this.chkAutoAssignLocate.LabelLeft = true;
             this.chkAutoAssignLocate.LabelWidth = 100;
@@ -1036,14 +1038,14 @@ namespace QUADEDOR.Alderel
             this.chkAutoAssignLocate.Name = "chkAutoAssignLocate";
             this.chkAutoAssignLocate.Size = new System.Drawing.Size(120, 27);
             this.chkAutoAssignLocate.TabIndex = 112;
-            this.chkAutoAssignLocate.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.chkAutoAssignLocate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkPrintWHLocatePanel
             // 
             this.chkPrintWHLocatePanel.Checked = false;
             this.chkPrintWHLocatePanel.ControlLabel = "[打印库位看板]";
             this.chkPrintWHLocatePanel.DisplayOnly = false;
-            this.chkPrintWHLocatePanel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkPrintWHLocatePanel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintWHLocatePanel.ErroCode = 0;
             this.chkPrintWHLocatePanel.LabelLeft = true;
             this.chkPrintWHLocatePanel.LabelWidth = 105;
@@ -1054,7 +1056,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintWHLocatePanel.Name = "chkPrintWHLocatePanel";
             this.chkPrintWHLocatePanel.Size = new System.Drawing.Size(125, 27);
             this.chkPrintWHLocatePanel.TabIndex = 113;
-            this.chkPrintWHLocatePanel.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.chkPrintWHLocatePanel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtWHLocate
             // 
@@ -1063,7 +1065,7 @@ namespace QUADEDOR.Alderel
             this.txtWHLocate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWHLocate.ControlLabel = "[库位编号]";
             this.txtWHLocate.DisplayOnly = false;
-            this.txtWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtWHLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHLocate.ErroCode = 0;
             this.txtWHLocate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWHLocate.LabelWidth = 80;
@@ -1087,7 +1089,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintWLP.Checked = false;
             this.chkPrintWLP.ControlLabel = "[打印物流票]";
             this.chkPrintWLP.DisplayOnly = false;
-            this.chkPrintWLP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkPrintWLP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintWLP.ErroCode = 0;
             this.chkPrintWLP.LabelLeft = true;
             this.chkPrintWLP.LabelWidth = 100;
@@ -1098,14 +1100,14 @@ namespace QUADEDOR.Alderel
             this.chkPrintWLP.Name = "chkPrintWLP";
             this.chkPrintWLP.Size = new System.Drawing.Size(120, 27);
             this.chkPrintWLP.TabIndex = 115;
-            this.chkPrintWLP.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.chkPrintWLP.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkAutoStock
             // 
             this.chkAutoStock.Checked = false;
             this.chkAutoStock.ControlLabel = "[执行入库比例]";
             this.chkAutoStock.DisplayOnly = false;
-            this.chkAutoStock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkAutoStock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoStock.ErroCode = 0;
             this.chkAutoStock.LabelLeft = true;
             this.chkAutoStock.LabelWidth = 100;
@@ -1116,7 +1118,7 @@ namespace QUADEDOR.Alderel
             this.chkAutoStock.Name = "chkAutoStock";
             this.chkAutoStock.Size = new System.Drawing.Size(120, 27);
             this.chkAutoStock.TabIndex = 116;
-            this.chkAutoStock.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.chkAutoStock.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_ALDEREL_WHM_004
             // 
@@ -1196,7 +1198,7 @@ namespace QUADEDOR.Alderel
             // session.
             if (DesignMode) return;
             this.PrimaryKey = "ID";
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyTable;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.dgvSTSPBrowse.TransGroup = "SPTINWAREHOUSE";
             cobTeam.ComboxSelectChange += cobTeam_ComboxSelectChange;
             // Both shift boxes start on item code "01". Later changes to the entry shift are
@@ -1501,7 +1503,7 @@ namespace QUADEDOR.Alderel
             // data, and a driver card fills the driver.
             if (reader.ReadCardMainData_Timer(ref vCommonCardInfo))
             {
-                if (vCommonCardInfo.cardType == CardType.VehicleCard)
+                if (vCommonCardInfo.cardType == CardType.VehicleCarCard)
                 {
                     string vVin = vCommonCardInfo.vehicleCardinfo.vin;
                     qsVin.ControlValue = new[] { vVin, vVin, vVin };
@@ -1721,7 +1723,7 @@ namespace QUADEDOR.Alderel
             this.SetGroupBoxTextOfRetrieve(strFilter);
 
             //汇总
-            this.dgvSTSPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Sum;
+            this.dgvSTSPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             var ecList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
             ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM"));
 
@@ -1755,7 +1757,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.efunQuery, ToolButton.efunSave, ToolButton.efunExit, ToolButton.efunExpert, ToolButton.efunBrowse, ToolButton.efunPrint, ToolButton.efunQueryExport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.efunExpert, ToolButton.Browse, ToolButton.Print, ToolButton.efunQueryExport };
             this.SelfDefineButtons = new string[][] { new string[] { "StartToReadCard" }, new string[] { "StopReadCard" }, new string[] { "OpenComOfElecTag" }, new string[] { "CloseComOfElecTag" }, new string[] { "GetData" }, new string[] { "VPrintWLP" }
             };
         }
@@ -1763,7 +1765,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.efunQuery)
+            if (button == ToolButton.Refresh)
             {
                 btnInWarehouseCount_ButtonClick(null, null);
             }

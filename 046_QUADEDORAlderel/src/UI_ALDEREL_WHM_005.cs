@@ -49,7 +49,7 @@ namespace QUADEDOR.Alderel
         }
         private void Init()
         {
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.eMaintain;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             this.PrimaryKey = "VVin";
             this.loginKeyForSave = base.GetLoginKey<QUADEDOR.Proxy.InWarehouseProxy.LoginKey>();
             string userLanguge = QUADEDOR.Global.RunTimeInformation.Language;
@@ -75,15 +75,15 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.eRetrieve,
-                SOLRIFEN.UI.Common.ToolButton.eCancel,
-                SOLRIFEN.UI.Common.ToolButton.ePrint,
-                SOLRIFEN.UI.Common.ToolButton.eSave,
-                SOLRIFEN.UI.Common.ToolButton.eExit,
-                SOLRIFEN.UI.Common.ToolButton.eCopy,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Print,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                 SOLRIFEN.UI.Common.ToolButton.eCombine,
-                SOLRIFEN.UI.Common.ToolButton.eClear,
-                SOLRIFEN.UI.Common.ToolButton.eHelp
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Help
             };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"DownConnect"},
@@ -102,12 +102,12 @@ namespace QUADEDOR.Alderel
             bool flag = true;
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.eRetrieve:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     // The toolbar Retrieve button runs the same path as the Query button, so both
                     // apply the same validation and filters.
                     flag = this.btnQuery_ButtonClick(null, null);
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.eSave:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Save:
                     flag = this.SaveRecord();
                     break;
 
@@ -525,12 +525,12 @@ namespace QUADEDOR.Alderel
                 cobVehicleAttrList.ControlValue = string.Empty;
                 cobVehicleAttrList.Enabled = false;
                 this.txtVehicleAttrvRemark.ControlValue = string.Empty;
-                this.txtVehicleAttrvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.txtVehicleAttrvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
                 cobVehicleAttrList.Enabled = true;
-                this.txtVehicleAttrvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.txtVehicleAttrvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             // The handler always returns false.
             return false;
@@ -946,7 +946,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN_Q.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN_Q.ControlLabel = "VVin";
             this.txtVIN_Q.DisplayOnly = false;
-            this.txtVIN_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVIN_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN_Q.ErroCode = 0;
             this.txtVIN_Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN_Q.LabelWidth = 100;
@@ -971,7 +971,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "*OffLineDate";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -984,7 +984,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(255, 27);
             this.dtBegin.TabIndex = 12;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -993,7 +993,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "";
             this.dtEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -1006,7 +1006,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(255, 27);
             this.dtEnd.TabIndex = 13;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFactory
             // 
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactory.ControlLabel = "Factory";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -1031,7 +1031,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.Size = new System.Drawing.Size(369, 27);
             this.qsFactory.SubordinateLength = 163;
             this.qsFactory.TabIndex = 10;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.TipType;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWH
             // 
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "VPhysicalWH";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -1056,7 +1056,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(361, 27);
             this.qsPhysicalWH.SubordinateLength = 155;
             this.qsPhysicalWH.TabIndex = 9;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.TipType;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWH
             // 
@@ -1065,7 +1065,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyWH|VPropertyWHName|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "VPropertyWH";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.Size = new System.Drawing.Size(369, 27);
             this.qsPropertyWH.SubordinateLength = 163;
             this.qsPropertyWH.TabIndex = 8;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.TipType;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbProductConditon
             // 
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.Alderel
             this.dgvProduct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProduct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvProduct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvProduct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NewConditionFormStyle;
+            this.dgvProduct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProduct.HideColumnsUndefinedInDataObject = true;
             this.dgvProduct.IfHideZero = false;
             this.dgvProduct.IsShowRowNumber = true;
@@ -1138,7 +1138,7 @@ namespace QUADEDOR.Alderel
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "vSalType";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 100;
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.Alderel
             this.dtOffLineDate.ControlDataCol = "DOffLineDate";
             this.dtOffLineDate.ControlLabel = "DOffLineDate";
             this.dtOffLineDate.DisplayOnly = false;
-            this.dtOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOffLineDate.ErroCode = 0;
             this.dtOffLineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOffLineDate.LabelWidth = 100;
@@ -1177,7 +1177,7 @@ namespace QUADEDOR.Alderel
             this.dtOffLineDate.Size = new System.Drawing.Size(232, 27);
             this.dtOffLineDate.TabIndex = 12;
             this.dtOffLineDate.TabStop = false;
-            this.dtOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtEngine
             // 
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "VEngine";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductCode.ControlLabel = "VProductCode";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 100;
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.Alderel
             this.txtColorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtColorText.ControlLabel = "VColorText";
             this.txtColorText.DisplayOnly = false;
-            this.txtColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtColorText.ErroCode = 0;
             this.txtColorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtColorText.LabelWidth = 100;
@@ -1264,7 +1264,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VVin";
             this.txtVin.DisplayOnly = true;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.Alderel
             this.txtConformityCertificate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtConformityCertificate.ControlLabel = "VConformityCertificate";
             this.txtConformityCertificate.DisplayOnly = false;
-            this.txtConformityCertificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtConformityCertificate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtConformityCertificate.ErroCode = 0;
             this.txtConformityCertificate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConformityCertificate.LabelWidth = 100;
@@ -1318,7 +1318,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.ControlLabel = "VVehicleAttr";
             this.cobVehicleAttr.DisplayOnly = false;
             this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttr.ErroCode = 0;
             this.cobVehicleAttr.LabelWidth = 100;
             this.cobVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -1330,7 +1330,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.SelectedIndex = -1;
             this.cobVehicleAttr.Size = new System.Drawing.Size(232, 27);
             this.cobVehicleAttr.TabIndex = 14;
-            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.TipType;
+            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVehicleAttrList
             // 
@@ -1342,7 +1342,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttrList.ControlLabel = "VVehicleAttrList";
             this.cobVehicleAttrList.DisplayOnly = false;
             this.cobVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttrList.ErroCode = 0;
             this.cobVehicleAttrList.LabelWidth = 110;
             this.cobVehicleAttrList.LanguageColumn = "VVehicleAttrList";
@@ -1354,7 +1354,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttrList.SelectedIndex = -1;
             this.cobVehicleAttrList.Size = new System.Drawing.Size(242, 27);
             this.cobVehicleAttrList.TabIndex = 15;
-            this.cobVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.TipType;
+            this.cobVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPhysicalWHCode
             // 
@@ -1363,7 +1363,7 @@ namespace QUADEDOR.Alderel
             this.txtPhysicalWHCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPhysicalWHCode.ControlLabel = "VPhysicalWHCode";
             this.txtPhysicalWHCode.DisplayOnly = false;
-            this.txtPhysicalWHCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtPhysicalWHCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPhysicalWHCode.ErroCode = 0;
             this.txtPhysicalWHCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhysicalWHCode.LabelWidth = 100;
@@ -1389,7 +1389,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "[备注-暂时无用不显示]";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -1415,7 +1415,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleAttrvRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleAttrvRemark.ControlLabel = "VVehicleAttrvRemark";
             this.txtVehicleAttrvRemark.DisplayOnly = false;
-            this.txtVehicleAttrvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVehicleAttrvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleAttrvRemark.ErroCode = 0;
             this.txtVehicleAttrvRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleAttrvRemark.LabelWidth = 100;

@@ -15,6 +15,7 @@ using SOLRIFEN.UI.Common.I;
 
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -68,7 +69,7 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[]{
                 ToolButton.buttonSingle,
-                ToolButton.buttonExit
+                ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][]{
@@ -201,7 +202,7 @@ namespace QUADEDOR.Alderel
                     // The service can rewrite the list passed by ref, for example with per-row
                     // error messages, and reports through flag and msg as well as the return
                     // value.
-                    result = client.ExeImport(ref adjustList, ref flag, ref msg, this.loginKey);
+                    result = client.ExeImport(ref adjustList, out flag, out msg, this.loginKey);
                     // The grid is rebound to the returned list so that any error messages appear
                     // next to the rows.
                     this.dgvMaintain.SetDataSource<AdjustAttrFromExcel>("DO_AdjustAttrFromExcel", adjustList);

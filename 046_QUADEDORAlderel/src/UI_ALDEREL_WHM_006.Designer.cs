@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.txtRVin.cuteTransparent2 = 64;
             this.txtRVin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtRVin.DisplayOnly = false;
-            this.txtRVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRVin.ErroCode = 0;
             this.txtRVin.IsChanged = false;
             this.txtRVin.LanguageColumn = "VVIN";
@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             this.rbMarkCard.ControlValue = "0";
             this.rbMarkCard.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.rbMarkCard.DisplayOnly = false;
-            this.rbMarkCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rbMarkCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbMarkCard.ErroCode = 0;
             this.rbMarkCard.IsChanged = false;
             this.rbMarkCard.ItemLanguagecode1 = "NotToBe";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobVehicleAttr.DisplayOnly = false;
             this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttr.ErroCode = 0;
             this.cobVehicleAttr.IsChanged = false;
             this.cobVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.cuteTransparent2 = 64;
             this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "VPrdCode";
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl2.cuteTransparent2 = 64;
             this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.IsChanged = false;
             this.textBoxControl2.LanguageColumn = "VVecicleType";
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl3.cuteTransparent2 = 64;
             this.textBoxControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.IsChanged = false;
             this.textBoxControl3.LanguageColumn = "VBrandName";
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl4.cuteTransparent2 = 64;
             this.textBoxControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.IsChanged = false;
             this.textBoxControl4.LanguageColumn = "VVin";
@@ -418,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl5.cuteTransparent2 = 64;
             this.textBoxControl5.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl5.DisplayOnly = false;
-            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl5.ErroCode = 0;
             this.textBoxControl5.IsChanged = false;
             this.textBoxControl5.LanguageColumn = "VConformityCertificate";
@@ -453,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttrList.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobVehicleAttrList.DisplayOnly = false;
             this.cobVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttrList.ErroCode = 0;
             this.cobVehicleAttrList.IsChanged = false;
             this.cobVehicleAttrList.LanguageColumn = "VVehicleAttrList";
@@ -486,7 +486,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl6.cuteTransparent2 = 64;
             this.textBoxControl6.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.IsChanged = false;
             this.textBoxControl6.LanguageColumn = "VColorCode";
@@ -522,7 +522,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl7.cuteTransparent2 = 64;
             this.textBoxControl7.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl7.DisplayOnly = false;
-            this.textBoxControl7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl7.ErroCode = 0;
             this.textBoxControl7.IsChanged = false;
             this.textBoxControl7.LanguageColumn = "VColor";
@@ -558,7 +558,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl8.cuteTransparent2 = 64;
             this.textBoxControl8.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl8.DisplayOnly = false;
-            this.textBoxControl8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl8.ErroCode = 0;
             this.textBoxControl8.IsChanged = false;
             this.textBoxControl8.LanguageColumn = "VProductCode";
@@ -594,7 +594,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl9.cuteTransparent2 = 64;
             this.textBoxControl9.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl9.DisplayOnly = false;
-            this.textBoxControl9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl9.ErroCode = 0;
             this.textBoxControl9.IsChanged = false;
             this.textBoxControl9.LanguageColumn = "VEngine";
@@ -626,7 +626,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.CustomFormat = "yyyy-MM-dd";
             this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimeControl1.IsChanged = false;
@@ -644,7 +644,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.TabStop = false;
             this.dateTimeControl1.TipID = 0;
             this.dateTimeControl1.ToolTip = "";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numericUpDownControl1
             // 
@@ -661,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numericUpDownControl1.DecimalPlaces = 0;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.IsChanged = false;
             this.numericUpDownControl1.LanguageColumn = "";
@@ -687,7 +687,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.ThousandSeparator = false;
             this.numericUpDownControl1.TipID = 0;
             this.numericUpDownControl1.ToolTip = "";
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.Visible = false;
             // 
             // qsFactory
@@ -705,7 +705,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.DisplayName = "";
             this.qsFactory.DisplayOnly = true;
             this.qsFactory.DtSrouce = null;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsChanged = false;

@@ -23,7 +23,7 @@ namespace QUADEDOR.Alderel
             // Starts the mark-card radio at "0", the value a fetched record with a VFlag other
             // than "0" also maps to.
             rbMarkCard.ControlValue = "0";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Maintenance;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             cobVehicleAttr.BindingSource(GlobalClassTDS.GetDictionnaryBycode("VEHICLEATTR"), "VItemName",
                        "VItemCode");
 
@@ -38,8 +38,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ ToolButton.buttonRetrieveSTSP, ToolButton.buttonSave,
-                                                 ToolButton.buttonNew, ToolButton.buttonQuit};
+            this.CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Save,
+                                                 ToolButton.Add, ToolButton.Close};
 
             this.SelfDefineButtons = new string[][]{  new string[]{"HandcraftReadData"}
             };
@@ -50,12 +50,12 @@ namespace QUADEDOR.Alderel
             switch ((ToolButton)itemIndex)
             {
                 // 信息检索
-                case ToolButton.buttonRetrieveSTSP:
+                case ToolButton.Refresh:
                     btnRetrieveSTSP_ButtonClick(null, null);
                     break;
 
                 // 保存
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.SaveRecord();
 
                 default:

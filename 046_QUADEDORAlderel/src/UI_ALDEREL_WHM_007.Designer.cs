@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
             this.tb_VManufactureCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VManufactureCode.ControlLabel = "VManufactureCode";
             this.tb_VManufactureCode.DisplayOnly = false;
-            this.tb_VManufactureCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_VManufactureCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VManufactureCode.ErroCode = 0;
             this.tb_VManufactureCode.LabelWidth = 100;
             this.tb_VManufactureCode.LanguageColumn = "VManufactureCode";
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel
             this.tb_VManufactureCode.TabStop = false;
             this.tb_VManufactureCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_VManufactureCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_VManufactureCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_VManufactureCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VProductCode
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.qs_VProductCode.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qs_VProductCode.ControlLabel = "VProductCode";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.qs_VProductCode.SubordinateLength = 410;
             this.qs_VProductCode.TabIndex = 40;
             this.qs_VProductCode.TabStop = false;
-            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_VProductCode.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_VProductCode_UserBeforeDoubleClick);
             // 
             // tb_VVehicleType
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
             this.tb_VVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VVehicleType.ControlLabel = "VVehicleType";
             this.tb_VVehicleType.DisplayOnly = false;
-            this.tb_VVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_VVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VVehicleType.ErroCode = 0;
             this.tb_VVehicleType.LabelWidth = 100;
             this.tb_VVehicleType.LanguageColumn = "VVehicleType";
@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
             this.tb_VVehicleType.TabStop = false;
             this.tb_VVehicleType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_VVehicleType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_VVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_VVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_VColorText
             // 
@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
             this.tb_VColorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VColorText.ControlLabel = "VColorText";
             this.tb_VColorText.DisplayOnly = false;
-            this.tb_VColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tb_VColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VColorText.ErroCode = 0;
             this.tb_VColorText.LabelWidth = 100;
             this.tb_VColorText.LanguageColumn = "VColorText";
@@ -254,7 +254,7 @@ namespace QUADEDOR.Alderel
             this.tb_VColorText.TabStop = false;
             this.tb_VColorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_VColorText.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_VColorText.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_VColorText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_VRemark
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.tb_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VRemark.ControlLabel = "VRemark";
             this.tb_VRemark.DisplayOnly = false;
-            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VRemark.ErroCode = 0;
             this.tb_VRemark.LabelWidth = 100;
             this.tb_VRemark.LanguageColumn = "VRemark";
@@ -277,7 +277,7 @@ namespace QUADEDOR.Alderel
             this.tb_VRemark.TabIndex = 85;
             this.tb_VRemark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_VRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // tb_manufacType
@@ -287,7 +287,7 @@ namespace QUADEDOR.Alderel
             this.tb_manufacType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_manufacType.ControlLabel = "VManufactureType";
             this.tb_manufacType.DisplayOnly = false;
-            this.tb_manufacType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_manufacType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_manufacType.ErroCode = 0;
             this.tb_manufacType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.tb_manufacType.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.tb_manufacType.TabStop = false;
             this.tb_manufacType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_manufacType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_manufacType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_manufacType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_manufacType.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.tb_manufacType_TextChange);
             // 
             // tb_manufacColor
@@ -313,7 +313,7 @@ namespace QUADEDOR.Alderel
             this.tb_manufacColor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_manufacColor.ControlLabel = "VManufactureColorText";
             this.tb_manufacColor.DisplayOnly = false;
-            this.tb_manufacColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_manufacColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_manufacColor.ErroCode = 0;
             this.tb_manufacColor.LabelWidth = 100;
             this.tb_manufacColor.LanguageColumn = "VManufactureColorText";
@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             this.tb_manufacColor.TabStop = false;
             this.tb_manufacColor.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_manufacColor.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_manufacColor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_manufacColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_manufacColor.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.tb_manufacColor_TextChange);
             // 
             // dtStop
@@ -338,7 +338,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.Size = new System.Drawing.Size(209, 27);
             this.dtStop.TabIndex = 81;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStop
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "VStop";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -372,7 +372,7 @@ namespace QUADEDOR.Alderel
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(122, 27);
             this.chkStop.TabIndex = 70;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStop_CheckedChanged);
             // 
             // txtID
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelWidth = 100;
             this.txtID.LanguageColumn = "";
@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.txtID.TabIndex = 83;
             this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
 
             // 
@@ -407,7 +407,7 @@ namespace QUADEDOR.Alderel
             this.tb_CertColor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_CertColor.ControlLabel = "VCertificateColorText";
             this.tb_CertColor.DisplayOnly = false;
-            this.tb_CertColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_CertColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_CertColor.ErroCode = 0;
             this.tb_CertColor.LabelWidth = 100;
             this.tb_CertColor.LanguageColumn = "VCertificateColorText";
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.tb_CertColor.TabStop = false;
             this.tb_CertColor.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_CertColor.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.tb_CertColor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tb_CertColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_CertColor.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.tb_CertColor_TextChange);
             // 
             // txtCertColorText
@@ -432,7 +432,7 @@ namespace QUADEDOR.Alderel
             this.txtCertColorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCertColorText.ControlLabel = "#合格证颜色";
             this.txtCertColorText.DisplayOnly = false;
-            this.txtCertColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtCertColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCertColorText.ErroCode = 0;
             this.txtCertColorText.LabelWidth = 100;
             this.txtCertColorText.LanguageColumn = "VCertColorText";
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel
             this.txtCertColorText.TabStop = false;
             this.txtCertColorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtCertColorText.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtCertColorText.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtCertColorText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_007
             // 

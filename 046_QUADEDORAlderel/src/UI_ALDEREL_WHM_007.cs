@@ -9,6 +9,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Alderel
@@ -30,7 +31,7 @@ namespace QUADEDOR.Alderel
 
         private void Init()
         {
-            SelectedStyle = STStyle.STMC;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             PrimaryKey = "ID";
             loginKey = GetLoginKey<LoginKey>();
@@ -46,18 +47,18 @@ namespace QUADEDOR.Alderel
         {
 
             CommonButtons = new ToolButton[] { 
-                ToolButton.TBNew, 
-                ToolButton.TBEdit, 
-                ToolButton.TBModifyLog,
-                ToolButton.TBSave,
-                ToolButton.TBCopy, 
-                ToolButton.TBCancel,
-                ToolButton.TBReload , 
+                ToolButton.Add, 
+                ToolButton.Modify, 
+                ToolButton.ModifyLog,
+                ToolButton.Save,
+                ToolButton.CopyRecord, 
+                ToolButton.Cancel,
+                ToolButton.Refresh , 
                 ToolButton.TBAttachment,
-                ToolButton.TBReport,
-                ToolButton.TBPreview,
+                ToolButton.Print,
+                ToolButton.Preview,
                  ToolButton.TBMaximize,
-                ToolButton.TBExit };
+                ToolButton.Close };
 
             SelfDefineButtons = new string[][] {
                 new string[] { "NewAddProduct" },
@@ -71,7 +72,7 @@ namespace QUADEDOR.Alderel
             ToolButton toolbnt = (ToolButton)toolIndex;
             switch (toolbnt)
             {
-                case ToolButton.TBModifyLog:
+                case ToolButton.ModifyLog:
                     try
                     {
                         DataGridViewRow dr = dgvSTSPBrowse.CurrentRow;
@@ -88,10 +89,10 @@ namespace QUADEDOR.Alderel
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                     break;
-                case ToolButton.TBSave://保存
+                case ToolButton.Save://保存
                     return SaveCommit();
                    
-                case ToolButton.TBReload:
+                case ToolButton.Refresh:
                     DataView();
                     return true;
                 default: break;

@@ -6,9 +6,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SystemManageProxy;
 
-using QUADEDOR.Proxy.DealerSDMenuManageProxy;
 
 
 namespace QUADEDOR.Alderel
@@ -95,8 +93,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonPrinterPreview,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonCancel};
+                SOLRIFEN.UI.Common.ToolButton.Preview,
+                SOLRIFEN.UI.Common.ToolButton.Cancel};
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

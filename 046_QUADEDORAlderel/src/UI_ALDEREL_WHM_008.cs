@@ -11,6 +11,8 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FlatcarSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -55,12 +57,12 @@ namespace QUADEDOR.Alderel
 		{
 			this.CommonButtons = new ToolButton[]
 			{
-				ToolButton.Query,
+				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Print,
-				ToolButton.Export,
+				ToolButton.ExportToExcel,
 				ToolButton.BrowseOption,
-				ToolButton.Discard,
+				ToolButton.Cancel,
 				ToolButton.Browse,
 				ToolButton.ClearOrderColumn
 			};
@@ -79,7 +81,7 @@ namespace QUADEDOR.Alderel
 			{
 			case ToolButton.Save:
 				return this.Save_Click();
-			case ToolButton.Query:
+			case ToolButton.Refresh:
 				this.Refresh_Click();
 				break;
 			default:
@@ -321,7 +323,7 @@ namespace QUADEDOR.Alderel
 			this.cobFlag.DataType = DataType.String;
 			this.cobFlag.DisplayOnly = false;
 			this.cobFlag.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobFlag.EditMode = ControlEditMode.Editable;
+			this.cobFlag.EditMode = ControlEditMode.AnyEdit;
 			this.cobFlag.ErroCode = 0;
 			this.cobFlag.IsChanged = false;
 			this.cobFlag.LanguageColumn = "VFlag";
@@ -337,7 +339,7 @@ namespace QUADEDOR.Alderel
 			this.cobFlag.TableName = "";
 			this.cobFlag.TipID = 0;
 			this.cobFlag.ToolTip = "";
-			this.cobFlag.validType = ValidType.NormalString;
+			this.cobFlag.validType = ValidType.DefaultValidate;
 			this.dtYM.Alias = "";
 			this.dtYM.CharacterCase = CharacterCasing.Normal;
 			this.dtYM.ColName = "";
@@ -347,7 +349,7 @@ namespace QUADEDOR.Alderel
 			this.dtYM.CustomFormat = "yyyyMM";
 			this.dtYM.DataType = DataType.String;
 			this.dtYM.DisplayOnly = false;
-			this.dtYM.EditMode = ControlEditMode.Editable;
+			this.dtYM.EditMode = ControlEditMode.AnyEdit;
 			this.dtYM.ErroCode = 0;
 			this.dtYM.Format = DateTimePickerFormat.Custom;
 			this.dtYM.IsChanged = false;
@@ -364,7 +366,7 @@ namespace QUADEDOR.Alderel
 			this.dtYM.TableName = "";
 			this.dtYM.TipID = 0;
 			this.dtYM.ToolTip = "";
-			this.dtYM.validType = ValidType.Date;
+			this.dtYM.validType = ValidType.DateTimeValidate;
 			this.qsTransportCorp.Alias = "";
 			this.qsTransportCorp.CharacterCase = CharacterCasing.Upper;
 			this.qsTransportCorp.ChildControlName = "none";
@@ -378,7 +380,7 @@ namespace QUADEDOR.Alderel
 			this.qsTransportCorp.DisplayName = "";
 			this.qsTransportCorp.DisplayOnly = false;
 			this.qsTransportCorp.DtSrouce = null;
-			this.qsTransportCorp.EditMode = ControlEditMode.Editable;
+			this.qsTransportCorp.EditMode = ControlEditMode.AnyEdit;
 			this.qsTransportCorp.ErroCode = 0;
 			this.qsTransportCorp.ImeMode = ImeMode.Disable;
 			this.qsTransportCorp.IsChanged = false;
@@ -400,7 +402,7 @@ namespace QUADEDOR.Alderel
 			this.qsTransportCorp.TableName = "";
 			this.qsTransportCorp.TipRule = "-1";
 			this.qsTransportCorp.ToolTip = "";
-			this.qsTransportCorp.validType = ValidType.NormalString;
+			this.qsTransportCorp.validType = ValidType.DefaultValidate;
 			this.qsTransportUnit.Alias = "";
 			this.qsTransportUnit.CharacterCase = CharacterCasing.Upper;
 			this.qsTransportUnit.ChildControlName = "none";
@@ -414,7 +416,7 @@ namespace QUADEDOR.Alderel
 			this.qsTransportUnit.DisplayName = "";
 			this.qsTransportUnit.DisplayOnly = false;
 			this.qsTransportUnit.DtSrouce = null;
-			this.qsTransportUnit.EditMode = ControlEditMode.Editable;
+			this.qsTransportUnit.EditMode = ControlEditMode.AnyEdit;
 			this.qsTransportUnit.ErroCode = 0;
 			this.qsTransportUnit.ImeMode = ImeMode.Disable;
 			this.qsTransportUnit.IsChanged = false;
@@ -436,7 +438,7 @@ namespace QUADEDOR.Alderel
 			this.qsTransportUnit.TableName = "";
 			this.qsTransportUnit.TipRule = "-1";
 			this.qsTransportUnit.ToolTip = "";
-			this.qsTransportUnit.validType = ValidType.NormalString;
+			this.qsTransportUnit.validType = ValidType.DefaultValidate;
 			this.btnReCalc.LanguageColumn = "ReCalc";
 			this.btnReCalc.LanguageTable = "TDSBUTTON";
 			this.btnReCalc.Location = new Point(656, 3);

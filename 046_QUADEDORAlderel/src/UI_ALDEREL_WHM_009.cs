@@ -8,6 +8,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using System.ServiceModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel {
     public class UI_ALDEREL_WHM_009 : SOLRIFEN.UI.TemplateForms.DGMF {
@@ -31,7 +33,7 @@ namespace QUADEDOR.Alderel {
             if (DesignMode) return;
             loginKey = GlobalClass.GetLoginKey<LoginKey>();
             // 日期范围
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BYMonth);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             tReadCard.Tick += new EventHandler(tReadCard_Tick);
@@ -79,10 +81,10 @@ namespace QUADEDOR.Alderel {
 
         protected override void GetButtons() {
             CommonButtons = new ToolButton[]{
-                    ToolButton.Query
-                    ,ToolButton.Save,ToolButton.Export
+                    ToolButton.Refresh
+                    ,ToolButton.Save,ToolButton.ExportToExcel
                     , ToolButton.ExitRow                    
-                    ,ToolButton.Exit
+                    ,ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]{
@@ -103,7 +105,7 @@ namespace QUADEDOR.Alderel {
         /// <returns></returns>
         protected override bool ToolStripItemClick(int itemIndex) {
             ToolButton toolbtn = (ToolButton)itemIndex;
-            if ( toolbtn == ToolButton.Query )
+            if ( toolbtn == ToolButton.Refresh )
                 return Refresh_Click();
             // Codes 91 to 93 are the screen's own buttons: 91 saves from the entry fields, 92
             // starts card reading and 93 stops it. Any other code falls through and returns true.
@@ -152,8 +154,8 @@ namespace QUADEDOR.Alderel {
             bool b = false;
             // Both dates are widened to whole-day bounds before querying, so the chosen end day is
             // included.
-            DateTime dbegin = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.ByFrist);
-            DateTime dEnd = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.ByEnd);
+            DateTime dbegin = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dEnd = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd);
             using ( InWarehouseClient cInWarehouse = ProxyInstance.GetInWarehouseClient() ) {
                 try {
                     if ( bShowWaiting ) WaitingHelper.ShowByRule( "70301" );
@@ -572,7 +574,7 @@ namespace QUADEDOR.Alderel {
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -586,7 +588,7 @@ namespace QUADEDOR.Alderel {
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(215, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.ByNull;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieveData
             // 
@@ -605,7 +607,7 @@ namespace QUADEDOR.Alderel {
             this.qsFactory.ControlDataCol = "|";
             this.qsFactory.ControlLabel = "[*生产工厂]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -621,7 +623,7 @@ namespace QUADEDOR.Alderel {
             this.qsFactory.Size = new System.Drawing.Size(326, 27);
             this.qsFactory.SubordinateLength = 140;
             this.qsFactory.TabIndex = 1;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAlderelMesState
             // 
@@ -633,7 +635,7 @@ namespace QUADEDOR.Alderel {
             this.cobAlderelMesState.ControlLabel = "[*生产管理状态]";
             this.cobAlderelMesState.DisplayOnly = false;
             this.cobAlderelMesState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAlderelMesState.ErroCode = 0;
             this.cobAlderelMesState.LabelWidth = 100;
             this.cobAlderelMesState.LanguageColumn = "VMesState";
@@ -645,7 +647,7 @@ namespace QUADEDOR.Alderel {
             this.cobAlderelMesState.SelectedIndex = -1;
             this.cobAlderelMesState.Size = new System.Drawing.Size(215, 27);
             this.cobAlderelMesState.TabIndex = 0;
-            this.cobAlderelMesState.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.cobAlderelMesState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -653,7 +655,7 @@ namespace QUADEDOR.Alderel {
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -667,7 +669,7 @@ namespace QUADEDOR.Alderel {
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(215, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.ByNull;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbRight
             // 
@@ -703,7 +705,7 @@ namespace QUADEDOR.Alderel {
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "[*VIN码]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 80;
@@ -728,7 +730,7 @@ namespace QUADEDOR.Alderel {
             this.rdoMesCheck.ControlDataCol = "";
             this.rdoMesCheck.ControlLabel = "[处理标识]";
             this.rdoMesCheck.DisplayOnly = false;
-            this.rdoMesCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rdoMesCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoMesCheck.ErroCode = 0;
             this.rdoMesCheck.ItemLanguagecode1 = "VMesCheck";
             this.rdoMesCheck.ItemLanguagecode2 = "VCancelMesCheck";
@@ -745,7 +747,7 @@ namespace QUADEDOR.Alderel {
             this.rdoMesCheck.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rdoMesCheck.Size = new System.Drawing.Size(180, 29);
             this.rdoMesCheck.TabIndex = 10;
-            this.rdoMesCheck.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.rdoMesCheck.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCOM
             // 
@@ -757,7 +759,7 @@ namespace QUADEDOR.Alderel {
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 80;
             this.cobCOM.LanguageColumn = "";
@@ -769,7 +771,7 @@ namespace QUADEDOR.Alderel {
             this.cobCOM.SelectedIndex = -1;
             this.cobCOM.Size = new System.Drawing.Size(157, 27);
             this.cobCOM.TabIndex = 13;
-            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.Word;
+            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pnlDown
             // 
@@ -800,7 +802,7 @@ namespace QUADEDOR.Alderel {
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;

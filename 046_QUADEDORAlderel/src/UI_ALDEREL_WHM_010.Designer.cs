@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
 			this.dtBegin.ControlDataCol = "";
 			this.dtBegin.ControlLabel = "[日期范围]";
 			this.dtBegin.DisplayOnly = false;
-			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtBegin.ErroCode = 0;
 			this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel
 			this.dtBegin.ShowUpDown = false;
 			this.dtBegin.Size = new System.Drawing.Size(215, 27);
 			this.dtBegin.TabIndex = 3;
-			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtEnd
 			// 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
 			this.dtEnd.ControlDataCol = "";
 			this.dtEnd.ControlLabel = "userLabel1";
 			this.dtEnd.DisplayOnly = false;
-			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtEnd.ErroCode = 0;
 			this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -233,7 +233,7 @@ namespace QUADEDOR.Alderel
 			this.dtEnd.ShowUpDown = false;
 			this.dtEnd.Size = new System.Drawing.Size(215, 27);
 			this.dtEnd.TabIndex = 4;
-			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// btnRetrieveData
 			// 
@@ -252,7 +252,7 @@ namespace QUADEDOR.Alderel
 			this.qsFactory.ControlDataCol = "|";
 			this.qsFactory.ControlLabel = "[*生产工厂]";
 			this.qsFactory.DisplayOnly = false;
-			this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsFactory.ErroCode = 0;
 			this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFactory.IsShowError = true;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
 			this.cobAlderelMesState.ControlLabel = "[*生产管理状态]";
 			this.cobAlderelMesState.DisplayOnly = false;
 			this.cobAlderelMesState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobAlderelMesState.ErroCode = 0;
 			this.cobAlderelMesState.LabelWidth = 100;
 			this.cobAlderelMesState.LanguageColumn = "VMesState";
@@ -330,7 +330,7 @@ namespace QUADEDOR.Alderel
 			this.qsDriver.ControlDataCol = "|";
 			this.qsDriver.ControlLabel = "[经手司机]";
 			this.qsDriver.DisplayOnly = false;
-			this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsDriver.ErroCode = 0;
 			this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsDriver.IsShowError = true;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Alderel
 			this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVIN.ControlLabel = "[*VIN码]";
 			this.txtVIN.DisplayOnly = false;
-			this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVIN.ErroCode = 0;
 			this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVIN.LabelWidth = 80;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
 			this.cobInOutType.ControlLabel = "[入出类型]";
 			this.cobInOutType.DisplayOnly = false;
 			this.cobInOutType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobInOutType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.cobInOutType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobInOutType.ErroCode = 0;
 			this.cobInOutType.LabelWidth = 80;
 			this.cobInOutType.LanguageColumn = "VInOutType";
@@ -407,7 +407,7 @@ namespace QUADEDOR.Alderel
 			this.cobInOutFlag.ControlLabel = "[入出标识]";
 			this.cobInOutFlag.DisplayOnly = false;
 			this.cobInOutFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobInOutFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.cobInOutFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobInOutFlag.ErroCode = 0;
 			this.cobInOutFlag.LabelWidth = 80;
 			this.cobInOutFlag.LanguageColumn = "VInOutFlag";
@@ -431,7 +431,7 @@ namespace QUADEDOR.Alderel
 			this.cobCOM.ControlLabel = "COM";
 			this.cobCOM.DisplayOnly = false;
 			this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobCOM.ErroCode = 0;
 			this.cobCOM.LabelWidth = 80;
 			this.cobCOM.LanguageColumn = "";
@@ -467,7 +467,7 @@ namespace QUADEDOR.Alderel
 			this.pzcDriver.ControlLabel = "";
 			this.pzcDriver.DisplayOnly = false;
 			this.pzcDriver.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddModify;
+			this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.pzcDriver.ErroCode = 0;
 			this.pzcDriver.FileClass = "";
 			this.pzcDriver.LanguageColumn = "";
@@ -480,7 +480,7 @@ namespace QUADEDOR.Alderel
 			this.pzcDriver.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.pzcDriver.Size = new System.Drawing.Size(177, 228);
 			this.pzcDriver.TabIndex = 23;
-			this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+			this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// lblDriverName
 			// 
@@ -553,7 +553,7 @@ namespace QUADEDOR.Alderel
 			this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Standard;
+			this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvBottom.HideColumnsUndefinedInDataObject = true;
 			this.dgvBottom.IfHideZero = false;
 			this.dgvBottom.IsShowRowNumber = true;

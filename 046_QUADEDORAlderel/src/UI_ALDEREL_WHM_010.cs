@@ -4,20 +4,18 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Controller;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Krypton.Toolkit;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.SYS03;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using cp = QUADEDOR.Proxy.ComSVCProxy;
-using cpc = QUADEDOR.Proxy.ComSVCProxy.Common;
 using ddp = QUADEDOR.Proxy.DealerSVCProxy;
 using iwp = QUADEDOR.Proxy.InWarehouseProxy;
-using tp = QUADEDOR.Proxy.TaskSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -67,7 +65,7 @@ namespace QUADEDOR.Alderel
 			qsDriver.UserAfterDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsDriver_UserAfterDoubleClick);
 
 			// By default the range runs from the start of the current month to now.
-			dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+			dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 			dtEnd.ControlValue = GlobalClass.GetSysDate();
 
 			cobAlderelMesState.BindingSource("24010", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "vtext", "vitemcode");
@@ -111,12 +109,12 @@ namespace QUADEDOR.Alderel
 		protected override void GetButtons()
 		{
 			CommonButtons = new ToolButton[]{
-				ToolButton.buttonRefresh,
-				ToolButton.buttonSave,
-				ToolButton.buttonClear,
-				ToolButton.buttonGiveUp,
-				ToolButton.buttonComCancel,
-				ToolButton.buttonExit
+				ToolButton.Refresh,
+				ToolButton.Save,
+				ToolButton.Refresh,
+				ToolButton.Cancel,
+				ToolButton.Cancel,
+				ToolButton.Close
 			};
 			SelfDefineButtons = new string[][] { 
 				new string[] { "Save" },
@@ -191,8 +189,8 @@ namespace QUADEDOR.Alderel
 
 			// The begin date is cut to the day and the end to the minute, e.g. begin 15 May 14:30
 			// becomes 15 May 00:00, and end 20 May 09:45:30 becomes 09:45.
-			DateTime dBeginDate = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.Day);
-			DateTime dEndDate = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.Min);
+			DateTime dBeginDate = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.DayBegin);
+			DateTime dEndDate = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.DayBegin);
 
 			using (iwp.InWarehouseClient client = ProxyInstance.GetInWarehouseClient())
 			{
@@ -395,11 +393,11 @@ namespace QUADEDOR.Alderel
 
 			if (reader.ReadCardMainData_Timer(ref cardinfo))
 			{
-				if (cardinfo.cardType == CardType.VEHICLE)
+				if (cardinfo.cardType == CardType.VehicleCarCard)
 				{
 					txtVIN.ControlValue = cardinfo.vehicleCardinfo.vin;
 				}
-				else if (cardinfo.cardType == CardType.DRIVER)
+				else if (cardinfo.cardType == CardType.DriverCard)
 				{
 					this.SetDriverValueByCode(cardinfo.driverInfo.DriverCode);
 				}
@@ -507,7 +505,7 @@ namespace QUADEDOR.Alderel
 				{
 					// On a service error the list stays empty, so the placeholder record below is
 					// used.
-					client.GetDealerPicList(ref bindingList, nDriverID, loginKey);
+					client.GetDealerPicList(out bindingList, nDriverID, loginKey);
 				}
 				catch (Exception ex)
 				{

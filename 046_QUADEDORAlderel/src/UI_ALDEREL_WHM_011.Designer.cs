@@ -157,7 +157,7 @@ namespace QUADEDOR.Alderel
             this.cobStateQ.ControlLabel = "[申请单状态]";
             this.cobStateQ.DisplayOnly = false;
             this.cobStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStateQ.ErroCode = 0;
             this.cobStateQ.LabelWidth = 80;
             this.cobStateQ.LanguageColumn = "VState";
@@ -169,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.cobStateQ.SelectedIndex = -1;
             this.cobStateQ.Size = new System.Drawing.Size(161, 27);
             this.cobStateQ.TabIndex = 1;
-            this.cobStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVINQ
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             this.txtVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVINQ.ControlLabel = "[VIN码]";
             this.txtVINQ.DisplayOnly = false;
-            this.txtVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINQ.ErroCode = 0;
             this.txtVINQ.ForceLengthLimit = false;
             this.txtVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
             this.txtVINQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVINQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVINQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVINQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVINQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[审核日期范围]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 90;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(206, 27);
             this.dtBegin.TabIndex = 16;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(216, 27);
             this.dtEnd.TabIndex = 17;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVINM
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.txtVINM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVINM.ControlLabel = "[VIN码]";
             this.txtVINM.DisplayOnly = false;
-            this.txtVINM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVINM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINM.ErroCode = 0;
             this.txtVINM.ForceLengthLimit = false;
             this.txtVINM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Alderel
             this.txtVINM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVINM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVINM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVINM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVINM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStateM
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.Alderel
             this.cobStateM.ControlLabel = "[申请单状态]";
             this.cobStateM.DisplayOnly = false;
             this.cobStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStateM.ErroCode = 0;
             this.cobStateM.LabelWidth = 100;
             this.cobStateM.LanguageColumn = "VState";
@@ -292,7 +292,7 @@ namespace QUADEDOR.Alderel
             this.cobStateM.Size = new System.Drawing.Size(181, 27);
             this.cobStateM.TabIndex = 17;
             this.cobStateM.TabStop = false;
-            this.cobStateM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobStateM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperateDate
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.ControlLabel = "[申请日期]";
             this.dtOperateDate.CustomFormat = "";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelWidth = 100;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Alderel
             this.dtOperateDate.Size = new System.Drawing.Size(221, 27);
             this.dtOperateDate.TabIndex = 20;
             this.dtOperateDate.TabStop = false;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorText|VOperator";
             this.qsOperator.ControlLabel = "[操作员]";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 80;
             this.qsOperator.TabIndex = 21;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsConfirmer
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.Alderel
             this.qsConfirmer.ControlDataCol = "NConfirmer|VConfirmerText|VConfirmer";
             this.qsConfirmer.ControlLabel = "[审核人]";
             this.qsConfirmer.DisplayOnly = false;
-            this.qsConfirmer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsConfirmer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsConfirmer.ErroCode = 0;
             this.qsConfirmer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsConfirmer.IsShowError = true;
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             this.qsConfirmer.SubordinateLength = 80;
             this.qsConfirmer.TabIndex = 23;
             this.qsConfirmer.TabStop = false;
-            this.qsConfirmer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsConfirmer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtConfirm
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.dtConfirm.ControlLabel = "[审核日期]";
             this.dtConfirm.CustomFormat = "";
             this.dtConfirm.DisplayOnly = false;
-            this.dtConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtConfirm.ErroCode = 0;
             this.dtConfirm.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtConfirm.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.Alderel
             this.dtConfirm.Size = new System.Drawing.Size(221, 27);
             this.dtConfirm.TabIndex = 22;
             this.dtConfirm.TabStop = false;
-            this.dtConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "[ID]";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -415,7 +415,7 @@ namespace QUADEDOR.Alderel
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtRequest
@@ -425,7 +425,7 @@ namespace QUADEDOR.Alderel
             this.txtRequest.ControlDataCol = "VRequest";
             this.txtRequest.ControlLabel = "[申请人]";
             this.txtRequest.DisplayOnly = false;
-            this.txtRequest.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRequest.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRequest.ErroCode = 0;
             this.txtRequest.ForceLengthLimit = true;
             this.txtRequest.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace QUADEDOR.Alderel
             this.txtRequest.SelectionStart = 0;
             this.txtRequest.Size = new System.Drawing.Size(221, 21);
             this.txtRequest.TabIndex = 18;
-            this.txtRequest.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtRequest.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReqReason
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel
             this.txtReqReason.ControlDataCol = "VReqReason";
             this.txtReqReason.ControlLabel = "[申请原因]";
             this.txtReqReason.DisplayOnly = false;
-            this.txtReqReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtReqReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReqReason.ErroCode = 0;
             this.txtReqReason.ForceLengthLimit = false;
             this.txtReqReason.LabelWidth = 100;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Alderel
             this.txtReqReason.SelectionStart = 0;
             this.txtReqReason.Size = new System.Drawing.Size(626, 21);
             this.txtReqReason.TabIndex = 19;
-            this.txtReqReason.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtReqReason.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_011
             // 

@@ -6,11 +6,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Preference;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.Global;
 using System.ServiceModel;
+using InWarehouseProxy = QUADEDOR.Proxy.InWarehouseProxy;
 
 namespace QUADEDOR.Alderel
 {
@@ -40,7 +40,7 @@ namespace QUADEDOR.Alderel
             loginKey = base.GetLoginKey<InWarehouseProxy.LoginKey>();
 
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.Single;
+            this.SelectedStyle = STStyle.STSP;
 
             this.Load += new EventHandler(UI_ALDEREL_WHM_011_Load);
 
@@ -55,7 +55,7 @@ namespace QUADEDOR.Alderel
             this.cobStateM.BindingSource("23970", new string[] { Global.RunTimeInformation.CompanyId.ToString(), Global.RunTimeInformation.Language }, "vtext", "vitemcode");
             // The default search range runs from the start of the current month to the current
             // system date.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.BeginTimeOfMonth);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
         }
 
@@ -121,15 +121,15 @@ namespace QUADEDOR.Alderel
             //取得使用的按键
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                     SOLRIFEN.UI.Common.ToolButton.Add,                  
-                    SOLRIFEN.UI.Common.ToolButton.Copy,
+                    SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Refresh,
-                    SOLRIFEN.UI.Common.ToolButton.First ,
+                    SOLRIFEN.UI.Common.ToolButton.FirstRecord ,
                     SOLRIFEN.UI.Common.ToolButton.Pre,
-                    SOLRIFEN.UI.Common.ToolButton.Next ,                   
-                    SOLRIFEN.UI.Common.ToolButton.Last,
+                    SOLRIFEN.UI.Common.ToolButton.NextRecord ,                   
+                    SOLRIFEN.UI.Common.ToolButton.LastRecord,
                     SOLRIFEN.UI.Common.ToolButton.Help,
-                    SOLRIFEN.UI.Common.ToolButton.Exit  };
+                    SOLRIFEN.UI.Common.ToolButton.Close  };
                 // The order of these four entries fixes the index each one reaches in
                 // ToolStripItemClick (91 to 94). Their names must also match the strings passed to
                 // ChangeToolStripButtonEnabled and ChangeToolStripButtonVisible.
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
                     result = Add_Click();
                     break;
                
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     result = CopyRecord_Click();
                     break;
                 default:

@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(215, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(215, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnRetrieveData
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryOffline.ControlDataCol = "|";
             this.qsFactoryOffline.ControlLabel = "[*下线工厂]";
             this.qsFactoryOffline.DisplayOnly = false;
-            this.qsFactoryOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.qsFactoryOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryOffline.ErroCode = 0;
             this.qsFactoryOffline.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryOffline.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryOffline.Size = new System.Drawing.Size(326, 27);
             this.qsFactoryOffline.SubordinateLength = 140;
             this.qsFactoryOffline.TabIndex = 1;
-            this.qsFactoryOffline.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFactoryOffline.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAlderelMesState
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelMesState.ControlLabel = "[*生产管理状态]";
             this.cobAlderelMesState.DisplayOnly = false;
             this.cobAlderelMesState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAlderelMesState.ErroCode = 0;
             this.cobAlderelMesState.LabelWidth = 100;
             this.cobAlderelMesState.LanguageColumn = "VMesState";
@@ -339,7 +339,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelMesState.SelectedIndex = -1;
             this.cobAlderelMesState.Size = new System.Drawing.Size(201, 27);
             this.cobAlderelMesState.TabIndex = 0;
-            this.cobAlderelMesState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobAlderelMesState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbRight
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[经手司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -392,7 +392,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.Size = new System.Drawing.Size(246, 27);
             this.qsDriver.SubordinateLength = 100;
             this.qsDriver.TabIndex = 12;
-            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rdoOffline
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.rdoOffline.ControlDataCol = "";
             this.rdoOffline.ControlLabel = "[处理标识]";
             this.rdoOffline.DisplayOnly = false;
-            this.rdoOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.rdoOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoOffline.ErroCode = 0;
             this.rdoOffline.ItemLanguagecode1 = "VOffline";
             this.rdoOffline.ItemLanguagecode2 = "VCancelOffline";
@@ -418,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.rdoOffline.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rdoOffline.Size = new System.Drawing.Size(170, 29);
             this.rdoOffline.TabIndex = 7;
-            this.rdoOffline.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rdoOffline.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVIN
             // 
@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "[*VIN码]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 80;
@@ -455,7 +455,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 80;
             this.cobCOM.LanguageColumn = "";
@@ -467,7 +467,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.SelectedIndex = -1;
             this.cobCOM.Size = new System.Drawing.Size(155, 27);
             this.cobCOM.TabIndex = 11;
-            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCOM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // grbDriverPic
             // 
@@ -491,7 +491,7 @@ namespace QUADEDOR.Alderel
             this.pzcDriver.ControlLabel = "";
             this.pzcDriver.DisplayOnly = false;
             this.pzcDriver.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickShow;
+            this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pzcDriver.ErroCode = 0;
             this.pzcDriver.FileClass = "";
             this.pzcDriver.LanguageColumn = "";
@@ -504,7 +504,7 @@ namespace QUADEDOR.Alderel
             this.pzcDriver.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pzcDriver.Size = new System.Drawing.Size(177, 228);
             this.pzcDriver.TabIndex = 23;
-            this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblDriverName
             // 
@@ -577,7 +577,7 @@ namespace QUADEDOR.Alderel
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.List;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;

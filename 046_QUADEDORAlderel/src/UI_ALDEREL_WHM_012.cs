@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DMS.DBTool;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -12,6 +11,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -65,7 +67,7 @@ namespace QUADEDOR.Alderel
         {
             // The default range runs from the first day of the current month to the current system
             // time.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             this.cobAlderelMesState.BindingSource("23910",new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "vtext", "vitemcode");
             this.qsFactoryOffline.BindingSource("24559", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NFactoryID", "VFactoryText", "VFactory");
@@ -104,7 +106,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.cRefresh, ToolButton.cModify, ToolButton.cSave, ToolButton.cCancel,ToolButton.cProperty, ToolButton.cBrowse };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel,ToolButton.cProperty, ToolButton.Browse };
             this.SelfDefineButtons = new string[][] { new string[] { "Save" }, new string[] { "StartToReadCard" }, new string[] { "StopReadCard" } };
         }
 
@@ -113,7 +115,7 @@ namespace QUADEDOR.Alderel
             // Indices 91, 92 and 93 correspond to the three entries of SelfDefineButtons, in
             // order.
             ToolButton w = (ToolButton)itemIndex;
-            if (w == ToolButton.cRefresh)
+            if (w == ToolButton.Refresh)
             {
                 return this.Refresh_Click();
             }
@@ -207,8 +209,8 @@ namespace QUADEDOR.Alderel
             bool blnResult = false;
             // Both ends are widened to whole days, so a range such as the 5th to the 5th covers
             // that entire day.
-            DateTime dBeginDate = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.BeginOfDate);
-            DateTime dEndDate = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.EndOfDate);
+            DateTime dBeginDate = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dEndDate = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
             using (InWarehouseClient proxy =ProxyInstance.GetInWarehouseClient())
             {
@@ -483,7 +485,7 @@ namespace QUADEDOR.Alderel
                 return;
             }
 
-            if (commonCard.cardType == CardType.VehicleCard)
+            if (commonCard.cardType == CardType.VehicleCarCard)
             {
                 this.txtVIN.ControlValue = commonCard.vehicleCardinfo.vin;
 
@@ -665,7 +667,7 @@ namespace QUADEDOR.Alderel
             {
                 try
                 {
-                    proxy.GetDealerPicList(ref users, nDriverID, key);
+                    proxy.GetDealerPicList(out users, nDriverID, key);
                 }
                 catch (Exception ex)
                 {

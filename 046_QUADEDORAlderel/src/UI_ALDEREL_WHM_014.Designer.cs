@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.txtVRelatingBillQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRelatingBillQ.ControlLabel = "发票号1";
             this.txtVRelatingBillQ.DisplayOnly = false;
-            this.txtVRelatingBillQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVRelatingBillQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRelatingBillQ.ErroCode = 0;
             this.txtVRelatingBillQ.ForceLengthLimit = false;
             this.txtVRelatingBillQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.txtVCheckReqNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCheckReqNOQ.ControlLabel = "商检通知单号1";
             this.txtVCheckReqNOQ.DisplayOnly = false;
-            this.txtVCheckReqNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCheckReqNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCheckReqNOQ.ErroCode = 0;
             this.txtVCheckReqNOQ.ForceLengthLimit = false;
             this.txtVCheckReqNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Alderel
             this.cobVFinishStateQ.ControlLabel = "状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -249,7 +249,7 @@ namespace QUADEDOR.Alderel
             this.txtVCheckReqNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCheckReqNO.ControlLabel = "商检通知单号1";
             this.txtVCheckReqNO.DisplayOnly = false;
-            this.txtVCheckReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVCheckReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCheckReqNO.ErroCode = 0;
             this.txtVCheckReqNO.ForceLengthLimit = false;
             this.txtVCheckReqNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -278,7 +278,7 @@ namespace QUADEDOR.Alderel
             this.txtVRelatingBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRelatingBill.ControlLabel = "发票号1";
             this.txtVRelatingBill.DisplayOnly = false;
-            this.txtVRelatingBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVRelatingBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRelatingBill.ErroCode = 0;
             this.txtVRelatingBill.ForceLengthLimit = false;
             this.txtVRelatingBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -307,7 +307,7 @@ namespace QUADEDOR.Alderel
             this.txtVCheckCertNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCheckCertNO.ControlLabel = "商检证号1";
             this.txtVCheckCertNO.DisplayOnly = false;
-            this.txtVCheckCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCheckCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCheckCertNO.ErroCode = 0;
             this.txtVCheckCertNO.ForceLengthLimit = false;
             this.txtVCheckCertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.txtVPlanNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPlanNO.ControlLabel = "预订单号1";
             this.txtVPlanNO.DisplayOnly = false;
-            this.txtVPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVPlanNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlanNO.ErroCode = 0;
             this.txtVPlanNO.ForceLengthLimit = false;
             this.txtVPlanNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Alderel
             this.dtcDCheck.ControlLabel = "预约商检日期1";
             this.dtcDCheck.CustomFormat = "";
             this.dtcDCheck.DisplayOnly = false;
-            this.dtcDCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.dtcDCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCheck.ErroCode = 0;
             this.dtcDCheck.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDCheck.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             this.dtcDCheck.TabIndex = 7;
             this.dtcDCheck.TabStop = false;
             this.dtcDCheck.Tag = "True";
-            this.dtcDCheck.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCheck.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMemo
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo.ControlDataCol = "VMemo";
             this.txtVMemo.ControlLabel = "商检要求1";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.ForceLengthLimit = false;
             this.txtVMemo.LabelWidth = 100;
@@ -411,7 +411,7 @@ namespace QUADEDOR.Alderel
             this.txtVFinishStateText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFinishStateText.ControlLabel = "状态描述1";
             this.txtVFinishStateText.DisplayOnly = false;
-            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinishStateText.ErroCode = 0;
             this.txtVFinishStateText.ForceLengthLimit = false;
             this.txtVFinishStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -440,7 +440,7 @@ namespace QUADEDOR.Alderel
             this.txtVFinishState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinishState.ControlLabel = "状态1";
             this.txtVFinishState.DisplayOnly = false;
-            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinishState.ErroCode = 0;
             this.txtVFinishState.ForceLengthLimit = false;
             this.txtVFinishState.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Alderel
             this.txtVProduct.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVProduct.ControlLabel = "货物存放地1";
             this.txtVProduct.DisplayOnly = false;
-            this.txtVProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProduct.ErroCode = 0;
             this.txtVProduct.ForceLengthLimit = false;
             this.txtVProduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -497,7 +497,7 @@ namespace QUADEDOR.Alderel
             this.txtVCountry.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCountry.ControlLabel = "输往国家1";
             this.txtVCountry.DisplayOnly = false;
-            this.txtVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCountry.ErroCode = 0;
             this.txtVCountry.ForceLengthLimit = false;
             this.txtVCountry.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -525,7 +525,7 @@ namespace QUADEDOR.Alderel
             this.txtVExport.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVExport.ControlLabel = "报关地点1";
             this.txtVExport.DisplayOnly = false;
-            this.txtVExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVExport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVExport.ErroCode = 0;
             this.txtVExport.ForceLengthLimit = false;
             this.txtVExport.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo1.ControlDataCol = "VMemo1";
             this.txtVMemo1.ControlLabel = "递交单据1";
             this.txtVMemo1.DisplayOnly = false;
-            this.txtVMemo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVMemo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMemo1.ErroCode = 0;
             this.txtVMemo1.ForceLengthLimit = false;
             this.txtVMemo1.LabelWidth = 100;
@@ -576,7 +576,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo2.ControlDataCol = "VMemo2";
             this.txtVMemo2.ControlLabel = "注明1";
             this.txtVMemo2.DisplayOnly = false;
-            this.txtVMemo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVMemo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMemo2.ErroCode = 0;
             this.txtVMemo2.ForceLengthLimit = false;
             this.txtVMemo2.LabelWidth = 100;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Alderel
             this.txtVPactNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPactNo.ControlLabel = "合同号1";
             this.txtVPactNo.DisplayOnly = false;
-            this.txtVPactNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVPactNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPactNo.ErroCode = 0;
             this.txtVPactNo.ForceLengthLimit = false;
             this.txtVPactNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -627,7 +627,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkMan.ControlLabel = "联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.ForceLengthLimit = false;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -655,7 +655,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkMTel.ControlLabel = "联系电话1";
             this.txtVLinkMTel.DisplayOnly = false;
-            this.txtVLinkMTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.txtVLinkMTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMTel.ErroCode = 0;
             this.txtVLinkMTel.ForceLengthLimit = false;
             this.txtVLinkMTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -683,7 +683,7 @@ namespace QUADEDOR.Alderel
             this.dtcDGetBill.ControlLabel = "交付单据日期1";
             this.dtcDGetBill.CustomFormat = "";
             this.dtcDGetBill.DisplayOnly = false;
-            this.dtcDGetBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.dtcDGetBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDGetBill.ErroCode = 0;
             this.dtcDGetBill.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDGetBill.LabelWidth = 100;
@@ -697,7 +697,7 @@ namespace QUADEDOR.Alderel
             this.dtcDGetBill.Size = new System.Drawing.Size(232, 27);
             this.dtcDGetBill.TabIndex = 18;
             this.dtcDGetBill.TabStop = false;
-            this.dtcDGetBill.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDGetBill.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSendBill
             // 
@@ -706,7 +706,7 @@ namespace QUADEDOR.Alderel
             this.dtcDSendBill.ControlLabel = "要求出证日期1";
             this.dtcDSendBill.CustomFormat = "";
             this.dtcDSendBill.DisplayOnly = false;
-            this.dtcDSendBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Forbid;
+            this.dtcDSendBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSendBill.ErroCode = 0;
             this.dtcDSendBill.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSendBill.LabelWidth = 100;
@@ -720,7 +720,7 @@ namespace QUADEDOR.Alderel
             this.dtcDSendBill.Size = new System.Drawing.Size(232, 27);
             this.dtcDSendBill.TabIndex = 19;
             this.dtcDSendBill.TabStop = false;
-            this.dtcDSendBill.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSendBill.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVPlanNOQ
             // 
@@ -729,7 +729,7 @@ namespace QUADEDOR.Alderel
             this.qsVPlanNOQ.ControlDataCol = "VPlanNO|VPlanNO";
             this.qsVPlanNOQ.ControlLabel = "预订单号1";
             this.qsVPlanNOQ.DisplayOnly = false;
-            this.qsVPlanNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVPlanNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPlanNOQ.ErroCode = 0;
             this.qsVPlanNOQ.ImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.qsVPlanNOQ.IsShowError = true;

@@ -32,7 +32,7 @@ namespace QUADEDOR.Alderel
         private void MyInit()
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.InWarehouseProxy.LoginKey>();
-            this.SelectedStyle = STStyle.TabSelect;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "Id";
             // Captures the designer IME mode so AfterRowSwitch can restore it each time the field
             // is made editable again.
@@ -61,7 +61,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Validate, ToolButton.Cancel, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Validate, ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Fulfill"},
                 new string[]{"CancelFulfill"},
@@ -111,21 +111,21 @@ namespace QUADEDOR.Alderel
             // CancelFulfill.
             if (txtVFinishState.ControlValueString == "1")
             {
-                txtVCheckCertNO.EditMode = ControlEditMode.Modify;
+                txtVCheckCertNO.EditMode = ControlEditMode.AnyEdit;
                 // Restores the IME mode captured in MyInit, since switching to Forbid may leave a
                 // different mode on the control.
                 txtVCheckCertNO.ControlImeMode = CheckCertNOInputMode;
 
-                txtVMemo.EditMode = ControlEditMode.Modify; 
+                txtVMemo.EditMode = ControlEditMode.AnyEdit; 
 
                 ChangeToolStripButtonEnabled("Fulfill", true);
                 ChangeToolStripButtonEnabled("CancelFulfill", false);
             }
             else
             { 
-                txtVCheckCertNO.EditMode = ControlEditMode.Forbid;
+                txtVCheckCertNO.EditMode = ControlEditMode.NoEdit;
 
-                txtVMemo.EditMode = ControlEditMode.Forbid; 
+                txtVMemo.EditMode = ControlEditMode.NoEdit; 
                 
                 ChangeToolStripButtonEnabled("Fulfill", false);
                 ChangeToolStripButtonEnabled("CancelFulfill", true);
@@ -187,7 +187,7 @@ namespace QUADEDOR.Alderel
 
                 // Fulfilling requires the maintain panel to have no unsaved edits; otherwise
                 // warning 9138 is shown and nothing is sent.
-                if (vStat == "2" && gpbSTSPMaintain.RecordState != ContainerState.saved)
+                if (vStat == "2" && gpbSTSPMaintain.RecordState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("9138");
                     return false;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             bool result = true; 
             // The vehicle details dialog opens only for a saved, valid record, so it receives the
             // certificate number as stored.
-            if (gpbSTSPMaintain.RecordState != ContainerState.saved)
+            if (gpbSTSPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 return false;

@@ -57,12 +57,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonSelectAllRow,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonSelectAllRowCancel,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonSave,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonUndo,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonPrinterPreview,
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonCancel};
+                SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Preview,
+                SOLRIFEN.UI.Common.ToolButton.Cancel};
             this.SelfDefineButtons = new string[][] {
                     new string[]{"Confirm"}
                 };
@@ -78,10 +78,10 @@ namespace QUADEDOR.Alderel
 
             switch ((SOLRIFEN.UI.Common.ToolButton)buttonIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.ToolButtonSelectAllRow:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ToolButtonSelectAllRowCancel:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     break;
                 default:

@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
             this.qsCountry.ControlDataCol = "NCountry|VCountryName|VCountryCode";
             this.qsCountry.ControlLabel = "[国家]";
             this.qsCountry.DisplayOnly = true;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.Enabled = false;
             this.qsCountry.ErroCode = 0;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -162,7 +162,7 @@ namespace QUADEDOR.Alderel
             this.qsCountry.Size = new System.Drawing.Size(246, 27);
             this.qsCountry.SubordinateLength = 100;
             this.qsCountry.TabIndex = 6;
-            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsExportBillNOM
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOM.ControlDataCol = "VExportBillNO|VExportBillNO|VExportBillNO";
             this.qsExportBillNOM.ControlLabel = "[*通报单号]";
             this.qsExportBillNOM.DisplayOnly = false;
-            this.qsExportBillNOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsExportBillNOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsExportBillNOM.ErroCode = 0;
             this.qsExportBillNOM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNOM.IsShowError = true;
@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOM.Size = new System.Drawing.Size(254, 27);
             this.qsExportBillNOM.SubordinateLength = 3;
             this.qsExportBillNOM.TabIndex = 7;
-            this.qsExportBillNOM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsExportBillNOM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactoryM
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactoryM.ControlLabel = "[*生产工厂]";
             this.qsFactoryM.DisplayOnly = true;
-            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryM.ErroCode = 0;
             this.qsFactoryM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryM.IsShowError = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.Size = new System.Drawing.Size(246, 27);
             this.qsFactoryM.SubordinateLength = 100;
             this.qsFactoryM.TabIndex = 1;
-            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "Vdealer|vdealertext";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.Enabled = false;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.SubordinateLength = 20;
             this.qsDealer.TabIndex = 8;
             this.qsDealer.TabStop = false;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDealer.Visible = false;
             // 
             // qsPhysicalWH
@@ -246,7 +246,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = true;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(246, 27);
             this.qsPhysicalWH.SubordinateLength = 100;
             this.qsPhysicalWH.TabIndex = 4;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWHArea
             // 
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.ControlDataCol = "";
             this.qsWHArea.ControlLabel = "[*库区]";
             this.qsWHArea.DisplayOnly = true;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.Size = new System.Drawing.Size(246, 27);
             this.qsWHArea.SubordinateLength = 100;
             this.qsWHArea.TabIndex = 5;
-            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWH
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.SubordinateLength = 100;
             this.qsPropertyWH.TabIndex = 2;
             this.qsPropertyWH.TabStop = false;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProductCorpM
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpM.ControlLabel = "[*制造公司]";
             this.cobProductCorpM.DisplayOnly = false;
             this.cobProductCorpM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpM.ErroCode = 0;
             this.cobProductCorpM.LabelWidth = 80;
             this.cobProductCorpM.LanguageColumn = "VProductCorp";
@@ -334,7 +334,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpM.SelectedIndex = -1;
             this.cobProductCorpM.Size = new System.Drawing.Size(294, 27);
             this.cobProductCorpM.TabIndex = 0;
-            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbRetrieveArea
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOQ.ControlDataCol = "VExportBillNO|VExportBillNO|VExportBillNO";
             this.qsExportBillNOQ.ControlLabel = "[通报单号]";
             this.qsExportBillNOQ.DisplayOnly = false;
-            this.qsExportBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsExportBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsExportBillNOQ.ErroCode = 0;
             this.qsExportBillNOQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNOQ.IsShowError = true;
@@ -389,7 +389,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNOQ.Size = new System.Drawing.Size(226, 27);
             this.qsExportBillNOQ.SubordinateLength = 0;
             this.qsExportBillNOQ.TabIndex = 21;
-            this.qsExportBillNOQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsExportBillNOQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProductCorpR
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpR.ControlLabel = "[*制造公司]";
             this.cobProductCorpR.DisplayOnly = false;
             this.cobProductCorpR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobProductCorpR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpR.ErroCode = 0;
             this.cobProductCorpR.LabelWidth = 70;
             this.cobProductCorpR.LanguageColumn = "VProductCorp";
@@ -413,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpR.SelectedIndex = -1;
             this.cobProductCorpR.Size = new System.Drawing.Size(237, 27);
             this.cobProductCorpR.TabIndex = 19;
-            this.cobProductCorpR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobProductCorpR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactoryR
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.ControlDataCol = "|";
             this.qsFactoryR.ControlLabel = "[*生产工厂]";
             this.qsFactoryR.DisplayOnly = true;
-            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryR.ErroCode = 0;
             this.qsFactoryR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryR.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.Size = new System.Drawing.Size(226, 27);
             this.qsFactoryR.SubordinateLength = 90;
             this.qsFactoryR.TabIndex = 20;
-            this.qsFactoryR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFactoryR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[起始日期]";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 70;
@@ -459,7 +459,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(201, 27);
             this.dtBegin.TabIndex = 17;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "[截止日期]";
             this.dtEnd.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 70;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(201, 27);
             this.dtEnd.TabIndex = 18;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtExportBillNOM
             // 
@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel
             this.txtExportBillNOM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtExportBillNOM.ControlLabel = "[工单号]";
             this.txtExportBillNOM.DisplayOnly = false;
-            this.txtExportBillNOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtExportBillNOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtExportBillNOM.ErroCode = 0;
             this.txtExportBillNOM.ForceLengthLimit = false;
             this.txtExportBillNOM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Alderel
             this.txtExportBillNOM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtExportBillNOM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtExportBillNOM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtExportBillNOM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtExportBillNOM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtExportBillNOQ
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.Alderel
             this.txtExportBillNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtExportBillNOQ.ControlLabel = "[工单号]";
             this.txtExportBillNOQ.DisplayOnly = false;
-            this.txtExportBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtExportBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtExportBillNOQ.ErroCode = 0;
             this.txtExportBillNOQ.ForceLengthLimit = false;
             this.txtExportBillNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -535,7 +535,7 @@ namespace QUADEDOR.Alderel
             this.txtExportBillNOQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtExportBillNOQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtExportBillNOQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtExportBillNOQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtExportBillNOQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_015
             // 

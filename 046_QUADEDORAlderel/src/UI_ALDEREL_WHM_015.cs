@@ -5,13 +5,14 @@ using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Global.Base.Construct;
 using System.Data;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -72,8 +73,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] {ToolButton.btnSave, ToolButton.btnRevert, ToolButton.btnRetrieve, ToolButton.btnDelete, 
-                ToolButton.btnExport, ToolButton.btnPreview, ToolButton.btnPrint, ToolButton.btnExit};
+            this.CommonButtons = new ToolButton[] {ToolButton.Save, ToolButton.btnRevert, ToolButton.Refresh, ToolButton.Delete, 
+                ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Close};
             //增加五个自定义按钮："AddOfflineCard"——录入
             //                      "ModifyProductCode"——变更车型号
             this.SelfDefineButtons = new string[][] { new string[] { "AddOfflineCard" }, new string[] { "SelectExcel" }, new string[] { "ExecuteImport" }, new string[] { "ModifyProductCode" }, new string[] { "pivotalPiece" } };
@@ -84,7 +85,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnAddNewRow:
+                case ToolButton.Add:
                     result = Do_Add();
                     break;
                 case ToolButton.btnRevert:
@@ -92,13 +93,13 @@ namespace QUADEDOR.Alderel
                     // those same objects since binding are not undone by this call.
                     SetMaintainDataSource(this.listOfflineCard);
                     break;
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     result = Do_Retrieve();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     result = Do_Save();
                     break;
-                case ToolButton.btnDelete:
+                case ToolButton.Delete:
                     result = Do_Delete();
                     break;
             }
@@ -457,10 +458,10 @@ namespace QUADEDOR.Alderel
             // Add, retrieve, save and delete stay disabled until the import is confirmed and
             // succeeds. This keeps one unsaved batch type in the grid at a time and stops a
             // retrieve from discarding the imported rows.
-            this.ChangeToolStripButtonEnabled(ToolButton.btnAddNewRow, false);//录入按钮非使能；保证导入、录入一次只操作一种类型
-            this.ChangeToolStripButtonEnabled(ToolButton.btnRetrieve, false);//查询按钮非使能
-            this.ChangeToolStripButtonEnabled(ToolButton.btnSave, false);//保存按钮非使能
-            this.ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);//删除按钮非使能
+            this.ChangeToolStripButtonEnabled(ToolButton.Add, false);//录入按钮非使能；保证导入、录入一次只操作一种类型
+            this.ChangeToolStripButtonEnabled(ToolButton.Refresh, false);//查询按钮非使能
+            this.ChangeToolStripButtonEnabled(ToolButton.Save, false);//保存按钮非使能
+            this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);//删除按钮非使能
             return true;
         }
         /// <summary>
@@ -537,10 +538,10 @@ namespace QUADEDOR.Alderel
                 // back. On failure they stay disabled, so the user must correct the rows and
                 // confirm again.
                 this.ChangeToolStripButtonEnabled("ExecuteImport",false);
-                this.ChangeToolStripButtonEnabled(ToolButton.btnAddNewRow, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.btnRetrieve, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.btnSave, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Add, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
             }
             else//插入失败，两种情况：输入的数值错误； 插入到数据库的时候失败
             {
@@ -600,7 +601,7 @@ namespace QUADEDOR.Alderel
                 {
                     WaitingHelper.ShowByRule("44");
                     //插入到数据库之中
-                    res = offlineClient.ExeImpOfflineCard(ref offlineCardList, ref errorCode, ref errorMsg, productCorpID, this.loginKey);
+                    res = offlineClient.ExeImpOfflineCard(ref offlineCardList, out errorCode, out errorMsg, productCorpID, this.loginKey);
                     // Closed before any message box so the box is not hidden behind the waiting
                     // dialog. The finally block closes it again harmlessly.
                     WaitingHelper.Close();

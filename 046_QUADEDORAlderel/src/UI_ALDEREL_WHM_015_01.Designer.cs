@@ -71,7 +71,7 @@ namespace QUADEDOR.Alderel
             this.qsCountry.ControlDataCol = "NCountry|VCountryName|VCountryCode";
             this.qsCountry.ControlLabel = "[国家]";
             this.qsCountry.DisplayOnly = true;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.Enabled = false;
             this.qsCountry.ErroCode = SOLRIFEN.UI.ErrorCode.Success;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.qsCountry.Size = new System.Drawing.Size(246, 27);
             this.qsCountry.SubordinateLength = 100;
             this.qsCountry.TabIndex = 9;
-            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmpty;
+            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsExportBillNO
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNO.ControlDataCol = "VExportBillNO|VExportBillNO|VExportBillNO";
             this.qsExportBillNO.ControlLabel = "[*通报单号]";
             this.qsExportBillNO.DisplayOnly = false;
-            this.qsExportBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsExportBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsExportBillNO.ErroCode = SOLRIFEN.UI.ErrorCode.Success;
             this.qsExportBillNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNO.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNO.Size = new System.Drawing.Size(186, 27);
             this.qsExportBillNO.SubordinateLength = 0;
             this.qsExportBillNO.TabIndex = 10;
-            this.qsExportBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmpty;
+            this.qsExportBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobProductCorp
             // 
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[*制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = SOLRIFEN.UI.ErrorCode.Success;
             this.cobProductCorp.LabelWidth = 80;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.SelectedIndex = -1;
             this.cobProductCorp.Size = new System.Drawing.Size(259, 27);
             this.cobProductCorp.TabIndex = 8;
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmpty;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_ALDEREL_WHM_015_01
             // 

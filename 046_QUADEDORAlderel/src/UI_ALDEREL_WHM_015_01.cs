@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -158,14 +159,14 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.btSave
-                                                  , ToolButton.btSelect
-                                                  , ToolButton.btPrint
-                                                  , ToolButton.btSelectAll
-                                                  , ToolButton.btUnSelectAll
-                                                  , ToolButton.btColumnsSelect
-                                                  , ToolButton.btClose
-                                                  , ToolButton.btPageSet};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save
+                                                  , ToolButton.CheckAll
+                                                  , ToolButton.Print
+                                                  , ToolButton.CheckAll
+                                                  , ToolButton.UncheckAll
+                                                  , ToolButton.Panel
+                                                  , ToolButton.Close
+                                                  , ToolButton.Panel};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -178,11 +179,11 @@ namespace QUADEDOR.Alderel
             switch ((ToolButton)itemIndex)
             {
                 //刷新
-                case ToolButton.btSelect:
+                case ToolButton.CheckAll:
                     isBreak = Refresh_Click(true);
                     break;
                 //保存
-                case ToolButton.btSave:
+                case ToolButton.Save:
                     isBreak = Save_Click();
                     break;
             }

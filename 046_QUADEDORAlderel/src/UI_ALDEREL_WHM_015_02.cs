@@ -9,6 +9,8 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.OfflineCardKeySPASVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -31,10 +33,10 @@ namespace QUADEDOR.Alderel
                 case ToolButton.TOP:                //新增
                     returnValue = this.AddRow();
                     break;
-                case ToolButton.DELETE:             //删除
+                case ToolButton.Delete:             //删除
                     returnValue = this.DelRowData();
                     break;
-                case ToolButton.SAVE:             //保存
+                case ToolButton.Save:             //保存
                     returnValue = this.SaveData();
                     break;
                 default:
@@ -178,11 +180,11 @@ namespace QUADEDOR.Alderel
         {
             base.CommonButtons = new System.Enum[] {   //添加组件默认提供的按钮 详见帮助文档的枚举   ToolButton
                             SOLRIFEN.UI.Common.ToolButton.TOP, //新增
-                            SOLRIFEN.UI.Common.ToolButton.DELETE, //删除
-                            SOLRIFEN.UI.Common.ToolButton.SAVE, //新增示例
-                            SOLRIFEN.UI.Common.ToolButton.EXIT, //退出
-                            SOLRIFEN.UI.Common.ToolButton.CLEAN,
-                            SOLRIFEN.UI.Common.ToolButton.HELP//帮助
+                            SOLRIFEN.UI.Common.ToolButton.Delete, //删除
+                            SOLRIFEN.UI.Common.ToolButton.Save, //新增示例
+                            SOLRIFEN.UI.Common.ToolButton.Close, //退出
+                            SOLRIFEN.UI.Common.ToolButton.Refresh,
+                            SOLRIFEN.UI.Common.ToolButton.Help//帮助
                          };
             //添加自定义的按钮
             base.SelfDefineButtons = new string[][]{

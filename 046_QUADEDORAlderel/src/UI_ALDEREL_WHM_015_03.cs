@@ -11,6 +11,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.OfflineCardKeySPAExlSVCProxy;
 
 using SOLRIFEN.UI.Excel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.Alderel
 {
     /// <summary>
@@ -59,7 +61,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] 
-            {ToolButton.Template,ToolButton.Edit,ToolButton.Close};
+            {ToolButton.Template,ToolButton.Modify,ToolButton.Close};
             //自定义按钮,tooltip->选择文件导入
             SelfDefineButtons = new string[][] { new string[] { "ExecuteImport" } };
         }
@@ -309,7 +311,7 @@ namespace QUADEDOR.Alderel
             this.txtImportExcelPath.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtImportExcelPath.ControlLabel = "导入路径@";
             this.txtImportExcelPath.DisplayOnly = false;
-            this.txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtImportExcelPath.ErroCode = 0;
             this.txtImportExcelPath.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImportExcelPath.LabelWidth = 100;

@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[日期范围]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(215, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblDriverName
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -232,7 +232,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(215, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblVIN
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryOffline.ControlDataCol = "|";
             this.qsFactoryOffline.ControlLabel = "[*下线工厂]";
             this.qsFactoryOffline.DisplayOnly = false;
-            this.qsFactoryOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsFactoryOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryOffline.ErroCode = 0;
             this.qsFactoryOffline.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryOffline.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel
             this.cobAlderelMesState.ControlLabel = "[*生产管理状态]";
             this.cobAlderelMesState.DisplayOnly = false;
             this.cobAlderelMesState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobAlderelMesState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAlderelMesState.ErroCode = 0;
             this.cobAlderelMesState.LabelWidth = 100;
             this.cobAlderelMesState.LanguageColumn = "VMesState";
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryInWH.ControlDataCol = "|";
             this.qsFactoryInWH.ControlLabel = "[*入库工厂]";
             this.qsFactoryInWH.DisplayOnly = false;
-            this.qsFactoryInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsFactoryInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryInWH.ErroCode = 0;
             this.qsFactoryInWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryInWH.IsShowError = true;
@@ -376,7 +376,7 @@ namespace QUADEDOR.Alderel
             this.qsDriver.ControlDataCol = "|";
             this.qsDriver.ControlLabel = "[经手司机]";
             this.qsDriver.DisplayOnly = false;
-            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDriver.ErroCode = 0;
             this.qsDriver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDriver.IsShowError = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.rdoMesInWH.ControlDataCol = "";
             this.rdoMesInWH.ControlLabel = "[处理标识]";
             this.rdoMesInWH.DisplayOnly = false;
-            this.rdoMesInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rdoMesInWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoMesInWH.ErroCode = 0;
             this.rdoMesInWH.ItemLanguagecode1 = "VMesInWH";
             this.rdoMesInWH.ItemLanguagecode2 = "VCancelMesInWH";
@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "[*VIN码]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 80;
@@ -455,7 +455,7 @@ namespace QUADEDOR.Alderel
             this.cobCOM.ControlLabel = "COM";
             this.cobCOM.DisplayOnly = false;
             this.cobCOM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOM.ErroCode = 0;
             this.cobCOM.LabelWidth = 80;
             this.cobCOM.LanguageColumn = "";
@@ -491,7 +491,7 @@ namespace QUADEDOR.Alderel
             this.pzcDriver.ControlLabel = "";
             this.pzcDriver.DisplayOnly = false;
             this.pzcDriver.Dock = System.Windows.Forms.DockStyle.Left;
-            this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pzcDriver.ErroCode = 0;
             this.pzcDriver.FileClass = "";
             this.pzcDriver.LanguageColumn = "";
@@ -504,7 +504,7 @@ namespace QUADEDOR.Alderel
             this.pzcDriver.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pzcDriver.Size = new System.Drawing.Size(192, 213);
             this.pzcDriver.TabIndex = 23;
-            this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.Picture;
+            this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pnlBottom
             // 
@@ -535,7 +535,7 @@ namespace QUADEDOR.Alderel
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;

@@ -12,6 +12,9 @@ using QUADEDOR.SYS03;
 using System.Data;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.Alderel
@@ -116,12 +119,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Retrieve,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh,
                                                                   ToolButton.Save,
                                                                   ToolButton.FirstPage,
-                                                                  ToolButton.PrevRow,
+                                                                  ToolButton.PrevRecord,
                                                                   ToolButton.Help,
-                                                                  ToolButton.Exit
+                                                                  ToolButton.Close
                                                              
             };
 
@@ -133,7 +136,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton toolBtn = (ToolButton)itemIndex;
-            if (toolBtn == ToolButton.Retrieve)
+            if (toolBtn == ToolButton.Refresh)
                 return Refresh_Click();
             else if (itemIndex == 91 )
                 return Save_Click(true);
@@ -216,8 +219,8 @@ namespace QUADEDOR.Alderel
           
             // Widen the range to whole days. The start becomes the beginning of its day and the
             // end becomes the end of its day, so the whole end day is included.
-            DateTime dtBegin = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.Begin);
-            DateTime dtEnd = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.End);
+            DateTime dtBegin = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEnd = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.DayEnd);
             using (InWarehouseClient serviceClient = ProxyInstance.GetInWarehouseClient())
             {
                 try
@@ -469,7 +472,7 @@ namespace QUADEDOR.Alderel
             CommonCardInfo commoninfo = new CommonCardInfo();
             if (reader.ReadCardMainData_Timer(ref commoninfo))
             {
-                if (commoninfo.cardType == CardType.VehicleCard)
+                if (commoninfo.cardType == CardType.VehicleCarCard)
                 {
                     txtVIN.ControlValue = commoninfo.vehicleCardinfo.vin;
                     // A vehicle card is checked against the server before it is accepted. If the
@@ -656,7 +659,7 @@ namespace QUADEDOR.Alderel
             {
                 try
                 {
-                    serviceClient.GetDealerPicList(ref pics, nDriverID, loginKey);
+                    serviceClient.GetDealerPicList(out pics, nDriverID, loginKey);
                 }
                 catch (Exception ex)
                 {

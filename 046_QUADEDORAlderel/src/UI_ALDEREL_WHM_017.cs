@@ -5,12 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataControl.Query;
-using SOLRIFEN.UI.DataControl.Util.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -222,13 +222,13 @@ namespace QUADEDOR.Alderel
         #region 工具条按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, 
-                ToolButton.Clear, 
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, 
+                ToolButton.Refresh, 
                 ToolButton.Save, 
                 ToolButton.Delete,
                 ToolButton.Print, 
                 ToolButton.Close,
-                ToolButton.Excel
+                ToolButton.ExportToExcel
             };
             SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "ReCheck" }, new string[] { "ExecuteBatchStock" }, new string[] { "NotStock" }};
         }
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             // Query is handled before the switch. The custom buttons arrive as 91–95 in the order
             // of SelfDefineButtons, so reordering that array changes which action runs.
             ToolButton tool = (ToolButton)itemIndex;
-            if (tool == ToolButton.Query)
+            if (tool == ToolButton.Refresh)
             {
                 this.Refresh_Click(true);
                 return true;
@@ -535,7 +535,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWHOfOut.ControlDataCol = "";
             this.qsPropertyWHOfOut.ControlLabel = "[*出方仓库]";
             this.qsPropertyWHOfOut.DisplayOnly = false;
-            this.qsPropertyWHOfOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsPropertyWHOfOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHOfOut.ErroCode = 0;
             this.qsPropertyWHOfOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHOfOut.IsShowError = true;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactory.ControlLabel = "[生产工厂]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -590,7 +590,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -615,7 +615,7 @@ namespace QUADEDOR.Alderel
             this.comCurType.ControlLabel = "[币符]";
             this.comCurType.DisplayOnly = false;
             this.comCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.comCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.comCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comCurType.ErroCode = 0;
             this.comCurType.LabelWidth = 80;
             this.comCurType.LanguageColumn = "VCurType";
@@ -640,7 +640,7 @@ namespace QUADEDOR.Alderel
             this.comMoveType.ControlLabel = "[移动类型]";
             this.comMoveType.DisplayOnly = false;
             this.comMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.comMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comMoveType.ErroCode = 0;
             this.comMoveType.LabelWidth = 80;
             this.comMoveType.LanguageColumn = "VMoveType";
@@ -662,7 +662,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWHOfIN.ControlDataCol = "";
             this.qsPropertyWHOfIN.ControlLabel = "[*入方仓库]";
             this.qsPropertyWHOfIN.DisplayOnly = false;
-            this.qsPropertyWHOfIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsPropertyWHOfIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHOfIN.ErroCode = 0;
             this.qsPropertyWHOfIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHOfIN.IsShowError = true;
@@ -688,7 +688,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.ControlLabel = "[入库起始时间]";
             this.dtInWHBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHBegin.DisplayOnly = false;
-            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHBegin.ErroCode = 0;
             this.dtInWHBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHBegin.LabelWidth = 80;
@@ -702,7 +702,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.Size = new System.Drawing.Size(246, 27);
             this.dtInWHBegin.TabIndex = 5;
             this.dtInWHBegin.Tag = "True";
-            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtInWHEnd
             // 
@@ -711,7 +711,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.ControlLabel = "[入库截止时间]";
             this.dtInWHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHEnd.DisplayOnly = false;
-            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHEnd.ErroCode = 0;
             this.dtInWHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHEnd.LabelWidth = 80;
@@ -725,7 +725,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.Size = new System.Drawing.Size(246, 27);
             this.dtInWHEnd.TabIndex = 6;
             this.dtInWHEnd.Tag = "True";
-            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobProductCorp
             // 
@@ -737,7 +737,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 80;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -788,7 +788,7 @@ namespace QUADEDOR.Alderel
             this.cobTeamM.ControlLabel = "[*班次]";
             this.cobTeamM.DisplayOnly = false;
             this.cobTeamM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeamM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobTeamM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeamM.ErroCode = 0;
             this.cobTeamM.LabelWidth = 80;
             this.cobTeamM.LanguageColumn = "VTeam";
@@ -810,7 +810,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using SOLRIFEN.UI.Global;
-using DMS.Common.LocalException;
 using QUADEDOR.Proxy;
 using UIControlGrid = SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -146,7 +145,7 @@ namespace QUADEDOR.Alderel
         #endregion
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Save,ToolButton.Refresh,ToolButton.Design,ToolButton.Switch,ToolButton.ShowTrans,ToolButton.ShowInfo,ToolButton.Exit,ToolButton.Help};
+            this.CommonButtons = new ToolButton[]{ToolButton.Save,ToolButton.Refresh,ToolButton.Design,ToolButton.Switch,ToolButton.ShowTrans,ToolButton.ShowInfo,ToolButton.Close,ToolButton.Help};
 
             // Keep this order in step with indexes 91 to 93 in ToolStripItemClick.
             this.SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" },new string[] { "ReCheck" } };
@@ -401,7 +400,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 80;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -413,7 +412,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.SelectedIndex = -1;
             this.cobProductCorp.Size = new System.Drawing.Size(239, 27);
             this.cobProductCorp.TabIndex = 1;
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactory
             // 
@@ -422,7 +421,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactory.ControlLabel = "[生产工厂]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -438,7 +437,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.Size = new System.Drawing.Size(246, 27);
             this.qsFactory.SubordinateLength = 100;
             this.qsFactory.TabIndex = 2;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTeam
             // 
@@ -450,7 +449,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "[班次]";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -462,7 +461,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.SelectedIndex = -1;
             this.cobTeam.Size = new System.Drawing.Size(173, 27);
             this.cobTeam.TabIndex = 3;
-            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobTeam.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtInWHBegin
             // 
@@ -471,7 +470,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.ControlLabel = "[入库起始时间]";
             this.dtInWHBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHBegin.DisplayOnly = false;
-            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHBegin.ErroCode = 0;
             this.dtInWHBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHBegin.LabelWidth = 80;
@@ -484,7 +483,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHBegin.ShowUpDown = false;
             this.dtInWHBegin.Size = new System.Drawing.Size(222, 27);
             this.dtInWHBegin.TabIndex = 4;
-            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtInWHEnd
             // 
@@ -493,7 +492,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.ControlLabel = "[入库截止时间]";
             this.dtInWHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHEnd.DisplayOnly = false;
-            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHEnd.ErroCode = 0;
             this.dtInWHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHEnd.LabelWidth = 80;
@@ -506,7 +505,7 @@ namespace QUADEDOR.Alderel
             this.dtInWHEnd.ShowUpDown = false;
             this.dtInWHEnd.Size = new System.Drawing.Size(222, 27);
             this.dtInWHEnd.TabIndex = 5;
-            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProduct
             // 
@@ -515,7 +514,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -531,7 +530,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.Size = new System.Drawing.Size(246, 27);
             this.qsProduct.SubordinateLength = 100;
             this.qsProduct.TabIndex = 2;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWHOfOut
             // 
@@ -540,7 +539,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWHOfOut.ControlDataCol = "|";
             this.qsPropertyWHOfOut.ControlLabel = "[*出方仓库]";
             this.qsPropertyWHOfOut.DisplayOnly = false;
-            this.qsPropertyWHOfOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DeleteDefaultValue;
+            this.qsPropertyWHOfOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHOfOut.ErroCode = 0;
             this.qsPropertyWHOfOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHOfOut.IsShowError = true;
@@ -556,7 +555,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWHOfOut.Size = new System.Drawing.Size(236, 27);
             this.qsPropertyWHOfOut.SubordinateLength = 100;
             this.qsPropertyWHOfOut.TabIndex = 6;
-            this.qsPropertyWHOfOut.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyWHOfOut.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_017_01
             // 

@@ -158,11 +158,11 @@ namespace QUADEDOR.Alderel
             CommonButtons = new ToolButton[]
                                     {
                                         ToolButton.Save,
-                                        ToolButton.Retrieve,
-                                        ToolButton.Select_All_Record,
-                                        ToolButton.Deselect_All_Record,
-                                        ToolButton.Insert_Row,
-                                        ToolButton.Delete_Row
+                                        ToolButton.Refresh,
+                                        ToolButton.CheckAll,
+                                        ToolButton.UncheckAll,
+                                        ToolButton.Insert,
+                                        ToolButton.Delete
                                     };
             // The order of these entries fixes which RESERVE index each one gets in
             // ToolStripItemClick.
@@ -177,14 +177,14 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     flag = Save_Click();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flag = DataView();
                     break;
-                case ToolButton.Select_All_Record:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     flag = true;
                     break;
-                case ToolButton.Deselect_All_Record:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     flag = true;
                     break;

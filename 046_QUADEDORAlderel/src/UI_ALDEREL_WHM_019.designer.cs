@@ -84,7 +84,7 @@ namespace QUADEDOR.Alderel
             this.qscompanyid.ControlDataCol = "|";
             this.qscompanyid.ControlLabel = "userLabel1";
             this.qscompanyid.DisplayOnly = false;
-            this.qscompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qscompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qscompanyid.ErroCode = 0;
             this.qscompanyid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qscompanyid.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.cobCheckType.ControlLabel = "userLabel1";
             this.cobCheckType.DisplayOnly = false;
             this.cobCheckType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCheckType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobCheckType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCheckType.ErroCode = 0;
             this.cobCheckType.LabelWidth = 100;
             this.cobCheckType.LanguageColumn = "VCheckType";
@@ -136,7 +136,7 @@ namespace QUADEDOR.Alderel
             this.cobSALComany.ControlLabel = "userLabel1";
             this.cobSALComany.DisplayOnly = false;
             this.cobSALComany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSALComany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobSALComany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSALComany.ErroCode = 0;
             this.cobSALComany.LabelWidth = 100;
             this.cobSALComany.LanguageColumn = "vsalcorpname";

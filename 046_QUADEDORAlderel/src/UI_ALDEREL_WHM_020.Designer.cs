@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.numId.TabIndex = 4;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDCheckBeginDatetime
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
             this.dtcDCheckBeginDatetime.ControlLabel = "DCheckBeginDatetime";
             this.dtcDCheckBeginDatetime.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDCheckBeginDatetime.DisplayOnly = false;
-            this.dtcDCheckBeginDatetime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDCheckBeginDatetime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCheckBeginDatetime.ErroCode = 0;
             this.dtcDCheckBeginDatetime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCheckBeginDatetime.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.dtcDCheckBeginDatetime.ShowUpDown = false;
             this.dtcDCheckBeginDatetime.Size = new System.Drawing.Size(264, 27);
             this.dtcDCheckBeginDatetime.TabIndex = 5;
-            this.dtcDCheckBeginDatetime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCheckBeginDatetime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCheckEndDatetime
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.dtcDCheckEndDatetime.ControlLabel = "DCheckEndDatetime";
             this.dtcDCheckEndDatetime.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDCheckEndDatetime.DisplayOnly = false;
-            this.dtcDCheckEndDatetime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDCheckEndDatetime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCheckEndDatetime.ErroCode = 0;
             this.dtcDCheckEndDatetime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCheckEndDatetime.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.dtcDCheckEndDatetime.ShowUpDown = false;
             this.dtcDCheckEndDatetime.Size = new System.Drawing.Size(263, 27);
             this.dtcDCheckEndDatetime.TabIndex = 6;
-            this.dtcDCheckEndDatetime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCheckEndDatetime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOperatorID
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOpertatorUsername|VOpertatorCode";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperatorDatetime.ControlDataCol = "DOperatorDatetime";
             this.dtcDOperatorDatetime.ControlLabel = "DOperatorDatetime";
             this.dtcDOperatorDatetime.DisplayOnly = false;
-            this.dtcDOperatorDatetime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperatorDatetime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperatorDatetime.ErroCode = 0;
             this.dtcDOperatorDatetime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperatorDatetime.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperatorDatetime.Size = new System.Drawing.Size(253, 27);
             this.dtcDOperatorDatetime.TabIndex = 9;
             this.dtcDOperatorDatetime.TabStop = false;
-            this.dtcDOperatorDatetime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperatorDatetime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTimestamp
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTimestamp.ControlDataCol = "DTimestamp";
             this.dtcDTimestamp.ControlLabel = "DTimestamp";
             this.dtcDTimestamp.DisplayOnly = false;
-            this.dtcDTimestamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTimestamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTimestamp.ErroCode = 0;
             this.dtcDTimestamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTimestamp.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTimestamp.ShowUpDown = false;
             this.dtcDTimestamp.Size = new System.Drawing.Size(139, 27);
             this.dtcDTimestamp.TabIndex = 7;
-            this.dtcDTimestamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTimestamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTimestamp.Visible = false;
             // 
             // numNCompanyID
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.numNCompanyID.ControlLabel = "NCompanyID";
             this.numNCompanyID.DecimalPlaces = 2;
             this.numNCompanyID.DisplayOnly = false;
-            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyID.ErroCode = 0;
             this.numNCompanyID.LabelWidth = 100;
             this.numNCompanyID.LanguageColumn = "NCompanyID";
@@ -290,7 +290,7 @@ namespace QUADEDOR.Alderel
             this.numNCompanyID.TabIndex = 10;
             this.numNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyID.ThousandSeparator = false;
-            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyID.Visible = false;
             // 
             // cobCompany
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
             this.cobCompany.ControlLabel = "userLabel1";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 100;
             this.cobCompany.LanguageColumn = "NCorpid";
@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
             this.cobVCheckTypeSearch.ControlLabel = "userLabel1";
             this.cobVCheckTypeSearch.DisplayOnly = false;
             this.cobVCheckTypeSearch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCheckTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVCheckTypeSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCheckTypeSearch.ErroCode = 0;
             this.cobVCheckTypeSearch.LabelWidth = 100;
             this.cobVCheckTypeSearch.LanguageColumn = "VCheckTypeText";
@@ -348,7 +348,7 @@ namespace QUADEDOR.Alderel
             this.qsVCheckType.ControlDataCol = "VCheckType|VCheckTypeText";
             this.qsVCheckType.ControlLabel = "VCheckType";
             this.qsVCheckType.DisplayOnly = false;
-            this.qsVCheckType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVCheckType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVCheckType.ErroCode = 0;
             this.qsVCheckType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCheckType.IsShowError = true;

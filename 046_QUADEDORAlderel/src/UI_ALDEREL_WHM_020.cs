@@ -8,6 +8,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using InventoryCheckSVCProxy = QUADEDOR.Proxy.InventoryCheckSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -32,7 +34,7 @@ namespace QUADEDOR.Alderel
             loginkey = GetLoginKey<InventoryCheckSVCProxy.LoginKey>();
 
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.Horizontal;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
 
             cobCompany.BindingSource("26598", new[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
@@ -54,7 +56,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Modify, ToolButton.Print, ToolButton.Exit };
+            CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Modify, ToolButton.Print, ToolButton.Close };
         }
 
         /// <param name="itemIndex">单击的按钮编号</param>
@@ -64,7 +66,7 @@ namespace QUADEDOR.Alderel
             bool retuvalue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 case ToolButton.Save:

@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
             this.InventoryBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.InventoryBillNo.ControlLabel = "userLabel1";
             this.InventoryBillNo.DisplayOnly = false;
-            this.InventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.InventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.InventoryBillNo.ErroCode = 0;
             this.InventoryBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.InventoryBillNo.LabelWidth = 70;
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyId.ControlLabel = "userLabel1";
             this.cobCompanyId.DisplayOnly = false;
             this.cobCompanyId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.cobCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompanyId.ErroCode = 0;
             this.cobCompanyId.LabelWidth = 60;
             this.cobCompanyId.LanguageColumn = "vsalcorpname";
@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.qsInventoryOperator.ControlDataCol = "";
             this.qsInventoryOperator.ControlLabel = "userLabel1";
             this.qsInventoryOperator.DisplayOnly = false;
-            this.qsInventoryOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsInventoryOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsInventoryOperator.ErroCode = 0;
             this.qsInventoryOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInventoryOperator.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Alderel
             this.cobInventoryType.ControlLabel = "userLabel1";
             this.cobInventoryType.DisplayOnly = false;
             this.cobInventoryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInventoryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.cobInventoryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInventoryType.ErroCode = 0;
             this.cobInventoryType.LabelWidth = 60;
             this.cobInventoryType.LanguageColumn = "VCheckType";

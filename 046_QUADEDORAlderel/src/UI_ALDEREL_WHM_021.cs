@@ -4,19 +4,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.TDS;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Global.Enums;
-using SOLRIFEN.UI.WinFormsUI.ReportViewer;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ShipPlan;
-using QUADEDOR.Global.ProxyData;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SYS03;
-using SOLRIFEN.UI.Common.WinFormsUI;
-using QUADEDOR.Proxy.AreaPackage;
-using QUADEDOR.Global.ReportFlag;
 
 namespace QUADEDOR.Alderel
 {
@@ -33,10 +25,10 @@ namespace QUADEDOR.Alderel
         #region init
         private void Init()
         {
-            base.SelectedStyle = STStyle.BillDetailType;
+            base.SelectedStyle = STStyle.STSP;
             base.HasRetrievePanel = false;
             this.Load += new EventHandler(UI_ALDEREL_WHM_021_Load);
-            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.Empty);
+            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
         }
         void UI_ALDEREL_WHM_021_Load(object sender, EventArgs e)
         {
@@ -47,10 +39,10 @@ namespace QUADEDOR.Alderel
             // Only count types under INVENTORYCHECK for the session's company and user are
             // offered.
             this.cobInventoryType.BindingSource("100119", new string[] {RunTimeInformation.Language,RunTimeInformation.CompanyId.ToString(),"INVENTORYCHECK",RunTimeInformation.Userid.ToString()}, "vitemname", "vitemcode");
-            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.Empty);
+            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
             this.gpbSTSPMaintain.Enabled = true;
-            this.qsInventoryOperator.EditMode = ControlEditMode.ReadOnly;//库存操作员;
-            this.InventoryBillNo.EditMode = ControlEditMode.ReadOnly;//库存盘点单号
+            this.qsInventoryOperator.EditMode = ControlEditMode.NoEdit;//库存操作员;
+            this.InventoryBillNo.EditMode = ControlEditMode.NoEdit;//库存盘点单号
         }
         protected override void GetButtons()
         {
@@ -58,9 +50,9 @@ namespace QUADEDOR.Alderel
                 ToolButton.Cancel,//放弃
                 ToolButton.Save,//保存
                 ToolButton.Print,//打印
-                ToolButton.Reset,//重置
-                ToolButton.Report,//F0 报表
-                ToolButton.ExportExcel//导出到EXCEL
+                ToolButton.Refresh,//重置
+                ToolButton.Print,//F0 报表
+                ToolButton.ExportToExcel//导出到EXCEL
             };
         }
         #endregion

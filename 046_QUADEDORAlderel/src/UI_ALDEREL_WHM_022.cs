@@ -42,7 +42,7 @@ namespace QUADEDOR.Alderel
         private void Init()
         {
             this.loginLey = GetLoginKey<QUADEDOR.Proxy.InventoryCheckSVCProxy.LoginKey>();
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP_STDP;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             base.HasRetrievePanel = true;
             this.Load += new EventHandler(this.UI_ALDEREL_WHM_022_Load);
         }
@@ -55,7 +55,7 @@ namespace QUADEDOR.Alderel
             // CompanyId, not this selection.
             cobCompanyId.BindingSource("26598", new string[] { RunTimeInformation.Userid.ToString(), Global.RunTimeInformation.Language }, "VCompanyName", "VCompanyCode");
             cobInventoryType.BindingSource("100119", new string[] { Global.RunTimeInformation.Language, Global.RunTimeInformation.CompanyId.ToString(), "INVENTORYCHECK", RunTimeInformation.Userid.ToString() }, "vitemname", "vitemcode");
-            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.NotAllowEdit);
+            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.gpbSTSPMaintain.Enabled = true;
 
             // Resets the operator picker to the default edit mode set in the designer, and it is
@@ -95,7 +95,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Modify, ToolButton.New, ToolButton.Delete, ToolButton.Retrieve, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Modify, ToolButton.Add, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
         }
                       
         /// <summary>
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
             this.InventoryBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.InventoryBillNo.ControlLabel = "userLabel1";
             this.InventoryBillNo.DisplayOnly = false;
-            this.InventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotAllowEdit;
+            this.InventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.InventoryBillNo.ErroCode = 0;
             this.InventoryBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.InventoryBillNo.LabelWidth = 70;
@@ -314,7 +314,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyId.ControlLabel = "userLabel1";
             this.cobCompanyId.DisplayOnly = false;
             this.cobCompanyId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotAllowEdit;
+            this.cobCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCompanyId.ErroCode = 0;
             this.cobCompanyId.LabelWidth = 60;
             this.cobCompanyId.LanguageColumn = "vsalcorpname";
@@ -326,7 +326,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyId.SelectedIndex = -1;
             this.cobCompanyId.Size = new System.Drawing.Size(273, 27);
             this.cobCompanyId.TabIndex = 0;
-            this.cobCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // cobInventoryType
@@ -339,7 +339,7 @@ namespace QUADEDOR.Alderel
             this.cobInventoryType.ControlLabel = "userLabel1";
             this.cobInventoryType.DisplayOnly = false;
             this.cobInventoryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInventoryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotAllowEdit;
+            this.cobInventoryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobInventoryType.ErroCode = 0;
             this.cobInventoryType.LabelWidth = 60;
             this.cobInventoryType.LanguageColumn = "VCheckType";
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
             this.cobInventoryType.SelectedIndex = -1;
             this.cobInventoryType.Size = new System.Drawing.Size(248, 27);
             this.cobInventoryType.TabIndex = 1;
-            this.cobInventoryType.validType = SOLRIFEN.UI.UserControls.ValidType.String; 
+            this.cobInventoryType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate; 
 
             // 
             // qsInventoryOperator
@@ -378,7 +378,7 @@ namespace QUADEDOR.Alderel
             this.qsInventoryOperator.SubordinateLength = 120;
             this.qsInventoryOperator.TabIndex = 4;
             this.qsInventoryOperator.TabStop = false;
-            this.qsInventoryOperator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsInventoryOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_022
             // 

@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.ControlLabel = "userLabel1";
             this.cbCorpid.DisplayOnly = false;
             this.cbCorpid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.cbCorpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCorpid.ErroCode = 0;
             this.cbCorpid.LabelWidth = 100;
             this.cbCorpid.LanguageColumn = "cbCorpid";
@@ -119,7 +119,7 @@ namespace QUADEDOR.Alderel
             this.cbCorpid.SelectedIndex = -1;
             this.cbCorpid.Size = new System.Drawing.Size(291, 27);
             this.cbCorpid.TabIndex = 3;
-            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.cbCorpid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInvCheckBill
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill.ControlDataCol = "|";
             this.qsInvCheckBill.ControlLabel = "userLabel1";
             this.qsInvCheckBill.DisplayOnly = false;
-            this.qsInvCheckBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.qsInvCheckBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckBill.ErroCode = 0;
             this.qsInvCheckBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckBill.IsShowError = true;
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill.Size = new System.Drawing.Size(206, 27);
             this.qsInvCheckBill.SubordinateLength = 0;
             this.qsInvCheckBill.TabIndex = 4;
-            this.qsInvCheckBill.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.qsInvCheckBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInvCheckUnitId
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckUnitId.ControlDataCol = "|";
             this.qsInvCheckUnitId.ControlLabel = "userLabel1";
             this.qsInvCheckUnitId.DisplayOnly = false;
-            this.qsInvCheckUnitId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.qsInvCheckUnitId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckUnitId.ErroCode = 0;
             this.qsInvCheckUnitId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckUnitId.IsShowError = true;
@@ -169,7 +169,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckUnitId.Size = new System.Drawing.Size(326, 27);
             this.qsInvCheckUnitId.SubordinateLength = 120;
             this.qsInvCheckUnitId.TabIndex = 7;
-            this.qsInvCheckUnitId.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.qsInvCheckUnitId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcInvCheckDate
             // 
@@ -177,7 +177,7 @@ namespace QUADEDOR.Alderel
             this.dtcInvCheckDate.ControlDataCol = "";
             this.dtcInvCheckDate.ControlLabel = "userLabel1";
             this.dtcInvCheckDate.DisplayOnly = false;
-            this.dtcInvCheckDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Change;
+            this.dtcInvCheckDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcInvCheckDate.ErroCode = 0;
             this.dtcInvCheckDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcInvCheckDate.LabelWidth = 80;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.dtcInvCheckDate.Size = new System.Drawing.Size(186, 27);
             this.dtcInvCheckDate.TabIndex = 8;
             this.dtcInvCheckDate.TabStop = false;
-            this.dtcInvCheckDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcInvCheckDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkShowDetail
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.chkShowDetail.ControlDataCol = "NotUnionFlag";
             this.chkShowDetail.ControlLabel = "[显示明细]";
             this.chkShowDetail.DisplayOnly = false;
-            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.chkShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDetail.ErroCode = 0;
             this.chkShowDetail.LabelLeft = true;
             this.chkShowDetail.LabelWidth = 90;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.chkShowDetail.Name = "chkShowDetail";
             this.chkShowDetail.Size = new System.Drawing.Size(110, 27);
             this.chkShowDetail.TabIndex = 5;
-            this.chkShowDetail.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.chkShowDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSum
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[显示合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = 0;
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 100;
@@ -229,7 +229,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(120, 27);
             this.chkShowSum.TabIndex = 10;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSubTotal
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSubTotal.ControlDataCol = "NotUnionFlag";
             this.chkShowSubTotal.ControlLabel = "[显示小计]";
             this.chkShowSubTotal.DisplayOnly = false;
-            this.chkShowSubTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.chkShowSubTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSubTotal.ErroCode = 0;
             this.chkShowSubTotal.LabelLeft = true;
             this.chkShowSubTotal.LabelWidth = 90;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSubTotal.Name = "chkShowSubTotal";
             this.chkShowSubTotal.Size = new System.Drawing.Size(110, 27);
             this.chkShowSubTotal.TabIndex = 9;
-            this.chkShowSubTotal.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.chkShowSubTotal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_023
             // 

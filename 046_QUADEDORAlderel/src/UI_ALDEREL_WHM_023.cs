@@ -227,11 +227,11 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ButtonQuery,
-                                              ToolButton.ButtonSave,   
-                                              ToolButton.ButtonExport,
-                                              ToolButton.ButtonPrint,
-                                               ToolButton.ButtonExit
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,
+                                              ToolButton.Save,   
+                                              ToolButton.ExportToExcel,
+                                              ToolButton.Print,
+                                               ToolButton.Close
                                              };
 
         }
@@ -240,11 +240,11 @@ namespace QUADEDOR.Alderel
             bool executeFlag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ButtonQuery:
+                case ToolButton.Refresh:
                     DataView();
                     break;
 
-                case ToolButton.ButtonSave:
+                case ToolButton.Save:
                     return this.Save_Click();
             }
             return executeFlag;

@@ -81,7 +81,7 @@ namespace QUADEDOR.Alderel
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             this.quickSelect1.Size = new System.Drawing.Size(369, 27);
             this.quickSelect1.SubordinateLength = 163;
             this.quickSelect1.TabIndex = 2;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultWithSpace;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInvCheckBill
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill.ControlDataCol = "|";
             this.qsInvCheckBill.ControlLabel = "[盘点单号]";
             this.qsInvCheckBill.DisplayOnly = false;
-            this.qsInvCheckBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsInvCheckBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInvCheckBill.ErroCode = 0;
             this.qsInvCheckBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInvCheckBill.IsShowError = true;
@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
             this.qsInvCheckBill.Size = new System.Drawing.Size(226, 27);
             this.qsInvCheckBill.SubordinateLength = 0;
             this.qsInvCheckBill.TabIndex = 3;
-            this.qsInvCheckBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultWithSpace;
+            this.qsInvCheckBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -131,7 +131,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 4;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultWithSpace;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultWithSpace;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_024
             // 
@@ -221,13 +221,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                                                     ToolButton.BRetrieve,
-                                                     ToolButton.BNew,
-                                                     ToolButton.BCancel,
-                                                     ToolButton.BSave,               
-                                                     ToolButton.BExit, 
-                                                     ToolButton.BPrint,
-                                                    ToolButton.BEdit
+                                                     ToolButton.Refresh,
+                                                     ToolButton.Add,
+                                                     ToolButton.Cancel,
+                                                     ToolButton.Save,               
+                                                     ToolButton.Close, 
+                                                     ToolButton.Print,
+                                                    ToolButton.Modify
                 };
         }
 

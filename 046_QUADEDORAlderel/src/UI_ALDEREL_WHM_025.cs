@@ -46,13 +46,13 @@ namespace QUADEDOR.Alderel
         //工具栏事件
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.BRetrieve,
-                                            ToolButton.BNew,
-                                            ToolButton.BCancel,
-                                            ToolButton.BEdit,
-                                            ToolButton.BExit,
-                                             ToolButton.BPrint,
-                                            ToolButton.BSave};
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,
+                                            ToolButton.Add,
+                                            ToolButton.Cancel,
+                                            ToolButton.Modify,
+                                            ToolButton.Close,
+                                             ToolButton.Print,
+                                            ToolButton.Save};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -60,7 +60,7 @@ namespace QUADEDOR.Alderel
             ToolButton eItemIndex = (ToolButton)itemIndex;
             switch (eItemIndex)
             {
-                case ToolButton.BRetrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 default: break;
@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private void UI_ALDEREL_WHM_025_Load(object sender, EventArgs e)
         {
-            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.Automatic;
+            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             // The bill-number lookup is scoped to the logged-in company and language, so only that
             // company's count bills can be chosen.
             txtInventoryBillNo.BindingSource("101504", new string[] { this.loginkey.CompanyId.ToString(), this.loginkey.LanguageCode }, "vcheckbillno", "vcheckbillno", "vcheckbillno");
@@ -127,18 +127,18 @@ namespace QUADEDOR.Alderel
                     // appear per category as well as overall.
                     expGroupCols.Add(new ExpGroupColumn("vinst2Grp", "vinst2text", "", "vinst2", 1, 2, 0));
                     var expList = new List<CellExpCompute>();
-                    expList.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.SUM));
+                    expList.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nqty", "N0");
 
                     // The check flag and the two reason flags are summed like quantities, so each
                     // total counts the rows that carry that flag.
-                    expList.Add(new CellExpCommon("vinvcheckflag", CellExpCommon.eExpression.SUM));
+                    expList.Add(new CellExpCommon("vinvcheckflag", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("vinvcheckflag", "N0");
 
-                    expList.Add(new CellExpCommon("vreason1flag", CellExpCommon.eExpression.SUM));
+                    expList.Add(new CellExpCommon("vreason1flag", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("vreason1flag", "N0");
 
-                    expList.Add(new CellExpCommon("vreason2flag", CellExpCommon.eExpression.SUM));
+                    expList.Add(new CellExpCommon("vreason2flag", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("vreason2flag", "N0");
 
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_WHM_025", dataSource, expList, expGroupCols, true);
@@ -164,11 +164,11 @@ namespace QUADEDOR.Alderel
             // A dealer user is fixed to their own dealer: the selector is filled from the user's
             // B10 organisation and disabled, and the method returns before the dealer list is
             // bound.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = D.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 this.qsNDealeridQ.ControlValue = new string[] { this.personOrgDealer.NOrgID.ToString(), this.personOrgDealer.VOrgName, this.personOrgDealer.VOrgCode };
-                this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+                this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 return;
             }
             // For a sale-office user, nOfficeId is set to the user's A10 organisation only when
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
             {
                 personOrgDealer = D.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 decimal whichOrgFlag = 0;
-                if (!D.IsOperatorRelatingSaleOffice(ref whichOrgFlag))
+                if (!D.IsOperatorRelatingSaleOffice(out whichOrgFlag))
                 {
                     nOfficeId = personOrgDealer.NOrgID;
                 }
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.ControlDataCol = "NDealerid|VDealertext|VDEALER";
             this.qsNDealeridQ.ControlLabel = "经销商ID1";
             this.qsNDealeridQ.DisplayOnly = false;
-            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealeridQ.ErroCode = 0;
             this.qsNDealeridQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealeridQ.IsShowError = true;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.Size = new System.Drawing.Size(369, 27);
             this.qsNDealeridQ.SubordinateLength = 163;
             this.qsNDealeridQ.TabIndex = 11;
-            this.qsNDealeridQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultWithSpace;
+            this.qsNDealeridQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInventoryBillNo
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
             this.txtInventoryBillNo.ControlDataCol = "|";
             this.txtInventoryBillNo.ControlLabel = "盘点单号";
             this.txtInventoryBillNo.DisplayOnly = false;
-            this.txtInventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtInventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInventoryBillNo.ErroCode = 0;
             this.txtInventoryBillNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInventoryBillNo.IsShowError = true;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Alderel
             this.txtInventoryBillNo.Size = new System.Drawing.Size(259, 27);
             this.txtInventoryBillNo.SubordinateLength = 0;
             this.txtInventoryBillNo.TabIndex = 12;
-            this.txtInventoryBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultWithSpace;
+            this.txtInventoryBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_025
             // 

@@ -87,7 +87,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.ControlDataCol = "NDealerid|VDealertext|VDEALER";
             this.qsNDealeridQ.ControlLabel = "经销商ID1";
             this.qsNDealeridQ.DisplayOnly = false;
-            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealeridQ.ErroCode = 0;
             this.qsNDealeridQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealeridQ.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.txtInventoryBillNo.ControlDataCol = "|";
             this.txtInventoryBillNo.ControlLabel = "盘点单号";
             this.txtInventoryBillNo.DisplayOnly = false;
-            this.txtInventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+            this.txtInventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInventoryBillNo.ErroCode = 0;
             this.txtInventoryBillNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInventoryBillNo.IsShowError = true;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Base;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
@@ -15,6 +14,7 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -40,13 +40,13 @@ namespace QUADEDOR.Alderel
             // The toolbar order here sets which buttons appear. Their indices arrive in
             // ToolStripItemClick as ToolButton values.
             base.CommonButtons = new ToolButton[] {
-                ToolButton.View,
-                ToolButton.Export,
+                ToolButton.Browse,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
                 ToolButton.Log,
                 ToolButton.Cancel,
                 ToolButton.UserSet,
-                ToolButton.Reset };
+                ToolButton.Refresh };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -56,7 +56,7 @@ namespace QUADEDOR.Alderel
             {
                 #region
 
-                case ToolButton.View:
+                case ToolButton.Browse:
                     DataView();
                     break;
             }
@@ -125,26 +125,26 @@ namespace QUADEDOR.Alderel
                     // This gives twenty footer sums: four measures (zx, qy, zh, hj) for each of
                     // groups 1 to 5. Each name must match a column of the first result table.
                     List<CellExpCompute> expressions = new List<CellExpCompute>();
-                    expressions.Add(new CellExpCommon("nzxls1", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nqyls1", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzhls1", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nhjls1", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzxls2", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nqyls2", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzhls2", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nhjls2", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzxls3", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nqyls3", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzhls3", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nhjls3", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzxls4", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nqyls4", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzhls4", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nhjls4", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzxls5", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nqyls5", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nzhls5", CellExpCommon.eExpression.SUM));
-                    expressions.Add(new CellExpCommon("nhjls5", CellExpCommon.eExpression.SUM));
+                    expressions.Add(new CellExpCommon("nzxls1", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nqyls1", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzhls1", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nhjls1", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzxls2", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nqyls2", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzhls2", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nhjls2", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzxls3", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nqyls3", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzhls3", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nhjls3", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzxls4", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nqyls4", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzhls4", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nhjls4", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzxls5", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nqyls5", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nzhls5", CellExpCommon.eExpression.Sum));
+                    expressions.Add(new CellExpCommon("nhjls5", CellExpCommon.eExpression.Sum));
 
                     List<ExpGroupColumn> columns = new List<ExpGroupColumn>();
                     // This groups rows by institution, so subtotals follow institution code and

@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.ControlDataCol = "NDealerid|VDealertext|VDEALER";
             this.qsNDealeridQ.ControlLabel = "经销商ID1";
             this.qsNDealeridQ.DisplayOnly = false;
-            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealeridQ.ErroCode = ((short)(0));
             this.qsNDealeridQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealeridQ.IsShowError = true;
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.Size = new System.Drawing.Size(342, 27);
             this.qsNDealeridQ.SubordinateLength = 163;
             this.qsNDealeridQ.TabIndex = 11;
-            this.qsNDealeridQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealeridQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInventoryBillNo
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             this.txtInventoryBillNo.ControlDataCol = "|";
             this.txtInventoryBillNo.ControlLabel = "盘点单号";
             this.txtInventoryBillNo.DisplayOnly = false;
-            this.txtInventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txtInventoryBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInventoryBillNo.ErroCode = ((short)(0));
             this.txtInventoryBillNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInventoryBillNo.IsShowError = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.Alderel
             this.txtInventoryBillNo.Size = new System.Drawing.Size(229, 27);
             this.txtInventoryBillNo.SubordinateLength = 0;
             this.txtInventoryBillNo.TabIndex = 12;
-            this.txtInventoryBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtInventoryBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowSum
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[汇总]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = ((short)(0));
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 50;
@@ -149,7 +149,7 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.Name = "chkShowSum";
             this.chkShowSum.Size = new System.Drawing.Size(70, 27);
             this.chkShowSum.TabIndex = 13;
-            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_027
             // 

@@ -11,7 +11,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel
 {
-    public class UI_ALDEREL_WHM_027 : SOLRIFEN.UI.TemplateForms.DGMF
+    public partial class UI_ALDEREL_WHM_027 : SOLRIFEN.UI.TemplateForms.DGMF
     {
         QUADEDOR.Proxy.QueryTemplate.LoginKey loginkey = new QUADEDOR.Proxy.QueryTemplate.LoginKey();
 
@@ -30,7 +30,7 @@ namespace QUADEDOR.Alderel
         //初始化工具栏按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ceFirstQuery, ToolButton.ceCancel, ToolButton.ceRetrieve, ToolButton.ceClose,ToolButton.ceColsset, ToolButton.ceSave,ToolButton.ceDelete };
+            CommonButtons = new ToolButton[] { ToolButton.ceFirstQuery, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close,ToolButton.Panel, ToolButton.Save,ToolButton.Delete };
         }
         //单击工具栏按钮响应
         protected override bool ToolStripItemClick(int itemIndex)
@@ -101,7 +101,7 @@ namespace QUADEDOR.Alderel
                     //分组
                     System.Collections.Generic.List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> groupCol = new System.Collections.Generic.List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
                     groupCol.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("VPRODUCTCODE", "VPRODUCTCODE", "VPRODUCTCODE"));
-                    cells.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINVCHECKNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                    cells.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NINVCHECKNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                     // Rows are grouped by VPRODUCTCODE, and NINVCHECKNUM is summed as the custom
                     // total.

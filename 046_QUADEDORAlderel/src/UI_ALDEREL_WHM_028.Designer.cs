@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBengInDateTime.ControlLabel = "盘点开始时间1";
             this.dtcDBengInDateTime.CustomFormat = "yyyy-MM-dd  HH:mm:ss";
             this.dtcDBengInDateTime.DisplayOnly = false;
-            this.dtcDBengInDateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.dtcDBengInDateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDBengInDateTime.ErroCode = 0;
             this.dtcDBengInDateTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBengInDateTime.LabelWidth = 100;
@@ -146,7 +146,7 @@ namespace QUADEDOR.Alderel
             this.dtcDBengInDateTime.ShowUpDown = false;
             this.dtcDBengInDateTime.Size = new System.Drawing.Size(265, 27);
             this.dtcDBengInDateTime.TabIndex = 0;
-            this.dtcDBengInDateTime.validType = SOLRIFEN.UI.UserControls.ValidType.ToNull;
+            this.dtcDBengInDateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDEndDateTime
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
             this.dtcDEndDateTime.ControlLabel = "盘点结束时间1";
             this.dtcDEndDateTime.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDEndDateTime.DisplayOnly = false;
-            this.dtcDEndDateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.dtcDEndDateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDEndDateTime.ErroCode = 0;
             this.dtcDEndDateTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEndDateTime.LabelWidth = 100;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.dtcDEndDateTime.ShowUpDown = false;
             this.dtcDEndDateTime.Size = new System.Drawing.Size(265, 27);
             this.dtcDEndDateTime.TabIndex = 1;
-            this.dtcDEndDateTime.validType = SOLRIFEN.UI.UserControls.ValidType.ToNull;
+            this.dtcDEndDateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTimestamp
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTimestamp.ControlDataCol = "DTstamp";
             this.dtcDTimestamp.ControlLabel = "时间戳1";
             this.dtcDTimestamp.DisplayOnly = false;
-            this.dtcDTimestamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.dtcDTimestamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTimestamp.ErroCode = 0;
             this.dtcDTimestamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTimestamp.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTimestamp.ShowUpDown = false;
             this.dtcDTimestamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTimestamp.TabIndex = 3;
-            this.dtcDTimestamp.validType = SOLRIFEN.UI.UserControls.ValidType.ToNull;
+            this.dtcDTimestamp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtcDTimestamp.Visible = false;
             // 
             // numID
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "iD1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 4;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Not;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numID.Visible = false;
             // 
             // qsNProductID
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|vProductText|vproductcode";
             this.qsNProductID.ControlLabel = "产品ID1";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.SubordinateLength = 163;
             this.qsNProductID.TabIndex = 5;
             this.qsNProductID.TabStop = false;
-            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.ToChar;
+            this.qsNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVVIN
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.Alderel
             this.qsVVIN.ControlDataCol = "VVIN|VVIN|VVIN";
             this.qsVVIN.ControlLabel = "VIN1";
             this.qsVVIN.DisplayOnly = false;
-            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVVIN.ErroCode = 0;
             this.qsVVIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVIN.IsShowError = true;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             this.qsVVIN.Size = new System.Drawing.Size(256, 27);
             this.qsVVIN.SubordinateLength = 0;
             this.qsVVIN.TabIndex = 6;
-            this.qsVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.ToChar;
+            this.qsVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVType
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.Alderel
             this.cobVType.ControlLabel = "类型1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 100;
             this.cobVType.LanguageColumn = "VType";
@@ -297,7 +297,7 @@ namespace QUADEDOR.Alderel
             this.cobVType.SelectedIndex = -1;
             this.cobVType.Size = new System.Drawing.Size(232, 27);
             this.cobVType.TabIndex = 7;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.ToChar;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVReason
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             this.txtVReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReason.ControlLabel = "原因1";
             this.txtVReason.DisplayOnly = false;
-            this.txtVReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVReason.ErroCode = 0;
             this.txtVReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReason.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.ControlDataCol = "NDealerid|VDealertext|VDEALER";
             this.qsNDealerid.ControlLabel = "经销商ID1";
             this.qsNDealerid.DisplayOnly = false;
-            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNDealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealerid.ErroCode = 0;
             this.qsNDealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerid.IsShowError = true;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerid.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerid.SubordinateLength = 163;
             this.qsNDealerid.TabIndex = 9;
-            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.ToChar;
+            this.qsNDealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvSaleType
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.txtvSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvSaleType.ControlLabel = "[车型代码]";
             this.txtvSaleType.DisplayOnly = false;
-            this.txtvSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtvSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvSaleType.ErroCode = 0;
             this.txtvSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvSaleType.LabelWidth = 70;
@@ -382,7 +382,7 @@ namespace QUADEDOR.Alderel
             this.qsvVinQ.ControlDataCol = "VVIN";
             this.qsvVinQ.ControlLabel = "VIN1";
             this.qsvVinQ.DisplayOnly = false;
-            this.qsvVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsvVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsvVinQ.ErroCode = 0;
             this.qsvVinQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvVinQ.IsShowError = false;
@@ -398,7 +398,7 @@ namespace QUADEDOR.Alderel
             this.qsvVinQ.Size = new System.Drawing.Size(206, 27);
             this.qsvVinQ.SubordinateLength = 0;
             this.qsvVinQ.TabIndex = 7;
-            this.qsvVinQ.validType = SOLRIFEN.UI.UserControls.ValidType.ToChar;
+            this.qsvVinQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealeridQ
             // 
@@ -407,7 +407,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.ControlDataCol = "NDealerid|VDealertext|VDEALER";
             this.qsNDealeridQ.ControlLabel = "经销商ID1";
             this.qsNDealeridQ.DisplayOnly = false;
-            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNDealeridQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealeridQ.ErroCode = 0;
             this.qsNDealeridQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealeridQ.IsShowError = true;
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealeridQ.Size = new System.Drawing.Size(369, 27);
             this.qsNDealeridQ.SubordinateLength = 163;
             this.qsNDealeridQ.TabIndex = 10;
-            this.qsNDealeridQ.validType = SOLRIFEN.UI.UserControls.ValidType.ToChar;
+            this.qsNDealeridQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNDealeridQ.Visible = false;
             // 
             // UI_ALDEREL_WHM_028

@@ -10,6 +10,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.InventoryCheckSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.InventoryCheckSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -130,12 +132,12 @@ namespace QUADEDOR.Alderel
         #region 工具按钮方法
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.CONST_New,
-                ToolButton.CONST_Modify,ToolButton.CONST_Delete,
-                ToolButton.CONST_Query,ToolButton.CONST_Save,
-                ToolButton.CONST_First,ToolButton.CONST_Prev,
-                ToolButton.CONST_Next,ToolButton.CONST_Last,
-                ToolButton.CONST_Close,ToolButton.CONST_Help
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,
+                ToolButton.Modify,ToolButton.Delete,
+                ToolButton.Refresh,ToolButton.Save,
+                ToolButton.FirstRecord,ToolButton.PrevRecord,
+                ToolButton.NextRecord,ToolButton.LastRecord,
+                ToolButton.Close,ToolButton.Help
                 };
         }
 
@@ -145,16 +147,16 @@ namespace QUADEDOR.Alderel
             // Buttons not listed here return true and are left to the base form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.CONST_Query://查询
+                case ToolButton.Refresh://查询
                     result = DataRetrieve();
                     break;
-                case ToolButton.CONST_New://新增
+                case ToolButton.Add://新增
                     result = DOAdd();
                     break;
-                case ToolButton.CONST_Save://保存
+                case ToolButton.Save://保存
                     result = SaveData();
                     break;
-                case ToolButton.CONST_Delete://删除
+                case ToolButton.Delete://删除
                     result = DeleteData();
                     break;
             }
@@ -191,12 +193,12 @@ namespace QUADEDOR.Alderel
             if (personsRelatingOrg.NOrgID != 0)
             {
                 this.qsNDealerid.ControlValue = new string[] { personsRelatingOrg.NOrgID.ToString(), personsRelatingOrg.VOrgName, personsRelatingOrg.VOrgCode };
-                this.qsNDealerid.EditMode = ControlEditMode.Lock;
+                this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsNDealerid.ControlValue = new string[]{"0","",""};
-                this.qsNDealerid.EditMode =  ControlEditMode.InsertOnly;
+                this.qsNDealerid.EditMode =  ControlEditMode.NewEdit;
             }
 
             return Result;
@@ -289,14 +291,14 @@ namespace QUADEDOR.Alderel
         {
             // Only dealer and department users get an organisation. For anyone else
             // personsRelatingOrg keeps its initial instance.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Department)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Department)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
 
                     // A dealer's entry dealer is locked here already. A department user is locked
                     // only later, in DOAdd, and only when an organisation was found.
-                    this.qsNDealerid.EditMode = ControlEditMode.Lock;
+                    this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
                     personsRelatingOrg = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 }
                 else

@@ -5,15 +5,15 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Commons.Config;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.TemplateForms.HelperObject;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             qsQFactory.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             qsQFactory.ControlLabel = "生产工厂1";
             qsQFactory.DisplayOnly = false;
-            qsQFactory.EditMode = ControlEditMode.Editable;
+            qsQFactory.EditMode = ControlEditMode.AnyEdit;
             qsQFactory.ErroCode = 0;
             qsQFactory.ImeMode = ImeMode.Disable;
             qsQFactory.IsShowError = true;
@@ -161,7 +161,7 @@ namespace QUADEDOR.Alderel
             cbcCompanyQuery.ControlLabel = "制造公司1";
             cbcCompanyQuery.DisplayOnly = false;
             cbcCompanyQuery.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbcCompanyQuery.EditMode = ControlEditMode.Editable;
+            cbcCompanyQuery.EditMode = ControlEditMode.AnyEdit;
             cbcCompanyQuery.ErroCode = 0;
             cbcCompanyQuery.LabelWidth = 100;
             cbcCompanyQuery.LanguageColumn = "nCompany";
@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             tbcTeam.ControlLabel = "班次1";
             tbcTeam.DisplayOnly = false;
             tbcTeam.DropDwonStyle = ComboBoxStyle.DropDownList;
-            tbcTeam.EditMode = ControlEditMode.Editable;
+            tbcTeam.EditMode = ControlEditMode.AnyEdit;
             tbcTeam.ErroCode = 0;
             tbcTeam.LabelWidth = 45;
             tbcTeam.LanguageColumn = "vteam";
@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
             dtcEndDate.ControlLabel = "userLabel1";
             dtcEndDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             dtcEndDate.DisplayOnly = false;
-            dtcEndDate.EditMode = ControlEditMode.Editable;
+            dtcEndDate.EditMode = ControlEditMode.AnyEdit;
             dtcEndDate.ErroCode = 0;
             dtcEndDate.LabelForeColor = SystemColors.ControlText;
             dtcEndDate.LabelWidth = 0;
@@ -215,14 +215,14 @@ namespace QUADEDOR.Alderel
             dtcEndDate.ShowUpDown = false;
             dtcEndDate.Size = new Size(166, 27);
             dtcEndDate.TabIndex = 3;
-            dtcEndDate.validType = ValidType.DateTime;
+            dtcEndDate.validType = ValidType.DateTimeValidate;
             // dtcBeginDate
             dtcBeginDate.CharacterCase = CharacterCasing.Normal;
             dtcBeginDate.ControlDataCol = "";
             dtcBeginDate.ControlLabel = "操作日期1";
             dtcBeginDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             dtcBeginDate.DisplayOnly = false;
-            dtcBeginDate.EditMode = ControlEditMode.Editable;
+            dtcBeginDate.EditMode = ControlEditMode.AnyEdit;
             dtcBeginDate.ErroCode = 0;
             dtcBeginDate.LabelForeColor = SystemColors.ControlText;
             dtcBeginDate.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             dtcBeginDate.ShowUpDown = false;
             dtcBeginDate.Size = new Size(267, 27);
             dtcBeginDate.TabIndex = 2;
-            dtcBeginDate.validType = ValidType.DateTime;
+            dtcBeginDate.validType = ValidType.DateTimeValidate;
             // btnRetrieve
             btnRetrieve.ControlLabel = "Query";
             btnRetrieve.LanguageColumn = "QUERY";
@@ -293,7 +293,7 @@ namespace QUADEDOR.Alderel
             qsColor.ControlDataCol = "ncolorID|VColorText|vcolorCode";
             qsColor.ControlLabel = "颜色1";
             qsColor.DisplayOnly = false;
-            qsColor.EditMode = ControlEditMode.ReadOnly;
+            qsColor.EditMode = ControlEditMode.NoEdit;
             qsColor.ErroCode = 0;
             qsColor.ImeMode = ImeMode.Disable;
             qsColor.IsShowError = true;
@@ -317,7 +317,7 @@ namespace QUADEDOR.Alderel
             qsCarType.ControlDataCol = "nsalTypeId|vsalText|vsaltype";
             qsCarType.ControlLabel = "车型代码1";
             qsCarType.DisplayOnly = false;
-            qsCarType.EditMode = ControlEditMode.ReadOnly;
+            qsCarType.EditMode = ControlEditMode.NoEdit;
             qsCarType.ErroCode = 0;
             qsCarType.ImeMode = ImeMode.Disable;
             qsCarType.IsShowError = true;
@@ -341,7 +341,7 @@ namespace QUADEDOR.Alderel
             txtInBillNO.ControlImeMode = ImeMode.Disable;
             txtInBillNO.ControlLabel = "[预定单号]";
             txtInBillNO.DisplayOnly = false;
-            txtInBillNO.EditMode = ControlEditMode.Editable;
+            txtInBillNO.EditMode = ControlEditMode.AnyEdit;
             txtInBillNO.ErroCode = 0;
             txtInBillNO.ForceLengthLimit = false;
             txtInBillNO.LabelForeColor = SystemColors.ControlText;
@@ -367,7 +367,7 @@ namespace QUADEDOR.Alderel
             qsScrutator.ControlDataCol = "ID|VPersonName|VPersonCode";
             qsScrutator.ControlLabel = "userLabel1";
             qsScrutator.DisplayOnly = false;
-            qsScrutator.EditMode = ControlEditMode.Editable;
+            qsScrutator.EditMode = ControlEditMode.AnyEdit;
             qsScrutator.ErroCode = 0;
             qsScrutator.ImeMode = ImeMode.Disable;
             qsScrutator.IsShowError = true;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Alderel
             numQuantity.ControlLabel = "userLabel1";
             numQuantity.DecimalPlaces = 0;
             numQuantity.DisplayOnly = false;
-            numQuantity.EditMode = ControlEditMode.Editable;
+            numQuantity.EditMode = ControlEditMode.AnyEdit;
             numQuantity.ErroCode = 0;
             numQuantity.LabelWidth = 100;
             numQuantity.LanguageColumn = "nQuantity";
@@ -404,14 +404,14 @@ namespace QUADEDOR.Alderel
             numQuantity.TabIndex = 7;
             numQuantity.TextAlign = HorizontalAlignment.Right;
             numQuantity.ThousandSeparator = false;
-            numQuantity.validType = ValidType.Numeric;
+            numQuantity.validType = ValidType.NumberValidate;
             // qsProductcode
             qsProductcode.CharacterCase = CharacterCasing.Upper;
             qsProductcode.ChildControlName = "none";
             qsProductcode.ControlDataCol = "nproductid|VProductText|vproductcode";
             qsProductcode.ControlLabel = "userLabel1";
             qsProductcode.DisplayOnly = false;
-            qsProductcode.EditMode = ControlEditMode.Editable;
+            qsProductcode.EditMode = ControlEditMode.AnyEdit;
             qsProductcode.ErroCode = 0;
             qsProductcode.ImeMode = ImeMode.Disable;
             qsProductcode.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
             qsTeam.ControlLabel = "userLabel1";
             qsTeam.DisplayOnly = false;
             qsTeam.DropDwonStyle = ComboBoxStyle.DropDownList;
-            qsTeam.EditMode = ControlEditMode.Editable;
+            qsTeam.EditMode = ControlEditMode.AnyEdit;
             qsTeam.ErroCode = 0;
             qsTeam.LabelWidth = 100;
             qsTeam.LanguageColumn = "vteam";
@@ -456,7 +456,7 @@ namespace QUADEDOR.Alderel
             qsArea.ControlDataCol = "nwhareaid|vwhareaname|vwhareacode";
             qsArea.ControlLabel = "userLabel1";
             qsArea.DisplayOnly = false;
-            qsArea.EditMode = ControlEditMode.Editable;
+            qsArea.EditMode = ControlEditMode.AnyEdit;
             qsArea.ErroCode = 0;
             qsArea.ImeMode = ImeMode.Disable;
             qsArea.IsShowError = true;
@@ -479,7 +479,7 @@ namespace QUADEDOR.Alderel
             qsPhysicalwh.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             qsPhysicalwh.ControlLabel = "userLabel1";
             qsPhysicalwh.DisplayOnly = false;
-            qsPhysicalwh.EditMode = ControlEditMode.Editable;
+            qsPhysicalwh.EditMode = ControlEditMode.AnyEdit;
             qsPhysicalwh.ErroCode = 0;
             qsPhysicalwh.ImeMode = ImeMode.Disable;
             qsPhysicalwh.IsShowError = true;
@@ -502,7 +502,7 @@ namespace QUADEDOR.Alderel
             qsPropertywh.ControlDataCol = "npropertyWHID|vpropertywhtext|vpropertywh";
             qsPropertywh.ControlLabel = "userLabel1";
             qsPropertywh.DisplayOnly = false;
-            qsPropertywh.EditMode = ControlEditMode.ReadOnly;
+            qsPropertywh.EditMode = ControlEditMode.NoEdit;
             qsPropertywh.ErroCode = 0;
             qsPropertywh.ImeMode = ImeMode.Disable;
             qsPropertywh.IsShowError = true;
@@ -526,7 +526,7 @@ namespace QUADEDOR.Alderel
             qsFactory.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             qsFactory.ControlLabel = "NFactoryID";
             qsFactory.DisplayOnly = false;
-            qsFactory.EditMode = ControlEditMode.Editable;
+            qsFactory.EditMode = ControlEditMode.AnyEdit;
             qsFactory.ErroCode = 0;
             qsFactory.ImeMode = ImeMode.Disable;
             qsFactory.IsShowError = true;
@@ -552,7 +552,7 @@ namespace QUADEDOR.Alderel
             cbcCompany.ControlLabel = "userLabel1";
             cbcCompany.DisplayOnly = false;
             cbcCompany.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbcCompany.EditMode = ControlEditMode.Editable;
+            cbcCompany.EditMode = ControlEditMode.AnyEdit;
             cbcCompany.ErroCode = 0;
             cbcCompany.LabelWidth = 100;
             cbcCompany.LanguageColumn = "nCompany";
@@ -584,7 +584,7 @@ namespace QUADEDOR.Alderel
             dgvMaintain.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgvMaintain.Dock = DockStyle.Fill;
             dgvMaintain.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvMaintain.GridSupportStyle = GeneralGrid.eGridSupportStyle.ReadOnly;
+            dgvMaintain.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvMaintain.HideColumnsUndefinedInDataObject = true;
             dgvMaintain.IfHideZero = false;
             dgvMaintain.IsShowRowNumber = true;
@@ -684,7 +684,7 @@ namespace QUADEDOR.Alderel
         }
         private void UI_ALDEREL_WHM_030_Load(object sender, EventArgs e)
         {
-            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AutoPosition;
+            dgvMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvMaintain.SetDataSource("DO_CKDRESULT");
             // The shift tip source is bound to both shift boxes. The booking box pushes its value
             // into the search box when it changes, and the search box starts empty so that it
@@ -952,8 +952,8 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[]{
                 ToolButton.Modify,ToolButton.FirstPage,
-                ToolButton.Export,ToolButton.Print,
-                ToolButton.PrintPreview, ToolButton.Filter
+                ToolButton.ExportToExcel,ToolButton.Print,
+                ToolButton.Preview, ToolButton.Filter
             };
             SelfDefineButtons = new string[][] 
             { new string[] { "ckdoffline" } };
@@ -966,7 +966,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Modify:
                     dgvMaintain.SetPanel();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     // Printing an empty grid is skipped. Print errors are shown in a message box
                     // and do not abort the toolbar action.
                     if (dgvMaintain.Rows.Count > 0)
@@ -994,7 +994,7 @@ namespace QUADEDOR.Alderel
                         }
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
                 default:
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.Alderel
                     var exp = new List<CellExpCompute>();
                     // The quantity column is summed into the total row. Its format is set before
                     // the data is bound so the totals use it as well.
-                    exp.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.ACCUM));
+                    exp.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nqty","N0");
                     // The dates are sent as text in a fixed slash format, for example 2024/03/05
                     // 08:00:00, and not in the form the date pickers display.

@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTJobNO.ControlLabel = "[*运输作业单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTJobNO.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHHandBill.ControlDataCol = "";
             this.chkPrintOutWHHandBill.ControlLabel = "[自动打印出库交接单]";
             this.chkPrintOutWHHandBill.DisplayOnly = false;
-            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintOutWHHandBill.ErroCode = 0;
             this.chkPrintOutWHHandBill.LabelLeft = true;
             this.chkPrintOutWHHandBill.LabelWidth = 130;
@@ -246,7 +246,7 @@ namespace QUADEDOR.Alderel
             this.chkPrintOutWHHandBill.Name = "chkPrintOutWHHandBill";
             this.chkPrintOutWHHandBill.Size = new System.Drawing.Size(150, 27);
             this.chkPrintOutWHHandBill.TabIndex = 1;
-            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobTeamM
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.Alderel
             this.cobTeamM.ControlLabel = "[*班次]";
             this.cobTeamM.DisplayOnly = false;
             this.cobTeamM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeamM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobTeamM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeamM.ErroCode = 0;
             this.cobTeamM.LabelWidth = 80;
             this.cobTeamM.LanguageColumn = "VTeam";
@@ -271,7 +271,7 @@ namespace QUADEDOR.Alderel
             this.cobTeamM.Size = new System.Drawing.Size(153, 24);
             this.cobTeamM.TabIndex = 0;
             this.cobTeamM.Tag = "True";
-            this.cobTeamM.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobTeamM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dgvMaster
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.Alderel
             this.dgvMaster.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaster.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaster.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelfControlCol;
+            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaster.HideColumnsUndefinedInDataObject = true;
             this.dgvMaster.IfHideZero = false;
             this.dgvMaster.IsShowRowNumber = true;
@@ -369,7 +369,7 @@ namespace QUADEDOR.Alderel
             this.dgvBottom1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelfControlCol;
+            this.dgvBottom1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom1.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom1.IfHideZero = false;
             this.dgvBottom1.IsShowRowNumber = true;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelfControlCol;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;
@@ -453,7 +453,7 @@ namespace QUADEDOR.Alderel
             this.dgvMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelfControlCol;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.ControlLabel = "[*销售公司]";
             this.cobSalCorp.DisplayOnly = false;
             this.cobSalCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCorp.ErroCode = 0;
             this.cobSalCorp.LabelWidth = 80;
             this.cobSalCorp.LanguageColumn = "VSalCorp";
@@ -493,7 +493,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCorp.SelectedIndex = -1;
             this.cobSalCorp.Size = new System.Drawing.Size(299, 27);
             this.cobSalCorp.TabIndex = 4;
-            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobSalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_ALDEREL_WHM_031
             // 

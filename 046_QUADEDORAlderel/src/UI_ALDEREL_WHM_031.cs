@@ -11,6 +11,7 @@ namespace QUADEDOR.Alderel
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.ALDEREL01DataSetSVCProxy;
     using System.Data;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public partial class UI_ALDEREL_WHM_031 : FreeBaseForm
     {
@@ -143,7 +144,7 @@ namespace QUADEDOR.Alderel
 
             // The order of this array sets the toolbar buttons. ToolStripItemClick maps the
             // clicked index back to ToolButton values.
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Setting, ToolButton.Export, ToolButton.Preview, ToolButton.Print, ToolButton.Help, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Setting, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Help, ToolButton.Close };
             //定义自定义按钮
             this.SelfDefineButtons = new string[][] { new string[] { "PrintOutOfStoreBill" } /* 打印出库单*/ };
         }
@@ -204,7 +205,7 @@ namespace QUADEDOR.Alderel
                         }
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     {
                         if (vWhichPanel == "dgvWarehouseJobM")
                         {

@@ -158,7 +158,7 @@ namespace QUADEDOR.Alderel
             this.txtNBDNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBDNO.ControlLabel = "[北斗编号]";
             this.txtNBDNO.DisplayOnly = false;
-            this.txtNBDNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.txtNBDNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNBDNO.ErroCode = 0;
             this.txtNBDNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNBDNO.LabelWidth = 100;
@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "ncolorID|VColorText|vcolorCode";
             this.qsColor.ControlLabel = "颜色1";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unedit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.SubordinateLength = 100;
             this.qsColor.TabIndex = 10;
             this.qsColor.TabStop = false;
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsSalType
             // 
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.ControlDataCol = "nsalTypeId|vsalText|vsaltype";
             this.qsSalType.ControlLabel = "销售车型1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unedit;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.SubordinateLength = 170;
             this.qsSalType.TabIndex = 9;
             this.qsSalType.TabStop = false;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsVpreorderno
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.qsVpreorderno.ControlDataCol = "Vpreorderno";
             this.qsVpreorderno.ControlLabel = "[预定单号]";
             this.qsVpreorderno.DisplayOnly = false;
-            this.qsVpreorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.qsVpreorderno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVpreorderno.ErroCode = 0;
             this.qsVpreorderno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVpreorderno.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.qsVpreorderno.Size = new System.Drawing.Size(248, 27);
             this.qsVpreorderno.SubordinateLength = 0;
             this.qsVpreorderno.TabIndex = 8;
-            this.qsVpreorderno.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsVpreorderno.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNproductID
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Alderel
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[*产品代码]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
             this.qsNproductID.Size = new System.Drawing.Size(441, 27);
             this.qsNproductID.SubordinateLength = 205;
             this.qsNproductID.TabIndex = 5;
-            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtEngine
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvin.ControlLabel = "[VIN]";
             this.txtvin.DisplayOnly = false;
-            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.txtvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvin.ErroCode = 0;
             this.txtvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvin.LabelWidth = 80;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactoryM.ControlLabel = "[*生产工厂]";
             this.qsFactoryM.DisplayOnly = true;
-            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryM.ErroCode = 0;
             this.qsFactoryM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryM.IsShowError = true;
@@ -352,7 +352,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.Size = new System.Drawing.Size(246, 27);
             this.qsFactoryM.SubordinateLength = 100;
             this.qsFactoryM.TabIndex = 1;
-            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPhysicalWH
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = true;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -377,7 +377,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.Size = new System.Drawing.Size(246, 27);
             this.qsPhysicalWH.SubordinateLength = 100;
             this.qsPhysicalWH.TabIndex = 3;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsWHArea
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.ControlDataCol = "";
             this.qsWHArea.ControlLabel = "[*库区]";
             this.qsWHArea.DisplayOnly = true;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -402,7 +402,7 @@ namespace QUADEDOR.Alderel
             this.qsWHArea.Size = new System.Drawing.Size(246, 27);
             this.qsWHArea.SubordinateLength = 100;
             this.qsWHArea.TabIndex = 4;
-            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPropertyWH
             // 
@@ -411,7 +411,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unedit;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Alderel
             this.qsPropertyWH.SubordinateLength = 100;
             this.qsPropertyWH.TabIndex = 2;
             this.qsPropertyWH.TabStop = false;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobProductCorpM
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpM.ControlLabel = "[*制造公司]";
             this.cobProductCorpM.DisplayOnly = false;
             this.cobProductCorpM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpM.ErroCode = 0;
             this.cobProductCorpM.LabelWidth = 80;
             this.cobProductCorpM.LanguageColumn = "VProductCorp";
@@ -452,7 +452,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpM.SelectedIndex = -1;
             this.cobProductCorpM.Size = new System.Drawing.Size(246, 27);
             this.cobProductCorpM.TabIndex = 0;
-            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // gbRetrieveArea
             // 
@@ -492,7 +492,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpR.ControlLabel = "[*制造公司]";
             this.cobProductCorpR.DisplayOnly = false;
             this.cobProductCorpR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.cobProductCorpR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpR.ErroCode = 0;
             this.cobProductCorpR.LabelWidth = 70;
             this.cobProductCorpR.LanguageColumn = "VProductCorp";
@@ -504,7 +504,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorpR.SelectedIndex = -1;
             this.cobProductCorpR.Size = new System.Drawing.Size(237, 27);
             this.cobProductCorpR.TabIndex = 19;
-            this.cobProductCorpR.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.cobProductCorpR.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsFactoryR
             // 
@@ -513,7 +513,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.ControlDataCol = "|";
             this.qsFactoryR.ControlLabel = "[*生产工厂]";
             this.qsFactoryR.DisplayOnly = true;
-            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryR.ErroCode = 0;
             this.qsFactoryR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryR.IsShowError = true;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.Size = new System.Drawing.Size(226, 27);
             this.qsFactoryR.SubordinateLength = 90;
             this.qsFactoryR.TabIndex = 20;
-            this.qsFactoryR.validType = SOLRIFEN.UI.UserControls.ValidType.无校验;
+            this.qsFactoryR.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtBegin
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[起始日期]";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 70;
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(201, 27);
             this.dtBegin.TabIndex = 17;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.日期实效性校验;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -560,7 +560,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "[截止日期]";
             this.dtEnd.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD_AND_MODIFY;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 70;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(201, 27);
             this.dtEnd.TabIndex = 18;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.日期实效性校验;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_WHM_032
             // 

@@ -12,6 +12,10 @@ using System.ComponentModel;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.Alderel
 {
@@ -50,7 +54,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnSeparator, ToolButton.btnRetrieve, ToolButton.btnNew, ToolButton.btnSave, ToolButton.btnCancel, ToolButton.btnQuit };
+            CommonButtons = new ToolButton[] { ToolButton.btnSeparator, ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Save" }, new string[] { "ImportFromExcel" } };
         }
 
@@ -58,7 +62,7 @@ namespace QUADEDOR.Alderel
         {
             bool blnRet = true;
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.btnRetrieve)
+            if (btn == ToolButton.Refresh)
             {
                 blnRet = Do_Retrieve();
             }
@@ -188,7 +192,7 @@ namespace QUADEDOR.Alderel
                     // txtNBDNO.
                     if (!string.IsNullOrEmpty(row["NBDNO"].ToString()))
                     {
-                        if (!CommonControlValidate.IsValidate(ValidType.整数范围, row["NBDNO"].ToString()) || row["NBDNO"].ToString().Length != 11)
+                        if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, row["NBDNO"].ToString()) || row["NBDNO"].ToString().Length != 11)
                         {
                             MessageBoxHelper.MessageBoxWarning("71328");
                             return false;
@@ -241,7 +245,7 @@ namespace QUADEDOR.Alderel
                     WaitingHelper.ShowByRule("正在导入数据，请稍侯！");
                     // errCode and errMsg are filled by the service. errCode 1 gets its own fixed
                     // message, and any other failure shows the service's text.
-                    impFlg = inWarehouseClient.ExeImpOfflineCard(ref offlineCardList, ref errCode, ref errMsg, productCorp , loginKey);
+                    impFlg = inWarehouseClient.ExeImpOfflineCard(ref offlineCardList, out errCode, out errMsg, productCorp , loginKey);
                     WaitingHelper.Close();
                     if (impFlg)
                     {
@@ -532,7 +536,7 @@ namespace QUADEDOR.Alderel
             // exactly 11 characters, for example 12345678901.
             if (this.txtNBDNO.ControlValue.ToString() != "")
             {
-                if (!CommonControlValidate.IsValidate(ValidType.整数范围, this.txtNBDNO.ControlValue.ToString()) || this.txtNBDNO.ControlValue.ToString().Length != 11)
+                if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, this.txtNBDNO.ControlValue.ToString()) || this.txtNBDNO.ControlValue.ToString().Length != 11)
                 {
                     MessageBoxHelper.MessageBoxWarning("71328");
                     return false;

@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperator.ControlDataCol = "NOperatorID|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -177,7 +177,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "操作日期1";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 54;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTStamp
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -212,7 +212,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTStamp.TabIndex = 55;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // dtDStartUp
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ControlLabel = "下线入库时间1";
             this.dtDStartUp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtDStartUp.DisplayOnly = false;
-            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDStartUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStartUp.ErroCode = 0;
             this.dtDStartUp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDStartUp.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.dtDStartUp.ShowUpDown = false;
             this.dtDStartUp.Size = new System.Drawing.Size(264, 27);
             this.dtDStartUp.TabIndex = 56;
-            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDStartUp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtFailureDate
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ControlLabel = "--";
             this.dtFailureDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtFailureDate.DisplayOnly = false;
-            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtFailureDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFailureDate.ErroCode = 0;
             this.dtFailureDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtFailureDate.LabelWidth = 20;
@@ -257,7 +257,7 @@ namespace QUADEDOR.Alderel
             this.dtFailureDate.ShowUpDown = false;
             this.dtFailureDate.Size = new System.Drawing.Size(180, 27);
             this.dtFailureDate.TabIndex = 57;
-            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtFailureDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsCarType
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             this.qsCarType.ControlDataCol = "NSalType|vsaltypetext|vsaltype";
             this.qsCarType.ControlLabel = "销售车型1";
             this.qsCarType.DisplayOnly = false;
-            this.qsCarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsCarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCarType.ErroCode = 0;
             this.qsCarType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCarType.IsShowError = true;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "ncolor|VColorText|VColor";
             this.qsColor.ControlLabel = "颜色1";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "产品代码1";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -343,7 +343,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrand.ControlDataCol = "NBrand|VBrandText|vbrand";
             this.qsNBrand.ControlLabel = "品牌1";
             this.qsNBrand.DisplayOnly = false;
-            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrand.ErroCode = 0;
             this.qsNBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrand.IsShowError = true;
@@ -368,7 +368,7 @@ namespace QUADEDOR.Alderel
             this.qsNBrandQ.ControlDataCol = "NBrand|VBrandText|vbrand";
             this.qsNBrandQ.ControlLabel = "品牌1";
             this.qsNBrandQ.DisplayOnly = false;
-            this.qsNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrandQ.ErroCode = 0;
             this.qsNBrandQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrandQ.IsShowError = true;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductIDQ.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductIDQ.ControlLabel = "产品代码1";
             this.qsNProductIDQ.DisplayOnly = false;
-            this.qsNProductIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNProductIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductIDQ.ErroCode = 0;
             this.qsNProductIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductIDQ.IsShowError = true;

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PurchaseProductInfoSVCProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -152,15 +153,15 @@ namespace QUADEDOR.Alderel
             this.CommonButtons = new ToolButton[]
             {
                 ToolButton.Add,
-                ToolButton.PrintPreview,
-                ToolButton.Retrieve,
+                ToolButton.Preview,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.Previous,
-                ToolButton.First,
-                ToolButton.Next,
-                ToolButton.Last,
+                ToolButton.PrevRecord,
+                ToolButton.FirstRecord,
+                ToolButton.NextRecord,
+                ToolButton.LastRecord,
                 ToolButton.Cancel,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.ModifyLog,
                 ToolButton.Delete
             };
@@ -178,7 +179,7 @@ namespace QUADEDOR.Alderel
             bool isSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isSuccess = this.DataRetrieve();
                     break;
                 case ToolButton.Add:
@@ -193,7 +194,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Delete:
                    isSuccess = this.DoDelete();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     break;
                 case ToolButton.BillMessage:
                     break;

@@ -86,7 +86,7 @@ namespace QUADEDOR.Alderel
             this.dtOfflineInBegin.ControlDataCol = "";
             this.dtOfflineInBegin.ControlLabel = "[下线入库日期]";
             this.dtOfflineInBegin.DisplayOnly = false;
-            this.dtOfflineInBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtOfflineInBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOfflineInBegin.ErroCode = 0;
             this.dtOfflineInBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOfflineInBegin.LabelWidth = 100;
@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel
             this.dtOfflineInBegin.ShowUpDown = false;
             this.dtOfflineInBegin.Size = new System.Drawing.Size(201, 27);
             this.dtOfflineInBegin.TabIndex = 1;
-            this.dtOfflineInBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOfflineInBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOfflineInEnd
             // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.Alderel
             this.dtOfflineInEnd.ControlDataCol = "";
             this.dtOfflineInEnd.ControlLabel = "userLabel1";
             this.dtOfflineInEnd.DisplayOnly = false;
-            this.dtOfflineInEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtOfflineInEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOfflineInEnd.ErroCode = 0;
             this.dtOfflineInEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOfflineInEnd.LabelWidth = 100;
@@ -120,7 +120,7 @@ namespace QUADEDOR.Alderel
             this.dtOfflineInEnd.ShowUpDown = false;
             this.dtOfflineInEnd.Size = new System.Drawing.Size(201, 27);
             this.dtOfflineInEnd.TabIndex = 2;
-            this.dtOfflineInEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOfflineInEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // comStartFlag
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.Alderel
             this.comStartFlag.ControlLabel = "[启动标识]";
             this.comStartFlag.DisplayOnly = false;
             this.comStartFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comStartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.comStartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comStartFlag.ErroCode = 0;
             this.comStartFlag.LabelWidth = 100;
             this.comStartFlag.LanguageColumn = "VStartFlag";
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             this.comStartFlag.SelectedIndex = -1;
             this.comStartFlag.Size = new System.Drawing.Size(232, 27);
             this.comStartFlag.TabIndex = 3;
-            this.comStartFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.comStartFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_035
             // 

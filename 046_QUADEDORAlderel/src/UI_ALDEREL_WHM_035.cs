@@ -9,9 +9,10 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.StockManageSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Alderel
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.Alderel
         {
             // The begin date defaults to today at midnight, while the end date keeps the current
             // time; only the date part is sent to the query.
-            this.dtOfflineInBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.ShortDate); //绑定单据开始日期
+            this.dtOfflineInBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin); //绑定单据开始日期
             this.dtOfflineInEnd.ControlValue = GlobalClass.GetSysDate();   //绑定单据结束日期
             this.comStartFlag.BindingSource("103457", "VText", "VItemCode", true);
             this.comStartFlag.ControlValue = "0";
@@ -65,16 +66,16 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[]
                                 {
-                                    ToolButton.ToolSave,
-                                    ToolButton.ToolRetrieve,
-                                    ToolButton.ToolPrint,
-                                    ToolButton.ToolHSelectAll,
-                                    ToolButton.ToolHSelectNone,
-                                    ToolButton.ToolUpdate,
-                                    ToolButton.ToolAdd,
-                                    ToolButton.ToolDelete,
-                                    ToolButton.ToolReturn,
-                                    ToolButton.ToolQuit
+                                    ToolButton.Save,
+                                    ToolButton.Refresh,
+                                    ToolButton.Print,
+                                    ToolButton.CheckAll,
+                                    ToolButton.UncheckAll,
+                                    ToolButton.Modify,
+                                    ToolButton.Add,
+                                    ToolButton.Delete,
+                                    ToolButton.Close,
+                                    ToolButton.Close
                                 };
         }
 
@@ -92,15 +93,15 @@ namespace QUADEDOR.Alderel
             //根据选择动态处理
             switch (selectedToolButton)
             {
-                case ToolButton.ToolRetrieve:
+                case ToolButton.Refresh:
                     this.Refresh_Click();
                     break;
-                case ToolButton.ToolSave:
+                case ToolButton.Save:
                     return this.Do_Save();
-                case ToolButton.ToolHSelectAll:
+                case ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.ToolHSelectNone:
+                case ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);
                     break;
             }

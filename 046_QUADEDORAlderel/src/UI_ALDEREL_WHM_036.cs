@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Global;
 using System.ComponentModel;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.Global;
+using InWarehouseProxy = QUADEDOR.Proxy.InWarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -34,7 +36,7 @@ namespace QUADEDOR.Alderel
         {
             // This key is passed on every service call made from this screen.
             loginkey = GetLoginKey<InWarehouseProxy.LoginKey>();
-            base.SelectedStyle = STMM.STStyle.StyleTwo;
+            base.SelectedStyle = STMM.STStyle.STSP;
             // "ID" matches the hidden txtID field bound to column ID, which identifies the record
             // being edited.
             base.PrimaryKey = "ID";
@@ -42,7 +44,7 @@ namespace QUADEDOR.Alderel
             this.chkOfflineInFlag.CheckedChanged += new CheckBoxControlCheckedChanged(chkOfflineInFlag_CheckedChanged);
             this.comVehicleAttr.ComboxSelectChange += new ComboxSelectChangeHanlder(comVehicleAttr_ComboxSelectChange);
             // The search defaults to the start of today up to the current time.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Date);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
             this.comVehicleAttr.BindingSource("VEHICLEATTR");
             this.comVehicleAttrList.BindingSource("VEHICLEATTRLIST");
@@ -119,19 +121,19 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonSave,
-                ToolButton.buttonRefresh, 
-                ToolButton.buttonExit};
+                ToolButton.Save,
+                ToolButton.Refresh, 
+                ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     DoRefresh(true);
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // The save result is returned to the base form; refresh and the other buttons
                     // always report true.
                     return DoSave();
@@ -391,7 +393,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "[销售车型]";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -407,7 +409,7 @@ namespace QUADEDOR.Alderel
             this.qsSalType.Size = new System.Drawing.Size(326, 27);
             this.qsSalType.SubordinateLength = 120;
             this.qsSalType.TabIndex = 2;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsColor
             // 
@@ -416,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "[颜色]";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -432,7 +434,7 @@ namespace QUADEDOR.Alderel
             this.qsColor.Size = new System.Drawing.Size(326, 27);
             this.qsColor.SubordinateLength = 120;
             this.qsColor.TabIndex = 3;
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVinQ
             // 
@@ -441,7 +443,7 @@ namespace QUADEDOR.Alderel
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "[VIN码]";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQ.LabelWidth = 100;
@@ -465,7 +467,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[操作日期]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -478,7 +480,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(202, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -486,7 +488,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -499,7 +501,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(202, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVIN
             // 
@@ -508,7 +510,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "[VIN码]";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 100;
@@ -537,7 +539,7 @@ namespace QUADEDOR.Alderel
             this.comVehicleAttr.ControlLabel = "[车辆在库状态]";
             this.comVehicleAttr.DisplayOnly = false;
             this.comVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.comVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comVehicleAttr.ErroCode = 0;
             this.comVehicleAttr.LabelWidth = 100;
             this.comVehicleAttr.LanguageColumn = "vvehicleattr";
@@ -549,7 +551,7 @@ namespace QUADEDOR.Alderel
             this.comVehicleAttr.SelectedIndex = -1;
             this.comVehicleAttr.Size = new System.Drawing.Size(192, 27);
             this.comVehicleAttr.TabIndex = 5;
-            this.comVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.comVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comVehicleAttrList
             // 
@@ -561,7 +563,7 @@ namespace QUADEDOR.Alderel
             this.comVehicleAttrList.ControlLabel = "[车辆在库状态分类]";
             this.comVehicleAttrList.DisplayOnly = false;
             this.comVehicleAttrList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.comVehicleAttrList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comVehicleAttrList.ErroCode = 0;
             this.comVehicleAttrList.LabelWidth = 100;
             this.comVehicleAttrList.LanguageColumn = "vvehicleattrlist";
@@ -573,7 +575,7 @@ namespace QUADEDOR.Alderel
             this.comVehicleAttrList.SelectedIndex = -1;
             this.comVehicleAttrList.Size = new System.Drawing.Size(218, 27);
             this.comVehicleAttrList.TabIndex = 6;
-            this.comVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.comVehicleAttrList.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -582,7 +584,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorText|VOperatorCode";
             this.qsOperator.ControlLabel = "[操作员]";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -599,7 +601,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.SubordinateLength = 120;
             this.qsOperator.TabIndex = 7;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeControl3
             // 
@@ -607,7 +609,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl3.ControlDataCol = "DOperateDate";
             this.dateTimeControl3.ControlLabel = "[操作日期]";
             this.dateTimeControl3.DisplayOnly = false;
-            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dateTimeControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl3.ErroCode = 0;
             this.dateTimeControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl3.LabelWidth = 100;
@@ -621,7 +623,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl3.Size = new System.Drawing.Size(191, 27);
             this.dateTimeControl3.TabIndex = 8;
             this.dateTimeControl3.TabStop = false;
-            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkOfflineInFlagQ
             // 
@@ -629,7 +631,7 @@ namespace QUADEDOR.Alderel
             this.chkOfflineInFlagQ.ControlDataCol = "";
             this.chkOfflineInFlagQ.ControlLabel = "[下线入库标识]";
             this.chkOfflineInFlagQ.DisplayOnly = false;
-            this.chkOfflineInFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.chkOfflineInFlagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOfflineInFlagQ.ErroCode = 0;
             this.chkOfflineInFlagQ.LabelLeft = true;
             this.chkOfflineInFlagQ.LabelWidth = 100;
@@ -640,7 +642,7 @@ namespace QUADEDOR.Alderel
             this.chkOfflineInFlagQ.Name = "chkOfflineInFlagQ";
             this.chkOfflineInFlagQ.Size = new System.Drawing.Size(120, 27);
             this.chkOfflineInFlagQ.TabIndex = 11;
-            this.chkOfflineInFlagQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.chkOfflineInFlagQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkOfflineInFlag
             // 
@@ -648,7 +650,7 @@ namespace QUADEDOR.Alderel
             this.chkOfflineInFlag.ControlDataCol = "VOfflineInFlag";
             this.chkOfflineInFlag.ControlLabel = "[下线入库标识]";
             this.chkOfflineInFlag.DisplayOnly = false;
-            this.chkOfflineInFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.chkOfflineInFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkOfflineInFlag.ErroCode = 0;
             this.chkOfflineInFlag.LabelLeft = true;
             this.chkOfflineInFlag.LabelWidth = 100;
@@ -660,7 +662,7 @@ namespace QUADEDOR.Alderel
             this.chkOfflineInFlag.Size = new System.Drawing.Size(120, 27);
             this.chkOfflineInFlag.TabIndex = 4;
             this.chkOfflineInFlag.TabStop = false;
-            this.chkOfflineInFlag.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.chkOfflineInFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -669,7 +671,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;

@@ -15,6 +15,7 @@ namespace QUADEDOR.Alderel
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.InventoryCheckSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// This screen handles loss write-off requests: browse by date and status, edit drafts, and
@@ -67,7 +68,7 @@ namespace QUADEDOR.Alderel
             //登陆用户connection
             this.loginKey = GetLoginKey<LoginKey>();
             //界面控制模式
-            this.SelectedStyle = STStyle.Other;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";//设定键关值
             this.loginKey_Temp = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             //事件绑定
@@ -117,17 +118,17 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]  { 
-                ToolButton.SSTDPMAIN_ADD,       //增加
-                ToolButton.SSTDPMAIN_QUERY,     //查询
-                ToolButton.SSTDPMAIN_SAVE,      //保存
-                ToolButton.SSTDPMAIN_DELETE,    //删除
-                ToolButton.SSTDPMAIN_EXIT ,     //退出
+                ToolButton.Add,       //增加
+                ToolButton.Refresh,     //查询
+                ToolButton.Save,      //保存
+                ToolButton.Delete,    //删除
+                ToolButton.Close ,     //退出
                 ToolButton.SSTSPBROWSE_JUMPTOBROWSE,    //跳转到修改
-                ToolButton.SSTSPMAINTAIN_CANCEL ,   //取消
-                ToolButton.SSTDPMAIN_MORDIFY,       //修改
-                ToolButton.SSTDPMAIN_COPY,          //复制
-                ToolButton.SSTDPMAIN_SUBMIT,        //提交
-                ToolButton.QUICKADD                 //草稿录入
+                ToolButton.Cancel ,   //取消
+                ToolButton.Modify,       //修改
+                ToolButton.CopyRecord,          //复制
+                ToolButton.Submit,        //提交
+                ToolButton.Add                 //草稿录入
             };
         }
         #endregion
@@ -141,16 +142,16 @@ namespace QUADEDOR.Alderel
             //行数据状态选择
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SSTDPMAIN_QUERY://查询
+                case ToolButton.Refresh://查询
                     DoQuery();
                     break;
-                case ToolButton.SSTDPMAIN_ADD://增加
+                case ToolButton.Add://增加
                     result = DOAdd();
                     break;
-                case ToolButton.SSTDPMAIN_SAVE:         //保存
+                case ToolButton.Save:         //保存
                     result = DOSave();
                     break;
-                case ToolButton.SSTDPMAIN_DELETE:
+                case ToolButton.Delete:
                     result = DODelete();
                     break;
                 default:
@@ -180,7 +181,7 @@ namespace QUADEDOR.Alderel
             string[] roles = { loginKey.OperatorId.ToString(), loginKey.LanguageCode };
             this.qsNWHID.BindingSource("5847", roles, "NMPhysicalWHID", "VPhysicalWHText", "vphysicalwh");
             // The default search range runs from the first day of the current month to today.
-            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.BeginOfMonth);
+            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
             // Toolbar visibility is set on load, and then the attachment button is hidden again.
             SetToolButtonVisble();
@@ -245,22 +246,22 @@ namespace QUADEDOR.Alderel
                 // together with the group's Enabled state, so both agree on whether the area is
                 // locked.
                 this.gpbSTDPMaintain.Enabled = false;
-                this.qsNWHID.EditMode = ControlEditMode.Browse;
-                this.txtVVIN.EditMode = ControlEditMode.Browse;
+                this.qsNWHID.EditMode = ControlEditMode.AnyEdit;
+                this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 this.gpbSTDPMaintain.Enabled = true;
-                this.qsNWHID.EditMode = ControlEditMode.Update;
-                this.txtVVIN.EditMode = ControlEditMode.Update;
+                this.qsNWHID.EditMode = ControlEditMode.AnyEdit;
+                this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
             }
         }
         //设置工具栏按钮
         private void SetToolButtonVisble()
         {
-            base.ChangeToolStripButtonVisible(ToolButton.SSTDPMAIN_ADD, true);
-            base.ChangeToolStripButtonVisible(ToolButton.SSTDPMAIN_DELETE, true);
-            base.ChangeToolStripButtonVisible(ToolButton.SSTDPMAIN_MORDIFY, true);
+            base.ChangeToolStripButtonVisible(ToolButton.Add, true);
+            base.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+            base.ChangeToolStripButtonVisible(ToolButton.Modify, true);
             base.ChangeToolStripButtonVisible("UpLoadAttachment", true);
         }
 
@@ -270,7 +271,7 @@ namespace QUADEDOR.Alderel
         {
             // Workflow buttons act only while the screen is in MODIFY state. Otherwise a warning
             // is shown and the workflow is halted.
-            if (this.CurrentRowState != ContainerState.MODIFY)
+            if (this.CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");//当前处于查询数据界面，不允许操作
                 this.workFlowBar.NeedContinue = false;
@@ -446,8 +447,8 @@ namespace QUADEDOR.Alderel
                     // The start date is cut to the beginning of its day and the end date to the
                     // end of its day, so both boundary days are covered whole. For example, the
                     // 1st to the 5th covers the 1st at 00:00 through the end of the 5th.
-                    dataSouce = proxy.GetInvLossOutAplyList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.BeginOfDay),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndOfDay),
+                    dataSouce = proxy.GetInvLossOutAplyList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                         vfinishstate,
                         TransCode,
                         loginKey);
@@ -760,7 +761,7 @@ namespace QUADEDOR.Alderel
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -773,7 +774,7 @@ namespace QUADEDOR.Alderel
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 121;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -781,7 +782,7 @@ namespace QUADEDOR.Alderel
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -794,7 +795,7 @@ namespace QUADEDOR.Alderel
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 120;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -806,7 +807,7 @@ namespace QUADEDOR.Alderel
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -827,7 +828,7 @@ namespace QUADEDOR.Alderel
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单编号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -853,7 +854,7 @@ namespace QUADEDOR.Alderel
             this.qsNWHID.ControlDataCol = "NWHID|VWHTEXT|VWH";
             this.qsNWHID.ControlLabel = "*仓库代码1";
             this.qsNWHID.DisplayOnly = false;
-            this.qsNWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWHID.ErroCode = 0;
             this.qsNWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHID.IsShowError = true;
@@ -878,7 +879,7 @@ namespace QUADEDOR.Alderel
             this.qsnoperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsnoperator.ControlLabel = "操作员1";
             this.qsnoperator.DisplayOnly = false;
-            this.qsnoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsnoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnoperator.ErroCode = 0;
             this.qsnoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnoperator.IsShowError = true;
@@ -903,7 +904,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ControlDataCol = "DTStamp";
             this.dateTimeControl1.ControlLabel = "时间戳1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 100;
@@ -916,7 +917,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(127, 27);
             this.dateTimeControl1.TabIndex = 315;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // numericUpDownControl1
@@ -926,7 +927,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.ControlLabel = "ID1";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "ID";
@@ -948,7 +949,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.TabIndex = 314;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.Visible = false;
             // 
             // dtDOPERATE
@@ -957,7 +958,7 @@ namespace QUADEDOR.Alderel
             this.dtDOPERATE.ControlDataCol = "doperate";
             this.dtDOPERATE.ControlLabel = "操作日期1";
             this.dtDOPERATE.DisplayOnly = false;
-            this.dtDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOPERATE.ErroCode = 0;
             this.dtDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPERATE.LabelWidth = 120;
@@ -971,7 +972,7 @@ namespace QUADEDOR.Alderel
             this.dtDOPERATE.Size = new System.Drawing.Size(246, 27);
             this.dtDOPERATE.TabIndex = 313;
             this.dtDOPERATE.TabStop = false;
-            this.dtDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsnthird
             // 
@@ -980,7 +981,7 @@ namespace QUADEDOR.Alderel
             this.qsnthird.ControlDataCol = "nthird|vthirdname|vthird";
             this.qsnthird.ControlLabel = "确认操作员1";
             this.qsnthird.DisplayOnly = false;
-            this.qsnthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsnthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnthird.ErroCode = 0;
             this.qsnthird.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnthird.IsShowError = true;
@@ -1005,7 +1006,7 @@ namespace QUADEDOR.Alderel
             this.dtcdthird.ControlDataCol = "dthird";
             this.dtcdthird.ControlLabel = "确认日期1";
             this.dtcdthird.DisplayOnly = false;
-            this.dtcdthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcdthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdthird.ErroCode = 0;
             this.dtcdthird.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdthird.LabelWidth = 120;
@@ -1019,7 +1020,7 @@ namespace QUADEDOR.Alderel
             this.dtcdthird.Size = new System.Drawing.Size(246, 27);
             this.dtcdthird.TabIndex = 324;
             this.dtcdthird.TabStop = false;
-            this.dtcdthird.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdthird.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsnsecond
             // 
@@ -1028,7 +1029,7 @@ namespace QUADEDOR.Alderel
             this.qsnsecond.ControlDataCol = "nsecond|vsecondname|vsecond";
             this.qsnsecond.ControlLabel = "二审操作员1";
             this.qsnsecond.DisplayOnly = false;
-            this.qsnsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsnsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnsecond.ErroCode = 0;
             this.qsnsecond.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnsecond.IsShowError = true;
@@ -1053,7 +1054,7 @@ namespace QUADEDOR.Alderel
             this.dtcdsecond.ControlDataCol = "dsecond";
             this.dtcdsecond.ControlLabel = "二审日期1";
             this.dtcdsecond.DisplayOnly = false;
-            this.dtcdsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcdsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdsecond.ErroCode = 0;
             this.dtcdsecond.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdsecond.LabelWidth = 120;
@@ -1067,7 +1068,7 @@ namespace QUADEDOR.Alderel
             this.dtcdsecond.Size = new System.Drawing.Size(246, 27);
             this.dtcdsecond.TabIndex = 322;
             this.dtcdsecond.TabStop = false;
-            this.dtcdsecond.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdsecond.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsnfirst
             // 
@@ -1076,7 +1077,7 @@ namespace QUADEDOR.Alderel
             this.qsnfirst.ControlDataCol = "nfirst|vfirstname|vfirst";
             this.qsnfirst.ControlLabel = "一审操作员1";
             this.qsnfirst.DisplayOnly = false;
-            this.qsnfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsnfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnfirst.ErroCode = 0;
             this.qsnfirst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnfirst.IsShowError = true;
@@ -1101,7 +1102,7 @@ namespace QUADEDOR.Alderel
             this.dtcdfirst.ControlDataCol = "dfirst";
             this.dtcdfirst.ControlLabel = "一审日期1";
             this.dtcdfirst.DisplayOnly = false;
-            this.dtcdfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcdfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdfirst.ErroCode = 0;
             this.dtcdfirst.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdfirst.LabelWidth = 120;
@@ -1115,7 +1116,7 @@ namespace QUADEDOR.Alderel
             this.dtcdfirst.Size = new System.Drawing.Size(246, 27);
             this.dtcdfirst.TabIndex = 320;
             this.dtcdfirst.TabStop = false;
-            this.dtcdfirst.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdfirst.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // Rtxtvapprovalopinion3
             // 
@@ -1124,7 +1125,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion3.ControlDataCol = "vapprovalopinion3";
             this.Rtxtvapprovalopinion3.ControlLabel = "确认意见1";
             this.Rtxtvapprovalopinion3.DisplayOnly = false;
-            this.Rtxtvapprovalopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.Rtxtvapprovalopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Rtxtvapprovalopinion3.ErroCode = 0;
             this.Rtxtvapprovalopinion3.ForceLengthLimit = false;
             this.Rtxtvapprovalopinion3.LabelWidth = 100;
@@ -1147,7 +1148,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion2.ControlDataCol = "vapprovalopinion2";
             this.Rtxtvapprovalopinion2.ControlLabel = "二审意见1";
             this.Rtxtvapprovalopinion2.DisplayOnly = false;
-            this.Rtxtvapprovalopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.Rtxtvapprovalopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Rtxtvapprovalopinion2.ErroCode = 0;
             this.Rtxtvapprovalopinion2.ForceLengthLimit = false;
             this.Rtxtvapprovalopinion2.LabelWidth = 100;
@@ -1170,7 +1171,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion1.ControlDataCol = "vapprovalopinion1";
             this.Rtxtvapprovalopinion1.ControlLabel = "一审意见1";
             this.Rtxtvapprovalopinion1.DisplayOnly = false;
-            this.Rtxtvapprovalopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.Rtxtvapprovalopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.Rtxtvapprovalopinion1.ErroCode = 0;
             this.Rtxtvapprovalopinion1.ForceLengthLimit = false;
             this.Rtxtvapprovalopinion1.LabelWidth = 100;
@@ -1196,7 +1197,7 @@ namespace QUADEDOR.Alderel
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -1218,7 +1219,7 @@ namespace QUADEDOR.Alderel
             this.txtVENGIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGIN.ControlLabel = "发动机号1";
             this.txtVENGIN.DisplayOnly = false;
-            this.txtVENGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGIN.ErroCode = 0;
             this.txtVENGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGIN.LabelWidth = 100;
@@ -1243,7 +1244,7 @@ namespace QUADEDOR.Alderel
             this.dtddateofin.ControlDataCol = "DDATEOFIN";
             this.dtddateofin.ControlLabel = "入库日期1";
             this.dtddateofin.DisplayOnly = false;
-            this.dtddateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtddateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtddateofin.ErroCode = 0;
             this.dtddateofin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtddateofin.LabelWidth = 120;
@@ -1257,7 +1258,7 @@ namespace QUADEDOR.Alderel
             this.dtddateofin.Size = new System.Drawing.Size(246, 27);
             this.dtddateofin.TabIndex = 329;
             this.dtddateofin.TabStop = false;
-            this.dtddateofin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtddateofin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVVIN
             // 
@@ -1266,7 +1267,7 @@ namespace QUADEDOR.Alderel
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "*VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1304,7 +1305,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "nproductid|vproductcode|vproductcode";
             this.qsProduct.ControlLabel = "产品代码1";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;

@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -243,7 +243,7 @@ namespace QUADEDOR.Alderel
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 124;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Alderel
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 123;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(200, 27);
             this.cobVFINISHSTATEQ.TabIndex = 122;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVIN
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.Alderel
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "*VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.dtddateofin.ControlDataCol = "DDATEOFIN";
             this.dtddateofin.ControlLabel = "入库日期1";
             this.dtddateofin.DisplayOnly = false;
-            this.dtddateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtddateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtddateofin.ErroCode = 0;
             this.dtddateofin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtddateofin.LabelWidth = 120;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.dtddateofin.Size = new System.Drawing.Size(246, 27);
             this.dtddateofin.TabIndex = 349;
             this.dtddateofin.TabStop = false;
-            this.dtddateofin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtddateofin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVENGIN
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.Alderel
             this.txtVENGIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGIN.ControlLabel = "发动机号1";
             this.txtVENGIN.DisplayOnly = false;
-            this.txtVENGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVENGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGIN.ErroCode = 0;
             this.txtVENGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGIN.LabelWidth = 100;
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -387,7 +387,7 @@ namespace QUADEDOR.Alderel
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(229, 27);
             this.cobVFINISHSTATE.TabIndex = 347;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsnthird
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             this.qsnthird.ControlDataCol = "nthird|vthirdname|vthird";
             this.qsnthird.ControlLabel = "确认操作员1";
             this.qsnthird.DisplayOnly = false;
-            this.qsnthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsnthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsnthird.ErroCode = 0;
             this.qsnthird.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnthird.IsShowError = true;
@@ -413,7 +413,7 @@ namespace QUADEDOR.Alderel
             this.qsnthird.SubordinateLength = 137;
             this.qsnthird.TabIndex = 346;
             this.qsnthird.TabStop = false;
-            this.qsnthird.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsnthird.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcdthird
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.Alderel
             this.dtcdthird.ControlDataCol = "dthird";
             this.dtcdthird.ControlLabel = "确认日期1";
             this.dtcdthird.DisplayOnly = false;
-            this.dtcdthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcdthird.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcdthird.ErroCode = 0;
             this.dtcdthird.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdthird.LabelWidth = 120;
@@ -435,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.dtcdthird.Size = new System.Drawing.Size(246, 27);
             this.dtcdthird.TabIndex = 345;
             this.dtcdthird.TabStop = false;
-            this.dtcdthird.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdthird.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsnsecond
             // 
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel
             this.qsnsecond.ControlDataCol = "nsecond|vsecondname|vsecond";
             this.qsnsecond.ControlLabel = "二审操作员1";
             this.qsnsecond.DisplayOnly = false;
-            this.qsnsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsnsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsnsecond.ErroCode = 0;
             this.qsnsecond.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnsecond.IsShowError = true;
@@ -461,7 +461,7 @@ namespace QUADEDOR.Alderel
             this.qsnsecond.SubordinateLength = 137;
             this.qsnsecond.TabIndex = 344;
             this.qsnsecond.TabStop = false;
-            this.qsnsecond.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsnsecond.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcdsecond
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.Alderel
             this.dtcdsecond.ControlDataCol = "dsecond";
             this.dtcdsecond.ControlLabel = "二审日期1";
             this.dtcdsecond.DisplayOnly = false;
-            this.dtcdsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcdsecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcdsecond.ErroCode = 0;
             this.dtcdsecond.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdsecond.LabelWidth = 120;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Alderel
             this.dtcdsecond.Size = new System.Drawing.Size(246, 27);
             this.dtcdsecond.TabIndex = 343;
             this.dtcdsecond.TabStop = false;
-            this.dtcdsecond.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdsecond.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsnfirst
             // 
@@ -492,7 +492,7 @@ namespace QUADEDOR.Alderel
             this.qsnfirst.ControlDataCol = "nfirst|vfirstname|vfirst";
             this.qsnfirst.ControlLabel = "一审操作员1";
             this.qsnfirst.DisplayOnly = false;
-            this.qsnfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsnfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsnfirst.ErroCode = 0;
             this.qsnfirst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnfirst.IsShowError = true;
@@ -509,7 +509,7 @@ namespace QUADEDOR.Alderel
             this.qsnfirst.SubordinateLength = 137;
             this.qsnfirst.TabIndex = 342;
             this.qsnfirst.TabStop = false;
-            this.qsnfirst.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsnfirst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcdfirst
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.Alderel
             this.dtcdfirst.ControlDataCol = "dfirst";
             this.dtcdfirst.ControlLabel = "一审日期1";
             this.dtcdfirst.DisplayOnly = false;
-            this.dtcdfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcdfirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcdfirst.ErroCode = 0;
             this.dtcdfirst.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdfirst.LabelWidth = 120;
@@ -531,7 +531,7 @@ namespace QUADEDOR.Alderel
             this.dtcdfirst.Size = new System.Drawing.Size(246, 27);
             this.dtcdfirst.TabIndex = 341;
             this.dtcdfirst.TabStop = false;
-            this.dtcdfirst.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdfirst.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // Rtxtvapprovalopinion3
             // 
@@ -540,7 +540,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion3.ControlDataCol = "vapprovalopinion3";
             this.Rtxtvapprovalopinion3.ControlLabel = "确认意见1";
             this.Rtxtvapprovalopinion3.DisplayOnly = false;
-            this.Rtxtvapprovalopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.Rtxtvapprovalopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Rtxtvapprovalopinion3.ErroCode = 0;
             this.Rtxtvapprovalopinion3.ForceLengthLimit = false;
             this.Rtxtvapprovalopinion3.LabelWidth = 100;
@@ -554,7 +554,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion3.Size = new System.Drawing.Size(718, 27);
             this.Rtxtvapprovalopinion3.TabIndex = 340;
             this.Rtxtvapprovalopinion3.TabStop = false;
-            this.Rtxtvapprovalopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.Rtxtvapprovalopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // Rtxtvapprovalopinion2
             // 
@@ -563,7 +563,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion2.ControlDataCol = "vapprovalopinion2";
             this.Rtxtvapprovalopinion2.ControlLabel = "二审意见1";
             this.Rtxtvapprovalopinion2.DisplayOnly = false;
-            this.Rtxtvapprovalopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.Rtxtvapprovalopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Rtxtvapprovalopinion2.ErroCode = 0;
             this.Rtxtvapprovalopinion2.ForceLengthLimit = false;
             this.Rtxtvapprovalopinion2.LabelWidth = 100;
@@ -577,7 +577,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion2.Size = new System.Drawing.Size(718, 27);
             this.Rtxtvapprovalopinion2.TabIndex = 339;
             this.Rtxtvapprovalopinion2.TabStop = false;
-            this.Rtxtvapprovalopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.Rtxtvapprovalopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // Rtxtvapprovalopinion1
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion1.ControlDataCol = "vapprovalopinion1";
             this.Rtxtvapprovalopinion1.ControlLabel = "一审意见1";
             this.Rtxtvapprovalopinion1.DisplayOnly = false;
-            this.Rtxtvapprovalopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.Rtxtvapprovalopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Rtxtvapprovalopinion1.ErroCode = 0;
             this.Rtxtvapprovalopinion1.ForceLengthLimit = false;
             this.Rtxtvapprovalopinion1.LabelWidth = 100;
@@ -600,7 +600,7 @@ namespace QUADEDOR.Alderel
             this.Rtxtvapprovalopinion1.Size = new System.Drawing.Size(718, 27);
             this.Rtxtvapprovalopinion1.TabIndex = 338;
             this.Rtxtvapprovalopinion1.TabStop = false;
-            this.Rtxtvapprovalopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.Rtxtvapprovalopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsnoperator
             // 
@@ -609,7 +609,7 @@ namespace QUADEDOR.Alderel
             this.qsnoperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsnoperator.ControlLabel = "操作员1";
             this.qsnoperator.DisplayOnly = false;
-            this.qsnoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsnoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsnoperator.ErroCode = 0;
             this.qsnoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnoperator.IsShowError = true;
@@ -626,7 +626,7 @@ namespace QUADEDOR.Alderel
             this.qsnoperator.SubordinateLength = 137;
             this.qsnoperator.TabIndex = 337;
             this.qsnoperator.TabStop = false;
-            this.qsnoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsnoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOPERATE
             // 
@@ -634,7 +634,7 @@ namespace QUADEDOR.Alderel
             this.dtDOPERATE.ControlDataCol = "doperate";
             this.dtDOPERATE.ControlLabel = "操作日期1";
             this.dtDOPERATE.DisplayOnly = false;
-            this.dtDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPERATE.ErroCode = 0;
             this.dtDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPERATE.LabelWidth = 120;
@@ -648,7 +648,7 @@ namespace QUADEDOR.Alderel
             this.dtDOPERATE.Size = new System.Drawing.Size(246, 27);
             this.dtDOPERATE.TabIndex = 336;
             this.dtDOPERATE.TabStop = false;
-            this.dtDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBILLNO
             // 
@@ -657,7 +657,7 @@ namespace QUADEDOR.Alderel
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单编号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -683,7 +683,7 @@ namespace QUADEDOR.Alderel
             this.qsNWHID.ControlDataCol = "NWHID|VWHTEXT|VWH";
             this.qsNWHID.ControlLabel = "*仓库代码1";
             this.qsNWHID.DisplayOnly = false;
-            this.qsNWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWHID.ErroCode = 0;
             this.qsNWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHID.IsShowError = true;
@@ -700,7 +700,7 @@ namespace QUADEDOR.Alderel
             this.qsNWHID.SubordinateLength = 189;
             this.qsNWHID.TabIndex = 335;
             this.qsNWHID.TabStop = false;
-            this.qsNWHID.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNWHID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProduct
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.ControlDataCol = "nproductid|vproductcode|vproductcode";
             this.qsProduct.ControlLabel = "产品代码1";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -726,7 +726,7 @@ namespace QUADEDOR.Alderel
             this.qsProduct.SubordinateLength = 0;
             this.qsProduct.TabIndex = 334;
             this.qsProduct.TabStop = false;
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeControl1
             // 
@@ -734,7 +734,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ControlDataCol = "DTStamp";
             this.dateTimeControl1.ControlLabel = "时间戳1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 100;
@@ -747,7 +747,7 @@ namespace QUADEDOR.Alderel
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(127, 27);
             this.dateTimeControl1.TabIndex = 315;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // groupBox2
@@ -780,7 +780,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.ControlLabel = "ID1";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "ID";
@@ -802,7 +802,7 @@ namespace QUADEDOR.Alderel
             this.numericUpDownControl1.TabIndex = 314;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.Visible = false;
             // 
             // UI_ALDEREL_WHM_038

@@ -28,7 +28,7 @@ namespace QUADEDOR.Alderel
         private void MyInit()
         {
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.InventoryCheckSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.DataBinding;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             // "ID" is the key used to match the bound entity to its grid row.
             this.PrimaryKey = "ID";
             loginKey_Temp = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
@@ -49,12 +49,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Modify,
                 ToolButton.Save,
                 ToolButton.Cancel,
                 ToolButton.Delete,
-                ToolButton.TaskSearch
+                ToolButton.Refresh
             };
 
         }
@@ -182,27 +182,27 @@ namespace QUADEDOR.Alderel
                 gpbSTDPMaintain.Enabled = true;
                 if (vFinishstate == "10")
                 {
-                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.Modify;
-                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.ReadOnly;
-                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.ReadOnly;
+                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.AnyEdit;
+                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.NoEdit;
+                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.NoEdit;
                 }
                 if (vFinishstate == "20")
                 {
-                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.ReadOnly;
-                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.Modify;
-                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.ReadOnly;
+                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.NoEdit;
+                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.AnyEdit;
+                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.NoEdit;
                 }
                 if (vFinishstate == "30")
                 {
-                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.ReadOnly;
-                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.ReadOnly;
-                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.Modify;
+                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.NoEdit;
+                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.NoEdit;
+                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.AnyEdit;
                 }
                 if (vFinishstate == "40")
                 {
-                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.ReadOnly;
-                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.ReadOnly;
-                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.ReadOnly;
+                    Rtxtvapprovalopinion1.EditMode = ControlEditMode.NoEdit;
+                    Rtxtvapprovalopinion2.EditMode = ControlEditMode.NoEdit;
+                    Rtxtvapprovalopinion3.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -210,14 +210,14 @@ namespace QUADEDOR.Alderel
         private void SetToolButtonVisble()
         {
 
-            this.ChangeToolStripButtonVisible(ToolButton.New, true);
+            this.ChangeToolStripButtonVisible(ToolButton.Add, true);
             this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
             this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
         }
 
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (this.CurrentRowState != ContainerState.Edit)
+            if (this.CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Alderel
 
                     // The start date is cut to the beginning of its day and the end date to the
                     // end of its day, so both boundary days are fully included.
-                    BList = client.GetInvLossOutAplyList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Begin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End), vStates, this.TransCode, loginKey);
+                    BList = client.GetInvLossOutAplyList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd), vStates, this.TransCode, loginKey);
                     dgvSTDPBrowse.SetDataSource("DO_InvLossOutAply", BList);
 
                     isOK = true;

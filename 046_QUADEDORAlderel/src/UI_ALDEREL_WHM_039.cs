@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -150,7 +151,7 @@ namespace QUADEDOR.Alderel
         {
             // The month picker starts on the first day of the current system month. The day
             // arithmetic in CellValueChanged relies on this.
-            dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.qsPropertyWH.BindingSource("10061", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "NPropertyWHID", "VPropertyWHText", "VPROPERTYWH");
             this.qsFactory.BindingSource("24222", new string[] { (RunTimeInformation.Language), RunTimeInformation.Userid.ToString() }, "NFactoryID", "VFactoryText", "VFactory");
         }
@@ -163,12 +164,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-            ToolButton.buttonSave,
-            ToolButton.buttonAppend,
-            ToolButton.buttonRefresh,
-            ToolButton.buttonDelete,
+            ToolButton.Save,
+            ToolButton.Add,
+            ToolButton.Refresh,
+            ToolButton.Delete,
             ToolButton.buttonSingle,
-            ToolButton.buttonExit 
+            ToolButton.Close 
             };
 
             this.SelfDefineButtons = new string[][]{
@@ -185,11 +186,11 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     Save_Click();
                     break;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.EventArguments;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -11,6 +10,7 @@ using QUADEDOR.Proxy.WarehouseProxy;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
 using tempUrl = QUADEDOR.Proxy.WarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -218,7 +218,7 @@ namespace QUADEDOR.Alderel
             this.txtVFactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFactory.ControlLabel = "生产厂代码1";
             this.txtVFactory.DisplayOnly = false;
-            this.txtVFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFactory.ErroCode = 0;
             this.txtVFactory.ForceLengthLimit = true;
             this.txtVFactory.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.txtVFactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFactoryText.ControlLabel = "生产厂简称1";
             this.txtVFactoryText.DisplayOnly = false;
-            this.txtVFactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVFactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFactoryText.ErroCode = 0;
             this.txtVFactoryText.ForceLengthLimit = true;
             this.txtVFactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel
             this.txtVFactoryLongText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFactoryLongText.ControlLabel = "生产厂名称1";
             this.txtVFactoryLongText.DisplayOnly = false;
-            this.txtVFactoryLongText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVFactoryLongText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFactoryLongText.ErroCode = 0;
             this.txtVFactoryLongText.ForceLengthLimit = true;
             this.txtVFactoryLongText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.qsVProvince.ControlDataCol = "NProvinceID|VProvinceText|VProvince";
             this.qsVProvince.ControlLabel = "省份1";
             this.qsVProvince.DisplayOnly = false;
-            this.qsVProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.qsVProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProvince.ErroCode = 0;
             this.qsVProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProvince.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.Alderel
             this.qsVProvince.Size = new System.Drawing.Size(241, 27);
             this.qsVProvince.SubordinateLength = 85;
             this.qsVProvince.TabIndex = 5;
-            this.qsVProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsVProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVCity
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.qsVCity.ControlDataCol = "NCityID|VCityText|VCity";
             this.qsVCity.ControlLabel = "城市1";
             this.qsVCity.DisplayOnly = false;
-            this.qsVCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.qsVCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCity.ErroCode = 0;
             this.qsVCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCity.IsShowError = true;
@@ -337,7 +337,7 @@ namespace QUADEDOR.Alderel
             this.qsVCity.Size = new System.Drawing.Size(241, 27);
             this.qsVCity.SubordinateLength = 85;
             this.qsVCity.TabIndex = 6;
-            this.qsVCity.validType = SOLRIFEN.UI.UserControls.ValidType.Char;            
+            this.qsVCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            
             // 
             // qsVCounty
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.qsVCounty.ControlDataCol = "NCountyID|VCountyText|VCounty";
             this.qsVCounty.ControlLabel = "区县1";
             this.qsVCounty.DisplayOnly = false;
-            this.qsVCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.qsVCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCounty.ErroCode = 0;
             this.qsVCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCounty.IsShowError = true;
@@ -362,7 +362,7 @@ namespace QUADEDOR.Alderel
             this.qsVCounty.Size = new System.Drawing.Size(231, 27);
             this.qsVCounty.SubordinateLength = 85;
             this.qsVCounty.TabIndex = 7;
-            this.qsVCounty.validType = SOLRIFEN.UI.UserControls.ValidType.Char;            
+            this.qsVCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            
             // 
             // txtVTel
             // 
@@ -371,7 +371,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.ForceLengthLimit = true;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil.ControlLabel = "移动电话1";
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.ForceLengthLimit = true;
             this.txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -423,7 +423,7 @@ namespace QUADEDOR.Alderel
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFax.ControlLabel = "传真1";
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.ForceLengthLimit = true;
             this.txtVFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Alderel
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.ForceLengthLimit = true;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -475,7 +475,7 @@ namespace QUADEDOR.Alderel
             this.txtVPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPrincipal.ControlLabel = "负责人";
             this.txtVPrincipal.DisplayOnly = false;
-            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPrincipal.ErroCode = 0;
             this.txtVPrincipal.ForceLengthLimit = true;
             this.txtVPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -501,7 +501,7 @@ namespace QUADEDOR.Alderel
             this.txtVCorpration.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCorpration.ControlLabel = "法人1";
             this.txtVCorpration.DisplayOnly = false;
-            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVCorpration.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCorpration.ErroCode = 0;
             this.txtVCorpration.ForceLengthLimit = true;
             this.txtVCorpration.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -527,7 +527,7 @@ namespace QUADEDOR.Alderel
             this.txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVE_mail.ControlLabel = "E-mail1";
             this.txtVE_mail.DisplayOnly = false;
-            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVE_mail.ErroCode = 0;
             this.txtVE_mail.ForceLengthLimit = true;
             this.txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Alderel
             this.txtVBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBank.ControlLabel = "开户行1";
             this.txtVBank.DisplayOnly = false;
-            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBank.ErroCode = 0;
             this.txtVBank.ForceLengthLimit = true;
             this.txtVBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -579,7 +579,7 @@ namespace QUADEDOR.Alderel
             this.txtVAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAccounts.ControlLabel = "账号1";
             this.txtVAccounts.DisplayOnly = false;
-            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAccounts.ErroCode = 0;
             this.txtVAccounts.ForceLengthLimit = true;
             this.txtVAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -605,7 +605,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "地址1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.ForceLengthLimit = true;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -631,7 +631,7 @@ namespace QUADEDOR.Alderel
             this.txtVRegistAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRegistAddress.ControlLabel = "注册地址1";
             this.txtVRegistAddress.DisplayOnly = false;
-            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVRegistAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRegistAddress.ErroCode = 0;
             this.txtVRegistAddress.ForceLengthLimit = true;
             this.txtVRegistAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -657,7 +657,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "备注1";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.ForceLengthLimit = true;
             this.txtVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -683,7 +683,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.ControlDataCol = "NOperatorID|VOperatorText|VOperator";
             this.qsVOperatorText.ControlLabel = "操作员姓名1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -700,7 +700,7 @@ namespace QUADEDOR.Alderel
             this.qsVOperatorText.SubordinateLength = 163;
             this.qsVOperatorText.TabIndex = 19;
             this.qsVOperatorText.TabStop = false;
-            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.Char;            
+            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            
             // 
             // dtcDNewDate
             // 
@@ -708,7 +708,7 @@ namespace QUADEDOR.Alderel
             this.dtcDNewDate.ControlDataCol = "DNewDate";
             this.dtcDNewDate.ControlLabel = "建档日期1";
             this.dtcDNewDate.DisplayOnly = false;
-            this.dtcDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDNewDate.ErroCode = 0;
             this.dtcDNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDNewDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -723,7 +723,7 @@ namespace QUADEDOR.Alderel
             this.dtcDNewDate.Size = new System.Drawing.Size(284, 27);
             this.dtcDNewDate.TabIndex = 20;
             this.dtcDNewDate.TabStop = false;
-            this.dtcDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVDefaultPropertyWHText
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.Alderel
             this.qsVDefaultPropertyWHText.ControlDataCol = "NDEFAULTPROPERTYWHID|VDefaultPropertyWHText|VDEFAULTPROPERTYWH";
             this.qsVDefaultPropertyWHText.ControlLabel = "入库产权库1";
             this.qsVDefaultPropertyWHText.DisplayOnly = false;
-            this.qsVDefaultPropertyWHText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.qsVDefaultPropertyWHText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDefaultPropertyWHText.ErroCode = 0;
             this.qsVDefaultPropertyWHText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDefaultPropertyWHText.IsShowError = true;
@@ -748,7 +748,7 @@ namespace QUADEDOR.Alderel
             this.qsVDefaultPropertyWHText.Size = new System.Drawing.Size(369, 27);
             this.qsVDefaultPropertyWHText.SubordinateLength = 163;
             this.qsVDefaultPropertyWHText.TabIndex = 23;
-            this.qsVDefaultPropertyWHText.validType = SOLRIFEN.UI.UserControls.ValidType.Char;            
+            this.qsVDefaultPropertyWHText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            
             // 
             // qsVDefaultPhysicalWHText
             // 
@@ -757,7 +757,7 @@ namespace QUADEDOR.Alderel
             this.qsVDefaultPhysicalWHText.ControlDataCol = "NDEFAULTPHYSICALWHID|VDefaultPhysicalWHText|VDEFAULTPHYSICALWH";
             this.qsVDefaultPhysicalWHText.ControlLabel = "入库物理库1";
             this.qsVDefaultPhysicalWHText.DisplayOnly = false;
-            this.qsVDefaultPhysicalWHText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.qsVDefaultPhysicalWHText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDefaultPhysicalWHText.ErroCode = 0;
             this.qsVDefaultPhysicalWHText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDefaultPhysicalWHText.IsShowError = true;
@@ -773,7 +773,7 @@ namespace QUADEDOR.Alderel
             this.qsVDefaultPhysicalWHText.Size = new System.Drawing.Size(369, 27);
             this.qsVDefaultPhysicalWHText.SubordinateLength = 163;
             this.qsVDefaultPhysicalWHText.TabIndex = 24;
-            this.qsVDefaultPhysicalWHText.validType = SOLRIFEN.UI.UserControls.ValidType.Char;            
+            this.qsVDefaultPhysicalWHText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            
             // 
             // qsVDefaultWHAreaText
             // 
@@ -782,7 +782,7 @@ namespace QUADEDOR.Alderel
             this.qsVDefaultWHAreaText.ControlDataCol = "NDEFAULTWHAREAID|VDefaultWHAreaText|VDEFAULTWHAREA";
             this.qsVDefaultWHAreaText.ControlLabel = "入库库区1";
             this.qsVDefaultWHAreaText.DisplayOnly = false;
-            this.qsVDefaultWHAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.qsVDefaultWHAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDefaultWHAreaText.ErroCode = 0;
             this.qsVDefaultWHAreaText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDefaultWHAreaText.IsShowError = true;
@@ -798,7 +798,7 @@ namespace QUADEDOR.Alderel
             this.qsVDefaultWHAreaText.Size = new System.Drawing.Size(369, 27);
             this.qsVDefaultWHAreaText.SubordinateLength = 163;
             this.qsVDefaultWHAreaText.TabIndex = 25;
-            this.qsVDefaultWHAreaText.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsVDefaultWHAreaText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVStop
             // 
@@ -806,7 +806,7 @@ namespace QUADEDOR.Alderel
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -817,7 +817,7 @@ namespace QUADEDOR.Alderel
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 3;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Char;            
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            
             // 
             // dtStop
             // 
@@ -825,7 +825,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.ControlDataCol = "DSTOP";
             this.dtStop.ControlLabel = "userLabel1";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -841,7 +841,7 @@ namespace QUADEDOR.Alderel
             this.dtStop.Size = new System.Drawing.Size(144, 27);
             this.dtStop.TabIndex = 4;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -850,7 +850,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -879,7 +879,7 @@ namespace QUADEDOR.Alderel
             this.cobFactoryType.ControlLabel = "[工厂类型]";
             this.cobFactoryType.DisplayOnly = false;
             this.cobFactoryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFactoryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.cobFactoryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFactoryType.ErroCode = 0;
             this.cobFactoryType.LabelWidth = 100;
             this.cobFactoryType.LanguageColumn = "VFactoryType";
@@ -891,7 +891,7 @@ namespace QUADEDOR.Alderel
             this.cobFactoryType.SelectedIndex = -1;
             this.cobFactoryType.Size = new System.Drawing.Size(205, 27);
             this.cobFactoryType.TabIndex = 26;
-            this.cobFactoryType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobFactoryType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProductCorp
             // 
@@ -903,7 +903,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[*制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 100;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -916,7 +916,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.Size = new System.Drawing.Size(370, 27);
             this.cobProductCorp.TabIndex = 27;
             this.cobProductCorp.Tag = "True";
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVOrderFlag
             // 
@@ -924,7 +924,7 @@ namespace QUADEDOR.Alderel
             this.cbVOrderFlag.ControlDataCol = "VOrderFlag";
             this.cbVOrderFlag.ControlLabel = "订单制下线1";
             this.cbVOrderFlag.DisplayOnly = false;
-            this.cbVOrderFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.cbVOrderFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVOrderFlag.ErroCode = 0;
             this.cbVOrderFlag.LabelLeft = true;
             this.cbVOrderFlag.LabelWidth = 100;
@@ -935,7 +935,7 @@ namespace QUADEDOR.Alderel
             this.cbVOrderFlag.Name = "cbVOrderFlag";
             this.cbVOrderFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVOrderFlag.TabIndex = 28;
-            this.cbVOrderFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbVOrderFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_055
             // 
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.Alderel
             // The login key has to be set before any binding or service call, since every lookup
             // and WCF call below reads language and operator from it.
             loginKey = GetLoginKey<tempUrl.LoginKey>();
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Single;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             // "ID" is the primary key the base form uses to match grid rows with edited records;
             // it is the same column the hidden txtID control is bound to.
             PrimaryKey = "ID";
@@ -1029,12 +1029,12 @@ namespace QUADEDOR.Alderel
         {
             //Main功能操作
             CommonButtons = new ToolButton[]{
-                   ToolButton.buttonAdd,
-                   ToolButton.buttonDelete,
-                   ToolButton.buttonSave,
-                   ToolButton.buttonRetrieve,
-                   ToolButton.buttonMultiLanguage,
-                   ToolButton.buttonExit
+                   ToolButton.Add,
+                   ToolButton.Delete,
+                   ToolButton.Save,
+                   ToolButton.Refresh,
+                   ToolButton.MultiLanguage,
+                   ToolButton.Close
             };
             //自定义功能操作
             SelfDefineButtons = new string[][]{         
@@ -1050,19 +1050,19 @@ namespace QUADEDOR.Alderel
             // returnFlag left true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     InitAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     returnFlag = DoSave();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     returnFlag = DoRetrieve();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     returnFlag = DoDelete();
                     break;
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     DoMultiLanguage();
                     break;
                 default:

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseProxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Query;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -34,9 +33,9 @@ namespace QUADEDOR.Alderel
             ToolButton.Add, 
             ToolButton.Save, 
             ToolButton.Refresh, 
-            ToolButton.LayOut, 
-            ToolButton.ExportData, 
-            ToolButton.ImportData,
+            ToolButton.Panel, 
+            ToolButton.ExportToExcel, 
+            ToolButton.Import,
             ToolButton.Close,
             ToolButton.Help
         };

@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(191, 27);
             this.comboBoxControl1.TabIndex = 1;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.btnQuery.ControlLabel = "Query";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.btnQuery)).LanguageColumn = "Query";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.btnQuery)).LanguageTable = "TDSBUTTON";
@@ -229,7 +229,7 @@ namespace QUADEDOR.Alderel
             this.dtOffLineDate.Size = new System.Drawing.Size(214, 27);
             this.dtOffLineDate.TabIndex = 19;
             this.dtOffLineDate.TabStop = false;
-            this.dtOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DATETIME;
+            this.dtOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.cobVehicleAttr.BindingAndSetOriginalValue = false;
             this.cobVehicleAttr.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cobVehicleAttr.ChildControlName = "none";
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.Size = new System.Drawing.Size(218, 27);
             this.cobVehicleAttr.TabIndex = 18;
             this.cobVehicleAttr.TabStop = false;
-            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVehicleType.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVehicleType.ControlDataCol = "VVehicleType";
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -445,7 +445,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID.SubordinateLength = 138;
             this.qs_nTransportUnitID.TabIndex = 73;
             this.qs_nTransportUnitID.TabStop = false;
-            this.qs_nTransportUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.STRING;
+            this.qs_nTransportUnitID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_vLicensePlate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.tb_vLicensePlate.ControlDataCol = "VLicensePlate";
             this.tb_vLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;

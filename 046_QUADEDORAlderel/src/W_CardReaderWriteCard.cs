@@ -388,7 +388,7 @@ namespace QUADEDOR.Alderel
             if (this.reader.ReadCard(ref simpleVehicleInfo))
             {
                 // Card types other than vehicle and flat car open no window.
-                if (simpleVehicleInfo.cardType == CardType.VehicleCard)
+                if (simpleVehicleInfo.cardType == CardType.VehicleCarCard)
                 {
                     W_VehicleCardInfo vehicleCardInfo = new W_VehicleCardInfo();
                     vehicleCardInfo.SetCarInfo(simpleVehicleInfo.vehicleCardinfo);

@@ -160,7 +160,7 @@ namespace QUADEDOR.Alderel
             this.dgvDisplay.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.UDCTitleBar;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDisplay.HideColumnsUndefinedInDataObject = true;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
             this.dgvDisplay.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDisplay.ShieldValueChange = false;
             this.dgvDisplay.Size = new System.Drawing.Size(792, 299);
-            this.dgvDisplay.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.UDCTitleBar;
+            this.dgvDisplay.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvDisplay.TabIndex = 1;
             // 
             // gbRetrieve
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
             this.txtLSH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLSH.ControlLabel = "LSH";
             this.txtLSH.DisplayOnly = false;
-            this.txtLSH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txtLSH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLSH.ErroCode = 0;
             this.txtLSH.ForceLengthLimit = false;
             this.txtLSH.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -232,7 +232,7 @@ namespace QUADEDOR.Alderel
             this.txtLSH.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLSH.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLSH.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLSH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtLSH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProduct
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.Alderel
             this.txtProduct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProduct.ControlLabel = "Product";
             this.txtProduct.DisplayOnly = false;
-            this.txtProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txtProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProduct.ErroCode = 0;
             this.txtProduct.ForceLengthLimit = false;
             this.txtProduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Alderel
             this.txtProduct.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProduct.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProduct.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVehicleType
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleType.ControlLabel = "VehicleType";
             this.txtVehicleType.DisplayOnly = false;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.ForceLengthLimit = false;
             this.txtVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicleType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVehicleType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVIN
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = false;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -313,7 +313,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOutWH2
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWH2.ControlLabel = "--";
             this.dtOutWH2.CustomFormat = "";
             this.dtOutWH2.DisplayOnly = false;
-            this.dtOutWH2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dtOutWH2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutWH2.ErroCode = 0;
             this.dtOutWH2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOutWH2.LabelWidth = 10;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWH2.ShowUpDown = false;
             this.dtOutWH2.Size = new System.Drawing.Size(130, 27);
             this.dtOutWH2.TabIndex = 0;
-            this.dtOutWH2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOutWH2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOutWH1
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWH1.ControlLabel = "OutWH";
             this.dtOutWH1.CustomFormat = "";
             this.dtOutWH1.DisplayOnly = false;
-            this.dtOutWH1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dtOutWH1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutWH1.ErroCode = 0;
             this.dtOutWH1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOutWH1.LabelWidth = 80;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Alderel
             this.dtOutWH1.ShowUpDown = false;
             this.dtOutWH1.Size = new System.Drawing.Size(200, 27);
             this.dtOutWH1.TabIndex = 0;
-            this.dtOutWH1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOutWH1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDeliveryDate2
             // 
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliveryDate2.ControlLabel = "--";
             this.dtDeliveryDate2.CustomFormat = "";
             this.dtDeliveryDate2.DisplayOnly = false;
-            this.dtDeliveryDate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dtDeliveryDate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDeliveryDate2.ErroCode = 0;
             this.dtDeliveryDate2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDeliveryDate2.LabelWidth = 10;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliveryDate2.ShowUpDown = false;
             this.dtDeliveryDate2.Size = new System.Drawing.Size(130, 27);
             this.dtDeliveryDate2.TabIndex = 0;
-            this.dtDeliveryDate2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDeliveryDate2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDeliveryDate1
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliveryDate1.ControlLabel = "DeliveryDate";
             this.dtDeliveryDate1.CustomFormat = "";
             this.dtDeliveryDate1.DisplayOnly = false;
-            this.dtDeliveryDate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dtDeliveryDate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDeliveryDate1.ErroCode = 0;
             this.dtDeliveryDate1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDeliveryDate1.LabelWidth = 80;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliveryDate1.ShowUpDown = false;
             this.dtDeliveryDate1.Size = new System.Drawing.Size(200, 27);
             this.dtDeliveryDate1.TabIndex = 0;
-            this.dtDeliveryDate1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDeliveryDate1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtFeedback
             // 

@@ -5,7 +5,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.MethondService;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
@@ -51,7 +50,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Print};
         }
@@ -65,7 +64,7 @@ namespace QUADEDOR.Alderel
             this.toolStripProgressBar1.Value = 10;
             this.toolStripStatusLabel2.Text = SOLRIFEN.UI.Global.LabelText.GetNotifyMessage("10205");
             this.btnQuery.Enabled = false;
-            this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Query, false);
+            this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
         }
 
         protected void SetFinishQuery()
@@ -73,7 +72,7 @@ namespace QUADEDOR.Alderel
             this.toolStripProgressBar1.Value = 100;
             this.toolStripStatusLabel2.Text = "查询完成";
             this.btnQuery.Enabled = true;
-            this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Query, true);
+            this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
         }
 
         /// <summary>

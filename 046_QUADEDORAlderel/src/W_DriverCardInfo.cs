@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.InWarehouseProxy;
-using QUADEDOR.Proxy.BackGroundDataProxy;
 using QUADEDOR.SYS03;
 
 namespace QUADEDOR.Alderel
@@ -174,7 +173,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDriverName.ControlLabel = "userLabel1";
             this.txtDriverName.DisplayOnly = true;
-            this.txtDriverName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDriverName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverName.ErroCode = 0;
             this.txtDriverName.ForceLengthLimit = false;
             this.txtDriverName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -201,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDriverCode.ControlLabel = "userLabel1";
             this.txtDriverCode.DisplayOnly = true;
-            this.txtDriverCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDriverCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverCode.ErroCode = 0;
             this.txtDriverCode.ForceLengthLimit = false;
             this.txtDriverCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

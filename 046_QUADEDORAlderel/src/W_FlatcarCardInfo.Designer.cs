@@ -71,7 +71,7 @@ namespace QUADEDOR.Alderel
             this.txtTransUnitName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTransUnitName.ControlLabel = "userLabel1";
             this.txtTransUnitName.DisplayOnly = true;
-            this.txtTransUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTransUnitName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTransUnitName.ErroCode = 0;
             this.txtTransUnitName.ForceLengthLimit = false;
             this.txtTransUnitName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
             this.txtGPSMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGPSMobile.ControlLabel = "userLabel1";
             this.txtGPSMobile.DisplayOnly = true;
-            this.txtGPSMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtGPSMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGPSMobile.ErroCode = 0;
             this.txtGPSMobile.ForceLengthLimit = false;
             this.txtGPSMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicense.ControlLabel = "userLabel1";
             this.txtLicense.DisplayOnly = true;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.ForceLengthLimit = false;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
             this.txtFlatcar.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFlatcar.ControlLabel = "userLabel1";
             this.txtFlatcar.DisplayOnly = true;
-            this.txtFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFlatcar.ErroCode = 0;
             this.txtFlatcar.ForceLengthLimit = false;
             this.txtFlatcar.LabelForeColor = System.Drawing.SystemColors.ControlText;

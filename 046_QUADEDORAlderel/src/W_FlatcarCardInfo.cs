@@ -2,12 +2,8 @@ using System;
 
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Busines;
-using SOLRIFEN.UI.Common.Model;
-using SOLRIFEN.UI.CommonFunc;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Settings;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 

@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Business;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
-using DMS.Model;
 using System.ServiceProcess;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
@@ -155,7 +153,7 @@ namespace QUADEDOR.Alderel
             try
             {
                 // On this path the same COMReader value is passed to the printer on every read.
-                if (zebraPrinter.ReadCard(COMReader,ref info, ref errInfo))
+                if (zebraPrinter.ReadCard(COMReader,ref info, out errInfo))
                 {
                     this.SetCardInfo(info);
                     return true;
@@ -294,8 +292,8 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductCode.ControlLabel = "ProductCode";
             this.txtProductCode.DisplayOnly = true;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            this.txtProductCode.ErroCode = SOLRIFEN.UI.DGlobal.ErrorCode.Success;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtProductCode.ErroCode = 0;
             this.txtProductCode.ForceLengthLimit = false;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 100;
@@ -312,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.MaxLen;
+            this.txtProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOffLineNO
             // 
@@ -321,8 +319,8 @@ namespace QUADEDOR.Alderel
             this.txtOffLineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOffLineNO.ControlLabel = "OffLineNO";
             this.txtOffLineNO.DisplayOnly = true;
-            this.txtOffLineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            this.txtOffLineNO.ErroCode = SOLRIFEN.UI.DGlobal.ErrorCode.Success;
+            this.txtOffLineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtOffLineNO.ErroCode = 0;
             this.txtOffLineNO.ForceLengthLimit = false;
             this.txtOffLineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOffLineNO.LabelWidth = 100;
@@ -339,7 +337,7 @@ namespace QUADEDOR.Alderel
             this.txtOffLineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOffLineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOffLineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOffLineNO.validType = SOLRIFEN.UI.UserControls.ValidType.MaxLen;
+            this.txtOffLineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMakeDate
             // 
@@ -348,8 +346,8 @@ namespace QUADEDOR.Alderel
             this.txtMakeDate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMakeDate.ControlLabel = "MakeDate";
             this.txtMakeDate.DisplayOnly = true;
-            this.txtMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            this.txtMakeDate.ErroCode = SOLRIFEN.UI.DGlobal.ErrorCode.Success;
+            this.txtMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtMakeDate.ErroCode = 0;
             this.txtMakeDate.ForceLengthLimit = false;
             this.txtMakeDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMakeDate.LabelWidth = 100;
@@ -366,7 +364,7 @@ namespace QUADEDOR.Alderel
             this.txtMakeDate.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMakeDate.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMakeDate.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMakeDate.validType = SOLRIFEN.UI.UserControls.ValidType.MaxLen;
+            this.txtMakeDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngine
             // 
@@ -375,8 +373,8 @@ namespace QUADEDOR.Alderel
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "EngineNO";
             this.txtEngine.DisplayOnly = true;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            this.txtEngine.ErroCode = SOLRIFEN.UI.DGlobal.ErrorCode.Success;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtEngine.ErroCode = 0;
             this.txtEngine.ForceLengthLimit = false;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -393,7 +391,7 @@ namespace QUADEDOR.Alderel
             this.txtEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEngine.validType = SOLRIFEN.UI.UserControls.ValidType.MaxLen;
+            this.txtEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -402,8 +400,8 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN";
             this.txtVin.DisplayOnly = true;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            this.txtVin.ErroCode = SOLRIFEN.UI.DGlobal.ErrorCode.Success;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -420,7 +418,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.MaxLen;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // W_VehicleCardInfo
             // 

@@ -6,17 +6,14 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.MasterInfoSVCProxy;
-using TDS.Web.Service.CommonService;
 
 using QUADEDOR.Proxy.TransportFeeSVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.Webservice;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.ProductTransationProxy;
-using QUADEDOR.Proxy.P7600DeliverManSVC;
+using TransportFeeSVCProxy = QUADEDOR.Proxy.TransportFeeSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -115,7 +112,7 @@ namespace QUADEDOR.Alderel
             this.qsVPhysicalWHQ.BindingSource("6860", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CustomerGroupID.ToString() }, "NPhysicalWHID", "vphysicalwhtext", "vphysicalwh");
             // The default range runs from the start of today up to the current time.
             this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateAndTime);
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayAndBeginTime);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // The cutoff date defaults far in the future, so the expiry filter excludes nothing
             // until the user changes it.
             this.dtFailureDateQ.ControlValue = new DateTime(3000, 1, 1);
@@ -130,7 +127,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //通用的工具栏设置
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.STSPBTN_NEW, SOLRIFEN.UI.Common.ToolButton.STSPBTN_QUERY, SOLRIFEN.UI.Common.ToolButton.STSPBTN_DELETE, SOLRIFEN.UI.Common.ToolButton.STSPBTN_SAVE, SOLRIFEN.UI.Common.ToolButton.STSPBTN_SAVEMORE, SOLRIFEN.UI.Common.ToolButton.STSPBTN_CLOSE, SOLRIFEN.UI.Common.ToolButton.CancelInput };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Cancel };
             //自定义工具栏设定
             this.SelfDefineButtons = new string[][] { new string[] { "Audit" }, new string[] { "AuditMore" }, new string[] { "AuditNotPass" }, new string[] { "BatchAuditNotPass" } };
         }
@@ -146,7 +143,7 @@ namespace QUADEDOR.Alderel
             // Built-in buttons are matched by casting the index to ToolButton. The custom buttons
             // come in as 91–94, in the same order they are listed in SelfDefineButtons in
             // GetButtons. Reordering that array would change which action each index runs.
-            if (e == SOLRIFEN.UI.Common.ToolButton.STSPBTN_QUERY) return DoQuery();
+            if (e == SOLRIFEN.UI.Common.ToolButton.Refresh) return DoQuery();
             else if (itemIndex == 91) return Audit();
             else if (itemIndex == 92) return AuditMore();
             else if (itemIndex == 93) return AuditNotPass_Click();
@@ -437,7 +434,7 @@ namespace QUADEDOR.Alderel
             // the grid. Only state "0" enables them, and every other state disables all four.
             string state = this.cobVStateM.ControlValueString;
             DateTime dstartUp = this.dtDStartUp.ControlValueDateTime;
-            DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayDateTime);
+            DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             //0未审核、1已审核、、2审核不通过、3已作废(数据库中存储的是标识，需查询)
             if (state == "0")
             {
@@ -455,7 +452,7 @@ namespace QUADEDOR.Alderel
             }
 
             //只可查看
-            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.DisPlay);
+            this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
         }
 
         #endregion

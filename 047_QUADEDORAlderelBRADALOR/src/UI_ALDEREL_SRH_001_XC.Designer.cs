@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -93,7 +93,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.Size = new System.Drawing.Size(372, 27);
             this.qsPropertyWH.SubordinateLength = 163;
             this.qsPropertyWH.TabIndex = 10;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWH
             // 
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.Size = new System.Drawing.Size(372, 27);
             this.qsPhysicalWH.SubordinateLength = 163;
             this.qsPhysicalWH.TabIndex = 11;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.Size = new System.Drawing.Size(369, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 18;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNproductID
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.Size = new System.Drawing.Size(372, 27);
             this.qsNproductID.SubordinateLength = 163;
             this.qsNproductID.TabIndex = 19;
-            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDate
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDate.ControlDataCol = "";
             this.dtDate.ControlLabel = "[日期]";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(232, 27);
             this.dtDate.TabIndex = 20;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_SRH_001_XC
             // 

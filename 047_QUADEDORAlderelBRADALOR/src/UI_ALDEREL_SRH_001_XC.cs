@@ -4,16 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.LockAndCheckForModify;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.Alderel.BRADALOR;
-using SOLRIFEN.UI.TemplateForms.Validator;
-using SOLRIFEN.UI.Global.Enum;
-using DMS.Common.WCF;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 namespace QUADEDOR.Alderel.BRADALOR
@@ -72,7 +68,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh,
-                ToolButton.Retrieve, ToolButton.Close };
+                ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

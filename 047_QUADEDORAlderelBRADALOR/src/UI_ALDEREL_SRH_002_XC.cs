@@ -42,7 +42,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             // The default range runs from the start of today to now, which always falls within a
             // single year.
-            tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayTime), GlobalClass.GetSysDate());
+            tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin), GlobalClass.GetSysDate());
             qsPropertyWH.BindingSource("104107", new string[] { loginkey.LanguageCode, loginkey.OperatorId.ToString() }, "NPropertyWHID", "VPropertyWHText", "VPROPERTYWH");
             qsSalType.BindingSource("104057", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "nsaltype", "vsaltypetext", "VSalType");
         }
@@ -54,7 +54,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             // These toolbar buttons are shown, but ToolStripItemClick handles none of them; the
             // query runs only from btnRetrieve.
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Save, ToolButton.Inquire, ToolButton.Close, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.Close, ToolButton.Print };
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     List<CellExpCompute> exp = new List<CellExpCompute>();
                     foreach (string col in expCols)
                     {
-                        exp.Add(new CellExpCommon(col, CellExpCommon.eExpression.Add));
+                        exp.Add(new CellExpCommon(col, CellExpCommon.eExpression.Sum));
                     }
 
                     // 分组表头

@@ -75,12 +75,11 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                 {
-                    SOLRIFEN.UI.Common.ToolButton.SetPanel,                   
+                    SOLRIFEN.UI.Common.ToolButton.Panel,                   
                     SOLRIFEN.UI.Common.ToolButton.Print,
-                    SOLRIFEN.UI.Common.ToolButton.PrintPreview,
-                    SOLRIFEN.UI.Common.ToolButton.Export,
-                    SOLRIFEN.UI.Common.ToolButton.exit,
-                     SOLRIFEN.UI.Common.ToolButton.Empty
+                    SOLRIFEN.UI.Common.ToolButton.Preview,
+                    SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                    SOLRIFEN.UI.Common.ToolButton.Close,
                 };
         }
 
@@ -95,7 +94,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             // stays true.
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.SetPanel:
+                case SOLRIFEN.UI.Common.ToolButton.Panel:
                     // Each tool button acts only on the grid in the selected tab.
                     if (tabControl.SelectedTab == tpTotal)
                     {
@@ -107,7 +106,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     }
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if (tabControl.SelectedTab == tpTotal)
                     {
                         dgvTotal.ExportToExcel();
@@ -118,7 +117,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     }
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     if (tabControl.SelectedTab == tpTotal)
                     {
                         dgvTotal.PrintPreview();
@@ -208,7 +207,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     //创建表达式放进Expression集
                     foreach (string col in totalCols)
                     {
-                        cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                        cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     }
 
 
@@ -333,7 +332,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             {
                 // The same three summed columns as in RetrieveData. Keep the two lists identical,
                 // or the totals change depending on which tab was open when the query ran.
-                cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+                cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
             }
 
             //设置检索数据

@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -93,7 +93,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.Size = new System.Drawing.Size(369, 27);
             this.qsNproductID.SubordinateLength = 163;
             this.qsNproductID.TabIndex = 23;
-            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.EmptyValid;
+            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.Size = new System.Drawing.Size(369, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 22;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.EmptyValid;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWH
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.Size = new System.Drawing.Size(369, 27);
             this.qsPhysicalWH.SubordinateLength = 163;
             this.qsPhysicalWH.TabIndex = 21;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.EmptyValid;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWH
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.Size = new System.Drawing.Size(369, 27);
             this.qsPropertyWH.SubordinateLength = 163;
             this.qsPropertyWH.TabIndex = 20;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.EmptyValid;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVehicleattr
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobVehicleattr.ControlLabel = "[在库状态]";
             this.cobVehicleattr.DisplayOnly = false;
             this.cobVehicleattr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserInput;
+            this.cobVehicleattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleattr.ErroCode = 0;
             this.cobVehicleattr.LabelWidth = 100;
             this.cobVehicleattr.LanguageColumn = "vvehicleattr";
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobVehicleattr.SelectedIndex = -1;
             this.cobVehicleattr.Size = new System.Drawing.Size(232, 27);
             this.cobVehicleattr.TabIndex = 24;
-            this.cobVehicleattr.validType = SOLRIFEN.UI.UserControls.ValidType.EmptyValid;
+            this.cobVehicleattr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_SRH_004_XC
             // 

@@ -46,7 +46,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.ToolRetrieve, ToolButton.ToolPrint, ToolButton.ToolExportExcel, ToolButton.ToolNew, ToolButton.ToolRefresh, ToolButton.ToolSave };
+            this.CommonButtons = new[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Add, ToolButton.Refresh, ToolButton.Save };
         }
         /// <summary>
         /// 功能按钮的单击响应方法。

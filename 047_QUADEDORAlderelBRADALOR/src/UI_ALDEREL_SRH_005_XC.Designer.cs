@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsCustomer.ControlDataCol = "NReqUnit|VReqUnitName|VReqUnit";
             this.qsCustomer.ControlLabel = "[客户]";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.mscobMoveType.DisplayOnly = false;
             this.mscobMoveType.DropWindowHeight = 200;
             this.mscobMoveType.DropWindowWidth = 200;
-            this.mscobMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.mscobMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mscobMoveType.ErroCode = 0;
             this.mscobMoveType.IsAssignDropWindowHeight = false;
             this.mscobMoveType.IsAssignDropWindowWidth = false;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobType.ControlLabel = "[业务分类]";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 100;
             this.cobType.LanguageColumn = "VInWHFlag";
@@ -226,7 +226,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "[机型]";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dgvTotal.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTotal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTotal.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTotal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvTotal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTotal.HideColumnsUndefinedInDataObject = true;
             this.dgvTotal.IfHideZero = false;
             this.dgvTotal.IsShowRowNumber = true;
@@ -408,7 +408,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.CellEdit;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -73,7 +72,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
 
             // The default date range runs from the start of the current day up to now.
-            this.tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day), GlobalClass.GetSysDate());
+            this.tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin), GlobalClass.GetSysDate());
             this.qsPropertyWH.BindingSource("104107", new string[2] { loginkey.LanguageCode,loginkey.OperatorId.ToString() }, "NPropertyWHID", "VPropertyWHText", "VPROPERTYWH");
             this.qsSalType.BindingSource("104057", new string[2] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "nsaltype", "vsaltypetext", "VSalType");
             this.qsCustomer.BindingSource("103812",new string[2]{loginkey.CompanyId.ToString(),loginkey.LanguageCode },"NREQUNIT","VReqUnitName","VReqUnit");
@@ -84,12 +83,12 @@ namespace QUADEDOR.Alderel.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-      ToolButton.Export
+      ToolButton.ExportToExcel
       , ToolButton.Print
       , ToolButton.Preview
-      , ToolButton.Layout
-      , ToolButton.Exit
-      , ToolButton.Query
+      , ToolButton.Panel
+      , ToolButton.Close
+      , ToolButton.Refresh
       };
         }
 
@@ -106,7 +105,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
             switch (button)
             {
-                case ToolButton.Layout:
+                case ToolButton.Panel:
                     // Layout, export, preview and print act only on the grid of the selected tab.
                     if (tabControl.SelectedTab == tpTotal)
                     {
@@ -117,7 +116,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                         this.dgvDetail.SetPanel();
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (tabControl.SelectedTab == tpTotal)
                     {
                         this.dgvTotal.ExportToExcel();
@@ -224,7 +223,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     List<CellExpCompute> lstInfo = new List<CellExpCompute>();
                     // One SUM expression list on the nnum column is shared by both grids, so both
                     // result tables need an nnum column for the quantity total.
-                    lstInfo.Add(new CellExpCommon("nnum", CellExpCommon.eExpression.SUM));
+                    lstInfo.Add(new CellExpCommon("nnum", CellExpCommon.eExpression.Sum));
                     this.dgvTotal.SetDataSource("DO_UI_ALDEREL_SRH_005_XC_Total", dtTotal,lstInfo);
                     this.dgvDetail.SetDataSource("DO_UI_ALDEREL_SRH_005_XC_Detail", dtDetail, lstInfo);
                 }

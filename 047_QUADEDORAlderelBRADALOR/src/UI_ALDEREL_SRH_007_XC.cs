@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common.TDS;
+using LabelText = QUADEDOR.Global.LabelText;
 
 /*
  * 程序名称：UI_ALDEREL_SRH_007_XC
@@ -186,7 +187,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             qsNproductID.ControlDataCol = "|";
             qsNproductID.ControlLabel = "[物料号]";
             qsNproductID.DisplayOnly = false;
-            qsNproductID.EditMode = ControlEditMode.Edit;
+            qsNproductID.EditMode = ControlEditMode.AnyEdit;
             qsNproductID.ErroCode = 0;
             qsNproductID.ImeMode = ImeMode.Disable;
             qsNproductID.IsShowError = true;
@@ -211,7 +212,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             qsSalType.ControlDataCol = "|";
             qsSalType.ControlLabel = "机型";
             qsSalType.DisplayOnly = false;
-            qsSalType.EditMode = ControlEditMode.Edit;
+            qsSalType.EditMode = ControlEditMode.AnyEdit;
             qsSalType.ErroCode = 0;
             qsSalType.ImeMode = ImeMode.Disable;
             qsSalType.IsShowError = true;
@@ -236,7 +237,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             qsPhysicalWH.ControlDataCol = "|";
             qsPhysicalWH.ControlLabel = "[物理库]";
             qsPhysicalWH.DisplayOnly = false;
-            qsPhysicalWH.EditMode = ControlEditMode.Edit;
+            qsPhysicalWH.EditMode = ControlEditMode.AnyEdit;
             qsPhysicalWH.ErroCode = 0;
             qsPhysicalWH.ImeMode = ImeMode.Disable;
             qsPhysicalWH.IsShowError = true;
@@ -261,7 +262,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             qsPropertyWH.ControlDataCol = "|";
             qsPropertyWH.ControlLabel = "[销售资源库]";
             qsPropertyWH.DisplayOnly = false;
-            qsPropertyWH.EditMode = ControlEditMode.Edit;
+            qsPropertyWH.EditMode = ControlEditMode.AnyEdit;
             qsPropertyWH.ErroCode = 0;
             qsPropertyWH.ImeMode = ImeMode.Disable;
             qsPropertyWH.IsShowError = true;
@@ -320,7 +321,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             dgvTotal.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvTotal.Dock = DockStyle.Fill;
             dgvTotal.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvTotal.GridSupportStyle = GeneralGrid.eGridSupportStyle.Standard;
+            dgvTotal.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvTotal.HideColumnsUndefinedInDataObject = true;
             dgvTotal.IfHideZero = false;
             dgvTotal.IsShowRowNumber = true;
@@ -368,7 +369,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             dgvDetail.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvDetail.Dock = DockStyle.Fill;
             dgvDetail.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvDetail.GridSupportStyle = GeneralGrid.eGridSupportStyle.Standard;
+            dgvDetail.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvDetail.HideColumnsUndefinedInDataObject = true;
             dgvDetail.IfHideZero = false;
             dgvDetail.IsShowRowNumber = true;
@@ -459,12 +460,11 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             //增加按钮
             CommonButtons = new ToolButton[] {   
-                ToolButton.NavExport,
-                ToolButton.NavPrint,
-                ToolButton.NavPrintPreview,
-                ToolButton.NavLayout,
-                ToolButton.Exit,
-                ToolButton.NavSendEmail
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
+                ToolButton.Preview,
+                ToolButton.Panel,
+                ToolButton.Close,
             };
         }
 
@@ -479,7 +479,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             // here fall through and still return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.NavLayout:
+                case ToolButton.Panel:
                     {
                         if (tabControl.SelectedTab == tpTotal)
                         {
@@ -492,7 +492,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     }
                     break;
 
-                case ToolButton.NavExport:
+                case ToolButton.ExportToExcel:
                     {
                         if (tabControl.SelectedTab == tpTotal)
                         {
@@ -505,7 +505,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     }
                     break;
 
-                case ToolButton.NavPrintPreview:
+                case ToolButton.Preview:
                     {
                         if (tabControl.SelectedTab == tpTotal)
                         {
@@ -518,7 +518,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     }
                     break;
 
-                case ToolButton.NavPrint:
+                case ToolButton.Print:
                     {
                         if (tabControl.SelectedTab == tpTotal)
                         {

@@ -44,7 +44,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
             // Default range runs from the start of the current month to now, e.g. on the 17th it
             // covers the 1st to the 17th.
-            this.tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month), GlobalClass.GetSysDate());
+            this.tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.GetSysDate());
 
             // BindingSource takes a query code and its parameters in order: language first, then
             // the operator id as text.
@@ -58,7 +58,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonDelete, ToolButton.Separator, ToolButton.buttonExit, ToolButton.Separator };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Save" }, new string[] { "Affirm" }, new string[] { "AffirmCancel" } };
         }
 

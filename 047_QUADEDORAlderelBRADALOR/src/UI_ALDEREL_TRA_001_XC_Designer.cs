@@ -100,7 +100,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHIn.ControlDataCol = "|";
             this.qsPhysicalWHIn.ControlLabel = "[入库物理库]";
             this.qsPhysicalWHIn.DisplayOnly = false;
-            this.qsPhysicalWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.qsPhysicalWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHIn.ErroCode = 0;
             this.qsPhysicalWHIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHIn.IsShowError = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHIn.Size = new System.Drawing.Size(369, 27);
             this.qsPhysicalWHIn.SubordinateLength = 163;
             this.qsPhysicalWHIn.TabIndex = 24;
-            this.qsPhysicalWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPhysicalWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWHIn
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHIn.ControlDataCol = "|";
             this.qsPropertyWHIn.ControlLabel = "[入库销售资源库]";
             this.qsPropertyWHIn.DisplayOnly = false;
-            this.qsPropertyWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.qsPropertyWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHIn.ErroCode = 0;
             this.qsPropertyWHIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHIn.IsShowError = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHIn.Size = new System.Drawing.Size(382, 27);
             this.qsPropertyWHIn.SubordinateLength = 163;
             this.qsPropertyWHIn.TabIndex = 23;
-            this.qsPropertyWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPropertyWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWHOut
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHOut.ControlDataCol = "|";
             this.qsPropertyWHOut.ControlLabel = "[出库销售资源库]";
             this.qsPropertyWHOut.DisplayOnly = false;
-            this.qsPropertyWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.qsPropertyWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHOut.ErroCode = 0;
             this.qsPropertyWHOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHOut.IsShowError = true;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHOut.Size = new System.Drawing.Size(379, 27);
             this.qsPropertyWHOut.SubordinateLength = 163;
             this.qsPropertyWHOut.TabIndex = 25;
-            this.qsPropertyWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPropertyWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWHOut
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHOut.ControlDataCol = "|";
             this.qsPhysicalWHOut.ControlLabel = "[出库物理库]";
             this.qsPhysicalWHOut.DisplayOnly = false;
-            this.qsPhysicalWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.qsPhysicalWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHOut.ErroCode = 0;
             this.qsPhysicalWHOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHOut.IsShowError = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHOut.Size = new System.Drawing.Size(369, 27);
             this.qsPhysicalWHOut.SubordinateLength = 163;
             this.qsPhysicalWHOut.TabIndex = 26;
-            this.qsPhysicalWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPhysicalWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDate
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobConfirm.ControlLabel = "[装运单确认状态]";
             this.cobConfirm.DisplayOnly = false;
             this.cobConfirm.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.cobConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobConfirm.ErroCode = 0;
             this.cobConfirm.LabelWidth = 100;
             this.cobConfirm.LanguageColumn = "vconfirm";
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobConfirm.SelectedIndex = -1;
             this.cobConfirm.Size = new System.Drawing.Size(232, 27);
             this.cobConfirm.TabIndex = 29;
-            this.cobConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTjobno
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtTjobno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTjobno.ControlLabel = "[装运单号]";
             this.txtTjobno.DisplayOnly = false;
-            this.txtTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.txtTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTjobno.ErroCode = 0;
             this.txtTjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTjobno.LabelWidth = 110;
@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtWhjobno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWhjobno.ControlLabel = "[交货单号]";
             this.txtWhjobno.DisplayOnly = false;
-            this.txtWhjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlCanInput;
+            this.txtWhjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWhjobno.ErroCode = 0;
             this.txtWhjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWhjobno.LabelWidth = 110;

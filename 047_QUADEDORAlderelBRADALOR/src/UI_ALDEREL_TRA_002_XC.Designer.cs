@@ -99,7 +99,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtWhjobno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWhjobno.ControlLabel = "[交货单号]";
             this.txtWhjobno.DisplayOnly = false;
-            this.txtWhjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtWhjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWhjobno.ErroCode = 0;
             this.txtWhjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWhjobno.LabelWidth = 100;
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtTjobno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTjobno.ControlLabel = "[装运单号]";
             this.txtTjobno.DisplayOnly = false;
-            this.txtTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtTjobno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTjobno.ErroCode = 0;
             this.txtTjobno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTjobno.LabelWidth = 110;
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHOut.ControlDataCol = "|";
             this.qsPhysicalWHOut.ControlLabel = "[出库物理库]";
             this.qsPhysicalWHOut.DisplayOnly = false;
-            this.qsPhysicalWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsPhysicalWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHOut.ErroCode = 0;
             this.qsPhysicalWHOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHOut.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHOut.Size = new System.Drawing.Size(369, 27);
             this.qsPhysicalWHOut.SubordinateLength = 163;
             this.qsPhysicalWHOut.TabIndex = 35;
-            this.qsPhysicalWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPhysicalWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWHOut
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHOut.ControlDataCol = "|";
             this.qsPropertyWHOut.ControlLabel = "[出库销售资源库]";
             this.qsPropertyWHOut.DisplayOnly = false;
-            this.qsPropertyWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsPropertyWHOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHOut.ErroCode = 0;
             this.qsPropertyWHOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHOut.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHOut.Size = new System.Drawing.Size(379, 27);
             this.qsPropertyWHOut.SubordinateLength = 163;
             this.qsPropertyWHOut.TabIndex = 34;
-            this.qsPropertyWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyWHOut.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWHIn
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHIn.ControlDataCol = "|";
             this.qsPhysicalWHIn.ControlLabel = "[入库物理库]";
             this.qsPhysicalWHIn.DisplayOnly = false;
-            this.qsPhysicalWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsPhysicalWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWHIn.ErroCode = 0;
             this.qsPhysicalWHIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWHIn.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWHIn.Size = new System.Drawing.Size(369, 27);
             this.qsPhysicalWHIn.SubordinateLength = 163;
             this.qsPhysicalWHIn.TabIndex = 33;
-            this.qsPhysicalWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPhysicalWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWHIn
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHIn.ControlDataCol = "|";
             this.qsPropertyWHIn.ControlLabel = "[入库销售资源库]";
             this.qsPropertyWHIn.DisplayOnly = false;
-            this.qsPropertyWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsPropertyWHIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHIn.ErroCode = 0;
             this.qsPropertyWHIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHIn.IsShowError = true;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHIn.Size = new System.Drawing.Size(379, 27);
             this.qsPropertyWHIn.SubordinateLength = 163;
             this.qsPropertyWHIn.TabIndex = 32;
-            this.qsPropertyWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPropertyWHIn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTrc
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsTrc.ControlDataCol = "|";
             this.qsTrc.ControlLabel = "[承运商]";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsTrc.Size = new System.Drawing.Size(369, 27);
             this.qsTrc.SubordinateLength = 163;
             this.qsTrc.TabIndex = 39;
-            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_002_XC
             // 

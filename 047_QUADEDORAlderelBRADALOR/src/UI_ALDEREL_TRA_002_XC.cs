@@ -10,7 +10,6 @@ using QUADEDOR.Proxy.WarehouseJobProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Linq;
-using SOLRIFEN.UI.Common.Help;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 
@@ -38,7 +37,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dgvMaintain.CurrentCellDirtyStateChanged += dgvMaintain_CurrentCellDirtyStateChanged;
 			this.dgvMaintain.CellValueChanged += dgvMaintain_CellValueChanged;
 			//设置默认日期
-			this.tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month),
+			this.tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin),
 										 GlobalClass.GetSysDate());
 			//绑定销售库
 			this.qsPropertyWHIn.BindingSource("104102", new string[2]{loginkey.LanguageCode, loginkey.OperatorId.ToString()},
@@ -55,7 +54,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new ToolButton[] {
-                                                    ToolButton.Retrieve,
+                                                    ToolButton.Refresh,
                                                     ToolButton.Cancel,
                 };
 			this.SelfDefineButtons = new string[][] {
@@ -301,7 +300,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 				// A user tied to a carrier organisation gets that carrier fixed in the filter and
 				// cannot change it.
 				qsTrc.ControlValue = new String[3] { result.NOrgID.ToString(), result.VOrgName, result.VOrgCode };
-				qsTrc.EditMode = ControlEditMode.DisplayOnly;
+				qsTrc.EditMode = ControlEditMode.NoEdit;
 			}
 		}
 	}

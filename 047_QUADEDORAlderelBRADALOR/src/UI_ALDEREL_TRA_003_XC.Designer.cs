@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.ControlDataCol = "|";
             this.qsPhysicalWH.ControlLabel = "[物理库]";
             this.qsPhysicalWH.DisplayOnly = false;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "|";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = false;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtEngineR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineR.ControlLabel = "[发动机号]";
             this.txtEngineR.DisplayOnly = false;
-            this.txtEngineR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.txtEngineR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineR.ErroCode = 0;
             this.txtEngineR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineR.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.ControlLabel = "[制造时间]";
             this.dtDOffLineDate.CustomFormat = "yyyy年MM月dd日";
             this.dtDOffLineDate.DisplayOnly = false;
-            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOffLineDate.ErroCode = 0;
             this.dtDOffLineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOffLineDate.LabelWidth = 75;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.Size = new System.Drawing.Size(241, 27);
             this.dtDOffLineDate.TabIndex = 61;
             this.dtDOffLineDate.TabStop = false;
-            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtFlowClassify
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtFlowClassify.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFlowClassify.ControlLabel = "[流向分类]";
             this.txtFlowClassify.DisplayOnly = false;
-            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFlowClassify.ErroCode = 0;
             this.txtFlowClassify.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFlowClassify.LabelWidth = 70;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtPackingMethod.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPackingMethod.ControlLabel = "[包装方式]";
             this.txtPackingMethod.DisplayOnly = false;
-            this.txtPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPackingMethod.ErroCode = 0;
             this.txtPackingMethod.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPackingMethod.LabelWidth = 100;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalType.ControlLabel = "[机型]";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 75;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductCode.ControlLabel = "[物料号]";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 70;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobVehicleAttr.ControlLabel = "[在库状态]";
             this.cobVehicleAttr.DisplayOnly = false;
             this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttr.ErroCode = 0;
             this.cobVehicleAttr.LabelWidth = 100;
             this.cobVehicleAttr.LanguageColumn = "VVehicleAttrText";
@@ -449,7 +449,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtVVehicleAttrListXC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleAttrListXC.ControlLabel = "[在库状态说明]";
             this.txtVVehicleAttrListXC.DisplayOnly = false;
-            this.txtVVehicleAttrListXC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Writeable;
+            this.txtVVehicleAttrListXC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVehicleAttrListXC.ErroCode = 0;
             this.txtVVehicleAttrListXC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleAttrListXC.LabelWidth = 100;

@@ -7,7 +7,6 @@ using QUADEDOR.Proxy.BRADALOR.ExhibitionMachineSVCProxy;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Common.UI;
 using System.ServiceModel;
 using System.Text;
 
@@ -46,7 +45,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             //1.获取当前用户的LoginKey。   
             loginkey = this.GetLoginKey<LoginKey>();
             //2.选择列表样式。
-            this.SelectedStyle = STStyle.ALDEREL;
+            this.SelectedStyle = STStyle.STSP;
             //3.设置选中主键列。
             this.PrimaryKey = "VVin";
 
@@ -83,7 +82,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             //在库状态绑定。
             cobVehicleAttr.BindingSource("VEHICLEATTR");
             //查询初始数据绑定。
-            tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth), GlobalClass.GetSysDate());
+            tdcDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.GetSysDate());
             #endregion         
         }
 
@@ -94,7 +93,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             // These are the toolbar buttons this screen offers; adding one here without a case in
             // ToolStripItemClick makes it do nothing and return true.
-            base.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Search, ToolButton.Modify, ToolButton.Exit, ToolButton.Operations, ToolButton.Help };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Modify, ToolButton.Close, ToolButton.Help };
         }
 
         /// <summary>
@@ -356,14 +355,14 @@ namespace QUADEDOR.Alderel.BRADALOR
                 // Clearing here keeps the explanation empty before the field is locked, so the
                 // save rule for status "0" is met without the user having to erase it by hand.
                 txtVVehicleAttrListXC.ControlValue = string.Empty;
-                txtVVehicleAttrListXC.EditMode = ControlEditMode.DisplayOnly;
+                txtVVehicleAttrListXC.EditMode = ControlEditMode.NoEdit;
                 #endregion
             }
             else if (value == "1")
             {
                 #region 下拉列表选择保税项时，设置库品在库状态说明内容为必填，编辑状态为可编辑。
                 txtVVehicleAttrListXC.MustFill = true;
-                txtVVehicleAttrListXC.EditMode = ControlEditMode.Writeable; 
+                txtVVehicleAttrListXC.EditMode = ControlEditMode.AnyEdit; 
                 #endregion
             }
             // The handler always returns false, whichever branch ran.

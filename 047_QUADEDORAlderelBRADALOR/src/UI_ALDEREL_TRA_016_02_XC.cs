@@ -15,7 +15,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
 
-using SOLRIFEN.UI.Global.Utils;
 
 namespace QUADEDOR.Alderel.BRADALOR
 {
@@ -48,7 +47,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             // The begin date starts at the current system time truncated by TruncDateTime, and the
             // end date is the current time. Because the query sends dates only, both default to
             // today.
-            dtInWHBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Second);
+            dtInWHBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtInWHEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 
             this.comMoveType.ComboxSelectChange += comMoveType_ComboxSelectChange;
@@ -190,7 +189,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonSave, ToolButton.buttonExit, ToolButton.buttonSelect, ToolButton.buttonSendCheck, ToolButton.buttonFilter, ToolButton.buttonExport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.CheckAll, ToolButton.Submit, ToolButton.Filter, ToolButton.ExportToExcel };
 
             this.SelfDefineButtons = new string[][]
             {
@@ -207,7 +206,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             ToolButton tb = (ToolButton)itemIndex;
             // Indexes 91 to 95 are the self-defined buttons in the order GetButtons declares them.
             // Reordering that array changes which action each index runs.
-            if (tb == ToolButton.buttonRetrieve)
+            if (tb == ToolButton.Refresh)
             {
                 RetrieveData(true);
             }
@@ -353,7 +352,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             {
                 WaitingHelper.ShowByRule("70318");
                 //ODR客户端指定单车出库
-                client.SavOutWHJobM2VINOfOverseas(ref vWHJobNO, vSelectedVINList, strMoveType, nPropertyWHID, 0, nDealerID, 0,
+                client.SavOutWHJobM2VINOfOverseas(out vWHJobNO, vSelectedVINList, strMoveType, nPropertyWHID, 0, nDealerID, 0,
                     GetLoginKey<QUADEDOR.Proxy.WarehouseJobProxy.LoginKey>());
 
                 if (chkPrintOutWHHandBill.Checked)
@@ -574,7 +573,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.chkPrintOutWHHandBill.ControlDataCol = "";
             this.chkPrintOutWHHandBill.ControlLabel = "[自动打印出库交接单]";
             this.chkPrintOutWHHandBill.DisplayOnly = false;
-            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintOutWHHandBill.ErroCode = 0;
             this.chkPrintOutWHHandBill.LabelLeft = true;
             this.chkPrintOutWHHandBill.LabelWidth = 140;
@@ -585,7 +584,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.chkPrintOutWHHandBill.Name = "chkPrintOutWHHandBill";
             this.chkPrintOutWHHandBill.Size = new System.Drawing.Size(160, 27);
             this.chkPrintOutWHHandBill.TabIndex = 12;
-            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comMoveType
             // 
@@ -597,7 +596,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.comMoveType.ControlLabel = "[移动类型]";
             this.comMoveType.DisplayOnly = false;
             this.comMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.comMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comMoveType.ErroCode = 0;
             this.comMoveType.LabelWidth = 80;
             this.comMoveType.LanguageColumn = "VMoveType";
@@ -610,7 +609,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.comMoveType.Size = new System.Drawing.Size(246, 27);
             this.comMoveType.TabIndex = 10;
             this.comMoveType.Tag = "True";
-            this.comMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.comMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerOfIn
             // 
@@ -619,7 +618,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsDealerOfIn.ControlDataCol = "";
             this.qsDealerOfIn.ControlLabel = "[*收货单位]";
             this.qsDealerOfIn.DisplayOnly = false;
-            this.qsDealerOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.qsDealerOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerOfIn.ErroCode = 0;
             this.qsDealerOfIn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerOfIn.IsShowError = true;
@@ -636,7 +635,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsDealerOfIn.SubordinateLength = 150;
             this.qsDealerOfIn.TabIndex = 11;
             this.qsDealerOfIn.Tag = "True";
-            this.qsDealerOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealerOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWHOfOut
             // 
@@ -645,7 +644,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHOfOut.ControlDataCol = "";
             this.qsPropertyWHOfOut.ControlLabel = "[*发货仓库]";
             this.qsPropertyWHOfOut.DisplayOnly = false;
-            this.qsPropertyWHOfOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.qsPropertyWHOfOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropertyWHOfOut.ErroCode = 0;
             this.qsPropertyWHOfOut.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWHOfOut.IsShowError = true;
@@ -662,7 +661,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWHOfOut.SubordinateLength = 150;
             this.qsPropertyWHOfOut.TabIndex = 3;
             this.qsPropertyWHOfOut.Tag = "True";
-            this.qsPropertyWHOfOut.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPropertyWHOfOut.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtInWHEnd
             // 
@@ -671,7 +670,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtInWHEnd.ControlLabel = "-";
             this.dtInWHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHEnd.DisplayOnly = false;
-            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.dtInWHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHEnd.ErroCode = 0;
             this.dtInWHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHEnd.LabelWidth = 80;
@@ -685,7 +684,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtInWHEnd.Size = new System.Drawing.Size(168, 27);
             this.dtInWHEnd.TabIndex = 8;
             this.dtInWHEnd.Tag = "True";
-            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtInWHBegin
             // 
@@ -694,7 +693,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtInWHBegin.ControlLabel = "[时间范围]";
             this.dtInWHBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtInWHBegin.DisplayOnly = false;
-            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.dtInWHBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInWHBegin.ErroCode = 0;
             this.dtInWHBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInWHBegin.LabelWidth = 80;
@@ -708,7 +707,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtInWHBegin.Size = new System.Drawing.Size(169, 27);
             this.dtInWHBegin.TabIndex = 7;
             this.dtInWHBegin.Tag = "True";
-            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInWHBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProduct
             // 
@@ -717,7 +716,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsProduct.ControlDataCol = "|";
             this.qsProduct.ControlLabel = "[产品代码]";
             this.qsProduct.DisplayOnly = false;
-            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.qsProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProduct.ErroCode = 0;
             this.qsProduct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProduct.IsShowError = true;
@@ -734,7 +733,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsProduct.SubordinateLength = 150;
             this.qsProduct.TabIndex = 4;
             this.qsProduct.Tag = "True";
-            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateType
             // 
@@ -746,7 +745,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobDateType.ControlLabel = "[日期类型]";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteOnly;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 80;
             this.cobDateType.LanguageColumn = "VDateType";
@@ -758,7 +757,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(183, 27);
             this.cobDateType.TabIndex = 6;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_016_02_XC
             // 

@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.cobSalCompany.ControlLabel = "[销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(316, 27);
             this.cobSalCompany.TabIndex = 31;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.txtWarehouseJobBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWarehouseJobBill.ControlLabel = "[仓库作业单号]";
             this.txtWarehouseJobBill.DisplayOnly = false;
-            this.txtWarehouseJobBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtWarehouseJobBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWarehouseJobBill.ErroCode = 0;
             this.txtWarehouseJobBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWarehouseJobBill.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.chkPrintOutWHHandBill.ControlDataCol = "";
             this.chkPrintOutWHHandBill.ControlLabel = "[自动打印出库交接单]";
             this.chkPrintOutWHHandBill.DisplayOnly = false;
-            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkPrintOutWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPrintOutWHHandBill.ErroCode = 0;
             this.chkPrintOutWHHandBill.LabelLeft = true;
             this.chkPrintOutWHHandBill.LabelWidth = 140;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.chkPrintOutWHHandBill.Name = "chkPrintOutWHHandBill";
             this.chkPrintOutWHHandBill.Size = new System.Drawing.Size(160, 27);
             this.chkPrintOutWHHandBill.TabIndex = 6;
-            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkPrintOutWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngine
             // 
@@ -270,7 +270,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngine.ControlLabel = "[*发动机序列号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 95;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.dgvWarehouseJobM.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvWarehouseJobM.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWarehouseJobM.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWarehouseJobM.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.New;
+            this.dgvWarehouseJobM.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWarehouseJobM.HideColumnsUndefinedInDataObject = true;
             this.dgvWarehouseJobM.IfHideZero = false;
             this.dgvWarehouseJobM.IsShowRowNumber = true;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.dgvMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.New;
+            this.dgvMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvMiddle.IfHideZero = false;
             this.dgvMiddle.IsShowRowNumber = true;
@@ -447,7 +447,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             this.dgvBottom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.New;
+            this.dgvBottom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottom.HideColumnsUndefinedInDataObject = true;
             this.dgvBottom.IfHideZero = false;
             this.dgvBottom.IsShowRowNumber = true;

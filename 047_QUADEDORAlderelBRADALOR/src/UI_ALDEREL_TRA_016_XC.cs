@@ -9,13 +9,13 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Alderel.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SYS03;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel.BRADALOR
 {
@@ -65,7 +65,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.btnQuery, ToolButton.btnCancel, ToolButton.btnCancelAll };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.UncheckAll };
             this.SelfDefineButtons = new string[][]
             {
                 new string[]{"ExecuteOutOfStore"},
@@ -445,10 +445,10 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             bool bCtrl = true;
             PersonsRelatingOrganizationDC listRoleInfo = new PersonsRelatingOrganizationDC();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesSubsidiary
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessGroup)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesSubsidiary)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
                     cobSalCompany.Enabled = false;
                     cobSalCompany.ControlValue = RunTimeInformation.CompanyId;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     listRoleInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerBusinessGroup)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)
             {
                 cobSalCompany.Enabled = true;
             }
@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             decimal nCompanyID = cobSalCompany.ControlValueDecimal;
             // nDealerID is refreshed only for business groups and keeps its last value for other
             // organisations.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessGroup)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 PersonsRelatingOrganizationDC listRoleInfo = GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, nCompanyID);
                 nDealerID = listRoleInfo.NOrgID;

@@ -9,11 +9,8 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.WarehouseJobProxy;
-using SOLRIFEN.UI.Global.Enum;
-using DMS.Common.WCF;
 using System.ServiceModel;
 using System.Linq;
-using SOLRIFEN.UI.TemplateForms.Validator;
 
 namespace QUADEDOR.Alderel.BRADALOR
 {
@@ -59,7 +56,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             CommonButtons = new ToolButton[] { 
                 ToolButton.Refresh,
-                ToolButton.Save,ToolButton.Exit,
+                ToolButton.Save,ToolButton.Close,
                 ToolButton.Close};
 
             SelfDefineButtons = new String[][] { new string[] { "Choose" } };

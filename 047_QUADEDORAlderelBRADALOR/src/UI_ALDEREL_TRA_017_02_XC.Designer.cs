@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dtDateOfInEnd.ControlDataCol = "";
 			this.dtDateOfInEnd.ControlLabel = "--";
 			this.dtDateOfInEnd.DisplayOnly = false;
-			this.dtDateOfInEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.dtDateOfInEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtDateOfInEnd.ErroCode = ((short)(0));
 			this.dtDateOfInEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtDateOfInEnd.LabelWidth = 20;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dtDateOfInEnd.ShowUpDown = false;
 			this.dtDateOfInEnd.Size = new System.Drawing.Size(108, 27);
 			this.dtDateOfInEnd.TabIndex = 8;
-			this.dtDateOfInEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDateOfInEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtDateOfInBegin
 			// 
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dtDateOfInBegin.ControlDataCol = "";
 			this.dtDateOfInBegin.ControlLabel = "入库日期1";
 			this.dtDateOfInBegin.DisplayOnly = false;
-			this.dtDateOfInBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.dtDateOfInBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtDateOfInBegin.ErroCode = ((short)(0));
 			this.dtDateOfInBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtDateOfInBegin.LabelWidth = 80;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dtDateOfInBegin.ShowUpDown = false;
 			this.dtDateOfInBegin.Size = new System.Drawing.Size(168, 27);
 			this.dtDateOfInBegin.TabIndex = 7;
-			this.dtDateOfInBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDateOfInBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsPropertywhQ
 			// 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.qsPropertywhQ.ControlDataCol = "|";
 			this.qsPropertywhQ.ControlLabel = "入库仓库1";
 			this.qsPropertywhQ.DisplayOnly = false;
-			this.qsPropertywhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.qsPropertywhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsPropertywhQ.ErroCode = ((short)(0));
 			this.qsPropertywhQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsPropertywhQ.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.qsPropertywhQ.Size = new System.Drawing.Size(369, 27);
 			this.qsPropertywhQ.SubordinateLength = 163;
 			this.qsPropertywhQ.TabIndex = 5;
-			this.qsPropertywhQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsPropertywhQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// gbxMaintain
 			// 
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dtDateOfIn.ControlDataCol = "";
 			this.dtDateOfIn.ControlLabel = "入库日期1";
 			this.dtDateOfIn.DisplayOnly = false;
-			this.dtDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+			this.dtDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtDateOfIn.ErroCode = ((short)(0));
 			this.dtDateOfIn.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtDateOfIn.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dtDateOfIn.Size = new System.Drawing.Size(232, 27);
 			this.dtDateOfIn.TabIndex = 17;
 			this.dtDateOfIn.TabStop = false;
-			this.dtDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtOperatorName
 			// 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.txtOperatorName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtOperatorName.ControlLabel = "操作员1";
 			this.txtOperatorName.DisplayOnly = false;
-			this.txtOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+			this.txtOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtOperatorName.ErroCode = ((short)(0));
 			this.txtOperatorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtOperatorName.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVin.ControlLabel = "发动机序列号1";
 			this.txtVin.DisplayOnly = false;
-			this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVin.ErroCode = ((short)(0));
 			this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVin.LabelWidth = 100;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.qsProductCode.ControlDataCol = "|";
 			this.qsProductCode.ControlLabel = "物料号1";
 			this.qsProductCode.DisplayOnly = false;
-			this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsProductCode.ErroCode = ((short)(0));
 			this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsProductCode.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.qsProductCode.Size = new System.Drawing.Size(534, 27);
 			this.qsProductCode.SubordinateLength = 250;
 			this.qsProductCode.TabIndex = 14;
-			this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtSaltype
 			// 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.txtSaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtSaltype.ControlLabel = "机型1";
 			this.txtSaltype.DisplayOnly = false;
-			this.txtSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+			this.txtSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSaltype.ErroCode = ((short)(0));
 			this.txtSaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSaltype.LabelWidth = 100;
@@ -398,7 +398,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.qsPropertywh.ControlDataCol = "|";
 			this.qsPropertywh.ControlLabel = "入库仓库1";
 			this.qsPropertywh.DisplayOnly = false;
-			this.qsPropertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.qsPropertywh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsPropertywh.ErroCode = ((short)(0));
 			this.qsPropertywh.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsPropertywh.IsShowError = true;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.qsPropertywh.Size = new System.Drawing.Size(369, 27);
 			this.qsPropertywh.SubordinateLength = 163;
 			this.qsPropertywh.TabIndex = 12;
-			this.qsPropertywh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsPropertywh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// panel1
 			// 
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 			this.dgvDataList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvDataList.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvDataList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvDataList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+			this.dgvDataList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvDataList.HideColumnsUndefinedInDataObject = true;
 			this.dgvDataList.IfHideZero = false;
 			this.dgvDataList.IsShowRowNumber = true;

@@ -13,6 +13,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.OracleDeveloperSVCProxy;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 #endregion
 
 namespace QUADEDOR.Alderel.BRADALOR {
@@ -54,7 +56,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
         {
             CommonButtons = new[] {
                 ToolButton.Cancel,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Print
             };
             // One inner array per custom button, so the outer length must match the number of
@@ -206,7 +208,7 @@ namespace QUADEDOR.Alderel.BRADALOR {
             dtDateOfIn.ControlValue = GlobalClass.GetSysDate();
             // The range starts at midnight of today and ends at the current time, so by default
             // only today's records are listed.
-            dtDateOfInBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            dtDateOfInBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtDateOfInEnd.ControlValue = GlobalClass.GetSysDate();
         }
 

@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[销售资源库]";
             this.qsPropertyWH.DisplayOnly = true;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.Size = new System.Drawing.Size(377, 27);
             this.qsPropertyWH.SubordinateLength = 171;
             this.qsPropertyWH.TabIndex = 35;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtTJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTJobNO.ControlLabel = "[*未入库交货单号]";
             this.txtTJobNO.DisplayOnly = false;
-            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTJobNO.ErroCode = 0;
             this.txtTJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTJobNO.LabelWidth = 100;
@@ -211,7 +211,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobSalCompany.ControlLabel = "[销售公司]";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobSalCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new System.Drawing.Size(316, 27);
             this.cobSalCompany.TabIndex = 32;
-            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobSalCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer2
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;
@@ -325,7 +325,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.chkPrintInWHHandBill.ControlDataCol = "";
             this.chkPrintInWHHandBill.ControlLabel = "[打印入库单]";
             this.chkPrintInWHHandBill.DisplayOnly = false;
-            this.chkPrintInWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.chkPrintInWHHandBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkPrintInWHHandBill.ErroCode = 0;
             this.chkPrintInWHHandBill.LabelLeft = true;
             this.chkPrintInWHHandBill.LabelWidth = 140;
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.chkPrintInWHHandBill.Name = "chkPrintInWHHandBill";
             this.chkPrintInWHHandBill.Size = new System.Drawing.Size(160, 27);
             this.chkPrintInWHHandBill.TabIndex = 36;
-            this.chkPrintInWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.chkPrintInWHHandBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_TRA_017_XC
             // 

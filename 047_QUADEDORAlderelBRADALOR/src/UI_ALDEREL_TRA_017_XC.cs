@@ -19,6 +19,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.WarehouseJobProxy;
 using QUADEDOR.Alderel;
 using QUADEDOR.SYS03;
+using InDC = QUADEDOR.Proxy.WarehouseJobProxy.InDC;
 
 namespace QUADEDOR.Alderel.BRADALOR
 {
@@ -79,7 +80,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.BrowserPrint, ToolButton.PrintReview,ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview,ToolButton.Close };
             if (TransCode == "UI_ALDEREL_TRA_017_XC_ZYRK")
             {
                 this.SelfDefineButtons = new string[][] { new string[] { "ExecuteInStore" }, new string[] { "ImpEngineSeq" }};
@@ -102,7 +103,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             bool bClickSuccess = true;
             ToolButton customButtons = (ToolButton)itemIndex;
-            if (customButtons == ToolButton.Export)
+            if (customButtons == ToolButton.ExportToExcel)
             {
                 // Export goes to whichever grid last had focus; before either grid is entered,
                 // Export does nothing and returns true.
@@ -599,9 +600,9 @@ namespace QUADEDOR.Alderel.BRADALOR
 
             // Company and dealer users get their rights from codes B00 and B10; everyone else
             // needs code C10 with VChoiceFlag set.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     cobSalCompany.Enabled = false;
                     cobSalCompany.ControlValue = RunTimeInformation.CompanyId;

@@ -12,6 +12,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 #endregion
 
@@ -134,7 +136,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.ControlLabel = "[*制造时间]";
             this.dtDOffLineDate.CustomFormat = "yyyy年MM月";
             this.dtDOffLineDate.DisplayOnly = false;
-            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDOffLineDate.ErroCode = 0;
             this.dtDOffLineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOffLineDate.LabelWidth = 90;
@@ -148,7 +150,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.Size = new System.Drawing.Size(222, 27);
             this.dtDOffLineDate.TabIndex = 31;
             this.dtDOffLineDate.TabStop = false;
-            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtFlowClassify
             // 
@@ -157,7 +159,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtFlowClassify.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFlowClassify.ControlLabel = "[*流向分类]";
             this.txtFlowClassify.DisplayOnly = false;
-            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFlowClassify.ErroCode = 0;
             this.txtFlowClassify.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFlowClassify.LabelWidth = 100;
@@ -183,7 +185,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsVPackingMethod.ControlDataCol = "VPackingMethodText|VPackingMethod";
             this.qsVPackingMethod.ControlLabel = "[*包装方式]";
             this.qsVPackingMethod.DisplayOnly = false;
-            this.qsVPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVPackingMethod.ErroCode = 0;
             this.qsVPackingMethod.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPackingMethod.IsShowError = true;
@@ -200,7 +202,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsVPackingMethod.SubordinateLength = 171;
             this.qsVPackingMethod.TabIndex = 29;
             this.qsVPackingMethod.TabStop = false;
-            this.qsVPackingMethod.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVPackingMethod.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -209,7 +211,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "nsalTypeId|vsalText|vsaltype";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = true;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -226,7 +228,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.SubordinateLength = 171;
             this.qsSalType.TabIndex = 28;
             this.qsSalType.TabStop = false;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNproductID
             // 
@@ -235,7 +237,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[*物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -252,7 +254,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.SubordinateLength = 171;
             this.qsNproductID.TabIndex = 26;
             this.qsNproductID.TabStop = false;
-            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactoryM
             // 
@@ -261,7 +263,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsFactoryM.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactoryM.ControlLabel = "[*生产工厂]";
             this.qsFactoryM.DisplayOnly = true;
-            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFactoryM.ErroCode = 0;
             this.qsFactoryM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryM.IsShowError = true;
@@ -277,7 +279,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsFactoryM.Size = new System.Drawing.Size(367, 27);
             this.qsFactoryM.SubordinateLength = 171;
             this.qsFactoryM.TabIndex = 22;
-            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsFactoryM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPhysicalWH
             // 
@@ -286,7 +288,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = true;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -302,7 +304,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.Size = new System.Drawing.Size(367, 27);
             this.qsPhysicalWH.SubordinateLength = 171;
             this.qsPhysicalWH.TabIndex = 24;
-            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPhysicalWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWHArea
             // 
@@ -311,7 +313,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsWHArea.ControlDataCol = "";
             this.qsWHArea.ControlLabel = "[*库区]";
             this.qsWHArea.DisplayOnly = true;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -327,7 +329,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsWHArea.Size = new System.Drawing.Size(380, 27);
             this.qsWHArea.SubordinateLength = 171;
             this.qsWHArea.TabIndex = 25;
-            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsWHArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPropertyWH
             // 
@@ -336,7 +338,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = true;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -353,7 +355,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.SubordinateLength = 171;
             this.qsPropertyWH.TabIndex = 23;
             this.qsPropertyWH.TabStop = false;
-            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsPropertyWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProductCorpM
             // 
@@ -365,7 +367,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobProductCorpM.ControlLabel = "[*制造公司]";
             this.cobProductCorpM.DisplayOnly = false;
             this.cobProductCorpM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobProductCorpM.ErroCode = 0;
             this.cobProductCorpM.LabelWidth = 90;
             this.cobProductCorpM.LanguageColumn = "VProductCorp";
@@ -377,7 +379,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobProductCorpM.SelectedIndex = -1;
             this.cobProductCorpM.Size = new System.Drawing.Size(256, 27);
             this.cobProductCorpM.TabIndex = 21;
-            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobProductCorpM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEngine
             // 
@@ -386,7 +388,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsEngine.ControlDataCol = "Vin";
             this.qsEngine.ControlLabel = "[*发动机序列号]";
             this.qsEngine.DisplayOnly = false;
-            this.qsEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsEngine.ErroCode = 0;
             this.qsEngine.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngine.IsShowError = true;
@@ -403,7 +405,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsEngine.SubordinateLength = 0;
             this.qsEngine.TabIndex = 32;
             this.qsEngine.Tag = "True";
-            this.qsEngine.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_WHM_004_XC
             // 
@@ -469,7 +471,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.Help, ToolButton.Exit,  ToolButton.Execute};
+            CommonButtons = new ToolButton[] {ToolButton.Help, ToolButton.Close,  ToolButton.Confirm};
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "nsalTypeId|vsalText|vsaltype";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = true;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[*物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "[*发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsFactoryM.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactoryM.ControlLabel = "[*生产工厂]";
             this.qsFactoryM.DisplayOnly = true;
-            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryM.ErroCode = 0;
             this.qsFactoryM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryM.IsShowError = true;
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPhysicalWH.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsPhysicalWH.ControlLabel = "[*物理库]";
             this.qsPhysicalWH.DisplayOnly = true;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsWHArea.ControlDataCol = "";
             this.qsWHArea.ControlLabel = "[*库区]";
             this.qsWHArea.DisplayOnly = true;
-            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWHArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHArea.ErroCode = 0;
             this.qsWHArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHArea.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsPropertyWH.ControlDataCol = "NPropertyID|VPropertyWHText|VPropertyWH";
             this.qsPropertyWH.ControlLabel = "[*销售资源库]";
             this.qsPropertyWH.DisplayOnly = true;
-            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsPropertyWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPropertyWH.ErroCode = 0;
             this.qsPropertyWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropertyWH.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobProductCorpM.ControlLabel = "[*制造公司]";
             this.cobProductCorpM.DisplayOnly = false;
             this.cobProductCorpM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobProductCorpM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorpM.ErroCode = 0;
             this.cobProductCorpM.LabelWidth = 90;
             this.cobProductCorpM.LanguageColumn = "VProductCorp";
@@ -297,7 +297,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsVPackingMethod.ControlDataCol = "VPackingMethodText|VPackingMethod";
             this.qsVPackingMethod.ControlLabel = "[*包装方式]";
             this.qsVPackingMethod.DisplayOnly = false;
-            this.qsVPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVPackingMethod.ErroCode = 0;
             this.qsVPackingMethod.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPackingMethod.IsShowError = true;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtFlowClassify.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFlowClassify.ControlLabel = "[*流向分类]";
             this.txtFlowClassify.DisplayOnly = false;
-            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFlowClassify.ErroCode = 0;
             this.txtFlowClassify.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFlowClassify.LabelWidth = 100;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.ControlLabel = "[*制造时间]";
             this.dtDOffLineDate.CustomFormat = "yyyy年MM月";
             this.dtDOffLineDate.DisplayOnly = false;
-            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOffLineDate.ErroCode = 0;
             this.dtDOffLineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOffLineDate.LabelWidth = 90;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.ShowUpDown = true;
             this.dtDOffLineDate.Size = new System.Drawing.Size(222, 27);
             this.dtDOffLineDate.TabIndex = 20;
-            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_ALDEREL_WHM_032_XC
             // 

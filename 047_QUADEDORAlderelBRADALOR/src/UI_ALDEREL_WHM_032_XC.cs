@@ -15,11 +15,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Global;
-using QUADEDOR.SYS03.TDS.P02;
-using SOLRIFEN.UI.UserControls.I;
 using SOLRIFEN.UI.Excel;
-using SOLRIFEN.UI.Common.XC;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel.BRADALOR
 {
@@ -100,7 +99,7 @@ namespace QUADEDOR.Alderel.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Cancel, ToolButton.Help, ToolButton.Exit, ToolButton.Place };
+            CommonButtons = new[] { ToolButton.Cancel, ToolButton.Help, ToolButton.Close };
             SelfDefineButtons = new[] { new[] { "Save" }, new[] { "ImportFromExcel" } };
         }
 
@@ -427,7 +426,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     // msgloc picks the message to show on failure. When it is 1, a generic "import
                     // failed" message is shown; any other value shows msg as the service returned
                     // it.
-                    result = client.ExeImpOfflineCard(ref offlineCardList, ref msgloc, ref msg, ncompanyid, loginkey);
+                    result = client.ExeImpOfflineCard(ref offlineCardList, out msgloc, out msg, ncompanyid, loginkey);
                     dgvMaintain.SetDataSource("UI_ALDEREL_WHM_032", offlineCardList);
                     WaitingHelper.Close();
 
@@ -476,15 +475,15 @@ namespace QUADEDOR.Alderel.BRADALOR
 
         private void RegisterEvent()
         {
-            this.cobProductCorpM.ComboxSelectChange += new EventAndDelegate.ComboxSelectChangeHanlder(cobProductCorpM_ComboxSelectChange);
+            this.cobProductCorpM.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobProductCorpM_ComboxSelectChange);
             this.qsFactoryM.UserBeforeDoubleClick += new TipControlEventHanlder1(qsFactoryM_UserBeforeDoubleClick);
             this.qsFactoryM.AfterSelectedData += new TipControlSelectHanlder(qsFactoryM_AfterSelectedData);
-            this.qsNproductID.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNproductID_TextChanged);
-            this.qsNproductID.UserBeforeDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsNproductID_UserBeforeDoubleClick);
+            this.qsNproductID.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNproductID_TextChanged);
+            this.qsNproductID.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsNproductID_UserBeforeDoubleClick);
             this.qsNproductID.AfterSelectedData += new TipControlSelectHanlder(qsNproductID_AfterSelectedData);
-            this.qsPhysicalWH.UserBeforeDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsPhysicalWH_UserBeforeDoubleClick);
+            this.qsPhysicalWH.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsPhysicalWH_UserBeforeDoubleClick);
             this.qsPhysicalWH.AfterSelectedData += new TipControlSelectHanlder(qsPhysicalWH_AfterSelectedData);
-            this.qsWHArea.UserBeforeDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsWHArea_UserBeforeDoubleClick);
+            this.qsWHArea.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsWHArea_UserBeforeDoubleClick);
 
             Load += new EventHandler(UI_ALDEREL_WHM_032_XC_Load);
         }
@@ -531,7 +530,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             return true;
         }
 
-        private void qsFactoryM_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
+        private void qsFactoryM_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             if (e.HasData)
             {
@@ -545,7 +544,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             }
         }
 
-        private void qsNproductID_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
+        private void qsNproductID_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             if (e.HasData)
             {
@@ -587,7 +586,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             return true;
         }
 
-        private void qsPhysicalWH_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
+        private void qsPhysicalWH_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             if (e.HasData)
             {

@@ -149,7 +149,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobInWHFlag.ControlLabel = "[在库标识]";
             this.cobInWHFlag.DisplayOnly = false;
             this.cobInWHFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInWHFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobInWHFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInWHFlag.ErroCode = 0;
             this.cobInWHFlag.LabelWidth = 100;
             this.cobInWHFlag.LanguageColumn = "VInWHFlag";
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsSalType.ControlDataCol = "nsalTypeId|vsalText|vsaltype";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtEngineR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineR.ControlLabel = "[发动机号]";
             this.txtEngineR.DisplayOnly = false;
-            this.txtEngineR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtEngineR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineR.ErroCode = 0;
             this.txtEngineR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineR.LabelWidth = 80;
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.qsProductCode.ControlDataCol = "|";
             this.qsProductCode.ControlLabel = "[物料号]";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalType.ControlLabel = "[机型]";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 75;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductCode.ControlLabel = "[物料号]";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 70;
@@ -314,7 +314,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngine.ControlLabel = "[发动机号]";
             this.txtEngine.DisplayOnly = false;
-            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngine.ErroCode = 0;
             this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngine.LabelWidth = 100;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtPackingMethod.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPackingMethod.ControlLabel = "[包装方式]";
             this.txtPackingMethod.DisplayOnly = false;
-            this.txtPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPackingMethod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPackingMethod.ErroCode = 0;
             this.txtPackingMethod.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPackingMethod.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtFlowClassify.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFlowClassify.ControlLabel = "[流向分类]";
             this.txtFlowClassify.DisplayOnly = false;
-            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFlowClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFlowClassify.ErroCode = 0;
             this.txtFlowClassify.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFlowClassify.LabelWidth = 70;
@@ -392,7 +392,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.ControlLabel = "[制造时间]";
             this.dtDOffLineDate.CustomFormat = "yyyy年MM月";
             this.dtDOffLineDate.DisplayOnly = false;
-            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOffLineDate.ErroCode = 0;
             this.dtDOffLineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOffLineDate.LabelWidth = 75;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dtDOffLineDate.Size = new System.Drawing.Size(241, 27);
             this.dtDOffLineDate.TabIndex = 55;
             this.dtDOffLineDate.TabStop = false;
-            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtPhysicalWH
             // 
@@ -415,7 +415,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtPhysicalWH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhysicalWH.ControlLabel = "[物理库]";
             this.txtPhysicalWH.DisplayOnly = false;
-            this.txtPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPhysicalWH.ErroCode = 0;
             this.txtPhysicalWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhysicalWH.LabelWidth = 100;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.cobBaseState.ControlLabel = "[*底座状态]";
             this.cobBaseState.DisplayOnly = false;
             this.cobBaseState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBaseState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBaseState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBaseState.ErroCode = 0;
             this.cobBaseState.LabelWidth = 75;
             this.cobBaseState.LanguageColumn = "VBaseState";
@@ -467,7 +467,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.multCobUseClassify.DisplayOnly = false;
             this.multCobUseClassify.DropWindowHeight = 200;
             this.multCobUseClassify.DropWindowWidth = 200;
-            this.multCobUseClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.multCobUseClassify.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.multCobUseClassify.ErroCode = 0;
             this.multCobUseClassify.IsAssignDropWindowHeight = false;
             this.multCobUseClassify.IsAssignDropWindowWidth = false;
@@ -489,7 +489,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtCurrentPackState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCurrentPackState.ControlLabel = "[现包装状态]";
             this.txtCurrentPackState.DisplayOnly = false;
-            this.txtCurrentPackState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCurrentPackState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCurrentPackState.ErroCode = 0;
             this.txtCurrentPackState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCurrentPackState.LabelWidth = 100;
@@ -514,7 +514,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtRemarkOfXC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarkOfXC.ControlLabel = "[备注]";
             this.txtRemarkOfXC.DisplayOnly = false;
-            this.txtRemarkOfXC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemarkOfXC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarkOfXC.ErroCode = 0;
             this.txtRemarkOfXC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemarkOfXC.LabelWidth = 100;
@@ -539,7 +539,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "id";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;

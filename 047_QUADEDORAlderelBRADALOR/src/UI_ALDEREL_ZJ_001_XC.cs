@@ -11,14 +11,17 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.Search;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.ExhibitionMachineSVCProxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.NetworkProxy;
-using QUADEDOR.Proxy.CP;
 using QUADEDOR.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using ProxyInstance = QUADEDOR.Proxy.BRADALOR.ProxyInstance;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
 
 
 namespace QUADEDOR.Alderel.BRADALOR
@@ -38,14 +41,14 @@ namespace QUADEDOR.Alderel.BRADALOR
         private void MyInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.ExhibitionMachineSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.oneBrowseOneEditHorizontally;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(UI_ALDEREL_ZJ_001_XC_Load);
 
-            this.qsSalType.AfterSelectedData += new EventAndDelegate.TipControlSelectHanlder(qsSalType_AfterSelectedData);
-            this.qsProductCode.UserBeforeDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsProductCode_UserBeforeDoubleClick);
-            this.btnRetrieveSTSP.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
-            this.gpbSTSPMaintain.AfterSetValueToUserControl += new EventAndDelegate.AfterSetValueToUserControlHandler(gpbSTSPMaintain_AfterSetValueToUserControl);
+            this.qsSalType.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsSalType_AfterSelectedData);
+            this.qsProductCode.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsProductCode_UserBeforeDoubleClick);
+            this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
+            this.gpbSTSPMaintain.AfterSetValueToUserControl += new SOLRIFEN.UI.UserControls.EventAndDelegate.AfterSetValueToUserControlHandler(gpbSTSPMaintain_AfterSetValueToUserControl);
             // The "ALL" item has empty display text. Its value "ALL" is passed to the service as
             // given, and ControlValue selects it by that value.
             ComboBoxItem item1 = new ComboBoxItem("", "ALL");
@@ -69,21 +72,17 @@ namespace QUADEDOR.Alderel.BRADALOR
 
             // The range defaults to the current month. The truncation kinds are passed as they
             // stand to GlobalClass.TruncDateTime.
-            DateTime beginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayOfMonth);
-            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthOfYear);
+            DateTime beginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             this.tdcOffLineDate.SetDefaultValue(beginDate, endDate);
         }
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[8] { ToolButton.New
+            this.CommonButtons = new ToolButton[4] { ToolButton.Add
                                                      , ToolButton.Save
-                                                     , ToolButton.Button7
                                                      , ToolButton.Cancel
-                                                     , ToolButton.Button5
-                                                     , ToolButton.Button6
                                                      , ToolButton.Close
-                                                     , ToolButton.Button4
             };
         }
 
@@ -259,7 +258,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             this.dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.ExhibitionMachineSVCProxy.PropertyChange>("DO_PropertyChange", new BindingList<QUADEDOR.Proxy.BRADALOR.ExhibitionMachineSVCProxy.PropertyChange>());
         }
         
-        private void qsSalType_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
+        private void qsSalType_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             // Any material picked earlier belongs to the old model, so it is cleared when the
             // model changes.
@@ -276,7 +275,7 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             return this.DoQuery();
         }
-        private void gpbSTSPMaintain_AfterSetValueToUserControl(object sender, EventAndDelegate.SetValueToUserControlArgs e)
+        private void gpbSTSPMaintain_AfterSetValueToUserControl(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.SetValueToUserControlArgs e)
         {
             // The row is found by the hidden txtId value, because the multi-select has no
             // ControlDataCol and must be filled by hand from the grid's VUseClassify cell.

@@ -521,11 +521,11 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.SaveButton,
-                ToolButton.CancelButton, 
-                ToolButton.RefreshButton,         
-                ToolButton.ExcelButton,
-                ToolButton.ExitButton 
+                ToolButton.Save,
+                ToolButton.Cancel, 
+                ToolButton.Refresh,         
+                ToolButton.ExportToExcel,
+                ToolButton.Close 
         };
 
             this.SelfDefineButtons = new string[][]{ 
@@ -546,13 +546,13 @@ namespace QUADEDOR.SVC01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SaveButton:
+                case ToolButton.Save:
                     bResult = DoSave();
                     break;
-                case ToolButton.CancelButton:
+                case ToolButton.Cancel:
                     bResult = DoCancel();
                     break;
-                case ToolButton.RefreshButton:
+                case ToolButton.Refresh:
                     bResult = DoQueryLeft();
                     break;
                 default:

@@ -14,6 +14,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
+using FaultStdSVCProxy = QUADEDOR.Proxy.FaultStdSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -47,7 +50,7 @@ namespace QUADEDOR.SVC01
             PrimaryKey = "ID";
 
             HasRetrievePanel = false;
-            SelectedStyle = STMM.STStyle.Browse;
+            SelectedStyle = STMM.STStyle.STSP;
 
             //检查是否有权限
             loginKey = GetLoginKey<FaultStdSVCProxy.LoginKey>();
@@ -55,13 +58,13 @@ namespace QUADEDOR.SVC01
             // description. Everyone else sees them read-only.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ALTERNAME", "01"))
             {
-                this.txtFaultMode.EditMode = ControlEditMode.ReadOnly;
-                this.txtFaultModeDesc.EditMode = ControlEditMode.ReadOnly;
+                this.txtFaultMode.EditMode = ControlEditMode.NoEdit;
+                this.txtFaultModeDesc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.txtFaultMode.EditMode = ControlEditMode.Modify;
-                this.txtFaultModeDesc.EditMode = ControlEditMode.Modify;
+                this.txtFaultMode.EditMode = ControlEditMode.AnyEdit;
+                this.txtFaultModeDesc.EditMode = ControlEditMode.AnyEdit;
             }
 
             txtFaultModeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -80,7 +83,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Query,ToolButton.Save, ToolButton.Copy,ToolButton.LanguageMaintenance,ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Refresh,ToolButton.Save, ToolButton.CopyRecord,ToolButton.MultiLanguage,ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" }};
         }
 
@@ -99,16 +102,16 @@ namespace QUADEDOR.SVC01
                     break;
                 // Copy goes through the same step as Add, which restores the fault standard and
                 // the input mode on the form.
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     bl = DoAdd();
                     break;
                 case ToolButton.Save:
                     bl = DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bl = DoQuery();
                     break;
-                case ToolButton.LanguageMaintenance:
+                case ToolButton.MultiLanguage:
                     bl = DoMultiLanguage();
                     break;
                 default:
@@ -144,7 +147,7 @@ namespace QUADEDOR.SVC01
             {
                 BindingList<FaultStdSVCProxy.FaultMode> fms = new BindingList<FaultStdSVCProxy.FaultMode>();
 
-                bRlt = proxy.GetFaultMode(ref fms, nFaultStd, loginKey);
+                bRlt = proxy.GetFaultMode(out fms, nFaultStd, loginKey);
 
                 if (bRlt)
                 {

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -49,7 +50,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.OnlyRetrieve;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             // The login key is read once here and reused for every service call and stamp on this
             // form.
@@ -64,7 +65,7 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             // This order sets which toolbar buttons the base class shows for this form.
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonDelete, ToolButton.buttonExit, ToolButton.buttonRecycle };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Close };
         }
 
         /// <summary>
@@ -77,14 +78,14 @@ namespace QUADEDOR.SVC01
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery://查询
+                case ToolButton.Refresh://查询
                     // Query returns its own result directly; add and save fall through so their
                     // result decides whether the base class carries on.
                     return DoQuery();
-                case ToolButton.buttonAdd://新增
+                case ToolButton.Add://新增
                     flag = DoAdd();
                     break;
-                case ToolButton.buttonSave://保存
+                case ToolButton.Save://保存
                     flag = DoSave();
                     break;
             }
@@ -131,7 +132,7 @@ namespace QUADEDOR.SVC01
             // Fresh objects are created before the ref call so it always has instances to fill.
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             // The three values are ID, short name and code, in the order the lookup's data columns
             // expect.
             this.qsNJXSID.ControlValue = new string[] { DealerInfo.ID.ToString(), DealerInfo.VDealerShortName, DealerInfo.VDealer };
@@ -381,7 +382,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 70;
@@ -394,7 +395,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(74, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDTYRQ
@@ -403,7 +404,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTYRQ.ControlDataCol = "DTYRQ";
             this.dtcDTYRQ.ControlLabel = "停用日期1";
             this.dtcDTYRQ.DisplayOnly = false;
-            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTYRQ.ErroCode = 0;
             this.dtcDTYRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTYRQ.LabelWidth = 100;
@@ -417,7 +418,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTYRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDTYRQ.TabIndex = 11;
             this.dtcDTYRQ.TabStop = false;
-            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCZRQ
             // 
@@ -425,7 +426,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCZRQ.ControlDataCol = "DCZRQ";
             this.dtcDCZRQ.ControlLabel = "操作日期1";
             this.dtcDCZRQ.DisplayOnly = false;
-            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCZRQ.ErroCode = 0;
             this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCZRQ.LabelWidth = 100;
@@ -439,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCZRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDCZRQ.TabIndex = 9;
             this.dtcDCZRQ.TabStop = false;
-            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSSBMID
             // 
@@ -448,7 +449,7 @@ namespace QUADEDOR.SVC01
             this.qsNSSBMID.ControlDataCol = "NSSBMID|VSSBMNAME|VSSBM";
             this.qsNSSBMID.ControlLabel = "所属部门ID1";
             this.qsNSSBMID.DisplayOnly = false;
-            this.qsNSSBMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.qsNSSBMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSSBMID.ErroCode = 0;
             this.qsNSSBMID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSSBMID.IsShowError = true;
@@ -474,7 +475,7 @@ namespace QUADEDOR.SVC01
             this.qsNJXSID.ControlDataCol = "NJXSID|VJXSNAME|VJXS";
             this.qsNJXSID.ControlLabel = "经销商ID1";
             this.qsNJXSID.DisplayOnly = false;
-            this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNJXSID.ErroCode = 0;
             this.qsNJXSID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNJXSID.IsShowError = true;
@@ -500,7 +501,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -526,7 +527,7 @@ namespace QUADEDOR.SVC01
             this.qsNTYRID.ControlDataCol = "NTYRID|VTYRNAME|VTYR";
             this.qsNTYRID.ControlLabel = "停用人ID1";
             this.qsNTYRID.DisplayOnly = false;
-            this.qsNTYRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNTYRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTYRID.ErroCode = 0;
             this.qsNTYRID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTYRID.IsShowError = true;
@@ -552,7 +553,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 70;
             this.numNCO.LanguageColumn = "NCO";
@@ -574,7 +575,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 8;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // cbVTYBS
@@ -583,7 +584,7 @@ namespace QUADEDOR.SVC01
             this.cbVTYBS.ControlDataCol = "VTYBS";
             this.cbVTYBS.ControlLabel = "停用标识1";
             this.cbVTYBS.DisplayOnly = false;
-            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTYBS.ErroCode = 0;
             this.cbVTYBS.LabelLeft = true;
             this.cbVTYBS.LabelWidth = 100;
@@ -603,7 +604,7 @@ namespace QUADEDOR.SVC01
             this.txtVGWDM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVGWDM.ControlLabel = "岗位代码1";
             this.txtVGWDM.DisplayOnly = false;
-            this.txtVGWDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.txtVGWDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVGWDM.ErroCode = 0;
             this.txtVGWDM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGWDM.LabelWidth = 100;
@@ -629,7 +630,7 @@ namespace QUADEDOR.SVC01
             this.txtVGWMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGWMC.ControlLabel = "岗位名称1";
             this.txtVGWMC.DisplayOnly = false;
-            this.txtVGWMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.txtVGWMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVGWMC.ErroCode = 0;
             this.txtVGWMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGWMC.LabelWidth = 100;
@@ -654,7 +655,7 @@ namespace QUADEDOR.SVC01
             this.cbVGJBS.ControlDataCol = "VGJBS";
             this.cbVGJBS.ControlLabel = "关键标识";
             this.cbVGJBS.DisplayOnly = false;
-            this.cbVGJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.cbVGJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVGJBS.ErroCode = 0;
             this.cbVGJBS.LabelLeft = true;
             this.cbVGJBS.LabelWidth = 60;
@@ -674,7 +675,7 @@ namespace QUADEDOR.SVC01
             this.cbVWYBS.ControlDataCol = "VWYBS";
             this.cbVWYBS.ControlLabel = "唯一标识1";
             this.cbVWYBS.DisplayOnly = false;
-            this.cbVWYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.cbVWYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVWYBS.ErroCode = 0;
             this.cbVWYBS.LabelLeft = true;
             this.cbVWYBS.LabelWidth = 60;
@@ -694,7 +695,7 @@ namespace QUADEDOR.SVC01
             this.cbVCJBS.ControlDataCol = "VCJBS";
             this.cbVCJBS.ControlLabel = "厂家标识";
             this.cbVCJBS.DisplayOnly = false;
-            this.cbVCJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.cbVCJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVCJBS.ErroCode = 0;
             this.cbVCJBS.LabelLeft = true;
             this.cbVCJBS.LabelWidth = 60;
@@ -715,7 +716,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "序列为 S_SVCC5041";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 70;
             this.numID.LanguageColumn = "ID";
@@ -737,7 +738,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 15;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // cbVSHBS
@@ -746,7 +747,7 @@ namespace QUADEDOR.SVC01
             this.cbVSHBS.ControlDataCol = "VSHBS";
             this.cbVSHBS.ControlLabel = "审核标识";
             this.cbVSHBS.DisplayOnly = false;
-            this.cbVSHBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.cbVSHBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVSHBS.ErroCode = 0;
             this.cbVSHBS.LabelLeft = true;
             this.cbVSHBS.LabelWidth = 60;

@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC01
             this.txtVAppealType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAppealType.ControlLabel = "申诉类型代码1";
             this.txtVAppealType.DisplayOnly = false;
-            this.txtVAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAppealType.ErroCode = 0;
             this.txtVAppealType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAppealType.LabelWidth = 100;
@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC01
             this.txtVAppealTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAppealTypeText.ControlLabel = "申诉类型说明1";
             this.txtVAppealTypeText.DisplayOnly = false;
-            this.txtVAppealTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVAppealTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAppealTypeText.ErroCode = 0;
             this.txtVAppealTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAppealTypeText.LabelWidth = 100;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             this.numNTimeLimit.ControlLabel = "申诉时限1";
             this.numNTimeLimit.DecimalPlaces = 0;
             this.numNTimeLimit.DisplayOnly = false;
-            this.numNTimeLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNTimeLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTimeLimit.ErroCode = 0;
             this.numNTimeLimit.LabelWidth = 100;
             this.numNTimeLimit.LanguageColumn = "NTimeLimit";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
             this.numNTimeLimit.TabIndex = 4;
             this.numNTimeLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTimeLimit.ThousandSeparator = false;
-            this.numNTimeLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNTimeLimit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC01
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 8;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSvcArea
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC01
             this.cobDeduClass.ControlLabel = "扣除类别1";
             this.cobDeduClass.DisplayOnly = false;
             this.cobDeduClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDeduClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobDeduClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDeduClass.ErroCode = 0;
             this.cobDeduClass.LabelWidth = 100;
             this.cobDeduClass.LanguageColumn = "VDudeClass";
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC01
             this.qsStopPsn.ControlDataCol = "NStopPsn|vStopPsnName|vStopPsn";
             this.qsStopPsn.ControlLabel = "停用人1";
             this.qsStopPsn.DisplayOnly = false;
-            this.qsStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsStopPsn.ErroCode = 0;
             this.qsStopPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStopPsn.IsShowError = true;

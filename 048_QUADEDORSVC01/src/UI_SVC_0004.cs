@@ -7,10 +7,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CLMMasterDataSVCProxy;
-using SOLRIFEN.UI.Contract;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Global.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 namespace QUADEDOR.SVC01
 {
@@ -31,7 +29,7 @@ namespace QUADEDOR.SVC01
         {
             this.loginkey = GetLoginKey<LoginKey>();  //默认构造函数加载loginkey
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.分栏式;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             // The person flag must be computed here, before the form is shown, because
             // ICanOpenForm reads it and the field starts as "0", which would let anyone in if this
@@ -51,8 +49,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             //1.设置CommonButtons定义需要显示哪些公共按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.修改, ToolButton.保存,ToolButton.取消,
-                ToolButton.删除, ToolButton.刷新,ToolButton.多语言, ToolButton.审核, ToolButton.关闭,ToolButton.导出 };
+            this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save,ToolButton.Cancel,
+                ToolButton.Delete, ToolButton.Refresh,ToolButton.MultiLanguage, ToolButton.Check, ToolButton.Close,ToolButton.ExportToExcel };
 
             //2.设置自定义按钮的标准Flag的列表，以后做细化时，可以区分出不同按钮的操作权限
             //  这里会对应到xml表中的一条才wf_tool_button
@@ -73,13 +71,13 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.保存:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
-                case ToolButton.刷新:
+                case ToolButton.Refresh:
                     result = this.DoQuery();
                     break;
-                case ToolButton.多语言:
+                case ToolButton.MultiLanguage:
                     result = this.DoMultiLanguage();
                     break;
                 default:

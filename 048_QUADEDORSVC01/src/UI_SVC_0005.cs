@@ -11,6 +11,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultStdSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC01
 {
@@ -51,7 +53,7 @@ namespace QUADEDOR.SVC01
         {
             //变更关联项(必配)
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.OnlyDetail;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
 
             // The login key must be obtained before the combo is bound, because its company,
@@ -86,7 +88,7 @@ namespace QUADEDOR.SVC01
             // In add mode a service area whose "vStop" is "1" is rejected with a warning and the
             // selection is cleared. This keeps a new standard from being created under a stopped
             // area. Existing records are not checked here.
-            if (gpbSTSPMaintain.RecordState == ContainerState.AddNew)
+            if (gpbSTSPMaintain.RecordState == ContainerState.Add)
             {
                 string[] tdata = this.cobSvcArea.GetAssignColumnValues("vStop");
                 // Only the first returned value is used, so the combo is expected to return at
@@ -115,8 +117,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             //设置公共按钮
-            this.CommonButtons = new[]{ToolButton.Add,ToolButton.Save,ToolButton.Query,
-                                ToolButton.Multilingual,
+            this.CommonButtons = new[]{ToolButton.Add,ToolButton.Save,ToolButton.Refresh,
+                                ToolButton.MultiLanguage,
                                 ToolButton.Delete};
             this.SelfDefineButtons = new string[][] 
             {
@@ -158,10 +160,10 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.Multilingual:
+                case ToolButton.MultiLanguage:
                     result = DoMultiLanguage();
                     break;
                 default:
@@ -441,13 +443,13 @@ namespace QUADEDOR.SVC01
             //备注是否可以修改
             if ("0".Equals(this.InitArgs.GetOperateRight("ALTERNAME01")))
             {
-                this.txtFaultStd.EditMode = ControlEditMode.DisableModify;
-                this.txtFaultStdDesc.EditMode = ControlEditMode.DisableModify;
+                this.txtFaultStd.EditMode = ControlEditMode.NewEdit;
+                this.txtFaultStdDesc.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.txtFaultStd.EditMode = ControlEditMode.Normal;
-                this.txtFaultStdDesc.EditMode = ControlEditMode.Normal;
+                this.txtFaultStd.EditMode = ControlEditMode.AnyEdit;
+                this.txtFaultStdDesc.EditMode = ControlEditMode.AnyEdit;
             }
             this.txtFaultStdDesc.ControlImeMode = ImeMode.Hangul;
         }
@@ -657,7 +659,7 @@ namespace QUADEDOR.SVC01
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFaultStd.ControlLabel = "故障标识代码";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableModify;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStd.LabelWidth = 100;
@@ -683,7 +685,7 @@ namespace QUADEDOR.SVC01
             this.txtFaultStdDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFaultStdDesc.ControlLabel = "故障标准名称";
             this.txtFaultStdDesc.DisplayOnly = false;
-            this.txtFaultStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtFaultStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaultStdDesc.ErroCode = 0;
             this.txtFaultStdDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStdDesc.LabelWidth = 100;
@@ -707,7 +709,7 @@ namespace QUADEDOR.SVC01
             this.cbFaultToMode.ControlDataCol = "VFaultToMode";
             this.cbFaultToMode.ControlLabel = "故障对应模式";
             this.cbFaultToMode.DisplayOnly = false;
-            this.cbFaultToMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbFaultToMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFaultToMode.ErroCode = 0;
             this.cbFaultToMode.LabelLeft = true;
             this.cbFaultToMode.LabelWidth = 100;
@@ -718,7 +720,7 @@ namespace QUADEDOR.SVC01
             this.cbFaultToMode.Name = "cbFaultToMode";
             this.cbFaultToMode.Size = new System.Drawing.Size(120, 27);
             this.cbFaultToMode.TabIndex = 6;
-            this.cbFaultToMode.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.cbFaultToMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbStop
             // 
@@ -726,7 +728,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "停用标识";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -737,7 +739,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(120, 27);
             this.cbStop.TabIndex = 9;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcStop
             // 
@@ -745,7 +747,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "DStop";
             this.dtcStop.ControlLabel = "停用时间";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -760,7 +762,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(232, 27);
             this.dtcStop.TabIndex = 10;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprtor
             // 
@@ -769,7 +771,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nOprtor|VOprtorName|VOprtor";
             this.qsOprtor.ControlLabel = "停用人";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -786,7 +788,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.SubordinateLength = 163;
             this.qsOprtor.TabIndex = 11;
             this.qsOprtor.TabStop = false;
-            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -795,7 +797,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -821,7 +823,7 @@ namespace QUADEDOR.SVC01
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcHq.ControlLabel = "userLabel1";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcHq.LabelWidth = 20;
@@ -850,7 +852,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableModify;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -863,7 +865,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 5;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0005
             // 

@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC01
             using (FaultStdSVCClient proxy = ProxyInstance.GetFaultStdSVCClient())
             {
                 BindingList<AssignFaultStandard> dataList = new BindingList<AssignFaultStandard>();
-                flag = proxy.GetAssignFaultStdList(ref dataList, nSvcHq, loginKey);
+                flag = proxy.GetAssignFaultStdList(out dataList, nSvcHq, loginKey);
                 if (flag)
                 {
                     dgvMaintain.SetDataSource<AssignFaultStandard>("DO_AssignFaultStandard", dataList);

@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC01
             this.qsAppTypeQuery.ControlDataCol = "";
             this.qsAppTypeQuery.ControlLabel = "申诉类型1";
             this.qsAppTypeQuery.DisplayOnly = false;
-            this.qsAppTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.qsAppTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAppTypeQuery.ErroCode = 0;
             this.qsAppTypeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAppTypeQuery.IsShowError = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC01
             this.qsNPsnQuery.ControlDataCol = "|";
             this.qsNPsnQuery.ControlLabel = "人员1";
             this.qsNPsnQuery.DisplayOnly = false;
-            this.qsNPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.qsNPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPsnQuery.ErroCode = 0;
             this.qsNPsnQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPsnQuery.IsShowError = true;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC01
             this.qsPsn.ControlDataCol = "NPsn|VPsnName|VPsn";
             this.qsPsn.ControlLabel = "人员1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC01
             this.qsAppType.ControlDataCol = "NAppealType|VAppealTypeText|VAppealType";
             this.qsAppType.ControlLabel = "申诉类型1";
             this.qsAppType.DisplayOnly = false;
-            this.qsAppType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsAppType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsAppType.ErroCode = 0;
             this.qsAppType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAppType.IsShowError = true;

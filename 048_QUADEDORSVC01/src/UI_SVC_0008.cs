@@ -47,7 +47,7 @@ namespace QUADEDOR.SVC01
 
             // Row identity for GetSingleDC and SetValueToGrid is taken from the "ID" column.
             PrimaryKey = "ID";
-            SelectedStyle = STMM.STStyle.Fit;//自适应行为
+            SelectedStyle = STMM.STStyle.STSP;//自适应行为
             this.Load += new EventHandler(UI_SVC_0008_Load);
             btnRetrieveSTSP.ButtonClick+=new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
         }
@@ -115,8 +115,8 @@ namespace QUADEDOR.SVC01
                 ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.Retrieve,
-                ToolButton.Exit };
+                ToolButton.Refresh,
+                ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Save:
                     flags = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flags = DoQuery();
                     break;
                 default:

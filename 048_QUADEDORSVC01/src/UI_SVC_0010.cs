@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 using SOLRIFEN.UI.Common;
-using DMS.Services.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
@@ -19,6 +18,8 @@ using QUADEDOR.Proxy.FaultStdSVCProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Excel;
+using FaultStdSVCProxy = QUADEDOR.Proxy.FaultStdSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -202,7 +203,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -231,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nOprtor|VOprtorName|VOprtor";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = ((int)(0));
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -259,7 +260,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "DStop";
             this.dtcStop.ControlLabel = "userLabel1";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = ((int)(0));
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -275,7 +276,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.TabIndex = 18;
             this.dtcStop.TabStop = false;
             this.dtcStop.Tag = "True";
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbStop
             // 
@@ -285,7 +286,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -308,7 +309,7 @@ namespace QUADEDOR.SVC01
             this.txtFAULTName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFAULTName.ControlLabel = "userLabel1";
             this.txtFAULTName.DisplayOnly = false;
-            this.txtFAULTName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFAULTName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFAULTName.ErroCode = 0;
             this.txtFAULTName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFAULTName.LabelWidth = 100;
@@ -337,7 +338,7 @@ namespace QUADEDOR.SVC01
             this.txtFAULT.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFAULT.ControlLabel = "userLabel1";
             this.txtFAULT.DisplayOnly = false;
-            this.txtFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFAULT.ErroCode = 0;
             this.txtFAULT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFAULT.LabelWidth = 100;
@@ -366,7 +367,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "|";
             this.qsFaultStd.ControlLabel = "userLabel1";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = ((int)(0));
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -395,7 +396,7 @@ namespace QUADEDOR.SVC01
             this.cbRltItem.ControlDataCol = "VRLTITEM";
             this.cbRltItem.ControlLabel = "userLabel1";
             this.cbRltItem.DisplayOnly = false;
-            this.cbRltItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbRltItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRltItem.ErroCode = 0;
             this.cbRltItem.LabelLeft = true;
             this.cbRltItem.LabelWidth = 100;
@@ -417,7 +418,7 @@ namespace QUADEDOR.SVC01
             this.cbRltSpaFlag.ControlDataCol = "VRLTSPAFLAG";
             this.cbRltSpaFlag.ControlLabel = "userLabel1";
             this.cbRltSpaFlag.DisplayOnly = false;
-            this.cbRltSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbRltSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRltSpaFlag.ErroCode = 0;
             this.cbRltSpaFlag.LabelLeft = true;
             this.cbRltSpaFlag.LabelWidth = 100;
@@ -439,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.cbVFreeCheck.ControlDataCol = "VFreeCheck";
             this.cbVFreeCheck.ControlLabel = "VFreeCheck";
             this.cbVFreeCheck.DisplayOnly = false;
-            this.cbVFreeCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVFreeCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFreeCheck.ErroCode = 0;
             this.cbVFreeCheck.LabelLeft = true;
             this.cbVFreeCheck.LabelWidth = 100;
@@ -463,7 +464,7 @@ namespace QUADEDOR.SVC01
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "故障备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -492,7 +493,7 @@ namespace QUADEDOR.SVC01
             this.chkVCommon.ControlDataCol = "VCommon";
             this.chkVCommon.ControlLabel = "公用故障标识1";
             this.chkVCommon.DisplayOnly = false;
-            this.chkVCommon.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkVCommon.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVCommon.ErroCode = 0;
             this.chkVCommon.LabelLeft = true;
             this.chkVCommon.LabelWidth = 100;
@@ -515,7 +516,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultQuery.ControlDataCol = "|";
             this.qsFaultQuery.ControlLabel = "userLabel1";
             this.qsFaultQuery.DisplayOnly = false;
-            this.qsFaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsFaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultQuery.ErroCode = ((int)(0));
             this.qsFaultQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultQuery.IsShowError = true;
@@ -646,7 +647,7 @@ namespace QUADEDOR.SVC01
         protected virtual void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STMM.STStyle.MouseDown;
+            SelectedStyle = STMM.STStyle.STSP;
 
             #region 获取登录人信息
             loginKey = GetLoginKey<FaultStdSVCProxy.LoginKey>();
@@ -659,13 +660,13 @@ namespace QUADEDOR.SVC01
             // existing faults.
             if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(this.loginKey.OperatorId, "ALTERNAME", "01"))
             {
-                this.txtFAULT.EditMode = ControlEditMode.Add;
-                this.txtFAULTName.EditMode = ControlEditMode.Add;
+                this.txtFAULT.EditMode = ControlEditMode.NewEdit;
+                this.txtFAULTName.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.txtFAULT.EditMode = ControlEditMode.Modify;
-                this.txtFAULTName.EditMode = ControlEditMode.Modify;
+                this.txtFAULT.EditMode = ControlEditMode.AnyEdit;
+                this.txtFAULTName.EditMode = ControlEditMode.AnyEdit;
             }//if
 
             #endregion
@@ -692,8 +693,8 @@ namespace QUADEDOR.SVC01
         {
             #region 定义Buttons
             //根据需求添加Button
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Query
-                , ToolButton.Save, ToolButton.Export, ToolButton.MultiLanguage, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Refresh
+                , ToolButton.Save, ToolButton.ExportToExcel, ToolButton.MultiLanguage, ToolButton.Print, ToolButton.Close };
 
             this.SelfDefineButtons = new String[][]
                 {
@@ -725,13 +726,13 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Add:
                     bReturn = this.DoAdd();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     bReturn = this.DoAdd();
                     break;
                 case ToolButton.Save:
                     bReturn = this.DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bReturn = this.DoQuery();
                     break;
                 case ToolButton.MultiLanguage:
@@ -781,7 +782,7 @@ namespace QUADEDOR.SVC01
                 decimal nFault = this.qsFaultQuery.ControlValueDecimal;
 
                 System.ComponentModel.BindingList<FaultStdSVCProxy.Fault> arlFault = new System.ComponentModel.BindingList<FaultStdSVCProxy.Fault>();
-                bReturn = client.GetFaultList(ref arlFault, this.nFaultStd, nFault, this.loginKey);
+                bReturn = client.GetFaultList(out arlFault, this.nFaultStd, nFault, this.loginKey);
 
                 // The grid keeps its old rows when the query fails.
                 if (bReturn)

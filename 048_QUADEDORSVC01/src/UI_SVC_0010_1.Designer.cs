@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "NFaultstd|VFaultstdDesc|VFaultstd";
             this.qsFaultStd.ControlLabel = "故障标准";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC01
             this.txtVFaultPart.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFaultPart.ControlLabel = "故障部件代码1";
             this.txtVFaultPart.DisplayOnly = false;
-            this.txtVFaultPart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtVFaultPart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFaultPart.ErroCode = 0;
             this.txtVFaultPart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultPart.LabelWidth = 100;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC01
             this.txtVFaultPartDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultPartDesc.ControlLabel = "故障部件描述1";
             this.txtVFaultPartDesc.DisplayOnly = false;
-            this.txtVFaultPartDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtVFaultPartDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFaultPartDesc.ErroCode = 0;
             this.txtVFaultPartDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultPartDesc.LabelWidth = 100;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 4;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC01
             this.qsNStop.ControlDataCol = "NStop|vStopName|vStopCode";
             this.qsNStop.ControlLabel = "停用人ID1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC01
             this.chkToReport.ControlDataCol = "VToReport";
             this.chkToReport.ControlLabel = "对应报备";
             this.chkToReport.DisplayOnly = false;
-            this.chkToReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.chkToReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkToReport.ErroCode = 0;
             this.chkToReport.LabelLeft = true;
             this.chkToReport.LabelWidth = 100;

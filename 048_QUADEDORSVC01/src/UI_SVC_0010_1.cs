@@ -37,10 +37,10 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {          
             loginkey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STMM.STStyle.ComplicatedMessage;
+            this.SelectedStyle = STMM.STStyle.STSP;
             // Fills hqcode and hqname through ref; the field initializers run before the
             // constructor body, so both are already "" when passed.
-            nSVCHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, ref hqcode, ref hqname);
+            nSVCHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out hqcode, out hqname);
             this.HasRetrievePanel = false;
             PrimaryKey = "ID";
             this.cbVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(cbVStop_CheckedChanged);
@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Insert, ToolButton.Print, ToolButton.Retrieve, 
+                ToolButton.Insert, ToolButton.Print, ToolButton.Refresh, 
                 ToolButton.Delete, ToolButton.Save, 
                 ToolButton.MultiLanguage,ToolButton.Refresh, ToolButton.Close}; 
 
@@ -76,7 +76,7 @@ namespace QUADEDOR.SVC01
             {
                 case ToolButton.Insert:
                     return this.DoAdd();     
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();

@@ -80,10 +80,10 @@ namespace QUADEDOR.SVC01
 			this.loginkey = base.GetLoginKey<QUADEDOR.Proxy.FaultStdSVCProxy.LoginKey>();
 
 			//设置Template相关属性
-			this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyTwoPanels;
+			this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 			// The service HQ code and name are filled through the ref arguments alongside the
 			// returned id.
-			this.nSVCHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(this.loginkey.OperatorId, ref this.hqcode, ref this.hqname);
+			this.nSVCHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(this.loginkey.OperatorId, out this.hqcode, out this.hqname);
 			this.HasRetrievePanel = false;
 			this.PrimaryKey = "ID";
 			this.cbVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cbVStop_CheckedChanged);
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC01
 			this.qsFaultStd.ControlDataCol = "NFaultstd|VFaultstdDesc|VFaultstd";
 			this.qsFaultStd.ControlLabel = "故障标准";
 			this.qsFaultStd.DisplayOnly = false;
-			this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsFaultStd.ErroCode = 0;
 			this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFaultStd.IsShowError = true;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01
 			this.qsFaultStd.SubordinateLength = 0;
 			this.qsFaultStd.TabIndex = 0;
 			this.qsFaultStd.TabStop = false;
-			this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.qsFaultStd.Visible = false;
 			//
 			//qsNFaultPart
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFaultPart.ControlDataCol = "NFaultPart|vFaultPartDesc|vFaultPart";
 			this.qsNFaultPart.ControlLabel = "故障部位id1";
 			this.qsNFaultPart.DisplayOnly = false;
-			this.qsNFaultPart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.qsNFaultPart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsNFaultPart.ErroCode = 0;
 			this.qsNFaultPart.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNFaultPart.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFaultPart.SubordinateLength = 0;
 			this.qsNFaultPart.TabIndex = 1;
 			this.qsNFaultPart.TabStop = false;
-			this.qsNFaultPart.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.qsNFaultPart.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.qsNFaultPart.Visible = false;
 			//
 			//txtVFaultComp
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC01
 			this.txtVFaultComp.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVFaultComp.ControlLabel = "故障部件代码1";
 			this.txtVFaultComp.DisplayOnly = false;
-			this.txtVFaultComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.txtVFaultComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVFaultComp.ErroCode = 0;
 			this.txtVFaultComp.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVFaultComp.LabelWidth = 100;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC01
 			this.txtVFaultCompDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVFaultCompDesc.ControlLabel = "故障部件描述1";
 			this.txtVFaultCompDesc.DisplayOnly = false;
-			this.txtVFaultCompDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.txtVFaultCompDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVFaultCompDesc.ErroCode = 0;
 			this.txtVFaultCompDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVFaultCompDesc.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC01
 			this.cbVStop.ControlDataCol = "VStop";
 			this.cbVStop.ControlLabel = "停用标识1";
 			this.cbVStop.DisplayOnly = false;
-			this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+			this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbVStop.ErroCode = 0;
 			this.cbVStop.LabelLeft = true;
 			this.cbVStop.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC01
 			this.cbVStop.Name = "cbVStop";
 			this.cbVStop.Size = new System.Drawing.Size(120, 27);
 			this.cbVStop.TabIndex = 4;
-			this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			//
 			//dtcDStop
 			//
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDStop.ControlDataCol = "DStop";
 			this.dtcDStop.ControlLabel = "停用日期1";
 			this.dtcDStop.DisplayOnly = false;
-			this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDStop.ErroCode = 0;
 			this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDStop.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDStop.Size = new System.Drawing.Size(232, 27);
 			this.dtcDStop.TabIndex = 5;
 			this.dtcDStop.TabStop = false;
-			this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			//
 			//qsNStop
 			//
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC01
 			this.qsNStop.ControlDataCol = "NStop|vStopName|vStopCode";
 			this.qsNStop.ControlLabel = "停用人ID1";
 			this.qsNStop.DisplayOnly = false;
-			this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNStop.ErroCode = 0;
 			this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNStop.IsShowError = true;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC01
 			this.qsNStop.SubordinateLength = 139;
 			this.qsNStop.TabIndex = 6;
 			this.qsNStop.TabStop = false;
-			this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			//
 			//chkToReport
 			//
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC01
 			this.chkToReport.ControlDataCol = "VToReport";
 			this.chkToReport.ControlLabel = "对应报备";
 			this.chkToReport.DisplayOnly = false;
-			this.chkToReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+			this.chkToReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkToReport.ErroCode = 0;
 			this.chkToReport.LabelLeft = true;
 			this.chkToReport.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SVC01
 			this.chkToReport.Name = "chkToReport";
 			this.chkToReport.Size = new System.Drawing.Size(120, 27);
 			this.chkToReport.TabIndex = 7;
-			this.chkToReport.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.chkToReport.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			//
 			//UI_SVC_0010_2
 			//
@@ -502,11 +502,11 @@ namespace QUADEDOR.SVC01
 			SOLRIFEN.UI.Common.ToolButton[] ToolButtons = {
 				ToolButton.Add,
 				ToolButton.Delete,
-				ToolButton.Query,
+				ToolButton.Refresh,
 				ToolButton.Import,
 				ToolButton.Save,
-				ToolButton.Multyline,
-				ToolButton.Exit,
+				ToolButton.MultiLanguage,
+				ToolButton.Close,
 				ToolButton.Help
 			};
 			this.CommonButtons = ToolButtons;
@@ -524,11 +524,11 @@ namespace QUADEDOR.SVC01
 			switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex) {
 				case ToolButton.Add:
 					return DoAdd();
-				case ToolButton.Query:
+				case ToolButton.Refresh:
 					return DoQuery();
 				case ToolButton.Save:
 					return DoSave();
-				case ToolButton.Multyline:
+				case ToolButton.MultiLanguage:
 					return ShowMulti();
 				default:
 					// Index 91 is matched on the raw integer rather than a ToolButton case, and

@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC01
             this.qsFailedComponentQ.ControlDataCol = "|";
             this.qsFailedComponentQ.ControlLabel = "失效件";
             this.qsFailedComponentQ.DisplayOnly = false;
-            this.qsFailedComponentQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDefault;
+            this.qsFailedComponentQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDefaultData;
             this.qsFailedComponentQ.ErroCode = 0;
             this.qsFailedComponentQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFailedComponentQ.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC01
             this.qsFailedComponentQ.Size = new System.Drawing.Size(336, 27);
             this.qsFailedComponentQ.SubordinateLength = 150;
             this.qsFailedComponentQ.TabIndex = 10;
-            this.qsFailedComponentQ.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsFailedComponentQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsFaultQ
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultQ.ControlDataCol = "|";
             this.qsFaultQ.ControlLabel = "失效组";
             this.qsFaultQ.DisplayOnly = false;
-            this.qsFaultQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDefault;
+            this.qsFaultQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDefaultData;
             this.qsFaultQ.ErroCode = 0;
             this.qsFaultQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultQ.IsShowError = true;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultQ.Size = new System.Drawing.Size(306, 27);
             this.qsFaultQ.SubordinateLength = 140;
             this.qsFaultQ.TabIndex = 9;
-            this.qsFaultQ.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsFaultQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtId
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEditDefault;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDefaultData;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.qsFailedComponent.ControlDataCol = "ID|VFAULTPARTDESC|VFAULTPART";
             this.qsFailedComponent.ControlLabel = "失效件";
             this.qsFailedComponent.DisplayOnly = false;
-            this.qsFailedComponent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsFailedComponent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFailedComponent.ErroCode = 0;
             this.qsFailedComponent.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFailedComponent.IsShowError = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.qsFailedComponent.SubordinateLength = 150;
             this.qsFailedComponent.TabIndex = 20;
             this.qsFailedComponent.TabStop = false;
-            this.qsFailedComponent.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsFailedComponent.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsFault
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.ControlDataCol = "NFault|VFaultDesc|VFaultCode";
             this.qsFault.ControlLabel = "失效组";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.SubordinateLength = 140;
             this.qsFault.TabIndex = 19;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsFaultStd
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "NFaultStd|VFaultStdName|VFaultStd";
             this.qsFaultStd.ControlLabel = "故障标准";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Initial;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.SubordinateLength = 140;
             this.qsFaultStd.TabIndex = 18;
             this.qsFaultStd.TabStop = false;
-            this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_0010_3
             // 

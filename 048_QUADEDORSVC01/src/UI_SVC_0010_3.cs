@@ -72,7 +72,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.TableStyle3;
+            this.SelectedStyle = STStyle.STSP;
 
             this.loginKey = base.GetLoginKey<LoginKey>();
 
@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC01
         protected override void  GetButtons()
         {
             //获取按钮ToolBar列表，按钮ID列表参见ToolStripManager.cs
-		    this.CommonButtons =  new ToolButton[] { ToolButton.buttonNew, ToolButton.buttonModify,ToolButton.buttonDelete, ToolButton.buttonSave, ToolButton.buttonCancel,ToolButton.buttonClose,ToolButton.buttonPrint};
+		    this.CommonButtons =  new ToolButton[] { ToolButton.Add, ToolButton.Modify,ToolButton.Delete, ToolButton.Save, ToolButton.Cancel,ToolButton.Close,ToolButton.Print};
             // Adds the import button next to the common buttons.
             this.SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
         }
@@ -126,17 +126,17 @@ namespace QUADEDOR.SVC01
             bool dofinish = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     // New and Modify do the same thing: they only preset the fault standard field.
                     dofinish = DoAdd();
                     break;
-                case ToolButton.buttonModify:
+                case ToolButton.Modify:
                     dofinish = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     dofinish = this.DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     dofinish = this.DoDelete();
                     break;
                 default:
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC01
 
                     // The service fills faultpart by ref. It is written to the grid only when the
                     // call reports success.
-                    validate = client.SaveFaultToFaultPart(ref faultpart, faultPart, fault, this.loginKey);
+                    validate = client.SaveFaultToFaultPart(out faultpart, faultPart, fault, this.loginKey);
                 }
             }
             catch (Exception ex)
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
                     decimal faultPart = this.qsFailedComponent.ControlValueDecimal;
 
                     // The link is identified only by the selected failed component value.
-                    validate = client.DelFaultToFaultPart(ref faultpart,  faultPart, this.loginKey);
+                    validate = client.DelFaultToFaultPart(out faultpart,  faultPart, this.loginKey);
                 }
             }
             catch (Exception ex)

@@ -125,7 +125,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultCompQ.ControlDataCol = "|";
             this.qsFaultCompQ.ControlLabel = "失效部位";
             this.qsFaultCompQ.DisplayOnly = false;
-            this.qsFaultCompQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsFaultCompQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultCompQ.ErroCode = 0;
             this.qsFaultCompQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultCompQ.IsShowError = true;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultQ.ControlDataCol = "|";
             this.qsFaultQ.ControlLabel = "失效组";
             this.qsFaultQ.DisplayOnly = false;
-            this.qsFaultQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsFaultQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultQ.ErroCode = 0;
             this.qsFaultQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultQ.IsShowError = true;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC01
             this.qsFualtComp.ControlDataCol = "ID|VFaultCompDesc|VFaultComp";
             this.qsFualtComp.ControlLabel = "失效部位";
             this.qsFualtComp.DisplayOnly = false;
-            this.qsFualtComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFualtComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFualtComp.ErroCode = 0;
             this.qsFualtComp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFualtComp.IsShowError = true;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.ControlDataCol = "NFault|VFaultDesc|VFaultCode";
             this.qsFault.ControlLabel = "失效组";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "NFaultStd|VFaultStdName|VFaultStd";
             this.qsFaultStd.ControlLabel = "故障标准";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC01
             this.qsFailedComponent.ControlDataCol = "ID|VFAULTPARTDESC|VFAULTPART";
             this.qsFailedComponent.ControlLabel = "失效件";
             this.qsFailedComponent.DisplayOnly = false;
-            this.qsFailedComponent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFailedComponent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFailedComponent.ErroCode = 0;
             this.qsFailedComponent.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFailedComponent.IsShowError = true;

@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC01
         {
             //Loading-Grid-To-Control-Key
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.STStyle31;
+            this.SelectedStyle = STStyle.STSP;
 
             // Every lookup and service call below depends on this key, so it has to be loaded
             // before the BindingSource calls that use its language code.
@@ -106,16 +106,16 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.TBAdd, 
-                SOLRIFEN.UI.Common.ToolButton.TBUpdate, 
-                SOLRIFEN.UI.Common.ToolButton.TBSave,
-                SOLRIFEN.UI.Common.ToolButton.TBDelete, 
-                SOLRIFEN.UI.Common.ToolButton.TBExportExcel,
-                SOLRIFEN.UI.Common.ToolButton.TBRetrieve 
+                SOLRIFEN.UI.Common.ToolButton.Add, 
+                SOLRIFEN.UI.Common.ToolButton.Modify, 
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Delete, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh 
             };
 
             base.SelfDefineButtons = new string[][]{  
-                new string[]{ SOLRIFEN.UI.Global.ToolButtonText.ImportFromFile }
+                new string[]{ "ImportFromFile" }
             };  
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -123,18 +123,18 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.TBAdd:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     result = DoAdd();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.TBUpdate:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     // Update reuses DoAdd, so both buttons only refill the fault standard selector
                     // with this form's standard.
                     result = DoAdd();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.TBSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     result = DoSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.TBDelete:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     result = DoDelete();
                     break;
                 default:
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
                     decimal nFaultComp = qsFailedComponent.ControlValueDecimal;
                     decimal nFault = qsFault.ControlValueDecimal;
                     decimal nFaultCom = qsFualtComp.ControlValueDecimal;
-                    result = svc.SaveFaultToFaultComp(ref fComp, nFaultCom, nFault, nFaultComp, loginKey);
+                    result = svc.SaveFaultToFaultComp(out fComp, nFaultCom, nFault, nFaultComp, loginKey);
 
                 }
             }
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
                 {
 
                     decimal nFaultCom = qsFualtComp.ControlValueDecimal;
-                    result = svc.DelFaultToFaultComp(ref fComp, nFaultCom, loginKey);
+                    result = svc.DelFaultToFaultComp(out fComp, nFaultCom, loginKey);
 
                 }
             }

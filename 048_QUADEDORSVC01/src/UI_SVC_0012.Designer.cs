@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC01
 			this.qsRprItemQuery.ControlDataCol = "|";
 			this.qsRprItemQuery.ControlLabel = "userLabel1";
 			this.qsRprItemQuery.DisplayOnly = false;
-			this.qsRprItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+			this.qsRprItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsRprItemQuery.ErroCode = 0;
 			this.qsRprItemQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsRprItemQuery.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC01
 			this.qsRprItemQuery.Size = new System.Drawing.Size(306, 27);
 			this.qsRprItemQuery.SubordinateLength = 140;
 			this.qsRprItemQuery.TabIndex = 8;
-			this.qsRprItemQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsRprItemQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsFaultQuery
 			// 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
 			this.qsFaultQuery.ControlDataCol = "|";
 			this.qsFaultQuery.ControlLabel = "userLabel1";
 			this.qsFaultQuery.DisplayOnly = false;
-			this.qsFaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+			this.qsFaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsFaultQuery.ErroCode = 0;
 			this.qsFaultQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFaultQuery.IsShowError = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
 			this.qsFaultQuery.Size = new System.Drawing.Size(306, 27);
 			this.qsFaultQuery.SubordinateLength = 140;
 			this.qsFaultQuery.TabIndex = 7;
-			this.qsFaultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsFaultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtId
 			// 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
 			this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtId.ControlLabel = "userLabel1";
 			this.txtId.DisplayOnly = false;
-			this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+			this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtId.ErroCode = 0;
 			this.txtId.ForceLengthLimit = false;
 			this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC01
 			this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.txtId.Visible = false;
 			// 
 			// qsRprItem
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
 			this.qsRprItem.ControlDataCol = "NRprItem|VRprItemName|VRprItem";
 			this.qsRprItem.ControlLabel = "userLabel1";
 			this.qsRprItem.DisplayOnly = false;
-			this.qsRprItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+			this.qsRprItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsRprItem.ErroCode = 0;
 			this.qsRprItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsRprItem.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
 			this.qsRprItem.SubordinateLength = 140;
 			this.qsRprItem.TabIndex = 16;
 			this.qsRprItem.TabStop = false;
-			this.qsRprItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsRprItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsFault
 			// 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC01
 			this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
 			this.qsFault.ControlLabel = "userLabel1";
 			this.qsFault.DisplayOnly = false;
-			this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+			this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsFault.ErroCode = 0;
 			this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFault.IsShowError = true;
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01
 			this.qsFault.SubordinateLength = 140;
 			this.qsFault.TabIndex = 15;
 			this.qsFault.TabStop = false;
-			this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsFaultStd
 			// 
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01
 			this.qsFaultStd.ControlDataCol = "NFaultStd|VFaultStdName|VFaultStd";
 			this.qsFaultStd.ControlLabel = "userLabel1";
 			this.qsFaultStd.DisplayOnly = false;
-			this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+			this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsFaultStd.ErroCode = 0;
 			this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFaultStd.IsShowError = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
 			this.qsFaultStd.SubordinateLength = 140;
 			this.qsFaultStd.TabIndex = 14;
 			this.qsFaultStd.TabStop = false;
-			this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SVC_0012
 			// 

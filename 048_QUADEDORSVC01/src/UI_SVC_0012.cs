@@ -44,7 +44,7 @@ namespace QUADEDOR.SVC01 {
 		void MyInit() {
 			// 设置基本参数
 			base.PrimaryKey = "ID";
-			base.SelectedStyle = STStyle.SingleTable;
+			base.SelectedStyle = STStyle.STSP;
 			loginKey = base.GetLoginKey<Proxy.FaultStdSVCProxy.LoginKey>();
 			qsFaultQuery.BindingSource("21205", new string[] { loginKey.LanguageCode, nFaultStd.ToString() }, "ID", "VFaultDesc", "VFAULT");
 			// The level parameter must be read before qsFault is bound, since it is one of that
@@ -64,8 +64,8 @@ namespace QUADEDOR.SVC01 {
 		/// 设置按钮
 		/// </summary>
 		protected override void GetButtons() {
-			CommonButtons = new ToolButton[7] { ToolButton.BtnSTSPAdd, ToolButton.BtnSTSPCopyAdd, ToolButton.BtnSTSPInsert
-				,ToolButton.BtnSTSPSave,ToolButton.BtnSTSPDelete,ToolButton.BtnImportFromExcel,ToolButton.BtnCancel};
+			CommonButtons = new ToolButton[7] { ToolButton.Add, ToolButton.CopyRecord, ToolButton.Insert
+				,ToolButton.Save,ToolButton.Delete,ToolButton.Import,ToolButton.Cancel};
 			SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
 
 		}
@@ -75,16 +75,16 @@ namespace QUADEDOR.SVC01 {
 		protected override bool ToolStripItemClick(int itemIndex) {
 			bool isValid = true;
 			switch ((ToolButton)itemIndex) {
-				case ToolButton.BtnSTSPAdd:            //增加	
+				case ToolButton.Add:            //增加	
 					isValid = DoAdd();
 					break;
-				case ToolButton.BtnSTSPInsert:        //插入
+				case ToolButton.Insert:        //插入
 					isValid = DoAdd();
 					break;
-				case ToolButton.BtnSTSPSave:              //保存
+				case ToolButton.Save:              //保存
 					isValid = DoSave();
 					break;
-				case ToolButton.BtnSTSPDelete:        //删除
+				case ToolButton.Delete:        //删除
 					isValid = DoDelete();
 					break;
 				default:
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC01 {
 			}
 			using (FaultStdSVCClient client = ProxyInstance.GetFaultStdSVCClient()) {
 				BindingList<FaultToRepairItemBE> fltrpritem = new BindingList<FaultToRepairItemBE>();
-				isValid = client.GetFaultToRepairItemList(ref fltrpritem, nFaultStd, qsFaultQuery.ControlValueDecimal, qsRprItemQuery.ControlValueDecimal, loginKey);
+				isValid = client.GetFaultToRepairItemList(out fltrpritem, nFaultStd, qsFaultQuery.ControlValueDecimal, qsRprItemQuery.ControlValueDecimal, loginKey);
 				if (isValid) {
 					dgvSTSPBrowse.SetDataSource<FaultToRepairItemBE>("DO_FaultToRepairItemBE", fltrpritem);
 				}

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultStdSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -49,7 +50,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.SingleSelect;
+            this.SelectedStyle = STStyle.STSP;
             loginKey = GetLoginKey<LoginKey>();
             // The fault level parameter must be read before the fault selectors are bound, since
             // it is one of their arguments and is also sent with every query.
@@ -67,12 +68,12 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {  ToolButton.Add,
-                                                ToolButton.Query,
-                                                ToolButton.Copy, 
+                                                ToolButton.Refresh,
+                                                ToolButton.CopyRecord, 
                                                 ToolButton.Save,
                                                 ToolButton.Delete,
-                                                ToolButton.Exit,
-                                                ToolButton.SYSLN
+                                                ToolButton.Close
+                                                
                                              };
 
             SelfDefineButtons = new string[][] { 
@@ -94,7 +95,7 @@ namespace QUADEDOR.SVC01
                     isOk = DoAdd();
                     break;
                 // Copy uses the same handler as Add, which only refills the fault standard field.
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     isOk = DoAdd();
                     break;
                 case ToolButton.Save:
@@ -150,7 +151,7 @@ namespace QUADEDOR.SVC01
                 BindingList<FaultToSPA> FaultToSPAList = new BindingList<FaultToSPA>();
                 // The list is filtered by this screen's fault standard and the fault level
                 // parameter as well as the two query selectors.
-                isOk = FaultStdSvc.GetFaultToSPAList(ref FaultToSPAList, this.nFaultStd, qsFaultQuery.ControlValueDecimal, qsFaultSpaQuery.ControlValueDecimal, this.l_vfaultParam, this.loginKey);
+                isOk = FaultStdSvc.GetFaultToSPAList(out FaultToSPAList, this.nFaultStd, qsFaultQuery.ControlValueDecimal, qsFaultSpaQuery.ControlValueDecimal, this.l_vfaultParam, this.loginKey);
                 if (isOk)
                 {
                     dgvSTSPBrowse.SetDataSource<FaultToSPA>("DO_FaultToSPA", FaultToSPAList);
@@ -267,7 +268,7 @@ namespace QUADEDOR.SVC01
                         {
                             using (FaultStdSVCClient spaclient = ProxyInstance.GetFaultStdSVCClient())
                             {
-                                isOk = spaclient.SaveFaultToSPAFromExcel(ref impCount, faultStdList, FaultToSPAList, loginKey);
+                                isOk = spaclient.SaveFaultToSPAFromExcel(out impCount, faultStdList, FaultToSPAList, loginKey);
                             }
                         }
                     }
@@ -602,7 +603,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultSpaQuery.ControlDataCol = "|";
             this.qsFaultSpaQuery.ControlLabel = "userLabel1";
             this.qsFaultSpaQuery.DisplayOnly = false;
-            this.qsFaultSpaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsFaultSpaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultSpaQuery.ErroCode = 0;
             this.qsFaultSpaQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpaQuery.IsShowError = true;
@@ -618,7 +619,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultSpaQuery.Size = new System.Drawing.Size(306, 27);
             this.qsFaultSpaQuery.SubordinateLength = 150;
             this.qsFaultSpaQuery.TabIndex = 8;
-            this.qsFaultSpaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultSpaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultQuery
             // 
@@ -627,7 +628,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultQuery.ControlDataCol = "|";
             this.qsFaultQuery.ControlLabel = "userLabel1";
             this.qsFaultQuery.DisplayOnly = false;
-            this.qsFaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsFaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultQuery.ErroCode = 0;
             this.qsFaultQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultQuery.IsShowError = true;
@@ -643,7 +644,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultQuery.Size = new System.Drawing.Size(306, 27);
             this.qsFaultQuery.SubordinateLength = 140;
             this.qsFaultQuery.TabIndex = 7;
-            this.qsFaultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -652,7 +653,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -678,7 +679,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultSpa.ControlDataCol = "NSPA|VSPAName|VSPA";
             this.qsFaultSpa.ControlLabel = "备件";
             this.qsFaultSpa.DisplayOnly = false;
-            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultSpa.ErroCode = 0;
             this.qsFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpa.IsShowError = true;
@@ -695,7 +696,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultSpa.SubordinateLength = 150;
             this.qsFaultSpa.TabIndex = 16;
             this.qsFaultSpa.TabStop = false;
-            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFault
             // 
@@ -704,7 +705,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.ControlDataCol = "NFault|VFaultDesc|VFault";
             this.qsFault.ControlLabel = "userLabel1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -721,7 +722,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.SubordinateLength = 140;
             this.qsFault.TabIndex = 15;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultStd
             // 
@@ -730,7 +731,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "NFaultStd|VFaultStdName|VFaultStd";
             this.qsFaultStd.ControlLabel = "userLabel1";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBrowse;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -747,7 +748,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.SubordinateLength = 140;
             this.qsFaultStd.TabIndex = 14;
             this.qsFaultStd.TabStop = false;
-            this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0013
             // 

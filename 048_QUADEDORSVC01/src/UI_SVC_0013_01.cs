@@ -1,13 +1,10 @@
 using System;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.ContractSVCProxy;
 using QUADEDOR.Proxy.CLMMasterDataSVCProxy;
-using QUADEDOR.Proxy.SYSSVCProxy;
 using QUADEDOR.Proxy.AccountSVCProxy;
 using QUADEDOR.Proxy.FaultStdSVCProxy;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
-using QUADEDOR.Proxy.RptBirtViewerSVCProxy;
 
 
 ///<summary>

@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC01
 			this.numID.ControlLabel = "S_SVCC1021";
 			this.numID.DecimalPlaces = 2;
 			this.numID.DisplayOnly = false;
-			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numID.ErroCode = 0;
 			this.numID.LabelWidth = 100;
 			this.numID.LanguageColumn = "ID";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01
 			this.numID.Tag = "False";
 			this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numID.ThousandSeparator = false;
-			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numID.Visible = false;
 			// 
 			// dtcDSALEBEGIN
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDSALEBEGIN.ControlDataCol = "DSALEBEGIN";
 			this.dtcDSALEBEGIN.ControlLabel = "销售日期起始1";
 			this.dtcDSALEBEGIN.DisplayOnly = false;
-			this.dtcDSALEBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.dtcDSALEBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDSALEBEGIN.ErroCode = 0;
 			this.dtcDSALEBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDSALEBEGIN.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDSALEBEGIN.TabIndex = 17;
 			this.dtcDSALEBEGIN.TabStop = false;
 			this.dtcDSALEBEGIN.Tag = "True";
-			this.dtcDSALEBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDSALEBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcDOPRT
 			// 
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDOPRT.ControlDataCol = "DOPRT";
 			this.dtcDOPRT.ControlLabel = "操作时间1";
 			this.dtcDOPRT.DisplayOnly = false;
-			this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcDOPRT.ErroCode = 0;
 			this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDOPRT.LabelWidth = 100;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDOPRT.TabIndex = 24;
 			this.dtcDOPRT.TabStop = false;
 			this.dtcDOPRT.Tag = "True";
-			this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcDSTOP
 			// 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDSTOP.ControlDataCol = "DSTOP";
 			this.dtcDSTOP.ControlLabel = "停用时间1";
 			this.dtcDSTOP.DisplayOnly = false;
-			this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcDSTOP.ErroCode = 0;
 			this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDSTOP.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDSTOP.TabIndex = 22;
 			this.dtcDSTOP.TabStop = false;
 			this.dtcDSTOP.Tag = "True";
-			this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcDPRODEND
 			// 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDPRODEND.ControlDataCol = "DPRODEND";
 			this.dtcDPRODEND.ControlLabel = "-";
 			this.dtcDPRODEND.DisplayOnly = false;
-			this.dtcDPRODEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.dtcDPRODEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDPRODEND.ErroCode = 0;
 			this.dtcDPRODEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDPRODEND.LabelWidth = 15;
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDPRODEND.TabIndex = 20;
 			this.dtcDPRODEND.TabStop = false;
 			this.dtcDPRODEND.Tag = "True";
-			this.dtcDPRODEND.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDPRODEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcDPRODBEGIN
 			// 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDPRODBEGIN.ControlDataCol = "DPRODBEGIN";
 			this.dtcDPRODBEGIN.ControlLabel = "生产日期起始1";
 			this.dtcDPRODBEGIN.DisplayOnly = false;
-			this.dtcDPRODBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.dtcDPRODBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDPRODBEGIN.ErroCode = 0;
 			this.dtcDPRODBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDPRODBEGIN.LabelWidth = 100;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDPRODBEGIN.TabIndex = 19;
 			this.dtcDPRODBEGIN.TabStop = false;
 			this.dtcDPRODBEGIN.Tag = "True";
-			this.dtcDPRODBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDPRODBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcDSALEEND
 			// 
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDSALEEND.ControlDataCol = "DSALEEND";
 			this.dtcDSALEEND.ControlLabel = "-";
 			this.dtcDSALEEND.DisplayOnly = false;
-			this.dtcDSALEEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.dtcDSALEEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDSALEEND.ErroCode = 0;
 			this.dtcDSALEEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDSALEEND.LabelWidth = 15;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDSALEEND.TabIndex = 18;
 			this.dtcDSALEEND.TabStop = false;
 			this.dtcDSALEEND.Tag = "True";
-			this.dtcDSALEEND.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDSALEEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcDTSTAMP
 			// 
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
 			this.dtcDTSTAMP.ControlLabel = "时间戳1";
 			this.dtcDTSTAMP.DisplayOnly = false;
-			this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcDTSTAMP.ErroCode = 0;
 			this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDTSTAMP.LabelWidth = 100;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDTSTAMP.Size = new System.Drawing.Size(153, 27);
 			this.dtcDTSTAMP.TabIndex = 8;
 			this.dtcDTSTAMP.Tag = "False";
-			this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtcDTSTAMP.Visible = false;
 			// 
 			// numNVINCOUNTTOTAL
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC01
 			this.numNVINCOUNTTOTAL.ControlLabel = "涉及车辆数量1";
 			this.numNVINCOUNTTOTAL.DecimalPlaces = 0;
 			this.numNVINCOUNTTOTAL.DisplayOnly = false;
-			this.numNVINCOUNTTOTAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.numNVINCOUNTTOTAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numNVINCOUNTTOTAL.ErroCode = 0;
 			this.numNVINCOUNTTOTAL.LabelWidth = 100;
 			this.numNVINCOUNTTOTAL.LanguageColumn = "NVINCOUNTTOTAL";
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC01
 			this.numNVINCOUNTTOTAL.Tag = "True";
 			this.numNVINCOUNTTOTAL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNVINCOUNTTOTAL.ThousandSeparator = false;
-			this.numNVINCOUNTTOTAL.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+			this.numNVINCOUNTTOTAL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// qsNBRAND
 			// 
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC01
 			this.qsNBRAND.ControlDataCol = "NBRAND|VBRANDNAME|VBRAND";
 			this.qsNBRAND.ControlLabel = "品牌1";
 			this.qsNBRAND.DisplayOnly = false;
-			this.qsNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.qsNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNBRAND.ErroCode = 0;
 			this.qsNBRAND.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNBRAND.IsShowError = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC01
 			this.qsNBRAND.TabIndex = 3;
 			this.qsNBRAND.TabStop = false;
 			this.qsNBRAND.Tag = "True";
-			this.qsNBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// numNCO
 			// 
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC01
 			this.numNCO.ControlLabel = "公司1";
 			this.numNCO.DecimalPlaces = 2;
 			this.numNCO.DisplayOnly = false;
-			this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numNCO.ErroCode = 0;
 			this.numNCO.LabelWidth = 100;
 			this.numNCO.LanguageColumn = "NCO";
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC01
 			this.numNCO.Tag = "False";
 			this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNCO.ThousandSeparator = false;
-			this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+			this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numNCO.Visible = false;
 			// 
 			// numNFREQUECY
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC01
 			this.numNFREQUECY.ControlLabel = "同件索赔频次1";
 			this.numNFREQUECY.DecimalPlaces = 0;
 			this.numNFREQUECY.DisplayOnly = false;
-			this.numNFREQUECY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.numNFREQUECY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNFREQUECY.ErroCode = 0;
 			this.numNFREQUECY.LabelWidth = 100;
 			this.numNFREQUECY.LanguageColumn = "NFREQUECY";
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC01
 			this.numNFREQUECY.Tag = "True";
 			this.numNFREQUECY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNFREQUECY.ThousandSeparator = false;
-			this.numNFREQUECY.validType = SOLRIFEN.UI.UserControls.ValidType.Positive0Integer;
+			this.numNFREQUECY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// numNMILEEND
 			// 
@@ -499,7 +499,7 @@ namespace QUADEDOR.SVC01
 			this.numNMILEEND.ControlLabel = "-";
 			this.numNMILEEND.DecimalPlaces = 0;
 			this.numNMILEEND.DisplayOnly = false;
-			this.numNMILEEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.numNMILEEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNMILEEND.ErroCode = 0;
 			this.numNMILEEND.LabelWidth = 15;
 			this.numNMILEEND.LanguageColumn = "";
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC01
 			this.numNMILEEND.Tag = "True";
 			this.numNMILEEND.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNMILEEND.ThousandSeparator = false;
-			this.numNMILEEND.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+			this.numNMILEEND.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// qsNOPRT
 			// 
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC01
 			this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
 			this.qsNOPRT.ControlLabel = "操作人1";
 			this.qsNOPRT.DisplayOnly = false;
-			this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsNOPRT.ErroCode = 0;
 			this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNOPRT.IsShowError = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC01
 			this.qsNOPRT.TabIndex = 25;
 			this.qsNOPRT.TabStop = false;
 			this.qsNOPRT.Tag = "True";
-			this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNSTOPPSN
 			// 
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC01
 			this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
 			this.qsNSTOPPSN.ControlLabel = "停用人1";
 			this.qsNSTOPPSN.DisplayOnly = false;
-			this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsNSTOPPSN.ErroCode = 0;
 			this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNSTOPPSN.IsShowError = true;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC01
 			this.qsNSTOPPSN.TabIndex = 23;
 			this.qsNSTOPPSN.TabStop = false;
 			this.qsNSTOPPSN.Tag = "True";
-			this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// numNMILEBEGIN
 			// 
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC01
 			this.numNMILEBEGIN.ControlLabel = "行驶里程";
 			this.numNMILEBEGIN.DecimalPlaces = 0;
 			this.numNMILEBEGIN.DisplayOnly = false;
-			this.numNMILEBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.numNMILEBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numNMILEBEGIN.ErroCode = 0;
 			this.numNMILEBEGIN.LabelWidth = 100;
 			this.numNMILEBEGIN.LanguageColumn = "NMILE";
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC01
 			this.numNMILEBEGIN.Tag = "True";
 			this.numNMILEBEGIN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNMILEBEGIN.ThousandSeparator = false;
-			this.numNMILEBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+			this.numNMILEBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// qsNFAULTSPA
 			// 
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFAULTSPA.ControlDataCol = "NFAULTSPA|VFAULTSPANAME|VFAULTSPA";
 			this.qsNFAULTSPA.ControlLabel = "换下件1";
 			this.qsNFAULTSPA.DisplayOnly = false;
-			this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNFAULTSPA.ErroCode = 0;
 			this.qsNFAULTSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNFAULTSPA.IsShowError = true;
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFAULTSPA.TabIndex = 11;
 			this.qsNFAULTSPA.TabStop = false;
 			this.qsNFAULTSPA.Tag = "True";
-			this.qsNFAULTSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNFAULTSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNFAULT
 			// 
@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFAULT.ControlDataCol = "VFAULT|VFAULTNAME|VFAULT";
 			this.qsNFAULT.ControlLabel = "故障代码1";
 			this.qsNFAULT.DisplayOnly = false;
-			this.qsNFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.qsNFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNFAULT.ErroCode = 0;
 			this.qsNFAULT.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNFAULT.IsShowError = true;
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFAULT.TabIndex = 10;
 			this.qsNFAULT.TabStop = false;
 			this.qsNFAULT.Tag = "True";
-			this.qsNFAULT.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNFAULT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNFAULTMODE
 			// 
@@ -673,7 +673,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFAULTMODE.ControlDataCol = "VFAULTMODE|VFAULTMODENAME|VFAULTMODE";
 			this.qsNFAULTMODE.ControlLabel = "故障模式1";
 			this.qsNFAULTMODE.DisplayOnly = false;
-			this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNFAULTMODE.ErroCode = 0;
 			this.qsNFAULTMODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNFAULTMODE.IsShowError = true;
@@ -691,7 +691,7 @@ namespace QUADEDOR.SVC01
 			this.qsNFAULTMODE.TabIndex = 9;
 			this.qsNFAULTMODE.TabStop = false;
 			this.qsNFAULTMODE.Tag = "True";
-			this.qsNFAULTMODE.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNFAULTMODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNVEHICLECLASS
 			// 
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC01
 			this.qsNVEHICLECLASS.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSNAME|VVEHICLECLASS";
 			this.qsNVEHICLECLASS.ControlLabel = "车型大类1";
 			this.qsNVEHICLECLASS.DisplayOnly = false;
-			this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNVEHICLECLASS.ErroCode = 0;
 			this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNVEHICLECLASS.IsShowError = true;
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC01
 			this.qsNVEHICLECLASS.TabIndex = 7;
 			this.qsNVEHICLECLASS.TabStop = false;
 			this.qsNVEHICLECLASS.Tag = "True";
-			this.qsNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNSERIES
 			// 
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC01
 			this.qsNSERIES.ControlDataCol = "NSERIES|VSERIESNAME|VSERIES";
 			this.qsNSERIES.ControlLabel = "系列1";
 			this.qsNSERIES.DisplayOnly = false;
-			this.qsNSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.qsNSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNSERIES.ErroCode = 0;
 			this.qsNSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNSERIES.IsShowError = true;
@@ -745,7 +745,7 @@ namespace QUADEDOR.SVC01
 			this.qsNSERIES.TabIndex = 5;
 			this.qsNSERIES.TabStop = false;
 			this.qsNSERIES.Tag = "True";
-			this.qsNSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cbVSTOP
 			// 
@@ -753,7 +753,7 @@ namespace QUADEDOR.SVC01
 			this.cbVSTOP.ControlDataCol = "VSTOP";
 			this.cbVSTOP.ControlLabel = "停用标识1";
 			this.cbVSTOP.DisplayOnly = false;
-			this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cbVSTOP.ErroCode = 0;
 			this.cbVSTOP.LabelLeft = true;
 			this.cbVSTOP.LabelWidth = 100;
@@ -765,7 +765,7 @@ namespace QUADEDOR.SVC01
 			this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
 			this.cbVSTOP.TabIndex = 21;
 			this.cbVSTOP.Tag = "True";
-			this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cbVASSIGNVIN
 			// 
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC01
 			this.cbVASSIGNVIN.ControlDataCol = "VASSIGNVIN";
 			this.cbVASSIGNVIN.ControlLabel = "指定VIN";
 			this.cbVASSIGNVIN.DisplayOnly = false;
-			this.cbVASSIGNVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+			this.cbVASSIGNVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbVASSIGNVIN.ErroCode = 0;
 			this.cbVASSIGNVIN.LabelLeft = true;
 			this.cbVASSIGNVIN.LabelWidth = 100;
@@ -786,7 +786,7 @@ namespace QUADEDOR.SVC01
 			this.cbVASSIGNVIN.TabIndex = 12;
 			this.cbVASSIGNVIN.TabStop = false;
 			this.cbVASSIGNVIN.Tag = "True";
-			this.cbVASSIGNVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.cbVASSIGNVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNBRANDQ
 			// 
@@ -795,7 +795,7 @@ namespace QUADEDOR.SVC01
 			this.qsNBRANDQ.ControlDataCol = "";
 			this.qsNBRANDQ.ControlLabel = "品牌1";
 			this.qsNBRANDQ.DisplayOnly = false;
-			this.qsNBRANDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.qsNBRANDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsNBRANDQ.ErroCode = 0;
 			this.qsNBRANDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNBRANDQ.IsShowError = true;
@@ -811,7 +811,7 @@ namespace QUADEDOR.SVC01
 			this.qsNBRANDQ.Size = new System.Drawing.Size(369, 27);
 			this.qsNBRANDQ.SubordinateLength = 163;
 			this.qsNBRANDQ.TabIndex = 21;
-			this.qsNBRANDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNBRANDQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNSERIESQ
 			// 
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC01
 			this.qsNSERIESQ.ControlDataCol = "";
 			this.qsNSERIESQ.ControlLabel = "系列1";
 			this.qsNSERIESQ.DisplayOnly = false;
-			this.qsNSERIESQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.qsNSERIESQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsNSERIESQ.ErroCode = 0;
 			this.qsNSERIESQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNSERIESQ.IsShowError = true;
@@ -836,7 +836,7 @@ namespace QUADEDOR.SVC01
 			this.qsNSERIESQ.Size = new System.Drawing.Size(369, 27);
 			this.qsNSERIESQ.SubordinateLength = 163;
 			this.qsNSERIESQ.TabIndex = 22;
-			this.qsNSERIESQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.qsNSERIESQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SVC_0014
 			// 
@@ -926,7 +926,7 @@ namespace QUADEDOR.SVC01
         protected void MyInit()
         {
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.CLMMasterDataSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.Browse;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.BindingSource();
             this.GetEvents();
@@ -983,13 +983,13 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                  SOLRIFEN.UI.Common.ToolButton.Add,
-                  SOLRIFEN.UI.Common.ToolButton.Copy, 
+                  SOLRIFEN.UI.Common.ToolButton.CopyRecord, 
                   SOLRIFEN.UI.Common.ToolButton.Delete, 
                   SOLRIFEN.UI.Common.ToolButton.Save, 
-                  SOLRIFEN.UI.Common.ToolButton.Query, 
+                  SOLRIFEN.UI.Common.ToolButton.Refresh, 
                   SOLRIFEN.UI.Common.ToolButton.Cancel, 
-                  SOLRIFEN.UI.Common.ToolButton.Export, 
-				  SOLRIFEN.UI.Common.ToolButton.First
+                  SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
+				  SOLRIFEN.UI.Common.ToolButton.FirstRecord
               };
             this.SelfDefineButtons = new string[][]
             {
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.SVC01
                     return DoAdd();
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return this.DoSave();
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return this.DoQuery();
                 default:
                     if (itemIndex == 91)

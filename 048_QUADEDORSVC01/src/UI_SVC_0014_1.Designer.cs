@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "S_SVCC1021";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 1;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 2;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPRT
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ShowUpDown = false;
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 3;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // numNMAINID
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC01
             this.numNMAINID.ControlLabel = "svcc102.id1";
             this.numNMAINID.DecimalPlaces = 2;
             this.numNMAINID.DisplayOnly = false;
-            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMAINID.ErroCode = 0;
             this.numNMAINID.LabelWidth = 100;
             this.numNMAINID.LanguageColumn = "NMAINID";
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC01
             this.numNMAINID.TabIndex = 4;
             this.numNMAINID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAINID.ThousandSeparator = false;
-            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMAINID.Visible = false;
             // 
             // numNOPRT
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.numNOPRT.ControlLabel = "操作员1";
             this.numNOPRT.DecimalPlaces = 2;
             this.numNOPRT.DisplayOnly = false;
-            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOPRT.ErroCode = 0;
             this.numNOPRT.LabelWidth = 100;
             this.numNOPRT.LanguageColumn = "NOPRT";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.numNOPRT.TabIndex = 5;
             this.numNOPRT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOPRT.ThousandSeparator = false;
-            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOPRT.Visible = false;
             // 
             // txtVVIN
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;

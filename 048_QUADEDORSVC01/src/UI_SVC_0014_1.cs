@@ -44,7 +44,7 @@ namespace QUADEDOR.SVC01
         {
             loginKey = GetLoginKey<LoginKey>();
 
-            SelectedStyle = STStyle.NoRetrieve_WithTree;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             Text = LabelText.GetToolButtonText("SpecifyVIN");
             HasRetrievePanel = false;
@@ -59,7 +59,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new[]{ ToolButton.Save,ToolButton.Cancel,ToolButton.Export,ToolButton.Import };
+            CommonButtons = new[]{ ToolButton.Save,ToolButton.Cancel,ToolButton.ExportToExcel,ToolButton.Import };
             SelfDefineButtons = new[] { new[] { "ImportFromExcel" } };
         }
 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
                                 // With no usable rows the service is not called, goodsCount stays
                                 // 0 and the zero-accepted warning follows.
                                 if (blist.Count > 0)
-                                    flag = client.SaveClmFaultAdtRuVINBEExcel(blist,ref RULE_BE, ref goodsCount, loginKey);
+                                    flag = client.SaveClmFaultAdtRuVINBEExcel(blist,ref RULE_BE, out goodsCount, loginKey);
                             }
                             catch (Exception ex)
                             {

@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "S_SVCC1021";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTOP
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 1;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(147, 27);
             this.dtcDTSTAMP.TabIndex = 2;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPRT
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 3;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNVEHICLEUSE
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC01
             this.cobNVEHICLEUSE.ControlLabel = "车辆用途1";
             this.cobNVEHICLEUSE.DisplayOnly = false;
             this.cobNVEHICLEUSE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLEUSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNVEHICLEUSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNVEHICLEUSE.ErroCode = 0;
             this.cobNVEHICLEUSE.LabelWidth = 100;
             this.cobNVEHICLEUSE.LanguageColumn = "NVEHICLEUSE";
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC01
             this.qsNFAULTSPA.ControlDataCol = "NFAULTSPA|VFAULTSPANAME|VFAULTSPA";
             this.qsNFAULTSPA.ControlLabel = "换下件1";
             this.qsNFAULTSPA.DisplayOnly = false;
-            this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFAULTSPA.ErroCode = 0;
             this.qsNFAULTSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULTSPA.IsShowError = true;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC01
             this.numNAMT.ControlLabel = "总金额1";
             this.numNAMT.DecimalPlaces = 2;
             this.numNAMT.DisplayOnly = false;
-            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAMT.ErroCode = 0;
             this.numNAMT.LabelWidth = 100;
             this.numNAMT.LanguageColumn = "NAMT";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC01
             this.numNAMT.TabStop = false;
             this.numNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMT.ThousandSeparator = false;
-            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNFREQUECY
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC01
             this.numNFREQUECY.ControlLabel = "同件索赔频次1";
             this.numNFREQUECY.DecimalPlaces = 0;
             this.numNFREQUECY.DisplayOnly = false;
-            this.numNFREQUECY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNFREQUECY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFREQUECY.ErroCode = 0;
             this.numNFREQUECY.LabelWidth = 100;
             this.numNFREQUECY.LanguageColumn = "NFREQUECY";
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC01
             this.numNFREQUECY.TabStop = false;
             this.numNFREQUECY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFREQUECY.ThousandSeparator = false;
-            this.numNFREQUECY.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNFREQUECY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNVEHICLECLASS
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSNAME|VVEHICLECLASS";
             this.qsNVEHICLECLASS.ControlLabel = "车型大类1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC01
             this.qsNSERIES.ControlDataCol = "NSERIES|VSERIESNAME|VSERIES";
             this.qsNSERIES.ControlLabel = "系列1";
             this.qsNSERIES.DisplayOnly = false;
-            this.qsNSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSERIES.ErroCode = 0;
             this.qsNSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSERIES.IsShowError = true;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SVC01
             this.qsNBRAND.ControlDataCol = "NBRAND|VBRANDNAME|VBRAND";
             this.qsNBRAND.ControlLabel = "品牌1";
             this.qsNBRAND.DisplayOnly = false;
-            this.qsNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRAND.ErroCode = 0;
             this.qsNBRAND.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRAND.IsShowError = true;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 12;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNOPRT
@@ -510,7 +510,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作人1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -562,7 +562,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "对应厂家1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SVC01
             this.qsNMAINSTATION.ControlDataCol = "NMAINSTATION|VMAINSTATIONNAME|VMAINSTATION";
             this.qsNMAINSTATION.ControlLabel = "对应主工位1";
             this.qsNMAINSTATION.DisplayOnly = false;
-            this.qsNMAINSTATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNMAINSTATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNMAINSTATION.ErroCode = 0;
             this.qsNMAINSTATION.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMAINSTATION.IsShowError = true;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SVC01
             this.numNFAULTSPAQTYTOTAL.ControlLabel = "零件数量1";
             this.numNFAULTSPAQTYTOTAL.DecimalPlaces = 0;
             this.numNFAULTSPAQTYTOTAL.DisplayOnly = false;
-            this.numNFAULTSPAQTYTOTAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNFAULTSPAQTYTOTAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFAULTSPAQTYTOTAL.ErroCode = 0;
             this.numNFAULTSPAQTYTOTAL.LabelWidth = 100;
             this.numNFAULTSPAQTYTOTAL.LanguageColumn = "NFAULTSPAQTYTOTAL";
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC01
             this.numNFAULTSPAQTYTOTAL.TabStop = false;
             this.numNFAULTSPAQTYTOTAL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFAULTSPAQTYTOTAL.ThousandSeparator = false;
-            this.numNFAULTSPAQTYTOTAL.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFAULTSPAQTYTOTAL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNFSPASAMEQTY
             // 
@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC01
             this.numNFSPASAMEQTY.ControlLabel = "索赔零件相同数量";
             this.numNFSPASAMEQTY.DecimalPlaces = 0;
             this.numNFSPASAMEQTY.DisplayOnly = false;
-            this.numNFSPASAMEQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNFSPASAMEQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFSPASAMEQTY.ErroCode = 0;
             this.numNFSPASAMEQTY.LabelWidth = 110;
             this.numNFSPASAMEQTY.LanguageColumn = "NFSPASAMEQTY";
@@ -669,7 +669,7 @@ namespace QUADEDOR.SVC01
             this.numNFSPASAMEQTY.TabStop = false;
             this.numNFSPASAMEQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFSPASAMEQTY.ThousandSeparator = false;
-            this.numNFSPASAMEQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFSPASAMEQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMILEEND
             // 
@@ -678,7 +678,7 @@ namespace QUADEDOR.SVC01
             this.numNMILEEND.ControlLabel = "-";
             this.numNMILEEND.DecimalPlaces = 0;
             this.numNMILEEND.DisplayOnly = false;
-            this.numNMILEEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMILEEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILEEND.ErroCode = 0;
             this.numNMILEEND.LabelWidth = 15;
             this.numNMILEEND.LanguageColumn = "";
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC01
             this.numNMILEEND.TabStop = false;
             this.numNMILEEND.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILEEND.ThousandSeparator = false;
-            this.numNMILEEND.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMILEEND.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMILEBEGIN
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.SVC01
             this.numNMILEBEGIN.ControlLabel = "行驶里程";
             this.numNMILEBEGIN.DecimalPlaces = 0;
             this.numNMILEBEGIN.DisplayOnly = false;
-            this.numNMILEBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMILEBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILEBEGIN.ErroCode = 0;
             this.numNMILEBEGIN.LabelWidth = 100;
             this.numNMILEBEGIN.LanguageColumn = "NMILE";
@@ -733,7 +733,7 @@ namespace QUADEDOR.SVC01
             this.numNMILEBEGIN.TabStop = false;
             this.numNMILEBEGIN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILEBEGIN.ThousandSeparator = false;
-            this.numNMILEBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMILEBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVCHARGEFLAG
             // 
@@ -741,7 +741,7 @@ namespace QUADEDOR.SVC01
             this.cbVCHARGEFLAG.ControlDataCol = "VCHARGEFLAG";
             this.cbVCHARGEFLAG.ControlLabel = "费用标识1";
             this.cbVCHARGEFLAG.DisplayOnly = false;
-            this.cbVCHARGEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVCHARGEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCHARGEFLAG.ErroCode = 0;
             this.cbVCHARGEFLAG.LabelLeft = true;
             this.cbVCHARGEFLAG.LabelWidth = 100;
@@ -761,7 +761,7 @@ namespace QUADEDOR.SVC01
             this.cbVASSISTSTATIONFLAG.ControlDataCol = "VASSISTSTATIONFLAG";
             this.cbVASSISTSTATIONFLAG.ControlLabel = "辅工位标识1";
             this.cbVASSISTSTATIONFLAG.DisplayOnly = false;
-            this.cbVASSISTSTATIONFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVASSISTSTATIONFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVASSISTSTATIONFLAG.ErroCode = 0;
             this.cbVASSISTSTATIONFLAG.LabelLeft = true;
             this.cbVASSISTSTATIONFLAG.LabelWidth = 100;
@@ -781,7 +781,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -800,7 +800,7 @@ namespace QUADEDOR.SVC01
             this.cbVTRAFFICCOMP.ControlDataCol = "VTRAFFICCOMP";
             this.cbVTRAFFICCOMP.ControlLabel = "交通补偿标识1";
             this.cbVTRAFFICCOMP.DisplayOnly = false;
-            this.cbVTRAFFICCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVTRAFFICCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTRAFFICCOMP.ErroCode = 0;
             this.cbVTRAFFICCOMP.LabelLeft = true;
             this.cbVTRAFFICCOMP.LabelWidth = 100;
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC01
             this.cbVASSISTSPAFLAG.ControlDataCol = "VASSISTSPAFLAG";
             this.cbVASSISTSPAFLAG.ControlLabel = "辅件标识1";
             this.cbVASSISTSPAFLAG.DisplayOnly = false;
-            this.cbVASSISTSPAFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVASSISTSPAFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVASSISTSPAFLAG.ErroCode = 0;
             this.cbVASSISTSPAFLAG.LabelLeft = true;
             this.cbVASSISTSPAFLAG.LabelWidth = 100;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC01
             this.cbVSPEFLAG.ControlDataCol = "VSPEFLAG";
             this.cbVSPEFLAG.ControlLabel = "特殊标识1";
             this.cbVSPEFLAG.DisplayOnly = false;
-            this.cbVSPEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVSPEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSPEFLAG.ErroCode = 0;
             this.cbVSPEFLAG.LabelLeft = true;
             this.cbVSPEFLAG.LabelWidth = 100;
@@ -860,7 +860,7 @@ namespace QUADEDOR.SVC01
             this.cbVOUTFLAG.ControlDataCol = "VOUTFLAG";
             this.cbVOUTFLAG.ControlLabel = "外出标识1";
             this.cbVOUTFLAG.DisplayOnly = false;
-            this.cbVOUTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVOUTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVOUTFLAG.ErroCode = 0;
             this.cbVOUTFLAG.LabelLeft = true;
             this.cbVOUTFLAG.LabelWidth = 100;
@@ -880,7 +880,7 @@ namespace QUADEDOR.SVC01
             this.cbVIMPFLAG.ControlDataCol = "VIMPFLAG";
             this.cbVIMPFLAG.ControlLabel = "重大标识1";
             this.cbVIMPFLAG.DisplayOnly = false;
-            this.cbVIMPFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVIMPFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVIMPFLAG.ErroCode = 0;
             this.cbVIMPFLAG.LabelLeft = true;
             this.cbVIMPFLAG.LabelWidth = 100;
@@ -900,7 +900,7 @@ namespace QUADEDOR.SVC01
             this.cbVFAULTFLAG.ControlDataCol = "VFAULTFLAG";
             this.cbVFAULTFLAG.ControlLabel = "事故标识1";
             this.cbVFAULTFLAG.DisplayOnly = false;
-            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFAULTFLAG.ErroCode = 0;
             this.cbVFAULTFLAG.LabelLeft = true;
             this.cbVFAULTFLAG.LabelWidth = 100;
@@ -921,7 +921,7 @@ namespace QUADEDOR.SVC01
             this.qsNSERIESQ.ControlDataCol = "";
             this.qsNSERIESQ.ControlLabel = "系列1";
             this.qsNSERIESQ.DisplayOnly = false;
-            this.qsNSERIESQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsNSERIESQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSERIESQ.ErroCode = 0;
             this.qsNSERIESQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSERIESQ.IsShowError = true;
@@ -946,7 +946,7 @@ namespace QUADEDOR.SVC01
             this.qsNBRANDQ.ControlDataCol = "";
             this.qsNBRANDQ.ControlLabel = "品牌1";
             this.qsNBRANDQ.DisplayOnly = false;
-            this.qsNBRANDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsNBRANDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRANDQ.ErroCode = 0;
             this.qsNBRANDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRANDQ.IsShowError = true;
@@ -974,7 +974,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -999,7 +999,7 @@ namespace QUADEDOR.SVC01
             this.cobVClmClass.ControlLabel = "索赔类别";
             this.cobVClmClass.DisplayOnly = false;
             this.cobVClmClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVClmClass.ErroCode = 0;
             this.cobVClmClass.LabelWidth = 100;
             this.cobVClmClass.LanguageColumn = "NCLMCLASS";
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC01
             this.cobVClmClassQ.ControlLabel = "索赔类别";
             this.cobVClmClassQ.DisplayOnly = false;
             this.cobVClmClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClmClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cobVClmClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVClmClassQ.ErroCode = 0;
             this.cobVClmClassQ.LabelWidth = 100;
             this.cobVClmClassQ.LanguageColumn = "NCLMCLASS";

@@ -5,15 +5,13 @@ using System.ServiceModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.I;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.UserCommonMethod;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CLMMasterDataSVCProxy;
 using QUADEDOR.SVCCommon;
-using SOLRIFEN.UI.UserControls.DateTime;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -40,7 +38,7 @@ namespace QUADEDOR.SVC01
         protected void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = Style.Style05;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
 
             string errorMsg = "";
@@ -49,7 +47,7 @@ namespace QUADEDOR.SVC01
             // nSvcHq must be loaded before BindingSource, because the vehicle-use list at line 75
             // passes it as a lookup parameter. If the lookup fails, errorMsg is filled and nSvcHq
             // keeps whatever the helper returned.
-            nSvcHq = SVCHelper.GetSvcHQByPersonID(loginKey.OperatorId, ref errorMsg, ref errorParam);
+            nSvcHq = SVCHelper.GetSvcHQByPersonID(loginKey.OperatorId, out errorMsg, out errorParam);
 
 
             BindingSource();
@@ -109,17 +107,17 @@ namespace QUADEDOR.SVC01
             {
                 if (numID.ControlValueDecimal == 0)
                 {
-                    numNAMT.EditMode = ControlEditMode.AddEdit;
+                    numNAMT.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
                     if (gpbSTSPMaintain.RecordState == ContainerState.Add)
                     {
-                        numNAMT.EditMode = ControlEditMode.AddEdit;
+                        numNAMT.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        numNAMT.EditMode = ControlEditMode.Edit;
+                        numNAMT.EditMode = ControlEditMode.AnyEdit;
                     }
                 }
                 numNAMT.MustFill = true;
@@ -127,7 +125,7 @@ namespace QUADEDOR.SVC01
             }
             else
             {
-                numNAMT.EditMode = ControlEditMode.Edit;
+                numNAMT.EditMode = ControlEditMode.AnyEdit;
                 numNAMT.MustFill = false;
                 numNAMT.ReloadLabel();
             }
@@ -190,8 +188,8 @@ namespace QUADEDOR.SVC01
             //设置显示的按钮
 
             CommonButtons = new ToolButton[]{
-                ToolButton.SeparatorLine,ToolButton.Add,ToolButton.Save,ToolButton.Query
-                ,ToolButton.Cancel,ToolButton.PageEnd,ToolButton.SeparatorLine,ToolButton.Close } ;
+ ToolButton.Add,ToolButton.Save,ToolButton.Refresh
+                ,ToolButton.Cancel, ToolButton.Close } ;
         }
 
         /// <summary>
@@ -208,7 +206,7 @@ namespace QUADEDOR.SVC01
                     return DoSave();
                 case ToolButton.Cancel:
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
             return true;

@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC01
             this.numId.ControlLabel = "ID1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "Id";
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC01
             this.numId.TabIndex = 7;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // cobNSvcArea
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Dispay;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 70;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.Size = new System.Drawing.Size(168, 27);
             this.cobNSvcArea.TabIndex = 4;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVWarningType
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC01
             this.cobVWarningType.ControlLabel = " 预警类型1";
             this.cobVWarningType.DisplayOnly = false;
             this.cobVWarningType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWarningType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVWarningType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVWarningType.ErroCode = 0;
             this.cobVWarningType.LabelWidth = 70;
             this.cobVWarningType.LanguageColumn = "VWarningType";
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC01
             this.cobVWarningType.SelectedIndex = -1;
             this.cobVWarningType.Size = new System.Drawing.Size(202, 27);
             this.cobVWarningType.TabIndex = 3;
-            this.cobVWarningType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVWarningType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNWarningTime
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01
             this.numNWarningTime.ControlLabel = "预警次数1";
             this.numNWarningTime.DecimalPlaces = 2;
             this.numNWarningTime.DisplayOnly = false;
-            this.numNWarningTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNWarningTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNWarningTime.ErroCode = 0;
             this.numNWarningTime.LabelWidth = 70;
             this.numNWarningTime.LanguageColumn = "NWarningTime";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC01
             this.numNWarningTime.TabIndex = 5;
             this.numNWarningTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWarningTime.ThousandSeparator = false;
-            this.numNWarningTime.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNWarningTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNGuarPeriod
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC01
             this.numNGuarPeriod.ControlLabel = "质保期1";
             this.numNGuarPeriod.DecimalPlaces = 2;
             this.numNGuarPeriod.DisplayOnly = false;
-            this.numNGuarPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.numNGuarPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGuarPeriod.ErroCode = 0;
             this.numNGuarPeriod.LabelWidth = 70;
             this.numNGuarPeriod.LanguageColumn = "NGuarPeriod";
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.numNGuarPeriod.TabStop = false;
             this.numNGuarPeriod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGuarPeriod.ThousandSeparator = false;
-            this.numNGuarPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNGuarPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVGuarPeriod
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC01
             this.cbVGuarPeriod.ControlDataCol = "VGuarPeriod";
             this.cbVGuarPeriod.ControlLabel = "控制质保期1";
             this.cbVGuarPeriod.DisplayOnly = false;
-            this.cbVGuarPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVGuarPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVGuarPeriod.ErroCode = 0;
             this.cbVGuarPeriod.LabelLeft = true;
             this.cbVGuarPeriod.LabelWidth = 70;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC01
             this.cbVGuarPeriod.Name = "cbVGuarPeriod";
             this.cbVGuarPeriod.Size = new System.Drawing.Size(90, 27);
             this.cbVGuarPeriod.TabIndex = 10;
-            this.cbVGuarPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVGuarPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNGuarMile
             // 
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC01
             this.numNGuarMile.ControlLabel = "质保里程1";
             this.numNGuarMile.DecimalPlaces = 2;
             this.numNGuarMile.DisplayOnly = false;
-            this.numNGuarMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.numNGuarMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGuarMile.ErroCode = 0;
             this.numNGuarMile.LabelWidth = 70;
             this.numNGuarMile.LanguageColumn = "NGuarMile";
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC01
             this.numNGuarMile.TabStop = false;
             this.numNGuarMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGuarMile.ThousandSeparator = false;
-            this.numNGuarMile.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNGuarMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVGuarMile
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01
             this.cbVGuarMile.ControlDataCol = "VGuarMile";
             this.cbVGuarMile.ControlLabel = "控制质保里程1";
             this.cbVGuarMile.DisplayOnly = false;
-            this.cbVGuarMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVGuarMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVGuarMile.ErroCode = 0;
             this.cbVGuarMile.LabelLeft = true;
             this.cbVGuarMile.LabelWidth = 100;
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC01
             this.cbVGuarMile.Name = "cbVGuarMile";
             this.cbVGuarMile.Size = new System.Drawing.Size(120, 27);
             this.cbVGuarMile.TabIndex = 15;
-            this.cbVGuarMile.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVGuarMile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOprtor
             // 
@@ -392,7 +392,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员id 1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.SubordinateLength = 75;
             this.qsNOprtor.TabIndex = 12;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOprt
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 70;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.Size = new System.Drawing.Size(203, 27);
             this.dtcDOprt.TabIndex = 17;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStopPsn
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.qsNStopPsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
             this.qsNStopPsn.ControlLabel = "停用人id 1";
             this.qsNStopPsn.DisplayOnly = false;
-            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNStopPsn.ErroCode = 0;
             this.qsNStopPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStopPsn.IsShowError = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC01
             this.qsNStopPsn.SubordinateLength = 75;
             this.qsNStopPsn.TabIndex = 27;
             this.qsNStopPsn.TabStop = false;
-            this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 70;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(168, 27);
             this.dtcDStop.TabIndex = 26;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(57, 27);
             this.dtcDTstamp.TabIndex = 18;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numNCo
@@ -510,7 +510,7 @@ namespace QUADEDOR.SVC01
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC01
             this.numNCo.TabIndex = 24;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // numNSVCHQ
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 20;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -564,7 +564,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.TabIndex = 14;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // chkVStop
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 80;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(100, 27);
             this.chkVStop.TabIndex = 25;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRemark
             // 
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC01
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 70;
@@ -605,7 +605,7 @@ namespace QUADEDOR.SVC01
             this.txtVRemark.SelectionStart = 0;
             this.txtVRemark.Size = new System.Drawing.Size(616, 45);
             this.txtVRemark.TabIndex = 28;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSaleBegin
             // 
@@ -613,7 +613,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ControlDataCol = "DSaleBegin";
             this.dtcDSaleBegin.ControlLabel = "销售日期起始1";
             this.dtcDSaleBegin.DisplayOnly = false;
-            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSaleBegin.ErroCode = 0;
             this.dtcDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleBegin.LabelWidth = 70;
@@ -626,7 +626,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ShowUpDown = false;
             this.dtcDSaleBegin.Size = new System.Drawing.Size(202, 27);
             this.dtcDSaleBegin.TabIndex = 20;
-            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleEnd
             // 
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ControlDataCol = "DSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "--";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleEnd.LabelWidth = 20;
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ShowUpDown = false;
             this.dtcDSaleEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDSaleEnd.TabIndex = 21;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label2
             // 
@@ -662,7 +662,7 @@ namespace QUADEDOR.SVC01
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "month";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Dpet;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "VMonth";
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC01
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(40, 28);
             this.labelControl1.TabIndex = 9;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDRepairBegin
             // 
@@ -679,7 +679,7 @@ namespace QUADEDOR.SVC01
             this.dtcDRepairBegin.ControlDataCol = "DRepairBegin";
             this.dtcDRepairBegin.ControlLabel = "维修日期";
             this.dtcDRepairBegin.DisplayOnly = false;
-            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDRepairBegin.ErroCode = 0;
             this.dtcDRepairBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairBegin.LabelWidth = 70;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC01
             this.dtcDRepairBegin.ShowUpDown = false;
             this.dtcDRepairBegin.Size = new System.Drawing.Size(202, 27);
             this.dtcDRepairBegin.TabIndex = 22;
-            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDRepairBegin.Visible = false;
             // 
             // dtcDRepairEnd
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC01
             this.dtcDRepairEnd.ControlDataCol = "DRepairEnd";
             this.dtcDRepairEnd.ControlLabel = "--";
             this.dtcDRepairEnd.DisplayOnly = false;
-            this.dtcDRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDRepairEnd.ErroCode = 0;
             this.dtcDRepairEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairEnd.LabelWidth = 20;
@@ -714,7 +714,7 @@ namespace QUADEDOR.SVC01
             this.dtcDRepairEnd.ShowUpDown = false;
             this.dtcDRepairEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDRepairEnd.TabIndex = 23;
-            this.dtcDRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDRepairEnd.Visible = false;
             // 
             // cobVWarningLevel
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC01
             this.cobVWarningLevel.ControlLabel = " 预警等级";
             this.cobVWarningLevel.DisplayOnly = false;
             this.cobVWarningLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWarningLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVWarningLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVWarningLevel.ErroCode = 0;
             this.cobVWarningLevel.LabelWidth = 70;
             this.cobVWarningLevel.LanguageColumn = "VWarningLevel";
@@ -739,7 +739,7 @@ namespace QUADEDOR.SVC01
             this.cobVWarningLevel.SelectedIndex = -1;
             this.cobVWarningLevel.Size = new System.Drawing.Size(197, 27);
             this.cobVWarningLevel.TabIndex = 13;
-            this.cobVWarningLevel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVWarningLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVWarningLevel.Visible = false;
             // 
             // numNRepairDayBegin
@@ -749,7 +749,7 @@ namespace QUADEDOR.SVC01
             this.numNRepairDayBegin.ControlLabel = "维修时间";
             this.numNRepairDayBegin.DecimalPlaces = 0;
             this.numNRepairDayBegin.DisplayOnly = false;
-            this.numNRepairDayBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNRepairDayBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNRepairDayBegin.ErroCode = 0;
             this.numNRepairDayBegin.LabelWidth = 70;
             this.numNRepairDayBegin.LanguageColumn = "NRepairDayBegin";
@@ -771,7 +771,7 @@ namespace QUADEDOR.SVC01
             this.numNRepairDayBegin.TabIndex = 6;
             this.numNRepairDayBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRepairDayBegin.ThousandSeparator = false;
-            this.numNRepairDayBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNRepairDayBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNRepairDayBegin.Visible = false;
             // 
             // numNRepairDayEnd
@@ -781,7 +781,7 @@ namespace QUADEDOR.SVC01
             this.numNRepairDayEnd.ControlLabel = "-";
             this.numNRepairDayEnd.DecimalPlaces = 0;
             this.numNRepairDayEnd.DisplayOnly = false;
-            this.numNRepairDayEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNRepairDayEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNRepairDayEnd.ErroCode = 0;
             this.numNRepairDayEnd.LabelWidth = 15;
             this.numNRepairDayEnd.LanguageColumn = "";
@@ -803,14 +803,14 @@ namespace QUADEDOR.SVC01
             this.numNRepairDayEnd.TabIndex = 8;
             this.numNRepairDayEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRepairDayEnd.ThousandSeparator = false;
-            this.numNRepairDayEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNRepairDayEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNRepairDayEnd.Visible = false;
             // 
             // labelControl2
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "天";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Dpet;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC01
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(51, 27);
             this.labelControl2.TabIndex = 29;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl2.Visible = false;
             // 
             // txtVSvcAreaName
@@ -829,7 +829,7 @@ namespace QUADEDOR.SVC01
             this.txtVSvcAreaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcAreaName.ControlLabel = "服务域";
             this.txtVSvcAreaName.DisplayOnly = false;
-            this.txtVSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSvcAreaName.ErroCode = 0;
             this.txtVSvcAreaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcAreaName.LabelWidth = 70;

@@ -7,12 +7,14 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SVCWarningStandardSVCProxy;
-using TDS.UI.TemplateForms;
+using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SVCWarningStandardSVCProxy = QUADEDOR.Proxy.SVCWarningStandardSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -57,7 +59,7 @@ namespace QUADEDOR.SVC01
         void MyInit()
         {
             this.loginKey = GetLoginKey<SVCWarningStandardSVCProxy.LoginKey>();
-            this.SelectedStyle = STMM.STStyle.MExplorer;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SVC_0016_Load);
@@ -78,9 +80,9 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonNew, ToolButton.buttonSave, ToolButton.buttonDelete
-                , ToolButton.buttonUndelete, ToolButton.buttonModifyLog, ToolButton.buttonExport, ToolButton.buttonPageSetup
-                , ToolButton.buttonPrint, ToolButton.buttonPreview   
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete
+                , ToolButton.buttonUndelete, ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Panel
+                , ToolButton.Print, ToolButton.Preview   
             };
 
             this.SelfDefineButtons = new string[][] {new string[]{"Query"},
@@ -103,13 +105,13 @@ namespace QUADEDOR.SVC01
             bool retVal = true;
             switch (toolIndex)
             {
-                case (int)ToolButton.buttonNew:
+                case (int)ToolButton.Add:
                     retVal = DoAdd();
                     break;
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     retVal = DoSave();
                     break;
-                case (int)ToolButton.buttonModifyLog:
+                case (int)ToolButton.ModifyLog:
                     retVal = DoModifyLog();
                     break;
                 default:
@@ -250,10 +252,10 @@ namespace QUADEDOR.SVC01
             // is disabled, and the area name text box is shown in place of the drop-down.
             if (nOpenMode == 1)
             {
-                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.Readable);
-                ChangeToolStripButtonEnabled(ToolButton.buttonNew, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, false);
+                this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
+                ChangeToolStripButtonEnabled(ToolButton.Add, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled(ToolButton.buttonUndelete, false);
                 ChangeToolStripButtonEnabled("ImportFromExcel", false);
                 ChangeToolStripButtonEnabled("Query", false);
@@ -314,22 +316,22 @@ namespace QUADEDOR.SVC01
             // makes it read-only but keeps its value.
             if (cbVGuarPeriod.Checked)
             {
-                this.numNGuarPeriod.EditMode = ControlEditMode.Insert;
+                this.numNGuarPeriod.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.numNGuarPeriod.EditMode = ControlEditMode.Readable;
+                this.numNGuarPeriod.EditMode = ControlEditMode.AnyEdit;
             }
         }
         private void cbVGuarMile_CheckedChanged(string controlName)
         {
             if (cbVGuarMile.Checked)
             {
-                this.numNGuarMile.EditMode = ControlEditMode.Insert;
+                this.numNGuarMile.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.numNGuarMile.EditMode = ControlEditMode.Readable;
+                this.numNGuarMile.EditMode = ControlEditMode.AnyEdit;
             }
         }
 

@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSPAQ.ControlDataCol = "|";
             this.qsNFaultSPAQ.ControlLabel = "备件代码";
             this.qsNFaultSPAQ.DisplayOnly = false;
-            this.qsNFaultSPAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.qsNFaultSPAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSPAQ.ErroCode = 0;
             this.qsNFaultSPAQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSPAQ.IsShowError = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSPAQ.Size = new System.Drawing.Size(369, 27);
             this.qsNFaultSPAQ.SubordinateLength = 163;
             this.qsNFaultSPAQ.TabIndex = 2;
-            this.qsNFaultSPAQ.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsNFaultSPAQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dateTimeControl1
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC01
             this.dateTimeControl1.ControlDataCol = "DTSTAMP";
             this.dateTimeControl1.ControlLabel = "时间戳1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.dateTimeControl1.Size = new System.Drawing.Size(150, 27);
             this.dateTimeControl1.TabIndex = 21;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.TimeValue;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // txtNSvcHq
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC01
             this.txtNSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcHq.ControlLabel = "服务总部1";
             this.txtNSvcHq.DisplayOnly = false;
-            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSvcHq.ErroCode = 0;
             this.txtNSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSvcHq.LabelWidth = 40;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 40;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作人1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.SubordinateLength = 163;
             this.qsNOprtor.TabIndex = 18;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcDOprt
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 17;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.TimeValue;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStopPsn
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC01
             this.qsNStopPsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
             this.qsNStopPsn.ControlLabel = "停用人1";
             this.qsNStopPsn.DisplayOnly = false;
-            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNStopPsn.ErroCode = 0;
             this.qsNStopPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStopPsn.IsShowError = true;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC01
             this.qsNStopPsn.SubordinateLength = 163;
             this.qsNStopPsn.TabIndex = 16;
             this.qsNStopPsn.TabStop = false;
-            this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcDStop
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 15;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.TimeValue;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVStop
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 14;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNDutyDlr
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.SVC01
             this.qsNDutyDlr.ControlDataCol = "NDUTYVDR|VDUTYVDRNAME|VDUTYVDR";
             this.qsNDutyDlr.ControlLabel = "责任供应商1";
             this.qsNDutyDlr.DisplayOnly = false;
-            this.qsNDutyDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.qsNDutyDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDutyDlr.ErroCode = 0;
             this.qsNDutyDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDutyDlr.IsShowError = true;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC01
             this.qsNDutyDlr.Size = new System.Drawing.Size(369, 27);
             this.qsNDutyDlr.SubordinateLength = 163;
             this.qsNDutyDlr.TabIndex = 13;
-            this.qsNDutyDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsNDutyDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNFaultSPA
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSPA.ControlDataCol = "NFAULTSPA|VFAULTSPANAME|VFAULTSPA";
             this.qsNFaultSPA.ControlLabel = "备件代码1";
             this.qsNFaultSPA.DisplayOnly = false;
-            this.qsNFaultSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.qsNFaultSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSPA.ErroCode = 0;
             this.qsNFaultSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSPA.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSPA.Size = new System.Drawing.Size(369, 27);
             this.qsNFaultSPA.SubordinateLength = 163;
             this.qsNFaultSPA.TabIndex = 12;
-            this.qsNFaultSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsNFaultSPA.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobNSvcArea
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlAddModify;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSVCAREA";
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.Size = new System.Drawing.Size(205, 27);
             this.cobNSvcArea.TabIndex = 11;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtNCo
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC01
             this.txtNCo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCo.ControlLabel = "公司ID1";
             this.txtNCo.DisplayOnly = false;
-            this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNCo.ErroCode = 0;
             this.txtNCo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCo.LabelWidth = 40;
@@ -501,7 +501,7 @@ namespace QUADEDOR.SVC01
             this.cobDutyClass.ControlLabel = "责任类别";
             this.cobDutyClass.DisplayOnly = false;
             this.cobDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDutyClass.ErroCode = 0;
             this.cobDutyClass.LabelWidth = 70;
             this.cobDutyClass.LanguageColumn = "NDUTYCLASS";
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC01
             this.cobDutyClass.SelectedIndex = -1;
             this.cobDutyClass.Size = new System.Drawing.Size(172, 27);
             this.cobDutyClass.TabIndex = 23;
-            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.Optional;
+            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFault
             // 
@@ -522,7 +522,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.ControlDataCol = "VFault|VFaultName";
             this.qsFault.ControlLabel = "故障代码";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC01
             this.qsFault.Size = new System.Drawing.Size(339, 27);
             this.qsFault.SubordinateLength = 163;
             this.qsFault.TabIndex = 24;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNSVCSERIES
             // 
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC01
             this.qsNSVCSERIES.ControlDataCol = "NSeries|VSeriesName|VSeries";
             this.qsNSVCSERIES.ControlLabel = "车系1";
             this.qsNSVCSERIES.DisplayOnly = false;
-            this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlDetailModify;
+            this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSVCSERIES.ErroCode = 0;
             this.qsNSVCSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSVCSERIES.IsShowError = true;
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC01
             this.qsNSVCSERIES.Size = new System.Drawing.Size(339, 27);
             this.qsNSVCSERIES.SubordinateLength = 163;
             this.qsNSVCSERIES.TabIndex = 25;
-            this.qsNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.qsNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_0017
             // 

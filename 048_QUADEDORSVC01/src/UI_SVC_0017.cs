@@ -14,6 +14,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -46,7 +48,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             // 画面样式初始化
-            SelectedStyle = STStyle.One;
+            SelectedStyle = STStyle.STSP;
             // "ID" is the same column that the hidden txtID control binds to. DoSave and
             // DoModifyLog use ID 0 to mark an unsaved row.
             PrimaryKey = "ID";
@@ -198,9 +200,9 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ButtonAdd, ToolButton.ButtonAddCOPY, ToolButton.ButtonSave, ToolButton.ButtonCancel,
-                                               ToolButton.ButtonQuery, ToolButton.ButtonModifyLog, ToolButton.ButtonExit, ToolButton.ButtonExpInExcel,
-                                               ToolButton.ButtonPrint};
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, ToolButton.Save, ToolButton.Cancel,
+                                               ToolButton.Refresh, ToolButton.ModifyLog, ToolButton.Close, ToolButton.ExportToExcel,
+                                               ToolButton.Print};
         }
 
         /// <summary>
@@ -214,13 +216,13 @@ namespace QUADEDOR.SVC01
             // untouched.
             switch (itemIndex)
             {
-                case (int)ToolButton.ButtonAdd:
+                case (int)ToolButton.Add:
                     return DoAdd();
-                case (int)ToolButton.ButtonSave:
+                case (int)ToolButton.Save:
                     return DoSave();
-                case (int)ToolButton.ButtonQuery:
+                case (int)ToolButton.Refresh:
                     return DoQuery();
-                case (int)ToolButton.ButtonModifyLog:
+                case (int)ToolButton.ModifyLog:
                     return DoModifyLog();
                 default:
                     return true;
@@ -261,7 +263,7 @@ namespace QUADEDOR.SVC01
 
                     // The list is passed by ref and filled by the service. The grid is only
                     // replaced on success, so a failed query keeps the rows already shown.
-                    isSuccess = client.GetFaultSPAToDutyVdrList(ref bindingList, decNFaultSPA, loginKey);
+                    isSuccess = client.GetFaultSPAToDutyVdrList(out bindingList, decNFaultSPA, loginKey);
 
                     if (isSuccess)
                     {

@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nOprtor|VOprtorName|VOprtor";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "DStop";
             this.dtcStop.ControlLabel = "userLabel1";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(232, 27);
             this.dtcStop.TabIndex = 20;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbStop
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "|";
             this.qsFaultStd.ControlLabel = "userLabel1";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC01
             this.txtRepairItem.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRepairItem.ControlLabel = "userLabel1";
             this.txtRepairItem.DisplayOnly = false;
-            this.txtRepairItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtRepairItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRepairItem.ErroCode = 0;
             this.txtRepairItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRepairItem.LabelWidth = 100;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC01
             this.txtRepairItemDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRepairItemDesc.ControlLabel = "userLabel1";
             this.txtRepairItemDesc.DisplayOnly = false;
-            this.txtRepairItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtRepairItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRepairItemDesc.ErroCode = 0;
             this.txtRepairItemDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRepairItemDesc.LabelWidth = 100;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01
             this.cobRprItemAttr.ControlLabel = "userLabel1";
             this.cobRprItemAttr.DisplayOnly = false;
             this.cobRprItemAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRprItemAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobRprItemAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRprItemAttr.ErroCode = 0;
             this.cobRprItemAttr.LabelWidth = 100;
             this.cobRprItemAttr.LanguageColumn = "vRprItemAttr";
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC01
             this.numManhour.ControlLabel = "userLabel1";
             this.numManhour.DecimalPlaces = 2;
             this.numManhour.DisplayOnly = false;
-            this.numManhour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numManhour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numManhour.ErroCode = 0;
             this.numManhour.LabelWidth = 100;
             this.numManhour.LanguageColumn = "NMANH";
@@ -392,7 +392,7 @@ namespace QUADEDOR.SVC01
             this.numManhour.TabIndex = 9;
             this.numManhour.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numManhour.ThousandSeparator = true;
-            this.numManhour.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numManhour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numAddmanh
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC01
             this.numAddmanh.ControlLabel = "附加工时1";
             this.numAddmanh.DecimalPlaces = 2;
             this.numAddmanh.DisplayOnly = false;
-            this.numAddmanh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numAddmanh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAddmanh.ErroCode = 0;
             this.numAddmanh.LabelWidth = 100;
             this.numAddmanh.LanguageColumn = "nAddmanh";
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC01
             this.numAddmanh.Tag = "True";
             this.numAddmanh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddmanh.ThousandSeparator = true;
-            this.numAddmanh.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAddmanh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbAlterable
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC01
             this.cbAlterable.ControlDataCol = "vAlterable";
             this.cbAlterable.ControlLabel = "userLabel1";
             this.cbAlterable.DisplayOnly = false;
-            this.cbAlterable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbAlterable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAlterable.ErroCode = 0;
             this.cbAlterable.LabelLeft = true;
             this.cbAlterable.LabelWidth = 100;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC01
             this.cbAutoAuditingFlag.ControlDataCol = "vAutoAuditingFlag";
             this.cbAutoAuditingFlag.ControlLabel = "userLabel1";
             this.cbAutoAuditingFlag.DisplayOnly = false;
-            this.cbAutoAuditingFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbAutoAuditingFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAutoAuditingFlag.ErroCode = 0;
             this.cbAutoAuditingFlag.LabelLeft = true;
             this.cbAutoAuditingFlag.LabelWidth = 100;
@@ -470,7 +470,7 @@ namespace QUADEDOR.SVC01
             this.cbFixed.ControlDataCol = "vFixed";
             this.cbFixed.ControlLabel = "userLabel1";
             this.cbFixed.DisplayOnly = false;
-            this.cbFixed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbFixed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFixed.ErroCode = 0;
             this.cbFixed.LabelLeft = true;
             this.cbFixed.LabelWidth = 100;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC01
             this.numManhamt.ControlLabel = "userLabel1";
             this.numManhamt.DecimalPlaces = 2;
             this.numManhamt.DisplayOnly = false;
-            this.numManhamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numManhamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numManhamt.ErroCode = 0;
             this.numManhamt.LabelWidth = 100;
             this.numManhamt.LanguageColumn = "nManhamt";
@@ -512,7 +512,7 @@ namespace QUADEDOR.SVC01
             this.numManhamt.TabIndex = 16;
             this.numManhamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numManhamt.ThousandSeparator = true;
-            this.numManhamt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numManhamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtCurName
             // 
@@ -521,7 +521,7 @@ namespace QUADEDOR.SVC01
             this.txtCurName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCurName.ControlLabel = "userLabel1";
             this.txtCurName.DisplayOnly = false;
-            this.txtCurName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtCurName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCurName.ErroCode = 0;
             this.txtCurName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCurName.LabelWidth = 100;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC01
             this.txtCurId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCurId.ControlLabel = "userLabel1";
             this.txtCurId.DisplayOnly = false;
-            this.txtCurId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCurId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCurId.ErroCode = 0;
             this.txtCurId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCurId.LabelWidth = 20;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC01
             this.numVdrAddManh.ControlLabel = "供应商附加工时1";
             this.numVdrAddManh.DecimalPlaces = 2;
             this.numVdrAddManh.DisplayOnly = false;
-            this.numVdrAddManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numVdrAddManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVdrAddManh.ErroCode = 0;
             this.numVdrAddManh.LabelWidth = 100;
             this.numVdrAddManh.LanguageColumn = "NVendorAddManh";
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC01
             this.numVdrAddManh.Tag = "True";
             this.numVdrAddManh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVdrAddManh.ThousandSeparator = true;
-            this.numVdrAddManh.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVdrAddManh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVdrManh
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SVC01
             this.numVdrManh.ControlLabel = "供应商工时1";
             this.numVdrManh.DecimalPlaces = 2;
             this.numVdrManh.DisplayOnly = false;
-            this.numVdrManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numVdrManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVdrManh.ErroCode = 0;
             this.numVdrManh.LabelWidth = 100;
             this.numVdrManh.LanguageColumn = "NVendorManhour";
@@ -628,7 +628,7 @@ namespace QUADEDOR.SVC01
             this.numVdrManh.Tag = "True";
             this.numVdrManh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVdrManh.ThousandSeparator = true;
-            this.numVdrManh.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVdrManh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC01
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "维修项目备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -663,7 +663,7 @@ namespace QUADEDOR.SVC01
             this.chkVDummyFlag.ControlDataCol = "VDummyFlag";
             this.chkVDummyFlag.ControlLabel = "虚拟项目标识1";
             this.chkVDummyFlag.DisplayOnly = false;
-            this.chkVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVDummyFlag.ErroCode = 0;
             this.chkVDummyFlag.LabelLeft = true;
             this.chkVDummyFlag.LabelWidth = 100;

@@ -15,6 +15,8 @@ using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy.FaultStdSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.SYS03;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -71,7 +73,7 @@ namespace QUADEDOR.SVC01
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
-            SelectedStyle = STStyle.Multi;
+            SelectedStyle = STStyle.STSP;
             
             //獲取登錄信息
             loginKey = base.GetLoginKey<LoginKey>();
@@ -81,16 +83,16 @@ namespace QUADEDOR.SVC01
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ALTERNAME", "01"))
             {
 
-                txtRepairItem.EditMode = ControlEditMode.AddOnly;
+                txtRepairItem.EditMode = ControlEditMode.NewEdit;
 
-                txtRepairItemDesc.EditMode = ControlEditMode.AddOnly;
+                txtRepairItemDesc.EditMode = ControlEditMode.NewEdit;
 
             }
             else
             {
-                txtRepairItem.EditMode = ControlEditMode.Normal;
+                txtRepairItem.EditMode = ControlEditMode.AnyEdit;
 
-                txtRepairItemDesc.EditMode = ControlEditMode.Normal;
+                txtRepairItemDesc.EditMode = ControlEditMode.AnyEdit;
             }
             txtRepairItemDesc.ControlImeMode = ImeMode.Hangul;
 
@@ -108,7 +110,7 @@ namespace QUADEDOR.SVC01
         
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Query, ToolButton.Malfunction_A, ToolButton.Malfunction_Delete, ToolButton.AllModify, ToolButton.MultiLanguageText };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Modify, ToolButton.MultiLanguage };
             this.SelfDefineButtons = new string[][]{
                 new string[] { "RepairItemToSPA" },
                 new string[] { "RepairItemToSubItem" },
@@ -124,16 +126,16 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Add:
                     result = DoAdd();
                     break;
-                case ToolButton.Malfunction_A:
+                case ToolButton.SubAdd:
                     result = DoAdd();
                     break;
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.MultiLanguageText:
+                case ToolButton.MultiLanguage:
                     result = DoMultiLanguage();
                     break;
                 default:
@@ -204,7 +206,7 @@ namespace QUADEDOR.SVC01
             {
                 BindingList<RepairItem> list = new BindingList<RepairItem>();
 
-                result = client.GetRepairItemList(ref  list, this.nFaultStd, loginKey);
+                result = client.GetRepairItemList(out  list, this.nFaultStd, loginKey);
 
                 if (result)
                 {
@@ -504,13 +506,13 @@ namespace QUADEDOR.SVC01
             base.AfterRowSwitch(rowindex);
             if (cbFixed.Checked)
             {
-                numManhamt.EditMode = ControlEditMode.Normal;
+                numManhamt.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 // Keeps the amount field's editability in line with the fixed flag of the row just
                 // selected, since CheckedChanged does not fire for every row change.
-                numManhamt.EditMode = ControlEditMode.DisplayOnly;
+                numManhamt.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -574,11 +576,11 @@ namespace QUADEDOR.SVC01
         {
             if (cbFixed.Checked)
             {
-                numManhamt.EditMode = ControlEditMode.Normal;
+                numManhamt.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                numManhamt.EditMode = ControlEditMode.DisplayOnly;
+                numManhamt.EditMode = ControlEditMode.NoEdit;
                 // Clearing Fixed also resets the amount to 0, so a saved row that is not fixed
                 // never keeps an old manual amount.
                 numManhamt.ControlValue = 0;

@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultSPAQuery.ControlDataCol = "|";
             this.qsFaultSPAQuery.ControlLabel = "userLabel1";
             this.qsFaultSPAQuery.DisplayOnly = false;
-            this.qsFaultSPAQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsFaultSPAQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultSPAQuery.ErroCode = 0;
             this.qsFaultSPAQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSPAQuery.IsShowError = true;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.qsRepairItemQuery.ControlDataCol = "|";
             this.qsRepairItemQuery.ControlLabel = "userLabel1";
             this.qsRepairItemQuery.DisplayOnly = false;
-            this.qsRepairItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsRepairItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRepairItemQuery.ErroCode = 0;
             this.qsRepairItemQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRepairItemQuery.IsShowError = true;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultSPA.ControlDataCol = "NFaultSPA|VSPAName|VSPA";
             this.qsFaultSPA.ControlLabel = "userLabel1";
             this.qsFaultSPA.DisplayOnly = false;
-            this.qsFaultSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsFaultSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultSPA.ErroCode = 0;
             this.qsFaultSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSPA.IsShowError = true;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC01
             this.qsRepairItem.ControlDataCol = "NRepairItem|VRepairItemName|VRepairItem";
             this.qsRepairItem.ControlLabel = "userLabel1";
             this.qsRepairItem.DisplayOnly = false;
-            this.qsRepairItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsRepairItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsRepairItem.ErroCode = 0;
             this.qsRepairItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRepairItem.IsShowError = true;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "NFaultStd|VFaultStdName|VFaultStd";
             this.qsFaultStd.ControlLabel = "userLabel1";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.UserControls;
 using System.Data;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy;
+using FaultStdSVCProxy = QUADEDOR.Proxy.FaultStdSVCProxy;
 namespace QUADEDOR.SVC01
 {
     /// <summary>
@@ -73,8 +74,8 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.New,
-                SOLRIFEN.UI.Common.ToolButton.AddNew,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.Insert,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
 
                 SOLRIFEN.UI.Common.ToolButton.Save,
@@ -87,10 +88,10 @@ namespace QUADEDOR.SVC01
             bool bResult = true;
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.New:                          // 新增主資料
+                case (int)SOLRIFEN.UI.Common.ToolButton.Add:                          // 新增主資料
                     bResult = DoAdd();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.AddNew:                          // 新增主資料
+                case (int)SOLRIFEN.UI.Common.ToolButton.Insert:                          // 新增主資料
                     bResult = DoAdd();
                     break;
                 case (int)SOLRIFEN.UI.Common.ToolButton.Save:                         // 保存
@@ -142,7 +143,7 @@ namespace QUADEDOR.SVC01
                 // Both query pickers act as filters next to the fixed standard; the list is only
                 // rebound when the service reports success, otherwise the grid keeps its previous
                 // rows.
-                bResult = proxy.GetRepairItemToSPAList(ref bindignSource, nFaultStd, this.qsRepairItemQuery.ControlValueDecimal, this.qsFaultSPAQuery.ControlValueDecimal, loginKey);
+                bResult = proxy.GetRepairItemToSPAList(out bindignSource, nFaultStd, this.qsRepairItemQuery.ControlValueDecimal, this.qsFaultSPAQuery.ControlValueDecimal, loginKey);
                 if (bResult)
                 {
                     this.dgvSTSPBrowse.SetDataSource<FaultStdSVCProxy.RepairItemToSPA>("DO_RepairItemToSPA", bindignSource);
@@ -273,7 +274,7 @@ namespace QUADEDOR.SVC01
                                 // standard header and SvcHQ; outCount comes back from the service
                                 // and is shown next to the number of rows read, so a sheet of 10
                                 // rows with 8 accepted reports 10 and 8.
-                                bResult = proxy.SaveRepairItemToSPAFromExcel(ref outCount, objHeader, objs, loginKey, SvcHQ);
+                                bResult = proxy.SaveRepairItemToSPAFromExcel(out outCount, objHeader, objs, loginKey, SvcHQ);
                             }
                         }
                         #endregion

@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "|";
             this.qsFaultStd.ControlLabel = "userLabel1";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtName.ControlLabel = "userLabel1";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtName.ErroCode = 0;
             this.txtName.ForceLengthLimit = false;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCode.ControlLabel = "userLabel1";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01
             this.numManh.ControlLabel = "userLabel1";
             this.numManh.DecimalPlaces = 2;
             this.numManh.DisplayOnly = false;
-            this.numManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numManh.ErroCode = 0;
             this.numManh.LabelWidth = 100;
             this.numManh.LanguageColumn = "nManh";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
             this.numManh.TabIndex = 21;
             this.numManh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numManh.ThousandSeparator = true;
-            this.numManh.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numManh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbStop
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlLabel = "userLabel1";
             this.dtcStop.CustomFormat = "";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelWidth = 100;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(232, 27);
             this.dtcStop.TabIndex = 23;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprtor
             // 
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nStopPsn|vStopPsnName|vStopPsn";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;

@@ -16,8 +16,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultStdSVCProxy;
-using QUADEDOR.SVCCommon.Excel;
 using QUADEDOR.SYS03;
+using FaultStdSVCProxy = QUADEDOR.Proxy.FaultStdSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -55,7 +57,7 @@ namespace QUADEDOR.SVC01
             // depend on it.
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STMM.STStyle.英文名称;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             // The login key is read before the permission check, which uses its OperatorId.
             loginKey = GetLoginKey<FaultStdSVCProxy.LoginKey>();
@@ -63,13 +65,13 @@ namespace QUADEDOR.SVC01
             // 责任人非维护权限的人, 简称变更字段显示为灰色
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ALTERNAME", "01"))// 是否有权限 01 : 编辑权限
             {
-                this.txtCode.EditMode = ControlEditMode.Modify;
-                this.txtName.EditMode = ControlEditMode.Modify;
+                this.txtCode.EditMode = ControlEditMode.AnyEdit;
+                this.txtName.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtCode.EditMode = ControlEditMode.ReadOnly;
-                this.txtName.EditMode = ControlEditMode.ReadOnly;
+                this.txtCode.EditMode = ControlEditMode.NoEdit;
+                this.txtName.EditMode = ControlEditMode.NoEdit;
             }
 
             //设置输入法模式为输入为中文
@@ -94,8 +96,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             // Clear appears twice in this list.
-            this.CommonButtons = new ToolButton[] { ToolButton.AddNew, ToolButton.Clear, 
-                ToolButton.Query,ToolButton.Retrieve,ToolButton.Save,ToolButton.Clear,ToolButton.MultiLanguage};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Insert, 
+                ToolButton.Refresh,ToolButton.Refresh,ToolButton.Save,ToolButton.Insert,ToolButton.MultiLanguage};
 
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "ImportFromExcel" },
@@ -107,10 +109,10 @@ namespace QUADEDOR.SVC01
             bool bResult = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.AddNew:
+                case (int)ToolButton.Add:
                     bResult = DoAdd();//添加
                     break;
-                case (int)ToolButton.Clear:
+                case (int)ToolButton.Insert:
                     // Clear does the same thing as AddNew here: it resets the IME mode and
                     // restores the fixed fault standard.
                     bResult = this.DoAdd();//清除
@@ -118,7 +120,7 @@ namespace QUADEDOR.SVC01
                 case (int)ToolButton.Save:
                     bResult = DoSave();//保存
                     break;
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     bResult = DoQuery();//执行查询
                     break;
                 case (int)ToolButton.MultiLanguage:
@@ -160,7 +162,7 @@ namespace QUADEDOR.SVC01
                 BindingList<FaultStdSVCProxy.SubRprItem> list = new BindingList<FaultStdSVCProxy.SubRprItem>();
                 // The list is filled by ref and only bound when the call succeeds. On failure the
                 // grid keeps its old rows.
-                bResult = proxy.GetSubRepairItemList(ref list, this.nFaultStd, loginKey);
+                bResult = proxy.GetSubRepairItemList(out list, this.nFaultStd, loginKey);
                 if (bResult)
                 {
                     this.dgvSTSPBrowse.SetDataSource<FaultStdSVCProxy.SubRprItem>("DO_SubRprItem", list);

@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC01
             this.qsRepairItemQuery.ControlDataCol = "|";
             this.qsRepairItemQuery.ControlLabel = "userLabel1";
             this.qsRepairItemQuery.DisplayOnly = false;
-            this.qsRepairItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditAll;
+            this.qsRepairItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRepairItemQuery.ErroCode = 0;
             this.qsRepairItemQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRepairItemQuery.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC01
             this.qsRepairItemQuery.Size = new System.Drawing.Size(306, 27);
             this.qsRepairItemQuery.SubordinateLength = 140;
             this.qsRepairItemQuery.TabIndex = 1;
-            this.qsRepairItemQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsRepairItemQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSubRptItemQuery
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC01
             this.qsSubRptItemQuery.ControlDataCol = "|";
             this.qsSubRptItemQuery.ControlLabel = "userLabel1";
             this.qsSubRptItemQuery.DisplayOnly = false;
-            this.qsSubRptItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditAll;
+            this.qsSubRptItemQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSubRptItemQuery.ErroCode = 0;
             this.qsSubRptItemQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSubRptItemQuery.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC01
             this.qsSubRptItemQuery.Size = new System.Drawing.Size(306, 27);
             this.qsSubRptItemQuery.SubordinateLength = 140;
             this.qsSubRptItemQuery.TabIndex = 2;
-            this.qsSubRptItemQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSubRptItemQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultStd
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.ControlDataCol = "NFaultStd|VFaultStdName|VFaultStd";
             this.qsFaultStd.ControlLabel = "userLabel1";
             this.qsFaultStd.DisplayOnly = false;
-            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.qsFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultStd.ErroCode = 0;
             this.qsFaultStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultStd.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC01
             this.qsFaultStd.SubordinateLength = 140;
             this.qsFaultStd.TabIndex = 0;
             this.qsFaultStd.TabStop = false;
-            this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSubRptItem
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC01
             this.qsSubRptItem.ControlDataCol = "NSubRptItem|VSubItemDesc|VSubItem";
             this.qsSubRptItem.ControlLabel = "userLabel1";
             this.qsSubRptItem.DisplayOnly = false;
-            this.qsSubRptItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnAdd;
+            this.qsSubRptItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSubRptItem.ErroCode = 0;
             this.qsSubRptItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSubRptItem.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC01
             this.qsSubRptItem.SubordinateLength = 140;
             this.qsSubRptItem.TabIndex = 4;
             this.qsSubRptItem.TabStop = false;
-            this.qsSubRptItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSubRptItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsRepairItem
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.qsRepairItem.ControlDataCol = "nmainid|VRepairItemName|VRepairItem";
             this.qsRepairItem.ControlLabel = "userLabel1";
             this.qsRepairItem.DisplayOnly = false;
-            this.qsRepairItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnAdd;
+            this.qsRepairItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsRepairItem.ErroCode = 0;
             this.qsRepairItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRepairItem.IsShowError = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC01
             this.qsRepairItem.SubordinateLength = 140;
             this.qsRepairItem.TabIndex = 3;
             this.qsRepairItem.TabStop = false;
-            this.qsRepairItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsRepairItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditAll;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // UI_SVC_0023

@@ -55,7 +55,7 @@ namespace QUADEDOR.SVC01
         {
             // "ID" matches txtId's ControlDataCol, the hidden field that carries the row key.
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STStyle.tabpFindAndMaintain;
+            base.SelectedStyle = STStyle.STSP;
             loginKey = GetLoginKey<LoginKey>();
 
             // Both lookups get the same parameters, the fault standard id and the language code.
@@ -76,13 +76,13 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             ToolButton[] buttons = {
-                                       ToolButton.OpModeBrowseAdd,
-                                       ToolButton.OpModeEdit,
-                                       ToolButton.OpModeAdd,
-                                       ToolButton.OpModeSave,
-                                       ToolButton.OpModeDelete,
-                                       ToolButton.OpModeCancel,
-                                       ToolButton.OpModeExit
+                                       ToolButton.Insert,
+                                       ToolButton.Modify,
+                                       ToolButton.Add,
+                                       ToolButton.Save,
+                                       ToolButton.Delete,
+                                       ToolButton.Cancel,
+                                       ToolButton.Close
                                    };
             this.CommonButtons = buttons;
 
@@ -97,16 +97,16 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.OpModeBrowseAdd:
+                case ToolButton.Insert:
                     result = DoAdd();
                     break;
-                case ToolButton.OpModeAdd:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
-                case ToolButton.OpModeSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.OpModeDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
                 default:
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC01
             {
                 BindingList<FaultStdSVCProxy.RepairItemToSubItemBE> be = new BindingList<FaultStdSVCProxy.RepairItemToSubItemBE>();
                 // be is passed by ref, and the grid is rebound only on success.
-                result = proxy.GetRepairItemToSubItemList(ref be, nFaultStd, qsRepairItemQuery.ControlValueDecimal, qsSubRptItemQuery.ControlValueDecimal, loginKey);
+                result = proxy.GetRepairItemToSubItemList(out be, nFaultStd, qsRepairItemQuery.ControlValueDecimal, qsSubRptItemQuery.ControlValueDecimal, loginKey);
                 if (result)
                 {
                     dgvSTSPBrowse.SetDataSource<FaultStdSVCProxy.RepairItemToSubItemBE>("DO_RepairItemToSubItemBE", be);

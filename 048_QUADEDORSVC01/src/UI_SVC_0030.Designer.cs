@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.txtVCLMTYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMTYPE.ControlLabel = "userLabel1";
             this.txtVCLMTYPE.DisplayOnly = false;
-            this.txtVCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCLMTYPE.ErroCode = 0;
             this.txtVCLMTYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMTYPE.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC01
             this.txtvClmTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvClmTypeDesc.ControlLabel = "userLabel1";
             this.txtvClmTypeDesc.DisplayOnly = false;
-            this.txtvClmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtvClmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtvClmTypeDesc.ErroCode = 0;
             this.txtvClmTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvClmTypeDesc.LabelWidth = 100;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.cobVClass.ControlLabel = "userLabel1";
             this.cobVClass.DisplayOnly = false;
             this.cobVClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.cobVClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVClass.ErroCode = 0;
             this.cobVClass.LabelWidth = 100;
             this.cobVClass.LanguageColumn = "VCLMCLASS";
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.chkVREADCARD.ControlDataCol = "VREADCARD";
             this.chkVREADCARD.ControlLabel = "userLabel1";
             this.chkVREADCARD.DisplayOnly = false;
-            this.chkVREADCARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVREADCARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVREADCARD.ErroCode = 0;
             this.chkVREADCARD.LabelLeft = true;
             this.chkVREADCARD.LabelWidth = 100;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC01
             this.chkVRLTVEHICLE.ControlDataCol = "VRLTVEHICLE";
             this.chkVRLTVEHICLE.ControlLabel = "对应车辆1";
             this.chkVRLTVEHICLE.DisplayOnly = false;
-            this.chkVRLTVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVRLTVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVRLTVEHICLE.ErroCode = 0;
             this.chkVRLTVEHICLE.LabelLeft = true;
             this.chkVRLTVEHICLE.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC01
             this.chkVOUTAMTAPPL.ControlDataCol = "VOUTAMTAPPL";
             this.chkVOUTAMTAPPL.ControlLabel = "外出救援1";
             this.chkVOUTAMTAPPL.DisplayOnly = false;
-            this.chkVOUTAMTAPPL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVOUTAMTAPPL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVOUTAMTAPPL.ErroCode = 0;
             this.chkVOUTAMTAPPL.LabelLeft = true;
             this.chkVOUTAMTAPPL.LabelWidth = 100;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01
             this.chkVRETURNFLAG.ControlDataCol = "VRETURNFLAG";
             this.chkVRETURNFLAG.ControlLabel = "返件标识1";
             this.chkVRETURNFLAG.DisplayOnly = false;
-            this.chkVRETURNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVRETURNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVRETURNFLAG.ErroCode = 0;
             this.chkVRETURNFLAG.LabelLeft = true;
             this.chkVRETURNFLAG.LabelWidth = 100;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC01
             this.chkVTOQLTYPROB.ControlDataCol = "VTOQLTYPROB";
             this.chkVTOQLTYPROB.ControlLabel = "重大索赔1";
             this.chkVTOQLTYPROB.DisplayOnly = false;
-            this.chkVTOQLTYPROB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVTOQLTYPROB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVTOQLTYPROB.ErroCode = 0;
             this.chkVTOQLTYPROB.LabelLeft = true;
             this.chkVTOQLTYPROB.LabelWidth = 100;
@@ -358,7 +358,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC01
             this.qsVPsn.ControlDataCol = "NOPRTOR|VPsnName|VPsn";
             this.qsVPsn.ControlLabel = "userLabel1";
             this.qsVPsn.DisplayOnly = false;
-            this.qsVPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVPsn.ErroCode = 0;
             this.qsVPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPsn.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.TabIndex = 12;
             this.dtDSTOP.TabStop = false;
             this.dtDSTOP.Tag = "True";
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVRPRPROXYBEFSAL
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC01
             this.cbVRPRPROXYBEFSAL.ControlDataCol = "VTOBEFSALCLM";
             this.cbVRPRPROXYBEFSAL.ControlLabel = "商品车1";
             this.cbVRPRPROXYBEFSAL.DisplayOnly = false;
-            this.cbVRPRPROXYBEFSAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVRPRPROXYBEFSAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVRPRPROXYBEFSAL.ErroCode = 0;
             this.cbVRPRPROXYBEFSAL.LabelLeft = true;
             this.cbVRPRPROXYBEFSAL.LabelWidth = 100;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC01
             this.cbVSpClmAppl.ControlDataCol = "VRLTSPECIALCLM";
             this.cbVSpClmAppl.ControlLabel = "商誉1";
             this.cbVSpClmAppl.DisplayOnly = false;
-            this.cbVSpClmAppl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVSpClmAppl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVSpClmAppl.ErroCode = 0;
             this.cbVSpClmAppl.LabelLeft = true;
             this.cbVSpClmAppl.LabelWidth = 100;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC01
             this.chkAppFlag.ControlDataCol = "VAppeal";
             this.chkAppFlag.ControlLabel = "申诉标识1";
             this.chkAppFlag.DisplayOnly = false;
-            this.chkAppFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkAppFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkAppFlag.ErroCode = 0;
             this.chkAppFlag.LabelLeft = true;
             this.chkAppFlag.LabelWidth = 100;
@@ -502,7 +502,7 @@ namespace QUADEDOR.SVC01
             this.chkVFixed.ControlDataCol = "VFixed";
             this.chkVFixed.ControlLabel = "固定管理费率标识1";
             this.chkVFixed.DisplayOnly = false;
-            this.chkVFixed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVFixed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVFixed.ErroCode = 0;
             this.chkVFixed.LabelLeft = true;
             this.chkVFixed.LabelWidth = 110;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SVC01
             this.numValue.ControlLabel = "固定管理费率值1";
             this.numValue.DecimalPlaces = 2;
             this.numValue.DisplayOnly = false;
-            this.numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numValue.ErroCode = 0;
             this.numValue.LabelWidth = 100;
             this.numValue.LanguageColumn = "NValue";
@@ -549,7 +549,7 @@ namespace QUADEDOR.SVC01
             this.numValue.Tag = "False";
             this.numValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numValue.ThousandSeparator = false;
-            this.numValue.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numValue.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numValue.Visible = false;
             // 
             // chkColor
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC01
             this.chkColor.ControlDataCol = "VColorHint";
             this.chkColor.ControlLabel = "颜色标识1";
             this.chkColor.DisplayOnly = false;
-            this.chkColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkColor.ErroCode = 0;
             this.chkColor.LabelLeft = true;
             this.chkColor.LabelWidth = 110;
@@ -583,7 +583,7 @@ namespace QUADEDOR.SVC01
             this.chkVNoMaterialAmt4Dlr.ControlDataCol = "VNoMaterialAmt4Dlr";
             this.chkVNoMaterialAmt4Dlr.ControlLabel = "不结材料费";
             this.chkVNoMaterialAmt4Dlr.DisplayOnly = false;
-            this.chkVNoMaterialAmt4Dlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkVNoMaterialAmt4Dlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVNoMaterialAmt4Dlr.ErroCode = 0;
             this.chkVNoMaterialAmt4Dlr.LabelLeft = true;
             this.chkVNoMaterialAmt4Dlr.LabelWidth = 110;
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC01
             this.numNPeriod.ControlLabel = "委托书有效期";
             this.numNPeriod.DecimalPlaces = 0;
             this.numNPeriod.DisplayOnly = false;
-            this.numNPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNPeriod.ErroCode = 0;
             this.numNPeriod.LabelWidth = 100;
             this.numNPeriod.LanguageColumn = "NPeriod";
@@ -630,7 +630,7 @@ namespace QUADEDOR.SVC01
             this.numNPeriod.Tag = "False";
             this.numNPeriod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPeriod.ThousandSeparator = false;
-            this.numNPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPeriod.Visible = false;
             // 
             // cbVMarkAct
@@ -641,7 +641,7 @@ namespace QUADEDOR.SVC01
             this.cbVMarkAct.ControlDataCol = "VMarkAct";
             this.cbVMarkAct.ControlLabel = "市场活动通知1";
             this.cbVMarkAct.DisplayOnly = false;
-            this.cbVMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVMarkAct.ErroCode = 0;
             this.cbVMarkAct.LabelLeft = true;
             this.cbVMarkAct.LabelWidth = 100;

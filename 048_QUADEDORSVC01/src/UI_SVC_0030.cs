@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.SVC;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimTypeSVCProxy;
@@ -34,7 +33,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            SelectedStyle = STMM.STStyle.OnlySubordinate;
+            SelectedStyle = STMM.STStyle.STSP;
             HasRetrievePanel = false;			
 
 
@@ -44,13 +43,13 @@ namespace QUADEDOR.SVC01
             // new rows, not changed on saved ones.
             if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginkey.OperatorId, "ALTERNAME", "01"))
             {
-                txtVCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
-                txtvClmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+                txtVCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                txtvClmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
-                txtVCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                txtvClmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                txtVCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                txtvClmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             txtvClmTypeDesc.ControlImeMode = ImeMode.Hangul;
 
@@ -70,8 +69,8 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonMulti,
-                                               ToolButton.buttonConfirm, ToolButton.buttonCancel, ToolButton.buttonExport, ToolButton.buttonFind,ToolButton.buttonView};
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.MultiLanguage,
+                                               ToolButton.Confirm, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Refresh,ToolButton.Browse};
             SelfDefineButtons = new string[][] { new string[] { "ClmToPsn" }, new string[] { "DataConfig" }, new string[] { "Query" } };
         }
 
@@ -83,11 +82,11 @@ namespace QUADEDOR.SVC01
             iButtonIdx = 91;			
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd: return DoAdd();
-                case ToolButton.buttonConfirm: return DoQuery();
+                case ToolButton.Add: return DoAdd();
+                case ToolButton.Confirm: return DoQuery();
 
-                case ToolButton.buttonSave: return DoSave();
-                case ToolButton.buttonMulti: return ShowMulti();
+                case ToolButton.Save: return DoSave();
+                case ToolButton.MultiLanguage: return ShowMulti();
 
                 default:
                     // The post-increment compares against the current index and then advances it.
@@ -147,12 +146,12 @@ namespace QUADEDOR.SVC01
         {
             if (chkVFixed.Checked)
             {
-                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
                 // When unchecked, the value becomes read-only.
-                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 // An unfixed type always carries 0, so no stale rate is saved.
                 numValue.ControlValue = 0;
             }
@@ -168,11 +167,11 @@ namespace QUADEDOR.SVC01
             base.AfterRowSwitch(rowindex);
             if (chkVFixed.Checked)
             {
-                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
-                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                numValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 

@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC01
             this.qsClmType.ControlDataCol = "NCLMTYPE|VClmTypeDesc|VClmType";
             this.qsClmType.ControlLabel = "userLabel1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC01
             this.qsClmType.Size = new System.Drawing.Size(307, 27);
             this.qsClmType.SubordinateLength = 100;
             this.qsClmType.TabIndex = 1;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPsn
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.qsPsn.ControlDataCol = "NPSN|vPsnName|VPsn";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC01
             this.qsPsn.Size = new System.Drawing.Size(306, 27);
             this.qsPsn.SubordinateLength = 100;
             this.qsPsn.TabIndex = 2;
-            this.qsPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsClmClass
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC01
             this.qsClmClass.ControlDataCol = "nClmClass|vClmClassDesc|vClmClass";
             this.qsClmClass.ControlLabel = "userLabel1";
             this.qsClmClass.DisplayOnly = false;
-            this.qsClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.qsClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmClass.ErroCode = 0;
             this.qsClmClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmClass.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.qsClmClass.SubordinateLength = 100;
             this.qsClmClass.TabIndex = 4;
             this.qsClmClass.TabStop = false;
-            this.qsClmClass.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsClmClass.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsClmTypeMaintain
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC01
             this.qsClmTypeMaintain.ControlDataCol = "NCLMTYPE|VClmTypeDesc|VClmType";
             this.qsClmTypeMaintain.ControlLabel = "userLabel1";
             this.qsClmTypeMaintain.DisplayOnly = false;
-            this.qsClmTypeMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsClmTypeMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmTypeMaintain.ErroCode = 0;
             this.qsClmTypeMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmTypeMaintain.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC01
             this.qsClmTypeMaintain.Size = new System.Drawing.Size(306, 27);
             this.qsClmTypeMaintain.SubordinateLength = 100;
             this.qsClmTypeMaintain.TabIndex = 3;
-            this.qsClmTypeMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsClmTypeMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPsnMaintain
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.qsPsnMaintain.ControlDataCol = "NPSN|vPsnName|VPsn";
             this.qsPsnMaintain.ControlLabel = "userLabel1";
             this.qsPsnMaintain.DisplayOnly = false;
-            this.qsPsnMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsPsnMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsnMaintain.ErroCode = 0;
             this.qsPsnMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsnMaintain.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC01
             this.qsPsnMaintain.Size = new System.Drawing.Size(306, 27);
             this.qsPsnMaintain.SubordinateLength = 100;
             this.qsPsnMaintain.TabIndex = 5;
-            this.qsPsnMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsPsnMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_0031
             // 

@@ -52,7 +52,7 @@ namespace QUADEDOR.SVC01
         {
             // The login key has to be read before BeginInit and the queries, since both use it.
             loginkey = this.GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.SelftStyle;
+            this.SelectedStyle = STStyle.STSP;
             this.Text = LabelText.GetToolButtonText("ClmToPsn");
             this.PrimaryKey = "ID";
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -76,8 +76,8 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.Move,ToolButton.SeparateLine ,ToolButton.Add,ToolButton.Delete,ToolButton.Save,
-                        ToolButton.Print,ToolButton.Exit, ToolButton.Help};
+            this.CommonButtons = new ToolButton[] {  ToolButton.Add,ToolButton.Delete,ToolButton.Save,
+                        ToolButton.Print,ToolButton.Close, ToolButton.Help};
             this.SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
         }
 
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC01
                 {
                     // A zero or empty quick select is passed as is; whether that means "all" is
                     // decided by the service.
-                    boo = client.GetClaimTypeToPersonList(ref BL, qsClmType.ControlValueDecimal, qsPsn.ControlValueDecimal, 
+                    boo = client.GetClaimTypeToPersonList(out BL, qsClmType.ControlValueDecimal, qsPsn.ControlValueDecimal, 
                         nSvcHQPub, loginkey);                    
                 }
                 catch (Exception ex)

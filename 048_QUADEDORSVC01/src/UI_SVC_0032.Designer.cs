@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC01
             this.qsClmType.ControlDataCol = "|";
             this.qsClmType.ControlLabel = "userLabel1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC01
             this.qsClmType.SubordinateLength = 163;
             this.qsClmType.TabIndex = 1;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyAlphanumeric;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0032
             // 

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC01
                 {
                     // The service fills the list by ref; when it returns false or throws, the grid
                     // keeps its current rows.
-                    bRes = client.GetClaimTypeToColList(ref list, this.be_TypePub.ID, loginkey);
+                    bRes = client.GetClaimTypeToColList(out list, this.be_TypePub.ID, loginkey);
                 }
                 catch (Exception e)
                 {
@@ -93,8 +93,8 @@ namespace QUADEDOR.SVC01
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Query,
-                SOLRIFEN.UI.Common.ToolButton.DataTran
+                SOLRIFEN.UI.Common.ToolButton.Refresh
+                
             };
         }
 
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC01
         {
             bool bRes = false;
             // Summary rows are left out so that only real column settings go to the service.
-            BindingList<ClaimTypeToCol> list = this.dgvMaintain.GetAllRowsNotHaveSumRow2<ClaimTypeToCol>();
+            BindingList<ClaimTypeToCol> list = this.dgvMaintain.GetAllRows2<ClaimTypeToCol>();
             using (ClaimTypeSVCClient client = ProxyInstance.GetClaimTypeSVCClient())
             {
                 try

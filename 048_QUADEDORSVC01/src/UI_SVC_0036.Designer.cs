@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "S_SVCC0431";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.TabIndex = 21;
             this.dtcDOPRT.TabStop = false;
             this.dtcDOPRT.Tag = "True";
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.TabIndex = 24;
             this.dtcDSTOP.TabStop = false;
             this.dtcDSTOP.Tag = "True";
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSALEE
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSALEE.ControlDataCol = "DSALEE";
             this.dtcDSALEE.ControlLabel = "-";
             this.dtcDSALEE.DisplayOnly = false;
-            this.dtcDSALEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDSALEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSALEE.ErroCode = 0;
             this.dtcDSALEE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALEE.LabelWidth = 15;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSALEE.Size = new System.Drawing.Size(147, 27);
             this.dtcDSALEE.TabIndex = 19;
             this.dtcDSALEE.Tag = "True";
-            this.dtcDSALEE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALEE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSALEB
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSALEB.ControlDataCol = "DSALEB";
             this.dtcDSALEB.ControlLabel = "销售日期起始1";
             this.dtcDSALEB.DisplayOnly = false;
-            this.dtcDSALEB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDSALEB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSALEB.ErroCode = 0;
             this.dtcDSALEB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALEB.LabelWidth = 100;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSALEB.Size = new System.Drawing.Size(217, 27);
             this.dtcDSALEB.TabIndex = 18;
             this.dtcDSALEB.Tag = "True";
-            this.dtcDSALEB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALEB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.Size = new System.Drawing.Size(142, 27);
             this.dtcDTSTAMP.TabIndex = 14;
             this.dtcDTSTAMP.Tag = "True";
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNSTOPPSN
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 9;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // cbVSTOP
@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC01
             this.txtVCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCODE.ControlLabel = "代码1";
             this.txtVCODE.DisplayOnly = false;
-            this.txtVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCODE.ErroCode = 0;
             this.txtVCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCODE.LabelWidth = 100;
@@ -444,7 +444,7 @@ namespace QUADEDOR.SVC01
             this.txtVNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNAME.ControlLabel = "名称1";
             this.txtVNAME.DisplayOnly = false;
-            this.txtVNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNAME.ErroCode = 0;
             this.txtVNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNAME.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC01
             this.txtVINST.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINST.ControlLabel = "组织机构代码1";
             this.txtVINST.DisplayOnly = false;
-            this.txtVINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINST.ErroCode = 0;
             this.txtVINST.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINST.LabelWidth = 100;
@@ -495,7 +495,7 @@ namespace QUADEDOR.SVC01
             this.txtVINSTNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINSTNAME.ControlLabel = "组织机构名称1";
             this.txtVINSTNAME.DisplayOnly = false;
-            this.txtVINSTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVINSTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINSTNAME.ErroCode = 0;
             this.txtVINSTNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINSTNAME.LabelWidth = 0;
@@ -521,7 +521,7 @@ namespace QUADEDOR.SVC01
             this.txtVSVCSERIESNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCSERIESNAME.ControlLabel = "车系名称1";
             this.txtVSVCSERIESNAME.DisplayOnly = false;
-            this.txtVSVCSERIESNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSVCSERIESNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSVCSERIESNAME.ErroCode = 0;
             this.txtVSVCSERIESNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCSERIESNAME.LabelWidth = 0;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC01
             this.txtVBRANDNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRANDNAME.ControlLabel = "";
             this.txtVBRANDNAME.DisplayOnly = false;
-            this.txtVBRANDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBRANDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRANDNAME.ErroCode = 0;
             this.txtVBRANDNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRANDNAME.LabelWidth = 0;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC01
             this.txtVSVCAREANAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCAREANAME.ControlLabel = "";
             this.txtVSVCAREANAME.DisplayOnly = false;
-            this.txtVSVCAREANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSVCAREANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSVCAREANAME.ErroCode = 0;
             this.txtVSVCAREANAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCAREANAME.LabelWidth = 0;
@@ -603,7 +603,7 @@ namespace QUADEDOR.SVC01
             this.chkcobSvcArea.ControlLabel = "服务域";
             this.chkcobSvcArea.DisplayOnly = false;
             this.chkcobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobSvcArea.ErroCode = 0;
             this.chkcobSvcArea.LabelWidth = 100;
             this.chkcobSvcArea.LanguageColumn = "NSVCAREA";
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARDSTD.ControlDataCol = "NGUARDSTD|VGUARDSTDNAME|VGUARDSTD";
             this.qsNGUARDSTD.ControlLabel = "质保标准1";
             this.qsNGUARDSTD.DisplayOnly = false;
-            this.qsNGUARDSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNGUARDSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARDSTD.ErroCode = 0;
             this.qsNGUARDSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARDSTD.IsShowError = true;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SVC01
             this.chkcobNBRAND.ControlLabel = "品牌";
             this.chkcobNBRAND.DisplayOnly = false;
             this.chkcobNBRAND.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobNBRAND.ErroCode = 0;
             this.chkcobNBRAND.LabelWidth = 100;
             this.chkcobNBRAND.LanguageColumn = "NBRAND";
@@ -677,7 +677,7 @@ namespace QUADEDOR.SVC01
             this.chkcobNSVCSERIES.ControlLabel = "车系";
             this.chkcobNSVCSERIES.DisplayOnly = false;
             this.chkcobNSVCSERIES.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobNSVCSERIES.ErroCode = 0;
             this.chkcobNSVCSERIES.LabelWidth = 100;
             this.chkcobNSVCSERIES.LanguageColumn = "NSVCSERIES";
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC01
             this.chkcobNINST.ControlLabel = "组织机构";
             this.chkcobNINST.DisplayOnly = false;
             this.chkcobNINST.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobNINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobNINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobNINST.ErroCode = 0;
             this.chkcobNINST.LabelWidth = 100;
             this.chkcobNINST.LanguageColumn = "NINST";
@@ -721,7 +721,7 @@ namespace QUADEDOR.SVC01
             this.txtVCODEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCODEQ.ControlLabel = "代码1";
             this.txtVCODEQ.DisplayOnly = false;
-            this.txtVCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCODEQ.ErroCode = 0;
             this.txtVCODEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCODEQ.LabelWidth = 100;
@@ -746,7 +746,7 @@ namespace QUADEDOR.SVC01
             this.txtVNAMEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNAMEQ.ControlLabel = "名称1";
             this.txtVNAMEQ.DisplayOnly = false;
-            this.txtVNAMEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVNAMEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNAMEQ.ErroCode = 0;
             this.txtVNAMEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNAMEQ.LabelWidth = 100;
@@ -771,7 +771,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARDSTDQ.ControlDataCol = "";
             this.qsNGUARDSTDQ.ControlLabel = "质保标准1";
             this.qsNGUARDSTDQ.DisplayOnly = false;
-            this.qsNGUARDSTDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNGUARDSTDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARDSTDQ.ErroCode = 0;
             this.qsNGUARDSTDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARDSTDQ.IsShowError = true;

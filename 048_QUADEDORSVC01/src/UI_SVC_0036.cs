@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -38,10 +39,10 @@ namespace QUADEDOR.SVC01
         protected void MyInit()
         {
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.GuaranteeStandardSVCProxy.LoginKey>();
-            base.SelectedStyle = STStyle.Third;
+            base.SelectedStyle = STStyle.STSP;
             // Resolves the operator's service headquarters once; the tip rules in BeginInit use it
             // to filter their lists.
-            this.nSvcHq = QUADEDOR.SVCCommon.SVCHelper.GetSvcHQByPersonID(this.loginKey.OperatorId, ref hqCode, ref hqName);
+            this.nSvcHq = QUADEDOR.SVCCommon.SVCHelper.GetSvcHQByPersonID(this.loginKey.OperatorId, out hqCode, out hqName);
             this.Load += UI_SVC_0036_Load;
         }
 
@@ -105,8 +106,8 @@ namespace QUADEDOR.SVC01
             // Both query ranges default to today: the sale-start range runs from midnight to now
             // and the sale-end range from now to the end of the day.
             DateTime datetime = GlobalClass.GetSysDate();
-            DateTime todayBegin = GlobalClass.TruncDateTime(datetime, DateTimeType.Day);
-            DateTime todayEnd = GlobalClass.TruncDateTime(datetime, DateTimeType.Today);
+            DateTime todayBegin = GlobalClass.TruncDateTime(datetime, DateTimeType.DayBegin);
+            DateTime todayEnd = GlobalClass.TruncDateTime(datetime, DateTimeType.DayEnd);
 
             this.tdcDSALEBQ.SetDefaultValue(todayBegin, datetime);
             this.tdcDSALEEQ.SetDefaultValue(datetime, todayEnd);
@@ -137,11 +138,11 @@ namespace QUADEDOR.SVC01
             this.CommonButtons = new ToolButton[] {SOLRIFEN.UI.Common.ToolButton.Add, 
                                                     SOLRIFEN.UI.Common.ToolButton.Insert,
                                                     SOLRIFEN.UI.Common.ToolButton.Save, 
-                                                    SOLRIFEN.UI.Common.ToolButton.Query, 
-                                                    SOLRIFEN.UI.Common.ToolButton.ModificationHistory,
+                                                    SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                                                    SOLRIFEN.UI.Common.ToolButton.ModifyLog,
                                                     SOLRIFEN.UI.Common.ToolButton.Delete,
                                                     SOLRIFEN.UI.Common.ToolButton.Cancel, 
-                                                    SOLRIFEN.UI.Common.ToolButton.Exit};
+                                                    SOLRIFEN.UI.Common.ToolButton.Close};
         }
 
         /// <summary>
@@ -157,9 +158,9 @@ namespace QUADEDOR.SVC01
                     return this.DoAdd();
                 case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.ModificationHistory:
+                case ToolButton.ModifyLog:
                     return this.DoModifyLog();
                 default:
                     return true;
@@ -174,8 +175,8 @@ namespace QUADEDOR.SVC01
             // Adding sets the sale window to the whole of today, stamps operator, time and
             // company, and starts the row as not stopped.
             DateTime datetime = GlobalClass.GetSysDate();
-            DateTime todayBegin = GlobalClass.TruncDateTime(datetime, DateTimeType.Day);
-            DateTime todayEnd = GlobalClass.TruncDateTime(datetime, DateTimeType.Today);
+            DateTime todayBegin = GlobalClass.TruncDateTime(datetime, DateTimeType.DayBegin);
+            DateTime todayEnd = GlobalClass.TruncDateTime(datetime, DateTimeType.DayEnd);
 
             this.dtcDSALEB.ControlValue = todayBegin;
             this.dtcDSALEE.ControlValue = todayEnd;
@@ -247,10 +248,10 @@ namespace QUADEDOR.SVC01
             // currently bound to the panel.
             if (this.txtID.ControlValueDecimal == 0m)
             {
-                var svcArea = this.chkcobSvcArea.GetControlValueString(",", false);
-                var brand = this.chkcobNBRAND.GetControlValueString(",", false);
-                var series = this.chkcobNSVCSERIES.GetControlValueString(",", false);
-                var inst = this.chkcobNINST.GetControlValueString(",", false);
+                var svcArea = this.chkcobSvcArea.ControlValueString;
+                var brand = this.chkcobNBRAND.ControlValueString;
+                var series = this.chkcobNSVCSERIES.ControlValueString;
+                var inst = this.chkcobNINST.ControlValueString;
 
                 // All four lists must have at least one checked item, because an empty list would
                 // make the product of combinations zero and nothing would be saved.

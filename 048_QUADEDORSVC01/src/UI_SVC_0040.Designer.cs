@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.txtVGUARSTD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGUARSTD.ControlLabel = "userLabel1";
             this.txtVGUARSTD.DisplayOnly = false;
-            this.txtVGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGUARSTD.ErroCode = 0;
             this.txtVGUARSTD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGUARSTD.LabelWidth = 100;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC01
             this.txtVGuarStdDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGuarStdDesc.ControlLabel = "userLabel1";
             this.txtVGuarStdDesc.DisplayOnly = false;
-            this.txtVGuarStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtVGuarStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGuarStdDesc.ErroCode = 0;
             this.txtVGuarStdDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGuarStdDesc.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01
             this.numNGUARPERIOD.ControlLabel = "userLabel1";
             this.numNGUARPERIOD.DecimalPlaces = 0;
             this.numNGUARPERIOD.DisplayOnly = false;
-            this.numNGUARPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.numNGUARPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGUARPERIOD.ErroCode = 0;
             this.numNGUARPERIOD.LabelWidth = 100;
             this.numNGUARPERIOD.LanguageColumn = "NGUARPERIOD";
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.numNGUARPERIOD.Tag = "True";
             this.numNGUARPERIOD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGUARPERIOD.ThousandSeparator = false;
-            this.numNGUARPERIOD.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNGUARPERIOD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNGUARMILE
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC01
             this.numNGUARMILE.ControlLabel = "userLabel1";
             this.numNGUARMILE.DecimalPlaces = 0;
             this.numNGUARMILE.DisplayOnly = false;
-            this.numNGUARMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.numNGUARMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGUARMILE.ErroCode = 0;
             this.numNGUARMILE.LabelWidth = 100;
             this.numNGUARMILE.LanguageColumn = "NGUARMILE";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01
             this.numNGUARMILE.Tag = "True";
             this.numNGUARMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGUARMILE.ThousandSeparator = false;
-            this.numNGUARMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNGUARMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVSTOP
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.TabIndex = 5;
             this.dtDSTOP.TabStop = false;
             this.dtDSTOP.Tag = "True";
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VPsnName|VPsn";
             this.qsNOPRTOR.ControlLabel = "userLabel1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -358,7 +358,7 @@ namespace QUADEDOR.SVC01
             this.cobVGUARSTDTYPE.ControlLabel = "userLabel1";
             this.cobVGUARSTDTYPE.DisplayOnly = false;
             this.cobVGUARSTDTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVGUARSTDTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobVGUARSTDTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVGUARSTDTYPE.ErroCode = 0;
             this.cobVGUARSTDTYPE.LabelWidth = 100;
             this.cobVGUARSTDTYPE.LanguageColumn = "VGUARSTDTYPE";
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC01
             this.txtStopRsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStopRsn.ControlLabel = "userLabel1";
             this.txtStopRsn.DisplayOnly = false;
-            this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStopRsn.ErroCode = 0;
             this.txtStopRsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStopRsn.LabelWidth = 100;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC01
             this.cobVLogic.ControlLabel = "VLogic";
             this.cobVLogic.DisplayOnly = false;
             this.cobVLogic.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLogic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.cobVLogic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLogic.ErroCode = 0;
             this.cobVLogic.LabelWidth = 100;
             this.cobVLogic.LanguageColumn = "VLogic";
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC01
             this.chkCheckMntn.ControlDataCol = "VCheckMntn";
             this.chkCheckMntn.ControlLabel = "是否检验保养记录";
             this.chkCheckMntn.DisplayOnly = false;
-            this.chkCheckMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.chkCheckMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCheckMntn.ErroCode = 0;
             this.chkCheckMntn.LabelLeft = true;
             this.chkCheckMntn.LabelWidth = 110;

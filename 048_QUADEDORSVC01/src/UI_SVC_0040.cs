@@ -8,12 +8,12 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.SVCCommon.SVCBasicData;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
-using DMS.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -64,7 +64,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            SelectedStyle = STMM.STStyle.STEx;
+            SelectedStyle = STMM.STStyle.STSP;
             HasRetrievePanel = false;
             nOrgID = GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A30").NOrgID;
             this.PrimaryKey = "ID";
@@ -73,13 +73,13 @@ namespace QUADEDOR.SVC01
             // description; holders get FullEdit.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginkey.OperatorId, "ALTERNAME", "01"))
             {
-                txtVGUARSTD.EditMode = ControlEditMode.AlwaysEdit;
-                txtVGuarStdDesc.EditMode = ControlEditMode.AlwaysEdit;
+                txtVGUARSTD.EditMode = ControlEditMode.AnyEdit;
+                txtVGuarStdDesc.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVGUARSTD.EditMode = ControlEditMode.FullEdit;
-                txtVGuarStdDesc.EditMode = ControlEditMode.FullEdit;
+                txtVGUARSTD.EditMode = ControlEditMode.AnyEdit;
+                txtVGuarStdDesc.EditMode = ControlEditMode.AnyEdit;
             }
             txtVGuarStdDesc.ControlImeMode = ImeMode.Hangul;
                        
@@ -122,7 +122,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Refresh,ToolButton.Multi,ToolButton.Exit,ToolButton.Export};
+            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Refresh,ToolButton.MultiLanguage,ToolButton.Close,ToolButton.ExportToExcel};
             // The order here must match the index checks in ToolStripItemClick, which expect
             // AssGu, AssignSPAGuarStdBE, AssignSpeVehicleStd, Query.
             SelfDefineButtons = new string[][]{
@@ -143,11 +143,11 @@ namespace QUADEDOR.SVC01
             {
                 case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();                
-                case ToolButton.Multi:
+                case ToolButton.MultiLanguage:
                     return ShowMuli();
                 default:
                     // Custom buttons have no ToolButton value; they are matched by index starting
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC01
             {
                 qsNOPRTOR.ControlValue = new string[] { loginkey.OperatorId.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };//用户本身
                 dtDSTOP.ControlValue = GlobalClass.GetSysDate();
-                txtStopRsn.EditMode = ControlEditMode.FullEdit;
+                txtStopRsn.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01
                 // the reason so no stale text is saved.
                 qsNOPRTOR.ControlValue = new string[] { "0", "", "" };
                 dtDSTOP.ControlValue = GlobalClass.GetStopDateInit();
-                txtStopRsn.EditMode = ControlEditMode.ReadOnly;
+                txtStopRsn.EditMode = ControlEditMode.NoEdit;
                 txtStopRsn.ControlValue = "";
             }
         }
@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC01
         {
             // Only new records are checked, so existing standards that already point at a stopped
             // service area can still be shown and saved.
-            if (gpbSTSPMaintain.RecordState == ContainerState.AddNew)
+            if (gpbSTSPMaintain.RecordState == ContainerState.Add)
             {
                 string[] sStop = cobSvcArea.GetAssignColumnValues(new string[] { "vStop" });
                 string sStopFlag = sStop[0];
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01
                 {
                     // On a service exception the message is shown and b stays false, so the grid
                     // keeps its previous data.
-                    b = proxy.GetGuarStdList(ref dataObject, 0, loginkey);
+                    b = proxy.GetGuarStdList(out dataObject, 0, loginkey);
                 }
                 catch (Exception ex)
                 {

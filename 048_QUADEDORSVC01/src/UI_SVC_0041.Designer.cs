@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTD.ControlDataCol = "";
             this.qsNGUARSTD.ControlLabel = "userLabel1";
             this.qsNGUARSTD.DisplayOnly = false;
-            this.qsNGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARSTD.ErroCode = 0;
             this.qsNGUARSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTD.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC01
             this.cobVCOUNTRY.ControlLabel = "userLabel1";
             this.cobVCOUNTRY.DisplayOnly = false;
             this.cobVCOUNTRY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCOUNTRY.ErroCode = 0;
             this.cobVCOUNTRY.LabelWidth = 100;
             this.cobVCOUNTRY.LanguageColumn = "VCOUNTRY";
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.ControlDataCol = "";
             this.qsNVEHICLECLASS.ControlLabel = "userLabel1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASS.ControlLabel = "userLabel1";
             this.cobNCLMCLASS.DisplayOnly = false;
             this.cobNCLMCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobNCLMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCLMCLASS.ErroCode = 0;
             this.cobNCLMCLASS.LabelWidth = 100;
             this.cobNCLMCLASS.LanguageColumn = "NCLMCLASS";
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01
             this.cobVPRODCLASS.ControlLabel = "userLabel1";
             this.cobVPRODCLASS.DisplayOnly = false;
             this.cobVPRODCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPRODCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVPRODCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPRODCLASS.ErroCode = 0;
             this.cobVPRODCLASS.LabelWidth = 100;
             this.cobVPRODCLASS.LanguageColumn = "VPRODCLASS";
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTDMaintain.ControlDataCol = "NGUARSTD|VGuarStdDesc|VGuarStd";
             this.qsNGUARSTDMaintain.ControlLabel = "userLabel1";
             this.qsNGUARSTDMaintain.DisplayOnly = false;
-            this.qsNGUARSTDMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNGUARSTDMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARSTDMaintain.ErroCode = 0;
             this.qsNGUARSTDMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTDMaintain.IsShowError = true;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC01
             this.cobVCOUNTRYMaintain.ControlLabel = "userLabel1";
             this.cobVCOUNTRYMaintain.DisplayOnly = false;
             this.cobVCOUNTRYMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCOUNTRYMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVCOUNTRYMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCOUNTRYMaintain.ErroCode = 0;
             this.cobVCOUNTRYMaintain.LabelWidth = 100;
             this.cobVCOUNTRYMaintain.LanguageColumn = "VCOUNTRY";
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC01
             this.cobVPRODCLASSMntn.ControlLabel = "userLabel1";
             this.cobVPRODCLASSMntn.DisplayOnly = false;
             this.cobVPRODCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPRODCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVPRODCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPRODCLASSMntn.ErroCode = 0;
             this.cobVPRODCLASSMntn.LabelWidth = 100;
             this.cobVPRODCLASSMntn.LanguageColumn = "VPRODCLASS";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASSMntn.ControlLabel = "userLabel1";
             this.cobNCLMCLASSMntn.DisplayOnly = false;
             this.cobNCLMCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLMCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobNCLMCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCLMCLASSMntn.ErroCode = 0;
             this.cobNCLMCLASSMntn.LabelWidth = 100;
             this.cobNCLMCLASSMntn.LanguageColumn = "NCLMCLASS";
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASSMntn.ControlDataCol = "NVehicleClass|VVehicleClassDesc|VVehicleClass";
             this.qsNVEHICLECLASSMntn.ControlLabel = "userLabel1";
             this.qsNVEHICLECLASSMntn.DisplayOnly = false;
-            this.qsNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASSMntn.ErroCode = 0;
             this.qsNVEHICLECLASSMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASSMntn.IsShowError = true;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttr.ControlDataCol = "NVALUE|VProdName|VProdCode";
             this.qsVProdAttr.ControlLabel = "userLabel1";
             this.qsVProdAttr.DisplayOnly = false;
-            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttr.ErroCode = 0;
             this.qsVProdAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttr.IsShowError = true;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC01
             this.dtcdProdEnd.ControlDataCol = "dProdEnd";
             this.dtcdProdEnd.ControlLabel = "-";
             this.dtcdProdEnd.DisplayOnly = false;
-            this.dtcdProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcdProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdProdEnd.ErroCode = 0;
             this.dtcdProdEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdProdEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC01
             this.dtcdProdEnd.TabIndex = 25;
             this.dtcdProdEnd.TabStop = false;
             this.dtcdProdEnd.Tag = "False";
-            this.dtcdProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcProdBegin
             // 
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC01
             this.dtcProdBegin.ControlDataCol = "dProdBegin";
             this.dtcProdBegin.ControlLabel = "生产日期1";
             this.dtcProdBegin.DisplayOnly = false;
-            this.dtcProdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcProdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcProdBegin.ErroCode = 0;
             this.dtcProdBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProdBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -504,7 +504,7 @@ namespace QUADEDOR.SVC01
             this.dtcProdBegin.TabIndex = 24;
             this.dtcProdBegin.TabStop = false;
             this.dtcProdBegin.Tag = "False";
-            this.dtcProdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleEnd
             // 
@@ -512,7 +512,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ControlDataCol = "dSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "-";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -528,7 +528,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.TabIndex = 27;
             this.dtcDSaleEnd.TabStop = false;
             this.dtcDSaleEnd.Tag = "True";
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleBegin
             // 
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ControlDataCol = "dSaleBegin";
             this.dtcDSaleBegin.ControlLabel = "零售日期1";
             this.dtcDSaleBegin.DisplayOnly = false;
-            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleBegin.ErroCode = 0;
             this.dtcDSaleBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -552,7 +552,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.TabIndex = 26;
             this.dtcDSaleBegin.TabStop = false;
             this.dtcDSaleBegin.Tag = "True";
-            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_0041
             // 

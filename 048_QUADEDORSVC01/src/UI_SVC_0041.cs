@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.I.PublicSvcHHTMan;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -52,7 +51,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = this.GetLoginKey<QUADEDOR.Proxy.GuaranteeStandardSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyMaintainGrid;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             PrimaryKey = "ID";//主键字段
 
             this.Text = LabelText.GetToolButtonText("AssGu");
@@ -93,12 +92,12 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            ToolButton[] tempArr ={ ToolButton.New, 
+            ToolButton[] tempArr ={ ToolButton.Add, 
                                     ToolButton.Save, 
                                     ToolButton.Delete, 
                                     ToolButton.Browse,
-                                    ToolButton.Exit,
-                                    ToolButton.Retrieve}; //无自定义功能按钮
+                                    ToolButton.Close,
+                                    ToolButton.Refresh}; //无自定义功能按钮
             this.CommonButtons = tempArr;
             string[][] selfButton ={//按钮顺序要对应，否则全部按钮按钮状态出问题
                                          new string[] { "BatchAss"}
@@ -110,7 +109,7 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     return DoAdd();
                 case ToolButton.Save:
                     return DoSave();
@@ -254,7 +253,7 @@ namespace QUADEDOR.SVC01
                 {
                     // When ISSVCSTD is "0" the vehicle class filter is sent as 0 regardless of
                     // what is selected; the product class is always sent as "01".
-                    success = proxy.GetAssignGuarStdList(ref result,
+                    success = proxy.GetAssignGuarStdList(out result,
                                                      nSvcHQPub,
                                                      qsNGUARSTD.ControlValueDecimal,
                                                      cobVCOUNTRY.ControlValueString,                                                    
@@ -292,8 +291,8 @@ namespace QUADEDOR.SVC01
                 try
                 {
                     //去除保了的时间
-                    singleDC.DProdBegin = GlobalClass.TruncDateTime(singleDC.DProdBegin, DateTimeType.Min);
-                    singleDC.DSaleBegin = GlobalClass.TruncDateTime(singleDC.DSaleBegin, DateTimeType.Min);
+                    singleDC.DProdBegin = GlobalClass.TruncDateTime(singleDC.DProdBegin, DateTimeType.DayBegin);
+                    singleDC.DSaleBegin = GlobalClass.TruncDateTime(singleDC.DSaleBegin, DateTimeType.DayBegin);
                     // An end date still at the stop-date initial value is taken as open-ended and
                     // widened to 3000-12-31 before truncation, so the saved range has no practical
                     // upper limit.
@@ -308,8 +307,8 @@ namespace QUADEDOR.SVC01
                     // End dates are pushed to the end of their day after the open-ended swap, so a
                     // range like 2024-03-01 to 2024-03-01 covers the whole of that day and still
                     // passes the begin-before-end check.
-                    singleDC.DProdEnd = GlobalClass.TruncDateTime(singleDC.DProdEnd, DateTimeType.Max);
-                    singleDC.DSaleEnd = GlobalClass.TruncDateTime(singleDC.DSaleEnd, DateTimeType.Max);
+                    singleDC.DProdEnd = GlobalClass.TruncDateTime(singleDC.DProdEnd, DateTimeType.DayEnd);
+                    singleDC.DSaleEnd = GlobalClass.TruncDateTime(singleDC.DSaleEnd, DateTimeType.DayEnd);
 
                     // The range check runs only after both truncations; comparing raw values could
                     // reject a same-day range whose begin time is later than its end time.

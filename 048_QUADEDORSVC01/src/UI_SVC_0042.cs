@@ -10,6 +10,7 @@ using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -364,7 +365,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ControlDataCol = "dSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "-";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -379,7 +380,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.Size = new System.Drawing.Size(143, 27);
             this.dtcDSaleEnd.TabIndex = 29;
             this.dtcDSaleEnd.TabStop = false;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSaleEnd.Visible = false;
             // 
             // dtcDSaleBegin
@@ -388,7 +389,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ControlDataCol = "dSaleBegin";
             this.dtcDSaleBegin.ControlLabel = "零售日期1";
             this.dtcDSaleBegin.DisplayOnly = false;
-            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleBegin.ErroCode = 0;
             this.dtcDSaleBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -403,7 +404,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.Size = new System.Drawing.Size(226, 27);
             this.dtcDSaleBegin.TabIndex = 28;
             this.dtcDSaleBegin.TabStop = false;
-            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSaleBegin.Visible = false;
 
             // 
@@ -414,7 +415,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttr.ControlDataCol = "NVALUE|VProdName|VProdCode";
             this.qsVProdAttr.ControlLabel = "userLabel1";
             this.qsVProdAttr.DisplayOnly = false;
-            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVProdAttr.ErroCode = 0;
             this.qsVProdAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttr.IsShowError = true;
@@ -439,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.dtcdProdEnd.ControlDataCol = "dProdEnd";
             this.dtcdProdEnd.ControlLabel = "-";
             this.dtcdProdEnd.DisplayOnly = false;
-            this.dtcdProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcdProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcdProdEnd.ErroCode = 0;
             this.dtcdProdEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdProdEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -453,7 +454,7 @@ namespace QUADEDOR.SVC01
             this.dtcdProdEnd.ShowUpDown = false;
             this.dtcdProdEnd.Size = new System.Drawing.Size(143, 27);
             this.dtcdProdEnd.TabIndex = 23;
-            this.dtcdProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtcdProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcdProdEnd.Visible = false;
             // 
             // dtcProdBegin
@@ -462,7 +463,7 @@ namespace QUADEDOR.SVC01
             this.dtcProdBegin.ControlDataCol = "";
             this.dtcProdBegin.ControlLabel = "生产日期1";
             this.dtcProdBegin.DisplayOnly = false;
-            this.dtcProdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcProdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcProdBegin.ErroCode = 0;
             this.dtcProdBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProdBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -476,7 +477,7 @@ namespace QUADEDOR.SVC01
             this.dtcProdBegin.ShowUpDown = false;
             this.dtcProdBegin.Size = new System.Drawing.Size(226, 27);
             this.dtcProdBegin.TabIndex = 22;
-            this.dtcProdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+            this.dtcProdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcProdBegin.Visible = false;
             // 
             // cobVPRODCLASSMntn
@@ -489,7 +490,7 @@ namespace QUADEDOR.SVC01
             this.cobVPRODCLASSMntn.ControlLabel = "userLabel1";
             this.cobVPRODCLASSMntn.DisplayOnly = false;
             this.cobVPRODCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPRODCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobVPRODCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPRODCLASSMntn.ErroCode = 0;
             this.cobVPRODCLASSMntn.LabelWidth = 100;
             this.cobVPRODCLASSMntn.LanguageColumn = "VPRODCLASS";
@@ -515,7 +516,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASSMntn.ControlLabel = "userLabel1";
             this.cobNCLMCLASSMntn.DisplayOnly = false;
             this.cobNCLMCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLMCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNCLMCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNCLMCLASSMntn.ErroCode = 0;
             this.cobNCLMCLASSMntn.LabelWidth = 100;
             this.cobNCLMCLASSMntn.LanguageColumn = "NCLMCLASS";
@@ -540,7 +541,7 @@ namespace QUADEDOR.SVC01
             this.cobNVEHICLECLASSMntn.ControlLabel = "userLabel1";
             this.cobNVEHICLECLASSMntn.DisplayOnly = false;
             this.cobNVEHICLECLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNVEHICLECLASSMntn.ErroCode = 0;
             this.cobNVEHICLECLASSMntn.LabelWidth = 100;
             this.cobNVEHICLECLASSMntn.LanguageColumn = "NVEHICLECLASS";
@@ -565,7 +566,7 @@ namespace QUADEDOR.SVC01
             this.cobVCOUNTRYMaintain.ControlLabel = "userLabel1";
             this.cobVCOUNTRYMaintain.DisplayOnly = false;
             this.cobVCOUNTRYMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCOUNTRYMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVCOUNTRYMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCOUNTRYMaintain.ErroCode = 0;
             this.cobVCOUNTRYMaintain.LabelWidth = 100;
             this.cobVCOUNTRYMaintain.LanguageColumn = "VCOUNTRY";
@@ -587,7 +588,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTDMaintain.ControlDataCol = "NGUARSTD|VGuarStdDesc|VGuarStd";
             this.qsNGUARSTDMaintain.ControlLabel = "userLabel1";
             this.qsNGUARSTDMaintain.DisplayOnly = false;
-            this.qsNGUARSTDMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNGUARSTDMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNGUARSTDMaintain.ErroCode = 0;
             this.qsNGUARSTDMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTDMaintain.IsShowError = true;

@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC01
             this.cobVPRODCLASS.ControlLabel = "userLabel1";
             this.cobVPRODCLASS.DisplayOnly = false;
             this.cobVPRODCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPRODCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVPRODCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPRODCLASS.ErroCode = 0;
             this.cobVPRODCLASS.LabelWidth = 100;
             this.cobVPRODCLASS.LanguageColumn = "VPRODCLASS";
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASS.ControlLabel = "userLabel1";
             this.cobNCLMCLASS.DisplayOnly = false;
             this.cobNCLMCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobNCLMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCLMCLASS.ErroCode = 0;
             this.cobNCLMCLASS.LabelWidth = 100;
             this.cobNCLMCLASS.LanguageColumn = "NCLMCLASS";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.ControlDataCol = "";
             this.qsNVEHICLECLASS.ControlLabel = "userLabel1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTD.ControlDataCol = "";
             this.qsNGUARSTD.ControlLabel = "userLabel1";
             this.qsNGUARSTD.DisplayOnly = false;
-            this.qsNGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARSTD.ErroCode = 0;
             this.qsNGUARSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTD.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.cobVCOUNTRY.ControlLabel = "userLabel1";
             this.cobVCOUNTRY.DisplayOnly = false;
             this.cobVCOUNTRY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCOUNTRY.ErroCode = 0;
             this.cobVCOUNTRY.LabelWidth = 100;
             this.cobVCOUNTRY.LanguageColumn = "VCOUNTRY";
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttr.ControlDataCol = "NPRODATTR|VProdattrDesc|VProdattr";
             this.qsVProdAttr.ControlLabel = "产品属性1";
             this.qsVProdAttr.DisplayOnly = false;
-            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttr.ErroCode = 0;
             this.qsVProdAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttr.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.cobVPRODCLASSMntn.ControlLabel = "产品类别1";
             this.cobVPRODCLASSMntn.DisplayOnly = false;
             this.cobVPRODCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPRODCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVPRODCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPRODCLASSMntn.ErroCode = 0;
             this.cobVPRODCLASSMntn.LabelWidth = 100;
             this.cobVPRODCLASSMntn.LanguageColumn = "VPRODCLASS";
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASSMntn.ControlLabel = "userLabel1";
             this.cobNCLMCLASSMntn.DisplayOnly = false;
             this.cobNCLMCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLMCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobNCLMCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCLMCLASSMntn.ErroCode = 0;
             this.cobNCLMCLASSMntn.LabelWidth = 100;
             this.cobNCLMCLASSMntn.LanguageColumn = "NCLMCLASS";
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASSMntn.ControlDataCol = "NVehicleClass|VVehicleClassDesc|VVehicleClass";
             this.qsNVEHICLECLASSMntn.ControlLabel = "userLabel1";
             this.qsNVEHICLECLASSMntn.DisplayOnly = false;
-            this.qsNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASSMntn.ErroCode = 0;
             this.qsNVEHICLECLASSMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASSMntn.IsShowError = true;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC01
             this.cobVCOUNTRYMaintain.ControlLabel = "userLabel1";
             this.cobVCOUNTRYMaintain.DisplayOnly = false;
             this.cobVCOUNTRYMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCOUNTRYMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobVCOUNTRYMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCOUNTRYMaintain.ErroCode = 0;
             this.cobVCOUNTRYMaintain.LabelWidth = 100;
             this.cobVCOUNTRYMaintain.LanguageColumn = "VCOUNTRY";
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTDMaintain.ControlDataCol = "NGUARSTD|VGuarStdDesc|VGuarStd";
             this.qsNGUARSTDMaintain.ControlLabel = "userLabel1";
             this.qsNGUARSTDMaintain.DisplayOnly = false;
-            this.qsNGUARSTDMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNGUARSTDMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARSTDMaintain.ErroCode = 0;
             this.qsNGUARSTDMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTDMaintain.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC01
             this.qsSpa.ControlDataCol = "VVALUE|VVALUEName|VVALUE";
             this.qsSpa.ControlLabel = "备件1";
             this.qsSpa.DisplayOnly = false;
-            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpa.ErroCode = 0;
             this.qsSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpa.IsShowError = true;
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC01
             this.dtcProdBegin.ControlDataCol = "dProdBegin";
             this.dtcProdBegin.ControlLabel = "生产日期1";
             this.dtcProdBegin.DisplayOnly = false;
-            this.dtcProdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcProdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcProdBegin.ErroCode = 0;
             this.dtcProdBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProdBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC01
             this.dtcProdBegin.Size = new System.Drawing.Size(226, 27);
             this.dtcProdBegin.TabIndex = 17;
             this.dtcProdBegin.TabStop = false;
-            this.dtcProdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcdProdEnd
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC01
             this.dtcdProdEnd.ControlDataCol = "dProdEnd";
             this.dtcdProdEnd.ControlLabel = "-";
             this.dtcdProdEnd.DisplayOnly = false;
-            this.dtcdProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcdProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdProdEnd.ErroCode = 0;
             this.dtcdProdEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdProdEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC01
             this.dtcdProdEnd.Size = new System.Drawing.Size(143, 27);
             this.dtcdProdEnd.TabIndex = 18;
             this.dtcdProdEnd.TabStop = false;
-            this.dtcdProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleEnd
             // 
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ControlDataCol = "dSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "-";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.Size = new System.Drawing.Size(143, 27);
             this.dtcDSaleEnd.TabIndex = 29;
             this.dtcDSaleEnd.TabStop = false;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleBegin
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ControlDataCol = "dSaleBegin";
             this.dtcDSaleBegin.ControlLabel = "零售日期1";
             this.dtcDSaleBegin.DisplayOnly = false;
-            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleBegin.ErroCode = 0;
             this.dtcDSaleBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.Size = new System.Drawing.Size(226, 27);
             this.dtcDSaleBegin.TabIndex = 28;
             this.dtcDSaleBegin.TabStop = false;
-            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsSpaQuery
             // 
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC01
             this.qsSpaQuery.ControlDataCol = "VVALUE|VVALUEName|VVALUE";
             this.qsSpaQuery.ControlLabel = "备件1";
             this.qsSpaQuery.DisplayOnly = false;
-            this.qsSpaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsSpaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaQuery.ErroCode = 0;
             this.qsSpaQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaQuery.IsShowError = true;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC01
             this.qsNPlatform.ControlDataCol = "NPlatform|VPlatformText|VPlatformCode";
             this.qsNPlatform.ControlLabel = "NPlatform";
             this.qsNPlatform.DisplayOnly = false;
-            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPlatform.ErroCode = 0;
             this.qsNPlatform.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPlatform.IsShowError = true;
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC01
             this.qsNDISCHARGE.ControlDataCol = "NDISCHARGE|VDISCHARGETEXT|VDISCHARGECODE";
             this.qsNDISCHARGE.ControlLabel = "NDISCHARGE";
             this.qsNDISCHARGE.DisplayOnly = false;
-            this.qsNDISCHARGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNDISCHARGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDISCHARGE.ErroCode = 0;
             this.qsNDISCHARGE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDISCHARGE.IsShowError = true;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SVC01
             this.cobVLEVEL.ControlLabel = "VLEVEL";
             this.cobVLEVEL.DisplayOnly = false;
             this.cobVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLEVEL.ErroCode = 0;
             this.cobVLEVEL.LabelWidth = 100;
             this.cobVLEVEL.LanguageColumn = "VLEVEL";

@@ -59,7 +59,7 @@ namespace QUADEDOR.SVC01
         protected void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.SiggleTabMode;
+            this.SelectedStyle = STStyle.STSP;
 
             this.PrimaryKey = "Id";
 
@@ -163,9 +163,9 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[]{ToolButton.buttonNew,ToolButton.buttonModify,ToolButton.buttonDelete,
-                                                   ToolButton.buttonSave, 
-                                                   ToolButton.buttonQuery,ToolButton.buttonExit};
+            base.CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Modify,ToolButton.Delete,
+                                                   ToolButton.Save, 
+                                                   ToolButton.Refresh,ToolButton.Close};
 
             base.SelfDefineButtons = new String[0][];
         }
@@ -176,11 +176,11 @@ namespace QUADEDOR.SVC01
             iToolButtonIndex = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
                 default:
                     return true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC01
             {
                 try
                 {
-                    bReturn = proxy.GetSPAGuarStdList(ref blBE, nSvcHQPub, this.qsNGUARSTD.ControlValueDecimal, this.cobVCOUNTRY.ControlValueString
+                    bReturn = proxy.GetSPAGuarStdList(out blBE, nSvcHQPub, this.qsNGUARSTD.ControlValueDecimal, this.cobVCOUNTRY.ControlValueString
                                                 , this.qsNVEHICLECLASS.ControlValueDecimal, this.cobNCLMCLASS.ControlValueDecimal, this.cobVPRODCLASS.ControlValueString
                                                 , this.qsSpaQuery.ControlValueString, loginKey);
                 }
@@ -258,8 +258,8 @@ namespace QUADEDOR.SVC01
             {
                 try
                 {
-                    be.DProdBegin = be.DProdBegin.TruncDateTime(DateTimeType.First);
-                    be.DSaleBegin = be.DSaleBegin.TruncDateTime(DateTimeType.First);
+                    be.DProdBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(be.DProdBegin, DateTimeType.DayBegin);
+                    be.DSaleBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(be.DSaleBegin, DateTimeType.DayBegin);
                     // A production end date still at the stop-date initial value means no end was
                     // entered; it becomes 3000-12-31 so the range stays open before truncation and
                     // the order check.
@@ -271,8 +271,8 @@ namespace QUADEDOR.SVC01
                     {
                         be.DSaleEnd = new DateTime(3000, 12, 31);
                     }
-                    be.DProdEnd = be.DProdEnd.TruncDateTime(DateTimeType.Last);
-                    be.DSaleEnd = be.DSaleEnd.TruncDateTime(DateTimeType.Last);
+                    be.DProdEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(be.DProdEnd, DateTimeType.DayEnd);
+                    be.DSaleEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(be.DSaleEnd, DateTimeType.DayEnd);
 
                     // Begin dates are truncated to the first moment of their day and end dates to
                     // the last, so a range starting and ending on the same day passes; only a

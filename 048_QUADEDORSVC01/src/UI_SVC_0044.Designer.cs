@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASS.ControlLabel = "索赔类别1";
             this.cobNCLMCLASS.DisplayOnly = false;
             this.cobNCLMCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewMode;
+            this.cobNCLMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNCLMCLASS.ErroCode = 0;
             this.cobNCLMCLASS.LabelWidth = 100;
             this.cobNCLMCLASS.LanguageColumn = "NCLMCLASS";
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC01
             this.cobNCLMCLASS.SelectedIndex = -1;
             this.cobNCLMCLASS.Size = new System.Drawing.Size(232, 27);
             this.cobNCLMCLASS.TabIndex = 6;
-            this.cobNCLMCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNCLMCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNGUARSTD
             // 
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTD.ControlDataCol = "";
             this.qsNGUARSTD.ControlLabel = "质保标准1";
             this.qsNGUARSTD.DisplayOnly = false;
-            this.qsNGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewMode;
+            this.qsNGUARSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNGUARSTD.ErroCode = 0;
             this.qsNGUARSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTD.IsShowError = true;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTD.Size = new System.Drawing.Size(266, 27);
             this.qsNGUARSTD.SubordinateLength = (Byte)(100);
             this.qsNGUARSTD.TabIndex = 5;
-            this.qsNGUARSTD.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNGUARSTD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewMode;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 0;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNGUARSTDMntn
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTDMntn.ControlDataCol = "NGuarStd|VGuarStdDesc|VGuarStd";
             this.qsNGUARSTDMntn.ControlLabel = "质保标准1";
             this.qsNGUARSTDMntn.DisplayOnly = false;
-            this.qsNGUARSTDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNGUARSTDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNGUARSTDMntn.ErroCode = 0;
             this.qsNGUARSTDMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARSTDMntn.IsShowError = true;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARSTDMntn.TabIndex = 6;
             this.qsNGUARSTDMntn.TabStop = false;
             this.qsNGUARSTDMntn.Tag = "True";
-            this.qsNGUARSTDMntn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNGUARSTDMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobClmClassMntn
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC01
             this.cobClmClassMntn.ControlLabel = "索赔类别1";
             this.cobClmClassMntn.DisplayOnly = false;
             this.cobClmClassMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClmClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobClmClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobClmClassMntn.ErroCode = 0;
             this.cobClmClassMntn.LabelWidth = 100;
             this.cobClmClassMntn.LanguageColumn = "NCLMCLASS";
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC01
             this.cobClmClassMntn.Size = new System.Drawing.Size(232, 27);
             this.cobClmClassMntn.TabIndex = 7;
             this.cobClmClassMntn.TabStop = false;
-            this.cobClmClassMntn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobClmClassMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVinMntn
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC01
             this.txtVinMntn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVinMntn.ControlLabel = "VIN1";
             this.txtVinMntn.DisplayOnly = false;
-            this.txtVinMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVinMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinMntn.ErroCode = 0;
             this.txtVinMntn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinMntn.LabelWidth = 100;

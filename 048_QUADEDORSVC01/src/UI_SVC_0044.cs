@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.Data;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
@@ -46,7 +45,7 @@ namespace QUADEDOR.SVC01
         {
             loginkey = GetLoginKey<LoginKey>();
             //主键
-            SelectedStyle = STMM.STStyle.SPCOMPLETE;
+            SelectedStyle = STMM.STStyle.STSP;
             PrimaryKey = "ID";
             Text = LabelText.GetToolButtonText("AssignSpeVehicleStd");
 
@@ -107,8 +106,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Save,
-                    ToolButton.Delete,ToolButton.Return,
-                    ToolButton.Export,ToolButton.ExcelModel,ToolButton.ExcelImport};
+                    ToolButton.Delete,ToolButton.Close,
+                    ToolButton.ExportToExcel, ToolButton.Import};
             SelfDefineButtons = new string[][] { 
             new string[] { "批量指定" ,"BatchAss"}
             , new string[] { "导入指定",  "in"}//导入
@@ -318,7 +317,7 @@ namespace QUADEDOR.SVC01
                                     // BlExcel and nRowCount are passed by ref, so after the call
                                     // BlExcel holds whatever the service sends back; Out holds the
                                     // rows the service rejected.
-                                    Out = client.ImportAssignSpecialGuaranteeStandard(ref BlExcel, ref nRowCount, dtNow,
+                                    Out = client.ImportAssignSpecialGuaranteeStandard(ref BlExcel, out nRowCount, dtNow,
                                                                 nDefaultHQ, loginkey
                                                                  , qsNGUARSTD.ControlValueDecimal
                                                                  , cobNCLMCLASS.ControlValueDecimal

@@ -77,7 +77,7 @@ namespace QUADEDOR.SVC01
 			this.qsNGUARSTDMntn.ControlDataCol = "NGuarStd|VGuarStdDesc|VGuarStd";
 			this.qsNGUARSTDMntn.ControlLabel = "质保标准1";
 			this.qsNGUARSTDMntn.DisplayOnly = false;
-			this.qsNGUARSTDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTextBox;
+			this.qsNGUARSTDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsNGUARSTDMntn.ErroCode = 0;
 			this.qsNGUARSTDMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNGUARSTDMntn.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC01
 			this.cobClmClassMntn.ControlLabel = "索赔类别1";
 			this.cobClmClassMntn.DisplayOnly = false;
 			this.cobClmClassMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobClmClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTextBox;
+			this.cobClmClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.cobClmClassMntn.ErroCode = 0;
 			this.cobClmClassMntn.LabelWidth = 100;
 			this.cobClmClassMntn.LanguageColumn = "NCLMCLASS";
@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC01
 			this.cobSpecialClass.ControlLabel = "特殊车辆类别";
 			this.cobSpecialClass.DisplayOnly = false;
 			this.cobSpecialClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobSpecialClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTextBox;
+			this.cobSpecialClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.cobSpecialClass.ErroCode = 0;
 			this.cobSpecialClass.LabelWidth = 100;
 			this.cobSpecialClass.LanguageColumn = "specialClass";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC01
 		{
 			loginkey = GetLoginKey<LoginKey>();
 			this.Text = LabelText.GetToolButtonText("BatchAss");
-			FormSize = FormMeasure.Small3;
+			FormSize = FormMeasure.Small;
 			qsNGUARSTDMntn.BindingSource("21201", new string[] { loginkey.LanguageCode, nSvcHQ.ToString() },
 										 "ID", "VGUARSTDDESC", "VGUARSTD");
 			cobClmClassMntn.BindingSource("21192", new string[] { loginkey.LanguageCode },

@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "s_svc001";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 9;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ShowUpDown = false;
             this.dtcDOPRT.Size = new System.Drawing.Size(140, 27);
             this.dtcDOPRT.TabIndex = 8;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // dtcDSTOP
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 6;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(143, 27);
             this.dtcDTSTAMP.TabIndex = 10;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNSTOPPSN
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.numNOPRT.ControlLabel = "操作员1";
             this.numNOPRT.DecimalPlaces = 2;
             this.numNOPRT.DisplayOnly = false;
-            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOPRT.ErroCode = 0;
             this.numNOPRT.LabelWidth = 100;
             this.numNOPRT.LanguageColumn = "NOPRT";
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC01
             this.numNOPRT.TabIndex = 11;
             this.numNOPRT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOPRT.ThousandSeparator = false;
-            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOPRT.Visible = false;
             // 
             // qsNGUARDSTD
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC01
             this.qsNGUARDSTD.ControlDataCol = "NGUARDSTD|VGUARDSTDNAME|VGUARDSTD";
             this.qsNGUARDSTD.ControlLabel = "质保标准ID1";
             this.qsNGUARDSTD.DisplayOnly = false;
-            this.qsNGUARDSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNGUARDSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNGUARDSTD.ErroCode = 0;
             this.qsNGUARDSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARDSTD.IsShowError = true;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC01
             this.txtVSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPA.ControlLabel = "订货备件代码前七位1";
             this.txtVSPA.DisplayOnly = false;
-            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPA.ErroCode = 0;
             this.txtVSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPA.LabelWidth = 100;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01
             this.txtVSPAQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPAQ.ControlLabel = "订货备件代码前七位1";
             this.txtVSPAQ.DisplayOnly = false;
-            this.txtVSPAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSPAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPAQ.ErroCode = 0;
             this.txtVSPAQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPAQ.LabelWidth = 100;

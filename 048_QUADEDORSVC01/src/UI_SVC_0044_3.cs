@@ -37,7 +37,7 @@ namespace QUADEDOR.SVC01
             // loginKey must be set before GetEvents, because the query, save and stop handlers all
             // read it.
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.M;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             this.Text = LabelText.GetToolButtonText("noClmSpaDetail");
             GetEvents();
@@ -75,14 +75,14 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.buttonNew, 
-                                                  ToolButton.buttonAdd, 
-                                                  ToolButton.buttonSave, 
-                                                  ToolButton.buttonQuery, 
-                                                  ToolButton.buttonExit,
-                                                  ToolButton.buttonExitWithoutSave, 
-                                                  ToolButton.buttonAppQuery, 
-                                                  ToolButton.buttonExportToExcel };
+            CommonButtons = new ToolButton[]{ ToolButton.Add, 
+                                                  ToolButton.Add, 
+                                                  ToolButton.Save, 
+                                                  ToolButton.Refresh, 
+                                                  ToolButton.Close,
+                                                  ToolButton.Close, 
+                                                  ToolButton.Refresh, 
+                                                  ToolButton.ExportToExcel };
 
 
             SelfDefineButtons = new string[][]{
@@ -96,13 +96,13 @@ namespace QUADEDOR.SVC01
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     ret = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     ret = DoSave();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     ret = DoQuery();
                     break;
                 default:

@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.txtVCLMRATESTD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMRATESTD.ControlLabel = "索赔费率代码1";
             this.txtVCLMRATESTD.DisplayOnly = false;
-            this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCLMRATESTD.ErroCode = 0;
             this.txtVCLMRATESTD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMRATESTD.LabelWidth = 100;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC01
             this.txtVClmRateStdDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVClmRateStdDesc.ControlLabel = "索赔费率名称１";
             this.txtVClmRateStdDesc.DisplayOnly = false;
-            this.txtVClmRateStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVClmRateStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVClmRateStdDesc.ErroCode = 0;
             this.txtVClmRateStdDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClmRateStdDesc.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.cobNCur.ControlLabel = "货币1";
             this.cobNCur.DisplayOnly = false;
             this.cobNCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysShow;
+            this.cobNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCur.ErroCode = 0;
             this.cobNCur.LabelWidth = 100;
             this.cobNCur.LanguageColumn = "NCUR";
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC01
             this.cobNCur.TabIndex = 9;
             this.cobNCur.TabStop = false;
             this.cobNCur.Tag = "True";
-            this.cobNCur.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.cobNCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVBLNDRCT
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC01
             this.cobVBLNDRCT.ControlLabel = "结算方向１";
             this.cobVBLNDRCT.DisplayOnly = false;
             this.cobVBLNDRCT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBLNDRCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysShow;
+            this.cobVBLNDRCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBLNDRCT.ErroCode = 0;
             this.cobVBLNDRCT.LabelWidth = 100;
             this.cobVBLNDRCT.LanguageColumn = "VBLNDRCT";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01
             this.cobVBLNDRCT.TabIndex = 7;
             this.cobVBLNDRCT.TabStop = false;
             this.cobVBLNDRCT.Tag = "True";
-            this.cobVBLNDRCT.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.cobVBLNDRCT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVSTOP
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识１";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOP.TabIndex = 11;
             this.chkVSTOP.Tag = "True";
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOP
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "停用日期１";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.TabIndex = 12;
             this.dtDSTOP.TabStop = false;
             this.dtDSTOP.Tag = "True";
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VPsnName|VPsn";
             this.qsNOPRTOR.ControlLabel = "停用人１";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.TabIndex = 13;
             this.qsNOPRTOR.TabStop = false;
             this.qsNOPRTOR.Tag = "True";
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysShow;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.TabIndex = 6;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvRateClass
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC01
             this.cobvRateClass.ControlLabel = "费率类别1";
             this.cobvRateClass.DisplayOnly = false;
             this.cobvRateClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvRateClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysShow;
+            this.cobvRateClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvRateClass.ErroCode = 0;
             this.cobvRateClass.LabelWidth = 100;
             this.cobvRateClass.LanguageColumn = "vRateClass";
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC01
             this.cobvRateClass.TabIndex = 5;
             this.cobvRateClass.TabStop = false;
             this.cobvRateClass.Tag = "True";
-            this.cobvRateClass.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.cobvRateClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvAssignDrct
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC01
             this.cobvAssignDrct.ControlLabel = "分配方向1";
             this.cobvAssignDrct.DisplayOnly = false;
             this.cobvAssignDrct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvAssignDrct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobvAssignDrct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvAssignDrct.ErroCode = 0;
             this.cobvAssignDrct.LabelWidth = 100;
             this.cobvAssignDrct.LanguageColumn = "vAssignDrct";
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC01
             this.cobvAssignDrct.TabIndex = 8;
             this.cobvAssignDrct.TabStop = false;
             this.cobvAssignDrct.Tag = "False";
-            this.cobvAssignDrct.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.cobvAssignDrct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtStopRsn
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC01
             this.txtStopRsn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStopRsn.ControlLabel = "停用原因1";
             this.txtStopRsn.DisplayOnly = false;
-            this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStopRsn.ErroCode = 0;
             this.txtStopRsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStopRsn.LabelWidth = 100;
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC01
             this.chkVVdrRealManh.ControlDataCol = "VVdrRealManh";
             this.chkVVdrRealManh.ControlLabel = "供应商按实际工时结算1";
             this.chkVVdrRealManh.DisplayOnly = false;
-            this.chkVVdrRealManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVVdrRealManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVVdrRealManh.ErroCode = 0;
             this.chkVVdrRealManh.LabelLeft = true;
             this.chkVVdrRealManh.LabelWidth = 100;
@@ -454,7 +454,7 @@ namespace QUADEDOR.SVC01
             this.chkVVdrRealManh.Name = "chkVVdrRealManh";
             this.chkVVdrRealManh.Size = new System.Drawing.Size(120, 27);
             this.chkVVdrRealManh.TabIndex = 14;
-            this.chkVVdrRealManh.validType = SOLRIFEN.UI.UserControls.ValidType.IDLikeString;
+            this.chkVVdrRealManh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkVVdrRealManh.Visible = false;
             // 
             // UI_SVC_0045

@@ -15,7 +15,6 @@ using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClmRateStdSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.OperationProxy;
 using QUADEDOR.SYS03;
 
 namespace QUADEDOR.SVC01
@@ -85,13 +84,13 @@ namespace QUADEDOR.SVC01
             // they use Add.
             if (!this.InitArgs.TDSGetOperateRight("ALTERNAME", "01"))
             {
-                this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysShow;
-                this.txtVClmRateStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysShow;
+                this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVClmRateStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
-                this.txtVClmRateStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtVClmRateStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             this.txtVClmRateStdDesc.ControlImeMode = ImeMode.Hangul;
         }
@@ -100,12 +99,12 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonAdd,
-                ToolButton.buttonDelete,
-                ToolButton.buttonCancel,
-                ToolButton.buttonSave,
-                ToolButton.buttonMulti,
-                ToolButton.buttonQuery,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Cancel,
+                ToolButton.Save,
+                ToolButton.MultiLanguage,
+                ToolButton.Refresh,
             };
 
             this.SelfDefineButtons = new string[][]{ 
@@ -122,11 +121,11 @@ namespace QUADEDOR.SVC01
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.buttonAdd:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     return DoAdd();
-                case SOLRIFEN.UI.Common.ToolButton.buttonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     return DoSave();
-                case SOLRIFEN.UI.Common.ToolButton.buttonMulti:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     return ShowMulti();
             }
             // Self-defined buttons arrive as indexes 91 to 96; any index not handled here returns
@@ -173,7 +172,7 @@ namespace QUADEDOR.SVC01
 
         protected virtual bool DoCobVBLNDRCTChange()
         {
-            if (gpbSTSPMaintain.RecordState == ContainerState.SelectedRecord)
+            if (gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 SetVAssignDrct();
             }
@@ -183,7 +182,7 @@ namespace QUADEDOR.SVC01
 
         private bool cobvRateClass_ComboxSelectChange(object sender, EventArgs e)
         {
-            if (gpbSTSPMaintain.RecordState == ContainerState.SelectedRecord)
+            if (gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 SetVAssignDrct();
             }
@@ -194,7 +193,7 @@ namespace QUADEDOR.SVC01
         {
             // The combo handlers act only while a record is selected in the maintain panel, so
             // programmatic changes in other states do not trigger the checks.
-            if (gpbSTSPMaintain.RecordState == ContainerState.SelectedRecord)
+            if (gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 string[] values = cobSvcArea.GetAssignColumnValues(new string[] { "vStop" });
                 string vStop = values[0];
@@ -219,13 +218,13 @@ namespace QUADEDOR.SVC01
             {
                 this.qsNOPRTOR.ControlValue = new string[] { loginkey.OperatorId.ToString(), QUADEDOR.Global.RunTimeInformation.UserName, QUADEDOR.Global.RunTimeInformation.UserCode };
                 this.dtDSTOP.ControlValue = GlobalClass.GetSysDate();
-                this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
                 this.dtDSTOP.ControlValue = GlobalClass.GetStopDateInit();
                 this.qsNOPRTOR.Clear();
-                this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.txtStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -261,7 +260,7 @@ namespace QUADEDOR.SVC01
                 {
                     // The list is filled through ref and is filtered by the head office id
                     // resolved in GetDefaultSource. A false result returns without any message.
-                    if (client.GetClmRateStdList(ref blQuery, this.nSvcHQ, loginkey))
+                    if (client.GetClmRateStdList(out blQuery, this.nSvcHQ, loginkey))
                     {
                         dgvSTSPBrowse.SetDataSource<ClaimRateStandard>(vDataObj, blQuery);
                         dgvSTSPBrowse.ChangeToComboBoxCell("VBlnDrct", "SVCBLNDRCT");
@@ -322,7 +321,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override bool BeforeCancel()
         {
-            this.cobVBLNDRCT.EditMode = ControlEditMode.AlwaysShow;
+            this.cobVBLNDRCT.EditMode = ControlEditMode.AnyEdit;
             return base.BeforeCancel();
         }
 
@@ -413,13 +412,13 @@ namespace QUADEDOR.SVC01
                 {
                     strAssignDrct = "0";                    
                 }
-                this.cobVBLNDRCT.EditMode = ControlEditMode.Add;
+                this.cobVBLNDRCT.EditMode = ControlEditMode.NewEdit;
             }
             else if (strRateClass == "02")//直线
             {
                 strAssignDrct = "1";
                 this.cobVBLNDRCT.ControlValue = "2";
-                this.cobVBLNDRCT.EditMode = ControlEditMode.DisplayOnly;
+                this.cobVBLNDRCT.EditMode = ControlEditMode.NoEdit;
             }            
             this.cobvAssignDrct.ControlValue = strAssignDrct;
         }

@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.qsnStd.ControlDataCol = "nStd|VStdName|VStd";
             this.qsnStd.ControlLabel = "费率标准１";
             this.qsnStd.DisplayOnly = false;
-            this.qsnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BeginAdd;
+            this.qsnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsnStd.ErroCode = ((short)(0));
             this.qsnStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnStd.IsShowError = true;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.qsnStd.TabIndex = 0;
             this.qsnStd.TabStop = false;
             this.qsnStd.Tag = "True";
-            this.qsnStd.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsnStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNITEMVALUE
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC01
             this.numNITEMVALUE.ControlLabel = "项目值１";
             this.numNITEMVALUE.DecimalPlaces = 4;
             this.numNITEMVALUE.DisplayOnly = false;
-            this.numNITEMVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BeginAdd;
+            this.numNITEMVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNITEMVALUE.ErroCode = ((short)(0));
             this.numNITEMVALUE.LabelWidth = 100;
             this.numNITEMVALUE.LanguageColumn = "NITEMVALUE";
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.numNITEMVALUE.Tag = "True";
             this.numNITEMVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNITEMVALUE.ThousandSeparator = false;
-            this.numNITEMVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNITEMVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNNEWITEMVALUE
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01
             this.numNNEWITEMVALUE.ControlLabel = "新项目值１";
             this.numNNEWITEMVALUE.DecimalPlaces = 4;
             this.numNNEWITEMVALUE.DisplayOnly = false;
-            this.numNNEWITEMVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNNEWITEMVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNNEWITEMVALUE.ErroCode = ((short)(0));
             this.numNNEWITEMVALUE.LabelWidth = 100;
             this.numNNEWITEMVALUE.LanguageColumn = "NNEWITEMVALUE";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC01
             this.numNNEWITEMVALUE.Tag = "True";
             this.numNNEWITEMVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNNEWITEMVALUE.ThousandSeparator = false;
-            this.numNNEWITEMVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNNEWITEMVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDBEGIN
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC01
             this.dtDBEGIN.ControlDataCol = "DBegin";
             this.dtDBEGIN.ControlLabel = "新启用日期1";
             this.dtDBEGIN.DisplayOnly = false;
-            this.dtDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDBEGIN.ErroCode = ((short)(0));
             this.dtDBEGIN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.dtDBEGIN.Size = new System.Drawing.Size(232, 27);
             this.dtDBEGIN.TabIndex = 4;
             this.dtDBEGIN.Tag = "True";
-            this.dtDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOPRT
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC01
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "userLabel1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BeginAdd;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDOPRT.ErroCode = ((short)(0));
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC01
             this.dtDOPRT.TabIndex = 5;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VPsnName|VPsn";
             this.qsNOPRTOR.ControlLabel = "操作员１";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BeginAdd;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOPRTOR.ErroCode = ((short)(0));
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.TabIndex = 6;
             this.qsNOPRTOR.TabStop = false;
             this.qsNOPRTOR.Tag = "True";
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobRateType
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
             this.cobRateType.ControlLabel = "费率类型１";
             this.cobRateType.DisplayOnly = false;
             this.cobRateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobRateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobRateType.ErroCode = ((short)(0));
             this.cobRateType.LabelWidth = 100;
             this.cobRateType.LanguageColumn = "VRateType";
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC01
             this.cobRateType.Size = new System.Drawing.Size(232, 27);
             this.cobRateType.TabIndex = 8;
             this.cobRateType.Tag = "True";
-            this.cobRateType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobRateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobRateType.Visible = false;
             // 
             // numAmtBegin
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC01
             this.numAmtBegin.ControlLabel = "金额范围１";
             this.numAmtBegin.DecimalPlaces = 2;
             this.numAmtBegin.DisplayOnly = false;
-            this.numAmtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numAmtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numAmtBegin.ErroCode = ((short)(0));
             this.numAmtBegin.LabelWidth = 100;
             this.numAmtBegin.LanguageColumn = "NValueBegin";
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC01
             this.numAmtBegin.Tag = "True";
             this.numAmtBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmtBegin.ThousandSeparator = false;
-            this.numAmtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numAmtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAmtBegin.Visible = false;
             // 
             // numAmtBeginEnd
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC01
             this.numAmtBeginEnd.ControlLabel = "--";
             this.numAmtBeginEnd.DecimalPlaces = 2;
             this.numAmtBeginEnd.DisplayOnly = false;
-            this.numAmtBeginEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numAmtBeginEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numAmtBeginEnd.ErroCode = ((short)(0));
             this.numAmtBeginEnd.LabelWidth = 20;
             this.numAmtBeginEnd.LanguageColumn = "";
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
             this.numAmtBeginEnd.Tag = "True";
             this.numAmtBeginEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmtBeginEnd.ThousandSeparator = false;
-            this.numAmtBeginEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numAmtBeginEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAmtBeginEnd.Visible = false;
             // 
             // cobItem
@@ -403,7 +403,7 @@ namespace QUADEDOR.SVC01
             this.cobItem.ControlLabel = "项目名称";
             this.cobItem.DisplayOnly = false;
             this.cobItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobItem.ErroCode = ((short)(0));
             this.cobItem.LabelWidth = 100;
             this.cobItem.LanguageColumn = "Vitemname";
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC01
             this.cobItem.Size = new System.Drawing.Size(232, 27);
             this.cobItem.TabIndex = 11;
             this.cobItem.TabStop = false;
-            this.cobItem.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0046
             // 

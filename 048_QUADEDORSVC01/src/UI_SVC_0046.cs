@@ -40,7 +40,7 @@ namespace QUADEDOR.SVC01
         {
             loginkey = base.GetLoginKey<QUADEDOR.Proxy.ClmRateStdSVCProxy.LoginKey>();
             this.Text = LabelText.GetToolButtonText("ConfigClmRate");
-            this.SelectedStyle = STMM.STStyle.TabControl;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
 
@@ -63,7 +63,7 @@ namespace QUADEDOR.SVC01
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                this.ChangeToolStripButtonVisible(ToolButton.SaveExit, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 this.numAmtBegin.Visible = true;
                 this.numAmtBeginEnd.Visible = true;
@@ -74,7 +74,7 @@ namespace QUADEDOR.SVC01
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.SaveExit, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 this.numAmtBegin.Visible = false;
                 this.numAmtBeginEnd.Visible = false;
@@ -94,8 +94,8 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[]
                {
-                  ToolButton.Save, ToolButton.Refresh, ToolButton.Sep
-                   , ToolButton.Add, ToolButton.SaveExit
+                  ToolButton.Save, ToolButton.Refresh
+                   , ToolButton.Add, ToolButton.Save
                    , ToolButton.Cancel, ToolButton.Delete 
                };
 
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01
             {
                 try
                 {
-                    bret = proxy.GetClmRateStdDetailList(ref data, this.be_RatePub.ID, loginkey);
+                    bret = proxy.GetClmRateStdDetailList(out data, this.be_RatePub.ID, loginkey);
                 }
                 catch (Exception ee)
                 {

@@ -74,7 +74,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.TwoGird;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.Text = LabelText.GetToolButtonText("AssClmRate");
             Load += new EventHandler(UI_SVC_0047_Load);
@@ -250,14 +250,14 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                                    ToolButton.buttonFind,
-                                    ToolButton.buttonAdd,
-                                    ToolButton.buttonSave,
-                                    ToolButton.buttonDelete,
-                                    ToolButton.buttonCopy,
-                                    ToolButton.buttonModify,
-                                    ToolButton.buttonPreview,
-                                    ToolButton.buttonQuit
+                                    ToolButton.Refresh,
+                                    ToolButton.Add,
+                                    ToolButton.Save,
+                                    ToolButton.Delete,
+                                    ToolButton.CopyRecord,
+                                    ToolButton.Modify,
+                                    ToolButton.Preview,
+                                    ToolButton.Close
                                  };
             this.SelfDefineButtons = new string[][] {
                                    new string[]{"BatchAss"},new string[]{"ImportFromExcel"}
@@ -268,9 +268,9 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd: return DoAdd();
-                case ToolButton.buttonSave: return DoSave();
-                case ToolButton.buttonDelete: return DoDelete();
+                case ToolButton.Add: return DoAdd();
+                case ToolButton.Save: return DoSave();
+                case ToolButton.Delete: return DoDelete();
                 default:
                     // Indexes 91 and 92 go to the batch-assign and import actions. Any other
                     // button not handled above falls through and returns true.
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01
                     // Every filter is passed as a decimal from its picker, with the head office
                     // taken from the constructor. The grid is rebound only if the service reports
                     // success.
-                    result = proxy.GetAssignClmRateStdList(ref beList, nSvcHQPub, qsStdQuery.ControlValueDecimal, qsDlrQuery.ControlValueDecimal, qsVProdAttrQuery.ControlValueDecimal, qsBrchQuery.ControlValueDecimal, loginkey);
+                    result = proxy.GetAssignClmRateStdList(out beList, nSvcHQPub, qsStdQuery.ControlValueDecimal, qsDlrQuery.ControlValueDecimal, qsVProdAttrQuery.ControlValueDecimal, qsBrchQuery.ControlValueDecimal, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC01
             this.qsStdQuery.ControlDataCol = "|";
             this.qsStdQuery.ControlLabel = "userLabel1";
             this.qsStdQuery.DisplayOnly = false;
-            this.qsStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdQuery.ErroCode = 0;
             this.qsStdQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdQuery.IsShowError = true;
@@ -581,7 +581,7 @@ namespace QUADEDOR.SVC01
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "userLabel1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrQuery.ControlDataCol = "|";
             this.qsVProdAttrQuery.ControlLabel = "userLabel1";
             this.qsVProdAttrQuery.DisplayOnly = false;
-            this.qsVProdAttrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVProdAttrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttrQuery.ErroCode = 0;
             this.qsVProdAttrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttrQuery.IsShowError = true;
@@ -631,7 +631,7 @@ namespace QUADEDOR.SVC01
             this.qsStd.ControlDataCol = "NCLMRATESTD|VClmRateStdDesc|VClmRateStd";
             this.qsStd.ControlLabel = "userLabel1";
             this.qsStd.DisplayOnly = false;
-            this.qsStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStd.ErroCode = 0;
             this.qsStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStd.IsShowError = true;
@@ -657,7 +657,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttr.ControlDataCol = "NPRODATTR|VProdAttrDesc|VProdAttr";
             this.qsVProdAttr.ControlLabel = "userLabel1";
             this.qsVProdAttr.DisplayOnly = false;
-            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttr.ErroCode = 0;
             this.qsVProdAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttr.IsShowError = true;
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC01
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC01
             this.qsBrch.ControlDataCol = "NBRCH|vBrchName|vBrch";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC01
             this.qsBrchQuery.ControlDataCol = "NBRCH|vBrchName|vBrch";
             this.qsBrchQuery.ControlLabel = "userLabel1";
             this.qsBrchQuery.DisplayOnly = false;
-            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQuery.ErroCode = 0;
             this.qsBrchQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQuery.IsShowError = true;
@@ -759,7 +759,7 @@ namespace QUADEDOR.SVC01
             this.dtcDBegin.ControlDataCol = "DBegin";
             this.dtcDBegin.ControlLabel = "起始日期≥";
             this.dtcDBegin.DisplayOnly = false;
-            this.dtcDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDBegin.ErroCode = 0;
             this.dtcDBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBegin.LabelWidth = 100;
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC01
             this.dtcDBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDBegin.TabIndex = 8;
             this.dtcDBegin.TabStop = false;
-            this.dtcDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDEnd
             // 
@@ -781,7 +781,7 @@ namespace QUADEDOR.SVC01
             this.dtcDEnd.ControlDataCol = "DEnd";
             this.dtcDEnd.ControlLabel = "截止日期≤";
             this.dtcDEnd.DisplayOnly = false;
-            this.dtcDEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDEnd.ErroCode = 0;
             this.dtcDEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEnd.LabelWidth = 100;
@@ -795,7 +795,7 @@ namespace QUADEDOR.SVC01
             this.dtcDEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDEnd.TabIndex = 9;
             this.dtcDEnd.TabStop = false;
-            this.dtcDEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_0047
             // 

@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {            
-            CommonButtons = new ToolButton[] { ToolButton.tsbExit, ToolButton.tsbSave };
+            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save };
 
             SelfDefineButtons = new string[][] { new string[] { "Ok" } };
         }
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC01
             this.mCobDlr.DisplayOnly = false;
             this.mCobDlr.DropWindowHeight = 200;
             this.mCobDlr.DropWindowWidth = 200;
-            this.mCobDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.mCobDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mCobDlr.ErroCode = 0;
             this.mCobDlr.IsAssignDropWindowHeight = false;
             this.mCobDlr.IsAssignDropWindowWidth = false;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.mCobDlr.Name = "mCobDlr";
             this.mCobDlr.Size = new System.Drawing.Size(234, 27);
             this.mCobDlr.TabIndex = 9;
-            this.mCobDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.mCobDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01
             this.qsBrch.ControlDataCol = "";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC01
             this.qsBrch.Size = new System.Drawing.Size(369, 27);
             this.qsBrch.SubordinateLength = 163;
             this.qsBrch.TabIndex = 8;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBrch.Visible = false;
             // 
             // cobInst
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC01
             this.cobInst.ControlLabel = "userLabel1";
             this.cobInst.DisplayOnly = false;
             this.cobInst.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInst.ErroCode = 0;
             this.cobInst.LabelWidth = 100;
             this.cobInst.LanguageColumn = "Inst";
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC01
             this.cobInst.SelectedIndex = -1;
             this.cobInst.Size = new System.Drawing.Size(232, 27);
             this.cobInst.TabIndex = 5;
-            this.cobInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsStdQuery
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01
             this.qsStdQuery.ControlDataCol = "|";
             this.qsStdQuery.ControlLabel = "userLabel1";
             this.qsStdQuery.DisplayOnly = false;
-            this.qsStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdQuery.ErroCode = 0;
             this.qsStdQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdQuery.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01
             this.qsStdQuery.Size = new System.Drawing.Size(369, 27);
             this.qsStdQuery.SubordinateLength = 163;
             this.qsStdQuery.TabIndex = 4;
-            this.qsStdQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsStdQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVProdAttrQuery
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrQuery.ControlDataCol = "|";
             this.qsVProdAttrQuery.ControlLabel = "userLabel1";
             this.qsVProdAttrQuery.DisplayOnly = false;
-            this.qsVProdAttrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVProdAttrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttrQuery.ErroCode = 0;
             this.qsVProdAttrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttrQuery.IsShowError = true;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsVProdAttrQuery.SubordinateLength = 163;
             this.qsVProdAttrQuery.TabIndex = 7;
-            this.qsVProdAttrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVProdAttrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQuery
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC01
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "userLabel1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC01
             this.qsDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQuery.SubordinateLength = 163;
             this.qsDlrQuery.TabIndex = 6;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDlrQuery.Visible = false;
             // 
             // UI_SVC_0048

@@ -55,7 +55,7 @@ namespace QUADEDOR.SVC01
             // The same login key is passed on every service call and supplies language, company
             // and operator for the lookups.
             this.loginkey = GetLoginKey<QUADEDOR.Proxy.ClmRateStdSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.STMaster;
+            this.SelectedStyle = STStyle.STSP;
             // Must match the ControlDataCol of numID, which carries the record key between grid
             // and maintenance panel.
             this.PrimaryKey = "ID";
@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC01
                 ToolButton.Save,//Save=2, 
                 ToolButton.Cancel,//Cancel=6,
                 ToolButton.Remove,//Remove=3,批量删除
-                ToolButton.MultiEdit,//MultiEdit=12,
+                ToolButton.Modify,//MultiEdit=12,
                 ToolButton.Print,//Print=1
             };
         }
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC01
             this.qsStdQuery.ControlDataCol = "|";
             this.qsStdQuery.ControlLabel = "费率标准1";
             this.qsStdQuery.DisplayOnly = false;
-            this.qsStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdQuery.ErroCode = 0;
             this.qsStdQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdQuery.IsShowError = true;
@@ -491,7 +491,7 @@ namespace QUADEDOR.SVC01
             this.qsStdQuery.Size = new System.Drawing.Size(306, 27);
             this.qsStdQuery.SubordinateLength = 120;
             this.qsStdQuery.TabIndex = 4;
-            this.qsStdQuery.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsStdQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVProdAttrQuery
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrQuery.ControlDataCol = "|";
             this.qsVProdAttrQuery.ControlLabel = "产品属性1";
             this.qsVProdAttrQuery.DisplayOnly = false;
-            this.qsVProdAttrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVProdAttrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttrQuery.ErroCode = 0;
             this.qsVProdAttrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttrQuery.IsShowError = true;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrQuery.Size = new System.Drawing.Size(306, 27);
             this.qsVProdAttrQuery.SubordinateLength = 120;
             this.qsVProdAttrQuery.TabIndex = 6;
-            this.qsVProdAttrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsVProdAttrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdrQuery
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC01
             this.qsVdrQuery.ControlDataCol = "|";
             this.qsVdrQuery.ControlLabel = "供应商1";
             this.qsVdrQuery.DisplayOnly = false;
-            this.qsVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdrQuery.ErroCode = 0;
             this.qsVdrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdrQuery.IsShowError = true;
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC01
             this.qsVdrQuery.Size = new System.Drawing.Size(286, 27);
             this.qsVdrQuery.SubordinateLength = 100;
             this.qsVdrQuery.TabIndex = 5;
-            this.qsVdrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsVdrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmRateMntn
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC01
             this.qsClmRateMntn.ControlDataCol = "NCLMRATESTD|VClmRateStdDesc|VClmRateStd";
             this.qsClmRateMntn.ControlLabel = "费率标准2";
             this.qsClmRateMntn.DisplayOnly = false;
-            this.qsClmRateMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsClmRateMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmRateMntn.ErroCode = 0;
             this.qsClmRateMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmRateMntn.IsShowError = true;
@@ -568,7 +568,7 @@ namespace QUADEDOR.SVC01
             this.qsClmRateMntn.TabIndex = 4;
             this.qsClmRateMntn.TabStop = false;
             this.qsClmRateMntn.Tag = "True";
-            this.qsClmRateMntn.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsClmRateMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdrMntn
             // 
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC01
             this.qsVdrMntn.ControlDataCol = "NVENDOR|VVendorName|VVendor";
             this.qsVdrMntn.ControlLabel = "供应商2";
             this.qsVdrMntn.DisplayOnly = false;
-            this.qsVdrMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVdrMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdrMntn.ErroCode = 0;
             this.qsVdrMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdrMntn.IsShowError = true;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC01
             this.qsVdrMntn.TabIndex = 5;
             this.qsVdrMntn.TabStop = false;
             this.qsVdrMntn.Tag = "True";
-            this.qsVdrMntn.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsVdrMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVProdAttrMntn
             // 
@@ -604,7 +604,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrMntn.ControlDataCol = "NPRODATTR|VProdAttrName|VProdAttr";
             this.qsVProdAttrMntn.ControlLabel = "产品属性2";
             this.qsVProdAttrMntn.DisplayOnly = false;
-            this.qsVProdAttrMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVProdAttrMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttrMntn.ErroCode = 0;
             this.qsVProdAttrMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttrMntn.IsShowError = true;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrMntn.TabIndex = 6;
             this.qsVProdAttrMntn.TabStop = false;
             this.qsVProdAttrMntn.Tag = "True";
-            this.qsVProdAttrMntn.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsVProdAttrMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -631,7 +631,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 0;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -655,7 +655,7 @@ namespace QUADEDOR.SVC01
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.WholeNumber;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsClmType
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC01
             this.qsClmType.ControlDataCol = "NClmType|VClmTypeDesc|VClmType";
             this.qsClmType.ControlLabel = "索赔类型2";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC01
             this.qsClmType.TabIndex = 7;
             this.qsClmType.TabStop = false;
             this.qsClmType.Tag = "False";
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.CommoneValid;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsClmType.Visible = false;
             // 
             // UI_SVC_0050

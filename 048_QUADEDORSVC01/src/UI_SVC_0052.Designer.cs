@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC01 {
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC01 {
             this.numID.TabIndex = 8;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyid
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC01 {
             this.numNCompanyid.ControlLabel = "公司ID1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC01 {
             this.numNCompanyid.TabIndex = 7;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobNSvcArea
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC01 {
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01 {
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 2;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVStdText
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC01 {
             this.txtVStdText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStdText.ControlLabel = "标准名称1";
             this.txtVStdText.DisplayOnly = false;
-            this.txtVStdText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVStdText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStdText.ErroCode = 0;
             this.txtVStdText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStdText.LabelWidth = 100;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC01 {
             this.cobVCLMMode.ControlLabel = "索赔模式1";
             this.cobVCLMMode.DisplayOnly = false;
             this.cobVCLMMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCLMMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVCLMMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCLMMode.ErroCode = 0;
             this.cobVCLMMode.LabelWidth = 100;
             this.cobVCLMMode.LanguageColumn = "VCLMMode";
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC01 {
             this.cobVCLMMode.Size = new System.Drawing.Size(232, 27);
             this.cobVCLMMode.TabIndex = 4;
             this.cobVCLMMode.TabStop = false;
-            this.cobVCLMMode.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cobVCLMMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC01 {
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01 {
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 5;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDDate
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC01 {
             this.dtcDDate.ControlDataCol = "DDate";
             this.dtcDDate.ControlLabel = "停用日期1";
             this.dtcDDate.DisplayOnly = false;
-            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDate.ErroCode = 0;
             this.dtcDDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC01 {
             this.dtcDDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDDate.TabIndex = 3;
             this.dtcDDate.TabStop = false;
-            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOprtor
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC01 {
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtorCode";
             this.qsNOprtor.ControlLabel = "停用人1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC01 {
             this.qsNOprtor.SubordinateLength = 163;
             this.qsNOprtor.TabIndex = 6;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVStdCode
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC01 {
             this.txtVStdCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVStdCode.ControlLabel = "标准代码1";
             this.txtVStdCode.DisplayOnly = false;
-            this.txtVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStdCode.ErroCode = 0;
             this.txtVStdCode.ImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStdCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -7,6 +7,9 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using CLMModeSVCProxy = QUADEDOR.Proxy.CLMModeSVCProxy;
+using GuaranteeStandardSVCProxy = QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01 {
     public partial class UI_SVC_0052 : STMM {
@@ -35,7 +38,7 @@ namespace QUADEDOR.SVC01 {
             loginKey = GetLoginKey<CLMModeSVCProxy.LoginKey>();
             // These settings and the primary key must be set before the template uses them;
             // PrimaryKey names the hidden ID field.
-            SelectedStyle = STMM.STStyle.DataGridViewOnly;
+            SelectedStyle = STMM.STStyle.STSP;
             HasRetrievePanel = false;
             PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SVC_0052_Load);
@@ -45,7 +48,7 @@ namespace QUADEDOR.SVC01 {
         protected override void GetButtons() {
             this.CommonButtons = new[] {
                 ToolButton.Add,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.MultiLanguage,
                 ToolButton.Save,
                 ToolButton.Cancel,
@@ -64,7 +67,7 @@ namespace QUADEDOR.SVC01 {
                 case ToolButton.Add:
                     bRet = this.DoAdd();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     bRet = this.DoRetrieve();
                     break;
                 case ToolButton.MultiLanguage:
@@ -191,13 +194,13 @@ namespace QUADEDOR.SVC01 {
             return bRet;
         }
         private bool DoAssignCLMModeStd() {
-            List<CLMModeSVCProxy.CLMModeSTD> currentPageCLMModeStdList = this.dgvSTSPBrowse.GetAllRows<CLMModeSVCProxy.CLMModeSTD>();
+            List<CLMModeSVCProxy.CLMModeSTD> currentPageCLMModeStdList = new List<CLMModeSVCProxy.CLMModeSTD>(this.dgvSTSPBrowse.GetAllRows2<CLMModeSVCProxy.CLMModeSTD>());
             if (currentPageCLMModeStdList == null || currentPageCLMModeStdList.Count == 0) {
                 MessageBoxHelper.MessageBoxWarning("30567");
             } else {
                 // Refuses to open the assignment dialog while the maintenance panel has unsaved
                 // changes, but still returns true so the toolbar treats the click as handled.
-                if(gpbSTSPMaintain.RecordState==SOLRIFEN.UI.UserControls.ContainerState.ChangeState){
+                if(gpbSTSPMaintain.RecordState==SOLRIFEN.UI.UserControls.ContainerState.Modify){
                     MessageBoxHelper.MessageBoxWarning("30568");
                     return true;
                 }

@@ -62,12 +62,12 @@ namespace QUADEDOR.SVC01
         {
             //Toolbar工具条上的Button初期化
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.ADDNEW, 
-                SOLRIFEN.UI.Common.ToolButton.DELETE,
-                SOLRIFEN.UI.Common.ToolButton.SAVE,
-                SOLRIFEN.UI.Common.ToolButton.EXECUTE , 
-                SOLRIFEN.UI.Common.ToolButton.EXIT,
-                SOLRIFEN.UI.Common.ToolButton.RECALLLIST
+                SOLRIFEN.UI.Common.ToolButton.Add, 
+                SOLRIFEN.UI.Common.ToolButton.Delete,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+  
+                SOLRIFEN.UI.Common.ToolButton.Close
+                
             };
         }
 
@@ -82,10 +82,10 @@ namespace QUADEDOR.SVC01
             bool bRet = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.DELETE://删除
+                case SOLRIFEN.UI.Common.ToolButton.Delete://删除
                     bRet = this.DoDelete();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SAVE://保存
+                case SOLRIFEN.UI.Common.ToolButton.Save://保存
                     bRet = this.DoSave();
                     break;
             }
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC01
             this.qsNMainIdQ.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsNMainIdQ.ControlLabel = "索赔模式标准1";
             this.qsNMainIdQ.DisplayOnly = false;
-            this.qsNMainIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify;
+            this.qsNMainIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNMainIdQ.ErroCode = 0;
             this.qsNMainIdQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMainIdQ.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlrQ.ControlDataCol = "NDlr|VDlrText|VDlrCode";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC01
             this.qsNMainId.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsNMainId.ControlLabel = "索赔模式标准1";
             this.qsNMainId.DisplayOnly = false;
-            this.qsNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify;
+            this.qsNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNMainId.ErroCode = 0;
             this.qsNMainId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMainId.IsShowError = true;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlrCode";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -557,7 +557,7 @@ namespace QUADEDOR.SVC01
             this.qsNProdattr.ControlDataCol = "NProdattr|VProdattrText|VProdattrCode";
             this.qsNProdattr.ControlLabel = "产品属性1";
             this.qsNProdattr.DisplayOnly = false;
-            this.qsNProdattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify;
+            this.qsNProdattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProdattr.ErroCode = 0;
             this.qsNProdattr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdattr.IsShowError = true;
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC01
             this.nusvcarea.ControlLabel = "服务域";
             this.nusvcarea.DecimalPlaces = 2;
             this.nusvcarea.DisplayOnly = false;
-            this.nusvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify;
+            this.nusvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nusvcarea.ErroCode = 0;
             this.nusvcarea.LabelWidth = 100;
             this.nusvcarea.LanguageColumn = "nsvcarea";
@@ -604,7 +604,7 @@ namespace QUADEDOR.SVC01
             this.nusvcarea.TabIndex = 4;
             this.nusvcarea.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nusvcarea.ThousandSeparator = false;
-            this.nusvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nusvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nusvcarea.Visible = false;
             // 
             // UI_SVC_0055_HI

@@ -9,6 +9,9 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -185,7 +188,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "主键S_SVCI3051";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -207,7 +210,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTOP
@@ -216,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -230,7 +233,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 1;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -238,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -251,7 +254,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(166, 27);
             this.dtcDTSTAMP.TabIndex = 2;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPRT
@@ -260,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -274,7 +277,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 3;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNADT
             // 
@@ -283,7 +286,7 @@ namespace QUADEDOR.SVC01
             this.qsNADT.ControlDataCol = "NADT|VADTNAME|VADT";
             this.qsNADT.ControlLabel = "审核员1";
             this.qsNADT.DisplayOnly = false;
-            this.qsNADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNADT.ErroCode = 0;
             this.qsNADT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADT.IsShowError = true;
@@ -299,7 +302,7 @@ namespace QUADEDOR.SVC01
             this.qsNADT.Size = new System.Drawing.Size(369, 27);
             this.qsNADT.SubordinateLength = 163;
             this.qsNADT.TabIndex = 4;
-            this.qsNADT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNADT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSTOPPSN
             // 
@@ -308,7 +311,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -325,7 +328,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOPPSN.SubordinateLength = 163;
             this.qsNSTOPPSN.TabIndex = 5;
             this.qsNSTOPPSN.TabStop = false;
-            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOPRT
             // 
@@ -334,7 +337,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -351,7 +354,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.SubordinateLength = 163;
             this.qsNOPRT.TabIndex = 6;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCO
             // 
@@ -360,7 +363,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -382,7 +385,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 7;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNVDR
@@ -392,7 +395,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "供应商1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -408,7 +411,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDR.Size = new System.Drawing.Size(369, 27);
             this.qsNVDR.SubordinateLength = 163;
             this.qsNVDR.TabIndex = 8;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSTOP
             // 
@@ -416,7 +419,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -427,7 +430,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 9;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNADTQ
             // 
@@ -436,7 +439,7 @@ namespace QUADEDOR.SVC01
             this.qsNADTQ.ControlDataCol = "";
             this.qsNADTQ.ControlLabel = "审核员1";
             this.qsNADTQ.DisplayOnly = false;
-            this.qsNADTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNADTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNADTQ.ErroCode = 0;
             this.qsNADTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTQ.IsShowError = true;
@@ -452,7 +455,7 @@ namespace QUADEDOR.SVC01
             this.qsNADTQ.Size = new System.Drawing.Size(369, 27);
             this.qsNADTQ.SubordinateLength = 163;
             this.qsNADTQ.TabIndex = 9;
-            this.qsNADTQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNADTQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVDRQ
             // 
@@ -461,7 +464,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDRQ.ControlDataCol = "";
             this.qsNVDRQ.ControlLabel = "供应商1";
             this.qsNVDRQ.DisplayOnly = false;
-            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDRQ.ErroCode = 0;
             this.qsNVDRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRQ.IsShowError = true;
@@ -477,7 +480,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDRQ.Size = new System.Drawing.Size(369, 27);
             this.qsNVDRQ.SubordinateLength = 163;
             this.qsNVDRQ.TabIndex = 10;
-            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0056
             // 
@@ -544,7 +547,7 @@ namespace QUADEDOR.SVC01
         protected virtual void MyInit()
         {
             loginKey = GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.下明细表;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             GetEvents();
             BindignSource();
@@ -614,15 +617,15 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons =
             new ToolButton[] {            
-                 ToolButton.btRetrieve,
-                ToolButton.btModifyLog,
-                ToolButton.btInsert,
-                ToolButton.btSave,
-                ToolButton.btDelete,
-                ToolButton.btPrint,
-                ToolButton.btCancel,
-                ToolButton.btExit,
-                ToolButton.btImport
+                 ToolButton.Refresh,
+                ToolButton.ModifyLog,
+                ToolButton.Insert,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Print,
+                ToolButton.Cancel,
+                ToolButton.Close,
+                ToolButton.Import
             };
         }
         /// <summary>
@@ -635,11 +638,11 @@ namespace QUADEDOR.SVC01
 
             switch (itemIndex)
             {
-                case (int)ToolButton.btSave:
+                case (int)ToolButton.Save:
                     bResult = DoSave();
                     break;
 
-                case (int)ToolButton.btModifyLog:
+                case (int)ToolButton.ModifyLog:
                     bResult = DoModifyLog();
                     break;
             }

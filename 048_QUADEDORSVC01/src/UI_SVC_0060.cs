@@ -9,6 +9,9 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using FaultWarehouseSVCProxy = QUADEDOR.Proxy.FaultWarehouseSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC01 
@@ -86,19 +89,19 @@ namespace QUADEDOR.SVC01
         {
             PrimaryKey = "ID";
             HasRetrievePanel = false;
-            SelectedStyle = STStyle.MasterSingleDCDetail; //设置为单DC模式（非平行维护）            
+            SelectedStyle = STStyle.STSP; //设置为单DC模式（非平行维护）            
             this.loginKey = GetLoginKey<FaultWarehouseSVCProxy.LoginKey>();
             // Operators holding the "ALTERNAME"/"01" operation right may edit the code and name of
             // existing records; others may only fill them in when adding.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(this.loginKey.OperatorId, "ALTERNAME", "01"))
             {
-                txtWH.EditMode = ControlEditMode.Add;
-                txtWHName.EditMode = ControlEditMode.Add;
+                txtWH.EditMode = ControlEditMode.NewEdit;
+                txtWHName.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                txtWH.EditMode = ControlEditMode.Modify;
-                txtWHName.EditMode = ControlEditMode.Modify;
+                txtWH.EditMode = ControlEditMode.AnyEdit;
+                txtWHName.EditMode = ControlEditMode.AnyEdit;
             }
 
             BindingSource();
@@ -158,11 +161,11 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {ToolButton.Add,  
-                                       ToolButton.Duplicate,  
+                                       ToolButton.CopyRecord,  
                                        ToolButton.Save, 
                                        ToolButton.Close,
-                                       ToolButton.MLanguage,
-                                       ToolButton.None};
+                                       ToolButton.MultiLanguage
+                                       };
 
             // The order of this array fixes the item indexes that ToolStripItemClick matches from
             // 91 upward, so it must stay in step with the else-if chain there.
@@ -196,13 +199,13 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Add:  //新增
                     tempBool = this.DoAdd();
                     break;
-                case ToolButton.Duplicate:  //复制
+                case ToolButton.CopyRecord:  //复制
                     tempBool = this.DoAdd();
                     break;
                 case ToolButton.Save: //保存
                     tempBool = this.DoSave();
                     break;
-                case ToolButton.MLanguage:
+                case ToolButton.MultiLanguage:
                     tempBool = this.CanDeal() && this.DoMultiLanguage();
                     break;                
                 default:
@@ -272,7 +275,7 @@ namespace QUADEDOR.SVC01
                 BindingList<FaultWarehouseSVCProxy.FaultWarehouse> dataList = new BindingList<FaultWarehouseSVCProxy.FaultWarehouse>();
                 // The result list is passed by ref and replaced by the service; the grid is only
                 // refreshed when the call reports success.
-                tempret = proxy.GetFaultWHList(ref dataList,this.SvcHQ, loginKey);
+                tempret = proxy.GetFaultWHList(out dataList,this.SvcHQ, loginKey);
 
                 // The two warehouse lists are rebound on each query so warehouses saved since the
                 // last query appear; this runs even when the list query fails.
@@ -568,13 +571,13 @@ namespace QUADEDOR.SVC01
             {
                 cobSPWH.SelectedIndex = 0;
                 cobRejectWH.SelectedIndex =0;
-                cobSPWH.EditMode = ControlEditMode.Read;
-                cobRejectWH.EditMode = ControlEditMode.Read;
+                cobSPWH.EditMode = ControlEditMode.NoEdit;
+                cobRejectWH.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cobSPWH.EditMode = ControlEditMode.Modify;
-                cobRejectWH.EditMode = ControlEditMode.Modify;
+                cobSPWH.EditMode = ControlEditMode.AnyEdit;
+                cobRejectWH.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }
@@ -586,11 +589,11 @@ namespace QUADEDOR.SVC01
             if (cobWHClass.ControlValueString == "0")
             {
                 this.cobVBackPlace.SelectedIndex = 0;
-                this.cobVBackPlace.EditMode = ControlEditMode.Read;
-                this.cobVCheckIn.EditMode = ControlEditMode.Read;
-                this.numVSpaKeepDay.EditMode = ControlEditMode.Read;
-                this.cbVDisaFlag.EditMode = ControlEditMode.Read;
-                this.cbVVdrReq.EditMode = ControlEditMode.Read;
+                this.cobVBackPlace.EditMode = ControlEditMode.NoEdit;
+                this.cobVCheckIn.EditMode = ControlEditMode.NoEdit;
+                this.numVSpaKeepDay.EditMode = ControlEditMode.NoEdit;
+                this.cbVDisaFlag.EditMode = ControlEditMode.NoEdit;
+                this.cbVVdrReq.EditMode = ControlEditMode.NoEdit;
                 // Only for the Solvimex customer group does the class also set the split-shipment
                 // flag: cleared for class "0", set otherwise.
                 if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Solvimex)
@@ -598,11 +601,11 @@ namespace QUADEDOR.SVC01
             }
             else
             {
-                this.cobVBackPlace.EditMode = ControlEditMode.Modify;
-                this.cobVCheckIn.EditMode = ControlEditMode.Modify;
-                this.numVSpaKeepDay.EditMode = ControlEditMode.Modify;
-                this.cbVDisaFlag.EditMode = ControlEditMode.Modify;
-                this.cbVVdrReq.EditMode = ControlEditMode.Modify;
+                this.cobVBackPlace.EditMode = ControlEditMode.AnyEdit;
+                this.cobVCheckIn.EditMode = ControlEditMode.AnyEdit;
+                this.numVSpaKeepDay.EditMode = ControlEditMode.AnyEdit;
+                this.cbVDisaFlag.EditMode = ControlEditMode.AnyEdit;
+                this.cbVVdrReq.EditMode = ControlEditMode.AnyEdit;
                 if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Solvimex)
                     this.cbVDisaFlag.Checked = true;
             }
@@ -804,7 +807,7 @@ namespace QUADEDOR.SVC01
             this.txtWH.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWH.ControlLabel = "仓库代码";
             this.txtWH.DisplayOnly = false;
-            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtWH.ErroCode = 0;
             this.txtWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWH.LabelWidth = 60;
@@ -830,7 +833,7 @@ namespace QUADEDOR.SVC01
             this.txtWHName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWHName.ControlLabel = "仓库名称1";
             this.txtWHName.DisplayOnly = false;
-            this.txtWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtWHName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtWHName.ErroCode = 0;
             this.txtWHName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWHName.LabelWidth = 60;
@@ -859,7 +862,7 @@ namespace QUADEDOR.SVC01
             this.cobWHClass.ControlLabel = "userLabel1";
             this.cobWHClass.DisplayOnly = false;
             this.cobWHClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobWHClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobWHClass.ErroCode = 0;
             this.cobWHClass.LabelWidth = 60;
             this.cobWHClass.LanguageColumn = "vWHClass";
@@ -884,7 +887,7 @@ namespace QUADEDOR.SVC01
             this.cobWHAttr.ControlLabel = "userLabel1";
             this.cobWHAttr.DisplayOnly = false;
             this.cobWHAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobWHAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobWHAttr.ErroCode = 0;
             this.cobWHAttr.LabelWidth = 60;
             this.cobWHAttr.LanguageColumn = "vWHAttr";
@@ -909,7 +912,7 @@ namespace QUADEDOR.SVC01
             this.cobCountry.ControlLabel = "userLabel1";
             this.cobCountry.DisplayOnly = false;
             this.cobCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCountry.ErroCode = 0;
             this.cobCountry.LabelWidth = 60;
             this.cobCountry.LanguageColumn = "vCountry";
@@ -930,7 +933,7 @@ namespace QUADEDOR.SVC01
             this.qsProvince.ControlDataCol = "nProvince|vProvinceName|vProvince";
             this.qsProvince.ControlLabel = "userLabel1";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -955,7 +958,7 @@ namespace QUADEDOR.SVC01
             this.qsCity.ControlDataCol = "nCity|vCityName|vCity";
             this.qsCity.ControlLabel = "userLabel1";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -980,7 +983,7 @@ namespace QUADEDOR.SVC01
             this.txtAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddr.ControlLabel = "地址1";
             this.txtAddr.DisplayOnly = false;
-            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddr.ErroCode = 0;
             this.txtAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddr.LabelWidth = 60;
@@ -1005,7 +1008,7 @@ namespace QUADEDOR.SVC01
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPostCode.LabelWidth = 60;
@@ -1029,7 +1032,7 @@ namespace QUADEDOR.SVC01
             this.cbLocMgmt.ControlDataCol = "vLocMgmt";
             this.cbLocMgmt.ControlLabel = "userLabel1";
             this.cbLocMgmt.DisplayOnly = false;
-            this.cbLocMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbLocMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbLocMgmt.ErroCode = 0;
             this.cbLocMgmt.LabelLeft = true;
             this.cbLocMgmt.LabelWidth = 60;
@@ -1050,7 +1053,7 @@ namespace QUADEDOR.SVC01
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkman.LabelWidth = 60;
@@ -1075,7 +1078,7 @@ namespace QUADEDOR.SVC01
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 70;
@@ -1100,7 +1103,7 @@ namespace QUADEDOR.SVC01
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 70;
@@ -1125,7 +1128,7 @@ namespace QUADEDOR.SVC01
             this.txtFax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFax.ControlLabel = "传真1";
             this.txtFax.DisplayOnly = false;
-            this.txtFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFax.ErroCode = 0;
             this.txtFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFax.LabelWidth = 40;
@@ -1150,7 +1153,7 @@ namespace QUADEDOR.SVC01
             this.txtEMail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEMail.ControlLabel = "电子邮箱1";
             this.txtEMail.DisplayOnly = false;
-            this.txtEMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtEMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEMail.ErroCode = 0;
             this.txtEMail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEMail.LabelWidth = 60;
@@ -1178,7 +1181,7 @@ namespace QUADEDOR.SVC01
             this.cobRejectWH.ControlLabel = "对应荣誉库1";
             this.cobRejectWH.DisplayOnly = false;
             this.cobRejectWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRejectWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobRejectWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRejectWH.ErroCode = 0;
             this.cobRejectWH.LabelWidth = 70;
             this.cobRejectWH.LanguageColumn = "nRejectWH";
@@ -1202,7 +1205,7 @@ namespace QUADEDOR.SVC01
             this.cobSPWH.ControlLabel = "userLabel1";
             this.cobSPWH.DisplayOnly = false;
             this.cobSPWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSPWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPWH.ErroCode = 0;
             this.cobSPWH.LabelWidth = 70;
             this.cobSPWH.LanguageColumn = "nSPWH";
@@ -1222,7 +1225,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "vStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 60;
@@ -1241,7 +1244,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "dStop";
             this.dtcStop.ControlLabel = "userLabel1";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1256,7 +1259,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(204, 27);
             this.dtcStop.TabIndex = 18;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprtor
             // 
@@ -1265,7 +1268,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nOprtor|vOprtorName|vOprtor";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -1291,7 +1294,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -1317,7 +1320,7 @@ namespace QUADEDOR.SVC01
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "userLabel1";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcHq.LabelWidth = 20;
@@ -1342,7 +1345,7 @@ namespace QUADEDOR.SVC01
             this.cbVInvMgmt.ControlDataCol = "VInvMgmt";
             this.cbVInvMgmt.ControlLabel = "管理库存1";
             this.cbVInvMgmt.DisplayOnly = false;
-            this.cbVInvMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVInvMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVInvMgmt.ErroCode = 0;
             this.cbVInvMgmt.LabelLeft = true;
             this.cbVInvMgmt.LabelWidth = 60;
@@ -1362,7 +1365,7 @@ namespace QUADEDOR.SVC01
             this.cbVScan.ControlDataCol = "VScan";
             this.cbVScan.ControlLabel = "收货扫描1";
             this.cbVScan.DisplayOnly = false;
-            this.cbVScan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVScan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVScan.ErroCode = 0;
             this.cbVScan.LabelLeft = true;
             this.cbVScan.LabelWidth = 60;
@@ -1381,7 +1384,7 @@ namespace QUADEDOR.SVC01
             this.cbVVdrReq.ControlDataCol = "VVdrReq";
             this.cbVVdrReq.ControlLabel = "供应商提货1";
             this.cbVVdrReq.DisplayOnly = false;
-            this.cbVVdrReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVVdrReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVVdrReq.ErroCode = 0;
             this.cbVVdrReq.LabelLeft = true;
             this.cbVVdrReq.LabelWidth = 70;
@@ -1402,7 +1405,7 @@ namespace QUADEDOR.SVC01
             this.cbVDisaFlag.ControlDataCol = "VDisaFlag";
             this.cbVDisaFlag.ControlLabel = "拆单发货1";
             this.cbVDisaFlag.DisplayOnly = false;
-            this.cbVDisaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVDisaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVDisaFlag.ErroCode = 0;
             this.cbVDisaFlag.LabelLeft = true;
             this.cbVDisaFlag.LabelWidth = 60;
@@ -1424,7 +1427,7 @@ namespace QUADEDOR.SVC01
             this.numVSpaKeepDay.ControlLabel = "故障件保存天数1";
             this.numVSpaKeepDay.DecimalPlaces = 2;
             this.numVSpaKeepDay.DisplayOnly = false;
-            this.numVSpaKeepDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numVSpaKeepDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVSpaKeepDay.ErroCode = 0;
             this.numVSpaKeepDay.LabelWidth = 100;
             this.numVSpaKeepDay.LanguageColumn = "VSpaKeepDay";
@@ -1446,7 +1449,7 @@ namespace QUADEDOR.SVC01
             this.numVSpaKeepDay.TabIndex = 25;
             this.numVSpaKeepDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVSpaKeepDay.ThousandSeparator = false;
-            this.numVSpaKeepDay.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVSpaKeepDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVCheckIn
             // 
@@ -1458,7 +1461,7 @@ namespace QUADEDOR.SVC01
             this.cobVCheckIn.ControlLabel = "中转库检验1";
             this.cobVCheckIn.DisplayOnly = false;
             this.cobVCheckIn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCheckIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVCheckIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCheckIn.ErroCode = 0;
             this.cobVCheckIn.LabelWidth = 70;
             this.cobVCheckIn.LanguageColumn = "VCheckIn";
@@ -1483,7 +1486,7 @@ namespace QUADEDOR.SVC01
             this.cobVBackPlace.ControlLabel = "返件终点1";
             this.cobVBackPlace.DisplayOnly = false;
             this.cobVBackPlace.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBackPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVBackPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVBackPlace.ErroCode = 0;
             this.cobVBackPlace.LabelWidth = 60;
             this.cobVBackPlace.LanguageColumn = "VBackPlace";
@@ -1508,7 +1511,7 @@ namespace QUADEDOR.SVC01
             this.cobNBASE.ControlLabel = "服务基地1";
             this.cobNBASE.DisplayOnly = false;
             this.cobNBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNBASE.ErroCode = 0;
             this.cobNBASE.LabelWidth = 100;
             this.cobNBASE.LanguageColumn = "NBASE";

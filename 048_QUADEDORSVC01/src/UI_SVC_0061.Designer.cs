@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC01
             this.txtArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtArea.ControlLabel = "userLabel1";
             this.txtArea.DisplayOnly = false;
-            this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtArea.ErroCode = 0;
             this.txtArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtArea.LabelWidth = 100;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.txtAreaDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAreaDesc.ControlLabel = "userLabel1";
             this.txtAreaDesc.DisplayOnly = false;
-            this.txtAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAreaDesc.ErroCode = 0;
             this.txtAreaDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAreaDesc.LabelWidth = 100;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
             this.cobAreaType.ControlLabel = "userLabel1";
             this.cobAreaType.DisplayOnly = false;
             this.cobAreaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobAreaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAreaType.ErroCode = 0;
             this.cobAreaType.LabelWidth = 100;
             this.cobAreaType.LanguageColumn = "VAreaType";
@@ -229,7 +229,7 @@ namespace QUADEDOR.SVC01
             this.cbAutoAssign.ControlDataCol = "VAutoAssign";
             this.cbAutoAssign.ControlLabel = "userLabel1";
             this.cbAutoAssign.DisplayOnly = false;
-            this.cbAutoAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbAutoAssign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAutoAssign.ErroCode = 0;
             this.cbAutoAssign.LabelLeft = true;
             this.cbAutoAssign.LabelWidth = 100;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.cbReleaseBlank.ControlDataCol = "VReleaseBlank";
             this.cbReleaseBlank.ControlLabel = "userLabel1";
             this.cbReleaseBlank.DisplayOnly = false;
-            this.cbReleaseBlank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbReleaseBlank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbReleaseBlank.ErroCode = 0;
             this.cbReleaseBlank.LabelLeft = true;
             this.cbReleaseBlank.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "vStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nOprtor|vOprtorName|vOprtor";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "dStop";
             this.dtcStop.ControlLabel = "userLabel1";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(234, 27);
             this.dtcStop.TabIndex = 26;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtId
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC01
             this.cobStorageMode.ControlLabel = "userLabel1";
             this.cobStorageMode.DisplayOnly = false;
             this.cobStorageMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStorageMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobStorageMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStorageMode.ErroCode = 0;
             this.cobStorageMode.LabelWidth = 100;
             this.cobStorageMode.LanguageColumn = "VStorageMode";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01
             this.qsNWH.ControlDataCol = "NWH|VWHName|VWH";
             this.qsNWH.ControlLabel = "仓库11";
             this.qsNWH.DisplayOnly = false;
-            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWH.ErroCode = 0;
             this.qsNWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWH.IsShowError = true;

@@ -10,14 +10,11 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 
 
-using SOLRIFEN.UI.Common.Global.GlobalClassAdo.Global.GlobalClassDevExpress;
-using SOLRIFEN.UI.Common.Global.GlobalClassAdo.Global.GlobalClassUI;
-using SOLRIFEN.UI.Common.Global.GlobalClassAdo.Global.GlobalClassUI.GlobalClassCommonControl;
-using SOLRIFEN.UI.Common.Global.GlobalClassAdo.Global.GlobalClassControlEvents;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.Report;
 using QUADEDOR.SVCCommon;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -59,7 +56,7 @@ namespace QUADEDOR.SVC01
             this.HasRetrievePanel = false;
 
             //查询画面和维护画面的切换方式
-            this.SelectedStyle = STStyle.DPMM;
+            this.SelectedStyle = STStyle.STSP;
 
             // The login key must be read before the authority check and bindings below, which both
             // use it.
@@ -71,13 +68,13 @@ namespace QUADEDOR.SVC01
                 // Without the ALTERNAME authority, the area code and description stay
                 // display-only. The designer also defaults them to DisplayOnly, so only the else
                 // branch changes what the user can do.
-                this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.txtAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-                this.txtAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+                this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtAreaDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             //绑定仓库绑定源
@@ -102,7 +99,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Cancel, ToolButton.Query, ToolButton.Save, ToolButton.Copy, ToolButton.MultiLanguage, ToolButton.Export };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Save, ToolButton.CopyRecord, ToolButton.MultiLanguage, ToolButton.ExportToExcel };
         }
         #endregion Tool栏按钮初始化
 
@@ -116,11 +113,11 @@ namespace QUADEDOR.SVC01
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:  // 新增
+                case ToolButton.Add:  // 新增
                     bResult = DoAdd();
                     break;
 
-                case ToolButton.Copy:  // 复制
+                case ToolButton.CopyRecord:  // 复制
                     // Copy takes the same path as New. Only the IME of the description changes
                     // here.
                     bResult = DoAdd();
@@ -130,7 +127,7 @@ namespace QUADEDOR.SVC01
                     bResult = DoSave();
                     break;
 
-                case ToolButton.Query: // 查询
+                case ToolButton.Refresh: // 查询
                     bResult = DoQuery();
                     break;
 
@@ -172,7 +169,7 @@ namespace QUADEDOR.SVC01
                     BindingList<FaultAreaBE> blFaultAreaBE = new BindingList<FaultAreaBE>();
                     // The service fills the list through ref. The grid is replaced only on
                     // success, so a failed query leaves the previous rows shown.
-                    bResult = client.GetFaultWHAreaList(ref blFaultAreaBE, nSvcHq, loginKey);
+                    bResult = client.GetFaultWHAreaList(out blFaultAreaBE, nSvcHq, loginKey);
                     if (bResult)
                     {
                         this.dgvSTSPBrowse.SetDataSource("DO_FaultAreaBE", blFaultAreaBE);

@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC01
             this.qsPsnQuery.ControlDataCol = "|";
             this.qsPsnQuery.ControlLabel = "userLabel1";
             this.qsPsnQuery.DisplayOnly = false;
-            this.qsPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsnQuery.ErroCode = 0;
             this.qsPsnQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsnQuery.IsShowError = true;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC01
             this.qsPsn.ControlDataCol = "NPsn|VPsnName|VPsn";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC01
             this.qsNWH.ControlDataCol = "NWH|VWHName|VWH";
             this.qsNWH.ControlLabel = "仓库1";
             this.qsNWH.DisplayOnly = false;
-            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWH.ErroCode = 0;
             this.qsNWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWH.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
             this.qsNWHQuery.ControlDataCol = "";
             this.qsNWHQuery.ControlLabel = "仓库1";
             this.qsNWHQuery.DisplayOnly = false;
-            this.qsNWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWHQuery.ErroCode = 0;
             this.qsNWHQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHQuery.IsShowError = true;

@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STMM.STStyle.singleSelect;
+            base.SelectedStyle = STMM.STStyle.STSP;
             // loginKey must be set before the lookup bindings below, which read its LanguageCode
             // and CompanyId.
             this.loginKey = GetLoginKey<LoginKey>();
@@ -73,12 +73,12 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             ToolButton[] aTool = new ToolButton[7] { ToolButton.Help,
-                                                    ToolButton.Search,
+                                                    ToolButton.Refresh,
                                                     ToolButton.Save,
                                                     ToolButton.Delete,
-                                                    ToolButton.Edit,
-                                                    ToolButton.DeleteRow,
-                                                    ToolButton.Exit };
+                                                    ToolButton.Modify,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Close };
             base.CommonButtons = aTool;
         }
 
@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC01
                     blnResult = DoSave();
                     break;
 
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     blnResult = DoQuery();
                     break;
 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SVC01
                 // The list is passed by ref, so the service fills the instance declared above. The
                 // grid is rebound only on success, and a failed query leaves the previous rows
                 // showing.
-                blnResult = client.GetWarehouseAdminAuthorityList(ref bindinglistQueryResult, qsNWHQuery.ControlValueDecimal,
+                blnResult = client.GetWarehouseAdminAuthorityList(out bindinglistQueryResult, qsNWHQuery.ControlValueDecimal,
                                                                 qsPsnQuery.ControlValueDecimal, this.nSvcHq, this.loginKey);
                 if (blnResult)
                 {

@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.cobnArea.ControlLabel = "userLabel1";
             this.cobnArea.DisplayOnly = false;
             this.cobnArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobnArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobnArea.ErroCode = 0;
             this.cobnArea.LabelWidth = 100;
             this.cobnArea.LanguageColumn = "NArea";
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC01
             this.cobnArea.SelectedIndex = -1;
             this.cobnArea.Size = new System.Drawing.Size(232, 27);
             this.cobnArea.TabIndex = 2;
-            this.cobnArea.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.cobnArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAreaMntn
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.cobAreaMntn.ControlLabel = "userLabel1";
             this.cobAreaMntn.DisplayOnly = false;
             this.cobAreaMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyView;
+            this.cobAreaMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobAreaMntn.ErroCode = 0;
             this.cobAreaMntn.LabelWidth = 100;
             this.cobAreaMntn.LanguageColumn = "NAREA";
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01
             this.cobAreaMntn.Size = new System.Drawing.Size(232, 27);
             this.cobAreaMntn.TabIndex = 4;
             this.cobAreaMntn.TabStop = false;
-            this.cobAreaMntn.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.cobAreaMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLOCNO
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC01
             this.txtVLOCNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLOCNO.ControlLabel = "userLabel1";
             this.txtVLOCNO.DisplayOnly = false;
-            this.txtVLOCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyView;
+            this.txtVLOCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLOCNO.ErroCode = 0;
             this.txtVLOCNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLOCNO.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01
             this.chkVOCCUPY.ControlDataCol = "VOCCUPY";
             this.chkVOCCUPY.ControlLabel = "userLabel1";
             this.chkVOCCUPY.DisplayOnly = false;
-            this.chkVOCCUPY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.chkVOCCUPY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVOCCUPY.ErroCode = 0;
             this.chkVOCCUPY.LabelLeft = true;
             this.chkVOCCUPY.LabelWidth = 100;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC01
             this.chkVOCCUPY.Name = "chkVOCCUPY";
             this.chkVOCCUPY.Size = new System.Drawing.Size(120, 27);
             this.chkVOCCUPY.TabIndex = 6;
-            this.chkVOCCUPY.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.chkVOCCUPY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVROW
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01
             this.txtVROW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVROW.ControlLabel = "userLabel1";
             this.txtVROW.DisplayOnly = false;
-            this.txtVROW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVROW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVROW.ErroCode = 0;
             this.txtVROW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVROW.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01
             this.txtVCOLUMN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCOLUMN.ControlLabel = "userLabel1";
             this.txtVCOLUMN.DisplayOnly = false;
-            this.txtVCOLUMN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVCOLUMN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCOLUMN.ErroCode = 0;
             this.txtVCOLUMN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCOLUMN.LabelWidth = 100;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC01
             this.txtVLAYER.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLAYER.ControlLabel = "userLabel1";
             this.txtVLAYER.DisplayOnly = false;
-            this.txtVLAYER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVLAYER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLAYER.ErroCode = 0;
             this.txtVLAYER.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLAYER.LabelWidth = 100;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC01
             this.txtVGRID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGRID.ControlLabel = "userLabel1";
             this.txtVGRID.DisplayOnly = false;
-            this.txtVGRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVGRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGRID.ErroCode = 0;
             this.txtVGRID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGRID.LabelWidth = 100;
@@ -377,7 +377,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOP.TabIndex = 11;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOP
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtDSTOP.TabIndex = 12;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DATETIME;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "userLabel1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.SubordinateLength = 100;
             this.qsNOPRTOR.TabIndex = 13;
             this.qsNOPRTOR.TabStop = false;
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNWHQuery
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.SVC01
             this.qsNWHQuery.ControlDataCol = "";
             this.qsNWHQuery.ControlLabel = "仓库1";
             this.qsNWHQuery.DisplayOnly = false;
-            this.qsNWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWHQuery.ErroCode = 0;
             this.qsNWHQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHQuery.IsShowError = true;
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC01
             this.qsNWHQuery.Size = new System.Drawing.Size(285, 27);
             this.qsNWHQuery.SubordinateLength = 119;
             this.qsNWHQuery.TabIndex = 31;
-            this.qsNWHQuery.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.qsNWHQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNWH
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC01
             this.qsNWH.ControlDataCol = "NWH|VWHName|VWH";
             this.qsNWH.ControlLabel = "仓库1";
             this.qsNWH.DisplayOnly = false;
-            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyView;
+            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWH.ErroCode = 0;
             this.qsNWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWH.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC01
             this.qsNWH.SubordinateLength = 119;
             this.qsNWH.TabIndex = 30;
             this.qsNWH.TabStop = false;
-            this.qsNWH.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.qsNWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0063
             // 

@@ -10,6 +10,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultWarehouseSVCProxy;
 using LoginKey = QUADEDOR.Proxy.FaultWarehouseSVCProxy.LoginKey;
 using FaultLocation = QUADEDOR.Proxy.FaultWarehouseSVCProxy.FaultLocation;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -49,7 +51,7 @@ namespace QUADEDOR.SVC01
             loginkey = GetLoginKey<LoginKey>();
             //设置窗体标题、布局的样式
             this.Text = LabelText.GetToolButtonText("MntnLoc");
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Customize;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             // Records are matched by the "ID" key when rows are written back to the grid.
             base.PrimaryKey = "ID";
             GetEvents();
@@ -86,8 +88,8 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.btnAdd, ToolButton.btnDelete, ToolButton.btnQuery,
-                ToolButton.btnSave, ToolButton.btnCancel, ToolButton.btnExit
+                ToolButton.Add, ToolButton.Delete, ToolButton.Refresh,
+                ToolButton.Save, ToolButton.Cancel, ToolButton.Close
             };
             this.SelfDefineButtons = new string[1][] { new string[] { "BatchCreate" } };
         }
@@ -101,11 +103,11 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnAdd:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.btnQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return DoSave();
                 default:
                     // Only the self-defined button arrives with index 91 here; it is the single
@@ -234,7 +236,7 @@ namespace QUADEDOR.SVC01
             {
                 try
                 {
-                    bFlag = proxy.GetFaultWHLocList(ref listResult, this.qsNWHQuery.ControlValueDecimal, this.cobnArea.ControlValueDecimal, loginkey);
+                    bFlag = proxy.GetFaultWHLocList(out listResult, this.qsNWHQuery.ControlValueDecimal, this.cobnArea.ControlValueDecimal, loginkey);
                 }
                 catch (Exception ex)
                 {

@@ -68,7 +68,7 @@ namespace QUADEDOR.SVC01
             this.cobnArea.ControlLabel = "userLabel1";
             this.cobnArea.DisplayOnly = false;
             this.cobnArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobnArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnArea.ErroCode = 0;
             this.cobnArea.LabelWidth = 100;
             this.cobnArea.LanguageColumn = "NArea";
@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC01
             this.cobnWh.ControlLabel = "userLabel1";
             this.cobnWh.DisplayOnly = false;
             this.cobnWh.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobnWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnWh.ErroCode = 0;
             this.cobnWh.LabelWidth = 100;
             this.cobnWh.LanguageColumn = "NWH";
@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC01
             this.txtVPre.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPre.ControlLabel = "userLabel1";
             this.txtVPre.DisplayOnly = false;
-            this.txtVPre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPre.ErroCode = 0;
             this.txtVPre.ForceLengthLimit = false;
             this.txtVPre.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC01
             this.txtvSpelit.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvSpelit.ControlLabel = "userLabel1";
             this.txtvSpelit.DisplayOnly = false;
-            this.txtvSpelit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvSpelit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvSpelit.ErroCode = 0;
             this.txtvSpelit.ForceLengthLimit = false;
             this.txtvSpelit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC01
             this.txtBeginRow.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBeginRow.ControlLabel = "userLabel1";
             this.txtBeginRow.DisplayOnly = false;
-            this.txtBeginRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBeginRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBeginRow.ErroCode = 0;
             this.txtBeginRow.ForceLengthLimit = false;
             this.txtBeginRow.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01
             this.txtColBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtColBegin.ControlLabel = "userLabel1";
             this.txtColBegin.DisplayOnly = false;
-            this.txtColBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtColBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColBegin.ErroCode = 0;
             this.txtColBegin.ForceLengthLimit = false;
             this.txtColBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.txtLayBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLayBegin.ControlLabel = "userLabel1";
             this.txtLayBegin.DisplayOnly = false;
-            this.txtLayBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtLayBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLayBegin.ErroCode = 0;
             this.txtLayBegin.ForceLengthLimit = false;
             this.txtLayBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.txtGridBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGridBegin.ControlLabel = "userLabel1";
             this.txtGridBegin.DisplayOnly = false;
-            this.txtGridBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtGridBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGridBegin.ErroCode = 0;
             this.txtGridBegin.ForceLengthLimit = false;
             this.txtGridBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01
             this.txtGridEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGridEnd.ControlLabel = "userLabel1";
             this.txtGridEnd.DisplayOnly = false;
-            this.txtGridEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtGridEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGridEnd.ErroCode = 0;
             this.txtGridEnd.ForceLengthLimit = false;
             this.txtGridEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC01
             this.txtLayEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLayEnd.ControlLabel = "userLabel1";
             this.txtLayEnd.DisplayOnly = false;
-            this.txtLayEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtLayEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLayEnd.ErroCode = 0;
             this.txtLayEnd.ForceLengthLimit = false;
             this.txtLayEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC01
             this.txtColEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtColEnd.ControlLabel = "userLabel1";
             this.txtColEnd.DisplayOnly = false;
-            this.txtColEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtColEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColEnd.ErroCode = 0;
             this.txtColEnd.ForceLengthLimit = false;
             this.txtColEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.txtRowEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRowEnd.ControlLabel = "userLabel1";
             this.txtRowEnd.DisplayOnly = false;
-            this.txtRowEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtRowEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRowEnd.ErroCode = 0;
             this.txtRowEnd.ForceLengthLimit = false;
             this.txtRowEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC01
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "行编号";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "VROW";
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC01
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "列编号";
-            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl2.LanguageColumn = "VCOLUMN";
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC01
             // 
             this.labelControl3.ControlDataCol = "";
             this.labelControl3.ControlLabel = "层编号";
-            this.labelControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.labelControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl3.ErroCode = 0;
             this.labelControl3.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl3.LanguageColumn = "VLAYER";
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC01
             // 
             this.labelControl4.ControlDataCol = "";
             this.labelControl4.ControlLabel = "格编号";
-            this.labelControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.labelControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl4.ErroCode = 0;
             this.labelControl4.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl4.LanguageColumn = "VGRID";

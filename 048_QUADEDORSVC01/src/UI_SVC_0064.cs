@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using DMS.MethodHelper;
-using DMS.CodeHelper;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
@@ -83,7 +81,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.STBTNCANCEL };
+            CommonButtons = new ToolButton[] { ToolButton.Cancel };
             SelfDefineButtons = new string[][]{
                 new string[] { "Sure" }
             };
@@ -237,7 +235,7 @@ namespace QUADEDOR.SVC01
             {
                 try
                 {
-                    success = proxy.BatchCreateFaultWHLoc(ref num,
+                    success = proxy.BatchCreateFaultWHLoc(out num,
                                 cobnWh.ControlValueDecimal,
                                 cobnArea.ControlValueDecimal, 
                                 prefix,spilt,

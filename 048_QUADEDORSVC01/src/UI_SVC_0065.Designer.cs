@@ -1,6 +1,5 @@
 using System;
 
-using SOLRIFEN.UI.NativeInterface;
 
 using SOLRIFEN.UI.Common;
 
@@ -12,7 +11,6 @@ using SOLRIFEN.UI.TemplateForms;
 
 using System.Windows.Forms;
 
-using QUADEDOR.Proxy.ProxyConstants;
 
 using SOLRIFEN.UI.Common.TDS;
 
@@ -153,7 +151,7 @@ namespace QUADEDOR.SVC01
             this.txtVVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClass.ControlLabel = "userLabel1";
             this.txtVVehicleClass.DisplayOnly = false;
-            this.txtVVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Primary_Key;
+            this.txtVVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVehicleClass.ErroCode = 0;
             this.txtVVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClass.LabelWidth = 100;
@@ -178,7 +176,7 @@ namespace QUADEDOR.SVC01
             this.txtVVehicleClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClassDesc.ControlLabel = "userLabel1";
             this.txtVVehicleClassDesc.DisplayOnly = false;
-            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Primary_Key;
+            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVehicleClassDesc.ErroCode = 0;
             this.txtVVehicleClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClassDesc.LabelWidth = 100;
@@ -202,7 +200,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "userLabel1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Primary_Key;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -213,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 2;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStop
             // 
@@ -221,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.dtDStop.ControlDataCol = "DStop";
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -236,7 +234,7 @@ namespace QUADEDOR.SVC01
             this.dtDStop.Size = new System.Drawing.Size(232, 27);
             this.dtDStop.TabIndex = 3;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOprtor
             // 
@@ -245,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOprtor|VPsnName|VPsn";
             this.qsNOprtor.ControlLabel = "userLabel1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -262,7 +260,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.SubordinateLength = 163;
             this.qsNOprtor.TabIndex = 4;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcHQ
             // 
@@ -274,7 +272,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcHQ.ControlLabel = "userLabel1";
             this.cobSvcHQ.DisplayOnly = false;
             this.cobSvcHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcHQ.ErroCode = 0;
             this.cobSvcHQ.LabelWidth = 100;
             this.cobSvcHQ.LanguageColumn = "NSVCHQ";
@@ -287,7 +285,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcHQ.Size = new System.Drawing.Size(232, 27);
             this.cobSvcHQ.TabIndex = 5;
             this.cobSvcHQ.TabStop = false;
-            this.cobSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0065
             // 

@@ -14,7 +14,6 @@ using SOLRIFEN.UI.Common;
 
 using SOLRIFEN.UI.TemplateForms;
 
-using SOLRIFEN.UI.UserControls.BaseControls;
 
 using QUADEDOR.Proxy;
 
@@ -22,13 +21,12 @@ using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 using System.Windows.Forms;
 
-using QUADEDOR.Common.StateMachine;
 
-using QUADEDOR.Proxy.ProxyConstants;
 
 using SOLRIFEN.UI.Common.TDS;
 
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC01
@@ -63,7 +61,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             //[设初值]布局类型
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.TabPageControl;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             //[设置]无查询面板
             this.HasRetrievePanel = false;
@@ -73,13 +71,13 @@ namespace QUADEDOR.SVC01
             //车辆分类名称和简码的修改权限(操作:ALTERNAME岗位:01经理)
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginkey.OperatorId, "ALTERNAME", "01"))
             {
-                this.txtVVehicleClass.EditMode = ControlEditMode.ReadOnly;
-                this.txtVVehicleClassDesc.EditMode = ControlEditMode.ReadOnly;
+                this.txtVVehicleClass.EditMode = ControlEditMode.NoEdit;
+                this.txtVVehicleClassDesc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.txtVVehicleClass.EditMode = ControlEditMode.Primary_Key;
-                this.txtVVehicleClassDesc.EditMode = ControlEditMode.Primary_Key;
+                this.txtVVehicleClass.EditMode = ControlEditMode.NewEdit;
+                this.txtVVehicleClassDesc.EditMode = ControlEditMode.NewEdit;
             }
 
             txtVVehicleClassDesc.ControlImeMode = ImeMode.Hangul;
@@ -101,7 +99,7 @@ namespace QUADEDOR.SVC01
             // The screen closes with the same warning when a business organisation is set or when
             // the user has no "A30" organisation, so a query only runs for users outside any
             // business organisation.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.None)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Organization)
             {
                 this.Close();
                 MessageBoxHelper.MessageBoxWarning("30293");
@@ -147,12 +145,12 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAdd, 
-                ToolButton.buttonSave, 
-                ToolButton.buttonMultiLanguage,  
-                ToolButton.buttonLocate,
-                ToolButton.buttonSeparator, 
-                ToolButton.buttonExit };
+                ToolButton.Add, 
+                ToolButton.Save, 
+                ToolButton.MultiLanguage,  
+                ToolButton.Refresh,
+  
+                ToolButton.Close };
             SelfDefineButtons = new string[][] {
                     new string[]{"Query"}
                 };
@@ -163,11 +161,11 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     return ShowMulti();
                 default:
                     break;

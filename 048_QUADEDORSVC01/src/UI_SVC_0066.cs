@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy;
+using FaultWarehouseSVCProxy = QUADEDOR.Proxy.FaultWarehouseSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -159,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.cobVCheckQuery.ControlLabel = "是否检验1";
             this.cobVCheckQuery.DisplayOnly = false;
             this.cobVCheckQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCheckQuery.EditMode = ControlEditMode.Retrieve;
+            this.cobVCheckQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobVCheckQuery.ErroCode = 0;
             this.cobVCheckQuery.LabelWidth = 60;
             this.cobVCheckQuery.LanguageColumn = "VCheck";
@@ -180,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.qsNVdrQuery.ControlDataCol = "|";
             this.qsNVdrQuery.ControlLabel = "供应商1";
             this.qsNVdrQuery.DisplayOnly = false;
-            this.qsNVdrQuery.EditMode = ControlEditMode.Retrieve;
+            this.qsNVdrQuery.EditMode = ControlEditMode.AnyEdit;
             this.qsNVdrQuery.ErroCode = 0;
             this.qsNVdrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQuery.IsShowError = true;
@@ -205,7 +206,7 @@ namespace QUADEDOR.SVC01
             this.qsNWhQuery.ControlDataCol = "|";
             this.qsNWhQuery.ControlLabel = "仓库1";
             this.qsNWhQuery.DisplayOnly = false;
-            this.qsNWhQuery.EditMode = ControlEditMode.Retrieve;
+            this.qsNWhQuery.EditMode = ControlEditMode.AnyEdit;
             this.qsNWhQuery.ErroCode = 0;
             this.qsNWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWhQuery.IsShowError = true;
@@ -230,7 +231,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.Retrieve;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -252,7 +253,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Numeric;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNWh
@@ -262,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.qsNWh.ControlDataCol = "NWh|VWhName|VWh";
             this.qsNWh.ControlLabel = "仓库1";
             this.qsNWh.DisplayOnly = false;
-            this.qsNWh.EditMode = ControlEditMode.Maintain;
+            this.qsNWh.EditMode = ControlEditMode.AnyEdit;
             this.qsNWh.ErroCode = 0;
             this.qsNWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWh.IsShowError = true;
@@ -288,7 +289,7 @@ namespace QUADEDOR.SVC01
             this.qsNVdr.ControlDataCol = "NVdr|VVdrName|VVdr";
             this.qsNVdr.ControlLabel = "供应商1";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = ControlEditMode.Maintain;
+            this.qsNVdr.EditMode = ControlEditMode.AnyEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -317,7 +318,7 @@ namespace QUADEDOR.SVC01
             this.cobVCheck.ControlLabel = "是否检验1";
             this.cobVCheck.DisplayOnly = false;
             this.cobVCheck.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCheck.EditMode = ControlEditMode.Maintain;
+            this.cobVCheck.EditMode = ControlEditMode.AnyEdit;
             this.cobVCheck.ErroCode = 0;
             this.cobVCheck.LabelWidth = 70;
             this.cobVCheck.LanguageColumn = "VCheck";
@@ -392,7 +393,7 @@ namespace QUADEDOR.SVC01
             // Rows are keyed on ID; the hidden numID control carries it so save and delete address
             // the current record.
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.SM;
+            this.SelectedStyle = STStyle.STSP;
 
             this.Text = LabelText.GetFormLayoutControlText("WhForCheck");
             this.Load += new EventHandler(UI_SVC_0066_Load);
@@ -429,8 +430,8 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Delete, ToolButton.Create, ToolButton.Separator, ToolButton.Separator
-                                         ,ToolButton.Separator,ToolButton.Separator, ToolButton.Query, ToolButton.Quit };
+            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add
+                                         ,   ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>
@@ -444,7 +445,7 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Query:
+                    case ToolButton.Refresh:
                         isOk = DoQuery();
                         break;
 
@@ -457,7 +458,7 @@ namespace QUADEDOR.SVC01
                         break;
 
                     // Create needs no handling here; returning true lets the base form carry on.
-                    case ToolButton.Create:
+                    case ToolButton.Add:
                         break;
 
                 }
@@ -511,7 +512,7 @@ namespace QUADEDOR.SVC01
             {
                 BindingList<FaultWarehouseSVCProxy.FaultWhForCheck> rsDataBind = new BindingList<FaultWarehouseSVCProxy.FaultWhForCheck>();
                 // Empty filter controls are still passed to the service as they stand.
-                rs = bl.GetFaultWhForCheckList(ref rsDataBind, qsNWhQuery.ControlValueDecimal,qsNVdrQuery.ControlValueDecimal,cobVCheckQuery.ControlValueString, loginKey);
+                rs = bl.GetFaultWhForCheckList(out rsDataBind, qsNWhQuery.ControlValueDecimal,qsNVdrQuery.ControlValueDecimal,cobVCheckQuery.ControlValueString, loginKey);
                 if (rs)
                 {
                     // The grid is replaced only on success; a failed query leaves the earlier rows

@@ -46,7 +46,7 @@ namespace QUADEDOR.SVC01
             // ID is the key the base form uses to match saved and deleted rows in the grid; numID
             // is bound to it and hidden.
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.Style1;
+            SelectedStyle = STStyle.STSP;
             //多語言
             this.Text = LabelText.GetFormLayoutControlText("toDlr");
             this.Load += new EventHandler(UI_SVC_0067_Load);
@@ -71,14 +71,14 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Create, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, 
                                                 ToolButton.Delete,
                                                 ToolButton.Modify, 
-                                                ToolButton.Exit, 
+                                                ToolButton.Close, 
                                                 ToolButton.Save, 
-                                                ToolButton.Retrieve,
+                                                ToolButton.Refresh,
                                                 ToolButton.Print,
-                                                ToolButton.No ,
+ 
                                                 ToolButton.Cancel };
         }
 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         bResult = DoQuery();
                         break;
                     case ToolButton.Delete:
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC01
                     case ToolButton.Save:
                         bResult = DoSave();
                         break;
-                    case ToolButton.Create:
+                    case ToolButton.Add:
                         // Create needs no work here and returns true, so the base form goes on
                         // with its own create handling.
                         break;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC01
                 BindingList<FaultWhForDlr> oList = new BindingList<FaultWhForDlr>();
                 // The warehouse filter comes from qsNWhQuery, which is locked, so a search always
                 // uses the warehouse the form was opened with.
-                bResult = oclient.GetFaultWhForDlrList(ref oList, qsNWhQuery.ControlValueDecimal, loginKey);
+                bResult = oclient.GetFaultWhForDlrList(out oList, qsNWhQuery.ControlValueDecimal, loginKey);
                 if (bResult)
                 {
                     dgvSTSPBrowse.SetDataSource<FaultWhForDlr>("DO_FaultWhForDlr", oList);
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC01
             this.qsNWhQuery.ControlDataCol = "|";
             this.qsNWhQuery.ControlLabel = "仓库1";
             this.qsNWhQuery.DisplayOnly = false;
-            this.qsNWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsNWhQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWhQuery.ErroCode = 0;
             this.qsNWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWhQuery.IsShowError = true;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC01
             this.qsNWhQuery.Size = new System.Drawing.Size(329, 27);
             this.qsNWhQuery.SubordinateLength = 163;
             this.qsNWhQuery.TabIndex = 5;
-            this.qsNWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNWhQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNWh
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01
             this.qsNWh.ControlDataCol = "NWh|VWhName|VWh";
             this.qsNWh.ControlLabel = "仓库1";
             this.qsNWh.DisplayOnly = false;
-            this.qsNWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWh.ErroCode = 0;
             this.qsNWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWh.IsShowError = true;
@@ -405,7 +405,7 @@ namespace QUADEDOR.SVC01
             this.qsNWh.SubordinateLength = 163;
             this.qsNWh.TabIndex = 1;
             this.qsNWh.TabStop = false;
-            this.qsNWh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.ControlDataCol = "NDlr|VDlrName|VDlr";
             this.qsNDlr.ControlLabel = "经销商1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.SubordinateLength = 163;
             this.qsNDlr.TabIndex = 2;
             this.qsNDlr.TabStop = false;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0067
             // 

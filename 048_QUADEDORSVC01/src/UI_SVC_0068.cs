@@ -6,15 +6,14 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Resource;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
-using QUADEDOR.Proxy.BasicSVCProxy;
-using QUADEDOR.Proxy.SystemSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultWarehouseSVCProxy;
+using FaultWarehouseSVCProxy = QUADEDOR.Proxy.FaultWarehouseSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -43,7 +42,7 @@ namespace QUADEDOR.SVC01
             loginKey = base.GetLoginKey<FaultWarehouseSVCProxy.LoginKey>();
 
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.OnlyDetail;
+            SelectedStyle = STStyle.STSP;
 
             Text = LabelText.GetFormLayoutControlText("WhForBack");
             Load += new EventHandler(UI_SVC_0068_Load);
@@ -73,7 +72,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Export, ToolButton.Retrieve, ToolButton.First, ToolButton.Help};
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.Help};
         }
 
         /// <summary>
@@ -87,7 +86,7 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         _isSuc = DoQuery();
                         break;
                     case ToolButton.Save:
@@ -165,7 +164,7 @@ namespace QUADEDOR.SVC01
 
                 // The three query controls act as filters; an empty control is passed through as
                 // its control value.
-                _isSuc = client.GetFaultWhForBackList(ref _STSPList, qsNWhQuery.ControlValueDecimal, qsNVdrQuery.ControlValueDecimal
+                _isSuc = client.GetFaultWhForBackList(out _STSPList, qsNWhQuery.ControlValueDecimal, qsNVdrQuery.ControlValueDecimal
                     , cobVBackPlaceQuery.ControlValueString, loginKey);
 
                 if (_isSuc)
@@ -307,7 +306,7 @@ namespace QUADEDOR.SVC01
             this.qsNVdrQuery.ControlDataCol = "|";
             this.qsNVdrQuery.ControlLabel = "供应商1";
             this.qsNVdrQuery.DisplayOnly = false;
-            this.qsNVdrQuery.EditMode = ControlEditMode.Always;
+            this.qsNVdrQuery.EditMode = ControlEditMode.AnyEdit;
             this.qsNVdrQuery.ErroCode = 0;
             this.qsNVdrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQuery.IsShowError = true;
@@ -332,7 +331,7 @@ namespace QUADEDOR.SVC01
             this.qsNWhQuery.ControlDataCol = "|";
             this.qsNWhQuery.ControlLabel = "仓库1";
             this.qsNWhQuery.DisplayOnly = false;
-            this.qsNWhQuery.EditMode = ControlEditMode.Always;
+            this.qsNWhQuery.EditMode = ControlEditMode.AnyEdit;
             this.qsNWhQuery.ErroCode = 0;
             this.qsNWhQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWhQuery.IsShowError = true;
@@ -360,7 +359,7 @@ namespace QUADEDOR.SVC01
             this.cobVBackPlaceQuery.ControlLabel = "返件终点1";
             this.cobVBackPlaceQuery.DisplayOnly = false;
             this.cobVBackPlaceQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBackPlaceQuery.EditMode = ControlEditMode.Always;
+            this.cobVBackPlaceQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobVBackPlaceQuery.ErroCode = 0;
             this.cobVBackPlaceQuery.LabelWidth = 60;
             this.cobVBackPlaceQuery.LanguageColumn = "VBackPlace";
@@ -381,7 +380,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.Always;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -403,7 +402,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Numeric;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNWh
@@ -413,7 +412,7 @@ namespace QUADEDOR.SVC01
             this.qsNWh.ControlDataCol = "NWh|VWhName|VWh";
             this.qsNWh.ControlLabel = "仓库1";
             this.qsNWh.DisplayOnly = false;
-            this.qsNWh.EditMode = ControlEditMode.Normal;
+            this.qsNWh.EditMode = ControlEditMode.AnyEdit;
             this.qsNWh.ErroCode = 0;
             this.qsNWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWh.IsShowError = true;
@@ -439,7 +438,7 @@ namespace QUADEDOR.SVC01
             this.qsNVdr.ControlDataCol = "NVdr|VVdrName|VVdr";
             this.qsNVdr.ControlLabel = "供应商1";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = ControlEditMode.Normal;
+            this.qsNVdr.EditMode = ControlEditMode.AnyEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -468,7 +467,7 @@ namespace QUADEDOR.SVC01
             this.cobVBackPlace.ControlLabel = "返件终点1";
             this.cobVBackPlace.DisplayOnly = false;
             this.cobVBackPlace.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBackPlace.EditMode = ControlEditMode.Normal;
+            this.cobVBackPlace.EditMode = ControlEditMode.AnyEdit;
             this.cobVBackPlace.ErroCode = 0;
             this.cobVBackPlace.LabelWidth = 60;
             this.cobVBackPlace.LanguageColumn = "VBackPlace";

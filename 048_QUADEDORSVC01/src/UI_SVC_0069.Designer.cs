@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC01
             this.cbVLocMgmt.ControlDataCol = "VLocMgmt";
             this.cbVLocMgmt.ControlLabel = "VLocMgmt";
             this.cbVLocMgmt.DisplayOnly = false;
-            this.cbVLocMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cbVLocMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVLocMgmt.ErroCode = 0;
             this.cbVLocMgmt.LabelLeft = true;
             this.cbVLocMgmt.LabelWidth = 100;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.cbVInvMgmt.ControlDataCol = "VInvMgmt";
             this.cbVInvMgmt.ControlLabel = "VInvMgmt";
             this.cbVInvMgmt.DisplayOnly = false;
-            this.cbVInvMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cbVInvMgmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVInvMgmt.ErroCode = 0;
             this.cbVInvMgmt.LabelLeft = true;
             this.cbVInvMgmt.LabelWidth = 100;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01
             this.cbVVdrReq.ControlDataCol = "VVdrReq";
             this.cbVVdrReq.ControlLabel = "VVdrReq";
             this.cbVVdrReq.DisplayOnly = false;
-            this.cbVVdrReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cbVVdrReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVVdrReq.ErroCode = 0;
             this.cbVVdrReq.LabelLeft = true;
             this.cbVVdrReq.LabelWidth = 80;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.cbVDisaFlag.ControlDataCol = "VDisaFlag";
             this.cbVDisaFlag.ControlLabel = "VDisaFlag";
             this.cbVDisaFlag.DisplayOnly = false;
-            this.cbVDisaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cbVDisaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVDisaFlag.ErroCode = 0;
             this.cbVDisaFlag.LabelLeft = true;
             this.cbVDisaFlag.LabelWidth = 80;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01
             this.numVSpaKeepDay.ControlLabel = "VSpaKeepDay";
             this.numVSpaKeepDay.DecimalPlaces = 2;
             this.numVSpaKeepDay.DisplayOnly = false;
-            this.numVSpaKeepDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.numVSpaKeepDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numVSpaKeepDay.ErroCode = 0;
             this.numVSpaKeepDay.LabelWidth = 100;
             this.numVSpaKeepDay.LanguageColumn = "VSpaKeepDay";
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01
             this.numVSpaKeepDay.TabIndex = 4;
             this.numVSpaKeepDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVSpaKeepDay.ThousandSeparator = false;
-            this.numVSpaKeepDay.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numVSpaKeepDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVRejectWh
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.cbVRejectWh.ControlDataCol = "VRejectWh";
             this.cbVRejectWh.ControlLabel = "VRejectWh";
             this.cbVRejectWh.DisplayOnly = false;
-            this.cbVRejectWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cbVRejectWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVRejectWh.ErroCode = 0;
             this.cbVRejectWh.LabelLeft = true;
             this.cbVRejectWh.LabelWidth = 100;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC01
             this.txtVPfCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPfCode.ControlLabel = "VPfCode";
             this.txtVPfCode.DisplayOnly = false;
-            this.txtVPfCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DenyEdit;
+            this.txtVPfCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPfCode.ErroCode = 0;
             this.txtVPfCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPfCode.LabelWidth = 70;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01
             this.txtVPfName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPfName.ControlLabel = "VPfName";
             this.txtVPfName.DisplayOnly = false;
-            this.txtVPfName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DenyEdit;
+            this.txtVPfName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPfName.ErroCode = 0;
             this.txtVPfName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPfName.LabelWidth = 70;
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC01
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC01
             this.cobVCheckIn.ControlLabel = "中转库检验1";
             this.cobVCheckIn.DisplayOnly = false;
             this.cobVCheckIn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCheckIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cobVCheckIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCheckIn.ErroCode = 0;
             this.cobVCheckIn.LabelWidth = 70;
             this.cobVCheckIn.LanguageColumn = "VCheckIn";
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC01
             this.cobVBackPlace.ControlLabel = "返件终点1";
             this.cobVBackPlace.DisplayOnly = false;
             this.cobVBackPlace.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBackPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ImportantEdit;
+            this.cobVBackPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBackPlace.ErroCode = 0;
             this.cobVBackPlace.LabelWidth = 60;
             this.cobVBackPlace.LanguageColumn = "VBackPlace";

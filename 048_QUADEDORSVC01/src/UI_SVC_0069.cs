@@ -7,11 +7,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TemplateForms.I;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using FaultWarehouseSVCProxy = QUADEDOR.Proxy.FaultWarehouseSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -63,15 +63,15 @@ namespace QUADEDOR.SVC01
             // the requirement and clears them, so stale values are never saved.
             if (cbVRejectWh.ControlValueBool)
             {
-                this.txtVPfCode.EditMode = ControlEditMode.ImportantEdit;
-                this.txtVPfName.EditMode = ControlEditMode.ImportantEdit;
+                this.txtVPfCode.EditMode = ControlEditMode.AnyEdit;
+                this.txtVPfName.EditMode = ControlEditMode.AnyEdit;
                 this.txtVPfCode.MustFill = true;
                 this.txtVPfName.MustFill = true;
             }
             else
             {
-                this.txtVPfCode.EditMode = ControlEditMode.DenyEdit;
-                this.txtVPfName.EditMode = ControlEditMode.DenyEdit;
+                this.txtVPfCode.EditMode = ControlEditMode.NoEdit;
+                this.txtVPfName.EditMode = ControlEditMode.NoEdit;
                 this.txtVPfCode.MustFill = false;
                 this.txtVPfName.MustFill = false;
                 this.txtVPfCode.Clear();
@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.UnCheckAll, ToolButton.Query, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new String[][] { new String[] { "ReCheck" }};
         }
 
@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC01
             {
                 case ToolButton.CheckAll:
                     return DoCheckAll();
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     return DoUnCheckAll();
                 case ToolButton.Save:
                     return DoSave();

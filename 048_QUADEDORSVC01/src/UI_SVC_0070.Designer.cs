@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC01
             this.cobVBILLKINDQuery.ControlLabel = "userLabel1";
             this.cobVBILLKINDQuery.DisplayOnly = false;
             this.cobVBILLKINDQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDQuery.ErroCode = 0;
             this.cobVBILLKINDQuery.LabelWidth = 100;
             this.cobVBILLKINDQuery.LanguageColumn = "VBILLKIND";
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             this.cobVBILLKINDMntn.ControlLabel = "userLabel1";
             this.cobVBILLKINDMntn.DisplayOnly = false;
             this.cobVBILLKINDMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVBILLKINDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBILLKINDMntn.ErroCode = 0;
             this.cobVBILLKINDMntn.LabelWidth = 100;
             this.cobVBILLKINDMntn.LanguageColumn = "VBILLKIND";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
             this.txtVLevel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLevel.ControlLabel = "userLabel1";
             this.txtVLevel.DisplayOnly = false;
-            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLevel.ErroCode = 0;
             this.txtVLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevel.LabelWidth = 100;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.txtVLevelDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLevelDesc.ControlLabel = "userLabel1";
             this.txtVLevelDesc.DisplayOnly = false;
-            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLevelDesc.ErroCode = 0;
             this.txtVLevelDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevelDesc.LabelWidth = 100;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt1.ControlLabel = "userLabel1";
             this.numNAmt1.DecimalPlaces = 0;
             this.numNAmt1.DisplayOnly = false;
-            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt1.ErroCode = 0;
             this.numNAmt1.LabelWidth = 100;
             this.numNAmt1.LanguageColumn = "NAmt1";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt1.TabIndex = 8;
             this.numNAmt1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt1.ThousandSeparator = false;
-            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmt2
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt2.ControlLabel = "userLabel1";
             this.numNAmt2.DecimalPlaces = 0;
             this.numNAmt2.DisplayOnly = false;
-            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt2.ErroCode = 0;
             this.numNAmt2.LabelWidth = 100;
             this.numNAmt2.LanguageColumn = "NAmt2";
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt2.TabIndex = 9;
             this.numNAmt2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt2.ThousandSeparator = false;
-            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobSvcArea
             // 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "nSvcArea";
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC01
             this.numSvcHQ.ControlLabel = "userLabel1";
             this.numSvcHQ.DecimalPlaces = 2;
             this.numSvcHQ.DisplayOnly = false;
-            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numSvcHQ.ErroCode = 0;
             this.numSvcHQ.LabelWidth = 100;
             this.numSvcHQ.LanguageColumn = "";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC01
             this.numSvcHQ.TabStop = false;
             this.numSvcHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSvcHQ.ThousandSeparator = false;
-            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSvcHQ.Visible = false;
             // 
             // cobSvcAreaQ
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcAreaQ.ControlLabel = "userLabel1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "nSvcArea";

@@ -5,16 +5,12 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Control;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WinFormsUI;
-using SOLRIFEN.UI.WinFormsUI.DekitDockingWindows;
-using SOLRIFEN.UI.WinFormsUI.MdiTabStrip;
-using SOLRIFEN.UI.WinFormsUI.SpecialControl;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
@@ -47,7 +43,7 @@ namespace QUADEDOR.SVC01
         }
         private void MyInit()
         {
-            base.SelectedStyle = STStyle.MD;  //默认主从表
+            base.SelectedStyle = STStyle.STSP;  //默认主从表
             this.PrimaryKey = "ID";
 
             //取得LoginKey
@@ -77,7 +73,7 @@ namespace QUADEDOR.SVC01
         {
             // The HQ value is copied only when no row is being added or edited. Returning false
             // reports an unparsable NSVCHQ value.
-            if (this.CurrentRowState == ContainerState.None)
+            if (this.CurrentRowState == ContainerState.NotModify)
             {
                 string[] tempvals = this.cobSvcArea.GetAssignColumnValues(new string[] { "NSVCHQ" });
                 decimal id = 0; bool sucess;
@@ -129,11 +125,11 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.buttonNew,   //新增
-                                                    ToolButton.buttonDelete,//删除
-                                                    ToolButton.buttonSave,    //储存
-                                                    ToolButton.buttonCancel,  //取消
-                                                    ToolButton.buttonQuery    //查询
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,   //新增
+                                                    ToolButton.Delete,//删除
+                                                    ToolButton.Save,    //储存
+                                                    ToolButton.Cancel,  //取消
+                                                    ToolButton.Refresh    //查询
             };
             //自定义按钮--通知人员级数资料
             this.SelfDefineButtons = new string[][] { new string[] { "LevelToPsn" } };
@@ -153,11 +149,11 @@ namespace QUADEDOR.SVC01
             this.iButtonIdx = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave: // 储存
+                case ToolButton.Save: // 储存
                     return DoSave();
-                case ToolButton.buttonQuery: // 查询
+                case ToolButton.Refresh: // 查询
                     return DoQuery();
-                case ToolButton.buttonMulLanguageMntn: //多语言
+                case ToolButton.MultiLanguage: //多语言
                     return SHowMulti();
                 default:
                     // The post-increment compares against the current index first, so "LevelToPsn"
@@ -190,7 +186,7 @@ namespace QUADEDOR.SVC01
         {
             bool success = false;
             SVCBillAdtLevel dc = GetSingleDC<SVCBillAdtLevel>();
-            List<SVCBillAdtLevel> beList = GetAllRowsFromGrid<SVCBillAdtLevel>(this.dgvSTSPBrowse);
+            List<SVCBillAdtLevel> beList = new List<SVCBillAdtLevel>(GetAllRowsFromGrid2<SVCBillAdtLevel>(this.dgvSTSPBrowse));
             // Only rows in the same service area as the edited row take part in the overlap check.
             // Remove shifts later rows down, so i-- re-reads the same slot.
             for (int i = 0; i < beList.Count; i++)
@@ -275,7 +271,7 @@ namespace QUADEDOR.SVC01
             {
                 try
                 {
-                    success = client.GetAdtLevelList(ref beList_Level, this.cobVBILLKINDQuery.ControlValueString, this.cobSvcAreaQ.ControlValueDecimal, loginkey);
+                    success = client.GetAdtLevelList(out beList_Level, this.cobVBILLKINDQuery.ControlValueString, this.cobSvcAreaQ.ControlValueDecimal, loginkey);
                 }
                 catch (Exception e)
                 { MessageBoxHelper.MessageBoxWarning(e.Message); }

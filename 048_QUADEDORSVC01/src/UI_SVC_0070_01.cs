@@ -5,8 +5,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.I.PublicFunctions.PublicData;
-using SOLRIFEN.UI.Common.I.PublicFunctions.PublicForm;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
@@ -54,7 +52,7 @@ namespace QUADEDOR.SVC01
 
         private void MyInit()
         {
-            this.SelectedStyle = STMM.STStyle.STDP_STSP;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             this.PrimaryKey = "ID";
             loginkey = GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
@@ -90,7 +88,7 @@ namespace QUADEDOR.SVC01
 
             // The HQ value is copied from the selected service area only while the row is being
             // modified. In any other state the change is accepted as is.
-            if (this.CurrentRowState == ContainerState.CONTAINERSTATE_MODIFY)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 // This reads only the first entry, the NSVCHQ column of the selected item. If it
                 // does not parse as a decimal, an error shows and the change is rejected.
@@ -140,7 +138,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Query, ToolButton.GetBill, ToolButton.MultiFence, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Refresh,  ToolButton.MultiLanguage, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[]{"LevelToPsn"}};
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -154,9 +152,9 @@ namespace QUADEDOR.SVC01
                     return DoAdd();
                 case ToolButton.Save:
                     return DoSave();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.MultiFence:
+                case ToolButton.MultiLanguage:
                     return SHowMulti();
                 default:                 
                     // iButtonIdx is reset to 91 just above, so the post-increment compares against
@@ -196,7 +194,7 @@ namespace QUADEDOR.SVC01
 
             QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel current = GetSingleDC< QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel>();
 
-            List< QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel> rows = GetAllRowsFromGrid< QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel>(this.dgvSTSPBrowse);
+            List< QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel> rows = new List< QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel>(GetAllRowsFromGrid2< QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCBillAdtLevel>(this.dgvSTSPBrowse));
 
             for (int i = 0; i < rows.Count; i++)
             {
@@ -269,7 +267,7 @@ namespace QUADEDOR.SVC01
                     // for no selection.
                     result =
                     ac.GetAdtLevelList(
-                         ref bizarrayList_Level,
+                         out bizarrayList_Level,
                          cobVBILLKINDQuery.ControlValueString,
                          cobSvcAreaQ.ControlValueDecimal,
                          loginkey);
@@ -506,7 +504,7 @@ namespace QUADEDOR.SVC01
             this.cobVBILLKINDQuery.ControlLabel = "userLabel1";
             this.cobVBILLKINDQuery.DisplayOnly = false;
             this.cobVBILLKINDQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDQuery.ErroCode = 0;
             this.cobVBILLKINDQuery.LabelWidth = 100;
             this.cobVBILLKINDQuery.LanguageColumn = "VBILLKIND";
@@ -533,7 +531,7 @@ namespace QUADEDOR.SVC01
             this.cobVBILLKINDMntn.ControlLabel = "userLabel1";
             this.cobVBILLKINDMntn.DisplayOnly = false;
             this.cobVBILLKINDMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.cobVBILLKINDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDMntn.ErroCode = 0;
             this.cobVBILLKINDMntn.LabelWidth = 100;
             this.cobVBILLKINDMntn.LanguageColumn = "VBILLKIND";
@@ -557,7 +555,7 @@ namespace QUADEDOR.SVC01
             this.txtVLevel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLevel.ControlLabel = "userLabel1";
             this.txtVLevel.DisplayOnly = false;
-            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLevel.ErroCode = 0;
             this.txtVLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevel.LabelWidth = 100;
@@ -585,7 +583,7 @@ namespace QUADEDOR.SVC01
             this.txtVLevelDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLevelDesc.ControlLabel = "userLabel1";
             this.txtVLevelDesc.DisplayOnly = false;
-            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLevelDesc.ErroCode = 0;
             this.txtVLevelDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevelDesc.LabelWidth = 100;
@@ -613,7 +611,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt1.ControlLabel = "userLabel1";
             this.numNAmt1.DecimalPlaces = 0;
             this.numNAmt1.DisplayOnly = false;
-            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt1.ErroCode = 0;
             this.numNAmt1.LabelWidth = 100;
             this.numNAmt1.LanguageColumn = "NAmt1";
@@ -636,7 +634,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt1.TabIndex = 8;
             this.numNAmt1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt1.ThousandSeparator = false;
-            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAmt1.Visible = false;
             // 
             // numNAmt2
@@ -648,7 +646,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt2.ControlLabel = "userLabel1";
             this.numNAmt2.DecimalPlaces = 0;
             this.numNAmt2.DisplayOnly = false;
-            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt2.ErroCode = 0;
             this.numNAmt2.LabelWidth = 100;
             this.numNAmt2.LanguageColumn = "NAmt2";
@@ -671,7 +669,7 @@ namespace QUADEDOR.SVC01
             this.numNAmt2.TabIndex = 9;
             this.numNAmt2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt2.ThousandSeparator = false;
-            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAmt2.Visible = false;
             // 
             // cobSvcArea
@@ -686,7 +684,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "nSvcArea";
@@ -710,7 +708,7 @@ namespace QUADEDOR.SVC01
             this.numSvcHQ.ControlLabel = "userLabel1";
             this.numSvcHQ.DecimalPlaces = 2;
             this.numSvcHQ.DisplayOnly = false;
-            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSvcHQ.ErroCode = 0;
             this.numSvcHQ.LabelWidth = 100;
             this.numSvcHQ.LanguageColumn = "";
@@ -733,7 +731,7 @@ namespace QUADEDOR.SVC01
             this.numSvcHQ.TabIndex = 5;
             this.numSvcHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSvcHQ.ThousandSeparator = false;
-            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSvcHQ.Visible = false;
             // 
             // cobSvcAreaQ
@@ -748,7 +746,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcAreaQ.ControlLabel = "userLabel1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeValueAndInitialItem;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "nSvcArea";

@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC01
             this.cobVBILLKINDQuery.ControlLabel = "userLabel1";
             this.cobVBILLKINDQuery.DisplayOnly = false;
             this.cobVBILLKINDQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDQuery.ErroCode = 0;
             this.cobVBILLKINDQuery.LabelWidth = 80;
             this.cobVBILLKINDQuery.LanguageColumn = "VBillKind";
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01
             this.cobBillKindMntn.ControlLabel = "userLabel1";
             this.cobBillKindMntn.DisplayOnly = false;
             this.cobBillKindMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillKindMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBillKindMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBillKindMntn.ErroCode = 0;
             this.cobBillKindMntn.LabelWidth = 100;
             this.cobBillKindMntn.LanguageColumn = "VBillKind";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC01
             this.qsPsn.ControlDataCol = "NPSN|VPSNNAME|VPSN";
             this.qsPsn.ControlLabel = "userLabel1";
             this.qsPsn.DisplayOnly = false;
-            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsn.ErroCode = 0;
             this.qsPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsn.IsShowError = true;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcAreaQ.ControlLabel = "userLabel1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 80;
             this.cobSvcAreaQ.LanguageColumn = "nSvcArea";
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "nSvcArea";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01
             this.qsAdtLevel.ControlDataCol = "NLEVEL|VLevelName|VLevel";
             this.qsAdtLevel.ControlLabel = "userLabel1";
             this.qsAdtLevel.DisplayOnly = false;
-            this.qsAdtLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsAdtLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAdtLevel.ErroCode = 0;
             this.qsAdtLevel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAdtLevel.IsShowError = true;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC01
             this.qsAdtLevelQuery.ControlDataCol = "";
             this.qsAdtLevelQuery.ControlLabel = "userLabel1";
             this.qsAdtLevelQuery.DisplayOnly = false;
-            this.qsAdtLevelQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsAdtLevelQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAdtLevelQuery.ErroCode = 0;
             this.qsAdtLevelQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAdtLevelQuery.IsShowError = true;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC01
             this.qsPsnQuery.ControlDataCol = "";
             this.qsPsnQuery.ControlLabel = "userLabel1";
             this.qsPsnQuery.DisplayOnly = false;
-            this.qsPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPsnQuery.ErroCode = 0;
             this.qsPsnQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPsnQuery.IsShowError = true;

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SYS03;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -79,7 +80,7 @@ namespace QUADEDOR.SVC01
         {
             // Only a record still being created loses its level. An existing record keeps the
             // level it was saved with.
-            if (gpbSTSPMaintain.RecordState == ContainerState.New)
+            if (gpbSTSPMaintain.RecordState == ContainerState.Add)
             {
                 qsAdtLevel.Clear();
             }
@@ -223,7 +224,7 @@ namespace QUADEDOR.SVC01
                 // Delete and save return directly and never reach the import check below.
                 case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.STSP_Save:
+                case ToolButton.Save:
                     return DoSave();
                 default:
                     break;
@@ -253,7 +254,7 @@ namespace QUADEDOR.SVC01
                 {
                     // DODetail is passed by ref and filled by the service. A query value of 0 or
                     // an empty one goes through unchanged as the filter.
-                    result = svc.GetSVCBillAdtLevelToPsnList(ref DODetail, cobVBILLKINDQuery.ControlValueString, cobSvcAreaQ.ControlValueDecimal, qsAdtLevelQuery.ControlValueDecimal, qsPsnQuery.ControlValueDecimal, loginkey);
+                    result = svc.GetSVCBillAdtLevelToPsnList(out DODetail, cobVBILLKINDQuery.ControlValueString, cobSvcAreaQ.ControlValueDecimal, qsAdtLevelQuery.ControlValueDecimal, qsPsnQuery.ControlValueDecimal, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -344,14 +345,14 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.STSP_New,
-                                                 ToolButton.STSP_Cancel, 
-                                                 ToolButton.STSP_Copy, 
+            this.CommonButtons = new ToolButton[]{ToolButton.Add,
+                                                 ToolButton.Cancel, 
+                                                 ToolButton.CopyRecord, 
                                                  ToolButton.Delete, 
-                                                 ToolButton.STSP_Save,
-                                                 ToolButton.STSP_Retrieve,
-                                                 ToolButton.STSP_Print,
-                                                 ToolButton.STSP_Help };
+                                                 ToolButton.Save,
+                                                 ToolButton.Refresh,
+                                                 ToolButton.Print,
+                                                 ToolButton.Help };
             // Each inner array is one group of extra toolbar buttons. This screen adds only the
             // Excel import.
             this.SelfDefineButtons = new string[][] { 

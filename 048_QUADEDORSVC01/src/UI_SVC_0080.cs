@@ -74,7 +74,7 @@ namespace QUADEDOR.SVC01
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.BTN_SAVE,ToolButton.BTN_CARCEL,ToolButton.BTN_INSERT,ToolButton.BTN_DELETE };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Save,ToolButton.Cancel,ToolButton.Insert,ToolButton.Delete };
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.BTN_CARCEL: result = DoCancel(); break;
-                case SOLRIFEN.UI.Common.ToolButton.BTN_SAVE: result = DoSave(); break;
+                case SOLRIFEN.UI.Common.ToolButton.Cancel: result = DoCancel(); break;
+                case SOLRIFEN.UI.Common.ToolButton.Save: result = DoSave(); break;
             }
             return result;
         }
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC01
                 using (QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SvcBaseMdaSVCClient percli = QUADEDOR.Proxy.ProxyInstance.GetSvcBaseMdaSVCClient())
                 {
                     BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCDealerLimTransgroupBE> be = new BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCDealerLimTransgroupBE>();
-                    result = percli.GetDlrLimTransgroupList(ref be, SvcHQ, qsDlr.ControlValueDecimal, qsBrch.ControlValueDecimal, cobTransGroup.ControlValueString, loginKey);
+                    result = percli.GetDlrLimTransgroupList(out be, SvcHQ, qsDlr.ControlValueDecimal, qsBrch.ControlValueDecimal, cobTransGroup.ControlValueString, loginKey);
                     if (result)
                     {
                         dgvMaintain.SetDataSource("DO_SVCDealerLimTransgroupBE", be);
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC01
                 BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCDealerLimTransgroupBE> be = new BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCDealerLimTransgroupBE>();
                 // Cancel reloads using the current filter values. If the filters changed after the
                 // last query, the grid gets rows for the new filters.
-                result = percli.GetDlrLimTransgroupList(ref be, SvcHQ, qsDlr.ControlValueDecimal, qsBrch.ControlValueDecimal, cobTransGroup.ControlValueString, loginKey);
+                result = percli.GetDlrLimTransgroupList(out be, SvcHQ, qsDlr.ControlValueDecimal, qsBrch.ControlValueDecimal, cobTransGroup.ControlValueString, loginKey);
                 if (result)
                 {
                     // Rows are matched by ID, so reloaded values overwrite the edited rows in
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.cobTransGroup.ControlLabel = "userLabel1";
             this.cobTransGroup.DisplayOnly = false;
             this.cobTransGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransGroup.ErroCode = 0;
             this.cobTransGroup.LabelWidth = 80;
             this.cobTransGroup.LanguageColumn = "VTransgroupDesc";
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC01
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC01
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;

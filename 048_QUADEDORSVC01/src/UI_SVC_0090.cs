@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC01
         {
             this.PrimaryKey = "Id";
             this.HasRetrievePanel = false;
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.BottomStyle;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             loginKey = this.GetLoginKey<LoginKey>();
             this.cobColor.BindingSource("COLOR");
             this.Shown += new EventHandler(UI_SVC_0090_Shown);
@@ -79,9 +79,9 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Modify,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save, 
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Close
             };
         }
@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC01
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     bResult = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC01
                 BindingList<FaultSPAOutStatusBE> dcList = new BindingList<FaultSPAOutStatusBE>();
                 // SvcHQ may trigger a remote lookup here on first use, before the list call is
                 // made.
-                bResult = clt.GetFaultSPAOutStatusList(ref dcList, SvcHQ, loginKey);
+                bResult = clt.GetFaultSPAOutStatusList(out dcList, SvcHQ, loginKey);
                 if (bResult)
                 {
                     this.dgvSTSPBrowse.SetDataSource<FaultSPAOutStatusBE>("DO_" + typeof(FaultSPAOutStatusBE).Name, dcList);
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "userLabel1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.ForceLengthLimit = false;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01
             this.txtStatusDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatusDesc.ControlLabel = "userLabel1";
             this.txtStatusDesc.DisplayOnly = false;
-            this.txtStatusDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndUpdate;
+            this.txtStatusDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStatusDesc.ErroCode = 0;
             this.txtStatusDesc.ForceLengthLimit = false;
             this.txtStatusDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC01
             this.numBeginTime.ControlLabel = "userLabel1";
             this.numBeginTime.DecimalPlaces = 2;
             this.numBeginTime.DisplayOnly = false;
-            this.numBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndUpdate;
+            this.numBeginTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBeginTime.ErroCode = 0;
             this.numBeginTime.LabelWidth = 100;
             this.numBeginTime.LanguageColumn = "NBeginTime";
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC01
             this.numBeginTime.TabIndex = 2;
             this.numBeginTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBeginTime.ThousandSeparator = true;
-            this.numBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBeginTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numEndTime
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC01
             this.numEndTime.ControlLabel = "userLabel1";
             this.numEndTime.DecimalPlaces = 2;
             this.numEndTime.DisplayOnly = false;
-            this.numEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndUpdate;
+            this.numEndTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numEndTime.ErroCode = 0;
             this.numEndTime.LabelWidth = 100;
             this.numEndTime.LanguageColumn = "NEndTime";
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC01
             this.numEndTime.TabIndex = 3;
             this.numEndTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numEndTime.ThousandSeparator = true;
-            this.numEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numEndTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobColor
             // 
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC01
             this.cobColor.ControlLabel = "userLabel1";
             this.cobColor.DisplayOnly = false;
             this.cobColor.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndUpdate;
+            this.cobColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobColor.ErroCode = 0;
             this.cobColor.LabelWidth = 100;
             this.cobColor.LanguageColumn = "VColor";

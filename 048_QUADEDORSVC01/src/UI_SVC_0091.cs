@@ -6,10 +6,11 @@ using System.Reflection;
 using System.Text;
 
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Components;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -39,7 +40,7 @@ namespace QUADEDOR.SVC01
             HasRetrievePanel = false;//请设置为False 固定为False 
 
             //默认上下Panel的方式 
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.ST_MM;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             //-------------------固定參數-------------------//
 
             loginKey = base.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
@@ -51,14 +52,14 @@ namespace QUADEDOR.SVC01
         {
             //重写需要的功能按钮
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonInsert,
-                ToolButton.buttonExport,
-                ToolButton.buttonSave,
-                ToolButton.buttonCopy,
-                ToolButton.buttonExit,
-                ToolButton.buttonDelete,
-                ToolButton.buttonExcel,
-                ToolButton.buttonQuery};
+                ToolButton.Insert,
+                ToolButton.ExportToExcel,
+                ToolButton.Save,
+                ToolButton.CopyRecord,
+                ToolButton.Close,
+                ToolButton.Delete,
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh};
             //新增自已需要的按钮
             SelfDefineButtons = new string[][] { 
                             new string[] { "Out" },new string[]{"PartUnion"}};
@@ -70,12 +71,12 @@ namespace QUADEDOR.SVC01
             ContainerState cere = CurrentRowState;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     // The Excel button is routed to a fresh query rather than a spreadsheet
                     // export.
                     flag = DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     flag = DoSave();
                     break;
                 default:
@@ -86,7 +87,7 @@ namespace QUADEDOR.SVC01
                         #region 导出
                         // Export and merge both require browse state and at least one grid row. In
                         // any other state the handler returns false before doing anything.
-                        if (cere != SOLRIFEN.UI.UserControls.ContainerState.BROWSE || dgvSTSPBrowse.Rows.Count == 0)
+                        if (cere != SOLRIFEN.UI.UserControls.ContainerState.NotModify || dgvSTSPBrowse.Rows.Count == 0)
                             return false;
                         flag = DoExport();
                         if (flag)
@@ -98,7 +99,7 @@ namespace QUADEDOR.SVC01
                     else if (itemIndex == 92)
                     {
                         #region 合并
-                        if (cere != SOLRIFEN.UI.UserControls.ContainerState.BROWSE || dgvSTSPBrowse.Rows.Count == 0)
+                        if (cere != SOLRIFEN.UI.UserControls.ContainerState.NotModify || dgvSTSPBrowse.Rows.Count == 0)
                             return false;
                         flag = PopUpUnionForm();
                         #endregion

@@ -6,7 +6,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SvcBaseJalriviaSVCProxy;
+using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -99,9 +99,9 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.SelectAll, 
-                                                ToolButton.ClearSelection, 
-                                                ToolButton.Exit
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll, 
+                                                ToolButton.UncheckAll, 
+                                                ToolButton.Close
                                             };
             SelfDefineButtons = new string[1][] { 
                 new string[] { "Ok" }
@@ -114,13 +114,13 @@ namespace QUADEDOR.SVC01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     DoCheck(true);
                     break;
-                case ToolButton.ClearSelection:
+                case ToolButton.UncheckAll:
                     DoCheck(false);
                     break;
 
@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC01
             try
             {
                         BindingList<Union> oList = new BindingList<Union>();
-                        using (SvcBaseJalriviaSVCClient oSvr = ProxyInstance.GetSvcBaseJalriviaSVCClient())
+                        using (SvcBaseMdaSVCClient oSvr = ProxyInstance.GetSvcBaseMdaSVCClient())
                         {
                             oList = oSvr.GetPartToUnionList(PartID, loginKey);
                         }                       
@@ -176,8 +176,8 @@ namespace QUADEDOR.SVC01
                 BindingList<Union> oList = 
                         dgvMaintain.GetModifiedRows2<Union>();  
                   
-                using (SvcBaseJalriviaSVCClient oSvr =
-                        ProxyInstance.GetSvcBaseJalriviaSVCClient())
+                using (SvcBaseMdaSVCClient oSvr =
+                        ProxyInstance.GetSvcBaseMdaSVCClient())
                 {
                     // The part ID goes with the list because each Union row is linked to this
                     // part, not saved on its own.
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
                     // 把修改過的 row 的 RowStatus 設為 normal
                     // bResult == true 才要寫這段
                     if (bResult == true)
-                                base.SetValueToGrid<Union>(
+                                base.SetValueToGrid(
                                                         oList, "ID");
                  
             }

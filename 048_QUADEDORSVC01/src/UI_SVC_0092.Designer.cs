@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID:";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unlock;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC01
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "总成名称:";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识:";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.ControlLabel = "停用日期:";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unlock;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 4;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsUnion
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.qsUnion.ControlDataCol = "NPart|NPart";
             this.qsUnion.ControlLabel = "对应部位:";
             this.qsUnion.DisplayOnly = true;
-            this.qsUnion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.qsUnion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsUnion.ErroCode = 0;
             this.qsUnion.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnion.IsShowError = true;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.txtPartName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPartName.ControlLabel = "所属部位名称";
             this.txtPartName.DisplayOnly = false;
-            this.txtPartName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unlock;
+            this.txtPartName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPartName.ErroCode = 0;
             this.txtPartName.ForceLengthLimit = false;
             this.txtPartName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "userLabel1";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -10,6 +10,8 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -39,7 +41,7 @@ namespace QUADEDOR.SVC01
         {
             this.PrimaryKey = "ID";//主键
             this.HasRetrievePanel = false;//是否有查询面板
-            this.SelectedStyle = STStyle.SheetModel;//设定模式
+            this.SelectedStyle = STStyle.STSP;//设定模式
             // The login key is read once here and reused for every service call on this screen.
             loginKey = base.GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();//获得登录信息
             //Event
@@ -55,14 +57,14 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Export,
-                ToolButton.Query,
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.AddNew,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Modify,
-                ToolButton.Up,
-                ToolButton.Next
+ 
+                ToolButton.NextRecord
             };
             // Each inner array adds one custom button. Their positions decide the item indexes
             // checked in ToolStripItemClick.
@@ -84,7 +86,7 @@ namespace QUADEDOR.SVC01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -99,7 +101,7 @@ namespace QUADEDOR.SVC01
                         // Export reads the rows shown in the grid, so it runs only in browse
                         // state. Otherwise unsaved edits would be mixed in. It returns false
                         // without a message.
-                        if (pageState != ContainerState.BrowseState) return false;
+                        if (pageState != ContainerState.NotModify) return false;
 
                         result = DoExport();
                         if (result)
@@ -111,7 +113,7 @@ namespace QUADEDOR.SVC01
                     {
                         // The quick-edit window needs a selected row in browse state. With an
                         // empty grid there is no cell to read the assembly id from.
-                        if (pageState != ContainerState.BrowseState || this.dgvSTSPBrowse.Rows.Count == 0)
+                        if (pageState != ContainerState.NotModify || this.dgvSTSPBrowse.Rows.Count == 0)
                             return false;
 
                         result = PopUpSpaForm();

@@ -7,6 +7,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -111,9 +112,9 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {                
-                ToolButton.CheckAllButton, 
-                ToolButton.CheckNotAllButton, 
-                ToolButton.CancelButton 
+                ToolButton.CheckAll, 
+                ToolButton.UncheckAll, 
+                ToolButton.Cancel 
         };
 
             this.SelfDefineButtons = new string[][]{ 
@@ -134,13 +135,13 @@ namespace QUADEDOR.SVC01
 
             switch ((ToolButton)itemIndex)
             {                
-                case ToolButton.CancelButton:
+                case ToolButton.Cancel:
                     this.Close();
                     break;
-                case ToolButton.CheckAllButton:
+                case ToolButton.CheckAll:
                     DoCheck(true);
                     break;
-                case ToolButton.CheckNotAllButton:
+                case ToolButton.UncheckAll:
                     DoCheck(false);
                     break;
                 default:
@@ -214,7 +215,7 @@ namespace QUADEDOR.SVC01
                     // The service may fill in IDs for new rows through the ref list; they are
                     // copied back into the grid by ID so a second save updates rather than
                     // inserts.
-                    SetValueToGrid<PdaSpa>(lSpa, "ID");
+                    SetValueToGrid(lSpa, "ID");
                 }
             }
             catch (Exception ex)

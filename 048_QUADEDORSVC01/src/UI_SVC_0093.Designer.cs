@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.LabelWidth = 100;
             // 
             // txtSpaName
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC01
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "备件名称1";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.txtSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSpaName.LabelWidth = 100;
             // 
             // txtUnionName
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC01
             this.txtUnionName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnionName.ControlLabel = "所属总成名称1";
             this.txtUnionName.DisplayOnly = false;
-            this.txtUnionName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtUnionName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnionName.ErroCode = 0;
             this.txtUnionName.ForceLengthLimit = false;
             this.txtUnionName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.txtUnionName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUnionName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUnionName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUnionName.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.txtUnionName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtUnionName.LabelWidth = 100;
             // 
             // chkStop
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC01
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC01
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(120, 27);
             this.chkStop.TabIndex = 5;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.ControlLabel = "停用日期1";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LanguageColumn = "DStopDate";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 7;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsUnionId
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC01
             this.qsUnionId.ControlDataCol = "NUnion|NUnion|NUnion";
             this.qsUnionId.ControlLabel = "所属总成ID1";
             this.qsUnionId.DisplayOnly = true;
-            this.qsUnionId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsUnionId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsUnionId.ErroCode = 0;
             this.qsUnionId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnionId.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01
             this.qsUnionId.Size = new System.Drawing.Size(236, 27);
             this.qsUnionId.SubordinateLength = 0;
             this.qsUnionId.TabIndex = 3;
-            this.qsUnionId.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.qsUnionId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOperatorId
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
             this.txtOperatorId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperatorId.ControlLabel = "停用操作员id1";
             this.txtOperatorId.DisplayOnly = false;
-            this.txtOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOperatorId.ErroCode = 0;
             this.txtOperatorId.ForceLengthLimit = false;
             this.txtOperatorId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC01
             this.txtOperatorId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOperatorId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOperatorId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.txtOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtOperatorId.Visible = false;
             this.txtOperatorId.LabelWidth = 100;
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC01
             this.txtUnionCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnionCode.ControlLabel = "所属总成代码1";
             this.txtUnionCode.DisplayOnly = false;
-            this.txtUnionCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtUnionCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnionCode.ErroCode = 0;
             this.txtUnionCode.ForceLengthLimit = false;
             this.txtUnionCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC01
             this.txtUnionCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtUnionCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUnionCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUnionCode.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.txtUnionCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtUnionCode.Visible = false;
             this.txtUnionCode.LabelWidth = 100;
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.txtVPda.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPda.ControlLabel = "备件代码1";
             this.txtVPda.DisplayOnly = false;
-            this.txtVPda.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVPda.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPda.ErroCode = 0;
             this.txtVPda.ForceLengthLimit = false;
             this.txtVPda.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC01
             this.txtVPda.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPda.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPda.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPda.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+            this.txtVPda.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVPda.Visible = false;
             this.txtVPda.LabelWidth = 100;
             // 

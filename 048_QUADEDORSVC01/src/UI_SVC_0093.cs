@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -29,7 +30,7 @@ namespace QUADEDOR.SVC01
             // "ID" is the primary key the template uses to match grid rows.
             base.PrimaryKey = "ID";
             base.HasRetrievePanel = false;
-            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.MultiSelected;
+            base.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             loginKey = GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SVC_0093_Load);
             this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(chkStop_CheckedChanged);
@@ -41,8 +42,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.SEPARATORLINE,ToolButton.SAVE,ToolButton.QUERY,
-            ToolButton.EXCEL, ToolButton.MANPRINT, ToolButton.MANSHOT, ToolButton.HELP,ToolButton.OUT
+ ToolButton.Save,ToolButton.Refresh,
+            ToolButton.ExportToExcel,  ToolButton.Help,ToolButton.Close
             };
 
             base.SelfDefineButtons = new string[1][] { new string[] { "Out"} };
@@ -53,10 +54,10 @@ namespace QUADEDOR.SVC01
             bool blResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     blResult = DoSave();
                     break;
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     blResult = DoQuery();
                     break;
                 default:
@@ -69,7 +70,7 @@ namespace QUADEDOR.SVC01
                         }
                         // Export reads the grid rows, so it runs only in browse state, not while a
                         // row is being edited.
-                        if (this.CurrentRowState != ContainerState.Browse)
+                        if (this.CurrentRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxError("30392");   //浏览状态
                             return false;

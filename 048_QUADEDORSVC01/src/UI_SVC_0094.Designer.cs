@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC01
             this.txtFaultName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultName.ControlLabel = "故障名称1";
             this.txtFaultName.DisplayOnly = false;
-            this.txtFaultName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtFaultName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaultName.ErroCode = 0;
             this.txtFaultName.ForceLengthLimit = false;
             this.txtFaultName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.ControlLabel = "停用日期1";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 3;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOperatorId
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC01
             this.txtOperatorId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperatorId.ControlLabel = "停用人员id1";
             this.txtOperatorId.DisplayOnly = false;
-            this.txtOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperatorId.ErroCode = 0;
             this.txtOperatorId.ForceLengthLimit = false;
             this.txtOperatorId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC01
             this.txtVFault.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFault.ControlLabel = "故障代码1";
             this.txtVFault.DisplayOnly = false;
-            this.txtVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFault.ErroCode = 0;
             this.txtVFault.ForceLengthLimit = false;
             this.txtVFault.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -10,6 +10,8 @@ using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -27,7 +29,7 @@ namespace QUADEDOR.SVC01
             // being maintained.
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.OnlyMaintainPageNoRetrieve;
+            this.SelectedStyle = STStyle.STSP;
             // The login key is read once at construction and reused for every service call on this
             // screen.
             this.loginKey = GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
@@ -36,7 +38,7 @@ namespace QUADEDOR.SVC01
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.Save, ToolButton.Export, ToolButton.Query, ToolButton.MainXiaJiSelf, ToolButton.MainSanJiSelf, ToolButton.None, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Refresh,    ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Out" } };
         }
 
@@ -48,7 +50,7 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Save:
                     isSuccess = this.DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     isSuccess = this.DoQuery();
                     break;
                 //明细表导出
@@ -63,7 +65,7 @@ namespace QUADEDOR.SVC01
                         }
                         // Export is refused while a row is being edited, so the file reflects only
                         // saved grid contents.
-                        if (this.CurrentRowState != ContainerState.Browse)
+                        if (this.CurrentRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxError("30392");
                             return false;

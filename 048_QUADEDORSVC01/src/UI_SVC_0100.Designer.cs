@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC01
             this.txtvVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvVIN.ControlLabel = "userLabel1";
             this.txtvVIN.DisplayOnly = false;
-            this.txtvVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvVIN.ErroCode = 0;
             this.txtvVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVIN.LabelWidth = 100;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.txtvVINMntn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvVINMntn.ControlLabel = "userLabel1";
             this.txtvVINMntn.DisplayOnly = false;
-            this.txtvVINMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvVINMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvVINMntn.ErroCode = 0;
             this.txtvVINMntn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVINMntn.LabelWidth = 100;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC01
             this.txtvEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvEngine.ControlLabel = "userLabel1";
             this.txtvEngine.DisplayOnly = false;
-            this.txtvEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvEngine.ErroCode = 0;
             this.txtvEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvEngine.LabelWidth = 100;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.txtvCert.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvCert.ControlLabel = "userLabel1";
             this.txtvCert.DisplayOnly = false;
-            this.txtvCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvCert.ErroCode = 0;
             this.txtvCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvCert.LabelWidth = 100;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01
             this.txtvSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvSalType.ControlLabel = "销售车型1";
             this.txtvSalType.DisplayOnly = false;
-            this.txtvSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvSalType.ErroCode = 0;
             this.txtvSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvSalType.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC01
             this.dtdOfflineDate.ControlDataCol = "dOfflineDate";
             this.dtdOfflineDate.ControlLabel = "userLabel1";
             this.dtdOfflineDate.DisplayOnly = false;
-            this.dtdOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtdOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdOfflineDate.ErroCode = 0;
             this.dtdOfflineDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdOfflineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
             this.dtdOfflineDate.Size = new System.Drawing.Size(232, 27);
             this.dtdOfflineDate.TabIndex = 6;
             this.dtdOfflineDate.TabStop = false;
-            this.dtdOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDCREATEDATE
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC01
             this.dtDCREATEDATE.ControlDataCol = "DCREATEDATE";
             this.dtDCREATEDATE.ControlLabel = "userLabel1";
             this.dtDCREATEDATE.DisplayOnly = false;
-            this.dtDCREATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDCREATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCREATEDATE.ErroCode = 0;
             this.dtDCREATEDATE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCREATEDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC01
             this.dtDCREATEDATE.Size = new System.Drawing.Size(232, 27);
             this.dtDCREATEDATE.TabIndex = 7;
             this.dtDCREATEDATE.TabStop = false;
-            this.dtDCREATEDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCREATEDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numnMntnMile
             // 
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnMile.ControlLabel = "userLabel1";
             this.numnMntnMile.DecimalPlaces = 2;
             this.numnMntnMile.DisplayOnly = false;
-            this.numnMntnMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnMntnMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnMntnMile.ErroCode = 0;
             this.numnMntnMile.LabelWidth = 100;
             this.numnMntnMile.LanguageColumn = "nMntnMile";
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnMile.TabStop = false;
             this.numnMntnMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnMntnMile.ThousandSeparator = false;
-            this.numnMntnMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numnMntnMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtdMntnDate
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC01
             this.dtdMntnDate.ControlDataCol = "dMntnDate";
             this.dtdMntnDate.ControlLabel = "userLabel1";
             this.dtdMntnDate.DisplayOnly = false;
-            this.dtdMntnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtdMntnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdMntnDate.ErroCode = 0;
             this.dtdMntnDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdMntnDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC01
             this.dtdMntnDate.Size = new System.Drawing.Size(232, 27);
             this.dtdMntnDate.TabIndex = 10;
             this.dtdMntnDate.TabStop = false;
-            this.dtdMntnDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdMntnDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numnMntnTime
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnTime.ControlLabel = "userLabel1";
             this.numnMntnTime.DecimalPlaces = 2;
             this.numnMntnTime.DisplayOnly = false;
-            this.numnMntnTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnMntnTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnMntnTime.ErroCode = 0;
             this.numnMntnTime.LabelWidth = 100;
             this.numnMntnTime.LanguageColumn = "nMntnTime";
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnTime.TabStop = false;
             this.numnMntnTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnMntnTime.ThousandSeparator = false;
-            this.numnMntnTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numnMntnTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtdClmDate
             // 
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC01
             this.dtdClmDate.ControlDataCol = "dClmDate";
             this.dtdClmDate.ControlLabel = "userLabel1";
             this.dtdClmDate.DisplayOnly = false;
-            this.dtdClmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtdClmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdClmDate.ErroCode = 0;
             this.dtdClmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdClmDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC01
             this.dtdClmDate.Size = new System.Drawing.Size(232, 27);
             this.dtdClmDate.TabIndex = 13;
             this.dtdClmDate.TabStop = false;
-            this.dtdClmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdClmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numnClmMile
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.numnClmMile.ControlLabel = "userLabel1";
             this.numnClmMile.DecimalPlaces = 2;
             this.numnClmMile.DisplayOnly = false;
-            this.numnClmMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnClmMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnClmMile.ErroCode = 0;
             this.numnClmMile.LabelWidth = 100;
             this.numnClmMile.LanguageColumn = "nClmMile";
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC01
             this.numnClmMile.TabStop = false;
             this.numnClmMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnClmMile.ThousandSeparator = false;
-            this.numnClmMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numnClmMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVStopSVC
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC01
             this.cbVStopSVC.ControlDataCol = "VStopSVC";
             this.cbVStopSVC.ControlLabel = "停止索赔1";
             this.cbVStopSVC.DisplayOnly = false;
-            this.cbVStopSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStopSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStopSVC.ErroCode = 0;
             this.cbVStopSVC.LabelLeft = true;
             this.cbVStopSVC.LabelWidth = 100;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC01
             this.cbVStopPDI.ControlDataCol = "VStopPDI";
             this.cbVStopPDI.ControlLabel = "停止售前检查1";
             this.cbVStopPDI.DisplayOnly = false;
-            this.cbVStopPDI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStopPDI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStopPDI.ErroCode = 0;
             this.cbVStopPDI.LabelLeft = true;
             this.cbVStopPDI.LabelWidth = 100;
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC01
             this.cbVStopAppMNT.ControlDataCol = "VStopAppMNT";
             this.cbVStopAppMNT.ControlLabel = "停止特殊保养1";
             this.cbVStopAppMNT.DisplayOnly = false;
-            this.cbVStopAppMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStopAppMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStopAppMNT.ErroCode = 0;
             this.cbVStopAppMNT.LabelLeft = true;
             this.cbVStopAppMNT.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.SVC01
             this.txtVSvcSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcSeriesText.ControlLabel = "车系1";
             this.txtVSvcSeriesText.DisplayOnly = false;
-            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeriesText.ErroCode = 0;
             this.txtVSvcSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeriesText.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC01
             this.txtVProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductCode.ControlLabel = "产品代码1";
             this.txtVProductCode.DisplayOnly = false;
-            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProductCode.ErroCode = 0;
             this.txtVProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductCode.LabelWidth = 100;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC01
             this.cbVStopMNT.ControlDataCol = "VStopMNT";
             this.cbVStopMNT.ControlLabel = "停止保养1";
             this.cbVStopMNT.DisplayOnly = false;
-            this.cbVStopMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStopMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStopMNT.ErroCode = 0;
             this.cbVStopMNT.LabelLeft = true;
             this.cbVStopMNT.LabelWidth = 100;

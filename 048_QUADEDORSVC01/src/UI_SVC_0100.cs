@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.System;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.I.Global;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC01
@@ -129,10 +127,10 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[]{            
             ToolButton.Save,
-            ToolButton.Query,
+            ToolButton.Refresh,
             ToolButton.Cancel,
-            ToolButton.Return,
-            ToolButton.Last
+            ToolButton.Close,
+            ToolButton.LastRecord
             };
         }
 
@@ -144,7 +142,7 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();
@@ -179,7 +177,7 @@ namespace QUADEDOR.SVC01
                 {
                     // be_Customer is passed by ref so the service fills it in place. The same
                     // instance is reused on every query.
-                    bResult = client.GetCustomerVehicleInfo(ref be_Customer, txtvVIN.ControlValueString, 0, loginkey);
+                    bResult = client.GetCustomerVehicleInfo(out be_Customer, txtvVIN.ControlValueString, 0, loginkey);
                 }
                 catch (Exception ex)
                 {

@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.txtvVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvVIN.ControlLabel = "userLabel1";
             this.txtvVIN.DisplayOnly = false;
-            this.txtvVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtvVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvVIN.ErroCode = 0;
             this.txtvVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVIN.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC01
             this.txtvVINMntn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvVINMntn.ControlLabel = "userLabel1";
             this.txtvVINMntn.DisplayOnly = false;
-            this.txtvVINMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtvVINMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvVINMntn.ErroCode = 0;
             this.txtvVINMntn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVINMntn.LabelWidth = 100;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.txtvEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvEngine.ControlLabel = "userLabel1";
             this.txtvEngine.DisplayOnly = false;
-            this.txtvEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtvEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvEngine.ErroCode = 0;
             this.txtvEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvEngine.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.txtvCert.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvCert.ControlLabel = "userLabel1";
             this.txtvCert.DisplayOnly = false;
-            this.txtvCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtvCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvCert.ErroCode = 0;
             this.txtvCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvCert.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.txtvSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvSalType.ControlLabel = "userLabel1";
             this.txtvSalType.DisplayOnly = false;
-            this.txtvSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtvSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvSalType.ErroCode = 0;
             this.txtvSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvSalType.LabelWidth = 100;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01
             this.txtVVehicletype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicletype.ControlLabel = "userLabel1";
             this.txtVVehicletype.DisplayOnly = false;
-            this.txtVVehicletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVVehicletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicletype.ErroCode = 0;
             this.txtVVehicletype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicletype.LabelWidth = 100;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC01
             this.txtvBrandText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvBrandText.ControlLabel = "userLabel1";
             this.txtvBrandText.DisplayOnly = false;
-            this.txtvBrandText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtvBrandText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvBrandText.ErroCode = 0;
             this.txtvBrandText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvBrandText.LabelWidth = 100;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC01
             this.dtdOfflineDate.ControlDataCol = "dOfflineDate";
             this.dtdOfflineDate.ControlLabel = "userLabel1";
             this.dtdOfflineDate.DisplayOnly = false;
-            this.dtdOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtdOfflineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdOfflineDate.ErroCode = 0;
             this.dtdOfflineDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdOfflineDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC01
             this.dtdOfflineDate.Size = new System.Drawing.Size(232, 27);
             this.dtdOfflineDate.TabIndex = 6;
             this.dtdOfflineDate.TabStop = false;
-            this.dtdOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdOfflineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDCREATEDATE
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC01
             this.dtDCREATEDATE.ControlDataCol = "DCREATEDATE";
             this.dtDCREATEDATE.ControlLabel = "userLabel1";
             this.dtDCREATEDATE.DisplayOnly = false;
-            this.dtDCREATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtDCREATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCREATEDATE.ErroCode = 0;
             this.dtDCREATEDATE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCREATEDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC01
             this.dtDCREATEDATE.Size = new System.Drawing.Size(232, 27);
             this.dtDCREATEDATE.TabIndex = 7;
             this.dtDCREATEDATE.TabStop = false;
-            this.dtDCREATEDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDCREATEDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobnVehicleClass
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC01
             this.cobnVehicleClass.ControlLabel = "userLabel1";
             this.cobnVehicleClass.DisplayOnly = false;
             this.cobnVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobnVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnVehicleClass.ErroCode = 0;
             this.cobnVehicleClass.LabelWidth = 100;
             this.cobnVehicleClass.LanguageColumn = "nVehicleClass";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC01
             this.cobnVehicleClass.SelectedIndex = -1;
             this.cobnVehicleClass.Size = new System.Drawing.Size(232, 27);
             this.cobnVehicleClass.TabIndex = 8;
-            this.cobnVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobnVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnMntnMile
             // 
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnMile.ControlLabel = "userLabel1";
             this.numnMntnMile.DecimalPlaces = 2;
             this.numnMntnMile.DisplayOnly = false;
-            this.numnMntnMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numnMntnMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnMntnMile.ErroCode = 0;
             this.numnMntnMile.LabelWidth = 100;
             this.numnMntnMile.LanguageColumn = "nMntnMile";
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnMile.TabIndex = 9;
             this.numnMntnMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnMntnMile.ThousandSeparator = false;
-            this.numnMntnMile.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveFloat;
+            this.numnMntnMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtdMntnDate
             // 
@@ -445,7 +445,7 @@ namespace QUADEDOR.SVC01
             this.dtdMntnDate.ControlDataCol = "dMntnDate";
             this.dtdMntnDate.ControlLabel = "userLabel1";
             this.dtdMntnDate.DisplayOnly = false;
-            this.dtdMntnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtdMntnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdMntnDate.ErroCode = 0;
             this.dtdMntnDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdMntnDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC01
             this.dtdMntnDate.Size = new System.Drawing.Size(232, 27);
             this.dtdMntnDate.TabIndex = 10;
             this.dtdMntnDate.TabStop = false;
-            this.dtdMntnDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdMntnDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numnMntnTime
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnTime.ControlLabel = "userLabel1";
             this.numnMntnTime.DecimalPlaces = 2;
             this.numnMntnTime.DisplayOnly = false;
-            this.numnMntnTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numnMntnTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnMntnTime.ErroCode = 0;
             this.numnMntnTime.LabelWidth = 100;
             this.numnMntnTime.LanguageColumn = "nMntnTime";
@@ -492,7 +492,7 @@ namespace QUADEDOR.SVC01
             this.numnMntnTime.TabStop = false;
             this.numnMntnTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnMntnTime.ThousandSeparator = false;
-            this.numnMntnTime.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveFloat;
+            this.numnMntnTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtdClmDate
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC01
             this.dtdClmDate.ControlDataCol = "dClmDate";
             this.dtdClmDate.ControlLabel = "userLabel1";
             this.dtdClmDate.DisplayOnly = false;
-            this.dtdClmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtdClmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdClmDate.ErroCode = 0;
             this.dtdClmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdClmDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -515,7 +515,7 @@ namespace QUADEDOR.SVC01
             this.dtdClmDate.Size = new System.Drawing.Size(232, 27);
             this.dtdClmDate.TabIndex = 13;
             this.dtdClmDate.TabStop = false;
-            this.dtdClmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdClmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numnClmMile
             // 
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC01
             this.numnClmMile.ControlLabel = "userLabel1";
             this.numnClmMile.DecimalPlaces = 2;
             this.numnClmMile.DisplayOnly = false;
-            this.numnClmMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numnClmMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnClmMile.ErroCode = 0;
             this.numnClmMile.LabelWidth = 100;
             this.numnClmMile.LanguageColumn = "nClmMile";
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC01
             this.numnClmMile.TabIndex = 12;
             this.numnClmMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnClmMile.ThousandSeparator = false;
-            this.numnClmMile.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveFloat;
+            this.numnClmMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVMANUFACTURER
             // 
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC01
             this.qsVMANUFACTURER.ControlDataCol = "VMANUFACTURER|VMANUFACTURERDES|VMANUFACTURER";
             this.qsVMANUFACTURER.ControlLabel = "userLabel1";
             this.qsVMANUFACTURER.DisplayOnly = false;
-            this.qsVMANUFACTURER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsVMANUFACTURER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVMANUFACTURER.ErroCode = 0;
             this.qsVMANUFACTURER.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVMANUFACTURER.IsShowError = true;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC01
             this.qsVMANUFACTURER.TabIndex = 14;
             this.qsVMANUFACTURER.TabStop = false;
             this.qsVMANUFACTURER.Tag = "True";
-            this.qsVMANUFACTURER.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVMANUFACTURER.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVMANUFACTURER.Visible = false;
             // 
             // UI_SVC_0101

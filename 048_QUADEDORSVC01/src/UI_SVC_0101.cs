@@ -5,11 +5,12 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.SvcBaseJalriviaSVCProxy;
+using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.UserControls;
+using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -48,7 +49,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.MS;
+            SelectedStyle = STStyle.STSP;
             // The base form uses this column name to identify rows of the browse grid.
             PrimaryKey = "NVehicleInfor";
             btnRetrieveSTSP.ButtonClick += new ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -139,7 +140,7 @@ namespace QUADEDOR.SVC01
             // Order here sets the toolbar layout; ToolStripItemClick dispatches by button value,
             // not by position.
             ToolButton[] buttons = new ToolButton[6]{
-                                            ToolButton.Exit,//退出
+                                            ToolButton.Close,//退出
                                             ToolButton.Ok,//查询
                                             ToolButton.Save,//保存
                                             ToolButton.ModifyLog,//修改记录
@@ -183,7 +184,7 @@ namespace QUADEDOR.SVC01
             bool bResult = false;
             List<CustomerVehicleInforBE> beResult 
                 = new List<CustomerVehicleInforBE>();
-            using (SvcBaseJalriviaSVCClient client = ProxyInstance.GetSvcBaseJalriviaSVCClient())
+            using (SvcBaseMdaSVCClient client = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
                 try
                 {
@@ -191,7 +192,7 @@ namespace QUADEDOR.SVC01
                     // the record that DoSave later sends back, including the old mileage, class
                     // and create date values.
                     bResult = client.GetCustomerVehicleInfo
-                    (ref be_Customer, txtvVIN.ControlValueString, 0, loginkey);
+                    (out be_Customer, txtvVIN.ControlValueString, 0, loginkey);
                 }
                 catch (Exception e)
                 {
@@ -224,7 +225,7 @@ namespace QUADEDOR.SVC01
                 MessageBoxHelper.MessageBoxWarning("70288");
                 return false;
             }
-            using (SvcBaseJalriviaSVCClient client = ProxyInstance.GetSvcBaseJalriviaSVCClient())
+            using (SvcBaseMdaSVCClient client = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
                 try
                 {

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -71,7 +72,7 @@ namespace QUADEDOR.SVC01
         {
             loginkey = GetLoginKey<LoginKey>();
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.RowSelect;
+            SelectedStyle = STStyle.STSP;
 
             Load += UI_SVC_0108_Load;
             btnRetrieveSTSP.ButtonClick += btnRetrieveSTSP_ButtonClick;
@@ -94,7 +95,7 @@ namespace QUADEDOR.SVC01
             DateTime sysDate = GlobalClass.GetSysDate();
             // The operation-date filter defaults to the start of the current month through today.
             // For example, a system date of the 17th gives the range from the 1st to the 17th.
-            DateTime monthBegin = GlobalClass.TruncDateTime(sysDate, DateTimeType.BeginOfMonth);
+            DateTime monthBegin = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             this.tellavexDOprt.SetDefaultValue(monthBegin, sysDate);
             // The production and service-sale filters start at GetStopDateInit(), so by default
             // they do not narrow the query.
@@ -127,12 +128,12 @@ namespace QUADEDOR.SVC01
             // it clears the value first, so no stale vendor is saved.
             if (chkVIsFixVdr.Checked)
             {
-                qsDutyVdr.EditMode = ControlEditMode.Full;
+                qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsDutyVdr.ClearControlValue();
-                qsDutyVdr.EditMode = ControlEditMode.OnlyDisPlay;
+                qsDutyVdr.Clear();
+                qsDutyVdr.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -161,10 +162,10 @@ namespace QUADEDOR.SVC01
         {
             base.CommonButtons = new ToolButton[7]
             {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Confirm,
                 ToolButton.Help,
                 ToolButton.Close
@@ -186,11 +187,11 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();
                 case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.New:
+                case ToolButton.Add:
                     return this.DoAdd();
                 default:
                     // Custom button indexes 91 to 94 follow the order in SelfDefineButtons. Both
@@ -427,7 +428,7 @@ namespace QUADEDOR.SVC01
         {
             // The VIN lookup runs only while a new record is being created, so leaving the VIN box
             // on an existing record never overwrites its details.
-            if (this.CurrentRowState != ContainerState.Create)
+            if (this.CurrentRowState != ContainerState.Add)
                 return;
             string vin = this.txtVVin.ControlValueString;
             if (string.IsNullOrEmpty(vin))
@@ -795,7 +796,7 @@ namespace QUADEDOR.SVC01
             this.txtQVVin.ControlImeMode = ImeMode.Hangul;
             this.txtQVVin.ControlLabel = "VIN码1";
             this.txtQVVin.DisplayOnly = false;
-            this.txtQVVin.EditMode = ControlEditMode.Full;
+            this.txtQVVin.EditMode = ControlEditMode.AnyEdit;
             this.txtQVVin.ErroCode = 0;
             this.txtQVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQVVin.LabelWidth = 100;
@@ -821,7 +822,7 @@ namespace QUADEDOR.SVC01
             this.cobQVSpecialClass.ControlLabel = "特殊车辆类别1";
             this.cobQVSpecialClass.DisplayOnly = false;
             this.cobQVSpecialClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobQVSpecialClass.EditMode = ControlEditMode.Full;
+            this.cobQVSpecialClass.EditMode = ControlEditMode.AnyEdit;
             this.cobQVSpecialClass.ErroCode = 0;
             this.cobQVSpecialClass.LabelWidth = 100;
             this.cobQVSpecialClass.LanguageColumn = "VSpecialClass";
@@ -834,13 +835,13 @@ namespace QUADEDOR.SVC01
             this.cobQVSpecialClass.Size = new System.Drawing.Size(232, 27);
             this.cobQVSpecialClass.TabIndex = 2;
             this.cobQVSpecialClass.Tag = (object) "True";
-            this.cobQVSpecialClass.validType = ValidType.CharacterSet;
+            this.cobQVSpecialClass.validType = ValidType.DefaultValidate;
             this.txtQVProduct.CharacterCase = CharacterCasing.Upper;
             this.txtQVProduct.ControlDataCol = "VProduct";
             this.txtQVProduct.ControlImeMode = ImeMode.Hangul;
             this.txtQVProduct.ControlLabel = "产品代码1";
             this.txtQVProduct.DisplayOnly = false;
-            this.txtQVProduct.EditMode = ControlEditMode.Full;
+            this.txtQVProduct.EditMode = ControlEditMode.AnyEdit;
             this.txtQVProduct.ErroCode = 0;
             this.txtQVProduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQVProduct.LabelWidth = 100;
@@ -877,7 +878,7 @@ namespace QUADEDOR.SVC01
             this.qsVSaleType.ControlDataCol = "nSaleType|VSaleType|VSaleType";
             this.qsVSaleType.ControlLabel = "销售车型1";
             this.qsVSaleType.DisplayOnly = false;
-            this.qsVSaleType.EditMode = ControlEditMode.Full;
+            this.qsVSaleType.EditMode = ControlEditMode.AnyEdit;
             this.qsVSaleType.ErroCode = 0;
             this.qsVSaleType.ImeMode = ImeMode.Disable;
             this.qsVSaleType.IsShowError = true;
@@ -894,7 +895,7 @@ namespace QUADEDOR.SVC01
             this.qsVSaleType.SubordinateLength = 148;
             this.qsVSaleType.TabIndex = 5;
             this.qsVSaleType.Tag = (object) "True";
-            this.qsVSaleType.validType = ValidType.CharacterSet;
+            this.qsVSaleType.validType = ValidType.DefaultValidate;
             this.tellavexDSaleSvc.ControlLabel = "服务销售日期1";
             this.tellavexDSaleSvc.DateBoxLength = 208;
             this.tellavexDSaleSvc.IsSetDefaultValue = true;
@@ -927,7 +928,7 @@ namespace QUADEDOR.SVC01
             this.cbcShowStop.ControlDataCol = "";
             this.cbcShowStop.ControlLabel = "显示停用1";
             this.cbcShowStop.DisplayOnly = false;
-            this.cbcShowStop.EditMode = ControlEditMode.Full;
+            this.cbcShowStop.EditMode = ControlEditMode.AnyEdit;
             this.cbcShowStop.ErroCode = 0;
             this.cbcShowStop.LabelLeft = true;
             this.cbcShowStop.LabelWidth = 100;
@@ -939,13 +940,13 @@ namespace QUADEDOR.SVC01
             this.cbcShowStop.Size = new System.Drawing.Size(120, 27);
             this.cbcShowStop.TabIndex = 8;
             this.cbcShowStop.Tag = (object) "True";
-            this.cbcShowStop.validType = ValidType.CharacterSet;
+            this.cbcShowStop.validType = ValidType.DefaultValidate;
             this.txtID.CharacterCase = CharacterCasing.Upper;
             this.txtID.ControlDataCol = "ID";
             this.txtID.ControlImeMode = ImeMode.Hangul;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = ControlEditMode.Full;
+            this.txtID.EditMode = ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -969,7 +970,7 @@ namespace QUADEDOR.SVC01
             this.txtNCo.ControlImeMode = ImeMode.Hangul;
             this.txtNCo.ControlLabel = "公司ID1";
             this.txtNCo.DisplayOnly = false;
-            this.txtNCo.EditMode = ControlEditMode.Full;
+            this.txtNCo.EditMode = ControlEditMode.AnyEdit;
             this.txtNCo.ErroCode = 0;
             this.txtNCo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCo.LabelWidth = 100;
@@ -993,7 +994,7 @@ namespace QUADEDOR.SVC01
             this.txtNSvcHq.ControlImeMode = ImeMode.Hangul;
             this.txtNSvcHq.ControlLabel = "服务总部1";
             this.txtNSvcHq.DisplayOnly = false;
-            this.txtNSvcHq.EditMode = ControlEditMode.Full;
+            this.txtNSvcHq.EditMode = ControlEditMode.AnyEdit;
             this.txtNSvcHq.ErroCode = 0;
             this.txtNSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSvcHq.LabelWidth = 100;
@@ -1017,7 +1018,7 @@ namespace QUADEDOR.SVC01
             this.txtVVin.ControlImeMode = ImeMode.Hangul;
             this.txtVVin.ControlLabel = "VIN码1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = ControlEditMode.Edit;
+            this.txtVVin.EditMode = ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -1044,7 +1045,7 @@ namespace QUADEDOR.SVC01
             this.cobVSpecialClass.ControlLabel = "特殊车辆类别1";
             this.cobVSpecialClass.DisplayOnly = false;
             this.cobVSpecialClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVSpecialClass.EditMode = ControlEditMode.Edit;
+            this.cobVSpecialClass.EditMode = ControlEditMode.AnyEdit;
             this.cobVSpecialClass.ErroCode = 0;
             this.cobVSpecialClass.LabelWidth = 100;
             this.cobVSpecialClass.LanguageColumn = "VSpecialClass";
@@ -1058,13 +1059,13 @@ namespace QUADEDOR.SVC01
             this.cobVSpecialClass.TabIndex = 4;
             this.cobVSpecialClass.TabStop = false;
             this.cobVSpecialClass.Tag = (object) "True";
-            this.cobVSpecialClass.validType = ValidType.CharacterSet;
+            this.cobVSpecialClass.validType = ValidType.DefaultValidate;
             this.txtVProduct.CharacterCase = CharacterCasing.Upper;
             this.txtVProduct.ControlDataCol = "VProduct";
             this.txtVProduct.ControlImeMode = ImeMode.Hangul;
             this.txtVProduct.ControlLabel = "产品代码1";
             this.txtVProduct.DisplayOnly = false;
-            this.txtVProduct.EditMode = ControlEditMode.OnlyDisPlay;
+            this.txtVProduct.EditMode = ControlEditMode.NoEdit;
             this.txtVProduct.ErroCode = 0;
             this.txtVProduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProduct.LabelWidth = 100;
@@ -1088,7 +1089,7 @@ namespace QUADEDOR.SVC01
             this.txtVEngine.ControlImeMode = ImeMode.Hangul;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = ControlEditMode.OnlyDisPlay;
+            this.txtVEngine.EditMode = ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngine.LabelWidth = 100;
@@ -1111,7 +1112,7 @@ namespace QUADEDOR.SVC01
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期1";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = ControlEditMode.OnlyDisPlay;
+            this.dtcDProd.EditMode = ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -1126,13 +1127,13 @@ namespace QUADEDOR.SVC01
             this.dtcDProd.TabIndex = 7;
             this.dtcDProd.TabStop = false;
             this.dtcDProd.Tag = (object) "True";
-            this.dtcDProd.validType = ValidType.Date;
+            this.dtcDProd.validType = ValidType.DateTimeValidate;
             this.txtVSaleType.CharacterCase = CharacterCasing.Upper;
             this.txtVSaleType.ControlDataCol = "VSaleType";
             this.txtVSaleType.ControlImeMode = ImeMode.Hangul;
             this.txtVSaleType.ControlLabel = "销售车型1";
             this.txtVSaleType.DisplayOnly = false;
-            this.txtVSaleType.EditMode = ControlEditMode.OnlyDisPlay;
+            this.txtVSaleType.EditMode = ControlEditMode.NoEdit;
             this.txtVSaleType.ErroCode = 0;
             this.txtVSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSaleType.LabelWidth = 100;
@@ -1155,7 +1156,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = ControlEditMode.OnlyDisPlay;
+            this.dtcDSale.EditMode = ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 100;
@@ -1170,12 +1171,12 @@ namespace QUADEDOR.SVC01
             this.dtcDSale.TabIndex = 9;
             this.dtcDSale.TabStop = false;
             this.dtcDSale.Tag = (object) "True";
-            this.dtcDSale.validType = ValidType.Date;
+            this.dtcDSale.validType = ValidType.DateTimeValidate;
             this.dtcDSaleSvc.CharacterCase = CharacterCasing.Normal;
             this.dtcDSaleSvc.ControlDataCol = "DSaleSvc";
             this.dtcDSaleSvc.ControlLabel = "服务销售日期1";
             this.dtcDSaleSvc.DisplayOnly = false;
-            this.dtcDSaleSvc.EditMode = ControlEditMode.OnlyDisPlay;
+            this.dtcDSaleSvc.EditMode = ControlEditMode.NoEdit;
             this.dtcDSaleSvc.ErroCode = 0;
             this.dtcDSaleSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleSvc.LabelWidth = 100;
@@ -1190,13 +1191,13 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleSvc.TabIndex = 10;
             this.dtcDSaleSvc.TabStop = false;
             this.dtcDSaleSvc.Tag = (object) "True";
-            this.dtcDSaleSvc.validType = ValidType.Date;
+            this.dtcDSaleSvc.validType = ValidType.DateTimeValidate;
             this.txtVCstmName.CharacterCase = CharacterCasing.Upper;
             this.txtVCstmName.ControlDataCol = "VCstmName";
             this.txtVCstmName.ControlImeMode = ImeMode.Hangul;
             this.txtVCstmName.ControlLabel = "客户名称1";
             this.txtVCstmName.DisplayOnly = false;
-            this.txtVCstmName.EditMode = ControlEditMode.OnlyDisPlay;
+            this.txtVCstmName.EditMode = ControlEditMode.NoEdit;
             this.txtVCstmName.ErroCode = 0;
             this.txtVCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmName.LabelWidth = 100;
@@ -1220,7 +1221,7 @@ namespace QUADEDOR.SVC01
             this.txtVCstmAddr.ControlImeMode = ImeMode.Hangul;
             this.txtVCstmAddr.ControlLabel = "客户地址1";
             this.txtVCstmAddr.DisplayOnly = false;
-            this.txtVCstmAddr.EditMode = ControlEditMode.OnlyDisPlay;
+            this.txtVCstmAddr.EditMode = ControlEditMode.NoEdit;
             this.txtVCstmAddr.ErroCode = 0;
             this.txtVCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmAddr.LabelWidth = 100;
@@ -1244,7 +1245,7 @@ namespace QUADEDOR.SVC01
             this.txtVCstmTel.ControlImeMode = ImeMode.Hangul;
             this.txtVCstmTel.ControlLabel = "移动电话1";
             this.txtVCstmTel.DisplayOnly = false;
-            this.txtVCstmTel.EditMode = ControlEditMode.OnlyDisPlay;
+            this.txtVCstmTel.EditMode = ControlEditMode.NoEdit;
             this.txtVCstmTel.ErroCode = 0;
             this.txtVCstmTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmTel.LabelWidth = 100;
@@ -1268,7 +1269,7 @@ namespace QUADEDOR.SVC01
             this.qsNSvcConsultantDlr.ControlDataCol = "NSvcConsultantDlr|VSvcConsultantDlrText|VSvcConsultantDlr";
             this.qsNSvcConsultantDlr.ControlLabel = "服务顾问站1";
             this.qsNSvcConsultantDlr.DisplayOnly = false;
-            this.qsNSvcConsultantDlr.EditMode = ControlEditMode.Full;
+            this.qsNSvcConsultantDlr.EditMode = ControlEditMode.AnyEdit;
             this.qsNSvcConsultantDlr.ErroCode = 0;
             this.qsNSvcConsultantDlr.ImeMode = ImeMode.Disable;
             this.qsNSvcConsultantDlr.IsShowError = true;
@@ -1285,13 +1286,13 @@ namespace QUADEDOR.SVC01
             this.qsNSvcConsultantDlr.SubordinateLength = 75;
             this.qsNSvcConsultantDlr.TabIndex = 14;
             this.qsNSvcConsultantDlr.Tag = (object) "True";
-            this.qsNSvcConsultantDlr.validType = ValidType.CharacterSet;
+            this.qsNSvcConsultantDlr.validType = ValidType.DefaultValidate;
             this.txtVSvcConsultant.CharacterCase = CharacterCasing.Upper;
             this.txtVSvcConsultant.ControlDataCol = "VSvcConsultant";
             this.txtVSvcConsultant.ControlImeMode = ImeMode.Hangul;
             this.txtVSvcConsultant.ControlLabel = "服务顾问姓名1";
             this.txtVSvcConsultant.DisplayOnly = false;
-            this.txtVSvcConsultant.EditMode = ControlEditMode.Full;
+            this.txtVSvcConsultant.EditMode = ControlEditMode.AnyEdit;
             this.txtVSvcConsultant.ErroCode = 0;
             this.txtVSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcConsultant.LabelWidth = 100;
@@ -1314,7 +1315,7 @@ namespace QUADEDOR.SVC01
             this.txtVSvcConsultantTel.ControlImeMode = ImeMode.Hangul;
             this.txtVSvcConsultantTel.ControlLabel = "服务顾问电话1";
             this.txtVSvcConsultantTel.DisplayOnly = false;
-            this.txtVSvcConsultantTel.EditMode = ControlEditMode.Full;
+            this.txtVSvcConsultantTel.EditMode = ControlEditMode.AnyEdit;
             this.txtVSvcConsultantTel.ErroCode = 0;
             this.txtVSvcConsultantTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcConsultantTel.LabelWidth = 100;
@@ -1337,7 +1338,7 @@ namespace QUADEDOR.SVC01
             this.txtVExportAddr.ControlImeMode = ImeMode.Hangul;
             this.txtVExportAddr.ControlLabel = "出口地点1";
             this.txtVExportAddr.DisplayOnly = false;
-            this.txtVExportAddr.EditMode = ControlEditMode.Full;
+            this.txtVExportAddr.EditMode = ControlEditMode.AnyEdit;
             this.txtVExportAddr.ErroCode = 0;
             this.txtVExportAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVExportAddr.LabelWidth = 100;
@@ -1359,7 +1360,7 @@ namespace QUADEDOR.SVC01
             this.cbVDesignDlrFlag.ControlDataCol = "VDesignDlrFlag";
             this.cbVDesignDlrFlag.ControlLabel = "指定服务站标识1";
             this.cbVDesignDlrFlag.DisplayOnly = false;
-            this.cbVDesignDlrFlag.EditMode = ControlEditMode.Full;
+            this.cbVDesignDlrFlag.EditMode = ControlEditMode.AnyEdit;
             this.cbVDesignDlrFlag.ErroCode = 0;
             this.cbVDesignDlrFlag.LabelLeft = true;
             this.cbVDesignDlrFlag.LabelWidth = 100;
@@ -1371,13 +1372,13 @@ namespace QUADEDOR.SVC01
             this.cbVDesignDlrFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVDesignDlrFlag.TabIndex = 18;
             this.cbVDesignDlrFlag.Tag = (object) "True";
-            this.cbVDesignDlrFlag.validType = ValidType.CharacterSet;
+            this.cbVDesignDlrFlag.validType = ValidType.DefaultValidate;
             this.qsNDesignDlr.CharacterCase = CharacterCasing.Upper;
             this.qsNDesignDlr.ChildControlName = "none";
             this.qsNDesignDlr.ControlDataCol = "NDesignDlr|VDesignDlrText|VDesignDlr";
             this.qsNDesignDlr.ControlLabel = "指定服务站1";
             this.qsNDesignDlr.DisplayOnly = false;
-            this.qsNDesignDlr.EditMode = ControlEditMode.Full;
+            this.qsNDesignDlr.EditMode = ControlEditMode.AnyEdit;
             this.qsNDesignDlr.ErroCode = 0;
             this.qsNDesignDlr.ImeMode = ImeMode.Disable;
             this.qsNDesignDlr.IsShowError = true;
@@ -1394,12 +1395,12 @@ namespace QUADEDOR.SVC01
             this.qsNDesignDlr.SubordinateLength = 156;
             this.qsNDesignDlr.TabIndex = 19;
             this.qsNDesignDlr.Tag = (object) "True";
-            this.qsNDesignDlr.validType = ValidType.CharacterSet;
+            this.qsNDesignDlr.validType = ValidType.DefaultValidate;
             this.cbVStop.Checked = false;
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = ControlEditMode.Full;
+            this.cbVStop.EditMode = ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -1411,12 +1412,12 @@ namespace QUADEDOR.SVC01
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 20;
             this.cbVStop.Tag = (object) "True";
-            this.cbVStop.validType = ValidType.CharacterSet;
+            this.cbVStop.validType = ValidType.DefaultValidate;
             this.dtcDStop.CharacterCase = CharacterCasing.Normal;
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = ControlEditMode.OnlyDisPlay;
+            this.dtcDStop.EditMode = ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -1431,13 +1432,13 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.TabIndex = 21;
             this.dtcDStop.TabStop = false;
             this.dtcDStop.Tag = (object) "True";
-            this.dtcDStop.validType = ValidType.Date;
+            this.dtcDStop.validType = ValidType.DateTimeValidate;
             this.qsNStopPsn.CharacterCase = CharacterCasing.Upper;
             this.qsNStopPsn.ChildControlName = "none";
             this.qsNStopPsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
             this.qsNStopPsn.ControlLabel = "停用人1";
             this.qsNStopPsn.DisplayOnly = false;
-            this.qsNStopPsn.EditMode = ControlEditMode.OnlyDisPlay;
+            this.qsNStopPsn.EditMode = ControlEditMode.NoEdit;
             this.qsNStopPsn.ErroCode = 0;
             this.qsNStopPsn.ImeMode = ImeMode.Disable;
             this.qsNStopPsn.IsShowError = true;
@@ -1455,12 +1456,12 @@ namespace QUADEDOR.SVC01
             this.qsNStopPsn.TabIndex = 22;
             this.qsNStopPsn.TabStop = false;
             this.qsNStopPsn.Tag = (object) "True";
-            this.qsNStopPsn.validType = ValidType.CharacterSet;
+            this.qsNStopPsn.validType = ValidType.DefaultValidate;
             this.dtcDOprt.CharacterCase = CharacterCasing.Normal;
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = ControlEditMode.OnlyDisPlay;
+            this.dtcDOprt.EditMode = ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -1475,13 +1476,13 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.TabIndex = 23;
             this.dtcDOprt.TabStop = false;
             this.dtcDOprt.Tag = (object) "True";
-            this.dtcDOprt.validType = ValidType.Date;
+            this.dtcDOprt.validType = ValidType.DateTimeValidate;
             this.qsNOprt.CharacterCase = CharacterCasing.Upper;
             this.qsNOprt.ChildControlName = "none";
             this.qsNOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsNOprt.ControlLabel = "操作员1";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = ControlEditMode.OnlyDisPlay;
+            this.qsNOprt.EditMode = ControlEditMode.NoEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -1499,12 +1500,12 @@ namespace QUADEDOR.SVC01
             this.qsNOprt.TabIndex = 24;
             this.qsNOprt.TabStop = false;
             this.qsNOprt.Tag = (object) "True";
-            this.qsNOprt.validType = ValidType.CharacterSet;
+            this.qsNOprt.validType = ValidType.DefaultValidate;
             this.dtcDTstamp.CharacterCase = CharacterCasing.Normal;
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = ControlEditMode.Full;
+            this.dtcDTstamp.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -1518,14 +1519,14 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.Size = new System.Drawing.Size(141, 27);
             this.dtcDTstamp.TabIndex = 25;
             this.dtcDTstamp.Tag = (object) "False";
-            this.dtcDTstamp.validType = ValidType.Date;
+            this.dtcDTstamp.validType = ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             this.txtNVehicle.CharacterCase = CharacterCasing.Upper;
             this.txtNVehicle.ControlDataCol = "NVehicle";
             this.txtNVehicle.ControlImeMode = ImeMode.Hangul;
             this.txtNVehicle.ControlLabel = "车辆ID1";
             this.txtNVehicle.DisplayOnly = false;
-            this.txtNVehicle.EditMode = ControlEditMode.Full;
+            this.txtNVehicle.EditMode = ControlEditMode.AnyEdit;
             this.txtNVehicle.ErroCode = 0;
             this.txtNVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVehicle.LabelWidth = 100;
@@ -1549,7 +1550,7 @@ namespace QUADEDOR.SVC01
             this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrText|VDutyVdr";
             this.qsDutyVdr.ControlLabel = "指定供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = ControlEditMode.OnlyDisPlay;
+            this.qsDutyVdr.EditMode = ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -1567,12 +1568,12 @@ namespace QUADEDOR.SVC01
             this.qsDutyVdr.TabIndex = 28;
             this.qsDutyVdr.TabStop = false;
             this.qsDutyVdr.Tag = (object) "True";
-            this.qsDutyVdr.validType = ValidType.CharacterSet;
+            this.qsDutyVdr.validType = ValidType.DefaultValidate;
             this.chkVIsFixVdr.Checked = false;
             this.chkVIsFixVdr.ControlDataCol = "VIsFixVdr";
             this.chkVIsFixVdr.ControlLabel = "指定供应商标识1";
             this.chkVIsFixVdr.DisplayOnly = false;
-            this.chkVIsFixVdr.EditMode = ControlEditMode.Full;
+            this.chkVIsFixVdr.EditMode = ControlEditMode.AnyEdit;
             this.chkVIsFixVdr.ErroCode = 0;
             this.chkVIsFixVdr.LabelLeft = true;
             this.chkVIsFixVdr.LabelWidth = 100;
@@ -1584,12 +1585,12 @@ namespace QUADEDOR.SVC01
             this.chkVIsFixVdr.Size = new System.Drawing.Size(120, 27);
             this.chkVIsFixVdr.TabIndex = 29;
             this.chkVIsFixVdr.Tag = (object) "True";
-            this.chkVIsFixVdr.validType = ValidType.CharacterSet;
+            this.chkVIsFixVdr.validType = ValidType.DefaultValidate;
             this.txtVRemark.CharacterCase = CharacterCasing.Normal;
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = ControlEditMode.Full;
+            this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 50;
@@ -1603,13 +1604,13 @@ namespace QUADEDOR.SVC01
             this.txtVRemark.Size = new System.Drawing.Size(178, 170);
             this.txtVRemark.TabIndex = 30;
             this.txtVRemark.Tag = (object) "False";
-            this.txtVRemark.validType = ValidType.CharacterSet;
+            this.txtVRemark.validType = ValidType.DefaultValidate;
             this.numNMile.CharacterCase = CharacterCasing.Normal;
             this.numNMile.ControlDataCol = "NMile";
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = ControlEditMode.OnlyDisPlay;
+            this.numNMile.EditMode = ControlEditMode.NoEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 100;
             this.numNMile.LanguageColumn = "NMile";
@@ -1637,7 +1638,7 @@ namespace QUADEDOR.SVC01
             this.numNMile.Tag = (object) "False";
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = ValidType.Digital;
+            this.numNMile.validType = ValidType.AllNumberValidate;
             this.numNMile.Visible = false;
             this.cobNVehicleClass.BindingAndSetOriginalValue = false;
             this.cobNVehicleClass.CharacterCase = CharacterCasing.Normal;
@@ -1647,7 +1648,7 @@ namespace QUADEDOR.SVC01
             this.cobNVehicleClass.ControlLabel = "车辆用途1";
             this.cobNVehicleClass.DisplayOnly = false;
             this.cobNVehicleClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNVehicleClass.EditMode = ControlEditMode.OnlyDisPlay;
+            this.cobNVehicleClass.EditMode = ControlEditMode.NoEdit;
             this.cobNVehicleClass.ErroCode = 0;
             this.cobNVehicleClass.LabelWidth = 100;
             this.cobNVehicleClass.LanguageColumn = "NVEHICLECLASS";
@@ -1660,7 +1661,7 @@ namespace QUADEDOR.SVC01
             this.cobNVehicleClass.Size = new System.Drawing.Size(232, 27);
             this.cobNVehicleClass.TabIndex = 32;
             this.cobNVehicleClass.TabStop = false;
-            this.cobNVehicleClass.validType = ValidType.CharacterSet;
+            this.cobNVehicleClass.validType = ValidType.DefaultValidate;
             this.cobNVehicleClass.Visible = false;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.Font;

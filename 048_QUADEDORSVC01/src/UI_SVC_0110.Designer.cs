@@ -1,4 +1,3 @@
-using DMS.Element;
 
 namespace QUADEDOR.SVC01
 {
@@ -115,7 +114,7 @@ namespace QUADEDOR.SVC01
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -139,7 +138,7 @@ namespace QUADEDOR.SVC01
             this.dtcDateEnd.ControlDataCol = "";
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -153,7 +152,7 @@ namespace QUADEDOR.SVC01
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(142, 27);
             this.dtcDateEnd.TabIndex = 14;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.BOTH;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDateBegin
             // 
@@ -161,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.dtcDateBegin.ControlDataCol = "";
             this.dtcDateBegin.ControlLabel = "提交日期1";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -175,7 +174,7 @@ namespace QUADEDOR.SVC01
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(228, 27);
             this.dtcDateBegin.TabIndex = 13;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.BOTH;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gpbImpExcelMode
             // 
@@ -194,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.rdbImpMode.ControlDataCol = "";
             this.rdbImpMode.ControlLabel = "导入模式1";
             this.rdbImpMode.DisplayOnly = false;
-            this.rdbImpMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.rdbImpMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdbImpMode.ErroCode = 0;
             this.rdbImpMode.ItemLanguagecode1 = "NormalImp";
             this.rdbImpMode.ItemLanguagecode2 = "MerchandiseImp";

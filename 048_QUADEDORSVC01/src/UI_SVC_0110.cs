@@ -2,13 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DMS.Common;
 
-using DMS.BusinessEntity.TDSBEManagement.SVC01;
-using DMS.Business.TDSBusinessManagement.SVC01;
-using DMS.Enums.TDSEnum.SVC01;
-using DMS.ControlEnums;
-using DMS.Enums.BasicEnum;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
@@ -18,6 +12,7 @@ using QUADEDOR.Proxy.ImpExcelWithDataSetSVCProxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 namespace QUADEDOR.SVC01
 {
     /// <summary>
@@ -54,8 +49,8 @@ namespace QUADEDOR.SVC01
             DateTime dt = GlobalClass.GetSysDate();
             // The search range defaults to the first and last instant of today's system date,
             // which comes from GlobalClass rather than the local clock.
-            dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.First);
-            dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Last);
+            dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.DayBegin);
+            dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.DayEnd);
             // Both the group-box button and the toolbar Retrieve item end in DoQuery.
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);
             // The group box title is loaded from resources because the box is a plain GroupBox
@@ -79,14 +74,14 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             //common 模式
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.ExporttoExcel,ToolButton.ImportFromExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel,ToolButton.Import };
             SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" ,"RowExport"}
                                                 };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton toolButton = (ToolButton)itemIndex;
-            if (toolButton == ToolButton.Retrieve)
+            if (toolButton == ToolButton.Refresh)
             {
                 return DoQuery();
             }
@@ -180,7 +175,7 @@ namespace QUADEDOR.SVC01
                             // dsresult is passed by ref and filled by the service. Table 0 holds
                             // the rows shown in the grid, and table 1 row 0 column 0 holds the
                             // success count.
-                            returnValue = clientse.ImpExcel(dsfron, loginkey, ref dsresult);
+                            returnValue = clientse.ImpExcel(dsfron, loginkey, out dsresult);
                             // If table 1 is missing or empty this throws, and the catch below
                             // shows the error and returns false.
                             nSuccessRows = Convert.ToDecimal(dsresult.Tables[1].Rows[0][0].ToString());

@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTstamp
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.Size = new System.Drawing.Size(107, 27);
             this.dtcDTstamp.TabIndex = 10;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cbVStop
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "VStop";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "DStop";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 12;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC01
             this.qsNStop.ControlDataCol = "NStop|VStopDesc|VStopCode";
             this.qsNStop.ControlLabel = "NStop";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC01
             this.cobVBillType.ControlLabel = "VBillType";
             this.cobVBillType.DisplayOnly = false;
             this.cobVBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVBillType.ErroCode = 0;
             this.cobVBillType.LabelWidth = 100;
             this.cobVBillType.LanguageColumn = "VBillType";
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
             this.cobVPicType.ControlLabel = "VPicType";
             this.cobVPicType.DisplayOnly = false;
             this.cobVPicType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPicType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVPicType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVPicType.ErroCode = 0;
             this.cobVPicType.LabelWidth = 100;
             this.cobVPicType.LanguageColumn = "VPicType";
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC01
             this.cbVMustFill.ControlDataCol = "VMustFill";
             this.cbVMustFill.ControlLabel = "VMustFill";
             this.cbVMustFill.DisplayOnly = false;
-            this.cbVMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.cbVMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVMustFill.ErroCode = 0;
             this.cbVMustFill.LabelLeft = true;
             this.cbVMustFill.LabelWidth = 100;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC01
             this.numNOrder.ControlLabel = "NOrder";
             this.numNOrder.DecimalPlaces = 0;
             this.numNOrder.DisplayOnly = false;
-            this.numNOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.numNOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOrder.ErroCode = 0;
             this.numNOrder.LabelWidth = 100;
             this.numNOrder.LanguageColumn = "NOrder";
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC01
             this.numNOrder.TabIndex = 6;
             this.numNOrder.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOrder.ThousandSeparator = false;
-            this.numNOrder.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNOrder.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOprtor
             // 
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorDesc|VOprtor";
             this.qsNOprtor.ControlLabel = "NOprtor";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -377,7 +377,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "DOprt";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 7;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_0111
             // 

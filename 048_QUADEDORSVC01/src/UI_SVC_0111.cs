@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Auth.Authorization;
 using QUADEDOR.Proxy;
 
 using SOLRIFEN.UI.Common.TDS;
@@ -15,6 +14,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -34,7 +34,7 @@ namespace QUADEDOR.SVC01
             //主键
             PrimaryKey = "ID";
             // Multi selection lets several grid rows be chosen at once.
-            SelectedStyle = STStyle.Multi;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             loginKey = GetLoginKey<LoginKey>();
             this.Load += new EventHandler(UI_SVC_0111_Load);
@@ -48,9 +48,9 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] 
-            {   ToolButton.btnAdd,ToolButton.btnSave,ToolButton.btnQuery,
-                ToolButton.btnDelete,ToolButton.btnExit,ToolButton.btnPrint,
-                ToolButton.btnRetrieve,ToolButton.btnCancel,ToolButton.btnModify
+            {   ToolButton.Add,ToolButton.Save,ToolButton.Refresh,
+                ToolButton.Delete,ToolButton.Close,ToolButton.Print,
+                ToolButton.Refresh,ToolButton.Cancel,ToolButton.Modify
             };
         }
         /// <summary>
@@ -66,14 +66,14 @@ namespace QUADEDOR.SVC01
             switch (itemIndex) 
             {
                
-                case (int)ToolButton.btnAdd:
+                case (int)ToolButton.Add:
                     returnFlag = DoAdd();
                     break;
                    
-                case (int)ToolButton.btnSave:
+                case (int)ToolButton.Save:
                     returnFlag=DoSave();
                     break;
-                case (int)ToolButton.btnQuery:
+                case (int)ToolButton.Refresh:
                     returnFlag=DoQuery();
                     break;
             }
@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC01
                 BindingList<PictureTypeBE> bindingList = new BindingList<PictureTypeBE>();
                 // The grid is only rebound when the call reports success; on failure the existing
                 // rows stay as they were.
-                returnFlag = svcBaseMdaSVCClient.GetPictureTypeBEList(ref bindingList, loginKey);
+                returnFlag = svcBaseMdaSVCClient.GetPictureTypeBEList(out bindingList, loginKey);
                 if (returnFlag)
                 {
                     dgvSTSPBrowse.SetDataSource("DO_PictureType", bindingList);

@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.txtClassCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClassCodeQ.ControlLabel = "类别代码1";
             this.txtClassCodeQ.DisplayOnly = false;
-            this.txtClassCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtClassCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClassCodeQ.ErroCode = 0;
             this.txtClassCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClassCodeQ.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC01
             this.txtClassNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClassNameQ.ControlLabel = "类别名称1";
             this.txtClassNameQ.DisplayOnly = false;
-            this.txtClassNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtClassNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClassNameQ.ErroCode = 0;
             this.txtClassNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClassNameQ.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC01
             this.txtClassNameW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClassNameW.ControlLabel = "类别名称1";
             this.txtClassNameW.DisplayOnly = false;
-            this.txtClassNameW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtClassNameW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClassNameW.ErroCode = 0;
             this.txtClassNameW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClassNameW.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.txtClasCodeW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClasCodeW.ControlLabel = "类别代码1";
             this.txtClasCodeW.DisplayOnly = false;
-            this.txtClasCodeW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtClasCodeW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClasCodeW.ErroCode = 0;
             this.txtClasCodeW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClasCodeW.LabelWidth = 100;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.chkReturnFlag.ControlDataCol = "VReturnFlag";
             this.chkReturnFlag.ControlLabel = "不返件标识1";
             this.chkReturnFlag.DisplayOnly = false;
-            this.chkReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReturnFlag.ErroCode = 0;
             this.chkReturnFlag.LabelLeft = true;
             this.chkReturnFlag.LabelWidth = 100;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01
             this.txtVStopPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStopPsn.ControlLabel = "停用人1";
             this.txtVStopPsn.DisplayOnly = false;
-            this.txtVStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVStopPsn.ErroCode = 0;
             this.txtVStopPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStopPsn.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC01
             this.txtnStop.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtnStop.ControlLabel = "userLabel1";
             this.txtnStop.DisplayOnly = false;
-            this.txtnStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtnStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtnStop.ErroCode = 0;
             this.txtnStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnStop.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC01
             this.txtOprtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtName.ControlLabel = "操作员名称1";
             this.txtOprtName.DisplayOnly = false;
-            this.txtOprtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtOprtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtName.ErroCode = 0;
             this.txtOprtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtName.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "DStop";
             this.dtcStop.ControlLabel = "停用日期1";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcStop.LabelWidth = 100;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(232, 27);
             this.dtcStop.TabIndex = 10;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVLimitType
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC01
             this.cobVLimitType.ControlLabel = "限制类型1";
             this.cobVLimitType.DisplayOnly = false;
             this.cobVLimitType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLimitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVLimitType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLimitType.ErroCode = 0;
             this.cobVLimitType.LabelWidth = 100;
             this.cobVLimitType.LanguageColumn = "VLimitType";
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Universal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // UI_SVC_0115

@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC01
             // change of login after the form opens is not picked up.
             this.logineky = this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
 
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SelectOne;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             // This must match the ControlDataCol "ID" of numID, which is how the selected row's
             // key reaches the multi-language button.
             this.PrimaryKey = "ID";
@@ -103,14 +103,14 @@ namespace QUADEDOR.SVC01
             // Only Add, Save and MultiLanguage get their own handling below. The other buttons
             // fall to the default branch.
             this.CommonButtons = new ToolButton[] {
-				 ToolButton.buttonAdd,
-				 ToolButton.buttonSave,
-				 ToolButton.buttonCopy,
-				 ToolButton.buttonQuery,
-				 ToolButton.buttonPrint,
-				 ToolButton.buttonExcel,
-				 ToolButton.buttonClose,
-                 ToolButton.buttonMultiLanguage
+				 ToolButton.Add,
+				 ToolButton.Save,
+				 ToolButton.CopyRecord,
+				 ToolButton.Refresh,
+				 ToolButton.Print,
+				 ToolButton.ExportToExcel,
+				 ToolButton.Close,
+                 ToolButton.MultiLanguage
 			};
         }
 
@@ -126,13 +126,13 @@ namespace QUADEDOR.SVC01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     Execsucceed = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     Execsucceed = DoSave();
                     break;
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     Execsucceed = DoMultiLanguage();
                     break;
                 default:

@@ -71,9 +71,9 @@ namespace QUADEDOR.SVC01
             DateTime currDate = GlobalClass.GetSysDate();
             // MinValue leaves the start of each date range open. The end is today truncated to its
             // last moment, so records from today are still included.
-            this.DSCRQ.SetDefaultValue(System.DateTime.MinValue, GlobalClass.TruncDateTime(currDate, DateTimeType.End));
-            this.DWXRQ.SetDefaultValue(System.DateTime.MinValue, GlobalClass.TruncDateTime(currDate, DateTimeType.End));
-            this.DXSRQ.SetDefaultValue(System.DateTime.MinValue, GlobalClass.TruncDateTime(currDate, DateTimeType.End));
+            this.DSCRQ.SetDefaultValue(System.DateTime.MinValue, GlobalClass.TruncDateTime(currDate, DateTimeType.DayEnd));
+            this.DWXRQ.SetDefaultValue(System.DateTime.MinValue, GlobalClass.TruncDateTime(currDate, DateTimeType.DayEnd));
+            this.DXSRQ.SetDefaultValue(System.DateTime.MinValue, GlobalClass.TruncDateTime(currDate, DateTimeType.DayEnd));
             
             // The first binding is not filtered by dealer. Choosing a dealer rebinds both lists
             // through qsNDLRQ_AfterSelectedData.
@@ -85,12 +85,12 @@ namespace QUADEDOR.SVC01
             
             // The two ref objects must be created first because this call fills them in. Its
             // result decides whether the user is a dealer or branch operator.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             #region 服务总部
             string vhqshortname = "";
             string vhqname = "";
-            decimal nhqid_pa = QUADEDOR.SVCCommon.SVCHelper.GetSvcHQByPersonID(this.loginKey.OperatorId, ref vhqshortname, ref vhqname);
+            decimal nhqid_pa = QUADEDOR.SVCCommon.SVCHelper.GetSvcHQByPersonID(this.loginKey.OperatorId, out vhqshortname, out vhqname);
             // A result of 0 means the operator has no service headquarters of its own, so the
             // headquarters is looked up from the dealer instead.
             if (nhqid_pa == 0)
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC01
             this.ctrlVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVin.ControlLabel = "VIN码";
             this.ctrlVin.DisplayOnly = false;
-            this.ctrlVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LeftGridRightText;
+            this.ctrlVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVin.ErroCode = 0;
             this.ctrlVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVin.LabelWidth = 80;
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC01
             this.qsNDLRQ.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLRQ.ControlLabel = "经销商";
             this.qsNDLRQ.DisplayOnly = false;
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LeftGridRightText;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQ.ErroCode = 0;
             this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQ.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC01
             this.qsNDLRQ.Size = new System.Drawing.Size(315, 27);
             this.qsNDLRQ.SubordinateLength = 129;
             this.qsNDLRQ.TabIndex = 18;
-            this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // QSVitem
             // 
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC01
             this.QSVitem.ControlDataCol = "VITEM|VITEMNAME|VITEM";
             this.QSVitem.ControlLabel = "维修项目";
             this.QSVitem.DisplayOnly = false;
-            this.QSVitem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LeftGridRightText;
+            this.QSVitem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QSVitem.ErroCode = 0;
             this.QSVitem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QSVitem.IsShowError = true;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SVC01
             this.QSVitem.Size = new System.Drawing.Size(315, 27);
             this.QSVitem.SubordinateLength = 129;
             this.QSVitem.TabIndex = 19;
-            this.QSVitem.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.QSVitem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // QSVspa
             // 
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC01
             this.QSVspa.ControlDataCol = "VSPA|VSPANAME|VSPA";
             this.QSVspa.ControlLabel = "备件代码";
             this.QSVspa.DisplayOnly = false;
-            this.QSVspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LeftGridRightText;
+            this.QSVspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QSVspa.ErroCode = 0;
             this.QSVspa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QSVspa.IsShowError = true;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SVC01
             this.QSVspa.Size = new System.Drawing.Size(315, 27);
             this.QSVspa.SubordinateLength = 129;
             this.QSVspa.TabIndex = 20;
-            this.QSVspa.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.QSVspa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0117
             // 

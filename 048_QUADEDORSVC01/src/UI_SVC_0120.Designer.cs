@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "userLabel1";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.ControlDataCol = "DStop";
             this.dtcStop.ControlLabel = "userLabel1";
             this.dtcStop.DisplayOnly = false;
-            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcStop.ErroCode = 0;
             this.dtcStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC01
             this.dtcStop.Size = new System.Drawing.Size(232, 27);
             this.dtcStop.TabIndex = 28;
             this.dtcStop.TabStop = false;
-            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprtor
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtor.ControlDataCol = "nStopPsn|vStopPsnName|vStopPsn";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtName.ControlLabel = "userLabel1";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtName.ErroCode = 0;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtName.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCode.ControlLabel = "userLabel1";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCode.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC01
             this.txtCodeQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCodeQuery.ControlLabel = "userLabel1";
             this.txtCodeQuery.DisplayOnly = false;
-            this.txtCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCodeQuery.ErroCode = 0;
             this.txtCodeQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCodeQuery.LabelWidth = 100;

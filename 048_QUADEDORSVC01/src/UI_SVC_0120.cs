@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -29,20 +30,20 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Table;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
             // Operators without the ALTERNAME permission can set the code and description only on
             // a new record; with it, both fields also stay editable on existing records.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId,
                 "ALTERNAME", "01"))
             {
-                this.txtCode.EditMode = ControlEditMode.New;
-                this.txtName.EditMode = ControlEditMode.New;
+                this.txtCode.EditMode = ControlEditMode.NewEdit;
+                this.txtName.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.txtCode.EditMode = ControlEditMode.Edit;
-                this.txtName.EditMode = ControlEditMode.Edit;
+                this.txtCode.EditMode = ControlEditMode.AnyEdit;
+                this.txtName.EditMode = ControlEditMode.AnyEdit;
             }
             this.txtName.ControlImeMode = ImeMode.Hangul;
             this.txtCode.ForceLengthLimit = true;
@@ -56,10 +57,10 @@ namespace QUADEDOR.SVC01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.SaveAs,
-                SOLRIFEN.UI.Common.ToolButton.Lang,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
                 SOLRIFEN.UI.Common.ToolButton.Close};
 
             this.SelfDefineButtons = new string[][]{
@@ -79,7 +80,7 @@ namespace QUADEDOR.SVC01
                     }
                 // Save As reuses the Add path, so the ID drops to 0 and the current field values
                 // are saved as a new record rather than overwriting the shown one.
-                case ToolButton.SaveAs:
+                case ToolButton.ExportToExcel:
                     {
                         r = DoAdd();
                         break;
@@ -89,12 +90,12 @@ namespace QUADEDOR.SVC01
                         r = DoSave();
                         break;
                     }
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     {
                         r = DoQuery();
                         break;
                     }
-                case ToolButton.Lang:
+                case ToolButton.MultiLanguage:
                     {
                         r = DoMultiLanguage();
                         break;
@@ -132,7 +133,7 @@ namespace QUADEDOR.SVC01
             using (SvcBaseMdaSVCClient client = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
                 BindingList<SPAStatClassBE> dcList = new BindingList<SPAStatClassBE>();
-                isOk = client.GetSPAStatClassList(ref dcList, txtCodeQuery.ControlValueString, loginKey);
+                isOk = client.GetSPAStatClassList(out dcList, txtCodeQuery.ControlValueString, loginKey);
                 if (isOk)
                 {
                     this.dgvSTSPBrowse.SetDataSource<SPAStatClassBE>("DO_SPAStatClassBE", dcList);

@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Log, SOLRIFEN.UI.Common.ToolButton.MulLang, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Print };
+            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Log, SOLRIFEN.UI.Common.ToolButton.MultiLanguage, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Print };
             base.SelfDefineButtons = new string[][] { new string[] { "SetDeduCompa" }, new string[] { "AssDeduStd" }, new string[] { "SetAlarmMsg" }, new string[] { "log" } };
         }
 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01
             this.txtStdCode.ControlImeMode = ImeMode.Disable;
             this.txtStdCode.ControlLabel = "标准代码！";
             this.txtStdCode.DisplayOnly = false;
-            this.txtStdCode.EditMode = ControlEditMode.Add;
+            this.txtStdCode.EditMode = ControlEditMode.NewEdit;
             this.txtStdCode.ErroCode = 0;
             this.txtStdCode.LabelForeColor = SystemColors.ControlText;
             this.txtStdCode.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC01
             this.txtStdText.ControlImeMode = ImeMode.Disable;
             this.txtStdText.ControlLabel = "标准名称！";
             this.txtStdText.DisplayOnly = false;
-            this.txtStdText.EditMode = ControlEditMode.Add;
+            this.txtStdText.EditMode = ControlEditMode.NewEdit;
             this.txtStdText.ErroCode = 0;
             this.txtStdText.LabelForeColor = SystemColors.ControlText;
             this.txtStdText.LabelWidth = 100;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域！";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.Add;
+            this.cobSvcArea.EditMode = ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC01
             this.chkVCLMBILLRETLIMIT.ControlDataCol = "VCLMBILLRETLIMIT";
             this.chkVCLMBILLRETLIMIT.ControlLabel = "见单索赔返件限时！";
             this.chkVCLMBILLRETLIMIT.DisplayOnly = false;
-            this.chkVCLMBILLRETLIMIT.EditMode = ControlEditMode.Modify;
+            this.chkVCLMBILLRETLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.chkVCLMBILLRETLIMIT.ErroCode = 0;
             this.chkVCLMBILLRETLIMIT.LabelLeft = true;
             this.chkVCLMBILLRETLIMIT.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
             this.chkVCLMSPARETLIMIT.ControlDataCol = "VCLMSPARETLIMIT";
             this.chkVCLMSPARETLIMIT.ControlLabel = "见件索赔返件限时！";
             this.chkVCLMSPARETLIMIT.DisplayOnly = false;
-            this.chkVCLMSPARETLIMIT.EditMode = ControlEditMode.Modify;
+            this.chkVCLMSPARETLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.chkVCLMSPARETLIMIT.ErroCode = 0;
             this.chkVCLMSPARETLIMIT.LabelLeft = true;
             this.chkVCLMSPARETLIMIT.LabelWidth = 100;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC01
             this.numNCLMBILLRETLIMIT.ControlLabel = "见单索赔时限！";
             this.numNCLMBILLRETLIMIT.DecimalPlaces = 0;
             this.numNCLMBILLRETLIMIT.DisplayOnly = false;
-            this.numNCLMBILLRETLIMIT.EditMode = ControlEditMode.Modify;
+            this.numNCLMBILLRETLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNCLMBILLRETLIMIT.ErroCode = 0;
             this.numNCLMBILLRETLIMIT.LabelWidth = 100;
             this.numNCLMBILLRETLIMIT.LanguageColumn = "NCLMBILLRETLIMIT";
@@ -429,7 +429,7 @@ namespace QUADEDOR.SVC01
             this.numNCLMSPARETLIMIT.ControlLabel = "见件索赔时限！";
             this.numNCLMSPARETLIMIT.DecimalPlaces = 0;
             this.numNCLMSPARETLIMIT.DisplayOnly = false;
-            this.numNCLMSPARETLIMIT.EditMode = ControlEditMode.Modify;
+            this.numNCLMSPARETLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNCLMSPARETLIMIT.ErroCode = 0;
             this.numNCLMSPARETLIMIT.LabelWidth = 100;
             this.numNCLMSPARETLIMIT.LanguageColumn = "NCLMSPARETLIMIT";
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC01
             this.numNRETUNDAY.ControlLabel = "每月返件日！";
             this.numNRETUNDAY.DecimalPlaces = 0;
             this.numNRETUNDAY.DisplayOnly = false;
-            this.numNRETUNDAY.EditMode = ControlEditMode.Modify;
+            this.numNRETUNDAY.EditMode = ControlEditMode.AnyEdit;
             this.numNRETUNDAY.ErroCode = 0;
             this.numNRETUNDAY.LabelWidth = 100;
             this.numNRETUNDAY.LanguageColumn = "NRETUNDAY";
@@ -470,7 +470,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = ControlEditMode.Modify;
+            this.chkVSTOP.EditMode = ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|vOprtorName|VOprtorCode";
             this.qsNOPRTOR.ControlLabel = "停用人1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = ControlEditMode.ReadOnly;
+            this.qsNOPRTOR.EditMode = ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "停用日期1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = ControlEditMode.ReadOnly;
+            this.dtDSTOP.EditMode = ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = SystemColors.ControlText;
@@ -527,12 +527,12 @@ namespace QUADEDOR.SVC01
             this.dtDSTOP.TabIndex = 15;
             this.dtDSTOP.TabStop = false;
             this.dtDSTOP.Tag = "True";
-            this.dtDSTOP.validType = ValidType.Date;
+            this.dtDSTOP.validType = ValidType.DateTimeValidate;
             this.chkVREBACKBILLLIMIT.Checked = false;
             this.chkVREBACKBILLLIMIT.ControlDataCol = "VREBACKBILLLIMIT";
             this.chkVREBACKBILLLIMIT.ControlLabel = "撤回单据扣除标识！";
             this.chkVREBACKBILLLIMIT.DisplayOnly = false;
-            this.chkVREBACKBILLLIMIT.EditMode = ControlEditMode.Modify;
+            this.chkVREBACKBILLLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.chkVREBACKBILLLIMIT.ErroCode = 0;
             this.chkVREBACKBILLLIMIT.LabelLeft = true;
             this.chkVREBACKBILLLIMIT.LabelWidth = 100;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC01
             this.numNREBACKBILLLIMIT.ControlLabel = "撤回单据扣除时限！";
             this.numNREBACKBILLLIMIT.DecimalPlaces = 0;
             this.numNREBACKBILLLIMIT.DisplayOnly = false;
-            this.numNREBACKBILLLIMIT.EditMode = ControlEditMode.Modify;
+            this.numNREBACKBILLLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNREBACKBILLLIMIT.ErroCode = 0;
             this.numNREBACKBILLLIMIT.LabelWidth = 100;
             this.numNREBACKBILLLIMIT.LanguageColumn = "NREBACKBILLLIMIT";
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC01
             this.numNCLMAFFIRMTLIMIT.ControlLabel = "到货确认时限！";
             this.numNCLMAFFIRMTLIMIT.DecimalPlaces = 0;
             this.numNCLMAFFIRMTLIMIT.DisplayOnly = false;
-            this.numNCLMAFFIRMTLIMIT.EditMode = ControlEditMode.Modify;
+            this.numNCLMAFFIRMTLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNCLMAFFIRMTLIMIT.ErroCode = 0;
             this.numNCLMAFFIRMTLIMIT.LabelWidth = 100;
             this.numNCLMAFFIRMTLIMIT.LanguageColumn = "NClmAffirmtLimit";
@@ -635,7 +635,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         private void MyInit()
         {
-            base.SelectedStyle = STStyle.SingleTable;
+            base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
             base.HasRetrievePanel = false;
             this.loginkey = base.GetLoginKey<OverDeductStdSVCProxy.LoginKey>();
@@ -653,9 +653,9 @@ namespace QUADEDOR.SVC01
                     return this.DoAdd();
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return this.DoSave();
-                case SOLRIFEN.UI.Common.ToolButton.MulLang:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     return this.DoMuliLanguage();
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return this.DoQuery();
             }
             // Numbers outside the ToolButton cases come from SelfDefineButtons, taken in order

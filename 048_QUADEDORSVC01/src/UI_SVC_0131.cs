@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Parameters;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OverDeductStdSVCProxy;
@@ -26,7 +25,7 @@ namespace QUADEDOR.SVC01
         {
             this.loginkey = base.GetLoginKey<LoginKey>();
 
-            base.SelectedStyle = STStyle.STMMTabPage;
+            base.SelectedStyle = STStyle.STSP;
 
             base.PrimaryKey = "ID";
 
@@ -52,25 +51,25 @@ namespace QUADEDOR.SVC01
         private void BindingData()
         {
             qsStdCodeQuery.BindingSource("25568", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode },
-                new string[] { "ID", "vStdText", "VOverDeductSTD" });
+                "ID", "vStdText", "VOverDeductSTD");
 
             qsStdCodeMntn.BindingSource("25568", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode },
-                new string[] { "ID", "vStdText", "VOverDeductSTD" });
+                "ID", "vStdText", "VOverDeductSTD");
 
             qsDlrQuery.BindingSource("25433", new string[] { nOrgID.ToString(), loginkey.LanguageCode },
-                new string[] { "ndlr", "Vdlrname", "vdlr" });
+                "ndlr", "Vdlrname", "vdlr");
         }
 
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonDelete,
-                ToolButton.buttonSave,
-                ToolButton.buttonExit,
-                ToolButton.buttonAdd,
-                ToolButton.buttonCopy,
-                ToolButton.buttonResume
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.Close,
+                ToolButton.Add,
+                ToolButton.CopyRecord
+                
             };
 
             SelfDefineButtons = new string[][]
@@ -83,9 +82,9 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
                 default:
                     // Self-defined buttons arrive with an index outside the ToolButton range; 91
@@ -112,7 +111,7 @@ namespace QUADEDOR.SVC01
             // Binding is done here instead of in BindingData because nSvcareaMntn is only known
             // after a standard has been selected.
             qsDlrMntn.BindingSource("20922", new string[] { nOrgID.ToString(), loginkey.LanguageCode, nSvcareaMntn.ToString() },
-                new string[] { "Ndlr", "vDlrName", "VDlr" });
+                "Ndlr", "vDlrName", "VDlr");
             return true;
         }
 
@@ -156,7 +155,7 @@ namespace QUADEDOR.SVC01
                     // A zero value from either selector is passed on unchanged. The grid is
                     // replaced only when the call succeeds, so a failed query leaves the previous
                     // rows on screen.
-                    result = client.GetAssignOverDeductStdList(ref results, stdCode,servId, loginkey);
+                    result = client.GetAssignOverDeductStdList(out results, stdCode,servId, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -376,7 +375,7 @@ namespace QUADEDOR.SVC01
             this.qsStdCodeQuery.ControlDataCol = "|";
             this.qsStdCodeQuery.ControlLabel = "扣除标准1";
             this.qsStdCodeQuery.DisplayOnly = false;
-            this.qsStdCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsStdCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdCodeQuery.ErroCode = 0;
             this.qsStdCodeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdCodeQuery.IsShowError = true;
@@ -400,7 +399,7 @@ namespace QUADEDOR.SVC01
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -424,7 +423,7 @@ namespace QUADEDOR.SVC01
             this.qsDlrMntn.ControlDataCol = "NDLR|VDlrText|VDlrCode";
             this.qsDlrMntn.ControlLabel = "服务站1";
             this.qsDlrMntn.DisplayOnly = false;
-            this.qsDlrMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsDlrMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlrMntn.ErroCode = 0;
             this.qsDlrMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrMntn.IsShowError = true;
@@ -449,7 +448,7 @@ namespace QUADEDOR.SVC01
             this.qsStdCodeMntn.ControlDataCol = "NMAINID|VStdText|VStdCode";
             this.qsStdCodeMntn.ControlLabel = "扣除标准1";
             this.qsStdCodeMntn.DisplayOnly = false;
-            this.qsStdCodeMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsStdCodeMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsStdCodeMntn.ErroCode = 0;
             this.qsStdCodeMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdCodeMntn.IsShowError = true;

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC01
 			this.qsStdCodeQuery.ControlDataCol = "|";
 			this.qsStdCodeQuery.ControlLabel = "扣除标准";
 			this.qsStdCodeQuery.DisplayOnly = false;
-			this.qsStdCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+			this.qsStdCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsStdCodeQuery.ErroCode = 0;
 			this.qsStdCodeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsStdCodeQuery.IsShowError = true;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC01
 			this.qsStdCodeQuery.Size = new System.Drawing.Size(306, 27);
 			this.qsStdCodeQuery.SubordinateLength = 120;
 			this.qsStdCodeQuery.TabIndex = 2;
-			this.qsStdCodeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+			this.qsStdCodeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
 			// 
 			// UI_SVC_0132

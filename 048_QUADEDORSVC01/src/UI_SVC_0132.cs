@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using SOLRIFEN.UI.Common.Export;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -59,9 +58,9 @@ namespace QUADEDOR.SVC01
                                          ToolButton.Add,                                           
 					                    ToolButton.Save,
 					                    ToolButton.Delete,
-                                        ToolButton.Query,
-                                        ToolButton.Exit,
-					                    ToolButton.Restore
+                                        ToolButton.Refresh,
+                                        ToolButton.Close
+					                    
 				                    };
             this.CommonButtons = toolButtons;
         }
@@ -82,7 +81,7 @@ namespace QUADEDOR.SVC01
                     return DoSave();
                 case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 default:
                     break;

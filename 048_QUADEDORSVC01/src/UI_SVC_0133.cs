@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.SystemConfiguration;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OverDeductStdSVCProxy;
@@ -62,7 +61,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonNew, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonRetrieve, ToolButton.buttonExit,  ToolButton.Space};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close};
         }
 
         /// <summary>
@@ -75,18 +74,18 @@ namespace QUADEDOR.SVC01
             ToolButton tlbBtnItem = (ToolButton)itemIndex;
             switch (tlbBtnItem)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     return this.DoAdd();
 
                 // New rows are sent with the modified rows, so NMainId must be set here; they
                 // carry no standard until this loop runs.
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.DoSave();
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return this.DoDelete();
 
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();
             }
             return true;
@@ -131,7 +130,7 @@ namespace QUADEDOR.SVC01
                 try
                 {
                     // The second argument is passed as 0 in every service call on this screen.
-                    bRes = proxy.GetDeductInforList(this.nStd,0,out blData, loginkey);
+                    bRes = proxy.GetDeductInforList(this.nStd,0,ref blData, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -210,7 +209,7 @@ namespace QUADEDOR.SVC01
             }
             if (bRes)
             {
-                base.SetValueToGrid<OverDeductAlarmBE>(blbAlarm, "ID");
+                base.SetValueToGrid(blbAlarm, "ID");
             }
             // The grid is reloaded even after a failed save, so unsaved edits are dropped and the
             // result of DoSave comes from the save call alone.
@@ -314,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.qsStdCodeQuery.ControlDataCol = "|";
             this.qsStdCodeQuery.ControlLabel = "扣除标准1";
             this.qsStdCodeQuery.DisplayOnly = false;
-            this.qsStdCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Edit_Query;
+            this.qsStdCodeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdCodeQuery.ErroCode = 0;
             this.qsStdCodeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdCodeQuery.IsShowError = true;
@@ -329,7 +328,7 @@ namespace QUADEDOR.SVC01
             this.qsStdCodeQuery.Size = new System.Drawing.Size(306, 27);
             this.qsStdCodeQuery.SubordinateLength = 120;
             this.qsStdCodeQuery.TabIndex = 3;
-            this.qsStdCodeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsStdCodeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0133
             // 

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.OverDeductStdSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -83,7 +84,7 @@ namespace QUADEDOR.SVC01
             this.qsInst.ControlDataCol = "";
             this.qsInst.ControlLabel = "服务组织1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -107,7 +108,7 @@ namespace QUADEDOR.SVC01
             this.qsStdCodeMntn.ControlDataCol = "NMAINID|VStdText|VStdCode";
             this.qsStdCodeMntn.ControlLabel = "扣除标准1";
             this.qsStdCodeMntn.DisplayOnly = false;
-            this.qsStdCodeMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsStdCodeMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdCodeMntn.ErroCode = 0;
             this.qsStdCodeMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdCodeMntn.IsShowError = true;

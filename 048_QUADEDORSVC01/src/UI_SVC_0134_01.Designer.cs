@@ -1,6 +1,5 @@
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.BaseInfoSVCProxy;
 using QUADEDOR.Proxy.OverDeductStdSVCProxy;
 using SOLRIFEN.UI.Common.Excel;
 
@@ -161,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.qsInstQ.ControlDataCol = "|";
             this.qsInstQ.ControlLabel = "服务组织1";
             this.qsInstQ.DisplayOnly = false;
-            this.qsInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInstQ.ErroCode = 0;
             this.qsInstQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInstQ.IsShowError = true;
@@ -186,7 +185,7 @@ namespace QUADEDOR.SVC01
             this.qsDlrQ.ControlDataCol = "|";
             this.qsDlrQ.ControlLabel = "服务站1";
             this.qsDlrQ.DisplayOnly = false;
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQ.ErroCode = 0;
             this.qsDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQ.IsShowError = true;
@@ -211,7 +210,7 @@ namespace QUADEDOR.SVC01
             this.qsStdCode.ControlDataCol = "NMAINID|VStdText|VStdCode";
             this.qsStdCode.ControlLabel = "扣除标准1";
             this.qsStdCode.DisplayOnly = false;
-            this.qsStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStdCode.ErroCode = 0;
             this.qsStdCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStdCode.IsShowError = true;

@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common.Excel;
 using QUADEDOR.Proxy;
 using System.Data;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.BaseInfoSVCProxy;
 using QUADEDOR.Proxy.OverDeductStdSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -34,7 +33,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         private void MyInit()
         {
-            this.SelectedStyle = STMM.STStyle.Single;
+            this.SelectedStyle = STMM.STStyle.STSP;
             // Turns off the grid's built-in select-all; the SelectAll and DeselectAll tool buttons
             // handle ticking instead.
             dgvSTSPBrowse.SupportSelectedFieldAllSelected = false;
@@ -101,7 +100,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.SelectAll, ToolButton.DeselectAll, ToolButton.Save };
+            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Save };
             this.SelfDefineButtons = new string[][] { new string[] { FixedCode.Affirm } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -112,9 +111,9 @@ namespace QUADEDOR.SVC01
                 // screen.
                 case ToolButton.Delete:
                     return DoRefresh();
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     return DoCheckAll();
-                case ToolButton.DeselectAll:
+                case ToolButton.UncheckAll:
                     return DoUnCheckAll();
                 default:
                     switch (itemIndex)

@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC01
             this.txtVDutyClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDutyClass.ControlLabel = "责任类别代码1";
             this.txtVDutyClass.DisplayOnly = false;
-            this.txtVDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyClass.ErroCode = 0;
             this.txtVDutyClass.ForceLengthLimit = false;
             this.txtVDutyClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC01
             this.txtVDutyClassName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDutyClassName.ControlLabel = "责任类别名称1";
             this.txtVDutyClassName.DisplayOnly = false;
-            this.txtVDutyClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVDutyClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyClassName.ErroCode = 0;
             this.txtVDutyClassName.ForceLengthLimit = false;
             this.txtVDutyClassName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "VSvcAreaName";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputAndForceValid;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPRSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSTOPRSN.ControlLabel = "停用原因1";
             this.txtVSTOPRSN.DisplayOnly = false;
-            this.txtVSTOPRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Displayed;
+            this.txtVSTOPRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPRSN.ErroCode = 0;
             this.txtVSTOPRSN.ForceLengthLimit = false;
             this.txtVSTOPRSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.CustomFormat = "";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Displayed;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDStop.LabelWidth = 100;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 5;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOprtorname|VOprtorcode";
             this.qsNOPRTOR.ControlLabel = "停用人1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Displayed;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;

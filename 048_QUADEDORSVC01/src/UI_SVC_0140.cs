@@ -15,6 +15,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DutyClassSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using DutyClassSVCProxy = QUADEDOR.Proxy.DutyClassSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -61,7 +64,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<DutyClassSVCProxy.LoginKey>();//--保存用户信息
-            base.SelectedStyle = STStyle.BandS;
+            base.SelectedStyle = STStyle.STSP;
             base.HasRetrievePanel = false;
             base.PrimaryKey = "ID";
 
@@ -96,10 +99,10 @@ namespace QUADEDOR.SVC01
         {
             base.CommonButtons = new ToolButton[] {ToolButton.Add
                                                   ,ToolButton.Save
-                                                  ,ToolButton.Query
+                                                  ,ToolButton.Refresh
                                                   ,ToolButton.MultiLanguage
-                                                  ,ToolButton.ExcelModel
-                                                  ,ToolButton.Out };
+                                                  
+                                                  ,ToolButton.Close };
             // The order of these entries fixes the item numbers checked in ToolStripItemClick;
             // reordering them changes which action each button runs.
             base.SelfDefineButtons = new string[][] {
@@ -167,7 +170,7 @@ namespace QUADEDOR.SVC01
             //-2.停用时，停用人为登录人，停用时间为系统时间
             if (chkVStop.Checked)
             {                
-                txtVSTOPRSN.EditMode = ControlEditMode.InputAndForceValid;
+                txtVSTOPRSN.EditMode = ControlEditMode.AnyEdit;
                 dtcDStop.ControlValue = GlobalClass.GetSysDate();
                 qsNOPRTOR.ControlValue = new string[] { loginkey.OperatorId.ToString()
                                                         ,QUADEDOR.Global.RunTimeInformation.UserName
@@ -176,7 +179,7 @@ namespace QUADEDOR.SVC01
             else///不选停用标识，停用原因为空
             {
                // -1.停用标识不选择后，“停用时间”与“停用人”不可录入，显示默认值
-                txtVSTOPRSN.EditMode = ControlEditMode.Displayed;
+                txtVSTOPRSN.EditMode = ControlEditMode.NoEdit;
                 txtVSTOPRSN.ControlValue = "";
                 dtcDStop.ControlValue = GlobalClass.GetStopDateInit();
                 qsNOPRTOR.ControlValue = new string[] { "0", "", "" };
@@ -375,7 +378,7 @@ namespace QUADEDOR.SVC01
                                     decimal nImportLinshiVipId = new decimal(0);
                                     //--4.1.导入责任类别表临时表服务人员批量导入
                                     lstReturn = client.ImportDutyExcel(ref dcCorrectList,
-                                                                       ref nImportLinshiVipId,
+                                                                       out nImportLinshiVipId,
                                                                        mDispatchOrgId,
                                                                        cobSvcArea.ControlValueDecimal,
                                                                        loginkey,
@@ -449,7 +452,7 @@ namespace QUADEDOR.SVC01
             }
  
             //是否有变化的数据   数据必须是没有变化或者是已经保存的数据
-            if (this.gpbSTSPMaintain.RecordState == ContainerState.Modified)
+            if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("30714");
                 return false;
@@ -476,7 +479,7 @@ namespace QUADEDOR.SVC01
             }
          
             //是否有变化的数据   数据必须是没有变化或者是已经保存的数据
-            if (this.gpbSTSPMaintain.RecordState == ContainerState.Modified)
+            if (this.gpbSTSPMaintain.RecordState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("30714");
                 return false;

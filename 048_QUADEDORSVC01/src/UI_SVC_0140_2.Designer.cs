@@ -2,6 +2,7 @@ using SOLRIFEN.UI.Global;
 using System;
 using System.ComponentModel;
 using QUADEDOR.Proxy;
+using DutyClassSVCProxy = QUADEDOR.Proxy.DutyClassSVCProxy;
 
 namespace QUADEDOR.SVC01
 {

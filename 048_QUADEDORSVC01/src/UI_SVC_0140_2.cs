@@ -5,6 +5,7 @@ using SOLRIFEN.UI.UserControls;
 using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
+using DutyClassSVCProxy = QUADEDOR.Proxy.DutyClassSVCProxy;
 
 namespace QUADEDOR.SVC01
 {

@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC01
             this.qsDutyClass.ControlDataCol = "|";
             this.qsDutyClass.ControlLabel = "userLabel1";
             this.qsDutyClass.DisplayOnly = false;
-            this.qsDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyClass.ErroCode = 0;
             this.qsDutyClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyClass.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC01
             this.qsDutyClass.Size = new System.Drawing.Size(357, 27);
             this.qsDutyClass.SubordinateLength = 150;
             this.qsDutyClass.TabIndex = 1;
-            this.qsDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOprt
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.qsOprt.ControlDataCol = "|";
             this.qsOprt.ControlLabel = "userLabel1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC01
             this.qsOprt.Size = new System.Drawing.Size(356, 27);
             this.qsOprt.SubordinateLength = 150;
             this.qsOprt.TabIndex = 2;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOprtMntn
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtMntn.ControlDataCol = "NOPRTOR|VOprtorName|VOprtorCode";
             this.qsOprtMntn.ControlLabel = "userLabel1";
             this.qsOprtMntn.DisplayOnly = false;
-            this.qsOprtMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewModel;
+            this.qsOprtMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOprtMntn.ErroCode = 0;
             this.qsOprtMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtMntn.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.qsOprtMntn.SubordinateLength = 150;
             this.qsOprtMntn.TabIndex = 4;
             this.qsOprtMntn.TabStop = false;
-            this.qsOprtMntn.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOprtMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyClassMntn
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC01
             this.qsDutyClassMntn.ControlDataCol = "NDUTYCLASS|VDutyClassName|VDutyClassCode";
             this.qsDutyClassMntn.ControlLabel = "userLabel1";
             this.qsDutyClassMntn.DisplayOnly = false;
-            this.qsDutyClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewModel;
+            this.qsDutyClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDutyClassMntn.ErroCode = 0;
             this.qsDutyClassMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyClassMntn.IsShowError = true;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SVC01
             this.qsDutyClassMntn.SubordinateLength = 150;
             this.qsDutyClassMntn.TabIndex = 3;
             this.qsDutyClassMntn.TabStop = false;
-            this.qsDutyClassMntn.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDutyClassMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0141
             // 

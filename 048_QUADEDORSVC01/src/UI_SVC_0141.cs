@@ -8,6 +8,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DutyClassSVCProxy;
+using DutyClassSVCProxy = QUADEDOR.Proxy.DutyClassSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -29,7 +31,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<DutyClassSVCProxy.LoginKey>();
-            this.SelectedStyle = STMM.STStyle.ST;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.Text = LabelText.GetFormLayoutControlText("DutyClassToPerson");
             // Rows are identified by their "ID" column.
             this.PrimaryKey = "ID";
@@ -61,11 +63,11 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.Query,
+                    ToolButton.Refresh,
                     ToolButton.Save, 
                     ToolButton.Delete, 
-                    ToolButton.Append, 
-                    ToolButton.SendToMSPLEnd};
+                    ToolButton.Add 
+                    };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

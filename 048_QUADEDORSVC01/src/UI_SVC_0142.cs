@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC01
             this.qsNSpa.ControlDataCol = "";
             this.qsNSpa.ControlLabel = "故障件id1";
             this.qsNSpa.DisplayOnly = false;
-            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpa.ErroCode = 0;
             this.qsNSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpa.IsShowError = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.qsNDutyClass.ControlDataCol = "";
             this.qsNDutyClass.ControlLabel = "责任类别id1";
             this.qsNDutyClass.DisplayOnly = false;
-            this.qsNDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDutyClass.ErroCode = 0;
             this.qsNDutyClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDutyClass.IsShowError = true;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDR.ControlDataCol = "";
             this.qsNVDR.ControlLabel = "厂家id1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.qsNSpaMntn.ControlDataCol = "NSpa|VSpaName|VSpaCode";
             this.qsNSpaMntn.ControlLabel = "故障件id1";
             this.qsNSpaMntn.DisplayOnly = false;
-            this.qsNSpaMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSpaMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpaMntn.ErroCode = 0;
             this.qsNSpaMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpaMntn.IsShowError = true;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC01
             this.qsNVDRMntn.ControlDataCol = "NVDR|VVDRName|VVDRCode";
             this.qsNVDRMntn.ControlLabel = "厂家id1";
             this.qsNVDRMntn.DisplayOnly = false;
-            this.qsNVDRMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNVDRMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDRMntn.ErroCode = 0;
             this.qsNVDRMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRMntn.IsShowError = true;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01
             this.qsNDutyClassMntn.ControlDataCol = "NDutyClass|VDutyClassName|VDutyClassCode";
             this.qsNDutyClassMntn.ControlLabel = "责任类别id1";
             this.qsNDutyClassMntn.DisplayOnly = false;
-            this.qsNDutyClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDutyClassMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDutyClassMntn.ErroCode = 0;
             this.qsNDutyClassMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDutyClassMntn.IsShowError = true;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC01
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.ForceLengthLimit = false;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC01
         {
             //程序初始化            
             loginkey = GetLoginKey<QUADEDOR.Proxy.DutyClassSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.TOP_DOWN;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";            
             this.Text = LabelText.GetFormLayoutControlText("SpaToDutyClassVdr");
             BindControlData();
@@ -470,8 +470,8 @@ namespace QUADEDOR.SVC01
         /// </summary>
        protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Addition,ToolButton.Query,ToolButton.Save, 
-                ToolButton.Modify, ToolButton.Delete,ToolButton.Clear,ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add,ToolButton.Refresh,ToolButton.Save, 
+                ToolButton.Modify, ToolButton.Delete,ToolButton.Refresh,ToolButton.Close };
         }
 
         /// <summary>

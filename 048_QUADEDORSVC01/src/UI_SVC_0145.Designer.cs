@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 40;
             this.numID.LanguageColumn = "ID";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // cobNSvcArea
@@ -229,7 +229,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 6;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNFaultSpa
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSpa.ControlDataCol = "NFaultSpa|VFaultSpaDesc|VFaultSpa";
             this.qsNFaultSpa.ControlLabel = "故障件ID1";
             this.qsNFaultSpa.DisplayOnly = false;
-            this.qsNFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.qsNFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSpa.ErroCode = 0;
             this.qsNFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSpa.IsShowError = true;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSpa.SubordinateLength = 163;
             this.qsNFaultSpa.TabIndex = 3;
             this.qsNFaultSpa.TabStop = false;
-            this.qsNFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcSeries
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC01
             this.qsNSvcSeries.ControlDataCol = "NSvcSeries|VSvcSeriesDesc|VSvcSeries";
             this.qsNSvcSeries.ControlLabel = "服务车系ID1";
             this.qsNSvcSeries.DisplayOnly = false;
-            this.qsNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Temporary;
+            this.qsNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcSeries.ErroCode = 0;
             this.qsNSvcSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcSeries.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC01
             this.qsNSvcSeries.SubordinateLength = 163;
             this.qsNSvcSeries.TabIndex = 4;
             this.qsNSvcSeries.TabStop = false;
-            this.qsNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCO
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 40;
             this.numNCO.LanguageColumn = "NCO";
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabStop = false;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // dtcDAlter
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC01
             this.dtcDAlter.ControlDataCol = "DAlter";
             this.dtcDAlter.ControlLabel = "改进日期1";
             this.dtcDAlter.DisplayOnly = false;
-            this.dtcDAlter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDAlter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAlter.ErroCode = 0;
             this.dtcDAlter.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAlter.LabelWidth = 80;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC01
             this.dtcDAlter.ShowUpDown = false;
             this.dtcDAlter.Size = new System.Drawing.Size(212, 27);
             this.dtcDAlter.TabIndex = 7;
-            this.dtcDAlter.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDAlter.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNValidPeriod
             // 
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC01
             this.numNValidPeriod.ControlLabel = "改进有效期1";
             this.numNValidPeriod.DecimalPlaces = 2;
             this.numNValidPeriod.DisplayOnly = false;
-            this.numNValidPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNValidPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNValidPeriod.ErroCode = 0;
             this.numNValidPeriod.LabelWidth = 100;
             this.numNValidPeriod.LanguageColumn = "NValidPeriod";
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC01
             this.numNValidPeriod.TabIndex = 8;
             this.numNValidPeriod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValidPeriod.ThousandSeparator = false;
-            this.numNValidPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.Range;
+            this.numNValidPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAlterRemark
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC01
             this.txtVAlterRemark.ControlDataCol = "VAlterRemark";
             this.txtVAlterRemark.ControlLabel = "改进内容描述1";
             this.txtVAlterRemark.DisplayOnly = false;
-            this.txtVAlterRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVAlterRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAlterRemark.ErroCode = 0;
             this.txtVAlterRemark.ForceLengthLimit = false;
             this.txtVAlterRemark.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC01
             this.txtVAlterRemark.SelectionStart = 0;
             this.txtVAlterRemark.Size = new System.Drawing.Size(750, 39);
             this.txtVAlterRemark.TabIndex = 10;
-            this.txtVAlterRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtVAlterRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNAlter
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC01
             this.numNAlter.ControlLabel = "第几次改进1";
             this.numNAlter.DecimalPlaces = 2;
             this.numNAlter.DisplayOnly = false;
-            this.numNAlter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNAlter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAlter.ErroCode = 0;
             this.numNAlter.LabelWidth = 100;
             this.numNAlter.LanguageColumn = "NAlter";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC01
             this.numNAlter.TabStop = false;
             this.numNAlter.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAlter.ThousandSeparator = false;
-            this.numNAlter.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNAlter.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOprt
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsNOprt.ControlLabel = "操作员1";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -458,7 +458,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprt.SubordinateLength = 140;
             this.qsNOprt.TabIndex = 14;
             this.qsNOprt.TabStop = false;
-            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDCreate
             // 
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCreate.ControlDataCol = "DCreate";
             this.dtcDCreate.ControlLabel = "操作日期1";
             this.dtcDCreate.DisplayOnly = false;
-            this.dtcDCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtcDCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCreate.ErroCode = 0;
             this.dtcDCreate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCreate.LabelWidth = 80;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCreate.Size = new System.Drawing.Size(212, 27);
             this.dtcDCreate.TabIndex = 15;
             this.dtcDCreate.TabStop = false;
-            this.dtcDCreate.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDCreate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 40;
@@ -502,7 +502,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.Size = new System.Drawing.Size(102, 27);
             this.dtcDTstamp.TabIndex = 11;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dtcDStop
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 17;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVStop
             // 
@@ -533,7 +533,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 16;
             this.cbVStop.TabStop = false;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNSvchq
             // 
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC01
             this.numNSvchq.ControlLabel = "服务总部1";
             this.numNSvchq.DecimalPlaces = 2;
             this.numNSvchq.DisplayOnly = false;
-            this.numNSvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNSvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSvchq.ErroCode = 0;
             this.numNSvchq.LabelWidth = 40;
             this.numNSvchq.LanguageColumn = "NSvchq";
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC01
             this.numNSvchq.TabStop = false;
             this.numNSvchq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSvchq.ThousandSeparator = false;
-            this.numNSvchq.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSvchq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSvchq.Visible = false;
             // 
             // qsNFaultSpaQ
@@ -587,7 +587,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSpaQ.ControlDataCol = "";
             this.qsNFaultSpaQ.ControlLabel = "故障件ID1";
             this.qsNFaultSpaQ.DisplayOnly = false;
-            this.qsNFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSpaQ.ErroCode = 0;
             this.qsNFaultSpaQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSpaQ.IsShowError = true;
@@ -603,7 +603,7 @@ namespace QUADEDOR.SVC01
             this.qsNFaultSpaQ.Size = new System.Drawing.Size(369, 27);
             this.qsNFaultSpaQ.SubordinateLength = 163;
             this.qsNFaultSpaQ.TabIndex = 3;
-            this.qsNFaultSpaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNFaultSpaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcSeriesQ
             // 
@@ -612,7 +612,7 @@ namespace QUADEDOR.SVC01
             this.qsNSvcSeriesQ.ControlDataCol = "";
             this.qsNSvcSeriesQ.ControlLabel = "服务车系ID1";
             this.qsNSvcSeriesQ.DisplayOnly = false;
-            this.qsNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcSeriesQ.ErroCode = 0;
             this.qsNSvcSeriesQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcSeriesQ.IsShowError = true;
@@ -628,7 +628,7 @@ namespace QUADEDOR.SVC01
             this.qsNSvcSeriesQ.Size = new System.Drawing.Size(369, 27);
             this.qsNSvcSeriesQ.SubordinateLength = 163;
             this.qsNSvcSeriesQ.TabIndex = 4;
-            this.qsNSvcSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNSvcSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDAlterQ
             // 

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS.Global;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -28,7 +30,7 @@ namespace QUADEDOR.SVC01
 
         private void MyInit() { 
             PrimaryKey = "ID";
-            base.SelectedStyle = STStyle.STDPMaintain;
+            base.SelectedStyle = STStyle.STSP;
             base.HasRetrievePanel = true;
             loginKey = GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
             this.Load += new EventHandler(this.UI_SVC_0145_Load);
@@ -64,7 +66,7 @@ namespace QUADEDOR.SVC01
         {
             bool flag = true;
 
-            if (gpbSTSPMaintain.RecordState == ContainerState.Original)
+            if (gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 // The stop check and the cached headquarters value apply only while the maintain
                 // panel is in its original state; an area marked stopped ("1") is refused and the
@@ -92,7 +94,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ID_Add, ToolButton.ID_DuringSaveModify, ToolButton.ID_DuringQuery, ToolButton.ID_Save, ToolButton.ID_Cancel, ToolButton.ID_Browse, ToolButton.ID_Maintain, ToolButton.ID_Exit }; 
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Browse, ToolButton.Maintain, ToolButton.Close }; 
 
         }
 
@@ -101,13 +103,13 @@ namespace QUADEDOR.SVC01
             bool flag = true; ;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ID_Add:
+                case ToolButton.Add:
                     flag = DoAdd();
                     break;
-                case ToolButton.ID_Save:
+                case ToolButton.Save:
                     flag = DoSave();
                     break;
-                case ToolButton.ID_DuringQuery:
+                case ToolButton.Refresh:
                     flag = DoQuery();
                     break;
             }
@@ -132,7 +134,7 @@ namespace QUADEDOR.SVC01
                 BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.QualityProject> BLQualityProject = new BindingList<QualityProject>();
                 // The grid is replaced only when the service reports success, so a failed query
                 // leaves the previous rows in place.
-                flag = poClient.GetQualityProjectList(ref BLQualityProject, qsNFaultSpaQ.ControlValueDecimal, qsNSvcSeriesQ.ControlValueDecimal, tdcDAlterQ.BeginValue, tdcDAlterQ.EndValue, loginKey);
+                flag = poClient.GetQualityProjectList(out BLQualityProject, qsNFaultSpaQ.ControlValueDecimal, qsNSvcSeriesQ.ControlValueDecimal, tdcDAlterQ.BeginValue, tdcDAlterQ.EndValue, loginKey);
                 if (flag) dgvSTSPBrowse.SetDataSource(vDataObject, BLQualityProject);   
             }
             return flag;

@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC01
             this.numId.ControlLabel = "ID1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC01
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // qsNStopPsn
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC01
             this.qsNStopPsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
             this.qsNStopPsn.ControlLabel = "停用人id 1";
             this.qsNStopPsn.DisplayOnly = false;
-            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNStopPsn.ErroCode = 0;
             this.qsNStopPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStopPsn.IsShowError = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 10;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVStop
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.Size = new System.Drawing.Size(158, 27);
             this.dtcDTstamp.TabIndex = 6;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // txtVStandardDesc
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.txtVStandardDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStandardDesc.ControlLabel = "终审标准描述1";
             this.txtVStandardDesc.DisplayOnly = false;
-            this.txtVStandardDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVStandardDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStandardDesc.ErroCode = 0;
             this.txtVStandardDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStandardDesc.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC01
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "终审标准代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC01
             this.numNChargePro.ControlLabel = "判断周期1";
             this.numNChargePro.DecimalPlaces = 0;
             this.numNChargePro.DisplayOnly = false;
-            this.numNChargePro.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNChargePro.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNChargePro.ErroCode = 0;
             this.numNChargePro.LabelWidth = 100;
             this.numNChargePro.LanguageColumn = "NChargePro";
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC01
             this.numNChargePro.TabIndex = 7;
             this.numNChargePro.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNChargePro.ThousandSeparator = false;
-            this.numNChargePro.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNChargePro.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNChargeValue
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC01
             this.numNChargeValue.ControlLabel = "判断对比值1";
             this.numNChargeValue.DecimalPlaces = 2;
             this.numNChargeValue.DisplayOnly = false;
-            this.numNChargeValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNChargeValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNChargeValue.ErroCode = 0;
             this.numNChargeValue.LabelWidth = 100;
             this.numNChargeValue.LanguageColumn = "NChargeValue";
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC01
             this.numNChargeValue.TabIndex = 8;
             this.numNChargeValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNChargeValue.ThousandSeparator = false;
-            this.numNChargeValue.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNChargeValue.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_0146
             // 

@@ -10,6 +10,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -72,12 +73,12 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.tsbQuery,
-                ToolButton.tsbSave,
-                ToolButton.tsbNew,
-                ToolButton.tsbInsert,
-                ToolButton.tsbDelete,
-                ToolButton.tsbExit
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.Add,
+                ToolButton.Insert,
+                ToolButton.Delete,
+                ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][] {
@@ -94,8 +95,8 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tsbSave: result = DoSave(); break;
-                case ToolButton.tsbQuery: result = DoQuery(); break;
+                case ToolButton.Save: result = DoSave(); break;
+                case ToolButton.Refresh: result = DoQuery(); break;
 
                 default:
                     // 91 is the index of the self-defined "log" button. It is not a member of

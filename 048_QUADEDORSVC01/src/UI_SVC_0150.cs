@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.WinFormsUI;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -75,7 +76,7 @@ namespace QUADEDOR.SVC01
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -133,7 +134,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonModify, ToolButton.buttonExportExcel, ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonCopy, ToolButton.buttonDelete };
+            this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.ExportToExcel, ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord, ToolButton.Delete };
 
             this.SelfDefineButtons = new string[][]{
                 new string[] // 自定义按钮

@@ -2,15 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Std.Cus;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Rendering;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Constants;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ExcelLadingFileSVCProxy;
-using SOLRIFEN.UI.CustomControl;
 
 namespace QUADEDOR.SVC01
 {

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.OutSuccorStdSVCProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -54,7 +55,7 @@ namespace QUADEDOR.SVC01
             // company, operator, language and customer group from it.
             this.loginkey = GetLoginKey<QUADEDOR.Proxy.OutSuccorStdSVCProxy.LoginKey>();
 
-            this.SelectedStyle = STStyle.SS2;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
 
@@ -116,12 +117,12 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.BTN_NEW,
-                                           ToolButton.BTN_SAVE,
-                                           ToolButton.BTN_CANCEL,
-                                           ToolButton.BTN_MULTI_LANGUAGE,
-                                           ToolButton.BTN_QUERY,
-                                           ToolButton.BTN_REFRESH};
+            CommonButtons = new ToolButton[] { ToolButton.Add,
+                                           ToolButton.Save,
+                                           ToolButton.Cancel,
+                                           ToolButton.MultiLanguage,
+                                           ToolButton.Refresh,
+                                           ToolButton.Refresh};
 
             if (this.loginkey.CustGroupId == 11)
             {
@@ -142,11 +143,11 @@ namespace QUADEDOR.SVC01
             l_indexButton = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BTN_NEW:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.BTN_SAVE:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.BTN_MULTI_LANGUAGE:
+                case ToolButton.MultiLanguage:
                     return DoMultiLanguage();
                 default:
                     if (this.loginkey.CustGroupId == 11) 
@@ -317,7 +318,7 @@ namespace QUADEDOR.SVC01
                 System.ComponentModel.BindingList<OutSuccorSTDBE> infoList = new System.ComponentModel.BindingList<OutSuccorSTDBE>();
                 using (var proxy = ProxyInstance.GetOutSuccorStdSVCClient())
                 {
-                    resk = proxy.GetOutSuccorStdList(ref infoList, loginkey);
+                    resk = proxy.GetOutSuccorStdList(out infoList, loginkey);
                 }
 
                 if (resk)
@@ -368,7 +369,7 @@ namespace QUADEDOR.SVC01
                     return false;
                 }
 
-                if (this.CurrentRowState != ContainerState.Saved)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("30733");
                     //数据被修改没有保存
@@ -405,7 +406,7 @@ namespace QUADEDOR.SVC01
                     return false;
                 }
 
-                if (this.CurrentRowState != ContainerState.Saved)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("30733");
                     //数据被修改没有保存

@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC01
             this.cobVSVCAreaText.ControlLabel = "服务域1";
             this.cobVSVCAreaText.DisplayOnly = false;
             this.cobVSVCAreaText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSVCAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSVCAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSVCAreaText.ErroCode = 0;
             this.cobVSVCAreaText.LabelWidth = 100;
             this.cobVSVCAreaText.LanguageColumn = "VSVCAreaText";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC01
             this.cobVSVCAreaText.TabIndex = 0;
             this.cobVSVCAreaText.TabStop = false;
             this.cobVSVCAreaText.Tag = "True";
-            this.cobVSVCAreaText.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cobVSVCAreaText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVOutFeeStd
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC01
             this.txtVOutFeeStd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOutFeeStd.ControlLabel = "标准代码1";
             this.txtVOutFeeStd.DisplayOnly = false;
-            this.txtVOutFeeStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVOutFeeStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOutFeeStd.ErroCode = 0;
             this.txtVOutFeeStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOutFeeStd.LabelWidth = 100;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC01
             this.txtVStdText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStdText.ControlLabel = "标准名称1";
             this.txtVStdText.DisplayOnly = false;
-            this.txtVStdText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVStdText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVStdText.ErroCode = 0;
             this.txtVStdText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStdText.LabelWidth = 100;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.numNOutPsnQty.ControlLabel = "外出人数限制1";
             this.numNOutPsnQty.DecimalPlaces = 0;
             this.numNOutPsnQty.DisplayOnly = false;
-            this.numNOutPsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNOutPsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNOutPsnQty.ErroCode = 0;
             this.numNOutPsnQty.LabelWidth = 100;
             this.numNOutPsnQty.LanguageColumn = "NOutPsnQty";
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC01
             this.numNOutPsnQty.Tag = "True";
             this.numNOutPsnQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutPsnQty.ThousandSeparator = false;
-            this.numNOutPsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNOutPsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTrafficAmt
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC01
             this.numNTrafficAmt.ControlLabel = "交通费单价1";
             this.numNTrafficAmt.DecimalPlaces = 2;
             this.numNTrafficAmt.DisplayOnly = false;
-            this.numNTrafficAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNTrafficAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTrafficAmt.ErroCode = 0;
             this.numNTrafficAmt.LabelWidth = 75;
             this.numNTrafficAmt.LanguageColumn = "NTrafficAmt";
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC01
             this.numNTrafficAmt.Tag = "True";
             this.numNTrafficAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTrafficAmt.ThousandSeparator = false;
-            this.numNTrafficAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNTrafficAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTrailerAmt
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC01
             this.numNTrailerAmt.ControlLabel = "拖车费单价1";
             this.numNTrailerAmt.DecimalPlaces = 2;
             this.numNTrailerAmt.DisplayOnly = false;
-            this.numNTrailerAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNTrailerAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTrailerAmt.ErroCode = 0;
             this.numNTrailerAmt.LabelWidth = 100;
             this.numNTrailerAmt.LanguageColumn = "NTrailerAmt";
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC01
             this.numNTrailerAmt.Tag = "True";
             this.numNTrailerAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTrailerAmt.ThousandSeparator = false;
-            this.numNTrailerAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNTrailerAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVTrafficFee
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01
             this.cbVTrafficFee.ControlDataCol = "VTrafficFee";
             this.cbVTrafficFee.ControlLabel = "是否计算交通费1";
             this.cbVTrafficFee.DisplayOnly = false;
-            this.cbVTrafficFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTrafficFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTrafficFee.ErroCode = 0;
             this.cbVTrafficFee.LabelLeft = true;
             this.cbVTrafficFee.LabelWidth = 100;
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01
             this.cbVTrafficFee.Size = new System.Drawing.Size(120, 27);
             this.cbVTrafficFee.TabIndex = 6;
             this.cbVTrafficFee.Tag = "True";
-            this.cbVTrafficFee.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbVTrafficFee.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVTrailerFee
             // 
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC01
             this.cbVTrailerFee.ControlDataCol = "VTrailerFee";
             this.cbVTrailerFee.ControlLabel = "是否计算拖车费1";
             this.cbVTrailerFee.DisplayOnly = false;
-            this.cbVTrailerFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTrailerFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTrailerFee.ErroCode = 0;
             this.cbVTrailerFee.LabelLeft = true;
             this.cbVTrailerFee.LabelWidth = 100;
@@ -392,7 +392,7 @@ namespace QUADEDOR.SVC01
             this.cbVTrailerFee.Size = new System.Drawing.Size(120, 27);
             this.cbVTrailerFee.TabIndex = 7;
             this.cbVTrailerFee.Tag = "True";
-            this.cbVTrailerFee.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbVTrailerFee.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSubsidyFee
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC01
             this.cbVSubsidyFee.ControlDataCol = "VSubsidyFee";
             this.cbVSubsidyFee.ControlLabel = "是否计算人员外出补助1";
             this.cbVSubsidyFee.DisplayOnly = false;
-            this.cbVSubsidyFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVSubsidyFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVSubsidyFee.ErroCode = 0;
             this.cbVSubsidyFee.LabelLeft = true;
             this.cbVSubsidyFee.LabelWidth = 100;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC01
             this.cbVSubsidyFee.Size = new System.Drawing.Size(120, 27);
             this.cbVSubsidyFee.TabIndex = 8;
             this.cbVSubsidyFee.Tag = "True";
-            this.cbVSubsidyFee.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbVSubsidyFee.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVMultiplyperson
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC01
             this.cbVMultiplyperson.ControlDataCol = "VMultiplyperson";
             this.cbVMultiplyperson.ControlLabel = "是否乘以人数1";
             this.cbVMultiplyperson.DisplayOnly = false;
-            this.cbVMultiplyperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVMultiplyperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVMultiplyperson.ErroCode = 0;
             this.cbVMultiplyperson.LabelLeft = true;
             this.cbVMultiplyperson.LabelWidth = 100;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC01
             this.cbVMultiplyperson.Size = new System.Drawing.Size(120, 27);
             this.cbVMultiplyperson.TabIndex = 9;
             this.cbVMultiplyperson.Tag = "True";
-            this.cbVMultiplyperson.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbVMultiplyperson.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 10;
             this.cbVStop.Tag = "True";
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.TabIndex = 11;
             this.dtcDStop.TabStop = false;
             this.dtcDStop.Tag = "True";
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVStopRsn
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC01
             this.txtVStopRsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStopRsn.ControlLabel = "停用原因1";
             this.txtVStopRsn.DisplayOnly = false;
-            this.txtVStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVStopRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVStopRsn.ErroCode = 0;
             this.txtVStopRsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStopRsn.LabelWidth = 100;
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC01
             this.qsVOprtorCode.ControlDataCol = "NOprtor|VOprtorName|VOprtorCode";
             this.qsVOprtorCode.ControlLabel = "停用人1";
             this.qsVOprtorCode.DisplayOnly = false;
-            this.qsVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOprtorCode.ErroCode = 0;
             this.qsVOprtorCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOprtorCode.IsShowError = true;
@@ -529,7 +529,7 @@ namespace QUADEDOR.SVC01
             this.qsVOprtorCode.TabIndex = 13;
             this.qsVOprtorCode.TabStop = false;
             this.qsVOprtorCode.Tag = "True";
-            this.qsVOprtorCode.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.qsVOprtorCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNCurreny
             // 
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC01
             this.cobNCurreny.ControlLabel = "NCurreny";
             this.cobNCurreny.DisplayOnly = false;
             this.cobNCurreny.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCurreny.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobNCurreny.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNCurreny.ErroCode = 0;
             this.cobNCurreny.LabelWidth = 100;
             this.cobNCurreny.LanguageColumn = "NCurreny";
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC01
             this.cobNCurreny.Size = new System.Drawing.Size(232, 27);
             this.cobNCurreny.TabIndex = 14;
             this.cobNCurreny.Tag = "False";
-            this.cobNCurreny.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cobNCurreny.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNLimitmile
             // 
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC01
             this.numNLimitmile.ControlLabel = "交通费低限里程（单程<=）";
             this.numNLimitmile.DecimalPlaces = 2;
             this.numNLimitmile.DisplayOnly = false;
-            this.numNLimitmile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNLimitmile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLimitmile.ErroCode = 0;
             this.numNLimitmile.LabelWidth = 100;
             this.numNLimitmile.LanguageColumn = "NLimitmile";
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC01
             this.numNLimitmile.Tag = "False";
             this.numNLimitmile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLimitmile.ThousandSeparator = false;
-            this.numNLimitmile.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNLimitmile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLimitamt
             // 
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC01
             this.numNLimitamt.ControlLabel = "交通费低限金额1";
             this.numNLimitamt.DecimalPlaces = 2;
             this.numNLimitamt.DisplayOnly = false;
-            this.numNLimitamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNLimitamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLimitamt.ErroCode = 0;
             this.numNLimitamt.LabelWidth = 100;
             this.numNLimitamt.LanguageColumn = "NLimitamt";
@@ -618,7 +618,7 @@ namespace QUADEDOR.SVC01
             this.numNLimitamt.Tag = "False";
             this.numNLimitamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLimitamt.ThousandSeparator = false;
-            this.numNLimitamt.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNLimitamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVTraileramtbymile
             // 
@@ -626,7 +626,7 @@ namespace QUADEDOR.SVC01
             this.cbVTraileramtbymile.ControlDataCol = "VTraileramtbymile";
             this.cbVTraileramtbymile.ControlLabel = "按照里程计算拖车费1";
             this.cbVTraileramtbymile.DisplayOnly = false;
-            this.cbVTraileramtbymile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTraileramtbymile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTraileramtbymile.ErroCode = 0;
             this.cbVTraileramtbymile.LabelLeft = true;
             this.cbVTraileramtbymile.LabelWidth = 100;
@@ -638,13 +638,13 @@ namespace QUADEDOR.SVC01
             this.cbVTraileramtbymile.Size = new System.Drawing.Size(120, 27);
             this.cbVTraileramtbymile.TabIndex = 17;
             this.cbVTraileramtbymile.Tag = "False";
-            this.cbVTraileramtbymile.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cbVTraileramtbymile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctlkm1
             // 
             this.ctlkm1.ControlDataCol = "";
             this.ctlkm1.ControlLabel = "/km";
-            this.ctlkm1.DataType = SOLRIFEN.UI.UserControls.DataType.AllChar;
+            this.ctlkm1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.ctlkm1.ErroCode = 0;
             this.ctlkm1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ctlkm1.LanguageColumn = "";
@@ -654,13 +654,13 @@ namespace QUADEDOR.SVC01
             this.ctlkm1.Size = new System.Drawing.Size(25, 27);
             this.ctlkm1.TabIndex = 18;
             this.ctlkm1.Tag = "False";
-            this.ctlkm1.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.ctlkm1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctlkm3
             // 
             this.ctlkm3.ControlDataCol = "";
             this.ctlkm3.ControlLabel = "/km";
-            this.ctlkm3.DataType = SOLRIFEN.UI.UserControls.DataType.AllChar;
+            this.ctlkm3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.ctlkm3.ErroCode = 0;
             this.ctlkm3.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ctlkm3.LanguageColumn = "";
@@ -670,13 +670,13 @@ namespace QUADEDOR.SVC01
             this.ctlkm3.Size = new System.Drawing.Size(25, 27);
             this.ctlkm3.TabIndex = 20;
             this.ctlkm3.Tag = "False";
-            this.ctlkm3.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.ctlkm3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctlkm2
             // 
             this.ctlkm2.ControlDataCol = "";
             this.ctlkm2.ControlLabel = "km";
-            this.ctlkm2.DataType = SOLRIFEN.UI.UserControls.DataType.AllChar;
+            this.ctlkm2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.ctlkm2.ErroCode = 0;
             this.ctlkm2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ctlkm2.LanguageColumn = "";
@@ -686,7 +686,7 @@ namespace QUADEDOR.SVC01
             this.ctlkm2.Size = new System.Drawing.Size(30, 27);
             this.ctlkm2.TabIndex = 19;
             this.ctlkm2.Tag = "False";
-            this.ctlkm2.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.ctlkm2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0160
             // 

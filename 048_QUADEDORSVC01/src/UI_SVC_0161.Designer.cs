@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCode.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsVStdCode.ControlLabel = "标准代码1";
             this.qsVStdCode.DisplayOnly = false;
-            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVStdCode.ErroCode = 0;
             this.qsVStdCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStdCode.IsShowError = true;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC01
             this.numNMileBegin.ControlLabel = "救援里程起始1";
             this.numNMileBegin.DecimalPlaces = 2;
             this.numNMileBegin.DisplayOnly = false;
-            this.numNMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.numNMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMileBegin.ErroCode = 0;
             this.numNMileBegin.LabelWidth = 120;
             this.numNMileBegin.LanguageColumn = "NMile";
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC01
             this.numNMileBegin.TabIndex = 3;
             this.numNMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMileBegin.ThousandSeparator = false;
-            this.numNMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMileEnd
             // 
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
             this.numNMileEnd.ControlLabel = "-";
             this.numNMileEnd.DecimalPlaces = 2;
             this.numNMileEnd.DisplayOnly = false;
-            this.numNMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.numNMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMileEnd.ErroCode = 0;
             this.numNMileEnd.LabelWidth = 20;
             this.numNMileEnd.LanguageColumn = "";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01
             this.numNMileEnd.TabIndex = 4;
             this.numNMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMileEnd.ThousandSeparator = false;
-            this.numNMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSubSidy
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.numNSubSidy.ControlLabel = "人员补助单价1";
             this.numNSubSidy.DecimalPlaces = 2;
             this.numNSubSidy.DisplayOnly = false;
-            this.numNSubSidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.numNSubSidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSubSidy.ErroCode = 0;
             this.numNSubSidy.LabelWidth = 100;
             this.numNSubSidy.LanguageColumn = "NSubSidy";
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC01
             this.numNSubSidy.TabIndex = 5;
             this.numNSubSidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSubSidy.ThousandSeparator = false;
-            this.numNSubSidy.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSubSidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtID
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "区间ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC01
             this.numNPutUp.ControlLabel = "人员住宿单价1";
             this.numNPutUp.DecimalPlaces = 2;
             this.numNPutUp.DisplayOnly = false;
-            this.numNPutUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.numNPutUp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPutUp.ErroCode = 0;
             this.numNPutUp.LabelWidth = 100;
             this.numNPutUp.LanguageColumn = "NPutUp";
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC01
             this.numNPutUp.TabIndex = 23;
             this.numNPutUp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPutUp.ThousandSeparator = false;
-            this.numNPutUp.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPutUp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPutUp.Visible = false;
             // 
             // labelControl2

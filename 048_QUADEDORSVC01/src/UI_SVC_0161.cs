@@ -7,10 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Infrastructure;
-using DMS.Model;
 using QUADEDOR.Proxy;
-using DMS.Utility;
 using System.ComponentModel;
 using System.ServiceModel;
 using QUADEDOR.Proxy.OutSuccorStdSVCProxy;
@@ -36,7 +33,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.StOrM;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
             GetEvents();
@@ -50,13 +47,13 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.Change,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Quit,
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
             };
         }
 
@@ -73,7 +70,7 @@ namespace QUADEDOR.SVC01
                 case SOLRIFEN.UI.Common.ToolButton.Add:
                     Success = DoAdd();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     Success = DoQuery();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

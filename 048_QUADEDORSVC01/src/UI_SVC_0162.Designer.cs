@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCode.ControlDataCol = "";
             this.qsVStdCode.ControlLabel = "标准代码1";
             this.qsVStdCode.DisplayOnly = false;
-            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVStdCode.ErroCode = 0;
             this.qsVStdCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStdCode.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrCode.ControlDataCol = "";
             this.qsVProdAttrCode.ControlLabel = "产品属性代码1";
             this.qsVProdAttrCode.DisplayOnly = false;
-            this.qsVProdAttrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVProdAttrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttrCode.ErroCode = 0;
             this.qsVProdAttrCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttrCode.IsShowError = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.qsStd.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsStd.ControlLabel = "标准代码1";
             this.qsStd.DisplayOnly = false;
-            this.qsStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStd.ErroCode = 0;
             this.qsStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStd.IsShowError = true;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC01
             this.cobvVechile.ControlLabel = "交通工具1";
             this.cobvVechile.DisplayOnly = false;
             this.cobvVechile.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvVechile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvVechile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVechile.ErroCode = 0;
             this.cobvVechile.LabelWidth = 100;
             this.cobvVechile.LanguageColumn = "VVehicle";
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC01
             this.qsProductAttr.ControlDataCol = "NProdAttrID|VProdAttrText|VProdAttrCode";
             this.qsProductAttr.ControlLabel = "产品属性代码1";
             this.qsProductAttr.DisplayOnly = false;
-            this.qsProductAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsProductAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductAttr.ErroCode = 0;
             this.qsProductAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductAttr.IsShowError = true;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01
             this.txtSvcAreaQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcAreaQuery.ControlLabel = "服务域1";
             this.txtSvcAreaQuery.DisplayOnly = false;
-            this.txtSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcAreaQuery.ErroCode = 0;
             this.txtSvcAreaQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcAreaQuery.LabelWidth = 100;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC01
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 100;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC01
             this.numNBeginhour.ControlLabel = "NBeginhour1";
             this.numNBeginhour.DecimalPlaces = 0;
             this.numNBeginhour.DisplayOnly = false;
-            this.numNBeginhour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNBeginhour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBeginhour.ErroCode = 0;
             this.numNBeginhour.LabelWidth = 0;
             this.numNBeginhour.LanguageColumn = "";
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
             this.numNBeginhour.Tag = "True";
             this.numNBeginhour.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBeginhour.ThousandSeparator = false;
-            this.numNBeginhour.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNBeginhour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNBeginmin
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC01
             this.numNBeginmin.ControlLabel = "NBeginmin1";
             this.numNBeginmin.DecimalPlaces = 0;
             this.numNBeginmin.DisplayOnly = false;
-            this.numNBeginmin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNBeginmin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBeginmin.ErroCode = 0;
             this.numNBeginmin.LabelWidth = 0;
             this.numNBeginmin.LanguageColumn = "";
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC01
             this.numNBeginmin.Tag = "True";
             this.numNBeginmin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBeginmin.ThousandSeparator = false;
-            this.numNBeginmin.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNBeginmin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNEndhour
             // 
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC01
             this.numNEndhour.ControlLabel = "";
             this.numNEndhour.DecimalPlaces = 0;
             this.numNEndhour.DisplayOnly = false;
-            this.numNEndhour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNEndhour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNEndhour.ErroCode = 0;
             this.numNEndhour.LabelWidth = 0;
             this.numNEndhour.LanguageColumn = "";
@@ -454,7 +454,7 @@ namespace QUADEDOR.SVC01
             this.numNEndhour.Tag = "True";
             this.numNEndhour.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNEndhour.ThousandSeparator = false;
-            this.numNEndhour.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNEndhour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNEndmin
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC01
             this.numNEndmin.ControlLabel = "NEndmin1";
             this.numNEndmin.DecimalPlaces = 0;
             this.numNEndmin.DisplayOnly = false;
-            this.numNEndmin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNEndmin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNEndmin.ErroCode = 0;
             this.numNEndmin.LabelWidth = 0;
             this.numNEndmin.LanguageColumn = "";
@@ -486,7 +486,7 @@ namespace QUADEDOR.SVC01
             this.numNEndmin.Tag = "True";
             this.numNEndmin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNEndmin.ThousandSeparator = false;
-            this.numNEndmin.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNEndmin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // labelControl1
             // 
@@ -578,7 +578,7 @@ namespace QUADEDOR.SVC01
             this.cobvVechileQ.ControlLabel = "交通工具1";
             this.cobvVechileQ.DisplayOnly = false;
             this.cobvVechileQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvVechileQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvVechileQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVechileQ.ErroCode = 0;
             this.cobvVechileQ.LabelWidth = 100;
             this.cobvVechileQ.LanguageColumn = "VVehicle";

@@ -35,7 +35,7 @@ namespace QUADEDOR.SVC01
             // passes its language, company and operator.
             loginkey = GetLoginKey<QUADEDOR.Proxy.OutSuccorStdSVCProxy.LoginKey>();
             //设置缺省样式
-            this.SelectedStyle = STMM.STStyle.MasterAndSlaveStyle;
+            this.SelectedStyle = STMM.STStyle.STSP;
             //主键设置
             PrimaryKey = "ID";
             //调用相应事件
@@ -79,9 +79,9 @@ namespace QUADEDOR.SVC01
             CommonButtons = new ToolButton[] {
                 ToolButton.Add,
                  ToolButton.Save,
-                 ToolButton.Query,
+                 ToolButton.Refresh,
                 ToolButton.Delete,
-                 ToolButton.Exit,
+                 ToolButton.Close,
                 ToolButton.Browse };
         }
 
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC01
             {
                 case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.Verify:
+                case ToolButton.Check:
                      return DoQuery();;
                 case ToolButton.Save:
                      return DoSave();
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC01
                     // The two -1 arguments are passed as fixed values. A standard or product
                     // attribute left at 0 and the vehicle combo value are sent to the service
                     // exactly as they are.
-                    retValue = client.GetAssignOutSuccorStdList(ref rows, vStd, vVechile, vProdAttrID, -1, -1, loginkey);
+                    retValue = client.GetAssignOutSuccorStdList(out rows, vStd, vVechile, vProdAttrID, -1, -1, loginkey);
                 }
                 if (retValue)
                 {

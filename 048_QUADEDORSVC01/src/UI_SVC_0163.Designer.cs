@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCode.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsVStdCode.ControlLabel = "标准代码1";
             this.qsVStdCode.DisplayOnly = false;
-            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVStdCode.ErroCode = 0;
             this.qsVStdCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStdCode.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC01
             this.numNMileBegin.ControlLabel = "救援里程起始1";
             this.numNMileBegin.DecimalPlaces = 2;
             this.numNMileBegin.DisplayOnly = false;
-            this.numNMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMileBegin.ErroCode = 0;
             this.numNMileBegin.LabelWidth = 120;
             this.numNMileBegin.LanguageColumn = "NMile";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             this.numNMileBegin.TabIndex = 24;
             this.numNMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMileBegin.ThousandSeparator = false;
-            this.numNMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveDecimal;
+            this.numNMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMileEnd
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.numNMileEnd.ControlLabel = "-";
             this.numNMileEnd.DecimalPlaces = 2;
             this.numNMileEnd.DisplayOnly = false;
-            this.numNMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMileEnd.ErroCode = 0;
             this.numNMileEnd.LabelWidth = 20;
             this.numNMileEnd.LanguageColumn = "";
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.numNMileEnd.TabIndex = 25;
             this.numNMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMileEnd.ThousandSeparator = false;
-            this.numNMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveDecimal;
+            this.numNMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtID
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "区间ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC01
             this.numNTraffic.ControlLabel = "交通补助单价1";
             this.numNTraffic.DecimalPlaces = 2;
             this.numNTraffic.DisplayOnly = false;
-            this.numNTraffic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNTraffic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTraffic.ErroCode = 0;
             this.numNTraffic.LabelWidth = 100;
             this.numNTraffic.LanguageColumn = "NTraffic";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01
             this.numNTraffic.TabIndex = 27;
             this.numNTraffic.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTraffic.ThousandSeparator = false;
-            this.numNTraffic.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNTraffic.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVType
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC01
             this.cobVType.ControlLabel = "计算方式1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 100;
             this.cobVType.LanguageColumn = "VType";

@@ -29,7 +29,7 @@ namespace QUADEDOR.SVC01
             loginkey = GetLoginKey<LoginKey>();
 
             // 设定显示样式
-            this.SelectedStyle = STStyle.OnlyMaintain;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             // ID is the hidden key column bound to txtID and identifies the row for save and
             // delete.
@@ -51,12 +51,12 @@ namespace QUADEDOR.SVC01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             { 
                 SOLRIFEN.UI.Common.ToolButton.Add
-                ,SOLRIFEN.UI.Common.ToolButton.Query
+                ,SOLRIFEN.UI.Common.ToolButton.Refresh
                 ,SOLRIFEN.UI.Common.ToolButton.Save
                 ,SOLRIFEN.UI.Common.ToolButton.Delete
-                ,SOLRIFEN.UI.Common.ToolButton.Clear
-                ,SOLRIFEN.UI.Common.ToolButton.ImportWithCondition
-                ,SOLRIFEN.UI.Common.ToolButton.Exit
+                ,SOLRIFEN.UI.Common.ToolButton.Refresh
+                ,SOLRIFEN.UI.Common.ToolButton.Import
+                ,SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 
@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC01
                     break;
                 // ImportWithCondition runs the query; Query, Clear and Exit are left to the base
                 // form.
-                case SOLRIFEN.UI.Common.ToolButton.ImportWithCondition:
+                case SOLRIFEN.UI.Common.ToolButton.Import:
                     returnValue = this.DoQuery();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC01
 
                 using (OutSuccorStdSVCClient proxy = ProxyInstance.GetOutSuccorStdSVCClient())
                 {
-                    returnValue = proxy.GetTrafficList(ref be, loginkey);
+                    returnValue = proxy.GetTrafficList(out be, loginkey);
                 }
 
                 if (returnValue)

@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 17;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyid
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.numNCompanyid.ControlLabel = "公司ID1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 100;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01
             this.numNCompanyid.TabIndex = 16;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // cobNSvcArea
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01
             this.txtVStdCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVStdCode.ControlLabel = "标准代码1";
             this.txtVStdCode.DisplayOnly = false;
-            this.txtVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVStdCode.ErroCode = 0;
             this.txtVStdCode.ForceLengthLimit = false;
             this.txtVStdCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC01
             this.txtVStdText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStdText.ControlLabel = "标准名称1";
             this.txtVStdText.DisplayOnly = false;
-            this.txtVStdText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVStdText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStdText.ErroCode = 0;
             this.txtVStdText.ForceLengthLimit = false;
             this.txtVStdText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC01
             this.numNLowAmt.ControlLabel = "金额低限1";
             this.numNLowAmt.DecimalPlaces = 2;
             this.numNLowAmt.DisplayOnly = false;
-            this.numNLowAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNLowAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNLowAmt.ErroCode = 0;
             this.numNLowAmt.LabelWidth = 100;
             this.numNLowAmt.LanguageColumn = "NLowAmt";
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.numNLowAmt.TabIndex = 5;
             this.numNLowAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLowAmt.ThousandSeparator = false;
-            this.numNLowAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLowAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVBckCallFlag
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01
             this.chkVBckCallFlag.ControlDataCol = "VBckCallFlag";
             this.chkVBckCallFlag.ControlLabel = "是否回访1";
             this.chkVBckCallFlag.DisplayOnly = false;
-            this.chkVBckCallFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkVBckCallFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVBckCallFlag.ErroCode = 0;
             this.chkVBckCallFlag.LabelLeft = true;
             this.chkVBckCallFlag.LabelWidth = 100;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC01
             this.dtcDDate.ControlLabel = "停使日期1";
             this.dtcDDate.CustomFormat = "";
             this.dtcDDate.DisplayOnly = false;
-            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotAllow;
+            this.dtcDDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDate.ErroCode = 0;
             this.dtcDDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDate.LabelWidth = 100;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.dtcDDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDDate.TabIndex = 9;
             this.dtcDDate.TabStop = false;
-            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOprtor
             // 
@@ -365,7 +365,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtorCode";
             this.qsNOprtor.ControlLabel = "停用人1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotAllow;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;

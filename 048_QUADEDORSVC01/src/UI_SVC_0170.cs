@@ -5,13 +5,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Resources;
 using QUADEDOR.Global;
-using QUADEDOR.SVC01.SVCCommon;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.VisitSTDSVCProxy;
 using System.ComponentModel;
-using SOLRIFEN.UI.TemplateForms.EventHandlers;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC01
@@ -57,7 +55,7 @@ namespace QUADEDOR.SVC01
         private void MyControlInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.SideBySide;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
 
@@ -71,11 +69,11 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                        ToolButton.New, 
+                        ToolButton.Add, 
                         ToolButton.Save, 
                         ToolButton.MultiLanguage,
-                        ToolButton.Clear,
-                        ToolButton.OpLog,
+                        ToolButton.Refresh,
+                        ToolButton.ModifyLog,
                         ToolButton.Close
                     };
 
@@ -103,7 +101,7 @@ namespace QUADEDOR.SVC01
             switch ((ToolButton)itemIndex)
             {
                 //新增
-                case ToolButton.New:
+                case ToolButton.Add:
                     {
                         flag = DoAdd();
                         break;
@@ -204,7 +202,7 @@ namespace QUADEDOR.SVC01
                 try
                 {
                     BindingList<QUADEDOR.Proxy.VisitSTDSVCProxy.VisitSTD> vStdList = new BindingList<VisitSTD>();
-                    flag = client.GetVisitStdList(ref vStdList, loginKey);
+                    flag = client.GetVisitStdList(out vStdList, loginKey);
 
                     //绑定到DataGridview
                     this.dgvSTSPBrowse.SetDataSource<VisitSTD>("DO_VisitSTD", vStdList);
@@ -362,11 +360,11 @@ namespace QUADEDOR.SVC01
             //判断是否产品访问
             if (this.chkVBckCallFlag.Checked == false)
             {
-                numNLowAmt.EditMode = ControlEditMode.NotAllow;
+                numNLowAmt.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                numNLowAmt.EditMode = ControlEditMode.Modify;
+                numNLowAmt.EditMode = ControlEditMode.AnyEdit;
             }
 
             
@@ -389,12 +387,12 @@ namespace QUADEDOR.SVC01
         {
             if (this.chkVBckCallFlag.Checked == true)
             {
-                numNLowAmt.EditMode = ControlEditMode.Modify;
+                numNLowAmt.EditMode = ControlEditMode.AnyEdit;
                 numNLowAmt.MustFill = true;
             }
             else
             {
-                numNLowAmt.EditMode = ControlEditMode.NotAllow;
+                numNLowAmt.EditMode = ControlEditMode.NoEdit;
                 numNLowAmt.MustFill = false;
                 numNLowAmt.Clear();
             }

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Data;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Excel;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -156,7 +157,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCodeQ.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsVStdCodeQ.ControlLabel = "回访标准1";
             this.qsVStdCodeQ.DisplayOnly = false;
-            this.qsVStdCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsVStdCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVStdCodeQ.ErroCode = 0;
             this.qsVStdCodeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStdCodeQ.IsShowError = true;
@@ -181,7 +182,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlrQ.ControlDataCol = "NDlr|VDlrText|VDlrCode";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -206,7 +207,7 @@ namespace QUADEDOR.SVC01
             this.qsNCLMType.ControlDataCol = "NCLMType|VCLMTypeText|VCLMTypeCode";
             this.qsNCLMType.ControlLabel = "索赔类型1";
             this.qsNCLMType.DisplayOnly = false;
-            this.qsNCLMType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsNCLMType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCLMType.ErroCode = 0;
             this.qsNCLMType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCLMType.IsShowError = true;
@@ -231,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCode.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsVStdCode.ControlLabel = "回访标准1";
             this.qsVStdCode.DisplayOnly = false;
-            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVStdCode.ErroCode = 0;
             this.qsVStdCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStdCode.IsShowError = true;
@@ -256,7 +257,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlrCode";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -284,7 +285,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -372,8 +373,8 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.bbtAdd,ToolButton.bbtSave,ToolButton.bbtDelete,
-                                                  ToolButton.bbtRetrieve,ToolButton.bbtQuery,ToolButton.bbtExit,ToolButton.bbtPrint };
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,ToolButton.Save,ToolButton.Delete,
+                                                  ToolButton.Refresh,ToolButton.Refresh,ToolButton.Close,ToolButton.Print };
 
             // Each inner array is one self-defined button; their positions decide the indexes that
             // ToolStripItemClick tests.
@@ -390,10 +391,10 @@ namespace QUADEDOR.SVC01
             ToolButton ToolButtonIndex = (ToolButton)itemIndex;
             switch (ToolButtonIndex)
             {
-                case ToolButton.bbtSave:    // 保存
+                case ToolButton.Save:    // 保存
                     retValue = this.DoSave();
                     break;
-                case ToolButton.bbtDelete:  // 删除
+                case ToolButton.Delete:  // 删除
                     retValue = this.DoDelete();
                     break;
                 default:
@@ -431,7 +432,7 @@ namespace QUADEDOR.SVC01
                     decimal ndlr = this.qsNDlrQ.ControlValueDecimal;
                     // The list is filled through the ref parameter; the grid is replaced only when
                     // the call reports success, otherwise the old rows stay.
-                    retValue = proxy.GetAssignVistStdList(ref assignVisit, nmainid, ndlr, this.loginKey);
+                    retValue = proxy.GetAssignVistStdList(out assignVisit, nmainid, ndlr, this.loginKey);
                     if (retValue)
                     {
                         this.dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.VisitSTDSVCProxy.AssignVisitSTD>("DO_AssignVisitSTD", assignVisit);
@@ -674,7 +675,7 @@ namespace QUADEDOR.SVC01
             {
                 base.ChangeToolStripButtonVisible("ImportFromExcel", false);
                 base.ChangeToolStripButtonVisible("BatchDelete", false);
-                base.ChangeToolStripButtonVisible(ToolButton.bbtPrint, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, false);
             }
             //绑定下拉控件
             this.BindingMyControl();

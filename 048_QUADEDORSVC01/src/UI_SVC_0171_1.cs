@@ -26,7 +26,7 @@ namespace QUADEDOR.SVC01
         {
             this.loginKey = GetLoginKey<LoginKey>();
 
-            this.FormSize = BaseForm.FormMeasure.ForMedium;
+            this.FormSize = BaseForm.FormMeasure.Normal;
             this.Height = 300;
             this.Width = 450;
             this.Text = LabelText.GetToolButtonText("BatchDelete");
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCode.ControlDataCol = "NMainId|VStdText|VStdCode";
             this.qsVStdCode.ControlLabel = "回访标准1";
             this.qsVStdCode.DisplayOnly = false;
-            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PermitEditTable;
+            this.qsVStdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVStdCode.ErroCode = 0;
             this.qsVStdCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVStdCode.IsShowError = true;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01
             this.qsVStdCode.Size = new System.Drawing.Size(369, 27);
             this.qsVStdCode.SubordinateLength = 163;
             this.qsVStdCode.TabIndex = 0;
-            this.qsVStdCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVStdCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlrCode";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PermitEditTable;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.Size = new System.Drawing.Size(369, 27);
             this.qsNDlr.SubordinateLength = 163;
             this.qsNDlr.TabIndex = 1;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCLMType
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC01
             this.qsNCLMType.ControlDataCol = "NCLMType|VCLMTypeText|VCLMTypeCode";
             this.qsNCLMType.ControlLabel = "索赔类型1";
             this.qsNCLMType.DisplayOnly = false;
-            this.qsNCLMType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PermitEditTable;
+            this.qsNCLMType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCLMType.ErroCode = 0;
             this.qsNCLMType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCLMType.IsShowError = true;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC01
             this.qsNCLMType.Size = new System.Drawing.Size(369, 27);
             this.qsNCLMType.SubordinateLength = 163;
             this.qsNCLMType.TabIndex = 2;
-            this.qsNCLMType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCLMType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnConfirm
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC01
             this.nusvcarea.ControlLabel = "服务域";
             this.nusvcarea.DecimalPlaces = 2;
             this.nusvcarea.DisplayOnly = false;
-            this.nusvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PermitEditTable;
+            this.nusvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nusvcarea.ErroCode = 0;
             this.nusvcarea.LabelWidth = 100;
             this.nusvcarea.LanguageColumn = "nsvcarea";
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC01
             this.nusvcarea.TabIndex = 6;
             this.nusvcarea.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nusvcarea.ThousandSeparator = false;
-            this.nusvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nusvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nusvcarea.Visible = false;
             // 
             // UI_SVC_0171_1

@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC01
             this.numNCo.ControlLabel = "公司1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 40;
             this.numNCo.LanguageColumn = "NCo";
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC01
             this.numNCo.TabIndex = 7;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // numNSVCHQ
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.TabIndex = 8;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // txtVZoneType
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.txtVZoneType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVZoneType.ControlLabel = "地域系统类型1";
             this.txtVZoneType.DisplayOnly = false;
-            this.txtVZoneType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVZoneType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVZoneType.ErroCode = 0;
             this.txtVZoneType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZoneType.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.txtVZoneTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZoneTypeDesc.ControlLabel = "地域系统类型说明1";
             this.txtVZoneTypeDesc.DisplayOnly = false;
-            this.txtVZoneTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVZoneTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZoneTypeDesc.ErroCode = 0;
             this.txtVZoneTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZoneTypeDesc.LabelWidth = 100;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 14;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC01
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停用人ID1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
             this.txtVZoneTypeDescQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZoneTypeDescQ.ControlLabel = "地域系统类型说明1";
             this.txtVZoneTypeDescQ.DisplayOnly = false;
-            this.txtVZoneTypeDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVZoneTypeDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZoneTypeDescQ.ErroCode = 0;
             this.txtVZoneTypeDescQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZoneTypeDescQ.LabelWidth = 100;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC01
             this.txtVZoneTypeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZoneTypeQ.ControlLabel = "地域系统类型1";
             this.txtVZoneTypeQ.DisplayOnly = false;
-            this.txtVZoneTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVZoneTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZoneTypeQ.ErroCode = 0;
             this.txtVZoneTypeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZoneTypeQ.LabelWidth = 100;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC01
             this.chkCtrlDate.ControlDataCol = "VCtrlDate";
             this.chkCtrlDate.ControlLabel = "是否控制时间段1";
             this.chkCtrlDate.DisplayOnly = false;
-            this.chkCtrlDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkCtrlDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCtrlDate.ErroCode = 0;
             this.chkCtrlDate.LabelLeft = true;
             this.chkCtrlDate.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC01
             this.dtcBeginDate.ControlLabel = "起始日期1";
             this.dtcBeginDate.CustomFormat = "MM";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBeginDate.LabelWidth = 100;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC01
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 10;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEnd
             // 
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC01
             this.dtcEnd.ControlLabel = "截止日期1";
             this.dtcEnd.CustomFormat = "MM";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 100;
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC01
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcEnd.TabIndex = 11;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSvcArea
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC01
             this.numRate.ControlLabel = "系数1";
             this.numRate.DecimalPlaces = 2;
             this.numRate.DisplayOnly = false;
-            this.numRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRate.ErroCode = 0;
             this.numRate.LabelWidth = 100;
             this.numRate.LanguageColumn = "NRate";
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC01
             this.numRate.TabIndex = 12;
             this.numRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRate.ThousandSeparator = false;
-            this.numRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_0175
             // 

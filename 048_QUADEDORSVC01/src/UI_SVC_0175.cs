@@ -10,6 +10,8 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ZoneTypeSVCProxy;
+using ZoneTypeSVCProxy = QUADEDOR.Proxy.ZoneTypeSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -38,7 +40,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginkey = GetLoginKey<ZoneTypeSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.OnlySTSP;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
 
@@ -63,7 +65,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Retrieve, ToolButton.MultiLanguage, ToolButton.Undo, ToolButton.Close};
+            this.CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Cancel, ToolButton.Close};
             this.SelfDefineButtons = new string[][]{
                 new string[] { "TypeCoeff"}, 
                 new string[] { "DlrToZoneType"}};
@@ -80,7 +82,7 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Save:
                     vReturn = SaveData();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     vReturn = Retrieve();
                     break;
                 case ToolButton.MultiLanguage:
@@ -200,7 +202,7 @@ namespace QUADEDOR.SVC01
             vZoneType.NCo = loginkey.CompanyId;
             string vSvcHQCode = "";
             string vSvcHQName = "";
-            vZoneType.NSVCHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, ref vSvcHQCode, ref vSvcHQName);
+            vZoneType.NSVCHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out vSvcHQCode, out vSvcHQName);
             using (ZoneTypeSVCClient proxy = ProxyInstance.GetZoneTypeSVCClient())
             {
                 try
@@ -232,7 +234,7 @@ namespace QUADEDOR.SVC01
                 try
                 {
                     // Both filters are sent as typed; empty boxes are passed as they are.
-                    vReturn = proxy.GetZoneTypeList(ref vZoneTypes, txtVZoneTypeQ.ControlValueString, txtVZoneTypeDescQ.ControlValueString, loginkey);
+                    vReturn = proxy.GetZoneTypeList(out vZoneTypes, txtVZoneTypeQ.ControlValueString, txtVZoneTypeDescQ.ControlValueString, loginkey);
                 }
                 catch (Exception Err)
                 {

@@ -14,6 +14,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ZoneTypeSVCProxy;
 
 using QUADEDOR.SYS03;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -58,12 +60,12 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buNew,
-                ToolButton.buBrowseDetail,
-                ToolButton.buSave,
-                ToolButton.buModifyLog,
-                ToolButton.buExit,
-                ToolButton.buBrowse
+                ToolButton.Add,
+                ToolButton.Browse,
+                ToolButton.Save,
+                ToolButton.ModifyLog,
+                ToolButton.Close,
+                ToolButton.Browse
             };
         }
 
@@ -77,7 +79,7 @@ namespace QUADEDOR.SVC01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buNew:
+                case ToolButton.Add:
 
                     // New only fills default values; the base form is relied on to open the blank
                     // entry.
@@ -85,13 +87,13 @@ namespace QUADEDOR.SVC01
 
                     break;
 
-                case ToolButton.buSave:
+                case ToolButton.Save:
 
                     action = SaveData();
 
                     break;
 
-                case ToolButton.buModifyLog:
+                case ToolButton.ModifyLog:
 
                     action = DoModifyLog();
 
@@ -248,7 +250,7 @@ namespace QUADEDOR.SVC01
                 // throws.
                 if (zoneTypeSVCClient != null)
                 {
-                    zoneTypeSVCClient.Dispose();
+                    ((IDisposable)zoneTypeSVCClient).Dispose();
                 }
             }
 
@@ -278,7 +280,7 @@ namespace QUADEDOR.SVC01
                 try
                 {
 
-                    action = zoneTypeSVCClient.GetZoneRateList(ref tempZRList, zoneTypeBE.ID, loginkey);
+                    action = zoneTypeSVCClient.GetZoneRateList(out tempZRList, zoneTypeBE.ID, loginkey);
 
                 }
                 catch (Exception ex)
@@ -314,7 +316,7 @@ namespace QUADEDOR.SVC01
 
                 // The log is shown only for a saved record (nonzero ID) while the screen is in
                 // view state; a new or unsaved entry returns false without opening the popup.
-                if (temp.ID == 0 || CurrentRowState != ContainerState.View)
+                if (temp.ID == 0 || CurrentRowState != ContainerState.NotModify)
                 {
                     return false;
                 }
@@ -471,7 +473,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 40;
             this.numID.LanguageColumn = "ID";
@@ -493,7 +495,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCo
@@ -503,7 +505,7 @@ namespace QUADEDOR.SVC01
             this.numNCo.ControlLabel = "公司1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 40;
             this.numNCo.LanguageColumn = "NCo";
@@ -525,7 +527,7 @@ namespace QUADEDOR.SVC01
             this.numNCo.TabIndex = 1;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // numNSVCHQ
@@ -535,7 +537,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -557,7 +559,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.TabIndex = 2;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // qsNMAINID
@@ -567,7 +569,7 @@ namespace QUADEDOR.SVC01
             this.qsNMAINID.ControlDataCol = "NMAINID|VZONETYPEDESC|VZONETYPE";
             this.qsNMAINID.ControlLabel = "地域系统ID1";
             this.qsNMAINID.DisplayOnly = false;
-            this.qsNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNMAINID.ErroCode = 0;
             this.qsNMAINID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMAINID.IsShowError = true;
@@ -584,7 +586,7 @@ namespace QUADEDOR.SVC01
             this.qsNMAINID.SubordinateLength = 163;
             this.qsNMAINID.TabIndex = 3;
             this.qsNMAINID.TabStop = false;
-            this.qsNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNRate
             // 
@@ -593,7 +595,7 @@ namespace QUADEDOR.SVC01
             this.numNRate.ControlLabel = "系数1";
             this.numNRate.DecimalPlaces = 2;
             this.numNRate.DisplayOnly = false;
-            this.numNRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNRate.ErroCode = 0;
             this.numNRate.LabelWidth = 100;
             this.numNRate.LanguageColumn = "NRate";
@@ -616,7 +618,7 @@ namespace QUADEDOR.SVC01
             this.numNRate.TabStop = false;
             this.numNRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRate.ThousandSeparator = false;
-            this.numNRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNNewRate
             // 
@@ -625,7 +627,7 @@ namespace QUADEDOR.SVC01
             this.numNNewRate.ControlLabel = "新系数1";
             this.numNNewRate.DecimalPlaces = 2;
             this.numNNewRate.DisplayOnly = false;
-            this.numNNewRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNNewRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNNewRate.ErroCode = 0;
             this.numNNewRate.LabelWidth = 100;
             this.numNNewRate.LanguageColumn = "NNewRate";
@@ -647,7 +649,7 @@ namespace QUADEDOR.SVC01
             this.numNNewRate.TabIndex = 6;
             this.numNNewRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNNewRate.ThousandSeparator = false;
-            this.numNNewRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNNewRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDStart
             // 
@@ -655,7 +657,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStart.ControlDataCol = "DStart";
             this.dtcDStart.ControlLabel = "启用日期1";
             this.dtcDStart.DisplayOnly = false;
-            this.dtcDStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStart.ErroCode = 0;
             this.dtcDStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStart.LabelWidth = 100;
@@ -668,7 +670,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStart.ShowUpDown = false;
             this.dtcDStart.Size = new System.Drawing.Size(232, 27);
             this.dtcDStart.TabIndex = 7;
-            this.dtcDStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOprt
             // 
@@ -676,7 +678,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -690,7 +692,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 8;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOprtor
             // 
@@ -699,7 +701,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorNAME|VOprtorCODE";
             this.qsNOprtor.ControlLabel = "操作人ID1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -716,7 +718,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.SubordinateLength = 163;
             this.qsNOprtor.TabIndex = 9;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -724,7 +726,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 40;
@@ -737,7 +739,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(83, 27);
             this.dtcDTstamp.TabIndex = 10;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobNSvcArea
@@ -750,7 +752,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -763,7 +765,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 11;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0176
             // 

@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC01
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC01
             this.qsZoneType.ControlDataCol = "|";
             this.qsZoneType.ControlLabel = "地域类型1";
             this.qsZoneType.DisplayOnly = false;
-            this.qsZoneType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsZoneType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsZoneType.ErroCode = 0;
             this.qsZoneType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsZoneType.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC01
             this.qsZoneTypeMntn.ControlDataCol = "VZoneType|VZoneTypeName|VZoneType";
             this.qsZoneTypeMntn.ControlLabel = "地域类型1";
             this.qsZoneTypeMntn.DisplayOnly = false;
-            this.qsZoneTypeMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsZoneTypeMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsZoneTypeMntn.ErroCode = 0;
             this.qsZoneTypeMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsZoneTypeMntn.IsShowError = true;

@@ -23,7 +23,7 @@ namespace QUADEDOR.SVC01
             // The login key is read once here and supplies the company and language to every
             // lookup, query and save.
             this.loginkey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.Browse;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.Load += new EventHandler(UI_SVC_0177_Load);
         }
@@ -43,10 +43,10 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             //Browse Query Clear Add Save Delete Import  Export  Audit BatchMaintain
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[4] { SOLRIFEN.UI.Common.ToolButton.ButtonAdd,
-                                                                   SOLRIFEN.UI.Common.ToolButton.ButtonSave, 
-                                                                   SOLRIFEN.UI.Common.ToolButton.ButtonQuery,  
-                                                                   SOLRIFEN.UI.Common.ToolButton.ButtonAudit};
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[4] { SOLRIFEN.UI.Common.ToolButton.Add,
+                                                                   SOLRIFEN.UI.Common.ToolButton.Save, 
+                                                                   SOLRIFEN.UI.Common.ToolButton.Refresh,  
+                                                                   SOLRIFEN.UI.Common.ToolButton.Check};
 
             this.SelfDefineButtons = new string[1][] { new string[] { "AllSave" }};
         }
@@ -57,11 +57,11 @@ namespace QUADEDOR.SVC01
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.ButtonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     blnResult = DoSave();
                     break;
                 // The Add button only reruns the query; it does not create a new link.
-                case  SOLRIFEN.UI.Common.ToolButton.ButtonAdd:
+                case  SOLRIFEN.UI.Common.ToolButton.Add:
                     blnResult = DoQuery();
                     break;
                 default:

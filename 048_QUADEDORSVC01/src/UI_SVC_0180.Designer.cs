@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC01
             this.qsQVDealer.ControlDataCol = "VDealer";
             this.qsQVDealer.ControlLabel = "经销商1";
             this.qsQVDealer.DisplayOnly = false;
-            this.qsQVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomorl;
+            this.qsQVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQVDealer.ErroCode = 0;
             this.qsQVDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQVDealer.IsShowError = true;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.qsQVDealer.Size = new System.Drawing.Size(329, 27);
             this.qsQVDealer.SubordinateLength = 153;
             this.qsQVDealer.TabIndex = 1;
-            this.qsQVDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Nomorl;
+            this.qsQVDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsQVServe
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC01
             this.qsQVServe.ControlDataCol = "VServe";
             this.qsQVServe.ControlLabel = "服务站1";
             this.qsQVServe.DisplayOnly = false;
-            this.qsQVServe.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomorl;
+            this.qsQVServe.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQVServe.ErroCode = 0;
             this.qsQVServe.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQVServe.IsShowError = true;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             this.qsQVServe.Size = new System.Drawing.Size(329, 27);
             this.qsQVServe.SubordinateLength = 153;
             this.qsQVServe.TabIndex = 2;
-            this.qsQVServe.validType = SOLRIFEN.UI.UserControls.ValidType.Nomorl;
+            this.qsQVServe.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVDealer
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC01
             this.qsVDealer.ControlDataCol = "NDealerID|VDealerName|VDealer";
             this.qsVDealer.ControlLabel = "经销商1";
             this.qsVDealer.DisplayOnly = false;
-            this.qsVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomorl;
+            this.qsVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDealer.ErroCode = 0;
             this.qsVDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDealer.IsShowError = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01
             this.qsVDealer.Size = new System.Drawing.Size(329, 27);
             this.qsVDealer.SubordinateLength = 153;
             this.qsVDealer.TabIndex = 3;
-            this.qsVDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Nomorl;
+            this.qsVDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVServe
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.qsVServe.ControlDataCol = "NServeID|VServeName|VServe";
             this.qsVServe.ControlLabel = "服务站1";
             this.qsVServe.DisplayOnly = false;
-            this.qsVServe.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomorl;
+            this.qsVServe.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVServe.ErroCode = 0;
             this.qsVServe.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVServe.IsShowError = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.qsVServe.Size = new System.Drawing.Size(332, 27);
             this.qsVServe.SubordinateLength = 153;
             this.qsVServe.TabIndex = 4;
-            this.qsVServe.validType = SOLRIFEN.UI.UserControls.ValidType.Nomorl;
+            this.qsVServe.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0180
             // 

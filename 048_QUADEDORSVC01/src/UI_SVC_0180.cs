@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy.DlrServeSVCProxy;
 using SOLRIFEN.UI.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -44,7 +45,7 @@ namespace QUADEDOR.SVC01
             this.loginKey = this.GetLoginKey<LoginKey>();
 
             //设定外观
-            this.SelectedStyle = STStyle.DefaultType2;
+            this.SelectedStyle = STStyle.STSP;
 
             //设定键值（将键值设定给 STGridView DO集合的元素）
             this.PrimaryKey = "ID";
@@ -69,9 +70,9 @@ namespace QUADEDOR.SVC01
         {
             
             // The order in this array sets the order of the buttons on the toolbar.
-            this.CommonButtons = new ToolButton[] { ToolButton.New, 
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, 
                                                     ToolButton.Save,
-                                                    ToolButton.Return,
+                                                    ToolButton.Close,
                                                     ToolButton.Delete,
                                                     ToolButton.Close, 
                                                     ToolButton.Help,

@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC01
             this.qsQVSVCOrg.ControlDataCol = "NSVCOrg|VSVCOrgName|VSVCOrg";
             this.qsQVSVCOrg.ControlLabel = "区域代码1";
             this.qsQVSVCOrg.DisplayOnly = false;
-            this.qsQVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsQVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQVSVCOrg.ErroCode = 0;
             this.qsQVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQVSVCOrg.IsShowError = true;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC01
             this.qsQVSVCOrg.Size = new System.Drawing.Size(369, 27);
             this.qsQVSVCOrg.SubordinateLength = 163;
             this.qsQVSVCOrg.TabIndex = 1;
-            this.qsQVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsQVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // qsQVphysicalwh
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC01
             this.qsQVphysicalwh.ControlDataCol = "NphysicalwhID|VphysicalwhName|Vphysicalwh";
             this.qsQVphysicalwh.ControlLabel = "物理库代码1";
             this.qsQVphysicalwh.DisplayOnly = false;
-            this.qsQVphysicalwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsQVphysicalwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQVphysicalwh.ErroCode = 0;
             this.qsQVphysicalwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQVphysicalwh.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.qsQVphysicalwh.Size = new System.Drawing.Size(369, 27);
             this.qsQVphysicalwh.SubordinateLength = 163;
             this.qsQVphysicalwh.TabIndex = 2;
-            this.qsQVphysicalwh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsQVphysicalwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // qsVSVCOrg
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC01
             this.qsVSVCOrg.ControlDataCol = "NSVCOrg|VSVCOrgName|VSVCOrg";
             this.qsVSVCOrg.ControlLabel = "区域代码1";
             this.qsVSVCOrg.DisplayOnly = false;
-            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSVCOrg.ErroCode = 0;
             this.qsVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSVCOrg.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC01
             this.qsVSVCOrg.Size = new System.Drawing.Size(369, 27);
             this.qsVSVCOrg.SubordinateLength = 163;
             this.qsVSVCOrg.TabIndex = 3;
-            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // qsVphysicalwh
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC01
             this.qsVphysicalwh.ControlDataCol = "NphysicalwhID|VphysicalwhName|Vphysicalwh";
             this.qsVphysicalwh.ControlLabel = "物理库代码1";
             this.qsVphysicalwh.DisplayOnly = false;
-            this.qsVphysicalwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVphysicalwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVphysicalwh.ErroCode = 0;
             this.qsVphysicalwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVphysicalwh.IsShowError = true;
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC01
             this.qsVphysicalwh.Size = new System.Drawing.Size(369, 27);
             this.qsVphysicalwh.SubordinateLength = 163;
             this.qsVphysicalwh.TabIndex = 4;
-            this.qsVphysicalwh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVphysicalwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // UI_SVC_0185

@@ -21,7 +21,7 @@ namespace QUADEDOR.SVC01
             // The login key is read once and reused by every service call on this screen.
             loginKey = GetLoginKey<LoginKey>();
 
-            SelectedStyle = STStyle.SelectSP;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             Load += UI_SVC_0185_Load;
             btnRetrieveSTSP.ButtonClick += btnRetrieveSTSP_ButtonClick;
@@ -36,7 +36,7 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,ToolButton.Save,ToolButton.Delete,ToolButton.Add,ToolButton.Print
+                ToolButton.Refresh,ToolButton.Save,ToolButton.Delete,ToolButton.Add,ToolButton.Print
             };
         }
 

@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC01
             this.txtVMntnStd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMntnStd.ControlLabel = "保养标准#";
             this.txtVMntnStd.DisplayOnly = false;
-            this.txtVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMntnStd.ErroCode = 0;
             this.txtVMntnStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMntnStd.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.txtVStdName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStdName.ControlLabel = "标准名称";
             this.txtVStdName.DisplayOnly = false;
-            this.txtVStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtVStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStdName.ErroCode = 0;
             this.txtVStdName.ForceLengthLimit = true;
             this.txtVStdName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.dtDStop.ControlDataCol = "DSTOP";
             this.dtDStop.ControlLabel = "停用日期#";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC01
             this.dtDStop.ShowUpDown = false;
             this.dtDStop.Size = new System.Drawing.Size(197, 27);
             this.dtDStop.TabIndex = 8;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVStop
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "停用标识#";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOPRTOR|VOPRTORNAME|VOPRTOR";
             this.qsNOprtor.ControlLabel = "停用人#";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprtor.Enabled = false;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注 #";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01
             this.cmbNCur.ControlLabel = "货币#";
             this.cmbNCur.DisplayOnly = false;
             this.cmbNCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cmbNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbNCur.ErroCode = 0;
             this.cmbNCur.LabelWidth = 100;
             this.cmbNCur.LanguageColumn = "NCUR";
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC01
             this.numNMntnDegree.ControlLabel = "保养次数#";
             this.numNMntnDegree.DecimalPlaces = 0;
             this.numNMntnDegree.DisplayOnly = false;
-            this.numNMntnDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNMntnDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMntnDegree.ErroCode = 0;
             this.numNMntnDegree.LabelWidth = 100;
             this.numNMntnDegree.LanguageColumn = "NMNTNDEGREE";
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC01
             this.numNMntnDegree.TabStop = false;
             this.numNMntnDegree.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnDegree.ThousandSeparator = true;
-            this.numNMntnDegree.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNMntnDegree.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobSvcArea
             // 
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域#";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC01
             this.cbVDisContinuous.ControlDataCol = "VDisContinuous";
             this.cbVDisContinuous.ControlLabel = "跨次标识1";
             this.cbVDisContinuous.DisplayOnly = false;
-            this.cbVDisContinuous.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cbVDisContinuous.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVDisContinuous.ErroCode = 0;
             this.cbVDisContinuous.LabelLeft = true;
             this.cbVDisContinuous.LabelWidth = 100;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC01
             this.chkVContinuous.ControlDataCol = "VContinuous";
             this.chkVContinuous.ControlLabel = "逐次保养标识1";
             this.chkVContinuous.DisplayOnly = false;
-            this.chkVContinuous.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.chkVContinuous.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVContinuous.ErroCode = 0;
             this.chkVContinuous.LabelLeft = true;
             this.chkVContinuous.LabelWidth = 100;

@@ -27,6 +27,7 @@ namespace QUADEDOR.SVC01
     using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
     using LoginKey = QUADEDOR.Proxy.MaintainMasterDataSVCProxy.LoginKey;
     using SOLRIFEN.UI.UserControls;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public partial class UI_SVC_0210 : STMM
     {
@@ -75,7 +76,7 @@ namespace QUADEDOR.SVC01
             this.PrimaryKey = "ID";
 
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.Browse;
+            this.SelectedStyle = STStyle.STSP;
             base.MaintainContainer.FirstFocusControl = this.txtVMntnStd;
             base.MaintainContainer.CandidateFirstFocusControl = this.txtVStdName;
             base.MaintainContainer.LastFocusControl = this.chkVStop;
@@ -113,8 +114,8 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonCopy,
-                                                        ToolButton.buttonModify,ToolButton.buttonSaveDataGridLayout,ToolButton.buttonPreview,ToolButton.buttonExport};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord,
+                                                        ToolButton.Modify, ToolButton.Preview,ToolButton.ExportToExcel};
 
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "StdDetail" },
@@ -137,10 +138,10 @@ namespace QUADEDOR.SVC01
 
                 switch (l_toolIndex)
                 {
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         returnResult = SaveData();  //保存
                         break;
-                    case ToolButton.buttonLanguage:
+                    case ToolButton.MultiLanguage:
                         returnResult = DoMultiLanguage();
                         break;
                     default:
@@ -200,11 +201,11 @@ namespace QUADEDOR.SVC01
                     BindingList<MaintainStandardBE> dataSource = new BindingList<MaintainStandardBE>();
                     // dataSource is passed by ref and may be replaced by the service before it is
                     // bound to the grid.
-                    returnResult = client.GetMntnStdList(ref dataSource, 0, l_loginkey);
+                    returnResult = client.GetMntnStdList(out dataSource, 0, l_loginkey);
                     dgvSTSPBrowse.SetDataSource<MaintainStandardBE>("DO_MAINTAINSTANDARD", dataSource);
                     // Maintenance counts are shown with no decimal places, matching DecimalPlaces
                     // = 0 on the input.
-                    dgvSTSPBrowse.SetColumnFormatNumber0Fix("nMntnDegree");
+                    dgvSTSPBrowse.SetColumnFormatCurrency(0, "nMntnDegree");
                 }
                 catch (Exception ex)
                 {
@@ -427,7 +428,7 @@ namespace QUADEDOR.SVC01
         private bool cobSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
             //控件数据状态 - - 不变 0
-            if (this.gpbSTSPMaintain.RecordState == ContainerState.None)
+            if (this.gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 string[] tmpStop = cobSvcArea.GetAssignColumnValues(new string[] { "vStop" });
                 string vStop = tmpStop[0];

@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataRetrieve;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDENDPROD
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.dtcDENDPROD.ControlDataCol = "DENDPROD";
             this.dtcDENDPROD.ControlLabel = "--";
             this.dtcDENDPROD.DisplayOnly = false;
-            this.dtcDENDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDENDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDENDPROD.ErroCode = 0;
             this.dtcDENDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDENDPROD.LabelWidth = 20;
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC01
             this.dtcDENDPROD.ShowUpDown = false;
             this.dtcDENDPROD.Size = new System.Drawing.Size(152, 27);
             this.dtcDENDPROD.TabIndex = 1;
-            this.dtcDENDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.NotBeforeByDateOrEmpty;
+            this.dtcDENDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSTOP
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataRetrieve;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 2;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDBEGINPROD
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.dtcDBEGINPROD.ControlDataCol = "DBEGINPROD";
             this.dtcDBEGINPROD.ControlLabel = "生产日期1";
             this.dtcDBEGINPROD.DisplayOnly = false;
-            this.dtcDBEGINPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDBEGINPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDBEGINPROD.ErroCode = 0;
             this.dtcDBEGINPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBEGINPROD.LabelWidth = 100;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01
             this.dtcDBEGINPROD.ShowUpDown = false;
             this.dtcDBEGINPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDBEGINPROD.TabIndex = 3;
-            this.dtcDBEGINPROD.validType = SOLRIFEN.UI.UserControls.ValidType.NotBeforeByDateOrEmpty;
+            this.dtcDBEGINPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNMNTNDEGREE
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01
             this.numNMNTNDEGREE.ControlLabel = "免费保养次数1";
             this.numNMNTNDEGREE.DecimalPlaces = 0;
             this.numNMNTNDEGREE.DisplayOnly = false;
-            this.numNMNTNDEGREE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMNTNDEGREE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMNTNDEGREE.ErroCode = 0;
             this.numNMNTNDEGREE.LabelWidth = 100;
             this.numNMNTNDEGREE.LanguageColumn = "NMNTNDEGREE";
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
             this.numNMNTNDEGREE.TabIndex = 4;
             this.numNMNTNDEGREE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMNTNDEGREE.ThousandSeparator = false;
-            this.numNMNTNDEGREE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMNTNDEGREE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNENDMILE
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01
             this.numNENDMILE.ControlLabel = "截止里程1";
             this.numNENDMILE.DecimalPlaces = 0;
             this.numNENDMILE.DisplayOnly = false;
-            this.numNENDMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNENDMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNENDMILE.ErroCode = 0;
             this.numNENDMILE.LabelWidth = 100;
             this.numNENDMILE.LanguageColumn = "NENDMILE";
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC01
             this.numNENDMILE.TabIndex = 5;
             this.numNENDMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNENDMILE.ThousandSeparator = false;
-            this.numNENDMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNENDMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSVCHQ
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.ControlLabel = "服务总部ID号1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataRetrieve;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 100;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.TabStop = false;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // numNLUBEQTY
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
             this.numNLUBEQTY.ControlLabel = "机油用量1";
             this.numNLUBEQTY.DecimalPlaces = 2;
             this.numNLUBEQTY.DisplayOnly = false;
-            this.numNLUBEQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNLUBEQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLUBEQTY.ErroCode = 0;
             this.numNLUBEQTY.LabelWidth = 100;
             this.numNLUBEQTY.LanguageColumn = "NLUBEQTY";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC01
             this.numNLUBEQTY.TabIndex = 8;
             this.numNLUBEQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLUBEQTY.ThousandSeparator = false;
-            this.numNLUBEQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNLUBEQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPERIOD
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.SVC01
             this.numNPERIOD.ControlLabel = "最大使用时间1";
             this.numNPERIOD.DecimalPlaces = 2;
             this.numNPERIOD.DisplayOnly = false;
-            this.numNPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNPERIOD.ErroCode = 0;
             this.numNPERIOD.LabelWidth = 100;
             this.numNPERIOD.LanguageColumn = "NPERIOD";
@@ -445,7 +445,7 @@ namespace QUADEDOR.SVC01
             this.numNPERIOD.TabIndex = 9;
             this.numNPERIOD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPERIOD.ThousandSeparator = false;
-            this.numNPERIOD.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNPERIOD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNBEGINMILE
             // 
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC01
             this.numNBEGINMILE.ControlLabel = "起始里程1";
             this.numNBEGINMILE.DecimalPlaces = 0;
             this.numNBEGINMILE.DisplayOnly = false;
-            this.numNBEGINMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNBEGINMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNBEGINMILE.ErroCode = 0;
             this.numNBEGINMILE.LabelWidth = 100;
             this.numNBEGINMILE.LanguageColumn = "NBEGINMILE";
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC01
             this.numNBEGINMILE.TabIndex = 10;
             this.numNBEGINMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBEGINMILE.ThousandSeparator = false;
-            this.numNBEGINMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNBEGINMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVMNTNSTD
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC01
             this.txtVMNTNSTD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMNTNSTD.ControlLabel = "标准代码1";
             this.txtVMNTNSTD.DisplayOnly = false;
-            this.txtVMNTNSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVMNTNSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMNTNSTD.ErroCode = 0;
             this.txtVMNTNSTD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMNTNSTD.LabelWidth = 100;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC01
             this.numNRATE.ControlLabel = "管理费率1";
             this.numNRATE.DecimalPlaces = 0;
             this.numNRATE.DisplayOnly = false;
-            this.numNRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNRATE.ErroCode = 0;
             this.numNRATE.LabelWidth = 100;
             this.numNRATE.LanguageColumn = "NRATE";
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC01
             this.numNRATE.TabIndex = 19;
             this.numNRATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRATE.ThousandSeparator = false;
-            this.numNRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNRATE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVSTOP
             // 
@@ -548,7 +548,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC01
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOP.TabIndex = 20;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkVCTRLDATE
             // 
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC01
             this.chkVCTRLDATE.ControlDataCol = "VCTRLDATE";
             this.chkVCTRLDATE.ControlLabel = "检查时间1";
             this.chkVCTRLDATE.DisplayOnly = false;
-            this.chkVCTRLDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVCTRLDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVCTRLDATE.ErroCode = 0;
             this.chkVCTRLDATE.LabelLeft = true;
             this.chkVCTRLDATE.LabelWidth = 100;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC01
             this.chkVCTRLDATE.Name = "chkVCTRLDATE";
             this.chkVCTRLDATE.Size = new System.Drawing.Size(120, 27);
             this.chkVCTRLDATE.TabIndex = 21;
-            this.chkVCTRLDATE.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkVCTRLDATE.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkVCTRLMILE
             // 
@@ -590,7 +590,7 @@ namespace QUADEDOR.SVC01
             this.chkVCTRLMILE.ControlDataCol = "VCTRLMILE";
             this.chkVCTRLMILE.ControlLabel = "检查里程1";
             this.chkVCTRLMILE.DisplayOnly = false;
-            this.chkVCTRLMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVCTRLMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVCTRLMILE.ErroCode = 0;
             this.chkVCTRLMILE.LabelLeft = true;
             this.chkVCTRLMILE.LabelWidth = 100;
@@ -601,7 +601,7 @@ namespace QUADEDOR.SVC01
             this.chkVCTRLMILE.Name = "chkVCTRLMILE";
             this.chkVCTRLMILE.Size = new System.Drawing.Size(120, 27);
             this.chkVCTRLMILE.TabIndex = 22;
-            this.chkVCTRLMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkVCTRLMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNSTOP
             // 
@@ -612,7 +612,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOP.ControlDataCol = "NSTOP|VSTOPNAME|VSTOPCODE";
             this.qsNSTOP.ControlLabel = "停用人1";
             this.qsNSTOP.DisplayOnly = false;
-            this.qsNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataRetrieve;
+            this.qsNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSTOP.ErroCode = 0;
             this.qsNSTOP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOP.IsShowError = true;
@@ -629,7 +629,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOP.SubordinateLength = 119;
             this.qsNSTOP.TabIndex = 23;
             this.qsNSTOP.TabStop = false;
-            this.qsNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // labelControl1
             // 
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC01
             this.labelControl1.ButtonLanguageTable = "";
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "H";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC01
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(16, 26);
             this.labelControl1.TabIndex = 25;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // chkBSetMntnStdQ
             // 
@@ -656,7 +656,7 @@ namespace QUADEDOR.SVC01
             this.chkBSetMntnStdQ.ControlDataCol = "";
             this.chkBSetMntnStdQ.ControlLabel = "未设置标准1";
             this.chkBSetMntnStdQ.DisplayOnly = false;
-            this.chkBSetMntnStdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkBSetMntnStdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkBSetMntnStdQ.ErroCode = 0;
             this.chkBSetMntnStdQ.LabelLeft = true;
             this.chkBSetMntnStdQ.LabelWidth = 100;
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC01
             this.chkBSetMntnStdQ.Name = "chkBSetMntnStdQ";
             this.chkBSetMntnStdQ.Size = new System.Drawing.Size(120, 27);
             this.chkBSetMntnStdQ.TabIndex = 26;
-            this.chkBSetMntnStdQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkBSetMntnStdQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobNSVCAREA
             // 
@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC01
             this.cobNSVCAREA.ControlLabel = "服务域ID1";
             this.cobNSVCAREA.DisplayOnly = false;
             this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSVCAREA.ErroCode = 0;
             this.cobNSVCAREA.LabelWidth = 100;
             this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -693,7 +693,7 @@ namespace QUADEDOR.SVC01
             this.cobNSVCAREA.SelectedIndex = -1;
             this.cobNSVCAREA.Size = new System.Drawing.Size(232, 27);
             this.cobNSVCAREA.TabIndex = 26;
-            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVENGINETYPE
             // 
@@ -704,7 +704,7 @@ namespace QUADEDOR.SVC01
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号1";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataRetrieve;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -732,7 +732,7 @@ namespace QUADEDOR.SVC01
             this.txtVENGINETYPEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPEQ.ControlLabel = "发动机型号1";
             this.txtVENGINETYPEQ.DisplayOnly = false;
-            this.txtVENGINETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVENGINETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENGINETYPEQ.ErroCode = 0;
             this.txtVENGINETYPEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPEQ.LabelWidth = 100;
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC01
             this.labelControl2.ButtonLanguageTable = "";
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "%";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -765,7 +765,7 @@ namespace QUADEDOR.SVC01
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(35, 26);
             this.labelControl2.TabIndex = 28;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // labelControl3
             // 
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC01
             this.labelControl3.ButtonLanguageTable = "";
             this.labelControl3.ControlDataCol = "";
             this.labelControl3.ControlLabel = "L";
-            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl3.ErroCode = 0;
             this.labelControl3.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl3.LanguageColumn = "";
@@ -782,7 +782,7 @@ namespace QUADEDOR.SVC01
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(16, 26);
             this.labelControl3.TabIndex = 30;
-            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // numLubeOilQty
             // 
@@ -793,7 +793,7 @@ namespace QUADEDOR.SVC01
             this.numLubeOilQty.ControlLabel = "润滑油用量1";
             this.numLubeOilQty.DecimalPlaces = 2;
             this.numLubeOilQty.DisplayOnly = false;
-            this.numLubeOilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numLubeOilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numLubeOilQty.ErroCode = 0;
             this.numLubeOilQty.LabelWidth = 100;
             this.numLubeOilQty.LanguageColumn = "NLUBEOILQTY";
@@ -815,7 +815,7 @@ namespace QUADEDOR.SVC01
             this.numLubeOilQty.TabIndex = 31;
             this.numLubeOilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLubeOilQty.ThousandSeparator = false;
-            this.numLubeOilQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numLubeOilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVLubeOilType
             // 
@@ -826,7 +826,7 @@ namespace QUADEDOR.SVC01
             this.qsVLubeOilType.ControlDataCol = "VLUBEOILTYPE|LUBEOILNAME";
             this.qsVLubeOilType.ControlLabel = "润滑油型号1";
             this.qsVLubeOilType.DisplayOnly = false;
-            this.qsVLubeOilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVLubeOilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVLubeOilType.ErroCode = 0;
             this.qsVLubeOilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVLubeOilType.IsShowError = true;
@@ -842,7 +842,7 @@ namespace QUADEDOR.SVC01
             this.qsVLubeOilType.Size = new System.Drawing.Size(261, 27);
             this.qsVLubeOilType.SubordinateLength = 95;
             this.qsVLubeOilType.TabIndex = 33;
-            this.qsVLubeOilType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVLubeOilType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsVDieselFilType
             // 
@@ -853,7 +853,7 @@ namespace QUADEDOR.SVC01
             this.qsVDieselFilType.ControlDataCol = "VDIESELFILTYPE|DIESELFILNAME";
             this.qsVDieselFilType.ControlLabel = "柴滤零件号1";
             this.qsVDieselFilType.DisplayOnly = false;
-            this.qsVDieselFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVDieselFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVDieselFilType.ErroCode = 0;
             this.qsVDieselFilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDieselFilType.IsShowError = true;
@@ -869,7 +869,7 @@ namespace QUADEDOR.SVC01
             this.qsVDieselFilType.Size = new System.Drawing.Size(261, 27);
             this.qsVDieselFilType.SubordinateLength = 95;
             this.qsVDieselFilType.TabIndex = 37;
-            this.qsVDieselFilType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVDieselFilType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // numNDIESELFILQTY
             // 
@@ -880,7 +880,7 @@ namespace QUADEDOR.SVC01
             this.numNDIESELFILQTY.ControlLabel = "柴滤用量1";
             this.numNDIESELFILQTY.DecimalPlaces = 2;
             this.numNDIESELFILQTY.DisplayOnly = false;
-            this.numNDIESELFILQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNDIESELFILQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNDIESELFILQTY.ErroCode = 0;
             this.numNDIESELFILQTY.LabelWidth = 100;
             this.numNDIESELFILQTY.LanguageColumn = "NDIESELFILQTY";
@@ -902,7 +902,7 @@ namespace QUADEDOR.SVC01
             this.numNDIESELFILQTY.TabIndex = 36;
             this.numNDIESELFILQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDIESELFILQTY.ThousandSeparator = false;
-            this.numNDIESELFILQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDIESELFILQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVOilFilType
             // 
@@ -913,7 +913,7 @@ namespace QUADEDOR.SVC01
             this.qsVOilFilType.ControlDataCol = "VOILFILTYPE|OILFILNAME";
             this.qsVOilFilType.ControlLabel = "机滤零件号1";
             this.qsVOilFilType.DisplayOnly = false;
-            this.qsVOilFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVOilFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVOilFilType.ErroCode = 0;
             this.qsVOilFilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOilFilType.IsShowError = true;
@@ -929,7 +929,7 @@ namespace QUADEDOR.SVC01
             this.qsVOilFilType.Size = new System.Drawing.Size(261, 27);
             this.qsVOilFilType.SubordinateLength = 95;
             this.qsVOilFilType.TabIndex = 35;
-            this.qsVOilFilType.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVOilFilType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // numOilFilQty
             // 
@@ -940,7 +940,7 @@ namespace QUADEDOR.SVC01
             this.numOilFilQty.ControlLabel = "机滤用量1";
             this.numOilFilQty.DecimalPlaces = 2;
             this.numOilFilQty.DisplayOnly = false;
-            this.numOilFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numOilFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numOilFilQty.ErroCode = 0;
             this.numOilFilQty.LabelWidth = 100;
             this.numOilFilQty.LanguageColumn = "NOILFILQTY";
@@ -962,7 +962,7 @@ namespace QUADEDOR.SVC01
             this.numOilFilQty.TabIndex = 34;
             this.numOilFilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOilFilQty.ThousandSeparator = false;
-            this.numOilFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numOilFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVLUBESTYLE
             // 
@@ -973,7 +973,7 @@ namespace QUADEDOR.SVC01
             this.qsVLUBESTYLE.ControlDataCol = "VLUBESTYLE|VLUBESTYLENAME";
             this.qsVLUBESTYLE.ControlLabel = "机油类型1";
             this.qsVLUBESTYLE.DisplayOnly = false;
-            this.qsVLUBESTYLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVLUBESTYLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVLUBESTYLE.ErroCode = 0;
             this.qsVLUBESTYLE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVLUBESTYLE.IsShowError = true;
@@ -989,7 +989,7 @@ namespace QUADEDOR.SVC01
             this.qsVLUBESTYLE.Size = new System.Drawing.Size(261, 27);
             this.qsVLUBESTYLE.SubordinateLength = 95;
             this.qsVLUBESTYLE.TabIndex = 38;
-            this.qsVLUBESTYLE.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVLUBESTYLE.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobNSVCAREAQ
             // 
@@ -1003,7 +1003,7 @@ namespace QUADEDOR.SVC01
             this.cobNSVCAREAQ.ControlLabel = "服务域ID1";
             this.cobNSVCAREAQ.DisplayOnly = false;
             this.cobNSVCAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSVCAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSVCAREAQ.ErroCode = 0;
             this.cobNSVCAREAQ.LabelWidth = 100;
             this.cobNSVCAREAQ.LanguageColumn = "NSVCAREA";
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.SVC01
             this.cobNSVCAREAQ.SelectedIndex = -1;
             this.cobNSVCAREAQ.Size = new System.Drawing.Size(232, 27);
             this.cobNSVCAREAQ.TabIndex = 29;
-            this.cobNSVCAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobNSVCAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // labelControl4
             // 
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.SVC01
             this.labelControl4.ButtonLanguageTable = "";
             this.labelControl4.ControlDataCol = "";
             this.labelControl4.ControlLabel = "L";
-            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl4.ErroCode = 0;
             this.labelControl4.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl4.LanguageColumn = "";
@@ -1032,7 +1032,7 @@ namespace QUADEDOR.SVC01
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(16, 26);
             this.labelControl4.TabIndex = 39;
-            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_0210_C
             // 

@@ -16,6 +16,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SYS03;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -70,7 +73,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.MSD;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             // The login key is reused for every service call and for the area query parameters.
             l_loginkey = GetLoginKey<QUADEDOR.Proxy.MaintainMasterDataSVCProxy.LoginKey>();
@@ -104,7 +107,7 @@ namespace QUADEDOR.SVC01
             this.chkVCTRLMILE.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(chkVCTRLMILE_CheckedChanged);
             // One dictionary table, LUBESTYLE, feeds all four quick selects. Oil type, lube oil,
             // oil filter and diesel filter codes therefore all come from the same list of items.
-            DataTable dtLUBESTYLE = GlobalClass.GetDictionnaryBycode("LUBESTYLE");
+            DataTable dtLUBESTYLE = SOLRIFEN.UI.Global.GlobalClass.GetDictionnaryBycode("LUBESTYLE");
             this.qsVLUBESTYLE.BindingSource(dtLUBESTYLE, "VItemCode", "VitemName");
             this.qsVLubeOilType.BindingSource(dtLUBESTYLE, "VItemCode", "VitemName");
             this.qsVOilFilType.BindingSource(dtLUBESTYLE, "VItemCode", "VitemName");
@@ -120,15 +123,15 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Reappear,
+ 
                 ToolButton.Save,
                 ToolButton.ModifyLog,
                 ToolButton.Print,
-                ToolButton.ToExcel,
-                ToolButton.Retrieve,
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh,
                 ToolButton.Insert,
-                ToolButton.Delete,
-                ToolButton.ClearMaintainData
+                ToolButton.Delete
+                
             };
             // The position of each entry decides its tool index in ToolStripItemClick: the first
             // entry maps to 91 and the second to 92. Reordering these means swapping the branches
@@ -160,7 +163,7 @@ namespace QUADEDOR.SVC01
                     case ToolButton.Save:
                         blIsSucess = SaveData();
                         break;
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         blIsSucess = this.DataRetrieve();
                         break;
                     case ToolButton.ModifyLog:
@@ -215,7 +218,7 @@ namespace QUADEDOR.SVC01
                     // layout "DO_UI_SVC0210_C" with whatever list comes back.
                     decimal nSVCAREAId = this.cobNSVCAREAQ.ControlValueDecimal;
                     BindingList<MaintainStandard4CBE> list = new BindingList<MaintainStandard4CBE>();
-                    result = client.GetMaintainStandard4CBEList(ref list,
+                    result = client.GetMaintainStandard4CBEList(out list,
                         this.txtVENGINETYPEQ.ControlValueString,this.chkBSetMntnStdQ.ControlValueBool,
                         nSVCAREAId,l_loginkey);
                     // If the service call throws, this line is skipped and the grid keeps its

@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTART
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTART.ControlDataCol = "DSTART";
             this.dtcDSTART.ControlLabel = "启用日期1";
             this.dtcDSTART.DisplayOnly = false;
-            this.dtcDSTART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDSTART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSTART.ErroCode = 0;
             this.dtcDSTART.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTART.LabelWidth = 100;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTART.ShowUpDown = false;
             this.dtcDSTART.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTART.TabIndex = 1;
-            this.dtcDSTART.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTART.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 2;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNNEWAMT
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC01
             this.numNNEWAMT.ControlLabel = "新工时费1";
             this.numNNEWAMT.DecimalPlaces = 0;
             this.numNNEWAMT.DisplayOnly = false;
-            this.numNNEWAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNNEWAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNNEWAMT.ErroCode = 0;
             this.numNNEWAMT.LabelWidth = 100;
             this.numNNEWAMT.LanguageColumn = "NNEWAMT";
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             this.numNNEWAMT.TabIndex = 3;
             this.numNNEWAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNNEWAMT.ThousandSeparator = false;
-            this.numNNEWAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNNEWAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMNTNDEGREE
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.numNMNTNDEGREE.ControlLabel = "保养次数1";
             this.numNMNTNDEGREE.DecimalPlaces = 0;
             this.numNMNTNDEGREE.DisplayOnly = false;
-            this.numNMNTNDEGREE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMNTNDEGREE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMNTNDEGREE.ErroCode = 0;
             this.numNMNTNDEGREE.LabelWidth = 100;
             this.numNMNTNDEGREE.LanguageColumn = "NMNTNDEGREE";
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC01
             this.numNMNTNDEGREE.TabIndex = 4;
             this.numNMNTNDEGREE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMNTNDEGREE.ThousandSeparator = false;
-            this.numNMNTNDEGREE.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNMNTNDEGREE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAMT
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.numNAMT.ControlLabel = "工时费1";
             this.numNAMT.DecimalPlaces = 0;
             this.numNAMT.DisplayOnly = false;
-            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNAMT.ErroCode = 0;
             this.numNAMT.LabelWidth = 100;
             this.numNAMT.LanguageColumn = "NAMT";
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.numNAMT.TabIndex = 5;
             this.numNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMT.ThousandSeparator = false;
-            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVPLATFORM
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
             this.qsVPLATFORM.ControlDataCol = "NPLATFORM|VPLATFORMDESC|VPLATFORM";
             this.qsVPLATFORM.ControlLabel = "发动机平台1";
             this.qsVPLATFORM.DisplayOnly = false;
-            this.qsVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVPLATFORM.ErroCode = 0;
             this.qsVPLATFORM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPLATFORM.IsShowError = true;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC01
             this.cobvEmissionTypeText.ControlLabel = "排放等级1";
             this.cobvEmissionTypeText.DisplayOnly = false;
             this.cobvEmissionTypeText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvEmissionTypeText.ErroCode = 0;
             this.cobvEmissionTypeText.LabelWidth = 100;
             this.cobvEmissionTypeText.LanguageColumn = "VEmissionTypeText";

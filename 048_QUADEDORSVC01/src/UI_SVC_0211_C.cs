@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.SYS03;
+using MaintainMasterDataSVCProxy = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -31,7 +32,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.ShowOnPanel;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             l_loginkey = this.GetLoginKey<MaintainMasterDataSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SVC_0211_C_Load);
@@ -43,16 +44,16 @@ namespace QUADEDOR.SVC01
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.tlbAppend,
-                                                ToolButton.tlbModify,
-                                                ToolButton.tlbSave,
-                                                ToolButton.tlbModifyLog,
-                                                ToolButton.tlbCancel ,
-                                                ToolButton.tlbRefresh,
-                                                ToolButton.tlbRetrieve ,
-                                                ToolButton.tlbPrint  ,
-                                                ToolButton.tlbExit,
-                                                ToolButton.tlbVisibleableSet
+            CommonButtons = new ToolButton[] {  ToolButton.Add,
+                                                ToolButton.Modify,
+                                                ToolButton.Save,
+                                                ToolButton.ModifyLog,
+                                                ToolButton.Cancel ,
+                                                ToolButton.Refresh,
+                                                ToolButton.Refresh ,
+                                                ToolButton.Print  ,
+                                                ToolButton.Close
+                                                
             };
         }
         /// <summary>
@@ -66,13 +67,13 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.tlbSave:
+                    case ToolButton.Save:
                         result = SaveData();
                         break;
-                    case ToolButton.tlbRetrieve:
+                    case ToolButton.Refresh:
                         result = DataRetrieve();
                         break;
-                    case ToolButton.tlbModifyLog:
+                    case ToolButton.ModifyLog:
                         result = DoModifyLog();
                         break;
                 }

@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC01
             this.txtVStdName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVStdName.ControlLabel = "userLabel1";
             this.txtVStdName.DisplayOnly = false;
-            this.txtVStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStdName.ErroCode = 0;
             this.txtVStdName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStdName.LabelWidth = 0;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01
             this.txtVMntnStd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMntnStd.ControlLabel = "标准代码#";
             this.txtVMntnStd.DisplayOnly = false;
-            this.txtVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMntnStd.ErroCode = 0;
             this.txtVMntnStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMntnStd.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.numNMntnTime.ControlLabel = "第次数#";
             this.numNMntnTime.DecimalPlaces = 0;
             this.numNMntnTime.DisplayOnly = false;
-            this.numNMntnTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNMntnTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMntnTime.ErroCode = 0;
             this.numNMntnTime.LabelWidth = 100;
             this.numNMntnTime.LanguageColumn = "NMNTNTIME";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC01
             this.numNMntnTime.TabStop = false;
             this.numNMntnTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnTime.ThousandSeparator = true;
-            this.numNMntnTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMntnTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsItem
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.qsItem.ControlDataCol = "Vitem|VItemDesc";
             this.qsItem.ControlLabel = "保养项目#";
             this.qsItem.DisplayOnly = false;
-            this.qsItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsItem.ErroCode = 0;
             this.qsItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsItem.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "停用标识#";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域#";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";

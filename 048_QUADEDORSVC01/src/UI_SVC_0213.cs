@@ -4,6 +4,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using System.ComponentModel;
+using MaintainMasterDataSVCProxy = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -48,7 +49,7 @@ namespace QUADEDOR.SVC01
         {
             this.PrimaryKey = "Id";
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.DifferentPanels;
+            this.SelectedStyle = STStyle.STSP;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SVC_0213");
             this.MaintainContainer.FirstFocusControl = this.qsItem;
             this.MaintainContainer.CandidateFirstFocusControl = this.chkVStop;
@@ -68,7 +69,7 @@ namespace QUADEDOR.SVC01
         #region 重写
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Restore, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Add, ToolButton.Browse, ToolButton.None, ToolButton.Insert };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Restore, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Add, ToolButton.Browse,  ToolButton.Insert };
             this.SelfDefineButtons = new string[][] { new string[] { "SvcMaintainItemDetail" }, new string[] { "log" } };
         }
 
@@ -89,7 +90,7 @@ namespace QUADEDOR.SVC01
                         this.cobSvcArea.ControlValue = new string[] { this.l_nSvcAreaId.ToString(), this.l_vSvcAreaText };
                         break;
 
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         l_blnRet = DoRetrieve();
                         break;
 
@@ -137,7 +138,7 @@ namespace QUADEDOR.SVC01
                 try
                 {
                     BindingList<MaintainMasterDataSVCProxy.MaintainItem> l_lst03 = new BindingList<MaintainMasterDataSVCProxy.MaintainItem>();
-                    l_blnRet = client.GetMNTNItemListSVC(ref l_lst03, this.l_nMntnStdId, this.l_nSVCHQID, this.l_loginkey);
+                    l_blnRet = client.GetMNTNItemListSVC(out l_lst03, this.l_nMntnStdId, this.l_nSVCHQID, this.l_loginkey);
                     // The result list is bound even when the service returns false, so a failed
                     // call shows the list as the service left it.
                     this.dgvSTSPBrowse.SetDataSource<MaintainMasterDataSVCProxy.MaintainItem>("DO_MaintainItem", l_lst03);
@@ -202,7 +203,7 @@ namespace QUADEDOR.SVC01
             MaintainMasterDataSVCProxy.MaintainItem l_do = this.GetSingleDC<MaintainMasterDataSVCProxy.MaintainItem>();
             // Only a saved item (Id not 0) that is being viewed, not edited, can be opened. In any
             // other case the click returns false and no screen opens.
-            if (l_do == null || l_do.Id == 0 || this.CurrentRowState != ContainerState.View)
+            if (l_do == null || l_do.Id == 0 || this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -224,7 +225,7 @@ namespace QUADEDOR.SVC01
         {
             bool l_blnRet = true;
             MaintainMasterDataSVCProxy.MaintainItem l_do = this.GetSingleDC<MaintainMasterDataSVCProxy.MaintainItem>();
-            if (l_do == null || l_do.Id == 0 || this.CurrentRowState != ContainerState.View)
+            if (l_do == null || l_do.Id == 0 || this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

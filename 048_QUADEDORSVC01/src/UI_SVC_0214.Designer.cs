@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVMntnStdSel.ControlLabel = "userLabel1";
 			this.cmbVMntnStdSel.DisplayOnly = false;
 			this.cmbVMntnStdSel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbVMntnStdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cmbVMntnStdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cmbVMntnStdSel.ErroCode = 0;
 			this.cmbVMntnStdSel.LabelWidth = 80;
 			this.cmbVMntnStdSel.LanguageColumn = "VMNTNSTD";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVMntnStdSel.SelectedIndex = -1;
 			this.cmbVMntnStdSel.Size = new System.Drawing.Size(212, 27);
 			this.cmbVMntnStdSel.TabIndex = 2;
-			this.cmbVMntnStdSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cmbVMntnStdSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cmbVCountrySel
 			// 
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVCountrySel.ControlLabel = "userLabel1";
 			this.cmbVCountrySel.DisplayOnly = false;
 			this.cmbVCountrySel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbVCountrySel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cmbVCountrySel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cmbVCountrySel.ErroCode = 0;
 			this.cmbVCountrySel.LabelWidth = 100;
 			this.cmbVCountrySel.LanguageColumn = "VCOUNTRY";
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVCountrySel.SelectedIndex = -1;
 			this.cmbVCountrySel.Size = new System.Drawing.Size(232, 27);
 			this.cmbVCountrySel.TabIndex = 3;
-			this.cmbVCountrySel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cmbVCountrySel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cmbVVehicleClassSel
 			// 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVVehicleClassSel.ControlLabel = "userLabel1";
 			this.cmbVVehicleClassSel.DisplayOnly = false;
 			this.cmbVVehicleClassSel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbVVehicleClassSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cmbVVehicleClassSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cmbVVehicleClassSel.ErroCode = 0;
 			this.cmbVVehicleClassSel.LabelWidth = 80;
 			this.cmbVVehicleClassSel.LanguageColumn = "VVEHICLECLASS";
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVVehicleClassSel.SelectedIndex = -1;
 			this.cmbVVehicleClassSel.Size = new System.Drawing.Size(212, 27);
 			this.cmbVVehicleClassSel.TabIndex = 5;
-			this.cmbVVehicleClassSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cmbVVehicleClassSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsVProdAttrSel
 			// 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC01
 			this.qsVProdAttrSel.ControlDataCol = "";
 			this.qsVProdAttrSel.ControlLabel = "userLabel1";
 			this.qsVProdAttrSel.DisplayOnly = false;
-			this.qsVProdAttrSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.qsVProdAttrSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsVProdAttrSel.ErroCode = 0;
 			this.qsVProdAttrSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVProdAttrSel.IsShowError = true;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01
 			this.qsVProdAttrSel.Size = new System.Drawing.Size(466, 27);
 			this.qsVProdAttrSel.SubordinateLength = 210;
 			this.qsVProdAttrSel.TabIndex = 7;
-			this.qsVProdAttrSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsVProdAttrSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cmbVCountry
 			// 
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVCountry.ControlLabel = "userLabel1";
 			this.cmbVCountry.DisplayOnly = false;
 			this.cmbVCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cmbVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cmbVCountry.ErroCode = 0;
 			this.cmbVCountry.LabelWidth = 80;
 			this.cmbVCountry.LanguageColumn = "VCOUNTRY";
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVCountry.SelectedIndex = -1;
 			this.cmbVCountry.Size = new System.Drawing.Size(212, 27);
 			this.cmbVCountry.TabIndex = 3;
-			this.cmbVCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cmbVCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cmbVVehicleClass
 			// 
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVVehicleClass.ControlLabel = "userLabel1";
 			this.cmbVVehicleClass.DisplayOnly = false;
 			this.cmbVVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbVVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cmbVVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cmbVVehicleClass.ErroCode = 0;
 			this.cmbVVehicleClass.LabelWidth = 100;
 			this.cmbVVehicleClass.LanguageColumn = "VVEHICLECLASS";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVVehicleClass.SelectedIndex = -1;
 			this.cmbVVehicleClass.Size = new System.Drawing.Size(232, 27);
 			this.cmbVVehicleClass.TabIndex = 4;
-			this.cmbVVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cmbVVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsVProdAttr
 			// 
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01
 			this.qsVProdAttr.ControlDataCol = "NPRODATTR|VPRODATTRNAME|VPRODATTR";
 			this.qsVProdAttr.ControlLabel = "userLabel1";
 			this.qsVProdAttr.DisplayOnly = false;
-			this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.qsVProdAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsVProdAttr.ErroCode = 0;
 			this.qsVProdAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVProdAttr.IsShowError = true;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC01
 			this.qsVProdAttr.Size = new System.Drawing.Size(349, 27);
 			this.qsVProdAttr.SubordinateLength = 163;
 			this.qsVProdAttr.TabIndex = 6;
-			this.qsVProdAttr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsVProdAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtDBegin
 			// 
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC01
 			this.dtDBegin.ControlDataCol = "DBEGIN";
 			this.dtDBegin.ControlLabel = "userLabel1";
 			this.dtDBegin.DisplayOnly = false;
-			this.dtDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.dtDBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtDBegin.ErroCode = 0;
 			this.dtDBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtDBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC01
 			this.dtDBegin.ShowUpDown = false;
 			this.dtDBegin.Size = new System.Drawing.Size(202, 27);
 			this.dtDBegin.TabIndex = 7;
-			this.dtDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtDEndProd
 			// 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC01
 			this.dtDEndProd.ControlDataCol = "DENDPROD";
 			this.dtDEndProd.ControlLabel = "userLabel1";
 			this.dtDEndProd.DisplayOnly = false;
-			this.dtDEndProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.dtDEndProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtDEndProd.ErroCode = 0;
 			this.dtDEndProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtDEndProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC01
 			this.dtDEndProd.ShowUpDown = false;
 			this.dtDEndProd.Size = new System.Drawing.Size(202, 27);
 			this.dtDEndProd.TabIndex = 8;
-			this.dtDEndProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDEndProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// cmbVMntnStd
 			// 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVMntnStd.ControlLabel = "userLabel1";
 			this.cmbVMntnStd.DisplayOnly = false;
 			this.cmbVMntnStd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+			this.cmbVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cmbVMntnStd.ErroCode = 0;
 			this.cmbVMntnStd.LabelWidth = 80;
 			this.cmbVMntnStd.LanguageColumn = "VMNTNSTD";
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC01
 			this.cmbVMntnStd.Size = new System.Drawing.Size(212, 27);
 			this.cmbVMntnStd.TabIndex = 9;
 			this.cmbVMntnStd.TabStop = false;
-			this.cmbVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cmbVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// chkVAutoAdt
 			// 
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC01
 			this.chkVAutoAdt.ControlDataCol = "VAUTOADT";
 			this.chkVAutoAdt.ControlLabel = "userLabel1";
 			this.chkVAutoAdt.DisplayOnly = false;
-			this.chkVAutoAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.chkVAutoAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkVAutoAdt.ErroCode = 0;
 			this.chkVAutoAdt.LabelLeft = true;
 			this.chkVAutoAdt.LabelWidth = 100;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC01
 			this.chkVAutoAdt.Name = "chkVAutoAdt";
 			this.chkVAutoAdt.Size = new System.Drawing.Size(120, 27);
 			this.chkVAutoAdt.TabIndex = 10;
-			this.chkVAutoAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.chkVAutoAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtId
 			// 
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC01
 			this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtId.ControlLabel = "userLabel1";
 			this.txtId.DisplayOnly = false;
-			this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtId.Enabled = false;
 			this.txtId.ErroCode = 0;
 			this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -458,7 +458,7 @@ namespace QUADEDOR.SVC01
 			this.cobStdType.ControlLabel = "userLabel1";
 			this.cobStdType.DisplayOnly = false;
 			this.cobStdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cobStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobStdType.ErroCode = 0;
 			this.cobStdType.LabelWidth = 100;
 			this.cobStdType.LanguageColumn = "VStdType";
@@ -470,7 +470,7 @@ namespace QUADEDOR.SVC01
 			this.cobStdType.SelectedIndex = -1;
 			this.cobStdType.Size = new System.Drawing.Size(232, 27);
 			this.cobStdType.TabIndex = 5;
-			this.cobStdType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobStdType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobStdTypeQuery
 			// 
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC01
 			this.cobStdTypeQuery.ControlLabel = "userLabel1";
 			this.cobStdTypeQuery.DisplayOnly = false;
 			this.cobStdTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobStdTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cobStdTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobStdTypeQuery.ErroCode = 0;
 			this.cobStdTypeQuery.LabelWidth = 100;
 			this.cobStdTypeQuery.LanguageColumn = "VStdType";
@@ -494,7 +494,7 @@ namespace QUADEDOR.SVC01
 			this.cobStdTypeQuery.SelectedIndex = -1;
 			this.cobStdTypeQuery.Size = new System.Drawing.Size(232, 27);
 			this.cobStdTypeQuery.TabIndex = 6;
-			this.cobStdTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobStdTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobSvcArea
 			// 
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC01
 			this.cobSvcArea.ControlLabel = "userLabel1";
 			this.cobSvcArea.DisplayOnly = false;
 			this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobSvcArea.ErroCode = 0;
 			this.cobSvcArea.LabelWidth = 100;
 			this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC01
 			this.cobSvcArea.SelectedIndex = -1;
 			this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
 			this.cobSvcArea.TabIndex = 4;
-			this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobNSvcArea
 			// 
@@ -530,7 +530,7 @@ namespace QUADEDOR.SVC01
 			this.cobNSvcArea.ControlLabel = "服务域#";
 			this.cobNSvcArea.DisplayOnly = false;
 			this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+			this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobNSvcArea.ErroCode = 0;
 			this.cobNSvcArea.LabelWidth = 100;
 			this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -543,7 +543,7 @@ namespace QUADEDOR.SVC01
 			this.cobNSvcArea.Size = new System.Drawing.Size(141, 27);
 			this.cobNSvcArea.TabIndex = 49;
 			this.cobNSvcArea.TabStop = false;
-			this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.cobNSvcArea.Visible = false;
 			// 
 			// dtDSaleEnd
@@ -552,7 +552,7 @@ namespace QUADEDOR.SVC01
 			this.dtDSaleEnd.ControlDataCol = "DSaleEnd";
 			this.dtDSaleEnd.ControlLabel = "截止销售日期";
 			this.dtDSaleEnd.DisplayOnly = false;
-			this.dtDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.dtDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtDSaleEnd.ErroCode = 0;
 			this.dtDSaleEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SVC01
 			this.dtDSaleEnd.ShowUpDown = false;
 			this.dtDSaleEnd.Size = new System.Drawing.Size(202, 27);
 			this.dtDSaleEnd.TabIndex = 51;
-			this.dtDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtDSaleEnd.Visible = false;
 			// 
 			// dtDSaleBegin
@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC01
 			this.dtDSaleBegin.ControlDataCol = "DSaleBegin";
 			this.dtDSaleBegin.ControlLabel = "起始销售日期";
 			this.dtDSaleBegin.DisplayOnly = false;
-			this.dtDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.dtDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtDSaleBegin.ErroCode = 0;
 			this.dtDSaleBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SVC01
 			this.dtDSaleBegin.ShowUpDown = false;
 			this.dtDSaleBegin.Size = new System.Drawing.Size(202, 27);
 			this.dtDSaleBegin.TabIndex = 50;
-			this.dtDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtDSaleBegin.Visible = false;
 			// 
 			// UI_SVC_0214

@@ -4,14 +4,14 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UI_ToolStrip;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SYS03.Company;
+using MaintainMasterDataSVCProxy = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -90,7 +90,7 @@ namespace QUADEDOR.SVC01
 		private void MyInit()
 		{
 			PrimaryKey = "ID";
-			SelectedStyle = STStyle.ByControl;
+			SelectedStyle = STStyle.STSP;
 			//Retrieve pnl Setting
 			RetrieveContainer.FirstFocusControl = cmbVMntnStdSel;
 			RetrieveContainer.LastFocusControl = btnRetrieveSTSP;
@@ -182,14 +182,14 @@ namespace QUADEDOR.SVC01
 		{
 			CommonButtons = new[]
 				            	{
-				            		ToolButton.Retrieve,
-				            		ToolButton.Clear,
+				            		ToolButton.Refresh,
+				            		ToolButton.Refresh,
 				            		ToolButton.Save,
 				            		ToolButton.Insert,
 				            		ToolButton.Delete,
-				            		ToolButton.PrintAll,
+				            		ToolButton.Print,
 				            		ToolButton.Import,
-				            		ToolButton.Export,
+				            		ToolButton.ExportToExcel,
 				            		ToolButton.Help
 				            	};
 
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC01
 			{
 				switch ((ToolButton)toolIndex)
 				{
-					case ToolButton.Retrieve:
+					case ToolButton.Refresh:
 						rs = (DataRetrieve());
 						break;
 					case ToolButton.Insert:
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC01
 
 					// Zero or empty filter values are passed as they are; the service decides
 					// whether they mean no filter.
-					rs = client.GetAssignMntnStdList(ref assignList, VStdType, NMNTNSTD, NCOUNTRY, NVEHICLECLASS, NPRODATTR,cobSvcArea.ControlValueDecimal,l_loginkey);
+					rs = client.GetAssignMntnStdList(out assignList, VStdType, NMNTNSTD, NCOUNTRY, NVEHICLECLASS, NPRODATTR,cobSvcArea.ControlValueDecimal,l_loginkey);
 					dgvSTSPBrowse.SetDataSource("DO_ASSIGNMNTNSTD", assignList);
 				}
 				catch (Exception ex)
@@ -397,9 +397,9 @@ namespace QUADEDOR.SVC01
 			// Only dates are compared; times are dropped. Equal dates pass, e.g. begin 2020-05-01
 			// and end-of-production 2020-05-01 is accepted, 2020-05-02 against 2020-05-01 is
 			// rejected.
-			DateTime DBeginDate = dtDBegin.ControlValueDateTime.TruncDateTime(DateTimeType.DateOnlyType);
-			if (DBeginDate.CompareTo(dtDEndProd.ControlValueDateTime.TruncDateTime(DateTimeType.DateOnlyType)) > 0
-				|| dtDSaleBegin.ControlValueDateTime.TruncDateTime(DateTimeType.DateOnlyType).CompareTo(dtDSaleEnd.ControlValueDateTime.TruncDateTime(DateTimeType.DateOnlyType)) > 0)
+			DateTime DBeginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtDBegin.ControlValueDateTime, DateTimeType.DayBegin);
+			if (DBeginDate.CompareTo(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtDEndProd.ControlValueDateTime, DateTimeType.DayBegin)) > 0
+				|| SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtDSaleBegin.ControlValueDateTime, DateTimeType.DayBegin).CompareTo(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtDSaleEnd.ControlValueDateTime, DateTimeType.DayBegin)) > 0)
 			{
 				rs = false;
 				MessageBoxHelper.MessageBoxWarning("30024");

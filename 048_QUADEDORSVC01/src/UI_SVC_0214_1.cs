@@ -92,8 +92,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.CreateNew, ToolButton.DeleteNew,
-                ToolButton.Save, ToolButton.Exit
+                ToolButton.Add, ToolButton.Delete,
+                ToolButton.Save, ToolButton.Close
             };
             SelfDefineButtons = new string[][]{
                 new string[]{"Affirm"}
@@ -106,10 +106,10 @@ namespace QUADEDOR.SVC01
             {
                 // DeleteNew and CreateNew are used as deselect-all and select-all on the grid
                 // rather than removing or adding rows.
-                case ToolButton.DeleteNew:
+                case ToolButton.Delete:
                     dgvMaintain.SelectAllRow(false);
                     return true;
-                case ToolButton.CreateNew:
+                case ToolButton.Add:
                     dgvMaintain.SelectAllRow(true);
                     return true;
                 default:
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01
             this.cobStdType.ControlLabel = "userLabel1";
             this.cobStdType.DisplayOnly = false;
             this.cobStdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStdType.EditMode = ControlEditMode.Normal;
+            this.cobStdType.EditMode = ControlEditMode.AnyEdit;
             this.cobStdType.ErroCode = 0;
             this.cobStdType.LabelWidth = 100;
             this.cobStdType.LanguageColumn = "VStdType";
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC01
             this.cmbVMntnStd.ControlLabel = "userLabel1";
             this.cmbVMntnStd.DisplayOnly = false;
             this.cmbVMntnStd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVMntnStd.EditMode = ControlEditMode.Normal;
+            this.cmbVMntnStd.EditMode = ControlEditMode.AnyEdit;
             this.cmbVMntnStd.ErroCode = 0;
             this.cmbVMntnStd.LabelWidth = 80;
             this.cmbVMntnStd.LanguageColumn = "VMNTNSTD";
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC01
             this.dtDEndProd.ControlLabel = "userLabel1";
             this.dtDEndProd.CustomFormat = "";
             this.dtDEndProd.DisplayOnly = false;
-            this.dtDEndProd.EditMode = ControlEditMode.Normal;
+            this.dtDEndProd.EditMode = ControlEditMode.AnyEdit;
             this.dtDEndProd.ErroCode = 0;
             this.dtDEndProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDEndProd.LabelWidth = 100;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC01
             this.dtDEndProd.Size = new System.Drawing.Size(232, 27);
             this.dtDEndProd.TabIndex = 16;
             this.dtDEndProd.TabStop = false;
-            this.dtDEndProd.validType = ValidType.DateTime;
+            this.dtDEndProd.validType = ValidType.DateTimeValidate;
             // 
             // dtDBegin
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC01
             this.dtDBegin.ControlLabel = "userLabel1";
             this.dtDBegin.CustomFormat = "";
             this.dtDBegin.DisplayOnly = false;
-            this.dtDBegin.EditMode = ControlEditMode.Normal;
+            this.dtDBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtDBegin.ErroCode = 0;
             this.dtDBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBegin.LabelWidth = 100;
@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC01
             this.dtDBegin.Size = new System.Drawing.Size(232, 27);
             this.dtDBegin.TabIndex = 15;
             this.dtDBegin.TabStop = false;
-            this.dtDBegin.validType = ValidType.DateTime;
+            this.dtDBegin.validType = ValidType.DateTimeValidate;
             // 
             // cmbVVehicleClass
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC01
             this.cmbVVehicleClass.ControlLabel = "userLabel1";
             this.cmbVVehicleClass.DisplayOnly = false;
             this.cmbVVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVVehicleClass.EditMode = ControlEditMode.Normal;
+            this.cmbVVehicleClass.EditMode = ControlEditMode.AnyEdit;
             this.cmbVVehicleClass.ErroCode = 0;
             this.cmbVVehicleClass.LabelWidth = 100;
             this.cmbVVehicleClass.LanguageColumn = "VVEHICLECLASS";
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC01
             this.cmbVCountry.ControlLabel = "userLabel1";
             this.cmbVCountry.DisplayOnly = false;
             this.cmbVCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVCountry.EditMode = ControlEditMode.Normal;
+            this.cmbVCountry.EditMode = ControlEditMode.AnyEdit;
             this.cmbVCountry.ErroCode = 0;
             this.cmbVCountry.LabelWidth = 80;
             this.cmbVCountry.LanguageColumn = "VCOUNTRY";

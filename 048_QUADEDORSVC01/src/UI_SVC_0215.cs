@@ -10,6 +10,8 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using UserControls = SOLRIFEN.UI.UserControls;
+using MaintainMasterDataSVCProxy = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC01
 {
@@ -105,7 +107,7 @@ namespace QUADEDOR.SVC01
         {
             PrimaryKey = "Id";
             HasRetrievePanel = false;
-            SelectedStyle = STMM.STStyle.ST;
+            SelectedStyle = STMM.STStyle.STSP;
 
             Text = LabelText.GetFormLayoutControlText("UI_SVC_0215");
 
@@ -132,16 +134,16 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,
-                ToolButton.New,
+                ToolButton.Refresh,
+                ToolButton.Add,
                 ToolButton.Save,
-                ToolButton.Undo,
+                ToolButton.Cancel,
                 ToolButton.Log,
-                ToolButton.PageFirst,
-                ToolButton.PagePrev,
-                ToolButton.PageNext,
-                ToolButton.PageAll,
-                ToolButton.Export
+                ToolButton.FirstRecord,
+                ToolButton.PrevRecord,
+                ToolButton.NextRecord,
+ 
+                ToolButton.ExportToExcel
             };
 
             SelfDefineButtons = new string[][]
@@ -169,7 +171,7 @@ namespace QUADEDOR.SVC01
                 ToolButton toolbutton = (ToolButton)toolIndex;
                 switch (toolbutton)
                 {
-                    case ToolButton.New:
+                    case ToolButton.Add:
                         // New only pre-fills the fixed header fields from the constructor
                         // arguments. The service area combo takes an id/text pair.
                         txtItemCode.ControlValue = l_vitemCode;
@@ -178,7 +180,7 @@ namespace QUADEDOR.SVC01
                         txtVStdName.ControlValue = vMntnStdName;
                         cobSvcArea.ControlValue = new string[] { l_nSvcAreaId.ToString(), l_vSvcAreaText };
                         break;
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         result = DoRetrieve();
                         break;
                     case ToolButton.Save:
@@ -217,7 +219,7 @@ namespace QUADEDOR.SVC01
                     BindingList<MaintainItemRate> bindingList = new BindingList<MaintainItemRate>();
                     // The list is filled through ref. On a false result it is still bound, so the
                     // grid may be emptied.
-                    result = client.GetMNTNItemDetailListSVC(ref bindingList, l_nMntnItemId, l_loginkey);
+                    result = client.GetMNTNItemDetailListSVC(out bindingList, l_nMntnItemId, l_loginkey);
 
                     dgvSTSPBrowse.SetDataSource<MaintainItemRate>("DO_MaintainItemRate", bindingList);
                 }
@@ -275,7 +277,7 @@ namespace QUADEDOR.SVC01
             MaintainItemRate itemRate = GetSingleDC<MaintainItemRate>();
             // The log opens only for a record that has been saved (non-zero Id) and only while the
             // row is in edit state.
-            if (itemRate.Id == 0 || CurrentRowState != ContainerState.Edit) return false;
+            if (itemRate.Id == 0 || CurrentRowState != ContainerState.Modify) return false;
             string modelNames = "'SVCC054'";
             QUADEDOR.SYS03.ModifyLogList logList = new SYS03.ModifyLogList(modelNames, itemRate.Id);
             PopUpForm(logList);
@@ -333,7 +335,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void qsAssy_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
+        private void qsAssy_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             // The supplier check runs only when an assembly is chosen and the network computes
             // with supply. If GetIsSupplyCompute failed, the flag keeps its initial true and the
@@ -511,7 +513,7 @@ namespace QUADEDOR.SVC01
             this.qsAssy.ControlDataCol = "Nassy|VassyText|VAssyCode";
             this.qsAssy.ControlLabel = "总成#";
             this.qsAssy.DisplayOnly = false;
-            this.qsAssy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsAssy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsAssy.ErroCode = 0;
             this.qsAssy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAssy.IsShowError = true;
@@ -528,7 +530,7 @@ namespace QUADEDOR.SVC01
             this.qsAssy.SubordinateLength = 160;
             this.qsAssy.TabIndex = 1;
             this.qsAssy.TabStop = false;
-            this.qsAssy.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsAssy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsLubeStyle
             // 
@@ -537,7 +539,7 @@ namespace QUADEDOR.SVC01
             this.qsLubeStyle.ControlDataCol = "VLubeStyleCode|VLubeStyleText";
             this.qsLubeStyle.ControlLabel = "润滑油型号#";
             this.qsLubeStyle.DisplayOnly = false;
-            this.qsLubeStyle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsLubeStyle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsLubeStyle.ErroCode = 0;
             this.qsLubeStyle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsLubeStyle.IsShowError = true;
@@ -553,7 +555,7 @@ namespace QUADEDOR.SVC01
             this.qsLubeStyle.Size = new System.Drawing.Size(366, 27);
             this.qsLubeStyle.SubordinateLength = 160;
             this.qsLubeStyle.TabIndex = 2;
-            this.qsLubeStyle.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsLubeStyle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numLubeQty
             // 
@@ -562,7 +564,7 @@ namespace QUADEDOR.SVC01
             this.numLubeQty.ControlLabel = "加油量#";
             this.numLubeQty.DecimalPlaces = 2;
             this.numLubeQty.DisplayOnly = false;
-            this.numLubeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numLubeQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numLubeQty.ErroCode = 0;
             this.numLubeQty.LabelWidth = 100;
             this.numLubeQty.LanguageColumn = "NLubeQty";
@@ -584,7 +586,7 @@ namespace QUADEDOR.SVC01
             this.numLubeQty.TabIndex = 3;
             this.numLubeQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLubeQty.ThousandSeparator = false;
-            this.numLubeQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numLubeQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbStop
             // 
@@ -592,7 +594,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "停用标识#";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -603,7 +605,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(120, 27);
             this.cbStop.TabIndex = 4;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
@@ -618,7 +620,7 @@ namespace QUADEDOR.SVC01
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(18, 20);
             this.labelControl1.TabIndex = 42;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtItemCode
             // 
@@ -627,7 +629,7 @@ namespace QUADEDOR.SVC01
             this.txtItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtItemCode.ControlLabel = "保养项目#";
             this.txtItemCode.DisplayOnly = false;
-            this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nouse;
+            this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtItemCode.ErroCode = 0;
             this.txtItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtItemCode.LabelWidth = 100;
@@ -653,7 +655,7 @@ namespace QUADEDOR.SVC01
             this.txtItemText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtItemText.ControlLabel = "userLabel1";
             this.txtItemText.DisplayOnly = false;
-            this.txtItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nouse;
+            this.txtItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtItemText.ErroCode = 0;
             this.txtItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtItemText.LabelWidth = 0;
@@ -679,7 +681,7 @@ namespace QUADEDOR.SVC01
             this.txtVStdName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVStdName.ControlLabel = "userLabel1";
             this.txtVStdName.DisplayOnly = false;
-            this.txtVStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nouse;
+            this.txtVStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVStdName.ErroCode = 0;
             this.txtVStdName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStdName.LabelWidth = 0;
@@ -705,7 +707,7 @@ namespace QUADEDOR.SVC01
             this.txtVMntnStd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMntnStd.ControlLabel = "userLabel1";
             this.txtVMntnStd.DisplayOnly = false;
-            this.txtVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nouse;
+            this.txtVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMntnStd.ErroCode = 0;
             this.txtVMntnStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMntnStd.LabelWidth = 100;
@@ -731,7 +733,7 @@ namespace QUADEDOR.SVC01
             this.numNmainid.ControlLabel = "NMaintain";
             this.numNmainid.DecimalPlaces = 2;
             this.numNmainid.DisplayOnly = false;
-            this.numNmainid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNmainid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNmainid.ErroCode = 0;
             this.numNmainid.LabelWidth = 100;
             this.numNmainid.LanguageColumn = "NMaintain";
@@ -753,7 +755,7 @@ namespace QUADEDOR.SVC01
             this.numNmainid.TabIndex = 47;
             this.numNmainid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNmainid.ThousandSeparator = false;
-            this.numNmainid.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNmainid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobSvcArea
             // 
@@ -765,7 +767,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域#";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nouse;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -778,7 +780,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 48;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobSvcArea.Visible = false;
             // 
             // numNRate
@@ -788,7 +790,7 @@ namespace QUADEDOR.SVC01
             this.numNRate.ControlLabel = "费率1";
             this.numNRate.DecimalPlaces = 2;
             this.numNRate.DisplayOnly = false;
-            this.numNRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRate.ErroCode = 0;
             this.numNRate.LabelWidth = 100;
             this.numNRate.LanguageColumn = "NRate";
@@ -810,7 +812,7 @@ namespace QUADEDOR.SVC01
             this.numNRate.TabIndex = 49;
             this.numNRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRate.ThousandSeparator = false;
-            this.numNRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNRate.Visible = false;
             // 
             // UI_SVC_0215

@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "s_svcc0541";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 1;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNMAINID
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC01
             this.numNMAINID.ControlLabel = "替换关系与保养项目对应关系ID(SVCC054.ID)1";
             this.numNMAINID.DecimalPlaces = 2;
             this.numNMAINID.DisplayOnly = false;
-            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMAINID.ErroCode = 0;
             this.numNMAINID.LabelWidth = 100;
             this.numNMAINID.LanguageColumn = "NMAINID";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.numNMAINID.TabStop = false;
             this.numNMAINID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAINID.ThousandSeparator = false;
-            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMAINID.Visible = false;
             // 
             // qsNRELSPAID
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.qsNRELSPAID.ControlDataCol = "NRELSPAID|VRELSPANAME|VRELSPA";
             this.qsNRELSPAID.ControlLabel = "替换件ID1";
             this.qsNRELSPAID.DisplayOnly = false;
-            this.qsNRELSPAID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNRELSPAID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRELSPAID.ErroCode = 0;
             this.qsNRELSPAID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRELSPAID.IsShowError = true;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC01
             this.qsNRELSPAID.SubordinateLength = 0;
             this.qsNRELSPAID.TabIndex = 3;
             this.qsNRELSPAID.TabStop = false;
-            this.qsNRELSPAID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNRELSPAID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNQTY
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01
             this.numNQTY.ControlLabel = "替换数量1";
             this.numNQTY.DecimalPlaces = 2;
             this.numNQTY.DisplayOnly = false;
-            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndUpdate;
+            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNQTY.ErroCode = 0;
             this.numNQTY.LabelWidth = 100;
             this.numNQTY.LanguageColumn = "NQTY";
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC01
             this.numNQTY.TabIndex = 4;
             this.numNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQTY.ThousandSeparator = false;
-            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRELCODE
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC01
             this.txtVRELCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRELCODE.ControlLabel = "替换关系代码1";
             this.txtVRELCODE.DisplayOnly = false;
-            this.txtVRELCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVRELCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRELCODE.ErroCode = 0;
             this.txtVRELCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRELCODE.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC01
             this.txtVRELSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRELSPA.ControlLabel = "替换件代码1";
             this.txtVRELSPA.DisplayOnly = false;
-            this.txtVRELSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVRELSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRELSPA.ErroCode = 0;
             this.txtVRELSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRELSPA.LabelWidth = 100;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.txtVRELSPANAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRELSPANAME.ControlLabel = "替换件名称1";
             this.txtVRELSPANAME.DisplayOnly = false;
-            this.txtVRELSPANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVRELSPANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRELSPANAME.ErroCode = 0;
             this.txtVRELSPANAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRELSPANAME.LabelWidth = 100;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC01
             this.txtVSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPA.ControlLabel = "材料代码1";
             this.txtVSPA.DisplayOnly = false;
-            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPA.ErroCode = 0;
             this.txtVSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPA.LabelWidth = 100;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC01
             this.txtVSPANAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPANAME.ControlLabel = "材料名称1";
             this.txtVSPANAME.DisplayOnly = false;
-            this.txtVSPANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVSPANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPANAME.ErroCode = 0;
             this.txtVSPANAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPANAME.LabelWidth = 100;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTDNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTDNAME.ControlLabel = "保养标准名称1";
             this.txtVSTDNAME.DisplayOnly = false;
-            this.txtVSTDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVSTDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTDNAME.ErroCode = 0;
             this.txtVSTDNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTDNAME.LabelWidth = 100;
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC01
             this.txtVITEMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVITEMNAME.ControlLabel = "保养项目名称1";
             this.txtVITEMNAME.DisplayOnly = false;
-            this.txtVITEMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVITEMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVITEMNAME.ErroCode = 0;
             this.txtVITEMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVITEMNAME.LabelWidth = 100;
@@ -486,7 +486,7 @@ namespace QUADEDOR.SVC01
             this.numNLUBEQTY.ControlLabel = "材料数量1";
             this.numNLUBEQTY.DecimalPlaces = 2;
             this.numNLUBEQTY.DisplayOnly = false;
-            this.numNLUBEQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNLUBEQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNLUBEQTY.ErroCode = 0;
             this.numNLUBEQTY.LabelWidth = 100;
             this.numNLUBEQTY.LanguageColumn = "NLUBEQTY";
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC01
             this.numNLUBEQTY.TabStop = false;
             this.numNLUBEQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLUBEQTY.ThousandSeparator = false;
-            this.numNLUBEQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNLUBEQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVITEM
             // 
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC01
             this.txtVITEM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVITEM.ControlLabel = "保养项目代码1";
             this.txtVITEM.DisplayOnly = false;
-            this.txtVITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVITEM.ErroCode = 0;
             this.txtVITEM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVITEM.LabelWidth = 100;
@@ -544,7 +544,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndUpdate;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 14;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSTOP
             // 
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 15;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNASSYID
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC01
             this.numNASSYID.ControlLabel = "材料ID1";
             this.numNASSYID.DecimalPlaces = 2;
             this.numNASSYID.DisplayOnly = false;
-            this.numNASSYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNASSYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNASSYID.ErroCode = 0;
             this.numNASSYID.LabelWidth = 100;
             this.numNASSYID.LanguageColumn = "NASSYID";
@@ -609,7 +609,7 @@ namespace QUADEDOR.SVC01
             this.numNASSYID.TabStop = false;
             this.numNASSYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNASSYID.ThousandSeparator = false;
-            this.numNASSYID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNASSYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNASSYID.Visible = false;
             // 
             // numNMNTNSTD
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC01
             this.numNMNTNSTD.ControlLabel = "保养标准ID1";
             this.numNMNTNSTD.DecimalPlaces = 2;
             this.numNMNTNSTD.DisplayOnly = false;
-            this.numNMNTNSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNMNTNSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMNTNSTD.ErroCode = 0;
             this.numNMNTNSTD.LabelWidth = 100;
             this.numNMNTNSTD.LanguageColumn = "NMNTNSTD";
@@ -642,7 +642,7 @@ namespace QUADEDOR.SVC01
             this.numNMNTNSTD.TabStop = false;
             this.numNMNTNSTD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMNTNSTD.ThousandSeparator = false;
-            this.numNMNTNSTD.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMNTNSTD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMNTNSTD.Visible = false;
             // 
             // UI_SVC_0215_1

@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.PrimaryKey = "ID";
             //没有查询条件
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.DataView;
+            this.SelectedStyle = STStyle.STSP;
             #endregion  1.软件内部参数设置
 
             #region 2.页面布局Layout信息
@@ -177,15 +177,15 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Undo,
-                SOLRIFEN.UI.Common.ToolButton.Redo,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+ 
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Insert,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.BatchDelete,
+                SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.Export };
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel };
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
                         // although the control is hidden.
                         this.numNMNTNSTD.ControlValue = this.l_nMntnStdId;
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                    case SOLRIFEN.UI.Common.ToolButton.Refresh:
                         result = this.DoRetrieve();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Save:

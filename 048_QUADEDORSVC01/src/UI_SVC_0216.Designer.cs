@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC01
             this.cmbVMntnStdSel.ControlLabel = "保养标准";
             this.cmbVMntnStdSel.DisplayOnly = false;
             this.cmbVMntnStdSel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVMntnStdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cmbVMntnStdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVMntnStdSel.ErroCode = 0;
             this.cmbVMntnStdSel.LabelWidth = 80;
             this.cmbVMntnStdSel.LanguageColumn = "VMNTNSTD";
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC01
             this.qsVProdAttrSel.ControlDataCol = "NPRODATTR|VPRODATTRNAME|VPRODATTR";
             this.qsVProdAttrSel.ControlLabel = "userLabel1";
             this.qsVProdAttrSel.DisplayOnly = false;
-            this.qsVProdAttrSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsVProdAttrSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProdAttrSel.ErroCode = 0;
             this.qsVProdAttrSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProdAttrSel.IsShowError = true;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC01
             this.cmbVCountrySel.ControlLabel = "userLabel1";
             this.cmbVCountrySel.DisplayOnly = false;
             this.cmbVCountrySel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVCountrySel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cmbVCountrySel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVCountrySel.ErroCode = 0;
             this.cmbVCountrySel.LabelWidth = 80;
             this.cmbVCountrySel.LanguageColumn = "VCOUNTRY";
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC01
             this.cmbVVehicleClassSel.ControlLabel = "userLabel1";
             this.cmbVVehicleClassSel.DisplayOnly = false;
             this.cmbVVehicleClassSel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVVehicleClassSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cmbVVehicleClassSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVVehicleClassSel.ErroCode = 0;
             this.cmbVVehicleClassSel.LabelWidth = 80;
             this.cmbVVehicleClassSel.LanguageColumn = "VVEHICLECLASS";
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
             this.dtDEndProdSel.ControlLabel = "userLabel1";
             this.dtDEndProdSel.CustomFormat = "";
             this.dtDEndProdSel.DisplayOnly = false;
-            this.dtDEndProdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtDEndProdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDEndProdSel.ErroCode = 0;
             this.dtDEndProdSel.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDEndProdSel.LabelWidth = 0;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC01
             this.dtDEndProdSel.ShowUpDown = false;
             this.dtDEndProdSel.Size = new System.Drawing.Size(117, 27);
             this.dtDEndProdSel.TabIndex = 5;
-            this.dtDEndProdSel.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDEndProdSel.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDBeginSel
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.dtDBeginSel.ControlLabel = "userLabel1";
             this.dtDBeginSel.CustomFormat = "";
             this.dtDBeginSel.DisplayOnly = false;
-            this.dtDBeginSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtDBeginSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBeginSel.ErroCode = 0;
             this.dtDBeginSel.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBeginSel.LabelWidth = 75;
@@ -276,13 +276,13 @@ namespace QUADEDOR.SVC01
             this.dtDBeginSel.ShowUpDown = false;
             this.dtDBeginSel.Size = new System.Drawing.Size(192, 27);
             this.dtDBeginSel.TabIndex = 4;
-            this.dtDBeginSel.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBeginSel.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "";

@@ -18,6 +18,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC01
@@ -48,7 +49,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.NoD;
+            SelectedStyle = STStyle.STSP;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText(this.Name);
             RetrieveContainer.FirstFocusControl = cmbVMntnStdSel;
             RetrieveContainer.LastFocusControl = btnRetrieveSTSP;
@@ -120,10 +121,10 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                                                                 SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                                                                 SOLRIFEN.UI.Common.ToolButton.Detail,
+                                                                 SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                                                 SOLRIFEN.UI.Common.ToolButton.Browse,
                                                                  SOLRIFEN.UI.Common.ToolButton.Add,
-                                                                 SOLRIFEN.UI.Common.ToolButton.Edit,
+                                                                 SOLRIFEN.UI.Common.ToolButton.Modify,
                                                                  SOLRIFEN.UI.Common.ToolButton.Delete
                                                                 };
         }
@@ -139,7 +140,7 @@ namespace QUADEDOR.SVC01
             {
                 SOLRIFEN.UI.Common.ToolButton eButton = (SOLRIFEN.UI.Common.ToolButton)toolIndex;
 
-                if (eButton == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+                if (eButton == SOLRIFEN.UI.Common.ToolButton.Refresh)
                 {
                     bReturn = DataRetrieve();
                 }
@@ -181,7 +182,7 @@ namespace QUADEDOR.SVC01
 
                     // The list is filled through ref; the grid is bound even when the call returns
                     // false, so a failed lookup can show an empty list.
-                    flag = tpClient.GetAssignMntnStdLogList(ref assignMaintainStandardLogBEList, nStdId, nCountryId,
+                    flag = tpClient.GetAssignMntnStdLogList(out assignMaintainStandardLogBEList, nStdId, nCountryId,
                                                                 nVehicleClass, nProdAttrId,vDateSt,vDateEnd,l_nSvcAreaId,
                                                                 l_loginkey);
                     

@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC01
             txtQVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtQVin.ControlLabel = "VIN#";
             txtQVin.DisplayOnly = false;
-            txtQVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            txtQVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtQVin.ErroCode = 0;
             txtQVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtQVin.LabelWidth = 100;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC01
             qsQVMntnStd.ControlDataCol = "|";
             qsQVMntnStd.ControlLabel = "保养标准#";
             qsQVMntnStd.DisplayOnly = false;
-            qsQVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            qsQVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsQVMntnStd.ErroCode = 0;
             qsQVMntnStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsQVMntnStd.IsShowError = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             qsQVMntnStd.Size = new System.Drawing.Size(369, 27);
             qsQVMntnStd.SubordinateLength = 163;
             qsQVMntnStd.TabIndex = 6;
-            qsQVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            qsQVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVMntnStd
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC01
             qsVMntnStd.ControlDataCol = "NMntnStd|VMntnStdName|VMntnStd";
             qsVMntnStd.ControlLabel = "保养标准#";
             qsVMntnStd.DisplayOnly = false;
-            qsVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+            qsVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             qsVMntnStd.ErroCode = 0;
             qsVMntnStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVMntnStd.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01
             qsVMntnStd.SubordinateLength = 163;
             qsVMntnStd.TabIndex = 17;
             qsVMntnStd.TabStop = false;
-            qsVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            qsVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             qsVMntnStd.Load += new System.EventHandler(qsVMntnStd_Load);
             // 
             // txtVin
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01
             txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             txtVin.ControlLabel = "*VIN#";
             txtVin.DisplayOnly = false;
-            txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+            txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             txtVin.ErroCode = 0;
             txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVin.LabelWidth = 100;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC01
             txtNID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             txtNID.ControlLabel = "ID#";
             txtNID.DisplayOnly = false;
-            txtNID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            txtNID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             txtNID.ErroCode = 0;
             txtNID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtNID.LabelWidth = 100;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC01
             cobSvcArea.ControlLabel = "服务域#";
             cobSvcArea.DisplayOnly = false;
             cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+            cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             cobSvcArea.ErroCode = 0;
             cobSvcArea.LabelWidth = 100;
             cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC01
             cobSvcArea.Size = new System.Drawing.Size(232, 27);
             cobSvcArea.TabIndex = 15;
             cobSvcArea.TabStop = false;
-            cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             cobSvcArea.Load += new System.EventHandler(cobSvcArea_Load);
             // 
             // cobQSvcArea
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC01
             cobQSvcArea.ControlLabel = "服务域#";
             cobQSvcArea.DisplayOnly = false;
             cobQSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobQSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            cobQSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobQSvcArea.ErroCode = 0;
             cobQSvcArea.LabelWidth = 100;
             cobQSvcArea.LanguageColumn = "NSVCAREA";
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC01
             cobQSvcArea.SelectedIndex = -1;
             cobQSvcArea.Size = new System.Drawing.Size(200, 27);
             cobQSvcArea.TabIndex = 11;
-            cobQSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            cobQSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0217
             // 

@@ -6,12 +6,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using TDSPX.Proxy.DataHelper;
-using DMS.Business.Cache;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.PublicFunctions;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
@@ -20,7 +17,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
-using SOLRIFEN.UI.Log;
 
 namespace QUADEDOR.SVC01
 {
@@ -70,7 +66,7 @@ namespace QUADEDOR.SVC01
             this.PrimaryKey = "ID";
 
             // 设定跳转方式
-            this.SelectedStyle = STMM.STStyle.Style_Two;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             // 设定查询区首个输入控件
             this.RetrieveContainer.FirstFocusControl = this.cobQSvcArea;
@@ -182,14 +178,14 @@ namespace QUADEDOR.SVC01
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Close,       //关闭
-			  	SOLRIFEN.UI.Common.ToolButton.Clear,       //清除
+			  	SOLRIFEN.UI.Common.ToolButton.Refresh,       //清除
 				SOLRIFEN.UI.Common.ToolButton.Save,        //保存
 			  	SOLRIFEN.UI.Common.ToolButton.Delete,      //删除
 				SOLRIFEN.UI.Common.ToolButton.Browse,      //浏览
-                SOLRIFEN.UI.Common.ToolButton.STSPBrowse,  //车辆浏览
-                SOLRIFEN.UI.Common.ToolButton.STSPMaintain,//车辆维护
-                SOLRIFEN.UI.Common.ToolButton.FunctionalModule,//模块
-				SOLRIFEN.UI.Common.ToolButton.FunctionalHelp //帮助
+   //车辆浏览
+ //车辆维护
+ //模块
+				SOLRIFEN.UI.Common.ToolButton.Help //帮助
             };
 
             // Each entry adds one custom tool button. The order here sets the toolIndex values
@@ -211,7 +207,7 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Clear:
+                    case ToolButton.Refresh:
                         //维护区
                         this.cobSvcArea.ControlValue = SvcAreaID;
                         this.qsVMntnStd.ControlValue = new String[] { MntnStd.ToString(), VMntnStdName, VMntnStd };
@@ -413,7 +409,7 @@ namespace QUADEDOR.SVC01
                                     // records, and those are shown with the local validation
                                     // failures. The standard is taken from the query-area quick
                                     // select, not from the Excel rows.
-                                    repeatedDataList = proxy.InsertExcelData(ref goodDataList, ref soucre, this.l_loginkey, this.qsQVMntnStd.ControlValueDecimal, SysDate);
+                                    repeatedDataList = proxy.InsertExcelData(ref goodDataList, out soucre, this.l_loginkey, this.qsQVMntnStd.ControlValueDecimal, SysDate);
                                 }
 
                                 // Success is only reported when neither the server nor local
@@ -476,7 +472,7 @@ namespace QUADEDOR.SVC01
                 {
                     BindingList<AssignSpecialMaintainBE> outBE = new BindingList<AssignSpecialMaintainBE>();
 
-                    result = proxy.GetAssignSpecialMaintainList(ref outBE, this.cobQSvcArea.ControlValueDecimal, this.qsQVMntnStd.ControlValueDecimal,
+                    result = proxy.GetAssignSpecialMaintainList(out outBE, this.cobQSvcArea.ControlValueDecimal, this.qsQVMntnStd.ControlValueDecimal,
                         this.txtQVin.ControlValueString, this.l_loginkey);
 
                     this.dgvSTSPBrowse.SetDataSource<AssignSpecialMaintainBE>("DO_UI_SVC_0217", outBE);

@@ -61,7 +61,7 @@ namespace QUADEDOR.SVC01
             this.cobVMntnStd.ControlLabel = "保养标准#";
             this.cobVMntnStd.DisplayOnly = false;
             this.cobVMntnStd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMntnStd.ErroCode = 0;
             this.cobVMntnStd.LabelWidth = 100;
             this.cobVMntnStd.LanguageColumn = "VMNTNSTD";
@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC01
             this.txtQVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQVin.ControlLabel = "VIN#";
             this.txtQVin.DisplayOnly = false;
-            this.txtQVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtQVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQVin.ErroCode = 0;
             this.txtQVin.ForceLengthLimit = false;
             this.txtQVin.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TOOLBTN_NEW, ToolButton.TOOLBTN_MODIFY, ToolButton.TOOLBTN_SAVE, ToolButton.TOOLBTN_DELETE, ToolButton.TOOLBTN_EXIT, ToolButton.TOOLBTN_VIEW_MODIFY_LOG };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.Close, ToolButton.ModifyLog };
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC01
                     BindingList<AssignSpecialMaintainStandardLogBE> blResult = new BindingList<AssignSpecialMaintainStandardLogBE>();
                     // The grid is bound even when the call returns false, so a failed lookup shows
                     // whatever blResult holds, possibly an empty list.
-                    flag = proxy.GetAssignSpecialMaintainLogList(ref blResult, this.cobVMntnStd.ControlValueDecimal, this.txtQVin.ControlValueString, l_loginkey);
+                    flag = proxy.GetAssignSpecialMaintainLogList(out blResult, this.cobVMntnStd.ControlValueDecimal, this.txtQVin.ControlValueString, l_loginkey);
                     // "DO_UI_SVC_0217_01" names the grid layout used for these log rows.
                     dgvMaintain.SetDataSource<AssignSpecialMaintainStandardLogBE>("DO_UI_SVC_0217_01", blResult);
                 }

@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVSpeStd
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.txtVSpeStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpeStd.ControlLabel = "获取标准代码1";
             this.txtVSpeStd.DisplayOnly = false;
-            this.txtVSpeStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.txtVSpeStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSpeStd.ErroCode = 0;
             this.txtVSpeStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpeStd.LabelWidth = 100;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
             this.txtVSpeStdName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpeStdName.ControlLabel = "获取标准描述1";
             this.txtVSpeStdName.DisplayOnly = false;
-            this.txtVSpeStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtVSpeStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpeStdName.ErroCode = 0;
             this.txtVSpeStdName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpeStdName.LabelWidth = 100;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.qsNOrgID.ControlDataCol = "NOrgID|VOrgName|VOrgCode";
             this.qsNOrgID.ControlLabel = "业务组织ID1";
             this.qsNOrgID.DisplayOnly = false;
-            this.qsNOrgID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsNOrgID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgID.ErroCode = 0;
             this.qsNOrgID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgID.IsShowError = true;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC01
             this.qsNOrgID.Size = new System.Drawing.Size(372, 27);
             this.qsNOrgID.SubordinateLength = 163;
             this.qsNOrgID.TabIndex = 8;
-            this.qsNOrgID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOrgID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProdattr
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01
             this.qsNProdattr.ControlDataCol = "NProdattr|VProdAttrName|VProdAttr";
             this.qsNProdattr.ControlLabel = "产品属性ID1";
             this.qsNProdattr.DisplayOnly = false;
-            this.qsNProdattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsNProdattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProdattr.ErroCode = 0;
             this.qsNProdattr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdattr.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC01
             this.qsNProdattr.Size = new System.Drawing.Size(369, 27);
             this.qsNProdattr.SubordinateLength = 163;
             this.qsNProdattr.TabIndex = 10;
-            this.qsNProdattr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNProdattr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNMntnStd
             // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC01
             this.qsNMntnStd.ControlDataCol = "NMntnStd|VMntnStdName|VMntnStd";
             this.qsNMntnStd.ControlLabel = "保养标准ID1";
             this.qsNMntnStd.DisplayOnly = false;
-            this.qsNMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.qsNMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNMntnStd.ErroCode = 0;
             this.qsNMntnStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMntnStd.IsShowError = true;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01
             this.qsNMntnStd.SubordinateLength = 163;
             this.qsNMntnStd.TabIndex = 11;
             this.qsNMntnStd.TabStop = false;
-            this.qsNMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 13;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 14;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC01
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停用人ID1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC01
             this.qsNStop.SubordinateLength = 163;
             this.qsNStop.TabIndex = 15;
             this.qsNStop.TabStop = false;
-            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNSvchq
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC01
             this.numNSvchq.ControlLabel = "服务总部ID1";
             this.numNSvchq.DecimalPlaces = 2;
             this.numNSvchq.DisplayOnly = false;
-            this.numNSvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSvchq.ErroCode = 0;
             this.numNSvchq.LabelWidth = 100;
             this.numNSvchq.LanguageColumn = "NSvchq";
@@ -377,7 +377,7 @@ namespace QUADEDOR.SVC01
             this.numNSvchq.TabStop = false;
             this.numNSvchq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSvchq.ThousandSeparator = false;
-            this.numNSvchq.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSvchq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSvchq.Visible = false;
             // 
             // cobNSvcArea
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -403,7 +403,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 5;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSaleBegin
             // 
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ControlDataCol = "DSaleBegin";
             this.dtcDSaleBegin.ControlLabel = "销售日期起始1";
             this.dtcDSaleBegin.DisplayOnly = false;
-            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleBegin.ErroCode = 0;
             this.dtcDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleBegin.LabelWidth = 100;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleBegin.ShowUpDown = false;
             this.dtcDSaleBegin.Size = new System.Drawing.Size(190, 27);
             this.dtcDSaleBegin.TabIndex = 6;
-            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleEnd
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ControlDataCol = "DSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "销售日期截止1";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleEnd.LabelWidth = 100;
@@ -445,7 +445,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSaleEnd.ShowUpDown = false;
             this.dtcDSaleEnd.Size = new System.Drawing.Size(190, 27);
             this.dtcDSaleEnd.TabIndex = 7;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_0217_02
             // 

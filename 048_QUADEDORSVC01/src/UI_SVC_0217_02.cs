@@ -10,6 +10,7 @@ using QUADEDOR.Proxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SVC01
@@ -32,7 +33,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.OnlyBrowse;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             loginkey = GetLoginKey<Proxy.MaintainMasterDataSVCProxy.LoginKey>();
             this.Text = LabelText.GetFormLayoutControlText("UI_SVC_0217_02");
@@ -45,8 +46,8 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {   ToolButton.Add,  ToolButton.Retrieve, ToolButton.Save,   
-                ToolButton.CopyAndAdd,  ToolButton.Delete, ToolButton.SelectAll, ToolButton.Exchange, ToolButton.UpFile,ToolButton.Return ,ToolButton.Exit };  
+            CommonButtons = new ToolButton[] {   ToolButton.Add,  ToolButton.Refresh, ToolButton.Save,   
+                ToolButton.CopyRecord,  ToolButton.Delete, ToolButton.CheckAll, ToolButton.Close ,ToolButton.Close };  
         }
 
         /// <summary>
@@ -57,7 +58,7 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DataRetrieve();
                     break;
                 case ToolButton.Add:

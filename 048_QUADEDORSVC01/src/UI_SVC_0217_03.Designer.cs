@@ -60,7 +60,7 @@ namespace QUADEDOR.SVC01
             this.qsVMntnStd.ControlDataCol = "NMntnStd|VMntnStdName|VMntnStd";
             this.qsVMntnStd.ControlLabel = "保养标准1";
             this.qsVMntnStd.DisplayOnly = false;
-            this.qsVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsVMntnStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVMntnStd.ErroCode = 0;
             this.qsVMntnStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVMntnStd.IsShowError = true;
@@ -76,7 +76,7 @@ namespace QUADEDOR.SVC01
             this.qsVMntnStd.Size = new System.Drawing.Size(372, 27);
             this.qsVMntnStd.SubordinateLength = 163;
             this.qsVMntnStd.TabIndex = 0;
-            this.qsVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.Defult;
+            this.qsVMntnStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSpecialClass
             // 
@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC01
             this.cobSpecialClass.ControlLabel = "特殊车辆类别";
             this.cobSpecialClass.DisplayOnly = false;
             this.cobSpecialClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpecialClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobSpecialClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpecialClass.ErroCode = 0;
             this.cobSpecialClass.LabelWidth = 100;
             this.cobSpecialClass.LanguageColumn = "specialClass";
@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC01
             this.cobSpecialClass.SelectedIndex = -1;
             this.cobSpecialClass.Size = new System.Drawing.Size(232, 27);
             this.cobSpecialClass.TabIndex = 10;
-            this.cobSpecialClass.validType = SOLRIFEN.UI.UserControls.ValidType.Defult;
+            this.cobSpecialClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0217_03
             // 

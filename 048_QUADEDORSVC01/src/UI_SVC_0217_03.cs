@@ -30,7 +30,7 @@ namespace QUADEDOR.SVC01
 
             // The service HQ is looked up from the operator, and its ID filters the standards
             // offered below.
-            nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, ref vSvcHQ, ref vSvcHQName);
+            nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out vSvcHQ, out vSvcHQName);
             qsVMntnStd.BindingSource("21031", new[] {loginkey.LanguageCode, nSvcHQ.ToString()}, 
                 "nmntnstd", "vmntnstdname", "vmntnstd");
             cobSpecialClass.BindingSource("SPEVEHICLECLASS", true);
@@ -45,7 +45,7 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             //如果不需要有公共的按钮，可以删掉
-            CommonButtons  = new[] { ToolButton.Close, ToolButton.OK  };
+            CommonButtons  = new[] { ToolButton.Close, ToolButton.Ok  };
 
             SelfDefineButtons = new[] { new[] { "Ok"}};
         }

@@ -6,7 +6,6 @@ namespace QUADEDOR.SVC01
     using System.ComponentModel;
     using System.Windows.Forms;
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.Common.ILogic;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using SOLRIFEN.UI.Global;

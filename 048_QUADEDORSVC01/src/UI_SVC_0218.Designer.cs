@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC01
             // 
             labelControl1.ControlDataCol = "";
             labelControl1.ControlLabel = "-";
-            labelControl1.EditMode = ControlEditMode.ReadWrite;
+            labelControl1.EditMode = ControlEditMode.AnyEdit;
             labelControl1.ErroCode = 0;
             labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             labelControl1.LanguageColumn = "";
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC01
             labelControl1.Name = "labelControl1";
             labelControl1.Size = new System.Drawing.Size(31, 27);
             labelControl1.TabIndex = 14;
-            labelControl1.validType = ValidType.Defult;
+            labelControl1.validType = ValidType.DefaultValidate;
             // 
             // dtDEndProdSel
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC01
             dtDEndProdSel.ControlLabel = "userLabel1";
             dtDEndProdSel.CustomFormat = "";
             dtDEndProdSel.DisplayOnly = false;
-            dtDEndProdSel.EditMode = ControlEditMode.ReadWrite;
+            dtDEndProdSel.EditMode = ControlEditMode.AnyEdit;
             dtDEndProdSel.ErroCode = 0;
             dtDEndProdSel.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             dtDEndProdSel.LabelWidth = 0;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             dtDEndProdSel.ShowUpDown = false;
             dtDEndProdSel.Size = new System.Drawing.Size(117, 27);
             dtDEndProdSel.TabIndex = 32;
-            dtDEndProdSel.validType = ValidType.Date;
+            dtDEndProdSel.validType = ValidType.DateTimeValidate;
             // 
             // dtDBeginSel
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             dtDBeginSel.ControlLabel = "userLabel1";
             dtDBeginSel.CustomFormat = "";
             dtDBeginSel.DisplayOnly = false;
-            dtDBeginSel.EditMode = ControlEditMode.ReadWrite;
+            dtDBeginSel.EditMode = ControlEditMode.AnyEdit;
             dtDBeginSel.ErroCode = 0;
             dtDBeginSel.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             dtDBeginSel.LabelWidth = 75;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
             dtDBeginSel.ShowUpDown = false;
             dtDBeginSel.Size = new System.Drawing.Size(192, 27);
             dtDBeginSel.TabIndex = 31;
-            dtDBeginSel.validType = ValidType.Date;
+            dtDBeginSel.validType = ValidType.DateTimeValidate;
             // 
             // UI_SVC_0218
             // 

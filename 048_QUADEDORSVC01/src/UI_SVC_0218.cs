@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
@@ -48,7 +47,7 @@ namespace QUADEDOR.SVC01
         {
             PrimaryKey = "ID";
             //设置界面操作状况
-            SelectedStyle = STStyle.Browse;
+            SelectedStyle = STStyle.STSP;
             //设置界面文本内容
             Text = LabelText.GetFormLayoutControlText("UI_SVC_0218");
 
@@ -80,8 +79,8 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new[]
                                 {
-                                ToolButton.Query, ToolButton.Modify, ToolButton.Add, 
-                                ToolButton.Detail, ToolButton.Close
+                                ToolButton.Refresh, ToolButton.Modify, ToolButton.Add, 
+                                ToolButton.Browse, ToolButton.Close
                                 };
         }
 
@@ -93,7 +92,7 @@ namespace QUADEDOR.SVC01
                 var tButton = (ToolButton)toolIndex;
                 // Only Query is handled here; every other button index returns true without doing
                 // anything.
-                if (tButton == ToolButton.Query)
+                if (tButton == ToolButton.Refresh)
                 {
                     //查询
                     result = DataRetrieve();
@@ -124,14 +123,14 @@ namespace QUADEDOR.SVC01
                     string sSDATE = dtDBeginSel.ControlValueDateTime.ToString("yyyyMMdd");
                     string sEDATE = dtDEndProdSel.ControlValueDateTime.ToString("yyyyMMdd");
                     result = vProxy.GetMntnStdDetailLogList(
-                        ref plstOutMntnStdDtlLog, l_nStdId, l_nMntnTime, sSDATE, sEDATE, l_loginkey);
+                        out plstOutMntnStdDtlLog, l_nStdId, l_nMntnTime, sSDATE, sEDATE, l_loginkey);
                     // The list is bound even when the call returns false or fills nothing, so the
                     // grid shows whatever came back, possibly an empty list.
                     dgvSTSPBrowse.SetDataSource("DO_MAINTAINSTDDETAILLOG", plstOutMntnStdDtlLog);
                     // Formats are applied after binding because they work on the columns the data
                     // source creates.
                     dgvSTSPBrowse.SetColumnFormatCurrency("nMntnRate", "nNewMntnRate");
-                    dgvSTSPBrowse.SetColumnFormatNumber0Fix("nBeginMile", "nEndMile");
+                    dgvSTSPBrowse.SetColumnFormatCurrency(0, "nBeginMile", "nEndMile");
                 }
                 catch (Exception e)
                 {

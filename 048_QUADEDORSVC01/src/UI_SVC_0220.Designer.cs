@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC01
             this.txtVMntnType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMntnType.ControlLabel = "userLabel1";
             this.txtVMntnType.DisplayOnly = false;
-            this.txtVMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.txtVMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMntnType.ErroCode = 0;
             this.txtVMntnType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMntnType.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC01
             this.txtVMntnTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMntnTypeDesc.ControlLabel = "userLabel1";
             this.txtVMntnTypeDesc.DisplayOnly = false;
-            this.txtVMntnTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.txtVMntnTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMntnTypeDesc.ErroCode = 0;
             this.txtVMntnTypeDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMntnTypeDesc.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.chkVReadCard.ControlDataCol = "VREADCARD";
             this.chkVReadCard.ControlLabel = "userLabel1";
             this.chkVReadCard.DisplayOnly = false;
-            this.chkVReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.chkVReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVReadCard.ErroCode = 0;
             this.chkVReadCard.LabelLeft = true;
             this.chkVReadCard.LabelWidth = 60;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "userLabel1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 80;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01
             this.dtDStop.ControlDataCol = "DSTOP";
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC01
             this.dtDStop.ShowUpDown = false;
             this.dtDStop.Size = new System.Drawing.Size(197, 27);
             this.dtDStop.TabIndex = 8;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOprtor
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprtor.ControlDataCol = "NOPRTOR|VOPRTORNAME|VOPRTOR";
             this.qsNOprtor.ControlLabel = "userLabel1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprtor.Enabled = false;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC01
             this.chkOutMaintain.ControlDataCol = "VOutMaintain";
             this.chkOutMaintain.ControlLabel = "超期保养1";
             this.chkOutMaintain.DisplayOnly = false;
-            this.chkOutMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.chkOutMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkOutMaintain.ErroCode = 0;
             this.chkOutMaintain.LabelLeft = true;
             this.chkOutMaintain.LabelWidth = 70;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC01
             this.checkBoxControl1.ControlDataCol = "ISOUTBILL";
             this.checkBoxControl1.ControlLabel = "外出单据1";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 70;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SVC01
             this.cbVMarkAct.ControlDataCol = "VMarkAct";
             this.cbVMarkAct.ControlLabel = "市场活动通知1";
             this.cbVMarkAct.DisplayOnly = false;
-            this.cbVMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.cbVMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVMarkAct.ErroCode = 0;
             this.cbVMarkAct.LabelLeft = true;
             this.cbVMarkAct.LabelWidth = 100;

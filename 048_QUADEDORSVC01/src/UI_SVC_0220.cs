@@ -13,6 +13,7 @@ using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -54,7 +55,7 @@ namespace QUADEDOR.SVC01
             this.HasRetrievePanel = false;
 
             // Tab页签样式
-            this.SelectedStyle = STMM.STStyle.BoldStyle;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             l_loginkey = GetLoginKey<LoginKey>();
 
@@ -62,19 +63,19 @@ namespace QUADEDOR.SVC01
             string l_sReturnM = "";
             // The service headquarters of the operator; new categories are stamped with it in
             // SaveData and it is passed to the staff assignment form.
-            l_nSVCHQID = SVCHelper.GetSvcHQByPersonID(l_loginkey.OperatorId, ref l_sReturn, ref l_sReturnM);
+            l_nSVCHQID = SVCHelper.GetSvcHQByPersonID(l_loginkey.OperatorId, out l_sReturn, out l_sReturnM);
 
             // Without the ALTERNAME authority both name fields are display only; with it they
             // accept input again, overriding whatever mode they had.
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(l_loginkey.OperatorId, "ALTERNAME", "01"))
             {
-                txtVMntnType.EditMode = ControlEditMode.DisplayOnly;
-                txtVMntnTypeDesc.EditMode = ControlEditMode.DisplayOnly;
+                txtVMntnType.EditMode = ControlEditMode.NoEdit;
+                txtVMntnTypeDesc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                txtVMntnType.EditMode = ControlEditMode.Append;
-                txtVMntnTypeDesc.EditMode = ControlEditMode.Append;
+                txtVMntnType.EditMode = ControlEditMode.AnyEdit;
+                txtVMntnTypeDesc.EditMode = ControlEditMode.AnyEdit;
             }
 
             //设置中文
@@ -89,12 +90,12 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[]{SOLRIFEN.UI.Common.ToolButton.MultiLanguage
                 , SOLRIFEN.UI.Common.ToolButton.Add
-                , SOLRIFEN.UI.Common.ToolButton.Edit
+                , SOLRIFEN.UI.Common.ToolButton.Modify
                 , SOLRIFEN.UI.Common.ToolButton.Save
                 , SOLRIFEN.UI.Common.ToolButton.Cancel 
-                , SOLRIFEN.UI.Common.ToolButton.LogManage
-                , SOLRIFEN.UI.Common.ToolButton.VersionManage 
-                , SOLRIFEN.UI.Common.ToolButton.OperationAuth
+                
+                 
+                
             };
             //增加自定义按钮
             this.SelfDefineButtons = new string[][]{ 
@@ -174,7 +175,7 @@ namespace QUADEDOR.SVC01
                 {
                     //查询
                     BindingList<MaintainTypeBE> mntnTypeList = new BindingList<MaintainTypeBE>();
-                    bReturn = client.GetMntnTypeList(ref mntnTypeList, 0, l_loginkey);
+                    bReturn = client.GetMntnTypeList(out mntnTypeList, 0, l_loginkey);
 
                     dgvSTSPBrowse.SetDataSource("DO_MAINTAINTYPE", mntnTypeList);
                     // The VMarkAct column holds a flag, so after binding it is shown as a checkbox

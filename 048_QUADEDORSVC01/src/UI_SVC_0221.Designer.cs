@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 1;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC01
             this.cobNMNTNTYPE.ControlLabel = "保养类型1";
             this.cobNMNTNTYPE.DisplayOnly = false;
             this.cobNMNTNTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNMNTNTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNMNTNTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNMNTNTYPE.ErroCode = 0;
             this.cobNMNTNTYPE.LabelWidth = 100;
             this.cobNMNTNTYPE.LanguageColumn = "NMNTNTYPE";
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.qsNPERSON.ControlDataCol = "NPERSON|VPERSONNAME|VPERSON";
             this.qsNPERSON.ControlLabel = "人员1";
             this.qsNPERSON.DisplayOnly = false;
-            this.qsNPERSON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPERSON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPERSON.ErroCode = 0;
             this.qsNPERSON.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPERSON.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC01
             this.cobMntnTypeQuery.ControlLabel = "保养类型1";
             this.cobMntnTypeQuery.DisplayOnly = false;
             this.cobMntnTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobMntnTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMntnTypeQuery.ErroCode = 0;
             this.cobMntnTypeQuery.LabelWidth = 100;
             this.cobMntnTypeQuery.LanguageColumn = "NMNTNTYPE";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01
             this.qsPersonQuery.ControlDataCol = "NPERSON";
             this.qsPersonQuery.ControlLabel = "人员1";
             this.qsPersonQuery.DisplayOnly = false;
-            this.qsPersonQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsPersonQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPersonQuery.ErroCode = 0;
             this.qsPersonQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPersonQuery.IsShowError = true;

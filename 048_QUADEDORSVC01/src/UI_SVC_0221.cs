@@ -11,6 +11,8 @@ using System.ServiceModel;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -60,8 +62,8 @@ namespace QUADEDOR.SVC01
         {
             base.CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonRetrieve, ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonDelete,
-                ToolButton.buttonCancel,ToolButton.buttonWXViewer,ToolButton.buttonSAPUpLoad, ToolButton.buttonBlank
+                ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete,
+                ToolButton.Cancel
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)

@@ -15,6 +15,8 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 
 using SOLRIFEN.UI.Global;
 using QUADEDOR.SVCCommon;
+using MaintainMasterDataSVCProxy = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 namespace QUADEDOR.SVC01
 {
     /// <summary>
@@ -93,7 +95,7 @@ namespace QUADEDOR.SVC01
             } 
             // The base form uses this key name to identify the current record.
             PrimaryKey = "Id";    //设置主键
-            SelectedStyle = STStyle.Manul;        //设置默认查看方式     
+            SelectedStyle = STStyle.STSP;        //设置默认查看方式     
             RetrieveContainer.FirstFocusControl = cobArea;         //设置查看条件第一个和最后一个光标焦点控件      
             RetrieveContainer.LastFocusControl = btnRetrieveSTSP;
             MaintainContainer.FirstFocusControl = cobArea1;
@@ -185,15 +187,15 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, 
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, 
                                                ToolButton.Add,
                                                ToolButton.Save,
                                                ToolButton.Remove,
                                                ToolButton.MultiLanguage,
                                                ToolButton.Print,
                                                ToolButton.Import,
-                                               ToolButton.Export,
-                                               ToolButton.Exit,
+                                               ToolButton.ExportToExcel,
+                                               ToolButton.Close,
                                                ToolButton.Help
                
             };
@@ -216,7 +218,7 @@ namespace QUADEDOR.SVC01
                         //增加
                         bResult = DoAdd();
                         break;
-                    case (int)ToolButton.Retrieve:
+                    case (int)ToolButton.Refresh:
                         //查询按钮按下      
                         bResult = DoRetrieve();
                         break;
@@ -227,7 +229,7 @@ namespace QUADEDOR.SVC01
                     case (int)ToolButton.MultiLanguage:
                         bResult = DoMultiLanguage();
                         break;
-                    case (int)ToolButton.Exit:
+                    case (int)ToolButton.Close:
                         break;
                     case (int)ToolButton.Help:
                         break;
@@ -283,7 +285,7 @@ namespace QUADEDOR.SVC01
                         new BindingList<MaintainMasterDataSVCProxy.ProductComposing>();
                     // The two decimal zeros and the empty filters are passed through unchanged.
                     // The search uses only the service area and the maintenance item.
-                    bResult = l_SVC.GetProductComposingListSVC(ref blRowE, cobArea.ControlValueDecimal, new decimal(0), qsItem.ControlValueString, new decimal(0), l_loginkey);
+                    bResult = l_SVC.GetProductComposingListSVC(out blRowE, cobArea.ControlValueDecimal, new decimal(0), qsItem.ControlValueString, new decimal(0), l_loginkey);
                     // The grid is rebound even when the service returns false, using whatever the
                     // list holds.
                     dgvSTSPBrowse.SetDataSource<MaintainMasterDataSVCProxy.ProductComposing>("DO_ProductComposing",blRowE);                    
@@ -434,12 +436,12 @@ namespace QUADEDOR.SVC01
         {
             if (cbInput.Checked)
             {
-                txtAssyName.EditMode = ControlEditMode.Enabled;
+                txtAssyName.EditMode = ControlEditMode.AnyEdit;
                 txtAssyName.ControlImeMode = ImeMode.Hangul;
             }
             else
             {
-                txtAssyName.EditMode = ControlEditMode.Edit;
+                txtAssyName.EditMode = ControlEditMode.AnyEdit;
                 txtAssyName.ImeMode = ImeMode.Hangul;
             }
         }
@@ -625,7 +627,7 @@ namespace QUADEDOR.SVC01
             this.cobArea.ControlLabel = "服务域#";
             this.cobArea.DisplayOnly = false;
             this.cobArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobArea.ErroCode = 0;
             this.cobArea.LabelWidth = 100;
             this.cobArea.LanguageColumn = "NSVCArea";
@@ -646,7 +648,7 @@ namespace QUADEDOR.SVC01
             this.qsItem.ControlDataCol = "|";
             this.qsItem.ControlLabel = "保养项目#";
             this.qsItem.DisplayOnly = false;
-            this.qsItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsItem.ErroCode = 0;
             this.qsItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsItem.IsShowError = true;
@@ -674,7 +676,7 @@ namespace QUADEDOR.SVC01
             this.cobArea1.ControlLabel = "服务域#";
             this.cobArea1.DisplayOnly = false;
             this.cobArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobArea1.ErroCode = 0;
             this.cobArea1.LabelWidth = 100;
             this.cobArea1.LanguageColumn = "NSVCArea";
@@ -697,7 +699,7 @@ namespace QUADEDOR.SVC01
             this.qsItem1.ControlDataCol = "VItem|VItemText|VItem";
             this.qsItem1.ControlLabel = "保养项目#";
             this.qsItem1.DisplayOnly = false;
-            this.qsItem1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsItem1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsItem1.ErroCode = 0;
             this.qsItem1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsItem1.IsShowError = true;
@@ -724,7 +726,7 @@ namespace QUADEDOR.SVC01
             this.txtAssy.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAssy.ControlLabel = "总成代码#";
             this.txtAssy.DisplayOnly = false;
-            this.txtAssy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtAssy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAssy.ErroCode = 0;
             this.txtAssy.ForceLengthLimit = true;
             this.txtAssy.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -752,7 +754,7 @@ namespace QUADEDOR.SVC01
             this.txtAssyName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAssyName.ControlLabel = "总成名称#";
             this.txtAssyName.DisplayOnly = false;
-            this.txtAssyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtAssyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAssyName.ErroCode = 0;
             this.txtAssyName.ForceLengthLimit = true;
             this.txtAssyName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -780,7 +782,7 @@ namespace QUADEDOR.SVC01
             this.qsDealer.ControlDataCol = "NVdr|VVdrText|VVdrCode";
             this.qsDealer.ControlLabel = "供应商#";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -806,7 +808,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "停用标识#";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -827,7 +829,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -853,7 +855,7 @@ namespace QUADEDOR.SVC01
             this.cbInput.ControlDataCol = "VInput";
             this.cbInput.ControlLabel = "手工输入标识";
             this.cbInput.DisplayOnly = false;
-            this.cbInput.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbInput.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbInput.ErroCode = 0;
             this.cbInput.LabelLeft = true;
             this.cbInput.LabelWidth = 100;
@@ -876,7 +878,7 @@ namespace QUADEDOR.SVC01
             this.qsNBvdr.ControlDataCol = "NBvdr|VBvdrText|VBvdr";
             this.qsNBvdr.ControlLabel = "NBvdr";
             this.qsNBvdr.DisplayOnly = false;
-            this.qsNBvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNBvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBvdr.ErroCode = 0;
             this.qsNBvdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBvdr.IsShowError = true;
@@ -902,7 +904,7 @@ namespace QUADEDOR.SVC01
             this.cbVdrStop.ControlDataCol = "VdrStop";
             this.cbVdrStop.ControlLabel = "VdrStop";
             this.cbVdrStop.DisplayOnly = false;
-            this.cbVdrStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVdrStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVdrStop.ErroCode = 0;
             this.cbVdrStop.LabelLeft = true;
             this.cbVdrStop.LabelWidth = 100;
@@ -924,7 +926,7 @@ namespace QUADEDOR.SVC01
             this.txtVAssyType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssyType.ControlLabel = "总成类型#";
             this.txtVAssyType.DisplayOnly = false;
-            this.txtVAssyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVAssyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAssyType.ErroCode = 0;
             this.txtVAssyType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssyType.LabelWidth = 100;

@@ -1,10 +1,7 @@
 namespace QUADEDOR.SVC01 {
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.I;
-    using SOLRIFEN.UI.Common.I.Business;
     using SOLRIFEN.UI.Common.TDS.Global;
-    using SOLRIFEN.UI.Common.TDS.UIBaseAssembly;
-    using SOLRIFEN.UI.Common.TDS.UIBaseAssembly.I;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
@@ -18,7 +15,6 @@ namespace QUADEDOR.SVC01 {
     using System.Windows.Forms;
     using QUADEDOR.Global;
     using System.ServiceModel;
-    using SOLRIFEN.UI.UserControls.BaseContols;
     using QUADEDOR.SVCCommon;
 
 /// <summary>
@@ -67,7 +63,7 @@ public class UI_SVC_0402 : STMM {
     #region 初始化
 
     private void MyInit() {
-        this.SelectedStyle = STStyle.TOAT;
+        this.SelectedStyle = STStyle.STSP;
         // The base form reads the key column by this name at run time, so it must match the
         // entity's ID property.
         this.PrimaryKey = "ID";//动态用到，勿删
@@ -110,7 +106,7 @@ public class UI_SVC_0402 : STMM {
         string empty = "";
         // The error and message outputs are ignored, so a failed lookup still leaves nSvcHQ with
         // whatever the call returns.
-        nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, ref error, ref empty);
+        nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, out error, out empty);
 
         // 服务域
         cobNSVCAREA.BindingSource("25459",
@@ -191,15 +187,15 @@ public class UI_SVC_0402 : STMM {
 
     protected override void GetButtons() {
         base.CommonButtons = new ToolButton[] {
-            ToolButton.buttonAdd,
-            ToolButton.buttonDelete,
-            ToolButton.buttonSave,
-            ToolButton.buttonSaveAs,
-            ToolButton.buttonCancel,
-            ToolButton.buttonAudit,
-            ToolButton.buttonAntiAudit,
-            ToolButton.buttonClose,
-            ToolButton.buttonSelect
+            ToolButton.Add,
+            ToolButton.Delete,
+            ToolButton.Save,
+            ToolButton.ExportToExcel,
+            ToolButton.Cancel,
+            ToolButton.Check,
+ 
+            ToolButton.Close,
+            ToolButton.CheckAll
         };
         // Adds the bulk-assign button. ToolStripItemClick reaches it through item index 91.
         base.SelfDefineButtons = new string[][] { new string[] { "BatchAss" } };
@@ -208,10 +204,10 @@ public class UI_SVC_0402 : STMM {
     protected override bool ToolStripItemClick(int itemIndex) {
         bool result = true;
         switch ((ToolButton)itemIndex) {
-            case ToolButton.buttonAdd:
+            case ToolButton.Add:
                 result = this.DoAdd();
                 break;
-            case ToolButton.buttonSave:
+            case ToolButton.Save:
                 result = this.DoSave();
                 break;
             default:
@@ -445,7 +441,7 @@ public class UI_SVC_0402 : STMM {
         this.numID.ControlLabel = "s_codeid1";
         this.numID.DecimalPlaces = 2;
         this.numID.DisplayOnly = false;
-        this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+        this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.numID.ErroCode = 0;
         this.numID.LabelWidth = 10;
         this.numID.LanguageColumn = "ID";
@@ -459,7 +455,7 @@ public class UI_SVC_0402 : STMM {
         this.numID.TabIndex = 0;
         this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         this.numID.ThousandSeparator = false;
-        this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NotNegative;
+        this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
         this.numID.Visible = false;
 
         // 
@@ -469,7 +465,7 @@ public class UI_SVC_0402 : STMM {
         this.dtcDOPRT.ControlDataCol = "DOPRT";
         this.dtcDOPRT.ControlLabel = "操作日期1";
         this.dtcDOPRT.DisplayOnly = false;
-        this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+        this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
         this.dtcDOPRT.ErroCode = 0;
         this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
         this.dtcDOPRT.LabelWidth = 70;
@@ -483,7 +479,7 @@ public class UI_SVC_0402 : STMM {
         this.dtcDOPRT.Size = new System.Drawing.Size(202, 27);
         this.dtcDOPRT.TabIndex = 1;
         this.dtcDOPRT.TabStop = false;
-        this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DataTime;
+        this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
         // 
         // dtcDSTOP
         // 
@@ -491,7 +487,7 @@ public class UI_SVC_0402 : STMM {
         this.dtcDSTOP.ControlDataCol = "DSTOP";
         this.dtcDSTOP.ControlLabel = "停用日期1";
         this.dtcDSTOP.DisplayOnly = false;
-        this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+        this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
         this.dtcDSTOP.ErroCode = 0;
         this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
         this.dtcDSTOP.LabelWidth = 70;
@@ -505,7 +501,7 @@ public class UI_SVC_0402 : STMM {
         this.dtcDSTOP.Size = new System.Drawing.Size(202, 27);
         this.dtcDSTOP.TabIndex = 2;
         this.dtcDSTOP.TabStop = false;
-        this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DataTime;
+        this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
         // 
         // qsNSTOP
         // 
@@ -514,7 +510,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNSTOP.ControlDataCol = "NSTOP|VSTOPPSNNAME|VSTOPPSN";
         this.qsNSTOP.ControlLabel = "停用人1";
         this.qsNSTOP.DisplayOnly = false;
-        this.qsNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+        this.qsNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
         this.qsNSTOP.ErroCode = 0;
         this.qsNSTOP.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNSTOP.IsShowError = true;
@@ -531,7 +527,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNSTOP.SubordinateLength = 163;
         this.qsNSTOP.TabIndex = 3;
         this.qsNSTOP.TabStop = false;
-        this.qsNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // qsNOPRTOR
         // 
@@ -540,7 +536,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOPRTORNAME|VOPRTOR";
         this.qsNOPRTOR.ControlLabel = "操作人1";
         this.qsNOPRTOR.DisplayOnly = false;
-        this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Fixed;
+        this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
         this.qsNOPRTOR.ErroCode = 0;
         this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNOPRTOR.IsShowError = true;
@@ -557,7 +553,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNOPRTOR.SubordinateLength = 163;
         this.qsNOPRTOR.TabIndex = 4;
         this.qsNOPRTOR.TabStop = false;
-        this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // qsNSVCSERIES
         // 
@@ -566,7 +562,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNSVCSERIES.ControlDataCol = "NSVCSERIES|VSVCSERIESTEXT|VSVCSERIES";
         this.qsNSVCSERIES.ControlLabel = "车系1";
         this.qsNSVCSERIES.DisplayOnly = false;
-        this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+        this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
         this.qsNSVCSERIES.ErroCode = 0;
         this.qsNSVCSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNSVCSERIES.IsShowError = true;
@@ -583,7 +579,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNSVCSERIES.SubordinateLength = 163;
         this.qsNSVCSERIES.TabIndex = 6;
         this.qsNSVCSERIES.TabStop = false;
-        this.qsNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // qsNBRCH
         // 
@@ -592,7 +588,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNBRCH.ControlDataCol = "NBRCH|VBRCHNAME|VBRCH";
         this.qsNBRCH.ControlLabel = "网点1";
         this.qsNBRCH.DisplayOnly = false;
-        this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+        this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
         this.qsNBRCH.ErroCode = 0;
         this.qsNBRCH.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNBRCH.IsShowError = true;
@@ -609,7 +605,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNBRCH.SubordinateLength = 163;
         this.qsNBRCH.TabIndex = 7;
         this.qsNBRCH.TabStop = false;
-        this.qsNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // qsNDLR
         // 
@@ -618,7 +614,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
         this.qsNDLR.ControlLabel = "服务站1";
         this.qsNDLR.DisplayOnly = false;
-        this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+        this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
         this.qsNDLR.ErroCode = 0;
         this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNDLR.IsShowError = true;
@@ -635,7 +631,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNDLR.SubordinateLength = 163;
         this.qsNDLR.TabIndex = 8;
         this.qsNDLR.TabStop = false;
-        this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // numNCO
         // 
@@ -644,7 +640,7 @@ public class UI_SVC_0402 : STMM {
         this.numNCO.ControlLabel = "公司1";
         this.numNCO.DecimalPlaces = 2;
         this.numNCO.DisplayOnly = false;
-        this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+        this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.numNCO.ErroCode = 0;
         this.numNCO.LabelWidth = 10;
         this.numNCO.LanguageColumn = "NCO";
@@ -658,7 +654,7 @@ public class UI_SVC_0402 : STMM {
         this.numNCO.TabIndex = 9;
         this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         this.numNCO.ThousandSeparator = false;
-        this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NotNegative;
+        this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
         this.numNCO.Visible = false;
         // 
         // chkVSTOP
@@ -667,7 +663,7 @@ public class UI_SVC_0402 : STMM {
         this.chkVSTOP.ControlDataCol = "VSTOP";
         this.chkVSTOP.ControlLabel = "停用标识1";
         this.chkVSTOP.DisplayOnly = false;
-        this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+        this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.chkVSTOP.ErroCode = 0;
 
         this.chkVSTOP.LabelLeft = true;
@@ -679,7 +675,7 @@ public class UI_SVC_0402 : STMM {
         this.chkVSTOP.Name = "chkVSTOP";
         this.chkVSTOP.Size = new System.Drawing.Size(90, 27);
         this.chkVSTOP.TabIndex = 10;
-        this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // cobNSVCAREA
         // 
@@ -691,7 +687,7 @@ public class UI_SVC_0402 : STMM {
         this.cobNSVCAREA.ControlLabel = "服务域1";
         this.cobNSVCAREA.DisplayOnly = false;
         this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+        this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
         this.cobNSVCAREA.ErroCode = 0;
         this.cobNSVCAREA.LabelWidth = 70;
         this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -704,7 +700,7 @@ public class UI_SVC_0402 : STMM {
         this.cobNSVCAREA.Size = new System.Drawing.Size(202, 27);
         this.cobNSVCAREA.TabIndex = 11;
         this.cobNSVCAREA.TabStop = false;
-        this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
        
 
         // 
@@ -715,7 +711,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNBRCHQ.ControlDataCol = "";
         this.qsNBRCHQ.ControlLabel = "网点1";
         this.qsNBRCHQ.DisplayOnly = false;
-        this.qsNBRCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+        this.qsNBRCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.qsNBRCHQ.ErroCode = 0;
         this.qsNBRCHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNBRCHQ.IsShowError = true;
@@ -731,7 +727,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNBRCHQ.Size = new System.Drawing.Size(256, 27);
         this.qsNBRCHQ.SubordinateLength = 110;
         this.qsNBRCHQ.TabIndex = 9;
-        this.qsNBRCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNBRCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // qsNDLRQ
         // 
@@ -740,7 +736,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNDLRQ.ControlDataCol = "";
         this.qsNDLRQ.ControlLabel = "服务站1";
         this.qsNDLRQ.DisplayOnly = false;
-        this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+        this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.qsNDLRQ.ErroCode = 0;
         this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsNDLRQ.IsShowError = true;
@@ -756,7 +752,7 @@ public class UI_SVC_0402 : STMM {
         this.qsNDLRQ.Size = new System.Drawing.Size(256, 27);
         this.qsNDLRQ.SubordinateLength = 110;
         this.qsNDLRQ.TabIndex = 10;
-        this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // UI_SVC_0402
         // 

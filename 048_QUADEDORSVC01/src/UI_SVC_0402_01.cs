@@ -3,12 +3,11 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Utility;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.Utility.ServiceAccess;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -182,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.qsNSVCSERIES.ControlDataCol = "NSVCSERIES|VSVCSERIESTEXT|VSVCSERIES";
             this.qsNSVCSERIES.ControlLabel = "车系1";
             this.qsNSVCSERIES.DisplayOnly = false;
-            this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSVCSERIES.ErroCode = 0;
             this.qsNSVCSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSVCSERIES.IsShowError = true;
@@ -198,7 +197,7 @@ namespace QUADEDOR.SVC01
             this.qsNSVCSERIES.Size = new System.Drawing.Size(339, 27);
             this.qsNSVCSERIES.SubordinateLength = 163;
             this.qsNSVCSERIES.TabIndex = 9;
-            this.qsNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.Non;
+            this.qsNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNBRCH
             // 
@@ -207,7 +206,7 @@ namespace QUADEDOR.SVC01
             this.qsNBRCH.ControlDataCol = "NBRCH|VBRCHNAME|VBRCH";
             this.qsNBRCH.ControlLabel = "网点1";
             this.qsNBRCH.DisplayOnly = false;
-            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBRCH.ErroCode = 0;
             this.qsNBRCH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCH.IsShowError = true;
@@ -223,7 +222,7 @@ namespace QUADEDOR.SVC01
             this.qsNBRCH.Size = new System.Drawing.Size(339, 27);
             this.qsNBRCH.SubordinateLength = 163;
             this.qsNBRCH.TabIndex = 10;
-            this.qsNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.Non;
+            this.qsNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDLR
             // 
@@ -232,7 +231,7 @@ namespace QUADEDOR.SVC01
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -248,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.qsNDLR.Size = new System.Drawing.Size(339, 27);
             this.qsNDLR.SubordinateLength = 163;
             this.qsNDLR.TabIndex = 11;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Non;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_0402_01
             // 

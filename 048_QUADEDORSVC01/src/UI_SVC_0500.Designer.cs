@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "服务ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 13;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间（创建时间）1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 6;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 12;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSVCCLASSNAME
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.txtVSVCCLASSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCCLASSNAME.ControlLabel = "项目名称1";
             this.txtVSVCCLASSNAME.DisplayOnly = false;
-            this.txtVSVCCLASSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSVCCLASSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSVCCLASSNAME.ErroCode = 0;
             this.txtVSVCCLASSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCCLASSNAME.LabelWidth = 100;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01
             this.qsVSVCCLASS.ControlDataCol = "";
             this.qsVSVCCLASS.ControlLabel = "服务类别1";
             this.qsVSVCCLASS.DisplayOnly = false;
-            this.qsVSVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVSVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSVCCLASS.ErroCode = 0;
             this.qsVSVCCLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSVCCLASS.IsShowError = true;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPPSNNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPPSNNAME.ControlLabel = "停用人1";
             this.txtVSTOPPSNNAME.DisplayOnly = false;
-            this.txtVSTOPPSNNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSTOPPSNNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPPSNNAME.ErroCode = 0;
             this.txtVSTOPPSNNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPPSNNAME.LabelWidth = 100;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.txtVOPRTNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPRTNAME.ControlLabel = "操作员1";
             this.txtVOPRTNAME.DisplayOnly = false;
-            this.txtVOPRTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOPRTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOPRTNAME.ErroCode = 0;
             this.txtVOPRTNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPRTNAME.LabelWidth = 100;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC01
             this.txtNOPRTID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNOPRTID.ControlLabel = "操作人ID";
             this.txtNOPRTID.DisplayOnly = false;
-            this.txtNOPRTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNOPRTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNOPRTID.ErroCode = 0;
             this.txtNOPRTID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNOPRTID.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC01
             this.txtNSTOPPSNID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSTOPPSNID.ControlLabel = "停用人ID";
             this.txtNSTOPPSNID.DisplayOnly = false;
-            this.txtNSTOPPSNID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNSTOPPSNID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNSTOPPSNID.ErroCode = 0;
             this.txtNSTOPPSNID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSTOPPSNID.LabelWidth = 100;
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC01
             this.txtNco.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNco.ControlLabel = "公司ID";
             this.txtNco.DisplayOnly = false;
-            this.txtNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNco.ErroCode = 0;
             this.txtNco.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNco.LabelWidth = 100;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC01
             this.txtVOPRT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPRT.ControlLabel = "操作人代码";
             this.txtVOPRT.DisplayOnly = false;
-            this.txtVOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOPRT.ErroCode = 0;
             this.txtVOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPRT.LabelWidth = 100;
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPPSN.ControlLabel = "停用人代码";
             this.txtVSTOPPSN.DisplayOnly = false;
-            this.txtVSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPPSN.ErroCode = 0;
             this.txtVSTOPPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPPSN.LabelWidth = 100;
@@ -474,7 +474,7 @@ namespace QUADEDOR.SVC01
             this.txtVSVCCLASS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCCLASS.ControlLabel = "服务类别代码1";
             this.txtVSVCCLASS.DisplayOnly = false;
-            this.txtVSVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSVCCLASS.ErroCode = 0;
             this.txtVSVCCLASS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCCLASS.LabelWidth = 100;

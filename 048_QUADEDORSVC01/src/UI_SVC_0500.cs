@@ -10,8 +10,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.Configuration;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -39,7 +39,7 @@ namespace QUADEDOR.SVC01
             //设置检索按钮
             this.HasRetrievePanel = true;
             //设置使用的样式
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.EmbeddedTwo;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             //Binding source binding
             //Key Parameter
@@ -78,9 +78,9 @@ namespace QUADEDOR.SVC01
                     ToolButton.Add,
                     ToolButton.Ok,
                     ToolButton.Save,
-                    ToolButton.Query,
+                    ToolButton.Refresh,
                     ToolButton.Cancel,
-                    ToolButton.Exit};
+                    ToolButton.Close};
 
             this.CommonButtons = tpToolStripButton;
         }
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Save:
                     result = this.DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = this.DoQuery();
                     break;
                 case ToolButton.Add:

@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC01
          this.qsNPPQ.ControlDataCol = "";
          this.qsNPPQ.ControlLabel = "品牌ID1";
          this.qsNPPQ.DisplayOnly = false;
-         this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.qsNPPQ.ErroCode = 0;
          this.qsNPPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNPPQ.IsShowError = true;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC01
          this.qsNPPQ.Size = new System.Drawing.Size(369, 27);
          this.qsNPPQ.SubordinateLength = 163;
          this.qsNPPQ.TabIndex = 1;
-         this.qsNPPQ.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsNPPQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // qsNXLDMQ
          // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC01
          this.qsNXLDMQ.ControlDataCol = "";
          this.qsNXLDMQ.ControlLabel = "系列ID1";
          this.qsNXLDMQ.DisplayOnly = false;
-         this.qsNXLDMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.qsNXLDMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.qsNXLDMQ.ErroCode = 0;
          this.qsNXLDMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNXLDMQ.IsShowError = true;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
          this.qsNXLDMQ.Size = new System.Drawing.Size(369, 27);
          this.qsNXLDMQ.SubordinateLength = 163;
          this.qsNXLDMQ.TabIndex = 3;
-         this.qsNXLDMQ.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsNXLDMQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // numID
          // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
          this.numID.ControlLabel = "序列为 S_CODEID1";
          this.numID.DecimalPlaces = 2;
          this.numID.DisplayOnly = false;
-         this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.numID.ErroCode = 0;
          this.numID.LabelWidth = 30;
          this.numID.LanguageColumn = "ID";
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC01
          this.numID.TabIndex = 3;
          this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numID.ThousandSeparator = false;
-         this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+         this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          this.numID.Visible = false;
          // 
          // dtcDTYRQ
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
          this.dtcDTYRQ.ControlDataCol = "DTYRQ";
          this.dtcDTYRQ.ControlLabel = "停用日期1";
          this.dtcDTYRQ.DisplayOnly = false;
-         this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DISABLED;
+         this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.dtcDTYRQ.ErroCode = 0;
          this.dtcDTYRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDTYRQ.LabelWidth = 100;
@@ -325,7 +325,7 @@ namespace QUADEDOR.SVC01
          this.dtcDTYRQ.Size = new System.Drawing.Size(232, 27);
          this.dtcDTYRQ.TabIndex = 92;
          this.dtcDTYRQ.TabStop = false;
-         this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+         this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDTSTAMP
          // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.SVC01
          this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
          this.dtcDTSTAMP.ControlLabel = "时间戳1";
          this.dtcDTSTAMP.DisplayOnly = false;
-         this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.dtcDTSTAMP.ErroCode = 0;
          this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDTSTAMP.LabelWidth = 40;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC01
          this.dtcDTSTAMP.ShowUpDown = false;
          this.dtcDTSTAMP.Size = new System.Drawing.Size(72, 27);
          this.dtcDTSTAMP.TabIndex = 5;
-         this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+         this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          this.dtcDTSTAMP.Visible = false;
          // 
          // dtcDHDKSSJ
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC01
          this.dtcDHDKSSJ.ControlDataCol = "DHDKSSJ";
          this.dtcDHDKSSJ.ControlLabel = "活动开始时间1";
          this.dtcDHDKSSJ.DisplayOnly = false;
-         this.dtcDHDKSSJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.dtcDHDKSSJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.dtcDHDKSSJ.ErroCode = 0;
          this.dtcDHDKSSJ.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDHDKSSJ.LabelWidth = 100;
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC01
          this.dtcDHDKSSJ.ShowUpDown = false;
          this.dtcDHDKSSJ.Size = new System.Drawing.Size(210, 27);
          this.dtcDHDKSSJ.TabIndex = 75;
-         this.dtcDHDKSSJ.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+         this.dtcDHDKSSJ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDCZRQ
          // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC01
          this.dtcDCZRQ.ControlDataCol = "DCZRQ";
          this.dtcDCZRQ.ControlLabel = "操作日期1";
          this.dtcDCZRQ.DisplayOnly = false;
-         this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DISABLED;
+         this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.dtcDCZRQ.ErroCode = 0;
          this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDCZRQ.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC01
          this.dtcDCZRQ.Size = new System.Drawing.Size(209, 27);
          this.dtcDCZRQ.TabIndex = 90;
          this.dtcDCZRQ.TabStop = false;
-         this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+         this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // numNGDFY
          // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC01
          this.numNGDFY.ControlLabel = "固定费用1";
          this.numNGDFY.DecimalPlaces = 2;
          this.numNGDFY.DisplayOnly = false;
-         this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DISABLED;
+         this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.numNGDFY.ErroCode = 0;
          this.numNGDFY.LabelWidth = 100;
          this.numNGDFY.LanguageColumn = "NGDFY";
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC01
          this.numNGDFY.TabStop = false;
          this.numNGDFY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNGDFY.ThousandSeparator = false;
-         this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+         this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // numNCO
          // 
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC01
          this.numNCO.ControlLabel = "公司1";
          this.numNCO.DecimalPlaces = 2;
          this.numNCO.DisplayOnly = false;
-         this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.numNCO.ErroCode = 0;
          this.numNCO.LabelWidth = 30;
          this.numNCO.LanguageColumn = "NCO";
@@ -453,7 +453,7 @@ namespace QUADEDOR.SVC01
          this.numNCO.TabIndex = 10;
          this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNCO.ThousandSeparator = false;
-         this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NUMBER;
+         this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          this.numNCO.Visible = false;
          // 
          // qsNOPRT
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC01
          this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
          this.qsNOPRT.ControlLabel = "操作员ID1";
          this.qsNOPRT.DisplayOnly = false;
-         this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DISABLED;
+         this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.qsNOPRT.ErroCode = 0;
          this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNOPRT.IsShowError = true;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC01
          this.qsNOPRT.SubordinateLength = 151;
          this.qsNOPRT.TabIndex = 80;
          this.qsNOPRT.TabStop = false;
-         this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // qsNJXSID
          // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC01
          this.qsNJXSID.ControlDataCol = "NJXSID|VJXSNAME|VJXSDM";
          this.qsNJXSID.ControlLabel = "经销商ID1";
          this.qsNJXSID.DisplayOnly = false;
-         this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNJXSID.ErroCode = 0;
          this.qsNJXSID.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNJXSID.IsShowError = true;
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC01
          this.qsNJXSID.SubordinateLength = 190;
          this.qsNJXSID.TabIndex = 67;
          this.qsNJXSID.TabStop = false;
-         this.qsNJXSID.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsNJXSID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // cbVTYBS
          // 
@@ -514,7 +514,7 @@ namespace QUADEDOR.SVC01
          this.cbVTYBS.ControlDataCol = "VTYBS";
          this.cbVTYBS.ControlLabel = "停用标识1";
          this.cbVTYBS.DisplayOnly = false;
-         this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.cbVTYBS.ErroCode = 0;
          this.cbVTYBS.LabelLeft = true;
          this.cbVTYBS.LabelWidth = 100;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC01
          this.cbVTYBS.Name = "cbVTYBS";
          this.cbVTYBS.Size = new System.Drawing.Size(120, 27);
          this.cbVTYBS.TabIndex = 91;
-         this.cbVTYBS.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVTYBS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // cbVJYZLDBQ
          // 
@@ -533,7 +533,7 @@ namespace QUADEDOR.SVC01
          this.cbVJYZLDBQ.ControlDataCol = "VJYZLDBQ";
          this.cbVJYZLDBQ.ControlLabel = "检验质量担保期1";
          this.cbVJYZLDBQ.DisplayOnly = false;
-         this.cbVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DISABLED;
+         this.cbVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.cbVJYZLDBQ.ErroCode = 0;
          this.cbVJYZLDBQ.LabelLeft = true;
          this.cbVJYZLDBQ.LabelWidth = 100;
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC01
          this.cbVJYZLDBQ.Size = new System.Drawing.Size(118, 27);
          this.cbVJYZLDBQ.TabIndex = 46;
          this.cbVJYZLDBQ.TabStop = false;
-         this.cbVJYZLDBQ.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVJYZLDBQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // txtVSCRQJY
          // 
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC01
          this.txtVSCRQJY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVSCRQJY.ControlLabel = "首次索赔检验 ‘0’否 ‘1’是1";
          this.txtVSCRQJY.DisplayOnly = false;
-         this.txtVSCRQJY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.txtVSCRQJY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.txtVSCRQJY.ErroCode = 0;
          this.txtVSCRQJY.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVSCRQJY.LabelWidth = 100;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC01
          this.txtVDYDJBS2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVDYDJBS2.ControlLabel = "对应外出走访申请单1";
          this.txtVDYDJBS2.DisplayOnly = false;
-         this.txtVDYDJBS2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.txtVDYDJBS2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.txtVDYDJBS2.ErroCode = 0;
          this.txtVDYDJBS2.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVDYDJBS2.LabelWidth = 100;
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC01
          this.txtVDYDJBS1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVDYDJBS1.ControlLabel = "对应索赔单1";
          this.txtVDYDJBS1.DisplayOnly = false;
-         this.txtVDYDJBS1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.txtVDYDJBS1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.txtVDYDJBS1.ErroCode = 0;
          this.txtVDYDJBS1.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVDYDJBS1.LabelWidth = 100;
@@ -631,7 +631,7 @@ namespace QUADEDOR.SVC01
          this.cbVDYCLBS.ControlDataCol = "VDYCLBS";
          this.cbVDYCLBS.ControlLabel = "对应车辆标识1";
          this.cbVDYCLBS.DisplayOnly = false;
-         this.cbVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.cbVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVDYCLBS.ErroCode = 0;
          this.cbVDYCLBS.LabelLeft = true;
          this.cbVDYCLBS.LabelWidth = 100;
@@ -643,7 +643,7 @@ namespace QUADEDOR.SVC01
          this.cbVDYCLBS.Size = new System.Drawing.Size(120, 27);
          this.cbVDYCLBS.TabIndex = 45;
          this.cbVDYCLBS.TabStop = false;
-         this.cbVDYCLBS.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVDYCLBS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // cbVGDFYBS
          // 
@@ -651,7 +651,7 @@ namespace QUADEDOR.SVC01
          this.cbVGDFYBS.ControlDataCol = "VGDFYBS";
          this.cbVGDFYBS.ControlLabel = "固定费用标识1";
          this.cbVGDFYBS.DisplayOnly = false;
-         this.cbVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.cbVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVGDFYBS.ErroCode = 0;
          this.cbVGDFYBS.LabelLeft = true;
          this.cbVGDFYBS.LabelWidth = 100;
@@ -663,7 +663,7 @@ namespace QUADEDOR.SVC01
          this.cbVGDFYBS.Size = new System.Drawing.Size(120, 27);
          this.cbVGDFYBS.TabIndex = 35;
          this.cbVGDFYBS.TabStop = false;
-         this.cbVGDFYBS.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVGDFYBS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // cbVYYCGBS
          // 
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC01
          this.cbVYYCGBS.ControlDataCol = "VYYCGBS";
          this.cbVYYCGBS.ControlLabel = "预约成功控制标识1";
          this.cbVYYCGBS.DisplayOnly = false;
-         this.cbVYYCGBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.cbVYYCGBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVYYCGBS.ErroCode = 0;
          this.cbVYYCGBS.LabelLeft = true;
          this.cbVYYCGBS.LabelWidth = 110;
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC01
          this.cbVYYCGBS.Size = new System.Drawing.Size(138, 27);
          this.cbVYYCGBS.TabIndex = 66;
          this.cbVYYCGBS.TabStop = false;
-         this.cbVYYCGBS.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVYYCGBS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // txtVSQYY
          // 
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC01
          this.txtVSQYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVSQYY.ControlLabel = "申请原因1";
          this.txtVSQYY.DisplayOnly = false;
-         this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVSQYY.ErroCode = 0;
          this.txtVSQYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVSQYY.LabelWidth = 100;
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC01
          this.txtVCXDM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVCXDM.ControlLabel = "车型代码1";
          this.txtVCXDM.DisplayOnly = false;
-         this.txtVCXDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.txtVCXDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.txtVCXDM.ErroCode = 0;
          this.txtVCXDM.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVCXDM.LabelWidth = 100;
@@ -743,7 +743,7 @@ namespace QUADEDOR.SVC01
          this.cbVJCJXS.ControlDataCol = "VJCJXS";
          this.cbVJCJXS.ControlLabel = "检查经销商1";
          this.cbVJCJXS.DisplayOnly = false;
-         this.cbVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.cbVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVJCJXS.ErroCode = 0;
          this.cbVJCJXS.LabelLeft = true;
          this.cbVJCJXS.LabelWidth = 100;
@@ -755,7 +755,7 @@ namespace QUADEDOR.SVC01
          this.cbVJCJXS.Size = new System.Drawing.Size(120, 27);
          this.cbVJCJXS.TabIndex = 60;
          this.cbVJCJXS.TabStop = false;
-         this.cbVJCJXS.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVJCJXS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // cbVJCQG
          // 
@@ -763,7 +763,7 @@ namespace QUADEDOR.SVC01
          this.cbVJCQG.ControlDataCol = "VJCQG";
          this.cbVJCQG.ControlLabel = "检查全国1";
          this.cbVJCQG.DisplayOnly = false;
-         this.cbVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.cbVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVJCQG.ErroCode = 0;
          this.cbVJCQG.LabelLeft = true;
          this.cbVJCQG.LabelWidth = 100;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SVC01
          this.cbVJCQG.Size = new System.Drawing.Size(120, 27);
          this.cbVJCQG.TabIndex = 65;
          this.cbVJCQG.TabStop = false;
-         this.cbVJCQG.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVJCQG.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // qsNPP
          // 
@@ -784,7 +784,7 @@ namespace QUADEDOR.SVC01
          this.qsNPP.ControlDataCol = "NPP|VPPNAME|VPP";
          this.qsNPP.ControlLabel = "品牌ID1";
          this.qsNPP.DisplayOnly = false;
-         this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNPP.ErroCode = 0;
          this.qsNPP.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNPP.IsShowError = true;
@@ -801,7 +801,7 @@ namespace QUADEDOR.SVC01
          this.qsNPP.SubordinateLength = 0;
          this.qsNPP.TabIndex = 10;
          this.qsNPP.TabStop = false;
-         this.qsNPP.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsNPP.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // qsNXLDM
          // 
@@ -810,7 +810,7 @@ namespace QUADEDOR.SVC01
          this.qsNXLDM.ControlDataCol = "NXLDM|VXLDMNAME|VXLDM";
          this.qsNXLDM.ControlLabel = "系列ID1";
          this.qsNXLDM.DisplayOnly = false;
-         this.qsNXLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.qsNXLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNXLDM.ErroCode = 0;
          this.qsNXLDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNXLDM.IsShowError = true;
@@ -827,7 +827,7 @@ namespace QUADEDOR.SVC01
          this.qsNXLDM.SubordinateLength = 0;
          this.qsNXLDM.TabIndex = 15;
          this.qsNXLDM.TabStop = false;
-         this.qsNXLDM.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsNXLDM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // txtVXMMC
          // 
@@ -836,7 +836,7 @@ namespace QUADEDOR.SVC01
          this.txtVXMMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVXMMC.ControlLabel = "项目名称1";
          this.txtVXMMC.DisplayOnly = false;
-         this.txtVXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.txtVXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVXMMC.ErroCode = 0;
          this.txtVXMMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVXMMC.LabelWidth = 100;
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC01
          this.txtVXMDM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
          this.txtVXMDM.ControlLabel = "项目代码1";
          this.txtVXMDM.DisplayOnly = false;
-         this.txtVXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.txtVXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVXMDM.ErroCode = 0;
          this.txtVXMDM.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVXMDM.LabelWidth = 100;
@@ -888,7 +888,7 @@ namespace QUADEDOR.SVC01
          this.qsID.ControlDataCol = "ID|VXMMC|VXMDM";
          this.qsID.ControlLabel = "序列为 S_CODEID1";
          this.qsID.DisplayOnly = false;
-         this.qsID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.qsID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.qsID.ErroCode = 0;
          this.qsID.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsID.IsShowError = true;
@@ -904,7 +904,7 @@ namespace QUADEDOR.SVC01
          this.qsID.Size = new System.Drawing.Size(369, 27);
          this.qsID.SubordinateLength = 163;
          this.qsID.TabIndex = 2;
-         this.qsID.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.qsID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // dtcDHDJZSJ
          // 
@@ -912,7 +912,7 @@ namespace QUADEDOR.SVC01
          this.dtcDHDJZSJ.ControlDataCol = "DHDJZSJ";
          this.dtcDHDJZSJ.ControlLabel = "活动截止时间";
          this.dtcDHDJZSJ.DisplayOnly = false;
-         this.dtcDHDJZSJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_DONOTHING;
+         this.dtcDHDJZSJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
          this.dtcDHDJZSJ.ErroCode = 0;
          this.dtcDHDJZSJ.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDHDJZSJ.LabelWidth = 100;
@@ -925,7 +925,7 @@ namespace QUADEDOR.SVC01
          this.dtcDHDJZSJ.ShowUpDown = false;
          this.dtcDHDJZSJ.Size = new System.Drawing.Size(209, 27);
          this.dtcDHDJZSJ.TabIndex = 93;
-         this.dtcDHDJZSJ.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+         this.dtcDHDJZSJ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // cbVVINFLAG
          // 
@@ -933,7 +933,7 @@ namespace QUADEDOR.SVC01
          this.cbVVINFLAG.ControlDataCol = "VVINFLAG";
          this.cbVVINFLAG.ControlLabel = "对应VIN码标识";
          this.cbVVINFLAG.DisplayOnly = false;
-         this.cbVVINFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SINGLE_MAINTAIN;
+         this.cbVVINFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVVINFLAG.ErroCode = 0;
          this.cbVVINFLAG.LabelLeft = true;
          this.cbVVINFLAG.LabelWidth = 100;
@@ -945,7 +945,7 @@ namespace QUADEDOR.SVC01
          this.cbVVINFLAG.Size = new System.Drawing.Size(120, 27);
          this.cbVVINFLAG.TabIndex = 94;
          this.cbVVINFLAG.TabStop = false;
-         this.cbVVINFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+         this.cbVVINFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.None;
          // 
          // UI_SVC_0502
          // 

@@ -41,7 +41,7 @@ namespace QUADEDOR.SVC01
       {
          // ID must match the entity key that DoSave tests for 0 to tell new records from edits.
          PrimaryKey = "ID";
-         SelectedStyle = STStyle.SINGLE_TABLE;
+         SelectedStyle = STStyle.STSP;
          HasRetrievePanel = true;
          loginKey = GetLoginKey<LoginKey>();
          this.Load += new EventHandler(UI_SVC_0502_Load);
@@ -54,7 +54,7 @@ namespace QUADEDOR.SVC01
       /// </summary>
       protected override void GetButtons()
       {
-         CommonButtons = new ToolButton[] { ToolButton.STBUTTON_ADD, ToolButton.STBUTTON_SAVE, ToolButton.STBUTTON_BACK,  ToolButton.STBUTTON_FIND, ToolButton.STBUTTON_EXIT, ToolButton.STBUTTON_DEL, ToolButton.STBUTTON_CLCE, ToolButton.STBUTTON_PREVIEW, ToolButton.STBUTTON_PRINT };
+         CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Close,  ToolButton.Refresh, ToolButton.Close, ToolButton.Delete, ToolButton.Cancel, ToolButton.Preview, ToolButton.Print };
          SelfDefineButtons = new string[][] { new string[] { "SpecifyVIN" } };
       }
 
@@ -68,14 +68,14 @@ namespace QUADEDOR.SVC01
          bool bReturn = true;
          switch (itemIndex)
          {
-            case (int)ToolButton.STBUTTON_FIND:
+            case (int)ToolButton.Refresh:
                // Find returns its result directly. Buttons not listed here fall through and report
                // true.
                return DoQuery();
-            case (int)ToolButton.STBUTTON_ADD:
+            case (int)ToolButton.Add:
                bReturn = DoAdd();
                break;
-            case (int)ToolButton.STBUTTON_SAVE:
+            case (int)ToolButton.Save:
                bReturn = DoSave();
                break;
             case 91:
@@ -299,14 +299,14 @@ namespace QUADEDOR.SVC01
          // The quality-warranty check box is editable only while VDYCLBS is checked and the form
          // is maintaining. Otherwise it is forced to "0" and locked, so it can never stay set
          // without VDYCLBS.
-         if (this.cbVDYCLBS.ControlValueBool && this.cbVDYCLBS.EditMode == ControlEditMode.SINGLE_MAINTAIN)
+         if (this.cbVDYCLBS.ControlValueBool && this.cbVDYCLBS.EditMode == ControlEditMode.AnyEdit)
          {
-            this.cbVJYZLDBQ.EditMode = ControlEditMode.SINGLE_DONOTHING;
+            this.cbVJYZLDBQ.EditMode = ControlEditMode.NoEdit;
          }
          else
          {
             this.cbVJYZLDBQ.ControlValue = "0";
-            this.cbVJYZLDBQ.EditMode = ControlEditMode.SINGLE_DISABLED;
+            this.cbVJYZLDBQ.EditMode = ControlEditMode.NoEdit;
          }
       }
 
@@ -330,15 +330,15 @@ namespace QUADEDOR.SVC01
       {
          // The fixed fee becomes required only while its flag is checked and editable. ReloadLabel
          // is called on both paths so the label matches the new MustFill state.
-         if (this.cbVGDFYBS.ControlValueBool && this.cbVGDFYBS.EditMode == ControlEditMode.SINGLE_MAINTAIN)
+         if (this.cbVGDFYBS.ControlValueBool && this.cbVGDFYBS.EditMode == ControlEditMode.AnyEdit)
          {
-            this.numNGDFY.EditMode = ControlEditMode.SINGLE_DONOTHING;
+            this.numNGDFY.EditMode = ControlEditMode.NoEdit;
             this.numNGDFY.MustFill = true;
             this.numNGDFY.ReloadLabel();
          }
          else
          {
-            this.numNGDFY.EditMode = ControlEditMode.SINGLE_DISABLED;
+            this.numNGDFY.EditMode = ControlEditMode.NoEdit;
             this.numNGDFY.MustFill = false;
             this.numNGDFY.ReloadLabel();
          }

@@ -2,13 +2,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using System.ComponentModel;
-using SOLRIFEN.UI.I18n;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.UserControls;
-using SOLRIFEN.UI.TDS.FormsDesign.MetaData;
 using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.SVC01
 {
@@ -125,7 +121,7 @@ namespace QUADEDOR.SVC01
             this.txtNmainId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNmainId.ControlLabel = "NMAINID";
             this.txtNmainId.DisplayOnly = false;
-            this.txtNmainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNmainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNmainId.ErroCode = 0;
             this.txtNmainId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNmainId.LabelWidth = 100;
@@ -151,7 +147,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "S_SVCC5211";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -173,7 +169,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 4;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVVIN
@@ -183,7 +179,7 @@ namespace QUADEDOR.SVC01
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;

@@ -6,11 +6,10 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.UserControls;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using QUADEDOR.Proxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -34,7 +33,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.BothMaintain;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             loginKey = GetLoginKey<LoginKey>();
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -54,8 +53,8 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonCopy, 
-                                               ToolButton.buttonCancel, ToolButton.buttonRetrieve, ToolButton.buttonSave, ToolButton.buttonExit};
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.CopyRecord, 
+                                               ToolButton.Cancel, ToolButton.Refresh, ToolButton.Save, ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "导入", "ImportFromExcel" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -63,14 +62,14 @@ namespace QUADEDOR.SVC01
             var functionFlag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     // Retrieve returns at once, so the shared functionFlag handling below applies
                     // only to Save, Delete and Import.
                     return DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     functionFlag = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     functionFlag = DoDelete();
                     break;
                 default:

@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "序列为 S_DEPARTMENT1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Interger;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTYRQ
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTYRQ.ControlDataCol = "DTYRQ";
             this.dtcDTYRQ.ControlLabel = "停用日期1";
             this.dtcDTYRQ.DisplayOnly = false;
-            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insertable;
+            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTYRQ.ErroCode = 0;
             this.dtcDTYRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTYRQ.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTYRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDTYRQ.TabIndex = 6;
             this.dtcDTYRQ.TabStop = false;
-            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCZRQ
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCZRQ.ControlDataCol = "DCZRQ";
             this.dtcDCZRQ.ControlLabel = "操作日期1";
             this.dtcDCZRQ.DisplayOnly = false;
-            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insertable;
+            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDCZRQ.ErroCode = 0;
             this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCZRQ.LabelWidth = 100;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCZRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDCZRQ.TabIndex = 4;
             this.dtcDCZRQ.TabStop = false;
-            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insertable;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC01
             this.qsNTYRID.ControlDataCol = "NTYRID|VTYRNAME|VTYR";
             this.qsNTYRID.ControlLabel = "停用人ID1";
             this.qsNTYRID.DisplayOnly = false;
-            this.qsNTYRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insertable;
+            this.qsNTYRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNTYRID.ErroCode = 0;
             this.qsNTYRID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTYRID.IsShowError = true;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC01
             this.txtVBMMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBMMC.ControlLabel = "部门名称1";
             this.txtVBMMC.DisplayOnly = false;
-            this.txtVBMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Updatable;
+            this.txtVBMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBMMC.ErroCode = 0;
             this.txtVBMMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBMMC.LabelWidth = 100;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01
             this.txtVBMDM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBMDM.ControlLabel = "部门代码1";
             this.txtVBMDM.DisplayOnly = false;
-            this.txtVBMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Updatable;
+            this.txtVBMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBMDM.ErroCode = 0;
             this.txtVBMDM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBMDM.LabelWidth = 100;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC01
             this.cbVTYBS.ControlDataCol = "VTYBS";
             this.cbVTYBS.ControlLabel = "停用标识1";
             this.cbVTYBS.DisplayOnly = false;
-            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTYBS.ErroCode = 0;
             this.cbVTYBS.LabelLeft = true;
             this.cbVTYBS.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 8;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Interger;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // dtcDTSTAMP
@@ -358,7 +358,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(131, 27);
             this.dtcDTSTAMP.TabIndex = 9;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // UI_SVC_0503

@@ -6,10 +6,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Validation;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC01
             // 设置主键
             PrimaryKey = "ID";
             // 设置查询重新加载的方式(双击表示)
-            this.SelectedStyle = STMM.STStyle.DoubleClick;
+            this.SelectedStyle = STMM.STStyle.STSP;
             //隐藏检索面板
             HasRetrievePanel = false;
             // 取得登录Key对象
@@ -67,10 +67,10 @@ namespace QUADEDOR.SVC01
             CommonButtons = new ToolButton[] { ToolButton.Add, 
                                               ToolButton.Save, 
                                               ToolButton.Cancel,
-                                              ToolButton.Query,
-                                              ToolButton.Exit,
-                                              ToolButton.Delete,
-                                              ToolButton.Process};
+                                              ToolButton.Refresh,
+                                              ToolButton.Close,
+                                              ToolButton.Delete
+                                              };
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace QUADEDOR.SVC01
             {
                 // Query returns straight away; the other buttons fall through to return true
                 // unless their handler reports failure.
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Add:
                     boRet = DoAdd();

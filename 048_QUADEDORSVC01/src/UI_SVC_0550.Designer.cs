@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 15;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 18;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "经销商ID1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.qsNBRANDTEXT.ControlDataCol = "NBRANDTEXT|VBRANDTEXTNAME|VBRANDTEXT";
             this.qsNBRANDTEXT.ControlLabel = "品牌ID1";
             this.qsNBRANDTEXT.DisplayOnly = false;
-            this.qsNBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNBRANDTEXT.ErroCode = 0;
             this.qsNBRANDTEXT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRANDTEXT.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01
             this.numNCOST.ControlLabel = "固定费用1";
             this.numNCOST.DecimalPlaces = 2;
             this.numNCOST.DisplayOnly = false;
-            this.numNCOST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNCOST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCOST.ErroCode = 0;
             this.numNCOST.LabelWidth = 100;
             this.numNCOST.LanguageColumn = "NCOST";
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC01
             this.numNCOST.TabStop = false;
             this.numNCOST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOST.ThousandSeparator = false;
-            this.numNCOST.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCOST.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNSERIESTEXT
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC01
             this.qsNSERIESTEXT.ControlDataCol = "NSERIESTEXT|VSERIESTEXTNAME|VSERIESTEXT";
             this.qsNSERIESTEXT.ControlLabel = "系列ID1";
             this.qsNSERIESTEXT.DisplayOnly = false;
-            this.qsNSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSERIESTEXT.ErroCode = 0;
             this.qsNSERIESTEXT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSERIESTEXT.IsShowError = true;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC01
             this.cbVVEHICLE.ControlDataCol = "VVEHICLE";
             this.cbVVEHICLE.ControlLabel = "对应车辆标识1";
             this.cbVVEHICLE.DisplayOnly = false;
-            this.cbVVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVVEHICLE.ErroCode = 0;
             this.cbVVEHICLE.LabelLeft = true;
             this.cbVVEHICLE.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC01
             this.cbVCHECKDLR.ControlDataCol = "VCHECKDLR";
             this.cbVCHECKDLR.ControlLabel = "检验经销商1";
             this.cbVCHECKDLR.DisplayOnly = false;
-            this.cbVCHECKDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVCHECKDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVCHECKDLR.ErroCode = 0;
             this.cbVCHECKDLR.LabelLeft = true;
             this.cbVCHECKDLR.LabelWidth = 100;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC01
             this.cbVQUALITY.ControlDataCol = "VQUALITY";
             this.cbVQUALITY.ControlLabel = "检验质量担保期1";
             this.cbVQUALITY.DisplayOnly = false;
-            this.cbVQUALITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.cbVQUALITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVQUALITY.ErroCode = 0;
             this.cbVQUALITY.LabelLeft = true;
             this.cbVQUALITY.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC01
             this.cbVCOST.ControlDataCol = "VCOST";
             this.cbVCOST.ControlLabel = "固定费用标识1";
             this.cbVCOST.DisplayOnly = false;
-            this.cbVCOST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVCOST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVCOST.ErroCode = 0;
             this.cbVCOST.LabelLeft = true;
             this.cbVCOST.LabelWidth = 100;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC01
             this.cbVCOUNTRY.ControlDataCol = "VCOUNTRY";
             this.cbVCOUNTRY.ControlLabel = "检验全国1";
             this.cbVCOUNTRY.DisplayOnly = false;
-            this.cbVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVCOUNTRY.ErroCode = 0;
             this.cbVCOUNTRY.LabelLeft = true;
             this.cbVCOUNTRY.LabelWidth = 100;
@@ -446,7 +446,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC01
             this.txtVID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVID.ControlLabel = "项目代码1";
             this.txtVID.DisplayOnly = false;
-            this.txtVID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVID.ErroCode = 0;
             this.txtVID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVID.LabelWidth = 100;
@@ -492,7 +492,7 @@ namespace QUADEDOR.SVC01
             this.txtVIDNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIDNAME.ControlLabel = "项目名称1";
             this.txtVIDNAME.DisplayOnly = false;
-            this.txtVIDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtVIDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIDNAME.ErroCode = 0;
             this.txtVIDNAME.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
             this.txtVIDNAME.LabelWidth = 100;
@@ -517,7 +517,7 @@ namespace QUADEDOR.SVC01
             this.qsIDQ.ControlDataCol = "ID";
             this.qsIDQ.ControlLabel = "项目ID1";
             this.qsIDQ.DisplayOnly = false;
-            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsIDQ.ErroCode = 0;
             this.qsIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsIDQ.IsShowError = true;
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC01
             this.qsNBRANDTEXTQ.ControlDataCol = "NBRANDTEXT";
             this.qsNBRANDTEXTQ.ControlLabel = "品牌ID1";
             this.qsNBRANDTEXTQ.DisplayOnly = false;
-            this.qsNBRANDTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNBRANDTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRANDTEXTQ.ErroCode = 0;
             this.qsNBRANDTEXTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRANDTEXTQ.IsShowError = true;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC01
             this.qsNSERIESTEXTQ.ControlDataCol = "NSERIESTEXT";
             this.qsNSERIESTEXTQ.ControlLabel = "系列ID1";
             this.qsNSERIESTEXTQ.DisplayOnly = false;
-            this.qsNSERIESTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNSERIESTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSERIESTEXTQ.ErroCode = 0;
             this.qsNSERIESTEXTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSERIESTEXTQ.IsShowError = true;
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC01
             this.txtNco.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNco.ControlLabel = "公司ID";
             this.txtNco.DisplayOnly = false;
-            this.txtNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.txtNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNco.ErroCode = 0;
             this.txtNco.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNco.LabelWidth = 100;

@@ -4,11 +4,11 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.SupportingForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC01
@@ -32,7 +32,7 @@ namespace QUADEDOR.SVC01
             string dlrShortName = null, regionCode = null;
             // The dealer lookup is limited to the service headquarters found for the current
             // operator. dlrShortName and regionCode are filled by the call but not used here.
-            decimal ndlr = Convert.ToDecimal(SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, ref dlrShortName, ref regionCode));
+            decimal ndlr = Convert.ToDecimal(SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, out dlrShortName, out regionCode));
             qsNDLR.BindingSource("25433", new string[] { ndlr.ToString(), loginkey.LanguageCode }, 
                 "ndlr", "Vdlrname", "vdlr");
             // Brand and series are bound twice: the controls ending in Q filter the search, and
@@ -53,14 +53,14 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Add, 
-                                                    ToolButton.Edit, 
+                                                    ToolButton.Modify, 
                                                     ToolButton.Save, 
                                                     ToolButton.Delete, 
-                                                    ToolButton.Exit,
-                                                    ToolButton.State,
-                                                    ToolButton.ChangeRecord,
-                                                    ToolButton.History,
-                                                    ToolButton.ChangeRecord};
+                                                    ToolButton.Close,
+ 
+                                                    ToolButton.Modify,
+                                                    ToolButton.ModifyLog,
+                                                    ToolButton.Modify};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -72,7 +72,7 @@ namespace QUADEDOR.SVC01
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case ToolButton.Add:
@@ -207,12 +207,12 @@ namespace QUADEDOR.SVC01
             // quality choice.
             if (cbVVEHICLE.ControlValueBool)
             {
-                cbVQUALITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+                cbVQUALITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 cbVQUALITY.Clear();
             }
             else
             {
-                cbVQUALITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+                cbVQUALITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 cbVQUALITY.Clear();
             }
         }

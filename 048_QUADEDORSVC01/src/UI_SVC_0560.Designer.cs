@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "序列为 s_codeid1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 34;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.ErpCounter;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             //
             //dtcDOPRT 操作日期 第(0，3)个
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ShowUpDown = false;
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 29;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
            
             // 
             // dtcDSALE 销售日期 第(1，3)个
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             //控件左边lebel部分内容的大小
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSALE.ShowUpDown = false;
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);//这里是样式的大小
             this.dtcDSALE.TabIndex = 14;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPROD 生产日期 第(2，0)个
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC01
             this.dtcDPROD.ControlDataCol = "DPROD";
             this.dtcDPROD.ControlLabel = "生产日期1";
             this.dtcDPROD.DisplayOnly = false;
-            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPROD.ErroCode = 0;
             this.dtcDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPROD.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC01
             this.dtcDPROD.ShowUpDown = false;
             this.dtcDPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROD.TabIndex = 11;
-            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             
             // 
             // dtcDUPLOAD //提交日期 第（3,0）个
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC01
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC01
             this.dtcDUPLOAD.ShowUpDown = false;
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 8;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             
             // 
             // dtcDADT //审核日期 第（3,1）个
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC01
             this.dtcDADT.ControlDataCol = "DADT";
             this.dtcDADT.ControlLabel = "审核日期1";
             this.dtcDADT.DisplayOnly = false;
-            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT.ErroCode = 0;
             this.dtcDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT.LabelWidth = 100;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC01
             this.dtcDADT.ShowUpDown = false;
             this.dtcDADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT.TabIndex = 32;
-            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             
             // 
             // dtcDENDADT //终审日期 第（3,2）个
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC01
             this.dtcDENDADT.ControlDataCol = "DENDADT";
             this.dtcDENDADT.ControlLabel = "终审日期1";
             this.dtcDENDADT.DisplayOnly = false;
-            this.dtcDENDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDENDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDENDADT.ErroCode = 0;
             this.dtcDENDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDENDADT.LabelWidth = 100;
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC01
             this.dtcDENDADT.ShowUpDown = false;
             this.dtcDENDADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDENDADT.TabIndex = 36;
-            this.dtcDENDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDENDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             
             // 
             // numNCO //公司代码 第（0,0）个
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -429,7 +429,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 38;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.ErpCounter;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作人1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC01
             this.qsNTYPEID.ControlDataCol = "NTYPEID|VTYPEIDNAME|VTYPEID";
             this.qsNTYPEID.ControlLabel = "服务类别ID(维护技术服务类别表ID)1";
             this.qsNTYPEID.DisplayOnly = false;
-            this.qsNTYPEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNTYPEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTYPEID.ErroCode = 0;
             this.qsNTYPEID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTYPEID.IsShowError = true;
@@ -492,7 +492,7 @@ namespace QUADEDOR.SVC01
             this.qsNPROJECT.ControlDataCol = "NPROJECT|VPROJECTNAME|VPROJECT";
             this.qsNPROJECT.ControlLabel = "项目代码ID(维护技术服务项目表ID)1";
             this.qsNPROJECT.DisplayOnly = false;
-            this.qsNPROJECT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNPROJECT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPROJECT.ErroCode = 0;
             this.qsNPROJECT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROJECT.IsShowError = true;
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC01
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "经销商ID1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC01
             this.qsNENDADTPSN.ControlDataCol = "NENDADTPSN|vendadtpsnNAME|vendadtpsn";
             this.qsNENDADTPSN.ControlLabel = "终审人ID1";
             this.qsNENDADTPSN.DisplayOnly = false;
-            this.qsNENDADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNENDADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNENDADTPSN.ErroCode = 0;
             this.qsNENDADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNENDADTPSN.IsShowError = true;
@@ -570,7 +570,7 @@ namespace QUADEDOR.SVC01
             this.qsNADTPSN.ControlDataCol = "NADTPSN|VADTPSNNAME|VADTPSN";
             this.qsNADTPSN.ControlLabel = "审核人ID1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC01
             this.numNCOST.ControlLabel = "申请金额1";
             this.numNCOST.DecimalPlaces = 2;
             this.numNCOST.DisplayOnly = false;
-            this.numNCOST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCOST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOST.ErroCode = 0;
             this.numNCOST.LabelWidth = 100;
             this.numNCOST.LanguageColumn = "NCOST";
@@ -618,7 +618,7 @@ namespace QUADEDOR.SVC01
             this.numNCOST.TabIndex = 25;
             this.numNCOST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOST.ThousandSeparator = false;
-            this.numNCOST.validType = SOLRIFEN.UI.UserControls.ValidType.ErpCounter;
+            this.numNCOST.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSERVICEAREA //服务域ID 第（1.3）个
             // 
@@ -630,7 +630,7 @@ namespace QUADEDOR.SVC01
             this.cobNSERVICEAREA.ControlLabel = "服务域ID:1";
             this.cobNSERVICEAREA.DisplayOnly = false;
             this.cobNSERVICEAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSERVICEAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSERVICEAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSERVICEAREA.ErroCode = 0;
             this.cobNSERVICEAREA.LabelWidth = 100;
             this.cobNSERVICEAREA.LanguageColumn = "NSERVICEAREA";
@@ -652,7 +652,7 @@ namespace QUADEDOR.SVC01
             this.numNPRODUCTID.ControlLabel = "产品ID:1";
             this.numNPRODUCTID.DecimalPlaces = 2;
             this.numNPRODUCTID.DisplayOnly = false;
-            this.numNPRODUCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNPRODUCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRODUCTID.ErroCode = 0;
             this.numNPRODUCTID.LabelWidth = 100;
             this.numNPRODUCTID.LanguageColumn = "NPRODUCTID";
@@ -674,7 +674,7 @@ namespace QUADEDOR.SVC01
             this.numNPRODUCTID.TabIndex = 9;
             this.numNPRODUCTID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRODUCTID.ThousandSeparator = false;
-            this.numNPRODUCTID.validType = SOLRIFEN.UI.UserControls.ValidType.ErpCounter;
+            this.numNPRODUCTID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPRODUCTID.Visible = false;
             // 
             // numNSALMILE 里程 第（1，1）个
@@ -684,7 +684,7 @@ namespace QUADEDOR.SVC01
             this.numNSALMILE.ControlLabel = "里程1";
             this.numNSALMILE.DecimalPlaces = 2;
             this.numNSALMILE.DisplayOnly = false;
-            this.numNSALMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNSALMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSALMILE.ErroCode = 0;
             this.numNSALMILE.LabelWidth = 100;
             this.numNSALMILE.LanguageColumn = "NSALMILE";
@@ -706,7 +706,7 @@ namespace QUADEDOR.SVC01
             this.numNSALMILE.TabIndex = 17;
             this.numNSALMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSALMILE.ThousandSeparator = false;
-            this.numNSALMILE.validType = SOLRIFEN.UI.UserControls.ValidType.ErpCounter;
+            this.numNSALMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             
             // 
             // txtVVEHICLETYPETEXT 车辆大类名称 第(1,0)个
@@ -716,7 +716,7 @@ namespace QUADEDOR.SVC01
             this.txtVVEHICLETYPETEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLETYPETEXT.ControlLabel = "车辆大类名称1";
             this.txtVVEHICLETYPETEXT.DisplayOnly = false;
-            this.txtVVEHICLETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVVEHICLETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVEHICLETYPETEXT.ErroCode = 0;
             this.txtVVEHICLETYPETEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLETYPETEXT.LabelWidth = 100;
@@ -744,7 +744,7 @@ namespace QUADEDOR.SVC01
             this.cobVFINISHSTATE.ControlLabel = "单据状态 数据字典：BILLSTATUS1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -766,7 +766,7 @@ namespace QUADEDOR.SVC01
             this.txtVCUSTOMERADDRESS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSTOMERADDRESS.ControlLabel = "客户所在地址1";
             this.txtVCUSTOMERADDRESS.DisplayOnly = false;
-            this.txtVCUSTOMERADDRESS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCUSTOMERADDRESS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSTOMERADDRESS.ErroCode = 0;
             this.txtVCUSTOMERADDRESS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSTOMERADDRESS.LabelWidth = 100;
@@ -791,7 +791,7 @@ namespace QUADEDOR.SVC01
             this.txtVLICENSETAG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSETAG.ControlLabel = "牌照号1";
             this.txtVLICENSETAG.DisplayOnly = false;
-            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSETAG.ErroCode = 0;
             this.txtVLICENSETAG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSETAG.LabelWidth = 100;
@@ -816,7 +816,7 @@ namespace QUADEDOR.SVC01
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "客户的联系电话，固定电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -841,7 +841,7 @@ namespace QUADEDOR.SVC01
             this.txtVPOSTNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTNO.ControlLabel = "客户的邮政编码1";
             this.txtVPOSTNO.DisplayOnly = false;
-            this.txtVPOSTNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPOSTNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTNO.ErroCode = 0;
             this.txtVPOSTNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTNO.LabelWidth = 100;
@@ -866,7 +866,7 @@ namespace QUADEDOR.SVC01
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "审核说明1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -891,7 +891,7 @@ namespace QUADEDOR.SVC01
             this.txtVREASON.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREASON.ControlLabel = "申请原因1";
             this.txtVREASON.DisplayOnly = false;
-            this.txtVREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREASON.ErroCode = 0;
             this.txtVREASON.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREASON.LabelWidth = 100;
@@ -916,7 +916,7 @@ namespace QUADEDOR.SVC01
             this.txtVBRANDTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRANDTEXT.ControlLabel = "品牌名称1";
             this.txtVBRANDTEXT.DisplayOnly = false;
-            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBRANDTEXT.ErroCode = 0;
             this.txtVBRANDTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRANDTEXT.LabelWidth = 100;
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC01
             this.txtVSERIESTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSERIESTEXT.ControlLabel = "车系名称1";
             this.txtVSERIESTEXT.DisplayOnly = false;
-            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSERIESTEXT.ErroCode = 0;
             this.txtVSERIESTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSERIESTEXT.LabelWidth = 100;
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC01
             this.txtVENDADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENDADTREMARK.ControlLabel = "终审说明1";
             this.txtVENDADTREMARK.DisplayOnly = false;
-            this.txtVENDADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVENDADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENDADTREMARK.ErroCode = 0;
             this.txtVENDADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENDADTREMARK.LabelWidth = 100;
@@ -992,7 +992,7 @@ namespace QUADEDOR.SVC01
             this.txtVENGINE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINE.ControlLabel = "发动机号1";
             this.txtVENGINE.DisplayOnly = false;
-            this.txtVENGINE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVENGINE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINE.ErroCode = 0;
             this.txtVENGINE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINE.LabelWidth = 100;
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.SVC01
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号：‘J’+年月日＋4位流水号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.SVC01
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SVC01
             this.txtVCUSTOMERNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSTOMERNAME.ControlLabel = "客户名称1";
             this.txtVCUSTOMERNAME.DisplayOnly = false;
-            this.txtVCUSTOMERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCUSTOMERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSTOMERNAME.ErroCode = 0;
             this.txtVCUSTOMERNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSTOMERNAME.LabelWidth = 100;
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.SVC01
             this.qsVBRANDTEXTQ.ControlDataCol = "NBRANDTEXT";
             this.qsVBRANDTEXTQ.ControlLabel = "品牌ID1";
             this.qsVBRANDTEXTQ.DisplayOnly = false;
-            this.qsVBRANDTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVBRANDTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBRANDTEXTQ.ErroCode = 0;
             this.qsVBRANDTEXTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBRANDTEXTQ.IsShowError = true;
@@ -1120,7 +1120,7 @@ namespace QUADEDOR.SVC01
             this.qsVSERIESTEXTQ.ControlDataCol = "NSERIESTEXT";
             this.qsVSERIESTEXTQ.ControlLabel = "系列ID1";
             this.qsVSERIESTEXTQ.DisplayOnly = false;
-            this.qsVSERIESTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVSERIESTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSERIESTEXTQ.ErroCode = 0;
             this.qsVSERIESTEXTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSERIESTEXTQ.IsShowError = true;
@@ -1145,7 +1145,7 @@ namespace QUADEDOR.SVC01
             this.qsNPROJECTQ.ControlDataCol = "NPROJECT";
             this.qsNPROJECTQ.ControlLabel = "项目代码ID(维护技术服务项目表ID)1";
             this.qsNPROJECTQ.DisplayOnly = false;
-            this.qsNPROJECTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNPROJECTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPROJECTQ.ErroCode = 0;
             this.qsNPROJECTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROJECTQ.IsShowError = true;
@@ -1173,7 +1173,7 @@ namespace QUADEDOR.SVC01
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态 数据字典：BILLSTATUS1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1211,7 +1211,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.ControlDataCol = "nvehicleclass|vvehicleclassname|vvehicleclass";
             this.qsNVEHICLECLASS.ControlLabel = "车辆类别1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -1237,7 +1237,7 @@ namespace QUADEDOR.SVC01
             this.txtVDEDU.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEDU.ControlLabel = "扣除状态1";
             this.txtVDEDU.DisplayOnly = false;
-            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDEDU.ErroCode = 0;
             this.txtVDEDU.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEDU.LabelWidth = 100;
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.SVC01
             this.txtVBLNSTATUS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBLNSTATUS.ControlLabel = "结算状态1";
             this.txtVBLNSTATUS.DisplayOnly = false;
-            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBLNSTATUS.ErroCode = 0;
             this.txtVBLNSTATUS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNSTATUS.LabelWidth = 100;
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 100;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1311,7 +1311,7 @@ namespace QUADEDOR.SVC01
             this.numNSVCHQ.TabIndex = 41;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.ErpCounter;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // txtVDETAILED 费用明细
@@ -1320,7 +1320,7 @@ namespace QUADEDOR.SVC01
             this.txtVDETAILED.ControlDataCol = "VDETAILED";
             this.txtVDETAILED.ControlLabel = "费用明细";
             this.txtVDETAILED.DisplayOnly = false;
-            this.txtVDETAILED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVDETAILED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDETAILED.ErroCode = 0;
             this.txtVDETAILED.ForceLengthLimit = false;
             this.txtVDETAILED.LabelWidth = 100;

@@ -16,6 +16,7 @@ using SVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using DealerProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -65,7 +66,7 @@ namespace QUADEDOR.SVC01
 
             //默认存在查询区
             HasRetrievePanel = true;
-            SelectedStyle = STStyle.Browse;
+            SelectedStyle = STStyle.STDP;
 
 
             //loginkey
@@ -75,13 +76,13 @@ namespace QUADEDOR.SVC01
 
             //根据登录取经销商，是否WhichUser模式,如果为否，则查不到任何内容
 
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             //页面加载事件绑定
             this.Load += UI_SVC_0560_Load;
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             this.btnRetrieveSTDP.ButtonClick += btnRetrieveSTDP_ButtonClick; //查询按钮加事件
             qsVBRANDTEXTQ.BindingSource("101422", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "nbrand", "VBrandText", "vbrand");//品牌下拉框
             qsVSERIESTEXTQ.BindingSource("103697", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "NProdattr", "VProdattrDesc", "VProdattrCode");//车系下拉框
@@ -102,7 +103,7 @@ namespace QUADEDOR.SVC01
             tabSTDP.SelectedIndexChanged += tabSTDP_SelectedIndexChanged;
 
             //默认编辑区不可编辑
-            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
             txtVVIN.Leave += new System.EventHandler(this.txtVVin_Leave);
         }
@@ -113,11 +114,11 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             //新增、查询、修改、 删除、保存；首页、上页、下页、末页。
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonNew,
-                ToolButton.buttonRetrieve, ToolButton.buttonModify, ToolButton.buttonSave,
+            this.CommonButtons = new ToolButton[]{ToolButton.Add,
+                ToolButton.Refresh, ToolButton.Modify, ToolButton.Save,
                 ToolButton.buttonReject, ToolButton.buttonUnapproved,
-                ToolButton.buttonFirst, ToolButton.buttonPrevious, ToolButton.buttonDelete,
-                ToolButton.buttonNext, ToolButton.buttonLast, ToolButton.buttonPrint, ToolButton.buttonExport
+                ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.Delete,
+                ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Print, ToolButton.ExportToExcel
                };
 
             this.SelfDefineButtons = new string[][]{
@@ -154,19 +155,19 @@ namespace QUADEDOR.SVC01
             switch ((ToolButton)itemIndex)
             {
                 //保存
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isSucceed = DoSave();
                     break;
                 //检索
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     isSucceed = DoQuery();
                     break;
                 //新增
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     isSucceed = DoAdd();
                     break;
                 //删除
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     isSucceed = DoDelete();
                     break;
                 default:
@@ -275,7 +276,7 @@ namespace QUADEDOR.SVC01
                     // above feeds the period check.
                     if (PRODUCTID > 0 && VEHICLECLASS > 0 && SERVICEAREA > 0 && PARTSPROPERTY > 0)
                     {
-                        client.GetGuaranteeID(ref guarantee, PRODUCTID, SERVICEAREA, "01", txtVVIN.ControlValueString, DLR, VEHICLECLASS, PARTSPROPERTY, PRODUCEDATE, SALEDATE, loginKeySvcMda);
+                        client.GetGuaranteeID(out guarantee, PRODUCTID, SERVICEAREA, "01", txtVVIN.ControlValueString, DLR, VEHICLECLASS, PARTSPROPERTY, PRODUCEDATE, SALEDATE, loginKeySvcMda);
                     }
                     //到期
                     if (SALEDATE.AddMonths(Convert.ToInt32(guarantee.NGuarPeriod)) <= GlobalClass.GetSysDate())
@@ -447,7 +448,7 @@ namespace QUADEDOR.SVC01
             //默认
             ClearVCUSTOMER();
             //默认不允许输入VIN
-            txtVVIN.EditMode = ControlEditMode.DisplayOnly;
+            txtVVIN.EditMode = ControlEditMode.NoEdit;
 
             //当服务启用域信息只有一条数据时，把下拉框内的值默认带出来，用户可以修改
             if (cobNSERVICEAREA.ControlValueDecimal == 0)
@@ -455,9 +456,9 @@ namespace QUADEDOR.SVC01
                 cobNSERVICEAREA.SelectedIndex = 0;
             }
             qsNDLR.ControlValue = new string[] { Convert.ToString(DealerInfo.ID), DealerInfo.VDealerName, DealerInfo.VDealer };
-            qsNPROJECT.EditMode = ControlEditMode.Editable;
-            qsNTYPEID.EditMode = ControlEditMode.Editable;
-            qsNVEHICLECLASS.EditMode = ControlEditMode.Editable;
+            qsNPROJECT.EditMode = ControlEditMode.AnyEdit;
+            qsNTYPEID.EditMode = ControlEditMode.AnyEdit;
+            qsNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
             dtcDUPLOAD.ControlValue = GlobalClass.GetSysDate();
             qsNOPRT.ControlValue = new string[] { Convert.ToString(loginkey.OperatorId), RunTimeInformation.UserName, RunTimeInformation.UserCode };
             dtcDOPRT.ControlValue = GlobalClass.GetSysDate();
@@ -499,7 +500,7 @@ namespace QUADEDOR.SVC01
             else
             {
                 isSucceed = Updata("30", "31680");
-                txtVENDADTREMARK.EditMode = ControlEditMode.Editable;
+                txtVENDADTREMARK.EditMode = ControlEditMode.AnyEdit;
             }
 
 
@@ -595,7 +596,7 @@ namespace QUADEDOR.SVC01
                 return isSucceed;
             }
             isSucceed = Updata("20", "31927"); //状态成功，弹出提示框31927：更新保存成功
-            txtVADTREMARK.EditMode = ControlEditMode.Editable;
+            txtVADTREMARK.EditMode = ControlEditMode.AnyEdit;
             return isSucceed;
         }
 
@@ -775,7 +776,7 @@ namespace QUADEDOR.SVC01
             //设置日期默认值
             DateTime dteNowDate = GlobalClass.GetSysDate();
             // The default query range runs from the first day of the current month to now.
-            DateTime dteBeginTime = GlobalClass.TruncDateTime(dteNowDate, DateTimeType.BeginOfMonth);
+            DateTime dteBeginTime = GlobalClass.TruncDateTime(dteNowDate, DateTimeType.MonthBegin);
             this.dtcDOPRTQ.SetDefaultValue(dteBeginTime, dteNowDate);
             
             
@@ -809,7 +810,7 @@ namespace QUADEDOR.SVC01
             //默认
             if (!string.IsNullOrEmpty(txtVVIN.ControlValueString))
             {
-                txtVVIN.EditMode = ControlEditMode.DisplayOnly;
+                txtVVIN.EditMode = ControlEditMode.NoEdit;
             }
             SetToolButton();
             SetControlEdit();
@@ -825,25 +826,25 @@ namespace QUADEDOR.SVC01
             if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
             {
                 //设定新增
-                this.ChangeToolStripButtonVisible(ToolButton.buttonNew, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 //检索按钮
-                this.ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 //查询设置=编辑
-                this.ChangeToolStripButtonVisible(ToolButton.buttonModify, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 //保存设置
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 //设定首页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonFirst, true);
+                this.ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
                 //设定上页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPrevious, true);
+                this.ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
                 //设定删除
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 //设定下页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonNext, true);
+                this.ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
                 //设定末页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonLast, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPrint, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonExport, true);
+                this.ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 //审核
                 this.ChangeToolStripButtonVisible(ToolButton.buttonReject, false);
                 //审批
@@ -868,25 +869,25 @@ namespace QUADEDOR.SVC01
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
                 //设定新增
-                this.ChangeToolStripButtonVisible(ToolButton.buttonNew, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 //检索按钮
-                this.ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 //查询设置=编辑
-                this.ChangeToolStripButtonVisible(ToolButton.buttonModify, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 //保存设置
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 //设定首页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonFirst, true);
+                this.ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
                 //设定上页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPrevious, true);
+                this.ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
                 //设定删除
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 //设定下页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonNext, true);
+                this.ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
                 //设定末页
-                this.ChangeToolStripButtonVisible(ToolButton.buttonLast, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPrint, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonExport, true);
+                this.ChangeToolStripButtonVisible(ToolButton.LastRecord, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 //审核
                 this.ChangeToolStripButtonVisible(ToolButton.buttonReject, true);
                 //审批
@@ -920,22 +921,22 @@ namespace QUADEDOR.SVC01
             // the whole group display-only.
             if (!string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString) && cobVFINISHSTATE.ControlValueString != "00")
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
-                qsNPROJECT.EditMode = ControlEditMode.Editable;
-                qsNTYPEID.EditMode = ControlEditMode.Editable;
-                txtVVIN.EditMode = ControlEditMode.Editable;
-                txtVREASON.EditMode = ControlEditMode.Editable;
-                txtVDETAILED.EditMode = ControlEditMode.Editable;
-                qsNVEHICLECLASS.EditMode = ControlEditMode.Editable;
+                qsNPROJECT.EditMode = ControlEditMode.AnyEdit;
+                qsNTYPEID.EditMode = ControlEditMode.AnyEdit;
+                txtVVIN.EditMode = ControlEditMode.AnyEdit;
+                txtVREASON.EditMode = ControlEditMode.AnyEdit;
+                txtVDETAILED.EditMode = ControlEditMode.AnyEdit;
+                qsNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
                 ClearVCUSTOMER();
             }
             // States "20" and "30" always end display-only, whatever the branch above did.
             if (cobVFINISHSTATE.ControlValueString == "20" || cobVFINISHSTATE.ControlValueString == "30")
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
 
 
@@ -973,27 +974,27 @@ namespace QUADEDOR.SVC01
                     if (dt.Rows[0]["VVEHICLE"].ToString() == "1")
                     {
                         txtVVIN.MustFill = true;
-                        txtVVIN.EditMode = ControlEditMode.Editable;
+                        txtVVIN.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
                         ClearVCUSTOMER();
                         txtVVIN.MustFill = false;
-                        txtVVIN.EditMode = ControlEditMode.DisplayOnly;
+                        txtVVIN.EditMode = ControlEditMode.NoEdit;
                     }
 
                     // VCOST "1" fixes the amount to the project's NCOST. Otherwise the user must
                     // enter the amount.
                     if (dt.Rows[0]["VCOST"].ToString() == "1")
                     {
-                        numNCOST.EditMode = ControlEditMode.DisplayOnly;
+                        numNCOST.EditMode = ControlEditMode.NoEdit;
                         numNCOST.ControlValue = dt.Rows[0]["NCOST"];
                     }
                     else
                     {
-                        numNCOST.EditMode = ControlEditMode.Editable;
+                        numNCOST.EditMode = ControlEditMode.AnyEdit;
                         numNCOST.MustFill = true;
-                        numNCOST.validType = SOLRIFEN.UI.UserControls.ValidType.EditionNumber;
+                        numNCOST.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                     }
 
                     if (dt.Rows[0]["VCOUNTRY"].ToString() == "1")
@@ -1023,7 +1024,7 @@ namespace QUADEDOR.SVC01
             // The lookup runs only for a non-empty VIN in an editable field, so a display-only
             // record is not overwritten. ClearValue runs first, so an unknown VIN leaves no data
             // from the previous VIN behind.
-            if (!string.IsNullOrEmpty(Vin) && txtVVIN.EditMode != ControlEditMode.DisplayOnly)
+            if (!string.IsNullOrEmpty(Vin) && txtVVIN.EditMode != ControlEditMode.NoEdit)
             {
                 int id = 26641;
                 string[] tipWhere = new string[] { RunTimeInformation.Language, Vin };
@@ -1044,18 +1045,18 @@ namespace QUADEDOR.SVC01
                     dtcDSALE.ControlValue = dataTable.Rows[0]["DCREATEDATE"];
                     txtVVEHICLETYPETEXT.ControlValue = dataTable.Rows[0]["VVEHICLETYPE"];
                     numNSALMILE.ControlValue = dataTable.Rows[0]["NMILE"];
-                    numNSALMILE.EditMode = ControlEditMode.Editable;
+                    numNSALMILE.EditMode = ControlEditMode.AnyEdit;
 
                     txtVCUSTOMERNAME.ControlValue = dataTable.Rows[0]["VCUSTOMERNAME"];
-                    txtVCUSTOMERNAME.EditMode = ControlEditMode.Editable;
+                    txtVCUSTOMERNAME.EditMode = ControlEditMode.AnyEdit;
                     txtVTEL.ControlValue = dataTable.Rows[0]["VTEL"];
-                    txtVTEL.EditMode = ControlEditMode.Editable;
+                    txtVTEL.EditMode = ControlEditMode.AnyEdit;
                     txtVPOSTNO.ControlValue = dataTable.Rows[0]["VPOSTNO"];
-                    txtVPOSTNO.EditMode = ControlEditMode.Editable;
+                    txtVPOSTNO.EditMode = ControlEditMode.AnyEdit;
                     txtVCUSTOMERADDRESS.ControlValue = dataTable.Rows[0]["VCUSTOMERADDRESS"];
-                    txtVCUSTOMERADDRESS.EditMode = ControlEditMode.Editable;
+                    txtVCUSTOMERADDRESS.EditMode = ControlEditMode.AnyEdit;
                     txtVLICENSETAG.ControlValue = dataTable.Rows[0]["VLICENSETAG"];
-                    txtVLICENSETAG.EditMode = ControlEditMode.Editable;
+                    txtVLICENSETAG.EditMode = ControlEditMode.AnyEdit;
                 }
 
             }
@@ -1119,21 +1120,21 @@ namespace QUADEDOR.SVC01
         {
             if (!string.IsNullOrEmpty(txtVVIN.ControlValueString))
             {
-                txtVCUSTOMERNAME.EditMode = ControlEditMode.Editable;
-                txtVTEL.EditMode = ControlEditMode.Editable;
-                txtVPOSTNO.EditMode = ControlEditMode.Editable;
-                txtVCUSTOMERADDRESS.EditMode = ControlEditMode.Editable;
-                txtVLICENSETAG.EditMode = ControlEditMode.Editable;
-                numNSALMILE.EditMode = ControlEditMode.Editable;
+                txtVCUSTOMERNAME.EditMode = ControlEditMode.AnyEdit;
+                txtVTEL.EditMode = ControlEditMode.AnyEdit;
+                txtVPOSTNO.EditMode = ControlEditMode.AnyEdit;
+                txtVCUSTOMERADDRESS.EditMode = ControlEditMode.AnyEdit;
+                txtVLICENSETAG.EditMode = ControlEditMode.AnyEdit;
+                numNSALMILE.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVCUSTOMERNAME.EditMode = ControlEditMode.DisplayOnly;
-                txtVTEL.EditMode = ControlEditMode.DisplayOnly;
-                txtVPOSTNO.EditMode = ControlEditMode.DisplayOnly;
-                txtVCUSTOMERADDRESS.EditMode = ControlEditMode.DisplayOnly;
-                txtVLICENSETAG.EditMode = ControlEditMode.DisplayOnly;
-                numNSALMILE.EditMode = ControlEditMode.DisplayOnly;
+                txtVCUSTOMERNAME.EditMode = ControlEditMode.NoEdit;
+                txtVTEL.EditMode = ControlEditMode.NoEdit;
+                txtVPOSTNO.EditMode = ControlEditMode.NoEdit;
+                txtVCUSTOMERADDRESS.EditMode = ControlEditMode.NoEdit;
+                txtVLICENSETAG.EditMode = ControlEditMode.NoEdit;
+                numNSALMILE.EditMode = ControlEditMode.NoEdit;
             }
 
         }

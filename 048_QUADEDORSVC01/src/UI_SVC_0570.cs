@@ -40,18 +40,18 @@ namespace QUADEDOR.SVC01
         {
             if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.New, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Export, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Send, false);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query2, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query3, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query4, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SP_Cancel, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SP_DataProcess, false);
                 ChangeToolStripButtonVisible("Audit2", false);
                 ChangeToolStripButtonVisible("commit", false);
@@ -64,18 +64,18 @@ namespace QUADEDOR.SVC01
             }
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.New, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Export, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Send, false);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query2, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query3, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query4, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SP_Cancel, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SP_DataProcess, true);
                 ChangeToolStripButtonVisible("Audit2", false);
                 ChangeToolStripButtonVisible("commit", false);
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC01
             // remark can be changed there.
             if (this.cobVFINISHSTATE.ControlValueString == "20" || this.cobVFINISHSTATE.ControlValueString == "05")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             else
             {
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC01
                 // forces only the remark box on. Because Load marks that box as required, the
                 // auditor must be able to type in it here, or the record could not pass the
                 // required check.
-                this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceEnable;;
+                this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;;
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.DataGridViewUtility;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
@@ -39,18 +38,18 @@ namespace QUADEDOR.SVC01
             if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
             {
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                ChangeToolStripButtonVisible(ToolButton.InsertCutRow, true);
-                ChangeToolStripButtonVisible(ToolButton.Inquire, false);
+                ChangeToolStripButtonVisible(ToolButton.Insert, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.PrintInquire, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.InsertCopyRow, true);
-                ChangeToolStripButtonVisible(ToolButton.Approve, false);
-                ChangeToolStripButtonVisible(ToolButton.NavigateFirst, true);
-                ChangeToolStripButtonVisible(ToolButton.NavigatePrevious, true);
-                ChangeToolStripButtonVisible(ToolButton.NavigateNext, true);
-                ChangeToolStripButtonVisible(ToolButton.NavigateLast, true);
+                ChangeToolStripButtonVisible(ToolButton.Insert, true);
+                ChangeToolStripButtonVisible(ToolButton.Check, false);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.Progress, false);
-                ChangeToolStripButtonVisible(ToolButton.View1, false);
+                ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 ChangeToolStripButtonVisible("Audit2", false);
                 ChangeToolStripButtonVisible("commit", false);
                 ChangeToolStripButtonVisible("Audit", false);
@@ -64,18 +63,18 @@ namespace QUADEDOR.SVC01
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                ChangeToolStripButtonVisible(ToolButton.InsertCutRow, true);
-                ChangeToolStripButtonVisible(ToolButton.Inquire, true);
+                ChangeToolStripButtonVisible(ToolButton.Insert, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.PrintInquire, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.InsertCopyRow, true);
-                ChangeToolStripButtonVisible(ToolButton.Approve, false);
-                ChangeToolStripButtonVisible(ToolButton.NavigateFirst, true);
-                ChangeToolStripButtonVisible(ToolButton.NavigatePrevious, true);
-                ChangeToolStripButtonVisible(ToolButton.NavigateNext, true);
-                ChangeToolStripButtonVisible(ToolButton.NavigateLast, true);
+                ChangeToolStripButtonVisible(ToolButton.Insert, true);
+                ChangeToolStripButtonVisible(ToolButton.Check, false);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.Progress, true);
-                ChangeToolStripButtonVisible(ToolButton.View1, true);
+                ChangeToolStripButtonVisible(ToolButton.Browse, true);
                 // Audit2, Return and Refuse are offered only on the maintain tab, where a single
                 // record is open.
                 ChangeToolStripButtonVisible("Audit2", true);
@@ -95,12 +94,12 @@ namespace QUADEDOR.SVC01
             // including an empty one, falls through to the remark edit below.
             if (cobVFINISHSTATE.ControlValueString == "30" || cobVFINISHSTATE.ControlValueString == "05")
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.OnlyRead);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 return;
             }
             // Only the remark is switched to editable here; the other maintain controls keep the
             // edit mode set elsewhere.
-            txtVENDADTREMARK.EditMode = ControlEditMode.Edit;
+            txtVENDADTREMARK.EditMode = ControlEditMode.AnyEdit;
         }
         public override bool ICanOpenForm()
         {

@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "序列为 S_RECALLCAR1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 60;
             this.numID.LanguageColumn = "ID";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTYRQ
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTYRQ.ControlDataCol = "DTYRQ";
             this.dtcDTYRQ.ControlLabel = "停用日期1";
             this.dtcDTYRQ.DisplayOnly = false;
-            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTYRQ.ErroCode = 0;
             this.dtcDTYRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTYRQ.LabelWidth = 100;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTYRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDTYRQ.TabIndex = 1;
             this.dtcDTYRQ.TabStop = false;
-            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCZRQ
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCZRQ.ControlDataCol = "DCZRQ";
             this.dtcDCZRQ.ControlLabel = "操作日期1";
             this.dtcDCZRQ.DisplayOnly = false;
-            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCZRQ.ErroCode = 0;
             this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCZRQ.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.dtcDCZRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDCZRQ.TabIndex = 2;
             this.dtcDCZRQ.TabStop = false;
-            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 40;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(44, 27);
             this.dtcDTSTAMP.TabIndex = 3;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNCO
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 40;
             this.numNCO.LanguageColumn = "NCO";
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC01
             this.numNCO.TabIndex = 4;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNOPRT
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC01
             this.cbVHSBS.ControlDataCol = "VHSBS";
             this.cbVHSBS.ControlLabel = "含税标识1";
             this.cbVHSBS.DisplayOnly = false;
-            this.cbVHSBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVHSBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVHSBS.ErroCode = 0;
             this.cbVHSBS.LabelLeft = true;
             this.cbVHSBS.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
             this.cbVTYBS.ControlDataCol = "VTYBS";
             this.cbVTYBS.ControlLabel = "停用标识1";
             this.cbVTYBS.DisplayOnly = false;
-            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTYBS.ErroCode = 0;
             this.cbVTYBS.LabelLeft = true;
             this.cbVTYBS.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC01
             this.txtVXMMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXMMC.ControlLabel = "项目名称1";
             this.txtVXMMC.DisplayOnly = false;
-            this.txtVXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXMMC.ErroCode = 0;
             this.txtVXMMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXMMC.LabelWidth = 100;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC01
             this.txtVXMDM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXMDM.ControlLabel = "项目代码1";
             this.txtVXMDM.DisplayOnly = false;
-            this.txtVXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXMDM.ErroCode = 0;
             this.txtVXMDM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXMDM.LabelWidth = 100;

@@ -10,6 +10,7 @@ using QUADEDOR.Proxy;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -40,7 +41,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.OnlyTempPanel;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = true;
             loginKey = GetLoginKey<LoginKey>();
 
@@ -54,7 +55,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Insert, ToolButton.Delete, ToolButton.Requery, ToolButton.Sort, ToolButton.Save, ToolButton.Filter, ToolButton.Print, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Insert, ToolButton.Delete, ToolButton.Refresh,  ToolButton.Save, ToolButton.Filter, ToolButton.Print, ToolButton.ExportToExcel };
         }
 
         /// <summary>
@@ -69,8 +70,8 @@ namespace QUADEDOR.SVC01
             {
                 // Requery returns its own result at once; New and Save set result, and any other
                 // button falls through and returns true.
-                case ToolButton.Requery: return DoQuery();
-                case ToolButton.New:
+                case ToolButton.Refresh: return DoQuery();
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
                 case ToolButton.Save:
@@ -93,7 +94,7 @@ namespace QUADEDOR.SVC01
             DateTime dtDT = GlobalClass.GetSysDate();
             // The default filter runs from DateTime.MinValue to the end of today, so the first
             // load shows every item operated on up to now.
-            this.tellavexDCZRQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(dtDT, DateTimeType.DateMax));
+            this.tellavexDCZRQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(dtDT, DateTimeType.DayEnd));
             // 数据加载
             DoQuery();
         }

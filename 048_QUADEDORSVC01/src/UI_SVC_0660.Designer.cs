@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC01
             this.cbVBACKFLAGQ.ControlDataCol = "VBACKFLAG";
             this.cbVBACKFLAGQ.ControlLabel = "退换车标识";
             this.cbVBACKFLAGQ.DisplayOnly = false;
-            this.cbVBACKFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVBACKFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVBACKFLAGQ.ErroCode = 0;
             this.cbVBACKFLAGQ.LabelLeft = true;
             this.cbVBACKFLAGQ.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "主机号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.cbVTRANSFERFLAGQ.ControlDataCol = "VTRANSFERFLAG";
             this.cbVTRANSFERFLAGQ.ControlLabel = "过户标识";
             this.cbVTRANSFERFLAGQ.DisplayOnly = false;
-            this.cbVTRANSFERFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVTRANSFERFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTRANSFERFLAGQ.ErroCode = 0;
             this.cbVTRANSFERFLAGQ.LabelLeft = true;
             this.cbVTRANSFERFLAGQ.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.cbVFAULTFLAGQ.ControlDataCol = "VFAULTFLAG";
             this.cbVFAULTFLAGQ.ControlLabel = "事故标识";
             this.cbVFAULTFLAGQ.DisplayOnly = false;
-            this.cbVFAULTFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVFAULTFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFAULTFLAGQ.ErroCode = 0;
             this.cbVFAULTFLAGQ.LabelLeft = true;
             this.cbVFAULTFLAGQ.LabelWidth = 100;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC01
             this.cbVDISCONTINUOUSFLAGQ.ControlDataCol = "VDISCONTINUOUSFLAG";
             this.cbVDISCONTINUOUSFLAGQ.ControlLabel = "未逐次保养标识";
             this.cbVDISCONTINUOUSFLAGQ.DisplayOnly = false;
-            this.cbVDISCONTINUOUSFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVDISCONTINUOUSFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVDISCONTINUOUSFLAGQ.ErroCode = 0;
             this.cbVDISCONTINUOUSFLAGQ.LabelLeft = true;
             this.cbVDISCONTINUOUSFLAGQ.LabelWidth = 100;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(129, 27);
             this.dtcDTSTAMP.TabIndex = 0;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNOPRT
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01
             this.cbVBACKFLAG.ControlDataCol = "VBACKFLAG";
             this.cbVBACKFLAG.ControlLabel = "退换车标识";
             this.cbVBACKFLAG.DisplayOnly = false;
-            this.cbVBACKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVBACKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVBACKFLAG.ErroCode = 0;
             this.cbVBACKFLAG.LabelLeft = true;
             this.cbVBACKFLAG.LabelWidth = 100;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC01
             this.cbVTRANSFERFLAG.ControlDataCol = "VTRANSFERFLAG";
             this.cbVTRANSFERFLAG.ControlLabel = "过户标识";
             this.cbVTRANSFERFLAG.DisplayOnly = false;
-            this.cbVTRANSFERFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVTRANSFERFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTRANSFERFLAG.ErroCode = 0;
             this.cbVTRANSFERFLAG.LabelLeft = true;
             this.cbVTRANSFERFLAG.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01
             this.cbVFAULTFLAG.ControlDataCol = "VFAULTFLAG";
             this.cbVFAULTFLAG.ControlLabel = "事故标识";
             this.cbVFAULTFLAG.DisplayOnly = false;
-            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFAULTFLAG.ErroCode = 0;
             this.cbVFAULTFLAG.LabelLeft = true;
             this.cbVFAULTFLAG.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC01
             this.cbVDISCONTINUOUSFLAG.ControlDataCol = "VDISCONTINUOUSFLAG";
             this.cbVDISCONTINUOUSFLAG.ControlLabel = "未逐次保养标识";
             this.cbVDISCONTINUOUSFLAG.DisplayOnly = false;
-            this.cbVDISCONTINUOUSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVDISCONTINUOUSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVDISCONTINUOUSFLAG.ErroCode = 0;
             this.cbVDISCONTINUOUSFLAG.LabelLeft = true;
             this.cbVDISCONTINUOUSFLAG.LabelWidth = 100;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC01
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "主机号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(209, 27);
             this.dtcDOPRT.TabIndex = 16;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "ID";
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabIndex = 17;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNWORKHOURS4DLR
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4DLR.ControlLabel = "工作小时数(代理公司出保回访时工作小时数)1";
             this.numNWORKHOURS4DLR.DecimalPlaces = 2;
             this.numNWORKHOURS4DLR.DisplayOnly = false;
-            this.numNWORKHOURS4DLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNWORKHOURS4DLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNWORKHOURS4DLR.ErroCode = 0;
             this.numNWORKHOURS4DLR.LabelWidth = 100;
             this.numNWORKHOURS4DLR.LanguageColumn = "NWORKHOURS4DLR";
@@ -501,7 +501,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4DLR.TabIndex = 18;
             this.numNWORKHOURS4DLR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWORKHOURS4DLR.ThousandSeparator = false;
-            this.numNWORKHOURS4DLR.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNWORKHOURS4DLR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNWORKHOURS4DLR.Visible = false;
             // 
             // numNWORKHOURS4CO
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4CO.ControlLabel = "工作小时数（主机厂出保车回访时的工作小时数）1";
             this.numNWORKHOURS4CO.DecimalPlaces = 2;
             this.numNWORKHOURS4CO.DisplayOnly = false;
-            this.numNWORKHOURS4CO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNWORKHOURS4CO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNWORKHOURS4CO.ErroCode = 0;
             this.numNWORKHOURS4CO.LabelWidth = 100;
             this.numNWORKHOURS4CO.LanguageColumn = "NWORKHOURS4CO";
@@ -533,7 +533,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4CO.TabIndex = 19;
             this.numNWORKHOURS4CO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWORKHOURS4CO.ThousandSeparator = false;
-            this.numNWORKHOURS4CO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNWORKHOURS4CO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNWORKHOURS4CO.Visible = false;
             // 
             // txtVSTOPAPPMNT
@@ -543,7 +543,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPAPPMNT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPAPPMNT.ControlLabel = "1停止万公里保养  0 不停止1";
             this.txtVSTOPAPPMNT.DisplayOnly = false;
-            this.txtVSTOPAPPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSTOPAPPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSTOPAPPMNT.ErroCode = 0;
             this.txtVSTOPAPPMNT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPAPPMNT.LabelWidth = 100;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPSVC.ControlLabel = "1停止索赔  0 不停止1";
             this.txtVSTOPSVC.DisplayOnly = false;
-            this.txtVSTOPSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSTOPSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSTOPSVC.ErroCode = 0;
             this.txtVSTOPSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPSVC.LabelWidth = 100;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPMNT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPMNT.ControlLabel = "1停止保养  0 不停止1";
             this.txtVSTOPMNT.DisplayOnly = false;
-            this.txtVSTOPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSTOPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSTOPMNT.ErroCode = 0;
             this.txtVSTOPMNT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPMNT.LabelWidth = 100;
@@ -621,7 +621,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPPDI.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPPDI.ControlLabel = "1停止PDI  0 不停止1";
             this.txtVSTOPPDI.DisplayOnly = false;
-            this.txtVSTOPPDI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSTOPPDI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSTOPPDI.ErroCode = 0;
             this.txtVSTOPPDI.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPPDI.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC01
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 20;
@@ -672,7 +672,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOPALL.ControlDataCol = "VSTOPALL";
             this.cbVSTOPALL.ControlLabel = "发动机号停用标识";
             this.cbVSTOPALL.DisplayOnly = false;
-            this.cbVSTOPALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVSTOPALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOPALL.ErroCode = 0;
             this.cbVSTOPALL.LabelLeft = true;
             this.cbVSTOPALL.LabelWidth = 100;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -706,7 +706,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(100, 27);
             this.dtcDSTOP.TabIndex = 26;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSTOP.Visible = false;
             // 
             // numSTOP
@@ -716,7 +716,7 @@ namespace QUADEDOR.SVC01
             this.numSTOP.ControlLabel = "停用人id";
             this.numSTOP.DecimalPlaces = 2;
             this.numSTOP.DisplayOnly = false;
-            this.numSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numSTOP.ErroCode = 0;
             this.numSTOP.LabelWidth = 100;
             this.numSTOP.LanguageColumn = "NSTOP";
@@ -739,7 +739,7 @@ namespace QUADEDOR.SVC01
             this.numSTOP.TabStop = false;
             this.numSTOP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSTOP.ThousandSeparator = false;
-            this.numSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSTOP.Visible = false;
             // 
             // txtVSTOPREASON
@@ -749,7 +749,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPREASON.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPREASON.ControlLabel = "停用原因";
             this.txtVSTOPREASON.DisplayOnly = false;
-            this.txtVSTOPREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSTOPREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPREASON.ErroCode = 0;
             this.txtVSTOPREASON.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPREASON.LabelWidth = 100;

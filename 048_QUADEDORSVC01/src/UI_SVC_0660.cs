@@ -27,7 +27,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.ByDataCol;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
             // Cached once per form; every service call below passes this key, and DoSave stamps
             // its OperatorId onto saved records.
@@ -41,13 +41,13 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[]
 			{
-				ToolButton.buttonNew, 
-				ToolButton.buttonCopy, 
-				ToolButton.buttonQuery, 
-				ToolButton.buttonSave, 
-				ToolButton.buttonDelete, 
-				ToolButton.buttonExit, 
-				ToolButton.buttonExport
+				ToolButton.Add, 
+				ToolButton.CopyRecord, 
+				ToolButton.Refresh, 
+				ToolButton.Save, 
+				ToolButton.Delete, 
+				ToolButton.Close, 
+				ToolButton.ExportToExcel
 			};
         }
 
@@ -59,9 +59,9 @@ namespace QUADEDOR.SVC01
             {
                 // Query returns immediately with its own result; Save falls through to the shared
                 // return, and every other button reports true.
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
             }
@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC01
             // The range default is the truncated first and last of the server date, not the local
             // clock.
             DateTime sysDate = GlobalClass.GetSysDate();
-            this.tellavexDCREATEDATE.SetDefaultValue(GlobalClass.TruncDateTime(sysDate, DateTimeType.First), GlobalClass.TruncDateTime(sysDate, DateTimeType.Last));
+            this.tellavexDCREATEDATE.SetDefaultValue(GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin), GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd));
             // Loads the grid immediately with the default date range and unchecked flags.
             this.DoQuery();
         }

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC01
 {
     /// <summary>
@@ -48,7 +49,7 @@ namespace QUADEDOR.SVC01
             PrimaryKey = "ID";
             // PrimaryKey "ID" matches numID's data column, and only one row can be selected at a
             // time.
-            SelectedStyle = STStyle.SelectSingle;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = true;
 
             //读入登录信息
@@ -73,7 +74,7 @@ namespace QUADEDOR.SVC01
         {
             if (cbVSTOPALL.ControlValueBool)
             {
-                txtVSTOPREASON.EditMode = ControlEditMode.READWRITE;
+                txtVSTOPREASON.EditMode = ControlEditMode.AnyEdit;
                 // Ticking the box stamps today's date and the logged-in operator as the one who
                 // took the machine out of service.
                 dtcDSTOP.ControlValue = GlobalClass.GetSysDate();
@@ -87,7 +88,7 @@ namespace QUADEDOR.SVC01
             }
             else
             {
-                txtVSTOPREASON.EditMode = ControlEditMode.READONLY;
+                txtVSTOPREASON.EditMode = ControlEditMode.NoEdit;
                 // Unticking resets the date to the initial stop date and blanks the operator and
                 // reason, so the record is saved as reactivated with no leftover stop details.
                 dtcDSTOP.ControlValue = GlobalClass.GetStopDateInit();
@@ -107,21 +108,21 @@ namespace QUADEDOR.SVC01
         {
             if (cbVSTOPALLQ.ControlValueBool)
             {
-                dtcDSTOPQ.EditMode = ControlEditMode.READWRITE;
+                dtcDSTOPQ.EditMode = ControlEditMode.AnyEdit;
                 // In date-range mode the serial number is no longer required. It is cleared and
                 // locked, and its label is reloaded to reflect the change.
                 txtVVINQ.MustFill = false;
                 txtVVINQ.Clear();
-                txtVVINQ.EditMode = ControlEditMode.READONLY;
+                txtVVINQ.EditMode = ControlEditMode.NoEdit;
                 txtVVINQ.ReloadLabel();
             }
             else
             {
-                dtcDSTOPQ.EditMode = ControlEditMode.READONLY;
+                dtcDSTOPQ.EditMode = ControlEditMode.NoEdit;
                 // Switching back makes the serial number required again but does not restore its
                 // earlier text. The date range keeps its values while locked.
                 txtVVINQ.MustFill = true;
-                txtVVINQ.EditMode = ControlEditMode.READWRITE;
+                txtVVINQ.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -132,14 +133,14 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[] {
                 //参照常用功能按钮
-                SOLRIFEN.UI.Common.ToolButton.btnCopy,
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                 //新增常用按钮
-                SOLRIFEN.UI.Common.ToolButton.btnNew,
+                SOLRIFEN.UI.Common.ToolButton.Add,
                 //参照常用功能按钮
-                SOLRIFEN.UI.Common.ToolButton.btnQuery,
-                SOLRIFEN.UI.Common.ToolButton.btnSave,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Save,
                 //LOG，打印，关闭按钮
-                SOLRIFEN.UI.Common.ToolButton.btnLog, SOLRIFEN.UI.Common.ToolButton.btnPrint, SOLRIFEN.UI.Common.ToolButton.btnExit				
+                SOLRIFEN.UI.Common.ToolButton.Log, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Close				
             };
         }
 
@@ -153,11 +154,11 @@ namespace QUADEDOR.SVC01
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.btnQuery:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     // Query returns its own result. Save falls through to the shared return. Any
                     // other button returns true, leaving its handling to the base form.
                     return DoQuery();
-                case SOLRIFEN.UI.Common.ToolButton.btnSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     result = DoSave();
                     break;
             }
@@ -471,7 +472,7 @@ namespace QUADEDOR.SVC01
             // 
             this.dtcDSTOPQ.ControlLabel = "停用日期";
             this.dtcDSTOPQ.DateBoxLength = 208;
-            this.dtcDSTOPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDSTOPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOPQ.IsSetDefaultValue = true;
             this.dtcDSTOPQ.IsShowDirection = true;
             this.dtcDSTOPQ.IsValidateDate = false;
@@ -491,7 +492,7 @@ namespace QUADEDOR.SVC01
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "发动机序列号";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -515,7 +516,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOPALLQ.ControlDataCol = "";
             this.cbVSTOPALLQ.ControlLabel = "已停用";
             this.cbVSTOPALLQ.DisplayOnly = false;
-            this.cbVSTOPALLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.cbVSTOPALLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOPALLQ.ErroCode = 0;
             this.cbVSTOPALLQ.LabelLeft = true;
             this.cbVSTOPALLQ.LabelWidth = 60;
@@ -526,7 +527,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOPALLQ.Name = "cbVSTOPALLQ";
             this.cbVSTOPALLQ.Size = new System.Drawing.Size(80, 27);
             this.cbVSTOPALLQ.TabIndex = 4;
-            this.cbVSTOPALLQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.cbVSTOPALLQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtcDTSTAMP
             // 
@@ -534,7 +535,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -548,7 +549,7 @@ namespace QUADEDOR.SVC01
             this.dtcDTSTAMP.Size = new System.Drawing.Size(129, 27);
             this.dtcDTSTAMP.TabIndex = 0;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNOPRT
@@ -558,7 +559,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -575,7 +576,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRT.SubordinateLength = 50;
             this.qsNOPRT.TabIndex = 3;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qsNOPRT.Visible = false;
             // 
             // cbVTRANSFERFLAG
@@ -584,7 +585,7 @@ namespace QUADEDOR.SVC01
             this.cbVTRANSFERFLAG.ControlDataCol = "VTRANSFERFLAG";
             this.cbVTRANSFERFLAG.ControlLabel = "过户标识";
             this.cbVTRANSFERFLAG.DisplayOnly = false;
-            this.cbVTRANSFERFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cbVTRANSFERFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVTRANSFERFLAG.ErroCode = 0;
             this.cbVTRANSFERFLAG.LabelLeft = true;
             this.cbVTRANSFERFLAG.LabelWidth = 100;
@@ -596,7 +597,7 @@ namespace QUADEDOR.SVC01
             this.cbVTRANSFERFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVTRANSFERFLAG.TabIndex = 12;
             this.cbVTRANSFERFLAG.TabStop = false;
-            this.cbVTRANSFERFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.cbVTRANSFERFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cbVTRANSFERFLAG.Visible = false;
             // 
             // txtVVIN
@@ -606,7 +607,7 @@ namespace QUADEDOR.SVC01
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "发动机序列号";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -631,7 +632,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -645,7 +646,7 @@ namespace QUADEDOR.SVC01
             this.dtcDOPRT.Size = new System.Drawing.Size(209, 27);
             this.dtcDOPRT.TabIndex = 16;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // numID
@@ -655,7 +656,7 @@ namespace QUADEDOR.SVC01
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "ID";
@@ -678,7 +679,7 @@ namespace QUADEDOR.SVC01
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVSTOPAPPMNT
@@ -688,7 +689,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPAPPMNT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPAPPMNT.ControlLabel = "1停止万公里保养  0 不停止1";
             this.txtVSTOPAPPMNT.DisplayOnly = false;
-            this.txtVSTOPAPPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSTOPAPPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPAPPMNT.ErroCode = 0;
             this.txtVSTOPAPPMNT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPAPPMNT.LabelWidth = 100;
@@ -715,7 +716,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPPDI.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPPDI.ControlLabel = "1停止PDI  0 不停止1";
             this.txtVSTOPPDI.DisplayOnly = false;
-            this.txtVSTOPPDI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSTOPPDI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPPDI.ErroCode = 0;
             this.txtVSTOPPDI.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPPDI.LabelWidth = 100;
@@ -741,7 +742,7 @@ namespace QUADEDOR.SVC01
             this.cbVBACKFLAG.ControlDataCol = "VBACKFLAG";
             this.cbVBACKFLAG.ControlLabel = "退换车标识";
             this.cbVBACKFLAG.DisplayOnly = false;
-            this.cbVBACKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cbVBACKFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVBACKFLAG.ErroCode = 0;
             this.cbVBACKFLAG.LabelLeft = true;
             this.cbVBACKFLAG.LabelWidth = 100;
@@ -753,7 +754,7 @@ namespace QUADEDOR.SVC01
             this.cbVBACKFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVBACKFLAG.TabIndex = 11;
             this.cbVBACKFLAG.TabStop = false;
-            this.cbVBACKFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.cbVBACKFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cbVBACKFLAG.Visible = false;
             // 
             // numNWORKHOURS4DLR
@@ -763,7 +764,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4DLR.ControlLabel = "工作小时数(代理公司出保回访时工作小时数)1";
             this.numNWORKHOURS4DLR.DecimalPlaces = 2;
             this.numNWORKHOURS4DLR.DisplayOnly = false;
-            this.numNWORKHOURS4DLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.numNWORKHOURS4DLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNWORKHOURS4DLR.ErroCode = 0;
             this.numNWORKHOURS4DLR.LabelWidth = 100;
             this.numNWORKHOURS4DLR.LanguageColumn = "NWORKHOURS4DLR";
@@ -786,7 +787,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4DLR.TabStop = false;
             this.numNWORKHOURS4DLR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWORKHOURS4DLR.ThousandSeparator = false;
-            this.numNWORKHOURS4DLR.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNWORKHOURS4DLR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNWORKHOURS4DLR.Visible = false;
             // 
             // txtVREMARK
@@ -796,7 +797,7 @@ namespace QUADEDOR.SVC01
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 20;
@@ -823,7 +824,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPMNT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPMNT.ControlLabel = "1停止保养  0 不停止1";
             this.txtVSTOPMNT.DisplayOnly = false;
-            this.txtVSTOPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSTOPMNT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPMNT.ErroCode = 0;
             this.txtVSTOPMNT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPMNT.LabelWidth = 100;
@@ -849,7 +850,7 @@ namespace QUADEDOR.SVC01
             this.cbVFAULTFLAG.ControlDataCol = "VFAULTFLAG";
             this.cbVFAULTFLAG.ControlLabel = "事故标识";
             this.cbVFAULTFLAG.DisplayOnly = false;
-            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVFAULTFLAG.ErroCode = 0;
             this.cbVFAULTFLAG.LabelLeft = true;
             this.cbVFAULTFLAG.LabelWidth = 100;
@@ -861,7 +862,7 @@ namespace QUADEDOR.SVC01
             this.cbVFAULTFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVFAULTFLAG.TabIndex = 13;
             this.cbVFAULTFLAG.TabStop = false;
-            this.cbVFAULTFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.cbVFAULTFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cbVFAULTFLAG.Visible = false;
             // 
             // numNWORKHOURS4CO
@@ -871,7 +872,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4CO.ControlLabel = "工作小时数（主机厂出保车回访时的工作小时数）1";
             this.numNWORKHOURS4CO.DecimalPlaces = 2;
             this.numNWORKHOURS4CO.DisplayOnly = false;
-            this.numNWORKHOURS4CO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.numNWORKHOURS4CO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNWORKHOURS4CO.ErroCode = 0;
             this.numNWORKHOURS4CO.LabelWidth = 100;
             this.numNWORKHOURS4CO.LanguageColumn = "NWORKHOURS4CO";
@@ -894,7 +895,7 @@ namespace QUADEDOR.SVC01
             this.numNWORKHOURS4CO.TabStop = false;
             this.numNWORKHOURS4CO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWORKHOURS4CO.ThousandSeparator = false;
-            this.numNWORKHOURS4CO.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNWORKHOURS4CO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNWORKHOURS4CO.Visible = false;
             // 
             // cbVDISCONTINUOUSFLAG
@@ -903,7 +904,7 @@ namespace QUADEDOR.SVC01
             this.cbVDISCONTINUOUSFLAG.ControlDataCol = "VDISCONTINUOUSFLAG";
             this.cbVDISCONTINUOUSFLAG.ControlLabel = "未逐次保养标识";
             this.cbVDISCONTINUOUSFLAG.DisplayOnly = false;
-            this.cbVDISCONTINUOUSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cbVDISCONTINUOUSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVDISCONTINUOUSFLAG.ErroCode = 0;
             this.cbVDISCONTINUOUSFLAG.LabelLeft = true;
             this.cbVDISCONTINUOUSFLAG.LabelWidth = 100;
@@ -915,7 +916,7 @@ namespace QUADEDOR.SVC01
             this.cbVDISCONTINUOUSFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVDISCONTINUOUSFLAG.TabIndex = 14;
             this.cbVDISCONTINUOUSFLAG.TabStop = false;
-            this.cbVDISCONTINUOUSFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.cbVDISCONTINUOUSFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cbVDISCONTINUOUSFLAG.Visible = false;
             // 
             // txtVSTOPSVC
@@ -925,7 +926,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPSVC.ControlLabel = "1停止索赔  0 不停止1";
             this.txtVSTOPSVC.DisplayOnly = false;
-            this.txtVSTOPSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSTOPSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPSVC.ErroCode = 0;
             this.txtVSTOPSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPSVC.LabelWidth = 100;
@@ -952,7 +953,7 @@ namespace QUADEDOR.SVC01
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -977,7 +978,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOPALL.ControlDataCol = "VSTOPALL";
             this.cbVSTOPALL.ControlLabel = "停用标识";
             this.cbVSTOPALL.DisplayOnly = false;
-            this.cbVSTOPALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.cbVSTOPALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOPALL.ErroCode = 0;
             this.cbVSTOPALL.LabelLeft = true;
             this.cbVSTOPALL.LabelWidth = 60;
@@ -988,7 +989,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOPALL.Name = "cbVSTOPALL";
             this.cbVSTOPALL.Size = new System.Drawing.Size(80, 27);
             this.cbVSTOPALL.TabIndex = 26;
-            this.cbVSTOPALL.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.cbVSTOPALL.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtcDSTOP
             // 
@@ -996,7 +997,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -1010,7 +1011,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(212, 27);
             this.dtcDSTOP.TabIndex = 27;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSTOP
             // 
@@ -1019,7 +1020,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOP.ControlDataCol = "NSTOP|VSTOPNAME|VSTOP";
             this.qsNSTOP.ControlLabel = "停用人";
             this.qsNSTOP.DisplayOnly = false;
-            this.qsNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSTOP.ErroCode = 0;
             this.qsNSTOP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOP.IsShowError = true;
@@ -1036,7 +1037,7 @@ namespace QUADEDOR.SVC01
             this.qsNSTOP.SubordinateLength = 88;
             this.qsNSTOP.TabIndex = 28;
             this.qsNSTOP.TabStop = false;
-            this.qsNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNothing;
+            this.qsNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVSTOPREASON
             // 
@@ -1045,7 +1046,7 @@ namespace QUADEDOR.SVC01
             this.txtVSTOPREASON.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPREASON.ControlLabel = "停用原因";
             this.txtVSTOPREASON.DisplayOnly = false;
-            this.txtVSTOPREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSTOPREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPREASON.ErroCode = 0;
             this.txtVSTOPREASON.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPREASON.LabelWidth = 100;

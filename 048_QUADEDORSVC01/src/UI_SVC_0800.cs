@@ -48,7 +48,7 @@ namespace QUADEDOR.SVC01
             loginKey = base.GetLoginKey<LoginKey>(); //获取返回登录界面编辑的用户、公司、主题语言、自定义连接字符算
             // ID is hidden on the form but is the key used for row selection.
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.ByPrimaryKey;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;//禁用查询区 
             this.Load += new System.EventHandler(this.UI_SVC_0800_Load);
             // The headquarters list is bound here with the login's language, operator and company,
@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC01
         //定义工具栏按钮
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.TBtnRetrieve, ToolButton.TBtnSearchNext, ToolButton.TBtnCustomQuery };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.NextRecord, ToolButton.Refresh };
             base.SelfDefineButtons = new string[][] { new string[] { "BalanceBill" }, new string[] { "BalancePerson" }, new string[] { "Query" } };
         }
 
@@ -72,7 +72,7 @@ namespace QUADEDOR.SVC01
             ToolButton tBtn = (ToolButton)itemIndex;
             switch (tBtn)
             {
-                case ToolButton.TBtnSearchNext://查询下一笔
+                case ToolButton.NextRecord://查询下一笔
                     return DoQuery();
             }
             // Codes 91, 92 and 93 line up with the "BalanceBill", "BalancePerson" and "Query"
@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC01
             using (BlnMasterDataSVCClient proxy = ProxyInstance.GetBlnMasterDataSVCClient())
             {
                 BindingList<ServiceBalanceClass> vServiceBalanceClass = new BindingList<ServiceBalanceClass>();
-                result = proxy.GetBlnClassList(nSvcHq, out vServiceBalanceClass, loginKey);
+                result = proxy.GetBlnClassList(nSvcHq, ref vServiceBalanceClass, loginKey);
                 if (result)
                 {
                     dgvSTSPBrowse.SetDataSource<ServiceBalanceClass>("DO_ServiceBalanceClass", vServiceBalanceClass);
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtVBlnClass
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC01
             this.txtVBlnClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBlnClass.ControlLabel = "VBlnClass";
             this.txtVBlnClass.DisplayOnly = false;
-            this.txtVBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Filter;
+            this.txtVBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBlnClass.ErroCode = 0;
             this.txtVBlnClass.ForceLengthLimit = false;
             this.txtVBlnClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01
             this.txtVBlnClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBlnClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBlnClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBlnClassDesc
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC01
             this.txtVBlnClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBlnClassDesc.ControlLabel = "VBlnClassDesc";
             this.txtVBlnClassDesc.DisplayOnly = false;
-            this.txtVBlnClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Filter;
+            this.txtVBlnClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBlnClassDesc.ErroCode = 0;
             this.txtVBlnClassDesc.ForceLengthLimit = false;
             this.txtVBlnClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01
             this.txtVBlnClassDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBlnClassDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBlnClassDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBlnClassDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVBlnClassDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcHq
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcHq.ControlLabel = "NSvcHq";
             this.cobNSvcHq.DisplayOnly = false;
             this.cobNSvcHq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Filter;
+            this.cobNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcHq.ErroCode = 0;
             this.cobNSvcHq.LabelWidth = 100;
             this.cobNSvcHq.LanguageColumn = "NSvcHq";
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcHq.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcHq.TabIndex = 3;
             this.cobNSvcHq.TabStop = false;
-            this.cobNSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "VStop";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 4;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVStop.Visible = false;
             // 
             // dtcDStop
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlLabel = "DStop";
             this.dtcDStop.CustomFormat = "yyyy-MM-dd";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDStop.LabelWidth = 100;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ShowUpDown = false;
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 5;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDStop.Visible = false;
             // 
             // dtcDtStamp
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 6;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0800

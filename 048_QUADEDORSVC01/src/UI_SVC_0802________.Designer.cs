@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC01
             this.qsQNBlnClass.ControlDataCol = "NBlnClass|vblnclassname|vblnclass";
             this.qsQNBlnClass.ControlLabel = "NBlnClass";
             this.qsQNBlnClass.DisplayOnly = false;
-            this.qsQNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsQNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQNBlnClass.ErroCode = 0;
             this.qsQNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNBlnClass.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC01
             this.qsQNBlnClass.Size = new System.Drawing.Size(369, 27);
             this.qsQNBlnClass.SubordinateLength = 163;
             this.qsQNBlnClass.TabIndex = 1;
-            this.qsQNBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.qsQNBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNSvcHq
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC01
             this.txtNSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcHq.ControlLabel = "NSvcHq";
             this.txtNSvcHq.DisplayOnly = false;
-            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSvcHq.ErroCode = 0;
             this.txtNSvcHq.ForceLengthLimit = false;
             this.txtNSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
             this.txtNSvcHq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNSvcHq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNSvcHq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.txtNSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtNSvcHq.Visible = false;
             // 
             // qsNBlnClass
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.ControlDataCol = "NBlnClass|vblnclassname|vblnclass";
             this.qsNBlnClass.ControlLabel = "NBlnClass";
             this.qsNBlnClass.DisplayOnly = false;
-            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Reference;
+            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBlnClass.ErroCode = 0;
             this.qsNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBlnClass.IsShowError = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.SubordinateLength = 163;
             this.qsNBlnClass.TabIndex = 1;
             this.qsNBlnClass.TabStop = false;
-            this.qsNBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.qsNBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBillKind
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.qsVBillKind.ControlDataCol = "VBillKind|vBillKindText|VBillKind";
             this.qsVBillKind.ControlLabel = "VBillKind";
             this.qsVBillKind.DisplayOnly = false;
-            this.qsVBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Reference;
+            this.qsVBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBillKind.ErroCode = 0;
             this.qsVBillKind.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBillKind.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.qsVBillKind.SubordinateLength = 163;
             this.qsVBillKind.TabIndex = 2;
             this.qsVBillKind.TabStop = false;
-            this.qsVBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.qsVBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNRltBsnsClass
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC01
             this.txtNRltBsnsClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNRltBsnsClass.ControlLabel = "NRltBsnsClass";
             this.txtNRltBsnsClass.DisplayOnly = false;
-            this.txtNRltBsnsClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.txtNRltBsnsClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNRltBsnsClass.ErroCode = 0;
             this.txtNRltBsnsClass.ForceLengthLimit = false;
             this.txtNRltBsnsClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01
             this.txtNRltBsnsClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNRltBsnsClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNRltBsnsClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNRltBsnsClass.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.txtNRltBsnsClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtNRltBsnsClass.Visible = false;
             // 
             // dtcDtStamp
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 4;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmpty;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0802

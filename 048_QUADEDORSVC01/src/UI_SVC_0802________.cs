@@ -5,17 +5,15 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using DataTitle = DMS.CommonFunc.LanguageTitle;
 using System.ServiceModel.Security;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
-using DMS.CommonFunc;
 using SOLRIFEN.UI.TemplateForms;
-using SVCCommon;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.BlnMasterDataSVCProxy;
+using BlnMasterDataSVCProxy = QUADEDOR.Proxy.BlnMasterDataSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -50,7 +48,7 @@ namespace QUADEDOR.SVC01
         {
             // The login key is read here, before Load fires, so the first DoQuery already has it.
             loginKey = GetLoginKey<BlnMasterDataSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.TC;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("vBill");
 
             this.Load += new EventHandler(UI_SVC_0802_Load);
@@ -79,9 +77,9 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[] {
                 ToolButton.Save, 
-                ToolButton.NoSave, 
-                ToolButton.New,               
-                ToolButton.Qry
+                ToolButton.Cancel, 
+                ToolButton.Add,               
+                ToolButton.Refresh
             };
 
         }
@@ -97,7 +95,7 @@ namespace QUADEDOR.SVC01
             switch (currentItemKey)
             {
                 // 查询                
-                case ToolButton.Qry:
+                case ToolButton.Refresh:
                     return DoQuery();
                 default:
                     break;

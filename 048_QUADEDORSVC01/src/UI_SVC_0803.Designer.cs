@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC01
             this.qsQNBlnClass.ControlDataCol = "NBlnClass|vblnclassname|vblnclass";
             this.qsQNBlnClass.ControlLabel = "NBlnClass";
             this.qsQNBlnClass.DisplayOnly = false;
-            this.qsQNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsQNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQNBlnClass.ErroCode = 0;
             this.qsQNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNBlnClass.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC01
             this.qsNPerson.ControlDataCol = "NPerson|vPersonText|vPerson";
             this.qsNPerson.ControlLabel = "NPerson";
             this.qsNPerson.DisplayOnly = false;
-            this.qsNPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPerson.ErroCode = 0;
             this.qsNPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPerson.IsShowError = true;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.ControlDataCol = "NBlnClass|vblnclassname|vblnclass";
             this.qsNBlnClass.ControlLabel = "NBlnClass";
             this.qsNBlnClass.DisplayOnly = false;
-            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBlnClass.ErroCode = 0;
             this.qsNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBlnClass.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 3;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0803

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BlnMasterDataSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC01
 {
@@ -29,7 +30,7 @@ namespace QUADEDOR.SVC01
             // ID is the primary key that the base form uses to match rows. The hidden txtID
             // control is bound to the same column.
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.Grid;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             this.Text = LabelText.GetFormLayoutControlText("vPerson");
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -59,15 +60,15 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             { 
-                SOLRIFEN.UI.Common.ToolButton.New, 
+                SOLRIFEN.UI.Common.ToolButton.Add, 
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
-                SOLRIFEN.UI.Common.ToolButton.Modification,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Cancel, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Exit,
-                SOLRIFEN.UI.Common.ToolButton.Language,
-                SOLRIFEN.UI.Common.ToolButton.Undo
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
+                SOLRIFEN.UI.Common.ToolButton.Cancel
             };
 
             this.SelfDefineButtons = new string[][] 
@@ -87,19 +88,19 @@ namespace QUADEDOR.SVC01
             {
                 switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
                 {
-                    case SOLRIFEN.UI.Common.ToolButton.New:
+                    case SOLRIFEN.UI.Common.ToolButton.Add:
                         lRet = this.DoAdd();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Delete:
                         lRet = this.DoDelete();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                    case SOLRIFEN.UI.Common.ToolButton.Refresh:
                         lRet = this.DoRetrieve();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Save:
                         lRet = this.DoSave();
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.Language:
+                    case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Cancel:
                         break;

@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC01
 			this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtID.ControlLabel = "ID";
 			this.txtID.DisplayOnly = false;
-			this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtID.ErroCode = 0;
 			this.txtID.ForceLengthLimit = false;
 			this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC01
 			this.txtNCo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtNCo.ControlLabel = "NCo";
 			this.txtNCo.DisplayOnly = false;
-			this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtNCo.ErroCode = 0;
 			this.txtNCo.ForceLengthLimit = false;
 			this.txtNCo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
 			this.txtVInvcClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVInvcClass.ControlLabel = "VInvcClass";
 			this.txtVInvcClass.DisplayOnly = false;
-			this.txtVInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtVInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVInvcClass.ErroCode = 0;
 			this.txtVInvcClass.ForceLengthLimit = false;
 			this.txtVInvcClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC01
 			this.txtVInvcClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVInvcClassDesc.ControlLabel = "VInvcClassDesc";
 			this.txtVInvcClassDesc.DisplayOnly = false;
-			this.txtVInvcClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtVInvcClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVInvcClassDesc.ErroCode = 0;
 			this.txtVInvcClassDesc.ForceLengthLimit = false;
 			this.txtVInvcClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC01
 			this.cobVMakeMode.ControlLabel = "VMakeMode";
 			this.cobVMakeMode.DisplayOnly = false;
 			this.cobVMakeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVMakeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.cobVMakeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVMakeMode.ErroCode = 0;
 			this.cobVMakeMode.LabelWidth = 100;
 			this.cobVMakeMode.LanguageColumn = "VMakeMode";
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
 			this.numNTaxRate.ControlLabel = "NTaxRate";
 			this.numNTaxRate.DecimalPlaces = 2;
 			this.numNTaxRate.DisplayOnly = false;
-			this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numNTaxRate.ErroCode = 0;
 			this.numNTaxRate.LabelWidth = 100;
 			this.numNTaxRate.LanguageColumn = "NTaxRate";
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01
 			this.numNTaxRate.TabIndex = 5;
 			this.numNTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNTaxRate.ThousandSeparator = false;
-			this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// dtcDtStamp
 			// 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDtStamp.ControlLabel = "DtStamp";
 			this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
 			this.dtcDtStamp.DisplayOnly = false;
-			this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcDtStamp.ErroCode = 0;
 			this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtcDtStamp.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC01
 			this.dtcDtStamp.ShowUpDown = false;
 			this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
 			this.dtcDtStamp.TabIndex = 6;
-			this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtcDtStamp.Visible = false;
 			// 
 			// UI_SVC_0810

@@ -32,7 +32,7 @@ namespace QUADEDOR.SVC01
             // 设置主UI Layout格式
             // 切换样式
             // 如需改 Layout，请确保保有一个名字叫 tapSTDPMaintain 第一层主 TabControl
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.单表维护样式;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
 
             // Form load 后开启程序的 事件处理
@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC01
             // before the first query fills it.
             dgvSTSPBrowse.SetDataSource("DO_ServiceInvoiceClass", keyInfo);
 
-            this.dgvSTSPBrowse.SetColumnFormatNumber2Fix("NTaxRate");
+            this.dgvSTSPBrowse.SetColumnFormatCurrency(2, "NTaxRate");
 		}
 
 		protected override void GetButtons()
@@ -62,8 +62,8 @@ namespace QUADEDOR.SVC01
 				SOLRIFEN.UI.Common.ToolButton.Delete,
 				SOLRIFEN.UI.Common.ToolButton.Save,
 				SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Clear,
-                SOLRIFEN.UI.Common.ToolButton.Query
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Refresh
 			};
 
             this.SelfDefineButtons = new string[][] { 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC01
             string ourId = "";
             // nCo and ourId are filled by reference but not used here; only the returned value is
             // kept in nSvcHq.
-            nSvcHq = GlobalClassTDS.GetSvcHQByPersonID(this.loginKey.OperatorId, ref nCo, ref ourId);
+            nSvcHq = GlobalClassTDS.GetSvcHQByPersonID(this.loginKey.OperatorId, out nCo, out ourId);
             this.DoQuery();
 		}
 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
 
                     this.dgvSTSPBrowse.SetDataSource("DO_ServiceInvoiceClass", serClass);
 
-                    this.dgvSTSPBrowse.SetColumnFormatNumber2Fix("NTaxRate");
+                    this.dgvSTSPBrowse.SetColumnFormatCurrency(2, "NTaxRate");
                 }
             }
             return val;

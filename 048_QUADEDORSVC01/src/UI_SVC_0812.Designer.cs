@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.ControlDataCol = "NInvcClass|VInvcClassDesc|VInvcClass";
             this.qsNInvcClass.ControlLabel = "NInvcClass";
             this.qsNInvcClass.DisplayOnly = false;
-            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNInvcClass.ErroCode = 0;
             this.qsNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcClass.IsShowError = true;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.ControlDataCol = "NBlnClass|VBlnClassText|VBlnClass";
             this.qsNBlnClass.ControlLabel = "NBlnClass";
             this.qsNBlnClass.DisplayOnly = false;
-            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBlnClass.ErroCode = 0;
             this.qsNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBlnClass.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 2;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // qsQNInvcClass
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
             this.qsQNInvcClass.ControlDataCol = "NInvcClass|VInvcClassDesc|VInvcClass";
             this.qsQNInvcClass.ControlLabel = "NInvcClass";
             this.qsQNInvcClass.DisplayOnly = false;
-            this.qsQNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsQNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsQNInvcClass.ErroCode = 0;
             this.qsQNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNInvcClass.IsShowError = true;

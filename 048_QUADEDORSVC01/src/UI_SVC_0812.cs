@@ -1,19 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.GUIxProvider.SystemSettingService;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BlnMasterDataSVCProxy;
-using QUADEDOR.Proxy.BlnMasterDataSVCProxy.BlnMasterDataSVCWrapper;
-using QUADEDOR.UI.SYSCommon;
-using QUADEDOR.Proxy.GUIxWebProxy;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.SVCProxy;
-using QUADEDOR.UI.SVCCommon;
 
 namespace QUADEDOR.SVC01
 {
@@ -34,7 +27,7 @@ namespace QUADEDOR.SVC01
             // Must run before the pick lists are bound, since their parameters read the company,
             // language and operator from this key.
             loginKey = GetLoginKey<QUADEDOR.Proxy.BlnMasterDataSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.SPBrowse;
+            SelectedStyle = STStyle.STSP;
             this.Text = LabelText.GetFormLayoutControlText("vBalanceClass");
             this.Load += new EventHandler(UI_SVC_0812_Load);
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -54,10 +47,10 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                ToolButton.Retrieve,
-                ToolButton.Search,
+                ToolButton.Refresh,
+                ToolButton.Refresh,
                 ToolButton.Print,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
 
@@ -66,7 +59,7 @@ namespace QUADEDOR.SVC01
             ToolButton buttonPressed = (ToolButton)itemIndex;
             switch (buttonPressed)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
             // Buttons other than Retrieve report success without doing anything here.

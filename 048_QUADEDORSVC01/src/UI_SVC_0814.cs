@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
-using SOLRIFEN.UI.Common.ILogic;
 using QUADEDOR.Proxy.BlnMasterDataSVCProxy;
 using QUADEDOR.Proxy;
 #endregion
@@ -161,7 +160,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtVInvcItem
@@ -171,7 +170,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItem.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInvcItem.ControlLabel = "VInvcItem";
             this.txtVInvcItem.DisplayOnly = false;
-            this.txtVInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInvcItem.ErroCode = 0;
             this.txtVInvcItem.ForceLengthLimit = false;
             this.txtVInvcItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -190,7 +189,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItem.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvcItem.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvcItem.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVInvcItemText
             // 
@@ -199,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItemText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInvcItemText.ControlLabel = "VInvcItemText";
             this.txtVInvcItemText.DisplayOnly = false;
-            this.txtVInvcItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVInvcItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInvcItemText.ErroCode = 0;
             this.txtVInvcItemText.ForceLengthLimit = false;
             this.txtVInvcItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -218,7 +217,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItemText.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvcItemText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvcItemText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvcItemText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVInvcItemText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNInvcClass
             // 
@@ -227,7 +226,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.ControlDataCol = "NInvcClass|VInvcClassDesc|VInvcClass";
             this.qsNInvcClass.ControlLabel = "NInvcClass";
             this.qsNInvcClass.DisplayOnly = false;
-            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNInvcClass.ErroCode = 0;
             this.qsNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcClass.IsShowError = true;
@@ -243,7 +242,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.SubordinateLength = 163;
             this.qsNInvcClass.TabIndex = 3;
             this.qsNInvcClass.TabStop = false;
-            this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDtStamp
             // 
@@ -265,7 +264,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 4;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0814
@@ -323,7 +322,7 @@ namespace QUADEDOR.SVC01
             // Must come before the picker binding below, which reads the language code and company
             // id from this key.
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.BlnMasterDataSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SP;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Text = LabelText.GetFormLayoutControlText("vBillItem");
             this.Load += MyForms_Load;
@@ -345,7 +344,7 @@ namespace QUADEDOR.SVC01
             // Retrieve must stay in this list, because ToolStripItemClick routes it to DoQuery.
             CommonButtons=new ToolButton[]
             {
-                ToolButton.Retrieve,ToolButton.删除,ToolButton.新建,ToolButton.修改
+                ToolButton.Refresh,ToolButton.Delete,ToolButton.Add,ToolButton.Modify
             };
             SelfDefineButtons = new string[][] { new string[] { "vBalanceItem" } };
         }
@@ -354,7 +353,7 @@ namespace QUADEDOR.SVC01
             ToolButton enumIndex = (ToolButton)itemIndex;
             switch (enumIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 default:
                     // Only item index 91 opens the balance-item window; every other button falls

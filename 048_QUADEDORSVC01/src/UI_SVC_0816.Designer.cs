@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC01
             this.qsQNInvcItem.ControlDataCol = "NInvcItem|VInvcItemText|VInvcItem";
             this.qsQNInvcItem.ControlLabel = "NInvcItem";
             this.qsQNInvcItem.DisplayOnly = false;
-            this.qsQNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsQNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsQNInvcItem.ErroCode = 0;
             this.qsQNInvcItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNInvcItem.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC01
             this.txtNInvcClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNInvcClass.ControlLabel = "NInvcClass";
             this.txtNInvcClass.DisplayOnly = false;
-            this.txtNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNInvcClass.ErroCode = 0;
             this.txtNInvcClass.ForceLengthLimit = false;
             this.txtNInvcClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.qsVBlnItem.ControlDataCol = "VBlnItem|vBlnItemText|VBlnItem";
             this.qsVBlnItem.ControlLabel = "VBlnItem";
             this.qsVBlnItem.DisplayOnly = false;
-            this.qsVBlnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVBlnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBlnItem.ErroCode = 0;
             this.qsVBlnItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBlnItem.IsShowError = true;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 3;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // qsNInvcItem
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcItem.ControlDataCol = "NInvcItem|vInvcItemText|vInvcItem";
             this.qsNInvcItem.ControlLabel = "NInvcItem";
             this.qsNInvcItem.DisplayOnly = false;
-            this.qsNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNInvcItem.ErroCode = 0;
             this.qsNInvcItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcItem.IsShowError = true;

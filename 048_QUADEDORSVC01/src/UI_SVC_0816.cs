@@ -26,7 +26,7 @@ namespace QUADEDOR.SVC01
             // Must come before the bindings below, which read CompanyId and LanguageCode from this
             // key.
             this.loginKey = base.GetLoginKey<Proxy.BlnMasterDataSVCProxy.LoginKey>();
-            base.SelectedStyle = STStyle.General;
+            base.SelectedStyle = STStyle.STSP;
             this.Text = LabelText.GetFormLayoutControlText("vBalanceItem");
             this.Load += new EventHandler(UI_SVC_0816_Load);
             this.btnRetrieveSTSP.ButtonClick += new ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -44,13 +44,13 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Add, ToolButton.Export };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Add, ToolButton.ExportToExcel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton s = (ToolButton)itemIndex;
-            if (s == ToolButton.Query)
+            if (s == ToolButton.Refresh)
             {
                 return DoQuery();
             }

@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC01
           this.qsQNInvcClass.ControlDataCol = "NInvcClass|VInvcClassName|VInvcClass";
           this.qsQNInvcClass.ControlLabel = "NInvcClass";
           this.qsQNInvcClass.DisplayOnly = false;
-          this.qsQNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+          this.qsQNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.qsQNInvcClass.ErroCode = 0;
           this.qsQNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsQNInvcClass.IsShowError = true;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
           this.qsQNInvcClass.Size = new System.Drawing.Size(369, 27);
           this.qsQNInvcClass.SubordinateLength = 163;
           this.qsQNInvcClass.TabIndex = 1;
-          this.qsQNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.qsQNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // qsQNPersonID
           // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC01
           this.qsQNPersonID.ControlDataCol = "NPersonID|VPersonName|VPerson";
           this.qsQNPersonID.ControlLabel = "NPersonID";
           this.qsQNPersonID.DisplayOnly = false;
-          this.qsQNPersonID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+          this.qsQNPersonID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.qsQNPersonID.ErroCode = 0;
           this.qsQNPersonID.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsQNPersonID.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01
           this.qsQNPersonID.Size = new System.Drawing.Size(369, 27);
           this.qsQNPersonID.SubordinateLength = 163;
           this.qsQNPersonID.TabIndex = 2;
-          this.qsQNPersonID.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.qsQNPersonID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // txtId
           // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC01
           this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
           this.txtId.ControlLabel = "Id";
           this.txtId.DisplayOnly = false;
-          this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+          this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.txtId.ErroCode = 0;
           this.txtId.ForceLengthLimit = false;
           this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC01
           this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
           this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
           this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-          this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           this.txtId.Visible = false;
           // 
           // cbVStop
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC01
           this.cbVStop.ControlDataCol = "VStop";
           this.cbVStop.ControlLabel = "VStop";
           this.cbVStop.DisplayOnly = false;
-          this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+          this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.cbVStop.ErroCode = 0;
           this.cbVStop.LabelLeft = true;
           this.cbVStop.LabelWidth = 100;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC01
           this.cbVStop.Name = "cbVStop";
           this.cbVStop.Size = new System.Drawing.Size(120, 27);
           this.cbVStop.TabIndex = 1;
-          this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // dtcDStop
           // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC01
           this.dtcDStop.ControlLabel = "DStop";
           this.dtcDStop.CustomFormat = "yyyy-MM-dd";
           this.dtcDStop.DisplayOnly = false;
-          this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+          this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
           this.dtcDStop.ErroCode = 0;
           this.dtcDStop.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
           this.dtcDStop.LabelWidth = 100;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01
           this.dtcDStop.Size = new System.Drawing.Size(232, 27);
           this.dtcDStop.TabIndex = 2;
           this.dtcDStop.TabStop = false;
-          this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+          this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
           // 
           // qsNStopPsn
           // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC01
           this.qsNStopPsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
           this.qsNStopPsn.ControlLabel = "NStopPsn";
           this.qsNStopPsn.DisplayOnly = false;
-          this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+          this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
           this.qsNStopPsn.ErroCode = 0;
           this.qsNStopPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsNStopPsn.IsShowError = true;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC01
           this.qsNStopPsn.SubordinateLength = 163;
           this.qsNStopPsn.TabIndex = 3;
           this.qsNStopPsn.TabStop = false;
-          this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // dtcDtStamp
           // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC01
           this.dtcDtStamp.ControlLabel = "DtStamp";
           this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
           this.dtcDtStamp.DisplayOnly = false;
-          this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+          this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
           this.dtcDtStamp.ErroCode = 0;
           this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
           this.dtcDtStamp.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01
           this.dtcDtStamp.ShowUpDown = false;
           this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
           this.dtcDtStamp.TabIndex = 4;
-          this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+          this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
           this.dtcDtStamp.Visible = false;
           // 
           // qsNInvcClass
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC01
           this.qsNInvcClass.ControlDataCol = "NInvcClass|VInvcClassName|VInvcClass";
           this.qsNInvcClass.ControlLabel = "NInvcClass";
           this.qsNInvcClass.DisplayOnly = false;
-          this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+          this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
           this.qsNInvcClass.ErroCode = 0;
           this.qsNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsNInvcClass.IsShowError = true;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC01
           this.qsNInvcClass.SubordinateLength = 163;
           this.qsNInvcClass.TabIndex = 5;
           this.qsNInvcClass.TabStop = false;
-          this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // qsNPersonID
           // 
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC01
           this.qsNPersonID.ControlDataCol = "NPersonID|VPersonName|VPerson";
           this.qsNPersonID.ControlLabel = "NPersonID";
           this.qsNPersonID.DisplayOnly = false;
-          this.qsNPersonID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+          this.qsNPersonID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
           this.qsNPersonID.ErroCode = 0;
           this.qsNPersonID.ImeMode = System.Windows.Forms.ImeMode.Disable;
           this.qsNPersonID.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC01
           this.qsNPersonID.SubordinateLength = 163;
           this.qsNPersonID.TabIndex = 6;
           this.qsNPersonID.TabStop = false;
-          this.qsNPersonID.validType = SOLRIFEN.UI.UserControls.ValidType.TextBox;
+          this.qsNPersonID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           // 
           // UI_SVC_0818
           // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC01
             // The grid and SetValueToGrid match rows on "Id", the hidden txtId field. Renaming
             // either side breaks row lookup after save or delete.
             PrimaryKey = "Id";
-            SelectedStyle = STStyle.TSStandardTSSP;
+            SelectedStyle = STStyle.STSP;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("BalancePerson");
             this.Load += new EventHandler(UI_SVC_0818_Load);
             
@@ -471,15 +471,15 @@ namespace QUADEDOR.SVC01
         {
             this.CommonButtons = new ToolButton[]
                {
-                   ToolButton.TBQuery,
-                   ToolButton.TBAddNew,
-                   ToolButton.TBDelete, 
-                   ToolButton.TBCopy,
-                   ToolButton.TBSave,
-                   ToolButton.TBCancel,
-                   ToolButton.TBPrint,
-                   ToolButton.TBExist,
-                   ToolButton.TBDesktop
+                   ToolButton.Refresh,
+                   ToolButton.Add,
+                   ToolButton.Delete, 
+                   ToolButton.CopyRecord,
+                   ToolButton.Save,
+                   ToolButton.Cancel,
+                   ToolButton.Print,
+                   ToolButton.Close
+                   
                };
         }
         
@@ -492,20 +492,20 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TBPrint:
+                case ToolButton.Print:
 
                     return true;
 
-                case ToolButton.TBSave:
+                case ToolButton.Save:
 
                     return this.DoSave();
 
                 
-                case ToolButton.TBQuery:
+                case ToolButton.Refresh:
 
                     return this.DoQuery();
 
-                case ToolButton.TBDelete:
+                case ToolButton.Delete:
 
                     return this.DoDelete();
 

@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC01
             this.txtNCo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCo.ControlLabel = "NCo";
             this.txtNCo.DisplayOnly = false;
-            this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNCo.ErroCode = 0;
             this.txtNCo.ForceLengthLimit = false;
             this.txtNCo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01
             this.cobNSvcHq.ControlLabel = "NSvcHq";
             this.cobNSvcHq.DisplayOnly = false;
             this.cobNSvcHq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcHq.ErroCode = 0;
             this.cobNSvcHq.LabelWidth = 100;
             this.cobNSvcHq.LanguageColumn = "NSvcHq";
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.txtVBlnClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBlnClass.ControlLabel = "VBlnClass";
             this.txtVBlnClass.DisplayOnly = false;
-            this.txtVBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBlnClass.ErroCode = 0;
             this.txtVBlnClass.ForceLengthLimit = false;
             this.txtVBlnClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01
             this.txtVBlnClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBlnClassDesc.ControlLabel = "VBlnClassDesc";
             this.txtVBlnClassDesc.DisplayOnly = false;
-            this.txtVBlnClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBlnClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBlnClassDesc.ErroCode = 0;
             this.txtVBlnClassDesc.ForceLengthLimit = false;
             this.txtVBlnClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01
             this.numNTaxRate.ControlLabel = "NTaxRate";
             this.numNTaxRate.DecimalPlaces = 2;
             this.numNTaxRate.DisplayOnly = false;
-            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTaxRate.ErroCode = 0;
             this.numNTaxRate.LabelWidth = 100;
             this.numNTaxRate.LanguageColumn = "NTaxRate";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC01
             this.numNTaxRate.TabIndex = 5;
             this.numNTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTaxRate.ThousandSeparator = false;
-            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNTaxRate.Visible = false;
             // 
             // cbVManual
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC01
             this.cbVManual.ControlDataCol = "VManual";
             this.cbVManual.ControlLabel = "VManual";
             this.cbVManual.DisplayOnly = false;
-            this.cbVManual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVManual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVManual.ErroCode = 0;
             this.cbVManual.LabelLeft = true;
             this.cbVManual.LabelWidth = 100;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC01
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "VStop";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ControlLabel = "DStop";
             this.dtcDStop.CustomFormat = "yyyy-MM-dd";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDStop.LabelWidth = 100;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC01
             this.dtcDStop.ShowUpDown = false;
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 8;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDStop.Visible = false;
             // 
             // dtcDtStamp
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -385,7 +385,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 9;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0820

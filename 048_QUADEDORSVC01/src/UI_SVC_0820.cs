@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
+using BlnMasterDataSVCProxy = QUADEDOR.Proxy.BlnMasterDataSVCProxy;
 
 namespace QUADEDOR.SVC01
 {
@@ -32,7 +33,7 @@ namespace QUADEDOR.SVC01
             // Primary Key
             PrimaryKey = "ID";
             // Set STP Style
-            SelectedStyle = STMM.STStyle.TemplateThree;
+            SelectedStyle = STMM.STStyle.STSP;
             HasRetrievePanel = false;
             this.Load += UI_SVC_0820_Load;
 
@@ -43,7 +44,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Exit, ToolButton.Save, ToolButton.Query };
+            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Refresh };
             // Index 0 maps to SelfDefine1 (bill) and index 1 to SelfDefine2 (query) in
             // ToolStripItemClick; keep both in the same order.
             string[][] buttons = new string[2][];
@@ -54,15 +55,15 @@ namespace QUADEDOR.SVC01
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)ToolButton.Query)// 查询按钮
+            if (itemIndex == (int)ToolButton.Refresh)// 查询按钮
             {
                 return DoQuery();
             }
-            else if (itemIndex == (int)ToolButton.SelfDefine1)
+            else if (itemIndex == 91)
             {
                 return DoBill();
             }
-            else if (itemIndex == (int)ToolButton.SelfDefine2)
+            else if (itemIndex == 92)
             {
                 return DoQuery();
             }
@@ -89,7 +90,7 @@ namespace QUADEDOR.SVC01
             string strVINSTCODE = "";
             // Only the returned headquarters id is used; the name and code out-parameters are
             // discarded. nSvcHq stays 0 until this runs, so it must come before DoQuery.
-            nSvcHq = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, ref strVINSTNAME, ref strVINSTCODE);
+            nSvcHq = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, out strVINSTNAME, out strVINSTCODE);
             DoQuery();
 
         }

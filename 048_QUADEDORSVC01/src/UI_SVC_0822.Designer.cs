@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC01
             this.qsQNBlnClass.ControlDataCol = "NBlnClass|VBlnClassText|VBlnClass";
             this.qsQNBlnClass.ControlLabel = "NBlnClass";
             this.qsQNBlnClass.DisplayOnly = false;
-            this.qsQNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsQNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQNBlnClass.ErroCode = 0;
             this.qsQNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNBlnClass.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC01
             this.txtNSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcHq.ControlLabel = "NSvcHq";
             this.txtNSvcHq.DisplayOnly = false;
-            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSvcHq.ErroCode = 0;
             this.txtNSvcHq.ForceLengthLimit = false;
             this.txtNSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.ControlDataCol = "NBlnClass|VBlnClassText|VBlnClass";
             this.qsNBlnClass.ControlLabel = "NBlnClass";
             this.qsNBlnClass.DisplayOnly = false;
-            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNBlnClass.ErroCode = 0;
             this.qsNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBlnClass.IsShowError = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.qsVBillKind.ControlDataCol = "VBillKind|vBillKindText|VBillKind";
             this.qsVBillKind.ControlLabel = "VBillKind";
             this.qsVBillKind.DisplayOnly = false;
-            this.qsVBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVBillKind.ErroCode = 0;
             this.qsVBillKind.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBillKind.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 3;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0822

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.Button;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BlnMasterDataSVCProxy;
@@ -35,7 +34,7 @@ namespace QUADEDOR.SVC01
            loginKey = GetLoginKey<Proxy.BlnMasterDataSVCProxy.LoginKey>();
            // OnlySTSP shows only the query and browse page, so this screen cannot add or edit
            // mappings.
-           this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlySTSP;
+           this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
            this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("vBill");
            this.Load += new EventHandler(UI_SVC_0822_Load);
 
@@ -55,10 +54,10 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                                                                  ToolButton.INQUIRE,
-                                                                  ToolButton.BROWSE,
-                                                                  ToolButton.EXIT,
-                                                                  ToolButton.HELP
+                                                                  ToolButton.Refresh,
+                                                                  ToolButton.Browse,
+                                                                  ToolButton.Close,
+                                                                  ToolButton.Help
                                                                 };
         }
 
@@ -75,7 +74,7 @@ namespace QUADEDOR.SVC01
 
             switch (tBtn)
             {
-                case ToolButton.INQUIRE:
+                case ToolButton.Refresh:
                     {
                         return DoQuery();
                     }
@@ -110,7 +109,7 @@ namespace QUADEDOR.SVC01
                 BindingList<Proxy.BlnMasterDataSVCProxy.VendorBalanceToBill> bl = new BindingList<Proxy.BlnMasterDataSVCProxy.VendorBalanceToBill>();
                 // The out parameter replaces this list, so the instance created above is never
                 // what gets bound.
-                result = client.GetVdrBlnClassToBillList(nBlnClass, nSvcHq, out bl, loginKey);
+                result = client.GetVdrBlnClassToBillList(nBlnClass, nSvcHq, ref bl, loginKey);
                 // On a failed call the grid keeps its previous rows and false goes back to the
                 // caller.
                 if (result)

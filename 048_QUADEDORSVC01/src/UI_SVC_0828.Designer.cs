@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "Id";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(160, 27);
             this.dtcDtStamp.TabIndex = 4;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // qsNInvcClass
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.ControlDataCol = "NMainid|VInvcClassName|VInvcClass";
             this.qsNInvcClass.ControlLabel = "NInvcClass";
             this.qsNInvcClass.DisplayOnly = false;
-            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNInvcClass.ErroCode = 0;
             this.qsNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcClass.IsShowError = true;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC01
             this.qsNDlr.ControlDataCol = "NDlr|VDlrName|VDlr";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC01
             this.numNRate.ControlLabel = "税率1";
             this.numNRate.DecimalPlaces = 2;
             this.numNRate.DisplayOnly = false;
-            this.numNRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRate.ErroCode = 0;
             this.numNRate.Increment = new decimal(new int[] {
             1,
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC01
             this.numNRate.TabIndex = 7;
             this.numNRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRate.ThousandSeparator = false;
-            this.numNRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_0828
             // 

@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC01
             this.PrimaryKey = "ID";
 
             //单身的显示类型
-            this.SelectedStyle = STStyle.Pattern1;//pattern1是 弹窗修改，并且有浏览页。
+            this.SelectedStyle = STStyle.STSP;//pattern1是 弹窗修改，并且有浏览页。
 
             //设置是否显示查询Panel
             this.HasRetrievePanel = false;
@@ -89,8 +89,8 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonCreate,ToolButton.buttonDelete,ToolButton.buttonRefresh,
-                ToolButton.buttonCopy,ToolButton.buttonSave,ToolButton.buttonRetrieve,ToolButton.buttonPrint,ToolButton.buttonExit,ToolButton.buttonPrintList};
+            this.CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Delete,ToolButton.Refresh,
+                ToolButton.CopyRecord,ToolButton.Save,ToolButton.Refresh,ToolButton.Print,ToolButton.Close,ToolButton.Print};
             this.SelfDefineButtons = new string[][] {
                 new string[] {"ImportFromExcel"}//导入
             };
@@ -103,11 +103,11 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
                 default:
                     // Self-defined buttons come through the default branch. This form treats index
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC01
 
                     // The rate column is shown with two fixed decimals, the same as
                     // numNRate.DecimalPlaces on the edit panel.
-                    this.dgvSTSPBrowse.SetColumnFormatNumber2Fix(new string[] { "nrate" });
+                    this.dgvSTSPBrowse.SetColumnFormatCurrency(2, new string[] { "nrate" });
                 }
             }
             return bSuccess;

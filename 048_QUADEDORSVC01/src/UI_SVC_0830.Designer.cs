@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = ((short)(0));
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.ByteStringValid;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             this.txtID.Visible = false;
             // 
             // txtNCo
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC01
             this.txtNCo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCo.ControlLabel = "NCo";
             this.txtNCo.DisplayOnly = false;
-            this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNCo.ErroCode = ((short)(0));
             this.txtNCo.ForceLengthLimit = false;
             this.txtNCo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.txtNCo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNCo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNCo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNCo.validType = SOLRIFEN.UI.UserControls.ValidType.ByteStringValid;
+            this.txtNCo.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             this.txtNCo.Visible = false;
             // 
             // txtVInvcClass
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInvcClass.ControlLabel = "VInvcClass";
             this.txtVInvcClass.DisplayOnly = false;
-            this.txtVInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVInvcClass.ErroCode = ((short)(0));
             this.txtVInvcClass.ForceLengthLimit = false;
             this.txtVInvcClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvcClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvcClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.ByteStringValid;
+            this.txtVInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // txtVInvcClassDesc
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInvcClassDesc.ControlLabel = "VInvcClassDesc";
             this.txtVInvcClassDesc.DisplayOnly = false;
-            this.txtVInvcClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVInvcClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVInvcClassDesc.ErroCode = ((short)(0));
             this.txtVInvcClassDesc.ForceLengthLimit = false;
             this.txtVInvcClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcClassDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvcClassDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvcClassDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvcClassDesc.validType = SOLRIFEN.UI.UserControls.ValidType.ByteStringValid;
+            this.txtVInvcClassDesc.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // cobVMakeMode
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01
             this.cobVMakeMode.ControlLabel = "VMakeMode";
             this.cobVMakeMode.DisplayOnly = false;
             this.cobVMakeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMakeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVMakeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMakeMode.ErroCode = ((short)(0));
             this.cobVMakeMode.LabelWidth = 100;
             this.cobVMakeMode.LanguageColumn = "VMakeMode";
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01
             this.cobVMakeMode.Size = new System.Drawing.Size(232, 27);
             this.cobVMakeMode.TabIndex = 4;
             this.cobVMakeMode.TabStop = false;
-            this.cobVMakeMode.validType = SOLRIFEN.UI.UserControls.ValidType.ByteStringValid;
+            this.cobVMakeMode.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // numNTaxRate
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
             this.numNTaxRate.ControlLabel = "NTaxRate";
             this.numNTaxRate.DecimalPlaces = 2;
             this.numNTaxRate.DisplayOnly = false;
-            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTaxRate.ErroCode = ((short)(0));
             this.numNTaxRate.LabelWidth = 100;
             this.numNTaxRate.LanguageColumn = "NTaxRate";
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01
             this.numNTaxRate.TabIndex = 5;
             this.numNTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTaxRate.ThousandSeparator = false;
-            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.FloatValid;
+            this.numNTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDtStamp
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = ((short)(0));
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 6;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0830

@@ -31,7 +31,7 @@ namespace QUADEDOR.SVC01
             // 主健列
             // 查询皮肤
             PrimaryKey = "ID";//数据库主键
-            SelectedStyle = STStyle.ST01;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
 
             Load += UI_SVC_0830_Load;
@@ -43,7 +43,7 @@ namespace QUADEDOR.SVC01
             // operators who are not in the local company keep this empty grid.
             var list = new BindingList<ServiceInvoiceClass>();
             dgvSTSPBrowse.SetDataSource<ServiceInvoiceClass>("DO_VendorInvoiceClass", list);
-            dgvSTSPBrowse.SetColumnFormatNumber2Fix("NTaxRate");
+            dgvSTSPBrowse.SetColumnFormatCurrency(2, "NTaxRate");
         }
         /// <summary>
         /// 维护每个界面之间的关系及获取基本参数
@@ -52,7 +52,7 @@ namespace QUADEDOR.SVC01
         {
             // 勾除公共按钮
             CommonButtons = new[]
-                                { ToolButton.Save, ToolButton.Query, ToolButton.Print, ToolButton.Export, ToolButton.Close };
+                                { ToolButton.Save, ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
             //设置权限按钮
             SelfDefineButtons = new string[][]
                 {
@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC01
                     // source, as in MyInit.
                     dgvSTSPBrowse.ChangeToComboBoxCell("vMakeMode", "SVCINVCMODE");
                     dgvSTSPBrowse.SetDataSource("DO_VendorInvoiceClass", list);
-                    dgvSTSPBrowse.SetColumnFormatNumber2Fix("NTaxRate");
+                    dgvSTSPBrowse.SetColumnFormatCurrency(2, "NTaxRate");
                 }
             }
             return valid;

@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC01
             this.qsQNInvcClass.ControlDataCol = "NInvcClass|VInvcClassText|VInvcClass";
             this.qsQNInvcClass.ControlLabel = "NInvcClass";
             this.qsQNInvcClass.DisplayOnly = false;
-            this.qsQNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsQNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQNInvcClass.ErroCode = 0;
             this.qsQNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNInvcClass.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC01
             this.qsQNInvcClass.Size = new System.Drawing.Size(369, 27);
             this.qsQNInvcClass.SubordinateLength = 163;
             this.qsQNInvcClass.TabIndex = 1;
-            this.qsQNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.qsQNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtID
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.txtID.Visible = false;
             // 
             // qsNInvcClass
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.ControlDataCol = "NInvcClass|VInvcClassText|VInvcClass";
             this.qsNInvcClass.ControlLabel = "NInvcClass";
             this.qsNInvcClass.DisplayOnly = false;
-            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNInvcClass.ErroCode = 0;
             this.qsNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcClass.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.SubordinateLength = 163;
             this.qsNInvcClass.TabIndex = 1;
             this.qsNInvcClass.TabStop = false;
-            this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNBlnClass
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.ControlDataCol = "NBlnClass|VBlnClassText|VBlnClass";
             this.qsNBlnClass.ControlLabel = "NBlnClass";
             this.qsNBlnClass.DisplayOnly = false;
-            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.qsNBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBlnClass.ErroCode = 0;
             this.qsNBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBlnClass.IsShowError = true;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01
             this.qsNBlnClass.SubordinateLength = 163;
             this.qsNBlnClass.TabIndex = 2;
             this.qsNBlnClass.TabStop = false;
-            this.qsNBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.qsNBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDsTtamp
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01
             this.dtcDsTtamp.ControlLabel = "DTstamp";
             this.dtcDsTtamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDsTtamp.DisplayOnly = false;
-            this.dtcDsTtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.dtcDsTtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDsTtamp.ErroCode = 0;
             this.dtcDsTtamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDsTtamp.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
             this.dtcDsTtamp.ShowUpDown = false;
             this.dtcDsTtamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDsTtamp.TabIndex = 3;
-            this.dtcDsTtamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDsTtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDsTtamp.Visible = false;
             // 
             // UI_SVC_0832

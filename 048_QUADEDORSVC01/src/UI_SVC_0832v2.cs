@@ -25,7 +25,7 @@ namespace QUADEDOR.SVC01
             // The login key must be read before the bindings below and every query, which all take
             // values from it.
             loginKey = GetLoginKey<BlnMasterDataSVCProxy.LoginKey>();
-            this.SelectedStyle = STMM.STStyle.Browse;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("vBalanceClass");
             this.Load += UI_SVC_0832_Load;
@@ -48,10 +48,10 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.tbRetrieve,
-                ToolButton.tbExit,
-                ToolButton.tbInquire,
-                ToolButton.tbPreview
+                ToolButton.Refresh,
+                ToolButton.Close,
+                ToolButton.Refresh,
+                ToolButton.Preview
             };
 
            
@@ -63,7 +63,7 @@ namespace QUADEDOR.SVC01
             ToolButton openuiSTDP = (ToolButton)itemIndex;
             // Any toolbar button other than Retrieve reports success without running a query, so
             // only Retrieve depends on the service call.
-            return openuiSTDP != ToolButton.tbRetrieve || DoQuery();           
+            return openuiSTDP != ToolButton.Refresh || DoQuery();           
         }
 
 

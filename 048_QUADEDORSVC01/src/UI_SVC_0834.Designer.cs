@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanUpdate;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtVInvcItem
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItem.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInvcItem.ControlLabel = "VInvcItem";
             this.txtVInvcItem.DisplayOnly = false;
-            this.txtVInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Updated;
+            this.txtVInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInvcItem.ErroCode = 0;
             this.txtVInvcItem.ForceLengthLimit = false;
             this.txtVInvcItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItem.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvcItem.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvcItem.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVInvcItemDesc
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItemDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInvcItemDesc.ControlLabel = "VInvcItemDesc";
             this.txtVInvcItemDesc.DisplayOnly = false;
-            this.txtVInvcItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Updated;
+            this.txtVInvcItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInvcItemDesc.ErroCode = 0;
             this.txtVInvcItemDesc.ForceLengthLimit = false;
             this.txtVInvcItemDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC01
             this.txtVInvcItemDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInvcItemDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInvcItemDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInvcItemDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVInvcItemDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNInvcClass
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.ControlDataCol = "NInvcClass|VInvcClassText|VInvcClass";
             this.qsNInvcClass.ControlLabel = "NInvcClass";
             this.qsNInvcClass.DisplayOnly = false;
-            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Updated;
+            this.qsNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNInvcClass.ErroCode = 0;
             this.qsNInvcClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcClass.IsShowError = true;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcClass.SubordinateLength = 163;
             this.qsNInvcClass.TabIndex = 3;
             this.qsNInvcClass.TabStop = false;
-            this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDtStamp
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanUpdate;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 4;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0834

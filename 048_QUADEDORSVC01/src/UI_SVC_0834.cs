@@ -27,7 +27,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             loginKey = this.GetLoginKey<LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlySelf;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             this.Text = LabelText.GetFormLayoutControlText("vBillItem");
 
@@ -48,7 +48,7 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             // 指定要啟作用的按鈕(common button)
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Browse, ToolButton.Add, ToolButton.Clear };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Browse, ToolButton.Add, ToolButton.Refresh };
             // 指定所有特殊按鈕(self define button)
             this.SelfDefineButtons = new string[][]
             {
@@ -61,7 +61,7 @@ namespace QUADEDOR.SVC01
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
             }
             // Index 91 is checked after the switch, so any button that the switch does not handle

@@ -31,7 +31,7 @@ namespace QUADEDOR.SVC01
             // The login key has to be read before the selector bindings below, which pass its
             // company id and language code.
             loginKey = this.GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.OnlyMaintain;
+            SelectedStyle = STStyle.STSP;
             this.Text = LabelText.GetFormLayoutControlText("vBalanceItem");
             this.Load += new EventHandler(UI_SVC_0836_Load);
 
@@ -53,8 +53,8 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                 ToolButton.buttonRetrieve,
-                ToolButton.buttonExit, ToolButton.buttonAdd, ToolButton.buttonSave}; ;
+                 ToolButton.Refresh,
+                ToolButton.Close, ToolButton.Add, ToolButton.Save}; ;
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC01
             // The index is taken to be a ToolButton value.
             ToolButton button = (ToolButton)itemIndex;
 
-            if (button == ToolButton.buttonRetrieve)
+            if (button == ToolButton.Refresh)
             {
                 return DoQuery();
             }
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01
             this.qsQNInvcItem.ControlDataCol = "NInvcItem|VInvcItemText|VInvcItem";
             this.qsQNInvcItem.ControlLabel = "NInvcItem";
             this.qsQNInvcItem.DisplayOnly = false;
-            this.qsQNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsQNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsQNInvcItem.ErroCode = 0;
             this.qsQNInvcItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQNInvcItem.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01
             this.qsQNInvcItem.Size = new System.Drawing.Size(372, 27);
             this.qsQNInvcItem.SubordinateLength = 163;
             this.qsQNInvcItem.TabIndex = 1;
-            this.qsQNInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.RequireField;
+            this.qsQNInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtID
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC01
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.RequireField;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.txtID.Visible = false;
             // 
             // txtNInvcClass
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01
             this.txtNInvcClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNInvcClass.ControlLabel = "NInvcClass";
             this.txtNInvcClass.DisplayOnly = false;
-            this.txtNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNInvcClass.ErroCode = 0;
             this.txtNInvcClass.ForceLengthLimit = false;
             this.txtNInvcClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01
             this.txtNInvcClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNInvcClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNInvcClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.RequireField;
+            this.txtNInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.txtNInvcClass.Visible = false;
             // 
             // qsNInvcItem
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcItem.ControlDataCol = "NInvcItem|VInvcItemText|VInvcItem";
             this.qsNInvcItem.ControlLabel = "NInvcItem";
             this.qsNInvcItem.DisplayOnly = false;
-            this.qsNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNInvcItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNInvcItem.ErroCode = 0;
             this.qsNInvcItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInvcItem.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01
             this.qsNInvcItem.SubordinateLength = 163;
             this.qsNInvcItem.TabIndex = 2;
             this.qsNInvcItem.TabStop = false;
-            this.qsNInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.RequireField;
+            this.qsNInvcItem.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVBlnItem
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC01
             this.qsVBlnItem.ControlDataCol = "VBlnItem|VBlnItemText|VBlnItem";
             this.qsVBlnItem.ControlLabel = "VBlnItem";
             this.qsVBlnItem.DisplayOnly = false;
-            this.qsVBlnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsVBlnItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVBlnItem.ErroCode = 0;
             this.qsVBlnItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBlnItem.IsShowError = true;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC01
             this.qsVBlnItem.SubordinateLength = 163;
             this.qsVBlnItem.TabIndex = 3;
             this.qsVBlnItem.TabStop = false;
-            this.qsVBlnItem.validType = SOLRIFEN.UI.UserControls.ValidType.RequireField;
+            this.qsVBlnItem.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcDtStamp
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ControlLabel = "DtStamp";
             this.dtcDtStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDtStamp.LabelWidth = 100;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC01
             this.dtcDtStamp.ShowUpDown = false;
             this.dtcDtStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtStamp.TabIndex = 4;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeField;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // UI_SVC_0836

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -41,7 +42,7 @@ namespace QUADEDOR.SVC01
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.None;
+            this.SelectedStyle = STStyle.STSP;
             this.MaintainContainer.FirstFocusControl = this.txtSVCArea;
             // Focus runs from the area code field to the stop checkbox in the maintain panel.
             this.MaintainContainer.LastFocusControl = this.cbStop;
@@ -56,14 +57,14 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonNew, 
-                ToolButton.buttonSave, 
-                ToolButton.buttonDelete, 
-                ToolButton.buttonAdd, 
-                ToolButton.buttonMultiLanguage, 
-                ToolButton.buttonQuery, 
-                ToolButton.buttonPreview, 
-                ToolButton.buttonPrint 
+                ToolButton.Add, 
+                ToolButton.Save, 
+                ToolButton.Delete, 
+                ToolButton.Add, 
+                ToolButton.MultiLanguage, 
+                ToolButton.Refresh, 
+                ToolButton.Preview, 
+                ToolButton.Print 
             };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "SvcAreatoProduct" }, 
@@ -81,19 +82,19 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.buttonAdd:
+                    case ToolButton.Add:
                         result = this.DoAdd();
                         break;
 
-                    case ToolButton.buttonQuery:
+                    case ToolButton.Refresh:
                         result = this.DoRetrieve();
                         break;
 
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         result = this.DoSave();
                         break;
 
-                    case ToolButton.buttonMultiLanguage:
+                    case ToolButton.MultiLanguage:
                         result = this.DoMultiLanguage();
                         break;
 
@@ -520,7 +521,7 @@ namespace QUADEDOR.SVC01
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID#";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -547,7 +548,7 @@ namespace QUADEDOR.SVC01
             this.txtSVCArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSVCArea.ControlLabel = "服务域代码#";
             this.txtSVCArea.DisplayOnly = false;
-            this.txtSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCArea.ErroCode = 0;
             this.txtSVCArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCArea.LabelWidth = 100;
@@ -573,7 +574,7 @@ namespace QUADEDOR.SVC01
             this.txtSVCAreaName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSVCAreaName.ControlLabel = "服务域名称#";
             this.txtSVCAreaName.DisplayOnly = false;
-            this.txtSVCAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCAreaName.ErroCode = 0;
             this.txtSVCAreaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCAreaName.LabelWidth = 100;
@@ -598,7 +599,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "停用日期#";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -613,7 +614,7 @@ namespace QUADEDOR.SVC01
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 7;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbStop
             // 
@@ -621,7 +622,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "停用标识#";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -632,7 +633,7 @@ namespace QUADEDOR.SVC01
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(120, 27);
             this.cbStop.TabIndex = 8;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.NullValidator;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobNSVCHq
             // 
@@ -644,7 +645,7 @@ namespace QUADEDOR.SVC01
             this.cobNSVCHq.ControlLabel = "服务总部1";
             this.cobNSVCHq.DisplayOnly = false;
             this.cobNSVCHq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSVCHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSVCHq.ErroCode = 0;
             this.cobNSVCHq.LabelWidth = 100;
             this.cobNSVCHq.LanguageColumn = "NSVCHq";
@@ -657,7 +658,7 @@ namespace QUADEDOR.SVC01
             this.cobNSVCHq.Size = new System.Drawing.Size(232, 27);
             this.cobNSVCHq.TabIndex = 4;
             this.cobNSVCHq.TabStop = false;
-            this.cobNSVCHq.validType = SOLRIFEN.UI.UserControls.ValidType.NullValidator;
+            this.cobNSVCHq.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNOprt
             // 
@@ -666,7 +667,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprt.ControlDataCol = "NOprt|VOprtName|VOprtCode";
             this.qsNOprt.ControlLabel = "操作员1";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -683,7 +684,7 @@ namespace QUADEDOR.SVC01
             this.qsNOprt.SubordinateLength = 163;
             this.qsNOprt.TabIndex = 9;
             this.qsNOprt.TabStop = false;
-            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NullValidator;
+            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_0911
             // 

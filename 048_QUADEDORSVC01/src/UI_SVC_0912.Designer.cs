@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC01
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "品牌#";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC01
             this.qsBrand1.ControlDataCol = "NBRAND|VBRANDNME|VBRAND";
             this.qsBrand1.ControlLabel = "品牌#";
             this.qsBrand1.DisplayOnly = false;
-            this.qsBrand1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsBrand1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrand1.ErroCode = 0;
             this.qsBrand1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand1.IsShowError = true;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域#";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea1.ControlLabel = "服务域#";
             this.cobSvcArea1.DisplayOnly = false;
             this.cobSvcArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobSvcArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea1.ErroCode = 0;
             this.cobSvcArea1.LabelWidth = 100;
             this.cobSvcArea1.LanguageColumn = "NSVCAREA";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC01
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Grid;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC01
 {
@@ -110,14 +110,14 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonDelete,
-                ToolButton.buttonCommit,
-                ToolButton.buttonNew,                
-                ToolButton.buttonSearch,
-                ToolButton.buttonExit,
-                ToolButton.buttonCancel,
-                ToolButton.buttonCreate,
-                ToolButton.buttonDeleteMuti
+                ToolButton.Delete,
+                ToolButton.Submit,
+                ToolButton.Add,                
+                ToolButton.Refresh,
+                ToolButton.Close,
+                ToolButton.Cancel,
+                ToolButton.Add,
+                ToolButton.Delete
             };
         }
         /// <summary>
@@ -131,15 +131,15 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.buttonSearch:
+                    case ToolButton.Refresh:
                         result = DoRetrieve();
                         break;
 
-                    case ToolButton.buttonCommit:
+                    case ToolButton.Submit:
                         result = DoSave();
                         break;
 
-                    case ToolButton.buttonDelete:
+                    case ToolButton.Delete:
                         result = DoDelete();
                         break;
                 }

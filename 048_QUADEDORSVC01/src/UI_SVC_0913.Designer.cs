@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.ControlLabel = "服务域#";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotCare;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 2;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsPerson
             //
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC01
             this.qsPerson.ControlDataCol = "|";
             this.qsPerson.ControlLabel = "人员#";
             this.qsPerson.DisplayOnly = false;
-            this.qsPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotCare;
+            this.qsPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPerson.ErroCode = 0;
             this.qsPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPerson.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC01
             this.qsPerson.Size = new System.Drawing.Size(286, 27);
             this.qsPerson.SubordinateLength = 100;
             this.qsPerson.TabIndex = 3;
-            this.qsPerson.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsPerson.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobSvcArea1
             //
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea1.ControlLabel = "服务域#";
             this.cobSvcArea1.DisplayOnly = false;
             this.cobSvcArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobSvcArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea1.ErroCode = 0;
             this.cobSvcArea1.LabelWidth = 100;
             this.cobSvcArea1.LanguageColumn = "NSVCAREA";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea1.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea1.TabIndex = 5;
             this.cobSvcArea1.TabStop = false;
-            this.cobSvcArea1.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.cobSvcArea1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
 
             // 
             // qsPerson1
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01
             this.qsPerson1.ControlDataCol = "NPERSON|VPERSONNAME|VPERSONCODE";
             this.qsPerson1.ControlLabel = "人员#";
             this.qsPerson1.DisplayOnly = false;
-            this.qsPerson1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsPerson1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsPerson1.ErroCode = 0;
             this.qsPerson1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPerson1.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01
             this.qsPerson1.SubordinateLength = 100;
             this.qsPerson1.TabIndex = 6;
             this.qsPerson1.TabStop = false;
-            this.qsPerson1.validType = SOLRIFEN.UI.UserControls.ValidType.NonValid;
+            this.qsPerson1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
 
             // 
             // UI_SVC_0913

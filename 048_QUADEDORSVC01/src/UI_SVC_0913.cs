@@ -32,7 +32,7 @@ namespace QUADEDOR.SVC01
         {
             // The base form uses the ID column as the row key.
             base.PrimaryKey = "ID";
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Browse;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             #region RetrieveContainer相关设置
             RetrieveContainer.FirstFocusControl = this.cobSvcArea;
@@ -111,13 +111,13 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.NewLine,
-                SOLRIFEN.UI.Common.ToolButton.Rowcopy,
-                SOLRIFEN.UI.Common.ToolButton.ResetRow,
-                SOLRIFEN.UI.Common.ToolButton.BrowseFilter
+                SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Filter
             };
         }
         protected override bool ToolStripItemClick(int toolIndex)
@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC01
                 switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
                 {
                     //查询
-                    case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                    case SOLRIFEN.UI.Common.ToolButton.Refresh:
                         success = DoRetrieve();
                         break;
                     //保存

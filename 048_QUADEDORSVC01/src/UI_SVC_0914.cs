@@ -11,6 +11,7 @@ namespace QUADEDOR.SVC01
     using System.Windows.Forms;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
+    using GuaranteeStandardSVCProxy = QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 
     public class UI_SVC_0914 : DGMF
     {
@@ -94,7 +95,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.tbnSave, ToolButton.tbnQuery, ToolButton.tbnClose };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>
@@ -108,10 +109,10 @@ namespace QUADEDOR.SVC01
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.tbnQuery:
+                    case ToolButton.Refresh:
                         return this.DoQuery();
 
-                    case ToolButton.tbnSave:
+                    case ToolButton.Save:
                         return this.DoSave();
                 }
             }

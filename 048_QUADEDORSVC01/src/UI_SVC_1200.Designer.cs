@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停止使用的日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RecordNull;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 1;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTypeString;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOPRTORCODE|VOPRTORNAME";
             this.qsNOPRTOR.ControlLabel = "设置停止使用的操作人员ID1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RecordNull;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC01
             this.qsNOPRTOR.SubordinateLength = 109;
             this.qsNOPRTOR.TabIndex = 2;
             this.qsNOPRTOR.TabStop = false;
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSTOP
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停止使用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 3;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtqVRPTITEM
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC01
             this.txtqVRPTITEM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtqVRPTITEM.ControlLabel = "工位代码1";
             this.txtqVRPTITEM.DisplayOnly = false;
-            this.txtqVRPTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.txtqVRPTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtqVRPTITEM.ErroCode = 0;
             this.txtqVRPTITEM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtqVRPTITEM.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
             this.cbVALTERABLE.ControlDataCol = "VALTERABLE";
             this.cbVALTERABLE.ControlLabel = "修改标识1";
             this.cbVALTERABLE.DisplayOnly = false;
-            this.cbVALTERABLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.cbVALTERABLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVALTERABLE.ErroCode = 0;
             this.cbVALTERABLE.LabelLeft = true;
             this.cbVALTERABLE.LabelWidth = 60;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01
             this.cbVALTERABLE.Name = "cbVALTERABLE";
             this.cbVALTERABLE.Size = new System.Drawing.Size(80, 27);
             this.cbVALTERABLE.TabIndex = 7;
-            this.cbVALTERABLE.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.cbVALTERABLE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRPTITEM
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC01
             this.txtVRPTITEM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRPTITEM.ControlLabel = "工位代码1";
             this.txtVRPTITEM.DisplayOnly = false;
-            this.txtVRPTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRPTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRPTITEM.ErroCode = 0;
             this.txtVRPTITEM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRPTITEM.LabelWidth = 60;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC01
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "工位代码1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 60;
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC01
             this.txtVREMARK.ControlDataCol = "VREMARK";
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.ForceLengthLimit = false;
             this.txtVREMARK.LabelWidth = 50;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SVC01
             this.txtVREMARK.SelectionStart = 0;
             this.txtVREMARK.Size = new System.Drawing.Size(694, 63);
             this.txtVREMARK.TabIndex = 9;
-            this.txtVREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.txtVREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVEHICLECLASS
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSCODE|VVEHICLECLASSNAME";
             this.qsNVEHICLECLASS.ControlLabel = "应用领域1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.Size = new System.Drawing.Size(231, 27);
             this.qsNVEHICLECLASS.SubordinateLength = 0;
             this.qsNVEHICLECLASS.TabIndex = 7;
-            this.qsNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.qsNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNPLATFORM
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC01
             this.qsNPLATFORM.ControlDataCol = "NPLATFORM|VPLATFORMNAME|VPLATFORMCODE";
             this.qsNPLATFORM.ControlLabel = "产品平台1";
             this.qsNPLATFORM.DisplayOnly = false;
-            this.qsNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.qsNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPLATFORM.ErroCode = 0;
             this.qsNPLATFORM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPLATFORM.IsShowError = true;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC01
             this.qsNPLATFORM.Size = new System.Drawing.Size(231, 27);
             this.qsNPLATFORM.SubordinateLength = 0;
             this.qsNPLATFORM.TabIndex = 8;
-            this.qsNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.qsNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVUNIT
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC01
             this.qsVUNIT.ControlDataCol = "NUNIT|VUNITNAME|VUNITNAME";
             this.qsVUNIT.ControlLabel = "单位1";
             this.qsVUNIT.DisplayOnly = false;
-            this.qsVUNIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EveryTime;
+            this.qsVUNIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVUNIT.ErroCode = 0;
             this.qsVUNIT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVUNIT.IsShowError = true;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC01
             this.qsVUNIT.Size = new System.Drawing.Size(146, 27);
             this.qsVUNIT.SubordinateLength = 0;
             this.qsVUNIT.TabIndex = 5;
-            this.qsVUNIT.validType = SOLRIFEN.UI.UserControls.ValidType.StringType;
+            this.qsVUNIT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1200
             // 

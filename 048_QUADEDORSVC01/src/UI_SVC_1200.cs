@@ -1,5 +1,3 @@
-using SOLRIFEN.UI.Common.General;
-using SOLRIFEN.UI.Common.I.Reports;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
@@ -12,6 +10,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultStdSVCProxy;
 using QUADEDOR.SVCCommon;
+using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01
 {
@@ -33,7 +33,7 @@ namespace QUADEDOR.SVC01
 
         private void MyInit()
         {
-            base.SelectedStyle = STMM.STStyle.MaintenanceButtonsRight;
+            base.SelectedStyle = STMM.STStyle.STSP;
 
             base.PrimaryKey = "ID";
 
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Query, ToolButton.Delete, ToolButton.New, ToolButton.Modify, ToolButton.Save, ToolButton.Export, ToolButton.Close, ToolButton.DataImport};
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.Delete, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Import};
             string[][] extraButton = new string[][] { 
                 new string[] {"HoursSublist"}
             };

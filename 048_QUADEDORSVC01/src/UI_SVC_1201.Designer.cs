@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC01
             this.txtqVRPTITEM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtqVRPTITEM.ControlLabel = "工位代码1";
             this.txtqVRPTITEM.DisplayOnly = false;
-            this.txtqVRPTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtqVRPTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtqVRPTITEM.ErroCode = 0;
             this.txtqVRPTITEM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtqVRPTITEM.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC01
             this.qsqNVEHICLECLASS.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSCODE|VVEHICLECLASSNAME";
             this.qsqNVEHICLECLASS.ControlLabel = "应用领域1";
             this.qsqNVEHICLECLASS.DisplayOnly = false;
-            this.qsqNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsqNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsqNVEHICLECLASS.ErroCode = 0;
             this.qsqNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsqNVEHICLECLASS.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC01
             this.qsqNPLATFORM.ControlDataCol = "NPLATFORM|VPLATFORMNAME|VPLATFORMCODE";
             this.qsqNPLATFORM.ControlLabel = "产品平台1";
             this.qsqNPLATFORM.DisplayOnly = false;
-            this.qsqNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsqNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsqNPLATFORM.ErroCode = 0;
             this.qsqNPLATFORM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsqNPLATFORM.IsShowError = true;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTARTDATE.ControlDataCol = "DSTARTDATE";
             this.dtcDSTARTDATE.ControlLabel = "启用日期1";
             this.dtcDSTARTDATE.DisplayOnly = false;
-            this.dtcDSTARTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDSTARTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTARTDATE.ErroCode = 0;
             this.dtcDSTARTDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTARTDATE.LabelWidth = 70;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC01
             this.dtcDSTARTDATE.ShowUpDown = false;
             this.dtcDSTARTDATE.Size = new System.Drawing.Size(202, 27);
             this.dtcDSTARTDATE.TabIndex = 0;
-            this.dtcDSTARTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTARTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbFIXEDNMANHOURS
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC01
             this.cbFIXEDNMANHOURS.ControlDataCol = "FIXEDNMANHOURS";
             this.cbFIXEDNMANHOURS.ControlLabel = "固定工时费标识1";
             this.cbFIXEDNMANHOURS.DisplayOnly = false;
-            this.cbFIXEDNMANHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbFIXEDNMANHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFIXEDNMANHOURS.ErroCode = 0;
             this.cbFIXEDNMANHOURS.LabelLeft = true;
             this.cbFIXEDNMANHOURS.LabelWidth = 100;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC01
             this.txtVALTERABLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVALTERABLE.ControlLabel = "工位代码1";
             this.txtVALTERABLE.DisplayOnly = false;
-            this.txtVALTERABLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVALTERABLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVALTERABLE.ErroCode = 0;
             this.txtVALTERABLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVALTERABLE.LabelWidth = 70;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC01
             this.qsNVEHICLECLASS.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSNAME|VVEHICLECLASSCODE";
             this.qsNVEHICLECLASS.ControlLabel = "应用领域1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC01
             this.qsNPLATFORM.ControlDataCol = "NPLATFORM|VPLATFORMNAME|VPLATFORMCODE";
             this.qsNPLATFORM.ControlLabel = "产品平台1";
             this.qsNPLATFORM.DisplayOnly = false;
-            this.qsNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNPLATFORM.ErroCode = 0;
             this.qsNPLATFORM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPLATFORM.IsShowError = true;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC01
             this.numNMANHOURSTANDARD.ControlLabel = "新工时标准1";
             this.numNMANHOURSTANDARD.DecimalPlaces = 0;
             this.numNMANHOURSTANDARD.DisplayOnly = false;
-            this.numNMANHOURSTANDARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMANHOURSTANDARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMANHOURSTANDARD.ErroCode = 0;
             this.numNMANHOURSTANDARD.LabelWidth = 100;
             this.numNMANHOURSTANDARD.LanguageColumn = "NMANHOURSTANDARD";
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC01
             this.numNMANHOURSTANDARD.TabIndex = 8;
             this.numNMANHOURSTANDARD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMANHOURSTANDARD.ThousandSeparator = false;
-            this.numNMANHOURSTANDARD.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNMANHOURSTANDARD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMANHAURFEE
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC01
             this.numNMANHAURFEE.ControlLabel = "工时费1";
             this.numNMANHAURFEE.DecimalPlaces = 0;
             this.numNMANHAURFEE.DisplayOnly = false;
-            this.numNMANHAURFEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNMANHAURFEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMANHAURFEE.ErroCode = 0;
             this.numNMANHAURFEE.LabelWidth = 100;
             this.numNMANHAURFEE.LanguageColumn = "NMANHAURFEE";
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC01
             this.numNMANHAURFEE.TabStop = false;
             this.numNMANHAURFEE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMANHAURFEE.ThousandSeparator = false;
-            this.numNMANHAURFEE.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNMANHAURFEE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numAPPENDNMANHOURS
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC01
             this.numAPPENDNMANHOURS.ControlLabel = "追加工时1";
             this.numAPPENDNMANHOURS.DecimalPlaces = 0;
             this.numAPPENDNMANHOURS.DisplayOnly = false;
-            this.numAPPENDNMANHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numAPPENDNMANHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAPPENDNMANHOURS.ErroCode = 0;
             this.numAPPENDNMANHOURS.LabelWidth = 100;
             this.numAPPENDNMANHOURS.LanguageColumn = "APPENDNMANHOURS";
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC01
             this.numAPPENDNMANHOURS.TabIndex = 10;
             this.numAPPENDNMANHOURS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAPPENDNMANHOURS.ThousandSeparator = false;
-            this.numAPPENDNMANHOURS.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numAPPENDNMANHOURS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNHOURSTANDARD
             // 
@@ -473,7 +473,7 @@ namespace QUADEDOR.SVC01
             this.numNHOURSTANDARD.ControlLabel = "工时标准1";
             this.numNHOURSTANDARD.DecimalPlaces = 0;
             this.numNHOURSTANDARD.DisplayOnly = false;
-            this.numNHOURSTANDARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNHOURSTANDARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNHOURSTANDARD.ErroCode = 0;
             this.numNHOURSTANDARD.LabelWidth = 70;
             this.numNHOURSTANDARD.LanguageColumn = "NHOURSTANDARD";
@@ -496,7 +496,7 @@ namespace QUADEDOR.SVC01
             this.numNHOURSTANDARD.TabStop = false;
             this.numNHOURSTANDARD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNHOURSTANDARD.ThousandSeparator = false;
-            this.numNHOURSTANDARD.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNHOURSTANDARD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNNEWMANHAURFEE
             // 
@@ -505,7 +505,7 @@ namespace QUADEDOR.SVC01
             this.numNNEWMANHAURFEE.ControlLabel = "新工时费1";
             this.numNNEWMANHAURFEE.DecimalPlaces = 0;
             this.numNNEWMANHAURFEE.DisplayOnly = false;
-            this.numNNEWMANHAURFEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNNEWMANHAURFEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNNEWMANHAURFEE.ErroCode = 0;
             this.numNNEWMANHAURFEE.LabelWidth = 70;
             this.numNNEWMANHAURFEE.LanguageColumn = "NNEWMANHAURFEE";
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC01
             this.numNNEWMANHAURFEE.TabIndex = 12;
             this.numNNEWMANHAURFEE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNNEWMANHAURFEE.ThousandSeparator = false;
-            this.numNNEWMANHAURFEE.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNNEWMANHAURFEE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNFACTOR
             // 
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC01
             this.numNFACTOR.ControlLabel = "系数";
             this.numNFACTOR.DecimalPlaces = 2;
             this.numNFACTOR.DisplayOnly = false;
-            this.numNFACTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNFACTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFACTOR.ErroCode = 0;
             this.numNFACTOR.Increment = new decimal(new int[] {
             1,
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC01
             this.numNFACTOR.TabIndex = 13;
             this.numNFACTOR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFACTOR.ThousandSeparator = false;
-            this.numNFACTOR.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numNFACTOR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1201
             // 

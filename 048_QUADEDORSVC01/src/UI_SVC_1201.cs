@@ -32,7 +32,7 @@ namespace QUADEDOR.SVC01
         private void MyInit()
         {
             //设置STMM样式
-            this.SelectedStyle = STMM.STStyle.MASTER_WITH_DETAIL;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             //设置STMM的PK
             this.PrimaryKey = "ID";
@@ -119,10 +119,10 @@ namespace QUADEDOR.SVC01
         {
             CommonButtons = new ToolButton[] 
             {   
-                ToolButton.btnAdd,
-                ToolButton.btnDelete,
-                ToolButton.btnSave,
-                ToolButton.btnExit
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.Close
             };
 
         }
@@ -139,13 +139,13 @@ namespace QUADEDOR.SVC01
             // Exit and any other button fall through with true so the base form handles them.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnAdd:
+                case ToolButton.Add:
                     bres = Add();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     bres = DoSave();
                     break;
-                case ToolButton.btnDelete:
+                case ToolButton.Delete:
                     bres = DoDelete();
                     break;
             }
@@ -278,13 +278,13 @@ namespace QUADEDOR.SVC01
             // expanded way at a time.
             if (cbFIXEDNMANHOURS.Checked)
             {
-                this.numNNEWMANHAURFEE.validType = ValidType.ExpandFloat;
-                this.numNMANHOURSTANDARD.validType = ValidType.Float;
+                this.numNNEWMANHAURFEE.validType = ValidType.NumberValidate;
+                this.numNMANHOURSTANDARD.validType = ValidType.NumberValidate;
             }
             else
             {
-                this.numNNEWMANHAURFEE.validType = ValidType.Float;
-                this.numNMANHOURSTANDARD.validType = ValidType.ExpandFloat;
+                this.numNNEWMANHAURFEE.validType = ValidType.NumberValidate;
+                this.numNMANHOURSTANDARD.validType = ValidType.NumberValidate;
             }
         }
 

@@ -7,15 +7,11 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using QUADEDOR.Proxy.SharedSVCProxy;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.LibraryForms;
 using System.Web.Services.Protocols;
-using SOLRIFEN.UI.Common.I.TransactQuery;
-using QUADEDOR.SVCCommon.Common;
-using QUADEDOR.Proxy.NewClaimSVCProxy.Delegations;
 using QUADEDOR.SVC01.BRADALOR;
+using QUADEDOR.SVC01;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

@@ -7,14 +7,11 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using QUADEDOR.Proxy.SharedSVCProxy;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using System.Web.Services.Protocols;
-using DMS.CodeHelper.DynamicGenerater;
-using DMS.CodeHelper;
 using QUADEDOR.SVC01.BRADALOR;
-using QUADEDOR.Proxy.NewClaimSVCProxy;
+using QUADEDOR.SVC01;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

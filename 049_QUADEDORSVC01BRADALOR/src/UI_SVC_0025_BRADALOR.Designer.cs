@@ -91,7 +91,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkToReport.ControlDataCol = "VToReport";
             this.chkToReport.ControlLabel = "对应报备";
             this.chkToReport.DisplayOnly = false;
-            this.chkToReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL_Enabled;
+            this.chkToReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkToReport.ErroCode = 0;
             this.chkToReport.LabelLeft = true;
             this.chkToReport.LabelWidth = 100;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkToReport.Name = "chkToReport";
             this.chkToReport.Size = new System.Drawing.Size(120, 27);
             this.chkToReport.TabIndex = 10;
-            this.chkToReport.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.chkToReport.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0025_BRADALOR
             // 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.CP;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

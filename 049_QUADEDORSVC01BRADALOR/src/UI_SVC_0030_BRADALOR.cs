@@ -2,20 +2,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Serializer;
-using SOLRIFEN.UI.Global.ControlsFactory;
-using SOLRIFEN.UI.Global.UserHelp;
-using SOLRIFEN.UI.TemplateForms.Resource;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.GridControls;
-using QUADEDOR.DEModel.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.Data;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.Exceptions;
-using SOLRIFEN.UI.Common.Models;
-using QUADEDOR.Proxy.SVC0030;
-using QUADEDOR.SVCCommon.Service;
+using QUADEDOR.SVC01;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -148,7 +138,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkToChangeDevice.ControlDataCol = "VToChangeDevice";
             this.chkToChangeDevice.ControlLabel = "对应换机调件申请单1";
             this.chkToChangeDevice.DisplayOnly = false;
-            this.chkToChangeDevice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkToChangeDevice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkToChangeDevice.ErroCode = 0;
             this.chkToChangeDevice.LabelLeft = true;
             this.chkToChangeDevice.LabelWidth = 120;
@@ -168,7 +158,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkToNoEngine.ControlDataCol = "VToNoEngine";
             this.chkToNoEngine.ControlLabel = "无发动机信息1";
             this.chkToNoEngine.DisplayOnly = false;
-            this.chkToNoEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkToNoEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkToNoEngine.ErroCode = 0;
             this.chkToNoEngine.LabelLeft = true;
             this.chkToNoEngine.LabelWidth = 100;
@@ -188,7 +178,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkVIgnoreDSale.ControlDataCol = "VIgnoreDSale";
             this.chkVIgnoreDSale.ControlLabel = "不记录销售日期";
             this.chkVIgnoreDSale.DisplayOnly = false;
-            this.chkVIgnoreDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkVIgnoreDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVIgnoreDSale.ErroCode = 0;
             this.chkVIgnoreDSale.LabelLeft = true;
             this.chkVIgnoreDSale.LabelWidth = 100;
@@ -208,7 +198,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkVIgnoreNMile.ControlDataCol = "VIgnoreNMile";
             this.chkVIgnoreNMile.ControlLabel = "不记录行驶里程";
             this.chkVIgnoreNMile.DisplayOnly = false;
-            this.chkVIgnoreNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkVIgnoreNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVIgnoreNMile.ErroCode = 0;
             this.chkVIgnoreNMile.LabelLeft = true;
             this.chkVIgnoreNMile.LabelWidth = 100;

@@ -17,6 +17,8 @@ namespace QUADEDOR.SVC01.BRADALOR
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
+    using LabelText = QUADEDOR.Global.LabelText;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// 物料统计分类对应质保级别
@@ -164,7 +166,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -187,7 +189,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NormalInt;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -196,7 +198,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -210,7 +212,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 1;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNMAINID
@@ -220,7 +222,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNMAINID.ControlDataCol = "NMAINID|vStdName|vStd";
             this.qsNMAINID.ControlLabel = "质保标准ID1";
             this.qsNMAINID.DisplayOnly = false;
-            this.qsNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNMAINID.ErroCode = 0;
             this.qsNMAINID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMAINID.IsShowError = true;
@@ -237,7 +239,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNMAINID.SubordinateLength = 163;
             this.qsNMAINID.TabIndex = 10;
             this.qsNMAINID.TabStop = false;
-            this.qsNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.LongText;
+            this.qsNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNBRAND
             // 
@@ -246,7 +248,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNBRAND.ControlDataCol = "NBRAND|VBRANDNAME|VBRANDNAME";
             this.qsNBRAND.ControlLabel = "品牌ID1";
             this.qsNBRAND.DisplayOnly = false;
-            this.qsNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBRAND.ErroCode = 0;
             this.qsNBRAND.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRAND.IsShowError = true;
@@ -263,7 +265,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNBRAND.SubordinateLength = 0;
             this.qsNBRAND.TabIndex = 11;
             this.qsNBRAND.TabStop = false;
-            this.qsNBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.LongText;
+            this.qsNBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVITEM
             // 
@@ -272,7 +274,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsVITEM.ControlDataCol = "VITEM|VITEMNAME|VITEM";
             this.qsVITEM.ControlLabel = "项目代码1";
             this.qsVITEM.DisplayOnly = false;
-            this.qsVITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsVITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVITEM.ErroCode = 0;
             this.qsVITEM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVITEM.IsShowError = true;
@@ -289,7 +291,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsVITEM.SubordinateLength = 163;
             this.qsVITEM.TabIndex = 12;
             this.qsVITEM.TabStop = false;
-            this.qsVITEM.validType = SOLRIFEN.UI.UserControls.ValidType.LongText;
+            this.qsVITEM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVLEVEL
             // 
@@ -301,7 +303,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVLEVEL.ControlLabel = "质保级别1";
             this.cobVLEVEL.DisplayOnly = false;
             this.cobVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Everything;
+            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLEVEL.ErroCode = 0;
             this.cobVLEVEL.LabelWidth = 100;
             this.cobVLEVEL.LanguageColumn = "VLEVEL";
@@ -313,7 +315,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVLEVEL.SelectedIndex = -1;
             this.cobVLEVEL.Size = new System.Drawing.Size(232, 27);
             this.cobVLEVEL.TabIndex = 13;
-            this.cobVLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.LongText;
+            this.cobVLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0040_1_BRADALOR
             // 
@@ -397,7 +399,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             loginkey = GetLoginKey<LoginKey>();
 
             //主档样式
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Detail;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             //如果该功能不需要查询面板，则调用此方法 scan board  
             this.HasRetrievePanel = false;
@@ -433,7 +435,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             //ToolButton.ExportExcel         --- 导出  Export to Excel
 
             //列出需要用到下列工具按钮  the button we need to use  
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Confirm, ToolButton.Delete, ToolButton.Retrieve, ToolButton.ExportExcel, ToolButton.Cancel, ToolButton.Save };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Confirm, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.Save };
             SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
         }
 
@@ -455,7 +457,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                 case ToolButton.Delete:
                     return DoDelete();
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
 
                 default:
@@ -745,7 +747,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                             decimal df = 0;
                             // The validated list is passed by ref, so the service may replace it.
                             // Its Count is what the warning below reports.
-                            listReturnMM = proxyMasterData.SaveGuaStdToStatClassLevelFromExcel(ref listReturnMMAttribute, ref df, nOrgid, dateTime, loginkey);
+                            listReturnMM = proxyMasterData.SaveGuaStdToStatClassLevelFromExcel(ref listReturnMMAttribute, out df, nOrgid, dateTime, loginkey);
                             if (listReturnMM.Count == 0)
                             {
                                 WaitingHelper.Close();

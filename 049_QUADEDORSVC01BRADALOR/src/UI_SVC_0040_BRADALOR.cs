@@ -5,17 +5,12 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using System.Web.Services.Protocols;
-using DMS.CodeHelper.DynamicGenerater;
-using DMS.CodeHelper;
 using System.Drawing;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.SharedSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.LibraryForms;
-using DMS.BLL.UIServices;
-using QUADEDOR.Proxy.BRADALORProxy;
+using QUADEDOR.SVC01;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

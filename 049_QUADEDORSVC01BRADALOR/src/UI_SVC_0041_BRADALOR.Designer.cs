@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPlatform.ControlDataCol = "NPlatform|VPlatformText|VPlatformCode";
             this.qsNPlatform.ControlLabel = "平台1";
             this.qsNPlatform.DisplayOnly = false;
-            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPlatform.ErroCode = 0;
             this.qsNPlatform.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPlatform.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDischarge.ControlDataCol = "NDischarge|VDischargeText|VDischargeCode";
             this.qsNDischarge.ControlLabel = "排放1";
             this.qsNDischarge.DisplayOnly = false;
-            this.qsNDischarge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNDischarge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDischarge.ErroCode = 0;
             this.qsNDischarge.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDischarge.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNTechRoute.ControlDataCol = "NTechRoute|VTechRouteText|VTechRouteCode";
             this.qsNTechRoute.ControlLabel = "技术路线1";
             this.qsNTechRoute.DisplayOnly = false;
-            this.qsNTechRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNTechRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNTechRoute.ErroCode = 0;
             this.qsNTechRoute.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechRoute.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPlatformQ.ControlDataCol = "";
             this.qsNPlatformQ.ControlLabel = "平台1";
             this.qsNPlatformQ.DisplayOnly = false;
-            this.qsNPlatformQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNPlatformQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPlatformQ.ErroCode = 0;
             this.qsNPlatformQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPlatformQ.IsShowError = true;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDischargeQ.ControlDataCol = "";
             this.qsNDischargeQ.ControlLabel = "排放1";
             this.qsNDischargeQ.DisplayOnly = false;
-            this.qsNDischargeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNDischargeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDischargeQ.ErroCode = 0;
             this.qsNDischargeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDischargeQ.IsShowError = true;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNTechRouteQ.ControlDataCol = "";
             this.qsNTechRouteQ.ControlLabel = "技术路线1";
             this.qsNTechRouteQ.DisplayOnly = false;
-            this.qsNTechRouteQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNTechRouteQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNTechRouteQ.ErroCode = 0;
             this.qsNTechRouteQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechRouteQ.IsShowError = true;

@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.ProdAttrSVCProxy;
 namespace QUADEDOR.SVC01.BRADALOR
 {
     public partial class UI_SVC_0041_BRADALOR : UI_SVC_0041
@@ -81,7 +80,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                 try
                 {
                     //调用服务方法 //服务端：得到查询条件
-                    bSucceed = service.GetAssignGuarStdList(ref lstGuaStd, nSvcHQPub, qsNGUARSTD.ControlValueDecimal, qsNVEHICLECLASS.ControlValueDecimal.ToString(),qsNPlatformQ.ControlValueDecimal,
+                    bSucceed = service.GetAssignGuarStdList(out lstGuaStd, nSvcHQPub, qsNGUARSTD.ControlValueDecimal, qsNVEHICLECLASS.ControlValueDecimal.ToString(),qsNPlatformQ.ControlValueDecimal,
                                                               qsNTechRouteQ.ControlValueDecimal,qsNDischargeQ.ControlValueDecimal.ToString(), loginkey);
                 }
                 catch (Exception ex)

@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPlatform.ControlDataCol = "NPlatform|VPlatformText|VPlatformCode";
             this.qsNPlatform.ControlLabel = "平台1";
             this.qsNPlatform.DisplayOnly = false;
-            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPlatform.ErroCode = 0;
             this.qsNPlatform.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPlatform.IsShowError = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPlatform.Size = new System.Drawing.Size(309, 27);
             this.qsNPlatform.SubordinateLength = 163;
             this.qsNPlatform.TabIndex = 31;
-            this.qsNPlatform.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsNPlatform.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDischarge
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDischarge.ControlDataCol = "NDischarge|VDischargeText|VDischargeCode";
             this.qsNDischarge.ControlLabel = "排放1";
             this.qsNDischarge.DisplayOnly = false;
-            this.qsNDischarge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsNDischarge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDischarge.ErroCode = 0;
             this.qsNDischarge.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDischarge.IsShowError = true;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDischarge.Size = new System.Drawing.Size(309, 27);
             this.qsNDischarge.SubordinateLength = 163;
             this.qsNDischarge.TabIndex = 32;
-            this.qsNDischarge.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsNDischarge.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNTechRoute
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNTechRoute.ControlDataCol = "NTechRoute|VTechRouteText|VTechRouteCode";
             this.qsNTechRoute.ControlLabel = "技术路线1";
             this.qsNTechRoute.DisplayOnly = false;
-            this.qsNTechRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsNTechRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNTechRoute.ErroCode = 0;
             this.qsNTechRoute.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechRoute.IsShowError = true;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNTechRoute.Size = new System.Drawing.Size(309, 27);
             this.qsNTechRoute.SubordinateLength = 163;
             this.qsNTechRoute.TabIndex = 33;
-            this.qsNTechRoute.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsNTechRoute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVEHICLECLASSMntn
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNVEHICLECLASSMntn.ControlDataCol = "NVehicleClass|VVehicleClassDesc|VVehicleClass";
             this.qsNVEHICLECLASSMntn.ControlLabel = "应用领域1";
             this.qsNVEHICLECLASSMntn.DisplayOnly = false;
-            this.qsNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsNVEHICLECLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASSMntn.ErroCode = 0;
             this.qsNVEHICLECLASSMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASSMntn.IsShowError = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNVEHICLECLASSMntn.SubordinateLength = 163;
             this.qsNVEHICLECLASSMntn.TabIndex = 34;
             this.qsNVEHICLECLASSMntn.Tag = "True";
-            this.qsNVEHICLECLASSMntn.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsNVEHICLECLASSMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0042_BRADALOR
             // 

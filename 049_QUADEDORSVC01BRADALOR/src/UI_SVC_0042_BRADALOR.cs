@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
+using GuaranteeStandardSVCProxy = QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

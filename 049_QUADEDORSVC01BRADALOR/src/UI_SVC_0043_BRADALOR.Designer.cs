@@ -5,10 +5,6 @@ using System.ComponentModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
-using QUADEDOR.Proxy.ScSvcOrgSVCProxy;
-using QUADEDOR.Proxy.ScSpaSVCProxy;
-using QUADEDOR.Proxy.TechParamSGSVCProxy;
-using QUADEDOR.Proxy.BasicTypeSVCProxy;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

@@ -1,14 +1,9 @@
 using System;
 using System.Web;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.Utilities;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
-using QUADEDOR.Proxy.ScSvcOrgSVCProxy;
-using QUADEDOR.Proxy.ScSpaSVCProxy;
-using QUADEDOR.Proxy.TechParamSGSVCProxy;
-using QUADEDOR.Proxy.BasicTypeSVCProxy;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

@@ -8,27 +8,24 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.PageEx;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
-using QUADEDOR.Proxy.ButtonEventSVCProxy;
-using QUADEDOR.Proxy.PageBizLogicProxy;
 
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 
-using SOLRIFEN.UI.TDSPermission;
 
 using SOLRIFEN.UI.Excel;
 
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Global.TDS;
 using System.ComponentModel;
 using QUADEDOR.Proxy;
 using System.Data.OleDb;
 using System.Data;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -174,7 +171,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // 
             this.qsNPlatform.ControlDataCol = "NPlatform|VPlatformText|VPlatformCode";
             this.qsNPlatform.ControlLabel = "产品平台1";
-            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPlatform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPlatform.LanguageTable = "SVCI015";
             this.qsNPlatform.Location = new System.Drawing.Point(378, 36);
             this.qsNPlatform.MustFill = true;
@@ -185,7 +182,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // 
             this.qsNDISCHARGE.ControlDataCol = "NDISCHARGE|VDISCHARGETEXT|VDISCHARGECODE";
             this.qsNDISCHARGE.ControlLabel = "排放1";
-            this.qsNDISCHARGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDISCHARGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDISCHARGE.LanguageTable = "SVCI015";
             this.qsNDISCHARGE.Location = new System.Drawing.Point(3, 69);
             this.qsNDISCHARGE.MustFill = true;
@@ -195,7 +192,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // cobVLEVEL
             // 
             this.cobVLEVEL.ControlLabel = "质保等级1";
-            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLEVEL.LanguageTable = "SVCI015";
             this.cobVLEVEL.Location = new System.Drawing.Point(378, 69);
             this.cobVLEVEL.MustFill = true;
@@ -526,7 +523,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                             // The flag goes to the service by reference, but its returned value is
                             // not read here.
                             decimal flag = 0;
-                            bListResult = proxy.SaveAssSpaGuaStdFromExcel(ref bListForInsert, ref flag, dworkgroupid, sysdate, this.loginKey);
+                            bListResult = proxy.SaveAssSpaGuaStdFromExcel(ref bListForInsert, out flag, dworkgroupid, sysdate, this.loginKey);
 
                             // An empty result brings up a warning that shows how many rows were
                             // sent. The completion message below still appears after it.

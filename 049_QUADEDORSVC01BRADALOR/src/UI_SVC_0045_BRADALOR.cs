@@ -2,9 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 
-using SOLRIFEN.UI.Utils;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.SVC01.Resources;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -37,12 +35,12 @@ namespace QUADEDOR.SVC01.BRADALOR
             }
             // The order matters: the selector is locked first, then reopened with ForceDefault
             // only while the container is being edited.
-            cobVBLNDRCT.EditMode = ControlEditMode.ReadOnly;
+            cobVBLNDRCT.EditMode = ControlEditMode.NoEdit;
             cobvAssignDrct.ControlValue = d;
 
-            if (gpbSTSPMaintain.RecordState != ContainerState.Browsed)
+            if (gpbSTSPMaintain.RecordState != ContainerState.NotModify)
             {
-                cobVBLNDRCT.EditMode = ControlEditMode.ForceDefault;
+                cobVBLNDRCT.EditMode = ControlEditMode.AnyEdit;
             }
         }
         protected override bool DoCobVBLNDRCTChange()

@@ -1,14 +1,11 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Utils;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVC01;
 using System;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.SvcRetailRETAILProxy;
 using QUADEDOR.SVC01.BRADALOR;
-using CostomReport = SOLRIFEN.UI.UserControls.CostomReport;
 namespace QUADEDOR.SVC01.BRADALOR
 {
     public partial class UI_SVC_0070_01_01_BRADALOR : UI_SVC_0070_01
@@ -29,8 +26,7 @@ namespace QUADEDOR.SVC01.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.ButAdd, ToolButton.ButModify, ToolButton.TButCopy, ToolButton.ButSave, ToolButton.ButCancel,
-                ToolButton.ButContainer};
+            base.CommonButtons = new ToolButton[] {   };
             // 另外自定义的按钮，和菜单堆成的条目严格对应
             base.SelfDefineButtons = new string[][] { new string[] { "LevelToPsn" }, new string[] { "Correspondingbrand" } };
         }

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.SYS03;
 using QUADEDOR.SYS03.Public;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.SVC01.BRADALOR
 {
     public class UI_SVC_0070_01_BRADALOR : STMM
@@ -201,7 +202,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numSvcHQ.ControlLabel = "userLabel1";
             this.numSvcHQ.DecimalPlaces = 2;
             this.numSvcHQ.DisplayOnly = false;
-            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disible;
+            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSvcHQ.ErroCode = 0;
             this.numSvcHQ.LabelWidth = 100;
             this.numSvcHQ.LanguageColumn = "";
@@ -224,7 +225,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numSvcHQ.TabStop = false;
             this.numSvcHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSvcHQ.ThousandSeparator = false;
-            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSvcHQ.Visible = false;
             // 
             // cobSvcArea
@@ -239,7 +240,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "nSvcArea";
@@ -262,7 +263,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt2.ControlLabel = "userLabel1";
             this.numNAmt2.DecimalPlaces = 0;
             this.numNAmt2.DisplayOnly = false;
-            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt2.ErroCode = 0;
             this.numNAmt2.LabelWidth = 100;
             this.numNAmt2.LanguageColumn = "NAmt2";
@@ -284,7 +285,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt2.TabIndex = 17;
             this.numNAmt2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt2.ThousandSeparator = false;
-            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmt1
             // 
@@ -295,7 +296,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt1.ControlLabel = "userLabel1";
             this.numNAmt1.DecimalPlaces = 0;
             this.numNAmt1.DisplayOnly = false;
-            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt1.ErroCode = 0;
             this.numNAmt1.LabelWidth = 100;
             this.numNAmt1.LanguageColumn = "NAmt1";
@@ -317,7 +318,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt1.TabIndex = 16;
             this.numNAmt1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt1.ThousandSeparator = false;
-            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVLevelDesc
             // 
@@ -328,7 +329,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVLevelDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLevelDesc.ControlLabel = "userLabel1";
             this.txtVLevelDesc.DisplayOnly = false;
-            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLevelDesc.ErroCode = 0;
             this.txtVLevelDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevelDesc.LabelWidth = 100;
@@ -356,7 +357,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVLevel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLevel.ControlLabel = "userLabel1";
             this.txtVLevel.DisplayOnly = false;
-            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLevel.ErroCode = 0;
             this.txtVLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevel.LabelWidth = 100;
@@ -387,7 +388,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVBILLKINDMntn.ControlLabel = "userLabel1";
             this.cobVBILLKINDMntn.DisplayOnly = false;
             this.cobVBILLKINDMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disible;
+            this.cobVBILLKINDMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDMntn.ErroCode = 0;
             this.cobVBILLKINDMntn.LabelWidth = 100;
             this.cobVBILLKINDMntn.LanguageColumn = "VBILLKIND";
@@ -414,7 +415,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVBILLKINDQuery.ControlLabel = "userLabel1";
             this.cobVBILLKINDQuery.DisplayOnly = false;
             this.cobVBILLKINDQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disible;
+            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDQuery.ErroCode = 0;
             this.cobVBILLKINDQuery.LabelWidth = 100;
             this.cobVBILLKINDQuery.LanguageColumn = "VBILLKIND";
@@ -441,7 +442,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobSvcAreaQ.ControlLabel = "userLabel1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "nSvcArea";
@@ -468,7 +469,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNPdtSeries.ControlLabel = "NPdtSeries";
             this.cobNPdtSeries.DisplayOnly = false;
             this.cobNPdtSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobNPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNPdtSeries.ErroCode = 0;
             this.cobNPdtSeries.LabelWidth = 100;
             this.cobNPdtSeries.LanguageColumn = "NPdtSeries";
@@ -495,7 +496,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNPdtSeriesQ.ControlLabel = "NPdtSeries";
             this.cobNPdtSeriesQ.DisplayOnly = false;
             this.cobNPdtSeriesQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNPdtSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNPdtSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNPdtSeriesQ.ErroCode = 0;
             this.cobNPdtSeriesQ.LabelWidth = 100;
             this.cobNPdtSeriesQ.LanguageColumn = "NPdtSeries";
@@ -521,7 +522,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobDealerTypeQ.ControlLabel = "服务站类型1";
             this.cobDealerTypeQ.DisplayOnly = false;
             this.cobDealerTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDealerTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobDealerTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDealerTypeQ.ErroCode = 0;
             this.cobDealerTypeQ.LabelWidth = 80;
             this.cobDealerTypeQ.LanguageColumn = "DEALERTYPEName";
@@ -547,7 +548,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobDealerType.ControlLabel = "服务站类型1";
             this.cobDealerType.DisplayOnly = false;
             this.cobDealerType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDealerType.ErroCode = 0;
             this.cobDealerType.LabelWidth = 80;
             this.cobDealerType.LanguageColumn = "DEALERTYPEName";
@@ -637,8 +638,8 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             // ID is the key the base form tracks. An ID of 0 means the selected row has not been
             // saved yet.
-            SelectedStyle = STStyle.DualDataGridView;
-            (this as STMM).PrimaryKey = "ID";
+            SelectedStyle = STStyle.STSP;
+            this.PrimaryKey = "ID";
             loginkey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy.LoginKey>();
 
             this.Load += new EventHandler(UI_SVC_0070_01_BRADALOR_Load);
@@ -668,7 +669,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             // The HQ value is derived only in Query state. In every other state the selection is
             // accepted unchanged.
-            if (CurrentRowState != ContainerState.Query)
+            if (CurrentRowState != ContainerState.NotModify)
                 return true;
 
             string[] s = cobSvcArea.GetAssignColumnValues(new string[] { "NSVCHQ" });
@@ -762,14 +763,14 @@ namespace QUADEDOR.SVC01.BRADALOR
             {
                 cobDealerType.Enabled = true;
                 cobDealerType.MustFill = true;
-                cobDealerType.EditMode = ControlEditMode.Update;
+                cobDealerType.EditMode = ControlEditMode.AnyEdit;
                 cobDealerTypeQ.Visible = true;
             }
             else
             {
                 cobDealerType.Enabled = false;
                 cobDealerType.MustFill = false;
-                cobDealerType.EditMode = ControlEditMode.Disible;
+                cobDealerType.EditMode = ControlEditMode.AnyEdit;
                 cobDealerTypeQ.Visible = false;
             }
             // The grid is filled on load with the bill kind preset from beLevel.
@@ -779,7 +780,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             //初始化DataGridView菜单栏
-            CommonButtons = new ToolButton[] { ToolButton.tbiRefresh, ToolButton.tbiDetail, ToolButton.tbiQuery, ToolButton.tbiFilter, ToolButton.tbiSave, ToolButton.tbiMulti, ToolButton.tbiClose };
+            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Browse, ToolButton.Refresh, ToolButton.Filter, ToolButton.Save, ToolButton.MultiLanguage, ToolButton.Close };
             //自定义按钮
             SelfDefineButtons = new string[][] { 
                 new string[] { "ImportFromExcel" }
@@ -796,15 +797,18 @@ namespace QUADEDOR.SVC01.BRADALOR
             {
                 // The refresh button runs DoAdd, which only presets the bill kind and the first
                 // service area.
-                case ToolButton.tbiRefresh:
+                case ToolButton.Insert:
                     return DoAdd();
-                case ToolButton.tbiSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.tbiQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.tbiMulti:
+                case ToolButton.MultiLanguage:
                     return SHowMulti();
                 default:
+                    // 自定义按扭从91开始编号：91 ImportFromExcel
+                    if (itemIndex == 91)
+                        ToolStripItemClick("ImportFromExcel");
                     break;
             }
             return true;
@@ -813,7 +817,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         /// 点击按钮执行动作
         /// </summary>
         /// <param name="itemName">按钮Name，可以是自定义设置的</param>
-        protected override void ToolStripItemClick(string itemName)
+        protected void ToolStripItemClick(string itemName)
         {
             if (itemName == "ImportFromExcel")
             {
@@ -870,7 +874,7 @@ namespace QUADEDOR.SVC01.BRADALOR
 
             #region 校验相同级别的金额是否对上
 
-            List<SVCBillAdtLevelToPdtSeries> list = GetAllRowsFromGrid<SVCBillAdtLevelToPdtSeries>(dgvSTSPBrowse);
+            List<SVCBillAdtLevelToPdtSeries> list = new List<SVCBillAdtLevelToPdtSeries>(GetAllRowsFromGrid2<SVCBillAdtLevelToPdtSeries>(dgvSTSPBrowse));
             foreach (SVCBillAdtLevelToPdtSeries item in list)
             {
                 if (item.NPdtSeries == bi.NPdtSeries)
@@ -971,7 +975,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                     string DealerType = cobDealerTypeQ.ControlValueString;
 
                     // Empty query combos pass their empty or zero values straight to the service.
-                    isSucess = client.GetAdtLevelList(ref listResult, cobVBILLKINDQuery.ControlValueString, cobSvcAreaQ.ControlValueDecimal, cobNPdtSeriesQ.ControlValueDecimal, DealerType, loginkey);
+                    isSucess = client.GetAdtLevelList(out listResult, cobVBILLKINDQuery.ControlValueString, cobSvcAreaQ.ControlValueDecimal, cobNPdtSeriesQ.ControlValueDecimal, DealerType, loginkey);
                 }
                 catch (Exception err)
                 {
@@ -1101,7 +1105,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                 vl.DealerType = GetDealerType(dataRow);
                 // The service writes any error text for this row into errInfo, which starts empty,
                 // and that text is returned to the check form.
-                client.ExportAdtLevel(ref errInfo, vl, loginkey);
+                client.ExportAdtLevel(out errInfo, vl, loginkey);
             }
             return errInfo;
         }

@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numSvcHQ.TabStop = false;
             this.numSvcHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSvcHQ.ThousandSeparator = false;
-            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSvcHQ.Visible = false;
             // 
             // cobSvcArea
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(309, 27);
             this.cobSvcArea.TabIndex = 12;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNAmt2
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt2.ControlLabel = "截至金额《";
             this.numNAmt2.DecimalPlaces = 0;
             this.numNAmt2.DisplayOnly = false;
-            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.numNAmt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt2.ErroCode = 0;
             this.numNAmt2.LabelWidth = 100;
             this.numNAmt2.LanguageColumn = "";
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt2.TabIndex = 17;
             this.numNAmt2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt2.ThousandSeparator = false;
-            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmt2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmt1
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt1.ControlLabel = "起始金额>";
             this.numNAmt1.DecimalPlaces = 0;
             this.numNAmt1.DisplayOnly = false;
-            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.numNAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt1.ErroCode = 0;
             this.numNAmt1.LabelWidth = 100;
             this.numNAmt1.LanguageColumn = "NAMT1";
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNAmt1.TabIndex = 16;
             this.numNAmt1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt1.ThousandSeparator = false;
-            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmt1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVLevelDesc
             // 
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVLevelDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLevelDesc.ControlLabel = "级别说明";
             this.txtVLevelDesc.DisplayOnly = false;
-            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLevelDesc.ErroCode = 0;
             this.txtVLevelDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevelDesc.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVLevel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLevel.ControlLabel = "级别代码";
             this.txtVLevel.DisplayOnly = false;
-            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLevel.ErroCode = 0;
             this.txtVLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevel.LabelWidth = 100;
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVBILLKINDMntn.Size = new System.Drawing.Size(309, 27);
             this.cobVBILLKINDMntn.TabIndex = 11;
             this.cobVBILLKINDMntn.TabStop = false;
-            this.cobVBILLKINDMntn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVBILLKINDMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVBILLKINDQuery
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVBILLKINDQuery.Size = new System.Drawing.Size(309, 27);
             this.cobVBILLKINDQuery.TabIndex = 12;
             this.cobVBILLKINDQuery.TabStop = false;
-            this.cobVBILLKINDQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVBILLKINDQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcAreaQ
             // 
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobSvcAreaQ.ControlLabel = "userLabel1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "NSVCAREA";
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobSvcAreaQ.SelectedIndex = -1;
             this.cobSvcAreaQ.Size = new System.Drawing.Size(309, 27);
             this.cobSvcAreaQ.TabIndex = 14;
-            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNPdtSeries
             // 
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNPdtSeries.ControlLabel = "品牌";
             this.cobNPdtSeries.DisplayOnly = false;
             this.cobNPdtSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNPdtSeries.ErroCode = 0;
             this.cobNPdtSeries.LabelWidth = 100;
             this.cobNPdtSeries.LanguageColumn = "VBRAND";
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNPdtSeries.Size = new System.Drawing.Size(309, 27);
             this.cobNPdtSeries.TabIndex = 18;
             this.cobNPdtSeries.TabStop = false;
-            this.cobNPdtSeries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNPdtSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNPdtSeriesQ
             // 
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNPdtSeriesQ.ControlLabel = "品牌";
             this.cobNPdtSeriesQ.DisplayOnly = false;
             this.cobNPdtSeriesQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNPdtSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.cobNPdtSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNPdtSeriesQ.ErroCode = 0;
             this.cobNPdtSeriesQ.LabelWidth = 100;
             this.cobNPdtSeriesQ.LanguageColumn = "VBRAND";
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNPdtSeriesQ.SelectedIndex = -1;
             this.cobNPdtSeriesQ.Size = new System.Drawing.Size(309, 27);
             this.cobNPdtSeriesQ.TabIndex = 13;
-            this.cobNPdtSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNPdtSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDealerTypeQ
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobDealerTypeQ.ControlLabel = "服务站类型1";
             this.cobDealerTypeQ.DisplayOnly = false;
             this.cobDealerTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDealerTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.cobDealerTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDealerTypeQ.ErroCode = 0;
             this.cobDealerTypeQ.LabelWidth = 80;
             this.cobDealerTypeQ.LanguageColumn = "DEALERTYPE";
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobDealerTypeQ.SelectedIndex = -1;
             this.cobDealerTypeQ.Size = new System.Drawing.Size(241, 27);
             this.cobDealerTypeQ.TabIndex = 15;
-            this.cobDealerTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDealerTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDealerType
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobDealerType.ControlLabel = "服务站类型";
             this.cobDealerType.DisplayOnly = false;
             this.cobDealerType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.cobDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDealerType.ErroCode = 0;
             this.cobDealerType.LabelWidth = 80;
             this.cobDealerType.LanguageColumn = "";
@@ -578,7 +578,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobDealerType.SelectedIndex = -1;
             this.cobDealerType.Size = new System.Drawing.Size(241, 27);
             this.cobDealerType.TabIndex = 19;
-            this.cobDealerType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDealerType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0070_03_BRADALOR
             // 

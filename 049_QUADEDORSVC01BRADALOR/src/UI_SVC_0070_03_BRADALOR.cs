@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using LoginKey = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy.LoginKey;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -32,7 +33,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         }
         private void MyInit()
         {
-            this.SelectedStyle = STStyle.FirstStyle;
+            this.SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             this.loginkey = this.GetLoginKey<LoginKey>();
             this.Load += UI_SVC_0070_03_BRADALOR_Load;
@@ -44,7 +45,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         private bool cobSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
             // NSvcHQ is only refilled for new rows. Existing rows keep their stored value.
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 string[] ColumnValues = this.cobSvcArea.GetAssignColumnValues("NSVCHQ");
 
@@ -78,7 +79,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Del, SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.MultiLanguage,SOLRIFEN.UI.Common.ToolButton.MulSec, SOLRIFEN.UI.Common.ToolButton.OutExcel };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.MultiLanguage };
             this.SelfDefineButtons = new string[][] { new[] {"ImportFromExcel"} };
         }
 
@@ -94,9 +95,9 @@ namespace QUADEDOR.SVC01.BRADALOR
                     return this.DoAdd();
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return this.DoSave();
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return this.DoQuery();
-                case SOLRIFEN.UI.Common.ToolButton.MulSec:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     return this.SHowMulti();
                 default:
                     if (itemIndex == nBtnIndex++)
@@ -134,7 +135,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             bool b_ret = false;
             SVCBRANDName brandname = GetSingleDC<SVCBRANDName>();
-            var list = GetAllRowsFromGrid<SVCBRANDName>(this.dgvSTSPBrowse);
+            var list = new List<SVCBRANDName>(GetAllRowsFromGrid2<SVCBRANDName>(this.dgvSTSPBrowse));
 
             DataTable dt = this.InitArgs.GetTipSource(1);
             DataRow dr = dt.Rows[0];
@@ -249,7 +250,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // neighbour check on save.
             this.cobDealerType.Enabled = true;
             this.cobDealerType.MustFill = true;
-            this.cobDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Replace;
+            this.cobDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDealerTypeQ.Visible = true;
             this.DoQuery();
         }
@@ -267,7 +268,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                 try
                 {
                     string txt = cobDealerTypeQ.ControlValueString;
-                    b_ret = _proxy.GetBrandList(ref bl, this.cobVBILLKINDQuery.ControlValueString, this.cobSvcAreaQ.ControlValueDecimal,this.cobNPdtSeriesQ.ControlValueDecimal, txt, loginkey);
+                    b_ret = _proxy.GetBrandList(out bl, this.cobVBILLKINDQuery.ControlValueString, this.cobSvcAreaQ.ControlValueDecimal,this.cobNPdtSeriesQ.ControlValueDecimal, txt, loginkey);
                 }
                 catch (Exception ex)
                 {

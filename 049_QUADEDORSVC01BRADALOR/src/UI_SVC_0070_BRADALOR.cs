@@ -2,14 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Navigator;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.SmartCellRealm;
-using QUADEDOR.Proxy.SvcDefBasisDataSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.Service;
-using QUADEDOR.SYS03Proxy;
+using QUADEDOR.SVC01;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -46,10 +42,10 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.StartUsing,
+ 
                 ToolButton.Help
             };
 

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Utils;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.Proxy.SvcRetailDELIVERYSVCProxy;
-using AdapterMonth =  QUADEDOR.Proxy.SvcRetailRETAILProxy.AdapterMonth;
-using SysConfigControl = QUADEDOR.Proxy.SysAdmSYSProxy.SysConfigControl;
-using DealerBase = QUADEDOR.Proxy.SvcBaseMdaSVCProxy.DealerBase;
-using SVCPdtKind = QUADEDOR.Proxy.SvcBaseMdaSVCProxy.NPdtkind;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {

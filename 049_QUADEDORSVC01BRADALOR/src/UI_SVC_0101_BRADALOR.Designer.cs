@@ -4,27 +4,15 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.SVC01.BS;
-using QUADEDOR.SVC01.CP.SP;
-using QUADEDOR.Proxy.SvcBaseMdaSP;
-using QUADEDOR.Proxy.SvcBaseMdaSPProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.Proxy.SvcBaseMdaBSProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.SVCCommon.ErrorCode;
-using QUADEDOR.SVCCommon.Model;
-using QUADEDOR.Proxy.Model;
-using QUADEDOR.SVCCommon.DataBinding;
-using QUADEDOR.SYS03.CP.SP.ModelUtils;
-using QUADEDOR.SYS03.CP.SP.Common;
-using QUADEDOR.SVCCommon.Global;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
     /// <summary>
     /// 保养终检
     /// </summary>
-    public class UI_SVC_0101_BRADALOR : QUADEDOR.SVC01.BS.UI_SVC_0101
+    public class UI_SVC_0101_BRADALOR : QUADEDOR.SVC01.UI_SVC_0101
     {
         private System.ComponentModel.IContainer components;
 
@@ -77,7 +65,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // 
             // dtDCREATEDATE
             // 
-            this.dtDCREATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDCREATEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCREATEDATE.TabStop = true;
             // 
             // cobnVehicleClass
@@ -186,7 +174,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             {
                 try
                  {
-                    b_RtrnVal = clientRtrn.GetCustomerVehicleInfo(ref be_Customer, txtvVIN.ControlValueString, 0, loginkey);
+                    b_RtrnVal = clientRtrn.GetCustomerVehicleInfo(out be_Customer, txtvVIN.ControlValueString, 0, loginkey);
                 }
                 catch (Exception ex)
                 {

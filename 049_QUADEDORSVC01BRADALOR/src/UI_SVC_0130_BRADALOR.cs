@@ -1,9 +1,8 @@
-using DMS.Common;
-using DMS.Model;
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.Proxy;
+using QUADEDOR.SVC01;
 
 
 namespace QUADEDOR.SVC01.BRADALOR

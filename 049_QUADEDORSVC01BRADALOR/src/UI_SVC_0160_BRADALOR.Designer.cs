@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numCommunicationFeePrice.ControlLabel = "通讯费单价1";
             this.numCommunicationFeePrice.DecimalPlaces = 2;
             this.numCommunicationFeePrice.DisplayOnly = false;
-            this.numCommunicationFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.numCommunicationFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCommunicationFeePrice.ErroCode = 0;
             this.numCommunicationFeePrice.LabelWidth = 75;
             this.numCommunicationFeePrice.LanguageColumn = "NCommunicationFeePrice";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numCommunicationFeePrice.Tag = "True";
             this.numCommunicationFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCommunicationFeePrice.ThousandSeparator = false;
-            this.numCommunicationFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numCommunicationFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkCommunicationFeeFlag
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkCommunicationFeeFlag.ControlDataCol = "VCommunicationFeeFlag";
             this.chkCommunicationFeeFlag.ControlLabel = "计算通讯费1";
             this.chkCommunicationFeeFlag.DisplayOnly = false;
-            this.chkCommunicationFeeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.chkCommunicationFeeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCommunicationFeeFlag.ErroCode = 0;
             this.chkCommunicationFeeFlag.LabelLeft = true;
             this.chkCommunicationFeeFlag.LabelWidth = 75;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numTravelFeePrice.ControlLabel = "差旅费单价1";
             this.numTravelFeePrice.DecimalPlaces = 2;
             this.numTravelFeePrice.DisplayOnly = false;
-            this.numTravelFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.numTravelFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTravelFeePrice.ErroCode = 0;
             this.numTravelFeePrice.LabelWidth = 75;
             this.numTravelFeePrice.LanguageColumn = "NTravelFeePrice";
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numTravelFeePrice.Tag = "True";
             this.numTravelFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTravelFeePrice.ThousandSeparator = false;
-            this.numTravelFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numTravelFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkTravelFeeFlag
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkTravelFeeFlag.ControlDataCol = "VTravelFeeFlag";
             this.chkTravelFeeFlag.ControlLabel = "计算差旅费1";
             this.chkTravelFeeFlag.DisplayOnly = false;
-            this.chkTravelFeeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.chkTravelFeeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkTravelFeeFlag.ErroCode = 0;
             this.chkTravelFeeFlag.LabelLeft = true;
             this.chkTravelFeeFlag.LabelWidth = 75;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numBoardingFeePrice.ControlLabel = "住宿费单价1";
             this.numBoardingFeePrice.DecimalPlaces = 2;
             this.numBoardingFeePrice.DisplayOnly = false;
-            this.numBoardingFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.numBoardingFeePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBoardingFeePrice.ErroCode = 0;
             this.numBoardingFeePrice.LabelWidth = 75;
             this.numBoardingFeePrice.LanguageColumn = "NBoardingFeePrice";
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numBoardingFeePrice.Tag = "True";
             this.numBoardingFeePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBoardingFeePrice.ThousandSeparator = false;
-            this.numBoardingFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBoardingFeePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkBoardingFeeFlag
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkBoardingFeeFlag.ControlDataCol = "VBoardingFeeFlag";
             this.chkBoardingFeeFlag.ControlLabel = "计算住宿费1";
             this.chkBoardingFeeFlag.DisplayOnly = false;
-            this.chkBoardingFeeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.chkBoardingFeeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkBoardingFeeFlag.ErroCode = 0;
             this.chkBoardingFeeFlag.LabelLeft = true;
             this.chkBoardingFeeFlag.LabelWidth = 75;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numDelaySubsidiesHour.ControlLabel = "误工补助工时数1";
             this.numDelaySubsidiesHour.DecimalPlaces = 2;
             this.numDelaySubsidiesHour.DisplayOnly = false;
-            this.numDelaySubsidiesHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.numDelaySubsidiesHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numDelaySubsidiesHour.ErroCode = 0;
             this.numDelaySubsidiesHour.LabelWidth = 100;
             this.numDelaySubsidiesHour.LanguageColumn = "NDelaySubsidiesHour";
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numDelaySubsidiesHour.Tag = "True";
             this.numDelaySubsidiesHour.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDelaySubsidiesHour.ThousandSeparator = false;
-            this.numDelaySubsidiesHour.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numDelaySubsidiesHour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkDelaySubsidiesFlag
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkDelaySubsidiesFlag.ControlDataCol = "VDelaySubsidiesFlag";
             this.chkDelaySubsidiesFlag.ControlLabel = "计算误工费1";
             this.chkDelaySubsidiesFlag.DisplayOnly = false;
-            this.chkDelaySubsidiesFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.chkDelaySubsidiesFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDelaySubsidiesFlag.ErroCode = 0;
             this.chkDelaySubsidiesFlag.LabelLeft = true;
             this.chkDelaySubsidiesFlag.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkVehicleFaresFlag.ControlDataCol = "VVehicleFaresFlag";
             this.chkVehicleFaresFlag.ControlLabel = "计算车船费1";
             this.chkVehicleFaresFlag.DisplayOnly = false;
-            this.chkVehicleFaresFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.chkVehicleFaresFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVehicleFaresFlag.ErroCode = 0;
             this.chkVehicleFaresFlag.LabelLeft = true;
             this.chkVehicleFaresFlag.LabelWidth = 100;
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "元/次";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.S;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "元/人/天";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.S;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -519,7 +519,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // 
             this.labelControl3.ControlDataCol = "";
             this.labelControl3.ControlLabel = "元/人/天";
-            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.S;
+            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl3.ErroCode = 0;
             this.labelControl3.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl3.LanguageColumn = "";

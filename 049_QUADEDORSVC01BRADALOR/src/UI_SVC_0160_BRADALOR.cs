@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                     return false;
                 }
                 // Assignment runs only while the current row is in the ModifyOK state.
-                if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.ModifyOK)
+                if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("30733");//没有赋值操作
                     return false;

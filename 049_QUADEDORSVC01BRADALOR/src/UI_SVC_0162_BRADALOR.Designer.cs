@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProvinceQ.ControlDataCol = "|";
             this.qsProvinceQ.ControlLabel = "省份1";
             this.qsProvinceQ.DisplayOnly = false;
-            this.qsProvinceQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsProvinceQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvinceQ.ErroCode = 0;
             this.qsProvinceQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvinceQ.IsShowError = true;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProvinceQ.Size = new System.Drawing.Size(234, 27);
             this.qsProvinceQ.SubordinateLength = 0;
             this.qsProvinceQ.TabIndex = 3;
-            this.qsProvinceQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProvinceQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCITY
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITY.ControlDataCol = "NCITY|VCITY|VCITYNAME";
             this.qsNCITY.ControlLabel = "市1";
             this.qsNCITY.DisplayOnly = false;
-            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCITY.ErroCode = 0;
             this.qsNCITY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCITY.IsShowError = true;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITY.SubordinateLength = 0;
             this.qsNCITY.TabIndex = 16;
             this.qsNCITY.Tag = "True";
-            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNPROVINCE
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPROVINCE.ControlDataCol = "NPROVINCE|VPROVINCE|VPROVINCENAME";
             this.qsNPROVINCE.ControlLabel = "省份1";
             this.qsNPROVINCE.DisplayOnly = false;
-            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPROVINCE.ErroCode = 0;
             this.qsNPROVINCE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROVINCE.IsShowError = true;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPROVINCE.SubordinateLength = 0;
             this.qsNPROVINCE.TabIndex = 15;
             this.qsNPROVINCE.Tag = "True";
-            this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCITYQ
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITYQ.ControlDataCol = "";
             this.qsNCITYQ.ControlLabel = "市1";
             this.qsNCITYQ.DisplayOnly = false;
-            this.qsNCITYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsNCITYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCITYQ.ErroCode = 0;
             this.qsNCITYQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCITYQ.IsShowError = true;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITYQ.SubordinateLength = 0;
             this.qsNCITYQ.TabIndex = 6;
             this.qsNCITYQ.Tag = "True";
-            this.qsNCITYQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCITYQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOutBegin
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOutBegin.ControlDataCol = "DOutBegin";
             this.dtcDOutBegin.ControlLabel = "外出起止时间1";
             this.dtcDOutBegin.DisplayOnly = false;
-            this.dtcDOutBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.dtcDOutBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOutBegin.ErroCode = 0;
             this.dtcDOutBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOutBegin.LabelWidth = 100;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOutBegin.ShowUpDown = false;
             this.dtcDOutBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDOutBegin.TabIndex = 17;
-            this.dtcDOutBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDOutBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOutEnd
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOutEnd.ControlDataCol = "DOutEnd";
             this.dtcDOutEnd.ControlLabel = "-";
             this.dtcDOutEnd.DisplayOnly = false;
-            this.dtcDOutEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.dtcDOutEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOutEnd.ErroCode = 0;
             this.dtcDOutEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOutEnd.LabelWidth = 15;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOutEnd.ShowUpDown = false;
             this.dtcDOutEnd.Size = new System.Drawing.Size(147, 27);
             this.dtcDOutEnd.TabIndex = 18;
-            this.dtcDOutEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDOutEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0162_BRADALOR
             // 

@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                 // The using block disposes the client even when the call throws.
                 using (OutSuccorStdSVCClient client = ProxyInstance.GetOutSuccorStdSVCClient())
                 {
-                    result = client.GetAssignOutSuccorStdList(ref vendItemList, dStdCode, SdProAttrCode, dProdAttrCode,
+                    result = client.GetAssignOutSuccorStdList(out vendItemList, dStdCode, SdProAttrCode, dProdAttrCode,
                              numProvinceID, numCity, loginkey);
                 }
                 // The grid is replaced only when the service reports success; otherwise the

@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.numID.ControlLabel = "id s_svc001";
       this.numID.DecimalPlaces = 2;
       this.numID.DisplayOnly = false;
-      this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.numID.ErroCode = 0;
       this.numID.LabelWidth = 100;
       this.numID.LanguageColumn = "ID";
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.numID.TabIndex = 0;
       this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numID.ThousandSeparator = false;
-      this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+      this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
       this.numID.Visible = false;
       // 
       // qsNPROVINCE
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPROVINCE.ControlDataCol = "NPROVINCE|VPROVINCENAME|VPROVINCE";
       this.qsNPROVINCE.ControlLabel = "省份1";
       this.qsNPROVINCE.DisplayOnly = false;
-      this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+      this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.qsNPROVINCE.ErroCode = 0;
       this.qsNPROVINCE.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNPROVINCE.IsShowError = true;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPROVINCE.SubordinateLength = 163;
       this.qsNPROVINCE.TabIndex = 1;
       this.qsNPROVINCE.TabStop = false;
-      this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNCITY
       // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNCITY.ControlDataCol = "NCITY|VCITYNAME|VCITY";
       this.qsNCITY.ControlLabel = "市县1";
       this.qsNCITY.DisplayOnly = false;
-      this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNCITY.ErroCode = 0;
       this.qsNCITY.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNCITY.IsShowError = true;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNCITY.Size = new System.Drawing.Size(369, 27);
       this.qsNCITY.SubordinateLength = 163;
       this.qsNCITY.TabIndex = 2;
-      this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNDLR
       // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
       this.qsNDLR.ControlLabel = "服务站ID1";
       this.qsNDLR.DisplayOnly = false;
-      this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNDLR.ErroCode = 0;
       this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNDLR.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNDLR.Size = new System.Drawing.Size(369, 27);
       this.qsNDLR.SubordinateLength = 163;
       this.qsNDLR.TabIndex = 3;
-      this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       this.qsNDLR.Visible = false;
       // 
       // qsNPLATFORM
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPLATFORM.ControlDataCol = "NPLATFORM|VPLATFORMNAME|VPLATFORM";
       this.qsNPLATFORM.ControlLabel = "平台ID1";
       this.qsNPLATFORM.DisplayOnly = false;
-      this.qsNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNPLATFORM.ErroCode = 0;
       this.qsNPLATFORM.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNPLATFORM.IsShowError = true;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPLATFORM.Size = new System.Drawing.Size(369, 27);
       this.qsNPLATFORM.SubordinateLength = 163;
       this.qsNPLATFORM.TabIndex = 4;
-      this.qsNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // dtcDBEGIN
       // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.dtcDBEGIN.ControlDataCol = "DBEGIN";
       this.dtcDBEGIN.ControlLabel = "起始日期1";
       this.dtcDBEGIN.DisplayOnly = false;
-      this.dtcDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.dtcDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtcDBEGIN.ErroCode = 0;
       this.dtcDBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.dtcDBEGIN.LabelWidth = 100;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.dtcDBEGIN.ShowUpDown = false;
       this.dtcDBEGIN.Size = new System.Drawing.Size(232, 27);
       this.dtcDBEGIN.TabIndex = 5;
-      this.dtcDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // dtcDEND
       // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.dtcDEND.ControlDataCol = "DEND";
       this.dtcDEND.ControlLabel = "截止日期1";
       this.dtcDEND.DisplayOnly = false;
-      this.dtcDEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.dtcDEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtcDEND.ErroCode = 0;
       this.dtcDEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.dtcDEND.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.dtcDEND.ShowUpDown = false;
       this.dtcDEND.Size = new System.Drawing.Size(232, 27);
       this.dtcDEND.TabIndex = 6;
-      this.dtcDEND.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // qsNMAINID
       // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNMAINID.ControlDataCol = "NMAINID|VZONETYPENAME|VZONETYPE";
       this.qsNMAINID.ControlLabel = "地区ID1";
       this.qsNMAINID.DisplayOnly = false;
-      this.qsNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+      this.qsNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.qsNMAINID.ErroCode = 0;
       this.qsNMAINID.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNMAINID.IsShowError = true;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNMAINID.SubordinateLength = 163;
       this.qsNMAINID.TabIndex = 7;
       this.qsNMAINID.TabStop = false;
-      this.qsNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNMAINIDQ
       // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNMAINIDQ.ControlDataCol = "";
       this.qsNMAINIDQ.ControlLabel = "地区ID1";
       this.qsNMAINIDQ.DisplayOnly = false;
-      this.qsNMAINIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNMAINIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNMAINIDQ.ErroCode = 0;
       this.qsNMAINIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNMAINIDQ.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNMAINIDQ.Size = new System.Drawing.Size(369, 27);
       this.qsNMAINIDQ.SubordinateLength = 163;
       this.qsNMAINIDQ.TabIndex = 8;
-      this.qsNMAINIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNMAINIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNDLRQ
       // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNDLRQ.ControlDataCol = "";
       this.qsNDLRQ.ControlLabel = "服务站ID1";
       this.qsNDLRQ.DisplayOnly = false;
-      this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNDLRQ.ErroCode = 0;
       this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNDLRQ.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNDLRQ.Size = new System.Drawing.Size(369, 27);
       this.qsNDLRQ.SubordinateLength = 163;
       this.qsNDLRQ.TabIndex = 9;
-      this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNPROVINCEQ
       // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPROVINCEQ.ControlDataCol = "";
       this.qsNPROVINCEQ.ControlLabel = "省份1";
       this.qsNPROVINCEQ.DisplayOnly = false;
-      this.qsNPROVINCEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNPROVINCEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNPROVINCEQ.ErroCode = 0;
       this.qsNPROVINCEQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNPROVINCEQ.IsShowError = true;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPROVINCEQ.Size = new System.Drawing.Size(369, 27);
       this.qsNPROVINCEQ.SubordinateLength = 163;
       this.qsNPROVINCEQ.TabIndex = 10;
-      this.qsNPROVINCEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNPROVINCEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNCITYQ
       // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNCITYQ.ControlDataCol = "";
       this.qsNCITYQ.ControlLabel = "市县1";
       this.qsNCITYQ.DisplayOnly = false;
-      this.qsNCITYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNCITYQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNCITYQ.ErroCode = 0;
       this.qsNCITYQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNCITYQ.IsShowError = true;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNCITYQ.Size = new System.Drawing.Size(369, 27);
       this.qsNCITYQ.SubordinateLength = 163;
       this.qsNCITYQ.TabIndex = 11;
-      this.qsNCITYQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNCITYQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNPLATFORMQ
       // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPLATFORMQ.ControlDataCol = "";
       this.qsNPLATFORMQ.ControlLabel = "平台ID1";
       this.qsNPLATFORMQ.DisplayOnly = false;
-      this.qsNPLATFORMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+      this.qsNPLATFORMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNPLATFORMQ.ErroCode = 0;
       this.qsNPLATFORMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNPLATFORMQ.IsShowError = true;
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       this.qsNPLATFORMQ.Size = new System.Drawing.Size(369, 27);
       this.qsNPLATFORMQ.SubordinateLength = 163;
       this.qsNPLATFORMQ.TabIndex = 12;
-      this.qsNPLATFORMQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+      this.qsNPLATFORMQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // UI_SVC_0177_BRADALOR
       // 

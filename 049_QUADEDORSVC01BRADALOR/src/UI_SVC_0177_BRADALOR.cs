@@ -45,7 +45,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       // company or customer group from it.
       loginKey = GetLoginKey<DealerBaseInfoCYDALIOProxy.LoginKey>();
       this.HasRetrievePanel = true;
-      this.SelectedStyle = STMM.STStyle.Single;
+      this.SelectedStyle = STMM.STStyle.STSP;
       // "ID" matches the ControlDataCol of the hidden numID control, which carries the key of the
       // edited row.
       this.PrimaryKey = "ID";
@@ -109,9 +109,9 @@ namespace QUADEDOR.SVC01.BRADALOR
     protected override void GetButtons()
     {
       this.CommonButtons = new ToolButton[] { 
-        ToolButton.Retrieve, ToolButton.Cancel,ToolButton.Clear,ToolButton.Save
-        ,ToolButton.Delete,ToolButton.New,ToolButton.View,ToolButton.ChangeFormSize
-        ,ToolButton.Export
+        ToolButton.Refresh, ToolButton.Cancel,ToolButton.Refresh,ToolButton.Save
+        ,ToolButton.Delete,ToolButton.Add,ToolButton.Browse
+        ,ToolButton.ExportToExcel
       };
     }
 
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC01.BRADALOR
       bool result = true;
       try
       {
-        using (DealerBaseInfoCYDALIOProxy.DealerBaseInfoCYDALIOClient client = ProxyInstance.GetDealerBaseInfoCYDALIOClient())
+        using (DealerBaseInfoCYDALIOProxy.DealerBaseInfoCYDALIOClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetDealerBaseInfoCYDALIOClient())
         {
             // All five filters are sent on every query. An empty filter goes in as its
             // ControlValueDecimal.
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                 System.ComponentModel.BindingList<DealerBaseInfoCYDALIOProxy.ZONETODLRXC> result_DC = new System.ComponentModel.BindingList<DealerBaseInfoCYDALIOProxy.ZONETODLRXC>();
                 result_DC.Add(singleDC);
 
-                using (DealerBaseInfoCYDALIOProxy.DealerBaseInfoCYDALIOClient client = ProxyInstance.GetDealerBaseInfoCYDALIOClient())
+                using (DealerBaseInfoCYDALIOProxy.DealerBaseInfoCYDALIOClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetDealerBaseInfoCYDALIOClient())
                 {
                     // The list is passed by ref so the service can hand back its own copy. The
                     // returned items, not the ones sent, are written back to the grid.
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC01.BRADALOR
 
             if (result)
             {
-                using (DealerBaseInfoCYDALIOProxy.DealerBaseInfoCYDALIOClient client = ProxyInstance.GetDealerBaseInfoCYDALIOClient())
+                using (DealerBaseInfoCYDALIOProxy.DealerBaseInfoCYDALIOClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetDealerBaseInfoCYDALIOClient())
                 {
                     // Deletes the single selected record. The grid is not updated here.
                     result = client.DeleteZONETODLRXC(singleDC, loginKey);

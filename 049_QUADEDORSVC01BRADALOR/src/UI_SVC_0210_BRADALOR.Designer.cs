@@ -1,14 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Common;
-using DMS.Model;
 using QUADEDOR.SYS03.Public;
-using QUADEDOR.SVC01.Public;
-using QUADEDOR.Proxy.SVCCommon.BPI;
-using QUADEDOR.Proxy.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Master;
 
 
 namespace QUADEDOR.SVC01.BRADALOR

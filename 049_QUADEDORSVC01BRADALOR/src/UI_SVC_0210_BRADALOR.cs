@@ -1,4 +1,3 @@
-using DMS.Model;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -6,6 +5,7 @@ using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.Proxy;
 using System.Linq;
 using SOLRIFEN.UI.UserControls;
+using QUADEDOR.SVC01;
 
 
 

@@ -13,11 +13,8 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.Attributes;
-using SOLRIFEN.UI.DataSources;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TreeModels;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR;
@@ -25,6 +22,8 @@ using QUADEDOR.SVC01.BRADALOR;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
+using DealerBaseInfoCYDALIOProxy = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 #endregion 
 
 namespace QUADEDOR.SVC01.BRADALOR
@@ -51,7 +50,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             //Init LoginKey
             loginkey = GetLoginKey<DealerBaseInfoCYDALIOProxy.LoginKey>();
             //Init Template
-            this.SelectedStyle = STStyle.Browser;
+            this.SelectedStyle = STStyle.STSP;
 
             // "ID" is the column numID is bound to; DoSave treats an ID of 0 as a new row.
             this.PrimaryKey = "ID";
@@ -135,13 +134,13 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.New, 
+                ToolButton.Add, 
                 ToolButton.Save, 
                 ToolButton.Delete, 
                 ToolButton.Modify,
                 ToolButton.Browse, 
                 ToolButton.Cancel,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Import,
                 ToolButton.Print};
         }
@@ -153,7 +152,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // default, reports success.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:        //新增
+                case ToolButton.Add:        //新增
                     break;
                 case ToolButton.Save:       //保存
                     //若在此页面来回新增，则会以新增的方式保存。
@@ -168,7 +167,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                     break;
                 case ToolButton.Cancel:     //取消
                     break;
-                case ToolButton.Export:     //导出
+                case ToolButton.ExportToExcel:     //导出
                     break;
                 case ToolButton.Print:      //打印
                     break;
@@ -446,7 +445,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "s_svc001";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -468,7 +467,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Resume;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // numNRATE
@@ -478,7 +477,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNRATE.ControlLabel = "费率1";
             this.numNRATE.DecimalPlaces = 2;
             this.numNRATE.DisplayOnly = false;
-            this.numNRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRATE.ErroCode = 0;
             this.numNRATE.LabelWidth = 100;
             this.numNRATE.LanguageColumn = "NRATE";
@@ -500,7 +499,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNRATE.TabIndex = 1;
             this.numNRATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRATE.ThousandSeparator = false;
-            this.numNRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Resume;
+            this.numNRATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNBRCH
             // 
@@ -509,7 +508,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNBRCH.ControlDataCol = "NBRCH|VBRCHNAME|VBRCH";
             this.qsNBRCH.ControlLabel = "网点1";
             this.qsNBRCH.DisplayOnly = false;
-            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRCH.ErroCode = 0;
             this.qsNBRCH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCH.IsShowError = true;
@@ -526,7 +525,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNBRCH.SubordinateLength = 163;
             this.qsNBRCH.TabIndex = 2;
             this.qsNBRCH.TabStop = false;
-            this.qsNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNBRCH.Visible = false;
             // 
             // qsNDLR
@@ -536,7 +535,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -553,7 +552,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDLR.SubordinateLength = 163;
             this.qsNDLR.TabIndex = 3;
             this.qsNDLR.TabStop = false;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numRate
             // 
@@ -562,7 +561,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numRate.ControlLabel = "费率1";
             this.numRate.DecimalPlaces = 2;
             this.numRate.DisplayOnly = false;
-            this.numRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRate.ErroCode = 0;
             this.numRate.LabelWidth = 100;
             this.numRate.LanguageColumn = "NRATE";
@@ -584,7 +583,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numRate.TabIndex = 4;
             this.numRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRate.ThousandSeparator = false;
-            this.numRate.validType = SOLRIFEN.UI.UserControls.ValidType.Resume;
+            this.numRate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrchQuery
             // 
@@ -593,7 +592,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsBrchQuery.ControlDataCol = "NBRCH";
             this.qsBrchQuery.ControlLabel = "网点1";
             this.qsBrchQuery.DisplayOnly = false;
-            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQuery.ErroCode = 0;
             this.qsBrchQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQuery.IsShowError = true;
@@ -609,7 +608,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsBrchQuery.Size = new System.Drawing.Size(369, 27);
             this.qsBrchQuery.SubordinateLength = 163;
             this.qsBrchQuery.TabIndex = 5;
-            this.qsBrchQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrchQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBrchQuery.Visible = false;
             // 
             // qsDlrQuery
@@ -619,7 +618,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlrQuery.ControlDataCol = "NDLR";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -635,7 +634,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQuery.SubordinateLength = 163;
             this.qsDlrQuery.TabIndex = 6;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0210_RATE
             // 

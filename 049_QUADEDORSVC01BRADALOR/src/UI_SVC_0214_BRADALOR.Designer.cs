@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "S_SVCI0501";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.TabIndex = 14;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDENDPROD
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDENDPROD.ControlDataCol = "DENDPROD";
             this.dtcDENDPROD.ControlLabel = "截止日期1";
             this.dtcDENDPROD.DisplayOnly = false;
-            this.dtcDENDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDENDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDENDPROD.ErroCode = 0;
             this.dtcDENDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDENDPROD.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDENDPROD.ShowUpDown = false;
             this.dtcDENDPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDENDPROD.TabIndex = 13;
-            this.dtcDENDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDENDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDBEGIN
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDBEGIN.ControlDataCol = "DBEGIN";
             this.dtcDBEGIN.ControlLabel = "起始日期1";
             this.dtcDBEGIN.DisplayOnly = false;
-            this.dtcDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDBEGIN.ErroCode = 0;
             this.dtcDBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBEGIN.LabelWidth = 100;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDBEGIN.ShowUpDown = false;
             this.dtcDBEGIN.Size = new System.Drawing.Size(232, 27);
             this.dtcDBEGIN.TabIndex = 11;
-            this.dtcDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNTECHROUTE
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNTECHROUTE.ControlDataCol = "NTECHROUTE|VTECHROUTENAME|VTECHROUTE";
             this.qsNTECHROUTE.ControlLabel = "技术路线1";
             this.qsNTECHROUTE.DisplayOnly = false;
-            this.qsNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNTECHROUTE.ErroCode = 0;
             this.qsNTECHROUTE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTECHROUTE.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNTECHROUTE.SubordinateLength = 163;
             this.qsNTECHROUTE.TabIndex = 7;
             this.qsNTECHROUTE.TabStop = false;
-            this.qsNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNPRODSERIES
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPRODSERIES.ControlDataCol = "NPRODSERIES|VPRODSERIESNAME|VPRODSERIES";
             this.qsNPRODSERIES.ControlLabel = "产品系列1";
             this.qsNPRODSERIES.DisplayOnly = false;
-            this.qsNPRODSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNPRODSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPRODSERIES.ErroCode = 0;
             this.qsNPRODSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPRODSERIES.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPRODSERIES.SubordinateLength = 163;
             this.qsNPRODSERIES.TabIndex = 5;
             this.qsNPRODSERIES.TabStop = false;
-            this.qsNPRODSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNPRODSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDLR
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDLR.SubordinateLength = 163;
             this.qsNDLR.TabIndex = 4;
             this.qsNDLR.TabStop = false;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNMNTNSTD
             // 
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNMNTNSTD.ControlDataCol = "NMNTNSTD|VMNTNSTDNAME|VMNTNSTD";
             this.qsNMNTNSTD.ControlLabel = "保养标准1";
             this.qsNMNTNSTD.DisplayOnly = false;
-            this.qsNMNTNSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNMNTNSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNMNTNSTD.ErroCode = 0;
             this.qsNMNTNSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMNTNSTD.IsShowError = true;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNMNTNSTD.Size = new System.Drawing.Size(269, 27);
             this.qsNMNTNSTD.SubordinateLength = 163;
             this.qsNMNTNSTD.TabIndex = 12;
-            this.qsNMNTNSTD.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNMNTNSTD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNMNTNSTD.Visible = false;
             // 
             // qsNDISCHARGELEVEL
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDISCHARGELEVEL.ControlDataCol = "NDISCHARGELEVEL|VDISCHARGELEVELNAME|VDISCHARGELEVEL";
             this.qsNDISCHARGELEVEL.ControlLabel = "排放等级1";
             this.qsNDISCHARGELEVEL.DisplayOnly = false;
-            this.qsNDISCHARGELEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNDISCHARGELEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDISCHARGELEVEL.ErroCode = 0;
             this.qsNDISCHARGELEVEL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDISCHARGELEVEL.IsShowError = true;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDISCHARGELEVEL.SubordinateLength = 163;
             this.qsNDISCHARGELEVEL.TabIndex = 6;
             this.qsNDISCHARGELEVEL.TabStop = false;
-            this.qsNDISCHARGELEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDISCHARGELEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSTDTYPE
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSTDTYPE.ControlLabel = "保养类型1";
             this.cobVSTDTYPE.DisplayOnly = false;
             this.cobVSTDTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTDTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVSTDTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTDTYPE.ErroCode = 0;
             this.cobVSTDTYPE.LabelWidth = 100;
             this.cobVSTDTYPE.LanguageColumn = "VSTDTYPE";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSTDTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVSTDTYPE.TabIndex = 10;
             this.cobVSTDTYPE.TabStop = false;
-            this.cobVSTDTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVSTDTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVAUTOADT
             // 
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVAUTOADT.ControlDataCol = "VAUTOADT";
             this.cbVAUTOADT.ControlLabel = "自动审核1";
             this.cbVAUTOADT.DisplayOnly = false;
-            this.cbVAUTOADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVAUTOADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVAUTOADT.ErroCode = 0;
             this.cbVAUTOADT.LabelLeft = true;
             this.cbVAUTOADT.LabelWidth = 100;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVAUTOADT.Name = "cbVAUTOADT";
             this.cbVAUTOADT.Size = new System.Drawing.Size(120, 27);
             this.cbVAUTOADT.TabIndex = 9;
-            this.cbVAUTOADT.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbVAUTOADT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsninstID
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsninstID.ControlDataCol = "ninstID|VInstNAME|VInst";
             this.qsninstID.ControlLabel = "省公司1";
             this.qsninstID.DisplayOnly = false;
-            this.qsninstID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsninstID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsninstID.ErroCode = 0;
             this.qsninstID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsninstID.IsShowError = true;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsninstID.SubordinateLength = 163;
             this.qsninstID.TabIndex = 3;
             this.qsninstID.TabStop = false;
-            this.qsninstID.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsninstID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTechRoutQuery
             // 
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsTechRoutQuery.ControlDataCol = "NTECHROUTE";
             this.qsTechRoutQuery.ControlLabel = "技术路线1";
             this.qsTechRoutQuery.DisplayOnly = false;
-            this.qsTechRoutQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsTechRoutQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsTechRoutQuery.ErroCode = 0;
             this.qsTechRoutQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTechRoutQuery.IsShowError = true;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsTechRoutQuery.Size = new System.Drawing.Size(369, 27);
             this.qsTechRoutQuery.SubordinateLength = 163;
             this.qsTechRoutQuery.TabIndex = 6;
-            this.qsTechRoutQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsTechRoutQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProdSercess
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProdSercess.ControlDataCol = "NPRODSERIES";
             this.qsProdSercess.ControlLabel = "产品系列1";
             this.qsProdSercess.DisplayOnly = false;
-            this.qsProdSercess.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsProdSercess.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProdSercess.ErroCode = 0;
             this.qsProdSercess.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProdSercess.IsShowError = true;
@@ -501,7 +501,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProdSercess.Size = new System.Drawing.Size(369, 27);
             this.qsProdSercess.SubordinateLength = 163;
             this.qsProdSercess.TabIndex = 4;
-            this.qsProdSercess.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsProdSercess.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQuery
             // 
@@ -510,7 +510,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlrQuery.ControlDataCol = "NDLR";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQuery.SubordinateLength = 163;
             this.qsDlrQuery.TabIndex = 3;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDisChargeQuery
             // 
@@ -535,7 +535,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDisChargeQuery.ControlDataCol = "NDISCHARGELEVEL";
             this.qsDisChargeQuery.ControlLabel = "排放等级1";
             this.qsDisChargeQuery.DisplayOnly = false;
-            this.qsDisChargeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDisChargeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDisChargeQuery.ErroCode = 0;
             this.qsDisChargeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisChargeQuery.IsShowError = true;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDisChargeQuery.Size = new System.Drawing.Size(369, 27);
             this.qsDisChargeQuery.SubordinateLength = 163;
             this.qsDisChargeQuery.TabIndex = 5;
-            this.qsDisChargeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsDisChargeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMntnType
             // 
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobMntnType.ControlLabel = "保养类型1";
             this.cobMntnType.DisplayOnly = false;
             this.cobMntnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobMntnType.ErroCode = 0;
             this.cobMntnType.LabelWidth = 100;
             this.cobMntnType.LanguageColumn = "VSTDTYPE";
@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobMntnType.SelectedIndex = -1;
             this.cobMntnType.Size = new System.Drawing.Size(232, 27);
             this.cobMntnType.TabIndex = 7;
-            this.cobMntnType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobMntnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInstQuery
             // 
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsInstQuery.ControlDataCol = "ninstID";
             this.qsInstQuery.ControlLabel = "省公司1";
             this.qsInstQuery.DisplayOnly = false;
-            this.qsInstQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsInstQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsInstQuery.ErroCode = 0;
             this.qsInstQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInstQuery.IsShowError = true;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsInstQuery.Size = new System.Drawing.Size(369, 27);
             this.qsInstQuery.SubordinateLength = 163;
             this.qsInstQuery.TabIndex = 2;
-            this.qsInstQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsInstQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNENGINETYPE
             // 
@@ -609,7 +609,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNENGINETYPE.ControlDataCol = "NENGINETYPE|VENGINETYPENAME|VENGINETYPE";
             this.qsNENGINETYPE.ControlLabel = "发动机型号1";
             this.qsNENGINETYPE.DisplayOnly = false;
-            this.qsNENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNENGINETYPE.ErroCode = 0;
             this.qsNENGINETYPE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNENGINETYPE.IsShowError = true;
@@ -626,7 +626,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNENGINETYPE.SubordinateLength = 163;
             this.qsNENGINETYPE.TabIndex = 8;
             this.qsNENGINETYPE.TabStop = false;
-            this.qsNENGINETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNENGINETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEngTypeQuery
             // 
@@ -635,7 +635,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsEngTypeQuery.ControlDataCol = "";
             this.qsEngTypeQuery.ControlLabel = "发动机型号1";
             this.qsEngTypeQuery.DisplayOnly = false;
-            this.qsEngTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsEngTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsEngTypeQuery.ErroCode = 0;
             this.qsEngTypeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngTypeQuery.IsShowError = true;
@@ -651,7 +651,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsEngTypeQuery.Size = new System.Drawing.Size(369, 27);
             this.qsEngTypeQuery.SubordinateLength = 163;
             this.qsEngTypeQuery.TabIndex = 9;
-            this.qsEngTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsEngTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVehicleClass
             // 
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsVehicleClass.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSNAME|VVEHICLECLASS";
             this.qsVehicleClass.ControlLabel = "应用领域1";
             this.qsVehicleClass.DisplayOnly = false;
-            this.qsVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleClass.ErroCode = 0;
             this.qsVehicleClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleClass.IsShowError = true;
@@ -677,7 +677,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsVehicleClass.SubordinateLength = 163;
             this.qsVehicleClass.TabIndex = 15;
             this.qsVehicleClass.TabStop = false;
-            this.qsVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVehicleClassQ
             // 
@@ -686,7 +686,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsVehicleClassQ.ControlDataCol = "";
             this.qsVehicleClassQ.ControlLabel = "应用领域1";
             this.qsVehicleClassQ.DisplayOnly = false;
-            this.qsVehicleClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVehicleClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVehicleClassQ.ErroCode = 0;
             this.qsVehicleClassQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleClassQ.IsShowError = true;
@@ -702,7 +702,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsVehicleClassQ.Size = new System.Drawing.Size(369, 27);
             this.qsVehicleClassQ.SubordinateLength = 163;
             this.qsVehicleClassQ.TabIndex = 16;
-            this.qsVehicleClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsVehicleClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0214_BRADALOR
             // 

@@ -47,7 +47,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // and language from loginKey.
             this.loginKey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.TabMaintainence;
+            this.SelectedStyle = STStyle.STSP;
 
             this.PrimaryKey = "ID";
 
@@ -135,9 +135,9 @@ namespace QUADEDOR.SVC01.BRADALOR
         //ToolButton
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ButtonSave,ToolButton.ButtonNew,
-                ToolButton.ButtonCopy,ToolButton.ButtonDelete, ToolButton.ButtonPrint,ToolButton.ButtonQuit,
-                ToolButton.ButtonExportExcel,ToolButton.ButtonQuery, ToolButton.User3};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save,ToolButton.Add,
+                ToolButton.CopyRecord,ToolButton.Delete, ToolButton.Print,ToolButton.Close,
+                ToolButton.ExportToExcel,ToolButton.Refresh, ToolButton.User3};
             //自定义按钮
             this.SelfDefineButtons = new string[][] {
                 new string[]{
@@ -151,10 +151,10 @@ namespace QUADEDOR.SVC01.BRADALOR
             //根据tollstripitem对应的序号，这里其实应该是对应tollstrip的id，需要disable的时候只需要这样写即可
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ButtonQuery:
+                case ToolButton.Refresh:
                     isSuccess = DoQuery();
                     break;
-                case ToolButton.ButtonSave:
+                case ToolButton.Save:
                     isSuccess = DoSave();
                     break;
                 default: ;

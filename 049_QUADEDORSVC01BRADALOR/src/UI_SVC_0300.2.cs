@@ -1,9 +1,7 @@
 using System;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using DMS.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.GridView;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using System.Windows.Forms;

@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "ID S_svc1001";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTOP
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 44;
             this.dtcDSTOP.Tag = "True";
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNCOUNTY
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCOUNTY.ControlDataCol = "NCOUNTY|VCOUNTY|VCOUNTYNAME";
             this.qsNCOUNTY.ControlLabel = "县1";
             this.qsNCOUNTY.DisplayOnly = false;
-            this.qsNCOUNTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNCOUNTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCOUNTY.ErroCode = 0;
             this.qsNCOUNTY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCOUNTY.IsShowError = true;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCOUNTY.SubordinateLength = 0;
             this.qsNCOUNTY.TabIndex = 12;
             this.qsNCOUNTY.Tag = "True";
-            this.qsNCOUNTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCOUNTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCITY
             // 
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITY.ControlDataCol = "NCITY|VCITY|VCITYNAME";
             this.qsNCITY.ControlLabel = "市1";
             this.qsNCITY.DisplayOnly = false;
-            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCITY.ErroCode = 0;
             this.qsNCITY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCITY.IsShowError = true;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITY.SubordinateLength = 0;
             this.qsNCITY.TabIndex = 11;
             this.qsNCITY.Tag = "True";
-            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCITY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNPROVINCE
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPROVINCE.ControlDataCol = "NPROVINCE|VPROVINCE|VPROVINCENAME";
             this.qsNPROVINCE.ControlLabel = "省份1";
             this.qsNPROVINCE.DisplayOnly = false;
-            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNPROVINCE.ErroCode = 0;
             this.qsNPROVINCE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROVINCE.IsShowError = true;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPROVINCE.SubordinateLength = 0;
             this.qsNPROVINCE.TabIndex = 10;
             this.qsNPROVINCE.Tag = "True";
-            this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPROVINCE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDLRNATURE
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVDLRNATURE.ControlLabel = "服务站性质1";
             this.cobVDLRNATURE.DisplayOnly = false;
             this.cobVDLRNATURE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDLRNATURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVDLRNATURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDLRNATURE.ErroCode = 0;
             this.cobVDLRNATURE.LabelWidth = 100;
             this.cobVDLRNATURE.LanguageColumn = "VDLRNATURE";
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVDLRNATURE.Size = new System.Drawing.Size(232, 27);
             this.cobVDLRNATURE.TabIndex = 15;
             this.cobVDLRNATURE.Tag = "True";
-            this.cobVDLRNATURE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDLRNATURE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMANAGEMENTNATURE
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVMANAGEMENTNATURE.ControlLabel = "经营性质1";
             this.cobVMANAGEMENTNATURE.DisplayOnly = false;
             this.cobVMANAGEMENTNATURE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMANAGEMENTNATURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVMANAGEMENTNATURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMANAGEMENTNATURE.ErroCode = 0;
             this.cobVMANAGEMENTNATURE.LabelWidth = 100;
             this.cobVMANAGEMENTNATURE.LanguageColumn = "VMANAGEMENTNATURE";
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVMANAGEMENTNATURE.Size = new System.Drawing.Size(232, 27);
             this.cobVMANAGEMENTNATURE.TabIndex = 16;
             this.cobVMANAGEMENTNATURE.Tag = "True";
-            this.cobVMANAGEMENTNATURE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVMANAGEMENTNATURE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDLRLEVEL
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVDLRLEVEL.ControlLabel = "服务站级别1";
             this.cobVDLRLEVEL.DisplayOnly = false;
             this.cobVDLRLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDLRLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVDLRLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDLRLEVEL.ErroCode = 0;
             this.cobVDLRLEVEL.LabelWidth = 100;
             this.cobVDLRLEVEL.LanguageColumn = "VDLRLEVEL";
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVDLRLEVEL.Size = new System.Drawing.Size(232, 27);
             this.cobVDLRLEVEL.TabIndex = 17;
             this.cobVDLRLEVEL.Tag = "True";
-            this.cobVDLRLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDLRLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVEMILE
             // 
@@ -522,7 +522,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVEMILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEMILE.ControlLabel = "服务站邮箱1";
             this.txtVEMILE.DisplayOnly = false;
-            this.txtVEMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVEMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVEMILE.ErroCode = 0;
             this.txtVEMILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEMILE.LabelWidth = 100;
@@ -548,7 +548,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSERVICETEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSERVICETEL.ControlLabel = "24小时服务电话1";
             this.txtVSERVICETEL.DisplayOnly = false;
-            this.txtVSERVICETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSERVICETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSERVICETEL.ErroCode = 0;
             this.txtVSERVICETEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSERVICETEL.LabelWidth = 100;
@@ -574,7 +574,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -599,7 +599,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 42;
             this.cbVSTOP.Tag = "True";
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSTOPRSN
             // 
@@ -620,7 +620,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSTOPRSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPRSN.ControlLabel = "停用原因1";
             this.txtVSTOPRSN.DisplayOnly = false;
-            this.txtVSTOPRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSTOPRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSTOPRSN.ErroCode = 0;
             this.txtVSTOPRSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPRSN.LabelWidth = 100;
@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 100;
@@ -672,7 +672,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVMANAGERNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANAGERNAME.ControlLabel = "总经理（站长）姓名1";
             this.txtVMANAGERNAME.DisplayOnly = false;
-            this.txtVMANAGERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVMANAGERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMANAGERNAME.ErroCode = 0;
             this.txtVMANAGERNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANAGERNAME.LabelWidth = 100;
@@ -698,7 +698,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVMANAGERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANAGERTEL.ControlLabel = "总经理（站长）电话1";
             this.txtVMANAGERTEL.DisplayOnly = false;
-            this.txtVMANAGERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVMANAGERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMANAGERTEL.ErroCode = 0;
             this.txtVMANAGERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANAGERTEL.LabelWidth = 100;
@@ -724,7 +724,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSVCMANANAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCMANANAME.ControlLabel = "服务经理姓名1";
             this.txtVSVCMANANAME.DisplayOnly = false;
-            this.txtVSVCMANANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSVCMANANAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSVCMANANAME.ErroCode = 0;
             this.txtVSVCMANANAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCMANANAME.LabelWidth = 100;
@@ -750,7 +750,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSVCMANATEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCMANATEL.ControlLabel = "服务经理电话1";
             this.txtVSVCMANATEL.DisplayOnly = false;
-            this.txtVSVCMANATEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSVCMANATEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSVCMANATEL.ErroCode = 0;
             this.txtVSVCMANATEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCMANATEL.LabelWidth = 100;
@@ -776,7 +776,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDATAMEMBERNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDATAMEMBERNAME.ControlLabel = "资料员姓名1";
             this.txtVDATAMEMBERNAME.DisplayOnly = false;
-            this.txtVDATAMEMBERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVDATAMEMBERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDATAMEMBERNAME.ErroCode = 0;
             this.txtVDATAMEMBERNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDATAMEMBERNAME.LabelWidth = 100;
@@ -802,7 +802,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDATAMEMBERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDATAMEMBERTEL.ControlLabel = "资料员电话1";
             this.txtVDATAMEMBERTEL.DisplayOnly = false;
-            this.txtVDATAMEMBERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVDATAMEMBERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDATAMEMBERTEL.ErroCode = 0;
             this.txtVDATAMEMBERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDATAMEMBERTEL.LabelWidth = 100;
@@ -828,7 +828,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSPAMANAGERNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPAMANAGERNAME.ControlLabel = "配件经理姓名1";
             this.txtVSPAMANAGERNAME.DisplayOnly = false;
-            this.txtVSPAMANAGERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSPAMANAGERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSPAMANAGERNAME.ErroCode = 0;
             this.txtVSPAMANAGERNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPAMANAGERNAME.LabelWidth = 100;
@@ -854,7 +854,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSPAMANAGERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPAMANAGERTEL.ControlLabel = "配件经理电话1";
             this.txtVSPAMANAGERTEL.DisplayOnly = false;
-            this.txtVSPAMANAGERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSPAMANAGERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSPAMANAGERTEL.ErroCode = 0;
             this.txtVSPAMANAGERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPAMANAGERTEL.LabelWidth = 100;
@@ -880,7 +880,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVCARFACOTRY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCARFACOTRY.ControlLabel = "代理服务的整车厂品牌1";
             this.txtVCARFACOTRY.DisplayOnly = false;
-            this.txtVCARFACOTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVCARFACOTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCARFACOTRY.ErroCode = 0;
             this.txtVCARFACOTRY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCARFACOTRY.LabelWidth = 100;
@@ -907,7 +907,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINEBRAND.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINEBRAND.ControlLabel = "代理服务的发动机厂品牌1";
             this.txtVENGINEBRAND.DisplayOnly = false;
-            this.txtVENGINEBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVENGINEBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENGINEBRAND.ErroCode = 0;
             this.txtVENGINEBRAND.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINEBRAND.LabelWidth = 100;
@@ -937,7 +937,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVTRAINGUO4.ControlLabel = "是否参加国Ⅳ培训1";
             this.cobVTRAINGUO4.DisplayOnly = false;
             this.cobVTRAINGUO4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTRAINGUO4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVTRAINGUO4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVTRAINGUO4.ErroCode = 0;
             this.cobVTRAINGUO4.LabelWidth = 100;
             this.cobVTRAINGUO4.LanguageColumn = "VTRAINGUO4";
@@ -950,7 +950,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVTRAINGUO4.Size = new System.Drawing.Size(150, 27);
             this.cobVTRAINGUO4.TabIndex = 36;
             this.cobVTRAINGUO4.Tag = "True";
-            this.cobVTRAINGUO4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVTRAINGUO4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTRAINGUO4PSN
             // 
@@ -959,7 +959,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVTRAINGUO4PSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRAINGUO4PSN.ControlLabel = "培训国Ⅳ技术人员姓名1";
             this.txtVTRAINGUO4PSN.DisplayOnly = false;
-            this.txtVTRAINGUO4PSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVTRAINGUO4PSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTRAINGUO4PSN.ErroCode = 0;
             this.txtVTRAINGUO4PSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRAINGUO4PSN.LabelWidth = 100;
@@ -985,7 +985,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVTRAINGUO4PSNTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRAINGUO4PSNTEL.ControlLabel = "国Ⅳ技术人员联系电话1";
             this.txtVTRAINGUO4PSNTEL.DisplayOnly = false;
-            this.txtVTRAINGUO4PSNTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVTRAINGUO4PSNTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTRAINGUO4PSNTEL.ErroCode = 0;
             this.txtVTRAINGUO4PSNTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRAINGUO4PSNTEL.LabelWidth = 100;
@@ -1014,7 +1014,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVHASINSTRUMENT.ControlLabel = "是否有诊断恒远国四发动机的诊断仪1";
             this.cobVHASINSTRUMENT.DisplayOnly = false;
             this.cobVHASINSTRUMENT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVHASINSTRUMENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVHASINSTRUMENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVHASINSTRUMENT.ErroCode = 0;
             this.cobVHASINSTRUMENT.LabelWidth = 100;
             this.cobVHASINSTRUMENT.LanguageColumn = "VHASINSTRUMENT";
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVHASINSTRUMENT.Size = new System.Drawing.Size(150, 27);
             this.cobVHASINSTRUMENT.TabIndex = 35;
             this.cobVHASINSTRUMENT.Tag = "True";
-            this.cobVHASINSTRUMENT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVHASINSTRUMENT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCANREPAIRGUO4
             // 
@@ -1039,7 +1039,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCANREPAIRGUO4.ControlLabel = "是否具备国四维修能力1";
             this.cobVCANREPAIRGUO4.DisplayOnly = false;
             this.cobVCANREPAIRGUO4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCANREPAIRGUO4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVCANREPAIRGUO4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCANREPAIRGUO4.ErroCode = 0;
             this.cobVCANREPAIRGUO4.LabelWidth = 100;
             this.cobVCANREPAIRGUO4.LanguageColumn = "VCANREPAIRGUO4";
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCANREPAIRGUO4.Size = new System.Drawing.Size(150, 27);
             this.cobVCANREPAIRGUO4.TabIndex = 38;
             this.cobVCANREPAIRGUO4.Tag = "True";
-            this.cobVCANREPAIRGUO4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCANREPAIRGUO4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVWISHSVCKANGWEI
             // 
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVWISHSVCKANGWEI.ControlLabel = "是否愿意服务丙牌国四产品1";
             this.cobVWISHSVCKANGWEI.DisplayOnly = false;
             this.cobVWISHSVCKANGWEI.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWISHSVCKANGWEI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVWISHSVCKANGWEI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVWISHSVCKANGWEI.ErroCode = 0;
             this.cobVWISHSVCKANGWEI.LabelWidth = 100;
             this.cobVWISHSVCKANGWEI.LanguageColumn = "VWISHSVCKANGWEI";
@@ -1077,7 +1077,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVWISHSVCKANGWEI.Size = new System.Drawing.Size(150, 27);
             this.cobVWISHSVCKANGWEI.TabIndex = 33;
             this.cobVWISHSVCKANGWEI.Tag = "True";
-            this.cobVWISHSVCKANGWEI.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVWISHSVCKANGWEI.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSVCONLYSELF
             // 
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSVCONLYSELF.ControlLabel = "是否只服务自己代理品牌的产品1";
             this.cobVSVCONLYSELF.DisplayOnly = false;
             this.cobVSVCONLYSELF.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSVCONLYSELF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSVCONLYSELF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSVCONLYSELF.ErroCode = 0;
             this.cobVSVCONLYSELF.LabelWidth = 100;
             this.cobVSVCONLYSELF.LanguageColumn = "VSVCONLYSELF";
@@ -1102,7 +1102,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSVCONLYSELF.Size = new System.Drawing.Size(150, 27);
             this.cobVSVCONLYSELF.TabIndex = 34;
             this.cobVSVCONLYSELF.Tag = "True";
-            this.cobVSVCONLYSELF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSVCONLYSELF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSVCXCPROD
             // 
@@ -1111,7 +1111,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSVCXCPROD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCXCPROD.ControlLabel = "服务恒远产品系列1";
             this.txtVSVCXCPROD.DisplayOnly = false;
-            this.txtVSVCXCPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSVCXCPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSVCXCPROD.ErroCode = 0;
             this.txtVSVCXCPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCXCPROD.LabelWidth = 100;
@@ -1141,7 +1141,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVWISHTOXCDLR.ControlLabel = "是否愿意升级为恒远特约站1";
             this.cobVWISHTOXCDLR.DisplayOnly = false;
             this.cobVWISHTOXCDLR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWISHTOXCDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVWISHTOXCDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVWISHTOXCDLR.ErroCode = 0;
             this.cobVWISHTOXCDLR.LabelWidth = 100;
             this.cobVWISHTOXCDLR.LanguageColumn = "VWISHTOXCDLR";
@@ -1154,7 +1154,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVWISHTOXCDLR.Size = new System.Drawing.Size(150, 27);
             this.cobVWISHTOXCDLR.TabIndex = 43;
             this.cobVWISHTOXCDLR.Tag = "True";
-            this.cobVWISHTOXCDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVWISHTOXCDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVWISHXCDISPATCHING
             // 
@@ -1166,7 +1166,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVWISHXCDISPATCHING.ControlLabel = "是否能接受恒远服务热线派工1";
             this.cobVWISHXCDISPATCHING.DisplayOnly = false;
             this.cobVWISHXCDISPATCHING.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWISHXCDISPATCHING.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVWISHXCDISPATCHING.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVWISHXCDISPATCHING.ErroCode = 0;
             this.cobVWISHXCDISPATCHING.LabelWidth = 100;
             this.cobVWISHXCDISPATCHING.LanguageColumn = "VWISHXCDISPATCHING";
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVWISHXCDISPATCHING.Size = new System.Drawing.Size(150, 27);
             this.cobVWISHXCDISPATCHING.TabIndex = 40;
             this.cobVWISHXCDISPATCHING.Tag = "True";
-            this.cobVWISHXCDISPATCHING.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVWISHXCDISPATCHING.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCANOUTSVC
             // 
@@ -1191,7 +1191,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCANOUTSVC.ControlLabel = "是否具备外出服务功能1";
             this.cobVCANOUTSVC.DisplayOnly = false;
             this.cobVCANOUTSVC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCANOUTSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVCANOUTSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCANOUTSVC.ErroCode = 0;
             this.cobVCANOUTSVC.LabelWidth = 100;
             this.cobVCANOUTSVC.LanguageColumn = "VCANOUTSVC";
@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCANOUTSVC.Size = new System.Drawing.Size(150, 27);
             this.cobVCANOUTSVC.TabIndex = 39;
             this.cobVCANOUTSVC.Tag = "True";
-            this.cobVCANOUTSVC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCANOUTSVC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCANOUTATNIGHT
             // 
@@ -1216,7 +1216,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCANOUTATNIGHT.ControlLabel = "是否具备夜间服务功能1";
             this.cobVCANOUTATNIGHT.DisplayOnly = false;
             this.cobVCANOUTATNIGHT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCANOUTATNIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVCANOUTATNIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCANOUTATNIGHT.ErroCode = 0;
             this.cobVCANOUTATNIGHT.LabelWidth = 100;
             this.cobVCANOUTATNIGHT.LanguageColumn = "VCANOUTATNIGHT";
@@ -1229,7 +1229,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCANOUTATNIGHT.Size = new System.Drawing.Size(150, 27);
             this.cobVCANOUTATNIGHT.TabIndex = 37;
             this.cobVCANOUTATNIGHT.Tag = "True";
-            this.cobVCANOUTATNIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCANOUTATNIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDLRFORFAW
             // 
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDLRFORFAW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRFORFAW.ControlLabel = "甲厂服务站代码1";
             this.txtVDLRFORFAW.DisplayOnly = false;
-            this.txtVDLRFORFAW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVDLRFORFAW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDLRFORFAW.ErroCode = 0;
             this.txtVDLRFORFAW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRFORFAW.LabelWidth = 100;
@@ -1267,7 +1267,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCITYLEVEL.ControlLabel = "地市级别1";
             this.cobVCITYLEVEL.DisplayOnly = false;
             this.cobVCITYLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCITYLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVCITYLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCITYLEVEL.ErroCode = 0;
             this.cobVCITYLEVEL.LabelWidth = 100;
             this.cobVCITYLEVEL.LanguageColumn = "VCITYLEVEL";
@@ -1280,7 +1280,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCITYLEVEL.Size = new System.Drawing.Size(232, 27);
             this.cobVCITYLEVEL.TabIndex = 9;
             this.cobVCITYLEVEL.Tag = "True";
-            this.cobVCITYLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCITYLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVADDR
             // 
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDR.ControlLabel = "详细地址1";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 100;
@@ -1315,7 +1315,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDLRNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRNAME.ControlLabel = "服务站简称1";
             this.txtVDLRNAME.DisplayOnly = false;
-            this.txtVDLRNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVDLRNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRNAME.ErroCode = 0;
             this.txtVDLRNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRNAME.LabelWidth = 100;
@@ -1342,7 +1342,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDLRLONGNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRLONGNAME.ControlLabel = "服务站名称1";
             this.txtVDLRLONGNAME.DisplayOnly = false;
-            this.txtVDLRLONGNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVDLRLONGNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRLONGNAME.ErroCode = 0;
             this.txtVDLRLONGNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRLONGNAME.LabelWidth = 100;
@@ -1369,7 +1369,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDLRFORQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRFORQD.ControlLabel = "乙厂服务站代码1";
             this.txtVDLRFORQD.DisplayOnly = false;
-            this.txtVDLRFORQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVDLRFORQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDLRFORQD.ErroCode = 0;
             this.txtVDLRFORQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRFORQD.LabelWidth = 100;
@@ -1395,7 +1395,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLR.ControlLabel = "服务站代码1";
             this.txtVDLR.DisplayOnly = false;
-            this.txtVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLR.ErroCode = 0;
             this.txtVDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLR.LabelWidth = 100;
@@ -1422,7 +1422,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVCARFACOTRYNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCARFACOTRYNAME.ControlLabel = "代理服务的整车厂品牌(名称)1";
             this.txtVCARFACOTRYNAME.DisplayOnly = false;
-            this.txtVCARFACOTRYNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVCARFACOTRYNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCARFACOTRYNAME.ErroCode = 0;
             this.txtVCARFACOTRYNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCARFACOTRYNAME.LabelWidth = 100;
@@ -1449,7 +1449,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINEBRANDNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINEBRANDNAME.ControlLabel = "代理服务的发动机厂品牌名称1";
             this.txtVENGINEBRANDNAME.DisplayOnly = false;
-            this.txtVENGINEBRANDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVENGINEBRANDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINEBRANDNAME.ErroCode = 0;
             this.txtVENGINEBRANDNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINEBRANDNAME.LabelWidth = 100;
@@ -1476,7 +1476,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSVCXCPRODNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCXCPRODNAME.ControlLabel = "服务恒远产品系列（名称）1";
             this.txtVSVCXCPRODNAME.DisplayOnly = false;
-            this.txtVSVCXCPRODNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVSVCXCPRODNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSVCXCPRODNAME.ErroCode = 0;
             this.txtVSVCXCPRODNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCXCPRODNAME.LabelWidth = 100;
@@ -1503,7 +1503,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.mdbVCARFACOTRY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.mdbVCARFACOTRY.ControlLabel = "代理服务的整车厂品牌1";
             this.mdbVCARFACOTRY.DisplayOnly = false;
-            this.mdbVCARFACOTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.mdbVCARFACOTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.mdbVCARFACOTRY.ErroCode = 0;
             this.mdbVCARFACOTRY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.mdbVCARFACOTRY.LabelWidth = 100;
@@ -1528,7 +1528,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.mdbVENGINEBRAND.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.mdbVENGINEBRAND.ControlLabel = "代理服务的发动机厂品牌1";
             this.mdbVENGINEBRAND.DisplayOnly = false;
-            this.mdbVENGINEBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.mdbVENGINEBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.mdbVENGINEBRAND.ErroCode = 0;
             this.mdbVENGINEBRAND.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.mdbVENGINEBRAND.LabelWidth = 100;
@@ -1553,7 +1553,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.mdbVSVCXCPROD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.mdbVSVCXCPROD.ControlLabel = "服务恒远产品系列1";
             this.mdbVSVCXCPROD.DisplayOnly = false;
-            this.mdbVSVCXCPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.mdbVSVCXCPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.mdbVSVCXCPROD.ErroCode = 0;
             this.mdbVSVCXCPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.mdbVSVCXCPROD.LabelWidth = 100;
@@ -1578,7 +1578,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1594,7 +1594,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 1;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProvince
             // 
@@ -1603,7 +1603,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProvince.ControlDataCol = "|";
             this.qsProvince.ControlLabel = "省份1";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -1619,7 +1619,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProvince.Size = new System.Drawing.Size(206, 27);
             this.qsProvince.SubordinateLength = 0;
             this.qsProvince.TabIndex = 2;
-            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCity
             // 
@@ -1628,7 +1628,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCity.ControlDataCol = "|";
             this.qsCity.ControlLabel = "市1";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -1644,7 +1644,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCity.Size = new System.Drawing.Size(206, 27);
             this.qsCity.SubordinateLength = 0;
             this.qsCity.TabIndex = 3;
-            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCounty
             // 
@@ -1653,7 +1653,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCounty.ControlDataCol = "|";
             this.qsCounty.ControlLabel = "县1";
             this.qsCounty.DisplayOnly = false;
-            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCounty.ErroCode = 0;
             this.qsCounty.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCounty.IsShowError = true;
@@ -1669,7 +1669,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCounty.Size = new System.Drawing.Size(206, 27);
             this.qsCounty.SubordinateLength = 0;
             this.qsCounty.TabIndex = 4;
-            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCounty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNTECHNICIANQTY
             // 
@@ -1678,7 +1678,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNTECHNICIANQTY.ControlLabel = "恒远技师数量1";
             this.numNTECHNICIANQTY.DecimalPlaces = 0;
             this.numNTECHNICIANQTY.DisplayOnly = false;
-            this.numNTECHNICIANQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNTECHNICIANQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTECHNICIANQTY.ErroCode = 0;
             this.numNTECHNICIANQTY.LabelWidth = 100;
             this.numNTECHNICIANQTY.LanguageColumn = "NTECHNICIANQTY";
@@ -1700,7 +1700,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNTECHNICIANQTY.TabIndex = 52;
             this.numNTECHNICIANQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTECHNICIANQTY.ThousandSeparator = false;
-            this.numNTECHNICIANQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNTECHNICIANQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLONGITUDE
             // 
@@ -1709,7 +1709,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNLONGITUDE.ControlLabel = "经度1";
             this.numNLONGITUDE.DecimalPlaces = 6;
             this.numNLONGITUDE.DisplayOnly = false;
-            this.numNLONGITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNLONGITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLONGITUDE.ErroCode = 0;
             this.numNLONGITUDE.LabelWidth = 100;
             this.numNLONGITUDE.LanguageColumn = "NLONGITUDE";
@@ -1731,7 +1731,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNLONGITUDE.TabIndex = 53;
             this.numNLONGITUDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLONGITUDE.ThousandSeparator = false;
-            this.numNLONGITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLONGITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSVCPSNQTY
             // 
@@ -1740,7 +1740,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSVCPSNQTY.ControlLabel = "服务人员数量1";
             this.numNSVCPSNQTY.DecimalPlaces = 0;
             this.numNSVCPSNQTY.DisplayOnly = false;
-            this.numNSVCPSNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNSVCPSNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSVCPSNQTY.ErroCode = 0;
             this.numNSVCPSNQTY.LabelWidth = 100;
             this.numNSVCPSNQTY.LanguageColumn = "NSVCPSNQTY";
@@ -1762,7 +1762,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSVCPSNQTY.TabIndex = 54;
             this.numNSVCPSNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCPSNQTY.ThousandSeparator = false;
-            this.numNSVCPSNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCPSNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSVCVEHICLE
             // 
@@ -1771,7 +1771,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSVCVEHICLE.ControlLabel = "服务车辆（部）1";
             this.numNSVCVEHICLE.DecimalPlaces = 0;
             this.numNSVCVEHICLE.DisplayOnly = false;
-            this.numNSVCVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNSVCVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSVCVEHICLE.ErroCode = 0;
             this.numNSVCVEHICLE.LabelWidth = 100;
             this.numNSVCVEHICLE.LanguageColumn = "NSVCVEHICLE";
@@ -1793,7 +1793,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSVCVEHICLE.TabIndex = 55;
             this.numNSVCVEHICLE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCVEHICLE.ThousandSeparator = false;
-            this.numNSVCVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLOCATION
             // 
@@ -1802,7 +1802,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNLOCATION.ControlLabel = "维修工位（条）1";
             this.numNLOCATION.DecimalPlaces = 0;
             this.numNLOCATION.DisplayOnly = false;
-            this.numNLOCATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNLOCATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLOCATION.ErroCode = 0;
             this.numNLOCATION.LabelWidth = 100;
             this.numNLOCATION.LanguageColumn = "NLOCATION";
@@ -1824,7 +1824,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNLOCATION.TabIndex = 56;
             this.numNLOCATION.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLOCATION.ThousandSeparator = false;
-            this.numNLOCATION.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLOCATION.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNREPROOMAREA
             // 
@@ -1833,7 +1833,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNREPROOMAREA.ControlLabel = "维修车间面积（m2）1";
             this.numNREPROOMAREA.DecimalPlaces = 2;
             this.numNREPROOMAREA.DisplayOnly = false;
-            this.numNREPROOMAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNREPROOMAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNREPROOMAREA.ErroCode = 0;
             this.numNREPROOMAREA.LabelWidth = 100;
             this.numNREPROOMAREA.LanguageColumn = "NREPROOMAREA";
@@ -1855,7 +1855,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNREPROOMAREA.TabIndex = 57;
             this.numNREPROOMAREA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNREPROOMAREA.ThousandSeparator = false;
-            this.numNREPROOMAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNREPROOMAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLATITUDE
             // 
@@ -1864,7 +1864,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNLATITUDE.ControlLabel = "纬度1";
             this.numNLATITUDE.DecimalPlaces = 6;
             this.numNLATITUDE.DisplayOnly = false;
-            this.numNLATITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNLATITUDE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLATITUDE.ErroCode = 0;
             this.numNLATITUDE.LabelWidth = 100;
             this.numNLATITUDE.LanguageColumn = "NLATITUDE";
@@ -1886,7 +1886,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNLATITUDE.TabIndex = 58;
             this.numNLATITUDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLATITUDE.ThousandSeparator = false;
-            this.numNLATITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLATITUDE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSVCZONE
             // 
@@ -1895,7 +1895,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSVCZONE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCZONE.ControlLabel = "服务地域1";
             this.txtVSVCZONE.DisplayOnly = false;
-            this.txtVSVCZONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSVCZONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSVCZONE.ErroCode = 0;
             this.txtVSVCZONE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCZONE.LabelWidth = 100;
@@ -1923,7 +1923,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSVCFIELD.ControlLabel = "服务领域1";
             this.cobVSVCFIELD.DisplayOnly = false;
             this.cobVSVCFIELD.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSVCFIELD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSVCFIELD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSVCFIELD.ErroCode = 0;
             this.cobVSVCFIELD.LabelWidth = 100;
             this.cobVSVCFIELD.LanguageColumn = "VSVCFIELD";
@@ -1935,7 +1935,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSVCFIELD.SelectedIndex = -1;
             this.cobVSVCFIELD.Size = new System.Drawing.Size(232, 27);
             this.cobVSVCFIELD.TabIndex = 60;
-            this.cobVSVCFIELD.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSVCFIELD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVREPABILITY
             // 
@@ -1947,7 +1947,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVREPABILITY.ControlLabel = "维修资质1";
             this.cobVREPABILITY.DisplayOnly = false;
             this.cobVREPABILITY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVREPABILITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVREPABILITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVREPABILITY.ErroCode = 0;
             this.cobVREPABILITY.LabelWidth = 100;
             this.cobVREPABILITY.LanguageColumn = "VREPABILITY";
@@ -1959,7 +1959,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVREPABILITY.SelectedIndex = -1;
             this.cobVREPABILITY.Size = new System.Drawing.Size(232, 27);
             this.cobVREPABILITY.TabIndex = 61;
-            this.cobVREPABILITY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVREPABILITY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCLEARSIGN
             // 
@@ -1971,7 +1971,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCLEARSIGN.ControlLabel = "是否有明显的恒远标识或宣传品1";
             this.cobVCLEARSIGN.DisplayOnly = false;
             this.cobVCLEARSIGN.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCLEARSIGN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVCLEARSIGN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCLEARSIGN.ErroCode = 0;
             this.cobVCLEARSIGN.LabelWidth = 100;
             this.cobVCLEARSIGN.LanguageColumn = "VCLEARSIGN";
@@ -1983,7 +1983,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCLEARSIGN.SelectedIndex = -1;
             this.cobVCLEARSIGN.Size = new System.Drawing.Size(150, 27);
             this.cobVCLEARSIGN.TabIndex = 62;
-            this.cobVCLEARSIGN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCLEARSIGN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVOUTSIGN
             // 
@@ -1995,7 +1995,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVOUTSIGN.ControlLabel = "外部是否有恒远服务站站牌1";
             this.cobVOUTSIGN.DisplayOnly = false;
             this.cobVOUTSIGN.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOUTSIGN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVOUTSIGN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVOUTSIGN.ErroCode = 0;
             this.cobVOUTSIGN.LabelWidth = 100;
             this.cobVOUTSIGN.LanguageColumn = "VOUTSIGN";
@@ -2007,7 +2007,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVOUTSIGN.SelectedIndex = -1;
             this.cobVOUTSIGN.Size = new System.Drawing.Size(148, 27);
             this.cobVOUTSIGN.TabIndex = 63;
-            this.cobVOUTSIGN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVOUTSIGN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVPSNSHOW
             // 
@@ -2019,7 +2019,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVPSNSHOW.ControlLabel = "维修人员资料是否上墙展示1";
             this.cobVPSNSHOW.DisplayOnly = false;
             this.cobVPSNSHOW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPSNSHOW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVPSNSHOW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVPSNSHOW.ErroCode = 0;
             this.cobVPSNSHOW.LabelWidth = 100;
             this.cobVPSNSHOW.LanguageColumn = "VPSNSHOW";
@@ -2031,7 +2031,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVPSNSHOW.SelectedIndex = -1;
             this.cobVPSNSHOW.Size = new System.Drawing.Size(150, 27);
             this.cobVPSNSHOW.TabIndex = 64;
-            this.cobVPSNSHOW.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVPSNSHOW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVROOMMGMTFLOW
             // 
@@ -2043,7 +2043,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVROOMMGMTFLOW.ControlLabel = "是否有车间管理流程1";
             this.cobVROOMMGMTFLOW.DisplayOnly = false;
             this.cobVROOMMGMTFLOW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVROOMMGMTFLOW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVROOMMGMTFLOW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVROOMMGMTFLOW.ErroCode = 0;
             this.cobVROOMMGMTFLOW.LabelWidth = 100;
             this.cobVROOMMGMTFLOW.LanguageColumn = "VROOMMGMTFLOW";
@@ -2055,7 +2055,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVROOMMGMTFLOW.SelectedIndex = -1;
             this.cobVROOMMGMTFLOW.Size = new System.Drawing.Size(150, 27);
             this.cobVROOMMGMTFLOW.TabIndex = 65;
-            this.cobVROOMMGMTFLOW.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVROOMMGMTFLOW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSPAMGMT
             // 
@@ -2067,7 +2067,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSPAMGMT.ControlLabel = "旧件是否有专人、专帐、专库管理1";
             this.cobVSPAMGMT.DisplayOnly = false;
             this.cobVSPAMGMT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPAMGMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSPAMGMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSPAMGMT.ErroCode = 0;
             this.cobVSPAMGMT.LabelWidth = 110;
             this.cobVSPAMGMT.LanguageColumn = "VSPAMGMT";
@@ -2079,7 +2079,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSPAMGMT.SelectedIndex = -1;
             this.cobVSPAMGMT.Size = new System.Drawing.Size(160, 27);
             this.cobVSPAMGMT.TabIndex = 66;
-            this.cobVSPAMGMT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSPAMGMT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSPASHELF
             // 
@@ -2091,7 +2091,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSPASHELF.ControlLabel = "配件是否专架摆放1";
             this.cobVSPASHELF.DisplayOnly = false;
             this.cobVSPASHELF.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPASHELF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSPASHELF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSPASHELF.ErroCode = 0;
             this.cobVSPASHELF.LabelWidth = 100;
             this.cobVSPASHELF.LanguageColumn = "VSPASHELF";
@@ -2103,7 +2103,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSPASHELF.SelectedIndex = -1;
             this.cobVSPASHELF.Size = new System.Drawing.Size(150, 27);
             this.cobVSPASHELF.TabIndex = 67;
-            this.cobVSPASHELF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSPASHELF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBUYSPADLR
             // 
@@ -2112,7 +2112,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVBUYSPADLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBUYSPADLR.ControlLabel = "从哪个恒远专卖店采购配件1";
             this.txtVBUYSPADLR.DisplayOnly = false;
-            this.txtVBUYSPADLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVBUYSPADLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBUYSPADLR.ErroCode = 0;
             this.txtVBUYSPADLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBUYSPADLR.LabelWidth = 100;
@@ -2137,7 +2137,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVTECHNICIANNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHNICIANNAME.ControlLabel = "技师姓名1";
             this.txtVTECHNICIANNAME.DisplayOnly = false;
-            this.txtVTECHNICIANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVTECHNICIANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTECHNICIANNAME.ErroCode = 0;
             this.txtVTECHNICIANNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHNICIANNAME.LabelWidth = 100;
@@ -2162,7 +2162,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVTECHNICIANTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHNICIANTEL.ControlLabel = "技师联系电话1";
             this.txtVTECHNICIANTEL.DisplayOnly = false;
-            this.txtVTECHNICIANTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVTECHNICIANTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTECHNICIANTEL.ErroCode = 0;
             this.txtVTECHNICIANTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHNICIANTEL.LabelWidth = 100;
@@ -2187,7 +2187,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVTECHFIELD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHFIELD.ControlLabel = "擅长维修领域1";
             this.txtVTECHFIELD.DisplayOnly = false;
-            this.txtVTECHFIELD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVTECHFIELD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTECHFIELD.ErroCode = 0;
             this.txtVTECHFIELD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHFIELD.LabelWidth = 100;
@@ -2215,7 +2215,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVDIAGMACHINEEXIST.ControlLabel = "是否有诊断恒远天然气发动机的诊断仪1";
             this.cobVDIAGMACHINEEXIST.DisplayOnly = false;
             this.cobVDIAGMACHINEEXIST.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDIAGMACHINEEXIST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVDIAGMACHINEEXIST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDIAGMACHINEEXIST.ErroCode = 0;
             this.cobVDIAGMACHINEEXIST.LabelWidth = 100;
             this.cobVDIAGMACHINEEXIST.LanguageColumn = "VDIAGMACHINEEXIST";
@@ -2227,7 +2227,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVDIAGMACHINEEXIST.SelectedIndex = -1;
             this.cobVDIAGMACHINEEXIST.Size = new System.Drawing.Size(150, 27);
             this.cobVDIAGMACHINEEXIST.TabIndex = 72;
-            this.cobVDIAGMACHINEEXIST.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDIAGMACHINEEXIST.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVREPGAS
             // 
@@ -2239,7 +2239,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVREPGAS.ControlLabel = "是否具备天然气维修能力1";
             this.cobVREPGAS.DisplayOnly = false;
             this.cobVREPGAS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVREPGAS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVREPGAS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVREPGAS.ErroCode = 0;
             this.cobVREPGAS.LabelWidth = 100;
             this.cobVREPGAS.LanguageColumn = "VREPGAS";
@@ -2251,7 +2251,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVREPGAS.SelectedIndex = -1;
             this.cobVREPGAS.Size = new System.Drawing.Size(150, 27);
             this.cobVREPGAS.TabIndex = 73;
-            this.cobVREPGAS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVREPGAS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSERVICEALL
             // 
@@ -2263,7 +2263,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSERVICEALL.ControlLabel = "是否愿意服务恒远全系列产品1";
             this.cobVSERVICEALL.DisplayOnly = false;
             this.cobVSERVICEALL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSERVICEALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSERVICEALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSERVICEALL.ErroCode = 0;
             this.cobVSERVICEALL.LabelWidth = 100;
             this.cobVSERVICEALL.LanguageColumn = "VSERVICEALL";
@@ -2275,7 +2275,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSERVICEALL.SelectedIndex = -1;
             this.cobVSERVICEALL.Size = new System.Drawing.Size(150, 27);
             this.cobVSERVICEALL.TabIndex = 74;
-            this.cobVSERVICEALL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSERVICEALL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0300
             // 

@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.PrimaryKey = "ID";
 
             //基本维护作为主界面
-            this.SelectedStyle = STStyle.BaseInfoMaintain;
+            this.SelectedStyle = STStyle.STDP;
 
             //绑定控件数据源
             BindingSource();
@@ -262,16 +262,16 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.SubNew ,
-                ToolButton.SubSave ,
-                ToolButton.SubModify ,
+                ToolButton.SubAdd ,
+                ToolButton.Save ,
+ 
                 ToolButton.SubDelete ,
-                ToolButton.SubClose ,
-                ToolButton.SubQuery ,
-                ToolButton.SubCancel ,
-                ToolButton.SubPass ,
-                ToolButton.SubFind ,
-                ToolButton.SubView
+ 
+                ToolButton.Refresh ,
+ 
+ 
+ 
+                ToolButton.Browse
             };
 
             //从Excel导入
@@ -292,10 +292,10 @@ namespace QUADEDOR.SVC01.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SubQuery:     //查询
+                case ToolButton.Refresh:     //查询
                     isSucceed = this.DoQuery();
                     break;
-                case ToolButton.SubSave:      //保存
+                case ToolButton.Save:      //保存
                     isSucceed = this.DoSave();
                     break;
                 case ToolButton.SubDelete:    //删除
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                                 // The import procedure receives every remaining row in one call.
                                 // LogID and dsMessage are passed by reference so the helper can
                                 // fill them.
-                                SVCHelper.ImpExcelDataSet(dsSource, ref dsMessage, "P_SVC01_IMPORT_DLRBASE_XC", ref LogID, this.vDataObj, true);
+                                SVCHelper.ImpExcelDataSet(dsSource, out dsMessage, "P_SVC01_IMPORT_DLRBASE_XC", ref LogID, this.vDataObj, true);
                             }
                         }
                         finally

@@ -12,7 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.CP;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 //
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numId.ControlLabel = "ID1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 10;
             this.numId.LanguageColumn = "Id";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // txtVType
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVType.ControlLabel = "类型1";
             this.txtVType.DisplayOnly = false;
-            this.txtVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVType.ErroCode = 0;
             this.txtVType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVType.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 3;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSvcArea.Visible = false;
             // 
             // txtVFaultType
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVFaultType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultType.ControlLabel = "故障类别1";
             this.txtVFaultType.DisplayOnly = false;
-            this.txtVFaultType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVFaultType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaultType.ErroCode = 0;
             this.txtVFaultType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultType.LabelWidth = 100;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNManh.ControlLabel = "故障处理用时1";
             this.numNManh.DecimalPlaces = 2;
             this.numNManh.DisplayOnly = false;
-            this.numNManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNManh.ErroCode = 0;
             this.numNManh.LabelWidth = 100;
             this.numNManh.LanguageColumn = "NManh";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNManh.TabIndex = 6;
             this.numNManh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNManh.ThousandSeparator = false;
-            this.numNManh.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNManh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTotalManh
             // 
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNTotalManh.ControlLabel = "进出站、维修累计用时1";
             this.numNTotalManh.DecimalPlaces = 2;
             this.numNTotalManh.DisplayOnly = false;
-            this.numNTotalManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNTotalManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTotalManh.ErroCode = 0;
             this.numNTotalManh.LabelWidth = 150;
             this.numNTotalManh.LanguageColumn = "NTotalManh";
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNTotalManh.TabIndex = 7;
             this.numNTotalManh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTotalManh.ThousandSeparator = false;
-            this.numNTotalManh.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTotalManh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员id 1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNOprtor.SubordinateLength = 163;
             this.qsNOprtor.TabIndex = 9;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNOprtor.Visible = false;
             // 
             // qsNStopPsn
@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNStopPsn.ControlDataCol = "NStopPsn|VStopPsnName|VStopPsn";
             this.qsNStopPsn.ControlLabel = "停用人id 1";
             this.qsNStopPsn.DisplayOnly = false;
-            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNStopPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStopPsn.ErroCode = 0;
             this.qsNStopPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStopPsn.IsShowError = true;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNStopPsn.SubordinateLength = 163;
             this.qsNStopPsn.TabIndex = 10;
             this.qsNStopPsn.TabStop = false;
-            this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNStopPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -423,7 +423,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 11;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVStop
             // 
@@ -445,7 +445,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 12;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 10;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(46, 27);
             this.dtcDTstamp.TabIndex = 13;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numNCo
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 10;
             this.numNCo.LanguageColumn = "NCo";
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCo.TabIndex = 14;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // numNSVCHQ
@@ -519,7 +519,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 10;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSVCHQ.TabIndex = 15;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // qsNProdattr
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNProdattr.ControlDataCol = "NProdattr|VProdattrDesc|VProdattrCode";
             this.qsNProdattr.ControlLabel = "系列1";
             this.qsNProdattr.DisplayOnly = false;
-            this.qsNProdattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNProdattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNProdattr.ErroCode = 0;
             this.qsNProdattr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdattr.IsShowError = true;
@@ -568,7 +568,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNProdattr.SubordinateLength = 163;
             this.qsNProdattr.TabIndex = 16;
             this.qsNProdattr.TabStop = false;
-            this.qsNProdattr.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNProdattr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFaultDesc
             // 
@@ -576,7 +576,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.txtVFaultDesc.ControlLabel = "故障类别细分1";
             this.txtVFaultDesc.DisplayOnly = false;
-            this.txtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFaultDesc.ErroCode = 0;
             this.txtVFaultDesc.ForceLengthLimit = false;
             this.txtVFaultDesc.LabelWidth = 100;
@@ -590,7 +590,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVFaultDesc.Size = new System.Drawing.Size(472, 37);
             this.txtVFaultDesc.TabIndex = 17;
             this.txtVFaultDesc.TabStop = false;
-            this.txtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTypeQ
             // 
@@ -599,7 +599,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVTypeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTypeQ.ControlLabel = "类型1";
             this.txtVTypeQ.DisplayOnly = false;
-            this.txtVTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTypeQ.ErroCode = 0;
             this.txtVTypeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTypeQ.LabelWidth = 100;
@@ -624,7 +624,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVFaultTypeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultTypeQ.ControlLabel = "故障类别1";
             this.txtVFaultTypeQ.DisplayOnly = false;
-            this.txtVFaultTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVFaultTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFaultTypeQ.ErroCode = 0;
             this.txtVFaultTypeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultTypeQ.LabelWidth = 100;
@@ -649,7 +649,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNProdattrQ.ControlDataCol = "";
             this.qsNProdattrQ.ControlLabel = "系列1";
             this.qsNProdattrQ.DisplayOnly = false;
-            this.qsNProdattrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNProdattrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProdattrQ.ErroCode = 0;
             this.qsNProdattrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdattrQ.IsShowError = true;
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNProdattrQ.Size = new System.Drawing.Size(369, 27);
             this.qsNProdattrQ.SubordinateLength = 163;
             this.qsNProdattrQ.TabIndex = 19;
-            this.qsNProdattrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNProdattrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0301
             // 
@@ -750,7 +750,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             // PrimaryKey must name the column that GetSingleDC and SetValueToGrid match records
             // by; here it is Id.
-            SelectedStyle = STStyle.MT;
+            SelectedStyle = STStyle.STSP;
             //1.销售故障参考工时
             PrimaryKey = "Id";                               //设置主键
             //UI初始化
@@ -831,7 +831,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                                ToolButton.buttonAdd, ToolButton.buttonModify, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonDeleteMaster,ToolButton.buttonPrint};
+                                ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete,ToolButton.Print};
         }
         #region 工具栏事件
         protected override bool ToolStripItemClick(int itemIndex)
@@ -841,9 +841,9 @@ namespace QUADEDOR.SVC01.BRADALOR
             // through and return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:   //新增
+                case ToolButton.Add:   //新增
                     return DoAdd();
-                case ToolButton.buttonSave://保存事件
+                case ToolButton.Save://保存事件
                     return DoSave();
             }
             return true;

@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcACTENDDATE.Size = new System.Drawing.Size(309, 27);
             this.dtcACTENDDATE.TabIndex = 45;
             this.dtcACTENDDATE.Tag = "True";
-            this.dtcACTENDDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcACTENDDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcACTBEGDATE
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcACTBEGDATE.Size = new System.Drawing.Size(309, 27);
             this.dtcACTBEGDATE.TabIndex = 46;
             this.dtcACTBEGDATE.Tag = "True";
-            this.dtcACTBEGDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcACTBEGDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNPROVINCE
             // 

@@ -54,15 +54,15 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                                                 ToolButton.buttonNew, 
-                                                 ToolButton.buttonSave,                                                 
-                                                 ToolButton.buttonQuery,
-                                                 ToolButton.buttonDelete,
-                                                 ToolButton.buttonExport ,
-                                                 ToolButton.buttonImport,
-                                                 ToolButton.buttonRetrieve,
-                                                 ToolButton.buttonSendSingle,
-                                                 ToolButton.buttonExit
+                                                 ToolButton.Add, 
+                                                 ToolButton.Save,                                                 
+                                                 ToolButton.Refresh,
+                                                 ToolButton.Delete,
+                                                 ToolButton.ExportToExcel ,
+                                                 ToolButton.Import,
+                                                 ToolButton.Refresh,
+                                                 ToolButton.Submit,
+                                                 ToolButton.Close
                                                };
 
             // The name "ImportFromExcel" is also the key handed to the import dialog, so the two
@@ -84,16 +84,16 @@ namespace QUADEDOR.SVC01.BRADALOR
             bool isSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isSuccess = DoSave();
                     break;
 
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     isSuccess = DoDelete();
                     break;
 

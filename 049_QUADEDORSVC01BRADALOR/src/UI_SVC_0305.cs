@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -34,7 +36,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         private void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STMM.STStyle.ST;
+            SelectedStyle = STMM.STStyle.STSP;
             PrimaryKey = "ID";
             string vSubsiaryName;string vSvcAreaManager;
            // This must run before BindignSource, because the zone-type lists take nSvcHQ as a
@@ -91,14 +93,14 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[8]{
-                  ToolButton.buttonNew 
-                ,ToolButton.buttonQuery 
-                ,ToolButton.buttonSave
-                ,ToolButton.buttonPrint 
-                ,ToolButton.buttonCancel
-                ,ToolButton.buttonDelete
-                ,ToolButton.buttonExit
-                ,ToolButton.buttonRelevanceCheck
+                  ToolButton.Add 
+                ,ToolButton.Refresh 
+                ,ToolButton.Save
+                ,ToolButton.Print 
+                ,ToolButton.Cancel
+                ,ToolButton.Delete
+                ,ToolButton.Close
+                ,ToolButton.Check
                 };
             SelfDefineButtons = new string[][]{
                  new string[]{"WorkHourCoefficient"}
@@ -112,12 +114,12 @@ namespace QUADEDOR.SVC01.BRADALOR
             switch ((ToolButton)itemIndex)
             {
                     //查询
-                case ToolButton.buttonQuery:      
+                case ToolButton.Refresh:      
                         bSuccess = DoQuery();
                     break;
 
                     //保存
-                case ToolButton.buttonSave:      
+                case ToolButton.Save:      
                         bSuccess = DoSave();
                     break;
 
@@ -211,7 +213,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             bool bSuccess = true;
             // The sub-form opens only while the maintain panel is browsing, never in the middle of
             // an edit, and the button still returns true.
-            if (this.gpbSTSPMaintain.RecordState == ContainerState.Browse)
+            if (this.gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 UI_SVC_0306 form = new UI_SVC_0306(nSvcHQ);
                 this.PopUpForm(form);

@@ -133,7 +133,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "s_svc001";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTOP
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTOP.TabIndex = 10;
             this.dtcDSTOP.TabStop = false;
             this.dtcDSTOP.Tag = "True";
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(130, 27);
             this.dtcDOPRT.TabIndex = 13;
             this.dtcDOPRT.Tag = "False";
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // dtcDEND
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDEND.ControlDataCol = "DEND";
             this.dtcDEND.ControlLabel = "截止日期1";
             this.dtcDEND.DisplayOnly = false;
-            this.dtcDEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDEND.ErroCode = 0;
             this.dtcDEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDEND.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDEND.TabIndex = 8;
             this.dtcDEND.TabStop = false;
             this.dtcDEND.Tag = "True";
-            this.dtcDEND.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDBEGIN
             // 
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDBEGIN.ControlDataCol = "DBEGIN";
             this.dtcDBEGIN.ControlLabel = "起始日期1";
             this.dtcDBEGIN.DisplayOnly = false;
-            this.dtcDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDBEGIN.ErroCode = 0;
             this.dtcDBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBEGIN.LabelWidth = 100;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDBEGIN.TabIndex = 7;
             this.dtcDBEGIN.TabStop = false;
             this.dtcDBEGIN.Tag = "True";
-            this.dtcDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNVALUE
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNVALUE.ControlLabel = "系数值1";
             this.numNVALUE.DecimalPlaces = 2;
             this.numNVALUE.DisplayOnly = false;
-            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVALUE.ErroCode = 0;
             this.numNVALUE.LabelWidth = 100;
             this.numNVALUE.LanguageColumn = "NVALUE";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNVALUE.Tag = "True";
             this.numNVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVALUE.ThousandSeparator = false;
-            this.numNVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSVCAREA
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNSVCAREA.ControlLabel = "服务域1";
             this.cobNSVCAREA.DisplayOnly = false;
             this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSVCAREA.ErroCode = 0;
             this.cobNSVCAREA.LabelWidth = 100;
             this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobNSVCAREA.TabIndex = 3;
             this.cobNSVCAREA.TabStop = false;
             this.cobNSVCAREA.Tag = "True";
-            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSTOPPSN
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNSTOPPSN.TabIndex = 11;
             this.qsNSTOPPSN.TabStop = false;
             this.qsNSTOPPSN.Tag = "True";
-            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSTOPRSN
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVSTOPRSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPRSN.ControlLabel = "停用原因1";
             this.txtVSTOPRSN.DisplayOnly = false;
-            this.txtVSTOPRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtVSTOPRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSTOPRSN.ErroCode = 0;
             this.txtVSTOPRSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPRSN.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVRATE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRATE.ControlLabel = "系数代码1";
             this.txtVRATE.DisplayOnly = false;
-            this.txtVRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRATE.ErroCode = 0;
             this.txtVRATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRATE.LabelWidth = 100;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 9;
             this.cbVSTOP.Tag = "True";
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRATENAME
             // 
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVRATENAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRATENAME.ControlLabel = "系数名称1";
             this.txtVRATENAME.DisplayOnly = false;
-            this.txtVRATENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtVRATENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRATENAME.ErroCode = 0;
             this.txtVRATENAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRATENAME.LabelWidth = 100;

@@ -30,7 +30,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // The login key is needed before BindSource, which passes its company, operator and
             // language to the service-area list.
             loginKey = GetLoginKey<Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy.LoginKey>();
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OneGridAndOneEditFromTop80;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             PrimaryKey = "ID";
             HasRetrievePanel = false;
             BindSource();
@@ -64,12 +64,12 @@ namespace QUADEDOR.SVC01.BRADALOR
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                  SOLRIFEN.UI.Common.ToolButton.Add,
                  SOLRIFEN.UI.Common.ToolButton.Save,
-                 SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                  SOLRIFEN.UI.Common.ToolButton.Print, 
-                 SOLRIFEN.UI.Common.ToolButton.Exit,
-                 SOLRIFEN.UI.Common.ToolButton.HelpDoc,
-                 SOLRIFEN.UI.Common.ToolButton.ExInterFace,
-                 SOLRIFEN.UI.Common.ToolButton.Special
+                 SOLRIFEN.UI.Common.ToolButton.Close,
+                 SOLRIFEN.UI.Common.ToolButton.Help
+ 
+                 
             };
             string[][] temp = new string[1][];
             temp[0] = new string[] { "WorkHourCoefficientToDlr" };       //界面需要放的自定义按钮   参数 ：工具栏上的自定义按钮的MetaData名
@@ -81,7 +81,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             // The dealer-assignment screen opens only in browse state, so an unsaved add or edit
             // is not left behind. In any other state the button does nothing.
-            if (gpbSTSPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.BrowseState)
+            if (gpbSTSPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 UI_SVC_0307 uiSVC0307 = new UI_SVC_0307();
                 this.PopUpForm(uiSVC0307);

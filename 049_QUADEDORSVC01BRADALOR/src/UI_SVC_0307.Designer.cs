@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.TabIndex = 8;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNPROVINCE
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNPROVINCE.ControlDataCol = "NPROVINCE|VPROVINCENAME|VPROVINCE";
             this.qsNPROVINCE.ControlLabel = "省份1";
             this.qsNPROVINCE.DisplayOnly = false;
-            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPROVINCE.ErroCode = 0;
             this.qsNPROVINCE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROVINCE.IsShowError = true;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNCITY.ControlDataCol = "NCITY|VCITYNAME|VCITY";
             this.qsNCITY.ControlLabel = "地市1";
             this.qsNCITY.DisplayOnly = false;
-            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNCITY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCITY.ErroCode = 0;
             this.qsNCITY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCITY.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNWORKHOURCOEFFICIENT.ControlDataCol = "NWORKHOURCOEFFICIENT|VRateName|VWORKHOURCOEFFICIENT";
             this.qsNWORKHOURCOEFFICIENT.ControlLabel = "系数1";
             this.qsNWORKHOURCOEFFICIENT.DisplayOnly = false;
-            this.qsNWORKHOURCOEFFICIENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNWORKHOURCOEFFICIENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWORKHOURCOEFFICIENT.ErroCode = 0;
             this.qsNWORKHOURCOEFFICIENT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWORKHOURCOEFFICIENT.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNVEHICLECLASS.ControlDataCol = "NVEHICLECLASS|VVEHICLECLASSNAME|VVEHICLECLASS";
             this.qsNVEHICLECLASS.ControlLabel = "应用领域1";
             this.qsNVEHICLECLASS.DisplayOnly = false;
-            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVEHICLECLASS.ErroCode = 0;
             this.qsNVEHICLECLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVEHICLECLASS.IsShowError = true;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsProvinceQuery.ControlDataCol = "";
             this.qsProvinceQuery.ControlLabel = "省份1";
             this.qsProvinceQuery.DisplayOnly = false;
-            this.qsProvinceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsProvinceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvinceQuery.ErroCode = 0;
             this.qsProvinceQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvinceQuery.IsShowError = true;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCityQuery.ControlDataCol = "";
             this.qsCityQuery.ControlLabel = "地市1";
             this.qsCityQuery.DisplayOnly = false;
-            this.qsCityQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsCityQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCityQuery.ErroCode = 0;
             this.qsCityQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCityQuery.IsShowError = true;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsDlrQuery.ControlDataCol = "";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsRateQuery.ControlDataCol = "";
             this.qsRateQuery.ControlLabel = "系数1";
             this.qsRateQuery.DisplayOnly = false;
-            this.qsRateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsRateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRateQuery.ErroCode = 0;
             this.qsRateQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRateQuery.IsShowError = true;
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsViehicleClassQuery.ControlDataCol = "";
             this.qsViehicleClassQuery.ControlLabel = "应用领域1";
             this.qsViehicleClassQuery.DisplayOnly = false;
-            this.qsViehicleClassQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsViehicleClassQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsViehicleClassQuery.ErroCode = 0;
             this.qsViehicleClassQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsViehicleClassQuery.IsShowError = true;
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.mdbNPROVINCE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.mdbNPROVINCE.ControlLabel = "省份";
             this.mdbNPROVINCE.DisplayOnly = false;
-            this.mdbNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.mdbNPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mdbNPROVINCE.ErroCode = 0;
             this.mdbNPROVINCE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.mdbNPROVINCE.LabelWidth = 100;

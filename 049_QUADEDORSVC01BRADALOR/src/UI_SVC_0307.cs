@@ -48,7 +48,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // The login key must be loaded before BindSource, which reads its language, group,
             // operator and company values.
             loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy.LoginKey>();
-            SelectedStyle = STStyle.Combine;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
 
             BindSource();
@@ -116,14 +116,14 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                            ToolButton.STNEW,
-                            ToolButton.STSAVE,
-                            ToolButton.STSCAN,//查询
-                            ToolButton.STDELETE,
-                            ToolButton.STCOPY,
-                            ToolButton.STPRINT,
-                            ToolButton.STPREVIEW,
-                            ToolButton.STEXIT
+                            ToolButton.Add,
+                            ToolButton.Save,
+                            ToolButton.Refresh,//查询
+                            ToolButton.Delete,
+                            ToolButton.CopyRecord,
+                            ToolButton.Print,
+                            ToolButton.Preview,
+                            ToolButton.Close
                             };
         }
 
@@ -137,23 +137,23 @@ namespace QUADEDOR.SVC01.BRADALOR
             // Buttons not handled here return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.STNEW:
+                case ToolButton.Add:
                     {
                         b = DoAdd();
 
                     }
                     break;
-                case ToolButton.STQUERY:
+                case ToolButton.Refresh:
                     {
                         b = DoQuery();
                     }
                     break;
-                case ToolButton.STSAVE: //保存
+                case ToolButton.Save: //保存
                     {
                         b = DoSave();
                     }
                     break;
-                case ToolButton.STDELETE:   //删除
+                case ToolButton.Delete:   //删除
                     {
                         b = DoDelete();
                     }

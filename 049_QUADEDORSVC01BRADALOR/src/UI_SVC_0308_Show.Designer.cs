@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "S_svcc1361";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDUPLOAD
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "变更日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 1;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 2;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // dtcDTSTAMP
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳:1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 10;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDTSTAMP.Size = new System.Drawing.Size(52, 27);
             this.dtcDTSTAMP.TabIndex = 3;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNCO
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 10;
             this.numNCO.LanguageColumn = "NCO";
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCO.TabStop = false;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNUPLOAD
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNUPLOAD.ControlDataCol = "NUPLOAD|VUPLOADNAME|VUPLOAD";
             this.qsNUPLOAD.ControlLabel = "变更人1";
             this.qsNUPLOAD.DisplayOnly = false;
-            this.qsNUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsNUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNUPLOAD.ErroCode = 0;
             this.qsNUPLOAD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUPLOAD.IsShowError = true;
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNUPLOAD.SubordinateLength = 120;
             this.qsNUPLOAD.TabIndex = 5;
             this.qsNUPLOAD.TabStop = false;
-            this.qsNUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.qsNUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOPRT
             // 
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNOPRT.SubordinateLength = 120;
             this.qsNOPRT.TabIndex = 6;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNOPRT.Visible = false;
             // 
             // numNPRODNEW
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNPRODNEW.ControlLabel = "新产品id1";
             this.numNPRODNEW.DecimalPlaces = 2;
             this.numNPRODNEW.DisplayOnly = false;
-            this.numNPRODNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numNPRODNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRODNEW.ErroCode = 0;
             this.numNPRODNEW.LabelWidth = 10;
             this.numNPRODNEW.LanguageColumn = "NPRODNEW";
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNPRODNEW.TabStop = false;
             this.numNPRODNEW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRODNEW.ThousandSeparator = false;
-            this.numNPRODNEW.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNPRODNEW.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPRODNEW.Visible = false;
             // 
             // cobVSTATUS
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSTATUS.ControlLabel = "状态1";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 100;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVSTATUS.Size = new System.Drawing.Size(232, 27);
             this.cobVSTATUS.TabIndex = 8;
             this.cobVSTATUS.TabStop = false;
-            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINETYPENEW
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINETYPENEW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPENEW.ControlLabel = "新发动机型号1";
             this.txtVENGINETYPENEW.DisplayOnly = false;
-            this.txtVENGINETYPENEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVENGINETYPENEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINETYPENEW.ErroCode = 0;
             this.txtVENGINETYPENEW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPENEW.LabelWidth = 100;
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVVINNEW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINNEW.ControlLabel = "新发动机序列号1";
             this.txtVVINNEW.DisplayOnly = false;
-            this.txtVVINNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVVINNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINNEW.ErroCode = 0;
             this.txtVVINNEW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINNEW.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号1";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -495,7 +495,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "发动机序列号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCHANGETYPE.ControlLabel = "变更类型1";
             this.cobVCHANGETYPE.DisplayOnly = false;
             this.cobVCHANGETYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCHANGETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVCHANGETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCHANGETYPE.ErroCode = 0;
             this.cobVCHANGETYPE.LabelWidth = 100;
             this.cobVCHANGETYPE.LanguageColumn = "VCHANGETYPE";
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCHANGETYPE.Size = new System.Drawing.Size(260, 27);
             this.cobVCHANGETYPE.TabIndex = 13;
             this.cobVCHANGETYPE.TabStop = false;
-            this.cobVCHANGETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.cobVCHANGETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDUPLOADQ
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCHANGETYPEQ.ControlLabel = "变更类型1";
             this.cobVCHANGETYPEQ.DisplayOnly = false;
             this.cobVCHANGETYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCHANGETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVCHANGETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCHANGETYPEQ.ErroCode = 0;
             this.cobVCHANGETYPEQ.LabelWidth = 100;
             this.cobVCHANGETYPEQ.LanguageColumn = "VCHANGETYPE";
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cobVCHANGETYPEQ.SelectedIndex = -1;
             this.cobVCHANGETYPEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVCHANGETYPEQ.TabIndex = 14;
-            this.cobVCHANGETYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.cobVCHANGETYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVINQ
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "发动机序列号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNUPLOADQ.ControlDataCol = "";            
             this.qsNUPLOADQ.ControlLabel = "变更人1";
             this.qsNUPLOADQ.DisplayOnly = false;
-            this.qsNUPLOADQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNUPLOADQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNUPLOADQ.ErroCode = 0;
             this.qsNUPLOADQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUPLOADQ.IsShowError = true;
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNUPLOADQ.Size = new System.Drawing.Size(296, 27);
             this.qsNUPLOADQ.SubordinateLength = 120;
             this.qsNUPLOADQ.TabIndex = 16;
-            this.qsNUPLOADQ.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.qsNUPLOADQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0308
             // 

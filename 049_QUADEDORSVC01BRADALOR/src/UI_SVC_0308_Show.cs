@@ -10,6 +10,8 @@ using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
+using DealerBaseInfoCYDALIOProxy = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC01.BRADALOR
@@ -44,7 +46,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // first.
             loginKey = this.GetLoginKey<DealerBaseInfoCYDALIOProxy.LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.SingleTable;
+            this.SelectedStyle = STStyle.STSP;
             // GetSvcHQ runs before events are wired so nSvcHQ is ready for the first serial
             // lookup.
             GetSvcHQ();
@@ -60,12 +62,12 @@ namespace QUADEDOR.SVC01.BRADALOR
             DateTime endDate = GlobalClass.GetSysDate();
             dtcDUPLOADQ.SetDefaultValue(beginDate, endDate);
             //变更类型
-            this.cobVCHANGETYPE.BindingSource(new string[] { "ENGCHANGETYPE" });
+            this.cobVCHANGETYPE.BindingSource("ENGCHANGETYPE");
             // The query combo is bound with an extra option, which lets the search run with no
             // change type chosen.
             this.cobVCHANGETYPEQ.BindingSource("ENGCHANGETYPE", true);
             //状态
-            this.cobVSTATUS.BindingSource(new string[] { "BILLSTATUS" });
+            this.cobVSTATUS.BindingSource("BILLSTATUS");
         }
 
         private void GetEvents()
@@ -81,7 +83,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         private void GetSvcHQ()
         {
             string fsn = null, fsname = null;
-            nSvcHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, ref fsn, ref fsname);
+            nSvcHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, out fsn, out fsname);
         }
 
         private bool cobVCHANGETYPE_ComboxSelectChange(object sender, EventArgs e)
@@ -90,15 +92,15 @@ namespace QUADEDOR.SVC01.BRADALOR
             // new engine model is locked; any other type does the reverse.
             if (cobVCHANGETYPE.ControlValueString == "01")
             {
-                txtVVINNEW.EditMode = ControlEditMode.Enable;
+                txtVVINNEW.EditMode = ControlEditMode.AnyEdit;
                 txtVVINNEW.Clear();
-                txtVENGINETYPENEW.EditMode = ControlEditMode.DisplayOnly;
+                txtVENGINETYPENEW.EditMode = ControlEditMode.NoEdit;
                 txtVENGINETYPENEW.DisplayOnly = true;
             }
             else
             {
-                txtVVINNEW.EditMode = ControlEditMode.DisplayOnly;
-                txtVENGINETYPENEW.EditMode = ControlEditMode.Enable;
+                txtVVINNEW.EditMode = ControlEditMode.NoEdit;
+                txtVENGINETYPENEW.EditMode = ControlEditMode.AnyEdit;
                 txtVENGINETYPENEW.Clear();
             }
             return true;
@@ -138,7 +140,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             VVehicle vic=null;
             // Vehicles are looked up within the service HQ from GetSvcHQ, so MyInit must call
             // GetSvcHQ before these handlers can fire.
-            bool r = VVehicle.LoadVehicleInfoByVin(txtVVIN.ControlValueString,nSvcHQ, ref vic);
+            bool r = VVehicle.LoadVehicleInfoByVin(txtVVIN.ControlValueString,nSvcHQ, out vic);
             if (!r)
             {
                 // When no vehicle is found, both the serial and its engine model are cleared so a
@@ -373,14 +375,14 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             this.CommonButtons = new ToolButton[] {  
                   
-                ToolButton.buttonAdd, 
-                ToolButton.buttonDelete, 
-                ToolButton.buttonCancel,
-                ToolButton.buttonModify,
-                ToolButton.buttonSave,
-                ToolButton.buttonReport,
-                ToolButton.buttonExit,
-                ToolButton.buttonCopy
+                ToolButton.Add, 
+                ToolButton.Delete, 
+                ToolButton.Cancel,
+                ToolButton.Modify,
+                ToolButton.Save,
+                ToolButton.Print,
+                ToolButton.Close,
+                ToolButton.CopyRecord
                 };
             //自定义按钮
             this.SelfDefineButtons = new string[][] { new string[] { "commit" } };
@@ -393,11 +395,11 @@ namespace QUADEDOR.SVC01.BRADALOR
             // custom-button switch.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
             }
             switch (itemIndex)

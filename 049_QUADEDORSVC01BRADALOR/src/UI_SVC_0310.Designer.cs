@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTARTDATE
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTARTDATE.ControlDataCol = "DSTARTDATE";
             this.dtcDSTARTDATE.ControlLabel = "启用日期1";
             this.dtcDSTARTDATE.DisplayOnly = false;
-            this.dtcDSTARTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtcDSTARTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTARTDATE.ErroCode = 0;
             this.dtcDSTARTDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTARTDATE.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTARTDATE.ShowUpDown = false;
             this.dtcDSTARTDATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTARTDATE.TabIndex = 1;
-            this.dtcDSTARTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTARTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 2;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCHANGEDEVICEAMTNEW
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCHANGEDEVICEAMTNEW.ControlLabel = "新换机费用1";
             this.numNCHANGEDEVICEAMTNEW.DecimalPlaces = 2;
             this.numNCHANGEDEVICEAMTNEW.DisplayOnly = false;
-            this.numNCHANGEDEVICEAMTNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNCHANGEDEVICEAMTNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCHANGEDEVICEAMTNEW.ErroCode = 0;
             this.numNCHANGEDEVICEAMTNEW.LabelWidth = 100;
             this.numNCHANGEDEVICEAMTNEW.LanguageColumn = "NCHANGEDEVICEAMTNEW";
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCHANGEDEVICEAMTNEW.TabStop = false;
             this.numNCHANGEDEVICEAMTNEW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCHANGEDEVICEAMTNEW.ThousandSeparator = false;
-            this.numNCHANGEDEVICEAMTNEW.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCHANGEDEVICEAMTNEW.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCOSTINGAMTNEW
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCOSTINGAMTNEW.ControlLabel = "新成本金额1";
             this.numNCOSTINGAMTNEW.DecimalPlaces = 2;
             this.numNCOSTINGAMTNEW.DisplayOnly = false;
-            this.numNCOSTINGAMTNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNCOSTINGAMTNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOSTINGAMTNEW.ErroCode = 0;
             this.numNCOSTINGAMTNEW.LabelWidth = 100;
             this.numNCOSTINGAMTNEW.LanguageColumn = "NCOSTINGAMTNEW";
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCOSTINGAMTNEW.TabIndex = 4;
             this.numNCOSTINGAMTNEW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOSTINGAMTNEW.ThousandSeparator = false;
-            this.numNCOSTINGAMTNEW.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCOSTINGAMTNEW.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCHANGEDEVICEAMT
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCHANGEDEVICEAMT.ControlLabel = "换机费用1";
             this.numNCHANGEDEVICEAMT.DecimalPlaces = 2;
             this.numNCHANGEDEVICEAMT.DisplayOnly = false;
-            this.numNCHANGEDEVICEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNCHANGEDEVICEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCHANGEDEVICEAMT.ErroCode = 0;
             this.numNCHANGEDEVICEAMT.LabelWidth = 100;
             this.numNCHANGEDEVICEAMT.LanguageColumn = "NCHANGEDEVICEAMT";
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCHANGEDEVICEAMT.TabStop = false;
             this.numNCHANGEDEVICEAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCHANGEDEVICEAMT.ThousandSeparator = false;
-            this.numNCHANGEDEVICEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCHANGEDEVICEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSALVAGEVALUEAMT
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSALVAGEVALUEAMT.ControlLabel = "残值金额1";
             this.numNSALVAGEVALUEAMT.DecimalPlaces = 2;
             this.numNSALVAGEVALUEAMT.DisplayOnly = false;
-            this.numNSALVAGEVALUEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNSALVAGEVALUEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSALVAGEVALUEAMT.ErroCode = 0;
             this.numNSALVAGEVALUEAMT.LabelWidth = 100;
             this.numNSALVAGEVALUEAMT.LanguageColumn = "NSALVAGEVALUEAMT";
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSALVAGEVALUEAMT.TabStop = false;
             this.numNSALVAGEVALUEAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSALVAGEVALUEAMT.ThousandSeparator = false;
-            this.numNSALVAGEVALUEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSALVAGEVALUEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCOSTINGAMT
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCOSTINGAMT.ControlLabel = "成本金额1";
             this.numNCOSTINGAMT.DecimalPlaces = 2;
             this.numNCOSTINGAMT.DisplayOnly = false;
-            this.numNCOSTINGAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNCOSTINGAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOSTINGAMT.ErroCode = 0;
             this.numNCOSTINGAMT.LabelWidth = 100;
             this.numNCOSTINGAMT.LanguageColumn = "NCOSTINGAMT";
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCOSTINGAMT.TabStop = false;
             this.numNCOSTINGAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOSTINGAMT.ThousandSeparator = false;
-            this.numNCOSTINGAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCOSTINGAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSALVAGEVALUEAMTNEW
             // 
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSALVAGEVALUEAMTNEW.ControlLabel = "新残值金额1";
             this.numNSALVAGEVALUEAMTNEW.DecimalPlaces = 2;
             this.numNSALVAGEVALUEAMTNEW.DisplayOnly = false;
-            this.numNSALVAGEVALUEAMTNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNSALVAGEVALUEAMTNEW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSALVAGEVALUEAMTNEW.ErroCode = 0;
             this.numNSALVAGEVALUEAMTNEW.LabelWidth = 100;
             this.numNSALVAGEVALUEAMTNEW.LanguageColumn = "NSALVAGEVALUEAMTNEW";
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNSALVAGEVALUEAMTNEW.TabIndex = 8;
             this.numNSALVAGEVALUEAMTNEW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSALVAGEVALUEAMTNEW.ThousandSeparator = false;
-            this.numNSALVAGEVALUEAMTNEW.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSALVAGEVALUEAMTNEW.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNSTOPPSN
             // 
@@ -461,7 +461,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsNSTOPPSN.SubordinateLength = 155;
             this.qsNSTOPPSN.TabIndex = 9;
             this.qsNSTOPPSN.TabStop = false;
-            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Base;
+            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINETYPE
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号1";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -517,7 +517,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNCO.TabIndex = 12;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // txtVFINISHSTATE
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVFINISHSTATE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFINISHSTATE.ControlLabel = "状态，默认00，删除901";
             this.txtVFINISHSTATE.DisplayOnly = false;
-            this.txtVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFINISHSTATE.ErroCode = 0;
             this.txtVFINISHSTATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFINISHSTATE.LabelWidth = 100;
@@ -578,7 +578,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 14;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Base;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINETYPEQ
             // 
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINETYPEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPEQ.ControlLabel = "发动机型号1";
             this.txtVENGINETYPEQ.DisplayOnly = false;
-            this.txtVENGINETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtVENGINETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINETYPEQ.ErroCode = 0;
             this.txtVENGINETYPEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPEQ.LabelWidth = 100;
@@ -642,7 +642,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -655,7 +655,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.dtcDOPRT.ShowUpDown = false;
             this.dtcDOPRT.Size = new System.Drawing.Size(193, 27);
             this.dtcDOPRT.TabIndex = 15;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // numNOPRT
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNOPRT.ControlLabel = "操作员1";
             this.numNOPRT.DecimalPlaces = 2;
             this.numNOPRT.DisplayOnly = false;
-            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOPRT.ErroCode = 0;
             this.numNOPRT.LabelWidth = 100;
             this.numNOPRT.LanguageColumn = "NOPRT";
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.numNOPRT.TabIndex = 16;
             this.numNOPRT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOPRT.ThousandSeparator = false;
-            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOPRT.Visible = false;
             // 
             // UI_SVC_0310

@@ -14,6 +14,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.UserControls;
+using DealerBaseInfoCYDALIOProxy = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -120,7 +122,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         private void UI_SVC_0310_Load(object sender, EventArgs e)
         {
             DataSet dsDataSource;
-            dsDataSource = CommonControlSource.GetDataSourceByTipId("6153", RunTimeInformation.Language, loginKey.CustGroupId.ToString());
+            dsDataSource = CommonControlSource.GetDataSourceByTipId("6153", new string[] { RunTimeInformation.Language, loginKey.CustGroupId.ToString() });
             // dtCity and dtWH stay null when the lookup returns no table, and then the import
             // saves nothing.
             if (dsDataSource.Tables.Count > 0)
@@ -133,7 +135,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             // The warehouse list is filtered by the service headquarters found for the logged-in
             // person, not by the user id itself.
             decimal nUserID = GlobalClassTDS.GetSvcHQByPersonID(RunTimeInformation.Userid, out vGrpCode, out vGrpName);
-            DataSet dsWH = CommonControlSource.GetDataSourceByTipId("26566", RunTimeInformation.Language, nUserID.ToString());
+            DataSet dsWH = CommonControlSource.GetDataSourceByTipId("26566", new string[] { RunTimeInformation.Language, nUserID.ToString() });
             if (dsWH.Tables.Count > 0)
             {
                 dtWH = dsWH.Tables[0];
@@ -151,7 +153,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             DateTime dtdate = GlobalClass.GetSysDate();
 
             // The new start date is today at midnight so it passes the start-date check in DoSave.
-            this.dtcDSTARTDATE.ControlValue = GlobalClass.TruncDateTime(dtdate, SOLRIFEN.UI.Global.DateTimeType.Day);
+            this.dtcDSTARTDATE.ControlValue = GlobalClass.TruncDateTime(dtdate, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             // 00 is the default state of a new record.
             this.txtVFINISHSTATE.ControlValue = "00";
 
@@ -206,7 +208,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                     ChangeDeviceBE dr = GetSingleDC<ChangeDeviceBE>();
 
                     //检查开始日期，如果启用标识为未停用，但开始日期<当前日期，提示一条信息后，返回
-                    if (dr.VSTOP == "0" && dr.DSTARTDATE < GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day))
+                    if (dr.VSTOP == "0" && dr.DSTARTDATE < GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin))
                     {
                         MessageBoxHelper.MessageBoxWarning("30020");
                         bSusess = false;
@@ -460,7 +462,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             {
                 try
                 {
-                    client.GetDeviceEngineType(engineTypeList, out ExcelList, loginKey);
+                    client.GetDeviceEngineType(engineTypeList, ref ExcelList, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -476,8 +478,8 @@ namespace QUADEDOR.SVC01.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tbAdd, ToolButton.tbDelete, ToolButton.tbCopy, ToolButton.tbModify, ToolButton.tbSave
-                                                     , ToolButton.tbImport, ToolButton.tbExit, ToolButton.tbModifyLog };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Modify, ToolButton.Save
+                                                     , ToolButton.Import, ToolButton.Close, ToolButton.ModifyLog };
             // The custom buttons are listed in the order import, freight, price load, matching
             // item indexes 91, 92 and 93 in ToolStripItemClick.
             SelfDefineButtons = new string[][]{  new string[]{"ImportFromExcel"}  //导入按钮
@@ -490,11 +492,11 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.tbAdd: //新增
+                case (int)ToolButton.Add: //新增
                     return DoAdd();
-                case (int)ToolButton.tbSave: //保存
+                case (int)ToolButton.Save: //保存
                     return DoSave();
-                case (int)ToolButton.tbDelete: //删除
+                case (int)ToolButton.Delete: //删除
                     return DoDelete();
                 case 91:
                     return DoImport();

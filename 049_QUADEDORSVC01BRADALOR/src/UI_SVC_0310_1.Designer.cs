@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号1";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsWHForSVC.ControlDataCol = "NWH|VWHName|VWH";
             this.qsWHForSVC.ControlLabel = "索赔件仓库1";
             this.qsWHForSVC.DisplayOnly = false;
-            this.qsWHForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qsWHForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHForSVC.ErroCode = 0;
             this.qsWHForSVC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHForSVC.IsShowError = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCity.ControlDataCol = "NCity|CityName|VCityCode";
             this.qsCity.ControlLabel = "城市1";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.nudFreight.ControlLabel = "运费1";
             this.nudFreight.DecimalPlaces = 2;
             this.nudFreight.DisplayOnly = false;
-            this.nudFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.nudFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudFreight.ErroCode = 0;
             this.nudFreight.LabelWidth = 100;
             this.nudFreight.LanguageColumn = "NFreight";
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.nudFreight.TabIndex = 14;
             this.nudFreight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudFreight.ThousandSeparator = false;
-            this.nudFreight.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsWHForSVCQ
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsWHForSVCQ.ControlDataCol = "NWH|VWHName|VWH";
             this.qsWHForSVCQ.ControlLabel = "索赔件仓库1";
             this.qsWHForSVCQ.DisplayOnly = false;
-            this.qsWHForSVCQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qsWHForSVCQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHForSVCQ.ErroCode = 0;
             this.qsWHForSVCQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHForSVCQ.IsShowError = true;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCityQ.ControlDataCol = "NWH|VWHName|VWH";
             this.qsCityQ.ControlLabel = "城市1";
             this.qsCityQ.DisplayOnly = false;
-            this.qsCityQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qsCityQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCityQ.ErroCode = 0;
             this.qsCityQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCityQ.IsShowError = true;

@@ -14,8 +14,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
-using QUADEDOR.SVCCommon.Common;
 using QUADEDOR.SYS03.Public;
+using DealerBaseInfoCYDALIOProxy = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -25,7 +25,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             InitializeComponent();
             // This form uses only the single-panel STSP layout.
-            this.SelectedStyle = STMM.STStyle.OnlySTSP;
+            this.SelectedStyle = STMM.STStyle.STSP;
         }
 
         #region 消息处理
@@ -34,7 +34,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             // These are the toolbar buttons the template shows; ToolStripItemClick handles New,
             // Save and Delete.
-            this.CommonButtons = new ToolButton[] { ToolButton.buNew, ToolButton.buSave, ToolButton.buDelete, ToolButton.buImport};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Import};
         }
 
         /// <summary>
@@ -47,15 +47,15 @@ namespace QUADEDOR.SVC01.BRADALOR
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.buNew:
+                    case ToolButton.Add:
                         // New refills the engine type given through the VEngineType property
                         // instead of leaving the box empty.
                         this.txtVENGINETYPE.ControlValue = this.vEngineType;
                         break;
-                    case ToolButton.buSave:
+                    case ToolButton.Save:
                         result = this.DoSave();
                         break;
-                    case ToolButton.buDelete:
+                    case ToolButton.Delete:
                         // If the user answers No, nothing is deleted and the result stays true.
                         if (MessageBoxHelper.MessageBoxYesNo("9126") == System.Windows.Forms.DialogResult.Yes)
                         {
@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             
              // The service HQ id found for the current user is the parameter of the warehouse list
              // query below.
-             NSVCHQ = GlobalClassTDS.GetSvcHQByPersonID(QUADEDOR.Global.RunTimeInformation.Userid, ref UpVWhName, ref  UpVWh);
+             NSVCHQ = GlobalClassTDS.GetSvcHQByPersonID(QUADEDOR.Global.RunTimeInformation.Userid, out UpVWhName, out  UpVWh);
             
             //城市
             string sQueryCompany = "6153";

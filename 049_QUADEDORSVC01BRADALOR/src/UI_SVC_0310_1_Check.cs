@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DMS.Model;
 using QUADEDOR.SYS03.Public;
-using QUADEDOR.SVC01.Public;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.PresentationController;
-using SOLRIFEN.UI.UserControls.Master;
 
 
 namespace QUADEDOR.SVC01.BRADALOR

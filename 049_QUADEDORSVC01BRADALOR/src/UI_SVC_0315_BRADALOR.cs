@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Business;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -12,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 using XCBlnOthersRule = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy.XCBlnOthersRule;
 using QUADEDOR.Proxy.BRADALOR;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01.BRADALOR {
 	/// <summary>
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
         /// 由使用者指定ToolStrip上有那些基本按钮
         /// </summary>
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.buDelete, ToolButton.buExit, ToolButton.buSave, ToolButton.buRefresh, ToolButton.buNew, ToolButton.buExcel, ToolButton.buCancel, ToolButton.buSubDelete };
+            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.Close, ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.SubDelete };
         }
 
         /// <summary>
@@ -174,9 +174,9 @@ namespace QUADEDOR.SVC01.BRADALOR {
             // Only save and detail delete are handled here. Every other button returns true and is
             // left to the base form.
             switch ((ToolButton)itemIndex) {
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buSubDelete:
+                case ToolButton.SubDelete:
                     return DoDeleteSub();
                 default:
                     return true;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             var masterBe = GetSingleDC<XCBlnOthersRule>();
             try {
                 // 保存主表数据BE
-                if (gpbMaintain.RecordState != SOLRIFEN.UI.UserControls.ContainerState.NULL) {
+                if (gpbMaintain.RecordState != SOLRIFEN.UI.UserControls.ContainerState.NotModify) {
                     // 如果是新增
                     if (masterBe.ID == 0) {
                         masterBe.NCO = loginkey.CompanyId;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
                 }
                 else {
                     // 保存明细数据
-                    var detailBeList = dgvChildMaintain.GetAllRowsNotHaveSumRow2<XCBlnOthersRuleDetail>();
+                    var detailBeList = dgvChildMaintain.GetAllRows2<XCBlnOthersRuleDetail>();
                     // The list is passed by ref because CheckDetail fills NMAINID on new rows.
                     isSucess = CheckDetail(masterBe, ref detailBeList);
                     if (isSucess) {
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.LongValid;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -530,7 +530,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 1;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.qsNOPRT.SubordinateLength = 163;
             this.qsNOPRT.TabIndex = 2;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMAINSPACLASS
             // 
@@ -568,7 +568,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cobVMAINSPACLASS.ControlLabel = "祸首件备件分类1";
             this.cobVMAINSPACLASS.DisplayOnly = false;
             this.cobVMAINSPACLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMAINSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobVMAINSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMAINSPACLASS.ErroCode = 0;
             this.cobVMAINSPACLASS.LabelWidth = 100;
             this.cobVMAINSPACLASS.LanguageColumn = "VMAINSPACLASS";
@@ -581,7 +581,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cobVMAINSPACLASS.Size = new System.Drawing.Size(232, 27);
             this.cobVMAINSPACLASS.TabIndex = 3;
             this.cobVMAINSPACLASS.TabStop = false;
-            this.cobVMAINSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.cobVMAINSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSTOP
             // 
@@ -589,7 +589,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 4;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFAULTDESC
             // 
@@ -609,7 +609,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.txtVFAULTDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTDESC.ControlLabel = "故障现象1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cobVRULETYPE.ControlLabel = "规则类型 组合故障，协议分摊1";
             this.cobVRULETYPE.DisplayOnly = false;
             this.cobVRULETYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRULETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobVRULETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVRULETYPE.ErroCode = 0;
             this.cobVRULETYPE.LabelWidth = 100;
             this.cobVRULETYPE.LanguageColumn = "VRULETYPE";
@@ -651,7 +651,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cobVRULETYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVRULETYPE.TabIndex = 6;
             this.cobVRULETYPE.TabStop = false;
-            this.cobVRULETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.cobVRULETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRULENO
             // 
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.txtVRULENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRULENO.ControlLabel = "规则编号1";
             this.txtVRULENO.DisplayOnly = false;
-            this.txtVRULENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVRULENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRULENO.ErroCode = 0;
             this.txtVRULENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRULENO.LabelWidth = 100;
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cobRuleTypeQuery.ControlLabel = "规则类型 组合故障，协议分摊1";
             this.cobRuleTypeQuery.DisplayOnly = false;
             this.cobRuleTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRuleTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobRuleTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobRuleTypeQuery.ErroCode = 0;
             this.cobRuleTypeQuery.LabelWidth = 100;
             this.cobRuleTypeQuery.LanguageColumn = "VRULETYPE";
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.cobRuleTypeQuery.SelectedIndex = -1;
             this.cobRuleTypeQuery.Size = new System.Drawing.Size(232, 27);
             this.cobRuleTypeQuery.TabIndex = 8;
-            this.cobRuleTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.cobRuleTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRuleNoQuery
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.SVC01.BRADALOR {
             this.txtRuleNoQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRuleNoQuery.ControlLabel = "规则编号1";
             this.txtRuleNoQuery.DisplayOnly = false;
-            this.txtRuleNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtRuleNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRuleNoQuery.ErroCode = 0;
             this.txtRuleNoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRuleNoQuery.LabelWidth = 100;

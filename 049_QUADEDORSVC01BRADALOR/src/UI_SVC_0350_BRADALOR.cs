@@ -6,11 +6,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Utilities;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC01.BRADALOR
 {
@@ -36,8 +36,8 @@ namespace QUADEDOR.SVC01.BRADALOR
             loginKey = GetLoginKey<LoginKey>();
             // The end value is the last moment of today and the begin value is the start of today,
             // so the default range covers the current day only.
-            DateTime dtDateTime = GlobalClass.GetSysDate().TruncDateTime(DateTimeType.CurrDayLastTime);
-            DateTime dt = GlobalClass.GetSysDate().TruncDateTime(DateTimeType.CurrDayFirstTime);
+            DateTime dtDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
+            DateTime dt = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             twoDateControl1.SetDefaultValue(dtDateTime, dt);
 
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnRetrieve_ButtonClick);
@@ -57,7 +57,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             // Edit and import come from the base form's common buttons; the self-defined name must
             // match the key passed to the Excel import dialog.
-            CommonButtons = new ToolButton[4] { ToolButton.BTN_EDIT, ToolButton.BTN_IMPORT, ToolButton.BTN_CLEAR, ToolButton.BTN_CLOSE };
+            CommonButtons = new ToolButton[4] { ToolButton.Modify, ToolButton.Import, ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[1][] { new string[] { "ImportFromExcel" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             nBtnIndex = 91;
             ToolButton button = (ToolButton)itemIndex;
             //修改按钮
-            if (button == ToolButton.BTN_EDIT)
+            if (button == ToolButton.Modify)
             {
                 Type = "1";
                 DoQuery(Type);

@@ -13,12 +13,9 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CompositeProxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.Proxy.MaintainSVCProxy;
-using QUADEDOR.Proxy.SystemSVCProxy;
 using QUADEDOR.SVCCommon;
-using SOLRIFEN.UI.Common.I.Service;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 
@@ -117,7 +114,7 @@ namespace QUADEDOR.SVC02
             this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.NoCloseForm;
             // The ID constructor opens the form as a read-only viewer of one order, with no
             // workflow bar.
-            this.gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+            this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
             this.ShowWorkFlowBar = false;
         }
@@ -254,7 +251,7 @@ namespace QUADEDOR.SVC02
             this.CommonButtons = new[]{
                 ToolButton.AddMntn,
                 ToolButton.DeleteMntn,
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.CancelMntn,
                 ToolButton.SaveMntn,
                 ToolButton.AddMntnDetail,
@@ -297,7 +294,7 @@ namespace QUADEDOR.SVC02
                 case ToolButton.SaveMntn:
                     return DoSave();
                 // 查
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     return true;
                 // 维修项目明细增加
@@ -356,7 +353,7 @@ namespace QUADEDOR.SVC02
                 }
                 this.txtNsvchq.ControlValue = nSvcHqId;
                 // 车型代码 
-                if (this.cobNVEHICLECLASS.EditMode != ControlEditMode.ReadOnly || CurrentRowState != ContainerState.OnBrowse)
+                if (this.cobNVEHICLECLASS.EditMode != ControlEditMode.NoEdit || CurrentRowState != ContainerState.NotModify)
                 {
                     // 车型代码
                     this.cobNVEHICLECLASS.BindingSource("21032", new string[] { this.loginkey.LanguageCode, nSvcHqId.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", true);
@@ -511,7 +508,7 @@ namespace QUADEDOR.SVC02
         protected virtual void txtVin_TextChange()
         {
             //维修网点为空时不处理VIN
-            if (qsBrch.ControlValueDecimal == 0 && CurrentRowState == ContainerState.OnBrowse)
+            if (qsBrch.ControlValueDecimal == 0 && CurrentRowState == ContainerState.NotModify)
             {
                 return;
             }
@@ -532,7 +529,7 @@ namespace QUADEDOR.SVC02
                     }
 
                     int nCount = 0;
-                    VVehicle.LoadMntnVehicleInfoByVin(vVin, ref this.vinInfo, ref nCount);
+                    VVehicle.LoadMntnVehicleInfoByVin(vVin, out this.vinInfo, out nCount);
                     if (vinInfo != null)
                     {
                         this.SetVinToolTip(this.vinInfo.VVin);
@@ -771,7 +768,7 @@ namespace QUADEDOR.SVC02
                 vMntnClass = l_vMntnClass;
             }
 
-            if (CurrentRowState == ContainerState.OnBrowse)
+            if (CurrentRowState == ContainerState.NotModify)
             {
                 //读卡
                 this.ClearInfo();
@@ -779,12 +776,12 @@ namespace QUADEDOR.SVC02
                 // locked. Class code 0 allows typing and disables the ReadCard button.
                 if (cobMntnClass.CodeValue == "1")
                 {
-                    this.txtVin.EditMode = ControlEditMode.ReadOnly;
+                    this.txtVin.EditMode = ControlEditMode.NoEdit;
                     this.ChangeToolStripButtonEnabled("ReadCard", true);
                 }
                 else if (cobMntnClass.CodeValue == "0")
                 {
-                    this.txtVin.EditMode = ControlEditMode.HandInput;
+                    this.txtVin.EditMode = ControlEditMode.AnyEdit;
                     this.ChangeToolStripButtonEnabled("ReadCard", false);
                 }
             }
@@ -900,7 +897,7 @@ namespace QUADEDOR.SVC02
             {
                 // Reloads the order from the service after the workflow step so the status,
                 // timestamp and detail lines shown match what the step stored.
-                proxy.GetMaintainByID(ref l_do, l_do.ID, loginkey);
+                proxy.GetMaintainByID(out l_do, l_do.ID, loginkey);
             }
 
             //4. 还原工作流，把单号设置为0。
@@ -957,7 +954,7 @@ namespace QUADEDOR.SVC02
             bool l_result = true;
             // Outside browse state, or when the VIN is unchanged, the result is false, so
             // txtVin_Leave stops without reloading.
-            if (this.CurrentRowState == ContainerState.OnBrowse && !this.l_vOldVVin.Equals(vVin))
+            if (this.CurrentRowState == ContainerState.NotModify && !this.l_vOldVVin.Equals(vVin))
             {
                 if (this.qsBrch.ControlValueDecimal == 0)
                 {
@@ -975,7 +972,7 @@ namespace QUADEDOR.SVC02
                     l_result = false;
                 }
 
-                if (l_result && !CommonControlValidate.IsValidate(ValidType.Vin, vVin))//业务编码规则：验证VIN码
+                if (l_result && !CommonControlValidate.IsValidate(ValidType.VIN, vVin))//业务编码规则：验证VIN码
                 {
                     MessageBoxHelper.MessageBoxWarning("30031");//VIN号码检查错误。
                     ClearInfo();
@@ -1006,7 +1003,7 @@ namespace QUADEDOR.SVC02
 
             this.vinInfo = new VVehicle();
             int nCount = 0;
-            VVehicle.LoadMntnVehicleInfoByVin(SVCHelper.GetNewVin(vVin), ref this.vinInfo, ref nCount);
+            VVehicle.LoadMntnVehicleInfoByVin(SVCHelper.GetNewVin(vVin), out this.vinInfo, out nCount);
             if (vinInfo == null)
             {
                 MessageBoxHelper.MessageBoxWarning("30791");
@@ -1085,11 +1082,11 @@ namespace QUADEDOR.SVC02
             // is reached only if the control does not hold 0 after the assignment.
             if (this.cobNVEHICLECLASS.ControlValueDecimal == 0)
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.HandInput;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.ReadOnly;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
             }
             this.txtCumID.Clear();
             this.txtVCSTMNAME.Clear();

@@ -11,15 +11,14 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.TDS;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonProxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.Proxy.MaintainSVCProxy;
 using QUADEDOR.SVC03;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC02
 {
@@ -30,7 +29,7 @@ namespace QUADEDOR.SVC02
         {
             // Dealer, branch and the values derived from them are only set when the lookup
             // succeeds; on failure the fields keep whatever they held before.
-            if (GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch))
+            if (GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch))
             {
                 dNdlr = l_dcDealer.ID;
                 dNbrch = l_dcBranch.ID;
@@ -111,7 +110,7 @@ namespace QUADEDOR.SVC02
         protected virtual void ChangeEdit()
         {
             // Browse state never changes edit modes.
-            if (this.CurrentRowState == ContainerState.Browse)
+            if (this.CurrentRowState == ContainerState.NotModify)
             {
                 return;
             }
@@ -120,21 +119,21 @@ namespace QUADEDOR.SVC02
             {
                 // The whole group becomes display-only, then these labels are switched back so
                 // they stay readable and enabled.
-                this.gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
-                this.labVMntnNo.EditMode = ControlEditMode.EditAllow;
-                this.labHJJE.EditMode = ControlEditMode.EditAllow;
-                this.labproM.EditMode = ControlEditMode.EditAllow;
-                this.labSalM.EditMode = ControlEditMode.EditAllow;
-                this.labvMntnStdName.EditMode = ControlEditMode.EditAllow;
-                this.labdjxx.EditMode = ControlEditMode.EditAllow;
-                this.labclkhxx.EditMode = ControlEditMode.EditAllow;
+                this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
+                this.labVMntnNo.EditMode = ControlEditMode.AnyEdit;
+                this.labHJJE.EditMode = ControlEditMode.AnyEdit;
+                this.labproM.EditMode = ControlEditMode.AnyEdit;
+                this.labSalM.EditMode = ControlEditMode.AnyEdit;
+                this.labvMntnStdName.EditMode = ControlEditMode.AnyEdit;
+                this.labdjxx.EditMode = ControlEditMode.AnyEdit;
+                this.labclkhxx.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 // In the editable status the edit modes saved in memory are restored, but the
                 // vehicle class stays locked.
                 this.gpbMaintain.ControlsEditModeRollbackFromMemory();
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.EditNotAllowed;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
             }
             return;
         }
@@ -366,29 +365,29 @@ namespace QUADEDOR.SVC02
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Edit, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 this.ChangeToolStripButtonVisible("Picture", false);
                 this.ChangeToolStripButtonVisible("ReadCard", false);
                 this.ChangeToolStripButtonVisible("printMntn", false);
                 this.ChangeToolStripButtonVisible("StatusLog", false);
                 this.ChangeToolStripButtonVisible("HistoryRecord", false);
                 this.ChangeToolStripButtonVisible(ToolButton.Print, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Export, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
                 this.ShowWorkFlowBar = false;
             }
             else if (this.tabControl1.SelectedTab == this.tapMaintain)
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Edit, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Print, false);
                 this.ChangeToolStripButtonVisible("Picture", true);
                 this.ChangeToolStripButtonVisible("ReadCard", true);
                 this.ChangeToolStripButtonVisible("printMntn", true);
                 this.ChangeToolStripButtonVisible("StatusLog", true);
                 this.ChangeToolStripButtonVisible("HistoryRecord", true);
-                this.ChangeToolStripButtonVisible(ToolButton.Export, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
                 this.ShowWorkFlowBar = true;
             }
 
@@ -396,9 +395,9 @@ namespace QUADEDOR.SVC02
             // normal use is view-only apart from pictures and status log.
             if (l_nMntnID > 0 && this.Used_Purpose == MTMF.UsedPurpose.Normal)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.New, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Edit, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 this.ChangeToolStripButtonVisible("Picture", true);
                 this.ChangeToolStripButtonVisible("ReadCard", false);
@@ -406,8 +405,8 @@ namespace QUADEDOR.SVC02
                 this.ChangeToolStripButtonVisible("StatusLog", true);
                 this.ChangeToolStripButtonVisible("HistoryRecord", false);
                 this.ChangeToolStripButtonVisible(ToolButton.Print, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Export, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
                 this.ShowWorkFlowBar = false;
             }
         }
@@ -536,7 +535,7 @@ namespace QUADEDOR.SVC02
                 try
                 {
                     // Loads the single order whose id is l_nMntnID and shows it as a one-row grid.
-                    client.GetMaintainByID(ref maintain, this.l_nMntnID, loginkey);
+                    client.GetMaintainByID(out maintain, this.l_nMntnID, loginkey);
 
                 }
                 catch (Exception ex)
@@ -611,7 +610,7 @@ namespace QUADEDOR.SVC02
                     {
                         // The master key is converted to a decimal order id; a non-numeric key
                         // would throw here, outside the try.
-                        client.GetMNTNItemDetailSVC(ref blMainDetail, Convert.ToDecimal(masterKeyValue), loginkey);
+                        client.GetMNTNItemDetailSVC(out blMainDetail, Convert.ToDecimal(masterKeyValue), loginkey);
                     }
                     catch (Exception ex)
                     {

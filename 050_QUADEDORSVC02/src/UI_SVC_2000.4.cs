@@ -6,7 +6,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Enums;
 using QUADEDOR.SVC03;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS;
@@ -106,7 +105,7 @@ namespace QUADEDOR.SVC02
                 {
                     // In VIEW state the entered visit number must be exactly one past the recorded
                     // count, so with 3 past visits only visit 4 is accepted.
-                    if (base.CurrentRowState == ContainerState.VIEW && (cStandards.NMntnTime != dNmntntime + 1))
+                    if (base.CurrentRowState == ContainerState.NotModify && (cStandards.NMntnTime != dNmntntime + 1))
                     {
                         //<30434>该车辆第次保养应该输入第{0}次保养.
                         MessageBoxHelper.MessageBoxWarning("30434", dNmntntime.ToString());
@@ -408,10 +407,10 @@ namespace QUADEDOR.SVC02
         /// </summary>
         protected virtual void AfterDoSave()
         {
-            this.txtVin.EditMode = ControlEditMode.NORMAL;
-            this.cobSvcArea.EditMode = ControlEditMode.NORMAL;
-            this.cobNVEHICLECLASS.EditMode = ControlEditMode.NORMAL;
-            this.txtVENGINENO.EditMode = ControlEditMode.NORMAL;
+            this.txtVin.EditMode = ControlEditMode.AnyEdit;
+            this.cobSvcArea.EditMode = ControlEditMode.AnyEdit;
+            this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
+            this.txtVENGINENO.EditMode = ControlEditMode.AnyEdit;
         }
             #region 通过WCF保存数据
             /// <summary>
@@ -809,7 +808,7 @@ namespace QUADEDOR.SVC02
             this.txtNsvchq.ControlValue = nSvcHqId;
             
                 this.cobSvcArea.Clear();
-                this.cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 this.cobSvcArea.BindingSource("26595", new string[] { dNdlr.ToString(), vinInfo.NBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), vinInfo.NSvcHQ.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
                 // If no service area matches this dealer, brand and service HQ, the form is
                 // cleared and the rest of the fields are left unset.
@@ -825,14 +824,14 @@ namespace QUADEDOR.SVC02
             // bound.
             if (vinInfo.NVehicleclass == 0)
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.ReadOnly;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
                 this.cobNVEHICLECLASS.SelectedIndex = 0;
             }
             else
             {
                 this.cobNVEHICLECLASS.BindingSource("21032", new string[] { loginkey.LanguageCode, nSvcHqId.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", true);
                 this.cobNVEHICLECLASS.ControlValue = vinInfo.NVehicleclass;
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NORMAL;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
             }
             this.numNMntnTimeLast.ControlValue = vinInfo.NMntnTime;
             this.dtcDMntnLast.ControlValue = vinInfo.Dmntndate;

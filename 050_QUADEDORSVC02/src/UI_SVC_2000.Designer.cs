@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ControlDataCol = "";
             this.dtBgeinDate.ControlLabel = "操作日期1";
             this.dtBgeinDate.DisplayOnly = false;
-            this.dtBgeinDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBgeinDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBgeinDate.ErroCode = 0;
             this.dtBgeinDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBgeinDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ShowUpDown = false;
             this.dtBgeinDate.Size = new System.Drawing.Size(224, 27);
             this.dtBgeinDate.TabIndex = 1;
-            this.dtBgeinDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBgeinDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtEndDate.TabIndex = 2;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNo
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "申请单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC02
             this.labC.Size = new System.Drawing.Size(17, 27);
             this.labC.TabIndex = 0;
             this.labC.TabStop = false;
-            this.labC.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNProd
             // 
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC02
             this.txtNProd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNProd.ControlLabel = "产品ID";
             this.txtNProd.DisplayOnly = false;
-            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNProd.ErroCode = 0;
             this.txtNProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNProd.LabelWidth = 30;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC02
             this.txtVReadyStep.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReadyStep.ControlLabel = "准备状态";
             this.txtVReadyStep.DisplayOnly = false;
-            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReadyStep.ErroCode = 0;
             this.txtVReadyStep.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReadyStep.LabelWidth = 30;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPRT.LabelWidth = 65;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDtamp
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ControlDataCol = "DTSTAMP";
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.Size = new System.Drawing.Size(61, 27);
             this.dtDtamp.TabIndex = 6;
             this.dtDtamp.Tag = "False";
-            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             // 
             // txtVOprtorCode
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC02
             this.txtVOprtorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员姓名";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtorCode.LabelWidth = 70;
@@ -505,7 +505,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 65;
@@ -533,7 +533,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 65;
@@ -561,7 +561,7 @@ namespace QUADEDOR.SVC02
             this.txtCumID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCumID.ControlLabel = "客户ID";
             this.txtCumID.DisplayOnly = false;
-            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCumID.ErroCode = 0;
             this.txtCumID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCumID.LabelWidth = 30;
@@ -590,7 +590,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 65;
@@ -618,7 +618,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 70;
@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC02
             this.txtNVEHICLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNVEHICLE.ControlLabel = "车辆ID";
             this.txtNVEHICLE.DisplayOnly = false;
-            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNVEHICLE.ErroCode = 0;
             this.txtNVEHICLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVEHICLE.LabelWidth = 30;
@@ -675,7 +675,7 @@ namespace QUADEDOR.SVC02
             this.txtNsvchq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNsvchq.ControlLabel = "服务总部ID";
             this.txtNsvchq.DisplayOnly = false;
-            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNsvchq.ErroCode = 0;
             this.txtNsvchq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNsvchq.LabelWidth = 30;
@@ -705,7 +705,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -723,7 +723,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.TabIndex = 3;
             this.qsDlr.TabStop = false;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNADTPSN
             // 
@@ -734,7 +734,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "审核人姓名";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 70;
@@ -763,7 +763,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -793,7 +793,7 @@ namespace QUADEDOR.SVC02
             this.txtVHANDBOOKNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVHANDBOOKNO.ControlLabel = "服务手册编号";
             this.txtVHANDBOOKNO.DisplayOnly = false;
-            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVHANDBOOKNO.ErroCode = 0;
             this.txtVHANDBOOKNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVHANDBOOKNO.LabelWidth = 90;
@@ -823,7 +823,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.undcNMNTNAMT.ForeColor = System.Drawing.Color.Red;
@@ -850,7 +850,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.Tag = "False";
             this.undcNMNTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.undcNMNTNAMT.Visible = false;
             // 
             // qsBrch
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "服务网点Brch";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -880,7 +880,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.TabIndex = 4;
             this.qsBrch.TabStop = false;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoMaintain
             // 
@@ -891,7 +891,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "No.";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.Font = new System.Drawing.Font("宋体", 10.5F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNoMaintain.ForeColor = System.Drawing.Color.DodgerBlue;
@@ -932,7 +932,7 @@ namespace QUADEDOR.SVC02
             this.lab2.TabIndex = 39;
             this.lab2.TabStop = false;
             this.lab2.Tag = "True";
-            this.lab2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lab2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDPROD
             // 
@@ -942,7 +942,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.DisplayOnly = true;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDPROD.LabelWidth = 70;
@@ -957,7 +957,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.TabIndex = 10;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSALE
             // 
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -983,7 +983,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.TabIndex = 11;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcNMNTNTIME
             // 
@@ -994,7 +994,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.ForeColor = System.Drawing.Color.Red;
             this.nudcNMNTNTIME.LabelWidth = 90;
@@ -1019,7 +1019,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.Tag = "True";
             this.nudcNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVin
             // 
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.SVC02
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 70;
@@ -1059,7 +1059,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 65;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlDataCol = "DMNTN";
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMNTN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1101,7 +1101,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.Size = new System.Drawing.Size(210, 27);
             this.dtDMNTN.TabIndex = 12;
             this.dtDMNTN.Tag = "True";
-            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVENGINENO
             // 
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.SVC02
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 90;
@@ -1141,7 +1141,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "销售车型1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 90;
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 65;
@@ -1200,7 +1200,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.ForeColor = System.Drawing.Color.Red;
             this.nudcNMILE.LabelWidth = 65;
@@ -1224,7 +1224,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.Tag = "True";
             this.nudcNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNVEHICLECLASS
             // 
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.ControlLabel = "车辆用途1";
             this.cobNVEHICLECLASS.DisplayOnly = false;
             this.cobNVEHICLECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.ForeColor = System.Drawing.Color.Red;
             this.cobNVEHICLECLASS.LabelWidth = 80;
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.TabIndex = 14;
             this.cobNVEHICLECLASS.TabStop = false;
             this.cobNVEHICLECLASS.Tag = "True";
-            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVGEARBOXNO
             // 
@@ -1264,7 +1264,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 80;
@@ -1292,7 +1292,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 70;
@@ -1320,7 +1320,7 @@ namespace QUADEDOR.SVC02
             this.txtCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCur.ControlLabel = "userLabel1";
             this.txtCur.DisplayOnly = false;
-            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCur.ErroCode = 0;
             this.txtCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCur.LabelWidth = 20;
@@ -1352,7 +1352,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -1366,7 +1366,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.TabIndex = 108;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVStatus
             // 
@@ -1380,7 +1380,7 @@ namespace QUADEDOR.SVC02
             this.cobVStatus.ControlLabel = "单据状态";
             this.cobVStatus.DisplayOnly = false;
             this.cobVStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVStatus.ErroCode = 0;
             this.cobVStatus.LabelWidth = 70;
             this.cobVStatus.LanguageColumn = "VSTATUS";
@@ -1394,7 +1394,7 @@ namespace QUADEDOR.SVC02
             this.cobVStatus.TabIndex = 109;
             this.cobVStatus.TabStop = false;
             this.cobVStatus.Tag = "True";
-            this.cobVStatus.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVStdType
             // 
@@ -1408,7 +1408,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.ControlLabel = "标准类型1";
             this.cobVStdType.DisplayOnly = false;
             this.cobVStdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVStdType.ErroCode = 0;
             this.cobVStdType.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cobVStdType.ForeColor = System.Drawing.Color.DodgerBlue;
@@ -1424,7 +1424,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.TabIndex = 110;
             this.cobVStdType.TabStop = false;
             this.cobVStdType.Tag = "True";
-            this.cobVStdType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVStdType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVInnerpdt
             // 
@@ -1435,7 +1435,7 @@ namespace QUADEDOR.SVC02
             this.txtVInnerpdt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInnerpdt.ControlLabel = "车辆状态描述1";
             this.txtVInnerpdt.DisplayOnly = false;
-            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInnerpdt.ErroCode = 0;
             this.txtVInnerpdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInnerpdt.LabelWidth = 70;
@@ -1465,7 +1465,7 @@ namespace QUADEDOR.SVC02
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvProd.LabelWidth = 100;
@@ -1495,7 +1495,7 @@ namespace QUADEDOR.SVC02
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "服务车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -1547,7 +1547,7 @@ namespace QUADEDOR.SVC02
             this.labdjxx.Name = "labdjxx";
             this.labdjxx.Size = new System.Drawing.Size(988, 20);
             this.labdjxx.TabIndex = 116;
-            this.labdjxx.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labdjxx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer1
             // 
@@ -1669,7 +1669,7 @@ namespace QUADEDOR.SVC02
             this.labHJJE.Name = "labHJJE";
             this.labHJJE.Size = new System.Drawing.Size(96, 32);
             this.labHJJE.TabIndex = 121;
-            this.labHJJE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labHJJE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBSpeFlag
             // 
@@ -1680,7 +1680,7 @@ namespace QUADEDOR.SVC02
             this.txtBSpeFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBSpeFlag.ControlLabel = "特殊车辆标识";
             this.txtBSpeFlag.DisplayOnly = false;
-            this.txtBSpeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtBSpeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBSpeFlag.ErroCode = 0;
             this.txtBSpeFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBSpeFlag.LabelWidth = 100;
@@ -1719,7 +1719,7 @@ namespace QUADEDOR.SVC02
             this.labNMntnAmt.Name = "labNMntnAmt";
             this.labNMntnAmt.Size = new System.Drawing.Size(70, 32);
             this.labNMntnAmt.TabIndex = 119;
-            this.labNMntnAmt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labNMntnAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labVMntnNo
             // 
@@ -1740,7 +1740,7 @@ namespace QUADEDOR.SVC02
             this.labVMntnNo.Name = "labVMntnNo";
             this.labVMntnNo.Size = new System.Drawing.Size(170, 27);
             this.labVMntnNo.TabIndex = 117;
-            this.labVMntnNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labVMntnNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMntnClass
             // 
@@ -1754,7 +1754,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlLabel = "保养类别VMntnClassName";
             this.cobMntnClass.DisplayOnly = false;
             this.cobMntnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold);
             this.cobMntnClass.LabelWidth = 0;
@@ -1770,7 +1770,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.TabIndex = 2;
             this.cobMntnClass.TabStop = false;
             this.cobMntnClass.Tag = "True";
-            this.cobMntnClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobMntnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAdtCode
             // 
@@ -1784,7 +1784,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.ControlLabel = "审核说明";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 65;
             this.cobVAdtCode.LanguageColumn = "VAdtCodeName";
@@ -1798,7 +1798,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.TabIndex = 123;
             this.cobVAdtCode.TabStop = false;
             this.cobVAdtCode.Tag = "True";
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAdtRemark
             // 
@@ -1808,7 +1808,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlDataCol = "VAdtRemark";
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.ForceLengthLimit = false;
             this.txtVAdtRemark.LabelWidth = 65;
@@ -1822,7 +1822,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.Size = new System.Drawing.Size(438, 38);
             this.txtVAdtRemark.TabIndex = 121;
             this.txtVAdtRemark.TabStop = false;
-            this.txtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDLRREMARK
             // 
@@ -1832,7 +1832,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.ControlDataCol = "VDLRREMARK";
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.ForceLengthLimit = false;
             this.txtVDLRREMARK.LabelWidth = 70;
@@ -1845,7 +1845,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.SelectionStart = 0;
             this.txtVDLRREMARK.Size = new System.Drawing.Size(526, 65);
             this.txtVDLRREMARK.TabIndex = 119;
-            this.txtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDAdt
             // 
@@ -1856,7 +1856,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 65;
@@ -1870,7 +1870,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.Size = new System.Drawing.Size(227, 27);
             this.dtcDAdt.TabIndex = 118;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAffirmDate
             // 
@@ -1881,7 +1881,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAffirmDate.ControlLabel = "提交日期1";
             this.dtcDAffirmDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDAffirmDate.DisplayOnly = false;
-            this.dtcDAffirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDAffirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAffirmDate.ErroCode = 0;
             this.dtcDAffirmDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAffirmDate.LabelWidth = 70;
@@ -1895,7 +1895,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAffirmDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDAffirmDate.TabIndex = 117;
             this.dtcDAffirmDate.TabStop = false;
-            this.dtcDAffirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAffirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNLastMiles
             // 
@@ -1906,7 +1906,7 @@ namespace QUADEDOR.SVC02
             this.numNLastMiles.ControlLabel = "本次间隔公里数1";
             this.numNLastMiles.DecimalPlaces = 0;
             this.numNLastMiles.DisplayOnly = false;
-            this.numNLastMiles.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNLastMiles.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNLastMiles.ErroCode = 0;
             this.numNLastMiles.LabelWidth = 90;
             this.numNLastMiles.LanguageColumn = "NLastMiles";
@@ -1929,7 +1929,7 @@ namespace QUADEDOR.SVC02
             this.numNLastMiles.TabStop = false;
             this.numNLastMiles.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLastMiles.ThousandSeparator = false;
-            this.numNLastMiles.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNLastMiles.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNLastMiles.Visible = false;
             // 
             // numNMntnTimeLast
@@ -1941,7 +1941,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnTimeLast.ControlLabel = "上次保养次数";
             this.numNMntnTimeLast.DecimalPlaces = 0;
             this.numNMntnTimeLast.DisplayOnly = false;
-            this.numNMntnTimeLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMntnTimeLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMntnTimeLast.ErroCode = 0;
             this.numNMntnTimeLast.ForeColor = System.Drawing.Color.Red;
             this.numNMntnTimeLast.LabelWidth = 90;
@@ -1966,7 +1966,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnTimeLast.Tag = "True";
             this.numNMntnTimeLast.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnTimeLast.ThousandSeparator = false;
-            this.numNMntnTimeLast.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNMntnTimeLast.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnTimeLast.Visible = false;
             // 
             // numNMntnMileLast
@@ -1978,7 +1978,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnMileLast.ControlLabel = "上次保养里程";
             this.numNMntnMileLast.DecimalPlaces = 0;
             this.numNMntnMileLast.DisplayOnly = false;
-            this.numNMntnMileLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMntnMileLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMntnMileLast.ErroCode = 0;
             this.numNMntnMileLast.ForeColor = System.Drawing.Color.Red;
             this.numNMntnMileLast.LabelWidth = 100;
@@ -2003,7 +2003,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnMileLast.Tag = "True";
             this.numNMntnMileLast.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnMileLast.ThousandSeparator = false;
-            this.numNMntnMileLast.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNMntnMileLast.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnMileLast.Visible = false;
             // 
             // numNMntnSTDDetailID
@@ -2015,7 +2015,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnSTDDetailID.ControlLabel = "保养明细ID1";
             this.numNMntnSTDDetailID.DecimalPlaces = 2;
             this.numNMntnSTDDetailID.DisplayOnly = false;
-            this.numNMntnSTDDetailID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMntnSTDDetailID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMntnSTDDetailID.ErroCode = 0;
             this.numNMntnSTDDetailID.LabelWidth = 100;
             this.numNMntnSTDDetailID.LanguageColumn = "NMntnSTDDetailID";
@@ -2038,7 +2038,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnSTDDetailID.TabStop = false;
             this.numNMntnSTDDetailID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnSTDDetailID.ThousandSeparator = false;
-            this.numNMntnSTDDetailID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNMntnSTDDetailID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnSTDDetailID.Visible = false;
             // 
             // numNMntnStdMileEnd
@@ -2050,7 +2050,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileEnd.ControlLabel = "--";
             this.numNMntnStdMileEnd.DecimalPlaces = 0;
             this.numNMntnStdMileEnd.DisplayOnly = false;
-            this.numNMntnStdMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMntnStdMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMntnStdMileEnd.ErroCode = 0;
             this.numNMntnStdMileEnd.LabelWidth = 20;
             this.numNMntnStdMileEnd.LanguageColumn = "";
@@ -2073,7 +2073,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileEnd.TabStop = false;
             this.numNMntnStdMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnStdMileEnd.ThousandSeparator = false;
-            this.numNMntnStdMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNMntnStdMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnStdMileEnd.Visible = false;
             // 
             // numNMntnStdMileBegin
@@ -2085,7 +2085,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileBegin.ControlLabel = "本次里程范围1";
             this.numNMntnStdMileBegin.DecimalPlaces = 0;
             this.numNMntnStdMileBegin.DisplayOnly = false;
-            this.numNMntnStdMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMntnStdMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMntnStdMileBegin.ErroCode = 0;
             this.numNMntnStdMileBegin.LabelWidth = 100;
             this.numNMntnStdMileBegin.LanguageColumn = "NMntnStdMileBegin";
@@ -2108,7 +2108,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileBegin.TabStop = false;
             this.numNMntnStdMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnStdMileBegin.ThousandSeparator = false;
-            this.numNMntnStdMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNMntnStdMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnStdMileBegin.Visible = false;
             // 
             // numNLastMonths
@@ -2120,7 +2120,7 @@ namespace QUADEDOR.SVC02
             this.numNLastMonths.ControlLabel = "本次间隔月数1";
             this.numNLastMonths.DecimalPlaces = 0;
             this.numNLastMonths.DisplayOnly = false;
-            this.numNLastMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNLastMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNLastMonths.ErroCode = 0;
             this.numNLastMonths.LabelWidth = 90;
             this.numNLastMonths.LanguageColumn = "NLastMonths";
@@ -2143,7 +2143,7 @@ namespace QUADEDOR.SVC02
             this.numNLastMonths.TabStop = false;
             this.numNLastMonths.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLastMonths.ThousandSeparator = false;
-            this.numNLastMonths.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNLastMonths.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNLastMonths.Visible = false;
             // 
             // dtcDMntnLast
@@ -2154,7 +2154,7 @@ namespace QUADEDOR.SVC02
             this.dtcDMntnLast.ControlDataCol = "DMntnLast";
             this.dtcDMntnLast.ControlLabel = "上次保养日期1";
             this.dtcDMntnLast.DisplayOnly = false;
-            this.dtcDMntnLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDMntnLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDMntnLast.ErroCode = 0;
             this.dtcDMntnLast.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDMntnLast.LabelWidth = 100;
@@ -2168,7 +2168,7 @@ namespace QUADEDOR.SVC02
             this.dtcDMntnLast.Size = new System.Drawing.Size(232, 27);
             this.dtcDMntnLast.TabIndex = 128;
             this.dtcDMntnLast.TabStop = false;
-            this.dtcDMntnLast.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDMntnLast.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDMntnLast.Visible = false;
             // 
             // cbBBackFlag
@@ -2179,7 +2179,7 @@ namespace QUADEDOR.SVC02
             this.cbBBackFlag.ControlDataCol = "BBackFlag";
             this.cbBBackFlag.ControlLabel = "退换车标识1";
             this.cbBBackFlag.DisplayOnly = false;
-            this.cbBBackFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbBBackFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbBBackFlag.ErroCode = 0;
             this.cbBBackFlag.LabelLeft = true;
             this.cbBBackFlag.LabelWidth = 100;
@@ -2191,7 +2191,7 @@ namespace QUADEDOR.SVC02
             this.cbBBackFlag.Size = new System.Drawing.Size(120, 27);
             this.cbBBackFlag.TabIndex = 127;
             this.cbBBackFlag.TabStop = false;
-            this.cbBBackFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbBBackFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbBBackFlag.Visible = false;
             // 
             // txtOutMaintain
@@ -2203,7 +2203,7 @@ namespace QUADEDOR.SVC02
             this.txtOutMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOutMaintain.ControlLabel = "邮编";
             this.txtOutMaintain.DisplayOnly = false;
-            this.txtOutMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtOutMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOutMaintain.ErroCode = 0;
             this.txtOutMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOutMaintain.LabelWidth = 70;
@@ -2232,7 +2232,7 @@ namespace QUADEDOR.SVC02
             this.qsVProxyBillNO.ControlDataCol = "VRprProxyNO|VRprProxyNO|VRprProxyNO";
             this.qsVProxyBillNO.ControlLabel = "委托书编号1";
             this.qsVProxyBillNO.DisplayOnly = false;
-            this.qsVProxyBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.qsVProxyBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVProxyBillNO.ErroCode = 0;
             this.qsVProxyBillNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProxyBillNO.IsShowError = true;
@@ -2249,7 +2249,7 @@ namespace QUADEDOR.SVC02
             this.qsVProxyBillNO.SubordinateLength = 0;
             this.qsVProxyBillNO.TabIndex = 119;
             this.qsVProxyBillNO.TabStop = false;
-            this.qsVProxyBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVProxyBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleClass
             // 
@@ -2263,7 +2263,7 @@ namespace QUADEDOR.SVC02
             this.cobSaleClass.ControlLabel = "车辆类别（售前售后）";
             this.cobSaleClass.DisplayOnly = false;
             this.cobSaleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobSaleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSaleClass.ErroCode = 0;
             this.cobSaleClass.LabelWidth = 65;
             this.cobSaleClass.LanguageColumn = "VVehicleType";
@@ -2277,7 +2277,7 @@ namespace QUADEDOR.SVC02
             this.cobSaleClass.TabIndex = 113;
             this.cobSaleClass.TabStop = false;
             this.cobSaleClass.Tag = "False";
-            this.cobSaleClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSaleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobSaleClass.Visible = false;
             // 
             // txtNSaleMonths
@@ -2289,7 +2289,7 @@ namespace QUADEDOR.SVC02
             this.txtNSaleMonths.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSaleMonths.ControlLabel = "userLabel1";
             this.txtNSaleMonths.DisplayOnly = false;
-            this.txtNSaleMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtNSaleMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNSaleMonths.ErroCode = 0;
             this.txtNSaleMonths.ForeColor = System.Drawing.Color.Red;
             this.txtNSaleMonths.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2318,7 +2318,7 @@ namespace QUADEDOR.SVC02
             this.txtNProdMonths.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNProdMonths.ControlLabel = "userLabel1";
             this.txtNProdMonths.DisplayOnly = false;
-            this.txtNProdMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtNProdMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNProdMonths.ErroCode = 0;
             this.txtNProdMonths.ForeColor = System.Drawing.Color.Red;
             this.txtNProdMonths.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2356,7 +2356,7 @@ namespace QUADEDOR.SVC02
             this.labSalM.TabIndex = 116;
             this.labSalM.TabStop = false;
             this.labSalM.Tag = "True";
-            this.labSalM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labSalM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labproM
             // 
@@ -2376,7 +2376,7 @@ namespace QUADEDOR.SVC02
             this.labproM.TabIndex = 115;
             this.labproM.TabStop = false;
             this.labproM.Tag = "True";
-            this.labproM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labproM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labclkhxx
             // 
@@ -2396,7 +2396,7 @@ namespace QUADEDOR.SVC02
             this.labclkhxx.Name = "labclkhxx";
             this.labclkhxx.Size = new System.Drawing.Size(197, 20);
             this.labclkhxx.TabIndex = 4;
-            this.labclkhxx.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labclkhxx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labvMntnStdName
             // 
@@ -2418,7 +2418,7 @@ namespace QUADEDOR.SVC02
             this.labvMntnStdName.Name = "labvMntnStdName";
             this.labvMntnStdName.Size = new System.Drawing.Size(988, 20);
             this.labvMntnStdName.TabIndex = 3;
-            this.labvMntnStdName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labvMntnStdName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvMntnStdName
             // 
@@ -2429,7 +2429,7 @@ namespace QUADEDOR.SVC02
             this.txtvMntnStdName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvMntnStdName.ControlLabel = "保养标准名称";
             this.txtvMntnStdName.DisplayOnly = false;
-            this.txtvMntnStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtvMntnStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvMntnStdName.ErroCode = 0;
             this.txtvMntnStdName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvMntnStdName.LabelWidth = 65;
@@ -2463,7 +2463,7 @@ namespace QUADEDOR.SVC02
             this.cobVStatusQ.ControlLabel = "单据状态1";
             this.cobVStatusQ.DisplayOnly = false;
             this.cobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatusQ.ErroCode = 0;
             this.cobVStatusQ.LabelWidth = 100;
             this.cobVStatusQ.LanguageColumn = "VFINISHSTATE";
@@ -2474,7 +2474,7 @@ namespace QUADEDOR.SVC02
             this.cobVStatusQ.Name = "cobVStatusQ";
             this.cobVStatusQ.Size = new System.Drawing.Size(262, 27);
             this.cobVStatusQ.TabIndex = 6;
-            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_2000
             // 

@@ -1,15 +1,12 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.SysSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVC03.SVC03001001Service;
 using QUADEDOR.Proxy.MaintainSVCProxy;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using SOLRIFEN.UI.Common.TDSPrintForm;
 
 namespace QUADEDOR.SVC02
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ControlUtility;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy;
@@ -79,7 +78,7 @@ namespace QUADEDOR.SVC02
             this.CommonButtons = new ToolButton[] {        
                                                     ToolButton.Save,   
                                                     ToolButton.OutPut, 
-                                                    ToolButton.Exit, 
+                                                    ToolButton.Close, 
                                                     ToolButton.RelationReplace,
                                                     ToolButton.Confirm,
                                                    };

@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "保养单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC02
             this.txtNProd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNProd.ControlLabel = "产品ID";
             this.txtNProd.DisplayOnly = false;
-            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNProd.ErroCode = 0;
             this.txtNProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNProd.LabelWidth = 30;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC02
             this.txtVReadyStep.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReadyStep.ControlLabel = "准备状态";
             this.txtVReadyStep.DisplayOnly = false;
-            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVReadyStep.ErroCode = 0;
             this.txtVReadyStep.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReadyStep.LabelWidth = 30;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPRT.LabelWidth = 65;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDtamp
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ControlDataCol = "DTSTAMP";
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.Size = new System.Drawing.Size(61, 27);
             this.dtDtamp.TabIndex = 6;
             this.dtDtamp.Tag = "False";
-            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             // 
             // txtVOprtorCode
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC02
             this.txtVOprtorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员姓名";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtorCode.LabelWidth = 70;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 65;
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 65;
@@ -492,7 +492,7 @@ namespace QUADEDOR.SVC02
             this.txtCumID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCumID.ControlLabel = "客户ID";
             this.txtCumID.DisplayOnly = false;
-            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCumID.ErroCode = 0;
             this.txtCumID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCumID.LabelWidth = 30;
@@ -519,7 +519,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 65;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 70;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC02
             this.txtNVEHICLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNVEHICLE.ControlLabel = "车辆ID";
             this.txtNVEHICLE.DisplayOnly = false;
-            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNVEHICLE.ErroCode = 0;
             this.txtNVEHICLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVEHICLE.LabelWidth = 30;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC02
             this.txtNsvchq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNsvchq.ControlLabel = "服务总部ID";
             this.txtNsvchq.DisplayOnly = false;
-            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNsvchq.ErroCode = 0;
             this.txtNsvchq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNsvchq.LabelWidth = 30;
@@ -628,7 +628,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "审核人姓名";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 70;
@@ -655,7 +655,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC02
             this.txtVHANDBOOKNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVHANDBOOKNO.ControlLabel = "服务手册编号";
             this.txtVHANDBOOKNO.DisplayOnly = false;
-            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVHANDBOOKNO.ErroCode = 0;
             this.txtVHANDBOOKNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVHANDBOOKNO.LabelWidth = 80;
@@ -712,7 +712,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.undcNMNTNAMT.ForeColor = System.Drawing.Color.Red;
@@ -739,7 +739,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.Tag = "False";
             this.undcNMNTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.undcNMNTNAMT.Visible = false;
             // 
             // txtBillNoMaintain
@@ -749,7 +749,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "No.";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNoMaintain.ForeColor = System.Drawing.Color.DodgerBlue;
@@ -796,7 +796,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.DisplayOnly = true;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDPROD.LabelWidth = 70;
@@ -811,7 +811,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.TabIndex = 10;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSALE
             // 
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -835,7 +835,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.TabIndex = 11;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcNMNTNTIME
             // 
@@ -844,7 +844,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.LabelWidth = 80;
             this.nudcNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -868,7 +868,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.Tag = "True";
             this.nudcNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVin
             // 
@@ -877,7 +877,7 @@ namespace QUADEDOR.SVC02
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 70;
@@ -904,7 +904,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 65;
@@ -930,7 +930,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlDataCol = "DMNTN";
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMNTN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -946,7 +946,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.TabIndex = 12;
             this.dtDMNTN.TabStop = false;
             this.dtDMNTN.Tag = "True";
-            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVENGINENO
             // 
@@ -955,7 +955,7 @@ namespace QUADEDOR.SVC02
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 80;
@@ -982,7 +982,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "销售车型1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 80;
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 65;
@@ -1037,7 +1037,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.LabelWidth = 65;
             this.nudcNMILE.LanguageColumn = "NMILE";
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.Tag = "True";
             this.nudcNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVGEARBOXNO
             // 
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 80;
@@ -1097,7 +1097,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 70;
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.SVC02
             this.txtCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCur.ControlLabel = "userLabel1";
             this.txtCur.DisplayOnly = false;
-            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCur.ErroCode = 0;
             this.txtCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCur.LabelWidth = 20;
@@ -1151,7 +1151,7 @@ namespace QUADEDOR.SVC02
             this.txtVInnerpdt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInnerpdt.ControlLabel = "车辆状态描述1";
             this.txtVInnerpdt.DisplayOnly = false;
-            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInnerpdt.ErroCode = 0;
             this.txtVInnerpdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInnerpdt.LabelWidth = 70;
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.SVC02
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvProd.LabelWidth = 100;
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.SVC02
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "服务车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -1385,7 +1385,7 @@ namespace QUADEDOR.SVC02
             this.txtBSpeFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBSpeFlag.ControlLabel = "特殊车辆标识";
             this.txtBSpeFlag.DisplayOnly = false;
-            this.txtBSpeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBSpeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBSpeFlag.ErroCode = 0;
             this.txtBSpeFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBSpeFlag.LabelWidth = 100;
@@ -1453,7 +1453,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlLabel = "保养类别VMntnClassName";
             this.cobMntnClass.DisplayOnly = false;
             this.cobMntnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold);
             this.cobMntnClass.LabelWidth = 0;
@@ -1478,7 +1478,7 @@ namespace QUADEDOR.SVC02
             this.txtNBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBrch.ControlLabel = "";
             this.txtNBrch.DisplayOnly = false;
-            this.txtNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNBrch.ErroCode = 0;
             this.txtNBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNBrch.LabelWidth = 0;
@@ -1505,7 +1505,7 @@ namespace QUADEDOR.SVC02
             this.txtNDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNDlr.ControlLabel = "";
             this.txtNDlr.DisplayOnly = false;
-            this.txtNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNDlr.ErroCode = 0;
             this.txtNDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNDlr.LabelWidth = 0;
@@ -1532,7 +1532,7 @@ namespace QUADEDOR.SVC02
             this.txtVStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStatusCode.ControlLabel = "单据状态1";
             this.txtVStatusCode.DisplayOnly = false;
-            this.txtVStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStatusCode.ErroCode = 0;
             this.txtVStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStatusCode.LabelWidth = 0;
@@ -1559,7 +1559,7 @@ namespace QUADEDOR.SVC02
             this.txtBrchName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrchName.ControlLabel = "";
             this.txtBrchName.DisplayOnly = false;
-            this.txtBrchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBrchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrchName.ErroCode = 0;
             this.txtBrchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrchName.LabelWidth = 0;
@@ -1585,7 +1585,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBrch.ControlLabel = "二网网点1";
             this.txtVBrch.DisplayOnly = false;
-            this.txtVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBrch.ErroCode = 0;
             this.txtVBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrch.LabelWidth = 70;
@@ -1611,7 +1611,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRName.ControlLabel = "";
             this.txtVDLRName.DisplayOnly = false;
-            this.txtVDLRName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDLRName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRName.ErroCode = 0;
             this.txtVDLRName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRName.LabelWidth = 0;
@@ -1637,7 +1637,7 @@ namespace QUADEDOR.SVC02
             this.txtVDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlr.ControlLabel = "服务站1";
             this.txtVDlr.DisplayOnly = false;
-            this.txtVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDlr.ErroCode = 0;
             this.txtVDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlr.LabelWidth = 70;
@@ -1663,7 +1663,7 @@ namespace QUADEDOR.SVC02
             this.txtVFinishStateName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinishStateName.ControlLabel = "单据状态1";
             this.txtVFinishStateName.DisplayOnly = false;
-            this.txtVFinishStateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFinishStateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinishStateName.ErroCode = 0;
             this.txtVFinishStateName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinishStateName.LabelWidth = 70;
@@ -1692,7 +1692,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.ControlLabel = "审核说明";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 65;
             this.cobVAdtCode.LanguageColumn = "VAdtCodeName";
@@ -1714,7 +1714,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlDataCol = "VAdtRemark";
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.ForceLengthLimit = false;
             this.txtVAdtRemark.LabelWidth = 65;
@@ -1735,7 +1735,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.ControlDataCol = "VDLRREMARK";
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.ForceLengthLimit = false;
             this.txtVDLRREMARK.LabelWidth = 70;
@@ -1758,7 +1758,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 65;
@@ -1772,7 +1772,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.Size = new System.Drawing.Size(227, 27);
             this.dtcDAdt.TabIndex = 118;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAffirmDate
             // 
@@ -1781,7 +1781,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAffirmDate.ControlLabel = "提交日期1";
             this.dtcDAffirmDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDAffirmDate.DisplayOnly = false;
-            this.dtcDAffirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDAffirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAffirmDate.ErroCode = 0;
             this.dtcDAffirmDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAffirmDate.LabelWidth = 70;
@@ -1795,7 +1795,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAffirmDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDAffirmDate.TabIndex = 117;
             this.dtcDAffirmDate.TabStop = false;
-            this.dtcDAffirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAffirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtNSvcArea
             // 
@@ -1804,7 +1804,7 @@ namespace QUADEDOR.SVC02
             this.txtNSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcArea.ControlLabel = "";
             this.txtNSvcArea.DisplayOnly = false;
-            this.txtNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSvcArea.ErroCode = 0;
             this.txtNSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSvcArea.LabelWidth = 0;
@@ -1831,7 +1831,7 @@ namespace QUADEDOR.SVC02
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "委托书编号1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 80;
@@ -1857,7 +1857,7 @@ namespace QUADEDOR.SVC02
             this.txtVEHICLECLASSName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEHICLECLASSName.ControlLabel = "车辆用途1";
             this.txtVEHICLECLASSName.DisplayOnly = false;
-            this.txtVEHICLECLASSName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVEHICLECLASSName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEHICLECLASSName.ErroCode = 0;
             this.txtVEHICLECLASSName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEHICLECLASSName.LabelWidth = 80;
@@ -1883,7 +1883,7 @@ namespace QUADEDOR.SVC02
             this.txtVStdTypeName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStdTypeName.ControlLabel = "标准类型1";
             this.txtVStdTypeName.DisplayOnly = false;
-            this.txtVStdTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVStdTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStdTypeName.ErroCode = 0;
             this.txtVStdTypeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStdTypeName.LabelWidth = 65;
@@ -1909,7 +1909,7 @@ namespace QUADEDOR.SVC02
             this.txtVSvcAreaText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcAreaText.ControlLabel = "服务域1";
             this.txtVSvcAreaText.DisplayOnly = false;
-            this.txtVSvcAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSvcAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSvcAreaText.ErroCode = 0;
             this.txtVSvcAreaText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcAreaText.LabelWidth = 70;
@@ -1935,7 +1935,7 @@ namespace QUADEDOR.SVC02
             this.nudcSave.ControlLabel = "保存时使用";
             this.nudcSave.DecimalPlaces = 3;
             this.nudcSave.DisplayOnly = false;
-            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudcSave.ErroCode = 0;
             this.nudcSave.LabelWidth = 20;
             this.nudcSave.LanguageColumn = "";
@@ -1958,7 +1958,7 @@ namespace QUADEDOR.SVC02
             this.nudcSave.Tag = "False";
             this.nudcSave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcSave.ThousandSeparator = false;
-            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudcSave.Visible = false;
             // 
             // cobSaleClass
@@ -1971,7 +1971,7 @@ namespace QUADEDOR.SVC02
             this.cobSaleClass.ControlLabel = "车辆类别（售前售后）";
             this.cobSaleClass.DisplayOnly = false;
             this.cobSaleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSaleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleClass.ErroCode = 0;
             this.cobSaleClass.LabelWidth = 65;
             this.cobSaleClass.LanguageColumn = "VVehicleType";
@@ -1995,7 +1995,7 @@ namespace QUADEDOR.SVC02
             this.txtNSaleMonths.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSaleMonths.ControlLabel = "userLabel1";
             this.txtNSaleMonths.DisplayOnly = false;
-            this.txtNSaleMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNSaleMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSaleMonths.ErroCode = 0;
             this.txtNSaleMonths.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSaleMonths.LabelWidth = 0;
@@ -2021,7 +2021,7 @@ namespace QUADEDOR.SVC02
             this.txtNProdMonths.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNProdMonths.ControlLabel = "userLabel1";
             this.txtNProdMonths.DisplayOnly = false;
-            this.txtNProdMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNProdMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNProdMonths.ErroCode = 0;
             this.txtNProdMonths.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNProdMonths.LabelWidth = 0;
@@ -2121,7 +2121,7 @@ namespace QUADEDOR.SVC02
             this.txtvMntnStdName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvMntnStdName.ControlLabel = "保养标准名称";
             this.txtvMntnStdName.DisplayOnly = false;
-            this.txtvMntnStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvMntnStdName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvMntnStdName.ErroCode = 0;
             this.txtvMntnStdName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvMntnStdName.LabelWidth = 65;
@@ -2149,7 +2149,7 @@ namespace QUADEDOR.SVC02
             this.qsAreaQ.ControlDataCol = "|";
             this.qsAreaQ.ControlLabel = "服务组织";
             this.qsAreaQ.DisplayOnly = false;
-            this.qsAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsAreaQ.ErroCode = 0;
             this.qsAreaQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAreaQ.IsShowError = true;
@@ -2178,7 +2178,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcAreaQ.ControlLabel = "服务域1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -2200,7 +2200,7 @@ namespace QUADEDOR.SVC02
             this.qsBrchQ.ControlDataCol = "";
             this.qsBrchQ.ControlLabel = "二级网点";
             this.qsBrchQ.DisplayOnly = false;
-            this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrchQ.ErroCode = 0;
             this.qsBrchQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQ.IsShowError = true;
@@ -2226,7 +2226,7 @@ namespace QUADEDOR.SVC02
             this.qsNDlrQ.ControlDataCol = "";
             this.qsNDlrQ.ControlLabel = "服务站";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -2255,7 +2255,7 @@ namespace QUADEDOR.SVC02
             this.cobvDateType.ControlLabel = "日期类型1";
             this.cobvDateType.DisplayOnly = false;
             this.cobvDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobvDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvDateType.ErroCode = 0;
             this.cobvDateType.LabelWidth = 0;
             this.cobvDateType.LanguageColumn = "";
@@ -2280,7 +2280,7 @@ namespace QUADEDOR.SVC02
             this.cobVStatusQ.ControlLabel = "单据状态";
             this.cobVStatusQ.DisplayOnly = false;
             this.cobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVStatusQ.ErroCode = 0;
             this.cobVStatusQ.LabelWidth = 100;
             this.cobVStatusQ.LanguageColumn = "State";
@@ -2318,7 +2318,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileEnd.ControlLabel = "--";
             this.numNMntnStdMileEnd.DecimalPlaces = 0;
             this.numNMntnStdMileEnd.DisplayOnly = false;
-            this.numNMntnStdMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMntnStdMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMntnStdMileEnd.ErroCode = 0;
             this.numNMntnStdMileEnd.LabelWidth = 20;
             this.numNMntnStdMileEnd.LanguageColumn = "";
@@ -2341,7 +2341,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileEnd.TabStop = false;
             this.numNMntnStdMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnStdMileEnd.ThousandSeparator = false;
-            this.numNMntnStdMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMntnStdMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnStdMileEnd.Visible = false;
             // 
             // numNMntnStdMileBegin
@@ -2351,7 +2351,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileBegin.ControlLabel = "本次里程范围1";
             this.numNMntnStdMileBegin.DecimalPlaces = 0;
             this.numNMntnStdMileBegin.DisplayOnly = false;
-            this.numNMntnStdMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMntnStdMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMntnStdMileBegin.ErroCode = 0;
             this.numNMntnStdMileBegin.LabelWidth = 100;
             this.numNMntnStdMileBegin.LanguageColumn = "NMntnStdMileBegin";
@@ -2374,7 +2374,7 @@ namespace QUADEDOR.SVC02
             this.numNMntnStdMileBegin.TabStop = false;
             this.numNMntnStdMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMntnStdMileBegin.ThousandSeparator = false;
-            this.numNMntnStdMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMntnStdMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMntnStdMileBegin.Visible = false;
             // 
             // numNLastMonths
@@ -2384,7 +2384,7 @@ namespace QUADEDOR.SVC02
             this.numNLastMonths.ControlLabel = "本次间隔月数1";
             this.numNLastMonths.DecimalPlaces = 0;
             this.numNLastMonths.DisplayOnly = false;
-            this.numNLastMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNLastMonths.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNLastMonths.ErroCode = 0;
             this.numNLastMonths.LabelWidth = 90;
             this.numNLastMonths.LanguageColumn = "NLastMonths";
@@ -2407,7 +2407,7 @@ namespace QUADEDOR.SVC02
             this.numNLastMonths.TabStop = false;
             this.numNLastMonths.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLastMonths.ThousandSeparator = false;
-            this.numNLastMonths.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLastMonths.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNLastMonths.Visible = false;
             // 
             // dtcDMntnLast
@@ -2416,7 +2416,7 @@ namespace QUADEDOR.SVC02
             this.dtcDMntnLast.ControlDataCol = "DMntnLast";
             this.dtcDMntnLast.ControlLabel = "上次保养日期1";
             this.dtcDMntnLast.DisplayOnly = false;
-            this.dtcDMntnLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDMntnLast.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDMntnLast.ErroCode = 0;
             this.dtcDMntnLast.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDMntnLast.LabelWidth = 100;
@@ -2430,7 +2430,7 @@ namespace QUADEDOR.SVC02
             this.dtcDMntnLast.Size = new System.Drawing.Size(232, 27);
             this.dtcDMntnLast.TabIndex = 133;
             this.dtcDMntnLast.TabStop = false;
-            this.dtcDMntnLast.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDMntnLast.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDMntnLast.Visible = false;
             // 
             // cbBBackFlag
@@ -2439,7 +2439,7 @@ namespace QUADEDOR.SVC02
             this.cbBBackFlag.ControlDataCol = "BBackFlag";
             this.cbBBackFlag.ControlLabel = "退换车标识1";
             this.cbBBackFlag.DisplayOnly = false;
-            this.cbBBackFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbBBackFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBBackFlag.ErroCode = 0;
             this.cbBBackFlag.LabelLeft = true;
             this.cbBBackFlag.LabelWidth = 100;

@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC02
                 {
                     // The order is loaded by l_nMntnID into a single object, which is then wrapped
                     // in a one-row list so the grid binds it the same way as a search result.
-                    proxy.GetMaintainByID(ref maintainApplication, l_nMntnID, loginkey);
+                    proxy.GetMaintainByID(out maintainApplication, l_nMntnID, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC02
                     {
                         // The service fills the list by reference, and its return value decides
                         // whether the list is bound to the child grid.
-                        noData = proxy.GetMNTNItemDetailSVC(ref dtbMaintainDetail, Convert.ToDecimal(masterKeyValue), loginkey);
+                        noData = proxy.GetMNTNItemDetailSVC(out dtbMaintainDetail, Convert.ToDecimal(masterKeyValue), loginkey);
                     }
                     catch (Exception ex)
                     {

@@ -15,10 +15,11 @@ using QUADEDOR.Global;
 using System.Drawing;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.AccessoryLogisticsSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SVC03;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC02
 {
@@ -411,7 +412,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ShowUpDown = false;
             this.dtBgeinDate.Size = new System.Drawing.Size(224, 27);
             this.dtBgeinDate.TabIndex = 1;
-            this.dtBgeinDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBgeinDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -433,7 +434,7 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtEndDate.TabIndex = 2;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNo
             // 
@@ -583,7 +584,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -598,7 +599,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.Size = new System.Drawing.Size(173, 27);
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDtamp
             // 
@@ -620,7 +621,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ShowUpDown = false;
             this.dtDtamp.Size = new System.Drawing.Size(61, 27);
             this.dtDtamp.TabIndex = 38;
-            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             // 
             // txtVOprtorCode
@@ -630,7 +631,7 @@ namespace QUADEDOR.SVC02
             this.txtVOprtorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtorCode.LabelWidth = 60;
@@ -835,7 +836,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站VDLRName";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -861,7 +862,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "审核人";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 65;
@@ -917,7 +918,7 @@ namespace QUADEDOR.SVC02
             this.cobVSTATUSMain.ControlLabel = "单据状态";
             this.cobVSTATUSMain.DisplayOnly = false;
             this.cobVSTATUSMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUSMain.ErroCode = 0;
             this.cobVSTATUSMain.LabelWidth = 70;
             this.cobVSTATUSMain.LanguageColumn = "VSTATUS";
@@ -964,7 +965,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtRemark.ControlLabel = "审核说明";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 70;
@@ -990,7 +991,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.LabelWidth = 65;
             this.undcNMNTNAMT.LanguageColumn = "NMNTNAMT";
@@ -1013,7 +1014,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.TabStop = false;
             this.undcNMNTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsBrch
             // 
@@ -1022,7 +1023,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "服务网点Brch";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1073,7 +1074,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "单号BillNo";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoMaintain.LabelWidth = 65;
@@ -1114,7 +1115,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1129,7 +1130,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.Size = new System.Drawing.Size(183, 27);
             this.dtDPROD.TabIndex = 10;
             this.dtDPROD.TabStop = false;
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSALE
             // 
@@ -1137,7 +1138,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1152,7 +1153,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.Size = new System.Drawing.Size(173, 27);
             this.dtDSALE.TabIndex = 11;
             this.dtDSALE.TabStop = false;
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcNMNTNTIME
             // 
@@ -1184,7 +1185,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.TabStop = false;
             this.nudcNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVin
             // 
@@ -1257,7 +1258,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ShowUpDown = false;
             this.dtDMNTN.Size = new System.Drawing.Size(173, 27);
             this.dtDMNTN.TabIndex = 12;
-            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVENGINENO
             // 
@@ -1266,7 +1267,7 @@ namespace QUADEDOR.SVC02
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 60;
@@ -1292,7 +1293,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车辆型号";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 60;
@@ -1318,7 +1319,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 70;
@@ -1366,7 +1367,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.TabIndex = 15;
             this.nudcNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNVEHICLECLASS
             // 
@@ -1378,7 +1379,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.ControlLabel = "车辆领域";
             this.cobNVEHICLECLASS.DisplayOnly = false;
             this.cobNVEHICLECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.LabelWidth = 70;
             this.cobNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -1656,7 +1657,7 @@ namespace QUADEDOR.SVC02
         /// </summary>
         private bool cobNVEHICLECLASS_ComboxSelectChange(object sender, EventArgs e)
         {
-            if (CurrentRowState == ContainerState.Browse)
+            if (CurrentRowState == ContainerState.NotModify)
             {
                 decimal nMntnTimes = 0;
                 if (GetMainDetailByDateAndMile(out nMntnTimes))
@@ -1669,7 +1670,7 @@ namespace QUADEDOR.SVC02
 
         private void ValueChangeToGetMntnNumber(object sender, EventArgs e)
         {
-            if (CurrentRowState == ContainerState.Browse)
+            if (CurrentRowState == ContainerState.NotModify)
             {
                 decimal nMntnTimes = 0;
                 if (GetMainDetailByDateAndMile(out nMntnTimes))
@@ -1705,7 +1706,7 @@ namespace QUADEDOR.SVC02
             // fail.
             nSvcHqId = Convert.ToDecimal(values[0]);
 
-            if (this.cobNVEHICLECLASS.EditMode!=ControlEditMode.ReadOnly || CurrentRowState != ContainerState.Browse)
+            if (this.cobNVEHICLECLASS.EditMode!=ControlEditMode.NoEdit || CurrentRowState != ContainerState.NotModify)
             this.cobNVEHICLECLASS.BindingSource("21032", new string[] { loginkey.LanguageCode, nSvcHqId.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", true);            
             this.txtNsvchq.ControlValue = nSvcHqId;
         
@@ -1727,11 +1728,11 @@ namespace QUADEDOR.SVC02
         {
             if (this.txtVin.ControlValueString.Length == 17)
             {
-                if (CurrentRowState == ContainerState.Browse && isExceVinChangeEvent)
+                if (CurrentRowState == ContainerState.NotModify && isExceVinChangeEvent)
                 {
                     VVehicle dcVehicle = new VVehicle();
                     int nretrunvalue = 0;
-                    QUADEDOR.SVCCommon.VVehicle.LoadMntnVehicleInfoByVin(this.txtVin.ControlValueString, ref dcVehicle, ref nretrunvalue);
+                    QUADEDOR.SVCCommon.VVehicle.LoadMntnVehicleInfoByVin(this.txtVin.ControlValueString, out dcVehicle, out nretrunvalue);
                     // When no vehicle is found, the engine number is made editable so the vehicle
                     // can be looked up by engine number instead.
                     if (dcVehicle == null)
@@ -1788,7 +1789,7 @@ namespace QUADEDOR.SVC02
                             cobSvcArea.BindingSource("26595", new string[] { dNdlr.ToString(), dcVehicle.NBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), nSvcHqId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false);
 
                             this.cobNVEHICLECLASS.ControlValue = dcVehicle.NVehicleclass;
-                            this.cobNVEHICLECLASS.EditMode = ControlEditMode.ReadOnly;
+                            this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
 
                             this.txtNsvchq.ControlValue = nSvcHqId;
                         }
@@ -1817,10 +1818,10 @@ namespace QUADEDOR.SVC02
         /// </summary>
         private void txtVENGINENO_Leave(object sender, EventArgs e)
         {
-            if (CurrentRowState == ContainerState.Browse && isExceVinChangeEvent)
+            if (CurrentRowState == ContainerState.NotModify && isExceVinChangeEvent)
             {
                 VVehicle dcVehicle = new VVehicle();
-                bool bln = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVEngine(this.txtVENGINENO.ControlValueString, ref dcVehicle);
+                bool bln = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVEngine(this.txtVENGINENO.ControlValueString, out dcVehicle);
                 if (!bln)
                 {
                     ClearInfo();
@@ -1868,7 +1869,7 @@ namespace QUADEDOR.SVC02
                         cobNVEHICLECLASS.BindingSource("21032", new string[] { loginkey.LanguageCode, nSvcHqId.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", true);
                         cobSvcArea.BindingSource("26595", new string[] { dNdlr.ToString(), dcVehicle.NBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), nSvcHqId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false);
                         this.cobNVEHICLECLASS.ControlValue = dcVehicle.NVehicleclass;
-                        this.cobNVEHICLECLASS.EditMode = ControlEditMode.ReadOnly;
+                        this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
                         this.txtNsvchq.ControlValue = nSvcHqId;                       
                     }
 
@@ -1909,7 +1910,7 @@ namespace QUADEDOR.SVC02
             }
             else
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.ReadOnly;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
             }
 
             this.txtCumID.ControlValue = "";
@@ -2035,7 +2036,7 @@ namespace QUADEDOR.SVC02
             {
                 this.Text = LabelText.GetFormLayoutControlText("UI_SVC_2030_VIEW");
                 //报表查询，页面大小要变化
-                gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 dgvChildMaintain.Visible = false;
                 dgvMaster.Visible = false;
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
@@ -2110,13 +2111,13 @@ namespace QUADEDOR.SVC02
             }
             vMntnClass = v;
 
-            if (CurrentRowState == ContainerState.Browse)
+            if (CurrentRowState == ContainerState.NotModify)
             {
                 this.txtVin.ControlValue = "";
                 ClearInfo();
                 if (this.cobMntnClass.CodeValue == "1")
                 {
-                    this.txtVin.EditMode = ControlEditMode.ReadOnly;
+                    this.txtVin.EditMode = ControlEditMode.NoEdit;
                     ChangeToolStripButtonEnabled("ReadCard", true);
                 }
                 else if (this.cobMntnClass.CodeValue == "0")
@@ -2356,7 +2357,7 @@ namespace QUADEDOR.SVC02
         /// </summary>
         private void GetSvcBranchAndDealer()
         {
-            GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);
+            GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);
         }
 
         /// <summary>
@@ -2414,11 +2415,11 @@ namespace QUADEDOR.SVC02
         {
             // A record that is not in state "00" is shown read-only. Otherwise the edit modes
             // stored at load time are restored.
-            if (CurrentRowState != ContainerState.Browse)// 新增
+            if (CurrentRowState != ContainerState.NotModify)// 新增
             {
                 if (cobVSTATUSMain.ControlValueString != "00")//单据状态不是待修改的保养单,进行控制
                 {
-                    gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
                 }
                 else
@@ -2659,7 +2660,7 @@ namespace QUADEDOR.SVC02
                 QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication info = new QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication();
                 try
                 {
-                    dcMaintain.GetMaintainByID(ref info, l_sAppID, loginkey);                   
+                    dcMaintain.GetMaintainByID(out info, l_sAppID, loginkey);                   
                 }
                 catch (Exception Ex)
                 {
@@ -3014,8 +3015,8 @@ namespace QUADEDOR.SVC02
                 {
                     // After a successful save, the vehicle identity is locked so the record cannot
                     // be repointed to another vehicle.
-                    this.txtVin.EditMode = ControlEditMode.ReadOnly;
-                    this.txtVENGINENO.EditMode = ControlEditMode.ReadOnly;
+                    this.txtVin.EditMode = ControlEditMode.NoEdit;
+                    this.txtVENGINENO.EditMode = ControlEditMode.NoEdit;
                 }
             }
             catch (Exception ex)

@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC02
             this.cobState.ControlLabel = "状态";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 50;
             this.cobState.LanguageColumn = "State";
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC02
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(121, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lab1
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC02
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(170, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBrch
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.ControlDataCol = "NBRCH|VBRCH|VBRCHNAME";
             this.qsBrch.ControlLabel = "网点";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC02
             this.qsServiceNode.ControlDataCol = "NDLR|VDLR|VDLRNAME";
             this.qsServiceNode.ControlLabel = "服务站";
             this.qsServiceNode.DisplayOnly = false;
-            this.qsServiceNode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsServiceNode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsServiceNode.ErroCode = 0;
             this.qsServiceNode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsServiceNode.IsShowError = true;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.Size = new System.Drawing.Size(173, 27);
             this.dtDPROD.TabIndex = 15;
             this.dtDPROD.TabStop = false;
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPOSTCODE
             // 
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 80;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 60;
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlDataCol = "DMNTN";
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMNTN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.Size = new System.Drawing.Size(173, 27);
             this.dtDMNTN.TabIndex = 17;
             this.dtDMNTN.TabStop = false;
-            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMOBILE
             // 
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 80;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.LabelWidth = 60;
             this.nudcNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.TabStop = false;
             this.nudcNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVSTATUSMain
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC02
             this.cobVSTATUSMain.ControlLabel = "单据状态";
             this.cobVSTATUSMain.DisplayOnly = false;
             this.cobVSTATUSMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUSMain.ErroCode = 0;
             this.cobVSTATUSMain.LabelWidth = 60;
             this.cobVSTATUSMain.LanguageColumn = "VSTATUS";
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ControlDataCol = "DTSTAMP";
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ShowUpDown = false;
             this.dtDtamp.Size = new System.Drawing.Size(60, 27);
             this.dtDtamp.TabIndex = 29;
-            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             // 
             // txtID
@@ -570,7 +570,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -597,7 +597,7 @@ namespace QUADEDOR.SVC02
             this.nudcSave.ControlLabel = "保存时使用";
             this.nudcSave.DecimalPlaces = 3;
             this.nudcSave.DisplayOnly = false;
-            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcSave.ErroCode = 0;
             this.nudcSave.LabelWidth = 20;
             this.nudcSave.LanguageColumn = "";
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC02
             this.nudcSave.TabIndex = 31;
             this.nudcSave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcSave.ThousandSeparator = false;
-            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudcSave.Visible = false;
             // 
             // cobVAdtCode
@@ -632,7 +632,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.ControlLabel = "审核说明";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 80;
             this.cobVAdtCode.LanguageColumn = "VAdtRemark";
@@ -653,7 +653,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -668,7 +668,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.Size = new System.Drawing.Size(174, 27);
             this.dtDSALE.TabIndex = 16;
             this.dtDSALE.TabStop = false;
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOPRT
             // 
@@ -676,7 +676,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -691,7 +691,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.Size = new System.Drawing.Size(177, 27);
             this.dtDOPRT.TabIndex = 6;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOprtorCode
             // 
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC02
             this.txtVOprtorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtorCode.LabelWidth = 80;
@@ -726,7 +726,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSNNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSNNAME.ControlLabel = "";
             this.txtNADTPSNNAME.DisplayOnly = false;
-            this.txtNADTPSNNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNADTPSNNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSNNAME.ErroCode = 0;
             this.txtNADTPSNNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSNNAME.LabelWidth = 0;
@@ -752,7 +752,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 60;
@@ -778,7 +778,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 80;
@@ -804,7 +804,7 @@ namespace QUADEDOR.SVC02
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 60;
@@ -830,7 +830,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 60;
@@ -856,7 +856,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站VDLRName";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -885,7 +885,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlLabel = "保养类别VMntnClassName";
             this.cobMntnClass.DisplayOnly = false;
             this.cobMntnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.LabelWidth = 60;
             this.cobMntnClass.LanguageColumn = "VMntnClassName";
@@ -907,7 +907,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "单号BillNo";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoMaintain.LabelWidth = 80;
@@ -933,7 +933,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车辆型号";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 80;
@@ -959,7 +959,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.LabelWidth = 80;
             this.undcNMNTNAMT.LanguageColumn = "NMNTNAMT";
@@ -982,7 +982,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.TabStop = false;
             this.undcNMNTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // quickSelect1
             // 
@@ -991,7 +991,7 @@ namespace QUADEDOR.SVC02
             this.quickSelect1.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.quickSelect1.ControlLabel = "服务网点Brch";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "审核人";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 80;
@@ -1043,7 +1043,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 80;
@@ -1069,7 +1069,7 @@ namespace QUADEDOR.SVC02
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.LabelWidth = 80;
             this.nudcNMILE.LanguageColumn = "NMILE";
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.TabStop = false;
             this.nudcNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCSTMADDR
             // 
@@ -1127,7 +1127,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 80;
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.SVC02
             this.txtDlrRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDlrRemark.ControlLabel = "服务站备注";
             this.txtDlrRemark.DisplayOnly = false;
-            this.txtDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrRemark.ErroCode = 0;
             this.txtDlrRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlrRemark.LabelWidth = 80;
@@ -1189,7 +1189,7 @@ namespace QUADEDOR.SVC02
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "服务组织";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -1217,7 +1217,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 70;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1239,7 +1239,7 @@ namespace QUADEDOR.SVC02
             this.txtNVEHICLECLASS.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNVEHICLECLASS.ControlLabel = "车辆用途1";
             this.txtNVEHICLECLASS.DisplayOnly = false;
-            this.txtNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNVEHICLECLASS.ErroCode = 0;
             this.txtNVEHICLECLASS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVEHICLECLASS.LabelWidth = 60;

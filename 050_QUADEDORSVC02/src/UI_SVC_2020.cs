@@ -19,6 +19,7 @@ using QUADEDOR.SVCCommon;
 using QUADEDOR.SVC03;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC02
 {
@@ -1110,14 +1111,14 @@ namespace QUADEDOR.SVC02
                 // Service-station users are pinned to their own station. Area and station become
                 // display-only and are filled from the dealer record.
                 this.GetIdentity();
-                qsArea.EditMode = ControlEditMode.DisplayOnly;
-                qsServiceNode.EditMode = ControlEditMode.DisplayOnly;
+                qsArea.EditMode = ControlEditMode.NoEdit;
+                qsServiceNode.EditMode = ControlEditMode.NoEdit;
                 this.qsServiceNode.ControlValue = new string[] { l_dcDealer.ID.ToString(), l_dcDealer.VDealerName, l_dcDealer.VDealer };
                 // A branch level other than "01" fixes the branch as well. At level "01" the
                 // branch stays selectable within the station.
                 if (l_dcBranch.VBranchLevel != "01")
                 {
-                    qsBrch.EditMode = ControlEditMode.DisplayOnly;
+                    qsBrch.EditMode = ControlEditMode.NoEdit;
                     this.qsBrch.ControlValue = new string[] { l_dcBranch.ID.ToString(), l_dcBranch.VBranchName, l_dcBranch.VBranch };
                 }
             }
@@ -1131,7 +1132,7 @@ namespace QUADEDOR.SVC02
         {
             if (vPersonFlag == "0")
             {
-                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);
             }
             // l_dcDealer is filled only for flag "0", and this method is called only from that
             // path.

@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC02
 
                 // The class list is rebound only when the combo can be edited or the row is not in
                 // its normal state.
-                if (this.cobNVEHICLECLASS.EditMode != ControlEditMode.Show || this.CurrentRowState != ContainerState.Normal)
+                if (this.cobNVEHICLECLASS.EditMode != ControlEditMode.NoEdit || this.CurrentRowState != ContainerState.NotModify)
                 {
                     this.cobNVEHICLECLASS.BindingSource("21032", new string[] { this.loginkey.LanguageCode, nSvcHqId.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", true);
                 }

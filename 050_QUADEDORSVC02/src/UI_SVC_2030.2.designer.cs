@@ -1,7 +1,6 @@
 namespace QUADEDOR.SVC02
 {
     using SOLRIFEN.UI.TemplateForms;
-    using SOLRIFEN.UI.TemplateForms.GUI;
     using SOLRIFEN.UI.UserControls;
     using WeifenLuo.WinFormsUI.Docking;
     using System.ComponentModel;
@@ -194,7 +193,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ControlDataCol = "";
             this.dtBgeinDate.ControlLabel = "userLabel1";
             this.dtBgeinDate.DisplayOnly = false;
-            this.dtBgeinDate.EditMode = ControlEditMode.READ_WRITE;
+            this.dtBgeinDate.EditMode = ControlEditMode.AnyEdit;
             this.dtBgeinDate.ErroCode = 0;
             this.dtBgeinDate.Format = DateTimePickerFormat.Long;
             this.dtBgeinDate.LabelForeColor = SystemColors.ControlText;
@@ -208,12 +207,12 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ShowUpDown = false;
             this.dtBgeinDate.Size = new Size(0xe0, 0x1b);
             this.dtBgeinDate.TabIndex = 1;
-            this.dtBgeinDate.validType = ValidType.DateTime24;
+            this.dtBgeinDate.validType = ValidType.DateTimeValidate;
             this.dtEndDate.CharacterCase = CharacterCasing.Normal;
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = ControlEditMode.READ_WRITE;
+            this.dtEndDate.EditMode = ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = SystemColors.ControlText;
@@ -227,13 +226,13 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new Size(0x84, 0x1b);
             this.dtEndDate.TabIndex = 2;
-            this.dtEndDate.validType = ValidType.DateTime24;
+            this.dtEndDate.validType = ValidType.DateTimeValidate;
             this.txtBillNo.CharacterCase = CharacterCasing.Upper;
             this.txtBillNo.ControlDataCol = "";
             this.txtBillNo.ControlImeMode = ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "userLabel1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = ControlEditMode.READ_WRITE;
+            this.txtBillNo.EditMode = ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -258,7 +257,7 @@ namespace QUADEDOR.SVC02
             this.cobState.ControlLabel = "userLabel1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = ControlEditMode.READ_WRITE;
+            this.cobState.EditMode = ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "State";
@@ -273,7 +272,7 @@ namespace QUADEDOR.SVC02
             this.cobState.validType = 0;
             this.labC.ControlDataCol = "";
             this.labC.ControlLabel = "-";
-            this.labC.DataType = DataType.TEXT;
+            this.labC.DataType = DataType.text;
             this.labC.ErroCode = 0;
             this.labC.LableTextAlign = ContentAlignment.MiddleCenter;
             this.labC.LanguageColumn = "";
@@ -289,7 +288,7 @@ namespace QUADEDOR.SVC02
             this.txtNProd.ControlImeMode = ImeMode.Hangul;
             this.txtNProd.ControlLabel = "产品ID";
             this.txtNProd.DisplayOnly = false;
-            this.txtNProd.EditMode = ControlEditMode.READ_WRITE;
+            this.txtNProd.EditMode = ControlEditMode.AnyEdit;
             this.txtNProd.ErroCode = 0;
             this.txtNProd.LabelForeColor = SystemColors.ControlText;
             this.txtNProd.LabelWidth = 30;
@@ -313,7 +312,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.ControlImeMode = ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVDLRREMARK.EditMode = ControlEditMode.AnyEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 0x46;
@@ -336,7 +335,7 @@ namespace QUADEDOR.SVC02
             this.txtVReadyStep.ControlImeMode = ImeMode.Hangul;
             this.txtVReadyStep.ControlLabel = "准备状态";
             this.txtVReadyStep.DisplayOnly = false;
-            this.txtVReadyStep.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVReadyStep.EditMode = ControlEditMode.AnyEdit;
             this.txtVReadyStep.ErroCode = 0;
             this.txtVReadyStep.LabelForeColor = SystemColors.ControlText;
             this.txtVReadyStep.LabelWidth = 30;
@@ -359,7 +358,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = SystemColors.ControlText;
@@ -375,12 +374,12 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = ValidType.DateTime24;
+            this.dtDOPRT.validType = ValidType.DateTimeValidate;
             this.dtDtamp.CharacterCase = CharacterCasing.Normal;
             this.dtDtamp.ControlDataCol = "DTSTAMP";
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = ControlEditMode.READ_WRITE;
+            this.dtDtamp.EditMode = ControlEditMode.AnyEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = DateTimePickerFormat.Long;
             this.dtDtamp.LabelForeColor = SystemColors.ControlText;
@@ -395,14 +394,14 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.Size = new Size(0x3d, 0x1b);
             this.dtDtamp.TabIndex = 0x26;
             this.dtDtamp.Tag = "False";
-            this.dtDtamp.validType = ValidType.DateTime24;
+            this.dtDtamp.validType = ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             this.txtVOprtorCode.CharacterCase = CharacterCasing.Upper;
             this.txtVOprtorCode.ControlDataCol = "VOprtorName";
             this.txtVOprtorCode.ControlImeMode = ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = ControlEditMode.ReadOnly;
+            this.txtVOprtorCode.EditMode = ControlEditMode.NoEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.LabelForeColor = SystemColors.ControlText;
             this.txtVOprtorCode.LabelWidth = 0x41;
@@ -426,7 +425,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVMOBILE.EditMode = ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 60;
@@ -449,7 +448,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVTEL.EditMode = ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 70;
@@ -472,7 +471,7 @@ namespace QUADEDOR.SVC02
             this.txtCumID.ControlImeMode = ImeMode.Hangul;
             this.txtCumID.ControlLabel = "客户ID";
             this.txtCumID.DisplayOnly = false;
-            this.txtCumID.EditMode = ControlEditMode.READ_WRITE;
+            this.txtCumID.EditMode = ControlEditMode.AnyEdit;
             this.txtCumID.ErroCode = 0;
             this.txtCumID.LabelForeColor = SystemColors.ControlText;
             this.txtCumID.LabelWidth = 30;
@@ -496,7 +495,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVCSTMADDR.EditMode = ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 60;
@@ -519,7 +518,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVCSTMNAME.EditMode = ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 0x41;
@@ -542,7 +541,7 @@ namespace QUADEDOR.SVC02
             this.txtNVEHICLE.ControlImeMode = ImeMode.Hangul;
             this.txtNVEHICLE.ControlLabel = "车辆ID";
             this.txtNVEHICLE.DisplayOnly = false;
-            this.txtNVEHICLE.EditMode = ControlEditMode.READ_WRITE;
+            this.txtNVEHICLE.EditMode = ControlEditMode.AnyEdit;
             this.txtNVEHICLE.ErroCode = 0;
             this.txtNVEHICLE.LabelForeColor = SystemColors.ControlText;
             this.txtNVEHICLE.LabelWidth = 30;
@@ -566,7 +565,7 @@ namespace QUADEDOR.SVC02
             this.txtNsvchq.ControlImeMode = ImeMode.Hangul;
             this.txtNsvchq.ControlLabel = "服务总部ID";
             this.txtNsvchq.DisplayOnly = false;
-            this.txtNsvchq.EditMode = ControlEditMode.READ_WRITE;
+            this.txtNsvchq.EditMode = ControlEditMode.AnyEdit;
             this.txtNsvchq.ErroCode = 0;
             this.txtNsvchq.LabelForeColor = SystemColors.ControlText;
             this.txtNsvchq.LabelWidth = 30;
@@ -591,7 +590,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站VDLRName";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -615,7 +614,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "审核人";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = ControlEditMode.ReadOnly;
+            this.txtNADTPSN.EditMode = ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 0x41;
@@ -640,7 +639,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = ControlEditMode.READ_WRITE;
+            this.txtID.EditMode = ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -665,7 +664,7 @@ namespace QUADEDOR.SVC02
             this.txtVHANDBOOKNO.ControlImeMode = ImeMode.Hangul;
             this.txtVHANDBOOKNO.ControlLabel = "服务手册编号";
             this.txtVHANDBOOKNO.DisplayOnly = false;
-            this.txtVHANDBOOKNO.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVHANDBOOKNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVHANDBOOKNO.ErroCode = 0;
             this.txtVHANDBOOKNO.LabelForeColor = SystemColors.ControlText;
             this.txtVHANDBOOKNO.LabelWidth = 0x4e;
@@ -688,7 +687,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlImeMode = ImeMode.Disable;
             this.txtVAdtRemark.ControlLabel = "审核说明";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = ControlEditMode.ReadOnly;
+            this.txtVAdtRemark.EditMode = ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 0x46;
@@ -713,7 +712,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = ControlEditMode.ReadOnly;
+            this.undcNMNTNAMT.EditMode = ControlEditMode.NoEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.LabelWidth = 0x41;
             this.undcNMNTNAMT.LanguageColumn = "NMNTNAMT";
@@ -731,14 +730,14 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.Tag = "False";
             this.undcNMNTNAMT.TextAlign = HorizontalAlignment.Right;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = ValidType.Money;
+            this.undcNMNTNAMT.validType = ValidType.NumberValidate;
             this.undcNMNTNAMT.Visible = false;
             this.qsBrch.CharacterCase = CharacterCasing.Upper;
             this.qsBrch.ChildControlName = "none";
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "服务网点Brch";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -765,7 +764,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlLabel = "保养类别VMntnClassName";
             this.cobMntnClass.DisplayOnly = false;
             this.cobMntnClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobMntnClass.EditMode = ControlEditMode.INSERT_ONLY;
+            this.cobMntnClass.EditMode = ControlEditMode.NewEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.LabelWidth = 70;
             this.cobMntnClass.LanguageColumn = "VMntnClassName";
@@ -785,7 +784,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "单号BillNo";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = ControlEditMode.ReadOnly;
+            this.txtBillNoMaintain.EditMode = ControlEditMode.NoEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.LabelForeColor = SystemColors.ControlText;
             this.txtBillNoMaintain.LabelWidth = 0x41;
@@ -806,7 +805,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.TextBoxForeColor = SystemColors.WindowText;
             this.lab2.ControlDataCol = "";
             this.lab2.ControlLabel = "KM";
-            this.lab2.DataType = DataType.TEXT;
+            this.lab2.DataType = DataType.text;
             this.lab2.ErroCode = 0;
             this.lab2.LableTextAlign = ContentAlignment.MiddleLeft;
             this.lab2.LanguageColumn = "";
@@ -822,7 +821,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = ControlEditMode.ReadOnly;
+            this.dtDPROD.EditMode = ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = SystemColors.ControlText;
@@ -838,12 +837,12 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.TabIndex = 10;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = ValidType.DateTime24;
+            this.dtDPROD.validType = ValidType.DateTimeValidate;
             this.dtDSALE.CharacterCase = CharacterCasing.Normal;
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = ControlEditMode.ReadOnly;
+            this.dtDSALE.EditMode = ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = SystemColors.ControlText;
@@ -859,13 +858,13 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.TabIndex = 11;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = ValidType.DateTime24;
+            this.dtDSALE.validType = ValidType.DateTimeValidate;
             this.nudcNMNTNTIME.CharacterCase = CharacterCasing.Normal;
             this.nudcNMNTNTIME.ControlDataCol = "NMNTNTIME";
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = ControlEditMode.ReadOnly;
+            this.nudcNMNTNTIME.EditMode = ControlEditMode.NoEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.LabelWidth = 60;
             this.nudcNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -883,13 +882,13 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.Tag = "True";
             this.nudcNMNTNTIME.TextAlign = HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = ValidType.Money;
+            this.nudcNMNTNTIME.validType = ValidType.NumberValidate;
             this.txtVin.CharacterCase = CharacterCasing.Upper;
             this.txtVin.ControlDataCol = "VVIN";
             this.txtVin.ControlImeMode = ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = ControlEditMode.INSERT_ONLY;
+            this.txtVin.EditMode = ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = SystemColors.ControlText;
             this.txtVin.LabelWidth = 0x41;
@@ -913,7 +912,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVLICENSE.EditMode = ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 0x41;
@@ -935,7 +934,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlDataCol = "DMNTN";
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = ControlEditMode.READ_WRITE;
+            this.dtDMNTN.EditMode = ControlEditMode.AnyEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = DateTimePickerFormat.Long;
             this.dtDMNTN.LabelForeColor = SystemColors.ControlText;
@@ -950,13 +949,13 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.Size = new Size(0xad, 0x1b);
             this.dtDMNTN.TabIndex = 12;
             this.dtDMNTN.Tag = "True";
-            this.dtDMNTN.validType = ValidType.DateTime24;
+            this.dtDMNTN.validType = ValidType.DateTimeValidate;
             this.txtVENGINENO.CharacterCase = CharacterCasing.Upper;
             this.txtVENGINENO.ControlDataCol = "VENGINENO";
             this.txtVENGINENO.ControlImeMode = ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = ControlEditMode.ReadOnly;
+            this.txtVENGINENO.EditMode = ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 60;
@@ -980,7 +979,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车辆型号";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = ControlEditMode.ReadOnly;
+            this.txtVVehicleType.EditMode = ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 60;
@@ -1004,7 +1003,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = ControlEditMode.ReadOnly;
+            this.txtVBrand.EditMode = ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 70;
@@ -1028,7 +1027,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = ControlEditMode.READ_WRITE;
+            this.nudcNMILE.EditMode = ControlEditMode.AnyEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.LabelWidth = 60;
             this.nudcNMILE.LanguageColumn = "NMILE";
@@ -1045,7 +1044,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.Tag = "True";
             this.nudcNMILE.TextAlign = HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = ValidType.Money;
+            this.nudcNMILE.validType = ValidType.NumberValidate;
             this.cobNVEHICLECLASS.BindingAndSetOriginalValue = false;
             this.cobNVEHICLECLASS.CharacterCase = CharacterCasing.Normal;
             this.cobNVEHICLECLASS.ChildControlName = "none";
@@ -1054,7 +1053,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.ControlLabel = "车辆领域";
             this.cobNVEHICLECLASS.DisplayOnly = false;
             this.cobNVEHICLECLASS.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASS.EditMode = ControlEditMode.INSERT_ONLY;
+            this.cobNVEHICLECLASS.EditMode = ControlEditMode.NewEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.LabelWidth = 70;
             this.cobNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -1088,7 +1087,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVGEARBOXNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 0x41;
@@ -1111,7 +1110,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVPOSTCODE.EditMode = ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 0x41;
@@ -1134,7 +1133,7 @@ namespace QUADEDOR.SVC02
             this.txtVRPRPROXYNO.ControlImeMode = ImeMode.Hangul;
             this.txtVRPRPROXYNO.ControlLabel = "委托书编号";
             this.txtVRPRPROXYNO.DisplayOnly = false;
-            this.txtVRPRPROXYNO.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVRPRPROXYNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVRPRPROXYNO.ErroCode = 0;
             this.txtVRPRPROXYNO.LabelForeColor = SystemColors.ControlText;
             this.txtVRPRPROXYNO.LabelWidth = 0x41;
@@ -1157,7 +1156,7 @@ namespace QUADEDOR.SVC02
             this.txtCur.ControlImeMode = ImeMode.Hangul;
             this.txtCur.ControlLabel = "userLabel1";
             this.txtCur.DisplayOnly = false;
-            this.txtCur.EditMode = ControlEditMode.READ_WRITE;
+            this.txtCur.EditMode = ControlEditMode.AnyEdit;
             this.txtCur.ErroCode = 0;
             this.txtCur.LabelForeColor = SystemColors.ControlText;
             this.txtCur.LabelWidth = 20;
@@ -1184,7 +1183,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.INSERT_ONLY;
+            this.cobSvcArea.EditMode = ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -1207,7 +1206,7 @@ namespace QUADEDOR.SVC02
             this.cobVSTATUSMain.ControlLabel = "单据状态";
             this.cobVSTATUSMain.DisplayOnly = false;
             this.cobVSTATUSMain.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVSTATUSMain.EditMode = ControlEditMode.ReadOnly;
+            this.cobVSTATUSMain.EditMode = ControlEditMode.NoEdit;
             this.cobVSTATUSMain.ErroCode = 0;
             this.cobVSTATUSMain.LabelWidth = 70;
             this.cobVSTATUSMain.LanguageColumn = "VSTATUS";
@@ -1230,7 +1229,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.ControlLabel = "标准类型1";
             this.cobVStdType.DisplayOnly = false;
             this.cobVStdType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVStdType.EditMode = ControlEditMode.INSERT_ONLY;
+            this.cobVStdType.EditMode = ControlEditMode.NewEdit;
             this.cobVStdType.ErroCode = 0;
             this.cobVStdType.LabelWidth = 60;
             this.cobVStdType.LanguageColumn = "VStdType";
@@ -1250,7 +1249,7 @@ namespace QUADEDOR.SVC02
             this.txtVInnerpdt.ControlImeMode = ImeMode.Hangul;
             this.txtVInnerpdt.ControlLabel = "车辆状态描述1";
             this.txtVInnerpdt.DisplayOnly = false;
-            this.txtVInnerpdt.EditMode = ControlEditMode.READ_WRITE;
+            this.txtVInnerpdt.EditMode = ControlEditMode.AnyEdit;
             this.txtVInnerpdt.ErroCode = 0;
             this.txtVInnerpdt.LabelForeColor = SystemColors.ControlText;
             this.txtVInnerpdt.LabelWidth = 100;
@@ -1274,7 +1273,7 @@ namespace QUADEDOR.SVC02
             this.txtvProd.ControlImeMode = ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = ControlEditMode.ReadOnly;
+            this.txtvProd.EditMode = ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = SystemColors.ControlText;
             this.txtvProd.LabelWidth = 100;
@@ -1299,7 +1298,7 @@ namespace QUADEDOR.SVC02
             this.txtProdattrName.ControlImeMode = ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = ControlEditMode.ReadOnly;
+            this.txtProdattrName.EditMode = ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -1328,7 +1327,7 @@ namespace QUADEDOR.SVC02
             this.cobSaleClass.ControlLabel = "车辆类别（售前售后）";
             this.cobSaleClass.DisplayOnly = false;
             this.cobSaleClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSaleClass.EditMode = ControlEditMode.ReadOnly;
+            this.cobSaleClass.EditMode = ControlEditMode.NoEdit;
             this.cobSaleClass.ErroCode = 0;
             this.cobSaleClass.LabelWidth = 80;
             this.cobSaleClass.LanguageColumn = "VVehicleType";
@@ -1399,108 +1398,56 @@ namespace QUADEDOR.SVC02
             base.PerformLayout();
         }
 
-        private GroupBox gb2;
 
-        private GroupBox gb3;
 
-        private LabelControl labC;
 
-        private LabelControl lab2;
 
-        private ComboBoxControl cobMntnClass;
 
-        private ComboBoxControl cobNVEHICLECLASS;
 
-        private ComboBoxControl cobSvcArea;
 
-        private ComboBoxControl cobSaleClass;
 
-        private ComboBoxControl cobState;
 
-        private ComboBoxControl cobVStdType;
 
-        private ComboBoxControl cobVSTATUSMain;
 
-        private DateTimeControl dtBgeinDate;
 
-        private DateTimeControl dtDMNTN;
 
-        private DateTimeControl dtDOPRT;
 
-        private DateTimeControl dtDPROD;
 
-        private DateTimeControl dtDSALE;
 
-        private DateTimeControl dtDtamp;
 
-        private DateTimeControl dtEndDate;
 
-        private TextBoxControl txtCumID;
 
-        private TextBoxControl txtCur;
 
-        private TextBoxControl txtID;
 
-        private TextBoxControl txtNADTPSN;
 
-        private TextBoxControl txtNsvchq;
 
-        private TextBoxControl txtNVEHICLE;
 
-        private TextBoxControl txtProdattrName;
 
-        private TextBoxControl txtBillNo;
 
-        private TextBoxControl txtBillNoMaintain;
 
-        private TextBoxControl txtNProd;
 
-        private TextBoxControl txtVAdtRemark;
 
-        private TextBoxControl txtvProd;
 
-        private TextBoxControl txtVBrand;
 
-        private TextBoxControl txtVCSTMADDR;
 
-        private TextBoxControl txtVCSTMNAME;
 
-        private TextBoxControl txtVDLRREMARK;
 
-        private TextBoxControl txtVENGINENO;
 
-        private TextBoxControl txtVGEARBOXNO;
 
-        private TextBoxControl txtVHANDBOOKNO;
 
-        private TextBoxControl txtVin;
 
-        private TextBoxControl txtVInnerpdt;
 
-        private TextBoxControl txtVLICENSE;
 
-        private TextBoxControl txtVMOBILE;
 
-        private TextBoxControl txtVOprtorCode;
 
-        private TextBoxControl txtVPOSTCODE;
 
-        private TextBoxControl txtVReadyStep;
 
-        private TextBoxControl txtVRPRPROXYNO;
 
-        private TextBoxControl txtVTEL;
 
-        private TextBoxControl txtVVehicleType;
 
-        private NumericUpDownControl nudcNMILE;
 
-        private NumericUpDownControl nudcNMNTNTIME;
 
-        private NumericUpDownControl undcNMNTNAMT;
 
-        private QuickSelect qsBrch;
 
-        private QuickSelect qsDlr;
     }
 }

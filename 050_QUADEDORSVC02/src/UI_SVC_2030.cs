@@ -6,13 +6,10 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.CommonWCF;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Utils;
-using SOLRIFEN.UI.WinForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
@@ -22,6 +19,7 @@ using QUADEDOR.SVC03;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using MaintainMasterDataSVCProxy = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using MaintainSVCProxy = QUADEDOR.Proxy.MaintainSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC02
 {
@@ -77,7 +75,7 @@ namespace QUADEDOR.SVC02
                 {
                     if (this.cobVSTATUSMain.ControlValueString != "00")
                     {
-                        this.gpbMaintain.ChangeEditMode(ControlEditMode.Readonly);
+                        this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     }
                     else
                     {
@@ -377,7 +375,7 @@ namespace QUADEDOR.SVC02
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonEdit, ToolButton.buttonSave, ToolButton.buttonPrint, ToolButton.buttonDel, ToolButton.buttonViewLog, ToolButton.buttonView, ToolButton.buttonQuery, ToolButton.buttonImport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Print, ToolButton.Delete, ToolButton.Log, ToolButton.Browse, ToolButton.Refresh, ToolButton.Import };
             this.SelfDefineButtons = new[] {
 				new []{"Picture"},
 				new []{"ReadCard"},
@@ -392,11 +390,11 @@ namespace QUADEDOR.SVC02
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonDel:
+                case ToolButton.Delete:
                     return DoDel();
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
                 default:
                     // 91–93 are the indexes of the three buttons defined in SelfDefineButtons, in
@@ -432,8 +430,8 @@ namespace QUADEDOR.SVC02
 
                 // The range is stretched to the start of the begin date and the end of the end
                 // date, so orders on both boundary days are included.
-                DateTime dtBegin = this.dtBgeinDate.ControlValueDateTime.TruncDateTime(DateTimeType.Begin);
-                DateTime dtEnd = this.dtEndDate.ControlValueDateTime.TruncDateTime(DateTimeType.End);
+                DateTime dtBegin = this.dtBgeinDate.ControlValueDateTime.TruncDateTime(DateTimeType.DayBegin);
+                DateTime dtEnd = this.dtEndDate.ControlValueDateTime.TruncDateTime(DateTimeType.DayEnd);
                 string strBillNo = this.txtBillNo.ControlValueString;
                 string vstatus = this.cobState.ControlValueString;
                 try
@@ -484,7 +482,7 @@ namespace QUADEDOR.SVC02
                 {
                     try
                     {
-                        MaintainSVC.GetMNTNItemDetailSVC(ref blC2030, Convert.ToDecimal(masterKeyValue), this.loginkey);
+                        MaintainSVC.GetMNTNItemDetailSVC(out blC2030, Convert.ToDecimal(masterKeyValue), this.loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -871,9 +869,9 @@ namespace QUADEDOR.SVC02
             // status.
             if (result)
             {
-                this.txtVin.EditMode = ControlEditMode.Readonly;
-                this.cobSvcArea.EditMode = ControlEditMode.Readonly;
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.Readonly;
+                this.txtVin.EditMode = ControlEditMode.NoEdit;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
                 this.SetWorkFolwButtonEnable();
             }
             return result;

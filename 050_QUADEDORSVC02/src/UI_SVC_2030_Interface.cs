@@ -8,12 +8,7 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.TDSReferenceUserControls.ModelMultiCodeReferenceControl;
-using SOLRIFEN.UI.TDSReferenceUserControls.Dealer;
-using SOLRIFEN.UI.TDSReferenceUserControls.Customer;
-using SOLRIFEN.UI.TDSReferenceUserControls.Vehicle;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
-using SOLRIFEN.UI.WindowEx;
 using MaintainApplication = QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication;
 using MaintainDetail = QUADEDOR.Proxy.MaintainSVCProxy.MaintainDetail;
 
@@ -168,9 +163,9 @@ namespace QUADEDOR.SVC02
                 // The lookup runs only for a new order and not while a saved record is being
                 // bound, so browsing or editing an existing order never overwrites its vehicle
                 // data.
-                if (CurrentRowState == ContainerState.OnInsert && isExceVinChangeEvent)
+                if (CurrentRowState == ContainerState.Add && isExceVinChangeEvent)
                 {
-                    if (!CommonControlValidate.IsValidate(ValidType.VinCode, txtVin.ControlValueString))
+                    if (!CommonControlValidate.IsValidate(ValidType.VIN, txtVin.ControlValueString))
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("30031");
                         return;
@@ -180,7 +175,7 @@ namespace QUADEDOR.SVC02
                     int iLastMaNoDay = 0;
                     // The loader can replace the vehicle reference, so a null result means the VIN
                     // is unknown and nothing is filled in.
-                    QUADEDOR.SVCCommon.VVehicle.LoadMntnVehicleInfoByVin(txtVin.ControlValueString, ref vehicle, ref iLastMaNoDay);
+                    QUADEDOR.SVCCommon.VVehicle.LoadMntnVehicleInfoByVin(txtVin.ControlValueString, out vehicle, out iLastMaNoDay);
                     if (vehicle == null)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("30791");
@@ -225,7 +220,7 @@ namespace QUADEDOR.SVC02
                     // from that list.
                     cobSvcArea.Clear();
 
-                    cobSvcArea.EditMode = ControlEditMode.Browse;
+                    cobSvcArea.EditMode = ControlEditMode.NoEdit;
 
                     cobSvcArea.BindingSource("26595", new string[] { dNdlr.ToString(), nBrand.ToString(), loginkey.LanguageCode,
                         loginkey.CompanyId.ToString(), vehicle.NSvcHQ.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
@@ -235,7 +230,7 @@ namespace QUADEDOR.SVC02
                     // sets the class and locks it.
                     if (vehicle.NVehicleclass == 0)
                     {
-                        cobNVEHICLECLASS.EditMode = ControlEditMode.Browse;
+                        cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
                         if (cobNVEHICLECLASS.ComboxItemsCount > 0)
                         {
                             cobNVEHICLECLASS.SelectedIndex = 0;
@@ -248,7 +243,7 @@ namespace QUADEDOR.SVC02
                         cobNVEHICLECLASS.BindingSource("21032", new string[] { loginkey.LanguageCode, 
                             nSvcHqId.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", true);
                         cobNVEHICLECLASS.ControlValue = vehicle.NVehicleclass;
-                        cobNVEHICLECLASS.EditMode = ControlEditMode.Lock;
+                        cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
                         txtNsvchq.ControlValue = nSvcHqId;
                     }
 
@@ -387,11 +382,11 @@ namespace QUADEDOR.SVC02
             cobNVEHICLECLASS.ControlValue = 0;
             if (cobNVEHICLECLASS.ControlValueDecimal == 0)
             {
-                cobNVEHICLECLASS.EditMode = ControlEditMode.Browse;
+                cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cobNVEHICLECLASS.EditMode = ControlEditMode.Lock;
+                cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
             }
             txtCumID.ControlValue = "";
             txtVCSTMNAME.ControlValue = "";
@@ -504,11 +499,11 @@ namespace QUADEDOR.SVC02
             cobMntnClass.BindingSource("21056", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode },
                 "VMntnClassName", "NMNTNCLASS", "Vreadcard", false, "");
 
-            base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintPreview, false);
+            base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
             base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
             base.ChangeToolStripButtonVisible("Picture", false);
             base.ChangeToolStripButtonVisible("ReadCard", false);
-            base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrePrint, false);
+            base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
 
             //为工作流设值
             string sValidateFlag = QUADEDOR.SVCCommon.SVCHelper.GetCompanyParaValue(loginkey.CompanyId, "MNTNADTMODE");
@@ -686,23 +681,23 @@ namespace QUADEDOR.SVC02
         {
             if (tabControl1.SelectedIndex == 0)
             {
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintPreview, false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
                 base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
                 base.ChangeToolStripButtonVisible("Picture", false);
                 base.ChangeToolStripButtonVisible("ReadCard", false);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Find, true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrePrint, false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
                 base.ShowWorkFlowBar = false;
                 
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintPreview, true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, true);
                 base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Find, false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
                 base.ChangeToolStripButtonVisible("Picture", true);
                 base.ChangeToolStripButtonVisible("ReadCard", true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrePrint, true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, true);
                 base.ShowWorkFlowBar = true;
 
                 SetWorkFolwButtonEnable();
@@ -725,18 +720,18 @@ namespace QUADEDOR.SVC02
 
             // On a new order, changing the class clears the VIN and vehicle data. Class "1" locks
             // the VIN box and enables ReadCard; class "0" allows typing the VIN.
-            if (base.CurrentRowState == ContainerState.OnInsert)
+            if (base.CurrentRowState == ContainerState.Add)
             {
                 txtVin.ControlValue = "";
                 ClearInfo();
                 if (cobMntnClass.CodeValue == "1")
                 {
-                    txtVin.EditMode = ControlEditMode.Lock;
+                    txtVin.EditMode = ControlEditMode.NoEdit;
                     base.ChangeToolStripButtonEnabled("ReadCard", true);
                 }
                 else if (cobMntnClass.CodeValue == "0")
                 {
-                    txtVin.EditMode = ControlEditMode.Browse;
+                    txtVin.EditMode = ControlEditMode.NoEdit;
                     base.ChangeToolStripButtonEnabled("ReadCard", false);
                 }
             }
@@ -892,7 +887,7 @@ namespace QUADEDOR.SVC02
         }
         void GetSvcBranchAndDealer()
         {
-            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);
         }
 
     }

@@ -51,19 +51,19 @@ namespace QUADEDOR.SVC02 {
                 // two-stage mode and 10 otherwise. The same rule is used in SetAdtCodeEnable.
                 if (this.vMntnAdtMode == "1") {
                     if (this.cobVSTATUSMain.ControlValueString == "13") {
-                        this.cobVAdtCode.EditMode = ControlEditMode.ReadWrite;
-                        this.txtVAdtRemark.EditMode = ControlEditMode.ReadWrite;
+                        this.cobVAdtCode.EditMode = ControlEditMode.AnyEdit;
+                        this.txtVAdtRemark.EditMode = ControlEditMode.AnyEdit;
                     } else {
-                        this.cobVAdtCode.EditMode = ControlEditMode.READONLY;
-                        this.txtVAdtRemark.EditMode = ControlEditMode.READONLY;
+                        this.cobVAdtCode.EditMode = ControlEditMode.NoEdit;
+                        this.txtVAdtRemark.EditMode = ControlEditMode.NoEdit;
                     }
                 } else {
                     if (this.cobVSTATUSMain.ControlValueString == "10") {
-                        this.cobVAdtCode.EditMode = ControlEditMode.ReadWrite;
-                        this.txtVAdtRemark.EditMode = ControlEditMode.ReadWrite;
+                        this.cobVAdtCode.EditMode = ControlEditMode.AnyEdit;
+                        this.txtVAdtRemark.EditMode = ControlEditMode.AnyEdit;
                     } else {
-                        this.cobVAdtCode.EditMode = ControlEditMode.READONLY;
-                        this.txtVAdtRemark.EditMode = ControlEditMode.READONLY;
+                        this.cobVAdtCode.EditMode = ControlEditMode.NoEdit;
+                        this.txtVAdtRemark.EditMode = ControlEditMode.NoEdit;
                     }
                 }
 
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC02 {
         ///  设置窗口级按钮及自定义按钮
         /// </summary>
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Audit, ToolButton.Picture, ToolButton.Log, ToolButton.Exit, ToolButton.File };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Check, ToolButton.Picture, ToolButton.Log, ToolButton.Close, ToolButton.File };
             this.SelfDefineButtons = new string[][] { new string[] { "AuditMore" }, new string[] { "FirstRecord" }, new string[] { "PrevRecord" }, new string[] { "NextRecord" }, new string[] { "LastRecord" }, new string[] { "Picture" }, new string[] { "log" }, new string[] { "File" } };
         }
 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC02 {
             iButtonIdx = 91;
 
             switch ((ToolButton)itemIndex) {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     return DoSave();

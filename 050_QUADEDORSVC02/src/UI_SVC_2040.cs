@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.Grid;
-using News.Messages;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.SVC03.BLL;
 using System;
 
 namespace QUADEDOR.SVC02
@@ -306,7 +303,7 @@ namespace QUADEDOR.SVC02
             this.cobState.ControlLabel = "状态";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 50;
             this.cobState.LanguageColumn = "State";
@@ -327,7 +324,7 @@ namespace QUADEDOR.SVC02
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -342,7 +339,7 @@ namespace QUADEDOR.SVC02
             this.dtEnd.Size = new System.Drawing.Size(121, 27);
             this.dtEnd.TabIndex = 3;
             this.dtEnd.Tag = "True";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lab1
             // 
@@ -367,7 +364,7 @@ namespace QUADEDOR.SVC02
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -382,7 +379,7 @@ namespace QUADEDOR.SVC02
             this.dtBegin.Size = new System.Drawing.Size(160, 27);
             this.dtBegin.TabIndex = 2;
             this.dtBegin.Tag = "True";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBrch
             // 
@@ -391,7 +388,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.ControlDataCol = "";
             this.qsBrch.ControlLabel = "网点";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -417,7 +414,7 @@ namespace QUADEDOR.SVC02
             this.qsServiceNode.ControlDataCol = "";
             this.qsServiceNode.ControlLabel = "服务站";
             this.qsServiceNode.DisplayOnly = false;
-            this.qsServiceNode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsServiceNode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsServiceNode.ErroCode = 0;
             this.qsServiceNode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsServiceNode.IsShowError = true;
@@ -442,7 +439,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -458,7 +455,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.TabIndex = 15;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPOSTCODE
             // 
@@ -467,7 +464,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 80;
@@ -494,7 +491,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 60;
@@ -520,7 +517,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlDataCol = "DMNTN";
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMNTN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -536,7 +533,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.TabIndex = 17;
             this.dtDMNTN.TabStop = false;
             this.dtDMNTN.Tag = "True";
-            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMOBILE
             // 
@@ -545,7 +542,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 80;
@@ -575,7 +572,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.ControlLabel = "车辆领域";
             this.cobNVEHICLECLASS.DisplayOnly = false;
             this.cobNVEHICLECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.LabelWidth = 60;
             this.cobNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -598,7 +595,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.LabelWidth = 60;
             this.nudcNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -634,7 +631,7 @@ namespace QUADEDOR.SVC02
             this.cobVSTATUSMain.ControlLabel = "单据状态";
             this.cobVSTATUSMain.DisplayOnly = false;
             this.cobVSTATUSMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUSMain.ErroCode = 0;
             this.cobVSTATUSMain.LabelWidth = 60;
             this.cobVSTATUSMain.LanguageColumn = "VSTATUS";
@@ -656,7 +653,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ControlDataCol = "DTSTAMP";
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -671,7 +668,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.Size = new System.Drawing.Size(60, 27);
             this.dtDtamp.TabIndex = 29;
             this.dtDtamp.Tag = "False";
-            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             // 
             // txtID
@@ -681,7 +678,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -709,7 +706,7 @@ namespace QUADEDOR.SVC02
             this.nudcSave.ControlLabel = "保存时使用";
             this.nudcSave.DecimalPlaces = 3;
             this.nudcSave.DisplayOnly = false;
-            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcSave.ErroCode = 0;
             this.nudcSave.LabelWidth = 20;
             this.nudcSave.LanguageColumn = "";
@@ -745,7 +742,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.ControlLabel = "二审说明";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 80;
             this.cobVAdtCode.LanguageColumn = "VAdtCodeName";
@@ -767,7 +764,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.ForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -784,7 +781,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.TabIndex = 16;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOPRT
             // 
@@ -792,7 +789,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -808,7 +805,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.TabIndex = 6;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOprtorCode
             // 
@@ -817,7 +814,7 @@ namespace QUADEDOR.SVC02
             this.txtVOprtorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtorCode.LabelWidth = 80;
@@ -844,7 +841,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSNNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSNNAME.ControlLabel = "";
             this.txtNADTPSNNAME.DisplayOnly = false;
-            this.txtNADTPSNNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtNADTPSNNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSNNAME.ErroCode = 0;
             this.txtNADTPSNNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSNNAME.LabelWidth = 0;
@@ -872,7 +869,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 80;
@@ -899,7 +896,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 80;
@@ -926,7 +923,7 @@ namespace QUADEDOR.SVC02
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 60;
@@ -953,7 +950,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 60;
@@ -980,7 +977,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站VDLRName";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1010,7 +1007,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlLabel = "保养类别VMntnClassName";
             this.cobMntnClass.DisplayOnly = false;
             this.cobMntnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.LabelWidth = 60;
             this.cobMntnClass.LanguageColumn = "VMntnClassName";
@@ -1033,7 +1030,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "单号BillNo";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoMaintain.LabelWidth = 80;
@@ -1060,7 +1057,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车辆型号";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 80;
@@ -1087,7 +1084,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.LabelWidth = 60;
             this.undcNMNTNAMT.LanguageColumn = "NMNTNAMT";
@@ -1120,7 +1117,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch1.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch1.ControlLabel = "服务网点Brch";
             this.qsBrch1.DisplayOnly = false;
-            this.qsBrch1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsBrch1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch1.ErroCode = 0;
             this.qsBrch1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch1.IsShowError = true;
@@ -1147,7 +1144,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "二审人";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 80;
@@ -1174,7 +1171,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 80;
@@ -1201,7 +1198,7 @@ namespace QUADEDOR.SVC02
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -1228,7 +1225,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.LabelWidth = 80;
             this.nudcNMILE.LanguageColumn = "NMILE";
@@ -1261,7 +1258,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 80;
@@ -1288,7 +1285,7 @@ namespace QUADEDOR.SVC02
             this.txtDlrRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDlrRemark.ControlLabel = "服务站备注";
             this.txtDlrRemark.DisplayOnly = false;
-            this.txtDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrRemark.ErroCode = 0;
             this.txtDlrRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlrRemark.LabelWidth = 80;
@@ -1318,7 +1315,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -1341,7 +1338,7 @@ namespace QUADEDOR.SVC02
             this.txtVRPRPROXYNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRPRPROXYNO.ControlLabel = "委托书编号";
             this.txtVRPRPROXYNO.DisplayOnly = false;
-            this.txtVRPRPROXYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVRPRPROXYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRPRPROXYNO.ErroCode = 0;
             this.txtVRPRPROXYNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRPRPROXYNO.LabelWidth = 80;
@@ -1368,7 +1365,7 @@ namespace QUADEDOR.SVC02
             this.txtVHANDBOOKNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVHANDBOOKNO.ControlLabel = "服务手册编号";
             this.txtVHANDBOOKNO.DisplayOnly = false;
-            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVHANDBOOKNO.ErroCode = 0;
             this.txtVHANDBOOKNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVHANDBOOKNO.LabelWidth = 78;
@@ -1394,7 +1391,7 @@ namespace QUADEDOR.SVC02
             this.dtDAdt.ControlDataCol = "DAdt";
             this.dtDAdt.ControlLabel = "二审日期";
             this.dtDAdt.DisplayOnly = false;
-            this.dtDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAdt.ErroCode = 0;
             this.dtDAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1410,7 +1407,7 @@ namespace QUADEDOR.SVC02
             this.dtDAdt.TabIndex = 112;
             this.dtDAdt.TabStop = false;
             this.dtDAdt.Tag = "True";
-            this.dtDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtAffirm
             // 
@@ -1418,7 +1415,7 @@ namespace QUADEDOR.SVC02
             this.dtAffirm.ControlDataCol = "DAFFIRM";
             this.dtAffirm.ControlLabel = "一审日期";
             this.dtAffirm.DisplayOnly = false;
-            this.dtAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtAffirm.ErroCode = 0;
             this.dtAffirm.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1434,7 +1431,7 @@ namespace QUADEDOR.SVC02
             this.dtAffirm.TabIndex = 114;
             this.dtAffirm.TabStop = false;
             this.dtAffirm.Tag = "True";
-            this.dtAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAffirm
             // 
@@ -1443,7 +1440,7 @@ namespace QUADEDOR.SVC02
             this.txtAffirm.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAffirm.ControlLabel = "一审人";
             this.txtAffirm.DisplayOnly = false;
-            this.txtAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAffirm.ErroCode = 0;
             this.txtAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAffirm.LabelWidth = 80;
@@ -1495,7 +1492,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.ControlLabel = "标准类型1";
             this.cobVStdType.DisplayOnly = false;
             this.cobVStdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStdType.ErroCode = 0;
             this.cobVStdType.LabelWidth = 100;
             this.cobVStdType.LanguageColumn = "VStdType";
@@ -1518,7 +1515,7 @@ namespace QUADEDOR.SVC02
             this.txtVInnerpdt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInnerpdt.ControlLabel = "车辆状态描述1";
             this.txtVInnerpdt.DisplayOnly = false;
-            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInnerpdt.ErroCode = 0;
             this.txtVInnerpdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInnerpdt.LabelWidth = 100;
@@ -1545,7 +1542,7 @@ namespace QUADEDOR.SVC02
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvProd.LabelWidth = 100;
@@ -1573,7 +1570,7 @@ namespace QUADEDOR.SVC02
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -1602,7 +1599,7 @@ namespace QUADEDOR.SVC02
             this.txtVehcleTypeClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehcleTypeClass.ControlLabel = "车辆类别1";
             this.txtVehcleTypeClass.DisplayOnly = false;
-            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehcleTypeClass.ErroCode = 0;
             this.txtVehcleTypeClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehcleTypeClass.LabelWidth = 80;
@@ -1634,7 +1631,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 70;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1672,7 +1669,7 @@ namespace QUADEDOR.SVC02
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "服务组织";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -1698,7 +1695,7 @@ namespace QUADEDOR.SVC02
             this.qsVElecTagState.ControlDataCol = "VElecTagState|VElecTagStateText|VElecTagState";
             this.qsVElecTagState.ControlLabel = "VElecTagState";
             this.qsVElecTagState.DisplayOnly = false;
-            this.qsVElecTagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsVElecTagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVElecTagState.ErroCode = 0;
             this.qsVElecTagState.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVElecTagState.IsShowError = true;
@@ -1725,7 +1722,7 @@ namespace QUADEDOR.SVC02
             this.txtVSendPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSendPsn.ControlLabel = "VSendPsn";
             this.txtVSendPsn.DisplayOnly = false;
-            this.txtVSendPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVSendPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSendPsn.ErroCode = 0;
             this.txtVSendPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSendPsn.LabelWidth = 100;
@@ -1752,7 +1749,7 @@ namespace QUADEDOR.SVC02
             this.txtVSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSendTel.ControlLabel = "VSendTel";
             this.txtVSendTel.DisplayOnly = false;
-            this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSendTel.ErroCode = 0;
             this.txtVSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSendTel.LabelWidth = 100;
@@ -1778,7 +1775,7 @@ namespace QUADEDOR.SVC02
             this.dtcDUploadDate.ControlDataCol = "DAffirm";
             this.dtcDUploadDate.ControlLabel = "提交日期1";
             this.dtcDUploadDate.DisplayOnly = false;
-            this.dtcDUploadDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtcDUploadDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUploadDate.ErroCode = 0;
             this.dtcDUploadDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUploadDate.LabelWidth = 100;
@@ -1792,7 +1789,7 @@ namespace QUADEDOR.SVC02
             this.dtcDUploadDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDUploadDate.TabIndex = 126;
             this.dtcDUploadDate.Tag = "False";
-            this.dtcDUploadDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUploadDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDUploadDate.Visible = false;
             // 
             // txtVMntnNO
@@ -1802,7 +1799,7 @@ namespace QUADEDOR.SVC02
             this.txtVMntnNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMntnNO.ControlLabel = "VMntnNO";
             this.txtVMntnNO.DisplayOnly = false;
-            this.txtVMntnNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVMntnNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMntnNO.ErroCode = 0;
             this.txtVMntnNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMntnNO.LabelWidth = 60;
@@ -1828,7 +1825,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleForSvc.ControlDataCol = "DSaleForSvc";
             this.dtcDSaleForSvc.ControlLabel = "DSaleForSvc";
             this.dtcDSaleForSvc.DisplayOnly = false;
-            this.dtcDSaleForSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtcDSaleForSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleForSvc.ErroCode = 0;
             this.dtcDSaleForSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleForSvc.LabelWidth = 100;
@@ -1842,7 +1839,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleForSvc.Size = new System.Drawing.Size(232, 27);
             this.dtcDSaleForSvc.TabIndex = 127;
             this.dtcDSaleForSvc.Tag = "False";
-            this.dtcDSaleForSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSaleForSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSaleForSvc.Visible = false;
             // 
             // txtNSvcHq
@@ -1852,7 +1849,7 @@ namespace QUADEDOR.SVC02
             this.txtNSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcHq.ControlLabel = "nSVCHQ";
             this.txtNSvcHq.DisplayOnly = false;
-            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSvcHq.ErroCode = 0;
             this.txtNSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSvcHq.LabelWidth = 100;
@@ -1882,7 +1879,7 @@ namespace QUADEDOR.SVC02
             this.cobVSaleDateSource.ControlLabel = "销售日期来源";
             this.cobVSaleDateSource.DisplayOnly = false;
             this.cobVSaleDateSource.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleDateSource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVSaleDateSource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSaleDateSource.ErroCode = 0;
             this.cobVSaleDateSource.LabelWidth = 70;
             this.cobVSaleDateSource.LanguageColumn = "VSaleDateSource";
@@ -1906,7 +1903,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 80;
@@ -1936,7 +1933,7 @@ namespace QUADEDOR.SVC02
             this.cobvDateType.ControlLabel = "日期类型1";
             this.cobvDateType.DisplayOnly = false;
             this.cobvDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobvDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvDateType.ErroCode = 0;
             this.cobvDateType.LabelWidth = 0;
             this.cobvDateType.LanguageColumn = "";

@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ControlLabel = "userLabel1";
             this.dtBgeinDate.CustomFormat = "";
             this.dtBgeinDate.DisplayOnly = false;
-            this.dtBgeinDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBgeinDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBgeinDate.ErroCode = 0;
             this.dtBgeinDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBgeinDate.LabelWidth = 100;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ShowUpDown = false;
             this.dtBgeinDate.Size = new System.Drawing.Size(224, 27);
             this.dtBgeinDate.TabIndex = 1;
-            this.dtBgeinDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBgeinDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 0;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtEndDate.TabIndex = 2;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNo
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "userLabel1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC02
             this.cobState.ControlLabel = "userLabel1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "State";
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC02
             // 
             this.labC.ControlDataCol = "";
             this.labC.ControlLabel = "-";
-            this.labC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.labC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labC.ErroCode = 0;
             this.labC.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labC.LanguageColumn = "";
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC02
             this.txtNProd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNProd.ControlLabel = "产品ID";
             this.txtNProd.DisplayOnly = false;
-            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNProd.ErroCode = 0;
             this.txtNProd.ForceLengthLimit = false;
             this.txtNProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDLRREMARK.ControlLabel = "服务站备注";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.ForceLengthLimit = false;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC02
             this.txtVReadyStep.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReadyStep.ControlLabel = "准备状态";
             this.txtVReadyStep.DisplayOnly = false;
-            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReadyStep.ErroCode = 0;
             this.txtVReadyStep.ForceLengthLimit = false;
             this.txtVReadyStep.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.ControlLabel = "操作日期";
             this.dtDOPRT.CustomFormat = "";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelWidth = 65;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SVC02
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDtamp
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.CustomFormat = "";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtamp.LabelWidth = 30;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.Size = new System.Drawing.Size(61, 27);
             this.dtDtamp.TabIndex = 38;
             this.dtDtamp.Tag = "False";
-            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDtamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtamp.Visible = false;
             // 
             // txtVOprtorCode
@@ -486,7 +486,7 @@ namespace QUADEDOR.SVC02
             this.txtVOprtorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOprtorCode.ControlLabel = "操作员";
             this.txtVOprtorCode.DisplayOnly = false;
-            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVOprtorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtorCode.ErroCode = 0;
             this.txtVOprtorCode.ForceLengthLimit = false;
             this.txtVOprtorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -515,7 +515,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.ForceLengthLimit = false;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -544,7 +544,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.ForceLengthLimit = false;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC02
             this.txtCumID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCumID.ControlLabel = "客户ID";
             this.txtCumID.DisplayOnly = false;
-            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCumID.ErroCode = 0;
             this.txtCumID.ForceLengthLimit = false;
             this.txtCumID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -602,7 +602,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.ForceLengthLimit = false;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -631,7 +631,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.ForceLengthLimit = false;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC02
             this.txtNVEHICLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNVEHICLE.ControlLabel = "车辆ID";
             this.txtNVEHICLE.DisplayOnly = false;
-            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNVEHICLE.ErroCode = 0;
             this.txtNVEHICLE.ForceLengthLimit = false;
             this.txtNVEHICLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC02
             this.txtNsvchq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNsvchq.ControlLabel = "服务总部ID";
             this.txtNsvchq.DisplayOnly = false;
-            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNsvchq.ErroCode = 0;
             this.txtNsvchq.ForceLengthLimit = false;
             this.txtNsvchq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站VDLRName";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -745,7 +745,7 @@ namespace QUADEDOR.SVC02
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNADTPSN.ControlLabel = "审核人";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.ForceLengthLimit = false;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -805,7 +805,7 @@ namespace QUADEDOR.SVC02
             this.txtVHANDBOOKNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVHANDBOOKNO.ControlLabel = "服务手册编号";
             this.txtVHANDBOOKNO.DisplayOnly = false;
-            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVHANDBOOKNO.ErroCode = 0;
             this.txtVHANDBOOKNO.ForceLengthLimit = false;
             this.txtVHANDBOOKNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -834,7 +834,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtRemark.ControlLabel = "审核说明";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.ForceLengthLimit = false;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -864,7 +864,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.ControlLabel = "保养金额";
             this.undcNMNTNAMT.DecimalPlaces = 2;
             this.undcNMNTNAMT.DisplayOnly = false;
-            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.undcNMNTNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.undcNMNTNAMT.ErroCode = 0;
             this.undcNMNTNAMT.LabelWidth = 65;
             this.undcNMNTNAMT.LanguageColumn = "NMNTNAMT";
@@ -888,7 +888,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.Tag = "False";
             this.undcNMNTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.undcNMNTNAMT.Visible = false;
             // 
             // qsBrch
@@ -898,7 +898,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "服务网点Brch";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -924,7 +924,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNoMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMaintain.ControlLabel = "单号BillNo";
             this.txtBillNoMaintain.DisplayOnly = false;
-            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtBillNoMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoMaintain.ErroCode = 0;
             this.txtBillNoMaintain.ForceLengthLimit = false;
             this.txtBillNoMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -950,7 +950,7 @@ namespace QUADEDOR.SVC02
             // 
             this.lab2.ControlDataCol = "";
             this.lab2.ControlLabel = "KM";
-            this.lab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lab2.ErroCode = 0;
             this.lab2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.LanguageColumn = "";
@@ -970,7 +970,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.ControlLabel = "生产日期";
             this.dtDPROD.CustomFormat = "";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelWidth = 70;
@@ -985,7 +985,7 @@ namespace QUADEDOR.SVC02
             this.dtDPROD.TabIndex = 10;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSALE
             // 
@@ -994,7 +994,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.ControlLabel = "销售日期";
             this.dtDSALE.CustomFormat = "";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelWidth = 60;
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SVC02
             this.dtDSALE.TabIndex = 11;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcNMNTNTIME
             // 
@@ -1018,7 +1018,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.LabelWidth = 60;
             this.nudcNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -1042,7 +1042,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.Tag = "True";
             this.nudcNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVin
             // 
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.SVC02
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1080,7 +1080,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.ForceLengthLimit = false;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1109,7 +1109,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.CustomFormat = "";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMNTN.LabelWidth = 60;
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.TabIndex = 12;
             this.dtDMNTN.TabStop = false;
             this.dtDMNTN.Tag = "True";
-            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDMNTN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVENGINENO
             // 
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.SVC02
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.ForceLengthLimit = false;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1162,7 +1162,7 @@ namespace QUADEDOR.SVC02
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车辆型号";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.ForceLengthLimit = false;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1191,7 +1191,7 @@ namespace QUADEDOR.SVC02
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.ForceLengthLimit = false;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1220,7 +1220,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.LabelWidth = 60;
             this.nudcNMILE.LanguageColumn = "NMILE";
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.Tag = "True";
             this.nudcNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // gb3
             // 
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.ForceLengthLimit = false;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1304,7 +1304,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.ForceLengthLimit = false;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1333,7 +1333,7 @@ namespace QUADEDOR.SVC02
             this.txtVRPRPROXYNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRPRPROXYNO.ControlLabel = "委托书编号";
             this.txtVRPRPROXYNO.DisplayOnly = false;
-            this.txtVRPRPROXYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVRPRPROXYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRPRPROXYNO.ErroCode = 0;
             this.txtVRPRPROXYNO.ForceLengthLimit = false;
             this.txtVRPRPROXYNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1362,7 +1362,7 @@ namespace QUADEDOR.SVC02
             this.txtCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCur.ControlLabel = "userLabel1";
             this.txtCur.DisplayOnly = false;
-            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCur.ErroCode = 0;
             this.txtCur.ForceLengthLimit = false;
             this.txtCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1394,7 +1394,7 @@ namespace QUADEDOR.SVC02
             this.cobVSTATUSMain.ControlLabel = "单据状态";
             this.cobVSTATUSMain.DisplayOnly = false;
             this.cobVSTATUSMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.cobVSTATUSMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUSMain.ErroCode = 0;
             this.cobVSTATUSMain.LabelWidth = 70;
             this.cobVSTATUSMain.LanguageColumn = "VSTATUS";
@@ -1420,7 +1420,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.ControlLabel = "标准类型1";
             this.cobVStdType.DisplayOnly = false;
             this.cobVStdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVStdType.ErroCode = 0;
             this.cobVStdType.LabelWidth = 60;
             this.cobVStdType.LanguageColumn = "VStdType";
@@ -1443,7 +1443,7 @@ namespace QUADEDOR.SVC02
             this.txtVInnerpdt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInnerpdt.ControlLabel = "车辆状态描述1";
             this.txtVInnerpdt.DisplayOnly = false;
-            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVInnerpdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInnerpdt.ErroCode = 0;
             this.txtVInnerpdt.ForceLengthLimit = false;
             this.txtVInnerpdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1472,7 +1472,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.cobMntnClass.ControlLabel = "保养类别1";
             this.cobMntnClass.DisplayOnly = false;
-            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.ForceLengthLimit = false;
             this.cobMntnClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1501,7 +1501,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.ForceLengthLimit = false;
             this.cobSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1530,7 +1530,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.cobNVEHICLECLASS.ControlLabel = "车辆用途1";
             this.cobNVEHICLECLASS.DisplayOnly = false;
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.ForceLengthLimit = false;
             this.cobNVEHICLECLASS.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1559,7 +1559,7 @@ namespace QUADEDOR.SVC02
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.ForceLengthLimit = false;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1589,7 +1589,7 @@ namespace QUADEDOR.SVC02
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.ForceLengthLimit = false;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1620,7 +1620,7 @@ namespace QUADEDOR.SVC02
             this.txtVehcleTypeClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehcleTypeClass.ControlLabel = "车辆类别1";
             this.txtVehcleTypeClass.DisplayOnly = false;
-            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehcleTypeClass.ErroCode = 0;
             this.txtVehcleTypeClass.ForceLengthLimit = false;
             this.txtVehcleTypeClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1651,7 +1651,7 @@ namespace QUADEDOR.SVC02
             this.txtVElecTagState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVElecTagState.ControlLabel = "电子标签状态1";
             this.txtVElecTagState.DisplayOnly = false;
-            this.txtVElecTagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVElecTagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVElecTagState.ErroCode = 0;
             this.txtVElecTagState.ForceLengthLimit = false;
             this.txtVElecTagState.LabelForeColor = System.Drawing.SystemColors.ControlText;

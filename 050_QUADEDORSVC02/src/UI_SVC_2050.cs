@@ -193,11 +193,11 @@ namespace QUADEDOR.SVC02
                     // leaves it editable.
                     if (cobNVEHICLECLASS.ControlValueDecimal == 0)
                     {
-                        cobNVEHICLECLASS.EditMode = ControlEditMode.Lock;
+                        cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        cobNVEHICLECLASS.EditMode = ControlEditMode.Edit;
+                        cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
                     }
                     txtCumID.ControlValue = ByVVehicle.NCustomerId;
                     txtVCSTMNAME.ControlValue = ByVVehicle.VCustomername;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC02
                     // value follows the id, name and code layout used by the quick-select values
                     // in this form.
                     cobSvcArea.Clear();
-                    cobSvcArea.EditMode = ControlEditMode.Lock;
+                    cobSvcArea.EditMode = ControlEditMode.NoEdit;
                     cobSvcArea.ControlValue = new string[] { "", "0", "" };
                 }
                 // The child grid is given an empty list whenever the VIN reaches full length, so
@@ -295,11 +295,11 @@ namespace QUADEDOR.SVC02
             // in txtVin_TextChange.
             if (cobNVEHICLECLASS.ControlValueDecimal == 0)
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.Edit;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.Lock;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.NoEdit;
             }
             //客户ID
             txtCumID.ControlValue = "";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC02
 
             // This screen is view only: the header is locked and the child grid is made read-only
             // after the single application is loaded by its id.
-            this.gpbMaintain.ChangeEditMode(ControlEditMode.Lock);
+            this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             DoQueryByID();
             this.dgvChildMaintain.ReadOnly = true;
         }
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC02
                 // stays locked. A record being created is left as it is.
                 if (cobVSTATUSMain.ControlValueString != "00")
                 {
-                    this.gpbMaintain.ChangeEditMode(ControlEditMode.Lock); 
+                    this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit); 
                     return;
                 }
                 // Editable records get back the edit modes held in memory, not the modes set in
@@ -945,7 +945,7 @@ namespace QUADEDOR.SVC02
                 // The start date is cut to the beginning of its day and the end date to the end of
                 // its day, so a search from one day to the same day covers the whole day.
                 DateTime BeginDate = GlobalClass.TruncDateTime(dtBgeinDate.ControlValueDateTime, DateTimeType.BeginTime);
-                DateTime EndDate = GlobalClass.TruncDateTime(dtEndDate.ControlValueDateTime, DateTimeType.End);
+                DateTime EndDate = GlobalClass.TruncDateTime(dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
                 string VBillno = txtBillNo.ControlValueString;
                 string State = cobState.ControlValueString;
                 try

@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC02
             this.txtVMANoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANoQ.ControlLabel = "通知单号1";
             this.txtVMANoQ.DisplayOnly = false;
-            this.txtVMANoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVMANoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMANoQ.ErroCode = 0;
             this.txtVMANoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANoQ.LabelWidth = 60;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 60;
             this.cobVFinishStateQ.LanguageColumn = "VFinishStateName";
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishStateQ.Name = "cobVFinishStateQ";
             this.cobVFinishStateQ.Size = new System.Drawing.Size(192, 27);
             this.cobVFinishStateQ.TabIndex = 2;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDepartmentCodeQ
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCodeQ.ControlLabel = "发布部门1";
             this.cobDepartmentCodeQ.DisplayOnly = false;
             this.cobDepartmentCodeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDepartmentCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDepartmentCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDepartmentCodeQ.ErroCode = 0;
             this.cobDepartmentCodeQ.LabelWidth = 60;
             this.cobDepartmentCodeQ.LanguageColumn = "DepartmentName";
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCodeQ.SelectedIndex = -1;
             this.cobDepartmentCodeQ.Size = new System.Drawing.Size(192, 27);
             this.cobDepartmentCodeQ.TabIndex = 3;
-            this.cobDepartmentCodeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDepartmentCodeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPublisherQ
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC02
             this.txtPublisherQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPublisherQ.ControlLabel = "发布人1";
             this.txtPublisherQ.DisplayOnly = false;
-            this.txtPublisherQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtPublisherQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPublisherQ.ErroCode = 0;
             this.txtPublisherQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPublisherQ.LabelWidth = 60;
@@ -402,7 +402,7 @@ namespace QUADEDOR.SVC02
             this.chkQIsVin.ControlDataCol = "";
             this.chkQIsVin.ControlLabel = "是否对应Vin1";
             this.chkQIsVin.DisplayOnly = false;
-            this.chkQIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkQIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkQIsVin.ErroCode = 0;
             this.chkQIsVin.LabelLeft = false;
             this.chkQIsVin.LabelWidth = 100;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC02
             this.chkQIsVin.Name = "chkQIsVin";
             this.chkQIsVin.Size = new System.Drawing.Size(120, 27);
             this.chkQIsVin.TabIndex = 7;
-            this.chkQIsVin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkQIsVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVinQ
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC02
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "Vin码";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQ.LabelWidth = 60;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmt.ControlDataCol = "IsManaAmt";
             this.cbcIsManaAmt.ControlLabel = "不包含管理费1";
             this.cbcIsManaAmt.DisplayOnly = false;
-            this.cbcIsManaAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbcIsManaAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcIsManaAmt.ErroCode = 0;
             this.cbcIsManaAmt.LabelLeft = false;
             this.cbcIsManaAmt.LabelWidth = 100;
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmt.Name = "cbcIsManaAmt";
             this.cbcIsManaAmt.Size = new System.Drawing.Size(120, 27);
             this.cbcIsManaAmt.TabIndex = 50;
-            this.cbcIsManaAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcIsManaAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC02
             this.numNCoolantQty.ControlLabel = "冷却液型号";
             this.numNCoolantQty.DecimalPlaces = 2;
             this.numNCoolantQty.DisplayOnly = false;
-            this.numNCoolantQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNCoolantQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCoolantQty.ErroCode = 0;
             this.numNCoolantQty.LabelWidth = 70;
             this.numNCoolantQty.LanguageColumn = "NCoolantQty";
@@ -535,7 +535,7 @@ namespace QUADEDOR.SVC02
             this.numNCoolantQty.TabIndex = 40;
             this.numNCoolantQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCoolantQty.ThousandSeparator = false;
-            this.numNCoolantQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCoolantQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudNManhourAmt
             // 
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC02
             this.nudNManhourAmt.ControlLabel = "工时费1";
             this.nudNManhourAmt.DecimalPlaces = 2;
             this.nudNManhourAmt.DisplayOnly = false;
-            this.nudNManhourAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudNManhourAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNManhourAmt.ErroCode = 0;
             this.nudNManhourAmt.LabelWidth = 100;
             this.nudNManhourAmt.LanguageColumn = "NManhourAmt";
@@ -568,7 +568,7 @@ namespace QUADEDOR.SVC02
             this.nudNManhourAmt.TabIndex = 47;
             this.nudNManhourAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNManhourAmt.ThousandSeparator = false;
-            this.nudNManhourAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.nudNManhourAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVEngOilType
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngOilType.ControlDataCol = "VEngOilType|VEngOilName";
             this.qsVEngOilType.ControlLabel = "机油类型1";
             this.qsVEngOilType.DisplayOnly = false;
-            this.qsVEngOilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVEngOilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVEngOilType.ErroCode = 0;
             this.qsVEngOilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVEngOilType.IsShowError = true;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngOilType.Size = new System.Drawing.Size(261, 27);
             this.qsVEngOilType.SubordinateLength = 95;
             this.qsVEngOilType.TabIndex = 46;
-            this.qsVEngOilType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVEngOilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVDieselFilType
             // 
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC02
             this.qsVDieselFilType.ControlDataCol = "VDieselFilType|VDieselFilName";
             this.qsVDieselFilType.ControlLabel = "柴滤零件号1";
             this.qsVDieselFilType.DisplayOnly = false;
-            this.qsVDieselFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVDieselFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVDieselFilType.ErroCode = 0;
             this.qsVDieselFilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDieselFilType.IsShowError = true;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SVC02
             this.qsVDieselFilType.Size = new System.Drawing.Size(261, 27);
             this.qsVDieselFilType.SubordinateLength = 95;
             this.qsVDieselFilType.TabIndex = 45;
-            this.qsVDieselFilType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVDieselFilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNDieselFilQty
             // 
@@ -633,7 +633,7 @@ namespace QUADEDOR.SVC02
             this.numNDieselFilQty.ControlLabel = "柴滤用量1";
             this.numNDieselFilQty.DecimalPlaces = 2;
             this.numNDieselFilQty.DisplayOnly = false;
-            this.numNDieselFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNDieselFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNDieselFilQty.ErroCode = 0;
             this.numNDieselFilQty.LabelWidth = 80;
             this.numNDieselFilQty.LanguageColumn = "NDieselFilQty";
@@ -655,7 +655,7 @@ namespace QUADEDOR.SVC02
             this.numNDieselFilQty.TabIndex = 44;
             this.numNDieselFilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDieselFilQty.ThousandSeparator = false;
-            this.numNDieselFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDieselFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVOilFilType
             // 
@@ -666,7 +666,7 @@ namespace QUADEDOR.SVC02
             this.qsVOilFilType.ControlDataCol = "VOilFilType|VOilFilName";
             this.qsVOilFilType.ControlLabel = "机滤零件号1";
             this.qsVOilFilType.DisplayOnly = false;
-            this.qsVOilFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVOilFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVOilFilType.ErroCode = 0;
             this.qsVOilFilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOilFilType.IsShowError = true;
@@ -682,7 +682,7 @@ namespace QUADEDOR.SVC02
             this.qsVOilFilType.Size = new System.Drawing.Size(261, 27);
             this.qsVOilFilType.SubordinateLength = 95;
             this.qsVOilFilType.TabIndex = 43;
-            this.qsVOilFilType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVOilFilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNOilFilQty
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.SVC02
             this.numNOilFilQty.ControlLabel = "机滤用量1";
             this.numNOilFilQty.DecimalPlaces = 2;
             this.numNOilFilQty.DisplayOnly = false;
-            this.numNOilFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNOilFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNOilFilQty.ErroCode = 0;
             this.numNOilFilQty.LabelWidth = 80;
             this.numNOilFilQty.LanguageColumn = "NOilFilQty";
@@ -715,7 +715,7 @@ namespace QUADEDOR.SVC02
             this.numNOilFilQty.TabIndex = 42;
             this.numNOilFilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOilFilQty.ThousandSeparator = false;
-            this.numNOilFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNOilFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVCoolantType
             // 
@@ -726,7 +726,7 @@ namespace QUADEDOR.SVC02
             this.qsVCoolantType.ControlDataCol = "VCoolantType|VCoolantName";
             this.qsVCoolantType.ControlLabel = "冷却液型号1";
             this.qsVCoolantType.DisplayOnly = false;
-            this.qsVCoolantType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVCoolantType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVCoolantType.ErroCode = 0;
             this.qsVCoolantType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCoolantType.IsShowError = true;
@@ -742,7 +742,7 @@ namespace QUADEDOR.SVC02
             this.qsVCoolantType.Size = new System.Drawing.Size(261, 27);
             this.qsVCoolantType.SubordinateLength = 95;
             this.qsVCoolantType.TabIndex = 41;
-            this.qsVCoolantType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVCoolantType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNEngOilQty
             // 
@@ -753,7 +753,7 @@ namespace QUADEDOR.SVC02
             this.numNEngOilQty.ControlLabel = "机油用量1";
             this.numNEngOilQty.DecimalPlaces = 2;
             this.numNEngOilQty.DisplayOnly = false;
-            this.numNEngOilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNEngOilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNEngOilQty.ErroCode = 0;
             this.numNEngOilQty.LabelWidth = 80;
             this.numNEngOilQty.LanguageColumn = "NEngOilQty";
@@ -775,7 +775,7 @@ namespace QUADEDOR.SVC02
             this.numNEngOilQty.TabIndex = 39;
             this.numNEngOilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNEngOilQty.ThousandSeparator = false;
-            this.numNEngOilQty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNEngOilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobDepartmentCode
             // 
@@ -789,7 +789,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCode.ControlLabel = "发布部门1";
             this.cobDepartmentCode.DisplayOnly = false;
             this.cobDepartmentCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDepartmentCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDepartmentCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDepartmentCode.ErroCode = 0;
             this.cobDepartmentCode.LabelWidth = 80;
             this.cobDepartmentCode.LanguageColumn = "DepartmentName";
@@ -801,7 +801,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCode.SelectedIndex = -1;
             this.cobDepartmentCode.Size = new System.Drawing.Size(213, 27);
             this.cobDepartmentCode.TabIndex = 5;
-            this.cobDepartmentCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDepartmentCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMANo
             // 
@@ -839,7 +839,7 @@ namespace QUADEDOR.SVC02
             this.chkIsVin.ControlDataCol = "IsVin";
             this.chkIsVin.ControlLabel = "是否对应Vin1";
             this.chkIsVin.DisplayOnly = false;
-            this.chkIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkIsVin.ErroCode = 0;
             this.chkIsVin.LabelLeft = false;
             this.chkIsVin.LabelWidth = 100;
@@ -850,7 +850,7 @@ namespace QUADEDOR.SVC02
             this.chkIsVin.Name = "chkIsVin";
             this.chkIsVin.Size = new System.Drawing.Size(120, 27);
             this.chkIsVin.TabIndex = 13;
-            this.chkIsVin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkIsVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkIsVin.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkIsVin_CheckedChanged);
             // 
             // txtPublisher
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC02
             this.txtPublisher.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPublisher.ControlLabel = "发布人1";
             this.txtPublisher.DisplayOnly = false;
-            this.txtPublisher.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtPublisher.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPublisher.ErroCode = 0;
             this.txtPublisher.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPublisher.LabelWidth = 60;
@@ -892,7 +892,7 @@ namespace QUADEDOR.SVC02
             this.cobVType.ControlLabel = "通知类型1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 60;
             this.cobVType.LanguageColumn = "VType";
@@ -904,7 +904,7 @@ namespace QUADEDOR.SVC02
             this.cobVType.SelectedIndex = -1;
             this.cobVType.Size = new System.Drawing.Size(192, 27);
             this.cobVType.TabIndex = 15;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cobVType_ComboxSelectChange);
             // 
             // cobSvcArea
@@ -919,7 +919,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 60;
             this.cobSvcArea.LanguageColumn = "VSvcAreaName";
@@ -931,7 +931,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(192, 27);
             this.cobSvcArea.TabIndex = 16;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDProdStart
             // 
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdStart.ControlDataCol = "DProdStart";
             this.dtcDProdStart.ControlLabel = "生产日期1";
             this.dtcDProdStart.DisplayOnly = false;
-            this.dtcDProdStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDProdStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDProdStart.ErroCode = 0;
             this.dtcDProdStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProdStart.LabelWidth = 60;
@@ -954,7 +954,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdStart.ShowUpDown = false;
             this.dtcDProdStart.Size = new System.Drawing.Size(192, 27);
             this.dtcDProdStart.TabIndex = 17;
-            this.dtcDProdStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDProdStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDProdEnd
             // 
@@ -964,7 +964,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdEnd.ControlDataCol = "DProdEnd";
             this.dtcDProdEnd.ControlLabel = "- ";
             this.dtcDProdEnd.DisplayOnly = false;
-            this.dtcDProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDProdEnd.ErroCode = 0;
             this.dtcDProdEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProdEnd.LabelWidth = 20;
@@ -977,7 +977,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdEnd.ShowUpDown = false;
             this.dtcDProdEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDProdEnd.TabIndex = 18;
-            this.dtcDProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleEnd
             // 
@@ -987,7 +987,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleEnd.ControlDataCol = "DSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "- ";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleEnd.LabelWidth = 20;
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleEnd.ShowUpDown = false;
             this.dtcDSaleEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDSaleEnd.TabIndex = 20;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSaleStart
             // 
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleStart.ControlDataCol = "DSaleStart";
             this.dtcDSaleStart.ControlLabel = "销售日期1";
             this.dtcDSaleStart.DisplayOnly = false;
-            this.dtcDSaleStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDSaleStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSaleStart.ErroCode = 0;
             this.dtcDSaleStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleStart.LabelWidth = 60;
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleStart.ShowUpDown = false;
             this.dtcDSaleStart.Size = new System.Drawing.Size(192, 27);
             this.dtcDSaleStart.TabIndex = 19;
-            this.dtcDSaleStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDActEnd
             // 
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActEnd.ControlDataCol = "DActEnd";
             this.dtcDActEnd.ControlLabel = "- ";
             this.dtcDActEnd.DisplayOnly = false;
-            this.dtcDActEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDActEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDActEnd.ErroCode = 0;
             this.dtcDActEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDActEnd.LabelWidth = 20;
@@ -1046,7 +1046,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActEnd.ShowUpDown = false;
             this.dtcDActEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDActEnd.TabIndex = 22;
-            this.dtcDActEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDActEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDActStart
             // 
@@ -1056,7 +1056,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActStart.ControlDataCol = "DActStart";
             this.dtcDActStart.ControlLabel = "活动日期1";
             this.dtcDActStart.DisplayOnly = false;
-            this.dtcDActStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDActStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDActStart.ErroCode = 0;
             this.dtcDActStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDActStart.LabelWidth = 60;
@@ -1069,7 +1069,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActStart.ShowUpDown = false;
             this.dtcDActStart.Size = new System.Drawing.Size(192, 27);
             this.dtcDActStart.TabIndex = 21;
-            this.dtcDActStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDActStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNPlatForm
             // 
@@ -1080,7 +1080,7 @@ namespace QUADEDOR.SVC02
             this.qsNPlatForm.ControlDataCol = "NPlatForm|VPlatFormName|VPlatFormCode";
             this.qsNPlatForm.ControlLabel = "发动机平台1";
             this.qsNPlatForm.DisplayOnly = false;
-            this.qsNPlatForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNPlatForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNPlatForm.ErroCode = 0;
             this.qsNPlatForm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPlatForm.IsShowError = true;
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.SVC02
             this.qsNPlatForm.Size = new System.Drawing.Size(311, 27);
             this.qsNPlatForm.SubordinateLength = 125;
             this.qsNPlatForm.TabIndex = 23;
-            this.qsNPlatForm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPlatForm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVEngineType
             // 
@@ -1107,7 +1107,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngineType.ControlDataCol = "VEngineType|VEngineType";
             this.qsVEngineType.ControlLabel = "发动机型号1";
             this.qsVEngineType.DisplayOnly = false;
-            this.qsVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVEngineType.ErroCode = 0;
             this.qsVEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVEngineType.IsShowError = true;
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngineType.Size = new System.Drawing.Size(311, 27);
             this.qsVEngineType.SubordinateLength = 125;
             this.qsVEngineType.TabIndex = 24;
-            this.qsVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkIsExecRange
             // 
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.SVC02
             this.chkIsExecRange.ControlDataCol = "IsExecRange";
             this.chkIsExecRange.ControlLabel = "是否限定执行范围1";
             this.chkIsExecRange.DisplayOnly = false;
-            this.chkIsExecRange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkIsExecRange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkIsExecRange.ErroCode = 0;
             this.chkIsExecRange.LabelLeft = false;
             this.chkIsExecRange.LabelWidth = 120;
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SVC02
             this.chkIsExecRange.Name = "chkIsExecRange";
             this.chkIsExecRange.Size = new System.Drawing.Size(137, 27);
             this.chkIsExecRange.TabIndex = 25;
-            this.chkIsExecRange.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkIsExecRange.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkIsExecRange.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkIsExecRange_CheckedChanged);
             // 
             // cobVFinishState
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishState.Size = new System.Drawing.Size(192, 27);
             this.cobVFinishState.TabIndex = 26;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbxSP
             // 
@@ -1319,7 +1319,7 @@ namespace QUADEDOR.SVC02
             this.nudID.ControlLabel = "ID";
             this.nudID.DecimalPlaces = 2;
             this.nudID.DisplayOnly = false;
-            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudID.ErroCode = 0;
             this.nudID.LabelWidth = 10;
             this.nudID.LanguageColumn = "";
@@ -1341,7 +1341,7 @@ namespace QUADEDOR.SVC02
             this.nudID.TabIndex = 28;
             this.nudID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudID.ThousandSeparator = false;
-            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudID.Visible = false;
             this.nudID.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.nudID_NumericUpdownValuechanged);
             // 
@@ -1354,7 +1354,7 @@ namespace QUADEDOR.SVC02
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "通知名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 60;
@@ -1381,7 +1381,7 @@ namespace QUADEDOR.SVC02
             this.nudNMax.ControlLabel = "活动次数";
             this.nudNMax.DecimalPlaces = 0;
             this.nudNMax.DisplayOnly = false;
-            this.nudNMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudNMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNMax.ErroCode = 0;
             this.nudNMax.LabelWidth = 60;
             this.nudNMax.LanguageColumn = "NMax";
@@ -1403,7 +1403,7 @@ namespace QUADEDOR.SVC02
             this.nudNMax.TabIndex = 30;
             this.nudNMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNMax.ThousandSeparator = false;
-            this.nudNMax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudNMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chk1
             // 
@@ -1434,7 +1434,7 @@ namespace QUADEDOR.SVC02
             this.nudNCO.ControlLabel = "NCO";
             this.nudNCO.DecimalPlaces = 2;
             this.nudNCO.DisplayOnly = false;
-            this.nudNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNCO.ErroCode = 0;
             this.nudNCO.LabelWidth = 10;
             this.nudNCO.LanguageColumn = "";
@@ -1456,7 +1456,7 @@ namespace QUADEDOR.SVC02
             this.nudNCO.TabIndex = 31;
             this.nudNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNCO.ThousandSeparator = false;
-            this.nudNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudNCO.Visible = false;
             // 
             // nudNOprtor
@@ -1468,7 +1468,7 @@ namespace QUADEDOR.SVC02
             this.nudNOprtor.ControlLabel = "NOprtor";
             this.nudNOprtor.DecimalPlaces = 2;
             this.nudNOprtor.DisplayOnly = false;
-            this.nudNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudNOprtor.ErroCode = 0;
             this.nudNOprtor.LabelWidth = 10;
             this.nudNOprtor.LanguageColumn = "";
@@ -1490,7 +1490,7 @@ namespace QUADEDOR.SVC02
             this.nudNOprtor.TabIndex = 32;
             this.nudNOprtor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNOprtor.ThousandSeparator = false;
-            this.nudNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudNOprtor.Visible = false;
             // 
             // dtcPublisherDate
@@ -1501,7 +1501,7 @@ namespace QUADEDOR.SVC02
             this.dtcPublisherDate.ControlDataCol = "PublisherDate";
             this.dtcPublisherDate.ControlLabel = "";
             this.dtcPublisherDate.DisplayOnly = false;
-            this.dtcPublisherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcPublisherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcPublisherDate.ErroCode = 0;
             this.dtcPublisherDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcPublisherDate.LabelWidth = 20;
@@ -1514,7 +1514,7 @@ namespace QUADEDOR.SVC02
             this.dtcPublisherDate.ShowUpDown = false;
             this.dtcPublisherDate.Size = new System.Drawing.Size(78, 27);
             this.dtcPublisherDate.TabIndex = 33;
-            this.dtcPublisherDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcPublisherDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcPublisherDate.Visible = false;
             // 
             // qsNAdt
@@ -1543,7 +1543,7 @@ namespace QUADEDOR.SVC02
             this.qsNAdt.SubordinateLength = 105;
             this.qsNAdt.TabIndex = 34;
             this.qsNAdt.TabStop = false;
-            this.qsNAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDAdt
             // 
@@ -1567,7 +1567,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.Size = new System.Drawing.Size(192, 27);
             this.dtcDAdt.TabIndex = 35;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAdtRemark
             // 
@@ -1578,7 +1578,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 80;
@@ -1636,7 +1636,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmtQ.ControlDataCol = "IsManaAmt";
             this.cbcIsManaAmtQ.ControlLabel = "不包含管理费1";
             this.cbcIsManaAmtQ.DisplayOnly = false;
-            this.cbcIsManaAmtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbcIsManaAmtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcIsManaAmtQ.ErroCode = 0;
             this.cbcIsManaAmtQ.LabelLeft = false;
             this.cbcIsManaAmtQ.LabelWidth = 100;
@@ -1647,7 +1647,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmtQ.Name = "cbcIsManaAmtQ";
             this.cbcIsManaAmtQ.Size = new System.Drawing.Size(120, 27);
             this.cbcIsManaAmtQ.TabIndex = 51;
-            this.cbcIsManaAmtQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcIsManaAmtQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_2061
             // 

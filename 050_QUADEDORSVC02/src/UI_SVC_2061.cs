@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Query;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.I;
@@ -1282,7 +1281,7 @@ namespace QUADEDOR.SVC02
             // locked, because the lines saved with it depend on the type.
             if (nudID.ControlValueDecimal == 0)
             {
-                this.cobVType.EditMode = ControlEditMode.Add;
+                this.cobVType.EditMode = ControlEditMode.NewEdit;
                 return;
             }
             this.cobVType.EditMode = ControlEditMode.UnEdit;

@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Global.UserConfig;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.EntityBuilder.ClientEntity;
-using SOLRIFEN.UI.DictionaryManager;
-using SOLRIFEN.UI.LanguageManager;
-using QUADEDOR.DataSourceManager.SYS03;
-using SOLRIFEN.UI.IDataSource;
-using SOLRIFEN.UI.DataSource;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.SVC03;
@@ -54,7 +47,7 @@ namespace QUADEDOR.SVC02
         {
             CommonButtons = new[]
                                 {
-                                    ToolButton.New,
+                                    ToolButton.Add,
                                     ToolButton.Save,
                                     ToolButton.Reset,
                                     ToolButton.Delete,
@@ -406,7 +399,7 @@ namespace QUADEDOR.SVC02
             this.txtVVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinQ.ControlLabel = "发动机序列号1";
             this.txtVVinQ.DisplayOnly = false;
-            this.txtVVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinQ.ErroCode = 0;
             this.txtVVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinQ.LabelWidth = 100;
@@ -433,7 +426,7 @@ namespace QUADEDOR.SVC02
             this.txtVMANo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANo.ControlLabel = "通知单号1";
             this.txtVMANo.DisplayOnly = false;
-            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMANo.ErroCode = 0;
             this.txtVMANo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANo.LabelWidth = 100;
@@ -461,7 +454,7 @@ namespace QUADEDOR.SVC02
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "发动机序列号1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -487,7 +480,7 @@ namespace QUADEDOR.SVC02
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = false;
             this.chkVStop.LabelWidth = 100;
@@ -508,7 +501,7 @@ namespace QUADEDOR.SVC02
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停业日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -522,7 +515,7 @@ namespace QUADEDOR.SVC02
             this.dtcDStop.Size = new System.Drawing.Size(314, 27);
             this.dtcDStop.TabIndex = 5;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -533,7 +526,7 @@ namespace QUADEDOR.SVC02
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停业用人1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -561,7 +554,7 @@ namespace QUADEDOR.SVC02
             this.nudID.ControlLabel = "ID";
             this.nudID.DecimalPlaces = 2;
             this.nudID.DisplayOnly = false;
-            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudID.ErroCode = 0;
             this.nudID.LabelWidth = 20;
             this.nudID.LanguageColumn = "";
@@ -583,7 +576,7 @@ namespace QUADEDOR.SVC02
             this.nudID.TabIndex = 7;
             this.nudID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudID.ThousandSeparator = false;
-            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudID.Visible = false;
             // 
             // nudNMainID
@@ -595,7 +588,7 @@ namespace QUADEDOR.SVC02
             this.nudNMainID.ControlLabel = "";
             this.nudNMainID.DecimalPlaces = 2;
             this.nudNMainID.DisplayOnly = false;
-            this.nudNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNMainID.ErroCode = 0;
             this.nudNMainID.LabelWidth = 20;
             this.nudNMainID.LanguageColumn = "";
@@ -617,7 +610,7 @@ namespace QUADEDOR.SVC02
             this.nudNMainID.TabIndex = 8;
             this.nudNMainID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNMainID.ThousandSeparator = false;
-            this.nudNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudNMainID.Visible = false;
             // 
             // UI_SVC_2061_1

@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC02
             this.nudNMainID.TabIndex = 14;
             this.nudNMainID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNMainID.ThousandSeparator = false;
-            this.nudNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudNMainID.Visible = false;
             // 
             // nudID
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC02
             this.nudID.TabIndex = 13;
             this.nudID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudID.ThousandSeparator = false;
-            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudID.Visible = false;
             // 
             // qsNStop
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC02
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停业用人1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC02
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停业日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC02
             this.dtcDStop.Size = new System.Drawing.Size(314, 27);
             this.dtcDStop.TabIndex = 11;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVStop
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC02
             this.txtVMANo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANo.ControlLabel = "通知单号1";
             this.txtVMANo.DisplayOnly = false;
-            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMANo.ErroCode = 0;
             this.txtVMANo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANo.LabelWidth = 100;

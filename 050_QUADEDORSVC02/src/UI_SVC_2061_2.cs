@@ -36,14 +36,14 @@ namespace QUADEDOR.SVC02
         {
             CommonButtons = new ToolButton[] 
             {
-                ToolButton.buttonSave,     
-                ToolButton.buttonDelete,
+                ToolButton.Save,     
+                ToolButton.Delete,
                 ToolButton.buttonModifyLog,
-                ToolButton.buttonCancel,
+                ToolButton.Cancel,
                 ToolButton.buttonRefresh,
-                ToolButton.buttonClose,
-                ToolButton.buttonAdd,
-                ToolButton.buttonQuery
+                ToolButton.Close,
+                ToolButton.Add,
+                ToolButton.Refresh
             };
             SelfDefineButtons = new string[][] 
             {
@@ -57,10 +57,10 @@ namespace QUADEDOR.SVC02
             ToolButton currentButton = (ToolButton)itemIndex;
             switch (currentButton)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     issucceed = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     issucceed = DoDelete();
                     break;
                 case ToolButton.buttonModifyLog:

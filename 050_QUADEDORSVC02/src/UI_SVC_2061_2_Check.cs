@@ -4,9 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using DMS.Control;
-using DMS.Business;
-using DMS.Business.Cache;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;

@@ -82,25 +82,25 @@ namespace QUADEDOR.SVC02
         protected override void SetToolButton()
         {
             //使基类中操作无效
-            ChangeToolStripButtonVisible(ToolButton.New, false);
+            ChangeToolStripButtonVisible(ToolButton.Add, false);
             ChangeToolStripButtonVisible(ToolButton.Modify, false);
             ChangeToolStripButtonVisible(ToolButton.Delete, false);
             ChangeToolStripButtonVisible(ToolButton.Leave, false);
-            ChangeToolStripButtonVisible(ToolButton.Exit, false);
+            ChangeToolStripButtonVisible(ToolButton.Close, false);
             ChangeToolStripButtonVisible(ToolButton.Save, false);
             ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
             //操作本身需要的
             ChangeToolStripButtonVisible(ToolButton.Browse, true);
-            ChangeToolStripButtonVisible(ToolButton.Export, true);
+            ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
 
             // Modify, Exit and Leave were already hidden above; hiding them again has no further
             // effect.
             ChangeToolStripButtonVisible(ToolButton.Modify, false);
             ChangeToolStripButtonVisible(ToolButton.PrintView, false);
-            ChangeToolStripButtonVisible(ToolButton.Exit, false);
+            ChangeToolStripButtonVisible(ToolButton.Close, false);
             ChangeToolStripButtonVisible(ToolButton.Leave, false);
-            ChangeToolStripButtonVisible(ToolButton.Find, false);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, false);
 
             ChangeToolStripButtonVisible("commit", false);
             ChangeToolStripButtonVisible("CancelCommit", false);
@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC02
                 ChangeToolStripButtonVisible("CorrEngineNO", true);
                 ChangeToolStripButtonVisible("CorrExecRange", true);
                 ChangeToolStripButtonVisible("File", true);
-                this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC02
                 if (result == true)
                 {
                     MessageBoxHelper.MessageBoxOK("31928");
-                    this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                    this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
             }
         }

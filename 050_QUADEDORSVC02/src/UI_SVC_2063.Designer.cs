@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmtQ.ControlDataCol = "IsManaAmt";
             this.cbcIsManaAmtQ.ControlLabel = "不包含管理费1";
             this.cbcIsManaAmtQ.DisplayOnly = false;
-            this.cbcIsManaAmtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cbcIsManaAmtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbcIsManaAmtQ.ErroCode = 0;
             this.cbcIsManaAmtQ.LabelLeft = false;
             this.cbcIsManaAmtQ.LabelWidth = 100;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC02
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "Vin码";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQ.LabelWidth = 60;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC02
             this.chkQIsVin.ControlDataCol = "";
             this.chkQIsVin.ControlLabel = "是否对应Vin1";
             this.chkQIsVin.DisplayOnly = false;
-            this.chkQIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.chkQIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkQIsVin.ErroCode = 0;
             this.chkQIsVin.LabelLeft = false;
             this.chkQIsVin.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC02
             this.txtPublisherQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPublisherQ.ControlLabel = "发布人1";
             this.txtPublisherQ.DisplayOnly = false;
-            this.txtPublisherQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtPublisherQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPublisherQ.ErroCode = 0;
             this.txtPublisherQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPublisherQ.LabelWidth = 60;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCodeQ.ControlLabel = "发布部门1";
             this.cobDepartmentCodeQ.DisplayOnly = false;
             this.cobDepartmentCodeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDepartmentCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cobDepartmentCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDepartmentCodeQ.ErroCode = 0;
             this.cobDepartmentCodeQ.LabelWidth = 60;
             this.cobDepartmentCodeQ.LanguageColumn = "DepartmentName";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 60;
             this.cobVFinishStateQ.LanguageColumn = "VFinishStateName";
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC02
             this.txtVMANoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANoQ.ControlLabel = "通知单号1";
             this.txtVMANoQ.DisplayOnly = false;
-            this.txtVMANoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVMANoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMANoQ.ErroCode = 0;
             this.txtVMANoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANoQ.LabelWidth = 60;

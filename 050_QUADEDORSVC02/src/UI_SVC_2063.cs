@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.FormPattern;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I;
@@ -35,7 +34,7 @@ namespace QUADEDOR.SVC02
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{ 
-            ToolButton.Retrieve,ToolButton.Delete,ToolButton.Add,ToolButton.Exit
+            ToolButton.Refresh,ToolButton.Delete,ToolButton.Add,ToolButton.Close
             };
         }
 

@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC02
             this.txtVMANo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANo.ControlLabel = "通知单号1";
             this.txtVMANo.DisplayOnly = false;
-            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMANo.ErroCode = 0;
             this.txtVMANo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANo.LabelWidth = 60;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 60;
             this.cobVFinishState.LanguageColumn = "VFinishStateName";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCode.ControlLabel = "发布部门1";
             this.cobDepartmentCode.DisplayOnly = false;
             this.cobDepartmentCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDepartmentCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDepartmentCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDepartmentCode.ErroCode = 0;
             this.cobDepartmentCode.LabelWidth = 80;
             this.cobDepartmentCode.LanguageColumn = "DepartmentName";
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC02
             this.dtcPublisherDate.ControlDataCol = "PublisherDate";
             this.dtcPublisherDate.ControlLabel = "";
             this.dtcPublisherDate.DisplayOnly = false;
-            this.dtcPublisherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcPublisherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcPublisherDate.ErroCode = 0;
             this.dtcPublisherDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcPublisherDate.LabelWidth = 20;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC02
             this.nudID.ControlLabel = "ID";
             this.nudID.DecimalPlaces = 2;
             this.nudID.DisplayOnly = false;
-            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudID.ErroCode = 0;
             this.nudID.LabelWidth = 10;
             this.nudID.LanguageColumn = "";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC02
             this.nudNMax.ControlLabel = "活动次数";
             this.nudNMax.DecimalPlaces = 0;
             this.nudNMax.DisplayOnly = false;
-            this.nudNMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudNMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNMax.ErroCode = 0;
             this.nudNMax.LabelWidth = 60;
             this.nudNMax.LanguageColumn = "NMax";
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC02
             this.nudNCO.ControlLabel = "NCO";
             this.nudNCO.DecimalPlaces = 2;
             this.nudNCO.DisplayOnly = false;
-            this.nudNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNCO.ErroCode = 0;
             this.nudNCO.LabelWidth = 10;
             this.nudNCO.LanguageColumn = "";
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC02
             this.nudNOprtor.ControlLabel = "NOprtor";
             this.nudNOprtor.DecimalPlaces = 2;
             this.nudNOprtor.DisplayOnly = false;
-            this.nudNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNOprtor.ErroCode = 0;
             this.nudNOprtor.LabelWidth = 10;
             this.nudNOprtor.LanguageColumn = "";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC02
             this.chkIsExecRange.ControlDataCol = "IsExecRange";
             this.chkIsExecRange.ControlLabel = "是否限定执行范围1";
             this.chkIsExecRange.DisplayOnly = false;
-            this.chkIsExecRange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkIsExecRange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkIsExecRange.ErroCode = 0;
             this.chkIsExecRange.LabelLeft = false;
             this.chkIsExecRange.LabelWidth = 120;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC02
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "通知名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 60;
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngineType.ControlDataCol = "VEngineType|VEngineType";
             this.qsVEngineType.ControlLabel = "发动机型号1";
             this.qsVEngineType.DisplayOnly = false;
-            this.qsVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVEngineType.ErroCode = 0;
             this.qsVEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVEngineType.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC02
             this.txtPublisher.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPublisher.ControlLabel = "发布人1";
             this.txtPublisher.DisplayOnly = false;
-            this.txtPublisher.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtPublisher.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPublisher.ErroCode = 0;
             this.txtPublisher.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPublisher.LabelWidth = 60;
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC02
             this.qsNPlatForm.ControlDataCol = "NPlatForm|VPlatFormName|VPlatFormCode";
             this.qsNPlatForm.ControlLabel = "发动机平台1";
             this.qsNPlatForm.DisplayOnly = false;
-            this.qsNPlatForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPlatForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPlatForm.ErroCode = 0;
             this.qsNPlatForm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPlatForm.IsShowError = true;
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC02
             this.cobVType.ControlLabel = "通知类型1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 60;
             this.cobVType.LanguageColumn = "VType";
@@ -561,7 +561,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActEnd.ControlDataCol = "DActEnd";
             this.dtcDActEnd.ControlLabel = "- ";
             this.dtcDActEnd.DisplayOnly = false;
-            this.dtcDActEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDActEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDActEnd.ErroCode = 0;
             this.dtcDActEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDActEnd.LabelWidth = 20;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 60;
             this.cobSvcArea.LanguageColumn = "VSvcAreaName";
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActStart.ControlDataCol = "DActStart";
             this.dtcDActStart.ControlLabel = "活动日期1";
             this.dtcDActStart.DisplayOnly = false;
-            this.dtcDActStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDActStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDActStart.ErroCode = 0;
             this.dtcDActStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDActStart.LabelWidth = 60;
@@ -633,7 +633,7 @@ namespace QUADEDOR.SVC02
             this.chkIsVin.ControlDataCol = "IsVin";
             this.chkIsVin.ControlLabel = "是否对应Vin1";
             this.chkIsVin.DisplayOnly = false;
-            this.chkIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkIsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkIsVin.ErroCode = 0;
             this.chkIsVin.LabelLeft = false;
             this.chkIsVin.LabelWidth = 100;
@@ -654,7 +654,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleEnd.ControlDataCol = "DSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "- ";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleEnd.LabelWidth = 20;
@@ -677,7 +677,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdStart.ControlDataCol = "DProdStart";
             this.dtcDProdStart.ControlLabel = "生产日期1";
             this.dtcDProdStart.DisplayOnly = false;
-            this.dtcDProdStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDProdStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDProdStart.ErroCode = 0;
             this.dtcDProdStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProdStart.LabelWidth = 60;
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleStart.ControlDataCol = "DSaleStart";
             this.dtcDSaleStart.ControlLabel = "销售日期1";
             this.dtcDSaleStart.DisplayOnly = false;
-            this.dtcDSaleStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDSaleStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleStart.ErroCode = 0;
             this.dtcDSaleStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleStart.LabelWidth = 60;
@@ -723,7 +723,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdEnd.ControlDataCol = "DProdEnd";
             this.dtcDProdEnd.ControlLabel = "- ";
             this.dtcDProdEnd.DisplayOnly = false;
-            this.dtcDProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDProdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDProdEnd.ErroCode = 0;
             this.dtcDProdEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProdEnd.LabelWidth = 20;
@@ -747,7 +747,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 80;
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 60;
@@ -798,7 +798,7 @@ namespace QUADEDOR.SVC02
             this.qsNAdt.ControlDataCol = "NAdt|VAdtName|VAdtCode";
             this.qsNAdt.ControlLabel = "审核员1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -952,7 +952,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmt.ControlDataCol = "IsManaAmt";
             this.cbcIsManaAmt.ControlLabel = "不包含管理费1";
             this.cbcIsManaAmt.DisplayOnly = false;
-            this.cbcIsManaAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcIsManaAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcIsManaAmt.ErroCode = 0;
             this.cbcIsManaAmt.LabelLeft = false;
             this.cbcIsManaAmt.LabelWidth = 100;
@@ -992,7 +992,7 @@ namespace QUADEDOR.SVC02
             this.numNCoolantQty.ControlLabel = "冷却液型号";
             this.numNCoolantQty.DecimalPlaces = 2;
             this.numNCoolantQty.DisplayOnly = false;
-            this.numNCoolantQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCoolantQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCoolantQty.ErroCode = 0;
             this.numNCoolantQty.LabelWidth = 70;
             this.numNCoolantQty.LanguageColumn = "NCoolantQty";
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC02
             this.nudNManhourAmt.ControlLabel = "工时费1";
             this.nudNManhourAmt.DecimalPlaces = 2;
             this.nudNManhourAmt.DisplayOnly = false;
-            this.nudNManhourAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudNManhourAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNManhourAmt.ErroCode = 0;
             this.nudNManhourAmt.LabelWidth = 100;
             this.nudNManhourAmt.LanguageColumn = "NManhourAmt";
@@ -1058,7 +1058,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngOilType.ControlDataCol = "VEngOilType|VEngOilName";
             this.qsVEngOilType.ControlLabel = "机油类型1";
             this.qsVEngOilType.DisplayOnly = false;
-            this.qsVEngOilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVEngOilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVEngOilType.ErroCode = 0;
             this.qsVEngOilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVEngOilType.IsShowError = true;
@@ -1085,7 +1085,7 @@ namespace QUADEDOR.SVC02
             this.qsVDieselFilType.ControlDataCol = "VDieselFilType|VDieselFilName";
             this.qsVDieselFilType.ControlLabel = "柴滤零件号1";
             this.qsVDieselFilType.DisplayOnly = false;
-            this.qsVDieselFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVDieselFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDieselFilType.ErroCode = 0;
             this.qsVDieselFilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDieselFilType.IsShowError = true;
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.SVC02
             this.numNDieselFilQty.ControlLabel = "柴滤用量1";
             this.numNDieselFilQty.DecimalPlaces = 2;
             this.numNDieselFilQty.DisplayOnly = false;
-            this.numNDieselFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNDieselFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDieselFilQty.ErroCode = 0;
             this.numNDieselFilQty.LabelWidth = 80;
             this.numNDieselFilQty.LanguageColumn = "NDieselFilQty";
@@ -1145,7 +1145,7 @@ namespace QUADEDOR.SVC02
             this.qsVOilFilType.ControlDataCol = "VOilFilType|VOilFilName";
             this.qsVOilFilType.ControlLabel = "机滤零件号1";
             this.qsVOilFilType.DisplayOnly = false;
-            this.qsVOilFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVOilFilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVOilFilType.ErroCode = 0;
             this.qsVOilFilType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOilFilType.IsShowError = true;
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.SVC02
             this.numNOilFilQty.ControlLabel = "机滤用量1";
             this.numNOilFilQty.DecimalPlaces = 2;
             this.numNOilFilQty.DisplayOnly = false;
-            this.numNOilFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOilFilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOilFilQty.ErroCode = 0;
             this.numNOilFilQty.LabelWidth = 80;
             this.numNOilFilQty.LanguageColumn = "NOilFilQty";
@@ -1205,7 +1205,7 @@ namespace QUADEDOR.SVC02
             this.qsVCoolantType.ControlDataCol = "VCoolantType|VCoolantName";
             this.qsVCoolantType.ControlLabel = "冷却液型号1";
             this.qsVCoolantType.DisplayOnly = false;
-            this.qsVCoolantType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVCoolantType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCoolantType.ErroCode = 0;
             this.qsVCoolantType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCoolantType.IsShowError = true;
@@ -1232,7 +1232,7 @@ namespace QUADEDOR.SVC02
             this.numNEngOilQty.ControlLabel = "机油用量1";
             this.numNEngOilQty.DecimalPlaces = 2;
             this.numNEngOilQty.DisplayOnly = false;
-            this.numNEngOilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNEngOilQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNEngOilQty.ErroCode = 0;
             this.numNEngOilQty.LabelWidth = 80;
             this.numNEngOilQty.LanguageColumn = "NEngOilQty";

@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsOutChargeID.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qsOutChargeID_UserBeforeDoubleClick);
 			// The service area cannot be picked by hand. It is filled from the VIN's dealer
 			// lookup.
-			this.cobSvcArea.EditMode = ControlEditMode.Disable;
+			this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
 			this.cobSvcArea.BindingSource("24634", new string[]
 			{
 				this.loginkey.LanguageCode,
@@ -767,8 +767,8 @@ namespace QUADEDOR.SVC02.BRADALOR
 				base.ChangeToolStripButtonVisible("StatusLog", false);
 				base.ChangeToolStripButtonVisible("HistoryRecord", false);
 				base.ChangeToolStripButtonVisible(ToolButton.Browse, true);
-				base.ChangeToolStripButtonVisible(ToolButton.Retrieve, true);
-				base.ChangeToolStripButtonVisible(ToolButton.Exit, true);
+				base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+				base.ChangeToolStripButtonVisible(ToolButton.Close, true);
 				base.ShowWorkFlowBar = false;
 				return;
 			}
@@ -782,8 +782,8 @@ namespace QUADEDOR.SVC02.BRADALOR
 				base.ChangeToolStripButtonVisible("printMntn", true);
 				base.ChangeToolStripButtonVisible("StatusLog", true);
 				base.ChangeToolStripButtonVisible("HistoryRecord", true);
-				base.ChangeToolStripButtonVisible(ToolButton.Retrieve, false);
-				base.ChangeToolStripButtonVisible(ToolButton.Exit, false);
+				base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+				base.ChangeToolStripButtonVisible(ToolButton.Close, false);
 				base.ShowWorkFlowBar = true;
 				return;
 			}
@@ -949,10 +949,10 @@ namespace QUADEDOR.SVC02.BRADALOR
 			// while the bill is new or in state "00".
 			if (isFirstService && this.vinInfo != null && this.vinInfo.DSaleForSvc == GlobalClass.GetStopDateInit() && (string.IsNullOrEmpty(singleDC.VFinishState) || singleDC.VFinishState == "00"))
 			{
-				this.dtDSALE.EditMode = ControlEditMode.Add;
+				this.dtDSALE.EditMode = ControlEditMode.NewEdit;
 				return;
 			}
-			this.dtDSALE.EditMode = ControlEditMode.Disable;
+			this.dtDSALE.EditMode = ControlEditMode.NoEdit;
 		}
 
 		protected virtual bool SetClmRateStd()
@@ -1334,7 +1334,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsnmanufacturer.ControlDataCol = "nmanufacturer|vmanufacturertext|vmanufacturertext";
 			this.qsnmanufacturer.ControlLabel = "整车厂家1";
 			this.qsnmanufacturer.DisplayOnly = false;
-			this.qsnmanufacturer.EditMode = ControlEditMode.Disable;
+			this.qsnmanufacturer.EditMode = ControlEditMode.NoEdit;
 			this.qsnmanufacturer.ErroCode = 0;
 			this.qsnmanufacturer.ImeMode = ImeMode.Disable;
 			this.qsnmanufacturer.IsShowError = true;
@@ -1359,7 +1359,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsnVehicleClass.ControlDataCol = "NVEHICLECLASS|VVehicleClass|VVehicleClassName";
 			this.qsnVehicleClass.ControlLabel = "应用领域1";
 			this.qsnVehicleClass.DisplayOnly = false;
-			this.qsnVehicleClass.EditMode = ControlEditMode.Disable;
+			this.qsnVehicleClass.EditMode = ControlEditMode.NoEdit;
 			this.qsnVehicleClass.ErroCode = 0;
 			this.qsnVehicleClass.ImeMode = ImeMode.Disable;
 			this.qsnVehicleClass.IsShowError = true;
@@ -1384,7 +1384,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsNEmission.ControlDataCol = "NEmission|VEmissionText|VEmissionText";
 			this.qsNEmission.ControlLabel = "排量1";
 			this.qsNEmission.DisplayOnly = false;
-			this.qsNEmission.EditMode = ControlEditMode.Disable;
+			this.qsNEmission.EditMode = ControlEditMode.NoEdit;
 			this.qsNEmission.ErroCode = 0;
 			this.qsNEmission.ImeMode = ImeMode.Disable;
 			this.qsNEmission.IsShowError = true;
@@ -1409,7 +1409,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsNTechnology.ControlDataCol = "NTechnology|VTechnologyText|VTechnologyText";
 			this.qsNTechnology.ControlLabel = "技术路线1";
 			this.qsNTechnology.DisplayOnly = false;
-			this.qsNTechnology.EditMode = ControlEditMode.Disable;
+			this.qsNTechnology.EditMode = ControlEditMode.NoEdit;
 			this.qsNTechnology.ErroCode = 0;
 			this.qsNTechnology.ImeMode = ImeMode.Disable;
 			this.qsNTechnology.IsShowError = true;
@@ -1434,7 +1434,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtVAssignVehicleNo.ControlImeMode = ImeMode.Hangul;
 			this.txtVAssignVehicleNo.ControlLabel = "配车号1";
 			this.txtVAssignVehicleNo.DisplayOnly = false;
-			this.txtVAssignVehicleNo.EditMode = ControlEditMode.Disable;
+			this.txtVAssignVehicleNo.EditMode = ControlEditMode.NoEdit;
 			this.txtVAssignVehicleNo.ErroCode = 0;
 			this.txtVAssignVehicleNo.LabelForeColor = SystemColors.ControlText;
 			this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -1459,7 +1459,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtVLinkMan.ControlImeMode = ImeMode.Hangul;
 			this.txtVLinkMan.ControlLabel = "客户联系人1";
 			this.txtVLinkMan.DisplayOnly = false;
-			this.txtVLinkMan.EditMode = ControlEditMode.Add;
+			this.txtVLinkMan.EditMode = ControlEditMode.NewEdit;
 			this.txtVLinkMan.ErroCode = 0;
 			this.txtVLinkMan.LabelForeColor = SystemColors.ControlText;
 			this.txtVLinkMan.LabelWidth = 60;
@@ -1483,7 +1483,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtVSendpsn.ControlImeMode = ImeMode.Hangul;
 			this.txtVSendpsn.ControlLabel = "送修人1";
 			this.txtVSendpsn.DisplayOnly = false;
-			this.txtVSendpsn.EditMode = ControlEditMode.Add;
+			this.txtVSendpsn.EditMode = ControlEditMode.NewEdit;
 			this.txtVSendpsn.ErroCode = 0;
 			this.txtVSendpsn.LabelForeColor = SystemColors.ControlText;
 			this.txtVSendpsn.LabelWidth = 60;
@@ -1507,7 +1507,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtVSendTel.ControlImeMode = ImeMode.Hangul;
 			this.txtVSendTel.ControlLabel = "送修人电话1";
 			this.txtVSendTel.DisplayOnly = false;
-			this.txtVSendTel.EditMode = ControlEditMode.Add;
+			this.txtVSendTel.EditMode = ControlEditMode.NewEdit;
 			this.txtVSendTel.ErroCode = 0;
 			this.txtVSendTel.LabelForeColor = SystemColors.ControlText;
 			this.txtVSendTel.LabelWidth = 60;
@@ -1531,7 +1531,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtSendMobile.ControlImeMode = ImeMode.Hangul;
 			this.txtSendMobile.ControlLabel = "送修人移动电话1";
 			this.txtSendMobile.DisplayOnly = false;
-			this.txtSendMobile.EditMode = ControlEditMode.Add;
+			this.txtSendMobile.EditMode = ControlEditMode.NewEdit;
 			this.txtSendMobile.ErroCode = 0;
 			this.txtSendMobile.LabelForeColor = SystemColors.ControlText;
 			this.txtSendMobile.LabelWidth = 60;
@@ -1555,7 +1555,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.numManhAmt.ControlLabel = "工时费1";
 			this.numManhAmt.DecimalPlaces = 2;
 			this.numManhAmt.DisplayOnly = false;
-			this.numManhAmt.EditMode = ControlEditMode.Disable;
+			this.numManhAmt.EditMode = ControlEditMode.NoEdit;
 			this.numManhAmt.ErroCode = 0;
 			this.numManhAmt.LabelWidth = 60;
 			this.numManhAmt.LanguageColumn = "nmanhamt";
@@ -1582,7 +1582,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.numManhAmt.TabStop = false;
 			this.numManhAmt.TextAlign = HorizontalAlignment.Right;
 			this.numManhAmt.ThousandSeparator = false;
-			this.numManhAmt.validType = ValidType.Money;
+			this.numManhAmt.validType = ValidType.NumberValidate;
 			this.txtBillNoEnd.ButtonLanguageColumn = "";
 			this.txtBillNoEnd.ButtonLanguageTable = "";
 			this.txtBillNoEnd.CharacterCase = CharacterCasing.Upper;
@@ -1590,7 +1590,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtBillNoEnd.ControlImeMode = ImeMode.Hangul;
 			this.txtBillNoEnd.ControlLabel = "--";
 			this.txtBillNoEnd.DisplayOnly = false;
-			this.txtBillNoEnd.EditMode = ControlEditMode.Add;
+			this.txtBillNoEnd.EditMode = ControlEditMode.NewEdit;
 			this.txtBillNoEnd.ErroCode = 0;
 			this.txtBillNoEnd.LabelForeColor = SystemColors.ControlText;
 			this.txtBillNoEnd.LabelWidth = 20;
@@ -1617,7 +1617,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.cobMntnType.ControlLabel = "保养类别1";
 			this.cobMntnType.DisplayOnly = false;
 			this.cobMntnType.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobMntnType.EditMode = ControlEditMode.Add;
+			this.cobMntnType.EditMode = ControlEditMode.NewEdit;
 			this.cobMntnType.ErroCode = 0;
 			this.cobMntnType.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)134);
 			this.cobMntnType.LabelWidth = 100;
@@ -1640,7 +1640,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtEngNo.ControlImeMode = ImeMode.Hangul;
 			this.txtEngNo.ControlLabel = "发动机号1";
 			this.txtEngNo.DisplayOnly = false;
-			this.txtEngNo.EditMode = ControlEditMode.Add;
+			this.txtEngNo.EditMode = ControlEditMode.NewEdit;
 			this.txtEngNo.ErroCode = 0;
 			this.txtEngNo.LabelForeColor = SystemColors.ControlText;
 			this.txtEngNo.LabelWidth = 100;
@@ -1664,7 +1664,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsSpeMntnBillNo.ControlDataCol = "VSpeMntnAppBillNo|VSpeMntnAppBillNo|VSpeMntnAppBillNo";
 			this.qsSpeMntnBillNo.ControlLabel = "特殊保养申请单号1";
 			this.qsSpeMntnBillNo.DisplayOnly = false;
-			this.qsSpeMntnBillNo.EditMode = ControlEditMode.Modify;
+			this.qsSpeMntnBillNo.EditMode = ControlEditMode.AnyEdit;
 			this.qsSpeMntnBillNo.ErroCode = 0;
 			this.qsSpeMntnBillNo.ImeMode = ImeMode.Disable;
 			this.qsSpeMntnBillNo.IsShowError = true;
@@ -1689,7 +1689,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.numClmRate.ControlLabel = "索赔费率1";
 			this.numClmRate.DecimalPlaces = 2;
 			this.numClmRate.DisplayOnly = false;
-			this.numClmRate.EditMode = ControlEditMode.Add;
+			this.numClmRate.EditMode = ControlEditMode.NewEdit;
 			this.numClmRate.ErroCode = 0;
 			this.numClmRate.LabelWidth = 100;
 			this.numClmRate.LanguageColumn = "";
@@ -1715,7 +1715,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.numClmRate.TabIndex = 133;
 			this.numClmRate.TextAlign = HorizontalAlignment.Right;
 			this.numClmRate.ThousandSeparator = false;
-			this.numClmRate.validType = ValidType.Money;
+			this.numClmRate.validType = ValidType.NumberValidate;
 			this.numClmRate.Visible = false;
 			this.numNCur.ButtonLanguageColumn = "";
 			this.numNCur.ButtonLanguageTable = "";
@@ -1724,7 +1724,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.numNCur.ControlLabel = "货币1";
 			this.numNCur.DecimalPlaces = 2;
 			this.numNCur.DisplayOnly = false;
-			this.numNCur.EditMode = ControlEditMode.Add;
+			this.numNCur.EditMode = ControlEditMode.NewEdit;
 			this.numNCur.ErroCode = 0;
 			this.numNCur.LabelWidth = 100;
 			this.numNCur.LanguageColumn = "";
@@ -1750,7 +1750,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.numNCur.TabIndex = 134;
 			this.numNCur.TextAlign = HorizontalAlignment.Right;
 			this.numNCur.ThousandSeparator = false;
-			this.numNCur.validType = ValidType.Money;
+			this.numNCur.validType = ValidType.NumberValidate;
 			this.numNCur.Visible = false;
 			this.qsOutChargeID.ButtonLanguageColumn = "";
 			this.qsOutChargeID.ButtonLanguageTable = "";
@@ -1759,7 +1759,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsOutChargeID.ControlDataCol = "NOUTCHARGEID|VOUTChARGETEXT|VOUTChARGETEXT";
 			this.qsOutChargeID.ControlLabel = "外出单号1";
 			this.qsOutChargeID.DisplayOnly = false;
-			this.qsOutChargeID.EditMode = ControlEditMode.Add;
+			this.qsOutChargeID.EditMode = ControlEditMode.NewEdit;
 			this.qsOutChargeID.Enabled = false;
 			this.qsOutChargeID.ErroCode = 0;
 			this.qsOutChargeID.ImeMode = ImeMode.Disable;
@@ -1785,7 +1785,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.txtOutCharge.ControlImeMode = ImeMode.Hangul;
 			this.txtOutCharge.ControlLabel = "外出费";
 			this.txtOutCharge.DisplayOnly = false;
-			this.txtOutCharge.EditMode = ControlEditMode.Disable;
+			this.txtOutCharge.EditMode = ControlEditMode.NoEdit;
 			this.txtOutCharge.ErroCode = 0;
 			this.txtOutCharge.LabelForeColor = SystemColors.ControlText;
 			this.txtOutCharge.LabelWidth = 70;
@@ -1810,7 +1810,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsMarkAct.ControlDataCol = "NMarkAct|VName|VMANO";
 			this.qsMarkAct.ControlLabel = "市场活动通知单1";
 			this.qsMarkAct.DisplayOnly = false;
-			this.qsMarkAct.EditMode = ControlEditMode.Add;
+			this.qsMarkAct.EditMode = ControlEditMode.NewEdit;
 			this.qsMarkAct.ErroCode = 0;
 			this.qsMarkAct.ImeMode = ImeMode.Disable;
 			this.qsMarkAct.IsShowError = true;

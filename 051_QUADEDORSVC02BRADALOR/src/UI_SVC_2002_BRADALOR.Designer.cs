@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.cobMntnType.ControlLabel = "保养类别1";
             this.cobMntnType.DisplayOnly = false;
             this.cobMntnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobMntnType.ErroCode = 0;
             this.cobMntnType.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cobMntnType.LabelWidth = 100;
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoEnd.ControlLabel = "--";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoEnd.LabelWidth = 20;
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtEngNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngNo.ControlLabel = "发动机号1";
             this.txtEngNo.DisplayOnly = false;
-            this.txtEngNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEngNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngNo.ErroCode = 0;
             this.txtEngNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngNo.LabelWidth = 100;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsMarkAct.ControlDataCol = "NMarkAct|VName|VMANO";
             this.qsMarkAct.ControlLabel = "市场活动通知单1";
             this.qsMarkAct.DisplayOnly = false;
-            this.qsMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsMarkAct.ErroCode = 0;
             this.qsMarkAct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMarkAct.IsShowError = true;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using DMS.Model;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;

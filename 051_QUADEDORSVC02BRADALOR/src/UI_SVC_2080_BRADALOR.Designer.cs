@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 1;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT
             // 
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.dtcDADT.ControlDataCol = "DADT";
             this.dtcDADT.ControlLabel = "审核日期1";
             this.dtcDADT.DisplayOnly = false;
-            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDADT.ErroCode = 0;
             this.dtcDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT.LabelWidth = 100;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.dtcDADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT.TabIndex = 2;
             this.dtcDADT.TabStop = false;
-            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNOPRT.SubordinateLength = 163;
             this.qsNOPRT.TabIndex = 3;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDLR
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNDLR.SubordinateLength = 163;
             this.qsNDLR.TabIndex = 5;
             this.qsNDLR.TabStop = false;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNADTPSN
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNADTPSN.ControlDataCol = "NADTPSN|VADTPSNNAME|VADTPSN";
             this.qsNADTPSN.ControlLabel = "审核人1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNADTPSN.SubordinateLength = 163;
             this.qsNADTPSN.TabIndex = 6;
             this.qsNADTPSN.TabStop = false;
-            this.qsNADTPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNADTPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 7;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINENO
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.rtxtAppRsn.SelectionStart = 0;
             this.rtxtAppRsn.Size = new System.Drawing.Size(610, 63);
             this.rtxtAppRsn.TabIndex = 10;
-            this.rtxtAppRsn.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.rtxtAppRsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtAdtRemark
             // 
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.rtxtAdtRemark.ControlDataCol = "VREMARK";
             this.rtxtAdtRemark.ControlLabel = "审核备注1";
             this.rtxtAdtRemark.DisplayOnly = false;
-            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtAdtRemark.ErroCode = 0;
             this.rtxtAdtRemark.ForceLengthLimit = false;
             this.rtxtAdtRemark.LabelWidth = 100;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.rtxtAdtRemark.Size = new System.Drawing.Size(610, 63);
             this.rtxtAdtRemark.TabIndex = 11;
             this.rtxtAdtRemark.TabStop = false;
-            this.rtxtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.rtxtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_2080_BRADALOR
             // 

@@ -76,15 +76,15 @@ namespace QUADEDOR.SVC02.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.buttonQuery,
-                                              ToolButton.buttonAdd,
-                                              ToolButton.buttonSave,
-                                              ToolButton.buttonDelete,
-                                              ToolButton.buttonExit,
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh,
+                                              ToolButton.Add,
+                                              ToolButton.Save,
+                                              ToolButton.Delete,
+                                              ToolButton.Close,
                                               ToolButton.buttonImportable,
-                                              ToolButton.buttonExport,
+                                              ToolButton.ExportToExcel,
                                               ToolButton.buttonMaintained,
-                                              ToolButton.buttonFind 
+                                              ToolButton.Refresh 
                                           };
         }
 
@@ -98,16 +98,16 @@ namespace QUADEDOR.SVC02.BRADALOR
             bool lResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     lResult = this.DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     lResult = this.DoDelete();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     lResult = this.DoAdd();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     lResult = this.DoQuery();
                     break;
                 // Returning true lets the base form handle the remaining buttons itself.
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             // editable again.
             if (cobVFINISHSTATE.ControlValueString == "10")
             {
-                rtxtAppRsn.EditMode = ControlEditMode.Browse;
+                rtxtAppRsn.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

@@ -66,12 +66,12 @@ namespace QUADEDOR.SVC02.BRADALOR
             // 
             // rtxtAdtRemark
             // 
-            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtAdtRemark.TabStop = true;
             // 
             // rtxtAppRsn
             // 
-            this.rtxtAppRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtAppRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtAppRsn.TabStop = false;
             // 
             // spcSTSPBottom

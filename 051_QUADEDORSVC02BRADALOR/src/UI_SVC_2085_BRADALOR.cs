@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using QUADEDOR.SVC02.CP;
 using QUADEDOR.Proxy.BRADALOR;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy;
@@ -42,11 +41,11 @@ namespace QUADEDOR.SVC02.BRADALOR
             // an empty selection, locks it to read-only.
             if (cobVFINISHSTATE.ControlValueString == "10")
             {//退回
-                rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+                rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             return dataOK;

@@ -10,6 +10,8 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
 
 namespace QUADEDOR.SVC03
 {
@@ -22,7 +24,7 @@ namespace QUADEDOR.SVC03
         /// <summary>
         /// 报表单独打印用
         /// </summary>
-        private SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub;
+        private SOLRIFEN.UI.Global.ReportPrint reporterPub;
 
         /// <summary>
         /// 构造函数

@@ -1,39 +1,16 @@
 namespace QUADEDOR.SVC03
 {
-    using DMS.EntityBP;
-    using DMS.Policies;
-    using DMS.Policies.AuthorityControl;
-    using DMS.ServiceProxy.Interface;
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.Common.Helper;
     using SOLRIFEN.UI.TemplateForms;
-    using SOLRIFEN.UI.TemplateForms.XtraGrid;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.UserControls.Extend;
-    using SOLRIFEN.UI.UserControls.GeneralGrid;
-    using SOLRIFEN.UI.WcfProxy;
-    using SOLRIFEN.UI.WinFormsUI.ControlProvider;
-    using SOLRIFEN.UI.WinFormsUI.ControlProvider.Business.BMessage;
-    using SOLRIFEN.UI.WinFormsUI.ControlProvider.Business.BProcess;
-    using K4Framework.Communication;
-    using K4Framework.Wcf;
     using System;
     using System.Drawing;
     using System.Security.Cryptography;
     using System.ServiceModel;
     using System.Windows.Forms;
     using QUADEDOR.Common;
-    using QUADEDOR.Common.BaseClass;
-    using QUADEDOR.Common.Ch35;
-    using QUADEDOR.Common.Ch57;
-    using QUADEDOR.Common.Ch63;
     using QUADEDOR.CRM01;
-    using QUADEDOR.CRM01.Data;
-    using QUADEDOR.Proxy.SVC03;
-    using QUADEDOR.SVC03.DataProcess;
-    using QUADEDOR.SVC03.UserForm;
     using QUADEDOR.SVCCommon;
-    using VehTypeConfigService;
 
 
     public partial class UI_SVC_CLM_1021 : FreeBaseForm
@@ -58,7 +35,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "nseq";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSeq.ErroCode = ((short)(0));
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 30;
@@ -87,7 +64,7 @@ namespace QUADEDOR.SVC03
             this.txtClaimFaultId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClaimFaultId.ControlLabel = "ID1";
             this.txtClaimFaultId.DisplayOnly = false;
-            this.txtClaimFaultId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtClaimFaultId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClaimFaultId.ErroCode = ((short)(0));
             this.txtClaimFaultId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClaimFaultId.LabelWidth = 20;
@@ -116,7 +93,7 @@ namespace QUADEDOR.SVC03
             this.txtNMain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNMain.ControlLabel = "nMain";
             this.txtNMain.DisplayOnly = false;
-            this.txtNMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtNMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNMain.ErroCode = ((short)(0));
             this.txtNMain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNMain.LabelWidth = 30;
@@ -145,7 +122,7 @@ namespace QUADEDOR.SVC03
             this.qsBDUTYVDR.ControlDataCol = "NBdutyVdr|VBdutyVdrName|VBdutyVdrCode";
             this.qsBDUTYVDR.ControlLabel = "二级责任厂家";
             this.qsBDUTYVDR.DisplayOnly = false;
-            this.qsBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBDUTYVDR.ErroCode = ((short)(0));
             this.qsBDUTYVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBDUTYVDR.IsShowError = true;
@@ -161,7 +138,7 @@ namespace QUADEDOR.SVC03
             this.qsBDUTYVDR.Size = new System.Drawing.Size(326, 27);
             this.qsBDUTYVDR.SubordinateLength = 140;
             this.qsBDUTYVDR.TabIndex = 114;
-            this.qsBDUTYVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBDUTYVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobRa
             // 
@@ -171,7 +148,7 @@ namespace QUADEDOR.SVC03
             this.cobRa.ControlDataCol = "vRa";
             this.cobRa.ControlLabel = "R/A标识";
             this.cobRa.DisplayOnly = false;
-            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobRa.ErroCode = ((short)(0));
             this.cobRa.LabelLeft = true;
             this.cobRa.LabelWidth = 70;
@@ -183,7 +160,7 @@ namespace QUADEDOR.SVC03
             this.cobRa.Size = new System.Drawing.Size(90, 27);
             this.cobRa.TabIndex = 5;
             this.cobRa.TabStop = false;
-            this.cobRa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobRa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDutyClass
             // 
@@ -197,7 +174,7 @@ namespace QUADEDOR.SVC03
             this.cobDutyClass.ControlLabel = "责任类别*";
             this.cobDutyClass.DisplayOnly = false;
             this.cobDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDutyClass.ErroCode = ((short)(0));
             this.cobDutyClass.LabelWidth = 80;
             this.cobDutyClass.LanguageColumn = "NDUTYCLASS";
@@ -209,7 +186,7 @@ namespace QUADEDOR.SVC03
             this.cobDutyClass.SelectedIndex = -1;
             this.cobDutyClass.Size = new System.Drawing.Size(184, 27);
             this.cobDutyClass.TabIndex = 4;
-            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcFaultStamp
             // 
@@ -219,7 +196,7 @@ namespace QUADEDOR.SVC03
             this.dtcFaultStamp.ControlDataCol = "DTstamp";
             this.dtcFaultStamp.ControlLabel = "时间戳";
             this.dtcFaultStamp.DisplayOnly = false;
-            this.dtcFaultStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcFaultStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcFaultStamp.ErroCode = ((short)(0));
             this.dtcFaultStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcFaultStamp.LabelWidth = 30;
@@ -233,7 +210,7 @@ namespace QUADEDOR.SVC03
             this.dtcFaultStamp.Size = new System.Drawing.Size(49, 27);
             this.dtcFaultStamp.TabIndex = 113;
             this.dtcFaultStamp.TabStop = false;
-            this.dtcFaultStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Age;
+            this.dtcFaultStamp.validType = SOLRIFEN.UI.UserControls.ValidType.AgeValidate;
             this.dtcFaultStamp.Visible = false;
             // 
             // qsFaultMode
@@ -245,7 +222,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultMode.ErroCode = ((short)(0));
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -262,7 +239,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.SubordinateLength = 86;
             this.qsFaultMode.TabIndex = 11;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFault
             // 
@@ -273,7 +250,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFault.ErroCode = ((short)(0));
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -290,7 +267,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.SubordinateLength = 139;
             this.qsFault.TabIndex = 10;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtDealResult
             // 
@@ -300,7 +277,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDealResult.ControlDataCol = "vDealResult";
             this.rtxtDealResult.ControlLabel = "处理结果";
             this.rtxtDealResult.DisplayOnly = false;
-            this.rtxtDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtDealResult.ErroCode = ((short)(0));
             this.rtxtDealResult.ForceLengthLimit = false;
             this.rtxtDealResult.LabelWidth = 80;
@@ -314,7 +291,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDealResult.Size = new System.Drawing.Size(328, 50);
             this.rtxtDealResult.TabIndex = 9;
             this.rtxtDealResult.TabStop = false;
-            this.rtxtDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtRsnAnalyse
             // 
@@ -324,7 +301,7 @@ namespace QUADEDOR.SVC03
             this.rtxtRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtxtRsnAnalyse.ControlLabel = "原因分析";
             this.rtxtRsnAnalyse.DisplayOnly = false;
-            this.rtxtRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtRsnAnalyse.ErroCode = ((short)(0));
             this.rtxtRsnAnalyse.ForceLengthLimit = false;
             this.rtxtRsnAnalyse.LabelWidth = 80;
@@ -338,7 +315,7 @@ namespace QUADEDOR.SVC03
             this.rtxtRsnAnalyse.Size = new System.Drawing.Size(328, 50);
             this.rtxtRsnAnalyse.TabIndex = 8;
             this.rtxtRsnAnalyse.TabStop = false;
-            this.rtxtRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtFaultDesc
             // 
@@ -348,7 +325,7 @@ namespace QUADEDOR.SVC03
             this.rtxtFaultDesc.ControlDataCol = "VFaultDesc";
             this.rtxtFaultDesc.ControlLabel = "故障描述";
             this.rtxtFaultDesc.DisplayOnly = false;
-            this.rtxtFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtFaultDesc.ErroCode = ((short)(0));
             this.rtxtFaultDesc.ForceLengthLimit = false;
             this.rtxtFaultDesc.LabelWidth = 80;
@@ -362,7 +339,7 @@ namespace QUADEDOR.SVC03
             this.rtxtFaultDesc.Size = new System.Drawing.Size(328, 50);
             this.rtxtFaultDesc.TabIndex = 7;
             this.rtxtFaultDesc.TabStop = false;
-            this.rtxtFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyVdr
             // 
@@ -373,7 +350,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任厂家";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = ((short)(0));
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -389,7 +366,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.Size = new System.Drawing.Size(326, 27);
             this.qsDutyVdr.SubordinateLength = 140;
             this.qsDutyVdr.TabIndex = 6;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // spcFaultSpa
             // 
@@ -437,7 +414,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataBinding;
+            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvMaterial.IfHideZero = false;
             this.dgvMaterial.IsShowRowNumber = true;
@@ -483,7 +460,7 @@ namespace QUADEDOR.SVC03
             this.dgvStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataBinding;
+            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvStation.HideColumnsUndefinedInDataObject = true;
             this.dgvStation.IfHideZero = false;
             this.dgvStation.IsShowRowNumber = true;
@@ -541,7 +518,7 @@ namespace QUADEDOR.SVC03
             this.lblFault.Name = "lblFault";
             this.lblFault.Size = new System.Drawing.Size(1197, 20);
             this.lblFault.TabIndex = 1;
-            this.lblFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.lblFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gpbVehicle
             // 
@@ -605,7 +582,7 @@ namespace QUADEDOR.SVC03
             this.txtVFACMONTH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFACMONTH.ControlLabel = "VFACMONTH厂家月";
             this.txtVFACMONTH.DisplayOnly = false;
-            this.txtVFACMONTH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVFACMONTH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFACMONTH.ErroCode = ((short)(0));
             this.txtVFACMONTH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFACMONTH.LabelWidth = 90;
@@ -634,7 +611,7 @@ namespace QUADEDOR.SVC03
             this.txtVMAINLOSSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMAINLOSSNAME.ControlLabel = "主损件名称";
             this.txtVMAINLOSSNAME.DisplayOnly = false;
-            this.txtVMAINLOSSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVMAINLOSSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMAINLOSSNAME.ErroCode = ((short)(0));
             this.txtVMAINLOSSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMAINLOSSNAME.LabelWidth = 90;
@@ -663,7 +640,7 @@ namespace QUADEDOR.SVC03
             this.txtVMAINLOSSCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMAINLOSSCODE.ControlLabel = "主损件代码";
             this.txtVMAINLOSSCODE.DisplayOnly = false;
-            this.txtVMAINLOSSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVMAINLOSSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMAINLOSSCODE.ErroCode = ((short)(0));
             this.txtVMAINLOSSCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMAINLOSSCODE.LabelWidth = 90;
@@ -692,7 +669,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLEUSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLEUSE.ControlLabel = "车辆用途";
             this.txtVVEHICLEUSE.DisplayOnly = false;
-            this.txtVVEHICLEUSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVVEHICLEUSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLEUSE.ErroCode = ((short)(0));
             this.txtVVEHICLEUSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLEUSE.LabelWidth = 70;
@@ -721,7 +698,7 @@ namespace QUADEDOR.SVC03
             this.txtVSALETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSALETYPE.ControlLabel = "销售车型";
             this.txtVSALETYPE.DisplayOnly = false;
-            this.txtVSALETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSALETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSALETYPE.ErroCode = ((short)(0));
             this.txtVSALETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSALETYPE.LabelWidth = 70;
@@ -750,7 +727,7 @@ namespace QUADEDOR.SVC03
             this.txtVSPEVEHICLETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPEVEHICLETYPE.ControlLabel = "特殊车辆类别";
             this.txtVSPEVEHICLETYPE.DisplayOnly = false;
-            this.txtVSPEVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSPEVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPEVEHICLETYPE.ErroCode = ((short)(0));
             this.txtVSPEVEHICLETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPEVEHICLETYPE.LabelWidth = 90;
@@ -779,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleFlag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleFlag.ControlLabel = "车辆属性";
             this.txtVVehicleFlag.DisplayOnly = false;
-            this.txtVVehicleFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVVehicleFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleFlag.ErroCode = ((short)(0));
             this.txtVVehicleFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleFlag.LabelWidth = 40;
@@ -808,7 +785,7 @@ namespace QUADEDOR.SVC03
             this.chkVEV.ControlDataCol = "VEV";
             this.chkVEV.ControlLabel = "车联网EV";
             this.chkVEV.DisplayOnly = false;
-            this.chkVEV.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.chkVEV.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVEV.ErroCode = ((short)(0));
             this.chkVEV.LabelLeft = true;
             this.chkVEV.LabelWidth = 80;
@@ -821,7 +798,7 @@ namespace QUADEDOR.SVC03
             this.chkVEV.Size = new System.Drawing.Size(100, 27);
             this.chkVEV.TabIndex = 127;
             this.chkVEV.TabStop = false;
-            this.chkVEV.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVEV.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkVEV.Visible = false;
             // 
             // txtSalType
@@ -833,7 +810,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = ((short)(0));
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 80;
@@ -863,7 +840,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcSeries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcSeries.ControlLabel = "车系ID";
             this.txtSvcSeries.DisplayOnly = false;
-            this.txtSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcSeries.ErroCode = ((short)(0));
             this.txtSvcSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcSeries.LabelWidth = 90;
@@ -892,7 +869,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrand.ControlLabel = "品牌";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrand.ErroCode = ((short)(0));
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrand.LabelWidth = 90;
@@ -920,7 +897,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleSeries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleSeries.ControlLabel = "车系";
             this.txtVehicleSeries.DisplayOnly = false;
-            this.txtVehicleSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVehicleSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicleSeries.ErroCode = ((short)(0));
             this.txtVehicleSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleSeries.LabelWidth = 90;

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -535,26 +536,26 @@ namespace QUADEDOR.SVC03
             // 编辑状态下：新建、回退均可修改
             if (this.cobVDJZT.ControlValueString == "00" || (this.TransCode == "UI_SVC_0730" && this.cobVDJZT.ControlValueString == "15"))
             {
-                this.qsNXM.EditMode = ControlEditMode.Modify;
-                this.qsNDLR.EditMode = ControlEditMode.Modify;
-                this.cobNSvcArea.EditMode = ControlEditMode.Modify;
-                this.txtVZTXMMC.EditMode = ControlEditMode.Modify;
-                this.qsNXMLB.EditMode = ControlEditMode.Modify;
-                this.cobNCLLB.EditMode = ControlEditMode.Modify;
-                this.txtVSQRPHONE.EditMode = ControlEditMode.Modify;
-                this.txtVXMWCQK.EditMode = ControlEditMode.Modify;
-                this.txtVBZXXSM.EditMode = ControlEditMode.Modify;
-                this.txtVSQRPHONE.EditMode = ControlEditMode.Modify;
+                this.qsNXM.EditMode = ControlEditMode.AnyEdit;
+                this.qsNDLR.EditMode = ControlEditMode.AnyEdit;
+                this.cobNSvcArea.EditMode = ControlEditMode.AnyEdit;
+                this.txtVZTXMMC.EditMode = ControlEditMode.AnyEdit;
+                this.qsNXMLB.EditMode = ControlEditMode.AnyEdit;
+                this.cobNCLLB.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSQRPHONE.EditMode = ControlEditMode.AnyEdit;
+                this.txtVXMWCQK.EditMode = ControlEditMode.AnyEdit;
+                this.txtVBZXXSM.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSQRPHONE.EditMode = ControlEditMode.AnyEdit;
                 // The VIN is editable and required only when VDYCLBS is 1; otherwise it is
                 // read-only and not required.
                 if (this.txtVDYCLBS.ControlValueString == "1")
                 {
-                    this.txtVVIN.EditMode = ControlEditMode.Modify;
+                    this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
                     this.txtVVIN.MustFill = true;
                 }
                 else
                 {
-                    this.txtVVIN.EditMode = ControlEditMode.ReadOnly;
+                    this.txtVVIN.EditMode = ControlEditMode.NoEdit;
                     this.txtVVIN.MustFill = false;
                 }
                 // 如果固定项目为固定，则项目金额不允许修改
@@ -562,28 +563,28 @@ namespace QUADEDOR.SVC03
                 {
                     // For a fixed item the amount is read-only, because DoSave only adds up the
                     // cost lines when VGDFYBS is 0.
-                    this.numNSQJE.EditMode = ControlEditMode.ReadOnly;
+                    this.numNSQJE.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.numNSQJE.EditMode = ControlEditMode.Modify;
+                    this.numNSQJE.EditMode = ControlEditMode.AnyEdit;
                 }
 
             }
             else
             {
-                this.qsNXM.EditMode = ControlEditMode.ReadOnly;
-                this.qsNDLR.EditMode = ControlEditMode.ReadOnly;
-                this.cobNSvcArea.EditMode = ControlEditMode.ReadOnly;
-                this.txtVZTXMMC.EditMode = ControlEditMode.ReadOnly;
-                this.qsNXMLB.EditMode = ControlEditMode.ReadOnly;
-                this.cobNCLLB.EditMode = ControlEditMode.ReadOnly;
-                this.txtVSQRPHONE.EditMode = ControlEditMode.ReadOnly;
-                this.txtVXMWCQK.EditMode = ControlEditMode.ReadOnly;
-                this.txtVBZXXSM.EditMode = ControlEditMode.ReadOnly;
-                this.txtVSQRPHONE.EditMode = ControlEditMode.ReadOnly;
-                this.txtVVIN.EditMode = ControlEditMode.ReadOnly;
-                this.numNSQJE.EditMode = ControlEditMode.ReadOnly; // 非新建或回退的单据 项目金额不允许修改
+                this.qsNXM.EditMode = ControlEditMode.NoEdit;
+                this.qsNDLR.EditMode = ControlEditMode.NoEdit;
+                this.cobNSvcArea.EditMode = ControlEditMode.NoEdit;
+                this.txtVZTXMMC.EditMode = ControlEditMode.NoEdit;
+                this.qsNXMLB.EditMode = ControlEditMode.NoEdit;
+                this.cobNCLLB.EditMode = ControlEditMode.NoEdit;
+                this.txtVSQRPHONE.EditMode = ControlEditMode.NoEdit;
+                this.txtVXMWCQK.EditMode = ControlEditMode.NoEdit;
+                this.txtVBZXXSM.EditMode = ControlEditMode.NoEdit;
+                this.txtVSQRPHONE.EditMode = ControlEditMode.NoEdit;
+                this.txtVVIN.EditMode = ControlEditMode.NoEdit;
+                this.numNSQJE.EditMode = ControlEditMode.NoEdit; // 非新建或回退的单据 项目金额不允许修改
                 // 非新建或回退的单据 项目明细不允许修改
                 this.dgvChildMaintain.Columns["NJE"].ReadOnly = true;
             }
@@ -593,35 +594,35 @@ namespace QUADEDOR.SVC03
             // field DoReturnBack and DoVdedu check for that status.
             if (this.cobVDJZT.ControlValueString == "20")
             {
-                this.txtVYSCHYY.EditMode = ControlEditMode.Modify;
+                this.txtVYSCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVYSCHYY.EditMode = ControlEditMode.ReadOnly;
+                this.txtVYSCHYY.EditMode = ControlEditMode.NoEdit;
             }
             if (this.cobVDJZT.ControlValueString == "30")
             {
-                this.txtVESCHYY.EditMode = ControlEditMode.Modify;
+                this.txtVESCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVESCHYY.EditMode = ControlEditMode.ReadOnly;
+                this.txtVESCHYY.EditMode = ControlEditMode.NoEdit;
             }
             if (this.cobVDJZT.ControlValueString == "40")
             {
-                this.txtVQRCHYY.EditMode = ControlEditMode.Modify;
+                this.txtVQRCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVQRCHYY.EditMode = ControlEditMode.ReadOnly;
+                this.txtVQRCHYY.EditMode = ControlEditMode.NoEdit;
             }
             if (this.cobVDJZT.ControlValueString == "50")
             {
-                this.txtVZSCHYY.EditMode = ControlEditMode.Modify;
+                this.txtVZSCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVZSCHYY.EditMode = ControlEditMode.ReadOnly;
+                this.txtVZSCHYY.EditMode = ControlEditMode.NoEdit;
             }
         }
         #endregion

@@ -22,7 +22,7 @@ namespace QUADEDOR.SVC03
             this.cobDutyClass.Size = new System.Drawing.Size(177, 27);
             this.cobDutyClass.TabIndex = 4;
             this.cobDutyClass.TabStop = false;
-            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcFaultStamp
             // 
@@ -30,7 +30,7 @@ namespace QUADEDOR.SVC03
             this.dtcFaultStamp.ControlDataCol = "DTstamp";
             this.dtcFaultStamp.ControlLabel = "时间戳";
             this.dtcFaultStamp.DisplayOnly = false;
-            this.dtcFaultStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcFaultStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcFaultStamp.ErroCode = 0;
             this.dtcFaultStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcFaultStamp.LabelWidth = 30;
@@ -44,7 +44,7 @@ namespace QUADEDOR.SVC03
             this.dtcFaultStamp.Size = new System.Drawing.Size(49, 27);
             this.dtcFaultStamp.TabIndex = 113;
             this.dtcFaultStamp.TabStop = false;
-            this.dtcFaultStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcFaultStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcFaultStamp.Visible = false;
             // 
             // qsFaultMode
@@ -54,7 +54,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.SubordinateLength = 86;
             this.qsFaultMode.TabIndex = 11;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsFault
             // 
@@ -80,7 +80,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.SubordinateLength = 139;
             this.qsFault.TabIndex = 10;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // rtxtDealResult
             // 
@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDealResult.ControlDataCol = "vDealResult";
             this.rtxtDealResult.ControlLabel = "处理结果";
             this.rtxtDealResult.DisplayOnly = false;
-            this.rtxtDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtDealResult.ErroCode = 0;
             this.rtxtDealResult.ForceLengthLimit = false;
             this.rtxtDealResult.LabelWidth = 80;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDealResult.Size = new System.Drawing.Size(328, 50);
             this.rtxtDealResult.TabIndex = 9;
             this.rtxtDealResult.TabStop = false;
-            this.rtxtDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.rtxtDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // rtxtRsnAnalyse
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC03
             this.rtxtRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtxtRsnAnalyse.ControlLabel = "原因分析";
             this.rtxtRsnAnalyse.DisplayOnly = false;
-            this.rtxtRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtRsnAnalyse.ErroCode = 0;
             this.rtxtRsnAnalyse.ForceLengthLimit = false;
             this.rtxtRsnAnalyse.LabelWidth = 80;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC03
             this.rtxtRsnAnalyse.Size = new System.Drawing.Size(328, 50);
             this.rtxtRsnAnalyse.TabIndex = 8;
             this.rtxtRsnAnalyse.TabStop = false;
-            this.rtxtRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.rtxtRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // rtxtFaultDesc
             // 
@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC03
             this.rtxtFaultDesc.ControlDataCol = "VFaultDesc";
             this.rtxtFaultDesc.ControlLabel = "故障描述";
             this.rtxtFaultDesc.DisplayOnly = false;
-            this.rtxtFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtFaultDesc.ErroCode = 0;
             this.rtxtFaultDesc.ForceLengthLimit = false;
             this.rtxtFaultDesc.LabelWidth = 80;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC03
             this.rtxtFaultDesc.Size = new System.Drawing.Size(328, 50);
             this.rtxtFaultDesc.TabIndex = 7;
             this.rtxtFaultDesc.TabStop = false;
-            this.rtxtFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.rtxtFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsDutyVdr
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任厂家";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.SubordinateLength = 140;
             this.qsDutyVdr.TabIndex = 6;
             this.qsDutyVdr.TabStop = false;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // spcFaultSpa
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle._25Wan;
+            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvMaterial.IfHideZero = false;
             this.dgvMaterial.IsShowRowNumber = true;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC03
             this.dgvStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle._25Wan;
+            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvStation.HideColumnsUndefinedInDataObject = true;
             this.dgvStation.IfHideZero = false;
             this.dgvStation.IsShowRowNumber = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC03
             this.lblFault.BackColor = System.Drawing.SystemColors.Control;
             this.lblFault.ControlDataCol = "";
             this.lblFault.ControlLabel = "故障信息";
-            this.lblFault.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.lblFault.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblFault.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblFault.ErroCode = 0;
             this.lblFault.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC03
             this.lblFault.Name = "lblFault";
             this.lblFault.Size = new System.Drawing.Size(1008, 20);
             this.lblFault.TabIndex = 1;
-            this.lblFault.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.lblFault.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // gpbVehicle
             // 
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrand.ControlLabel = "品牌";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrand.LabelWidth = 90;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleSeries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleSeries.ControlLabel = "车系";
             this.txtVehicleSeries.DisplayOnly = false;
-            this.txtVehicleSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVehicleSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVehicleSeries.ErroCode = 0;
             this.txtVehicleSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleSeries.LabelWidth = 90;
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC03
             this.txtSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSame.ControlLabel = "原始VIN码1";
             this.txtSame.DisplayOnly = false;
-            this.txtSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSame.ErroCode = 0;
             this.txtSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSame.LabelWidth = 80;
@@ -491,7 +491,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 90;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -504,7 +504,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.Size = new System.Drawing.Size(200, 27);
             this.cobSvcArea.TabIndex = 29;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcSale
             // 
@@ -512,7 +512,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.ControlDataCol = "DSale";
             this.dtcSale.ControlLabel = "销售日期";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcSale.LabelWidth = 90;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.Size = new System.Drawing.Size(191, 27);
             this.dtcSale.TabIndex = 28;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcProd
             // 
@@ -534,7 +534,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcProd.LabelWidth = 90;
@@ -548,7 +548,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(191, 27);
             this.dtcProd.TabIndex = 27;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtPostCode
             // 
@@ -557,7 +557,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPostCode.ControlLabel = "邮编";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPostCode.LabelWidth = 90;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSendMobile.ControlLabel = "送修人移动电话";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendMobile.LabelWidth = 90;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobile.ControlLabel = "移动电话";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 90;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC03
             this.txtSendtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSendtel.ControlLabel = "送修人电话";
             this.txtSendtel.DisplayOnly = false;
-            this.txtSendtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSendtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSendtel.ErroCode = 0;
             this.txtSendtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendtel.LabelWidth = 90;
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "固定电话";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 90;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCstmAddr.ControlLabel = "客户地址";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmAddr.LabelWidth = 90;
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC03
             this.dtcSpaSale.ControlDataCol = "DSPASALE";
             this.dtcSpaSale.ControlLabel = "备件销售日期";
             this.dtcSpaSale.DisplayOnly = false;
-            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcSpaSale.ErroCode = 0;
             this.dtcSpaSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcSpaSale.LabelWidth = 80;
@@ -732,13 +732,13 @@ namespace QUADEDOR.SVC03
             this.dtcSpaSale.Size = new System.Drawing.Size(166, 27);
             this.dtcSpaSale.TabIndex = 20;
             this.dtcSpaSale.TabStop = false;
-            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl8
             // 
             this.labelControl8.ControlDataCol = "";
             this.labelControl8.ControlLabel = "Km";
-            this.labelControl8.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.labelControl8.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl8.ErroCode = 0;
             this.labelControl8.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl8.LanguageColumn = "";
@@ -747,7 +747,7 @@ namespace QUADEDOR.SVC03
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Size = new System.Drawing.Size(32, 29);
             this.labelControl8.TabIndex = 19;
-            this.labelControl8.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.labelControl8.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numSpaMile
             // 
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.numSpaMile.ControlLabel = "备件行驶里程";
             this.numSpaMile.DecimalPlaces = 0;
             this.numSpaMile.DisplayOnly = false;
-            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numSpaMile.ErroCode = 0;
             this.numSpaMile.LabelWidth = 90;
             this.numSpaMile.LanguageColumn = "NSPAMILE";
@@ -779,7 +779,7 @@ namespace QUADEDOR.SVC03
             this.numSpaMile.TabStop = false;
             this.numSpaMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSpaMile.ThousandSeparator = false;
-            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.money;
+            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtLicense
             // 
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLicense.ControlLabel = "牌照号";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLicense.LabelWidth = 90;
@@ -814,7 +814,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGearBoxNO.ControlLabel = "变速箱号";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGearBoxNO.LabelWidth = 90;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineNO.ControlLabel = "发动机号";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNO.LabelWidth = 90;
@@ -865,7 +865,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.ControlDataCol = "DREPAIR";
             this.dtcRepair.ControlLabel = "送修日期";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcRepair.LabelWidth = 90;
@@ -879,13 +879,13 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.Size = new System.Drawing.Size(191, 27);
             this.dtcRepair.TabIndex = 12;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl7
             // 
             this.labelControl7.ControlDataCol = "";
             this.labelControl7.ControlLabel = "Km";
-            this.labelControl7.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.labelControl7.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl7.ErroCode = 0;
             this.labelControl7.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl7.LanguageColumn = "";
@@ -894,7 +894,7 @@ namespace QUADEDOR.SVC03
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Size = new System.Drawing.Size(35, 27);
             this.labelControl7.TabIndex = 9;
-            this.labelControl7.validType = SOLRIFEN.UI.UserControls.ValidType.NOTNULL;
+            this.labelControl7.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numMile
             // 
@@ -903,7 +903,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 90;
             this.numMile.LanguageColumn = "nMile";
@@ -926,7 +926,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = false;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.money;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtLinkman
             // 
@@ -935,7 +935,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkman.ControlLabel = "客户联系人";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkman.LabelWidth = 90;
@@ -962,7 +962,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCstmName.ControlLabel = "客户名称";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmName.LabelWidth = 90;

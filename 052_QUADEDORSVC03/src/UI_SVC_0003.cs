@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using TDS.Common.BaseForms;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using QUADEDOR.Proxy.SYSProxy.Service;
 namespace QUADEDOR.SVC03
 {
 	public class UI_SVC_0003 : DGMF
@@ -85,7 +83,7 @@ namespace QUADEDOR.SVC03
 			this.txtFaultLable.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtFaultLable.ControlLabel = "扫描框1";
 			this.txtFaultLable.DisplayOnly = false;
-			this.txtFaultLable.EditMode = ControlEditMode.Edit;
+			this.txtFaultLable.EditMode = ControlEditMode.AnyEdit;
 			this.txtFaultLable.ErroCode = 0;
 			this.txtFaultLable.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtFaultLable.LabelWidth = 100;
@@ -153,7 +151,7 @@ namespace QUADEDOR.SVC03
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new ToolButton[] {
-				ToolButton.New,
+				ToolButton.Add,
 				ToolButton.Print
 			};
 

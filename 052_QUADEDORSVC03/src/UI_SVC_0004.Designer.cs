@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03
             this.cbxBillTypeQ.ControlLabel = "单据类型1:";
             this.cbxBillTypeQ.DisplayOnly = false;
             this.cbxBillTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxBillTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbxBillTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxBillTypeQ.ErroCode = 0;
             this.cbxBillTypeQ.LabelWidth = 100;
             this.cbxBillTypeQ.LanguageColumn = "BillType";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC03
             this.cbxBillTypeQ.SelectedIndex = -1;
             this.cbxBillTypeQ.Size = new System.Drawing.Size(232, 27);
             this.cbxBillTypeQ.TabIndex = 1;
-            this.cbxBillTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.英文字母和数字;
+            this.cbxBillTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDOper
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.txtRuleCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRuleCode.ControlLabel = "规则代码1";
             this.txtRuleCode.DisplayOnly = false;
-            this.txtRuleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtRuleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRuleCode.ErroCode = 0;
             this.txtRuleCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRuleCode.LabelWidth = 100;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC03
             this.cbxBllType.ControlLabel = "单据类型1:";
             this.cbxBllType.DisplayOnly = false;
             this.cbxBllType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxBllType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbxBllType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxBllType.ErroCode = 0;
             this.cbxBllType.LabelWidth = 100;
             this.cbxBllType.LanguageColumn = "BllType";
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC03
             this.cbxBllType.SelectedIndex = -1;
             this.cbxBllType.Size = new System.Drawing.Size(250, 27);
             this.cbxBllType.TabIndex = 2;
-            this.cbxBllType.validType = SOLRIFEN.UI.UserControls.ValidType.英文字母和数字;
+            this.cbxBllType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOper
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOper.ControlDataCol = "DOper";
             this.dtcDOper.ControlLabel = "操作日期1";
             this.dtcDOper.DisplayOnly = false;
-            this.dtcDOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOper.ErroCode = 0;
             this.dtcDOper.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOper.LabelWidth = 100;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOper.Size = new System.Drawing.Size(232, 27);
             this.dtcDOper.TabIndex = 3;
             this.dtcDOper.TabStop = false;
-            this.dtcDOper.validType = SOLRIFEN.UI.UserControls.ValidType.年月日;
+            this.dtcDOper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbxStatus
             // 
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC03
             this.cbxStatus.ControlLabel = "单据状态1";
             this.cbxStatus.DisplayOnly = false;
             this.cbxStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbxStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxStatus.ErroCode = 0;
             this.cbxStatus.LabelWidth = 100;
             this.cbxStatus.LanguageColumn = "Status";
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC03
             this.cbxStatus.Size = new System.Drawing.Size(167, 27);
             this.cbxStatus.TabIndex = 4;
             this.cbxStatus.TabStop = false;
-            this.cbxStatus.validType = SOLRIFEN.UI.UserControls.ValidType.英文字母和数字;
+            this.cbxStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbxVStop
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC03
             this.cbxVStop.ControlDataCol = "VStop";
             this.cbxVStop.ControlLabel = "停止标识1";
             this.cbxVStop.DisplayOnly = false;
-            this.cbxVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbxVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxVStop.ErroCode = 0;
             this.cbxVStop.LabelLeft = true;
             this.cbxVStop.LabelWidth = 60;
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC03
             this.cbxVStop.Name = "cbxVStop";
             this.cbxVStop.Size = new System.Drawing.Size(80, 27);
             this.cbxVStop.TabIndex = 5;
-            this.cbxVStop.validType = SOLRIFEN.UI.UserControls.ValidType.英文字母和数字;
+            this.cbxVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSTOP
             // 
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOP.ControlDataCol = "DStop";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -396,7 +396,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 6;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.年月日;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.ControlDataCol = "NStop|StopName|StopCode";
             this.qsNStop.ControlLabel = "停用人1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.SubordinateLength = 76;
             this.qsNStop.TabIndex = 7;
             this.qsNStop.TabStop = false;
-            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.英文字母和数字;
+            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudNOper
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC03
             this.nudNOper.ControlLabel = "userLabel1";
             this.nudNOper.DecimalPlaces = 2;
             this.nudNOper.DisplayOnly = false;
-            this.nudNOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.nudNOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNOper.ErroCode = 0;
             this.nudNOper.LabelWidth = 100;
             this.nudNOper.LanguageColumn = "";
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC03
             this.nudNOper.TabIndex = 9;
             this.nudNOper.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNOper.ThousandSeparator = false;
-            this.nudNOper.validType = SOLRIFEN.UI.UserControls.ValidType.NumberAndInteger;
+            this.nudNOper.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudNOper.Visible = false;
             // 
             // nudID
@@ -461,7 +461,7 @@ namespace QUADEDOR.SVC03
             this.nudID.ControlLabel = "userLabel1";
             this.nudID.DecimalPlaces = 2;
             this.nudID.DisplayOnly = false;
-            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudID.ErroCode = 0;
             this.nudID.LabelWidth = 100;
             this.nudID.LanguageColumn = "";
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC03
             this.nudID.TabIndex = 10;
             this.nudID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudID.ThousandSeparator = false;
-            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberAndInteger;
+            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudID.Visible = false;
             // 
             // UI_SVC_0004

@@ -31,12 +31,12 @@ namespace QUADEDOR.SVC03
             {
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.QuickSave,
+                SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Filter,
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.Export,
-                SOLRIFEN.UI.Common.ToolButton.ChangeSTSPDPDisplayStyle,
-                SOLRIFEN.UI.Common.ToolButton.UnfoldOrFold
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Panel,
+                SOLRIFEN.UI.Common.ToolButton.Panel
             };
 
             // The second entry of each pair is the itemName that ToolStripItemClick(string)
@@ -55,7 +55,7 @@ namespace QUADEDOR.SVC03
                     return DoAdd();
                 case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.QuickSave:
+                case ToolButton.Save:
                     // Save always forces the status to the first row, "录入" (entered). The commit
                     // path raises it to "生效" before it calls DoSave, but the QuickSave button
                     // never keeps a committed state.
@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC03
                 default: return true;
             }
         }
-        protected override void ToolStripItemClick(string itemName)
+        protected virtual void ToolStripItemClick(string itemName)
         {
             switch (itemName)
             {

@@ -51,16 +51,16 @@ namespace QUADEDOR.SVC03
         {
             this.CommonButtons = new ToolButton[] 
 			{
-				ToolButton.tbSave,
-				ToolButton.tbRefresh,
-				ToolButton.tbExit
+				ToolButton.Save,
+				ToolButton.Refresh,
+				ToolButton.Close
 			};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.tbSave)
+            if (tb == ToolButton.Save)
             {
                 return DoSave();
             }
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC03
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;

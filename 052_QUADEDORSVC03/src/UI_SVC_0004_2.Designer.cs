@@ -78,7 +78,7 @@ namespace QUADEDOR.SVC03
             this.txtPrecision.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPrecision.ControlLabel = "参数精度1";
             this.txtPrecision.DisplayOnly = false;
-            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPrecision.ErroCode = 0;
             this.txtPrecision.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPrecision.LabelWidth = 100;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC03
             this.txtParaLength.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParaLength.ControlLabel = "参数长度";
             this.txtParaLength.DisplayOnly = false;
-            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParaLength.ErroCode = 0;
             this.txtParaLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaLength.LabelWidth = 100;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC03
             this.txtParaType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParaType.ControlLabel = "参数类型1";
             this.txtParaType.DisplayOnly = false;
-            this.txtParaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtParaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParaType.ErroCode = 0;
             this.txtParaType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaType.LabelWidth = 100;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
             this.txtParaValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParaValue.ControlLabel = "参数值1";
             this.txtParaValue.DisplayOnly = false;
-            this.txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParaValue.ErroCode = 0;
             this.txtParaValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaValue.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC03
             this.txtNodeName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNodeName.ControlLabel = "参数名称1";
             this.txtNodeName.DisplayOnly = false;
-            this.txtNodeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtNodeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNodeName.ErroCode = 0;
             this.txtNodeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNodeName.LabelWidth = 100;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03
             this.ckcParaValue.ControlDataCol = "";
             this.ckcParaValue.ControlLabel = "userLabel1";
             this.ckcParaValue.DisplayOnly = false;
-            this.ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckcParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckcParaValue.ErroCode = 0;
             this.ckcParaValue.LabelLeft = true;
             this.ckcParaValue.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03
             this.cobParaValue.ControlLabel = "userLabel1";
             this.cobParaValue.DisplayOnly = false;
             this.cobParaValue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobParaValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobParaValue.ErroCode = 0;
             this.cobParaValue.LabelWidth = 100;
             this.cobParaValue.LanguageColumn = "VPARAVALUE";

@@ -5,6 +5,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ComponentModel;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_0004_2 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
@@ -27,7 +28,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ SOLRIFEN.UI.Common.ToolButton.New,SOLRIFEN.UI.Common.ToolButton.Browse,SOLRIFEN.UI.Common.ToolButton.Quit};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Browse,SOLRIFEN.UI.Common.ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -35,7 +36,7 @@ namespace QUADEDOR.SVC03
             SOLRIFEN.UI.Common.ToolButton tbutton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (tbutton)
             { 
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     if (!DoSave())
                         return false;
                     break;
@@ -88,14 +89,14 @@ namespace QUADEDOR.SVC03
         private void ReLoad()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey>();
-            dcSPA = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(loginkey.OperatorId, "A20");
+            dcSPA = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A20");
             if (dcSPA.VRelatingOrgFlag == "1")
             {
                 dSpaHQ = dcSPA.NOrgID;
             }
             if (dSpaHQ == 0)
             {
-                dcSVC = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(loginkey.OperatorId, "A30");
+                dcSVC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A30");
                 if (dcSVC.VRelatingOrgFlag == "1")
                 {
                     dSpaHQ = dcSVC.NOrgID;

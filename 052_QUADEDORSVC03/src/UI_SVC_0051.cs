@@ -20,6 +20,13 @@ namespace QUADEDOR.SVC03
     using QUADEDOR.Proxy.DealerSVCProxy;
     using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
     using QUADEDOR.SVC01;
+    using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+    using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+    using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+    using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
     public class UI_SVC_0051 : STMM
     {
@@ -305,7 +312,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.tbAdd, ToolButton.tbDelete, ToolButton.tbCancel, ToolButton.tbSave, ToolButton.tbClose, ToolButton.tbBrowse, ToolButton.tbBrowseEx, ToolButton.tbFirst, ToolButton.tbLast };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Save, ToolButton.Close, ToolButton.Browse, ToolButton.Browse, ToolButton.FirstRecord, ToolButton.LastRecord };
             string[][] strArray = new string[2][];
             string[] textArray1 = new string[1];
             textArray1[0] = "File";
@@ -333,9 +340,9 @@ namespace QUADEDOR.SVC03
         protected void MyInit()
         {
             this.loginKey = base.GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
-            base.SelectedStyle = STMM.STStyle.BrowseEdit;
+            base.SelectedStyle = STMM.STStyle.STSP;
             base.PrimaryKey = "ID";
-            GlobalClassTDS.GetSvcBranchAndDealer(ref this.dealerInfo, ref this.branchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out this.dealerInfo, out this.branchInfo);
             this.nSvcHq = GlobalClassTDS.GetSvcHqIdByDealerId(this.dealerInfo.ID);
             this.GetEvents();
             this.BindingSource();
@@ -366,13 +373,13 @@ namespace QUADEDOR.SVC03
         {
             if (!string.IsNullOrEmpty(this.cobVFINISHSTATE.ControlValueString) && (this.cobVFINISHSTATE.ControlValueString != "00"))
             {
-                this.qsNGUARDSTD.EditMode = ControlEditMode.DisplayAndContainNoData;
-                this.txtVREMARK.EditMode = ControlEditMode.DisplayAndContainNoData;
+                this.qsNGUARDSTD.EditMode = ControlEditMode.NoEdit;
+                this.txtVREMARK.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.qsNGUARDSTD.EditMode = ControlEditMode.Edit;
-                this.txtVREMARK.EditMode = ControlEditMode.Edit;
+                this.qsNGUARDSTD.EditMode = ControlEditMode.AnyEdit;
+                this.txtVREMARK.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -385,13 +392,13 @@ namespace QUADEDOR.SVC03
             bool flag = true;
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.tbAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
 
-                case ToolButton.tbSave:
+                case ToolButton.Save:
                     return this.DoSave();
 
-                case ToolButton.tbDelete:
+                case ToolButton.Delete:
                     return this.DoDelete();
             }
             // Custom buttons are dispatched by fixed index: 0x5b File, 0x5c Picture, 0x5d
@@ -418,7 +425,7 @@ namespace QUADEDOR.SVC03
             string controlValueString = this.txtVVIN.ControlValueString;
             // Lookup runs only for a non-empty VIN on an editable field; a VIN with no match is
             // cleared so brand, series and sale date are never left stale against a different VIN.
-            if (!string.IsNullOrEmpty(controlValueString) && (this.txtVVIN.EditMode != ControlEditMode.DisplayAndContainNoData))
+            if (!string.IsNullOrEmpty(controlValueString) && (this.txtVVIN.EditMode != ControlEditMode.NoEdit))
             {
                 int tipId = 0x19b20;
                 string[] texts = new string[] { RunTimeInformation.Language, controlValueString };
@@ -664,7 +671,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "S_SVCB043C1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.Edit;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -678,7 +685,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 18;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Decimal;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDUPLOAD
@@ -687,7 +694,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = ControlEditMode.Edit;
+            this.dtcDUPLOAD.EditMode = ControlEditMode.AnyEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -700,7 +707,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUPLOAD.ShowUpDown = false;
             this.dtcDUPLOAD.Size = new System.Drawing.Size(173, 27);
             this.dtcDUPLOAD.TabIndex = 11;
-            this.dtcDUPLOAD.validType = ValidType.DateTime;
+            this.dtcDUPLOAD.validType = ValidType.DateTimeValidate;
             this.dtcDUPLOAD.Visible = false;
             // 
             // dtcDADT
@@ -709,7 +716,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT.ControlDataCol = "DADT";
             this.dtcDADT.ControlLabel = "审核日期1";
             this.dtcDADT.DisplayOnly = false;
-            this.dtcDADT.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.dtcDADT.EditMode = ControlEditMode.NoEdit;
             this.dtcDADT.ErroCode = 0;
             this.dtcDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT.LabelWidth = 100;
@@ -723,7 +730,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT.TabIndex = 16;
             this.dtcDADT.TabStop = false;
-            this.dtcDADT.validType = ValidType.DateTime;
+            this.dtcDADT.validType = ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -731,7 +738,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.dtcDOPRT.EditMode = ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -745,7 +752,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 13;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = ValidType.DateTime;
+            this.dtcDOPRT.validType = ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -753,7 +760,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = ControlEditMode.Edit;
+            this.dtcDTSTAMP.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -766,7 +773,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(137, 27);
             this.dtcDTSTAMP.TabIndex = 14;
-            this.dtcDTSTAMP.validType = ValidType.DateTime;
+            this.dtcDTSTAMP.validType = ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNADT
@@ -776,7 +783,7 @@ namespace QUADEDOR.SVC03
             this.qsNADT.ControlDataCol = "NADT|VADTNAME|VADT";
             this.qsNADT.ControlLabel = "审核员1";
             this.qsNADT.DisplayOnly = false;
-            this.qsNADT.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.qsNADT.EditMode = ControlEditMode.NoEdit;
             this.qsNADT.ErroCode = 0;
             this.qsNADT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADT.IsShowError = true;
@@ -802,7 +809,7 @@ namespace QUADEDOR.SVC03
             this.qsNGUARDSTD.ControlDataCol = "NGUARDSTD|VGUARDSTDNAME|VGUARDSTD";
             this.qsNGUARDSTD.ControlLabel = "质保标准1";
             this.qsNGUARDSTD.DisplayOnly = false;
-            this.qsNGUARDSTD.EditMode = ControlEditMode.Edit;
+            this.qsNGUARDSTD.EditMode = ControlEditMode.AnyEdit;
             this.qsNGUARDSTD.ErroCode = 0;
             this.qsNGUARDSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARDSTD.IsShowError = true;
@@ -827,7 +834,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "经销商1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.qsNDLR.EditMode = ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -853,7 +860,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.qsNOPRT.EditMode = ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -879,7 +886,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = ControlEditMode.Edit;
+            this.numNSVCHQ.EditMode = ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 100;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -893,7 +900,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabIndex = 17;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = ValidType.Decimal;
+            this.numNSVCHQ.validType = ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // numNCO
@@ -903,7 +910,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = ControlEditMode.Edit;
+            this.numNCO.EditMode = ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -917,7 +924,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 9;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = ValidType.Decimal;
+            this.numNCO.validType = ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // numNUPLOAD
@@ -927,7 +934,7 @@ namespace QUADEDOR.SVC03
             this.numNUPLOAD.ControlLabel = "提交人1";
             this.numNUPLOAD.DecimalPlaces = 2;
             this.numNUPLOAD.DisplayOnly = false;
-            this.numNUPLOAD.EditMode = ControlEditMode.Edit;
+            this.numNUPLOAD.EditMode = ControlEditMode.AnyEdit;
             this.numNUPLOAD.ErroCode = 0;
             this.numNUPLOAD.LabelWidth = 100;
             this.numNUPLOAD.LanguageColumn = "NUPLOAD";
@@ -941,7 +948,7 @@ namespace QUADEDOR.SVC03
             this.numNUPLOAD.TabIndex = 10;
             this.numNUPLOAD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUPLOAD.ThousandSeparator = false;
-            this.numNUPLOAD.validType = ValidType.Decimal;
+            this.numNUPLOAD.validType = ValidType.NumberValidate;
             this.numNUPLOAD.Visible = false;
             // 
             // txtVBILLNO
@@ -951,7 +958,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.txtVBILLNO.EditMode = ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -980,7 +987,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.cobVFINISHSTATE.EditMode = ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 60;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1001,7 +1008,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlDataCol = "VADTREMARK";
             this.txtVADTREMARK.ControlLabel = "审核备注1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.txtVADTREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.ForceLengthLimit = false;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -1023,7 +1030,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlDataCol = "VREMARK";
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = ControlEditMode.Edit;
+            this.txtVREMARK.EditMode = ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.ForceLengthLimit = false;
             this.txtVREMARK.LabelWidth = 100;
@@ -1045,7 +1052,7 @@ namespace QUADEDOR.SVC03
             this.qsNGUARDSTDQ.ControlDataCol = "NGUARDSTD|VGUARDSTDNAME|VGUARDSTD";
             this.qsNGUARDSTDQ.ControlLabel = "质保标准1";
             this.qsNGUARDSTDQ.DisplayOnly = false;
-            this.qsNGUARDSTDQ.EditMode = ControlEditMode.Edit;
+            this.qsNGUARDSTDQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNGUARDSTDQ.ErroCode = 0;
             this.qsNGUARDSTDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNGUARDSTDQ.IsShowError = true;
@@ -1070,7 +1077,7 @@ namespace QUADEDOR.SVC03
             this.qsNBRANDQ.ControlDataCol = "NBRAND|VBRANDNAME|VBRAND";
             this.qsNBRANDQ.ControlLabel = "品牌1";
             this.qsNBRANDQ.DisplayOnly = false;
-            this.qsNBRANDQ.EditMode = ControlEditMode.Edit;
+            this.qsNBRANDQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNBRANDQ.ErroCode = 0;
             this.qsNBRANDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRANDQ.IsShowError = true;
@@ -1095,7 +1102,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -1123,7 +1130,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = ControlEditMode.Edit;
+            this.cobVFINISHSTATEQ.EditMode = ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 60;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1144,7 +1151,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VVIN码";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = ControlEditMode.Edit;
+            this.txtVVINQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -1169,7 +1176,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码:1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = ControlEditMode.AddEdit;
+            this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1194,7 +1201,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.dtcDSALE.EditMode = ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 60;
@@ -1208,7 +1215,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.Size = new System.Drawing.Size(169, 27);
             this.dtcDSALE.TabIndex = 21;
             this.dtcDSALE.TabStop = false;
-            this.dtcDSALE.validType = ValidType.DateTime;
+            this.dtcDSALE.validType = ValidType.DateTimeValidate;
             // 
             // numNSVCSERIES
             // 
@@ -1217,7 +1224,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCSERIES.ControlLabel = "车系1";
             this.numNSVCSERIES.DecimalPlaces = 2;
             this.numNSVCSERIES.DisplayOnly = false;
-            this.numNSVCSERIES.EditMode = ControlEditMode.Edit;
+            this.numNSVCSERIES.EditMode = ControlEditMode.AnyEdit;
             this.numNSVCSERIES.ErroCode = 0;
             this.numNSVCSERIES.LabelWidth = 100;
             this.numNSVCSERIES.LanguageColumn = "NSVCSERIES";
@@ -1231,7 +1238,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCSERIES.TabIndex = 22;
             this.numNSVCSERIES.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCSERIES.ThousandSeparator = false;
-            this.numNSVCSERIES.validType = ValidType.Decimal;
+            this.numNSVCSERIES.validType = ValidType.NumberValidate;
             this.numNSVCSERIES.Visible = false;
             // 
             // numNBRAND
@@ -1241,7 +1248,7 @@ namespace QUADEDOR.SVC03
             this.numNBRAND.ControlLabel = "品牌1";
             this.numNBRAND.DecimalPlaces = 2;
             this.numNBRAND.DisplayOnly = false;
-            this.numNBRAND.EditMode = ControlEditMode.Edit;
+            this.numNBRAND.EditMode = ControlEditMode.AnyEdit;
             this.numNBRAND.ErroCode = 0;
             this.numNBRAND.LabelWidth = 100;
             this.numNBRAND.LanguageColumn = "NBRAND";
@@ -1255,7 +1262,7 @@ namespace QUADEDOR.SVC03
             this.numNBRAND.TabIndex = 23;
             this.numNBRAND.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBRAND.ThousandSeparator = false;
-            this.numNBRAND.validType = ValidType.Decimal;
+            this.numNBRAND.validType = ValidType.NumberValidate;
             this.numNBRAND.Visible = false;
             // 
             // txtVSVCSERIESNAME
@@ -1265,7 +1272,7 @@ namespace QUADEDOR.SVC03
             this.txtVSVCSERIESNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCSERIESNAME.ControlLabel = "车系名称1";
             this.txtVSVCSERIESNAME.DisplayOnly = false;
-            this.txtVSVCSERIESNAME.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.txtVSVCSERIESNAME.EditMode = ControlEditMode.NoEdit;
             this.txtVSVCSERIESNAME.ErroCode = 0;
             this.txtVSVCSERIESNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCSERIESNAME.LabelWidth = 100;
@@ -1291,7 +1298,7 @@ namespace QUADEDOR.SVC03
             this.txtVBRANDNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRANDNAME.ControlLabel = "品牌名称1";
             this.txtVBRANDNAME.DisplayOnly = false;
-            this.txtVBRANDNAME.EditMode = ControlEditMode.DisplayAndContainNoData;
+            this.txtVBRANDNAME.EditMode = ControlEditMode.NoEdit;
             this.txtVBRANDNAME.ErroCode = 0;
             this.txtVBRANDNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRANDNAME.LabelWidth = 100;

@@ -9,10 +9,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Common.Global;
-using SOLRIFEN.UI.DataObjects;
 using SOLRIFEN.UI.UserControls;
 using System.Collections.Generic;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -62,7 +61,7 @@ namespace QUADEDOR.SVC03
             loginKey = GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
 
             // 设置显示样式
-            this.SelectedStyle = STStyle.MasterSlave;
+            this.SelectedStyle = STStyle.STDP;
 
             // 设置主键列
             this.PrimaryKey = "ID";
@@ -102,7 +101,7 @@ namespace QUADEDOR.SVC03
 
             // Skipped in read-only mode so browsing a finished record never overwrites its stored
             // details with a fresh lookup.
-            if (!string.IsNullOrEmpty(VVIN) && txtVVIN.EditMode != ControlEditMode.ReadOnly)
+            if (!string.IsNullOrEmpty(VVIN) && txtVVIN.EditMode != ControlEditMode.NoEdit)
             {
                 int iTipId = 105248;
                 string[] ParameterValues = { QUADEDOR.Global.RunTimeInformation.Language, VVIN };
@@ -145,13 +144,13 @@ namespace QUADEDOR.SVC03
             // 是否是可维护界面
             if (this.vEditFlag == "0")
             {
-                ChangeToolStripButtonEnabled(ToolButton.New, false);
+                ChangeToolStripButtonEnabled(ToolButton.Add, false);
                 ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
                 ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 // Disabling the buttons alone would still leave the fields editable; the panel is
                 // switched to read-only as well.
-                gpbSTSPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbSTSPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
         #endregion
@@ -159,15 +158,15 @@ namespace QUADEDOR.SVC03
         #region ToolStrip Button
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.New,
+            CommonButtons = new ToolButton[]{ToolButton.Add,
                                              ToolButton.Delete,
                                              ToolButton.Cancel,
                                              ToolButton.Save,
-                                             ToolButton.ColumnPicker,
-                                             ToolButton.Save2File,
-                                             ToolButton.File2Save,
+                                             ToolButton.Panel,
+                                             ToolButton.ExportToExcel,
+                                             ToolButton.ExportToExcel,
                                              ToolButton.Print,
-                                             ToolButton.Exit};
+                                             ToolButton.Close};
         }
 
         /// <summary>
@@ -181,7 +180,7 @@ namespace QUADEDOR.SVC03
             switch ((ToolButton)itemIndex)
             {
                     // 新增
-                case ToolButton.New:
+                case ToolButton.Add:
                     result = this.DoAdd();
                     break;
                 // 保存
@@ -484,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID: s_mdab0011";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -506,7 +505,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -515,7 +514,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳:1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -528,7 +527,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(173, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimes;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDSALE
@@ -537,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -551,7 +550,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 2;
             this.dtcDSALE.TabStop = false;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimes;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVVIN
             // 
@@ -560,7 +559,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码:1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -585,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.numNSALINST.ControlLabel = "组织机构1";
             this.numNSALINST.DecimalPlaces = 2;
             this.numNSALINST.DisplayOnly = false;
-            this.numNSALINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNSALINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSALINST.ErroCode = 0;
             this.numNSALINST.LabelWidth = 100;
             this.numNSALINST.LanguageColumn = "NSALINST";
@@ -607,7 +606,7 @@ namespace QUADEDOR.SVC03
             this.numNSALINST.TabIndex = 5;
             this.numNSALINST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSALINST.ThousandSeparator = false;
-            this.numNSALINST.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSALINST.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSALINST.Visible = false;
             // 
             // numNSVCSERIES
@@ -617,7 +616,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCSERIES.ControlLabel = "车系1";
             this.numNSVCSERIES.DecimalPlaces = 2;
             this.numNSVCSERIES.DisplayOnly = false;
-            this.numNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCSERIES.ErroCode = 0;
             this.numNSVCSERIES.LabelWidth = 100;
             this.numNSVCSERIES.LanguageColumn = "NSVCSERIES";
@@ -639,7 +638,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCSERIES.TabIndex = 6;
             this.numNSVCSERIES.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCSERIES.ThousandSeparator = false;
-            this.numNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCSERIES.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCSERIES.Visible = false;
             // 
             // numNBRAND
@@ -649,7 +648,7 @@ namespace QUADEDOR.SVC03
             this.numNBRAND.ControlLabel = "品牌1";
             this.numNBRAND.DecimalPlaces = 2;
             this.numNBRAND.DisplayOnly = false;
-            this.numNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBRAND.ErroCode = 0;
             this.numNBRAND.LabelWidth = 100;
             this.numNBRAND.LanguageColumn = "NBRAND";
@@ -671,7 +670,7 @@ namespace QUADEDOR.SVC03
             this.numNBRAND.TabIndex = 7;
             this.numNBRAND.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBRAND.ThousandSeparator = false;
-            this.numNBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNBRAND.Visible = false;
             // 
             // txtVSALINSTNAME
@@ -681,7 +680,7 @@ namespace QUADEDOR.SVC03
             this.txtVSALINSTNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSALINSTNAME.ControlLabel = "组织机构名称1";
             this.txtVSALINSTNAME.DisplayOnly = false;
-            this.txtVSALINSTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSALINSTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSALINSTNAME.ErroCode = 0;
             this.txtVSALINSTNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSALINSTNAME.LabelWidth = 90;
@@ -707,7 +706,7 @@ namespace QUADEDOR.SVC03
             this.txtVSVCSERIESNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCSERIESNAME.ControlLabel = "车系名称1";
             this.txtVSVCSERIESNAME.DisplayOnly = false;
-            this.txtVSVCSERIESNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSVCSERIESNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSVCSERIESNAME.ErroCode = 0;
             this.txtVSVCSERIESNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCSERIESNAME.LabelWidth = 100;
@@ -733,7 +732,7 @@ namespace QUADEDOR.SVC03
             this.txtVBRANDNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRANDNAME.ControlLabel = "品牌名称1";
             this.txtVBRANDNAME.DisplayOnly = false;
-            this.txtVBRANDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBRANDNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRANDNAME.ErroCode = 0;
             this.txtVBRANDNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRANDNAME.LabelWidth = 100;
@@ -759,7 +758,7 @@ namespace QUADEDOR.SVC03
             this.numNMAINID.ControlLabel = "主键1";
             this.numNMAINID.DecimalPlaces = 2;
             this.numNMAINID.DisplayOnly = false;
-            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMAINID.ErroCode = 0;
             this.numNMAINID.LabelWidth = 100;
             this.numNMAINID.LanguageColumn = "NMAINID";
@@ -781,7 +780,7 @@ namespace QUADEDOR.SVC03
             this.numNMAINID.TabIndex = 11;
             this.numNMAINID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAINID.ThousandSeparator = false;
-            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMAINID.Visible = false;
             // 
             // txtVVINQ
@@ -790,7 +789,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码:1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -815,7 +814,7 @@ namespace QUADEDOR.SVC03
             this.numNDLR.ControlLabel = "经销商1";
             this.numNDLR.DecimalPlaces = 2;
             this.numNDLR.DisplayOnly = false;
-            this.numNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDLR.ErroCode = 0;
             this.numNDLR.LabelWidth = 100;
             this.numNDLR.LanguageColumn = "NDLR";
@@ -837,7 +836,7 @@ namespace QUADEDOR.SVC03
             this.numNDLR.TabIndex = 12;
             this.numNDLR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDLR.ThousandSeparator = false;
-            this.numNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDLR.Visible = false;
             // 
             // txtVDLRNAME
@@ -847,7 +846,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRNAME.ControlLabel = "零售经销商";
             this.txtVDLRNAME.DisplayOnly = false;
-            this.txtVDLRNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDLRNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRNAME.ErroCode = 0;
             this.txtVDLRNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRNAME.LabelWidth = 100;

@@ -63,17 +63,17 @@ namespace QUADEDOR.SVC03
             // 
             // qsNGUARDSTD
             // 
-            this.qsNGUARDSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNGUARDSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNGUARDSTD.TabStop = false;
             // 
             // txtVADTREMARK
             // 
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK.TabStop = true;
             // 
             // txtVREMARK
             // 
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREMARK.TabStop = false;
             // 
             // tabSTDP

@@ -113,17 +113,17 @@ namespace QUADEDOR.SVC03
             // The audit remark is editable only while the batch status is "10"; any other or empty
             // status makes it read-only.
             if (!string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString) && cobVFINISHSTATE.ControlValueString == "10")
-                this.txtVADTREMARK.EditMode = ControlEditMode.Editable;
+                this.txtVADTREMARK.EditMode = ControlEditMode.AnyEdit;
             else
-                this.txtVADTREMARK.EditMode = ControlEditMode.View;
+                this.txtVADTREMARK.EditMode = ControlEditMode.NoEdit;
         }
 
         protected override void SetToolButton()
         {
             base.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-            base.ChangeToolStripButtonEnabled(ToolButton.Export, false);
+            base.ChangeToolStripButtonEnabled(ToolButton.ExportToExcel, false);
             base.ChangeToolStripButtonEnabled(ToolButton.Print, false);
-            base.ChangeToolStripButtonEnabled(ToolButton.New, false);
+            base.ChangeToolStripButtonEnabled(ToolButton.Add, false);
         }
     }
 }

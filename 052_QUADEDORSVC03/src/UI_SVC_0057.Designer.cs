@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID: s_mdab0011";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC03
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDADT2
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT2.ControlDataCol = "DADT2";
             this.dtcDADT2.ControlLabel = "二审时间1";
             this.dtcDADT2.DisplayOnly = false;
-            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT2.ErroCode = 0;
             this.dtcDADT2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT2.LabelWidth = 100;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT2.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT2.TabIndex = 20;
             this.dtcDADT2.Tag = "False";
-            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDADT2.Visible = false;
             // 
             // dtcDAPPLY
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAPPLY.ControlDataCol = "DAPPLY";
             this.dtcDAPPLY.ControlLabel = "申请日期1";
             this.dtcDAPPLY.DisplayOnly = false;
-            this.dtcDAPPLY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDAPPLY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAPPLY.ErroCode = 0;
             this.dtcDAPPLY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAPPLY.LabelWidth = 100;
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAPPLY.TabIndex = 9;
             this.dtcDAPPLY.TabStop = false;
             this.dtcDAPPLY.Tag = "True";
-            this.dtcDAPPLY.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAPPLY.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT1
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT1.ControlDataCol = "DADT1";
             this.dtcDADT1.ControlLabel = "一审时间1";
             this.dtcDADT1.DisplayOnly = false;
-            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT1.ErroCode = 0;
             this.dtcDADT1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT1.LabelWidth = 100;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT1.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT1.TabIndex = 21;
             this.dtcDADT1.Tag = "False";
-            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDADT1.Visible = false;
             // 
             // dtcDTSTAMP
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳:1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 25;
             this.dtcDTSTAMP.Tag = "False";
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDSALE
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.TabIndex = 10;
             this.dtcDSALE.TabStop = false;
             this.dtcDSALE.Tag = "True";
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOUTINSUR
             // 
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOUTINSUR.ControlDataCol = "DOUTINSUR";
             this.dtcDOUTINSUR.ControlLabel = "出保日期1";
             this.dtcDOUTINSUR.DisplayOnly = false;
-            this.dtcDOUTINSUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDOUTINSUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOUTINSUR.ErroCode = 0;
             this.dtcDOUTINSUR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOUTINSUR.LabelWidth = 100;
@@ -429,7 +429,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOUTINSUR.TabIndex = 11;
             this.dtcDOUTINSUR.TabStop = false;
             this.dtcDOUTINSUR.Tag = "True";
-            this.dtcDOUTINSUR.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOUTINSUR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDLR
             // 
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "代理公司1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.TabIndex = 4;
             this.qsNDLR.TabStop = false;
             this.qsNDLR.Tag = "True";
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNADT2
             // 
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.numNADT2.ControlLabel = "二审人1";
             this.numNADT2.DecimalPlaces = 2;
             this.numNADT2.DisplayOnly = false;
-            this.numNADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numNADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNADT2.ErroCode = 0;
             this.numNADT2.LabelWidth = 100;
             this.numNADT2.LanguageColumn = "NADT2";
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC03
             this.numNADT2.Tag = "False";
             this.numNADT2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNADT2.ThousandSeparator = false;
-            this.numNADT2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNADT2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNADT2.Visible = false;
             // 
             // numNADT1
@@ -498,7 +498,7 @@ namespace QUADEDOR.SVC03
             this.numNADT1.ControlLabel = "一审人1";
             this.numNADT1.DecimalPlaces = 2;
             this.numNADT1.DisplayOnly = false;
-            this.numNADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numNADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNADT1.ErroCode = 0;
             this.numNADT1.LabelWidth = 100;
             this.numNADT1.LanguageColumn = "NADT1";
@@ -521,7 +521,7 @@ namespace QUADEDOR.SVC03
             this.numNADT1.Tag = "False";
             this.numNADT1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNADT1.ThousandSeparator = false;
-            this.numNADT1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNADT1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNADT1.Visible = false;
             // 
             // numNOPRT
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC03
             this.numNOPRT.ControlLabel = "申请人1";
             this.numNOPRT.DecimalPlaces = 2;
             this.numNOPRT.DisplayOnly = false;
-            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOPRT.ErroCode = 0;
             this.numNOPRT.LabelWidth = 100;
             this.numNOPRT.LanguageColumn = "NOPRT";
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC03
             this.numNOPRT.Tag = "False";
             this.numNOPRT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOPRT.ThousandSeparator = false;
-            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOPRT.Visible = false;
             // 
             // numNDELAYPERIOD
@@ -564,7 +564,7 @@ namespace QUADEDOR.SVC03
             this.numNDELAYPERIOD.ControlLabel = "延保期限1";
             this.numNDELAYPERIOD.DecimalPlaces = 0;
             this.numNDELAYPERIOD.DisplayOnly = false;
-            this.numNDELAYPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numNDELAYPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDELAYPERIOD.ErroCode = 0;
             this.numNDELAYPERIOD.LabelWidth = 100;
             this.numNDELAYPERIOD.LanguageColumn = "NDELAYPERIOD";
@@ -587,7 +587,7 @@ namespace QUADEDOR.SVC03
             this.numNDELAYPERIOD.Tag = "True";
             this.numNDELAYPERIOD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDELAYPERIOD.ThousandSeparator = false;
-            this.numNDELAYPERIOD.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDELAYPERIOD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNDELAYMILE
             // 
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC03
             this.numNDELAYMILE.ControlLabel = "延保工时1";
             this.numNDELAYMILE.DecimalPlaces = 0;
             this.numNDELAYMILE.DisplayOnly = false;
-            this.numNDELAYMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numNDELAYMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDELAYMILE.ErroCode = 0;
             this.numNDELAYMILE.LabelWidth = 100;
             this.numNDELAYMILE.LanguageColumn = "NDELAYMILE";
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC03
             this.numNDELAYMILE.Tag = "True";
             this.numNDELAYMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDELAYMILE.ThousandSeparator = false;
-            this.numNDELAYMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNDELAYMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREMARK1
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK1.ControlDataCol = "VREMARK1";
             this.txtVREMARK1.ControlLabel = "一审备注1";
             this.txtVREMARK1.DisplayOnly = false;
-            this.txtVREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREMARK1.ErroCode = 0;
             this.txtVREMARK1.ForceLengthLimit = false;
             this.txtVREMARK1.LabelWidth = 100;
@@ -642,7 +642,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK1.TabIndex = 17;
             this.txtVREMARK1.TabStop = false;
             this.txtVREMARK1.Tag = "True";
-            this.txtVREMARK1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVREMARK1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDELAYRESON
             // 
@@ -650,7 +650,7 @@ namespace QUADEDOR.SVC03
             this.txtVDELAYRESON.ControlDataCol = "VDELAYRESON";
             this.txtVDELAYRESON.ControlLabel = "延保原因1";
             this.txtVDELAYRESON.DisplayOnly = false;
-            this.txtVDELAYRESON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVDELAYRESON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDELAYRESON.ErroCode = 0;
             this.txtVDELAYRESON.ForceLengthLimit = false;
             this.txtVDELAYRESON.LabelWidth = 100;
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC03
             this.txtVDELAYRESON.Size = new System.Drawing.Size(806, 63);
             this.txtVDELAYRESON.TabIndex = 16;
             this.txtVDELAYRESON.Tag = "True";
-            this.txtVDELAYRESON.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVDELAYRESON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCSTMNAME
             // 
@@ -673,7 +673,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLETYPE.ControlLabel = "机型1";
             this.txtVVEHICLETYPE.DisplayOnly = false;
-            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLETYPE.ErroCode = 0;
             this.txtVVEHICLETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLETYPE.LabelWidth = 100;
@@ -726,7 +726,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK2.ControlDataCol = "VREMARK2";
             this.txtVREMARK2.ControlLabel = "二审备注1";
             this.txtVREMARK2.DisplayOnly = false;
-            this.txtVREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREMARK2.ErroCode = 0;
             this.txtVREMARK2.ForceLengthLimit = false;
             this.txtVREMARK2.LabelWidth = 100;
@@ -741,7 +741,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK2.TabIndex = 18;
             this.txtVREMARK2.TabStop = false;
             this.txtVREMARK2.Tag = "True";
-            this.txtVREMARK2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVREMARK2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREADYSTEP
             // 
@@ -750,7 +750,7 @@ namespace QUADEDOR.SVC03
             this.txtVREADYSTEP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREADYSTEP.ControlLabel = "准备步骤1";
             this.txtVREADYSTEP.DisplayOnly = false;
-            this.txtVREADYSTEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVREADYSTEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREADYSTEP.ErroCode = 0;
             this.txtVREADYSTEP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREADYSTEP.LabelWidth = 100;
@@ -780,7 +780,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -794,7 +794,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.TabIndex = 5;
             this.cobVFINISHSTATE.TabStop = false;
             this.cobVFINISHSTATE.Tag = "True";
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -803,7 +803,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "延保单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -852,7 +852,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLRQ.ControlDataCol = "";
             this.qsNDLRQ.ControlLabel = "代理公司1";
             this.qsNDLRQ.DisplayOnly = false;
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLRQ.ErroCode = 0;
             this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQ.IsShowError = true;
@@ -869,7 +869,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLRQ.SubordinateLength = 172;
             this.qsNDLRQ.TabIndex = 5;
             this.qsNDLRQ.TabStop = false;
-            this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -881,7 +881,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -893,7 +893,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATEQ.TabIndex = 3;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVINQ
             // 
@@ -902,7 +902,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码:1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -943,7 +943,7 @@ namespace QUADEDOR.SVC03
             this.qsVVIN.ControlDataCol = "VVIN|VVIN";
             this.qsVVIN.ControlLabel = "主机号";
             this.qsVVIN.DisplayOnly = false;
-            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVIN.ErroCode = 0;
             this.qsVVIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVIN.IsShowError = true;
@@ -959,7 +959,7 @@ namespace QUADEDOR.SVC03
             this.qsVVIN.Size = new System.Drawing.Size(234, 27);
             this.qsVVIN.SubordinateLength = 0;
             this.qsVVIN.TabIndex = 6;
-            this.qsVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -968,7 +968,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "延保单号";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -994,7 +994,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCAREA.ControlLabel = "NSVCAREA";
             this.numNSVCAREA.DecimalPlaces = 2;
             this.numNSVCAREA.DisplayOnly = false;
-            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCAREA.ErroCode = 0;
             this.numNSVCAREA.LabelWidth = 100;
             this.numNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCAREA.Tag = "False";
             this.numNSVCAREA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCAREA.ThousandSeparator = false;
-            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCAREA.Visible = false;
             // 
             // UI_SVC_0057

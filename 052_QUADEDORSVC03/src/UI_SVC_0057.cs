@@ -39,9 +39,9 @@ namespace QUADEDOR.SVC03
         {
 
             loginKey = GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.Browst_and_Maintain;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
-            GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref branchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out branchInfo);
             GetEvents();
             BindignSource();
 
@@ -55,7 +55,7 @@ namespace QUADEDOR.SVC03
         {
             DateTime dtsysdate = GlobalClass.GetSysDate();
             // The default query range runs from the start of today to the current server time.
-            DateTime dtbegin = GlobalClass.TruncDateTime(dtsysdate, DateTimeType.StartTimeOfDay);
+            DateTime dtbegin = GlobalClass.TruncDateTime(dtsysdate, DateTimeType.DayBegin);
             tdcDAPPLYQ.SetDefaultValue(dtbegin, dtsysdate);
             cobVFINISHSTATEQ.BindingSource("YBBILLSTATUS", true);
             cobVFINISHSTATE.BindingSource("YBBILLSTATUS");
@@ -84,16 +84,16 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd,
-                                                    ToolButton.buttonDelete,
-                                                    ToolButton.buttonClose,
-                                                    ToolButton.buttonSave,
-                                                    ToolButton.buttonWorkFlow,
-                                                    ToolButton.buttonReload,
-                                                    ToolButton.buttonCancel,
-                                                    ToolButton.buttonLookUp,
-                                                    ToolButton.buttonCopy,
-                                                    ToolButton.buttonImport
+            this.CommonButtons = new ToolButton[] { ToolButton.Add,
+                                                    ToolButton.Delete,
+                                                    ToolButton.Close,
+                                                    ToolButton.Save,
+                                                    ToolButton.WorkFlowTaskList,
+                                                    ToolButton.Refresh,
+                                                    ToolButton.Cancel,
+                                                    ToolButton.Refresh,
+                                                    ToolButton.CopyRecord,
+                                                    ToolButton.Import
                                                   };
             SelfDefineButtons = new string[][] {
                                                    new string[]{"File"}
@@ -105,13 +105,13 @@ namespace QUADEDOR.SVC03
             bool blnResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     blnResult = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blnResult = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     blnResult = DoDelete();
                     break;
                 default:
@@ -170,14 +170,14 @@ namespace QUADEDOR.SVC03
             if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
                 SetControlEdit();
-                ChangeToolStripButtonVisible(ToolButton.buttonWorkFlow, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonCopy, false);
+                ChangeToolStripButtonVisible(ToolButton.WorkFlowTaskList, false);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
                 ShowWorkFlowBar = true;
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonWorkFlow, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonCopy, true);
+                ChangeToolStripButtonVisible(ToolButton.WorkFlowTaskList, true);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
                 ShowWorkFlowBar = false;
             }
         }
@@ -423,17 +423,17 @@ namespace QUADEDOR.SVC03
             // or one in state "00"; every other state locks them.
             if (string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString) || cobVFINISHSTATE.ControlValueString == "00")
             {
-                qsVVIN.EditMode = ControlEditMode.DataEdit;
-                numNDELAYMILE.EditMode = ControlEditMode.DataEdit;
-                numNDELAYPERIOD.EditMode = ControlEditMode.DataEdit;
-                txtVDELAYRESON.EditMode = ControlEditMode.DataEdit;
+                qsVVIN.EditMode = ControlEditMode.AnyEdit;
+                numNDELAYMILE.EditMode = ControlEditMode.AnyEdit;
+                numNDELAYPERIOD.EditMode = ControlEditMode.AnyEdit;
+                txtVDELAYRESON.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsVVIN.EditMode = ControlEditMode.Disable;
-                numNDELAYMILE.EditMode = ControlEditMode.Disable;
-                numNDELAYPERIOD.EditMode = ControlEditMode.Disable;
-                txtVDELAYRESON.EditMode = ControlEditMode.Disable;
+                qsVVIN.EditMode = ControlEditMode.NoEdit;
+                numNDELAYMILE.EditMode = ControlEditMode.NoEdit;
+                numNDELAYPERIOD.EditMode = ControlEditMode.NoEdit;
+                txtVDELAYRESON.EditMode = ControlEditMode.NoEdit;
             }
         }
     }

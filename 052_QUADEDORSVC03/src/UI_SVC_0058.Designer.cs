@@ -66,35 +66,35 @@ namespace QUADEDOR.SVC03
             // 
             // numNDELAYPERIOD
             // 
-            this.numNDELAYPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNDELAYPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDELAYPERIOD.MustFill = false;
             this.numNDELAYPERIOD.TabStop = false;
             // 
             // numNDELAYMILE
             // 
-            this.numNDELAYMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNDELAYMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDELAYMILE.MustFill = false;
             this.numNDELAYMILE.TabStop = false;
             // 
             // txtVREMARK1
             // 
-            this.txtVREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK1.TabStop = true;
             // 
             // txtVDELAYRESON
             // 
-            this.txtVDELAYRESON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDELAYRESON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDELAYRESON.MustFill = false;
             this.txtVDELAYRESON.TabStop = false;
             // 
             // qsNDLRQ
             // 
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQ.TabStop = true;
             // 
             // qsVVIN
             // 
-            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVVIN.MustFill = false;
             this.qsVVIN.TabStop = false;
             // 

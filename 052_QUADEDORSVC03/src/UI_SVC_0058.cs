@@ -6,7 +6,6 @@ using QUADEDOR.SYS03;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.SVC1.ServiceReference;
 using QUADEDOR.SVCCommon;
 
 namespace QUADEDOR.SVC03
@@ -42,7 +41,7 @@ namespace QUADEDOR.SVC03
         {
             base.SetToolButton();
             // Records are only confirmed here, so adding, saving and deleting are hidden.
-            ChangeToolStripButtonVisible(ToolButton.New, false);
+            ChangeToolStripButtonVisible(ToolButton.Add, false);
             ChangeToolStripButtonVisible(ToolButton.Save, false);
             ChangeToolStripButtonVisible(ToolButton.Delete, false);
         }
@@ -52,11 +51,11 @@ namespace QUADEDOR.SVC03
             // The remark is editable only while the record's state is "10".
             if (cobVFINISHSTATE.ControlValueString == "10")
             {
-                txtVREMARK1.EditMode = ControlEditMode.Normal;
+                txtVREMARK1.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVREMARK1.EditMode = ControlEditMode.ReadOnly;
+                txtVREMARK1.EditMode = ControlEditMode.NoEdit;
             }
         }
     }

@@ -66,35 +66,35 @@ namespace QUADEDOR.SVC03
             // 
             // numNDELAYPERIOD
             // 
-            this.numNDELAYPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNDELAYPERIOD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDELAYPERIOD.MustFill = false;
             this.numNDELAYPERIOD.TabStop = false;
             // 
             // numNDELAYMILE
             // 
-            this.numNDELAYMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numNDELAYMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDELAYMILE.MustFill = false;
             this.numNDELAYMILE.TabStop = false;
             // 
             // txtVDELAYRESON
             // 
-            this.txtVDELAYRESON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtVDELAYRESON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDELAYRESON.MustFill = false;
             this.txtVDELAYRESON.TabStop = false;
             // 
             // txtVREMARK2
             // 
-            this.txtVREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtVREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK2.TabStop = true;
             // 
             // qsNDLRQ
             // 
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQ.TabStop = true;
             // 
             // qsVVIN
             // 
-            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVIN.MustFill = false;
             this.qsVVIN.TabStop = false;
             // 

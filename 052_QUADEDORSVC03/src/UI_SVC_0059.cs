@@ -26,7 +26,7 @@ namespace QUADEDOR.SVC03
         {
             base.SetToolButton();
             // Only hides these buttons on top of the base toolbar.
-            this.ChangeToolStripButtonVisible(ToolButton.Edit, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
             this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
         }
@@ -37,11 +37,11 @@ namespace QUADEDOR.SVC03
              // mode the designer gives it; every other state switches it to Maintain.
              if (this.cobVFINISHSTATE.ControlValueString == "20")
             {
-                this.txtVREMARK2.EditMode = ControlEditMode.Retrieve;
+                this.txtVREMARK2.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVREMARK2.EditMode = ControlEditMode.Maintain;
+                this.txtVREMARK2.EditMode = ControlEditMode.AnyEdit;
             }
         }
     }

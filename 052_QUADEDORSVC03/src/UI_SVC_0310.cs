@@ -6,10 +6,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SVCMarketingSVCProxy;
-using QUADEDOR.SVCCommon.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -147,7 +146,7 @@ namespace QUADEDOR.SVC03
 			this.txtVMarketClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVMarketClass.ControlLabel = "类型代码1";
 			this.txtVMarketClass.DisplayOnly = false;
-			this.txtVMarketClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+			this.txtVMarketClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVMarketClass.ErroCode = 0;
 			this.txtVMarketClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVMarketClass.LabelWidth = 100;
@@ -172,7 +171,7 @@ namespace QUADEDOR.SVC03
 			this.txtVMarketText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVMarketText.ControlLabel = "类型名称1";
 			this.txtVMarketText.DisplayOnly = false;
-			this.txtVMarketText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+			this.txtVMarketText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVMarketText.ErroCode = 0;
 			this.txtVMarketText.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVMarketText.LabelWidth = 100;
@@ -200,7 +199,7 @@ namespace QUADEDOR.SVC03
 			this.cobVSvcAreaText.ControlLabel = "服务域1";
 			this.cobVSvcAreaText.DisplayOnly = false;
 			this.cobVSvcAreaText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVSvcAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+			this.cobVSvcAreaText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVSvcAreaText.ErroCode = 0;
 			this.cobVSvcAreaText.LabelWidth = 100;
 			this.cobVSvcAreaText.LanguageColumn = "NSVCAREA";
@@ -213,7 +212,7 @@ namespace QUADEDOR.SVC03
 			this.cobVSvcAreaText.Size = new System.Drawing.Size(232, 27);
 			this.cobVSvcAreaText.TabIndex = 2;
 			this.cobVSvcAreaText.TabStop = false;
-			this.cobVSvcAreaText.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.cobVSvcAreaText.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// cobVDrctText
 			// 
@@ -225,7 +224,7 @@ namespace QUADEDOR.SVC03
 			this.cobVDrctText.ControlLabel = "付款方向1";
 			this.cobVDrctText.DisplayOnly = false;
 			this.cobVDrctText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVDrctText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+			this.cobVDrctText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVDrctText.ErroCode = 0;
 			this.cobVDrctText.LabelWidth = 100;
 			this.cobVDrctText.LanguageColumn = "VDRCT";
@@ -238,7 +237,7 @@ namespace QUADEDOR.SVC03
 			this.cobVDrctText.Size = new System.Drawing.Size(340, 27);
 			this.cobVDrctText.TabIndex = 3;
 			this.cobVDrctText.TabStop = false;
-			this.cobVDrctText.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.cobVDrctText.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// cobVWorkText
 			// 
@@ -250,7 +249,7 @@ namespace QUADEDOR.SVC03
 			this.cobVWorkText.ControlLabel = "工作流程1";
 			this.cobVWorkText.DisplayOnly = false;
 			this.cobVWorkText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVWorkText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+			this.cobVWorkText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVWorkText.ErroCode = 0;
 			this.cobVWorkText.LabelWidth = 100;
 			this.cobVWorkText.LanguageColumn = "VWorkText";
@@ -263,7 +262,7 @@ namespace QUADEDOR.SVC03
 			this.cobVWorkText.Size = new System.Drawing.Size(362, 27);
 			this.cobVWorkText.TabIndex = 4;
 			this.cobVWorkText.TabStop = false;
-			this.cobVWorkText.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.cobVWorkText.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// chkVSTOP
 			// 
@@ -271,7 +270,7 @@ namespace QUADEDOR.SVC03
 			this.chkVSTOP.ControlDataCol = "VSTOP";
 			this.chkVSTOP.ControlLabel = "停用标识1";
 			this.chkVSTOP.DisplayOnly = false;
-			this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+			this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.chkVSTOP.ErroCode = 0;
 			this.chkVSTOP.LabelLeft = true;
 			this.chkVSTOP.LabelWidth = 100;
@@ -282,7 +281,7 @@ namespace QUADEDOR.SVC03
 			this.chkVSTOP.Name = "chkVSTOP";
 			this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
 			this.chkVSTOP.TabIndex = 5;
-			this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// dtDSTOP
 			// 
@@ -290,7 +289,7 @@ namespace QUADEDOR.SVC03
 			this.dtDSTOP.ControlDataCol = "DSTOP";
 			this.dtDSTOP.ControlLabel = "停用日期1";
 			this.dtDSTOP.DisplayOnly = false;
-			this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+			this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtDSTOP.ErroCode = 0;
 			this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtDSTOP.LabelWidth = 100;
@@ -304,7 +303,7 @@ namespace QUADEDOR.SVC03
 			this.dtDSTOP.Size = new System.Drawing.Size(232, 27);
 			this.dtDSTOP.TabIndex = 6;
 			this.dtDSTOP.TabStop = false;
-			this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+			this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsVStopProName
 			// 
@@ -313,7 +312,7 @@ namespace QUADEDOR.SVC03
 			this.qsVStopProName.ControlDataCol = "NSTOPPRO|VStopProName";
 			this.qsVStopProName.ControlLabel = "停用人1";
 			this.qsVStopProName.DisplayOnly = false;
-			this.qsVStopProName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+			this.qsVStopProName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsVStopProName.ErroCode = 0;
 			this.qsVStopProName.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVStopProName.IsShowError = true;
@@ -330,7 +329,7 @@ namespace QUADEDOR.SVC03
 			this.qsVStopProName.SubordinateLength = 83;
 			this.qsVStopProName.TabIndex = 7;
 			this.qsVStopProName.TabStop = false;
-			this.qsVStopProName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.qsVStopProName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			// 
 			// chkVBILLFLAG
 			// 
@@ -338,7 +337,7 @@ namespace QUADEDOR.SVC03
 			this.chkVBILLFLAG.ControlDataCol = "VBILLFLAG";
 			this.chkVBILLFLAG.ControlLabel = "对应业务单据标识1";
 			this.chkVBILLFLAG.DisplayOnly = false;
-			this.chkVBILLFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+			this.chkVBILLFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.chkVBILLFLAG.ErroCode = 0;
 			this.chkVBILLFLAG.LabelLeft = true;
 			this.chkVBILLFLAG.LabelWidth = 100;
@@ -349,7 +348,7 @@ namespace QUADEDOR.SVC03
 			this.chkVBILLFLAG.Name = "chkVBILLFLAG";
 			this.chkVBILLFLAG.Size = new System.Drawing.Size(120, 27);
 			this.chkVBILLFLAG.TabIndex = 8;
-			this.chkVBILLFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+			this.chkVBILLFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.None;
 			this.chkVBILLFLAG.Visible = false;
 			// 
 			// UI_SVC_0310
@@ -417,7 +416,7 @@ namespace QUADEDOR.SVC03
 
         private void MyInit()
         {
-            this.SelectedStyle = STMM.STStyle.SINGLE_GRID;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
 
             // The login key must be loaded before BindingControl runs, because every combo binding
@@ -458,13 +457,13 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new[] { 
-				ToolButton.BtnSave, 
-                ToolButton.BtnQuery, 
-                ToolButton.BtnDelete, 
-                ToolButton.BtnAdd,
-				ToolButton.BtnCancle,
-				ToolButton.BtnMaintainLanguage,
-				ToolButton.BtnExit
+				ToolButton.Save, 
+                ToolButton.Refresh, 
+                ToolButton.Delete, 
+                ToolButton.Add,
+				ToolButton.Cancel,
+				ToolButton.MultiLanguage,
+				ToolButton.Close
             };
         }
 
@@ -475,11 +474,11 @@ namespace QUADEDOR.SVC03
                 // The Add button saves the current record instead of opening a blank one. Query
                 // and language maintenance have their own handlers. Every other button returns
                 // true and does nothing here.
-                case ToolButton.BtnAdd:
+                case ToolButton.Add:
                     return this.DoSave();
-                case ToolButton.BtnMaintainLanguage:
+                case ToolButton.MultiLanguage:
                     return this.DoMuliLanguage();
-                case ToolButton.BtnQuery:
+                case ToolButton.Refresh:
                     return this.DoQuery();
                 default:
                     return true;
@@ -579,7 +578,7 @@ namespace QUADEDOR.SVC03
                     // Before any service area is chosen, nSvcHqId is still zero. After a pick, the
                     // list is limited to that area's headquarters, and this includes the reload
                     // that follows a save or delete.
-                    result = proxy.GetSVCMarketClassList(ref svcmarketclasss, this.nSvcHqId, this.loginKey);
+                    result = proxy.GetSVCMarketClassList(out svcmarketclasss, this.nSvcHqId, this.loginKey);
                 }
                 catch (Exception ex)
                 {

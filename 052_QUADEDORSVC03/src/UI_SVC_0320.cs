@@ -13,9 +13,11 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SVCMarketingSVCProxy;
-using QUADEDOR.Proxy.SYSModifyLogProxy;
 using QUADEDOR.SYS03;
-using SOLRIFEN.UI.Global.Control;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using ModifyLogList = QUADEDOR.SYS03.ModifyLogList;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC03
 {
@@ -50,7 +52,7 @@ namespace QUADEDOR.SVC03
         }
 
         protected virtual void MyInit() {
-            this.SelectedStyle = STStyle.BrowserMaintainJustMaintain;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
             // loginKey must be set before BindingControl, because every binding passes its
             // company, operator or language.
@@ -139,7 +141,7 @@ namespace QUADEDOR.SVC03
             // Outside Add state the handler returns before doing anything, so an existing item
             // keeps its activity type, payment direction and region. Only a new item is re-bound
             // to the newly chosen domain.
-            if (ContainerState.AddState != this.CurrentRowState) {
+            if (ContainerState.Add != this.CurrentRowState) {
                 return true;
             }
             //获取服务区域Id
@@ -181,8 +183,8 @@ namespace QUADEDOR.SVC03
         #region 按钮事件
         //按钮设置
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonRetrieve, ToolButton.buttonEdit, ToolButton.buttonSave,
-                ToolButton.buttonQuery, ToolButton.buttonModifyLog, ToolButton.buttonExcel, ToolButton.buttonDelete};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Modify, ToolButton.Save,
+                ToolButton.Refresh, ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Delete};
 
             this.SelfDefineButtons = new string[][] {
                 new string []{"AssignDlr"},
@@ -193,13 +195,13 @@ namespace QUADEDOR.SVC03
 
         protected override bool ToolStripItemClick(int itemIndex) {
             switch ((ToolButton)itemIndex) {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.buttonModifyLog:
+                case ToolButton.ModifyLog:
                     return this.DoModifyLog();
                 default:
                     switch (itemIndex) {
@@ -239,7 +241,7 @@ namespace QUADEDOR.SVC03
             using (SVCMarketingSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSVCMarketingSVCClient()) {
                 try {
                     //Proxy服务获取数据
-                    bRet = client.GetSVCMarketItemList(ref coll, this.nSvcHqId, this.loginKey);
+                    bRet = client.GetSVCMarketItemList(out coll, this.nSvcHqId, this.loginKey);
                 } catch (Exception ex) {
                     bRet = false;
                     MessageBoxHelper.MessageBoxError(this, ex);
@@ -498,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.txtVITEM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVITEM.ControlLabel = "项目代码1";
             this.txtVITEM.DisplayOnly = false;
-            this.txtVITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtVITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVITEM.ErroCode = 0;
             this.txtVITEM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVITEM.LabelWidth = 100;
@@ -523,7 +525,7 @@ namespace QUADEDOR.SVC03
             this.txtVItemText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVItemText.ControlLabel = "项目名称1";
             this.txtVItemText.DisplayOnly = false;
-            this.txtVItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtVItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVItemText.ErroCode = 0;
             this.txtVItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVItemText.LabelWidth = 100;
@@ -551,7 +553,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCAREA.ControlLabel = "服务域1";
             this.cobNSVCAREA.DisplayOnly = false;
             this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSVCAREA.ErroCode = 0;
             this.cobNSVCAREA.LabelWidth = 100;
             this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -564,7 +566,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCAREA.Size = new System.Drawing.Size(232, 27);
             this.cobNSVCAREA.TabIndex = 2;
             this.cobNSVCAREA.TabStop = false;
-            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNMARKETCLASS
             // 
@@ -573,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.qsNMARKETCLASS.ControlDataCol = "NMARKETCLASS|VMARKETCLASSTEXT|VMARKETCLASS";
             this.qsNMARKETCLASS.ControlLabel = "对应活动类型1";
             this.qsNMARKETCLASS.DisplayOnly = false;
-            this.qsNMARKETCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNMARKETCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNMARKETCLASS.ErroCode = 0;
             this.qsNMARKETCLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMARKETCLASS.IsShowError = true;
@@ -590,7 +592,7 @@ namespace QUADEDOR.SVC03
             this.qsNMARKETCLASS.SubordinateLength = 233;
             this.qsNMARKETCLASS.TabIndex = 3;
             this.qsNMARKETCLASS.TabStop = false;
-            this.qsNMARKETCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.qsNMARKETCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDRCT
             // 
@@ -602,7 +604,7 @@ namespace QUADEDOR.SVC03
             this.cobVDRCT.ControlLabel = "付款方向1";
             this.cobVDRCT.DisplayOnly = false;
             this.cobVDRCT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDRCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVDRCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDRCT.ErroCode = 0;
             this.cobVDRCT.LabelWidth = 100;
             this.cobVDRCT.LanguageColumn = "VDRCT";
@@ -615,7 +617,7 @@ namespace QUADEDOR.SVC03
             this.cobVDRCT.Size = new System.Drawing.Size(232, 27);
             this.cobVDRCT.TabIndex = 4;
             this.cobVDRCT.TabStop = false;
-            this.cobVDRCT.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.cobVDRCT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVTOVEHICLE
             // 
@@ -623,7 +625,7 @@ namespace QUADEDOR.SVC03
             this.chkVTOVEHICLE.ControlDataCol = "VTOVEHICLE";
             this.chkVTOVEHICLE.ControlLabel = "对应主机信息1";
             this.chkVTOVEHICLE.DisplayOnly = false;
-            this.chkVTOVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkVTOVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVTOVEHICLE.ErroCode = 0;
             this.chkVTOVEHICLE.LabelLeft = true;
             this.chkVTOVEHICLE.LabelWidth = 100;
@@ -634,7 +636,7 @@ namespace QUADEDOR.SVC03
             this.chkVTOVEHICLE.Name = "chkVTOVEHICLE";
             this.chkVTOVEHICLE.Size = new System.Drawing.Size(120, 27);
             this.chkVTOVEHICLE.TabIndex = 5;
-            this.chkVTOVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.chkVTOVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVFIXED
             // 
@@ -642,7 +644,7 @@ namespace QUADEDOR.SVC03
             this.chkVFIXED.ControlDataCol = "VFIXED";
             this.chkVFIXED.ControlLabel = "固定费用标识1";
             this.chkVFIXED.DisplayOnly = false;
-            this.chkVFIXED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkVFIXED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVFIXED.ErroCode = 0;
             this.chkVFIXED.LabelLeft = true;
             this.chkVFIXED.LabelWidth = 100;
@@ -653,7 +655,7 @@ namespace QUADEDOR.SVC03
             this.chkVFIXED.Name = "chkVFIXED";
             this.chkVFIXED.Size = new System.Drawing.Size(120, 27);
             this.chkVFIXED.TabIndex = 8;
-            this.chkVFIXED.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.chkVFIXED.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVASSIGNDLR
             // 
@@ -661,7 +663,7 @@ namespace QUADEDOR.SVC03
             this.chkVASSIGNDLR.ControlDataCol = "VASSIGNDLR";
             this.chkVASSIGNDLR.ControlLabel = "指定代理公司1";
             this.chkVASSIGNDLR.DisplayOnly = false;
-            this.chkVASSIGNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkVASSIGNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVASSIGNDLR.ErroCode = 0;
             this.chkVASSIGNDLR.LabelLeft = true;
             this.chkVASSIGNDLR.LabelWidth = 100;
@@ -672,7 +674,7 @@ namespace QUADEDOR.SVC03
             this.chkVASSIGNDLR.Name = "chkVASSIGNDLR";
             this.chkVASSIGNDLR.Size = new System.Drawing.Size(120, 27);
             this.chkVASSIGNDLR.TabIndex = 9;
-            this.chkVASSIGNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.chkVASSIGNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVASSIGNPSN
             // 
@@ -680,7 +682,7 @@ namespace QUADEDOR.SVC03
             this.chkVASSIGNPSN.ControlDataCol = "VASSIGNPSN";
             this.chkVASSIGNPSN.ControlLabel = "指定人员1";
             this.chkVASSIGNPSN.DisplayOnly = false;
-            this.chkVASSIGNPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkVASSIGNPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVASSIGNPSN.ErroCode = 0;
             this.chkVASSIGNPSN.LabelLeft = true;
             this.chkVASSIGNPSN.LabelWidth = 100;
@@ -691,7 +693,7 @@ namespace QUADEDOR.SVC03
             this.chkVASSIGNPSN.Name = "chkVASSIGNPSN";
             this.chkVASSIGNPSN.Size = new System.Drawing.Size(120, 27);
             this.chkVASSIGNPSN.TabIndex = 10;
-            this.chkVASSIGNPSN.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.chkVASSIGNPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDBEGIN
             // 
@@ -699,7 +701,7 @@ namespace QUADEDOR.SVC03
             this.dtDBEGIN.ControlDataCol = "DBEGIN";
             this.dtDBEGIN.ControlLabel = "起始日期1";
             this.dtDBEGIN.DisplayOnly = false;
-            this.dtDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.dtDBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBEGIN.ErroCode = 0;
             this.dtDBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDBEGIN.LabelWidth = 90;
@@ -712,7 +714,7 @@ namespace QUADEDOR.SVC03
             this.dtDBEGIN.ShowUpDown = false;
             this.dtDBEGIN.Size = new System.Drawing.Size(222, 27);
             this.dtDBEGIN.TabIndex = 11;
-            this.dtDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtDBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDEND
             // 
@@ -720,7 +722,7 @@ namespace QUADEDOR.SVC03
             this.dtDEND.ControlDataCol = "DEND";
             this.dtDEND.ControlLabel = "截止日期1";
             this.dtDEND.DisplayOnly = false;
-            this.dtDEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.dtDEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDEND.ErroCode = 0;
             this.dtDEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDEND.LabelWidth = 100;
@@ -733,7 +735,7 @@ namespace QUADEDOR.SVC03
             this.dtDEND.ShowUpDown = false;
             this.dtDEND.Size = new System.Drawing.Size(232, 27);
             this.dtDEND.TabIndex = 12;
-            this.dtDEND.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtDEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtVCOMMENT
             // 
@@ -741,7 +743,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCOMMENT.ControlDataCol = "VCOMMENT";
             this.rtxtVCOMMENT.ControlLabel = "项目内容描述1";
             this.rtxtVCOMMENT.DisplayOnly = false;
-            this.rtxtVCOMMENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtxtVCOMMENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVCOMMENT.ErroCode = 0;
             this.rtxtVCOMMENT.ForceLengthLimit = false;
             this.rtxtVCOMMENT.LabelWidth = 100;
@@ -754,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCOMMENT.SelectionStart = 0;
             this.rtxtVCOMMENT.Size = new System.Drawing.Size(708, 39);
             this.rtxtVCOMMENT.TabIndex = 13;
-            this.rtxtVCOMMENT.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.rtxtVCOMMENT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVSTOP
             // 
@@ -762,7 +764,7 @@ namespace QUADEDOR.SVC03
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -773,7 +775,7 @@ namespace QUADEDOR.SVC03
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOP.TabIndex = 14;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOP
             // 
@@ -781,7 +783,7 @@ namespace QUADEDOR.SVC03
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "停用日期1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDSTOP.LabelWidth = 100;
@@ -795,7 +797,7 @@ namespace QUADEDOR.SVC03
             this.dtDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtDSTOP.TabIndex = 16;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSTOPPSN
             // 
@@ -804,7 +806,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSNCODE";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -821,7 +823,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPPSN.SubordinateLength = 135;
             this.qsNSTOPPSN.TabIndex = 17;
             this.qsNSTOPPSN.TabStop = false;
-            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.WordNum;
+            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNFIXEDVALUE
             // 
@@ -830,7 +832,7 @@ namespace QUADEDOR.SVC03
             this.numNFIXEDVALUE.ControlLabel = "费用金额1";
             this.numNFIXEDVALUE.DecimalPlaces = 2;
             this.numNFIXEDVALUE.DisplayOnly = false;
-            this.numNFIXEDVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.numNFIXEDVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFIXEDVALUE.ErroCode = 0;
             this.numNFIXEDVALUE.LabelWidth = 100;
             this.numNFIXEDVALUE.LanguageColumn = "NFIXEDVALUE";
@@ -852,7 +854,7 @@ namespace QUADEDOR.SVC03
             this.numNFIXEDVALUE.TabIndex = 18;
             this.numNFIXEDVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFIXEDVALUE.ThousandSeparator = false;
-            this.numNFIXEDVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNFIXEDVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNQUOTA
             // 
@@ -861,7 +863,7 @@ namespace QUADEDOR.SVC03
             this.numNQUOTA.ControlLabel = "单车活动配额1";
             this.numNQUOTA.DecimalPlaces = 2;
             this.numNQUOTA.DisplayOnly = false;
-            this.numNQUOTA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.numNQUOTA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNQUOTA.ErroCode = 0;
             this.numNQUOTA.LabelWidth = 100;
             this.numNQUOTA.LanguageColumn = "NQUOTA";
@@ -883,7 +885,7 @@ namespace QUADEDOR.SVC03
             this.numNQUOTA.TabIndex = 19;
             this.numNQUOTA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQUOTA.ThousandSeparator = false;
-            this.numNQUOTA.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNQUOTA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_0320
             // 

@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEMQ.ControlDataCol = "NMAINID|VITEMTEXT|VITEM";
             this.qsNITEMQ.ControlLabel = "活动项目1";
             this.qsNITEMQ.DisplayOnly = false;
-            this.qsNITEMQ.EditMode = ControlEditMode.Edit;
+            this.qsNITEMQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNITEMQ.ErroCode = 0;
             this.qsNITEMQ.ImeMode = ImeMode.Disable;
             this.qsNITEMQ.IsShowError = true;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLRQ.ControlDataCol = "NDLR|VDLRTEXT|VDLRCODE";
             this.qsNDLRQ.ControlLabel = "代理公司1";
             this.qsNDLRQ.DisplayOnly = false;
-            this.qsNDLRQ.EditMode = ControlEditMode.Edit;
+            this.qsNDLRQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNDLRQ.ErroCode = 0;
             this.qsNDLRQ.ImeMode = ImeMode.Disable;
             this.qsNDLRQ.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC03
             this.txtTemp.ControlImeMode = ImeMode.Hangul;
             this.txtTemp.ControlLabel = "userLabel1";
             this.txtTemp.DisplayOnly = false;
-            this.txtTemp.EditMode = ControlEditMode.Edit;
+            this.txtTemp.EditMode = ControlEditMode.AnyEdit;
             this.txtTemp.ErroCode = 0;
             this.txtTemp.LabelForeColor = SystemColors.ControlText;
             this.txtTemp.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             // 菜单/按钮初始化
-            SelectedStyle = STMM.STStyle.MOnly;
+            SelectedStyle = STMM.STStyle.STSP;
 
             loginKey = GetLoginKey<LoginKey>();
 
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             // BatchSave is declared as a self-defined button in addition to the common buttons.
-            CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Exit, SOLRIFEN.UI.Common.ToolButton.Search, SOLRIFEN.UI.Common.ToolButton.Save, ToolButton.Distribute };
+            CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, ToolButton.Distribute };
             SelfDefineButtons = new string[][] {
                     new string[] { "BatchSave"}
                 };
@@ -404,7 +404,7 @@ namespace QUADEDOR.SVC03
             {
                 case ToolButton.Save:
                     return DoSave();
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     return DoQuery();
 
 

@@ -10,6 +10,8 @@ namespace QUADEDOR.SVC03
     using System.Drawing;
     using System.Windows.Forms;
     using QUADEDOR.Global;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
     public class UI_SVC_0325 : STMM
     {
@@ -114,7 +116,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEM.ControlDataCol = "NMAINID|VITEMTEXT|VITEM";
             this.qsNITEM.ControlLabel = "活动项目1";
             this.qsNITEM.DisplayOnly = false;
-            this.qsNITEM.EditMode = ControlEditMode.InputOrModify;
+            this.qsNITEM.EditMode = ControlEditMode.AnyEdit;
             this.qsNITEM.ErroCode = 0;
             this.qsNITEM.ImeMode = ImeMode.Disable;
             this.qsNITEM.IsShowError = true;
@@ -136,7 +138,7 @@ namespace QUADEDOR.SVC03
             this.qsNPERSON.ControlDataCol = "NPERSON|VPRONAME|VPROCODE";
             this.qsNPERSON.ControlLabel = "人员1";
             this.qsNPERSON.DisplayOnly = false;
-            this.qsNPERSON.EditMode = ControlEditMode.InputOrModify;
+            this.qsNPERSON.EditMode = ControlEditMode.AnyEdit;
             this.qsNPERSON.ErroCode = 0;
             this.qsNPERSON.ImeMode = ImeMode.Disable;
             this.qsNPERSON.IsShowError = true;
@@ -158,7 +160,7 @@ namespace QUADEDOR.SVC03
             this.numNADTLIMIT.ControlLabel = "审核限额1";
             this.numNADTLIMIT.DecimalPlaces = 2;
             this.numNADTLIMIT.DisplayOnly = false;
-            this.numNADTLIMIT.EditMode = ControlEditMode.InputOrModify;
+            this.numNADTLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNADTLIMIT.ErroCode = 0;
             this.numNADTLIMIT.LabelWidth = 100;
             this.numNADTLIMIT.LanguageColumn = "NADTLIMIT";
@@ -172,13 +174,13 @@ namespace QUADEDOR.SVC03
             this.numNADTLIMIT.TabIndex = 5;
             this.numNADTLIMIT.TextAlign = HorizontalAlignment.Right;
             this.numNADTLIMIT.ThousandSeparator = false;
-            this.numNADTLIMIT.validType = ValidType.Money;
+            this.numNADTLIMIT.validType = ValidType.NumberValidate;
             this.txtVREMARK.CharacterCase = CharacterCasing.Upper;
             this.txtVREMARK.ControlDataCol = "VREMARK";
             this.txtVREMARK.ControlImeMode = ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = ControlEditMode.InputOrModify;
+            this.txtVREMARK.EditMode = ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -199,7 +201,7 @@ namespace QUADEDOR.SVC03
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = ControlEditMode.InputOrModify;
+            this.chkVSTOP.EditMode = ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -215,7 +217,7 @@ namespace QUADEDOR.SVC03
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "停用日期1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = ControlEditMode.Input;
+            this.dtDSTOP.EditMode = ControlEditMode.AnyEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.LabelForeColor = SystemColors.ControlText;
             this.dtDSTOP.LabelWidth = 100;
@@ -229,13 +231,13 @@ namespace QUADEDOR.SVC03
             this.dtDSTOP.Size = new Size(0xe8, 0x1b);
             this.dtDSTOP.TabIndex = 8;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = ValidType.Date;
+            this.dtDSTOP.validType = ValidType.DateTimeValidate;
             this.qsNSTOPPRO.CharacterCase = CharacterCasing.Upper;
             this.qsNSTOPPRO.ChildControlName = "none";
             this.qsNSTOPPRO.ControlDataCol = "NSTOPPRO|VSTOPPRO";
             this.qsNSTOPPRO.ControlLabel = "停用人1";
             this.qsNSTOPPRO.DisplayOnly = false;
-            this.qsNSTOPPRO.EditMode = ControlEditMode.Input;
+            this.qsNSTOPPRO.EditMode = ControlEditMode.AnyEdit;
             this.qsNSTOPPRO.ErroCode = 0;
             this.qsNSTOPPRO.ImeMode = ImeMode.Disable;
             this.qsNSTOPPRO.IsShowError = true;
@@ -258,7 +260,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEMQ.ControlDataCol = "NMAINID|VITEMTEXT|VITEM";
             this.qsNITEMQ.ControlLabel = "活动项目1";
             this.qsNITEMQ.DisplayOnly = false;
-            this.qsNITEMQ.EditMode = ControlEditMode.InputOrModify;
+            this.qsNITEMQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNITEMQ.ErroCode = 0;
             this.qsNITEMQ.ImeMode = ImeMode.Disable;
             this.qsNITEMQ.IsShowError = true;
@@ -280,7 +282,7 @@ namespace QUADEDOR.SVC03
             this.qsNPERSONQ.ControlDataCol = "NPERSON|VPRONAME|VPROCODE";
             this.qsNPERSONQ.ControlLabel = "人员1";
             this.qsNPERSONQ.DisplayOnly = false;
-            this.qsNPERSONQ.EditMode = ControlEditMode.InputOrModify;
+            this.qsNPERSONQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNPERSONQ.ErroCode = 0;
             this.qsNPERSONQ.ImeMode = ImeMode.Disable;
             this.qsNPERSONQ.IsShowError = true;
@@ -353,7 +355,7 @@ namespace QUADEDOR.SVC03
 
         private void MyInit()
         {
-            base.SelectedStyle = STMM.STStyle.OnlyMaintain;
+            base.SelectedStyle = STMM.STStyle.STSP;
             this.loginKey = base.GetLoginKey<QUADEDOR.Proxy.SVCMarketingSVCProxy.LoginKey>();
             this.Text = SOLRIFEN.UI.Global.LabelText.GetToolButtonText("toPerson");
             // Query and edit selectors share the same lookups, both scoped to the login language
@@ -410,7 +412,7 @@ namespace QUADEDOR.SVC03
                 {
                     // value is passed by ref, so the service fills the list that is bound below;
                     // if the call throws, the list stays empty.
-                    flag = client.GetSVCMarketToPsnList(ref value, controlValueDecimal, num2, this.loginKey);
+                    flag = client.GetSVCMarketToPsnList(out value, controlValueDecimal, num2, this.loginKey);
                 }
                 catch (Exception exception)
                 {
@@ -424,7 +426,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Reset, ToolButton.Query, ToolButton.Query_Ex, ToolButton.Add, ToolButton.Modify, ToolButton.Close, ToolButton.ShowQueryResult };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Close, ToolButton.Refresh };
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEMQ.ControlDataCol = "NMAINID|VITEMTEXT|VITEM";
             this.qsNITEMQ.ControlLabel = "活动项目1";
             this.qsNITEMQ.DisplayOnly = false;
-            this.qsNITEMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNITEMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNITEMQ.ErroCode = 0;
             this.qsNITEMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNITEMQ.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEMQ.Size = new System.Drawing.Size(369, 27);
             this.qsNITEMQ.SubordinateLength = 163;
             this.qsNITEMQ.TabIndex = 1;
-            this.qsNITEMQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.qsNITEMQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVINQ
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "主机号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEM.ControlDataCol = "NMAINID|VITEMTEXT|VITEM";
             this.qsNITEM.ControlLabel = "活动项目1";
             this.qsNITEM.DisplayOnly = false;
-            this.qsNITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNITEM.ErroCode = 0;
             this.qsNITEM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNITEM.IsShowError = true;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC03
             this.qsNITEM.Size = new System.Drawing.Size(369, 27);
             this.qsNITEM.SubordinateLength = 163;
             this.qsNITEM.TabIndex = 0;
-            this.qsNITEM.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.qsNITEM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVIN
             // 
@@ -229,7 +229,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "主机号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC03
             this.numNQUOTA.ControlLabel = "额定数量";
             this.numNQUOTA.DecimalPlaces = 2;
             this.numNQUOTA.DisplayOnly = false;
-            this.numNQUOTA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numNQUOTA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNQUOTA.ErroCode = 0;
             this.numNQUOTA.LabelWidth = 100;
             this.numNQUOTA.LanguageColumn = "NQUOTA";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.numNQUOTA.TabIndex = 4;
             this.numNQUOTA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQUOTA.ThousandSeparator = false;
-            this.numNQUOTA.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNQUOTA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPULLINQTY
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC03
             this.numNPULLINQTY.ControlLabel = "进站数量1";
             this.numNPULLINQTY.DecimalPlaces = 2;
             this.numNPULLINQTY.DisplayOnly = false;
-            this.numNPULLINQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.numNPULLINQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPULLINQTY.ErroCode = 0;
             this.numNPULLINQTY.LabelWidth = 100;
             this.numNPULLINQTY.LanguageColumn = "NPULLINQTY";
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC03
             this.numNPULLINQTY.TabStop = false;
             this.numNPULLINQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPULLINQTY.ThousandSeparator = false;
-            this.numNPULLINQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPULLINQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREMARK
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "停用标识1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.chkVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 100;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC03
             this.chkVSTOP.Name = "chkVSTOP";
             this.chkVSTOP.Size = new System.Drawing.Size(120, 27);
             this.chkVSTOP.TabIndex = 7;
-            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.chkVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSTOP
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC03
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "停用日期1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDSTOP.LabelWidth = 100;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC03
             this.dtDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtDSTOP.TabIndex = 8;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSTOPPRO
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPPRO.ControlDataCol = "NSTOPPRO|VSTOPPRO";
             this.qsNSTOPPRO.ControlLabel = "停用人1";
             this.qsNSTOPPRO.DisplayOnly = false;
-            this.qsNSTOPPRO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNSTOPPRO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSTOPPRO.ErroCode = 0;
             this.qsNSTOPPRO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPRO.IsShowError = true;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPPRO.SubordinateLength = 120;
             this.qsNSTOPPRO.TabIndex = 9;
             this.qsNSTOPPRO.TabStop = false;
-            this.qsNSTOPPRO.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.qsNSTOPPRO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNInst
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.ControlDataCol = "NInst|VOrgName|VOrgCode";
             this.qsNInst.ControlLabel = "组织机构";
             this.qsNInst.DisplayOnly = false;
-            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNInst.ErroCode = 0;
             this.qsNInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInst.IsShowError = true;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.Size = new System.Drawing.Size(369, 27);
             this.qsNInst.SubordinateLength = 163;
             this.qsNInst.TabIndex = 10;
-            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNInst.Visible = false;
             // 
             // qsNSeries
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC03
             this.qsNSeries.ControlDataCol = "NSeries|VSeriesName|VSeries";
             this.qsNSeries.ControlLabel = "车系";
             this.qsNSeries.DisplayOnly = false;
-            this.qsNSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSeries.ErroCode = 0;
             this.qsNSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSeries.IsShowError = true;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC03
             this.qsNSeries.Size = new System.Drawing.Size(369, 27);
             this.qsNSeries.SubordinateLength = 163;
             this.qsNSeries.TabIndex = 11;
-            this.qsNSeries.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.qsNSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNSeries.Visible = false;
             // 
             // dtcDSaleBegin
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSaleBegin.ControlDataCol = "DSaleBegin";
             this.dtcDSaleBegin.ControlLabel = "销售日期";
             this.dtcDSaleBegin.DisplayOnly = false;
-            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtcDSaleBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleBegin.ErroCode = 0;
             this.dtcDSaleBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleBegin.LabelWidth = 100;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSaleBegin.ShowUpDown = false;
             this.dtcDSaleBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDSaleBegin.TabIndex = 12;
-            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSaleBegin.Visible = false;
             // 
             // dtcDSaleEnd
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSaleEnd.ControlDataCol = "DSaleEnd";
             this.dtcDSaleEnd.ControlLabel = "-";
             this.dtcDSaleEnd.DisplayOnly = false;
-            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtcDSaleEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSaleEnd.ErroCode = 0;
             this.dtcDSaleEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSaleEnd.LabelWidth = 100;
@@ -495,7 +495,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSaleEnd.ShowUpDown = false;
             this.dtcDSaleEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDSaleEnd.TabIndex = 13;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSaleEnd.Visible = false;
             // 
             // UI_SVC_0328

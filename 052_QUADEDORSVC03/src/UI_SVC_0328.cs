@@ -44,7 +44,7 @@ namespace QUADEDOR.SVC03
 
         protected virtual void MyInit()
         {
-            SelectedStyle = STStyle.OnlyBrowseGrid;
+            SelectedStyle = STStyle.STSP;
             loginKey = GetLoginKey<LoginKey> ();
 
             Text = SOLRIFEN.UI.Global.LabelText.GetToolButtonText("ToVehicle");
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC03
                                 {
                                     ToolButton.Close,
                                     ToolButton.Save,
-                                    ToolButton.Query,
+                                    ToolButton.Refresh,
                                     ToolButton.ModifyLog,
                                     ToolButton.Cancel
                                 };
@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC03
             {
                 case ToolButton.Save:
                     return DoSave();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.ModifyLog:
                     return DoModifyLog();
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    IsSuccess = client.GetSVCMarketToVehicleList(ref lstResult, nItem, strVehcle, loginKey);
+                    IsSuccess = client.GetSVCMarketToVehicleList(out lstResult, nItem, strVehcle, loginKey);
                 }
                 catch (Exception ex)
                 {

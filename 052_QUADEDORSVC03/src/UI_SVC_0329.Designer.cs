@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03
             this.txtVPDIStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPDIStd.ControlLabel = "PDI标准代码1";
             this.txtVPDIStd.DisplayOnly = false;
-            this.txtVPDIStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVPDIStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPDIStd.ErroCode = 0;
             this.txtVPDIStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPDIStd.LabelWidth = 100;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC03
             this.numNCheckAmt.ControlLabel = "检查费用1";
             this.numNCheckAmt.DecimalPlaces = 2;
             this.numNCheckAmt.DisplayOnly = false;
-            this.numNCheckAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCheckAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCheckAmt.ErroCode = 0;
             this.numNCheckAmt.LabelWidth = 100;
             this.numNCheckAmt.LanguageColumn = "NCheckAmt";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC03
             this.numNCheckAmt.Tag = "True";
             this.numNCheckAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCheckAmt.ThousandSeparator = false;
-            this.numNCheckAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCheckAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMaxMile
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC03
             this.numNMaxMile.ControlLabel = "最大行驶里程1";
             this.numNMaxMile.DecimalPlaces = 2;
             this.numNMaxMile.DisplayOnly = false;
-            this.numNMaxMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNMaxMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMaxMile.ErroCode = 0;
             this.numNMaxMile.LabelWidth = 100;
             this.numNMaxMile.LanguageColumn = "NMaxMile";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC03
             this.numNMaxMile.Tag = "True";
             this.numNMaxMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMaxMile.ThousandSeparator = false;
-            this.numNMaxMile.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMaxMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVDefault
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03
             this.cbVDefault.ControlDataCol = "VDefault";
             this.cbVDefault.ControlLabel = "是否为默认PDI标准1";
             this.cbVDefault.DisplayOnly = false;
-            this.cbVDefault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVDefault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVDefault.ErroCode = 0;
             this.cbVDefault.LabelLeft = true;
             this.cbVDefault.LabelWidth = 120;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC03
             this.cbVDefault.Size = new System.Drawing.Size(140, 27);
             this.cbVDefault.TabIndex = 9;
             this.cbVDefault.Tag = "True";
-            this.cbVDefault.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVDefault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC03
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 12;
             this.cbVStop.Tag = "True";
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC03
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC03
             this.dtcDStop.TabIndex = 13;
             this.dtcDStop.TabStop = false;
             this.dtcDStop.Tag = "True";
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停用人ID1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.TabIndex = 14;
             this.qsNStop.TabStop = false;
             this.qsNStop.Tag = "True";
-            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPDIStdDesc
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC03
             this.txtVPDIStdDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPDIStdDesc.ControlLabel = "PDI标准描述1";
             this.txtVPDIStdDesc.DisplayOnly = false;
-            this.txtVPDIStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPDIStdDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPDIStdDesc.ErroCode = 0;
             this.txtVPDIStdDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPDIStdDesc.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司ID1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 100;
             this.numNCo.LanguageColumn = "NCo";
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 4;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // numNSvcHq
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC03
             this.numNSvcHq.ControlLabel = "服务总部ID1";
             this.numNSvcHq.DecimalPlaces = 2;
             this.numNSvcHq.DisplayOnly = false;
-            this.numNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSvcHq.ErroCode = 0;
             this.numNSvcHq.LabelWidth = 100;
             this.numNSvcHq.LanguageColumn = "NSvcHq";
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC03
             this.numNSvcHq.TabIndex = 5;
             this.numNSvcHq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSvcHq.ThousandSeparator = false;
-            this.numNSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSvcHq.Visible = false;
             // 
             // cobNSvcArea
@@ -402,7 +402,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 3;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_SVC_0329

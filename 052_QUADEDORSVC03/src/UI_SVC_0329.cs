@@ -5,16 +5,16 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using TDS.Log;
 using SOLRIFEN.UI.Common.TDS.Global;
 using ServiceReference=QUADEDOR.Proxy.PDISVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVC03;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.I.PublicClass;
 using QUADEDOR.SYS03;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC03
 {
@@ -47,7 +47,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             loginkey = GetLoginKey<ServiceReference.LoginKey>();//SVC03的那个分层文件就是引用proxy的
-            SelectedStyle = STMM.STStyle.Style2;//本子窗体样式
+            SelectedStyle = STMM.STStyle.STDP;//本子窗体样式
             HasRetrievePanel = false;//不用查询条件，直接将数据显示在Browse的datagridview里
             PrimaryKey = "ID";//主键名 
             // ICanOpenForm refuses to open the screen when this org ID is 0, so it must be
@@ -92,16 +92,16 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { ToolButton.buttonItem1,          
-                                              ToolButton.buttonInsert,
-                                              ToolButton.buttonSave,
-                                              ToolButton.buttonRetrieve,
-                                              ToolButton.buttonLanguageTrans,
-                                              ToolButton.buttonModifyLog,
+                                              ToolButton.Insert,
+                                              ToolButton.Save,
+                                              ToolButton.Refresh,
+                                              ToolButton.MultiLanguage,
+                                              ToolButton.ModifyLog,
                                               ToolButton.buttonItemSelf1,
                                               ToolButton.buttonItemSelf2,
                                               ToolButton.buttonItemSelf3,
-                                              ToolButton.buttonCancel,
-                                              ToolButton.buttonExit};
+                                              ToolButton.Cancel,
+                                              ToolButton.Close};
 
             SelfDefineButtons = new string[][] { new string[] { "PDI项目" }, new string[] { "服务车型对象" } }; //定义自定义按钮
         }
@@ -123,19 +123,19 @@ namespace QUADEDOR.SVC03
             bool blnSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonInsert:                           //新增
+                case ToolButton.Insert:                           //新增
                     blnSuccess = DoAdd();
                     break;
-                case ToolButton.buttonSave:                             //保存 
+                case ToolButton.Save:                             //保存 
                     blnSuccess = DoSave();
                     break;
-                case ToolButton.buttonRetrieve:                         //查询
+                case ToolButton.Refresh:                         //查询
                     blnSuccess = DoQuery();
                     break;                
-                case ToolButton.buttonLanguageTrans:                    //多语言
+                case ToolButton.MultiLanguage:                    //多语言
                     blnSuccess = DoMultiLanguage();
                     break;
-                case ToolButton.buttonModifyLog:                         //修改履历
+                case ToolButton.ModifyLog:                         //修改履历
                     blnSuccess = DoModifyLog();
                     break;
                 default:
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blnSuccess = client.GetPDIStdList(ref spec, loginkey);
+                    blnSuccess = client.GetPDIStdList(out spec, loginkey);
                 }
                 catch (Exception ex)
                 {

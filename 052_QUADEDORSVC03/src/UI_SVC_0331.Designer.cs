@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNPDIStd
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
             this.qsNPDIStd.ControlDataCol = "NPDIStd|VPDIStdDesc|VPDIStd";
             this.qsNPDIStd.ControlLabel = "PDI标准ID1";
             this.qsNPDIStd.DisplayOnly = false;
-            this.qsNPDIStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNPDIStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPDIStd.ErroCode = 0;
             this.qsNPDIStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPDIStd.IsShowError = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC03
             this.qsNPDIStd.SubordinateLength = 163;
             this.qsNPDIStd.TabIndex = 3;
             this.qsNPDIStd.TabStop = false;
-            this.qsNPDIStd.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNPDIStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalType
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC03
             this.qsNSalType.ControlDataCol = "VSalType|VSalType";
             this.qsNSalType.ControlLabel = "车辆型号ID1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC03
             this.qsNSalType.SubordinateLength = 0;
             this.qsNSalType.TabIndex = 4;
             this.qsNSalType.TabStop = false;
-            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC03
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC03
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 6;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC03
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 80;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC03
             this.dtcDStop.Size = new System.Drawing.Size(212, 27);
             this.dtcDStop.TabIndex = 7;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停用人ID1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.SubordinateLength = 120;
             this.qsNStop.TabIndex = 8;
             this.qsNStop.TabStop = false;
-            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0331
             // 

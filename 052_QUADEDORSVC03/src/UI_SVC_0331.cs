@@ -11,6 +11,9 @@ using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC03
 {//车辆型号选择
@@ -46,7 +49,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();          //获取登录的用户
-            SelectedStyle = STMM.STStyle.OnlySTSP;      //定义样式
+            SelectedStyle = STMM.STStyle.STSP;      //定义样式
             HasRetrievePanel = false;           //关闭查询面板
 
             // The grid and the maintain panel are matched on this column, which numID binds to.
@@ -104,9 +107,9 @@ namespace QUADEDOR.SVC03
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
                 ToolButton.Add,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.Exit,
+                ToolButton.Close,
             };
             #endregion
 
@@ -135,7 +138,7 @@ namespace QUADEDOR.SVC03
                 case ToolButton.Add:
                     isSuccess = DoAdd();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isSuccess = DoRetrieve();
                     break;
                 case ToolButton.Save:

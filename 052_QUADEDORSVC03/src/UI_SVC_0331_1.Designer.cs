@@ -79,7 +79,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNSalType.ControlDataCol = "VSalType|VSalType";
             this.qsNSalType.ControlLabel = "车辆型号ID1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.VIEW_MODE;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;
@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNSalType.Size = new System.Drawing.Size(256, 27);
             this.qsNSalType.SubordinateLength = 0;
             this.qsNSalType.TabIndex = 5;
-			this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Valid_All;
+			this.qsNSalType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_0331_1
             // 

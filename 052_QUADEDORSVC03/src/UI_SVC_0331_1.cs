@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.SystemForms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
@@ -73,7 +72,7 @@ namespace QUADEDOR.SVC03 {
 		
 		#region  ==定义底部按钮==
 		protected override void GetButtons() {
-			this.CommonButtons = new ToolButton[] { ToolButton.btnDelAll, ToolButton.btnAllSel, ToolButton.btnExit, ToolButton.btnToExcel };
+			this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.CheckAll, ToolButton.Close, ToolButton.ExportToExcel };
 			this.SelfDefineButtons = new string[][] { new string[] { "Affirm" } };
 		}
 		#endregion
@@ -89,10 +88,10 @@ namespace QUADEDOR.SVC03 {
 		/// </remarks>
 		protected override bool ToolStripItemClick(Int32 itemIndex) {
 			switch ((ToolButton)itemIndex) {
-				case ToolButton.btnDelAll:
+				case ToolButton.Delete:
 					this.dgvMaintain.SelectAllRow(false);
 					break;
-				case ToolButton.btnAllSel:
+				case ToolButton.CheckAll:
 					this.dgvMaintain.SelectAllRow(true);
 					break;
 				default:

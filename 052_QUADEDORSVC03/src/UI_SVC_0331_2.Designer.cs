@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC03
             this.qsNSalType.ControlDataCol = "VSalType|VSalType";
             this.qsNSalType.ControlLabel = "车辆型号ID1";
             this.qsNSalType.DisplayOnly = false;
-            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalType.ErroCode = 0;
             this.qsNSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalType.IsShowError = true;

@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC03
         {
             // Only Close and Refresh are offered, so the RedLine cases below are reached only if
             // the base raises them.
-            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Fresh};
+            CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh};
 
         }
 

@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.LongType;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNPDIStd
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC03
             this.qsNPDIStd.ControlDataCol = "NPDIStd|VPDIStdDesc|VPDIStd";
             this.qsNPDIStd.ControlLabel = "PDI标准ID1";
             this.qsNPDIStd.DisplayOnly = false;
-            this.qsNPDIStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InternalControl;
+            this.qsNPDIStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPDIStd.ErroCode = 0;
             this.qsNPDIStd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPDIStd.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC03
             this.qsNPDIStd.SubordinateLength = 163;
             this.qsNPDIStd.TabIndex = 1;
             this.qsNPDIStd.TabStop = false;
-            this.qsNPDIStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPDIStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcSeries
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC03
             this.qsNSvcSeries.ControlDataCol = "NSvcSeries|VSvcSeriesText|VSvcSeries";
             this.qsNSvcSeries.ControlLabel = "服务车系1";
             this.qsNSvcSeries.DisplayOnly = false;
-            this.qsNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CodeOnly;
+            this.qsNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSvcSeries.ErroCode = 0;
             this.qsNSvcSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcSeries.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC03
             this.qsNSvcSeries.SubordinateLength = 163;
             this.qsNSvcSeries.TabIndex = 2;
             this.qsNSvcSeries.TabStop = false;
-            this.qsNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVStop
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC03
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 70;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC03
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(90, 27);
             this.cbVStop.TabIndex = 3;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC03
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InternalControl;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 70;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC03
             this.dtcDStop.Size = new System.Drawing.Size(202, 27);
             this.dtcDStop.TabIndex = 4;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNStop
             // 
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.ControlDataCol = "NStop|VStopName|VStopCode";
             this.qsNStop.ControlLabel = "停用人1";
             this.qsNStop.DisplayOnly = false;
-            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InternalControl;
+            this.qsNStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNStop.ErroCode = 0;
             this.qsNStop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNStop.IsShowError = true;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC03
             this.qsNStop.SubordinateLength = 163;
             this.qsNStop.TabIndex = 5;
             this.qsNStop.TabStop = false;
-            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNPDIStdQuery
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC03
             this.qsNPDIStdQuery.ControlDataCol = "NPDIStd|VPDIStdDesc|VPDIStd";
             this.qsNPDIStdQuery.ControlLabel = "PDI标准ID1";
             this.qsNPDIStdQuery.DisplayOnly = false;
-            this.qsNPDIStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNPDIStdQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNPDIStdQuery.ErroCode = 0;
             this.qsNPDIStdQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPDIStdQuery.IsShowError = true;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC03
             this.qsNPDIStdQuery.Size = new System.Drawing.Size(312, 27);
             this.qsNPDIStdQuery.SubordinateLength = 163;
             this.qsNPDIStdQuery.TabIndex = 3;
-            this.qsNPDIStdQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPDIStdQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcSeriesQuery
             // 
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC03
             this.qsNSvcSeriesQuery.ControlDataCol = "NSvcSeries|VSvcSeriesText|VSvcSeries";
             this.qsNSvcSeriesQuery.ControlLabel = "服务车系1";
             this.qsNSvcSeriesQuery.DisplayOnly = false;
-            this.qsNSvcSeriesQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNSvcSeriesQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSvcSeriesQuery.ErroCode = 0;
             this.qsNSvcSeriesQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcSeriesQuery.IsShowError = true;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC03
             this.qsNSvcSeriesQuery.Size = new System.Drawing.Size(312, 27);
             this.qsNSvcSeriesQuery.SubordinateLength = 163;
             this.qsNSvcSeriesQuery.TabIndex = 4;
-            this.qsNSvcSeriesQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcSeriesQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0332
             // 

@@ -8,6 +8,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.PDISVCProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC03
 {
@@ -39,7 +41,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.MM;
+            this.SelectedStyle = STStyle.STDP;
             HasRetrievePanel = false;
 
             // Matches numID's ControlDataCol "ID", the hidden key field of each link.
@@ -87,13 +89,13 @@ namespace QUADEDOR.SVC03
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                 {
-                    SOLRIFEN.UI.Common.ToolButton.New,                    
+                    SOLRIFEN.UI.Common.ToolButton.Add,                    
                     SOLRIFEN.UI.Common.ToolButton.Browse,
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Delete,
-                    SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.Print,
-                    SOLRIFEN.UI.Common.ToolButton.Approve                
+                    SOLRIFEN.UI.Common.ToolButton.Check                
                 };
         }
 
@@ -104,10 +106,10 @@ namespace QUADEDOR.SVC03
             // and report success.
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     isSuccess = DoAdd();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     isSuccess = DoRetrieve();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -142,7 +144,7 @@ namespace QUADEDOR.SVC03
                {
                    // An empty filter is sent as its decimal control value. How that is treated is
                    // left to the service.
-                   isSuccess = client.GetPDIStdToSvcList(ref outPDIStdToSvcList, qsNPDIStdQuery.ControlValueDecimal,
+                   isSuccess = client.GetPDIStdToSvcList(out outPDIStdToSvcList, qsNPDIStdQuery.ControlValueDecimal,
                        qsNSvcSeriesQuery.ControlValueDecimal, loginkey);
                }
             }

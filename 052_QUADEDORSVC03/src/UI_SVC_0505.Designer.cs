@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC03
             this.qsNJXSIDQ.ControlDataCol = "NJXSID";
             this.qsNJXSIDQ.ControlLabel = "经销商1";
             this.qsNJXSIDQ.DisplayOnly = false;
-            this.qsNJXSIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNJXSIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNJXSIDQ.ErroCode = 0;
             this.qsNJXSIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNJXSIDQ.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC03
             this.qsSHBM.ControlDataCol = "ID";
             this.qsSHBM.ControlLabel = "申请部门";
             this.qsSHBM.DisplayOnly = false;
-            this.qsSHBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsSHBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSHBM.ErroCode = 0;
             this.qsSHBM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSHBM.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC03
             this.qsSQGW.ControlDataCol = "ID";
             this.qsSQGW.ControlLabel = "申请岗位";
             this.qsSQGW.DisplayOnly = false;
-            this.qsSQGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsSQGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSQGW.ErroCode = 0;
             this.qsSQGW.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSQGW.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_CODEID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 50;
             this.numID.LanguageColumn = "ID";
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNRYID
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC03
             this.qsNRYID.ControlDataCol = "NRYID|VRYNAME|VRY";
             this.qsNRYID.ControlLabel = "人员信息ID1";
             this.qsNRYID.DisplayOnly = false;
-            this.qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRYID.ErroCode = 0;
             this.qsNRYID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRYID.IsShowError = true;
@@ -358,7 +358,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSHRQ.ControlDataCol = "DSHRQ";
             this.dtcDSHRQ.ControlLabel = "审核日期1";
             this.dtcDSHRQ.DisplayOnly = false;
-            this.dtcDSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSHRQ.ErroCode = 0;
             this.dtcDSHRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSHRQ.LabelWidth = 70;
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSHRQ.Size = new System.Drawing.Size(202, 27);
             this.dtcDSHRQ.TabIndex = 2;
             this.dtcDSHRQ.TabStop = false;
-            this.dtcDSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTJRQ
             // 
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTJRQ.ControlDataCol = "DTJRQ";
             this.dtcDTJRQ.ControlLabel = "提交日期（申请日期）1";
             this.dtcDTJRQ.DisplayOnly = false;
-            this.dtcDTJRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTJRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTJRQ.ErroCode = 0;
             this.dtcDTJRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTJRQ.LabelWidth = 70;
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTJRQ.Size = new System.Drawing.Size(202, 27);
             this.dtcDTJRQ.TabIndex = 3;
             this.dtcDTJRQ.TabStop = false;
-            this.dtcDTJRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTJRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 50;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(27, 27);
             this.dtcDTSTAMP.TabIndex = 4;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNOPRT
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 50;
             this.numNCO.LanguageColumn = "NCO";
@@ -473,7 +473,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 6;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNSHRID
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.qsNSHRID.ControlDataCol = "NSHRID|VSHRNAME|VSHR";
             this.qsNSHRID.ControlLabel = "审核人1";
             this.qsNSHRID.DisplayOnly = false;
-            this.qsNSHRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSHRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSHRID.ErroCode = 0;
             this.qsNSHRID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSHRID.IsShowError = true;
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDH.ControlLabel = "申请单号1";
             this.txtVSQDH.DisplayOnly = false;
-            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQDH.ErroCode = 0;
             this.txtVSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDH.LabelWidth = 70;
@@ -535,7 +535,7 @@ namespace QUADEDOR.SVC03
             this.txtVBZJSM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBZJSM.ControlLabel = "备注及说明1";
             this.txtVBZJSM.DisplayOnly = false;
-            this.txtVBZJSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVBZJSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBZJSM.ErroCode = 0;
             this.txtVBZJSM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBZJSM.LabelWidth = 70;
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC03
             this.cobVgender.ControlLabel = "性别1";
             this.cobVgender.DisplayOnly = false;
             this.cobVgender.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVgender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVgender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVgender.ErroCode = 0;
             this.cobVgender.LabelWidth = 70;
             this.cobVgender.LanguageColumn = "VGENDER";
@@ -585,7 +585,7 @@ namespace QUADEDOR.SVC03
             this.txtVidcard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVidcard.ControlLabel = "身份证号1";
             this.txtVidcard.DisplayOnly = false;
-            this.txtVidcard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVidcard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVidcard.ErroCode = 0;
             this.txtVidcard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVidcard.LabelWidth = 70;
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC03
             this.dtcDstartwork.ControlDataCol = "DSTARTWORK";
             this.dtcDstartwork.ControlLabel = "开始工作时间1";
             this.dtcDstartwork.DisplayOnly = false;
-            this.dtcDstartwork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDstartwork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDstartwork.ErroCode = 0;
             this.dtcDstartwork.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDstartwork.LabelWidth = 100;
@@ -624,7 +624,7 @@ namespace QUADEDOR.SVC03
             this.dtcDstartwork.Size = new System.Drawing.Size(232, 27);
             this.dtcDstartwork.TabIndex = 21;
             this.dtcDstartwork.TabStop = false;
-            this.dtcDstartwork.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDstartwork.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDleave
             // 
@@ -632,7 +632,7 @@ namespace QUADEDOR.SVC03
             this.dtcDleave.ControlDataCol = "DLEAVE";
             this.dtcDleave.ControlLabel = "离职时间1";
             this.dtcDleave.DisplayOnly = false;
-            this.dtcDleave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDleave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDleave.ErroCode = 0;
             this.dtcDleave.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDleave.LabelWidth = 70;
@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC03
             this.dtcDleave.Size = new System.Drawing.Size(202, 27);
             this.dtcDleave.TabIndex = 22;
             this.dtcDleave.TabStop = false;
-            this.dtcDleave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDleave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPHONE
             // 
@@ -655,7 +655,7 @@ namespace QUADEDOR.SVC03
             this.txtVPHONE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPHONE.ControlLabel = "移动电话";
             this.txtVPHONE.DisplayOnly = false;
-            this.txtVPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPHONE.ErroCode = 0;
             this.txtVPHONE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPHONE.LabelWidth = 70;
@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC03
             this.txtVNATION.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNATION.ControlLabel = "民族";
             this.txtVNATION.DisplayOnly = false;
-            this.txtVNATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVNATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVNATION.ErroCode = 0;
             this.txtVNATION.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNATION.LabelWidth = 70;
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03
             this.txtVDRIVELICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDRIVELICENSE.ControlLabel = "驾驶证等级";
             this.txtVDRIVELICENSE.DisplayOnly = false;
-            this.txtVDRIVELICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDRIVELICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDRIVELICENSE.ErroCode = 0;
             this.txtVDRIVELICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDRIVELICENSE.LabelWidth = 70;
@@ -733,7 +733,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQBM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQBM.ControlLabel = "申请部门";
             this.txtVSQBM.DisplayOnly = false;
-            this.txtVSQBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSQBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQBM.ErroCode = 0;
             this.txtVSQBM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQBM.LabelWidth = 70;
@@ -759,7 +759,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQGW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQGW.ControlLabel = "申请岗位";
             this.txtVSQGW.DisplayOnly = false;
-            this.txtVSQGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSQGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQGW.ErroCode = 0;
             this.txtVSQGW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQGW.LabelWidth = 70;
@@ -784,7 +784,7 @@ namespace QUADEDOR.SVC03
             this.cbVGJBS.ControlDataCol = "VGJBS";
             this.cbVGJBS.ControlLabel = "关键标识1";
             this.cbVGJBS.DisplayOnly = false;
-            this.cbVGJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVGJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVGJBS.ErroCode = 0;
             this.cbVGJBS.LabelLeft = true;
             this.cbVGJBS.LabelWidth = 70;
@@ -804,7 +804,7 @@ namespace QUADEDOR.SVC03
             this.cbVWYBS.ControlDataCol = "VWYBS";
             this.cbVWYBS.ControlLabel = "唯一标识1";
             this.cbVWYBS.DisplayOnly = false;
-            this.cbVWYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVWYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVWYBS.ErroCode = 0;
             this.cbVWYBS.LabelLeft = true;
             this.cbVWYBS.LabelWidth = 70;
@@ -825,7 +825,7 @@ namespace QUADEDOR.SVC03
             this.qsNDEALERID.ControlDataCol = "NJXSID|VJXSNAME|VJXS";
             this.qsNDEALERID.ControlLabel = "经销商";
             this.qsNDEALERID.DisplayOnly = false;
-            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEALERID.ErroCode = 0;
             this.qsNDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEALERID.IsShowError = true;
@@ -854,7 +854,7 @@ namespace QUADEDOR.SVC03
             this.cobVEDUCATIVEID.ControlLabel = "教育程度【数据字典EDUCATIVE】1";
             this.cobVEDUCATIVEID.DisplayOnly = false;
             this.cobVEDUCATIVEID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEDUCATIVEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVEDUCATIVEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVEDUCATIVEID.ErroCode = 0;
             this.cobVEDUCATIVEID.LabelWidth = 70;
             this.cobVEDUCATIVEID.LanguageColumn = "VEDUCATIVEID";
@@ -895,7 +895,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 70;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -919,7 +919,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态 数据字典：SVCVEHICLEINFO1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 70;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -955,7 +955,7 @@ namespace QUADEDOR.SVC03
             this.cbVXSBS.ControlDataCol = "VXSBS";
             this.cbVXSBS.ControlLabel = "销售";
             this.cbVXSBS.DisplayOnly = false;
-            this.cbVXSBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVXSBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVXSBS.ErroCode = 0;
             this.cbVXSBS.LabelLeft = true;
             this.cbVXSBS.LabelWidth = 40;
@@ -975,7 +975,7 @@ namespace QUADEDOR.SVC03
             this.cbVFWBS.ControlDataCol = "VFWBS";
             this.cbVFWBS.ControlLabel = "服务";
             this.cbVFWBS.DisplayOnly = false;
-            this.cbVFWBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVFWBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVFWBS.ErroCode = 0;
             this.cbVFWBS.LabelLeft = true;
             this.cbVFWBS.LabelWidth = 40;
@@ -995,7 +995,7 @@ namespace QUADEDOR.SVC03
             this.cbVSHBS.ControlDataCol = "VSHBS";
             this.cbVSHBS.ControlLabel = "审核标识";
             this.cbVSHBS.DisplayOnly = false;
-            this.cbVSHBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVSHBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVSHBS.ErroCode = 0;
             this.cbVSHBS.LabelLeft = true;
             this.cbVSHBS.LabelWidth = 70;
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.SVC03
             this.cbVJZBS.ControlDataCol = "";
             this.cbVJZBS.ControlLabel = "兼职标识";
             this.cbVJZBS.DisplayOnly = false;
-            this.cbVJZBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVJZBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVJZBS.ErroCode = 0;
             this.cbVJZBS.LabelLeft = true;
             this.cbVJZBS.LabelWidth = 70;
@@ -1036,7 +1036,7 @@ namespace QUADEDOR.SVC03
             this.txtAGE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAGE.ControlLabel = "年龄";
             this.txtAGE.DisplayOnly = false;
-            this.txtAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAGE.ErroCode = 0;
             this.txtAGE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAGE.LabelWidth = 70;
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.SVC03
             this.dtcDQYSHRQ.ControlDataCol = "DQYSHRQ";
             this.dtcDQYSHRQ.ControlLabel = "区域审核日期";
             this.dtcDQYSHRQ.DisplayOnly = false;
-            this.dtcDQYSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDQYSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDQYSHRQ.ErroCode = 0;
             this.dtcDQYSHRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDQYSHRQ.LabelWidth = 100;
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.SVC03
             this.dtcDQYSHRQ.ShowUpDown = false;
             this.dtcDQYSHRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDQYSHRQ.TabIndex = 40;
-            this.dtcDQYSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDQYSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNQYSHRID
             // 
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.SVC03
             this.qsNQYSHRID.ControlDataCol = "NQYSHRID|VQYSHRNAME|VQYSHR";
             this.qsNQYSHRID.ControlLabel = "区域审核人";
             this.qsNQYSHRID.DisplayOnly = false;
-            this.qsNQYSHRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNQYSHRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNQYSHRID.ErroCode = 0;
             this.qsNQYSHRID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNQYSHRID.IsShowError = true;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SVC03
             this.txtVQYSHSM.ControlDataCol = "VQYSHSM";
             this.txtVQYSHSM.ControlLabel = "区域审核说明";
             this.txtVQYSHSM.DisplayOnly = false;
-            this.txtVQYSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVQYSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVQYSHSM.ErroCode = 0;
             this.txtVQYSHSM.ForceLengthLimit = false;
             this.txtVQYSHSM.LabelWidth = 100;
@@ -1130,7 +1130,7 @@ namespace QUADEDOR.SVC03
             this.txtVSHSM.ControlDataCol = "VSHSM";
             this.txtVSHSM.ControlLabel = "审核说明";
             this.txtVSHSM.DisplayOnly = false;
-            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSHSM.ErroCode = 0;
             this.txtVSHSM.ForceLengthLimit = false;
             this.txtVSHSM.LabelWidth = 100;

@@ -5,14 +5,13 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using System.Data;
-using SOLRIFEN.UI.FormExt;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Global.GlobalClassSVC;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -52,12 +51,12 @@ namespace QUADEDOR.SVC03
             // The base class reads the grid and form record by this key, and DoSave treats an ID
             // of 0 as a new record.
             PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.MasterOnly;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
             loginKey = base.GetLoginKey<Proxy.SvcBaseMdaSVCProxy.LoginKey>();
             // Fills DealerInfo and BranchInfo by reference. UI_SVC_0505_Load reads DealerInfo.ID,
             // so this must run before Load.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             this.Load += new EventHandler(UI_SVC_0505_Load);
             qsNRYID.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsNRYID_AfterSelectedData);
@@ -86,8 +85,8 @@ namespace QUADEDOR.SVC03
             // is Custom1 and "ConfirmReturn" is Custom7, so reordering this list changes which
             // action each button runs.
             this.CommonButtons = new ToolButton[] 
-            { ToolButton.buttonAdd, ToolButton.buttonCancel, ToolButton.buttonSave, ToolButton.buttonPrint, ToolButton.buttonDelete,
-            ToolButton.buttonOutput,ToolButton.buttonView,ToolButton.buttonOpen,ToolButton.buttonClose,ToolButton.buttonHelp };
+            { ToolButton.Add, ToolButton.Cancel, ToolButton.Save, ToolButton.Print, ToolButton.Delete,
+            ToolButton.ExportToExcel,ToolButton.Browse,ToolButton.Browse,ToolButton.Close,ToolButton.Help };
             string[][] SelfButtons = new string[][] { 
                 new string[]{"File"}, 
                     new string[]{"commitClm"}, 
@@ -113,15 +112,15 @@ namespace QUADEDOR.SVC03
             // unmatched items return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     flag = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     flag = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     flag = DoDelete();
                     break;
                 default:
@@ -190,12 +189,12 @@ namespace QUADEDOR.SVC03
             else if (TransCode == "UI_SVC_0509")
             {
                 cobVFINISHSTATEQ.FilterString = "vitemcode in ('10','20','30')";
-                txtVQYSHSM.EditMode = ControlEditMode.AddOnly;
+                txtVQYSHSM.EditMode = ControlEditMode.NewEdit;
             }
             else if (TransCode == "UI_SVC_0506")
             {
                 cobVFINISHSTATEQ.FilterString = "vitemcode in ('05','20','10','30')";
-                txtVSHSM.EditMode = ControlEditMode.AddOnly;
+                txtVSHSM.EditMode = ControlEditMode.NewEdit;
             }
             // The filter must be set before BindingSource so that the restriction applies to the
             // loaded items.
@@ -210,7 +209,7 @@ namespace QUADEDOR.SVC03
             DateTime dtSysDate=GlobalClass.GetSysDate();
             // The search range starts at the first day of the current month from the server date.
             // For example, a server date of the 17th gives a range starting on the 1st.
-            tellavexDTJRQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(dtSysDate, DateTimeType.MonthHead));
+            tellavexDTJRQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(dtSysDate, DateTimeType.MonthBegin));
 
             qsNDEALERID.ControlValue = new string[] { DealerInfo.ID.ToString(), DealerInfo.VDealerShortName, DealerInfo.VDealer };
             // The grid is filled as soon as the form opens, using the defaults set above.
@@ -227,7 +226,7 @@ namespace QUADEDOR.SVC03
         {
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             qsNJXSIDQ.ControlValue = new string[] { DealerInfo.ID.ToString(), DealerInfo.VDealerShortName, DealerInfo.VDealer };
         }
@@ -590,7 +589,7 @@ namespace QUADEDOR.SVC03
         {
             if (tabSTDP.SelectedTab == tapSTDPBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonOutput, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
 
                 this.ChangeToolStripButtonVisible("Save", false);
                 this.ChangeToolStripButtonVisible("Cancel", false);
@@ -606,7 +605,7 @@ namespace QUADEDOR.SVC03
             }
             else if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonOutput, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
 
                 this.ChangeToolStripButtonVisible("File", true);
                 this.ChangeToolStripButtonVisible("Save", true);
@@ -634,11 +633,11 @@ namespace QUADEDOR.SVC03
             // locks the field.
             if (cobVFINISHSTATE.ControlValueString == "00")
             {
-                qsNRYID.EditMode = ControlEditMode.AddOnly;
+                qsNRYID.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                qsNRYID.EditMode = ControlEditMode.ReadOnly; 
+                qsNRYID.EditMode = ControlEditMode.NoEdit; 
             }
         }
         /// <summary>

@@ -69,23 +69,23 @@ namespace QUADEDOR.SVC03
             // qsNJXSIDQ
             // 
             this.qsNJXSIDQ.ControlDataCol = "NJXSID|VJXSNAME|VJSX";
-            this.qsNJXSIDQ.EditMode = ControlEditMode.Revisable;
+            this.qsNJXSIDQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNJXSIDQ.TabStop = true;
             // 
             // qsNRYID
             // 
-            this.qsNRYID.EditMode = ControlEditMode.ReadOnly;
+            this.qsNRYID.EditMode = ControlEditMode.NoEdit;
             this.qsNRYID.TabStop = false;
             // 
             // txtVSHSM
             // 
-            this.txtVSHSM.EditMode = ControlEditMode.Revisable;
+            this.txtVSHSM.EditMode = ControlEditMode.AnyEdit;
             this.txtVSHSM.MustFill = true;
             this.txtVSHSM.TabStop = true;
             // 
             // txtVBZJSM
             // 
-            this.txtVBZJSM.EditMode = ControlEditMode.ReadOnly;
+            this.txtVBZJSM.EditMode = ControlEditMode.NoEdit;
             this.txtVBZJSM.MustFill = false;
             this.txtVBZJSM.TabStop = false;
             // 

@@ -1,14 +1,7 @@
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Constant;
-using SOLRIFEN.UI.Common.Context;
-using SOLRIFEN.UI.Common.EventArgsHelper;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.UserControls;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.SVC;
-using QUADEDOR.SVC.Proxy;
-using QUADEDOR.SVC.Proxy.MainEntry.Business.Entity.SD;
 
 namespace QUADEDOR.SVC03
 {
@@ -34,7 +27,7 @@ namespace QUADEDOR.SVC03
             // from the maintain tab cannot run on a browse selection.
             if(tabSTDP.SelectedTab == tapSTDPBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, true);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
                 this.ChangeToolStripButtonVisible("Add", false);
                 this.ChangeToolStripButtonVisible("Cancel", false);
                 this.ChangeToolStripButtonVisible("Delete", false);
@@ -51,7 +44,7 @@ namespace QUADEDOR.SVC03
             }
             else if(tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
                 this.ChangeToolStripButtonVisible("Add", false);
                 this.ChangeToolStripButtonVisible("Delete", false);
                 this.ChangeToolStripButtonVisible("Cancel", false);
@@ -93,11 +86,11 @@ namespace QUADEDOR.SVC03
             // "00"; any other value, including an empty selection, makes it read-only.
             if (cobVFINISHSTATE.ControlValueString == "00")
             {
-                qsNRYID.EditMode = ControlEditMode.Revisable;
+                qsNRYID.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsNRYID.EditMode = ControlEditMode.ReadOnly;
+                qsNRYID.EditMode = ControlEditMode.NoEdit;
             }
         }
     }

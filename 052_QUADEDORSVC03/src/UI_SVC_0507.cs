@@ -10,10 +10,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Global.RetInfoRight;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -54,14 +55,14 @@ namespace QUADEDOR.SVC03
             //设置当前DO中的主键
             PrimaryKey = "ID";
             //设置按钮模式
-            SelectedStyle = STMM.STStyle.StMm;
+            SelectedStyle = STMM.STStyle.STDP;
             //设置是否存在查询区
             HasRetrievePanel = true;
             //获取登录对象
             loginKey = GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
             // Fills DealerInfo and BranchInfo through the ref arguments. The returned flag records
             // whether a dealer or a branch is the one operating.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             // Everything that binds lists or queries waits for Load, because the controls and
             // login key must exist first.
             this.Load += new EventHandler(UI_SVC_0507_Load);
@@ -88,10 +89,10 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             //CommonButtons：代表标准的增删改查数据保存 取消，以及打印、查看、和启用。
-            CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonSave, 
-                                               ToolButton.buttonCancel, ToolButton.buttonQuery,
-                ToolButton.buttonDelete, ToolButton.buttonExport, ToolButton.buttonApprove,
-                ToolButton.buttonPrint, ToolButton.buttonHelp  };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, 
+                                               ToolButton.Cancel, ToolButton.Refresh,
+                ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Check,
+                ToolButton.Print, ToolButton.Help  };
             //自定义按钮
             SelfDefineButtons = new string[][]{ 
                 new string[]{"File","File"},
@@ -113,19 +114,19 @@ namespace QUADEDOR.SVC03
             switch ((ToolButton)(itemIndex))
             {
                 //查询
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     retValue = this.DoQuery();
                     break;
                 //新增
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     retValue = DoAdd();
                     break;
                 //保存
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     retValue = this.DoSave();
                     break;
                 //删除
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     retValue = DoDelete();
                     break;
                 default:
@@ -223,7 +224,7 @@ namespace QUADEDOR.SVC03
             // in MyInit are replaced before the lists are bound.
             DealerInfo = new DealerSVCProxy.DealerDC();
             BranchInfo = new DealerSVCProxy.DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             this.qsNJXSIDQ.ControlValue = new string[] { DealerInfo.ID.ToString(), DealerInfo.VDealerShortName, DealerInfo.VDealer};
         }
 
@@ -281,19 +282,19 @@ namespace QUADEDOR.SVC03
             if (value == "01")
             {
                 //调离
-                cbVXSBS.EditMode = ControlEditMode.Update;
-                cbVFWBS.EditMode = ControlEditMode.Update;
-                qsNSQBM.EditMode = ControlEditMode.Update;
-                qsNSQGW.EditMode = ControlEditMode.Update;
+                cbVXSBS.EditMode = ControlEditMode.AnyEdit;
+                cbVFWBS.EditMode = ControlEditMode.AnyEdit;
+                qsNSQBM.EditMode = ControlEditMode.AnyEdit;
+                qsNSQGW.EditMode = ControlEditMode.AnyEdit;
 
-                cobVGWZT.EditMode = ControlEditMode.ReadOnly;
-                cobVPXZT.EditMode = ControlEditMode.ReadOnly;
-                txtVidcard.EditMode = ControlEditMode.ReadOnly;
-                txtVPHONE.EditMode = ControlEditMode.ReadOnly;
-                txtVBZJSM.EditMode = ControlEditMode.Update;
-                cobVgender.EditMode = ControlEditMode.ReadOnly;
-                cobVEDUCATIVEID.EditMode = ControlEditMode.ReadOnly;
-                txtVDRIVELICENSE.EditMode = ControlEditMode.ReadOnly;
+                cobVGWZT.EditMode = ControlEditMode.NoEdit;
+                cobVPXZT.EditMode = ControlEditMode.NoEdit;
+                txtVidcard.EditMode = ControlEditMode.NoEdit;
+                txtVPHONE.EditMode = ControlEditMode.NoEdit;
+                txtVBZJSM.EditMode = ControlEditMode.AnyEdit;
+                cobVgender.EditMode = ControlEditMode.NoEdit;
+                cobVEDUCATIVEID.EditMode = ControlEditMode.NoEdit;
+                txtVDRIVELICENSE.EditMode = ControlEditMode.NoEdit;
                 ChangeToolStripButtonEnabled("File", true);
                 ChangeToolStripButtonEnabled("Save", true);
                 ChangeToolStripButtonEnabled("Cancel", true);
@@ -307,19 +308,19 @@ namespace QUADEDOR.SVC03
             else if (value == "03")
             {
                 //调岗
-                cbVXSBS.EditMode = ControlEditMode.ReadOnly;
-                cbVFWBS.EditMode = ControlEditMode.ReadOnly;
-                qsNSQBM.EditMode = ControlEditMode.ReadOnly;
-                qsNSQGW.EditMode = ControlEditMode.ReadOnly;
-                txtVidcard.EditMode = ControlEditMode.ReadOnly;
-                txtVPHONE.EditMode = ControlEditMode.ReadOnly;
-                cobVgender.EditMode = ControlEditMode.ReadOnly;
-                txtVBZJSM.EditMode = ControlEditMode.ReadOnly;
-                cobVEDUCATIVEID.EditMode = ControlEditMode.ReadOnly;
-                txtVDRIVELICENSE.EditMode = ControlEditMode.ReadOnly;
+                cbVXSBS.EditMode = ControlEditMode.NoEdit;
+                cbVFWBS.EditMode = ControlEditMode.NoEdit;
+                qsNSQBM.EditMode = ControlEditMode.NoEdit;
+                qsNSQGW.EditMode = ControlEditMode.NoEdit;
+                txtVidcard.EditMode = ControlEditMode.NoEdit;
+                txtVPHONE.EditMode = ControlEditMode.NoEdit;
+                cobVgender.EditMode = ControlEditMode.NoEdit;
+                txtVBZJSM.EditMode = ControlEditMode.NoEdit;
+                cobVEDUCATIVEID.EditMode = ControlEditMode.NoEdit;
+                txtVDRIVELICENSE.EditMode = ControlEditMode.NoEdit;
 
-                cobVGWZT.EditMode = ControlEditMode.Update;
-                cobVPXZT.EditMode = ControlEditMode.Update;
+                cobVGWZT.EditMode = ControlEditMode.AnyEdit;
+                cobVPXZT.EditMode = ControlEditMode.AnyEdit;
                 ChangeToolStripButtonEnabled("File", true);
                 ChangeToolStripButtonEnabled("Save", true);
                 ChangeToolStripButtonEnabled("Cancel", true);
@@ -334,22 +335,22 @@ namespace QUADEDOR.SVC03
             else if (value == "04")
             {
                 //无效
-                cbVXSBS.EditMode = ControlEditMode.ReadOnly;
-                cbVFWBS.EditMode = ControlEditMode.ReadOnly;
-                qsNSQBM.EditMode = ControlEditMode.ReadOnly;
-                qsNSQGW.EditMode = ControlEditMode.ReadOnly;
+                cbVXSBS.EditMode = ControlEditMode.NoEdit;
+                cbVFWBS.EditMode = ControlEditMode.NoEdit;
+                qsNSQBM.EditMode = ControlEditMode.NoEdit;
+                qsNSQGW.EditMode = ControlEditMode.NoEdit;
 
-                txtVidcard.EditMode = ControlEditMode.ReadOnly;
-                txtVPHONE.EditMode = ControlEditMode.ReadOnly;
-                cobVgender.EditMode = ControlEditMode.ReadOnly;
-                cobVEDUCATIVEID.EditMode = ControlEditMode.ReadOnly;
-                txtVDRIVELICENSE.EditMode = ControlEditMode.ReadOnly;
-                txtVBZJSM.EditMode = ControlEditMode.ReadOnly;
+                txtVidcard.EditMode = ControlEditMode.NoEdit;
+                txtVPHONE.EditMode = ControlEditMode.NoEdit;
+                cobVgender.EditMode = ControlEditMode.NoEdit;
+                cobVEDUCATIVEID.EditMode = ControlEditMode.NoEdit;
+                txtVDRIVELICENSE.EditMode = ControlEditMode.NoEdit;
+                txtVBZJSM.EditMode = ControlEditMode.NoEdit;
                 // Only this branch locks the employee. Picking another change type does not unlock
                 // it, because the other branches leave qsNRYID as it is.
-                qsNRYID.EditMode = ControlEditMode.ReadOnly;                        
-                cobVGWZT.EditMode = ControlEditMode.ReadOnly;
-                cobVPXZT.EditMode = ControlEditMode.ReadOnly;
+                qsNRYID.EditMode = ControlEditMode.NoEdit;                        
+                cobVGWZT.EditMode = ControlEditMode.NoEdit;
+                cobVPXZT.EditMode = ControlEditMode.NoEdit;
                 ChangeToolStripButtonEnabled("File", false);
                 ChangeToolStripButtonEnabled("Save", false);
                 ChangeToolStripButtonEnabled("Cancel", false);
@@ -363,16 +364,16 @@ namespace QUADEDOR.SVC03
             else
             {
                 //变更中
-                qsNSQBM.EditMode = ControlEditMode.ReadOnly;
-                qsNSQGW.EditMode = ControlEditMode.ReadOnly;
-                txtVidcard.EditMode = ControlEditMode.ReadOnly;
-                txtVPHONE.EditMode = ControlEditMode.ReadOnly;
-                cobVgender.EditMode = ControlEditMode.ReadOnly;
-                cobVEDUCATIVEID.EditMode = ControlEditMode.ReadOnly;
-                txtVDRIVELICENSE.EditMode = ControlEditMode.ReadOnly;
-                cobVGWZT.EditMode = ControlEditMode.ReadOnly;
-                cobVPXZT.EditMode = ControlEditMode.ReadOnly;
-                txtVBZJSM.EditMode = ControlEditMode.Update;
+                qsNSQBM.EditMode = ControlEditMode.NoEdit;
+                qsNSQGW.EditMode = ControlEditMode.NoEdit;
+                txtVidcard.EditMode = ControlEditMode.NoEdit;
+                txtVPHONE.EditMode = ControlEditMode.NoEdit;
+                cobVgender.EditMode = ControlEditMode.NoEdit;
+                cobVEDUCATIVEID.EditMode = ControlEditMode.NoEdit;
+                txtVDRIVELICENSE.EditMode = ControlEditMode.NoEdit;
+                cobVGWZT.EditMode = ControlEditMode.NoEdit;
+                cobVPXZT.EditMode = ControlEditMode.NoEdit;
+                txtVBZJSM.EditMode = ControlEditMode.AnyEdit;
                 ChangeToolStripButtonEnabled("File", true);
                 ChangeToolStripButtonEnabled("Save", true);
                 ChangeToolStripButtonEnabled("Cancel", true);
@@ -646,7 +647,7 @@ namespace QUADEDOR.SVC03
             {
                 // The browse page shows only export and the query and edit commands. All status
                 // actions are hidden there, because they work on the record open in the form.
-                ChangeToolStripButtonVisible(ToolButton.buttonExport, true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 ChangeToolStripButtonVisible("Save", false);
                 ChangeToolStripButtonVisible("Cancel", false);
                 ChangeToolStripButtonVisible("File", false);
@@ -659,7 +660,7 @@ namespace QUADEDOR.SVC03
             }
             else if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonExport, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
 
                 ChangeToolStripButtonVisible("File", true);
                 ChangeToolStripButtonVisible("Save", true);
@@ -684,13 +685,13 @@ namespace QUADEDOR.SVC03
             // has no status yet. Every other status locks them.
             if (cobVFINISHSTATE.ControlValueString == "00" || this.cobVFINISHSTATE.ControlValueString == "")
             {
-                qsNRYID.EditMode = ControlEditMode.Update;
-                cobVCHANGETYPE.EditMode = ControlEditMode.Update;
+                qsNRYID.EditMode = ControlEditMode.AnyEdit;
+                cobVCHANGETYPE.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsNRYID.EditMode = ControlEditMode.ReadOnly;
-                cobVCHANGETYPE.EditMode = ControlEditMode.ReadOnly;
+                qsNRYID.EditMode = ControlEditMode.NoEdit;
+                cobVCHANGETYPE.EditMode = ControlEditMode.NoEdit;
             }
 
         }
@@ -1110,7 +1111,7 @@ namespace QUADEDOR.SVC03
             this.qsNJXSIDQ.ControlDataCol = "NJXSID";
             this.qsNJXSIDQ.ControlLabel = "经销商1";
             this.qsNJXSIDQ.DisplayOnly = false;
-            this.qsNJXSIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNJXSIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNJXSIDQ.ErroCode = 0;
             this.qsNJXSIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNJXSIDQ.IsShowError = true;
@@ -1136,7 +1137,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_CODEID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 50;
             this.numID.LanguageColumn = "ID";
@@ -1158,7 +1159,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Dcm;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNRYID
@@ -1168,7 +1169,7 @@ namespace QUADEDOR.SVC03
             this.qsNRYID.ControlDataCol = "NRYID|VRYNAME|VRY";
             this.qsNRYID.ControlLabel = "人员信息ID1";
             this.qsNRYID.DisplayOnly = false;
-            this.qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRYID.ErroCode = 0;
             this.qsNRYID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRYID.IsShowError = true;
@@ -1192,7 +1193,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSHRQ.ControlDataCol = "DSHRQ";
             this.dtcDSHRQ.ControlLabel = "审核日期1";
             this.dtcDSHRQ.DisplayOnly = false;
-            this.dtcDSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSHRQ.ErroCode = 0;
             this.dtcDSHRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSHRQ.LabelWidth = 70;
@@ -1206,7 +1207,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSHRQ.Size = new System.Drawing.Size(202, 27);
             this.dtcDSHRQ.TabIndex = 2;
             this.dtcDSHRQ.TabStop = false;
-            this.dtcDSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTJRQ
             // 
@@ -1214,7 +1215,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTJRQ.ControlDataCol = "DTJRQ";
             this.dtcDTJRQ.ControlLabel = "提交日期（申请日期）1";
             this.dtcDTJRQ.DisplayOnly = false;
-            this.dtcDTJRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTJRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTJRQ.ErroCode = 0;
             this.dtcDTJRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTJRQ.LabelWidth = 70;
@@ -1228,7 +1229,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTJRQ.Size = new System.Drawing.Size(202, 27);
             this.dtcDTJRQ.TabIndex = 3;
             this.dtcDTJRQ.TabStop = false;
-            this.dtcDTJRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTJRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -1236,7 +1237,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 50;
@@ -1249,7 +1250,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(27, 27);
             this.dtcDTSTAMP.TabIndex = 4;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // qsNOPRT
@@ -1259,7 +1260,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -1285,7 +1286,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 50;
             this.numNCO.LanguageColumn = "NCO";
@@ -1307,7 +1308,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 6;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Dcm;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNSHRID
@@ -1317,7 +1318,7 @@ namespace QUADEDOR.SVC03
             this.qsNSHRID.ControlDataCol = "NSHRID|VSHRNAME|VSHR";
             this.qsNSHRID.ControlLabel = "审核人1";
             this.qsNSHRID.DisplayOnly = false;
-            this.qsNSHRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSHRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSHRID.ErroCode = 0;
             this.qsNSHRID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSHRID.IsShowError = true;
@@ -1343,7 +1344,7 @@ namespace QUADEDOR.SVC03
             this.txtVSHSM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSHSM.ControlLabel = "审核说明";
             this.txtVSHSM.DisplayOnly = false;
-            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSHSM.ErroCode = 0;
             this.txtVSHSM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSHSM.LabelWidth = 70;
@@ -1369,7 +1370,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDH.ControlLabel = "申请单号1";
             this.txtVSQDH.DisplayOnly = false;
-            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQDH.ErroCode = 0;
             this.txtVSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDH.LabelWidth = 70;
@@ -1395,7 +1396,7 @@ namespace QUADEDOR.SVC03
             this.txtVNATION.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNATION.ControlLabel = "民族";
             this.txtVNATION.DisplayOnly = false;
-            this.txtVNATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVNATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVNATION.ErroCode = 0;
             this.txtVNATION.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNATION.LabelWidth = 70;
@@ -1421,7 +1422,7 @@ namespace QUADEDOR.SVC03
             this.txtVPHONE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPHONE.ControlLabel = "移动电话";
             this.txtVPHONE.DisplayOnly = false;
-            this.txtVPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPHONE.ErroCode = 0;
             this.txtVPHONE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPHONE.LabelWidth = 70;
@@ -1447,7 +1448,7 @@ namespace QUADEDOR.SVC03
             this.txtVUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUserName.ControlLabel = "姓名1";
             this.txtVUserName.DisplayOnly = false;
-            this.txtVUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUserName.ErroCode = 0;
             this.txtVUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUserName.LabelWidth = 70;
@@ -1477,7 +1478,7 @@ namespace QUADEDOR.SVC03
             this.cobVgender.ControlLabel = "性别1";
             this.cobVgender.DisplayOnly = false;
             this.cobVgender.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVgender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVgender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVgender.ErroCode = 0;
             this.cobVgender.LabelWidth = 70;
             this.cobVgender.LanguageColumn = "VGENDER";
@@ -1499,7 +1500,7 @@ namespace QUADEDOR.SVC03
             this.txtVidcard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVidcard.ControlLabel = "身份证号1";
             this.txtVidcard.DisplayOnly = false;
-            this.txtVidcard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVidcard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVidcard.ErroCode = 0;
             this.txtVidcard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVidcard.LabelWidth = 70;
@@ -1524,7 +1525,7 @@ namespace QUADEDOR.SVC03
             this.dtcDstartwork.ControlDataCol = "DSTARTWORK";
             this.dtcDstartwork.ControlLabel = "开始工作时间1";
             this.dtcDstartwork.DisplayOnly = false;
-            this.dtcDstartwork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDstartwork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDstartwork.ErroCode = 0;
             this.dtcDstartwork.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDstartwork.LabelWidth = 100;
@@ -1538,7 +1539,7 @@ namespace QUADEDOR.SVC03
             this.dtcDstartwork.Size = new System.Drawing.Size(232, 27);
             this.dtcDstartwork.TabIndex = 21;
             this.dtcDstartwork.TabStop = false;
-            this.dtcDstartwork.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDstartwork.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDleave
             // 
@@ -1546,7 +1547,7 @@ namespace QUADEDOR.SVC03
             this.dtcDleave.ControlDataCol = "DLEAVE";
             this.dtcDleave.ControlLabel = "离职时间1";
             this.dtcDleave.DisplayOnly = false;
-            this.dtcDleave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDleave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDleave.ErroCode = 0;
             this.dtcDleave.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDleave.LabelWidth = 70;
@@ -1560,7 +1561,7 @@ namespace QUADEDOR.SVC03
             this.dtcDleave.Size = new System.Drawing.Size(202, 27);
             this.dtcDleave.TabIndex = 22;
             this.dtcDleave.TabStop = false;
-            this.dtcDleave.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDleave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVDRIVELICENSE
             // 
@@ -1569,7 +1570,7 @@ namespace QUADEDOR.SVC03
             this.txtVDRIVELICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDRIVELICENSE.ControlLabel = "驾驶证等级";
             this.txtVDRIVELICENSE.DisplayOnly = false;
-            this.txtVDRIVELICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDRIVELICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDRIVELICENSE.ErroCode = 0;
             this.txtVDRIVELICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDRIVELICENSE.LabelWidth = 70;
@@ -1595,7 +1596,7 @@ namespace QUADEDOR.SVC03
             this.txtVBM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBM.ControlLabel = "申请部门";
             this.txtVBM.DisplayOnly = false;
-            this.txtVBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBM.ErroCode = 0;
             this.txtVBM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBM.LabelWidth = 70;
@@ -1621,7 +1622,7 @@ namespace QUADEDOR.SVC03
             this.txtVGW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGW.ControlLabel = "申请岗位";
             this.txtVGW.DisplayOnly = false;
-            this.txtVGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGW.ErroCode = 0;
             this.txtVGW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGW.LabelWidth = 70;
@@ -1646,7 +1647,7 @@ namespace QUADEDOR.SVC03
             this.cbVGJBS.ControlDataCol = "VGJBS";
             this.cbVGJBS.ControlLabel = "关键标识1";
             this.cbVGJBS.DisplayOnly = false;
-            this.cbVGJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVGJBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVGJBS.ErroCode = 0;
             this.cbVGJBS.LabelLeft = true;
             this.cbVGJBS.LabelWidth = 70;
@@ -1666,7 +1667,7 @@ namespace QUADEDOR.SVC03
             this.cbVWYBS.ControlDataCol = "VWYBS";
             this.cbVWYBS.ControlLabel = "唯一标识1";
             this.cbVWYBS.DisplayOnly = false;
-            this.cbVWYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVWYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVWYBS.ErroCode = 0;
             this.cbVWYBS.LabelLeft = true;
             this.cbVWYBS.LabelWidth = 70;
@@ -1687,7 +1688,7 @@ namespace QUADEDOR.SVC03
             this.qsNDEALERID.ControlDataCol = "NJXSID|VJXSNAME|VJXS";
             this.qsNDEALERID.ControlLabel = "经销商";
             this.qsNDEALERID.DisplayOnly = false;
-            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDEALERID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEALERID.ErroCode = 0;
             this.qsNDEALERID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEALERID.IsShowError = true;
@@ -1716,7 +1717,7 @@ namespace QUADEDOR.SVC03
             this.cobVEDUCATIVEID.ControlLabel = "教育程度【数据字典EDUCATIVE】1";
             this.cobVEDUCATIVEID.DisplayOnly = false;
             this.cobVEDUCATIVEID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEDUCATIVEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVEDUCATIVEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVEDUCATIVEID.ErroCode = 0;
             this.cobVEDUCATIVEID.LabelWidth = 70;
             this.cobVEDUCATIVEID.LanguageColumn = "VEDUCATIVEID";
@@ -1757,7 +1758,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态 数据字典：SVCVEHICLEINFO1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 70;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1781,7 +1782,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态 数据字典：SVCVEHICLEINFO1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 70;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1806,7 +1807,7 @@ namespace QUADEDOR.SVC03
             this.cobVCHANGETYPE.ControlLabel = "变更类型 数据字典：1";
             this.cobVCHANGETYPE.DisplayOnly = false;
             this.cobVCHANGETYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCHANGETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVCHANGETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCHANGETYPE.ErroCode = 0;
             this.cobVCHANGETYPE.LabelWidth = 70;
             this.cobVCHANGETYPE.LanguageColumn = "VCHANGETYPE";
@@ -1827,7 +1828,7 @@ namespace QUADEDOR.SVC03
             this.qsVBM.ControlDataCol = "VBM";
             this.qsVBM.ControlLabel = "部门1";
             this.qsVBM.DisplayOnly = false;
-            this.qsVBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBM.ErroCode = 0;
             this.qsVBM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBM.IsShowError = true;
@@ -1852,7 +1853,7 @@ namespace QUADEDOR.SVC03
             this.qsVGW.ControlDataCol = "VGW";
             this.qsVGW.ControlLabel = "岗位1";
             this.qsVGW.DisplayOnly = false;
-            this.qsVGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVGW.ErroCode = 0;
             this.qsVGW.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVGW.IsShowError = true;
@@ -1880,7 +1881,7 @@ namespace QUADEDOR.SVC03
             this.cobVGWZT.ControlLabel = "岗位状态1";
             this.cobVGWZT.DisplayOnly = false;
             this.cobVGWZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVGWZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVGWZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVGWZT.ErroCode = 0;
             this.cobVGWZT.LabelWidth = 70;
             this.cobVGWZT.LanguageColumn = "VGWZT";
@@ -1905,7 +1906,7 @@ namespace QUADEDOR.SVC03
             this.cobVPXZT.ControlLabel = "培训状态1";
             this.cobVPXZT.DisplayOnly = false;
             this.cobVPXZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPXZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVPXZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPXZT.ErroCode = 0;
             this.cobVPXZT.LabelWidth = 70;
             this.cobVPXZT.LanguageColumn = "VPXZT";
@@ -1927,7 +1928,7 @@ namespace QUADEDOR.SVC03
             this.txtVZGSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZGSQDH.ControlLabel = "对应资格审批表1";
             this.txtVZGSQDH.DisplayOnly = false;
-            this.txtVZGSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVZGSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZGSQDH.ErroCode = 0;
             this.txtVZGSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZGSQDH.LabelWidth = 100;
@@ -1953,7 +1954,7 @@ namespace QUADEDOR.SVC03
             this.qsNSQBM.ControlDataCol = "NSQBM|VBMMC|VSQBM";
             this.qsNSQBM.ControlLabel = "申请部门ID1";
             this.qsNSQBM.DisplayOnly = false;
-            this.qsNSQBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSQBM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSQBM.ErroCode = 0;
             this.qsNSQBM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSQBM.IsShowError = true;
@@ -1979,7 +1980,7 @@ namespace QUADEDOR.SVC03
             this.qsNSQGW.ControlDataCol = "NSQGW|VGWMC|VSQGW";
             this.qsNSQGW.ControlLabel = "申请岗位ID1";
             this.qsNSQGW.DisplayOnly = false;
-            this.qsNSQGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSQGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSQGW.ErroCode = 0;
             this.qsNSQGW.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSQGW.IsShowError = true;
@@ -2005,7 +2006,7 @@ namespace QUADEDOR.SVC03
             this.txtAGE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAGE.ControlLabel = "年龄";
             this.txtAGE.DisplayOnly = false;
-            this.txtAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAGE.ErroCode = 0;
             this.txtAGE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAGE.LabelWidth = 70;
@@ -2030,7 +2031,7 @@ namespace QUADEDOR.SVC03
             this.cbVJZBS.ControlDataCol = "VJZBS";
             this.cbVJZBS.ControlLabel = "兼职标识";
             this.cbVJZBS.DisplayOnly = false;
-            this.cbVJZBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVJZBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVJZBS.ErroCode = 0;
             this.cbVJZBS.LabelLeft = true;
             this.cbVJZBS.LabelWidth = 70;
@@ -2050,7 +2051,7 @@ namespace QUADEDOR.SVC03
             this.cbVSHBS.ControlDataCol = "VSHBS";
             this.cbVSHBS.ControlLabel = "审核标识";
             this.cbVSHBS.DisplayOnly = false;
-            this.cbVSHBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVSHBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVSHBS.ErroCode = 0;
             this.cbVSHBS.LabelLeft = true;
             this.cbVSHBS.LabelWidth = 70;
@@ -2070,7 +2071,7 @@ namespace QUADEDOR.SVC03
             this.cbVFWBS.ControlDataCol = "VFWBS";
             this.cbVFWBS.ControlLabel = "服务";
             this.cbVFWBS.DisplayOnly = false;
-            this.cbVFWBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbVFWBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFWBS.ErroCode = 0;
             this.cbVFWBS.LabelLeft = true;
             this.cbVFWBS.LabelWidth = 40;
@@ -2089,7 +2090,7 @@ namespace QUADEDOR.SVC03
             this.cbVXSBS.ControlDataCol = "VXSBS";
             this.cbVXSBS.ControlLabel = "销售";
             this.cbVXSBS.DisplayOnly = false;
-            this.cbVXSBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbVXSBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVXSBS.ErroCode = 0;
             this.cbVXSBS.LabelLeft = true;
             this.cbVXSBS.LabelWidth = 40;
@@ -2123,7 +2124,7 @@ namespace QUADEDOR.SVC03
             this.txtVBZJSM.ControlDataCol = "VBZJSM";
             this.txtVBZJSM.ControlLabel = "备注及说明";
             this.txtVBZJSM.DisplayOnly = false;
-            this.txtVBZJSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVBZJSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBZJSM.ErroCode = 0;
             this.txtVBZJSM.ForceLengthLimit = false;
             this.txtVBZJSM.LabelWidth = 100;

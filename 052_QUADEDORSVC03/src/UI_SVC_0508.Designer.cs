@@ -67,12 +67,12 @@ namespace QUADEDOR.SVC03
             // qsNJXSIDQ
             // 
             this.qsNJXSIDQ.ControlDataCol = "NJXSID|VJXSNAME|VJXS";
-            this.qsNJXSIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputAndQuery;
+            this.qsNJXSIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNJXSIDQ.TabStop = true;
             // 
             // qsNRYID
             // 
-            this.qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRYID.TabStop = false;
             // 
             // txtVSHSM

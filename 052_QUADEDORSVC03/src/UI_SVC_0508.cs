@@ -4,6 +4,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -27,7 +28,7 @@ namespace QUADEDOR.SVC03
             if (tabSTDP.SelectedTab == tapSTDPBrowse)
             {
                 //工具栏按钮
-                base.ChangeToolStripButtonVisible(ToolButton.Query, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
 
                 base.ChangeToolStripButtonVisible("Add", false);
                 base.ChangeToolStripButtonVisible("Cancel", false);
@@ -45,7 +46,7 @@ namespace QUADEDOR.SVC03
             }
             else if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.Query, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 base.ChangeToolStripButtonVisible("Add", false);
                 base.ChangeToolStripButtonVisible("Delete", false);
                 base.ChangeToolStripButtonVisible("Cancel", false);
@@ -72,11 +73,11 @@ namespace QUADEDOR.SVC03
             // state it can only be picked by query.
             if (cobVFINISHSTATE.ControlValueString == "00")
             {
-                qsNRYID.EditMode = ControlEditMode.InputAndQuery;
+                qsNRYID.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsNRYID.EditMode = ControlEditMode.Query;
+                qsNRYID.EditMode = ControlEditMode.AnyEdit;
             }
         }
 

@@ -17,7 +17,7 @@ namespace QUADEDOR.SVC03
             // button; any tab other than these two leaves visibility as it was.
             if (tabSTDP.SelectedTab == tapSTDPBrowse)
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit,true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify,true);
                 ChangeToolStripButtonVisible("Add", false);
                 ChangeToolStripButtonVisible("Cancel", false);
                 ChangeToolStripButtonVisible("Delete", false);
@@ -36,7 +36,7 @@ namespace QUADEDOR.SVC03
             {
                 // Maintain tab swaps Edit for Save, File and the return buttons; the area-confirm
                 // pair stays visible on both tabs.
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
                 ChangeToolStripButtonVisible("Add", false);
                 ChangeToolStripButtonVisible("Delete", false);
                 ChangeToolStripButtonVisible("Cancel", false); 
@@ -69,11 +69,11 @@ namespace QUADEDOR.SVC03
             // field editable.
             if (cobVFINISHSTATE.ControlValueString == "00")
             {
-                qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+                qsNRYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
     }

@@ -15,6 +15,7 @@ namespace QUADEDOR.SVC03
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.SvcReCallVehicleSVCProxy;
     using QUADEDOR.SVC01;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Recall-vehicle maintenance screen. It only stays open for a user whose A30 organization is
@@ -83,7 +84,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.btnSepCommon, ToolButton.btnSave, ToolButton.btnDel, ToolButton.btnView, ToolButton.btnExportExcel, ToolButton.btnImportExcel, ToolButton.btnPrint, ToolButton.btnQuit
+                ToolButton.btnSepCommon, ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Print, ToolButton.Close
              };
             // The four entries appear to line up with item indexes 91 to 94 in ToolStripItemClick:
             // Assign1 → 91, In → 92, SeeLog → 93, ExcelModel → 94. Reordering this list would then
@@ -122,7 +123,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "原始VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = ControlEditMode.Create;
+            this.txtVVIN.EditMode = ControlEditMode.NewEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = true;
             this.txtVVIN.LabelForeColor = SystemColors.ControlText;
@@ -140,13 +141,13 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.TextBoxBackColor = SystemColors.Window;
             this.txtVVIN.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVVIN.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVVIN.validType = ValidType.CommonText;
+            this.txtVVIN.validType = ValidType.DefaultValidate;
             this.txtVRecallNo.CharacterCase = CharacterCasing.Upper;
             this.txtVRecallNo.ControlDataCol = "";
             this.txtVRecallNo.ControlImeMode = ImeMode.Hangul;
             this.txtVRecallNo.ControlLabel = "批量返修通告编号1";
             this.txtVRecallNo.DisplayOnly = false;
-            this.txtVRecallNo.EditMode = ControlEditMode.Create;
+            this.txtVRecallNo.EditMode = ControlEditMode.NewEdit;
             this.txtVRecallNo.ErroCode = 0;
             this.txtVRecallNo.ForceLengthLimit = false;
             this.txtVRecallNo.LabelForeColor = SystemColors.ControlText;
@@ -164,7 +165,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNo.TextBoxBackColor = SystemColors.Window;
             this.txtVRecallNo.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVRecallNo.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVRecallNo.validType = ValidType.CommonText;
+            this.txtVRecallNo.validType = ValidType.DefaultValidate;
             this.cobVRecallflag.BindingAndSetOriginalValue = false;
             this.cobVRecallflag.CharacterCase = CharacterCasing.Normal;
             this.cobVRecallflag.ChildControlName = "none";
@@ -173,7 +174,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.ControlLabel = "批量返修标识1";
             this.cobVRecallflag.DisplayOnly = false;
             this.cobVRecallflag.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVRecallflag.EditMode = ControlEditMode.Create;
+            this.cobVRecallflag.EditMode = ControlEditMode.NewEdit;
             this.cobVRecallflag.ErroCode = 0;
             this.cobVRecallflag.LabelWidth = 100;
             this.cobVRecallflag.LanguageColumn = "VRecallflag";
@@ -185,7 +186,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.SelectedIndex = -1;
             this.cobVRecallflag.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobVRecallflag.TabIndex = 3;
-            this.cobVRecallflag.validType = ValidType.CommonText;
+            this.cobVRecallflag.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -436,7 +437,7 @@ namespace QUADEDOR.SVC03
                     // successful rows afterwards.
                     this.dImport = GlobalClass.GetSysDate();
                     decimal totalCount = 0;
-                    BindingList<SvcReCallVehiclebe> lstError = client2.InsertExcelData(ref list, ref totalCount, check, this.dImport, this.loginkey);
+                    BindingList<SvcReCallVehiclebe> lstError = client2.InsertExcelData(ref list, out totalCount, check, this.dImport, this.loginkey);
                     // Any rejected rows are shown in a modal list first. The success count is
                     // still reported after it, so a partial import is not treated as a failure.
                     if (lstError.Count > 0)
@@ -456,7 +457,7 @@ namespace QUADEDOR.SVC03
                     // querying by dImport.
                     if (totalCount > 0)
                     {
-                        client2.GetImpSuccessList(ref lstSuccess, this.dImport, this.loginkey);
+                        client2.GetImpSuccessList(out lstSuccess, this.dImport, this.loginkey);
                     }
                     // After an import the grid shows only the rows from this import, not the
                     // current filter results. Sorting is turned off each time the grid is bound.
@@ -487,7 +488,7 @@ namespace QUADEDOR.SVC03
                 BindingList<SvcReCallVehiclebe> dataSource = new BindingList<SvcReCallVehiclebe>();
                 using (SvcReCallVehicleSVCClient proxy = ProxyInstance.GetSvcReCallVehicleSVCClient())
                 {
-                    flag = proxy.GetReCallVehBrowseList(ref dataSource, reCallNo, vVIN, vRecallflag, this.loginkey);
+                    flag = proxy.GetReCallVehBrowseList(out dataSource, reCallNo, vVIN, vRecallflag, this.loginkey);
                 }
                 if (flag)
                 {
@@ -711,10 +712,10 @@ namespace QUADEDOR.SVC03
             bool flag = true;
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.btnDel:
+                case ToolButton.Delete:
                     return this.DoDelete();
 
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return this.DoSave();
                 default:
 

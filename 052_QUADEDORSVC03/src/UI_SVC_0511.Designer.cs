@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDImport
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC03
             this.dtcDImport.ControlLabel = "导入日期1";
             this.dtcDImport.CustomFormat = "";
             this.dtcDImport.DisplayOnly = false;
-            this.dtcDImport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.dtcDImport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDImport.ErroCode = 0;
             this.dtcDImport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDImport.LabelWidth = 100;
@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC03
             this.dtcDImport.ShowUpDown = false;
             this.dtcDImport.Size = new System.Drawing.Size(232, 27);
             this.dtcDImport.TabIndex = 2;
-            this.dtcDImport.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDImport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_0511
             // 

@@ -11,6 +11,7 @@ using SvcReCallVehiclebe = QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.SvcReCallVehi
 using LoginKey = QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SVCCommon;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.SVC03
 {
     /// <summary>
@@ -40,11 +41,11 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.btnSheetUp, 
-                ToolButton.btnDelete,
-                ToolButton.btnSave, 
-                ToolButton.btnSelect,
-                ToolButton.btnSheetDown
+                ToolButton.PrevRecord, 
+                ToolButton.Delete,
+                ToolButton.Save, 
+                ToolButton.CheckAll,
+                ToolButton.NextRecord
             };
         }
 
@@ -68,7 +69,7 @@ namespace QUADEDOR.SVC03
             // The using block disposes the client even if the call throws.
             using (var client = ProxyInstance.GetSvcReCallVehicleSVCClient())
             {
-                result = client.ExcelImpReCallVeh(ref ImportLog, strExcelFilePath, strReCallDate, loginkey);
+                result = client.ExcelImpReCallVeh(out ImportLog, strExcelFilePath, strReCallDate, loginkey);
             }
             // The grid is refreshed only when the import reports success; on failure the previous
             // log stays on screen.

@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC03
             this.lbInfor.ControlDataCol = "";
             this.lbInfor.ControlLabel = "111";
             this.lbInfor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbInfor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanModifiedAndCanAdd;
+            this.lbInfor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lbInfor.ErroCode = 0;
             this.lbInfor.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbInfor.LanguageColumn = "";
@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC03
             this.lbInfor.Name = "lbInfor";
             this.lbInfor.Size = new System.Drawing.Size(654, 44);
             this.lbInfor.TabIndex = 0;
-            this.lbInfor.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.lbInfor.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // groupBox1
             // 
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC03
             this.dgBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.PermitCaseUpdate;
+            this.dgBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgBrowse.IfHideZero = false;
             this.dgBrowse.IsShowRowNumber = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC03
             this.dgBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgBrowse.ShieldValueChange = false;
             this.dgBrowse.Size = new System.Drawing.Size(648, 347);
-            this.dgBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.StyleOne;
+            this.dgBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgBrowse.TabIndex = 0;
             // 
             // UI_SVC_0512

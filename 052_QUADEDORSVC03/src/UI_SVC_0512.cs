@@ -74,9 +74,9 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Print,
-                                            SOLRIFEN.UI.Common.ToolButton.ExportExcel,                       
+                                            SOLRIFEN.UI.Common.ToolButton.ExportToExcel,                       
                                             SOLRIFEN.UI.Common.ToolButton.Save, 
-                                            SOLRIFEN.UI.Common.ToolButton.Exit
+                                            SOLRIFEN.UI.Common.ToolButton.Close
                                         };                           
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace QUADEDOR.SVC03
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     this.dgBrowse.Print();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ExportExcel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     this.dgBrowse.ExportToExcel();
                     break;
                 default:

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC03
             this.cobsvcarea.ControlLabel = "服务域1";
             this.cobsvcarea.DisplayOnly = false;
             this.cobsvcarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobsvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobsvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobsvcarea.ErroCode = 0;
             this.cobsvcarea.LabelWidth = 60;
             this.cobsvcarea.LanguageColumn = "NSVCAREA";
@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "批量返修单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC03
             this.dtOprtEnd.ControlLabel = "";
             this.dtOprtEnd.CustomFormat = "";
             this.dtOprtEnd.DisplayOnly = false;
-            this.dtOprtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOprtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOprtEnd.ErroCode = 0;
             this.dtOprtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprtEnd.LabelWidth = 0;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03
             this.dtOprtEnd.ShowUpDown = false;
             this.dtOprtEnd.Size = new System.Drawing.Size(113, 27);
             this.dtOprtEnd.TabIndex = 4;
-            this.dtOprtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOprtBegin
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC03
             this.dtOprtBegin.ControlLabel = "操作日期1";
             this.dtOprtBegin.CustomFormat = "";
             this.dtOprtBegin.DisplayOnly = false;
-            this.dtOprtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOprtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOprtBegin.ErroCode = 0;
             this.dtOprtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprtBegin.LabelWidth = 80;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC03
             this.dtOprtBegin.ShowUpDown = false;
             this.dtOprtBegin.Size = new System.Drawing.Size(193, 27);
             this.dtOprtBegin.TabIndex = 3;
-            this.dtOprtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_0520
             // 

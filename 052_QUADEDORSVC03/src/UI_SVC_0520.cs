@@ -51,8 +51,8 @@ namespace QUADEDOR.SVC03
             DateTime now = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // Default range runs from the first day of the current month to today, e.g. a system
             // date of 17 March gives 1 March to 17 March.
-            dtOprtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(now, DateTimeType.MonthFirstDay);
-            dtOprtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(now, DateTimeType.Day);
+            dtOprtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(now, DateTimeType.MonthBegin);
+            dtOprtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(now, DateTimeType.DayBegin);
 
             cobsvcarea.BindingSource("24483", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vSvcAreaName", "id", true);
         }
@@ -101,14 +101,14 @@ namespace QUADEDOR.SVC03
         {
             String strSvcHQID = "";
             String strSvcHQName = "";
-            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, ref strSvcHQID, ref strSvcHQName);
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out strSvcHQID, out strSvcHQName);
 
             dgvMaintain.SetDataSource("DO_UI_SVC_0520", new BindingList<SvcReCallbe>());
         }
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Search, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.ExportToExcel };
         }
 
         /// <summary>

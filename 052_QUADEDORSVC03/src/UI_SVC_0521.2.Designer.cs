@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC03
             this.linkLb2 = new System.Windows.Forms.LinkLabel();
             this.linkLb1 = new System.Windows.Forms.LinkLabel();
             this.btAddFault = new SOLRIFEN.UI.UserControls.ButtonControl();
-            this.workFlowToolBar1 = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar(this.components);
+            this.workFlowToolBar1 = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar();
             this.palLayout.SuspendLayout();
             this.pnlToolStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.spcTopDown)).BeginInit();
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC03
             this.cobsvcarea.ControlLabel = "服务域1";
             this.cobsvcarea.DisplayOnly = false;
             this.cobsvcarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobsvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobsvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobsvcarea.ErroCode = 0;
             this.cobsvcarea.LabelWidth = 100;
             this.cobsvcarea.LanguageColumn = "NSVCAREA";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03
             this.cobsvcarea.Size = new System.Drawing.Size(232, 27);
             this.cobsvcarea.TabIndex = 71;
             this.cobsvcarea.TabStop = false;
-            this.cobsvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobsvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle12;
             this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.General;
+            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimAppliation.IfHideZero = false;
             this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDEAL.ControlDataCol = "DDEAL";
             this.dtcDDEAL.ControlLabel = "确认日期1";
             this.dtcDDEAL.DisplayOnly = false;
-            this.dtcDDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.dtcDDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDEAL.ErroCode = 0;
             this.dtcDDEAL.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDEAL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDEAL.Size = new System.Drawing.Size(232, 27);
             this.dtcDDEAL.TabIndex = 67;
             this.dtcDDEAL.TabStop = false;
-            this.dtcDDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprt
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC03
             this.qsOprt.ControlDataCol = "nOprtor|vOprtorName|vOprtorCode";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC03
             this.qsOprt.SubordinateLength = 163;
             this.qsOprt.TabIndex = 66;
             this.qsOprt.TabStop = false;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOPRT
             // 
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 65;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNPRODATTR
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC03
             this.qsNPRODATTR.ControlDataCol = "NPRODATTR|VProdattrName|VProdattr";
             this.qsNPRODATTR.ControlLabel = "产品属性1";
             this.qsNPRODATTR.DisplayOnly = false;
-            this.qsNPRODATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNPRODATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPRODATTR.ErroCode = 0;
             this.qsNPRODATTR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPRODATTR.IsShowError = true;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
             this.qsNPRODATTR.SubordinateLength = 163;
             this.qsNPRODATTR.TabIndex = 64;
             this.qsNPRODATTR.TabStop = false;
-            this.qsNPRODATTR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNPRODATTR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvFile
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.txtvFile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvFile.ControlLabel = "附件1";
             this.txtvFile.DisplayOnly = false;
-            this.txtvFile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.txtvFile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvFile.ErroCode = 0;
             this.txtvFile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvFile.LabelWidth = 100;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCONTENT.ControlDataCol = "VCONTENT";
             this.rtxtVCONTENT.ControlLabel = "内容1";
             this.rtxtVCONTENT.DisplayOnly = false;
-            this.rtxtVCONTENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.rtxtVCONTENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVCONTENT.ErroCode = 0;
             this.rtxtVCONTENT.ForceLengthLimit = false;
             this.rtxtVCONTENT.LabelWidth = 100;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCONTENT.SelectionStart = 0;
             this.rtxtVCONTENT.Size = new System.Drawing.Size(845, 50);
             this.rtxtVCONTENT.TabIndex = 62;
-            this.rtxtVCONTENT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVCONTENT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobFinishStatus
             // 
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC03
             this.cobFinishStatus.ControlLabel = "单据状态1";
             this.cobFinishStatus.DisplayOnly = false;
             this.cobFinishStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.cobFinishStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStatus.ErroCode = 0;
             this.cobFinishStatus.LabelWidth = 60;
             this.cobFinishStatus.LanguageColumn = "VFINISHSTATE";
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC03
             this.cobFinishStatus.Size = new System.Drawing.Size(192, 27);
             this.cobFinishStatus.TabIndex = 61;
             this.cobFinishStatus.TabStop = false;
-            this.cobFinishStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFinishStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTITLE
             // 
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC03
             this.txtVTITLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTITLE.ControlLabel = "标题1";
             this.txtVTITLE.DisplayOnly = false;
-            this.txtVTITLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtVTITLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTITLE.ErroCode = 0;
             this.txtVTITLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTITLE.LabelWidth = 100;
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDEADLINE.ControlDataCol = "DDEADLINE";
             this.dtcDDEADLINE.ControlLabel = "截止日期1";
             this.dtcDDEADLINE.DisplayOnly = false;
-            this.dtcDDEADLINE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.dtcDDEADLINE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDEADLINE.ErroCode = 0;
             this.dtcDDEADLINE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDEADLINE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDEADLINE.ShowUpDown = false;
             this.dtcDDEADLINE.Size = new System.Drawing.Size(232, 27);
             this.dtcDDEADLINE.TabIndex = 59;
-            this.dtcDDEADLINE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDDEADLINE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSENDDOWN
             // 
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSENDDOWN.ControlDataCol = "DSENDDOWN";
             this.dtcDSENDDOWN.ControlLabel = "下达日期1";
             this.dtcDSENDDOWN.DisplayOnly = false;
-            this.dtcDSENDDOWN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.dtcDSENDDOWN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSENDDOWN.ErroCode = 0;
             this.dtcDSENDDOWN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSENDDOWN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -520,7 +520,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSENDDOWN.ShowUpDown = false;
             this.dtcDSENDDOWN.Size = new System.Drawing.Size(232, 27);
             this.dtcDSENDDOWN.TabIndex = 58;
-            this.dtcDSENDDOWN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSENDDOWN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNo
             // 
@@ -529,7 +529,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "批量返修单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -557,7 +557,7 @@ namespace QUADEDOR.SVC03
             this.cobNCur.ControlLabel = "货币1";
             this.cobNCur.DisplayOnly = false;
             this.cobNCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNCur.ErroCode = 0;
             this.cobNCur.LabelWidth = 100;
             this.cobNCur.LanguageColumn = "NCur";
@@ -570,7 +570,7 @@ namespace QUADEDOR.SVC03
             this.cobNCur.Size = new System.Drawing.Size(232, 27);
             this.cobNCur.TabIndex = 0;
             this.cobNCur.TabStop = false;
-            this.cobNCur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRecallType
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallType.ControlLabel = "返修类型";
             this.cobVRecallType.DisplayOnly = false;
             this.cobVRecallType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRecallType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.cobVRecallType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVRecallType.ErroCode = 0;
             this.cobVRecallType.LabelWidth = 60;
             this.cobVRecallType.LanguageColumn = "VRecallType";
@@ -594,7 +594,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallType.SelectedIndex = -1;
             this.cobVRecallType.Size = new System.Drawing.Size(192, 27);
             this.cobVRecallType.TabIndex = 73;
-            this.cobVRecallType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRecallType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVRecallType.Visible = false;
             // 
             // gbClaimRelateDoc
@@ -626,7 +626,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.General;
+            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimRelateDoc.IfHideZero = false;
             this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStd.LabelWidth = 20;
@@ -726,7 +726,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallPatchNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRecallPatchNo.ControlLabel = "返修编号";
             this.txtVRecallPatchNo.DisplayOnly = false;
-            this.txtVRecallPatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtVRecallPatchNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRecallPatchNo.ErroCode = 0;
             this.txtVRecallPatchNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRecallPatchNo.LabelWidth = 70;
@@ -811,7 +811,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle43;
             this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.General;
+            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimCharge.IfHideZero = false;
             this.dgvClaimCharge.IsShowRowNumber = true;
@@ -930,7 +930,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.General;
+            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainMaterial.IfHideZero = false;
             this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.General;
+            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainStation.IfHideZero = false;
             this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.SVC03
             this.cobNDUTYCLASS.ControlLabel = "责任类别1";
             this.cobNDUTYCLASS.DisplayOnly = false;
             this.cobNDUTYCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNDUTYCLASS.ErroCode = 0;
             this.cobNDUTYCLASS.LabelWidth = 80;
             this.cobNDUTYCLASS.LanguageColumn = "NDUTYCLASS";
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC03
             this.cobNDUTYCLASS.SelectedIndex = -1;
             this.cobNDUTYCLASS.Size = new System.Drawing.Size(196, 27);
             this.cobNDUTYCLASS.TabIndex = 64;
-            this.cobNDUTYCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNDUTYCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBDUTYVDR
             // 
@@ -1042,7 +1042,7 @@ namespace QUADEDOR.SVC03
             this.txtVBDUTYVDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBDUTYVDR.ControlLabel = "二级供应商1";
             this.txtVBDUTYVDR.DisplayOnly = false;
-            this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBDUTYVDR.ErroCode = 0;
             this.txtVBDUTYVDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBDUTYVDR.LabelWidth = 80;
@@ -1068,7 +1068,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFaultCode";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.SubordinateLength = 215;
             this.qsFault.TabIndex = 50;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultMode
             // 
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultModecode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.General;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.SubordinateLength = 120;
             this.qsFaultMode.TabIndex = 51;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyVdr
             // 
@@ -1122,7 +1122,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -1139,7 +1139,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.Size = new System.Drawing.Size(401, 27);
             this.qsDutyVdr.SubordinateLength = 215;
             this.qsDutyVdr.TabIndex = 52;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSeq
             // 
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "序号1";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 20;
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle33;
             this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.General;
+            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimFault.IfHideZero = false;
             this.dgvClaimFault.IsShowRowNumber = true;
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 80;
@@ -1226,7 +1226,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.SelectionStart = 0;
             this.rtbcDealResult.Size = new System.Drawing.Size(410, 53);
             this.rtbcDealResult.TabIndex = 60;
-            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcRsnAnalyse
             // 
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = true;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -1248,7 +1248,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.SelectionStart = 0;
             this.rtbcRsnAnalyse.Size = new System.Drawing.Size(410, 42);
             this.rtbcRsnAnalyse.TabIndex = 59;
-            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcDetectSituation
             // 
@@ -1256,7 +1256,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = true;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.SelectionStart = 0;
             this.rtbcDetectSituation.Size = new System.Drawing.Size(410, 45);
             this.rtbcDetectSituation.TabIndex = 58;
-            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcFaultDesc
             // 
@@ -1278,7 +1278,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = true;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -1292,7 +1292,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.SelectionStart = 0;
             this.rtbcFaultDesc.Size = new System.Drawing.Size(410, 48);
             this.rtbcFaultDesc.TabIndex = 57;
-            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRA
             // 
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.ControlDataCol = "vRa";
             this.cbRA.ControlLabel = "R/A1";
             this.cbRA.DisplayOnly = false;
-            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.GeneralQuery;
+            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRA.ErroCode = 0;
             this.cbRA.LabelLeft = true;
             this.cbRA.LabelWidth = 80;
@@ -1312,7 +1312,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.Name = "cbRA";
             this.cbRA.Size = new System.Drawing.Size(100, 27);
             this.cbRA.TabIndex = 53;
-            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btDeleteFault
             // 

@@ -14,15 +14,12 @@ using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BasicMaterialSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CompanyDiscountSVCProxy;
-using QUADEDOR.Proxy.CRM01SVCProxy;
-using QUADEDOR.Proxy.SysPublicServiceAgentProxy;
 using ReCallProxy = QUADEDOR.Proxy.ReCallProxy;
 using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 using WeifenLuo.WinFormsUI;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC03
@@ -74,7 +71,7 @@ namespace QUADEDOR.SVC03
                 this.dtcDSENDDOWN.ControlValue = sysdate;
                 // Send-down and operation dates take the full server time; the deadline takes the
                 // truncated day date.
-                this.dtcDDEADLINE.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.DayDate);
+                this.dtcDDEADLINE.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.DayBegin);
                 this.qsOprt.ControlValue = new string[] { loginKey.OperatorId.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
                 BindingList<ReCallProxy.SvcReCallbe> list = new BindingList<ReCallProxy.SvcReCallbe>();
                 this.dgvClaimAppliation.SetDataSource<ReCallProxy.SvcReCallbe>(list);
@@ -266,7 +263,7 @@ namespace QUADEDOR.SVC03
                     }
                     faultBe = gpbClaimFault.GetNeededSaveRecord<ReCallProxy.SvcReCallFaunltDetailbe>();
 
-                    DateTime sysdate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayMinDefault);
+                    DateTime sysdate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 
                     // Company and service HQ are stamped only on a new bill (ID 0); an existing
                     // bill keeps its values.
@@ -362,7 +359,7 @@ namespace QUADEDOR.SVC03
         private void DoDeleteMaintainMaterial(int rowIndex)
         {
             ReCallProxy.SvcReCallFaunltSPADetailbe materialBe = this.GetSingleDCFromGrid<ReCallProxy.SvcReCallFaunltSPADetailbe>(this.dgvClaimMaintainMaterial, rowIndex);
-            this.dgvClaimMaintainMaterial.DeleteRowFromSourceTable(rowIndex);
+            this.dgvClaimMaintainMaterial.DeleteDataRow(rowIndex);
             int rowCount = this.dgvClaimMaintainMaterial.Rows.Count;
             this.dgvClaimMaintainMaterial.AddNewRow();
             this.dgvClaimMaintainMaterial.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
@@ -388,7 +385,7 @@ namespace QUADEDOR.SVC03
         private void DoDeleteMaintainStation(int rowIndex)
         {
             ReCallProxy.SvcReCallRpritemDetailbe stationBe = this.GetSingleDCFromGrid<ReCallProxy.SvcReCallRpritemDetailbe>(this.dgvClaimMaintainStation, rowIndex);
-            this.dgvClaimMaintainStation.DeleteRowFromSourceTable(rowIndex);
+            this.dgvClaimMaintainStation.DeleteDataRow(rowIndex);
             int rowCount = this.dgvClaimMaintainStation.Rows.Count;
             this.dgvClaimMaintainStation.AddNewRow();
             this.dgvClaimMaintainStation.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);

@@ -11,6 +11,7 @@ namespace QUADEDOR.SVC03
     using QUADEDOR.Common;
     using QUADEDOR.Proxy.ReCallProxy;
     using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
     public partial class UI_SVC_0521 : FreeBaseForm
     {
@@ -260,7 +261,7 @@ namespace QUADEDOR.SVC03
             QUADEDOR.Proxy.SvcBaseMdaSVCProxy.FaultStandard faultStd = new QUADEDOR.Proxy.SvcBaseMdaSVCProxy.FaultStandard();
             using (QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SvcBaseMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSvcBaseMdaSVCClient()) {
                 try {
-                    client.GetFaultStdIDByProdAttr(ref faultStd, this.qsNPRODATTR.ControlValueDecimal, this.cobsvcarea.ControlValueDecimal, this.loginKeySvcMda);
+                    client.GetFaultStdIDByProdAttr(out faultStd, this.qsNPRODATTR.ControlValueDecimal, this.cobsvcarea.ControlValueDecimal, this.loginKeySvcMda);
                     this.txtFaultStd.ControlValue = faultStd.ID;
                     if (faultStd.ID == 0M) {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("30228", new string[0]);

@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC03 {
                             {
                                 qsFault.ControlValue = new string[] { drowFault["NFAULT"]
                         .ToString(),drowFault["vFaultDesc"].ToString(),drowFault["VFAULT"].ToString() };
-                                qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+                                qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                             }
                         }
 
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC03 {
                         if (rowMaterial.Cells["NSeq"].Value.ToString() == "1")
                         {
                             qsFault.Clear();
-                            qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+                            qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                             sPara = new string[] { txtFaultStd.ControlValueDecimal.ToString(),this.loginKey.LanguageCode };
                             this.qsFault.BindingSource("26263", sPara, "NFAULT", "VFAULTName", "VFAULT");
                         }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Layout;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -14,7 +13,8 @@ using QUADEDOR.Proxy.ReCallProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.CRM01.OutService.UI;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.SVC03
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC03
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.ReCallProxy.LoginKey>();
             loginKeySvcMda = GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
-            this.FormSize = FormMeasure.Maximized;
+            this.FormSize = FormMeasure.Max;
             this.WindowState = FormWindowState.Maximized;
             // The workflow toolbar is not set up when the form is opened in Type3 mode from the
             // factory side or from a claim bill.
@@ -443,8 +443,8 @@ namespace QUADEDOR.SVC03
             {
                 if (cobFinishStatus.ControlValueString != "00")
                 {
-                    gpbClaimApplication.ChangeEditMode(ControlEditMode.ViewState);
-                    gpbClaimFault.ChangeEditMode(ControlEditMode.ViewState);
+                    gpbClaimApplication.ChangeEditMode(ControlEditMode.NoEdit);
+                    gpbClaimFault.ChangeEditMode(ControlEditMode.NoEdit);
                     this.btnDownLoad.Enabled = true;
                     this.btnUpLoad.Enabled = false;
                     this.btndelete.Enabled = false;
@@ -653,11 +653,11 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-                {  ToolButton.New //2
+                {  ToolButton.Add //2
                    , ToolButton.Save//6
                    , ToolButton.Delete//3
-                   , ToolButton.Exit//1
-                   , ToolButton.Last//12
+                   , ToolButton.Close//1
+                   , ToolButton.LastRecord//12
                 };
         }
         /// <summary>
@@ -675,7 +675,7 @@ namespace QUADEDOR.SVC03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     // The short-circuit order stops the action when a confirmation is declined or
                     // a step fails; AfterSave runs only after DoSave succeeds.
                     blRet = BeforeAdd() && DoAdd();
@@ -748,7 +748,7 @@ namespace QUADEDOR.SVC03
 
             // The close action depends on the state after saving: NewRecord maps to Add,
             // everything else to Update.
-            if (CurrentState == ContainerState.NewRecord)
+            if (CurrentState == ContainerState.Add)
             {
                 _FormActionWhenClose = FormAction.Add;
             }
@@ -841,8 +841,8 @@ namespace QUADEDOR.SVC03
                     // One call fills the header, the fault, its repair items, fault parts and
                     // rates, and also overwrites nFaultTotal with the number of faults on the
                     // claim.
-                    pro.GetRecallBill(ref be_ReCall, ref be_ReCallFauntl, ref bl_SVCReCallRpritem,
-                        ref bl_SVCReCallFaunltSPA, ref bl_SVCReCallRateDetailbe, ref nFaultTotal,
+                    pro.GetRecallBill(out be_ReCall, out be_ReCallFauntl, out bl_SVCReCallRpritem,
+                        out bl_SVCReCallFaunltSPA, out bl_SVCReCallRateDetailbe, out nFaultTotal,
                         nClaimId,loginKey.OperatorId,nFaultSeq,loginKey);
 
                     // The lists are rebound before any data is set, because the service area list

@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03
             this.qsIDQ.ControlDataCol = "ID|VACTNAME|VACT";
             this.qsIDQ.ControlLabel = "S_CODEID1";
             this.qsIDQ.DisplayOnly = false;
-            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsIDQ.ErroCode = 0;
             this.qsIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsIDQ.IsShowError = true;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC03
             this.qsIDQ.SubordinateLength = 163;
            
             this.qsIDQ.TabIndex = 1;
-            this.qsIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tellavexDPUBLISHQ
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.cbVTOVINFLAGQ.ControlDataCol = "VTOVINFLAG";
             this.cbVTOVINFLAGQ.ControlLabel = "对应VIN标识1";
             this.cbVTOVINFLAGQ.DisplayOnly = false;
-            this.cbVTOVINFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTOVINFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTOVINFLAGQ.ErroCode = 0;
             this.cbVTOVINFLAGQ.LabelLeft = true;
             this.cbVTOVINFLAGQ.LabelWidth = 100;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC03
             this.cbVTOVINFLAGQ.Name = "cbVTOVINFLAGQ";
             this.cbVTOVINFLAGQ.Size = new System.Drawing.Size(120, 27);
             this.cbVTOVINFLAGQ.TabIndex = 3;
-            this.cbVTOVINFLAGQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cbVTOVINFLAGQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbVTODLRFLAGQ
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.cbVTODLRFLAGQ.ControlDataCol = "VTODLRFLAG";
             this.cbVTODLRFLAGQ.ControlLabel = "对应经销商标识1";
             this.cbVTODLRFLAGQ.DisplayOnly = false;
-            this.cbVTODLRFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTODLRFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTODLRFLAGQ.ErroCode = 0;
             this.cbVTODLRFLAGQ.LabelLeft = true;
             this.cbVTODLRFLAGQ.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC03
             this.cbVTODLRFLAGQ.Name = "cbVTODLRFLAGQ";
             this.cbVTODLRFLAGQ.Size = new System.Drawing.Size(120, 27);
             this.cbVTODLRFLAGQ.TabIndex = 4;
-            this.cbVTODLRFLAGQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cbVTODLRFLAGQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVACTCLASSQ
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTCLASSQ.ControlLabel = "行动类别（数据字典 :ACTIONCLASS）1";
             this.cobVACTCLASSQ.DisplayOnly = false;
             this.cobVACTCLASSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVACTCLASSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVACTCLASSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVACTCLASSQ.ErroCode = 0;
             this.cobVACTCLASSQ.LabelWidth = 100;
             this.cobVACTCLASSQ.LanguageColumn = "VACTCLASS";
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTCLASSQ.SelectedIndex = -1;
             this.cobVACTCLASSQ.Size = new System.Drawing.Size(232, 27);
             this.cobVACTCLASSQ.TabIndex = 5;
-            this.cobVACTCLASSQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVACTCLASSQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVACTSTATUSQ
             // 
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTSTATUSQ.ControlLabel = "行动状态（使用批量返修状态的字典 RECALLSTATE  00录入 20发布）1";
             this.cobVACTSTATUSQ.DisplayOnly = false;
             this.cobVACTSTATUSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVACTSTATUSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVACTSTATUSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVACTSTATUSQ.ErroCode = 0;
             this.cobVACTSTATUSQ.LabelWidth = 100;
             this.cobVACTSTATUSQ.LanguageColumn = "VACTSTATUS";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTSTATUSQ.SelectedIndex = -1;
             this.cobVACTSTATUSQ.Size = new System.Drawing.Size(232, 27);
             this.cobVACTSTATUSQ.TabIndex = 6;
-            this.cobVACTSTATUSQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVACTSTATUSQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numID
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "S_CODEID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 50;
             this.numID.LanguageColumn = "ID";
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDPUBLISH
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPUBLISH.ControlDataCol = "DPUBLISH";
             this.dtcDPUBLISH.ControlLabel = "发布日期1";
             this.dtcDPUBLISH.DisplayOnly = false;
-            this.dtcDPUBLISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDPUBLISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPUBLISH.ErroCode = 0;
             this.dtcDPUBLISH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPUBLISH.LabelWidth = 70;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPUBLISH.Size = new System.Drawing.Size(202, 27);
             this.dtcDPUBLISH.TabIndex = 1;
             this.dtcDPUBLISH.TabStop = false;
-            this.dtcDPUBLISH.validType = SOLRIFEN.UI.UserControls.ValidType.FormateDate;
+            this.dtcDPUBLISH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳:1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 50;
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(84, 27);
             this.dtcDTSTAMP.TabIndex = 2;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.FormateDate;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPRT
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 70;
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(202, 27);
             this.dtcDOPRT.TabIndex = 3;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.FormateDate;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDACTEND
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC03
             this.dtcDACTEND.ControlDataCol = "DACTEND";
             this.dtcDACTEND.ControlLabel = "行动日期截至1";
             this.dtcDACTEND.DisplayOnly = false;
-            this.dtcDACTEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDACTEND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDACTEND.ErroCode = 0;
             this.dtcDACTEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDACTEND.LabelWidth = 100;
@@ -454,7 +454,7 @@ namespace QUADEDOR.SVC03
             this.dtcDACTEND.ShowUpDown = false;
             this.dtcDACTEND.Size = new System.Drawing.Size(232, 27);
             this.dtcDACTEND.TabIndex = 4;
-            this.dtcDACTEND.validType = SOLRIFEN.UI.UserControls.ValidType.FormateDate;
+            this.dtcDACTEND.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDACTBEGIN
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC03
             this.dtcDACTBEGIN.ControlDataCol = "DACTBEGIN";
             this.dtcDACTBEGIN.ControlLabel = "行动日期起始1";
             this.dtcDACTBEGIN.DisplayOnly = false;
-            this.dtcDACTBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDACTBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDACTBEGIN.ErroCode = 0;
             this.dtcDACTBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDACTBEGIN.LabelWidth = 100;
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC03
             this.dtcDACTBEGIN.ShowUpDown = false;
             this.dtcDACTBEGIN.Size = new System.Drawing.Size(232, 27);
             this.dtcDACTBEGIN.TabIndex = 5;
-            this.dtcDACTBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.FormateDate;
+            this.dtcDACTBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNFAULTSTD
             // 
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC03
             this.qsNFAULTSTD.ControlDataCol = "NFAULTSTD|VFAULTSTDNAME|VFAULTSTD";
             this.qsNFAULTSTD.ControlLabel = "故障标准ID1";
             this.qsNFAULTSTD.DisplayOnly = false;
-            this.qsNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNFAULTSTD.ErroCode = 0;
             this.qsNFAULTSTD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULTSTD.IsShowError = true;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.qsNFAULTSTD.Size = new System.Drawing.Size(429, 27);
             this.qsNFAULTSTD.SubordinateLength = 253;
             this.qsNFAULTSTD.TabIndex = 6;
-            this.qsNFAULTSTD.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsNFAULTSTD.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNRPRITEM
             // 
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC03
             this.qsNRPRITEM.ControlDataCol = "NRPRITEM|VRPRITEMNAME|VRPRITEM";
             this.qsNRPRITEM.ControlLabel = "项目ID1";
             this.qsNRPRITEM.DisplayOnly = false;
-            this.qsNRPRITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNRPRITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNRPRITEM.ErroCode = 0;
             this.qsNRPRITEM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRPRITEM.IsShowError = true;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC03
             this.qsNRPRITEM.Size = new System.Drawing.Size(369, 27);
             this.qsNRPRITEM.SubordinateLength = 163;
             this.qsNRPRITEM.TabIndex = 7;
-            this.qsNRPRITEM.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsNRPRITEM.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNOPRT
             // 
@@ -534,7 +534,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.SubordinateLength = 307;
             this.qsNOPRT.TabIndex = 8;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // numNCO
             // 
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 50;
             this.numNCO.LanguageColumn = "NCO";
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 9;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // txtVACT
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC03
             this.txtVACT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVACT.ControlLabel = "行动代码1";
             this.txtVACT.DisplayOnly = false;
-            this.txtVACT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVACT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVACT.ErroCode = 0;
             this.txtVACT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVACT.LabelWidth = 70;
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC03
             this.txtVACTNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVACTNAME.ControlLabel = "行动描述1";
             this.txtVACTNAME.DisplayOnly = false;
-            this.txtVACTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVACTNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVACTNAME.ErroCode = 0;
             this.txtVACTNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVACTNAME.LabelWidth = 70;
@@ -641,7 +641,7 @@ namespace QUADEDOR.SVC03
             this.cbVTOVINFLAG.ControlDataCol = "VTOVINFLAG";
             this.cbVTOVINFLAG.ControlLabel = "对应VIN标识1";
             this.cbVTOVINFLAG.DisplayOnly = false;
-            this.cbVTOVINFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTOVINFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTOVINFLAG.ErroCode = 0;
             this.cbVTOVINFLAG.LabelLeft = true;
             this.cbVTOVINFLAG.LabelWidth = 100;
@@ -652,7 +652,7 @@ namespace QUADEDOR.SVC03
             this.cbVTOVINFLAG.Name = "cbVTOVINFLAG";
             this.cbVTOVINFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVTOVINFLAG.TabIndex = 12;
-            this.cbVTOVINFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cbVTOVINFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVACTCLASS
             // 
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTCLASS.ControlLabel = "行动类别（数据字典 :ACTIONCLASS）1";
             this.cobVACTCLASS.DisplayOnly = false;
             this.cobVACTCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVACTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVACTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVACTCLASS.ErroCode = 0;
             this.cobVACTCLASS.LabelWidth = 70;
             this.cobVACTCLASS.LanguageColumn = "VACTCLASS";
@@ -676,7 +676,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTCLASS.SelectedIndex = -1;
             this.cobVACTCLASS.Size = new System.Drawing.Size(202, 27);
             this.cobVACTCLASS.TabIndex = 14;
-            this.cobVACTCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVACTCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVACTSTATUS
             // 
@@ -688,7 +688,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTSTATUS.ControlLabel = "行动状态（使用批量返修状态的字典 RECALLSTATE  00录入 20发布）1";
             this.cobVACTSTATUS.DisplayOnly = false;
             this.cobVACTSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVACTSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVACTSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVACTSTATUS.ErroCode = 0;
             this.cobVACTSTATUS.LabelWidth = 70;
             this.cobVACTSTATUS.LanguageColumn = "VACTSTATUS";
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTSTATUS.Size = new System.Drawing.Size(202, 27);
             this.cobVACTSTATUS.TabIndex = 15;
             this.cobVACTSTATUS.TabStop = false;
-            this.cobVACTSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVACTSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbVTODLRFLAG
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC03
             this.cbVTODLRFLAG.ControlDataCol = "VTODLRFLAG";
             this.cbVTODLRFLAG.ControlLabel = "对应经销商标识1";
             this.cbVTODLRFLAG.DisplayOnly = false;
-            this.cbVTODLRFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVTODLRFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVTODLRFLAG.ErroCode = 0;
             this.cbVTODLRFLAG.LabelLeft = true;
             this.cbVTODLRFLAG.LabelWidth = 100;
@@ -720,7 +720,7 @@ namespace QUADEDOR.SVC03
             this.cbVTODLRFLAG.Name = "cbVTODLRFLAG";
             this.cbVTODLRFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVTODLRFLAG.TabIndex = 16;
-            this.cbVTODLRFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cbVTODLRFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_0525
             // 

@@ -7,6 +7,7 @@ using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_0525: SOLRIFEN.UI.TemplateForms.STMM
@@ -27,7 +28,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.Vertical;
+            this.SelectedStyle = STStyle.STDP;
             this.HasRetrievePanel = true;
          
             loginKey = this.GetLoginKey<LoginKey>();
@@ -48,7 +49,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save,ToolButton.Delete, ToolButton.Query };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save,ToolButton.Delete, ToolButton.Refresh };
             string[][] selfDefineButtons ={
                 new string[] { "issue"},
                 new string[] { "SpecifyVIN"},
@@ -61,7 +62,7 @@ namespace QUADEDOR.SVC03
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     // Query returns its own result directly instead of falling through to the
                     // shared result.
                     return this.DoQuery();
@@ -362,7 +363,7 @@ namespace QUADEDOR.SVC03
             // The default publish range starts at DateTime.MinValue. The second bound is the sys
             // date truncated to the start of its month, so any day in a month gives that month's
             // first day at 00:00.
-            this.tellavexDPUBLISHQ.SetDefaultValue(DateTime.MinValue, SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, DateTimeType.MonthBeginTime));
+            this.tellavexDPUBLISHQ.SetDefaultValue(DateTime.MinValue, SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin));
             // RowEnter is hooked only after the combos are bound, so entering the first row after
             // the initial query applies edit modes against loaded lists.
             dgvSTSPBrowse.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(dgvSTSPBrowse_RowEnter);
@@ -409,29 +410,29 @@ namespace QUADEDOR.SVC03
             // combo is left out of the else branch, so it keeps whatever mode it already has.
             if (cobVACTSTATUS.ControlValueString == "20")
             {
-                txtVACT.EditMode = ControlEditMode.DisplayOnly;
-                txtVACTNAME.EditMode = ControlEditMode.DisplayOnly;
-                cobVACTCLASS.EditMode = ControlEditMode.DisplayOnly;
-                dtcDACTBEGIN.EditMode = ControlEditMode.DisplayOnly;
-                dtcDACTEND.EditMode = ControlEditMode.DisplayOnly;
-                cobVACTSTATUS.EditMode = ControlEditMode.DisplayOnly;
-                qsNFAULTSTD.EditMode = ControlEditMode.DisplayOnly;
-                qsNRPRITEM.EditMode = ControlEditMode.DisplayOnly;
-                cbVTODLRFLAG.EditMode = ControlEditMode.DisplayOnly;
-                cbVTOVINFLAG.EditMode = ControlEditMode.DisplayOnly;
+                txtVACT.EditMode = ControlEditMode.NoEdit;
+                txtVACTNAME.EditMode = ControlEditMode.NoEdit;
+                cobVACTCLASS.EditMode = ControlEditMode.NoEdit;
+                dtcDACTBEGIN.EditMode = ControlEditMode.NoEdit;
+                dtcDACTEND.EditMode = ControlEditMode.NoEdit;
+                cobVACTSTATUS.EditMode = ControlEditMode.NoEdit;
+                qsNFAULTSTD.EditMode = ControlEditMode.NoEdit;
+                qsNRPRITEM.EditMode = ControlEditMode.NoEdit;
+                cbVTODLRFLAG.EditMode = ControlEditMode.NoEdit;
+                cbVTOVINFLAG.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 
-                txtVACT.EditMode =ControlEditMode.Insert;
-                txtVACTNAME.EditMode = ControlEditMode.Insert;
-                cobVACTCLASS.EditMode =ControlEditMode.Insert;
-                dtcDACTBEGIN.EditMode =ControlEditMode.Insert;
-                dtcDACTEND.EditMode =ControlEditMode.Insert;
-                qsNFAULTSTD.EditMode =ControlEditMode.Insert;
-                qsNRPRITEM.EditMode =ControlEditMode.Insert;
-                cbVTODLRFLAG.EditMode = ControlEditMode.Insert;
-                cbVTOVINFLAG.EditMode = ControlEditMode.Insert;
+                txtVACT.EditMode =ControlEditMode.NewEdit;
+                txtVACTNAME.EditMode = ControlEditMode.NewEdit;
+                cobVACTCLASS.EditMode =ControlEditMode.NewEdit;
+                dtcDACTBEGIN.EditMode =ControlEditMode.NewEdit;
+                dtcDACTEND.EditMode =ControlEditMode.NewEdit;
+                qsNFAULTSTD.EditMode =ControlEditMode.NewEdit;
+                qsNRPRITEM.EditMode =ControlEditMode.NewEdit;
+                cbVTODLRFLAG.EditMode = ControlEditMode.NewEdit;
+                cbVTOVINFLAG.EditMode = ControlEditMode.NewEdit;
             }
             // For a saved record, each assignment button follows its flag checkbox. For an unsaved
             // record (ID 0 or less), both buttons are enabled.

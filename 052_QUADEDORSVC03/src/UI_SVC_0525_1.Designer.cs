@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "S_SVCC5211";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVVIN
@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC03
             this.txtNmainId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNmainId.ControlLabel = "NMAINID";
             this.txtNmainId.DisplayOnly = false;
-            this.txtNmainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtNmainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNmainId.ErroCode = 0;
             this.txtNmainId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNmainId.LabelWidth = 100;

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Excel;
 using System.Data;
 using System.ComponentModel;
 using System.Collections.Generic;
-using SOLRIFEN.UI.Extensions;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.SVC03
@@ -28,7 +27,7 @@ namespace QUADEDOR.SVC03
         #region 【私有方法】
         private void MyInit() {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.GridOnly;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             //不显示查询面板
             this.HasRetrievePanel = false;
             loginKey = this.GetLoginKey<LoginKey>();
@@ -49,9 +48,9 @@ namespace QUADEDOR.SVC03
             if (ACTION_BE.VACTSTATUS == "20")
             {
                 this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.btnGetDataFromRM, false);
-                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.btnDelete, false);
-                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.btnClear, false);
-                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.btnSave, false);
+                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Delete, false);
+                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
+                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Save, false);
                 this.ChangeToolStripButtonEnabled("ImportFromExcel", false);
             }
             DoQuery();
@@ -62,12 +61,12 @@ namespace QUADEDOR.SVC03
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.btnGetDataFromRM,
-                 ToolButton.btnDelete,
-                  ToolButton.btnClear,
-                ToolButton.btnAdd,
-                 ToolButton.btnQuery, 
-                ToolButton.btnSave,
-                ToolButton.btnUnCheck
+                 ToolButton.Delete,
+                  ToolButton.Refresh,
+                ToolButton.Add,
+                 ToolButton.Refresh, 
+                ToolButton.Save,
+                ToolButton.UncheckAll
             };
             this.SelfDefineButtons = new string[][] {
                  new string[]{ "ImportFromExcel" }
@@ -78,13 +77,13 @@ namespace QUADEDOR.SVC03
             bool flag = true;
             switch (itemIndex)
             {
-                case (int)(ToolButton.btnQuery):
+                case (int)(ToolButton.Refresh):
                     flag = DoQuery();
                     break;
-                case (int)(ToolButton.btnSave):
+                case (int)(ToolButton.Save):
                     flag = DoSave();
                     break;
-                case (int)(ToolButton.btnDelete):
+                case (int)(ToolButton.Delete):
                     flag = DoDelete();
                     break;
                 // 91 is taken as the item index of the self-defined "ImportFromExcel" button. If
@@ -254,7 +253,7 @@ namespace QUADEDOR.SVC03
                                 // stays 0, and the zero-count message is shown with a count of 0.
                                 if (OList.Count > 0)
                                 {
-                                    bResult = proxy.SaveSVCVINBEExcel(ref icount, OList, loginKey);
+                                    bResult = proxy.SaveSVCVINBEExcel(out icount, OList, loginKey);
                                 }
                             }
                             catch (Exception ex)

@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "S_SVCC5211";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNDLR
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "经销商ID";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.Size = new System.Drawing.Size(369, 27);
             this.qsNDLR.SubordinateLength = 163;
             this.qsNDLR.TabIndex = 2;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNmainId
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC03
             this.txtNmainId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNmainId.ControlLabel = "NMAINID";
             this.txtNmainId.DisplayOnly = false;
-            this.txtNmainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtNmainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNmainId.ErroCode = 0;
             this.txtNmainId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNmainId.LabelWidth = 100;

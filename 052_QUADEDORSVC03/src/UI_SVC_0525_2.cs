@@ -46,7 +46,7 @@ namespace QUADEDOR.SVC03
             //指定数据ID为主键字段
             this.PrimaryKey = numID.ControlDataCol;
             //设置两面板设置为明细风格
-            this.SelectedStyle = STMM.STStyle.Detail;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
 
             loginKey = this.GetLoginKey<LoginKey>();
@@ -68,7 +68,7 @@ namespace QUADEDOR.SVC03
             {
                 this.ChangeToolStripButtonEnabled(ToolButton.Add, false);
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.Clear, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.Refresh, false);
                 this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
 
                 this.ChangeToolStripButtonEnabled("ImportFromExcel", false);
@@ -86,13 +86,13 @@ namespace QUADEDOR.SVC03
             CommonButtons = new ToolButton[] {
                 ToolButton.Add ,
                 ToolButton.Delete ,
-                ToolButton.Clear,
+                ToolButton.Refresh,
                 
-                ToolButton.Retrieve ,
+                ToolButton.Refresh ,
              
                 ToolButton.Print ,
                 ToolButton.Save ,
-                ToolButton.Edit
+                ToolButton.Modify
             };
 
             SelfDefineButtons = new string[][] {
@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Save:
                     bResult = DoSave();
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC03
                             // stays 0, and the warning below reports a count of 0.
                             if (belist.Count > 0)
                             {
-                                _result = _proxy.SaveSVCDealerExcel(ref _result1, belist, loginKey);
+                                _result = _proxy.SaveSVCDealerExcel(out _result1, belist, loginKey);
                             }
                         }
                         catch (Exception ex)

@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC03
             this.qsIDQ.ControlDataCol = "ID|VACTNAME|VACT";
             this.qsIDQ.ControlLabel = "行动代码";
             this.qsIDQ.DisplayOnly = false;
-            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEditMode;
+            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsIDQ.ErroCode = 0;
             this.qsIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsIDQ.IsShowError = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC03
             this.cbVTOVINFLAGQ.ControlDataCol = "VTOVINFLAG";
             this.cbVTOVINFLAGQ.ControlLabel = "对应VIN标识1";
             this.cbVTOVINFLAGQ.DisplayOnly = false;
-            this.cbVTOVINFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEditMode;
+            this.cbVTOVINFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTOVINFLAGQ.ErroCode = 0;
             this.cbVTOVINFLAGQ.LabelLeft = true;
             this.cbVTOVINFLAGQ.LabelWidth = 100;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC03
             this.cbVTODLRFLAGQ.ControlDataCol = "VTODLRFLAG";
             this.cbVTODLRFLAGQ.ControlLabel = "对应经销商标识1";
             this.cbVTODLRFLAGQ.DisplayOnly = false;
-            this.cbVTODLRFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEditMode;
+            this.cbVTODLRFLAGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTODLRFLAGQ.ErroCode = 0;
             this.cbVTODLRFLAGQ.LabelLeft = true;
             this.cbVTODLRFLAGQ.LabelWidth = 100;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTCLASSQ.ControlLabel = "行动类别（数据字典 :ACTIONCLASS）1";
             this.cobVACTCLASSQ.DisplayOnly = false;
             this.cobVACTCLASSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVACTCLASSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEditMode;
+            this.cobVACTCLASSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVACTCLASSQ.ErroCode = 0;
             this.cobVACTCLASSQ.LabelWidth = 100;
             this.cobVACTCLASSQ.LanguageColumn = "VACTCLASS";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC03
             this.cobVACTSTATUSQ.ControlLabel = "行动状态（使用批量返修状态的字典 RECALLSTATE  00录入 20发布）1";
             this.cobVACTSTATUSQ.DisplayOnly = false;
             this.cobVACTSTATUSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVACTSTATUSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEditMode;
+            this.cobVACTSTATUSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVACTSTATUSQ.ErroCode = 0;
             this.cobVACTSTATUSQ.LabelWidth = 100;
             this.cobVACTSTATUSQ.LanguageColumn = "VACTSTATUS";

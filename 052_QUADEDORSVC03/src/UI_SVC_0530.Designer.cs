@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.qsNPPQ.ControlDataCol = "NPP";
             this.qsNPPQ.ControlLabel = "品牌ID1";
             this.qsNPPQ.DisplayOnly = false;
-            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPPQ.ErroCode = 0;
             this.qsNPPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPPQ.IsShowError = true;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC03
             this.qsNXLDMQ.ControlDataCol = "NXLDM";
             this.qsNXLDMQ.ControlLabel = "系列ID1";
             this.qsNXLDMQ.DisplayOnly = false;
-            this.qsNXLDMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.qsNXLDMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXLDMQ.ErroCode = 0;
             this.qsNXLDMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXLDMQ.IsShowError = true;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMQ.ControlDataCol = "NXM";
             this.qsNXMQ.ControlLabel = "项目ID1";
             this.qsNXMQ.DisplayOnly = false;
-            this.qsNXMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.qsNXMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXMQ.ErroCode = 0;
             this.qsNXMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXMQ.IsShowError = true;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZTQ.ControlLabel = "单据状态1";
             this.cobVDJZTQ.DisplayOnly = false;
             this.cobVDJZTQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDJZTQ.ErroCode = 0;
             this.cobVDJZTQ.LabelWidth = 100;
             this.cobVDJZTQ.LanguageColumn = "VDJZT";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC03
             this.numNSQJE.ControlLabel = "申请金额1";
             this.numNSQJE.DecimalPlaces = 2;
             this.numNSQJE.DisplayOnly = false;
-            this.numNSQJE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSQJE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSQJE.ErroCode = 0;
             this.numNSQJE.LabelWidth = 100;
             this.numNSQJE.LanguageColumn = "NSQJE";
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
             this.numNSQJE.TabStop = false;
             this.numNSQJE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSQJE.ThousandSeparator = false;
-            this.numNSQJE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSQJE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSQYY
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQYY.ControlLabel = "申请原因1";
             this.txtVSQYY.DisplayOnly = false;
-            this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSQYY.ErroCode = 0;
             this.txtVSQYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQYY.LabelWidth = 100;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDH.ControlLabel = "申请单号1";
             this.txtVSQDH.DisplayOnly = false;
-            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQDH.ErroCode = 0;
             this.txtVSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDH.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SVC03
             this.txtVFYMX.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFYMX.ControlLabel = "费用明细1";
             this.txtVFYMX.DisplayOnly = false;
-            this.txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFYMX.ErroCode = 0;
             this.txtVFYMX.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFYMX.LabelWidth = 100;
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.ControlDataCol = "DXSRQ";
             this.dtcDXSRQ.ControlLabel = "销售日期1";
             this.dtcDXSRQ.DisplayOnly = false;
-            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDXSRQ.ErroCode = 0;
             this.dtcDXSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDXSRQ.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.Size = new System.Drawing.Size(203, 27);
             this.dtcDXSRQ.TabIndex = 17;
             this.dtcDXSRQ.TabStop = false;
-            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSCRQ
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.ControlDataCol = "DSCRQ";
             this.dtcDSCRQ.ControlLabel = "生产日期1";
             this.dtcDSCRQ.DisplayOnly = false;
-            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSCRQ.ErroCode = 0;
             this.dtcDSCRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSCRQ.LabelWidth = 100;
@@ -499,7 +499,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.Size = new System.Drawing.Size(203, 27);
             this.dtcDSCRQ.TabIndex = 7;
             this.dtcDSCRQ.TabStop = false;
-            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNXSLC
             // 
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.ControlLabel = "行驶里程1";
             this.numNXSLC.DecimalPlaces = 2;
             this.numNXSLC.DisplayOnly = false;
-            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNXSLC.ErroCode = 0;
             this.numNXSLC.LabelWidth = 100;
             this.numNXSLC.LanguageColumn = "NXSLC";
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.TabStop = false;
             this.numNXSLC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNXSLC.ThousandSeparator = false;
-            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVWCSQDH
             // 
@@ -540,7 +540,7 @@ namespace QUADEDOR.SVC03
             this.txtVWCSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVWCSQDH.ControlLabel = "外出申请单号1";
             this.txtVWCSQDH.DisplayOnly = false;
-            this.txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVWCSQDH.ErroCode = 0;
             this.txtVWCSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWCSQDH.LabelWidth = 100;
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC03
             this.txtVCXDL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCXDL.ControlLabel = "车型大类1";
             this.txtVCXDL.DisplayOnly = false;
-            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCXDL.ErroCode = 0;
             this.txtVCXDL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCXDL.LabelWidth = 100;
@@ -591,7 +591,7 @@ namespace QUADEDOR.SVC03
             this.txtVFDJH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFDJH.ControlLabel = "发动机号1";
             this.txtVFDJH.DisplayOnly = false;
-            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFDJH.ErroCode = 0;
             this.txtVFDJH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFDJH.LabelWidth = 100;
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC03
             this.txtVDZ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDZ.ControlLabel = "地址1";
             this.txtVDZ.DisplayOnly = false;
-            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDZ.ErroCode = 0;
             this.txtVDZ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDZ.LabelWidth = 100;
@@ -643,7 +643,7 @@ namespace QUADEDOR.SVC03
             this.txtVCP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCP.ControlLabel = "车牌号1";
             this.txtVCP.DisplayOnly = false;
-            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCP.ErroCode = 0;
             this.txtVCP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCP.LabelWidth = 100;
@@ -669,7 +669,7 @@ namespace QUADEDOR.SVC03
             this.txtVLXDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLXDH.ControlLabel = "联系电话1";
             this.txtVLXDH.DisplayOnly = false;
-            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLXDH.ErroCode = 0;
             this.txtVLXDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLXDH.LabelWidth = 100;
@@ -695,7 +695,7 @@ namespace QUADEDOR.SVC03
             this.txtVYB.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVYB.ControlLabel = "邮编1";
             this.txtVYB.DisplayOnly = false;
-            this.txtVYB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVYB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVYB.ErroCode = 0;
             this.txtVYB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVYB.LabelWidth = 100;
@@ -721,7 +721,7 @@ namespace QUADEDOR.SVC03
             this.txtVSPDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPDH.ControlLabel = "索赔单号1";
             this.txtVSPDH.DisplayOnly = false;
-            this.txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPDH.ErroCode = 0;
             this.txtVSPDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPDH.LabelWidth = 100;
@@ -746,7 +746,7 @@ namespace QUADEDOR.SVC03
             this.qsNXLDM.ControlDataCol = "NXLDM|VXLDMNAME|VXLDM";
             this.qsNXLDM.ControlLabel = "系列ID1";
             this.qsNXLDM.DisplayOnly = false;
-            this.qsNXLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNXLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXLDM.ErroCode = 0;
             this.qsNXLDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXLDM.IsShowError = true;
@@ -772,7 +772,7 @@ namespace QUADEDOR.SVC03
             this.qsNXM.ControlDataCol = "NXM|VXMNAME|VXM";
             this.qsNXM.ControlLabel = "项目ID1";
             this.qsNXM.DisplayOnly = false;
-            this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXM.ErroCode = 0;
             this.qsNXM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXM.IsShowError = true;
@@ -797,7 +797,7 @@ namespace QUADEDOR.SVC03
             this.qsNJXSID.ControlDataCol = "NJXSID|VJXSNAME|VJXS";
             this.qsNJXSID.ControlLabel = "经销商ID1";
             this.qsNJXSID.DisplayOnly = false;
-            this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNJXSID.ErroCode = 0;
             this.qsNJXSID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNJXSID.IsShowError = true;
@@ -839,7 +839,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZT.ControlLabel = "单据状态1";
             this.cobVDJZT.DisplayOnly = false;
             this.cobVDJZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDJZT.ErroCode = 0;
             this.cobVDJZT.LabelWidth = 100;
             this.cobVDJZT.LanguageColumn = "VDJZT";
@@ -876,7 +876,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -905,7 +905,7 @@ namespace QUADEDOR.SVC03
             this.cobNCLLB.ControlLabel = "车辆类别1";
             this.cobNCLLB.DisplayOnly = false;
             this.cobNCLLB.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCLLB.ErroCode = 0;
             this.cobNCLLB.LabelWidth = 100;
             this.cobNCLLB.LanguageColumn = "NCLLB";
@@ -943,7 +943,7 @@ namespace QUADEDOR.SVC03
             this.txtVKH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKH.ControlLabel = "客户名称1";
             this.txtVKH.DisplayOnly = false;
-            this.txtVKH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVKH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVKH.ErroCode = 0;
             this.txtVKH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVKH.LabelWidth = 100;
@@ -969,7 +969,7 @@ namespace QUADEDOR.SVC03
             this.numNPP.ControlLabel = "品牌ID1";
             this.numNPP.DecimalPlaces = 2;
             this.numNPP.DisplayOnly = false;
-            this.numNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPP.ErroCode = 0;
             this.numNPP.LabelWidth = 50;
             this.numNPP.LanguageColumn = "NPP";
@@ -991,7 +991,7 @@ namespace QUADEDOR.SVC03
             this.numNPP.TabIndex = 39;
             this.numNPP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPP.ThousandSeparator = false;
-            this.numNPP.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPP.Visible = false;
             // 
             // txtVDYCLBS
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.SVC03
             this.txtVDYCLBS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDYCLBS.ControlLabel = "对应车辆明细标识1";
             this.txtVDYCLBS.DisplayOnly = false;
-            this.txtVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDYCLBS.ErroCode = 0;
             this.txtVDYCLBS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDYCLBS.LabelWidth = 20;
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC03
             this.txtVGDFYBS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGDFYBS.ControlLabel = "固定费用标识1";
             this.txtVGDFYBS.DisplayOnly = false;
-            this.txtVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGDFYBS.ErroCode = 0;
             this.txtVGDFYBS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGDFYBS.LabelWidth = 20;
@@ -1053,7 +1053,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.ControlLabel = "固定费用1";
             this.numNGDFY.DecimalPlaces = 2;
             this.numNGDFY.DisplayOnly = false;
-            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGDFY.ErroCode = 0;
             this.numNGDFY.LabelWidth = 20;
             this.numNGDFY.LanguageColumn = "NGDFY";
@@ -1075,7 +1075,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.TabIndex = 39;
             this.numNGDFY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGDFY.ThousandSeparator = false;
-            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNGDFY.Visible = false;
             // 
             // txtVJYZLDBQ
@@ -1085,7 +1085,7 @@ namespace QUADEDOR.SVC03
             this.txtVJYZLDBQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJYZLDBQ.ControlLabel = "检验质量担保期1";
             this.txtVJYZLDBQ.DisplayOnly = false;
-            this.txtVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJYZLDBQ.ErroCode = 0;
             this.txtVJYZLDBQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJYZLDBQ.LabelWidth = 20;
@@ -1121,7 +1121,7 @@ namespace QUADEDOR.SVC03
             this.qsNSQR.ControlDataCol = "NSQR|VSQRNAME|VSQR";
             this.qsNSQR.ControlLabel = "申请人ID1";
             this.qsNSQR.DisplayOnly = false;
-            this.qsNSQR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.qsNSQR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSQR.ErroCode = 0;
             this.qsNSQR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSQR.IsShowError = true;
@@ -1145,7 +1145,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.ControlDataCol = "DSQRQ";
             this.dtcDSQRQ.ControlLabel = "申请日期1";
             this.dtcDSQRQ.DisplayOnly = false;
-            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSQRQ.ErroCode = 0;
             this.dtcDSQRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSQRQ.LabelWidth = 100;
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.ShowUpDown = false;
             this.dtcDSQRQ.Size = new System.Drawing.Size(203, 27);
             this.dtcDSQRQ.TabIndex = 80;
-            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNSvcArea
             // 
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -1191,7 +1191,7 @@ namespace QUADEDOR.SVC03
             this.qsNSHR.ControlDataCol = "NSHR|VSHRNAME|VSHR";
             this.qsNSHR.ControlLabel = "审核人ID1";
             this.qsNSHR.DisplayOnly = false;
-            this.qsNSHR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSHR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSHR.ErroCode = 0;
             this.qsNSHR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSHR.IsShowError = true;
@@ -1216,7 +1216,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSHRQ.ControlDataCol = "DSHRQ";
             this.dtcDSHRQ.ControlLabel = "审核日期1";
             this.dtcDSHRQ.DisplayOnly = false;
-            this.dtcDSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSHRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSHRQ.ErroCode = 0;
             this.dtcDSHRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSHRQ.LabelWidth = 100;
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSHRQ.Size = new System.Drawing.Size(203, 27);
             this.dtcDSHRQ.TabIndex = 79;
             this.dtcDSHRQ.TabStop = false;
-            this.dtcDSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSHRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 40;
@@ -1251,7 +1251,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(21, 27);
             this.dtcDTSTAMP.TabIndex = 82;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numID
@@ -1261,7 +1261,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_CODEID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 40;
             this.numID.LanguageColumn = "ID";
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 78;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVJCJXS
@@ -1293,7 +1293,7 @@ namespace QUADEDOR.SVC03
             this.txtVJCJXS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJCJXS.ControlLabel = "检查经销商1";
             this.txtVJCJXS.DisplayOnly = false;
-            this.txtVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJCJXS.ErroCode = 0;
             this.txtVJCJXS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJCJXS.LabelWidth = 40;
@@ -1319,7 +1319,7 @@ namespace QUADEDOR.SVC03
             this.txtVJCQG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJCQG.ControlLabel = "检查全国1";
             this.txtVJCQG.DisplayOnly = false;
-            this.txtVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJCQG.ErroCode = 0;
             this.txtVJCQG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJCQG.LabelWidth = 40;
@@ -1345,7 +1345,7 @@ namespace QUADEDOR.SVC03
             this.numNDYJXS.ControlLabel = "对应经销商ID1";
             this.numNDYJXS.DecimalPlaces = 2;
             this.numNDYJXS.DisplayOnly = false;
-            this.numNDYJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numNDYJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDYJXS.ErroCode = 0;
             this.numNDYJXS.LabelWidth = 40;
             this.numNDYJXS.LanguageColumn = "NDYJXS";
@@ -1367,7 +1367,7 @@ namespace QUADEDOR.SVC03
             this.numNDYJXS.TabIndex = 96;
             this.numNDYJXS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDYJXS.ThousandSeparator = false;
-            this.numNDYJXS.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDYJXS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDYJXS.Visible = false;
             // 
             // txtVDEDU
@@ -1377,7 +1377,7 @@ namespace QUADEDOR.SVC03
             this.txtVDEDU.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEDU.ControlLabel = "扣除标识1";
             this.txtVDEDU.DisplayOnly = false;
-            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDEDU.ErroCode = 0;
             this.txtVDEDU.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEDU.LabelWidth = 40;
@@ -1403,7 +1403,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1425,7 +1425,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabIndex = 92;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // txtVBLNSTATUS
@@ -1435,7 +1435,7 @@ namespace QUADEDOR.SVC03
             this.txtVBLNSTATUS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBLNSTATUS.ControlLabel = "结算状态1";
             this.txtVBLNSTATUS.DisplayOnly = false;
-            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBLNSTATUS.ErroCode = 0;
             this.txtVBLNSTATUS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNSTATUS.LabelWidth = 40;
@@ -1461,7 +1461,7 @@ namespace QUADEDOR.SVC03
             this.txtVSHSM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSHSM.ControlLabel = "审核说明1";
             this.txtVSHSM.DisplayOnly = false;
-            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSHSM.ErroCode = 0;
             this.txtVSHSM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSHSM.LabelWidth = 100;
@@ -1487,7 +1487,7 @@ namespace QUADEDOR.SVC03
             this.qsNZSR.ControlDataCol = "NZSR|VZSRNAME|VZSR";
             this.qsNZSR.ControlLabel = "终审人ID1";
             this.qsNZSR.DisplayOnly = false;
-            this.qsNZSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNZSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNZSR.ErroCode = 0;
             this.qsNZSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNZSR.IsShowError = true;
@@ -1512,7 +1512,7 @@ namespace QUADEDOR.SVC03
             this.dtcDZSRQ.ControlDataCol = "DZSRQ";
             this.dtcDZSRQ.ControlLabel = "终审日期1";
             this.dtcDZSRQ.DisplayOnly = false;
-            this.dtcDZSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDZSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDZSRQ.ErroCode = 0;
             this.dtcDZSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDZSRQ.LabelWidth = 100;
@@ -1526,7 +1526,7 @@ namespace QUADEDOR.SVC03
             this.dtcDZSRQ.Size = new System.Drawing.Size(203, 27);
             this.dtcDZSRQ.TabIndex = 81;
             this.dtcDZSRQ.TabStop = false;
-            this.dtcDZSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDZSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNPRODUCT
             // 
@@ -1535,7 +1535,7 @@ namespace QUADEDOR.SVC03
             this.numNPRODUCT.ControlLabel = "产品ID1";
             this.numNPRODUCT.DecimalPlaces = 2;
             this.numNPRODUCT.DisplayOnly = false;
-            this.numNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRODUCT.ErroCode = 0;
             this.numNPRODUCT.LabelWidth = 50;
             this.numNPRODUCT.LanguageColumn = "NPRODUCT";
@@ -1557,7 +1557,7 @@ namespace QUADEDOR.SVC03
             this.numNPRODUCT.TabIndex = 89;
             this.numNPRODUCT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRODUCT.ThousandSeparator = false;
-            this.numNPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPRODUCT.Visible = false;
             // 
             // numNCO
@@ -1567,7 +1567,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 50;
             this.numNCO.LanguageColumn = "NCO";
@@ -1589,7 +1589,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 84;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // dtcDHDKSSJ
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SVC03
             this.dtcDHDKSSJ.ControlDataCol = "DHDKSSJ";
             this.dtcDHDKSSJ.ControlLabel = "活动开始时间1";
             this.dtcDHDKSSJ.DisplayOnly = false;
-            this.dtcDHDKSSJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDHDKSSJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDHDKSSJ.ErroCode = 0;
             this.dtcDHDKSSJ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDHDKSSJ.LabelWidth = 50;
@@ -1612,7 +1612,7 @@ namespace QUADEDOR.SVC03
             this.dtcDHDKSSJ.Size = new System.Drawing.Size(36, 27);
             this.dtcDHDKSSJ.TabIndex = 98;
             this.dtcDHDKSSJ.TabStop = false;
-            this.dtcDHDKSSJ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDHDKSSJ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDHDKSSJ.Visible = false;
             // 
             // cbVYYCGBS
@@ -1621,7 +1621,7 @@ namespace QUADEDOR.SVC03
             this.cbVYYCGBS.ControlDataCol = "VYYCGBS";
             this.cbVYYCGBS.ControlLabel = "预约成功控制标识1";
             this.cbVYYCGBS.DisplayOnly = false;
-            this.cbVYYCGBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVYYCGBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVYYCGBS.ErroCode = 0;
             this.cbVYYCGBS.LabelLeft = true;
             this.cbVYYCGBS.LabelWidth = 110;
@@ -1643,7 +1643,7 @@ namespace QUADEDOR.SVC03
             this.txtVZSSM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZSSM.ControlLabel = "终审说明1";
             this.txtVZSSM.DisplayOnly = false;
-            this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZSSM.ErroCode = 0;
             this.txtVZSSM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZSSM.LabelWidth = 100;
@@ -1668,7 +1668,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTJRI.ControlDataCol = "DTJRQ";
             this.dtcDTJRI.ControlLabel = "提交日期";
             this.dtcDTJRI.DisplayOnly = false;
-            this.dtcDTJRI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.dtcDTJRI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTJRI.ErroCode = 0;
             this.dtcDTJRI.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTJRI.LabelWidth = 100;
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTJRI.ShowUpDown = false;
             this.dtcDTJRI.Size = new System.Drawing.Size(10, 27);
             this.dtcDTJRI.TabIndex = 99;
-            this.dtcDTJRI.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTJRI.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTJRI.Visible = false;
             // 
             // UI_SVC_0530

@@ -11,7 +11,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Entity;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
@@ -20,6 +19,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -47,7 +47,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.Office2003;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = true;
 
             //获取登录信息
@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC03
 
             // This flag decides ICanOpenForm; when GetSvcBranchAndDealer returns false, the form
             // refuses to open.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             Load += new EventHandler(UI_SVC_0530_Load);
 
@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC03
         #region Override
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonSave, ToolButton.buttonPrint, ToolButton.buttonCancel, ToolButton.buttonExcel, ToolButton.buttonPrevious, ToolButton.buttonNext };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Print, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.PrevRecord, ToolButton.NextRecord };
             // The position of each name here fixes its item index in ToolStripItemClick (base 91).
             // The strings must also match the names passed to ChangeToolStripButtonVisible in
             // SetToolButton.
@@ -119,28 +119,28 @@ namespace QUADEDOR.SVC03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
 
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
 
-                case ToolButton.buttonPrevious:
+                case ToolButton.PrevRecord:
                     base.DoRowSwitch(RowSwitch.RowSwitchUp);
                     SetEditMode();
                     break;
 
-                case ToolButton.buttonNext:
+                case ToolButton.NextRecord:
                     base.DoRowSwitch(RowSwitch.RowSwitchDown);
                     SetEditMode();
                     break;
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC03
             //车辆类别
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             this.nSvcHQ = GlobalClassTDS.GetSvcHqIdByDealerId(DealerInfo.ID);
             this.cobNCLLB.BindingSource("21032", new string[2] { loginKey.LanguageCode, nSvcHQ.ToString() }, "vvehicleclassname", "nvehicleclass", false);
             this.qsNPPQ.BindingSource("101422", new string[2] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "nbrand", "VBrandText", "vbrand");
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC03
 
             //加载日期范围控件
             DateTime sysdate = GlobalClass.GetSysDate();
-            this.tellavexDCZRQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(sysdate, DateTimeType.Day));
+            this.tellavexDCZRQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(sysdate, DateTimeType.DayBegin));
 
             // The dealer control is bound before the first query, so the grid loads with the
             // current dealer already known. Subclasses can override qsNDEALERIDBind.
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC03
         {
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             this.qsNJXSID.ControlValue = new string[] { DealerInfo.ID.ToString(), DealerInfo.VDealerShortName, DealerInfo.VDealer };
         }
 
@@ -270,19 +270,19 @@ namespace QUADEDOR.SVC03
                         // When NXLDM does not parse, TryParse leaves nxl at 0.
                         decimal.TryParse(dt.Rows[0]["NXLDM"].ToString(), out nxl);
                         this.nxl = nxl;
-                        this.txtVVIN.EditMode = ControlEditMode.AddOrEdit;
+                        this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
                         this.txtVVIN.MustFill = true;
                     }
                     else
                     {
-                        this.txtVVIN.EditMode = ControlEditMode.ReadOnly;
+                        this.txtVVIN.EditMode = ControlEditMode.NoEdit;
                         this.txtVVIN.MustFill = false;
                     }
 
                     this.txtVGDFYBS.ControlValue = dt.Rows[0]["VGDFYBS"].ToString();
                     if (txtVGDFYBS.ControlValueString == "1")
                     {
-                        this.numNSQJE.EditMode = ControlEditMode.ReadOnly;
+                        this.numNSQJE.EditMode = ControlEditMode.NoEdit;
                         decimal ngdfy = 0;
                         decimal.TryParse(dt.Rows[0]["NGDFY"].ToString(), out ngdfy);
                         this.numNSQJE.ControlValue = ngdfy;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC03
                     }
                     else
                     {
-                        this.numNSQJE.EditMode = ControlEditMode.AddOrEdit;
+                        this.numNSQJE.EditMode = ControlEditMode.AnyEdit;
                     }
 
                     this.txtVJYZLDBQ.ControlValue = dt.Rows[0]["VJYZLDBQ"].ToString();
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC03
             {
                 // A read-only VIN field means it holds a loaded record or an item that needs no
                 // vehicle, so no lookup runs.
-                if (this.txtVVIN.EditMode != ControlEditMode.ReadOnly)
+                if (this.txtVVIN.EditMode != ControlEditMode.NoEdit)
                 {
                     int tipId = 26641;
                     string[] @params = new string[2] { QUADEDOR.Global.RunTimeInformation.Language, varVin };
@@ -461,7 +461,7 @@ namespace QUADEDOR.SVC03
                                 if (nProductId > 0 && nCarUseType > 0 && nSvcArea > 0 && nBillType > 0)
                                 {
                                     //查找质保标准
-                                    svcMdaClient.GetGuaranteeID(ref GuaranteeStandard, nProductId, nSvcArea, "01", VVin, nJxsId, nCarUseType, nBillType, dSc, dS, loginKeySvcMda);                               
+                                    svcMdaClient.GetGuaranteeID(out GuaranteeStandard, nProductId, nSvcArea, "01", VVin, nJxsId, nCarUseType, nBillType, dSc, dS, loginKeySvcMda);                               
                                 }
                                 //检查是否保固内
                                 if (dS.AddMonths(Convert.ToInt32(GuaranteeStandard.NGuarPeriod)) >= GlobalClass.GetSysDate())
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC03
                                     //获取当前登录者senderid
                                     DealerInfo = new DealerDC();
                                     BranchInfo = new DealerForBranchDC();
-                                    GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+                                    GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
                                     // A vehicle whose NDYJXS is 0 passes this check. A vehicle
                                     // tied to another dealer is refused, even when it is still
                                     // under warranty.
@@ -1227,7 +1227,7 @@ namespace QUADEDOR.SVC03
         {
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             //服务域为空时或是本部自动给本部添加“无服务域”类别
             if (cobNSvcArea.ControlValueDecimal == 0)
             {
@@ -1248,43 +1248,43 @@ namespace QUADEDOR.SVC03
         {
             if (cobVDJZT.ControlValueString == "00" || cobVDJZT.ControlValueString == "")
             {
-                this.qsNXM.EditMode = ControlEditMode.AddOrEdit;
-                this.txtVSPDH.EditMode = ControlEditMode.AddOrEdit;
-                this.txtVWCSQDH.EditMode = ControlEditMode.AddOrEdit;
-                this.txtVSQYY.EditMode = ControlEditMode.AddOrEdit;
-                this.txtVFYMX.EditMode = ControlEditMode.AddOrEdit;
-                this.cobNCLLB.EditMode = ControlEditMode.AddOrEdit;
+                this.qsNXM.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSPDH.EditMode = ControlEditMode.AnyEdit;
+                this.txtVWCSQDH.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSQYY.EditMode = ControlEditMode.AnyEdit;
+                this.txtVFYMX.EditMode = ControlEditMode.AnyEdit;
+                this.cobNCLLB.EditMode = ControlEditMode.AnyEdit;
                 // This assignment is overridden by the VDYCLBS test just below.
-                this.txtVVIN.EditMode = ControlEditMode.AddOrEdit;
+                this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
                 if (this.txtVDYCLBS.ControlValueString == "1")
                 {
-                    this.txtVVIN.EditMode = ControlEditMode.AddOrEdit;
+                    this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
                     this.txtVVIN.MustFill = true;
                 }
                 else
                 {
-                    this.txtVVIN.EditMode = ControlEditMode.ReadOnly;
+                    this.txtVVIN.EditMode = ControlEditMode.NoEdit;
                     this.txtVVIN.MustFill = false;
                 }
                 if (this.txtVGDFYBS.ControlValueString == "1") //固定费用表示置为1，则不可编辑
                 {
-                    this.numNSQJE.EditMode = ControlEditMode.ReadOnly;
+                    this.numNSQJE.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.numNSQJE.EditMode = ControlEditMode.AddOrEdit;
+                    this.numNSQJE.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             else
             {
-                this.qsNXM.EditMode = ControlEditMode.ReadOnly;
-                this.txtVSPDH.EditMode = ControlEditMode.ReadOnly;
-                this.txtVWCSQDH.EditMode = ControlEditMode.ReadOnly;
-                this.txtVSQYY.EditMode = ControlEditMode.ReadOnly;
-                this.txtVFYMX.EditMode = ControlEditMode.ReadOnly;
-                this.cobNCLLB.EditMode = ControlEditMode.ReadOnly;
-                this.txtVVIN.EditMode = ControlEditMode.ReadOnly;
-                this.numNSQJE.EditMode = ControlEditMode.ReadOnly;
+                this.qsNXM.EditMode = ControlEditMode.NoEdit;
+                this.txtVSPDH.EditMode = ControlEditMode.NoEdit;
+                this.txtVWCSQDH.EditMode = ControlEditMode.NoEdit;
+                this.txtVSQYY.EditMode = ControlEditMode.NoEdit;
+                this.txtVFYMX.EditMode = ControlEditMode.NoEdit;
+                this.cobNCLLB.EditMode = ControlEditMode.NoEdit;
+                this.txtVVIN.EditMode = ControlEditMode.NoEdit;
+                this.numNSQJE.EditMode = ControlEditMode.NoEdit;
             }
         }
 

@@ -75,7 +75,7 @@ namespace QUADEDOR.SVC03
             this.NXL2.ControlDataCol = "NXL|VXLNAME|VXL";
             this.NXL2.ControlLabel = "系列";
             this.NXL2.DisplayOnly = false;
-            this.NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NXL2.ErroCode = 0;
             this.NXL2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXL2.IsShowError = true;
@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC03
             this.NXL2.SubordinateLength = 0;
             this.NXL2.TabIndex = 50;
             this.NXL2.TabStop = false;
-            this.NXL2.validType = SOLRIFEN.UI.UserControls.ValidType.空值;
+            this.NXL2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // NXMDM
             // 
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03
             this.NXMDM.ControlDataCol = "ID|VXMDMNAME|VXMDM";
             this.NXMDM.ControlLabel = "DMS项目代码";
             this.NXMDM.DisplayOnly = false;
-            this.NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NXMDM.ErroCode = 0;
             this.NXMDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXMDM.IsShowError = true;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC03
             this.NXMDM.Size = new System.Drawing.Size(369, 27);
             this.NXMDM.SubordinateLength = 163;
             this.NXMDM.TabIndex = 10;
-            this.NXMDM.validType = SOLRIFEN.UI.UserControls.ValidType.空值;
+            this.NXMDM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // NXL1
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC03
             this.NXL1.ControlDataCol = "NXL|VXLNAME|VXL";
             this.NXL1.ControlLabel = "系列";
             this.NXL1.DisplayOnly = false;
-            this.NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NXL1.ErroCode = 0;
             this.NXL1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXL1.IsShowError = true;
@@ -142,13 +142,13 @@ namespace QUADEDOR.SVC03
             this.NXL1.Size = new System.Drawing.Size(206, 27);
             this.NXL1.SubordinateLength = 0;
             this.NXL1.TabIndex = 30;
-            this.NXL1.validType = SOLRIFEN.UI.UserControls.ValidType.空值;
+            this.NXL1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // DJCRQ
             // 
             this.DJCRQ.ControlLabel = "进厂日期";
             this.DJCRQ.DateBoxLength = 208;
-            this.DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DJCRQ.IsSetDefaultValue = true;
             this.DJCRQ.IsShowDirection = true;
             this.DJCRQ.IsValidateDate = false;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC03
             this.NXMDM2.ControlDataCol = "NXMDM|VXMDMNAME|VXMDM";
             this.NXMDM2.ControlLabel = "对应厂家活动代码";
             this.NXMDM2.DisplayOnly = false;
-            this.NXMDM2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.NXMDM2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NXMDM2.ErroCode = 0;
             this.NXMDM2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXMDM2.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC03
             this.NXMDM2.Size = new System.Drawing.Size(389, 27);
             this.NXMDM2.SubordinateLength = 160;
             this.NXMDM2.TabIndex = 60;
-            this.NXMDM2.validType = SOLRIFEN.UI.UserControls.ValidType.空值;
+            this.NXMDM2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // NCLLB
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC03
             this.NCLLB.ControlDataCol = "ID|VVEHICLECLASSNAME|VVEHICLECLASS";
             this.NCLLB.ControlLabel = "车辆类别";
             this.NCLLB.DisplayOnly = false;
-            this.NCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.NCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NCLLB.ErroCode = 0;
             this.NCLLB.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NCLLB.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC03
             this.NCLLB.Size = new System.Drawing.Size(369, 27);
             this.NCLLB.SubordinateLength = 163;
             this.NCLLB.TabIndex = 70;
-            this.NCLLB.validType = SOLRIFEN.UI.UserControls.ValidType.空值;
+            this.NCLLB.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // button2
             // 

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -118,11 +119,11 @@ namespace QUADEDOR.SVC03
             // edited, so the enabled inputs match the criteria that DoQuery reads.
             radioButton1.Checked = true;
             radioButton2.Checked = false;
-            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
-            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
-            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
-            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
-            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         }
 
         /// <summary>
@@ -132,11 +133,11 @@ namespace QUADEDOR.SVC03
         {
             radioButton2.Checked = true;
             radioButton1.Checked = false;
-            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
-            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
-            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
-            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
-            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
         }
         #region   //服务多次执行时（不同的入口参数）都会执行的方法
         /// <summary>

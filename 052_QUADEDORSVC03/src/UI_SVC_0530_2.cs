@@ -2,17 +2,15 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Enums;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using QUADEDOR.Common.Enums;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
-using QUADEDOR.Proxy.SvcInvoiceSvcProxy;
-using QUADEDOR.Proxy.SvcSurveyingSvcProxy;
-using QUADEDOR.Proxy.TSvcSendSvcProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SVCFileBillSVCProxy = QUADEDOR.Proxy.SVCFileBillSVCProxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -63,7 +61,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.OnlyBrowse;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
             // Login keys must be fetched before DoQuery, since the query passes loginKey.
             loginKey = this.GetLoginKey<SVCFileBillSVCProxy.LoginKey>();
@@ -93,7 +91,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] {ToolButton.Find,ToolButton.Print,ToolButton.Close};
+            base.CommonButtons = new ToolButton[] {ToolButton.Refresh,ToolButton.Print,ToolButton.Close};
 
             base.SelfDefineButtons = new string[][]{new string[]{"CheckAll"}
                                         ,new string[]{"CanleAll"}
@@ -110,7 +108,7 @@ namespace QUADEDOR.SVC03
             ToolButton tb = (ToolButton)itemIndex;
 
             // Find returns at once, so it never reaches the custom button checks.
-            if (tb == ToolButton.Find)
+            if (tb == ToolButton.Refresh)
             {
                 return DoQuery();
             }

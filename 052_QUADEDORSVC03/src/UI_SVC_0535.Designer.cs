@@ -61,7 +61,7 @@ namespace QUADEDOR.SVC03
             // 
             // txtVSHSM
             // 
-            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSHSM.MustFill = true;
             this.txtVSHSM.TabStop = true;
             // 

@@ -86,25 +86,25 @@ namespace QUADEDOR.SVC03
             // unrecognised ones, unlocks them.
             if (this.cobVDJZT.ControlValueString == "00" || this.cobVDJZT.ControlValueString == "")
             {
-                qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
-                txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
-                txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;//申请号,维修授权号
-                txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
-                txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
-                this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
-                txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+                qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//申请号,维修授权号
+                txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
             }
             else
             {
 
-                qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             // The review note field is set by its own rule, separate from the block above: only
@@ -112,11 +112,11 @@ namespace QUADEDOR.SVC03
             // design time.
             if ( this.cobVDJZT.ControlValueString == "05" || this.cobVDJZT.ControlValueString == "25")
             {
-                txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+                txtVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 

@@ -77,32 +77,32 @@ namespace QUADEDOR.SVC03
             //待分配
             if ((this.cobVDJZT.ControlValueString == "00") || (this.cobVDJZT.ControlValueString == ""))
             {
-                this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)this.cobNCLLB).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)this.cobNCLLB).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)this.cobNCLLB).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVSPDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVWCSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVSQYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVFYMX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)this.cobNCLLB).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             //若 状态值为 未通过 或者 审核不通过的时候才允许编辑：
              if (this.cobVDJZT.ControlValueString == "05" || this.cobVDJZT.ControlValueString == "25")
             {
-                this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC03
             // 
             // txtVZSSM
             // 
-            this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVZSSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZSSM.MustFill = true;
             ((System.Windows.Forms.Control)(this.txtVZSSM)).TabStop = true;
             // 

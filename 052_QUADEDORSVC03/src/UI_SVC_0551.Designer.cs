@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC03
             this.qsIDQ.ControlDataCol = "ID";
             this.qsIDQ.ControlLabel = "序列为 S_SUPPORT1";
             this.qsIDQ.DisplayOnly = false;
-            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsIDQ.ErroCode = 0;
             this.qsIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsIDQ.IsShowError = true;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC03
             this.qsNXLQ.ControlDataCol = "NXL";
             this.qsNXLQ.ControlLabel = "系列ID1";
             this.qsNXLQ.DisplayOnly = false;
-            this.qsNXLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsNXLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXLQ.ErroCode = 0;
             this.qsNXLQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXLQ.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC03
             this.qsNPPQ.ControlDataCol = "NPP";
             this.qsNPPQ.ControlLabel = "品牌ID1";
             this.qsNPPQ.DisplayOnly = false;
-            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPPQ.ErroCode = 0;
             this.qsNPPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPPQ.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCZRQ.ControlDataCol = "DCZRQ";
             this.dtcDCZRQ.ControlLabel = "操作日期1";
             this.dtcDCZRQ.DisplayOnly = false;
-            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCZRQ.ErroCode = 0;
             this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCZRQ.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCZRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDCZRQ.TabIndex = 16;
             this.dtcDCZRQ.TabStop = false;
-            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(117, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDTYRQ
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTYRQ.ControlDataCol = "DTYRQ";
             this.dtcDTYRQ.ControlLabel = "停用日期1";
             this.dtcDTYRQ.DisplayOnly = false;
-            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDTYRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTYRQ.ErroCode = 0;
             this.dtcDTYRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTYRQ.LabelWidth = 100;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTYRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDTYRQ.TabIndex = 18;
             this.dtcDTYRQ.TabStop = false;
-            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTYRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNGDFY
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.ControlLabel = "固定费用1";
             this.numNGDFY.DecimalPlaces = 2;
             this.numNGDFY.DisplayOnly = false;
-            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNGDFY.ErroCode = 0;
             this.numNGDFY.LabelWidth = 100;
             this.numNGDFY.LanguageColumn = "NGDFY";
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.TabStop = false;
             this.numNGDFY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGDFY.ThousandSeparator = false;
-            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNXL
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC03
             this.qsNXL.ControlDataCol = "NXL|VXLNAME|VXL";
             this.qsNXL.ControlLabel = "系列ID1";
             this.qsNXL.DisplayOnly = false;
-            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXL.ErroCode = 0;
             this.qsNXL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXL.IsShowError = true;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 5;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNOPRT
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -405,7 +405,7 @@ namespace QUADEDOR.SVC03
             this.qsNPP.ControlDataCol = "NPP|VPPNAME|VPP";
             this.qsNPP.ControlLabel = "品牌ID1";
             this.qsNPP.DisplayOnly = false;
-            this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPP.ErroCode = 0;
             this.qsNPP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPP.IsShowError = true;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC03
             this.txtVXMDM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXMDM.ControlLabel = "项目代码1";
             this.txtVXMDM.DisplayOnly = false;
-            this.txtVXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXMDM.ErroCode = 0;
             this.txtVXMDM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXMDM.LabelWidth = 100;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC03
             this.cbVJCJXS.ControlDataCol = "VJCJXS";
             this.cbVJCJXS.ControlLabel = "检查经销商1";
             this.cbVJCJXS.DisplayOnly = false;
-            this.cbVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVJCJXS.ErroCode = 0;
             this.cbVJCJXS.LabelLeft = true;
             this.cbVJCJXS.LabelWidth = 100;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC03
             this.cbVJCQG.ControlDataCol = "VJCQG";
             this.cbVJCQG.ControlLabel = "检查全国1";
             this.cbVJCQG.DisplayOnly = false;
-            this.cbVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVJCQG.ErroCode = 0;
             this.cbVJCQG.LabelLeft = true;
             this.cbVJCQG.LabelWidth = 100;
@@ -496,7 +496,7 @@ namespace QUADEDOR.SVC03
             this.cbVDYCLBS.ControlDataCol = "VDYCLBS";
             this.cbVDYCLBS.ControlLabel = "对应车辆明细标识1";
             this.cbVDYCLBS.DisplayOnly = false;
-            this.cbVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVDYCLBS.ErroCode = 0;
             this.cbVDYCLBS.LabelLeft = true;
             this.cbVDYCLBS.LabelWidth = 100;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC03
             this.cbVJYZLDBQ.ControlDataCol = "VJYZLDBQ";
             this.cbVJYZLDBQ.ControlLabel = "检验质量担保期1";
             this.cbVJYZLDBQ.DisplayOnly = false;
-            this.cbVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cbVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVJYZLDBQ.ErroCode = 0;
             this.cbVJYZLDBQ.LabelLeft = true;
             this.cbVJYZLDBQ.LabelWidth = 100;
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.cbVGDFYBS.ControlDataCol = "VGDFYBS";
             this.cbVGDFYBS.ControlLabel = "固定费用标识1";
             this.cbVGDFYBS.DisplayOnly = false;
-            this.cbVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVGDFYBS.ErroCode = 0;
             this.cbVGDFYBS.LabelLeft = true;
             this.cbVGDFYBS.LabelWidth = 100;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC03
             this.cbVTYBS.ControlDataCol = "VTYBS";
             this.cbVTYBS.ControlLabel = "停用标识1";
             this.cbVTYBS.DisplayOnly = false;
-            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVTYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTYBS.ErroCode = 0;
             this.cbVTYBS.LabelLeft = true;
             this.cbVTYBS.LabelWidth = 100;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC03
             this.txtVXMMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXMMC.ControlLabel = "项目名称1";
             this.txtVXMMC.DisplayOnly = false;
-            this.txtVXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXMMC.ErroCode = 0;
             this.txtVXMMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXMMC.LabelWidth = 100;
@@ -603,7 +603,7 @@ namespace QUADEDOR.SVC03
             this.qsNJXSID.ControlDataCol = "NJXSID|VJXSNAME|VJXS";
             this.qsNJXSID.ControlLabel = "经销商ID1";
             this.qsNJXSID.DisplayOnly = false;
-            this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNJXSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNJXSID.ErroCode = 0;
             this.qsNJXSID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNJXSID.IsShowError = true;
@@ -629,7 +629,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_SUPPORT1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -651,7 +651,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 19;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_SVC_0551

@@ -9,6 +9,9 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
+using SVCFileBillSVCProxy = QUADEDOR.Proxy.SVCFileBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -32,7 +35,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.OnRow;
+            SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
             // The login key is fetched once here and reused for every lookup binding and service
             // call on this screen.
@@ -49,13 +52,13 @@ namespace QUADEDOR.SVC03
             CommonButtons = new ToolButton[] {
         ToolButton.Add,
         ToolButton.Modify,
-        ToolButton.New,
-        ToolButton.Query,
+        ToolButton.Add,
+        ToolButton.Refresh,
         ToolButton.Confirm,
         ToolButton.Save,
         ToolButton.Refresh,
         ToolButton.Print,
-        ToolButton.Exit };
+        ToolButton.Close };
         }
 
         /// <summary>
@@ -70,7 +73,7 @@ namespace QUADEDOR.SVC03
             // button falls through as true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: return DoQuery(); //查询
+                case ToolButton.Refresh: return DoQuery(); //查询
                 case ToolButton.Add: result = DoAdd(); break; //新增
                 case ToolButton.Save: result = DoSave(); break; //保存
             }
@@ -278,11 +281,11 @@ namespace QUADEDOR.SVC03
             // Otherwise it is shown read-only.
             if (cbVDYCLBS.ControlValueBool)
             {
-                cbVJYZLDBQ.EditMode = ControlEditMode.Enable;
+                cbVJYZLDBQ.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                cbVJYZLDBQ.EditMode = ControlEditMode.Display;
+                cbVJYZLDBQ.EditMode = ControlEditMode.NoEdit;
             }
         }
         private void cbVGDFYBS_Enable(string controlName)
@@ -291,13 +294,13 @@ namespace QUADEDOR.SVC03
             // the required marker follows MustFill.
             if (cbVGDFYBS.ControlValueBool)
             {
-                numNGDFY.EditMode = ControlEditMode.Enable;
+                numNGDFY.EditMode = ControlEditMode.AnyEdit;
                 this.numNGDFY.MustFill = true;
                 this.numNGDFY.ReloadLabel();
             }
             else
             {
-                numNGDFY.EditMode = ControlEditMode.Display;
+                numNGDFY.EditMode = ControlEditMode.NoEdit;
                 this.numNGDFY.MustFill = false;
                 this.numNGDFY.ReloadLabel();
             }

@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC03
             this.qsIDQ.ControlDataCol = "ID";
             this.qsIDQ.ControlLabel = "序列为 S_SUPPORT1";
             this.qsIDQ.DisplayOnly = false;
-            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsIDQ.ErroCode = 0;
             this.qsIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsIDQ.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC03
             this.qsIDQ.Size = new System.Drawing.Size(369, 27);
             this.qsIDQ.SubordinateLength = 163;
             this.qsIDQ.TabIndex = 1;
-            this.qsIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_SUPPORT1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numID)).LanguageColumn = "ID";
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(151, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDOPRT
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(259, 27);
             this.dtcDOPRT.TabIndex = 5;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 7;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCO
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numNCO)).LanguageColumn = "NCO";
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 4;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNOPRT
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.SubordinateLength = 163;
             this.qsNOPRT.TabIndex = 4;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVNAME
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC03
             this.txtVNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNAME.ControlLabel = "服务类别名称1";
             this.txtVNAME.DisplayOnly = false;
-            this.txtVNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNAME.ErroCode = 0;
             this.txtVNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNAME.LabelWidth = 100;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC03
             this.txtVCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCODE.ControlLabel = "服务类别代码1";
             this.txtVCODE.DisplayOnly = false;
-            this.txtVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCODE.ErroCode = 0;
             this.txtVCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCODE.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC03
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SVC03
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 6;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_0552
             // 

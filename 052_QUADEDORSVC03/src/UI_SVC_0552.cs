@@ -5,16 +5,16 @@ using System.Text;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridViewColumn;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Control;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -33,7 +33,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.SingleSelect;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = true;
             loginKey = GetLoginKey<LoginKey>();
 
@@ -47,8 +47,8 @@ namespace QUADEDOR.SVC03
             //需在工具条（ToolBar）按钮按显示次序显示的按钮
             CommonButtons = new ToolButton[8] {
 				//新增、删除、保存、查询、前页、后页、退出
-				ToolButton.buttonAdd,ToolButton.buttonDelete,ToolButton.buttonSave,ToolButton.buttonQuery
-				,ToolButton.buttonPrev,ToolButton.buttonNext,ToolButton.buttonExit,ToolButton.buttonImport};
+				ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Refresh
+				,ToolButton.PrevRecord,ToolButton.NextRecord,ToolButton.Close,ToolButton.Import};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -58,15 +58,15 @@ namespace QUADEDOR.SVC03
 
             switch (tb)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     // Query returns its own result directly. Add and Save fall through to the
                     // shared return, and any other button reports success.
                     return DoQuery();
 
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     bRet = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     bRet = DoSave();
                     break;
             }

@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNXLDMQ.ControlDataCol = "NXLDM";
             this.qsNXLDMQ.ControlLabel = "系列";
             this.qsNXLDMQ.DisplayOnly = false;
-            this.qsNXLDMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNXLDMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXLDMQ.ErroCode = 0;
             this.qsNXLDMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXLDMQ.IsShowError = true;
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC03 {
             this.cobVDJZTQ.ControlLabel = "单据状态1";
             this.cobVDJZTQ.DisplayOnly = false;
             this.cobVDJZTQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDJZTQ.ErroCode = 0;
             this.cobVDJZTQ.LabelWidth = 100;
             this.cobVDJZTQ.LanguageColumn = "VDJZT";
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC03 {
             this.numID.ControlLabel = "序列为 S_RECALLCAR1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 40;
             this.numID.LanguageColumn = "ID";
@@ -317,7 +317,7 @@ namespace QUADEDOR.SVC03 {
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDESRQ
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDESRQ.ControlDataCol = "DESRQ";
             this.dtcDESRQ.ControlLabel = "二审日期1";
             this.dtcDESRQ.DisplayOnly = false;
-            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDESRQ.ErroCode = 0;
             this.dtcDESRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDESRQ.LabelWidth = 75;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDESRQ.Size = new System.Drawing.Size(179, 27);
             this.dtcDESRQ.TabIndex = 1;
             this.dtcDESRQ.TabStop = false;
-            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSSRQ
             // 
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDSSRQ.ControlDataCol = "DSSRQ";
             this.dtcDSSRQ.ControlLabel = "三审日期";
             this.dtcDSSRQ.DisplayOnly = false;
-            this.dtcDSSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSSRQ.ErroCode = 0;
             this.dtcDSSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSSRQ.LabelWidth = 75;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDSSRQ.Size = new System.Drawing.Size(181, 27);
             this.dtcDSSRQ.TabIndex = 2;
             this.dtcDSSRQ.TabStop = false;
-            this.dtcDSSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 30;
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(34, 27);
             this.dtcDTSTAMP.TabIndex = 3;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDQRRQ
@@ -392,7 +392,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDQRRQ.ControlDataCol = "DQRRQ";
             this.dtcDQRRQ.ControlLabel = "确认日期1";
             this.dtcDQRRQ.DisplayOnly = false;
-            this.dtcDQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDQRRQ.ErroCode = 0;
             this.dtcDQRRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDQRRQ.LabelWidth = 75;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDQRRQ.Size = new System.Drawing.Size(181, 27);
             this.dtcDQRRQ.TabIndex = 4;
             this.dtcDQRRQ.TabStop = false;
-            this.dtcDQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCZRQ
             // 
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDCZRQ.ControlDataCol = "DCZRQ";
             this.dtcDCZRQ.ControlLabel = "操作日期";
             this.dtcDCZRQ.DisplayOnly = false;
-            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCZRQ.ErroCode = 0;
             this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCZRQ.LabelWidth = 75;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDCZRQ.Size = new System.Drawing.Size(179, 27);
             this.dtcDCZRQ.TabIndex = 5;
             this.dtcDCZRQ.TabStop = false;
-            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSQRQ
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDSQRQ.ControlDataCol = "DSQRQ";
             this.dtcDSQRQ.ControlLabel = "申请日期1";
             this.dtcDSQRQ.DisplayOnly = false;
-            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSQRQ.ErroCode = 0;
             this.dtcDSQRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSQRQ.LabelWidth = 100;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDSQRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDSQRQ.TabIndex = 6;
             this.dtcDSQRQ.TabStop = false;
-            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSCRQ
             // 
@@ -458,7 +458,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDSCRQ.ControlDataCol = "DSCRQ";
             this.dtcDSCRQ.ControlLabel = "生产日期1";
             this.dtcDSCRQ.DisplayOnly = false;
-            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSCRQ.ErroCode = 0;
             this.dtcDSCRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSCRQ.LabelWidth = 75;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDSCRQ.Size = new System.Drawing.Size(196, 27);
             this.dtcDSCRQ.TabIndex = 7;
             this.dtcDSCRQ.TabStop = false;
-            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDXSRQ
             // 
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDXSRQ.ControlDataCol = "DXSRQ";
             this.dtcDXSRQ.ControlLabel = "销售日期1";
             this.dtcDXSRQ.DisplayOnly = false;
-            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDXSRQ.ErroCode = 0;
             this.dtcDXSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDXSRQ.LabelWidth = 100;
@@ -494,7 +494,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDXSRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDXSRQ.TabIndex = 8;
             this.dtcDXSRQ.TabStop = false;
-            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDYSRQ
             // 
@@ -502,7 +502,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDYSRQ.ControlDataCol = "DYSRQ";
             this.dtcDYSRQ.ControlLabel = "一审日期1";
             this.dtcDYSRQ.DisplayOnly = false;
-            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDYSRQ.ErroCode = 0;
             this.dtcDYSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDYSRQ.LabelWidth = 75;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC03 {
             this.dtcDYSRQ.Size = new System.Drawing.Size(179, 27);
             this.dtcDYSRQ.TabIndex = 9;
             this.dtcDYSRQ.TabStop = false;
-            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNYSR
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNYSR.ControlDataCol = "NYSR|VYSRNAME|VYSR";
             this.qsNYSR.ControlLabel = "一审人ID1";
             this.qsNYSR.DisplayOnly = false;
-            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNYSR.ErroCode = 0;
             this.qsNYSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNYSR.IsShowError = true;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC03 {
             this.numNXSLC.ControlLabel = "行驶里程1";
             this.numNXSLC.DecimalPlaces = 2;
             this.numNXSLC.DisplayOnly = false;
-            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNXSLC.ErroCode = 0;
             this.numNXSLC.LabelWidth = 75;
             this.numNXSLC.LanguageColumn = "NXSLC";
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC03 {
             this.numNXSLC.TabIndex = 6;
             this.numNXSLC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNXSLC.ThousandSeparator = false;
-            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNCZY
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNCZY.ControlDataCol = "NCZY|VCZYNAME|VCZY";
             this.qsNCZY.ControlLabel = "操作员ID1";
             this.qsNCZY.DisplayOnly = false;
-            this.qsNCZY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNCZY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCZY.ErroCode = 0;
             this.qsNCZY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCZY.IsShowError = true;
@@ -608,7 +608,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNPP.ControlDataCol = "NPP|VPPNAME|VPP";
             this.qsNPP.ControlLabel = "品牌";
             this.qsNPP.DisplayOnly = false;
-            this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPP.ErroCode = 0;
             this.qsNPP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPP.IsShowError = true;
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNSSR.ControlDataCol = "NSSR|VSSRNAME|VSSR";
             this.qsNSSR.ControlLabel = "三审人";
             this.qsNSSR.DisplayOnly = false;
-            this.qsNSSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSSR.ErroCode = 0;
             this.qsNSSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSSR.IsShowError = true;
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "申请经销商1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -686,7 +686,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNXSDLR.ControlDataCol = "NXSDLR|VXSDLRNAME|VXSDLR";
             this.qsNXSDLR.ControlLabel = "销售经销商1";
             this.qsNXSDLR.DisplayOnly = false;
-            this.qsNXSDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNXSDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXSDLR.ErroCode = 0;
             this.qsNXSDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXSDLR.IsShowError = true;
@@ -712,7 +712,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNCLHXCLYJ.ControlDataCol = "NCLHXCLYJ|VCLHXCLYJNAME|VCLHXCLYJ";
             this.qsNCLHXCLYJ.ControlLabel = "车后续处理意见";
             this.qsNCLHXCLYJ.DisplayOnly = false;
-            this.qsNCLHXCLYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNCLHXCLYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCLHXCLYJ.ErroCode = 0;
             this.qsNCLHXCLYJ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCLHXCLYJ.IsShowError = true;
@@ -737,7 +737,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNZRCD.ControlDataCol = "NZRCD|VZRCDNAME|VZRCD";
             this.qsNZRCD.ControlLabel = "责任承担";
             this.qsNZRCD.DisplayOnly = false;
-            this.qsNZRCD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNZRCD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNZRCD.ErroCode = 0;
             this.qsNZRCD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNZRCD.IsShowError = true;
@@ -763,7 +763,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNDHCLB.ControlDataCol = "NDHCLB|VDHCLBNAME|VDHCLB";
             this.qsNDHCLB.ControlLabel = "退还车类别1";
             this.qsNDHCLB.DisplayOnly = false;
-            this.qsNDHCLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDHCLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDHCLB.ErroCode = 0;
             this.qsNDHCLB.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDHCLB.IsShowError = true;
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNQRR.ControlDataCol = "NQRR|VQRRNAME|VQRR";
             this.qsNQRR.ControlLabel = "确认人ID1";
             this.qsNQRR.DisplayOnly = false;
-            this.qsNQRR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNQRR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNQRR.ErroCode = 0;
             this.qsNQRR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNQRR.IsShowError = true;
@@ -814,7 +814,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNXL.ControlDataCol = "NXL|VXLNAME|VXL";
             this.qsNXL.ControlLabel = "系列";
             this.qsNXL.DisplayOnly = false;
-            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXL.ErroCode = 0;
             this.qsNXL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXL.IsShowError = true;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC03 {
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 30;
             this.numNCO.LanguageColumn = "NCO";
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC03 {
             this.numNCO.TabIndex = 23;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVXSQD
             // 
@@ -871,7 +871,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVXSQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXSQD.ControlLabel = "销售渠道1";
             this.txtVXSQD.DisplayOnly = false;
-            this.txtVXSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVXSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXSQD.ErroCode = 0;
             this.txtVXSQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXSQD.LabelWidth = 100;
@@ -900,7 +900,7 @@ namespace QUADEDOR.SVC03 {
             this.cobVDJZT.ControlLabel = "单据状态1";
             this.cobVDJZT.DisplayOnly = false;
             this.cobVDJZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDJZT.ErroCode = 0;
             this.cobVDJZT.LabelWidth = 100;
             this.cobVDJZT.LanguageColumn = "VDJZT";
@@ -922,7 +922,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVSSCHYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSSCHYY.ControlLabel = "三审撤回原因1";
             this.txtVSSCHYY.DisplayOnly = false;
-            this.txtVSSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSSCHYY.ErroCode = 0;
             this.txtVSSCHYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSSCHYY.LabelWidth = 100;
@@ -948,7 +948,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVESCHYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVESCHYY.ControlLabel = "二审撤回原因1";
             this.txtVESCHYY.DisplayOnly = false;
-            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVESCHYY.ErroCode = 0;
             this.txtVESCHYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVESCHYY.LabelWidth = 100;
@@ -974,7 +974,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -999,7 +999,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVCXDL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCXDL.ControlLabel = "车型大类1";
             this.txtVCXDL.DisplayOnly = false;
-            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCXDL.ErroCode = 0;
             this.txtVCXDL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCXDL.LabelWidth = 100;
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVFDJH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFDJH.ControlLabel = "发动机号";
             this.txtVFDJH.DisplayOnly = false;
-            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFDJH.ErroCode = 0;
             this.txtVFDJH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFDJH.LabelWidth = 100;
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVCP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCP.ControlLabel = "车牌号1";
             this.txtVCP.DisplayOnly = false;
-            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCP.ErroCode = 0;
             this.txtVCP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCP.LabelWidth = 75;
@@ -1077,7 +1077,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVLXDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLXDH.ControlLabel = "客户联系电话1";
             this.txtVLXDH.DisplayOnly = false;
-            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLXDH.ErroCode = 0;
             this.txtVLXDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLXDH.LabelWidth = 100;
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVLXDH.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLXDH.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLXDH.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLXDH.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.txtVLXDH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVSQDH
             // 
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDH.ControlLabel = "申请单号1";
             this.txtVSQDH.DisplayOnly = false;
-            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQDH.ErroCode = 0;
             this.txtVSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDH.LabelWidth = 100;
@@ -1129,7 +1129,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVYSCHYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVYSCHYY.ControlLabel = "一审撤回原因1";
             this.txtVYSCHYY.DisplayOnly = false;
-            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVYSCHYY.ErroCode = 0;
             this.txtVYSCHYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVYSCHYY.LabelWidth = 100;
@@ -1155,7 +1155,7 @@ namespace QUADEDOR.SVC03 {
             this.qsNESR.ControlDataCol = "NESR|VESRNAME|VESR";
             this.qsNESR.ControlLabel = "二审人ID1";
             this.qsNESR.DisplayOnly = false;
-            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNESR.ErroCode = 0;
             this.qsNESR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNESR.IsShowError = true;
@@ -1180,7 +1180,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVGZXX.ControlDataCol = "VGZXX";
             this.txtVGZXX.ControlLabel = "故障现象";
             this.txtVGZXX.DisplayOnly = false;
-            this.txtVGZXX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVGZXX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGZXX.ErroCode = 0;
             this.txtVGZXX.ForceLengthLimit = false;
             this.txtVGZXX.LabelWidth = 100;
@@ -1201,7 +1201,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVYHYJ.ControlDataCol = "VYHYJ";
             this.txtVYHYJ.ControlLabel = "用户意见";
             this.txtVYHYJ.DisplayOnly = false;
-            this.txtVYHYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVYHYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVYHYJ.ErroCode = 0;
             this.txtVYHYJ.ForceLengthLimit = false;
             this.txtVYHYJ.LabelWidth = 100;
@@ -1222,7 +1222,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVJXSYJ.ControlDataCol = "VJXSYJ";
             this.txtVJXSYJ.ControlLabel = "经销商意见";
             this.txtVJXSYJ.DisplayOnly = false;
-            this.txtVJXSYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVJXSYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJXSYJ.ErroCode = 0;
             this.txtVJXSYJ.ForceLengthLimit = false;
             this.txtVJXSYJ.LabelWidth = 100;
@@ -1243,7 +1243,7 @@ namespace QUADEDOR.SVC03 {
             this.txtVBZ.ControlDataCol = "VBZ";
             this.txtVBZ.ControlLabel = "备注";
             this.txtVBZ.DisplayOnly = false;
-            this.txtVBZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBZ.ErroCode = 0;
             this.txtVBZ.ForceLengthLimit = false;
             this.txtVBZ.LabelWidth = 100;
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.SVC03 {
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";

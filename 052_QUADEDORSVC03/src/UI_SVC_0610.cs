@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using LoginKey = QUADEDOR.Proxy.ReCallProxy.LoginKey;
 
 namespace QUADEDOR.SVC03 {
     public partial class UI_SVC_0610 : STMM {
@@ -37,11 +38,11 @@ namespace QUADEDOR.SVC03 {
 
         private void MyInit() {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.OnlyHaveBrowse;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
             loginKey = GetLoginKey<LoginKey>();
             // The result decides in ICanOpenForm whether the screen may open at all.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             this.Load += new EventHandler(UI_SVC_0610_Load);
             this.txtVVIN.Leave += new EventHandler(txtVVin_Leave);
@@ -59,8 +60,8 @@ namespace QUADEDOR.SVC03 {
                 ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.Retrieve
-                ,ToolButton.Pic
+                ToolButton.Refresh
+                ,ToolButton.Browse
             };
             // The order of this array fixes the index each button gets in ToolStripItemClick,
             // counted from 91. Keep it in step with the chain of checks there.
@@ -87,7 +88,7 @@ namespace QUADEDOR.SVC03 {
             // custom button is one higher, in declaration order.
             int btnCalculate = 91;
             switch ((ToolButton)itemIndex) {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Add:
                     Result = DoAdd();
@@ -185,7 +186,7 @@ namespace QUADEDOR.SVC03 {
             if (cobNSvcArea.ControlValueDecimal == 0) {
                 cobNSvcArea.SelectedIndex = 0;
             }
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             //系列
             qsNXLDMQ.BindingSource("103697", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }
@@ -233,8 +234,8 @@ namespace QUADEDOR.SVC03 {
             DateTime SysDate = GlobalClass.GetSysDate();
             // The default search range runs from the first day of the current month to the end of
             // today.
-            this.tellavexDCZRQ.SetDefaultValue(GlobalClass.TruncDateTime(SysDate, DateTimeType.FirstDayOfMon),
-                GlobalClass.TruncDateTime(SysDate, DateTimeType.LastDayOfDay));
+            this.tellavexDCZRQ.SetDefaultValue(GlobalClass.TruncDateTime(SysDate, DateTimeType.MonthBegin),
+                GlobalClass.TruncDateTime(SysDate, DateTimeType.DayEnd));
 
             // The list is loaded once as soon as the screen opens, using the defaults above.
             DoQuery();
@@ -720,47 +721,47 @@ namespace QUADEDOR.SVC03 {
         /// </summary>
         protected virtual void SetEditMode() {
             if (cobVDJZT.ControlValueString == "00" || cobVDJZT.ControlValueString == "") {
-                txtVVIN.EditMode = ControlEditMode.Edit;
-                numNXSLC.EditMode = ControlEditMode.Edit;
-                qsNDHCLB.EditMode = ControlEditMode.Edit;
-                txtVLXDH.EditMode = ControlEditMode.Edit;
-                qsNCLHXCLYJ.EditMode = ControlEditMode.Edit;
-                txtVGZXX.EditMode = ControlEditMode.Edit;
-                txtVYHYJ.EditMode = ControlEditMode.Edit;
-                txtVJXSYJ.EditMode = ControlEditMode.Edit;
-                txtVBZ.EditMode = ControlEditMode.Edit;
+                txtVVIN.EditMode = ControlEditMode.AnyEdit;
+                numNXSLC.EditMode = ControlEditMode.AnyEdit;
+                qsNDHCLB.EditMode = ControlEditMode.AnyEdit;
+                txtVLXDH.EditMode = ControlEditMode.AnyEdit;
+                qsNCLHXCLYJ.EditMode = ControlEditMode.AnyEdit;
+                txtVGZXX.EditMode = ControlEditMode.AnyEdit;
+                txtVYHYJ.EditMode = ControlEditMode.AnyEdit;
+                txtVJXSYJ.EditMode = ControlEditMode.AnyEdit;
+                txtVBZ.EditMode = ControlEditMode.AnyEdit;
             }
             else {
-                txtVVIN.EditMode = ControlEditMode.ReadOnly;
-                numNXSLC.EditMode = ControlEditMode.ReadOnly;
-                qsNDHCLB.EditMode = ControlEditMode.ReadOnly;
-                txtVLXDH.EditMode = ControlEditMode.ReadOnly;
-                qsNCLHXCLYJ.EditMode = ControlEditMode.ReadOnly;
-                txtVGZXX.EditMode = ControlEditMode.ReadOnly;
-                txtVYHYJ.EditMode = ControlEditMode.ReadOnly;
-                txtVJXSYJ.EditMode = ControlEditMode.ReadOnly;
-                txtVBZ.EditMode = ControlEditMode.ReadOnly;
+                txtVVIN.EditMode = ControlEditMode.NoEdit;
+                numNXSLC.EditMode = ControlEditMode.NoEdit;
+                qsNDHCLB.EditMode = ControlEditMode.NoEdit;
+                txtVLXDH.EditMode = ControlEditMode.NoEdit;
+                qsNCLHXCLYJ.EditMode = ControlEditMode.NoEdit;
+                txtVGZXX.EditMode = ControlEditMode.NoEdit;
+                txtVYHYJ.EditMode = ControlEditMode.NoEdit;
+                txtVJXSYJ.EditMode = ControlEditMode.NoEdit;
+                txtVBZ.EditMode = ControlEditMode.NoEdit;
             }
             // Editing the level-one reason only in state 20 matches the check in DoReturnBack.
             if (cobVDJZT.ControlValueString == "20") {
-                txtVYSCHYY.EditMode = ControlEditMode.Edit;
+                txtVYSCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else {
-                txtVYSCHYY.EditMode = ControlEditMode.ReadOnly;
+                txtVYSCHYY.EditMode = ControlEditMode.NoEdit;
             }
             if (cobVDJZT.ControlValueString == "30") {
-                txtVESCHYY.EditMode = ControlEditMode.Edit;
-                qsNZRCD.EditMode = ControlEditMode.Edit;
+                txtVESCHYY.EditMode = ControlEditMode.AnyEdit;
+                qsNZRCD.EditMode = ControlEditMode.AnyEdit;
             }
             else {
-                txtVESCHYY.EditMode = ControlEditMode.ReadOnly;
-                qsNZRCD.EditMode = ControlEditMode.ReadOnly;
+                txtVESCHYY.EditMode = ControlEditMode.NoEdit;
+                qsNZRCD.EditMode = ControlEditMode.NoEdit;
             }
             if (cobVDJZT.ControlValueString == "40") {
-                txtVSSCHYY.EditMode = ControlEditMode.Edit;
+                txtVSSCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else {
-                txtVSSCHYY.EditMode = ControlEditMode.ReadOnly;
+                txtVSSCHYY.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -825,7 +826,7 @@ namespace QUADEDOR.SVC03 {
             // The lookup runs only when the VIN field is editable. This keeps a record that is
             // already submitted from being overwritten by fresh vehicle data when focus leaves the
             // field.
-            if (!string.IsNullOrEmpty(Vin) && txtVVIN.EditMode != ControlEditMode.ReadOnly) {
+            if (!string.IsNullOrEmpty(Vin) && txtVVIN.EditMode != ControlEditMode.NoEdit) {
                 #region 根据Vin来带出品牌、系列等信息
                 int DataTipID = 26641;
                 string[] strArrParams = new string[] { QUADEDOR.Global.RunTimeInformation.Language, Vin };

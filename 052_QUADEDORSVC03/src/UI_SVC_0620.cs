@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using DMS.Common;
-using DMS.Business;
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.SVC08;
 using QUADEDOR.Proxy;
-using DMS.Business.Cashier;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.SVCCommon;
 

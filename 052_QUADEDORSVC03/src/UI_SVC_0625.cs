@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.WinFormsUI;
-using QUADEDOR.Proxy.SYS03;
 
 namespace QUADEDOR.SVC03
 {

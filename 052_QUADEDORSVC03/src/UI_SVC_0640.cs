@@ -2,7 +2,6 @@ using System.Linq;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.WinFormsUI.MessageBoxes;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,6 +19,8 @@ using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC03
 {
     /// <summary>
@@ -345,7 +346,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZTQ.ControlLabel = "单据状态";
             this.cobVDJZTQ.DisplayOnly = false;
             this.cobVDJZTQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DbClick;
+            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDJZTQ.ErroCode = 0;
             this.cobVDJZTQ.LabelWidth = 100;
             this.cobVDJZTQ.LanguageColumn = "VDJZT";
@@ -369,7 +370,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -405,7 +406,7 @@ namespace QUADEDOR.SVC03
             this.txtVBZ.ControlDataCol = "VBZ";
             this.txtVBZ.ControlLabel = "备注";
             this.txtVBZ.DisplayOnly = false;
-            this.txtVBZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVBZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBZ.ErroCode = 0;
             this.txtVBZ.ForceLengthLimit = false;
             this.txtVBZ.LabelWidth = 100;
@@ -427,7 +428,7 @@ namespace QUADEDOR.SVC03
             this.txtVJXSYJ.ControlDataCol = "VJXSYJ";
             this.txtVJXSYJ.ControlLabel = "经销商意见";
             this.txtVJXSYJ.DisplayOnly = false;
-            this.txtVJXSYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVJXSYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJXSYJ.ErroCode = 0;
             this.txtVJXSYJ.ForceLengthLimit = false;
             this.txtVJXSYJ.LabelWidth = 100;
@@ -449,7 +450,7 @@ namespace QUADEDOR.SVC03
             this.txtVYHYJ.ControlDataCol = "VYHYJ";
             this.txtVYHYJ.ControlLabel = "用户意见";
             this.txtVYHYJ.DisplayOnly = false;
-            this.txtVYHYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVYHYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVYHYJ.ErroCode = 0;
             this.txtVYHYJ.ForceLengthLimit = false;
             this.txtVYHYJ.LabelWidth = 100;
@@ -471,7 +472,7 @@ namespace QUADEDOR.SVC03
             this.txtVGZXX.ControlDataCol = "VGZXX";
             this.txtVGZXX.ControlLabel = "故障现象";
             this.txtVGZXX.DisplayOnly = false;
-            this.txtVGZXX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVGZXX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGZXX.ErroCode = 0;
             this.txtVGZXX.ForceLengthLimit = false;
             this.txtVGZXX.LabelWidth = 100;
@@ -494,7 +495,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_RECALLCAR1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DbClick;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 40;
             this.numID.LanguageColumn = "ID";
@@ -516,7 +517,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 97;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumbericIntNotZeroAndEmpty;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -525,7 +526,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DbClick;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 30;
@@ -538,7 +539,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(34, 27);
             this.dtcDTSTAMP.TabIndex = 98;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDSQRQ
@@ -547,7 +548,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.ControlDataCol = "DSQRQ1";
             this.dtcDSQRQ.ControlLabel = "申请日期1";
             this.dtcDSQRQ.DisplayOnly = false;
-            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSQRQ.ErroCode = 0;
             this.dtcDSQRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSQRQ.LabelWidth = 100;
@@ -561,7 +562,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDSQRQ.TabIndex = 99;
             this.dtcDSQRQ.TabStop = false;
-            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSCRQ
             // 
@@ -569,7 +570,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.ControlDataCol = "DSCRQ";
             this.dtcDSCRQ.ControlLabel = "生产日期1";
             this.dtcDSCRQ.DisplayOnly = false;
-            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSCRQ.ErroCode = 0;
             this.dtcDSCRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSCRQ.LabelWidth = 75;
@@ -583,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.Size = new System.Drawing.Size(196, 27);
             this.dtcDSCRQ.TabIndex = 101;
             this.dtcDSCRQ.TabStop = false;
-            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDXSRQ
             // 
@@ -591,7 +592,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.ControlDataCol = "DXSRQ";
             this.dtcDXSRQ.ControlLabel = "销售日期1";
             this.dtcDXSRQ.DisplayOnly = false;
-            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDXSRQ.ErroCode = 0;
             this.dtcDXSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDXSRQ.LabelWidth = 100;
@@ -605,7 +606,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.Size = new System.Drawing.Size(229, 27);
             this.dtcDXSRQ.TabIndex = 102;
             this.dtcDXSRQ.TabStop = false;
-            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNXSLC
             // 
@@ -614,7 +615,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.ControlLabel = "行驶里程1";
             this.numNXSLC.DecimalPlaces = 2;
             this.numNXSLC.DisplayOnly = false;
-            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNXSLC.ErroCode = 0;
             this.numNXSLC.LabelWidth = 75;
             this.numNXSLC.LanguageColumn = "NXSLC";
@@ -637,7 +638,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.TabStop = false;
             this.numNXSLC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNXSLC.ThousandSeparator = false;
-            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.NumbericIntNotZeroAndEmpty;
+            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // qsNPP
             // 
@@ -646,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.qsNPP.ControlDataCol = "NPP|VPPNAME|VPP";
             this.qsNPP.ControlLabel = "品牌ID1";
             this.qsNPP.DisplayOnly = false;
-            this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPP.ErroCode = 0;
             this.qsNPP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPP.IsShowError = true;
@@ -672,7 +673,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "申请经销商1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -698,7 +699,7 @@ namespace QUADEDOR.SVC03
             this.qsNCLHXCLYJ.ControlDataCol = "NCLHXCLYJ|VCLHXCLYJNAME|VCLHXCLYJ";
             this.qsNCLHXCLYJ.ControlLabel = "车后续处理意见";
             this.qsNCLHXCLYJ.DisplayOnly = false;
-            this.qsNCLHXCLYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNCLHXCLYJ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCLHXCLYJ.ErroCode = 0;
             this.qsNCLHXCLYJ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCLHXCLYJ.IsShowError = true;
@@ -724,7 +725,7 @@ namespace QUADEDOR.SVC03
             this.qsNZRCD.ControlDataCol = "NZRCD|VZRCDNAME|VZRCD";
             this.qsNZRCD.ControlLabel = "责任承担1";
             this.qsNZRCD.DisplayOnly = false;
-            this.qsNZRCD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNZRCD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNZRCD.ErroCode = 0;
             this.qsNZRCD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNZRCD.IsShowError = true;
@@ -750,7 +751,7 @@ namespace QUADEDOR.SVC03
             this.qsNDHCLB.ControlDataCol = "NDHCLB|VDHCLBNAME|VDHCLB";
             this.qsNDHCLB.ControlLabel = "退还车类别1";
             this.qsNDHCLB.DisplayOnly = false;
-            this.qsNDHCLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNDHCLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDHCLB.ErroCode = 0;
             this.qsNDHCLB.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDHCLB.IsShowError = true;
@@ -776,7 +777,7 @@ namespace QUADEDOR.SVC03
             this.qsNXL.ControlDataCol = "NXL|VXLNAME|VXL";
             this.qsNXL.ControlLabel = "系列ID1";
             this.qsNXL.DisplayOnly = false;
-            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXL.ErroCode = 0;
             this.qsNXL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXL.IsShowError = true;
@@ -802,7 +803,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DbClick;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 30;
             this.numNCO.LanguageColumn = "NCO";
@@ -824,7 +825,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 116;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumbericIntNotZeroAndEmpty;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // txtVXSQD
             // 
@@ -833,7 +834,7 @@ namespace QUADEDOR.SVC03
             this.txtVXSQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVXSQD.ControlLabel = "销售渠道1";
             this.txtVXSQD.DisplayOnly = false;
-            this.txtVXSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DbClick;
+            this.txtVXSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXSQD.ErroCode = 0;
             this.txtVXSQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVXSQD.LabelWidth = 100;
@@ -859,7 +860,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -885,7 +886,7 @@ namespace QUADEDOR.SVC03
             this.txtVCXDL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCXDL.ControlLabel = "车型大类1";
             this.txtVCXDL.DisplayOnly = false;
-            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCXDL.ErroCode = 0;
             this.txtVCXDL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCXDL.LabelWidth = 100;
@@ -911,7 +912,7 @@ namespace QUADEDOR.SVC03
             this.txtVFDJH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFDJH.ControlLabel = "发动机号1";
             this.txtVFDJH.DisplayOnly = false;
-            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFDJH.ErroCode = 0;
             this.txtVFDJH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFDJH.LabelWidth = 100;
@@ -937,7 +938,7 @@ namespace QUADEDOR.SVC03
             this.txtVCP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCP.ControlLabel = "车牌号1";
             this.txtVCP.DisplayOnly = false;
-            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCP.ErroCode = 0;
             this.txtVCP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCP.LabelWidth = 75;
@@ -963,7 +964,7 @@ namespace QUADEDOR.SVC03
             this.txtVLXDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLXDH.ControlLabel = "客户联系电话1";
             this.txtVLXDH.DisplayOnly = false;
-            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLXDH.ErroCode = 0;
             this.txtVLXDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLXDH.LabelWidth = 100;
@@ -981,7 +982,7 @@ namespace QUADEDOR.SVC03
             this.txtVLXDH.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLXDH.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLXDH.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLXDH.validType = SOLRIFEN.UI.UserControls.ValidType.NumbericIntNotZeroAndEmpty;
+            this.txtVLXDH.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // qsNXSDLR
             // 
@@ -990,7 +991,7 @@ namespace QUADEDOR.SVC03
             this.qsNXSDLR.ControlDataCol = "NXSDLR|VXSDLRNAME|VXSDLR";
             this.qsNXSDLR.ControlLabel = "销售经销商1";
             this.qsNXSDLR.DisplayOnly = false;
-            this.qsNXSDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNXSDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXSDLR.ErroCode = 0;
             this.qsNXSDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXSDLR.IsShowError = true;
@@ -1019,7 +1020,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZT.ControlLabel = "单据状态";
             this.cobVDJZT.DisplayOnly = false;
             this.cobVDJZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDJZT.ErroCode = 0;
             this.cobVDJZT.LabelWidth = 60;
             this.cobVDJZT.LanguageColumn = "VDJZT";
@@ -1040,7 +1041,7 @@ namespace QUADEDOR.SVC03
             this.dtcDESRQ.ControlDataCol = "DESRQ";
             this.dtcDESRQ.ControlLabel = "二审日期";
             this.dtcDESRQ.DisplayOnly = false;
-            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDESRQ.ErroCode = 0;
             this.dtcDESRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDESRQ.LabelWidth = 60;
@@ -1054,7 +1055,7 @@ namespace QUADEDOR.SVC03
             this.dtcDESRQ.Size = new System.Drawing.Size(189, 27);
             this.dtcDESRQ.TabIndex = 122;
             this.dtcDESRQ.TabStop = false;
-            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDYSRQ
             // 
@@ -1062,7 +1063,7 @@ namespace QUADEDOR.SVC03
             this.dtcDYSRQ.ControlDataCol = "DYSRQ";
             this.dtcDYSRQ.ControlLabel = "一审日期";
             this.dtcDYSRQ.DisplayOnly = false;
-            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDYSRQ.ErroCode = 0;
             this.dtcDYSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDYSRQ.LabelWidth = 60;
@@ -1076,7 +1077,7 @@ namespace QUADEDOR.SVC03
             this.dtcDYSRQ.Size = new System.Drawing.Size(156, 27);
             this.dtcDYSRQ.TabIndex = 123;
             this.dtcDYSRQ.TabStop = false;
-            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCZRQ
             // 
@@ -1084,7 +1085,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCZRQ.ControlDataCol = "DCZRQ";
             this.dtcDCZRQ.ControlLabel = "操作日期";
             this.dtcDCZRQ.DisplayOnly = false;
-            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDCZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCZRQ.ErroCode = 0;
             this.dtcDCZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCZRQ.LabelWidth = 60;
@@ -1098,7 +1099,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCZRQ.Size = new System.Drawing.Size(156, 27);
             this.dtcDCZRQ.TabIndex = 124;
             this.dtcDCZRQ.TabStop = false;
-            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDCZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNESR
             // 
@@ -1107,7 +1108,7 @@ namespace QUADEDOR.SVC03
             this.qsNESR.ControlDataCol = "NESR|VESRNAME|VESR";
             this.qsNESR.ControlLabel = "二审人";
             this.qsNESR.DisplayOnly = false;
-            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNESR.ErroCode = 0;
             this.qsNESR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNESR.IsShowError = true;
@@ -1133,7 +1134,7 @@ namespace QUADEDOR.SVC03
             this.qsNCZY.ControlDataCol = "NCZY|VCZYNAME|VCZY";
             this.qsNCZY.ControlLabel = "操作员";
             this.qsNCZY.DisplayOnly = false;
-            this.qsNCZY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNCZY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCZY.ErroCode = 0;
             this.qsNCZY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCZY.IsShowError = true;
@@ -1159,7 +1160,7 @@ namespace QUADEDOR.SVC03
             this.qsNYSR.ControlDataCol = "NYSR|VYSRNAME|VYSR";
             this.qsNYSR.ControlLabel = "一审人";
             this.qsNYSR.DisplayOnly = false;
-            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNYSR.ErroCode = 0;
             this.qsNYSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNYSR.IsShowError = true;
@@ -1185,7 +1186,7 @@ namespace QUADEDOR.SVC03
             this.txtVESCHYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVESCHYY.ControlLabel = "二审撤回原因";
             this.txtVESCHYY.DisplayOnly = false;
-            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVESCHYY.ErroCode = 0;
             this.txtVESCHYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVESCHYY.LabelWidth = 100;
@@ -1211,7 +1212,7 @@ namespace QUADEDOR.SVC03
             this.txtVYSCHYY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVYSCHYY.ControlLabel = "一审撤回原因";
             this.txtVYSCHYY.DisplayOnly = false;
-            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVYSCHYY.ErroCode = 0;
             this.txtVYSCHYY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVYSCHYY.LabelWidth = 100;
@@ -1236,7 +1237,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTBRQ.ControlDataCol = "DSQRQ";
             this.dtcDTBRQ.ControlLabel = "提报日期";
             this.dtcDTBRQ.DisplayOnly = false;
-            this.dtcDTBRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.dtcDTBRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTBRQ.ErroCode = 0;
             this.dtcDTBRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTBRQ.LabelWidth = 60;
@@ -1250,7 +1251,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTBRQ.Size = new System.Drawing.Size(189, 27);
             this.dtcDTBRQ.TabIndex = 131;
             this.dtcDTBRQ.TabStop = false;
-            this.dtcDTBRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtcDTBRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNMainId
             // 
@@ -1259,7 +1260,7 @@ namespace QUADEDOR.SVC03
             this.qsNMainId.ControlDataCol = "NMAINID|VSQDH|VSQDH";
             this.qsNMainId.ControlLabel = "整车退回申请单费用号";
             this.qsNMainId.DisplayOnly = false;
-            this.qsNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Opt;
+            this.qsNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNMainId.ErroCode = 0;
             this.qsNMainId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMainId.IsShowError = true;
@@ -1360,7 +1361,7 @@ namespace QUADEDOR.SVC03
         {
             this.qsNMainId.AfterSelectedData += qsNMainId_AfterSelectedData;
             // The result decides whether ICanOpenForm lets the screen open at all.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             this.Load += new EventHandler(this.UI_SVC_0640_Load);
             this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
             this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
@@ -1375,7 +1376,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonExportToExc, ToolButton.buttonCancel, ToolButton.buttonSubDelete, ToolButton.buttonModifyLog };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.SubDelete, ToolButton.ModifyLog };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "commitClm" }, 
                 new string[] { "CancelCommitRpt" }, 
@@ -1387,7 +1388,7 @@ namespace QUADEDOR.SVC03
                 new string[]{ "ConfirmReturn" }, 
                 new string[]{ "Picture" } 
             };
-            this.ToolAreaCommonButtons = new ToolButton[] { ToolButton.buttonHideLeftPanel, ToolButton.buttonHideToolStrip };
+            this.ToolAreaCommonButtons = new ToolButton[] { ToolButton.Panel, ToolButton.Panel };
         }
         /// <summary>
         /// 工具条事件
@@ -1405,25 +1406,25 @@ namespace QUADEDOR.SVC03
             int i = 21 + 70;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     ret = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     ret = DoDelete();
                     break;
-                case ToolButton.buttonExportToExc:
+                case ToolButton.ExportToExcel:
                     DoExportToExcel();
                     break;
-                case ToolButton.buttonUndo:
+                case ToolButton.Cancel:
                     DoCancel();
                     break;
-                case ToolButton.buttonHideToolStrip:
+                case ToolButton.Panel:
                     ret = DoSubDelete();
                     break;
-                case ToolButton.buttonLog:
+                case ToolButton.ModifyLog:
                     ret = DoModifyLog();
                     break;
                 default:
@@ -1486,12 +1487,12 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.BindingSource("24628", new string[] { this.loginKey.LanguageCode, this.dealerDC.ID.ToString(), this.loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
             this.DealerInfo = new DealerSVCProxy.DealerDC();
             this.BranchInfo = new DealerSVCProxy.DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             nSvcHQ = GlobalClassTDS.GetSvcHqIdByDealerId(this.DealerInfo.ID);
             DateTime date = GlobalClass.GetSysDate();
             // The query range defaults to the current system date truncated to the month, so the
             // first load does not pull the whole history.
-            this.tellavexDCZRQQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(date, DateTimeType.TruncMonth));
+            this.tellavexDCZRQQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(date, DateTimeType.MonthBegin));
             this.qsNMainId.BindingSource("105488", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode.ToString() }, "nmainid", "vsqdh", "vsqdh");
 
 
@@ -1725,11 +1726,11 @@ namespace QUADEDOR.SVC03
             {
                 // The application-number picker is editable only while the record is a draft or
                 // has no state. Once submitted, the amount column is locked as well.
-                this.qsNMainId.EditMode = ControlEditMode.DbClick;
+                this.qsNMainId.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.qsNMainId.EditMode = ControlEditMode.Opt;
+                this.qsNMainId.EditMode = ControlEditMode.AnyEdit;
                 this.dgvChildMaintain.Columns["NFYJE"].ReadOnly = true;
             }
             //一审撤回 
@@ -1737,22 +1738,22 @@ namespace QUADEDOR.SVC03
             {
                 // The first-stage withdrawal reason can be entered only in state 20, which is the
                 // only state where DoReturnBack reads it.
-                this.txtVYSCHYY.EditMode = ControlEditMode.DbClick;
+                this.txtVYSCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVYSCHYY.EditMode = ControlEditMode.Opt;
+                this.txtVYSCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             //二审撤回 
             if (this.cobVDJZT.ControlValueString == "30")
             {
                 // The second-stage withdrawal reason can be entered only in state 30, for the same
                 // reason.
-                this.txtVESCHYY.EditMode = ControlEditMode.DbClick;
+                this.txtVESCHYY.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVESCHYY.EditMode = ControlEditMode.Opt;
+                this.txtVESCHYY.EditMode = ControlEditMode.AnyEdit;
             }
         }
 

@@ -1,22 +1,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using QUADEDOR.Common.Classes;
 using System.ServiceModel;
-using SOLRIFEN.UI.WinFormsUI.Classes;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DMSUserService;
-using QUADEDOR.Proxy.SYS05IServices;
-using SOLRIFEN.UI.Common.TDS.TDSLocalization;
 using SOLRIFEN.UI.Common.I;
-using QUADEDOR.Proxy.SVCIServices;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SYS03.SYS03_0018;
-using QUADEDOR.SVC01.SVC01_0250;
-using QUADEDOR.SVC03.SVC03_0090;
-using QUADEDOR.Proxy.SVC03IServices;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.SYS03.SYS03_0001;
 
 
 

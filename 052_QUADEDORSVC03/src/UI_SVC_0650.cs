@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PC.Tran;
-using PC.Tran.Client;
-using SOLRIFEN.UI.Controls;
 using System.Data.SqlClient;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Common;

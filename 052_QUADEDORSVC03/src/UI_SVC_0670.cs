@@ -5,20 +5,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.Common;
-using DMS.DBHelp;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.CenterserviceProxy;
-using QUADEDOR.Proxy.BranchserviceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Widget.TDSAttachment;
-using QUADEDOR.Common.DataService;
 using QUADEDOR.SVC03;
-using QUADEDOR.Common.VehicleService;
-using QUADEDOR.CustomWidget.TDSQueryControl;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using ReCallProxy = QUADEDOR.Proxy.ReCallProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -66,7 +59,7 @@ namespace QUADEDOR.SVC03
 
             DealerInfo = new DealerSVCProxy.DealerDC();
             BranchInfo = new DealerSVCProxy.DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);//获取服务商还是维修站
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);//获取服务商还是维修站
             cobNSvcArea.BindingSource("24628", new string[] { loginKey.LanguageCode, dealerDC.ID.ToString(), loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
 
             #region 增加自动选中第一个大区、问题代码、责任供应商
@@ -76,7 +69,7 @@ namespace QUADEDOR.SVC03
             {
                 this.cobNSvcArea.SelectedIndex = 0;
             }
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);//获取服务商还是维修站
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);//获取服务商还是维修站
             //问题代码
             this.qsNXLDMQ.BindingSource("103697", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "NProdattr", "VProdattrDesc", "VProdattrCode");
 
@@ -97,7 +90,7 @@ namespace QUADEDOR.SVC03
             DateTime agDate = GlobalClass.GetSysDate();
             // The date range defaults to the whole current month of the system date, e.g. a system
             // date of 14 March gives 1 March to the end of 31 March.
-            this.tellavexDCZRQ.SetDefaultValue(GlobalClass.TruncDateTime(agDate, DateTimeType.StartOfMonth), GlobalClass.TruncDateTime(agDate, DateTimeType.EndOfMonth));
+            this.tellavexDCZRQ.SetDefaultValue(GlobalClass.TruncDateTime(agDate, DateTimeType.MonthBegin), GlobalClass.TruncDateTime(agDate, DateTimeType.MonthEnd));
             // The search runs only after every pick list, the default state and the date range are
             // set, so the first result already uses those defaults.
             DoQuery();

@@ -3,22 +3,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataBase;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Control;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Type;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SystemVutreauProxy;
-using QUADEDOR.Proxy.CommonProxy;
-using QUADEDOR.Proxy.Enum;
 using System.Data.SqlClient;
-using DMS.DB;
 using QUADEDOR.Proxy.ReCallProxy;
-using SOLRIFEN.UI.Common.TDS.Vdlm;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -51,7 +44,7 @@ namespace QUADEDOR.SVC03
             // which reads DealerInfo.ID.
             DealerInfo = new DealerSVCProxy.DealerDC();
             BranchInfo = new DealerSVCProxy.DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             this.nSvcHQ = GlobalClassTDS.GetSvcHqIdByDealerId(DealerInfo.ID);
 
@@ -59,7 +52,7 @@ namespace QUADEDOR.SVC03
             DateTime dt = GlobalClass.GetSysDate();
             // The start is DateTime.MinValue, so the default range has no real lower bound. The
             // end is the last moment of the current month on the system clock.
-            this.tellavexDCZRQQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.endOfMonth));
+            this.tellavexDCZRQQ.SetDefaultValue(DateTime.MinValue, GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.MonthEnd));
             //快捷查询
             qsNMainId.BindingSource("105488", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode.ToString() }, "nmainid", "vsqdh", "vsqdh");
             // The filter is set before binding so the dropdown only lists these four states.

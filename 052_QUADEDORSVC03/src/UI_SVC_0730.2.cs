@@ -8,9 +8,7 @@ using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.Utils;
 using QUADEDOR.CRM01;
-using SOLRIFEN.UI.Comm;
 
 namespace QUADEDOR.SVC03
 {
@@ -42,7 +40,7 @@ namespace QUADEDOR.SVC03
 
                         // Adds a SUM expression on the NJE column, so the grids show a summed
                         // amount; each successful query appends another one to expColumnsChild1.
-                        CellExpCommon expNJE = new CellExpCommon("NJE", CellExpCommon.eExpression.SUM);
+                        CellExpCommon expNJE = new CellExpCommon("NJE", CellExpCommon.eExpression.Sum);
                         expColumnsChild1.Add(expNJE);
                     }
                     catch (Exception e)

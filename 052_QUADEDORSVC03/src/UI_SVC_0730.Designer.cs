@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMQ.ControlDataCol = "NXM";
             this.qsNXMQ.ControlLabel = "项目1";
             this.qsNXMQ.DisplayOnly = false;
-            this.qsNXMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsNXMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXMQ.ErroCode = 0;
             this.qsNXMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXMQ.IsShowError = true;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMQ.Size = new System.Drawing.Size(369, 27);
             this.qsNXMQ.SubordinateLength = 163;
             this.qsNXMQ.TabIndex = 2;
-            this.qsNXMQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNXMQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNXLQ
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC03
             this.qsNXLQ.ControlDataCol = "NXL";
             this.qsNXLQ.ControlLabel = "系列ID1";
             this.qsNXLQ.DisplayOnly = false;
-            this.qsNXLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsNXLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXLQ.ErroCode = 0;
             this.qsNXLQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXLQ.IsShowError = true;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC03
             this.qsNXLQ.Size = new System.Drawing.Size(369, 27);
             this.qsNXLQ.SubordinateLength = 163;
             this.qsNXLQ.TabIndex = 3;
-            this.qsNXLQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNXLQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNPPQ
             // 
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03
             this.qsNPPQ.ControlDataCol = "NPP";
             this.qsNPPQ.ControlLabel = "品牌ID1";
             this.qsNPPQ.DisplayOnly = false;
-            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPPQ.ErroCode = 0;
             this.qsNPPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPPQ.IsShowError = true;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC03
             this.qsNPPQ.Size = new System.Drawing.Size(369, 27);
             this.qsNPPQ.SubordinateLength = 163;
             this.qsNPPQ.TabIndex = 4;
-            this.qsNPPQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNPPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDJZTQ
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZTQ.ControlLabel = "单据状态1";
             this.cobVDJZTQ.DisplayOnly = false;
             this.cobVDJZTQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDJZTQ.ErroCode = 0;
             this.cobVDJZTQ.LabelWidth = 100;
             this.cobVDJZTQ.LanguageColumn = "VDJZT";
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZTQ.SelectedIndex = -1;
             this.cobVDJZTQ.Size = new System.Drawing.Size(232, 27);
             this.cobVDJZTQ.TabIndex = 5;
-            this.cobVDJZTQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobVDJZTQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_SUPPORT1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 60;
             this.numID.LanguageColumn = "ID";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSQRQ
@@ -421,7 +421,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.ControlDataCol = "DSQRQ";
             this.dtcDSQRQ.ControlLabel = "申请日期1";
             this.dtcDSQRQ.DisplayOnly = false;
-            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSQRQ.ErroCode = 0;
             this.dtcDSQRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSQRQ.LabelWidth = 60;
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.Size = new System.Drawing.Size(173, 27);
             this.dtcDSQRQ.TabIndex = 27;
             this.dtcDSQRQ.TabStop = false;
-            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSCRQ
             // 
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.ControlDataCol = "DSCRQ";
             this.dtcDSCRQ.ControlLabel = "生产日期1";
             this.dtcDSCRQ.DisplayOnly = false;
-            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSCRQ.ErroCode = 0;
             this.dtcDSCRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSCRQ.LabelWidth = 100;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.Size = new System.Drawing.Size(204, 27);
             this.dtcDSCRQ.TabIndex = 8;
             this.dtcDSCRQ.TabStop = false;
-            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDXSRQ
             // 
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.ControlDataCol = "DXSRQ";
             this.dtcDXSRQ.ControlLabel = "销售日期1";
             this.dtcDXSRQ.DisplayOnly = false;
-            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDXSRQ.ErroCode = 0;
             this.dtcDXSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDXSRQ.LabelWidth = 100;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.Size = new System.Drawing.Size(204, 27);
             this.dtcDXSRQ.TabIndex = 13;
             this.dtcDXSRQ.TabStop = false;
-            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 60;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(93, 27);
             this.dtcDTSTAMP.TabIndex = 4;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDZSRQ
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC03
             this.dtcDZSRQ.ControlDataCol = "DZSRQ";
             this.dtcDZSRQ.ControlLabel = "终审日期1";
             this.dtcDZSRQ.DisplayOnly = false;
-            this.dtcDZSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDZSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDZSRQ.ErroCode = 0;
             this.dtcDZSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDZSRQ.LabelWidth = 75;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC03
             this.dtcDZSRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDZSRQ.TabIndex = 5;
             this.dtcDZSRQ.TabStop = false;
-            this.dtcDZSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDZSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDQRRQ
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC03
             this.dtcDQRRQ.ControlDataCol = "DQRRQ";
             this.dtcDQRRQ.ControlLabel = "确认日期1";
             this.dtcDQRRQ.DisplayOnly = false;
-            this.dtcDQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDQRRQ.ErroCode = 0;
             this.dtcDQRRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDQRRQ.LabelWidth = 75;
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC03
             this.dtcDQRRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDQRRQ.TabIndex = 6;
             this.dtcDQRRQ.TabStop = false;
-            this.dtcDQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDESRQ
             // 
@@ -553,7 +553,7 @@ namespace QUADEDOR.SVC03
             this.dtcDESRQ.ControlDataCol = "DESRQ";
             this.dtcDESRQ.ControlLabel = "二审日期1";
             this.dtcDESRQ.DisplayOnly = false;
-            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDESRQ.ErroCode = 0;
             this.dtcDESRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDESRQ.LabelWidth = 75;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC03
             this.dtcDESRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDESRQ.TabIndex = 7;
             this.dtcDESRQ.TabStop = false;
-            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDYSRQ
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.dtcDYSRQ.ControlDataCol = "DYSRQ";
             this.dtcDYSRQ.ControlLabel = "一审日期1";
             this.dtcDYSRQ.DisplayOnly = false;
-            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDYSRQ.ErroCode = 0;
             this.dtcDYSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDYSRQ.LabelWidth = 75;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SVC03
             this.dtcDYSRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDYSRQ.TabIndex = 8;
             this.dtcDYSRQ.TabStop = false;
-            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNYSR
             // 
@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC03
             this.qsNYSR.ControlDataCol = "NYSR|VYSRNAME|VYSR";
             this.qsNYSR.ControlLabel = "一审人ID1";
             this.qsNYSR.DisplayOnly = false;
-            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNYSR.ErroCode = 0;
             this.qsNYSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNYSR.IsShowError = true;
@@ -615,7 +615,7 @@ namespace QUADEDOR.SVC03
             this.qsNYSR.SubordinateLength = 126;
             this.qsNYSR.TabIndex = 9;
             this.qsNYSR.TabStop = false;
-            this.qsNYSR.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNYSR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNZSR
             // 
@@ -624,7 +624,7 @@ namespace QUADEDOR.SVC03
             this.qsNZSR.ControlDataCol = "NZSR|VZSRNAME|VZSR";
             this.qsNZSR.ControlLabel = "终审人ID1";
             this.qsNZSR.DisplayOnly = false;
-            this.qsNZSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNZSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNZSR.ErroCode = 0;
             this.qsNZSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNZSR.IsShowError = true;
@@ -641,7 +641,7 @@ namespace QUADEDOR.SVC03
             this.qsNZSR.SubordinateLength = 123;
             this.qsNZSR.TabIndex = 10;
             this.qsNZSR.TabStop = false;
-            this.qsNZSR.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNZSR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNSQJE
             // 
@@ -650,7 +650,7 @@ namespace QUADEDOR.SVC03
             this.numNSQJE.ControlLabel = "申请金额1";
             this.numNSQJE.DecimalPlaces = 2;
             this.numNSQJE.DisplayOnly = false;
-            this.numNSQJE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.numNSQJE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSQJE.ErroCode = 0;
             this.numNSQJE.LabelWidth = 60;
             this.numNSQJE.LanguageColumn = "NSQJE";
@@ -673,7 +673,7 @@ namespace QUADEDOR.SVC03
             this.numNSQJE.TabStop = false;
             this.numNSQJE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSQJE.ThousandSeparator = false;
-            this.numNSQJE.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNSQJE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNXM
             // 
@@ -682,7 +682,7 @@ namespace QUADEDOR.SVC03
             this.qsNXM.ControlDataCol = "NXM|VXMNAME|VXM";
             this.qsNXM.ControlLabel = "项目1";
             this.qsNXM.DisplayOnly = false;
-            this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXM.ErroCode = 0;
             this.qsNXM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXM.IsShowError = true;
@@ -698,7 +698,7 @@ namespace QUADEDOR.SVC03
             this.qsNXM.Size = new System.Drawing.Size(335, 27);
             this.qsNXM.SubordinateLength = 194;
             this.qsNXM.TabIndex = 4;
-            this.qsNXM.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNXM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNXMLB
             // 
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMLB.ControlDataCol = "NXMLB|VXMLBNAME|VXMLB";
             this.qsNXMLB.ControlLabel = "项目类别1";
             this.qsNXMLB.DisplayOnly = false;
-            this.qsNXMLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsNXMLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXMLB.ErroCode = 0;
             this.qsNXMLB.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXMLB.IsShowError = true;
@@ -723,7 +723,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMLB.Size = new System.Drawing.Size(335, 27);
             this.qsNXMLB.SubordinateLength = 194;
             this.qsNXMLB.TabIndex = 7;
-            this.qsNXMLB.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNXMLB.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNESR
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.SVC03
             this.qsNESR.ControlDataCol = "NESR|VESRNAME|VESR";
             this.qsNESR.ControlLabel = "二审人ID1";
             this.qsNESR.DisplayOnly = false;
-            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNESR.ErroCode = 0;
             this.qsNESR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNESR.IsShowError = true;
@@ -749,7 +749,7 @@ namespace QUADEDOR.SVC03
             this.qsNESR.SubordinateLength = 123;
             this.qsNESR.TabIndex = 14;
             this.qsNESR.TabStop = false;
-            this.qsNESR.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNESR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNXL
             // 
@@ -758,7 +758,7 @@ namespace QUADEDOR.SVC03
             this.qsNXL.ControlDataCol = "NXL|VXLNAME|VXL";
             this.qsNXL.ControlLabel = "系列ID1";
             this.qsNXL.DisplayOnly = false;
-            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXL.ErroCode = 0;
             this.qsNXL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXL.IsShowError = true;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SVC03
             this.qsNXL.SubordinateLength = 0;
             this.qsNXL.TabIndex = 15;
             this.qsNXL.TabStop = false;
-            this.qsNXL.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNXL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNCLLB
             // 
@@ -787,7 +787,7 @@ namespace QUADEDOR.SVC03
             this.cobNCLLB.ControlLabel = "车辆类别1";
             this.cobNCLLB.DisplayOnly = false;
             this.cobNCLLB.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCLLB.ErroCode = 0;
             this.cobNCLLB.LabelWidth = 60;
             this.cobNCLLB.LanguageColumn = "NCLLB";
@@ -799,7 +799,7 @@ namespace QUADEDOR.SVC03
             this.cobNCLLB.SelectedIndex = -1;
             this.cobNCLLB.Size = new System.Drawing.Size(173, 27);
             this.cobNCLLB.TabIndex = 12;
-            this.cobNCLLB.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobNCLLB.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNXSLC
             // 
@@ -808,7 +808,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.ControlLabel = "行驶里程1";
             this.numNXSLC.DecimalPlaces = 2;
             this.numNXSLC.DisplayOnly = false;
-            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNXSLC.ErroCode = 0;
             this.numNXSLC.LabelWidth = 60;
             this.numNXSLC.LanguageColumn = "NXSLC";
@@ -831,7 +831,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.TabStop = false;
             this.numNXSLC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNXSLC.ThousandSeparator = false;
-            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCO
             // 
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 50;
             this.numNCO.LanguageColumn = "NCO";
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 18;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNSQR
@@ -872,7 +872,7 @@ namespace QUADEDOR.SVC03
             this.qsNSQR.ControlDataCol = "NSQR|VSQRNAME|VSQR";
             this.qsNSQR.ControlLabel = "申请人ID1";
             this.qsNSQR.DisplayOnly = false;
-            this.qsNSQR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNSQR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSQR.ErroCode = 0;
             this.qsNSQR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSQR.IsShowError = true;
@@ -889,7 +889,7 @@ namespace QUADEDOR.SVC03
             this.qsNSQR.SubordinateLength = 221;
             this.qsNSQR.TabIndex = 25;
             this.qsNSQR.TabStop = false;
-            this.qsNSQR.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNSQR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNQRR
             // 
@@ -898,7 +898,7 @@ namespace QUADEDOR.SVC03
             this.qsNQRR.ControlDataCol = "NQRR|VQRRNAME|VQRR";
             this.qsNQRR.ControlLabel = "确认人ID1";
             this.qsNQRR.DisplayOnly = false;
-            this.qsNQRR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.qsNQRR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNQRR.ErroCode = 0;
             this.qsNQRR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNQRR.IsShowError = true;
@@ -915,7 +915,7 @@ namespace QUADEDOR.SVC03
             this.qsNQRR.SubordinateLength = 123;
             this.qsNQRR.TabIndex = 21;
             this.qsNQRR.TabStop = false;
-            this.qsNQRR.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNQRR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDLR
             // 
@@ -924,7 +924,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -940,7 +940,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.Size = new System.Drawing.Size(387, 27);
             this.qsNDLR.SubordinateLength = 221;
             this.qsNDLR.TabIndex = 3;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFDJH
             // 
@@ -949,7 +949,7 @@ namespace QUADEDOR.SVC03
             this.txtVFDJH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFDJH.ControlLabel = "发动机号1";
             this.txtVFDJH.DisplayOnly = false;
-            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFDJH.ErroCode = 0;
             this.txtVFDJH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFDJH.LabelWidth = 60;
@@ -975,7 +975,7 @@ namespace QUADEDOR.SVC03
             this.txtVCXDL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCXDL.ControlLabel = "车型大类1";
             this.txtVCXDL.DisplayOnly = false;
-            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCXDL.ErroCode = 0;
             this.txtVCXDL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCXDL.LabelWidth = 60;
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.SVC03
             this.txtVKH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKH.ControlLabel = "客户名称1";
             this.txtVKH.DisplayOnly = false;
-            this.txtVKH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVKH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVKH.ErroCode = 0;
             this.txtVKH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVKH.LabelWidth = 100;
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC03
             this.txtVDZ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDZ.ControlLabel = "地址1";
             this.txtVDZ.DisplayOnly = false;
-            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDZ.ErroCode = 0;
             this.txtVDZ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDZ.LabelWidth = 60;
@@ -1053,7 +1053,7 @@ namespace QUADEDOR.SVC03
             this.txtVCP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCP.ControlLabel = "车牌号1";
             this.txtVCP.DisplayOnly = false;
-            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCP.ErroCode = 0;
             this.txtVCP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCP.LabelWidth = 100;
@@ -1079,7 +1079,7 @@ namespace QUADEDOR.SVC03
             this.txtVLXDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLXDH.ControlLabel = "联系电话1";
             this.txtVLXDH.DisplayOnly = false;
-            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLXDH.ErroCode = 0;
             this.txtVLXDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLXDH.LabelWidth = 60;
@@ -1105,7 +1105,7 @@ namespace QUADEDOR.SVC03
             this.txtVYB.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVYB.ControlLabel = "邮编1";
             this.txtVYB.DisplayOnly = false;
-            this.txtVYB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVYB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVYB.ErroCode = 0;
             this.txtVYB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVYB.LabelWidth = 60;
@@ -1131,7 +1131,7 @@ namespace QUADEDOR.SVC03
             this.txtVZTXMMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZTXMMC.ControlLabel = "主题项目名称1";
             this.txtVZTXMMC.DisplayOnly = false;
-            this.txtVZTXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVZTXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZTXMMC.ErroCode = 0;
             this.txtVZTXMMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZTXMMC.LabelWidth = 100;
@@ -1156,7 +1156,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQRPHONE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQRPHONE.ControlLabel = "申请人电话1";
             this.txtVSQRPHONE.DisplayOnly = false;
-            this.txtVSQRPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVSQRPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSQRPHONE.ErroCode = 0;
             this.txtVSQRPHONE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQRPHONE.LabelWidth = 70;
@@ -1181,7 +1181,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 60;
@@ -1206,7 +1206,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDH.ControlLabel = "申请单号1";
             this.txtVSQDH.DisplayOnly = false;
-            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQDH.ErroCode = 0;
             this.txtVSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDH.LabelWidth = 100;
@@ -1235,7 +1235,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZT.ControlLabel = "单据状态1";
             this.cobVDJZT.DisplayOnly = false;
             this.cobVDJZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDJZT.ErroCode = 0;
             this.cobVDJZT.LabelWidth = 60;
             this.cobVDJZT.LanguageColumn = "VDJZT";
@@ -1248,7 +1248,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZT.Size = new System.Drawing.Size(180, 27);
             this.cobVDJZT.TabIndex = 6;
             this.cobVDJZT.TabStop = false;
-            this.cobVDJZT.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobVDJZT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVYSCHYY
             // 
@@ -1256,7 +1256,7 @@ namespace QUADEDOR.SVC03
             this.txtVYSCHYY.ControlDataCol = "VYSCHYY";
             this.txtVYSCHYY.ControlLabel = "一审撤回原因";
             this.txtVYSCHYY.DisplayOnly = false;
-            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVYSCHYY.ErroCode = 0;
             this.txtVYSCHYY.ForceLengthLimit = false;
             this.txtVYSCHYY.LabelWidth = 60;
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SVC03
             this.txtVYSCHYY.Size = new System.Drawing.Size(452, 60);
             this.txtVYSCHYY.TabIndex = 31;
             this.txtVYSCHYY.TabStop = false;
-            this.txtVYSCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.txtVYSCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVESCHYY
             // 
@@ -1278,7 +1278,7 @@ namespace QUADEDOR.SVC03
             this.txtVESCHYY.ControlDataCol = "VESCHYY";
             this.txtVESCHYY.ControlLabel = "二审撤回原因";
             this.txtVESCHYY.DisplayOnly = false;
-            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVESCHYY.ErroCode = 0;
             this.txtVESCHYY.ForceLengthLimit = false;
             this.txtVESCHYY.LabelWidth = 60;
@@ -1292,7 +1292,7 @@ namespace QUADEDOR.SVC03
             this.txtVESCHYY.Size = new System.Drawing.Size(452, 60);
             this.txtVESCHYY.TabIndex = 32;
             this.txtVESCHYY.TabStop = false;
-            this.txtVESCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.txtVESCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVXMWCQK
             // 
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.SVC03
             this.txtVXMWCQK.ControlDataCol = "VXMWCQK";
             this.txtVXMWCQK.ControlLabel = "项目完成情况";
             this.txtVXMWCQK.DisplayOnly = false;
-            this.txtVXMWCQK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVXMWCQK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVXMWCQK.ErroCode = 0;
             this.txtVXMWCQK.ForceLengthLimit = false;
             this.txtVXMWCQK.LabelWidth = 100;
@@ -1313,7 +1313,7 @@ namespace QUADEDOR.SVC03
             this.txtVXMWCQK.SelectionStart = 0;
             this.txtVXMWCQK.Size = new System.Drawing.Size(735, 65);
             this.txtVXMWCQK.TabIndex = 28;
-            this.txtVXMWCQK.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.txtVXMWCQK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBZXXSM
             // 
@@ -1321,7 +1321,7 @@ namespace QUADEDOR.SVC03
             this.txtVBZXXSM.ControlDataCol = "VBZXXSM";
             this.txtVBZXXSM.ControlLabel = "备证信息说明";
             this.txtVBZXXSM.DisplayOnly = false;
-            this.txtVBZXXSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVBZXXSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBZXXSM.ErroCode = 0;
             this.txtVBZXXSM.ForceLengthLimit = false;
             this.txtVBZXXSM.LabelWidth = 100;
@@ -1334,7 +1334,7 @@ namespace QUADEDOR.SVC03
             this.txtVBZXXSM.SelectionStart = 0;
             this.txtVBZXXSM.Size = new System.Drawing.Size(735, 69);
             this.txtVBZXXSM.TabIndex = 29;
-            this.txtVBZXXSM.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.txtVBZXXSM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVQRCHYY
             // 
@@ -1342,7 +1342,7 @@ namespace QUADEDOR.SVC03
             this.txtVQRCHYY.ControlDataCol = "VQRCHYY";
             this.txtVQRCHYY.ControlLabel = "确认撤回原因";
             this.txtVQRCHYY.DisplayOnly = false;
-            this.txtVQRCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVQRCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVQRCHYY.ErroCode = 0;
             this.txtVQRCHYY.ForceLengthLimit = false;
             this.txtVQRCHYY.LabelWidth = 60;
@@ -1356,7 +1356,7 @@ namespace QUADEDOR.SVC03
             this.txtVQRCHYY.Size = new System.Drawing.Size(452, 60);
             this.txtVQRCHYY.TabIndex = 33;
             this.txtVQRCHYY.TabStop = false;
-            this.txtVQRCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.txtVQRCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVZSCHYY
             // 
@@ -1364,7 +1364,7 @@ namespace QUADEDOR.SVC03
             this.txtVZSCHYY.ControlDataCol = "VZSCHYY";
             this.txtVZSCHYY.ControlLabel = "终审撤回原因";
             this.txtVZSCHYY.DisplayOnly = false;
-            this.txtVZSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVZSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZSCHYY.ErroCode = 0;
             this.txtVZSCHYY.ForceLengthLimit = false;
             this.txtVZSCHYY.LabelWidth = 60;
@@ -1378,7 +1378,7 @@ namespace QUADEDOR.SVC03
             this.txtVZSCHYY.Size = new System.Drawing.Size(452, 60);
             this.txtVZSCHYY.TabIndex = 34;
             this.txtVZSCHYY.TabStop = false;
-            this.txtVZSCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.txtVZSCHYY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -1390,7 +1390,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -1402,7 +1402,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(207, 27);
             this.cobNSvcArea.TabIndex = 2;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNPRODUCT
             // 
@@ -1411,7 +1411,7 @@ namespace QUADEDOR.SVC03
             this.numNPRODUCT.ControlLabel = "产品ID1";
             this.numNPRODUCT.DecimalPlaces = 2;
             this.numNPRODUCT.DisplayOnly = false;
-            this.numNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRODUCT.ErroCode = 0;
             this.numNPRODUCT.LabelWidth = 50;
             this.numNPRODUCT.LanguageColumn = "NPRODUCT";
@@ -1433,7 +1433,7 @@ namespace QUADEDOR.SVC03
             this.numNPRODUCT.TabIndex = 49;
             this.numNPRODUCT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRODUCT.ThousandSeparator = false;
-            this.numNPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPRODUCT.Visible = false;
             // 
             // numNPP
@@ -1443,7 +1443,7 @@ namespace QUADEDOR.SVC03
             this.numNPP.ControlLabel = "品牌ID1";
             this.numNPP.DecimalPlaces = 2;
             this.numNPP.DisplayOnly = false;
-            this.numNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPP.ErroCode = 0;
             this.numNPP.LabelWidth = 50;
             this.numNPP.LanguageColumn = "NPP";
@@ -1465,7 +1465,7 @@ namespace QUADEDOR.SVC03
             this.numNPP.TabIndex = 50;
             this.numNPP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPP.ThousandSeparator = false;
-            this.numNPP.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNPP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPP.Visible = false;
             // 
             // numNGDFY
@@ -1475,7 +1475,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.ControlLabel = "固定费用1";
             this.numNGDFY.DecimalPlaces = 2;
             this.numNGDFY.DisplayOnly = false;
-            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGDFY.ErroCode = 0;
             this.numNGDFY.LabelWidth = 20;
             this.numNGDFY.LanguageColumn = "NGDFY";
@@ -1497,7 +1497,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.TabIndex = 51;
             this.numNGDFY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGDFY.ThousandSeparator = false;
-            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNGDFY.Visible = false;
             // 
             // txtVJYZLDBQ
@@ -1507,7 +1507,7 @@ namespace QUADEDOR.SVC03
             this.txtVJYZLDBQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJYZLDBQ.ControlLabel = "检验质量担保期1";
             this.txtVJYZLDBQ.DisplayOnly = false;
-            this.txtVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJYZLDBQ.ErroCode = 0;
             this.txtVJYZLDBQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJYZLDBQ.LabelWidth = 20;
@@ -1533,7 +1533,7 @@ namespace QUADEDOR.SVC03
             this.txtVDYCLBS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDYCLBS.ControlLabel = "对应车辆明细标识1";
             this.txtVDYCLBS.DisplayOnly = false;
-            this.txtVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDYCLBS.ErroCode = 0;
             this.txtVDYCLBS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDYCLBS.LabelWidth = 20;
@@ -1559,7 +1559,7 @@ namespace QUADEDOR.SVC03
             this.txtVGDFYBS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGDFYBS.ControlLabel = "固定费用标识1";
             this.txtVGDFYBS.DisplayOnly = false;
-            this.txtVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGDFYBS.ErroCode = 0;
             this.txtVGDFYBS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGDFYBS.LabelWidth = 20;
@@ -1585,7 +1585,7 @@ namespace QUADEDOR.SVC03
             this.txtVJCJXS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJCJXS.ControlLabel = "检查经销商1";
             this.txtVJCJXS.DisplayOnly = false;
-            this.txtVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJCJXS.ErroCode = 0;
             this.txtVJCJXS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJCJXS.LabelWidth = 50;
@@ -1611,7 +1611,7 @@ namespace QUADEDOR.SVC03
             this.txtVJCQG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJCQG.ControlLabel = "检查全国1";
             this.txtVJCQG.DisplayOnly = false;
-            this.txtVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVJCQG.ErroCode = 0;
             this.txtVJCQG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJCQG.LabelWidth = 50;
@@ -1637,7 +1637,7 @@ namespace QUADEDOR.SVC03
             this.numNDYJXS.ControlLabel = "对应经销商ID1";
             this.numNDYJXS.DecimalPlaces = 2;
             this.numNDYJXS.DisplayOnly = false;
-            this.numNDYJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNDYJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDYJXS.ErroCode = 0;
             this.numNDYJXS.LabelWidth = 50;
             this.numNDYJXS.LanguageColumn = "NDYJXS";
@@ -1659,7 +1659,7 @@ namespace QUADEDOR.SVC03
             this.numNDYJXS.TabIndex = 57;
             this.numNDYJXS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDYJXS.ThousandSeparator = false;
-            this.numNDYJXS.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNDYJXS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDYJXS.Visible = false;
             // 
             // txtVDEDU
@@ -1669,7 +1669,7 @@ namespace QUADEDOR.SVC03
             this.txtVDEDU.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEDU.ControlLabel = "扣除标识1";
             this.txtVDEDU.DisplayOnly = false;
-            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDEDU.ErroCode = 0;
             this.txtVDEDU.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEDU.LabelWidth = 50;
@@ -1695,7 +1695,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1717,7 +1717,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabIndex = 59;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNum;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // txtVBLNSTATUS
@@ -1727,7 +1727,7 @@ namespace QUADEDOR.SVC03
             this.txtVBLNSTATUS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBLNSTATUS.ControlLabel = "结算状态1";
             this.txtVBLNSTATUS.DisplayOnly = false;
-            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBLNSTATUS.ErroCode = 0;
             this.txtVBLNSTATUS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNSTATUS.LabelWidth = 40;

@@ -16,11 +16,12 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CustomerSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC03
 {
@@ -72,7 +73,7 @@ namespace QUADEDOR.SVC03
         {
             // Records whether the current user logs in as a dealer or as a branch. DealerInfo and
             // BranchInfo are filled by reference.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo); //当前人是不是DLR登入
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo); //当前人是不是DLR登入
 
             this.Load += new EventHandler(this.UI_SVC_0730_Load);
             this.btnBaseRetrieve.ButtonClick += new ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
@@ -110,15 +111,15 @@ namespace QUADEDOR.SVC03
 
             ToolButton[] temToolButton = new ToolButton[] 
             {
-				ToolButton.buAdd,        //新增
-								ToolButton.buSave,     //保存
-								ToolButton.buDelete,   //删除
-								ToolButton.buCheckAll, //全选
-								ToolButton.buRELEASE,      //反选
-								ToolButton.buExToEXL,   //导出
-								ToolButton.buFirstPage,
-                                ToolButton.buQuit,      //退出
-                                ToolButton.buLastPage
+				ToolButton.Add,        //新增
+								ToolButton.Save,     //保存
+								ToolButton.Delete,   //删除
+								ToolButton.CheckAll, //全选
+								ToolButton.Submit,      //反选
+								ToolButton.ExportToExcel,   //导出
+								ToolButton.FirstRecord,
+                                ToolButton.Close,      //退出
+                                ToolButton.LastRecord
 			};
 
             this.CommonButtons = temToolButton;
@@ -145,8 +146,8 @@ namespace QUADEDOR.SVC03
 
             //toolstrip右侧功能按钮
             ToolButton[] rigthButtons = new ToolButton[2];
-            rigthButtons[0] = ToolButton.buSubAdd;
-            rigthButtons[1] = ToolButton.buSubDelete;
+            rigthButtons[0] = ToolButton.SubAdd;
+            rigthButtons[1] = ToolButton.SubDelete;
 
             this.ToolAreaCommonButtons = rigthButtons;
         }
@@ -163,31 +164,31 @@ namespace QUADEDOR.SVC03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     this.DoAdd();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     result = this.DoDelete();
                     break;
-                case ToolButton.buCheckAll:
+                case ToolButton.CheckAll:
                     result = this.DoCheckAll();
                     break;
-                case ToolButton.buRELEASE:
+                case ToolButton.Submit:
                     result = this.DoUncheckAll();
                     break;
-                case ToolButton.buExToEXL:
+                case ToolButton.ExportToExcel:
                     this.DoExportToExcel();
                     break;
-                case ToolButton.buCancel:
+                case ToolButton.Cancel:
                     this.DoCancel();
                     break;
-                case ToolButton.buSubDelete:
+                case ToolButton.SubDelete:
                     result = this.DoSubDelete();
                     break;
-                case ToolButton.buOpLog:
+                case ToolButton.ModifyLog:
                     result = this.DoModifyLog();//操作日志
                     break;
                 default:
@@ -392,13 +393,13 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.BindingSource("24628", new string[] { this.loginkey.LanguageCode, this.dealerDC.ID.ToString(), this.loginkey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
             this.DealerInfo = new DealerDC();
             this.BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             this.nSvcHQ = GlobalClassTDS.GetSvcHqIdByDealerId(DealerInfo.ID);
             this.cobNCLLB.BindingSource("21032", new string[] { loginkey.LanguageCode, this.nSvcHQ.ToString() }, "vvehicleclassname", "nvehicleclass", false);
 
             DateTime systemDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-            this.tellavexDSQRQQ.SetDefaultValue(DateTime.MinValue, SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(systemDate, SOLRIFEN.UI.Global.DateTimeType.BeginDay));
+            this.tellavexDSQRQQ.SetDefaultValue(DateTime.MinValue, SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(systemDate, SOLRIFEN.UI.Global.DateTimeType.DayBegin));
             this.qsNPPQ.BindingSource("101422", new string[] { this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "nbrand", "VBrandText", "vbrand");
             this.qsNXLQ.BindingSource("103697", new string[] { this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "NProdattr", "VProdattrDesc", "VProdattrCode");
             this.qsNXMQ.BindingSource("105433", new string[] { this.loginkey.CompanyId.ToString() }, "NXM", "VXMNAME", "VXM");
@@ -446,7 +447,7 @@ namespace QUADEDOR.SVC03
         {
             this.DealerInfo = new DealerDC();
             this.BranchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             this.qsNDLR.ControlValue = new String[] { this.DealerInfo.ID.ToString(), this.DealerInfo.VDealerShortName, this.DealerInfo.VDealer };
         }
@@ -475,12 +476,12 @@ namespace QUADEDOR.SVC03
                         // TryParse leaves temp at 0 when the column is empty or non-numeric.
                         decimal.TryParse(dr.Rows[0]["NXL"].ToString(), out temp);
                         nxl = temp;
-                        txtVVIN.EditMode = ControlEditMode.SelectOrEdit;
+                        txtVVIN.EditMode = ControlEditMode.AnyEdit;
                         txtVVIN.MustFill = true;
                     }
                     else
                     {
-                        txtVVIN.EditMode = ControlEditMode.Readonly;
+                        txtVVIN.EditMode = ControlEditMode.NoEdit;
                         txtVVIN.MustFill = false;
                     }
 
@@ -499,7 +500,7 @@ namespace QUADEDOR.SVC03
                     }
                     else
                     {
-                        this.numNSQJE.EditMode = ControlEditMode.SelectOrEdit;
+                        this.numNSQJE.EditMode = ControlEditMode.AnyEdit;
                         base.ChangeToolStripButtonEnabled("SubAdd", true);
                         base.ChangeToolStripButtonEnabled("SubDelete", true);
 
@@ -520,7 +521,7 @@ namespace QUADEDOR.SVC03
             string key = txtVVIN.ControlValueString;
             // A read-only VIN belongs to an existing or non-vehicle request, so it is not looked
             // up again. When no rows come back, all fields keep their current values.
-            if (!string.IsNullOrEmpty(key) && txtVVIN.EditMode != ControlEditMode.Readonly)
+            if (!string.IsNullOrEmpty(key) && txtVVIN.EditMode != ControlEditMode.NoEdit)
             {
                 int iTipId = 26641;
                 string[] tipConditions = {
@@ -589,7 +590,7 @@ namespace QUADEDOR.SVC03
                             // area and claim type are all positive, so a partly filled request
                             // does not reach the service.
                             if (dNPRODUCT > 0 && dNCLLB > 0 && dNSVCAREA > 0 && dCtype > 0)
-                                service.GetGuaranteeID(ref guaranteeStandard, dNPRODUCT, dNSVCAREA, "01", vVIN, dNDLR, dNCLLB, dCtype
+                                service.GetGuaranteeID(out guaranteeStandard, dNPRODUCT, dNSVCAREA, "01", vVIN, dNDLR, dNCLLB, dCtype
                                                         , dDMAKE, dDCREATEDATE, this.loginKeySvcMda);
 
                             // NGuarPeriod is a count of months added to the sale date (DXSRQ).
@@ -601,7 +602,7 @@ namespace QUADEDOR.SVC03
                             {
                                 this.DealerInfo = new DealerDC();
                                 this.BranchInfo = new DealerForBranchDC();
-                                GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+                                GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
                                 // The assigned dealer check applies only when NDYJXS is set. A
                                 // request for a vehicle assigned to another dealer is refused,
                                 // while an unassigned vehicle passes.

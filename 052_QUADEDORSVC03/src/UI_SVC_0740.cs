@@ -3,18 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using Bralafen.BackOffice.Common;
-using Bralafen.WinFormsUI;
-using Bralafen.BackOffice.View;
-using Bralafen.BackOffice.Model;
 
 using QUADEDOR.SVC01;
 using QUADEDOR.CRM01;
 using QUADEDOR.SYS03;
-using Bralafen.UI.WinForm;
-using Bralafen.BackOffice.BLL;
-using QUADEDOR.BLL;
-using QUADEDOR.DataAccess;
 
 namespace QUADEDOR.SVC03
 {

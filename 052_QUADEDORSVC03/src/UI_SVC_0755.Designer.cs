@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZTQ.ControlLabel = "单据状态1";
             this.cobVDJZTQ.DisplayOnly = false;
             this.cobVDJZTQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVDJZTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDJZTQ.ErroCode = 0;
             this.cobVDJZTQ.LabelWidth = 60;
             this.cobVDJZTQ.LanguageColumn = "VDJZT";
@@ -325,7 +325,7 @@ namespace QUADEDOR.SVC03
             this.qsNXLQ.ControlDataCol = "NXL";
             this.qsNXLQ.ControlLabel = "系列ID1";
             this.qsNXLQ.DisplayOnly = false;
-            this.qsNXLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNXLQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXLQ.ErroCode = 0;
             this.qsNXLQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXLQ.IsShowError = true;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC03
             this.qsNPPQ.ControlDataCol = "NPP";
             this.qsNPPQ.ControlLabel = "品牌ID1";
             this.qsNPPQ.DisplayOnly = false;
-            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPPQ.ErroCode = 0;
             this.qsNPPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPPQ.IsShowError = true;
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMQ.ControlDataCol = "NXM";
             this.qsNXMQ.ControlLabel = "项目1";
             this.qsNXMQ.DisplayOnly = false;
-            this.qsNXMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNXMQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNXMQ.ErroCode = 0;
             this.qsNXMQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXMQ.IsShowError = true;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.txtVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINQ.ControlLabel = "VIN码";
             this.txtVINQ.DisplayOnly = false;
-            this.txtVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINQ.ErroCode = 0;
             this.txtVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINQ.LabelWidth = 100;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC03
             this.ctrlOrg.ControlDataCol = "";
             this.ctrlOrg.ControlLabel = "代表处";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC03
             this.ctrlDlr.ControlDataCol = "";
             this.ctrlDlr.ControlLabel = "服务站代码";
             this.ctrlDlr.DisplayOnly = false;
-            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDlr.ErroCode = 0;
             this.ctrlDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlDlr.IsShowError = true;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQDHS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDHS.ControlLabel = "单号范围";
             this.txtVSQDHS.DisplayOnly = false;
-            this.txtVSQDHS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVSQDHS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSQDHS.ErroCode = 0;
             this.txtVSQDHS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDHS.LabelWidth = 100;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC03
             this.txtSQDHE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSQDHE.ControlLabel = "—";
             this.txtSQDHE.DisplayOnly = false;
-            this.txtSQDHE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSQDHE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSQDHE.ErroCode = 0;
             this.txtSQDHE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSQDHE.LabelWidth = 0;
@@ -557,7 +557,7 @@ namespace QUADEDOR.SVC03
             this.qsNFWLB.ControlDataCol = "";
             this.qsNFWLB.ControlLabel = "服务类别";
             this.qsNFWLB.DisplayOnly = false;
-            this.qsNFWLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNFWLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFWLB.ErroCode = 0;
             this.qsNFWLB.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFWLB.IsShowError = true;
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC03
             this.txtVYHMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVYHMC.ControlLabel = "用户名称";
             this.txtVYHMC.DisplayOnly = false;
-            this.txtVYHMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVYHMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVYHMC.ErroCode = 0;
             this.txtVYHMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVYHMC.LabelWidth = 100;
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC03
             this.txtVCXDL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCXDL.ControlLabel = "车型大类1";
             this.txtVCXDL.DisplayOnly = false;
-            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVCXDL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCXDL.ErroCode = 0;
             this.txtVCXDL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCXDL.LabelWidth = 60;
@@ -633,7 +633,7 @@ namespace QUADEDOR.SVC03
             this.txtVFDJH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFDJH.ControlLabel = "发动机号1";
             this.txtVFDJH.DisplayOnly = false;
-            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVFDJH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFDJH.ErroCode = 0;
             this.txtVFDJH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFDJH.LabelWidth = 100;
@@ -659,7 +659,7 @@ namespace QUADEDOR.SVC03
             this.txtVCP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCP.ControlLabel = "车牌号1";
             this.txtVCP.DisplayOnly = false;
-            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVCP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCP.ErroCode = 0;
             this.txtVCP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCP.LabelWidth = 60;
@@ -685,7 +685,7 @@ namespace QUADEDOR.SVC03
             this.numNPP.ControlLabel = "品牌ID1";
             this.numNPP.DecimalPlaces = 2;
             this.numNPP.DisplayOnly = false;
-            this.numNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNPP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPP.ErroCode = 0;
             this.numNPP.LabelWidth = 50;
             this.numNPP.LanguageColumn = "NPP";
@@ -708,7 +708,7 @@ namespace QUADEDOR.SVC03
             this.numNPP.TabStop = false;
             this.numNPP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPP.ThousandSeparator = false;
-            this.numNPP.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNPP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPP.Visible = false;
             // 
             // numNPRODUCT
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC03
             this.numNPRODUCT.ControlLabel = "产品ID1";
             this.numNPRODUCT.DecimalPlaces = 2;
             this.numNPRODUCT.DisplayOnly = false;
-            this.numNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPRODUCT.ErroCode = 0;
             this.numNPRODUCT.LabelWidth = 50;
             this.numNPRODUCT.LanguageColumn = "NPRODUCT";
@@ -741,7 +741,7 @@ namespace QUADEDOR.SVC03
             this.numNPRODUCT.TabStop = false;
             this.numNPRODUCT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRODUCT.ThousandSeparator = false;
-            this.numNPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPRODUCT.Visible = false;
             // 
             // cobNSvcArea
@@ -754,7 +754,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -775,7 +775,7 @@ namespace QUADEDOR.SVC03
             this.txtVZSCHYY.ControlDataCol = "";
             this.txtVZSCHYY.ControlLabel = "终审撤回原因";
             this.txtVZSCHYY.DisplayOnly = false;
-            this.txtVZSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVZSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZSCHYY.ErroCode = 0;
             this.txtVZSCHYY.ForceLengthLimit = false;
             this.txtVZSCHYY.LabelWidth = 60;
@@ -797,7 +797,7 @@ namespace QUADEDOR.SVC03
             this.txtVQRCHYY.ControlDataCol = "";
             this.txtVQRCHYY.ControlLabel = "确认撤回原因";
             this.txtVQRCHYY.DisplayOnly = false;
-            this.txtVQRCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVQRCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVQRCHYY.ErroCode = 0;
             this.txtVQRCHYY.ForceLengthLimit = false;
             this.txtVQRCHYY.LabelWidth = 60;
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC03
             this.txtVBZXXSM.ControlDataCol = "VBZXXSM";
             this.txtVBZXXSM.ControlLabel = "备证信息说明";
             this.txtVBZXXSM.DisplayOnly = false;
-            this.txtVBZXXSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBZXXSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBZXXSM.ErroCode = 0;
             this.txtVBZXXSM.ForceLengthLimit = false;
             this.txtVBZXXSM.LabelWidth = 100;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC03
             this.txtVXMWCQK.ControlDataCol = "VXMWCQK";
             this.txtVXMWCQK.ControlLabel = "项目完成情况";
             this.txtVXMWCQK.DisplayOnly = false;
-            this.txtVXMWCQK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVXMWCQK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVXMWCQK.ErroCode = 0;
             this.txtVXMWCQK.ForceLengthLimit = false;
             this.txtVXMWCQK.LabelWidth = 100;
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC03
             this.txtVESCHYY.ControlDataCol = "";
             this.txtVESCHYY.ControlLabel = "二审撤回原因";
             this.txtVESCHYY.DisplayOnly = false;
-            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVESCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVESCHYY.ErroCode = 0;
             this.txtVESCHYY.ForceLengthLimit = false;
             this.txtVESCHYY.LabelWidth = 60;
@@ -884,7 +884,7 @@ namespace QUADEDOR.SVC03
             this.txtVYSCHYY.ControlDataCol = "";
             this.txtVYSCHYY.ControlLabel = "一审撤回原因";
             this.txtVYSCHYY.DisplayOnly = false;
-            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVYSCHYY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVYSCHYY.ErroCode = 0;
             this.txtVYSCHYY.ForceLengthLimit = false;
             this.txtVYSCHYY.LabelWidth = 60;
@@ -907,7 +907,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 S_SUPPORT1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 60;
             this.numID.LanguageColumn = "ID";
@@ -930,7 +930,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSQRQ
@@ -939,7 +939,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.ControlDataCol = "DSQRQ";
             this.dtcDSQRQ.ControlLabel = "申请日期1";
             this.dtcDSQRQ.DisplayOnly = false;
-            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDSQRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSQRQ.ErroCode = 0;
             this.dtcDSQRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSQRQ.LabelWidth = 60;
@@ -953,7 +953,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSQRQ.Size = new System.Drawing.Size(173, 27);
             this.dtcDSQRQ.TabIndex = 95;
             this.dtcDSQRQ.TabStop = false;
-            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDSQRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSCRQ
             // 
@@ -961,7 +961,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.ControlDataCol = "DSCRQ";
             this.dtcDSCRQ.ControlLabel = "生产日期1";
             this.dtcDSCRQ.DisplayOnly = false;
-            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDSCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSCRQ.ErroCode = 0;
             this.dtcDSCRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSCRQ.LabelWidth = 100;
@@ -975,7 +975,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSCRQ.Size = new System.Drawing.Size(204, 27);
             this.dtcDSCRQ.TabIndex = 73;
             this.dtcDSCRQ.TabStop = false;
-            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDSCRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDXSRQ
             // 
@@ -983,7 +983,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.ControlDataCol = "DXSRQ";
             this.dtcDXSRQ.ControlLabel = "销售日期1";
             this.dtcDXSRQ.DisplayOnly = false;
-            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDXSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDXSRQ.ErroCode = 0;
             this.dtcDXSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDXSRQ.LabelWidth = 100;
@@ -997,7 +997,7 @@ namespace QUADEDOR.SVC03
             this.dtcDXSRQ.Size = new System.Drawing.Size(204, 27);
             this.dtcDXSRQ.TabIndex = 80;
             this.dtcDXSRQ.TabStop = false;
-            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDXSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -1005,7 +1005,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 60;
@@ -1019,7 +1019,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.Size = new System.Drawing.Size(93, 27);
             this.dtcDTSTAMP.TabIndex = 65;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDZSRQ
@@ -1028,7 +1028,7 @@ namespace QUADEDOR.SVC03
             this.dtcDZSRQ.ControlDataCol = "DZSRQ";
             this.dtcDZSRQ.ControlLabel = "终审日期1";
             this.dtcDZSRQ.DisplayOnly = false;
-            this.dtcDZSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDZSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDZSRQ.ErroCode = 0;
             this.dtcDZSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDZSRQ.LabelWidth = 75;
@@ -1042,7 +1042,7 @@ namespace QUADEDOR.SVC03
             this.dtcDZSRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDZSRQ.TabIndex = 67;
             this.dtcDZSRQ.TabStop = false;
-            this.dtcDZSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDZSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDQRRQ
             // 
@@ -1050,7 +1050,7 @@ namespace QUADEDOR.SVC03
             this.dtcDQRRQ.ControlDataCol = "DQRRQ";
             this.dtcDQRRQ.ControlLabel = "确认日期1";
             this.dtcDQRRQ.DisplayOnly = false;
-            this.dtcDQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDQRRQ.ErroCode = 0;
             this.dtcDQRRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDQRRQ.LabelWidth = 75;
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.SVC03
             this.dtcDQRRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDQRRQ.TabIndex = 69;
             this.dtcDQRRQ.TabStop = false;
-            this.dtcDQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDESRQ
             // 
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SVC03
             this.dtcDESRQ.ControlDataCol = "DESRQ";
             this.dtcDESRQ.ControlLabel = "二审日期1";
             this.dtcDESRQ.DisplayOnly = false;
-            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDESRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDESRQ.ErroCode = 0;
             this.dtcDESRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDESRQ.LabelWidth = 75;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC03
             this.dtcDESRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDESRQ.TabIndex = 71;
             this.dtcDESRQ.TabStop = false;
-            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDESRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDYSRQ
             // 
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SVC03
             this.dtcDYSRQ.ControlDataCol = "DYSRQ";
             this.dtcDYSRQ.ControlLabel = "一审日期1";
             this.dtcDYSRQ.DisplayOnly = false;
-            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDYSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDYSRQ.ErroCode = 0;
             this.dtcDYSRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDYSRQ.LabelWidth = 75;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SVC03
             this.dtcDYSRQ.Size = new System.Drawing.Size(191, 27);
             this.dtcDYSRQ.TabIndex = 74;
             this.dtcDYSRQ.TabStop = false;
-            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeOptional;
+            this.dtcDYSRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNYSR
             // 
@@ -1117,7 +1117,7 @@ namespace QUADEDOR.SVC03
             this.qsNYSR.ControlDataCol = "NYSR|VYSRNAME|VYSR";
             this.qsNYSR.ControlLabel = "一审人ID1";
             this.qsNYSR.DisplayOnly = false;
-            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNYSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNYSR.ErroCode = 0;
             this.qsNYSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNYSR.IsShowError = true;
@@ -1143,7 +1143,7 @@ namespace QUADEDOR.SVC03
             this.qsNZSR.ControlDataCol = "NZSR|VZSRNAME|VZSR";
             this.qsNZSR.ControlLabel = "终审人ID1";
             this.qsNZSR.DisplayOnly = false;
-            this.qsNZSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNZSR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNZSR.ErroCode = 0;
             this.qsNZSR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNZSR.IsShowError = true;
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.SVC03
             this.numNSQJE.ControlLabel = "申请金额1";
             this.numNSQJE.DecimalPlaces = 2;
             this.numNSQJE.DisplayOnly = false;
-            this.numNSQJE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNSQJE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSQJE.ErroCode = 0;
             this.numNSQJE.LabelWidth = 60;
             this.numNSQJE.LanguageColumn = "NSQJE";
@@ -1192,7 +1192,7 @@ namespace QUADEDOR.SVC03
             this.numNSQJE.TabStop = false;
             this.numNSQJE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSQJE.ThousandSeparator = false;
-            this.numNSQJE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSQJE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNXM
             // 
@@ -1201,7 +1201,7 @@ namespace QUADEDOR.SVC03
             this.qsNXM.ControlDataCol = "NXM|VXMNAME|VXM";
             this.qsNXM.ControlLabel = "项目1";
             this.qsNXM.DisplayOnly = false;
-            this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXM.ErroCode = 0;
             this.qsNXM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXM.IsShowError = true;
@@ -1227,7 +1227,7 @@ namespace QUADEDOR.SVC03
             this.qsNXMLB.ControlDataCol = "NXMLB|VXMLBNAME|VXMLB";
             this.qsNXMLB.ControlLabel = "项目类别1";
             this.qsNXMLB.DisplayOnly = false;
-            this.qsNXMLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNXMLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXMLB.ErroCode = 0;
             this.qsNXMLB.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXMLB.IsShowError = true;
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.SVC03
             this.qsNESR.ControlDataCol = "NESR|VESRNAME|VESR";
             this.qsNESR.ControlLabel = "二审人ID1";
             this.qsNESR.DisplayOnly = false;
-            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNESR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNESR.ErroCode = 0;
             this.qsNESR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNESR.IsShowError = true;
@@ -1279,7 +1279,7 @@ namespace QUADEDOR.SVC03
             this.qsNXL.ControlDataCol = "NXL|VXLNAME|VXL";
             this.qsNXL.ControlLabel = "系列ID1";
             this.qsNXL.DisplayOnly = false;
-            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNXL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNXL.ErroCode = 0;
             this.qsNXL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNXL.IsShowError = true;
@@ -1308,7 +1308,7 @@ namespace QUADEDOR.SVC03
             this.cobNCLLB.ControlLabel = "车辆类别1";
             this.cobNCLLB.DisplayOnly = false;
             this.cobNCLLB.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobNCLLB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNCLLB.ErroCode = 0;
             this.cobNCLLB.LabelWidth = 60;
             this.cobNCLLB.LanguageColumn = "NCLLB";
@@ -1330,7 +1330,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.ControlLabel = "行驶里程1";
             this.numNXSLC.DecimalPlaces = 2;
             this.numNXSLC.DisplayOnly = false;
-            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNXSLC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNXSLC.ErroCode = 0;
             this.numNXSLC.LabelWidth = 60;
             this.numNXSLC.LanguageColumn = "NXSLC";
@@ -1353,7 +1353,7 @@ namespace QUADEDOR.SVC03
             this.numNXSLC.TabStop = false;
             this.numNXSLC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNXSLC.ThousandSeparator = false;
-            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNXSLC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCO
             // 
@@ -1362,7 +1362,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 50;
             this.numNCO.LanguageColumn = "NCO";
@@ -1385,7 +1385,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabStop = false;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // qsNSQR
@@ -1395,7 +1395,7 @@ namespace QUADEDOR.SVC03
             this.qsNSQR.ControlDataCol = "NSQR|VSQRNAME|VSQR";
             this.qsNSQR.ControlLabel = "申请人ID1";
             this.qsNSQR.DisplayOnly = false;
-            this.qsNSQR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNSQR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSQR.ErroCode = 0;
             this.qsNSQR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSQR.IsShowError = true;
@@ -1421,7 +1421,7 @@ namespace QUADEDOR.SVC03
             this.qsNQRR.ControlDataCol = "NQRR|VQRRNAME|VQRR";
             this.qsNQRR.ControlLabel = "确认人ID1";
             this.qsNQRR.DisplayOnly = false;
-            this.qsNQRR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNQRR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNQRR.ErroCode = 0;
             this.qsNQRR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNQRR.IsShowError = true;
@@ -1447,7 +1447,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -1473,7 +1473,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "发动机号1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 60;
@@ -1499,7 +1499,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "车型大类1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 60;
@@ -1525,7 +1525,7 @@ namespace QUADEDOR.SVC03
             this.txtVKH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKH.ControlLabel = "客户名称1";
             this.txtVKH.DisplayOnly = false;
-            this.txtVKH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVKH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVKH.ErroCode = 0;
             this.txtVKH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVKH.LabelWidth = 100;
@@ -1551,7 +1551,7 @@ namespace QUADEDOR.SVC03
             this.txtVDZ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDZ.ControlLabel = "地址1";
             this.txtVDZ.DisplayOnly = false;
-            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVDZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDZ.ErroCode = 0;
             this.txtVDZ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDZ.LabelWidth = 60;
@@ -1577,7 +1577,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "车牌号1";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 100;
@@ -1603,7 +1603,7 @@ namespace QUADEDOR.SVC03
             this.txtVLXDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLXDH.ControlLabel = "联系电话1";
             this.txtVLXDH.DisplayOnly = false;
-            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVLXDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLXDH.ErroCode = 0;
             this.txtVLXDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLXDH.LabelWidth = 60;
@@ -1629,7 +1629,7 @@ namespace QUADEDOR.SVC03
             this.txtVYB.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVYB.ControlLabel = "邮编1";
             this.txtVYB.DisplayOnly = false;
-            this.txtVYB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVYB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVYB.ErroCode = 0;
             this.txtVYB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVYB.LabelWidth = 60;
@@ -1655,7 +1655,7 @@ namespace QUADEDOR.SVC03
             this.txtVZTXMMC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZTXMMC.ControlLabel = "主题项目名称1";
             this.txtVZTXMMC.DisplayOnly = false;
-            this.txtVZTXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVZTXMMC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZTXMMC.ErroCode = 0;
             this.txtVZTXMMC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZTXMMC.LabelWidth = 100;
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQRPHONE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQRPHONE.ControlLabel = "申请人电话1";
             this.txtVSQRPHONE.DisplayOnly = false;
-            this.txtVSQRPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVSQRPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQRPHONE.ErroCode = 0;
             this.txtVSQRPHONE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQRPHONE.LabelWidth = 70;
@@ -1707,7 +1707,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 60;
@@ -1733,7 +1733,7 @@ namespace QUADEDOR.SVC03
             this.txtVSQDH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSQDH.ControlLabel = "申请单号1";
             this.txtVSQDH.DisplayOnly = false;
-            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVSQDH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSQDH.ErroCode = 0;
             this.txtVSQDH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSQDH.LabelWidth = 100;
@@ -1762,7 +1762,7 @@ namespace QUADEDOR.SVC03
             this.cobVDJZT.ControlLabel = "单据状态1";
             this.cobVDJZT.DisplayOnly = false;
             this.cobVDJZT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobVDJZT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDJZT.ErroCode = 0;
             this.cobVDJZT.LabelWidth = 60;
             this.cobVDJZT.LanguageColumn = "VDJZT";
@@ -1784,7 +1784,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.ControlLabel = "固定费用1";
             this.numNGDFY.DecimalPlaces = 2;
             this.numNGDFY.DisplayOnly = false;
-            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNGDFY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNGDFY.ErroCode = 0;
             this.numNGDFY.LabelWidth = 20;
             this.numNGDFY.LanguageColumn = "NGDFY";
@@ -1807,7 +1807,7 @@ namespace QUADEDOR.SVC03
             this.numNGDFY.TabStop = false;
             this.numNGDFY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGDFY.ThousandSeparator = false;
-            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNGDFY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNGDFY.Visible = false;
             // 
             // txtVJYZLDBQ
@@ -1817,7 +1817,7 @@ namespace QUADEDOR.SVC03
             this.txtVJYZLDBQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJYZLDBQ.ControlLabel = "检验质量担保期1";
             this.txtVJYZLDBQ.DisplayOnly = false;
-            this.txtVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVJYZLDBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVJYZLDBQ.ErroCode = 0;
             this.txtVJYZLDBQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJYZLDBQ.LabelWidth = 20;
@@ -1844,7 +1844,7 @@ namespace QUADEDOR.SVC03
             this.txtVDYCLBS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDYCLBS.ControlLabel = "对应车辆明细标识1";
             this.txtVDYCLBS.DisplayOnly = false;
-            this.txtVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVDYCLBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDYCLBS.ErroCode = 0;
             this.txtVDYCLBS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDYCLBS.LabelWidth = 20;
@@ -1871,7 +1871,7 @@ namespace QUADEDOR.SVC03
             this.txtVGDFYBS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGDFYBS.ControlLabel = "固定费用标识1";
             this.txtVGDFYBS.DisplayOnly = false;
-            this.txtVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVGDFYBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGDFYBS.ErroCode = 0;
             this.txtVGDFYBS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGDFYBS.LabelWidth = 20;
@@ -1898,7 +1898,7 @@ namespace QUADEDOR.SVC03
             this.txtVJCJXS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJCJXS.ControlLabel = "检查经销商1";
             this.txtVJCJXS.DisplayOnly = false;
-            this.txtVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVJCJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVJCJXS.ErroCode = 0;
             this.txtVJCJXS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJCJXS.LabelWidth = 50;
@@ -1925,7 +1925,7 @@ namespace QUADEDOR.SVC03
             this.txtVJCQG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVJCQG.ControlLabel = "检查全国1";
             this.txtVJCQG.DisplayOnly = false;
-            this.txtVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVJCQG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVJCQG.ErroCode = 0;
             this.txtVJCQG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJCQG.LabelWidth = 50;
@@ -1952,7 +1952,7 @@ namespace QUADEDOR.SVC03
             this.numNDYJXS.ControlLabel = "对应经销商ID1";
             this.numNDYJXS.DecimalPlaces = 2;
             this.numNDYJXS.DisplayOnly = false;
-            this.numNDYJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNDYJXS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDYJXS.ErroCode = 0;
             this.numNDYJXS.LabelWidth = 50;
             this.numNDYJXS.LanguageColumn = "NDYJXS";
@@ -1975,7 +1975,7 @@ namespace QUADEDOR.SVC03
             this.numNDYJXS.TabStop = false;
             this.numNDYJXS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDYJXS.ThousandSeparator = false;
-            this.numNDYJXS.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNDYJXS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDYJXS.Visible = false;
             // 
             // txtVDEDU
@@ -1985,7 +1985,7 @@ namespace QUADEDOR.SVC03
             this.txtVDEDU.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEDU.ControlLabel = "扣除标识1";
             this.txtVDEDU.DisplayOnly = false;
-            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVDEDU.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEDU.ErroCode = 0;
             this.txtVDEDU.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEDU.LabelWidth = 50;
@@ -2012,7 +2012,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -2035,7 +2035,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabStop = false;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // txtVBLNSTATUS
@@ -2045,7 +2045,7 @@ namespace QUADEDOR.SVC03
             this.txtVBLNSTATUS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBLNSTATUS.ControlLabel = "结算状态1";
             this.txtVBLNSTATUS.DisplayOnly = false;
-            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVBLNSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBLNSTATUS.ErroCode = 0;
             this.txtVBLNSTATUS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNSTATUS.LabelWidth = 40;
@@ -2069,7 +2069,7 @@ namespace QUADEDOR.SVC03
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "—";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";

@@ -13,12 +13,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using QUADEDOR.Global.BLL.service;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -80,7 +80,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.新增, ToolButton.修改, ToolButton.删除, ToolButton.导出 };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.ExportToExcel };
             SelfDefineButtons = new string[][] { };
         }
 
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC03
             bool res = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.导出:
+                case ToolButton.ExportToExcel:
                     DoExportToExcel();
                     break;
             }
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC03
             // ctrlOrg_AfterSelectedData, which read the dealer without a null check.
             dealerInfo = new DealerDC();
             branchInfo = new DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref branchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out branchInfo);
 
             // This limits the status drop-down to these item codes, and the query starts filtered
             // on "00".
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC03
                 // A dealer user is pinned to their own dealer and cannot change it, so every query
                 // is limited to that dealer.
                 ctrlDlr.ControlValue = new string[] { dealerInfo.ID.ToString(), dealerInfo.VDealerShortName, dealerInfo.VDealer };
-                ctrlDlr.EditMode = ControlEditMode.UnEdit;
+                ctrlDlr.EditMode = ControlEditMode.NoEdit;
             }
 
 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03
 
                     dealerInfo = new DealerDC();
                     branchInfo = new DealerForBranchDC();
-                    GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref branchInfo);
+                    GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out branchInfo);
                 }
                 else   
                 {

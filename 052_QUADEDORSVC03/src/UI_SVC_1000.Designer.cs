@@ -1,9 +1,6 @@
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Pager;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.MenuManagerService;
-using QUADEDOR.Proxy.LoginControlProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -100,7 +97,7 @@ namespace QUADEDOR.SVC03
             this.dtcSendDateBegin.ControlLabel = "userLabel1";
             this.dtcSendDateBegin.CustomFormat = "";
             this.dtcSendDateBegin.DisplayOnly = false;
-            this.dtcSendDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcSendDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSendDateBegin.ErroCode = 0;
             this.dtcSendDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSendDateBegin.LabelWidth = 100;
@@ -113,7 +110,7 @@ namespace QUADEDOR.SVC03
             this.dtcSendDateBegin.ShowUpDown = false;
             this.dtcSendDateBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcSendDateBegin.TabIndex = 6;
-            this.dtcSendDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSendDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcSendTimeEnd
             // 
@@ -122,7 +119,7 @@ namespace QUADEDOR.SVC03
             this.dtcSendTimeEnd.ControlLabel = "－";
             this.dtcSendTimeEnd.CustomFormat = "";
             this.dtcSendTimeEnd.DisplayOnly = false;
-            this.dtcSendTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcSendTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSendTimeEnd.ErroCode = 0;
             this.dtcSendTimeEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSendTimeEnd.LabelWidth = 20;
@@ -135,7 +132,7 @@ namespace QUADEDOR.SVC03
             this.dtcSendTimeEnd.ShowUpDown = false;
             this.dtcSendTimeEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcSendTimeEnd.TabIndex = 7;
-            this.dtcSendTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSendTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatus
             // 
@@ -147,7 +144,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "userLabel1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VSTATUS";
@@ -159,7 +156,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.SelectedIndex = -1;
             this.cobStatus.Size = new System.Drawing.Size(232, 27);
             this.cobStatus.TabIndex = 5;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoBegin
             // 
@@ -168,7 +165,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoBegin.ControlLabel = "userLabel1";
             this.txtBillNoBegin.DisplayOnly = false;
-            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoBegin.ErroCode = 0;
             this.txtBillNoBegin.ForceLengthLimit = false;
             this.txtBillNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +183,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoBegin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillNoBegin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNoBegin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillNoBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBillNoBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoEnd
             // 
@@ -195,7 +192,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoEnd.ControlLabel = "－";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.ForceLengthLimit = false;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -213,7 +210,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoEnd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillNoEnd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNoEnd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillNoEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBillNoEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVin
             // 
@@ -222,7 +219,7 @@ namespace QUADEDOR.SVC03
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "Vin码1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.ForceLengthLimit = false;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -240,7 +237,7 @@ namespace QUADEDOR.SVC03
             this.txtVVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtUpdEnd
             // 
@@ -249,7 +246,7 @@ namespace QUADEDOR.SVC03
             this.dtUpdEnd.ControlLabel = "－";
             this.dtUpdEnd.CustomFormat = "";
             this.dtUpdEnd.DisplayOnly = false;
-            this.dtUpdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtUpdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtUpdEnd.ErroCode = 0;
             this.dtUpdEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtUpdEnd.LabelWidth = 20;
@@ -262,7 +259,7 @@ namespace QUADEDOR.SVC03
             this.dtUpdEnd.ShowUpDown = false;
             this.dtUpdEnd.Size = new System.Drawing.Size(152, 27);
             this.dtUpdEnd.TabIndex = 3;
-            this.dtUpdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtUpdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtUpdBegin
             // 
@@ -271,7 +268,7 @@ namespace QUADEDOR.SVC03
             this.dtUpdBegin.ControlLabel = "提交日期1";
             this.dtUpdBegin.CustomFormat = "";
             this.dtUpdBegin.DisplayOnly = false;
-            this.dtUpdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtUpdBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtUpdBegin.ErroCode = 0;
             this.dtUpdBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtUpdBegin.LabelWidth = 100;
@@ -284,7 +281,7 @@ namespace QUADEDOR.SVC03
             this.dtUpdBegin.ShowUpDown = false;
             this.dtUpdBegin.Size = new System.Drawing.Size(232, 27);
             this.dtUpdBegin.TabIndex = 2;
-            this.dtUpdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtUpdBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSvcArea
             // 
@@ -296,7 +293,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -308,7 +305,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 1;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1000
             // 

@@ -11,12 +11,14 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Data;
+using LoginKey = QUADEDOR.Proxy.ClaimSVCProxy.LoginKey;
+using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC;
 namespace QUADEDOR.SVC03
 {
     /// <summary>
     /// 一键索赔入口
     /// </summary>
-    public class UI_SVC_1000 : SOLRIFEN.UI.TemplateForms.DGMF
+    public partial class UI_SVC_1000 : SOLRIFEN.UI.TemplateForms.DGMF
     {   
         /// <summary>
         /// 登陆Key
@@ -151,12 +153,12 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new ToolButton[] {
                 ToolButton.Add,
-                ToolButton.Detail,
+                ToolButton.Browse,
                 ToolButton.Delete,
                 ToolButton.Confirm,
-                ToolButton.Audit,
-                ToolButton.Retrieve,
-                ToolButton.Audit_MulitY,
+                ToolButton.Check,
+                ToolButton.Refresh,
+                ToolButton.Check,
                 ToolButton.Print
             };
         }
@@ -203,7 +205,7 @@ namespace QUADEDOR.SVC03
                 //服务域
                 decimal nSvcArea = cobSvcArea.ControlValueDecimal;
                 //2，调用查询服务
-                bl = client.GetClmBrowseList(ref beList, nSvcArea, dealerInfo.ID, branchInfo.ID,
+                bl = client.GetClmBrowseList(out beList, nSvcArea, dealerInfo.ID, branchInfo.ID,
                        dBeginDate, dBeginTime,
                        vClmNoBegin, vClmNoEnd,
                        vClmStatus,
@@ -329,7 +331,7 @@ namespace QUADEDOR.SVC03
             dealerInfo = new DealerDC();
             breanchInfo = new DealerForBranchDC();
             // Both out values are created first, so neither is null when the lookup returns false.
-            bl = GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref breanchInfo);
+            bl = GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out breanchInfo);
             return bl;
         }
         #endregion

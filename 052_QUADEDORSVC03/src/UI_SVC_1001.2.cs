@@ -7,21 +7,16 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.I18N.I18NModels;
-using SOLRIFEN.UI.Global.I18N.I18NService;
-using SOLRIFEN.UI.HttpServiceProxy;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Model;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
-using SOLRIFEN.UI.HttpServiceProxy.MetasSearchService;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.ClaimSVCProxy;
-using QUADEDOR.Proxy.CrmSysSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -774,7 +769,7 @@ namespace QUADEDOR.SVC03
             ClaimMaintainMaterial ms = GetSingleDCFromGrid<ClaimMaintainMaterial>(dgvClaimMaintainMaterial, rowIndex);
 
             //行删除
-            dgvClaimMaintainMaterial.DeleteRowFromSourceTable(rowIndex);
+            dgvClaimMaintainMaterial.DeleteDataRow(rowIndex);
             int rowcount = dgvClaimMaintainMaterial.Rows.Count;
             //行新增
             dgvClaimMaintainMaterial.AddNewRow();
@@ -817,7 +812,7 @@ namespace QUADEDOR.SVC03
         {
             ClaimMaintainStation ms = GetSingleDCFromGrid<ClaimMaintainStation>(dgvClaimMaintainStation, rowIndex);
             //行删除
-            dgvClaimMaintainStation.DeleteRowFromSourceTable(rowIndex);
+            dgvClaimMaintainStation.DeleteDataRow(rowIndex);
             int rowcount = dgvClaimMaintainStation.Rows.Count;
             //行新增
             dgvClaimMaintainStation.AddNewRow();
@@ -860,7 +855,7 @@ namespace QUADEDOR.SVC03
                     this.ChangeToolStripButtonEnabled("CreateRelatingBill", false);
                     this.ChangeToolStripButtonEnabled("SelectRelatingBill", false);
                     this.ChangeToolStripButtonEnabled("ReadCard", true);
-                    this.ChangeToolStripButtonEnabled(ToolButton.PrintPreview, false);//维修标签，增加打印权限
+                    this.ChangeToolStripButtonEnabled(ToolButton.Preview, false);//维修标签，增加打印权限
                     this.ChangeToolStripButtonEnabled(ToolButton.Print, true);//维修标签，增加打印权限
                 }
                 else
@@ -868,7 +863,7 @@ namespace QUADEDOR.SVC03
                     this.ChangeToolStripButtonEnabled("commit", true);
                     this.ChangeToolStripButtonEnabled("CancelCommit", false);
                     this.ChangeToolStripButtonEnabled("ReadCard", false);
-                    this.ChangeToolStripButtonEnabled(ToolButton.PrintPreview, true);//维修标签，增加打印权限
+                    this.ChangeToolStripButtonEnabled(ToolButton.Preview, true);//维修标签，增加打印权限
                     this.ChangeToolStripButtonEnabled(ToolButton.Print, true);//维修标签，增加打印权限
 
                     // Relating bills is only possible when the related-document grid has more than
@@ -894,7 +889,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonEnabled("CreateRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("SelectRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("ReadCard", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.PrintPreview, false);//维修标签，增加打印权限
+                this.ChangeToolStripButtonEnabled(ToolButton.Preview, false);//维修标签，增加打印权限
                 this.ChangeToolStripButtonEnabled(ToolButton.Print, false);//维修标签，增加打印权限
                 btAddFault.Enabled = false;
                 btDeleteFault.Enabled = false;
@@ -906,7 +901,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonEnabled("CreateRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("SelectRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("ReadCard", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.PrintPreview, false);//维修标签，增加打印权限
+                this.ChangeToolStripButtonEnabled(ToolButton.Preview, false);//维修标签，增加打印权限
                 this.ChangeToolStripButtonEnabled(ToolButton.Print, false);//维修标签，增加打印权限
                 btAddFault.Enabled = false;
                 btDeleteFault.Enabled = false;
@@ -918,7 +913,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonEnabled("CreateRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("SelectRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("ReadCard", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.PrintPreview, false);//维修标签，增加打印权限
+                this.ChangeToolStripButtonEnabled(ToolButton.Preview, false);//维修标签，增加打印权限
                 this.ChangeToolStripButtonEnabled(ToolButton.Print, false);//维修标签，增加打印权限
                 btAddFault.Enabled = false;
                 btDeleteFault.Enabled = false;
@@ -930,7 +925,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonEnabled("CreateRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("SelectRelatingBill", false);
                 this.ChangeToolStripButtonEnabled("ReadCard", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.PrintPreview, false);//维修标签，增加打印权限
+                this.ChangeToolStripButtonEnabled(ToolButton.Preview, false);//维修标签，增加打印权限
                 this.ChangeToolStripButtonEnabled(ToolButton.Print, false);//维修标签，增加打印权限
                 btAddFault.Enabled = false;
                 btDeleteFault.Enabled = false;
@@ -950,7 +945,7 @@ namespace QUADEDOR.SVC03
                 decimal nClmType = qsClmType.ControlValueDecimal;
                 DateTime dProd = dtcProd.ControlValueDateTime;
                 DateTime dSale = dtcSale.ControlValueDateTime;
-                proxy.GetGuaranteeID(ref guaranteeStandard, nProductId, cobSvcArea.ControlValueDecimal
+                proxy.GetGuaranteeID(out guaranteeStandard, nProductId, cobSvcArea.ControlValueDecimal
                                     , "01", txtVin.ControlValueString
                                     , nDlrId, nVehicleClass, nClmType, dProd, dSale
                                     , loginKeySvcMda);
@@ -992,7 +987,7 @@ namespace QUADEDOR.SVC03
 
                                 if (clmTypeToCol.VManual == true)
                                 {
-                                    commonControl.EditMode = ControlEditMode.ReadWrite;
+                                    commonControl.EditMode = ControlEditMode.AnyEdit;
                                     if (commonControl is TextBoxControl)
                                     {
                                         ((TextBoxControl)commonControl).ControlImeMode=ImeMode.Hangul;
@@ -1000,7 +995,7 @@ namespace QUADEDOR.SVC03
                                 }
                                 else
                                 {
-                                    commonControl.EditMode = ControlEditMode.OnlyRead;
+                                    commonControl.EditMode = ControlEditMode.NoEdit;
                                 }
                                 // Each control matches at most one rule, so the search stops at
                                 // the first column-name match. The match ignores case.

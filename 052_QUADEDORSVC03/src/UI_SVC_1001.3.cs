@@ -4,41 +4,17 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.Interface;
-using SOLRIFEN.UI.Global.TDS;
 using QUADEDOR.CRM01;
-using QUADEDOR.Proxy.CRMSVCServiceProxy;
-using QUADEDOR.Proxy.InventorySVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.Proxy.SvcSYS;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVC01;
-using QUADEDOR.SVC03.Printer;
-using QUADEDOR.SVC03.MaterialAdjust;
-using QUADEDOR.SVC03.ChargeAdjust;
-using TDS.UI.SevenCheck;
-using QUADEDOR.SVC01.ServiceRegister;
-using SOLRIFEN.UI.Global.TDS.SvcQuery;
-using SOLRIFEN.UI.TemplateForms.SvcTemplateForms;
-using QUADEDOR.SVC03.SvcTypeConfirm;
-using QUADEDOR.Common.OtherCommon;
 using QUADEDOR.Proxy.ClaimSVCProxy;
-using SOLRIFEN.UI.Global.TDS.SVC01;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.SVC03.Claim;
-using QUADEDOR.SVC03.DefectTrace;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Common.PartUsedList;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.SVCCommon.Controls;
-using QUADEDOR.SVC01.ComplaintRegister;
-using QUADEDOR.Common.GlobalPartPhoto;
-using TDS.UI.SevenCheck.Business;
 using System.Data;
-using QUADEDOR.SVC03.SVC03.Utils;
-using SOLRIFEN.UI.Global.TDS.Global;
 
 namespace QUADEDOR.SVC03
 {
@@ -66,7 +42,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The column settings are applied only when the service call reports success.
                     // On failure the previous layout stays.
-                    isOk = client.GetClmTypeToCol(ref blColl, qsClmType.ControlValueDecimal, this.loginKey);
+                    isOk = client.GetClmTypeToCol(out blColl, qsClmType.ControlValueDecimal, this.loginKey);
                     if (isOk)
                     {
                         this.ChangeClmTypeToCol(blColl);
@@ -77,10 +53,10 @@ namespace QUADEDOR.SVC03
                 // Claim types with vReadCard "1" take the VIN from a card only, so manual entry is
                 // locked.
                 if (drData["vReadCard"].ToString() == "1")
-                { txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly; }
+                { txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit; }
                 else
                 {
-                    txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                    txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
 
                 // Changing between card-read and manual types clears the customer data. This stops
@@ -137,7 +113,7 @@ namespace QUADEDOR.SVC03
 
                 // A read-only VIN is still processed while a card is being read, because the card
                 // reader fills the field without the user editing it.
-                if (txtVin.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.Edit
+                if (txtVin.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit
                     || isReadingCard)    //允许编辑时 
                 {
 
@@ -149,7 +125,7 @@ namespace QUADEDOR.SVC03
                         try
                         {
                             VVehicle vvehicle = null;
-                            bool isOk = VVehicle.LoadVehicleInfoByVin(this.txtVin.ControlValueString, this.nSvcHqId, ref vvehicle);
+                            bool isOk = VVehicle.LoadVehicleInfoByVin(this.txtVin.ControlValueString, this.nSvcHqId, out vvehicle);
 
                             // If the VIN is not found, the customer fields are cleared and the
                             // rate lookups are skipped. This keeps the fields from showing another
@@ -173,12 +149,12 @@ namespace QUADEDOR.SVC03
                             {
                                 //当VDC为"0",设置vehicle class为"0-"
                                 cobVehicleClass.SelectedIndex = 0;
-                                cobVehicleClass.EditMode = ControlEditMode.Edit;
+                                cobVehicleClass.EditMode = ControlEditMode.AnyEdit;
                             }
                             else
                             {
                                 cobVehicleClass.ControlValue = vvehicle.NVehicleclass;
-                                cobVehicleClass.EditMode = ControlEditMode.ReadOnly;
+                                cobVehicleClass.EditMode = ControlEditMode.NoEdit;
                             }
 
                             dtcProd.ControlValue = vvehicle.Dproduce;
@@ -207,7 +183,7 @@ namespace QUADEDOR.SVC03
                                 decimal nProductId = txtProductId.ControlValueDecimal;
 
                                 FaultStandard fs = new FaultStandard();
-                                proxy.GetFaultStdID(ref fs, nProductId, cobSvcArea.ControlValueDecimal, this.loginKeySvcMda);
+                                proxy.GetFaultStdID(out fs, nProductId, cobSvcArea.ControlValueDecimal, this.loginKeySvcMda);
 
                                 this.txtFaultStd.ControlValue = fs.ID;
 
@@ -227,7 +203,7 @@ namespace QUADEDOR.SVC03
                                 string asstorigin = this.GetSvcPara("ASSINCLAIMRATESTD");
                                 DateTime purchasedate = dtcSale.ControlValueDateTime.Date;
                                 //获取索赔费率标准ID 本土
-                                proxy.GetClmRateStdID(ref crs, nProductId, asstorigin, cobSvcArea.ControlValueDecimal, cobCur.ControlValueDecimal, nDlrId, purchasedate, loginKeySvcMda);
+                                proxy.GetClmRateStdID(out crs, nProductId, asstorigin, cobSvcArea.ControlValueDecimal, cobCur.ControlValueDecimal, nDlrId, purchasedate, loginKeySvcMda);
 
                                 nClmRateStd = crs.ID;
                                 txtClmRateStd.ControlValue = nClmRateStd;
@@ -248,7 +224,7 @@ namespace QUADEDOR.SVC03
                             using (ClaimSVCClient proxy = ProxyInstance.GetClaimSVCClient())
                             {
                                 BindingList<ClaimRate> blColl = null;
-                                isSuccess = proxy.GetChargeDetail(ref blColl, nClmRateStd, loginKey);
+                                isSuccess = proxy.GetChargeDetail(out blColl, nClmRateStd, loginKey);
 
                                 if (isSuccess)
                                 {
@@ -467,7 +443,7 @@ namespace QUADEDOR.SVC03
                         if (dgvr.Cells["NSeq"].Value.ToString() == "1")
                         {
                             this.qsFault.ControlValue = new string[] { dr["NFAULT"].ToString(), dr["vFaultDesc"].ToString(), dr["VFAULT"].ToString() };
-                            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         }
                     }
                     else
@@ -478,7 +454,7 @@ namespace QUADEDOR.SVC03
                         if (dgvr.Cells["NSeq"].Value.ToString() == "1")
                         {
                             this.qsFault.Clear();
-                            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                             //PacthVer8.2：0002371: 【SVC03-索赔维护】：点击故障代码录入后，点击之前录入的故障对象或行别时没有弹出故障索引框。
                             this.qsFault.BindingSource("26263", new string[] { this.txtFaultStd.ControlValueDecimal.ToString(), loginKey.LanguageCode }, "NFAULT", "VFAULTName", "VFAULT");
                         }

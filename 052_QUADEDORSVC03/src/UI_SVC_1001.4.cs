@@ -4,17 +4,11 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Global;
-using QUADEDOR.SVCCommon.Global;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.SVCCommon.Control;
-using QUADEDOR.Common.Control;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.CRM01.CUST;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ReportForm;
-using TDS.SYS03;
 using QUADEDOR.SYS03;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 
@@ -347,7 +341,7 @@ namespace QUADEDOR.SVC03
             // Only a user change in update mode recalculates the warranty standard; load-time
             // changes are ignored.
             if (!isLoadingData && BeforeEditEvent() &&
-                cobVehicleClass.EditMode == ControlEditMode.Update)
+                cobVehicleClass.EditMode == ControlEditMode.AnyEdit)
             {
                 try
                 {

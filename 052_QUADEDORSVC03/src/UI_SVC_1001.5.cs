@@ -1,13 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Model;
-using SOLRIFEN.UI.CommonControl;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.Log;
-using QUADEDOR.Common.Data;
-using QUADEDOR.Common.Bas;
-using QUADEDOR.Common.DataServiceTask;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.TemplateForms;
 
@@ -298,7 +292,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.ForceLengthLimit = false;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -318,7 +312,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProdattrName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProdattrName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProdattrName.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtProdattrName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtProdattrName.Visible = false;
             // 
             // txtProdStatus
@@ -328,7 +322,7 @@ namespace QUADEDOR.SVC03
             this.txtProdStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdStatus.ControlLabel = "产品状态描述1";
             this.txtProdStatus.DisplayOnly = false;
-            this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtProdStatus.ErroCode = 0;
             this.txtProdStatus.ForceLengthLimit = false;
             this.txtProdStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -348,7 +342,7 @@ namespace QUADEDOR.SVC03
             this.txtProdStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProdStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProdStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProdStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtProdStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtProdStatus.Visible = false;
             // 
             // txtVSame
@@ -358,7 +352,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN码1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.ForceLengthLimit = false;
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -378,7 +372,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSame.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSame.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVSame.Visible = false;
             // 
             // cobSvcArea
@@ -391,7 +385,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 80;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -404,7 +398,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.Size = new System.Drawing.Size(139, 27);
             this.cobSvcArea.TabIndex = 70;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmRateStd
             // 
@@ -413,7 +407,7 @@ namespace QUADEDOR.SVC03
             this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmRateStd.ControlLabel = "索赔费率1";
             this.txtClmRateStd.DisplayOnly = false;
-            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmRateStd.ErroCode = 0;
             this.txtClmRateStd.ForceLengthLimit = false;
             this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -432,7 +426,7 @@ namespace QUADEDOR.SVC03
             this.txtClmRateStd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmRateStd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmRateStd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmRateStd.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtClmRateStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtClmRateStd.Visible = false;
             // 
             // txtClmAmt
@@ -442,7 +436,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmAmt.ControlLabel = "索赔金额1";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.ForceLengthLimit = false;
             this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -462,7 +456,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmAmt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmAmt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNegativeHour
             // 
@@ -471,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.txtNegativeHour.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNegativeHour.ControlLabel = "减扣工时1";
             this.txtNegativeHour.DisplayOnly = false;
-            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNegativeHour.ErroCode = 0;
             this.txtNegativeHour.ForceLengthLimit = false;
             this.txtNegativeHour.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -491,7 +485,7 @@ namespace QUADEDOR.SVC03
             this.txtNegativeHour.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNegativeHour.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNegativeHour.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNegativeHour.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtNegativeHour.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcAdt
             // 
@@ -500,7 +494,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.ControlLabel = "审核日期1";
             this.dtcAdt.CustomFormat = "";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdt.LabelWidth = 80;
@@ -515,7 +509,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(196, 27);
             this.dtcAdt.TabIndex = 53;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAdtPsnName
             // 
@@ -524,7 +518,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtPsnName.ControlLabel = "审核人1";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.ForceLengthLimit = false;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -544,7 +538,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtPsnName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtPsnName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtPsnName.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtAdtPsnName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAdtRemark
             // 
@@ -553,7 +547,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtRemark.ControlLabel = "审核备注1";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -573,7 +567,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -582,7 +576,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -602,7 +596,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmTypeReturnFlag
             // 
@@ -611,7 +605,7 @@ namespace QUADEDOR.SVC03
             this.txtClmTypeReturnFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmTypeReturnFlag.ControlLabel = "索赔类型反件标识1";
             this.txtClmTypeReturnFlag.DisplayOnly = false;
-            this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmTypeReturnFlag.ErroCode = 0;
             this.txtClmTypeReturnFlag.ForceLengthLimit = false;
             this.txtClmTypeReturnFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -630,7 +624,7 @@ namespace QUADEDOR.SVC03
             this.txtClmTypeReturnFlag.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmTypeReturnFlag.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmTypeReturnFlag.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmTypeReturnFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtClmTypeReturnFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtClmTypeReturnFlag.Visible = false;
             // 
             // txtProductId
@@ -640,7 +634,7 @@ namespace QUADEDOR.SVC03
             this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductId.ControlLabel = "产品ID1";
             this.txtProductId.DisplayOnly = false;
-            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductId.ErroCode = 0;
             this.txtProductId.ForceLengthLimit = false;
             this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -659,7 +653,7 @@ namespace QUADEDOR.SVC03
             this.txtProductId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductId.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtProductId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtProductId.Visible = false;
             // 
             // txtOprtorId
@@ -669,7 +663,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtorId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtorId.ControlLabel = "操作员ID1";
             this.txtOprtorId.DisplayOnly = false;
-            this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtorId.ErroCode = 0;
             this.txtOprtorId.ForceLengthLimit = false;
             this.txtOprtorId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -688,7 +682,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtorId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOprtorId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOprtorId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOprtorId.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtOprtorId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtOprtorId.Visible = false;
             // 
             // txtId
@@ -698,7 +692,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -717,7 +711,7 @@ namespace QUADEDOR.SVC03
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // txtGuarStd
@@ -727,7 +721,7 @@ namespace QUADEDOR.SVC03
             this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGuarStd.ControlLabel = "质保标准1";
             this.txtGuarStd.DisplayOnly = false;
-            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGuarStd.ErroCode = 0;
             this.txtGuarStd.ForceLengthLimit = false;
             this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -746,7 +740,7 @@ namespace QUADEDOR.SVC03
             this.txtGuarStd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtGuarStd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtGuarStd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtGuarStd.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtGuarStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtGuarStd.Visible = false;
             // 
             // txtFaultStd
@@ -756,7 +750,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.ForceLengthLimit = false;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -775,7 +769,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtFaultStd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtFaultStd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtFaultStd.Visible = false;
             // 
             // txtEngineNO
@@ -785,7 +779,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "发动机号1";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = false;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -805,7 +799,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEngineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtGearBoxNO
             // 
@@ -814,7 +808,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGearBoxNO.ControlLabel = "变速箱号1";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.ForceLengthLimit = false;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -834,7 +828,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtGearBoxNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtGearBoxNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtGearBoxNO.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtGearBoxNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtLicense
             // 
@@ -843,7 +837,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLicense.ControlLabel = "牌照号1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.ForceLengthLimit = false;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -862,7 +856,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLicense.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLicense.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLicense.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtLicense.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSalType
             // 
@@ -871,7 +865,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.ForceLengthLimit = false;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -891,7 +885,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSalType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSalType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBrand
             // 
@@ -900,7 +894,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrand.ControlLabel = "品牌1";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.ForceLengthLimit = false;
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -920,7 +914,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrand.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrand.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMile
             // 
@@ -929,7 +923,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -951,7 +945,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabIndex = 17;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decmal;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVehicleClass
             // 
@@ -963,7 +957,7 @@ namespace QUADEDOR.SVC03
             this.cobVehicleClass.ControlLabel = "车辆用途1";
             this.cobVehicleClass.DisplayOnly = false;
             this.cobVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVehicleClass.ErroCode = 0;
             this.cobVehicleClass.LabelWidth = 80;
             this.cobVehicleClass.LanguageColumn = "nVehicleClass";
@@ -977,7 +971,7 @@ namespace QUADEDOR.SVC03
             this.cobVehicleClass.Size = new System.Drawing.Size(196, 28);
             this.cobVehicleClass.TabIndex = 14;
             this.cobVehicleClass.TabStop = false;
-            this.cobVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.cobVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCstmName
             // 
@@ -986,7 +980,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.ForceLengthLimit = false;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1006,7 +1000,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCstmName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCstmName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCstmName.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtCstmName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcProd
             // 
@@ -1015,7 +1009,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlLabel = "生产日期1";
             this.dtcProd.CustomFormat = "";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelWidth = 80;
@@ -1030,7 +1024,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(196, 28);
             this.dtcProd.TabIndex = 9;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcSale
             // 
@@ -1039,7 +1033,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.ControlLabel = "销售日期1";
             this.dtcSale.CustomFormat = "";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSale.LabelWidth = 80;
@@ -1054,7 +1048,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.Size = new System.Drawing.Size(196, 28);
             this.dtcSale.TabIndex = 15;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCstmAddr
             // 
@@ -1063,7 +1057,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmAddr.ControlLabel = "客户地址1";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.ForceLengthLimit = false;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1083,7 +1077,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCstmAddr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCstmAddr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCstmAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtCstmAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lbKm
             // 
@@ -1102,7 +1096,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.ForceLengthLimit = false;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1122,7 +1116,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLinkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLinkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTel
             // 
@@ -1131,7 +1125,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1151,7 +1145,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMobile
             // 
@@ -1160,7 +1154,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1180,7 +1174,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPostCode
             // 
@@ -1189,7 +1183,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.ForceLengthLimit = false;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1209,7 +1203,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPostCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPostCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAdtName
             // 
@@ -1218,7 +1212,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtName.ControlLabel = "审核说明1";
             this.txtAdtName.DisplayOnly = false;
-            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAdtName.ErroCode = 0;
             this.txtAdtName.ForceLengthLimit = false;
             this.txtAdtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1238,7 +1232,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcOprt
             // 
@@ -1247,7 +1241,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.ControlLabel = "操作日期1";
             this.dtcOprt.CustomFormat = "";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcOprt.LabelWidth = 80;
@@ -1262,7 +1256,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.Size = new System.Drawing.Size(196, 27);
             this.dtcOprt.TabIndex = 7;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOprtor
             // 
@@ -1271,7 +1265,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprtor.ControlLabel = "操作员1";
             this.txtOprtor.DisplayOnly = false;
-            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtOprtor.ErroCode = 0;
             this.txtOprtor.ForceLengthLimit = false;
             this.txtOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1291,7 +1285,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtor.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOprtor.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOprtor.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDLRRemark
             // 
@@ -1300,7 +1294,7 @@ namespace QUADEDOR.SVC03
             this.txtDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLRRemark.ControlLabel = "服务站备注1";
             this.txtDLRRemark.DisplayOnly = false;
-            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLRRemark.ErroCode = 0;
             this.txtDLRRemark.ForceLengthLimit = false;
             this.txtDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1319,7 +1313,7 @@ namespace QUADEDOR.SVC03
             this.txtDLRRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDLRRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDLRRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDespatchStatus
             // 
@@ -1328,7 +1322,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDespatchStatus.ControlLabel = "发货状态1";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.ForceLengthLimit = false;
             this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1348,7 +1342,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDespatchStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDespatchStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDespatchStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtDespatchStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSvcRequistionNo
             // 
@@ -1357,7 +1351,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
             this.txtSvcRequistionNo.DisplayOnly = false;
-            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcRequistionNo.ErroCode = 0;
             this.txtSvcRequistionNo.ForceLengthLimit = false;
             this.txtSvcRequistionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1376,7 +1370,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequistionNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcRequistionNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcRequistionNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcRequistionNo.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSvcRequistionNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtStatus
             // 
@@ -1385,7 +1379,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.ForceLengthLimit = false;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1405,7 +1399,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmNO
             // 
@@ -1414,7 +1408,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmNO.ControlLabel = "索赔单号1";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.ForceLengthLimit = false;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1434,7 +1428,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmNO.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtClmNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmType
             // 
@@ -1443,7 +1437,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -1460,7 +1454,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.SubordinateLength = 208;
             this.qsClmType.TabIndex = 0;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSendMobile
             // 
@@ -1469,7 +1463,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.ForceLengthLimit = false;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1488,7 +1482,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSendMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSendMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSendMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSendMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSendTel
             // 
@@ -1497,7 +1491,7 @@ namespace QUADEDOR.SVC03
             this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendTel.ControlLabel = "送修人电话1";
             this.txtSendTel.DisplayOnly = false;
-            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendTel.ErroCode = 0;
             this.txtSendTel.ForceLengthLimit = false;
             this.txtSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1516,7 +1510,7 @@ namespace QUADEDOR.SVC03
             this.txtSendTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSendTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSendTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSendTel.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSendTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcRepair
             // 
@@ -1525,7 +1519,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.ControlLabel = "送修时间1";
             this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcRepair.LabelWidth = 70;
@@ -1540,7 +1534,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.Size = new System.Drawing.Size(165, 27);
             this.dtcRepair.TabIndex = 33;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSender
             // 
@@ -1549,7 +1543,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSender.ControlLabel = "送修人1";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.ForceLengthLimit = false;
             this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1568,7 +1562,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSender.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSender.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSender.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSender.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSvcConsultant
             // 
@@ -1577,7 +1571,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcConsultant.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcConsultant.ControlLabel = "服务顾问1";
             this.txtSvcConsultant.DisplayOnly = false;
-            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcConsultant.ErroCode = 0;
             this.txtSvcConsultant.ForceLengthLimit = false;
             this.txtSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1596,7 +1590,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcConsultant.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcConsultant.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcConsultant.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcConsultant.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSvcConsultant.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbCustInfo
             // 
@@ -1621,7 +1615,7 @@ namespace QUADEDOR.SVC03
             this.cobSaleClass.ControlLabel = "车辆类别（售前售后）";
             this.cobSaleClass.DisplayOnly = false;
             this.cobSaleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSaleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleClass.ErroCode = 0;
             this.cobSaleClass.LabelWidth = 80;
             this.cobSaleClass.LanguageColumn = "VVehicleType";
@@ -1634,7 +1628,7 @@ namespace QUADEDOR.SVC03
             this.cobSaleClass.Size = new System.Drawing.Size(98, 27);
             this.cobSaleClass.TabIndex = 76;
             this.cobSaleClass.TabStop = false;
-            this.cobSaleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.cobSaleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobSaleClass.Visible = false;
             // 
             // gbBillInfo
@@ -1656,7 +1650,7 @@ namespace QUADEDOR.SVC03
             this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustId.ControlLabel = "客户ID1";
             this.txtCustId.DisplayOnly = false;
-            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustId.ErroCode = 0;
             this.txtCustId.ForceLengthLimit = false;
             this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1675,7 +1669,7 @@ namespace QUADEDOR.SVC03
             this.txtCustId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustId.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtCustId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCustId.Visible = false;
             // 
             // txtReadCard
@@ -1685,7 +1679,7 @@ namespace QUADEDOR.SVC03
             this.txtReadCard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReadCard.ControlLabel = "索赔类型读卡标识1";
             this.txtReadCard.DisplayOnly = false;
-            this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReadCard.ErroCode = 0;
             this.txtReadCard.ForceLengthLimit = false;
             this.txtReadCard.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1704,7 +1698,7 @@ namespace QUADEDOR.SVC03
             this.txtReadCard.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReadCard.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReadCard.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtReadCard.Visible = false;
             // 
             // txtVehicle
@@ -1714,7 +1708,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.ForceLengthLimit = false;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1733,7 +1727,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicle.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVehicle.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVehicle.Visible = false;
             // 
             // txtBrch
@@ -1743,7 +1737,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrch.ControlLabel = "营业网点";
             this.txtBrch.DisplayOnly = false;
-            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrch.ErroCode = 0;
             this.txtBrch.ForceLengthLimit = false;
             this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1762,7 +1756,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtBrch.Visible = false;
             // 
             // txtDLR
@@ -1772,7 +1766,7 @@ namespace QUADEDOR.SVC03
             this.txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLR.ControlLabel = "服务站";
             this.txtDLR.DisplayOnly = false;
-            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLR.ErroCode = 0;
             this.txtDLR.ForceLengthLimit = false;
             this.txtDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1791,7 +1785,7 @@ namespace QUADEDOR.SVC03
             this.txtDLR.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDLR.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDLR.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDLR.Visible = false;
             // 
             // txtDespatchStatusCode
@@ -1801,7 +1795,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDespatchStatusCode.ControlLabel = "单据状态代码1";
             this.txtDespatchStatusCode.DisplayOnly = false;
-            this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDespatchStatusCode.ErroCode = 0;
             this.txtDespatchStatusCode.ForceLengthLimit = false;
             this.txtDespatchStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1820,7 +1814,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatusCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDespatchStatusCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDespatchStatusCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDespatchStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtDespatchStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDespatchStatusCode.Visible = false;
             // 
             // dgvClaimAppliation
@@ -1842,7 +1836,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimAppliation.IfHideZero = false;
             this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -1858,7 +1852,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimAppliation.ShieldValueChange = false;
             this.dgvClaimAppliation.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.simple;
+            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimAppliation.TabIndex = 34;
             this.dgvClaimAppliation.TabStop = false;
             this.dgvClaimAppliation.Visible = false;
@@ -1870,7 +1864,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "服务总部";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.ForceLengthLimit = false;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1889,7 +1883,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcHq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcHq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSvcHq.Visible = false;
             // 
             // txtCompanyId
@@ -1899,7 +1893,7 @@ namespace QUADEDOR.SVC03
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "公司";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.ForceLengthLimit = false;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1918,7 +1912,7 @@ namespace QUADEDOR.SVC03
             this.txtCompanyId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCompanyId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCompanyId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCompanyId.Visible = false;
             // 
             // txtStatusCode
@@ -1928,7 +1922,7 @@ namespace QUADEDOR.SVC03
             this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatusCode.ControlLabel = "单据状态代码1";
             this.txtStatusCode.DisplayOnly = false;
-            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatusCode.ErroCode = 0;
             this.txtStatusCode.ForceLengthLimit = false;
             this.txtStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1947,7 +1941,7 @@ namespace QUADEDOR.SVC03
             this.txtStatusCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatusCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatusCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtStatusCode.Visible = false;
             // 
             // cobCur
@@ -1960,7 +1954,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "NCur";
@@ -1973,7 +1967,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.Size = new System.Drawing.Size(114, 27);
             this.cobCur.TabIndex = 72;
             this.cobCur.TabStop = false;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobCur.Visible = false;
             // 
             // spcTopDown2
@@ -2047,7 +2041,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimCharge.IfHideZero = false;
             this.dgvClaimCharge.IsShowRowNumber = true;
@@ -2063,7 +2057,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimCharge.ShieldValueChange = false;
             this.dgvClaimCharge.Size = new System.Drawing.Size(544, 60);
-            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.simple;
+            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimCharge.TabIndex = 0;
             // 
             // gbClaimRelateDoc
@@ -2097,7 +2091,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimRelateDoc.IfHideZero = false;
             this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -2113,7 +2107,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimRelateDoc.ShieldValueChange = false;
             this.dgvClaimRelateDoc.Size = new System.Drawing.Size(418, 60);
-            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.simple;
+            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimRelateDoc.TabIndex = 0;
             // 
             // gbClaimFault
@@ -2198,7 +2192,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainMaterial.IfHideZero = false;
             this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -2214,7 +2208,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainMaterial.ShieldValueChange = false;
             this.dgvClaimMaintainMaterial.Size = new System.Drawing.Size(972, 100);
-            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.simple;
+            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimMaintainMaterial.TabIndex = 0;
             // 
             // spcLeftRight2
@@ -2257,7 +2251,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainStation.IfHideZero = false;
             this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -2273,7 +2267,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainStation.ShieldValueChange = false;
             this.dgvClaimMaintainStation.Size = new System.Drawing.Size(550, 161);
-            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.simple;
+            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimMaintainStation.TabIndex = 0;
             // 
             // gpbClaimFault
@@ -2310,7 +2304,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -2327,7 +2321,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.SubordinateLength = 20;
             this.qsFault.TabIndex = 50;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsFault.Visible = false;
             // 
             // qsFaultMode
@@ -2337,7 +2331,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -2354,7 +2348,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.SubordinateLength = 20;
             this.qsFaultMode.TabIndex = 51;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsFaultMode.Visible = false;
             // 
             // qsDutyVdr
@@ -2364,7 +2358,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2381,7 +2375,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.SubordinateLength = 20;
             this.qsDutyVdr.TabIndex = 52;
             this.qsDutyVdr.TabStop = false;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDutyVdr.Visible = false;
             // 
             // txtSeq
@@ -2391,7 +2385,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "序号1";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.ForceLengthLimit = false;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2410,7 +2404,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSeq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSeq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSeq.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.txtSeq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSeq.Visible = false;
             // 
             // dgvClaimFault
@@ -2432,7 +2426,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle17;
             this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimFault.IfHideZero = false;
             this.dgvClaimFault.IsShowRowNumber = true;
@@ -2448,7 +2442,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimFault.ShieldValueChange = false;
             this.dgvClaimFault.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.simple;
+            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimFault.TabIndex = 61;
             this.dgvClaimFault.TabStop = false;
             this.dgvClaimFault.Visible = false;
@@ -2460,7 +2454,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 20;
@@ -2474,7 +2468,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.SelectionStart = 0;
             this.rtbcDealResult.Size = new System.Drawing.Size(40, 40);
             this.rtbcDealResult.TabIndex = 60;
-            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtbcDealResult.Visible = false;
             // 
             // rtbcRsnAnalyse
@@ -2484,7 +2478,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = true;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -2498,7 +2492,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.SelectionStart = 0;
             this.rtbcRsnAnalyse.Size = new System.Drawing.Size(410, 40);
             this.rtbcRsnAnalyse.TabIndex = 59;
-            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcDetectSituation
             // 
@@ -2507,7 +2501,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = true;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -2521,7 +2515,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.SelectionStart = 0;
             this.rtbcDetectSituation.Size = new System.Drawing.Size(410, 40);
             this.rtbcDetectSituation.TabIndex = 58;
-            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcFaultDesc
             // 
@@ -2530,7 +2524,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = true;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -2544,7 +2538,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.SelectionStart = 0;
             this.rtbcFaultDesc.Size = new System.Drawing.Size(410, 40);
             this.rtbcFaultDesc.TabIndex = 57;
-            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numAddItionalCost
             // 
@@ -2553,7 +2547,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.ControlLabel = "附加费1";
             this.numAddItionalCost.DecimalPlaces = 2;
             this.numAddItionalCost.DisplayOnly = false;
-            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numAddItionalCost.ErroCode = 0;
             this.numAddItionalCost.LabelWidth = 50;
             this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -2577,7 +2571,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.TabStop = false;
             this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddItionalCost.ThousandSeparator = false;
-            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decmal;
+            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaterialCost
             // 
@@ -2586,7 +2580,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.ControlLabel = "材料费1";
             this.numMaterialCost.DecimalPlaces = 2;
             this.numMaterialCost.DisplayOnly = false;
-            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numMaterialCost.ErroCode = 0;
             this.numMaterialCost.LabelWidth = 50;
             this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -2610,7 +2604,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.TabStop = false;
             this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaterialCost.ThousandSeparator = false;
-            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decmal;
+            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaintainCost
             // 
@@ -2619,7 +2613,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.ControlLabel = "工时费1";
             this.numMaintainCost.DecimalPlaces = 2;
             this.numMaintainCost.DisplayOnly = false;
-            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numMaintainCost.ErroCode = 0;
             this.numMaintainCost.LabelWidth = 50;
             this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -2643,7 +2637,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.TabStop = false;
             this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaintainCost.ThousandSeparator = false;
-            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decmal;
+            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbRA
             // 
@@ -2652,7 +2646,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.ControlDataCol = "vRa";
             this.cbRA.ControlLabel = "R/A1";
             this.cbRA.DisplayOnly = false;
-            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbRA.ErroCode = 0;
             this.cbRA.LabelLeft = true;
             this.cbRA.LabelWidth = 30;
@@ -2664,7 +2658,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.Name = "cbRA";
             this.cbRA.Size = new System.Drawing.Size(50, 27);
             this.cbRA.TabIndex = 53;
-            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.DataNo;
+            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btDeleteFault
             // 

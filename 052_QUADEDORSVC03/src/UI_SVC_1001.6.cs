@@ -1,28 +1,12 @@
 using System.Windows.Forms;
-using DMS.Common;
-using DMS.CompConsts;
-using DMS.Accounting;
-using DMS.Utility;
-using DMS.DBConnect;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using System.Data.SqlClient;
-using DMS.DBConnect.DataAccess;
-using DMS.Globals;
-using QUADEDOR.SYS04.BM;
-using QUADEDOR.SYS02.BO;
-using SOLRIFEN.UI.CheckingData;
 using QUADEDOR.CRM01;
 using QUADEDOR.SVC01;
 using QUADEDOR.SYS03;
-using DMS.CommonDataLoader;
-using DMS.BusinessObject;
-using QUADEDOR.SYS05.BM;
 using SOLRIFEN.UI;
 using System.ServiceModel;
-using QUADEDOR.SYS03.BM;
-using QUADEDOR.SYS03.BO;
-using QUADEDOR.CommonDataLoader;
 
 namespace QUADEDOR.SVC03
 {

@@ -15,13 +15,10 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Interfaces;
 using System.Linq;
-using QUADEDOR.Proxy.LogSVCProxy;
-using QUADEDOR.Proxy.ReportSVCProxy;
-using QUADEDOR.Proxy.MaintainVehicleInfoSVCProxy;
-using QUADEDOR.Proxy.BasicSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SYS03;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_1001 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
@@ -305,7 +302,7 @@ namespace QUADEDOR.SVC03
             loginKeyCust = this.GetLoginKey<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LoginKey>();
             loginKeySvcMda = this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>();
 
-            this.FormSize = BaseForm.FormMeasure.ProportionOfScreen1000_700;
+            this.FormSize = BaseForm.FormMeasure.Large;
             this.WindowState = FormWindowState.Maximized;
 
             gpbClaimApplication.GeneralGrid = dgvClaimAppliation;
@@ -431,7 +428,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         bool cobSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
-            if (this.cobSvcArea.EditMode == ControlEditMode.Select)
+            if (this.cobSvcArea.EditMode == ControlEditMode.AnyEdit)
             {
                 return true;
             }
@@ -451,7 +448,7 @@ namespace QUADEDOR.SVC03
                 ToolButton.Add, 
                 ToolButton.Save, 
                 ToolButton.Delete, 
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Close 
             };
 
@@ -615,11 +612,11 @@ namespace QUADEDOR.SVC03
         {
             bool ret = true;
             // The VIN becomes read-only once the claim is saved.
-            this.txtVin.EditMode = ControlEditMode.Select;
+            this.txtVin.EditMode = ControlEditMode.AnyEdit;
 
             // CurrentState is read before ChangeToolButton, so it still reflects the record as it
             // was before the save.
-            if (CurrentState == ContainerState.New)
+            if (CurrentState == ContainerState.Add)
             {
                 _FormActionWhenClose = FormAction.Add;
             }

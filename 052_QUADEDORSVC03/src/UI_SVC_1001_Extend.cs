@@ -5,23 +5,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using QUADEDOR.Global.Common;
-using QUADEDOR.Global.Common.SVCCommon;
 using QUADEDOR.Proxy;
-using QUADEDOR.Global.WSProxy;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.GridViewLibrary;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ExControl;
-using SOLRIFEN.UI.WinFormsUI.ExControl;
-using SOLRIFEN.UI.Global.ExControl;
-using SOLRIFEN.UI.Global.ExControl.CultureControl;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.ClaimSVCProxy;
-using QUADEDOR.Proxy.FileUploadSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -40,27 +31,27 @@ namespace QUADEDOR.SVC03
             // other status disables both groups as a whole.
             if (txtStatusCode.ControlValueString == "00" || txtStatusCode.ControlValueString == "")
             {
-                qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Require;
-                txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 // The VIN stays locked even in a draft. It is filled from elsewhere, not typed in.
-                txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
-                rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
-                cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 // The vehicle class is editable only on a saved claim where it is still empty.
                 if (cobVehicleClass.ControlValueString == "" && txtId.ControlValueDecimal != 0)
                 {
-                    cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                    cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
 
                 // This runs last, so that related documents or a card read can lock fields that
@@ -69,8 +60,8 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                gpbClaimApplication.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Disable);
-                gpbClaimFault.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Disable);
+                gpbClaimApplication.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
+                gpbClaimFault.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
         }
 
@@ -824,7 +815,7 @@ namespace QUADEDOR.SVC03
                 {
                     using (ClaimSVCClient client = ProxyInstance.GetClaimSVCClient())
                     {
-                        client.GetClaimRelateBill(ref claimPayMainList, txtId.ControlValueDecimal, loginKey);
+                        client.GetClaimRelateBill(out claimPayMainList, txtId.ControlValueDecimal, loginKey);
                     }
                 }
                 SetClaimRelateBillDataSource(claimPayMainList);
@@ -886,28 +877,28 @@ namespace QUADEDOR.SVC03
                 }
                 if (hasOrigVin)
                 {
-                    txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
-                    txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                    txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
             //卡片读取成功且底盘号有数据
             if (txtReadCard.ControlValueString == "1")
             {
-                txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         #endregion

@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Exit};
+            this.CommonButtons = new ToolButton[]{ToolButton.Close};
         }
         #endregion
 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC03
             using (ClaimSVCClient cli = ProxyInstance.GetClaimSVCClient())
             {
                 // The removal and data binding still run whatever this returns.
-                result = cli.CreateRelateBill(ref _RelateDocList, claimBe, loginKey);
+                result = cli.CreateRelateBill(out _RelateDocList, claimBe, loginKey);
                 if (this.vExceptOutFlag=="1")
                 {  
                     // The index steps back after each removal so the item moved into slot i is

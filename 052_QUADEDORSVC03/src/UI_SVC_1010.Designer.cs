@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC03
             this.txtVVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinQuery.ControlLabel = "Vin码1";
             this.txtVVinQuery.DisplayOnly = false;
-            this.txtVVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinQuery.ErroCode = 0;
             this.txtVVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinQuery.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC03
             this.qsVBrch.ControlDataCol = "VBrch";
             this.qsVBrch.ControlLabel = "营业网点代码1";
             this.qsVBrch.DisplayOnly = false;
-            this.qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBrch.ErroCode = 0;
             this.qsVBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBrch.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC03
             this.qsVBrch.Size = new System.Drawing.Size(196, 27);
             this.qsVBrch.SubordinateLength = 30;
             this.qsVBrch.TabIndex = 3;
-            this.qsVBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVBrch.Visible = false;
             // 
             // tellavexDCreateDate
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03
             this.qsVDlr.ControlDataCol = "VDlr";
             this.qsVDlr.ControlLabel = "服务站代码1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC03
             this.qsVDlr.Size = new System.Drawing.Size(216, 27);
             this.qsVDlr.SubordinateLength = 30;
             this.qsVDlr.TabIndex = 2;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVDlr.Visible = false;
             // 
             // txtVBillNoBeginQ
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNoBeginQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoBeginQ.ControlLabel = "进场单号1";
             this.txtVBillNoBeginQ.DisplayOnly = false;
-            this.txtVBillNoBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVBillNoBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoBeginQ.ErroCode = 0;
             this.txtVBillNoBeginQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoBeginQ.LabelWidth = 100;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCreateDate.ControlDataCol = "DCreateDate";
             this.dtcDCreateDate.ControlLabel = "进场时间1";
             this.dtcDCreateDate.DisplayOnly = false;
-            this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCreateDate.ErroCode = 0;
             this.dtcDCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCreateDate.LabelWidth = 80;
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCreateDate.ShowUpDown = false;
             this.dtcDCreateDate.Size = new System.Drawing.Size(212, 27);
             this.dtcDCreateDate.TabIndex = 17;
-            this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateEx2;
+            this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvDetail
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.normal;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNoEndQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoEndQ.ControlLabel = "--";
             this.txtVBillNoEndQ.DisplayOnly = false;
-            this.txtVBillNoEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVBillNoEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoEndQ.ErroCode = 0;
             this.txtVBillNoEndQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoEndQ.LabelWidth = 20;
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.cobVUsedQuery.ControlLabel = "索赔标识1";
             this.cobVUsedQuery.DisplayOnly = false;
             this.cobVUsedQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUsedQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVUsedQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVUsedQuery.ErroCode = 0;
             this.cobVUsedQuery.LabelWidth = 100;
             this.cobVUsedQuery.LanguageColumn = "VUsed";
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC03
             this.cobVUsedQuery.SelectedIndex = -1;
             this.cobVUsedQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVUsedQuery.TabIndex = 10;
-            this.cobVUsedQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVUsedQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVResultQuery
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC03
             this.cobVResultQuery.ControlLabel = "处理结果1";
             this.cobVResultQuery.DisplayOnly = false;
             this.cobVResultQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVResultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVResultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVResultQuery.ErroCode = 0;
             this.cobVResultQuery.LabelWidth = 100;
             this.cobVResultQuery.LanguageColumn = "VResult";
@@ -501,7 +501,7 @@ namespace QUADEDOR.SVC03
             this.cobVResultQuery.SelectedIndex = -1;
             this.cobVResultQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVResultQuery.TabIndex = 11;
-            this.cobVResultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVResultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVWarningFlag
             // 
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC03
             this.cbVWarningFlag.ControlDataCol = "VWarningFlag";
             this.cbVWarningFlag.ControlLabel = "预警标识1";
             this.cbVWarningFlag.DisplayOnly = false;
-            this.cbVWarningFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbVWarningFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVWarningFlag.ErroCode = 0;
             this.cbVWarningFlag.LabelLeft = true;
             this.cbVWarningFlag.LabelWidth = 100;
@@ -520,7 +520,7 @@ namespace QUADEDOR.SVC03
             this.cbVWarningFlag.Name = "cbVWarningFlag";
             this.cbVWarningFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVWarningFlag.TabIndex = 20;
-            this.cbVWarningFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVWarningFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // linkLabel1
             // 
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC03
             this.txtVVinAdd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinAdd.ControlLabel = "快速新增：";
             this.txtVVinAdd.DisplayOnly = false;
-            this.txtVVinAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVinAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinAdd.ErroCode = 0;
             this.txtVVinAdd.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVinAdd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SVC03
             this.labelControl1.AccessibleRole = System.Windows.Forms.AccessibleRole.TitleBar;
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "快速新增1：";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
             this.labelControl1.ForeColor = System.Drawing.Color.DarkRed;
@@ -578,7 +578,7 @@ namespace QUADEDOR.SVC03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(145, 27);
             this.labelControl1.TabIndex = 26;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRemark
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "说明1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 80;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.SelectionStart = 0;
             this.txtVRemark.Size = new System.Drawing.Size(946, 39);
             this.txtVRemark.TabIndex = 20;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDProduce
             // 
@@ -608,7 +608,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProduce.ControlDataCol = "DProduce";
             this.dtcDProduce.ControlLabel = "生产日期1";
             this.dtcDProduce.DisplayOnly = false;
-            this.dtcDProduce.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDProduce.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDProduce.ErroCode = 0;
             this.dtcDProduce.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProduce.LabelWidth = 80;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProduce.Size = new System.Drawing.Size(212, 27);
             this.dtcDProduce.TabIndex = 8;
             this.dtcDProduce.TabStop = false;
-            this.dtcDProduce.validType = SOLRIFEN.UI.UserControls.ValidType.DateEx2;
+            this.dtcDProduce.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSalType
             // 
@@ -631,7 +631,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "销售车型名称1";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 80;
@@ -657,7 +657,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司ID1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -679,7 +679,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 3;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.FloatEx;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // txtVEngine
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngine.LabelWidth = 80;
@@ -714,7 +714,7 @@ namespace QUADEDOR.SVC03
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtstamp.LabelWidth = 20;
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC03
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(41, 27);
             this.dtcDtstamp.TabIndex = 1;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateEx2;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // numID
@@ -737,7 +737,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "id1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -759,7 +759,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.FloatEx;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSale
@@ -768,7 +768,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 80;
@@ -782,7 +782,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.Size = new System.Drawing.Size(212, 27);
             this.dtcDSale.TabIndex = 13;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateEx2;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lbKm
             // 
@@ -801,7 +801,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -824,7 +824,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.FloatEx;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNSpa
             // 
@@ -834,7 +834,7 @@ namespace QUADEDOR.SVC03
             this.qsNSpa.ControlDataCol = "NSpa|VSpaName|VSpa";
             this.qsNSpa.ControlLabel = "主故障件1";
             this.qsNSpa.DisplayOnly = false;
-            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpa.ErroCode = 0;
             this.qsNSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpa.IsShowError = true;
@@ -851,7 +851,7 @@ namespace QUADEDOR.SVC03
             this.qsNSpa.Size = new System.Drawing.Size(441, 27);
             this.qsNSpa.SubordinateLength = 255;
             this.qsNSpa.TabIndex = 19;
-            this.qsNSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVResult
             // 
@@ -863,7 +863,7 @@ namespace QUADEDOR.SVC03
             this.cobVResult.ControlLabel = "处理结果1";
             this.cobVResult.DisplayOnly = false;
             this.cobVResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVResult.ErroCode = 0;
             this.cobVResult.LabelWidth = 80;
             this.cobVResult.LanguageColumn = "VResult";
@@ -877,7 +877,7 @@ namespace QUADEDOR.SVC03
             this.cobVResult.Size = new System.Drawing.Size(212, 27);
             this.cobVResult.TabIndex = 19;
             this.cobVResult.TabStop = false;
-            this.cobVResult.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVin
             // 
@@ -886,7 +886,7 @@ namespace QUADEDOR.SVC03
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "Vin码1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 80;
@@ -915,7 +915,7 @@ namespace QUADEDOR.SVC03
             this.cobNVehicleClass.ControlLabel = "车辆用途1";
             this.cobNVehicleClass.DisplayOnly = false;
             this.cobNVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNVehicleClass.ErroCode = 0;
             this.cobNVehicleClass.LabelWidth = 70;
             this.cobNVehicleClass.LanguageColumn = "NVehicleClass";
@@ -928,7 +928,7 @@ namespace QUADEDOR.SVC03
             this.cobNVehicleClass.Size = new System.Drawing.Size(202, 27);
             this.cobNVehicleClass.TabIndex = 7;
             this.cobNVehicleClass.TabStop = false;
-            this.cobNVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lbVin
             // 
@@ -962,7 +962,7 @@ namespace QUADEDOR.SVC03
             this.cbVUsed.ControlDataCol = "VUsed";
             this.cbVUsed.ControlLabel = "索赔标识1";
             this.cbVUsed.DisplayOnly = false;
-            this.cbVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVUsed.ErroCode = 0;
             this.cbVUsed.LabelLeft = true;
             this.cbVUsed.LabelWidth = 100;
@@ -974,7 +974,7 @@ namespace QUADEDOR.SVC03
             this.cbVUsed.Size = new System.Drawing.Size(120, 27);
             this.cbVUsed.TabIndex = 25;
             this.cbVUsed.TabStop = false;
-            this.cbVUsed.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVUsed.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNo
             // 
@@ -983,7 +983,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "NO.";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.SVC03
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 80;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -1074,14 +1074,14 @@ namespace QUADEDOR.SVC03
             this.ctrlSvcArea.Size = new System.Drawing.Size(130, 27);
             this.ctrlSvcArea.TabIndex = 30;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ctrlSvcArea.Visible = false;
             // 
             // labelControl2
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "Km";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -1090,7 +1090,7 @@ namespace QUADEDOR.SVC03
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(41, 23);
             this.labelControl2.TabIndex = 31;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // errorProvider1
             // 

@@ -13,7 +13,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.ComponentModel;
-using SOLRIFEN.UI.UserControls.ControlExtension;
 using QUADEDOR.Proxy.AdmittanceBillSVCProxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
@@ -23,6 +22,9 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.PublicSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC03
 {
@@ -85,7 +87,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.AdmittanceBillSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.Style1;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
 
             //认定Form的Load事件
@@ -127,16 +129,16 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonAdd,
-                ToolButton.buttonSave,
-                ToolButton.buttonDelete,
-                ToolButton.buttonCancel,
-                ToolButton.buttonQuery,
-                ToolButton.buttonPrint,
-                ToolButton.buttonBrowse,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonExport,
-                ToolButton.buttonExit
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Cancel,
+                ToolButton.Refresh,
+                ToolButton.Print,
+                ToolButton.Browse,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Close
             };
             //自定义按钮
             SelfDefineButtons = new string[][]
@@ -158,23 +160,23 @@ namespace QUADEDOR.SVC03
             switch ((ToolButton)itemIndex)
             {
                 //取消
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     l_blnResult = DoCancel();
                     break;
                 //查询
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     l_blnResult = DoQuery();
                     break;
                 //新增
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     l_blnResult = DoAdd();
                     break;
                 //保存
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     l_blnResult = DoSave();
                     break;
                 //删除
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     l_blnResult = DoDelete();
                     break;
                 //读卡    
@@ -219,8 +221,8 @@ namespace QUADEDOR.SVC03
             // cannot cover other stations.
             if (l_blnResult && nOrgID > 0)
             {
-                qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 qsVDlr.ControlValue = new string[] { l_dcDealer.ID.ToString(), l_dcDealer.VDealerShortName, l_dcDealer.VDealer};
                 qsVBrch.ControlValue = new string[] { l_dcBranch.ID.ToString(), l_dcBranch.VBranchName, l_dcBranch.VBranch };
             }
@@ -245,8 +247,8 @@ namespace QUADEDOR.SVC03
             cobVResult.BindingSource("SVCPROCESSRESULT");
             //默认日期值   
             DateTime l_datDate = GlobalClass.GetSysDate();
-            tellavexDCreateDate.SetDefaultValue(GlobalClass.TruncDateTime(l_datDate, DateTimeType.BeginOfMonth),
-                                             GlobalClass.TruncDateTime(l_datDate, DateTimeType.EndOfMonth));
+            tellavexDCreateDate.SetDefaultValue(GlobalClass.TruncDateTime(l_datDate, DateTimeType.MonthBegin),
+                                             GlobalClass.TruncDateTime(l_datDate, DateTimeType.MonthEnd));
             //绑定车辆用途
             cobNVehicleClass.BindingSource("21032",  new string[] { loginkey.LanguageCode, nSVCHQ.ToString() }, "vvehicleclassname", "nvehicleclass");
             //按钮状态改变
@@ -298,11 +300,11 @@ namespace QUADEDOR.SVC03
             // Once a bill has been claimed, its fault part can no longer be changed.
             if (cbVUsed.Checked)
             {
-                qsNSpa.EditMode = ControlEditMode.ReadOnly;
+                qsNSpa.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsNSpa.EditMode = ControlEditMode.Update;
+                qsNSpa.EditMode = ControlEditMode.AnyEdit;
             }
             
         }
@@ -657,7 +659,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blnResult = proxy.GetAdmittanceBillList(qsVDlr.ControlValueDecimal, qsVBrch.ControlValueDecimal, txtVVinQuery.ControlValueString, txtVBillNoBeginQ.ControlValueString, txtVBillNoEndQ.ControlValueString, tellavexDCreateDate.BeginValue, tellavexDCreateDate.EndValue, cobVUsedQuery.ControlValueString, l_strWarningFlag, cobVResultQuery.ControlValueString, out ls_List, loginkey);
+                    blnResult = proxy.GetAdmittanceBillList(qsVDlr.ControlValueDecimal, qsVBrch.ControlValueDecimal, txtVVinQuery.ControlValueString, txtVBillNoBeginQ.ControlValueString, txtVBillNoEndQ.ControlValueString, tellavexDCreateDate.BeginValue, tellavexDCreateDate.EndValue, cobVUsedQuery.ControlValueString, l_strWarningFlag, cobVResultQuery.ControlValueString, ref ls_List, loginkey);
                 }
                 catch (Exception e)
                 {
@@ -692,7 +694,7 @@ namespace QUADEDOR.SVC03
             bool blnResult = true;
             label2.Text = "NO.";
             this.errorProvider1.SetError(qsNSpa, "");
-            qsNSpa.EditMode = ControlEditMode.Update; 
+            qsNSpa.EditMode = ControlEditMode.AnyEdit; 
             // The first result option is preselected because the field must be filled and the list
             // allows no free text.
             if (this.cobVResult.ComboxItemsCount > 0)
@@ -734,11 +736,11 @@ namespace QUADEDOR.SVC03
             label2.Text = "NO." + txtVBillNo.ControlValueString;
             if (cbVUsed.Checked)
             {
-                qsNSpa.EditMode = ControlEditMode.ReadOnly;
+                qsNSpa.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsNSpa.EditMode = ControlEditMode.Update;
+                qsNSpa.EditMode = ControlEditMode.AnyEdit;
             }
             blnResult = ChangrSpaBackColor();
             return blnResult;
@@ -781,7 +783,7 @@ namespace QUADEDOR.SVC03
         {
             bool blnResult = true;
 
-            txtVEngine.EditMode = ControlEditMode.ReadOnly;
+            txtVEngine.EditMode = ControlEditMode.NoEdit;
 
             AdmittanceBill l_dcMain = GetSingleDC<AdmittanceBill>();
             BindingList<AdmittanceBillDetail> l_dclstDetail = dgvDetail.GetAllRows2<AdmittanceBillDetail>();
@@ -918,7 +920,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blnResult = proxy.GetCLMFaultHistory(out ls_list, txtVVin.ControlValueString, loginkey);
+                    blnResult = proxy.GetCLMFaultHistory(ref ls_list, txtVVin.ControlValueString, loginkey);
                 }
                 catch (Exception e)
                 {
@@ -960,7 +962,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blnResult = proxy.GetAdmittanceBillDetailList(out ls_list, mainId,0,0, loginkey);
+                    blnResult = proxy.GetAdmittanceBillDetailList(ref ls_list, mainId,0,0, loginkey);
                 }
                 catch (Exception e)
                 {
@@ -1079,11 +1081,11 @@ namespace QUADEDOR.SVC03
         {
             //是否可以读卡
             ChangeToolStripButtonVisible("ReadCard", !IsDisplay);
-            ChangeToolStripButtonVisible(ToolButton.buttonSave, !IsDisplay);
-            ChangeToolStripButtonVisible(ToolButton.buttonCancel, !IsDisplay);
-            ChangeToolStripButtonVisible(ToolButton.buttonQuery, IsDisplay);
-            ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, IsDisplay);
-            ChangeToolStripButtonVisible(ToolButton.buttonBrowse, IsDisplay);
+            ChangeToolStripButtonVisible(ToolButton.Save, !IsDisplay);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, !IsDisplay);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, IsDisplay);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, IsDisplay);
+            ChangeToolStripButtonVisible(ToolButton.Browse, IsDisplay);
             // On the maintain tab, reading a card is disabled for a saved bill, because its VIN
             // cannot be reloaded.
             if (!IsDisplay && numID.ControlValueDecimal > 0)
@@ -1257,7 +1259,7 @@ namespace QUADEDOR.SVC03
                 MessageBoxHelper.MessageBoxWarning("31456");
                 // When the VIN is unknown, the engine number is unlocked so staff can look the
                 // vehicle up by engine instead. DoSave locks it again.
-                txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+                txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 return;
             }
             txtVEngine.ControlValue = l_cls_Vehicle.VEngine;

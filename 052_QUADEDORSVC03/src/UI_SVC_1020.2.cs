@@ -9,11 +9,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.SVC03;
 using QUADEDOR.SVC01;
 using QUADEDOR.Proxy.ClaimSVCProxy;
+using ClaimSVCProxy = QUADEDOR.Proxy.ClaimSVCProxy;
 
 
 
@@ -37,8 +37,8 @@ namespace QUADEDOR.SVC03
         {
             // These settings are applied after the parameterless constructor has run MyInit, so
             // they override its defaults. nClaimId itself is not used here.
-            this.usedPurpose = UsedPurpose.Used;	//融入综合管理后请传入此参数
-            this.FormSize = FormMeasure.Maximized_Parent;	//融入综合管理后请传入此参数
+            this.usedPurpose = UsedPurpose.Maintain;	//融入综合管理后请传入此参数
+            this.FormSize = FormMeasure.Max;	//融入综合管理后请传入此参数
             this.WindowState = FormWindowState.Maximized;
         }
 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             loginKey = GetLoginKey<ClaimSVCProxy.LoginKey>();//用户身份信息
-            this.SelectedStyle = STStyle.OnlyBrowseDetail;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.gpbClaimApplication.GeneralGrid = this.dgvClaimAppliation;
             this.gpbClaimFault.GeneralGrid = this.dgvClaimFault;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
 
             // The default upload window is from the start of the day one month ago up to now, by
             // the system clock.
-            dtcUploadBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.DayStart);
+            dtcUploadBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.DayBegin);
             dtcUploadEnd.ControlValue = GlobalClass.GetSysDate();
 
             // Reading NSvcHq here runs the organisation lookup during construction.
@@ -204,11 +204,11 @@ namespace QUADEDOR.SVC03
         {
             //绑定公共按钮
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Adt,
+                ToolButton.Check,
                 ToolButton.Print,
-                ToolButton.Send,
+                ToolButton.Submit,
                 ToolButton.Cancel,
-                ToolButton.Return
+                ToolButton.Close
             };
 
             //绑定自定义按钮
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC03
             // After a successful action the claim leaves the browse list. CurrentRowIndex then
             // points at the row that moved into its place, so GotoRecord shows the next claim
             // without a fresh query.
-            dgvSTDPBrowse.DeleteRowFromSourceTable(this.CurrentRowIndex);
+            dgvSTDPBrowse.DeleteDataRow(this.CurrentRowIndex);
             GotoRecord(this.CurrentRowIndex);
             return bReturn;
         }
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03
             {
                 // The second date pair is fixed to the last month of client time. Only
                 // dtcUploadBegin and dtcUploadEnd come from the user.
-                bResult = client.GetAdtClmBrowseList(ref appList, 0, qsDlr.ControlValueDecimal, qsBrch.ControlValueDecimal, dtcUploadBegin.ControlValueDateTime, dtcUploadEnd.ControlValueDateTime, txtClmNOBegin.ControlValueString, txtClmNOEnd.ControlValueString, txtVin.ControlValueString, cobStatus.ControlValueString, Convert.ToString(loginKey.OperatorId), status, DateTime.Now.AddMonths(-1), DateTime.Now, VClmBillStep, 0, 0, 0, "0", "", "", loginKey);
+                bResult = client.GetAdtClmBrowseList(out appList, 0, qsDlr.ControlValueDecimal, qsBrch.ControlValueDecimal, dtcUploadBegin.ControlValueDateTime, dtcUploadEnd.ControlValueDateTime, txtClmNOBegin.ControlValueString, txtClmNOEnd.ControlValueString, txtVin.ControlValueString, cobStatus.ControlValueString, Convert.ToString(loginKey.OperatorId), status, DateTime.Now.AddMonths(-1), DateTime.Now, VClmBillStep, 0, 0, 0, "0", "", "", loginKey);
                 if (bResult)
                 {
                     // Results are only bound when the service reports success, so a failed query

@@ -10,6 +10,8 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SVC03
@@ -74,13 +76,13 @@ namespace QUADEDOR.SVC03
                 else
                 {
                     isSucess = client.GetAdtClmBillList(
-                        ref masterList,
-                        ref faultList,
-                        ref stationList,
-                        ref materialList,
-                        ref chargeDetailList,
-                        ref docList,
-                        ref rateList,
+                        out masterList,
+                        out faultList,
+                        out stationList,
+                        out materialList,
+                        out chargeDetailList,
+                        out docList,
+                        out rateList,
                         nClaimId, loginKey);
                 }
 
@@ -591,7 +593,7 @@ namespace QUADEDOR.SVC03
         {
             // A pop-up window is view-only: navigation, audit actions and New, Save and Delete are
             // hidden, and only the lookup buttons stay.
-            if (usedPurpose == UsedPurpose.PopUp)
+            if (usedPurpose == UsedPurpose.Maintain)
             {
                 ChangeToolStripButtonVisible("FirstRecord", false);
                 ChangeToolStripButtonVisible("PrevRecord", false);
@@ -604,7 +606,7 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonVisible("QueryRelatingBill", true);
                 ChangeToolStripButtonVisible("HistoryRecord", true);
                 ChangeToolStripButtonVisible("StatusLog", true);
-                ChangeToolStripButtonVisible(ToolButton.New, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
@@ -625,7 +627,7 @@ namespace QUADEDOR.SVC03
                     ChangeToolStripButtonVisible("QueryRelatingBill", false);
                     ChangeToolStripButtonVisible("HistoryRecord", false);
                     ChangeToolStripButtonVisible("StatusLog", false);
-                    ChangeToolStripButtonVisible(ToolButton.New, true);
+                    ChangeToolStripButtonVisible(ToolButton.Add, true);
                     ChangeToolStripButtonVisible(ToolButton.Save, true);
                     ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 }
@@ -642,7 +644,7 @@ namespace QUADEDOR.SVC03
                     ChangeToolStripButtonVisible("QueryRelatingBill", true);
                     ChangeToolStripButtonVisible("HistoryRecord", true);
                     ChangeToolStripButtonVisible("StatusLog", true);
-                    ChangeToolStripButtonVisible(ToolButton.New, false);
+                    ChangeToolStripButtonVisible(ToolButton.Add, false);
                     ChangeToolStripButtonVisible(ToolButton.Save, false);
                     ChangeToolStripButtonVisible(ToolButton.Delete, false);
 

@@ -1,10 +1,6 @@
- using DMS.Business.Common;
- using DMS.Model;
  using System;
  using System.Windows.Forms;
- using QUADEDOR.SVCCommon.UIBase;
  using SOLRIFEN.UI.Common.TDS;
- using SOLRIFEN.UI.ExcelHandle;
  using SOLRIFEN.UI.UserControls;
 
  namespace QUADEDOR.SVC03
@@ -252,7 +248,7 @@
              this.qsDlr.ControlDataCol = "|";
              this.qsDlr.ControlLabel = "服务站1";
              this.qsDlr.DisplayOnly = false;
-             this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.qsDlr.ErroCode = 0;
              this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsDlr.IsShowError = true;
@@ -276,7 +272,7 @@
              this.qsBrch.ControlDataCol = "|";
              this.qsBrch.ControlLabel = "网点1";
              this.qsBrch.DisplayOnly = false;
-             this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.qsBrch.ErroCode = 0;
              this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsBrch.IsShowError = true;
@@ -300,7 +296,7 @@
              this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtClmNOBegin.ControlLabel = "申请单号1";
              this.txtClmNOBegin.DisplayOnly = false;
-             this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtClmNOBegin.ErroCode = 0;
              this.txtClmNOBegin.ForceLengthLimit = false;
              this.txtClmNOBegin.LabelWidth = 100;
@@ -324,7 +320,7 @@
              this.txtClmNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtClmNOEnd.ControlLabel = "-";
              this.txtClmNOEnd.DisplayOnly = false;
-             this.txtClmNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtClmNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtClmNOEnd.ErroCode = 0;
              this.txtClmNOEnd.ForceLengthLimit = false;
              this.txtClmNOEnd.LabelWidth = 20;
@@ -351,7 +347,7 @@
              this.cobStatus.ControlLabel = "单据状态1";
              this.cobStatus.DisplayOnly = false;
              this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-             this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.cobStatus.ErroCode = 0;
              this.cobStatus.LabelWidth = 100;
              this.cobStatus.LanguageColumn = "VStatus";
@@ -372,7 +368,7 @@
              this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtVin.ControlLabel = "VIN码1";
              this.txtVin.DisplayOnly = false;
-             this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtVin.ErroCode = 0;
              this.txtVin.ForceLengthLimit = false;
              this.txtVin.LabelWidth = 100;
@@ -396,7 +392,7 @@
              this.dtcUploadBegin.ControlLabel = "提交日期1";
              this.dtcUploadBegin.CustomFormat = "";
              this.dtcUploadBegin.DisplayOnly = false;
-             this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.dtcUploadBegin.ErroCode = 0;
              this.dtcUploadBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcUploadBegin.LabelWidth = 100;
@@ -409,7 +405,7 @@
              this.dtcUploadBegin.ShowUpDown = false;
              this.dtcUploadBegin.Size = new System.Drawing.Size(232, 27);
              this.dtcUploadBegin.TabIndex = 7;
-             this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // dtcUploadEnd
              // 
@@ -418,7 +414,7 @@
              this.dtcUploadEnd.ControlLabel = "-";
              this.dtcUploadEnd.CustomFormat = "";
              this.dtcUploadEnd.DisplayOnly = false;
-             this.dtcUploadEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.dtcUploadEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.dtcUploadEnd.ErroCode = 0;
              this.dtcUploadEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcUploadEnd.LabelWidth = 20;
@@ -431,7 +427,7 @@
              this.dtcUploadEnd.ShowUpDown = false;
              this.dtcUploadEnd.Size = new System.Drawing.Size(152, 27);
              this.dtcUploadEnd.TabIndex = 8;
-             this.dtcUploadEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcUploadEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // spcTopDown
              // 
@@ -519,7 +515,7 @@
              this.qsAdt.ControlDataCol = "nAdt|vAdtName|vAdtName";
              this.qsAdt.ControlLabel = "审核说明1";
              this.qsAdt.DisplayOnly = false;
-             this.qsAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.qsAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.qsAdt.ErroCode = 0;
              this.qsAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsAdt.IsShowError = true;
@@ -543,7 +539,7 @@
              this.dtcAdt.ControlLabel = "审核日期1";
              this.dtcAdt.CustomFormat = "";
              this.dtcAdt.DisplayOnly = false;
-             this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.dtcAdt.ErroCode = 0;
              this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcAdt.LabelWidth = 80;
@@ -558,7 +554,7 @@
              this.dtcAdt.Size = new System.Drawing.Size(196, 27);
              this.dtcAdt.TabIndex = 50;
              this.dtcAdt.TabStop = false;
-             this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // txtAdtPsnName
              // 
@@ -567,7 +563,7 @@
              this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtAdtPsnName.ControlLabel = "审核人1";
              this.txtAdtPsnName.DisplayOnly = false;
-             this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtAdtPsnName.ErroCode = 0;
              this.txtAdtPsnName.ForceLengthLimit = false;
              this.txtAdtPsnName.LabelWidth = 80;
@@ -593,7 +589,7 @@
              this.txtAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtAdtRemark.ControlLabel = "审核备注1";
              this.txtAdtRemark.DisplayOnly = false;
-             this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtAdtRemark.ErroCode = 0;
              this.txtAdtRemark.ForceLengthLimit = false;
              this.txtAdtRemark.LabelWidth = 80;
@@ -618,7 +614,7 @@
              this.txtNegativeHour.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtNegativeHour.ControlLabel = "减扣工时1";
              this.txtNegativeHour.DisplayOnly = false;
-             this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtNegativeHour.ErroCode = 0;
              this.txtNegativeHour.ForceLengthLimit = false;
              this.txtNegativeHour.LabelWidth = 80;
@@ -644,7 +640,7 @@
              this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtVehicle.ControlLabel = "底盘号ID1";
              this.txtVehicle.DisplayOnly = false;
-             this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtVehicle.ErroCode = 0;
              this.txtVehicle.ForceLengthLimit = false;
              this.txtVehicle.LabelWidth = 20;
@@ -670,7 +666,7 @@
              this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.textBoxControl1.ControlLabel = "VIN码1";
              this.textBoxControl1.DisplayOnly = false;
-             this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.textBoxControl1.ErroCode = 0;
              this.textBoxControl1.ForceLengthLimit = false;
              this.textBoxControl1.LabelWidth = 80;
@@ -696,7 +692,7 @@
              this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtStatusCode.ControlLabel = "单据状态代码1";
              this.txtStatusCode.DisplayOnly = false;
-             this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtStatusCode.ErroCode = 0;
              this.txtStatusCode.ForceLengthLimit = false;
              this.txtStatusCode.LabelWidth = 20;
@@ -722,7 +718,7 @@
              this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtId.ControlLabel = "ID1";
              this.txtId.DisplayOnly = false;
-             this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtId.ErroCode = 0;
              this.txtId.ForceLengthLimit = false;
              this.txtId.LabelWidth = 20;
@@ -748,7 +744,7 @@
              this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtBrch.ControlLabel = "营业网点";
              this.txtBrch.DisplayOnly = false;
-             this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtBrch.ErroCode = 0;
              this.txtBrch.ForceLengthLimit = false;
              this.txtBrch.LabelWidth = 20;
@@ -774,7 +770,7 @@
              this.txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtDLR.ControlLabel = "服务站";
              this.txtDLR.DisplayOnly = false;
-             this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtDLR.ErroCode = 0;
              this.txtDLR.ForceLengthLimit = false;
              this.txtDLR.LabelWidth = 20;
@@ -800,7 +796,7 @@
              this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtSvcHq.ControlLabel = "服务总部";
              this.txtSvcHq.DisplayOnly = false;
-             this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtSvcHq.ErroCode = 0;
              this.txtSvcHq.ForceLengthLimit = false;
              this.txtSvcHq.LabelWidth = 20;
@@ -838,7 +834,7 @@
              this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
              this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
              this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-             this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddMultiDataAndNoInstKey;
+             this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
              this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
              this.dgvClaimAppliation.IfHideZero = false;
              this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -854,7 +850,7 @@
              this.dgvClaimAppliation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
              this.dgvClaimAppliation.ShieldValueChange = false;
              this.dgvClaimAppliation.Size = new System.Drawing.Size(43, 26);
-             this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Form;
+             this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
              this.dgvClaimAppliation.TabIndex = 34;
              this.dgvClaimAppliation.TabStop = false;
              this.dgvClaimAppliation.Visible = false;
@@ -866,7 +862,7 @@
              this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtEngineNO.ControlLabel = "发动机号1";
              this.txtEngineNO.DisplayOnly = false;
-             this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtEngineNO.ErroCode = 0;
              this.txtEngineNO.ForceLengthLimit = false;
              this.txtEngineNO.LabelWidth = 80;
@@ -892,7 +888,7 @@
              this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtGearBoxNO.ControlLabel = "变速箱号1";
              this.txtGearBoxNO.DisplayOnly = false;
-             this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtGearBoxNO.ErroCode = 0;
              this.txtGearBoxNO.ForceLengthLimit = false;
              this.txtGearBoxNO.LabelWidth = 80;
@@ -918,7 +914,7 @@
              this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtLicense.ControlLabel = "牌照号1";
              this.txtLicense.DisplayOnly = false;
-             this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtLicense.ErroCode = 0;
              this.txtLicense.ForceLengthLimit = false;
              this.txtLicense.LabelWidth = 80;
@@ -944,7 +940,7 @@
              this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtSalType.ControlLabel = "销售型号1";
              this.txtSalType.DisplayOnly = false;
-             this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtSalType.ErroCode = 0;
              this.txtSalType.ForceLengthLimit = false;
              this.txtSalType.LabelWidth = 80;
@@ -970,7 +966,7 @@
              this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtBrand.ControlLabel = "品牌1";
              this.txtBrand.DisplayOnly = false;
-             this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtBrand.ErroCode = 0;
              this.txtBrand.ForceLengthLimit = false;
              this.txtBrand.LabelWidth = 80;
@@ -996,7 +992,7 @@
              this.numMile.ControlLabel = "行驶里程1";
              this.numMile.DecimalPlaces = 0;
              this.numMile.DisplayOnly = false;
-             this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.numMile.ErroCode = 0;
              this.numMile.LabelWidth = 80;
              this.numMile.LanguageColumn = "nMile";
@@ -1019,7 +1015,7 @@
              this.numMile.TabStop = false;
              this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
              this.numMile.ThousandSeparator = true;
-             this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+             this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
              // 
              // txtVehicleClass
              // 
@@ -1028,7 +1024,7 @@
              this.txtVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtVehicleClass.ControlLabel = "车辆用途1";
              this.txtVehicleClass.DisplayOnly = false;
-             this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtVehicleClass.ErroCode = 0;
              this.txtVehicleClass.ForceLengthLimit = false;
              this.txtVehicleClass.LabelWidth = 80;
@@ -1054,7 +1050,7 @@
              this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtCstmName.ControlLabel = "客户名称1";
              this.txtCstmName.DisplayOnly = false;
-             this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtCstmName.ErroCode = 0;
              this.txtCstmName.ForceLengthLimit = false;
              this.txtCstmName.LabelWidth = 80;
@@ -1080,7 +1076,7 @@
              this.dtcProd.ControlLabel = "生产日期1";
              this.dtcProd.CustomFormat = "";
              this.dtcProd.DisplayOnly = false;
-             this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.dtcProd.ErroCode = 0;
              this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcProd.LabelWidth = 80;
@@ -1095,7 +1091,7 @@
              this.dtcProd.Size = new System.Drawing.Size(196, 27);
              this.dtcProd.TabIndex = 9;
              this.dtcProd.TabStop = false;
-             this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // dtcSale
              // 
@@ -1104,7 +1100,7 @@
              this.dtcSale.ControlLabel = "销售日期1";
              this.dtcSale.CustomFormat = "";
              this.dtcSale.DisplayOnly = false;
-             this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.dtcSale.ErroCode = 0;
              this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcSale.LabelWidth = 80;
@@ -1119,7 +1115,7 @@
              this.dtcSale.Size = new System.Drawing.Size(196, 27);
              this.dtcSale.TabIndex = 15;
              this.dtcSale.TabStop = false;
-             this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // txtCstmAddr
              // 
@@ -1128,7 +1124,7 @@
              this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtCstmAddr.ControlLabel = "客户地址1";
              this.txtCstmAddr.DisplayOnly = false;
-             this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtCstmAddr.ErroCode = 0;
              this.txtCstmAddr.ForceLengthLimit = false;
              this.txtCstmAddr.LabelWidth = 80;
@@ -1164,7 +1160,7 @@
              this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtLinkman.ControlLabel = "联系人1";
              this.txtLinkman.DisplayOnly = false;
-             this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtLinkman.ErroCode = 0;
              this.txtLinkman.ForceLengthLimit = false;
              this.txtLinkman.LabelWidth = 80;
@@ -1190,7 +1186,7 @@
              this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtTel.ControlLabel = "固定电话1";
              this.txtTel.DisplayOnly = false;
-             this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtTel.ErroCode = 0;
              this.txtTel.ForceLengthLimit = false;
              this.txtTel.LabelWidth = 80;
@@ -1216,7 +1212,7 @@
              this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtMobile.ControlLabel = "移动电话1";
              this.txtMobile.DisplayOnly = false;
-             this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtMobile.ErroCode = 0;
              this.txtMobile.ForceLengthLimit = false;
              this.txtMobile.LabelWidth = 80;
@@ -1242,7 +1238,7 @@
              this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtPostCode.ControlLabel = "邮编1";
              this.txtPostCode.DisplayOnly = false;
-             this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtPostCode.ErroCode = 0;
              this.txtPostCode.ForceLengthLimit = false;
              this.txtPostCode.LabelWidth = 80;
@@ -1268,7 +1264,7 @@
              this.dtcOprt.ControlLabel = "操作日期1";
              this.dtcOprt.CustomFormat = "";
              this.dtcOprt.DisplayOnly = false;
-             this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.dtcOprt.ErroCode = 0;
              this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcOprt.LabelWidth = 80;
@@ -1283,7 +1279,7 @@
              this.dtcOprt.Size = new System.Drawing.Size(196, 27);
              this.dtcOprt.TabIndex = 7;
              this.dtcOprt.TabStop = false;
-             this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // txtOprtor
              // 
@@ -1292,7 +1288,7 @@
              this.txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtOprtor.ControlLabel = "操作员1";
              this.txtOprtor.DisplayOnly = false;
-             this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtOprtor.ErroCode = 0;
              this.txtOprtor.ForceLengthLimit = false;
              this.txtOprtor.LabelWidth = 80;
@@ -1318,7 +1314,7 @@
              this.txtDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtDLRRemark.ControlLabel = "服务站备注1";
              this.txtDLRRemark.DisplayOnly = false;
-             this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtDLRRemark.ErroCode = 0;
              this.txtDLRRemark.ForceLengthLimit = false;
              this.txtDLRRemark.LabelWidth = 80;
@@ -1344,7 +1340,7 @@
              this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtDespatchStatus.ControlLabel = "发货状态1";
              this.txtDespatchStatus.DisplayOnly = false;
-             this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtDespatchStatus.ErroCode = 0;
              this.txtDespatchStatus.ForceLengthLimit = false;
              this.txtDespatchStatus.LabelWidth = 80;
@@ -1370,7 +1366,7 @@
              this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
              this.txtSvcRequistionNo.DisplayOnly = false;
-             this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtSvcRequistionNo.ErroCode = 0;
              this.txtSvcRequistionNo.ForceLengthLimit = false;
              this.txtSvcRequistionNo.LabelWidth = 80;
@@ -1396,7 +1392,7 @@
              this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtStatus.ControlLabel = "单据状态1";
              this.txtStatus.DisplayOnly = false;
-             this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtStatus.ErroCode = 0;
              this.txtStatus.ForceLengthLimit = false;
              this.txtStatus.LabelWidth = 80;
@@ -1422,7 +1418,7 @@
              this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtClmNO.ControlLabel = "索赔单号1";
              this.txtClmNO.DisplayOnly = false;
-             this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtClmNO.ErroCode = 0;
              this.txtClmNO.ForceLengthLimit = false;
              this.txtClmNO.LabelWidth = 80;
@@ -1448,7 +1444,7 @@
              this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
              this.qsClmType.ControlLabel = "索赔类型1";
              this.qsClmType.DisplayOnly = false;
-             this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Complex;
+             this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
              this.qsClmType.ErroCode = 0;
              this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsClmType.IsShowError = true;
@@ -1474,7 +1470,7 @@
              this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtSendMobile.ControlLabel = "送修人移动电话1";
              this.txtSendMobile.DisplayOnly = false;
-             this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtSendMobile.ErroCode = 0;
              this.txtSendMobile.ForceLengthLimit = false;
              this.txtSendMobile.LabelWidth = 100;
@@ -1500,7 +1496,7 @@
              this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtSendTel.ControlLabel = "送修人电话1";
              this.txtSendTel.DisplayOnly = false;
-             this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtSendTel.ErroCode = 0;
              this.txtSendTel.ForceLengthLimit = false;
              this.txtSendTel.LabelWidth = 80;
@@ -1526,7 +1522,7 @@
              this.dtcRepair.ControlLabel = "送修时间1";
              this.dtcRepair.CustomFormat = "";
              this.dtcRepair.DisplayOnly = false;
-             this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.dtcRepair.ErroCode = 0;
              this.dtcRepair.Format = System.Windows.Forms.DateTimePickerFormat.Long;
              this.dtcRepair.LabelWidth = 80;
@@ -1541,7 +1537,7 @@
              this.dtcRepair.Size = new System.Drawing.Size(200, 27);
              this.dtcRepair.TabIndex = 31;
              this.dtcRepair.TabStop = false;
-             this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+             this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // gbCustInfo
              // 
@@ -1574,7 +1570,7 @@
              this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
              this.txtSender.ControlLabel = "送修人1";
              this.txtSender.DisplayOnly = false;
-             this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtSender.ErroCode = 0;
              this.txtSender.ForceLengthLimit = false;
              this.txtSender.LabelWidth = 60;
@@ -1664,7 +1660,7 @@
              this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
              this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
              this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-             this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddMultiDataAndNoInstKey;
+             this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
              this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
              this.dgvClaimCharge.IfHideZero = false;
              this.dgvClaimCharge.IsShowRowNumber = true;
@@ -1680,7 +1676,7 @@
              this.dgvClaimCharge.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
              this.dgvClaimCharge.ShieldValueChange = false;
              this.dgvClaimCharge.Size = new System.Drawing.Size(544, 60);
-             this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Form;
+             this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
              this.dgvClaimCharge.TabIndex = 0;
              // 
              // gbClaimRelateDoc
@@ -1714,7 +1710,7 @@
              this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
              this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
              this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-             this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddMultiDataAndNoInstKey;
+             this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
              this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
              this.dgvClaimRelateDoc.IfHideZero = false;
              this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -1730,7 +1726,7 @@
              this.dgvClaimRelateDoc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
              this.dgvClaimRelateDoc.ShieldValueChange = false;
              this.dgvClaimRelateDoc.Size = new System.Drawing.Size(408, 60);
-             this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Form;
+             this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
              this.dgvClaimRelateDoc.TabIndex = 0;
              // 
              // gbClaimFault
@@ -1833,7 +1829,7 @@
              this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
              this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
              this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-             this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddMultiDataAndNoInstKey;
+             this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
              this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
              this.dgvClaimMaintainMaterial.IfHideZero = false;
              this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -1849,7 +1845,7 @@
              this.dgvClaimMaintainMaterial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
              this.dgvClaimMaintainMaterial.ShieldValueChange = false;
              this.dgvClaimMaintainMaterial.Size = new System.Drawing.Size(524, 128);
-             this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Form;
+             this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
              this.dgvClaimMaintainMaterial.TabIndex = 0;
              // 
              // dgvClaimMaintainStation
@@ -1872,7 +1868,7 @@
              this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
              this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
              this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-             this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddMultiDataAndNoInstKey;
+             this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
              this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
              this.dgvClaimMaintainStation.IfHideZero = false;
              this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -1888,7 +1884,7 @@
              this.dgvClaimMaintainStation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
              this.dgvClaimMaintainStation.ShieldValueChange = false;
              this.dgvClaimMaintainStation.Size = new System.Drawing.Size(524, 134);
-             this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Form;
+             this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
              this.dgvClaimMaintainStation.TabIndex = 0;
              // 
              // gpbClaimFault
@@ -1925,7 +1921,7 @@
              this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtSeq.ControlLabel = "序号1";
              this.txtSeq.DisplayOnly = false;
-             this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+             this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
              this.txtSeq.ErroCode = 0;
              this.txtSeq.ForceLengthLimit = false;
              this.txtSeq.LabelWidth = 20;
@@ -1963,7 +1959,7 @@
              this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle17;
              this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
              this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-             this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddMultiDataAndNoInstKey;
+             this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
              this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
              this.dgvClaimFault.IfHideZero = false;
              this.dgvClaimFault.IsShowRowNumber = true;
@@ -1979,7 +1975,7 @@
              this.dgvClaimFault.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
              this.dgvClaimFault.ShieldValueChange = false;
              this.dgvClaimFault.Size = new System.Drawing.Size(43, 26);
-             this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Form;
+             this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
              this.dgvClaimFault.TabIndex = 61;
              this.dgvClaimFault.TabStop = false;
              this.dgvClaimFault.Visible = false;
@@ -1990,7 +1986,7 @@
              this.rtbcDealResult.ControlDataCol = "vDealResult";
              this.rtbcDealResult.ControlLabel = "维修方案1";
              this.rtbcDealResult.DisplayOnly = false;
-             this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.rtbcDealResult.ErroCode = 0;
              this.rtbcDealResult.ForceLengthLimit = false;
              this.rtbcDealResult.LabelWidth = 80;
@@ -2012,7 +2008,7 @@
              this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
              this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
              this.rtbcRsnAnalyse.DisplayOnly = false;
-             this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.rtbcRsnAnalyse.ErroCode = 0;
              this.rtbcRsnAnalyse.ForceLengthLimit = false;
              this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -2034,7 +2030,7 @@
              this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
              this.rtbcDetectSituation.ControlLabel = "检查情况1";
              this.rtbcDetectSituation.DisplayOnly = false;
-             this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.rtbcDetectSituation.ErroCode = 0;
              this.rtbcDetectSituation.ForceLengthLimit = false;
              this.rtbcDetectSituation.LabelWidth = 80;
@@ -2056,7 +2052,7 @@
              this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
              this.rtbcFaultDesc.ControlLabel = "用户反映1";
              this.rtbcFaultDesc.DisplayOnly = false;
-             this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.rtbcFaultDesc.ErroCode = 0;
              this.rtbcFaultDesc.ForceLengthLimit = false;
              this.rtbcFaultDesc.LabelWidth = 80;
@@ -2079,7 +2075,7 @@
              this.numAddItionalCost.ControlLabel = "附加费1";
              this.numAddItionalCost.DecimalPlaces = 2;
              this.numAddItionalCost.DisplayOnly = false;
-             this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.numAddItionalCost.ErroCode = 0;
              this.numAddItionalCost.LabelWidth = 50;
              this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -2103,7 +2099,7 @@
              this.numAddItionalCost.TabStop = false;
              this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
              this.numAddItionalCost.ThousandSeparator = false;
-             this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+             this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
              // 
              // numMaterialCost
              // 
@@ -2112,7 +2108,7 @@
              this.numMaterialCost.ControlLabel = "材料费1";
              this.numMaterialCost.DecimalPlaces = 2;
              this.numMaterialCost.DisplayOnly = false;
-             this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.numMaterialCost.ErroCode = 0;
              this.numMaterialCost.LabelWidth = 50;
              this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -2136,7 +2132,7 @@
              this.numMaterialCost.TabStop = false;
              this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
              this.numMaterialCost.ThousandSeparator = false;
-             this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+             this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
              // 
              // numMaintainCost
              // 
@@ -2145,7 +2141,7 @@
              this.numMaintainCost.ControlLabel = "工时费1";
              this.numMaintainCost.DecimalPlaces = 2;
              this.numMaintainCost.DisplayOnly = false;
-             this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.numMaintainCost.ErroCode = 0;
              this.numMaintainCost.LabelWidth = 50;
              this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -2169,7 +2165,7 @@
              this.numMaintainCost.TabStop = false;
              this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
              this.numMaintainCost.ThousandSeparator = false;
-             this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+             this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
              // 
              // qsDutyVdr
              // 
@@ -2178,7 +2174,7 @@
              this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
              this.qsDutyVdr.ControlLabel = "供应商代码1";
              this.qsDutyVdr.DisplayOnly = false;
-             this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.qsDutyVdr.ErroCode = 0;
              this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsDutyVdr.IsShowError = true;
@@ -2204,7 +2200,7 @@
              this.cbRA.ControlDataCol = "vRa";
              this.cbRA.ControlLabel = "R/A1";
              this.cbRA.DisplayOnly = false;
-             this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.cbRA.ErroCode = 0;
              this.cbRA.LabelLeft = true;
              this.cbRA.LabelWidth = 30;
@@ -2226,7 +2222,7 @@
              this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
              this.qsFaultMode.ControlLabel = "故障模式1";
              this.qsFaultMode.DisplayOnly = false;
-             this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.qsFaultMode.ErroCode = 0;
              this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsFaultMode.IsShowError = true;
@@ -2252,7 +2248,7 @@
              this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
              this.qsFault.ControlLabel = "故障代码1";
              this.qsFault.DisplayOnly = false;
-             this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+             this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.qsFault.ErroCode = 0;
              this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsFault.IsShowError = true;

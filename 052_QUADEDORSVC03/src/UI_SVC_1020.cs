@@ -1,17 +1,10 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.ControlBls;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Common.UiBls;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.CommonForms;
-using SOLRIFEN.UI.CommonUiTools;
-using QUADEDOR.Common.Common;
-using SOLRIFEN.UI.ControlBls;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using QUADEDOR.Common;
-using QUADEDOR.Common.UiBls;
 
 namespace QUADEDOR.SVC03
 {

@@ -4,14 +4,12 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Forms.BI;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using System.ServiceModel;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.ActiveReport;
 using QUADEDOR.SVCCommon;
 using System.ComponentModel;
 
@@ -123,7 +121,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOBegin.ControlLabel = "申请单号1";
             this.txtClmNOBegin.DisplayOnly = false;
-            this.txtClmNOBegin.EditMode = ControlEditMode.EDIT_MODE;
+            this.txtClmNOBegin.EditMode = ControlEditMode.AnyEdit;
             this.txtClmNOBegin.ErroCode = 0;
             this.txtClmNOBegin.ForceLengthLimit = false;
             this.txtClmNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -148,7 +146,7 @@ namespace QUADEDOR.SVC03
             this.dtcUploadBegin.ControlLabel = "提交日期1";
             this.dtcUploadBegin.CustomFormat = "";
             this.dtcUploadBegin.DisplayOnly = false;
-            this.dtcUploadBegin.EditMode = ControlEditMode.EDIT_MODE;
+            this.dtcUploadBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtcUploadBegin.ErroCode = 0;
             this.dtcUploadBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcUploadBegin.LabelWidth = 60;
@@ -161,7 +159,7 @@ namespace QUADEDOR.SVC03
             this.dtcUploadBegin.ShowUpDown = false;
             this.dtcUploadBegin.Size = new System.Drawing.Size(179, 27);
             this.dtcUploadBegin.TabIndex = 15;
-            this.dtcUploadBegin.validType = ValidType.Date;
+            this.dtcUploadBegin.validType = ValidType.DateTimeValidate;
             // 
             // dtcUploadEnd
             // 
@@ -170,7 +168,7 @@ namespace QUADEDOR.SVC03
             this.dtcUploadEnd.ControlLabel = "-";
             this.dtcUploadEnd.CustomFormat = "";
             this.dtcUploadEnd.DisplayOnly = false;
-            this.dtcUploadEnd.EditMode = ControlEditMode.EDIT_MODE;
+            this.dtcUploadEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtcUploadEnd.ErroCode = 0;
             this.dtcUploadEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcUploadEnd.LabelWidth = 20;
@@ -183,7 +181,7 @@ namespace QUADEDOR.SVC03
             this.dtcUploadEnd.ShowUpDown = false;
             this.dtcUploadEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcUploadEnd.TabIndex = 16;
-            this.dtcUploadEnd.validType = ValidType.Date;
+            this.dtcUploadEnd.validType = ValidType.DateTimeValidate;
             // 
             // txtVin
             // 
@@ -192,7 +190,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = ControlEditMode.EDIT_MODE;
+            this.txtVin.EditMode = ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -220,7 +218,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "单据状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = ControlEditMode.EDIT_MODE;
+            this.cobStatus.EditMode = ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 60;
             this.cobStatus.LanguageColumn = "VStatus";
@@ -241,7 +239,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOEnd.ControlLabel = "-";
             this.txtClmNOEnd.DisplayOnly = false;
-            this.txtClmNOEnd.EditMode = ControlEditMode.EDIT_MODE;
+            this.txtClmNOEnd.EditMode = ControlEditMode.AnyEdit;
             this.txtClmNOEnd.ErroCode = 0;
             this.txtClmNOEnd.ForceLengthLimit = false;
             this.txtClmNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -266,7 +264,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = ControlEditMode.EDIT_MODE;
+            this.qsBrch.EditMode = ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -290,7 +288,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = ControlEditMode.EDIT_MODE;
+            this.qsDlr.EditMode = ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -314,7 +312,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepairBegin.ControlLabel = "维修日期1";
             this.dtcRepairBegin.CustomFormat = "";
             this.dtcRepairBegin.DisplayOnly = false;
-            this.dtcRepairBegin.EditMode = ControlEditMode.EDIT_MODE;
+            this.dtcRepairBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtcRepairBegin.ErroCode = 0;
             this.dtcRepairBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcRepairBegin.LabelWidth = 60;
@@ -327,7 +325,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepairBegin.ShowUpDown = false;
             this.dtcRepairBegin.Size = new System.Drawing.Size(179, 27);
             this.dtcRepairBegin.TabIndex = 17;
-            this.dtcRepairBegin.validType = ValidType.Date;
+            this.dtcRepairBegin.validType = ValidType.DateTimeValidate;
             // 
             // dtcRepairEnd
             // 
@@ -336,7 +334,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepairEnd.ControlLabel = "-";
             this.dtcRepairEnd.CustomFormat = "";
             this.dtcRepairEnd.DisplayOnly = false;
-            this.dtcRepairEnd.EditMode = ControlEditMode.EDIT_MODE;
+            this.dtcRepairEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtcRepairEnd.ErroCode = 0;
             this.dtcRepairEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcRepairEnd.LabelWidth = 20;
@@ -349,7 +347,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepairEnd.ShowUpDown = false;
             this.dtcRepairEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcRepairEnd.TabIndex = 18;
-            this.dtcRepairEnd.validType = ValidType.Date;
+            this.dtcRepairEnd.validType = ValidType.DateTimeValidate;
             // 
             // UI_SVC_1020_1
             // 
@@ -405,7 +403,7 @@ namespace QUADEDOR.SVC03
                     {
                         this.vPersonFlag = "3";
                         qsBrch.ControlValue = new string[3] { dealerForBranch.ID.ToString(), dealerForBranch.VBranchName, dealerForBranch.VBranch };
-                        qsBrch.EditMode = ControlEditMode.INVISIBLE_MODE;
+                        qsBrch.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
@@ -415,10 +413,10 @@ namespace QUADEDOR.SVC03
                         qsBrch.BindingSource("20923", new string[2] { qsDlr.ControlValueDecimal.ToString(), loginKey.LanguageCode }, "ID", "vbranchName", "vbranch");
                     }
                     // The dealer is fixed to the operator's own org, so the picker is hidden.
-                    qsDlr.EditMode = ControlEditMode.INVISIBLE_MODE; 
+                    qsDlr.EditMode = ControlEditMode.NoEdit; 
                     DealerDC dealers = new DealerDC();
                     DealerForBranchDC dealerForBranchs = new DealerForBranchDC();
-                    GlobalClassTDS.GetSvcBranchAndDealer(ref dealers, ref dealerForBranchs);
+                    GlobalClassTDS.GetSvcBranchAndDealer(out dealers, out dealerForBranchs);
                     // The Shown handler selects status "10", which is offered only under this
                     // filter.
                     cobStatus.FilterString = "vitemcode in ('10','13','15')";
@@ -431,8 +429,8 @@ namespace QUADEDOR.SVC03
                 if (personsRelating.NOrgID > 0)
                 {
                     vPersonFlag = "2";
-                    qsDlr.EditMode = ControlEditMode.INVISIBLE_MODE;
-                    qsBrch.EditMode = ControlEditMode.INVISIBLE_MODE;
+                    qsDlr.EditMode = ControlEditMode.NoEdit;
+                    qsBrch.EditMode = ControlEditMode.NoEdit;
                     return;
                 }
                 // With no A30, B10 or B20 org, the operator cannot set any search condition.
@@ -482,7 +480,7 @@ namespace QUADEDOR.SVC03
             dtcUploadEnd.ControlValue = dtTime;
             // Repair range starts one month back, truncated to the day; 2024-03-15 14:30 gives
             // 2024-02-15 00:00.
-            dtcRepairBegin.ControlValue = GlobalClass.TruncDateTime(dtTime.AddMonths(-1), DateTimeType.Days);
+            dtcRepairBegin.ControlValue = GlobalClass.TruncDateTime(dtTime.AddMonths(-1), DateTimeType.DayBegin);
             dtcRepairEnd.ControlValue = dtTime;
             // This runs after MyInit, so nOrgID and the preset qsDlr value are already in place
             // and this binding is limited to the operator's org.
@@ -498,7 +496,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.btnAdd, ToolButton.btnEdit, ToolButton.btnDelete, ToolButton.btnExit,ToolButton.btnPrint };
+            this.CommonButtons = new ToolButton[] {  ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Close,ToolButton.Print };
         }
 
         /// <summary>
@@ -526,7 +524,7 @@ namespace QUADEDOR.SVC03
                  // The literal arguments are fixed for this screen; values is filled by the
                  // service and shown only when the call returns true.
                  success = client.GetAdtClmBrowseList(
-                     ref values,
+                     out values,
                     0,
                     qsDlr.ControlValueDecimal,
                     qsBrch.ControlValueDecimal,

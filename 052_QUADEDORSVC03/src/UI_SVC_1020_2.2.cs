@@ -7,11 +7,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVC01.RefPage;
-using QUADEDOR.SVC01.ReportForm;
-using QUADEDOR.SVC01.ReportForm.SVC1020;
 using SOLRIFEN.UI.WinFormsUI;
-using DMS.Framework.ServiceAccess;
 using System.Windows;
 using MessageBox = System.Windows.Forms.MessageBox;
 
@@ -260,7 +256,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmAmt.ControlLabel = "索赔金额1";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.ForceLengthLimit = false;
             this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -280,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmAmt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmAmt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAdt
             // 
@@ -289,7 +285,7 @@ namespace QUADEDOR.SVC03
             this.qsAdt.ControlDataCol = "nAdt|vAdtName|vAdtName";
             this.qsAdt.ControlLabel = "审核说明1";
             this.qsAdt.DisplayOnly = false;
-            this.qsAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAdt.ErroCode = 0;
             this.qsAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAdt.IsShowError = true;
@@ -304,7 +300,7 @@ namespace QUADEDOR.SVC03
             this.qsAdt.Size = new System.Drawing.Size(345, 27);
             this.qsAdt.SubordinateLength = 0;
             this.qsAdt.TabIndex = 51;
-            this.qsAdt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcAdt
             // 
@@ -313,7 +309,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.ControlLabel = "审核日期1";
             this.dtcAdt.CustomFormat = "";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdt.LabelWidth = 80;
@@ -328,7 +324,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(196, 27);
             this.dtcAdt.TabIndex = 50;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAdtPsnName
             // 
@@ -337,7 +333,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtPsnName.ControlLabel = "审核人1";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.ForceLengthLimit = false;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -357,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtPsnName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtPsnName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtPsnName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtAdtPsnName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAdtRemark
             // 
@@ -366,7 +362,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAdtRemark.ControlLabel = "审核备注1";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -385,7 +381,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNegativeHour
             // 
@@ -394,7 +390,7 @@ namespace QUADEDOR.SVC03
             this.txtNegativeHour.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNegativeHour.ControlLabel = "减扣工时1";
             this.txtNegativeHour.DisplayOnly = false;
-            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNegativeHour.ErroCode = 0;
             this.txtNegativeHour.ForceLengthLimit = false;
             this.txtNegativeHour.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -414,7 +410,7 @@ namespace QUADEDOR.SVC03
             this.txtNegativeHour.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNegativeHour.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNegativeHour.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNegativeHour.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtNegativeHour.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVehicle
             // 
@@ -423,7 +419,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.ForceLengthLimit = false;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -442,7 +438,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicle.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVehicle.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVehicle.Visible = false;
             // 
             // textBoxControl1
@@ -452,7 +448,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "VIN码1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -472,7 +468,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBrch
             // 
@@ -481,7 +477,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrch.ControlLabel = "营业网点";
             this.txtBrch.DisplayOnly = false;
-            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrch.ErroCode = 0;
             this.txtBrch.ForceLengthLimit = false;
             this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +496,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtBrch.Visible = false;
             // 
             // txtSvcHq
@@ -510,7 +506,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "服务总部";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.ForceLengthLimit = false;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -529,7 +525,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcHq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcHq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSvcHq.Visible = false;
             // 
             // dgvClaimAppliation
@@ -551,7 +547,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimAppliation.IfHideZero = false;
             this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -567,7 +563,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimAppliation.ShieldValueChange = false;
             this.dgvClaimAppliation.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimAppliation.TabIndex = 34;
             this.dgvClaimAppliation.TabStop = false;
             this.dgvClaimAppliation.Visible = false;
@@ -579,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "发动机号1";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = false;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -599,7 +595,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEngineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtGearBoxNO
             // 
@@ -608,7 +604,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGearBoxNO.ControlLabel = "变速箱号1";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.ForceLengthLimit = false;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -628,7 +624,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtGearBoxNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtGearBoxNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtGearBoxNO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtGearBoxNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtLicense
             // 
@@ -637,7 +633,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicense.ControlLabel = "牌照号1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.ForceLengthLimit = false;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -657,7 +653,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLicense.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLicense.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLicense.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtLicense.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSalType
             // 
@@ -666,7 +662,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.ForceLengthLimit = false;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -686,7 +682,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSalType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSalType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBrand
             // 
@@ -695,7 +691,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrand.ControlLabel = "品牌1";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.ForceLengthLimit = false;
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -715,7 +711,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrand.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrand.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrand.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMile
             // 
@@ -724,7 +720,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -747,7 +743,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVehicleClass
             // 
@@ -756,7 +752,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleClass.ControlLabel = "车辆用途1";
             this.txtVehicleClass.DisplayOnly = false;
-            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicleClass.ErroCode = 0;
             this.txtVehicleClass.ForceLengthLimit = false;
             this.txtVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -776,7 +772,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicleClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVehicleClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCstmName
             // 
@@ -785,7 +781,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.ForceLengthLimit = false;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -805,7 +801,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCstmName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCstmName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCstmName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtCstmName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcProd
             // 
@@ -814,7 +810,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlLabel = "生产日期1";
             this.dtcProd.CustomFormat = "";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelWidth = 80;
@@ -829,7 +825,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(196, 27);
             this.dtcProd.TabIndex = 9;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcSale
             // 
@@ -838,7 +834,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.ControlLabel = "销售日期1";
             this.dtcSale.CustomFormat = "";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSale.LabelWidth = 80;
@@ -853,7 +849,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.Size = new System.Drawing.Size(196, 27);
             this.dtcSale.TabIndex = 15;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCstmAddr
             // 
@@ -862,7 +858,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmAddr.ControlLabel = "客户地址1";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.ForceLengthLimit = false;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -882,7 +878,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCstmAddr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCstmAddr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCstmAddr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtCstmAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lbKm
             // 
@@ -901,7 +897,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.ForceLengthLimit = false;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -921,7 +917,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLinkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLinkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTel
             // 
@@ -930,7 +926,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -950,7 +946,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMobile
             // 
@@ -959,7 +955,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -979,7 +975,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPostCode
             // 
@@ -988,7 +984,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.ForceLengthLimit = false;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1008,7 +1004,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPostCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPostCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcOprt
             // 
@@ -1017,7 +1013,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.ControlLabel = "操作日期1";
             this.dtcOprt.CustomFormat = "";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcOprt.LabelWidth = 80;
@@ -1032,7 +1028,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.Size = new System.Drawing.Size(196, 27);
             this.dtcOprt.TabIndex = 7;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOprtor
             // 
@@ -1041,7 +1037,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprtor.ControlLabel = "操作员1";
             this.txtOprtor.DisplayOnly = false;
-            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtor.ErroCode = 0;
             this.txtOprtor.ForceLengthLimit = false;
             this.txtOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1061,7 +1057,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtor.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOprtor.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOprtor.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDLRRemark
             // 
@@ -1070,7 +1066,7 @@ namespace QUADEDOR.SVC03
             this.txtDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDLRRemark.ControlLabel = "服务站备注1";
             this.txtDLRRemark.DisplayOnly = false;
-            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLRRemark.ErroCode = 0;
             this.txtDLRRemark.ForceLengthLimit = false;
             this.txtDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1090,7 +1086,7 @@ namespace QUADEDOR.SVC03
             this.txtDLRRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDLRRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDLRRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDespatchStatus
             // 
@@ -1099,7 +1095,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDespatchStatus.ControlLabel = "发货状态1";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.ForceLengthLimit = false;
             this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1119,7 +1115,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDespatchStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDespatchStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDespatchStatus.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtDespatchStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSvcRequistionNo
             // 
@@ -1128,7 +1124,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
             this.txtSvcRequistionNo.DisplayOnly = false;
-            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcRequistionNo.ErroCode = 0;
             this.txtSvcRequistionNo.ForceLengthLimit = false;
             this.txtSvcRequistionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1148,7 +1144,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequistionNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcRequistionNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcRequistionNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcRequistionNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSvcRequistionNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtStatus
             // 
@@ -1157,7 +1153,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.ForceLengthLimit = false;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1177,7 +1173,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmNO
             // 
@@ -1186,7 +1182,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmNO.ControlLabel = "索赔单号1";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.ForceLengthLimit = false;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1206,7 +1202,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmNO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtClmNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmType
             // 
@@ -1215,7 +1211,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PrimaryKey;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -1232,7 +1228,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.SubordinateLength = 208;
             this.qsClmType.TabIndex = 0;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSendMobile
             // 
@@ -1241,7 +1237,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.ForceLengthLimit = false;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1261,7 +1257,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSendMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSendMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSendMobile.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSendMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSendTel
             // 
@@ -1270,7 +1266,7 @@ namespace QUADEDOR.SVC03
             this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendTel.ControlLabel = "送修人电话1";
             this.txtSendTel.DisplayOnly = false;
-            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendTel.ErroCode = 0;
             this.txtSendTel.ForceLengthLimit = false;
             this.txtSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1290,7 +1286,7 @@ namespace QUADEDOR.SVC03
             this.txtSendTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSendTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSendTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSendTel.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSendTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcRepair
             // 
@@ -1299,7 +1295,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.ControlLabel = "送修时间1";
             this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcRepair.LabelWidth = 70;
@@ -1314,7 +1310,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.Size = new System.Drawing.Size(159, 27);
             this.dtcRepair.TabIndex = 31;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gbCustInfo
             // 
@@ -1347,7 +1343,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSender.ControlLabel = "送修人1";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.ForceLengthLimit = false;
             this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1367,7 +1363,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSender.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSender.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSender.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSender.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -1376,7 +1372,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1395,7 +1391,7 @@ namespace QUADEDOR.SVC03
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // txtStatusCode
@@ -1405,7 +1401,7 @@ namespace QUADEDOR.SVC03
             this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatusCode.ControlLabel = "单据状态代码1";
             this.txtStatusCode.DisplayOnly = false;
-            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStatusCode.ErroCode = 0;
             this.txtStatusCode.ForceLengthLimit = false;
             this.txtStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1424,7 +1420,7 @@ namespace QUADEDOR.SVC03
             this.txtStatusCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatusCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatusCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtStatusCode.Visible = false;
             // 
             // txtDLR
@@ -1434,7 +1430,7 @@ namespace QUADEDOR.SVC03
             this.txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLR.ControlLabel = "服务站";
             this.txtDLR.DisplayOnly = false;
-            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDLR.ErroCode = 0;
             this.txtDLR.ForceLengthLimit = false;
             this.txtDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1453,7 +1449,7 @@ namespace QUADEDOR.SVC03
             this.txtDLR.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDLR.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDLR.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDLR.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDLR.Visible = false;
             // 
             // spcTopDown2
@@ -1527,7 +1523,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimCharge.IfHideZero = false;
             this.dgvClaimCharge.IsShowRowNumber = true;
@@ -1543,7 +1539,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimCharge.ShieldValueChange = false;
             this.dgvClaimCharge.Size = new System.Drawing.Size(544, 60);
-            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimCharge.TabIndex = 0;
             // 
             // gbClaimRelateDoc
@@ -1577,7 +1573,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimRelateDoc.IfHideZero = false;
             this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -1593,7 +1589,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimRelateDoc.ShieldValueChange = false;
             this.dgvClaimRelateDoc.Size = new System.Drawing.Size(426, 60);
-            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimRelateDoc.TabIndex = 0;
             // 
             // gbClaimFault
@@ -1676,7 +1672,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainMaterial.IfHideZero = false;
             this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -1692,7 +1688,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainMaterial.ShieldValueChange = false;
             this.dgvClaimMaintainMaterial.Size = new System.Drawing.Size(980, 138);
-            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimMaintainMaterial.TabIndex = 0;
             // 
             // spcLeftRight2
@@ -1735,7 +1731,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainStation.IfHideZero = false;
             this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -1751,7 +1747,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainStation.ShieldValueChange = false;
             this.dgvClaimMaintainStation.Size = new System.Drawing.Size(542, 169);
-            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimMaintainStation.TabIndex = 0;
             // 
             // gpbClaimFault
@@ -1788,7 +1784,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "序号1";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.ForceLengthLimit = false;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1807,7 +1803,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSeq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSeq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSeq.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSeq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSeq.Visible = false;
             // 
             // dgvClaimFault
@@ -1829,7 +1825,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle17;
             this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimFault.IfHideZero = false;
             this.dgvClaimFault.IsShowRowNumber = true;
@@ -1845,7 +1841,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimFault.ShieldValueChange = false;
             this.dgvClaimFault.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimFault.TabIndex = 61;
             this.dgvClaimFault.TabStop = false;
             this.dgvClaimFault.Visible = false;
@@ -1857,7 +1853,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 20;
@@ -1872,7 +1868,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.Size = new System.Drawing.Size(40, 35);
             this.rtbcDealResult.TabIndex = 60;
             this.rtbcDealResult.TabStop = false;
-            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtbcDealResult.Visible = false;
             // 
             // rtbcRsnAnalyse
@@ -1882,7 +1878,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = false;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -1897,7 +1893,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.Size = new System.Drawing.Size(410, 35);
             this.rtbcRsnAnalyse.TabIndex = 59;
             this.rtbcRsnAnalyse.TabStop = false;
-            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcDetectSituation
             // 
@@ -1906,7 +1902,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = false;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -1921,7 +1917,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.Size = new System.Drawing.Size(410, 35);
             this.rtbcDetectSituation.TabIndex = 58;
             this.rtbcDetectSituation.TabStop = false;
-            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcFaultDesc
             // 
@@ -1930,7 +1926,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = false;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -1945,7 +1941,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.Size = new System.Drawing.Size(410, 35);
             this.rtbcFaultDesc.TabIndex = 57;
             this.rtbcFaultDesc.TabStop = false;
-            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numAddItionalCost
             // 
@@ -1954,7 +1950,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.ControlLabel = "附加费1";
             this.numAddItionalCost.DecimalPlaces = 2;
             this.numAddItionalCost.DisplayOnly = false;
-            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAddItionalCost.ErroCode = 0;
             this.numAddItionalCost.LabelWidth = 50;
             this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -1978,7 +1974,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.TabStop = false;
             this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddItionalCost.ThousandSeparator = false;
-            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaterialCost
             // 
@@ -1987,7 +1983,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.ControlLabel = "材料费1";
             this.numMaterialCost.DecimalPlaces = 2;
             this.numMaterialCost.DisplayOnly = false;
-            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMaterialCost.ErroCode = 0;
             this.numMaterialCost.LabelWidth = 50;
             this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -2011,7 +2007,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.TabStop = false;
             this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaterialCost.ThousandSeparator = false;
-            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaintainCost
             // 
@@ -2020,7 +2016,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.ControlLabel = "工时费1";
             this.numMaintainCost.DecimalPlaces = 2;
             this.numMaintainCost.DisplayOnly = false;
-            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMaintainCost.ErroCode = 0;
             this.numMaintainCost.LabelWidth = 50;
             this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -2044,7 +2040,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.TabStop = false;
             this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaintainCost.ThousandSeparator = false;
-            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDutyVdr
             // 
@@ -2053,7 +2049,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2070,7 +2066,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.SubordinateLength = 20;
             this.qsDutyVdr.TabIndex = 52;
             this.qsDutyVdr.TabStop = false;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRA
             // 
@@ -2079,7 +2075,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.ControlDataCol = "vRa";
             this.cbRA.ControlLabel = "R/A1";
             this.cbRA.DisplayOnly = false;
-            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbRA.ErroCode = 0;
             this.cbRA.LabelLeft = true;
             this.cbRA.LabelWidth = 30;
@@ -2092,7 +2088,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.Size = new System.Drawing.Size(50, 27);
             this.cbRA.TabIndex = 53;
             this.cbRA.TabStop = false;
-            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultMode
             // 
@@ -2101,7 +2097,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -2118,7 +2114,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.SubordinateLength = 20;
             this.qsFaultMode.TabIndex = 51;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFault
             // 
@@ -2127,7 +2123,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -2144,7 +2140,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.SubordinateLength = 20;
             this.qsFault.TabIndex = 50;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // linkLb10
             // 
@@ -2262,7 +2258,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcConsultant.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcConsultant.ControlLabel = "服务顾问1";
             this.txtSvcConsultant.DisplayOnly = false;
-            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcConsultant.ErroCode = 0;
             this.txtSvcConsultant.ForceLengthLimit = false;
             this.txtSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2282,7 +2278,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcConsultant.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcConsultant.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcConsultant.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcConsultant.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSvcConsultant.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1020_2
             // 

@@ -7,20 +7,17 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 using QUADEDOR.Global;
-using QUADEDOR.Common.Misc;
-using QUADEDOR.Common.I;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 
-using DMS.Common.ErrorMessageHelper;
-using DMS.Common.CommonProxy;
-using DMS.Common.Base.Entities;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SpaBaseDataProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using ClaimSVCProxy = QUADEDOR.Proxy.ClaimSVCProxy;
 
 
 namespace QUADEDOR.SVC03

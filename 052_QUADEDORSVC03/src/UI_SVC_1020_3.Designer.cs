@@ -72,7 +72,7 @@ namespace QUADEDOR.SVC03
             this.numNTRAILERAMT.ControlLabel = "userLabel1";
             this.numNTRAILERAMT.DecimalPlaces = 2;
             this.numNTRAILERAMT.DisplayOnly = false;
-            this.numNTRAILERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNTRAILERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTRAILERAMT.ErroCode = 0;
             this.numNTRAILERAMT.LabelWidth = 100;
             this.numNTRAILERAMT.LanguageColumn = "NTRAILERAMT";
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC03
             this.numNTRAILERAMT.TabIndex = 2;
             this.numNTRAILERAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTRAILERAMT.ThousandSeparator = false;
-            this.numNTRAILERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNTRAILERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPUTUPAMT
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC03
             this.numNPUTUPAMT.ControlLabel = "userLabel1";
             this.numNPUTUPAMT.DecimalPlaces = 2;
             this.numNPUTUPAMT.DisplayOnly = false;
-            this.numNPUTUPAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNPUTUPAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPUTUPAMT.ErroCode = 0;
             this.numNPUTUPAMT.LabelWidth = 100;
             this.numNPUTUPAMT.LanguageColumn = "NSubsidy";
@@ -125,7 +125,7 @@ namespace QUADEDOR.SVC03
             this.numNPUTUPAMT.TabIndex = 1;
             this.numNPUTUPAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPUTUPAMT.ThousandSeparator = false;
-            this.numNPUTUPAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPUTUPAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOUTMILE
             // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTMILE.ControlLabel = "userLabel1";
             this.numNOUTMILE.DecimalPlaces = 2;
             this.numNOUTMILE.DisplayOnly = false;
-            this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTMILE.ErroCode = 0;
             this.numNOUTMILE.LabelWidth = 100;
             this.numNOUTMILE.LanguageColumn = "NOUTMILE";
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTMILE.TabIndex = 0;
             this.numNOUTMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTMILE.ThousandSeparator = false;
-            this.numNOUTMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOUTMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1020_3
             // 

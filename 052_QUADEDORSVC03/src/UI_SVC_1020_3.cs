@@ -58,7 +58,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Exit, ToolButton.Sure };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Confirm };
             this.SelfDefineButtons = new string[][] { new string[] { "Sure" } };
         }
 

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC03
 {
@@ -261,7 +262,7 @@ namespace QUADEDOR.SVC03
             this.chkVNoRa.ControlDataCol = "";
             this.chkVNoRa.ControlLabel = "过滤RA标识1";
             this.chkVNoRa.DisplayOnly = false;
-            this.chkVNoRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.chkVNoRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVNoRa.ErroCode = 0;
             this.chkVNoRa.LabelLeft = true;
             this.chkVNoRa.LabelWidth = 100;
@@ -272,7 +273,7 @@ namespace QUADEDOR.SVC03
             this.chkVNoRa.Name = "chkVNoRa";
             this.chkVNoRa.Size = new System.Drawing.Size(120, 27);
             this.chkVNoRa.TabIndex = 59;
-            this.chkVNoRa.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.chkVNoRa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkVNoRa.Visible = false;
             // 
             // cobNClmType
@@ -284,7 +285,7 @@ namespace QUADEDOR.SVC03
             this.cobNClmType.DisplayOnly = false;
             this.cobNClmType.DropWindowHeight = 200;
             this.cobNClmType.DropWindowWidth = 200;
-            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNClmType.ErroCode = 0;
             this.cobNClmType.IsAssignDropWindowHeight = false;
             this.cobNClmType.IsAssignDropWindowWidth = false;
@@ -297,7 +298,7 @@ namespace QUADEDOR.SVC03
             this.cobNClmType.Name = "cobNClmType";
             this.cobNClmType.Size = new System.Drawing.Size(195, 27);
             this.cobNClmType.TabIndex = 58;
-            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // linkLabel1
             // 
@@ -321,7 +322,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -333,7 +334,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 56;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -358,7 +359,7 @@ namespace QUADEDOR.SVC03
             this.qsSvcInst.ControlDataCol = "|";
             this.qsSvcInst.ControlLabel = "服务组织1";
             this.qsSvcInst.DisplayOnly = false;
-            this.qsSvcInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.qsSvcInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSvcInst.ErroCode = 0;
             this.qsSvcInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcInst.IsShowError = true;
@@ -374,7 +375,7 @@ namespace QUADEDOR.SVC03
             this.qsSvcInst.Size = new System.Drawing.Size(361, 27);
             this.qsSvcInst.SubordinateLength = 195;
             this.qsSvcInst.TabIndex = 39;
-            this.qsSvcInst.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsSvcInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobFinalAdtStatus
             // 
@@ -386,7 +387,7 @@ namespace QUADEDOR.SVC03
             this.cobFinalAdtStatus.ControlLabel = "终审状态1";
             this.cobFinalAdtStatus.DisplayOnly = false;
             this.cobFinalAdtStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinalAdtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.cobFinalAdtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobFinalAdtStatus.ErroCode = 0;
             this.cobFinalAdtStatus.LabelWidth = 100;
             this.cobFinalAdtStatus.LanguageColumn = "VFinalAdtStatus";
@@ -398,7 +399,7 @@ namespace QUADEDOR.SVC03
             this.cobFinalAdtStatus.SelectedIndex = -1;
             this.cobFinalAdtStatus.Size = new System.Drawing.Size(219, 27);
             this.cobFinalAdtStatus.TabIndex = 50;
-            this.cobFinalAdtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobFinalAdtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -410,7 +411,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 60;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -422,7 +423,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(180, 27);
             this.cobSvcArea.TabIndex = 40;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmNOBegin
             // 
@@ -431,7 +432,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOBegin.ControlLabel = "申请单号1";
             this.txtClmNOBegin.DisplayOnly = false;
-            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtClmNOBegin.ErroCode = 0;
             this.txtClmNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNOBegin.LabelWidth = 100;
@@ -456,7 +457,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -481,7 +482,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -497,7 +498,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.Size = new System.Drawing.Size(366, 27);
             this.qsBrch.SubordinateLength = 200;
             this.qsBrch.TabIndex = 42;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -506,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -522,7 +523,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.Size = new System.Drawing.Size(361, 27);
             this.qsDlr.SubordinateLength = 195;
             this.qsDlr.TabIndex = 41;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 
@@ -542,7 +543,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOEnd.ControlLabel = "-";
             this.txtClmNOEnd.DisplayOnly = false;
-            this.txtClmNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewNoInitModifyEditLock;
+            this.txtClmNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtClmNOEnd.ErroCode = 0;
             this.txtClmNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNOEnd.LabelWidth = 20;
@@ -600,7 +601,7 @@ namespace QUADEDOR.SVC03
             this.dgvMenu.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMenu.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvMenu.ForeColor = System.Drawing.SystemColors.ControlDark;
-            this.dgvMenu.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.TdsGridSupportStyle;
+            this.dgvMenu.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMenu.HideColumnsUndefinedInDataObject = true;
             this.dgvMenu.IfHideZero = false;
             this.dgvMenu.IsShowRowNumber = false;
@@ -639,7 +640,7 @@ namespace QUADEDOR.SVC03
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.TdsGridSupportStyle;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;
@@ -888,7 +889,7 @@ namespace QUADEDOR.SVC03
             }
 
             DateTime dtSysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-            DateTime dtBeginValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MONTH);
+            DateTime dtBeginValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             // The default date range runs from the start of the current month to the server date.
             this.twoDateControl1.SetDefaultValue(dtBeginValue, dtSysDate);
         }
@@ -899,11 +900,11 @@ namespace QUADEDOR.SVC03
         {
             this.CommonButtons = new ToolButton[] {    
                 
-	ToolButton.Query, 
+	ToolButton.Refresh, 
     ToolButton.Filter, 
     ToolButton.Print, 
-    ToolButton.PrintPreview, 
-    ToolButton.Exit,
+    ToolButton.Preview, 
+    ToolButton.Close,
     ToolButton.Help
             };
             //自定义按钮 在cstool窗体上显示
@@ -925,7 +926,7 @@ namespace QUADEDOR.SVC03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return this.DoQuery();
                 case ToolButton.Filter:
                     this.dgvMain.SetPanel();
@@ -933,7 +934,7 @@ namespace QUADEDOR.SVC03
                 case ToolButton.Print:
                     this.dgvMain.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     this.dgvMain.PrintPreview();
                     break;
                 default:

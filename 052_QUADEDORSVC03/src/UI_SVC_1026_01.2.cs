@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.I;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -14,6 +12,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.ClaimSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 #endregion
 
@@ -71,7 +70,7 @@ namespace QUADEDOR.SVC03
             : this()
         {
             //窗体变成高级窗体状态
-            base.FormSize = BaseForm.FormMeasure.Advanced;
+            base.FormSize = BaseForm.FormMeasure.Normal;
             base.WindowState = FormWindowState.Maximized;
             this.parentForm = parentForm;
             this.isSvcManager = isSvcManager;
@@ -824,7 +823,7 @@ namespace QUADEDOR.SVC03
                 }
                 else
                 {
-                    btnYes = sc.GetAdtClmBillList(ref  this.appList, ref  faultList, ref stationList, ref materialList, ref  chargeDetailList, ref  docList, ref  rateList, nClaimId, loginKey);
+                    btnYes = sc.GetAdtClmBillList(out this.appList, out faultList, out stationList, out materialList, out chargeDetailList, out docList, out rateList, nClaimId, loginKey);
 
                 }
                 if (btnYes)

@@ -1,19 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.Model.ModelUIData;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Common.Enum;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.ReportProxy;
-using QUADEDOR.Proxy.FileMailProxy;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.CompanySVCProxy;
-using QUADEDOR.Common.ModelUIData;
-using QUADEDOR.Proxy.FileCrossProxy;
-using QUADEDOR.Proxy.SEDSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -181,55 +174,55 @@ namespace QUADEDOR.SVC03
             string status = txtStatusCode.ControlValueString;
             if (personFlag=="1" && (status=="10" || status=="15"))
             {
-                txtDLRRemark.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
+                txtDLRRemark.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                txtDLRRemark.EditMode = ControlEditMode.Unavaliable;
+                txtDLRRemark.EditMode = ControlEditMode.NoEdit;
             }
             if (personFlag=="0" && status=="20")
             {
-                ((ComboBoxCommonControl)cobVAdtName).EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
-                txtAdtRemark.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
+                ((ComboBoxCommonControl)cobVAdtName).EditMode = ControlEditMode.NoEdit;
+                txtAdtRemark.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                ((ComboBoxCommonControl)cobVAdtName).EditMode = ControlEditMode.Unavaliable;
-                txtAdtRemark.EditMode = ControlEditMode.Unavaliable;
+                ((ComboBoxCommonControl)cobVAdtName).EditMode = ControlEditMode.NoEdit;
+                txtAdtRemark.EditMode = ControlEditMode.NoEdit;
             }
             // Statuses 20 and 25 apply this to every user, but status 13 applies only when
             // personFlag is "1".
             if (status=="20" || status=="25" || (personFlag=="1" && status=="13"))
             {
-                qsDutyVdr.EditMode = ControlEditMode.Unavaliable;
-                txtVBDUTYVDR.EditMode = ControlEditMode.Unavaliable;
-                ((ComboBoxCommonControl)cobNDUTYCLASS).EditMode = ControlEditMode.Unavaliable;
+                qsDutyVdr.EditMode = ControlEditMode.NoEdit;
+                txtVBDUTYVDR.EditMode = ControlEditMode.NoEdit;
+                ((ComboBoxCommonControl)cobNDUTYCLASS).EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsDutyVdr.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
-                txtVBDUTYVDR.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
-                ((ComboBoxCommonControl)cobNDUTYCLASS).EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
+                qsDutyVdr.EditMode = ControlEditMode.NoEdit;
+                txtVBDUTYVDR.EditMode = ControlEditMode.NoEdit;
+                ((ComboBoxCommonControl)cobNDUTYCLASS).EditMode = ControlEditMode.NoEdit;
             }
             if (personFlag=="0" && status=="30")
             {
-                rtbcFaultDesc.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
-                rtbcDetectSituation.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
-                rtbcDealResult.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
+                rtbcFaultDesc.EditMode = ControlEditMode.NoEdit;
+                rtbcDetectSituation.EditMode = ControlEditMode.NoEdit;
+                rtbcDealResult.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                rtbcFaultDesc.EditMode = ControlEditMode.Unavaliable;
-                rtbcDetectSituation.EditMode = ControlEditMode.Unavaliable;
-                rtbcDealResult.EditMode = ControlEditMode.Unavaliable;
+                rtbcFaultDesc.EditMode = ControlEditMode.NoEdit;
+                rtbcDetectSituation.EditMode = ControlEditMode.NoEdit;
+                rtbcDealResult.EditMode = ControlEditMode.NoEdit;
             }
             if(personFlag=="0" && (status == "30" || status == "13"))
             {
-                rtbcRsnAnalyse.EditMode = ControlEditMode.ReadOnlyWithGrayStyle;
+                rtbcRsnAnalyse.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                rtbcRsnAnalyse.EditMode = ControlEditMode.Unavaliable;
+                rtbcRsnAnalyse.EditMode = ControlEditMode.NoEdit;
             }
             // nManh is opened per row, and only on rows where vAlterable converts to true. In
             // every other case all rows are locked.

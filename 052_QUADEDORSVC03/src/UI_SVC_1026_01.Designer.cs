@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.ControlLabel = "附加费1";
             this.numAddItionalCost.DecimalPlaces = 2;
             this.numAddItionalCost.DisplayOnly = false;
-            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAddItionalCost.ErroCode = 0;
             this.numAddItionalCost.LabelWidth = 50;
             this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.TabStop = false;
             this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddItionalCost.ThousandSeparator = false;
-            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAddItionalCost.Visible = false;
             // 
             // numMaterialCost
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.ControlLabel = "材料费1";
             this.numMaterialCost.DecimalPlaces = 2;
             this.numMaterialCost.DisplayOnly = false;
-            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMaterialCost.ErroCode = 0;
             this.numMaterialCost.LabelWidth = 50;
             this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.TabStop = false;
             this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaterialCost.ThousandSeparator = false;
-            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMaterialCost.Visible = false;
             // 
             // numMaintainCost
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.ControlLabel = "工时费1";
             this.numMaintainCost.DecimalPlaces = 2;
             this.numMaintainCost.DisplayOnly = false;
-            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMaintainCost.ErroCode = 0;
             this.numMaintainCost.LabelWidth = 50;
             this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.TabStop = false;
             this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaintainCost.ThousandSeparator = false;
-            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMaintainCost.Visible = false;
             // 
             // spcTopDown
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC03
             this.txtvVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvVehicleClass.ControlLabel = "车辆用途1";
             this.txtvVehicleClass.DisplayOnly = false;
-            this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvVehicleClass.ErroCode = 0;
             this.txtvVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvVehicleClass.LabelWidth = 80;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcAreaName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcAreaName.ControlLabel = "发动机号1";
             this.txtSvcAreaName.DisplayOnly = false;
-            this.txtSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcAreaName.ErroCode = 0;
             this.txtSvcAreaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcAreaName.LabelWidth = 80;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.ControlDataCol = "vAdtRemark";
             this.txtAdtRemark.ControlLabel = "审核备注1";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelWidth = 80;
@@ -492,7 +492,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.SelectionStart = 0;
             this.txtAdtRemark.Size = new System.Drawing.Size(344, 52);
             this.txtAdtRemark.TabIndex = 48;
-            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dateTimeControl1
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.dateTimeControl1.ControlDataCol = "dAdt";
             this.dateTimeControl1.ControlLabel = "审核日期1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC03
             this.dateTimeControl1.Size = new System.Drawing.Size(196, 27);
             this.dateTimeControl1.TabIndex = 67;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "审核人1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 80;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC03
             this.dtcUploadBegin.ControlDataCol = "DUpLoad";
             this.dtcUploadBegin.ControlLabel = "提交日期1";
             this.dtcUploadBegin.DisplayOnly = false;
-            this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcUploadBegin.ErroCode = 0;
             this.dtcUploadBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcUploadBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SVC03
             this.dtcUploadBegin.Size = new System.Drawing.Size(199, 27);
             this.dtcUploadBegin.TabIndex = 34;
             this.dtcUploadBegin.TabStop = false;
-            this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBrch
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.SubordinateLength = 195;
             this.qsBrch.TabIndex = 11;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;            
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.None;            
             // 
             // qsDlr
             // 
@@ -601,7 +601,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDlrName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -618,7 +618,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.SubordinateLength = 195;
             this.qsDlr.TabIndex = 7;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVin
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -654,7 +654,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "发动机号1";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNO.LabelWidth = 80;
@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGearBoxNO.ControlLabel = "变速箱号1";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGearBoxNO.LabelWidth = 80;
@@ -708,7 +708,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicense.ControlLabel = "牌照号1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLicense.LabelWidth = 80;
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 80;
@@ -762,7 +762,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrand.ControlLabel = "品牌1";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrand.LabelWidth = 80;
@@ -789,7 +789,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkman.LabelWidth = 80;
@@ -816,7 +816,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 80;
@@ -843,7 +843,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStatus.LabelWidth = 80;
@@ -870,7 +870,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmNO.ControlLabel = "索赔单号1";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNO.LabelWidth = 80;
@@ -897,7 +897,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -915,7 +915,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.SubordinateLength = 120;
             this.qsClmType.TabIndex = 4;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSendTel
             // 
@@ -924,7 +924,7 @@ namespace QUADEDOR.SVC03
             this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendTel.ControlLabel = "送修人电话1";
             this.txtSendTel.DisplayOnly = false;
-            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendTel.ErroCode = 0;
             this.txtSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendTel.LabelWidth = 80;
@@ -951,7 +951,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSender.ControlLabel = "送修人1";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSender.LabelWidth = 80;
@@ -978,7 +978,7 @@ namespace QUADEDOR.SVC03
             this.txtDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLRRemark.ControlLabel = "服务站备注1";
             this.txtDLRRemark.DisplayOnly = false;
-            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDLRRemark.ErroCode = 0;
             this.txtDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDLRRemark.LabelWidth = 80;
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.ControlLabel = "撤回次数1";
             this.numNUNTREADTIME.DecimalPlaces = 0;
             this.numNUNTREADTIME.DisplayOnly = false;
-            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNUNTREADTIME.ErroCode = 0;
             this.numNUNTREADTIME.LabelWidth = 80;
             this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.TabStop = false;
             this.numNUNTREADTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUNTREADTIME.ThousandSeparator = false;
-            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVAdtName
             // 
@@ -1039,7 +1039,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtName.ControlLabel = "审核说明1";
             this.cobVAdtName.DisplayOnly = false;
             this.cobVAdtName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cobVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdtName.ErroCode = 0;
             this.cobVAdtName.LabelWidth = 80;
             this.cobVAdtName.LanguageColumn = "VAdtName";
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtName.SelectedIndex = -1;
             this.cobVAdtName.Size = new System.Drawing.Size(345, 27);
             this.cobVAdtName.TabIndex = 43;
-            this.cobVAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.cobVAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gbBillInfo
             // 
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.ControlDataCol = "";
             this.chkReadCard.ControlLabel = "读卡1";
             this.chkReadCard.DisplayOnly = false;
-            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReadCard.ErroCode = 0;
             this.chkReadCard.LabelLeft = true;
             this.chkReadCard.LabelWidth = 60;
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.Size = new System.Drawing.Size(80, 27);
             this.chkReadCard.TabIndex = 54;
             this.chkReadCard.TabStop = false;
-            this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // label1
             // 
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.SVC03
             this.txtProdStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdStatus.ControlLabel = "产品状态描述1";
             this.txtProdStatus.DisplayOnly = false;
-            this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdStatus.ErroCode = 0;
             this.txtProdStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdStatus.LabelWidth = 80;
@@ -1130,7 +1130,7 @@ namespace QUADEDOR.SVC03
             this.txtNegativeHour.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNegativeHour.ControlLabel = "减扣工时1";
             this.txtNegativeHour.DisplayOnly = false;
-            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNegativeHour.ErroCode = 0;
             this.txtNegativeHour.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNegativeHour.LabelWidth = 80;
@@ -1157,7 +1157,7 @@ namespace QUADEDOR.SVC03
             this.txtVDEALERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDEALERTEL.ControlLabel = "服务站电话1";
             this.txtVDEALERTEL.DisplayOnly = false;
-            this.txtVDEALERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVDEALERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALERTEL.ErroCode = 0;
             this.txtVDEALERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEALERTEL.LabelWidth = 80;
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.ControlDataCol = "DSale";
             this.dtcSale.ControlLabel = "销售日期1";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.Size = new System.Drawing.Size(196, 27);
             this.dtcSale.TabIndex = 19;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcRepair
             // 
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.ControlLabel = "送修时间1";
             this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcRepair.LabelWidth = 70;
@@ -1223,7 +1223,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.Size = new System.Drawing.Size(186, 27);
             this.dtcRepair.TabIndex = 13;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtPostCode
             // 
@@ -1232,7 +1232,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPostCode.LabelWidth = 80;
@@ -1259,7 +1259,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -1282,7 +1282,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // lbKm
             // 
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期1";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1316,7 +1316,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(196, 27);
             this.dtcProd.TabIndex = 12;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCstmName
             // 
@@ -1325,7 +1325,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmName.LabelWidth = 80;
@@ -1352,7 +1352,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmAddr.ControlLabel = "客户地址1";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmAddr.LabelWidth = 80;
@@ -1379,7 +1379,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 80;
@@ -1406,7 +1406,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendMobile.LabelWidth = 80;
@@ -1433,7 +1433,7 @@ namespace QUADEDOR.SVC03
             this.dtcSpaSale.ControlLabel = "备件零售日期1";
             this.dtcSpaSale.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcSpaSale.DisplayOnly = false;
-            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSpaSale.ErroCode = 0;
             this.dtcSpaSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcSpaSale.LabelWidth = 70;
@@ -1448,7 +1448,7 @@ namespace QUADEDOR.SVC03
             this.dtcSpaSale.Size = new System.Drawing.Size(186, 27);
             this.dtcSpaSale.TabIndex = 60;
             this.dtcSpaSale.TabStop = false;
-            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numSpaMile
             // 
@@ -1457,7 +1457,7 @@ namespace QUADEDOR.SVC03
             this.numSpaMile.ControlLabel = "备品行驶里程1";
             this.numSpaMile.DecimalPlaces = 0;
             this.numSpaMile.DisplayOnly = false;
-            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSpaMile.ErroCode = 0;
             this.numSpaMile.LabelWidth = 80;
             this.numSpaMile.LanguageColumn = "NSPAMILE";
@@ -1480,7 +1480,7 @@ namespace QUADEDOR.SVC03
             this.numSpaMile.TabStop = false;
             this.numSpaMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSpaMile.ThousandSeparator = true;
-            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVehcleTypeClass
             // 
@@ -1489,7 +1489,7 @@ namespace QUADEDOR.SVC03
             this.txtVehcleTypeClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehcleTypeClass.ControlLabel = "车辆类别1";
             this.txtVehcleTypeClass.DisplayOnly = false;
-            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehcleTypeClass.ErroCode = 0;
             this.txtVehcleTypeClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehcleTypeClass.LabelWidth = 80;
@@ -1529,7 +1529,7 @@ namespace QUADEDOR.SVC03
             this.txtCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCur.ControlLabel = "货币";
             this.txtCur.DisplayOnly = false;
-            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCur.ErroCode = 0;
             this.txtCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCur.LabelWidth = 100;
@@ -1555,7 +1555,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtPsnName.ControlLabel = "审核人1";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAdtPsnName.LabelWidth = 80;
@@ -1583,7 +1583,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStd.LabelWidth = 20;
@@ -1609,7 +1609,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.ControlDataCol = "dAdt";
             this.dtcAdt.ControlLabel = "审核日期1";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1625,7 +1625,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(48, 27);
             this.dtcAdt.TabIndex = 32;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcAdt.Visible = false;
             // 
             // txtId
@@ -1635,7 +1635,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -1662,7 +1662,7 @@ namespace QUADEDOR.SVC03
             this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGuarStd.ControlLabel = "质保标准1";
             this.txtGuarStd.DisplayOnly = false;
-            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGuarStd.ErroCode = 0;
             this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGuarStd.LabelWidth = 20;
@@ -1689,7 +1689,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
             this.txtSvcRequistionNo.DisplayOnly = false;
-            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcRequistionNo.ErroCode = 0;
             this.txtSvcRequistionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcRequistionNo.LabelWidth = 80;
@@ -1716,7 +1716,7 @@ namespace QUADEDOR.SVC03
             this.txtClmTypeReturnFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmTypeReturnFlag.ControlLabel = "索赔类型反件标识1";
             this.txtClmTypeReturnFlag.DisplayOnly = false;
-            this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmTypeReturnFlag.ErroCode = 0;
             this.txtClmTypeReturnFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmTypeReturnFlag.LabelWidth = 20;
@@ -1743,7 +1743,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDespatchStatus.ControlLabel = "发货状态1";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDespatchStatus.LabelWidth = 80;
@@ -1771,7 +1771,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtorId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtorId.ControlLabel = "操作员ID1";
             this.txtOprtorId.DisplayOnly = false;
-            this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOprtorId.ErroCode = 0;
             this.txtOprtorId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtorId.LabelWidth = 20;
@@ -1798,7 +1798,7 @@ namespace QUADEDOR.SVC03
             this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductId.ControlLabel = "产品ID1";
             this.txtProductId.DisplayOnly = false;
-            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductId.ErroCode = 0;
             this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductId.LabelWidth = 20;
@@ -1825,7 +1825,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcConsultant.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcConsultant.ControlLabel = "服务顾问1";
             this.txtSvcConsultant.DisplayOnly = false;
-            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcConsultant.ErroCode = 0;
             this.txtSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcConsultant.LabelWidth = 80;
@@ -1852,7 +1852,7 @@ namespace QUADEDOR.SVC03
             this.txtReadCard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReadCard.ControlLabel = "索赔类型读卡标识1";
             this.txtReadCard.DisplayOnly = false;
-            this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReadCard.ErroCode = 0;
             this.txtReadCard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReadCard.LabelWidth = 20;
@@ -1879,7 +1879,7 @@ namespace QUADEDOR.SVC03
             this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatusCode.ControlLabel = "单据状态代码1";
             this.txtStatusCode.DisplayOnly = false;
-            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStatusCode.ErroCode = 0;
             this.txtStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStatusCode.LabelWidth = 20;
@@ -1906,7 +1906,7 @@ namespace QUADEDOR.SVC03
             this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustId.ControlLabel = "客户ID1";
             this.txtCustId.DisplayOnly = false;
-            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustId.ErroCode = 0;
             this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCustId.LabelWidth = 20;
@@ -1933,7 +1933,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicle.LabelWidth = 20;
@@ -1960,7 +1960,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN码1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSame.LabelWidth = 80;
@@ -1988,7 +1988,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDespatchStatusCode.ControlLabel = "单据状态代码1";
             this.txtDespatchStatusCode.DisplayOnly = false;
-            this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDespatchStatusCode.ErroCode = 0;
             this.txtDespatchStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDespatchStatusCode.LabelWidth = 20;
@@ -2015,7 +2015,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrch.ControlLabel = "营业网点";
             this.txtBrch.DisplayOnly = false;
-            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrch.ErroCode = 0;
             this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrch.LabelWidth = 20;
@@ -2042,7 +2042,7 @@ namespace QUADEDOR.SVC03
             this.txtLeavePortGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLeavePortGuarStd.ControlLabel = "质保标准1";
             this.txtLeavePortGuarStd.DisplayOnly = false;
-            this.txtLeavePortGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtLeavePortGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLeavePortGuarStd.ErroCode = 0;
             this.txtLeavePortGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLeavePortGuarStd.LabelWidth = 20;
@@ -2069,7 +2069,7 @@ namespace QUADEDOR.SVC03
             this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmRateStd.ControlLabel = "索赔费率1";
             this.txtClmRateStd.DisplayOnly = false;
-            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmRateStd.ErroCode = 0;
             this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmRateStd.LabelWidth = 20;
@@ -2096,7 +2096,7 @@ namespace QUADEDOR.SVC03
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "公司";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyId.LabelWidth = 20;
@@ -2123,7 +2123,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "服务总部";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcHq.LabelWidth = 20;
@@ -2161,7 +2161,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSource;
+            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimAppliation.IfHideZero = false;
             this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -2188,7 +2188,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmAmt.ControlLabel = "索赔金额1";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmAmt.LabelWidth = 80;
@@ -2216,7 +2216,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtName.ControlLabel = "审核说明1";
             this.txtAdtName.DisplayOnly = false;
-            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtName.ErroCode = 0;
             this.txtAdtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAdtName.LabelWidth = 80;
@@ -2244,7 +2244,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcArea.ControlLabel = "服务域ID1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 80;
@@ -2337,7 +2337,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSource;
+            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimRelateDoc.IfHideZero = false;
             this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -2385,7 +2385,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSource;
+            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimCharge.IfHideZero = false;
             this.dgvClaimCharge.IsShowRowNumber = true;
@@ -2504,7 +2504,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSource;
+            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainMaterial.IfHideZero = false;
             this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -2541,7 +2541,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSource;
+            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainStation.IfHideZero = false;
             this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -2597,7 +2597,7 @@ namespace QUADEDOR.SVC03
             this.cobNDUTYCLASS.ControlLabel = "责任类别1";
             this.cobNDUTYCLASS.DisplayOnly = false;
             this.cobNDUTYCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNDUTYCLASS.ErroCode = 0;
             this.cobNDUTYCLASS.LabelWidth = 80;
             this.cobNDUTYCLASS.LanguageColumn = "NDUTYCLASS";
@@ -2610,7 +2610,7 @@ namespace QUADEDOR.SVC03
             this.cobNDUTYCLASS.SelectedIndex = -1;
             this.cobNDUTYCLASS.Size = new System.Drawing.Size(196, 27);
             this.cobNDUTYCLASS.TabIndex = 64;
-            this.cobNDUTYCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.cobNDUTYCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVBDUTYVDR
             // 
@@ -2619,7 +2619,7 @@ namespace QUADEDOR.SVC03
             this.txtVBDUTYVDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBDUTYVDR.ControlLabel = "二级供应商1";
             this.txtVBDUTYVDR.DisplayOnly = false;
-            this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBDUTYVDR.ErroCode = 0;
             this.txtVBDUTYVDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBDUTYVDR.LabelWidth = 80;
@@ -2645,7 +2645,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -2663,7 +2663,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.SubordinateLength = 215;
             this.qsFault.TabIndex = 50;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFaultMode
             // 
@@ -2672,7 +2672,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -2690,7 +2690,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.SubordinateLength = 120;
             this.qsFaultMode.TabIndex = 51;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDutyVdr
             // 
@@ -2699,7 +2699,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2716,7 +2716,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.Size = new System.Drawing.Size(401, 27);
             this.qsDutyVdr.SubordinateLength = 215;
             this.qsDutyVdr.TabIndex = 52;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSeq
             // 
@@ -2725,7 +2725,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "序号1";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 20;
@@ -2763,7 +2763,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle17;
             this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSource;
+            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimFault.IfHideZero = false;
             this.dgvClaimFault.IsShowRowNumber = true;
@@ -2789,7 +2789,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 80;
@@ -2804,7 +2804,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.Size = new System.Drawing.Size(410, 53);
             this.rtbcDealResult.TabIndex = 60;
             this.rtbcDealResult.TabStop = false;
-            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtbcRsnAnalyse
             // 
@@ -2812,7 +2812,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = true;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -2826,7 +2826,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.SelectionStart = 0;
             this.rtbcRsnAnalyse.Size = new System.Drawing.Size(410, 42);
             this.rtbcRsnAnalyse.TabIndex = 59;
-            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtbcDetectSituation
             // 
@@ -2834,7 +2834,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = true;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -2849,7 +2849,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.Size = new System.Drawing.Size(410, 45);
             this.rtbcDetectSituation.TabIndex = 58;
             this.rtbcDetectSituation.TabStop = false;
-            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtbcFaultDesc
             // 
@@ -2857,7 +2857,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = true;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -2872,7 +2872,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.Size = new System.Drawing.Size(410, 48);
             this.rtbcFaultDesc.TabIndex = 57;
             this.rtbcFaultDesc.TabStop = false;
-            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbRA
             // 
@@ -2880,7 +2880,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.ControlDataCol = "vRa";
             this.cbRA.ControlLabel = "R/A1";
             this.cbRA.DisplayOnly = false;
-            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbRA.ErroCode = 0;
             this.cbRA.LabelLeft = true;
             this.cbRA.LabelWidth = 80;
@@ -2893,7 +2893,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.Size = new System.Drawing.Size(100, 27);
             this.cbRA.TabIndex = 53;
             this.cbRA.TabStop = false;
-            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.NoFilter;
+            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // btDeleteFault
             // 

@@ -1,21 +1,12 @@
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.SVCCommon.Utils;
 using QUADEDOR.Proxy.ClaimSVCProxy;
-using QUADEDOR.Proxy.ClaimSVCProxy.Models;
-using QUADEDOR.Proxy.SYS01SVCProxy.Models;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.Utils.CustomUserControl;
-using QUADEDOR.SVCCommon.Utils.FileUpLoad;
-using QUADEDOR.SVCCommon.Utils.FileUpLoad.Model;
 using QUADEDOR.SYS03;
 using QUADEDOR.CRM01;
 using QUADEDOR.SVC01;
-using QUADEDOR.Proxy.CommonProxy;
-using QUADEDOR.Common.Messages;
 using System.Drawing.Imaging;
-using QUADEDOR.SVCCommon.Utils.UploadImage;
 
 namespace QUADEDOR.SVC03
 {

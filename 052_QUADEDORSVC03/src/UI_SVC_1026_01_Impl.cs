@@ -10,7 +10,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using System.ComponentModel;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SVC01;
-using QUADEDOR.Proxy.SYS03SVCProxy;
 using QUADEDOR.Proxy;
 
 namespace QUADEDOR.SVC03
@@ -568,7 +567,7 @@ namespace QUADEDOR.SVC03
                 this.gpbClaimApplication.ControlsEditModeBackupToMemory();
                 // Status 20 is the only listed status that makes the fault panel read-only instead
                 // of restoring its backed-up edit modes.
-                this.gpbClaimFault.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbClaimFault.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else if (txtStatusCode.ControlValueString == "25")
             {
@@ -612,7 +611,7 @@ namespace QUADEDOR.SVC03
             // runs after the status branches.
             if (isReCall)
             {
-                this.gpbClaimFault.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbClaimFault.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 
@@ -640,8 +639,8 @@ namespace QUADEDOR.SVC03
             if (parentForm.vPersonFlag == "0")
             {
                 ChangeToolStripButtonVisible("commit", false);
-                qsDutyVdr.EditMode = ControlEditMode.ReadOnly;
-                txtDLRRemark.EditMode = ControlEditMode.CopyModel;
+                qsDutyVdr.EditMode = ControlEditMode.NoEdit;
+                txtDLRRemark.EditMode = ControlEditMode.AnyEdit;
             }
             else if (parentForm.vPersonFlag == "1")
             {
@@ -656,19 +655,19 @@ namespace QUADEDOR.SVC03
                     ChangeToolStripButtonVisible("commit", false);
                 }
 
-                qsDutyVdr.EditMode = ControlEditMode.ReadOnly;
-                txtDLRRemark.EditMode = ControlEditMode.ReadOnly;
+                qsDutyVdr.EditMode = ControlEditMode.NoEdit;
+                txtDLRRemark.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsDutyVdr.EditMode = ControlEditMode.ReadOnly;
-                txtAdtRemark.EditMode = ControlEditMode.ReadOnly;
-                txtDLRRemark.EditMode = ControlEditMode.ReadOnly;
-                this.cobVAdtName.EditMode = ControlEditMode.ReadOnly;
+                qsDutyVdr.EditMode = ControlEditMode.NoEdit;
+                txtAdtRemark.EditMode = ControlEditMode.NoEdit;
+                txtDLRRemark.EditMode = ControlEditMode.NoEdit;
+                this.cobVAdtName.EditMode = ControlEditMode.NoEdit;
             }
 
             string vehType = "";
-            SVCHelper.VinIsSpecailVehicle(txtVin.ControlValueString, out vehType);
+            SVCHelper.VinIsSpecailVehicle(txtVin.ControlValueString, ref vehType);
         }
 
         private void UI_SVC_1026_01_Shown(object sender, EventArgs e)

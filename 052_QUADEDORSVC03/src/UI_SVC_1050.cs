@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Utility;
-using SOLRIFEN.UI.EditorControls;
-using SOLRIFEN.UI.WinFormsUI.Base;
 using QUADEDOR.Proxy;
 using WeifenLuo.WinFormsUI.Docking;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC03
 {

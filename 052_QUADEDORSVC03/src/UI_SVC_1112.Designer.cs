@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC03
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -121,13 +121,13 @@ namespace QUADEDOR.SVC03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labC
             // 
             this.labC.ControlDataCol = "";
             this.labC.ControlLabel = "-";
-            this.labC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.labC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labC.ErroCode = 0;
             this.labC.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labC.LanguageColumn = "";
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC03
             this.dtBegin.ControlLabel = "Ddate";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // splitContainer2
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC03
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(373, 260);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Hide;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 0;
             // 
             // pictureZoomControl1
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC03
             this.pictureZoomControl1.ControlLabel = "";
             this.pictureZoomControl1.DisplayOnly = false;
             this.pictureZoomControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureZoomControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.pictureZoomControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pictureZoomControl1.ErroCode = 0;
             this.pictureZoomControl1.IsEdit = false;
             this.pictureZoomControl1.LanguageColumn = "";
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC03
             this.pictureZoomControl1.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl1.Size = new System.Drawing.Size(392, 280);
             this.pictureZoomControl1.TabIndex = 0;
-            this.pictureZoomControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Picture;
+            this.pictureZoomControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1112
             // 

@@ -85,14 +85,14 @@ namespace QUADEDOR.SVC03
             // The login key and the dealer and branch records must be ready before Load runs
             // DoRetrieve, which sends their IDs to the service.
             loginKey = GetLoginKey<QUADEDOR.Proxy.PhotoSVCProxy.LoginKey>();            
-            GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+            GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
  
             this.Load += new EventHandler(UI_SVC_1112_Load);
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);           
             dgvBrowse.RowEnter += new DataGridViewCellEventHandler(dgvBrowse_RowEnter);
             FormClosing += new FormClosingEventHandler(UI_SVC_1112_FormClosing);
 
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Forms50_Percent;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Large;
         }
         #region "DataGridView事件"
         /// <summary>
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC03
 
                     // SelectPic fills NewDetailList through ref; the grid is only rebound when it
                     // returns true, so a failed or thrown call leaves the previous rows on screen.
-                    rc = client.SelectPic(ref NewDetailList, nSVCArea, nSVCBranch, dBegin, dEnd, pVin,pvBillMark, pdBillID, pvFileType, loginKey);
+                    rc = client.SelectPic(out NewDetailList, nSVCArea, nSVCBranch, dBegin, dEnd, pVin,pvBillMark, pdBillID, pvFileType, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -358,7 +358,7 @@ namespace QUADEDOR.SVC03
                 {
                     // GetPic fills pic through ref; the value is cast to a byte array below only
                     // when the call returns true.
-                    ret = client.GetPic(ref pic, vFileType, picId, loginKey);
+                    ret = client.GetPic(out pic, vFileType, picId, loginKey);
                 }
                 catch (Exception ex)
                 {

@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC03
             this.txtvvinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvvinQ.ControlLabel = "VIN码1";
             this.txtvvinQ.DisplayOnly = false;
-            this.txtvvinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.txtvvinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvvinQ.ErroCode = ((short)(0));
             this.txtvvinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvvinQ.LabelWidth = 70;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC03
             this.dsaleQ.ControlDataCol = "";
             this.dsaleQ.ControlLabel = "销售日期1";
             this.dsaleQ.DisplayOnly = false;
-            this.dsaleQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dsaleQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dsaleQ.ErroCode = ((short)(0));
             this.dsaleQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dsaleQ.LabelWidth = 70;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC03
             this.dsaleQ.Size = new System.Drawing.Size(160, 27);
             this.dsaleQ.TabIndex = 5;
             this.dsaleQ.TabStop = false;
-            this.dsaleQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dsaleQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dcreateQ
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC03
             this.dcreateQ.ControlDataCol = "";
             this.dcreateQ.ControlLabel = "生产日期1";
             this.dcreateQ.DisplayOnly = false;
-            this.dcreateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dcreateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dcreateQ.ErroCode = ((short)(0));
             this.dcreateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dcreateQ.LabelWidth = 70;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC03
             this.dcreateQ.Size = new System.Drawing.Size(160, 27);
             this.dcreateQ.TabIndex = 3;
             this.dcreateQ.TabStop = false;
-            this.dcreateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dcreateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtvsaltypeQ
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC03
             this.txtvsaltypeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvsaltypeQ.ControlLabel = "销售车型1";
             this.txtvsaltypeQ.DisplayOnly = false;
-            this.txtvsaltypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.txtvsaltypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvsaltypeQ.ErroCode = ((short)(0));
             this.txtvsaltypeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvsaltypeQ.LabelWidth = 70;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.chkAll.ControlDataCol = "";
             this.chkAll.ControlLabel = "全部1";
             this.chkAll.DisplayOnly = false;
-            this.chkAll.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EqualEnable;
+            this.chkAll.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAll.ErroCode = ((short)(0));
             this.chkAll.LabelLeft = true;
             this.chkAll.LabelWidth = 70;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC03
             this.chkAll.Name = "chkAll";
             this.chkAll.Size = new System.Drawing.Size(90, 27);
             this.chkAll.TabIndex = 9;
-            this.chkAll.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.chkAll.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkCLM
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.chkCLM.ControlDataCol = "";
             this.chkCLM.ControlLabel = "仅索赔1";
             this.chkCLM.DisplayOnly = false;
-            this.chkCLM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EqualEnable;
+            this.chkCLM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCLM.ErroCode = ((short)(0));
             this.chkCLM.LabelLeft = true;
             this.chkCLM.LabelWidth = 70;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC03
             this.chkCLM.Name = "chkCLM";
             this.chkCLM.Size = new System.Drawing.Size(90, 27);
             this.chkCLM.TabIndex = 10;
-            this.chkCLM.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.chkCLM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkMntn
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC03
             this.chkMntn.ControlDataCol = "";
             this.chkMntn.ControlLabel = "仅保养1";
             this.chkMntn.DisplayOnly = false;
-            this.chkMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EqualEnable;
+            this.chkMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMntn.ErroCode = ((short)(0));
             this.chkMntn.LabelLeft = true;
             this.chkMntn.LabelWidth = 70;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC03
             this.chkMntn.Name = "chkMntn";
             this.chkMntn.Size = new System.Drawing.Size(90, 27);
             this.chkMntn.TabIndex = 11;
-            this.chkMntn.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.chkMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1113
             // 

@@ -141,13 +141,13 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.btnRetrieve,
-                ToolButton.btnInsert,
-                ToolButton.btnEdit,
-                ToolButton.btnSave,
-                ToolButton.btnCancel,
-                ToolButton.btnReturn
-                ,ToolButton.btnExit
+                ToolButton.Refresh,
+                ToolButton.Insert,
+                ToolButton.Modify,
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.Close
+                ,ToolButton.Close
             };
         }
 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC03
         {
             ToolButton button = (ToolButton)itemIndex;
 
-            if (button == ToolButton.btnRetrieve)
+            if (button == ToolButton.Refresh)
             {
                 DoQuery();
             }

@@ -64,7 +64,7 @@ namespace QUADEDOR.SVC03
             this.txtvVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvVin.ControlLabel = "vin码";
             this.txtvVin.DisplayOnly = false;
-            this.txtvVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtvVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvVin.Enabled = false;
             this.txtvVin.ErroCode = 0;
             this.txtvVin.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.DgvControl;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {

@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC03
                 this.txtVVin.ControlDataCol = "VVin";
                 this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
                 this.txtVVin.ControlLabel = "Vin码1";                this.txtVVin.DisplayOnly = false;
-                this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlAccept;
+                this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVVin.ErroCode = 0;
                 this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtVVin.LabelWidth = 100;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03
                 this.txtVFileName.ControlDataCol = "VFileName";
                 this.txtVFileName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
                 this.txtVFileName.ControlLabel = "附件标题1";                this.txtVFileName.DisplayOnly = false;
-                this.txtVFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlAccept;
+                this.txtVFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVFileName.ErroCode = 0;
                 this.txtVFileName.ForceLengthLimit = true;
                 this.txtVFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03
                 this.txtVRemark.ControlDataCol = "VRemark";
                 this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtVRemark.ControlLabel = "备注1";                this.txtVRemark.DisplayOnly = false;
-                this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVRemark.ErroCode = 0;
                 this.txtVRemark.ForceLengthLimit = true;
                 this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC03
                 this.dtcDUpload.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
                 this.dtcDUpload.ControlDataCol = "DUpload";
                 this.dtcDUpload.ControlLabel = "上传日期1";                this.dtcDUpload.DisplayOnly = false;
-                this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlAccept;
+                this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.dtcDUpload.ErroCode = 0;
                 this.dtcDUpload.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                 this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC03
                 this.dtcDUpload.Size = new System.Drawing.Size(211, 27);
                 this.dtcDUpload.TabIndex = 3;
                 this.dtcDUpload.TabStop = false;
-                this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.NormalUsed;
+                this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                 // 
                 // txtVOprtorText
                 // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC03
                 this.txtVOprtorText.ControlDataCol = "VOprtorText";
                 this.txtVOprtorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
                 this.txtVOprtorText.ControlLabel = "上传人1";                this.txtVOprtorText.DisplayOnly = false;
-                this.txtVOprtorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlAccept;
+                this.txtVOprtorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVOprtorText.ErroCode = 0;
                 this.txtVOprtorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtVOprtorText.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC03
                 this.txtVFileRoute.ControlDataCol = "VFileRoute";
                 this.txtVFileRoute.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtVFileRoute.ControlLabel = "VFileRoute1";                this.txtVFileRoute.DisplayOnly = false;
-                this.txtVFileRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.txtVFileRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVFileRoute.ErroCode = 0;
                 this.txtVFileRoute.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtVFileRoute.LabelWidth = 100;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SVC03
                 this.dtcDMaintainDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
                 this.dtcDMaintainDate.ControlDataCol = "DMaintainDate";
                 this.dtcDMaintainDate.ControlLabel = "DMaintainDate1";                this.dtcDMaintainDate.DisplayOnly = false;
-                this.dtcDMaintainDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.dtcDMaintainDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.dtcDMaintainDate.ErroCode = 0;
                 this.dtcDMaintainDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                 this.dtcDMaintainDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC03
                 this.dtcDMaintainDate.ShowUpDown = false;
                 this.dtcDMaintainDate.Size = new System.Drawing.Size(212, 27);
                 this.dtcDMaintainDate.TabIndex = 8;
-                this.dtcDMaintainDate.validType = SOLRIFEN.UI.UserControls.ValidType.NormalUsed;
+                this.dtcDMaintainDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                 this.dtcDMaintainDate.Visible = false;
                 // 
                 // txtNDlr
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC03
                 this.txtNDlr.ControlDataCol = "NDlr";
                 this.txtNDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtNDlr.ControlLabel = "NDlr1";                this.txtNDlr.DisplayOnly = false;
-                this.txtNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.txtNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtNDlr.ErroCode = 0;
                 this.txtNDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtNDlr.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
                 this.txtNBrch.ControlDataCol = "NBrch";
                 this.txtNBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtNBrch.ControlLabel = "NBrch1";                this.txtNBrch.DisplayOnly = false;
-                this.txtNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.txtNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtNBrch.ErroCode = 0;
                 this.txtNBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtNBrch.LabelWidth = 100;
@@ -403,7 +403,7 @@ namespace QUADEDOR.SVC03
                 this.txtNOprtor.ControlDataCol = "NOprtor";
                 this.txtNOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtNOprtor.ControlLabel = "NOprtor1";                this.txtNOprtor.DisplayOnly = false;
-                this.txtNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.txtNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtNOprtor.ErroCode = 0;
                 this.txtNOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtNOprtor.LabelWidth = 100;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SVC03
                 this.txtVFileType.ControlDataCol = "VFileType";
                 this.txtVFileType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtVFileType.ControlLabel = "附件类型1";                this.txtVFileType.DisplayOnly = false;
-                this.txtVFileType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllCtrlModifyOnly;
+                this.txtVFileType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVFileType.ErroCode = 0;
                 this.txtVFileType.LabelForeColor = System.Drawing.SystemColors.ControlText;
                 this.txtVFileType.LabelWidth = 100;

@@ -64,7 +64,7 @@ namespace QUADEDOR.SVC03
         private void myInit()
         {
             //设置风格
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.TabStyle;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             this.PrimaryKey = "ID";
             //登录键值
             loginKey = GetLoginKey<LoginKey>();
@@ -83,8 +83,8 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-            SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Query,SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Delete,
-            SOLRIFEN.UI.Common.ToolButton.Retrieve,SOLRIFEN.UI.Common.ToolButton.Quit
+            SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Delete,
+            SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Close
             };
 
             //设置自定义按钮
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC03
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
                 //查询
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bReturn = DoQuery();
                     break;
                 //保存
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03
                 {
                     System.ComponentModel.BindingList<SVCFile> myDC = new System.ComponentModel.BindingList<SVCFile>();
 
-                    bSuccess = Client.GetSVCFileList(ref myDC, vBillMark, nBillID, loginKey);
+                    bSuccess = Client.GetSVCFileList(out myDC, vBillMark, nBillID, loginKey);
 
                     if (bSuccess)
                     {

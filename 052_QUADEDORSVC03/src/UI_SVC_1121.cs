@@ -55,7 +55,7 @@ namespace QUADEDOR.SVC03
     /// </summary>
     protected override void GetButtons()
     {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonDelete, ToolButton.buttonPrint };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Print };
             this.SelfDefineButtons = new string[][] {
                    new string[] { "ReCheck" },
                    new string[] { "Sure" },
@@ -69,10 +69,10 @@ namespace QUADEDOR.SVC03
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     returnValue = DoCheck(true);
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     returnValue = DoCheck(false);
                     break;
                 default:
@@ -107,8 +107,8 @@ namespace QUADEDOR.SVC03
             this.txtVVin.ControlValue = vVin;
             // The default range runs from the start of the day one month before the bill date to
             // the end of the bill date, e.g. a bill on 15 March searches 15 February to 15 March.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dBillDate.AddMonths(-1), DateTimeType.Begin);
-            this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dBillDate, DateTimeType.End);
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dBillDate.AddMonths(-1), DateTimeType.DayBegin);
+            this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dBillDate, DateTimeType.DayEnd);
             // Binds an empty list so the grid has its columns before the first query.
             dgvMaintain.SetDataSource<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile>("DO_SVCFile2", new BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile>());
         }
@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC03
                 BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile> l = new BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile>();
                 using (QUADEDOR.Proxy.SVCFileSVCProxy.SVCFileSVCClient client = ProxyInstance.GetSVCFileSVCClient())
                 {
-                    result = client.GetSVCFileLinkList(ref l, vVin, vBillMark, nBillID, nDlr, nBrch, Begin, End, loginKey);
+                    result = client.GetSVCFileLinkList(out l, vVin, vBillMark, nBillID, nDlr, nBrch, Begin, End, loginKey);
                 }
                 if (result)
                 {

@@ -86,7 +86,7 @@ namespace QUADEDOR.SVC03
                 BindingList<QUADEDOR.Proxy.ClaimSVCProxy.CLMRELATEBILL> lstMain = new BindingList<QUADEDOR.Proxy.ClaimSVCProxy.CLMRELATEBILL>();
                 // The claim's VIN, dealer, branch, claim type, HQ, id and area select the
                 // candidate documents; the rows come back through the ref list.
-                reval = reClient.SelectBill(ref lstMain, claimBe.VVIN, claimBe.NDLR, claimBe.NBrch, claimBe.NClmType, claimBe.NSVCHQ, claimBe.ID, claimBe.NSvcArea, loginKey);
+                reval = reClient.SelectBill(out lstMain, claimBe.VVIN, claimBe.NDLR, claimBe.NBrch, claimBe.NClmType, claimBe.NSVCHQ, claimBe.ID, claimBe.NSvcArea, loginKey);
 
                 dgvMaintain.SetDataSource<QUADEDOR.Proxy.ClaimSVCProxy.CLMRELATEBILL>("DO_CLMRELATEBILL_SELECT", lstMain);
                 // Rows are merged on VBillMarkName, and AfterSave repeats this merge.

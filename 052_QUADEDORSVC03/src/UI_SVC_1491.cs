@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.DataUtility;
-using QUADEDOR.Common.user_control;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.I;
@@ -49,11 +47,11 @@ namespace QUADEDOR.SVC03
 			// bills.
 			if (claimBill.VStatus == "00")
 			{
-				base.ChangeToolStripButtonEnabled(ToolButton.BTN_NEW, true);
+				base.ChangeToolStripButtonEnabled(ToolButton.Add, true);
 			}
 			else
 			{
-				base.ChangeToolStripButtonEnabled(ToolButton.BTN_NEW, false);
+				base.ChangeToolStripButtonEnabled(ToolButton.Add, false);
 			}
 		}
 
@@ -66,7 +64,7 @@ namespace QUADEDOR.SVC03
 				BindingList<CLMRELATEBILL> bs = new BindingList<CLMRELATEBILL>();
 				// The grid is bound even when the call returns false, so a failed query shows
 				// whatever the service left in the list.
-				result = proxy.SelectBillByBillKind(ref bs, claimBill.VVIN, claimBill.NDLR, claimBill.NBrch, claimBill.NClmType, claimBill.NSVCHQ, claimBill.ID, claimBill.NSvcArea, this.claimRltDoc.VBillKind, this.loginKey);
+				result = proxy.SelectBillByBillKind(out bs, claimBill.VVIN, claimBill.NDLR, claimBill.NBrch, claimBill.NClmType, claimBill.NSVCHQ, claimBill.ID, claimBill.NSvcArea, this.claimRltDoc.VBillKind, this.loginKey);
 				dgvMaintain.SetDataSource("DO_CLMRELATEBILL_SELECT", bs);
 				// Adjacent rows with the same bill mark name are merged into one cell.
 				dgvMaintain.DoMergeColumns("VBillMarkName");

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
-using QUADEDOR.SVC03.Grd;
 using QUADEDOR.Proxy.MaintainSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
@@ -16,6 +15,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.Drawing;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using FaultSPASVCProxy = QUADEDOR.Proxy.FaultSPASVCProxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -284,7 +286,7 @@ namespace QUADEDOR.SVC03
             this.qsNCHECKPSN.ControlDataCol = "NCHECKPSN|VCheckPsnName|VCheckPsn";
             this.qsNCHECKPSN.ControlLabel = "登记人1";
             this.qsNCHECKPSN.DisplayOnly = false;
-            this.qsNCHECKPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNCHECKPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCHECKPSN.ErroCode = 0;
             this.qsNCHECKPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCHECKPSN.IsShowError = true;
@@ -302,7 +304,7 @@ namespace QUADEDOR.SVC03
             this.qsNCHECKPSN.TabIndex = 22;
             this.qsNCHECKPSN.TabStop = false;
             this.qsNCHECKPSN.Tag = "True";
-            this.qsNCHECKPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsNCHECKPSN.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.qsNCHECKPSN.Visible = false;
             // 
             // dtDCHECKIN
@@ -313,7 +315,7 @@ namespace QUADEDOR.SVC03
             this.dtDCHECKIN.ControlDataCol = "DCHECKIN";
             this.dtDCHECKIN.ControlLabel = "登记日期1 ";
             this.dtDCHECKIN.DisplayOnly = false;
-            this.dtDCHECKIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDCHECKIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDCHECKIN.ErroCode = 0;
             this.dtDCHECKIN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCHECKIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -329,7 +331,7 @@ namespace QUADEDOR.SVC03
             this.dtDCHECKIN.TabIndex = 23;
             this.dtDCHECKIN.TabStop = false;
             this.dtDCHECKIN.Tag = "True";
-            this.dtDCHECKIN.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtDCHECKIN.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtDCHECKIN.Visible = false;
             // 
             // ID
@@ -341,7 +343,7 @@ namespace QUADEDOR.SVC03
             this.ID.ControlLabel = "ID";
             this.ID.DecimalPlaces = 2;
             this.ID.DisplayOnly = false;
-            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ID.ErroCode = 0;
             this.ID.LabelWidth = 10;
             this.ID.LanguageColumn = "";
@@ -364,7 +366,7 @@ namespace QUADEDOR.SVC03
             this.ID.Tag = "False";
             this.ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ID.ThousandSeparator = false;
-            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.ID.Visible = false;
             // 
             // dtStamp
@@ -375,7 +377,7 @@ namespace QUADEDOR.SVC03
             this.dtStamp.ControlDataCol = "DTStamp";
             this.dtStamp.ControlLabel = "dtstamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -390,7 +392,7 @@ namespace QUADEDOR.SVC03
             this.dtStamp.Size = new System.Drawing.Size(56, 27);
             this.dtStamp.TabIndex = 3;
             this.dtStamp.Tag = "False";
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtStamp.Visible = false;
             // 
             // numSvcHQ
@@ -402,7 +404,7 @@ namespace QUADEDOR.SVC03
             this.numSvcHQ.ControlLabel = "svcHQ";
             this.numSvcHQ.DecimalPlaces = 2;
             this.numSvcHQ.DisplayOnly = false;
-            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSvcHQ.ErroCode = 0;
             this.numSvcHQ.LabelWidth = 10;
             this.numSvcHQ.LanguageColumn = "";
@@ -425,7 +427,7 @@ namespace QUADEDOR.SVC03
             this.numSvcHQ.Tag = "False";
             this.numSvcHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSvcHQ.ThousandSeparator = false;
-            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numSvcHQ.Visible = false;
             // 
             // numnCO
@@ -437,7 +439,7 @@ namespace QUADEDOR.SVC03
             this.numnCO.ControlLabel = "nCo";
             this.numnCO.DecimalPlaces = 2;
             this.numnCO.DisplayOnly = false;
-            this.numnCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.numnCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnCO.ErroCode = 0;
             this.numnCO.LabelWidth = 10;
             this.numnCO.LanguageColumn = "";
@@ -460,7 +462,7 @@ namespace QUADEDOR.SVC03
             this.numnCO.Tag = "False";
             this.numnCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnCO.ThousandSeparator = false;
-            this.numnCO.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.numnCO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numnCO.Visible = false;
             // 
             // cobNSVCArea
@@ -475,7 +477,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCArea.ControlLabel = "服务域1";
             this.cobNSVCArea.DisplayOnly = false;
             this.cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSVCArea.ErroCode = 0;
             this.cobNSVCArea.LabelWidth = 60;
             this.cobNSVCArea.LanguageColumn = "NSVCArea";
@@ -488,7 +490,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCArea.Size = new System.Drawing.Size(130, 27);
             this.cobNSVCArea.TabIndex = 14;
             this.cobNSVCArea.Tag = "False";
-            this.cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVTransitAddress
             // 
@@ -499,7 +501,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransitAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTransitAddress.ControlLabel = "发运地址1";
             this.txtVTransitAddress.DisplayOnly = false;
-            this.txtVTransitAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVTransitAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTransitAddress.ErroCode = 0;
             this.txtVTransitAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTransitAddress.LabelWidth = 100;
@@ -527,7 +529,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCenWhInStorage.ControlDataCol = "DCenWhInStorage";
             this.dtcDCenWhInStorage.ControlLabel = "DCenWhInStorage";
             this.dtcDCenWhInStorage.DisplayOnly = false;
-            this.dtcDCenWhInStorage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.dtcDCenWhInStorage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCenWhInStorage.ErroCode = 0;
             this.dtcDCenWhInStorage.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCenWhInStorage.LabelWidth = 70;
@@ -541,7 +543,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCenWhInStorage.Size = new System.Drawing.Size(202, 27);
             this.dtcDCenWhInStorage.TabIndex = 29;
             this.dtcDCenWhInStorage.Tag = "False";
-            this.dtcDCenWhInStorage.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtcDCenWhInStorage.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtcDCenWhInStorage.Visible = false;
             // 
             // qsNMidCheckPsn
@@ -553,7 +555,7 @@ namespace QUADEDOR.SVC03
             this.qsNMidCheckPsn.ControlDataCol = "NMidCheckPsn|VMidCheckPsnName|VMidCheckPsn";
             this.qsNMidCheckPsn.ControlLabel = "NMidCheckPsn";
             this.qsNMidCheckPsn.DisplayOnly = false;
-            this.qsNMidCheckPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNMidCheckPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNMidCheckPsn.ErroCode = 0;
             this.qsNMidCheckPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMidCheckPsn.IsShowError = true;
@@ -571,7 +573,7 @@ namespace QUADEDOR.SVC03
             this.qsNMidCheckPsn.TabIndex = 30;
             this.qsNMidCheckPsn.TabStop = false;
             this.qsNMidCheckPsn.Tag = "False";
-            this.qsNMidCheckPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsNMidCheckPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.qsNMidCheckPsn.Visible = false;
             // 
             // dtcDMidCheck
@@ -582,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.dtcDMidCheck.ControlDataCol = "DMidCheck";
             this.dtcDMidCheck.ControlLabel = "DMidCheck";
             this.dtcDMidCheck.DisplayOnly = false;
-            this.dtcDMidCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtcDMidCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDMidCheck.ErroCode = 0;
             this.dtcDMidCheck.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDMidCheck.LabelWidth = 70;
@@ -597,7 +599,7 @@ namespace QUADEDOR.SVC03
             this.dtcDMidCheck.TabIndex = 31;
             this.dtcDMidCheck.TabStop = false;
             this.dtcDMidCheck.Tag = "False";
-            this.dtcDMidCheck.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtcDMidCheck.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtcDMidCheck.Visible = false;
             // 
             // dtcDMidCnsn
@@ -608,7 +610,7 @@ namespace QUADEDOR.SVC03
             this.dtcDMidCnsn.ControlDataCol = "DMidCnsn";
             this.dtcDMidCnsn.ControlLabel = "DMidCnsn";
             this.dtcDMidCnsn.DisplayOnly = false;
-            this.dtcDMidCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtcDMidCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDMidCnsn.ErroCode = 0;
             this.dtcDMidCnsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDMidCnsn.LabelWidth = 70;
@@ -623,7 +625,7 @@ namespace QUADEDOR.SVC03
             this.dtcDMidCnsn.TabIndex = 32;
             this.dtcDMidCnsn.TabStop = false;
             this.dtcDMidCnsn.Tag = "False";
-            this.dtcDMidCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtcDMidCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtcDMidCnsn.Visible = false;
             // 
             // cbVMidwhvrfflag
@@ -634,7 +636,7 @@ namespace QUADEDOR.SVC03
             this.cbVMidwhvrfflag.ControlDataCol = "VMidwhvrfflag";
             this.cbVMidwhvrfflag.ControlLabel = "VMidwhvrfflag";
             this.cbVMidwhvrfflag.DisplayOnly = false;
-            this.cbVMidwhvrfflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cbVMidwhvrfflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVMidwhvrfflag.ErroCode = 0;
             this.cbVMidwhvrfflag.LabelLeft = true;
             this.cbVMidwhvrfflag.LabelWidth = 100;
@@ -645,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.cbVMidwhvrfflag.Name = "cbVMidwhvrfflag";
             this.cbVMidwhvrfflag.Size = new System.Drawing.Size(120, 27);
             this.cbVMidwhvrfflag.TabIndex = 33;
-            this.cbVMidwhvrfflag.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cbVMidwhvrfflag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.cbVMidwhvrfflag.Visible = false;
             // 
             // cbVScan
@@ -656,7 +658,7 @@ namespace QUADEDOR.SVC03
             this.cbVScan.ControlDataCol = "VScan";
             this.cbVScan.ControlLabel = "VScan";
             this.cbVScan.DisplayOnly = false;
-            this.cbVScan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cbVScan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVScan.ErroCode = 0;
             this.cbVScan.LabelLeft = true;
             this.cbVScan.LabelWidth = 70;
@@ -667,7 +669,7 @@ namespace QUADEDOR.SVC03
             this.cbVScan.Name = "cbVScan";
             this.cbVScan.Size = new System.Drawing.Size(90, 27);
             this.cbVScan.TabIndex = 34;
-            this.cbVScan.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cbVScan.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.cbVScan.Visible = false;
             // 
             // cbcVcheckIn
@@ -678,7 +680,7 @@ namespace QUADEDOR.SVC03
             this.cbcVcheckIn.ControlDataCol = "VCheckin";
             this.cbcVcheckIn.ControlLabel = "VCheckin";
             this.cbcVcheckIn.DisplayOnly = false;
-            this.cbcVcheckIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cbcVcheckIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcVcheckIn.ErroCode = 0;
             this.cbcVcheckIn.LabelLeft = true;
             this.cbcVcheckIn.LabelWidth = 70;
@@ -689,7 +691,7 @@ namespace QUADEDOR.SVC03
             this.cbcVcheckIn.Name = "cbcVcheckIn";
             this.cbcVcheckIn.Size = new System.Drawing.Size(90, 27);
             this.cbcVcheckIn.TabIndex = 35;
-            this.cbcVcheckIn.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cbcVcheckIn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.cbcVcheckIn.Visible = false;
             // 
             // gpbCnsn
@@ -728,7 +730,7 @@ namespace QUADEDOR.SVC03
             this.numNFREIGHT.ControlLabel = "运费1";
             this.numNFREIGHT.DecimalPlaces = 2;
             this.numNFREIGHT.DisplayOnly = false;
-            this.numNFREIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.numNFREIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFREIGHT.ErroCode = 0;
             this.numNFREIGHT.LabelWidth = 70;
             this.numNFREIGHT.LanguageColumn = "NFREIGHT";
@@ -751,7 +753,7 @@ namespace QUADEDOR.SVC03
             this.numNFREIGHT.Tag = "True";
             this.numNFREIGHT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFREIGHT.ThousandSeparator = false;
-            this.numNFREIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.numNFREIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numNFREIGHT.Visible = false;
             // 
             // cobPackageWay
@@ -766,7 +768,7 @@ namespace QUADEDOR.SVC03
             this.cobPackageWay.ControlLabel = "包装方式1";
             this.cobPackageWay.DisplayOnly = false;
             this.cobPackageWay.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPackageWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cobPackageWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPackageWay.ErroCode = 0;
             this.cobPackageWay.LabelWidth = 70;
             this.cobPackageWay.LanguageColumn = "vpackageway";
@@ -779,7 +781,7 @@ namespace QUADEDOR.SVC03
             this.cobPackageWay.Size = new System.Drawing.Size(202, 27);
             this.cobPackageWay.TabIndex = 40;
             this.cobPackageWay.Tag = "True";
-            this.cobPackageWay.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobPackageWay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.cobPackageWay.Visible = false;
             // 
             // cobNServiceChannel
@@ -794,7 +796,7 @@ namespace QUADEDOR.SVC03
             this.cobNServiceChannel.ControlLabel = "NServiceChannel";
             this.cobNServiceChannel.DisplayOnly = false;
             this.cobNServiceChannel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNServiceChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cobNServiceChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNServiceChannel.ErroCode = 0;
             this.cobNServiceChannel.LabelWidth = 70;
             this.cobNServiceChannel.LanguageColumn = "NServiceChannel";
@@ -807,7 +809,7 @@ namespace QUADEDOR.SVC03
             this.cobNServiceChannel.Size = new System.Drawing.Size(202, 27);
             this.cobNServiceChannel.TabIndex = 38;
             this.cobNServiceChannel.Tag = "False";
-            this.cobNServiceChannel.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobNServiceChannel.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.cobNServiceChannel.Visible = false;
             // 
             // qsNMidWh
@@ -819,7 +821,7 @@ namespace QUADEDOR.SVC03
             this.qsNMidWh.ControlDataCol = "NMidWh|VMidWhName|VMidWhCode";
             this.qsNMidWh.ControlLabel = "NMidWh";
             this.qsNMidWh.DisplayOnly = false;
-            this.qsNMidWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.qsNMidWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNMidWh.ErroCode = 0;
             this.qsNMidWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMidWh.IsShowError = true;
@@ -836,7 +838,7 @@ namespace QUADEDOR.SVC03
             this.qsNMidWh.SubordinateLength = 163;
             this.qsNMidWh.TabIndex = 37;
             this.qsNMidWh.Tag = "False";
-            this.qsNMidWh.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsNMidWh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.qsNMidWh.Visible = false;
             // 
             // qsNDutyVdr
@@ -848,7 +850,7 @@ namespace QUADEDOR.SVC03
             this.qsNDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrName|VDutyVdr";
             this.qsNDutyVdr.ControlLabel = "NDutyVdr";
             this.qsNDutyVdr.DisplayOnly = false;
-            this.qsNDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.qsNDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDutyVdr.ErroCode = 0;
             this.qsNDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDutyVdr.IsShowError = true;
@@ -865,7 +867,7 @@ namespace QUADEDOR.SVC03
             this.qsNDutyVdr.SubordinateLength = 163;
             this.qsNDutyVdr.TabIndex = 39;
             this.qsNDutyVdr.Tag = "False";
-            this.qsNDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsNDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.qsNDutyVdr.Visible = false;
             // 
             // ttxtVTel
@@ -877,7 +879,7 @@ namespace QUADEDOR.SVC03
             this.ttxtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ttxtVTel.ControlLabel = "发货人电话1";
             this.ttxtVTel.DisplayOnly = false;
-            this.ttxtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.ttxtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ttxtVTel.ErroCode = 0;
             this.ttxtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ttxtVTel.LabelWidth = 70;
@@ -895,7 +897,7 @@ namespace QUADEDOR.SVC03
             this.ttxtVTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.ttxtVTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ttxtVTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.ttxtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.ttxtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVREMARK
             // 
@@ -906,7 +908,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.ForceLengthLimit = true;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -935,7 +937,7 @@ namespace QUADEDOR.SVC03
             this.txtVDESPATCH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDESPATCH.ControlLabel = "运单号1";
             this.txtVDESPATCH.DisplayOnly = false;
-            this.txtVDESPATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVDESPATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDESPATCH.ErroCode = 0;
             this.txtVDESPATCH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDESPATCH.LabelWidth = 70;
@@ -963,7 +965,7 @@ namespace QUADEDOR.SVC03
             this.txtVCNSNR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCNSNR.ControlLabel = "发货人1";
             this.txtVCNSNR.DisplayOnly = false;
-            this.txtVCNSNR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVCNSNR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCNSNR.ErroCode = 0;
             this.txtVCNSNR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCNSNR.LabelWidth = 70;
@@ -994,7 +996,7 @@ namespace QUADEDOR.SVC03
             this.cobVTRAFFICMODE.ControlLabel = "运输方式1";
             this.cobVTRAFFICMODE.DisplayOnly = false;
             this.cobVTRAFFICMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTRAFFICMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cobVTRAFFICMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTRAFFICMODE.ErroCode = 0;
             this.cobVTRAFFICMODE.LabelWidth = 70;
             this.cobVTRAFFICMODE.LanguageColumn = "VTRAFFICMODE";
@@ -1007,7 +1009,7 @@ namespace QUADEDOR.SVC03
             this.cobVTRAFFICMODE.Size = new System.Drawing.Size(226, 27);
             this.cobVTRAFFICMODE.TabIndex = 27;
             this.cobVTRAFFICMODE.Tag = "True";
-            this.cobVTRAFFICMODE.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobVTRAFFICMODE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobWH
             // 
@@ -1021,7 +1023,7 @@ namespace QUADEDOR.SVC03
             this.cobWH.ControlLabel = "收获仓库1";
             this.cobWH.DisplayOnly = false;
             this.cobWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWH.ErroCode = 0;
             this.cobWH.LabelWidth = 70;
             this.cobWH.LanguageColumn = "NWH";
@@ -1035,7 +1037,7 @@ namespace QUADEDOR.SVC03
             this.cobWH.TabIndex = 26;
             this.cobWH.TabStop = false;
             this.cobWH.Tag = "True";
-            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVTransportCorpname
             // 
@@ -1046,7 +1048,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransportCorpname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTransportCorpname.ControlLabel = "承运商名称1";
             this.txtVTransportCorpname.DisplayOnly = false;
-            this.txtVTransportCorpname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVTransportCorpname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTransportCorpname.ErroCode = 0;
             this.txtVTransportCorpname.ForceLengthLimit = true;
             this.txtVTransportCorpname.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1065,7 +1067,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransportCorpname.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTransportCorpname.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTransportCorpname.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTransportCorpname.validType = SOLRIFEN.UI.UserControls.ValidType.CheckInput;
+            this.txtVTransportCorpname.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVTransportCorpTel
             // 
@@ -1076,7 +1078,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransportCorpTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTransportCorpTel.ControlLabel = "承运商电话1";
             this.txtVTransportCorpTel.DisplayOnly = false;
-            this.txtVTransportCorpTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVTransportCorpTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTransportCorpTel.ErroCode = 0;
             this.txtVTransportCorpTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTransportCorpTel.LabelWidth = 70;
@@ -1094,7 +1096,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransportCorpTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTransportCorpTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTransportCorpTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTransportCorpTel.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.txtVTransportCorpTel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numNCnsnQty
             // 
@@ -1105,7 +1107,7 @@ namespace QUADEDOR.SVC03
             this.numNCnsnQty.ControlLabel = "发货件数1";
             this.numNCnsnQty.DecimalPlaces = 2;
             this.numNCnsnQty.DisplayOnly = false;
-            this.numNCnsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.numNCnsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCnsnQty.ErroCode = 0;
             this.numNCnsnQty.LabelWidth = 100;
             this.numNCnsnQty.LanguageColumn = "NCnsnQty";
@@ -1127,7 +1129,7 @@ namespace QUADEDOR.SVC03
             this.numNCnsnQty.TabIndex = 48;
             this.numNCnsnQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCnsnQty.ThousandSeparator = false;
-            this.numNCnsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.numNCnsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numNCnsnQty.Visible = false;
             // 
             // numNCnsnWeight
@@ -1139,7 +1141,7 @@ namespace QUADEDOR.SVC03
             this.numNCnsnWeight.ControlLabel = "重量1";
             this.numNCnsnWeight.DecimalPlaces = 2;
             this.numNCnsnWeight.DisplayOnly = false;
-            this.numNCnsnWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.numNCnsnWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCnsnWeight.ErroCode = 0;
             this.numNCnsnWeight.LabelWidth = 100;
             this.numNCnsnWeight.LanguageColumn = "NCnsnWeight";
@@ -1161,7 +1163,7 @@ namespace QUADEDOR.SVC03
             this.numNCnsnWeight.TabIndex = 49;
             this.numNCnsnWeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCnsnWeight.ThousandSeparator = false;
-            this.numNCnsnWeight.validType = SOLRIFEN.UI.UserControls.ValidType.EditableEmpty;
+            this.numNCnsnWeight.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numNCnsnWeight.Visible = false;
             // 
             // dtDRECEIPT
@@ -1172,7 +1174,7 @@ namespace QUADEDOR.SVC03
             this.dtDRECEIPT.ControlDataCol = "DRECEIPT";
             this.dtDRECEIPT.ControlLabel = "到货日期1";
             this.dtDRECEIPT.DisplayOnly = false;
-            this.dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDRECEIPT.ErroCode = 0;
             this.dtDRECEIPT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDRECEIPT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1188,7 +1190,7 @@ namespace QUADEDOR.SVC03
             this.dtDRECEIPT.TabIndex = 46;
             this.dtDRECEIPT.TabStop = false;
             this.dtDRECEIPT.Tag = "True";
-            this.dtDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSTATUS
             // 
@@ -1202,7 +1204,7 @@ namespace QUADEDOR.SVC03
             this.cobVSTATUS.ControlLabel = "单据状态1 ";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 70;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -1216,7 +1218,7 @@ namespace QUADEDOR.SVC03
             this.cobVSTATUS.TabIndex = 45;
             this.cobVSTATUS.TabStop = false;
             this.cobVSTATUS.Tag = "True";
-            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDOPRT
             // 
@@ -1226,7 +1228,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1242,7 +1244,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 44;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNOPRTOR
             // 
@@ -1253,7 +1255,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|vOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "操作人1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -1271,7 +1273,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.TabIndex = 43;
             this.qsNOPRTOR.TabStop = false;
             this.qsNOPRTOR.Tag = "True";
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDCNSN
             // 
@@ -1281,7 +1283,7 @@ namespace QUADEDOR.SVC03
             this.dtDCNSN.ControlDataCol = "DCNSN";
             this.dtDCNSN.ControlLabel = "发货日期1";
             this.dtDCNSN.DisplayOnly = false;
-            this.dtDCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.dtDCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDCNSN.ErroCode = 0;
             this.dtDCNSN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCNSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1296,7 +1298,7 @@ namespace QUADEDOR.SVC03
             this.dtDCNSN.Size = new System.Drawing.Size(216, 27);
             this.dtDCNSN.TabIndex = 42;
             this.dtDCNSN.Tag = "True";
-            this.dtDCNSN.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtDCNSN.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVBILLNO
             // 
@@ -1307,7 +1309,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBILLNO.ControlLabel = "发货单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 70;
@@ -1336,7 +1338,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|vBrchName|vBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1354,7 +1356,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.TabIndex = 40;
             this.qsBrch.TabStop = false;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDLR
             // 
@@ -1365,7 +1367,7 @@ namespace QUADEDOR.SVC03
             this.qsDLR.ControlDataCol = "NDLR|vDLRName|vDLR";
             this.qsDLR.ControlLabel = "服务站1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = true;
@@ -1383,7 +1385,7 @@ namespace QUADEDOR.SVC03
             this.qsDLR.TabIndex = 39;
             this.qsDLR.TabStop = false;
             this.qsDLR.Tag = "True";
-            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDPlanReceipt
             // 
@@ -1393,7 +1395,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPlanReceipt.ControlDataCol = "DPlanReceipt";
             this.dtcDPlanReceipt.ControlLabel = "预计到货日期1";
             this.dtcDPlanReceipt.DisplayOnly = false;
-            this.dtcDPlanReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.dtcDPlanReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPlanReceipt.ErroCode = 0;
             this.dtcDPlanReceipt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPlanReceipt.LabelWidth = 100;
@@ -1406,7 +1408,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPlanReceipt.ShowUpDown = false;
             this.dtcDPlanReceipt.Size = new System.Drawing.Size(232, 27);
             this.dtcDPlanReceipt.TabIndex = 47;
-            this.dtcDPlanReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.dtcDPlanReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtcDPlanReceipt.Visible = false;
             // 
             // txtVReceiptAddress
@@ -1418,7 +1420,7 @@ namespace QUADEDOR.SVC03
             this.txtVReceiptAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReceiptAddress.ControlLabel = "VReceiptAddress";
             this.txtVReceiptAddress.DisplayOnly = false;
-            this.txtVReceiptAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.txtVReceiptAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReceiptAddress.ErroCode = 0;
             this.txtVReceiptAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReceiptAddress.LabelWidth = 100;
@@ -1706,7 +1708,7 @@ namespace QUADEDOR.SVC03
         private void UI_SVC_1510_Shown(object sender, EventArgs e)
         {
             bool IsInSuccess = false;
-            IsInSuccess = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+            IsInSuccess = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
             if (!IsInSuccess)
             {
                 MessageBoxHelper.MessageBoxWarning("30010");
@@ -1809,11 +1811,11 @@ namespace QUADEDOR.SVC03
             vFtrEdit = GetSvcPara("FTREDIT");
             if (vFtrEdit == "1")
             {
-                numNFREIGHT.EditMode = ControlEditMode.Use;
+                numNFREIGHT.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                numNFREIGHT.EditMode = ControlEditMode.Query;
+                numNFREIGHT.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }
@@ -1832,13 +1834,13 @@ namespace QUADEDOR.SVC03
                 // uses them when it picks claims.
                 if (cache_ClmDetail.ContainsKey(this.ID.ControlValueDecimal) &&( this.CurrentRowState!=ContainerState.Add))
                 {
-                    this.cobNServiceChannel.EditMode = ControlEditMode.Query;
-                    this.qsNDutyVdr.EditMode = ControlEditMode.Query;
+                    this.cobNServiceChannel.EditMode = ControlEditMode.AnyEdit;
+                    this.qsNDutyVdr.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.cobNServiceChannel.EditMode = ControlEditMode.Use;
-                    this.qsNDutyVdr.EditMode = ControlEditMode.Use;
+                    this.cobNServiceChannel.EditMode = ControlEditMode.AnyEdit;
+                    this.qsNDutyVdr.EditMode = ControlEditMode.AnyEdit;
                 }
                 vCnsnByVdr = GetSvcPara("CNSNBYVDR");
                 // The mid-warehouse fields are shown and required only when the dealer ships back
@@ -1876,11 +1878,11 @@ namespace QUADEDOR.SVC03
                 vFtrEdit = GetSvcPara("FTREDIT");
                 if (vFtrEdit == "1")
                 {
-                    numNFREIGHT.EditMode = ControlEditMode.Use;
+                    numNFREIGHT.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    numNFREIGHT.EditMode = ControlEditMode.Query;
+                    numNFREIGHT.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             else
@@ -1898,15 +1900,15 @@ namespace QUADEDOR.SVC03
             {
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.Export,
-                SOLRIFEN.UI.Common.ToolButton.Query,
-                SOLRIFEN.UI.Common.ToolButton.Junk,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.SubDelete,
             };
 
             //Description,ToolButtonTag,Tag
@@ -1931,7 +1933,7 @@ namespace QUADEDOR.SVC03
             {
                 case SOLRIFEN.UI.Common.ToolButton.Add:
                     return DoAdd();
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
                     return DoDelete();
@@ -1939,7 +1941,7 @@ namespace QUADEDOR.SVC03
                     return DoSaveSingle();
                 case SOLRIFEN.UI.Common.ToolButton.Cancel:
                     return DoCancel();
-                case SOLRIFEN.UI.Common.ToolButton.Junk:
+                case SOLRIFEN.UI.Common.ToolButton.SubDelete:
                     return CanDeal() && DoSubDelete();
                 default:
                     // Indexes 91 to 95 match the order of SelfDefineButtons in GetButtons.
@@ -1983,7 +1985,7 @@ namespace QUADEDOR.SVC03
         {
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, p);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, p);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query, !p);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, !p);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, !p);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, p);
             this.ChangeToolStripButtonVisible("CNSN", p);
@@ -1991,7 +1993,7 @@ namespace QUADEDOR.SVC03
             this.ChangeToolStripButtonVisible("CNSNDetail", p);
             this.ChangeToolStripButtonVisible("printNote", p);
             this.ChangeToolStripButtonVisible("BoxNote", p);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Junk, p);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SubDelete, p);
         }
 
         #endregion 按钮的禁用
@@ -2013,8 +2015,8 @@ namespace QUADEDOR.SVC03
             // order had cached claims.
             if (cache_ClmDetail.ContainsKey(ID.ControlValueDecimal))
             {
-                cobNServiceChannel.EditMode = ControlEditMode.Use;
-                qsNDutyVdr.EditMode = ControlEditMode.Use;
+                cobNServiceChannel.EditMode = ControlEditMode.AnyEdit;
+                qsNDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -2051,7 +2053,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    isSuccess = client.GetCnsnList(ref list, dealerDC.ID, branchDC.ID, loginkey);
+                    isSuccess = client.GetCnsnList(out list, dealerDC.ID, branchDC.ID, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -2084,7 +2086,7 @@ namespace QUADEDOR.SVC03
                 // status is treated like "00".
                 if (this.cobVSTATUS.ControlValueString != "00" && !string.IsNullOrEmpty(this.cobVSTATUS.ControlValueString))
                 {
-                    this.gpbMaintain.ChangeEditMode(ControlEditMode.Query);
+                    this.gpbMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                     this.ChangeToolStripButtonEnabled("Cnsn", false);
                 }
                 else
@@ -2095,18 +2097,18 @@ namespace QUADEDOR.SVC03
                     this.ChangeToolStripButtonEnabled("unCnsn", false);
                     if (cache_ClmDetail.ContainsKey(ID.ControlValueDecimal))
                     {
-                        this.cobNServiceChannel.EditMode = ControlEditMode.Query;
-                        this.qsNDutyVdr.EditMode = ControlEditMode.Query;
-                        this.qsNMidWh.EditMode = ControlEditMode.Query;
+                        this.cobNServiceChannel.EditMode = ControlEditMode.AnyEdit;
+                        this.qsNDutyVdr.EditMode = ControlEditMode.AnyEdit;
+                        this.qsNMidWh.EditMode = ControlEditMode.AnyEdit;
                     }
                     vFtrEdit = GetSvcPara("FTREDIT");
                     if (vFtrEdit == "1")
                     {
-                        numNFREIGHT.EditMode = ControlEditMode.Use;
+                        numNFREIGHT.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        numNFREIGHT.EditMode = ControlEditMode.Query;
+                        numNFREIGHT.EditMode = ControlEditMode.AnyEdit;
                     } 
                 }
             }
@@ -2134,11 +2136,11 @@ namespace QUADEDOR.SVC03
                     // always fetched fresh. Only orders that have at least one claim are cached.
                     if (!cache_ClmDetail.ContainsKey(nCnsn))
                     {
-                        isSuccess = proxy.GetCnsnToCLMList(ref be_Detail, nCnsn, loginkey);
+                        isSuccess = proxy.GetCnsnToCLMList(out be_Detail, nCnsn, loginkey);
                         this.beList_ClmPub = be_Detail;
                         if (isSuccess)
                         {
-                            isSuccess = proxy.GetCnsnFaultSPAList(ref cnsnDetails, nCnsn, loginkey);
+                            isSuccess = proxy.GetCnsnFaultSPAList(out cnsnDetails, nCnsn, loginkey);
                         }
                         // This runs even when GetCnsnToCLMList failed. beList_ClmPub has already
                         // been replaced, so the maintain grid may show the failed result.
@@ -2149,7 +2151,7 @@ namespace QUADEDOR.SVC03
                     }
                     else
                     {
-                        isSuccess = proxy.GetCnsnFaultSPAList(ref cnsnDetails, nCnsn,  loginkey);
+                        isSuccess = proxy.GetCnsnFaultSPAList(out cnsnDetails, nCnsn,  loginkey);
                         // Overwrites the detail call's result, so success here means only that the
                         // cache had the key. A failure of GetCnsnFaultSPAList is not reported.
                         isSuccess = cache_ClmDetail.TryGetValue(nCnsn, out be_Detail);

@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC03
             // 
             // qsNMidCheckPsn
             // 
-            this.qsNMidCheckPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNMidCheckPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             #region Location, Size
             this.qsNMidCheckPsn.Location = new System.Drawing.Point(271, 33);
             #endregion
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC03
             // 
             // dtcDMidCheck
             // 
-            this.dtcDMidCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDMidCheck.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             #region Location
             this.dtcDMidCheck.Location = new System.Drawing.Point(549, 66);
             #endregion
@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC03
             // 
             // dtcDMidCnsn
             // 
-            this.dtcDMidCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDMidCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             #region Location
             this.dtcDMidCnsn.Location = new System.Drawing.Point(5, 99);
             #endregion

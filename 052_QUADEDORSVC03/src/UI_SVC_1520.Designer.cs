@@ -80,7 +80,7 @@ namespace QUADEDOR.SVC03
             this.cobSelectType.ControlLabel = "userLabel1";
             this.cobSelectType.DisplayOnly = false;
             this.cobSelectType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSelectType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSelectType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSelectType.ErroCode = 0;
             this.cobSelectType.LabelWidth = 60;
             this.cobSelectType.LanguageColumn = "SelectType";
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03
             this.txtCnsnNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCnsnNoBegin.ControlLabel = "userLabel1";
             this.txtCnsnNoBegin.DisplayOnly = false;
-            this.txtCnsnNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCnsnNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCnsnNoBegin.ErroCode = 0;
             this.txtCnsnNoBegin.ForceLengthLimit = false;
             this.txtCnsnNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03
             this.txtCnsnNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCnsnNoEnd.ControlLabel = "userLabel1";
             this.txtCnsnNoEnd.DisplayOnly = false;
-            this.txtCnsnNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCnsnNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCnsnNoEnd.ErroCode = 0;
             this.txtCnsnNoEnd.ForceLengthLimit = false;
             this.txtCnsnNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC03
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 40;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(154, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC03
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(114, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 

@@ -8,8 +8,6 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.CommonProxy;
-using SOLRIFEN.UI.Common.NORLAVEX.NORLAVEXCommon;
 
 
 namespace QUADEDOR.SVC03
@@ -92,7 +90,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Check, ToolButton.Uncheck, ToolButton.Print, ToolButton.Exit };
+            CommonButtons = new[] { ToolButton.Check, ToolButton.UncheckAll, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new[] 
             {               
                new[] { BusinessButton.ReCheck },
@@ -107,10 +105,10 @@ namespace QUADEDOR.SVC03
                 case ToolButton.Check:
                     return DoCheckAll();
 
-                case ToolButton.Uncheck:
+                case ToolButton.UncheckAll:
                     return DoUnCheckAll();
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     return DoClose();
             }
 
@@ -305,7 +303,7 @@ namespace QUADEDOR.SVC03
                     if (this.vCnsnByVdr == "0")
                         nDutyVdr = 0;
 
-                    sucessful = client.GetCLMListForCnsn(ref clmList, nSvcArea, nDLR, nBrch,
+                    sucessful = client.GetCLMListForCnsn(out clmList, nSvcArea, nDLR, nBrch,
                       dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime, cobSelectType.ControlValueString,
                       txtCnsnNoBegin.ControlValueString, txtCnsnNoEnd.ControlValueString, nDutyVdr,
                        nSvcChannel, nSvcBase, loginkey);

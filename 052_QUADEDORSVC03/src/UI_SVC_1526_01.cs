@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Const;
-using SOLRIFEN.UI.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -93,8 +91,8 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                 SOLRIFEN.UI.Common.ToolButton.CheckAll,
-                SOLRIFEN.UI.Common.ToolButton.UnCheckAll,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Close                
             };
 
@@ -109,7 +107,7 @@ namespace QUADEDOR.SVC03
             {
                 case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     return DoCheckAll();
-                case SOLRIFEN.UI.Common.ToolButton.UnCheckAll:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     return DoUnCheckAll();
                 case SOLRIFEN.UI.Common.ToolButton.Close:
                     return DoClose();
@@ -298,7 +296,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        flag = proxy.GetCnsnForLoadBill(ref vlC, nSvcArea,
+                        flag = proxy.GetCnsnForLoadBill(out vlC, nSvcArea,
                                 nMidWh, dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime, cobSelectType.ControlValueString, txtCnsnNoBegin.ControlValueString, txtCnsnNoEnd.ControlValueString, nDutyVdr, nSvcChannel,this.loginkey);
                     }
 
@@ -334,7 +332,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        flag = proxy.GetClmListForLoadBill(ref vlCA, nSvcArea,
+                        flag = proxy.GetClmListForLoadBill(out vlCA, nSvcArea,
                                 nMidWh, dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime, cobSelectType.ControlValueString, txtCnsnNoBegin.ControlValueString, txtCnsnNoEnd.ControlValueString, nDutyVdr, nSvcChannel, this.loginkey);
                     
                     }

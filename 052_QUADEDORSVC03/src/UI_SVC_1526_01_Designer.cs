@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC03
 			this.dtEnd.ControlDataCol = "";
 			this.dtEnd.ControlLabel = "userLabel1";
 			this.dtEnd.DisplayOnly = false;
-			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtEnd.ErroCode = 0;
 			this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC03
 			this.dtEnd.ShowUpDown = false;
 			this.dtEnd.Size = new System.Drawing.Size(114, 27);
 			this.dtEnd.TabIndex = 10;
-			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtBegin
 			// 
@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC03
 			this.dtBegin.ControlDataCol = "";
 			this.dtBegin.ControlLabel = "userLabel1";
 			this.dtBegin.DisplayOnly = false;
-			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtBegin.ErroCode = 0;
 			this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC03
 			this.dtBegin.ShowUpDown = false;
 			this.dtBegin.Size = new System.Drawing.Size(154, 27);
 			this.dtBegin.TabIndex = 9;
-			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtCnsnNoEnd
 			// 
@@ -133,7 +133,7 @@ namespace QUADEDOR.SVC03
 			this.txtCnsnNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtCnsnNoEnd.ControlLabel = "userLabel1";
 			this.txtCnsnNoEnd.DisplayOnly = false;
-			this.txtCnsnNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.txtCnsnNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtCnsnNoEnd.ErroCode = 0;
 			this.txtCnsnNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCnsnNoEnd.LabelWidth = 0;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC03
 			this.cobSelectType.ControlLabel = "userLabel1";
 			this.cobSelectType.DisplayOnly = false;
 			this.cobSelectType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobSelectType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.cobSelectType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobSelectType.ErroCode = 0;
 			this.cobSelectType.LabelWidth = 60;
 			this.cobSelectType.LanguageColumn = "SelectType";
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC03
 			this.cobSelectType.SelectedIndex = -1;
 			this.cobSelectType.Size = new System.Drawing.Size(146, 27);
 			this.cobSelectType.TabIndex = 6;
-			this.cobSelectType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+			this.cobSelectType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtCnsnNoBegin
 			// 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC03
 			this.txtCnsnNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtCnsnNoBegin.ControlLabel = "userLabel1";
 			this.txtCnsnNoBegin.DisplayOnly = false;
-			this.txtCnsnNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+			this.txtCnsnNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtCnsnNoBegin.ErroCode = 0;
 			this.txtCnsnNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCnsnNoBegin.LabelWidth = 40;

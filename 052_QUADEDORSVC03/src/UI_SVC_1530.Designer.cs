@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC03
             this.dtDRECEIPT.ControlDataCol = "DRECEIPT";
             this.dtDRECEIPT.ControlLabel = "到货日期1";
             this.dtDRECEIPT.DisplayOnly = false;
-            this.dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDRECEIPT.ErroCode = 0;
             this.dtDRECEIPT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDRECEIPT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.dtDRECEIPT.Size = new System.Drawing.Size(189, 27);
             this.dtDRECEIPT.TabIndex = 33;
             this.dtDRECEIPT.Tag = "True";
-            this.dtDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDCHECKIN
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC03
             this.dtDCHECKIN.ControlDataCol = "DCHECKIN";
             this.dtDCHECKIN.ControlLabel = "登记日期1";
             this.dtDCHECKIN.DisplayOnly = false;
-            this.dtDCHECKIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.dtDCHECKIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCHECKIN.ErroCode = 0;
             this.dtDCHECKIN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCHECKIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC03
             this.dtDCHECKIN.TabIndex = 32;
             this.dtDCHECKIN.TabStop = false;
             this.dtDCHECKIN.Tag = "True";
-            this.dtDCHECKIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDCHECKIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNCHECKPSN
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC03
             this.qsNCHECKPSN.ControlDataCol = "NCHECKPSN|VCheckPsnName|VCheckPsn";
             this.qsNCHECKPSN.ControlLabel = "登记人1";
             this.qsNCHECKPSN.DisplayOnly = false;
-            this.qsNCHECKPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.qsNCHECKPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCHECKPSN.ErroCode = 0;
             this.qsNCHECKPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCHECKPSN.IsShowError = true;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 70;
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|vOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "操作员1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC03
             this.numNFREIGHT.ControlLabel = "运费1";
             this.numNFREIGHT.DecimalPlaces = 2;
             this.numNFREIGHT.DisplayOnly = false;
-            this.numNFREIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.numNFREIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNFREIGHT.ErroCode = 0;
             this.numNFREIGHT.LabelWidth = 70;
             this.numNFREIGHT.LanguageColumn = "NFREIGHT";
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC03
             this.numNFREIGHT.Tag = "True";
             this.numNFREIGHT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFREIGHT.ThousandSeparator = false;
-            this.numNFREIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFREIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNFREIGHT.Visible = false;
             // 
             // txtVDESPATCH
@@ -454,7 +454,7 @@ namespace QUADEDOR.SVC03
             this.txtVDESPATCH.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDESPATCH.ControlLabel = "运单号1";
             this.txtVDESPATCH.DisplayOnly = false;
-            this.txtVDESPATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtVDESPATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDESPATCH.ErroCode = 0;
             this.txtVDESPATCH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDESPATCH.LabelWidth = 70;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.txtVCNSNR.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCNSNR.ControlLabel = "发货人1";
             this.txtVCNSNR.DisplayOnly = false;
-            this.txtVCNSNR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtVCNSNR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCNSNR.ErroCode = 0;
             this.txtVCNSNR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCNSNR.LabelWidth = 70;
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC03
             this.dtDCNSN.ControlDataCol = "DCNSN";
             this.dtDCNSN.ControlLabel = "发货日期1";
             this.dtDCNSN.DisplayOnly = false;
-            this.dtDCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.dtDCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDCNSN.ErroCode = 0;
             this.dtDCNSN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCNSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC03
             this.dtDCNSN.TabIndex = 23;
             this.dtDCNSN.TabStop = false;
             this.dtDCNSN.Tag = "True";
-            this.dtDCNSN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDCNSN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBILLNO
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBILLNO.ControlLabel = "发货单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 70;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|vBrchName|vBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC03
             this.qsDLR.ControlDataCol = "NDLR|vDLRName|vDLR";
             this.qsDLR.ControlLabel = "服务站1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = true;
@@ -625,7 +625,7 @@ namespace QUADEDOR.SVC03
             this.txtVCONSIGNEE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCONSIGNEE.ControlLabel = "收货人1";
             this.txtVCONSIGNEE.DisplayOnly = false;
-            this.txtVCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCONSIGNEE.ErroCode = 0;
             this.txtVCONSIGNEE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCONSIGNEE.LabelWidth = 70;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SVC03
             this.qsvArea.ControlDataCol = "|";
             this.qsvArea.ControlLabel = "userLabel1";
             this.qsvArea.DisplayOnly = false;
-            this.qsvArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsvArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvArea.ErroCode = 0;
             this.qsvArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvArea.IsShowError = true;
@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "userLabel1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC03
             this.qsNBRCHQuery.ControlDataCol = "|";
             this.qsNBRCHQuery.ControlLabel = "userLabel1";
             this.qsNBRCHQuery.DisplayOnly = false;
-            this.qsNBRCHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsNBRCHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRCHQuery.ErroCode = 0;
             this.qsNBRCHQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCHQuery.IsShowError = true;
@@ -740,7 +740,7 @@ namespace QUADEDOR.SVC03
             this.cobvStatusQuery.ControlLabel = "userLabel1";
             this.cobvStatusQuery.DisplayOnly = false;
             this.cobvStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobvStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvStatusQuery.ErroCode = 0;
             this.cobvStatusQuery.LabelWidth = 100;
             this.cobvStatusQuery.LanguageColumn = "vStatus";
@@ -767,7 +767,7 @@ namespace QUADEDOR.SVC03
             this.cobnWHQuery.ControlLabel = "userLabel1";
             this.cobnWHQuery.DisplayOnly = false;
             this.cobnWHQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobnWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnWHQuery.ErroCode = 0;
             this.cobnWHQuery.LabelWidth = 100;
             this.cobnWHQuery.LanguageColumn = "nWH";
@@ -794,7 +794,7 @@ namespace QUADEDOR.SVC03
             this.cobVSTATUS.ControlLabel = "单据状态1";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 70;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -822,7 +822,7 @@ namespace QUADEDOR.SVC03
             this.cobVTRAFFICMODE.ControlLabel = "运输方式1";
             this.cobVTRAFFICMODE.DisplayOnly = false;
             this.cobVTRAFFICMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTRAFFICMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.cobVTRAFFICMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVTRAFFICMODE.ErroCode = 0;
             this.cobVTRAFFICMODE.LabelWidth = 70;
             this.cobVTRAFFICMODE.LanguageColumn = "VTRAFFICMODE";
@@ -850,7 +850,7 @@ namespace QUADEDOR.SVC03
             this.cobWH.ControlLabel = "收货仓库1";
             this.cobWH.DisplayOnly = false;
             this.cobWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobWH.ErroCode = 0;
             this.cobWH.LabelWidth = 70;
             this.cobWH.LanguageColumn = "NWH";
@@ -875,7 +875,7 @@ namespace QUADEDOR.SVC03
             this.ID.ControlLabel = "ID";
             this.ID.DecimalPlaces = 2;
             this.ID.DisplayOnly = false;
-            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ID.ErroCode = 0;
             this.ID.LabelWidth = 10;
             this.ID.LanguageColumn = "";
@@ -890,7 +890,7 @@ namespace QUADEDOR.SVC03
             this.ID.Tag = "False";
             this.ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ID.ThousandSeparator = false;
-            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.ID.Visible = false;
             // 
             // dtstamp
@@ -901,7 +901,7 @@ namespace QUADEDOR.SVC03
             this.dtstamp.ControlDataCol = "DTStamp";
             this.dtstamp.ControlLabel = "dtstamp";
             this.dtstamp.DisplayOnly = false;
-            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtstamp.ErroCode = 0;
             this.dtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -916,7 +916,7 @@ namespace QUADEDOR.SVC03
             this.dtstamp.Size = new System.Drawing.Size(56, 27);
             this.dtstamp.TabIndex = 38;
             this.dtstamp.Tag = "False";
-            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtstamp.Visible = false;
             // 
             // txtVReceiptDesc
@@ -928,7 +928,7 @@ namespace QUADEDOR.SVC03
             this.txtVReceiptDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReceiptDesc.ControlLabel = "收货说明1";
             this.txtVReceiptDesc.DisplayOnly = false;
-            this.txtVReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReceiptDesc.ErroCode = 0;
             this.txtVReceiptDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReceiptDesc.LabelWidth = 70;
@@ -956,7 +956,7 @@ namespace QUADEDOR.SVC03
             this.txtCnsnQuery.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCnsnQuery.ControlLabel = "userLabel1";
             this.txtCnsnQuery.DisplayOnly = false;
-            this.txtCnsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtCnsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCnsnQuery.ErroCode = 0;
             this.txtCnsnQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCnsnQuery.LabelWidth = 100;
@@ -984,7 +984,7 @@ namespace QUADEDOR.SVC03
             this.txtBeginNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBeginNo.ControlLabel = "开始单号1";
             this.txtBeginNo.DisplayOnly = false;
-            this.txtBeginNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtBeginNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBeginNo.ErroCode = 0;
             this.txtBeginNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBeginNo.LabelWidth = 70;
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.SVC03
             this.txtvEndNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvEndNo.ControlLabel = "结束单号1";
             this.txtvEndNo.DisplayOnly = false;
-            this.txtvEndNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtvEndNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvEndNo.ErroCode = 0;
             this.txtvEndNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvEndNo.LabelWidth = 70;
@@ -1045,7 +1045,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCArea.ControlLabel = "服务域1";
             this.cobNSVCArea.DisplayOnly = false;
             this.cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSVCArea.ErroCode = 0;
             this.cobNSVCArea.LabelWidth = 10;
             this.cobNSVCArea.LanguageColumn = "NSVCArea";
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransitAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTransitAddress.ControlLabel = "发运地址1";
             this.txtVTransitAddress.DisplayOnly = false;
-            this.txtVTransitAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVTransitAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTransitAddress.ErroCode = 0;
             this.txtVTransitAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTransitAddress.LabelWidth = 70;
@@ -1099,7 +1099,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransportCorpname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTransportCorpname.ControlLabel = "承运商名称1";
             this.txtVTransportCorpname.DisplayOnly = false;
-            this.txtVTransportCorpname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtVTransportCorpname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTransportCorpname.ErroCode = 0;
             this.txtVTransportCorpname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTransportCorpname.LabelWidth = 70;
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SVC03
             this.txtVTransportCorpTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTransportCorpTel.ControlLabel = "承运商电话1";
             this.txtVTransportCorpTel.DisplayOnly = false;
-            this.txtVTransportCorpTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.txtVTransportCorpTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTransportCorpTel.ErroCode = 0;
             this.txtVTransportCorpTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTransportCorpTel.LabelWidth = 70;
@@ -1157,7 +1157,7 @@ namespace QUADEDOR.SVC03
             this.tbcClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbcClmNO.ControlLabel = "VClmNO";
             this.tbcClmNO.DisplayOnly = false;
-            this.tbcClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.tbcClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbcClmNO.ErroCode = 0;
             this.tbcClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbcClmNO.LabelWidth = 100;
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.SVC03
             this.txtVLoadBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLoadBill.ControlLabel = "VLoadBill";
             this.txtVLoadBill.DisplayOnly = false;
-            this.txtVLoadBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVLoadBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLoadBill.ErroCode = 0;
             this.txtVLoadBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLoadBill.LabelWidth = 100;
@@ -1214,7 +1214,7 @@ namespace QUADEDOR.SVC03
             this.tbcLocation.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbcLocation.ControlLabel = "vLocation";
             this.tbcLocation.DisplayOnly = false;
-            this.tbcLocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.tbcLocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbcLocation.ErroCode = 0;
             this.tbcLocation.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbcLocation.LabelWidth = 100;
@@ -1242,7 +1242,7 @@ namespace QUADEDOR.SVC03
             this.txtVCnsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCnsn.ControlLabel = "vLocation";
             this.txtVCnsn.DisplayOnly = false;
-            this.txtVCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCnsn.ErroCode = 0;
             this.txtVCnsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCnsn.LabelWidth = 70;
@@ -1271,7 +1271,7 @@ namespace QUADEDOR.SVC03
             this.txtMVLoadBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMVLoadBill.ControlLabel = "VLoadBill";
             this.txtMVLoadBill.DisplayOnly = false;
-            this.txtMVLoadBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtMVLoadBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMVLoadBill.ErroCode = 0;
             this.txtMVLoadBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMVLoadBill.LabelWidth = 70;
@@ -1303,7 +1303,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -1342,7 +1342,7 @@ namespace QUADEDOR.SVC03
             this.ttxtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ttxtVTel.ControlLabel = "发货人电话1";
             this.ttxtVTel.DisplayOnly = false;
-            this.ttxtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+            this.ttxtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ttxtVTel.ErroCode = 0;
             this.ttxtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ttxtVTel.LabelWidth = 70;
@@ -1361,7 +1361,7 @@ namespace QUADEDOR.SVC03
             this.ttxtVTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.ttxtVTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ttxtVTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.ttxtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.ttxtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNConsignQty
             // 
@@ -1372,7 +1372,7 @@ namespace QUADEDOR.SVC03
             this.numNConsignQty.ControlLabel = "收货件数1";
             this.numNConsignQty.DecimalPlaces = 2;
             this.numNConsignQty.DisplayOnly = false;
-            this.numNConsignQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.numNConsignQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNConsignQty.ErroCode = 0;
             this.numNConsignQty.LabelWidth = 100;
             this.numNConsignQty.LanguageColumn = "NConsignQty";
@@ -1386,7 +1386,7 @@ namespace QUADEDOR.SVC03
             this.numNConsignQty.TabIndex = 50;
             this.numNConsignQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNConsignQty.ThousandSeparator = false;
-            this.numNConsignQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNConsignQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNConsignQty.Visible = false;
             // 
             // numNConsignWeight
@@ -1398,7 +1398,7 @@ namespace QUADEDOR.SVC03
             this.numNConsignWeight.ControlLabel = "收货重量1";
             this.numNConsignWeight.DecimalPlaces = 2;
             this.numNConsignWeight.DisplayOnly = false;
-            this.numNConsignWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.numNConsignWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNConsignWeight.ErroCode = 0;
             this.numNConsignWeight.LabelWidth = 100;
             this.numNConsignWeight.LanguageColumn = "NConsignWeight";
@@ -1412,7 +1412,7 @@ namespace QUADEDOR.SVC03
             this.numNConsignWeight.TabIndex = 51;
             this.numNConsignWeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNConsignWeight.ThousandSeparator = false;
-            this.numNConsignWeight.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNConsignWeight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNConsignWeight.Visible = false;
             // 
             // txtVAnthr
@@ -1424,7 +1424,7 @@ namespace QUADEDOR.SVC03
             this.txtVAnthr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAnthr.ControlLabel = "鉴定人1";
             this.txtVAnthr.DisplayOnly = false;
-            this.txtVAnthr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVAnthr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAnthr.ErroCode = 0;
             this.txtVAnthr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAnthr.LabelWidth = 100;
@@ -1451,7 +1451,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAnth.ControlDataCol = "DAnth";
             this.dtcDAnth.ControlLabel = "鉴定日期1";
             this.dtcDAnth.DisplayOnly = false;
-            this.dtcDAnth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtcDAnth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAnth.ErroCode = 0;
             this.dtcDAnth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAnth.LabelWidth = 100;
@@ -1464,7 +1464,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAnth.ShowUpDown = false;
             this.dtcDAnth.Size = new System.Drawing.Size(232, 27);
             this.dtcDAnth.TabIndex = 53;
-            this.dtcDAnth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDAnth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDAnth.Visible = false;
             // 
             // txtVAnthRemark
@@ -1476,7 +1476,7 @@ namespace QUADEDOR.SVC03
             this.txtVAnthRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAnthRemark.ControlLabel = "鉴定说明1";
             this.txtVAnthRemark.DisplayOnly = false;
-            this.txtVAnthRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVAnthRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAnthRemark.ErroCode = 0;
             this.txtVAnthRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAnthRemark.LabelWidth = 100;
@@ -1504,7 +1504,7 @@ namespace QUADEDOR.SVC03
             this.numNAnthQty.ControlLabel = "鉴定件数1";
             this.numNAnthQty.DecimalPlaces = 2;
             this.numNAnthQty.DisplayOnly = false;
-            this.numNAnthQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.numNAnthQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAnthQty.ErroCode = 0;
             this.numNAnthQty.LabelWidth = 100;
             this.numNAnthQty.LanguageColumn = "NAnthQty";
@@ -1518,7 +1518,7 @@ namespace QUADEDOR.SVC03
             this.numNAnthQty.TabIndex = 55;
             this.numNAnthQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAnthQty.ThousandSeparator = false;
-            this.numNAnthQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAnthQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAnthQty.Visible = false;
             // 
             // numNAnthWeight
@@ -1530,7 +1530,7 @@ namespace QUADEDOR.SVC03
             this.numNAnthWeight.ControlLabel = "鉴定重量1";
             this.numNAnthWeight.DecimalPlaces = 2;
             this.numNAnthWeight.DisplayOnly = false;
-            this.numNAnthWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.numNAnthWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAnthWeight.ErroCode = 0;
             this.numNAnthWeight.LabelWidth = 100;
             this.numNAnthWeight.LanguageColumn = "NAnthWeight";
@@ -1544,7 +1544,7 @@ namespace QUADEDOR.SVC03
             this.numNAnthWeight.TabIndex = 56;
             this.numNAnthWeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAnthWeight.ThousandSeparator = false;
-            this.numNAnthWeight.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAnthWeight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAnthWeight.Visible = false;
             // 
             // UI_SVC_1530

@@ -15,6 +15,10 @@ using QUADEDOR.SYS03;
 using QUADEDOR.CRM01;
 using System.Collections;
 using SOLRIFEN.UI.Common.TDS.Global;
+using FaultSPASVCProxy = QUADEDOR.Proxy.FaultSPASVCProxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -140,7 +144,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Exit };
+            CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Close };
             // The order of these entries fixes the item indices handled in ToolStripItemClick, so
             // keep both lists in step.
             SelfDefineButtons = new[] {
@@ -530,7 +534,7 @@ namespace QUADEDOR.SVC03
                         // Every filter is left empty or zero except the bill number, so the lookup
                         // ignores the query panel settings.
                         result = client.GetFaultCnsnList(
-                                                        ref allList,
+                                                        out allList,
                                                         "",
                                                         0,
                                                         0,
@@ -696,7 +700,7 @@ namespace QUADEDOR.SVC03
             DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default date range runs from the first day of the current month to today.
             // Example: if today is the 17th, the range covers the 1st to the 17th.
-            DateTime firstDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.FirstDayOfMonth);
+            DateTime firstDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             //基础查询-送修日期
             twoDateControl1.SetDefaultValue(firstDate, sysDate);
 
@@ -741,7 +745,7 @@ namespace QUADEDOR.SVC03
 
                 try
                 {
-                    result = client.GetFaultCnsnList(ref tmplist, txtCnsnQuery.ControlValueString, svcarea, dlr, nbrch, vDataType, start, end, status, wh, "", "", vClmNo, "", vLoadBill, this.loginkey);
+                    result = client.GetFaultCnsnList(out tmplist, txtCnsnQuery.ControlValueString, svcarea, dlr, nbrch, vDataType, start, end, status, wh, "", "", vClmNo, "", vLoadBill, this.loginkey);
                     foreach (ConsignmentOrderBE x in tmplist)
                     {
                         // An empty consignee is filled with the current user's name for display
@@ -790,12 +794,12 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        result = client.GetCnsnToCLMList(ref tmplist, masterKey, this.loginkey);
+                        result = client.GetCnsnToCLMList(out tmplist, masterKey, this.loginkey);
                         // Parts are fetched only if the claims call succeeds. A failure in either
                         // call leaves the grids and the range boxes unchanged.
                         if (result == true)
                         {
-                            result = client.GetCnsnFaultSPAList(ref tmpList2, masterKey, this.loginkey);
+                            result = client.GetCnsnFaultSPAList(out tmpList2, masterKey, this.loginkey);
                         }
                     }
                     catch (Exception ex)
@@ -882,7 +886,7 @@ namespace QUADEDOR.SVC03
                     try
                     {
                         // Only the bill number is passed, as in GetScanCnsnData.
-                        result = client.GetFaultCnsnList(ref allList,
+                        result = client.GetFaultCnsnList(out allList,
                                                         "",
                                                         0,
                                                         0,
@@ -1018,7 +1022,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         private void UI_SVC_1530_Load(object sender, EventArgs e)
         {
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query, true);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
 
@@ -1033,7 +1037,7 @@ namespace QUADEDOR.SVC03
 
             // The sum of nQty is the only total on the parts grids, and this same list is passed
             // to every parts grid that gets bound.
-            this.expDetail.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nQty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.sum));
+            this.expDetail.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nQty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
             // Empty sources are bound first so the grid columns exist before the first query.
             dgvMaster.SetDataSource<ConsignmentOrderBE>(this.sDataObjMaster, new BindingList<ConsignmentOrderBE>());   // 设置主表空数据
             dgvChildMaintain.SetDataSource<ConsignmentToClaim>(this.sDataObjMain, new BindingList<ConsignmentToClaim>());
@@ -1052,17 +1056,17 @@ namespace QUADEDOR.SVC03
             ConsignmentOrderBE tmp = GetSingleDC<ConsignmentOrderBE>();
             if (tmp.VStatus == "10" || tmp.VStatus == "28")
             {
-                dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
-                txtVCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
-                txtVReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+                dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.dtDRECEIPT.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
                 dgvChildMaintain.Columns["VDeduFlag"].ReadOnly = false;
             }
             else
             {
-                this.dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
-                this.txtVCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
-                this.txtVReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotModify;
+                this.dtDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVCONSIGNEE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 dgvChildMaintain.Columns["VDeduFlag"].ReadOnly = true;
 
                 
@@ -1082,7 +1086,7 @@ namespace QUADEDOR.SVC03
             if (tabControl1.SelectedIndex == 1)
             {
                 rowIndex = this.CurrentRowIndex;
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
                 ChangeToolStripButtonVisible(btFirstRecord, true);
@@ -1092,7 +1096,7 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonVisible("Recive", true);
                 ChangeToolStripButtonVisible("UnRecive", true);
                 ChangeToolStripButtonVisible("log", true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintNote, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
                 ToolEnable();
                 ControlEdit();
                 if (cobVSTATUS.ControlValueString == "10" || cobVSTATUS.ControlValueString == "28")
@@ -1116,7 +1120,7 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Query, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
                 ChangeToolStripButtonVisible(btFirstRecord, false);
@@ -1126,7 +1130,7 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonVisible("Recive", false);
                 ChangeToolStripButtonVisible("log", false);
                 ChangeToolStripButtonVisible("UnRecive", false);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintNote, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
             }
         }
 

@@ -3,16 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.CRM01.UI.Print;
-using QUADEDOR.Common.Print.ReportForm;
-using QUADEDOR.SVCCOMMON;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Column;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Global.Common;
-using SOLRIFEN.UI.WinFormsUI.Interfaces;
 
 namespace QUADEDOR.SVC03
 {
@@ -874,7 +868,7 @@ namespace QUADEDOR.SVC03
         {
             // ToolStripItemClick handles only SetLayout and ExportExcel by name. The other common
             // buttons fall through to the numbered checks.
-            this.CommonButtons = new ToolButton[] { ToolButton.ExportExcel, ToolButton.Cancel, ToolButton.SaveLayout, ToolButton.SetLayout };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.Panel, ToolButton.Panel };
 
             // The order here must match the numbered checks in ToolStripItemClick: the first entry
             // is 91, the next is 92, and so on.
@@ -907,10 +901,10 @@ namespace QUADEDOR.SVC03
             switch (tbIndex)
             {
 
-                case ToolButton.SetLayout:
+                case ToolButton.Panel:
                     this.dgvSerch.SetPanel();
                     break;
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     this.dgvSerch.ExportToExcel();
                     break;
                 default:

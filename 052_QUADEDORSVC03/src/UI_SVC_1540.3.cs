@@ -7,14 +7,13 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.ClaimSVCProxy;
-using QUADEDOR.Proxy.ErrMessageProxy;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SoftReg01Proxy;
 using SOLRIFEN.UI.Excel;
 using System.IO;
 using System.Data.OleDb;
+using FaultSPASVCProxy = QUADEDOR.Proxy.FaultSPASVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -23,7 +22,6 @@ namespace QUADEDOR.SVC03
     /// </summary>
     public partial class UI_SVC_1540 : SOLRIFEN.UI.TemplateForms.DGMF
     {
-        protected decimal nTotalCount = 0;                                   //检查单据总数
 
         /// <summary>
         /// 撤消状态对应处理函数
@@ -287,7 +285,7 @@ namespace QUADEDOR.SVC03
             {
                 using (QUADEDOR.Proxy.ClaimSVCProxy.ClaimSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetClaimSVCClient())
                 {
-                    bRet = proxy.PrintFaultSpaLabel(ref blist, nClm, lk);
+                    bRet = proxy.PrintFaultSpaLabel(out blist, nClm, lk);
                 }
             }
 
@@ -824,7 +822,7 @@ namespace QUADEDOR.SVC03
                     }
                     else
                     {
-                        throw (new Exception("DMS.UI.TemplateForms.DGMF.SetValueToGrid: \r\nUnknown primarykey data type"));
+                        throw (new Exception("SOLRIFEN.UI.TemplateForms.DGMF.SetValueToGrid: \r\nUnknown primarykey data type"));
                     }
                 }
 
@@ -899,7 +897,7 @@ namespace QUADEDOR.SVC03
                 // inserts count toward the returned total.
                 if (!bFindInGrid)
                 {
-                    this.AddRowToGridView<T>(item, SOLRIFEN.UI.UserControls.ContainerState.saveRow, this.dgvSerch, "", -1);
+                    this.AddRowToGridView<T>(item, SOLRIFEN.UI.UserControls.ContainerState.Modify, this.dgvSerch, "", -1);
                     iGetRows++;
                 }
             }

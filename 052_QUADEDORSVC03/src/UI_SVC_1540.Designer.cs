@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC03
             this.cobWH.ControlLabel = "仓库1";
             this.cobWH.DisplayOnly = false;
             this.cobWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobWH.ErroCode = 0;
             this.cobWH.LabelWidth = 100;
             this.cobWH.LanguageColumn = "nWH";
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC03
             this.cobWH.SelectedIndex = -1;
             this.cobWH.Size = new System.Drawing.Size(232, 27);
             this.cobWH.TabIndex = 1;
-            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobRejectWH
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC03
             this.cobRejectWH.ControlLabel = "对应仓库1";
             this.cobRejectWH.DisplayOnly = false;
             this.cobRejectWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRejectWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobRejectWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobRejectWH.ErroCode = 0;
             this.cobRejectWH.LabelWidth = 100;
             this.cobRejectWH.LanguageColumn = "nRltWH";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC03
             this.cobRejectWH.Size = new System.Drawing.Size(232, 27);
             this.cobRejectWH.TabIndex = 2;
             this.cobRejectWH.TabStop = false;
-            this.cobRejectWH.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobRejectWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobRejectWH.Visible = false;
             // 
             // qsCnsn
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC03
             this.qsCnsn.ControlDataCol = "|";
             this.qsCnsn.ControlLabel = "userLabel1";
             this.qsCnsn.DisplayOnly = false;
-            this.qsCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCnsn.ErroCode = 0;
             this.qsCnsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCnsn.IsShowError = true;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC03
             this.qsCnsn.Size = new System.Drawing.Size(134, 27);
             this.qsCnsn.SubordinateLength = 0;
             this.qsCnsn.TabIndex = 8;
-            this.qsCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtFix
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC03
             this.txtFix.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFix.ControlLabel = "定位1";
             this.txtFix.DisplayOnly = false;
-            this.txtFix.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtFix.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFix.ErroCode = 0;
             this.txtFix.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFix.LabelWidth = 100;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC03
             this.qsFix.ControlDataCol = "|";
             this.qsFix.ControlLabel = "故障件定位1";
             this.qsFix.DisplayOnly = false;
-            this.qsFix.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsFix.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFix.ErroCode = 0;
             this.qsFix.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFix.IsShowError = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC03
             this.qsFix.Size = new System.Drawing.Size(236, 27);
             this.qsFix.SubordinateLength = 0;
             this.qsFix.TabIndex = 5;
-            this.qsFix.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsFix.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobWHSp
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC03
             this.cobWHSp.ControlLabel = "对应商誉库1";
             this.cobWHSp.DisplayOnly = false;
             this.cobWHSp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWHSp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobWHSp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobWHSp.ErroCode = 0;
             this.cobWHSp.LabelWidth = 100;
             this.cobWHSp.LanguageColumn = "nspwh";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC03
             this.cobWHSp.Size = new System.Drawing.Size(232, 27);
             this.cobWHSp.TabIndex = 3;
             this.cobWHSp.TabStop = false;
-            this.cobWHSp.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobWHSp.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobWHSp.Visible = false;
             // 
             // qsDlr
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.Size = new System.Drawing.Size(234, 27);
             this.qsDlr.SubordinateLength = 0;
             this.qsDlr.TabIndex = 9;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobCnsnStatus
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC03
             this.cobCnsnStatus.ControlLabel = "发货单状态1";
             this.cobCnsnStatus.DisplayOnly = false;
             this.cobCnsnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCnsnStatus.ErroCode = 0;
             this.cobCnsnStatus.LabelWidth = 100;
             this.cobCnsnStatus.LanguageColumn = "CnsnStatus";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC03
             this.cobCnsnStatus.SelectedIndex = -1;
             this.cobCnsnStatus.Size = new System.Drawing.Size(232, 27);
             this.cobCnsnStatus.TabIndex = 7;
-            this.cobCnsnStatus.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobCnsnStatus.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // spcMaintain
             // 
@@ -405,7 +405,7 @@ namespace QUADEDOR.SVC03
             this.dgvSerch.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSerch.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSerch.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSerch.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MoveUsingSpaceBar;
+            this.dgvSerch.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSerch.HideColumnsUndefinedInDataObject = true;
             this.dgvSerch.IfHideZero = false;
             this.dgvSerch.IsShowRowNumber = true;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "旧码1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.Font = new System.Drawing.Font("宋体", 9F);
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.txtvVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvVehicleClass.ControlLabel = "车辆用途1";
             this.txtvVehicleClass.DisplayOnly = false;
-            this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvVehicleClass.ErroCode = 0;
             this.txtvVehicleClass.Font = new System.Drawing.Font("宋体", 9F);
             this.txtvVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -534,7 +534,7 @@ namespace QUADEDOR.SVC03
             this.txtProdCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdCode.ControlLabel = "产品代码1";
             this.txtProdCode.DisplayOnly = false;
-            this.txtProdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtProdCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdCode.ErroCode = 0;
             this.txtProdCode.Font = new System.Drawing.Font("宋体", 9F);
             this.txtProdCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDealResult.ControlDataCol = "VDealResult";
             this.rtxtVDealResult.ControlLabel = "VDealResult";
             this.rtxtVDealResult.DisplayOnly = false;
-            this.rtxtVDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVDealResult.ErroCode = 0;
             this.rtxtVDealResult.Font = new System.Drawing.Font("宋体", 9F);
             this.rtxtVDealResult.ForceLengthLimit = false;
@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDealResult.Size = new System.Drawing.Size(455, 79);
             this.rtxtVDealResult.TabIndex = 32;
             this.rtxtVDealResult.TabStop = false;
-            this.rtxtVDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.rtxtVDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtVFaultDesc
             // 
@@ -583,7 +583,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.rtxtVFaultDesc.ControlLabel = "VFaultDesc";
             this.rtxtVFaultDesc.DisplayOnly = false;
-            this.rtxtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVFaultDesc.ErroCode = 0;
             this.rtxtVFaultDesc.Font = new System.Drawing.Font("宋体", 9F);
             this.rtxtVFaultDesc.ForceLengthLimit = false;
@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFaultDesc.Size = new System.Drawing.Size(457, 75);
             this.rtxtVFaultDesc.TabIndex = 25;
             this.rtxtVFaultDesc.TabStop = false;
-            this.rtxtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.rtxtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtVRsnanalyse
             // 
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVRsnanalyse.ControlDataCol = "VRsnanalyse";
             this.rtxtVRsnanalyse.ControlLabel = "VRsnanalyse";
             this.rtxtVRsnanalyse.DisplayOnly = false;
-            this.rtxtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVRsnanalyse.ErroCode = 0;
             this.rtxtVRsnanalyse.Font = new System.Drawing.Font("宋体", 9F);
             this.rtxtVRsnanalyse.ForceLengthLimit = false;
@@ -621,7 +621,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVRsnanalyse.Size = new System.Drawing.Size(457, 83);
             this.rtxtVRsnanalyse.TabIndex = 17;
             this.rtxtVRsnanalyse.TabStop = false;
-            this.rtxtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.rtxtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtnMile
             // 
@@ -630,7 +630,7 @@ namespace QUADEDOR.SVC03
             this.txtnMile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtnMile.ControlLabel = "行驶里程1";
             this.txtnMile.DisplayOnly = false;
-            this.txtnMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtnMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtnMile.ErroCode = 0;
             this.txtnMile.Font = new System.Drawing.Font("宋体", 9F);
             this.txtnMile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -657,7 +657,7 @@ namespace QUADEDOR.SVC03
             this.txtdRepair.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtdRepair.ControlLabel = "送修日期1";
             this.txtdRepair.DisplayOnly = false;
-            this.txtdRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtdRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtdRepair.ErroCode = 0;
             this.txtdRepair.Font = new System.Drawing.Font("宋体", 9F);
             this.txtdRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -684,7 +684,7 @@ namespace QUADEDOR.SVC03
             this.txtNManagerAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNManagerAmt.ControlLabel = "NManagerAmt";
             this.txtNManagerAmt.DisplayOnly = false;
-            this.txtNManagerAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNManagerAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNManagerAmt.ErroCode = 0;
             this.txtNManagerAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNManagerAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -711,7 +711,7 @@ namespace QUADEDOR.SVC03
             this.txtNFuelAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNFuelAmt.ControlLabel = "NFuelAmt";
             this.txtNFuelAmt.DisplayOnly = false;
-            this.txtNFuelAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNFuelAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNFuelAmt.ErroCode = 0;
             this.txtNFuelAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNFuelAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -738,7 +738,7 @@ namespace QUADEDOR.SVC03
             this.txtNSubsidyAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNSubsidyAmt.ControlLabel = "NSubsidyAmt";
             this.txtNSubsidyAmt.DisplayOnly = false;
-            this.txtNSubsidyAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNSubsidyAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNSubsidyAmt.ErroCode = 0;
             this.txtNSubsidyAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNSubsidyAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -765,7 +765,7 @@ namespace QUADEDOR.SVC03
             this.txtNOutManhAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNOutManhAmt.ControlLabel = "NOutManhAmt";
             this.txtNOutManhAmt.DisplayOnly = false;
-            this.txtNOutManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNOutManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNOutManhAmt.ErroCode = 0;
             this.txtNOutManhAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNOutManhAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -792,7 +792,7 @@ namespace QUADEDOR.SVC03
             this.txtNQuarterAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNQuarterAmt.ControlLabel = "NQuarterAmt";
             this.txtNQuarterAmt.DisplayOnly = false;
-            this.txtNQuarterAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNQuarterAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNQuarterAmt.ErroCode = 0;
             this.txtNQuarterAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNQuarterAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC03
             this.txtNFigureOut.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNFigureOut.ControlLabel = "NFigureOut";
             this.txtNFigureOut.DisplayOnly = false;
-            this.txtNFigureOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNFigureOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNFigureOut.ErroCode = 0;
             this.txtNFigureOut.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNFigureOut.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -846,7 +846,7 @@ namespace QUADEDOR.SVC03
             this.txtNManh.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNManh.ControlLabel = "NManh";
             this.txtNManh.DisplayOnly = false;
-            this.txtNManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNManh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNManh.ErroCode = 0;
             this.txtNManh.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNManh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -873,7 +873,7 @@ namespace QUADEDOR.SVC03
             this.txtNManhQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNManhQty.ControlLabel = "NManhQty";
             this.txtNManhQty.DisplayOnly = false;
-            this.txtNManhQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNManhQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNManhQty.ErroCode = 0;
             this.txtNManhQty.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNManhQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -900,7 +900,7 @@ namespace QUADEDOR.SVC03
             this.txtNManhAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNManhAmt.ControlLabel = "NManhAmt";
             this.txtNManhAmt.DisplayOnly = false;
-            this.txtNManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNManhAmt.ErroCode = 0;
             this.txtNManhAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNManhAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -927,7 +927,7 @@ namespace QUADEDOR.SVC03
             this.txtNMaterialAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNMaterialAmt.ControlLabel = "NMaterialAmt";
             this.txtNMaterialAmt.DisplayOnly = false;
-            this.txtNMaterialAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNMaterialAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNMaterialAmt.ErroCode = 0;
             this.txtNMaterialAmt.Font = new System.Drawing.Font("宋体", 9F);
             this.txtNMaterialAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -954,7 +954,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSalType.ControlLabel = "VSalType";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.Font = new System.Drawing.Font("宋体", 9F);
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -981,7 +981,7 @@ namespace QUADEDOR.SVC03
             this.txtDProduct.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDProduct.ControlLabel = "DProduct";
             this.txtDProduct.DisplayOnly = false;
-            this.txtDProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDProduct.ErroCode = 0;
             this.txtDProduct.Font = new System.Drawing.Font("宋体", 9F);
             this.txtDProduct.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.SVC03
             this.numClaimID.ControlLabel = "userLabel1";
             this.numClaimID.DecimalPlaces = 2;
             this.numClaimID.DisplayOnly = false;
-            this.numClaimID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numClaimID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numClaimID.ErroCode = 0;
             this.numClaimID.LabelWidth = 100;
             this.numClaimID.LanguageColumn = "";
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.SVC03
             this.numClaimID.TabIndex = 24;
             this.numClaimID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numClaimID.ThousandSeparator = false;
-            this.numClaimID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numClaimID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numClaimID.Visible = false;
             // 
             // txtVRprItem
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.SVC03
             this.txtVRprItem.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRprItem.ControlLabel = "VRprItem";
             this.txtVRprItem.DisplayOnly = false;
-            this.txtVRprItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVRprItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRprItem.ErroCode = 0;
             this.txtVRprItem.Font = new System.Drawing.Font("宋体", 9F);
             this.txtVRprItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1067,7 +1067,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineNo.ControlLabel = "VEngineNo";
             this.txtVEngineNo.DisplayOnly = false;
-            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNo.ErroCode = 0;
             this.txtVEngineNo.Font = new System.Drawing.Font("宋体", 9F);
             this.txtVEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SVC03
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "Vin";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.Font = new System.Drawing.Font("宋体", 9F);
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1121,7 +1121,7 @@ namespace QUADEDOR.SVC03
             this.txtDSale.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDSale.ControlLabel = "DSale";
             this.txtDSale.DisplayOnly = false;
-            this.txtDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDSale.ErroCode = 0;
             this.txtDSale.Font = new System.Drawing.Font("宋体", 9F);
             this.txtDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.SVC03
             this.txtVDlrRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDlrRemark.ControlLabel = "服务站备注1";
             this.txtVDlrRemark.DisplayOnly = false;
-            this.txtVDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDlrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDlrRemark.ErroCode = 0;
             this.txtVDlrRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDlrRemark.LabelWidth = 100;
@@ -1177,7 +1177,7 @@ namespace QUADEDOR.SVC03
             this.cobBillKind.ControlLabel = "userLabel1";
             this.cobBillKind.DisplayOnly = false;
             this.cobBillKind.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBillKind.ErroCode = 0;
             this.cobBillKind.LabelWidth = 0;
             this.cobBillKind.LanguageColumn = "";
@@ -1190,7 +1190,7 @@ namespace QUADEDOR.SVC03
             this.cobBillKind.Size = new System.Drawing.Size(100, 27);
             this.cobBillKind.TabIndex = 11;
             this.cobBillKind.Tag = "True";
-            this.cobBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // linkLabel1
             // 
@@ -1231,7 +1231,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode3";
@@ -1243,7 +1243,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.SelectedIndex = -1;
             this.cobVAdtCode.Size = new System.Drawing.Size(374, 27);
             this.cobVAdtCode.TabIndex = 42;
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVAdtCode.Visible = false;
             // 
             // UI_SVC_1540

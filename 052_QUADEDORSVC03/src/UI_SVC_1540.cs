@@ -4,31 +4,17 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Properties;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.Global;
 using System.Linq;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.WarrantyClaimService.ServiceReference_BasicInfo;
-using MsgReports = QUADEDOR.Reports;
-using QUADEDOR.CRM01.Class;
 using System.Collections.Generic;
-using QUADEDOR.SVC03.SparePartForFaultSPAForwardReference;
-using QUADEDOR.SVC03.OtherSVCExpenseForFaultSPAForwardReference;
-using QUADEDOR.SVCCommon.Function;
-using SpaServer = QUADEDOR.Proxy.FaultSPAUpdateReview2SVCProxy;
-using QUADEDOR.Proxy.AttachmentInfoDORROTO;
-using PR01 = QUADEDOR.ProxyEntity.TDSV2PR01SVCProxy;
-using PB01 = QUADEDOR.ProxyEntity.TDSV2PR01SVCProxy03;
-using QUADEDOR.Common.Utils.Interfaces;
-using QUADEDOR.Common.Utils;
-using QUADEDOR.Common.Serialization;
 using QUADEDOR.Common;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_1540 : DGMF

@@ -76,10 +76,10 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { // 通用按钮
-                ToolButton.Bt_Save,      
-                ToolButton.Bt_Add,
-                ToolButton.Bt_Close,
-                ToolButton.Bt_Delete
+                ToolButton.Save,      
+                ToolButton.Add,
+                ToolButton.Close,
+                ToolButton.Delete
             };
             SelfDefineButtons = new string[][] { //自定义按钮  
                 new string[] { "ExecCheck" },//检视

@@ -4,7 +4,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserInterface;
 using QUADEDOR.SVC01;
 
 using System.Drawing.Printing;
@@ -80,7 +79,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Execute,ToolButton.Addrow,ToolButton.SaveAct,ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Confirm,ToolButton.SubAdd,ToolButton.Save,ToolButton.Print };
             this.SelfDefineButtons = new string[][] { new string[]{"ExecIn"},new string[]{"BatchCheck"},new string[]{"LookClm"},
 												      new string[]{"WithdrawStore"}, new string[] { "PrintLabel" }, new string[] { "SaveStatus" },
                                                       new string[] { "WithdrawStatus" },new string[]{"SumQuery"}

@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC03
             this.txtVCnsn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCnsn.ControlLabel = "userLabel1";
             this.txtVCnsn.DisplayOnly = false;
-            this.txtVCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnLock;
+            this.txtVCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCnsn.ErroCode = 0;
             this.txtVCnsn.ForceLengthLimit = false;
             this.txtVCnsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
             this.txtVCnsn.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCnsn.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCnsn.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnLock;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.SubordinateLength = 220;
             this.qsBrch.TabIndex = 5;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnLock;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.SubordinateLength = 80;
             this.qsDlr.TabIndex = 4;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gpbGrid
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC03
             this.dgvNormal.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvNormal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNormal.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvNormal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+            this.dgvNormal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvNormal.HideColumnsUndefinedInDataObject = true;
             this.dgvNormal.IfHideZero = false;
             this.dgvNormal.IsShowRowNumber = true;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC03
             this.dgvNormal.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvNormal.ShieldValueChange = false;
             this.dgvNormal.Size = new System.Drawing.Size(785, 219);
-            this.dgvNormal.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.HideEmptyRow;
+            this.dgvNormal.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvNormal.TabIndex = 1;
             // 
             // groupBoxControl2
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC03
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "正常索赔：";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(230, 31);
             this.labelControl1.TabIndex = 1;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBoxControl6
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC03
             this.dgvSp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSp.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+            this.dgvSp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSp.HideColumnsUndefinedInDataObject = true;
             this.dgvSp.IfHideZero = false;
             this.dgvSp.IsShowRowNumber = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC03
             this.dgvSp.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSp.ShieldValueChange = false;
             this.dgvSp.Size = new System.Drawing.Size(785, 135);
-            this.dgvSp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.HideEmptyRow;
+            this.dgvSp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvSp.TabIndex = 1;
             // 
             // groupBoxControl4
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC03
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "商誉索赔：";
-            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(230, 31);
             this.labelControl2.TabIndex = 1;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBoxControl3
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC03
             this.numDeduQty.ControlLabel = "userLabel1";
             this.numDeduQty.DecimalPlaces = 2;
             this.numDeduQty.DisplayOnly = false;
-            this.numDeduQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnLock;
+            this.numDeduQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numDeduQty.ErroCode = 0;
             this.numDeduQty.LabelWidth = 100;
             this.numDeduQty.LanguageColumn = "NDeduQty";
@@ -474,7 +474,7 @@ namespace QUADEDOR.SVC03
             this.numDeduQty.TabStop = false;
             this.numDeduQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDeduQty.ThousandSeparator = false;
-            this.numDeduQty.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numDeduQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPassQty
             // 
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.numPassQty.ControlLabel = "userLabel1";
             this.numPassQty.DecimalPlaces = 2;
             this.numPassQty.DisplayOnly = false;
-            this.numPassQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnLock;
+            this.numPassQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPassQty.ErroCode = 0;
             this.numPassQty.LabelWidth = 100;
             this.numPassQty.LanguageColumn = "NPassQty";
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC03
             this.numPassQty.TabStop = false;
             this.numPassQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPassQty.ThousandSeparator = false;
-            this.numPassQty.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numPassQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numQty
             // 
@@ -515,7 +515,7 @@ namespace QUADEDOR.SVC03
             this.numQty.ControlLabel = "userLabel1";
             this.numQty.DecimalPlaces = 2;
             this.numQty.DisplayOnly = false;
-            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnLock;
+            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numQty.ErroCode = 0;
             this.numQty.LabelWidth = 100;
             this.numQty.LanguageColumn = "NQty";
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC03
             this.numQty.TabStop = false;
             this.numQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numQty.ThousandSeparator = false;
-            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1542
             // 

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
-using QUADEDOR.SVC03.Common;
-using SOLRIFEN.UI.Utility;
 
 namespace QUADEDOR.SVC03
 {

@@ -61,7 +61,7 @@ namespace QUADEDOR.SVC03
             this.txtNDlr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNDlr.ControlLabel = "服务站";
             this.txtNDlr.DisplayOnly = false;
-            this.txtNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanModified;
+            this.txtNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNDlr.ErroCode = 0;
             this.txtNDlr.ForceLengthLimit = false;
             this.txtNDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -80,7 +80,7 @@ namespace QUADEDOR.SVC03
             this.txtNDlr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNDlr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNDlr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.txtNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtBrch
             // 
@@ -89,7 +89,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrch.ControlLabel = "网点";
             this.txtBrch.DisplayOnly = false;
-            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanModified;
+            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrch.ErroCode = 0;
             this.txtBrch.ForceLengthLimit = false;
             this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtClmNo
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmNo.ControlLabel = "索赔单号";
             this.txtClmNo.DisplayOnly = false;
-            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanModified;
+            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNo.ErroCode = 0;
             this.txtClmNo.ForceLengthLimit = false;
             this.txtClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.txtClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtAdtRemark
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.ControlDataCol = "";
             this.txtAdtRemark.ControlLabel = "审核备注";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanModifiedAndCanAdd;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelWidth = 100;
@@ -158,13 +158,13 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.SelectionStart = 0;
             this.txtAdtRemark.Size = new System.Drawing.Size(708, 57);
             this.txtAdtRemark.TabIndex = 3;
-            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // lblRemark
             // 
             this.lblRemark.ControlDataCol = "";
             this.lblRemark.ControlLabel = "索赔单整单反馈";
-            this.lblRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanModified;
+            this.lblRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblRemark.ErroCode = 0;
             this.lblRemark.ForeColor = System.Drawing.Color.Red;
             this.lblRemark.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC03
             this.lblRemark.Name = "lblRemark";
             this.lblRemark.Size = new System.Drawing.Size(230, 40);
             this.lblRemark.TabIndex = 4;
-            this.lblRemark.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNull;
+            this.lblRemark.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_1544
             // 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SVC03
 {
@@ -51,7 +52,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Save,
-                                            SOLRIFEN.UI.Common.ToolButton.Exit};
+                                            SOLRIFEN.UI.Common.ToolButton.Close};
             
             // This custom button arrives in ToolStripItemClick as ToolButton.NameBalance1; the
             // Save button has no case there and does nothing.

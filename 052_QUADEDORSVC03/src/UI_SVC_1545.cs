@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOBegin.ControlLabel = "申请单号1";
             this.txtClmNOBegin.DisplayOnly = false;
-            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNOBegin.ErroCode = 0;
             this.txtClmNOBegin.ForceLengthLimit = false;
             this.txtClmNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -210,8 +210,8 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
             SelfDefineButtons = new string[][] {
                  new string[] {"ExcuteRollBackInv"}

@@ -7,7 +7,6 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ValidateControl;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -77,7 +76,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "ExcuteRollBackInv" }
             };

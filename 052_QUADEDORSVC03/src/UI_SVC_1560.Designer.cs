@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03
             this.cobWhQ.ControlLabel = "仓库1";
             this.cobWhQ.DisplayOnly = false;
             this.cobWhQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWhQ.ErroCode = 0;
             this.cobWhQ.LabelWidth = 80;
             this.cobWhQ.LanguageColumn = "NWH";
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC03
             this.cobWhQ.SelectedIndex = -1;
             this.cobWhQ.Size = new System.Drawing.Size(212, 27);
             this.cobWhQ.TabIndex = 2;
-            this.cobWhQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWhQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAreaQ
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC03
             this.cobAreaQ.ControlLabel = "库区1";
             this.cobAreaQ.DisplayOnly = false;
             this.cobAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAreaQ.ErroCode = 0;
             this.cobAreaQ.LabelWidth = 80;
             this.cobAreaQ.LanguageColumn = "NAREA";
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC03
             this.cobAreaQ.SelectedIndex = -1;
             this.cobAreaQ.Size = new System.Drawing.Size(212, 27);
             this.cobAreaQ.TabIndex = 3;
-            this.cobAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyVdrQ
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdrQ.ControlDataCol = "|";
             this.qsDutyVdrQ.ControlLabel = "供应商1";
             this.qsDutyVdrQ.DisplayOnly = false;
-            this.qsDutyVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDutyVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdrQ.ErroCode = 0;
             this.qsDutyVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdrQ.IsShowError = true;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdrQ.Size = new System.Drawing.Size(349, 27);
             this.qsDutyVdrQ.SubordinateLength = 163;
             this.qsDutyVdrQ.TabIndex = 6;
-            this.qsDutyVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultSpaQ
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultSpaQ.ControlDataCol = "|";
             this.qsFaultSpaQ.ControlLabel = "故障件1";
             this.qsFaultSpaQ.DisplayOnly = false;
-            this.qsFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultSpaQ.ErroCode = 0;
             this.qsFaultSpaQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpaQ.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultSpaQ.Size = new System.Drawing.Size(349, 27);
             this.qsFaultSpaQ.SubordinateLength = 163;
             this.qsFaultSpaQ.TabIndex = 7;
-            this.qsFaultSpaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultSpaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultSpa
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultSpa.ControlDataCol = "NFAULTSPA|vFaultSPAName|vFaultSPA";
             this.qsFaultSpa.ControlLabel = "故障件1";
             this.qsFaultSpa.DisplayOnly = false;
-            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultSpa.ErroCode = 0;
             this.qsFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpa.IsShowError = true;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultSpa.SubordinateLength = 163;
             this.qsFaultSpa.TabIndex = 10;
             this.qsFaultSpa.TabStop = false;
-            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyVdr
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDUTYVDR|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.Size = new System.Drawing.Size(326, 27);
             this.qsDutyVdr.SubordinateLength = 150;
             this.qsDutyVdr.TabIndex = 14;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numInvQty
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC03
             this.numInvQty.ControlLabel = "库存数量1";
             this.numInvQty.DecimalPlaces = 0;
             this.numInvQty.DisplayOnly = false;
-            this.numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numInvQty.ErroCode = 0;
             this.numInvQty.LabelWidth = 80;
             this.numInvQty.LanguageColumn = "NINVQTY";
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC03
             this.numInvQty.TabIndex = 15;
             this.numInvQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInvQty.ThousandSeparator = true;
-            this.numInvQty.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numInvQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numIn
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.SVC03
             this.numIn.ControlLabel = "本期入1";
             this.numIn.DecimalPlaces = 0;
             this.numIn.DisplayOnly = false;
-            this.numIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numIn.ErroCode = 0;
             this.numIn.LabelWidth = 80;
             this.numIn.LanguageColumn = "NIN";
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.numIn.TabStop = false;
             this.numIn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numIn.ThousandSeparator = true;
-            this.numIn.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numIn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numOut
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC03
             this.numOut.ControlLabel = "本期出1";
             this.numOut.DecimalPlaces = 0;
             this.numOut.DisplayOnly = false;
-            this.numOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numOut.ErroCode = 0;
             this.numOut.LabelWidth = 80;
             this.numOut.LanguageColumn = "NOUT";
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC03
             this.numOut.TabStop = false;
             this.numOut.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOut.ThousandSeparator = true;
-            this.numOut.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numOut.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numInit
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC03
             this.numInit.ControlLabel = "期初库存1";
             this.numInit.DecimalPlaces = 0;
             this.numInit.DisplayOnly = false;
-            this.numInit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numInit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numInit.ErroCode = 0;
             this.numInit.LabelWidth = 80;
             this.numInit.LanguageColumn = "NINIT";
@@ -472,7 +472,7 @@ namespace QUADEDOR.SVC03
             this.numInit.TabStop = false;
             this.numInit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInit.ThousandSeparator = true;
-            this.numInit.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numInit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numOccupyQty
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.SVC03
             this.numOccupyQty.ControlLabel = "锁定数量1";
             this.numOccupyQty.DecimalPlaces = 0;
             this.numOccupyQty.DisplayOnly = false;
-            this.numOccupyQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numOccupyQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numOccupyQty.ErroCode = 0;
             this.numOccupyQty.LabelWidth = 80;
             this.numOccupyQty.LanguageColumn = "NOCCUPYQTY";
@@ -504,7 +504,7 @@ namespace QUADEDOR.SVC03
             this.numOccupyQty.TabStop = false;
             this.numOccupyQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOccupyQty.ThousandSeparator = true;
-            this.numOccupyQty.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numOccupyQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 80;
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "userLabel1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 18;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // cobWhMntn
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC03
             this.cobWhMntn.ControlLabel = "仓库1";
             this.cobWhMntn.DisplayOnly = false;
             this.cobWhMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWhMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobWhMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobWhMntn.ErroCode = 0;
             this.cobWhMntn.LabelWidth = 80;
             this.cobWhMntn.LanguageColumn = "NWH";
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC03
             this.cobWhMntn.Size = new System.Drawing.Size(212, 27);
             this.cobWhMntn.TabIndex = 9;
             this.cobWhMntn.TabStop = false;
-            this.cobWhMntn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWhMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAreaMntn
             // 
@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC03
             this.cobVAreaMntn.ControlLabel = "库区1";
             this.cobVAreaMntn.DisplayOnly = false;
             this.cobVAreaMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAreaMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVAreaMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAreaMntn.ErroCode = 0;
             this.cobVAreaMntn.LabelWidth = 80;
             this.cobVAreaMntn.LanguageColumn = "NAREA";
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC03
             this.cobVAreaMntn.Size = new System.Drawing.Size(212, 27);
             this.cobVAreaMntn.TabIndex = 12;
             this.cobVAreaMntn.TabStop = false;
-            this.cobVAreaMntn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAreaMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsLocM
             // 
@@ -620,7 +620,7 @@ namespace QUADEDOR.SVC03
             this.qsLocM.ControlDataCol = "VLocNo|VLocNo|VLocNo";
             this.qsLocM.ControlLabel = "库位1";
             this.qsLocM.DisplayOnly = false;
-            this.qsLocM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsLocM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsLocM.ErroCode = 0;
             this.qsLocM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsLocM.IsShowError = true;
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC03
             this.qsLocM.SubordinateLength = 0;
             this.qsLocM.TabIndex = 13;
             this.qsLocM.TabStop = false;
-            this.qsLocM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsLocM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobUnit
             // 
@@ -649,7 +649,7 @@ namespace QUADEDOR.SVC03
             this.cobUnit.ControlLabel = "计量单位1";
             this.cobUnit.DisplayOnly = false;
             this.cobUnit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobUnit.ErroCode = 0;
             this.cobUnit.LabelWidth = 80;
             this.cobUnit.LanguageColumn = "vUnitName";
@@ -662,7 +662,7 @@ namespace QUADEDOR.SVC03
             this.cobUnit.Size = new System.Drawing.Size(189, 27);
             this.cobUnit.TabIndex = 11;
             this.cobUnit.TabStop = false;
-            this.cobUnit.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobUnit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcInv
             // 
@@ -670,7 +670,7 @@ namespace QUADEDOR.SVC03
             this.dtcInv.ControlDataCol = "";
             this.dtcInv.ControlLabel = "库存日期1";
             this.dtcInv.DisplayOnly = false;
-            this.dtcInv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcInv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcInv.ErroCode = 0;
             this.dtcInv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcInv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -684,7 +684,7 @@ namespace QUADEDOR.SVC03
             this.dtcInv.ShowUpDown = false;
             this.dtcInv.Size = new System.Drawing.Size(192, 27);
             this.dtcInv.TabIndex = 4;
-            this.dtcInv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcInv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVMain
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.SVC03
             this.chkVMain.ControlDataCol = "";
             this.chkVMain.ControlLabel = "主件";
             this.chkVMain.DisplayOnly = false;
-            this.chkVMain.EditMode = QUADEDOR.Common.ControlEditMode.Modify;
+            this.chkVMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVMain.ErroCode = 0;
             this.chkVMain.LabelLeft = true;
             this.chkVMain.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.SVC03
             this.chkVMain.Name = "chkVMain";
             this.chkVMain.Size = new System.Drawing.Size(120, 27);
             this.chkVMain.TabIndex = 9;
-            this.chkVMain.validType = QUADEDOR.Common.ValidType.None;
+            this.chkVMain.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_1560
             // 

@@ -284,13 +284,13 @@ namespace QUADEDOR.SVC03
         {
             //定义合计列
             List<CellExpCompute> ceC = new List<CellExpCompute>();
-            ceC.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.eSum));
-            ceC.Add(new CellExpCommon("NINIT", CellExpCommon.eExpression.eSum));
-            ceC.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.eSum));  //VA_W1020200010-006
-            ceC.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.eSum));
-            ceC.Add(new CellExpCommon("NIN", CellExpCommon.eExpression.eSum));
-            ceC.Add(new CellExpCommon("NOUT", CellExpCommon.eExpression.eSum));
-            ceC.Add(new CellExpCommon("NPICKQTY", CellExpCommon.eExpression.eSum));
+            ceC.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+            ceC.Add(new CellExpCommon("NINIT", CellExpCommon.eExpression.Sum));
+            ceC.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum));  //VA_W1020200010-006
+            ceC.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
+            ceC.Add(new CellExpCommon("NIN", CellExpCommon.eExpression.Sum));
+            ceC.Add(new CellExpCommon("NOUT", CellExpCommon.eExpression.Sum));
+            ceC.Add(new CellExpCommon("NPICKQTY", CellExpCommon.eExpression.Sum));
 
             //将主件列定义为checkBox
             DataTable dt = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ConvertToTable<QUADEDOR.Proxy.FaultSPASVCProxy.FaultSPAInventory>(dcList);
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC03
                     DateTime dInv = dtcInv.ControlValueDateTime;
                     string vIsMain = chkVMain.ControlValueString;
                     //主件
-                    execOK = proxy.GetFaultSPAInvList(ref dcList,
+                    execOK = proxy.GetFaultSPAInvList(out dcList,
                         nWh, nArea, nVDutyVdr, nFaultSPA, dInv, vIsMain, this.loginKey);
 
                     if (execOK)
@@ -546,9 +546,9 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible("DealBlankLoc", false);
 
-                qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else  //线下申请模式
             {
@@ -568,21 +568,21 @@ namespace QUADEDOR.SVC03
                 if (canModify)
                 {
                     ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, true);
-                    this.numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;  //可以编辑
+                    this.numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;  //可以编辑
                 }
                 else
                 {
                     ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
-                    this.numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.numInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
 
                 if (canModifyDutyVdr)
                 {
-                    this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                    this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
 
             }

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.SVCCommon.Common;
 
 namespace QUADEDOR.SVC03
 {
@@ -57,8 +56,8 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new ToolButton[] 
             {
-                ToolButton.Insert, ToolButton.Query, ToolButton.Export, ToolButton.Panels, 
-                ToolButton.PrintPriview, ToolButton.Print, ToolButton.Exits 
+                ToolButton.Insert, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Panel, 
+                ToolButton.Preview, ToolButton.Print, ToolButton.Close 
             };
         }
 
@@ -68,21 +67,21 @@ namespace QUADEDOR.SVC03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     // Export, panel, preview and print act on whatever rows the grid currently
                     // holds; none of them queries again.
                     dgvMaintain.ExportToExcel();
                     break;
 
-                case ToolButton.Panels:
+                case ToolButton.Panel:
                     dgvMaintain.SetPanel();
                     break;
 
-                case ToolButton.PrintPriview:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
 
@@ -202,7 +201,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvMaintain.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;

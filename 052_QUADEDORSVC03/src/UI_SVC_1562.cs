@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC03
             this.qsLocNoNew.ControlDataCol = "|";
             this.qsLocNoNew.ControlLabel = "新库位1";
             this.qsLocNoNew.DisplayOnly = false;
-            this.qsLocNoNew.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsLocNoNew.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsLocNoNew.ErroCode = 0;
             this.qsLocNoNew.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsLocNoNew.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC03
             this.cobAreaNew.ControlLabel = "新库区1";
             this.cobAreaNew.DisplayOnly = false;
             this.cobAreaNew.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaNew.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobAreaNew.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAreaNew.ErroCode = 0;
             this.cobAreaNew.LabelWidth = 80;
             this.cobAreaNew.LanguageColumn = "NAREANew";
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDUTYVDR|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC03
             this.txtLocNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLocNo.ControlLabel = "当前库位1";
             this.txtLocNo.DisplayOnly = false;
-            this.txtLocNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtLocNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLocNo.ErroCode = 0;
             this.txtLocNo.LabelWidth = 80;
             this.txtLocNo.LanguageColumn = "VLOCNOCurr";
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC03
             this.txtArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtArea.ControlLabel = "当前库区1";
             this.txtArea.DisplayOnly = false;
-            this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtArea.ErroCode = 0;
             this.txtArea.LabelWidth = 80;
             this.txtArea.LanguageColumn = "NAreaNameCurr";
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC03
             this.cbMain.ControlDataCol = "vMain";
             this.cbMain.ControlLabel = "主键标识1";
             this.cbMain.DisplayOnly = false;
-            this.cbMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbMain.ErroCode = 0;
             this.cbMain.LabelLeft = true;
             this.cbMain.LabelWidth = 80;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultSpa.ControlDataCol = "NFAULTSPA|vFaultSPAName|vFaultSPA";
             this.qsFaultSpa.ControlLabel = "故障件1";
             this.qsFaultSpa.DisplayOnly = false;
-            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultSpa.ErroCode = 0;
             this.qsFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpa.IsShowError = true;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC03
             this.txtWh.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtWh.ControlLabel = "仓库1";
             this.txtWh.DisplayOnly = false;
-            this.txtWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWh.ErroCode = 0;
             this.txtWh.LabelWidth = 80;
             this.txtWh.LanguageColumn = "NWH";

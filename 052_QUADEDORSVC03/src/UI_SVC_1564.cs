@@ -63,8 +63,8 @@ namespace QUADEDOR.SVC03
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.SelectAll
-                ,SOLRIFEN.UI.Common.ToolButton.ClearAll
+                SOLRIFEN.UI.Common.ToolButton.CheckAll
+                ,SOLRIFEN.UI.Common.ToolButton.Refresh
                 ,SOLRIFEN.UI.Common.ToolButton.Cancel
                 ,SOLRIFEN.UI.Common.ToolButton.SelfDefined
             };
@@ -82,12 +82,12 @@ namespace QUADEDOR.SVC03
             //<<驻留/Reside
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case (int)SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     {//<% 全选 / Select All %> 
                         dgvMaintain.SelectAllRow(true);
                         break;
                     }
-                case (int)SOLRIFEN.UI.Common.ToolButton.ClearAll:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     {//<% 清除 / Clear All %>
                         dgvMaintain.SelectAllRow(false);
                         break;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC03
                 decimal whId = cobWhQ.ControlValueDecimal;
                 decimal areaId =  cobAreaQ.ControlValueDecimal;
                 
-                rtn = client.GetFaultSPALoc(ref beFaultSPAInventory, whId, areaId, vFaultSpaMode,loginKey);
+                rtn = client.GetFaultSPALoc(out beFaultSPAInventory, whId, areaId, vFaultSpaMode,loginKey);
                 if (rtn)
                 {
                     // The warehouse id is stored only after the service reports success. A failed
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC03
             this.cobAreaQ.ControlLabel = "库区1";
             this.cobAreaQ.DisplayOnly = false;
             this.cobAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAreaQ.ErroCode = 0;
             this.cobAreaQ.LabelWidth = 80;
             this.cobAreaQ.LanguageColumn = "NAREA";
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC03
             this.cobWhQ.ControlLabel = "仓库1";
             this.cobWhQ.DisplayOnly = false;
             this.cobWhQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWhQ.ErroCode = 0;
             this.cobWhQ.LabelWidth = 80;
             this.cobWhQ.LanguageColumn = "NWH";

@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC03
             this.qsVDrQuery.ControlDataCol = "|";
             this.qsVDrQuery.ControlLabel = "供应商1";
             this.qsVDrQuery.DisplayOnly = false;
-            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDrQuery.ErroCode = 0;
             this.qsVDrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDrQuery.IsShowError = true;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC03
             this.qsVDrQuery.Size = new System.Drawing.Size(316, 27);
             this.qsVDrQuery.SubordinateLength = 140;
             this.qsVDrQuery.TabIndex = 3;
-            this.qsVDrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVDrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvWHQuery
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC03
             this.cobvWHQuery.ControlLabel = "仓库1";
             this.cobvWHQuery.DisplayOnly = false;
             this.cobvWHQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvWHQuery.ErroCode = 0;
             this.cobvWHQuery.LabelWidth = 70;
             this.cobvWHQuery.LanguageColumn = "NWH";
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC03
             this.cobvWHQuery.SelectedIndex = -1;
             this.cobvWHQuery.Size = new System.Drawing.Size(202, 27);
             this.cobvWHQuery.TabIndex = 4;
-            this.cobvWHQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobvWHQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMovingTypeQuery
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC03
             this.cobVMovingTypeQuery.ControlLabel = "移动类别1";
             this.cobVMovingTypeQuery.DisplayOnly = false;
             this.cobVMovingTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMovingTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVMovingTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMovingTypeQuery.ErroCode = 0;
             this.cobVMovingTypeQuery.LabelWidth = 70;
             this.cobVMovingTypeQuery.LanguageColumn = "VMOVINGTYPE";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC03
             this.cobVMovingTypeQuery.SelectedIndex = -1;
             this.cobVMovingTypeQuery.Size = new System.Drawing.Size(202, 27);
             this.cobVMovingTypeQuery.TabIndex = 5;
-            this.cobVMovingTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVMovingTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREQNO
             // 
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC03
             this.txtVREQNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVREQNO.ControlLabel = "提货单号1";
             this.txtVREQNO.DisplayOnly = false;
-            this.txtVREQNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVREQNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREQNO.ErroCode = 0;
             this.txtVREQNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREQNO.LabelWidth = 10;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC03
             this.cobVMoningType.ControlLabel = "移动类别1";
             this.cobVMoningType.DisplayOnly = false;
             this.cobVMoningType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoningType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVMoningType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoningType.ErroCode = 0;
             this.cobVMoningType.LabelWidth = 70;
             this.cobVMoningType.LanguageColumn = "VMOVINGTYPE";
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC03
             this.cobVMoningType.Size = new System.Drawing.Size(187, 27);
             this.cobVMoningType.TabIndex = 1;
             this.cobVMoningType.TabStop = false;
-            this.cobVMoningType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVMoningType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSTATUS
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC03
             this.cobVSTATUS.ControlLabel = "userLabel1";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 70;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC03
             this.cobVSTATUS.Size = new System.Drawing.Size(187, 27);
             this.cobVSTATUS.TabIndex = 2;
             this.cobVSTATUS.TabStop = false;
-            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVWH
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC03
             this.cobVWH.ControlLabel = "userLabel1";
             this.cobVWH.DisplayOnly = false;
             this.cobVWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVWH.ErroCode = 0;
             this.cobVWH.LabelWidth = 70;
             this.cobVWH.LanguageColumn = "VWH";
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.cobVWH.Size = new System.Drawing.Size(202, 27);
             this.cobVWH.TabIndex = 3;
             this.cobVWH.TabStop = false;
-            this.cobVWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVdr
             // 
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.ControlDataCol = "NVDR|VVdrName|VVdr";
             this.qsNVdr.ControlLabel = "userLabel1";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.SubordinateLength = 150;
             this.qsNVdr.TabIndex = 4;
             this.qsNVdr.TabStop = false;
-            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOPRTOR
             // 
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "userLabel1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.SubordinateLength = 150;
             this.qsNOPRTOR.TabIndex = 5;
             this.qsNOPRTOR.TabStop = false;
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOprt
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC03
             this.dtDOprt.ControlDataCol = "DOprt";
             this.dtDOprt.ControlLabel = "userLabel1";
             this.dtDOprt.DisplayOnly = false;
-            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOprt.ErroCode = 0;
             this.dtDOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC03
             this.dtDOprt.Size = new System.Drawing.Size(192, 27);
             this.dtDOprt.TabIndex = 6;
             this.dtDOprt.TabStop = false;
-            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNAmt
             // 
@@ -461,7 +461,7 @@ namespace QUADEDOR.SVC03
             this.numNAmt.ControlLabel = "userLabel1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmt.ErroCode = 0;
             this.numNAmt.LabelWidth = 100;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC03
             this.numNAmt.TabStop = false;
             this.numNAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAmt.Visible = false;
             // 
             // txtVREMARK
@@ -496,7 +496,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "userLabel1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 70;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC03
             this.numSvcHQ.ControlLabel = "userLabel1";
             this.numSvcHQ.DecimalPlaces = 2;
             this.numSvcHQ.DisplayOnly = false;
-            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSvcHQ.ErroCode = 0;
             this.numSvcHQ.LabelWidth = 0;
             this.numSvcHQ.LanguageColumn = "";
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC03
             this.numSvcHQ.TabIndex = 9;
             this.numSvcHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSvcHQ.ThousandSeparator = false;
-            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSvcHQ.Visible = false;
             // 
             // cobSvcArea
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.Size = new System.Drawing.Size(187, 27);
             this.cobSvcArea.TabIndex = 10;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -587,7 +587,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 70;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -599,7 +599,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(202, 27);
             this.cobSvcAreaQuery.TabIndex = 2;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numid
             // 
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC03
             this.numid.ControlLabel = "id1";
             this.numid.DecimalPlaces = 2;
             this.numid.DisplayOnly = false;
-            this.numid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numid.ErroCode = 0;
             this.numid.LabelWidth = 0;
             this.numid.LanguageColumn = "";
@@ -632,7 +632,7 @@ namespace QUADEDOR.SVC03
             this.numid.TabIndex = 9;
             this.numid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numid.ThousandSeparator = false;
-            this.numid.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numid.Visible = false;
             // 
             // cobDataType
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -659,7 +659,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 35;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatusQuery.ControlLabel = "单据状态1";
             this.cobVStatusQuery.DisplayOnly = false;
             this.cobVStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatusQuery.ErroCode = 0;
             this.cobVStatusQuery.LabelWidth = 70;
             this.cobVStatusQuery.LanguageColumn = "VSTATUS";
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatusQuery.SelectedIndex = -1;
             this.cobVStatusQuery.Size = new System.Drawing.Size(202, 27);
             this.cobVStatusQuery.TabIndex = 36;
-            this.cobVStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label2
             // 
@@ -730,7 +730,7 @@ namespace QUADEDOR.SVC03
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(101, 19);
             this.label1.TabIndex = 28;
-            this.label1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.label1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1570
             // 

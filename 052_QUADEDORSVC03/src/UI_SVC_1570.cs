@@ -20,7 +20,6 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.UserControls.Grid.Event;
 
 
 namespace QUADEDOR.SVC03
@@ -140,7 +139,7 @@ namespace QUADEDOR.SVC03
 
             DateTime dtNow = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default search range runs from the start of today to the current server time.
-            DateTime dtNowBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, DateTimeType.Day);
+            DateTime dtNowBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, DateTimeType.DayBegin);
 
 
             twoDateControl1.SetDefaultValue(dtNowBegin, dtNow);
@@ -164,7 +163,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             // 公共按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buDelete, ToolButton.buAppend, ToolButton.buSubSave, ToolButton.buEdit, ToolButton.buStopEdit ,ToolButton.buprint,ToolButton.buExport,ToolButton.buAud};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel ,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Check};
 
              //自定义按钮
             this.SelfDefineButtons = new string[][] { 
@@ -180,13 +179,13 @@ namespace QUADEDOR.SVC03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAppend:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buSubSave:
+                case ToolButton.Save:
                     return DoSubDelete();
                 default:
                     // Indices 91 to 94 are the custom buttons, in the order listed in GetButtons.
@@ -222,7 +221,7 @@ namespace QUADEDOR.SVC03
         {
             // The warehouse filter is only rebuilt while the record is in its initial state.
             // Otherwise the list is rebound below with whatever filter was set before.
-            if (gpbMaintain.RecordState == ContainerState.RecordStateInit)
+            if (gpbMaintain.RecordState == ContainerState.NotModify)
             {
                 if (!"ZJZF".Equals(cobVMoningType.ControlValueString))
                 {
@@ -250,12 +249,12 @@ namespace QUADEDOR.SVC03
             {
                 qsNVdr.Clear();
                 qsNVdr.MustFill = false;
-                qsNVdr.EditMode = ControlEditMode.Readonly;
+                qsNVdr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 qsNVdr.MustFill = true;
-                qsNVdr.EditMode = ControlEditMode.Edit;
+                qsNVdr.EditMode = ControlEditMode.AnyEdit;
                 qsNVdr.Enabled = true;
             }
             qsNVdr.ReloadLabel();
@@ -367,11 +366,11 @@ namespace QUADEDOR.SVC03
                     ChangeToolStripButtonVisible("CancelCommit", false);
                     ChangeToolStripButtonVisible("DeliveryDetail", false);
                     ChangeToolStripButtonVisible("PrintLiftGoods", true);
-                    ChangeToolStripButtonVisible(ToolButton.buSave, false);
-                    ChangeToolStripButtonVisible(ToolButton.buSubSave, false);
-                    ChangeToolStripButtonVisible(ToolButton.buSubAppend, false);
-                    ChangeToolStripButtonVisible(ToolButton.buAudit, false);
-                    ChangeToolStripButtonVisible(ToolButton.buAuditCancel, false);
+                    ChangeToolStripButtonVisible(ToolButton.Save, false);
+                    ChangeToolStripButtonVisible(ToolButton.Save, false);
+                    ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                    ChangeToolStripButtonVisible(ToolButton.Check, false);
+                    ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 }
                 else
                 {
@@ -379,11 +378,11 @@ namespace QUADEDOR.SVC03
                     ChangeToolStripButtonVisible("CancelCommit", true);
                     ChangeToolStripButtonVisible("DeliveryDetail", true);
                     ChangeToolStripButtonVisible("PrintLiftGoods", true);
-                    ChangeToolStripButtonVisible(ToolButton.buSave, true);
-                    ChangeToolStripButtonVisible(ToolButton.buSubSave, true);
-                    ChangeToolStripButtonVisible(ToolButton.buSubAppend, true);
-                    ChangeToolStripButtonVisible(ToolButton.buAudit, false);
-                    ChangeToolStripButtonVisible(ToolButton.buAuditCancel, false);
+                    ChangeToolStripButtonVisible(ToolButton.Save, true);
+                    ChangeToolStripButtonVisible(ToolButton.Save, true);
+                    ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
+                    ChangeToolStripButtonVisible(ToolButton.Check, false);
+                    ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 }
             }
             else
@@ -392,11 +391,11 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonVisible("CancelCommit", false);
                 ChangeToolStripButtonVisible("DeliveryDetail", false);
                 ChangeToolStripButtonVisible("PrintLiftGoods", false);
-                ChangeToolStripButtonVisible(ToolButton.buSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buSubSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buSubAppend, false);
-                ChangeToolStripButtonVisible(ToolButton.buAudit, true);
-                ChangeToolStripButtonVisible(ToolButton.buAuditCancel, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                ChangeToolStripButtonVisible(ToolButton.Check, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
             }
         }
         #endregion
@@ -428,10 +427,10 @@ namespace QUADEDOR.SVC03
 
             this.gpbMaintain.ControlsEditModeBackupToMemory();
 
-            CellExpCommon expColumnNAmt = new CellExpCommon("NAmt", CellExpCommon.eExpression.SumColumn);
+            CellExpCommon expColumnNAmt = new CellExpCommon("NAmt", CellExpCommon.eExpression.Sum);
             this.expColumns.Add(expColumnNAmt);
 
-            CellExpCommon expColumnChild1NQty = new CellExpCommon("NQty", CellExpCommon.eExpression.SumColumn);
+            CellExpCommon expColumnChild1NQty = new CellExpCommon("NQty", CellExpCommon.eExpression.Sum);
             // The child grids total both NAmt and NQty, and they share the NAmt expression object
             // with the master grid.
             this.expColumnsChild1.Add(expColumnNAmt);
@@ -489,7 +488,7 @@ namespace QUADEDOR.SVC03
                 {
                     // A failed query leaves the master grid unchanged; the grid is rebound only on
                     // success.
-                    vResult = workCenterClient.GetDeliveryYList(ref o_dol, nSvcHQ, cobSvcAreaQuery.ControlValueDecimal, qsVDrQuery.ControlValueDecimal, cobvWHQuery.ControlValueDecimal, cobVMovingTypeQuery.ControlValueString, DataType, D_Begin, D_End, cobVStatusQuery.ControlValueString, logingkey);
+                    vResult = workCenterClient.GetDeliveryYList(out o_dol, nSvcHQ, cobSvcAreaQuery.ControlValueDecimal, qsVDrQuery.ControlValueDecimal, cobvWHQuery.ControlValueDecimal, cobVMovingTypeQuery.ControlValueString, DataType, D_Begin, D_End, cobVStatusQuery.ControlValueString, logingkey);
                 }
                 catch (Exception ex)
                 {
@@ -583,7 +582,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        vResult = workCenterListClient.GetDeliveryDetailList(ref returnValue4, parentID, this.logingkey);
+                        vResult = workCenterListClient.GetDeliveryDetailList(out returnValue4, parentID, this.logingkey);
                     }
                     catch (Exception ex)
                     {
@@ -956,7 +955,7 @@ namespace QUADEDOR.SVC03
                 {
                     // After a detail row is removed, the details are reloaded from the service so
                     // both child grids show the stored lines.
-                    vResult = workCenterListClient.GetDeliveryDetailList(ref returnValue4, o_Do.ID, this.logingkey);
+                    vResult = workCenterListClient.GetDeliveryDetailList(out returnValue4, o_Do.ID, this.logingkey);
                 }
                 catch (Exception ex)
                 {

@@ -89,7 +89,7 @@ namespace QUADEDOR.SVC03
             this.qsReqNo.ControlDataCol = "|";
             this.qsReqNo.ControlLabel = "userLabel1";
             this.qsReqNo.DisplayOnly = false;
-            this.qsReqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsReqNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReqNo.ErroCode = 0;
             this.qsReqNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReqNo.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC03
             this.qsReqNo.Size = new System.Drawing.Size(256, 27);
             this.qsReqNo.SubordinateLength = 0;
             this.qsReqNo.TabIndex = 0;
-            this.qsReqNo.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsReqNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numWh
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC03
             this.numWh.ControlLabel = "userLabel1";
             this.numWh.DecimalPlaces = 2;
             this.numWh.DisplayOnly = false;
-            this.numWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numWh.ErroCode = 0;
             this.numWh.LabelWidth = 0;
             this.numWh.LanguageColumn = "";
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC03
             this.numWh.TabIndex = 1;
             this.numWh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numWh.ThousandSeparator = false;
-            this.numWh.validType = SOLRIFEN.UI.UserControls.ValidType.BeyondZero;
+            this.numWh.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             this.numWh.Visible = false;
             // 
             // qsVDrQuery
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC03
             this.qsVDrQuery.ControlDataCol = "|";
             this.qsVDrQuery.ControlLabel = "供应商1";
             this.qsVDrQuery.DisplayOnly = false;
-            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDrQuery.ErroCode = 0;
             this.qsVDrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDrQuery.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
             this.qsVDrQuery.Size = new System.Drawing.Size(316, 27);
             this.qsVDrQuery.SubordinateLength = 140;
             this.qsVDrQuery.TabIndex = 8;
-            this.qsVDrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVDrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_1581
             // 

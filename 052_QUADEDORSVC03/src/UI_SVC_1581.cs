@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC03
             {
                 if (vClient != null)
                 {
-                    vClient.Dispose();
+                    ((System.IDisposable)vClient).Dispose();
                 }
             }
 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03
             {
                 if (vClient != null)
                 {
-                    vClient.Dispose();
+                    ((System.IDisposable)vClient).Dispose();
                 }
             }
 

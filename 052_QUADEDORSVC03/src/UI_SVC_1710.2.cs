@@ -57,13 +57,13 @@ namespace QUADEDOR.SVC03
         {
             this.l_sAppID = nAppID;
             this.l_sDealFlag = vDealFlag;
-            this.FormSize = FormMeasure.Auto;
+            this.FormSize = FormMeasure.Normal;
             this.Height = 720;
             this.Width = 1000;
             this.usedPurpose = UsedPurpose.Query;
             if (vDealFlag == "1")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Empty);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 this.ShowWorkFlowBar = false;
             }
         }
@@ -83,9 +83,9 @@ namespace QUADEDOR.SVC03
         {
             loginkey = GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.ParentGridView;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             WorkFlowInit();
-            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
             SetNOutDayTip();
             GetEnevts();
             // The person-count box starts disabled, so it cannot be typed into directly.
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC03
             if (l_sDealFlag == "1")
             {
                 this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonPrint
+                ToolButton.Print
                 };
 
 
@@ -242,15 +242,15 @@ namespace QUADEDOR.SVC03
             else
             {
                 this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonAdd,
-                ToolButton.buttonSave,
-                ToolButton.buttonCancel,
-                ToolButton.buttonFilter,
-                ToolButton.buttonExit,
-                ToolButton.buttonDelete,
-                ToolButton.buttonSearch,
-                ToolButton.buttonRefresh,
-                ToolButton.buttonPrint
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.Filter,
+                ToolButton.Close,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.Refresh,
+                ToolButton.Print
                 };
 
 
@@ -274,13 +274,13 @@ namespace QUADEDOR.SVC03
             // to the custom indices below.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return DoAdd();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     return DoCancel();
             }
             #region 自定义功能
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC03
 
                 // The tip is attached to the inner controls of the day-count box, skipping those
                 // whose owner is the NumericEditor itself.
-                if (control.Controls.Owner.GetType().FullName != "DMS.UI.UserControls.NumericEditor")
+                if (control.Controls.Owner.GetType().FullName != "SOLRIFEN.UI.UserControls.NumericEditor")
                 {
                     tip.SetToolTip(control, "如果为当天往返的外出救援，请不要填写外出天数！");
                 }
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC03
                         this.SetValueToGrid<QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy.OutworkExpenseApplicationBE>(be);
                         this.ControlsEdit();
                         //设置发动机编号为只读
-                        txtVENGINENO.EditMode = ControlEditMode.Empty;
+                        txtVENGINENO.EditMode = ControlEditMode.NoEdit;
                     }
                 }
                 catch (Exception ex)
@@ -622,23 +622,23 @@ namespace QUADEDOR.SVC03
                                 if ("1".Equals(ds.Tables[0].Rows[0]["VTRAILERFEE"].ToString()))
                                 {
                                     //拖车费用按车型里程计算，激活“拖车费用”复选框，输入“拖车费用里程”
-                                    this.cbVTrailer.EditMode = ControlEditMode.Used;
+                                    this.cbVTrailer.EditMode = ControlEditMode.AnyEdit;
                                     //拖车费用按车型单价计算，看“拖车费用”复选框是否被选中，被选中时激活“拖车费用”不被选中时，非激活“拖车费用”
                                     if ("0".Equals(ds.Tables[0].Rows[0]["VTRAILERAMTBYMILE"].ToString()) && cbVTrailer.ControlValueBool)
                                     {
-                                        numNTRAILERAMT.EditMode = ControlEditMode.Used;
+                                        numNTRAILERAMT.EditMode = ControlEditMode.AnyEdit;
                                     }
                                     else
                                     {
-                                        numNTRAILERAMT.EditMode = ControlEditMode.Empty;
+                                        numNTRAILERAMT.EditMode = ControlEditMode.NoEdit;
                                     }
                                 }
                                 else
                                 {
                                     //拖车费用按车型里程计算，反之。两种情况都非激活“拖车费用”
                                     this.cbVTrailer.ControlValue = false;
-                                    this.cbVTrailer.EditMode = ControlEditMode.Empty;
-                                    numNTRAILERAMT.EditMode = ControlEditMode.Empty;
+                                    this.cbVTrailer.EditMode = ControlEditMode.NoEdit;
+                                    numNTRAILERAMT.EditMode = ControlEditMode.NoEdit;
                                 }
                             }
                         }
@@ -733,7 +733,7 @@ namespace QUADEDOR.SVC03
             //用于记录某行DataRows中的DataRow数据
             OutworkExpenseApplicationBE be = this.GetSingleDC<OutworkExpenseApplicationBE>();
             //为编辑模式
-            if (this.CurrentRowState != ContainerState.Init)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("30051");//此过程只能在新增状态下使用!
                 return false;

@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 
-using DMS.Model;
-using DMS.DBHelper;
-using DMS.Business;
-using DMS.BusinessEntity;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
@@ -24,83 +20,38 @@ namespace QUADEDOR.SVC03
     /// <summary>
     /// 外出索赔登记表
     /// </summary>
-    public class UI_SVC_1710 : STMM
+    public partial class UI_SVC_1710 : STMM
     {
-        protected TextBoxControl txtVLICENSE;
 
-        protected DateTimeControl dtDSALE;
 
-        protected DateTimeControl dtDPROD;
 
-        protected TextBoxControl txtVCSTMADDR;
 
-        protected TextBoxControl txtVCSTMNAME;
 
-        protected ComboBoxControl cobVCSTMTYPE;
 
-        protected TextBoxControl txtVPOSTCODE;
 
-        protected TextBoxControl txtVMOBILE;
 
-        protected TextBoxControl txtVTEL;
 
-        protected TextBoxControl txtVLINKMAN;
 
-        protected ComboBoxControl cobVFINISHSTATE;
 
-        protected NumericUpDownControl numNOUTAMT;
 
-        protected NumericUpDownControl numNSUBSIDY;
 
-        protected NumericUpDownControl numNTRAFFICAMT;
 
-        protected TextBoxControl txtVENGINENO;
 
-        protected TextBoxControl txtVin;
 
-        protected TextBoxControl txtVGEARBOXNO;
 
-        protected NumericUpDownControl numSVCHQ;
 
-        protected NumericUpDownControl numProd;
 
-        protected NumericUpDownControl numNOUTDAYQTY;
 
-        protected TextBoxControl txtAppNO;
 
-        protected TextBoxControl txtVVehicleType;
 
-        protected NumericUpDownControl numNTRAILERAMT;
 
-        protected ComboBoxControl cobSvcArea;
 
-        protected QuickSelect qsMainSpa;
 
-        protected QuickSelect qsDutyVdr;
 
-        protected TextBoxControl txtVSalType;
 
-        protected RichTextBoxControl rtbInnerText;
-        protected System.Windows.Forms.ToolTip toolTip1;
 
-        /// <summary>
-        /// Reads the service-area id held statically on STMM, so every lookup in this form is
-        /// scoped to whatever area that shared value holds when the call is made.
-        /// </summary>
-        protected decimal NSvcHq { get { return SOLRIFEN.UI.TemplateForms.STMM.Nsvcarea; } }
-        protected decimal l_sAppID = 0;
 
-        protected QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy.LoginKey loginkey;
-        private QUADEDOR.SYS03.CardFactory reader = null;
-        protected decimal nBrand = 0;
 
-        protected bool g_IsClaimBillOpened = false; // 表示是否是索赔单打开该界面
-        protected DealerDC dealerDC;
-        /// <summary>
-        /// Compared against the literal "0" in ChangeToolButtonVisible and the Shown handler, so
-        /// DealFlag.Deal must keep that string value for the claim-bill branch to run.
-        /// </summary>
-        protected string l_sDealFlag = DealerDC.DealFlag.Deal;//0:索赔单 ；1：工单
 
         /// <summary>
         /// 根据VIN查询载入车辆信息
@@ -123,7 +74,7 @@ namespace QUADEDOR.SVC03
                 ClearControl();
 
                 // 录入不存在的VIN，则开发运单号可增加
-                txtVENGINENO.EditMode = ControlEditMode.AddDelete;
+                txtVENGINENO.EditMode = ControlEditMode.NewEdit;
                 return false;
             }
             else
@@ -223,8 +174,8 @@ namespace QUADEDOR.SVC03
             }
 
             bool blResult;
-            QUADEDOR.SYS03.CommonCardInfo info;
-            blResult = reader.ReadCard(out info);
+            QUADEDOR.SYS03.CommonCardInfo info = new QUADEDOR.SYS03.CommonCardInfo();
+            blResult = reader.ReadCard(ref info);
             if (blResult == true)
             {
                 VVin = info.vehicleCardinfo.vin;
@@ -255,13 +206,13 @@ namespace QUADEDOR.SVC03
         private void ControlsEdit()
         {
             // ContainerState.None is the new-record state here, so nothing is locked while adding.
-            if (CurrentRowState != ContainerState.None)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 // Any state other than "00" or empty locks the whole group; only the "00" (to be
                 // reported) state and a blank state stay editable.
                 if ((cobVFINISHSTATE.ControlValueString != "00") && (!string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString)))
                 {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -273,32 +224,32 @@ namespace QUADEDOR.SVC03
                     {
                         if (string.IsNullOrEmpty(txtVCSTMNAME.ControlValueString))
                         {
-                            txtVCSTMNAME.EditMode = ControlEditMode.AddDelete;
+                            txtVCSTMNAME.EditMode = ControlEditMode.NewEdit;
                             txtVCSTMNAME.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVCSTMADDR.ControlValueString))
                         {
-                            txtVCSTMADDR.EditMode = ControlEditMode.AddDelete;
+                            txtVCSTMADDR.EditMode = ControlEditMode.NewEdit;
                             txtVCSTMADDR.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVLINKMAN.ControlValueString))
                         {
-                            txtVLINKMAN.EditMode = ControlEditMode.AddDelete;
+                            txtVLINKMAN.EditMode = ControlEditMode.NewEdit;
                             txtVLINKMAN.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVMOBILE.ControlValueString))
                         {
-                            txtVMOBILE.EditMode = ControlEditMode.AddDelete;
+                            txtVMOBILE.EditMode = ControlEditMode.NewEdit;
                             txtVMOBILE.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVTEL.ControlValueString))
                         {
-                            txtVTEL.EditMode = ControlEditMode.AddDelete;
+                            txtVTEL.EditMode = ControlEditMode.NewEdit;
                             txtVTEL.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVPOSTCODE.ControlValueString))
                         {
-                            txtVPOSTCODE.EditMode = ControlEditMode.AddDelete;
+                            txtVPOSTCODE.EditMode = ControlEditMode.NewEdit;
                             txtVPOSTCODE.DisplayOnly = false;
                         }
                     }
@@ -325,11 +276,11 @@ namespace QUADEDOR.SVC03
         /// <returns></returns>
         bool cobSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
-            if (usedPurpose != UsedPurpose.Display) // 只有在编辑状态下才有效；在查看下不执行如下代码
+            if (usedPurpose != UsedPurpose.Browse) // 只有在编辑状态下才有效；在查看下不执行如下代码
             {
                 // Changing the area on a new record invalidates the supplier and engineer chosen
                 // for the old area, so both are cleared.
-                if (gpbSTDPMaintain.RecordState == ContainerState.None)
+                if (gpbSTDPMaintain.RecordState == ContainerState.NotModify)
                 {
                     qsDutyVdr.Clear();
                     qsMainSpa.Clear();
@@ -339,7 +290,7 @@ namespace QUADEDOR.SVC03
 
             // Runs in display mode too, so the area id can still follow the selected area on a new
             // record.
-            if (gpbSTDPMaintain.RecordState == ContainerState.None) //新增状态下，服务经理选择时带出大区
+            if (gpbSTDPMaintain.RecordState == ContainerState.NotModify) //新增状态下，服务经理选择时带出大区
             {
                 string[] VSVCHQ = cobSvcArea.GetAssignColumnValues(new string[] { "NSvcHq" });
                 // GetAssignColumnValues can return null when nothing is selected; then numSVCHQ
@@ -422,8 +373,8 @@ namespace QUADEDOR.SVC03
                 {
                     ChangeToolStripButtonVisible(ToolButton.Save, false);
                     ChangeToolStripButtonVisible(ToolButton.Confirm, false);
-                    ChangeToolStripButtonVisible(ToolButton.Query, true);
-                    ChangeToolStripButtonVisible(ToolButton.AddFrom, true);
+                    ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                    ChangeToolStripButtonVisible(ToolButton.Add, true);
                     ChangeToolStripButtonVisible(ToolButton.Close, true);
                     ChangeToolStripButtonVisible("Picture", false);
                     ChangeToolStripButtonVisible("File", false);
@@ -438,8 +389,8 @@ namespace QUADEDOR.SVC03
                 {
                     ChangeToolStripButtonVisible(ToolButton.Save, true);
                     ChangeToolStripButtonVisible(ToolButton.Confirm, true);
-                    ChangeToolStripButtonVisible(ToolButton.Query, false);
-                    ChangeToolStripButtonVisible(ToolButton.AddFrom, false);
+                    ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                    ChangeToolStripButtonVisible(ToolButton.Add, false);
                     ChangeToolStripButtonVisible(ToolButton.Close, false);
                     ChangeToolStripButtonVisible("Picture", true);
                     ChangeToolStripButtonVisible("File", true);
@@ -458,7 +409,7 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonVisible("DelLink", false);
             }
 
-            if (usedPurpose == UsedPurpose.Display)
+            if (usedPurpose == UsedPurpose.Browse)
             {
                 ChangeToolStripButtonVisible("Add", false);
                 ChangeToolStripButtonVisible("Delete", false);
@@ -522,7 +473,7 @@ namespace QUADEDOR.SVC03
                     ICommonControl ic = c as ICommonControl;
                     if (ic != null)
                     {
-                        if (ic.EditMode == ControlEditMode.AddDelete) ic.DisplayOnly = false;
+                        if (ic.EditMode == ControlEditMode.NewEdit) ic.DisplayOnly = false;
                     }
                 }
             }
@@ -626,7 +577,7 @@ namespace QUADEDOR.SVC03
             }
             // When editing an existing record the vehicle is not reloaded; only the must-fill
             // rules are rechecked, and only if the VIN changed.
-            if (CurrentRowState != ContainerState.None)//修改模式
+            if (CurrentRowState != ContainerState.NotModify)//修改模式
             {
                 if (txtVin.IsChanged)
                 {
@@ -657,12 +608,12 @@ namespace QUADEDOR.SVC03
                 return;
             }
             txtVin.ControlValue = VVehicle.VVin;
-            if (CurrentRowState != ContainerState.None)//修改模式
+            if (CurrentRowState != ContainerState.NotModify)//修改模式
             {
                 CheckControlMustFill(txtVin.ControlValueString);
                 // While editing, the area stays locked so it cannot be entered by hand before the
                 // service-station data is loaded.
-                cobSvcArea.EditMode = ControlEditMode.DisplayOnly; //未带出服务站信息前应不允许手工录入服务站信息
+                cobSvcArea.EditMode = ControlEditMode.NoEdit; //未带出服务站信息前应不允许手工录入服务站信息
                 return;
             }
             if (GetInfoByVin(txtVin.ControlValueString) == true)
@@ -670,7 +621,7 @@ namespace QUADEDOR.SVC03
                 //清除原有载入的服务站信息
                 cobSvcArea.Clear();
 
-                cobSvcArea.EditMode = ControlEditMode.AddDelete;
+                cobSvcArea.EditMode = ControlEditMode.NewEdit;
                 // Area choices depend on dealer and the brand just loaded by GetInfoByVin, so this
                 // must follow that call.
                 cobSvcArea.BindingSource("25246",
@@ -686,7 +637,7 @@ namespace QUADEDOR.SVC03
                 cobSvcArea.Clear();
                 // When the VIN lookup fails the list is still bound but the box is a plain
                 // condition, not an add field.
-                cobSvcArea.EditMode = ControlEditMode.PlainCondition;
+                cobSvcArea.EditMode = ControlEditMode.AnyEdit;
                 cobSvcArea.BindingSource("25246",
                     new string[] { dealerDC.ID.ToString(),nBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea");
             }
@@ -741,7 +692,7 @@ namespace QUADEDOR.SVC03
                 string outVsvcAreaName = "";
                 // The three ref values are only written to the area box when the call returns
                 // true; on failure the area code, possibly empty, goes into the warning.
-                if (proxy.GetSvcArea(vVin, dealerId, loginKey, ref outNsvcAreaId, ref outVsvcAreaCode, ref outVsvcAreaName))
+                if (proxy.GetSvcArea(vVin, dealerId, loginKey, out outNsvcAreaId, out outVsvcAreaCode, out outVsvcAreaName))
                 {
                     cobSvcArea.ControlValue = new string[] { outNsvcAreaId.ToString(), outVsvcAreaCode, outVsvcAreaName };
                     return true;

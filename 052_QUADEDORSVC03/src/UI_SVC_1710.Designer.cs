@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 #endregion
 #region   DMS Namespace
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
 #endregion
@@ -22,80 +21,80 @@ namespace QUADEDOR.SVC03
 
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UI_SVC_1710));
-            this.txtVinQuery = new DMS.UI.UserControls.TextBoxControl();
-            this.qsDlr = new DMS.UI.UserControls.QuickSelect();
-            this.txtVLICENSE = new DMS.UI.UserControls.TextBoxControl();
-            this.dtDPROD = new DMS.UI.UserControls.DateTimeControl();
-            this.dtDSALE = new DMS.UI.UserControls.DateTimeControl();
-            this.numNMILE = new DMS.UI.UserControls.NumericUpDownControl();
+            this.txtVinQuery = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qsDlr = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtVLICENSE = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtDPROD = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtDSALE = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.numNMILE = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.label2 = new System.Windows.Forms.Label();
-            this.cobVCSTMTYPE = new DMS.UI.UserControls.ComboBoxControl();
-            this.txtVCSTMNAME = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVCSTMADDR = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVPOSTCODE = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVMOBILE = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVTEL = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVLINKMAN = new DMS.UI.UserControls.TextBoxControl();
-            this.rtxtVDLRREMARK = new DMS.UI.UserControls.RichTextBoxControl();
-            this.txtVSUCCORPLACE = new DMS.UI.UserControls.TextBoxControl();
-            this.cobVVEHICLE = new DMS.UI.UserControls.ComboBoxControl();
-            this.numNOUTMILE = new DMS.UI.UserControls.NumericUpDownControl();
+            this.cobVCSTMTYPE = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtVCSTMNAME = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVCSTMADDR = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVPOSTCODE = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVMOBILE = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVTEL = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVLINKMAN = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.rtxtVDLRREMARK = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.txtVSUCCORPLACE = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cobVVEHICLE = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.numNOUTMILE = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.label3 = new System.Windows.Forms.Label();
-            this.dtDOUT = new DMS.UI.UserControls.DateTimeControl();
-            this.txtVOUTPSN = new DMS.UI.UserControls.TextBoxControl();
-            this.numNOUTPSNQTY = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numNTRAFFICAMT = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numNSUBSIDY = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numNOUTAMT = new DMS.UI.UserControls.NumericUpDownControl();
-            this.txtVREPORTPSN = new DMS.UI.UserControls.TextBoxControl();
-            this.dtDReport = new DMS.UI.UserControls.DateTimeControl();
-            this.dtDOPRT = new DMS.UI.UserControls.DateTimeControl();
-            this.txtNOPRTOR = new DMS.UI.UserControls.TextBoxControl();
-            this.txtNADTPSN = new DMS.UI.UserControls.TextBoxControl();
-            this.cobVFINISHSTATE = new DMS.UI.UserControls.ComboBoxControl();
-            this.txtVADTREMARK = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVVehicleType = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVENGINENO = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVin = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVGEARBOXNO = new DMS.UI.UserControls.TextBoxControl();
-            this.numNOUTDAYQTY = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numSpaQty = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numSVCHQ = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numProd = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numAdtPsn = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numCompany = new DMS.UI.UserControls.NumericUpDownControl();
-            this.numOperate = new DMS.UI.UserControls.NumericUpDownControl();
-            this.rtxtVDEALRESULT = new DMS.UI.UserControls.RichTextBoxControl();
-            this.rtxtVFAULTDESC = new DMS.UI.UserControls.RichTextBoxControl();
-            this.dtDADT = new DMS.UI.UserControls.DateTimeControl();
-            this.qsBrch = new DMS.UI.UserControls.QuickSelect();
-            this.txtAppNO = new DMS.UI.UserControls.TextBoxControl();
-            this.txtBillNoQ = new DMS.UI.UserControls.TextBoxControl();
-            this.rtxtVCSTMOPINION = new DMS.UI.UserControls.RichTextBoxControl();
-            this.numNTRAILERAMT = new DMS.UI.UserControls.NumericUpDownControl();
-            this.cobSvcArea = new DMS.UI.UserControls.ComboBoxControl();
-            this.cobSvcAreaQuery = new DMS.UI.UserControls.ComboBoxControl();
-            this.qsMainSpa = new DMS.UI.UserControls.QuickSelect();
-            this.cobRepair = new DMS.UI.UserControls.ComboBoxControl();
-            this.txtVRsnAnalyse = new DMS.UI.UserControls.RichTextBoxControl();
-            this.txtVDelectSituation = new DMS.UI.UserControls.RichTextBoxControl();
-            this.txtVBeginPlace = new DMS.UI.UserControls.TextBoxControl();
-            this.dtcDSubmit = new DMS.UI.UserControls.DateTimeControl();
-            this.cbVTrailer = new DMS.UI.UserControls.CheckBoxControl();
-            this.qsDutyVdr = new DMS.UI.UserControls.QuickSelect();
-            this.txtVReportPsnTel = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVSalType = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVSender = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVSendTel = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVSendMobile = new DMS.UI.UserControls.TextBoxControl();
-            this.txtVPassPsn = new DMS.UI.UserControls.TextBoxControl();
-            this.numID = new DMS.UI.UserControls.NumericUpDownControl();
-            this.rtbInnerText = new DMS.UI.UserControls.RichTextBoxControl();
-            this.tdcDOprtQ = new DMS.UI.UserControls.TwoDateControl();
-            this.cbcVFinishStateQ = new DMS.UI.UserControls.CheckBoxComboBoxControl();
+            this.dtDOUT = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txtVOUTPSN = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.numNOUTPSNQTY = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numNTRAFFICAMT = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numNSUBSIDY = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numNOUTAMT = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.txtVREPORTPSN = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtDReport = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtDOPRT = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txtNOPRTOR = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtNADTPSN = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cobVFINISHSTATE = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtVADTREMARK = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVVehicleType = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVENGINENO = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVin = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVGEARBOXNO = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.numNOUTDAYQTY = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numSpaQty = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numSVCHQ = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numProd = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numAdtPsn = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numCompany = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numOperate = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.rtxtVDEALRESULT = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.rtxtVFAULTDESC = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.dtDADT = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qsBrch = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtAppNO = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtBillNoQ = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.rtxtVCSTMOPINION = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.numNTRAILERAMT = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.cobSvcArea = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobSvcAreaQuery = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsMainSpa = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobRepair = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtVRsnAnalyse = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.txtVDelectSituation = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.txtVBeginPlace = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtcDSubmit = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cbVTrailer = new SOLRIFEN.UI.UserControls.CheckBoxControl();
+            this.qsDutyVdr = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtVReportPsnTel = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVSalType = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVSender = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVSendTel = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVSendMobile = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtVPassPsn = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.numID = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.rtbInnerText = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.tdcDOprtQ = new SOLRIFEN.UI.UserControls.TwoDateControl();
+            this.cbcVFinishStateQ = new SOLRIFEN.UI.UserControls.CheckBoxComboBoxControl();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.cobDataType = new DMS.UI.UserControls.ComboBoxControl();
-            this.cobVAdtCode = new DMS.UI.UserControls.ComboBoxControl();
+            this.cobDataType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cobVAdtCode = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
@@ -316,7 +315,7 @@ namespace QUADEDOR.SVC03
             this.txtVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQuery.ControlLabel = "Vin1";
             this.txtVinQuery.DisplayOnly = false;
-            this.txtVinQuery.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQuery.ErroCode = 0;
             this.txtVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQuery.LabelWidth = 100;
@@ -341,7 +340,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -359,7 +358,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.TabIndex = 4;
             this.qsDlr.TabStop = false;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = DMS.UI.UserControls.ValidType.Char;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLICENSE
             // 
@@ -368,7 +367,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -393,7 +392,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期1";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -409,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 12;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSALE
             // 
@@ -417,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期1";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -433,7 +432,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.TabIndex = 14;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNMILE
             // 
@@ -442,7 +441,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 0;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = DMS.UI.UserControls.ControlEditMode.Edit;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -466,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.Tag = "True";
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // label2
             // 
@@ -488,7 +487,7 @@ namespace QUADEDOR.SVC03
             this.cobVCSTMTYPE.ControlLabel = "客户类型1";
             this.cobVCSTMTYPE.DisplayOnly = false;
             this.cobVCSTMTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCSTMTYPE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCSTMTYPE.ErroCode = 0;
             this.cobVCSTMTYPE.LabelWidth = 100;
             this.cobVCSTMTYPE.LanguageColumn = "VCSTMTYPE";
@@ -501,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.cobVCSTMTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVCSTMTYPE.TabIndex = 16;
             this.cobVCSTMTYPE.Tag = "True";
-            this.cobVCSTMTYPE.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCSTMNAME
             // 
@@ -510,7 +509,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = DMS.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -537,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = DMS.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 100;
@@ -564,7 +563,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 100;
@@ -590,7 +589,7 @@ namespace QUADEDOR.SVC03
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 100;
@@ -616,7 +615,7 @@ namespace QUADEDOR.SVC03
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -642,7 +641,7 @@ namespace QUADEDOR.SVC03
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = DMS.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -668,7 +667,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDLRREMARK.ControlDataCol = "VDLRREMARK";
             this.rtxtVDLRREMARK.ControlLabel = "处理备注1";
             this.rtxtVDLRREMARK.DisplayOnly = false;
-            this.rtxtVDLRREMARK.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.rtxtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVDLRREMARK.ErroCode = 0;
             this.rtxtVDLRREMARK.ForceLengthLimit = true;
             this.rtxtVDLRREMARK.LabelWidth = 100;
@@ -682,7 +681,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDLRREMARK.Size = new System.Drawing.Size(944, 27);
             this.rtxtVDLRREMARK.TabIndex = 69;
             this.rtxtVDLRREMARK.Tag = "True";
-            this.rtxtVDLRREMARK.validType = DMS.UI.UserControls.ValidType.Char;
+            this.rtxtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSUCCORPLACE
             // 
@@ -691,7 +690,7 @@ namespace QUADEDOR.SVC03
             this.txtVSUCCORPLACE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSUCCORPLACE.ControlLabel = "救援地点1";
             this.txtVSUCCORPLACE.DisplayOnly = false;
-            this.txtVSUCCORPLACE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVSUCCORPLACE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSUCCORPLACE.ErroCode = 0;
             this.txtVSUCCORPLACE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSUCCORPLACE.LabelWidth = 100;
@@ -720,7 +719,7 @@ namespace QUADEDOR.SVC03
             this.cobVVEHICLE.ControlLabel = "交通工具1 ";
             this.cobVVEHICLE.DisplayOnly = false;
             this.cobVVEHICLE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVEHICLE.ErroCode = 0;
             this.cobVVEHICLE.LabelWidth = 100;
             this.cobVVEHICLE.LanguageColumn = "VVEHICLE";
@@ -733,7 +732,7 @@ namespace QUADEDOR.SVC03
             this.cobVVEHICLE.Size = new System.Drawing.Size(193, 27);
             this.cobVVEHICLE.TabIndex = 41;
             this.cobVVEHICLE.Tag = "True";
-            this.cobVVEHICLE.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobVVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNOUTMILE
             // 
@@ -742,7 +741,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTMILE.ControlLabel = "援救里程1";
             this.numNOUTMILE.DecimalPlaces = 0;
             this.numNOUTMILE.DisplayOnly = false;
-            this.numNOUTMILE.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTMILE.ErroCode = 0;
             this.numNOUTMILE.LabelWidth = 100;
             this.numNOUTMILE.LanguageColumn = "NOUTMILE";
@@ -765,7 +764,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTMILE.Tag = "True";
             this.numNOUTMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTMILE.ThousandSeparator = false;
-            this.numNOUTMILE.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNOUTMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // label3
             // 
@@ -784,7 +783,7 @@ namespace QUADEDOR.SVC03
             this.dtDOUT.ControlLabel = "外出日期1";
             this.dtDOUT.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtDOUT.DisplayOnly = false;
-            this.dtDOUT.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.dtDOUT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOUT.ErroCode = 0;
             this.dtDOUT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOUT.LabelWidth = 100;
@@ -798,7 +797,7 @@ namespace QUADEDOR.SVC03
             this.dtDOUT.Size = new System.Drawing.Size(238, 27);
             this.dtDOUT.TabIndex = 45;
             this.dtDOUT.Tag = "True";
-            this.dtDOUT.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtDOUT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOUTPSN
             // 
@@ -807,7 +806,7 @@ namespace QUADEDOR.SVC03
             this.txtVOUTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOUTPSN.ControlLabel = "外出人员1";
             this.txtVOUTPSN.DisplayOnly = false;
-            this.txtVOUTPSN.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVOUTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOUTPSN.ErroCode = 0;
             this.txtVOUTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOUTPSN.LabelWidth = 100;
@@ -833,7 +832,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTPSNQTY.ControlLabel = "外出人数1";
             this.numNOUTPSNQTY.DecimalPlaces = 0;
             this.numNOUTPSNQTY.DisplayOnly = false;
-            this.numNOUTPSNQTY.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numNOUTPSNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTPSNQTY.ErroCode = 0;
             this.numNOUTPSNQTY.LabelWidth = 100;
             this.numNOUTPSNQTY.LanguageColumn = "NOUTPSNQTY";
@@ -856,7 +855,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTPSNQTY.Tag = "True";
             this.numNOUTPSNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTPSNQTY.ThousandSeparator = false;
-            this.numNOUTPSNQTY.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNOUTPSNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTRAFFICAMT
             // 
@@ -865,7 +864,7 @@ namespace QUADEDOR.SVC03
             this.numNTRAFFICAMT.ControlLabel = "交通费1";
             this.numNTRAFFICAMT.DecimalPlaces = 2;
             this.numNTRAFFICAMT.DisplayOnly = false;
-            this.numNTRAFFICAMT.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.numNTRAFFICAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTRAFFICAMT.ErroCode = 0;
             this.numNTRAFFICAMT.LabelWidth = 100;
             this.numNTRAFFICAMT.LanguageColumn = "NTRAFFICAMT";
@@ -889,7 +888,7 @@ namespace QUADEDOR.SVC03
             this.numNTRAFFICAMT.Tag = "True";
             this.numNTRAFFICAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTRAFFICAMT.ThousandSeparator = false;
-            this.numNTRAFFICAMT.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNTRAFFICAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSUBSIDY
             // 
@@ -898,7 +897,7 @@ namespace QUADEDOR.SVC03
             this.numNSUBSIDY.ControlLabel = "补助费1";
             this.numNSUBSIDY.DecimalPlaces = 2;
             this.numNSUBSIDY.DisplayOnly = false;
-            this.numNSUBSIDY.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.numNSUBSIDY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSUBSIDY.ErroCode = 0;
             this.numNSUBSIDY.LabelWidth = 100;
             this.numNSUBSIDY.LanguageColumn = "NSUBSIDY";
@@ -922,7 +921,7 @@ namespace QUADEDOR.SVC03
             this.numNSUBSIDY.Tag = "True";
             this.numNSUBSIDY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSUBSIDY.ThousandSeparator = false;
-            this.numNSUBSIDY.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNSUBSIDY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOUTAMT
             // 
@@ -931,7 +930,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTAMT.ControlLabel = "费用合计1";
             this.numNOUTAMT.DecimalPlaces = 2;
             this.numNOUTAMT.DisplayOnly = false;
-            this.numNOUTAMT.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.numNOUTAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOUTAMT.ErroCode = 0;
             this.numNOUTAMT.LabelWidth = 100;
             this.numNOUTAMT.LanguageColumn = "NOUTAMT";
@@ -955,7 +954,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTAMT.Tag = "True";
             this.numNOUTAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTAMT.ThousandSeparator = false;
-            this.numNOUTAMT.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNOUTAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREPORTPSN
             // 
@@ -964,7 +963,7 @@ namespace QUADEDOR.SVC03
             this.txtVREPORTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPORTPSN.ControlLabel = "报告人1";
             this.txtVREPORTPSN.DisplayOnly = false;
-            this.txtVREPORTPSN.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREPORTPSN.ErroCode = 0;
             this.txtVREPORTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPORTPSN.LabelWidth = 100;
@@ -989,7 +988,7 @@ namespace QUADEDOR.SVC03
             this.dtDReport.ControlDataCol = "DReport";
             this.dtDReport.ControlLabel = "报告日期1";
             this.dtDReport.DisplayOnly = false;
-            this.dtDReport.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.dtDReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDReport.ErroCode = 0;
             this.dtDReport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDReport.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1004,7 +1003,7 @@ namespace QUADEDOR.SVC03
             this.dtDReport.Size = new System.Drawing.Size(232, 27);
             this.dtDReport.TabIndex = 55;
             this.dtDReport.Tag = "True";
-            this.dtDReport.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtDReport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOPRT
             // 
@@ -1012,7 +1011,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1028,7 +1027,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 63;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtNOPRTOR
             // 
@@ -1037,7 +1036,7 @@ namespace QUADEDOR.SVC03
             this.txtNOPRTOR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNOPRTOR.ControlLabel = "操作人1";
             this.txtNOPRTOR.DisplayOnly = false;
-            this.txtNOPRTOR.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNOPRTOR.ErroCode = 0;
             this.txtNOPRTOR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNOPRTOR.LabelWidth = 100;
@@ -1064,7 +1063,7 @@ namespace QUADEDOR.SVC03
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNADTPSN.ControlLabel = "userLabel1";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 100;
@@ -1094,7 +1093,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "userLabel1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1108,7 +1107,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.TabIndex = 67;
             this.cobVFINISHSTATE.TabStop = false;
             this.cobVFINISHSTATE.Tag = "True";
-            this.cobVFINISHSTATE.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVADTREMARK
             // 
@@ -1117,7 +1116,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "userLabel1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -1144,7 +1143,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleType.ControlLabel = "车辆型号1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -1172,7 +1171,7 @@ namespace QUADEDOR.SVC03
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -1199,7 +1198,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "vin码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = DMS.UI.UserControls.ControlEditMode.Edit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1226,7 +1225,7 @@ namespace QUADEDOR.SVC03
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号1";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 100;
@@ -1253,7 +1252,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTDAYQTY.ControlLabel = "外出天数1";
             this.numNOUTDAYQTY.DecimalPlaces = 0;
             this.numNOUTDAYQTY.DisplayOnly = false;
-            this.numNOUTDAYQTY.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numNOUTDAYQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTDAYQTY.ErroCode = 0;
             this.numNOUTDAYQTY.LabelWidth = 100;
             this.numNOUTDAYQTY.LanguageColumn = "NOUTDAYQTY";
@@ -1276,7 +1275,7 @@ namespace QUADEDOR.SVC03
             this.numNOUTDAYQTY.Tag = "True";
             this.numNOUTDAYQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTDAYQTY.ThousandSeparator = false;
-            this.numNOUTDAYQTY.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNOUTDAYQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numSpaQty
             // 
@@ -1285,7 +1284,7 @@ namespace QUADEDOR.SVC03
             this.numSpaQty.ControlLabel = "关联件数量1";
             this.numSpaQty.DecimalPlaces = 2;
             this.numSpaQty.DisplayOnly = false;
-            this.numSpaQty.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.numSpaQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numSpaQty.ErroCode = 0;
             this.numSpaQty.LabelWidth = 100;
             this.numSpaQty.LanguageColumn = "NSpaQty";
@@ -1309,7 +1308,7 @@ namespace QUADEDOR.SVC03
             this.numSpaQty.Tag = "False";
             this.numSpaQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSpaQty.ThousandSeparator = false;
-            this.numSpaQty.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numSpaQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSpaQty.Visible = false;
             // 
             // numSVCHQ
@@ -1319,7 +1318,7 @@ namespace QUADEDOR.SVC03
             this.numSVCHQ.ControlLabel = "userLabel1";
             this.numSVCHQ.DecimalPlaces = 2;
             this.numSVCHQ.DisplayOnly = false;
-            this.numSVCHQ.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSVCHQ.ErroCode = 0;
             this.numSVCHQ.LabelWidth = 0;
             this.numSVCHQ.LanguageColumn = "";
@@ -1342,7 +1341,7 @@ namespace QUADEDOR.SVC03
             this.numSVCHQ.Tag = "False";
             this.numSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSVCHQ.ThousandSeparator = false;
-            this.numSVCHQ.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSVCHQ.Visible = false;
             // 
             // numProd
@@ -1352,7 +1351,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "userLabel1";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 0;
             this.numProd.LanguageColumn = "";
@@ -1375,7 +1374,7 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numProd.Visible = false;
             // 
             // numAdtPsn
@@ -1385,7 +1384,7 @@ namespace QUADEDOR.SVC03
             this.numAdtPsn.ControlLabel = "userLabel1";
             this.numAdtPsn.DecimalPlaces = 2;
             this.numAdtPsn.DisplayOnly = false;
-            this.numAdtPsn.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAdtPsn.ErroCode = 0;
             this.numAdtPsn.LabelWidth = 0;
             this.numAdtPsn.LanguageColumn = "";
@@ -1408,7 +1407,7 @@ namespace QUADEDOR.SVC03
             this.numAdtPsn.Tag = "False";
             this.numAdtPsn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAdtPsn.ThousandSeparator = false;
-            this.numAdtPsn.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAdtPsn.Visible = false;
             // 
             // numCompany
@@ -1418,7 +1417,7 @@ namespace QUADEDOR.SVC03
             this.numCompany.ControlLabel = "userLabel1";
             this.numCompany.DecimalPlaces = 2;
             this.numCompany.DisplayOnly = false;
-            this.numCompany.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCompany.ErroCode = 0;
             this.numCompany.LabelWidth = 0;
             this.numCompany.LanguageColumn = "";
@@ -1441,7 +1440,7 @@ namespace QUADEDOR.SVC03
             this.numCompany.Tag = "False";
             this.numCompany.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCompany.ThousandSeparator = false;
-            this.numCompany.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numCompany.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCompany.Visible = false;
             // 
             // numOperate
@@ -1451,7 +1450,7 @@ namespace QUADEDOR.SVC03
             this.numOperate.ControlLabel = "userLabel1";
             this.numOperate.DecimalPlaces = 2;
             this.numOperate.DisplayOnly = false;
-            this.numOperate.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numOperate.ErroCode = 0;
             this.numOperate.LabelWidth = 0;
             this.numOperate.LanguageColumn = "";
@@ -1474,7 +1473,7 @@ namespace QUADEDOR.SVC03
             this.numOperate.Tag = "False";
             this.numOperate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOperate.ThousandSeparator = false;
-            this.numOperate.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numOperate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numOperate.Visible = false;
             // 
             // rtxtVDEALRESULT
@@ -1483,7 +1482,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDEALRESULT.ControlDataCol = "VDEALRESULT";
             this.rtxtVDEALRESULT.ControlLabel = "处理结果1";
             this.rtxtVDEALRESULT.DisplayOnly = false;
-            this.rtxtVDEALRESULT.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.rtxtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVDEALRESULT.ErroCode = 0;
             this.rtxtVDEALRESULT.ForceLengthLimit = true;
             this.rtxtVDEALRESULT.LabelWidth = 100;
@@ -1497,7 +1496,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDEALRESULT.Size = new System.Drawing.Size(470, 61);
             this.rtxtVDEALRESULT.TabIndex = 36;
             this.rtxtVDEALRESULT.Tag = "True";
-            this.rtxtVDEALRESULT.validType = DMS.UI.UserControls.ValidType.Char;
+            this.rtxtVDEALRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVFAULTDESC
             // 
@@ -1505,7 +1504,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxtVFAULTDESC.ControlLabel = "故障描述1";
             this.rtxtVFAULTDESC.DisplayOnly = false;
-            this.rtxtVFAULTDESC.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVFAULTDESC.ErroCode = 0;
             this.rtxtVFAULTDESC.ForceLengthLimit = true;
             this.rtxtVFAULTDESC.LabelWidth = 100;
@@ -1519,7 +1518,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFAULTDESC.Size = new System.Drawing.Size(470, 61);
             this.rtxtVFAULTDESC.TabIndex = 32;
             this.rtxtVFAULTDESC.Tag = "True";
-            this.rtxtVFAULTDESC.validType = DMS.UI.UserControls.ValidType.Char;
+            this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDADT
             // 
@@ -1527,7 +1526,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "userLabel1";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1543,7 +1542,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 65;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBrch
             // 
@@ -1552,7 +1551,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1570,7 +1569,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.TabIndex = 5;
             this.qsBrch.TabStop = false;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = DMS.UI.UserControls.ValidType.Char;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAppNO
             // 
@@ -1579,7 +1578,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNO.ControlLabel = "申请单号1 ";
             this.txtAppNO.DisplayOnly = false;
-            this.txtAppNO.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAppNO.ErroCode = 0;
             this.txtAppNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppNO.LabelWidth = 100;
@@ -1606,7 +1605,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoQ.ControlLabel = "单号1";
             this.txtBillNoQ.DisplayOnly = false;
-            this.txtBillNoQ.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtBillNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoQ.ErroCode = 0;
             this.txtBillNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoQ.LabelWidth = 100;
@@ -1630,7 +1629,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCSTMOPINION.ControlDataCol = "VCSTMOPINION";
             this.rtxtVCSTMOPINION.ControlLabel = "客户意见1";
             this.rtxtVCSTMOPINION.DisplayOnly = false;
-            this.rtxtVCSTMOPINION.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.rtxtVCSTMOPINION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVCSTMOPINION.ErroCode = 0;
             this.rtxtVCSTMOPINION.ForceLengthLimit = true;
             this.rtxtVCSTMOPINION.LabelWidth = 100;
@@ -1644,7 +1643,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCSTMOPINION.Size = new System.Drawing.Size(470, 63);
             this.rtxtVCSTMOPINION.TabIndex = 37;
             this.rtxtVCSTMOPINION.Tag = "False";
-            this.rtxtVCSTMOPINION.validType = DMS.UI.UserControls.ValidType.Char;
+            this.rtxtVCSTMOPINION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxtVCSTMOPINION.Visible = false;
             // 
             // numNTRAILERAMT
@@ -1654,7 +1653,7 @@ namespace QUADEDOR.SVC03
             this.numNTRAILERAMT.ControlLabel = "拖车费1";
             this.numNTRAILERAMT.DecimalPlaces = 2;
             this.numNTRAILERAMT.DisplayOnly = false;
-            this.numNTRAILERAMT.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.numNTRAILERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTRAILERAMT.ErroCode = 0;
             this.numNTRAILERAMT.LabelWidth = 100;
             this.numNTRAILERAMT.LanguageColumn = "NTRAILERAMT";
@@ -1678,7 +1677,7 @@ namespace QUADEDOR.SVC03
             this.numNTRAILERAMT.Tag = "True";
             this.numNTRAILERAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTRAILERAMT.ThousandSeparator = false;
-            this.numNTRAILERAMT.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numNTRAILERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobSvcArea
             // 
@@ -1690,7 +1689,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1704,7 +1703,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.TabIndex = 6;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -1716,7 +1715,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -1728,7 +1727,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(231, 28);
             this.cobSvcAreaQuery.TabIndex = 2;
-            this.cobSvcAreaQuery.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsMainSpa
             // 
@@ -1737,7 +1736,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.ControlDataCol = "NFaultSPA|VFaultSpaName|VFaultSpa";
             this.qsMainSpa.ControlLabel = "主故障件1";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -1754,7 +1753,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.SubordinateLength = 163;
             this.qsMainSpa.TabIndex = 29;
             this.qsMainSpa.Tag = "True";
-            this.qsMainSpa.validType = DMS.UI.UserControls.ValidType.Char;
+            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobRepair
             // 
@@ -1766,7 +1765,7 @@ namespace QUADEDOR.SVC03
             this.cobRepair.ControlLabel = "更换或调修1";
             this.cobRepair.DisplayOnly = false;
             this.cobRepair.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRepair.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cobRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRepair.ErroCode = 0;
             this.cobRepair.LabelWidth = 100;
             this.cobRepair.LanguageColumn = "VRepair";
@@ -1779,7 +1778,7 @@ namespace QUADEDOR.SVC03
             this.cobRepair.Size = new System.Drawing.Size(232, 27);
             this.cobRepair.TabIndex = 28;
             this.cobRepair.Tag = "True";
-            this.cobRepair.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRsnAnalyse
             // 
@@ -1787,7 +1786,7 @@ namespace QUADEDOR.SVC03
             this.txtVRsnAnalyse.ControlDataCol = "VRsnAnalyse";
             this.txtVRsnAnalyse.ControlLabel = "原因分析1";
             this.txtVRsnAnalyse.DisplayOnly = false;
-            this.txtVRsnAnalyse.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRsnAnalyse.ErroCode = 0;
             this.txtVRsnAnalyse.ForceLengthLimit = false;
             this.txtVRsnAnalyse.LabelWidth = 100;
@@ -1801,7 +1800,7 @@ namespace QUADEDOR.SVC03
             this.txtVRsnAnalyse.Size = new System.Drawing.Size(470, 63);
             this.txtVRsnAnalyse.TabIndex = 31;
             this.txtVRsnAnalyse.Tag = "True";
-            this.txtVRsnAnalyse.validType = DMS.UI.UserControls.ValidType.Char;
+            this.txtVRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDelectSituation
             // 
@@ -1809,7 +1808,7 @@ namespace QUADEDOR.SVC03
             this.txtVDelectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDelectSituation.ControlLabel = "检测情况1";
             this.txtVDelectSituation.DisplayOnly = false;
-            this.txtVDelectSituation.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVDelectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDelectSituation.ErroCode = 0;
             this.txtVDelectSituation.ForceLengthLimit = false;
             this.txtVDelectSituation.LabelWidth = 100;
@@ -1823,7 +1822,7 @@ namespace QUADEDOR.SVC03
             this.txtVDelectSituation.Size = new System.Drawing.Size(470, 63);
             this.txtVDelectSituation.TabIndex = 35;
             this.txtVDelectSituation.Tag = "True";
-            this.txtVDelectSituation.validType = DMS.UI.UserControls.ValidType.Char;
+            this.txtVDelectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBeginPlace
             // 
@@ -1832,7 +1831,7 @@ namespace QUADEDOR.SVC03
             this.txtVBeginPlace.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBeginPlace.ControlLabel = "开始地点1";
             this.txtVBeginPlace.DisplayOnly = false;
-            this.txtVBeginPlace.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVBeginPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBeginPlace.ErroCode = 0;
             this.txtVBeginPlace.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBeginPlace.LabelWidth = 100;
@@ -1857,7 +1856,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "DSubmit";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1872,7 +1871,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.Size = new System.Drawing.Size(212, 27);
             this.dtcDSubmit.TabIndex = 66;
             this.dtcDSubmit.Tag = "False";
-            this.dtcDSubmit.validType = DMS.UI.UserControls.ValidType.Date;
+            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
             // 
             // cbVTrailer
@@ -1881,7 +1880,7 @@ namespace QUADEDOR.SVC03
             this.cbVTrailer.ControlDataCol = "VTrailer";
             this.cbVTrailer.ControlLabel = "是否拖车1";
             this.cbVTrailer.DisplayOnly = false;
-            this.cbVTrailer.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cbVTrailer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTrailer.ErroCode = 0;
             this.cbVTrailer.LabelLeft = true;
             this.cbVTrailer.LabelWidth = 60;
@@ -1893,7 +1892,7 @@ namespace QUADEDOR.SVC03
             this.cbVTrailer.Size = new System.Drawing.Size(80, 27);
             this.cbVTrailer.TabIndex = 42;
             this.cbVTrailer.Tag = "False";
-            this.cbVTrailer.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cbVTrailer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyVdr
             // 
@@ -1902,7 +1901,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrname|VDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -1919,7 +1918,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.SubordinateLength = 154;
             this.qsDutyVdr.TabIndex = 30;
             this.qsDutyVdr.Tag = "True";
-            this.qsDutyVdr.validType = DMS.UI.UserControls.ValidType.Char;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVReportPsnTel
             // 
@@ -1928,7 +1927,7 @@ namespace QUADEDOR.SVC03
             this.txtVReportPsnTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReportPsnTel.ControlLabel = "报告人联系方式1";
             this.txtVReportPsnTel.DisplayOnly = false;
-            this.txtVReportPsnTel.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReportPsnTel.ErroCode = 0;
             this.txtVReportPsnTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReportPsnTel.LabelWidth = 100;
@@ -1954,7 +1953,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "销售车型1";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -1981,7 +1980,7 @@ namespace QUADEDOR.SVC03
             this.txtVSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSender.ControlLabel = "送修人1";
             this.txtVSender.DisplayOnly = false;
-            this.txtVSender.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSender.ErroCode = 0;
             this.txtVSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSender.LabelWidth = 100;
@@ -2007,7 +2006,7 @@ namespace QUADEDOR.SVC03
             this.txtVSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSendTel.ControlLabel = "送修人电话1";
             this.txtVSendTel.DisplayOnly = false;
-            this.txtVSendTel.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSendTel.ErroCode = 0;
             this.txtVSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSendTel.LabelWidth = 100;
@@ -2033,7 +2032,7 @@ namespace QUADEDOR.SVC03
             this.txtVSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSendMobile.ControlLabel = "送修人移动电话1";
             this.txtVSendMobile.DisplayOnly = false;
-            this.txtVSendMobile.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSendMobile.ErroCode = 0;
             this.txtVSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSendMobile.LabelWidth = 100;
@@ -2059,7 +2058,7 @@ namespace QUADEDOR.SVC03
             this.txtVPassPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPassPsn.ControlLabel = "申请同意人1";
             this.txtVPassPsn.DisplayOnly = false;
-            this.txtVPassPsn.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVPassPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPassPsn.ErroCode = 0;
             this.txtVPassPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPassPsn.LabelWidth = 100;
@@ -2085,7 +2084,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "";
@@ -2108,7 +2107,7 @@ namespace QUADEDOR.SVC03
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = DMS.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // rtbInnerText
@@ -2117,7 +2116,7 @@ namespace QUADEDOR.SVC03
             this.rtbInnerText.ControlDataCol = "VInnerpdtCodeText";
             this.rtbInnerText.ControlLabel = "产品状态描述1";
             this.rtbInnerText.DisplayOnly = false;
-            this.rtbInnerText.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.rtbInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbInnerText.ErroCode = 0;
             this.rtbInnerText.ForceLengthLimit = false;
             this.rtbInnerText.LabelWidth = 20;
@@ -2131,7 +2130,7 @@ namespace QUADEDOR.SVC03
             this.rtbInnerText.Size = new System.Drawing.Size(230, 83);
             this.rtbInnerText.TabIndex = 13;
             this.rtbInnerText.TabStop = false;
-            this.rtbInnerText.validType = DMS.UI.UserControls.ValidType.Char;
+            this.rtbInnerText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtbInnerText.Visible = false;
             // 
             // tdcDOprtQ
@@ -2161,7 +2160,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.ControlLabel = "单据状态1";
             this.cbcVFinishStateQ.DisplayOnly = false;
             this.cbcVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcVFinishStateQ.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcVFinishStateQ.ErroCode = 0;
             this.cbcVFinishStateQ.LabelWidth = 100;
             this.cbcVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -2172,7 +2171,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.Name = "cbcVFinishStateQ";
             this.cbcVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbcVFinishStateQ.TabIndex = 6;
-            this.cbcVFinishStateQ.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDataType
             // 
@@ -2184,7 +2183,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = DMS.UI.UserControls.ControlEditMode.Enabled;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2196,7 +2195,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 39;
-            this.cobDataType.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAdtCode
             // 
@@ -2208,7 +2207,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = DMS.UI.UserControls.ControlEditMode.Disabled;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -2221,7 +2220,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.Size = new System.Drawing.Size(232, 27);
             this.cobVAdtCode.TabIndex = 72;
             this.cobVAdtCode.TabStop = false;
-            this.cobVAdtCode.validType = DMS.UI.UserControls.ValidType.Char;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVAdtCode.Visible = false;
             // 
             // groupBox1

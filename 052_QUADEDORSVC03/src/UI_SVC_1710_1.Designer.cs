@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC03
             this.dgvArea.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvArea.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvArea.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvArea.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvArea.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvArea.HideColumnsUndefinedInDataObject = true;
             this.dgvArea.IfHideZero = false;
             this.dgvArea.IsShowRowNumber = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03
             this.dgvOut.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOut.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvOut.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvOut.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvOut.HideColumnsUndefinedInDataObject = true;
             this.dgvOut.IfHideZero = false;
             this.dgvOut.IsShowRowNumber = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC03
             this.dtcEnd.ControlLabel = "结束日期1";
             this.dtcEnd.CustomFormat = "HH:mm:ss";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 60;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(202, 27);
             this.dtcEnd.TabIndex = 1;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcStart
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC03
             this.dtcStart.ControlLabel = "开始日期1";
             this.dtcStart.CustomFormat = "HH:mm:ss";
             this.dtcStart.DisplayOnly = false;
-            this.dtcStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcStart.ErroCode = 0;
             this.dtcStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcStart.LabelWidth = 60;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC03
             this.dtcStart.ShowUpDown = false;
             this.dtcStart.Size = new System.Drawing.Size(218, 27);
             this.dtcStart.TabIndex = 0;
-            this.dtcStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudAID
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC03
             this.nudAID.ControlLabel = "id";
             this.nudAID.DecimalPlaces = 2;
             this.nudAID.DisplayOnly = false;
-            this.nudAID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudAID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudAID.ErroCode = 0;
             this.nudAID.LabelWidth = 20;
             this.nudAID.LanguageColumn = "ID";
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC03
             this.nudAID.TabIndex = 3;
             this.nudAID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudAID.ThousandSeparator = false;
-            this.nudAID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudAID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudAID.Visible = false;
             // 
             // nudCoefficient
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC03
             this.nudCoefficient.ControlLabel = "金額1";
             this.nudCoefficient.DecimalPlaces = 2;
             this.nudCoefficient.DisplayOnly = false;
-            this.nudCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudCoefficient.ErroCode = 0;
             this.nudCoefficient.LabelWidth = 40;
             this.nudCoefficient.LanguageColumn = "Coefficient";
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC03
             this.nudCoefficient.TabIndex = 2;
             this.nudCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudCoefficient.ThousandSeparator = false;
-            this.nudCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1710_1
             // 

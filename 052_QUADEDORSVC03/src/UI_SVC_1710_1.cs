@@ -26,12 +26,12 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonAdd,
-				ToolButton.buttonDelete,
-				ToolButton.buttonSave,
-				ToolButton.buttonRefresh,
-				ToolButton.buttonExit,
-				ToolButton.buttonFind
+                ToolButton.Add,
+				ToolButton.Delete,
+				ToolButton.Save,
+				ToolButton.Refresh,
+				ToolButton.Close,
+				ToolButton.Refresh
 			};
         }
 
@@ -40,16 +40,16 @@ namespace QUADEDOR.SVC03
             var isSuccessed = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     isSuccessed = this.DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     this.DoDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isSuccessed = this.DoSave();
                     break;
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     this.DoRefresh();
                     break;
             }

@@ -1,17 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.CommonAPI;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Enum;
-using SOLRIFEN.UI.UserControls.Event;
 using Microsoft.Reporting.WinForms;
 using System.Drawing;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
-using SOLRIFEN.UI.TDSClientObject;
-using SOLRIFEN.UI.TDSClientObject.Parameter;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.SVCCommon;
 using System.Collections.Generic;
@@ -340,7 +335,7 @@ namespace QUADEDOR.SVC03
                   this.qsNBRCQuery.ControlDataCol = "|";
                   this.qsNBRCQuery.ControlLabel = "二级网点1";
                   this.qsNBRCQuery.DisplayOnly = false;
-                  this.qsNBRCQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.qsNBRCQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.qsNBRCQuery.ErroCode = ((byte)(0));
                   this.qsNBRCQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsNBRCQuery.IsShowError = true;
@@ -357,7 +352,7 @@ namespace QUADEDOR.SVC03
                   this.qsNBRCQuery.SubordinateLength = 137;
                   this.qsNBRCQuery.TabIndex = 4;
                   this.qsNBRCQuery.Tag = "True";
-                  this.qsNBRCQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsNBRCQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // qsNDLRQuery
                   // 
@@ -366,7 +361,7 @@ namespace QUADEDOR.SVC03
                   this.qsNDLRQuery.ControlDataCol = "|";
                   this.qsNDLRQuery.ControlLabel = "服务站1";
                   this.qsNDLRQuery.DisplayOnly = false;
-                  this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.qsNDLRQuery.ErroCode = ((byte)(0));
                   this.qsNDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsNDLRQuery.IsShowError = true;
@@ -383,7 +378,7 @@ namespace QUADEDOR.SVC03
                   this.qsNDLRQuery.SubordinateLength = 137;
                   this.qsNDLRQuery.TabIndex = 3;
                   this.qsNDLRQuery.Tag = "True";
-                  this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtBillNoQ
                   // 
@@ -392,7 +387,7 @@ namespace QUADEDOR.SVC03
                   this.txtBillNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtBillNoQ.ControlLabel = "单号1";
                   this.txtBillNoQ.DisplayOnly = false;
-                  this.txtBillNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.txtBillNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.txtBillNoQ.ErroCode = ((byte)(0));
                   this.txtBillNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtBillNoQ.LabelWidth = 100;
@@ -418,7 +413,7 @@ namespace QUADEDOR.SVC03
                   this.txtVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVinQuery.ControlLabel = "vvin1";
                   this.txtVinQuery.DisplayOnly = false;
-                  this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.txtVinQuery.ErroCode = ((byte)(0));
                   this.txtVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVinQuery.LabelWidth = 100;
@@ -447,7 +442,7 @@ namespace QUADEDOR.SVC03
                   this.cobSvcAreaQuery.ControlLabel = "服务域1";
                   this.cobSvcAreaQuery.DisplayOnly = false;
                   this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.cobSvcAreaQuery.ErroCode = ((byte)(0));
                   this.cobSvcAreaQuery.LabelWidth = 100;
                   this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -460,7 +455,7 @@ namespace QUADEDOR.SVC03
                   this.cobSvcAreaQuery.Size = new System.Drawing.Size(231, 28);
                   this.cobSvcAreaQuery.TabIndex = 2;
                   this.cobSvcAreaQuery.Tag = "True";
-                  this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // cobVADT
                   // 
@@ -472,7 +467,7 @@ namespace QUADEDOR.SVC03
                   this.cobVADT.ControlLabel = "审核状态1";
                   this.cobVADT.DisplayOnly = false;
                   this.cobVADT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.cobVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.cobVADT.ErroCode = ((byte)(0));
                   this.cobVADT.LabelWidth = 100;
                   this.cobVADT.LanguageColumn = "VADT";
@@ -485,7 +480,7 @@ namespace QUADEDOR.SVC03
                   this.cobVADT.Size = new System.Drawing.Size(232, 27);
                   this.cobVADT.TabIndex = 10;
                   this.cobVADT.Tag = "False";
-                  this.cobVADT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobVADT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // cobVLEVEL
                   // 
@@ -497,7 +492,7 @@ namespace QUADEDOR.SVC03
                   this.cobVLEVEL.ControlLabel = "审核级别1";
                   this.cobVLEVEL.DisplayOnly = false;
                   this.cobVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.cobVLEVEL.ErroCode = ((byte)(0));
                   this.cobVLEVEL.LabelWidth = 100;
                   this.cobVLEVEL.LanguageColumn = "VLEVEL";
@@ -510,7 +505,7 @@ namespace QUADEDOR.SVC03
                   this.cobVLEVEL.Size = new System.Drawing.Size(232, 27);
                   this.cobVLEVEL.TabIndex = 9;
                   this.cobVLEVEL.Tag = "False";
-                  this.cobVLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobVLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // rtbInnerText
                   // 
@@ -518,7 +513,7 @@ namespace QUADEDOR.SVC03
                   this.rtbInnerText.ControlDataCol = "VInnerpdtCodeText";
                   this.rtbInnerText.ControlLabel = "产品状态描述1";
                   this.rtbInnerText.DisplayOnly = false;
-                  this.rtbInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.rtbInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.rtbInnerText.ErroCode = ((byte)(0));
                   this.rtbInnerText.ForceLengthLimit = false;
                   this.rtbInnerText.LabelWidth = 80;
@@ -532,7 +527,7 @@ namespace QUADEDOR.SVC03
                   this.rtbInnerText.Size = new System.Drawing.Size(231, 83);
                   this.rtbInnerText.TabIndex = 80;
                   this.rtbInnerText.TabStop = false;
-                  this.rtbInnerText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.rtbInnerText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   this.rtbInnerText.Visible = false;
                   // 
                   // numID
@@ -542,7 +537,7 @@ namespace QUADEDOR.SVC03
                   this.numID.ControlLabel = "ID";
                   this.numID.DecimalPlaces = 2;
                   this.numID.DisplayOnly = false;
-                  this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.numID.ErroCode = ((byte)(0));
                   this.numID.LabelWidth = 30;
                   this.numID.LanguageColumn = "";
@@ -565,7 +560,7 @@ namespace QUADEDOR.SVC03
                   this.numID.Tag = "False";
                   this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numID.ThousandSeparator = false;
-                  this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numID.Visible = false;
                   // 
                   // txtVPassPsn
@@ -575,7 +570,7 @@ namespace QUADEDOR.SVC03
                   this.txtVPassPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVPassPsn.ControlLabel = "申请同意人1";
                   this.txtVPassPsn.DisplayOnly = false;
-                  this.txtVPassPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVPassPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVPassPsn.ErroCode = ((byte)(0));
                   this.txtVPassPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVPassPsn.LabelWidth = 100;
@@ -602,7 +597,7 @@ namespace QUADEDOR.SVC03
                   this.txtVSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVSendMobile.ControlLabel = "送修人移动电话1";
                   this.txtVSendMobile.DisplayOnly = false;
-                  this.txtVSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVSendMobile.ErroCode = ((byte)(0));
                   this.txtVSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVSendMobile.LabelWidth = 100;
@@ -629,7 +624,7 @@ namespace QUADEDOR.SVC03
                   this.txtVSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVSendTel.ControlLabel = "送修人电话1";
                   this.txtVSendTel.DisplayOnly = false;
-                  this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVSendTel.ErroCode = ((byte)(0));
                   this.txtVSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVSendTel.LabelWidth = 100;
@@ -656,7 +651,7 @@ namespace QUADEDOR.SVC03
                   this.txtVSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVSender.ControlLabel = "送修人1";
                   this.txtVSender.DisplayOnly = false;
-                  this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVSender.ErroCode = ((byte)(0));
                   this.txtVSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVSender.LabelWidth = 100;
@@ -683,7 +678,7 @@ namespace QUADEDOR.SVC03
                   this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVSalType.ControlLabel = "销售车型1";
                   this.txtVSalType.DisplayOnly = false;
-                  this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVSalType.ErroCode = ((byte)(0));
                   this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVSalType.LabelWidth = 100;
@@ -710,7 +705,7 @@ namespace QUADEDOR.SVC03
                   this.txtVReportPsnTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVReportPsnTel.ControlLabel = "报告人联系方式1";
                   this.txtVReportPsnTel.DisplayOnly = false;
-                  this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVReportPsnTel.ErroCode = ((byte)(0));
                   this.txtVReportPsnTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVReportPsnTel.LabelWidth = 100;
@@ -737,7 +732,7 @@ namespace QUADEDOR.SVC03
                   this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrname|VDutyVdr";
                   this.qsDutyVdr.ControlLabel = "责任供应商1";
                   this.qsDutyVdr.DisplayOnly = false;
-                  this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.qsDutyVdr.ErroCode = ((byte)(0));
                   this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsDutyVdr.IsShowError = true;
@@ -755,7 +750,7 @@ namespace QUADEDOR.SVC03
                   this.qsDutyVdr.TabIndex = 97;
                   this.qsDutyVdr.TabStop = false;
                   this.qsDutyVdr.Tag = "True";
-                  this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // cbVTrailer
                   // 
@@ -763,7 +758,7 @@ namespace QUADEDOR.SVC03
                   this.cbVTrailer.ControlDataCol = "VTrailer";
                   this.cbVTrailer.ControlLabel = "是否拖车1";
                   this.cbVTrailer.DisplayOnly = false;
-                  this.cbVTrailer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.cbVTrailer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.cbVTrailer.ErroCode = ((byte)(0));
                   this.cbVTrailer.LabelLeft = true;
                   this.cbVTrailer.LabelWidth = 60;
@@ -776,7 +771,7 @@ namespace QUADEDOR.SVC03
                   this.cbVTrailer.TabIndex = 109;
                   this.cbVTrailer.TabStop = false;
                   this.cbVTrailer.Tag = "False";
-                  this.cbVTrailer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cbVTrailer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   this.cbVTrailer.Visible = false;
                   // 
                   // txtVBeginPlace
@@ -786,7 +781,7 @@ namespace QUADEDOR.SVC03
                   this.txtVBeginPlace.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVBeginPlace.ControlLabel = "开始地点1";
                   this.txtVBeginPlace.DisplayOnly = false;
-                  this.txtVBeginPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVBeginPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVBeginPlace.ErroCode = ((byte)(0));
                   this.txtVBeginPlace.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVBeginPlace.LabelWidth = 100;
@@ -816,7 +811,7 @@ namespace QUADEDOR.SVC03
                   this.cobSvcArea.ControlLabel = "服务域1";
                   this.cobSvcArea.DisplayOnly = false;
                   this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.cobSvcArea.ErroCode = ((byte)(0));
                   this.cobSvcArea.LabelWidth = 100;
                   this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -830,7 +825,7 @@ namespace QUADEDOR.SVC03
                   this.cobSvcArea.TabIndex = 73;
                   this.cobSvcArea.TabStop = false;
                   this.cobSvcArea.Tag = "True";
-                  this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // qsMainSpa
                   // 
@@ -839,7 +834,7 @@ namespace QUADEDOR.SVC03
                   this.qsMainSpa.ControlDataCol = "NFaultSPA|VFaultSpaName|VFaultSpa";
                   this.qsMainSpa.ControlLabel = "主故障件1";
                   this.qsMainSpa.DisplayOnly = false;
-                  this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.qsMainSpa.ErroCode = ((byte)(0));
                   this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsMainSpa.IsShowError = true;
@@ -857,7 +852,7 @@ namespace QUADEDOR.SVC03
                   this.qsMainSpa.TabIndex = 96;
                   this.qsMainSpa.TabStop = false;
                   this.qsMainSpa.Tag = "True";
-                  this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // cobRepair
                   // 
@@ -869,7 +864,7 @@ namespace QUADEDOR.SVC03
                   this.cobRepair.ControlLabel = "更换或调修1";
                   this.cobRepair.DisplayOnly = false;
                   this.cobRepair.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.cobRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.cobRepair.ErroCode = ((byte)(0));
                   this.cobRepair.LabelWidth = 100;
                   this.cobRepair.LanguageColumn = "VRepair";
@@ -883,7 +878,7 @@ namespace QUADEDOR.SVC03
                   this.cobRepair.TabIndex = 95;
                   this.cobRepair.TabStop = false;
                   this.cobRepair.Tag = "True";
-                  this.cobRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // numNTRAILERAMT
                   // 
@@ -892,7 +887,7 @@ namespace QUADEDOR.SVC03
                   this.numNTRAILERAMT.ControlLabel = "拖车费1";
                   this.numNTRAILERAMT.DecimalPlaces = 2;
                   this.numNTRAILERAMT.DisplayOnly = false;
-                  this.numNTRAILERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNTRAILERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNTRAILERAMT.ErroCode = ((byte)(0));
                   this.numNTRAILERAMT.LabelWidth = 100;
                   this.numNTRAILERAMT.LanguageColumn = "NTRAILERAMT";
@@ -916,7 +911,7 @@ namespace QUADEDOR.SVC03
                   this.numNTRAILERAMT.Tag = "True";
                   this.numNTRAILERAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNTRAILERAMT.ThousandSeparator = false;
-                  this.numNTRAILERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNTRAILERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // txtAppNO
                   // 
@@ -925,7 +920,7 @@ namespace QUADEDOR.SVC03
                   this.txtAppNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtAppNO.ControlLabel = "申请单号1 ";
                   this.txtAppNO.DisplayOnly = false;
-                  this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtAppNO.ErroCode = ((byte)(0));
                   this.txtAppNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtAppNO.LabelWidth = 100;
@@ -952,7 +947,7 @@ namespace QUADEDOR.SVC03
                   this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
                   this.qsBrch.ControlLabel = "营业网点1";
                   this.qsBrch.DisplayOnly = false;
-                  this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.qsBrch.ErroCode = ((byte)(0));
                   this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsBrch.IsShowError = true;
@@ -970,7 +965,7 @@ namespace QUADEDOR.SVC03
                   this.qsBrch.TabIndex = 72;
                   this.qsBrch.TabStop = false;
                   this.qsBrch.Tag = "True";
-                  this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // dtDADT
                   // 
@@ -978,7 +973,7 @@ namespace QUADEDOR.SVC03
                   this.dtDADT.ControlDataCol = "DADT";
                   this.dtDADT.ControlLabel = "userLabel1";
                   this.dtDADT.DisplayOnly = false;
-                  this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtDADT.ErroCode = ((byte)(0));
                   this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -994,7 +989,7 @@ namespace QUADEDOR.SVC03
                   this.dtDADT.TabIndex = 132;
                   this.dtDADT.TabStop = false;
                   this.dtDADT.Tag = "True";
-                  this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // numSVCHQ
                   // 
@@ -1003,7 +998,7 @@ namespace QUADEDOR.SVC03
                   this.numSVCHQ.ControlLabel = "userLabel1";
                   this.numSVCHQ.DecimalPlaces = 2;
                   this.numSVCHQ.DisplayOnly = false;
-                  this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.numSVCHQ.ErroCode = ((byte)(0));
                   this.numSVCHQ.LabelWidth = 0;
                   this.numSVCHQ.LanguageColumn = "";
@@ -1026,7 +1021,7 @@ namespace QUADEDOR.SVC03
                   this.numSVCHQ.Tag = "False";
                   this.numSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numSVCHQ.ThousandSeparator = false;
-                  this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numSVCHQ.Visible = false;
                   // 
                   // numProd
@@ -1036,7 +1031,7 @@ namespace QUADEDOR.SVC03
                   this.numProd.ControlLabel = "userLabel1";
                   this.numProd.DecimalPlaces = 2;
                   this.numProd.DisplayOnly = false;
-                  this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.numProd.ErroCode = ((byte)(0));
                   this.numProd.LabelWidth = 0;
                   this.numProd.LanguageColumn = "";
@@ -1059,7 +1054,7 @@ namespace QUADEDOR.SVC03
                   this.numProd.Tag = "False";
                   this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numProd.ThousandSeparator = false;
-                  this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numProd.Visible = false;
                   // 
                   // numAdtPsn
@@ -1069,7 +1064,7 @@ namespace QUADEDOR.SVC03
                   this.numAdtPsn.ControlLabel = "userLabel1";
                   this.numAdtPsn.DecimalPlaces = 2;
                   this.numAdtPsn.DisplayOnly = false;
-                  this.numAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.numAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.numAdtPsn.ErroCode = ((byte)(0));
                   this.numAdtPsn.LabelWidth = 0;
                   this.numAdtPsn.LanguageColumn = "";
@@ -1092,7 +1087,7 @@ namespace QUADEDOR.SVC03
                   this.numAdtPsn.Tag = "False";
                   this.numAdtPsn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numAdtPsn.ThousandSeparator = false;
-                  this.numAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numAdtPsn.Visible = false;
                   // 
                   // numCompany
@@ -1102,7 +1097,7 @@ namespace QUADEDOR.SVC03
                   this.numCompany.ControlLabel = "userLabel1";
                   this.numCompany.DecimalPlaces = 2;
                   this.numCompany.DisplayOnly = false;
-                  this.numCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.numCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.numCompany.ErroCode = ((byte)(0));
                   this.numCompany.LabelWidth = 0;
                   this.numCompany.LanguageColumn = "";
@@ -1125,7 +1120,7 @@ namespace QUADEDOR.SVC03
                   this.numCompany.Tag = "False";
                   this.numCompany.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numCompany.ThousandSeparator = false;
-                  this.numCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numCompany.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numCompany.Visible = false;
                   // 
                   // numOperate
@@ -1135,7 +1130,7 @@ namespace QUADEDOR.SVC03
                   this.numOperate.ControlLabel = "userLabel1";
                   this.numOperate.DecimalPlaces = 2;
                   this.numOperate.DisplayOnly = false;
-                  this.numOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.numOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.numOperate.ErroCode = ((byte)(0));
                   this.numOperate.LabelWidth = 0;
                   this.numOperate.LanguageColumn = "";
@@ -1158,7 +1153,7 @@ namespace QUADEDOR.SVC03
                   this.numOperate.Tag = "False";
                   this.numOperate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numOperate.ThousandSeparator = false;
-                  this.numOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numOperate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numOperate.Visible = false;
                   // 
                   // rtxtVDEALRESULT
@@ -1167,7 +1162,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVDEALRESULT.ControlDataCol = "VDEALRESULT";
                   this.rtxtVDEALRESULT.ControlLabel = "处理结果1";
                   this.rtxtVDEALRESULT.DisplayOnly = false;
-                  this.rtxtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.rtxtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.rtxtVDEALRESULT.ErroCode = ((byte)(0));
                   this.rtxtVDEALRESULT.ForceLengthLimit = true;
                   this.rtxtVDEALRESULT.LabelWidth = 100;
@@ -1182,7 +1177,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVDEALRESULT.TabIndex = 103;
                   this.rtxtVDEALRESULT.TabStop = false;
                   this.rtxtVDEALRESULT.Tag = "True";
-                  this.rtxtVDEALRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.rtxtVDEALRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // rtxtVFAULTDESC
                   // 
@@ -1190,7 +1185,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVFAULTDESC.ControlDataCol = "VFAULTDESC";
                   this.rtxtVFAULTDESC.ControlLabel = "故障描述1";
                   this.rtxtVFAULTDESC.DisplayOnly = false;
-                  this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.rtxtVFAULTDESC.ErroCode = ((byte)(0));
                   this.rtxtVFAULTDESC.ForceLengthLimit = true;
                   this.rtxtVFAULTDESC.LabelWidth = 100;
@@ -1205,7 +1200,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVFAULTDESC.TabIndex = 99;
                   this.rtxtVFAULTDESC.TabStop = false;
                   this.rtxtVFAULTDESC.Tag = "True";
-                  this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtVENGINENO
                   // 
@@ -1214,7 +1209,7 @@ namespace QUADEDOR.SVC03
                   this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVENGINENO.ControlLabel = "发动机号1";
                   this.txtVENGINENO.DisplayOnly = false;
-                  this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVENGINENO.ErroCode = ((byte)(0));
                   this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVENGINENO.LabelWidth = 100;
@@ -1241,7 +1236,7 @@ namespace QUADEDOR.SVC03
                   this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVin.ControlLabel = "vin码1";
                   this.txtVin.DisplayOnly = false;
-                  this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVin.ErroCode = ((byte)(0));
                   this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVin.LabelWidth = 100;
@@ -1268,7 +1263,7 @@ namespace QUADEDOR.SVC03
                   this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVGEARBOXNO.ControlLabel = "变速箱号1";
                   this.txtVGEARBOXNO.DisplayOnly = false;
-                  this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVGEARBOXNO.ErroCode = ((byte)(0));
                   this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVGEARBOXNO.LabelWidth = 100;
@@ -1295,7 +1290,7 @@ namespace QUADEDOR.SVC03
                   this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVADTREMARK.ControlLabel = "userLabel1";
                   this.txtVADTREMARK.DisplayOnly = false;
-                  this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.txtVADTREMARK.ErroCode = ((byte)(0));
                   this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVADTREMARK.LabelWidth = 100;
@@ -1324,7 +1319,7 @@ namespace QUADEDOR.SVC03
                   this.cobVFINISHSTATE.ControlLabel = "userLabel1";
                   this.cobVFINISHSTATE.DisplayOnly = false;
                   this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.cobVFINISHSTATE.ErroCode = ((byte)(0));
                   this.cobVFINISHSTATE.LabelWidth = 100;
                   this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1338,7 +1333,7 @@ namespace QUADEDOR.SVC03
                   this.cobVFINISHSTATE.TabIndex = 134;
                   this.cobVFINISHSTATE.TabStop = false;
                   this.cobVFINISHSTATE.Tag = "True";
-                  this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtNADTPSN
                   // 
@@ -1347,7 +1342,7 @@ namespace QUADEDOR.SVC03
                   this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtNADTPSN.ControlLabel = "userLabel1";
                   this.txtNADTPSN.DisplayOnly = false;
-                  this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtNADTPSN.ErroCode = ((byte)(0));
                   this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtNADTPSN.LabelWidth = 100;
@@ -1373,7 +1368,7 @@ namespace QUADEDOR.SVC03
                   this.dtDOPRT.ControlDataCol = "DOPRT";
                   this.dtDOPRT.ControlLabel = "操作日期1";
                   this.dtDOPRT.DisplayOnly = false;
-                  this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtDOPRT.ErroCode = ((byte)(0));
                   this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1389,7 +1384,7 @@ namespace QUADEDOR.SVC03
                   this.dtDOPRT.TabIndex = 130;
                   this.dtDOPRT.TabStop = false;
                   this.dtDOPRT.Tag = "True";
-                  this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // txtNOPRTOR
                   // 
@@ -1398,7 +1393,7 @@ namespace QUADEDOR.SVC03
                   this.txtNOPRTOR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtNOPRTOR.ControlLabel = "操作人1";
                   this.txtNOPRTOR.DisplayOnly = false;
-                  this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtNOPRTOR.ErroCode = ((byte)(0));
                   this.txtNOPRTOR.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtNOPRTOR.LabelWidth = 100;
@@ -1424,7 +1419,7 @@ namespace QUADEDOR.SVC03
                   this.dtDReport.ControlDataCol = "DReport";
                   this.dtDReport.ControlLabel = "报告日期1";
                   this.dtDReport.DisplayOnly = false;
-                  this.dtDReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.dtDReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtDReport.ErroCode = ((byte)(0));
                   this.dtDReport.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtDReport.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1440,7 +1435,7 @@ namespace QUADEDOR.SVC03
                   this.dtDReport.TabIndex = 122;
                   this.dtDReport.TabStop = false;
                   this.dtDReport.Tag = "True";
-                  this.dtDReport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtDReport.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // txtVREPORTPSN
                   // 
@@ -1449,7 +1444,7 @@ namespace QUADEDOR.SVC03
                   this.txtVREPORTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVREPORTPSN.ControlLabel = "报告人1";
                   this.txtVREPORTPSN.DisplayOnly = false;
-                  this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVREPORTPSN.ErroCode = ((byte)(0));
                   this.txtVREPORTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVREPORTPSN.LabelWidth = 100;
@@ -1476,7 +1471,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTAMT.ControlLabel = "费用合计1";
                   this.numNOUTAMT.DecimalPlaces = 2;
                   this.numNOUTAMT.DisplayOnly = false;
-                  this.numNOUTAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNOUTAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNOUTAMT.ErroCode = ((byte)(0));
                   this.numNOUTAMT.LabelWidth = 100;
                   this.numNOUTAMT.LanguageColumn = "NOUTAMT";
@@ -1500,7 +1495,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTAMT.Tag = "True";
                   this.numNOUTAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNOUTAMT.ThousandSeparator = false;
-                  this.numNOUTAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNOUTAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // numNSUBSIDY
                   // 
@@ -1509,7 +1504,7 @@ namespace QUADEDOR.SVC03
                   this.numNSUBSIDY.ControlLabel = "补助费1";
                   this.numNSUBSIDY.DecimalPlaces = 2;
                   this.numNSUBSIDY.DisplayOnly = false;
-                  this.numNSUBSIDY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNSUBSIDY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNSUBSIDY.ErroCode = ((byte)(0));
                   this.numNSUBSIDY.LabelWidth = 100;
                   this.numNSUBSIDY.LanguageColumn = "NSUBSIDY";
@@ -1533,7 +1528,7 @@ namespace QUADEDOR.SVC03
                   this.numNSUBSIDY.Tag = "True";
                   this.numNSUBSIDY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNSUBSIDY.ThousandSeparator = false;
-                  this.numNSUBSIDY.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNSUBSIDY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // numNTRAFFICAMT
                   // 
@@ -1542,7 +1537,7 @@ namespace QUADEDOR.SVC03
                   this.numNTRAFFICAMT.ControlLabel = "交通费1";
                   this.numNTRAFFICAMT.DecimalPlaces = 2;
                   this.numNTRAFFICAMT.DisplayOnly = false;
-                  this.numNTRAFFICAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNTRAFFICAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNTRAFFICAMT.ErroCode = ((byte)(0));
                   this.numNTRAFFICAMT.LabelWidth = 100;
                   this.numNTRAFFICAMT.LanguageColumn = "NTRAFFICAMT";
@@ -1566,7 +1561,7 @@ namespace QUADEDOR.SVC03
                   this.numNTRAFFICAMT.Tag = "True";
                   this.numNTRAFFICAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNTRAFFICAMT.ThousandSeparator = false;
-                  this.numNTRAFFICAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNTRAFFICAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // numNOUTPSNQTY
                   // 
@@ -1575,7 +1570,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTPSNQTY.ControlLabel = "外出人数1";
                   this.numNOUTPSNQTY.DecimalPlaces = 0;
                   this.numNOUTPSNQTY.DisplayOnly = false;
-                  this.numNOUTPSNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNOUTPSNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNOUTPSNQTY.ErroCode = ((byte)(0));
                   this.numNOUTPSNQTY.LabelWidth = 100;
                   this.numNOUTPSNQTY.LanguageColumn = "NOUTPSNQTY";
@@ -1599,7 +1594,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTPSNQTY.Tag = "True";
                   this.numNOUTPSNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNOUTPSNQTY.ThousandSeparator = false;
-                  this.numNOUTPSNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNOUTPSNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // txtVOUTPSN
                   // 
@@ -1608,7 +1603,7 @@ namespace QUADEDOR.SVC03
                   this.txtVOUTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVOUTPSN.ControlLabel = "外出人员1";
                   this.txtVOUTPSN.DisplayOnly = false;
-                  this.txtVOUTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVOUTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVOUTPSN.ErroCode = ((byte)(0));
                   this.txtVOUTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVOUTPSN.LabelWidth = 100;
@@ -1635,7 +1630,7 @@ namespace QUADEDOR.SVC03
                   this.dtDOUT.ControlLabel = "外出日期1";
                   this.dtDOUT.CustomFormat = "yyyy-MM-dd HH:mm";
                   this.dtDOUT.DisplayOnly = false;
-                  this.dtDOUT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.dtDOUT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtDOUT.ErroCode = ((byte)(0));
                   this.dtDOUT.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.dtDOUT.LabelWidth = 100;
@@ -1650,7 +1645,7 @@ namespace QUADEDOR.SVC03
                   this.dtDOUT.TabIndex = 112;
                   this.dtDOUT.TabStop = false;
                   this.dtDOUT.Tag = "True";
-                  this.dtDOUT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtDOUT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // label3
                   // 
@@ -1669,7 +1664,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTMILE.ControlLabel = "援救里程1";
                   this.numNOUTMILE.DecimalPlaces = 0;
                   this.numNOUTMILE.DisplayOnly = false;
-                  this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNOUTMILE.ErroCode = ((byte)(0));
                   this.numNOUTMILE.LabelWidth = 100;
                   this.numNOUTMILE.LanguageColumn = "NOUTMILE";
@@ -1693,7 +1688,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTMILE.Tag = "True";
                   this.numNOUTMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNOUTMILE.ThousandSeparator = false;
-                  this.numNOUTMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNOUTMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // cobVVEHICLE
                   // 
@@ -1705,7 +1700,7 @@ namespace QUADEDOR.SVC03
                   this.cobVVEHICLE.ControlLabel = "交通工具1 ";
                   this.cobVVEHICLE.DisplayOnly = false;
                   this.cobVVEHICLE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobVVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.cobVVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.cobVVEHICLE.ErroCode = ((byte)(0));
                   this.cobVVEHICLE.LabelWidth = 100;
                   this.cobVVEHICLE.LanguageColumn = "VVEHICLE";
@@ -1719,7 +1714,7 @@ namespace QUADEDOR.SVC03
                   this.cobVVEHICLE.TabIndex = 108;
                   this.cobVVEHICLE.TabStop = false;
                   this.cobVVEHICLE.Tag = "True";
-                  this.cobVVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobVVEHICLE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtVSUCCORPLACE
                   // 
@@ -1728,7 +1723,7 @@ namespace QUADEDOR.SVC03
                   this.txtVSUCCORPLACE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVSUCCORPLACE.ControlLabel = "救援地点1";
                   this.txtVSUCCORPLACE.DisplayOnly = false;
-                  this.txtVSUCCORPLACE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVSUCCORPLACE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVSUCCORPLACE.ErroCode = ((byte)(0));
                   this.txtVSUCCORPLACE.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVSUCCORPLACE.LabelWidth = 100;
@@ -1754,7 +1749,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVDLRREMARK.ControlDataCol = "VDLRREMARK";
                   this.rtxtVDLRREMARK.ControlLabel = "处理备注1";
                   this.rtxtVDLRREMARK.DisplayOnly = false;
-                  this.rtxtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.rtxtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.rtxtVDLRREMARK.ErroCode = ((byte)(0));
                   this.rtxtVDLRREMARK.ForceLengthLimit = true;
                   this.rtxtVDLRREMARK.LabelWidth = 100;
@@ -1769,7 +1764,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVDLRREMARK.TabIndex = 136;
                   this.rtxtVDLRREMARK.TabStop = false;
                   this.rtxtVDLRREMARK.Tag = "True";
-                  this.rtxtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.rtxtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtVPOSTCODE
                   // 
@@ -1778,7 +1773,7 @@ namespace QUADEDOR.SVC03
                   this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVPOSTCODE.ControlLabel = "邮编1";
                   this.txtVPOSTCODE.DisplayOnly = false;
-                  this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVPOSTCODE.ErroCode = ((byte)(0));
                   this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVPOSTCODE.LabelWidth = 100;
@@ -1805,7 +1800,7 @@ namespace QUADEDOR.SVC03
                   this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVMOBILE.ControlLabel = "移动电话1";
                   this.txtVMOBILE.DisplayOnly = false;
-                  this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVMOBILE.ErroCode = ((byte)(0));
                   this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVMOBILE.LabelWidth = 100;
@@ -1832,7 +1827,7 @@ namespace QUADEDOR.SVC03
                   this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVTEL.ControlLabel = "固定电话1";
                   this.txtVTEL.DisplayOnly = false;
-                  this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVTEL.ErroCode = ((byte)(0));
                   this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVTEL.LabelWidth = 100;
@@ -1859,7 +1854,7 @@ namespace QUADEDOR.SVC03
                   this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVLINKMAN.ControlLabel = "联系人1";
                   this.txtVLINKMAN.DisplayOnly = false;
-                  this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVLINKMAN.ErroCode = ((byte)(0));
                   this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVLINKMAN.LabelWidth = 100;
@@ -1886,7 +1881,7 @@ namespace QUADEDOR.SVC03
                   this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVCSTMADDR.ControlLabel = "客户地址1";
                   this.txtVCSTMADDR.DisplayOnly = false;
-                  this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVCSTMADDR.ErroCode = ((byte)(0));
                   this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVCSTMADDR.LabelWidth = 100;
@@ -1913,7 +1908,7 @@ namespace QUADEDOR.SVC03
                   this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVCSTMNAME.ControlLabel = "客户名称1";
                   this.txtVCSTMNAME.DisplayOnly = false;
-                  this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVCSTMNAME.ErroCode = ((byte)(0));
                   this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVCSTMNAME.LabelWidth = 100;
@@ -1943,7 +1938,7 @@ namespace QUADEDOR.SVC03
                   this.cobVCSTMTYPE.ControlLabel = "客户类型1";
                   this.cobVCSTMTYPE.DisplayOnly = false;
                   this.cobVCSTMTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.cobVCSTMTYPE.ErroCode = ((byte)(0));
                   this.cobVCSTMTYPE.LabelWidth = 100;
                   this.cobVCSTMTYPE.LanguageColumn = "VCSTMTYPE";
@@ -1957,7 +1952,7 @@ namespace QUADEDOR.SVC03
                   this.cobVCSTMTYPE.TabIndex = 83;
                   this.cobVCSTMTYPE.TabStop = false;
                   this.cobVCSTMTYPE.Tag = "True";
-                  this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // label2
                   // 
@@ -1976,7 +1971,7 @@ namespace QUADEDOR.SVC03
                   this.numNMILE.ControlLabel = "行驶里程1";
                   this.numNMILE.DecimalPlaces = 0;
                   this.numNMILE.DisplayOnly = false;
-                  this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNMILE.ErroCode = ((byte)(0));
                   this.numNMILE.LabelWidth = 100;
                   this.numNMILE.LanguageColumn = "NMILE";
@@ -2000,7 +1995,7 @@ namespace QUADEDOR.SVC03
                   this.numNMILE.Tag = "True";
                   this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNMILE.ThousandSeparator = false;
-                  this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // dtDSALE
                   // 
@@ -2008,7 +2003,7 @@ namespace QUADEDOR.SVC03
                   this.dtDSALE.ControlDataCol = "DSALE";
                   this.dtDSALE.ControlLabel = "销售日期1";
                   this.dtDSALE.DisplayOnly = false;
-                  this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtDSALE.ErroCode = ((byte)(0));
                   this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2024,7 +2019,7 @@ namespace QUADEDOR.SVC03
                   this.dtDSALE.TabIndex = 81;
                   this.dtDSALE.TabStop = false;
                   this.dtDSALE.Tag = "True";
-                  this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // dtDPROD
                   // 
@@ -2032,7 +2027,7 @@ namespace QUADEDOR.SVC03
                   this.dtDPROD.ControlDataCol = "DPROD";
                   this.dtDPROD.ControlLabel = "生产日期1";
                   this.dtDPROD.DisplayOnly = false;
-                  this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.dtDPROD.ErroCode = ((byte)(0));
                   this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2048,7 +2043,7 @@ namespace QUADEDOR.SVC03
                   this.dtDPROD.TabIndex = 79;
                   this.dtDPROD.TabStop = false;
                   this.dtDPROD.Tag = "True";
-                  this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   // 
                   // txtVLICENSE
                   // 
@@ -2057,7 +2052,7 @@ namespace QUADEDOR.SVC03
                   this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVLICENSE.ControlLabel = "牌照号1";
                   this.txtVLICENSE.DisplayOnly = false;
-                  this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                  this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVLICENSE.ErroCode = ((byte)(0));
                   this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVLICENSE.LabelWidth = 100;
@@ -2084,7 +2079,7 @@ namespace QUADEDOR.SVC03
                   this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
                   this.qsDlr.ControlLabel = "服务站1";
                   this.qsDlr.DisplayOnly = false;
-                  this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.qsDlr.ErroCode = ((byte)(0));
                   this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsDlr.IsShowError = true;
@@ -2102,7 +2097,7 @@ namespace QUADEDOR.SVC03
                   this.qsDlr.TabIndex = 71;
                   this.qsDlr.TabStop = false;
                   this.qsDlr.Tag = "True";
-                  this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtVVehicleType
                   // 
@@ -2111,7 +2106,7 @@ namespace QUADEDOR.SVC03
                   this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVVehicleType.ControlLabel = "车辆型号1";
                   this.txtVVehicleType.DisplayOnly = false;
-                  this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVVehicleType.ErroCode = ((byte)(0));
                   this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVVehicleType.LabelWidth = 100;
@@ -2139,7 +2134,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTDAYQTY.ControlLabel = "外出天数1";
                   this.numNOUTDAYQTY.DecimalPlaces = 0;
                   this.numNOUTDAYQTY.DisplayOnly = false;
-                  this.numNOUTDAYQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numNOUTDAYQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numNOUTDAYQTY.ErroCode = ((byte)(0));
                   this.numNOUTDAYQTY.LabelWidth = 100;
                   this.numNOUTDAYQTY.LanguageColumn = "NOUTDAYQTY";
@@ -2163,7 +2158,7 @@ namespace QUADEDOR.SVC03
                   this.numNOUTDAYQTY.Tag = "True";
                   this.numNOUTDAYQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numNOUTDAYQTY.ThousandSeparator = false;
-                  this.numNOUTDAYQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numNOUTDAYQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   // 
                   // numSpaQty
                   // 
@@ -2172,7 +2167,7 @@ namespace QUADEDOR.SVC03
                   this.numSpaQty.ControlLabel = "关联件数量1";
                   this.numSpaQty.DecimalPlaces = 2;
                   this.numSpaQty.DisplayOnly = false;
-                  this.numSpaQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.numSpaQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.numSpaQty.ErroCode = ((byte)(0));
                   this.numSpaQty.LabelWidth = 100;
                   this.numSpaQty.LanguageColumn = "NSpaQty";
@@ -2196,7 +2191,7 @@ namespace QUADEDOR.SVC03
                   this.numSpaQty.Tag = "False";
                   this.numSpaQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                   this.numSpaQty.ThousandSeparator = false;
-                  this.numSpaQty.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+                  this.numSpaQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                   this.numSpaQty.Visible = false;
                   // 
                   // dtcDSubmit
@@ -2205,7 +2200,7 @@ namespace QUADEDOR.SVC03
                   this.dtcDSubmit.ControlDataCol = "DSubmit";
                   this.dtcDSubmit.ControlLabel = "DSubmit";
                   this.dtcDSubmit.DisplayOnly = false;
-                  this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.dtcDSubmit.ErroCode = ((byte)(0));
                   this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                   this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2220,7 +2215,7 @@ namespace QUADEDOR.SVC03
                   this.dtcDSubmit.Size = new System.Drawing.Size(212, 27);
                   this.dtcDSubmit.TabIndex = 133;
                   this.dtcDSubmit.Tag = "False";
-                  this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+                  this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                   this.dtcDSubmit.Visible = false;
                   // 
                   // txtVRsnAnalyse
@@ -2229,7 +2224,7 @@ namespace QUADEDOR.SVC03
                   this.txtVRsnAnalyse.ControlDataCol = "VRsnAnalyse";
                   this.txtVRsnAnalyse.ControlLabel = "原因分析1";
                   this.txtVRsnAnalyse.DisplayOnly = false;
-                  this.txtVRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVRsnAnalyse.ErroCode = ((byte)(0));
                   this.txtVRsnAnalyse.ForceLengthLimit = false;
                   this.txtVRsnAnalyse.LabelWidth = 100;
@@ -2244,7 +2239,7 @@ namespace QUADEDOR.SVC03
                   this.txtVRsnAnalyse.TabIndex = 98;
                   this.txtVRsnAnalyse.TabStop = false;
                   this.txtVRsnAnalyse.Tag = "True";
-                  this.txtVRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.txtVRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // txtVDelectSituation
                   // 
@@ -2252,7 +2247,7 @@ namespace QUADEDOR.SVC03
                   this.txtVDelectSituation.ControlDataCol = "VDetectSituation";
                   this.txtVDelectSituation.ControlLabel = "检测情况1";
                   this.txtVDelectSituation.DisplayOnly = false;
-                  this.txtVDelectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                  this.txtVDelectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                   this.txtVDelectSituation.ErroCode = ((byte)(0));
                   this.txtVDelectSituation.ForceLengthLimit = false;
                   this.txtVDelectSituation.LabelWidth = 100;
@@ -2267,13 +2262,13 @@ namespace QUADEDOR.SVC03
                   this.txtVDelectSituation.TabIndex = 102;
                   this.txtVDelectSituation.TabStop = false;
                   this.txtVDelectSituation.Tag = "True";
-                  this.txtVDelectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.txtVDelectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // lblText
                   // 
                   this.lblText.ControlDataCol = "";
                   this.lblText.ControlLabel = "注：如果为当天往返的外出救援，请不要填写外出天数！";
-                  this.lblText.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+                  this.lblText.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                   this.lblText.ErroCode = ((byte)(0));
                   this.lblText.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                   this.lblText.LanguageColumn = "";
@@ -2282,7 +2277,7 @@ namespace QUADEDOR.SVC03
                   this.lblText.Name = "lblText";
                   this.lblText.Size = new System.Drawing.Size(194, 27);
                   this.lblText.TabIndex = 105;
-                  this.lblText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.lblText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   this.lblText.Visible = false;
                   // 
                   // rtxtVCSTMOPINION
@@ -2291,7 +2286,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVCSTMOPINION.ControlDataCol = "VCSTMOPINION";
                   this.rtxtVCSTMOPINION.ControlLabel = "客户意见1";
                   this.rtxtVCSTMOPINION.DisplayOnly = false;
-                  this.rtxtVCSTMOPINION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.rtxtVCSTMOPINION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.rtxtVCSTMOPINION.ErroCode = ((byte)(0));
                   this.rtxtVCSTMOPINION.ForceLengthLimit = true;
                   this.rtxtVCSTMOPINION.LabelWidth = 100;
@@ -2305,7 +2300,7 @@ namespace QUADEDOR.SVC03
                   this.rtxtVCSTMOPINION.Size = new System.Drawing.Size(470, 63);
                   this.rtxtVCSTMOPINION.TabIndex = 104;
                   this.rtxtVCSTMOPINION.Tag = "False";
-                  this.rtxtVCSTMOPINION.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.rtxtVCSTMOPINION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   this.rtxtVCSTMOPINION.Visible = false;
                   // 
                   // cbcVFinishStateQ
@@ -2319,7 +2314,7 @@ namespace QUADEDOR.SVC03
                   this.cbcVFinishStateQ.ControlLabel = "单据状态1";
                   this.cbcVFinishStateQ.DisplayOnly = false;
                   this.cbcVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.cbcVFinishStateQ.ErroCode = ((byte)(0));
                   this.cbcVFinishStateQ.LabelWidth = 100;
                   this.cbcVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -2330,7 +2325,7 @@ namespace QUADEDOR.SVC03
                   this.cbcVFinishStateQ.Name = "cbcVFinishStateQ";
                   this.cbcVFinishStateQ.Size = new System.Drawing.Size(232, 27);
                   this.cbcVFinishStateQ.TabIndex = 5;
-                  this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // tdcDSubmitQ
                   // 
@@ -2358,7 +2353,7 @@ namespace QUADEDOR.SVC03
                   this.cobDataType.ControlLabel = "DataType";
                   this.cobDataType.DisplayOnly = false;
                   this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.cobDataType.ErroCode = ((byte)(0));
                   this.cobDataType.LabelWidth = 0;
                   this.cobDataType.LanguageColumn = "DataType";
@@ -2370,7 +2365,7 @@ namespace QUADEDOR.SVC03
                   this.cobDataType.SelectedIndex = -1;
                   this.cobDataType.Size = new System.Drawing.Size(87, 27);
                   this.cobDataType.TabIndex = 40;
-                  this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   // 
                   // qsNAdtQ
                   // 
@@ -2379,7 +2374,7 @@ namespace QUADEDOR.SVC03
                   this.qsNAdtQ.ControlDataCol = "";
                   this.qsNAdtQ.ControlLabel = "审核员1";
                   this.qsNAdtQ.DisplayOnly = false;
-                  this.qsNAdtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.qsNAdtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.qsNAdtQ.ErroCode = ((byte)(0));
                   this.qsNAdtQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
                   this.qsNAdtQ.IsShowError = true;
@@ -2396,7 +2391,7 @@ namespace QUADEDOR.SVC03
                   this.qsNAdtQ.SubordinateLength = 163;
                   this.qsNAdtQ.TabIndex = 43;
                   this.qsNAdtQ.Tag = "True";
-                  this.qsNAdtQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.qsNAdtQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   this.qsNAdtQ.Visible = false;
                   // 
                   // cobVAdtCode
@@ -2409,7 +2404,7 @@ namespace QUADEDOR.SVC03
                   this.cobVAdtCode.ControlLabel = "审核说明1";
                   this.cobVAdtCode.DisplayOnly = false;
                   this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                  this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.cobVAdtCode.ErroCode = ((byte)(0));
                   this.cobVAdtCode.LabelWidth = 100;
                   this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -2421,7 +2416,7 @@ namespace QUADEDOR.SVC03
                   this.cobVAdtCode.SelectedIndex = -1;
                   this.cobVAdtCode.Size = new System.Drawing.Size(232, 27);
                   this.cobVAdtCode.TabIndex = 137;
-                  this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+                  this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                   this.cobVAdtCode.Visible = false;
                   // 
                   // txtVADTREMARK2
@@ -2431,7 +2426,7 @@ namespace QUADEDOR.SVC03
                   this.txtVADTREMARK2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                   this.txtVADTREMARK2.ControlLabel = "userLabel1";
                   this.txtVADTREMARK2.DisplayOnly = false;
-                  this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                  this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                   this.txtVADTREMARK2.ErroCode = ((byte)(0));
                   this.txtVADTREMARK2.LabelForeColor = System.Drawing.SystemColors.ControlText;
                   this.txtVADTREMARK2.LabelWidth = 100;

@@ -43,7 +43,7 @@ namespace QUADEDOR.SVC03
             Spaloginkey = base.GetLoginKey<QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey>();
             this.SetShowSaveSucceed(false);
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Tap;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.ShowWorkFlowBar = true;
             this.workFlowBar.WKInit(this.TransCode, loginkey.OperatorId, "SVCB120", "A", new string[] { "" });
             GetEnevts();
@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC03
         #region 工具栏事件
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAmend, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonExist, ToolButton.buttonQuery, ToolButton.buttonPrint, ToolButton.buttonFirst, ToolButton.buttonReturn, ToolButton.buttonRefresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Close, ToolButton.Refresh, ToolButton.Print, ToolButton.FirstRecord, ToolButton.Close, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][] 
             {
                  new string[]{"log"},new string[] { "LookClm" }  ,new string[] { "ChooseBill" },new string[] { "Picture" },
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03
             // For example, at 10:30 on 15 March it runs from 00:00 on 15 February to 10:30 on 15
             // March.
             DateTime dtStart = dtNow.AddMonths(-1);
-            this.tdcDSubmitQ.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtStart, DateTimeType.MIN), dtNow);
+            this.tdcDSubmitQ.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtStart, DateTimeType.DayBegin), dtNow);
             this.cobVFINISHSTATE.BindingSource("26106", new string[] { loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "vtext", "vItemCode");
             this.cbcVFinishStateQ.BindingSource(base.InitArgs.GetTipSource(0), "vtext", "vItemCode", true);
             this.cobVVEHICLE.BindingSource("OUTVEHICLE");
@@ -275,11 +275,11 @@ namespace QUADEDOR.SVC03
             // editable.
             if (this.vPersonFlag.Equals("0"))
             {
-                this.qsNDLRQuery.EditMode = ControlEditMode.ReadOnly;
+                this.qsNDLRQuery.EditMode = ControlEditMode.NoEdit;
             }
             else if (this.vPersonFlag.Equals("1"))
             {
-                this.qsNDLRQuery.EditMode = ControlEditMode.Regular;
+                this.qsNDLRQuery.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC03
             QUADEDOR.SVCCommon.VVehicle vv = new QUADEDOR.SVCCommon.VVehicle();
             int selectIndex = this.dgvSTDPBrowse.CurrentRow.Index;
             QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy.OutworkExpenseApplicationBE be = base.GetSingleDCFromGrid<QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy.OutworkExpenseApplicationBE>(this.dgvSTDPBrowse, selectIndex);
-            flag = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVin(be.VVin, this.nSVCHQ, ref vv);
+            flag = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVin(be.VVin, this.nSVCHQ, out vv);
             if (flag && vv.NVehicle > 0)
             {
                 using (UI_SVC_1113 m_FRM = new UI_SVC_1113(vv.NVehicle, be.VVin,"0"))
@@ -605,13 +605,13 @@ namespace QUADEDOR.SVC03
         }
         protected virtual void ChangeButtonsVisble(bool flag)
         {
-            base.ChangeToolStripButtonVisible(ToolButton.buttonQuery, !flag);
-            base.ChangeToolStripButtonVisible(ToolButton.buttonPrint, !flag);
-            base.ChangeToolStripButtonVisible(ToolButton.buttonFirst, !flag);
-            base.ChangeToolStripButtonVisible(ToolButton.buttonAmend, flag);
-            base.ChangeToolStripButtonVisible(ToolButton.buttonSave, flag);
-            base.ChangeToolStripButtonVisible(ToolButton.buttonCancel, flag);
-            base.ChangeToolStripButtonVisible(ToolButton.buttonExist, flag);
+            base.ChangeToolStripButtonVisible(ToolButton.Refresh, !flag);
+            base.ChangeToolStripButtonVisible(ToolButton.Print, !flag);
+            base.ChangeToolStripButtonVisible(ToolButton.FirstRecord, !flag);
+            base.ChangeToolStripButtonVisible(ToolButton.Modify, flag);
+            base.ChangeToolStripButtonVisible(ToolButton.Save, flag);
+            base.ChangeToolStripButtonVisible(ToolButton.Cancel, flag);
+            base.ChangeToolStripButtonVisible(ToolButton.Close, flag);
             base.ChangeToolStripButtonVisible("Picture", flag);
             base.ChangeToolStripButtonVisible("File", flag);
             base.ChangeToolStripButtonVisible("ChooseBill",flag);
@@ -645,7 +645,7 @@ namespace QUADEDOR.SVC03
                         orgID = this.nOrgId;
                     }
 
-                    result = proxyTmp.GetAppForAuditList(ref dataSource, dMinBrc, dMaxBrc, dateType, dBeginDate, dEndDate, this.txtBillNoQ.ControlValueString, this.txtVinQuery.ControlValueString, orgID, state, this.cobSvcAreaQuery.ControlValueDecimal, this.cobVLEVEL.ControlValueString, this.cobVADT.ControlValueString, nAdtPsn, this.loginkey);
+                    result = proxyTmp.GetAppForAuditList(out dataSource, dMinBrc, dMaxBrc, dateType, dBeginDate, dEndDate, this.txtBillNoQ.ControlValueString, this.txtVinQuery.ControlValueString, orgID, state, this.cobSvcAreaQuery.ControlValueDecimal, this.cobVLEVEL.ControlValueString, this.cobVADT.ControlValueString, nAdtPsn, this.loginkey);
                 }
                 catch (Exception ex)
                 {

@@ -1,21 +1,10 @@
-using DMS.CommonHelper;
-using DMS.CommonHelper.Authorization;
-using DMS.CommonHelper.ExtendMethods.Controls;
-using DMS.CommonHelper.ExtendMethods.Types;
-using DMS.CommonHelper.HTTP.WCF;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using System.ServiceModel;
-using QUADEDOR.CommonFunctions;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonTypesProxy;
 using QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy;
-using QUADEDOR.Proxy.OutworkExpenseApplicationSYS03Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
-using QUADEDOR.Proxy.TableDetailsProxy;
-using QUADEDOR.Proxy.TablesListProxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.SPA;
 
 namespace QUADEDOR.SVC03
 {

@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC03
             this.txtqsVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtqsVin.ControlLabel = "VVIN";
             this.txtqsVin.DisplayOnly = false;
-            this.txtqsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtqsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtqsVin.ErroCode = 0;
             this.txtqsVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtqsVin.LabelWidth = 100;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "VAPPLNO";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDetectSituation.ControlLabel = "检测情况:";
             this.txtVDetectSituation.DisplayOnly = false;
-            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDetectSituation.ErroCode = 0;
             this.txtVDetectSituation.ForceLengthLimit = false;
             this.txtVDetectSituation.LabelWidth = 100;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.Size = new System.Drawing.Size(939, 55);
             this.txtVDetectSituation.TabIndex = 22;
             this.txtVDetectSituation.Tag = "True";
-            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDutyVdr
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrname|VDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.SubordinateLength = 163;
             this.qsDutyVdr.TabIndex = 26;
             this.qsDutyVdr.Tag = "True";
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNValue
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC03
             this.numNValue.ControlLabel = "估算金额1";
             this.numNValue.DecimalPlaces = 2;
             this.numNValue.DisplayOnly = false;
-            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNValue.ErroCode = 0;
             this.numNValue.LabelWidth = 100;
             this.numNValue.LanguageColumn = "NValue";
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC03
             this.numNValue.Tag = "True";
             this.numNValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue.ThousandSeparator = false;
-            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsMainSpa
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.ControlDataCol = "NFaultSPA|VFaultSpaName|VFaultSpa";
             this.qsMainSpa.ControlLabel = "主故障件1";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.SubordinateLength = 163;
             this.qsMainSpa.TabIndex = 25;
             this.qsMainSpa.Tag = "True";
-            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDLRREMARK
             // 
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "VDLRREMARK";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.TabIndex = 6;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numPersonID
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC03
             this.numPersonID.ControlLabel = "NOprtor";
             this.numPersonID.DecimalPlaces = 2;
             this.numPersonID.DisplayOnly = false;
-            this.numPersonID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numPersonID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numPersonID.ErroCode = 0;
             this.numPersonID.LabelWidth = 30;
             this.numPersonID.LanguageColumn = "";
@@ -470,7 +470,7 @@ namespace QUADEDOR.SVC03
             this.numPersonID.Tag = "False";
             this.numPersonID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPersonID.ThousandSeparator = false;
-            this.numPersonID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numPersonID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numPersonID.Visible = false;
             // 
             // numNSVCHQ
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "NSVCHQ";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 30;
             this.numNSVCHQ.LanguageColumn = "";
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.Tag = "False";
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // numProd
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "ProID";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 30;
             this.numProd.LanguageColumn = "";
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numProd.Visible = false;
             // 
             // dtDPROD
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "DPROD";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -561,7 +561,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 11;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -570,7 +570,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "";
@@ -593,7 +593,7 @@ namespace QUADEDOR.SVC03
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVVIN
@@ -603,7 +603,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VVIN";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -630,7 +630,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleType.ControlLabel = "VVehicleType";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -658,7 +658,7 @@ namespace QUADEDOR.SVC03
             this.txtVREPORTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPORTPSN.ControlLabel = "VREPORTPSN";
             this.txtVREPORTPSN.DisplayOnly = false;
-            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREPORTPSN.ErroCode = 0;
             this.txtVREPORTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPORTPSN.LabelWidth = 100;
@@ -684,7 +684,7 @@ namespace QUADEDOR.SVC03
             this.numCo.ControlLabel = "CO";
             this.numCo.DecimalPlaces = 2;
             this.numCo.DisplayOnly = false;
-            this.numCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numCo.ErroCode = 0;
             this.numCo.LabelWidth = 30;
             this.numCo.LanguageColumn = "";
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03
             this.numCo.Tag = "False";
             this.numCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCo.ThousandSeparator = false;
-            this.numCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCo.Visible = false;
             // 
             // txtVENGINENO
@@ -717,7 +717,7 @@ namespace QUADEDOR.SVC03
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "VENGINENO";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 90;
@@ -743,7 +743,7 @@ namespace QUADEDOR.SVC03
             this.dtDREPORT.ControlDataCol = "DREPORT";
             this.dtDREPORT.ControlLabel = "DREPORT";
             this.dtDREPORT.DisplayOnly = false;
-            this.dtDREPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDREPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDREPORT.ErroCode = 0;
             this.dtDREPORT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDREPORT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -758,7 +758,7 @@ namespace QUADEDOR.SVC03
             this.dtDREPORT.Size = new System.Drawing.Size(222, 27);
             this.dtDREPORT.TabIndex = 13;
             this.dtDREPORT.Tag = "True";
-            this.dtDREPORT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDREPORT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVGEARBOXNO
             // 
@@ -767,7 +767,7 @@ namespace QUADEDOR.SVC03
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "VGEARBOXNO";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 100;
@@ -794,7 +794,7 @@ namespace QUADEDOR.SVC03
             this.qsVBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsVBrch.ControlLabel = "VBrch";
             this.qsVBrch.DisplayOnly = false;
-            this.qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVBrch.ErroCode = 0;
             this.qsVBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBrch.IsShowError = true;
@@ -812,7 +812,7 @@ namespace QUADEDOR.SVC03
             this.qsVBrch.TabIndex = 5;
             this.qsVBrch.TabStop = false;
             this.qsVBrch.Tag = "True";
-            this.qsVBrch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAPPLNO
             // 
@@ -821,7 +821,7 @@ namespace QUADEDOR.SVC03
             this.txtVAPPLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLNO.ControlLabel = "VAPPLNO";
             this.txtVAPPLNO.DisplayOnly = false;
-            this.txtVAPPLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAPPLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAPPLNO.ErroCode = 0;
             this.txtVAPPLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLNO.LabelWidth = 100;
@@ -848,7 +848,7 @@ namespace QUADEDOR.SVC03
             this.qsVDLRName.ControlDataCol = "NDLR|VDLRName|vDLR";
             this.qsVDLRName.ControlLabel = "VDLR";
             this.qsVDLRName.DisplayOnly = false;
-            this.qsVDLRName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVDLRName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVDLRName.ErroCode = 0;
             this.qsVDLRName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDLRName.IsShowError = true;
@@ -866,7 +866,7 @@ namespace QUADEDOR.SVC03
             this.qsVDLRName.TabIndex = 4;
             this.qsVDLRName.TabStop = false;
             this.qsVDLRName.Tag = "True";
-            this.qsVDLRName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVDLRName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVFAULTDESC
             // 
@@ -874,7 +874,7 @@ namespace QUADEDOR.SVC03
             this.rtxVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxVFAULTDESC.ControlLabel = "VFAULTDESC";
             this.rtxVFAULTDESC.DisplayOnly = false;
-            this.rtxVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxVFAULTDESC.ErroCode = 0;
             this.rtxVFAULTDESC.ForceLengthLimit = false;
             this.rtxVFAULTDESC.LabelWidth = 100;
@@ -888,7 +888,7 @@ namespace QUADEDOR.SVC03
             this.rtxVFAULTDESC.Size = new System.Drawing.Size(939, 52);
             this.rtxVFAULTDESC.TabIndex = 16;
             this.rtxVFAULTDESC.Tag = "True";
-            this.rtxVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVRSN
             // 
@@ -896,7 +896,7 @@ namespace QUADEDOR.SVC03
             this.rtxVRSN.ControlDataCol = "VRSN";
             this.rtxVRSN.ControlLabel = "VRSN";
             this.rtxVRSN.DisplayOnly = false;
-            this.rtxVRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxVRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxVRSN.ErroCode = 0;
             this.rtxVRSN.ForceLengthLimit = false;
             this.rtxVRSN.LabelWidth = 100;
@@ -910,7 +910,7 @@ namespace QUADEDOR.SVC03
             this.rtxVRSN.Size = new System.Drawing.Size(939, 55);
             this.rtxVRSN.TabIndex = 23;
             this.rtxVRSN.Tag = "True";
-            this.rtxVRSN.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxVRSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVADVICEFORDEAL
             // 
@@ -918,7 +918,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADVICEFORDEAL.ControlDataCol = "VADVICEFORDEAL";
             this.rtxVADVICEFORDEAL.ControlLabel = "VADVICEFORDEAL";
             this.rtxVADVICEFORDEAL.DisplayOnly = false;
-            this.rtxVADVICEFORDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxVADVICEFORDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxVADVICEFORDEAL.ErroCode = 0;
             this.rtxVADVICEFORDEAL.ForceLengthLimit = false;
             this.rtxVADVICEFORDEAL.LabelWidth = 100;
@@ -932,7 +932,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADVICEFORDEAL.Size = new System.Drawing.Size(939, 49);
             this.rtxVADVICEFORDEAL.TabIndex = 24;
             this.rtxVADVICEFORDEAL.Tag = "True";
-            this.rtxVADVICEFORDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxVADVICEFORDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -944,7 +944,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "VFINISHSTATE";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -958,7 +958,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.TabIndex = 32;
             this.cobVFINISHSTATE.TabStop = false;
             this.cobVFINISHSTATE.Tag = "True";
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVOprtor
             // 
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC03
             this.txtVOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOprtor.ControlLabel = "VOprtor";
             this.txtVOprtor.DisplayOnly = false;
-            this.txtVOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtor.ErroCode = 0;
             this.txtVOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtor.LabelWidth = 100;
@@ -994,7 +994,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "VADTREMARK";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "DOPRT";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1036,7 +1036,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 28;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtNADTPSN
             // 
@@ -1045,7 +1045,7 @@ namespace QUADEDOR.SVC03
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNADTPSN.ControlLabel = "VAdtPsnName";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 100;
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "DADT";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 30;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVUsed
             // 
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.SVC03
             this.txtVUsed.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUsed.ControlLabel = "VUsed";
             this.txtVUsed.DisplayOnly = false;
-            this.txtVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVUsed.ErroCode = 0;
             this.txtVUsed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUsed.LabelWidth = 60;
@@ -1126,7 +1126,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -1138,7 +1138,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(231, 28);
             this.cobSvcAreaQuery.TabIndex = 3;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSubmit
             // 
@@ -1146,7 +1146,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "DSubmit";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1161,7 +1161,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.Size = new System.Drawing.Size(232, 27);
             this.dtcDSubmit.TabIndex = 31;
             this.dtcDSubmit.Tag = "False";
-            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
             // 
             // txtInnerText
@@ -1171,7 +1171,7 @@ namespace QUADEDOR.SVC03
             this.txtInnerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInnerText.ControlLabel = "产品状态描述1";
             this.txtInnerText.DisplayOnly = false;
-            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInnerText.ErroCode = 0;
             this.txtInnerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerText.LabelWidth = 100;
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "VSalType";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -1246,7 +1246,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.ControlLabel = "单据状态1";
             this.cbcVFinishStateQ.DisplayOnly = false;
             this.cbcVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcVFinishStateQ.ErroCode = 0;
             this.cbcVFinishStateQ.LabelWidth = 100;
             this.cbcVFinishStateQ.LanguageColumn = "VFinishstatedesc";
@@ -1257,7 +1257,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.Name = "cbcVFinishStateQ";
             this.cbcVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbcVFinishStateQ.TabIndex = 8;
-            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNMile
             // 
@@ -1266,7 +1266,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 80;
             this.numNMile.LanguageColumn = "nMile";
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabIndex = 37;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVAdtCode
             // 
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -1313,7 +1313,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.Size = new System.Drawing.Size(232, 27);
             this.cobVAdtCode.TabIndex = 73;
             this.cobVAdtCode.TabStop = false;
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVAdtCode.Visible = false;
             // 
             // UI_SVC_1720

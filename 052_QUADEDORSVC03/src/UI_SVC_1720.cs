@@ -16,6 +16,8 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.WorkFLow;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC03
 {
@@ -101,11 +103,11 @@ namespace QUADEDOR.SVC03
         {
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
-            this.FormSize = SOLRIFEN.UI.TemplateForms.STMM.FormMeasure.Max2Min2;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.STMM.FormMeasure.Max;
             this.usedPurpose = SOLRIFEN.UI.TemplateForms.STMM.UsedPurpose.Query;
             if (vDealFlag == "1")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 this.ShowWorkFlowBar = false;
             }
         }
@@ -130,7 +132,7 @@ namespace QUADEDOR.SVC03
         {
             loginKey = this.GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlySelf;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.ShowWorkFlowBar = true;
             if (string.IsNullOrEmpty(this.TransCode))
                 vTransCode = "UI_SVC_1720";
@@ -140,7 +142,7 @@ namespace QUADEDOR.SVC03
             // overrides the default "UI_SVC_1720".
             this.workFlowBar.WKInit(vTransCode, loginKey.OperatorId, "SVCB122", "A", new string[] { "" });
             //营销人员和服务站分流
-            GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+            GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
 
             //获取事件集
             GetEnevts();
@@ -196,11 +198,11 @@ namespace QUADEDOR.SVC03
             // when adding buttons.
             if (l_sDealFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Exit };
+                this.CommonButtons = new ToolButton[] { ToolButton.Close };
                 this.SelfDefineButtons = new string[][] { new string[] { "ReadCard" }, new string[] { "Picture" }, new string[] { "File" } };
                 return;
             }
-            this.CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Cancel, ToolButton.Export, ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.ChangHistory, ToolButton.Refresh, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.ModifyLog, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "ReadCard" }, new string[] { "Picture" }, new string[] { "File" }, new string[] { "log" }, new string[] { "DelLink" } };
         }
 
@@ -335,7 +337,7 @@ namespace QUADEDOR.SVC03
             {
                 // Once saved, the engine number is no longer editable, so the VIN cannot be
                 // replaced through an engine lookup.
-                this.txtVENGINENO.EditMode = ControlEditMode.ReadOnly;
+                this.txtVENGINENO.EditMode = ControlEditMode.NoEdit;
                 this.SetValueToGrid(dcMerchandiseCLMApplication);
                 ControlsEdit();
             }
@@ -603,14 +605,14 @@ namespace QUADEDOR.SVC03
             QUADEDOR.SVCCommon.VVehicle vVehicleBE = null;
             // Vehicle data is looked up by VIN within the current service-area HQ, so an
             // unselected area passes 0.
-            bFlag = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVin(vVin, NSvcHQ, ref vVehicleBE);
+            bFlag = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVin(vVin, NSvcHQ, out vVehicleBE);
             // On failure the fields are cleared and the engine number becomes editable, so the
             // user can look the vehicle up by engine number instead.
             if (!bFlag)
             {
                 MessageBoxHelper.MessageBoxWarning("31456");
                 ClearControl();
-                this.txtVENGINENO.EditMode = ControlEditMode.Add;
+                this.txtVENGINENO.EditMode = ControlEditMode.NewEdit;
                 return false;
             }
             else if (vVehicleBE.Dcreatedate < (DateTime)dtDREPORT.ControlValueDateTime &&
@@ -666,9 +668,9 @@ namespace QUADEDOR.SVC03
                 {
                     this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.Export, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                     this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.ChangHistory, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
                     this.ChangeToolStripButtonVisible(ToolButton.Browse, true);
                     this.ChangeToolStripButtonVisible("Picture", false);
                     this.ChangeToolStripButtonVisible("File", false);
@@ -683,9 +685,9 @@ namespace QUADEDOR.SVC03
                 {
                     this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                     this.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.Export, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.ChangHistory, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Browse, false);
                     this.ChangeToolStripButtonVisible("Picture", true);
                     this.ChangeToolStripButtonVisible("File", true);
@@ -721,7 +723,7 @@ namespace QUADEDOR.SVC03
             {
                 if (cobVFINISHSTATE.ControlValueString != "00" && !string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString))
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -782,7 +784,7 @@ namespace QUADEDOR.SVC03
             DateTime time = GlobalClass.GetSysDate();
             // The default search range runs from the start of the day one month back up to now.
             DateTime start = (DateTime)time.AddMonths(-1);
-            tdcDOPRTQ.SetDefaultValue(GlobalClass.TruncDateTime(start, DateTimeType.Day), time);
+            tdcDOPRTQ.SetDefaultValue(GlobalClass.TruncDateTime(start, DateTimeType.DayBegin), time);
             // The status filter offers only codes "00", "10" and "15".
             cbcVFinishStateQ.FilterString = " vitemcode in ( '00' , '10' , '15' )";
             cbcVFinishStateQ.BindingSource(this.InitArgs.GetTipSource(0), "vtext", "vItemCode", true);
@@ -812,7 +814,7 @@ namespace QUADEDOR.SVC03
                     SOLRIFEN.UI.Interfaces.ICommonControl iControl = item as SOLRIFEN.UI.Interfaces.ICommonControl;
                     if (iControl != null)
                     {
-                        if (iControl.EditMode == ControlEditMode.Add)
+                        if (iControl.EditMode == ControlEditMode.NewEdit)
                         {
                             iControl.DisplayOnly = false;
                         }
@@ -939,7 +941,7 @@ namespace QUADEDOR.SVC03
             // runs.
             if (CurrentRowState != ContainerState.Add)
             {
-                this.cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             // A lookup runs only for a 17- or 8-character entry; other lengths leave the form
@@ -950,7 +952,7 @@ namespace QUADEDOR.SVC03
                 if (isSuccessed)
                 {
                     cobSvcArea.Clear();
-                    cobSvcArea.EditMode = ControlEditMode.Add;
+                    cobSvcArea.EditMode = ControlEditMode.NewEdit;
                     // Both branches rebind the same source using nBrand. Only the edit mode
                     // differs, and nBrand is 0 after a failed lookup.
                     cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
@@ -958,7 +960,7 @@ namespace QUADEDOR.SVC03
                 else
                 {
                     cobSvcArea.Clear();
-                    cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+                    cobSvcArea.EditMode = ControlEditMode.NoEdit;
                     cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
                 }
                 // The first service area is preselected, and this selection goes through
@@ -977,13 +979,13 @@ namespace QUADEDOR.SVC03
         {
             if (CurrentRowState != ContainerState.Add)
             {
-                this.cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             QUADEDOR.SVCCommon.VVehicle vVehicleBE = null;
             // The engine number is resolved to a VIN, and the VIN lookup below then fills the
             // rest.
-            bool bFlag = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVEngine(this.txtVENGINENO.ControlValueString, ref vVehicleBE);
+            bool bFlag = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVEngine(this.txtVENGINENO.ControlValueString, out vVehicleBE);
             if (!bFlag)
             {
                 MessageBoxHelper.MessageBoxWarning("31457");
@@ -994,13 +996,13 @@ namespace QUADEDOR.SVC03
             if (isSuccessed)
             {
                 cobSvcArea.Clear();
-                cobSvcArea.EditMode = ControlEditMode.Add;
+                cobSvcArea.EditMode = ControlEditMode.NewEdit;
                 cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
             }
             else
             {
                 cobSvcArea.Clear();
-                cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+                cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
             }
             if (this.cobSvcArea.ComboxItemsCount > 0)

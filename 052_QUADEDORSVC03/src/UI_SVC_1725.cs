@@ -19,10 +19,8 @@ using QUADEDOR.SVC01;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MerchandiseCLMApplicationSVCProxy;
-using QUADEDOR.Proxy.BasicTDSSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SVC03.UI.Report;
 
 using QUADEDOR.SVCCommon;
 
@@ -30,7 +28,7 @@ using System.Collections.Generic;
 using System.IO;
 
 using QUADEDOR.CRM01;
-using QUADEDOR.CRM01.UI.File;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 #endregion
 
@@ -251,7 +249,7 @@ namespace QUADEDOR.SVC03
             // PrimaryKey "ID" matches the ID column that numID binds to and that the log, picture
             // and file actions check for 0.
             PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.OnlyFirstTap;
+            this.SelectedStyle = STStyle.STSP;
 
             this.ShowWorkFlowBar = true;
             // The workflow bar is set up for process "SVCB122", step "A"; the handlers below
@@ -286,7 +284,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.ADML,ToolButton.QUER,ToolButton.PSAV,ToolButton.SBT,
+                ToolButton.ADML,ToolButton.Refresh,ToolButton.Save,ToolButton.SBT,
                 ToolButton.INVB
             };
 
@@ -396,7 +394,7 @@ namespace QUADEDOR.SVC03
 
             // The default submit-date range runs from the start of the day one month back up to
             // now, e.g. 15 Mar 10:30 gives 15 Feb 00:00 to 15 Mar 10:30.
-            tdcDSubmitQ.SetDefaultValue(GlobalClass.TruncDateTime(preMonthDateTime, DateTimeType.Day), currDateTime);
+            tdcDSubmitQ.SetDefaultValue(GlobalClass.TruncDateTime(preMonthDateTime, DateTimeType.DayBegin), currDateTime);
 
             string stateString = this.workFlowBar.PrepareWKState;
             // The finish-state filter is bound only when the workflow bar reports states for the
@@ -514,11 +512,11 @@ namespace QUADEDOR.SVC03
             // organisation is warned and the form closes.
             if (vPersonFlag == "0")
             {
-                qsBrVDLR.EditMode = ControlEditMode.Normal;
+                qsBrVDLR.EditMode = ControlEditMode.AnyEdit;
             }
             else if (vPersonFlag == "1")
             {
-                qsBrVDLR.EditMode = ControlEditMode.ReadOnly;
+                qsBrVDLR.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -864,8 +862,8 @@ namespace QUADEDOR.SVC03
             ChangeToolStripButtonVisible("File", p);
             ChangeToolStripButtonVisible(ToolButton.ADML, p);
             ChangeToolStripButtonVisible(ToolButton.SBT, p);
-            ChangeToolStripButtonVisible(ToolButton.PSAV, p);
-            ChangeToolStripButtonVisible(ToolButton.QUER, p);
+            ChangeToolStripButtonVisible(ToolButton.Save, p);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, p);
         }
         #endregion
 
@@ -903,7 +901,7 @@ namespace QUADEDOR.SVC03
                     {
                         nOrgId = this.nOrgId;
                     }
-                    result = proxy.GetAppForAuditList(ref dc, vbrch, vDlr,
+                    result = proxy.GetAppForAuditList(out dc, vbrch, vDlr,
                         dateType, beginDate, endDate,
                         nOrgId, vFinishState, vAPPLNO, vVin, vSvcarea,
                         cobVLEVEL.ControlValueString, cobVADT.ControlValueString,
@@ -1156,7 +1154,7 @@ namespace QUADEDOR.SVC03
             this.txtqsVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtqsVin.ControlLabel = "VVIN";
             this.txtqsVin.DisplayOnly = false;
-            this.txtqsVin.EditMode = ControlEditMode.Normal;
+            this.txtqsVin.EditMode = ControlEditMode.AnyEdit;
             this.txtqsVin.ErroCode = 0;
             this.txtqsVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtqsVin.LabelWidth = 100;
@@ -1180,7 +1178,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoQ.ControlLabel = "VAPPLNO";
             this.txtBillNoQ.DisplayOnly = false;
-            this.txtBillNoQ.EditMode = ControlEditMode.Normal;
+            this.txtBillNoQ.EditMode = ControlEditMode.AnyEdit;
             this.txtBillNoQ.ErroCode = 0;
             this.txtBillNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoQ.LabelWidth = 100;
@@ -1204,7 +1202,7 @@ namespace QUADEDOR.SVC03
             this.qsBrVDLR.ControlDataCol = "";
             this.qsBrVDLR.ControlLabel = "VDlr";
             this.qsBrVDLR.DisplayOnly = false;
-            this.qsBrVDLR.EditMode = ControlEditMode.Normal;
+            this.qsBrVDLR.EditMode = ControlEditMode.AnyEdit;
             this.qsBrVDLR.ErroCode = 0;
             this.qsBrVDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrVDLR.IsShowError = true;
@@ -1228,7 +1226,7 @@ namespace QUADEDOR.SVC03
             this.qsBrVBrch.ControlDataCol = "";
             this.qsBrVBrch.ControlLabel = "VBrch";
             this.qsBrVBrch.DisplayOnly = false;
-            this.qsBrVBrch.EditMode = ControlEditMode.Normal;
+            this.qsBrVBrch.EditMode = ControlEditMode.AnyEdit;
             this.qsBrVBrch.ErroCode = 0;
             this.qsBrVBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrVBrch.IsShowError = true;
@@ -1255,7 +1253,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = ControlEditMode.Normal;
+            this.cobSvcAreaQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -1278,7 +1276,7 @@ namespace QUADEDOR.SVC03
             this.cobVADT.ControlLabel = "审核状态1";
             this.cobVADT.DisplayOnly = false;
             this.cobVADT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVADT.EditMode = ControlEditMode.Normal;
+            this.cobVADT.EditMode = ControlEditMode.AnyEdit;
             this.cobVADT.ErroCode = 0;
             this.cobVADT.LabelWidth = 100;
             this.cobVADT.LanguageColumn = "VADT";
@@ -1301,7 +1299,7 @@ namespace QUADEDOR.SVC03
             this.cobVLEVEL.ControlLabel = "单据级别1";
             this.cobVLEVEL.DisplayOnly = false;
             this.cobVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLEVEL.EditMode = ControlEditMode.Normal;
+            this.cobVLEVEL.EditMode = ControlEditMode.AnyEdit;
             this.cobVLEVEL.ErroCode = 0;
             this.cobVLEVEL.LabelWidth = 100;
             this.cobVLEVEL.LanguageColumn = "VLEVEL";
@@ -1321,7 +1319,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "VSalType";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = ControlEditMode.ReadOnly;
+            this.txtVSalType.EditMode = ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -1349,7 +1347,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "VFINISHSTATE";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1370,7 +1368,7 @@ namespace QUADEDOR.SVC03
             this.txtVOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOprtor.ControlLabel = "VOprtor";
             this.txtVOprtor.DisplayOnly = false;
-            this.txtVOprtor.EditMode = ControlEditMode.ReadOnly;
+            this.txtVOprtor.EditMode = ControlEditMode.NoEdit;
             this.txtVOprtor.ErroCode = 0;
             this.txtVOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtor.LabelWidth = 100;
@@ -1395,7 +1393,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "VADTREMARK";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = ControlEditMode.Normal;
+            this.txtVADTREMARK.EditMode = ControlEditMode.AnyEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -1418,7 +1416,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "DOPRT";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1434,14 +1432,14 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 62;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = ValidType.Date;
+            this.dtDOPRT.validType = ValidType.DateTimeValidate;
 
             this.txtNADTPSN.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNADTPSN.ControlDataCol = "VAdtPsnName";
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNADTPSN.ControlLabel = "VAdtPsnName";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = ControlEditMode.ReadOnly;
+            this.txtNADTPSN.EditMode = ControlEditMode.NoEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 100;
@@ -1465,7 +1463,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "DADT";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = ControlEditMode.ReadOnly;
+            this.dtDADT.EditMode = ControlEditMode.NoEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1481,13 +1479,13 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 64;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = ValidType.Date;
+            this.dtDADT.validType = ValidType.DateTimeValidate;
 
             this.rtxVFAULTDESC.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.rtxVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxVFAULTDESC.ControlLabel = "VFAULTDESC";
             this.rtxVFAULTDESC.DisplayOnly = false;
-            this.rtxVFAULTDESC.EditMode = ControlEditMode.ReadOnly;
+            this.rtxVFAULTDESC.EditMode = ControlEditMode.NoEdit;
             this.rtxVFAULTDESC.ErroCode = 0;
             this.rtxVFAULTDESC.ForceLengthLimit = false;
             this.rtxVFAULTDESC.LabelWidth = 100;
@@ -1508,7 +1506,7 @@ namespace QUADEDOR.SVC03
             this.rtxVRSN.ControlDataCol = "VRSN";
             this.rtxVRSN.ControlLabel = "VRSN";
             this.rtxVRSN.DisplayOnly = false;
-            this.rtxVRSN.EditMode = ControlEditMode.ReadOnly;
+            this.rtxVRSN.EditMode = ControlEditMode.NoEdit;
             this.rtxVRSN.ErroCode = 0;
             this.rtxVRSN.ForceLengthLimit = false;
             this.rtxVRSN.LabelWidth = 100;
@@ -1529,7 +1527,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADVICEFORDEAL.ControlDataCol = "VADVICEFORDEAL";
             this.rtxVADVICEFORDEAL.ControlLabel = "VADVICEFORDEAL";
             this.rtxVADVICEFORDEAL.DisplayOnly = false;
-            this.rtxVADVICEFORDEAL.EditMode = ControlEditMode.ReadOnly;
+            this.rtxVADVICEFORDEAL.EditMode = ControlEditMode.NoEdit;
             this.rtxVADVICEFORDEAL.ErroCode = 0;
             this.rtxVADVICEFORDEAL.ForceLengthLimit = false;
             this.rtxVADVICEFORDEAL.LabelWidth = 100;
@@ -1551,7 +1549,7 @@ namespace QUADEDOR.SVC03
             this.qsVBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsVBrch.ControlLabel = "VBrch";
             this.qsVBrch.DisplayOnly = false;
-            this.qsVBrch.EditMode = ControlEditMode.ReadOnly;
+            this.qsVBrch.EditMode = ControlEditMode.NoEdit;
             this.qsVBrch.ErroCode = 0;
             this.qsVBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBrch.IsShowError = true;
@@ -1576,7 +1574,7 @@ namespace QUADEDOR.SVC03
             this.txtVAPPLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLNO.ControlLabel = "VAPPLNO";
             this.txtVAPPLNO.DisplayOnly = false;
-            this.txtVAPPLNO.EditMode = ControlEditMode.ReadOnly;
+            this.txtVAPPLNO.EditMode = ControlEditMode.NoEdit;
             this.txtVAPPLNO.ErroCode = 0;
             this.txtVAPPLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLNO.LabelWidth = 100;
@@ -1601,7 +1599,7 @@ namespace QUADEDOR.SVC03
             this.qsVDLRName.ControlDataCol = "NDLR|VDLRName|vDLR";
             this.qsVDLRName.ControlLabel = "VDLR";
             this.qsVDLRName.DisplayOnly = false;
-            this.qsVDLRName.EditMode = ControlEditMode.ReadOnly;
+            this.qsVDLRName.EditMode = ControlEditMode.NoEdit;
             this.qsVDLRName.ErroCode = 0;
             this.qsVDLRName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDLRName.IsShowError = true;
@@ -1626,7 +1624,7 @@ namespace QUADEDOR.SVC03
             this.numPersonID.ControlLabel = "NOprtor";
             this.numPersonID.DecimalPlaces = 2;
             this.numPersonID.DisplayOnly = false;
-            this.numPersonID.EditMode = ControlEditMode.Normal;
+            this.numPersonID.EditMode = ControlEditMode.AnyEdit;
             this.numPersonID.ErroCode = 0;
             this.numPersonID.LabelWidth = 30;
             this.numPersonID.LanguageColumn = "";
@@ -1641,7 +1639,7 @@ namespace QUADEDOR.SVC03
             this.numPersonID.Tag = "False";
             this.numPersonID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPersonID.ThousandSeparator = false;
-            this.numPersonID.validType = ValidType.Numeric;
+            this.numPersonID.validType = ValidType.NumberValidate;
             this.numPersonID.Visible = false;
 
             this.numNSVCHQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1649,7 +1647,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "NSVCHQ";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = ControlEditMode.Normal;
+            this.numNSVCHQ.EditMode = ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 30;
             this.numNSVCHQ.LanguageColumn = "";
@@ -1664,7 +1662,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.Tag = "False";
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = ValidType.Numeric;
+            this.numNSVCHQ.validType = ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
 
             this.numProd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1672,7 +1670,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "ProID";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = ControlEditMode.Normal;
+            this.numProd.EditMode = ControlEditMode.AnyEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 30;
             this.numProd.LanguageColumn = "";
@@ -1687,14 +1685,14 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = ValidType.Numeric;
+            this.numProd.validType = ValidType.NumberValidate;
             this.numProd.Visible = false;
 
             this.dtDPROD.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "DPROD";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = ControlEditMode.ReadOnly;
+            this.dtDPROD.EditMode = ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1710,14 +1708,14 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 45;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = ValidType.Date;
+            this.dtDPROD.validType = ValidType.DateTimeValidate;
 
             this.numID.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numID.ControlDataCol = "ID";
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.Normal;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "";
@@ -1732,7 +1730,7 @@ namespace QUADEDOR.SVC03
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Numeric;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
 
             this.txtVVIN.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -1740,7 +1738,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VVIN";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = ControlEditMode.Disabled;
+            this.txtVVIN.EditMode = ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1765,7 +1763,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleType.ControlLabel = "VVehicleType";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = ControlEditMode.ReadOnly;
+            this.txtVVehicleType.EditMode = ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -1791,7 +1789,7 @@ namespace QUADEDOR.SVC03
             this.txtVREPORTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPORTPSN.ControlLabel = "VREPORTPSN";
             this.txtVREPORTPSN.DisplayOnly = false;
-            this.txtVREPORTPSN.EditMode = ControlEditMode.ReadOnly;
+            this.txtVREPORTPSN.EditMode = ControlEditMode.NoEdit;
             this.txtVREPORTPSN.ErroCode = 0;
             this.txtVREPORTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPORTPSN.LabelWidth = 100;
@@ -1816,7 +1814,7 @@ namespace QUADEDOR.SVC03
             this.numCo.ControlLabel = "CO";
             this.numCo.DecimalPlaces = 2;
             this.numCo.DisplayOnly = false;
-            this.numCo.EditMode = ControlEditMode.Normal;
+            this.numCo.EditMode = ControlEditMode.AnyEdit;
             this.numCo.ErroCode = 0;
             this.numCo.LabelWidth = 30;
             this.numCo.LanguageColumn = "";
@@ -1831,7 +1829,7 @@ namespace QUADEDOR.SVC03
             this.numCo.Tag = "False";
             this.numCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCo.ThousandSeparator = false;
-            this.numCo.validType = ValidType.Numeric;
+            this.numCo.validType = ValidType.NumberValidate;
             this.numCo.Visible = false;
 
             this.txtVENGINENO.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -1839,7 +1837,7 @@ namespace QUADEDOR.SVC03
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "VENGINENO";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = ControlEditMode.ReadOnly;
+            this.txtVENGINENO.EditMode = ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 90;
@@ -1863,7 +1861,7 @@ namespace QUADEDOR.SVC03
             this.dtDREPORT.ControlDataCol = "DREPORT";
             this.dtDREPORT.ControlLabel = "DREPORT";
             this.dtDREPORT.DisplayOnly = false;
-            this.dtDREPORT.EditMode = ControlEditMode.Normal;
+            this.dtDREPORT.EditMode = ControlEditMode.AnyEdit;
             this.dtDREPORT.ErroCode = 0;
             this.dtDREPORT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDREPORT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1878,14 +1876,14 @@ namespace QUADEDOR.SVC03
             this.dtDREPORT.Size = new System.Drawing.Size(222, 27);
             this.dtDREPORT.TabIndex = 47;
             this.dtDREPORT.Tag = "True";
-            this.dtDREPORT.validType = ValidType.Date;
+            this.dtDREPORT.validType = ValidType.DateTimeValidate;
 
             this.txtVGEARBOXNO.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVGEARBOXNO.ControlDataCol = "VGEARBOXNO";
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "VGEARBOXNO";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = ControlEditMode.ReadOnly;
+            this.txtVGEARBOXNO.EditMode = ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 100;
@@ -1910,7 +1908,7 @@ namespace QUADEDOR.SVC03
             this.txtVUsed.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUsed.ControlLabel = "VUsed";
             this.txtVUsed.DisplayOnly = false;
-            this.txtVUsed.EditMode = ControlEditMode.Normal;
+            this.txtVUsed.EditMode = ControlEditMode.AnyEdit;
             this.txtVUsed.ErroCode = 0;
             this.txtVUsed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUsed.LabelWidth = 60;
@@ -1938,7 +1936,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+            this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1958,7 +1956,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDetectSituation.ControlLabel = "检测情况:";
             this.txtVDetectSituation.DisplayOnly = false;
-            this.txtVDetectSituation.EditMode = ControlEditMode.ReadOnly;
+            this.txtVDetectSituation.EditMode = ControlEditMode.NoEdit;
             this.txtVDetectSituation.ErroCode = 0;
             this.txtVDetectSituation.ForceLengthLimit = false;
             this.txtVDetectSituation.LabelWidth = 100;
@@ -1980,7 +1978,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrname|VDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = ControlEditMode.ReadOnly;
+            this.qsDutyVdr.EditMode = ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2005,7 +2003,7 @@ namespace QUADEDOR.SVC03
             this.numNValue.ControlLabel = "估算金额1";
             this.numNValue.DecimalPlaces = 2;
             this.numNValue.DisplayOnly = false;
-            this.numNValue.EditMode = ControlEditMode.ReadOnly;
+            this.numNValue.EditMode = ControlEditMode.NoEdit;
             this.numNValue.ErroCode = 0;
             this.numNValue.LabelWidth = 100;
             this.numNValue.LanguageColumn = "NValue";
@@ -2021,14 +2019,14 @@ namespace QUADEDOR.SVC03
             this.numNValue.Tag = "True";
             this.numNValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue.ThousandSeparator = false;
-            this.numNValue.validType = ValidType.Numeric;
+            this.numNValue.validType = ValidType.NumberValidate;
 
             this.qsMainSpa.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsMainSpa.ChildControlName = "none";
             this.qsMainSpa.ControlDataCol = "NFaultSPA|VFaultSpaName|VFaultSpa";
             this.qsMainSpa.ControlLabel = "主故障件1";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = ControlEditMode.ReadOnly;
+            this.qsMainSpa.EditMode = ControlEditMode.NoEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -2053,7 +2051,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "VDLRREMARK";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = ControlEditMode.ReadOnly;
+            this.txtVDLRREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -2077,7 +2075,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "DSubmit";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = ControlEditMode.Normal;
+            this.dtcDSubmit.EditMode = ControlEditMode.AnyEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2092,7 +2090,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.Size = new System.Drawing.Size(232, 27);
             this.dtcDSubmit.TabIndex = 65;
             this.dtcDSubmit.Tag = "False";
-            this.dtcDSubmit.validType = ValidType.Date;
+            this.dtcDSubmit.validType = ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
 
             this.txtInnerText.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -2100,7 +2098,7 @@ namespace QUADEDOR.SVC03
             this.txtInnerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInnerText.ControlLabel = "产品状态描述1";
             this.txtInnerText.DisplayOnly = false;
-            this.txtInnerText.EditMode = ControlEditMode.ReadOnly;
+            this.txtInnerText.EditMode = ControlEditMode.NoEdit;
             this.txtInnerText.ErroCode = 0;
             this.txtInnerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerText.LabelWidth = 100;
@@ -2130,7 +2128,7 @@ namespace QUADEDOR.SVC03
             this.cbcFinishStateQ.ControlLabel = "单据状态1";
             this.cbcFinishStateQ.DisplayOnly = false;
             this.cbcFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcFinishStateQ.EditMode = ControlEditMode.Normal;
+            this.cbcFinishStateQ.EditMode = ControlEditMode.AnyEdit;
             this.cbcFinishStateQ.ErroCode = 0;
             this.cbcFinishStateQ.LabelWidth = 100;
             this.cbcFinishStateQ.LanguageColumn = "VFinishstatedesc";
@@ -2162,7 +2160,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = ControlEditMode.ReadOnly;
+            this.numNMile.EditMode = ControlEditMode.NoEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 80;
             this.numNMile.LanguageColumn = "nMile";
@@ -2177,7 +2175,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabStop = false;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = ValidType.Numeric;
+            this.numNMile.validType = ValidType.NumberValidate;
 
             this.cobDataType.BindingAndSetOriginalValue = false;
             this.cobDataType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -2187,7 +2185,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = ControlEditMode.Normal;
+            this.cobDataType.EditMode = ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2207,7 +2205,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtQ.ControlDataCol = "";
             this.qsNAdtQ.ControlLabel = "审核员1";
             this.qsNAdtQ.DisplayOnly = false;
-            this.qsNAdtQ.EditMode = ControlEditMode.Normal;
+            this.qsNAdtQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNAdtQ.ErroCode = 0;
             this.qsNAdtQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtQ.IsShowError = true;
@@ -2235,7 +2233,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = ControlEditMode.Normal;
+            this.cobVAdtCode.EditMode = ControlEditMode.AnyEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";

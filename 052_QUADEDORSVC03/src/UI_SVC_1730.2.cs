@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNoBegin.ControlLabel = "VAPPLNO";
             this.txtAppNoBegin.DisplayOnly = false;
-            this.txtAppNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAppNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppNoBegin.ErroCode = 0;
             this.txtAppNoBegin.ForceLengthLimit = true;
             this.txtAppNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNoEnd.ControlLabel = "userLabel1";
             this.txtAppNoEnd.DisplayOnly = false;
-            this.txtAppNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAppNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppNoEnd.ErroCode = 0;
             this.txtAppNoEnd.ForceLengthLimit = true;
             this.txtAppNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC03
             this.txtBrVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrVin.ControlLabel = "VVIN";
             this.txtBrVin.DisplayOnly = false;
-            this.txtBrVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtBrVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrVin.ErroCode = 0;
             this.txtBrVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrVin.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
             this.labelControl1.Size = new System.Drawing.Size(17, 27);
             this.labelControl1.TabIndex = 8;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl1.Visible = false;
             // 
             // numNSVCHQ
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "NSVCHQ";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 30;
             this.numNSVCHQ.LanguageColumn = "";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.Tag = "False";
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // dateTimeControl1
@@ -421,7 +421,7 @@ namespace QUADEDOR.SVC03
             this.dateTimeControl1.ControlDataCol = "DSALE";
             this.dateTimeControl1.ControlLabel = "DSALE";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC03
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 10;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -448,7 +448,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(231, 28);
             this.cobSvcAreaQuery.TabIndex = 2;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVADVICEFORDEAL
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADVICEFORDEAL.ControlDataCol = "VADVICEFORDEAL";
             this.rtxVADVICEFORDEAL.ControlLabel = "维修方案1";
             this.rtxVADVICEFORDEAL.DisplayOnly = false;
-            this.rtxVADVICEFORDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxVADVICEFORDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVADVICEFORDEAL.ErroCode = 0;
             this.rtxVADVICEFORDEAL.ForceLengthLimit = true;
             this.rtxVADVICEFORDEAL.LabelWidth = 100;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADVICEFORDEAL.Size = new System.Drawing.Size(950, 50);
             this.rtxVADVICEFORDEAL.TabIndex = 41;
             this.rtxVADVICEFORDEAL.Tag = "True";
-            this.rtxVADVICEFORDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVADVICEFORDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSalType
             // 
@@ -491,7 +491,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "销售车型1";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.ForceLengthLimit = true;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -519,7 +519,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -548,7 +548,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstatedesc.ControlLabel = "单据状态1";
             this.cobVFinishstatedesc.DisplayOnly = false;
             this.cobVFinishstatedesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstatedesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishstatedesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishstatedesc.ErroCode = 0;
             this.cobVFinishstatedesc.LabelWidth = 100;
             this.cobVFinishstatedesc.LanguageColumn = "VFinishstatedesc";
@@ -562,7 +562,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstatedesc.TabIndex = 49;
             this.cobVFinishstatedesc.TabStop = false;
             this.cobVFinishstatedesc.Tag = "True";
-            this.cobVFinishstatedesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishstatedesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVADTREMARK
             // 
@@ -571,7 +571,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "审核备注1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.ForceLengthLimit = true;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "审核日期1";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 48;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOPRT
             // 
@@ -622,7 +622,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 46;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAdtPsnName
             // 
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtPsnName.ControlLabel = "审核人1";
             this.txtVAdtPsnName.DisplayOnly = false;
-            this.txtVAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtPsnName.ErroCode = 0;
             this.txtVAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtPsnName.LabelWidth = 100;
@@ -674,7 +674,7 @@ namespace QUADEDOR.SVC03
             this.txtVOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOprtor.ControlLabel = "操作员1";
             this.txtVOprtor.DisplayOnly = false;
-            this.txtVOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtor.ErroCode = 0;
             this.txtVOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtor.LabelWidth = 100;
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrname|VDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.SubordinateLength = 268;
             this.qsDutyVdr.TabIndex = 44;
             this.qsDutyVdr.Tag = "True";
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsMainSpa
             // 
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.ControlDataCol = "NFaultSPA|VFaultSpaName|VFaultSpa";
             this.qsMainSpa.ControlLabel = "主故障件1";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -744,7 +744,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.SubordinateLength = 264;
             this.qsMainSpa.TabIndex = 43;
             this.qsMainSpa.Tag = "True";
-            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVAPPLRSN
             // 
@@ -752,7 +752,7 @@ namespace QUADEDOR.SVC03
             this.rtxVAPPLRSN.ControlDataCol = "VAPPLRSN";
             this.rtxVAPPLRSN.ControlLabel = "VAPPLRSN";
             this.rtxVAPPLRSN.DisplayOnly = false;
-            this.rtxVAPPLRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxVAPPLRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVAPPLRSN.ErroCode = 0;
             this.rtxVAPPLRSN.ForceLengthLimit = true;
             this.rtxVAPPLRSN.LabelWidth = 100;
@@ -767,7 +767,7 @@ namespace QUADEDOR.SVC03
             this.rtxVAPPLRSN.TabIndex = 42;
             this.rtxVAPPLRSN.TabStop = false;
             this.rtxVAPPLRSN.Tag = "False";
-            this.rtxVAPPLRSN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVAPPLRSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxVAPPLRSN.Visible = false;
             // 
             // rtxRsnAnalyse
@@ -776,7 +776,7 @@ namespace QUADEDOR.SVC03
             this.rtxRsnAnalyse.ControlDataCol = "VRSNANALYSE";
             this.rtxRsnAnalyse.ControlLabel = "故障分析1";
             this.rtxRsnAnalyse.DisplayOnly = false;
-            this.rtxRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRsnAnalyse.ErroCode = 0;
             this.rtxRsnAnalyse.ForceLengthLimit = true;
             this.rtxRsnAnalyse.LabelWidth = 100;
@@ -790,7 +790,7 @@ namespace QUADEDOR.SVC03
             this.rtxRsnAnalyse.Size = new System.Drawing.Size(950, 50);
             this.rtxRsnAnalyse.TabIndex = 40;
             this.rtxRsnAnalyse.Tag = "True";
-            this.rtxRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVFAULTDESC
             // 
@@ -799,7 +799,7 @@ namespace QUADEDOR.SVC03
             this.rtxVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxVFAULTDESC.ControlLabel = "用户反映1";
             this.rtxVFAULTDESC.DisplayOnly = false;
-            this.rtxVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVFAULTDESC.ErroCode = 0;
             this.rtxVFAULTDESC.ForceLengthLimit = true;
             this.rtxVFAULTDESC.LabelWidth = 100;
@@ -813,7 +813,7 @@ namespace QUADEDOR.SVC03
             this.rtxVFAULTDESC.Size = new System.Drawing.Size(950, 50);
             this.rtxVFAULTDESC.TabIndex = 38;
             this.rtxVFAULTDESC.Tag = "True";
-            this.rtxVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDetectSituation
             // 
@@ -821,7 +821,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDetectSituation.ControlLabel = "检测情况1";
             this.txtVDetectSituation.DisplayOnly = false;
-            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDetectSituation.ErroCode = 0;
             this.txtVDetectSituation.ForceLengthLimit = true;
             this.txtVDetectSituation.LabelWidth = 100;
@@ -835,7 +835,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.Size = new System.Drawing.Size(950, 50);
             this.txtVDetectSituation.TabIndex = 39;
             this.txtVDetectSituation.Tag = "True";
-            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSENDMOBILE
             // 
@@ -844,7 +844,7 @@ namespace QUADEDOR.SVC03
             this.txtVSENDMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVSENDMOBILE.DisplayOnly = false;
-            this.txtVSENDMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSENDMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSENDMOBILE.ErroCode = 0;
             this.txtVSENDMOBILE.ForceLengthLimit = true;
             this.txtVSENDMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -871,7 +871,7 @@ namespace QUADEDOR.SVC03
             this.txtVSENDTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDTEL.ControlLabel = "送修人电话1";
             this.txtVSENDTEL.DisplayOnly = false;
-            this.txtVSENDTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSENDTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSENDTEL.ErroCode = 0;
             this.txtVSENDTEL.ForceLengthLimit = true;
             this.txtVSENDTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -898,7 +898,7 @@ namespace QUADEDOR.SVC03
             this.txtVSENDER.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDER.ControlLabel = "送修人1";
             this.txtVSENDER.DisplayOnly = false;
-            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSENDER.ErroCode = 0;
             this.txtVSENDER.ForceLengthLimit = true;
             this.txtVSENDER.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -925,7 +925,7 @@ namespace QUADEDOR.SVC03
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.ForceLengthLimit = true;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -952,7 +952,7 @@ namespace QUADEDOR.SVC03
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.ForceLengthLimit = true;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -979,7 +979,7 @@ namespace QUADEDOR.SVC03
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -1006,7 +1006,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.ForceLengthLimit = true;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPOSTCODE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPOSTCODE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPOSTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.txtVPOSTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDSend
             // 
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC03
             this.dtDSend.ControlDataCol = "DSend";
             this.dtDSend.ControlLabel = "送修日期1";
             this.dtDSend.DisplayOnly = false;
-            this.dtDSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSend.ErroCode = 0;
             this.dtDSend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.SVC03
             this.dtDSend.Size = new System.Drawing.Size(232, 27);
             this.dtDSend.TabIndex = 37;
             this.dtDSend.Tag = "True";
-            this.dtDSend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCSTMADDR
             // 
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.ForceLengthLimit = true;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1085,7 +1085,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.ForceLengthLimit = true;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.SVC03
             this.numNVALUE.ControlLabel = "估算金额1";
             this.numNVALUE.DecimalPlaces = 2;
             this.numNVALUE.DisplayOnly = false;
-            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVALUE.ErroCode = 0;
             this.numNVALUE.LabelWidth = 100;
             this.numNVALUE.LanguageColumn = "NVALUE";
@@ -1146,7 +1146,7 @@ namespace QUADEDOR.SVC03
             this.numNVALUE.Tag = "True";
             this.numNVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVALUE.ThousandSeparator = false;
-            this.numNVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVVehicleClassDesc
             // 
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SVC03
             this.cobVVehicleClassDesc.ControlLabel = "车辆用途1";
             this.cobVVehicleClassDesc.DisplayOnly = false;
             this.cobVVehicleClassDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVehicleClassDesc.ErroCode = 0;
             this.cobVVehicleClassDesc.LabelWidth = 100;
             this.cobVVehicleClassDesc.LanguageColumn = "VVehicleClassDesc";
@@ -1171,7 +1171,7 @@ namespace QUADEDOR.SVC03
             this.cobVVehicleClassDesc.Size = new System.Drawing.Size(232, 27);
             this.cobVVehicleClassDesc.TabIndex = 25;
             this.cobVVehicleClassDesc.Tag = "True";
-            this.cobVVehicleClassDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVVehicleClassDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCstmTypeDesc
             // 
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.SVC03
             this.cobVCstmTypeDesc.ControlLabel = "客户类型1";
             this.cobVCstmTypeDesc.DisplayOnly = false;
             this.cobVCstmTypeDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCstmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVCstmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCstmTypeDesc.ErroCode = 0;
             this.cobVCstmTypeDesc.LabelWidth = 100;
             this.cobVCstmTypeDesc.LanguageColumn = "VCstmTypeDesc";
@@ -1196,7 +1196,7 @@ namespace QUADEDOR.SVC03
             this.cobVCstmTypeDesc.Size = new System.Drawing.Size(230, 27);
             this.cobVCstmTypeDesc.TabIndex = 24;
             this.cobVCstmTypeDesc.Tag = "True";
-            this.cobVCstmTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCstmTypeDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNMILE
             // 
@@ -1205,7 +1205,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1228,7 +1228,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.Tag = "True";
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDSALE
             // 
@@ -1236,7 +1236,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期1";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.TabIndex = 22;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDPROD
             // 
@@ -1260,7 +1260,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期1";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1276,7 +1276,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 21;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVLICENSE
             // 
@@ -1285,7 +1285,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.ForceLengthLimit = true;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1312,7 +1312,7 @@ namespace QUADEDOR.SVC03
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱1";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.ForceLengthLimit = true;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1343,7 +1343,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1357,7 +1357,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.TabIndex = 14;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVehicleType
             // 
@@ -1366,7 +1366,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleType.ControlLabel = "VVehicleType";
             this.txtVehicleType.DisplayOnly = false;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.ForceLengthLimit = true;
             this.txtVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1395,7 +1395,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineno.ControlLabel = "发动机1";
             this.txtEngineno.DisplayOnly = false;
-            this.txtEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngineno.ErroCode = 0;
             this.txtEngineno.ForceLengthLimit = true;
             this.txtEngineno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1423,7 +1423,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "vin码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1450,7 +1450,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "二级网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1468,7 +1468,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.TabIndex = 13;
             this.qsBrch.TabStop = false;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAppNo
             // 
@@ -1477,7 +1477,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNo.ControlLabel = "申请单号1";
             this.txtAppNo.DisplayOnly = false;
-            this.txtAppNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAppNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAppNo.ErroCode = 0;
             this.txtAppNo.ForceLengthLimit = true;
             this.txtAppNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1505,7 +1505,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1523,7 +1523,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.TabIndex = 12;
             this.qsDlr.TabStop = false;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSubmit
             // 
@@ -1531,7 +1531,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "提交日期:";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1546,7 +1546,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.Size = new System.Drawing.Size(213, 27);
             this.dtcDSubmit.TabIndex = 5;
             this.dtcDSubmit.Tag = "False";
-            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
             // 
             // numID
@@ -1556,7 +1556,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -1579,7 +1579,7 @@ namespace QUADEDOR.SVC03
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCstm
@@ -1589,7 +1589,7 @@ namespace QUADEDOR.SVC03
             this.numNCstm.ControlLabel = "客户ID";
             this.numNCstm.DecimalPlaces = 2;
             this.numNCstm.DisplayOnly = false;
-            this.numNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCstm.ErroCode = 0;
             this.numNCstm.LabelWidth = 30;
             this.numNCstm.LanguageColumn = "NCstm";
@@ -1612,7 +1612,7 @@ namespace QUADEDOR.SVC03
             this.numNCstm.Tag = "False";
             this.numNCstm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCstm.ThousandSeparator = false;
-            this.numNCstm.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCstm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCstm.Visible = false;
             // 
             // txtVUsed
@@ -1622,7 +1622,7 @@ namespace QUADEDOR.SVC03
             this.txtVUsed.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUsed.ControlLabel = "VUsed";
             this.txtVUsed.DisplayOnly = false;
-            this.txtVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVUsed.ErroCode = 0;
             this.txtVUsed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUsed.LabelWidth = 30;
@@ -1649,7 +1649,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "ProID";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 30;
             this.numProd.LanguageColumn = "";
@@ -1672,7 +1672,7 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numProd.Visible = false;
             // 
             // dtDOUTINSUR
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.SVC03
             this.dtDOUTINSUR.ControlDataCol = "DOUTINSUR";
             this.dtDOUTINSUR.ControlLabel = "出保日期1";
             this.dtDOUTINSUR.DisplayOnly = false;
-            this.dtDOUTINSUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOUTINSUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOUTINSUR.ErroCode = 0;
             this.dtDOUTINSUR.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOUTINSUR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1697,7 +1697,7 @@ namespace QUADEDOR.SVC03
             this.dtDOUTINSUR.TabIndex = 302;
             this.dtDOUTINSUR.TabStop = false;
             this.dtDOUTINSUR.Tag = "False";
-            this.dtDOUTINSUR.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOUTINSUR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDOUTINSUR.Visible = false;
             // 
             // txtVPRODAREA
@@ -1707,7 +1707,7 @@ namespace QUADEDOR.SVC03
             this.txtVPRODAREA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPRODAREA.ControlLabel = "产品域1";
             this.txtVPRODAREA.DisplayOnly = false;
-            this.txtVPRODAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPRODAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPRODAREA.ErroCode = 0;
             this.txtVPRODAREA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPRODAREA.LabelWidth = 100;
@@ -1735,7 +1735,7 @@ namespace QUADEDOR.SVC03
             this.numnSpecialamt.ControlLabel = "nSpecialamt";
             this.numnSpecialamt.DecimalPlaces = 2;
             this.numnSpecialamt.DisplayOnly = false;
-            this.numnSpecialamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnSpecialamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnSpecialamt.ErroCode = 0;
             this.numnSpecialamt.LabelWidth = 100;
             this.numnSpecialamt.LanguageColumn = "nSpecialamt";
@@ -1759,7 +1759,7 @@ namespace QUADEDOR.SVC03
             this.numnSpecialamt.Tag = "False";
             this.numnSpecialamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnSpecialamt.ThousandSeparator = false;
-            this.numnSpecialamt.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnSpecialamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numnSpecialamt.Visible = false;
             // 
             // qsNFaultComp
@@ -1769,7 +1769,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultComp.ControlDataCol = "NFaultComp|VFaultCompDesc|VFaultComp";
             this.qsNFaultComp.ControlLabel = "故障部位1";
             this.qsNFaultComp.DisplayOnly = false;
-            this.qsNFaultComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNFaultComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultComp.ErroCode = 0;
             this.qsNFaultComp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultComp.IsShowError = true;
@@ -1786,7 +1786,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultComp.SubordinateLength = 163;
             this.qsNFaultComp.TabIndex = 301;
             this.qsNFaultComp.Tag = "False";
-            this.qsNFaultComp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFaultComp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNFaultComp.Visible = false;
             // 
             // numNGPSMile
@@ -1796,7 +1796,7 @@ namespace QUADEDOR.SVC03
             this.numNGPSMile.ControlLabel = "NGPSMILE";
             this.numNGPSMile.DecimalPlaces = 2;
             this.numNGPSMile.DisplayOnly = false;
-            this.numNGPSMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNGPSMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNGPSMile.ErroCode = 0;
             this.numNGPSMile.LabelWidth = 100;
             this.numNGPSMile.LanguageColumn = "NGPSMILE";
@@ -1819,7 +1819,7 @@ namespace QUADEDOR.SVC03
             this.numNGPSMile.Tag = "False";
             this.numNGPSMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGPSMile.ThousandSeparator = false;
-            this.numNGPSMile.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNGPSMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNGPSMile.Visible = false;
             // 
             // qsNFaultMode
@@ -1829,7 +1829,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsNFaultMode.ControlLabel = "故障现象1";
             this.qsNFaultMode.DisplayOnly = false;
-            this.qsNFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultMode.ErroCode = 0;
             this.qsNFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultMode.IsShowError = true;
@@ -1846,7 +1846,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultMode.SubordinateLength = 163;
             this.qsNFaultMode.TabIndex = 303;
             this.qsNFaultMode.Tag = "False";
-            this.qsNFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNFaultMode.Visible = false;
             // 
             // qsNFaultSys
@@ -1856,7 +1856,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultSys.ControlDataCol = "NFaultSys|VFaultSysDesc|VFaultSys";
             this.qsNFaultSys.ControlLabel = "故障系统1";
             this.qsNFaultSys.DisplayOnly = false;
-            this.qsNFaultSys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNFaultSys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSys.ErroCode = 0;
             this.qsNFaultSys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSys.IsShowError = true;
@@ -1873,7 +1873,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultSys.SubordinateLength = 163;
             this.qsNFaultSys.TabIndex = 299;
             this.qsNFaultSys.Tag = "False";
-            this.qsNFaultSys.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFaultSys.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNFaultSys.Visible = false;
             // 
             // txtInnerText
@@ -1883,7 +1883,7 @@ namespace QUADEDOR.SVC03
             this.txtInnerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInnerText.ControlLabel = "InnerText1";
             this.txtInnerText.DisplayOnly = false;
-            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInnerText.ErroCode = 0;
             this.txtInnerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerText.LabelWidth = 100;
@@ -1911,7 +1911,7 @@ namespace QUADEDOR.SVC03
             this.qsNFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsNFault.ControlLabel = "故障部件1";
             this.qsNFault.DisplayOnly = false;
-            this.qsNFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFault.ErroCode = 0;
             this.qsNFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFault.IsShowError = true;
@@ -1928,7 +1928,7 @@ namespace QUADEDOR.SVC03
             this.qsNFault.SubordinateLength = 163;
             this.qsNFault.TabIndex = 300;
             this.qsNFault.Tag = "False";
-            this.qsNFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNFault.Visible = false;
             // 
             // numnEstimateClmAmt
@@ -1938,7 +1938,7 @@ namespace QUADEDOR.SVC03
             this.numnEstimateClmAmt.ControlLabel = "nEstimateClmAmt";
             this.numnEstimateClmAmt.DecimalPlaces = 2;
             this.numnEstimateClmAmt.DisplayOnly = false;
-            this.numnEstimateClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnEstimateClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnEstimateClmAmt.ErroCode = 0;
             this.numnEstimateClmAmt.LabelWidth = 100;
             this.numnEstimateClmAmt.LanguageColumn = "nEstimateClmAmt";
@@ -1962,7 +1962,7 @@ namespace QUADEDOR.SVC03
             this.numnEstimateClmAmt.Tag = "False";
             this.numnEstimateClmAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnEstimateClmAmt.ThousandSeparator = false;
-            this.numnEstimateClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnEstimateClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numnEstimateClmAmt.Visible = false;
             // 
             // tdcDOperatQ
@@ -1992,7 +1992,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.ControlLabel = "状态1";
             this.cbcVFinishStateQ.DisplayOnly = false;
             this.cbcVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcVFinishStateQ.ErroCode = 0;
             this.cbcVFinishStateQ.LabelWidth = 100;
             this.cbcVFinishStateQ.LanguageColumn = "VFinishstatedesc";
@@ -2003,7 +2003,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.Name = "cbcVFinishStateQ";
             this.cbcVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbcVFinishStateQ.TabIndex = 7;
-            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDataType
             // 
@@ -2015,7 +2015,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2027,7 +2027,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 38;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAdtCode
             // 
@@ -2039,7 +2039,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -2052,7 +2052,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.Size = new System.Drawing.Size(232, 27);
             this.cobVAdtCode.TabIndex = 304;
             this.cobVAdtCode.TabStop = false;
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVAdtCode.Visible = false;
             // 
             // cbVTHCBS
@@ -2061,7 +2061,7 @@ namespace QUADEDOR.SVC03
             this.cbVTHCBS.ControlDataCol = "VTHCBS";
             this.cbVTHCBS.ControlLabel = "退换车标识1";
             this.cbVTHCBS.DisplayOnly = false;
-            this.cbVTHCBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVTHCBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVTHCBS.ErroCode = 0;
             this.cbVTHCBS.LabelLeft = true;
             this.cbVTHCBS.LabelWidth = 100;
@@ -2073,7 +2073,7 @@ namespace QUADEDOR.SVC03
             this.cbVTHCBS.Size = new System.Drawing.Size(120, 27);
             this.cbVTHCBS.TabIndex = 305;
             this.cbVTHCBS.TabStop = false;
-            this.cbVTHCBS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVTHCBS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVTHCBS.Visible = false;
             // 
             // cbVZC
@@ -2082,7 +2082,7 @@ namespace QUADEDOR.SVC03
             this.cbVZC.ControlDataCol = "VZC";
             this.cbVZC.ControlLabel = "追偿1";
             this.cbVZC.DisplayOnly = false;
-            this.cbVZC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVZC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVZC.ErroCode = 0;
             this.cbVZC.LabelLeft = true;
             this.cbVZC.LabelWidth = 100;
@@ -2093,7 +2093,7 @@ namespace QUADEDOR.SVC03
             this.cbVZC.Name = "cbVZC";
             this.cbVZC.Size = new System.Drawing.Size(120, 27);
             this.cbVZC.TabIndex = 306;
-            this.cbVZC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVZC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVZC.Visible = false;
             // 
             // cbVJTBCF
@@ -2102,7 +2102,7 @@ namespace QUADEDOR.SVC03
             this.cbVJTBCF.ControlDataCol = "VJTBCF";
             this.cbVJTBCF.ControlLabel = "交通补偿费1";
             this.cbVJTBCF.DisplayOnly = false;
-            this.cbVJTBCF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVJTBCF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVJTBCF.ErroCode = 0;
             this.cbVJTBCF.LabelLeft = true;
             this.cbVJTBCF.LabelWidth = 100;
@@ -2113,7 +2113,7 @@ namespace QUADEDOR.SVC03
             this.cbVJTBCF.Name = "cbVJTBCF";
             this.cbVJTBCF.Size = new System.Drawing.Size(120, 27);
             this.cbVJTBCF.TabIndex = 307;
-            this.cbVJTBCF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVJTBCF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVJTBCF.Visible = false;
             // 
             // cbVJYF
@@ -2122,7 +2122,7 @@ namespace QUADEDOR.SVC03
             this.cbVJYF.ControlDataCol = "VJYF";
             this.cbVJYF.ControlLabel = "救援费1";
             this.cbVJYF.DisplayOnly = false;
-            this.cbVJYF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVJYF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVJYF.ErroCode = 0;
             this.cbVJYF.LabelLeft = true;
             this.cbVJYF.LabelWidth = 100;
@@ -2133,7 +2133,7 @@ namespace QUADEDOR.SVC03
             this.cbVJYF.Name = "cbVJYF";
             this.cbVJYF.Size = new System.Drawing.Size(120, 27);
             this.cbVJYF.TabIndex = 308;
-            this.cbVJYF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVJYF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVJYF.Visible = false;
             // 
             // cbVCLF
@@ -2142,7 +2142,7 @@ namespace QUADEDOR.SVC03
             this.cbVCLF.ControlDataCol = "VCLF";
             this.cbVCLF.ControlLabel = "材料费1";
             this.cbVCLF.DisplayOnly = false;
-            this.cbVCLF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVCLF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCLF.ErroCode = 0;
             this.cbVCLF.LabelLeft = true;
             this.cbVCLF.LabelWidth = 100;
@@ -2153,7 +2153,7 @@ namespace QUADEDOR.SVC03
             this.cbVCLF.Name = "cbVCLF";
             this.cbVCLF.Size = new System.Drawing.Size(120, 27);
             this.cbVCLF.TabIndex = 309;
-            this.cbVCLF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVCLF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVCLF.Visible = false;
             // 
             // cbVGSF
@@ -2162,7 +2162,7 @@ namespace QUADEDOR.SVC03
             this.cbVGSF.ControlDataCol = "VGSF";
             this.cbVGSF.ControlLabel = "工时费1";
             this.cbVGSF.DisplayOnly = false;
-            this.cbVGSF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVGSF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVGSF.ErroCode = 0;
             this.cbVGSF.LabelLeft = true;
             this.cbVGSF.LabelWidth = 100;
@@ -2173,7 +2173,7 @@ namespace QUADEDOR.SVC03
             this.cbVGSF.Name = "cbVGSF";
             this.cbVGSF.Size = new System.Drawing.Size(120, 27);
             this.cbVGSF.TabIndex = 310;
-            this.cbVGSF.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVGSF.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVGSF.Visible = false;
             // 
             // groupBox1

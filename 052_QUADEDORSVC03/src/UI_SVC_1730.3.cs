@@ -4,15 +4,11 @@ using System.ComponentModel;
 using System.Data;
 
 using SOLRIFEN.UI;
-using DMS.BusinessEntity;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.Global;
 using SOLRIFEN.UI.Global;
-using DMS.DomainTypes;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.BusinessFactory;
 using QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.SVCCommon;
@@ -106,8 +102,8 @@ namespace QUADEDOR.SVC03
         {
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy.LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.Maintenance;
-            GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+            this.SelectedStyle = STStyle.STSP;
+            GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
             GetEnevts();
             AfterMyInit();
         }
@@ -137,13 +133,13 @@ namespace QUADEDOR.SVC03
         {
             this.l_sAppID = nAppID;
             this.l_vDealFlag = vDealFlag;
-            this.FormSize = BaseForm.FormMeasure.FormLarge;
+            this.FormSize = BaseForm.FormMeasure.Large;
             this.Height = 720;
             this.Width = 1000;
             this.usedPurpose = UsedPurpose.Query;
             if (vDealFlag == "1")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 this.ShowWorkFlowBar = false;
             }
         }
@@ -162,7 +158,7 @@ namespace QUADEDOR.SVC03
             // The default date range covers the last month, starting at midnight one month back
             // and ending at the current server time.
             DateTime from = now.AddMonths(-1);
-            this.tdcDOperatQ.SetDefaultValue(GlobalClass.TruncDateTime(from, DateTimeType.DateOnly), now);
+            this.tdcDOperatQ.SetDefaultValue(GlobalClass.TruncDateTime(from, DateTimeType.DayBegin), now);
 
             // The state filter in the query list is limited to codes 00, 10 and 15.
             cbcVFinishStateQ.FilterString = " vitemcode in ( '00' , '10' , '15' )";
@@ -208,7 +204,7 @@ namespace QUADEDOR.SVC03
         {
             // Vendor and part picks depend on the service area; they are cleared only while
             // inserting so a loaded record keeps its stored values.
-            if (this.gpbSTDPMaintain.RecordState == ContainerState.Insert)
+            if (this.gpbSTDPMaintain.RecordState == ContainerState.Add)
             {
                 this.qsDutyVdr.Clear();
                 this.qsMainSpa.Clear();
@@ -346,9 +342,9 @@ namespace QUADEDOR.SVC03
         /// </summary>
         private void txtVin_Leave(object sender, EventArgs e)
         {
-            if (this.CurrentRowState != ContainerState.Insert)
+            if (this.CurrentRowState != ContainerState.Add)
             {
-                this.cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             string vvin = txtVin.ControlValueString;
@@ -370,13 +366,13 @@ namespace QUADEDOR.SVC03
             if (GetInfoByVin(txtVin.ControlValueString))
             {
                 this.cobSvcArea.Clear();
-                this.cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 this.cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
             }
             else
             {
                 this.cobSvcArea.Clear();
-                this.cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 this.cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
             }
             // Picking the first area fires the area change handler, which clears vendor and part
@@ -394,17 +390,17 @@ namespace QUADEDOR.SVC03
 
         private void txtEngineno_Leave(object sender, EventArgs e)
         {
-            if (this.CurrentRowState != ContainerState.Insert)
+            if (this.CurrentRowState != ContainerState.Add)
             {
-                this.cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             // The engine number path resolves the VIN and then follows the VIN lookup, but unlike
             // txtVin_Leave it leaves the area editable when the lookup succeeds.
-            if (this.txtEngineno.EditMode != ControlEditMode.DisplayOnly)
+            if (this.txtEngineno.EditMode != ControlEditMode.NoEdit)
             {
                 QUADEDOR.SVCCommon.VVehicle be = null;
-                 bool flag1 = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVEngine(txtEngineno.ControlValueString, ref be);
+                 bool flag1 = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVEngine(txtEngineno.ControlValueString, out be);
                  if (!flag1)
                  {
                      MessageBoxHelper.MessageBoxWarning("31457");
@@ -416,13 +412,13 @@ namespace QUADEDOR.SVC03
                 if (GetInfoByVin(txtVin.ControlValueString))
                 {
                     this.cobSvcArea.Clear();
-                    this.cobSvcArea.EditMode = ControlEditMode.Insert;
+                    this.cobSvcArea.EditMode = ControlEditMode.NewEdit;
                     this.cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
                 }
                 else
                 {
                     this.cobSvcArea.Clear();
-                    this.cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                    this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
                     this.cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false, "");
                 }
                 if (this.cobSvcArea.ComboxItemsCount > 0)
@@ -440,7 +436,7 @@ namespace QUADEDOR.SVC03
             // as it cannot fill in dealer or branch for a new application.
             if (this.l_vDealFlag == "0")
             {
-                flag1 = GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+                flag1 = GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
                 if (!flag1)
                 {
                     MessageBoxHelper.MessageBoxWarning("30010");
@@ -450,7 +446,7 @@ namespace QUADEDOR.SVC03
             }
             if (this.usedPurpose == UsedPurpose.Query && this.l_vDealFlag == "1")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
 
 
@@ -466,7 +462,7 @@ namespace QUADEDOR.SVC03
                 foreach (Control uc in gpbSTDPMaintain.Controls)
                 {
                     SOLRIFEN.UI.Interfaces.ICommonControl cc = uc as SOLRIFEN.UI.Interfaces.ICommonControl;
-                    if (cc != null && cc.EditMode == ControlEditMode.Insert)
+                    if (cc != null && cc.EditMode == ControlEditMode.NewEdit)
                     {
                         cc.DisplayOnly = false;
                     }
@@ -493,15 +489,15 @@ namespace QUADEDOR.SVC03
             {
                 this.CommonButtons = new ToolButton[]
                 {
-                    ToolButton.buttonAdd,
-                    ToolButton.buttonCancel,
-                    ToolButton.buttonQuery,
-                    ToolButton.buttonSave,
-                    ToolButton.buttonDelete,
-                    ToolButton.buttonEmpty,
-                    ToolButton.buttonExit,
-                    ToolButton.buttonPrint,
-                    ToolButton.buttonClose
+                    ToolButton.Add,
+                    ToolButton.Cancel,
+                    ToolButton.Refresh,
+                    ToolButton.Save,
+                    ToolButton.Delete,
+                    ToolButton.Refresh,
+                    ToolButton.Close,
+                    ToolButton.Print,
+                    ToolButton.Close
 
                 };
                 this.SelfDefineButtons = new string[][]
@@ -520,7 +516,7 @@ namespace QUADEDOR.SVC03
             {
                 this.CommonButtons = new ToolButton[]
                 {
-                    ToolButton.buttonClose
+                    ToolButton.Close
                 };
                 this.SelfDefineButtons = new string[][]
                 {
@@ -548,16 +544,16 @@ namespace QUADEDOR.SVC03
             this.iButtonIdx = 91;
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     flag1 = DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     flag1 = DoDel();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     flag1 = DoSave();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     flag1 = DoCancel();
                     break;
 

@@ -4,41 +4,25 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.BusinessObject;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Both.BusinessProxy; 
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.BusinessObject.STD;
 using SOLRIFEN.UI.Interfaces;
 
 using QUADEDOR.Common.Properties;
-using QUADEDOR.Proxy.DataDictionarySVCProxy;
-using QUADEDOR.Proxy.BusinessObject;
-using QUADEDOR.Proxy.ProductBrandSVC;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.ComponentProxy;
-using QUADEDOR.Proxy.R2RegSVCProxy;
 
 using Microsoft.Reporting.WinForms;
 using System.ComponentModel;
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.Global;
-using QUADEDOR.SVC03.BIZ;
-using SOLRIFEN.UI.TemplateForms.Field;
-using ReportViewer = QUADEDOR.Common.UserControls.ReportViewer;
-using QUADEDOR.SYS03.Global;
-using SOLRIFEN.UI.TemplateForms.Browse;
-using QUADEDOR.CRM01.Global;
-using QUADEDOR.SVC01.Global;
 using GlobalClassTDS = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
-using QUADEDOR.SVCCommon.BIZ;
 using QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AdjustRepairBillSVC;
 using QUADEDOR.SYS03;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.SVC03
@@ -93,7 +77,7 @@ namespace QUADEDOR.SVC03
                     // Once saved, reading a card is switched off and the engine number is locked,
                     // so the vehicle behind the application stays fixed.
                     ChangeToolStripButtonEnabled("ReadCard", false);
-                    txtEngineno.EditMode = ControlEditMode.Browse;
+                    txtEngineno.EditMode = ControlEditMode.NoEdit;
                     // The status description is not filled in by the save, so it is looked up from
                     // the SPECIALCLMSTATUS dictionary before the row is refreshed.
                     l_info.VFinishstatedesc = GlobalClassTDS.GetDictItemByCode("SPECIALCLMSTATUS", l_info.VFinishstate).VItemName;
@@ -236,13 +220,13 @@ namespace QUADEDOR.SVC03
             {
                 if (tabSTDP.SelectedTab == tapSTDPBrowse)
                 {
-                    ChangeToolStripButtonVisible(ToolButton.Edit, false);
+                    ChangeToolStripButtonVisible(ToolButton.Modify, false);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
-                    ChangeToolStripButtonVisible(ToolButton.ReTrieval, true);
+                    ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                     ChangeToolStripButtonVisible(ToolButton.Print, true);
-                    ChangeToolStripButtonVisible(ToolButton.Detail, true);
-                    ChangeToolStripButtonVisible(ToolButton.Feedback, true);
+                    ChangeToolStripButtonVisible(ToolButton.Browse, true);
+                    ChangeToolStripButtonVisible(ToolButton.Submit, true);
 
                     ChangeToolStripButtonVisible("Picture", false);
                     ChangeToolStripButtonVisible("log", false);
@@ -255,13 +239,13 @@ namespace QUADEDOR.SVC03
                 }
                 else
                 {
-                    ChangeToolStripButtonVisible(ToolButton.Edit, true);
+                    ChangeToolStripButtonVisible(ToolButton.Modify, true);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
-                    ChangeToolStripButtonVisible(ToolButton.ReTrieval, false);
+                    ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                     ChangeToolStripButtonVisible(ToolButton.Print, true);
-                    ChangeToolStripButtonVisible(ToolButton.Detail, false);
-                    ChangeToolStripButtonVisible(ToolButton.Feedback, false);
+                    ChangeToolStripButtonVisible(ToolButton.Browse, false);
+                    ChangeToolStripButtonVisible(ToolButton.Submit, false);
 
                     ChangeToolStripButtonVisible("ReadCard", true);
                     ChangeToolStripButtonVisible("log", true);
@@ -283,7 +267,7 @@ namespace QUADEDOR.SVC03
 
             // When the window is opened from feedback for a query only, adding and deleting are
             // hidden whatever the other settings are.
-            if (usedPurpose == UsedPurpose.QueryInFeedback)
+            if (usedPurpose == UsedPurpose.Query)
             {
                 ChangeToolStripButtonVisible("Add", false);
                 ChangeToolStripButtonVisible("Delete", false);
@@ -369,12 +353,12 @@ namespace QUADEDOR.SVC03
 
             // Loads the vehicle by VIN within NSvcHQ. If no vehicle is found, the vehicle fields
             // are cleared and the engine number is opened for typing.
-            l_return = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVin(vVin, NSvcHQ, ref l_Infoinfo);
+            l_return = QUADEDOR.SVCCommon.VVehicle.LoadVehicleInfoByVin(vVin, NSvcHQ, out l_Infoinfo);
             if (!l_return)
             {
                 MessageBoxHelper.MessageBoxWarning("31456");
                 ClearControl();
-                txtEngineno.EditMode = ControlEditMode.Input;
+                txtEngineno.EditMode = ControlEditMode.AnyEdit;
                 return false;
             }
 
@@ -452,12 +436,12 @@ namespace QUADEDOR.SVC03
         {
             // Card reading is only allowed while the row is in the ReadOnly state. The same check
             // is made again after GetSingleDC, because that call may change the state.
-            if (CurrentRowState != ContainerState.ReadOnly) return false;
+            if (CurrentRowState != ContainerState.NotModify) return false;
             
             bool l_return = false;
             GetSingleDC<SpecialClaimApplicationBE>();
 
-            if (CurrentRowState != ContainerState.ReadOnly)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("30176");
                 return false;
@@ -488,11 +472,11 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected virtual void ControlsEdit()
         {
-            if (CurrentRowState != ContainerState.ReadOnly && tabSTDP.SelectedTab == tapSTDPMaintain)
+            if (CurrentRowState != ContainerState.NotModify && tabSTDP.SelectedTab == tapSTDPMaintain)
             {
                 if (cobVFinishstatedesc.ControlValueString != "00" && !string.IsNullOrEmpty(cobVFinishstatedesc.ControlValueString))
                 {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -502,36 +486,36 @@ namespace QUADEDOR.SVC03
                     {
                         if (string.IsNullOrEmpty(txtVCSTMNAME.ControlValueString))
                         {
-                            txtVCSTMNAME.EditMode = ControlEditMode.Input;
+                            txtVCSTMNAME.EditMode = ControlEditMode.AnyEdit;
                             txtVCSTMNAME.DisplayOnly = false;
                         }
 
                         if (string.IsNullOrEmpty(txtVCSTMADDR.ControlValueString))
                         {
-                            txtVCSTMADDR.EditMode = ControlEditMode.Input;
+                            txtVCSTMADDR.EditMode = ControlEditMode.AnyEdit;
                             txtVCSTMADDR.DisplayOnly = false;
                         }
 
                         if (string.IsNullOrEmpty(txtVLINKMAN.ControlValueString))
                         {
-                            txtVLINKMAN.EditMode = ControlEditMode.Input;
+                            txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
                             txtVLINKMAN.DisplayOnly = false;
                         }
 
                         if (string.IsNullOrEmpty(txtVMOBILE.ControlValueString))
                         {
-                            txtVMOBILE.EditMode = ControlEditMode.Input;
+                            txtVMOBILE.EditMode = ControlEditMode.AnyEdit;
                             txtVMOBILE.DisplayOnly = false;
                         }
 
                         if (string.IsNullOrEmpty(txtVTEL.ControlValueString))
                         {
-                            txtVTEL.EditMode = ControlEditMode.Input;
+                            txtVTEL.EditMode = ControlEditMode.AnyEdit;
                             txtVTEL.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVPOSTCODE.ControlValueString))
                         {
-                            txtVPOSTCODE.EditMode = ControlEditMode.Input;
+                            txtVPOSTCODE.EditMode = ControlEditMode.AnyEdit;
                             txtVPOSTCODE.DisplayOnly = false;
                         }
                     }
@@ -557,7 +541,7 @@ namespace QUADEDOR.SVC03
                 decimal l_nArea = 0;
                 string l_vArea = "";
                 string l_sCode = "";
-                bool l_return = adjClient.GetSvcArea(vVin, l_nDealerID,loginKey, ref l_nArea, ref l_vArea, ref l_sCode);
+                bool l_return = adjClient.GetSvcArea(vVin, l_nDealerID,loginKey, out l_nArea, out l_vArea, out l_sCode);
                 if (l_return)
                 {
                     cobSvcArea.ControlValue = new string[] { l_nArea.ToString(), l_vArea.ToString(), l_sCode };

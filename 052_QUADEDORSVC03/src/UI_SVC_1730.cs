@@ -1,25 +1,19 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.Common;
 using System.Collections;
 using SOLRIFEN.UI.UserControls;
-using DMS.Business.WindowsForm;
 using QUADEDOR.Common;
 using QUADEDOR.SVC01;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
 using QUADEDOR.CRM01;
-using QUADEDOR.SVC.BPO.SpecialClaimApp;
-using QUADEDOR.SVC.BLL.SpecialClaimApp;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using QUADEDOR.Proxy;
-using QUADEDOR.SVC.BPO.SVC1001;
-using QUADEDOR.SVC.BLL.SVC1001;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.SendMsgData;
 using QUADEDOR.SYS03;
+using SpecialClaimApplicationSVCProxy = QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -123,15 +117,6 @@ namespace QUADEDOR.SVC03
         protected UI_SVC_CLM_1001 parentForm;
         protected bool g_IsClaimBillOpened;
         protected decimal nvehicle;
-
-        public UI_SVC_1730()
-            : base()
-        {
-            InitializeComponent();
-            // The edit form is registered only after InitializeComponent has created the controls.
-            // The registered type is BP_SVC_1730, so the screen and its edit form are paired here.
-            this.RegistEditForm(typeof(BP_SVC_1730));
-        }
 
         protected override void Dispose(bool disposing)
         {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.I.PublicFunctions.BaseClasses;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -22,6 +21,11 @@ using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SVCFileSVCProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SVCFileSVCProxy = QUADEDOR.Proxy.SVCFileSVCProxy;
+using SpecialClaimApplicationSVCProxy = QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC03
 {
@@ -122,7 +126,7 @@ namespace QUADEDOR.SVC03
             // that day, up to now; for example a run at 10:30 on 15 March covers 00:00 on 15
             // February through 10:30 on 15 March.
             System.DateTime beforeDate = nowDate.AddMonths(-1);
-            tdcDSubmitQ.SetDefaultValue(GlobalClass.TruncDateTime(beforeDate, DateTimeType.EarlyMorning), nowDate);
+            tdcDSubmitQ.SetDefaultValue(GlobalClass.TruncDateTime(beforeDate, DateTimeType.DayBegin), nowDate);
             //登录人的权限级别
             vPersonLevel = Get_PersonAdt();
             cobBrVADTQ.BindingSource("26422", new String[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "VText", "VItemCode", "VItemCode", true, "0");
@@ -192,11 +196,11 @@ namespace QUADEDOR.SVC03
             // Init mode.
             if (cobVFinishstatedesc.ControlValueString == "00")
             {//不给付
-                rtxVAPPLRSN.EditMode = ControlEditMode.ReadWrite;
+                rtxVAPPLRSN.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                rtxVAPPLRSN.EditMode = ControlEditMode.Init;
+                rtxVAPPLRSN.EditMode = ControlEditMode.NewEdit;
             }
             return true;
         }
@@ -241,7 +245,7 @@ namespace QUADEDOR.SVC03
                 // Dealer accounts are pinned to their own organization and the picker is put into
                 // Init mode so the dealer filter stays fixed to it.
                 qsBrnDLR.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsBrnDLR.EditMode = ControlEditMode.Init;
+                qsBrnDLR.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
@@ -306,7 +310,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Picture, ToolButton.File, ToolButton.Print, ToolButton.Refresh, ToolButton.New, ToolButton.SaveSelected, ToolButton.Save, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Browse, ToolButton.Browse, ToolButton.Print, ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Save, ToolButton.Close };
             SelfDefineButtons = new string[][]{
                 //日志
                 new string[] { "log" },
@@ -485,8 +489,8 @@ namespace QUADEDOR.SVC03
             base.ChangeToolStripButtonVisible(ToolButton.Refresh, !p);
             base.ChangeToolStripButtonVisible(ToolButton.Browse, p);
             base.ChangeToolStripButtonVisible(ToolButton.Print, p);
-            base.ChangeToolStripButtonVisible(ToolButton.File, p);
-            base.ChangeToolStripButtonVisible(ToolButton.Picture, p);
+            base.ChangeToolStripButtonVisible(ToolButton.Browse, p);
+            base.ChangeToolStripButtonVisible(ToolButton.Browse, p);
 
             base.ChangeToolStripButtonVisible("Picture", p);
             base.ChangeToolStripButtonVisible("File", p);
@@ -544,7 +548,7 @@ namespace QUADEDOR.SVC03
                     // instead.
                     if (this.vPersonFlag.Equals("1"))
                         l_Org = this.nOrgId;         
-                    l_bln = client_app.GetAppForAuditList(ref beList_App, l_nDlrID, l_dlrBrhID, DataType, l_DateFrom, l_DateTo, l_Org, l_Status,
+                    l_bln = client_app.GetAppForAuditList(out beList_App, l_nDlrID, l_dlrBrhID, DataType, l_DateFrom, l_DateTo, l_Org, l_Status,
                         l_AppNo, l_Vin, l_level, l_ADTLevel, l_SvcAreaID, this.vPersonFlag, loginkey);
                 }
                 catch (Exception ex)
@@ -588,7 +592,7 @@ namespace QUADEDOR.SVC03
                 {
                     // Any service failure or false result yields an empty level string instead of
                     // an exception.
-                    l_bln = client.GetAdtLevelByPerson(ref be_BillAdt, sBillKind, l_loginkey);
+                    l_bln = client.GetAdtLevelByPerson(out be_BillAdt, sBillKind, l_loginkey);
                 }
                 catch (Exception ex)
                 {

@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNoQ.ControlLabel = "单号";
             this.txtAppNoQ.DisplayOnly = false;
-            this.txtAppNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAppNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppNoQ.ErroCode = 0;
             this.txtAppNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppNoQ.LabelWidth = 100;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC03
             this.txtBrVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrVin.ControlLabel = "VVIN";
             this.txtBrVin.DisplayOnly = false;
-            this.txtBrVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtBrVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrVin.ErroCode = 0;
             this.txtBrVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrVin.LabelWidth = 100;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.dateTimeControl1.ControlDataCol = "DSALE";
             this.dateTimeControl1.ControlLabel = "DSALE";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.dateTimeControl1.Size = new System.Drawing.Size(309, 27);
             this.dateTimeControl1.TabIndex = 10;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // qsBrNBrch
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC03
             this.qsBrNBrch.ControlDataCol = "";
             this.qsBrNBrch.ControlLabel = "营业网点1";
             this.qsBrNBrch.DisplayOnly = false;
-            this.qsBrNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBrNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrNBrch.ErroCode = 0;
             this.qsBrNBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrNBrch.IsShowError = true;
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.qsBrnDLR.ControlDataCol = "";
             this.qsBrnDLR.ControlLabel = "服务站1";
             this.qsBrnDLR.DisplayOnly = false;
-            this.qsBrnDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBrnDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrnDLR.ErroCode = 0;
             this.qsBrnDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrnDLR.IsShowError = true;
@@ -493,7 +493,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADVICEFORDEAL.ControlDataCol = "VADVICEFORDEAL";
             this.rtxVADVICEFORDEAL.ControlLabel = "维修方案1";
             this.rtxVADVICEFORDEAL.DisplayOnly = false;
-            this.rtxVADVICEFORDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.rtxVADVICEFORDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVADVICEFORDEAL.ErroCode = 0;
             this.rtxVADVICEFORDEAL.ForceLengthLimit = true;
             this.rtxVADVICEFORDEAL.LabelWidth = 100;
@@ -520,7 +520,7 @@ namespace QUADEDOR.SVC03
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "销售车型1";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.ForceLengthLimit = true;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstatedesc.ControlLabel = "单据状态1";
             this.cobVFinishstatedesc.DisplayOnly = false;
             this.cobVFinishstatedesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstatedesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.cobVFinishstatedesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishstatedesc.ErroCode = 0;
             this.cobVFinishstatedesc.LabelWidth = 100;
             this.cobVFinishstatedesc.LanguageColumn = "VFinishstatedesc";
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "审核备注1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.ForceLengthLimit = true;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -639,7 +639,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "审核日期1";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -656,7 +656,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 349;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDOPRT
             // 
@@ -666,7 +666,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 347;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAdtPsnName
             // 
@@ -694,7 +694,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtPsnName.ControlLabel = "审核人1";
             this.txtVAdtPsnName.DisplayOnly = false;
-            this.txtVAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtPsnName.ErroCode = 0;
             this.txtVAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtPsnName.LabelWidth = 100;
@@ -724,7 +724,7 @@ namespace QUADEDOR.SVC03
             this.txtVOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOprtor.ControlLabel = "操作员1";
             this.txtVOprtor.DisplayOnly = false;
-            this.txtVOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtor.ErroCode = 0;
             this.txtVOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtor.LabelWidth = 100;
@@ -754,7 +754,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "NDutyVdr|VDutyVdrname|VDutyVdr";
             this.qsDutyVdr.ControlLabel = "责任供应商1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -784,7 +784,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.ControlDataCol = "NFaultSPA|VFaultSpaName|VFaultSpa";
             this.qsMainSpa.ControlLabel = "主故障件1";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -813,7 +813,7 @@ namespace QUADEDOR.SVC03
             this.rtxVAPPLRSN.ControlDataCol = "VAPPLRSN";
             this.rtxVAPPLRSN.ControlLabel = "VAPPLRSN";
             this.rtxVAPPLRSN.DisplayOnly = false;
-            this.rtxVAPPLRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.rtxVAPPLRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVAPPLRSN.ErroCode = 0;
             this.rtxVAPPLRSN.ForceLengthLimit = true;
             this.rtxVAPPLRSN.LabelWidth = 100;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC03
             this.rtxRsnAnalyse.ControlDataCol = "VRSNANALYSE";
             this.rtxRsnAnalyse.ControlLabel = "故障分析1";
             this.rtxRsnAnalyse.DisplayOnly = false;
-            this.rtxRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.rtxRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxRsnAnalyse.ErroCode = 0;
             this.rtxRsnAnalyse.ForceLengthLimit = true;
             this.rtxRsnAnalyse.LabelWidth = 100;
@@ -867,7 +867,7 @@ namespace QUADEDOR.SVC03
             this.rtxVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxVFAULTDESC.ControlLabel = "用户反映1";
             this.rtxVFAULTDESC.DisplayOnly = false;
-            this.rtxVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.rtxVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVFAULTDESC.ErroCode = 0;
             this.rtxVFAULTDESC.ForceLengthLimit = true;
             this.rtxVFAULTDESC.LabelWidth = 100;
@@ -893,7 +893,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDetectSituation.ControlLabel = "检测情况1";
             this.txtVDetectSituation.DisplayOnly = false;
-            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDetectSituation.ErroCode = 0;
             this.txtVDetectSituation.ForceLengthLimit = true;
             this.txtVDetectSituation.LabelWidth = 100;
@@ -920,7 +920,7 @@ namespace QUADEDOR.SVC03
             this.txtVSENDMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVSENDMOBILE.DisplayOnly = false;
-            this.txtVSENDMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVSENDMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDMOBILE.ErroCode = 0;
             this.txtVSENDMOBILE.ForceLengthLimit = true;
             this.txtVSENDMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -951,7 +951,7 @@ namespace QUADEDOR.SVC03
             this.txtVSENDTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDTEL.ControlLabel = "送修人电话1";
             this.txtVSENDTEL.DisplayOnly = false;
-            this.txtVSENDTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVSENDTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDTEL.ErroCode = 0;
             this.txtVSENDTEL.ForceLengthLimit = true;
             this.txtVSENDTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -982,7 +982,7 @@ namespace QUADEDOR.SVC03
             this.txtVSENDER.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDER.ControlLabel = "送修人1";
             this.txtVSENDER.DisplayOnly = false;
-            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDER.ErroCode = 0;
             this.txtVSENDER.ForceLengthLimit = true;
             this.txtVSENDER.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.SVC03
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.ForceLengthLimit = true;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.SVC03
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.ForceLengthLimit = true;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1075,7 +1075,7 @@ namespace QUADEDOR.SVC03
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -1105,7 +1105,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.ForceLengthLimit = true;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1126,7 +1126,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPOSTCODE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPOSTCODE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPOSTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.txtVPOSTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSend
             // 
@@ -1136,7 +1136,7 @@ namespace QUADEDOR.SVC03
             this.dtDSend.ControlDataCol = "DSend";
             this.dtDSend.ControlLabel = "送修日期1";
             this.dtDSend.DisplayOnly = false;
-            this.dtDSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtDSend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSend.ErroCode = 0;
             this.dtDSend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1153,7 +1153,7 @@ namespace QUADEDOR.SVC03
             this.dtDSend.TabIndex = 338;
             this.dtDSend.TabStop = false;
             this.dtDSend.Tag = "True";
-            this.dtDSend.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtDSend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCSTMADDR
             // 
@@ -1164,7 +1164,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.ForceLengthLimit = true;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.ForceLengthLimit = true;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1237,7 +1237,7 @@ namespace QUADEDOR.SVC03
             this.numNVALUE.ControlLabel = "估算金额1";
             this.numNVALUE.DecimalPlaces = 2;
             this.numNVALUE.DisplayOnly = false;
-            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVALUE.ErroCode = 0;
             this.numNVALUE.LabelWidth = 100;
             this.numNVALUE.LanguageColumn = "NVALUE";
@@ -1262,7 +1262,7 @@ namespace QUADEDOR.SVC03
             this.numNVALUE.Tag = "True";
             this.numNVALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVALUE.ThousandSeparator = false;
-            this.numNVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNVALUE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVVehicleClassDesc
             // 
@@ -1276,7 +1276,7 @@ namespace QUADEDOR.SVC03
             this.cobVVehicleClassDesc.ControlLabel = "车辆用途1";
             this.cobVVehicleClassDesc.DisplayOnly = false;
             this.cobVVehicleClassDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.cobVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVVehicleClassDesc.ErroCode = 0;
             this.cobVVehicleClassDesc.LabelWidth = 100;
             this.cobVVehicleClassDesc.LanguageColumn = "VVehicleClassDesc";
@@ -1305,7 +1305,7 @@ namespace QUADEDOR.SVC03
             this.cobVCstmTypeDesc.ControlLabel = "客户类型1";
             this.cobVCstmTypeDesc.DisplayOnly = false;
             this.cobVCstmTypeDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCstmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.cobVCstmTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCstmTypeDesc.ErroCode = 0;
             this.cobVCstmTypeDesc.LabelWidth = 100;
             this.cobVCstmTypeDesc.LanguageColumn = "VCstmTypeDesc";
@@ -1331,7 +1331,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1356,7 +1356,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.Tag = "True";
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSALE
             // 
@@ -1366,7 +1366,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期1";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1383,7 +1383,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.TabIndex = 323;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDPROD
             // 
@@ -1393,7 +1393,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期1";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1410,7 +1410,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 322;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVLICENSE
             // 
@@ -1421,7 +1421,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.ForceLengthLimit = true;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1452,7 +1452,7 @@ namespace QUADEDOR.SVC03
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱1";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.ForceLengthLimit = true;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1486,7 +1486,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1512,7 +1512,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleType.ControlLabel = "VVehicleType";
             this.txtVehicleType.DisplayOnly = false;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.ForceLengthLimit = true;
             this.txtVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1544,7 +1544,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineno.ControlLabel = "发动机1";
             this.txtEngineno.DisplayOnly = false;
-            this.txtEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngineno.ErroCode = 0;
             this.txtEngineno.ForceLengthLimit = true;
             this.txtEngineno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1575,7 +1575,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "vin码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1605,7 +1605,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "二级网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1635,7 +1635,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNo.ControlLabel = "申请单号1";
             this.txtAppNo.DisplayOnly = false;
-            this.txtAppNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtAppNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAppNo.ErroCode = 0;
             this.txtAppNo.ForceLengthLimit = true;
             this.txtAppNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1666,7 +1666,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1695,7 +1695,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "提交日期:";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1712,7 +1712,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.TabIndex = 306;
             this.dtcDSubmit.TabStop = false;
             this.dtcDSubmit.Tag = "False";
-            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
             // 
             // numID
@@ -1724,7 +1724,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -1749,7 +1749,7 @@ namespace QUADEDOR.SVC03
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // numNCstm
@@ -1761,7 +1761,7 @@ namespace QUADEDOR.SVC03
             this.numNCstm.ControlLabel = "客户ID";
             this.numNCstm.DecimalPlaces = 2;
             this.numNCstm.DisplayOnly = false;
-            this.numNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCstm.ErroCode = 0;
             this.numNCstm.LabelWidth = 30;
             this.numNCstm.LanguageColumn = "NCstm";
@@ -1786,7 +1786,7 @@ namespace QUADEDOR.SVC03
             this.numNCstm.Tag = "False";
             this.numNCstm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCstm.ThousandSeparator = false;
-            this.numNCstm.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNCstm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNCstm.Visible = false;
             // 
             // txtVUsed
@@ -1798,7 +1798,7 @@ namespace QUADEDOR.SVC03
             this.txtVUsed.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUsed.ControlLabel = "VUsed";
             this.txtVUsed.DisplayOnly = false;
-            this.txtVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUsed.ErroCode = 0;
             this.txtVUsed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUsed.LabelWidth = 30;
@@ -1829,7 +1829,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "ProID";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 30;
             this.numProd.LanguageColumn = "";
@@ -1854,7 +1854,7 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numProd.Visible = false;
             // 
             // numNSVCHQ
@@ -1866,7 +1866,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "NSVCHQ";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 30;
             this.numNSVCHQ.LanguageColumn = "";
@@ -1891,7 +1891,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.Tag = "False";
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // numnSpecialamt
@@ -1903,7 +1903,7 @@ namespace QUADEDOR.SVC03
             this.numnSpecialamt.ControlLabel = "nSpecialamt";
             this.numnSpecialamt.DecimalPlaces = 2;
             this.numnSpecialamt.DisplayOnly = false;
-            this.numnSpecialamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numnSpecialamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnSpecialamt.ErroCode = 0;
             this.numnSpecialamt.LabelWidth = 100;
             this.numnSpecialamt.LanguageColumn = "nSpecialamt";
@@ -1928,7 +1928,7 @@ namespace QUADEDOR.SVC03
             this.numnSpecialamt.Tag = "False";
             this.numnSpecialamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnSpecialamt.ThousandSeparator = false;
-            this.numnSpecialamt.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numnSpecialamt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numnSpecialamt.Visible = false;
             // 
             // numnEstimateClmAmt
@@ -1940,7 +1940,7 @@ namespace QUADEDOR.SVC03
             this.numnEstimateClmAmt.ControlLabel = "nEstimateClmAmt";
             this.numnEstimateClmAmt.DecimalPlaces = 2;
             this.numnEstimateClmAmt.DisplayOnly = false;
-            this.numnEstimateClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numnEstimateClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnEstimateClmAmt.ErroCode = 0;
             this.numnEstimateClmAmt.LabelWidth = 100;
             this.numnEstimateClmAmt.LanguageColumn = "nEstimateClmAmt";
@@ -1965,7 +1965,7 @@ namespace QUADEDOR.SVC03
             this.numnEstimateClmAmt.Tag = "False";
             this.numnEstimateClmAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnEstimateClmAmt.ThousandSeparator = false;
-            this.numnEstimateClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numnEstimateClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numnEstimateClmAmt.Visible = false;
             // 
             // dtDOUTINSUR
@@ -1976,7 +1976,7 @@ namespace QUADEDOR.SVC03
             this.dtDOUTINSUR.ControlDataCol = "DOUTINSUR";
             this.dtDOUTINSUR.ControlLabel = "出保日期1";
             this.dtDOUTINSUR.DisplayOnly = false;
-            this.dtDOUTINSUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.dtDOUTINSUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOUTINSUR.ErroCode = 0;
             this.dtDOUTINSUR.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOUTINSUR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1993,7 +1993,7 @@ namespace QUADEDOR.SVC03
             this.dtDOUTINSUR.TabIndex = 359;
             this.dtDOUTINSUR.TabStop = false;
             this.dtDOUTINSUR.Tag = "False";
-            this.dtDOUTINSUR.validType = SOLRIFEN.UI.UserControls.ValidType.FreeDate;
+            this.dtDOUTINSUR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDOUTINSUR.Visible = false;
             // 
             // txtVPRODAREA
@@ -2005,7 +2005,7 @@ namespace QUADEDOR.SVC03
             this.txtVPRODAREA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPRODAREA.ControlLabel = "产品域1";
             this.txtVPRODAREA.DisplayOnly = false;
-            this.txtVPRODAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtVPRODAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPRODAREA.ErroCode = 0;
             this.txtVPRODAREA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPRODAREA.LabelWidth = 100;
@@ -2036,7 +2036,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultComp.ControlDataCol = "NFaultComp|VFaultCompDesc|VFaultComp";
             this.qsNFaultComp.ControlLabel = "故障部位1";
             this.qsNFaultComp.DisplayOnly = false;
-            this.qsNFaultComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsNFaultComp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFaultComp.ErroCode = 0;
             this.qsNFaultComp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultComp.IsShowError = true;
@@ -2067,7 +2067,7 @@ namespace QUADEDOR.SVC03
             this.numNGPSMile.ControlLabel = "NGPSMILE";
             this.numNGPSMile.DecimalPlaces = 2;
             this.numNGPSMile.DisplayOnly = false;
-            this.numNGPSMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.numNGPSMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNGPSMile.ErroCode = 0;
             this.numNGPSMile.LabelWidth = 100;
             this.numNGPSMile.LanguageColumn = "NGPSMILE";
@@ -2092,7 +2092,7 @@ namespace QUADEDOR.SVC03
             this.numNGPSMile.Tag = "False";
             this.numNGPSMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNGPSMile.ThousandSeparator = false;
-            this.numNGPSMile.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNGPSMile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNGPSMile.Visible = false;
             // 
             // qsNFaultMode
@@ -2104,7 +2104,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsNFaultMode.ControlLabel = "故障现象1";
             this.qsNFaultMode.DisplayOnly = false;
-            this.qsNFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsNFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFaultMode.ErroCode = 0;
             this.qsNFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultMode.IsShowError = true;
@@ -2135,7 +2135,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultSys.ControlDataCol = "NFaultSys|VFaultSysDesc|VFaultSys";
             this.qsNFaultSys.ControlLabel = "故障系统1";
             this.qsNFaultSys.DisplayOnly = false;
-            this.qsNFaultSys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsNFaultSys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFaultSys.ErroCode = 0;
             this.qsNFaultSys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSys.IsShowError = true;
@@ -2166,7 +2166,7 @@ namespace QUADEDOR.SVC03
             this.qsNFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsNFault.ControlLabel = "故障部件1";
             this.qsNFault.DisplayOnly = false;
-            this.qsNFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.qsNFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFault.ErroCode = 0;
             this.qsNFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFault.IsShowError = true;
@@ -2197,7 +2197,7 @@ namespace QUADEDOR.SVC03
             this.txtInnerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInnerText.ControlLabel = "InnerText1";
             this.txtInnerText.DisplayOnly = false;
-            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInnerText.ErroCode = 0;
             this.txtInnerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerText.LabelWidth = 100;
@@ -2232,7 +2232,7 @@ namespace QUADEDOR.SVC03
             this.cobBrStateQ.ControlLabel = "单据状态1";
             this.cobBrStateQ.DisplayOnly = false;
             this.cobBrStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobBrStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBrStateQ.ErroCode = 0;
             this.cobBrStateQ.LabelWidth = 100;
             this.cobBrStateQ.LanguageColumn = "VFinishstatedesc";
@@ -2275,7 +2275,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -2302,7 +2302,7 @@ namespace QUADEDOR.SVC03
             this.cobBrVLEVEL.ControlLabel = "审核级别1";
             this.cobBrVLEVEL.DisplayOnly = false;
             this.cobBrVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobBrVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBrVLEVEL.ErroCode = 0;
             this.cobBrVLEVEL.LabelWidth = 100;
             this.cobBrVLEVEL.LanguageColumn = "Vlevel";
@@ -2329,7 +2329,7 @@ namespace QUADEDOR.SVC03
             this.cobBrVADTQ.ControlLabel = "审核状态1";
             this.cobBrVADTQ.DisplayOnly = false;
             this.cobBrVADTQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrVADTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobBrVADTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBrVADTQ.ErroCode = 0;
             this.cobBrVADTQ.LabelWidth = 100;
             this.cobBrVADTQ.LanguageColumn = "VADT";
@@ -2356,7 +2356,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2383,7 +2383,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -2407,7 +2407,7 @@ namespace QUADEDOR.SVC03
             this.cbVTHCBS.ControlDataCol = "VTHCBS";
             this.cbVTHCBS.ControlLabel = "退换车标识1";
             this.cbVTHCBS.DisplayOnly = false;
-            this.cbVTHCBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVTHCBS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVTHCBS.ErroCode = 0;
             this.cbVTHCBS.LabelLeft = true;
             this.cbVTHCBS.LabelWidth = 100;
@@ -2430,7 +2430,7 @@ namespace QUADEDOR.SVC03
             this.cbVZC.ControlDataCol = "VZC";
             this.cbVZC.ControlLabel = "追偿1";
             this.cbVZC.DisplayOnly = false;
-            this.cbVZC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVZC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVZC.ErroCode = 0;
             this.cbVZC.LabelLeft = true;
             this.cbVZC.LabelWidth = 100;
@@ -2453,7 +2453,7 @@ namespace QUADEDOR.SVC03
             this.cbVJTBCF.ControlDataCol = "VJTBCF";
             this.cbVJTBCF.ControlLabel = "交通补偿费1";
             this.cbVJTBCF.DisplayOnly = false;
-            this.cbVJTBCF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVJTBCF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVJTBCF.ErroCode = 0;
             this.cbVJTBCF.LabelLeft = true;
             this.cbVJTBCF.LabelWidth = 100;
@@ -2476,7 +2476,7 @@ namespace QUADEDOR.SVC03
             this.cbVJYF.ControlDataCol = "VJYF";
             this.cbVJYF.ControlLabel = "救援费1";
             this.cbVJYF.DisplayOnly = false;
-            this.cbVJYF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVJYF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVJYF.ErroCode = 0;
             this.cbVJYF.LabelLeft = true;
             this.cbVJYF.LabelWidth = 100;
@@ -2499,7 +2499,7 @@ namespace QUADEDOR.SVC03
             this.cbVCLF.ControlDataCol = "VCLF";
             this.cbVCLF.ControlLabel = "材料费1";
             this.cbVCLF.DisplayOnly = false;
-            this.cbVCLF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVCLF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCLF.ErroCode = 0;
             this.cbVCLF.LabelLeft = true;
             this.cbVCLF.LabelWidth = 100;
@@ -2522,7 +2522,7 @@ namespace QUADEDOR.SVC03
             this.cbVGSF.ControlDataCol = "VGSF";
             this.cbVGSF.ControlLabel = "工时费1";
             this.cbVGSF.DisplayOnly = false;
-            this.cbVGSF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVGSF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVGSF.ErroCode = 0;
             this.cbVGSF.LabelLeft = true;
             this.cbVGSF.LabelWidth = 100;
@@ -2561,7 +2561,7 @@ namespace QUADEDOR.SVC03
             this.richTextBoxControl1.ControlDataCol = "VADTREMARK";
             this.richTextBoxControl1.ControlLabel = "label1";
             this.richTextBoxControl1.DisplayOnly = false;
-            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.richTextBoxControl1.ErroCode = 0;
             this.richTextBoxControl1.ForceLengthLimit = false;
             this.richTextBoxControl1.LabelWidth = 100;

@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.WinFormsUI;
-using DMS.Model.UI;
-using QUADEDOR.Proxy.QueryObject;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.CommonFunction;
-using DMS.Model;
-using QUADEDOR.Common.CommonFunctions;
 using QUADEDOR.CRM01;
 
 namespace QUADEDOR.SVC03

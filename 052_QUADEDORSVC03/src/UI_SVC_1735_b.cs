@@ -2,12 +2,11 @@ using System;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.EditorControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Utility;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.WorkFLow;
 using SpecialClaimApplicationSVCProxy = QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {

@@ -7,17 +7,15 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Browser;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ImportantCLMReleaseBillSVCProxy;
-using QUADEDOR.Proxy.VehicleInformationSVCProxy;
 using StateValue = SOLRIFEN.UI.UserControls.ControlEditMode;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.ProxyBackBone;
 using QUADEDOR.Proxy.AdjustRepairBillSVC;
 using QUADEDOR.Common;
-using SOLRIFEN.UI.Global.Message;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 namespace QUADEDOR.SVC03
 {
     /// <summary>
@@ -77,15 +75,15 @@ namespace QUADEDOR.SVC03
         {
             this.nAppPub = nAppID;
             l_vDealFlag = vDealFlag;
-            this.FormSize = SOLRIFEN.UI.TemplateForms.STMM.FormMeasure.Fixed720x1000;  //設置窗體大小
+            this.FormSize = SOLRIFEN.UI.TemplateForms.STMM.FormMeasure.Large;  //設置窗體大小
             this.Height = 720;
             this.Width = 1000;
 
-            this.usedPurpose = SOLRIFEN.UI.TemplateForms.STMM.UsedPurpose.OnlyForWorkFlow;
+            this.usedPurpose = SOLRIFEN.UI.TemplateForms.STMM.UsedPurpose.Maintain;
             // DealFlag "1" opens the maintenance panel as display-only.
             if (vDealFlag == "1")
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 
@@ -193,9 +191,9 @@ namespace QUADEDOR.SVC03
         {
             // In workflow mode, changing the area keeps the chosen main SPA and responsible
             // vendor.
-            if (this.usedPurpose != UsedPurpose.OnlyForWorkFlow)
+            if (this.usedPurpose != UsedPurpose.Maintain)
             {
-                if (gpbSTDPMaintain.RecordState == ContainerState.Insert)
+                if (gpbSTDPMaintain.RecordState == ContainerState.Add)
                 {
                     qsMainSpa.Clear();
                     qsNVdr.Clear();
@@ -203,7 +201,7 @@ namespace QUADEDOR.SVC03
             }
             // Only on insert is the area's NSVCHQ column copied into numSVCHQ. The equality check
             // avoids raising its value-changed handler when nothing differs.
-            if (gpbSTDPMaintain.RecordState == ContainerState.Insert)
+            if (gpbSTDPMaintain.RecordState == ContainerState.Add)
             {
                 string[] vnvalue = cobSvcArea.GetAssignColumnValues("NSVCHQ");
                 if (vnvalue != null && vnvalue[0] != null)
@@ -296,7 +294,7 @@ namespace QUADEDOR.SVC03
             // Picture, File and log come first in both lists, their click indexes stay the same.
             if (l_vDealFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.btnReturn };
+                this.CommonButtons = new ToolButton[] { ToolButton.Close };
                 this.SelfDefineButtons = new String[][] {
                      new String[] { "Picture"},
                      new String[] { "File"},
@@ -305,14 +303,14 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                this.CommonButtons = new ToolButton[] {  ToolButton.btnCreate,
-                                                              ToolButton.btnSave, 
-                                                              ToolButton.btnRemove,
-                                                               ToolButton.btnCancel, 
+                this.CommonButtons = new ToolButton[] {  ToolButton.Add,
+                                                              ToolButton.Save, 
+                                                              ToolButton.Delete,
+                                                               ToolButton.Cancel, 
                                                               ToolButton.btnVin, 
-                                                              ToolButton.btnCopy,
+                                                              ToolButton.CopyRecord,
                                                               ToolButton.btnCreateWithCommit,
-                                                              ToolButton.btnReturn
+                                                              ToolButton.Close
                                                              };
                 this.SelfDefineButtons = new String[][] {
                      new String[] { "Picture"},
@@ -335,14 +333,14 @@ namespace QUADEDOR.SVC03
             iButtonIdx = 91; //跟開立工貨申請單按鈕引索值對應，若單筆作業修改按鈕時需作調整！
             switch (itemIndex)
             {
-                case (int)ToolButton.btnCreate: //新增按鈕
+                case (int)ToolButton.Add: //新增按鈕
                     return this.DoAdd();
 
-                case (int)ToolButton.btnRemove: //刪除按鈕
+                case (int)ToolButton.Delete: //刪除按鈕
                     return this.DoDelete();
-                case (int)ToolButton.btnSave: //保存按鈕
+                case (int)ToolButton.Save: //保存按鈕
                     return this.DoSave();
-                case (int)ToolButton.btnCancel:  //取消按鈕
+                case (int)ToolButton.Cancel:  //取消按鈕
                     return this.DoCancel();
 
                 default:
@@ -490,7 +488,7 @@ namespace QUADEDOR.SVC03
                 {
                     ICommonControl vCommonControl = vControl as ICommonControl;
 
-                    if (vCommonControl != null && vCommonControl.EditMode == ControlEditMode.AllowInsert)
+                    if (vCommonControl != null && vCommonControl.EditMode == ControlEditMode.NewEdit)
                     {
                         vCommonControl.DisplayOnly = false;
                     }
@@ -516,11 +514,11 @@ namespace QUADEDOR.SVC03
         {
             // Existing records on the maintenance tab become read-only once the status is set and
             // not "00". An empty status is treated like "00".
-            if (CurrentRowState != ContainerState.Insert && tabSTDP.SelectedTab == tapSTDPMaintain)
+            if (CurrentRowState != ContainerState.Add && tabSTDP.SelectedTab == tapSTDPMaintain)
             {
                 if (cobVFINISHSTATE.ControlValueString != "00" && !string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString))
                 {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -533,32 +531,32 @@ namespace QUADEDOR.SVC03
                     if (txtAppNO.ControlValueString.Length>0) {
                         if (string.IsNullOrEmpty(txtVCSTMNAME.ControlValueString))
                         {
-                            txtVCSTMNAME.EditMode = ControlEditMode.AllowInsert;
+                            txtVCSTMNAME.EditMode = ControlEditMode.NewEdit;
                             txtVCSTMNAME.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVCSTMADDR.ControlValueString))
                         {
-                            txtVCSTMADDR.EditMode = ControlEditMode.AllowInsert;
+                            txtVCSTMADDR.EditMode = ControlEditMode.NewEdit;
                             txtVCSTMADDR.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVLINKMAN.ControlValueString))
                         {
-                            txtVLINKMAN.EditMode = ControlEditMode.AllowInsert;
+                            txtVLINKMAN.EditMode = ControlEditMode.NewEdit;
                             txtVLINKMAN.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVMOBILE.ControlValueString))
                         {
-                            txtVMOBILE.EditMode = ControlEditMode.AllowInsert;
+                            txtVMOBILE.EditMode = ControlEditMode.NewEdit;
                             txtVMOBILE.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVTEL.ControlValueString))
                         {
-                            txtVTEL.EditMode = ControlEditMode.AllowInsert;
+                            txtVTEL.EditMode = ControlEditMode.NewEdit;
                             txtVTEL.DisplayOnly = false;
                         }
                         if (string.IsNullOrEmpty(txtVPOSTCODE.ControlValueString))
                         {
-                            txtVPOSTCODE.EditMode = ControlEditMode.AllowInsert;
+                            txtVPOSTCODE.EditMode = ControlEditMode.NewEdit;
                             txtVPOSTCODE.DisplayOnly = false;
                         }
                     }
@@ -741,9 +739,9 @@ namespace QUADEDOR.SVC03
         {
             // The VIN is only resolved into a service area while inserting. On existing records
             // the area is simply locked.
-            if (CurrentRowState != ContainerState.Insert)
+            if (CurrentRowState != ContainerState.Add)
             {
-                cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 return;
             }
 
@@ -757,7 +755,7 @@ namespace QUADEDOR.SVC03
             cobSvcArea.Clear();
             if (GetInfoByVin(txtVin.ControlValueString))
             {
-                cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                cobSvcArea.EditMode = ControlEditMode.NoEdit;
 
                 cobSvcArea.BindingSource("25246",
                 new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString() },
@@ -787,7 +785,7 @@ namespace QUADEDOR.SVC03
                     // The WCF call fills the area id, name and body type through its ref
                     // parameters. When it returns false, the warning shows the dealer name and
                     // whatever area name came back.
-                    bool vFag = wcfClient.GetSvcArea(battery, vDealer, verykey, ref nSvcArea, ref vsvcareaName, ref sBodyType);
+                    bool vFag = wcfClient.GetSvcArea(battery, vDealer, verykey, out nSvcArea, out vsvcareaName, out sBodyType);
 
                     if (vFag)
                     {
@@ -803,7 +801,7 @@ namespace QUADEDOR.SVC03
             }
             else 
             {
-                cobSvcArea.EditMode = ControlEditMode.DisplayOnly;
+                cobSvcArea.EditMode = ControlEditMode.NoEdit;
 
                 cobSvcArea.BindingSource("25246",
                 new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString() },

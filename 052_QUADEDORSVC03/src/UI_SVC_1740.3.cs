@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -38,7 +39,7 @@ namespace QUADEDOR.SVC03
             if (GetInfoByVin(txtVin.ControlValueString))
             {
                 cobSvcArea.Clear();
-                cobSvcArea.EditMode = ControlEditMode.Enable;
+                cobSvcArea.EditMode = ControlEditMode.AnyEdit;
                 cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false);
                 // Binding can return no rows, so the first item is selected only when one exists.
                 if (cobSvcArea.ComboxItemsCount > 0)
@@ -49,7 +50,7 @@ namespace QUADEDOR.SVC03
             else
             {
                 cobSvcArea.Clear();
-                cobSvcArea.EditMode = ControlEditMode.Disable;
+                cobSvcArea.EditMode = ControlEditMode.NoEdit;
                 cobSvcArea.BindingSource("25246", new string[] { dealerDC.ID.ToString(), nBrand.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "vSvcAreaName", "ID", "vsvcarea", false);
             }
 
@@ -60,7 +61,7 @@ namespace QUADEDOR.SVC03
             // refuses to open if that fails.
             if (l_vDealFlag == "0")
             {
-                if (!GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC))
+                if (!GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC))
                 {
                     MessageBoxHelper.MessageBoxWarning("30010");
                     return false;
@@ -91,7 +92,7 @@ namespace QUADEDOR.SVC03
                 if (tabSTDP.SelectedTab == tapSTDPBrowse)
                 {
                     ChangeToolStripButtonVisible(ToolButton.Add, true);
-                    ChangeToolStripButtonVisible(ToolButton.Edit, true);
+                    ChangeToolStripButtonVisible(ToolButton.Modify, true);
                     ChangeToolStripButtonVisible(ToolButton.Delete, true);
                     ChangeToolStripButtonVisible(ToolButton.Save, false);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, false);
@@ -107,7 +108,7 @@ namespace QUADEDOR.SVC03
                 else
                 {
                     ChangeToolStripButtonVisible(ToolButton.Add, false);
-                    ChangeToolStripButtonVisible(ToolButton.Edit, false);
+                    ChangeToolStripButtonVisible(ToolButton.Modify, false);
                     ChangeToolStripButtonVisible(ToolButton.Delete, false);
                     ChangeToolStripButtonVisible(ToolButton.Save, true);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, true);
@@ -132,7 +133,7 @@ namespace QUADEDOR.SVC03
             }
             // When the form is started from a workflow, adding and deleting are hidden, overriding
             // the settings above.
-            if (usedPurpose == UsedPurpose.StartFromWorkFlow)
+            if (usedPurpose == UsedPurpose.Maintain)
             {
                 ChangeToolStripButtonVisible("Add", false);
                 ChangeToolStripButtonVisible("Delete", false);
@@ -259,7 +260,7 @@ namespace QUADEDOR.SVC03
             bool bsuccess = false;
             ImportantCLMReleaseBillBE dataobject = GetSingleDC<ImportantCLMReleaseBillBE>();
             // Card reading is allowed only when the current row is not being edited.
-            if (CurrentRowState != ContainerState.None)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("30227");
                 return false;
@@ -366,7 +367,7 @@ namespace QUADEDOR.SVC03
             {
                 MessageBoxHelper.MessageBoxWarning("31456");
                 ClearControl();
-                txtVENGINENO.EditMode = ControlEditMode.Enable;
+                txtVENGINENO.EditMode = ControlEditMode.AnyEdit;
                 bSuccess = false;
             }
             numProd.ControlValue = vVehicle.NProductid;
@@ -523,7 +524,7 @@ namespace QUADEDOR.SVC03
             {
                 ChangeToolStripButtonEnabled("ReadCard", false);
                 SetValueToGrid(dataobject);
-                txtVENGINENO.EditMode = ControlEditMode.Disable;
+                txtVENGINENO.EditMode = ControlEditMode.NoEdit;
                 ControlsEdit();
                 // Once the bill is used by a claim, the estimated amount becomes the lowest value
                 // the field allows, so later edits can only raise it.

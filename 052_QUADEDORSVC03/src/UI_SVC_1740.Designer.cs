@@ -317,7 +317,7 @@ namespace QUADEDOR.SVC03
             this.cobVRUNNING.ControlLabel = "行驶状态1";
             this.cobVRUNNING.DisplayOnly = false;
             this.cobVRUNNING.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRUNNING.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVRUNNING.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRUNNING.ErroCode = 0;
             this.cobVRUNNING.LabelWidth = 100;
             this.cobVRUNNING.LanguageColumn = "VRUNNING";
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC03
             this.cobVRUNNING.Size = new System.Drawing.Size(232, 27);
             this.cobVRUNNING.TabIndex = 50;
             this.cobVRUNNING.Tag = "True";
-            this.cobVRUNNING.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRUNNING.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVRUNNING.Visible = false;
             // 
             // cobVRoadway
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC03
             this.cobVRoadway.ControlLabel = "道路状况1";
             this.cobVRoadway.DisplayOnly = false;
             this.cobVRoadway.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRoadway.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVRoadway.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRoadway.ErroCode = 0;
             this.cobVRoadway.LabelWidth = 100;
             this.cobVRoadway.LanguageColumn = "VRoadwayDesc";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC03
             this.cobVRoadway.Size = new System.Drawing.Size(232, 27);
             this.cobVRoadway.TabIndex = 55;
             this.cobVRoadway.Tag = "True";
-            this.cobVRoadway.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRoadway.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVRoadway.Visible = false;
             // 
             // cobVLoad
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.cobVLoad.ControlLabel = "装载状态1";
             this.cobVLoad.DisplayOnly = false;
             this.cobVLoad.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVLoad.ErroCode = 0;
             this.cobVLoad.LabelWidth = 100;
             this.cobVLoad.LanguageColumn = "VLOAD";
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC03
             this.cobVLoad.Size = new System.Drawing.Size(232, 27);
             this.cobVLoad.TabIndex = 51;
             this.cobVLoad.Tag = "True";
-            this.cobVLoad.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVLoad.Visible = false;
             // 
             // cobVEnv
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC03
             this.cobVEnv.ControlLabel = "行驶环境1";
             this.cobVEnv.DisplayOnly = false;
             this.cobVEnv.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEnv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVEnv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVEnv.ErroCode = 0;
             this.cobVEnv.LabelWidth = 100;
             this.cobVEnv.LanguageColumn = "VEnvDesc";
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.cobVEnv.Size = new System.Drawing.Size(232, 27);
             this.cobVEnv.TabIndex = 54;
             this.cobVEnv.Tag = "True";
-            this.cobVEnv.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVEnv.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVEnv.Visible = false;
             // 
             // numNSPEED
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC03
             this.numNSPEED.ControlLabel = "车速1";
             this.numNSPEED.DecimalPlaces = 0;
             this.numNSPEED.DisplayOnly = false;
-            this.numNSPEED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSPEED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSPEED.ErroCode = 0;
             this.numNSPEED.LabelWidth = 100;
             this.numNSPEED.LanguageColumn = "NSPEED";
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC03
             this.numNSPEED.Tag = "True";
             this.numNSPEED.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSPEED.ThousandSeparator = false;
-            this.numNSPEED.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSPEED.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSPEED.Visible = false;
             // 
             // numNENVTEMP
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC03
             this.numNENVTEMP.ControlLabel = "环境气温1";
             this.numNENVTEMP.DecimalPlaces = 2;
             this.numNENVTEMP.DisplayOnly = false;
-            this.numNENVTEMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNENVTEMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNENVTEMP.ErroCode = 0;
             this.numNENVTEMP.LabelWidth = 100;
             this.numNENVTEMP.LanguageColumn = "NENVTEMP";
@@ -474,7 +474,7 @@ namespace QUADEDOR.SVC03
             this.numNENVTEMP.Tag = "True";
             this.numNENVTEMP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNENVTEMP.ThousandSeparator = false;
-            this.numNENVTEMP.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNENVTEMP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNENVTEMP.Visible = false;
             // 
             // rtxtVSUPPORT
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVSUPPORT.ControlDataCol = "VSUPPORT";
             this.rtxtVSUPPORT.ControlLabel = "技术支持:";
             this.rtxtVSUPPORT.DisplayOnly = false;
-            this.rtxtVSUPPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.rtxtVSUPPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVSUPPORT.ErroCode = 0;
             this.rtxtVSUPPORT.ForceLengthLimit = false;
             this.rtxtVSUPPORT.LabelWidth = 100;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVSUPPORT.TabIndex = 49;
             this.rtxtVSUPPORT.TabStop = false;
             this.rtxtVSUPPORT.Tag = "True";
-            this.rtxtVSUPPORT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVSUPPORT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxtVSUPPORT.Visible = false;
             // 
             // txtVVIN
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -534,7 +534,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC03
             this.numAdtPsn.ControlLabel = "userLabel1";
             this.numAdtPsn.DecimalPlaces = 2;
             this.numAdtPsn.DisplayOnly = false;
-            this.numAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAdtPsn.ErroCode = 0;
             this.numAdtPsn.LabelWidth = 0;
             this.numAdtPsn.LanguageColumn = "";
@@ -583,7 +583,7 @@ namespace QUADEDOR.SVC03
             this.numAdtPsn.Tag = "False";
             this.numAdtPsn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAdtPsn.ThousandSeparator = false;
-            this.numAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAdtPsn.Visible = false;
             // 
             // rtxtVLASTRESULT
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVLASTRESULT.ControlDataCol = "VLASTRESULT";
             this.rtxtVLASTRESULT.ControlLabel = "最终结论:";
             this.rtxtVLASTRESULT.DisplayOnly = false;
-            this.rtxtVLASTRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.rtxtVLASTRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVLASTRESULT.ErroCode = 0;
             this.rtxtVLASTRESULT.ForceLengthLimit = false;
             this.rtxtVLASTRESULT.LabelWidth = 100;
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVLASTRESULT.TabIndex = 52;
             this.rtxtVLASTRESULT.TabStop = false;
             this.rtxtVLASTRESULT.Tag = "True";
-            this.rtxtVLASTRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVLASTRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxtVLASTRESULT.Visible = false;
             // 
             // cobSvcAreaQuery
@@ -620,7 +620,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -633,7 +633,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(231, 28);
             this.cobSvcAreaQuery.TabIndex = 3;
             this.cobSvcAreaQuery.Tag = "True";
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbRptDif
             // 
@@ -645,7 +645,7 @@ namespace QUADEDOR.SVC03
             this.cmbRptDif.ControlLabel = "上报问题难度1";
             this.cmbRptDif.DisplayOnly = false;
             this.cmbRptDif.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRptDif.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cmbRptDif.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbRptDif.ErroCode = 0;
             this.cmbRptDif.LabelWidth = 70;
             this.cmbRptDif.LanguageColumn = "VRptProblemDif";
@@ -659,7 +659,7 @@ namespace QUADEDOR.SVC03
             this.cmbRptDif.TabIndex = 59;
             this.cmbRptDif.TabStop = false;
             this.cmbRptDif.Tag = "False";
-            this.cmbRptDif.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbRptDif.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cmbRptDif.Visible = false;
             // 
             // cmbReport
@@ -672,7 +672,7 @@ namespace QUADEDOR.SVC03
             this.cmbReport.ControlLabel = "上报目的1";
             this.cmbReport.DisplayOnly = false;
             this.cmbReport.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cmbReport.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cmbReport.ErroCode = 0;
             this.cmbReport.LabelWidth = 70;
             this.cmbReport.LanguageColumn = "VReportPurpose";
@@ -685,7 +685,7 @@ namespace QUADEDOR.SVC03
             this.cmbReport.Size = new System.Drawing.Size(202, 27);
             this.cmbReport.TabIndex = 53;
             this.cmbReport.Tag = "False";
-            this.cmbReport.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbReport.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cmbReport.Visible = false;
             // 
             // tdcOperQ
@@ -711,7 +711,7 @@ namespace QUADEDOR.SVC03
             this.txtNOPRTOR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNOPRTOR.ControlLabel = "操作人1";
             this.txtNOPRTOR.DisplayOnly = false;
-            this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNOPRTOR.ErroCode = 0;
             this.txtNOPRTOR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNOPRTOR.LabelWidth = 100;
@@ -737,7 +737,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作时间1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -753,7 +753,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 64;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVDLRREMARK
             // 
@@ -762,7 +762,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC03
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNADTPSN.ControlLabel = "审核人1";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 100;
@@ -815,7 +815,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "审核备注1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -841,7 +841,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "审核时间1";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -857,7 +857,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 68;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVREPORTPSN
             // 
@@ -866,7 +866,7 @@ namespace QUADEDOR.SVC03
             this.txtVREPORTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPORTPSN.ControlLabel = "报告人1";
             this.txtVREPORTPSN.DisplayOnly = false;
-            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPORTPSN.ErroCode = 0;
             this.txtVREPORTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPORTPSN.LabelWidth = 100;
@@ -892,7 +892,7 @@ namespace QUADEDOR.SVC03
             this.txtVReportPsnTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReportPsnTel.ControlLabel = "报告人联系方式1";
             this.txtVReportPsnTel.DisplayOnly = false;
-            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVReportPsnTel.Enabled = false;
             this.txtVReportPsnTel.ErroCode = 0;
             this.txtVReportPsnTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -918,7 +918,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDLRADVICE.ControlDataCol = "VDLRADVICE";
             this.rtxtVDLRADVICE.ControlLabel = "处理建议:";
             this.rtxtVDLRADVICE.DisplayOnly = false;
-            this.rtxtVDLRADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVDLRADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVDLRADVICE.ErroCode = 0;
             this.rtxtVDLRADVICE.ForceLengthLimit = false;
             this.rtxtVDLRADVICE.LabelWidth = 100;
@@ -932,7 +932,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDLRADVICE.Size = new System.Drawing.Size(468, 63);
             this.rtxtVDLRADVICE.TabIndex = 48;
             this.rtxtVDLRADVICE.Tag = "True";
-            this.rtxtVDLRADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVDLRADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -961,7 +961,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -984,7 +984,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.Tag = "True";
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -996,7 +996,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cobVFINISHSTATE.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.TabIndex = 40;
             this.cobVFINISHSTATE.TabStop = false;
             this.cobVFINISHSTATE.Tag = "True";
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDFAULTTIME
             // 
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.SVC03
             this.dtDFAULTTIME.ControlDataCol = "DFAULTTIME";
             this.dtDFAULTTIME.ControlLabel = "故障时间1";
             this.dtDFAULTTIME.DisplayOnly = false;
-            this.dtDFAULTTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDFAULTTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDFAULTTIME.ErroCode = 0;
             this.dtDFAULTTIME.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDFAULTTIME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1035,7 +1035,7 @@ namespace QUADEDOR.SVC03
             this.dtDFAULTTIME.Size = new System.Drawing.Size(232, 27);
             this.dtDFAULTTIME.TabIndex = 33;
             this.dtDFAULTTIME.Tag = "True";
-            this.dtDFAULTTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDFAULTTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtInnerText
             // 
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.SVC03
             this.txtInnerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInnerText.ControlLabel = "产品状态描述1";
             this.txtInnerText.DisplayOnly = false;
-            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInnerText.ErroCode = 0;
             this.txtInnerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerText.LabelWidth = 100;
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVINSTADVICE.ControlDataCol = "VINSTADVICE";
             this.rtxtVINSTADVICE.ControlLabel = "区域建议: ";
             this.rtxtVINSTADVICE.DisplayOnly = false;
-            this.rtxtVINSTADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.rtxtVINSTADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVINSTADVICE.ErroCode = 0;
             this.rtxtVINSTADVICE.ForceLengthLimit = false;
             this.rtxtVINSTADVICE.LabelWidth = 100;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVINSTADVICE.TabIndex = 47;
             this.rtxtVINSTADVICE.TabStop = false;
             this.rtxtVINSTADVICE.Tag = "True";
-            this.rtxtVINSTADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVINSTADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNESTIMATEAMT
             // 
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.SVC03
             this.numNESTIMATEAMT.ControlLabel = "估算金额:";
             this.numNESTIMATEAMT.DecimalPlaces = 2;
             this.numNESTIMATEAMT.DisplayOnly = false;
-            this.numNESTIMATEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNESTIMATEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNESTIMATEAMT.ErroCode = 0;
             this.numNESTIMATEAMT.LabelWidth = 100;
             this.numNESTIMATEAMT.LanguageColumn = "NESTIMATEAMT";
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.SVC03
             this.numNESTIMATEAMT.Tag = "True";
             this.numNESTIMATEAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNESTIMATEAMT.ThousandSeparator = false;
-            this.numNESTIMATEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNESTIMATEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLASTRPRMILE
             // 
@@ -1127,7 +1127,7 @@ namespace QUADEDOR.SVC03
             this.numNLASTRPRMILE.ControlLabel = "上次维修里程1";
             this.numNLASTRPRMILE.DecimalPlaces = 2;
             this.numNLASTRPRMILE.DisplayOnly = false;
-            this.numNLASTRPRMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNLASTRPRMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNLASTRPRMILE.ErroCode = 0;
             this.numNLASTRPRMILE.LabelWidth = 100;
             this.numNLASTRPRMILE.LanguageColumn = "NLASTRPRMILE";
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.SVC03
             this.numNLASTRPRMILE.Tag = "True";
             this.numNLASTRPRMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLASTRPRMILE.ThousandSeparator = false;
-            this.numNLASTRPRMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNLASTRPRMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVDetectSituation
             // 
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDetectSituation.ControlLabel = "检测情况:";
             this.txtVDetectSituation.DisplayOnly = false;
-            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDetectSituation.ErroCode = 0;
             this.txtVDetectSituation.ForceLengthLimit = false;
             this.txtVDetectSituation.LabelWidth = 100;
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.Size = new System.Drawing.Size(470, 63);
             this.txtVDetectSituation.TabIndex = 46;
             this.txtVDetectSituation.Tag = "False";
-            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDLASTRPRTIME
             // 
@@ -1180,7 +1180,7 @@ namespace QUADEDOR.SVC03
             this.dtDLASTRPRTIME.ControlDataCol = "DLASTRPRTIME";
             this.dtDLASTRPRTIME.ControlLabel = "上次维修时间1";
             this.dtDLASTRPRTIME.DisplayOnly = false;
-            this.dtDLASTRPRTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDLASTRPRTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDLASTRPRTIME.ErroCode = 0;
             this.dtDLASTRPRTIME.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDLASTRPRTIME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SVC03
             this.dtDLASTRPRTIME.Size = new System.Drawing.Size(232, 27);
             this.dtDLASTRPRTIME.TabIndex = 35;
             this.dtDLASTRPRTIME.Tag = "True";
-            this.dtDLASTRPRTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDLASTRPRTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtVRSNANALYSE
             // 
@@ -1203,7 +1203,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVRSNANALYSE.ControlDataCol = "VRSNANALYSE";
             this.rtxtVRSNANALYSE.ControlLabel = "原因分析:";
             this.rtxtVRSNANALYSE.DisplayOnly = false;
-            this.rtxtVRSNANALYSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVRSNANALYSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVRSNANALYSE.ErroCode = 0;
             this.rtxtVRSNANALYSE.ForceLengthLimit = false;
             this.rtxtVRSNANALYSE.LabelWidth = 100;
@@ -1217,7 +1217,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVRSNANALYSE.Size = new System.Drawing.Size(468, 63);
             this.rtxtVRSNANALYSE.TabIndex = 45;
             this.rtxtVRSNANALYSE.Tag = "True";
-            this.rtxtVRSNANALYSE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVRSNANALYSE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDEALPSN
             // 
@@ -1226,7 +1226,7 @@ namespace QUADEDOR.SVC03
             this.txtVDEALPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEALPSN.ControlLabel = "维修人员1";
             this.txtVDEALPSN.DisplayOnly = false;
-            this.txtVDEALPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDEALPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALPSN.ErroCode = 0;
             this.txtVDEALPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEALPSN.LabelWidth = 100;
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.ControlDataCol = "NVdr|VVdrname|VVdrcode";
             this.qsNVdr.ControlLabel = "责任供应商:";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -1269,7 +1269,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.SubordinateLength = 241;
             this.qsNVdr.TabIndex = 43;
             this.qsNVdr.Tag = "False";
-            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVFAULTDESC
             // 
@@ -1277,7 +1277,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxtVFAULTDESC.ControlLabel = "故障描述:";
             this.rtxtVFAULTDESC.DisplayOnly = false;
-            this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVFAULTDESC.ErroCode = 0;
             this.rtxtVFAULTDESC.ForceLengthLimit = false;
             this.rtxtVFAULTDESC.LabelWidth = 100;
@@ -1291,7 +1291,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFAULTDESC.Size = new System.Drawing.Size(470, 63);
             this.rtxtVFAULTDESC.TabIndex = 44;
             this.rtxtVFAULTDESC.Tag = "True";
-            this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsMainSpa
             // 
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.ControlDataCol = "NMainSPA|VMainSPADesc|VMainSPA";
             this.qsMainSpa.ControlLabel = "关键故障件:";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -1317,7 +1317,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.SubordinateLength = 243;
             this.qsMainSpa.TabIndex = 42;
             this.qsMainSpa.Tag = "True";
-            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCSTMCLM
             // 
@@ -1326,7 +1326,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMCLM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMCLM.ControlLabel = "用户要求1";
             this.txtVCSTMCLM.DisplayOnly = false;
-            this.txtVCSTMCLM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCSTMCLM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMCLM.ErroCode = 0;
             this.txtVCSTMCLM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMCLM.LabelWidth = 100;
@@ -1355,7 +1355,7 @@ namespace QUADEDOR.SVC03
             this.cobVCSTMTYPE.ControlLabel = "客户类型1";
             this.cobVCSTMTYPE.DisplayOnly = true;
             this.cobVCSTMTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCSTMTYPE.ErroCode = 0;
             this.cobVCSTMTYPE.LabelWidth = 100;
             this.cobVCSTMTYPE.LanguageColumn = "VCSTMTYPE";
@@ -1368,7 +1368,7 @@ namespace QUADEDOR.SVC03
             this.cobVCSTMTYPE.Size = new System.Drawing.Size(233, 27);
             this.cobVCSTMTYPE.TabIndex = 24;
             this.cobVCSTMTYPE.Tag = "True";
-            this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLINKMAN
             // 
@@ -1377,7 +1377,7 @@ namespace QUADEDOR.SVC03
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -1404,7 +1404,7 @@ namespace QUADEDOR.SVC03
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -1431,7 +1431,7 @@ namespace QUADEDOR.SVC03
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 100;
@@ -1459,7 +1459,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 100;
@@ -1485,7 +1485,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 100;
@@ -1512,7 +1512,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -1539,7 +1539,7 @@ namespace QUADEDOR.SVC03
             this.numNMNTNTIME.ControlLabel = "保养次数1";
             this.numNMNTNTIME.DecimalPlaces = 0;
             this.numNMNTNTIME.DisplayOnly = false;
-            this.numNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMNTNTIME.ErroCode = 0;
             this.numNMNTNTIME.LabelWidth = 100;
             this.numNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -1562,7 +1562,7 @@ namespace QUADEDOR.SVC03
             this.numNMNTNTIME.Tag = "True";
             this.numNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMNTNTIME.ThousandSeparator = false;
-            this.numNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtProdattrName
             // 
@@ -1571,7 +1571,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProdattrName.ControlLabel = "服务车系";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 100;
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1616,7 +1616,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.TabIndex = 4;
             this.qsDlr.TabStop = false;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSalType
             // 
@@ -1625,7 +1625,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalType.ControlLabel = "销售车型1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 100;
@@ -1652,7 +1652,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleType.ControlLabel = "销售车型1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -1682,7 +1682,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1696,7 +1696,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.TabIndex = 6;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numSVCHQ
             // 
@@ -1705,7 +1705,7 @@ namespace QUADEDOR.SVC03
             this.numSVCHQ.ControlLabel = "userLabel1";
             this.numSVCHQ.DecimalPlaces = 2;
             this.numSVCHQ.DisplayOnly = false;
-            this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numSVCHQ.ErroCode = 0;
             this.numSVCHQ.LabelWidth = 0;
             this.numSVCHQ.LanguageColumn = "";
@@ -1728,7 +1728,7 @@ namespace QUADEDOR.SVC03
             this.numSVCHQ.Tag = "False";
             this.numSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSVCHQ.ThousandSeparator = false;
-            this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSVCHQ.Visible = false;
             // 
             // qsBrch
@@ -1738,7 +1738,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1756,7 +1756,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.TabIndex = 5;
             this.qsBrch.TabStop = false;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINENO
             // 
@@ -1765,7 +1765,7 @@ namespace QUADEDOR.SVC03
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -1792,7 +1792,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "userLabel1";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 0;
             this.numProd.LanguageColumn = "";
@@ -1815,7 +1815,7 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numProd.Visible = false;
             // 
             // txtvAdt
@@ -1825,7 +1825,7 @@ namespace QUADEDOR.SVC03
             this.txtvAdt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvAdt.ControlLabel = "审核状态1";
             this.txtvAdt.DisplayOnly = false;
-            this.txtvAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvAdt.ErroCode = 0;
             this.txtvAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvAdt.LabelWidth = 100;
@@ -1852,7 +1852,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNO.ControlLabel = "审批单号1";
             this.txtAppNO.DisplayOnly = false;
-            this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppNO.ErroCode = 0;
             this.txtAppNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppNO.LabelWidth = 100;
@@ -1879,7 +1879,7 @@ namespace QUADEDOR.SVC03
             this.numCstm.ControlLabel = "客户ID1";
             this.numCstm.DecimalPlaces = 2;
             this.numCstm.DisplayOnly = false;
-            this.numCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCstm.ErroCode = 0;
             this.numCstm.LabelWidth = 0;
             this.numCstm.LanguageColumn = "";
@@ -1902,7 +1902,7 @@ namespace QUADEDOR.SVC03
             this.numCstm.Tag = "False";
             this.numCstm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCstm.ThousandSeparator = false;
-            this.numCstm.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numCstm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCstm.Visible = false;
             // 
             // txtVin
@@ -1912,7 +1912,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "vin码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1939,7 +1939,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -1965,7 +1965,7 @@ namespace QUADEDOR.SVC03
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号1";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 100;
@@ -1992,7 +1992,7 @@ namespace QUADEDOR.SVC03
             this.txtSpaLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaLevel.ControlLabel = "userLabel1";
             this.txtSpaLevel.DisplayOnly = false;
-            this.txtSpaLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSpaLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaLevel.ErroCode = 0;
             this.txtSpaLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaLevel.LabelWidth = 100;
@@ -2018,7 +2018,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期1";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2034,7 +2034,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.TabIndex = 15;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNVEHICLECLASS
             // 
@@ -2046,7 +2046,7 @@ namespace QUADEDOR.SVC03
             this.cobNVEHICLECLASS.ControlLabel = "车辆用途:";
             this.cobNVEHICLECLASS.DisplayOnly = false;
             this.cobNVEHICLECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.LabelWidth = 100;
             this.cobNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -2059,7 +2059,7 @@ namespace QUADEDOR.SVC03
             this.cobNVEHICLECLASS.Size = new System.Drawing.Size(232, 27);
             this.cobNVEHICLECLASS.TabIndex = 17;
             this.cobNVEHICLECLASS.Tag = "True";
-            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDPROD
             // 
@@ -2067,7 +2067,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期1";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2083,7 +2083,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 13;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbcVFinishStateQ
             // 
@@ -2096,7 +2096,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.ControlLabel = "单据状态1";
             this.cbcVFinishStateQ.DisplayOnly = false;
             this.cbcVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbcVFinishStateQ.ErroCode = 0;
             this.cbcVFinishStateQ.LabelWidth = 100;
             this.cbcVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -2107,7 +2107,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.Name = "cbcVFinishStateQ";
             this.cbcVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbcVFinishStateQ.TabIndex = 13;
-            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNOENDQ
             // 
@@ -2116,7 +2116,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNOENDQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOENDQ.ControlLabel = "申请单号1";
             this.txtVBILLNOENDQ.DisplayOnly = false;
-            this.txtVBILLNOENDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNOENDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNOENDQ.ErroCode = 0;
             this.txtVBILLNOENDQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOENDQ.LabelWidth = 100;
@@ -2146,7 +2146,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2158,7 +2158,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 37;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobDataType.Visible = false;
             // 
             // numID
@@ -2168,7 +2168,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -2190,7 +2190,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 69;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSubmit
@@ -2199,7 +2199,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "提交日期1";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSubmit.LabelWidth = 70;
@@ -2213,7 +2213,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.Size = new System.Drawing.Size(202, 27);
             this.dtcDSubmit.TabIndex = 79;
             this.dtcDSubmit.TabStop = false;
-            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
             // 
             // cobVAdtCode
@@ -2226,7 +2226,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -2239,7 +2239,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.Size = new System.Drawing.Size(232, 27);
             this.cobVAdtCode.TabIndex = 80;
             this.cobVAdtCode.TabStop = false;
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVAdtCode.Visible = false;
             // 
             // txtVLevel
@@ -2249,7 +2249,7 @@ namespace QUADEDOR.SVC03
             this.txtVLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLevel.ControlLabel = "单据审核级别";
             this.txtVLevel.DisplayOnly = false;
-            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLevel.ErroCode = 0;
             this.txtVLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevel.LabelWidth = 100;
@@ -2276,7 +2276,7 @@ namespace QUADEDOR.SVC03
             this.txtNSvcSeries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcSeries.ControlLabel = "服务车系";
             this.txtNSvcSeries.DisplayOnly = false;
-            this.txtNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNSvcSeries.ErroCode = 0;
             this.txtNSvcSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSvcSeries.LabelWidth = 100;

@@ -3,22 +3,11 @@ using System.Windows.Forms;
 using Proxy=QUADEDOR.Proxy.ImportantCLMReleaseBillSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
-using SOLRIFEN.UI.Report;
-using SOLRIFEN.UI.Common.LogInterface;
-using TDS.Common.SerivceUtility;
-using SOLRIFEN.UI.Common.ReportData;
 using QUADEDOR.SYS03;
-using TDS.Printer;
-using QUADEDOR.Proxy.DataProxy;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Proxy.ImportantCLMProxy;
-using  SOLRIFEN.UI.Common.Report;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Patches;
 
 
-using DMS.Common.MyDebug;
-using QUADEDOR.Proxy.ReportViewerSVCProxy;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_1740 : STMM
@@ -119,7 +108,7 @@ namespace QUADEDOR.SVC03
         /// Login key type comes from the ImportantCLMReleaseBillSVCProxy namespace through the
         /// Proxy alias, not from the other imported proxy namespaces.
         /// </summary>
-        protected Proxy.LoginKey loginkey;
+        protected QUADEDOR.Proxy.ImportantCLMReleaseBillSVCProxy.LoginKey loginkey;
         /// <summary>
         /// Kept as decimal to match the numeric ID type used by the other decimal key fields on
         /// this form.

@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQuery.ControlDataCol = "";
             this.qsBrchQuery.ControlLabel = "网点1";
             this.qsBrchQuery.DisplayOnly = false;
-            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQuery.ErroCode = 0;
             this.qsBrchQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQuery.IsShowError = true;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQuery.SubordinateLength = 137;
             this.qsBrchQuery.TabIndex = 4;
             this.qsBrchQuery.Tag = "True";
-            this.qsBrchQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrchQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQuery
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.ControlDataCol = "";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.TabIndex = 3;
             this.qsDlrQuery.TabStop = false;
             this.qsDlrQuery.Tag = "True";
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQuery.ControlLabel = "VIN1";
             this.txtVVINQuery.DisplayOnly = false;
-            this.txtVVINQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVINQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQuery.ErroCode = 0;
             this.txtVVINQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQuery.LabelWidth = 100;
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC03
             this.cobVLEVEL.ControlLabel = "审核级别1";
             this.cobVLEVEL.DisplayOnly = false;
             this.cobVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLEVEL.ErroCode = 0;
             this.cobVLEVEL.LabelWidth = 100;
             this.cobVLEVEL.LanguageColumn = "VLEVEL";
@@ -430,7 +430,7 @@ namespace QUADEDOR.SVC03
             this.cobVLEVEL.Size = new System.Drawing.Size(232, 27);
             this.cobVLEVEL.TabIndex = 9;
             this.cobVLEVEL.Tag = "True";
-            this.cobVLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVLEVEL.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVADT
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC03
             this.cobVADT.ControlLabel = "审核状态1";
             this.cobVADT.DisplayOnly = false;
             this.cobVADT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVADT.ErroCode = 0;
             this.cobVADT.LabelWidth = 100;
             this.cobVADT.LanguageColumn = "VADT";
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC03
             this.cobVADT.Size = new System.Drawing.Size(232, 27);
             this.cobVADT.TabIndex = 10;
             this.cobVADT.Tag = "True";
-            this.cobVADT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVADT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -467,7 +467,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(231, 28);
             this.cobSvcAreaQuery.TabIndex = 2;
             this.cobSvcAreaQuery.Tag = "True";
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.TabIndex = 4;
             this.qsDlr.TabStop = false;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSalType
             // 
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalType.ControlLabel = "销售车型1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 100;
@@ -543,7 +543,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleType.ControlLabel = "销售车型1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -587,7 +587,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.TabIndex = 6;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.TabIndex = 5;
             this.qsBrch.TabStop = false;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINENO
             // 
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC03
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -650,7 +650,7 @@ namespace QUADEDOR.SVC03
             this.txtAppNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppNO.ControlLabel = "审批单号1";
             this.txtAppNO.DisplayOnly = false;
-            this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtAppNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAppNO.ErroCode = 0;
             this.txtAppNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppNO.LabelWidth = 100;
@@ -677,7 +677,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "vin码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -731,7 +731,7 @@ namespace QUADEDOR.SVC03
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号1";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 100;
@@ -757,7 +757,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.ControlDataCol = "DSALE";
             this.dtDSALE.ControlLabel = "销售日期1";
             this.dtDSALE.DisplayOnly = false;
-            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDSALE.ErroCode = 0;
             this.dtDSALE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC03
             this.dtDSALE.TabIndex = 14;
             this.dtDSALE.TabStop = false;
             this.dtDSALE.Tag = "True";
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDPROD
             // 
@@ -781,7 +781,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.ControlDataCol = "DPROD";
             this.dtDPROD.ControlLabel = "生产日期1";
             this.dtDPROD.DisplayOnly = false;
-            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDPROD.ErroCode = 0;
             this.dtDPROD.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -797,7 +797,7 @@ namespace QUADEDOR.SVC03
             this.dtDPROD.TabIndex = 13;
             this.dtDPROD.TabStop = false;
             this.dtDPROD.Tag = "True";
-            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVCSTMTYPE
             // 
@@ -809,7 +809,7 @@ namespace QUADEDOR.SVC03
             this.cobVCSTMTYPE.ControlLabel = "客户类型1";
             this.cobVCSTMTYPE.DisplayOnly = true;
             this.cobVCSTMTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVCSTMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCSTMTYPE.ErroCode = 0;
             this.cobVCSTMTYPE.LabelWidth = 100;
             this.cobVCSTMTYPE.LanguageColumn = "VCSTMTYPE";
@@ -823,7 +823,7 @@ namespace QUADEDOR.SVC03
             this.cobVCSTMTYPE.TabIndex = 19;
             this.cobVCSTMTYPE.TabStop = false;
             this.cobVCSTMTYPE.Tag = "True";
-            this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCSTMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLINKMAN
             // 
@@ -832,7 +832,7 @@ namespace QUADEDOR.SVC03
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -859,7 +859,7 @@ namespace QUADEDOR.SVC03
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -886,7 +886,7 @@ namespace QUADEDOR.SVC03
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 100;
@@ -905,7 +905,7 @@ namespace QUADEDOR.SVC03
             this.txtVMOBILE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMOBILE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMOBILE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.Tel;
+            this.txtVMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.Telphone;
             // 
             // txtVPOSTCODE
             // 
@@ -914,7 +914,7 @@ namespace QUADEDOR.SVC03
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 100;
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 100;
@@ -968,7 +968,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -995,7 +995,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcMgr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcMgr.ControlLabel = "技术经理1";
             this.txtVSvcMgr.DisplayOnly = false;
-            this.txtVSvcMgr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVSvcMgr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSvcMgr.ErroCode = 0;
             this.txtVSvcMgr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcMgr.LabelWidth = 100;
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcMgrMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcMgrMobil.ControlLabel = "技术经理电话1";
             this.txtVSvcMgrMobil.DisplayOnly = false;
-            this.txtVSvcMgrMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVSvcMgrMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSvcMgrMobil.ErroCode = 0;
             this.txtVSvcMgrMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcMgrMobil.LabelWidth = 100;
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDLRADVICE.ControlDataCol = "VDLRADVICE";
             this.rtxtVDLRADVICE.ControlLabel = "处理建议:";
             this.rtxtVDLRADVICE.DisplayOnly = false;
-            this.rtxtVDLRADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtVDLRADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtVDLRADVICE.ErroCode = 0;
             this.rtxtVDLRADVICE.ForceLengthLimit = false;
             this.rtxtVDLRADVICE.LabelWidth = 100;
@@ -1063,7 +1063,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVDLRADVICE.TabIndex = 41;
             this.rtxtVDLRADVICE.TabStop = false;
             this.rtxtVDLRADVICE.Tag = "True";
-            this.rtxtVDLRADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVDLRADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -1092,7 +1092,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1116,7 +1116,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.Tag = "True";
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cobVFINISHSTATE.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.TabIndex = 17;
             this.cobVFINISHSTATE.TabStop = false;
             this.cobVFINISHSTATE.Tag = "True";
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDFAULTTIME
             // 
@@ -1152,7 +1152,7 @@ namespace QUADEDOR.SVC03
             this.dtDFAULTTIME.ControlDataCol = "DFAULTTIME";
             this.dtDFAULTTIME.ControlLabel = "故障时间1";
             this.dtDFAULTTIME.DisplayOnly = false;
-            this.dtDFAULTTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDFAULTTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDFAULTTIME.ErroCode = 0;
             this.dtDFAULTTIME.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDFAULTTIME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1168,7 +1168,7 @@ namespace QUADEDOR.SVC03
             this.dtDFAULTTIME.TabIndex = 28;
             this.dtDFAULTTIME.TabStop = false;
             this.dtDFAULTTIME.Tag = "True";
-            this.dtDFAULTTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDFAULTTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtInnerText
             // 
@@ -1177,7 +1177,7 @@ namespace QUADEDOR.SVC03
             this.txtInnerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInnerText.ControlLabel = "产品状态描述1";
             this.txtInnerText.DisplayOnly = false;
-            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtInnerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtInnerText.ErroCode = 0;
             this.txtInnerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerText.LabelWidth = 100;
@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVINSTADVICE.ControlDataCol = "VINSTADVICE";
             this.rtxtVINSTADVICE.ControlLabel = "区域建议: ";
             this.rtxtVINSTADVICE.DisplayOnly = false;
-            this.rtxtVINSTADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtVINSTADVICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtVINSTADVICE.ErroCode = 0;
             this.rtxtVINSTADVICE.ForceLengthLimit = false;
             this.rtxtVINSTADVICE.LabelWidth = 100;
@@ -1219,7 +1219,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVINSTADVICE.TabIndex = 42;
             this.rtxtVINSTADVICE.TabStop = false;
             this.rtxtVINSTADVICE.Tag = "True";
-            this.rtxtVINSTADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVINSTADVICE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNESTIMATEAMT
             // 
@@ -1228,7 +1228,7 @@ namespace QUADEDOR.SVC03
             this.numNESTIMATEAMT.ControlLabel = "估算金额:";
             this.numNESTIMATEAMT.DecimalPlaces = 2;
             this.numNESTIMATEAMT.DisplayOnly = false;
-            this.numNESTIMATEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNESTIMATEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNESTIMATEAMT.ErroCode = 0;
             this.numNESTIMATEAMT.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Bold);
             this.numNESTIMATEAMT.LabelWidth = 100;
@@ -1254,7 +1254,7 @@ namespace QUADEDOR.SVC03
             this.numNESTIMATEAMT.Tag = "True";
             this.numNESTIMATEAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNESTIMATEAMT.ThousandSeparator = false;
-            this.numNESTIMATEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNESTIMATEAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLASTRPRMILE
             // 
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.SVC03
             this.numNLASTRPRMILE.ControlLabel = "上次维修里程1";
             this.numNLASTRPRMILE.DecimalPlaces = 2;
             this.numNLASTRPRMILE.DisplayOnly = false;
-            this.numNLASTRPRMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNLASTRPRMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNLASTRPRMILE.ErroCode = 0;
             this.numNLASTRPRMILE.LabelWidth = 100;
             this.numNLASTRPRMILE.LanguageColumn = "NLASTRPRMILE";
@@ -1287,7 +1287,7 @@ namespace QUADEDOR.SVC03
             this.numNLASTRPRMILE.Tag = "True";
             this.numNLASTRPRMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLASTRPRMILE.ThousandSeparator = false;
-            this.numNLASTRPRMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNLASTRPRMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMNTNTIME
             // 
@@ -1296,7 +1296,7 @@ namespace QUADEDOR.SVC03
             this.numNMNTNTIME.ControlLabel = "保养次数1";
             this.numNMNTNTIME.DecimalPlaces = 0;
             this.numNMNTNTIME.DisplayOnly = false;
-            this.numNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMNTNTIME.ErroCode = 0;
             this.numNMNTNTIME.LabelWidth = 100;
             this.numNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -1320,7 +1320,7 @@ namespace QUADEDOR.SVC03
             this.numNMNTNTIME.Tag = "True";
             this.numNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMNTNTIME.ThousandSeparator = false;
-            this.numNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVDetectSituation
             // 
@@ -1328,7 +1328,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.ControlDataCol = "VDetectSituation";
             this.txtVDetectSituation.ControlLabel = "检测情况:";
             this.txtVDetectSituation.DisplayOnly = false;
-            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDetectSituation.ErroCode = 0;
             this.txtVDetectSituation.ForceLengthLimit = false;
             this.txtVDetectSituation.LabelWidth = 100;
@@ -1343,7 +1343,7 @@ namespace QUADEDOR.SVC03
             this.txtVDetectSituation.TabIndex = 40;
             this.txtVDetectSituation.TabStop = false;
             this.txtVDetectSituation.Tag = "False";
-            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDLASTRPRTIME
             // 
@@ -1351,7 +1351,7 @@ namespace QUADEDOR.SVC03
             this.dtDLASTRPRTIME.ControlDataCol = "DLASTRPRTIME";
             this.dtDLASTRPRTIME.ControlLabel = "上次维修时间1";
             this.dtDLASTRPRTIME.DisplayOnly = false;
-            this.dtDLASTRPRTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDLASTRPRTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDLASTRPRTIME.ErroCode = 0;
             this.dtDLASTRPRTIME.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDLASTRPRTIME.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1367,7 +1367,7 @@ namespace QUADEDOR.SVC03
             this.dtDLASTRPRTIME.TabIndex = 30;
             this.dtDLASTRPRTIME.TabStop = false;
             this.dtDLASTRPRTIME.Tag = "True";
-            this.dtDLASTRPRTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDLASTRPRTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtVRSNANALYSE
             // 
@@ -1375,7 +1375,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVRSNANALYSE.ControlDataCol = "VRSNANALYSE";
             this.rtxtVRSNANALYSE.ControlLabel = "原因分析:";
             this.rtxtVRSNANALYSE.DisplayOnly = false;
-            this.rtxtVRSNANALYSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtVRSNANALYSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtVRSNANALYSE.ErroCode = 0;
             this.rtxtVRSNANALYSE.ForceLengthLimit = false;
             this.rtxtVRSNANALYSE.LabelWidth = 100;
@@ -1390,7 +1390,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVRSNANALYSE.TabIndex = 39;
             this.rtxtVRSNANALYSE.TabStop = false;
             this.rtxtVRSNANALYSE.Tag = "True";
-            this.rtxtVRSNANALYSE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVRSNANALYSE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDEALPSN
             // 
@@ -1399,7 +1399,7 @@ namespace QUADEDOR.SVC03
             this.txtVDEALPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEALPSN.ControlLabel = "维修人员1";
             this.txtVDEALPSN.DisplayOnly = false;
-            this.txtVDEALPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDEALPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDEALPSN.ErroCode = 0;
             this.txtVDEALPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEALPSN.LabelWidth = 100;
@@ -1426,7 +1426,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.ControlDataCol = "NVdr|VVdrname|VVdrcode";
             this.qsNVdr.ControlLabel = "责任供应商:";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -1444,7 +1444,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.TabIndex = 37;
             this.qsNVdr.TabStop = false;
             this.qsNVdr.Tag = "False";
-            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVFAULTDESC
             // 
@@ -1452,7 +1452,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.rtxtVFAULTDESC.ControlLabel = "故障描述:";
             this.rtxtVFAULTDESC.DisplayOnly = false;
-            this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtVFAULTDESC.ErroCode = 0;
             this.rtxtVFAULTDESC.ForceLengthLimit = false;
             this.rtxtVFAULTDESC.LabelWidth = 100;
@@ -1467,7 +1467,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVFAULTDESC.TabIndex = 38;
             this.rtxtVFAULTDESC.TabStop = false;
             this.rtxtVFAULTDESC.Tag = "True";
-            this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNVEHICLECLASS
             // 
@@ -1479,7 +1479,7 @@ namespace QUADEDOR.SVC03
             this.cobNVEHICLECLASS.ControlLabel = "车辆用途:";
             this.cobNVEHICLECLASS.DisplayOnly = false;
             this.cobNVEHICLECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNVEHICLECLASS.ErroCode = 0;
             this.cobNVEHICLECLASS.LabelWidth = 100;
             this.cobNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -1493,7 +1493,7 @@ namespace QUADEDOR.SVC03
             this.cobNVEHICLECLASS.TabIndex = 16;
             this.cobNVEHICLECLASS.TabStop = false;
             this.cobNVEHICLECLASS.Tag = "True";
-            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsMainSpa
             // 
@@ -1502,7 +1502,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.ControlDataCol = "NMainSPA|VMainSPADesc|VMainSPA";
             this.qsMainSpa.ControlLabel = "关键故障件:";
             this.qsMainSpa.DisplayOnly = false;
-            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsMainSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsMainSpa.ErroCode = 0;
             this.qsMainSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMainSpa.IsShowError = true;
@@ -1520,7 +1520,7 @@ namespace QUADEDOR.SVC03
             this.qsMainSpa.TabIndex = 36;
             this.qsMainSpa.TabStop = false;
             this.qsMainSpa.Tag = "True";
-            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsMainSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCSTMCLM
             // 
@@ -1529,7 +1529,7 @@ namespace QUADEDOR.SVC03
             this.txtVCSTMCLM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMCLM.ControlLabel = "用户要求1";
             this.txtVCSTMCLM.DisplayOnly = false;
-            this.txtVCSTMCLM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCSTMCLM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMCLM.ErroCode = 0;
             this.txtVCSTMCLM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMCLM.LabelWidth = 100;
@@ -1556,7 +1556,7 @@ namespace QUADEDOR.SVC03
             this.txtNOPRTOR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNOPRTOR.ControlLabel = "操作人1";
             this.txtNOPRTOR.DisplayOnly = false;
-            this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNOPRTOR.ErroCode = 0;
             this.txtNOPRTOR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNOPRTOR.LabelWidth = 100;
@@ -1582,7 +1582,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作时间1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 46;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVDLRREMARK
             // 
@@ -1607,7 +1607,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -1634,7 +1634,7 @@ namespace QUADEDOR.SVC03
             this.txtNADTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNADTPSN.ControlLabel = "审核人1";
             this.txtNADTPSN.DisplayOnly = false;
-            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNADTPSN.ErroCode = 0;
             this.txtNADTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNADTPSN.LabelWidth = 100;
@@ -1660,7 +1660,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.ControlDataCol = "DADT";
             this.dtDADT.ControlLabel = "审核时间1";
             this.dtDADT.DisplayOnly = false;
-            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDADT.ErroCode = 0;
             this.dtDADT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1676,7 +1676,7 @@ namespace QUADEDOR.SVC03
             this.dtDADT.TabIndex = 49;
             this.dtDADT.TabStop = false;
             this.dtDADT.Tag = "True";
-            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVREPORTPSN
             // 
@@ -1685,7 +1685,7 @@ namespace QUADEDOR.SVC03
             this.txtVREPORTPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPORTPSN.ControlLabel = "报告人1";
             this.txtVREPORTPSN.DisplayOnly = false;
-            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREPORTPSN.ErroCode = 0;
             this.txtVREPORTPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPORTPSN.LabelWidth = 100;
@@ -1712,7 +1712,7 @@ namespace QUADEDOR.SVC03
             this.txtVReportPsnTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReportPsnTel.ControlLabel = "报告人联系方式1";
             this.txtVReportPsnTel.DisplayOnly = false;
-            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVReportPsnTel.Enabled = false;
             this.txtVReportPsnTel.ErroCode = 0;
             this.txtVReportPsnTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1740,7 +1740,7 @@ namespace QUADEDOR.SVC03
             this.txtVManagerLevelText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVManagerLevelText.ControlLabel = "技术经理等级1";
             this.txtVManagerLevelText.DisplayOnly = false;
-            this.txtVManagerLevelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVManagerLevelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVManagerLevelText.ErroCode = 0;
             this.txtVManagerLevelText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVManagerLevelText.LabelWidth = 100;
@@ -1766,7 +1766,7 @@ namespace QUADEDOR.SVC03
             this.txtVLevelDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLevelDesc.ControlLabel = "审核级别1";
             this.txtVLevelDesc.DisplayOnly = false;
-            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLevelDesc.ErroCode = 0;
             this.txtVLevelDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevelDesc.LabelWidth = 100;
@@ -1791,7 +1791,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADTREMARK.ControlDataCol = "VADTREMARK";
             this.rtxVADTREMARK.ControlLabel = "审核说明1";
             this.rtxVADTREMARK.DisplayOnly = false;
-            this.rtxVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVADTREMARK.ErroCode = 0;
             this.rtxVADTREMARK.ForceLengthLimit = false;
             this.rtxVADTREMARK.LabelWidth = 100;
@@ -1804,7 +1804,7 @@ namespace QUADEDOR.SVC03
             this.rtxVADTREMARK.SelectionStart = 0;
             this.rtxVADTREMARK.Size = new System.Drawing.Size(711, 49);
             this.rtxVADTREMARK.TabIndex = 56;
-            this.rtxVADTREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVADTREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // richTextBoxControl1
             // 
@@ -1812,7 +1812,7 @@ namespace QUADEDOR.SVC03
             this.richTextBoxControl1.ControlDataCol = "VSUPPORT";
             this.richTextBoxControl1.ControlLabel = "技术支持1";
             this.richTextBoxControl1.DisplayOnly = false;
-            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.richTextBoxControl1.ErroCode = 0;
             this.richTextBoxControl1.ForceLengthLimit = false;
             this.richTextBoxControl1.LabelWidth = 100;
@@ -1827,7 +1827,7 @@ namespace QUADEDOR.SVC03
             this.richTextBoxControl1.TabIndex = 58;
             this.richTextBoxControl1.TabStop = false;
             this.richTextBoxControl1.Tag = "True";
-            this.richTextBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.richTextBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSubmit
             // 
@@ -1835,7 +1835,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.ControlDataCol = "DSubmit";
             this.dtcDSubmit.ControlLabel = "DSubmit";
             this.dtcDSubmit.DisplayOnly = false;
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSubmit.ErroCode = 0;
             this.dtcDSubmit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSubmit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1850,7 +1850,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSubmit.Size = new System.Drawing.Size(121, 27);
             this.dtcDSubmit.TabIndex = 50;
             this.dtcDSubmit.Tag = "False";
-            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSubmit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDSubmit.Visible = false;
             // 
             // numCstm
@@ -1860,7 +1860,7 @@ namespace QUADEDOR.SVC03
             this.numCstm.ControlLabel = "userLabel1";
             this.numCstm.DecimalPlaces = 2;
             this.numCstm.DisplayOnly = false;
-            this.numCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCstm.ErroCode = 0;
             this.numCstm.LabelWidth = 0;
             this.numCstm.LanguageColumn = "";
@@ -1883,7 +1883,7 @@ namespace QUADEDOR.SVC03
             this.numCstm.Tag = "False";
             this.numCstm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCstm.ThousandSeparator = false;
-            this.numCstm.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numCstm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCstm.Visible = false;
             // 
             // numOperate
@@ -1893,7 +1893,7 @@ namespace QUADEDOR.SVC03
             this.numOperate.ControlLabel = "userLabel1";
             this.numOperate.DecimalPlaces = 2;
             this.numOperate.DisplayOnly = false;
-            this.numOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numOperate.ErroCode = 0;
             this.numOperate.LabelWidth = 0;
             this.numOperate.LanguageColumn = "";
@@ -1916,7 +1916,7 @@ namespace QUADEDOR.SVC03
             this.numOperate.Tag = "False";
             this.numOperate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOperate.ThousandSeparator = false;
-            this.numOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numOperate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numOperate.Visible = false;
             // 
             // numSVCHQ
@@ -1926,7 +1926,7 @@ namespace QUADEDOR.SVC03
             this.numSVCHQ.ControlLabel = "userLabel1";
             this.numSVCHQ.DecimalPlaces = 2;
             this.numSVCHQ.DisplayOnly = false;
-            this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSVCHQ.ErroCode = 0;
             this.numSVCHQ.LabelWidth = 0;
             this.numSVCHQ.LanguageColumn = "";
@@ -1949,7 +1949,7 @@ namespace QUADEDOR.SVC03
             this.numSVCHQ.Tag = "False";
             this.numSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSVCHQ.ThousandSeparator = false;
-            this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numSVCHQ.Visible = false;
             // 
             // numProd
@@ -1959,7 +1959,7 @@ namespace QUADEDOR.SVC03
             this.numProd.ControlLabel = "userLabel1";
             this.numProd.DecimalPlaces = 2;
             this.numProd.DisplayOnly = false;
-            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numProd.ErroCode = 0;
             this.numProd.LabelWidth = 0;
             this.numProd.LanguageColumn = "";
@@ -1982,7 +1982,7 @@ namespace QUADEDOR.SVC03
             this.numProd.Tag = "False";
             this.numProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numProd.ThousandSeparator = false;
-            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numProd.Visible = false;
             // 
             // tdcDSubmitQ
@@ -2011,7 +2011,7 @@ namespace QUADEDOR.SVC03
             this.cobVSupportStatus.ControlLabel = "技术支持状态1";
             this.cobVSupportStatus.DisplayOnly = false;
             this.cobVSupportStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSupportStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVSupportStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSupportStatus.ErroCode = 0;
             this.cobVSupportStatus.LabelWidth = 100;
             this.cobVSupportStatus.LanguageColumn = "VSupportStatus";
@@ -2025,7 +2025,7 @@ namespace QUADEDOR.SVC03
             this.cobVSupportStatus.TabIndex = 59;
             this.cobVSupportStatus.TabStop = false;
             this.cobVSupportStatus.Tag = "True";
-            this.cobVSupportStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSupportStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbRptDif
             // 
@@ -2037,7 +2037,7 @@ namespace QUADEDOR.SVC03
             this.cmbRptDif.ControlLabel = "技术难度1";
             this.cmbRptDif.DisplayOnly = false;
             this.cmbRptDif.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRptDif.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cmbRptDif.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cmbRptDif.ErroCode = 0;
             this.cmbRptDif.LabelWidth = 100;
             this.cmbRptDif.LanguageColumn = "VRptProblemDif";
@@ -2050,7 +2050,7 @@ namespace QUADEDOR.SVC03
             this.cmbRptDif.Size = new System.Drawing.Size(232, 27);
             this.cmbRptDif.TabIndex = 63;
             this.cmbRptDif.TabStop = false;
-            this.cmbRptDif.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbRptDif.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProdattrName
             // 
@@ -2059,7 +2059,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProdattrName.ControlLabel = "服务车系";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 100;
@@ -2090,7 +2090,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.ControlLabel = "单据状态1";
             this.cbcVFinishStateQ.DisplayOnly = false;
             this.cbcVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcVFinishStateQ.ErroCode = 0;
             this.cbcVFinishStateQ.LabelWidth = 100;
             this.cbcVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -2101,7 +2101,7 @@ namespace QUADEDOR.SVC03
             this.cbcVFinishStateQ.Name = "cbcVFinishStateQ";
             this.cbcVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbcVFinishStateQ.TabIndex = 12;
-            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDataType
             // 
@@ -2113,7 +2113,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2125,7 +2125,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 39;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobDataType.Visible = false;
             // 
             // txtVBILLNOENDQ
@@ -2135,7 +2135,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNOENDQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOENDQ.ControlLabel = "申请单号1";
             this.txtVBILLNOENDQ.DisplayOnly = false;
-            this.txtVBILLNOENDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOENDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOENDQ.ErroCode = 0;
             this.txtVBILLNOENDQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOENDQ.LabelWidth = 100;
@@ -2162,7 +2162,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -2184,7 +2184,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 70;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNAdtQ
@@ -2194,7 +2194,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtQ.ControlDataCol = "";
             this.qsNAdtQ.ControlLabel = "审核员1";
             this.qsNAdtQ.DisplayOnly = false;
-            this.qsNAdtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNAdtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNAdtQ.ErroCode = 0;
             this.qsNAdtQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtQ.IsShowError = true;
@@ -2211,7 +2211,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtQ.SubordinateLength = 163;
             this.qsNAdtQ.TabIndex = 47;
             this.qsNAdtQ.Tag = "True";
-            this.qsNAdtQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAdtQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNAdtQ.Visible = false;
             // 
             // cobVAdtCode
@@ -2224,7 +2224,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.ControlLabel = "审核说明1";
             this.cobVAdtCode.DisplayOnly = false;
             this.cobVAdtCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVAdtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVAdtCode.ErroCode = 0;
             this.cobVAdtCode.LabelWidth = 100;
             this.cobVAdtCode.LanguageColumn = "VAdtCode";
@@ -2236,7 +2236,7 @@ namespace QUADEDOR.SVC03
             this.cobVAdtCode.SelectedIndex = -1;
             this.cobVAdtCode.Size = new System.Drawing.Size(232, 27);
             this.cobVAdtCode.TabIndex = 71;
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVAdtCode.Visible = false;
             // 
             // txtVLevel
@@ -2246,7 +2246,7 @@ namespace QUADEDOR.SVC03
             this.txtVLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLevel.ControlLabel = "单据审核级别";
             this.txtVLevel.DisplayOnly = false;
-            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLevel.ErroCode = 0;
             this.txtVLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLevel.LabelWidth = 100;
@@ -2273,7 +2273,7 @@ namespace QUADEDOR.SVC03
             this.txtNSvcSeries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNSvcSeries.ControlLabel = "服务车系";
             this.txtNSvcSeries.DisplayOnly = false;
-            this.txtNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNSvcSeries.ErroCode = 0;
             this.txtNSvcSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNSvcSeries.LabelWidth = 100;

@@ -6,6 +6,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ImportantCLMReleaseBillSVCProxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {

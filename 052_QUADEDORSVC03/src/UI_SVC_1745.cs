@@ -5,10 +5,7 @@ using System.Data;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Utility;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SVC03ProcessSVCProxy;
-using QUADEDOR.Proxy.CommonSetServiceProxy;
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Global;
@@ -19,6 +16,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using ImportantCLMReleaseBillSVCProxy = QUADEDOR.Proxy.ImportantCLMReleaseBillSVCProxy;
 using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.SVC03
@@ -160,7 +159,7 @@ namespace QUADEDOR.SVC03
             this.ShowWorkFlowBar = true;
             // The default submit range runs from one month back, truncated to the day, up to now.
             // For example, a system time of 15 Mar 10:20 gives 15 Feb 00:00 to 15 Mar 10:20.
-            this.tdcDSubmitQ.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dfDate, DateTimeType.Day), sysDate);
+            this.tdcDSubmitQ.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dfDate, DateTimeType.DayBegin), sysDate);
             this.qsDlr.BindingSource("23420", new string[] { "1", this.loginkey.LanguageCode,this.loginkey.OperatorId.ToString(),"IMPADT"}, "Ndlr", "Vdlrname", "Vdlr");
             this.cobVADT.BindingSource("APPADTSTATUS", true);
             this.cobVADT.ControlValue = "0";
@@ -258,10 +257,10 @@ namespace QUADEDOR.SVC03
                     , SOLRIFEN.UI.Common.ToolButton.PrevRecord
                     , SOLRIFEN.UI.Common.ToolButton.NextRecord
                     , SOLRIFEN.UI.Common.ToolButton.LastRecord
-                    , SOLRIFEN.UI.Common.ToolButton.MaintainR
-                    , SOLRIFEN.UI.Common.ToolButton.MaintainU
+                    , SOLRIFEN.UI.Common.ToolButton.Maintain
+                    , SOLRIFEN.UI.Common.ToolButton.Modify
                     , SOLRIFEN.UI.Common.ToolButton.Save
-                    , SOLRIFEN.UI.Common.ToolButton.Quit
+                    , SOLRIFEN.UI.Common.ToolButton.Close
                 };
 
             this.SelfDefineButtons = new string[][] 
@@ -368,7 +367,7 @@ namespace QUADEDOR.SVC03
 
                 be_Imp = GetSingleDC<ImportantCLMReleaseBillBE>();
                 if (be_Imp.VFinishstate == "10" || be_Imp.VFinishstate == "20" || be_Imp.VFinishstate == "30"
-                    || be_Imp.VFinishstate == "40" || be_Imp.VFinishstate == "50" || this.CurrentRowState == ContainerState.None)
+                    || be_Imp.VFinishstate == "40" || be_Imp.VFinishstate == "50" || this.CurrentRowState == ContainerState.NotModify)
                 {
                 //捞单时，抛账时，传回单时，提交给服务区域保证人，处理前受理时，任何人都不能修改
                     foreach (Control c in this.gpbSTDPMaintain.Controls)
@@ -376,7 +375,7 @@ namespace QUADEDOR.SVC03
                         SOLRIFEN.UI.Interfaces.ICommonControl cc = c as SOLRIFEN.UI.Interfaces.ICommonControl;
                         if (null != cc)
                         {
-                            ControlEditMode oldMode = ControlEditMode.ReadOnly;
+                            ControlEditMode oldMode = ControlEditMode.NoEdit;
                             dicControls.TryGetValue(cc, out oldMode);
                             cc.EditMode = oldMode;
                         }
@@ -391,11 +390,11 @@ namespace QUADEDOR.SVC03
             // dealers.
             if (vPersonFlag == "0")
             {
-                this.qsDlrQuery.EditMode = ControlEditMode.ReadOnly;
+                this.qsDlrQuery.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.qsDlrQuery.EditMode = ControlEditMode.Editable;
+                this.qsDlrQuery.EditMode = ControlEditMode.AnyEdit;
             }
             this.ChangeToolVisible();
             // The first query runs on Shown, after Load has recorded the control modes and the
@@ -560,10 +559,10 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("techsupport", false);
                 this.ChangeToolStripButtonVisible("log", true);
                 this.ChangeToolStripButtonVisible("File", false);
-                this.ChangeToolStripButtonVisible(ToolButton.MaintainR, true);
-                this.ChangeToolStripButtonVisible(ToolButton.MaintainU, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Maintain, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Quit, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, true);
                 this.ChangeToolStripButtonVisible("Audit1", false);
                 this.ChangeToolStripButtonVisible("Audit2", false);
                 this.ChangeToolStripButtonVisible("Audit3", false);
@@ -594,10 +593,10 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("log", true);
                 this.ChangeToolStripButtonVisible("File", true);
                 this.ChangeToolStripButtonVisible("techsupport", true);
-                this.ChangeToolStripButtonVisible(ToolButton.MaintainR, false);
-                this.ChangeToolStripButtonVisible(ToolButton.MaintainU, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Maintain, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Quit, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, false);
                 this.workFlowBar.Visible = true;
                 this.pnlToolStrip.Size = new System.Drawing.Size(978, 52);
             }
@@ -619,7 +618,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The level is filled by reference for business type "03". On an exception the
                     // level keeps whatever it already held.
-                    ret = client.GetAdtLevelByPerson(ref this.level, "03", lgk);
+                    ret = client.GetAdtLevelByPerson(out this.level, "03", lgk);
                 }
                 catch (Exception ex)
                 {
@@ -738,7 +737,7 @@ namespace QUADEDOR.SVC03
                     {
                         vStatus = this.cbcVFinishStateQ.GetControlValueString(",", true);
                     }
-                    flag = client.GetAppForAuditList(ref ret
+                    flag = client.GetAppForAuditList(out ret
                                                 , nOrg
                                                 , this.qsDlrQuery.ControlValueDecimal
                                                 , this.qsBrchQuery.ControlValueDecimal

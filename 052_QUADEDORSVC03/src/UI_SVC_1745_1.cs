@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC03
             qsVdr.ControlDataCol = "|";
             qsVdr.ControlLabel = "userLabel1";
             qsVdr.DisplayOnly = false;
-            qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVdr.ErroCode = 0;
             qsVdr.ImeMode = ImeMode.Disable;
             qsVdr.IsShowError = true;
@@ -77,7 +77,7 @@ namespace QUADEDOR.SVC03
             qsVdr.Size = new System.Drawing.Size(372, 27);
             qsVdr.SubordinateLength = 163;
             qsVdr.TabIndex = 0;
-            qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1745_1
             // 

@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = ((short)(0));
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numID.Visible = false;
             // 
             // txtVBillNo
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "调整单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = ((short)(0));
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrShortName|VDlr";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = ((short)(0));
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.SubordinateLength = 163;
             this.qsNDlr.TabIndex = 2;
             this.qsNDlr.TabStop = false;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNAmt
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC03
             this.numNAmt.ControlLabel = "调整费用1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmt.ErroCode = ((short)(0));
             this.numNAmt.LabelWidth = 100;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC03
             this.numNAmt.TabIndex = 5;
             this.numNAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOprtor
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = ((short)(0));
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.SubordinateLength = 163;
             this.qsNOprtor.TabIndex = 6;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOprt
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = ((short)(0));
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 7;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVStatus
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatus.ControlLabel = "单据状态1";
             this.cobVStatus.DisplayOnly = false;
             this.cobVStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVStatus.ErroCode = ((short)(0));
             this.cobVStatus.LabelWidth = 100;
             this.cobVStatus.LanguageColumn = "VStatus";
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatus.Size = new System.Drawing.Size(232, 27);
             this.cobVStatus.TabIndex = 8;
             this.cobVStatus.TabStop = false;
-            this.cobVStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCo
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司id1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = ((short)(0));
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 9;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNCo.Visible = false;
             // 
             // dtcDTstamp
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = ((short)(0));
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(57, 27);
             this.dtcDTstamp.TabIndex = 10;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobVBlnMode
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC03
             this.cobVBlnMode.ControlLabel = "结算方式1";
             this.cobVBlnMode.DisplayOnly = false;
             this.cobVBlnMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBlnMode.ErroCode = ((short)(0));
             this.cobVBlnMode.LabelWidth = 100;
             this.cobVBlnMode.LanguageColumn = "VBlnMode";
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC03
             this.cobVBlnMode.SelectedIndex = -1;
             this.cobVBlnMode.Size = new System.Drawing.Size(232, 27);
             this.cobVBlnMode.TabIndex = 12;
-            this.cobVBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = ((short)(0));
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 13;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlrQuery
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlrQuery.ControlDataCol = "NDlr";
             this.qsNDlrQuery.ControlLabel = "服务站1";
             this.qsNDlrQuery.DisplayOnly = false;
-            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQuery.ErroCode = ((short)(0));
             this.qsNDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQuery.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsNDlrQuery.SubordinateLength = 163;
             this.qsNDlrQuery.TabIndex = 14;
-            this.qsNDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcAreaQuery
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域ID1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = ((short)(0));
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -512,7 +512,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.SelectedIndex = -1;
             this.cobNSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQuery.TabIndex = 15;
-            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMonth
             // 
@@ -521,7 +521,7 @@ namespace QUADEDOR.SVC03
             this.txtVMonth.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMonth.ControlLabel = "调整日期1";
             this.txtVMonth.DisplayOnly = false;
-            this.txtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMonth.ErroCode = ((short)(0));
             this.txtVMonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMonth.LabelWidth = 100;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC03
             this.txtVMonthQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMonthQuery.ControlLabel = "调整日期1";
             this.txtVMonthQuery.DisplayOnly = false;
-            this.txtVMonthQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVMonthQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMonthQuery.ErroCode = ((short)(0));
             this.txtVMonthQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMonthQuery.LabelWidth = 100;
@@ -570,7 +570,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = ((short)(0));
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 100;
@@ -583,7 +583,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.SelectionStart = 0;
             this.txtVRemark.Size = new System.Drawing.Size(860, 51);
             this.txtVRemark.TabIndex = 14;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNCur
             // 
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC03
             this.cobNCur.ControlLabel = "货币1";
             this.cobNCur.DisplayOnly = false;
             this.cobNCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobNCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCur.ErroCode = ((short)(0));
             this.cobNCur.LabelWidth = 10;
             this.cobNCur.LanguageColumn = "NCur";
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC03
             this.cobNCur.SelectedIndex = -1;
             this.cobNCur.Size = new System.Drawing.Size(56, 29);
             this.cobNCur.TabIndex = 15;
-            this.cobNCur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNCur.Visible = false;
             // 
             // txtVBlnStatus
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC03
             this.txtVBlnStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBlnStatus.ControlLabel = "结算状态1";
             this.txtVBlnStatus.DisplayOnly = false;
-            this.txtVBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtVBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBlnStatus.ErroCode = ((short)(0));
             this.txtVBlnStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBlnStatus.LabelWidth = 20;

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy.AdjustRepairBillSVC;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Const;
-using SOLRIFEN.UI.Global.GlobalFunction;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.UserControls.TDPUserControl.WinFormsUI;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC03
@@ -31,7 +29,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.AdjustRepairBillSVC.LoginKey>();
-            SelectedStyle = STStyle.OnlySTSP;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             // nOrgID has to be resolved before BindData, because the initial station lists are
             // bound with it as their first parameter.
@@ -99,10 +97,10 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled("Affirm", false);
                 ChangeToolStripButtonEnabled("AffirmCancel", true);
-                cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                txtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else if (cobVStatus.ControlValueString == "00")
             {
@@ -110,10 +108,10 @@ namespace QUADEDOR.SVC03
                 ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                 ChangeToolStripButtonEnabled("Affirm", true);
                 ChangeToolStripButtonEnabled("AffirmCancel", false);
-                cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-                numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-                txtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
-                txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+                cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             
             return true;
@@ -121,7 +119,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Excel, ToolButton.Exit, ToolButton.Query, ToolButton.File, ToolButton.Undo, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Refresh, ToolButton.Browse, ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][]
             {
                 new string[] { "Affirm" },new string[]{"AffirmCancel"},new string[]{"File"}

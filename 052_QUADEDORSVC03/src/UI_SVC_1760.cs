@@ -18,6 +18,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.SVCCommon;
+using ChargeModifyBillSVCProxy = QUADEDOR.Proxy.ChargeModifyBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC03
 {
@@ -86,7 +89,7 @@ namespace QUADEDOR.SVC03
             : this()
         {
             this.nBill = nBill;
-            this.Used_Purpose = UsedPurpose.B;
+            this.Used_Purpose = UsedPurpose.Browse;
             this.Text = LabelText.GetFormLayoutControlText("UI_SVC_1760");
         } 
         #endregion
@@ -745,7 +748,7 @@ namespace QUADEDOR.SVC03
             dgvMaintainChildRight.SetColumnFormatCurrency(new string[] { "NBILLAMT" ,"NITEMVALUE"});
 
             // Purpose B loads its single bill only after the grids have been bound.
-            if(this.Used_Purpose==UsedPurpose.B)
+            if(this.Used_Purpose==UsedPurpose.Browse)
             {
                 DoQueryByID();
             }
@@ -786,11 +789,11 @@ namespace QUADEDOR.SVC03
                 // Charge line edits count as pending only when the header group is not in its
                 // Original state. Approval is blocked until every pending edit is saved, so the
                 // server never approves data the user has not stored.
-                if (this.gpbMaintain.RecordState != ContainerState.Original)
+                if (this.gpbMaintain.RecordState != ContainerState.NotModify)
                 {
                     beList_Modify_Detail = this.dgvMaintainChildRight.GetModifiedRows2<ChargeModifyBillSVCProxy.ChargeModifyBillDetailBE>();
                 }
-                if (this.SlaveryRowState != ContainerState.Original || beList_Modify_Detail.Count > 0)
+                if (this.SlaveryRowState != ContainerState.NotModify || beList_Modify_Detail.Count > 0)
                 {
                     //请先保存后，再进行审核操作!
                     MessageBoxHelper.MessageBoxWarning("31331");
@@ -885,7 +888,7 @@ namespace QUADEDOR.SVC03
             {
                 if (this.cobvStatue.ControlValueString != "00")
                 {
-                    this.gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -909,20 +912,20 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            if (this.Used_Purpose != UsedPurpose.B)
+            if (this.Used_Purpose != UsedPurpose.Browse)
             {
                 // Create An Array Of Type ToolButton With Specific Tool Buttons:
                 this.CommonButtons = new ToolButton[]{ToolButton.Add,
                                                       ToolButton.Delete,
                                                       ToolButton.Save,
                                                       ToolButton.Cancel,
-                                                      ToolButton.Export,
-                                                      ToolButton.Picture,
-                                                      ToolButton.Printing,
-                                                      ToolButton.Querying,
+                                                      ToolButton.ExportToExcel,
+                                                      ToolButton.Browse,
+                                                      ToolButton.Print,
+                                                      ToolButton.Refresh,
                                                       ToolButton.Help,
-                                                      ToolButton.Exit,
-                                                      ToolButton.Clear,
+                                                      ToolButton.Close,
+                                                      ToolButton.Refresh,
                                                       ToolButton.SubDelete};
                 this.SelfDefineButtons = new string[][] { new string[] { "Picture" } };
 
@@ -931,7 +934,7 @@ namespace QUADEDOR.SVC03
             {
                 this.CommonButtons = new ToolButton[]{
                                                       ToolButton.Help,
-                                                      ToolButton.Exit
+                                                      ToolButton.Close
                 };
                 this.SelfDefineButtons = new string[][] { new string[] { "Picture" } };
             }
@@ -1023,7 +1026,7 @@ namespace QUADEDOR.SVC03
                 }
                 else
                 {
-                    gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     this.ChildMaintainGridDOCode = this.sDataChild_NoEdit;
                     dgvChildMaintain.SetDataSource<ChargeModifyBillSVCProxy.ChargeModifyBillFaultSPADetailBE>(this.ChildMaintainGridDOCode, beList_Detail);
 
@@ -1046,28 +1049,28 @@ namespace QUADEDOR.SVC03
                 this.pnlToolStrip.Size = new System.Drawing.Size(978, 25);
                 workFlowBar.Visible = false;
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
-                ChangeToolStripButtonVisible(ToolButton.Clear, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.Picture, false);
+                ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
-                ChangeToolStripButtonVisible(ToolButton.Querying, true);
-                ChangeToolStripButtonVisible(ToolButton.Export, true);
-                ChangeToolStripButtonVisible(ToolButton.Printing, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
+                ChangeToolStripButtonVisible(ToolButton.Print, true);
             }
             else
             {
                 this.pnlToolStrip.Size = new System.Drawing.Size(978, 56);
                 workFlowBar.Visible = true;
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.Clear, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.Picture, true);
+                ChangeToolStripButtonVisible(ToolButton.Browse, true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
-                ChangeToolStripButtonVisible(ToolButton.Querying, false);
-                ChangeToolStripButtonVisible(ToolButton.Export, false);
-                ChangeToolStripButtonVisible(ToolButton.Printing, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                ChangeToolStripButtonVisible(ToolButton.Print, false);
             }
         }
 
@@ -1200,7 +1203,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    result = client.SaveChargeModifyBill(ref BillBE, ref beList_ChargeDetail, loginkey);
+                    result = client.SaveChargeModifyBill(ref BillBE, out beList_ChargeDetail, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -1475,7 +1478,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    result = client.GetBillList(ref beList, nOrgID, this.cobNSvcAreaQuery.ControlValueDecimal, this.qsDlrQuery.ControlValueDecimal
+                    result = client.GetBillList(out beList, nOrgID, this.cobNSvcAreaQuery.ControlValueDecimal, this.qsDlrQuery.ControlValueDecimal
                         , this.qsBrchQuery.ControlValueDecimal, this.dtOpertBegin.ControlValueDateTime, this.dtOprtEnd.ControlValueDateTime
                     , this.cobVStatueQuery.ControlValueString, loginkey);
                 }
@@ -1521,7 +1524,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    result = client.GetBillByBillID(ref BillBE, this.nBill, loginkey);
+                    result = client.GetBillByBillID(out BillBE, this.nBill, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -1576,7 +1579,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        client.GetFaultSPAList(ref beList, nMaster, loginkey);
+                        client.GetFaultSPAList(out beList, nMaster, loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -1652,7 +1655,7 @@ namespace QUADEDOR.SVC03
                 {
                     // VDeduAttr is filled by ref from the service for the area's service head
                     // organisation.
-                    result = client.GetDeduAttr(ref this.VDeduAttr, loginkey, this.NSVCHQ);
+                    result = client.GetDeduAttr(out this.VDeduAttr, loginkey, this.NSVCHQ);
                 }
             }
             catch (Exception ex)
@@ -1739,7 +1742,7 @@ namespace QUADEDOR.SVC03
 
                 // The last picture form argument is 1 for purpose B or for any bill past "00", and
                 // 0 only while a bill in normal mode is at "00".
-                if (this.Used_Purpose == UsedPurpose.B)
+                if (this.Used_Purpose == UsedPurpose.Browse)
                 {
                     ff = new UI_SVC_1111("10",
                       be.ID, be.VBillNo, be.DOprt, new decimal(1));
@@ -1989,7 +1992,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQuery.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrchQuery.ControlLabel = "营业网点1";
             this.qsBrchQuery.DisplayOnly = false;
-            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQuery.ErroCode = 0;
             this.qsBrchQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQuery.IsShowError = true;
@@ -2015,7 +2018,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -2044,7 +2047,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatueQuery.ControlLabel = "单据状态1";
             this.cobVStatueQuery.DisplayOnly = false;
             this.cobVStatueQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatueQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVStatueQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatueQuery.ErroCode = 0;
             this.cobVStatueQuery.LabelWidth = 100;
             this.cobVStatueQuery.LanguageColumn = "VFinishstatedesc";
@@ -2065,7 +2068,7 @@ namespace QUADEDOR.SVC03
             this.dtOprtEnd.ControlDataCol = "";
             this.dtOprtEnd.ControlLabel = "userLabel1";
             this.dtOprtEnd.DisplayOnly = false;
-            this.dtOprtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtOprtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOprtEnd.ErroCode = 0;
             this.dtOprtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2080,7 +2083,7 @@ namespace QUADEDOR.SVC03
             this.dtOprtEnd.Size = new System.Drawing.Size(113, 27);
             this.dtOprtEnd.TabIndex = 11;
             this.dtOprtEnd.Tag = "True";
-            this.dtOprtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOprtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labC
             // 
@@ -2105,7 +2108,7 @@ namespace QUADEDOR.SVC03
             this.dtOpertBegin.ControlDataCol = "";
             this.dtOpertBegin.ControlLabel = "操作日期1";
             this.dtOpertBegin.DisplayOnly = false;
-            this.dtOpertBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtOpertBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOpertBegin.ErroCode = 0;
             this.dtOpertBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOpertBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2120,7 +2123,7 @@ namespace QUADEDOR.SVC03
             this.dtOpertBegin.Size = new System.Drawing.Size(211, 27);
             this.dtOpertBegin.TabIndex = 9;
             this.dtOpertBegin.Tag = "True";
-            this.dtOpertBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOpertBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBrchMaintain
             // 
@@ -2129,7 +2132,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchMaintain.ControlDataCol = "NBRCH|VBrchShortName|VBrch";
             this.qsBrchMaintain.ControlLabel = "营业网点1";
             this.qsBrchMaintain.DisplayOnly = false;
-            this.qsBrchMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnAdd;
+            this.qsBrchMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrchMaintain.ErroCode = 0;
             this.qsBrchMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchMaintain.IsShowError = true;
@@ -2156,7 +2159,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrMaintain.ControlDataCol = "NDLR|VDlrShortName|VDLR";
             this.qsDlrMaintain.ControlLabel = "服务站1";
             this.qsDlrMaintain.DisplayOnly = false;
-            this.qsDlrMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnAdd;
+            this.qsDlrMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlrMaintain.ErroCode = 0;
             this.qsDlrMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrMaintain.IsShowError = true;
@@ -2183,7 +2186,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -2213,7 +2216,7 @@ namespace QUADEDOR.SVC03
             this.cobvStatue.ControlLabel = "单据状态1";
             this.cobvStatue.DisplayOnly = false;
             this.cobvStatue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobvStatue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvStatue.ErroCode = 0;
             this.cobvStatue.LabelWidth = 100;
             this.cobvStatue.LanguageColumn = "VSTATUS";
@@ -2236,7 +2239,7 @@ namespace QUADEDOR.SVC03
             this.numAmt.ControlLabel = "总金额1";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 100;
             this.numAmt.LanguageColumn = "NAMT";
@@ -2260,7 +2263,7 @@ namespace QUADEDOR.SVC03
             this.numAmt.Tag = "True";
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = true;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOPRTOR
             // 
@@ -2269,7 +2272,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "操作员";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -2295,7 +2298,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2311,7 +2314,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 16;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -2320,7 +2323,7 @@ namespace QUADEDOR.SVC03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -2358,7 +2361,7 @@ namespace QUADEDOR.SVC03
             this.dgvBrowseChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowseChildRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.dgvBrowseChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowseChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseChildRight.IfHideZero = false;
             this.dgvBrowseChildRight.IsShowRowNumber = true;
@@ -2395,7 +2398,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintainChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintainChildRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintainChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintainChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintainChildRight.IfHideZero = false;
             this.dgvMaintainChildRight.IsShowRowNumber = true;
@@ -2423,7 +2426,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "VSVCAreaText";
@@ -2448,7 +2451,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCArea.ControlLabel = "服务域名称1";
             this.cobNSVCArea.DisplayOnly = false;
             this.cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnAdd;
+            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSVCArea.ErroCode = 0;
             this.cobNSVCArea.LabelWidth = 100;
             this.cobNSVCArea.LanguageColumn = "VSVCAreaText";
@@ -2474,7 +2477,7 @@ namespace QUADEDOR.SVC03
             this.cobVCostType.ControlLabel = "费用类别1";
             this.cobVCostType.DisplayOnly = false;
             this.cobVCostType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnAdd;
+            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCostType.ErroCode = 0;
             this.cobVCostType.LabelWidth = 100;
             this.cobVCostType.LanguageColumn = "VCostType";
@@ -2500,7 +2503,7 @@ namespace QUADEDOR.SVC03
             this.cobVDeduAttrText.ControlLabel = "结算方向名称1";
             this.cobVDeduAttrText.DisplayOnly = false;
             this.cobVDeduAttrText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDeduAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVDeduAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDeduAttrText.ErroCode = 0;
             this.cobVDeduAttrText.LabelWidth = 100;
             this.cobVDeduAttrText.LanguageColumn = "VDeduAttrText";
@@ -2523,7 +2526,7 @@ namespace QUADEDOR.SVC03
             this.qsVFaultCode.ControlDataCol = "NFault|VFaultText|VFaultCode";
             this.qsVFaultCode.ControlLabel = "故障代码1";
             this.qsVFaultCode.DisplayOnly = false;
-            this.qsVFaultCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnAdd;
+            this.qsVFaultCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVFaultCode.ErroCode = 0;
             this.qsVFaultCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVFaultCode.IsShowError = true;
@@ -2553,7 +2556,7 @@ namespace QUADEDOR.SVC03
             this.cobVCurText.ControlLabel = "服务货币名称1";
             this.cobVCurText.DisplayOnly = false;
             this.cobVCurText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCurText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnAdd;
+            this.cobVCurText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVCurText.ErroCode = 0;
             this.cobVCurText.LabelWidth = 100;
             this.cobVCurText.LanguageColumn = "VCurText";
@@ -2576,7 +2579,7 @@ namespace QUADEDOR.SVC03
             this.txtnVdrCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtnVdrCur.ControlLabel = "返厂货币ID1";
             this.txtnVdrCur.DisplayOnly = false;
-            this.txtnVdrCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtnVdrCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtnVdrCur.ErroCode = 0;
             this.txtnVdrCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnVdrCur.LabelWidth = 100;
@@ -2603,7 +2606,7 @@ namespace QUADEDOR.SVC03
             this.qsVCLMNo.ControlDataCol = "NClm|VCLMNo|VCLMNo";
             this.qsVCLMNo.ControlLabel = "索赔单号1";
             this.qsVCLMNo.DisplayOnly = false;
-            this.qsVCLMNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVCLMNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVCLMNo.ErroCode = 0;
             this.qsVCLMNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCLMNo.IsShowError = true;
@@ -2630,7 +2633,7 @@ namespace QUADEDOR.SVC03
             this.txtVQISNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVQISNO.ControlLabel = "QIS单号1";
             this.txtVQISNO.DisplayOnly = false;
-            this.txtVQISNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVQISNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVQISNO.ErroCode = 0;
             this.txtVQISNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVQISNO.LabelWidth = 100;
@@ -2657,7 +2660,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 40;
             this.numID.LanguageColumn = "";
@@ -2680,7 +2683,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_SVC_1760

@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQ.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrchQ.ControlLabel = "营业网点1";
             this.qsBrchQ.DisplayOnly = false;
-            this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQ.ErroCode = 0;
             this.qsBrchQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQ.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQ.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlrQ.ControlLabel = "服务站1";
             this.qsDlrQ.DisplayOnly = false;
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQ.ErroCode = 0;
             this.qsDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQ.IsShowError = true;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC03
             this.cobFinishStatueQ.ControlLabel = "单据状态1";
             this.cobFinishStatueQ.DisplayOnly = false;
             this.cobFinishStatueQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishStatueQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.cobFinishStatueQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishStatueQ.ErroCode = 0;
             this.cobFinishStatueQ.LabelWidth = 100;
             this.cobFinishStatueQ.LanguageColumn = "VFinishState";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchMaintain.ControlDataCol = "NBRCH|VBrchShortName|VBrch";
             this.qsBrchMaintain.ControlLabel = "营业网点1";
             this.qsBrchMaintain.DisplayOnly = false;
-            this.qsBrchMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsBrchMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrchMaintain.ErroCode = 0;
             this.qsBrchMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchMaintain.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrMaintain.ControlDataCol = "NDLR|VDlrShortName|VDLR";
             this.qsDlrMaintain.ControlLabel = "服务站1";
             this.qsDlrMaintain.DisplayOnly = false;
-            this.qsDlrMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsDlrMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlrMaintain.ErroCode = 0;
             this.qsDlrMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrMaintain.IsShowError = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC03
             this.cobvStatus.ControlLabel = "单据状态1";
             this.cobvStatus.DisplayOnly = false;
             this.cobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvStatus.ErroCode = 0;
             this.cobvStatus.LabelWidth = 100;
             this.cobvStatus.LanguageColumn = "vFinishState";
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC03
             this.numAmt.ControlLabel = "总金额1";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 100;
             this.numAmt.LanguageColumn = "NAMT";
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC03
             this.numAmt.Tag = "True";
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = false;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOPRTOR
             // 
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "操作员";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC03
             this.dtDOPRT.TabIndex = 16;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -459,7 +459,7 @@ namespace QUADEDOR.SVC03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SVC03
             this.dgvBrowseChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowseChildRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.dgvBrowseChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowseChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseChildRight.IfHideZero = false;
             this.dgvBrowseChildRight.IsShowRowNumber = true;
@@ -535,7 +535,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintainChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintainChildRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintainChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintainChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintainChildRight.IfHideZero = false;
             this.dgvMaintainChildRight.IsShowRowNumber = true;
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQ.ControlLabel = "服务域1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "VSVCAreaText";
@@ -588,7 +588,7 @@ namespace QUADEDOR.SVC03
             this.cobVSVCArea.ControlLabel = "服务域名称1";
             this.cobVSVCArea.DisplayOnly = false;
             this.cobVSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSVCArea.ErroCode = 0;
             this.cobVSVCArea.LabelWidth = 100;
             this.cobVSVCArea.LanguageColumn = "VSVCAreaText";
@@ -614,7 +614,7 @@ namespace QUADEDOR.SVC03
             this.cobVCostType.ControlLabel = "费用类别1";
             this.cobVCostType.DisplayOnly = false;
             this.cobVCostType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCostType.ErroCode = 0;
             this.cobVCostType.LabelWidth = 100;
             this.cobVCostType.LanguageColumn = "VCostType";
@@ -640,7 +640,7 @@ namespace QUADEDOR.SVC03
             this.cobVDeduAttrText.ControlLabel = "结算方向名称1";
             this.cobVDeduAttrText.DisplayOnly = false;
             this.cobVDeduAttrText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDeduAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVDeduAttrText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDeduAttrText.ErroCode = 0;
             this.cobVDeduAttrText.LabelWidth = 100;
             this.cobVDeduAttrText.LanguageColumn = "VDeduAttrText";
@@ -663,7 +663,7 @@ namespace QUADEDOR.SVC03
             this.qsVFaultCode.ControlDataCol = "NFault|VFaultText|VFaultCode";
             this.qsVFaultCode.ControlLabel = "故障代码1";
             this.qsVFaultCode.DisplayOnly = false;
-            this.qsVFaultCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVFaultCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVFaultCode.ErroCode = 0;
             this.qsVFaultCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVFaultCode.IsShowError = true;
@@ -693,7 +693,7 @@ namespace QUADEDOR.SVC03
             this.cobVCurText.ControlLabel = "服务货币名称1";
             this.cobVCurText.DisplayOnly = false;
             this.cobVCurText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCurText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVCurText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCurText.ErroCode = 0;
             this.cobVCurText.LabelWidth = 100;
             this.cobVCurText.LanguageColumn = "VCurText";
@@ -716,7 +716,7 @@ namespace QUADEDOR.SVC03
             this.qsVCLMNo.ControlDataCol = "NClm|VCLMNo|VCLMNo";
             this.qsVCLMNo.ControlLabel = "索赔单号1";
             this.qsVCLMNo.DisplayOnly = false;
-            this.qsVCLMNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVCLMNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVCLMNo.ErroCode = 0;
             this.qsVCLMNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCLMNo.IsShowError = true;
@@ -743,7 +743,7 @@ namespace QUADEDOR.SVC03
             this.txtVQISNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVQISNO.ControlLabel = "QIS单号1";
             this.txtVQISNO.DisplayOnly = false;
-            this.txtVQISNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVQISNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVQISNO.ErroCode = 0;
             this.txtVQISNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVQISNO.LabelWidth = 100;
@@ -770,7 +770,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdrQ.ControlDataCol = "NVdr";
             this.qsNVdrQ.ControlLabel = "供应商1";
             this.qsNVdrQ.DisplayOnly = false;
-            this.qsNVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.qsNVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdrQ.ErroCode = 0;
             this.qsNVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQ.IsShowError = true;
@@ -798,7 +798,7 @@ namespace QUADEDOR.SVC03
             this.cobVCostTypeQ.ControlLabel = "费用类别1";
             this.cobVCostTypeQ.DisplayOnly = false;
             this.cobVCostTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCostTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.cobVCostTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCostTypeQ.ErroCode = 0;
             this.cobVCostTypeQ.LabelWidth = 100;
             this.cobVCostTypeQ.LanguageColumn = "VCostType";
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC03
             this.qsNVdr.ControlDataCol = "NVdr|vVdrName|vVdr";
             this.qsNVdr.ControlLabel = "供应商1";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SVC03
             this.cobNVdrCur.ControlLabel = "返厂货币ID1";
             this.cobNVdrCur.DisplayOnly = false;
             this.cobNVdrCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNVdrCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobNVdrCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVdrCur.ErroCode = 0;
             this.cobNVdrCur.LabelWidth = 100;
             this.cobNVdrCur.LanguageColumn = "NVdrCur";
@@ -871,7 +871,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeAble;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -885,7 +885,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 33;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_SVC_1765

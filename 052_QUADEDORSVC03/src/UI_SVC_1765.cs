@@ -7,20 +7,18 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Helpers;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.MaterialSVCProxy;
-using QUADEDOR.Proxy.Permission02SVCProxy;
 using QUADEDOR.Proxy.ChargeModifyBillSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.Permission09SVCProxy;
+using ChargeModifyBillSVCProxy = QUADEDOR.Proxy.ChargeModifyBillSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.SVC03
@@ -115,7 +113,7 @@ namespace QUADEDOR.SVC03
             // IsOrg must be known before BindData and ICanOpenForm run, because both branch on it.
             IsOrg = IsBusinessOrg();
             //供应商登录
-            IsDealerStop = GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);
+            IsDealerStop = GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);
 
             // A person linked to a "B10" organisation counts as a dealer. That flag drives the
             // filters, bindings, form-open check and charge-detail lookup below.
@@ -178,10 +176,10 @@ namespace QUADEDOR.SVC03
                 cobSvcAreaQ.BindingSource("24628", new string[] { loginkey.LanguageCode, l_dcDealer.ID.ToString(), loginkey.CompanyId.ToString() }, "vSvcAreaName", "id");
 
                 qsDlrQ.ControlValue = new string[] { l_dcDealer.ID.ToString(), l_dcDealer.VDealerShortName, l_dcDealer.VDealer};
-                qsDlrQ.EditMode = ControlEditMode.DisplayOnly;
+                qsDlrQ.EditMode = ControlEditMode.NoEdit;
 
                 qsBrchQ.ControlValue = new string[] { l_dcBranch.ID.ToString(), l_dcBranch.VBranchName, l_dcBranch.VBranch };
-                qsBrchQ.EditMode = ControlEditMode.DisplayOnly;
+                qsBrchQ.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -194,7 +192,7 @@ namespace QUADEDOR.SVC03
                 // when the area changes.
                 cobSvcAreaQ.BindingSource("24483", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vSvcAreaName", "id", true);
                 qsDlrQ.BindingSource("25413", new string[] { loginkey.OperatorId.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), cobSvcAreaQ.ControlValueDecimal.ToString() }, "NDlr", "VDlrText", "VDlrCode");
-                qsDlrQ.EditMode = ControlEditMode.ValueChangeAble;
+                qsDlrQ.EditMode = ControlEditMode.AnyEdit;
             }
 
             // The last argument preselects status "10" in the query combo. The maintenance combo
@@ -392,7 +390,7 @@ namespace QUADEDOR.SVC03
                 // workflow bar and the record-navigation buttons.
                 this.pnlToolStrip.Size = new System.Drawing.Size(978, 25);
                 workFlowBar.Visible = false;
-                base.ChangeToolStripButtonVisible(ToolButton.Retrieve, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 base.ChangeToolStripButtonVisible(btFirstRecord, false);
                 base.ChangeToolStripButtonVisible(btPrevRecord, false);
                 base.ChangeToolStripButtonVisible(btNextRecord, false);
@@ -404,7 +402,7 @@ namespace QUADEDOR.SVC03
                 // workflow bar and the navigation buttons.
                 this.pnlToolStrip.Size = new System.Drawing.Size(978, 56);
                 workFlowBar.Visible = true;
-                base.ChangeToolStripButtonVisible(ToolButton.Retrieve, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 base.ChangeToolStripButtonVisible(btFirstRecord, true);
                 base.ChangeToolStripButtonVisible(btPrevRecord, true);
                 base.ChangeToolStripButtonVisible(btNextRecord, true);
@@ -430,12 +428,12 @@ namespace QUADEDOR.SVC03
                     {
                         // The fixed 1900 and 5000 bounds cover every date, so the date range never
                         // narrows the results.
-                        Result = proxy.GetAdtBillList(ref l_Data, NSVCHQ, cobSvcAreaQ.ControlValueDecimal, qsDlrQ.ControlValueDecimal, qsBrchQ.ControlValueDecimal, new DateTime(1900, 1, 1), new DateTime(5000, 12, 31), cobFinishStatueQ.ControlValueString, cobVCostTypeQ.ControlValueString, loginkey);
+                        Result = proxy.GetAdtBillList(out l_Data, NSVCHQ, cobSvcAreaQ.ControlValueDecimal, qsDlrQ.ControlValueDecimal, qsBrchQ.ControlValueDecimal, new DateTime(1900, 1, 1), new DateTime(5000, 12, 31), cobFinishStatueQ.ControlValueString, cobVCostTypeQ.ControlValueString, loginkey);
                     }
                     else if (TransCode.Contains("UI_SVC_1765_2"))
                     {
                         //经销商调整单审核查询
-                        Result = proxy.GetAffirmBillList(ref l_Data, NSVCHQ, cobSvcAreaQ.ControlValueDecimal, qsDlrQ.ControlValueDecimal, qsBrchQ.ControlValueDecimal, new DateTime(1900, 1, 1), new DateTime(5000, 12, 31), cobFinishStatueQ.ControlValueString, cobVCostTypeQ.ControlValueString, loginkey);
+                        Result = proxy.GetAffirmBillList(out l_Data, NSVCHQ, cobSvcAreaQ.ControlValueDecimal, qsDlrQ.ControlValueDecimal, qsBrchQ.ControlValueDecimal, new DateTime(1900, 1, 1), new DateTime(5000, 12, 31), cobFinishStatueQ.ControlValueString, cobVCostTypeQ.ControlValueString, loginkey);
                     }
                     else
                     {
@@ -481,7 +479,7 @@ namespace QUADEDOR.SVC03
                 {
                     // Loads the single bill whose id is in nBill. This is used when the form is
                     // opened for browsing.
-                    Result = proxy.GetBillByBillID(ref l_Data, nBill, loginkey);
+                    Result = proxy.GetBillByBillID(out l_Data, nBill, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -535,7 +533,7 @@ namespace QUADEDOR.SVC03
                         {
                             try
                             {
-                                proxy.GetFaultSPAList(ref l_FaultSPADetailData, nMainId, loginkey);
+                                proxy.GetFaultSPAList(out l_FaultSPADetailData, nMainId, loginkey);
                             }
                             catch (Exception ex)
                             {
@@ -721,7 +719,7 @@ namespace QUADEDOR.SVC03
             // class sets.
             if (Used_Purpose != UsedPurpose.Browse)
             {
-                CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.SAVE, ToolButton.Browse, ToolButton.MaitNance, ToolButton.Qty, ToolButton.Close };
+                CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Browse, ToolButton.Maintain, ToolButton.Qty, ToolButton.Close };
                 // ToolStripItemClick handles indices 91 to 95 as first, previous, next, last and
                 // picture, in this order. Keep the two lists aligned.
                 SelfDefineButtons = new string[][] { new[] { btFirstRecord }, new[] { btPrevRecord }, new[] { btNextRecord }, new[] { btLastRecord }, new[] { "Picture" } };
@@ -735,7 +733,7 @@ namespace QUADEDOR.SVC03
 
             switch (buttonTag)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
 

@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintainChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintainChildRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintainChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnlyBrowseAndEdit;
+            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintainChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintainChildRight.IfHideZero = false;
             this.dgvMaintainChildRight.IsShowRowNumber = true;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SVC03
             this.dgvBrowseChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowseChildRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.dgvBrowseChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnlyBrowseAndEdit;
+            this.dgvBrowseChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseChildRight.IfHideZero = false;
             this.dgvBrowseChildRight.IsShowRowNumber = true;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "S_SVCB1431";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numerical;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVBILLNO
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC03
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "供应商1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAddEdit;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC03
             this.qsNVDR.SubordinateLength = 163;
             this.qsNVDR.TabIndex = 4;
             this.qsNVDR.TabStop = false;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numNSVCHQ
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部:公司唯一ID号1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 100;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabStop = false;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numerical;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // dtcDOPRT
@@ -371,7 +371,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -385,7 +385,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 9;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRTOR
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOPRTORNAME|VOPRTOR";
             this.qsNOPRTOR.ControlLabel = "操作员ID1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRTOR.SubordinateLength = 163;
             this.qsNOPRTOR.TabIndex = 10;
             this.qsNOPRTOR.TabStop = false;
-            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.qsNOPRTOR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVREMARK
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlDataCol = "VREMARK";
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.ForceLengthLimit = false;
             this.txtVREMARK.LabelWidth = 100;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.SelectionStart = 0;
             this.txtVREMARK.Size = new System.Drawing.Size(762, 63);
             this.txtVREMARK.TabIndex = 5;
-            this.txtVREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.txtVREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDTSTAMP
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳:1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -454,7 +454,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 6;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // cobVFINISHSTATE
@@ -467,7 +467,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 80;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(182, 27);
             this.cobVFINISHSTATE.TabIndex = 3;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVDRBLNNOQ
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC03
             this.txtVDRBLNNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDRBLNNOQ.ControlLabel = "供应商结算单号1";
             this.txtVDRBLNNOQ.DisplayOnly = false;
-            this.txtVDRBLNNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVDRBLNNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDRBLNNOQ.ErroCode = 0;
             this.txtVDRBLNNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDRBLNNOQ.LabelWidth = 100;
@@ -514,7 +514,7 @@ namespace QUADEDOR.SVC03
             this.qsNVDRQ.ControlDataCol = "|";
             this.qsNVDRQ.ControlLabel = "供应商1";
             this.qsNVDRQ.DisplayOnly = false;
-            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDRQ.ErroCode = 0;
             this.qsNVDRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRQ.IsShowError = true;
@@ -530,7 +530,7 @@ namespace QUADEDOR.SVC03
             this.qsNVDRQ.Size = new System.Drawing.Size(369, 27);
             this.qsNVDRQ.SubordinateLength = 163;
             this.qsNVDRQ.TabIndex = 7;
-            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVFinishStateQ
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishStateQ.SelectedIndex = -1;
             this.cobVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateQ.TabIndex = 6;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tdcDOPRTQ
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.SVC03
             this.numNAMT.ControlLabel = "合计金额1";
             this.numNAMT.DecimalPlaces = 2;
             this.numNAMT.DisplayOnly = false;
-            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAMT.ErroCode = 0;
             this.numNAMT.LabelWidth = 80;
             this.numNAMT.LanguageColumn = "NAMT";
@@ -602,7 +602,7 @@ namespace QUADEDOR.SVC03
             this.numNAMT.TabStop = false;
             this.numNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMT.ThousandSeparator = false;
-            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numerical;
+            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSVCAREA
             // 
@@ -614,7 +614,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCAREA.ControlLabel = "服务域ID1";
             this.cobNSVCAREA.DisplayOnly = false;
             this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyReadAndSet;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSVCAREA.ErroCode = 0;
             this.cobNSVCAREA.LabelWidth = 100;
             this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC03
             this.cobNSVCAREA.Size = new System.Drawing.Size(232, 27);
             this.cobNSVCAREA.TabIndex = 12;
             this.cobNSVCAREA.TabStop = false;
-            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.CanEmpty;
+            this.cobNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSVCAREA.Visible = false;
             // 
             // UI_SVC_1770

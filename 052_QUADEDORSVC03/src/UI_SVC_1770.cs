@@ -28,7 +28,7 @@ namespace QUADEDOR.SVC03
                 // Every read calls the service again and overwrites hqcode and hqname through the
                 // ref arguments, so read this property only where a fresh headquarters lookup is
                 // wanted.
-                _nSVCHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, ref hqcode, ref hqname);
+                _nSVCHQ = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out hqcode, out hqname);
                 return _nSVCHQ;
             }
         }
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.AutoFill, ToolButton.Export, ToolButton.Query, ToolButton.First, ToolButton.Previous, ToolButton.Next, ToolButton.Last };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.AutoFill, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord };
 
             this.SelfDefineButtons = new string[][] 
             { 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC03
             // before any ChangeEditMode call, or the rollback would restore the read-only modes.
             this.gpbMaintain.ControlsEditModeBackupToMemory(); // 保证显示时可以用到
             // Adds a sum expression for NALTERAMT to both distribution grids below.
-            this.exp.Add(new CellExpCommon("NALTERAMT", CellExpCommon.eExpression.SUMEXP));
+            this.exp.Add(new CellExpCommon("NALTERAMT", CellExpCommon.eExpression.Sum));
             this.dgvMaster.SetDataSource<VDRChargeModifyBill>(sDataMaster, new BindingList<VDRChargeModifyBill>());
             this.dgvChildBrowse.SetDataSource<VDRChargeModifyBillDisDetail>(sDataChild, new BindingList<VDRChargeModifyBillDisDetail>(), exp);
             this.dgvChildMaintain.SetDataSource<VDRChargeModifyBillDisDetail>(sDataChild, new BindingList<VDRChargeModifyBillDisDetail>(), exp);
@@ -228,10 +228,10 @@ namespace QUADEDOR.SVC03
         {
             // Only bills in state "00", or with no state yet, keep their saved edit modes. Any
             // other state makes the whole header group read-only.
-            if (this.CurrentRowState != ContainerState.None)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 if (cobVFINISHSTATE.ControlValueString != "00" && !string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString))
-                    gpbMaintain.ChangeEditMode(ControlEditMode.OnlyReadAndSet);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 else
                     gpbMaintain.ControlsEditModeRollbackFromMemory();
             }
@@ -252,10 +252,10 @@ namespace QUADEDOR.SVC03
                 base.ChangeToolStripButtonVisible("Commit", false);
                 base.ChangeToolStripButtonVisible("CancelCommit", false);
                 base.ChangeToolStripButtonVisible("Picture", false);
-                base.ChangeToolStripButtonVisible(ToolButton.Export, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Previous, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Query, true);
-                base.ChangeToolStripButtonVisible(ToolButton.First, true);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
+                base.ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                base.ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
             }
             else
             {
@@ -266,10 +266,10 @@ namespace QUADEDOR.SVC03
                 base.ChangeToolStripButtonVisible("Commit", true);
                 base.ChangeToolStripButtonVisible("CancelCommit", true);
                 base.ChangeToolStripButtonVisible("Picture", true);
-                base.ChangeToolStripButtonVisible(ToolButton.Export, false);
-                base.ChangeToolStripButtonVisible(ToolButton.Previous, false);
-                base.ChangeToolStripButtonVisible(ToolButton.Query, false);
-                base.ChangeToolStripButtonVisible(ToolButton.First, false);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                base.ChangeToolStripButtonVisible(ToolButton.PrevRecord, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                base.ChangeToolStripButtonVisible(ToolButton.FirstRecord, false);
             }
         }
 
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC03
                 {
                     // Category "33" and type "C" must match what ShowPicture passes to
                     // UI_SVC_1111, so that the photos counted here are the ones uploaded there.
-                    client.GetPhotoList(ref pictureBe, "33", dBillID, "C", loginkey);
+                    client.GetPhotoList(out pictureBe, "33", dBillID, "C", loginkey);
                 }
                 catch (Exception ex)
                 {

@@ -122,7 +122,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "S_SVCB1401";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable ;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit ;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;            this.numID.Visible = false;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;            this.numID.Visible = false;
             // 
             // dtcDTSTAMP
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable ;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit ;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTSTAMP.Size = new System.Drawing.Size(130, 27);
             this.dtcDTSTAMP.TabIndex = 1;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;            this.dtcDTSTAMP.Visible = false;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;            this.dtcDTSTAMP.Visible = false;
             // 
             // numNMAINID
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC03
             this.numNMAINID.ControlLabel = "主表ID1";
             this.numNMAINID.DecimalPlaces = 2;
             this.numNMAINID.DisplayOnly = false;
-            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable ;
+            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit ;
             this.numNMAINID.ErroCode = 0;
             this.numNMAINID.LabelWidth = 100;
             this.numNMAINID.LanguageColumn = "NMAINID";
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03
             this.numNMAINID.TabStop = false;
             this.numNMAINID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAINID.ThousandSeparator = false;
-            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;            this.numNMAINID.Visible = false;
+            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;            this.numNMAINID.Visible = false;
             // 
             // qsNVDR
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "供应商1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add ;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit ;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC03
             this.qsNVDR.SubordinateLength = 163;
             this.qsNVDR.TabIndex = 3;
             this.qsNVDR.TabStop = false;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.String;            // 
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            // 
             // numNALTERAMT
             // 
             this.numNALTERAMT.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC03
             this.numNALTERAMT.ControlLabel = "调整金额1";
             this.numNALTERAMT.DecimalPlaces = 2;
             this.numNALTERAMT.DisplayOnly = false;
-            this.numNALTERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update ;
+            this.numNALTERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit ;
             this.numNALTERAMT.ErroCode = 0;
             this.numNALTERAMT.LabelWidth = 100;
             this.numNALTERAMT.LanguageColumn = "NALTERAMT";
@@ -255,14 +255,14 @@ namespace QUADEDOR.SVC03
             this.numNALTERAMT.TabIndex = 4;
             this.numNALTERAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNALTERAMT.ThousandSeparator = false;
-            this.numNALTERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Money;            // 
+            this.numNALTERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;            // 
             // txtVREMARK
             // 
             this.txtVREMARK.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtVREMARK.ControlDataCol = "VREMARK";
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update ;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit ;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.ForceLengthLimit = false;
             this.txtVREMARK.LabelWidth = 100;
@@ -275,14 +275,14 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.SelectionStart = 0;
             this.txtVREMARK.Size = new System.Drawing.Size(747, 63);
             this.txtVREMARK.TabIndex = 10;
-            this.txtVREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.String;            // 
+            this.txtVREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            // 
             // chkVDrFlag
             // 
             this.chkVDrFlag.Checked = false;
             this.chkVDrFlag.ControlDataCol = "";
             this.chkVDrFlag.ControlLabel = "原供应商标识1";
             this.chkVDrFlag.DisplayOnly = false;
-            this.chkVDrFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable ;
+            this.chkVDrFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit ;
             this.chkVDrFlag.ErroCode = 0;
             this.chkVDrFlag.LabelLeft = true;
             this.chkVDrFlag.LabelWidth = 100;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC03
             this.chkVDrFlag.Size = new System.Drawing.Size(120, 27);
             this.chkVDrFlag.TabIndex = 11;
             this.chkVDrFlag.TabStop = false;
-            this.chkVDrFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;            this.chkVDrFlag.Visible = false;
+            this.chkVDrFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;            this.chkVDrFlag.Visible = false;
             // 
             // UI_SVC_1770_DIS
             // 

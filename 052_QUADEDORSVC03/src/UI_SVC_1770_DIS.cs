@@ -65,13 +65,13 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                    ToolButton.SAVE,
-                    ToolButton.EXIT,
-                    ToolButton.DELETE,
-                    ToolButton.ADD,
-                    ToolButton.QUERY,
-                    ToolButton.PRINT,
-                     ToolButton.NULL
+                    ToolButton.Save,
+                    ToolButton.Close,
+                    ToolButton.Delete,
+                    ToolButton.Add,
+                    ToolButton.Refresh,
+                    ToolButton.Print,
+                     ToolButton.None
                 };
         }
 
@@ -85,16 +85,16 @@ namespace QUADEDOR.SVC03
             // Only ADD, SAVE, DELETE and QUERY are handled here; other buttons return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ADD:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     retVal = DoSave();
                     break;
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     retVal = DoDelete();
                     break;
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     retVal = DoQuery();
                     break;
 

@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Entity;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -61,7 +60,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SqlDataSet;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;

@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Entity;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -8,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.ServiceModel;
-using QUADEDOR.Common.CommonClient;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ChargeModifyBillSVCProxy;
 
@@ -47,15 +45,15 @@ namespace QUADEDOR.SVC03
             base.CommonButtons = new ToolButton[] 
             { 
                 ToolButton.Save,    //保存按钮
-                ToolButton.Query,   //查询按钮
-                ToolButton.iSelectAll,//全选
-                ToolButton.iClearAll,//全不选
-                ToolButton.iRevert,//反选
-                ToolButton.Select,//选择列(列过滤)
-                ToolButton.Excel,//excel
+                ToolButton.Refresh,   //查询按钮
+                ToolButton.CheckAll,//全选
+                ToolButton.Refresh,//全不选
+                ToolButton.Cancel,//反选
+                ToolButton.CheckAll,//选择列(列过滤)
+                ToolButton.ExportToExcel,//excel
                 ToolButton.Preview,//打印预览
                 ToolButton.Print,//打印
-                ToolButton.Exit//退出
+                ToolButton.Close//退出
             };
         }
 
@@ -67,12 +65,12 @@ namespace QUADEDOR.SVC03
             {
                 // Only Save and Query report failure; the other buttons always return true.
                 case ToolButton.Save: result = DoSave(); break;
-                case ToolButton.Query: result = DoQuery(); break;
-                case ToolButton.iSelectAll: DoSelectAllRow("1"); break;//全选
-                case ToolButton.iClearAll: DoSelectAllRow("0"); break;//全不选
-                case ToolButton.iRevert: DoSelectAllRow("-1"); break;//反选
-                case ToolButton.Select: dgvMaintain.SetPanel(); break;
-                case ToolButton.Excel: dgvMaintain.ExportToExcel(); break;
+                case ToolButton.Refresh: result = DoQuery(); break;
+                case ToolButton.CheckAll: DoSelectAllRow("1"); break;//全选
+                case ToolButton.UncheckAll: DoSelectAllRow("0"); break;//全不选
+                case ToolButton.Cancel: DoSelectAllRow("-1"); break;//反选
+                case ToolButton.Panel: dgvMaintain.SetPanel(); break;
+                case ToolButton.ExportToExcel: dgvMaintain.ExportToExcel(); break;
                 case ToolButton.Preview: dgvMaintain.PrintPreview(); break;
                 case ToolButton.Print: dgvMaintain.Print(); break;
                 default: result = true; break;

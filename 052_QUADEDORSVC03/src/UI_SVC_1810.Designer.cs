@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.ControlDataCol = "NDLR|vDlrName|VDlrCode";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQuery.ControlDataCol = "NBRANCH|vBranchName|vBranchCode";
             this.qsBrchQuery.ControlLabel = "服务网点1";
             this.qsBrchQuery.DisplayOnly = false;
-            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQuery.ErroCode = 0;
             this.qsBrchQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQuery.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC03
             this.dtBeginDate.ControlLabel = "巡检时间1";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 100;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC03
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(213, 27);
             this.dtBeginDate.TabIndex = 4;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC03
             this.dtEndDate.ControlLabel = "-";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 15;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC03
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(128, 27);
             this.dtEndDate.TabIndex = 6;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatusQuery
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC03
             this.cobStatusQuery.ControlLabel = "单据状态1";
             this.cobStatusQuery.DisplayOnly = false;
             this.cobStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatusQuery.ErroCode = 0;
             this.cobStatusQuery.LabelWidth = 100;
             this.cobStatusQuery.LanguageColumn = "VStateText";
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC03
             this.dtcDFINISH.ControlLabel = "完成日期1";
             this.dtcDFINISH.CustomFormat = "";
             this.dtcDFINISH.DisplayOnly = false;
-            this.dtcDFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDFINISH.ErroCode = 0;
             this.dtcDFINISH.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDFINISH.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC03
             this.dtcDFINISH.Size = new System.Drawing.Size(232, 27);
             this.dtcDFINISH.TabIndex = 27;
             this.dtcDFINISH.TabStop = false;
-            this.dtcDFINISH.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDFINISH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPERATE
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPERATE.ControlLabel = "巡检时间1";
             this.dtcDOPERATE.CustomFormat = "";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOPERATE.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPERATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPERATE.TabIndex = 26;
             this.dtcDOPERATE.TabStop = false;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // groupBox1
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNo.ControlLabel = "索赔单号1";
             this.txtClmNo.DisplayOnly = false;
-            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNo.ErroCode = 0;
             this.txtClmNo.ForceLengthLimit = false;
             this.txtClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC03
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "巡检备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.ForceLengthLimit = false;
             this.txtVREMARK.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -349,7 +349,7 @@ namespace QUADEDOR.SVC03
             this.cobVStateText.ControlLabel = "单据状态1";
             this.cobVStateText.DisplayOnly = false;
             this.cobVStateText.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVStateText.ErroCode = 0;
             this.cobVStateText.LabelWidth = 100;
             this.cobVStateText.LanguageColumn = "VStateText";
@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC03
             this.cobVRESULT.ControlLabel = "巡检结果1";
             this.cobVRESULT.DisplayOnly = false;
             this.cobVRESULT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRESULT.ErroCode = 0;
             this.cobVRESULT.LabelWidth = 100;
             this.cobVRESULT.LanguageColumn = "VRESULT";
@@ -396,7 +396,7 @@ namespace QUADEDOR.SVC03
             this.txtVOperateName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOperateName.ControlLabel = "操作员1";
             this.txtVOperateName.DisplayOnly = false;
-            this.txtVOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOperateName.ErroCode = 0;
             this.txtVOperateName.ForceLengthLimit = false;
             this.txtVOperateName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.txtVINSPECTNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVINSPECTNO.ControlLabel = "巡检单号1";
             this.txtVINSPECTNO.DisplayOnly = false;
-            this.txtVINSPECTNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVINSPECTNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINSPECTNO.ErroCode = 0;
             this.txtVINSPECTNO.ForceLengthLimit = false;
             this.txtVINSPECTNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBRANCH|vBranchName|vBranchCode";
             this.qsBrch.ControlLabel = "服务网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|vDlrName|VDlrCode";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;

@@ -8,13 +8,14 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.DataGridViewExt;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OldSpaManagerSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
+using LoginKey = QUADEDOR.Proxy.OldSpaManagerSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -60,7 +61,7 @@ namespace QUADEDOR.SVC03
             string svcname; string svccode;
             DateTime sysdate = GlobalClass.GetSysDate();
 
-            dtBeginDate.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthStart);//默认日期
+            dtBeginDate.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthBegin);//默认日期
             dtEndDate.ControlValue = GlobalClass.TruncDateTime(sysdate, DateTimeType.DayEnd);
 
             //默认SVC参数
@@ -126,8 +127,8 @@ namespace QUADEDOR.SVC03
         #region ToolStripButton事件
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.buttonAdd, 
-                ToolButton.buttonDelete, ToolButton.buttonSave, ToolButton.buttonQuery, ToolButton.buttonCancel, ToolButton.buttonNew, ToolButton.buttonPrint};
+            CommonButtons = new ToolButton[]{ ToolButton.Add, 
+                ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Add, ToolButton.Print};
             SelfDefineButtons = new string[][] { new[] { "Fulfill" } };//自定义按钮                
         }
 
@@ -136,20 +137,20 @@ namespace QUADEDOR.SVC03
             bool flag = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd://新增
+                case ToolButton.Add://新增
                     DoAdd();
                     break;
-                case ToolButton.buttonDelete://删除
+                case ToolButton.Delete://删除
                     // isDeleteSub is set for the whole delete and is always cleared below after
                     // any button, so RowEnter on dgvChildBrowse1 does not reload parts while rows
                     // are removed.
                     isDeleteSub = true;
                     flag = DoDelete();
                     break;
-                case ToolButton.buttonSave://保存
+                case ToolButton.Save://保存
                     flag = DoSave();
                     break;
-                case ToolButton.buttonQuery://查找
+                case ToolButton.Refresh://查找
                     flag = DoQuery();
                     break;
                 default:
@@ -461,7 +462,7 @@ namespace QUADEDOR.SVC03
             // The start date is cut to the start of its day and the end date to the end of its
             // day, so both days are fully included; for example 5 to 7 gives 5 00:00 to 7 end of
             // day.
-            DateTime startDate = GlobalClass.TruncDateTime(dtBeginDate.ControlValueDateTime, DateTimeType.DayStart);
+            DateTime startDate = GlobalClass.TruncDateTime(dtBeginDate.ControlValueDateTime, DateTimeType.DayBegin);
             DateTime endDate = GlobalClass.TruncDateTime(dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
 
             using (OldSpaManagerSVCClient client = ProxyInstance.GetOldSpaManagerSVCClient())
@@ -545,16 +546,16 @@ namespace QUADEDOR.SVC03
             // then narrows them further by the state of the inspection.
             if (this.tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonCancel, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
                 ChangeToolStripButtonEnabled("Fulfill", false);
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, true);
-                ChangeToolStripButtonEnabled(ToolButton.buttonCancel, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
                 ChangeToolStripButtonEnabled("Fulfill", true);
             }
             ChangeStatus();
@@ -591,7 +592,7 @@ namespace QUADEDOR.SVC03
 
                 // The new claim row is added with the New state, and CheckSave relies on that
                 // state to allow saving a header that is still new.
-                AddRowToGridView<TourInspectCLM>(clm, ContainerState.New, dgvChildMaintain, "NCLMIID");
+                AddRowToGridView<TourInspectCLM>(clm, ContainerState.Add, dgvChildMaintain, "NCLMIID");
                 dgvChildMaintain1.SetDataSource<TourInspectCLMSpa>("DO_UI_SVC_1810_SPA", listSpa);
                 this.gpbMaintain.Enabled = true;
             }
@@ -834,7 +835,7 @@ namespace QUADEDOR.SVC03
 
             // A saved header can always be saved again. A new header can only be saved once it has
             // a new claim or a new or changed part row.
-            if (gpbMaintain.RecordState != ContainerState.New)
+            if (gpbMaintain.RecordState != ContainerState.Add)
             {
                 flag = true;
             }
@@ -967,9 +968,9 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonCancel, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("Fulfill", false);
 
                 gpbMaintain.Enabled = false;

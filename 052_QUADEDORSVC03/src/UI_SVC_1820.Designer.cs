@@ -31,7 +31,7 @@ namespace QUADEDOR.SVC03
             this.dtAudDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cobFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtAudRemark = new SOLRIFEN.UI.UserControls.TextBoxControl();
-            this.workFlowBar = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar(this.components);
+            this.workFlowBar = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar();
             this.txtDlrCode = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.txtDlrName = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.txtBranchName = new SOLRIFEN.UI.UserControls.TextBoxControl();
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateBegin.ControlLabel = "申请日期#";
             this.dtAppDateBegin.CustomFormat = "";
             this.dtAppDateBegin.DisplayOnly = false;
-            this.dtAppDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtAppDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtAppDateBegin.ErroCode = 0;
             this.dtAppDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAppDateBegin.LabelWidth = 80;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateBegin.ShowUpDown = false;
             this.dtAppDateBegin.Size = new System.Drawing.Size(212, 27);
             this.dtAppDateBegin.TabIndex = 2;
-            this.dtAppDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAppDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtAppDateEnd
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateEnd.ControlLabel = "-";
             this.dtAppDateEnd.CustomFormat = "";
             this.dtAppDateEnd.DisplayOnly = false;
-            this.dtAppDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtAppDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtAppDateEnd.ErroCode = 0;
             this.dtAppDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAppDateEnd.LabelWidth = 20;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateEnd.ShowUpDown = false;
             this.dtAppDateEnd.Size = new System.Drawing.Size(152, 27);
             this.dtAppDateEnd.TabIndex = 3;
-            this.dtAppDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAppDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC03
             this.cobState.ControlLabel = "单据状态#";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "VfinishStateText";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC03
             this.txtAPPNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAPPNo.ControlLabel = "申请单号#";
             this.txtAPPNo.DisplayOnly = false;
-            this.txtAPPNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAPPNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAPPNo.ErroCode = 0;
             this.txtAPPNo.ForceLengthLimit = false;
             this.txtAPPNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC03
             this.txtOperateName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperateName.ControlLabel = "操作员#";
             this.txtOperateName.DisplayOnly = false;
-            this.txtOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperateName.ErroCode = 0;
             this.txtOperateName.ForceLengthLimit = false;
             this.txtOperateName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDate.ControlLabel = "申请日期";
             this.dtAppDate.CustomFormat = "";
             this.dtAppDate.DisplayOnly = false;
-            this.dtAppDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtAppDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtAppDate.ErroCode = 0;
             this.dtAppDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAppDate.LabelWidth = 60;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDate.Size = new System.Drawing.Size(192, 27);
             this.dtAppDate.TabIndex = 8;
             this.dtAppDate.TabStop = false;
-            this.dtAppDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAppDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAppRemark
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC03
             this.txtAppRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppRemark.ControlLabel = "申请备注#";
             this.txtAppRemark.DisplayOnly = false;
-            this.txtAppRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtAppRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAppRemark.ErroCode = 0;
             this.txtAppRemark.ForceLengthLimit = true;
             this.txtAppRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC03
             this.dtReferDate.ControlLabel = "提交日期#";
             this.dtReferDate.CustomFormat = "";
             this.dtReferDate.DisplayOnly = false;
-            this.dtReferDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtReferDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReferDate.ErroCode = 0;
             this.dtReferDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReferDate.LabelWidth = 60;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC03
             this.dtReferDate.Size = new System.Drawing.Size(192, 27);
             this.dtReferDate.TabIndex = 10;
             this.dtReferDate.TabStop = false;
-            this.dtReferDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReferDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAud
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC03
             this.txtAud.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAud.ControlLabel = "审核人#";
             this.txtAud.DisplayOnly = false;
-            this.txtAud.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAud.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAud.ErroCode = 0;
             this.txtAud.ForceLengthLimit = false;
             this.txtAud.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC03
             this.dtAudDate.ControlLabel = "审核日期#";
             this.dtAudDate.CustomFormat = "";
             this.dtAudDate.DisplayOnly = false;
-            this.dtAudDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtAudDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtAudDate.ErroCode = 0;
             this.dtAudDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAudDate.LabelWidth = 60;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03
             this.dtAudDate.Size = new System.Drawing.Size(171, 27);
             this.dtAudDate.TabIndex = 12;
             this.dtAudDate.TabStop = false;
-            this.dtAudDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAudDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishState
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.cobFinishState.ControlLabel = "单据状态#";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 70;
             this.cobFinishState.LanguageColumn = "VfinishStateText";
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC03
             this.txtAudRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAudRemark.ControlLabel = "审核意见#";
             this.txtAudRemark.DisplayOnly = false;
-            this.txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAudRemark.ErroCode = 0;
             this.txtAudRemark.ForceLengthLimit = false;
             this.txtAudRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.txtDlrCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDlrCode.ControlLabel = "服务站#";
             this.txtDlrCode.DisplayOnly = false;
-            this.txtDlrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDlrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrCode.ErroCode = 0;
             this.txtDlrCode.ForceLengthLimit = false;
             this.txtDlrCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC03
             this.txtDlrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDlrName.ControlLabel = "";
             this.txtDlrName.DisplayOnly = false;
-            this.txtDlrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDlrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrName.ErroCode = 0;
             this.txtDlrName.ForceLengthLimit = false;
             this.txtDlrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC03
             this.txtBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchName.ControlLabel = "";
             this.txtBranchName.DisplayOnly = false;
-            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchName.ErroCode = 0;
             this.txtBranchName.ForceLengthLimit = false;
             this.txtBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC03
             this.txtBranchCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchCode.ControlLabel = "服务网点#";
             this.txtBranchCode.DisplayOnly = false;
-            this.txtBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchCode.ErroCode = 0;
             this.txtBranchCode.ForceLengthLimit = false;
             this.txtBranchCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC03
             this.nudcSave.ControlLabel = "";
             this.nudcSave.DecimalPlaces = 2;
             this.nudcSave.DisplayOnly = false;
-            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudcSave.ErroCode = 0;
             this.nudcSave.LabelWidth = 0;
             this.nudcSave.LanguageColumn = "";
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC03
             this.nudcSave.TabIndex = 19;
             this.nudcSave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcSave.ThousandSeparator = false;
-            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1820
             // 

@@ -15,6 +15,7 @@ using QUADEDOR.Global;
 using QUADEDOR.SVC01;
 using OldSpaManagerSVCProxy = QUADEDOR.Proxy.OldSpaManagerSVCProxy;
 using MaintainSVCProxy = QUADEDOR.Proxy.MaintainSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -89,11 +90,11 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonQuery, 
-                ToolButton.buttonAdd, ToolButton.buttonDelete,
-                ToolButton.buttonSave, ToolButton.buttonCancel,
-                ToolButton.buttonSubAdd, ToolButton.buttonSubDelete, ToolButton.buttonPhoto,ToolButton.buttonPrintPrewiew, 
-                ToolButton.buttonQuit 
+                ToolButton.Refresh, 
+                ToolButton.Add, ToolButton.Delete,
+                ToolButton.Save, ToolButton.Cancel,
+                ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Browse,ToolButton.Preview, 
+                ToolButton.Close 
             };
             // The custom buttons are matched by position to item indexes 91, 92 and 93 in
             // ToolStripItemClick.
@@ -102,23 +103,23 @@ namespace QUADEDOR.SVC03
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)ToolButton.buttonQuery)
+            if (itemIndex == (int)ToolButton.Refresh)
             {
                 return DoQuery();
             }
-            else if (itemIndex == (int)ToolButton.buttonAdd)
+            else if (itemIndex == (int)ToolButton.Add)
             {
                 return DoAdd();
             }
-            else if (itemIndex == (int)ToolButton.buttonDelete)
+            else if (itemIndex == (int)ToolButton.Delete)
             {
                 return DoDelete();
             }
-            else if (itemIndex == (int)ToolButton.buttonSubAdd)
+            else if (itemIndex == (int)ToolButton.SubAdd)
             {
                 return DoSubAdd();
             }
-            else if (itemIndex == (int)ToolButton.buttonSave)
+            else if (itemIndex == (int)ToolButton.Save)
             {
                 return DoSave();
             }
@@ -185,14 +186,14 @@ namespace QUADEDOR.SVC03
             {
                 // The range is widened to whole days, so applications made on the end date are
                 // included.
-                DateTime beginDate = GlobalClass.TruncDateTime(dtAppDateBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.BeginOfDay);
-                DateTime endDate = GlobalClass.TruncDateTime(dtAppDateEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+                DateTime beginDate = GlobalClass.TruncDateTime(dtAppDateBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+                DateTime endDate = GlobalClass.TruncDateTime(dtAppDateEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                 string vState = cobState.ControlValueString;
                 BindingList<DestoryApplication> bindingList = new BindingList<DestoryApplication>();
 
                 try
                 {
-                    bResult = proxy.GetDesAppListSVC(ref bindingList, nDlrID, nBranchID, beginDate, endDate, vState, nSvcHQ, loginkey);
+                    bResult = proxy.GetDesAppListSVC(out bindingList, nDlrID, nBranchID, beginDate, endDate, vState, nSvcHQ, loginkey);
 
                     // The service may return a null list; the grid is then left as it was.
                     if (bindingList != null)
@@ -226,7 +227,7 @@ namespace QUADEDOR.SVC03
                 cobSvcArea.SelectedIndex = 0;
             }
             
-            txtAppRemark.EditMode = ControlEditMode.Insert;
+            txtAppRemark.EditMode = ControlEditMode.NewEdit;
 
             dgvChildMaintain.SetDataSource<DestoryAppDetail>("DO_DestoryAppDetail", new BindingList<DestoryAppDetail>());
             dgvChildMaintain1.SetDataSource<DestoryAppSpaDetail>("DO_DestoryAppSpaDetail", new BindingList<DestoryAppSpaDetail>());
@@ -285,7 +286,7 @@ namespace QUADEDOR.SVC03
 
             // An existing record always passes. A new record passes only if the parts grid has new
             // rows, or failing that modified rows.
-            if (this.gpbMaintain.RecordState != ContainerState.NewRecord)
+            if (this.gpbMaintain.RecordState != ContainerState.Add)
             {
                 bResult = true;
             }
@@ -429,7 +430,7 @@ namespace QUADEDOR.SVC03
             }
             // Sub-delete requires both NewRecord state and draft status. A detail with ID 0 has
             // not been saved yet, so the server has nothing to delete.
-            if (gpbMaintain.RecordState != ContainerState.NewRecord)
+            if (gpbMaintain.RecordState != ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");//当前记录新建状态时才可以子删除
                 return false;
@@ -513,7 +514,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        proxy.GetDesAppDetailListSVC(ref bindingList, Convert.ToDecimal(masterKeyValue), loginkey);
+                        proxy.GetDesAppDetailListSVC(out bindingList, Convert.ToDecimal(masterKeyValue), loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -552,11 +553,11 @@ namespace QUADEDOR.SVC03
             // The application remark stays editable only while the application is a draft.
             if (cobFinishState.ControlValueString.Equals("00"))
             {
-                txtAppRemark.EditMode = ControlEditMode.Insert;
+                txtAppRemark.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                txtAppRemark.EditMode = ControlEditMode.ReadOnly;
+                txtAppRemark.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -580,7 +581,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    bResult = proxy.GetDesAppClmSpaListSVC(ref localCopy, nDesAppDclID, loginkey);
+                    bResult = proxy.GetDesAppClmSpaListSVC(out localCopy, nDesAppDclID, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -732,7 +733,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    bResult = proxy.GetDesAppClmSpaListSVC(ref localCopy, nDesAppDclID, loginkey);
+                    bResult = proxy.GetDesAppClmSpaListSVC(out localCopy, nDesAppDclID, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -769,7 +770,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    bResult = proxy.GetDesAppSpaDetailListSVC(ref localCopy, nDesAppDclID, loginkey);
+                    bResult = proxy.GetDesAppSpaDetailListSVC(out localCopy, nDesAppDclID, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -787,7 +788,7 @@ namespace QUADEDOR.SVC03
         {
             // Workflow steps are allowed only while the maintain container is in NewRecord state;
             // otherwise a warning is shown, though NeedContinue is not changed here.
-            if (gpbMaintain.RecordState != ContainerState.NewRecord)
+            if (gpbMaintain.RecordState != ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 return;
@@ -882,7 +883,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    proxy.GetDesAppDetailListSVC(ref localCopy, masterKey, loginkey);
+                    proxy.GetDesAppDetailListSVC(out localCopy, masterKey, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -910,7 +911,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    bResult = proxy.GetDesAppSpaDetailListSVC(ref localCopy, nDesAppDetailID, loginkey);
+                    bResult = proxy.GetDesAppSpaDetailListSVC(out localCopy, nDesAppDetailID, loginkey);
                 }
                 catch (Exception ex)
                 {

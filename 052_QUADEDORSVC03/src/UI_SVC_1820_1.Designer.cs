@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03
             this.dtRepairBegin.ControlLabel = "报修日期";
             this.dtRepairBegin.CustomFormat = "";
             this.dtRepairBegin.DisplayOnly = false;
-            this.dtRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtRepairBegin.ErroCode = 0;
             this.dtRepairBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtRepairBegin.LabelWidth = 100;
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC03
             this.dtRepairBegin.ShowUpDown = false;
             this.dtRepairBegin.Size = new System.Drawing.Size(232, 27);
             this.dtRepairBegin.TabIndex = 1;
-            this.dtRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtRepairEnd
             // 
@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC03
             this.dtRepairEnd.ControlLabel = "-";
             this.dtRepairEnd.CustomFormat = "";
             this.dtRepairEnd.DisplayOnly = false;
-            this.dtRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtRepairEnd.ErroCode = 0;
             this.dtRepairEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtRepairEnd.LabelWidth = 20;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC03
             this.dtRepairEnd.ShowUpDown = false;
             this.dtRepairEnd.Size = new System.Drawing.Size(152, 27);
             this.dtRepairEnd.TabIndex = 2;
-            this.dtRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcSave
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC03
             this.nudcSave.ControlLabel = "userLabel1";
             this.nudcSave.DecimalPlaces = 2;
             this.nudcSave.DisplayOnly = false;
-            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcSave.ErroCode = 0;
             this.nudcSave.LabelWidth = 100;
             this.nudcSave.LanguageColumn = "";
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC03
             this.nudcSave.TabIndex = 0;
             this.nudcSave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcSave.ThousandSeparator = false;
-            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1820_1
             // 

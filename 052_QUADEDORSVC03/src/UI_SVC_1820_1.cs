@@ -10,8 +10,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.SVCCommon.Common;
-using QUADEDOR.SVCCommon.Proxy;
 using OldSpaManagerSVCProxy = QUADEDOR.Proxy.OldSpaManagerSVCProxy;
 
 
@@ -84,7 +82,7 @@ namespace QUADEDOR.SVC03
             {
                 using (OldSpaManagerSVCProxy.OldSpaManagerSVCClient proxyService =ProxyInstance.GetOldSpaManagerSVCClient())
                 {
-                    proxyService.GetSpaDesTermSVC(ref nSpaDesTerm, ref dSpaDesTermBegin, ref dSpaDesTermEnd, _nDlr, loginkey);
+                    proxyService.GetSpaDesTermSVC(out nSpaDesTerm, out dSpaDesTermBegin, out dSpaDesTermEnd, _nDlr, loginkey);
                 }
                 dtRepairBegin.ControlValue = dSpaDesTermBegin;
                 dtRepairEnd.ControlValue = dSpaDesTermEnd;
@@ -194,12 +192,12 @@ namespace QUADEDOR.SVC03
                 // The begin date is truncated to the start of its day and the end date to the end
                 // of its day, so the whole end day counts. Example: a range of 1st to 3rd covers
                 // 1st 00:00 up to the end of the 3rd.
-                DateTime dtBegin = dtRepairBegin.ControlValueDateTime.TruncDateTime( DateTimeType.BeginDay);
-                DateTime dtEnd = dtRepairEnd.ControlValueDateTime.TruncDateTime(DateTimeType.EndDay);
+                DateTime dtBegin = dtRepairBegin.ControlValueDateTime.TruncDateTime( DateTimeType.DayBegin);
+                DateTime dtEnd = dtRepairEnd.ControlValueDateTime.TruncDateTime(DateTimeType.DayEnd);
                 BindingList<OldSpaManagerSVCProxy.DestoryAppDetail> desAppDetailList=new System.ComponentModel.BindingList<QUADEDOR.Proxy.OldSpaManagerSVCProxy.DestoryAppDetail>();
                 try
                 {
-                    bResult = proxyService.GetDesAppCLMListSVC(ref desAppDetailList
+                    bResult = proxyService.GetDesAppCLMListSVC(out desAppDetailList
                                                                 , _nSvcArea
                                                                 , _nDlr
                                                                 , _nBranchID
@@ -249,7 +247,7 @@ namespace QUADEDOR.SVC03
                         {
                             // masterKeyValue holds the NClmID value as text and must convert to
                             // decimal. If it does not, the generic catch shows the error.
-                            proxyService.GetDesAppClmSpaListSVC(ref destroyAppSpaDetailList, Convert.ToDecimal(masterKeyValue), loginkey);
+                            proxyService.GetDesAppClmSpaListSVC(out destroyAppSpaDetailList, Convert.ToDecimal(masterKeyValue), loginkey);
                         }
 
                         catch (FaultException<OldSpaManagerSVCProxy.BLLException> ex)

@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC03
             this.dtAudDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cobFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtAudRemark = new SOLRIFEN.UI.UserControls.TextBoxControl();
-            this.workFlowBar = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar(this.components);
+            this.workFlowBar = new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar();
             this.txtDlrCode = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.txtDlrName = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.txtBranchName = new SOLRIFEN.UI.UserControls.TextBoxControl();
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateBegin.ControlLabel = "申请日期#";
             this.dtAppDateBegin.CustomFormat = "";
             this.dtAppDateBegin.DisplayOnly = false;
-            this.dtAppDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.dtAppDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtAppDateBegin.ErroCode = 0;
             this.dtAppDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAppDateBegin.LabelWidth = 80;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateBegin.ShowUpDown = false;
             this.dtAppDateBegin.Size = new System.Drawing.Size(212, 27);
             this.dtAppDateBegin.TabIndex = 4;
-            this.dtAppDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.TDate;
+            this.dtAppDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtAppDateEnd
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateEnd.ControlLabel = "-";
             this.dtAppDateEnd.CustomFormat = "";
             this.dtAppDateEnd.DisplayOnly = false;
-            this.dtAppDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.dtAppDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtAppDateEnd.ErroCode = 0;
             this.dtAppDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAppDateEnd.LabelWidth = 20;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDateEnd.ShowUpDown = false;
             this.dtAppDateEnd.Size = new System.Drawing.Size(152, 27);
             this.dtAppDateEnd.TabIndex = 5;
-            this.dtAppDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.TDate;
+            this.dtAppDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC03
             this.cobState.ControlLabel = "单据状态#";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "VfinishStateText";
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC03
             this.txtAPPNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAPPNo.ControlLabel = "申请单号#";
             this.txtAPPNo.DisplayOnly = false;
-            this.txtAPPNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtAPPNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAPPNo.ErroCode = 0;
             this.txtAPPNo.ForceLengthLimit = false;
             this.txtAPPNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modified;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC03
             this.txtOperateName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOperateName.ControlLabel = "操作员#";
             this.txtOperateName.DisplayOnly = false;
-            this.txtOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtOperateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOperateName.ErroCode = 0;
             this.txtOperateName.ForceLengthLimit = false;
             this.txtOperateName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDate.ControlLabel = "申请日期";
             this.dtAppDate.CustomFormat = "";
             this.dtAppDate.DisplayOnly = false;
-            this.dtAppDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtAppDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtAppDate.ErroCode = 0;
             this.dtAppDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAppDate.LabelWidth = 60;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC03
             this.dtAppDate.Size = new System.Drawing.Size(192, 27);
             this.dtAppDate.TabIndex = 10;
             this.dtAppDate.TabStop = false;
-            this.dtAppDate.validType = SOLRIFEN.UI.UserControls.ValidType.TDate;
+            this.dtAppDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAppRemark
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC03
             this.txtAppRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAppRemark.ControlLabel = "申请备注#";
             this.txtAppRemark.DisplayOnly = false;
-            this.txtAppRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtAppRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAppRemark.ErroCode = 0;
             this.txtAppRemark.ForceLengthLimit = true;
             this.txtAppRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC03
             this.dtReferDate.ControlLabel = "提交日期#";
             this.dtReferDate.CustomFormat = "";
             this.dtReferDate.DisplayOnly = false;
-            this.dtReferDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtReferDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtReferDate.ErroCode = 0;
             this.dtReferDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReferDate.LabelWidth = 60;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC03
             this.dtReferDate.Size = new System.Drawing.Size(192, 27);
             this.dtReferDate.TabIndex = 12;
             this.dtReferDate.TabStop = false;
-            this.dtReferDate.validType = SOLRIFEN.UI.UserControls.ValidType.TDate;
+            this.dtReferDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAud
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC03
             this.txtAud.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAud.ControlLabel = "审核人#";
             this.txtAud.DisplayOnly = false;
-            this.txtAud.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtAud.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAud.ErroCode = 0;
             this.txtAud.ForceLengthLimit = false;
             this.txtAud.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03
             this.dtAudDate.ControlLabel = "审核日期#";
             this.dtAudDate.CustomFormat = "";
             this.dtAudDate.DisplayOnly = false;
-            this.dtAudDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtAudDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtAudDate.ErroCode = 0;
             this.dtAudDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtAudDate.LabelWidth = 60;
@@ -429,7 +429,7 @@ namespace QUADEDOR.SVC03
             this.dtAudDate.Size = new System.Drawing.Size(171, 27);
             this.dtAudDate.TabIndex = 14;
             this.dtAudDate.TabStop = false;
-            this.dtAudDate.validType = SOLRIFEN.UI.UserControls.ValidType.TDate;
+            this.dtAudDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishState
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC03
             this.cobFinishState.ControlLabel = "单据状态#";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 70;
             this.cobFinishState.LanguageColumn = "VfinishStateText";
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC03
             this.txtAudRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAudRemark.ControlLabel = "审核意见#";
             this.txtAudRemark.DisplayOnly = false;
-            this.txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAudRemark.ErroCode = 0;
             this.txtAudRemark.ForceLengthLimit = true;
             this.txtAudRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.txtDlrCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDlrCode.ControlLabel = "服务站#";
             this.txtDlrCode.DisplayOnly = false;
-            this.txtDlrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtDlrCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrCode.ErroCode = 0;
             this.txtDlrCode.ForceLengthLimit = false;
             this.txtDlrCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -528,7 +528,7 @@ namespace QUADEDOR.SVC03
             this.txtDlrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDlrName.ControlLabel = "";
             this.txtDlrName.DisplayOnly = false;
-            this.txtDlrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtDlrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrName.ErroCode = 0;
             this.txtDlrName.ForceLengthLimit = false;
             this.txtDlrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC03
             this.txtBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchName.ControlLabel = "";
             this.txtBranchName.DisplayOnly = false;
-            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchName.ErroCode = 0;
             this.txtBranchName.ForceLengthLimit = false;
             this.txtBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.txtBranchCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchCode.ControlLabel = "服务网点#";
             this.txtBranchCode.DisplayOnly = false;
-            this.txtBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchCode.ErroCode = 0;
             this.txtBranchCode.ForceLengthLimit = false;
             this.txtBranchCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SVC03
             this.nudcSave.ControlLabel = "";
             this.nudcSave.DecimalPlaces = 2;
             this.nudcSave.DisplayOnly = false;
-            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.nudcSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudcSave.ErroCode = 0;
             this.nudcSave.LabelWidth = 0;
             this.nudcSave.LanguageColumn = "";
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC03
             this.nudcSave.TabIndex = 6;
             this.nudcSave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcSave.ThousandSeparator = false;
-            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsBrch
             // 
@@ -643,7 +643,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "";
             this.qsBrch.ControlLabel = "网点";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;

@@ -12,14 +12,13 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Utilities;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.OldSpaManagerSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using SOLRIFEN.UI.TemplateForms.FormToolBar;
 using QUADEDOR.SVCCommon;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 //REPLACE模块名_Begin
 namespace QUADEDOR.SVC03
 {
@@ -100,10 +99,10 @@ namespace QUADEDOR.SVC03
                                               ToolButton.NextRecord,
                                               ToolButton.LastRecord,
                                               ToolButton.Refresh,
-                                              ToolButton.Find, 
+                                              ToolButton.Refresh, 
                                               ToolButton.Cancel,
-                                              ToolButton.Export,
-                                              ToolButton.TableMantance,
+                                              ToolButton.ExportToExcel,
+                                              ToolButton.Maintain,
                                               ToolButton.Print};
 
             SelfDefineButtons = new string[][]
@@ -160,10 +159,10 @@ namespace QUADEDOR.SVC03
             {
                 // 申请日期-开始
                 var dtBeginDate = GlobalClass.TruncDateTime(dtAppDateBegin.ControlValueDateTime,
-                                                            DateTimeType.FirstTimeOfDay);
+                                                            DateTimeType.DayBegin);
                 // 申请日期-结束
                 var dtEndDate = GlobalClass.TruncDateTime(dtAppDateEnd.ControlValueDateTime,
-                                                          DateTimeType.LastTimeOfDay);
+                                                          DateTimeType.DayEnd);
                 //单据状态
                 var vfinishState = cobState.ControlValueString;
                 BindingList<DestoryApplication> bindingList = new BindingList<DestoryApplication>();
@@ -171,7 +170,7 @@ namespace QUADEDOR.SVC03
                 try
                 {
 
-                    Result = cliSVC.GetAudDesAppListSVC(ref bindingList, qsDlr.ControlValueDecimal,
+                    Result = cliSVC.GetAudDesAppListSVC(out bindingList, qsDlr.ControlValueDecimal,
                                                  qsBrch.ControlValueDecimal,
                                                  dtBeginDate, dtEndDate,
                                                  vfinishState,dParentID, loginkey);
@@ -277,7 +276,7 @@ namespace QUADEDOR.SVC03
                     {
                         // If the call throws, lstDestoryAppDetail stays null, so the grids below
                         // are left untouched and null is returned.
-                        cli.GetDesAppDetailListSVC(ref lstDestoryAppDetail,
+                        cli.GetDesAppDetailListSVC(out lstDestoryAppDetail,
                                                Convert.ToDecimal(masterKeyValue), loginkey);
                     }
                     catch (Exception ex)
@@ -329,11 +328,11 @@ namespace QUADEDOR.SVC03
             // read-only, so a processed application cannot be re-annotated.
             if (cobFinishState.ControlValueString == "10")
             {
-                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
-                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
         }
@@ -356,7 +355,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blRefLag = cli.GetDesAppClmSpaListSVC(ref blDestoryAppSpaDetail,
+                    blRefLag = cli.GetDesAppClmSpaListSVC(out blDestoryAppSpaDetail,
                                                decClmDetilID, loginkey);
                 }
                 catch (Exception ex)
@@ -525,7 +524,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blRefLag = cli.GetDesAppClmSpaListSVC(ref blDestoryAppSpaDetail,
+                    blRefLag = cli.GetDesAppClmSpaListSVC(out blDestoryAppSpaDetail,
                                                decClmDetilID, loginkey);
                 }
                 catch (Exception ex)
@@ -557,7 +556,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    blRefLag = cli.GetDesAppSpaDetailListSVC(ref blDestoryAppSpaDetail,
+                    blRefLag = cli.GetDesAppSpaDetailListSVC(out blDestoryAppSpaDetail,
                                                decClmDetilID, loginkey);
                 }
                 catch (Exception ex)
@@ -590,7 +589,7 @@ namespace QUADEDOR.SVC03
                 return;
             }
             //如果更改了保存
-            if (this.CurrentRowState == ContainerState.Modified)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 // Unsaved edits to the current application are saved before any workflow step
                 // runs. If the save fails, the step is cancelled below so the workflow never acts
@@ -644,11 +643,11 @@ namespace QUADEDOR.SVC03
             // mirrors AfterSetValueToDgvMaintain.
             if (cobFinishState.ControlValueString == "10")
             {
-                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Additable;
+                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
-                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                txtAudRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -695,7 +694,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    cliSVC.GetDesAppDetailListSVC(ref bindingList1,
+                    cliSVC.GetDesAppDetailListSVC(out bindingList1,
                                                masterKey, loginkey);
                 }
                 catch (Exception ex)
@@ -730,7 +729,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        blRefLag = cli.GetDesAppSpaDetailListSVC(ref blDestoryAppSpaDetail,
+                        blRefLag = cli.GetDesAppSpaDetailListSVC(out blDestoryAppSpaDetail,
                                                    nDesAppDetailID, loginkey);
                     }
                     catch (Exception ex)

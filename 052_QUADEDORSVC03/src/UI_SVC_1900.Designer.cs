@@ -89,7 +89,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOBegin.ControlLabel = "申请单号1";
             this.txtClmNOBegin.DisplayOnly = false;
-            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNOBegin.ErroCode = 0;
             this.txtClmNOBegin.ForceLengthLimit = false;
             this.txtClmNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;

@@ -79,7 +79,7 @@ namespace QUADEDOR.SVC03
             strDlr = person.NOrgID.ToString();
             if (bA30)
             {
-                this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+                this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 qsDlr.Clear();
                 // A30 users pick from a station list bound to their own organization id; the
                 // control stays editable.
@@ -90,7 +90,7 @@ namespace QUADEDOR.SVC03
                 // B10 users are fixed to their own organization as the station, and the selector
                 // is locked.
                 qsDlr.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+                qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 

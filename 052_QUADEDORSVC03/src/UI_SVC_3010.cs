@@ -7,20 +7,19 @@ using System.Data;
 using System.ServiceModel;
 using System.Drawing.Printing;
 using QUADEDOR.Proxy.SVCMarketingSVCProxy;
-using QUADEDOR.Proxy.DBHelperSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Component;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.SalesSVCProxy;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC03
 {
@@ -120,8 +119,8 @@ namespace QUADEDOR.SVC03
             // hides the workflow bar.
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
-            FormSize = FormMeasure.NormalForm;
-            Used_Purpose = UsedPurpose.Pop;
+            FormSize = FormMeasure.Normal;
+            Used_Purpose = UsedPurpose.Normal;
             if (vDealFlag == "1")
             {
                 ShowWorkFlowBar = false;
@@ -149,7 +148,7 @@ namespace QUADEDOR.SVC03
                 }
 
                 IsOrg = IsBusinessOrg();
-                IsDealerStop = GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);//true 已经退网
+                IsDealerStop = GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);//true 已经退网
                 // An operator with a related "B10" organisation is treated as a dealer, and
                 // dealers get their service HQ from the dealer rather than from the person.
                 if (GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "B10").NOrgID > 0) //取得当前操作员相关的组织信息
@@ -171,7 +170,7 @@ namespace QUADEDOR.SVC03
                 }
                 else
                 {
-                    nSvcHq = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, ref hqcode, ref hqname);
+                    nSvcHq = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, out hqcode, out hqname);
                 }
 
                 btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
@@ -192,14 +191,14 @@ namespace QUADEDOR.SVC03
 
                 if (IsDealer)
                 {
-                    qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                    qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     GetCurID(l_dcDealer.ID);
                 }
                 else
                 {
-                    qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-                    qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+                    qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
             }
             catch (Exception ex)
@@ -262,8 +261,8 @@ namespace QUADEDOR.SVC03
         //显示按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.buttonRetrieve,ToolButton.buttonAdd,ToolButton.buttonSave,ToolButton.buttonDelete, 
-                                                   ToolButton.buttonCancel,ToolButton.buttonPrint,ToolButton.buttonQuery,ToolButton.buttonUpload,ToolButton.buttonExit };
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add,ToolButton.Save,ToolButton.Delete, 
+                                                   ToolButton.Cancel,ToolButton.Print,ToolButton.Refresh,ToolButton.Import,ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "StatusLog" },new string[]{"printNote"} };
         }
         //按钮事件响应
@@ -276,16 +275,16 @@ namespace QUADEDOR.SVC03
             iButtonIndex = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     isSuccess = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isSuccess = DoSave();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     isSuccess = DoQuery();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     isSuccess = DoDelete();
                     break;
                 default:
@@ -324,12 +323,12 @@ namespace QUADEDOR.SVC03
             if (dgvMaster.Rows[e.RowIndex].Cells["VTOVEHICLE"].Value.ToString().Equals("1"))
             {
                 qsVVIN.MustFill = true;
-                qsVVIN.EditMode = ControlEditMode.Update;
+                qsVVIN.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 qsVVIN.MustFill = false;
-                qsVVIN.EditMode = ControlEditMode.ReadOnly;
+                qsVVIN.EditMode = ControlEditMode.NoEdit;
             }
             
         }
@@ -434,14 +433,14 @@ namespace QUADEDOR.SVC03
                 if (txtVTOVEHICLE.ControlValueString.Equals("1"))
                 {
                     qsVVIN.MustFill = true;
-                    qsVVIN.EditMode = ControlEditMode.Update;
-                    cobVBlnMode.EditMode = ControlEditMode.ReadOnly;
+                    qsVVIN.EditMode = ControlEditMode.AnyEdit;
+                    cobVBlnMode.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     qsVVIN.MustFill = false;
-                    qsVVIN.EditMode = ControlEditMode.ReadOnly;
-                    cobVBlnMode.EditMode = ControlEditMode.Update;
+                    qsVVIN.EditMode = ControlEditMode.NoEdit;
+                    cobVBlnMode.EditMode = ControlEditMode.AnyEdit;
                 }
                 // Vehicle data from an earlier VIN is cleared whenever the item changes, so it
                 // cannot stay attached to an item with a different VIN rule.
@@ -475,7 +474,7 @@ namespace QUADEDOR.SVC03
                 // fill it in. MustFill on that control requires a value.
                 if (string.IsNullOrEmpty(cobVBlnMode.ControlValue.ToString()))
                 {
-                    cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+                    cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
 
             }
@@ -509,20 +508,20 @@ namespace QUADEDOR.SVC03
 
             // The pop-up is read-only and has every maintenance button hidden. It loads the single
             // application given to the constructor.
-            if (Used_Purpose == UsedPurpose.Pop)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 this.Text = LabelText.GetFormLayoutControlText("UI_SVC_3010_Pop");
 
                 ShowWorkFlowBar = false;
-                ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonUpload, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonExit, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonPrint, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Import, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Close, false);
+                ChangeToolStripButtonVisible(ToolButton.Print, false);
                 ChangeToolStripButtonVisible("printNote", false);
                 DoQueryByID();
             }
@@ -634,7 +633,7 @@ namespace QUADEDOR.SVC03
                     MessageBoxHelper.MessageBoxWarning("30293");
                 }
             }
-            else if (Used_Purpose == UsedPurpose.List)
+            else if (Used_Purpose == UsedPurpose.Normal)
             {
                 canOpenFrom = false;
             }
@@ -673,20 +672,20 @@ namespace QUADEDOR.SVC03
             if (tabControl1.SelectedTab == tapMaintain)
             {
                 ShowWorkFlowBar = true;
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonUpload, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Import, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible("StatusLog", true);
                 ChangeToolStripButtonVisible("printNote", true);
             }
             else
             {
                 ShowWorkFlowBar = false;
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonUpload, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                ChangeToolStripButtonVisible(ToolButton.Import, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible("StatusLog", false);
                 ChangeToolStripButtonVisible("printNote", false);
             }
@@ -734,7 +733,7 @@ namespace QUADEDOR.SVC03
                 try
                 {
                     result = client.GetSVCMarketBillList(
-                        ref BL
+                        out BL
                         , cobNSvcAreaQ.ControlValueDecimal
                         , cobVFinishStateQ.ControlValueString
                         , tellavexDOprtQ.BeginValue
@@ -945,11 +944,11 @@ namespace QUADEDOR.SVC03
         {
             // A new row keeps its current edit modes. For a saved row, any state other than "00"
             // locks the whole panel, while "00" restores the edit modes backed up at load.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NewRow)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 if (!cobVFinishState.ControlValueString.Equals("00"))
                 {
-                    gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -1220,7 +1219,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -1233,7 +1232,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 4;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -1242,7 +1241,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlr";
             this.qsNDlr.ControlLabel = "服务站ID1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -1258,7 +1257,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.Size = new System.Drawing.Size(356, 27);
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 6;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVApplNO
             // 
@@ -1267,7 +1266,7 @@ namespace QUADEDOR.SVC03
             this.txtVApplNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVApplNO.ControlLabel = "申请单号1";
             this.txtVApplNO.DisplayOnly = false;
-            this.txtVApplNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVApplNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVApplNO.ErroCode = 0;
             this.txtVApplNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVApplNO.LabelWidth = 100;
@@ -1296,7 +1295,7 @@ namespace QUADEDOR.SVC03
             this.cobVDrct.ControlLabel = "付款方向1";
             this.cobVDrct.DisplayOnly = false;
             this.cobVDrct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDrct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVDrct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDrct.ErroCode = 0;
             this.cobVDrct.LabelWidth = 100;
             this.cobVDrct.LanguageColumn = "VDrct";
@@ -1309,7 +1308,7 @@ namespace QUADEDOR.SVC03
             this.cobVDrct.Size = new System.Drawing.Size(233, 27);
             this.cobVDrct.TabIndex = 8;
             this.cobVDrct.TabStop = false;
-            this.cobVDrct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDrct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVEngineNO
             // 
@@ -1318,7 +1317,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNO.LabelWidth = 100;
@@ -1343,7 +1342,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期1";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -1357,7 +1356,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.Size = new System.Drawing.Size(232, 27);
             this.dtcDProd.TabIndex = 24;
             this.dtcDProd.TabStop = false;
-            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSale
             // 
@@ -1365,7 +1364,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 100;
@@ -1379,7 +1378,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 25;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCstmName
             // 
@@ -1388,7 +1387,7 @@ namespace QUADEDOR.SVC03
             this.txtVCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCstmName.ControlLabel = "客户名称1";
             this.txtVCstmName.DisplayOnly = false;
-            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCstmName.ErroCode = 0;
             this.txtVCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmName.LabelWidth = 100;
@@ -1414,7 +1413,7 @@ namespace QUADEDOR.SVC03
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddr.ControlLabel = "客户地址1";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddr.LabelWidth = 100;
@@ -1440,7 +1439,7 @@ namespace QUADEDOR.SVC03
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPostCode.ControlLabel = "客户邮编1";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostCode.LabelWidth = 100;
@@ -1466,7 +1465,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "固定电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -1492,7 +1491,7 @@ namespace QUADEDOR.SVC03
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "移动电话1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 100;
@@ -1518,7 +1517,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "客户联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -1544,7 +1543,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkManTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkManTel.ControlLabel = "联系人电话1";
             this.txtVLinkManTel.DisplayOnly = false;
-            this.txtVLinkManTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLinkManTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkManTel.ErroCode = 0;
             this.txtVLinkManTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkManTel.LabelWidth = 100;
@@ -1569,7 +1568,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -1583,7 +1582,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 14;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -1595,7 +1594,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishState.ControlLabel = "完成状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -1608,7 +1607,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 5;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVApplRsn
             // 
@@ -1617,7 +1616,7 @@ namespace QUADEDOR.SVC03
             this.txtVApplRsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVApplRsn.ControlLabel = "申请原因1";
             this.txtVApplRsn.DisplayOnly = false;
-            this.txtVApplRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVApplRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVApplRsn.ErroCode = 0;
             this.txtVApplRsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVApplRsn.LabelWidth = 100;
@@ -1641,7 +1640,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期1";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpload.LabelWidth = 100;
@@ -1655,7 +1654,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 18;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAdt
             // 
@@ -1663,7 +1662,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 100;
@@ -1677,7 +1676,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 17;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAdtRemark
             // 
@@ -1686,7 +1685,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -1711,7 +1710,7 @@ namespace QUADEDOR.SVC03
             this.dtcDGuarEnd.ControlDataCol = "DGuarEnd";
             this.dtcDGuarEnd.ControlLabel = "质保截止日期1";
             this.dtcDGuarEnd.DisplayOnly = false;
-            this.dtcDGuarEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDGuarEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDGuarEnd.ErroCode = 0;
             this.dtcDGuarEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDGuarEnd.LabelWidth = 100;
@@ -1725,7 +1724,7 @@ namespace QUADEDOR.SVC03
             this.dtcDGuarEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDGuarEnd.TabIndex = 26;
             this.dtcDGuarEnd.TabStop = false;
-            this.dtcDGuarEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDGuarEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSvcBegin
             // 
@@ -1733,7 +1732,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcBegin.ControlDataCol = "DSvcBegin";
             this.dtcDSvcBegin.ControlLabel = "服务开始日期1";
             this.dtcDSvcBegin.DisplayOnly = false;
-            this.dtcDSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSvcBegin.ErroCode = 0;
             this.dtcDSvcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSvcBegin.LabelWidth = 100;
@@ -1747,7 +1746,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDSvcBegin.TabIndex = 27;
             this.dtcDSvcBegin.TabStop = false;
-            this.dtcDSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNSvcAreaQ
             // 
@@ -1759,7 +1758,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQ.ControlLabel = "服务域ID1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -1771,7 +1770,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQ.SelectedIndex = -1;
             this.cobNSvcAreaQ.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQ.TabIndex = 2;
-            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlrQ
             // 
@@ -1780,7 +1779,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlrQ.ControlDataCol = "NDlr";
             this.qsNDlrQ.ControlLabel = "服务站ID1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -1796,7 +1795,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlrQ.Size = new System.Drawing.Size(369, 27);
             this.qsNDlrQ.SubordinateLength = 163;
             this.qsNDlrQ.TabIndex = 6;
-            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVApplNOQ
             // 
@@ -1805,7 +1804,7 @@ namespace QUADEDOR.SVC03
             this.txtVApplNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVApplNOQ.ControlLabel = "申请单号1";
             this.txtVApplNOQ.DisplayOnly = false;
-            this.txtVApplNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVApplNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVApplNOQ.ErroCode = 0;
             this.txtVApplNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVApplNOQ.LabelWidth = 100;
@@ -1830,7 +1829,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -1858,7 +1857,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishStateQ.ControlLabel = "完成状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -1870,7 +1869,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishStateQ.SelectedIndex = -1;
             this.cobVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateQ.TabIndex = 3;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tellavexDOprtQ
             // 
@@ -1895,7 +1894,7 @@ namespace QUADEDOR.SVC03
             this.qsNMarketItem.ControlDataCol = "NMarketItem|VMarketItemText|VMarketItem";
             this.qsNMarketItem.ControlLabel = "营销项目ID1";
             this.qsNMarketItem.DisplayOnly = false;
-            this.qsNMarketItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNMarketItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNMarketItem.ErroCode = 0;
             this.qsNMarketItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMarketItem.IsShowError = true;
@@ -1912,7 +1911,7 @@ namespace QUADEDOR.SVC03
             this.qsNMarketItem.SubordinateLength = 153;
             this.qsNMarketItem.TabIndex = 7;
             this.qsNMarketItem.TabStop = false;
-            this.qsNMarketItem.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNMarketItem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNItemAmt
             // 
@@ -1921,7 +1920,7 @@ namespace QUADEDOR.SVC03
             this.numNItemAmt.ControlLabel = "项目金额1";
             this.numNItemAmt.DecimalPlaces = 2;
             this.numNItemAmt.DisplayOnly = false;
-            this.numNItemAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNItemAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNItemAmt.ErroCode = 0;
             this.numNItemAmt.LabelWidth = 100;
             this.numNItemAmt.LanguageColumn = "NItemAmt";
@@ -1944,7 +1943,7 @@ namespace QUADEDOR.SVC03
             this.numNItemAmt.TabStop = false;
             this.numNItemAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNItemAmt.ThousandSeparator = false;
-            this.numNItemAmt.validType = SOLRIFEN.UI.UserControls.ValidType.InputAmount;
+            this.numNItemAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOprtor
             // 
@@ -1953,7 +1952,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员ID1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -1970,7 +1969,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.SubordinateLength = 80;
             this.qsNOprtor.TabIndex = 13;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNApplAmt
             // 
@@ -1979,7 +1978,7 @@ namespace QUADEDOR.SVC03
             this.numNApplAmt.ControlLabel = "申请金额1";
             this.numNApplAmt.DecimalPlaces = 2;
             this.numNApplAmt.DisplayOnly = false;
-            this.numNApplAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNApplAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNApplAmt.ErroCode = 0;
             this.numNApplAmt.LabelWidth = 100;
             this.numNApplAmt.LanguageColumn = "NApplAmt";
@@ -2001,7 +2000,7 @@ namespace QUADEDOR.SVC03
             this.numNApplAmt.TabIndex = 10;
             this.numNApplAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNApplAmt.ThousandSeparator = false;
-            this.numNApplAmt.validType = SOLRIFEN.UI.UserControls.ValidType.MustInputAmount;
+            this.numNApplAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullNumberValidate;
             // 
             // txtVAmtDetail
             // 
@@ -2010,7 +2009,7 @@ namespace QUADEDOR.SVC03
             this.txtVAmtDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAmtDetail.ControlLabel = "费用明细1";
             this.txtVAmtDetail.DisplayOnly = false;
-            this.txtVAmtDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVAmtDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAmtDetail.ErroCode = 0;
             this.txtVAmtDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAmtDetail.LabelWidth = 100;
@@ -2035,7 +2034,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdt.ControlDataCol = "NAdt|VAdtName|VAdt";
             this.qsNAdt.ControlLabel = "审核人ID1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -2052,7 +2051,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdt.SubordinateLength = 80;
             this.qsNAdt.TabIndex = 16;
             this.qsNAdt.TabStop = false;
-            this.qsNAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSvcEnd
             // 
@@ -2060,7 +2059,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcEnd.ControlDataCol = "DSvcEnd";
             this.dtcDSvcEnd.ControlLabel = "服务截止日期1";
             this.dtcDSvcEnd.DisplayOnly = false;
-            this.dtcDSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSvcEnd.ErroCode = 0;
             this.dtcDSvcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSvcEnd.LabelWidth = 100;
@@ -2074,7 +2073,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDSvcEnd.TabIndex = 28;
             this.dtcDSvcEnd.TabStop = false;
-            this.dtcDSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDApp
             // 
@@ -2082,7 +2081,7 @@ namespace QUADEDOR.SVC03
             this.dtcDApp.ControlDataCol = "DApp";
             this.dtcDApp.ControlLabel = "申请日期1";
             this.dtcDApp.DisplayOnly = false;
-            this.dtcDApp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcDApp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDApp.ErroCode = 0;
             this.dtcDApp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDApp.LabelWidth = 100;
@@ -2095,7 +2094,7 @@ namespace QUADEDOR.SVC03
             this.dtcDApp.ShowUpDown = false;
             this.dtcDApp.Size = new System.Drawing.Size(232, 27);
             this.dtcDApp.TabIndex = 15;
-            this.dtcDApp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDApp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gbTop
             // 
@@ -2126,7 +2125,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "当前车牌号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -2152,7 +2151,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLECONTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLECONTEL.ControlLabel = "联系电话";
             this.txtVVEHICLECONTEL.DisplayOnly = false;
-            this.txtVVEHICLECONTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVEHICLECONTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVEHICLECONTEL.ErroCode = 0;
             this.txtVVEHICLECONTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLECONTEL.LabelWidth = 100;
@@ -2178,7 +2177,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLECONTACT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLECONTACT.ControlLabel = "联系人";
             this.txtVVEHICLECONTACT.DisplayOnly = false;
-            this.txtVVEHICLECONTACT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVEHICLECONTACT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVEHICLECONTACT.ErroCode = 0;
             this.txtVVEHICLECONTACT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLECONTACT.LabelWidth = 100;
@@ -2204,7 +2203,7 @@ namespace QUADEDOR.SVC03
             this.txtNVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNVehicleType.ControlLabel = "车型/车系";
             this.txtNVehicleType.DisplayOnly = false;
-            this.txtNVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNVehicleType.ErroCode = 0;
             this.txtNVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVehicleType.LabelWidth = 100;
@@ -2234,7 +2233,7 @@ namespace QUADEDOR.SVC03
             this.cobVBlnMode.ControlLabel = "结算方式1";
             this.cobVBlnMode.DisplayOnly = false;
             this.cobVBlnMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVBlnMode.ErroCode = 0;
             this.cobVBlnMode.LabelWidth = 100;
             this.cobVBlnMode.LanguageColumn = "VBlnMode";
@@ -2247,7 +2246,7 @@ namespace QUADEDOR.SVC03
             this.cobVBlnMode.Size = new System.Drawing.Size(232, 27);
             this.cobVBlnMode.TabIndex = 41;
             this.cobVBlnMode.TabStop = false;
-            this.cobVBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDtStamp
             // 
@@ -2255,7 +2254,7 @@ namespace QUADEDOR.SVC03
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 30;
@@ -2269,7 +2268,7 @@ namespace QUADEDOR.SVC03
             this.dtcDtStamp.Size = new System.Drawing.Size(34, 27);
             this.dtcDtStamp.TabIndex = 39;
             this.dtcDtStamp.TabStop = false;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // qsVVIN
@@ -2279,7 +2278,7 @@ namespace QUADEDOR.SVC03
             this.qsVVIN.ControlDataCol = "VVIN|VVIN|VVIN";
             this.qsVVIN.ControlLabel = "VIN码1";
             this.qsVVIN.DisplayOnly = false;
-            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVVIN.ErroCode = 0;
             this.qsVVIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVIN.IsShowError = true;
@@ -2296,7 +2295,7 @@ namespace QUADEDOR.SVC03
             this.qsVVIN.SubordinateLength = 0;
             this.qsVVIN.TabIndex = 36;
             this.qsVVIN.TabStop = false;
-            this.qsVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTOVEHICLE
             // 
@@ -2305,7 +2304,7 @@ namespace QUADEDOR.SVC03
             this.txtVTOVEHICLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTOVEHICLE.ControlLabel = "对应车辆1";
             this.txtVTOVEHICLE.DisplayOnly = false;
-            this.txtVTOVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTOVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTOVEHICLE.ErroCode = 0;
             this.txtVTOVEHICLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTOVEHICLE.LabelWidth = 100;
@@ -2332,7 +2331,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -2354,7 +2353,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 38;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.InputAmount;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // cobVProArea
@@ -2367,7 +2366,7 @@ namespace QUADEDOR.SVC03
             this.cobVProArea.ControlLabel = "产品域1";
             this.cobVProArea.DisplayOnly = false;
             this.cobVProArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVProArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVProArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVProArea.ErroCode = 0;
             this.cobVProArea.LabelWidth = 100;
             this.cobVProArea.LanguageColumn = "VProArea";
@@ -2380,7 +2379,7 @@ namespace QUADEDOR.SVC03
             this.cobVProArea.Size = new System.Drawing.Size(232, 27);
             this.cobVProArea.TabIndex = 40;
             this.cobVProArea.TabStop = false;
-            this.cobVProArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVProArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNcur
             // 
@@ -2389,7 +2388,7 @@ namespace QUADEDOR.SVC03
             this.numNcur.ControlLabel = "ID1";
             this.numNcur.DecimalPlaces = 2;
             this.numNcur.DisplayOnly = false;
-            this.numNcur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNcur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNcur.ErroCode = 0;
             this.numNcur.LabelWidth = 20;
             this.numNcur.LanguageColumn = "ID";
@@ -2411,7 +2410,7 @@ namespace QUADEDOR.SVC03
             this.numNcur.TabIndex = 39;
             this.numNcur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcur.ThousandSeparator = false;
-            this.numNcur.validType = SOLRIFEN.UI.UserControls.ValidType.InputAmount;
+            this.numNcur.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNcur.Visible = false;
             // 
             // numNAdtAmt
@@ -2421,7 +2420,7 @@ namespace QUADEDOR.SVC03
             this.numNAdtAmt.ControlLabel = "审核金额";
             this.numNAdtAmt.DecimalPlaces = 2;
             this.numNAdtAmt.DisplayOnly = false;
-            this.numNAdtAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNAdtAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAdtAmt.ErroCode = 0;
             this.numNAdtAmt.LabelWidth = 100;
             this.numNAdtAmt.LanguageColumn = "NAdtAmt";
@@ -2443,7 +2442,7 @@ namespace QUADEDOR.SVC03
             this.numNAdtAmt.TabIndex = 41;
             this.numNAdtAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAdtAmt.ThousandSeparator = false;
-            this.numNAdtAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.numNAdtAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNAdtAmt.Visible = false;
             // 
             // UI_SVC_3010

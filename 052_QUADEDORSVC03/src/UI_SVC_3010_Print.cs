@@ -5,6 +5,7 @@ using Microsoft.Reporting.WinForms;
 using QUADEDOR.SVC01;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SVCMarketingSVCProxy;
+using SVCMarketingSVCProxy = QUADEDOR.Proxy.SVCMarketingSVCProxy;
 
 namespace QUADEDOR.SVC03 {
     /// <summary>
@@ -44,7 +45,7 @@ namespace QUADEDOR.SVC03 {
             bool ok = true;
             SOLRIFEN.UI.Common.ToolButton toolBtn = (SOLRIFEN.UI.Common.ToolButton)btnIndex;
             switch (toolBtn) {
-                case SOLRIFEN.UI.Common.ToolButton.Quit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     // Setting DialogResult closes a modal form and hands this result back to the
                     // caller.
                     this.DialogResult = print;

@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlr";
             this.qsNDlr.ControlLabel = "服务站ID1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC03
             this.txtVApplNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVApplNO.ControlLabel = "申请单号1";
             this.txtVApplNO.DisplayOnly = false;
-            this.txtVApplNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVApplNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVApplNO.ErroCode = 0;
             this.txtVApplNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVApplNO.LabelWidth = 100;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03
             this.cobVDrct.ControlLabel = "付款方向1";
             this.cobVDrct.DisplayOnly = false;
             this.cobVDrct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDrct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVDrct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDrct.ErroCode = 0;
             this.cobVDrct.LabelWidth = 100;
             this.cobVDrct.LanguageColumn = "VDrct";
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNO.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期1";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -402,7 +402,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.Size = new System.Drawing.Size(232, 27);
             this.dtcDProd.TabIndex = 24;
             this.dtcDProd.TabStop = false;
-            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSale
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 100;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 25;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCstmName
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC03
             this.txtVCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCstmName.ControlLabel = "客户名称1";
             this.txtVCstmName.DisplayOnly = false;
-            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCstmName.ErroCode = 0;
             this.txtVCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmName.LabelWidth = 100;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SVC03
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddr.ControlLabel = "客户地址1";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddr.LabelWidth = 100;
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC03
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPostCode.ControlLabel = "客户邮编1";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostCode.LabelWidth = 100;
@@ -511,7 +511,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "固定电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC03
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "移动电话1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 100;
@@ -563,7 +563,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "客户联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkManTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkManTel.ControlLabel = "联系人电话1";
             this.txtVLinkManTel.DisplayOnly = false;
-            this.txtVLinkManTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLinkManTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkManTel.ErroCode = 0;
             this.txtVLinkManTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkManTel.LabelWidth = 100;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -628,7 +628,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 14;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -640,7 +640,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishState.ControlLabel = "完成状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -662,7 +662,7 @@ namespace QUADEDOR.SVC03
             this.txtVApplRsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVApplRsn.ControlLabel = "申请原因1";
             this.txtVApplRsn.DisplayOnly = false;
-            this.txtVApplRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVApplRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVApplRsn.ErroCode = 0;
             this.txtVApplRsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVApplRsn.LabelWidth = 100;
@@ -687,7 +687,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期1";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpload.LabelWidth = 100;
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 18;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAdt
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 100;
@@ -723,7 +723,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 17;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAdtRemark
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -757,7 +757,7 @@ namespace QUADEDOR.SVC03
             this.txtVProArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProArea.ControlLabel = "产品域1";
             this.txtVProArea.DisplayOnly = false;
-            this.txtVProArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVProArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProArea.ErroCode = 0;
             this.txtVProArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProArea.LabelWidth = 100;
@@ -782,7 +782,7 @@ namespace QUADEDOR.SVC03
             this.dtcDGuarEnd.ControlDataCol = "DGuarEnd";
             this.dtcDGuarEnd.ControlLabel = "质保截止日期1";
             this.dtcDGuarEnd.DisplayOnly = false;
-            this.dtcDGuarEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDGuarEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDGuarEnd.ErroCode = 0;
             this.dtcDGuarEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDGuarEnd.LabelWidth = 100;
@@ -796,7 +796,7 @@ namespace QUADEDOR.SVC03
             this.dtcDGuarEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDGuarEnd.TabIndex = 26;
             this.dtcDGuarEnd.TabStop = false;
-            this.dtcDGuarEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDGuarEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSvcBegin
             // 
@@ -804,7 +804,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcBegin.ControlDataCol = "DSvcBegin";
             this.dtcDSvcBegin.ControlLabel = "服务开始日期1";
             this.dtcDSvcBegin.DisplayOnly = false;
-            this.dtcDSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSvcBegin.ErroCode = 0;
             this.dtcDSvcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSvcBegin.LabelWidth = 100;
@@ -818,7 +818,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDSvcBegin.TabIndex = 27;
             this.dtcDSvcBegin.TabStop = false;
-            this.dtcDSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNSvcAreaQ
             // 
@@ -830,7 +830,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQ.ControlLabel = "服务域ID1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -851,7 +851,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlrQ.ControlDataCol = "NDlr";
             this.qsNDlrQ.ControlLabel = "服务站ID1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -876,7 +876,7 @@ namespace QUADEDOR.SVC03
             this.txtVApplNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVApplNOQ.ControlLabel = "申请单号1";
             this.txtVApplNOQ.DisplayOnly = false;
-            this.txtVApplNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVApplNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVApplNOQ.ErroCode = 0;
             this.txtVApplNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVApplNOQ.LabelWidth = 100;
@@ -901,7 +901,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -929,7 +929,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishStateQ.ControlLabel = "完成状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -966,7 +966,7 @@ namespace QUADEDOR.SVC03
             this.qsNMarketItem.ControlDataCol = "NMarketItem|VMarketItemText|VMarketItem";
             this.qsNMarketItem.ControlLabel = "营销项目ID1";
             this.qsNMarketItem.DisplayOnly = false;
-            this.qsNMarketItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNMarketItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNMarketItem.ErroCode = 0;
             this.qsNMarketItem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMarketItem.IsShowError = true;
@@ -992,7 +992,7 @@ namespace QUADEDOR.SVC03
             this.numNItemAmt.ControlLabel = "项目金额1";
             this.numNItemAmt.DecimalPlaces = 2;
             this.numNItemAmt.DisplayOnly = false;
-            this.numNItemAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNItemAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNItemAmt.ErroCode = 0;
             this.numNItemAmt.LabelWidth = 100;
             this.numNItemAmt.LanguageColumn = "NItemAmt";
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.SVC03
             this.numNItemAmt.TabStop = false;
             this.numNItemAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNItemAmt.ThousandSeparator = false;
-            this.numNItemAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNItemAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOprtor
             // 
@@ -1024,7 +1024,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员ID1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -1050,7 +1050,7 @@ namespace QUADEDOR.SVC03
             this.numNApplAmt.ControlLabel = "申请金额1";
             this.numNApplAmt.DecimalPlaces = 2;
             this.numNApplAmt.DisplayOnly = false;
-            this.numNApplAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNApplAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNApplAmt.ErroCode = 0;
             this.numNApplAmt.LabelWidth = 100;
             this.numNApplAmt.LanguageColumn = "NApplAmt";
@@ -1073,7 +1073,7 @@ namespace QUADEDOR.SVC03
             this.numNApplAmt.TabStop = false;
             this.numNApplAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNApplAmt.ThousandSeparator = false;
-            this.numNApplAmt.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveDecimal;
+            this.numNApplAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVAmtDetail
             // 
@@ -1082,7 +1082,7 @@ namespace QUADEDOR.SVC03
             this.txtVAmtDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAmtDetail.ControlLabel = "费用明细1";
             this.txtVAmtDetail.DisplayOnly = false;
-            this.txtVAmtDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAmtDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAmtDetail.ErroCode = 0;
             this.txtVAmtDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAmtDetail.LabelWidth = 100;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdt.ControlDataCol = "NAdt|VAdtName|VAdt";
             this.qsNAdt.ControlLabel = "审核人ID1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcEnd.ControlDataCol = "DSvcEnd";
             this.dtcDSvcEnd.ControlLabel = "服务截止日期1";
             this.dtcDSvcEnd.DisplayOnly = false;
-            this.dtcDSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSvcEnd.ErroCode = 0;
             this.dtcDSvcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSvcEnd.LabelWidth = 100;
@@ -1147,7 +1147,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSvcEnd.Size = new System.Drawing.Size(232, 27);
             this.dtcDSvcEnd.TabIndex = 28;
             this.dtcDSvcEnd.TabStop = false;
-            this.dtcDSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDApp
             // 
@@ -1155,7 +1155,7 @@ namespace QUADEDOR.SVC03
             this.dtcDApp.ControlDataCol = "DApp";
             this.dtcDApp.ControlLabel = "申请日期1";
             this.dtcDApp.DisplayOnly = false;
-            this.dtcDApp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDApp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDApp.ErroCode = 0;
             this.dtcDApp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDApp.LabelWidth = 100;
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.SVC03
             this.dtcDApp.Size = new System.Drawing.Size(232, 27);
             this.dtcDApp.TabIndex = 15;
             this.dtcDApp.TabStop = false;
-            this.dtcDApp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDApp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gbTop
             // 
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.SVC03
             this.cobVBlnMode.ControlLabel = "结算方式1";
             this.cobVBlnMode.DisplayOnly = false;
             this.cobVBlnMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBlnMode.ErroCode = 0;
             this.cobVBlnMode.LabelWidth = 100;
             this.cobVBlnMode.LanguageColumn = "VBlnMode";
@@ -1220,7 +1220,7 @@ namespace QUADEDOR.SVC03
             this.dtcDtStamp.ControlDataCol = "DtStamp";
             this.dtcDtStamp.ControlLabel = "时间戳1";
             this.dtcDtStamp.DisplayOnly = false;
-            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtStamp.ErroCode = 0;
             this.dtcDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtStamp.LabelWidth = 20;
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.SVC03
             this.dtcDtStamp.Size = new System.Drawing.Size(54, 27);
             this.dtcDtStamp.TabIndex = 40;
             this.dtcDtStamp.TabStop = false;
-            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtStamp.Visible = false;
             // 
             // qsVVIN
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.SVC03
             this.qsVVIN.ControlDataCol = "VVIN|VVIN|VVIN";
             this.qsVVIN.ControlLabel = "VIN码1";
             this.qsVVIN.DisplayOnly = false;
-            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVVIN.ErroCode = 0;
             this.qsVVIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVIN.IsShowError = true;
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SVC03
             this.txtVAssignVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicle.ControlLabel = "指定车辆1";
             this.txtVAssignVehicle.DisplayOnly = false;
-            this.txtVAssignVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAssignVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignVehicle.ErroCode = 0;
             this.txtVAssignVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicle.LabelWidth = 100;
@@ -1297,7 +1297,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -1319,7 +1319,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 38;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_SVC_3015

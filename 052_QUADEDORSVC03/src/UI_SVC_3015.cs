@@ -89,11 +89,11 @@ namespace QUADEDOR.SVC03
                 {
                     // The station filter is read-only for dealers. BindControlSource sets the same
                     // mode again at Load.
-                    qsNDlrQ.EditMode = ControlEditMode.ReadOnly;
+                    qsNDlrQ.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    qsNDlrQ.EditMode = ControlEditMode.Update;
+                    qsNDlrQ.EditMode = ControlEditMode.AnyEdit;
                 }
 
 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SVC03
                 cobNSvcAreaQ.BindingSource("24628", new string[] { loginKey.LanguageCode, l_dcDealer.ID.ToString(), loginKey.CompanyId.ToString() }, "vSvcAreaName", "id", true);
                 cobNSvcArea.BindingSource("24628", new string[] { loginKey.LanguageCode, l_dcDealer.ID.ToString(), loginKey.CompanyId.ToString() }, "vSvcAreaName", "id");
                 qsNDlrQ.ControlValue = new string[] { l_dcDealer.ID.ToString(), l_dcDealer.VDealerShortName, l_dcDealer.VDealer };
-                qsNDlrQ.EditMode = ControlEditMode.ReadOnly;
+                qsNDlrQ.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC03
                 // For non-dealers, the station list is filtered by the area selected at bind time.
                 // The area-change handler rebinds it, but only for organisation users.
                 qsNDlrQ.BindingSource("25413", new string[] { loginKey.OperatorId.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString(), cobNSvcAreaQ.ControlValueDecimal.ToString() }, "NDlr", "VDlrText", "VDlrCode");
-                qsNDlrQ.EditMode = ControlEditMode.Update;
+                qsNDlrQ.EditMode = ControlEditMode.AnyEdit;
             }
 
             cobVFinishStateQ.BindingSource("100699", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "1", vWorkFlowType }, "vitemname", "vitemcode", true);
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC03
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve,ToolButton.buttonSave, ToolButton.buttonAdd,ToolButton.buttonDelete,ToolButton.buttonImport, ToolButton.buttonPrint,ToolButton.buttonPrintSet};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Save, ToolButton.Add,ToolButton.Delete,ToolButton.Import, ToolButton.Print,ToolButton.buttonPrintSet};
             this.SelfDefineButtons = new string[][] { new string[] { "StatusLog" }, new string[] { "Picture" } };
         }
 
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC03
         {
             bool returnValue = true;
             ToolButton index = (ToolButton)itemIndex;
-            if (index == ToolButton.buttonRetrieve)
+            if (index == ToolButton.Refresh)
             {
                 returnValue = DoQuery();
             }
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC03
             {
                 // Every state other than "10" locks the whole maintenance group. Only "10"
                 // restores the edit modes saved at Load.
-                gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC03
 
             // The lookup result is checked only in query mode. Dealers in entry mode are not
             // checked against it.
-            bool result = GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);
+            bool result = GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);
 
             // Entry modes _01 and _03 need a service-side organisation user. Query mode _02 allows
             // an organisation user or a dealer whose station and branch lookup succeeded. Any
@@ -402,15 +402,15 @@ namespace QUADEDOR.SVC03
             if (tabControl1.SelectedTab == tapMaintain)
             {
                 this.ShowWorkFlowBar = true;
-                ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("StatusLog", true);
             }
             else
             {
                 this.ShowWorkFlowBar = false;
-                ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible("StatusLog", false);
             }
         }
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC03
                 try
                 {
                     //调用查询方法
-                    returnValue = proxy.GetDealSVCMarketBillList(ref data, cobNSvcAreaQ.ControlValueDecimal, cobVFinishStateQ.ControlValueString, tellavexDOprtQ.BeginValue, tellavexDOprtQ.EndValue, txtVApplNOQ.ControlValueString, qsNDlrQ.ControlValueDecimal, txtVVINQ.ControlValueString, IsOrg, vWorkFlowType, loginKey);
+                    returnValue = proxy.GetDealSVCMarketBillList(out data, cobNSvcAreaQ.ControlValueDecimal, cobVFinishStateQ.ControlValueString, tellavexDOprtQ.BeginValue, tellavexDOprtQ.EndValue, txtVApplNOQ.ControlValueString, qsNDlrQ.ControlValueDecimal, txtVVINQ.ControlValueString, IsOrg, vWorkFlowType, loginKey);
                 }
 
                 catch (Exception ex)

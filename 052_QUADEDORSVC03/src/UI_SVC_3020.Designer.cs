@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.Controls;
 
 
 namespace QUADEDOR.SVC03
@@ -303,7 +302,7 @@ namespace QUADEDOR.SVC03
             this.dgvPdiRemark.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPdiRemark.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPdiRemark.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPdiRemark.GridSupportStyle = ((SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle)((SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CellAuto | SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CellClickSelectAll)));
+            this.dgvPdiRemark.GridSupportStyle = ((SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle)((SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData | SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData)));
             this.dgvPdiRemark.HideColumnsUndefinedInDataObject = true;
             this.dgvPdiRemark.IfHideZero = false;
             this.dgvPdiRemark.IsShowRowNumber = true;
@@ -328,7 +327,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "检查单号１";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -354,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.qsApper.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsApper.ControlLabel = "申请人1";
             this.qsApper.DisplayOnly = false;
-            this.qsApper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsApper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsApper.ErroCode = 0;
             this.qsApper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsApper.IsShowError = true;
@@ -371,7 +370,7 @@ namespace QUADEDOR.SVC03
             this.qsApper.SubordinateLength = 163;
             this.qsApper.TabIndex = 3;
             this.qsApper.TabStop = false;
-            this.qsApper.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsApper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcChkdate
             // 
@@ -379,7 +378,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkdate.ControlDataCol = "DChkdate";
             this.dtcChkdate.ControlLabel = "检查日期1";
             this.dtcChkdate.DisplayOnly = false;
-            this.dtcChkdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcChkdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcChkdate.ErroCode = 0;
             this.dtcChkdate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -394,7 +393,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkdate.Size = new System.Drawing.Size(232, 27);
             this.dtcChkdate.TabIndex = 4;
             this.dtcChkdate.TabStop = false;
-            this.dtcChkdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcChkdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -403,7 +402,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -420,7 +419,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.SubordinateLength = 100;
             this.qsDlr.TabIndex = 5;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -429,7 +428,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -446,7 +445,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.SubordinateLength = 163;
             this.qsBrch.TabIndex = 6;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -458,7 +457,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -471,7 +470,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 7;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -480,7 +479,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN１";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -506,7 +505,7 @@ namespace QUADEDOR.SVC03
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvProd.LabelWidth = 80;
@@ -532,7 +531,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车型代码１";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 90;
@@ -558,7 +557,7 @@ namespace QUADEDOR.SVC03
             this.txtnProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtnProd.ControlLabel = "产品ID1";
             this.txtnProd.DisplayOnly = false;
-            this.txtnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtnProd.ErroCode = 0;
             this.txtnProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnProd.LabelWidth = 100;
@@ -584,7 +583,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期１";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -599,7 +598,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(232, 27);
             this.dtcProd.TabIndex = 13;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSale
             // 
@@ -607,7 +606,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -622,7 +621,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.Size = new System.Drawing.Size(212, 27);
             this.dtcDSale.TabIndex = 15;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSvcSeriesText
             // 
@@ -631,7 +630,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSvcSeriesText.ControlLabel = "服务车系１";
             this.txtVSvcSeriesText.DisplayOnly = false;
-            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeriesText.ErroCode = 0;
             this.txtVSvcSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeriesText.LabelWidth = 80;
@@ -657,7 +656,7 @@ namespace QUADEDOR.SVC03
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌1";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 80;
@@ -683,7 +682,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcSeries.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSvcSeries.ControlLabel = "服务车系２";
             this.txtVSvcSeries.DisplayOnly = false;
-            this.txtVSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeries.ErroCode = 0;
             this.txtVSvcSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeries.LabelWidth = 20;
@@ -710,7 +709,7 @@ namespace QUADEDOR.SVC03
             this.txtVLicense.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLicense.ControlLabel = "牌照号１";
             this.txtVLicense.DisplayOnly = false;
-            this.txtVLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLicense.ErroCode = 0;
             this.txtVLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLicense.LabelWidth = 100;
@@ -735,7 +734,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 0;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 80;
             this.numNMile.LanguageColumn = "NMile";
@@ -757,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabIndex = 21;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVEngineNO
             // 
@@ -766,7 +765,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNO.LabelWidth = 80;
@@ -792,7 +791,7 @@ namespace QUADEDOR.SVC03
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPostCode.ControlLabel = "邮编1";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostCode.LabelWidth = 80;
@@ -818,7 +817,7 @@ namespace QUADEDOR.SVC03
             this.txtVCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCstmName.ControlLabel = "客户名称１";
             this.txtVCstmName.DisplayOnly = false;
-            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCstmName.ErroCode = 0;
             this.txtVCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmName.LabelWidth = 100;
@@ -843,7 +842,7 @@ namespace QUADEDOR.SVC03
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddr.ControlLabel = "客户地址1";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddr.LabelWidth = 80;
@@ -868,7 +867,7 @@ namespace QUADEDOR.SVC03
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMobile.ControlLabel = "移动电话1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 100;
@@ -893,7 +892,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTel.ControlLabel = "固定电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 80;
@@ -918,7 +917,7 @@ namespace QUADEDOR.SVC03
             this.txtVElectagStateText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVElectagStateText.ControlLabel = "电子标签扫描状态";
             this.txtVElectagStateText.DisplayOnly = false;
-            this.txtVElectagStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVElectagStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElectagStateText.ErroCode = 0;
             this.txtVElectagStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElectagStateText.LabelWidth = 100;
@@ -944,7 +943,7 @@ namespace QUADEDOR.SVC03
             this.txtVElectagState.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVElectagState.ControlLabel = "电子标签状态代码";
             this.txtVElectagState.DisplayOnly = false;
-            this.txtVElectagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVElectagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElectagState.ErroCode = 0;
             this.txtVElectagState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElectagState.LabelWidth = 50;
@@ -970,7 +969,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -985,7 +984,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.Size = new System.Drawing.Size(212, 27);
             this.dtcDAdt.TabIndex = 31;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUpload
             // 
@@ -993,7 +992,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期１";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1008,7 +1007,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.Size = new System.Drawing.Size(212, 27);
             this.dtcDUpload.TabIndex = 30;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numChkAmt
             // 
@@ -1017,7 +1016,7 @@ namespace QUADEDOR.SVC03
             this.numChkAmt.ControlLabel = "检查费用1";
             this.numChkAmt.DecimalPlaces = 2;
             this.numChkAmt.DisplayOnly = false;
-            this.numChkAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.numChkAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numChkAmt.ErroCode = 0;
             this.numChkAmt.LabelWidth = 60;
             this.numChkAmt.LanguageColumn = "NPDIAmt";
@@ -1040,7 +1039,7 @@ namespace QUADEDOR.SVC03
             this.numChkAmt.TabStop = false;
             this.numChkAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numChkAmt.ThousandSeparator = false;
-            this.numChkAmt.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numChkAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVDLRRemark
             // 
@@ -1049,7 +1048,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRRemark.ControlLabel = "服务站备注1";
             this.txtVDLRRemark.DisplayOnly = false;
-            this.txtVDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRRemark.ErroCode = 0;
             this.txtVDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRRemark.LabelWidth = 100;
@@ -1074,7 +1073,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -1100,7 +1099,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsn";
             this.qsNAdtPsn.ControlLabel = "审核人1";
             this.qsNAdtPsn.DisplayOnly = false;
-            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdtPsn.ErroCode = 0;
             this.qsNAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtPsn.IsShowError = true;
@@ -1117,7 +1116,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtPsn.SubordinateLength = 163;
             this.qsNAdtPsn.TabIndex = 36;
             this.qsNAdtPsn.TabStop = false;
-            this.qsNAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -1129,7 +1128,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1141,7 +1140,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobSvcAreaQuery.TabIndex = 6;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcChkEnd
             // 
@@ -1149,7 +1148,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkEnd.ControlDataCol = "";
             this.dtcChkEnd.ControlLabel = "--";
             this.dtcChkEnd.DisplayOnly = false;
-            this.dtcChkEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.dtcChkEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcChkEnd.ErroCode = 0;
             this.dtcChkEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1163,7 +1162,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkEnd.ShowUpDown = false;
             this.dtcChkEnd.Size = new System.Drawing.Size(126, 27);
             this.dtcChkEnd.TabIndex = 8;
-            this.dtcChkEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcChkEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVinQuery
             // 
@@ -1172,7 +1171,7 @@ namespace QUADEDOR.SVC03
             this.txtVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQuery.ControlLabel = "VIN1";
             this.txtVinQuery.DisplayOnly = false;
-            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVinQuery.ErroCode = 0;
             this.txtVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQuery.LabelWidth = 100;
@@ -1196,7 +1195,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkBegin.ControlDataCol = "DChkdate";
             this.dtcChkBegin.ControlLabel = "检查日期1";
             this.dtcChkBegin.DisplayOnly = false;
-            this.dtcChkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.dtcChkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcChkBegin.ErroCode = 0;
             this.dtcChkBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1210,7 +1209,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkBegin.ShowUpDown = false;
             this.dtcChkBegin.Size = new System.Drawing.Size(205, 27);
             this.dtcChkBegin.TabIndex = 10;
-            this.dtcChkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcChkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNoBegin
             // 
@@ -1219,7 +1218,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoBegin.ControlLabel = "检查单号１";
             this.txtBillNoBegin.DisplayOnly = false;
-            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoBegin.ErroCode = 0;
             this.txtBillNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoBegin.LabelWidth = 100;
@@ -1244,7 +1243,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoEnd.ControlLabel = "--";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoEnd.LabelWidth = 20;
@@ -1272,7 +1271,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "完成状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishstate";
@@ -1284,7 +1283,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.SelectedIndex = -1;
             this.cobStatus.Size = new System.Drawing.Size(232, 27);
             this.cobStatus.TabIndex = 13;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLinkman
             // 
@@ -1293,7 +1292,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 50;
@@ -1319,7 +1318,7 @@ namespace QUADEDOR.SVC03
             this.txtNCstm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCstm.ControlLabel = "联系人";
             this.txtNCstm.DisplayOnly = false;
-            this.txtNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNCstm.ErroCode = 0;
             this.txtNCstm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCstm.LabelWidth = 50;
@@ -1345,7 +1344,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatus.ControlLabel = "userLabel1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStatus.LabelWidth = 100;
@@ -1371,7 +1370,7 @@ namespace QUADEDOR.SVC03
             this.txtVFinishStateText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFinishStateText.ControlLabel = "完成状态1";
             this.txtVFinishStateText.DisplayOnly = false;
-            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinishStateText.ErroCode = 0;
             this.txtVFinishStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinishStateText.LabelWidth = 100;
@@ -1397,7 +1396,7 @@ namespace QUADEDOR.SVC03
             this.txtNPdiStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNPdiStd.ControlLabel = "PDI标准1";
             this.txtNPdiStd.DisplayOnly = false;
-            this.txtNPdiStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NOEDIT;
+            this.txtNPdiStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNPdiStd.ErroCode = 0;
             this.txtNPdiStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNPdiStd.LabelWidth = 100;
@@ -1423,7 +1422,7 @@ namespace QUADEDOR.SVC03
             this.qsVProxyBillNO.ControlDataCol = "VPROXYBILLNO|VPROXYBILLNO|VPROXYBILLNO";
             this.qsVProxyBillNO.ControlLabel = "业务委托书1";
             this.qsVProxyBillNO.DisplayOnly = false;
-            this.qsVProxyBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVProxyBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVProxyBillNO.ErroCode = 0;
             this.qsVProxyBillNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProxyBillNO.IsShowError = true;
@@ -1440,7 +1439,7 @@ namespace QUADEDOR.SVC03
             this.qsVProxyBillNO.SubordinateLength = 0;
             this.qsVProxyBillNO.TabIndex = 8;
             this.qsVProxyBillNO.TabStop = false;
-            this.qsVProxyBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVProxyBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDBlnDate
             // 
@@ -1448,7 +1447,7 @@ namespace QUADEDOR.SVC03
             this.dtcDBlnDate.ControlDataCol = "DBlnDate";
             this.dtcDBlnDate.ControlLabel = "结算日期１";
             this.dtcDBlnDate.DisplayOnly = false;
-            this.dtcDBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.dtcDBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDBlnDate.ErroCode = 0;
             this.dtcDBlnDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDBlnDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1463,7 +1462,7 @@ namespace QUADEDOR.SVC03
             this.dtcDBlnDate.Size = new System.Drawing.Size(129, 27);
             this.dtcDBlnDate.TabIndex = 39;
             this.dtcDBlnDate.TabStop = false;
-            this.dtcDBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDBlnDate.Visible = false;
             // 
             // UI_SVC_3020

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.ITEMProxy;
 using QUADEDOR.Proxy.PDISVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -16,12 +15,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Common.I;
-using QUADEDOR.SVC03.Common;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.FormCheck;
-using QUADEDOR.Common.Controls;
 
 using QUADEDOR.SVCCommon;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC03
 {
@@ -144,8 +141,8 @@ namespace QUADEDOR.SVC03
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
 
-            this.FormSize = FormMeasure.MDIChild;
-            this.Used_Purpose = UsedPurpose.FormFunctionPage;
+            this.FormSize = FormMeasure.Normal;
+            this.Used_Purpose = UsedPurpose.Normal;
 
             // A deal flag of "1" hides the workflow bar; any other value leaves it as the base
             // form set it.
@@ -231,8 +228,8 @@ namespace QUADEDOR.SVC03
             DateTime vDate = GlobalClass.GetSysDate();
             // The check-date range defaults to the whole of today, from start of day to end of
             // day.
-            dtcChkBegin.ControlValue = GlobalClass.TruncDateTime(vDate, DateTimeType.BEGIN);
-            dtcChkEnd.ControlValue = GlobalClass.TruncDateTime(vDate, DateTimeType.END);
+            dtcChkBegin.ControlValue = GlobalClass.TruncDateTime(vDate, DateTimeType.DayBegin);
+            dtcChkEnd.ControlValue = GlobalClass.TruncDateTime(vDate, DateTimeType.DayEnd);
 
             qsVProxyBillNO.BindingSource("102814", new string[] { loginkey.CompanyId.ToString(), dealerInfo.ID.ToString() },
                 "vbillno", "vbillno");
@@ -333,8 +330,8 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.buttonNew, ToolButton.buttonDelete, ToolButton.buttonQuery, ToolButton.buttonExit,
-                ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonPrint, ToolButton.buttonExport, ToolButton.buttonImport, ToolButton.buttonPrintSetup, ToolButton.buttonPrintPreview };
+            CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close,
+                ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.buttonPrintSetup, ToolButton.Preview };
 
             SelfDefineButtons = new string[][]
             {
@@ -347,16 +344,16 @@ namespace QUADEDOR.SVC03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     return DoAdd();
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
 
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DoDelete();
 
                 default:
@@ -402,7 +399,7 @@ namespace QUADEDOR.SVC03
                 {
                     try
                     {
-                        bReturn = client.GetPDIBillItemList(ref beList_ChildPub, _masterKeyValue, loginkey);
+                        bReturn = client.GetPDIBillItemList(out beList_ChildPub, _masterKeyValue, loginkey);
                     }
                     catch (Exception exception)
                     {
@@ -462,7 +459,7 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                this.gpbMaintain.ChangeEditMode(ControlEditMode.BROWSE);
+                this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
                 this.dgvChildMaintain.ReadOnly = true;
             }
@@ -489,25 +486,25 @@ namespace QUADEDOR.SVC03
             if (tabControl1.SelectedTab == tapMaintain)
             {
                 ShowWorkFlowBar = true;
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonExit, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Close, false);
 
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible("Picture", true);
                 ChangeToolStripButtonVisible("File", true);
             }
             else
             {
                 ShowWorkFlowBar = false;
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
                 ChangeToolStripButtonVisible("Picture", false);
                 ChangeToolStripButtonVisible("File", false);
 
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonExit, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                ChangeToolStripButtonVisible(ToolButton.Close, true);
             }
         }
 
@@ -521,7 +518,7 @@ namespace QUADEDOR.SVC03
         {
             // The form closes only when used as a list page; the function-page popup stays open
             // even when the login check failed.
-            if (l_ReturnFlag && Used_Purpose == UsedPurpose.FormListPage)
+            if (l_ReturnFlag && Used_Purpose == UsedPurpose.Normal)
             {
                 Close();
                 MessageBoxHelper.MessageBoxWarning("30010");
@@ -538,7 +535,7 @@ namespace QUADEDOR.SVC03
 
             // As a function page the form shows one bill by l_sAppID, with editing, query and
             // workflow hidden; only pictures and attachments stay available.
-            if (Used_Purpose != UsedPurpose.FormFunctionPage)
+            if (Used_Purpose != UsedPurpose.Normal)
             {
                 SetDataSourceToMaster<PDIBill>("DO_UI_SVC_3210", new BindingList<PDIBill>());
             }
@@ -547,12 +544,12 @@ namespace QUADEDOR.SVC03
                 this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SVC_3210_Pop");
 
                 this.ShowWorkFlowBar = false;
-                ChangeToolStripButtonVisible(ToolButton.buttonNew, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonExit, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Close, false);
 
                 ChangeToolStripButtonVisible("Picture", true);
                 ChangeToolStripButtonVisible("File", true);
@@ -571,7 +568,7 @@ namespace QUADEDOR.SVC03
         {
             // The lookup runs for a new bill, or whenever the VIN differs from the last one
             // resolved. Otherwise leaving the field would reload and wipe user edits every time.
-            if (gpbMaintain.RecordState == ContainerState.ADD || !vOldVVin.Equals(txtVin.ControlValueString))
+            if (gpbMaintain.RecordState == ContainerState.Add || !vOldVVin.Equals(txtVin.ControlValueString))
             {
                 if (qsBrch.ControlValueDecimal == 0)
                 {
@@ -598,7 +595,7 @@ namespace QUADEDOR.SVC03
                 int typeformat = 0;
                 VVehicle be_Vehicle = null;
 
-                bool exists = VVehicle.LoadVehicleInfoByVin(VINorEngineno, nSvcArea, ref be_Vehicle);
+                bool exists = VVehicle.LoadVehicleInfoByVin(VINorEngineno, nSvcArea, out be_Vehicle);
 
                 if (!exists)
                 {
@@ -759,7 +756,7 @@ namespace QUADEDOR.SVC03
                 if (be_PdiPub.ID == 0) return;
                 // Workflow actions need both master and items in browse state; unsaved edits block
                 // them.
-                if (gpbMaintain.RecordState != ContainerState.BROWSE || base.SlaveryRowState != ContainerState.BROWSE)
+                if (gpbMaintain.RecordState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("30285");
                     return;
@@ -790,7 +787,7 @@ namespace QUADEDOR.SVC03
             dealerInfo = new QUADEDOR.Proxy.DealerSVCProxy.DealerDC();
             breanchInfo = new QUADEDOR.Proxy.DealerSVCProxy.DealerForBranchDC();
 
-            blnReturn = GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref breanchInfo);
+            blnReturn = GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out breanchInfo);
                 
             return blnReturn;
         }
@@ -810,7 +807,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    client.GetPDIBillRemarklist(ref beList_RemarkPub, loginkey);
+                    client.GetPDIBillRemarklist(out beList_RemarkPub, loginkey);
                 }
                 catch (Exception exception)
                 {
@@ -919,7 +916,7 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    bReturn = client.GetPDIBillList(ref beList_PdiBillPub, nSvcArea, nDlr,
+                    bReturn = client.GetPDIBillList(out beList_PdiBillPub, nSvcArea, nDlr,
                         VINorEngineno, dtBeginDateTime, dtEndDateTime, vpdiBillBegin, vpdiBillEnd,
                         vFinishState, loginkey);
                 }

@@ -4,12 +4,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PDISVCProxy;
+using ControlEditMode = SOLRIFEN.UI.UserControls.ControlEditMode;
 
 namespace QUADEDOR.SVC03
 {
@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         private void GetPersonFlag()
         {
-            int l_iTest = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrgList("A30").Count;
+            int l_iTest = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A30").Count;
             // An empty org list for "A30" blocks the screen.
             if (l_iTest > 0)
             {
@@ -103,8 +103,8 @@ namespace QUADEDOR.SVC03
             DateTime dtNow = GlobalClass.GetSysDate();
             // The default date range covers today from its start to its end, so the first query
             // returns only today's checks.
-            this.dtcChkBegin.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.Start);
-            this.dtcChkEnd.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.End);
+            this.dtcChkBegin.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.DayBegin);
+            this.dtcChkEnd.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.DayEnd);
 
 
             //检查状态
@@ -127,13 +127,13 @@ namespace QUADEDOR.SVC03
         {
             // The order of CommonButtons and SelfDefineButtons drives the item indexes that
             // ToolStripItemClick switches on.
-            CommonButtons = new ToolButton[] { ToolButton.buSaveAll, 
-                                ToolButton.buViewLog , 
-                                ToolButton.buFind, 
-                                ToolButton.buCancel, 
-                                ToolButton.buDelete, 
-                                ToolButton.buExit, 
-                                ToolButton.buModify
+            CommonButtons = new ToolButton[] { ToolButton.Save, 
+                                ToolButton.ModifyLog , 
+                                ToolButton.Refresh, 
+                                ToolButton.Cancel, 
+                                ToolButton.Delete, 
+                                ToolButton.Close, 
+                                ToolButton.Modify
                                  };
 
             SelfDefineButtons = new string[][] {  
@@ -151,9 +151,9 @@ namespace QUADEDOR.SVC03
             {
                 // The built-in save-all and view-log buttons are reused here to select all rows
                 // and to clear the selection.
-                case (int)ToolButton.buSaveAll:  
+                case (int)ToolButton.Save:  
                     return DoCheck(true);
-                case (int)ToolButton.buViewLog:  
+                case (int)ToolButton.ModifyLog:  
                     return DoCheck(false);
                 // Custom buttons are numbered from 91 in the order they appear in
                 // SelfDefineButtons: AuditMore, BatchCancleAdt, Picture, File. Reordering that
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03
                 {
                     // If the call throws, result stays true, so the grid is still rebound with
                     // whatever list is held.
-                    result = client.GetPDIBillItemList(ref l_NList_Ret, ci_MasterKeyValue,loginkey);
+                    result = client.GetPDIBillItemList(out l_NList_Ret, ci_MasterKeyValue,loginkey);
                 }
                 catch (Exception e)
                 {
@@ -246,19 +246,19 @@ namespace QUADEDOR.SVC03
         private void txtStatus_TextChange()
         {
             string l_sValue = txtStatus.ControlValueString;
-            string l_sText = GlobalClassNORLAVEX.GetDictItemByCode("SVCPDISTA", l_sValue).VItemName;
+            string l_sText = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemByCode("SVCPDISTA", l_sValue).VItemName;
             txtVFinishStateText.ControlValue = l_sText;
 
             // The audit remark can be edited only while the status is "10". Every other status
             // locks it.
             if (l_sValue == "10") //未提交
             {
-                txtVAdtRemark.EditMode = ControlEditMode.Enable; //可编辑
+                txtVAdtRemark.EditMode = ControlEditMode.AnyEdit; //可编辑
                 txtVAdtRemark.ControlImeMode = ImeMode.Hangul;
             }
             else
             {
-                txtVAdtRemark.EditMode = ControlEditMode.Disable; //不可编辑
+                txtVAdtRemark.EditMode = ControlEditMode.NoEdit; //不可编辑
             }
         }
 
@@ -320,10 +320,10 @@ namespace QUADEDOR.SVC03
                 //子件信息页签
                 this.ShowWorkFlowBar = true;
 
-                this.ChangeToolStripButtonVisible(ToolButton.buViewLog, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buSaveAll, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buDelete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buCancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
                 this.ChangeToolStripButtonVisible("AuditMore", false);
                 this.ChangeToolStripButtonVisible("BatchCancleAdt", false);
@@ -334,10 +334,10 @@ namespace QUADEDOR.SVC03
             {
                 //主件信息页签
                 this.ShowWorkFlowBar = false;
-                this.ChangeToolStripButtonVisible(ToolButton.buViewLog, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buSaveAll, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buDelete, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buCancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
                 this.ChangeToolStripButtonVisible("AuditMore", true);
                 this.ChangeToolStripButtonVisible("BatchCancleAdt", true);
@@ -360,10 +360,10 @@ namespace QUADEDOR.SVC03
                 //子件信息页签
                 this.ShowWorkFlowBar = true;
 
-                this.ChangeToolStripButtonVisible(ToolButton.buViewLog, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buSaveAll, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buDelete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buCancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
                 this.ChangeToolStripButtonVisible("AuditMore", false);
                 this.ChangeToolStripButtonVisible("BatchCancleAdt", false);
@@ -375,10 +375,10 @@ namespace QUADEDOR.SVC03
             {
                 //主件信息页签
                 this.ShowWorkFlowBar = false;
-                this.ChangeToolStripButtonVisible(ToolButton.buViewLog, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buSaveAll, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buDelete, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buCancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
                 this.ChangeToolStripButtonVisible("AuditMore", true);
                 this.ChangeToolStripButtonVisible("BatchCancleAdt", true);
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The list is passed by reference and filled by the service. On failure it
                     // stays empty and the grid below is cleared.
-                    l_bResult = client.GetDealPDIBillList(ref l_NList_Ret, ci_NSvcArea, ci_NDlr, cdt_DChkdateFrom, cdt_DChkdateTo,
+                    l_bResult = client.GetDealPDIBillList(out l_NList_Ret, ci_NSvcArea, ci_NDlr, cdt_DChkdateFrom, cdt_DChkdateTo,
                         cs_VVin, cs_VPDINOFrom, cs_VPDINOTo, cs_VFinishState, loginkey.OperatorId, loginkey);
                 }
                 catch (Exception ex)
@@ -836,7 +836,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "完成状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishstate";
@@ -848,7 +848,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.SelectedIndex = -1;
             this.cobStatus.Size = new System.Drawing.Size(232, 27);
             this.cobStatus.TabIndex = 20;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoEnd
             // 
@@ -857,7 +857,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoEnd.ControlLabel = "--";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoEnd.LabelWidth = 20;
@@ -882,7 +882,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoBegin.ControlLabel = "检查单号１";
             this.txtBillNoBegin.DisplayOnly = false;
-            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoBegin.ErroCode = 0;
             this.txtBillNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoBegin.LabelWidth = 100;
@@ -906,7 +906,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkBegin.ControlDataCol = "DChkdate";
             this.dtcChkBegin.ControlLabel = "检查日期1";
             this.dtcChkBegin.DisplayOnly = false;
-            this.dtcChkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcChkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcChkBegin.ErroCode = 0;
             this.dtcChkBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -920,7 +920,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkBegin.ShowUpDown = false;
             this.dtcChkBegin.Size = new System.Drawing.Size(205, 27);
             this.dtcChkBegin.TabIndex = 17;
-            this.dtcChkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcChkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVinQuery
             // 
@@ -929,7 +929,7 @@ namespace QUADEDOR.SVC03
             this.txtVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQuery.ControlLabel = "VIN1";
             this.txtVinQuery.DisplayOnly = false;
-            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQuery.ErroCode = 0;
             this.txtVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQuery.LabelWidth = 100;
@@ -953,7 +953,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkEnd.ControlDataCol = "";
             this.dtcChkEnd.ControlLabel = "--";
             this.dtcChkEnd.DisplayOnly = false;
-            this.dtcChkEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcChkEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcChkEnd.ErroCode = 0;
             this.dtcChkEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkEnd.ShowUpDown = false;
             this.dtcChkEnd.Size = new System.Drawing.Size(126, 27);
             this.dtcChkEnd.TabIndex = 15;
-            this.dtcChkEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcChkEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -979,7 +979,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -991,7 +991,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobSvcAreaQuery.TabIndex = 14;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtStatus
             // 
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "userLabel1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStatus.LabelWidth = 100;
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC03
             this.txtNCstm.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNCstm.ControlLabel = "联系人";
             this.txtNCstm.DisplayOnly = false;
-            this.txtNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNCstm.ErroCode = 0;
             this.txtNCstm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCstm.LabelWidth = 50;
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkman.ControlLabel = "联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 50;
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsn";
             this.qsNAdtPsn.ControlLabel = "审核人1";
             this.qsNAdtPsn.DisplayOnly = false;
-            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdtPsn.ErroCode = 0;
             this.qsNAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtPsn.IsShowError = true;
@@ -1098,7 +1098,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdtPsn.SubordinateLength = 163;
             this.qsNAdtPsn.TabIndex = 64;
             this.qsNAdtPsn.TabStop = false;
-            this.qsNAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.qsNAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAdtRemark
             // 
@@ -1107,7 +1107,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -1132,7 +1132,7 @@ namespace QUADEDOR.SVC03
             this.txtVDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDLRRemark.ControlLabel = "服务站备注1";
             this.txtVDLRRemark.DisplayOnly = false;
-            this.txtVDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRRemark.ErroCode = 0;
             this.txtVDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRRemark.LabelWidth = 100;
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SVC03
             this.numChkAmt.ControlLabel = "检查费用1";
             this.numChkAmt.DecimalPlaces = 2;
             this.numChkAmt.DisplayOnly = false;
-            this.numChkAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numChkAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numChkAmt.ErroCode = 0;
             this.numChkAmt.LabelWidth = 100;
             this.numChkAmt.LanguageColumn = "NPDIAmt";
@@ -1181,7 +1181,7 @@ namespace QUADEDOR.SVC03
             this.numChkAmt.TabStop = false;
             this.numChkAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numChkAmt.ThousandSeparator = false;
-            this.numChkAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDecimal;
+            this.numChkAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDAdt
             // 
@@ -1189,7 +1189,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 60;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUpload
             // 
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期１";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1227,7 +1227,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 59;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVElectagState
             // 
@@ -1236,7 +1236,7 @@ namespace QUADEDOR.SVC03
             this.txtVElectagState.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVElectagState.ControlLabel = "电子标签状态代码";
             this.txtVElectagState.DisplayOnly = false;
-            this.txtVElectagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVElectagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElectagState.ErroCode = 0;
             this.txtVElectagState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElectagState.LabelWidth = 50;
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.SVC03
             this.txtVElectagStateText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVElectagStateText.ControlLabel = "电子标签扫描状态";
             this.txtVElectagStateText.DisplayOnly = false;
-            this.txtVElectagStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVElectagStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElectagStateText.ErroCode = 0;
             this.txtVElectagStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElectagStateText.LabelWidth = 100;
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTel.ControlLabel = "固定电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -1315,7 +1315,7 @@ namespace QUADEDOR.SVC03
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMobile.ControlLabel = "移动电话1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 100;
@@ -1341,7 +1341,7 @@ namespace QUADEDOR.SVC03
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAddr.ControlLabel = "客户地址1";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddr.LabelWidth = 100;
@@ -1367,7 +1367,7 @@ namespace QUADEDOR.SVC03
             this.txtVCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCstmName.ControlLabel = "客户名称１";
             this.txtVCstmName.DisplayOnly = false;
-            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCstmName.ErroCode = 0;
             this.txtVCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmName.LabelWidth = 100;
@@ -1393,7 +1393,7 @@ namespace QUADEDOR.SVC03
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPostCode.ControlLabel = "邮编1";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostCode.LabelWidth = 80;
@@ -1419,7 +1419,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNO.LabelWidth = 100;
@@ -1445,7 +1445,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 0;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 100;
             this.numNMile.LanguageColumn = "NMile";
@@ -1468,7 +1468,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabStop = false;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDecimal;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVLicense
             // 
@@ -1477,7 +1477,7 @@ namespace QUADEDOR.SVC03
             this.txtVLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLicense.ControlLabel = "牌照号１";
             this.txtVLicense.DisplayOnly = false;
-            this.txtVLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLicense.ErroCode = 0;
             this.txtVLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLicense.LabelWidth = 100;
@@ -1503,7 +1503,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcSeries.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSvcSeries.ControlLabel = "服务车系２";
             this.txtVSvcSeries.DisplayOnly = false;
-            this.txtVSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeries.ErroCode = 0;
             this.txtVSvcSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeries.LabelWidth = 20;
@@ -1530,7 +1530,7 @@ namespace QUADEDOR.SVC03
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌1";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 100;
@@ -1556,7 +1556,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSvcSeriesText.ControlLabel = "服务车系１";
             this.txtVSvcSeriesText.DisplayOnly = false;
-            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeriesText.ErroCode = 0;
             this.txtVSvcSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeriesText.LabelWidth = 100;
@@ -1581,7 +1581,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1596,7 +1596,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 45;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcProd
             // 
@@ -1604,7 +1604,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期１";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1619,7 +1619,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(232, 27);
             this.dtcProd.TabIndex = 44;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtnProd
             // 
@@ -1628,7 +1628,7 @@ namespace QUADEDOR.SVC03
             this.txtnProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtnProd.ControlLabel = "产品ID1";
             this.txtnProd.DisplayOnly = false;
-            this.txtnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtnProd.ErroCode = 0;
             this.txtnProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnProd.LabelWidth = 100;
@@ -1655,7 +1655,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车型代码１";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.SVC03
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvProd.LabelWidth = 100;
@@ -1707,7 +1707,7 @@ namespace QUADEDOR.SVC03
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN１";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Delete;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1733,7 +1733,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1750,7 +1750,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.SubordinateLength = 163;
             this.qsBrch.TabIndex = 38;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -1759,7 +1759,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1776,7 +1776,7 @@ namespace QUADEDOR.SVC03
             this.qsDlr.SubordinateLength = 100;
             this.qsDlr.TabIndex = 37;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcChkdate
             // 
@@ -1784,7 +1784,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkdate.ControlDataCol = "DChkdate";
             this.dtcChkdate.ControlLabel = "检查日期1";
             this.dtcChkdate.DisplayOnly = false;
-            this.dtcChkdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcChkdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcChkdate.ErroCode = 0;
             this.dtcChkdate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1799,7 +1799,7 @@ namespace QUADEDOR.SVC03
             this.dtcChkdate.Size = new System.Drawing.Size(232, 27);
             this.dtcChkdate.TabIndex = 36;
             this.dtcChkdate.TabStop = false;
-            this.dtcChkdate.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcChkdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsApper
             // 
@@ -1808,7 +1808,7 @@ namespace QUADEDOR.SVC03
             this.qsApper.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsApper.ControlLabel = "申请人1";
             this.qsApper.DisplayOnly = false;
-            this.qsApper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsApper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsApper.ErroCode = 0;
             this.qsApper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsApper.IsShowError = true;
@@ -1825,7 +1825,7 @@ namespace QUADEDOR.SVC03
             this.qsApper.SubordinateLength = 163;
             this.qsApper.TabIndex = 35;
             this.qsApper.TabStop = false;
-            this.qsApper.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.qsApper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNo
             // 
@@ -1834,7 +1834,7 @@ namespace QUADEDOR.SVC03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "检查单号１";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -1860,7 +1860,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 100;
@@ -1887,7 +1887,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.ControlDataCol = "";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -1903,7 +1903,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQuery.SubordinateLength = 163;
             this.qsDlrQuery.TabIndex = 38;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.CommonCharNoCheck;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFinishStateText
             // 
@@ -1912,7 +1912,7 @@ namespace QUADEDOR.SVC03
             this.txtVFinishStateText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFinishStateText.ControlLabel = "完成状态1";
             this.txtVFinishStateText.DisplayOnly = false;
-            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVFinishStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinishStateText.ErroCode = 0;
             this.txtVFinishStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinishStateText.LabelWidth = 100;
@@ -1937,7 +1937,7 @@ namespace QUADEDOR.SVC03
             this.dtcDBlnDate.ControlDataCol = "DBlnDate";
             this.dtcDBlnDate.ControlLabel = "结算日期１";
             this.dtcDBlnDate.DisplayOnly = false;
-            this.dtcDBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDBlnDate.ErroCode = 0;
             this.dtcDBlnDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDBlnDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1952,7 +1952,7 @@ namespace QUADEDOR.SVC03
             this.dtcDBlnDate.Size = new System.Drawing.Size(129, 27);
             this.dtcDBlnDate.TabIndex = 70;
             this.dtcDBlnDate.TabStop = false;
-            this.dtcDBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.NormalDateTime;
+            this.dtcDBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDBlnDate.Visible = false;
             // 
             // UI_SVC_3025

@@ -7,30 +7,22 @@ using System.Windows.Forms;
 
 //Module
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Extensions;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Services.Proxy;
 using SOLRIFEN.UI.WorkFLow;
 
-using QUADEDOR.Common.UI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.DMSProxy;
-using QUADEDOR.Proxy.DMSUserManageProxy;
-using QUADEDOR.Proxy.SVCBaseDataProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
-using QUADEDOR.CRM01.UI;
-using QUADEDOR.SVC01.UI;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SYS03.UI;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -66,7 +58,7 @@ namespace QUADEDOR.SVC03
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = true;
-            this.SelectedStyle = STStyle.OnlyMaintain;
+            this.SelectedStyle = STStyle.STSP;
 
             //获得界面登录后相同信息
             loginkey = this.GetLoginKey<Proxy.SvcBaseMdaSVCProxy.LoginKey>();
@@ -75,7 +67,7 @@ namespace QUADEDOR.SVC03
             BranchInfo = new Proxy.DealerSVCProxy.DealerForBranchDC();
             // Both objects are passed by ref and filled in place. Later defaults (new record,
             // dealer filter, service area) read DealerInfo.ID.
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             #region 对界面事件的初始绑定
 
@@ -107,7 +99,7 @@ namespace QUADEDOR.SVC03
             else
             {
                 string hqDealer = null, hqDealerName = null;
-                decimal DLRID = SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, ref hqDealer, ref hqDealerName);
+                decimal DLRID = SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, out hqDealer, out hqDealerName);
                 this.qsNDLRQ.BindingSource("25433", new String[] { DLRID.ToString(), loginkey.LanguageCode }, "ndlr", "Vdlrname", "vdlr");
             }
             #endregion
@@ -127,17 +119,17 @@ namespace QUADEDOR.SVC03
             // button, which SetToolButton shows and hides by that name.
             this.CommonButtons = new ToolButton[] 
                 { 
-                    ToolButton.buttonNewInstance,
-                    ToolButton.buttonModify, 
-                    ToolButton.buttonSave,
-                    ToolButton.buttonQuery, 
-                    ToolButton.buttonSearch,
-                    ToolButton.buttonFilesEnclosures,
-                    ToolButton.buttonPageUp,
-                    ToolButton.buttonPageDown,
-                    ToolButton.buttonPageTop,
-                    ToolButton.buttonPageFoot,
-                    ToolButton.buttonDelete
+                    ToolButton.Add,
+                    ToolButton.Modify, 
+                    ToolButton.Save,
+                    ToolButton.Refresh, 
+                    ToolButton.Refresh,
+                    ToolButton.Browse,
+                    ToolButton.PrevRecord,
+                    ToolButton.NextRecord,
+                    ToolButton.FirstRecord,
+                    ToolButton.LastRecord,
+                    ToolButton.Delete
 
                 };
 
@@ -160,22 +152,22 @@ namespace QUADEDOR.SVC03
             // and leaves its handling to the base form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     {
                         blnResult = DoSave();
                         break;
                     }
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     {
                         blnResult = DoQuery();
                         break;
                     }
-                case ToolButton.buttonNewInstance:
+                case ToolButton.Add:
                     {
                         blnResult = DoAdd();
                         break;
                     }
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     {
                         blnResult = DoDelete();
                         break;
@@ -312,7 +304,7 @@ namespace QUADEDOR.SVC03
             txtNCO.ControlValue = Convert.ToString(loginkey.CompanyId);
             // The organisation is looked up from the dealer and service area. Only the dealer code
             // is put into txtVINST.
-            SVCHelper.GetSvcOrg(DealerInfo.ID, cobNSvcArea.ControlValueDecimal, ref dealer, ref dealerName);
+            SVCHelper.GetSvcOrg(DealerInfo.ID, cobNSvcArea.ControlValueDecimal, out dealer, out dealerName);
             this.txtVINST.ControlValue = dealer;
             SetControlEdit();
 
@@ -421,7 +413,7 @@ namespace QUADEDOR.SVC03
             // must be set before BindingSource on the query combo, which follows the chain.
             if (this.TransCode == "UI_SVC_5100")
             {
-                qsNDLRQ.EditMode = ControlEditMode.Disable;
+                qsNDLRQ.EditMode = ControlEditMode.NoEdit;
                 cobVFINISHSTATEQ.FilterString = "vitemcode in ('00','10','15')";
             }
             else if (this.TransCode == "UI_SVC_5110")
@@ -434,7 +426,7 @@ namespace QUADEDOR.SVC03
             }
             else if (this.TransCode == "UI_SVC_5130")
             {
-                qsNDLRQ.EditMode = ControlEditMode.Disable;
+                qsNDLRQ.EditMode = ControlEditMode.NoEdit;
                 cobVFINISHSTATEQ.FilterString = "vitemcode in ('30','40','45','50')";
             }
             else if (this.TransCode == "UI_SVC_5140")
@@ -468,7 +460,7 @@ namespace QUADEDOR.SVC03
             string vin = txtVVIN.ControlValueString;
             // The lookup runs only while the VIN field is editable. Leaving the field on a record
             // that is already past "00" therefore never overwrites the stored vehicle data.
-            if (!String.IsNullOrEmpty(vin) && txtVVIN.EditMode != ControlEditMode.Disable)
+            if (!String.IsNullOrEmpty(vin) && txtVVIN.EditMode != ControlEditMode.NoEdit)
             {
                 int id = 105248;
                 string[] values = { RunTimeInformation.Language, vin };
@@ -634,22 +626,22 @@ namespace QUADEDOR.SVC03
             {
                 this.ShowWorkFlowBar = false;
 
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonModify, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonQuery, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPageUp, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPageFoot, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
+                this.ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
                 this.ChangeToolStripButtonVisible("File", false);
             }
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)//维护
             {
                 this.ShowWorkFlowBar = true;
 
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonModify, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPageUp, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPageFoot, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                this.ChangeToolStripButtonVisible(ToolButton.PrevRecord, false);
+                this.ChangeToolStripButtonVisible(ToolButton.LastRecord, false);
                 this.ChangeToolStripButtonVisible("File", true);
 
             }
@@ -665,26 +657,26 @@ namespace QUADEDOR.SVC03
             // status disables the whole maintain group, not only these fields.
             if (String.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString) || cobVFINISHSTATE.ControlValueString == "00")
             {
-                txtVVIN.EditMode = ControlEditMode.Enable;
-                txtVLICENSETAG.EditMode = ControlEditMode.Enable;
-                txtVPRODUCTCODE.EditMode = ControlEditMode.Enable;
-                txtVBRANDTEXT.EditMode = ControlEditMode.Enable;
-                txtVSERIESTEXT.EditMode = ControlEditMode.Enable;
-                txtVVEHICLETYPETEXT.EditMode = ControlEditMode.Enable;
+                txtVVIN.EditMode = ControlEditMode.AnyEdit;
+                txtVLICENSETAG.EditMode = ControlEditMode.AnyEdit;
+                txtVPRODUCTCODE.EditMode = ControlEditMode.AnyEdit;
+                txtVBRANDTEXT.EditMode = ControlEditMode.AnyEdit;
+                txtVSERIESTEXT.EditMode = ControlEditMode.AnyEdit;
+                txtVVEHICLETYPETEXT.EditMode = ControlEditMode.AnyEdit;
 
-                numNVEHICLEAGE.EditMode = ControlEditMode.Enable;
-                dtcDPROD.EditMode = ControlEditMode.Enable;
-                dtcDCREDITE.EditMode = ControlEditMode.Enable;
-                dtcDLICENSED.EditMode = ControlEditMode.Enable;
-                dtcDSALE.EditMode = ControlEditMode.Enable;
-                numNSALMILE.EditMode = ControlEditMode.Enable;
-                txtVBRAND.EditMode = ControlEditMode.Enable;
-                txtVVEHICLETYPE.EditMode = ControlEditMode.Enable;
-                txtVSERIES.EditMode = ControlEditMode.Enable;
+                numNVEHICLEAGE.EditMode = ControlEditMode.AnyEdit;
+                dtcDPROD.EditMode = ControlEditMode.AnyEdit;
+                dtcDCREDITE.EditMode = ControlEditMode.AnyEdit;
+                dtcDLICENSED.EditMode = ControlEditMode.AnyEdit;
+                dtcDSALE.EditMode = ControlEditMode.AnyEdit;
+                numNSALMILE.EditMode = ControlEditMode.AnyEdit;
+                txtVBRAND.EditMode = ControlEditMode.AnyEdit;
+                txtVVEHICLETYPE.EditMode = ControlEditMode.AnyEdit;
+                txtVSERIES.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disable);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 
@@ -926,7 +918,7 @@ namespace QUADEDOR.SVC03
             this.dtcDLICENSED.ControlDataCol = "DLICENSED";
             this.dtcDLICENSED.ControlLabel = "发牌日期1";
             this.dtcDLICENSED.DisplayOnly = false;
-            this.dtcDLICENSED.EditMode = ControlEditMode.Enable;
+            this.dtcDLICENSED.EditMode = ControlEditMode.AnyEdit;
             this.dtcDLICENSED.ErroCode = 0;
             this.dtcDLICENSED.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDLICENSED.LabelWidth = 100;
@@ -939,7 +931,7 @@ namespace QUADEDOR.SVC03
             this.dtcDLICENSED.ShowUpDown = false;
             this.dtcDLICENSED.Size = new System.Drawing.Size(232, 27);
             this.dtcDLICENSED.TabIndex = 19;
-            this.dtcDLICENSED.validType = ValidType.Date;
+            this.dtcDLICENSED.validType = ValidType.DateTimeValidate;
             // 
             // dtcDCREDITE
             // 
@@ -947,7 +939,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCREDITE.ControlDataCol = "DCREDITE";
             this.dtcDCREDITE.ControlLabel = "初次领证日期1";
             this.dtcDCREDITE.DisplayOnly = false;
-            this.dtcDCREDITE.EditMode = ControlEditMode.Enable;
+            this.dtcDCREDITE.EditMode = ControlEditMode.AnyEdit;
             this.dtcDCREDITE.ErroCode = 0;
             this.dtcDCREDITE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCREDITE.LabelWidth = 100;
@@ -960,7 +952,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCREDITE.ShowUpDown = false;
             this.dtcDCREDITE.Size = new System.Drawing.Size(232, 27);
             this.dtcDCREDITE.TabIndex = 18;
-            this.dtcDCREDITE.validType = ValidType.Date;
+            this.dtcDCREDITE.validType = ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -968,7 +960,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期（建单日期）1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = ControlEditMode.Disable;
+            this.dtcDOPRT.EditMode = ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -982,7 +974,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 23;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = ValidType.DateTime;
+            this.dtcDOPRT.validType = ValidType.DateTimeValidate;
             // 
             // dtcDADT
             // 
@@ -990,7 +982,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT.ControlDataCol = "DADT";
             this.dtcDADT.ControlLabel = "审核日期1";
             this.dtcDADT.DisplayOnly = false;
-            this.dtcDADT.EditMode = ControlEditMode.Disable;
+            this.dtcDADT.EditMode = ControlEditMode.NoEdit;
             this.dtcDADT.ErroCode = 0;
             this.dtcDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT.LabelWidth = 100;
@@ -1004,7 +996,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT.TabIndex = 30;
             this.dtcDADT.TabStop = false;
-            this.dtcDADT.validType = ValidType.DateTime;
+            this.dtcDADT.validType = ValidType.DateTimeValidate;
             // 
             // dtcDAFFIRM
             // 
@@ -1012,7 +1004,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAFFIRM.ControlDataCol = "DAFFIRM";
             this.dtcDAFFIRM.ControlLabel = "确认日期1";
             this.dtcDAFFIRM.DisplayOnly = false;
-            this.dtcDAFFIRM.EditMode = ControlEditMode.Disable;
+            this.dtcDAFFIRM.EditMode = ControlEditMode.NoEdit;
             this.dtcDAFFIRM.ErroCode = 0;
             this.dtcDAFFIRM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAFFIRM.LabelWidth = 100;
@@ -1026,7 +1018,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAFFIRM.Size = new System.Drawing.Size(232, 27);
             this.dtcDAFFIRM.TabIndex = 26;
             this.dtcDAFFIRM.TabStop = false;
-            this.dtcDAFFIRM.validType = ValidType.DateTime;
+            this.dtcDAFFIRM.validType = ValidType.DateTimeValidate;
             // 
             // dtcDPROD
             // 
@@ -1034,7 +1026,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPROD.ControlDataCol = "DPROD";
             this.dtcDPROD.ControlLabel = "生产日期1";
             this.dtcDPROD.DisplayOnly = false;
-            this.dtcDPROD.EditMode = ControlEditMode.Enable;
+            this.dtcDPROD.EditMode = ControlEditMode.AnyEdit;
             this.dtcDPROD.ErroCode = 0;
             this.dtcDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPROD.LabelWidth = 100;
@@ -1047,7 +1039,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPROD.ShowUpDown = false;
             this.dtcDPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROD.TabIndex = 17;
-            this.dtcDPROD.validType = ValidType.Date;
+            this.dtcDPROD.validType = ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -1055,7 +1047,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = ControlEditMode.Disable;
+            this.dtcDSTOP.EditMode = ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -1069,7 +1061,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 34;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = ValidType.DateTime;
+            this.dtcDSTOP.validType = ValidType.DateTimeValidate;
             // 
             // dtcDSALE
             // 
@@ -1077,7 +1069,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = ControlEditMode.Enable;
+            this.dtcDSALE.EditMode = ControlEditMode.AnyEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -1090,7 +1082,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.ShowUpDown = false;
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 20;
-            this.dtcDSALE.validType = ValidType.Date;
+            this.dtcDSALE.validType = ValidType.DateTimeValidate;
             // 
             // dtcDUPLOAD
             // 
@@ -1098,7 +1090,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = ControlEditMode.Disable;
+            this.dtcDUPLOAD.EditMode = ControlEditMode.NoEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -1112,7 +1104,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 24;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = ValidType.DateTime;
+            this.dtcDUPLOAD.validType = ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -1121,7 +1113,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = ControlEditMode.Disable;
+            this.qsNOPRT.EditMode = ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -1147,7 +1139,7 @@ namespace QUADEDOR.SVC03
             this.qsNAFFIRMPSN.ControlDataCol = "NAFFIRMPSN|VAFFIRMPSNNAME|VAFFIRMPSN";
             this.qsNAFFIRMPSN.ControlLabel = "确认人ID1";
             this.qsNAFFIRMPSN.DisplayOnly = false;
-            this.qsNAFFIRMPSN.EditMode = ControlEditMode.Disable;
+            this.qsNAFFIRMPSN.EditMode = ControlEditMode.NoEdit;
             this.qsNAFFIRMPSN.ErroCode = 0;
             this.qsNAFFIRMPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAFFIRMPSN.IsShowError = true;
@@ -1173,7 +1165,7 @@ namespace QUADEDOR.SVC03
             this.qsNADTPSN.ControlDataCol = "NADTPSN|VADTPSNNAME|VADTPSN";
             this.qsNADTPSN.ControlLabel = "审核人ID1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = ControlEditMode.Disable;
+            this.qsNADTPSN.EditMode = ControlEditMode.NoEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -1199,7 +1191,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "经销商ID1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = ControlEditMode.Disable;
+            this.qsNDLR.EditMode = ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -1225,7 +1217,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人1";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = ControlEditMode.Disable;
+            this.qsNSTOPPSN.EditMode = ControlEditMode.NoEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -1251,7 +1243,7 @@ namespace QUADEDOR.SVC03
             this.numNSALMILE.ControlLabel = "销售里程1";
             this.numNSALMILE.DecimalPlaces = 2;
             this.numNSALMILE.DisplayOnly = false;
-            this.numNSALMILE.EditMode = ControlEditMode.Enable;
+            this.numNSALMILE.EditMode = ControlEditMode.AnyEdit;
             this.numNSALMILE.ErroCode = 0;
             this.numNSALMILE.LabelWidth = 100;
             this.numNSALMILE.LanguageColumn = "NSALMILE";
@@ -1265,7 +1257,7 @@ namespace QUADEDOR.SVC03
             this.numNSALMILE.TabIndex = 21;
             this.numNSALMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSALMILE.ThousandSeparator = false;
-            this.numNSALMILE.validType = ValidType.Decimal;
+            this.numNSALMILE.validType = ValidType.NumberValidate;
             // 
             // numNVEHICLEAGE
             // 
@@ -1274,7 +1266,7 @@ namespace QUADEDOR.SVC03
             this.numNVEHICLEAGE.ControlLabel = "车龄1";
             this.numNVEHICLEAGE.DecimalPlaces = 2;
             this.numNVEHICLEAGE.DisplayOnly = false;
-            this.numNVEHICLEAGE.EditMode = ControlEditMode.Enable;
+            this.numNVEHICLEAGE.EditMode = ControlEditMode.AnyEdit;
             this.numNVEHICLEAGE.ErroCode = 0;
             this.numNVEHICLEAGE.LabelWidth = 100;
             this.numNVEHICLEAGE.LanguageColumn = "NVEHICLEAGE";
@@ -1288,7 +1280,7 @@ namespace QUADEDOR.SVC03
             this.numNVEHICLEAGE.TabIndex = 16;
             this.numNVEHICLEAGE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVEHICLEAGE.ThousandSeparator = false;
-            this.numNVEHICLEAGE.validType = ValidType.Decimal;
+            this.numNVEHICLEAGE.validType = ValidType.NumberValidate;
             // 
             // cbVSTOP
             // 
@@ -1296,7 +1288,7 @@ namespace QUADEDOR.SVC03
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = ControlEditMode.Disable;
+            this.cbVSTOP.EditMode = ControlEditMode.NoEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -1317,7 +1309,7 @@ namespace QUADEDOR.SVC03
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "审核备注1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = ControlEditMode.Disable;
+            this.txtVADTREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 100;
@@ -1343,7 +1335,7 @@ namespace QUADEDOR.SVC03
             this.txtVAFFIRMREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAFFIRMREMARK.ControlLabel = "区域确认备注1";
             this.txtVAFFIRMREMARK.DisplayOnly = false;
-            this.txtVAFFIRMREMARK.EditMode = ControlEditMode.Disable;
+            this.txtVAFFIRMREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVAFFIRMREMARK.ErroCode = 0;
             this.txtVAFFIRMREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAFFIRMREMARK.LabelWidth = 100;
@@ -1369,7 +1361,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLETYPETEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLETYPETEXT.ControlLabel = "服务车车型名称1";
             this.txtVVEHICLETYPETEXT.DisplayOnly = false;
-            this.txtVVEHICLETYPETEXT.EditMode = ControlEditMode.Enable;
+            this.txtVVEHICLETYPETEXT.EditMode = ControlEditMode.AnyEdit;
             this.txtVVEHICLETYPETEXT.ErroCode = 0;
             this.txtVVEHICLETYPETEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLETYPETEXT.LabelWidth = 100;
@@ -1394,7 +1386,7 @@ namespace QUADEDOR.SVC03
             this.txtVSERIESTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSERIESTEXT.ControlLabel = "服务车车系名称1";
             this.txtVSERIESTEXT.DisplayOnly = false;
-            this.txtVSERIESTEXT.EditMode = ControlEditMode.Enable;
+            this.txtVSERIESTEXT.EditMode = ControlEditMode.AnyEdit;
             this.txtVSERIESTEXT.ErroCode = 0;
             this.txtVSERIESTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSERIESTEXT.LabelWidth = 100;
@@ -1419,7 +1411,7 @@ namespace QUADEDOR.SVC03
             this.txtVBRANDTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRANDTEXT.ControlLabel = "品牌名称1";
             this.txtVBRANDTEXT.DisplayOnly = false;
-            this.txtVBRANDTEXT.EditMode = ControlEditMode.Enable;
+            this.txtVBRANDTEXT.EditMode = ControlEditMode.AnyEdit;
             this.txtVBRANDTEXT.ErroCode = 0;
             this.txtVBRANDTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRANDTEXT.LabelWidth = 100;
@@ -1444,7 +1436,7 @@ namespace QUADEDOR.SVC03
             this.txtVPRODUCTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPRODUCTCODE.ControlLabel = "产品代码1";
             this.txtVPRODUCTCODE.DisplayOnly = false;
-            this.txtVPRODUCTCODE.EditMode = ControlEditMode.Enable;
+            this.txtVPRODUCTCODE.EditMode = ControlEditMode.AnyEdit;
             this.txtVPRODUCTCODE.ErroCode = 0;
             this.txtVPRODUCTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPRODUCTCODE.LabelWidth = 100;
@@ -1469,7 +1461,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSETAG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSETAG.ControlLabel = "牌照号1";
             this.txtVLICENSETAG.DisplayOnly = false;
-            this.txtVLICENSETAG.EditMode = ControlEditMode.Enable;
+            this.txtVLICENSETAG.EditMode = ControlEditMode.AnyEdit;
             this.txtVLICENSETAG.ErroCode = 0;
             this.txtVLICENSETAG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSETAG.LabelWidth = 100;
@@ -1494,7 +1486,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = ControlEditMode.Enable;
+            this.txtVVIN.EditMode = ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVVIN.LabelWidth = 100;
@@ -1519,7 +1511,7 @@ namespace QUADEDOR.SVC03
             this.txtVINST.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINST.ControlLabel = "小区代码1";
             this.txtVINST.DisplayOnly = false;
-            this.txtVINST.EditMode = ControlEditMode.Disable;
+            this.txtVINST.EditMode = ControlEditMode.NoEdit;
             this.txtVINST.ErroCode = 0;
             this.txtVINST.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINST.LabelWidth = 100;
@@ -1545,7 +1537,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号：FW+年月日+4位流水号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = ControlEditMode.Disable;
+            this.txtVBILLNO.EditMode = ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1574,7 +1566,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态 数据字典：SVCVEHICLEINFO1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = ControlEditMode.Disable;
+            this.cobVFINISHSTATE.EditMode = ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1596,7 +1588,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLRQ.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLRQ.ControlLabel = "经销商ID1";
             this.qsNDLRQ.DisplayOnly = false;
-            this.qsNDLRQ.EditMode = ControlEditMode.Disable;
+            this.qsNDLRQ.EditMode = ControlEditMode.NoEdit;
             this.qsNDLRQ.ErroCode = 0;
             this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQ.IsShowError = true;
@@ -1622,7 +1614,7 @@ namespace QUADEDOR.SVC03
             this.txtVLICENSETAGQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSETAGQ.ControlLabel = "牌照号1";
             this.txtVLICENSETAGQ.DisplayOnly = false;
-            this.txtVLICENSETAGQ.EditMode = ControlEditMode.Enable;
+            this.txtVLICENSETAGQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVLICENSETAGQ.ErroCode = 0;
             this.txtVLICENSETAGQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSETAGQ.LabelWidth = 100;
@@ -1647,7 +1639,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = ControlEditMode.Enable;
+            this.txtVVINQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -1675,7 +1667,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态 数据字典：SVCVEHICLEINFO1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = ControlEditMode.Enable;
+            this.cobVFINISHSTATEQ.EditMode = ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1696,7 +1688,7 @@ namespace QUADEDOR.SVC03
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "序列为：S_SVCB5101";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = ControlEditMode.Disable;
+            this.txtID.EditMode = ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -1723,7 +1715,7 @@ namespace QUADEDOR.SVC03
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "公司1";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = ControlEditMode.Disable;
+            this.txtNCO.EditMode = ControlEditMode.NoEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCO.LabelWidth = 100;
@@ -1750,7 +1742,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPAFFIRMPSN.ControlDataCol = "NSTOPAFFIRMPSN|VSTOPAFFIRMPSNNAME|VSTOPAFFIRMPSN";
             this.qsNSTOPAFFIRMPSN.ControlLabel = "停用确认人1";
             this.qsNSTOPAFFIRMPSN.DisplayOnly = false;
-            this.qsNSTOPAFFIRMPSN.EditMode = ControlEditMode.Disable;
+            this.qsNSTOPAFFIRMPSN.EditMode = ControlEditMode.NoEdit;
             this.qsNSTOPAFFIRMPSN.ErroCode = 0;
             this.qsNSTOPAFFIRMPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPAFFIRMPSN.IsShowError = true;
@@ -1776,7 +1768,7 @@ namespace QUADEDOR.SVC03
             this.qsNSTOPADTPSN.ControlDataCol = "NSTOPADTPSN|VSTOPADTPSNNAME|VSTOPADTPSN";
             this.qsNSTOPADTPSN.ControlLabel = "停用审核人1";
             this.qsNSTOPADTPSN.DisplayOnly = false;
-            this.qsNSTOPADTPSN.EditMode = ControlEditMode.Disable;
+            this.qsNSTOPADTPSN.EditMode = ControlEditMode.NoEdit;
             this.qsNSTOPADTPSN.ErroCode = 0;
             this.qsNSTOPADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPADTPSN.IsShowError = true;
@@ -1802,7 +1794,7 @@ namespace QUADEDOR.SVC03
             this.txtVSTOPAFFIRMREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPAFFIRMREMARK.ControlLabel = "停用确认备注1";
             this.txtVSTOPAFFIRMREMARK.DisplayOnly = false;
-            this.txtVSTOPAFFIRMREMARK.EditMode = ControlEditMode.Disable;
+            this.txtVSTOPAFFIRMREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVSTOPAFFIRMREMARK.ErroCode = 0;
             this.txtVSTOPAFFIRMREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPAFFIRMREMARK.LabelWidth = 100;
@@ -1828,7 +1820,7 @@ namespace QUADEDOR.SVC03
             this.txtVSTOPADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPADTREMARK.ControlLabel = "停用审核备注1";
             this.txtVSTOPADTREMARK.DisplayOnly = false;
-            this.txtVSTOPADTREMARK.EditMode = ControlEditMode.Disable;
+            this.txtVSTOPADTREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVSTOPADTREMARK.ErroCode = 0;
             this.txtVSTOPADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPADTREMARK.LabelWidth = 100;
@@ -1853,7 +1845,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOPAFFIRM.ControlDataCol = "DSTOPAFFIRM";
             this.dtcDSTOPAFFIRM.ControlLabel = "停用确认日期1";
             this.dtcDSTOPAFFIRM.DisplayOnly = false;
-            this.dtcDSTOPAFFIRM.EditMode = ControlEditMode.Disable;
+            this.dtcDSTOPAFFIRM.EditMode = ControlEditMode.NoEdit;
             this.dtcDSTOPAFFIRM.ErroCode = 0;
             this.dtcDSTOPAFFIRM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOPAFFIRM.LabelWidth = 100;
@@ -1867,7 +1859,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOPAFFIRM.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOPAFFIRM.TabIndex = 38;
             this.dtcDSTOPAFFIRM.TabStop = false;
-            this.dtcDSTOPAFFIRM.validType = ValidType.DateTime;
+            this.dtcDSTOPAFFIRM.validType = ValidType.DateTimeValidate;
             // 
             // dtcDSTOPADT
             // 
@@ -1875,7 +1867,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOPADT.ControlDataCol = "DSTOPADT";
             this.dtcDSTOPADT.ControlLabel = "停用审核日期1";
             this.dtcDSTOPADT.DisplayOnly = false;
-            this.dtcDSTOPADT.EditMode = ControlEditMode.Disable;
+            this.dtcDSTOPADT.EditMode = ControlEditMode.NoEdit;
             this.dtcDSTOPADT.ErroCode = 0;
             this.dtcDSTOPADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOPADT.LabelWidth = 100;
@@ -1889,7 +1881,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOPADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOPADT.TabIndex = 41;
             this.dtcDSTOPADT.TabStop = false;
-            this.dtcDSTOPADT.validType = ValidType.DateTime;
+            this.dtcDSTOPADT.validType = ValidType.DateTimeValidate;
             // 
             // dtcDSTOPUPLOAD
             // 
@@ -1897,7 +1889,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOPUPLOAD.ControlDataCol = "DSTOPUPLOAD";
             this.dtcDSTOPUPLOAD.ControlLabel = "停用提交日期1";
             this.dtcDSTOPUPLOAD.DisplayOnly = false;
-            this.dtcDSTOPUPLOAD.EditMode = ControlEditMode.Disable;
+            this.dtcDSTOPUPLOAD.EditMode = ControlEditMode.NoEdit;
             this.dtcDSTOPUPLOAD.ErroCode = 0;
             this.dtcDSTOPUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOPUPLOAD.LabelWidth = 100;
@@ -1911,7 +1903,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSTOPUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOPUPLOAD.TabIndex = 36;
             this.dtcDSTOPUPLOAD.TabStop = false;
-            this.dtcDSTOPUPLOAD.validType = ValidType.DateTime;
+            this.dtcDSTOPUPLOAD.validType = ValidType.DateTimeValidate;
             this.dtcDSTOPUPLOAD.Visible = false;
             // 
             // txtNULLID
@@ -1921,7 +1913,7 @@ namespace QUADEDOR.SVC03
             this.txtNULLID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNULLID.ControlLabel = "空ID";
             this.txtNULLID.DisplayOnly = false;
-            this.txtNULLID.EditMode = ControlEditMode.Enable;
+            this.txtNULLID.EditMode = ControlEditMode.AnyEdit;
             this.txtNULLID.ErroCode = 0;
             this.txtNULLID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNULLID.LabelWidth = 100;
@@ -1950,7 +1942,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = ControlEditMode.Enable;
+            this.cobNSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "";
@@ -1972,7 +1964,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLETYPE.ControlLabel = "服务车车型代码1";
             this.txtVVEHICLETYPE.DisplayOnly = false;
-            this.txtVVEHICLETYPE.EditMode = ControlEditMode.Enable;
+            this.txtVVEHICLETYPE.EditMode = ControlEditMode.AnyEdit;
             this.txtVVEHICLETYPE.ErroCode = 0;
             this.txtVVEHICLETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLETYPE.LabelWidth = 100;
@@ -1997,7 +1989,7 @@ namespace QUADEDOR.SVC03
             this.txtVSERIES.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSERIES.ControlLabel = "服务车车系代码1";
             this.txtVSERIES.DisplayOnly = false;
-            this.txtVSERIES.EditMode = ControlEditMode.Enable;
+            this.txtVSERIES.EditMode = ControlEditMode.AnyEdit;
             this.txtVSERIES.ErroCode = 0;
             this.txtVSERIES.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSERIES.LabelWidth = 100;
@@ -2022,7 +2014,7 @@ namespace QUADEDOR.SVC03
             this.txtVBRAND.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRAND.ControlLabel = "品牌代码1";
             this.txtVBRAND.DisplayOnly = false;
-            this.txtVBRAND.EditMode = ControlEditMode.Enable;
+            this.txtVBRAND.EditMode = ControlEditMode.AnyEdit;
             this.txtVBRAND.ErroCode = 0;
             this.txtVBRAND.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRAND.LabelWidth = 100;

@@ -7,9 +7,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CRM01Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.Proxy.SYS03Proxy;
 using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.SVC03
@@ -144,36 +142,36 @@ namespace QUADEDOR.SVC03
         {
             if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.NEW, false);
-                base.ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 base.ChangeToolStripButtonVisible(ToolButton.MDATABOUND, false);
-                base.ChangeToolStripButtonVisible(ToolButton.QUERY, true);
-                base.ChangeToolStripButtonVisible(ToolButton.EXCEL, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 base.ChangeToolStripButtonVisible(ToolButton.ADDRELATION, true);
 
-                base.ChangeToolStripButtonVisible(ToolButton.REPORT1, true);
-                base.ChangeToolStripButtonVisible(ToolButton.REPORT2, true);
-                base.ChangeToolStripButtonVisible(ToolButton.REPORT3, true);
-                base.ChangeToolStripButtonVisible(ToolButton.COMMIT, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Submit, true);
 
-                base.ChangeToolStripButtonVisible(ToolButton.ROLLBACK, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 base.ChangeToolStripButtonVisible("File", false);
             }
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.NEW, false);
-                base.ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 base.ChangeToolStripButtonVisible(ToolButton.MDATABOUND, false);
-                base.ChangeToolStripButtonVisible(ToolButton.QUERY, false);
-                base.ChangeToolStripButtonVisible(ToolButton.EXCEL, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 base.ChangeToolStripButtonVisible(ToolButton.ADDRELATION, true);
 
-                base.ChangeToolStripButtonVisible(ToolButton.REPORT1, false);
-                base.ChangeToolStripButtonVisible(ToolButton.REPORT2, true);
-                base.ChangeToolStripButtonVisible(ToolButton.REPORT3, true);
-                base.ChangeToolStripButtonVisible(ToolButton.COMMIT, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Print, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Submit, false);
 
-                base.ChangeToolStripButtonVisible(ToolButton.ROLLBACK, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 base.ChangeToolStripButtonVisible("File", true);
             }
         }
@@ -183,7 +181,7 @@ namespace QUADEDOR.SVC03
         protected override void SetControlEdit()
         {
             // The remark is the only field set editable here, whatever the record's state.
-            txtVAFFIRMREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVAFFIRMREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         }
 
         #endregion

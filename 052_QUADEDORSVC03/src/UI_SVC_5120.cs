@@ -8,14 +8,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Tools.TDS;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using System.ServiceModel;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.SVCCommon.Source;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -158,7 +157,7 @@ namespace QUADEDOR.SVC03
         {
             // The repair note is the only field made editable in maintain mode. All other vehicle
             // fields stay read-only as set in the designer.
-            this.txtVADTREMARK.EditMode = ControlEditMode.MODIFY;
+            this.txtVADTREMARK.EditMode = ControlEditMode.AnyEdit;
         }
 
         public override bool ICanOpenForm()

@@ -29,54 +29,54 @@ spcSTDBBrowseEx)).BeginInit();this.spcSTDBBrowseEx.Panel1.SuspendLayout();this.s
 SuspendLayout();// 
 // txtVVIN
 // 
-this.txtVVIN.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVVIN.TabStop=false;// 
+this.txtVVIN.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVVIN.TabStop=false;// 
 // qsNDLRQ
 // 
-this.qsNDLRQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.EditWriteable;this.qsNDLRQ.TabStop=true;// 
+this.qsNDLRQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;this.qsNDLRQ.TabStop=true;// 
 // dtcDLICENSED
 // 
-this.dtcDLICENSED.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.dtcDLICENSED.LabelForeColor=System.Drawing.SystemColors.
+this.dtcDLICENSED.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.dtcDLICENSED.LabelForeColor=System.Drawing.SystemColors.
 ControlText;this.dtcDLICENSED.TabStop=false;// 
 // dtcDCREDITE
 // 
-this.dtcDCREDITE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.dtcDCREDITE.TabStop=false;// 
+this.dtcDCREDITE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.dtcDCREDITE.TabStop=false;// 
 // dtcDPROD
 // 
-this.dtcDPROD.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.dtcDPROD.TabStop=false;// 
+this.dtcDPROD.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.dtcDPROD.TabStop=false;// 
 // dtcDSALE
 // 
-this.dtcDSALE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.dtcDSALE.TabStop=false;// 
+this.dtcDSALE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.dtcDSALE.TabStop=false;// 
 // numNSALMILE
 // 
-this.numNSALMILE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.numNSALMILE.TabStop=false;// 
+this.numNSALMILE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.numNSALMILE.TabStop=false;// 
 // numNVEHICLEAGE
 // 
-this.numNVEHICLEAGE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.numNVEHICLEAGE.TabStop=false;// 
+this.numNVEHICLEAGE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.numNVEHICLEAGE.TabStop=false;// 
 // txtVVEHICLETYPETEXT
 // 
-this.txtVVEHICLETYPETEXT.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVVEHICLETYPETEXT.TabStop=
+this.txtVVEHICLETYPETEXT.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVVEHICLETYPETEXT.TabStop=
 false;// 
 // txtVSERIESTEXT
 // 
-this.txtVSERIESTEXT.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVSERIESTEXT.TabStop=false;// 
+this.txtVSERIESTEXT.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVSERIESTEXT.TabStop=false;// 
 // txtVBRANDTEXT
 // 
-this.txtVBRANDTEXT.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVBRANDTEXT.TabStop=false;// 
+this.txtVBRANDTEXT.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVBRANDTEXT.TabStop=false;// 
 // txtVPRODUCTCODE
 // 
-this.txtVPRODUCTCODE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVPRODUCTCODE.TabStop=false;// 
+this.txtVPRODUCTCODE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVPRODUCTCODE.TabStop=false;// 
 // txtVLICENSETAG
 // 
-this.txtVLICENSETAG.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVLICENSETAG.TabStop=false;// 
+this.txtVLICENSETAG.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVLICENSETAG.TabStop=false;// 
 // txtVVEHICLETYPE
 // 
-this.txtVVEHICLETYPE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVVEHICLETYPE.TabStop=false;// 
+this.txtVVEHICLETYPE.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVVEHICLETYPE.TabStop=false;// 
 // txtVSERIES
 // 
-this.txtVSERIES.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVSERIES.TabStop=false;// 
+this.txtVSERIES.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVSERIES.TabStop=false;// 
 // txtVBRAND
 // 
-this.txtVBRAND.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.FullRead;this.txtVBRAND.TabStop=false;// 
+this.txtVBRAND.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;this.txtVBRAND.TabStop=false;// 
 // dgvSTDPBrowse
 // 
 this.dgvSTDPBrowse.Size=new System.Drawing.Size(958,554);// 

@@ -1,3 +1,4 @@
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Linq;using 
 System.Text;using System.Windows.Forms;using SOLRIFEN.UI.Common;using SOLRIFEN.UI.Global;using 
 SOLRIFEN.UI.WinFormsUI;using SOLRIFEN.UI.UserControls;using System.Data.Common;using QUADEDOR.Global;using 
@@ -53,20 +54,20 @@ protected override void SetToolButton(){
 if(tabSTDP.SelectedTab==tapSTDPBrowse){//编辑状态下的工具栏默认锁定按钮
 // In the browse view, record navigation, cancel and re-query stay visible, while new, delete,
 // enquiry, import and File are hidden.
-ChangeToolStripButtonVisible(ToolButton.Enquiry,false);ChangeToolStripButtonVisible(ToolButton.New,false);
-ChangeToolStripButtonVisible(ToolButton.Delete,false);ChangeToolStripButtonVisible(ToolButton.UpdateQuery,
-true);ChangeToolStripButtonVisible(ToolButton.Next,true);ChangeToolStripButtonVisible(ToolButton.Cancel,true);
-ChangeToolStripButtonVisible(ToolButton.First,true);ChangeToolStripButtonVisible(ToolButton.Upper,true);
-ChangeToolStripButtonVisible(ToolButton.Down,true);ChangeToolStripButtonVisible(ToolButton.Last,true);
+ChangeToolStripButtonVisible(ToolButton.Refresh,false);ChangeToolStripButtonVisible(ToolButton.Add,false);
+ChangeToolStripButtonVisible(ToolButton.Delete,false);ChangeToolStripButtonVisible(ToolButton.Refresh,
+true);ChangeToolStripButtonVisible(ToolButton.NextRecord,true);ChangeToolStripButtonVisible(ToolButton.Cancel,true);
+ChangeToolStripButtonVisible(ToolButton.FirstRecord,true);ChangeToolStripButtonVisible(ToolButton.PrevRecord,true);
+ChangeToolStripButtonVisible(ToolButton.NextRecord,true);ChangeToolStripButtonVisible(ToolButton.LastRecord,true);
 ChangeToolStripButtonVisible(ToolButton.Import,false);ChangeToolStripButtonVisible("File",false);}else if(tabSTDP.
 SelectedTab==tapSTDPMaintain){//明细界面
 //编辑状态下的工具栏默认锁定按钮
-ChangeToolStripButtonVisible(ToolButton.Enquiry,false);ChangeToolStripButtonVisible(ToolButton.New,false);
+ChangeToolStripButtonVisible(ToolButton.Refresh,false);ChangeToolStripButtonVisible(ToolButton.Add,false);
 // The detail view hides re-query, First and Last but keeps the step buttons, and it shows File.
-ChangeToolStripButtonVisible(ToolButton.Delete,false);ChangeToolStripButtonVisible(ToolButton.UpdateQuery,false);
-ChangeToolStripButtonVisible(ToolButton.Next,true);ChangeToolStripButtonVisible(ToolButton.Cancel,true);
-ChangeToolStripButtonVisible(ToolButton.First,false);ChangeToolStripButtonVisible(ToolButton.Upper,true);
-ChangeToolStripButtonVisible(ToolButton.Down,true);ChangeToolStripButtonVisible(ToolButton.Last,false);
+ChangeToolStripButtonVisible(ToolButton.Delete,false);ChangeToolStripButtonVisible(ToolButton.Refresh,false);
+ChangeToolStripButtonVisible(ToolButton.NextRecord,true);ChangeToolStripButtonVisible(ToolButton.Cancel,true);
+ChangeToolStripButtonVisible(ToolButton.FirstRecord,false);ChangeToolStripButtonVisible(ToolButton.PrevRecord,true);
+ChangeToolStripButtonVisible(ToolButton.NextRecord,true);ChangeToolStripButtonVisible(ToolButton.LastRecord,false);
 ChangeToolStripButtonVisible(ToolButton.Import,false);ChangeToolStripButtonVisible("File",true);}}/// <summary>
 /// 设置编辑界面的控件编辑状态
 /// </summary>

@@ -54,90 +54,90 @@ namespace QUADEDOR.SVC03
             // 
             // txtVVIN
             // 
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.TabStop = false;
             // 
             // qsNDLRQ
             // 
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDLRQ.TabStop = true;
             // 
             // dtcDLICENSED
             // 
-            this.dtcDLICENSED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDLICENSED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDLICENSED.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDLICENSED.TabStop = false;
             // 
             // dtcDCREDITE
             // 
-            this.dtcDCREDITE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDCREDITE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCREDITE.TabStop = false;
             // 
             // dtcDPROD
             // 
-            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPROD.TabStop = false;
             // 
             // dtcDSALE
             // 
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.TabStop = false;
             // 
             // numNSALMILE
             // 
-            this.numNSALMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.numNSALMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSALMILE.TabStop = false;
             // 
             // numNVEHICLEAGE
             // 
-            this.numNVEHICLEAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.numNVEHICLEAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVEHICLEAGE.TabStop = false;
             // 
             // txtVVEHICLETYPETEXT
             // 
-            this.txtVVEHICLETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVVEHICLETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLETYPETEXT.TabStop = false;
             // 
             // txtVSERIESTEXT
             // 
-            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSERIESTEXT.TabStop = false;
             // 
             // txtVBRANDTEXT
             // 
-            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRANDTEXT.TabStop = false;
             // 
             // txtVSTOPAFFIRMREMARK
             // 
-            this.txtVSTOPAFFIRMREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NEW;
+            this.txtVSTOPAFFIRMREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSTOPAFFIRMREMARK.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVSTOPAFFIRMREMARK.MustFill = true;
             this.txtVSTOPAFFIRMREMARK.TabStop = true;
             // 
             // txtVPRODUCTCODE
             // 
-            this.txtVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPRODUCTCODE.TabStop = false;
             // 
             // txtVLICENSETAG
             // 
-            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSETAG.TabStop = false;
             // 
             // txtVVEHICLETYPE
             // 
-            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLETYPE.TabStop = false;
             // 
             // txtVSERIES
             // 
-            this.txtVSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSERIES.TabStop = false;
             // 
             // txtVBRAND
             // 
-            this.txtVBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.txtVBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRAND.TabStop = false;
             // 
             // dgvSTDPBrowse

@@ -6,14 +6,13 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 using QUADEDOR.Common;
-using QUADEDOR.Common.I;
-using QUADEDOR.Common.IProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using Wcf = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -112,32 +111,32 @@ namespace QUADEDOR.SVC03
             // shows "File" instead.
             if (tabSTDP.SelectedTab == tapSTDPBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.EditButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.CancelButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.CopyButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.NewButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.SaveButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.WorkFlowButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.RefreshButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.ExitButton, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.WorkFlowTaskList, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, true);
                 this.ChangeToolStripButtonVisible(ToolButton.WorkCloud, true);
-                this.ChangeToolStripButtonVisible(ToolButton.OpenButton, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 this.ChangeToolStripButtonVisible("File", false);
             }
             else if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.EditButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.CancelButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.CopyButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.NewButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.SaveButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.WorkFlowButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.RefreshButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.ExitButton, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.WorkFlowTaskList, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, true);
                 this.ChangeToolStripButtonVisible(ToolButton.WorkCloud, false);
-                this.ChangeToolStripButtonVisible(ToolButton.OpenButton, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 this.ChangeToolStripButtonVisible("File", true);
             }
         }
@@ -145,7 +144,7 @@ namespace QUADEDOR.SVC03
         protected override void SetControlEdit()
         {
             // Only the remark is set editable here.
-            txtVSTOPAFFIRMREMARK.EditMode = ControlEditMode.NEW;
+            txtVSTOPAFFIRMREMARK.EditMode = ControlEditMode.NewEdit;
 
         }
 

@@ -62,90 +62,90 @@ namespace QUADEDOR.SVC03
             // 
             // txtVVIN
             // 
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.TabStop = false;
             // 
             // qsNDLRQ
             // 
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQ.TabStop = true;
             // 
             // dtcDLICENSED
             // 
-            this.dtcDLICENSED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDLICENSED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDLICENSED.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDLICENSED.TabStop = false;
             // 
             // dtcDCREDITE
             // 
-            this.dtcDCREDITE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDCREDITE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCREDITE.TabStop = false;
             // 
             // dtcDPROD
             // 
-            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPROD.TabStop = false;
             // 
             // dtcDSALE
             // 
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.TabStop = false;
             // 
             // numNSALMILE
             // 
-            this.numNSALMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSALMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSALMILE.TabStop = false;
             // 
             // numNVEHICLEAGE
             // 
-            this.numNVEHICLEAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNVEHICLEAGE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVEHICLEAGE.TabStop = false;
             // 
             // txtVVEHICLETYPETEXT
             // 
-            this.txtVVEHICLETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVEHICLETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLETYPETEXT.TabStop = false;
             // 
             // txtVSERIESTEXT
             // 
-            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSERIESTEXT.TabStop = false;
             // 
             // txtVBRANDTEXT
             // 
-            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRANDTEXT.TabStop = false;
             // 
             // txtVSTOPADTREMARK
             // 
-            this.txtVSTOPADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVSTOPADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSTOPADTREMARK.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVSTOPADTREMARK.MustFill = true;
             this.txtVSTOPADTREMARK.TabStop = true;
             // 
             // txtVPRODUCTCODE
             // 
-            this.txtVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPRODUCTCODE.TabStop = false;
             // 
             // txtVLICENSETAG
             // 
-            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSETAG.TabStop = false;
             // 
             // txtVVEHICLETYPE
             // 
-            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLETYPE.TabStop = false;
             // 
             // txtVSERIES
             // 
-            this.txtVSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSERIES.TabStop = false;
             // 
             // txtVBRAND
             // 
-            this.txtVBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRAND.TabStop = false;
             // 
             // dgvSTDPBrowse

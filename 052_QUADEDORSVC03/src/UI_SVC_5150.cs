@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -123,18 +124,18 @@ namespace QUADEDOR.SVC03
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Submit, false);
-                ChangeToolStripButtonVisible(ToolButton.Revoke, false);
-                ChangeToolStripButtonVisible(ToolButton.Edit, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Modify, true);
 
-                ChangeToolStripButtonVisible(ToolButton.Retrieve, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
 
-                ChangeToolStripButtonVisible(ToolButton.First, true);
-                ChangeToolStripButtonVisible(ToolButton.Previous, true);
-                ChangeToolStripButtonVisible(ToolButton.Next, true);
-                ChangeToolStripButtonVisible(ToolButton.Last, true);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
 
-                ChangeToolStripButtonVisible(ToolButton.Exit, false);
+                ChangeToolStripButtonVisible(ToolButton.Close, false);
                 ChangeToolStripButtonVisible("File", false);
                 return;
             }
@@ -144,18 +145,18 @@ namespace QUADEDOR.SVC03
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Submit, false);
-                ChangeToolStripButtonVisible(ToolButton.Revoke, false);
-                ChangeToolStripButtonVisible(ToolButton.Edit, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Modify, false);
 
-                ChangeToolStripButtonVisible(ToolButton.Retrieve, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
 
-                ChangeToolStripButtonVisible(ToolButton.First, false);
-                ChangeToolStripButtonVisible(ToolButton.Previous, true);
-                ChangeToolStripButtonVisible(ToolButton.Next, true);
-                ChangeToolStripButtonVisible(ToolButton.Last, false);
+                ChangeToolStripButtonVisible(ToolButton.FirstRecord, false);
+                ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.LastRecord, false);
 
-                ChangeToolStripButtonVisible(ToolButton.Exit, false);
+                ChangeToolStripButtonVisible(ToolButton.Close, false);
                 ChangeToolStripButtonVisible("File", true);
             }
         }
@@ -167,7 +168,7 @@ namespace QUADEDOR.SVC03
         {
             // Only the stop remark can be edited; the designer marks the other vehicle fields
             // read-only.
-            txtVSTOPADTREMARK.EditMode = ControlEditMode.Edit;
+            txtVSTOPADTREMARK.EditMode = ControlEditMode.AnyEdit;
         }
         #endregion
 

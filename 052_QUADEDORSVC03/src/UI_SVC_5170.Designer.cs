@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "序列为 ：S_SVCMARKET1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 48;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDADT
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT.ControlDataCol = "DADT";
             this.dtcDADT.ControlLabel = "审核日期1";
             this.dtcDADT.DisplayOnly = false;
-            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDADT.ErroCode = 0;
             this.dtcDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT.LabelWidth = 100;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC03
             this.dtcDADT.Size = new System.Drawing.Size(267, 27);
             this.dtcDADT.TabIndex = 47;
             this.dtcDADT.TabStop = false;
-            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPROD
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPROD.ControlDataCol = "DPROD";
             this.dtcDPROD.ControlLabel = "生产日期1";
             this.dtcDPROD.DisplayOnly = false;
-            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPROD.ErroCode = 0;
             this.dtcDPROD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPROD.LabelWidth = 100;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROD.TabIndex = 15;
             this.dtcDPROD.TabStop = false;
-            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSALE
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 19;
             this.dtcDSALE.TabStop = false;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDGZRQ
             // 
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC03
             this.dtcDGZRQ.ControlDataCol = "DREPAIR";
             this.dtcDGZRQ.ControlLabel = "故障日期";
             this.dtcDGZRQ.DisplayOnly = false;
-            this.dtcDGZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDGZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDGZRQ.ErroCode = 0;
             this.dtcDGZRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDGZRQ.LabelWidth = 100;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC03
             this.dtcDGZRQ.ShowUpDown = false;
             this.dtcDGZRQ.Size = new System.Drawing.Size(232, 27);
             this.dtcDGZRQ.TabIndex = 22;
-            this.dtcDGZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDate;
+            this.dtcDGZRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtcDPRESENTATION
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPRESENTATION.ControlDataCol = "DPRESENTATION";
             this.dtcDPRESENTATION.ControlLabel = "报告日期(第一次保存时更新)1";
             this.dtcDPRESENTATION.DisplayOnly = false;
-            this.dtcDPRESENTATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPRESENTATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPRESENTATION.ErroCode = 0;
             this.dtcDPRESENTATION.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPRESENTATION.LabelWidth = 100;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC03
             this.dtcDPRESENTATION.Size = new System.Drawing.Size(232, 27);
             this.dtcDPRESENTATION.TabIndex = 14;
             this.dtcDPRESENTATION.TabStop = false;
-            this.dtcDPRESENTATION.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPRESENTATION.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtNCO
             // 
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC03
             this.txtNCO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCO.ControlLabel = "公司1";
             this.txtNCO.DisplayOnly = false;
-            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNCO.ErroCode = 0;
             this.txtNCO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCO.LabelWidth = 100;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC03
             this.numNMILE.TabIndex = 33;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.LargerThanZero;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // qsNOPRT
             // 
@@ -452,7 +452,7 @@ namespace QUADEDOR.SVC03
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员ID1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站ID1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -504,7 +504,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.ControlLabel = "撤回次数1";
             this.numNUNTREADTIME.DecimalPlaces = 2;
             this.numNUNTREADTIME.DisplayOnly = false;
-            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNUNTREADTIME.ErroCode = 0;
             this.numNUNTREADTIME.LabelWidth = 100;
             this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.TabStop = false;
             this.numNUNTREADTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUNTREADTIME.ThousandSeparator = false;
-            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNADTPSN
             // 
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.qsNADTPSN.ControlDataCol = "NADTPSN|VADTPSNNAME|VADTPSN";
             this.qsNADTPSN.ControlLabel = "审核人ID1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -561,7 +561,7 @@ namespace QUADEDOR.SVC03
             this.cbVFAULTFLAG.ControlDataCol = "VFAULTFLAG";
             this.cbVFAULTFLAG.ControlLabel = "故障车标识1";
             this.cbVFAULTFLAG.DisplayOnly = false;
-            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVFAULTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVFAULTFLAG.ErroCode = 0;
             this.cbVFAULTFLAG.LabelLeft = true;
             this.cbVFAULTFLAG.LabelWidth = 80;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC03
             this.cbVNOTFACTORYFLAG.ControlDataCol = "VNOTFACTORYFLAG";
             this.cbVNOTFACTORYFLAG.ControlLabel = "非原厂件标识1";
             this.cbVNOTFACTORYFLAG.DisplayOnly = false;
-            this.cbVNOTFACTORYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVNOTFACTORYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVNOTFACTORYFLAG.ErroCode = 0;
             this.cbVNOTFACTORYFLAG.LabelLeft = true;
             this.cbVNOTFACTORYFLAG.LabelWidth = 90;
@@ -601,7 +601,7 @@ namespace QUADEDOR.SVC03
             this.txtVENGINE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINE.ControlLabel = "发动机号1";
             this.txtVENGINE.DisplayOnly = false;
-            this.txtVENGINE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVENGINE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINE.ErroCode = 0;
             this.txtVENGINE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINE.LabelWidth = 100;
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC03
             this.txtVVEHICLETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLETYPE.ControlLabel = "车型代码1";
             this.txtVVEHICLETYPE.DisplayOnly = false;
-            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVEHICLETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLETYPE.ErroCode = 0;
             this.txtVVEHICLETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLETYPE.LabelWidth = 100;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -678,7 +678,7 @@ namespace QUADEDOR.SVC03
             this.txtVSYSTEMCLASS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSYSTEMCLASS.ControlLabel = "专业系统分类1";
             this.txtVSYSTEMCLASS.DisplayOnly = false;
-            this.txtVSYSTEMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSYSTEMCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSYSTEMCLASS.ErroCode = 0;
             this.txtVSYSTEMCLASS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSYSTEMCLASS.LabelWidth = 100;
@@ -705,7 +705,7 @@ namespace QUADEDOR.SVC03
             this.qsNMATERIAL.ControlDataCol = "NMATERIAL|VMATERIALNAME|VMATERIAL";
             this.qsNMATERIAL.ControlLabel = "故障材料代码";
             this.qsNMATERIAL.DisplayOnly = false;
-            this.qsNMATERIAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNMATERIAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNMATERIAL.ErroCode = 0;
             this.qsNMATERIAL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMATERIAL.IsShowError = true;
@@ -730,7 +730,7 @@ namespace QUADEDOR.SVC03
             this.txtVUSERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUSERTEL.ControlLabel = "客户联系电话1";
             this.txtVUSERTEL.DisplayOnly = false;
-            this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUSERTEL.ErroCode = 0;
             this.txtVUSERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUSERTEL.LabelWidth = 100;
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.txtVUSERNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUSERNAME.ControlLabel = "客户名称1";
             this.txtVUSERNAME.DisplayOnly = false;
-            this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVUSERNAME.ErroCode = 0;
             this.txtVUSERNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUSERNAME.LabelWidth = 100;
@@ -782,7 +782,7 @@ namespace QUADEDOR.SVC03
             this.txtVNOTICETEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNOTICETEL.ControlLabel = "报告人电话1";
             this.txtVNOTICETEL.DisplayOnly = false;
-            this.txtVNOTICETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVNOTICETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVNOTICETEL.ErroCode = 0;
             this.txtVNOTICETEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNOTICETEL.LabelWidth = 100;
@@ -807,7 +807,7 @@ namespace QUADEDOR.SVC03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "报告单号：年月日+5位流水号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -836,7 +836,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATE.ControlLabel = "单据状态 数据字典：BILLSTATUS1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -858,7 +858,7 @@ namespace QUADEDOR.SVC03
             this.txtVREPORTTOPIC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPORTTOPIC.ControlLabel = "报告主题1";
             this.txtVREPORTTOPIC.DisplayOnly = false;
-            this.txtVREPORTTOPIC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVREPORTTOPIC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREPORTTOPIC.ErroCode = 0;
             this.txtVREPORTTOPIC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPORTTOPIC.LabelWidth = 100;
@@ -886,7 +886,7 @@ namespace QUADEDOR.SVC03
             this.cobVVEHICLECLASS.ControlLabel = "车辆类别 数据字典：无1";
             this.cobVVEHICLECLASS.DisplayOnly = false;
             this.cobVVEHICLECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVVEHICLECLASS.ErroCode = 0;
             this.cobVVEHICLECLASS.LabelWidth = 100;
             this.cobVVEHICLECLASS.LanguageColumn = "VVEHICLECLASS";
@@ -944,7 +944,7 @@ namespace QUADEDOR.SVC03
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态 数据字典：BILLSTATUS1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -968,7 +968,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "";
@@ -990,7 +990,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStd.LabelWidth = 100;
@@ -1016,7 +1016,7 @@ namespace QUADEDOR.SVC03
             this.txtVSERIESTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSERIESTEXT.ControlLabel = "车系名称1";
             this.txtVSERIESTEXT.DisplayOnly = false;
-            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSERIESTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSERIESTEXT.ErroCode = 0;
             this.txtVSERIESTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSERIESTEXT.LabelWidth = 100;
@@ -1042,7 +1042,7 @@ namespace QUADEDOR.SVC03
             this.txtVBRANDTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBRANDTEXT.ControlLabel = "品牌名称1";
             this.txtVBRANDTEXT.DisplayOnly = false;
-            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBRANDTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBRANDTEXT.ErroCode = 0;
             this.txtVBRANDTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBRANDTEXT.LabelWidth = 100;
@@ -1068,7 +1068,7 @@ namespace QUADEDOR.SVC03
             this.qsVBRANDTEXTQ.ControlDataCol = "";
             this.qsVBRANDTEXTQ.ControlLabel = "品牌名称1";
             this.qsVBRANDTEXTQ.DisplayOnly = false;
-            this.qsVBRANDTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVBRANDTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVBRANDTEXTQ.ErroCode = 0;
             this.qsVBRANDTEXTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBRANDTEXTQ.IsShowError = true;
@@ -1093,7 +1093,7 @@ namespace QUADEDOR.SVC03
             this.qsVSERIESTEXTQ.ControlDataCol = "";
             this.qsVSERIESTEXTQ.ControlLabel = "车系名城1";
             this.qsVSERIESTEXTQ.DisplayOnly = false;
-            this.qsVSERIESTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVSERIESTEXTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVSERIESTEXTQ.ErroCode = 0;
             this.qsVSERIESTEXTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSERIESTEXTQ.IsShowError = true;
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.SVC03
             this.qsNDLRQ.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLRQ.ControlLabel = "服务站ID1";
             this.qsNDLRQ.DisplayOnly = false;
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDLRQ.ErroCode = 0;
             this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQ.IsShowError = true;
@@ -1159,7 +1159,7 @@ namespace QUADEDOR.SVC03
             this.txtVUSERCOMPLAIN.ControlDataCol = "VUSERCOMPLAIN";
             this.txtVUSERCOMPLAIN.ControlLabel = "客户抱怨情况1";
             this.txtVUSERCOMPLAIN.DisplayOnly = false;
-            this.txtVUSERCOMPLAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVUSERCOMPLAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVUSERCOMPLAIN.ErroCode = 0;
             this.txtVUSERCOMPLAIN.ForceLengthLimit = false;
             this.txtVUSERCOMPLAIN.LabelWidth = 100;
@@ -1180,7 +1180,7 @@ namespace QUADEDOR.SVC03
             this.txtVMAINTAIN.ControlDataCol = "VMAINTAIN";
             this.txtVMAINTAIN.ControlLabel = "保养情况1";
             this.txtVMAINTAIN.DisplayOnly = false;
-            this.txtVMAINTAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVMAINTAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMAINTAIN.ErroCode = 0;
             this.txtVMAINTAIN.ForceLengthLimit = false;
             this.txtVMAINTAIN.LabelWidth = 100;
@@ -1201,7 +1201,7 @@ namespace QUADEDOR.SVC03
             this.txtVFAULTANALYSIS.ControlDataCol = "VFAULTANALYSIS";
             this.txtVFAULTANALYSIS.ControlLabel = "原因分析1";
             this.txtVFAULTANALYSIS.DisplayOnly = false;
-            this.txtVFAULTANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFAULTANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFAULTANALYSIS.ErroCode = 0;
             this.txtVFAULTANALYSIS.ForceLengthLimit = false;
             this.txtVFAULTANALYSIS.LabelWidth = 100;
@@ -1222,7 +1222,7 @@ namespace QUADEDOR.SVC03
             this.txtVRESULT.ControlDataCol = "VRESULT";
             this.txtVRESULT.ControlLabel = "处理结果1";
             this.txtVRESULT.DisplayOnly = false;
-            this.txtVRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRESULT.ErroCode = 0;
             this.txtVRESULT.ForceLengthLimit = false;
             this.txtVRESULT.LabelWidth = 100;
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.SVC03
             this.txtPRODUCTID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPRODUCTID.ControlLabel = "产品代码1";
             this.txtPRODUCTID.DisplayOnly = false;
-            this.txtPRODUCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtPRODUCTID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPRODUCTID.ErroCode = 0;
             this.txtPRODUCTID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPRODUCTID.LabelWidth = 100;
@@ -1273,7 +1273,7 @@ namespace QUADEDOR.SVC03
             this.cobVSHSM.ControlLabel = "审核说明";
             this.cobVSHSM.DisplayOnly = false;
             this.cobVSHSM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVSHSM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSHSM.ErroCode = 0;
             this.cobVSHSM.LabelWidth = 100;
             this.cobVSHSM.LanguageColumn = "VSHSM";
@@ -1294,7 +1294,7 @@ namespace QUADEDOR.SVC03
             this.txtVENCLOSURE.ControlDataCol = "VENCLOSURE";
             this.txtVENCLOSURE.ControlLabel = "车辆加装附件情况";
             this.txtVENCLOSURE.DisplayOnly = false;
-            this.txtVENCLOSURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVENCLOSURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENCLOSURE.ErroCode = 0;
             this.txtVENCLOSURE.ForceLengthLimit = false;
             this.txtVENCLOSURE.LabelWidth = 100;
@@ -1315,7 +1315,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -1329,7 +1329,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 59;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // cobVADTREMARK
@@ -1342,7 +1342,7 @@ namespace QUADEDOR.SVC03
             this.cobVADTREMARK.ControlLabel = "审核意见";
             this.cobVADTREMARK.DisplayOnly = false;
             this.cobVADTREMARK.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVADTREMARK.ErroCode = 0;
             this.cobVADTREMARK.LabelWidth = 100;
             this.cobVADTREMARK.LanguageColumn = "VADTREMARK";

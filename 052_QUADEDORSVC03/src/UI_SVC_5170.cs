@@ -3,25 +3,22 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using System.Data;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TDS.Global;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.DB;
-using SOLRIFEN.UI.I;
 using System.ComponentModel;
-using SOLRIFEN.UI.UserPopup;
-using SOLRIFEN.UI.DataObject;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.SVCCommon;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC03
@@ -54,12 +51,12 @@ namespace QUADEDOR.SVC03
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = true;
-            this.SelectedStyle = STMM.STStyle.HasSubordinateGrid;
+            this.SelectedStyle = STMM.STStyle.STDP;
             loginkey = this.GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>();
             DealerInfo = new DealerSVCProxy.DealerDC();
             BranchInfo = new DealerSVCProxy.DealerForBranchDC();
-            GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             // The organisation is resolved with the "A30" code for the logged-in operator.
             this.nOrgID = GlobalClassTDS.GetPersonRelatingOrg(this.loginkey.OperatorId, "A30").NOrgID;
 
@@ -69,7 +66,7 @@ namespace QUADEDOR.SVC03
             // The service headquarters is looked up by the operator first; a result of zero falls
             // back to the headquarters of the current dealer.
             string sQSCode = null, sQHCode = null;
-            decimal nOrgID = SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, ref sQSCode, ref sQHCode);
+            decimal nOrgID = SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, out sQSCode, out sQHCode);
             if (nOrgID == 0)
             {
                 nOrgID = GlobalClassTDS.GetSvcHqIdByDealerId(DealerInfo.ID);
@@ -106,7 +103,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonCancel, ToolButton.buttonSave, ToolButton.buttonPrint, ToolButton.buttonExport, ToolButton.buttonPrevRecord, ToolButton.buttonNextRecord, ToolButton.buttonImport, ToolButton.buttonQuit, ToolButton.buttonPreview, ToolButton.buttonRefresh, ToolButton.buttonDelete };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Save, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.Import, ToolButton.Close, ToolButton.Preview, ToolButton.Refresh, ToolButton.Delete };
             //自定义的按钮
             SelfDefineButtons = new string[][] {
                  new string[]{"Picture"},
@@ -129,19 +126,19 @@ namespace QUADEDOR.SVC03
             bool bReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     bReturn = DoSave();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     bReturn = DoQuery();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     bReturn = DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     bReturn = DoDelete();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     bReturn = DoCancel();
                     break;
                 default:
@@ -612,7 +609,7 @@ namespace QUADEDOR.SVC03
             DateTime sysTime = GlobalClass.GetSysDate();
             // Both query date ranges default to the first of the month up to the server time; with
             // a server time in mid-March, the range runs from 1 March to that moment.
-            DateTime stime = GlobalClass.TruncDateTime(sysTime, DateTimeType.FirstDayOfMonth);
+            DateTime stime = GlobalClass.TruncDateTime(sysTime, DateTimeType.MonthBegin);
 
             dtcDOPRTQ.SetDefaultValue(stime, sysTime);
             dtcDADTQ.SetDefaultValue(stime, sysTime);
@@ -682,17 +679,17 @@ namespace QUADEDOR.SVC03
             // hides audit and return.
             if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible("Picture", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonQuit, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPreview, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Preview, true);
                 this.ChangeToolStripButtonVisible("PrevRecord", false);
                 this.ChangeToolStripButtonVisible("NextRecord", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonExport, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonImport, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Import, false);
                 this.ChangeToolStripButtonVisible("commit", false);
                 this.ChangeToolStripButtonVisible("Audit", false);
                 this.ChangeToolStripButtonVisible("Return", false);
@@ -700,17 +697,17 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("AuditCancel", false);
                 this.ChangeToolStripButtonVisible("CancelCommit", false);
                 this.ChangeToolStripButtonVisible("RepairRecord", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPrint, false); //隐藏打印按钮 （临时性）
+                this.ChangeToolStripButtonVisible(ToolButton.Print, false); //隐藏打印按钮 （临时性）
             }
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 this.ChangeToolStripButtonVisible("Picture", true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonQuit, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPreview, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Preview, true);
                 this.ChangeToolStripButtonVisible("PrevRecord", true);
                 this.ChangeToolStripButtonVisible("NextRecord", true);
                 this.ChangeToolStripButtonVisible("commit", true);
@@ -720,7 +717,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("AuditCancel", false);
                 this.ChangeToolStripButtonVisible("CancelCommit", true);
                 this.ChangeToolStripButtonVisible("RepairRecord", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonPrint, false); //隐藏打印按钮 （临时性）
+                this.ChangeToolStripButtonVisible(ToolButton.Print, false); //隐藏打印按钮 （临时性）
                 SetControlEdit();
             }
         }
@@ -733,32 +730,32 @@ namespace QUADEDOR.SVC03
             if (!string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString) && cobVFINISHSTATE.ControlValueString == "10")
             {
                 //维修管理
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
                 //维修管理
-                this.txtVREPORTTOPIC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.txtVNOTICETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                this.txtVREPORTTOPIC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtVNOTICETEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                 // The sale date and fault flag stay read-only even in an editable state; the sale
                 // date is filled from the VIN lookup.
-                this.dtcDSALE.EditMode = ControlEditMode.ReadOnly;
-                this.txtVUSERCOMPLAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.dtcDGZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.txtVMAINTAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.qsNMATERIAL.EditMode = ControlEditMode.Insert;
-                this.txtVRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.txtVFAULTANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.txtVENCLOSURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.cobVVEHICLECLASS.EditMode = ControlEditMode.Insert;
+                this.dtcDSALE.EditMode = ControlEditMode.NoEdit;
+                this.txtVUSERCOMPLAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.dtcDGZRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtVMAINTAIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.qsNMATERIAL.EditMode = ControlEditMode.NewEdit;
+                this.txtVRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtVFAULTANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtVENCLOSURE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.cobVVEHICLECLASS.EditMode = ControlEditMode.NewEdit;
 
-                this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                this.cbVFAULTFLAG.EditMode = ControlEditMode.ReadOnly;
+                this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.cbVFAULTFLAG.EditMode = ControlEditMode.NoEdit;
             }
             if (this.cobVFINISHSTATE.ControlValueString == "20" || this.cobVFINISHSTATE.ControlValueString == "05")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 
@@ -774,7 +771,7 @@ namespace QUADEDOR.SVC03
             string sVIN = this.txtVVIN.ControlValueString;
             // The VIN lookup only runs when there is a VIN and the field is editable, so leaving a
             // locked field never overwrites loaded data.
-            if (!string.IsNullOrEmpty(sVIN) && this.txtVVIN.EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly)
+            if (!string.IsNullOrEmpty(sVIN) && this.txtVVIN.EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit)
             {
                 int nFID = 26641;//根据VIN获得相关信息
                 string[] Parameter = new string[] { QUADEDOR.Global.RunTimeInformation.Language, sVIN };
@@ -802,38 +799,38 @@ namespace QUADEDOR.SVC03
                     {
                         #region 查找登录人员对应的服务总部
                         string sQSCode = null, sQHCode = null;
-                        decimal nOrgID = SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, ref sQSCode, ref sQHCode);
+                        decimal nOrgID = SVCHelper.GetSvcHQByPersonID(loginkey.OperatorId, out sQSCode, out sQHCode);
                         if (nOrgID == 0)
                         {
                             nOrgID = GlobalClassTDS.GetSvcHqIdByDealerId(DealerInfo.ID);
                         }
                         #endregion
                         cobVVEHICLECLASS.BindingSource("105703", new string[] { loginkey.LanguageCode, nOrgID.ToString() }, "vvehicleclassname", "nvehicleclass", "vvehicleclass", false, "");
-                        this.cobVVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                        this.cobVVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     }
                     else
                     {
-                        this.cobVVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        this.cobVVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                     // Customer name and phone are locked when the VIN lookup supplies them and
                     // left open for input when they come back empty.
                     if (string.IsNullOrEmpty(dt.Rows[0]["VCUSTOMERNAME"].ToString()))
                     {
-                        this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                        this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     }
                     else
                     {
                         this.txtVUSERNAME.ControlValue = dt.Rows[0]["VCUSTOMERNAME"];//客户名称
-                        this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                     if (string.IsNullOrEmpty(dt.Rows[0]["VTEL"].ToString()))
                     {
-                        this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                        this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     }
                     else
                     {
                         this.txtVUSERTEL.ControlValue = dt.Rows[0]["VTEL"];//客户联系
-                        this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                     this.txtVUSERTEL.ControlValue = dt.Rows[0]["VTEL"];
                     //判断VIN码对应的产品是否是原厂件，并带出对应的值
@@ -859,7 +856,7 @@ namespace QUADEDOR.SVC03
                         if (vProductID > 0 && vsvcarea > 0)
                         {
                             SvcBaseMdaSVCProxy.FaultStandard svcFaultStandard = new SvcBaseMdaSVCProxy.FaultStandard();
-                            client.GetFaultStdID(ref svcFaultStandard, vProductID, vsvcarea, loginkey);
+                            client.GetFaultStdID(out svcFaultStandard, vProductID, vsvcarea, loginkey);
                             this.txtFaultStd.ControlValue = svcFaultStandard.ID;
                         }
                     }

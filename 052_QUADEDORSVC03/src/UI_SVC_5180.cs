@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Interfaces;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.TemplateForms.Interface;
-using SOLRIFEN.UI.DgvControl;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -37,7 +35,7 @@ namespace QUADEDOR.SVC03
         {
             // The maintain group starts read-only; SetControlEdit reopens only the two audit
             // fields, and only for records whose finish state is "10".
-            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             // Preselects the current operator as the auditor, passing operator id, user name and
             // user code in that order.
             this.qsNADTPSN.ControlValue = new string[] { Convert.ToString(loginkey.OperatorId), QUADEDOR.Global.RunTimeInformation.UserName, QUADEDOR.Global.RunTimeInformation.UserCode };
@@ -61,7 +59,7 @@ namespace QUADEDOR.SVC03
             // reminder.
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.ButtonSend
+                SOLRIFEN.UI.Common.ToolButton.Submit
             };
         }
         protected override void SetToolButton()
@@ -70,18 +68,18 @@ namespace QUADEDOR.SVC03
             {
                 // On the browse tab only Send, Cancel and Refresh stay visible; editing and audit
                 // buttons are hidden.
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonAdd, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonEdit, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonDelete, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonOk, false);               
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonSend, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Confirm, false);               
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit, true);
                 this.ChangeToolStripButtonVisible("Picture", false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonCancel, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonRefresh, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible("PrevRecord", false);
                 this.ChangeToolStripButtonVisible("NextRecord", false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonPrintView, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonPrint, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
                 this.ChangeToolStripButtonVisible("commit", false);
                 this.ChangeToolStripButtonVisible("Audit", false);
                 this.ChangeToolStripButtonVisible("Return", false);
@@ -89,20 +87,20 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("AuditCancel", false);
                 this.ChangeToolStripButtonVisible("CancelCommit", false);
                 this.ChangeToolStripButtonVisible("RepairRecord", false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonSend, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit, true);
             }
             else if (this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
                 // On the maintain tab Send is hidden and the audit, return, navigation and picture
                 // buttons are shown.
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonAdd, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonEdit, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonSend, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonDelete, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonOk, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Confirm, true);
                 this.ChangeToolStripButtonVisible("Picture", true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonCancel, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonRefresh, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible("PrevRecord", true);
                 this.ChangeToolStripButtonVisible("NextRecord", true);
                 this.ChangeToolStripButtonVisible("commit", false);
@@ -112,7 +110,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("AuditCancel", true);
                 this.ChangeToolStripButtonVisible("CancelCommit", false);
                 this.ChangeToolStripButtonVisible("RepairRecord", true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonSend, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit, false);
             }
         }
         /// <summary>
@@ -125,14 +123,14 @@ namespace QUADEDOR.SVC03
             {
                 // Any record whose finish state is not "10" is shown read-only, and the method
                 // stops before any field is opened for editing.
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 return;
             }
 
             // Only the two audit fields become editable here; every other field keeps the
             // read-only mode set on load.
-            this.cobVSHSM.EditMode = ControlEditMode.Add;
-            this.cobVADTREMARK.EditMode = ControlEditMode.Add;
+            this.cobVSHSM.EditMode = ControlEditMode.NewEdit;
+            this.cobVADTREMARK.EditMode = ControlEditMode.NewEdit;
         }
         /// <summary>
         /// 是否可以打开窗体
@@ -173,7 +171,7 @@ namespace QUADEDOR.SVC03
                 {
                     BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCMarketBE> dtbnSTDPBrowse = new BindingList<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SVCMarketBE>();
                     dtbnSTDPBrowse = pxySvc.GetSVCMarketList(parameter, this.qsNDLRQ.ControlValueDecimal, strState, lstNSvcOrg, loginkey);
-					this.dgvSTDPBrowse.SetDataSource(this.vDataObj, dtbnSTDPBrowse);
+					this.dgvSTDPBrowse.SetDataSource(vDataObj, dtbnSTDPBrowse);
                     // Turns the finish-state column into a combo box backed by the "BILLSTATUS"
                     // list, so states show as labels instead of raw codes.
                     this.dgvSTDPBrowse.ChangeToComboBoxCell("VFINISHSTATE", "BILLSTATUS");
@@ -366,7 +364,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;

@@ -8,28 +8,18 @@ using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Common.Extensions;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.DynamicComboBox;
-using ReportViewer;
-using SOLRIFEN.UI.UserControls.Report;
 
-using SOLRIFEN.UI.UserControls.Codebe;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.UserControls.Grid;
-using QUADEDOR.Common.InterfaceModel;
-using QUADEDOR.Common.Classes;
 
-using DMS.CommunicateClient;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
-using SOLRIFEN.UI.Common.Enums;
 using SOLRIFEN.UI.Common.TDS;
-using DMS.DataEntity;
 using QUADEDOR.Proxy.SvcReCallVehicleSVCProxy;
-using DMS.CellularMessager.Client;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -103,14 +93,14 @@ namespace QUADEDOR.SVC03
             PrimaryKey = "ID";
 
             //界面样式
-            SelectedStyle = STMM.STStyle.TabScreen;
+            SelectedStyle = STMM.STStyle.STDP;
 
             //取得当前操作人所属服务中心
             string vSvcHQ = "";
             string vMessage = "";
             // The service centre is looked up once, when the form is built. Later queries and
             // assignments reuse this value.
-            nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, ref vSvcHQ, ref vMessage);
+            nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginKey.OperatorId, out vSvcHQ, out vMessage);
 
             //加载"Load事件"
             this.Load += new EventHandler(UI_SVC_5310_Load);
@@ -132,11 +122,11 @@ namespace QUADEDOR.SVC03
             // The base form builds the toolbar from these arrays. The custom entries below are the
             // ones that reach ToolStripItemClick.
             base.CommonButtons = new ToolButton[]{
-                ToolButton.buttonAudit,
+                ToolButton.Check,
                 ToolButton.buttonAssignOperator,
                 ToolButton.buttonInstAdjust,
-                ToolButton.buttonNew,
-                ToolButton.buttonExport
+                ToolButton.Add,
+                ToolButton.ExportToExcel
                 };
 
             base.SelfDefineButtons = new string[][]
@@ -239,7 +229,7 @@ namespace QUADEDOR.SVC03
                 DialogResult dgresult;
                 // Confirmation is asked only for rows that are not new; a new row goes straight to
                 // the service call.
-                if (this.CurrentRowState != ContainerState.New)
+                if (this.CurrentRowState != ContainerState.Add)
                 {
                     dgresult = MessageBoxHelper.MessageBoxYesNo("1003");
                     if (dgresult == DialogResult.No)
@@ -293,7 +283,7 @@ namespace QUADEDOR.SVC03
                     return false;
                 }
                 DialogResult dgresult;
-                if (this.CurrentRowState != ContainerState.New)
+                if (this.CurrentRowState != ContainerState.Add)
                 {
                     dgresult = MessageBoxHelper.MessageBoxYesNo("1003");
                     if (dgresult == DialogResult.No)
@@ -353,7 +343,7 @@ namespace QUADEDOR.SVC03
                 {
                     // nInst is sent as a filter, so the list only holds notices for the area that
                     // was set when the form was shown.
-                    success = proxy.GetAreaReCallVehBrowseList(ref vehicleList, nSvcHQ, vLabelNo, vAssignState, outDateNotDeal, nInst,loginKey);
+                    success = proxy.GetAreaReCallVehBrowseList(out vehicleList, nSvcHQ, vLabelNo, vAssignState, outDateNotDeal, nInst,loginKey);
                 }
                 if (success)
                 {
@@ -407,7 +397,7 @@ namespace QUADEDOR.SVC03
                 {
                     // nInst is passed by ref and filled by the service. Every later query and
                     // adjustment depends on this value.
-                    success = proxy.IsOrNotInstPer(ref nInst, loginKey);
+                    success = proxy.IsOrNotInstPer(out nInst, loginKey);
                 }
             }
             catch (Exception ex)
@@ -639,7 +629,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNoQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRecallNoQuery.ControlLabel = "批量返修通告编号1";
             this.txtVRecallNoQuery.DisplayOnly = false;
-            this.txtVRecallNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRecallNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRecallNoQuery.ErroCode = 0;
             this.txtVRecallNoQuery.ForceLengthLimit = false;
             this.txtVRecallNoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -657,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNoQuery.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVRecallNoQuery.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVRecallNoQuery.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVRecallNoQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRecallNoQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVAssignStateQuery
             // 
@@ -669,7 +659,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignStateQuery.ControlLabel = "分配状态1";
             this.cobVAssignStateQuery.DisplayOnly = false;
             this.cobVAssignStateQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAssignStateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVAssignStateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAssignStateQuery.ErroCode = 0;
             this.cobVAssignStateQuery.LabelWidth = 100;
             this.cobVAssignStateQuery.LanguageColumn = "VAssignState";
@@ -681,7 +671,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignStateQuery.SelectedIndex = -1;
             this.cobVAssignStateQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVAssignStateQuery.TabIndex = 2;
-            this.cobVAssignStateQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAssignStateQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ChkOutDateNotDeal
             // 
@@ -690,7 +680,7 @@ namespace QUADEDOR.SVC03
             this.ChkOutDateNotDeal.ControlDataCol = "";
             this.ChkOutDateNotDeal.ControlLabel = "超期未处理1";
             this.ChkOutDateNotDeal.DisplayOnly = false;
-            this.ChkOutDateNotDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ChkOutDateNotDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ChkOutDateNotDeal.ErroCode = 0;
             this.ChkOutDateNotDeal.LabelLeft = true;
             this.ChkOutDateNotDeal.LabelWidth = 100;
@@ -701,7 +691,7 @@ namespace QUADEDOR.SVC03
             this.ChkOutDateNotDeal.Name = "ChkOutDateNotDeal";
             this.ChkOutDateNotDeal.Size = new System.Drawing.Size(120, 27);
             this.ChkOutDateNotDeal.TabIndex = 3;
-            this.ChkOutDateNotDeal.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ChkOutDateNotDeal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRecallNo
             // 
@@ -710,7 +700,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRecallNo.ControlLabel = "批量返修通告编号1";
             this.txtVRecallNo.DisplayOnly = false;
-            this.txtVRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.txtVRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRecallNo.ErroCode = 0;
             this.txtVRecallNo.ForceLengthLimit = false;
             this.txtVRecallNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -729,7 +719,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVRecallNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVRecallNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVRecallNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRecallNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTitle
             // 
@@ -738,7 +728,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTitle.ControlLabel = "批量返修通告标题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.ForceLengthLimit = false;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -757,7 +747,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTitle.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTitle.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTitle.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTitle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNInst
             // 
@@ -766,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.ControlDataCol = "NInst|VInstname|VInstcode";
             this.qsNInst.ControlLabel = "分配区域1";
             this.qsNInst.DisplayOnly = false;
-            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNInst.ErroCode = 0;
             this.qsNInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInst.IsShowError = true;
@@ -782,7 +772,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.SubordinateLength = 126;
             this.qsNInst.TabIndex = 2;
             this.qsNInst.TabStop = false;
-            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -791,7 +781,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrName|VDlrCode";
             this.qsNDlr.ControlLabel = "分配服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -806,7 +796,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.Size = new System.Drawing.Size(361, 27);
             this.qsNDlr.SubordinateLength = 155;
             this.qsNDlr.TabIndex = 3;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRecallflag
             // 
@@ -818,7 +808,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.ControlLabel = "批量返修标识1";
             this.cobVRecallflag.DisplayOnly = false;
             this.cobVRecallflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRecallflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.cobVRecallflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRecallflag.ErroCode = 0;
             this.cobVRecallflag.LabelWidth = 100;
             this.cobVRecallflag.LanguageColumn = "VRecallflag";
@@ -831,7 +821,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.Size = new System.Drawing.Size(232, 27);
             this.cobVRecallflag.TabIndex = 4;
             this.cobVRecallflag.TabStop = false;
-            this.cobVRecallflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRecallflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSame
             // 
@@ -840,7 +830,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.ForceLengthLimit = false;
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -859,7 +849,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSame.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSame.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVEngine
             // 
@@ -868,7 +858,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.ForceLengthLimit = false;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -887,7 +877,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVEngine.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSaltype
             // 
@@ -896,7 +886,7 @@ namespace QUADEDOR.SVC03
             this.txtVSaltype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSaltype.ControlLabel = "销售车型1";
             this.txtVSaltype.DisplayOnly = false;
-            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSaltype.ErroCode = 0;
             this.txtVSaltype.ForceLengthLimit = false;
             this.txtVSaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -915,7 +905,7 @@ namespace QUADEDOR.SVC03
             this.txtVSaltype.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSaltype.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSaltype.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSaltype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSaltype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVState
             // 
@@ -927,7 +917,7 @@ namespace QUADEDOR.SVC03
             this.cobVState.ControlLabel = "车辆状态1";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VState";
@@ -940,7 +930,7 @@ namespace QUADEDOR.SVC03
             this.cobVState.Size = new System.Drawing.Size(232, 27);
             this.cobVState.TabIndex = 8;
             this.cobVState.TabStop = false;
-            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDDeadline
             // 
@@ -949,7 +939,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDeadline.ControlLabel = "批量返修通告截止日期1";
             this.dtcDDeadline.CustomFormat = "";
             this.dtcDDeadline.DisplayOnly = false;
-            this.dtcDDeadline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.dtcDDeadline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDeadline.ErroCode = 0;
             this.dtcDDeadline.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDeadline.LabelWidth = 100;
@@ -963,7 +953,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDeadline.Size = new System.Drawing.Size(232, 27);
             this.dtcDDeadline.TabIndex = 9;
             this.dtcDDeadline.TabStop = false;
-            this.dtcDDeadline.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDeadline.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVAssignState
             // 
@@ -975,7 +965,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignState.ControlLabel = "分配状态1";
             this.cobVAssignState.DisplayOnly = false;
             this.cobVAssignState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAssignState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.cobVAssignState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAssignState.ErroCode = 0;
             this.cobVAssignState.LabelWidth = 100;
             this.cobVAssignState.LanguageColumn = "VAssignState";
@@ -988,7 +978,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignState.Size = new System.Drawing.Size(232, 27);
             this.cobVAssignState.TabIndex = 10;
             this.cobVAssignState.TabStop = false;
-            this.cobVAssignState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAssignState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_5310
             // 

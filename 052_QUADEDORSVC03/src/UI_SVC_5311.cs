@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC03
         {
             // Only Close is a shared button; Affirm is added as a custom button.
             CommonButtons = new ToolButton[] { 
-                ToolButton.btnClose
+                ToolButton.Close
              };
             this.SelfDefineButtons = new string[1][]
                 {

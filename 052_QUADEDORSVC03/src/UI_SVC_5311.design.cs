@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.ForceLengthLimit = false;
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSame.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSame.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVEngine
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.ForceLengthLimit = false;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVEngine.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVEngine.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSaltype
             // 
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC03
             this.txtVSaltype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSaltype.ControlLabel = "销售车型1";
             this.txtVSaltype.DisplayOnly = false;
-            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSaltype.ErroCode = 0;
             this.txtVSaltype.ForceLengthLimit = false;
             this.txtVSaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC03
             this.txtVSaltype.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSaltype.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSaltype.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSaltype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSaltype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRecallflag
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.ControlLabel = "批量返修标识1";
             this.cobVRecallflag.DisplayOnly = false;
             this.cobVRecallflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRecallflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.cobVRecallflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVRecallflag.ErroCode = 0;
             this.cobVRecallflag.LabelWidth = 100;
             this.cobVRecallflag.LanguageColumn = "VRecallflag";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.Size = new System.Drawing.Size(232, 27);
             this.cobVRecallflag.TabIndex = 11;
             this.cobVRecallflag.TabStop = false;
-            this.cobVRecallflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRecallflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVState
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC03
             this.cobVState.ControlLabel = "车辆状态1";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VState";
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC03
             this.cobVState.Size = new System.Drawing.Size(232, 27);
             this.cobVState.TabIndex = 12;
             this.cobVState.TabStop = false;
-            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDDeadline
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDeadline.ControlLabel = "批量返修通告截止日期1";
             this.dtcDDeadline.CustomFormat = "";
             this.dtcDDeadline.DisplayOnly = false;
-            this.dtcDDeadline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.dtcDDeadline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDeadline.ErroCode = 0;
             this.dtcDDeadline.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDeadline.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDeadline.Size = new System.Drawing.Size(232, 27);
             this.dtcDDeadline.TabIndex = 13;
             this.dtcDDeadline.TabStop = false;
-            this.dtcDDeadline.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDeadline.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVAssignState
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignState.ControlLabel = "分配状态1";
             this.cobVAssignState.DisplayOnly = false;
             this.cobVAssignState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAssignState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.cobVAssignState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAssignState.ErroCode = 0;
             this.cobVAssignState.LabelWidth = 100;
             this.cobVAssignState.LanguageColumn = "VAssignState";
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignState.Size = new System.Drawing.Size(232, 27);
             this.cobVAssignState.TabIndex = 14;
             this.cobVAssignState.TabStop = false;
-            this.cobVAssignState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAssignState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRecallNo
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRecallNo.ControlLabel = "批量返修通告编号1";
             this.txtVRecallNo.DisplayOnly = false;
-            this.txtVRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.txtVRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRecallNo.ErroCode = 0;
             this.txtVRecallNo.ForceLengthLimit = false;
             this.txtVRecallNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVRecallNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVRecallNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVRecallNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRecallNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTitle
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTitle.ControlLabel = "批量返修通告标题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintainable;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.ForceLengthLimit = false;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTitle.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTitle.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTitle.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTitle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNInst
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.ControlDataCol = "NInst|VInstname|VInstcode";
             this.qsNInst.ControlLabel = "分配区域1";
             this.qsNInst.DisplayOnly = false;
-            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNInst.ErroCode = 0;
             this.qsNInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInst.IsShowError = true;
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.Size = new System.Drawing.Size(372, 27);
             this.qsNInst.SubordinateLength = 163;
             this.qsNInst.TabIndex = 17;
-            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_5311
             // 

@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNoQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRecallNoQuery.ControlLabel = "批量返修通告编号1";
             this.txtVRecallNoQuery.DisplayOnly = false;
-            this.txtVRecallNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRecallNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRecallNoQuery.ErroCode = 0;
             this.txtVRecallNoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRecallNoQuery.LabelWidth = 100;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignStateQuery.ControlLabel = "分配状态1";
             this.cobVAssignStateQuery.DisplayOnly = false;
             this.cobVAssignStateQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAssignStateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVAssignStateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAssignStateQuery.ErroCode = 0;
             this.cobVAssignStateQuery.LabelWidth = 100;
             this.cobVAssignStateQuery.LanguageColumn = "VAssignState";
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignStateQuery.SelectedIndex = -1;
             this.cobVAssignStateQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVAssignStateQuery.TabIndex = 3;
-            this.cobVAssignStateQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAssignStateQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ChkOutDateNotDeal
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC03
             this.ChkOutDateNotDeal.ControlDataCol = "";
             this.ChkOutDateNotDeal.ControlLabel = "超期未处理1";
             this.ChkOutDateNotDeal.DisplayOnly = false;
-            this.ChkOutDateNotDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ChkOutDateNotDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ChkOutDateNotDeal.ErroCode = 0;
             this.ChkOutDateNotDeal.LabelLeft = true;
             this.ChkOutDateNotDeal.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC03
             this.ChkOutDateNotDeal.Name = "ChkOutDateNotDeal";
             this.ChkOutDateNotDeal.Size = new System.Drawing.Size(120, 27);
             this.ChkOutDateNotDeal.TabIndex = 4;
-            this.ChkOutDateNotDeal.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ChkOutDateNotDeal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRecallNo
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRecallNo.ControlLabel = "批量返修通告编号1";
             this.txtVRecallNo.DisplayOnly = false;
-            this.txtVRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRecallNo.ErroCode = 0;
             this.txtVRecallNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRecallNo.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTitle.ControlLabel = "批量返修通告标题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.ControlDataCol = "NInst|VInstname|VInstcode";
             this.qsNInst.ControlLabel = "分配区域1";
             this.qsNInst.DisplayOnly = false;
-            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNInst.ErroCode = 0;
             this.qsNInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNInst.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC03
             this.qsNInst.SubordinateLength = 126;
             this.qsNInst.TabIndex = 2;
             this.qsNInst.TabStop = false;
-            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrName|VDlrCode";
             this.qsNDlr.ControlLabel = "分配服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.SubordinateLength = 155;
             this.qsNDlr.TabIndex = 3;
             this.qsNDlr.TabStop = false;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRecallflag
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.ControlLabel = "批量返修标识1";
             this.cobVRecallflag.DisplayOnly = false;
             this.cobVRecallflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRecallflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVRecallflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRecallflag.ErroCode = 0;
             this.cobVRecallflag.LabelWidth = 100;
             this.cobVRecallflag.LanguageColumn = "VRecallflag";
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflag.Size = new System.Drawing.Size(232, 27);
             this.cobVRecallflag.TabIndex = 4;
             this.cobVRecallflag.TabStop = false;
-            this.cobVRecallflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRecallflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSame
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC03
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSame.LabelWidth = 100;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngine.ControlLabel = "发动机号1";
             this.txtVEngine.DisplayOnly = false;
-            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngine.ErroCode = 0;
             this.txtVEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngine.LabelWidth = 100;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SVC03
             this.txtVSaltype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSaltype.ControlLabel = "销售车型1";
             this.txtVSaltype.DisplayOnly = false;
-            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVSaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSaltype.ErroCode = 0;
             this.txtVSaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSaltype.LabelWidth = 100;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC03
             this.cobVState.ControlLabel = "车辆状态1";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VState";
@@ -469,7 +469,7 @@ namespace QUADEDOR.SVC03
             this.cobVState.Size = new System.Drawing.Size(232, 27);
             this.cobVState.TabIndex = 8;
             this.cobVState.TabStop = false;
-            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDDeadline
             // 扩展成员：Format
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDeadline.ControlDataCol = "DDeadline";
             this.dtcDDeadline.ControlLabel = "批量返修通告截止日期1";
             this.dtcDDeadline.DisplayOnly = false;
-            this.dtcDDeadline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDDeadline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDeadline.ErroCode = 0;
             this.dtcDDeadline.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDeadline.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -493,7 +493,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDeadline.Size = new System.Drawing.Size(232, 27);
             this.dtcDDeadline.TabIndex = 9;
             this.dtcDDeadline.TabStop = false;
-            this.dtcDDeadline.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDDeadline.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVAssignState
             // 
@@ -505,7 +505,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignState.ControlLabel = "分配状态1";
             this.cobVAssignState.DisplayOnly = false;
             this.cobVAssignState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAssignState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVAssignState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAssignState.ErroCode = 0;
             this.cobVAssignState.LabelWidth = 100;
             this.cobVAssignState.LanguageColumn = "VAssignState";
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC03
             this.cobVAssignState.Size = new System.Drawing.Size(232, 27);
             this.cobVAssignState.TabIndex = 10;
             this.cobVAssignState.TabStop = false;
-            this.cobVAssignState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVAssignState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVCONTENT
             // 
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCONTENT.ControlDataCol = "VCONTENT";
             this.rtxtVCONTENT.ControlLabel = "内容1";
             this.rtxtVCONTENT.DisplayOnly = false;
-            this.rtxtVCONTENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtxtVCONTENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVCONTENT.ErroCode = 0;
             this.rtxtVCONTENT.ForceLengthLimit = false;
             this.rtxtVCONTENT.LabelWidth = 50;
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVCONTENT.Size = new System.Drawing.Size(236, 123);
             this.rtxtVCONTENT.TabIndex = 63;
             this.rtxtVCONTENT.TabStop = false;
-            this.rtxtVCONTENT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVCONTENT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVinQ
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC03
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "原始VIN码";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQ.LabelWidth = 70;

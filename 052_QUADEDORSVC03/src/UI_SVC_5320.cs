@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC03
 {
@@ -40,7 +41,7 @@ namespace QUADEDOR.SVC03
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.MasterDetail;
+            this.SelectedStyle = STStyle.STDP;
             this.Load += new EventHandler(UI_SVC_5320_Load);
             this.Shown += new EventHandler(UI_SVC_5320_Shown);
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -50,7 +51,7 @@ namespace QUADEDOR.SVC03
         #region 按钮
         protected override void GetButtons()
         {     
-            base.CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buRefresh, ToolButton.buCancel, ToolButton.buQuit, ToolButton.buExpTxt };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Close, ToolButton.ExportToExcel };
             base.SelfDefineButtons = new string[][] { new string[] { "ServFeedBack" } };       
         }
 
@@ -149,7 +150,7 @@ namespace QUADEDOR.SVC03
                     // dealerDC.ID is filled in Shown. Until then dealerDC is the empty instance
                     // created with the field. The two empty strings fill service parameters that
                     // this screen does not use.
-                    flag = service.GetServReCallVehBrowseList(ref list, vReCallNo, vAssignState, chk, dealerDC.ID, vin, "", "", this.loginKey);
+                    flag = service.GetServReCallVehBrowseList(out list, vReCallNo, vAssignState, chk, dealerDC.ID, vin, "", "", this.loginKey);
                 }
                 if (flag)
                 {
@@ -224,7 +225,7 @@ namespace QUADEDOR.SVC03
             //-- 从事务相关表中取经销店，分支机构
             bool flg = false;
             // When no dealer or branch is found, the form closes and no query is ever run.
-            flg = GlobalClassTDS.GetSvcBranchAndDealer(ref this.dealerDC, ref this.branchDC);
+            flg = GlobalClassTDS.GetSvcBranchAndDealer(out this.dealerDC, out this.branchDC);
             if (flg == false)
             {
                 MessageBoxHelper.MessageBoxWarning("30010");//-- 该用户没有归属的经销商及分支机构，请用户管理功能分配

@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC03
             this.cobVRecallflagQ.ControlLabel = "批量返修标识";
             this.cobVRecallflagQ.DisplayOnly = false;
             this.cobVRecallflagQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRecallflagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVRecallflagQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVRecallflagQ.ErroCode = 0;
             this.cobVRecallflagQ.LabelWidth = 100;
             this.cobVRecallflagQ.LanguageColumn = "VRecallflag";
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03
             this.txtVRecallPatchNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRecallPatchNoQ.ControlLabel = "返修匹配号";
             this.txtVRecallPatchNoQ.DisplayOnly = false;
-            this.txtVRecallPatchNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVRecallPatchNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRecallPatchNoQ.ErroCode = 0;
             this.txtVRecallPatchNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRecallPatchNoQ.LabelWidth = 100;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC03
             this.txtVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQ.ControlLabel = "原始VIN码";
             this.txtVinQ.DisplayOnly = false;
-            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQ.ErroCode = 0;
             this.txtVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQ.LabelWidth = 100;

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.SvcReCallVehicleSVCProxy;
 using LoginKey = QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -64,14 +65,14 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.buttonSave, 
-                ToolButton.buttonQuery, 
-                ToolButton.buttonExport,
-                ToolButton.buttonPrint,
-                ToolButton.buttonUpload,
-                ToolButton.buttonDownload,
-                ToolButton.buttonHelp,
-                ToolButton.buttonClose 
+                ToolButton.Save, 
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
+                ToolButton.Import,
+                ToolButton.ExportToExcel,
+                ToolButton.Help,
+                ToolButton.Close 
             };
 
             SelfDefineButtons  =new string[][]{
@@ -92,12 +93,12 @@ namespace QUADEDOR.SVC03
             int selfIdenx = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave: 
+                case ToolButton.Save: 
                    
                     flage = DoSave();
 
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
 
                     flage = DoQuery();
 
@@ -138,11 +139,11 @@ namespace QUADEDOR.SVC03
 
             // If the service branch and dealer cannot be resolved, every editing action is
             // disabled and the form can only be searched.
-            flag = GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC);
+            flag = GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC);
 
             if (!flag)
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("CheckAll",false);
                 ChangeToolStripButtonEnabled("CanleAll",false);
                 ChangeToolStripButtonEnabled("commit",false);
@@ -263,7 +264,7 @@ namespace QUADEDOR.SVC03
                 // The empty strings and "0" are passed to the service as fixed arguments. Results
                 // are limited to the current dealer, whose ID is loaded when the form is shown. If
                 // that load failed, the dealer ID is whatever the new DealerDC holds.
-                flag = client.GetServReCallVehBrowseList(ref list, "", "", "0", dealerDC.ID, vin, recallFlag, recallPatchNo, loginKey);
+                flag = client.GetServReCallVehBrowseList(out list, "", "", "0", dealerDC.ID, vin, recallFlag, recallPatchNo, loginKey);
             }
 
             if (flag)

@@ -73,7 +73,7 @@ namespace QUADEDOR.SVC03
             this.qsNOrgType.ControlDataCol = "";
             this.qsNOrgType.ControlLabel = "组织机构";
             this.qsNOrgType.DisplayOnly = true;
-            this.qsNOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOrgType.ErroCode = 0;
             this.qsNOrgType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgType.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC03
             this.dgvDealer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDealer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDealer.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDealer.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDealer.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDealer.HideColumnsUndefinedInDataObject = true;
             this.dgvDealer.IfHideZero = false;
             this.dgvDealer.IsShowRowNumber = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC03
             this.dgvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvUser.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvUser.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvUser.HideColumnsUndefinedInDataObject = true;
             this.dgvUser.IfHideZero = false;
             this.dgvUser.IsShowRowNumber = true;

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using InDC = QUADEDOR.Proxy.CommonServiceProxy.InDC;
 using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_6020_01 : Form

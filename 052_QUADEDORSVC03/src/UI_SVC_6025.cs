@@ -1,10 +1,8 @@
 namespace QUADEDOR.SVC03
 {
     using SOLRIFEN.UI.Common;
-    using SOLRIFEN.UI.Common.NORLAVEX.Global;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.Interfaces;
-    using SOLRIFEN.UI.Resources;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -22,7 +20,7 @@ namespace QUADEDOR.SVC03
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.SVCFileBillSVCProxy;
-    using QUADEDOR.SVCCommon.Global;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
     public class UI_SVC_6025 : MTMF
@@ -219,7 +217,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域ID1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -231,7 +229,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.SelectedIndex = -1;
             this.cobNSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQuery.TabIndex = 1;
-            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNoQuery
             // 
@@ -240,7 +238,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNoQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoQuery.ControlLabel = "申请单号1";
             this.txtVBillNoQuery.DisplayOnly = false;
-            this.txtVBillNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.txtVBillNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoQuery.ErroCode = 0;
             this.txtVBillNoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoQuery.LabelWidth = 100;
@@ -268,7 +266,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstateQuery.ControlLabel = "完成状态1";
             this.cobVFinishstateQuery.DisplayOnly = false;
             this.cobVFinishstateQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.cobVFinishstateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishstateQuery.ErroCode = 0;
             this.cobVFinishstateQuery.LabelWidth = 100;
             this.cobVFinishstateQuery.LanguageColumn = "VFinishstate";
@@ -280,7 +278,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstateQuery.SelectedIndex = -1;
             this.cobVFinishstateQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishstateQuery.TabIndex = 3;
-            this.cobVFinishstateQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishstateQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tellavexDUpload
             // 
@@ -309,7 +307,7 @@ namespace QUADEDOR.SVC03
             this.cobVSignner.ControlLabel = "签字人员1";
             this.cobVSignner.DisplayOnly = false;
             this.cobVSignner.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSignner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSignner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSignner.ErroCode = 0;
             this.cobVSignner.LabelWidth = 100;
             this.cobVSignner.LanguageColumn = "VSignner";
@@ -321,7 +319,7 @@ namespace QUADEDOR.SVC03
             this.cobVSignner.Size = new System.Drawing.Size(232, 27);
             this.cobVSignner.TabIndex = 44;
             this.cobVSignner.TabStop = false;
-            this.cobVSignner.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSignner.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFinishstate
             // 
@@ -333,7 +331,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstate.ControlLabel = "完成状态1";
             this.cobVFinishstate.DisplayOnly = false;
             this.cobVFinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishstate.ErroCode = 0;
             this.cobVFinishstate.LabelWidth = 100;
             this.cobVFinishstate.LanguageColumn = "VFinishstate";
@@ -346,7 +344,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishstate.TabIndex = 43;
             this.cobVFinishstate.TabStop = false;
-            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -355,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.numId.ControlLabel = "ID1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 10;
             this.numId.LanguageColumn = "Id";
@@ -377,7 +375,7 @@ namespace QUADEDOR.SVC03
             this.numId.TabIndex = 25;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // cobNSvcArea
@@ -390,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -403,7 +401,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcArea.TabIndex = 26;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNo
             // 
@@ -412,7 +410,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "申请单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -438,7 +436,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "主题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -464,7 +462,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "联系人1";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 100;
@@ -490,7 +488,7 @@ namespace QUADEDOR.SVC03
             this.txtVSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSender.ControlLabel = "发送单位1";
             this.txtVSender.DisplayOnly = false;
-            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSender.ErroCode = 0;
             this.txtVSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSender.LabelWidth = 100;
@@ -516,7 +514,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "联系电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -541,7 +539,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUse.ControlDataCol = "DUse";
             this.dtcDUse.ControlLabel = "有效日期1";
             this.dtcDUse.DisplayOnly = false;
-            this.dtcDUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUse.ErroCode = 0;
             this.dtcDUse.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUse.LabelWidth = 100;
@@ -555,7 +553,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUse.Size = new System.Drawing.Size(232, 27);
             this.dtcDUse.TabIndex = 32;
             this.dtcDUse.TabStop = false;
-            this.dtcDUse.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUse.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVMessageType
             // 
@@ -567,7 +565,7 @@ namespace QUADEDOR.SVC03
             this.cobVMessageType.ControlLabel = "信息种类1";
             this.cobVMessageType.DisplayOnly = false;
             this.cobVMessageType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMessageType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVMessageType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMessageType.ErroCode = 0;
             this.cobVMessageType.LabelWidth = 100;
             this.cobVMessageType.LanguageColumn = "VMessageType";
@@ -580,7 +578,7 @@ namespace QUADEDOR.SVC03
             this.cobVMessageType.Size = new System.Drawing.Size(232, 27);
             this.cobVMessageType.TabIndex = 33;
             this.cobVMessageType.TabStop = false;
-            this.cobVMessageType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVMessageType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAdtRemark
             // 
@@ -589,7 +587,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核说明1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -614,7 +612,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员id 1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -631,7 +629,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.SubordinateLength = 73;
             this.qsNOprtor.TabIndex = 35;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOprt
             // 
@@ -639,7 +637,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -653,7 +651,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 36;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNFirstAdtPsn
             // 
@@ -662,7 +660,7 @@ namespace QUADEDOR.SVC03
             this.qsNFirstAdtPsn.ControlDataCol = "NFirstAdtPsn|VFirstAdtPsnName|VFirstAdtPsn";
             this.qsNFirstAdtPsn.ControlLabel = "一审人id 1";
             this.qsNFirstAdtPsn.DisplayOnly = false;
-            this.qsNFirstAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNFirstAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFirstAdtPsn.ErroCode = 0;
             this.qsNFirstAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFirstAdtPsn.IsShowError = true;
@@ -679,7 +677,7 @@ namespace QUADEDOR.SVC03
             this.qsNFirstAdtPsn.SubordinateLength = 73;
             this.qsNFirstAdtPsn.TabIndex = 37;
             this.qsNFirstAdtPsn.TabStop = false;
-            this.qsNFirstAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFirstAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDFirstAdt
             // 
@@ -687,7 +685,7 @@ namespace QUADEDOR.SVC03
             this.dtcDFirstAdt.ControlDataCol = "DFirstAdt";
             this.dtcDFirstAdt.ControlLabel = "一审日期1";
             this.dtcDFirstAdt.DisplayOnly = false;
-            this.dtcDFirstAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDFirstAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDFirstAdt.ErroCode = 0;
             this.dtcDFirstAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFirstAdt.LabelWidth = 100;
@@ -701,7 +699,7 @@ namespace QUADEDOR.SVC03
             this.dtcDFirstAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDFirstAdt.TabIndex = 38;
             this.dtcDFirstAdt.TabStop = false;
-            this.dtcDFirstAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDFirstAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSecendAdtPsn
             // 
@@ -710,7 +708,7 @@ namespace QUADEDOR.SVC03
             this.qsNSecendAdtPsn.ControlDataCol = "NSecendAdtPsn|VSecendAdtPsnName|VSecendAdtPsn";
             this.qsNSecendAdtPsn.ControlLabel = "二审人id1";
             this.qsNSecendAdtPsn.DisplayOnly = false;
-            this.qsNSecendAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSecendAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSecendAdtPsn.ErroCode = 0;
             this.qsNSecendAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSecendAdtPsn.IsShowError = true;
@@ -727,7 +725,7 @@ namespace QUADEDOR.SVC03
             this.qsNSecendAdtPsn.SubordinateLength = 73;
             this.qsNSecendAdtPsn.TabIndex = 39;
             this.qsNSecendAdtPsn.TabStop = false;
-            this.qsNSecendAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSecendAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSecendAdt
             // 
@@ -735,7 +733,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSecendAdt.ControlDataCol = "DSecendAdt";
             this.dtcDSecendAdt.ControlLabel = "二审日期1";
             this.dtcDSecendAdt.DisplayOnly = false;
-            this.dtcDSecendAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDSecendAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSecendAdt.ErroCode = 0;
             this.dtcDSecendAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSecendAdt.LabelWidth = 100;
@@ -749,7 +747,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSecendAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDSecendAdt.TabIndex = 40;
             this.dtcDSecendAdt.TabStop = false;
-            this.dtcDSecendAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSecendAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -757,7 +755,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 10;
@@ -770,7 +768,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(40, 27);
             this.dtcDTstamp.TabIndex = 41;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numNCo
@@ -780,7 +778,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BaseStatus;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 10;
             this.numNCo.LanguageColumn = "NCo";
@@ -802,7 +800,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 42;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // txtVMessage
@@ -811,7 +809,7 @@ namespace QUADEDOR.SVC03
             this.txtVMessage.ControlDataCol = "VMessage";
             this.txtVMessage.ControlLabel = "通知正文1";
             this.txtVMessage.DisplayOnly = false;
-            this.txtVMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMessage.ErroCode = 0;
             this.txtVMessage.ForceLengthLimit = false;
             this.txtVMessage.LabelWidth = 100;
@@ -825,7 +823,7 @@ namespace QUADEDOR.SVC03
             this.txtVMessage.Size = new System.Drawing.Size(698, 63);
             this.txtVMessage.TabIndex = 45;
             this.txtVMessage.TabStop = false;
-            this.txtVMessage.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVMessage.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_6025
             // 
@@ -1002,16 +1000,16 @@ namespace QUADEDOR.SVC03
         #endregion
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.buttonAdd,
-                                             ToolButton.buttonDelete,
-                                             ToolButton.buttonRetrieve,
-                                             ToolButton.buttonCopy,
-                                             ToolButton.buttonValidate, 
-                                             ToolButton.buttonReset,
-                                             ToolButton.buttonSubAdd,
-                                             ToolButton.buttonSubCopy,
-                                             ToolButton.buttonSubDelete,
-                                             ToolButton.buttonPrint
+            CommonButtons = new ToolButton[]{ToolButton.Add,
+                                             ToolButton.Delete,
+                                             ToolButton.Refresh,
+                                             ToolButton.CopyRecord,
+                                             ToolButton.Check, 
+                                             ToolButton.Refresh,
+                                             ToolButton.SubAdd,
+                                             ToolButton.CopyRecord,
+                                             ToolButton.SubDelete,
+                                             ToolButton.Print
                                              };
             SelfDefineButtons = new string[][] { 
                new string[] { "File" }
@@ -1024,12 +1022,12 @@ namespace QUADEDOR.SVC03
             ToolButton itembutton = (ToolButton)itemIndex;
             switch (itembutton)
             {
-                case ToolButton.buttonSave://保存
+                case ToolButton.Save://保存
                     return DoSave();
-                case ToolButton.buttonRetrieve://查询
+                case ToolButton.Refresh://查询
                     return DoQuery();
 
-                case ToolButton.buttonSubDelete:
+                case ToolButton.SubDelete:
                     return DoSubDelete();
             }
             // The self-defined "File" button arrives with this fixed index rather than a
@@ -1124,7 +1122,7 @@ namespace QUADEDOR.SVC03
 
         private void GetPersonFlag()
         {
-            person = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+            person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             // The flag is set only for a positive person id. Otherwise it stays "".
             if (person.NPersonID > 0)
             {
@@ -1379,13 +1377,13 @@ namespace QUADEDOR.SVC03
             // that work there.
             if (tabControl1.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
 
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCopy, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSubAdd, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
 
                 this.ChangeToolStripButtonVisible("File", false);
                 this.ShowWorkFlowBar = false;
@@ -1394,22 +1392,22 @@ namespace QUADEDOR.SVC03
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonRetrieve, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
 
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCopy, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 // Recipients may be added or deleted only in states 10 and 20.
                 // SetChildMaintainColumnEditStatus applies the same two states to column editing.
                 if (vfinishState == "10" || vfinishState == "20")
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonSubAdd, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 }
                 else
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonSubAdd, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 }
 
                 this.ChangeToolStripButtonVisible("File", true);
@@ -1435,7 +1433,7 @@ namespace QUADEDOR.SVC03
                 // gets the saved modes back.
                 if (this.cobVFinishstate.ControlValueString != "00")
                 {
-                    this.gpbMaintain.ChangeEditMode(ControlEditMode.Normal);
+                    this.gpbMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
                 }
                 else
                 {

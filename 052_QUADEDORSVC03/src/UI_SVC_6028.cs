@@ -11,10 +11,10 @@ using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.CommonDialog;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_6028 : SOLRIFEN.UI.TemplateForms.MTMF
@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Query,ToolButton.Reset,ToolButton.Insert, ToolButton.Delete, ToolButton.Exit, ToolButton.Update };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh,ToolButton.Refresh,ToolButton.Insert, ToolButton.Delete, ToolButton.Close, ToolButton.Modify };
             this.SelfDefineButtons = new string[][]
             {
                 new string[]{"File"},
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC03
             ToolButton tbnItem = (ToolButton)itemIndex;
             switch (tbnItem)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     
                     return DoQuery();
                 default:
@@ -542,10 +542,10 @@ namespace QUADEDOR.SVC03
             // offered only on the maintain tab.
             if (tabControl1.SelectedIndex == 0)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.Query, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Reset, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
 
-                base.ChangeToolStripButtonVisible(ToolButton.Update, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Modify, false);
 
                 base.ChangeToolStripButtonVisible("File", false);
 
@@ -553,10 +553,10 @@ namespace QUADEDOR.SVC03
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.Query, false);
-                base.ChangeToolStripButtonVisible(ToolButton.Reset, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
 
-                base.ChangeToolStripButtonVisible(ToolButton.Update, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Modify, true);
 
                 base.ChangeToolStripButtonVisible("File", true);
 
@@ -571,7 +571,7 @@ namespace QUADEDOR.SVC03
             {
                 if (this.cobVFinishstate.ControlValueString != "00")
                 {
-                    this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Normal);
+                    this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit);
                 }
                 else
                 {

@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 70;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.Size = new System.Drawing.Size(175, 27);
             this.cobNSvcArea.TabIndex = 1;
             this.cobNSvcArea.TabStop = false;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNBrand
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC03
             this.cobNBrand.ControlLabel = "品牌ID1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 70;
             this.cobNBrand.LanguageColumn = "NBrand";
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC03
             this.cobNBrand.Size = new System.Drawing.Size(175, 27);
             this.cobNBrand.TabIndex = 2;
             this.cobNBrand.TabStop = false;
-            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSvcseries
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcseries.ControlLabel = "服务车系ID1";
             this.cobNSvcseries.DisplayOnly = false;
             this.cobNSvcseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcseries.ErroCode = 0;
             this.cobNSvcseries.LabelWidth = 80;
             this.cobNSvcseries.LanguageColumn = "NSvcseries";
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcseries.Size = new System.Drawing.Size(176, 27);
             this.cobNSvcseries.TabIndex = 3;
             this.cobNSvcseries.TabStop = false;
-            this.cobNSvcseries.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobNSvcseries.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDlr
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrName|VDlr";
             this.qsNDlr.ControlLabel = "服务站ID1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.SubordinateLength = 163;
             this.qsNDlr.TabIndex = 4;
             this.qsNDlr.TabStop = false;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numNMile
             // 
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 70;
             this.numNMile.LanguageColumn = "NMile";
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabIndex = 5;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.zeroOrMorethanZero;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPc
             // 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC03
             this.numNPc.ControlLabel = "频次1";
             this.numNPc.DecimalPlaces = 2;
             this.numNPc.DisplayOnly = false;
-            this.numNPc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnlyAndSaveToDataBase;
+            this.numNPc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPc.ErroCode = 0;
             this.numNPc.LabelWidth = 70;
             this.numNPc.LanguageColumn = "NPc";
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC03
             this.numNPc.TabStop = false;
             this.numNPc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPc.ThousandSeparator = false;
-            this.numNPc.validType = SOLRIFEN.UI.UserControls.ValidType.zeroOrMorethanZero;
+            this.numNPc.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVTel
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "联系电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 70;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SVC03
             this.txtVFault.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFault.ControlLabel = "故障部位1";
             this.txtVFault.DisplayOnly = false;
-            this.txtVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.txtVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFault.ErroCode = 0;
             this.txtVFault.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFault.LabelWidth = 70;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC03
             this.cobVSupportType.ControlLabel = "分类1";
             this.cobVSupportType.DisplayOnly = false;
             this.cobVSupportType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSupportType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSupportType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSupportType.ErroCode = 0;
             this.cobVSupportType.LabelWidth = 70;
             this.cobVSupportType.LanguageColumn = "VSupportType";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03
             this.cobVSupportType.Size = new System.Drawing.Size(171, 27);
             this.cobVSupportType.TabIndex = 9;
             this.cobVSupportType.TabStop = false;
-            this.cobVSupportType.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobVSupportType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVMakeCase
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             this.cobVMakeCase.ControlLabel = "是否形成案例1";
             this.cobVMakeCase.DisplayOnly = false;
             this.cobVMakeCase.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMakeCase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.cobVMakeCase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMakeCase.ErroCode = 0;
             this.cobVMakeCase.LabelWidth = 80;
             this.cobVMakeCase.LanguageColumn = "VMakeCase";
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC03
             this.cobVMakeCase.SelectedIndex = -1;
             this.cobVMakeCase.Size = new System.Drawing.Size(172, 27);
             this.cobVMakeCase.TabIndex = 10;
-            this.cobVMakeCase.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobVMakeCase.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVFaultDesc
             // 
@@ -444,7 +444,7 @@ namespace QUADEDOR.SVC03
             this.txtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.txtVFaultDesc.ControlLabel = "故障现象1";
             this.txtVFaultDesc.DisplayOnly = false;
-            this.txtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.txtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFaultDesc.ErroCode = 0;
             this.txtVFaultDesc.ForceLengthLimit = false;
             this.txtVFaultDesc.LabelWidth = 70;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC03
             this.txtVFaultDesc.SelectionStart = 0;
             this.txtVFaultDesc.Size = new System.Drawing.Size(357, 63);
             this.txtVFaultDesc.TabIndex = 11;
-            this.txtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.txtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVRsnanalyse
             // 
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC03
             this.txtVRsnanalyse.ControlDataCol = "VRsnanalyse";
             this.txtVRsnanalyse.ControlLabel = "故障原因分析1";
             this.txtVRsnanalyse.DisplayOnly = false;
-            this.txtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.txtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRsnanalyse.ErroCode = 0;
             this.txtVRsnanalyse.ForceLengthLimit = false;
             this.txtVRsnanalyse.LabelWidth = 100;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC03
             this.txtVRsnanalyse.SelectionStart = 0;
             this.txtVRsnanalyse.Size = new System.Drawing.Size(397, 63);
             this.txtVRsnanalyse.TabIndex = 12;
-            this.txtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.txtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVSolution
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC03
             this.txtVSolution.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSolution.ControlLabel = "解决方案1";
             this.txtVSolution.DisplayOnly = false;
-            this.txtVSolution.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.txtVSolution.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSolution.ErroCode = 0;
             this.txtVSolution.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSolution.LabelWidth = 70;
@@ -512,7 +512,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 70;
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsNOprt.ControlLabel = "操作员id 1";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnlyAndSaveToDataBase;
+            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprt.SubordinateLength = 163;
             this.qsNOprt.TabIndex = 15;
             this.qsNOprt.TabStop = false;
-            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsNOprt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOprt
             // 
@@ -562,7 +562,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnlyAndSaveToDataBase;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 70;
@@ -576,7 +576,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(202, 27);
             this.dtcDOprt.TabIndex = 16;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Datetimecompare;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 15;
@@ -597,7 +597,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(61, 27);
             this.dtcDTstamp.TabIndex = 17;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Datetimecompare;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobVSupportTypeQuery
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC03
             this.cobVSupportTypeQuery.ControlLabel = "分类1";
             this.cobVSupportTypeQuery.DisplayOnly = false;
             this.cobVSupportTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSupportTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.cobVSupportTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSupportTypeQuery.ErroCode = 0;
             this.cobVSupportTypeQuery.LabelWidth = 100;
             this.cobVSupportTypeQuery.LanguageColumn = "VSupportType";
@@ -622,7 +622,7 @@ namespace QUADEDOR.SVC03
             this.cobVSupportTypeQuery.SelectedIndex = -1;
             this.cobVSupportTypeQuery.Size = new System.Drawing.Size(194, 27);
             this.cobVSupportTypeQuery.TabIndex = 10;
-            this.cobVSupportTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobVSupportTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numNPcQuery
             // 
@@ -631,7 +631,7 @@ namespace QUADEDOR.SVC03
             this.numNPcQuery.ControlLabel = "频次1";
             this.numNPcQuery.DecimalPlaces = 0;
             this.numNPcQuery.DisplayOnly = false;
-            this.numNPcQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.numNPcQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPcQuery.ErroCode = 0;
             this.numNPcQuery.LabelWidth = 100;
             this.numNPcQuery.LanguageColumn = "NPc";
@@ -653,7 +653,7 @@ namespace QUADEDOR.SVC03
             this.numNPcQuery.TabIndex = 11;
             this.numNPcQuery.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPcQuery.ThousandSeparator = false;
-            this.numNPcQuery.validType = SOLRIFEN.UI.UserControls.ValidType.zeroOrMorethanZero;
+            this.numNPcQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVMakeCaseQuery
             // 
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC03
             this.cobVMakeCaseQuery.ControlLabel = "是否形成案例1";
             this.cobVMakeCaseQuery.DisplayOnly = false;
             this.cobVMakeCaseQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMakeCaseQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.cobVMakeCaseQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMakeCaseQuery.ErroCode = 0;
             this.cobVMakeCaseQuery.LabelWidth = 100;
             this.cobVMakeCaseQuery.LanguageColumn = "VMakeCase";
@@ -677,7 +677,7 @@ namespace QUADEDOR.SVC03
             this.cobVMakeCaseQuery.SelectedIndex = -1;
             this.cobVMakeCaseQuery.Size = new System.Drawing.Size(194, 27);
             this.cobVMakeCaseQuery.TabIndex = 12;
-            this.cobVMakeCaseQuery.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobVMakeCaseQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSvcAreaQuery
             // 
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域ID1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -701,7 +701,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.SelectedIndex = -1;
             this.cobNSvcAreaQuery.Size = new System.Drawing.Size(194, 27);
             this.cobNSvcAreaQuery.TabIndex = 13;
-            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numNSVCHQ
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 15;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -732,7 +732,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabIndex = 19;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.zeroOrMorethanZero;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // numId
@@ -742,7 +742,7 @@ namespace QUADEDOR.SVC03
             this.numId.ControlLabel = "Id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 15;
             this.numId.LanguageColumn = "Id";
@@ -764,7 +764,7 @@ namespace QUADEDOR.SVC03
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.zeroOrMorethanZero;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // numNCo
@@ -774,7 +774,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HandInput;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 15;
             this.numNCo.LanguageColumn = "NCo";
@@ -796,7 +796,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 18;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.zeroOrMorethanZero;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // UI_SVC_6029

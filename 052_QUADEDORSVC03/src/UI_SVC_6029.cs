@@ -19,6 +19,8 @@ namespace QUADEDOR.SVC03
     using RunTimeInformation=QUADEDOR.Global.RunTimeInformation;
     using LoginKey=QUADEDOR.Proxy.SVCFileBillSVCProxy.LoginKey;
     using ErrorList=QUADEDOR.Proxy.SVCFileBillSVCProxy.ErrorList;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public partial class UI_SVC_6029 : STMM
     {
@@ -39,7 +41,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.DataGridView;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = true;
             // Login key must be taken before the load handler runs, since every bind and service
             // call below passes it.
@@ -253,7 +255,7 @@ namespace QUADEDOR.SVC03
                     return this.DoAdd();
                 case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return this.DoQuery();
                 default:
                     // 91 and 92 are the two self-defined buttons added in GetButtons. Any other
@@ -278,7 +280,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             //保存、新增、查询、
-            this.CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Query, };
+            this.CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, };
             // Order matters: these become indexes 91 and 92, which ToolStripItemClick uses to pick
             // import or template download.
             this.SelfDefineButtons = new[] { new[] { "ImportFromExcel" }, new[] { "ExcelModel" } };
@@ -556,7 +558,7 @@ namespace QUADEDOR.SVC03
                                 var errorLists = new BindingList<ErrorList>();
                                 // The service fills errorLists when it rejects the batch; the list
                                 // is shown in a pop-up form instead of a message box.
-                                result = svcFileBillSVCClient.ImportSVCSupportExcel(ref errorLists, svcSupports, this.loginKey);
+                                result = svcFileBillSVCClient.ImportSVCSupportExcel(out errorLists, svcSupports, this.loginKey);
 
                                 // The waiting dialog is closed before any message or pop-up so it
                                 // does not sit over them; the finally block closes it again on

@@ -18,6 +18,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -64,7 +65,7 @@ namespace QUADEDOR.SVC03
         private void MyInit()
         {
             PrimaryKey = "Id";
-            SelectedStyle = STStyle.OnlyMaintain;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = true;
             loginKey = base.GetLoginKey<QUADEDOR.Proxy.FaultSPASVCProxy.LoginKey>();
             GetPersonFlag();
@@ -147,7 +148,7 @@ namespace QUADEDOR.SVC03
             }
             //-----------------时间区间的默认开始日期与结束日期 -----------------
             DateTime dtmNow = GlobalClass.GetSysDate();
-            DateTime dtmNowDate = GlobalClass.TruncDateTime(dtmNow);
+            DateTime dtmNowDate = GlobalClass.TruncDateTime(dtmNow, DateTimeType.DayBegin);
             // The default range runs from midnight of today to the current moment, so a search on
             // load covers only today's cases so far.
             twoDateControl1.SetDefaultValue(dtmNowDate, dtmNow);
@@ -205,7 +206,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             //维护界面的按钮
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Query, ToolButton.Add, ToolButton.Clear, ToolButton.Print, ToolButton.Export, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Add, ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
 
             //0:查询界面提交，1:查询界面取消提交，2:查询界面确认，3：查询界面上传照片，4：查看上传文件
             SelfDefineButtons = new string[][] { new string[] { "commit" }, new string[] { "CancelCommit" }, new string[] { "ConfirmReturn" }, new string[] { "Picture" }, new string[] { "File" } };
@@ -227,7 +228,7 @@ namespace QUADEDOR.SVC03
                     return DoSave();
                 case ToolButton.Cancel:
                     return DoCancel();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Delete:
                     return DoDelete();
@@ -271,7 +272,7 @@ namespace QUADEDOR.SVC03
         {
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
-            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             // GetPersonRelatingOrg must return a non-null object, since NPersonID is read without
             // a check, and `person` is used later for the organisation id.
@@ -317,13 +318,13 @@ namespace QUADEDOR.SVC03
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 base.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Query, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Export, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 base.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 base.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                base.ChangeToolStripButtonVisible(ToolButton.Clear, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 base.ChangeToolStripButtonVisible(ToolButton.Print, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Exit, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Close, true);
                 base.ChangeToolStripButtonVisible("commit", false);
                 base.ChangeToolStripButtonVisible("CancelCommit", false);
                 base.ChangeToolStripButtonVisible("ConfirmReturn", false);
@@ -333,12 +334,12 @@ namespace QUADEDOR.SVC03
             else if (tabSTDP.SelectedIndex == 1)
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Add, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Query, false);
-                base.ChangeToolStripButtonVisible(ToolButton.Export, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 base.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
-                base.ChangeToolStripButtonVisible(ToolButton.Clear, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 base.ChangeToolStripButtonVisible(ToolButton.Print, false);
-                base.ChangeToolStripButtonVisible(ToolButton.Exit, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Close, false);
                 base.ChangeToolStripButtonVisible("Picture", true);
                 base.ChangeToolStripButtonVisible("File", true);
 
@@ -830,11 +831,11 @@ namespace QUADEDOR.SVC03
         {
             // New rows keep their new-mode editing. Existing rows become display-only unless their
             // status is 00, in which case the edit modes saved on Load are restored.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.New)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 if (cobVStatus.ControlValueString != "00")
                 {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -1122,7 +1123,7 @@ namespace QUADEDOR.SVC03
             this.numId.ControlLabel = "Id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = ControlEditMode.Editable;
+            this.numId.EditMode = ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "Id";
@@ -1136,7 +1137,7 @@ namespace QUADEDOR.SVC03
             this.numId.TabIndex = 24;
             this.numId.TextAlign = HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = ValidType.Decimal;
+            this.numId.validType = ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // cobNSvcArea
@@ -1149,7 +1150,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = ControlEditMode.NewOnly;
+            this.cobNSvcArea.EditMode = ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -1174,7 +1175,7 @@ namespace QUADEDOR.SVC03
             this.cobNBrand.ControlLabel = "品牌ID1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = ControlEditMode.NewOnly;
+            this.cobNBrand.EditMode = ControlEditMode.NewEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 100;
             this.cobNBrand.LanguageColumn = "NBrand";
@@ -1199,7 +1200,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcseries.ControlLabel = "服务车系1";
             this.cobNSvcseries.DisplayOnly = false;
             this.cobNSvcseries.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSvcseries.EditMode = ControlEditMode.NewOnly;
+            this.cobNSvcseries.EditMode = ControlEditMode.NewEdit;
             this.cobNSvcseries.ErroCode = 0;
             this.cobNSvcseries.LabelWidth = 100;
             this.cobNSvcseries.LanguageColumn = "NSvcseries";
@@ -1221,7 +1222,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "案例标题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = ControlEditMode.NewOnly;
+            this.txtVTitle.EditMode = ControlEditMode.NewEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -1247,7 +1248,7 @@ namespace QUADEDOR.SVC03
             this.txtVVin.ControlImeMode = ImeMode.Hangul;
             this.txtVVin.ControlLabel = "底盘号1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = ControlEditMode.NewOnly;
+            this.txtVVin.EditMode = ControlEditMode.NewEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -1273,7 +1274,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = ControlEditMode.Editable;
+            this.numNMile.EditMode = ControlEditMode.AnyEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 100;
             this.numNMile.LanguageColumn = "NMile";
@@ -1287,7 +1288,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabIndex = 7;
             this.numNMile.TextAlign = HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = ValidType.Decimal;
+            this.numNMile.validType = ValidType.NumberValidate;
             // 
             // txtVFaultDesc
             // 
@@ -1295,7 +1296,7 @@ namespace QUADEDOR.SVC03
             this.txtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.txtVFaultDesc.ControlLabel = "故障现象1";
             this.txtVFaultDesc.DisplayOnly = false;
-            this.txtVFaultDesc.EditMode = ControlEditMode.Editable;
+            this.txtVFaultDesc.EditMode = ControlEditMode.AnyEdit;
             this.txtVFaultDesc.ErroCode = 0;
             this.txtVFaultDesc.ForceLengthLimit = false;
             this.txtVFaultDesc.LabelWidth = 100;
@@ -1316,7 +1317,7 @@ namespace QUADEDOR.SVC03
             this.txtVRsnanalyse.ControlDataCol = "VRsnanalyse";
             this.txtVRsnanalyse.ControlLabel = "故障分析1";
             this.txtVRsnanalyse.DisplayOnly = false;
-            this.txtVRsnanalyse.EditMode = ControlEditMode.Editable;
+            this.txtVRsnanalyse.EditMode = ControlEditMode.AnyEdit;
             this.txtVRsnanalyse.ErroCode = 0;
             this.txtVRsnanalyse.ForceLengthLimit = false;
             this.txtVRsnanalyse.LabelWidth = 100;
@@ -1337,7 +1338,7 @@ namespace QUADEDOR.SVC03
             this.txtVCheckStep.ControlDataCol = "VCheckStep";
             this.txtVCheckStep.ControlLabel = "故障检查步骤1";
             this.txtVCheckStep.DisplayOnly = false;
-            this.txtVCheckStep.EditMode = ControlEditMode.Editable;
+            this.txtVCheckStep.EditMode = ControlEditMode.AnyEdit;
             this.txtVCheckStep.ErroCode = 0;
             this.txtVCheckStep.ForceLengthLimit = false;
             this.txtVCheckStep.LabelWidth = 100;
@@ -1358,7 +1359,7 @@ namespace QUADEDOR.SVC03
             this.txtVSolution.ControlDataCol = "VSolution";
             this.txtVSolution.ControlLabel = "故障排除方法1";
             this.txtVSolution.DisplayOnly = false;
-            this.txtVSolution.EditMode = ControlEditMode.Editable;
+            this.txtVSolution.EditMode = ControlEditMode.AnyEdit;
             this.txtVSolution.ErroCode = 0;
             this.txtVSolution.ForceLengthLimit = false;
             this.txtVSolution.LabelWidth = 100;
@@ -1380,7 +1381,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.ControlImeMode = ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = ControlEditMode.Editable;
+            this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -1405,7 +1406,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsNOprt.ControlLabel = "操作员id 1";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = ControlEditMode.DisplayOnly;
+            this.qsNOprt.EditMode = ControlEditMode.NoEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -1430,7 +1431,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = ControlEditMode.DisplayOnly;
+            this.dtcDOprt.EditMode = ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -1444,7 +1445,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new Size(232, 27);
             this.dtcDOprt.TabIndex = 15;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = ValidType.Date;
+            this.dtcDOprt.validType = ValidType.DateTimeValidate;
             // 
             // txtVAdtRemark
             // 
@@ -1453,7 +1454,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVAdtRemark.EditMode = ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -1479,7 +1480,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdt.ControlDataCol = "NAdt|VAdtName|VAdt";
             this.qsNAdt.ControlLabel = "审核员id 1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = ControlEditMode.DisplayOnly;
+            this.qsNAdt.EditMode = ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -1504,7 +1505,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = ControlEditMode.DisplayOnly;
+            this.dtcDAdt.EditMode = ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 100;
@@ -1518,7 +1519,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.Size = new Size(232, 27);
             this.dtcDAdt.TabIndex = 17;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = ValidType.Date;
+            this.dtcDAdt.validType = ValidType.DateTimeValidate;
             // 
             // cobVStatus
             // 
@@ -1530,7 +1531,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatus.ControlLabel = "单据状态1";
             this.cobVStatus.DisplayOnly = false;
             this.cobVStatus.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVStatus.EditMode = ControlEditMode.DisplayOnly;
+            this.cobVStatus.EditMode = ControlEditMode.NoEdit;
             this.cobVStatus.ErroCode = 0;
             this.cobVStatus.LabelWidth = 100;
             this.cobVStatus.LanguageColumn = "VStatus";
@@ -1551,7 +1552,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -1564,7 +1565,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new Size(65, 27);
             this.dtcDTstamp.TabIndex = 21;
-            this.dtcDTstamp.validType = ValidType.Date;
+            this.dtcDTstamp.validType = ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numNCo
@@ -1574,7 +1575,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = ControlEditMode.Editable;
+            this.numNCo.EditMode = ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -1588,7 +1589,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 23;
             this.numNCo.TextAlign = HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = ValidType.Decimal;
+            this.numNCo.validType = ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // numNSVCHQ
@@ -1598,7 +1599,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = ControlEditMode.Editable;
+            this.numNSVCHQ.EditMode = ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 20;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1612,7 +1613,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabIndex = 22;
             this.numNSVCHQ.TextAlign = HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = ValidType.Decimal;
+            this.numNSVCHQ.validType = ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // cobNSvcAreaQuery
@@ -1625,7 +1626,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = ControlEditMode.Editable;
+            this.cobNSvcAreaQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1649,7 +1650,7 @@ namespace QUADEDOR.SVC03
             this.cobNBrandQuery.ControlLabel = "品牌ID1";
             this.cobNBrandQuery.DisplayOnly = false;
             this.cobNBrandQuery.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNBrandQuery.EditMode = ControlEditMode.Editable;
+            this.cobNBrandQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobNBrandQuery.ErroCode = 0;
             this.cobNBrandQuery.LabelWidth = 100;
             this.cobNBrandQuery.LanguageColumn = "NBrand";
@@ -1673,7 +1674,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcseriesQuery.ControlLabel = "服务车系1";
             this.cobNSvcseriesQuery.DisplayOnly = false;
             this.cobNSvcseriesQuery.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSvcseriesQuery.EditMode = ControlEditMode.Editable;
+            this.cobNSvcseriesQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobNSvcseriesQuery.ErroCode = 0;
             this.cobNSvcseriesQuery.LabelWidth = 100;
             this.cobNSvcseriesQuery.LanguageColumn = "NSvcseries";
@@ -1694,7 +1695,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitleQuery.ControlImeMode = ImeMode.Hangul;
             this.txtVTitleQuery.ControlLabel = "案例标题1";
             this.txtVTitleQuery.DisplayOnly = false;
-            this.txtVTitleQuery.EditMode = ControlEditMode.Editable;
+            this.txtVTitleQuery.EditMode = ControlEditMode.AnyEdit;
             this.txtVTitleQuery.ErroCode = 0;
             this.txtVTitleQuery.LabelForeColor = SystemColors.ControlText;
             this.txtVTitleQuery.LabelWidth = 100;
@@ -1718,7 +1719,7 @@ namespace QUADEDOR.SVC03
             this.rtxVSummary.ControlDataCol = "VSummary";
             this.rtxVSummary.ControlLabel = "归纳总结1";
             this.rtxVSummary.DisplayOnly = false;
-            this.rtxVSummary.EditMode = ControlEditMode.Editable;
+            this.rtxVSummary.EditMode = ControlEditMode.AnyEdit;
             this.rtxVSummary.ErroCode = 0;
             this.rtxVSummary.ForceLengthLimit = false;
             this.rtxVSummary.LabelWidth = 100;
@@ -1743,7 +1744,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = ControlEditMode.Editable;
+            this.cobDataType.EditMode = ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -1780,7 +1781,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlr";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = ControlEditMode.NewOnly;
+            this.qsNDlr.EditMode = ControlEditMode.NewEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -1807,7 +1808,7 @@ namespace QUADEDOR.SVC03
             this.txtVFbPsn.ControlImeMode = ImeMode.Hangul;
             this.txtVFbPsn.ControlLabel = "反馈人1";
             this.txtVFbPsn.DisplayOnly = false;
-            this.txtVFbPsn.EditMode = ControlEditMode.NewOnly;
+            this.txtVFbPsn.EditMode = ControlEditMode.NewEdit;
             this.txtVFbPsn.ErroCode = 0;
             this.txtVFbPsn.LabelForeColor = SystemColors.ControlText;
             this.txtVFbPsn.LabelWidth = 100;
@@ -1834,7 +1835,7 @@ namespace QUADEDOR.SVC03
             this.txtVAssignVehicleNo.ControlImeMode = ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "订货号/配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVAssignVehicleNo.EditMode = ControlEditMode.NoEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -1860,7 +1861,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期1";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = ControlEditMode.DisplayOnly;
+            this.dtcDProd.EditMode = ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -1874,7 +1875,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.Size = new Size(232, 27);
             this.dtcDProd.TabIndex = 29;
             this.dtcDProd.TabStop = false;
-            this.dtcDProd.validType = ValidType.Date;
+            this.dtcDProd.validType = ValidType.DateTimeValidate;
             this.dtcDProd.Visible = false;
             // 
             // cobVCaseType
@@ -1887,7 +1888,7 @@ namespace QUADEDOR.SVC03
             this.cobVCaseType.ControlLabel = "案例类别1";
             this.cobVCaseType.DisplayOnly = false;
             this.cobVCaseType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVCaseType.EditMode = ControlEditMode.NewOnly;
+            this.cobVCaseType.EditMode = ControlEditMode.NewEdit;
             this.cobVCaseType.ErroCode = 0;
             this.cobVCaseType.LabelWidth = 100;
             this.cobVCaseType.LanguageColumn = "VCaseType";
@@ -1913,7 +1914,7 @@ namespace QUADEDOR.SVC03
             this.cobVFaultType.ControlLabel = "故障类型1";
             this.cobVFaultType.DisplayOnly = false;
             this.cobVFaultType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVFaultType.EditMode = ControlEditMode.NewOnly;
+            this.cobVFaultType.EditMode = ControlEditMode.NewEdit;
             this.cobVFaultType.ErroCode = 0;
             this.cobVFaultType.LabelWidth = 100;
             this.cobVFaultType.LanguageColumn = "VFaultType";
@@ -1935,7 +1936,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpLoad.ControlDataCol = "DUpLoad";
             this.dtcDUpLoad.ControlLabel = "提交日期1";
             this.dtcDUpLoad.DisplayOnly = false;
-            this.dtcDUpLoad.EditMode = ControlEditMode.DisplayOnly;
+            this.dtcDUpLoad.EditMode = ControlEditMode.NoEdit;
             this.dtcDUpLoad.ErroCode = 0;
             this.dtcDUpLoad.LabelForeColor = SystemColors.ControlText;
             this.dtcDUpLoad.LabelWidth = 100;
@@ -1949,7 +1950,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpLoad.Size = new Size(232, 27);
             this.dtcDUpLoad.TabIndex = 35;
             this.dtcDUpLoad.TabStop = false;
-            this.dtcDUpLoad.validType = ValidType.Date;
+            this.dtcDUpLoad.validType = ValidType.DateTimeValidate;
             this.dtcDUpLoad.Visible = false;
             // 
             // txtVVinQuery
@@ -1959,7 +1960,7 @@ namespace QUADEDOR.SVC03
             this.txtVVinQuery.ControlImeMode = ImeMode.Hangul;
             this.txtVVinQuery.ControlLabel = "底盘号1";
             this.txtVVinQuery.DisplayOnly = false;
-            this.txtVVinQuery.EditMode = ControlEditMode.Editable;
+            this.txtVVinQuery.EditMode = ControlEditMode.AnyEdit;
             this.txtVVinQuery.ErroCode = 0;
             this.txtVVinQuery.LabelForeColor = SystemColors.ControlText;
             this.txtVVinQuery.LabelWidth = 100;
@@ -1987,7 +1988,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatusQuery.ControlLabel = "单据状态1";
             this.cobVStatusQuery.DisplayOnly = false;
             this.cobVStatusQuery.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVStatusQuery.EditMode = ControlEditMode.Editable;
+            this.cobVStatusQuery.EditMode = ControlEditMode.AnyEdit;
             this.cobVStatusQuery.ErroCode = 0;
             this.cobVStatusQuery.LabelWidth = 100;
             this.cobVStatusQuery.LanguageColumn = "VStatus";
@@ -2008,7 +2009,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcseriesText.ControlImeMode = ImeMode.Hangul;
             this.txtVSvcseriesText.ControlLabel = "服务车系1";
             this.txtVSvcseriesText.DisplayOnly = false;
-            this.txtVSvcseriesText.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVSvcseriesText.EditMode = ControlEditMode.NoEdit;
             this.txtVSvcseriesText.ErroCode = 0;
             this.txtVSvcseriesText.LabelForeColor = SystemColors.ControlText;
             this.txtVSvcseriesText.LabelWidth = 100;
@@ -2035,7 +2036,7 @@ namespace QUADEDOR.SVC03
             this.txtVVinVdr.ControlImeMode = ImeMode.Hangul;
             this.txtVVinVdr.ControlLabel = "车辆/设备厂1";
             this.txtVVinVdr.DisplayOnly = false;
-            this.txtVVinVdr.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVVinVdr.EditMode = ControlEditMode.NoEdit;
             this.txtVVinVdr.ErroCode = 0;
             this.txtVVinVdr.LabelForeColor = SystemColors.ControlText;
             this.txtVVinVdr.LabelWidth = 100;
@@ -2062,7 +2063,7 @@ namespace QUADEDOR.SVC03
             this.txtVTechRouteDesc.ControlImeMode = ImeMode.Hangul;
             this.txtVTechRouteDesc.ControlLabel = "技术路线说明1";
             this.txtVTechRouteDesc.DisplayOnly = false;
-            this.txtVTechRouteDesc.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVTechRouteDesc.EditMode = ControlEditMode.NoEdit;
             this.txtVTechRouteDesc.ErroCode = 0;
             this.txtVTechRouteDesc.LabelForeColor = SystemColors.ControlText;
             this.txtVTechRouteDesc.LabelWidth = 100;
@@ -2089,7 +2090,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleClassDesc.ControlImeMode = ImeMode.Hangul;
             this.txtVVehicleClassDesc.ControlLabel = "应用领域说明1";
             this.txtVVehicleClassDesc.DisplayOnly = false;
-            this.txtVVehicleClassDesc.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVVehicleClassDesc.EditMode = ControlEditMode.NoEdit;
             this.txtVVehicleClassDesc.ErroCode = 0;
             this.txtVVehicleClassDesc.LabelForeColor = SystemColors.ControlText;
             this.txtVVehicleClassDesc.LabelWidth = 100;
@@ -2116,7 +2117,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineTypeText.ControlImeMode = ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号描述1";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = ControlEditMode.DisplayOnly;
+            this.txtVEngineTypeText.EditMode = ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 100;

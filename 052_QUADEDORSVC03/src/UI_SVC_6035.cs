@@ -15,10 +15,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Utils.Function;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -113,12 +113,12 @@ namespace QUADEDOR.SVC03
             l_vDealFlag = vDealFlag;
             // Temporary usage is one of the two conditions UI_SVC_6035_Load checks before it
             // reapplies read-only mode.
-            this.usedPurpose = STMM.UsedPurpose.Temporary;
+            this.usedPurpose = STMM.UsedPurpose.Maintain;
             if (vDealFlag == "1")
             {
                 // Applied here and again on Load, so the maintain panel is read-only before and
                 // after the data sources are bound.
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
 
         }
@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC03
             //主键关联
             base.PrimaryKey = "Id";
             //Demo单据风格
-            base.SelectedStyle = STStyle.TwoStyles;
+            base.SelectedStyle = STStyle.STDP;
             //是否有查询面板
             base.HasRetrievePanel = true;
             // Must come before anything that binds data or calls the service, since all of those
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC03
             DateTime sysDate = GlobalClass.GetSysDate();
             // The range runs from the start of today to now. For example, at 14:35 the range is
             // 00:00 to 14:35 on the same day.
-            DateTime SDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.Day);
+            DateTime SDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
             twoDateControl1.SetDefaultValue(SDate, sysDate);
 
             // The filter is set before binding so the status query list offers only codes 10, 15,
@@ -306,15 +306,15 @@ namespace QUADEDOR.SVC03
         {
             //修改默认开启的工具栏按钮及功能
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {                
-                ToolButton.Query,
-                ToolButton.Commit,
+                ToolButton.Refresh,
+                ToolButton.Submit,
                 ToolButton.Cancel,
                 ToolButton.Confirm,
-                ToolButton.UnConfirm,
-                ToolButton.New,
+                ToolButton.Cancel,
+                ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete, 
-                ToolButton.Exit,
+                ToolButton.Close,
                 ToolButton.Print
             };
 
@@ -353,7 +353,7 @@ namespace QUADEDOR.SVC03
             this.iButtonIdx = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: return DoQuery();
+                case ToolButton.Refresh: return DoQuery();
 
                 default:
                     {
@@ -402,9 +402,9 @@ namespace QUADEDOR.SVC03
         {
             // The read-only state is set before the data sources are bound, for a form opened on a
             // single case with flag "1".
-            if (usedPurpose == STMM.UsedPurpose.Temporary && l_vDealFlag=="1")
+            if (usedPurpose == STMM.UsedPurpose.Maintain && l_vDealFlag=="1")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             // Binding must come before InitToolButton, which reads the cobVStatus value, and
             // before DoQuery, which reads the query filters and the default date range.
@@ -469,11 +469,11 @@ namespace QUADEDOR.SVC03
                 
                 if (tabSTDP.SelectedIndex == 0)
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.New, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.Commit, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Confirm, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.UnConfirm, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                     this.ChangeToolStripButtonVisible("Audit", false);
                     this.ChangeToolStripButtonVisible("UnAudit", false);
                     this.ChangeToolStripButtonVisible("Return", false);
@@ -482,31 +482,31 @@ namespace QUADEDOR.SVC03
                     this.ChangeToolStripButtonVisible("File", false);
 
                     this.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.Exit, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.Close, true);
                     this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 }
                 else if (tabSTDP.SelectedIndex == 1)
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.New, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.Commit, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Submit, true);
                     this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                     this.ChangeToolStripButtonVisible(ToolButton.Confirm, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.UnConfirm, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                     // Only status 10 allows Audit and Return, and only then are the audit remark
                     // and the level editable.
                     if (sStatus != "10")
                     {
                         this.ChangeToolStripButtonVisible("Audit", false);
                         this.ChangeToolStripButtonVisible("Return", false);
-                        this.txtVAdtRemark.EditMode = ControlEditMode.ReadOnly;
-                        this.cobVLevel.EditMode = ControlEditMode.ReadOnly;
+                        this.txtVAdtRemark.EditMode = ControlEditMode.NoEdit;
+                        this.cobVLevel.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
                         this.ChangeToolStripButtonVisible("Audit", true);
                         this.ChangeToolStripButtonVisible("Return", true);
-                        this.txtVAdtRemark.EditMode = ControlEditMode.Enable;
-                        this.cobVLevel.EditMode = ControlEditMode.Enable;
+                        this.txtVAdtRemark.EditMode = ControlEditMode.AnyEdit;
+                        this.cobVLevel.EditMode = ControlEditMode.AnyEdit;
                     }
                     // UnAudit is shown only for status 20.
                     if (sStatus != "20")
@@ -530,7 +530,7 @@ namespace QUADEDOR.SVC03
                     this.ChangeToolStripButtonVisible("File", true);
 
                     this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.Exit, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Close, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 }
             }
@@ -538,11 +538,11 @@ namespace QUADEDOR.SVC03
             {
                 // In single-case read-only mode, only New, Picture and File stay visible, whatever
                 // tab or status is shown.
-                this.ChangeToolStripButtonVisible(ToolButton.New, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Commit, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Confirm, false);
-                this.ChangeToolStripButtonVisible(ToolButton.UnConfirm, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 this.ChangeToolStripButtonVisible("Audit", false);
                 this.ChangeToolStripButtonVisible("UnAudit", false);
                 this.ChangeToolStripButtonVisible("Return", false);
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible("File", true);
 
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Exit, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Close, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
             }
         }
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.SVC03
             this.numId.ControlLabel = "Id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "Id";
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC03
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // cobNSvcArea
             this.cobNSvcArea.BindingAndSetOriginalValue = false;
@@ -1038,7 +1038,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.SVC03
             this.cobNBrand.ControlLabel = "品牌ID1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 100;
             this.cobNBrand.LanguageColumn = "NBrand";
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcseries.ControlLabel = "服务车系1";
             this.cobNSvcseries.DisplayOnly = false;
             this.cobNSvcseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSvcseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcseries.ErroCode = 0;
             this.cobNSvcseries.LabelWidth = 100;
             this.cobNSvcseries.LanguageColumn = "NSvcseries";
@@ -1104,7 +1104,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "案例标题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SVC03
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "底盘号1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -1152,7 +1152,7 @@ namespace QUADEDOR.SVC03
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 100;
             this.numNMile.LanguageColumn = "NMile";
@@ -1167,13 +1167,13 @@ namespace QUADEDOR.SVC03
             this.numNMile.TabStop = false;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // txtVFaultDesc
             this.txtVFaultDesc.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.txtVFaultDesc.ControlLabel = "故障现象1";
             this.txtVFaultDesc.DisplayOnly = false;
-            this.txtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultDesc.ErroCode = 0;
             this.txtVFaultDesc.ForceLengthLimit = false;
             this.txtVFaultDesc.LabelWidth = 100;
@@ -1193,7 +1193,7 @@ namespace QUADEDOR.SVC03
             this.txtVRsnanalyse.ControlDataCol = "VRsnanalyse";
             this.txtVRsnanalyse.ControlLabel = "故障分析1";
             this.txtVRsnanalyse.DisplayOnly = false;
-            this.txtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRsnanalyse.ErroCode = 0;
             this.txtVRsnanalyse.ForceLengthLimit = false;
             this.txtVRsnanalyse.LabelWidth = 100;
@@ -1213,7 +1213,7 @@ namespace QUADEDOR.SVC03
             this.txtVCheckStep.ControlDataCol = "VCheckStep";
             this.txtVCheckStep.ControlLabel = "故障检查步骤1";
             this.txtVCheckStep.DisplayOnly = false;
-            this.txtVCheckStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCheckStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCheckStep.ErroCode = 0;
             this.txtVCheckStep.ForceLengthLimit = false;
             this.txtVCheckStep.LabelWidth = 100;
@@ -1233,7 +1233,7 @@ namespace QUADEDOR.SVC03
             this.txtVSolution.ControlDataCol = "VSolution";
             this.txtVSolution.ControlLabel = "故障排除方法1";
             this.txtVSolution.DisplayOnly = false;
-            this.txtVSolution.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSolution.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSolution.ErroCode = 0;
             this.txtVSolution.ForceLengthLimit = false;
             this.txtVSolution.LabelWidth = 100;
@@ -1254,7 +1254,7 @@ namespace QUADEDOR.SVC03
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -1278,7 +1278,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsNOprt.ControlLabel = "操作员id 1";
             this.qsNOprt.DisplayOnly = false;
-            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprt.ErroCode = 0;
             this.qsNOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprt.IsShowError = true;
@@ -1301,7 +1301,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -1315,14 +1315,14 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 34;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtVAdtRemark
             this.txtVAdtRemark.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVAdtRemark.ControlDataCol = "VAdtRemark";
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -1346,7 +1346,7 @@ namespace QUADEDOR.SVC03
             this.qsNAdt.ControlDataCol = "NAdt|VAdtName|VAdt";
             this.qsNAdt.ControlLabel = "审核员id 1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -1369,7 +1369,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 100;
@@ -1383,7 +1383,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 37;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // cobVStatus
             this.cobVStatus.BindingAndSetOriginalValue = false;
             this.cobVStatus.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1393,7 +1393,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatus.ControlLabel = "单据状态1";
             this.cobVStatus.DisplayOnly = false;
             this.cobVStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVStatus.ErroCode = 0;
             this.cobVStatus.LabelWidth = 100;
             this.cobVStatus.LanguageColumn = "VStatus";
@@ -1412,7 +1412,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -1426,7 +1426,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.Size = new System.Drawing.Size(65, 27);
             this.dtcDTstamp.TabIndex = 39;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // numNCo
             this.numNCo.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1434,7 +1434,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -1449,7 +1449,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabStop = false;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // numNSVCHQ
             this.numNSVCHQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1457,7 +1457,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 20;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1472,7 +1472,7 @@ namespace QUADEDOR.SVC03
             this.numNSVCHQ.TabStop = false;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // cobNSvcAreaQuery
             this.cobNSvcAreaQuery.BindingAndSetOriginalValue = false;
@@ -1483,7 +1483,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1505,7 +1505,7 @@ namespace QUADEDOR.SVC03
             this.cobNBrandQuery.ControlLabel = "品牌ID1";
             this.cobNBrandQuery.DisplayOnly = false;
             this.cobNBrandQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrandQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobNBrandQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrandQuery.ErroCode = 0;
             this.cobNBrandQuery.LabelWidth = 100;
             this.cobNBrandQuery.LanguageColumn = "NBrand";
@@ -1527,7 +1527,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcseriesQuery.ControlLabel = "服务车系1";
             this.cobNSvcseriesQuery.DisplayOnly = false;
             this.cobNSvcseriesQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcseriesQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobNSvcseriesQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcseriesQuery.ErroCode = 0;
             this.cobNSvcseriesQuery.LabelWidth = 100;
             this.cobNSvcseriesQuery.LanguageColumn = "NSvcseries";
@@ -1546,7 +1546,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitleQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitleQuery.ControlLabel = "案例标题1";
             this.txtVTitleQuery.DisplayOnly = false;
-            this.txtVTitleQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVTitleQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTitleQuery.ErroCode = 0;
             this.txtVTitleQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitleQuery.LabelWidth = 100;
@@ -1572,7 +1572,7 @@ namespace QUADEDOR.SVC03
             this.cobVStatusQuery.ControlLabel = "单据状态1";
             this.cobVStatusQuery.DisplayOnly = false;
             this.cobVStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobVStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatusQuery.ErroCode = 0;
             this.cobVStatusQuery.LabelWidth = 100;
             this.cobVStatusQuery.LanguageColumn = "VStatus";
@@ -1590,7 +1590,7 @@ namespace QUADEDOR.SVC03
             this.rtxVSummary.ControlDataCol = "VSummary";
             this.rtxVSummary.ControlLabel = "归纳总结1";
             this.rtxVSummary.DisplayOnly = false;
-            this.rtxVSummary.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxVSummary.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVSummary.ErroCode = 0;
             this.rtxVSummary.ForceLengthLimit = false;
             this.rtxVSummary.LabelWidth = 100;
@@ -1611,7 +1611,7 @@ namespace QUADEDOR.SVC03
             this.txtVVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinQuery.ControlLabel = "底盘号1";
             this.txtVVinQuery.DisplayOnly = false;
-            this.txtVVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtVVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinQuery.ErroCode = 0;
             this.txtVVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinQuery.LabelWidth = 100;
@@ -1637,7 +1637,7 @@ namespace QUADEDOR.SVC03
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -1670,7 +1670,7 @@ namespace QUADEDOR.SVC03
             this.qsNDlr.ControlDataCol = "NDlr|VDlrText|VDlr";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -1695,7 +1695,7 @@ namespace QUADEDOR.SVC03
             this.txtVFbPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFbPsn.ControlLabel = "反馈人1";
             this.txtVFbPsn.DisplayOnly = false;
-            this.txtVFbPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFbPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFbPsn.ErroCode = 0;
             this.txtVFbPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFbPsn.LabelWidth = 100;
@@ -1720,7 +1720,7 @@ namespace QUADEDOR.SVC03
             this.txtVAssignVehicleNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "订货号/配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -1744,7 +1744,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期1";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -1758,7 +1758,7 @@ namespace QUADEDOR.SVC03
             this.dtcDProd.Size = new System.Drawing.Size(232, 27);
             this.dtcDProd.TabIndex = 47;
             this.dtcDProd.TabStop = false;
-            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDProd.Visible = false;
             // cobVCaseType
             this.cobVCaseType.BindingAndSetOriginalValue = false;
@@ -1769,7 +1769,7 @@ namespace QUADEDOR.SVC03
             this.cobVCaseType.ControlLabel = "案例类别1";
             this.cobVCaseType.DisplayOnly = false;
             this.cobVCaseType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCaseType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVCaseType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCaseType.ErroCode = 0;
             this.cobVCaseType.LabelWidth = 100;
             this.cobVCaseType.LanguageColumn = "VCaseType";
@@ -1793,7 +1793,7 @@ namespace QUADEDOR.SVC03
             this.cobVFaultType.ControlLabel = "故障类型1";
             this.cobVFaultType.DisplayOnly = false;
             this.cobVFaultType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFaultType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFaultType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFaultType.ErroCode = 0;
             this.cobVFaultType.LabelWidth = 100;
             this.cobVFaultType.LanguageColumn = "VFaultType";
@@ -1813,7 +1813,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpLoad.ControlDataCol = "DUpLoad";
             this.dtcDUpLoad.ControlLabel = "提交日期1";
             this.dtcDUpLoad.DisplayOnly = false;
-            this.dtcDUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpLoad.ErroCode = 0;
             this.dtcDUpLoad.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpLoad.LabelWidth = 100;
@@ -1827,7 +1827,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUpLoad.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpLoad.TabIndex = 52;
             this.dtcDUpLoad.TabStop = false;
-            this.dtcDUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDUpLoad.Visible = false;
             // cobVLevel
             this.cobVLevel.BindingAndSetOriginalValue = false;
@@ -1838,7 +1838,7 @@ namespace QUADEDOR.SVC03
             this.cobVLevel.ControlLabel = "评级1";
             this.cobVLevel.DisplayOnly = false;
             this.cobVLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLevel.ErroCode = 0;
             this.cobVLevel.LabelWidth = 100;
             this.cobVLevel.LanguageColumn = "VLevel";
@@ -1857,7 +1857,7 @@ namespace QUADEDOR.SVC03
             this.dtcDIssue.ControlDataCol = "DIssue";
             this.dtcDIssue.ControlLabel = "发布日期1";
             this.dtcDIssue.DisplayOnly = false;
-            this.dtcDIssue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDIssue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDIssue.ErroCode = 0;
             this.dtcDIssue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDIssue.LabelWidth = 100;
@@ -1871,7 +1871,7 @@ namespace QUADEDOR.SVC03
             this.dtcDIssue.Size = new System.Drawing.Size(232, 27);
             this.dtcDIssue.TabIndex = 54;
             this.dtcDIssue.TabStop = false;
-            this.dtcDIssue.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDIssue.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDIssue.Visible = false;
             // qsNIssue
             this.qsNIssue.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -1879,7 +1879,7 @@ namespace QUADEDOR.SVC03
             this.qsNIssue.ControlDataCol = "NIssue|VIssueName|VIssue";
             this.qsNIssue.ControlLabel = "发布人1";
             this.qsNIssue.DisplayOnly = false;
-            this.qsNIssue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNIssue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNIssue.ErroCode = 0;
             this.qsNIssue.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNIssue.IsShowError = true;
@@ -1904,7 +1904,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcseriesText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcseriesText.ControlLabel = "服务车系1";
             this.txtVSvcseriesText.DisplayOnly = false;
-            this.txtVSvcseriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSvcseriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcseriesText.ErroCode = 0;
             this.txtVSvcseriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcseriesText.LabelWidth = 100;
@@ -1929,7 +1929,7 @@ namespace QUADEDOR.SVC03
             this.txtVTechRouteDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechRouteDesc.ControlLabel = "技术路线说明1";
             this.txtVTechRouteDesc.DisplayOnly = false;
-            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTechRouteDesc.ErroCode = 0;
             this.txtVTechRouteDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechRouteDesc.LabelWidth = 100;
@@ -1954,7 +1954,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClassDesc.ControlLabel = "应用领域说明1";
             this.txtVVehicleClassDesc.DisplayOnly = false;
-            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleClassDesc.ErroCode = 0;
             this.txtVVehicleClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClassDesc.LabelWidth = 100;
@@ -1979,7 +1979,7 @@ namespace QUADEDOR.SVC03
             this.txtVVinVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinVdr.ControlLabel = "车辆/设备厂1";
             this.txtVVinVdr.DisplayOnly = false;
-            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVinVdr.ErroCode = 0;
             this.txtVVinVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinVdr.LabelWidth = 100;
@@ -2004,7 +2004,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号描述1";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 100;

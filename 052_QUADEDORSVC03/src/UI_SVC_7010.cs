@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC03
 {
@@ -63,14 +64,14 @@ namespace QUADEDOR.SVC03
             // LanguageCode and OperatorId from them.
             loginKey = GetLoginKey<QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy.LoginKey>();
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
-            this.SelectedStyle = STStyle.AllTable;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";
         
             // Defaults are a 100-row limit and the current month, e.g. on the 17th the range runs
             // from the 1st to the last day of that month.
             nuNQueryCount.ControlValue = 100;
-            dtDSalDate.ControlValue = GlobalClass.TruncDateTime(System.DateTime.Now, DateTimeType.SetToMonthBegin);
-            dtDSalEnd.ControlValue = GlobalClass.TruncDateTime(System.DateTime.Now, DateTimeType.SetToMonthEnd);
+            dtDSalDate.ControlValue = GlobalClass.TruncDateTime(System.DateTime.Now, DateTimeType.MonthBegin);
+            dtDSalEnd.ControlValue = GlobalClass.TruncDateTime(System.DateTime.Now, DateTimeType.MonthEnd);
             // Handlers are attached after the defaults are set.
             this.Load += new System.EventHandler(this.UI_SVC_7010_Load);
             this.btnRetrieveSTSP.ButtonClick += new ButtonClickeHanlder(this.btnRetrieveSTSP_ButtonClick);
@@ -146,12 +147,12 @@ namespace QUADEDOR.SVC03
             // clean-up, and the other buttons are left to the base form.
             base.CommonButtons = new ToolButton[6]
           {
-            ToolButton.buttonSave,
-            ToolButton.buttonCancel,
-            ToolButton.buttonCheckALL,
-            ToolButton.buttonCleanUp,
-            ToolButton.buttonExit_STMM,
-            ToolButton.buttonDelete
+            ToolButton.Save,
+            ToolButton.Cancel,
+            ToolButton.CheckAll,
+            ToolButton.Refresh,
+            ToolButton.Close,
+            ToolButton.Delete
           };
 
             // Custom buttons; cobVFinishState_ComboxSelectChange refers to Assign1 and UnAssign1
@@ -174,10 +175,10 @@ namespace QUADEDOR.SVC03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonCheckALL:
+                case ToolButton.CheckAll:
                     flag = DoCheckAll();
                     break;
-                case ToolButton.buttonCleanUp:
+                case ToolButton.Refresh:
                     flag = DoUnCheck();
                     break;
                 default:
@@ -458,7 +459,7 @@ namespace QUADEDOR.SVC03
                 // A B10 user gets their own organisation as the dealer, and the control becomes
                 // read-only.
                 qsVDlr.ControlValue = new string[3] { personRelateOrg.NOrgID.ToString(), personRelateOrg.VOrgName, personRelateOrg.VOrgCode };
-                qsVDlr.EditMode = ControlEditMode.Readonly;
+                qsVDlr.EditMode = ControlEditMode.NoEdit;
             }
 
             personRelateOrg = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -703,7 +704,7 @@ namespace QUADEDOR.SVC03
             this.qsVSVCOrg.ControlDataCol = "|";
             this.qsVSVCOrg.ControlLabel = "服务组织1";
             this.qsVSVCOrg.DisplayOnly = false;
-            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSVCOrg.ErroCode = 0;
             this.qsVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSVCOrg.IsShowError = true;
@@ -718,7 +719,7 @@ namespace QUADEDOR.SVC03
             this.qsVSVCOrg.Size = new System.Drawing.Size(369, 27);
             this.qsVSVCOrg.SubordinateLength = 163;
             this.qsVSVCOrg.TabIndex = 1;
-            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVDlr
             // 
@@ -727,7 +728,7 @@ namespace QUADEDOR.SVC03
             this.qsVDlr.ControlDataCol = "|";
             this.qsVDlr.ControlLabel = "经销商1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -742,7 +743,7 @@ namespace QUADEDOR.SVC03
             this.qsVDlr.Size = new System.Drawing.Size(369, 27);
             this.qsVDlr.SubordinateLength = 163;
             this.qsVDlr.TabIndex = 2;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSalEnd
             // 
@@ -751,7 +752,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalEnd.ControlLabel = "-";
             this.dtDSalEnd.CustomFormat = "yyyy-MM-dd";
             this.dtDSalEnd.DisplayOnly = false;
-            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSalEnd.ErroCode = 0;
             this.dtDSalEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalEnd.LabelWidth = 11;
@@ -764,7 +765,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalEnd.ShowUpDown = false;
             this.dtDSalEnd.Size = new System.Drawing.Size(107, 27);
             this.dtDSalEnd.TabIndex = 14;
-            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSalDate
             // 
@@ -773,7 +774,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalDate.ControlLabel = "销售日期1";
             this.dtDSalDate.CustomFormat = "yyyy-MM-dd";
             this.dtDSalDate.DisplayOnly = false;
-            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSalDate.ErroCode = 0;
             this.dtDSalDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalDate.LabelWidth = 100;
@@ -786,7 +787,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalDate.ShowUpDown = false;
             this.dtDSalDate.Size = new System.Drawing.Size(196, 27);
             this.dtDSalDate.TabIndex = 13;
-            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -798,7 +799,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -810,7 +811,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishState.SelectedIndex = -1;
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 15;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVIN
             // 
@@ -819,7 +820,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVIN.ControlLabel = "Vin码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -838,7 +839,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuNQueryCount
             // 
@@ -847,7 +848,7 @@ namespace QUADEDOR.SVC03
             this.nuNQueryCount.ControlLabel = "查询数量1";
             this.nuNQueryCount.DecimalPlaces = 0;
             this.nuNQueryCount.DisplayOnly = false;
-            this.nuNQueryCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuNQueryCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuNQueryCount.ErroCode = 0;
             this.nuNQueryCount.LabelWidth = 100;
             this.nuNQueryCount.LanguageColumn = "NQueryCount";
@@ -869,7 +870,7 @@ namespace QUADEDOR.SVC03
             this.nuNQueryCount.TabIndex = 17;
             this.nuNQueryCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNQueryCount.ThousandSeparator = false;
-            this.nuNQueryCount.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuNQueryCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOperator
             // 
@@ -878,7 +879,7 @@ namespace QUADEDOR.SVC03
             this.qsNOperator.ControlDataCol = "|";
             this.qsNOperator.ControlLabel = "座席人员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -893,7 +894,7 @@ namespace QUADEDOR.SVC03
             this.qsNOperator.Size = new System.Drawing.Size(369, 27);
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 2;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel1
             // 

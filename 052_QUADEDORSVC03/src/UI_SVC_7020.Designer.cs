@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC03
             this.qsVSVCOrg.ControlDataCol = "|";
             this.qsVSVCOrg.ControlLabel = "服务组织1";
             this.qsVSVCOrg.DisplayOnly = false;
-            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSVCOrg.ErroCode = 0;
             this.qsVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSVCOrg.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC03
             this.qsVDlr.ControlDataCol = "|";
             this.qsVDlr.ControlLabel = "经销商1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalEnd.ControlLabel = "-";
             this.dtDSalEnd.CustomFormat = "yyyy-MM-dd";
             this.dtDSalEnd.DisplayOnly = false;
-            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSalEnd.ErroCode = 0;
             this.dtDSalEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalEnd.LabelWidth = 11;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalEnd.ShowUpDown = false;
             this.dtDSalEnd.Size = new System.Drawing.Size(107, 27);
             this.dtDSalEnd.TabIndex = 16;
-            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSalDate
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalDate.ControlLabel = "销售日期1";
             this.dtDSalDate.CustomFormat = "yyyy-MM-dd";
             this.dtDSalDate.DisplayOnly = false;
-            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSalDate.ErroCode = 0;
             this.dtDSalDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalDate.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC03
             this.dtDSalDate.ShowUpDown = false;
             this.dtDSalDate.Size = new System.Drawing.Size(196, 27);
             this.dtDSalDate.TabIndex = 15;
-            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishStateQ
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVINQ.ControlLabel = "Vin码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.ForceLengthLimit = false;
             this.txtVVINQ.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC03
             this.txtReqBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReqBillNo.ControlLabel = "单据编号1";
             this.txtReqBillNo.DisplayOnly = false;
-            this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReqBillNo.ErroCode = 0;
             this.txtReqBillNo.ForceLengthLimit = false;
             this.txtReqBillNo.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC03
             this.numID.TabIndex = 29;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCO
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC03
             this.numNCO.TabIndex = 30;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // txtVReqBillNO
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.txtVReqBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVReqBillNO.ControlLabel = "单据编号1";
             this.txtVReqBillNO.DisplayOnly = false;
-            this.txtVReqBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVReqBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReqBillNO.ErroCode = 0;
             this.txtVReqBillNO.ForceLengthLimit = false;
             this.txtVReqBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -444,7 +444,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOut.ControlLabel = "出库日期1";
             this.dtcDOut.CustomFormat = "";
             this.dtcDOut.DisplayOnly = false;
-            this.dtcDOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtcDOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOut.ErroCode = 0;
             this.dtcDOut.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOut.LabelWidth = 100;
@@ -458,7 +458,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOut.Size = new System.Drawing.Size(232, 27);
             this.dtcDOut.TabIndex = 11;
             this.dtcDOut.TabStop = false;
-            this.dtcDOut.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOut.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAccount
             // 
@@ -467,7 +467,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAccount.ControlLabel = "下帐日期1";
             this.dtcDAccount.CustomFormat = "";
             this.dtcDAccount.DisplayOnly = false;
-            this.dtcDAccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtcDAccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAccount.ErroCode = 0;
             this.dtcDAccount.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDAccount.LabelWidth = 100;
@@ -481,7 +481,7 @@ namespace QUADEDOR.SVC03
             this.dtcDAccount.Size = new System.Drawing.Size(232, 27);
             this.dtcDAccount.TabIndex = 9;
             this.dtcDAccount.TabStop = false;
-            this.dtcDAccount.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAccount.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMNTNNO
             // 
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC03
             this.txtVMNTNNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMNTNNO.ControlLabel = "走保单号1";
             this.txtVMNTNNO.DisplayOnly = false;
-            this.txtVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMNTNNO.ErroCode = 0;
             this.txtVMNTNNO.ForceLengthLimit = false;
             this.txtVMNTNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCreateDate.ControlLabel = "销售日期1";
             this.dtcDCreateDate.CustomFormat = "";
             this.dtcDCreateDate.DisplayOnly = false;
-            this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCreateDate.ErroCode = 0;
             this.dtcDCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDCreateDate.LabelWidth = 100;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC03
             this.dtcDCreateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDCreateDate.TabIndex = 3;
             this.dtcDCreateDate.TabStop = false;
-            this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVvehiclemodeltype
             // 
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC03
             this.txtVvehiclemodeltype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVvehiclemodeltype.ControlLabel = "出库车型代码1";
             this.txtVvehiclemodeltype.DisplayOnly = false;
-            this.txtVvehiclemodeltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVvehiclemodeltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVvehiclemodeltype.ErroCode = 0;
             this.txtVvehiclemodeltype.ForceLengthLimit = false;
             this.txtVvehiclemodeltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.ForceLengthLimit = false;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -597,7 +597,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOffLine.ControlLabel = "生产日期1";
             this.dtcDOffLine.CustomFormat = "";
             this.dtcDOffLine.DisplayOnly = false;
-            this.dtcDOffLine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtcDOffLine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOffLine.ErroCode = 0;
             this.dtcDOffLine.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOffLine.LabelWidth = 100;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOffLine.Size = new System.Drawing.Size(232, 27);
             this.dtcDOffLine.TabIndex = 12;
             this.dtcDOffLine.TabStop = false;
-            this.dtcDOffLine.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOffLine.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDReceive
             // 
@@ -620,7 +620,7 @@ namespace QUADEDOR.SVC03
             this.dtcDReceive.ControlLabel = "收车日期1";
             this.dtcDReceive.CustomFormat = "";
             this.dtcDReceive.DisplayOnly = false;
-            this.dtcDReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtcDReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDReceive.ErroCode = 0;
             this.dtcDReceive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDReceive.LabelWidth = 100;
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC03
             this.dtcDReceive.Size = new System.Drawing.Size(232, 27);
             this.dtcDReceive.TabIndex = 6;
             this.dtcDReceive.TabStop = false;
-            this.dtcDReceive.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtV1stClass
             // 
@@ -643,7 +643,7 @@ namespace QUADEDOR.SVC03
             this.txtV1stClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtV1stClass.ControlLabel = "一级分类1";
             this.txtV1stClass.DisplayOnly = false;
-            this.txtV1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtV1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtV1stClass.ErroCode = 0;
             this.txtV1stClass.ForceLengthLimit = false;
             this.txtV1stClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC03
             this.txtV2ndClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtV2ndClass.ControlLabel = "二级分类1";
             this.txtV2ndClass.DisplayOnly = false;
-            this.txtV2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtV2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtV2ndClass.ErroCode = 0;
             this.txtV2ndClass.ForceLengthLimit = false;
             this.txtV2ndClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -699,7 +699,7 @@ namespace QUADEDOR.SVC03
             this.txtVCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCustomerName.ControlLabel = "客户名称1";
             this.txtVCustomerName.DisplayOnly = false;
-            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerName.ErroCode = 0;
             this.txtVCustomerName.ForceLengthLimit = false;
             this.txtVCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkManName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkManName.ControlLabel = "联系人1";
             this.txtVLinkManName.DisplayOnly = false;
-            this.txtVLinkManName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVLinkManName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkManName.ErroCode = 0;
             this.txtVLinkManName.ForceLengthLimit = false;
             this.txtVLinkManName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -755,7 +755,7 @@ namespace QUADEDOR.SVC03
             this.txtVCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCustomerAddress.ControlLabel = "联系地址1";
             this.txtVCustomerAddress.DisplayOnly = false;
-            this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerAddress.ErroCode = 0;
             this.txtVCustomerAddress.ForceLengthLimit = false;
             this.txtVCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -783,7 +783,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkTel.ControlLabel = "联系电话1";
             this.txtVLinkTel.DisplayOnly = false;
-            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkTel.ErroCode = 0;
             this.txtVLinkTel.ForceLengthLimit = false;
             this.txtVLinkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -811,7 +811,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkMobile.ControlLabel = "移动电话1";
             this.txtVLinkMobile.DisplayOnly = false;
-            this.txtVLinkMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVLinkMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMobile.ErroCode = 0;
             this.txtVLinkMobile.ForceLengthLimit = false;
             this.txtVLinkMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -839,7 +839,7 @@ namespace QUADEDOR.SVC03
             this.txtVDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealerName.ControlLabel = "经销商名称1";
             this.txtVDealerName.DisplayOnly = false;
-            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDealerName.ErroCode = 0;
             this.txtVDealerName.ForceLengthLimit = false;
             this.txtVDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -867,7 +867,7 @@ namespace QUADEDOR.SVC03
             this.txtVBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBranchName.ControlLabel = "二级经销商1";
             this.txtVBranchName.DisplayOnly = false;
-            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBranchName.ErroCode = 0;
             this.txtVBranchName.ForceLengthLimit = false;
             this.txtVBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -895,7 +895,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineType.ControlLabel = "发动机型号1";
             this.txtVEngineType.DisplayOnly = false;
-            this.txtVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineType.ErroCode = 0;
             this.txtVEngineType.ForceLengthLimit = false;
             this.txtVEngineType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -923,7 +923,7 @@ namespace QUADEDOR.SVC03
             this.txtVProperty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVProperty.ControlLabel = "销售属性1";
             this.txtVProperty.DisplayOnly = false;
-            this.txtVProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProperty.ErroCode = 0;
             this.txtVProperty.ForceLengthLimit = false;
             this.txtVProperty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -951,7 +951,7 @@ namespace QUADEDOR.SVC03
             this.txtVProductText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVProductText.ControlLabel = "特征码1";
             this.txtVProductText.DisplayOnly = false;
-            this.txtVProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProductText.ErroCode = 0;
             this.txtVProductText.ForceLengthLimit = false;
             this.txtVProductText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -979,7 +979,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.SVC03
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车型代码1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.ForceLengthLimit = false;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1035,7 +1035,7 @@ namespace QUADEDOR.SVC03
             this.cbVMNTNFlg.ControlDataCol = "VMNTNFlg";
             this.cbVMNTNFlg.ControlLabel = "走保标识1";
             this.cbVMNTNFlg.DisplayOnly = false;
-            this.cbVMNTNFlg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.cbVMNTNFlg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVMNTNFlg.ErroCode = 0;
             this.cbVMNTNFlg.LabelLeft = true;
             this.cbVMNTNFlg.LabelWidth = 100;
@@ -1059,7 +1059,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.SVC03
             this.cobVProContentDegree.ControlLabel = "产品满意度1";
             this.cobVProContentDegree.DisplayOnly = false;
             this.cobVProContentDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVProContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVProContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVProContentDegree.ErroCode = 0;
             this.cobVProContentDegree.LabelWidth = 100;
             this.cobVProContentDegree.LanguageColumn = "VProContentDegree";
@@ -1107,7 +1107,7 @@ namespace QUADEDOR.SVC03
             this.cobVPurContentDegree.ControlLabel = "购车过程满意度1";
             this.cobVPurContentDegree.DisplayOnly = false;
             this.cobVPurContentDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPurContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVPurContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPurContentDegree.ErroCode = 0;
             this.cobVPurContentDegree.LabelWidth = 100;
             this.cobVPurContentDegree.LanguageColumn = "VPurContentDegree";
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdvice.ControlDataCol = "VAdvice";
             this.txtVAdvice.ControlLabel = "意见及建议1";
             this.txtVAdvice.DisplayOnly = false;
-            this.txtVAdvice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVAdvice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdvice.ErroCode = 0;
             this.txtVAdvice.ForceLengthLimit = false;
             this.txtVAdvice.LabelWidth = 100;
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.SVC03
             this.txtVVisitRemark.ControlDataCol = "VVisitRemark";
             this.txtVVisitRemark.ControlLabel = "回访备注1";
             this.txtVVisitRemark.DisplayOnly = false;
-            this.txtVVisitRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVisitRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVisitRemark.ErroCode = 0;
             this.txtVVisitRemark.ForceLengthLimit = false;
             this.txtVVisitRemark.LabelWidth = 100;
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.SVC03
             this.txtSalDepet.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalDepet.ControlLabel = "市场部1";
             this.txtSalDepet.DisplayOnly = false;
-            this.txtSalDepet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.txtSalDepet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalDepet.ErroCode = 0;
             this.txtSalDepet.ForceLengthLimit = false;
             this.txtSalDepet.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1200,7 +1200,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDateOfIn.ControlLabel = "入库日期1";
             this.dtcDDateOfIn.CustomFormat = "";
             this.dtcDDateOfIn.DisplayOnly = false;
-            this.dtcDDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtcDDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDateOfIn.ErroCode = 0;
             this.dtcDDateOfIn.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDateOfIn.LabelWidth = 100;
@@ -1214,7 +1214,7 @@ namespace QUADEDOR.SVC03
             this.dtcDDateOfIn.Size = new System.Drawing.Size(232, 27);
             this.dtcDDateOfIn.TabIndex = 33;
             this.dtcDDateOfIn.TabStop = false;
-            this.dtcDDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_7020
             // 

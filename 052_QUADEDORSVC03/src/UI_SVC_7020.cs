@@ -7,22 +7,18 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Logic;
-using SOLRIFEN.UI.BaseException;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.ReportServiceProxyAndForms;
-using QUADEDOR.Resources.Languages.SVScheduling;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Resources.Languages.RealName;
-using SOLRIFEN.UI.ExceptionHandler.RealNameException;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Logic.TDS.Config;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC03
 {
@@ -90,11 +86,11 @@ namespace QUADEDOR.SVC03
         {
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy.LoginKey>();
             this.loginkey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
 
             //给日期控件赋初始值
-            dtDSalDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.Month);
+            dtDSalDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthBegin);
             // The search range defaults from the start of the current month up to now.
             dtDSalEnd.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.Now);
             //页签下载按钮
@@ -166,7 +162,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolbrBuSave, ToolButton.ToolbtnEdit, ToolButton.ToolbtnFind,ToolButton.ToolbtnList, ToolButton.ToolbtnExit ,ToolButton.ToolbtnPrintWithPreview };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Modify, ToolButton.Refresh,ToolButton.ToolbtnList, ToolButton.Close ,ToolButton.Preview };
         }
 
         /// <summary>
@@ -179,7 +175,7 @@ namespace QUADEDOR.SVC03
             bool b = true;
             switch ((ToolButton)itemIndex)
             {
-                 case ToolButton.ToolbrBuSave:
+                 case ToolButton.Save:
                     b = DoSave();
                     break;
                  
@@ -359,7 +355,7 @@ namespace QUADEDOR.SVC03
                 // The dealer picker is filled with the user's own organisation as id, name and
                 // code, and switched to DataBind mode.
                 this.qsVDlr.ControlValue = new string[] { persons.NOrgID.ToString(), persons.VOrgName, persons.VOrgCode };
-                this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+                this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             #endregion
             #region A30地区经理操作

@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC03
 			this.qsVSVCOrg.ControlDataCol = "|";
 			this.qsVSVCOrg.ControlLabel = "服务组织1";
 			this.qsVSVCOrg.DisplayOnly = false;
-			this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsVSVCOrg.ErroCode = 0;
 			this.qsVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVSVCOrg.IsShowError = true;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC03
 			this.qsVSVCOrg.Size = new System.Drawing.Size(369, 27);
 			this.qsVSVCOrg.SubordinateLength = 163;
 			this.qsVSVCOrg.TabIndex = 1;
-			this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsVDlr
 			// 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC03
 			this.qsVDlr.ControlDataCol = "|";
 			this.qsVDlr.ControlLabel = "经销商1";
 			this.qsVDlr.DisplayOnly = false;
-			this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qsVDlr.ErroCode = 0;
 			this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVDlr.IsShowError = true;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC03
 			this.qsVDlr.Size = new System.Drawing.Size(369, 27);
 			this.qsVDlr.SubordinateLength = 163;
 			this.qsVDlr.TabIndex = 2;
-			this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtDSalEnd
 			// 
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC03
 			this.dtDSalEnd.ControlLabel = "-";
 			this.dtDSalEnd.CustomFormat = "yyyy-MM-dd";
 			this.dtDSalEnd.DisplayOnly = false;
-			this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.dtDSalEnd.ErroCode = 0;
 			this.dtDSalEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtDSalEnd.LabelWidth = 11;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC03
 			this.dtDSalEnd.ShowUpDown = false;
 			this.dtDSalEnd.Size = new System.Drawing.Size(107, 27);
 			this.dtDSalEnd.TabIndex = 6;
-			this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtDSalDate
 			// 
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC03
 			this.dtDSalDate.ControlLabel = "销售日期1";
 			this.dtDSalDate.CustomFormat = "yyyy-MM-dd";
 			this.dtDSalDate.DisplayOnly = false;
-			this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.dtDSalDate.ErroCode = 0;
 			this.dtDSalDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtDSalDate.LabelWidth = 100;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC03
 			this.dtDSalDate.ShowUpDown = false;
 			this.dtDSalDate.Size = new System.Drawing.Size(196, 27);
 			this.dtDSalDate.TabIndex = 5;
-			this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtVVINQ
 			// 
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVVINQ.ControlLabel = "Vin码1";
 			this.txtVVINQ.DisplayOnly = false;
-			this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVVINQ.ErroCode = 0;
 			this.txtVVINQ.ForceLengthLimit = false;
 			this.txtVVINQ.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVINQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVVINQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVVINQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVVINQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVVINQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtReqBillNo
 			// 
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC03
 			this.txtReqBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtReqBillNo.ControlLabel = "单据编号1";
 			this.txtReqBillNo.DisplayOnly = false;
-			this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtReqBillNo.ErroCode = 0;
 			this.txtReqBillNo.ForceLengthLimit = false;
 			this.txtReqBillNo.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC03
 			this.txtReqBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtReqBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtReqBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtReqBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtReqBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// numID
 			// 
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
 			this.numID.ControlLabel = "ID1";
 			this.numID.DecimalPlaces = 2;
 			this.numID.DisplayOnly = false;
-			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.numID.ErroCode = 0;
 			this.numID.LabelWidth = 100;
 			this.numID.LanguageColumn = "ID";
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC03
 			this.numID.TabIndex = 28;
 			this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numID.ThousandSeparator = false;
-			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numID.Visible = false;
 			// 
 			// numNCO
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC03
 			this.numNCO.ControlLabel = "公司ID1";
 			this.numNCO.DecimalPlaces = 2;
 			this.numNCO.DisplayOnly = false;
-			this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.numNCO.ErroCode = 0;
 			this.numNCO.LabelWidth = 100;
 			this.numNCO.LanguageColumn = "NCO";
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC03
 			this.numNCO.TabIndex = 29;
 			this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNCO.ThousandSeparator = false;
-			this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+			this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numNCO.Visible = false;
 			// 
 			// txtVReqBillNO
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC03
 			this.txtVReqBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVReqBillNO.ControlLabel = "单据编号1";
 			this.txtVReqBillNO.DisplayOnly = false;
-			this.txtVReqBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVReqBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVReqBillNO.ErroCode = 0;
 			this.txtVReqBillNO.ForceLengthLimit = false;
 			this.txtVReqBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC03
 			this.txtVReqBillNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVReqBillNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVReqBillNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVReqBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVReqBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVMNTNNO
 			// 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC03
 			this.txtVMNTNNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVMNTNNO.ControlLabel = "走保单号1";
 			this.txtVMNTNNO.DisplayOnly = false;
-			this.txtVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVMNTNNO.ErroCode = 0;
 			this.txtVMNTNNO.ForceLengthLimit = false;
 			this.txtVMNTNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC03
 			this.txtVMNTNNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVMNTNNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVMNTNNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVMNTNNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVMNTNNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtcDCreateDate
 			// 
@@ -499,7 +499,7 @@ namespace QUADEDOR.SVC03
 			this.dtcDCreateDate.ControlLabel = "销售日期1";
 			this.dtcDCreateDate.CustomFormat = "";
 			this.dtcDCreateDate.DisplayOnly = false;
-			this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcDCreateDate.ErroCode = 0;
 			this.dtcDCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcDCreateDate.LabelWidth = 100;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC03
 			this.dtcDCreateDate.Size = new System.Drawing.Size(232, 27);
 			this.dtcDCreateDate.TabIndex = 7;
 			this.dtcDCreateDate.TabStop = false;
-			this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtVEngineNO
 			// 
@@ -522,7 +522,7 @@ namespace QUADEDOR.SVC03
 			this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVEngineNO.ControlLabel = "发动机号1";
 			this.txtVEngineNO.DisplayOnly = false;
-			this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVEngineNO.ErroCode = 0;
 			this.txtVEngineNO.ForceLengthLimit = false;
 			this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC03
 			this.txtVEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVEngineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVEngineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVCustomerName
 			// 
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC03
 			this.txtVCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVCustomerName.ControlLabel = "客户名称1";
 			this.txtVCustomerName.DisplayOnly = false;
-			this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVCustomerName.ErroCode = 0;
 			this.txtVCustomerName.ForceLengthLimit = false;
 			this.txtVCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC03
 			this.txtVCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVLinkManName
 			// 
@@ -578,7 +578,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkManName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVLinkManName.ControlLabel = "联系人1";
 			this.txtVLinkManName.DisplayOnly = false;
-			this.txtVLinkManName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVLinkManName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVLinkManName.ErroCode = 0;
 			this.txtVLinkManName.ForceLengthLimit = false;
 			this.txtVLinkManName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -597,7 +597,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkManName.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVLinkManName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVLinkManName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVLinkManName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVLinkManName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVCustomerAddress
 			// 
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC03
 			this.txtVCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVCustomerAddress.ControlLabel = "联系地址1";
 			this.txtVCustomerAddress.DisplayOnly = false;
-			this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVCustomerAddress.ErroCode = 0;
 			this.txtVCustomerAddress.ForceLengthLimit = false;
 			this.txtVCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -625,7 +625,7 @@ namespace QUADEDOR.SVC03
 			this.txtVCustomerAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVCustomerAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVCustomerAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVLinkTel
 			// 
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVLinkTel.ControlLabel = "联系电话1";
 			this.txtVLinkTel.DisplayOnly = false;
-			this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVLinkTel.ErroCode = 0;
 			this.txtVLinkTel.ForceLengthLimit = false;
 			this.txtVLinkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVLinkTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVLinkTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVLinkTel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVLinkTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVLinkMobile
 			// 
@@ -662,7 +662,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVLinkMobile.ControlLabel = "移动电话1";
 			this.txtVLinkMobile.DisplayOnly = false;
-			this.txtVLinkMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVLinkMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVLinkMobile.ErroCode = 0;
 			this.txtVLinkMobile.ForceLengthLimit = false;
 			this.txtVLinkMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVLinkMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVLinkMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVLinkMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVLinkMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVDealerName
 			// 
@@ -690,7 +690,7 @@ namespace QUADEDOR.SVC03
 			this.txtVDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVDealerName.ControlLabel = "经销商名称1";
 			this.txtVDealerName.DisplayOnly = false;
-			this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVDealerName.ErroCode = 0;
 			this.txtVDealerName.ForceLengthLimit = false;
 			this.txtVDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC03
 			this.txtVDealerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVDealerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVDealerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVBranchName
 			// 
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC03
 			this.txtVBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVBranchName.ControlLabel = "二级经销商1";
 			this.txtVBranchName.DisplayOnly = false;
-			this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVBranchName.ErroCode = 0;
 			this.txtVBranchName.ForceLengthLimit = false;
 			this.txtVBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -737,7 +737,7 @@ namespace QUADEDOR.SVC03
 			this.txtVBranchName.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVBranchName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVBranchName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVBranchName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVBranchName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVEngineType
 			// 
@@ -746,7 +746,7 @@ namespace QUADEDOR.SVC03
 			this.txtVEngineType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVEngineType.ControlLabel = "发动机型号1";
 			this.txtVEngineType.DisplayOnly = false;
-			this.txtVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVEngineType.ErroCode = 0;
 			this.txtVEngineType.ForceLengthLimit = false;
 			this.txtVEngineType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -765,7 +765,7 @@ namespace QUADEDOR.SVC03
 			this.txtVEngineType.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVEngineType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVEngineType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVProperty
 			// 
@@ -774,7 +774,7 @@ namespace QUADEDOR.SVC03
 			this.txtVProperty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVProperty.ControlLabel = "销售属性1";
 			this.txtVProperty.DisplayOnly = false;
-			this.txtVProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVProperty.ErroCode = 0;
 			this.txtVProperty.ForceLengthLimit = false;
 			this.txtVProperty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -793,7 +793,7 @@ namespace QUADEDOR.SVC03
 			this.txtVProperty.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVProperty.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVProperty.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVProperty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVVIN
 			// 
@@ -802,7 +802,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVVIN.ControlLabel = "VIN码1";
 			this.txtVVIN.DisplayOnly = false;
-			this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVVIN.ErroCode = 0;
 			this.txtVVIN.ForceLengthLimit = false;
 			this.txtVVIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -821,7 +821,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVVehicleType
 			// 
@@ -830,7 +830,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVVehicleType.ControlLabel = "车型代码1";
 			this.txtVVehicleType.DisplayOnly = false;
-			this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVVehicleType.ErroCode = 0;
 			this.txtVVehicleType.ForceLengthLimit = false;
 			this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVehicleType.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVVehicleType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVVehicleType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cbVMNTNFlg
 			// 
@@ -858,7 +858,7 @@ namespace QUADEDOR.SVC03
 			this.cbVMNTNFlg.ControlDataCol = "VMNTNFlg";
 			this.cbVMNTNFlg.ControlLabel = "走保标识1";
 			this.cbVMNTNFlg.DisplayOnly = false;
-			this.cbVMNTNFlg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.cbVMNTNFlg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cbVMNTNFlg.ErroCode = 0;
 			this.cbVMNTNFlg.LabelLeft = true;
 			this.cbVMNTNFlg.LabelWidth = 100;
@@ -870,7 +870,7 @@ namespace QUADEDOR.SVC03
 			this.cbVMNTNFlg.Size = new System.Drawing.Size(120, 27);
 			this.cbVMNTNFlg.TabIndex = 8;
 			this.cbVMNTNFlg.TabStop = false;
-			this.cbVMNTNFlg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cbVMNTNFlg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobVPurContentDegree
 			// 
@@ -882,7 +882,7 @@ namespace QUADEDOR.SVC03
 			this.cobVPurContentDegree.ControlLabel = "购车过程满意度1";
 			this.cobVPurContentDegree.DisplayOnly = false;
 			this.cobVPurContentDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVPurContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.cobVPurContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.cobVPurContentDegree.ErroCode = 0;
 			this.cobVPurContentDegree.LabelWidth = 100;
 			this.cobVPurContentDegree.LanguageColumn = "VPurContentDegree";
@@ -894,7 +894,7 @@ namespace QUADEDOR.SVC03
 			this.cobVPurContentDegree.SelectedIndex = -1;
 			this.cobVPurContentDegree.Size = new System.Drawing.Size(232, 27);
 			this.cobVPurContentDegree.TabIndex = 26;
-			this.cobVPurContentDegree.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobVPurContentDegree.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVVisitRemark
 			// 
@@ -903,7 +903,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVisitRemark.ControlDataCol = "VVisitRemark";
 			this.txtVVisitRemark.ControlLabel = "回访备注1";
 			this.txtVVisitRemark.DisplayOnly = false;
-			this.txtVVisitRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVVisitRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVVisitRemark.ErroCode = 0;
 			this.txtVVisitRemark.ForceLengthLimit = true;
 			this.txtVVisitRemark.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -917,7 +917,7 @@ namespace QUADEDOR.SVC03
 			this.txtVVisitRemark.SelectionStart = 0;
 			this.txtVVisitRemark.Size = new System.Drawing.Size(470, 36);
 			this.txtVVisitRemark.TabIndex = 25;
-			this.txtVVisitRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVVisitRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtSalDepet
 			// 
@@ -926,7 +926,7 @@ namespace QUADEDOR.SVC03
 			this.txtSalDepet.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSalDepet.ControlLabel = "市场部1";
 			this.txtSalDepet.DisplayOnly = false;
-			this.txtSalDepet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.txtSalDepet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSalDepet.ErroCode = 0;
 			this.txtSalDepet.ForceLengthLimit = false;
 			this.txtSalDepet.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -945,7 +945,7 @@ namespace QUADEDOR.SVC03
 			this.txtSalDepet.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtSalDepet.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtSalDepet.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtSalDepet.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtSalDepet.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtCallEnd
 			// 
@@ -954,7 +954,7 @@ namespace QUADEDOR.SVC03
 			this.dtCallEnd.ControlLabel = "-";
 			this.dtCallEnd.CustomFormat = "yyyy-MM-dd";
 			this.dtCallEnd.DisplayOnly = false;
-			this.dtCallEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.dtCallEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.dtCallEnd.ErroCode = 0;
 			this.dtCallEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtCallEnd.LabelWidth = 11;
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC03
 			this.dtCallEnd.ShowUpDown = false;
 			this.dtCallEnd.Size = new System.Drawing.Size(107, 27);
 			this.dtCallEnd.TabIndex = 4;
-			this.dtCallEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtCallEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtCallBegin
 			// 
@@ -976,7 +976,7 @@ namespace QUADEDOR.SVC03
 			this.dtCallBegin.ControlLabel = "来电日期1";
 			this.dtCallBegin.CustomFormat = "yyyy-MM-dd";
 			this.dtCallBegin.DisplayOnly = false;
-			this.dtCallBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.dtCallBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.dtCallBegin.ErroCode = 0;
 			this.dtCallBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtCallBegin.LabelWidth = 100;
@@ -989,7 +989,7 @@ namespace QUADEDOR.SVC03
 			this.dtCallBegin.ShowUpDown = false;
 			this.dtCallBegin.Size = new System.Drawing.Size(196, 27);
 			this.dtCallBegin.TabIndex = 3;
-			this.dtCallBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtCallBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtVEngineQ
 			// 
@@ -998,7 +998,7 @@ namespace QUADEDOR.SVC03
 			this.txtVEngineQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVEngineQ.ControlLabel = "发动机号1";
 			this.txtVEngineQ.DisplayOnly = false;
-			this.txtVEngineQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVEngineQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVEngineQ.ErroCode = 0;
 			this.txtVEngineQ.ForceLengthLimit = false;
 			this.txtVEngineQ.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.SVC03
 			this.txtVEngineQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVEngineQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVEngineQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVEngineQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVEngineQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVCustomerNameQ
 			// 
@@ -1026,7 +1026,7 @@ namespace QUADEDOR.SVC03
 			this.txtVCustomerNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVCustomerNameQ.ControlLabel = "客户名称1";
 			this.txtVCustomerNameQ.DisplayOnly = false;
-			this.txtVCustomerNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVCustomerNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVCustomerNameQ.ErroCode = 0;
 			this.txtVCustomerNameQ.ForceLengthLimit = false;
 			this.txtVCustomerNameQ.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -1045,7 +1045,7 @@ namespace QUADEDOR.SVC03
 			this.txtVCustomerNameQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVCustomerNameQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVCustomerNameQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVCustomerNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVCustomerNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// numNMileAge
 			// 
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.SVC03
 			this.numNMileAge.ControlLabel = "行驶里程1";
 			this.numNMileAge.DecimalPlaces = 2;
 			this.numNMileAge.DisplayOnly = false;
-			this.numNMileAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.numNMileAge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numNMileAge.ErroCode = 0;
 			this.numNMileAge.LabelWidth = 100;
 			this.numNMileAge.LanguageColumn = "NMileAge";
@@ -1077,7 +1077,7 @@ namespace QUADEDOR.SVC03
 			this.numNMileAge.TabStop = false;
 			this.numNMileAge.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNMileAge.ThousandSeparator = false;
-			this.numNMileAge.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+			this.numNMileAge.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// dtcDVisit
 			// 
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC03
 			this.dtcDVisit.ControlLabel = "来电日期1";
 			this.dtcDVisit.CustomFormat = "";
 			this.dtcDVisit.DisplayOnly = false;
-			this.dtcDVisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.dtcDVisit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.dtcDVisit.ErroCode = 0;
 			this.dtcDVisit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcDVisit.LabelWidth = 100;
@@ -1099,7 +1099,7 @@ namespace QUADEDOR.SVC03
 			this.dtcDVisit.ShowUpDown = false;
 			this.dtcDVisit.Size = new System.Drawing.Size(232, 27);
 			this.dtcDVisit.TabIndex = 22;
-			this.dtcDVisit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDVisit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtVTel
 			// 
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SVC03
 			this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVTel.ControlLabel = "来电电话1";
 			this.txtVTel.DisplayOnly = false;
-			this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVTel.ErroCode = 0;
 			this.txtVTel.ForceLengthLimit = true;
 			this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1126,7 +1126,7 @@ namespace QUADEDOR.SVC03
 			this.txtVTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobVFeedBackRoute
 			// 
@@ -1138,7 +1138,7 @@ namespace QUADEDOR.SVC03
 			this.cobVFeedBackRoute.ControlLabel = "反馈路径1";
 			this.cobVFeedBackRoute.DisplayOnly = false;
 			this.cobVFeedBackRoute.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVFeedBackRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.cobVFeedBackRoute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.cobVFeedBackRoute.ErroCode = 0;
 			this.cobVFeedBackRoute.LabelWidth = 100;
 			this.cobVFeedBackRoute.LanguageColumn = "VFeedBackRoute";
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.SVC03
 			this.cobVFeedBackRoute.SelectedIndex = -1;
 			this.cobVFeedBackRoute.Size = new System.Drawing.Size(232, 27);
 			this.cobVFeedBackRoute.TabIndex = 27;
-			this.cobVFeedBackRoute.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobVFeedBackRoute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVLinkMan
 			// 
@@ -1159,7 +1159,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVLinkMan.ControlLabel = "来电人姓名1";
 			this.txtVLinkMan.DisplayOnly = false;
-			this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVLinkMan.ErroCode = 0;
 			this.txtVLinkMan.ForceLengthLimit = true;
 			this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1177,7 +1177,7 @@ namespace QUADEDOR.SVC03
 			this.txtVLinkMan.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtVLinkMan.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtVLinkMan.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtVLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVDisposeResult
 			// 
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.SVC03
 			this.txtVDisposeResult.ControlDataCol = "VDisposeResult";
 			this.txtVDisposeResult.ControlLabel = "南北服务部门处理结果1";
 			this.txtVDisposeResult.DisplayOnly = false;
-			this.txtVDisposeResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVDisposeResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVDisposeResult.ErroCode = 0;
 			this.txtVDisposeResult.ForceLengthLimit = true;
 			this.txtVDisposeResult.LabelWidth = 100;
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.SVC03
 			this.txtVDisposeResult.SelectionStart = 0;
 			this.txtVDisposeResult.Size = new System.Drawing.Size(708, 33);
 			this.txtVDisposeResult.TabIndex = 24;
-			this.txtVDisposeResult.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVDisposeResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVHarmonyCircs
 			// 
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.SVC03
 			this.txtVHarmonyCircs.ControlDataCol = "VHarmonyCircs";
 			this.txtVHarmonyCircs.ControlLabel = "呼叫中心协调情况1";
 			this.txtVHarmonyCircs.DisplayOnly = false;
-			this.txtVHarmonyCircs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVHarmonyCircs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVHarmonyCircs.ErroCode = 0;
 			this.txtVHarmonyCircs.ForceLengthLimit = true;
 			this.txtVHarmonyCircs.LabelWidth = 100;
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.SVC03
 			this.txtVHarmonyCircs.SelectionStart = 0;
 			this.txtVHarmonyCircs.Size = new System.Drawing.Size(708, 33);
 			this.txtVHarmonyCircs.TabIndex = 23;
-			this.txtVHarmonyCircs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVHarmonyCircs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVClientReflect
 			// 
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SVC03
 			this.txtVClientReflect.ControlDataCol = "VClientReflect";
 			this.txtVClientReflect.ControlLabel = "客户反映情况1";
 			this.txtVClientReflect.DisplayOnly = false;
-			this.txtVClientReflect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable_NewMode;
+			this.txtVClientReflect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVClientReflect.ErroCode = 0;
 			this.txtVClientReflect.ForceLengthLimit = true;
 			this.txtVClientReflect.LabelWidth = 100;
@@ -1243,7 +1243,7 @@ namespace QUADEDOR.SVC03
 			this.txtVClientReflect.SelectionStart = 0;
 			this.txtVClientReflect.Size = new System.Drawing.Size(470, 36);
 			this.txtVClientReflect.TabIndex = 21;
-			this.txtVClientReflect.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtVClientReflect.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SVC_7030
 			// 

@@ -11,12 +11,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Report;
 using QUADEDOR.Global;
-using QUADEDOR.ComClass;
 using QUADEDOR.Common;
 using UserControls = SOLRIFEN.UI.UserControls;
 using VehicleSoldDispatchBillSVCProxy = QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC03
 {
@@ -88,35 +89,35 @@ namespace QUADEDOR.SVC03
             this.loginkey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>(); 
 
             //检索区域与表格区域风格
-            this.SelectedStyle = STStyle.EditAndView;
+            this.SelectedStyle = STStyle.STSP;
 
             //单据主关键字(!!!注意!!!:该关键字在每表中若是单主键则写入如:DocNo,多主关键字则写为 DocNo,Address 都以主数据描述列名称为标准,尽量保证复制到GRID中字段名称与之相同,方便后续代码N多麻烦事情处理)
             this.PrimaryKey = "ID";
 
             //检索区域初始化
 
-            this.dtDSalDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayStart);
+            this.dtDSalDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayBegin);
             // Sale and call date ranges default to today, from the start of the day to the end of
             // the day.
             this.dtDSalEnd.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayEnd);
 
-            this.dtCallBegin.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayStart);
+            this.dtCallBegin.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayBegin);
             this.dtCallEnd.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayEnd);
 
             //事件初始化
-            this.btnRetrieveSTDP.ButtonClick += new UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
+            this.btnRetrieveSTDP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
             this.txtVVIN.Leave += new EventHandler(txtVVIN_Leave);
-            this.txtVVIN.UserDoubleClick += new UserControls.EventAndDelegate.TipControlEventHanlder(txtVVIN_UserDoubleClick);
-            this.qsVDlr.UserBeforeDoubleClick += new UserControls.EventAndDelegate.TipControlEventHanlder1(qsVDlr_UserBeforeDoubleClick);
+            this.txtVVIN.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(txtVVIN_UserDoubleClick);
+            this.qsVDlr.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsVDlr_UserBeforeDoubleClick);
 
-            this.qsVSVCOrg.AfterSelectedData += new UserControls.EventAndDelegate.TipControlSelectHanlder(qsVSVCOrg_AfterSelectedData);
+            this.qsVSVCOrg.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsVSVCOrg_AfterSelectedData);
         }
 
         /// <summary>
         /// Picking a different service organisation clears the chosen dealer, because the dealer
         /// list is rebound from that organisation the next time the picker opens.
         /// </summary>
-        void qsVSVCOrg_AfterSelectedData(object sender, UserControls.EventAndDelegate.TipSelectEventArgs e)
+        void qsVSVCOrg_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             this.qsVDlr.Clear();
         }
@@ -137,7 +138,7 @@ namespace QUADEDOR.SVC03
                                                     ToolButton.Insert, 
                                                     ToolButton.Save,
                                                     ToolButton.Delete,
-                                                    ToolButton.Retrieve,  
+                                                    ToolButton.Refresh,  
                                                 };
         }
         /// <summary>
@@ -400,7 +401,7 @@ namespace QUADEDOR.SVC03
                 this.branchFlag = dc.VBranchLevel;
                 this.orgID = dc.NOrgID;
                 qsVDlr.ControlValue = new string[] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
-                this.qsVDlr.EditMode = UserControls.ControlEditMode.Disable;
+                this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             // Role lookups run in the order B10, A10, B20, and each later match overwrites orgID
@@ -474,7 +475,7 @@ namespace QUADEDOR.SVC03
             return DoRetrieve();
         }
 
-        void txtVVIN_UserDoubleClick(UserControls.EventAndDelegate.TipControlEventArgs tipArgs)
+        void txtVVIN_UserDoubleClick(SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventArgs tipArgs)
         {
             //打开车辆选择界面
             UI_SVC_7030_01 f = new UI_SVC_7030_01();

@@ -52,7 +52,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.ClearAll, SOLRIFEN.UI.Common.ToolButton.Exit};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close};
             SelfDefineButtons = new string[][]
            {
                new string[] {"Affirm"}
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03
                 try
                 {
                     BindingList<VehicleSoldDispatchBillSVCProxy.VehicleInfo7030> vehicleInfo7030List = new BindingList<VehicleSoldDispatchBillSVCProxy.VehicleInfo7030>();
-                    flag =client.GetVehicleInfo7030List(ref vehicleInfo7030List, this.txtVVIN.ControlValueString,this.txtVCustomerName.ControlValueString,this.txtVEngineNO.ControlValueString, this.loginkey);
+                    flag =client.GetVehicleInfo7030List(out vehicleInfo7030List, this.txtVVIN.ControlValueString,this.txtVCustomerName.ControlValueString,this.txtVEngineNO.ControlValueString, this.loginkey);
 
                     // More than 100 matches rejects the whole result before the grid is bound, so
                     // the grid keeps its previous rows and the user must narrow the VIN, customer
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC03
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Deny;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC03
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Deny;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.ForceLengthLimit = false;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC03
             this.txtVCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustomerName.ControlLabel = "客户名称1";
             this.txtVCustomerName.DisplayOnly = false;
-            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Deny;
+            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCustomerName.ErroCode = 0;
             this.txtVCustomerName.ForceLengthLimit = false;
             this.txtVCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;

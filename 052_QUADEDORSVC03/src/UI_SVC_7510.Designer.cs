@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC03
             this.cobTransferState.ControlLabel = "传输状态1";
             this.cobTransferState.DisplayOnly = false;
             this.cobTransferState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransferState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobTransferState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransferState.ErroCode = 0;
             this.cobTransferState.LabelWidth = 100;
             this.cobTransferState.LanguageColumn = "vTransferState";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC03
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 20;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(152, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC03
             this.dtBegin.ControlLabel = "审核日期1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVincNo
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC03
             this.txtVincNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVincNo.ControlLabel = "发票号1";
             this.txtVincNo.DisplayOnly = false;
-            this.txtVincNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVincNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVincNo.ErroCode = 0;
             this.txtVincNo.ForceLengthLimit = false;
             this.txtVincNo.LabelForeColor = System.Drawing.SystemColors.WindowText;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC03
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(778, 435);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvMaintain.TabIndex = 0;
             // 
             // UI_SVC_7510

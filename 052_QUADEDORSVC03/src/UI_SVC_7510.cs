@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using QUADEDOR.Common.DataSource;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Global;
@@ -20,7 +19,6 @@ using System.Collections.Generic;
 using SOLRIFEN.UI.Common.DBTransfer;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.TemplateForms.Interface;
 
 #endregion
 
@@ -59,7 +57,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Excel, ToolButton.Exit, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Help };
             this.SelfDefineButtons =
                 new string[][]
                 {
@@ -77,7 +75,7 @@ namespace QUADEDOR.SVC03
             base.AcceptText();
 
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Excel)
+            if (tb == ToolButton.ExportToExcel)
             {
                 this.dgvMaintain.ExportToExcel();
                 return true;
@@ -500,7 +498,7 @@ namespace QUADEDOR.SVC03
 
             using (InterfaceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetInterfaceSVCClient())
             {
-                bSuccess = client.InsertDataAndTestData(ref nErrorCode, ref vErrMsg, sql, parasSql, vProcedureName, parasProc, GetLoginKey<QUADEDOR.Proxy.InterfaceSVCProxy.LoginKey>());
+                bSuccess = client.InsertDataAndTestData(out nErrorCode, out vErrMsg, sql, parasSql, vProcedureName, parasProc, GetLoginKey<QUADEDOR.Proxy.InterfaceSVCProxy.LoginKey>());
             }
             return bSuccess;
         }

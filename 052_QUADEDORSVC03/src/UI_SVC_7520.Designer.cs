@@ -7,6 +7,8 @@ using System.ComponentModel;
 using System.Data;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SVC03
 {
     public class UI_SVC_7520 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
@@ -158,7 +160,7 @@ namespace QUADEDOR.SVC03
             this.dtTransferEnd.ControlLabel = "userLabel1";
             this.dtTransferEnd.CustomFormat = "";
             this.dtTransferEnd.DisplayOnly = false;
-            this.dtTransferEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtTransferEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTransferEnd.ErroCode = 0;
             this.dtTransferEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTransferEnd.LabelWidth = 0;
@@ -171,7 +173,7 @@ namespace QUADEDOR.SVC03
             this.dtTransferEnd.ShowUpDown = false;
             this.dtTransferEnd.Size = new System.Drawing.Size(132, 27);
             this.dtTransferEnd.TabIndex = 2;
-            this.dtTransferEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTransferEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtTransferBegin
             // 
@@ -180,7 +182,7 @@ namespace QUADEDOR.SVC03
             this.dtTransferBegin.ControlLabel = "[传输日期范围]";
             this.dtTransferBegin.CustomFormat = "";
             this.dtTransferBegin.DisplayOnly = false;
-            this.dtTransferBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtTransferBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTransferBegin.ErroCode = 0;
             this.dtTransferBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTransferBegin.LabelWidth = 100;
@@ -193,7 +195,7 @@ namespace QUADEDOR.SVC03
             this.dtTransferBegin.ShowUpDown = false;
             this.dtTransferBegin.Size = new System.Drawing.Size(232, 27);
             this.dtTransferBegin.TabIndex = 1;
-            this.dtTransferBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTransferBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoTransfer
             // 
@@ -201,7 +203,7 @@ namespace QUADEDOR.SVC03
             this.rdoTransfer.ControlDataCol = "";
             this.rdoTransfer.ControlLabel = "[传输标识]";
             this.rdoTransfer.DisplayOnly = false;
-            this.rdoTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.rdoTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoTransfer.ErroCode = 0;
             this.rdoTransfer.ItemLanguagecode1 = "VTransferred";
             this.rdoTransfer.ItemLanguagecode2 = "VUntransfer";
@@ -218,7 +220,7 @@ namespace QUADEDOR.SVC03
             this.rdoTransfer.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rdoTransfer.Size = new System.Drawing.Size(292, 28);
             this.rdoTransfer.TabIndex = 0;
-            this.rdoTransfer.validType = SOLRIFEN.UI.UserControls.ValidType.BlankNull;
+            this.rdoTransfer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabContainer
             // 
@@ -264,7 +266,7 @@ namespace QUADEDOR.SVC03
             this.dgvClmInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClmInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClmInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClmInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SYS_DEFAULT;
+            this.dgvClmInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClmInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvClmInfo.IfHideZero = false;
             this.dgvClmInfo.IsShowRowNumber = true;
@@ -280,7 +282,7 @@ namespace QUADEDOR.SVC03
             this.dgvClmInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClmInfo.ShieldValueChange = false;
             this.dgvClmInfo.Size = new System.Drawing.Size(778, 433);
-            this.dgvClmInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Disable;
+            this.dgvClmInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClmInfo.TabIndex = 0;
             // 
             // tabSpaInfo
@@ -314,7 +316,7 @@ namespace QUADEDOR.SVC03
             this.dgvSpaInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSpaInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SYS_DEFAULT;
+            this.dgvSpaInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaInfo.IfHideZero = false;
             this.dgvSpaInfo.IsShowRowNumber = true;
@@ -330,7 +332,7 @@ namespace QUADEDOR.SVC03
             this.dgvSpaInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSpaInfo.ShieldValueChange = false;
             this.dgvSpaInfo.Size = new System.Drawing.Size(778, 433);
-            this.dgvSpaInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Disable;
+            this.dgvSpaInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvSpaInfo.TabIndex = 0;
             // 
             // tabOutInfo
@@ -364,7 +366,7 @@ namespace QUADEDOR.SVC03
             this.dgvOutInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOutInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOutInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvOutInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SYS_DEFAULT;
+            this.dgvOutInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvOutInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvOutInfo.IfHideZero = false;
             this.dgvOutInfo.IsShowRowNumber = true;
@@ -380,7 +382,7 @@ namespace QUADEDOR.SVC03
             this.dgvOutInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvOutInfo.ShieldValueChange = false;
             this.dgvOutInfo.Size = new System.Drawing.Size(778, 433);
-            this.dgvOutInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Disable;
+            this.dgvOutInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvOutInfo.TabIndex = 0;
             // 
             // tabClmgzInfo
@@ -414,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.dgvClmgzInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClmgzInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClmgzInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClmgzInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SYS_DEFAULT;
+            this.dgvClmgzInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClmgzInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvClmgzInfo.IfHideZero = false;
             this.dgvClmgzInfo.IsShowRowNumber = true;
@@ -430,7 +432,7 @@ namespace QUADEDOR.SVC03
             this.dgvClmgzInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClmgzInfo.ShieldValueChange = false;
             this.dgvClmgzInfo.Size = new System.Drawing.Size(778, 433);
-            this.dgvClmgzInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Disable;
+            this.dgvClmgzInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClmgzInfo.TabIndex = 0;
             // 
             // UI_SVC_7520
@@ -498,9 +500,9 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.New, 
-                SOLRIFEN.UI.Common.ToolButton.In, 
-                SOLRIFEN.UI.Common.ToolButton.Export
+                SOLRIFEN.UI.Common.ToolButton.Add, 
+                SOLRIFEN.UI.Common.ToolButton.Import, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel
             };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "SelectAll" }, 
@@ -521,7 +523,7 @@ namespace QUADEDOR.SVC03
             SOLRIFEN.UI.Common.ToolButton button = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
             switch (button)
             {
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     DoQuery();
                     break;
                 default:
@@ -636,8 +638,8 @@ namespace QUADEDOR.SVC03
         private void RetrieveClmInfo()
         {
             string VTransfer = this.rdoTransfer.ControlValue.ToString();
-            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
 
             DataSet dataSet = new DataSet();
@@ -686,8 +688,8 @@ namespace QUADEDOR.SVC03
         {
 
             string VTransfer = this.rdoTransfer.ControlValue.ToString();
-            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
             DataSet dataSet = new DataSet();
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
@@ -732,8 +734,8 @@ namespace QUADEDOR.SVC03
         {
 
             string VTransfer = this.rdoTransfer.ControlValue.ToString();
-            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
             DataSet dataSet = new DataSet();
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
@@ -778,8 +780,8 @@ namespace QUADEDOR.SVC03
         {
 
             string VTransfer = this.rdoTransfer.ControlValue.ToString();
-            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime dtBeginDate = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEndDate = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
             DataSet dataSet = new DataSet();
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
@@ -1054,7 +1056,7 @@ namespace QUADEDOR.SVC03
                                 if (listCorret.Count > 0)
                                 {
                                     decimal nCLMID = 0;
-                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, ref nCLMID, "01", dtDate, this.loginkey);
+                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, out nCLMID, "01", dtDate, this.loginkey);
 
                                 }
                                 if (listErrorCommont.Count == 0 && listError.Count == 0)
@@ -1301,7 +1303,7 @@ namespace QUADEDOR.SVC03
                                 if (listCorret.Count > 0)
                                 {
                                     decimal nCLMID = 0;
-                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, ref nCLMID, "02", dtDate, this.loginkey);
+                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, out nCLMID, "02", dtDate, this.loginkey);
 
                                 }
                                 if (listErrorCommont.Count == 0 && listError.Count == 0)
@@ -1471,7 +1473,7 @@ namespace QUADEDOR.SVC03
                                 if (listCorret.Count > 0)
                                 {
                                     decimal nCLMID = 0;
-                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, ref nCLMID, "03", dtDate, this.loginkey);
+                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, out nCLMID, "03", dtDate, this.loginkey);
 
                                 }
                                 if (listErrorCommont.Count == 0 && listError.Count == 0)
@@ -1656,7 +1658,7 @@ namespace QUADEDOR.SVC03
                                 if (listCorret.Count > 0)
                                 {
                                     decimal nCLMID = 0;
-                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, ref nCLMID, "04", dtDate, this.loginkey);
+                                    listErrorCommont = client.ImportClmInfoExcel(ref listCorret, out nCLMID, "04", dtDate, this.loginkey);
 
                                 }
                                 if (listErrorCommont.Count == 0 && listError.Count == 0)

@@ -9,7 +9,6 @@ using QUADEDOR.Proxy.VendorSVCProxy;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy;
 using System.ComponentModel;
-using QUADEDOR.Proxy.SecuritySVCProxy;
 
 namespace QUADEDOR.SVC03
 {

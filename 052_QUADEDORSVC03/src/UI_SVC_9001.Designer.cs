@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmAmt.ControlLabel = "索赔金额1";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.ForceLengthLimit = false;
             this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC03
             this.qsAdt.ControlDataCol = "nAdt|vAdtName|vAdtName";
             this.qsAdt.ControlLabel = "审核说明1";
             this.qsAdt.DisplayOnly = false;
-            this.qsAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAdt.ErroCode = 0;
             this.qsAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAdt.IsShowError = true;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.ControlLabel = "审核日期1";
             this.dtcAdt.CustomFormat = "";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdt.LabelWidth = 80;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(196, 27);
             this.dtcAdt.TabIndex = 50;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAdtPsnName
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtPsnName.ControlLabel = "审核人1";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.ForceLengthLimit = false;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtRemark.ControlLabel = "审核备注1";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC03
             this.txtNegativeHour.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNegativeHour.ControlLabel = "减扣工时1";
             this.txtNegativeHour.DisplayOnly = false;
-            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNegativeHour.ErroCode = 0;
             this.txtNegativeHour.ForceLengthLimit = false;
             this.txtNegativeHour.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "VIN码1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimAppliation.IfHideZero = false;
             this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimAppliation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimAppliation.ShieldValueChange = false;
             this.dgvClaimAppliation.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimAppliation.TabIndex = 34;
             this.dgvClaimAppliation.TabStop = false;
             this.dgvClaimAppliation.Visible = false;
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "发动机号1";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = false;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGearBoxNO.ControlLabel = "变速箱号1";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.ForceLengthLimit = false;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicense.ControlLabel = "牌照号1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.ForceLengthLimit = false;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -571,7 +571,7 @@ namespace QUADEDOR.SVC03
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.ForceLengthLimit = false;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC03
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrand.ControlLabel = "品牌1";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.ForceLengthLimit = false;
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -629,7 +629,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -652,7 +652,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVehicleClass
             // 
@@ -661,7 +661,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleClass.ControlLabel = "车辆用途1";
             this.txtVehicleClass.DisplayOnly = false;
-            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleClass.ErroCode = 0;
             this.txtVehicleClass.ForceLengthLimit = false;
             this.txtVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -690,7 +690,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.ForceLengthLimit = false;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlLabel = "生产日期1";
             this.dtcProd.CustomFormat = "";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelWidth = 80;
@@ -734,7 +734,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(196, 27);
             this.dtcProd.TabIndex = 9;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcSale
             // 
@@ -743,7 +743,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.ControlLabel = "销售日期1";
             this.dtcSale.CustomFormat = "";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSale.LabelWidth = 80;
@@ -758,7 +758,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.Size = new System.Drawing.Size(196, 27);
             this.dtcSale.TabIndex = 15;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCstmAddr
             // 
@@ -767,7 +767,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmAddr.ControlLabel = "客户地址1";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.ForceLengthLimit = false;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -806,7 +806,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.ForceLengthLimit = false;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -835,7 +835,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -864,7 +864,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -893,7 +893,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.ForceLengthLimit = false;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -922,7 +922,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.ControlLabel = "操作日期1";
             this.dtcOprt.CustomFormat = "";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcOprt.LabelWidth = 80;
@@ -937,7 +937,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.Size = new System.Drawing.Size(196, 27);
             this.dtcOprt.TabIndex = 7;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOprtor
             // 
@@ -946,7 +946,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprtor.ControlLabel = "操作员1";
             this.txtOprtor.DisplayOnly = false;
-            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOprtor.ErroCode = 0;
             this.txtOprtor.ForceLengthLimit = false;
             this.txtOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -975,7 +975,7 @@ namespace QUADEDOR.SVC03
             this.txtDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDLRRemark.ControlLabel = "服务站备注1";
             this.txtDLRRemark.DisplayOnly = false;
-            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDLRRemark.ErroCode = 0;
             this.txtDLRRemark.ForceLengthLimit = false;
             this.txtDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDespatchStatus.ControlLabel = "发货状态1";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.ForceLengthLimit = false;
             this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
             this.txtSvcRequistionNo.DisplayOnly = false;
-            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcRequistionNo.ErroCode = 0;
             this.txtSvcRequistionNo.ForceLengthLimit = false;
             this.txtSvcRequistionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1062,7 +1062,7 @@ namespace QUADEDOR.SVC03
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.ForceLengthLimit = false;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1091,7 +1091,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmNO.ControlLabel = "索赔单号1";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.ForceLengthLimit = false;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1120,7 +1120,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -1146,7 +1146,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.ForceLengthLimit = false;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SVC03
             this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendTel.ControlLabel = "送修人电话1";
             this.txtSendTel.DisplayOnly = false;
-            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendTel.ErroCode = 0;
             this.txtSendTel.ForceLengthLimit = false;
             this.txtSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.ControlLabel = "送修时间1";
             this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcRepair.LabelWidth = 70;
@@ -1219,7 +1219,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.Size = new System.Drawing.Size(159, 27);
             this.dtcRepair.TabIndex = 31;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // gbCustInfo
             // 
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSender.ControlLabel = "送修人1";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.ForceLengthLimit = false;
             this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1281,7 +1281,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1310,7 +1310,7 @@ namespace QUADEDOR.SVC03
             this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatusCode.ControlLabel = "单据状态代码1";
             this.txtStatusCode.DisplayOnly = false;
-            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatusCode.ErroCode = 0;
             this.txtStatusCode.ForceLengthLimit = false;
             this.txtStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1339,7 +1339,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "服务总部";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.ForceLengthLimit = false;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1368,7 +1368,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.ForceLengthLimit = false;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1397,7 +1397,7 @@ namespace QUADEDOR.SVC03
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "公司ID";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.ForceLengthLimit = false;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1426,7 +1426,7 @@ namespace QUADEDOR.SVC03
             this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrch.ControlLabel = "营业网点";
             this.txtBrch.DisplayOnly = false;
-            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrch.ErroCode = 0;
             this.txtBrch.ForceLengthLimit = false;
             this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1455,7 +1455,7 @@ namespace QUADEDOR.SVC03
             this.txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLR.ControlLabel = "服务站";
             this.txtDLR.DisplayOnly = false;
-            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLR.ErroCode = 0;
             this.txtDLR.ForceLengthLimit = false;
             this.txtDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1548,7 +1548,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimCharge.IfHideZero = false;
             this.dgvClaimCharge.IsShowRowNumber = true;
@@ -1564,7 +1564,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimCharge.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimCharge.ShieldValueChange = false;
             this.dgvClaimCharge.Size = new System.Drawing.Size(544, 60);
-            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimCharge.TabIndex = 0;
             // 
             // gbClaimRelateDoc
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimRelateDoc.IfHideZero = false;
             this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -1614,7 +1614,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimRelateDoc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimRelateDoc.ShieldValueChange = false;
             this.dgvClaimRelateDoc.Size = new System.Drawing.Size(426, 60);
-            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimRelateDoc.TabIndex = 0;
             // 
             // gbClaimFault
@@ -1697,7 +1697,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainMaterial.IfHideZero = false;
             this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -1713,7 +1713,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainMaterial.ShieldValueChange = false;
             this.dgvClaimMaintainMaterial.Size = new System.Drawing.Size(980, 120);
-            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimMaintainMaterial.TabIndex = 0;
             // 
             // spcLeftRight2
@@ -1756,7 +1756,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainStation.IfHideZero = false;
             this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -1772,7 +1772,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainStation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainStation.ShieldValueChange = false;
             this.dgvClaimMaintainStation.Size = new System.Drawing.Size(542, 187);
-            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimMaintainStation.TabIndex = 0;
             // 
             // gpbClaimFault
@@ -1809,7 +1809,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "序号1";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hidden;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.ForceLengthLimit = false;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1850,7 +1850,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle17;
             this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimFault.IfHideZero = false;
             this.dgvClaimFault.IsShowRowNumber = true;
@@ -1866,7 +1866,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimFault.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimFault.ShieldValueChange = false;
             this.dgvClaimFault.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvClaimFault.TabIndex = 61;
             this.dgvClaimFault.TabStop = false;
             this.dgvClaimFault.Visible = false;
@@ -1878,7 +1878,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 80;
@@ -1902,7 +1902,7 @@ namespace QUADEDOR.SVC03
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = false;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -1926,7 +1926,7 @@ namespace QUADEDOR.SVC03
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = false;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -1950,7 +1950,7 @@ namespace QUADEDOR.SVC03
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = false;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -1974,7 +1974,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.ControlLabel = "附加费1";
             this.numAddItionalCost.DecimalPlaces = 2;
             this.numAddItionalCost.DisplayOnly = false;
-            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAddItionalCost.ErroCode = 0;
             this.numAddItionalCost.LabelWidth = 50;
             this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -1998,7 +1998,7 @@ namespace QUADEDOR.SVC03
             this.numAddItionalCost.TabStop = false;
             this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddItionalCost.ThousandSeparator = false;
-            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaterialCost
             // 
@@ -2007,7 +2007,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.ControlLabel = "材料费1";
             this.numMaterialCost.DecimalPlaces = 2;
             this.numMaterialCost.DisplayOnly = false;
-            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMaterialCost.ErroCode = 0;
             this.numMaterialCost.LabelWidth = 50;
             this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -2031,7 +2031,7 @@ namespace QUADEDOR.SVC03
             this.numMaterialCost.TabStop = false;
             this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaterialCost.ThousandSeparator = false;
-            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaintainCost
             // 
@@ -2040,7 +2040,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.ControlLabel = "工时费1";
             this.numMaintainCost.DecimalPlaces = 2;
             this.numMaintainCost.DisplayOnly = false;
-            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMaintainCost.ErroCode = 0;
             this.numMaintainCost.LabelWidth = 50;
             this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -2064,7 +2064,7 @@ namespace QUADEDOR.SVC03
             this.numMaintainCost.TabStop = false;
             this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaintainCost.ThousandSeparator = false;
-            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDutyVdr
             // 
@@ -2073,7 +2073,7 @@ namespace QUADEDOR.SVC03
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2099,7 +2099,7 @@ namespace QUADEDOR.SVC03
             this.cbRA.ControlDataCol = "vRa";
             this.cbRA.ControlLabel = "R/A1";
             this.cbRA.DisplayOnly = false;
-            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRA.ErroCode = 0;
             this.cbRA.LabelLeft = true;
             this.cbRA.LabelWidth = 30;
@@ -2121,7 +2121,7 @@ namespace QUADEDOR.SVC03
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -2147,7 +2147,7 @@ namespace QUADEDOR.SVC03
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -2282,7 +2282,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcConsultant.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcConsultant.ControlLabel = "服务顾问1";
             this.txtSvcConsultant.DisplayOnly = false;
-            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcConsultant.ErroCode = 0;
             this.txtSvcConsultant.ForceLengthLimit = false;
             this.txtSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -1,8 +1,6 @@
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataObjects;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ReportUltility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -54,7 +52,7 @@ namespace QUADEDOR.SVC03
         {
             // These settings run before MyInit, and only in the overloads that take an id. The
             // parameterless constructor leaves them unset.
-            this.FormSize = BaseForm.FormMeasure.MaximumFormSize;
+            this.FormSize = BaseForm.FormMeasure.Max;
 
             this.WindowState = FormWindowState.Maximized;
             this.nClaimId = nClaimId;
@@ -120,7 +118,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ButtonLocation, ToolButton.ButtonExit};
+            CommonButtons = new ToolButton[] { ToolButton.ButtonLocation, ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "QueryRelatingBill", "ClaimImportant", "ClaimOutworkExpense", "ClaimSpecial", "ClaimMerchandise" }
                 ,new string[] { "HistoryRecord","ClaimRecord","MaintainRecord"}
             ,new string[] { "StatusLog"}};
@@ -300,7 +298,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The service replaces the ref lists, including the chargeDetailList, docList
                     // and rateList fields. Binding only happens when it returns true.
-                    result = client.GetQueryClmBillList(ref appList, ref faultList, ref stationList, ref materialList, ref chargeDetailList, ref docList, ref rateList, nClaimId,this.vHistoryFlag, loginKey);
+                    result = client.GetQueryClmBillList(out appList, out faultList, out stationList, out materialList, out chargeDetailList, out docList, out rateList, nClaimId,this.vHistoryFlag, loginKey);
                 }
 
                 if (result)

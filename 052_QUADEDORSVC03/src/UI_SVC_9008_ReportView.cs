@@ -9,6 +9,8 @@ using QUADEDOR.Proxy.ClaimSVCProxy;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
 
 namespace QUADEDOR.SVC03
 {
@@ -36,7 +38,7 @@ namespace QUADEDOR.SVC03
             this.ReportName = vReportName;
             // The report file is loaded relative to the working directory, under a Report folder.
             rptViewer.LocalReport.ReportPath = "Report\\" + this.ReportName;
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.FixedSize;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Normal;
 
             this.FaultLabelBindingSource.DataSource = beList;
         }

@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC03
             this.cobDateTypeQ.ControlLabel = "";
             this.cobDateTypeQ.DisplayOnly = false;
             this.cobDateTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDateTypeQ.ErroCode = 0;
             this.cobDateTypeQ.LabelWidth = 0;
             this.cobDateTypeQ.LanguageColumn = "";
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC03
             this.cobDateTypeQ.SelectedIndex = -1;
             this.cobDateTypeQ.Size = new System.Drawing.Size(100, 27);
             this.cobDateTypeQ.TabIndex = 1;
-            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDateQ
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03
             this.txtVClmNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVClmNOQ.ControlLabel = "申请单号1";
             this.txtVClmNOQ.DisplayOnly = false;
-            this.txtVClmNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.txtVClmNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVClmNOQ.ErroCode = 0;
             this.txtVClmNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClmNOQ.LabelWidth = 100;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC03
             this.chkcobVStatusQ.ControlLabel = "单据状态1";
             this.chkcobVStatusQ.DisplayOnly = false;
             this.chkcobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddSearch;
+            this.chkcobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkcobVStatusQ.ErroCode = 0;
             this.chkcobVStatusQ.LabelWidth = 100;
             this.chkcobVStatusQ.LanguageColumn = "VSTATUS";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC03
             this.chkcobVStatusQ.Name = "chkcobVStatusQ";
             this.chkcobVStatusQ.Size = new System.Drawing.Size(232, 27);
             this.chkcobVStatusQ.TabIndex = 6;
-            this.chkcobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.chkcobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_CLM_1000
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC03
             BranchInfo = new DealerForBranchDC();
             // The return value decides whether this screen may open (see ICanOpenForm). The ref
             // objects keep their default contents when nothing is filled in.
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             string cd = null, name = null;
 
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC03
                 if (DealerInfo.ID > 0)
                     NSvcHq = GlobalClassTDS.GetSvcHqIdByDealerId(DealerInfo.ID);
                 else
-                    NSvcHq = GlobalClassTDS.GetSvcHQByPersonID(this.loginKey.OperatorId, ref cd, ref name);
+                    NSvcHq = GlobalClassTDS.GetSvcHQByPersonID(this.loginKey.OperatorId, out cd, out name);
             }
 
             //是否是经销商或者服务登录
@@ -491,8 +491,8 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-            ToolButton.Add,ToolButton.Del,ToolButton.View,ToolButton.Query
-            , ToolButton.Save, ToolButton.Audit, ToolButton.Resolved ,ToolButton.Split,ToolButton.Print };
+            ToolButton.Add,ToolButton.Delete,ToolButton.Browse,ToolButton.Refresh
+            , ToolButton.Save, ToolButton.Check, ToolButton.Resolved ,ToolButton.Split,ToolButton.Print };
         }
 
         /// <summary>
@@ -513,11 +513,11 @@ namespace QUADEDOR.SVC03
                 case ToolButton.Add://添加动作
                     isContinue = this.DoAdd();  //判断是否添加成功
                     break;
-                case ToolButton.Del://删除动作
+                case ToolButton.Delete://删除动作
 
                     isContinue = this.DoDelete();//判断是否删除成功
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     isContinue = this.DoQuerey(); //判断是否查询成功
                     break;
 

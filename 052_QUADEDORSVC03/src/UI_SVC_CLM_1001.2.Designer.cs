@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Resources;
-using QUADEDOR.SVCCommon.FaultPanel;
 using System;
 namespace QUADEDOR.SVC03
 {
@@ -379,7 +378,7 @@ namespace QUADEDOR.SVC03
             this.txtNWarningStandard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNWarningStandard.ControlLabel = "三包预警标准ID";
             this.txtNWarningStandard.DisplayOnly = false;
-            this.txtNWarningStandard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNWarningStandard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNWarningStandard.ErroCode = 0;
             this.txtNWarningStandard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNWarningStandard.LabelWidth = 20;
@@ -407,7 +406,7 @@ namespace QUADEDOR.SVC03
             this.chkVOutclmFlag.ControlDataCol = "VOutclmFlag";
             this.chkVOutclmFlag.ControlLabel = "救援标识";
             this.chkVOutclmFlag.DisplayOnly = false;
-            this.chkVOutclmFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkVOutclmFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVOutclmFlag.ErroCode = 0;
             this.chkVOutclmFlag.LabelLeft = true;
             this.chkVOutclmFlag.LabelWidth = 70;
@@ -431,7 +430,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcStatus.ControlLabel = "三包课审核状态1";
             this.txtVSvcStatus.DisplayOnly = false;
-            this.txtVSvcStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSvcStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSvcStatus.ErroCode = 0;
             this.txtVSvcStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcStatus.LabelWidth = 20;
@@ -460,7 +459,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcLevel.ControlLabel = "三包课审核级别1";
             this.txtVSvcLevel.DisplayOnly = false;
-            this.txtVSvcLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSvcLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSvcLevel.ErroCode = 0;
             this.txtVSvcLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcLevel.LabelWidth = 20;
@@ -489,7 +488,7 @@ namespace QUADEDOR.SVC03
             this.txtVTechStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechStatus.ControlLabel = "技术课审核状态1";
             this.txtVTechStatus.DisplayOnly = false;
-            this.txtVTechStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTechStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTechStatus.ErroCode = 0;
             this.txtVTechStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechStatus.LabelWidth = 20;
@@ -518,7 +517,7 @@ namespace QUADEDOR.SVC03
             this.txtVTechLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechLevel.ControlLabel = "技术课审核级别1";
             this.txtVTechLevel.DisplayOnly = false;
-            this.txtVTechLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTechLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTechLevel.ErroCode = 0;
             this.txtVTechLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechLevel.LabelWidth = 20;
@@ -547,7 +546,7 @@ namespace QUADEDOR.SVC03
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 60;
@@ -576,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.txtVFinalAdtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinalAdtStatus.ControlLabel = "终审状态";
             this.txtVFinalAdtStatus.DisplayOnly = false;
-            this.txtVFinalAdtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFinalAdtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinalAdtStatus.ErroCode = 0;
             this.txtVFinalAdtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinalAdtStatus.LabelWidth = 20;
@@ -605,7 +604,7 @@ namespace QUADEDOR.SVC03
             this.txtVOutinsurStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOutinsurStatus.ControlLabel = "超保标识";
             this.txtVOutinsurStatus.DisplayOnly = false;
-            this.txtVOutinsurStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOutinsurStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOutinsurStatus.ErroCode = 0;
             this.txtVOutinsurStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOutinsurStatus.LabelWidth = 20;
@@ -634,7 +633,7 @@ namespace QUADEDOR.SVC03
             this.txtVAppeal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAppeal.ControlLabel = "申诉标识";
             this.txtVAppeal.DisplayOnly = false;
-            this.txtVAppeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAppeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAppeal.ErroCode = 0;
             this.txtVAppeal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAppeal.LabelWidth = 20;
@@ -663,7 +662,7 @@ namespace QUADEDOR.SVC03
             this.qsSvcRequisitionNo.ControlDataCol = "VSvcRequisitionNo|VSvcRequisitionNo";
             this.qsSvcRequisitionNo.ControlLabel = "业务委托书1";
             this.qsSvcRequisitionNo.DisplayOnly = false;
-            this.qsSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSvcRequisitionNo.ErroCode = 0;
             this.qsSvcRequisitionNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcRequisitionNo.IsShowError = true;
@@ -692,7 +691,7 @@ namespace QUADEDOR.SVC03
             this.dtcAffirm.ControlLabel = "提交日期";
             this.dtcAffirm.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcAffirm.DisplayOnly = false;
-            this.dtcAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAffirm.ErroCode = 0;
             this.dtcAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcAffirm.LabelWidth = 90;
@@ -706,7 +705,7 @@ namespace QUADEDOR.SVC03
             this.dtcAffirm.Size = new System.Drawing.Size(232, 27);
             this.dtcAffirm.TabIndex = 114;
             this.dtcAffirm.TabStop = false;
-            this.dtcAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkReadCard
             // 
@@ -716,7 +715,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.ControlDataCol = "";
             this.chkReadCard.ControlLabel = "读卡1";
             this.chkReadCard.DisplayOnly = false;
-            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReadCard.ErroCode = 0;
             this.chkReadCard.LabelLeft = true;
             this.chkReadCard.LabelWidth = 60;
@@ -741,7 +740,7 @@ namespace QUADEDOR.SVC03
             this.numNAdmitID.ControlLabel = "进厂单ID";
             this.numNAdmitID.DecimalPlaces = 0;
             this.numNAdmitID.DisplayOnly = false;
-            this.numNAdmitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNAdmitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAdmitID.ErroCode = 0;
             this.numNAdmitID.LabelWidth = 80;
             this.numNAdmitID.LanguageColumn = "";
@@ -763,7 +762,7 @@ namespace QUADEDOR.SVC03
             this.numNAdmitID.TabIndex = 102;
             this.numNAdmitID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAdmitID.ThousandSeparator = true;
-            this.numNAdmitID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNAdmitID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAdmitID.Visible = false;
             // 
             // qsBrch
@@ -775,7 +774,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBrch|VBrchname|VBrch";
             this.qsBrch.ControlLabel = "二级网点";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -806,7 +805,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "单据状态";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 70;
             this.cobStatus.LanguageColumn = "vStatusName";
@@ -833,7 +832,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "NCur";
@@ -857,7 +856,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDLRRemark.ControlDataCol = "VDLRRemark";
             this.rtxtDLRRemark.ControlLabel = "服务站备注";
             this.rtxtDLRRemark.DisplayOnly = false;
-            this.rtxtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtDLRRemark.ErroCode = 0;
             this.rtxtDLRRemark.ForceLengthLimit = false;
             this.rtxtDLRRemark.LabelWidth = 90;
@@ -881,7 +880,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.ControlLabel = "驳回次数";
             this.numNUNTREADTIME.DecimalPlaces = 0;
             this.numNUNTREADTIME.DisplayOnly = false;
-            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNUNTREADTIME.ErroCode = 0;
             this.numNUNTREADTIME.LabelWidth = 60;
             this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -904,7 +903,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.TabStop = false;
             this.numNUNTREADTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUNTREADTIME.ThousandSeparator = false;
-            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcOprt
             // 
@@ -914,7 +913,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.ControlDataCol = "dOprt";
             this.dtcOprt.ControlLabel = "操作日期";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcOprt.LabelWidth = 90;

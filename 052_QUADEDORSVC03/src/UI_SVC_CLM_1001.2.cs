@@ -1,12 +1,9 @@
-using SOLRIFEN.UI.Common.TDSForm;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.BaseForm;
-using DMS.BaseModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -14,18 +11,9 @@ using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy.AdjustRepairBillSVC;
-using QUADEDOR.SVC01.Common.define;
-using QUADEDOR.Proxy.FinanceComboSVC;
-using QUADEDOR.CRM01.Member;
-using QUADEDOR.UC.Common;
-using QUADEDOR.Common.i18n;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.Print;
-using SOLRIFEN.UI.UserControls.TDS;
-using DMS.Common;
-using MicroMsg.sdk;
-using WeChatSDK;
-using QUADEDOR.CRM01.DMSWebReport;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 using QUADEDOR.SVC03.Properties;
 
 namespace QUADEDOR.SVC03
@@ -275,7 +263,7 @@ namespace QUADEDOR.SVC03
             // empty or read-only VIN and during data loading.
             if (!string.IsNullOrEmpty(vin)
                 && !isLoadingData//非DB加载VIN号时
-                && txtVIN.EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.NonEdit//非只读模式
+                && txtVIN.EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit//非只读模式
                 ||//或者
                 this.isReadingCard//或者是正在读卡
                 )
@@ -289,7 +277,7 @@ namespace QUADEDOR.SVC03
                     string dealerName = "";
                     string relateRO = "";
                     //判断当前经销商是否在该单位下
-                    if (client.GetSvcArea(vin, curDealerId, login, ref svcId, ref dealerName, ref relateRO))
+                    if (client.GetSvcArea(vin, curDealerId, login, out svcId, out dealerName, out relateRO))
                     {
                         //赋值到服务站的下拉框
                         cobSvcArea.ControlValue = new string[] { svcId.ToString(), relateRO, dealerName };
@@ -319,7 +307,7 @@ namespace QUADEDOR.SVC03
                 && !isLoadingData)//非DB加载VIN号时
             {
                 //编辑状态下,或者读卡过程中
-                if (txtEngineNO.EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.NonEdit || this.isReadingCard)
+                if (txtEngineNO.EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit || this.isReadingCard)
                 {
                     //文本内容发生内容改变
                     if (txtEngineNO.IsChanged)

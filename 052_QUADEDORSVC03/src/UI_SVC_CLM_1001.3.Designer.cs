@@ -6,11 +6,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Common;
 
 
-using QUADEDOR.Common.Extension;
-using QUADEDOR.Common.BaseFormControl;
-using QUADEDOR.Common.RefTable;
-using QUADEDOR.SVC03.LocalDataset.usp_SPA_CLM_1000InfoTableAdapters;
-using SOLRIFEN.UI.UserControls.EventArgClass;
 
 namespace QUADEDOR.SVC03
 {
@@ -26,7 +21,7 @@ namespace QUADEDOR.SVC03
              this.dtcOprt.Size = new System.Drawing.Size(221, 29);
              this.dtcOprt.TabIndex = 3;
              this.dtcOprt.TabStop = false;
-             this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+             this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              // 
              // txtCustId
              // 
@@ -37,7 +32,7 @@ namespace QUADEDOR.SVC03
              this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtCustId.ControlLabel = "客户ID1";
              this.txtCustId.DisplayOnly = false;
-             this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtCustId.ErroCode = 0;
              this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtCustId.LabelWidth = 20;
@@ -65,7 +60,7 @@ namespace QUADEDOR.SVC03
              this.dtcUpLoad.ControlDataCol = "dUpLoad";
              this.dtcUpLoad.ControlLabel = "提报日期";
              this.dtcUpLoad.DisplayOnly = false;
-             this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+             this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.dtcUpLoad.ErroCode = 0;
              this.dtcUpLoad.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.dtcUpLoad.LabelWidth = 40;
@@ -79,7 +74,7 @@ namespace QUADEDOR.SVC03
              this.dtcUpLoad.Size = new System.Drawing.Size(78, 27);
              this.dtcUpLoad.TabIndex = 6;
              this.dtcUpLoad.TabStop = false;
-             this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+             this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
              this.dtcUpLoad.Visible = false;
              // 
              // lblBillInfo
@@ -89,7 +84,7 @@ namespace QUADEDOR.SVC03
              this.lblBillInfo.ButtonLanguageTable = "";
              this.lblBillInfo.ControlDataCol = "";
              this.lblBillInfo.ControlLabel = "单据信息";
-             this.lblBillInfo.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblBillInfo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblBillInfo.Dock = System.Windows.Forms.DockStyle.Top;
              this.lblBillInfo.ErroCode = 0;
              this.lblBillInfo.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
@@ -101,7 +96,7 @@ namespace QUADEDOR.SVC03
              this.lblBillInfo.Name = "lblBillInfo";
              this.lblBillInfo.Size = new System.Drawing.Size(866, 20);
              this.lblBillInfo.TabIndex = 3;
-             this.lblBillInfo.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.lblBillInfo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              // 
              // qsClmType
              // 
@@ -112,7 +107,7 @@ namespace QUADEDOR.SVC03
              this.qsClmType.ControlDataCol = "nClmType|vClmTypeName|vClmType";
              this.qsClmType.ControlLabel = "索赔类型";
              this.qsClmType.DisplayOnly = false;
-             this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+             this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
              this.qsClmType.ErroCode = 0;
              this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
              this.qsClmType.IsShowError = true;
@@ -129,7 +124,7 @@ namespace QUADEDOR.SVC03
              this.qsClmType.SubordinateLength = 163;
              this.qsClmType.TabIndex = 0;
              this.qsClmType.TabStop = false;
-             this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              // 
              // lblClmNO
              // 
@@ -152,7 +147,7 @@ namespace QUADEDOR.SVC03
              this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtId.ControlLabel = "ID1";
              this.txtId.DisplayOnly = false;
-             this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtId.ErroCode = 0;
              this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtId.LabelWidth = 20;
@@ -181,7 +176,7 @@ namespace QUADEDOR.SVC03
              this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtProductId.ControlLabel = "产品ID1";
              this.txtProductId.DisplayOnly = false;
-             this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtProductId.ErroCode = 0;
              this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtProductId.LabelWidth = 20;
@@ -210,7 +205,7 @@ namespace QUADEDOR.SVC03
              this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtGuarStd.ControlLabel = "质保标准1";
              this.txtGuarStd.DisplayOnly = false;
-             this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtGuarStd.ErroCode = 0;
              this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtGuarStd.LabelWidth = 20;
@@ -239,7 +234,7 @@ namespace QUADEDOR.SVC03
              this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtFaultStd.ControlLabel = "故障标准1";
              this.txtFaultStd.DisplayOnly = false;
-             this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtFaultStd.ErroCode = 0;
              this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtFaultStd.LabelWidth = 20;
@@ -268,7 +263,7 @@ namespace QUADEDOR.SVC03
              this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtClmRateStd.ControlLabel = "索赔费率1";
              this.txtClmRateStd.DisplayOnly = false;
-             this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtClmRateStd.ErroCode = 0;
              this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtClmRateStd.LabelWidth = 20;
@@ -297,7 +292,7 @@ namespace QUADEDOR.SVC03
              this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtCompanyId.ControlLabel = "公司";
              this.txtCompanyId.DisplayOnly = false;
-             this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtCompanyId.ErroCode = 0;
              this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtCompanyId.LabelWidth = 20;
@@ -326,7 +321,7 @@ namespace QUADEDOR.SVC03
              this.txtDedu.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtDedu.ControlLabel = "扣除标识";
              this.txtDedu.DisplayOnly = false;
-             this.txtDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtDedu.ErroCode = 0;
              this.txtDedu.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtDedu.LabelWidth = 20;
@@ -355,7 +350,7 @@ namespace QUADEDOR.SVC03
              this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtVehicle.ControlLabel = "底盘号ID1";
              this.txtVehicle.DisplayOnly = false;
-             this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtVehicle.ErroCode = 0;
              this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtVehicle.LabelWidth = 20;
@@ -502,7 +497,7 @@ namespace QUADEDOR.SVC03
              this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtClmNO.ControlLabel = "单号";
              this.txtClmNO.DisplayOnly = false;
-             this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_ONLY;
+             this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtClmNO.ErroCode = 0;
              this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtClmNO.LabelWidth = 40;
@@ -531,7 +526,7 @@ namespace QUADEDOR.SVC03
              this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
              this.txtClmAmt.ControlLabel = "索赔单金额";
              this.txtClmAmt.DisplayOnly = false;
-             this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISABLE;
+             this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              this.txtClmAmt.ErroCode = 0;
              this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
              this.txtClmAmt.LabelWidth = 20;
@@ -648,7 +643,7 @@ namespace QUADEDOR.SVC03
              this.lblToTalLabel.ButtonLanguageTable = "";
              this.lblToTalLabel.ControlDataCol = "";
              this.lblToTalLabel.ControlLabel = "合计";
-             this.lblToTalLabel.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblToTalLabel.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblToTalLabel.Dock = System.Windows.Forms.DockStyle.Fill;
              this.lblToTalLabel.ErroCode = 0;
              this.lblToTalLabel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
@@ -661,7 +656,7 @@ namespace QUADEDOR.SVC03
              this.lblToTalLabel.Name = "lblToTalLabel";
              this.lblToTalLabel.Size = new System.Drawing.Size(43, 25);
              this.lblToTalLabel.TabIndex = 0;
-             this.lblToTalLabel.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.lblToTalLabel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              // 
              // labelControl1
              // 
@@ -669,7 +664,7 @@ namespace QUADEDOR.SVC03
              this.labelControl1.ButtonLanguageTable = "";
              this.labelControl1.ControlDataCol = "";
              this.labelControl1.ControlLabel = "label10";
-             this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl1.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl1.ErroCode = 0;
              this.labelControl1.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -681,7 +676,7 @@ namespace QUADEDOR.SVC03
              this.labelControl1.Name = "labelControl1";
              this.labelControl1.Size = new System.Drawing.Size(43, 13);
              this.labelControl1.TabIndex = 20;
-             this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl1.Visible = false;
              // 
              // labelControl2
@@ -690,7 +685,7 @@ namespace QUADEDOR.SVC03
              this.labelControl2.ButtonLanguageTable = "";
              this.labelControl2.ControlDataCol = "";
              this.labelControl2.ControlLabel = "label9";
-             this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl2.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl2.ErroCode = 0;
              this.labelControl2.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -702,7 +697,7 @@ namespace QUADEDOR.SVC03
              this.labelControl2.Name = "labelControl2";
              this.labelControl2.Size = new System.Drawing.Size(43, 13);
              this.labelControl2.TabIndex = 19;
-             this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl2.Visible = false;
              // 
              // labelControl3
@@ -711,7 +706,7 @@ namespace QUADEDOR.SVC03
              this.labelControl3.ButtonLanguageTable = "";
              this.labelControl3.ControlDataCol = "";
              this.labelControl3.ControlLabel = "label8";
-             this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl3.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl3.ErroCode = 0;
              this.labelControl3.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -723,7 +718,7 @@ namespace QUADEDOR.SVC03
              this.labelControl3.Name = "labelControl3";
              this.labelControl3.Size = new System.Drawing.Size(43, 13);
              this.labelControl3.TabIndex = 18;
-             this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl3.Visible = false;
              // 
              // labelControl4
@@ -732,7 +727,7 @@ namespace QUADEDOR.SVC03
              this.labelControl4.ButtonLanguageTable = "";
              this.labelControl4.ControlDataCol = "";
              this.labelControl4.ControlLabel = "label7";
-             this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl4.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl4.ErroCode = 0;
              this.labelControl4.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -744,7 +739,7 @@ namespace QUADEDOR.SVC03
              this.labelControl4.Name = "labelControl4";
              this.labelControl4.Size = new System.Drawing.Size(43, 13);
              this.labelControl4.TabIndex = 17;
-             this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl4.Visible = false;
              // 
              // labelControl5
@@ -753,7 +748,7 @@ namespace QUADEDOR.SVC03
              this.labelControl5.ButtonLanguageTable = "";
              this.labelControl5.ControlDataCol = "";
              this.labelControl5.ControlLabel = "label6";
-             this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl5.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl5.ErroCode = 0;
              this.labelControl5.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -765,7 +760,7 @@ namespace QUADEDOR.SVC03
              this.labelControl5.Name = "labelControl5";
              this.labelControl5.Size = new System.Drawing.Size(43, 13);
              this.labelControl5.TabIndex = 16;
-             this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl5.Visible = false;
              // 
              // labelControl6
@@ -774,7 +769,7 @@ namespace QUADEDOR.SVC03
              this.labelControl6.ButtonLanguageTable = "";
              this.labelControl6.ControlDataCol = "";
              this.labelControl6.ControlLabel = "label5";
-             this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl6.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl6.ErroCode = 0;
              this.labelControl6.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -786,7 +781,7 @@ namespace QUADEDOR.SVC03
              this.labelControl6.Name = "labelControl6";
              this.labelControl6.Size = new System.Drawing.Size(43, 13);
              this.labelControl6.TabIndex = 15;
-             this.labelControl6.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl6.Visible = false;
              // 
              // labelControl9
@@ -796,7 +791,7 @@ namespace QUADEDOR.SVC03
              this.labelControl9.ButtonLanguageTable = "";
              this.labelControl9.ControlDataCol = "";
              this.labelControl9.ControlLabel = "label4";
-             this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl9.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl9.ErroCode = 0;
              this.labelControl9.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -808,7 +803,7 @@ namespace QUADEDOR.SVC03
              this.labelControl9.Name = "labelControl9";
              this.labelControl9.Size = new System.Drawing.Size(43, 13);
              this.labelControl9.TabIndex = I_SVC_REQUISITION_NO_LENGTH;
-             this.labelControl9.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl9.Visible = false;
              // 
              // labelControl10
@@ -817,7 +812,7 @@ namespace QUADEDOR.SVC03
              this.labelControl10.ButtonLanguageTable = "";
              this.labelControl10.ControlDataCol = "";
              this.labelControl10.ControlLabel = "label3";
-             this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl10.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl10.ErroCode = 0;
              this.labelControl10.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -829,7 +824,7 @@ namespace QUADEDOR.SVC03
              this.labelControl10.Name = "labelControl10";
              this.labelControl10.Size = new System.Drawing.Size(43, 13);
              this.labelControl10.TabIndex = 13;
-             this.labelControl10.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl10.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl10.Visible = false;
              // 
              // labelControl11
@@ -838,7 +833,7 @@ namespace QUADEDOR.SVC03
              this.labelControl11.ButtonLanguageTable = "";
              this.labelControl11.ControlDataCol = "";
              this.labelControl11.ControlLabel = "label2";
-             this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl11.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl11.ErroCode = 0;
              this.labelControl11.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -850,7 +845,7 @@ namespace QUADEDOR.SVC03
              this.labelControl11.Name = "labelControl11";
              this.labelControl11.Size = new System.Drawing.Size(43, 13);
              this.labelControl11.TabIndex = 12;
-             this.labelControl11.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl11.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl11.Visible = false;
              // 
              // labelControl12
@@ -859,7 +854,7 @@ namespace QUADEDOR.SVC03
              this.labelControl12.ButtonLanguageTable = "";
              this.labelControl12.ControlDataCol = "";
              this.labelControl12.ControlLabel = "label1";
-             this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.labelControl12.Dock = System.Windows.Forms.DockStyle.Top;
              this.labelControl12.ErroCode = 0;
              this.labelControl12.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -871,7 +866,7 @@ namespace QUADEDOR.SVC03
              this.labelControl12.Name = "labelControl12";
              this.labelControl12.Size = new System.Drawing.Size(43, 13);
              this.labelControl12.TabIndex = 11;
-             this.labelControl12.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.labelControl12.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.labelControl12.Visible = false;
              // 
              // lblItem10
@@ -880,7 +875,7 @@ namespace QUADEDOR.SVC03
              this.lblItem10.ButtonLanguageTable = "";
              this.lblItem10.ControlDataCol = "";
              this.lblItem10.ControlLabel = "label10";
-             this.lblItem10.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblItem10.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblItem10.Dock = System.Windows.Forms.DockStyle.Top;
              this.lblItem10.ErroCode = 0;
              this.lblItem10.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -892,7 +887,7 @@ namespace QUADEDOR.SVC03
              this.lblItem10.Name = "lblItem10";
              this.lblItem10.Size = new System.Drawing.Size(43, 13);
              this.lblItem10.TabIndex = 10;
-             this.lblItem10.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.lblItem10.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.lblItem10.Visible = false;
              // 
              // lblItem9
@@ -901,7 +896,7 @@ namespace QUADEDOR.SVC03
              this.lblItem9.ButtonLanguageTable = "";
              this.lblItem9.ControlDataCol = "";
              this.lblItem9.ControlLabel = "label9";
-             this.lblItem9.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblItem9.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblItem9.Dock = System.Windows.Forms.DockStyle.Top;
              this.lblItem9.ErroCode = 0;
              this.lblItem9.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -913,7 +908,7 @@ namespace QUADEDOR.SVC03
              this.lblItem9.Name = "lblItem9";
              this.lblItem9.Size = new System.Drawing.Size(43, 13);
              this.lblItem9.TabIndex = 8;
-             this.lblItem9.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.lblItem9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.lblItem9.Visible = false;
              // 
              // lblItem8
@@ -922,7 +917,7 @@ namespace QUADEDOR.SVC03
              this.lblItem8.ButtonLanguageTable = "";
              this.lblItem8.ControlDataCol = "";
              this.lblItem8.ControlLabel = "label8";
-             this.lblItem8.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblItem8.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblItem8.Dock = System.Windows.Forms.DockStyle.Top;
              this.lblItem8.ErroCode = 0;
              this.lblItem8.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -934,7 +929,7 @@ namespace QUADEDOR.SVC03
              this.lblItem8.Name = "lblItem8";
              this.lblItem8.Size = new System.Drawing.Size(43, 13);
              this.lblItem8.TabIndex = 7;
-             this.lblItem8.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.lblItem8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.lblItem8.Visible = false;
              // 
              // lblItem7
@@ -943,7 +938,7 @@ namespace QUADEDOR.SVC03
              this.lblItem7.ButtonLanguageTable = "";
              this.lblItem7.ControlDataCol = "";
              this.lblItem7.ControlLabel = "label7";
-             this.lblItem7.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblItem7.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblItem7.Dock = System.Windows.Forms.DockStyle.Top;
              this.lblItem7.ErroCode = 0;
              this.lblItem7.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);
@@ -955,7 +950,7 @@ namespace QUADEDOR.SVC03
              this.lblItem7.Name = "lblItem7";
              this.lblItem7.Size = new System.Drawing.Size(43, 13);
              this.lblItem7.TabIndex = 6;
-             this.lblItem7.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+             this.lblItem7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
              this.lblItem7.Visible = false;
              // 
              // lblItem6
@@ -964,7 +959,7 @@ namespace QUADEDOR.SVC03
              this.lblItem6.ButtonLanguageTable = "";
              this.lblItem6.ControlDataCol = "";
              this.lblItem6.ControlLabel = "label6";
-             this.lblItem6.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+             this.lblItem6.DataType = SOLRIFEN.UI.UserControls.DataType.String;
              this.lblItem6.Dock = System.Windows.Forms.DockStyle.Top;
              this.lblItem6.ErroCode = 0;
              this.lblItem6.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Bold);

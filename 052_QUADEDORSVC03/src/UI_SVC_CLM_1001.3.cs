@@ -13,14 +13,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CRM01ProxyV9;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
-using QUADEDOR.Proxy.SalBillSVCProxy;
-using QUADEDOR.Proxy.Obtarex;
-using QUADEDOR.Proxy.CRM01ProxyVyp;
-using QUADEDOR.Proxy.RightCommServiceProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 
@@ -117,7 +112,7 @@ namespace QUADEDOR.SVC03
                                 }
                                 if (clmTypeToCol.VManual == true)
                                 {
-                                    commControl.EditMode = ControlEditMode.New;
+                                    commControl.EditMode = ControlEditMode.NewEdit;
                                     if (commControl is TextBoxControl)
                                     {
                                         ((TextBoxControl)commControl).ControlImeMode = ImeMode.Hangul;
@@ -125,7 +120,7 @@ namespace QUADEDOR.SVC03
                                 }
                                 else
                                 {
-                                    commControl.EditMode = ControlEditMode.Disable;
+                                    commControl.EditMode = ControlEditMode.NoEdit;
                                 }
                                 break;
                             }
@@ -152,24 +147,24 @@ namespace QUADEDOR.SVC03
             if (row["vReadCard"].ToString() == "1")
             {
                 this.chkReadCard.Checked = true;
-                this.txtVIN.EditMode = ControlEditMode.Disable;
+                this.txtVIN.EditMode = ControlEditMode.NoEdit;
                 this.ChangeToolStripButtonVisible("ReadCard", true);
             }
             else
             {
                 this.chkReadCard.Checked = false;
-                this.txtVIN.EditMode = ControlEditMode.New;
+                this.txtVIN.EditMode = ControlEditMode.NewEdit;
                 this.ChangeToolStripButtonVisible("ReadCard", false);
             }
             // This check runs after the read-card branch and overrides the VIN edit mode that
             // branch set.
             if (SVCHelper.IsStartDms(this.txtDLR.ControlValueDecimal))
             {
-                txtVIN.EditMode = ControlEditMode.Disable;
+                txtVIN.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                txtVIN.EditMode = ControlEditMode.New;
+                txtVIN.EditMode = ControlEditMode.NewEdit;
             }
 
             g_nClmTypeReturnFlag = Convert.ToString(row["VRETURNFLAG"]);
@@ -206,20 +201,20 @@ namespace QUADEDOR.SVC03
             if (isSpaClmType)
             {
                 this.dtcSpaSale.MustFill = true;
-                this.dtcSpaSale.validType = ValidType.DateTime;
+                this.dtcSpaSale.validType = ValidType.DateTimeValidate;
                 this.numSpaMile.MustFill = true;
-                this.dtcSpaSale.EditMode = ControlEditMode.New;
-                this.numSpaMile.EditMode = ControlEditMode.New;
+                this.dtcSpaSale.EditMode = ControlEditMode.NewEdit;
+                this.numSpaMile.EditMode = ControlEditMode.NewEdit;
                 this.dtcSpaSale.ReloadLabel();
                 this.numSpaMile.ReloadLabel();
             }
             else
             {
                 this.dtcSpaSale.MustFill = false;
-                this.dtcSpaSale.validType = ValidType.NoValidate;
+                this.dtcSpaSale.validType = ValidType.DateTimeValidate;
                 this.numSpaMile.MustFill = false;
-                this.dtcSpaSale.EditMode = ControlEditMode.Disable;
-                this.numSpaMile.EditMode = ControlEditMode.Disable;
+                this.dtcSpaSale.EditMode = ControlEditMode.NoEdit;
+                this.numSpaMile.EditMode = ControlEditMode.NoEdit;
                 this.dtcSpaSale.ReloadLabel();
                 this.numSpaMile.ReloadLabel();
             }
@@ -298,7 +293,7 @@ namespace QUADEDOR.SVC03
 
         protected virtual void SetEngineNOEditMode(bool canEdit)
         {
-            this.txtEngineNO.EditMode = ControlEditMode.Disable;
+            this.txtEngineNO.EditMode = ControlEditMode.NoEdit;
         }
 
         protected virtual void SetVehicleInfo(VVehicle_STD vehicle)
@@ -323,7 +318,7 @@ namespace QUADEDOR.SVC03
                 }
                 //若该VIN被特定经销商锁定，而该维修站不是这个被锁定的经销商，则不允许维修，并清空控件
                 decimal dlrCost = 0;
-                bool paraFalg = cli.IsAssignedDlr(ref dlrCost, this.txtVIN.ControlValueString, loginKey);
+                bool paraFalg = cli.IsAssignedDlr(out dlrCost, this.txtVIN.ControlValueString, loginKey);
                 // The VIN is locked to one dealer. Any other dealer is refused, and the customer
                 // data is cleared.
                 if (paraFalg && this.txtDLR.ControlValueDecimal != dlrCost)
@@ -398,11 +393,11 @@ namespace QUADEDOR.SVC03
             //在bill操作的时候会将VIN相关的输入状态改变，所以在Gearbox,Engine,License，Same有赋值以后时需要将状态改变
             if (string.IsNullOrEmpty(vehicle.VGearbox))
             {
-                this.txtGearBoxNO.EditMode = ControlEditMode.New;
+                this.txtGearBoxNO.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.txtGearBoxNO.EditMode = ControlEditMode.Disable;
+                this.txtGearBoxNO.EditMode = ControlEditMode.NoEdit;
                 this.txtGearBoxNO.ControlValue = vehicle.VGearbox;
             }
             //索赔修改时Engine不允许修改
@@ -428,11 +423,11 @@ namespace QUADEDOR.SVC03
 
             if (vehicle.NVehicleclass == 0)
             {
-                this.cobVehicleClass.EditMode = ControlEditMode.New;
+                this.cobVehicleClass.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.cobVehicleClass.EditMode = ControlEditMode.Disable;
+                this.cobVehicleClass.EditMode = ControlEditMode.NoEdit;
                 this.cobVehicleClass.ControlValue = vehicle.NVehicleclass;
             }
 
@@ -588,7 +583,7 @@ namespace QUADEDOR.SVC03
                 // lookup.
                 if (productId > 0 && vehicleClass > 0 && svcArea > 0 && clmType > 0)
                 {
-                    cli.GetGuaranteeID(ref guarStd, productId, svcArea, "01", this.txtVIN.ControlValueString, dlr, vehicleClass, clmType, produce, sale, loginKeySvcMda);
+                    cli.GetGuaranteeID(out guarStd, productId, svcArea, "01", this.txtVIN.ControlValueString, dlr, vehicleClass, clmType, produce, sale, loginKeySvcMda);
                 }
 
                 txtGuarStd.ControlValue = guarStd.ID;
@@ -628,7 +623,7 @@ namespace QUADEDOR.SVC03
                 if (productId > 0 && svcArea > 0)
                 {
                     FaultStandard faultStd = new FaultStandard();
-                    cli.GetFaultStdID(ref faultStd, productId, this.cobSvcArea.ControlValueDecimal, loginKeySvcMda);
+                    cli.GetFaultStdID(out faultStd, productId, this.cobSvcArea.ControlValueDecimal, loginKeySvcMda);
                     this.txtFaultStd.ControlValue = faultStd.ID;
                     // A lookup that returns ID 0 means no fault standard. The caller then clears
                     // the customer data.
@@ -688,7 +683,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The rate standard applies as of the sale date, with the time part dropped.
                     DateTime btime = this.dtcSale.ControlValueDateTime.Date;
-                    cli.GetClmRateStdID(ref clmRateStd, productId, g_vAssignClaimRateStd, svcArea, nType, supervisor, btime, loginKeySvcMda);
+                    cli.GetClmRateStdID(out clmRateStd, productId, g_vAssignClaimRateStd, svcArea, nType, supervisor, btime, loginKeySvcMda);
                     this.txtClmRateStd.ControlValue = clmRateStd.ID;
                 }
 
@@ -708,7 +703,7 @@ namespace QUADEDOR.SVC03
                 {
                     // Flag becomes the result of this detail call. nManhRate takes the value of
                     // the last item "001" found, and it is left unchanged when there is none.
-                    Flag = cli.GetClaimRateDetail(ref rateList, this.txtClmRateStd.ControlValueDecimal, loginKey);
+                    Flag = cli.GetClaimRateDetail(out rateList, this.txtClmRateStd.ControlValueDecimal, loginKey);
                     foreach (ClaimRate clmRate in rateList)
                     {
                         if (clmRate.VItem == "001")
@@ -811,14 +806,14 @@ namespace QUADEDOR.SVC03
         {
             if (canEdit)
             {
-                qsClmType.EditMode = ControlEditMode.New;
+                qsClmType.EditMode = ControlEditMode.NewEdit;
                 // When DMS is started for the dealer, the VIN comes from a required requisition
                 // number. The fault-mode parameter decides which tip list that number is drawn
                 // from.
                 if (SVCHelper.IsStartDms(this.txtDLR.ControlValueDecimal))
                 {
-                    this.txtVIN.EditMode = ControlEditMode.Disable;
-                    this.qsSvcRequisitionNo.EditMode = ControlEditMode.New;
+                    this.txtVIN.EditMode = ControlEditMode.NoEdit;
+                    this.qsSvcRequisitionNo.EditMode = ControlEditMode.NewEdit;
                     this.qsSvcRequisitionNo.MustFill = true;
                     this.qsSvcRequisitionNo.ReloadLabel();
                     if (SVCHelper.GetSvcPara(this.txtSvcHq.ControlValueDecimal, V_PARA_FAULTMODE) == "02")
@@ -832,19 +827,19 @@ namespace QUADEDOR.SVC03
                 }
                 else
                 {
-                    this.txtVIN.EditMode = ControlEditMode.New;
-                    this.qsSvcRequisitionNo.EditMode = ControlEditMode.Disable;
+                    this.txtVIN.EditMode = ControlEditMode.NewEdit;
+                    this.qsSvcRequisitionNo.EditMode = ControlEditMode.NoEdit;
                     this.qsSvcRequisitionNo.MustFill = false;
                     this.qsSvcRequisitionNo.ReloadLabel();
                 }
             }
             else
             {
-                this.txtVIN.EditMode = ControlEditMode.Disable;
-                qsClmType.EditMode = ControlEditMode.Disable;
-                this.cobVehicleClass.EditMode = ControlEditMode.Disable;
-                this.txtEngineNO.EditMode = ControlEditMode.Disable;
-                this.qsSvcRequisitionNo.EditMode = ControlEditMode.Disable;
+                this.txtVIN.EditMode = ControlEditMode.NoEdit;
+                qsClmType.EditMode = ControlEditMode.NoEdit;
+                this.cobVehicleClass.EditMode = ControlEditMode.NoEdit;
+                this.txtEngineNO.EditMode = ControlEditMode.NoEdit;
+                this.qsSvcRequisitionNo.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -859,21 +854,21 @@ namespace QUADEDOR.SVC03
             if (string.IsNullOrEmpty(this.cobStatus.ControlValueString) || cobStatus.ControlValueString == "00")
             {
 
-                this.rtxtDLRRemark.EditMode = ControlEditMode.New;
-                this.txtGearBoxNO.EditMode = ControlEditMode.New;
-                this.txtLicense.EditMode = ControlEditMode.New;
+                this.rtxtDLRRemark.EditMode = ControlEditMode.NewEdit;
+                this.txtGearBoxNO.EditMode = ControlEditMode.NewEdit;
+                this.txtLicense.EditMode = ControlEditMode.NewEdit;
 
                 bool isSpaClmType = this.qsClmType.DisplayValue.Contains("配件");
                 // Parts claim types do not allow the mileage to be edited.
-                this.numMile.EditMode = isSpaClmType ? ControlEditMode.Disable : ControlEditMode.New;//外相里程
-                this.dtcRepair.EditMode = ControlEditMode.New;
-                this.cobDutyClass.EditMode = ControlEditMode.New;
-                this.cobRa.EditMode = ControlEditMode.New;
-                this.qsDutyVdr.EditMode = ControlEditMode.New;//责任总成
-                this.rtxtFaultDesc.EditMode = ControlEditMode.New;
-                this.rtxtRsnAnalyse.EditMode = ControlEditMode.New;
-                this.rtxtDealResult.EditMode = ControlEditMode.New;
-                this.rtxtDetectSituation.EditMode = ControlEditMode.New;
+                this.numMile.EditMode = isSpaClmType ? ControlEditMode.NoEdit : ControlEditMode.NewEdit;//外相里程
+                this.dtcRepair.EditMode = ControlEditMode.NewEdit;
+                this.cobDutyClass.EditMode = ControlEditMode.NewEdit;
+                this.cobRa.EditMode = ControlEditMode.NewEdit;
+                this.qsDutyVdr.EditMode = ControlEditMode.NewEdit;//责任总成
+                this.rtxtFaultDesc.EditMode = ControlEditMode.NewEdit;
+                this.rtxtRsnAnalyse.EditMode = ControlEditMode.NewEdit;
+                this.rtxtDealResult.EditMode = ControlEditMode.NewEdit;
+                this.rtxtDetectSituation.EditMode = ControlEditMode.NewEdit;
 
                 SetSpaClmControlEditMode();
 
@@ -889,10 +884,10 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                this.gpbClmInfo.ChangeEditMode(ControlEditMode.Disable);
-                this.gpbClmInfoMore.ChangeEditMode(ControlEditMode.Disable);
-                this.gpbVehicle.ChangeEditMode(ControlEditMode.Disable);
-                this.gpbFault.ChangeEditMode(ControlEditMode.Disable);
+                this.gpbClmInfo.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbClmInfoMore.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbVehicle.ChangeEditMode(ControlEditMode.NoEdit);
+                this.gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
                 this.dgvMaterial.ReadOnly = true;
                 this.dgvStation.ReadOnly = true;
             }

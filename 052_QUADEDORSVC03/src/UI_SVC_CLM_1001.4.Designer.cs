@@ -752,7 +752,7 @@ namespace QUADEDOR.SVC03
             this.cobDutyClass.ControlLabel = "责任类别";
             this.cobDutyClass.DisplayOnly = false;
             this.cobDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDutyClass.ErroCode = 0;
             this.cobDutyClass.LabelWidth = 70;
             this.cobDutyClass.LanguageColumn = "NDUTYCLASS";
@@ -764,7 +764,7 @@ namespace QUADEDOR.SVC03
             this.cobDutyClass.SelectedIndex = -1;
             this.cobDutyClass.Size = new System.Drawing.Size(212, 27);
             this.cobDutyClass.TabIndex = 4;
-            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobRa
             // 
@@ -774,7 +774,7 @@ namespace QUADEDOR.SVC03
             this.cobRa.ControlDataCol = "vRa";
             this.cobRa.ControlLabel = "R/A标识";
             this.cobRa.DisplayOnly = false;
-            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobRa.ErroCode = 0;
             this.cobRa.LabelLeft = true;
             this.cobRa.LabelWidth = 70;
@@ -795,7 +795,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtxtDetectSituation.ControlLabel = "检查情况1";
             this.rtxtDetectSituation.DisplayOnly = false;
-            this.rtxtDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtDetectSituation.ErroCode = 0;
             this.rtxtDetectSituation.ForceLengthLimit = true;
             this.rtxtDetectSituation.LabelWidth = 70;
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC03
             this.txtNBlnVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBlnVdr.ControlLabel = "NBlnVdr";
             this.txtNBlnVdr.DisplayOnly = false;
-            this.txtNBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNBlnVdr.ErroCode = 0;
             this.txtNBlnVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNBlnVdr.LabelWidth = 20;
@@ -848,7 +848,7 @@ namespace QUADEDOR.SVC03
             this.dtcFaultStamp.ControlDataCol = "DTstamp";
             this.dtcFaultStamp.ControlLabel = "时间戳";
             this.dtcFaultStamp.DisplayOnly = false;
-            this.dtcFaultStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.dtcFaultStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcFaultStamp.ErroCode = 0;
             this.dtcFaultStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcFaultStamp.LabelWidth = 30;
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC03
             this.dtcFaultStamp.Size = new System.Drawing.Size(49, 27);
             this.dtcFaultStamp.TabIndex = 113;
             this.dtcFaultStamp.TabStop = false;
-            this.dtcFaultStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcFaultStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcFaultStamp.Visible = false;
             // 
             // txtSeq
@@ -874,7 +874,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "nseq";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 30;
@@ -903,7 +903,7 @@ namespace QUADEDOR.SVC03
             this.txtNMain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNMain.ControlLabel = "nMain";
             this.txtNMain.DisplayOnly = false;
-            this.txtNMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtNMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNMain.ErroCode = 0;
             this.txtNMain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNMain.LabelWidth = 30;

@@ -7,28 +7,21 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
-using DMS.Model;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.Const;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Global;
 using QUADEDOR.CRM01;
-using QUADEDOR.Proxy.CustInfoSVCProxy;
 
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Const;
-using QUADEDOR.Common.Model;
-using QUADEDOR.Common.ConstValue;
 using System.Linq;
-using SOLRIFEN.UI.Global.Attribute;
 using System.ComponentModel;
-using QUADEDOR.Proxy.DlrSVCProxy;
-using QUADEDOR.Proxy.ServiceSummarySVCProxy;
-using QUADEDOR.Proxy.OrderSVCProxy;
-using QUADEDOR.Proxy.PartSVCProxy;
+using CommonControlHelper = SOLRIFEN.UI.UserControls.CommonControlHelper;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -45,17 +38,17 @@ namespace QUADEDOR.SVC03
         /// </summary>
         private void SetFaultInfoEditModeByReCall()
         {
-            gpbFault.ChangeEditMode(ControlEditMode.Edit);
+            gpbFault.ChangeEditMode(ControlEditMode.AnyEdit);
             if (cobRa.Checked == false)
-                cobRa.EditMode = ControlEditMode.View;
+                cobRa.EditMode = ControlEditMode.NoEdit;
             if (string.IsNullOrEmpty(rtxtDealResult.ControlValueString))
-                rtxtDealResult.EditMode = ControlEditMode.View;
+                rtxtDealResult.EditMode = ControlEditMode.NoEdit;
             if (string.IsNullOrEmpty(rtxtFaultDesc.ControlValueString))
-                rtxtFaultDesc.EditMode = ControlEditMode.View;
+                rtxtFaultDesc.EditMode = ControlEditMode.NoEdit;
             if (string.IsNullOrEmpty(rtxtRsnAnalyse.ControlValueString))
-                rtxtRsnAnalyse.EditMode = ControlEditMode.View;
+                rtxtRsnAnalyse.EditMode = ControlEditMode.NoEdit;
             if (string.IsNullOrEmpty(rtxtDetectSituation.ControlValueString))
-                rtxtDetectSituation.EditMode = ControlEditMode.View;
+                rtxtDetectSituation.EditMode = ControlEditMode.NoEdit;
             // The part and labour grids cannot be edited in recall mode. This holds whatever the
             // claim status is; the status normally decides the grids' read-only state.
             dgvMaterial.ReadOnly = true;
@@ -230,7 +223,7 @@ namespace QUADEDOR.SVC03
             if (result)
             {
                 // 销售日期不能大于系统当前日期
-                DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayOnly);
+                DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
                 if (result && dtcSpaSale.ControlValueDateTime > sysDate)
                 {
                     result = false;
@@ -415,7 +408,7 @@ namespace QUADEDOR.SVC03
                         result = claimBillSVCClient.SaveClaimBillSingleFault(vAmtShowType,
                             ref claimBill, ref claimFault,
                             ref materialList, ref stationList,
-                            ref relatedDocList, ref rateList, ref newChargeDetailList, ref nTotalFaultNum, loginKey);
+                            ref relatedDocList, ref rateList, ref newChargeDetailList, out nTotalFaultNum, loginKey);
                     }
                 }
 
@@ -917,7 +910,7 @@ namespace QUADEDOR.SVC03
                 decimal nClmType = qsClmType.ControlValueDecimal;
                 // The service sets which kinds of document can be linked for this claim type.
                 // has03 is a form field, so the result is kept after this method returns.
-                claimBillSVCClient.GetRltKindByClmType(ref has03, ref OutBillRltFlag, ref SpaReqRltFlag, ref SpaAppRltFlag, ref ReCallRltFlag, nClmType, loginKey);
+                claimBillSVCClient.GetRltKindByClmType(out has03, out OutBillRltFlag, out SpaReqRltFlag, out SpaAppRltFlag, out ReCallRltFlag, nClmType, loginKey);
                 if (has03)
                 {
                     bool check_ret = false;

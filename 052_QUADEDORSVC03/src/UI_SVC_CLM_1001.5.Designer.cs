@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.GeneralGrid;
 
 namespace QUADEDOR.SVC03
 {
@@ -28,7 +27,7 @@ namespace QUADEDOR.SVC03
       this.txtClaimFaultId.ControlImeMode = ImeMode.Hangul;
       this.txtClaimFaultId.ControlLabel = "ID1";
       this.txtClaimFaultId.DisplayOnly = false;
-      this.txtClaimFaultId.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtClaimFaultId.EditMode = ControlEditMode.AnyEdit;
       this.txtClaimFaultId.ErroCode = 0;
       this.txtClaimFaultId.LabelForeColor = SystemColors.ControlText;
       this.txtClaimFaultId.LabelWidth = 20;
@@ -54,7 +53,7 @@ namespace QUADEDOR.SVC03
       this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
       this.qsFaultMode.ControlLabel = "故障模式";
       this.qsFaultMode.DisplayOnly = false;
-      this.qsFaultMode.EditMode = ControlEditMode.Normal;
+      this.qsFaultMode.EditMode = ControlEditMode.AnyEdit;
       this.qsFaultMode.ErroCode = 0;
       this.qsFaultMode.ImeMode = ImeMode.Disable;
       this.qsFaultMode.IsShowError = true;
@@ -71,7 +70,7 @@ namespace QUADEDOR.SVC03
       this.qsFaultMode.SubordinateLength = 181;
       this.qsFaultMode.TabIndex = 11;
       this.qsFaultMode.TabStop = false;
-      this.qsFaultMode.validType = ValidType.Text;
+      this.qsFaultMode.validType = ValidType.DefaultValidate;
       this.qsFault.ButtonLanguageColumn = "";
       this.qsFault.ButtonLanguageTable = "";
       this.qsFault.CharacterCase = CharacterCasing.Upper;
@@ -79,7 +78,7 @@ namespace QUADEDOR.SVC03
       this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
       this.qsFault.ControlLabel = "故障代码";
       this.qsFault.DisplayOnly = false;
-      this.qsFault.EditMode = ControlEditMode.Normal;
+      this.qsFault.EditMode = ControlEditMode.AnyEdit;
       this.qsFault.ErroCode = 0;
       this.qsFault.ImeMode = ImeMode.Disable;
       this.qsFault.IsShowError = true;
@@ -96,14 +95,14 @@ namespace QUADEDOR.SVC03
       this.qsFault.SubordinateLength = 181;
       this.qsFault.TabIndex = 10;
       this.qsFault.TabStop = false;
-      this.qsFault.validType = ValidType.Text;
+      this.qsFault.validType = ValidType.DefaultValidate;
       this.rtxtDealResult.ButtonLanguageColumn = "";
       this.rtxtDealResult.ButtonLanguageTable = "";
       this.rtxtDealResult.CharacterCase = CharacterCasing.Normal;
       this.rtxtDealResult.ControlDataCol = "vDealResult";
       this.rtxtDealResult.ControlLabel = "处理结果";
       this.rtxtDealResult.DisplayOnly = false;
-      this.rtxtDealResult.EditMode = ControlEditMode.PressEnterToEdit;
+      this.rtxtDealResult.EditMode = ControlEditMode.AnyEdit;
       this.rtxtDealResult.ErroCode = 0;
       this.rtxtDealResult.ForceLengthLimit = false;
       this.rtxtDealResult.LabelWidth = 70;
@@ -116,14 +115,14 @@ namespace QUADEDOR.SVC03
       this.rtxtDealResult.SelectionStart = 0;
       this.rtxtDealResult.Size = new Size(342, 50);
       this.rtxtDealResult.TabIndex = 9;
-      this.rtxtDealResult.validType = ValidType.Text;
+      this.rtxtDealResult.validType = ValidType.DefaultValidate;
       this.rtxtRsnAnalyse.ButtonLanguageColumn = "";
       this.rtxtRsnAnalyse.ButtonLanguageTable = "";
       this.rtxtRsnAnalyse.CharacterCase = CharacterCasing.Normal;
       this.rtxtRsnAnalyse.ControlDataCol = "vRsnAnalyse";
       this.rtxtRsnAnalyse.ControlLabel = "原因分析";
       this.rtxtRsnAnalyse.DisplayOnly = false;
-      this.rtxtRsnAnalyse.EditMode = ControlEditMode.PressEnterToEdit;
+      this.rtxtRsnAnalyse.EditMode = ControlEditMode.AnyEdit;
       this.rtxtRsnAnalyse.ErroCode = 0;
       this.rtxtRsnAnalyse.ForceLengthLimit = false;
       this.rtxtRsnAnalyse.LabelWidth = 70;
@@ -136,14 +135,14 @@ namespace QUADEDOR.SVC03
       this.rtxtRsnAnalyse.SelectionStart = 0;
       this.rtxtRsnAnalyse.Size = new Size(342, 50);
       this.rtxtRsnAnalyse.TabIndex = 8;
-      this.rtxtRsnAnalyse.validType = ValidType.Text;
+      this.rtxtRsnAnalyse.validType = ValidType.DefaultValidate;
       this.rtxtFaultDesc.ButtonLanguageColumn = "";
       this.rtxtFaultDesc.ButtonLanguageTable = "";
       this.rtxtFaultDesc.CharacterCase = CharacterCasing.Normal;
       this.rtxtFaultDesc.ControlDataCol = "VFaultDesc";
       this.rtxtFaultDesc.ControlLabel = "故障描述";
       this.rtxtFaultDesc.DisplayOnly = false;
-      this.rtxtFaultDesc.EditMode = ControlEditMode.PressEnterToEdit;
+      this.rtxtFaultDesc.EditMode = ControlEditMode.AnyEdit;
       this.rtxtFaultDesc.ErroCode = 0;
       this.rtxtFaultDesc.ForceLengthLimit = false;
       this.rtxtFaultDesc.LabelWidth = 70;
@@ -156,7 +155,7 @@ namespace QUADEDOR.SVC03
       this.rtxtFaultDesc.SelectionStart = 0;
       this.rtxtFaultDesc.Size = new Size(342, 50);
       this.rtxtFaultDesc.TabIndex = 7;
-      this.rtxtFaultDesc.validType = ValidType.Text;
+      this.rtxtFaultDesc.validType = ValidType.DefaultValidate;
       this.qsDutyVdr.ButtonLanguageColumn = "";
       this.qsDutyVdr.ButtonLanguageTable = "";
       this.qsDutyVdr.CharacterCase = CharacterCasing.Upper;
@@ -164,7 +163,7 @@ namespace QUADEDOR.SVC03
       this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
       this.qsDutyVdr.ControlLabel = "责任厂家";
       this.qsDutyVdr.DisplayOnly = false;
-      this.qsDutyVdr.EditMode = ControlEditMode.PressEnterToEdit;
+      this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
       this.qsDutyVdr.ErroCode = 0;
       this.qsDutyVdr.ImeMode = ImeMode.Disable;
       this.qsDutyVdr.IsShowError = true;
@@ -180,7 +179,7 @@ namespace QUADEDOR.SVC03
       this.qsDutyVdr.Size = new Size(337, 27);
       this.qsDutyVdr.SubordinateLength = 181;
       this.qsDutyVdr.TabIndex = 6;
-      this.qsDutyVdr.validType = ValidType.Text;
+      this.qsDutyVdr.validType = ValidType.DefaultValidate;
       this.spcFaultSpa.Dock = DockStyle.Fill;
       this.spcFaultSpa.Location = new Point(0, 0);
       this.spcFaultSpa.Name = "spcFaultSpa";
@@ -213,7 +212,7 @@ namespace QUADEDOR.SVC03
       this.dgvMaterial.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
       this.dgvMaterial.Dock = DockStyle.Fill;
       this.dgvMaterial.EditMode = DataGridViewEditMode.EditOnEnter;
-      this.dgvMaterial.GridSupportStyle = eGridSupportStyle.AnchorOnThisWindow;
+      this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
       this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
       this.dgvMaterial.IfHideZero = false;
       this.dgvMaterial.IsShowRowNumber = true;
@@ -253,7 +252,7 @@ namespace QUADEDOR.SVC03
       this.dgvStation.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
       this.dgvStation.Dock = DockStyle.Fill;
       this.dgvStation.EditMode = DataGridViewEditMode.EditOnEnter;
-      this.dgvStation.GridSupportStyle = eGridSupportStyle.AnchorOnThisWindow;
+      this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
       this.dgvStation.HideColumnsUndefinedInDataObject = true;
       this.dgvStation.IfHideZero = false;
       this.dgvStation.IsShowRowNumber = true;
@@ -302,7 +301,7 @@ namespace QUADEDOR.SVC03
       this.lblFault.Name = "lblFault";
       this.lblFault.Size = new Size(1008, 20);
       this.lblFault.TabIndex = 1;
-      this.lblFault.validType = ValidType.Text;
+      this.lblFault.validType = ValidType.DefaultValidate;
       this.gpbVehicle.AutoScroll = true;
       this.gpbVehicle.AutoSize = true;
       this.gpbVehicle.Controls.Add(this.txtVVehicleFlag);
@@ -355,7 +354,7 @@ namespace QUADEDOR.SVC03
       this.txtVVehicleFlag.ControlImeMode = ImeMode.Disable;
       this.txtVVehicleFlag.ControlLabel = "车辆属性";
       this.txtVVehicleFlag.DisplayOnly = false;
-      this.txtVVehicleFlag.EditMode = ControlEditMode.Normal;
+      this.txtVVehicleFlag.EditMode = ControlEditMode.AnyEdit;
       this.txtVVehicleFlag.ErroCode = 0;
       this.txtVVehicleFlag.LabelForeColor = SystemColors.ControlText;
       this.txtVVehicleFlag.LabelWidth = 40;
@@ -381,7 +380,7 @@ namespace QUADEDOR.SVC03
       this.chkVEV.ControlDataCol = "VEV";
       this.chkVEV.ControlLabel = "车联网EV";
       this.chkVEV.DisplayOnly = false;
-      this.chkVEV.EditMode = ControlEditMode.Normal;
+      this.chkVEV.EditMode = ControlEditMode.AnyEdit;
       this.chkVEV.ErroCode = 0;
       this.chkVEV.LabelLeft = true;
       this.chkVEV.LabelWidth = 80;
@@ -394,7 +393,7 @@ namespace QUADEDOR.SVC03
       this.chkVEV.Size = new Size(100, 27);
       this.chkVEV.TabIndex = 124;
       this.chkVEV.TabStop = false;
-      this.chkVEV.validType = ValidType.Text;
+      this.chkVEV.validType = ValidType.DefaultValidate;
       this.chkVEV.Visible = false;
       this.txtSalType.ButtonLanguageColumn = "";
       this.txtSalType.ButtonLanguageTable = "";
@@ -403,7 +402,7 @@ namespace QUADEDOR.SVC03
       this.txtSalType.ControlImeMode = ImeMode.Disable;
       this.txtSalType.ControlLabel = "销售型号1";
       this.txtSalType.DisplayOnly = false;
-      this.txtSalType.EditMode = ControlEditMode.Normal;
+      this.txtSalType.EditMode = ControlEditMode.AnyEdit;
       this.txtSalType.ErroCode = 0;
       this.txtSalType.LabelForeColor = SystemColors.ControlText;
       this.txtSalType.LabelWidth = 80;
@@ -430,7 +429,7 @@ namespace QUADEDOR.SVC03
       this.txtVIN.ControlImeMode = ImeMode.Hangul;
       this.txtVIN.ControlLabel = "VIN码";
       this.txtVIN.DisplayOnly = false;
-      this.txtVIN.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtVIN.EditMode = ControlEditMode.AnyEdit;
       this.txtVIN.ErroCode = 0;
       this.txtVIN.LabelForeColor = SystemColors.ControlText;
       this.txtVIN.LabelWidth = 90;
@@ -454,7 +453,7 @@ namespace QUADEDOR.SVC03
       this.txtSvcSeries.ControlImeMode = ImeMode.Hangul;
       this.txtSvcSeries.ControlLabel = "车系ID";
       this.txtSvcSeries.DisplayOnly = false;
-      this.txtSvcSeries.EditMode = ControlEditMode.Normal;
+      this.txtSvcSeries.EditMode = ControlEditMode.AnyEdit;
       this.txtSvcSeries.ErroCode = 0;
       this.txtSvcSeries.LabelForeColor = SystemColors.ControlText;
       this.txtSvcSeries.LabelWidth = 90;
@@ -494,7 +493,7 @@ namespace QUADEDOR.SVC03
       this.txtBrand.ControlImeMode = ImeMode.Hangul;
       this.txtBrand.ControlLabel = "品牌";
       this.txtBrand.DisplayOnly = false;
-      this.txtBrand.EditMode = ControlEditMode.Normal;
+      this.txtBrand.EditMode = ControlEditMode.AnyEdit;
       this.txtBrand.ErroCode = 0;
       this.txtBrand.LabelForeColor = SystemColors.ControlText;
       this.txtBrand.LabelWidth = 90;
@@ -519,7 +518,7 @@ namespace QUADEDOR.SVC03
       this.txtVehicleSeries.ControlImeMode = ImeMode.Hangul;
       this.txtVehicleSeries.ControlLabel = "车系";
       this.txtVehicleSeries.DisplayOnly = false;
-      this.txtVehicleSeries.EditMode = ControlEditMode.Normal;
+      this.txtVehicleSeries.EditMode = ControlEditMode.AnyEdit;
       this.txtVehicleSeries.ErroCode = 0;
       this.txtVehicleSeries.LabelForeColor = SystemColors.ControlText;
       this.txtVehicleSeries.LabelWidth = 90;
@@ -544,7 +543,7 @@ namespace QUADEDOR.SVC03
       this.txtSame.ControlImeMode = ImeMode.Disable;
       this.txtSame.ControlLabel = "原始VIN码1";
       this.txtSame.DisplayOnly = false;
-      this.txtSame.EditMode = ControlEditMode.Normal;
+      this.txtSame.EditMode = ControlEditMode.AnyEdit;
       this.txtSame.ErroCode = 0;
       this.txtSame.LabelForeColor = SystemColors.ControlText;
       this.txtSame.LabelWidth = 80;
@@ -574,7 +573,7 @@ namespace QUADEDOR.SVC03
       this.cobSvcArea.ControlLabel = "服务域";
       this.cobSvcArea.DisplayOnly = false;
       this.cobSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-      this.cobSvcArea.EditMode = ControlEditMode.ReadOnly;
+      this.cobSvcArea.EditMode = ControlEditMode.NoEdit;
       this.cobSvcArea.ErroCode = 0;
       this.cobSvcArea.LabelWidth = 90;
       this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -587,14 +586,14 @@ namespace QUADEDOR.SVC03
       this.cobSvcArea.Size = new Size(200, 27);
       this.cobSvcArea.TabIndex = 29;
       this.cobSvcArea.TabStop = false;
-      this.cobSvcArea.validType = ValidType.Text;
+      this.cobSvcArea.validType = ValidType.DefaultValidate;
       this.dtcSale.ButtonLanguageColumn = "";
       this.dtcSale.ButtonLanguageTable = "";
       this.dtcSale.CharacterCase = CharacterCasing.Normal;
       this.dtcSale.ControlDataCol = "DSale";
       this.dtcSale.ControlLabel = "销售日期";
       this.dtcSale.DisplayOnly = false;
-      this.dtcSale.EditMode = ControlEditMode.Normal;
+      this.dtcSale.EditMode = ControlEditMode.AnyEdit;
       this.dtcSale.ErroCode = 0;
       this.dtcSale.LabelForeColor = SystemColors.ControlText;
       this.dtcSale.LabelWidth = 90;
@@ -608,14 +607,14 @@ namespace QUADEDOR.SVC03
       this.dtcSale.Size = new Size(175, 27);
       this.dtcSale.TabIndex = 28;
       this.dtcSale.TabStop = false;
-      this.dtcSale.validType = ValidType.DateTime;
+      this.dtcSale.validType = ValidType.DateTimeValidate;
       this.dtcProd.ButtonLanguageColumn = "";
       this.dtcProd.ButtonLanguageTable = "";
       this.dtcProd.CharacterCase = CharacterCasing.Normal;
       this.dtcProd.ControlDataCol = "DProd";
       this.dtcProd.ControlLabel = "生产日期";
       this.dtcProd.DisplayOnly = false;
-      this.dtcProd.EditMode = ControlEditMode.Normal;
+      this.dtcProd.EditMode = ControlEditMode.AnyEdit;
       this.dtcProd.ErroCode = 0;
       this.dtcProd.LabelForeColor = SystemColors.ControlText;
       this.dtcProd.LabelWidth = 60;
@@ -629,7 +628,7 @@ namespace QUADEDOR.SVC03
       this.dtcProd.Size = new Size(145, 27);
       this.dtcProd.TabIndex = 27;
       this.dtcProd.TabStop = false;
-      this.dtcProd.validType = ValidType.DateTime;
+      this.dtcProd.validType = ValidType.DateTimeValidate;
       this.txtPostCode.ButtonLanguageColumn = "";
       this.txtPostCode.ButtonLanguageTable = "";
       this.txtPostCode.CharacterCase = CharacterCasing.Upper;
@@ -637,7 +636,7 @@ namespace QUADEDOR.SVC03
       this.txtPostCode.ControlImeMode = ImeMode.Hangul;
       this.txtPostCode.ControlLabel = "邮编";
       this.txtPostCode.DisplayOnly = false;
-      this.txtPostCode.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtPostCode.EditMode = ControlEditMode.AnyEdit;
       this.txtPostCode.ErroCode = 0;
       this.txtPostCode.LabelForeColor = SystemColors.ControlText;
       this.txtPostCode.LabelWidth = 90;
@@ -661,7 +660,7 @@ namespace QUADEDOR.SVC03
       this.txtSendMobile.ControlImeMode = ImeMode.Hangul;
       this.txtSendMobile.ControlLabel = "送修人移动电话";
       this.txtSendMobile.DisplayOnly = false;
-      this.txtSendMobile.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtSendMobile.EditMode = ControlEditMode.AnyEdit;
       this.txtSendMobile.ErroCode = 0;
       this.txtSendMobile.LabelForeColor = SystemColors.ControlText;
       this.txtSendMobile.LabelWidth = 90;
@@ -685,7 +684,7 @@ namespace QUADEDOR.SVC03
       this.txtMobile.ControlImeMode = ImeMode.Hangul;
       this.txtMobile.ControlLabel = "移动电话";
       this.txtMobile.DisplayOnly = false;
-      this.txtMobile.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtMobile.EditMode = ControlEditMode.AnyEdit;
       this.txtMobile.ErroCode = 0;
       this.txtMobile.LabelForeColor = SystemColors.ControlText;
       this.txtMobile.LabelWidth = 90;
@@ -709,7 +708,7 @@ namespace QUADEDOR.SVC03
       this.txtSendtel.ControlImeMode = ImeMode.Hangul;
       this.txtSendtel.ControlLabel = "送修人电话";
       this.txtSendtel.DisplayOnly = false;
-      this.txtSendtel.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtSendtel.EditMode = ControlEditMode.AnyEdit;
       this.txtSendtel.ErroCode = 0;
       this.txtSendtel.LabelForeColor = SystemColors.ControlText;
       this.txtSendtel.LabelWidth = 90;
@@ -733,7 +732,7 @@ namespace QUADEDOR.SVC03
       this.txtTel.ControlImeMode = ImeMode.Hangul;
       this.txtTel.ControlLabel = "固定电话";
       this.txtTel.DisplayOnly = false;
-      this.txtTel.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtTel.EditMode = ControlEditMode.AnyEdit;
       this.txtTel.ErroCode = 0;
       this.txtTel.LabelForeColor = SystemColors.ControlText;
       this.txtTel.LabelWidth = 90;
@@ -757,7 +756,7 @@ namespace QUADEDOR.SVC03
       this.txtCstmAddr.ControlImeMode = ImeMode.Hangul;
       this.txtCstmAddr.ControlLabel = "客户地址";
       this.txtCstmAddr.DisplayOnly = false;
-      this.txtCstmAddr.EditMode = ControlEditMode.PressEnterToEdit;
+      this.txtCstmAddr.EditMode = ControlEditMode.AnyEdit;
       this.txtCstmAddr.ErroCode = 0;
       this.txtCstmAddr.LabelForeColor = SystemColors.ControlText;
       this.txtCstmAddr.LabelWidth = 90;
@@ -780,7 +779,7 @@ namespace QUADEDOR.SVC03
       this.dtcSpaSale.ControlDataCol = "DSPASALE";
       this.dtcSpaSale.ControlLabel = "备件销售日期";
       this.dtcSpaSale.DisplayOnly = false;
-      this.dtcSpaSale.EditMode = ControlEditMode.Normal;
+      this.dtcSpaSale.EditMode = ControlEditMode.AnyEdit;
       this.dtcSpaSale.ErroCode = 0;
       this.dtcSpaSale.LabelForeColor = SystemColors.ControlText;
       this.dtcSpaSale.LabelWidth = 90;
@@ -794,7 +793,7 @@ namespace QUADEDOR.SVC03
       this.dtcSpaSale.Size = new Size(176, 27);
       this.dtcSpaSale.TabIndex = 20;
       this.dtcSpaSale.TabStop = false;
-      this.dtcSpaSale.validType = ValidType.DateTime;
+      this.dtcSpaSale.validType = ValidType.DateTimeValidate;
       this.labelControl8.ButtonLanguageColumn = "";
       this.labelControl8.ButtonLanguageTable = "";
       this.labelControl8.ControlDataCol = "";
@@ -808,7 +807,7 @@ namespace QUADEDOR.SVC03
       this.labelControl8.Name = "labelControl8";
       this.labelControl8.Size = new Size(32, 19);
       this.labelControl8.TabIndex = 19;
-      this.labelControl8.validType = ValidType.Text;
+      this.labelControl8.validType = ValidType.DefaultValidate;
       this.numSpaMile.ButtonLanguageColumn = "";
       this.numSpaMile.ButtonLanguageTable = "";
       this.numSpaMile.CharacterCase = CharacterCasing.Normal;
@@ -816,7 +815,7 @@ namespace QUADEDOR.SVC03
       this.numSpaMile.ControlLabel = "备件行驶里程";
       this.numSpaMile.DecimalPlaces = 0;
       this.numSpaMile.DisplayOnly = false;
-      this.numSpaMile.EditMode = ControlEditMode.Normal;
+      this.numSpaMile.EditMode = ControlEditMode.AnyEdit;
       this.numSpaMile.ErroCode = 0;
       this.numSpaMile.LabelWidth = 90;
       this.numSpaMile.LanguageColumn = "NSPAMILE";

@@ -16,19 +16,18 @@ using System.Collections.Generic;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.GridForms;
-using SOLRIFEN.UI.TemplateForms.Business;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy;
 using System.Security.Cryptography;
 using QUADEDOR.SYS03;
-using QUADEDOR.Proxy.CRM01Proxy;
 
 using QUADEDOR.Common;
 
 
 using SOLRIFEN.UI.Common.TDS;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -125,11 +124,11 @@ namespace QUADEDOR.SVC03
 
                     // One call fills every ref list and nTotalFaultNum; every list is read after
                     // this point.
-                    proxy.GetClaimDetailInfoById(ref claimBillTmp, ref claimFaultTmp
-                        , ref lstMaterial, ref lstStation, ref claimRateList
-                        , ref claimChargeList, ref claimRelateList
-                        , ref clmTypeToColList
-                        , ref nTotalFaultNum
+                    proxy.GetClaimDetailInfoById(out claimBillTmp, out claimFaultTmp
+                        , out lstMaterial, out lstStation, out claimRateList
+                        , out claimChargeList, out claimRelateList
+                        , out clmTypeToColList
+                        , out nTotalFaultNum
                         , nClaimId, nFaultSeq, this.vAmtShowType, loginKey);
 
                     SetCustomInfoProperty(clmTypeToColList);
@@ -137,7 +136,7 @@ namespace QUADEDOR.SVC03
                     ClaimType claimTypeTmp = null;
                     // Class and type are both read from the bill's NClmType; the type comes back
                     // through the ref argument.
-                    ClaimClass claimClassTmp = proxy.GetClaimClass(ref claimTypeTmp, claimBillTmp.NClmType, loginKey);
+                    ClaimClass claimClassTmp = proxy.GetClaimClass(out claimTypeTmp, claimBillTmp.NClmType, loginKey);
 
                     // The class and type flags are kept as "1"/"0" strings for later checks on
                     // this form.
@@ -788,7 +787,7 @@ namespace QUADEDOR.SVC03
                             drTemp["vFaultDesc"].ToString(), drTemp["VFAULT"].ToString() };
                         rtxtFaultDesc.ControlValue = drTemp["vFaultDesc"].ToString();
                         // When the header fault is filled from the SPA, it is made read-only.
-                        qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                 }
             }

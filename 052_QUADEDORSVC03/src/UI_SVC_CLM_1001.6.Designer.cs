@@ -9,17 +9,8 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.I;
 
 
-using QUADEDOR.Model;
-using QUADEDOR.Proxy.SVC01;
-using QUADEDOR.Proxy.CRM01;
-using QUADEDOR.Proxy.PMS01;
-using QUADEDOR.Proxy.SYS03;
-using QUADEDOR.Proxy.SVC03;
-using QUADEDOR.Proxy.SVC03CLM01;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.COR03;
 
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using System.Data.SqlClient;
 
 namespace QUADEDOR.SVC03
@@ -47,7 +38,7 @@ namespace QUADEDOR.SVC03
             this.txtVdrAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVdrAdtPsnName.ControlLabel = "供应商审核人";
             this.txtVdrAdtPsnName.DisplayOnly = false;
-            this.txtVdrAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVdrAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVdrAdtPsnName.ErroCode = 0;
             this.txtVdrAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVdrAdtPsnName.LabelWidth = 80;
@@ -75,7 +66,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAdtPsnName.ControlLabel = "审核人姓名";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAdtPsnName.LabelWidth = 80;
@@ -103,7 +94,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtorName.ControlLabel = "操作员姓名";
             this.txtOprtorName.DisplayOnly = false;
-            this.txtOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtorName.ErroCode = 0;
             this.txtOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtorName.LabelWidth = 80;
@@ -130,7 +121,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.ControlDataCol = "dAdt";
             this.dtcAdt.ControlLabel = "审核日期";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcAdt.LabelWidth = 90;
@@ -144,7 +135,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(197, 27);
             this.dtcAdt.TabIndex = 5;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateWithTime;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcvdradt
             // 
@@ -154,7 +145,7 @@ namespace QUADEDOR.SVC03
             this.dtcvdradt.ControlDataCol = "dvdradt";
             this.dtcvdradt.ControlLabel = "供应商审核日期";
             this.dtcvdradt.DisplayOnly = false;
-            this.dtcvdradt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcvdradt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcvdradt.ErroCode = 0;
             this.dtcvdradt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcvdradt.LabelWidth = 90;
@@ -168,7 +159,7 @@ namespace QUADEDOR.SVC03
             this.dtcvdradt.Size = new System.Drawing.Size(200, 27);
             this.dtcvdradt.TabIndex = 4;
             this.dtcvdradt.TabStop = false;
-            this.dtcvdradt.validType = SOLRIFEN.UI.UserControls.ValidType.DateWithTime;
+            this.dtcvdradt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAdtName
             // 
@@ -179,7 +170,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtName.ControlLabel = "审核说明";
             this.txtVAdtName.DisplayOnly = false;
-            this.txtVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtName.ErroCode = 0;
             this.txtVAdtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtName.LabelWidth = 90;

@@ -11,9 +11,7 @@ using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
-using QUADEDOR.Proxy.DmsSysSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.SVC03.Properties;
 using QUADEDOR.SVCCommon;
 namespace QUADEDOR.SVC03
 {

@@ -4,13 +4,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
-using QUADEDOR.Proxy.RetailSVCProxy;
-using QUADEDOR.Proxy.PDISaleDispatchSVCProxy;
 using QUADEDOR.Proxy.PDISVCProxy;
-using QUADEDOR.Proxy.SecuritySVCProxy;
-using QUADEDOR.Proxy.HOLD01IISVCProxy;
-using TDS.Security;
-using QUADEDOR.Proxy.PDIMaintainSVCProxy;
 
 namespace QUADEDOR.SVC03
 {

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using DMS.Runtime;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.WorkFlowManagement;
-using QUADEDOR.Proxy.SYS03SVCProxy ;
 using QUADEDOR.SYS03;
 using QUADEDOR.SVC01;
 using SOLRIFEN.UI.TemplateForms;
@@ -18,11 +15,10 @@ using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Common.TDS;
-using QUADEDOR.Proxy.TDSVehicleProfileProxy;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.TDS;
 using QUADEDOR.CRM01;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -314,7 +310,7 @@ namespace QUADEDOR.SVC03
                     {
                         //自费
                         cobRa.Checked = true;
-                        cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                     }
                     #endregion
@@ -524,7 +520,7 @@ namespace QUADEDOR.SVC03
 
             if (canDelete)
             {
-                dgvMaterial.DeleteRowFromSourceTable(rowIndex);
+                dgvMaterial.DeleteDataRow(rowIndex);
                 // A blank row is added back after the deletion so the grid keeps an entry row even
                 // when the last real row is removed.
                 dgvMaterial.AddNewRow();
@@ -606,7 +602,7 @@ namespace QUADEDOR.SVC03
 
             if (canDelete)
             {
-                dgvStation.DeleteRowFromSourceTable(rowIndex);
+                dgvStation.DeleteDataRow(rowIndex);
 
                 dgvStation.AddNewRow();
                 dgvStation.Rows[0].AccessibilityObject.Select(System.Windows.Forms.AccessibleSelection.TakeSelection);

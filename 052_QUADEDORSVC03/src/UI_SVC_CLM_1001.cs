@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Helper;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SVC03;
@@ -236,12 +235,12 @@ namespace QUADEDOR.SVC03
             // Each grid gets one menu, built once here. Every cell that asks for a context menu
             // shares the same "New" item.
             rightMenuMaterial = new ContextMenuStrip();
-            ToolStripMenuItem item = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.New.ToString())); //增加 
+            ToolStripMenuItem item = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Add.ToString())); //增加 
             item.Click += new EventHandler(itemMaterial_Click);
             rightMenuMaterial.Items.Add(item);
 
             rightMenuStation = new ContextMenuStrip();
-            ToolStripMenuItem item1 = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.New.ToString())); //增加 
+            ToolStripMenuItem item1 = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Add.ToString())); //增加 
             item1.Click += new EventHandler(itemStation_Click);
             rightMenuStation.Items.Add(item1);
 
@@ -265,7 +264,7 @@ namespace QUADEDOR.SVC03
         {
             // These standard buttons plus the custom keys below make up the toolbar. Each custom
             // key is looked up by its name string.
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.New, ToolButton.Close, ToolButton.Delete, ToolButton.Refresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Close, ToolButton.Delete, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][] {
                  new string[] {"StatusLog"},
                  new string[] {"PrintLabel"},

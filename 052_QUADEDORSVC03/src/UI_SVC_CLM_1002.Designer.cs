@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC03
             this.nudBasePrice.ControlLabel = "基础单价1";
             this.nudBasePrice.DecimalPlaces = 2;
             this.nudBasePrice.DisplayOnly = false;
-            this.nudBasePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudBasePrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudBasePrice.ErroCode = 0;
             this.nudBasePrice.LabelWidth = 100;
             this.nudBasePrice.LanguageColumn = "";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03
             this.nudBasePrice.TabIndex = 0;
             this.nudBasePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudBasePrice.ThousandSeparator = false;
-            this.nudBasePrice.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudBasePrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tpSvcLevel
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC03
             this.dgvLevel.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvLevel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLevel.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLevel.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvLevel.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLevel.HideColumnsUndefinedInDataObject = true;
             this.dgvLevel.IfHideZero = false;
             this.dgvLevel.IsShowRowNumber = true;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC03
             this.dgvArea.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvArea.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvArea.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvArea.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvArea.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvArea.HideColumnsUndefinedInDataObject = true;
             this.dgvArea.IfHideZero = false;
             this.dgvArea.IsShowRowNumber = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC03
             this.dgvBrand.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrand.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrand.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrand.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvBrand.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrand.HideColumnsUndefinedInDataObject = true;
             this.dgvBrand.IfHideZero = false;
             this.dgvBrand.IsShowRowNumber = true;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC03
             this.dgvVVehicleClass.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvVVehicleClass.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvVVehicleClass.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvVVehicleClass.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvVVehicleClass.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvVVehicleClass.HideColumnsUndefinedInDataObject = true;
             this.dgvVVehicleClass.IfHideZero = false;
             this.dgvVVehicleClass.IsShowRowNumber = true;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC03
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "假日名称";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 60;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03
             this.dtcHStartDate.ControlLabel = "开始日期1";
             this.dtcHStartDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcHStartDate.DisplayOnly = false;
-            this.dtcHStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcHStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcHStartDate.ErroCode = 0;
             this.dtcHStartDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcHStartDate.LabelWidth = 60;
@@ -496,7 +496,7 @@ namespace QUADEDOR.SVC03
             this.dtcHStartDate.ShowUpDown = false;
             this.dtcHStartDate.Size = new System.Drawing.Size(215, 27);
             this.dtcHStartDate.TabIndex = 0;
-            this.dtcHStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcHStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcHEnd
             // 
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.dtcHEnd.ControlLabel = "结束日期1";
             this.dtcHEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcHEnd.DisplayOnly = false;
-            this.dtcHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcHEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcHEnd.ErroCode = 0;
             this.dtcHEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcHEnd.LabelWidth = 60;
@@ -520,7 +520,7 @@ namespace QUADEDOR.SVC03
             this.dtcHEnd.ShowUpDown = false;
             this.dtcHEnd.Size = new System.Drawing.Size(222, 27);
             this.dtcHEnd.TabIndex = 1;
-            this.dtcHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcHEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudHID
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC03
             this.nudHID.ControlLabel = "id";
             this.nudHID.DecimalPlaces = 2;
             this.nudHID.DisplayOnly = false;
-            this.nudHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudHID.ErroCode = 0;
             this.nudHID.LabelWidth = 20;
             this.nudHID.LanguageColumn = "ID";
@@ -553,7 +553,7 @@ namespace QUADEDOR.SVC03
             this.nudHID.TabIndex = 3;
             this.nudHID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudHID.ThousandSeparator = false;
-            this.nudHID.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudHID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudHID.Visible = false;
             // 
             // nudHCoefficient
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC03
             this.nudHCoefficient.ControlLabel = "系数1";
             this.nudHCoefficient.DecimalPlaces = 2;
             this.nudHCoefficient.DisplayOnly = false;
-            this.nudHCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudHCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudHCoefficient.ErroCode = 0;
             this.nudHCoefficient.LabelWidth = 40;
             this.nudHCoefficient.LanguageColumn = "Coefficient";
@@ -587,7 +587,7 @@ namespace QUADEDOR.SVC03
             this.nudHCoefficient.TabIndex = 2;
             this.nudHCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudHCoefficient.ThousandSeparator = false;
-            this.nudHCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudHCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dgvHoliday
             // 
@@ -608,7 +608,7 @@ namespace QUADEDOR.SVC03
             this.dgvHoliday.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvHoliday.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvHoliday.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvHoliday.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvHoliday.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvHoliday.HideColumnsUndefinedInDataObject = true;
             this.dgvHoliday.IfHideZero = false;
             this.dgvHoliday.IsShowRowNumber = true;
@@ -657,7 +657,7 @@ namespace QUADEDOR.SVC03
             this.dgvAlpine.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvAlpine.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAlpine.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvAlpine.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvAlpine.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvAlpine.HideColumnsUndefinedInDataObject = true;
             this.dgvAlpine.IfHideZero = false;
             this.dgvAlpine.IsShowRowNumber = true;
@@ -712,7 +712,7 @@ namespace QUADEDOR.SVC03
             this.dtcAEnd.ControlDataCol = "EndDate";
             this.dtcAEnd.ControlLabel = "结束日期1";
             this.dtcAEnd.DisplayOnly = false;
-            this.dtcAEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcAEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcAEnd.ErroCode = 0;
             this.dtcAEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcAEnd.LabelWidth = 60;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SVC03
             this.dtcAEnd.ShowUpDown = false;
             this.dtcAEnd.Size = new System.Drawing.Size(192, 27);
             this.dtcAEnd.TabIndex = 1;
-            this.dtcAEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcAEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcAStart
             // 
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC03
             this.dtcAStart.ControlDataCol = "StartDate";
             this.dtcAStart.ControlLabel = "开始日期1";
             this.dtcAStart.DisplayOnly = false;
-            this.dtcAStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcAStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcAStart.ErroCode = 0;
             this.dtcAStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcAStart.LabelWidth = 60;
@@ -748,7 +748,7 @@ namespace QUADEDOR.SVC03
             this.dtcAStart.ShowUpDown = false;
             this.dtcAStart.Size = new System.Drawing.Size(192, 27);
             this.dtcAStart.TabIndex = 0;
-            this.dtcAStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcAStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudAID
             // 
@@ -759,7 +759,7 @@ namespace QUADEDOR.SVC03
             this.nudAID.ControlLabel = "id";
             this.nudAID.DecimalPlaces = 2;
             this.nudAID.DisplayOnly = false;
-            this.nudAID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudAID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudAID.ErroCode = 0;
             this.nudAID.LabelWidth = 20;
             this.nudAID.LanguageColumn = "ID";
@@ -781,7 +781,7 @@ namespace QUADEDOR.SVC03
             this.nudAID.TabIndex = 3;
             this.nudAID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudAID.ThousandSeparator = false;
-            this.nudAID.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudAID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudAID.Visible = false;
             // 
             // nudACoefficient
@@ -793,7 +793,7 @@ namespace QUADEDOR.SVC03
             this.nudACoefficient.ControlLabel = "系数1";
             this.nudACoefficient.DecimalPlaces = 2;
             this.nudACoefficient.DisplayOnly = false;
-            this.nudACoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudACoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudACoefficient.ErroCode = 0;
             this.nudACoefficient.LabelWidth = 40;
             this.nudACoefficient.LanguageColumn = "Coefficient";
@@ -815,7 +815,7 @@ namespace QUADEDOR.SVC03
             this.nudACoefficient.TabIndex = 2;
             this.nudACoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudACoefficient.ThousandSeparator = false;
-            this.nudACoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudACoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tpServiceCenter
             // 
@@ -847,7 +847,7 @@ namespace QUADEDOR.SVC03
             this.dgvServiceCenter.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvServiceCenter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvServiceCenter.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvServiceCenter.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvServiceCenter.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvServiceCenter.HideColumnsUndefinedInDataObject = true;
             this.dgvServiceCenter.IfHideZero = false;
             this.dgvServiceCenter.IsShowRowNumber = true;
@@ -902,7 +902,7 @@ namespace QUADEDOR.SVC03
             this.dtcServiceEnd.ControlDataCol = "EndDate";
             this.dtcServiceEnd.ControlLabel = "结束日期1";
             this.dtcServiceEnd.DisplayOnly = false;
-            this.dtcServiceEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcServiceEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcServiceEnd.ErroCode = 0;
             this.dtcServiceEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcServiceEnd.LabelWidth = 60;
@@ -915,7 +915,7 @@ namespace QUADEDOR.SVC03
             this.dtcServiceEnd.ShowUpDown = false;
             this.dtcServiceEnd.Size = new System.Drawing.Size(192, 27);
             this.dtcServiceEnd.TabIndex = 1;
-            this.dtcServiceEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcServiceEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcServiceStart
             // 
@@ -925,7 +925,7 @@ namespace QUADEDOR.SVC03
             this.dtcServiceStart.ControlDataCol = "StartDate";
             this.dtcServiceStart.ControlLabel = "开始日期1";
             this.dtcServiceStart.DisplayOnly = false;
-            this.dtcServiceStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcServiceStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcServiceStart.ErroCode = 0;
             this.dtcServiceStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcServiceStart.LabelWidth = 60;
@@ -938,7 +938,7 @@ namespace QUADEDOR.SVC03
             this.dtcServiceStart.ShowUpDown = false;
             this.dtcServiceStart.Size = new System.Drawing.Size(192, 27);
             this.dtcServiceStart.TabIndex = 0;
-            this.dtcServiceStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcServiceStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudSID
             // 
@@ -949,7 +949,7 @@ namespace QUADEDOR.SVC03
             this.nudSID.ControlLabel = "id";
             this.nudSID.DecimalPlaces = 2;
             this.nudSID.DisplayOnly = false;
-            this.nudSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudSID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudSID.ErroCode = 0;
             this.nudSID.LabelWidth = 20;
             this.nudSID.LanguageColumn = "ID";
@@ -971,7 +971,7 @@ namespace QUADEDOR.SVC03
             this.nudSID.TabIndex = 3;
             this.nudSID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudSID.ThousandSeparator = false;
-            this.nudSID.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudSID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudSID.Visible = false;
             // 
             // nudSerCoefficient
@@ -983,7 +983,7 @@ namespace QUADEDOR.SVC03
             this.nudSerCoefficient.ControlLabel = "系数1";
             this.nudSerCoefficient.DecimalPlaces = 2;
             this.nudSerCoefficient.DisplayOnly = false;
-            this.nudSerCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudSerCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudSerCoefficient.ErroCode = 0;
             this.nudSerCoefficient.LabelWidth = 40;
             this.nudSerCoefficient.LanguageColumn = "Coefficient";
@@ -1005,7 +1005,7 @@ namespace QUADEDOR.SVC03
             this.nudSerCoefficient.TabIndex = 2;
             this.nudSerCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudSerCoefficient.ThousandSeparator = false;
-            this.nudSerCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudSerCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tpFarmingBusy
             // 
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.SVC03
             this.txtFMName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFMName.ControlLabel = "系数名称1";
             this.txtFMName.DisplayOnly = false;
-            this.txtFMName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.txtFMName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFMName.ErroCode = 0;
             this.txtFMName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFMName.LabelWidth = 60;
@@ -1091,7 +1091,7 @@ namespace QUADEDOR.SVC03
             this.dtcFMStartDate.ControlLabel = "开始日期1";
             this.dtcFMStartDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcFMStartDate.DisplayOnly = false;
-            this.dtcFMStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcFMStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcFMStartDate.ErroCode = 0;
             this.dtcFMStartDate.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.dtcFMStartDate.LabelWidth = 60;
@@ -1104,7 +1104,7 @@ namespace QUADEDOR.SVC03
             this.dtcFMStartDate.ShowUpDown = false;
             this.dtcFMStartDate.Size = new System.Drawing.Size(215, 27);
             this.dtcFMStartDate.TabIndex = 0;
-            this.dtcFMStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcFMStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcFMEnd
             // 
@@ -1115,7 +1115,7 @@ namespace QUADEDOR.SVC03
             this.dtcFMEnd.ControlLabel = "结束日期1";
             this.dtcFMEnd.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcFMEnd.DisplayOnly = false;
-            this.dtcFMEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.dtcFMEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcFMEnd.ErroCode = 0;
             this.dtcFMEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcFMEnd.LabelWidth = 60;
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SVC03
             this.dtcFMEnd.ShowUpDown = false;
             this.dtcFMEnd.Size = new System.Drawing.Size(222, 27);
             this.dtcFMEnd.TabIndex = 1;
-            this.dtcFMEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcFMEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudFMID
             // 
@@ -1139,7 +1139,7 @@ namespace QUADEDOR.SVC03
             this.nudFMID.ControlLabel = "id";
             this.nudFMID.DecimalPlaces = 2;
             this.nudFMID.DisplayOnly = false;
-            this.nudFMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudFMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudFMID.ErroCode = 0;
             this.nudFMID.LabelWidth = 20;
             this.nudFMID.LanguageColumn = "ID";
@@ -1161,7 +1161,7 @@ namespace QUADEDOR.SVC03
             this.nudFMID.TabIndex = 3;
             this.nudFMID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudFMID.ThousandSeparator = false;
-            this.nudFMID.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudFMID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudFMID.Visible = false;
             // 
             // nudFMCoefficient
@@ -1173,7 +1173,7 @@ namespace QUADEDOR.SVC03
             this.nudFMCoefficient.ControlLabel = "系数1";
             this.nudFMCoefficient.DecimalPlaces = 2;
             this.nudFMCoefficient.DisplayOnly = false;
-            this.nudFMCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+            this.nudFMCoefficient.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudFMCoefficient.ErroCode = 0;
             this.nudFMCoefficient.LabelWidth = 40;
             this.nudFMCoefficient.LanguageColumn = "Coefficient";
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SVC03
             this.nudFMCoefficient.TabIndex = 2;
             this.nudFMCoefficient.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudFMCoefficient.ThousandSeparator = false;
-            this.nudFMCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nudFMCoefficient.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dgvFarmingBusy
             // 
@@ -1216,7 +1216,7 @@ namespace QUADEDOR.SVC03
             this.dgvFarmingBusy.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvFarmingBusy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFarmingBusy.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvFarmingBusy.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvFarmingBusy.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvFarmingBusy.HideColumnsUndefinedInDataObject = true;
             this.dgvFarmingBusy.IfHideZero = false;
             this.dgvFarmingBusy.IsShowRowNumber = true;

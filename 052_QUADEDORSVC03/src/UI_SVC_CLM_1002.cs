@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using DMS.PublicBusinessEntity;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
@@ -20,6 +19,8 @@ using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using LoginKey = QUADEDOR.Proxy.AdjustRepairBillSVC.LoginKey;
 using CoefficientBe = QUADEDOR.Proxy.AdjustRepairBillSVC.CoefficientBe;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC03
 {
@@ -51,7 +52,7 @@ namespace QUADEDOR.SVC03
         #region Override Method
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh,ToolButton.ExportToExcel,ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh,ToolButton.ExportToExcel,ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -924,7 +925,7 @@ namespace QUADEDOR.SVC03
             this.dgvFarmingBusy.SelectionChanged += dgvFarmingBusy_SelectionChanged;
             nudFMCoefficient.ControlValue = 1.5;
             //字典表数据
-            dtDLRSVCLEVEL = GlobalClass.GetDictionnaryBycode("DLRSVCLEVEL");
+            dtDLRSVCLEVEL = SOLRIFEN.UI.Global.GlobalClass.GetDictionnaryBycode("DLRSVCLEVEL");
             // The renamed table is what the lookup in dgvLevel_CellDoubleClick reads from.
             dtDLRSVCLEVEL.TableName = "DO_DataItem";
             dgvLevel.CellDoubleClick += new DataGridViewCellEventHandler(dgvLevel_CellDoubleClick);

@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC03
 
             // Both objects are created before the call so the ref arguments are never null going
             // in.
-            GlobalClassTDS.GetSvcBranchAndDealer(ref this.DealerInfo, ref this.BranchInfo);
+            GlobalClassTDS.GetSvcBranchAndDealer(out this.DealerInfo, out this.BranchInfo);
         }
 
         #endregion
@@ -133,9 +133,9 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.ReadCard,SOLRIFEN.UI.Common.ToolButton.ReadBar
-                ,SOLRIFEN.UI.Common.ToolButton.CheckPrintView,SOLRIFEN.UI.Common.ToolButton.CheckPrint,
-                SOLRIFEN.UI.Common.ToolButton.Exit,SOLRIFEN.UI.Common.ToolButton.Close
+                SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ReadCard,SOLRIFEN.UI.Common.ToolButton.ReadBar
+                ,SOLRIFEN.UI.Common.ToolButton.Preview,SOLRIFEN.UI.Common.ToolButton.Print,
+                SOLRIFEN.UI.Common.ToolButton.Close,SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC03
 
             switch (button)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bRe = this.DoQuerey();
 
                     break;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC03
             if (this.vPersonFlag == "0")
             {
                 string vHQ = "", vDisLev = "";
-                this.nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(this.loginKey.OperatorId, ref vHQ, ref vDisLev);
+                this.nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(this.loginKey.OperatorId, out vHQ, out vDisLev);
 
                 #region 服务组织
 
@@ -383,12 +383,12 @@ namespace QUADEDOR.SVC03
                 // it comes from the person id. For flag "2" nSvcHQ is never assigned and stays 0.
                 this.nSvcHQ = GlobalClassTDS.GetSvcHqIdByDealerId(this.person.NOrgID);
 
-                this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+                this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 // The service manager is fixed to their own station. The value array is ordered as
                 // id, name, code.
                 this.qsDlrQ.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName.ToString(), person.VOrgCode.ToString() };
-                this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+                this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 #region 单据状态
                 this.chkcobVStatusQ.FilterString = "vitemcode in ('05','10','13','15')";
@@ -444,12 +444,12 @@ namespace QUADEDOR.SVC03
                 // A supplier is fixed to their own vendor record, and the organization filters are
                 // locked.
                 this.qsVdrQ.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                this.qsVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+                this.qsVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 //不选服务站 服务网点和服务域
-                this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
-                this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
-                this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+                this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 this.cobSvcAreaQ.BindingSource("24963", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode, person.NOrgID.ToString() }, "vSvcAreaName", "ID");
 
@@ -470,7 +470,7 @@ namespace QUADEDOR.SVC03
             DateTime date = GlobalClass.GetSysDate();
             // The default range runs from midnight of the server date up to the current server
             // time. For example, 14:30 on a given day gives 00:00 to 14:30 of that day.
-            DateTime BeginDate = GlobalClass.TruncDateTime(date, DateTimeType.DateBegin);
+            DateTime BeginDate = GlobalClass.TruncDateTime(date, DateTimeType.DayBegin);
             this.tdcDateQ.SetDefaultValue(BeginDate, date);
             #endregion
 
@@ -796,7 +796,7 @@ namespace QUADEDOR.SVC03
             this.qsSvcInstQ.ControlDataCol = "|";
             this.qsSvcInstQ.ControlLabel = "服务组织";
             this.qsSvcInstQ.DisplayOnly = false;
-            this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSvcInstQ.ErroCode = 0;
             this.qsSvcInstQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcInstQ.IsShowError = true;
@@ -812,7 +812,7 @@ namespace QUADEDOR.SVC03
             this.qsSvcInstQ.Size = new System.Drawing.Size(369, 27);
             this.qsSvcInstQ.SubordinateLength = 163;
             this.qsSvcInstQ.TabIndex = 1;
-            this.qsSvcInstQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSvcInstQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmTypeQ
             // 
@@ -821,7 +821,7 @@ namespace QUADEDOR.SVC03
             this.qsClmTypeQ.ControlDataCol = "|";
             this.qsClmTypeQ.ControlLabel = "索赔类型";
             this.qsClmTypeQ.DisplayOnly = false;
-            this.qsClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.qsClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmTypeQ.ErroCode = 0;
             this.qsClmTypeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmTypeQ.IsShowError = true;
@@ -837,7 +837,7 @@ namespace QUADEDOR.SVC03
             this.qsClmTypeQ.Size = new System.Drawing.Size(369, 27);
             this.qsClmTypeQ.SubordinateLength = 163;
             this.qsClmTypeQ.TabIndex = 2;
-            this.qsClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateTypeQ
             // 
@@ -849,7 +849,7 @@ namespace QUADEDOR.SVC03
             this.cobDateTypeQ.ControlLabel = "";
             this.cobDateTypeQ.DisplayOnly = false;
             this.cobDateTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateTypeQ.ErroCode = 0;
             this.cobDateTypeQ.LabelWidth = 0;
             this.cobDateTypeQ.LanguageColumn = "";
@@ -861,7 +861,7 @@ namespace QUADEDOR.SVC03
             this.cobDateTypeQ.SelectedIndex = -1;
             this.cobDateTypeQ.Size = new System.Drawing.Size(100, 27);
             this.cobDateTypeQ.TabIndex = 3;
-            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDateQ
             // 
@@ -890,7 +890,7 @@ namespace QUADEDOR.SVC03
             this.chkcobVStatusQ.ControlLabel = "单据状态";
             this.chkcobVStatusQ.DisplayOnly = false;
             this.chkcobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.chkcobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobVStatusQ.ErroCode = 0;
             this.chkcobVStatusQ.LabelWidth = 100;
             this.chkcobVStatusQ.LanguageColumn = "VSTATUS";
@@ -901,7 +901,7 @@ namespace QUADEDOR.SVC03
             this.chkcobVStatusQ.Name = "chkcobVStatusQ";
             this.chkcobVStatusQ.Size = new System.Drawing.Size(247, 27);
             this.chkcobVStatusQ.TabIndex = 5;
-            this.chkcobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkcobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQ
             // 
@@ -910,7 +910,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQ.ControlDataCol = "|";
             this.qsDlrQ.ControlLabel = "服务站";
             this.qsDlrQ.DisplayOnly = false;
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQ.ErroCode = 0;
             this.qsDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQ.IsShowError = true;
@@ -926,7 +926,7 @@ namespace QUADEDOR.SVC03
             this.qsDlrQ.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQ.SubordinateLength = 163;
             this.qsDlrQ.TabIndex = 6;
-            this.qsDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrchQ
             // 
@@ -935,7 +935,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQ.ControlDataCol = "|";
             this.qsBrchQ.ControlLabel = "网点";
             this.qsBrchQ.DisplayOnly = false;
-            this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.qsBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQ.ErroCode = 0;
             this.qsBrchQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQ.IsShowError = true;
@@ -951,7 +951,7 @@ namespace QUADEDOR.SVC03
             this.qsBrchQ.Size = new System.Drawing.Size(369, 27);
             this.qsBrchQ.SubordinateLength = 163;
             this.qsBrchQ.TabIndex = 7;
-            this.qsBrchQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrchQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVINQ
             // 
@@ -960,7 +960,7 @@ namespace QUADEDOR.SVC03
             this.txtVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINQ.ControlLabel = "VIN码";
             this.txtVINQ.DisplayOnly = false;
-            this.txtVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.txtVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINQ.ErroCode = 0;
             this.txtVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINQ.LabelWidth = 100;
@@ -985,7 +985,7 @@ namespace QUADEDOR.SVC03
             this.txtVClmNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVClmNOQ.ControlLabel = "申请单号";
             this.txtVClmNOQ.DisplayOnly = false;
-            this.txtVClmNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.txtVClmNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVClmNOQ.ErroCode = 0;
             this.txtVClmNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClmNOQ.LabelWidth = 70;
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.SVC03
             this.cobVdrAdtStatusQ.ControlLabel = "供应商审核状态1";
             this.cobVdrAdtStatusQ.DisplayOnly = false;
             this.cobVdrAdtStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVdrAdtStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.cobVdrAdtStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVdrAdtStatusQ.ErroCode = 0;
             this.cobVdrAdtStatusQ.LabelWidth = 100;
             this.cobVdrAdtStatusQ.LanguageColumn = "vVdrAdtStatus";
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC03
             this.cobVdrAdtStatusQ.SelectedIndex = -1;
             this.cobVdrAdtStatusQ.Size = new System.Drawing.Size(247, 27);
             this.cobVdrAdtStatusQ.TabIndex = 14;
-            this.cobVdrAdtStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVdrAdtStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdrQ
             // 
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.SVC03
             this.qsVdrQ.ControlDataCol = "|";
             this.qsVdrQ.ControlLabel = "供应商1";
             this.qsVdrQ.DisplayOnly = false;
-            this.qsVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.qsVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdrQ.ErroCode = 0;
             this.qsVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdrQ.IsShowError = true;
@@ -1050,7 +1050,7 @@ namespace QUADEDOR.SVC03
             this.qsVdrQ.Size = new System.Drawing.Size(366, 27);
             this.qsVdrQ.SubordinateLength = 160;
             this.qsVdrQ.TabIndex = 15;
-            this.qsVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBackCallStatusQ
             // 
@@ -1062,7 +1062,7 @@ namespace QUADEDOR.SVC03
             this.cobBackCallStatusQ.ControlLabel = "回访状态1";
             this.cobBackCallStatusQ.DisplayOnly = false;
             this.cobBackCallStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBackCallStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.cobBackCallStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBackCallStatusQ.ErroCode = 0;
             this.cobBackCallStatusQ.LabelWidth = 100;
             this.cobBackCallStatusQ.LanguageColumn = "vBackCallStatus";
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.SVC03
             this.cobBackCallStatusQ.SelectedIndex = -1;
             this.cobBackCallStatusQ.Size = new System.Drawing.Size(219, 27);
             this.cobBackCallStatusQ.TabIndex = 16;
-            this.cobBackCallStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBackCallStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobBackCallStatusQ.Visible = false;
             // 
             // cobVQuaAdtStatusQ
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.SVC03
             this.cobVQuaAdtStatusQ.ControlLabel = "质保部审核状态";
             this.cobVQuaAdtStatusQ.DisplayOnly = false;
             this.cobVQuaAdtStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVQuaAdtStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.cobVQuaAdtStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVQuaAdtStatusQ.ErroCode = 0;
             this.cobVQuaAdtStatusQ.LabelWidth = 100;
             this.cobVQuaAdtStatusQ.LanguageColumn = "VQuaAdtStatus";
@@ -1099,7 +1099,7 @@ namespace QUADEDOR.SVC03
             this.cobVQuaAdtStatusQ.SelectedIndex = -1;
             this.cobVQuaAdtStatusQ.Size = new System.Drawing.Size(247, 27);
             this.cobVQuaAdtStatusQ.TabIndex = 17;
-            this.cobVQuaAdtStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVQuaAdtStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVQuaAdtStatusQ.Visible = false;
             // 
             // cobVPurAdtStatusQ
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.SVC03
             this.cobVPurAdtStatusQ.ControlLabel = "采购部审核状态";
             this.cobVPurAdtStatusQ.DisplayOnly = false;
             this.cobVPurAdtStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPurAdtStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.cobVPurAdtStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPurAdtStatusQ.ErroCode = 0;
             this.cobVPurAdtStatusQ.LabelWidth = 100;
             this.cobVPurAdtStatusQ.LanguageColumn = "VPurAdtStatus";
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.SVC03
             this.cobVPurAdtStatusQ.SelectedIndex = -1;
             this.cobVPurAdtStatusQ.Size = new System.Drawing.Size(247, 27);
             this.cobVPurAdtStatusQ.TabIndex = 18;
-            this.cobVPurAdtStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVPurAdtStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVPurAdtStatusQ.Visible = false;
             // 
             // cobSvcAreaQ
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQ.ControlLabel = "服务域1";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "nSvcArea";
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcAreaQ.Size = new System.Drawing.Size(223, 27);
             this.cobSvcAreaQ.TabIndex = 19;
             this.cobSvcAreaQ.Tag = "True";
-            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkcobStatus1Q
             // 
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.SVC03
             this.chkcobStatus1Q.ControlLabel = "技术课审核状态";
             this.chkcobStatus1Q.DisplayOnly = false;
             this.chkcobStatus1Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobStatus1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.chkcobStatus1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobStatus1Q.ErroCode = 0;
             this.chkcobStatus1Q.LabelWidth = 100;
             this.chkcobStatus1Q.LanguageColumn = "VTechStatus";
@@ -1174,7 +1174,7 @@ namespace QUADEDOR.SVC03
             this.chkcobStatus1Q.Name = "chkcobStatus1Q";
             this.chkcobStatus1Q.Size = new System.Drawing.Size(247, 27);
             this.chkcobStatus1Q.TabIndex = 22;
-            this.chkcobStatus1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkcobStatus1Q.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkcobStatus1Q.Visible = false;
             // 
             // chkcobStatus2Q
@@ -1188,7 +1188,7 @@ namespace QUADEDOR.SVC03
             this.chkcobStatus2Q.ControlLabel = "三包课审核状态";
             this.chkcobStatus2Q.DisplayOnly = false;
             this.chkcobStatus2Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobStatus2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.chkcobStatus2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobStatus2Q.ErroCode = 0;
             this.chkcobStatus2Q.LabelWidth = 100;
             this.chkcobStatus2Q.LanguageColumn = "VSvcStatus";
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.SVC03
             this.chkcobStatus2Q.Name = "chkcobStatus2Q";
             this.chkcobStatus2Q.Size = new System.Drawing.Size(247, 27);
             this.chkcobStatus2Q.TabIndex = 23;
-            this.chkcobStatus2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkcobStatus2Q.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkcobStatus2Q.Visible = false;
             // 
             // qsNFaultSPA
@@ -1209,7 +1209,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultSPA.ControlDataCol = "|";
             this.qsNFaultSPA.ControlLabel = "索赔单故障件";
             this.qsNFaultSPA.DisplayOnly = false;
-            this.qsNFaultSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Focus;
+            this.qsNFaultSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSPA.ErroCode = 0;
             this.qsNFaultSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSPA.IsShowError = true;
@@ -1225,7 +1225,7 @@ namespace QUADEDOR.SVC03
             this.qsNFaultSPA.Size = new System.Drawing.Size(369, 27);
             this.qsNFaultSPA.SubordinateLength = 163;
             this.qsNFaultSPA.TabIndex = 25;
-            this.qsNFaultSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFaultSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNFaultSPA.Visible = false;
             this.qsNFaultSPA.Load += new System.EventHandler(this.qsNFaultSPA_Load);
             // 
@@ -1239,7 +1239,7 @@ namespace QUADEDOR.SVC03
             this.cobVDutyDecStatusQ.ControlLabel = "责任判定状态";
             this.cobVDutyDecStatusQ.DisplayOnly = false;
             this.cobVDutyDecStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDecStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.cobVDutyDecStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyDecStatusQ.ErroCode = 0;
             this.cobVDutyDecStatusQ.LabelWidth = 100;
             this.cobVDutyDecStatusQ.LanguageColumn = "VDutyDecStatus";
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.SVC03
             this.cobVDutyDecStatusQ.Size = new System.Drawing.Size(232, 27);
             this.cobVDutyDecStatusQ.TabIndex = 26;
             this.cobVDutyDecStatusQ.TabStop = false;
-            this.cobVDutyDecStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDutyDecStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVDutyDecStatusQ.Visible = false;
             // 
             // UI_SVC_CLM_1020

@@ -31,7 +31,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 20;
@@ -61,7 +61,7 @@ namespace QUADEDOR.SVC03
             this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGuarStd.ControlLabel = "质保标准1";
             this.txtGuarStd.DisplayOnly = false;
-            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGuarStd.ErroCode = 0;
             this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGuarStd.LabelWidth = 20;
@@ -90,7 +90,7 @@ namespace QUADEDOR.SVC03
             this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductId.ControlLabel = "产品ID1";
             this.txtProductId.DisplayOnly = false;
-            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductId.ErroCode = 0;
             this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductId.LabelWidth = 20;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC03
             this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustId.ControlLabel = "客户ID1";
             this.txtCustId.DisplayOnly = false;
-            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustId.ErroCode = 0;
             this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCustId.LabelWidth = 20;
@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.ControlDataCol = "DOprt";
             this.dtcOprt.ControlLabel = "操作日期";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcOprt.LabelWidth = 90;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.Size = new System.Drawing.Size(200, 27);
             this.dtcOprt.TabIndex = 3;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVehicle
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicle.LabelWidth = 20;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.ControlDataCol = "";
             this.chkReadCard.ControlLabel = "读卡1";
             this.chkReadCard.DisplayOnly = false;
-            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReadCard.ErroCode = 0;
             this.chkReadCard.LabelLeft = true;
             this.chkReadCard.LabelWidth = 60;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.Size = new System.Drawing.Size(80, 27);
             this.chkReadCard.TabIndex = 103;
             this.chkReadCard.TabStop = false;
-            this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkReadCard.Visible = false;
             // 
             // txtId
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC03
             this.numNAdmitID.ControlLabel = "进厂单ID";
             this.numNAdmitID.DecimalPlaces = 0;
             this.numNAdmitID.DisplayOnly = false;
-            this.numNAdmitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNAdmitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAdmitID.ErroCode = 0;
             this.numNAdmitID.LabelWidth = 80;
             this.numNAdmitID.LanguageColumn = "";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.numNAdmitID.TabIndex = 102;
             this.numNAdmitID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAdmitID.ThousandSeparator = true;
-            this.numNAdmitID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAdmitID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAdmitID.Visible = false;
             // 
             // qsBrch
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBrch|VBrchname|VBrch";
             this.qsBrch.ControlLabel = "二级网点";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.SubordinateLength = 163;
             this.qsBrch.TabIndex = 22;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatus
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "单据状态";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 60;
             this.cobStatus.LanguageColumn = "vStatusName";
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.Size = new System.Drawing.Size(144, 27);
             this.cobStatus.TabIndex = 21;
             this.cobStatus.TabStop = false;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "NCur";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.Size = new System.Drawing.Size(104, 27);
             this.cobCur.TabIndex = 20;
             this.cobCur.TabStop = false;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobCur.Visible = false;
             // 
             // rtxtVVdrRemark
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVVdrRemark.ControlDataCol = "VVdrRemark";
             this.rtxtVVdrRemark.ControlLabel = "供应商备注";
             this.rtxtVVdrRemark.DisplayOnly = false;
-            this.rtxtVVdrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.rtxtVVdrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVVdrRemark.ErroCode = 0;
             this.rtxtVVdrRemark.ForceLengthLimit = false;
             this.rtxtVVdrRemark.LabelWidth = 90;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVVdrRemark.Size = new System.Drawing.Size(359, 27);
             this.rtxtVVdrRemark.TabIndex = 12;
             this.rtxtVVdrRemark.TabStop = false;
-            this.rtxtVVdrRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtVVdrRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtDLRRemark
             // 
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDLRRemark.ControlDataCol = "VDLRRemark";
             this.rtxtDLRRemark.ControlLabel = "服务站备注";
             this.rtxtDLRRemark.DisplayOnly = false;
-            this.rtxtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.rtxtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtDLRRemark.ErroCode = 0;
             this.rtxtDLRRemark.ForceLengthLimit = false;
             this.rtxtDLRRemark.LabelWidth = 90;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDLRRemark.Size = new System.Drawing.Size(359, 27);
             this.rtxtDLRRemark.TabIndex = 9;
             this.rtxtDLRRemark.TabStop = false;
-            this.rtxtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNUNTREADTIME
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.ControlLabel = "驳回次数";
             this.numNUNTREADTIME.DecimalPlaces = 0;
             this.numNUNTREADTIME.DisplayOnly = false;
-            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNUNTREADTIME.ErroCode = 0;
             this.numNUNTREADTIME.LabelWidth = 90;
             this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.TabStop = false;
             this.numNUNTREADTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUNTREADTIME.ThousandSeparator = false;
-            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // lblBillInfo
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC03
             this.lblBillInfo.ButtonLanguageTable = "";
             this.lblBillInfo.ControlDataCol = "";
             this.lblBillInfo.ControlLabel = "单据信息";
-            this.lblBillInfo.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.lblBillInfo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblBillInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblBillInfo.ErroCode = 0;
             this.lblBillInfo.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC03
             this.lblBillInfo.Name = "lblBillInfo";
             this.lblBillInfo.Size = new System.Drawing.Size(942, 20);
             this.lblBillInfo.TabIndex = 3;
-            this.lblBillInfo.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.lblBillInfo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pnlRelated
             // 
@@ -663,7 +663,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNO.ControlLabel = "单号";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNO.LabelWidth = 40;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.ControlDataCol = "nClmType|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.SubordinateLength = 0;
             this.qsClmType.TabIndex = 0;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsClmType.Visible = false;
             // 
             // rtxtAdtRemark
@@ -720,7 +720,7 @@ namespace QUADEDOR.SVC03
             this.rtxtAdtRemark.ControlDataCol = "vAdtRemark";
             this.rtxtAdtRemark.ControlLabel = "审核备注";
             this.rtxtAdtRemark.DisplayOnly = false;
-            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtAdtRemark.ErroCode = 0;
             this.rtxtAdtRemark.ForceLengthLimit = false;
             this.rtxtAdtRemark.LabelWidth = 90;
@@ -733,7 +733,7 @@ namespace QUADEDOR.SVC03
             this.rtxtAdtRemark.SelectionStart = 0;
             this.rtxtAdtRemark.Size = new System.Drawing.Size(406, 52);
             this.rtxtAdtRemark.TabIndex = 11;
-            this.rtxtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel4
             // 
@@ -829,7 +829,7 @@ namespace QUADEDOR.SVC03
             this.lblToTalLabel.ButtonLanguageTable = "";
             this.lblToTalLabel.ControlDataCol = "";
             this.lblToTalLabel.ControlLabel = "合计金额";
-            this.lblToTalLabel.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.lblToTalLabel.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblToTalLabel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblToTalLabel.ErroCode = 0;
             this.lblToTalLabel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
@@ -842,7 +842,7 @@ namespace QUADEDOR.SVC03
             this.lblToTalLabel.Name = "lblToTalLabel";
             this.lblToTalLabel.Size = new System.Drawing.Size(107, 25);
             this.lblToTalLabel.TabIndex = 0;
-            this.lblToTalLabel.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.lblToTalLabel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl12
             // 
@@ -850,7 +850,7 @@ namespace QUADEDOR.SVC03
             this.labelControl12.ButtonLanguageTable = "";
             this.labelControl12.ControlDataCol = "";
             this.labelControl12.ControlLabel = "label20";
-            this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl12.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl12.ErroCode = 0;
             this.labelControl12.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -861,7 +861,7 @@ namespace QUADEDOR.SVC03
             this.labelControl12.Name = "labelControl12";
             this.labelControl12.Size = new System.Drawing.Size(107, 20);
             this.labelControl12.TabIndex = 19;
-            this.labelControl12.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl12.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl12.Visible = false;
             // 
             // labelControl11
@@ -870,7 +870,7 @@ namespace QUADEDOR.SVC03
             this.labelControl11.ButtonLanguageTable = "";
             this.labelControl11.ControlDataCol = "";
             this.labelControl11.ControlLabel = "label19";
-            this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl11.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl11.ErroCode = 0;
             this.labelControl11.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -881,7 +881,7 @@ namespace QUADEDOR.SVC03
             this.labelControl11.Name = "labelControl11";
             this.labelControl11.Size = new System.Drawing.Size(107, 20);
             this.labelControl11.TabIndex = 18;
-            this.labelControl11.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl11.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl11.Visible = false;
             // 
             // labelControl10
@@ -890,7 +890,7 @@ namespace QUADEDOR.SVC03
             this.labelControl10.ButtonLanguageTable = "";
             this.labelControl10.ControlDataCol = "";
             this.labelControl10.ControlLabel = "label18";
-            this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl10.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl10.ErroCode = 0;
             this.labelControl10.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -901,7 +901,7 @@ namespace QUADEDOR.SVC03
             this.labelControl10.Name = "labelControl10";
             this.labelControl10.Size = new System.Drawing.Size(107, 20);
             this.labelControl10.TabIndex = 17;
-            this.labelControl10.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl10.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl10.Visible = false;
             // 
             // labelControl9
@@ -910,7 +910,7 @@ namespace QUADEDOR.SVC03
             this.labelControl9.ButtonLanguageTable = "";
             this.labelControl9.ControlDataCol = "";
             this.labelControl9.ControlLabel = "label17";
-            this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl9.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl9.ErroCode = 0;
             this.labelControl9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -921,7 +921,7 @@ namespace QUADEDOR.SVC03
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Size = new System.Drawing.Size(107, 20);
             this.labelControl9.TabIndex = 16;
-            this.labelControl9.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl9.Visible = false;
             // 
             // labelControl6
@@ -930,7 +930,7 @@ namespace QUADEDOR.SVC03
             this.labelControl6.ButtonLanguageTable = "";
             this.labelControl6.ControlDataCol = "";
             this.labelControl6.ControlLabel = "label16";
-            this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl6.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl6.ErroCode = 0;
             this.labelControl6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC03
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(107, 20);
             this.labelControl6.TabIndex = 15;
-            this.labelControl6.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl6.Visible = false;
             // 
             // labelControl5
@@ -950,7 +950,7 @@ namespace QUADEDOR.SVC03
             this.labelControl5.ButtonLanguageTable = "";
             this.labelControl5.ControlDataCol = "";
             this.labelControl5.ControlLabel = "label15";
-            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl5.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl5.ErroCode = 0;
             this.labelControl5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -961,7 +961,7 @@ namespace QUADEDOR.SVC03
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(107, 20);
             this.labelControl5.TabIndex = 14;
-            this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl5.Visible = false;
             // 
             // labelControl4
@@ -970,7 +970,7 @@ namespace QUADEDOR.SVC03
             this.labelControl4.ButtonLanguageTable = "";
             this.labelControl4.ControlDataCol = "";
             this.labelControl4.ControlLabel = "label14";
-            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.Other;
+            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl4.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl4.ErroCode = 0;
             this.labelControl4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
@@ -981,7 +981,7 @@ namespace QUADEDOR.SVC03
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(107, 20);
             this.labelControl4.TabIndex = 13;
-            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl4.Visible = false;
         }
     }

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ProductionScheduleBom;
-using QUADEDOR.Proxy.SYS03SVCProxy;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using System.ServiceModel;
@@ -15,7 +13,8 @@ using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.SVCCommon;
-using SOLRIFEN.UI.Global.TDS;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03
 {
@@ -502,7 +501,7 @@ namespace QUADEDOR.SVC03
                            faultInfo["vFaultDesc"].ToString(),faultInfo["VFAULT"].ToString()};
                         rtxtFaultDesc.ControlValue = faultInfo["vFaultDesc"].ToString();
                         // Once the header fault comes from the SPA, its selector is hidden.
-                        qsFault.EditMode = ControlEditMode.InVisible;
+                        qsFault.EditMode = ControlEditMode.NoEdit;
                     }
                 }
             }

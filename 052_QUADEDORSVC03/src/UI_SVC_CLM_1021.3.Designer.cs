@@ -23,7 +23,7 @@ namespace QUADEDOR.SVC03
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(107, 20);
             this.labelControl3.TabIndex = 12;
-            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl3.Visible = false;
             // 
             // labelControl2
@@ -43,7 +43,7 @@ namespace QUADEDOR.SVC03
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(107, 20);
             this.labelControl2.TabIndex = 11;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl2.Visible = false;
             // 
             // labelControl1
@@ -63,7 +63,7 @@ namespace QUADEDOR.SVC03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(107, 20);
             this.labelControl1.TabIndex = 10;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl1.Visible = false;
             // 
             // lblItem10
@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC03
             this.lblItem10.Name = "lblItem10";
             this.lblItem10.Size = new System.Drawing.Size(107, 20);
             this.lblItem10.TabIndex = 9;
-            this.lblItem10.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem10.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem10.Visible = false;
             // 
             // lblItem9
@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC03
             this.lblItem9.Name = "lblItem9";
             this.lblItem9.Size = new System.Drawing.Size(107, 20);
             this.lblItem9.TabIndex = 8;
-            this.lblItem9.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem9.Visible = false;
             // 
             // lblItem8
@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC03
             this.lblItem8.Name = "lblItem8";
             this.lblItem8.Size = new System.Drawing.Size(107, 20);
             this.lblItem8.TabIndex = 7;
-            this.lblItem8.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem8.Visible = false;
             // 
             // lblItem7
@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC03
             this.lblItem7.Name = "lblItem7";
             this.lblItem7.Size = new System.Drawing.Size(107, 20);
             this.lblItem7.TabIndex = 6;
-            this.lblItem7.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem7.Visible = false;
             // 
             // lblItem6
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC03
             this.lblItem6.Name = "lblItem6";
             this.lblItem6.Size = new System.Drawing.Size(107, 20);
             this.lblItem6.TabIndex = 5;
-            this.lblItem6.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem6.Visible = false;
             // 
             // lblItem5
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC03
             this.lblItem5.Name = "lblItem5";
             this.lblItem5.Size = new System.Drawing.Size(107, 20);
             this.lblItem5.TabIndex = 4;
-            this.lblItem5.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem5.Visible = false;
             // 
             // lblItem4
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC03
             this.lblItem4.Name = "lblItem4";
             this.lblItem4.Size = new System.Drawing.Size(107, 20);
             this.lblItem4.TabIndex = 3;
-            this.lblItem4.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem4.Visible = false;
             // 
             // lblItem3
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC03
             this.lblItem3.Name = "lblItem3";
             this.lblItem3.Size = new System.Drawing.Size(107, 20);
             this.lblItem3.TabIndex = 2;
-            this.lblItem3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem3.Visible = false;
             // 
             // lblItem2
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC03
             this.lblItem2.Name = "lblItem2";
             this.lblItem2.Size = new System.Drawing.Size(107, 20);
             this.lblItem2.TabIndex = 1;
-            this.lblItem2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem2.Visible = false;
             // 
             // lblItem1
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC03
             this.lblItem1.Name = "lblItem1";
             this.lblItem1.Size = new System.Drawing.Size(107, 20);
             this.lblItem1.TabIndex = 0;
-            this.lblItem1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblItem1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblItem1.Visible = false;
             // 
             // spcAmtValues
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03
             this.lblTotalAmt.Name = "lblTotalAmt";
             this.lblTotalAmt.Size = new System.Drawing.Size(143, 25);
             this.lblTotalAmt.TabIndex = 1;
-            this.lblTotalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblTotalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl22
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC03
             this.labelControl22.Name = "labelControl22";
             this.labelControl22.Size = new System.Drawing.Size(143, 20);
             this.labelControl22.TabIndex = 28;
-            this.labelControl22.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl22.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl22.Visible = false;
             // 
             // labelControl21
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC03
             this.labelControl21.Name = "labelControl21";
             this.labelControl21.Size = new System.Drawing.Size(143, 20);
             this.labelControl21.TabIndex = 27;
-            this.labelControl21.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl21.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl21.Visible = false;
             // 
             // labelControl20
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC03
             this.labelControl20.Name = "labelControl20";
             this.labelControl20.Size = new System.Drawing.Size(143, 20);
             this.labelControl20.TabIndex = 26;
-            this.labelControl20.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl20.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl20.Visible = false;
             // 
             // labelControl19
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC03
             this.labelControl19.Name = "labelControl19";
             this.labelControl19.Size = new System.Drawing.Size(143, 20);
             this.labelControl19.TabIndex = 25;
-            this.labelControl19.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl19.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl19.Visible = false;
             // 
             // labelControl18
@@ -427,7 +427,7 @@ namespace QUADEDOR.SVC03
             this.labelControl18.Name = "labelControl18";
             this.labelControl18.Size = new System.Drawing.Size(143, 20);
             this.labelControl18.TabIndex = 24;
-            this.labelControl18.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl18.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl18.Visible = false;
             // 
             // labelControl17
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC03
             this.labelControl17.Name = "labelControl17";
             this.labelControl17.Size = new System.Drawing.Size(143, 20);
             this.labelControl17.TabIndex = 23;
-            this.labelControl17.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl17.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl17.Visible = false;
             // 
             // labelControl16
@@ -467,7 +467,7 @@ namespace QUADEDOR.SVC03
             this.labelControl16.Name = "labelControl16";
             this.labelControl16.Size = new System.Drawing.Size(143, 20);
             this.labelControl16.TabIndex = 22;
-            this.labelControl16.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl16.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl16.Visible = false;
             // 
             // labelControl15
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC03
             this.labelControl15.Name = "labelControl15";
             this.labelControl15.Size = new System.Drawing.Size(143, 20);
             this.labelControl15.TabIndex = 21;
-            this.labelControl15.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl15.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl15.Visible = false;
             // 
             // labelControl14
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.labelControl14.Name = "labelControl14";
             this.labelControl14.Size = new System.Drawing.Size(143, 20);
             this.labelControl14.TabIndex = 20;
-            this.labelControl14.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl14.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl14.Visible = false;
             // 
             // labelControl13
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC03
             this.labelControl13.Name = "labelControl13";
             this.labelControl13.Size = new System.Drawing.Size(143, 20);
             this.labelControl13.TabIndex = 19;
-            this.labelControl13.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl13.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl13.Visible = false;
             // 
             // lblValue10
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC03
             this.lblValue10.Name = "lblValue10";
             this.lblValue10.Size = new System.Drawing.Size(143, 20);
             this.lblValue10.TabIndex = 18;
-            this.lblValue10.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue10.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue10.Visible = false;
             // 
             // lblValue9
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC03
             this.lblValue9.Name = "lblValue9";
             this.lblValue9.Size = new System.Drawing.Size(143, 20);
             this.lblValue9.TabIndex = 17;
-            this.lblValue9.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue9.Visible = false;
             // 
             // lblValue8
@@ -587,7 +587,7 @@ namespace QUADEDOR.SVC03
             this.lblValue8.Name = "lblValue8";
             this.lblValue8.Size = new System.Drawing.Size(143, 20);
             this.lblValue8.TabIndex = 16;
-            this.lblValue8.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue8.Visible = false;
             // 
             // lblValue7
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC03
             this.lblValue7.Name = "lblValue7";
             this.lblValue7.Size = new System.Drawing.Size(143, 20);
             this.lblValue7.TabIndex = 15;
-            this.lblValue7.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue7.Visible = false;
             // 
             // lblValue6
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC03
             this.lblValue6.Name = "lblValue6";
             this.lblValue6.Size = new System.Drawing.Size(143, 20);
             this.lblValue6.TabIndex = 14;
-            this.lblValue6.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue6.Visible = false;
             // 
             // lblValue5
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.lblValue5.Name = "lblValue5";
             this.lblValue5.Size = new System.Drawing.Size(143, 20);
             this.lblValue5.TabIndex = 13;
-            this.lblValue5.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue5.Visible = false;
             // 
             // lblValue4
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC03
             this.lblValue4.Name = "lblValue4";
             this.lblValue4.Size = new System.Drawing.Size(143, 20);
             this.lblValue4.TabIndex = 12;
-            this.lblValue4.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue4.Visible = false;
             // 
             // lblValue3
@@ -687,7 +687,7 @@ namespace QUADEDOR.SVC03
             this.lblValue3.Name = "lblValue3";
             this.lblValue3.Size = new System.Drawing.Size(143, 20);
             this.lblValue3.TabIndex = 11;
-            this.lblValue3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue3.Visible = false;
             // 
             // lblValue2
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03
             this.lblValue2.Name = "lblValue2";
             this.lblValue2.Size = new System.Drawing.Size(143, 20);
             this.lblValue2.TabIndex = 10;
-            this.lblValue2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue2.Visible = false;
             // 
             // lblValue1
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC03
             this.lblValue1.Name = "lblValue1";
             this.lblValue1.Size = new System.Drawing.Size(143, 20);
             this.lblValue1.TabIndex = 9;
-            this.lblValue1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lblValue1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.lblValue1.Visible = false;
             // 
             // panel1
@@ -857,7 +857,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtxtDetectSituation.ControlLabel = "检查情况1";
             this.rtxtDetectSituation.DisplayOnly = false;
-            this.rtxtDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtxtDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtDetectSituation.ErroCode = 0;
             this.rtxtDetectSituation.ForceLengthLimit = true;
             this.rtxtDetectSituation.LabelWidth = 80;
@@ -872,7 +872,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDetectSituation.Size = new System.Drawing.Size(328, 50);
             this.rtxtDetectSituation.TabIndex = 118;
             this.rtxtDetectSituation.TabStop = false;
-            this.rtxtDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNBlnVdr
             // 
@@ -883,7 +883,7 @@ namespace QUADEDOR.SVC03
             this.txtNBlnVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBlnVdr.ControlLabel = "NBlnVdr";
             this.txtNBlnVdr.DisplayOnly = false;
-            this.txtNBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Updata;
+            this.txtNBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNBlnVdr.ErroCode = 0;
             this.txtNBlnVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNBlnVdr.LabelWidth = 20;

@@ -9,8 +9,6 @@ using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SVC01;
 
-using DMS.ModelDataAccess;
-using DMS.BusinessEntity;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -19,10 +17,9 @@ using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 
-using QUADEDOR.Common.IO;
 using QUADEDOR.SYS03;
-using QUADEDOR.SVCCommon.Common;
 using QUADEDOR.CRM01;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 
 namespace QUADEDOR.SVC03
@@ -142,8 +139,8 @@ namespace QUADEDOR.SVC03
         {
             if (frm_open_type == OpenType.Query)
             {
-                gpbClmInfo.ChangeEditMode(ControlEditMode.TextMode);
-                gpbFault.ChangeEditMode(ControlEditMode.TextMode);
+                gpbClmInfo.ChangeEditMode(ControlEditMode.AnyEdit);
+                gpbFault.ChangeEditMode(ControlEditMode.AnyEdit);
                 dgvMaterial.ReadOnly = true;
                 dgvStation.ReadOnly = true;
             }
@@ -165,8 +162,8 @@ namespace QUADEDOR.SVC03
 
                 else
                 {
-                    gpbClmInfo.ChangeEditMode(ControlEditMode.TextMode);
-                    gpbFault.ChangeEditMode(ControlEditMode.TextMode);
+                    gpbClmInfo.ChangeEditMode(ControlEditMode.AnyEdit);
+                    gpbFault.ChangeEditMode(ControlEditMode.AnyEdit);
                     dgvMaterial.ReadOnly = true;
                     dgvStation.ReadOnly = true;
                 }
@@ -337,7 +334,7 @@ namespace QUADEDOR.SVC03
             {
                 // The system date is cut to the day, so dates falling today still pass. Only dates
                 // after today are rejected.
-                DateTime dt_SysTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day); //系统日期
+                DateTime dt_SysTime = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin); //系统日期
 
                 // 销售日期应在当前时间之前
                 if (ret && dtcSpaSale.ControlValueDateTime > dt_SysTime)
@@ -445,7 +442,7 @@ namespace QUADEDOR.SVC03
                 {
                     // Every list is passed by ref, so the server's versions replace the local
                     // ones. nTotalFaultNum and rateList are updated on the form itself.
-                    ret = proxy.SaveClaimBillSingleFault(this.vAmtShowType, ref claimBill, ref claimFault, ref lstMainMaterial, ref lstStation, ref relateDocList, ref rateList, ref chargeDetailList, ref nTotalFaultNum, this.loginKey);
+                    ret = proxy.SaveClaimBillSingleFault(this.vAmtShowType, ref claimBill, ref claimFault, ref lstMainMaterial, ref lstStation, ref relateDocList, ref rateList, ref chargeDetailList, out nTotalFaultNum, this.loginKey);
                 }
 
                 if (ret)
@@ -800,15 +797,15 @@ namespace QUADEDOR.SVC03
                     if (this.nPersonFlag == 2)
                     {
                         proxy.GetClaimDetailInfoByIdVdr(
-                        ref claimBill,
-                        ref claimFault,
-                        ref materialList,
-                        ref stationList,
-                        ref rateList,
-                        ref chargeList,
-                        ref relateDocList,
-                        ref claimToColList,
-                        ref nTotalFaultNum,
+                        out claimBill,
+                        out claimFault,
+                        out materialList,
+                        out stationList,
+                        out rateList,
+                        out chargeList,
+                        out relateDocList,
+                        out claimToColList,
+                        out nTotalFaultNum,
                         nClaimId,
                         nFaultSeq,
                         loginKey);
@@ -816,15 +813,15 @@ namespace QUADEDOR.SVC03
                     else
                     {
                         proxy.GetHistoryClaimDetailInfoById(
-                        ref claimBill,
-                        ref claimFault,
-                        ref materialList,
-                        ref stationList,
-                        ref rateList,
-                        ref chargeList,
-                        ref relateDocList,
-                        ref claimToColList,
-                        ref nTotalFaultNum,
+                        out claimBill,
+                        out claimFault,
+                        out materialList,
+                        out stationList,
+                        out rateList,
+                        out chargeList,
+                        out relateDocList,
+                        out claimToColList,
+                        out nTotalFaultNum,
                         nClaimId,
                         nFaultSeq,
                         vHistoryFlag,
@@ -919,15 +916,15 @@ namespace QUADEDOR.SVC03
                     BindingList<ClmTypeToCol> claimToColList = null;
 
                     proxy.GetClaimDetailInfoById(
-                   ref claimBill,
-                   ref claimFault,
-                   ref materialList,
-                   ref stationList,
-                   ref rateList,
-                   ref chargeList,
-                   ref relateDocList,
-                   ref claimToColList,
-                   ref nTotalFaultNum,
+                   out claimBill,
+                   out claimFault,
+                   out materialList,
+                   out stationList,
+                   out rateList,
+                   out chargeList,
+                   out relateDocList,
+                   out claimToColList,
+                   out nTotalFaultNum,
                    nClaimId,
                    nFaultSeq,
                    vAmtShowType,

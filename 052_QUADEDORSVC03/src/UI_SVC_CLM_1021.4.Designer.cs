@@ -7,7 +7,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinalAdtStatus.Size = new System.Drawing.Size(200, 27);
             this.cobVFinalAdtStatus.TabIndex = 124;
             this.cobVFinalAdtStatus.TabStop = false;
-            this.cobVFinalAdtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.FreeOnly;
+            this.cobVFinalAdtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVFinalAdtStatus.Visible = false;
             // 
             // dtcFinalAdt
@@ -18,7 +18,7 @@ namespace QUADEDOR.SVC03
             this.dtcFinalAdt.ControlDataCol = "DFinalAdt";
             this.dtcFinalAdt.ControlLabel = "终审日期1";
             this.dtcFinalAdt.DisplayOnly = false;
-            this.dtcFinalAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcFinalAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcFinalAdt.ErroCode = 0;
             this.dtcFinalAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcFinalAdt.LabelWidth = 90;
@@ -32,7 +32,7 @@ namespace QUADEDOR.SVC03
             this.dtcFinalAdt.Size = new System.Drawing.Size(200, 27);
             this.dtcFinalAdt.TabIndex = 123;
             this.dtcFinalAdt.TabStop = false;
-            this.dtcFinalAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcFinalAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcFinalAdt.Visible = false;
             // 
             // txtAdtPsn
@@ -44,7 +44,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAdtPsn.ControlLabel = "审核人姓名";
             this.txtAdtPsn.DisplayOnly = false;
-            this.txtAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtPsn.ErroCode = 0;
             this.txtAdtPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAdtPsn.LabelWidth = 90;
@@ -73,7 +73,7 @@ namespace QUADEDOR.SVC03
             this.txtVOutinsurStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOutinsurStatus.ControlLabel = "超保标识";
             this.txtVOutinsurStatus.DisplayOnly = false;
-            this.txtVOutinsurStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOutinsurStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOutinsurStatus.ErroCode = 0;
             this.txtVOutinsurStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOutinsurStatus.LabelWidth = 20;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC03
             this.txtVOutStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOutStatus.ControlLabel = "出库状态";
             this.txtVOutStatus.DisplayOnly = false;
-            this.txtVOutStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtVOutStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOutStatus.ErroCode = 0;
             this.txtVOutStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOutStatus.LabelWidth = 20;
@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC03
             this.txtAutoAffirm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAutoAffirm.ControlLabel = "自动确认标识";
             this.txtAutoAffirm.DisplayOnly = false;
-            this.txtAutoAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtAutoAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAutoAffirm.ErroCode = 0;
             this.txtAutoAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAutoAffirm.LabelWidth = 20;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC03
             this.txtBackCallState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBackCallState.ControlLabel = "回访状态";
             this.txtBackCallState.DisplayOnly = false;
-            this.txtBackCallState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtBackCallState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBackCallState.ErroCode = 0;
             this.txtBackCallState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBackCallState.LabelWidth = 20;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC03
             this.txtClmMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmMode.ControlLabel = "索赔模式";
             this.txtClmMode.DisplayOnly = false;
-            this.txtClmMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtClmMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmMode.ErroCode = 0;
             this.txtClmMode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmMode.LabelWidth = 20;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03
             this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDespatchStatus.ControlLabel = "发货状态";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDespatchStatus.LabelWidth = 20;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC03
             this.txtBlnStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBlnStatus.ControlLabel = "结算状态";
             this.txtBlnStatus.DisplayOnly = false;
-            this.txtBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBlnStatus.ErroCode = 0;
             this.txtBlnStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBlnStatus.LabelWidth = 20;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC03
             this.txtNeedDlrAffirm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNeedDlrAffirm.ControlLabel = "需服务站审核";
             this.txtNeedDlrAffirm.DisplayOnly = false;
-            this.txtNeedDlrAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtNeedDlrAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNeedDlrAffirm.ErroCode = 0;
             this.txtNeedDlrAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNeedDlrAffirm.LabelWidth = 20;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 30;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.Size = new System.Drawing.Size(49, 27);
             this.dtcDTstamp.TabIndex = 112;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // txtSvcHq
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "服务总部";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcHq.LabelWidth = 20;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC03
             this.txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLR.ControlLabel = "服务站";
             this.txtDLR.DisplayOnly = false;
-            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLR.ErroCode = 0;
             this.txtDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDLR.LabelWidth = 20;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtor.ControlLabel = "操作员ID";
             this.txtOprtor.DisplayOnly = false;
-            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEditable;
+            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtor.ErroCode = 0;
             this.txtOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtor.LabelWidth = 20;
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC03
             this.txtVdrAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVdrAdtPsnName.ControlLabel = "供应商审核人";
             this.txtVdrAdtPsnName.DisplayOnly = false;
-            this.txtVdrAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVdrAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVdrAdtPsnName.ErroCode = 0;
             this.txtVdrAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVdrAdtPsnName.LabelWidth = 90;
@@ -445,7 +445,7 @@ namespace QUADEDOR.SVC03
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAdtPsnName.ControlLabel = "审核人姓名";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAdtPsnName.LabelWidth = 90;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SVC03
             this.txtOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtorName.ControlLabel = "操作员姓名";
             this.txtOprtorName.DisplayOnly = false;
-            this.txtOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtorName.ErroCode = 0;
             this.txtOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtorName.LabelWidth = 90;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.ControlDataCol = "DAdt";
             this.dtcAdt.ControlLabel = "审核日期";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcAdt.LabelWidth = 90;
@@ -514,7 +514,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(200, 27);
             this.dtcAdt.TabIndex = 5;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcvdradt
             // 
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC03
             this.dtcvdradt.ControlDataCol = "dvdradt";
             this.dtcvdradt.ControlLabel = "供应商审核日期";
             this.dtcvdradt.DisplayOnly = false;
-            this.dtcvdradt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcvdradt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcvdradt.ErroCode = 0;
             this.dtcvdradt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcvdradt.LabelWidth = 90;
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC03
             this.dtcvdradt.Size = new System.Drawing.Size(200, 27);
             this.dtcvdradt.TabIndex = 4;
             this.dtcvdradt.TabStop = false;
-            this.dtcvdradt.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcvdradt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // collapsibleSplitter
             // 
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC03
             this.collapsibleSplitter.TabIndex = 2;
             this.collapsibleSplitter.TabStop = false;
             this.collapsibleSplitter.UseAnimations = false;
-            this.collapsibleSplitter.VisualStyle = SOLRIFEN.UI.UserControls.VisualStyles.Lotus;
+            this.collapsibleSplitter.VisualStyle = SOLRIFEN.UI.UserControls.VisualStyles.Mozilla;
             // 
             // UI_SVC_CLM_1021
             // 

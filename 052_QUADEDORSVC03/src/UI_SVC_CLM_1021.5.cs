@@ -3,16 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DMS.BSFrame;
-using DMS.BSFrame.Db;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Enum;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TDS.Common;
-using SOLRIFEN.UI.TDS.Proxy.SVC;
-using SOLRIFEN.UI.TDS.Proxy.SVCCommon;
-using SOLRIFEN.UI.TDS.Proxy.SVC03;
 
 namespace QUADEDOR.SVC03
 {
@@ -48,7 +40,7 @@ namespace QUADEDOR.SVC03
             this.txtSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSame.ControlLabel = "原始VIN码1";
             this.txtSame.DisplayOnly = false;
-            this.txtSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSame.ErroCode = 0;
             this.txtSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSame.LabelWidth = 80;
@@ -81,7 +73,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 60;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -94,7 +86,7 @@ namespace QUADEDOR.SVC03
             this.cobSvcArea.Size = new System.Drawing.Size(170, 27);
             this.cobSvcArea.TabIndex = 29;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcSale
             // 
@@ -104,7 +96,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.ControlDataCol = "DSale";
             this.dtcSale.ControlLabel = "销售日期";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcSale.LabelWidth = 90;
@@ -118,7 +110,7 @@ namespace QUADEDOR.SVC03
             this.dtcSale.Size = new System.Drawing.Size(191, 27);
             this.dtcSale.TabIndex = 28;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcProd
             // 
@@ -128,7 +120,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcProd.LabelWidth = 90;
@@ -142,7 +134,7 @@ namespace QUADEDOR.SVC03
             this.dtcProd.Size = new System.Drawing.Size(191, 27);
             this.dtcProd.TabIndex = 27;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtPostCode
             // 
@@ -153,7 +145,7 @@ namespace QUADEDOR.SVC03
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPostCode.ControlLabel = "邮编";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPostCode.LabelWidth = 90;
@@ -181,7 +173,7 @@ namespace QUADEDOR.SVC03
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSendMobile.ControlLabel = "送修人移动电话";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendMobile.LabelWidth = 90;
@@ -209,7 +201,7 @@ namespace QUADEDOR.SVC03
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobile.ControlLabel = "移动电话";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 90;
@@ -237,7 +229,7 @@ namespace QUADEDOR.SVC03
             this.txtSendtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSendtel.ControlLabel = "送修人电话";
             this.txtSendtel.DisplayOnly = false;
-            this.txtSendtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSendtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendtel.ErroCode = 0;
             this.txtSendtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendtel.LabelWidth = 90;
@@ -265,7 +257,7 @@ namespace QUADEDOR.SVC03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "固定电话";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 90;
@@ -293,7 +285,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCstmAddr.ControlLabel = "客户地址";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmAddr.LabelWidth = 90;
@@ -320,7 +312,7 @@ namespace QUADEDOR.SVC03
             this.dtcSpaSale.ControlDataCol = "DSPASALE";
             this.dtcSpaSale.ControlLabel = "备件销售日期";
             this.dtcSpaSale.DisplayOnly = false;
-            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSpaSale.ErroCode = 0;
             this.dtcSpaSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcSpaSale.LabelWidth = 80;
@@ -334,7 +326,7 @@ namespace QUADEDOR.SVC03
             this.dtcSpaSale.Size = new System.Drawing.Size(166, 27);
             this.dtcSpaSale.TabIndex = 20;
             this.dtcSpaSale.TabStop = false;
-            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl8
             // 
@@ -351,7 +343,7 @@ namespace QUADEDOR.SVC03
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Size = new System.Drawing.Size(32, 29);
             this.labelControl8.TabIndex = 19;
-            this.labelControl8.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numSpaMile
             // 
@@ -362,7 +354,7 @@ namespace QUADEDOR.SVC03
             this.numSpaMile.ControlLabel = "备件行驶里程";
             this.numSpaMile.DecimalPlaces = 0;
             this.numSpaMile.DisplayOnly = false;
-            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSpaMile.ErroCode = 0;
             this.numSpaMile.LabelWidth = 90;
             this.numSpaMile.LanguageColumn = "NSPAMILE";
@@ -385,7 +377,7 @@ namespace QUADEDOR.SVC03
             this.numSpaMile.TabStop = false;
             this.numSpaMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSpaMile.ThousandSeparator = false;
-            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtLicense
             // 
@@ -396,7 +388,7 @@ namespace QUADEDOR.SVC03
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLicense.ControlLabel = "牌照号";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLicense.LabelWidth = 90;
@@ -424,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGearBoxNO.ControlLabel = "变速箱号";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGearBoxNO.LabelWidth = 90;
@@ -452,7 +444,7 @@ namespace QUADEDOR.SVC03
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineNO.ControlLabel = "发动机号";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNO.LabelWidth = 60;
@@ -479,7 +471,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.ControlDataCol = "DREPAIR";
             this.dtcRepair.ControlLabel = "送修日期";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcRepair.LabelWidth = 90;
@@ -493,7 +485,7 @@ namespace QUADEDOR.SVC03
             this.dtcRepair.Size = new System.Drawing.Size(191, 27);
             this.dtcRepair.TabIndex = 12;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl7
             // 
@@ -510,7 +502,7 @@ namespace QUADEDOR.SVC03
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Size = new System.Drawing.Size(35, 27);
             this.labelControl7.TabIndex = 9;
-            this.labelControl7.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMile
             // 
@@ -521,7 +513,7 @@ namespace QUADEDOR.SVC03
             this.numMile.ControlLabel = "行驶里程";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 90;
             this.numMile.LanguageColumn = "nMile";
@@ -544,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = false;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtLinkman
             // 
@@ -555,7 +547,7 @@ namespace QUADEDOR.SVC03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkman.ControlLabel = "客户联系人";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkman.LabelWidth = 90;
@@ -583,7 +575,7 @@ namespace QUADEDOR.SVC03
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCstmName.ControlLabel = "客户名称";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmName.LabelWidth = 90;
@@ -611,7 +603,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSender.ControlLabel = "送修人";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSender.LabelWidth = 90;
@@ -642,7 +634,7 @@ namespace QUADEDOR.SVC03
             this.cobVehicleClass.ControlLabel = "车辆用途";
             this.cobVehicleClass.DisplayOnly = false;
             this.cobVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleClass.ErroCode = 0;
             this.cobVehicleClass.LabelWidth = 90;
             this.cobVehicleClass.LanguageColumn = "nVehicleClass";
@@ -655,7 +647,7 @@ namespace QUADEDOR.SVC03
             this.cobVehicleClass.Size = new System.Drawing.Size(200, 27);
             this.cobVehicleClass.TabIndex = 2;
             this.cobVehicleClass.TabStop = false;
-            this.cobVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVIN
             // 
@@ -666,7 +658,7 @@ namespace QUADEDOR.SVC03
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VIN码";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 90;
@@ -715,7 +707,7 @@ namespace QUADEDOR.SVC03
             this.lblGuardStd.Name = "lblGuardStd";
             this.lblGuardStd.Size = new System.Drawing.Size(449, 20);
             this.lblGuardStd.TabIndex = 8;
-            this.lblGuardStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.lblGuardStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblVehicleInfo
             // 
@@ -736,7 +728,7 @@ namespace QUADEDOR.SVC03
             this.lblVehicleInfo.Name = "lblVehicleInfo";
             this.lblVehicleInfo.Size = new System.Drawing.Size(748, 20);
             this.lblVehicleInfo.TabIndex = 0;
-            this.lblVehicleInfo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.lblVehicleInfo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // clmMoreGro
             // 
@@ -797,7 +789,7 @@ namespace QUADEDOR.SVC03
             this.txtVCONVERTBLNFLAG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCONVERTBLNFLAG.ControlLabel = "转结算标识";
             this.txtVCONVERTBLNFLAG.DisplayOnly = false;
-            this.txtVCONVERTBLNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCONVERTBLNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCONVERTBLNFLAG.ErroCode = 0;
             this.txtVCONVERTBLNFLAG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCONVERTBLNFLAG.LabelWidth = 100;
@@ -826,7 +818,7 @@ namespace QUADEDOR.SVC03
             this.txtNAdt2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNAdt2.ControlLabel = "NAdt2";
             this.txtNAdt2.DisplayOnly = false;
-            this.txtNAdt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNAdt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNAdt2.ErroCode = 0;
             this.txtNAdt2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNAdt2.LabelWidth = 100;
@@ -854,7 +846,7 @@ namespace QUADEDOR.SVC03
             this.txtNAdt1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNAdt1.ControlLabel = "NAdt1";
             this.txtNAdt1.DisplayOnly = false;
-            this.txtNAdt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNAdt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNAdt1.ErroCode = 0;
             this.txtNAdt1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNAdt1.LabelWidth = 100;
@@ -882,7 +874,7 @@ namespace QUADEDOR.SVC03
             this.txtFinalAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFinalAdtPsnName.ControlLabel = "终审人姓名1";
             this.txtFinalAdtPsnName.DisplayOnly = false;
-            this.txtFinalAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtFinalAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFinalAdtPsnName.ErroCode = 0;
             this.txtFinalAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFinalAdtPsnName.LabelWidth = 90;
@@ -914,7 +906,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinalAdtStatus.ControlLabel = "终审状态";
             this.cobVFinalAdtStatus.DisplayOnly = false;
             this.cobVFinalAdtStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinalAdtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinalAdtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinalAdtStatus.ErroCode = 0;
             this.cobVFinalAdtStatus.LabelWidth = 90;
             this.cobVFinalAdtStatus.LanguageColumn = "VFinalAdtStatus";

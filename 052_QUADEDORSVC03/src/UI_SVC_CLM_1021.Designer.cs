@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC03
             this.numNClmTimes.ControlLabel = "索赔次数";
             this.numNClmTimes.DecimalPlaces = 0;
             this.numNClmTimes.DisplayOnly = false;
-            this.numNClmTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNClmTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNClmTimes.ErroCode = 0;
             this.numNClmTimes.LabelWidth = 55;
             this.numNClmTimes.LanguageColumn = "NClmTimes";
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC03
             this.numNClmTimes.TabStop = false;
             this.numNClmTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNClmTimes.ThousandSeparator = false;
-            this.numNClmTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNClmTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNClmTimes.Visible = false;
             // 
             // txtNWarningStandard
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC03
             this.txtNWarningStandard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNWarningStandard.ControlLabel = "三包预警标准ID";
             this.txtNWarningStandard.DisplayOnly = false;
-            this.txtNWarningStandard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtNWarningStandard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNWarningStandard.ErroCode = 0;
             this.txtNWarningStandard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNWarningStandard.LabelWidth = 20;
@@ -454,7 +454,7 @@ namespace QUADEDOR.SVC03
             this.chkVOutclmFlag.ControlDataCol = "VOutclmFlag";
             this.chkVOutclmFlag.ControlLabel = "救援标识";
             this.chkVOutclmFlag.DisplayOnly = false;
-            this.chkVOutclmFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.chkVOutclmFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVOutclmFlag.ErroCode = 0;
             this.chkVOutclmFlag.LabelLeft = true;
             this.chkVOutclmFlag.LabelWidth = 70;
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC03
             this.chkVOutclmFlag.Name = "chkVOutclmFlag";
             this.chkVOutclmFlag.Size = new System.Drawing.Size(90, 27);
             this.chkVOutclmFlag.TabIndex = 146;
-            this.chkVOutclmFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.chkVOutclmFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkVOutclmFlag.Visible = false;
             // 
             // txtVTechLevel
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC03
             this.txtVTechLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechLevel.ControlLabel = "技术课审核级别1";
             this.txtVTechLevel.DisplayOnly = false;
-            this.txtVTechLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtVTechLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTechLevel.ErroCode = 0;
             this.txtVTechLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechLevel.LabelWidth = 20;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.txtVTechStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechStatus.ControlLabel = "技术课审核状态1";
             this.txtVTechStatus.DisplayOnly = false;
-            this.txtVTechStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtVTechStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTechStatus.ErroCode = 0;
             this.txtVTechStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechStatus.LabelWidth = 20;
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcLevel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcLevel.ControlLabel = "三包课审核级别1";
             this.txtVSvcLevel.DisplayOnly = false;
-            this.txtVSvcLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtVSvcLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSvcLevel.ErroCode = 0;
             this.txtVSvcLevel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcLevel.LabelWidth = 20;
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC03
             this.txtVSvcStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSvcStatus.ControlLabel = "三包课审核状态1";
             this.txtVSvcStatus.DisplayOnly = false;
-            this.txtVSvcStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtVSvcStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSvcStatus.ErroCode = 0;
             this.txtVSvcStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcStatus.LabelWidth = 20;
@@ -594,7 +594,7 @@ namespace QUADEDOR.SVC03
             this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmAmt.ControlLabel = "索赔单金额";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmAmt.LabelWidth = 20;
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequisitionNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcRequisitionNo.ControlLabel = "委托书编号";
             this.txtSvcRequisitionNo.DisplayOnly = false;
-            this.txtSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcRequisitionNo.ErroCode = 0;
             this.txtSvcRequisitionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcRequisitionNo.LabelWidth = 70;
@@ -652,7 +652,7 @@ namespace QUADEDOR.SVC03
             this.txtVAppeal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAppeal.ControlLabel = "申诉标识";
             this.txtVAppeal.DisplayOnly = false;
-            this.txtVAppeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVAppeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAppeal.ErroCode = 0;
             this.txtVAppeal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAppeal.LabelWidth = 20;
@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC03
             this.numNVdrAmt.ControlLabel = "供应商金额";
             this.numNVdrAmt.DecimalPlaces = 2;
             this.numNVdrAmt.DisplayOnly = false;
-            this.numNVdrAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNVdrAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVdrAmt.ErroCode = 0;
             this.numNVdrAmt.LabelWidth = 90;
             this.numNVdrAmt.LanguageColumn = "NVdrAmt";
@@ -704,7 +704,7 @@ namespace QUADEDOR.SVC03
             this.numNVdrAmt.TabStop = false;
             this.numNVdrAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVdrAmt.ThousandSeparator = false;
-            this.numNVdrAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNVdrAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVdrAmt.Visible = false;
             // 
             // dtcUpLoad
@@ -715,7 +715,7 @@ namespace QUADEDOR.SVC03
             this.dtcUpLoad.ControlDataCol = "DUpLoad";
             this.dtcUpLoad.ControlLabel = "提报日期";
             this.dtcUpLoad.DisplayOnly = false;
-            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcUpLoad.ErroCode = 0;
             this.dtcUpLoad.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcUpLoad.LabelWidth = 40;
@@ -729,7 +729,7 @@ namespace QUADEDOR.SVC03
             this.dtcUpLoad.Size = new System.Drawing.Size(87, 29);
             this.dtcUpLoad.TabIndex = 6;
             this.dtcUpLoad.TabStop = false;
-            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcUpLoad.Visible = false;
             // 
             // dtcAffirm
@@ -741,7 +741,7 @@ namespace QUADEDOR.SVC03
             this.dtcAffirm.ControlLabel = "提交日期";
             this.dtcAffirm.CustomFormat = "yyyy-MM-dd  HH:mm:ss";
             this.dtcAffirm.DisplayOnly = false;
-            this.dtcAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcAffirm.ErroCode = 0;
             this.dtcAffirm.ForeColor = System.Drawing.Color.Coral;
             this.dtcAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC03
             this.dtcAffirm.Size = new System.Drawing.Size(257, 27);
             this.dtcAffirm.TabIndex = 113;
             this.dtcAffirm.TabStop = false;
-            this.dtcAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobAdtName
             // 
@@ -770,7 +770,7 @@ namespace QUADEDOR.SVC03
             this.cobAdtName.ControlLabel = "审核说明";
             this.cobAdtName.DisplayOnly = false;
             this.cobAdtName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.cobAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAdtName.ErroCode = 0;
             this.cobAdtName.LabelWidth = 80;
             this.cobAdtName.LanguageColumn = "VAdtName";
@@ -782,7 +782,7 @@ namespace QUADEDOR.SVC03
             this.cobAdtName.SelectedIndex = -1;
             this.cobAdtName.Size = new System.Drawing.Size(396, 27);
             this.cobAdtName.TabIndex = 112;
-            this.cobAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVdrStatus
             // 
@@ -796,7 +796,7 @@ namespace QUADEDOR.SVC03
             this.cobVdrStatus.ControlLabel = "供应商审核";
             this.cobVdrStatus.DisplayOnly = false;
             this.cobVdrStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVdrStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVdrStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVdrStatus.ErroCode = 0;
             this.cobVdrStatus.LabelWidth = 90;
             this.cobVdrStatus.LanguageColumn = "vVdrAdtStatus";
@@ -809,7 +809,7 @@ namespace QUADEDOR.SVC03
             this.cobVdrStatus.Size = new System.Drawing.Size(200, 27);
             this.cobVdrStatus.TabIndex = 111;
             this.cobVdrStatus.TabStop = false;
-            this.cobVdrStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobVdrStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDedu
             // 
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC03
             this.txtDedu.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDedu.ControlLabel = "扣除标识";
             this.txtDedu.DisplayOnly = false;
-            this.txtDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDedu.ErroCode = 0;
             this.txtDedu.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDedu.LabelWidth = 20;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SVC03
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "公司";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyId.LabelWidth = 20;
@@ -878,7 +878,7 @@ namespace QUADEDOR.SVC03
             this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmRateStd.ControlLabel = "索赔费率1";
             this.txtClmRateStd.DisplayOnly = false;
-            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmRateStd.ErroCode = 0;
             this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmRateStd.LabelWidth = 20;
@@ -907,7 +907,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdit;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStd.LabelWidth = 20;

@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03
         protected void MyInit()
         {
             this.loginKey = base.GetLoginKey<LoginKey>();
-            FormSize = FormMeasure.MaxForm;
+            FormSize = FormMeasure.Max;
             Text = LabelText.GetFormLayoutControlText("UI_SVC_1020");
             // The edit-mode state of these groups is backed up before any mode changes are made.
             // Browse mode is later applied to them when the form is opened from a query.
@@ -627,8 +627,8 @@ namespace QUADEDOR.SVC03
                 // parentForm.BrowseGrid.
                 DoLoadInfoFromQuery(n_Clm_Id, 1, v_History_Flag);
                
-                gpbClmInfo.ChangeEditMode(ControlEditMode.Browse);
-                gpbFault.ChangeEditMode(ControlEditMode.Browse);
+                gpbClmInfo.ChangeEditMode(ControlEditMode.NoEdit);
+                gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {

@@ -7,24 +7,14 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Drawing;
 
-using DMS.BusinessProxy.QUADEDOR_SVC;
-using DMS.Business.NORLAVEX.SVCBLL;
 
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.SVCCommon.UserControls;
 
 using QUADEDOR.Common;
-using QUADEDOR.Common.NORLAVEX.CommonService;
-using QUADEDOR.SVCCommon.Common;
 using QUADEDOR.CRM01;
-using QUADEDOR.CRM01.Common;
-using QUADEDOR.CRM01.UserControls;
-using QUADEDOR.SVC01.Common;
 using QUADEDOR.SYS03;
-using QUADEDOR.SYS03.Common;
-using QUADEDOR.SYS03.ServiceProxy;
 #endregion
 
 namespace QUADEDOR.SVC03
@@ -52,7 +42,7 @@ namespace QUADEDOR.SVC03
             this.lblBillInfo.Name = "lblBillInfo";
             this.lblBillInfo.Size = new System.Drawing.Size(794, 20);
             this.lblBillInfo.TabIndex = 3;
-            this.lblBillInfo.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblBillInfo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtClmNO
             // 
@@ -61,7 +51,7 @@ namespace QUADEDOR.SVC03
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNO.ControlLabel = "单号";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNO.LabelWidth = 40;
@@ -88,7 +78,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.ControlDataCol = "nClmType|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -105,7 +95,7 @@ namespace QUADEDOR.SVC03
             this.qsClmType.SubordinateLength = 0;
             this.qsClmType.TabIndex = 0;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsClmType.Visible = false;
 
 
@@ -316,7 +306,7 @@ namespace QUADEDOR.SVC03
             this.lblToTalLabel.Name = "lblToTalLabel";
             this.lblToTalLabel.Size = new System.Drawing.Size(90, 25);
             this.lblToTalLabel.TabIndex = 0;
-            this.lblToTalLabel.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblToTalLabel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // lblItem10
             // 
@@ -333,7 +323,7 @@ namespace QUADEDOR.SVC03
             this.lblItem10.Name = "lblItem10";
             this.lblItem10.Size = new System.Drawing.Size(90, 20);
             this.lblItem10.TabIndex = 9;
-            this.lblItem10.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem10.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem10.Visible = false;
             // 
             // lblItem9
@@ -351,7 +341,7 @@ namespace QUADEDOR.SVC03
             this.lblItem9.Name = "lblItem9";
             this.lblItem9.Size = new System.Drawing.Size(90, 20);
             this.lblItem9.TabIndex = 8;
-            this.lblItem9.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem9.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem9.Visible = false;
             // 
             // lblItem8
@@ -369,7 +359,7 @@ namespace QUADEDOR.SVC03
             this.lblItem8.Name = "lblItem8";
             this.lblItem8.Size = new System.Drawing.Size(90, 20);
             this.lblItem8.TabIndex = 7;
-            this.lblItem8.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem8.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem8.Visible = false;
             // 
             // lblItem7
@@ -387,7 +377,7 @@ namespace QUADEDOR.SVC03
             this.lblItem7.Name = "lblItem7";
             this.lblItem7.Size = new System.Drawing.Size(90, 20);
             this.lblItem7.TabIndex = 6;
-            this.lblItem7.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem7.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem7.Visible = false;
             // 
             // lblItem6
@@ -405,7 +395,7 @@ namespace QUADEDOR.SVC03
             this.lblItem6.Name = "lblItem6";
             this.lblItem6.Size = new System.Drawing.Size(90, 20);
             this.lblItem6.TabIndex = 5;
-            this.lblItem6.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem6.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem6.Visible = false;
             // 
             // lblItem5
@@ -423,7 +413,7 @@ namespace QUADEDOR.SVC03
             this.lblItem5.Name = "lblItem5";
             this.lblItem5.Size = new System.Drawing.Size(90, 20);
             this.lblItem5.TabIndex = 4;
-            this.lblItem5.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem5.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem5.Visible = false;
             // 
             // lblItem4
@@ -441,7 +431,7 @@ namespace QUADEDOR.SVC03
             this.lblItem4.Name = "lblItem4";
             this.lblItem4.Size = new System.Drawing.Size(90, 20);
             this.lblItem4.TabIndex = 3;
-            this.lblItem4.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem4.Visible = false;
             // 
             // lblItem3
@@ -459,7 +449,7 @@ namespace QUADEDOR.SVC03
             this.lblItem3.Name = "lblItem3";
             this.lblItem3.Size = new System.Drawing.Size(90, 20);
             this.lblItem3.TabIndex = 2;
-            this.lblItem3.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem3.Visible = false;
             // 
             // lblItem2
@@ -477,7 +467,7 @@ namespace QUADEDOR.SVC03
             this.lblItem2.Name = "lblItem2";
             this.lblItem2.Size = new System.Drawing.Size(90, 20);
             this.lblItem2.TabIndex = 1;
-            this.lblItem2.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem2.Visible = false;
             // 
             // lblItem1
@@ -495,7 +485,7 @@ namespace QUADEDOR.SVC03
             this.lblItem1.Name = "lblItem1";
             this.lblItem1.Size = new System.Drawing.Size(90, 20);
             this.lblItem1.TabIndex = 0;
-            this.lblItem1.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblItem1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblItem1.Visible = false;
             // 
             // spcAmtValues
@@ -548,7 +538,7 @@ namespace QUADEDOR.SVC03
             this.lblTotalAmt.Name = "lblTotalAmt";
             this.lblTotalAmt.Size = new System.Drawing.Size(119, 25);
             this.lblTotalAmt.TabIndex = 1;
-            this.lblTotalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblTotalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // lblValue10
             // 
@@ -565,7 +555,7 @@ namespace QUADEDOR.SVC03
             this.lblValue10.Name = "lblValue10";
             this.lblValue10.Size = new System.Drawing.Size(119, 20);
             this.lblValue10.TabIndex = 18;
-            this.lblValue10.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue10.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue10.Visible = false;
             // 
             // lblValue9
@@ -583,7 +573,7 @@ namespace QUADEDOR.SVC03
             this.lblValue9.Name = "lblValue9";
             this.lblValue9.Size = new System.Drawing.Size(119, 20);
             this.lblValue9.TabIndex = 17;
-            this.lblValue9.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue9.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue9.Visible = false;
             // 
             // lblValue8
@@ -601,7 +591,7 @@ namespace QUADEDOR.SVC03
             this.lblValue8.Name = "lblValue8";
             this.lblValue8.Size = new System.Drawing.Size(119, 20);
             this.lblValue8.TabIndex = 16;
-            this.lblValue8.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue8.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue8.Visible = false;
             // 
             // lblValue7
@@ -619,7 +609,7 @@ namespace QUADEDOR.SVC03
             this.lblValue7.Name = "lblValue7";
             this.lblValue7.Size = new System.Drawing.Size(119, 20);
             this.lblValue7.TabIndex = 15;
-            this.lblValue7.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue7.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue7.Visible = false;
             // 
             // lblValue6
@@ -637,7 +627,7 @@ namespace QUADEDOR.SVC03
             this.lblValue6.Name = "lblValue6";
             this.lblValue6.Size = new System.Drawing.Size(119, 20);
             this.lblValue6.TabIndex = 14;
-            this.lblValue6.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue6.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue6.Visible = false;
             // 
             // lblValue5
@@ -655,7 +645,7 @@ namespace QUADEDOR.SVC03
             this.lblValue5.Name = "lblValue5";
             this.lblValue5.Size = new System.Drawing.Size(119, 20);
             this.lblValue5.TabIndex = 13;
-            this.lblValue5.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue5.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue5.Visible = false;
             // 
             // lblValue4
@@ -673,7 +663,7 @@ namespace QUADEDOR.SVC03
             this.lblValue4.Name = "lblValue4";
             this.lblValue4.Size = new System.Drawing.Size(119, 20);
             this.lblValue4.TabIndex = 12;
-            this.lblValue4.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue4.Visible = false;
             // 
             // lblValue3
@@ -691,7 +681,7 @@ namespace QUADEDOR.SVC03
             this.lblValue3.Name = "lblValue3";
             this.lblValue3.Size = new System.Drawing.Size(119, 20);
             this.lblValue3.TabIndex = 11;
-            this.lblValue3.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue3.Visible = false;
             // 
             // lblValue2
@@ -709,7 +699,7 @@ namespace QUADEDOR.SVC03
             this.lblValue2.Name = "lblValue2";
             this.lblValue2.Size = new System.Drawing.Size(119, 20);
             this.lblValue2.TabIndex = 10;
-            this.lblValue2.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue2.Visible = false;
             // 
             // lblValue1
@@ -727,7 +717,7 @@ namespace QUADEDOR.SVC03
             this.lblValue1.Name = "lblValue1";
             this.lblValue1.Size = new System.Drawing.Size(119, 20);
             this.lblValue1.TabIndex = 9;
-            this.lblValue1.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.lblValue1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.lblValue1.Visible = false;
 
 
@@ -854,7 +844,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtxtDetectSituation.ControlLabel = "检查情况1";
             this.rtxtDetectSituation.DisplayOnly = false;
-            this.rtxtDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.rtxtDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtDetectSituation.ErroCode = 0;
             this.rtxtDetectSituation.ForceLengthLimit = true;
             this.rtxtDetectSituation.LabelWidth = 80;
@@ -869,7 +859,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDetectSituation.Size = new System.Drawing.Size(328, 50);
             this.rtxtDetectSituation.TabIndex = 117;
             this.rtxtDetectSituation.TabStop = false;
-            this.rtxtDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.rtxtDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtNBlnVdr
             // 
@@ -878,7 +868,7 @@ namespace QUADEDOR.SVC03
             this.txtNBlnVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBlnVdr.ControlLabel = "NBlnVdr";
             this.txtNBlnVdr.DisplayOnly = false;
-            this.txtNBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewRow;
+            this.txtNBlnVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNBlnVdr.ErroCode = 0;
             this.txtNBlnVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNBlnVdr.LabelWidth = 20;
@@ -905,7 +895,7 @@ namespace QUADEDOR.SVC03
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "nseq";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewRow;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 30;
@@ -932,7 +922,7 @@ namespace QUADEDOR.SVC03
             this.txtClaimFaultId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClaimFaultId.ControlLabel = "ID1";
             this.txtClaimFaultId.DisplayOnly = false;
-            this.txtClaimFaultId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewRow;
+            this.txtClaimFaultId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtClaimFaultId.ErroCode = 0;
             this.txtClaimFaultId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClaimFaultId.LabelWidth = 20;
@@ -959,7 +949,7 @@ namespace QUADEDOR.SVC03
             this.txtNMain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNMain.ControlLabel = "nMain";
             this.txtNMain.DisplayOnly = false;
-            this.txtNMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewRow;
+            this.txtNMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNMain.ErroCode = 0;
             this.txtNMain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNMain.LabelWidth = 30;
@@ -986,7 +976,7 @@ namespace QUADEDOR.SVC03
             this.qsBDUTYVDR.ControlDataCol = "NBdutyVdr|VBdutyVdrName|VBdutyVdrCode";
             this.qsBDUTYVDR.ControlLabel = "二级责任厂家";
             this.qsBDUTYVDR.DisplayOnly = false;
-            this.qsBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewRow;
+            this.qsBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBDUTYVDR.ErroCode = 0;
             this.qsBDUTYVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBDUTYVDR.IsShowError = true;
@@ -1002,7 +992,7 @@ namespace QUADEDOR.SVC03
             this.qsBDUTYVDR.Size = new System.Drawing.Size(326, 27);
             this.qsBDUTYVDR.SubordinateLength = 140;
             this.qsBDUTYVDR.TabIndex = 114;
-            this.qsBDUTYVDR.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsBDUTYVDR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobRa
             // 
@@ -1010,7 +1000,7 @@ namespace QUADEDOR.SVC03
             this.cobRa.ControlDataCol = "vRa";
             this.cobRa.ControlLabel = "R/A标识";
             this.cobRa.DisplayOnly = false;
-            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRa.ErroCode = 0;
             this.cobRa.LabelLeft = true;
             this.cobRa.LabelWidth = 70;
@@ -1022,7 +1012,7 @@ namespace QUADEDOR.SVC03
             this.cobRa.Size = new System.Drawing.Size(90, 27);
             this.cobRa.TabIndex = 5;
             this.cobRa.TabStop = false;
-            this.cobRa.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.cobRa.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobDutyClass
             // 
@@ -1034,7 +1024,7 @@ namespace QUADEDOR.SVC03
             this.cobDutyClass.ControlLabel = "责任类别";
             this.cobDutyClass.DisplayOnly = false;
             this.cobDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDutyClass.ErroCode = 0;
             this.cobDutyClass.LabelWidth = 80;
             this.cobDutyClass.LanguageColumn = "NDUTYCLASS";

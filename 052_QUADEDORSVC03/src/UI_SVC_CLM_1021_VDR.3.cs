@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.essential;
 
 namespace QUADEDOR.SVC03
 {
@@ -20,7 +19,7 @@ namespace QUADEDOR.SVC03
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSender.ControlLabel = "送修人";
             txtSender.DisplayOnly = false;
-            txtSender.EditMode = ControlEditMode.ReadOnly;
+            txtSender.EditMode = ControlEditMode.NoEdit;
             txtSender.ErroCode = 0;
             txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtSender.LabelWidth = 90;
@@ -50,7 +49,7 @@ namespace QUADEDOR.SVC03
             cobVehicleClass.ControlLabel = "车辆用途";
             cobVehicleClass.DisplayOnly = false;
             cobVehicleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVehicleClass.EditMode = ControlEditMode.ReadOnly;
+            cobVehicleClass.EditMode = ControlEditMode.NoEdit;
             cobVehicleClass.ErroCode = 0;
             cobVehicleClass.LabelWidth = 90;
             cobVehicleClass.LanguageColumn = "nVehicleClass";
@@ -63,7 +62,7 @@ namespace QUADEDOR.SVC03
             this.cobVehicleClass.Size = new System.Drawing.Size(200, 27);
             this.cobVehicleClass.TabIndex = 2;
             this.cobVehicleClass.TabStop = false;
-            cobVehicleClass.validType = ValidType.NoValid;
+            cobVehicleClass.validType = ValidType.None;
             // 
             // txtVIN
             // 
@@ -72,7 +71,7 @@ namespace QUADEDOR.SVC03
             txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVIN.ControlLabel = "VIN码";
             txtVIN.DisplayOnly = false;
-            txtVIN.EditMode = ControlEditMode.ReadOnly;
+            txtVIN.EditMode = ControlEditMode.NoEdit;
             txtVIN.ErroCode = 0;
             txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVIN.LabelWidth = 90;
@@ -106,7 +105,7 @@ namespace QUADEDOR.SVC03
             this.lblGuardStd.BackColor = System.Drawing.SystemColors.Control;
             lblGuardStd.ControlDataCol = "";
             lblGuardStd.ControlLabel = "J6车24月10万公里";
-            lblGuardStd.DataType = DataType.AllString;
+            lblGuardStd.DataType = DataType.String;
             this.lblGuardStd.Dock = System.Windows.Forms.DockStyle.Fill;
             lblGuardStd.ErroCode = 0;
             this.lblGuardStd.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
@@ -119,14 +118,14 @@ namespace QUADEDOR.SVC03
             this.lblGuardStd.Name = "lblGuardStd";
             this.lblGuardStd.Size = new System.Drawing.Size(260, 20);
             this.lblGuardStd.TabIndex = 8;
-            lblGuardStd.validType = ValidType.NoValid;
+            lblGuardStd.validType = ValidType.None;
             // 
             // lblVehicleInfo
             // 
             this.lblVehicleInfo.BackColor = System.Drawing.SystemColors.Control;
             lblVehicleInfo.ControlDataCol = "";
             lblVehicleInfo.ControlLabel = "车辆客户信息";
-            lblVehicleInfo.DataType = DataType.AllString;
+            lblVehicleInfo.DataType = DataType.String;
             this.lblVehicleInfo.Dock = System.Windows.Forms.DockStyle.Left;
             lblVehicleInfo.ErroCode = 0;
             this.lblVehicleInfo.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold);
@@ -138,7 +137,7 @@ namespace QUADEDOR.SVC03
             this.lblVehicleInfo.Name = "lblVehicleInfo";
             this.lblVehicleInfo.Size = new System.Drawing.Size(748, 20);
             this.lblVehicleInfo.TabIndex = 0;
-            lblVehicleInfo.validType = ValidType.NoValid;
+            lblVehicleInfo.validType = ValidType.None;
             // 
             // clmMoreGro
             // 
@@ -189,7 +188,7 @@ namespace QUADEDOR.SVC03
             txtOutStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtOutStatus.ControlLabel = "出库状态";
             txtOutStatus.DisplayOnly = false;
-            txtOutStatus.EditMode = ControlEditMode.Edit;
+            txtOutStatus.EditMode = ControlEditMode.AnyEdit;
             txtOutStatus.ErroCode = 0;
             txtOutStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtOutStatus.LabelWidth = 20;
@@ -216,7 +215,7 @@ namespace QUADEDOR.SVC03
             txtAutoAffirm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtAutoAffirm.ControlLabel = "自动确认标识";
             txtAutoAffirm.DisplayOnly = false;
-            txtAutoAffirm.EditMode = ControlEditMode.Edit;
+            txtAutoAffirm.EditMode = ControlEditMode.AnyEdit;
             txtAutoAffirm.ErroCode = 0;
             txtAutoAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtAutoAffirm.LabelWidth = 20;
@@ -243,7 +242,7 @@ namespace QUADEDOR.SVC03
             txtBackCallState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtBackCallState.ControlLabel = "回访状态";
             txtBackCallState.DisplayOnly = false;
-            txtBackCallState.EditMode = ControlEditMode.Edit;
+            txtBackCallState.EditMode = ControlEditMode.AnyEdit;
             txtBackCallState.ErroCode = 0;
             txtBackCallState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtBackCallState.LabelWidth = 20;
@@ -270,7 +269,7 @@ namespace QUADEDOR.SVC03
             txtClmMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtClmMode.ControlLabel = "索赔模式";
             txtClmMode.DisplayOnly = false;
-            txtClmMode.EditMode = ControlEditMode.Edit;
+            txtClmMode.EditMode = ControlEditMode.AnyEdit;
             txtClmMode.ErroCode = 0;
             txtClmMode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtClmMode.LabelWidth = 20;
@@ -297,7 +296,7 @@ namespace QUADEDOR.SVC03
             txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtDespatchStatus.ControlLabel = "发货状态";
             txtDespatchStatus.DisplayOnly = false;
-            txtDespatchStatus.EditMode = ControlEditMode.Edit;
+            txtDespatchStatus.EditMode = ControlEditMode.AnyEdit;
             txtDespatchStatus.ErroCode = 0;
             txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtDespatchStatus.LabelWidth = 20;
@@ -324,7 +323,7 @@ namespace QUADEDOR.SVC03
             txtBlnStatus.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtBlnStatus.ControlLabel = "结算状态";
             txtBlnStatus.DisplayOnly = false;
-            txtBlnStatus.EditMode = ControlEditMode.Edit;
+            txtBlnStatus.EditMode = ControlEditMode.AnyEdit;
             txtBlnStatus.ErroCode = 0;
             txtBlnStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtBlnStatus.LabelWidth = 20;
@@ -351,7 +350,7 @@ namespace QUADEDOR.SVC03
             txtNeedDlrAffirm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtNeedDlrAffirm.ControlLabel = "需服务站审核";
             txtNeedDlrAffirm.DisplayOnly = false;
-            txtNeedDlrAffirm.EditMode = ControlEditMode.Edit;
+            txtNeedDlrAffirm.EditMode = ControlEditMode.AnyEdit;
             txtNeedDlrAffirm.ErroCode = 0;
             txtNeedDlrAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtNeedDlrAffirm.LabelWidth = 20;
@@ -377,7 +376,7 @@ namespace QUADEDOR.SVC03
             dtcDTstamp.ControlDataCol = "DTstamp";
             dtcDTstamp.ControlLabel = "时间戳";
             dtcDTstamp.DisplayOnly = false;
-            dtcDTstamp.EditMode = ControlEditMode.ReadOnly;
+            dtcDTstamp.EditMode = ControlEditMode.NoEdit;
             dtcDTstamp.ErroCode = 0;
             dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtcDTstamp.LabelWidth = 30;
@@ -391,7 +390,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.Size = new System.Drawing.Size(49, 27);
             this.dtcDTstamp.TabIndex = 112;
             this.dtcDTstamp.TabStop = false;
-            dtcDTstamp.validType = ValidType.DateValid;
+            dtcDTstamp.validType = ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // txtSvcHq
@@ -401,7 +400,7 @@ namespace QUADEDOR.SVC03
             txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtSvcHq.ControlLabel = "服务总部";
             txtSvcHq.DisplayOnly = false;
-            txtSvcHq.EditMode = ControlEditMode.Edit;
+            txtSvcHq.EditMode = ControlEditMode.AnyEdit;
             txtSvcHq.ErroCode = 0;
             txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtSvcHq.LabelWidth = 20;
@@ -428,7 +427,7 @@ namespace QUADEDOR.SVC03
             txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtDLR.ControlLabel = "服务站";
             txtDLR.DisplayOnly = false;
-            txtDLR.EditMode = ControlEditMode.Edit;
+            txtDLR.EditMode = ControlEditMode.AnyEdit;
             txtDLR.ErroCode = 0;
             txtDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtDLR.LabelWidth = 20;
@@ -455,7 +454,7 @@ namespace QUADEDOR.SVC03
             txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtOprtor.ControlLabel = "操作员ID";
             txtOprtor.DisplayOnly = false;
-            txtOprtor.EditMode = ControlEditMode.Edit;
+            txtOprtor.EditMode = ControlEditMode.AnyEdit;
             txtOprtor.ErroCode = 0;
             txtOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtOprtor.LabelWidth = 20;
@@ -482,7 +481,7 @@ namespace QUADEDOR.SVC03
             txtVdrAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVdrAdtPsnName.ControlLabel = "供应商审核人";
             txtVdrAdtPsnName.DisplayOnly = false;
-            txtVdrAdtPsnName.EditMode = ControlEditMode.ReadOnly;
+            txtVdrAdtPsnName.EditMode = ControlEditMode.NoEdit;
             txtVdrAdtPsnName.ErroCode = 0;
             txtVdrAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVdrAdtPsnName.LabelWidth = 90;
@@ -508,7 +507,7 @@ namespace QUADEDOR.SVC03
             txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtAdtPsnName.ControlLabel = "审核人姓名";
             txtAdtPsnName.DisplayOnly = false;
-            txtAdtPsnName.EditMode = ControlEditMode.ReadOnly;
+            txtAdtPsnName.EditMode = ControlEditMode.NoEdit;
             txtAdtPsnName.ErroCode = 0;
             txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtAdtPsnName.LabelWidth = 90;
@@ -534,7 +533,7 @@ namespace QUADEDOR.SVC03
             txtOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtOprtorName.ControlLabel = "操作员姓名";
             txtOprtorName.DisplayOnly = false;
-            txtOprtorName.EditMode = ControlEditMode.ReadOnly;
+            txtOprtorName.EditMode = ControlEditMode.NoEdit;
             txtOprtorName.ErroCode = 0;
             txtOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtOprtorName.LabelWidth = 90;
@@ -559,7 +558,7 @@ namespace QUADEDOR.SVC03
             dtcAdt.ControlDataCol = "DAdt";
             dtcAdt.ControlLabel = "审核日期";
             dtcAdt.DisplayOnly = false;
-            dtcAdt.EditMode = ControlEditMode.ReadOnly;
+            dtcAdt.EditMode = ControlEditMode.NoEdit;
             dtcAdt.ErroCode = 0;
             dtcAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtcAdt.LabelWidth = 90;
@@ -573,7 +572,7 @@ namespace QUADEDOR.SVC03
             this.dtcAdt.Size = new System.Drawing.Size(200, 27);
             this.dtcAdt.TabIndex = 5;
             this.dtcAdt.TabStop = false;
-            dtcAdt.validType = ValidType.DateValid;
+            dtcAdt.validType = ValidType.DateTimeValidate;
             // 
             // dtcOprt
             // 
@@ -581,7 +580,7 @@ namespace QUADEDOR.SVC03
             dtcOprt.ControlDataCol = "DOprt";
             dtcOprt.ControlLabel = "操作日期";
             dtcOprt.DisplayOnly = false;
-            dtcOprt.EditMode = ControlEditMode.ReadOnly;
+            dtcOprt.EditMode = ControlEditMode.NoEdit;
             dtcOprt.ErroCode = 0;
             dtcOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtcOprt.LabelWidth = 90;
@@ -595,7 +594,7 @@ namespace QUADEDOR.SVC03
             this.dtcOprt.Size = new System.Drawing.Size(200, 27);
             this.dtcOprt.TabIndex = 3;
             this.dtcOprt.TabStop = false;
-            dtcOprt.validType = ValidType.DateValid;
+            dtcOprt.validType = ValidType.DateTimeValidate;
             // 
             // dtcvdradt
             // 
@@ -603,7 +602,7 @@ namespace QUADEDOR.SVC03
             dtcvdradt.ControlDataCol = "dvdradt";
             dtcvdradt.ControlLabel = "供应商审核日期";
             dtcvdradt.DisplayOnly = false;
-            dtcvdradt.EditMode = ControlEditMode.ReadOnly;
+            dtcvdradt.EditMode = ControlEditMode.NoEdit;
             dtcvdradt.ErroCode = 0;
             dtcvdradt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtcvdradt.LabelWidth = 90;
@@ -617,7 +616,7 @@ namespace QUADEDOR.SVC03
             this.dtcvdradt.Size = new System.Drawing.Size(200, 27);
             this.dtcvdradt.TabIndex = 4;
             this.dtcvdradt.TabStop = false;
-            dtcvdradt.validType = ValidType.DateValid;
+            dtcvdradt.validType = ValidType.DateTimeValidate;
             // 
             // collapsibleSplitter
             // 
@@ -634,7 +633,7 @@ namespace QUADEDOR.SVC03
             this.collapsibleSplitter.TabIndex = 2;
             this.collapsibleSplitter.TabStop = false;
             collapsibleSplitter.UseAnimations = false;
-            collapsibleSplitter.VisualStyle = VisualStyles.Mixed;
+            collapsibleSplitter.VisualStyle = VisualStyles.Mozilla;
             // 
             // UI_SVC_CLM_1021_VDR
             // 

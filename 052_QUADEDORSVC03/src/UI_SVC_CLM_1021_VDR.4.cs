@@ -10,7 +10,6 @@ using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using TDS.UI.Common.I.TDSControlHelper;
 using QUADEDOR.SVCCommon;
 using System.Collections.Generic;
 using QUADEDOR.SVC03.Properties;
@@ -82,7 +81,7 @@ namespace QUADEDOR.SVC03
 
             this.loginKey = GetLoginKey<LoginKey>();
 
-            this.FormSize = BaseForm.FormMeasure.Whole;
+            this.FormSize = BaseForm.FormMeasure.Max;
 
             Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SVC_1020");
 
@@ -341,8 +340,8 @@ namespace QUADEDOR.SVC03
             }
             else
             {
-                gpbClmInfo.ChangeEditMode(ControlEditMode.ReadOnly);
-                gpbFault.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbClmInfo.ChangeEditMode(ControlEditMode.NoEdit);
+                gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
 
                 dgvMaterial.ReadOnly = true;
                 dgvStation.ReadOnly = true;
@@ -647,15 +646,15 @@ namespace QUADEDOR.SVC03
                     BindingList<ClmTypeToCol> clmTypeToColList = null;
                     // The archive lookup passes vHistoryFlag, while DoLoadById uses the live-claim
                     // call. Apart from that, the two methods fill the screen the same way.
-                    client.GetHistoryClaimDetailByIdVdr(ref claimBill,
-                                                     ref claimFault,
-                                                     ref materList,
-                                                     ref stationList,
-                                                     ref claimRateList,
-                                                     ref claimChargeList,
-                                                     ref claimRltDocList,
-                                                     ref clmTypeToColList,
-                                                     ref nTotalFaultNum,
+                    client.GetHistoryClaimDetailByIdVdr(out claimBill,
+                                                     out claimFault,
+                                                     out materList,
+                                                     out stationList,
+                                                     out claimRateList,
+                                                     out claimChargeList,
+                                                     out claimRltDocList,
+                                                     out clmTypeToColList,
+                                                     out nTotalFaultNum,
                                                      nClaimId,
                                                      nFaultSeq,
                                                      vHistoryFlag,
@@ -749,15 +748,15 @@ namespace QUADEDOR.SVC03
                     BindingList<ClaimChargeDetail> claimChargeList = null;
                     BindingList<ClaimRelateDoc> claimRltDocList = null;
                     BindingList<ClmTypeToCol> clmTypeToColList = null;
-                    client.GetClaimDetailInfoByIdVdr(ref claimBill,
-                                                     ref claimFault,
-                                                     ref materList,
-                                                     ref stationList,
-                                                     ref claimRateList,
-                                                     ref claimChargeList,
-                                                     ref claimRltDocList,
-                                                     ref clmTypeToColList,
-                                                     ref nTotalFaultNum,
+                    client.GetClaimDetailInfoByIdVdr(out claimBill,
+                                                     out claimFault,
+                                                     out materList,
+                                                     out stationList,
+                                                     out claimRateList,
+                                                     out claimChargeList,
+                                                     out claimRltDocList,
+                                                     out clmTypeToColList,
+                                                     out nTotalFaultNum,
                                                      nClaimId,
                                                      nFaultSeq,
                                                      loginKey);

@@ -6,16 +6,14 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.HelpForm;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
-using QUADEDOR.Proxy.SYS01SVCProxy;
-using QUADEDOR.Proxy.SYS03SVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
+using ClaimBillSVCProxy = QUADEDOR.Proxy.ClaimBillSVCProxy;
 namespace QUADEDOR.SVC03
 {
     public partial class UI_SVC_CLM_1021_VDR : FreeBaseForm
@@ -211,7 +209,7 @@ namespace QUADEDOR.SVC03
             }
             VVehicle_STD vVeh = null;
             int result = 0;
-            VVehicle_STD.LoadVehicleInfoByVin(this.txtVIN.ControlValueString, this.txtSvcHq.ControlValueDecimal, ref vVeh, ref result);
+            VVehicle_STD.LoadVehicleInfoByVin(this.txtVIN.ControlValueString, this.txtSvcHq.ControlValueDecimal, out vVeh, out result);
             bool isShowOldVin = SVCHelper.ShowOldVin(this.txtSvcHq.ControlValueDecimal);
             string vSame;
             // The old VIN line stays blank when VSame equals the current VIN.

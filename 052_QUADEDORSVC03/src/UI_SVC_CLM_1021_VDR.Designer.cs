@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC03
             this.txtSvcRequisitionNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcRequisitionNo.ControlLabel = "委托书编号";
             this.txtSvcRequisitionNo.DisplayOnly = false;
-            this.txtSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.txtSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcRequisitionNo.ErroCode = 0;
             this.txtSvcRequisitionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcRequisitionNo.LabelWidth = 70;
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC03
             this.dtcUpLoad.ControlDataCol = "DUpLoad";
             this.dtcUpLoad.ControlLabel = "提报日期";
             this.dtcUpLoad.DisplayOnly = false;
-            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcUpLoad.ErroCode = 0;
             this.dtcUpLoad.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcUpLoad.LabelWidth = 40;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03
             this.dtcUpLoad.Size = new System.Drawing.Size(87, 29);
             this.dtcUpLoad.TabIndex = 6;
             this.dtcUpLoad.TabStop = false;
-            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcUpLoad.Visible = false;
             // 
             // dtcAffirm
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC03
             this.dtcAffirm.ControlLabel = "提交日期";
             this.dtcAffirm.CustomFormat = "yyyy-MM-dd  HH:mm:ss";
             this.dtcAffirm.DisplayOnly = false;
-            this.dtcAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.dtcAffirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcAffirm.ErroCode = 0;
             this.dtcAffirm.ForeColor = System.Drawing.Color.Coral;
             this.dtcAffirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC03
             this.dtcAffirm.Size = new System.Drawing.Size(257, 27);
             this.dtcAffirm.TabIndex = 113;
             this.dtcAffirm.TabStop = false;
-            this.dtcAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAffirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtAdtRemark
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.SVC03
             this.rtxtAdtRemark.ControlDataCol = "vAdtRemark";
             this.rtxtAdtRemark.ControlLabel = "审核备注";
             this.rtxtAdtRemark.DisplayOnly = false;
-            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtAdtRemark.ErroCode = 0;
             this.rtxtAdtRemark.ForceLengthLimit = false;
             this.rtxtAdtRemark.LabelWidth = 90;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC03
             this.rtxtAdtRemark.Size = new System.Drawing.Size(406, 52);
             this.rtxtAdtRemark.TabIndex = 11;
             this.rtxtAdtRemark.TabStop = false;
-            this.rtxtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAdtName
             // 
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC03
             this.cobAdtName.ControlLabel = "审核说明";
             this.cobAdtName.DisplayOnly = false;
             this.cobAdtName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cobAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAdtName.ErroCode = 0;
             this.cobAdtName.LabelWidth = 80;
             this.cobAdtName.LanguageColumn = "VAdtName";
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC03
             this.cobAdtName.Size = new System.Drawing.Size(396, 27);
             this.cobAdtName.TabIndex = 112;
             this.cobAdtName.TabStop = false;
-            this.cobAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVdrStatus
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.SVC03
             this.cobVdrStatus.ControlLabel = "供应商审核";
             this.cobVdrStatus.DisplayOnly = false;
             this.cobVdrStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVdrStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cobVdrStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVdrStatus.ErroCode = 0;
             this.cobVdrStatus.LabelWidth = 90;
             this.cobVdrStatus.LanguageColumn = "vVdrAdtStatus";
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC03
             this.cobVdrStatus.Size = new System.Drawing.Size(200, 27);
             this.cobVdrStatus.TabIndex = 111;
             this.cobVdrStatus.TabStop = false;
-            this.cobVdrStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVdrStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDedu
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC03
             this.txtDedu.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDedu.ControlLabel = "扣除标识";
             this.txtDedu.DisplayOnly = false;
-            this.txtDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDedu.ErroCode = 0;
             this.txtDedu.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDedu.LabelWidth = 20;
@@ -502,7 +502,7 @@ namespace QUADEDOR.SVC03
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "公司";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyId.LabelWidth = 20;
@@ -529,7 +529,7 @@ namespace QUADEDOR.SVC03
             this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmRateStd.ControlLabel = "索赔费率1";
             this.txtClmRateStd.DisplayOnly = false;
-            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmRateStd.ErroCode = 0;
             this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmRateStd.LabelWidth = 20;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC03
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaultStd.LabelWidth = 20;
@@ -583,7 +583,7 @@ namespace QUADEDOR.SVC03
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 20;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC03
             this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGuarStd.ControlLabel = "质保标准1";
             this.txtGuarStd.DisplayOnly = false;
-            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGuarStd.ErroCode = 0;
             this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtGuarStd.LabelWidth = 20;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC03
             this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductId.ControlLabel = "产品ID1";
             this.txtProductId.DisplayOnly = false;
-            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductId.ErroCode = 0;
             this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductId.LabelWidth = 20;
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC03
             this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustId.ControlLabel = "客户ID1";
             this.txtCustId.DisplayOnly = false;
-            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustId.ErroCode = 0;
             this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCustId.LabelWidth = 20;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC03
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicle.LabelWidth = 20;
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.ControlDataCol = "";
             this.chkReadCard.ControlLabel = "读卡1";
             this.chkReadCard.DisplayOnly = false;
-            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkReadCard.ErroCode = 0;
             this.chkReadCard.LabelLeft = true;
             this.chkReadCard.LabelWidth = 60;
@@ -731,7 +731,7 @@ namespace QUADEDOR.SVC03
             this.chkReadCard.Size = new System.Drawing.Size(80, 27);
             this.chkReadCard.TabIndex = 103;
             this.chkReadCard.TabStop = false;
-            this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkReadCard.Visible = false;
             // 
             // txtId
@@ -741,7 +741,7 @@ namespace QUADEDOR.SVC03
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtId.LabelWidth = 20;
@@ -768,7 +768,7 @@ namespace QUADEDOR.SVC03
             this.numNAdmitID.ControlLabel = "进厂单ID";
             this.numNAdmitID.DecimalPlaces = 0;
             this.numNAdmitID.DisplayOnly = false;
-            this.numNAdmitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNAdmitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAdmitID.ErroCode = 0;
             this.numNAdmitID.LabelWidth = 80;
             this.numNAdmitID.LanguageColumn = "";
@@ -790,7 +790,7 @@ namespace QUADEDOR.SVC03
             this.numNAdmitID.TabIndex = 102;
             this.numNAdmitID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAdmitID.ThousandSeparator = true;
-            this.numNAdmitID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNAdmitID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNAdmitID.Visible = false;
             // 
             // qsBrch
@@ -800,7 +800,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.ControlDataCol = "NBrch|VBrchname|VBrch";
             this.qsBrch.ControlLabel = "二级网点";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -817,7 +817,7 @@ namespace QUADEDOR.SVC03
             this.qsBrch.SubordinateLength = 163;
             this.qsBrch.TabIndex = 22;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatus
             // 
@@ -829,7 +829,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.ControlLabel = "单据状态";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 60;
             this.cobStatus.LanguageColumn = "vStatusName";
@@ -842,7 +842,7 @@ namespace QUADEDOR.SVC03
             this.cobStatus.Size = new System.Drawing.Size(144, 27);
             this.cobStatus.TabIndex = 21;
             this.cobStatus.TabStop = false;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -854,7 +854,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "NCur";
@@ -867,7 +867,7 @@ namespace QUADEDOR.SVC03
             this.cobCur.Size = new System.Drawing.Size(104, 27);
             this.cobCur.TabIndex = 20;
             this.cobCur.TabStop = false;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobCur.Visible = false;
             // 
             // rtxtVVdrRemark
@@ -876,7 +876,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVVdrRemark.ControlDataCol = "VVdrRemark";
             this.rtxtVVdrRemark.ControlLabel = "供应商备注";
             this.rtxtVVdrRemark.DisplayOnly = false;
-            this.rtxtVVdrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtVVdrRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVVdrRemark.ErroCode = 0;
             this.rtxtVVdrRemark.ForceLengthLimit = false;
             this.rtxtVVdrRemark.LabelWidth = 90;
@@ -889,7 +889,7 @@ namespace QUADEDOR.SVC03
             this.rtxtVVdrRemark.SelectionStart = 0;
             this.rtxtVVdrRemark.Size = new System.Drawing.Size(359, 27);
             this.rtxtVVdrRemark.TabIndex = 12;
-            this.rtxtVVdrRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVVdrRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtDLRRemark
             // 
@@ -897,7 +897,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDLRRemark.ControlDataCol = "VDLRRemark";
             this.rtxtDLRRemark.ControlLabel = "服务站备注";
             this.rtxtDLRRemark.DisplayOnly = false;
-            this.rtxtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.rtxtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtDLRRemark.ErroCode = 0;
             this.rtxtDLRRemark.ForceLengthLimit = false;
             this.rtxtDLRRemark.LabelWidth = 90;
@@ -911,7 +911,7 @@ namespace QUADEDOR.SVC03
             this.rtxtDLRRemark.Size = new System.Drawing.Size(359, 27);
             this.rtxtDLRRemark.TabIndex = 9;
             this.rtxtDLRRemark.TabStop = false;
-            this.rtxtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNUNTREADTIME
             // 
@@ -920,7 +920,7 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.ControlLabel = "驳回次数";
             this.numNUNTREADTIME.DecimalPlaces = 0;
             this.numNUNTREADTIME.DisplayOnly = false;
-            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNUNTREADTIME.ErroCode = 0;
             this.numNUNTREADTIME.LabelWidth = 90;
             this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -943,14 +943,14 @@ namespace QUADEDOR.SVC03
             this.numNUNTREADTIME.TabStop = false;
             this.numNUNTREADTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUNTREADTIME.ThousandSeparator = false;
-            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // lblBillInfo
             // 
             this.lblBillInfo.BackColor = System.Drawing.SystemColors.Control;
             this.lblBillInfo.ControlDataCol = "";
             this.lblBillInfo.ControlLabel = "单据信息";
-            this.lblBillInfo.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.lblBillInfo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblBillInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblBillInfo.ErroCode = 0;
             this.InitializeComponentPart2();

@@ -55,11 +55,6 @@ namespace QUADEDOR.SVC03
 
         #region 组件类型
 
-        /// <summary>
-        /// This container holds the non-control components that this form must release itself in
-        /// Dispose. It may stay null, and Dispose allows for that.
-        /// </summary>
-        IContainer components;
         //布局控件
         private System.Windows.Forms.SplitContainer spcBillInfo;
         /// <summary>

@@ -3,10 +3,8 @@ using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Data;
 using System.Windows.Forms;
-using DMS.DBHelper;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using ITC.Common;
 
 namespace QUADEDOR.SVC03
 {

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Document;
 using QUADEDOR.Proxy;
 
 
@@ -18,6 +17,7 @@ using QUADEDOR.Proxy.SVCFileBillSVCProxy;
 
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -152,18 +152,18 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new[]{
-				ToolButton.buttonAdd,
-				ToolButton.buttonEdit,
-				ToolButton.buttonSave,
-                ToolButton.buttonCancel,
-				ToolButton.buttonDel,
-				ToolButton.buttonQuery,
-                ToolButton.buttonRowMoveFirst,
-                ToolButton.buttonRowDown,
-                ToolButton.buttonRowDel,
-				ToolButton.Copy,
-                ToolButton.Exit,
-                ToolButton.buttonPrint
+				ToolButton.Add,
+				ToolButton.Modify,
+				ToolButton.Save,
+                ToolButton.Cancel,
+				ToolButton.Delete,
+				ToolButton.Refresh,
+                ToolButton.FirstRecord,
+                ToolButton.NextRecord,
+                ToolButton.SubDelete,
+				ToolButton.CopyRecord,
+                ToolButton.Close,
+                ToolButton.Print
             };
             //此句主要进行自定义按钮文件操作之外的额外操作
             this.SelfDefineButtons = new string[][]{
@@ -188,15 +188,15 @@ namespace QUADEDOR.SVC03
             ToolButton stripItem = (ToolButton)itemIndex;
             switch (stripItem)
             {
-                case ToolButton.buttonDel:   //删除
+                case ToolButton.Delete:   //删除
                     return this.DoDel();
-                case ToolButton.buttonAdd:   //增加
+                case ToolButton.Add:   //增加
                     return this.DoAdd();
-                case ToolButton.buttonSave:  //保存
+                case ToolButton.Save:  //保存
                     return this.DoSave();
-                case ToolButton.buttonQuery: //查询
+                case ToolButton.Refresh: //查询
                     return this.DoQuery();
-                case ToolButton.buttonRowDel:   //删除行                    
+                case ToolButton.SubDelete:   //删除行                    
                     return this.DoSubDelete();
                 default:
                     // The custom buttons follow the common ones from index 91 in the order set in
@@ -662,15 +662,15 @@ namespace QUADEDOR.SVC03
             //查看明细
             if (tabControl1.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonDel, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonQuery, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
-                this.ChangeToolStripButtonVisible(ToolButton.buttonEdit, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonRowDown, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonRowDel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.NextRecord, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible("File", false);
                 this.ChangeToolStripButtonVisible("BatchAddCallObject", false);
                 this.ShowWorkFlowBar = false;
@@ -678,27 +678,27 @@ namespace QUADEDOR.SVC03
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 // Delete and edit are hidden once the bill is past status "00", and only shown
                 // again when the tab is re-entered or a new bill is added.
                 if (status != "00")
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonDel, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonEdit, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 }
-                this.ChangeToolStripButtonVisible(ToolButton.buttonQuery, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 if (status != "00")
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonRowDown, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonRowDel, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.NextRecord, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                     this.ChangeToolStripButtonVisible("BatchAddCallObject", false);
                 }
                 else
                 {
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonRowDown, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.buttonRowDel, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                     this.ChangeToolStripButtonVisible("BatchAddCallObject", true);
                 }
                 this.ChangeToolStripButtonVisible("File", true);
@@ -714,13 +714,13 @@ namespace QUADEDOR.SVC03
         protected void SetCtrlEditStatus()
         {
             //如果为未提交状态，则其它状态都能修改
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
               
                     //编辑状态可用 
                 if (this.cobVFinishstate.ControlValueString != "00")
                 {
-                    this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
                 else
                 {

@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcAreaQuery.ControlLabel = "服务域ID1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNoQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoQuery.ControlLabel = "申请单号1";
             this.txtVBillNoQuery.DisplayOnly = false;
-            this.txtVBillNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVBillNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoQuery.ErroCode = 0;
             this.txtVBillNoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoQuery.LabelWidth = 100;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstateQuery.ControlLabel = "完成状态1";
             this.cobVFinishstateQuery.DisplayOnly = false;
             this.cobVFinishstateQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFinishstateQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishstateQuery.ErroCode = 0;
             this.cobVFinishstateQuery.LabelWidth = 100;
             this.cobVFinishstateQuery.LanguageColumn = "VFinishstate";
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC03
             this.numId.ControlLabel = "ID1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 10;
             this.numId.LanguageColumn = "Id";
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC03
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // cobNSvcArea
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC03
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC03
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "申请单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC03
             this.txtVTitle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitle.ControlLabel = "主题1";
             this.txtVTitle.DisplayOnly = false;
-            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTitle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTitle.ErroCode = 0;
             this.txtVTitle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitle.LabelWidth = 100;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC03
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "联系人1";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 100;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC03
             this.txtVSender.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSender.ControlLabel = "发送单位1";
             this.txtVSender.DisplayOnly = false;
-            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSender.ErroCode = 0;
             this.txtVSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSender.LabelWidth = 100;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SVC03
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "联系电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUse.ControlDataCol = "DUse";
             this.dtcDUse.ControlLabel = "有效日期1";
             this.dtcDUse.DisplayOnly = false;
-            this.dtcDUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUse.ErroCode = 0;
             this.dtcDUse.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUse.LabelWidth = 100;
@@ -448,7 +448,7 @@ namespace QUADEDOR.SVC03
             this.dtcDUse.ShowUpDown = false;
             this.dtcDUse.Size = new System.Drawing.Size(232, 27);
             this.dtcDUse.TabIndex = 8;
-            this.dtcDUse.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUse.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVMessageType
             // 
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC03
             this.cobVMessageType.ControlLabel = "信息种类1";
             this.cobVMessageType.DisplayOnly = false;
             this.cobVMessageType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMessageType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVMessageType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMessageType.ErroCode = 0;
             this.cobVMessageType.LabelWidth = 100;
             this.cobVMessageType.LanguageColumn = "VMessageType";
@@ -481,7 +481,7 @@ namespace QUADEDOR.SVC03
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAdtRemark.ControlLabel = "审核说明1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员id 1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.ControlDataCol = "DOprt";
             this.dtcDOprt.ControlLabel = "操作日期1";
             this.dtcDOprt.DisplayOnly = false;
-            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprt.ErroCode = 0;
             this.dtcDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprt.LabelWidth = 100;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SVC03
             this.dtcDOprt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprt.TabIndex = 14;
             this.dtcDOprt.TabStop = false;
-            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNFirstAdtPsn
             // 
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC03
             this.qsNFirstAdtPsn.ControlDataCol = "NFirstAdtPsn|VFirstAdtPsnName|VFirstAdtPsn";
             this.qsNFirstAdtPsn.ControlLabel = "一审人id 1";
             this.qsNFirstAdtPsn.DisplayOnly = false;
-            this.qsNFirstAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNFirstAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFirstAdtPsn.ErroCode = 0;
             this.qsNFirstAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFirstAdtPsn.IsShowError = true;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC03
             this.dtcDFirstAdt.ControlDataCol = "DFirstAdt";
             this.dtcDFirstAdt.ControlLabel = "一审日期1";
             this.dtcDFirstAdt.DisplayOnly = false;
-            this.dtcDFirstAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDFirstAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDFirstAdt.ErroCode = 0;
             this.dtcDFirstAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFirstAdt.LabelWidth = 100;
@@ -594,7 +594,7 @@ namespace QUADEDOR.SVC03
             this.dtcDFirstAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDFirstAdt.TabIndex = 16;
             this.dtcDFirstAdt.TabStop = false;
-            this.dtcDFirstAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDFirstAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNSecendAdtPsn
             // 
@@ -603,7 +603,7 @@ namespace QUADEDOR.SVC03
             this.qsNSecendAdtPsn.ControlDataCol = "NSecendAdtPsn|VSecendAdtPsnName|VSecendAdtPsn";
             this.qsNSecendAdtPsn.ControlLabel = "二审人id1";
             this.qsNSecendAdtPsn.DisplayOnly = false;
-            this.qsNSecendAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSecendAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSecendAdtPsn.ErroCode = 0;
             this.qsNSecendAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSecendAdtPsn.IsShowError = true;
@@ -628,7 +628,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSecendAdt.ControlDataCol = "DSecendAdt";
             this.dtcDSecendAdt.ControlLabel = "二审日期1";
             this.dtcDSecendAdt.DisplayOnly = false;
-            this.dtcDSecendAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSecendAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSecendAdt.ErroCode = 0;
             this.dtcDSecendAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSecendAdt.LabelWidth = 100;
@@ -642,7 +642,7 @@ namespace QUADEDOR.SVC03
             this.dtcDSecendAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDSecendAdt.TabIndex = 18;
             this.dtcDSecendAdt.TabStop = false;
-            this.dtcDSecendAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSecendAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -650,7 +650,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 10;
@@ -663,7 +663,7 @@ namespace QUADEDOR.SVC03
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(40, 27);
             this.dtcDTstamp.TabIndex = 19;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numNCo
@@ -673,7 +673,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.ControlLabel = "公司id 1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 10;
             this.numNCo.LanguageColumn = "NCo";
@@ -695,7 +695,7 @@ namespace QUADEDOR.SVC03
             this.numNCo.TabIndex = 20;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // cobVFinishstate
@@ -708,7 +708,7 @@ namespace QUADEDOR.SVC03
             this.cobVFinishstate.ControlLabel = "完成状态1";
             this.cobVFinishstate.DisplayOnly = false;
             this.cobVFinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishstate.ErroCode = 0;
             this.cobVFinishstate.LabelWidth = 100;
             this.cobVFinishstate.LanguageColumn = "VFinishstate";
@@ -734,7 +734,7 @@ namespace QUADEDOR.SVC03
             this.cobVSignner.ControlLabel = "签字人员1";
             this.cobVSignner.DisplayOnly = false;
             this.cobVSignner.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSignner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVSignner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSignner.ErroCode = 0;
             this.cobVSignner.LabelWidth = 100;
             this.cobVSignner.LanguageColumn = "VSignner";
@@ -753,7 +753,7 @@ namespace QUADEDOR.SVC03
             this.txtVMessage.ControlDataCol = "VMessage";
             this.txtVMessage.ControlLabel = "通知正文1";
             this.txtVMessage.DisplayOnly = false;
-            this.txtVMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMessage.ErroCode = 0;
             this.txtVMessage.ForceLengthLimit = false;
             this.txtVMessage.LabelWidth = 100;

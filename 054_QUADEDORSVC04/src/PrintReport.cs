@@ -4,13 +4,13 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.I.CommonServices;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using QUADEDOR.SYS03.TemplateForms;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using System.Data;
+using ServiceBalanceSVCProxy = QUADEDOR.Proxy.ServiceBalanceSVCProxy;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC04
 {
@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC04
              {
                  try
                  {
-                     bll = _clientProxy.GetBlnByID(ref dataList, blnID, tLoginKey);
+                     bll = _clientProxy.GetBlnByID(out dataList, blnID, tLoginKey);
                  }
                  catch (Exception err)
                  {
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC04
              {
                  try
                  {
-                     bll = _clientProxy.GetBlnByID(ref dataList, nBlnID, tLoginKey);
+                     bll = _clientProxy.GetBlnByID(out dataList, nBlnID, tLoginKey);
                  }
                  catch (Exception err)
                  {
@@ -332,7 +332,7 @@ namespace QUADEDOR.SVC04
              {
                  try
                  {
-                     bll = _clientProxy.GetBlnByID(ref dataList, nBlnID, tLoginKey);
+                     bll = _clientProxy.GetBlnByID(out dataList, nBlnID, tLoginKey);
                  }
                  catch (Exception err)
                  {
@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC04
                  try
                  {
                      // This layout uses the custom paper size, not A4.
-                     myPrint.UserPaperKind = UserPaperSize.CustomHeart204;
+                     myPrint.UserPaperKind = UserPaperSize.Other;
                      myPrint.Print();
                      bll = true;
                  }
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC04
              {
                  try
                  {
-                     bll = _clientProxy.GetBlnByID(ref dataList, nBlnID, tLoginKey);
+                     bll = _clientProxy.GetBlnByID(out dataList, nBlnID, tLoginKey);
                  }
                  catch (Exception err)
                  {
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC04
              {
                  try
                  {
-                     bll = _clientProxy.GetBlnByID(ref dataList, nBlnID, tLoginKey);
+                     bll = _clientProxy.GetBlnByID(out dataList, nBlnID, tLoginKey);
                  }
                  catch (Exception err)
                  {

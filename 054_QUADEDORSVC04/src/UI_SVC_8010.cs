@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC04
             this.qsNDLRQuery.ControlDataCol = "|";
             this.qsNDLRQuery.ControlLabel = "userLabel1";
             this.qsNDLRQuery.DisplayOnly = false;
-            this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQuery.ErroCode = 0;
             this.qsNDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQuery.IsShowError = true;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC04
             this.qsNBRCQuery.ControlDataCol = "|";
             this.qsNBRCQuery.ControlLabel = "营业网点1";
             this.qsNBRCQuery.DisplayOnly = false;
-            this.qsNBRCQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsNBRCQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRCQuery.ErroCode = 0;
             this.qsNBRCQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCQuery.IsShowError = true;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC04
             this.txtVBLNNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBLNNOQuery.ControlLabel = "结算单号1";
             this.txtVBLNNOQuery.DisplayOnly = false;
-            this.txtVBLNNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVBLNNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBLNNOQuery.ErroCode = 0;
             this.txtVBLNNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNNOQuery.LabelWidth = 70;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLN.ControlDataCol = "";
             this.dtDBLN.ControlLabel = "userLabel1";
             this.dtDBLN.DisplayOnly = false;
-            this.dtDBLN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtDBLN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBLN.ErroCode = 0;
             this.dtDBLN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBLN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLN.ShowUpDown = false;
             this.dtDBLN.Size = new System.Drawing.Size(210, 27);
             this.dtDBLN.TabIndex = 4;
-            this.dtDBLN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBLN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(110, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC04
             this.cobNBLNCLASSQuery.ControlLabel = "结算类别1";
             this.cobNBLNCLASSQuery.DisplayOnly = false;
             this.cobNBLNCLASSQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBLNCLASSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobNBLNCLASSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBLNCLASSQuery.ErroCode = 0;
             this.cobNBLNCLASSQuery.LabelWidth = 60;
             this.cobNBLNCLASSQuery.LanguageColumn = "NBLNCLASS";
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC04
             this.qsnDLR.ControlDataCol = "nDLR|vDLRShort|vDLR";
             this.qsnDLR.ControlLabel = "userLabel1";
             this.qsnDLR.DisplayOnly = false;
-            this.qsnDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsnDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnDLR.ErroCode = 0;
             this.qsnDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnDLR.IsShowError = true;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC04
             this.qsNBRCH.ControlDataCol = "NBRCH|vBrchShort|vBrch";
             this.qsNBRCH.ControlLabel = "userLabel1";
             this.qsNBRCH.DisplayOnly = false;
-            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRCH.ErroCode = 0;
             this.qsNBRCH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCH.IsShowError = true;
@@ -447,7 +447,7 @@ namespace QUADEDOR.SVC04
             this.txtVBLNNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBLNNO.ControlLabel = "userLabel1";
             this.txtVBLNNO.DisplayOnly = false;
-            this.txtVBLNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBLNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBLNNO.ErroCode = 0;
             this.txtVBLNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNNO.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC04
             this.cobNBLNCLASS.ControlLabel = "userLabel1";
             this.cobNBLNCLASS.DisplayOnly = false;
             this.cobNBLNCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBLNCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNBLNCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBLNCLASS.ErroCode = 0;
             this.cobNBLNCLASS.LabelWidth = 100;
             this.cobNBLNCLASS.LanguageColumn = "NBLNCLASS";
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC04
             this.numNBLNAMT.ControlLabel = "userLabel1";
             this.numNBLNAMT.DecimalPlaces = 2;
             this.numNBLNAMT.DisplayOnly = false;
-            this.numNBLNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNBLNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBLNAMT.ErroCode = 0;
             this.numNBLNAMT.LabelWidth = 100;
             this.numNBLNAMT.LanguageColumn = "NBLNAMT";
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC04
             this.numNBLNAMT.Tag = "True";
             this.numNBLNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBLNAMT.ThousandSeparator = false;
-            this.numNBLNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNBLNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNADTNUM
             // 
@@ -533,7 +533,7 @@ namespace QUADEDOR.SVC04
             this.numNADTNUM.ControlLabel = "userLabel1";
             this.numNADTNUM.DecimalPlaces = 0;
             this.numNADTNUM.DisplayOnly = false;
-            this.numNADTNUM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNADTNUM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNADTNUM.ErroCode = 0;
             this.numNADTNUM.LabelWidth = 100;
             this.numNADTNUM.LanguageColumn = "NADTNUM";
@@ -557,7 +557,7 @@ namespace QUADEDOR.SVC04
             this.numNADTNUM.Tag = "True";
             this.numNADTNUM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNADTNUM.ThousandSeparator = false;
-            this.numNADTNUM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNADTNUM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNBLNNUM
             // 
@@ -566,7 +566,7 @@ namespace QUADEDOR.SVC04
             this.numNBLNNUM.ControlLabel = "userLabel1";
             this.numNBLNNUM.DecimalPlaces = 0;
             this.numNBLNNUM.DisplayOnly = false;
-            this.numNBLNNUM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNBLNNUM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBLNNUM.ErroCode = 0;
             this.numNBLNNUM.LabelWidth = 100;
             this.numNBLNNUM.LanguageColumn = "NBLNNUM";
@@ -590,7 +590,7 @@ namespace QUADEDOR.SVC04
             this.numNBLNNUM.Tag = "True";
             this.numNBLNNUM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBLNNUM.ThousandSeparator = false;
-            this.numNBLNNUM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNBLNNUM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPRNTIMES
             // 
@@ -599,7 +599,7 @@ namespace QUADEDOR.SVC04
             this.numNPRNTIMES.ControlLabel = "userLabel1";
             this.numNPRNTIMES.DecimalPlaces = 0;
             this.numNPRNTIMES.DisplayOnly = false;
-            this.numNPRNTIMES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNPRNTIMES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPRNTIMES.ErroCode = 0;
             this.numNPRNTIMES.LabelWidth = 100;
             this.numNPRNTIMES.LanguageColumn = "NPRNTIMES";
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC04
             this.numNPRNTIMES.Tag = "True";
             this.numNPRNTIMES.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRNTIMES.ThousandSeparator = false;
-            this.numNPRNTIMES.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNPRNTIMES.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOPRTOR
             // 
@@ -632,7 +632,7 @@ namespace QUADEDOR.SVC04
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|vOprtorName|vOprtor";
             this.qsNOPRTOR.ControlLabel = "userLabel1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -658,7 +658,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "userLabel1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -674,7 +674,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.TabIndex = 15;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVREMARK
             // 
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC04
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "userLabel1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -708,7 +708,7 @@ namespace QUADEDOR.SVC04
             this.dBln.ControlDataCol = "DBln";
             this.dBln.ControlLabel = "userLabel1";
             this.dBln.DisplayOnly = false;
-            this.dBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dBln.ErroCode = 0;
             this.dBln.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dBln.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -724,7 +724,7 @@ namespace QUADEDOR.SVC04
             this.dBln.TabIndex = 18;
             this.dBln.TabStop = false;
             this.dBln.Tag = "True";
-            this.dBln.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dBln.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatus
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.SVC04
             this.cobStatus.ControlLabel = "userLabel1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VSTATUS";
@@ -759,7 +759,7 @@ namespace QUADEDOR.SVC04
             this.numericUpDownControl1.ControlLabel = "userLabel1";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 40;
             this.numericUpDownControl1.LanguageColumn = "";
@@ -782,7 +782,7 @@ namespace QUADEDOR.SVC04
             this.numericUpDownControl1.Tag = "False";
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.Visible = false;
             // 
             // dateTimeControl1
@@ -791,7 +791,7 @@ namespace QUADEDOR.SVC04
             this.dateTimeControl1.ControlDataCol = "DTStamp";
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -806,7 +806,7 @@ namespace QUADEDOR.SVC04
             this.dateTimeControl1.Size = new System.Drawing.Size(82, 27);
             this.dateTimeControl1.TabIndex = 17;
             this.dateTimeControl1.Tag = "False";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // cobClmModeQuery
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC04
             this.cobClmModeQuery.ControlLabel = "索赔模式1";
             this.cobClmModeQuery.DisplayOnly = false;
             this.cobClmModeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClmModeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobClmModeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobClmModeQuery.ErroCode = 0;
             this.cobClmModeQuery.LabelWidth = 60;
             this.cobClmModeQuery.LanguageColumn = "VClmMode";
@@ -844,7 +844,7 @@ namespace QUADEDOR.SVC04
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "NCur";
@@ -870,7 +870,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -896,7 +896,7 @@ namespace QUADEDOR.SVC04
             this.cobVClmMode.ControlLabel = "索赔模式1";
             this.cobVClmMode.DisplayOnly = false;
             this.cobVClmMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClmMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVClmMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVClmMode.ErroCode = 0;
             this.cobVClmMode.LabelWidth = 100;
             this.cobVClmMode.LanguageColumn = "VClmMode";
@@ -1003,12 +1003,12 @@ namespace QUADEDOR.SVC04
             this.RetrieveContainer.FirstFocusControl = qsNDLRQuery;
             this.RetrieveContainer.LastFocusControl = this.btnBaseRetrieve;
             this.Load += new EventHandler(UI_SVC_8010_Load);
-            this.dgvMaster.SumRowStyle = GeneralGrid.eSumRowStyle.RowNotScrollable;
-            this.dgvChildBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.RowNotScrollable;
-            this.dgvChildBrowse1.SumRowStyle = GeneralGrid.eSumRowStyle.RowNotScrollable;
-            dgvChildBrowse2.SumRowStyle = GeneralGrid.eSumRowStyle.RowNotScrollable;
-            dgvChildMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.RowNotScrollable;
-            dgvChildMaintain1.SumRowStyle = GeneralGrid.eSumRowStyle.RowNotScrollable;
+            this.dgvMaster.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            this.dgvChildBrowse.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            this.dgvChildBrowse1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            dgvChildBrowse2.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            dgvChildMaintain.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
+            dgvChildMaintain1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
 
             ControlData();
         }
@@ -1037,13 +1037,13 @@ namespace QUADEDOR.SVC04
 
             if (vComputeMode == "1")
             {
-                qsNBRCH.EditMode = ControlEditMode.ReadOnly;
+                qsNBRCH.EditMode = ControlEditMode.NoEdit;
                 qsNBRCH.ControlValue = new string[] { "0", "", "" };
             }
             else
             {
                 qsNBRCH.MustFill = true;
-                qsNBRCH.EditMode = ControlEditMode.Edit;
+                qsNBRCH.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -1199,7 +1199,7 @@ namespace QUADEDOR.SVC04
             // For the SVC_T customer group, the branch query field is read-only.
             if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_T)
             {
-                qsNBRCQuery.EditMode = ControlEditMode.ReadOnly;
+                qsNBRCQuery.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.SVC04
         private void dgvChildBrowse1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             GetSelectDC();
-            if (this.CurrentRowState != ContainerState.Normal || this.SlaveryRowState != ContainerState.Normal)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == DialogResult.No)
@@ -1289,10 +1289,10 @@ namespace QUADEDOR.SVC04
 
             // SUM expressions fill each grid's total row. Because of those rows, later code uses
             // the NotHaveSumRow readers and IsTotalSumRow.
-            CellExpCommon exap_nBlnNum = new CellExpCommon("nBlnNum", CellExpCommon.eExpression.SUM);
-            CellExpCommon exap_nAdtNum = new CellExpCommon("nAdtNum", CellExpCommon.eExpression.SUM);
-            CellExpCommon exap_nBlnAmt = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.SUM);
-            CellExpCommon exap_nInvcAmt = new CellExpCommon("nInvcAmt", CellExpCommon.eExpression.SUM);
+            CellExpCommon exap_nBlnNum = new CellExpCommon("nBlnNum", CellExpCommon.eExpression.Sum);
+            CellExpCommon exap_nAdtNum = new CellExpCommon("nAdtNum", CellExpCommon.eExpression.Sum);
+            CellExpCommon exap_nBlnAmt = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon exap_nInvcAmt = new CellExpCommon("nInvcAmt", CellExpCommon.eExpression.Sum);
 
             expColumns.Add(exap_nBlnNum);
             expColumns.Add(exap_nAdtNum);
@@ -1302,8 +1302,8 @@ namespace QUADEDOR.SVC04
             this.dgvMaster.SetColumnFormatCurrency(new string[] { "nBlnAmt", "nInvcAmt" });
 
 
-            CellExpCommon exap_nAmt = new CellExpCommon("nAmt", CellExpCommon.eExpression.SUM);
-            CellExpCommon exap_nItemAmt = new CellExpCommon("nItemAmt", CellExpCommon.eExpression.SUM);
+            CellExpCommon exap_nAmt = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon exap_nItemAmt = new CellExpCommon("nItemAmt", CellExpCommon.eExpression.Sum);
             CellExpCommon exap_VSTATUSDESC = new CellExpCommon("VSTATUSDESC", CellExpCommon.eExpression.SHOWLABEL);
             expColumnsChild1.Add(exap_nAmt);
             // The same exap_nBlnAmt instance is shared by the master and agent grids.
@@ -1334,16 +1334,16 @@ namespace QUADEDOR.SVC04
         {
             this.CommonButtons = new ToolButton[] 
                 { 
-                    ToolButton.buttonAdd, 
-                    ToolButton.buttonDel, 
+                    ToolButton.Add, 
+                    ToolButton.Delete, 
                     ToolButton.buttonCreate, 
-                    ToolButton.buttonPreview, 
-                    ToolButton.buttonExit,
-                    ToolButton.buttonFind, 
-                    ToolButton.buttonAudit, 
-                    ToolButton.buttonCancel,
-                    ToolButton.buttonSave, 
-                    ToolButton.buttonExport
+                    ToolButton.Preview, 
+                    ToolButton.Close,
+                    ToolButton.Refresh, 
+                    ToolButton.Check, 
+                    ToolButton.Cancel,
+                    ToolButton.Save, 
+                    ToolButton.ExportToExcel
                 };
 
             // Keep this order in step with the counter in ToolStripItemClick. Each entry's
@@ -1374,15 +1374,15 @@ namespace QUADEDOR.SVC04
             nBtnIndex = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
-                case ToolButton.buttonDel:
+                case ToolButton.Delete:
                     return this.DoDelete();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     bool be = this.DoSave();
                     this.ToolEnable();
                     return be;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     // On the maintain tab, only the agent grid is exported, whichever grid was
                     // clicked last.
                     if (this.tabControl1.SelectedTab == this.tapMaintain)
@@ -1504,9 +1504,9 @@ namespace QUADEDOR.SVC04
         {
             if (this.tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonDel, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible("commit", false);
                 ChangeToolStripButtonVisible("CancelCommit", false);
                 ChangeToolStripButtonVisible("BlnDetail", false);
@@ -1514,9 +1514,9 @@ namespace QUADEDOR.SVC04
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonDel, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 ChangeToolStripButtonVisible("commit", true);
                 ChangeToolStripButtonVisible("CancelCommit", true);
                 ChangeToolStripButtonVisible("BlnDetail", true);
@@ -1693,7 +1693,7 @@ namespace QUADEDOR.SVC04
             string vCalcalFlag;
 
             ServiceBalance be_SelectBln = GetSelectDC();
-            if (this.gpbMaintain.RecordState != ContainerState.Normal)
+            if (this.gpbMaintain.RecordState != ContainerState.NotModify)
                 return false;
 
             // IsRecoder is true when the maintain agent grid holds any rows. In that case the
@@ -1929,7 +1929,7 @@ namespace QUADEDOR.SVC04
                 ServiceBalance be_Balance = GetSingleDC<ServiceBalance>();
                 if (be_Balance.ID != 0 && be_Balance.VStatus != "00")
                 {
-                    gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -2143,7 +2143,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    isQ = target.GetBalanceList(ref beList_Master, nSVCHQID, nDlr, nBranch, dtBegin, dtEnd, vBlnNo, nBlnClass, loginkey);
+                    isQ = target.GetBalanceList(out beList_Master, nSVCHQID, nDlr, nBranch, dtBegin, dtEnd, vBlnNo, nBlnClass, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -2204,11 +2204,11 @@ namespace QUADEDOR.SVC04
                 {
                     if (beList_Child == null)
                     {
-                        blnOutput = target.GetBalanceBillList(ref beList_Child, nBln, loginkey);
+                        blnOutput = target.GetBalanceBillList(out beList_Child, nBln, loginkey);
                     }
                     if (blnOutput)
                     {
-                        blnOutput = target.GetBalanceDetailList(ref beList_Detail, nBln, loginkey);
+                        blnOutput = target.GetBalanceDetailList(out beList_Detail, nBln, loginkey);
                     }
                 }
                 catch (Exception ex)
@@ -2399,7 +2399,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    target.GetDealer(ref be_Dealer, nDealerID, doLoginkey);
+                    target.GetDealer(out be_Dealer, nDealerID, doLoginkey);
                 }
                 catch (Exception ex)
                 {

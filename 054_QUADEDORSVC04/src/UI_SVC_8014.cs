@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ServiceBalanceSVCProxy;
+using ServiceBalanceSVCProxy = QUADEDOR.Proxy.ServiceBalanceSVCProxy;
 
 namespace QUADEDOR.SVC04
 {
@@ -121,16 +122,16 @@ namespace QUADEDOR.SVC04
             // Both date ranges start at the stop-date value and end at today with the time
             // truncated, so the first query on Load covers that whole span.
             dtDDEALBegin.ControlValue = GlobalClass.GetStopDateInit();
-            dtDDEALEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            dtDDEALEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtcAdtBegin.ControlValue = GlobalClass.GetStopDateInit();
-            dtcAdtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            dtcAdtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 
             // The claim-mode combo is shown and made required only when the parameter passed in is
             // "1". Otherwise it stays hidden and its empty value is still sent with the query.
             if (vSyspara == "1")
             {
                 cobVClmMode.Visible = true;
-                cobVClmMode.EditMode = ControlEditMode.Required;
+                cobVClmMode.EditMode = ControlEditMode.AnyEdit;
                 cobVClmMode.BindingSource("CLMMODE", vSyspara == "1");
             }
 
@@ -231,7 +232,7 @@ namespace QUADEDOR.SVC04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UnCheckAll, ToolButton.Print, ToolButton.Help, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Print, ToolButton.Help, ToolButton.Close };
 
             SelfDefineButtons = new string[][] { new string[] { "ReCheck" }, new string[] { "Ok" } };
         }
@@ -256,9 +257,9 @@ namespace QUADEDOR.SVC04
                     return true;
                 case (int)ToolButton.CheckAll:
                     return DoCheckAll();
-                case (int)ToolButton.UnCheckAll:
+                case (int)ToolButton.UncheckAll:
                     return DoUnCheckAll();
-                case (int)ToolButton.Exit:
+                case (int)ToolButton.Close:
                     // The Exit toolbar button exports the grid to Excel rather than closing the
                     // form.
                     dgvShow.ExportToExcel();
@@ -403,7 +404,7 @@ namespace QUADEDOR.SVC04
                     {
                         // be_BlnNew is passed by ref and filled by the service. It is published
                         // through be_BlnPub only when the call returns true.
-                        bReturn = proxy.CreateBalanceDetail(ref be_BlnNew, nBln, nDLR, dtLists, loginkey);
+                        bReturn = proxy.CreateBalanceDetail(out be_BlnNew, nBln, nDLR, dtLists, loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -492,7 +493,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    bret = proxy.GetBillListForBalance(ref dtLists, nDLR, nBrch, nSvcArea, nCur, nBlnClass, vBillKind,
+                    bret = proxy.GetBillListForBalance(out dtLists, nDLR, nBrch, nSvcArea, nCur, nBlnClass, vBillKind,
                         dtDDEALBegin.ControlValueDateTime, dtDDEALEnd.ControlValueDateTime, vClmMode, nSvcHQ,
                         dtcAdtBegin.ControlValueDateTime, dtcAdtEnd.ControlValueDateTime, loginkey);
                 }
@@ -690,7 +691,7 @@ namespace QUADEDOR.SVC04
             cobVClmMode.ControlLabel = "索赔模式1";
             cobVClmMode.DisplayOnly = false;
             cobVClmMode.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobVClmMode.EditMode = ControlEditMode.Normal;
+            cobVClmMode.EditMode = ControlEditMode.AnyEdit;
             cobVClmMode.ErroCode = 0;
             cobVClmMode.LabelWidth = 100;
             cobVClmMode.LanguageColumn = "VClmMode";
@@ -721,7 +722,7 @@ namespace QUADEDOR.SVC04
             dtcAdtEnd.ControlDataCol = "";
             dtcAdtEnd.ControlLabel = "userLabel1";
             dtcAdtEnd.DisplayOnly = false;
-            dtcAdtEnd.EditMode = ControlEditMode.Required;
+            dtcAdtEnd.EditMode = ControlEditMode.AnyEdit;
             dtcAdtEnd.ErroCode = 0;
             dtcAdtEnd.Format = DateTimePickerFormat.Long;
             dtcAdtEnd.LabelForeColor = SystemColors.ControlText;
@@ -735,7 +736,7 @@ namespace QUADEDOR.SVC04
             dtcAdtEnd.ShowUpDown = false;
             dtcAdtEnd.Size = new Size(119, 27);
             dtcAdtEnd.TabIndex = 6;
-            dtcAdtEnd.validType = ValidType.Date;
+            dtcAdtEnd.validType = ValidType.DateTimeValidate;
             // 
             // dtcAdtBegin
             // 
@@ -743,7 +744,7 @@ namespace QUADEDOR.SVC04
             dtcAdtBegin.ControlDataCol = "";
             dtcAdtBegin.ControlLabel = "userLabel1";
             dtcAdtBegin.DisplayOnly = false;
-            dtcAdtBegin.EditMode = ControlEditMode.Required;
+            dtcAdtBegin.EditMode = ControlEditMode.AnyEdit;
             dtcAdtBegin.ErroCode = 0;
             dtcAdtBegin.Format = DateTimePickerFormat.Long;
             dtcAdtBegin.LabelForeColor = SystemColors.ControlText;
@@ -757,7 +758,7 @@ namespace QUADEDOR.SVC04
             dtcAdtBegin.ShowUpDown = false;
             dtcAdtBegin.Size = new Size(218, 27);
             dtcAdtBegin.TabIndex = 5;
-            dtcAdtBegin.validType = ValidType.Date;
+            dtcAdtBegin.validType = ValidType.DateTimeValidate;
             // 
             // cobBillKind
             // 
@@ -769,7 +770,7 @@ namespace QUADEDOR.SVC04
             cobBillKind.ControlLabel = "userLabel1";
             cobBillKind.DisplayOnly = false;
             cobBillKind.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobBillKind.EditMode = ControlEditMode.Required;
+            cobBillKind.EditMode = ControlEditMode.AnyEdit;
             cobBillKind.ErroCode = 0;
             cobBillKind.LabelWidth = 100;
             cobBillKind.LanguageColumn = "VBILLKIND";
@@ -831,7 +832,7 @@ namespace QUADEDOR.SVC04
             dgvShow.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgvShow.Dock = DockStyle.Fill;
             dgvShow.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvShow.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            dgvShow.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvShow.HideColumnsUndefinedInDataObject = true;
             dgvShow.IfHideZero = false;
             dgvShow.IsShowRowNumber = true;
@@ -858,7 +859,7 @@ namespace QUADEDOR.SVC04
             mcobBillKind.DisplayOnly = false;
             mcobBillKind.DropWindowHeight = 200;
             mcobBillKind.DropWindowWidth = 200;
-            mcobBillKind.EditMode = ControlEditMode.Required;
+            mcobBillKind.EditMode = ControlEditMode.AnyEdit;
             mcobBillKind.ErroCode = 0;
             mcobBillKind.IsAssignDropWindowHeight = false;
             mcobBillKind.IsAssignDropWindowWidth = false;
@@ -898,7 +899,7 @@ namespace QUADEDOR.SVC04
             dtDDEALEnd.ControlDataCol = "";
             dtDDEALEnd.ControlLabel = "userLabel1";
             dtDDEALEnd.DisplayOnly = false;
-            dtDDEALEnd.EditMode = ControlEditMode.Required;
+            dtDDEALEnd.EditMode = ControlEditMode.AnyEdit;
             dtDDEALEnd.ErroCode = 0;
             dtDDEALEnd.Format = DateTimePickerFormat.Long;
             dtDDEALEnd.LabelForeColor = SystemColors.ControlText;
@@ -912,7 +913,7 @@ namespace QUADEDOR.SVC04
             dtDDEALEnd.ShowUpDown = false;
             dtDDEALEnd.Size = new Size(119, 27);
             dtDDEALEnd.TabIndex = 10;
-            dtDDEALEnd.validType = ValidType.Date;
+            dtDDEALEnd.validType = ValidType.DateTimeValidate;
             // 
             // dtDDEALBegin
             // 
@@ -920,7 +921,7 @@ namespace QUADEDOR.SVC04
             dtDDEALBegin.ControlDataCol = "";
             dtDDEALBegin.ControlLabel = "userLabel1";
             dtDDEALBegin.DisplayOnly = false;
-            dtDDEALBegin.EditMode = ControlEditMode.Required;
+            dtDDEALBegin.EditMode = ControlEditMode.AnyEdit;
             dtDDEALBegin.ErroCode = 0;
             dtDDEALBegin.Format = DateTimePickerFormat.Long;
             dtDDEALBegin.LabelForeColor = SystemColors.ControlText;
@@ -934,7 +935,7 @@ namespace QUADEDOR.SVC04
             dtDDEALBegin.ShowUpDown = false;
             dtDDEALBegin.Size = new Size(218, 27);
             dtDDEALBegin.TabIndex = 9;
-            dtDDEALBegin.validType = ValidType.Date;
+            dtDDEALBegin.validType = ValidType.DateTimeValidate;
             // 
             // UI_SVC_8014
             // 

@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC04
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "服务组织1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC04
             this.qsArea.Size = new System.Drawing.Size(349, 27);
             this.qsArea.SubordinateLength = 163;
             this.qsArea.TabIndex = 0;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsnDlr
             // 
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC04
             this.qsnDlr.ControlDataCol = "|";
             this.qsnDlr.ControlLabel = "userLabel1";
             this.qsnDlr.DisplayOnly = false;
-            this.qsnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsnDlr.ErroCode = 0;
             this.qsnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnDlr.IsShowError = true;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC04
             this.qsnDlr.Size = new System.Drawing.Size(349, 27);
             this.qsnDlr.SubordinateLength = 163;
             this.qsnDlr.TabIndex = 1;
-            this.qsnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsnDlr.Visible = false;
             // 
             // qsBrch
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.Size = new System.Drawing.Size(349, 27);
             this.qsBrch.SubordinateLength = 163;
             this.qsBrch.TabIndex = 2;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBlnClass
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC04
             this.cobBlnClass.ControlLabel = "结算类别1";
             this.cobBlnClass.DisplayOnly = false;
             this.cobBlnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBlnClass.ErroCode = 0;
             this.cobBlnClass.LabelWidth = 80;
             this.cobBlnClass.LanguageColumn = "vBlnClass";
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC04
             this.cobBlnClass.SelectedIndex = -1;
             this.cobBlnClass.Size = new System.Drawing.Size(210, 27);
             this.cobBlnClass.TabIndex = 3;
-            this.cobBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDateBegin
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC04
             this.dtDateBegin.ControlDataCol = "";
             this.dtDateBegin.ControlLabel = "处理日期1";
             this.dtDateBegin.DisplayOnly = false;
-            this.dtDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDateBegin.ErroCode = 0;
             this.dtDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDateBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC04
             this.dtDateBegin.ShowUpDown = false;
             this.dtDateBegin.Size = new System.Drawing.Size(194, 27);
             this.dtDateBegin.TabIndex = 7;
-            this.dtDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DataTime;
+            this.dtDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC04
             this.dtDateEnd.ControlDataCol = "";
             this.dtDateEnd.ControlLabel = "userLabel1";
             this.dtDateEnd.DisplayOnly = false;
-            this.dtDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDateEnd.ErroCode = 0;
             this.dtDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC04
             this.dtDateEnd.ShowUpDown = false;
             this.dtDateEnd.Size = new System.Drawing.Size(132, 27);
             this.dtDateEnd.TabIndex = 8;
-            this.dtDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DataTime;
+            this.dtDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnNo
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC04
             this.mcobBillKind.DisplayOnly = false;
             this.mcobBillKind.DropWindowHeight = 200;
             this.mcobBillKind.DropWindowWidth = 200;
-            this.mcobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.mcobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mcobBillKind.ErroCode = 0;
             this.mcobBillKind.IsAssignDropWindowHeight = false;
             this.mcobBillKind.IsAssignDropWindowWidth = false;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC04
             this.mcobBillKind.Size = new System.Drawing.Size(194, 27);
             this.mcobBillKind.TabIndex = 4;
             this.mcobBillKind.TabStop = false;
-            this.mcobBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.mcobBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC04
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "NCur";
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC04
             this.cobCur.SelectedIndex = -1;
             this.cobCur.Size = new System.Drawing.Size(214, 27);
             this.cobCur.TabIndex = 6;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 60;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(195, 27);
             this.cobSvcArea.TabIndex = 5;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobClmMode
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC04
             this.cobClmMode.ControlLabel = "索赔模式1";
             this.cobClmMode.DisplayOnly = false;
             this.cobClmMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClmMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobClmMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobClmMode.ErroCode = 0;
             this.cobClmMode.LabelWidth = 60;
             this.cobClmMode.LanguageColumn = "VClmMode";
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC04
             this.cobClmMode.SelectedIndex = -1;
             this.cobClmMode.Size = new System.Drawing.Size(169, 27);
             this.cobClmMode.TabIndex = 11;
-            this.cobClmMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobClmMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobClmMode.Visible = false;
             // 
             // gbMainTain
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC04
             this.txtDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDlr.ControlLabel = "服务站1";
             this.txtDlr.DisplayOnly = false;
-            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtDlr.ErroCode = 0;
             this.txtDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlr.LabelWidth = 80;

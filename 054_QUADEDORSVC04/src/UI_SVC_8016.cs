@@ -6,10 +6,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Common.TDSInit;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ServiceBalanceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC04
 {
@@ -137,7 +138,7 @@ namespace QUADEDOR.SVC04
             // In balance mode "1" the branch is fixed to ID 0 and cannot be edited.
             if (vComputeMode == "1")
             {
-                qsBrch.EditMode = ControlEditMode.Query;
+                qsBrch.EditMode = ControlEditMode.AnyEdit;
                 qsBrch.ControlValue = new string[] { "0", "", "" };
             }
 
@@ -203,11 +204,11 @@ namespace QUADEDOR.SVC04
             // read-only, and any change of class clears the earlier selection.
             if (string.IsNullOrEmpty(cobBlnClass.ControlValueString))
             {
-                this.mcobBillKind.EditMode = ControlEditMode.Query;
+                this.mcobBillKind.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.mcobBillKind.EditMode = ControlEditMode.Add;
+                this.mcobBillKind.EditMode = ControlEditMode.NewEdit;
                 this.mcobBillKind.BindingSource("20906", new[] { loginkey.LanguageCode, cobBlnClass.ControlValueDecimal.ToString(), loginkey.CompanyId.ToString() }, "vBillKindDesc", "vBillKind");
             }
 
@@ -310,7 +311,7 @@ namespace QUADEDOR.SVC04
                 {
                     // nRowsPub and balanceLeft are passed by ref, so the service writes the
                     // created-document count and the remaining value back into them.
-                    isSuccess = client.BatchCreateBalance(ref nRowsPub, ref balanceLeft, nSvcHQPub,
+                    isSuccess = client.BatchCreateBalance(out nRowsPub, out balanceLeft, nSvcHQPub,
                         nArea, nDlr, nBrch, nBlnClass, strBill, sDateBill, eDateBill, nSvcArea, nCurrency, sClmMode, strIdTemp, loginkey);
                 }
                 catch (Exception ex)

@@ -58,7 +58,7 @@ namespace QUADEDOR.SVC04
             this.nBdutyvdrQuery.DisplayOnly = false;
             this.nBdutyvdrQuery.DropWindowHeight = 200;
             this.nBdutyvdrQuery.DropWindowWidth = 200;
-            this.nBdutyvdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.nBdutyvdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nBdutyvdrQuery.ErroCode = 0;
             this.nBdutyvdrQuery.IsAssignDropWindowHeight = false;
             this.nBdutyvdrQuery.IsAssignDropWindowWidth = false;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.ClientHelper; 
 
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
@@ -13,12 +12,11 @@ using SOLRIFEN.UI.TaxTool;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 
-using SOLRIFEN.UI.Print;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.TDS.BusinessModels;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using Microsoft.Reporting.WinForms;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
 namespace QUADEDOR.SVC04
 {
     public partial class UI_SVC_8016_01 : DGMF
@@ -80,8 +78,8 @@ namespace QUADEDOR.SVC04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ButtonCheckAll, ToolButton.ButtonUnCheckAll,
-                                                    ToolButton.ButtonNew, ToolButton.ButtonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll,
+                                                    ToolButton.Add, ToolButton.Close };
 
             // These self-defined buttons arrive in ToolStripItemClick as indexes 91 and 92, which
             // the switch tests for.
@@ -93,9 +91,9 @@ namespace QUADEDOR.SVC04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ButtonCheckAll:
+                case ToolButton.CheckAll:
                     return this.DoCheckAll();
-                case ToolButton.ButtonUnCheckAll:
+                case ToolButton.UncheckAll:
                     return this.DoUnCheckAll();
                 default:
                     // Any index not matched here returns true, so unknown buttons are treated as

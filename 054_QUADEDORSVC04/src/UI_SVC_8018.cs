@@ -11,7 +11,6 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.TaxTool.Global;
 using SOLRIFEN.UI.TaxTool;
 using QUADEDOR.Proxy;
 
@@ -59,7 +58,7 @@ namespace QUADEDOR.SVC04
             loginKey = GetLoginKey<LoginKey>();
 
 
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.MasterDetail;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             this.PrimaryKey = "ID";
             SetShowSaveSucceed(false);
 
@@ -118,7 +117,7 @@ namespace QUADEDOR.SVC04
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print };
         }
 
 
@@ -155,7 +154,7 @@ namespace QUADEDOR.SVC04
                 ConsignmentOrderBE cnsn = new ConsignmentOrderBE();
                 // The lookup fills cnsn by ref; the grid is only replaced when the call reports
                 // success, so a failed lookup leaves the previous result on screen.
-                blnGetDealer = proxyClient.GetCnsnByID(ref cnsn, this.qsBlnNo.ControlValueDecimal, loginKey);
+                blnGetDealer = proxyClient.GetCnsnByID(out cnsn, this.qsBlnNo.ControlValueDecimal, loginKey);
                 if(blnGetDealer)
                 {
                     cnsns.Add(cnsn);
@@ -449,7 +448,7 @@ namespace QUADEDOR.SVC04
             this.qsNBRCH.ControlDataCol = "NBRCH|vBrchShort|vBrch";
             this.qsNBRCH.ControlLabel = "营业网点1";
             this.qsNBRCH.DisplayOnly = false;
-            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRCH.ErroCode = 0;
             this.qsNBRCH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCH.IsShowError = true;
@@ -473,7 +472,7 @@ namespace QUADEDOR.SVC04
             this.qsnDLR.ControlDataCol = "nDLR|vDLRShort|vDLR";
             this.qsnDLR.ControlLabel = "服务站1";
             this.qsnDLR.DisplayOnly = false;
-            this.qsnDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsnDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnDLR.ErroCode = 0;
             this.qsnDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnDLR.IsShowError = true;
@@ -497,7 +496,7 @@ namespace QUADEDOR.SVC04
             this.qsBlnNo.ControlDataCol = "|";
             this.qsBlnNo.ControlLabel = "发货单号1";
             this.qsBlnNo.DisplayOnly = false;
-            this.qsBlnNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBlnNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBlnNo.ErroCode = 0;
             this.qsBlnNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnNo.IsShowError = true;
@@ -521,7 +520,7 @@ namespace QUADEDOR.SVC04
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -546,7 +545,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.ControlDataCol = "NBRCH|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -571,7 +570,7 @@ namespace QUADEDOR.SVC04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "userLabel1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -597,7 +596,7 @@ namespace QUADEDOR.SVC04
             this.txtCnsnR.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCnsnR.ControlLabel = "userLabel1";
             this.txtCnsnR.DisplayOnly = false;
-            this.txtCnsnR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCnsnR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCnsnR.ErroCode = 0;
             this.txtCnsnR.ForceLengthLimit = false;
             this.txtCnsnR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -623,7 +622,7 @@ namespace QUADEDOR.SVC04
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "userLabel1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -649,7 +648,7 @@ namespace QUADEDOR.SVC04
             this.dtcCnsn.ControlLabel = "userLabel1";
             this.dtcCnsn.CustomFormat = "";
             this.dtcCnsn.DisplayOnly = false;
-            this.dtcCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcCnsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcCnsn.ErroCode = 0;
             this.dtcCnsn.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcCnsn.LabelWidth = 80;
@@ -663,7 +662,7 @@ namespace QUADEDOR.SVC04
             this.dtcCnsn.Size = new System.Drawing.Size(212, 27);
             this.dtcCnsn.TabIndex = 5;
             this.dtcCnsn.TabStop = false;
-            this.dtcCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcCnsn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcMidReceipt
             // 
@@ -672,7 +671,7 @@ namespace QUADEDOR.SVC04
             this.dtcMidReceipt.ControlLabel = "userLabel1";
             this.dtcMidReceipt.CustomFormat = "";
             this.dtcMidReceipt.DisplayOnly = false;
-            this.dtcMidReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcMidReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcMidReceipt.ErroCode = 0;
             this.dtcMidReceipt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcMidReceipt.LabelWidth = 80;
@@ -686,7 +685,7 @@ namespace QUADEDOR.SVC04
             this.dtcMidReceipt.Size = new System.Drawing.Size(212, 27);
             this.dtcMidReceipt.TabIndex = 6;
             this.dtcMidReceipt.TabStop = false;
-            this.dtcMidReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcMidReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtMidConsignee
             // 
@@ -695,7 +694,7 @@ namespace QUADEDOR.SVC04
             this.txtMidConsignee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMidConsignee.ControlLabel = "userLabel1";
             this.txtMidConsignee.DisplayOnly = false;
-            this.txtMidConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtMidConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMidConsignee.ErroCode = 0;
             this.txtMidConsignee.ForceLengthLimit = false;
             this.txtMidConsignee.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -721,7 +720,7 @@ namespace QUADEDOR.SVC04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRemark.ControlLabel = "userLabel1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -747,7 +746,7 @@ namespace QUADEDOR.SVC04
             this.txtReceiptDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReceiptDesc.ControlLabel = "userLabel1";
             this.txtReceiptDesc.DisplayOnly = false;
-            this.txtReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtReceiptDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReceiptDesc.ErroCode = 0;
             this.txtReceiptDesc.ForceLengthLimit = false;
             this.txtReceiptDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -773,7 +772,7 @@ namespace QUADEDOR.SVC04
             this.numFreight.ControlLabel = "userLabel1";
             this.numFreight.DecimalPlaces = 2;
             this.numFreight.DisplayOnly = false;
-            this.numFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numFreight.ErroCode = 0;
             this.numFreight.LabelWidth = 80;
             this.numFreight.LanguageColumn = "nFreight";
@@ -795,7 +794,7 @@ namespace QUADEDOR.SVC04
             this.numFreight.TabIndex = 10;
             this.numFreight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numFreight.ThousandSeparator = false;
-            this.numFreight.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numFreight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtAdjusterName
             // 
@@ -804,7 +803,7 @@ namespace QUADEDOR.SVC04
             this.txtAdjusterName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdjusterName.ControlLabel = "userLabel1";
             this.txtAdjusterName.DisplayOnly = false;
-            this.txtAdjusterName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAdjusterName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdjusterName.ErroCode = 0;
             this.txtAdjusterName.ForceLengthLimit = false;
             this.txtAdjusterName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -830,7 +829,7 @@ namespace QUADEDOR.SVC04
             this.txtAdjusterId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdjusterId.ControlLabel = "userLabel1";
             this.txtAdjusterId.DisplayOnly = false;
-            this.txtAdjusterId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAdjusterId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdjusterId.ErroCode = 0;
             this.txtAdjusterId.ForceLengthLimit = false;
             this.txtAdjusterId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -857,7 +856,7 @@ namespace QUADEDOR.SVC04
             this.dtcAdjust.ControlLabel = "userLabel1";
             this.dtcAdjust.CustomFormat = "";
             this.dtcAdjust.DisplayOnly = false;
-            this.dtcAdjust.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcAdjust.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAdjust.ErroCode = 0;
             this.dtcAdjust.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdjust.LabelWidth = 80;
@@ -871,7 +870,7 @@ namespace QUADEDOR.SVC04
             this.dtcAdjust.Size = new System.Drawing.Size(212, 27);
             this.dtcAdjust.TabIndex = 13;
             this.dtcAdjust.TabStop = false;
-            this.dtcAdjust.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdjust.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_8018
             // 

@@ -16,12 +16,13 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.ServiceInvoiceSVCProxy;
-using OperatorType = SOLRIFEN.UI.Common.OperatorType;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.ServiceBalanceSVCProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 #endregion
 namespace QUADEDOR.SVC04
 {
@@ -190,7 +191,7 @@ namespace QUADEDOR.SVC04
 				if (vComputeMode.Equals("1"))
 				{
 					//分摊
-					this.qsBrch.EditMode = ControlEditMode.ReadOnly;
+					this.qsBrch.EditMode = ControlEditMode.NoEdit;
 					if (this.BranchDC.VBranchLevel != "01")
 					{
 						MessageBoxHelper.MessageBoxWarning("30858");
@@ -341,8 +342,8 @@ namespace QUADEDOR.SVC04
 		/// </summary>
 		protected override void GetButtons()
 		{
-			this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonCancel, ToolButton.buttonPreview,
-			ToolButton.buttonFirst,ToolButton.buttonGo, ToolButton.buttonSave,ToolButton.buttonFind,ToolButton.buttonExit};
+			this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Preview,
+			ToolButton.buttonFirst,ToolButton.buttonGo, ToolButton.Save,ToolButton.Refresh,ToolButton.Close};
 
             this.SelfDefineButtons = new string[2][]
 			{
@@ -366,19 +367,19 @@ namespace QUADEDOR.SVC04
 			l_indexButton = 91;
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.buttonAdd:
+				case ToolButton.Add:
 					{
 						return this.DoAdd();
 					}
-				case ToolButton.buttonCancel:
+				case ToolButton.Cancel:
 					{
 						return this.DoCancel();
 					}
-				case ToolButton.buttonDelete:
+				case ToolButton.Delete:
 					{
 						return this.DoDelete();
 					}
-				case ToolButton.buttonSave:
+				case ToolButton.Save:
 					{
 						return this.DoSave(false);
 					}
@@ -408,16 +409,16 @@ namespace QUADEDOR.SVC04
 		{
 			if (cobVFINISHSTATE.ControlValueString=="00")
 			{
-				numNTAX.EditMode = ControlEditMode.Edit;
+				numNTAX.EditMode = ControlEditMode.AnyEdit;
 				// Cancel reapplies the tax-field rule only for invoices in state 00.
 				if (numNTAXRATE.ControlValueDecimal == 0)
 				{
 					numNTAX.ControlValue = 0;
-					numNTAX.EditMode = ControlEditMode.ReadOnly;
+					numNTAX.EditMode = ControlEditMode.NoEdit;
 				}
 				else
 				{
-					numNTAX.EditMode = ControlEditMode.Edit;
+					numNTAX.EditMode = ControlEditMode.AnyEdit;
 				}
 			}
             this.DoubleClickCell();
@@ -470,11 +471,11 @@ namespace QUADEDOR.SVC04
 			if(taxValue==0)
 			{
 				numNTAX.ControlValue=0;
-				numNTAX.EditMode = ControlEditMode.ReadOnly;
+				numNTAX.EditMode = ControlEditMode.NoEdit;
 			}
 			else
 			{
-				numNTAX.EditMode = ControlEditMode.Edit;
+				numNTAX.EditMode = ControlEditMode.AnyEdit;
 			}
 			return true;
 		}
@@ -536,8 +537,8 @@ namespace QUADEDOR.SVC04
 			this.GetSelectBE();
 			// If the current row or child row is not being edited, the user is asked to confirm
 			// first. Answering No stays on the maintain tab.
-			if (this.CurrentRowState!= ContainerState.Edit
-				|| this.SlaveryRowState != ContainerState.Edit)
+			if (this.CurrentRowState!= ContainerState.Modify
+				|| this.SlaveryRowState != ContainerState.Modify)
 			{
 				DialogResult isContinue;
 				isContinue = MessageBoxHelper.MessageBoxYesNo("1003");
@@ -566,9 +567,9 @@ namespace QUADEDOR.SVC04
 			//设置按钮
 			if (this.tabControl1.SelectedTab == this.tapBrowse)
 			{
-				this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-				this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
-				this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+				this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+				this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+				this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
 
 				this.ChangeToolStripButtonVisible("vInvDetail", false);
 				this.ChangeToolStripButtonVisible("PrintInvcDetail", false);
@@ -580,9 +581,9 @@ namespace QUADEDOR.SVC04
 			}
 			else
 			{
-				this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-				this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
-				this.ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+				this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+				this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+				this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
 
 				this.ChangeToolStripButtonVisible("vInvDetail", true);
 				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CIMOLOGISTICS)
@@ -607,7 +608,7 @@ namespace QUADEDOR.SVC04
 				// maintain group read-only.
 				if (cobVFINISHSTATE.ControlValueString != "00")
 				{
-					gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+					gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 				}
 				else
 				{
@@ -617,11 +618,11 @@ namespace QUADEDOR.SVC04
 					if (numNTAXRATE.ControlValueDecimal == 0)
 					{
 						numNTAX.ControlValue = 0;
-						numNTAX.EditMode = ControlEditMode.ReadOnly;
+						numNTAX.EditMode = ControlEditMode.NoEdit;
 					}
 					else
 					{
-						numNTAX.EditMode = ControlEditMode.Edit;
+						numNTAX.EditMode = ControlEditMode.AnyEdit;
 					}
 				}
 			}
@@ -807,7 +808,7 @@ namespace QUADEDOR.SVC04
         protected virtual bool DoAdd()
 		{
 			DateTime dSysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-			numNTAX.EditMode = ControlEditMode.ReadOnly;
+			numNTAX.EditMode = ControlEditMode.NoEdit;
 			dtDOPRT.ControlValue = dSysDate;
 			this.dtDMAKE.ControlValue = dSysDate;			
 			// New invoices default to the first invoice type in the list.
@@ -974,7 +975,7 @@ namespace QUADEDOR.SVC04
 			{
 				try
 				{
-					client.GetInvoiceList(ref beList,nSvcArea,dtBegin, dtend, invioceNo, states, invClass, nDlr, 0,nBrch, this.loginkey);
+					client.GetInvoiceList(out beList,nSvcArea,dtBegin, dtend, invioceNo, states, invClass, nDlr, 0,nBrch, this.loginkey);
 				}
 				catch (Exception ex)
 				{
@@ -1017,10 +1018,10 @@ namespace QUADEDOR.SVC04
 				{
 					// The line list is fetched only if the record fetch succeeded. A service error
 					// shows a warning and leaves the grids as they were.
-					result = client.GetInvoiceRecord(ref beItemList1, ref beItemList3, invcId, beMaster.VMakeMode, this.loginkey);
+					result = client.GetInvoiceRecord(out beItemList1, out beItemList3, invcId, beMaster.VMakeMode, this.loginkey);
 					if (result)
 					{
-						result = client.GetInvoiceDetailList(ref beItemList2, invcId, this.loginkey);
+						result = client.GetInvoiceDetailList(out beItemList2, invcId, this.loginkey);
 					}
 				}
 				catch (Exception ex)
@@ -1206,11 +1207,11 @@ namespace QUADEDOR.SVC04
 			if(numNTAXRATE.ControlValueDecimal == 0)
             {
                 numNTAX.ControlValue = 0;
-                numNTAX.EditMode = ControlEditMode.ReadOnly;
+                numNTAX.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                numNTAX.EditMode = ControlEditMode.Edit;
+                numNTAX.EditMode = ControlEditMode.AnyEdit;
             }
 			return result;
 		}
@@ -1291,7 +1292,7 @@ namespace QUADEDOR.SVC04
 			// 0 instead of failing on null.
 			this.dealerDC = new DealerDC();
 			BranchDC = new DealerForBranchDC();
-			GlobalClassTDS.GetSvcBranchAndDealer(ref this.dealerDC, ref this.BranchDC);
+			GlobalClassTDS.GetSvcBranchAndDealer(out this.dealerDC, out this.BranchDC);
 		}
 		private string GetParaValue(string vParaCode)
 		{
@@ -1535,7 +1536,7 @@ namespace QUADEDOR.SVC04
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "userLabel1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -1552,7 +1553,7 @@ namespace QUADEDOR.SVC04
             this.qsDlrQuery.SubordinateLength = 163;
             this.qsDlrQuery.TabIndex = 2;
             this.qsDlrQuery.TabStop = false;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrceQuery
             // 
@@ -1561,7 +1562,7 @@ namespace QUADEDOR.SVC04
             this.qsBrceQuery.ControlDataCol = "|";
             this.qsBrceQuery.ControlLabel = "userLabel1";
             this.qsBrceQuery.DisplayOnly = false;
-            this.qsBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrceQuery.ErroCode = 0;
             this.qsBrceQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrceQuery.IsShowError = true;
@@ -1578,7 +1579,7 @@ namespace QUADEDOR.SVC04
             this.qsBrceQuery.SubordinateLength = 163;
             this.qsBrceQuery.TabIndex = 3;
             this.qsBrceQuery.TabStop = false;
-            this.qsBrceQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrceQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNINVCCLASS
             // 
@@ -1590,7 +1591,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCCLASS.ControlLabel = "发票类别1";
             this.cobNINVCCLASS.DisplayOnly = false;
             this.cobNINVCCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNINVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNINVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNINVCCLASS.ErroCode = 0;
             this.cobNINVCCLASS.LabelWidth = 100;
             this.cobNINVCCLASS.LanguageColumn = "NINVCCLASS";
@@ -1602,7 +1603,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCCLASS.SelectedIndex = -1;
             this.cobNINVCCLASS.Size = new System.Drawing.Size(232, 27);
             this.cobNINVCCLASS.TabIndex = 5;
-            this.cobNINVCCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNINVCCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDMAKEBegin
             // 
@@ -1610,7 +1611,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEBegin.ControlDataCol = "";
             this.dtDMAKEBegin.ControlLabel = "userLabel1";
             this.dtDMAKEBegin.DisplayOnly = false;
-            this.dtDMAKEBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDMAKEBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMAKEBegin.ErroCode = 0;
             this.dtDMAKEBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKEBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1632,7 +1633,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEEnd.ControlDataCol = "";
             this.dtDMAKEEnd.ControlLabel = "userLabel1";
             this.dtDMAKEEnd.DisplayOnly = false;
-            this.dtDMAKEEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDMAKEEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMAKEEnd.ErroCode = 0;
             this.dtDMAKEEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKEEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1664,7 +1665,7 @@ namespace QUADEDOR.SVC04
             this.txtVINVCNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNOQuery.ControlLabel = "userLabel1";
             this.txtVINVCNOQuery.DisplayOnly = false;
-            this.txtVINVCNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVINVCNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINVCNOQuery.ErroCode = 0;
             this.txtVINVCNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNOQuery.LabelWidth = 100;
@@ -1692,7 +1693,7 @@ namespace QUADEDOR.SVC04
             this.cobVINVCSTATUSQuery.ControlLabel = "userLabel1";
             this.cobVINVCSTATUSQuery.DisplayOnly = false;
             this.cobVINVCSTATUSQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVINVCSTATUSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVINVCSTATUSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVINVCSTATUSQuery.ErroCode = 0;
             this.cobVINVCSTATUSQuery.LabelWidth = 100;
             this.cobVINVCSTATUSQuery.LanguageColumn = "VINVCSTATUS";
@@ -1704,7 +1705,7 @@ namespace QUADEDOR.SVC04
             this.cobVINVCSTATUSQuery.SelectedIndex = -1;
             this.cobVINVCSTATUSQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVINVCSTATUSQuery.TabIndex = 9;
-            this.cobVINVCSTATUSQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVINVCSTATUSQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLR
             // 
@@ -1713,7 +1714,7 @@ namespace QUADEDOR.SVC04
             this.qsDLR.ControlDataCol = "NDLR|vDLRShort|vDLR";
             this.qsDLR.ControlLabel = "userLabel1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = true;
@@ -1730,7 +1731,7 @@ namespace QUADEDOR.SVC04
             this.qsDLR.SubordinateLength = 140;
             this.qsDLR.TabIndex = 0;
             this.qsDLR.TabStop = false;
-            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -1739,7 +1740,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.ControlDataCol = "NBRCH|vBrchShort|vBrch";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1756,7 +1757,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.SubordinateLength = 145;
             this.qsBrch.TabIndex = 1;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvInvcClass
             // 
@@ -1768,7 +1769,7 @@ namespace QUADEDOR.SVC04
             this.cobvInvcClass.ControlLabel = "userLabel1";
             this.cobvInvcClass.DisplayOnly = false;
             this.cobvInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobvInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvInvcClass.ErroCode = 0;
             this.cobvInvcClass.LabelWidth = 100;
             this.cobvInvcClass.LanguageColumn = "NINVCCLASS";
@@ -1781,7 +1782,7 @@ namespace QUADEDOR.SVC04
             this.cobvInvcClass.Size = new System.Drawing.Size(232, 27);
             this.cobvInvcClass.TabIndex = 2;
             this.cobvInvcClass.TabStop = false;
-            this.cobvInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNINVCTYPE
             // 
@@ -1793,7 +1794,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCTYPE.ControlLabel = "userLabel1";
             this.cobNINVCTYPE.DisplayOnly = false;
             this.cobNINVCTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNINVCTYPE.ErroCode = 0;
             this.cobNINVCTYPE.LabelWidth = 100;
             this.cobNINVCTYPE.LanguageColumn = "vInvcTypeName";
@@ -1805,7 +1806,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCTYPE.SelectedIndex = -1;
             this.cobNINVCTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobNINVCTYPE.TabIndex = 3;
-            this.cobNINVCTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNINVCTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVINVCNO
             // 
@@ -1814,7 +1815,7 @@ namespace QUADEDOR.SVC04
             this.txtVINVCNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNO.ControlLabel = "userLabel1";
             this.txtVINVCNO.DisplayOnly = false;
-            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINVCNO.ErroCode = 0;
             this.txtVINVCNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNO.LabelWidth = 100;
@@ -1839,7 +1840,7 @@ namespace QUADEDOR.SVC04
             this.txtVMAKEPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMAKEPSN.ControlLabel = "userLabel1";
             this.txtVMAKEPSN.DisplayOnly = false;
-            this.txtVMAKEPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVMAKEPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMAKEPSN.ErroCode = 0;
             this.txtVMAKEPSN.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtVMAKEPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1864,7 +1865,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKE.ControlDataCol = "DMAKE";
             this.dtDMAKE.ControlLabel = "userLabel1";
             this.dtDMAKE.DisplayOnly = false;
-            this.dtDMAKE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDMAKE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMAKE.ErroCode = 0;
             this.dtDMAKE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1887,7 +1888,7 @@ namespace QUADEDOR.SVC04
             this.numNAmtAndTax.ControlLabel = "userLabel1";
             this.numNAmtAndTax.DecimalPlaces = 2;
             this.numNAmtAndTax.DisplayOnly = false;
-            this.numNAmtAndTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNAmtAndTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmtAndTax.ErroCode = 0;
             this.numNAmtAndTax.LabelWidth = 100;
             this.numNAmtAndTax.LanguageColumn = "NAmtAndTax";
@@ -1910,7 +1911,7 @@ namespace QUADEDOR.SVC04
             this.numNAmtAndTax.TabStop = false;
             this.numNAmtAndTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmtAndTax.ThousandSeparator = false;
-            this.numNAmtAndTax.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNAmtAndTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTAX
             // 
@@ -1919,7 +1920,7 @@ namespace QUADEDOR.SVC04
             this.numNTAX.ControlLabel = "userLabel1";
             this.numNTAX.DecimalPlaces = 2;
             this.numNTAX.DisplayOnly = false;
-            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTAX.ErroCode = 0;
             this.numNTAX.LabelWidth = 100;
             this.numNTAX.LanguageColumn = "NTAX";
@@ -1941,7 +1942,7 @@ namespace QUADEDOR.SVC04
             this.numNTAX.TabIndex = 9;
             this.numNTAX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAX.ThousandSeparator = false;
-            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAMT
             // 
@@ -1950,7 +1951,7 @@ namespace QUADEDOR.SVC04
             this.numNAMT.ControlLabel = "userLabel1";
             this.numNAMT.DecimalPlaces = 2;
             this.numNAMT.DisplayOnly = false;
-            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAMT.ErroCode = 0;
             this.numNAMT.LabelWidth = 100;
             this.numNAMT.LanguageColumn = "NAMT";
@@ -1973,7 +1974,7 @@ namespace QUADEDOR.SVC04
             this.numNAMT.TabStop = false;
             this.numNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMT.ThousandSeparator = false;
-            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTAXRATE
             // 
@@ -1982,7 +1983,7 @@ namespace QUADEDOR.SVC04
             this.numNTAXRATE.ControlLabel = "userLabel1";
             this.numNTAXRATE.DecimalPlaces = 2;
             this.numNTAXRATE.DisplayOnly = false;
-            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTAXRATE.ErroCode = 0;
             this.numNTAXRATE.LabelWidth = 100;
             this.numNTAXRATE.LanguageColumn = "NTAXRATE";
@@ -2005,7 +2006,7 @@ namespace QUADEDOR.SVC04
             this.numNTAXRATE.TabStop = false;
             this.numNTAXRATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAXRATE.ThousandSeparator = false;
-            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsOperator
             // 
@@ -2014,7 +2015,7 @@ namespace QUADEDOR.SVC04
             this.qsOperator.ControlDataCol = "NOPRTOR|vOprtor|vOprtorName";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -2031,7 +2032,7 @@ namespace QUADEDOR.SVC04
             this.qsOperator.SubordinateLength = 0;
             this.qsOperator.TabIndex = 13;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOPRT
             // 
@@ -2039,7 +2040,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "userLabel1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2066,7 +2067,7 @@ namespace QUADEDOR.SVC04
             this.cobVFINISHSTATE.ControlLabel = "userLabel1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vFinishStateDesc";
@@ -2079,7 +2080,7 @@ namespace QUADEDOR.SVC04
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 15;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNADTPSN
             // 
@@ -2088,7 +2089,7 @@ namespace QUADEDOR.SVC04
             this.qsNADTPSN.ControlDataCol = "NADTPSN|vAdtPsnName|vAdtPsn";
             this.qsNADTPSN.ControlLabel = "userLabel1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -2105,7 +2106,7 @@ namespace QUADEDOR.SVC04
             this.qsNADTPSN.SubordinateLength = 0;
             this.qsNADTPSN.TabIndex = 16;
             this.qsNADTPSN.TabStop = false;
-            this.qsNADTPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNADTPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvAdtDesc
             // 
@@ -2114,7 +2115,7 @@ namespace QUADEDOR.SVC04
             this.txtvAdtDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvAdtDesc.ControlLabel = "userLabel1";
             this.txtvAdtDesc.DisplayOnly = false;
-            this.txtvAdtDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvAdtDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvAdtDesc.ErroCode = 0;
             this.txtvAdtDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvAdtDesc.LabelWidth = 100;
@@ -2140,7 +2141,7 @@ namespace QUADEDOR.SVC04
             this.ID.ControlLabel = "ID";
             this.ID.DecimalPlaces = 2;
             this.ID.DisplayOnly = false;
-            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ID.ErroCode = 0;
             this.ID.LabelWidth = 10;
             this.ID.LanguageColumn = "";
@@ -2162,7 +2163,7 @@ namespace QUADEDOR.SVC04
             this.ID.TabIndex = 19;
             this.ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ID.ThousandSeparator = false;
-            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.ID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.ID.Visible = false;
             // 
             // numnCountTax
@@ -2172,7 +2173,7 @@ namespace QUADEDOR.SVC04
             this.numnCountTax.ControlLabel = "计算税额";
             this.numnCountTax.DecimalPlaces = 2;
             this.numnCountTax.DisplayOnly = false;
-            this.numnCountTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnCountTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnCountTax.ErroCode = 0;
             this.numnCountTax.LabelWidth = 40;
             this.numnCountTax.LanguageColumn = "";
@@ -2195,7 +2196,7 @@ namespace QUADEDOR.SVC04
             this.numnCountTax.TabStop = false;
             this.numnCountTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnCountTax.ThousandSeparator = false;
-            this.numnCountTax.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numnCountTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numnCountTax.Visible = false;
             // 
             // cobPayIntent
@@ -2208,7 +2209,7 @@ namespace QUADEDOR.SVC04
             this.cobPayIntent.ControlLabel = "userLabel1";
             this.cobPayIntent.DisplayOnly = false;
             this.cobPayIntent.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPayIntent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobPayIntent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPayIntent.ErroCode = 0;
             this.cobPayIntent.LabelWidth = 100;
             this.cobPayIntent.LanguageColumn = "vPayIntentDesc";
@@ -2220,7 +2221,7 @@ namespace QUADEDOR.SVC04
             this.cobPayIntent.SelectedIndex = -1;
             this.cobPayIntent.Size = new System.Drawing.Size(232, 27);
             this.cobPayIntent.TabIndex = 12;
-            this.cobPayIntent.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobPayIntent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // workFlowToolBar1
             // 
@@ -2241,7 +2242,7 @@ namespace QUADEDOR.SVC04
             this.numNINVCBATCH.ControlLabel = "userLabel1";
             this.numNINVCBATCH.DecimalPlaces = 0;
             this.numNINVCBATCH.DisplayOnly = false;
-            this.numNINVCBATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNINVCBATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNINVCBATCH.ErroCode = 0;
             this.numNINVCBATCH.LabelWidth = 100;
             this.numNINVCBATCH.LanguageColumn = "NINVCBATCH";
@@ -2263,7 +2264,7 @@ namespace QUADEDOR.SVC04
             this.numNINVCBATCH.TabIndex = 7;
             this.numNINVCBATCH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNINVCBATCH.ThousandSeparator = false;
-            this.numNINVCBATCH.validType = SOLRIFEN.UI.UserControls.ValidType.Dec;
+            this.numNINVCBATCH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtvmakemode
             // 
@@ -2272,7 +2273,7 @@ namespace QUADEDOR.SVC04
             this.txtvmakemode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvmakemode.ControlLabel = "userLabel1";
             this.txtvmakemode.DisplayOnly = false;
-            this.txtvmakemode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtvmakemode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvmakemode.ErroCode = 0;
             this.txtvmakemode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvmakemode.LabelWidth = 100;
@@ -2311,7 +2312,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -2324,7 +2325,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.Size = new System.Drawing.Size(233, 27);
             this.cobSvcArea.TabIndex = 23;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcAreaQuery
             // 
@@ -2336,7 +2337,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -2348,7 +2349,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(233, 27);
             this.cobSvcAreaQuery.TabIndex = 4;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAdtremark
             // 
@@ -2357,7 +2358,7 @@ namespace QUADEDOR.SVC04
             this.txtVAdtremark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtremark.ControlLabel = "审核备注1";
             this.txtVAdtremark.DisplayOnly = false;
-            this.txtVAdtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAdtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtremark.ErroCode = 0;
             this.txtVAdtremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtremark.LabelWidth = 100;
@@ -2383,7 +2384,7 @@ namespace QUADEDOR.SVC04
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期1";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpload.LabelWidth = 100;

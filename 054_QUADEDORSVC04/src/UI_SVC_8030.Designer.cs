@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC04
             this.cobBillKind.ControlLabel = "userLabel1";
             this.cobBillKind.DisplayOnly = false;
             this.cobBillKind.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBillKind.ErroCode = 0;
             this.cobBillKind.LabelWidth = 100;
             this.cobBillKind.LanguageColumn = "NBLNCLASS";
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC04
             this.dtDDEALEnd.ControlLabel = "userLabel1";
             this.dtDDEALEnd.CustomFormat = "";
             this.dtDDEALEnd.DisplayOnly = false;
-            this.dtDDEALEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDDEALEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDDEALEnd.ErroCode = 0;
             this.dtDDEALEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDDEALEnd.LabelWidth = 0;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC04
             this.dtDDEALEnd.ShowUpDown = false;
             this.dtDDEALEnd.Size = new System.Drawing.Size(119, 27);
             this.dtDDEALEnd.TabIndex = 2;
-            this.dtDDEALEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Day;
+            this.dtDDEALEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDDEALEnd.Visible = false;
             // 
             // dtDDEALBegin
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC04
             this.dtDDEALBegin.ControlLabel = "userLabel1";
             this.dtDDEALBegin.CustomFormat = "";
             this.dtDDEALBegin.DisplayOnly = false;
-            this.dtDDEALBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDDEALBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDDEALBegin.ErroCode = 0;
             this.dtDDEALBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDDEALBegin.LabelWidth = 100;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC04
             this.dtDDEALBegin.ShowUpDown = false;
             this.dtDDEALBegin.Size = new System.Drawing.Size(218, 27);
             this.dtDDEALBegin.TabIndex = 1;
-            this.dtDDEALBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Day;
+            this.dtDDEALBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDDEALBegin.Visible = false;
             // 
             // gpbShow

@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC04
             // The date pickers get default values but are hidden and are not passed to the query.
             this.dtDDEALBegin.ControlValue = GlobalClass.GetStopDateInit();
             
-            this.dtDDEALEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.End);
+            this.dtDDEALEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             
             this.btnQuery.ButtonClick += new ButtonClickeHanlder(btnQuery_ButtonClick);
             this.Load += new EventHandler(UI_SVC_8030_Load);
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonCheckAll,ToolButton.buttonUnCheckAll, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll,ToolButton.UncheckAll, ToolButton.Close };
             this.SelfDefineButtons = new string[][]
             {
                new string[]{"ReCheck"}, new string[]{"Ok"}
@@ -209,11 +209,11 @@ namespace QUADEDOR.SVC04
             this.AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonCheckAll:
+                case ToolButton.CheckAll:
                     return DoCheckAll();
-                case ToolButton.buttonUnCheckAll:
+                case ToolButton.UncheckAll:
                     return DoUnCheckAll();
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     return DoClose();
                 default:
                     switch (itemIndex)
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    result = proxy.GetBalanceListForInvoice(ref ListServiceForInvc, be_BlnPub.NSvcArea, nblnClass, vMarkMode, nDLR, nInvcClass, nBrch,
+                    result = proxy.GetBalanceListForInvoice(out ListServiceForInvc, be_BlnPub.NSvcArea, nblnClass, vMarkMode, nDLR, nInvcClass, nBrch,
                         loginkey);
                 }
                 catch (Exception ex)

@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC04
             this.cobInvcStatusQuery.ControlLabel = "userLabel1";
             this.cobInvcStatusQuery.DisplayOnly = false;
             this.cobInvcStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInvcStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobInvcStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInvcStatusQuery.ErroCode = 0;
             this.cobInvcStatusQuery.LabelWidth = 100;
             this.cobInvcStatusQuery.LanguageColumn = "VINVCSTATUS";
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEEnd.ControlDataCol = "";
             this.dtDMAKEEnd.ControlLabel = "userLabel1";
             this.dtDMAKEEnd.DisplayOnly = false;
-            this.dtDMAKEEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtDMAKEEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDMAKEEnd.ErroCode = 0;
             this.dtDMAKEEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKEEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEEnd.Size = new System.Drawing.Size(113, 27);
             this.dtDMAKEEnd.TabIndex = 8;
             this.dtDMAKEEnd.Tag = "True";
-            this.dtDMAKEEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMAKEEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDMAKEBegin
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEBegin.ControlDataCol = "";
             this.dtDMAKEBegin.ControlLabel = "userLabel1";
             this.dtDMAKEBegin.DisplayOnly = false;
-            this.dtDMAKEBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtDMAKEBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDMAKEBegin.ErroCode = 0;
             this.dtDMAKEBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKEBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEBegin.Size = new System.Drawing.Size(214, 27);
             this.dtDMAKEBegin.TabIndex = 7;
             this.dtDMAKEBegin.Tag = "True";
-            this.dtDMAKEBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMAKEBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobInvcClassQuery
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC04
             this.cobInvcClassQuery.ControlLabel = "userLabel1";
             this.cobInvcClassQuery.DisplayOnly = false;
             this.cobInvcClassQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInvcClassQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobInvcClassQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInvcClassQuery.ErroCode = 0;
             this.cobInvcClassQuery.LabelWidth = 100;
             this.cobInvcClassQuery.LanguageColumn = "NINVCCLASS";
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC04
             this.qsBrceQuery.ControlDataCol = "|";
             this.qsBrceQuery.ControlLabel = "userLabel1";
             this.qsBrceQuery.DisplayOnly = false;
-            this.qsBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrceQuery.ErroCode = 0;
             this.qsBrceQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrceQuery.IsShowError = true;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC04
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "userLabel1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC04
             this.cobPayIntent.ControlLabel = "userLabel1";
             this.cobPayIntent.DisplayOnly = false;
             this.cobPayIntent.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPayIntent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobPayIntent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPayIntent.ErroCode = 0;
             this.cobPayIntent.LabelWidth = 100;
             this.cobPayIntent.LanguageColumn = "vPayIntentDesc";
@@ -404,7 +404,7 @@ namespace QUADEDOR.SVC04
             this.numnCountTax.ControlLabel = "计算税额";
             this.numnCountTax.DecimalPlaces = 2;
             this.numnCountTax.DisplayOnly = false;
-            this.numnCountTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnCountTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnCountTax.ErroCode = 0;
             this.numnCountTax.LabelWidth = 40;
             this.numnCountTax.LanguageColumn = "";
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC04
             this.numnCountTax.Tag = "False";
             this.numnCountTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnCountTax.ThousandSeparator = false;
-            this.numnCountTax.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnCountTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numnCountTax.Visible = false;
             // 
             // qsNADTPSN
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC04
             this.qsNADTPSN.ControlDataCol = "NADTPSN|vAdtPsnName|vAdtPsn";
             this.qsNADTPSN.ControlLabel = "userLabel1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "userLabel1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.TabIndex = 35;
             this.dtDOPRT.TabStop = false;
             this.dtDOPRT.Tag = "True";
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC04
             this.qsOperator.ControlDataCol = "NOPRTOR|vOprtorName|vOprtor";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC04
             this.numNTAXRATE.ControlLabel = "userLabel1";
             this.numNTAXRATE.DecimalPlaces = 2;
             this.numNTAXRATE.DisplayOnly = false;
-            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTAXRATE.ErroCode = 0;
             this.numNTAXRATE.LabelWidth = 100;
             this.numNTAXRATE.LanguageColumn = "NTAXRATE";
@@ -540,7 +540,7 @@ namespace QUADEDOR.SVC04
             this.numNTAXRATE.Tag = "True";
             this.numNTAXRATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAXRATE.ThousandSeparator = false;
-            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAMT
             // 
@@ -549,7 +549,7 @@ namespace QUADEDOR.SVC04
             this.numNAMT.ControlLabel = "userLabel1";
             this.numNAMT.DecimalPlaces = 2;
             this.numNAMT.DisplayOnly = false;
-            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAMT.ErroCode = 0;
             this.numNAMT.LabelWidth = 100;
             this.numNAMT.LanguageColumn = "NAMT";
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC04
             this.numNAMT.Tag = "True";
             this.numNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMT.ThousandSeparator = false;
-            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTAX
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC04
             this.numNTAX.ControlLabel = "userLabel1";
             this.numNTAX.DecimalPlaces = 2;
             this.numNTAX.DisplayOnly = false;
-            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTAX.ErroCode = 0;
             this.numNTAX.LabelWidth = 100;
             this.numNTAX.LanguageColumn = "NTAX";
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC04
             this.numNTAX.Tag = "True";
             this.numNTAX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAX.ThousandSeparator = false;
-            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmtAndTax
             // 
@@ -615,7 +615,7 @@ namespace QUADEDOR.SVC04
             this.numNAmtAndTax.ControlLabel = "userLabel1";
             this.numNAmtAndTax.DecimalPlaces = 2;
             this.numNAmtAndTax.DisplayOnly = false;
-            this.numNAmtAndTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNAmtAndTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmtAndTax.ErroCode = 0;
             this.numNAmtAndTax.LabelWidth = 100;
             this.numNAmtAndTax.LanguageColumn = "NAmtAndTax";
@@ -639,7 +639,7 @@ namespace QUADEDOR.SVC04
             this.numNAmtAndTax.Tag = "True";
             this.numNAmtAndTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmtAndTax.ThousandSeparator = false;
-            this.numNAmtAndTax.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNAmtAndTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtNINVCBATCH
             // 
@@ -648,7 +648,7 @@ namespace QUADEDOR.SVC04
             this.txtNINVCBATCH.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNINVCBATCH.ControlLabel = "userLabel1";
             this.txtNINVCBATCH.DisplayOnly = false;
-            this.txtNINVCBATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNINVCBATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNINVCBATCH.ErroCode = 0;
             this.txtNINVCBATCH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNINVCBATCH.LabelWidth = 100;
@@ -674,7 +674,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKE.ControlDataCol = "DMAKE";
             this.dtDMAKE.ControlLabel = "userLabel1";
             this.dtDMAKE.DisplayOnly = false;
-            this.dtDMAKE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDMAKE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDMAKE.ErroCode = 0;
             this.dtDMAKE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -690,7 +690,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKE.TabIndex = 27;
             this.dtDMAKE.TabStop = false;
             this.dtDMAKE.Tag = "True";
-            this.dtDMAKE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMAKE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMAKEPSN
             // 
@@ -699,7 +699,7 @@ namespace QUADEDOR.SVC04
             this.txtVMAKEPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMAKEPSN.ControlLabel = "userLabel1";
             this.txtVMAKEPSN.DisplayOnly = false;
-            this.txtVMAKEPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVMAKEPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMAKEPSN.ErroCode = 0;
             this.txtVMAKEPSN.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtVMAKEPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -727,7 +727,7 @@ namespace QUADEDOR.SVC04
             this.txtVINVCNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVINVCNO.ControlLabel = "userLabel1";
             this.txtVINVCNO.DisplayOnly = false;
-            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINVCNO.ErroCode = 0;
             this.txtVINVCNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNO.LabelWidth = 100;
@@ -757,7 +757,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCTYPE.ControlLabel = "userLabel1";
             this.cobNINVCTYPE.DisplayOnly = false;
             this.cobNINVCTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNINVCTYPE.ErroCode = 0;
             this.cobNINVCTYPE.LabelWidth = 100;
             this.cobNINVCTYPE.LanguageColumn = "vInvcTypeName";
@@ -783,7 +783,7 @@ namespace QUADEDOR.SVC04
             this.cobvInvcClass.ControlLabel = "userLabel1";
             this.cobvInvcClass.DisplayOnly = false;
             this.cobvInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobvInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvInvcClass.ErroCode = 0;
             this.cobvInvcClass.LabelWidth = 100;
             this.cobvInvcClass.LanguageColumn = "NINVCCLASS";
@@ -806,7 +806,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.ControlDataCol = "NBRCH|vBrchShort|vBrch";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -833,7 +833,7 @@ namespace QUADEDOR.SVC04
             this.qsDLR.ControlDataCol = "NDLR|vDLRShort|vDLR";
             this.qsDLR.ControlLabel = "userLabel1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = true;
@@ -875,7 +875,7 @@ namespace QUADEDOR.SVC04
             this.cobAdtDesc.ControlLabel = "userLabel1";
             this.cobAdtDesc.DisplayOnly = false;
             this.cobAdtDesc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAdtDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobAdtDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAdtDesc.ErroCode = 0;
             this.cobAdtDesc.LabelWidth = 100;
             this.cobAdtDesc.LanguageColumn = "vAdtDesc";
@@ -901,7 +901,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -923,7 +923,7 @@ namespace QUADEDOR.SVC04
             this.txtVAdtremark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtremark.ControlLabel = "审核备注1";
             this.txtVAdtremark.DisplayOnly = false;
-            this.txtVAdtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVAdtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAdtremark.ErroCode = 0;
             this.txtVAdtremark.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtVAdtremark.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -950,7 +950,7 @@ namespace QUADEDOR.SVC04
             this.txtVINVCNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNOQuery.ControlLabel = "发票号1";
             this.txtVINVCNOQuery.DisplayOnly = false;
-            this.txtVINVCNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVINVCNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINVCNOQuery.ErroCode = 0;
             this.txtVINVCNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNOQuery.LabelWidth = 100;
@@ -977,7 +977,7 @@ namespace QUADEDOR.SVC04
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 100;
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.SVC04
             this.txtVFINISHSTATEDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFINISHSTATEDesc.ControlLabel = "发票状态1";
             this.txtVFINISHSTATEDesc.DisplayOnly = false;
-            this.txtVFINISHSTATEDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFINISHSTATEDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFINISHSTATEDesc.ErroCode = 0;
             this.txtVFINISHSTATEDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFINISHSTATEDesc.LabelWidth = 100;
@@ -1031,7 +1031,7 @@ namespace QUADEDOR.SVC04
             this.txtVFinishState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinishState.ControlLabel = "VFinishState";
             this.txtVFinishState.DisplayOnly = false;
-            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinishState.ErroCode = 0;
             this.txtVFinishState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinishState.LabelWidth = 100;
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SVC04
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期1";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpload.LabelWidth = 100;
@@ -1071,7 +1071,7 @@ namespace QUADEDOR.SVC04
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 48;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDUpload.Visible = false;
             // 
             // UI_SVC_8040

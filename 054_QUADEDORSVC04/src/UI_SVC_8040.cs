@@ -17,15 +17,14 @@ using TDSGlobal = QUADEDOR.Global;
 using QUADEDOR.Global;
 using ToolButtons = SOLRIFEN.UI.Common.ToolButton;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.ServiceInvoiceSVCProxy;
-using SOLRIFEN.UI.Common.I.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVC03;
+using ServiceInvoiceSVCProxy = QUADEDOR.Proxy.ServiceInvoiceSVCProxy;
 
 namespace QUADEDOR.SVC04
 {
@@ -230,7 +229,7 @@ namespace QUADEDOR.SVC04
         #region 工具栏按钮处理
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButtons[] { ToolButtons.Output, ToolButtons.Save, ToolButtons.Cancel, ToolButtons.Delete };
+            CommonButtons = new ToolButtons[] { ToolButtons.ExportToExcel, ToolButtons.Save, ToolButtons.Cancel, ToolButtons.Delete };
 
             // The array order here sets the item indexes matched in ToolStripItemClick, starting
             // at 91.
@@ -255,7 +254,7 @@ namespace QUADEDOR.SVC04
             // SelfDefineButtons.
             l_indexButton = 91;
             ToolButtons toolButton = (ToolButtons)itemIndex;
-            if (toolButton == ToolButtons.Output)
+            if (toolButton == ToolButtons.ExportToExcel)
             {
                 // Export acts on the grid that last got focus, tracked by the Enter handlers; "M"
                 // is the master grid and the default.
@@ -358,18 +357,18 @@ namespace QUADEDOR.SVC04
             if (be.VFinishState == "10" || be.VFinishState == "18")
             {
                 //计费
-                numNTAX.EditMode = ControlEditMode.Enabled;
+                numNTAX.EditMode = ControlEditMode.AnyEdit;
                 // The amount field is editable only for this customer group; elsewhere only tax
                 // can be changed.
                 if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CaldaLia)
                 {
-                    numNAMT.EditMode = ControlEditMode.Enabled;
+                    numNAMT.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             else
             {
-                numNTAX.EditMode = ControlEditMode.ReadOnly;
-                numNAMT.EditMode = ControlEditMode.ReadOnly;
+                numNTAX.EditMode = ControlEditMode.NoEdit;
+                numNAMT.EditMode = ControlEditMode.NoEdit;
             }
             // These snapshots are the baseline for the tax-change arithmetic and for the amount
             // tolerance check when confirming. They must be taken after the record's values are
@@ -444,14 +443,14 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    returnFlag = invProxy.GetInvoiceRecord(ref beList_Record, ref beList_RecordDetail, nInvoice, vMakeMode, this.loginKey);
+                    returnFlag = invProxy.GetInvoiceRecord(out beList_Record, out beList_RecordDetail, nInvoice, vMakeMode, this.loginKey);
                     // The cost detail is fetched only when the record call succeeded; either
                     // failing returns false.
                     if (returnFlag)
                     {
                         // decimal.ToInt32 throws for IDs outside the int range. The exception is
                         // caught below and reported as an error.
-                        returnFlag = invProxy.GetInvoiceDetailList(ref beList_Detail, decimal.ToInt32(nInvoice), this.loginKey);
+                        returnFlag = invProxy.GetInvoiceDetailList(out beList_Detail, decimal.ToInt32(nInvoice), this.loginKey);
                     }
                 }
                 catch (Exception ex)
@@ -644,14 +643,14 @@ namespace QUADEDOR.SVC04
             }
                 if (tabControl1.SelectedTab == tapBrowse)
                 {
-                    ChangeToolStripButtonVisible(ToolButtons.Output, true);
+                    ChangeToolStripButtonVisible(ToolButtons.ExportToExcel, true);
                     ChangeToolStripButtonVisible(ToolButtons.Save, true);
                     this.pnlToolStrip.Size = this.Size = new Size(794, 52);
                     workFlowToolBar1.Visible = true;
                 }
                 else
                 {
-                    ChangeToolStripButtonVisible(ToolButtons.Output, false);
+                    ChangeToolStripButtonVisible(ToolButtons.ExportToExcel, false);
                     ChangeToolStripButtonVisible(ToolButtons.Save, false);
                     this.pnlToolStrip.Size = this.Size = new Size(794, 52);
                     workFlowToolBar1.Visible = true;
@@ -730,7 +729,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    returnFlag = invProxy.GetInvoiceListForAdt(ref beList, showWhat, this.NOrgID, nBrch, nDLR, nInvcClass
+                    returnFlag = invProxy.GetInvoiceListForAdt(out beList, showWhat, this.NOrgID, nBrch, nDLR, nInvcClass
                         , invStatus, endDate, beginDate, vInvcNo, this.loginKey);
                 }
                 catch (Exception ex)
@@ -1638,7 +1637,7 @@ namespace QUADEDOR.SVC04
             {
                 // isChangingAmt blocks re-entry while the dependent field is written. It also
                 // blocks updates while a record is being loaded (set at 443 and in GotoRecord).
-                if (this.numNTAX.EditMode == ControlEditMode.Enabled && !isChangingAmt)
+                if (this.numNTAX.EditMode == ControlEditMode.AnyEdit && !isChangingAmt)
                 {
                     isChangingAmt = true;
                     string value = GlobalClass.GetParameter(this.loginKey.CompanyId.ToString(), "TAXINPRICE");

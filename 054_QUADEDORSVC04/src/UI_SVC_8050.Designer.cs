@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC04
             this.dtcInvDateBegin.ControlLabel = "入库日期1";
             this.dtcInvDateBegin.CustomFormat = "";
             this.dtcInvDateBegin.DisplayOnly = false;
-            this.dtcInvDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcInvDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcInvDateBegin.ErroCode = 0;
             this.dtcInvDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcInvDateBegin.LabelWidth = 100;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC04
             this.dtcInvDateBegin.ShowUpDown = false;
             this.dtcInvDateBegin.Size = new System.Drawing.Size(219, 27);
             this.dtcInvDateBegin.TabIndex = 7;
-            this.dtcInvDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcInvDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDInvEnd
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC04
             this.dtcDInvEnd.ControlLabel = "-";
             this.dtcDInvEnd.CustomFormat = "";
             this.dtcDInvEnd.DisplayOnly = false;
-            this.dtcDInvEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDInvEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDInvEnd.ErroCode = 0;
             this.dtcDInvEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDInvEnd.LabelWidth = 20;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC04
             this.dtcDInvEnd.ShowUpDown = false;
             this.dtcDInvEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDInvEnd.TabIndex = 8;
-            this.dtcDInvEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDInvEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtClmNOBegin
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC04
             this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOBegin.ControlLabel = "申请单号1";
             this.txtClmNOBegin.DisplayOnly = false;
-            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNOBegin.ErroCode = 0;
             this.txtClmNOBegin.ForceLengthLimit = false;
             this.txtClmNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC04
             this.dtcDBlnBegin.ControlLabel = "结算日期1";
             this.dtcDBlnBegin.CustomFormat = "";
             this.dtcDBlnBegin.DisplayOnly = false;
-            this.dtcDBlnBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDBlnBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDBlnBegin.ErroCode = 0;
             this.dtcDBlnBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDBlnBegin.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC04
             this.dtcDBlnBegin.ShowUpDown = false;
             this.dtcDBlnBegin.Size = new System.Drawing.Size(219, 27);
             this.dtcDBlnBegin.TabIndex = 5;
-            this.dtcDBlnBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBlnBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcdBlnEnd
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC04
             this.dtcdBlnEnd.ControlLabel = "-";
             this.dtcdBlnEnd.CustomFormat = "";
             this.dtcdBlnEnd.DisplayOnly = false;
-            this.dtcdBlnEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcdBlnEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdBlnEnd.ErroCode = 0;
             this.dtcdBlnEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdBlnEnd.LabelWidth = 15;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC04
             this.dtcdBlnEnd.ShowUpDown = false;
             this.dtcdBlnEnd.Size = new System.Drawing.Size(147, 27);
             this.dtcdBlnEnd.TabIndex = 6;
-            this.dtcdBlnEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdBlnEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatus
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC04
             this.cobStatus.ControlLabel = "单据状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VArbitrateStatusDesc";
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC04
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC04
             this.qsOrg.ControlDataCol = "|";
             this.qsOrg.ControlLabel = "服务组织1";
             this.qsOrg.DisplayOnly = false;
-            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrg.ErroCode = 0;
             this.qsOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrg.IsShowError = true;

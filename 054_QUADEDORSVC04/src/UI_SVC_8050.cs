@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using SOLRIFEN.UI.UIUltity;
 using SOLRIFEN.UI.TemplateForms;
 using System.ServiceModel;
 using QUADEDOR.Proxy.ClaimSVCProxy;
@@ -179,10 +178,10 @@ namespace QUADEDOR.SVC04
             //.........的属性
             
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-            SOLRIFEN.UI.Common.ToolButton.Query,  SOLRIFEN.UI.Common.ToolButton.SelectAll
-            , SOLRIFEN.UI.Common.ToolButton.UnSelectAll,SOLRIFEN.UI.Common.ToolButton.Browse
-            ,SOLRIFEN.UI.Common.ToolButton.Export
-            ,SOLRIFEN.UI.Common.ToolButton.SelectCurPageAll,SOLRIFEN.UI.Common.ToolButton.UnSelectCurPageAll  
+            SOLRIFEN.UI.Common.ToolButton.Refresh,  SOLRIFEN.UI.Common.ToolButton.CheckAll
+            , SOLRIFEN.UI.Common.ToolButton.UncheckAll,SOLRIFEN.UI.Common.ToolButton.Browse
+            ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel
+            ,SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll  
             ,SOLRIFEN.UI.Common.ToolButton.ExportAll
              };
 
@@ -202,11 +201,11 @@ namespace QUADEDOR.SVC04
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.SelectCurPageAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     return true;
 
-                case SOLRIFEN.UI.Common.ToolButton.UnSelectCurPageAll:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);
                     return true;
             }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
@@ -378,8 +377,8 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", false);
 
                 this.txtAdtRemark.EditMode = ControlEditMode.DisplayEdit;
-                this.cobNDUTYCLASS.EditMode = ControlEditMode.Edit;
-                this.qsDutyVdr.EditMode = ControlEditMode.Edit;
+                this.cobNDUTYCLASS.EditMode = ControlEditMode.AnyEdit;
+                this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
             else if (txtStatusCode.ControlValueString == "10" )
             {
@@ -406,8 +405,8 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", true);
 
                 this.txtAdtRemark.EditMode = ControlEditMode.DisplayEdit;
-                this.cobNDUTYCLASS.EditMode = ControlEditMode.Edit;
-                this.qsDutyVdr.EditMode = ControlEditMode.Edit;
+                this.cobNDUTYCLASS.EditMode = ControlEditMode.AnyEdit;
+                this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
             else if (txtStatusCode.ControlValueString == "30")
             {
@@ -419,9 +418,9 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("ClearVdr", true);
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", false);
 
-                this.txtAdtRemark.EditMode = ControlEditMode.Edit;
-                this.cobNDUTYCLASS.EditMode = ControlEditMode.Edit;
-                this.qsDutyVdr.EditMode = ControlEditMode.Edit;
+                this.txtAdtRemark.EditMode = ControlEditMode.AnyEdit;
+                this.cobNDUTYCLASS.EditMode = ControlEditMode.AnyEdit;
+                this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
             else if (txtStatusCode.ControlValueString == "40")
             {
@@ -440,9 +439,9 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("ClearVdr", false);
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", false);
 
-                this.txtAdtRemark.EditMode = ControlEditMode.Edit;
-                this.cobNDUTYCLASS.EditMode = ControlEditMode.Edit;
-                this.qsDutyVdr.EditMode = ControlEditMode.Edit;
+                this.txtAdtRemark.EditMode = ControlEditMode.AnyEdit;
+                this.cobNDUTYCLASS.EditMode = ControlEditMode.AnyEdit;
+                this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {

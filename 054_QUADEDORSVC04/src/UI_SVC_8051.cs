@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVC03;
+using ClaimSVCProxy = QUADEDOR.Proxy.ClaimSVCProxy;
 
 namespace QUADEDOR.SVC04
 {
@@ -191,7 +192,7 @@ namespace QUADEDOR.SVC04
 
             CommonButtons = new[]
                                 {
-                                    ToolButton.Exit, ToolButton.Refresh
+                                    ToolButton.Close, ToolButton.Refresh
                                 };
 
             #endregion

@@ -27,6 +27,8 @@ using VendorBalanceSVCProxy = QUADEDOR.Proxy.VendorBalanceSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 using SOLRIFEN.UI.Excel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC04
 {
@@ -189,12 +191,12 @@ namespace QUADEDOR.SVC04
         {
              //设置BaseForm标准按键
             this.CommonButtons = new ToolButton[]
-            {           ToolButton.New ,
+            {           ToolButton.Add ,
                         ToolButton.Delete, 
-                        ToolButton.Export,
+                        ToolButton.ExportToExcel,
                         ToolButton.Cancel,
                         ToolButton.Save,
-                        ToolButton.Exit,
+                        ToolButton.Close,
                         
             };
 
@@ -231,7 +233,7 @@ namespace QUADEDOR.SVC04
             ToolButton itemName = (ToolButton)itemIndex;
             switch (itemName)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     return DoAdd();
                 case ToolButton.Delete:
                     return DoDelete();
@@ -240,7 +242,7 @@ namespace QUADEDOR.SVC04
 
                 case ToolButton.Cancel:
                     return DoCancel();
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     // vSelectGrid records the grid last clicked ("A" master, "B"/"C" browse
                     // children, "D"/"E" maintain children) and picks which grid is exported.
                     if (this.vSelectGrid == "A")
@@ -375,21 +377,21 @@ namespace QUADEDOR.SVC04
             gpbMaintain.ControlsEditModeBackupToMemory();
 
             // exp1 ("nBlnAmt" sum) is shared by the master grid and both agent grids.
-            CellExpCommon exp1 = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.sum);
-            CellExpCommon exp2 = new CellExpCommon("nAmt", CellExpCommon.eExpression.sum);
+            CellExpCommon exp1 = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp2 = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
             expColumns.Add(exp1);
             expColumns.Add(exp2);
 
-            CellExpCommon exp3 = new CellExpCommon("nAmt", CellExpCommon.eExpression.sum);
+            CellExpCommon exp3 = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
             CellExpCommon exp4 = new CellExpCommon("VDlrDesc", CellExpCommon.eExpression.description);
             expColumnsChild1.Add(exp3);
             expColumnsChild1.Add(exp1);
             expColumnsChild1.Add(exp4);
-            expColumnsChild1.Add(new CellExpCommon("NMNTNRATE", CellExpCommon.eExpression.sum));
-            expColumnsChild1.Add(new CellExpCommon("NMANHRATE", CellExpCommon.eExpression.sum));
+            expColumnsChild1.Add(new CellExpCommon("NMNTNRATE", CellExpCommon.eExpression.Sum));
+            expColumnsChild1.Add(new CellExpCommon("NMANHRATE", CellExpCommon.eExpression.Sum));
 
-            CellExpCommon exp5 = new CellExpCommon("nItemAmt", CellExpCommon.eExpression.sum);
-            CellExpCommon exp6 = new CellExpCommon("nInvcAmt", CellExpCommon.eExpression.sum);
+            CellExpCommon exp5 = new CellExpCommon("nItemAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp6 = new CellExpCommon("nInvcAmt", CellExpCommon.eExpression.Sum);
             expColumnsChild2.Add(exp5);
             expColumnsChild2.Add(exp6);
            
@@ -505,7 +507,7 @@ namespace QUADEDOR.SVC04
             // In show-only mode the maintain area stays read-only whichever tab is active.
             if (this.bUseToShow)
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 return;
             }
             if (tabControl1.SelectedTab == this.tapMaintain)
@@ -528,7 +530,7 @@ namespace QUADEDOR.SVC04
                 // are restored from the snapshot.
                 if (this.cobStatus.ControlValueString != "00")
                 {
-                    gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     return;
                 }
                 gpbMaintain.ControlsEditModeRollbackFromMemory();
@@ -549,8 +551,8 @@ namespace QUADEDOR.SVC04
                 tabControl1.SelectedTab = this.tapBrowse;
                 this.tapBrowse.Parent = null;
                 this.tapMaintain.Parent = tabControl1;
-                ChangeToolStripButtonVisible(ToolButton.New, false);
-                ChangeToolStripButtonVisible(ToolButton.Export, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
@@ -841,16 +843,16 @@ namespace QUADEDOR.SVC04
             {
                 if (this.chkVManUal.Checked)
                 {
-                    this.numBlnAmt.EditMode = ControlEditMode.Update;
+                    this.numBlnAmt.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.numBlnAmt.EditMode = ControlEditMode.DisplayOnly;
+                    this.numBlnAmt.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
-                this.numBlnAmt.EditMode = ControlEditMode.DisplayOnly;
+                this.numBlnAmt.EditMode = ControlEditMode.NoEdit;
             }
 
         }
@@ -1692,7 +1694,7 @@ namespace QUADEDOR.SVC04
 
             // Late fees can be entered only on an existing bill while the maintain area is in
             // update state.
-            if((gpbMaintain.RecordState != ContainerState.Update) || vendorBalance == null || vendorBalance.ID == 0)
+            if((gpbMaintain.RecordState != ContainerState.Modify) || vendorBalance == null || vendorBalance.ID == 0)
 			{
 				return false;
 			}

@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC04
             this.qsNVdrQuery.ControlDataCol = "|";
             this.qsNVdrQuery.ControlLabel = "userLabel1";
             this.qsNVdrQuery.DisplayOnly = false;
-            this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdrQuery.ErroCode = ((int)(0));
             this.qsNVdrQuery.ImeMode = ImeMode.Disable;
             this.qsNVdrQuery.IsShowError = true;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC04
             this.txtBillNoQuery.ControlImeMode = ImeMode.Hangul;
             this.txtBillNoQuery.ControlLabel = "userLabel1";
             this.txtBillNoQuery.DisplayOnly = false;
-            this.txtBillNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtBillNoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoQuery.ErroCode = ((int)(0));
             this.txtBillNoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoQuery.LabelWidth = 100;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNBegin.ControlDataCol = "";
             this.dtDBLNBegin.ControlLabel = "userLabel1";
             this.dtDBLNBegin.DisplayOnly = false;
-            this.dtDBLNBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDBLNBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBLNBegin.ErroCode = ((int)(0));
             this.dtDBLNBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBLNBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNBegin.ShowUpDown = false;
             this.dtDBLNBegin.Size = new System.Drawing.Size(212, 27);
             this.dtDBLNBegin.TabIndex = 3;
-            this.dtDBLNBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBLNBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDBLNEnd
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNEnd.ControlDataCol = "";
             this.dtDBLNEnd.ControlLabel = "userLabel1";
             this.dtDBLNEnd.DisplayOnly = false;
-            this.dtDBLNEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDBLNEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBLNEnd.ErroCode = ((int)(0));
             this.dtDBLNEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBLNEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNEnd.ShowUpDown = false;
             this.dtDBLNEnd.Size = new System.Drawing.Size(112, 27);
             this.dtDBLNEnd.TabIndex = 4;
-            this.dtDBLNEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBLNEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC04
             this.cobNBLNCLASSQuery.ControlLabel = "userLabel1";
             this.cobNBLNCLASSQuery.DisplayOnly = false;
             this.cobNBLNCLASSQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBLNCLASSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNBLNCLASSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBLNCLASSQuery.ErroCode = ((int)(0));
             this.cobNBLNCLASSQuery.LabelWidth = 100;
             this.cobNBLNCLASSQuery.LanguageColumn = "NBLNCLASS";
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC04
             this.cobVSTATUSQuery.ControlLabel = "userLabel1";
             this.cobVSTATUSQuery.DisplayOnly = false;
             this.cobVSTATUSQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVSTATUSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUSQuery.ErroCode = ((int)(0));
             this.cobVSTATUSQuery.LabelWidth = 100;
             this.cobVSTATUSQuery.LanguageColumn = "VSTATUS";
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC04
             this.txtBillNO.ControlImeMode = ImeMode.Disable;
             this.txtBillNO.ControlLabel = "userLabel1";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNO.ErroCode = ((int)(0));
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 100;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC04
             this.cobBlnClass.ControlLabel = "userLabel1";
             this.cobBlnClass.DisplayOnly = false;
             this.cobBlnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBlnClass.ErroCode = ((int)(0));
             this.cobBlnClass.LabelWidth = 100;
             this.cobBlnClass.LanguageColumn = "NBLNCLASS";
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC04
             this.cobStatus.ControlLabel = "userLabel1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatus.ErroCode = ((int)(0));
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VSTATUS";
@@ -423,7 +423,7 @@ namespace QUADEDOR.SVC04
             this.numNAmt.ControlLabel = "userLabel1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmt.ErroCode = ((int)(0));
             this.numNAmt.LabelWidth = 100;
             this.numNAmt.LanguageColumn = "NAMT";
@@ -446,7 +446,7 @@ namespace QUADEDOR.SVC04
             this.numNAmt.TabStop = false;
             this.numNAmt.TextAlign = HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numScale
             // 
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC04
             this.numScale.ControlLabel = "userLabel1";
             this.numScale.DecimalPlaces = 2;
             this.numScale.DisplayOnly = false;
-            this.numScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.numScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numScale.ErroCode = ((int)(0));
             this.numScale.LabelWidth = 100;
             this.numScale.LanguageColumn = "NSCALE";
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC04
             this.numScale.TabStop = false;
             this.numScale.TextAlign = HorizontalAlignment.Right;
             this.numScale.ThousandSeparator = false;
-            this.numScale.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numScale.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numBlnAmt
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC04
             this.numBlnAmt.ControlLabel = "userLabel1";
             this.numBlnAmt.DecimalPlaces = 2;
             this.numBlnAmt.DisplayOnly = false;
-            this.numBlnAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numBlnAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numBlnAmt.ErroCode = ((int)(0));
             this.numBlnAmt.LabelWidth = 100;
             this.numBlnAmt.LanguageColumn = "NBLNAMT";
@@ -510,7 +510,7 @@ namespace QUADEDOR.SVC04
             this.numBlnAmt.TabStop = false;
             this.numBlnAmt.TextAlign = HorizontalAlignment.Right;
             this.numBlnAmt.ThousandSeparator = false;
-            this.numBlnAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numBlnAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtBlnDate
             // 
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC04
             this.dtBlnDate.ControlDataCol = "DBLN";
             this.dtBlnDate.ControlLabel = "userLabel1";
             this.dtBlnDate.DisplayOnly = false;
-            this.dtBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBlnDate.ErroCode = ((int)(0));
             this.dtBlnDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBlnDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -533,7 +533,7 @@ namespace QUADEDOR.SVC04
             this.dtBlnDate.Size = new System.Drawing.Size(232, 27);
             this.dtBlnDate.TabIndex = 15;
             this.dtBlnDate.TabStop = false;
-            this.dtBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC04
             this.qsOperator.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = ((int)(0));
             this.qsOperator.ImeMode = ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC04
             this.dtOprt.ControlDataCol = "DOPRT";
             this.dtOprt.ControlLabel = "userLabel1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = ((int)(0));
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC04
             this.dtOprt.Size = new System.Drawing.Size(232, 27);
             this.dtOprt.TabIndex = 17;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -591,7 +591,7 @@ namespace QUADEDOR.SVC04
             this.txtRemark.ControlImeMode = ImeMode.Hangul;
             this.txtRemark.ControlLabel = "userLabel1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = ((int)(0));
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -616,7 +616,7 @@ namespace QUADEDOR.SVC04
             this.qsVdr.ControlDataCol = "NVDR|VVdrShort|VVdr";
             this.qsVdr.ControlLabel = "userLabel1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = ((int)(0));
             this.qsVdr.ImeMode = ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -642,7 +642,7 @@ namespace QUADEDOR.SVC04
             this.numPrintTimes.ControlLabel = "userLabel1";
             this.numPrintTimes.DecimalPlaces = 0;
             this.numPrintTimes.DisplayOnly = false;
-            this.numPrintTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numPrintTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPrintTimes.ErroCode = ((int)(0));
             this.numPrintTimes.LabelWidth = 100;
             this.numPrintTimes.LanguageColumn = "";
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC04
             this.numPrintTimes.TabIndex = 8;
             this.numPrintTimes.TextAlign = HorizontalAlignment.Right;
             this.numPrintTimes.ThousandSeparator = false;
-            this.numPrintTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numPrintTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numPrintTimes.Visible = false;
             // 
             // label2
@@ -682,7 +682,7 @@ namespace QUADEDOR.SVC04
             this.chkVManUal.ControlDataCol = "VManUal";
             this.chkVManUal.ControlLabel = "userLabel1";
             this.chkVManUal.DisplayOnly = false;
-            this.chkVManUal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.chkVManUal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVManUal.ErroCode = ((int)(0));
             this.chkVManUal.LabelLeft = true;
             this.chkVManUal.LabelWidth = 0;
@@ -703,7 +703,7 @@ namespace QUADEDOR.SVC04
             this.txtVdrName.ControlImeMode = ImeMode.Hangul;
             this.txtVdrName.ControlLabel = "userLabel1";
             this.txtVdrName.DisplayOnly = false;
-            this.txtVdrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVdrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVdrName.ErroCode = ((int)(0));
             this.txtVdrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVdrName.LabelWidth = 100;
@@ -731,7 +731,7 @@ namespace QUADEDOR.SVC04
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = ((int)(0));
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "NCur";
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = ((int)(0));
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -778,7 +778,7 @@ namespace QUADEDOR.SVC04
             this.nID.ControlLabel = "ID";
             this.nID.DecimalPlaces = 0;
             this.nID.DisplayOnly = false;
-            this.nID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.nID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nID.ErroCode = ((int)(0));
             this.nID.LabelWidth = 10;
             this.nID.LanguageColumn = "ID";
@@ -800,7 +800,7 @@ namespace QUADEDOR.SVC04
             this.nID.TabIndex = 20;
             this.nID.TextAlign = HorizontalAlignment.Right;
             this.nID.ThousandSeparator = false;
-            this.nID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nID.Visible = false;
             // 
             // cobVDutyClass
@@ -813,7 +813,7 @@ namespace QUADEDOR.SVC04
             this.cobVDutyClass.ControlLabel = "责任属性1";
             this.cobVDutyClass.DisplayOnly = false;
             this.cobVDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyClass.ErroCode = ((int)(0));
             this.cobVDutyClass.LabelWidth = 100;
             this.cobVDutyClass.LanguageColumn = "VDutyClass";
@@ -839,7 +839,7 @@ namespace QUADEDOR.SVC04
             this.cobVMfrClass.ControlLabel = "厂家类型1";
             this.cobVMfrClass.DisplayOnly = false;
             this.cobVMfrClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMfrClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVMfrClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVMfrClass.ErroCode = ((int)(0));
             this.cobVMfrClass.LabelWidth = 100;
             this.cobVMfrClass.LanguageColumn = "VMfrClass";

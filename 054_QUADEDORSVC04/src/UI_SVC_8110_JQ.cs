@@ -12,6 +12,8 @@ using SOLRIFEN.UI.Global;
 using Microsoft.Reporting.WinForms;
 
 using Loginkey = QUADEDOR.Proxy.VendorBalanceSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC04
 {
@@ -104,11 +106,11 @@ namespace QUADEDOR.SVC04
                 // balance status is "00".
                 if (this.beBln_Pub.VStatus == "00")
                 {
-                    this.numNAmt.EditMode = ControlEditMode.PermitAdd;
+                    this.numNAmt.EditMode = ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    this.numNAmt.EditMode = ControlEditMode.Locked;
+                    this.numNAmt.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -129,7 +131,7 @@ namespace QUADEDOR.SVC04
         {
             CommonButtons = new ToolButton[] { 
                 ToolButton.Add, ToolButton.Save
-                , ToolButton.Exit
+                , ToolButton.Close
                 };
         }
 
@@ -234,7 +236,7 @@ namespace QUADEDOR.SVC04
                 { this.loginkey.OperatorId.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
             this.cobSvcArea.ControlValue = new string[]
                 { this.beBln_Pub.NSvcArea.ToString(), this.beBln_Pub.VSvcAreaName, this.beBln_Pub.VSvcArea };
-            this.numNAmt.EditMode = ControlEditMode.Locked;
+            this.numNAmt.EditMode = ControlEditMode.NoEdit;
 
             this.nQueryID = 21231397;
             DataSet ds = new DataSet();
@@ -318,7 +320,7 @@ namespace QUADEDOR.SVC04
             this.qsVdr.ControlDataCol = "NVDR|VVdrShort|VVdr";
             this.qsVdr.ControlLabel = "供应商代码1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = ControlEditMode.PermitEdit;
+            this.qsVdr.EditMode = ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -343,7 +345,7 @@ namespace QUADEDOR.SVC04
             this.dtOprt.ControlDataCol = "DOPRT";
             this.dtOprt.ControlLabel = "操作日期1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = ControlEditMode.Locked;
+            this.dtOprt.EditMode = ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -358,7 +360,7 @@ namespace QUADEDOR.SVC04
             this.dtOprt.Size = new System.Drawing.Size(232, 27);
             this.dtOprt.TabIndex = 33;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = ValidType.Date;
+            this.dtOprt.validType = ValidType.DateTimeValidate;
             // 
             // qsOperator
             // 
@@ -367,7 +369,7 @@ namespace QUADEDOR.SVC04
             this.qsOperator.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = ControlEditMode.Locked;
+            this.qsOperator.EditMode = ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -393,7 +395,7 @@ namespace QUADEDOR.SVC04
             this.numNAmt.ControlLabel = "nLateAmt";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = ControlEditMode.PermitAdd;
+            this.numNAmt.EditMode = ControlEditMode.NewEdit;
             this.numNAmt.ErroCode = 0;
             this.numNAmt.LabelWidth = 100;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -407,7 +409,7 @@ namespace QUADEDOR.SVC04
             this.numNAmt.TabIndex = 31;
             this.numNAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = ValidType.Decimal;
+            this.numNAmt.validType = ValidType.NumberValidate;
             // 
             // txtVBlnNO
             // 
@@ -416,7 +418,7 @@ namespace QUADEDOR.SVC04
             this.txtVBlnNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBlnNO.ControlLabel = "结算单号1";
             this.txtVBlnNO.DisplayOnly = false;
-            this.txtVBlnNO.EditMode = QUADEDOR.Common.ControlEditMode.Locked;
+            this.txtVBlnNO.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
             this.txtVBlnNO.ErroCode = 0;
             this.txtVBlnNO.ForceLengthLimit = false;
             this.txtVBlnNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -447,7 +449,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.PermitEdit;
+            this.cobSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -469,7 +471,7 @@ namespace QUADEDOR.SVC04
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBillNO.ControlLabel = "调整单号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = QUADEDOR.Common.ControlEditMode.Locked;
+            this.txtVBillNO.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.ForceLengthLimit = false;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;

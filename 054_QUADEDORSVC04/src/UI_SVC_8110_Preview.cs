@@ -3,11 +3,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.TDS.BusinessModels;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.SYS03.TemplateForms;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC04
 {

@@ -1,25 +1,14 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.DataGridExtend;
-using DMS.WCF.Proxy.Common.DataAccessObject;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.Common.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BalanceSVC;
-using QUADEDOR.Proxy.UnitSVCProxy;
 using QUADEDOR.Proxy.VendorBalanceSVCProxy;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVC03.Module;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SYS02.TemplateForms;
-using QUADEDOR.SYS02.Common;
 using QUADEDOR.SYS03.TemplateForms;
-using VendorSVC = QUADEDOR.SVC03.VendorSVC;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.SYS06.Source;
 using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
 
 namespace QUADEDOR.SVC04

@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC04
             this.cobvClmBlnType.ControlLabel = "数据来源1";
             this.cobvClmBlnType.DisplayOnly = false;
             this.cobvClmBlnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobvClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvClmBlnType.ErroCode = 0;
             this.cobvClmBlnType.LabelWidth = 60;
             this.cobvClmBlnType.LanguageColumn = "vClmBlnType";

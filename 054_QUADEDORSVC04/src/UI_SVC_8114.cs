@@ -12,6 +12,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ServiceBalanceSVCProxy;
 using Language = SOLRIFEN.UI.Global.LabelText;
+using VendorBalanceSVCProxy = QUADEDOR.Proxy.VendorBalanceSVCProxy;
 
 namespace QUADEDOR.SVC04
 {
@@ -214,10 +215,10 @@ namespace QUADEDOR.SVC04
         {
             CommonButtons = new ToolButton[]{
                 ToolButton.CheckAll,  
-                ToolButton.Uncheckall,  
+                ToolButton.UncheckAll,  
                 ToolButton.Save,
                 ToolButton.Help,
-                ToolButton.Exit};
+                ToolButton.Close};
             SelfDefineButtons = new string[][]{
                 new string[]{"ReCheck"},
                 new string[]{"Ok"},
@@ -231,7 +232,7 @@ namespace QUADEDOR.SVC04
             {
                 case ToolButton.CheckAll:
                     return DoCheckAll();
-                case ToolButton.Uncheckall:
+                case ToolButton.UncheckAll:
                     return DoUnCheckAll();
             }
             // Indices 91, 92 and 93 match the order of SelfDefineButtons in GetButtons (ReCheck,
@@ -346,7 +347,7 @@ namespace QUADEDOR.SVC04
                     {
                         // beBln_Pub is passed by ref, so a successful call replaces the caller's
                         // settlement object with the returned one.
-                        flag = client.CreateBalanceDetail(ref beBln_Pub, beBln_Pub.ID, beBln_Pub.DTstamp, tempList, loginkey);
+                        flag = client.CreateBalanceDetail(out beBln_Pub, beBln_Pub.ID, beBln_Pub.DTstamp, tempList, loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -406,7 +407,7 @@ namespace QUADEDOR.SVC04
                 try
                 {
                     //待请款的事务单(没有请上的)
-                    flag = client.GetBillListForBalance(ref tempList, beBln_Pub.NSVCHQ, beBln_Pub.NVdr, beBln_Pub.NBlnClass, beBln_Pub.NSvcArea,
+                    flag = client.GetBillListForBalance(out tempList, beBln_Pub.NSVCHQ, beBln_Pub.NVdr, beBln_Pub.NBlnClass, beBln_Pub.NSvcArea,
                         beBln_Pub.NCur, vClmBlnType, loginkey);
                 }
                 catch (Exception ex)

@@ -4,8 +4,6 @@ using QUADEDOR.Proxy.VendorBalanceSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using QUADEDOR.Common.Enum;
-using QUADEDOR.Common.Enum.SVC;
 using SOLRIFEN.UI.Global;
 namespace QUADEDOR.SVC04
 {
@@ -269,7 +267,7 @@ namespace QUADEDOR.SVC04
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 100;
             this.cobCur.LanguageColumn = "NCur";
@@ -293,7 +291,7 @@ namespace QUADEDOR.SVC04
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -323,7 +321,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNBegin.ControlLabel = "userLabel1";
             this.dtDBLNBegin.CustomFormat = "";
             this.dtDBLNBegin.DisplayOnly = false;
-            this.dtDBLNBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDBLNBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBLNBegin.ErroCode = 0;
             this.dtDBLNBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBLNBegin.LabelWidth = 100;
@@ -336,7 +334,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNBegin.ShowUpDown = false;
             this.dtDBLNBegin.Size = new System.Drawing.Size(232, 27);
             this.dtDBLNBegin.TabIndex = 14;
-            this.dtDBLNBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBLNBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDBLNEnd
             // 
@@ -345,7 +343,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNEnd.ControlLabel = "userLabel1";
             this.dtDBLNEnd.CustomFormat = "";
             this.dtDBLNEnd.DisplayOnly = false;
-            this.dtDBLNEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDBLNEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDBLNEnd.ErroCode = 0;
             this.dtDBLNEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDBLNEnd.LabelWidth = 0;
@@ -358,7 +356,7 @@ namespace QUADEDOR.SVC04
             this.dtDBLNEnd.ShowUpDown = false;
             this.dtDBLNEnd.Size = new System.Drawing.Size(132, 27);
             this.dtDBLNEnd.TabIndex = 15;
-            this.dtDBLNEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDBLNEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobBlnClass
             // 
@@ -370,7 +368,7 @@ namespace QUADEDOR.SVC04
             this.cobBlnClass.ControlLabel = "userLabel1";
             this.cobBlnClass.DisplayOnly = false;
             this.cobBlnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBlnClass.ErroCode = 0;
             this.cobBlnClass.LabelWidth = 100;
             this.cobBlnClass.LanguageColumn = "NBLNCLASS";
@@ -391,7 +389,7 @@ namespace QUADEDOR.SVC04
             this.qsVdr.ControlDataCol = "NVDR|VVdrName|VVdr";
             this.qsVdr.ControlLabel = "userLabel1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;

@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC04
             this.dtdEnd.ControlLabel = "userLabel1";
             this.dtdEnd.CustomFormat = "";
             this.dtdEnd.DisplayOnly = false;
-            this.dtdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdEnd.ErroCode = 0;
             this.dtdEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdEnd.LabelWidth = 0;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC04
             this.dtdEnd.ShowUpDown = false;
             this.dtdEnd.Size = new System.Drawing.Size(113, 27);
             this.dtdEnd.TabIndex = 7;
-            this.dtdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC04
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(211, 27);
             this.dtBegin.TabIndex = 6;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobBlnClass
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC04
             this.cobBlnClass.ControlLabel = "userLabel1";
             this.cobBlnClass.DisplayOnly = false;
             this.cobBlnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBlnClass.ErroCode = 0;
             this.cobBlnClass.LabelWidth = 100;
             this.cobBlnClass.LanguageColumn = "NBLNCLASS";
@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC04
             this.cobBlnClass.SelectedIndex = -1;
             this.cobBlnClass.Size = new System.Drawing.Size(232, 27);
             this.cobBlnClass.TabIndex = 9;
-            this.cobBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_8131
             // 

@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC04
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {ToolButton.ImportBlankRow,
-                    ToolButton.ExportBlankRow,ToolButton.Exit };
+                    ToolButton.ExportBlankRow,ToolButton.Close };
             base.SelfDefineButtons = new String[][]{
                 new String[]{"ReCheck"}, new String[]{"Ok"}
             };
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    myResult = myProxy.GetBalanceListForInvoice(ref listDCs, vMarkMode, be_InvPub.NVdr, dtBegin.ControlValueDateTime, dtdEnd.ControlValueDateTime, be_InvPub.NInvcClass, cobBlnClass.ControlValueDecimal, loginkey);
+                    myResult = myProxy.GetBalanceListForInvoice(out listDCs, vMarkMode, be_InvPub.NVdr, dtBegin.ControlValueDateTime, dtdEnd.ControlValueDateTime, be_InvPub.NInvcClass, cobBlnClass.ControlValueDecimal, loginkey);
                 }
                 catch (Exception ex)
                 {

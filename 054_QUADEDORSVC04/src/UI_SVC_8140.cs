@@ -23,7 +23,10 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TaxTool;
-using SOLRIFEN.UI.TaxTool.Be;
+using SOLRIFEN.UI.TaxTool.Models;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC04
 {
@@ -117,7 +120,7 @@ namespace QUADEDOR.SVC04
             #region 权限服务区域
             string vSvcArea_MC = "";
             string vSvcArea_HY = "";
-            nSVCHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, ref vSvcArea_MC, ref vSvcArea_HY);
+            nSVCHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out vSvcArea_MC, out vSvcArea_HY);
             #endregion
 
             ControlData();
@@ -205,8 +208,8 @@ namespace QUADEDOR.SVC04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Excute, ToolButton.Delete, ToolButton.ImportExcel,
-                                               ToolButton.Import, ToolButton.Export, ToolButton.Cancel, ToolButton.Apply, ToolButton.Save };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Excute, ToolButton.Delete, ToolButton.Import,
+                                               ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.Apply, ToolButton.Save };
             // The order of these entries sets their click indexes (91, 92, 93, ...) in
             // ToolStripItemClick. Reordering, inserting or removing an entry here needs the same
             // change in that method.
@@ -281,9 +284,9 @@ namespace QUADEDOR.SVC04
                 tapMaintain.Parent = tabControl1;
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                ChangeToolStripButtonVisible(ToolButton.ImportExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.Import, false);
-                ChangeToolStripButtonVisible(ToolButton.Export, false);
+                ChangeToolStripButtonVisible(ToolButton.Import, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Apply, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
@@ -550,7 +553,7 @@ namespace QUADEDOR.SVC04
                 // being added are never locked here.
                 if (cobVFINISHSTATEMntn.ControlValueString != "00")
                 {
-                    gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -573,7 +576,7 @@ namespace QUADEDOR.SVC04
             DateTime dtmakeDate = GlobalClass.GetSysDate();
             // Tax stays read-only until the first successful save. DoSave makes it editable again
             // afterwards.
-            this.numNTAX.EditMode = ControlEditMode.ReadOnly;
+            this.numNTAX.EditMode = ControlEditMode.NoEdit;
             this.dtDOPRT.ControlValue = dtmakeDate;
             this.dtDMAKE.ControlValue = dtmakeDate;
             this.txtVMAKEPSN.ControlValue = RunTimeInformation.UserName;
@@ -654,7 +657,7 @@ namespace QUADEDOR.SVC04
                 // maintain grids.
                 this.RetrieveDetail(item.ID.ToString());
                 SetSourceToMaintainGrid();
-                this.numNTAX.EditMode = ControlEditMode.Editable;
+                this.numNTAX.EditMode = ControlEditMode.AnyEdit;
             }
             return vSucceed;
         }
@@ -836,7 +839,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    vSucceed = client.GetInvoiceList(ref bteList, dtBegin.ControlValueDateTime, dtdEnd.ControlValueDateTime, qsNVDR.ControlValueDecimal, cobNINVCCLASS.ControlValueDecimal, cobVFINISHSTATE.ControlValueString, nSVCHQ, loginkey);
+                    vSucceed = client.GetInvoiceList(out bteList, dtBegin.ControlValueDateTime, dtdEnd.ControlValueDateTime, qsNVDR.ControlValueDecimal, cobNINVCCLASS.ControlValueDecimal, cobVFINISHSTATE.ControlValueString, nSVCHQ, loginkey);
                 }
                 catch (Exception err)
                 {
@@ -876,8 +879,8 @@ namespace QUADEDOR.SVC04
                     // throws and ends up in the warning below.
                     VendorInvoice be = bteList[0];
                     this.gpbMaintain.SetValueToUserControl<VendorInvoice>(be);
-                    client.GetInvoiceRecordList(ref beListRecord, ref beListRecordDetail, be.ID, be.VMakeMode, loginkey);
-                    client.GetInvoiceDetailList(ref beListDetail, tmpID, loginkey);
+                    client.GetInvoiceRecordList(out beListRecord, out beListRecordDetail, be.ID, be.VMakeMode, loginkey);
+                    client.GetInvoiceDetailList(out beListDetail, tmpID, loginkey);
 
                     decimal nRecordCount = 0m;
                     // VMakeMode "0" shows record rows and "1" shows record-detail rows in the same
@@ -927,12 +930,12 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    vSucceed = client.GetInvoiceRecordList(ref beList, ref beListRecordDetail, item.ID, item.VMakeMode, loginkey);
+                    vSucceed = client.GetInvoiceRecordList(out beList, out beListRecordDetail, item.ID, item.VMakeMode, loginkey);
                     // The detail list is fetched only after the record list succeeds. The browse
                     // grids are rebound only if both calls succeed.
                     if (vSucceed)
                     {
-                        vSucceed = client.GetInvoiceDetailList(ref beListDetail, tmpID, loginkey);
+                        vSucceed = client.GetInvoiceDetailList(out beListDetail, tmpID, loginkey);
                     }
                 }
                 catch (Exception err)
@@ -1007,7 +1010,7 @@ namespace QUADEDOR.SVC04
 
                 OutputFPZF outputFPZF = new OutputFPZF();
                 OutputBase output = OutputBase.Empty;
-                output = TaxInterfaceGuo.Instance.FPZF(taxFPZF, ref outputFPZF);
+                output = TaxInterfaceGuo.Instance.FPZF(taxFPZF, out outputFPZF);
                 if (output.IsOk)
                 {
                     // After the device confirms the void, the invoice number, codes and tax-tool
@@ -1104,7 +1107,7 @@ namespace QUADEDOR.SVC04
                 OutputFPDY outputFPDY = new OutputFPDY();
 
                 OutputBase output = OutputBase.Empty;
-                output = TaxInterfaceGuo.Instance.FPDY(taxFPDY, ref outputFPDY);
+                output = TaxInterfaceGuo.Instance.FPDY(taxFPDY, out outputFPDY);
                 if (output.IsOk)
                 {
                     temp.NPrnTimes++;
@@ -1212,7 +1215,7 @@ namespace QUADEDOR.SVC04
 
                         OutputFPSC outputFPSC = new OutputFPSC();
                         OutputBase output = OutputBase.Empty;
-                        output = TaxInterfaceGuo.Instance.FPSC(taxFPSC, ref outputFPSC);
+                        output = TaxInterfaceGuo.Instance.FPSC(taxFPSC, out outputFPSC);
                         if (!output.IsOk)
                         {
                             MessageBoxHelper.MessageBoxErrorText(output.returnmsg);
@@ -1240,7 +1243,7 @@ namespace QUADEDOR.SVC04
 
             OutputFPKJ outputFPKJ = new OutputFPKJ();
             OutputBase output = OutputBase.Empty;
-            output = TaxInterfaceGuo.Instance.FPKJ004(input, ref outputFPKJ);
+            output = TaxInterfaceGuo.Instance.FPKJ004(input, out outputFPKJ);
             if (output.IsOk)
             {
                 // The device's invoice number is stored before printing. The codes and tax-tool
@@ -1263,7 +1266,7 @@ namespace QUADEDOR.SVC04
                     OutputFPDY outputFPDY = new OutputFPDY();
 
                     OutputBase output2 = OutputBase.Empty;
-                    output2 = TaxInterfaceGuo.Instance.FPDY(taxFPDY, ref outputFPDY);
+                    output2 = TaxInterfaceGuo.Instance.FPDY(taxFPDY, out outputFPDY);
                     if (output2.IsOk)
                     {
                         item.NPrnTimes++;
@@ -1530,7 +1533,7 @@ namespace QUADEDOR.SVC04
             this.qsNVDR.ControlDataCol = "|";
             this.qsNVDR.ControlLabel = "userLabel1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -1554,7 +1557,7 @@ namespace QUADEDOR.SVC04
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1568,7 +1571,7 @@ namespace QUADEDOR.SVC04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(191, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtdEnd
             // 
@@ -1576,7 +1579,7 @@ namespace QUADEDOR.SVC04
             this.dtdEnd.ControlDataCol = "";
             this.dtdEnd.ControlLabel = "userLabel1";
             this.dtdEnd.DisplayOnly = false;
-            this.dtdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtdEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdEnd.ErroCode = 0;
             this.dtdEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtdEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1590,7 +1593,7 @@ namespace QUADEDOR.SVC04
             this.dtdEnd.ShowUpDown = false;
             this.dtdEnd.Size = new System.Drawing.Size(113, 27);
             this.dtdEnd.TabIndex = 4;
-            this.dtdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -1611,7 +1614,7 @@ namespace QUADEDOR.SVC04
             this.cobVFINISHSTATE.ControlLabel = "userLabel1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 80;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1632,7 +1635,7 @@ namespace QUADEDOR.SVC04
             this.qsNVDRMntn.ControlDataCol = "NVDR|VVdrName|VVdr";
             this.qsNVDRMntn.ControlLabel = "userLabel1";
             this.qsNVDRMntn.DisplayOnly = false;
-            this.qsNVDRMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNVDRMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVDRMntn.ErroCode = 0;
             this.qsNVDRMntn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRMntn.IsShowError = true;
@@ -1662,7 +1665,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCCLASSMntn.ControlLabel = "userLabel1";
             this.cobNINVCCLASSMntn.DisplayOnly = false;
             this.cobNINVCCLASSMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNINVCCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobNINVCCLASSMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNINVCCLASSMntn.ErroCode = 0;
             this.cobNINVCCLASSMntn.LabelWidth = 80;
             this.cobNINVCCLASSMntn.LanguageColumn = "NINVCCLASS";
@@ -1687,7 +1690,7 @@ namespace QUADEDOR.SVC04
             this.cobVINVCTYPE.ControlLabel = "userLabel1";
             this.cobVINVCTYPE.DisplayOnly = false;
             this.cobVINVCTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVINVCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVINVCTYPE.ErroCode = 0;
             this.cobVINVCTYPE.LabelWidth = 80;
             this.cobVINVCTYPE.LanguageColumn = "VINVCTYPE";
@@ -1709,7 +1712,7 @@ namespace QUADEDOR.SVC04
             this.txtVINVCNOMntn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNOMntn.ControlLabel = "userLabel1";
             this.txtVINVCNOMntn.DisplayOnly = false;
-            this.txtVINVCNOMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVINVCNOMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINVCNOMntn.ErroCode = 0;
             this.txtVINVCNOMntn.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
             this.txtVINVCNOMntn.LabelWidth = 80;
@@ -1734,7 +1737,7 @@ namespace QUADEDOR.SVC04
             this.txtVMAKEPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMAKEPSN.ControlLabel = "userLabel1";
             this.txtVMAKEPSN.DisplayOnly = false;
-            this.txtVMAKEPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMAKEPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMAKEPSN.ErroCode = 0;
             this.txtVMAKEPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMAKEPSN.LabelWidth = 80;
@@ -1759,7 +1762,7 @@ namespace QUADEDOR.SVC04
             this.numNTAXRATE.ControlLabel = "userLabel1";
             this.numNTAXRATE.DecimalPlaces = 2;
             this.numNTAXRATE.DisplayOnly = false;
-            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTAXRATE.ErroCode = 0;
             this.numNTAXRATE.LabelWidth = 80;
             this.numNTAXRATE.LanguageColumn = "NTAXRATE";
@@ -1774,7 +1777,7 @@ namespace QUADEDOR.SVC04
             this.numNTAXRATE.TabStop = false;
             this.numNTAXRATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAXRATE.ThousandSeparator = false;
-            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCountAmt
             // 
@@ -1783,7 +1786,7 @@ namespace QUADEDOR.SVC04
             this.numNCountAmt.ControlLabel = "userLabel1";
             this.numNCountAmt.DecimalPlaces = 2;
             this.numNCountAmt.DisplayOnly = false;
-            this.numNCountAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNCountAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCountAmt.ErroCode = 0;
             this.numNCountAmt.LabelWidth = 80;
             this.numNCountAmt.LanguageColumn = "NCountAmt";
@@ -1798,7 +1801,7 @@ namespace QUADEDOR.SVC04
             this.numNCountAmt.TabStop = false;
             this.numNCountAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCountAmt.ThousandSeparator = false;
-            this.numNCountAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCountAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTAX
             // 
@@ -1807,7 +1810,7 @@ namespace QUADEDOR.SVC04
             this.numNTAX.ControlLabel = "userLabel1";
             this.numNTAX.DecimalPlaces = 2;
             this.numNTAX.DisplayOnly = false;
-            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTAX.ErroCode = 0;
             this.numNTAX.LabelWidth = 80;
             this.numNTAX.LanguageColumn = "NTAX";
@@ -1822,7 +1825,7 @@ namespace QUADEDOR.SVC04
             this.numNTAX.TabStop = false;
             this.numNTAX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAX.ThousandSeparator = false;
-            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmt
             // 
@@ -1831,7 +1834,7 @@ namespace QUADEDOR.SVC04
             this.numNAmt.ControlLabel = "userLabel1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmt.ErroCode = 0;
             this.numNAmt.LabelWidth = 80;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -1846,7 +1849,7 @@ namespace QUADEDOR.SVC04
             this.numNAmt.TabStop = false;
             this.numNAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOPRTOR
             // 
@@ -1855,7 +1858,7 @@ namespace QUADEDOR.SVC04
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOprtorName|VOprtor";
             this.qsNOPRTOR.ControlLabel = "userLabel1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -1881,7 +1884,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "userLabel1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1896,7 +1899,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.Size = new System.Drawing.Size(212, 27);
             this.dtDOPRT.TabIndex = 12;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEMntn
             // 
@@ -1908,7 +1911,7 @@ namespace QUADEDOR.SVC04
             this.cobVFINISHSTATEMntn.ControlLabel = "userLabel1";
             this.cobVFINISHSTATEMntn.DisplayOnly = false;
             this.cobVFINISHSTATEMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATEMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATEMntn.ErroCode = 0;
             this.cobVFINISHSTATEMntn.LabelWidth = 80;
             this.cobVFINISHSTATEMntn.LanguageColumn = "VFINISHSTATE";
@@ -1933,7 +1936,7 @@ namespace QUADEDOR.SVC04
             this.cobNINVCCLASS.ControlLabel = "userLabel1";
             this.cobNINVCCLASS.DisplayOnly = false;
             this.cobNINVCCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNINVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNINVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNINVCCLASS.ErroCode = 0;
             this.cobNINVCCLASS.LabelWidth = 80;
             this.cobNINVCCLASS.LanguageColumn = "NINVCCLASS";
@@ -1954,7 +1957,7 @@ namespace QUADEDOR.SVC04
             this.txtVINVCNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNO.ControlLabel = "userLabel1";
             this.txtVINVCNO.DisplayOnly = false;
-            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINVCNO.ErroCode = 0;
             this.txtVINVCNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNO.LabelWidth = 80;
@@ -1978,7 +1981,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKE.ControlDataCol = "DMAKE";
             this.dtDMAKE.ControlLabel = "userLabel1";
             this.dtDMAKE.DisplayOnly = false;
-            this.dtDMAKE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDMAKE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDMAKE.ErroCode = 0;
             this.dtDMAKE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMAKE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1992,7 +1995,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKE.ShowUpDown = false;
             this.dtDMAKE.Size = new System.Drawing.Size(212, 27);
             this.dtDMAKE.TabIndex = 6;
-            this.dtDMAKE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDMAKE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // workFlowToolBar1
             // 
@@ -2013,7 +2016,7 @@ namespace QUADEDOR.SVC04
             this.numCur.ControlLabel = "cur";
             this.numCur.DecimalPlaces = 2;
             this.numCur.DisplayOnly = false;
-            this.numCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCur.ErroCode = 0;
             this.numCur.LabelWidth = 100;
             this.numCur.LanguageColumn = "";
@@ -2027,7 +2030,7 @@ namespace QUADEDOR.SVC04
             this.numCur.TabIndex = 14;
             this.numCur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCur.ThousandSeparator = false;
-            this.numCur.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCur.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCur.Visible = false;
             // 
             // numNINVCBATCH
@@ -2037,7 +2040,7 @@ namespace QUADEDOR.SVC04
             this.numNINVCBATCH.ControlLabel = "userLabel1";
             this.numNINVCBATCH.DecimalPlaces = 0;
             this.numNINVCBATCH.DisplayOnly = false;
-            this.numNINVCBATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNINVCBATCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNINVCBATCH.ErroCode = 0;
             this.numNINVCBATCH.LabelWidth = 80;
             this.numNINVCBATCH.LanguageColumn = "NINVCBATCH";
@@ -2051,7 +2054,7 @@ namespace QUADEDOR.SVC04
             this.numNINVCBATCH.TabIndex = 4;
             this.numNINVCBATCH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNINVCBATCH.ThousandSeparator = false;
-            this.numNINVCBATCH.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNINVCBATCH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtMarkMode
             // 
@@ -2060,7 +2063,7 @@ namespace QUADEDOR.SVC04
             this.txtMarkMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMarkMode.ControlLabel = "userLabel1";
             this.txtMarkMode.DisplayOnly = false;
-            this.txtMarkMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtMarkMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMarkMode.ErroCode = 0;
             this.txtMarkMode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMarkMode.LabelWidth = 1;
@@ -2089,7 +2092,7 @@ namespace QUADEDOR.SVC04
             this.cobNSvcArea.ControlLabel = "NSvcArea";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 80;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";

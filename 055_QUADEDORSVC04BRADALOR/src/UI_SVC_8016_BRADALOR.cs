@@ -1,14 +1,8 @@
 using System.Windows.Forms;
-using DMS.CodeCreate;
-using DMS.CodeCreate.TaskFlow;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.CommonDBFind;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Web.Base;
 using SOLRIFEN.UI.WinFormsUI;
-using QUADEDOR.Model;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 

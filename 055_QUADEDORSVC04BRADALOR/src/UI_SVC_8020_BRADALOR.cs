@@ -6,16 +6,9 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.DMSException;
-using SOLRIFEN.UI.client;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.MasterDataSVCProxy;
-using QUADEDOR.Proxy.SVCServer;
 
-using TDSVC.DataContracts.DataContract;
-using TDSVC.DataContracts.DataContract.MasterData;
-using TDSVC.DataContracts.MessageContract;
 
 using QUADEDOR.Proxy.ServiceInvoiceSVCProxy;
 using QUADEDOR.SVCCommon;
@@ -316,7 +309,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             this.cobDateType.ControlLabel = "userLabel1";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 0;
             this.cobDateType.LanguageColumn = "";

@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(73, 27);
             this.cobDateType.TabIndex = 13;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_8040_BRADALOR
             // 

@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             // 
             // numBlnAmt
             // 
-            this.numBlnAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numBlnAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numBlnAmt.Location = new System.Drawing.Point(241, 66);
             this.numBlnAmt.TabStop = true;
             // 

@@ -35,7 +35,7 @@ namespace QUADEDOR.SVC09
         void UI_SVC_0560_Load(object sender, EventArgs e)
         {
             var nowDate = GlobalClass.GetSysDate();
-            var today = GlobalClass.TruncDateTime(nowDate, DateTimeType.Day);
+            var today = GlobalClass.TruncDateTime(nowDate, DateTimeType.DayBegin);
 
             // Both date filters open on today from midnight to the current time. For example, if
             // the system date is 15:20, the range is 00:00 to 15:20 of that day.
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
         {
             // Detail fields are display-only on this screen; records change only through the
             // filing dialog.
-            this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+            this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
         }
 
         //设置子类工具按钮显隐
@@ -200,10 +200,10 @@ namespace QUADEDOR.SVC09
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Close, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Query, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Restore, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Cancle, true);
-                this.ChangeToolStripButtonVisible(ToolButton.New, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Supend, false);
@@ -221,10 +221,10 @@ namespace QUADEDOR.SVC09
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Close, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Query, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Restore, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Cancle, true);
-                this.ChangeToolStripButtonVisible(ToolButton.New, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Supend, false);
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC09
             // 
             // qsNDLRQ
             // 
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQ.Location = new System.Drawing.Point(3, 45);
             this.qsNDLRQ.TabIndex = 4;
             this.qsNDLRQ.TabStop = true;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC09
             this.qsORGANIZATIONQ.ControlDataCol = "";
             this.qsORGANIZATIONQ.ControlLabel = "业务组织";
             this.qsORGANIZATIONQ.DisplayOnly = false;
-            this.qsORGANIZATIONQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsORGANIZATIONQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsORGANIZATIONQ.ErroCode = ((short)(0));
             this.qsORGANIZATIONQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsORGANIZATIONQ.IsShowError = true;
@@ -593,7 +593,7 @@ namespace QUADEDOR.SVC09
             this.qsORGANIZATIONQ.Size = new System.Drawing.Size(369, 27);
             this.qsORGANIZATIONQ.SubordinateLength = 163;
             this.qsORGANIZATIONQ.TabIndex = 2;
-            this.qsORGANIZATIONQ.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsORGANIZATIONQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuSALMILEQ
             // 
@@ -602,7 +602,7 @@ namespace QUADEDOR.SVC09
             this.nuSALMILEQ.ControlLabel = "销售里程1";
             this.nuSALMILEQ.DecimalPlaces = 2;
             this.nuSALMILEQ.DisplayOnly = false;
-            this.nuSALMILEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.nuSALMILEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuSALMILEQ.ErroCode = ((short)(0));
             this.nuSALMILEQ.LabelWidth = 100;
             this.nuSALMILEQ.LanguageColumn = "NSALMILE";
@@ -633,7 +633,7 @@ namespace QUADEDOR.SVC09
             this.nuTWOSALMILEQ.ControlLabel = "-";
             this.nuTWOSALMILEQ.DecimalPlaces = 2;
             this.nuTWOSALMILEQ.DisplayOnly = false;
-            this.nuTWOSALMILEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.nuTWOSALMILEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTWOSALMILEQ.ErroCode = ((short)(0));
             this.nuTWOSALMILEQ.LabelWidth = 15;
             this.nuTWOSALMILEQ.LanguageColumn = "";

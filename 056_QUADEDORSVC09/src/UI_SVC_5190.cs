@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC09
 					"H5",
 					"H5"
 				};
-				this.qsVSERIESTEXTQ.EditMode = ControlEditMode.ReadOnly;
+				this.qsVSERIESTEXTQ.EditMode = ControlEditMode.NoEdit;
 			}
 		}
 
@@ -213,9 +213,9 @@ namespace QUADEDOR.SVC09
 				base.ChangeToolStripButtonVisible(ToolButton.ADD, false);
 				base.ChangeToolStripButtonVisible(ToolButton.MODIFY, false);
 				base.ChangeToolStripButtonVisible(ToolButton.DELETE, false);
-				base.ChangeToolStripButtonVisible(ToolButton.SAVE, false);
+				base.ChangeToolStripButtonVisible(ToolButton.Save, false);
 				base.ChangeToolStripButtonVisible("Picture", false);
-				base.ChangeToolStripButtonVisible(ToolButton.QUERY, true);
+				base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
 				base.ChangeToolStripButtonVisible(ToolButton.BROWSE, true);
 				base.ChangeToolStripButtonVisible("PrevRecord", false);
 				base.ChangeToolStripButtonVisible("NextRecord", false);
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC09
 		/// </summary>
 		protected override void SetControlEdit()
 		{
-			this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+			this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 		}
 
 		public override bool ICanOpenForm()
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC09
 			this.txtVBILLNOQ.ControlImeMode = ImeMode.Hangul;
 			this.txtVBILLNOQ.ControlLabel = "报告单号：年月日+5位流水号1";
 			this.txtVBILLNOQ.DisplayOnly = false;
-			this.txtVBILLNOQ.EditMode = ControlEditMode.Edit;
+			this.txtVBILLNOQ.EditMode = ControlEditMode.AnyEdit;
 			this.txtVBILLNOQ.ErroCode = 0;
 			this.txtVBILLNOQ.LabelForeColor = SystemColors.ControlText;
 			this.txtVBILLNOQ.LabelWidth = 100;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC09
 			this.txtVBILLNOTWOQ.ControlImeMode = ImeMode.Hangul;
 			this.txtVBILLNOTWOQ.ControlLabel = "-";
 			this.txtVBILLNOTWOQ.DisplayOnly = false;
-			this.txtVBILLNOTWOQ.EditMode = ControlEditMode.Edit;
+			this.txtVBILLNOTWOQ.EditMode = ControlEditMode.AnyEdit;
 			this.txtVBILLNOTWOQ.ErroCode = 0;
 			this.txtVBILLNOTWOQ.LabelForeColor = SystemColors.ControlText;
 			this.txtVBILLNOTWOQ.LabelWidth = 100;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC09
 			this.txtVVINQ.ControlImeMode = ImeMode.Hangul;
 			this.txtVVINQ.ControlLabel = "VIN码1";
 			this.txtVVINQ.DisplayOnly = false;
-			this.txtVVINQ.EditMode = ControlEditMode.Edit;
+			this.txtVVINQ.EditMode = ControlEditMode.AnyEdit;
 			this.txtVVINQ.ErroCode = 0;
 			this.txtVVINQ.LabelForeColor = SystemColors.ControlText;
 			this.txtVVINQ.LabelWidth = 100;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SVC09
 			this.txtVSYSTEMCLASSQ.ControlImeMode = ImeMode.Hangul;
 			this.txtVSYSTEMCLASSQ.ControlLabel = "专业系统分类1";
 			this.txtVSYSTEMCLASSQ.DisplayOnly = false;
-			this.txtVSYSTEMCLASSQ.EditMode = ControlEditMode.Edit;
+			this.txtVSYSTEMCLASSQ.EditMode = ControlEditMode.AnyEdit;
 			this.txtVSYSTEMCLASSQ.ErroCode = 0;
 			this.txtVSYSTEMCLASSQ.LabelForeColor = SystemColors.ControlText;
 			this.txtVSYSTEMCLASSQ.LabelWidth = 100;
@@ -481,7 +481,7 @@ namespace QUADEDOR.SVC09
 			this.txtVUSERNAMEQ.ControlImeMode = ImeMode.Hangul;
 			this.txtVUSERNAMEQ.ControlLabel = "客户名称1";
 			this.txtVUSERNAMEQ.DisplayOnly = false;
-			this.txtVUSERNAMEQ.EditMode = ControlEditMode.Edit;
+			this.txtVUSERNAMEQ.EditMode = ControlEditMode.AnyEdit;
 			this.txtVUSERNAMEQ.ErroCode = 0;
 			this.txtVUSERNAMEQ.LabelForeColor = SystemColors.ControlText;
 			this.txtVUSERNAMEQ.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC09
 			this.qsNVEHICLECLASSQ.ControlDataCol = "NVDR|VVDRNAME|VVDR";
 			this.qsNVEHICLECLASSQ.ControlLabel = "车型大类ID1";
 			this.qsNVEHICLECLASSQ.DisplayOnly = false;
-			this.qsNVEHICLECLASSQ.EditMode = ControlEditMode.Edit;
+			this.qsNVEHICLECLASSQ.EditMode = ControlEditMode.AnyEdit;
 			this.qsNVEHICLECLASSQ.ErroCode = 0;
 			this.qsNVEHICLECLASSQ.ImeMode = ImeMode.Disable;
 			this.qsNVEHICLECLASSQ.IsShowError = true;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC09
 			this.qsNMATERIALQ.ControlDataCol = "NMATERIAL|VMATERIALNAME|VMATERIAL";
 			this.qsNMATERIALQ.ControlLabel = "故障材料ID1";
 			this.qsNMATERIALQ.DisplayOnly = false;
-			this.qsNMATERIALQ.EditMode = ControlEditMode.Edit;
+			this.qsNMATERIALQ.EditMode = ControlEditMode.AnyEdit;
 			this.qsNMATERIALQ.ErroCode = 0;
 			this.qsNMATERIALQ.ImeMode = ImeMode.Disable;
 			this.qsNMATERIALQ.IsShowError = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC09
 			this.cobVVEHICLECLASSQ.ControlLabel = "车辆类别 数据字典：无1";
 			this.cobVVEHICLECLASSQ.DisplayOnly = false;
 			this.cobVVEHICLECLASSQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-			this.cobVVEHICLECLASSQ.EditMode = ControlEditMode.Edit;
+			this.cobVVEHICLECLASSQ.EditMode = ControlEditMode.AnyEdit;
 			this.cobVVEHICLECLASSQ.ErroCode = 0;
 			this.cobVVEHICLECLASSQ.LabelWidth = 100;
 			this.cobVVEHICLECLASSQ.LanguageColumn = "VVEHICLECLASS";
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC09
 			this.qsNFAULTCODEQ.ControlDataCol = "NMATERIAL|VMATERIALNAME|VMATERIAL";
 			this.qsNFAULTCODEQ.ControlLabel = "故障代码ID1";
 			this.qsNFAULTCODEQ.DisplayOnly = false;
-			this.qsNFAULTCODEQ.EditMode = ControlEditMode.Edit;
+			this.qsNFAULTCODEQ.EditMode = ControlEditMode.AnyEdit;
 			this.qsNFAULTCODEQ.ErroCode = 0;
 			this.qsNFAULTCODEQ.ImeMode = ImeMode.Disable;
 			this.qsNFAULTCODEQ.IsShowError = true;

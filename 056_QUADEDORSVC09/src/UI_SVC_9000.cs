@@ -265,10 +265,10 @@ namespace QUADEDOR.SVC09
             this.qsVdr = (QuickSelect)GetCommonEditor("qsVdr");
             // The four date pickers work on dates only. The defaults set in
             // BindingControlDataSource still carry the current time for the end dates.
-            this.ctrlUpdateBegin.DataType = DataType.Date;
-            this.ctrlUpdateEnd.DataType = DataType.Date;
-            this.ctrlRepairDateBegin.DataType = DataType.Date;
-            this.ctrlRepairDateEnd.DataType = DataType.Date;
+            this.ctrlUpdateBegin.DataType = DataType.Day;
+            this.ctrlUpdateEnd.DataType = DataType.Day;
+            this.ctrlRepairDateBegin.DataType = DataType.Day;
+            this.ctrlRepairDateEnd.DataType = DataType.Day;
 
         }
         /// <summary>
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC09
                 OrgID = dcPersonOrg.NOrgID;
                 ctrlDlr.ControlValue = new string[] { dcPersonOrg.NOrgID.ToString(), dcPersonOrg.VOrgName, dcPersonOrg.VOrgCode };
                 // Dealer users are fixed to their own dealer and cannot change it.
-                this.ctrlDlr.EditMode = ControlEditMode.ReadOnly;
+                this.ctrlDlr.EditMode = ControlEditMode.NoEdit;
                 // Branch level "02" is a factory branch. The user is locked to a one-row list
                 // holding their own branch.
                 if (branchFlag == "02")  //是工厂分支
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC09
                     dtBranch.Columns.Add(new System.Data.DataColumn("vname", typeof(string)));
                     dtBranch.Rows.Add(new object[] { dcPersonOrg.NBranchID, dcPersonOrg.VBranchCode, dcPersonOrg.VBranchName });
                     this.ctrlBranch.BindingSource(dtBranch, "vname", "id");
-                    this.ctrlBranch.EditMode = ControlEditMode.ReadOnly;
+                    this.ctrlBranch.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (branchFlag == "01")  //是DLR
                 {
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC09
                 finally
                 { 
                     if (iClient != null)
-                        iClient.Dispose();
+                        ((IDisposable)iClient).Dispose();
                 }
                 OrgID = dcPersonOrg.NOrgID;
             }
@@ -420,12 +420,12 @@ namespace QUADEDOR.SVC09
             {
                 // searchLimit is filled by reference here. BeforeRefresh_Click reads NAllDays and
                 // NDlrDays from it, so this call has to finish before any query runs.
-                clientSvcBase.GetSvcSearchLimit(ref searchLimit, TransCode, GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                clientSvcBase.GetSvcSearchLimit(out searchLimit, TransCode, GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
             finally
             {
                 if (clientSvcBase != null)
-                    clientSvcBase.Dispose();
+                    ((IDisposable)clientSvcBase).Dispose();
             }
 
 
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC09
             DateTime dtSys = GlobalClass.GetSysDate();
             // Repair dates default to today, from midnight up to the current server time. Upload
             // dates default to DateTime.MinValue, which places no practical lower bound on them.
-            ctrlRepairDateBegin.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.Day);
+            ctrlRepairDateBegin.ControlValue = GlobalClass.TruncDateTime(dtSys, DateTimeType.DayBegin);
 
             ctrlRepairDateEnd.ControlValue = dtSys;
             ctrlUpdateBegin.ControlValue = DateTime.MinValue;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC09
                 this.ctrlSvcArea.Location = this.ctrlCountry.Location;
                 this.qsVdr.ControlValue = new string[] { dcPersonOrg.NOrgID.ToString(), dcPersonOrg.VOrgName, dcPersonOrg.VOrgCode };
                 // Vendor users are fixed to their own vendor organisation.
-                this.qsVdr.EditMode = ControlEditMode.ReadOnly;
+                this.qsVdr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC09
         {
             //添加合计行
             this.dgvTop.AddTotalSumRow(new string[] { "namt001", "namt002", "namt003", "namt004", "namt005", "nblnamt", "nclmamt" });
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalnotraIE)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE)
             {
                 #region IE 进行过滤
 
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC09
             this.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimMerchandise", false); 
             // Single and batch claim form printing is hidden for the RalnotraIE and SolnoNor
             // customer groups.
-            if ( QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalnotraIE 
+            if ( QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE 
                 || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
             {
                 this.ChangeToolStripButtonVisible("PrintServiceBill", false);
@@ -1179,13 +1179,13 @@ namespace QUADEDOR.SVC09
                 // The history flag is passed only to the SolnoNor detail form. "D" means modified
                 // and "C" means reviewed.
                 string hisDlrCode = dgvTop.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();//D修改，C已复核
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalnotraIE)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE)
                 {
                     UI_SVC_9001_IE form = new UI_SVC_9001_IE(nid);
                     this.PopUpForm(form);
                     //IE图幅过宽,且标签过窄，改成独立的窗体
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GM)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWGM)
                 {
                     UI_SVC_9001_GM form = new UI_SVC_9001_GM(nid);
                     this.PopUpForm(form);

@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.numAddItionalCost.ControlLabel = "附加费1";
             this.numAddItionalCost.DecimalPlaces = 2;
             this.numAddItionalCost.DisplayOnly = false;
-            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAddItionalCost.ErroCode = 0;
             this.numAddItionalCost.LabelWidth = 50;
             this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -209,14 +209,14 @@ namespace QUADEDOR.SVC09
             this.numAddItionalCost.TabStop = false;
             this.numAddItionalCost.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddItionalCost.ThousandSeparator = false;
-            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAddItionalCost.Visible = false;
             this.numMaterialCost.CharacterCase = global::System.Windows.Forms.CharacterCasing.Normal;
             this.numMaterialCost.ControlDataCol = "nMaterialCost";
             this.numMaterialCost.ControlLabel = "材料费1";
             this.numMaterialCost.DecimalPlaces = 2;
             this.numMaterialCost.DisplayOnly = false;
-            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMaterialCost.ErroCode = 0;
             this.numMaterialCost.LabelWidth = 50;
             this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -240,14 +240,14 @@ namespace QUADEDOR.SVC09
             this.numMaterialCost.TabStop = false;
             this.numMaterialCost.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaterialCost.ThousandSeparator = false;
-            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMaterialCost.Visible = false;
             this.numMaintainCost.CharacterCase = global::System.Windows.Forms.CharacterCasing.Normal;
             this.numMaintainCost.ControlDataCol = "nMaintainCost";
             this.numMaintainCost.ControlLabel = "工时费1";
             this.numMaintainCost.DecimalPlaces = 2;
             this.numMaintainCost.DisplayOnly = false;
-            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMaintainCost.ErroCode = 0;
             this.numMaintainCost.LabelWidth = 50;
             this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC09
             this.numMaintainCost.TabStop = false;
             this.numMaintainCost.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaintainCost.ThousandSeparator = false;
-            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMaintainCost.Visible = false;
             // 
             // spcTopDown
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC09
             this.txtVGuarStd.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtVGuarStd.ControlLabel = "质保标准1";
             this.txtVGuarStd.DisplayOnly = false;
-            this.txtVGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtVGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGuarStd.ErroCode = 0;
             this.txtVGuarStd.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtVGuarStd.LabelWidth = 80;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC09
             this.txtvVehicleClass.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtvVehicleClass.ControlLabel = "车辆用途1";
             this.txtvVehicleClass.DisplayOnly = false;
-            this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvVehicleClass.ErroCode = 0;
             this.txtvVehicleClass.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtvVehicleClass.LabelWidth = 80;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcAreaName.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtSvcAreaName.ControlLabel = "服务域1";
             this.txtSvcAreaName.DisplayOnly = false;
-            this.txtSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcAreaName.ErroCode = 0;
             this.txtSvcAreaName.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtSvcAreaName.LabelWidth = 80;
@@ -468,7 +468,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtRemark.ControlDataCol = "vAdtRemark";
             this.txtAdtRemark.ControlLabel = "审核备注1";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelWidth = 80;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC09
             this.dateTimeControl1.ControlDataCol = "dAdt";
             this.dateTimeControl1.ControlLabel = "审核日期1";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = global::System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC09
             this.dateTimeControl1.Size = new global::System.Drawing.Size(196, 27);
             this.dateTimeControl1.TabIndex = 67;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -515,7 +515,7 @@ namespace QUADEDOR.SVC09
             this.textBoxControl1.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "审核人1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 80;
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC09
             this.dtcUploadBegin.ControlDataCol = "DUpLoad";
             this.dtcUploadBegin.ControlLabel = "提交日期1";
             this.dtcUploadBegin.DisplayOnly = false;
-            this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcUploadBegin.ErroCode = 0;
             this.dtcUploadBegin.Format = global::System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcUploadBegin.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC09
             this.dtcUploadBegin.Size = new global::System.Drawing.Size(199, 27);
             this.dtcUploadBegin.TabIndex = 34;
             this.dtcUploadBegin.TabStop = false;
-            this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBrch
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -591,7 +591,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "NDLR|VDlrName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -644,7 +644,7 @@ namespace QUADEDOR.SVC09
             this.txtEngineNO.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "发动机号1";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtEngineNO.LabelWidth = 80;
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC09
             this.txtGearBoxNO.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtGearBoxNO.ControlLabel = "变速箱号1";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtGearBoxNO.LabelWidth = 80;
@@ -698,7 +698,7 @@ namespace QUADEDOR.SVC09
             this.txtLicense.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtLicense.ControlLabel = "牌照号1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtLicense.LabelWidth = 80;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SVC09
             this.txtSalType.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtSalType.LabelWidth = 80;
@@ -752,7 +752,7 @@ namespace QUADEDOR.SVC09
             this.txtBrand.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtBrand.ControlLabel = "品牌1";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtBrand.LabelWidth = 80;
@@ -779,7 +779,7 @@ namespace QUADEDOR.SVC09
             this.txtLinkman.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtLinkman.LabelWidth = 80;
@@ -806,7 +806,7 @@ namespace QUADEDOR.SVC09
             this.txtTel.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 80;
@@ -833,7 +833,7 @@ namespace QUADEDOR.SVC09
             this.txtStatus.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtStatus.LabelWidth = 80;
@@ -860,7 +860,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNO.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtClmNO.ControlLabel = "索赔单号1";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtClmNO.LabelWidth = 80;
@@ -914,7 +914,7 @@ namespace QUADEDOR.SVC09
             this.txtSendTel.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtSendTel.ControlLabel = "送修人电话1";
             this.txtSendTel.DisplayOnly = false;
-            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendTel.ErroCode = 0;
             this.txtSendTel.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtSendTel.LabelWidth = 80;
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC09
             this.txtSender.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtSender.ControlLabel = "送修人1";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtSender.LabelWidth = 80;
@@ -968,7 +968,7 @@ namespace QUADEDOR.SVC09
             this.txtDLRRemark.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtDLRRemark.ControlLabel = "服务站备注1";
             this.txtDLRRemark.DisplayOnly = false;
-            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLRRemark.ErroCode = 0;
             this.txtDLRRemark.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtDLRRemark.LabelWidth = 80;
@@ -995,7 +995,7 @@ namespace QUADEDOR.SVC09
             this.numNUNTREADTIME.ControlLabel = "撤回次数1";
             this.numNUNTREADTIME.DecimalPlaces = 0;
             this.numNUNTREADTIME.DisplayOnly = false;
-            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNUNTREADTIME.ErroCode = 0;
             this.numNUNTREADTIME.LabelWidth = 80;
             this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -1018,7 +1018,7 @@ namespace QUADEDOR.SVC09
             this.numNUNTREADTIME.TabStop = false;
             this.numNUNTREADTIME.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.numNUNTREADTIME.ThousandSeparator = false;
-            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVAdtName
             // 
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.SVC09
             this.cobVAdtName.ControlLabel = "审核说明1";
             this.cobVAdtName.DisplayOnly = false;
             this.cobVAdtName.DropDwonStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.cobVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVAdtName.ErroCode = 0;
             this.cobVAdtName.LabelWidth = 80;
             this.cobVAdtName.LanguageColumn = "VAdtName";
@@ -1063,7 +1063,7 @@ namespace QUADEDOR.SVC09
             this.chkReadCard.ControlDataCol = "";
             this.chkReadCard.ControlLabel = "读卡1";
             this.chkReadCard.DisplayOnly = false;
-            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkReadCard.ErroCode = 0;
             this.chkReadCard.LabelLeft = true;
             this.chkReadCard.LabelWidth = 60;
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.SVC09
             this.txtProdStatus.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtProdStatus.ControlLabel = "产品状态描述1";
             this.txtProdStatus.DisplayOnly = false;
-            this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdStatus.ErroCode = 0;
             this.txtProdStatus.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtProdStatus.LabelWidth = 80;
@@ -1122,7 +1122,7 @@ namespace QUADEDOR.SVC09
             this.txtNegativeHour.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtNegativeHour.ControlLabel = "减扣工时1";
             this.txtNegativeHour.DisplayOnly = false;
-            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNegativeHour.ErroCode = 0;
             this.txtNegativeHour.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtNegativeHour.LabelWidth = 80;
@@ -1149,7 +1149,7 @@ namespace QUADEDOR.SVC09
             this.txtVDEALERTEL.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtVDEALERTEL.ControlLabel = "服务站电话1";
             this.txtVDEALERTEL.DisplayOnly = false;
-            this.txtVDEALERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtVDEALERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALERTEL.ErroCode = 0;
             this.txtVDEALERTEL.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtVDEALERTEL.LabelWidth = 80;
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SVC09
             this.dtcSale.ControlDataCol = "DSale";
             this.dtcSale.ControlLabel = "销售日期1";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.Format = global::System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSale.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -1191,7 +1191,7 @@ namespace QUADEDOR.SVC09
             this.dtcSale.Size = new global::System.Drawing.Size(196, 27);
             this.dtcSale.TabIndex = 19;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcRepair
             // 
@@ -1200,7 +1200,7 @@ namespace QUADEDOR.SVC09
             this.dtcRepair.ControlLabel = "送修时间1";
             this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.dtcRepair.LabelWidth = 70;
@@ -1215,7 +1215,7 @@ namespace QUADEDOR.SVC09
             this.dtcRepair.Size = new global::System.Drawing.Size(186, 27);
             this.dtcRepair.TabIndex = 13;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtPostCode
             // 
@@ -1224,7 +1224,7 @@ namespace QUADEDOR.SVC09
             this.txtPostCode.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtPostCode.LabelWidth = 80;
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.SVC09
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.SVC09
             this.numMile.TabStop = false;
             this.numMile.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // lbKm
             // 
@@ -1293,7 +1293,7 @@ namespace QUADEDOR.SVC09
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期1";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = global::System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -1309,7 +1309,7 @@ namespace QUADEDOR.SVC09
             this.dtcProd.Size = new global::System.Drawing.Size(196, 27);
             this.dtcProd.TabIndex = 12;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCstmName
             // 
@@ -1318,7 +1318,7 @@ namespace QUADEDOR.SVC09
             this.txtCstmName.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtCstmName.LabelWidth = 80;
@@ -1345,7 +1345,7 @@ namespace QUADEDOR.SVC09
             this.txtCstmAddr.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtCstmAddr.ControlLabel = "客户地址1";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtCstmAddr.LabelWidth = 80;
@@ -1372,7 +1372,7 @@ namespace QUADEDOR.SVC09
             this.txtMobile.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 80;
@@ -1399,7 +1399,7 @@ namespace QUADEDOR.SVC09
             this.txtSendMobile.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtSendMobile.LabelWidth = 80;
@@ -1441,7 +1441,7 @@ namespace QUADEDOR.SVC09
             this.dtcSpaSale.Size = new global::System.Drawing.Size(186, 27);
             this.dtcSpaSale.TabIndex = 60;
             this.dtcSpaSale.TabStop = false;
-            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numSpaMile
             // 
@@ -1473,7 +1473,7 @@ namespace QUADEDOR.SVC09
             this.numSpaMile.TabStop = false;
             this.numSpaMile.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.numSpaMile.ThousandSeparator = true;
-            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtSvcArea
             // 
@@ -1482,7 +1482,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcArea.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtSvcArea.ControlLabel = "服务域ID1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 80;
@@ -1510,7 +1510,7 @@ namespace QUADEDOR.SVC09
             this.txtProdattrName.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -1537,7 +1537,7 @@ namespace QUADEDOR.SVC09
             this.txtVehcleTypeClass.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtVehcleTypeClass.ControlLabel = "车辆类别1";
             this.txtVehcleTypeClass.DisplayOnly = false;
-            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehcleTypeClass.ErroCode = 0;
             this.txtVehcleTypeClass.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtVehcleTypeClass.LabelWidth = 80;
@@ -1603,7 +1603,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtPsnName.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtAdtPsnName.ControlLabel = "审核人1";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtAdtPsnName.LabelWidth = 80;
@@ -1657,7 +1657,7 @@ namespace QUADEDOR.SVC09
             this.dtcAdt.ControlDataCol = "dAdt";
             this.dtcAdt.ControlLabel = "审核日期1";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.Format = global::System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdt.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -1673,7 +1673,7 @@ namespace QUADEDOR.SVC09
             this.dtcAdt.Size = new global::System.Drawing.Size(48, 27);
             this.dtcAdt.TabIndex = 32;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcAdt.Visible = false;
             // 
             // txtId
@@ -1791,7 +1791,7 @@ namespace QUADEDOR.SVC09
             this.txtDespatchStatus.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtDespatchStatus.ControlLabel = "发货状态1";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtDespatchStatus.LabelWidth = 80;
@@ -2008,7 +2008,7 @@ namespace QUADEDOR.SVC09
             this.txtVSame.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN码1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtVSame.LabelWidth = 80;
@@ -2236,7 +2236,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtName.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtAdtName.ControlLabel = "审核说明1";
             this.txtAdtName.DisplayOnly = false;
-            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAdtName.ErroCode = 0;
             this.txtAdtName.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtAdtName.LabelWidth = 80;
@@ -2591,7 +2591,7 @@ namespace QUADEDOR.SVC09
             this.cobNDUTYCLASS.ControlLabel = "责任类别1";
             this.cobNDUTYCLASS.DisplayOnly = false;
             this.cobNDUTYCLASS.DropDwonStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNDUTYCLASS.ErroCode = 0;
             this.cobNDUTYCLASS.LabelWidth = 80;
             this.cobNDUTYCLASS.LanguageColumn = "NDUTYCLASS";
@@ -2614,7 +2614,7 @@ namespace QUADEDOR.SVC09
             this.txtVBDUTYVDR.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtVBDUTYVDR.ControlLabel = "二级供应商1";
             this.txtVBDUTYVDR.DisplayOnly = false;
-            this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBDUTYVDR.ErroCode = 0;
             this.txtVBDUTYVDR.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtVBDUTYVDR.LabelWidth = 80;
@@ -2641,7 +2641,7 @@ namespace QUADEDOR.SVC09
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -2668,7 +2668,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -2695,7 +2695,7 @@ namespace QUADEDOR.SVC09
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2789,7 +2789,7 @@ namespace QUADEDOR.SVC09
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 80;
@@ -2812,7 +2812,7 @@ namespace QUADEDOR.SVC09
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = true;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -2835,7 +2835,7 @@ namespace QUADEDOR.SVC09
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = true;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -2858,7 +2858,7 @@ namespace QUADEDOR.SVC09
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = true;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -3031,7 +3031,7 @@ namespace QUADEDOR.SVC09
             this.txtClmAmt.ControlImeMode = global::System.Windows.Forms.ImeMode.Disable;
             this.txtClmAmt.ControlLabel = "索赔金额1";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataLock;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtClmAmt.LabelWidth = 80;

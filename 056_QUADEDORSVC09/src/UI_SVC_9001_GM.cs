@@ -8,28 +8,19 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Util;
 using SOLRIFEN.UI.TemplateForms;
 
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ProxyTool;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.InterfaceForMrApplyAuditSVCProxy;
-using QUADEDOR.Proxy.VehicleSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 
-using QUADEDOR.SVCCommon.Common;
-using QUADEDOR.SVCCommon.Base;
-using QUADEDOR.SVCCommon.UserControls;
-using SOLRIFEN.UI.Common.TDS.BillControl;
 
 
 using QUADEDOR.SVC03;
-using SOLRIFEN.UI.TemplateForms.ReportTemplate;
 
 
 namespace QUADEDOR.SVC09

@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC09
             this.txtClmAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmAmt.ControlLabel = "索赔金额1";
             this.txtClmAmt.DisplayOnly = false;
-            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtClmAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmAmt.ErroCode = 0;
             this.txtClmAmt.ForceLengthLimit = false;
             this.txtClmAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC09
             this.txtClmAmt.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmAmt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmAmt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtClmAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC09
             this.cobCur.ControlLabel = "货币1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "NCur";
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC09
             this.cobCur.Size = new System.Drawing.Size(196, 27);
             this.cobCur.TabIndex = 122;
             this.cobCur.TabStop = false;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcRepair
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SVC09
             this.dtcRepair.ControlLabel = "送修时间1";
             this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcRepair.DisplayOnly = false;
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcRepair.ErroCode = 0;
             this.dtcRepair.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcRepair.LabelWidth = 70;
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC09
             this.dtcRepair.Size = new System.Drawing.Size(186, 27);
             this.dtcRepair.TabIndex = 93;
             this.dtcRepair.TabStop = false;
-            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcLevelPort
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC09
             this.dtcLevelPort.ControlLabel = "离岸日1";
             this.dtcLevelPort.CustomFormat = "";
             this.dtcLevelPort.DisplayOnly = false;
-            this.dtcLevelPort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcLevelPort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcLevelPort.ErroCode = 0;
             this.dtcLevelPort.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcLevelPort.LabelWidth = 80;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC09
             this.dtcLevelPort.Size = new System.Drawing.Size(196, 27);
             this.dtcLevelPort.TabIndex = 121;
             this.dtcLevelPort.TabStop = false;
-            this.dtcLevelPort.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcLevelPort.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVin
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -404,7 +404,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngineNO
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC09
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "发动机号1";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = false;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC09
             this.txtEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEngineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtGearBoxNO
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC09
             this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGearBoxNO.ControlLabel = "变速箱号1";
             this.txtGearBoxNO.DisplayOnly = false;
-            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGearBoxNO.ErroCode = 0;
             this.txtGearBoxNO.ForceLengthLimit = false;
             this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC09
             this.txtGearBoxNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtGearBoxNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtGearBoxNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtGearBoxNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtGearBoxNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtLicense
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC09
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLicense.ControlLabel = "牌照号1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.ForceLengthLimit = false;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -491,7 +491,7 @@ namespace QUADEDOR.SVC09
             this.txtLicense.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLicense.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLicense.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLicense.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtLicense.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSalType
             // 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC09
             this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalType.ControlLabel = "销售型号1";
             this.txtSalType.DisplayOnly = false;
-            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalType.ErroCode = 0;
             this.txtSalType.ForceLengthLimit = false;
             this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -520,7 +520,7 @@ namespace QUADEDOR.SVC09
             this.txtSalType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSalType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSalType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBrand
             // 
@@ -529,7 +529,7 @@ namespace QUADEDOR.SVC09
             this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBrand.ControlLabel = "品牌1";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.ForceLengthLimit = false;
             this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -549,7 +549,7 @@ namespace QUADEDOR.SVC09
             this.txtBrand.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrand.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrand.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMile
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.SVC09
             this.numMile.ControlLabel = "行驶里程1";
             this.numMile.DecimalPlaces = 0;
             this.numMile.DisplayOnly = false;
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMile.ErroCode = 0;
             this.numMile.LabelWidth = 80;
             this.numMile.LanguageColumn = "nMile";
@@ -581,7 +581,7 @@ namespace QUADEDOR.SVC09
             this.numMile.TabStop = false;
             this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMile.ThousandSeparator = true;
-            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtCstmName
             // 
@@ -590,7 +590,7 @@ namespace QUADEDOR.SVC09
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.ForceLengthLimit = false;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC09
             this.txtCstmName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCstmName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCstmName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCstmName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCstmName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcProd
             // 
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC09
             this.dtcProd.ControlLabel = "生产日期1";
             this.dtcProd.CustomFormat = "";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelWidth = 80;
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC09
             this.dtcProd.Size = new System.Drawing.Size(196, 27);
             this.dtcProd.TabIndex = 75;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcSale
             // 
@@ -643,7 +643,7 @@ namespace QUADEDOR.SVC09
             this.dtcSale.ControlLabel = "销售日期1";
             this.dtcSale.CustomFormat = "";
             this.dtcSale.DisplayOnly = false;
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcSale.ErroCode = 0;
             this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcSale.LabelWidth = 80;
@@ -658,7 +658,7 @@ namespace QUADEDOR.SVC09
             this.dtcSale.Size = new System.Drawing.Size(196, 27);
             this.dtcSale.TabIndex = 81;
             this.dtcSale.TabStop = false;
-            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCstmAddr
             // 
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC09
             this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCstmAddr.ControlLabel = "客户地址1";
             this.txtCstmAddr.DisplayOnly = false;
-            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmAddr.ErroCode = 0;
             this.txtCstmAddr.ForceLengthLimit = false;
             this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -687,7 +687,7 @@ namespace QUADEDOR.SVC09
             this.txtCstmAddr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCstmAddr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCstmAddr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCstmAddr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCstmAddr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lbKm
             // 
@@ -706,7 +706,7 @@ namespace QUADEDOR.SVC09
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.ForceLengthLimit = false;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -726,7 +726,7 @@ namespace QUADEDOR.SVC09
             this.txtLinkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtLinkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtLinkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtLinkman.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTel
             // 
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC09
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -755,7 +755,7 @@ namespace QUADEDOR.SVC09
             this.txtTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMobile
             // 
@@ -764,7 +764,7 @@ namespace QUADEDOR.SVC09
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.ForceLengthLimit = false;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -784,7 +784,7 @@ namespace QUADEDOR.SVC09
             this.txtMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPostCode
             // 
@@ -793,7 +793,7 @@ namespace QUADEDOR.SVC09
             this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPostCode.ControlLabel = "邮编1";
             this.txtPostCode.DisplayOnly = false;
-            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostCode.ErroCode = 0;
             this.txtPostCode.ForceLengthLimit = false;
             this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -813,7 +813,7 @@ namespace QUADEDOR.SVC09
             this.txtPostCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPostCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPostCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtPostCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSendMobile
             // 
@@ -822,7 +822,7 @@ namespace QUADEDOR.SVC09
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.ForceLengthLimit = false;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -842,7 +842,7 @@ namespace QUADEDOR.SVC09
             this.txtSendMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSendMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSendMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSendMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSendMobile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSendTel
             // 
@@ -851,7 +851,7 @@ namespace QUADEDOR.SVC09
             this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSendTel.ControlLabel = "送修人电话1";
             this.txtSendTel.DisplayOnly = false;
-            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendTel.ErroCode = 0;
             this.txtSendTel.ForceLengthLimit = false;
             this.txtSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -871,7 +871,7 @@ namespace QUADEDOR.SVC09
             this.txtSendTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSendTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSendTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSendTel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSendTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSender
             // 
@@ -880,7 +880,7 @@ namespace QUADEDOR.SVC09
             this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSender.ControlLabel = "送修人1";
             this.txtSender.DisplayOnly = false;
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSender.ErroCode = 0;
             this.txtSender.ForceLengthLimit = false;
             this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -900,7 +900,7 @@ namespace QUADEDOR.SVC09
             this.txtSender.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSender.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSender.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSender.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSender.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReadCard
             // 
@@ -909,7 +909,7 @@ namespace QUADEDOR.SVC09
             this.txtReadCard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReadCard.ControlLabel = "索赔类型读卡标识1";
             this.txtReadCard.DisplayOnly = false;
-            this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReadCard.ErroCode = 0;
             this.txtReadCard.ForceLengthLimit = false;
             this.txtReadCard.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -928,7 +928,7 @@ namespace QUADEDOR.SVC09
             this.txtReadCard.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReadCard.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReadCard.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtReadCard.Visible = false;
             // 
             // txtBrch
@@ -938,7 +938,7 @@ namespace QUADEDOR.SVC09
             this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrch.ControlLabel = "营业网点";
             this.txtBrch.DisplayOnly = false;
-            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBrch.ErroCode = 0;
             this.txtBrch.ForceLengthLimit = false;
             this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -957,7 +957,7 @@ namespace QUADEDOR.SVC09
             this.txtBrch.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrch.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrch.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtBrch.Visible = false;
             // 
             // txtDLR
@@ -967,7 +967,7 @@ namespace QUADEDOR.SVC09
             this.txtDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDLR.ControlLabel = "服务站";
             this.txtDLR.DisplayOnly = false;
-            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDLR.ErroCode = 0;
             this.txtDLR.ForceLengthLimit = false;
             this.txtDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -986,7 +986,7 @@ namespace QUADEDOR.SVC09
             this.txtDLR.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDLR.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDLR.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDLR.Visible = false;
             // 
             // txtDespatchStatusCode
@@ -996,7 +996,7 @@ namespace QUADEDOR.SVC09
             this.txtDespatchStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDespatchStatusCode.ControlLabel = "单据状态代码1";
             this.txtDespatchStatusCode.DisplayOnly = false;
-            this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDespatchStatusCode.ErroCode = 0;
             this.txtDespatchStatusCode.ForceLengthLimit = false;
             this.txtDespatchStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.SVC09
             this.txtDespatchStatusCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDespatchStatusCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDespatchStatusCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDespatchStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDespatchStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDespatchStatusCode.Visible = false;
             // 
             // dgvClaimAppliation
@@ -1065,7 +1065,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcHq.ControlLabel = "服务总部";
             this.txtSvcHq.DisplayOnly = false;
-            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcHq.ErroCode = 0;
             this.txtSvcHq.ForceLengthLimit = false;
             this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcHq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcHq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcHq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSvcHq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSvcHq.Visible = false;
             // 
             // txtCompanyId
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SVC09
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "公司";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.ForceLengthLimit = false;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.SVC09
             this.txtCompanyId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCompanyId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCompanyId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCompanyId.Visible = false;
             // 
             // txtDespatchStatus
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.SVC09
             this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDespatchStatus.ControlLabel = "发货状态1";
             this.txtDespatchStatus.DisplayOnly = false;
-            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDespatchStatus.ErroCode = 0;
             this.txtDespatchStatus.ForceLengthLimit = false;
             this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1143,7 +1143,7 @@ namespace QUADEDOR.SVC09
             this.txtDespatchStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDespatchStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDespatchStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDespatchStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDespatchStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtDespatchStatus.Visible = false;
             // 
             // txtOprtorId
@@ -1153,7 +1153,7 @@ namespace QUADEDOR.SVC09
             this.txtOprtorId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprtorId.ControlLabel = "操作员ID1";
             this.txtOprtorId.DisplayOnly = false;
-            this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtorId.ErroCode = 0;
             this.txtOprtorId.ForceLengthLimit = false;
             this.txtOprtorId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.SVC09
             this.txtOprtorId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOprtorId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOprtorId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOprtorId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtOprtorId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtOprtorId.Visible = false;
             // 
             // dtcAdt
@@ -1182,7 +1182,7 @@ namespace QUADEDOR.SVC09
             this.dtcAdt.ControlLabel = "审核日期1";
             this.dtcAdt.CustomFormat = "";
             this.dtcAdt.DisplayOnly = false;
-            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcAdt.ErroCode = 0;
             this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcAdt.LabelWidth = 80;
@@ -1197,7 +1197,7 @@ namespace QUADEDOR.SVC09
             this.dtcAdt.Size = new System.Drawing.Size(48, 27);
             this.dtcAdt.TabIndex = 119;
             this.dtcAdt.TabStop = false;
-            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcAdt.Visible = false;
             // 
             // txtAdtPsnName
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtPsnName.ControlLabel = "审核人1";
             this.txtAdtPsnName.DisplayOnly = false;
-            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtPsnName.ErroCode = 0;
             this.txtAdtPsnName.ForceLengthLimit = false;
             this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1227,7 +1227,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtPsnName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtPsnName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtPsnName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtPsnName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtAdtPsnName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtAdtPsnName.Visible = false;
             // 
             // txtId
@@ -1237,7 +1237,7 @@ namespace QUADEDOR.SVC09
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "ID1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.ForceLengthLimit = false;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1256,7 +1256,7 @@ namespace QUADEDOR.SVC09
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // txtFaultStd
@@ -1266,7 +1266,7 @@ namespace QUADEDOR.SVC09
             this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaultStd.ControlLabel = "故障标准1";
             this.txtFaultStd.DisplayOnly = false;
-            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFaultStd.ErroCode = 0;
             this.txtFaultStd.ForceLengthLimit = false;
             this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1285,7 +1285,7 @@ namespace QUADEDOR.SVC09
             this.txtFaultStd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtFaultStd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtFaultStd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtFaultStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtFaultStd.Visible = false;
             // 
             // txtGuarStd
@@ -1295,7 +1295,7 @@ namespace QUADEDOR.SVC09
             this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGuarStd.ControlLabel = "质保标准1";
             this.txtGuarStd.DisplayOnly = false;
-            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtGuarStd.ErroCode = 0;
             this.txtGuarStd.ForceLengthLimit = false;
             this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1314,7 +1314,7 @@ namespace QUADEDOR.SVC09
             this.txtGuarStd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtGuarStd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtGuarStd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtGuarStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtGuarStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtGuarStd.Visible = false;
             // 
             // txtSvcRequistionNo
@@ -1324,7 +1324,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
             this.txtSvcRequistionNo.DisplayOnly = false;
-            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcRequistionNo.ErroCode = 0;
             this.txtSvcRequistionNo.ForceLengthLimit = false;
             this.txtSvcRequistionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1343,7 +1343,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcRequistionNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcRequistionNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcRequistionNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcRequistionNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSvcRequistionNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSvcRequistionNo.Visible = false;
             // 
             // txtProductId
@@ -1353,7 +1353,7 @@ namespace QUADEDOR.SVC09
             this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductId.ControlLabel = "产品ID1";
             this.txtProductId.DisplayOnly = false;
-            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductId.ErroCode = 0;
             this.txtProductId.ForceLengthLimit = false;
             this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1372,7 +1372,7 @@ namespace QUADEDOR.SVC09
             this.txtProductId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtProductId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtProductId.Visible = false;
             // 
             // txtAdtName
@@ -1382,7 +1382,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAdtName.ControlLabel = "审核说明1";
             this.txtAdtName.DisplayOnly = false;
-            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtName.ErroCode = 0;
             this.txtAdtName.ForceLengthLimit = false;
             this.txtAdtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1402,7 +1402,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAdtName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAdtName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtAdtName.Visible = false;
             // 
             // txtCustId
@@ -1412,7 +1412,7 @@ namespace QUADEDOR.SVC09
             this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustId.ControlLabel = "客户ID1";
             this.txtCustId.DisplayOnly = false;
-            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustId.ErroCode = 0;
             this.txtCustId.ForceLengthLimit = false;
             this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1431,7 +1431,7 @@ namespace QUADEDOR.SVC09
             this.txtCustId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustId.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustId.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCustId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCustId.Visible = false;
             // 
             // txtVehicle
@@ -1441,7 +1441,7 @@ namespace QUADEDOR.SVC09
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "底盘号ID1";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.ForceLengthLimit = false;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1460,7 +1460,7 @@ namespace QUADEDOR.SVC09
             this.txtVehicle.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicle.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVehicle.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVehicle.Visible = false;
             // 
             // txtStatusCode
@@ -1470,7 +1470,7 @@ namespace QUADEDOR.SVC09
             this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStatusCode.ControlLabel = "单据状态代码1";
             this.txtStatusCode.DisplayOnly = false;
-            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatusCode.ErroCode = 0;
             this.txtStatusCode.ForceLengthLimit = false;
             this.txtStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1489,7 +1489,7 @@ namespace QUADEDOR.SVC09
             this.txtStatusCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatusCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatusCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtStatusCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtStatusCode.Visible = false;
             // 
             // txtSvcConsultant
@@ -1499,7 +1499,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcConsultant.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcConsultant.ControlLabel = "服务顾问1";
             this.txtSvcConsultant.DisplayOnly = false;
-            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcConsultant.ErroCode = 0;
             this.txtSvcConsultant.ForceLengthLimit = false;
             this.txtSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1518,7 +1518,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcConsultant.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcConsultant.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcConsultant.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcConsultant.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSvcConsultant.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSvcConsultant.Visible = false;
             // 
             // txtClmRateStd
@@ -1528,7 +1528,7 @@ namespace QUADEDOR.SVC09
             this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmRateStd.ControlLabel = "索赔费率1";
             this.txtClmRateStd.DisplayOnly = false;
-            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmRateStd.ErroCode = 0;
             this.txtClmRateStd.ForceLengthLimit = false;
             this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1547,7 +1547,7 @@ namespace QUADEDOR.SVC09
             this.txtClmRateStd.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmRateStd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmRateStd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmRateStd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtClmRateStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtClmRateStd.Visible = false;
             // 
             // txtClmTypeReturnFlag
@@ -1557,7 +1557,7 @@ namespace QUADEDOR.SVC09
             this.txtClmTypeReturnFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmTypeReturnFlag.ControlLabel = "索赔类型反件标识1";
             this.txtClmTypeReturnFlag.DisplayOnly = false;
-            this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmTypeReturnFlag.ErroCode = 0;
             this.txtClmTypeReturnFlag.ForceLengthLimit = false;
             this.txtClmTypeReturnFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1576,7 +1576,7 @@ namespace QUADEDOR.SVC09
             this.txtClmTypeReturnFlag.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmTypeReturnFlag.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmTypeReturnFlag.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmTypeReturnFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtClmTypeReturnFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtClmTypeReturnFlag.Visible = false;
             // 
             // txtVSame
@@ -1586,7 +1586,7 @@ namespace QUADEDOR.SVC09
             this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSame.ControlLabel = "原始VIN码1";
             this.txtVSame.DisplayOnly = false;
-            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSame.ErroCode = 0;
             this.txtVSame.ForceLengthLimit = false;
             this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1606,7 +1606,7 @@ namespace QUADEDOR.SVC09
             this.txtVSame.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSame.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSame.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVSame.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVSame.Visible = false;
             // 
             // cobSvcArea
@@ -1632,7 +1632,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.Size = new System.Drawing.Size(196, 27);
             this.cobSvcArea.TabIndex = 120;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -1674,7 +1674,7 @@ namespace QUADEDOR.SVC09
             this.numSpaMile.TabStop = false;
             this.numSpaMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSpaMile.ThousandSeparator = true;
-            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcSpaSale
             // 
@@ -1698,7 +1698,7 @@ namespace QUADEDOR.SVC09
             this.dtcSpaSale.Size = new System.Drawing.Size(186, 27);
             this.dtcSpaSale.TabIndex = 98;
             this.dtcSpaSale.TabStop = false;
-            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVehicleClass
             // 
@@ -1707,7 +1707,7 @@ namespace QUADEDOR.SVC09
             this.txtVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleClass.ControlLabel = "车辆用途1";
             this.txtVehicleClass.DisplayOnly = false;
-            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleClass.ErroCode = 0;
             this.txtVehicleClass.ForceLengthLimit = false;
             this.txtVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1727,7 +1727,7 @@ namespace QUADEDOR.SVC09
             this.txtVehicleClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicleClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVehicleClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbCustInfo
             // 
@@ -1798,7 +1798,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtRemark.ControlDataCol = "vAdtRemark";
             this.txtAdtRemark.ControlLabel = "审核备注1";
             this.txtAdtRemark.DisplayOnly = false;
-            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdtRemark.ErroCode = 0;
             this.txtAdtRemark.ForceLengthLimit = false;
             this.txtAdtRemark.LabelWidth = 80;
@@ -1812,7 +1812,7 @@ namespace QUADEDOR.SVC09
             this.txtAdtRemark.Size = new System.Drawing.Size(349, 56);
             this.txtAdtRemark.TabIndex = 58;
             this.txtAdtRemark.TabStop = false;
-            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDLRRemark
             // 
@@ -1821,7 +1821,7 @@ namespace QUADEDOR.SVC09
             this.txtDLRRemark.ControlDataCol = "vDLRRemark";
             this.txtDLRRemark.ControlLabel = "服务站备注1";
             this.txtDLRRemark.DisplayOnly = false;
-            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDLRRemark.ErroCode = 0;
             this.txtDLRRemark.ForceLengthLimit = false;
             this.txtDLRRemark.LabelWidth = 80;
@@ -1835,7 +1835,7 @@ namespace QUADEDOR.SVC09
             this.txtDLRRemark.Size = new System.Drawing.Size(345, 58);
             this.txtDLRRemark.TabIndex = 59;
             this.txtDLRRemark.TabStop = false;
-            this.txtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDLRRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcOprt
             // 
@@ -1844,7 +1844,7 @@ namespace QUADEDOR.SVC09
             this.dtcOprt.ControlLabel = "操作日期1";
             this.dtcOprt.CustomFormat = "";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcOprt.LabelWidth = 80;
@@ -1859,7 +1859,7 @@ namespace QUADEDOR.SVC09
             this.dtcOprt.Size = new System.Drawing.Size(196, 27);
             this.dtcOprt.TabIndex = 7;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOprtor
             // 
@@ -1868,7 +1868,7 @@ namespace QUADEDOR.SVC09
             this.txtOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprtor.ControlLabel = "操作员1";
             this.txtOprtor.DisplayOnly = false;
-            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOprtor.ErroCode = 0;
             this.txtOprtor.ForceLengthLimit = false;
             this.txtOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1888,7 +1888,7 @@ namespace QUADEDOR.SVC09
             this.txtOprtor.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtOprtor.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtOprtor.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtStatus
             // 
@@ -1897,7 +1897,7 @@ namespace QUADEDOR.SVC09
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.ForceLengthLimit = false;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1917,7 +1917,7 @@ namespace QUADEDOR.SVC09
             this.txtStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmNO
             // 
@@ -1926,7 +1926,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClmNO.ControlLabel = "索赔单号1";
             this.txtClmNO.DisplayOnly = false;
-            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNO.ErroCode = 0;
             this.txtClmNO.ForceLengthLimit = false;
             this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1946,7 +1946,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtClmNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtClmNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtClmNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtClmNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmType
             // 
@@ -1972,7 +1972,7 @@ namespace QUADEDOR.SVC09
             this.qsClmType.SubordinateLength = 208;
             this.qsClmType.TabIndex = 0;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbBillInfo
             // 
@@ -2212,7 +2212,7 @@ namespace QUADEDOR.SVC09
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "序号1";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.ForceLengthLimit = false;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2231,7 +2231,7 @@ namespace QUADEDOR.SVC09
             this.txtSeq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSeq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSeq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSeq.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtSeq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSeq.Visible = false;
             // 
             // dgvClaimFault
@@ -2281,7 +2281,7 @@ namespace QUADEDOR.SVC09
             this.rtbcDealResult.ControlDataCol = "vDealResult";
             this.rtbcDealResult.ControlLabel = "维修方案1";
             this.rtbcDealResult.DisplayOnly = false;
-            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcDealResult.ErroCode = 0;
             this.rtbcDealResult.ForceLengthLimit = false;
             this.rtbcDealResult.LabelWidth = 80;
@@ -2296,7 +2296,7 @@ namespace QUADEDOR.SVC09
             this.rtbcDealResult.Size = new System.Drawing.Size(410, 35);
             this.rtbcDealResult.TabIndex = 60;
             this.rtbcDealResult.TabStop = false;
-            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtbcDealResult.Visible = false;
             // 
             // rtbcRsnAnalyse
@@ -2306,7 +2306,7 @@ namespace QUADEDOR.SVC09
             this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
             this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
             this.rtbcRsnAnalyse.DisplayOnly = false;
-            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcRsnAnalyse.ErroCode = 0;
             this.rtbcRsnAnalyse.ForceLengthLimit = false;
             this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -2321,7 +2321,7 @@ namespace QUADEDOR.SVC09
             this.rtbcRsnAnalyse.Size = new System.Drawing.Size(410, 35);
             this.rtbcRsnAnalyse.TabIndex = 59;
             this.rtbcRsnAnalyse.TabStop = false;
-            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcDetectSituation
             // 
@@ -2330,7 +2330,7 @@ namespace QUADEDOR.SVC09
             this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
             this.rtbcDetectSituation.ControlLabel = "检查情况1";
             this.rtbcDetectSituation.DisplayOnly = false;
-            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcDetectSituation.ErroCode = 0;
             this.rtbcDetectSituation.ForceLengthLimit = false;
             this.rtbcDetectSituation.LabelWidth = 80;
@@ -2345,7 +2345,7 @@ namespace QUADEDOR.SVC09
             this.rtbcDetectSituation.Size = new System.Drawing.Size(410, 35);
             this.rtbcDetectSituation.TabIndex = 58;
             this.rtbcDetectSituation.TabStop = false;
-            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbcFaultDesc
             // 
@@ -2354,7 +2354,7 @@ namespace QUADEDOR.SVC09
             this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
             this.rtbcFaultDesc.ControlLabel = "用户反映1";
             this.rtbcFaultDesc.DisplayOnly = false;
-            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbcFaultDesc.ErroCode = 0;
             this.rtbcFaultDesc.ForceLengthLimit = false;
             this.rtbcFaultDesc.LabelWidth = 80;
@@ -2369,7 +2369,7 @@ namespace QUADEDOR.SVC09
             this.rtbcFaultDesc.Size = new System.Drawing.Size(410, 35);
             this.rtbcFaultDesc.TabIndex = 57;
             this.rtbcFaultDesc.TabStop = false;
-            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numAddItionalCost
             // 
@@ -2378,7 +2378,7 @@ namespace QUADEDOR.SVC09
             this.numAddItionalCost.ControlLabel = "附加费1";
             this.numAddItionalCost.DecimalPlaces = 2;
             this.numAddItionalCost.DisplayOnly = false;
-            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAddItionalCost.ErroCode = 0;
             this.numAddItionalCost.LabelWidth = 50;
             this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -2402,7 +2402,7 @@ namespace QUADEDOR.SVC09
             this.numAddItionalCost.TabStop = false;
             this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAddItionalCost.ThousandSeparator = false;
-            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numAddItionalCost.Visible = false;
             // 
             // numMaterialCost
@@ -2412,7 +2412,7 @@ namespace QUADEDOR.SVC09
             this.numMaterialCost.ControlLabel = "材料费1";
             this.numMaterialCost.DecimalPlaces = 2;
             this.numMaterialCost.DisplayOnly = false;
-            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMaterialCost.ErroCode = 0;
             this.numMaterialCost.LabelWidth = 50;
             this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -2436,7 +2436,7 @@ namespace QUADEDOR.SVC09
             this.numMaterialCost.TabStop = false;
             this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaterialCost.ThousandSeparator = false;
-            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMaterialCost.Visible = false;
             // 
             // numMaintainCost
@@ -2446,7 +2446,7 @@ namespace QUADEDOR.SVC09
             this.numMaintainCost.ControlLabel = "工时费1";
             this.numMaintainCost.DecimalPlaces = 2;
             this.numMaintainCost.DisplayOnly = false;
-            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMaintainCost.ErroCode = 0;
             this.numMaintainCost.LabelWidth = 50;
             this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -2470,7 +2470,7 @@ namespace QUADEDOR.SVC09
             this.numMaintainCost.TabStop = false;
             this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaintainCost.ThousandSeparator = false;
-            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numMaintainCost.Visible = false;
             // 
             // qsDutyVdr
@@ -2480,7 +2480,7 @@ namespace QUADEDOR.SVC09
             this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsDutyVdr.ControlLabel = "供应商代码1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -2497,7 +2497,7 @@ namespace QUADEDOR.SVC09
             this.qsDutyVdr.SubordinateLength = 20;
             this.qsDutyVdr.TabIndex = 52;
             this.qsDutyVdr.TabStop = false;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRA
             // 
@@ -2506,7 +2506,7 @@ namespace QUADEDOR.SVC09
             this.cbRA.ControlDataCol = "vRa";
             this.cbRA.ControlLabel = "R/A1";
             this.cbRA.DisplayOnly = false;
-            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRA.ErroCode = 0;
             this.cbRA.LabelLeft = true;
             this.cbRA.LabelWidth = 30;
@@ -2519,7 +2519,7 @@ namespace QUADEDOR.SVC09
             this.cbRA.Size = new System.Drawing.Size(50, 27);
             this.cbRA.TabIndex = 53;
             this.cbRA.TabStop = false;
-            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultMode
             // 
@@ -2528,7 +2528,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
             this.qsFaultMode.ControlLabel = "故障模式1";
             this.qsFaultMode.DisplayOnly = false;
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultMode.ErroCode = 0;
             this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultMode.IsShowError = true;
@@ -2545,7 +2545,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultMode.SubordinateLength = 20;
             this.qsFaultMode.TabIndex = 51;
             this.qsFaultMode.TabStop = false;
-            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFault
             // 
@@ -2554,7 +2554,7 @@ namespace QUADEDOR.SVC09
             this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
             this.qsFault.ControlLabel = "故障代码1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;
@@ -2571,7 +2571,7 @@ namespace QUADEDOR.SVC09
             this.qsFault.SubordinateLength = 20;
             this.qsFault.TabIndex = 50;
             this.qsFault.TabStop = false;
-            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // linkLb10
             // 

@@ -2,7 +2,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UIsms.Global.UIStyles;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,6 +9,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
+using ClaimSVCProxy = QUADEDOR.Proxy.ClaimSVCProxy;
 
 namespace QUADEDOR.SVC09
 {

@@ -1,16 +1,5 @@
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using DMS.Common;
-using DMS.Model;
-using DMS.Model.Data;
-using DMS.Business.Cache;
-using DMS.ExcelHelper;
-using DMS.BusinessShare.Base;
-using DMS.CodeHelper;
-using DMS.BusinessShare.DataAuthority;
-using DMS.BusinessShare;
-using QUADEDOR.Service03.ClaimSVC;
-using QUADEDOR.Service09.ClaimSVC;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 
 namespace QUADEDOR.SVC09

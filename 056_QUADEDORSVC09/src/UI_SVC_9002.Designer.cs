@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
         this.qsnBrch.ControlDataCol = "|";
         this.qsnBrch.ControlLabel = "userLabel1";
         this.qsnBrch.DisplayOnly = false;
-        this.qsnBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.qsnBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.qsnBrch.ErroCode = 0;
         this.qsnBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsnBrch.IsShowError = true;
@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC09
         this.qsnBrch.Size = new System.Drawing.Size(369, 27);
         this.qsnBrch.SubordinateLength = 163;
         this.qsnBrch.TabIndex = 8;
-        this.qsnBrch.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+        this.qsnBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // qsnDlr
         // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC09
         this.qsnDlr.ControlDataCol = "|";
         this.qsnDlr.ControlLabel = "userLabel1";
         this.qsnDlr.DisplayOnly = false;
-        this.qsnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.qsnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.qsnDlr.ErroCode = 0;
         this.qsnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
         this.qsnDlr.IsShowError = true;
@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC09
         this.qsnDlr.Size = new System.Drawing.Size(369, 27);
         this.qsnDlr.SubordinateLength = 163;
         this.qsnDlr.TabIndex = 7;
-        this.qsnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+        this.qsnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // txtClmNoEnd
         // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC09
         this.txtClmNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
         this.txtClmNoEnd.ControlLabel = "userLabel1";
         this.txtClmNoEnd.DisplayOnly = false;
-        this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.txtClmNoEnd.ErroCode = 0;
         this.txtClmNoEnd.ForceLengthLimit = false;
         this.txtClmNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC09
         this.txtClmNoEnd.TextBoxBackColor = System.Drawing.SystemColors.Window;
         this.txtClmNoEnd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.txtClmNoEnd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-        this.txtClmNoEnd.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+        this.txtClmNoEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // txtvClmNo
         // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
         this.txtvClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
         this.txtvClmNo.ControlLabel = "userLabel1";
         this.txtvClmNo.DisplayOnly = false;
-        this.txtvClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.txtvClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.txtvClmNo.ErroCode = 0;
         this.txtvClmNo.ForceLengthLimit = false;
         this.txtvClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC09
         this.txtvClmNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
         this.txtvClmNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.txtvClmNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-        this.txtvClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+        this.txtvClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // UI_SVC_9002
         // 

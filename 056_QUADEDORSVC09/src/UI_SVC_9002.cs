@@ -12,7 +12,6 @@ using System.Data;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Common.TDS;
 using System.ComponentModel;
-using SOLRIFEN.UI.EntityDefine;
 
 namespace QUADEDOR.SVC09
 {
@@ -114,7 +113,7 @@ namespace QUADEDOR.SVC09
         #region GetButtons
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonPrint, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.buttonClose };
 
             this.SelfDefineButtons = new string[][] { new string[] { "sure" } };
         }

@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDlr.ControlDataCol = "";
             this.ctrlDlr.ControlLabel = "服务站1";
             this.ctrlDlr.DisplayOnly = false;
-            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDlr.ErroCode = 0;
             this.ctrlDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlDlr.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC09
             this.ctrlState.ControlLabel = "单据状态1";
             this.ctrlState.DisplayOnly = false;
             this.ctrlState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlState.ErroCode = 0;
             this.ctrlState.LabelWidth = 80;
             this.ctrlState.LanguageColumn = "VSTATUSNAME";
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVin.ControlLabel = "VIN码1";
             this.ctrlVin.ColName = "txtVin";
             this.ctrlVin.DisplayOnly = false;
-            this.ctrlVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVin.ErroCode = 0;
             this.ctrlVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVin.LabelWidth = 60;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 80;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOrg.ControlDataCol = "";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC09
             this.ctrlBranch.ControlLabel = "网点1";
             this.ctrlBranch.DisplayOnly = false;
             this.ctrlBranch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlBranch.ErroCode = 0;
             this.ctrlBranch.LabelWidth = 80;
             this.ctrlBranch.LanguageColumn = "NBRCH";
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNoBegin.ControlLabel = "单号1";
             this.txtClmNoBegin.ColName = "txtClmNoBegin";
             this.txtClmNoBegin.DisplayOnly = false;
-            this.txtClmNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtClmNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNoBegin.ErroCode = 0;
             this.txtClmNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoBegin.LabelWidth = 80;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNoEnd.ControlLabel = "--";
             this.txtClmNoEnd.ColName = "txtClmNoEnd";
             this.txtClmNoEnd.DisplayOnly = false;
-            this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNoEnd.ErroCode = 0;
             this.txtClmNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoEnd.LabelWidth = 20;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SVC09
             this.ctrlCountry.ControlLabel = "国家1";
             this.ctrlCountry.DisplayOnly = false;
             this.ctrlCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlCountry.ErroCode = 0;
             this.ctrlCountry.LabelWidth = 60;
             this.ctrlCountry.LanguageColumn = "Ncountry";
@@ -396,7 +396,7 @@ namespace QUADEDOR.SVC09
             this.qsNFaultSpa.ControlDataCol = "";
             this.qsNFaultSpa.ControlLabel = "故障件1";
             this.qsNFaultSpa.DisplayOnly = false;
-            this.qsNFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSpa.ErroCode = 0;
             this.qsNFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSpa.IsShowError = true;
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC09
             this.qsVdr.ControlDataCol = "";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC09
             this.ctrlEnginenNo.ControlLabel = "发动机号1";
             this.ctrlEnginenNo.ColName = "txtEnginenNo";
             this.ctrlEnginenNo.DisplayOnly = false;
-            this.ctrlEnginenNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlEnginenNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlEnginenNo.ErroCode = 0;
             this.ctrlEnginenNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlEnginenNo.LabelWidth = 80;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC09
             this.ctrlLicense.ControlLabel = "牌照号1";
             this.ctrlLicense.ColName = "txtLicense";
             this.ctrlLicense.DisplayOnly = false;
-            this.ctrlLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlLicense.ErroCode = 0;
             this.ctrlLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlLicense.LabelWidth = 60;
@@ -502,7 +502,7 @@ namespace QUADEDOR.SVC09
             this.txtCustName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustName.ControlLabel = "客户名称1";
             this.txtCustName.DisplayOnly = false;
-            this.txtCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustName.ErroCode = 0;
             this.txtCustName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCustName.LabelWidth = 60;
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDataType1.ControlLabel = "";
             this.ctrlDataType1.DisplayOnly = false;
             this.ctrlDataType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlDataType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDataType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDataType1.ErroCode = 0;
             this.ctrlDataType1.LabelWidth = 0;
             this.ctrlDataType1.LanguageColumn = "";
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDataType2.ControlLabel = "";
             this.ctrlDataType2.DisplayOnly = false;
             this.ctrlDataType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlDataType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDataType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDataType2.ErroCode = 0;
             this.ctrlDataType2.LabelWidth = 0;
             this.ctrlDataType2.LanguageColumn = "";
@@ -578,7 +578,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVType.ControlDataCol = "";
             this.ctrlVType.ControlLabel = "销售车型1";
             this.ctrlVType.DisplayOnly = false;
-            this.ctrlVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVType.ErroCode = 0;
             this.ctrlVType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlVType.IsShowError = true;

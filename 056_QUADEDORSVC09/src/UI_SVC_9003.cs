@@ -10,11 +10,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.UserControls;
-using SOLRIFEN.UI.DataTypes;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.UIFrameWork;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -23,6 +21,9 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SVC03;
 using QUADEDOR.SVC04;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC;
 
 namespace QUADEDOR.SVC09
 {
@@ -299,11 +300,11 @@ namespace QUADEDOR.SVC09
         {
             // 设置按钮
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Create,
                 ToolButton.Modify,
                 ToolButton.Delete,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
             ToolButton.Reset,
             ToolButton.Help};
 
@@ -340,7 +341,7 @@ namespace QUADEDOR.SVC09
             bool blAfterDoing = base.ToolStripItemClick(toolIndex);
             if (blAfterDoing)
             {
-                if (toolIndex == (int)ToolButton.Query)//查询
+                if (toolIndex == (int)ToolButton.Refresh)//查询
                 {
               
                     blAfterDoing = DoQuery();
@@ -416,7 +417,7 @@ namespace QUADEDOR.SVC09
                 this.OrgID = personRelatingOrg.NOrgID;
 
                 this.ctrlDlr.ControlValue = new string[] { personRelatingOrg.NOrgID.ToString(), personRelatingOrg.VOrgName, personRelatingOrg.VOrgCode };
-                this.ctrlDlr.EditMode = ControlEditMode.ReadOnly;
+                this.ctrlDlr.EditMode = ControlEditMode.NoEdit;
 
                 // Branch level "02" locks the user to a single branch: the combo is built from one
                 // local row and made read-only. Level "01" lists every branch of the dealer and
@@ -430,7 +431,7 @@ namespace QUADEDOR.SVC09
                     tabBranch.Rows.Add(new object[] { personRelatingOrg.NBranchID, personRelatingOrg.VBranchCode, personRelatingOrg.VBranchName });
 
                     this.ctrlBranch.BindingSource(tabBranch, "vname", "id");
-                    this.ctrlBranch.EditMode = ControlEditMode.ReadOnly;
+                    this.ctrlBranch.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (branchFlag == "01")
                 {
@@ -488,7 +489,7 @@ namespace QUADEDOR.SVC09
             {
                 // searchLimit is filled here by reference, and BeforeQuery reads its day limits.
                 // If this call fails, the form's construction stops with the exception.
-                client1.GetSvcSearchLimit(ref this.searchLimit, this.TransCode, this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                client1.GetSvcSearchLimit(out this.searchLimit, this.TransCode, this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
 
             }
             finally
@@ -543,7 +544,7 @@ namespace QUADEDOR.SVC09
                 this.ctrlCountry.Visible = false;
                 this.ctrlSvcArea.Location = this.ctrlCountry.Location;
                 this.qsVdr.ControlValue = new string[] { personRelatingOrg.NOrgID.ToString(), personRelatingOrg.VOrgName, personRelatingOrg.VOrgCode };
-                this.qsVdr.EditMode = ControlEditMode.ReadOnly;
+                this.qsVdr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC09
             this.txtVClmNOBeginQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVClmNOBeginQ.ControlLabel = "申请单号1";
             this.txtVClmNOBeginQ.DisplayOnly = false;
-            this.txtVClmNOBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVClmNOBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVClmNOBeginQ.ErroCode = 0;
             this.txtVClmNOBeginQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClmNOBeginQ.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.qsNDLRQ.ControlDataCol = "NDLR|VDLRTEXT|VDLR";
             this.qsNDLRQ.ControlLabel = "服务站1";
             this.qsNDLRQ.DisplayOnly = false;
-            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQ.ErroCode = 0;
             this.qsNDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQ.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC09
             this.qsNDLRQ.Size = new System.Drawing.Size(369, 27);
             this.qsNDLRQ.SubordinateLength = 163;
             this.qsNDLRQ.TabIndex = 2;
-            this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDLRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNClmTypeQ
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmTypeQ.ControlLabel = "索赔类型1";
             this.cobNClmTypeQ.DisplayOnly = false;
             this.cobNClmTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmTypeQ.ErroCode = 0;
             this.cobNClmTypeQ.LabelWidth = 100;
             this.cobNClmTypeQ.LanguageColumn = "VCLMTYPE";
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmTypeQ.SelectedIndex = -1;
             this.cobNClmTypeQ.Size = new System.Drawing.Size(208, 27);
             this.cobNClmTypeQ.TabIndex = 3;
-            this.cobNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVINQ
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC09
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "VIN码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC09
             this.cobVStatusQ.ControlLabel = "单据状态1";
             this.cobVStatusQ.DisplayOnly = false;
             this.cobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatusQ.ErroCode = 0;
             this.cobVStatusQ.LabelWidth = 100;
             this.cobVStatusQ.LanguageColumn = "VSTATUS";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC09
             this.cobVStatusQ.SelectedIndex = -1;
             this.cobVStatusQ.Size = new System.Drawing.Size(208, 27);
             this.cobVStatusQ.TabIndex = 5;
-            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVClmNOEndQ
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC09
             this.txtVClmNOEndQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVClmNOEndQ.ControlLabel = "--";
             this.txtVClmNOEndQ.DisplayOnly = false;
-            this.txtVClmNOEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVClmNOEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVClmNOEndQ.ErroCode = 0;
             this.txtVClmNOEndQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClmNOEndQ.LabelWidth = 20;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC09
             this.qsNDutyVdrQ.ControlDataCol = "NVDR|VVDRTEXT|VVDR";
             this.qsNDutyVdrQ.ControlLabel = "责任厂家1";
             this.qsNDutyVdrQ.DisplayOnly = false;
-            this.qsNDutyVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNDutyVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDutyVdrQ.ErroCode = 0;
             this.qsNDutyVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDutyVdrQ.IsShowError = true;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SVC09
             this.qsNDutyVdrQ.Size = new System.Drawing.Size(369, 27);
             this.qsNDutyVdrQ.SubordinateLength = 163;
             this.qsNDutyVdrQ.TabIndex = 7;
-            this.qsNDutyVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDutyVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNFault
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC09
             this.qsNFault.ControlDataCol = "NCLMSPA|VCLMSPANAME|VCLMSPA";
             this.qsNFault.ControlLabel = "索赔件1";
             this.qsNFault.DisplayOnly = false;
-            this.qsNFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFault.ErroCode = 0;
             this.qsNFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFault.IsShowError = true;
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC09
             this.qsNFault.Size = new System.Drawing.Size(369, 27);
             this.qsNFault.SubordinateLength = 163;
             this.qsNFault.TabIndex = 8;
-            this.qsNFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateTypeAQ
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC09
             this.cobDateTypeAQ.ControlLabel = "userLabel1";
             this.cobDateTypeAQ.DisplayOnly = false;
             this.cobDateTypeAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobDateTypeAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateTypeAQ.ErroCode = 0;
             this.cobDateTypeAQ.LabelWidth = 0;
             this.cobDateTypeAQ.LanguageColumn = "";
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC09
             this.cobDateTypeAQ.SelectedIndex = -1;
             this.cobDateTypeAQ.Size = new System.Drawing.Size(84, 27);
             this.cobDateTypeAQ.TabIndex = 9;
-            this.cobDateTypeAQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDateTypeAQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdlDateTypeAQ
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC09
             this.cobDateTypeBQ.ControlLabel = "userLabel1";
             this.cobDateTypeBQ.DisplayOnly = false;
             this.cobDateTypeBQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobDateTypeBQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateTypeBQ.ErroCode = 0;
             this.cobDateTypeBQ.LabelWidth = 0;
             this.cobDateTypeBQ.LanguageColumn = "";
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC09
             this.cobDateTypeBQ.SelectedIndex = -1;
             this.cobDateTypeBQ.Size = new System.Drawing.Size(84, 27);
             this.cobDateTypeBQ.TabIndex = 11;
-            this.cobDateTypeBQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDateTypeBQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOldVVINQ
             // 
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC09
             this.txtOldVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOldVVINQ.ControlLabel = "原始VIN码1";
             this.txtOldVVINQ.DisplayOnly = false;
-            this.txtOldVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtOldVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOldVVINQ.ErroCode = 0;
             this.txtOldVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOldVVINQ.LabelWidth = 100;
@@ -468,7 +468,7 @@ namespace QUADEDOR.SVC09
             this.cobnSvcareaQ.ControlLabel = "服务域1";
             this.cobnSvcareaQ.DisplayOnly = false;
             this.cobnSvcareaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnSvcareaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobnSvcareaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnSvcareaQ.ErroCode = 0;
             this.cobnSvcareaQ.LabelWidth = 100;
             this.cobnSvcareaQ.LanguageColumn = "NSVCAREA";
@@ -480,7 +480,7 @@ namespace QUADEDOR.SVC09
             this.cobnSvcareaQ.SelectedIndex = -1;
             this.cobnSvcareaQ.Size = new System.Drawing.Size(222, 27);
             this.cobnSvcareaQ.TabIndex = 5;
-            this.cobnSvcareaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobnSvcareaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvSALTYPEQ
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SVC09
             this.txtvSALTYPEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvSALTYPEQ.ControlLabel = "销售车型1";
             this.txtvSALTYPEQ.DisplayOnly = false;
-            this.txtvSALTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtvSALTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvSALTYPEQ.ErroCode = 0;
             this.txtvSALTYPEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvSALTYPEQ.LabelWidth = 100;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC09
             this.cbVCHILD.ControlDataCol = "";
             this.cbVCHILD.ControlLabel = "显示子件1";
             this.cbVCHILD.DisplayOnly = false;
-            this.cbVCHILD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbVCHILD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCHILD.ErroCode = 0;
             this.cbVCHILD.LabelLeft = true;
             this.cbVCHILD.LabelWidth = 60;
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC09
             this.cbVCHILD.Name = "cbVCHILD";
             this.cbVCHILD.Size = new System.Drawing.Size(80, 27);
             this.cbVCHILD.TabIndex = 13;
-            this.cbVCHILD.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVCHILD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
 
             // 

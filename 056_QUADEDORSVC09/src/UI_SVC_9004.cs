@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Return, ToolButton.Close, ToolButton.Help };
+            base.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Close, ToolButton.Help };
             base.SelfDefineButtons = new string[][] { new string[] { "Query", }, };
         }
 
@@ -64,7 +64,7 @@ namespace QUADEDOR.SVC09
         {
             bool result = true;
             ToolButton item = (ToolButton)itemIndex;
-            if (item == ToolButton.Export)
+            if (item == ToolButton.ExportToExcel)
             {
                 //导出EXCEL
                 dgvMaintain.ExportToExcel();
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC09
         {
             using (SvcBaseMdaSVCClient Client = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
-                Client.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9004", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                Client.GetSvcSearchLimit(out searchLimit, "UI_SVC_9004", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
         }
     }

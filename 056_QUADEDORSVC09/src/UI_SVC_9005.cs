@@ -15,6 +15,8 @@ using System.Data;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVC03;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC09
 {
@@ -169,11 +171,11 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Excel,
+                ToolButton.ExportToExcel,
                 ToolButton.Panel,
                 ToolButton.Print,
-                ToolButton.PrintPreview,
-                ToolButton.Query,
+                ToolButton.Preview,
+                ToolButton.Refresh,
                 ToolButton.Close
             };
 
@@ -192,7 +194,7 @@ namespace QUADEDOR.SVC09
             ToolButton tt = (ToolButton)toolIndex;
             switch (tt)
             {
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     if (dgvTop.Rows.Count > 0)
                     {
                         this.dgvTop.ExportToExcel();
@@ -212,7 +214,7 @@ namespace QUADEDOR.SVC09
                         dgvTop.Print();
                     }
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (dgvTop.Rows.Count > 0)
                     {
                         dgvTop.PrintPreview();
@@ -317,7 +319,7 @@ namespace QUADEDOR.SVC09
                 finally
                 {
                     if (SCient != null)
-                        SCient.Dispose();
+                        ((IDisposable)SCient).Dispose();
                 }
                 OrgID = Org.NOrgID;
 
@@ -347,12 +349,12 @@ namespace QUADEDOR.SVC09
             {
                 // searchLimit stays null if the service returns nothing, and BeforeRefresh_Click
                 // then skips the day-range checks.
-                client.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9005", this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                client.GetSvcSearchLimit(out searchLimit, "UI_SVC_9005", this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
             finally
             {
                 if (client != null)
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
             }
 
             this.DateType1.BindingSource("25503", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), TransCode }, "vDataTypeDesc", "DATETYPE", false);

@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
@@ -18,6 +16,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVC03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC09
 {
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC09
             {
                 // The search limit is read under the key "UI_SVC_9005", so this screen shares its
                 // limits and date types with that screen.
-                client.GetSvcSearchLimit(ref this.searchLimit, "UI_SVC_9005", this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                client.GetSvcSearchLimit(out this.searchLimit, "UI_SVC_9005", this.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
             DateType1.BindingSource("25503", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), "UI_SVC_9005" }, "vDataTypeDesc", "DATETYPE", false);
             DateType2.BindingSource("25504", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), "UI_SVC_9005" }, "vDataTypeDesc", "DATETYPE", false);
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC09
             }
 
             DateTime currentDate = GlobalClass.GetSysDate();
-            DateTime BeginDate = GlobalClass.TruncDateTime(currentDate, DateTimeType.Month);
+            DateTime BeginDate = GlobalClass.TruncDateTime(currentDate, DateTimeType.MonthBegin);
             DateTime EndDate = GlobalClass.GetStopDateInit();
             twoDateControl1.SetDefaultValue(BeginDate, currentDate);
             twoDateControl2.SetDefaultValue(EndDate, currentDate);
@@ -413,13 +413,13 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                     SOLRIFEN.UI.Common.ToolButton.Retrieve
+                     SOLRIFEN.UI.Common.ToolButton.Refresh
                     ,SOLRIFEN.UI.Common.ToolButton.Insert
                     ,SOLRIFEN.UI.Common.ToolButton.Delete
                     ,SOLRIFEN.UI.Common.ToolButton.Save
                     ,SOLRIFEN.UI.Common.ToolButton.Cancel
                     ,SOLRIFEN.UI.Common.ToolButton.Close
-                    ,SOLRIFEN.UI.Common.ToolButton.Export};
+                    ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel};
 
             SelfDefineButtons = new string[][] { 
                 new string[]{"log"}
@@ -439,7 +439,7 @@ namespace QUADEDOR.SVC09
             iButtonIdx = 91;
             SOLRIFEN.UI.Common.ToolButton myTool = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
 
-            if (myTool == SOLRIFEN.UI.Common.ToolButton.Retrieve)
+            if (myTool == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 returnValue = DoQuery();
             }
@@ -766,7 +766,7 @@ namespace QUADEDOR.SVC09
             this.DateType2.ControlLabel = "";
             this.DateType2.DisplayOnly = false;
             this.DateType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.DateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DateType2.ErroCode = 0;
             this.DateType2.LabelWidth = 1;
             this.DateType2.LanguageColumn = "";
@@ -787,7 +787,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOrg.ControlDataCol = "|";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -812,7 +812,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDlr.ControlDataCol = "|";
             this.ctrlDlr.ControlLabel = "服务站1";
             this.ctrlDlr.DisplayOnly = false;
-            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDlr.ErroCode = 0;
             this.ctrlDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlDlr.IsShowError = true;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "nsvcarea";
@@ -880,7 +880,7 @@ namespace QUADEDOR.SVC09
             this.DateType1.ControlLabel = "";
             this.DateType1.DisplayOnly = false;
             this.DateType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.DateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DateType1.ErroCode = 0;
             this.DateType1.LabelWidth = 1;
             this.DateType1.LanguageColumn = "";
@@ -904,7 +904,7 @@ namespace QUADEDOR.SVC09
             this.ctrlFinsihstate.ControlLabel = "审核状态1";
             this.ctrlFinsihstate.DisplayOnly = false;
             this.ctrlFinsihstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlFinsihstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlFinsihstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlFinsihstate.ErroCode = 0;
             this.ctrlFinsihstate.LabelWidth = 60;
             this.ctrlFinsihstate.LanguageColumn = "VADT";
@@ -928,7 +928,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAdtLevel.ControlLabel = "审核级别1";
             this.ctrlAdtLevel.DisplayOnly = false;
             this.ctrlAdtLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlAdtLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlAdtLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlAdtLevel.ErroCode = 0;
             this.ctrlAdtLevel.LabelWidth = 60;
             this.ctrlAdtLevel.LanguageColumn = "VLevelDesc";
@@ -952,7 +952,7 @@ namespace QUADEDOR.SVC09
             this.ctrlState.ControlLabel = "单据状态1";
             this.ctrlState.DisplayOnly = false;
             this.ctrlState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlState.ErroCode = 0;
             this.ctrlState.LabelWidth = 60;
             this.ctrlState.LanguageColumn = "VSTATUS";
@@ -973,7 +973,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVMNTNNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVMNTNNO.ControlLabel = "申请单号1";
             this.ctrlVMNTNNO.DisplayOnly = false;
-            this.ctrlVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVMNTNNO.ErroCode = 0;
             this.ctrlVMNTNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVMNTNNO.LabelWidth = 60;
@@ -998,7 +998,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVMNTNNO1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVMNTNNO1.ControlLabel = "-";
             this.ctrlVMNTNNO1.DisplayOnly = false;
-            this.ctrlVMNTNNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlVMNTNNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVMNTNNO1.ErroCode = 0;
             this.ctrlVMNTNNO1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVMNTNNO1.LabelWidth = 15;
@@ -1026,7 +1026,7 @@ namespace QUADEDOR.SVC09
             this.ctrlCountry.ControlLabel = "国家1";
             this.ctrlCountry.DisplayOnly = false;
             this.ctrlCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlCountry.ErroCode = 0;
             this.ctrlCountry.LabelWidth = 60;
             this.ctrlCountry.LanguageColumn = "Vcountryname";
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSpa.ControlDataCol = "|";
             this.ctrlSpa.ControlLabel = "故障件1";
             this.ctrlSpa.DisplayOnly = false;
-            this.ctrlSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSpa.ErroCode = 0;
             this.ctrlSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlSpa.IsShowError = true;
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 60;
@@ -1100,7 +1100,7 @@ namespace QUADEDOR.SVC09
             this.ctrlBranch.ControlLabel = "营业网点1";
             this.ctrlBranch.DisplayOnly = false;
             this.ctrlBranch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ctrlBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlBranch.ErroCode = 0;
             this.ctrlBranch.LabelWidth = 60;
             this.ctrlBranch.LanguageColumn = "NBRCH";

@@ -17,10 +17,10 @@ namespace QUADEDOR.SVC09
             // Base buttons are set up first; the hides below would otherwise be overwritten.
             base.SetToolButton();
 
-            base.ChangeToolStripButtonVisible(ToolButton.New, false);
-            base.ChangeToolStripButtonVisible(ToolButton.Retrieve, false);
+            base.ChangeToolStripButtonVisible(ToolButton.Add, false);
+            base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-            base.ChangeToolStripButtonVisible(ToolButton.Export, false);
+            base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
 
             // 注销, 不显示工作流工具条
             base.ShowWorkFlowBar = false;
@@ -85,30 +85,30 @@ namespace QUADEDOR.SVC09
             // 
             // numNDELAYPERIOD
             // 
-            this.numNDELAYPERIOD.EditMode = ControlEditMode.ReadOnly;
+            this.numNDELAYPERIOD.EditMode = ControlEditMode.NoEdit;
             this.numNDELAYPERIOD.MustFill = false;
             this.numNDELAYPERIOD.TabStop = false;
             // 
             // numNDELAYMILE
             // 
-            this.numNDELAYMILE.EditMode = ControlEditMode.ReadOnly;
+            this.numNDELAYMILE.EditMode = ControlEditMode.NoEdit;
             this.numNDELAYMILE.MustFill = false;
             this.numNDELAYMILE.TabStop = false;
             // 
             // txtVDELAYRESON
             // 
-            this.txtVDELAYRESON.EditMode = ControlEditMode.ReadOnly;
+            this.txtVDELAYRESON.EditMode = ControlEditMode.NoEdit;
             this.txtVDELAYRESON.MustFill = false;
             this.txtVDELAYRESON.TabStop = false;
             // 
             // qsNDLRQ
             // 
-            this.qsNDLRQ.EditMode = ControlEditMode.Edit;
+            this.qsNDLRQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNDLRQ.TabStop = true;
             // 
             // qsVVIN
             // 
-            this.qsVVIN.EditMode = ControlEditMode.ReadOnly;
+            this.qsVVIN.EditMode = ControlEditMode.NoEdit;
             this.qsVVIN.MustFill = false;
             this.qsVVIN.TabStop = false;
             // 

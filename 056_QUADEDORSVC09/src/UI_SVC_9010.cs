@@ -16,6 +16,9 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SVC03;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 #endregion
 
@@ -114,7 +117,7 @@ namespace QUADEDOR.SVC09
             dgvTop1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgvTop1.Dock = DockStyle.Fill;
             dgvTop1.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvTop1.HideColumnsUndefinedInDataObject = true;
             dgvTop1.IfHideZero = false;
             dgvTop1.IsShowRowNumber = true;
@@ -130,7 +133,7 @@ namespace QUADEDOR.SVC09
             dgvTop1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvTop1.ShieldValueChange = false;
             dgvTop1.Size = new System.Drawing.Size(792, 485);
-            dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvTop1.TabIndex = 2;
             // 
             // UI_SVC_9010
@@ -392,7 +395,7 @@ namespace QUADEDOR.SVC09
             // default. Both end at the current system time.
             DateTime dteCurrent = GlobalClass.GetSysDate();
             DateTime dteBillNew = GlobalClass.GetStopDateInit();
-            DateTime dateS = GlobalClass.TruncDateTime(dteCurrent, DateTimeType.Day);
+            DateTime dateS = GlobalClass.TruncDateTime(dteCurrent, DateTimeType.DayBegin);
             dtDateBegin.ControlValue = dateS;
             dtDateEnd.ControlValue = dteCurrent;
             dtDateBeginAnother.ControlValue = dteBillNew;

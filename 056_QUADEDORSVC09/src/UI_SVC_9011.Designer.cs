@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC09
             this.txtVBillNoEndQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoEndQ.ControlLabel = "--";
             this.txtVBillNoEndQ.DisplayOnly = false;
-            this.txtVBillNoEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVBillNoEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoEndQ.ErroCode = 0;
             this.txtVBillNoEndQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoEndQ.LabelWidth = 20;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(329, 27);
             this.qsNSvcOrg.SubordinateLength = 163;
             this.qsNSvcOrg.TabIndex = 1;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tellavexDCreateDate
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC09
             this.qsVBrch.ControlDataCol = "VBrch";
             this.qsVBrch.ControlLabel = "营业网点代码1";
             this.qsVBrch.DisplayOnly = false;
-            this.qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBrch.ErroCode = 0;
             this.qsVBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBrch.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC09
             this.qsVBrch.Size = new System.Drawing.Size(329, 27);
             this.qsVBrch.SubordinateLength = 163;
             this.qsVBrch.TabIndex = 3;
-            this.qsVBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVDlr
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.ControlDataCol = "VDlr";
             this.qsVDlr.ControlLabel = "服务站代码1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.Size = new System.Drawing.Size(332, 27);
             this.qsVDlr.SubordinateLength = 146;
             this.qsVDlr.TabIndex = 2;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVinQuery
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC09
             this.txtVVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinQuery.ControlLabel = "Vin码1";
             this.txtVVinQuery.DisplayOnly = false;
-            this.txtVVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinQuery.ErroCode = 0;
             this.txtVVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinQuery.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC09
             this.txtVBillNoBeginQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoBeginQ.ControlLabel = "进场单号1";
             this.txtVBillNoBeginQ.DisplayOnly = false;
-            this.txtVBillNoBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVBillNoBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoBeginQ.ErroCode = 0;
             this.txtVBillNoBeginQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoBeginQ.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC09
             this.cobVWarningFlag.ControlLabel = "预警标识1";
             this.cobVWarningFlag.DisplayOnly = false;
             this.cobVWarningFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWarningFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVWarningFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVWarningFlag.ErroCode = 0;
             this.cobVWarningFlag.LabelWidth = 100;
             this.cobVWarningFlag.LanguageColumn = "VWarningFlag";
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC09
             this.cobVWarningFlag.SelectedIndex = -1;
             this.cobVWarningFlag.Size = new System.Drawing.Size(232, 27);
             this.cobVWarningFlag.TabIndex = 8;
-            this.cobVWarningFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVWarningFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVUsed
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC09
             this.cobVUsed.ControlLabel = "索赔标识1";
             this.cobVUsed.DisplayOnly = false;
             this.cobVUsed.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVUsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVUsed.ErroCode = 0;
             this.cobVUsed.LabelWidth = 100;
             this.cobVUsed.LanguageColumn = "VUsed";
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC09
             this.cobVUsed.SelectedIndex = -1;
             this.cobVUsed.Size = new System.Drawing.Size(232, 27);
             this.cobVUsed.TabIndex = 9;
-            this.cobVUsed.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVUsed.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnBaseRetrieve
             // 

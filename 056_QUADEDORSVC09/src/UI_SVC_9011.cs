@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC09
             // The default range runs from the start of the current month to the end of the current
             // day. On the 15th, for example, it covers the 1st at start of day through the 15th at
             // end of day.
-            tellavexDCreateDate.SetDefaultValue(GlobalClass.TruncDateTime(dtCreate, DateTimeType.BeginOfMonth), 
+            tellavexDCreateDate.SetDefaultValue(GlobalClass.TruncDateTime(dtCreate, DateTimeType.MonthBegin), 
                                             GlobalClass.TruncDateTime(dtCreate, DateTimeType.EndOfDay));
         }
         #endregion
@@ -227,12 +227,12 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.Query,   // 查询
+                ToolButton.Refresh,   // 查询
                 ToolButton.Print,     // 打印 
-                ToolButton.PrintPreview,    // 打印预览
+                ToolButton.Preview,    // 打印预览
                 ToolButton.Excport,  // 导出
                 ToolButton.Panel,    // 设置显示列
-                ToolButton.Exit        // 退出
+                ToolButton.Close        // 退出
             };
         }
 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC09
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     returnValue = DoQuery();
                     break;
                 case ToolButton.Panel:
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC09
                         dgvMaster.Print();
                     }
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if ("C".Equals(setPanelToWhichGrid))
                     {
                         dgvChild.PrintPreview();
@@ -354,10 +354,10 @@ namespace QUADEDOR.SVC09
             // 服务站不可查看其他网点和其他站信息
             if ("2".Equals(vPersonFlag))
             {
-                qsVDlr.EditMode = ControlEditMode.ReadOnly;
+                qsVDlr.EditMode = ControlEditMode.NoEdit;
                 // ControlValue takes the id, the display name and the code, in that order.
                 qsVDlr.ControlValue = new[] { dealerInfo.ID.ToString(), dealerInfo.VDealerShortName, dealerInfo.VDealer };
-                qsVBrch.EditMode = ControlEditMode.ReadOnly;
+                qsVBrch.EditMode = ControlEditMode.NoEdit;
                 qsVBrch.ControlValue = new[] { branchInfo.ID.ToString(), branchInfo.VBranchName, branchInfo.VBranch };
             }
         }

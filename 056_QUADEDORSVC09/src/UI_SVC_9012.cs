@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.I.FormInterface;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -19,6 +18,8 @@ using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SVC03;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC09
 {
@@ -184,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.ctrlBranch.ControlLabel = "营业网点1";
             this.ctrlBranch.DisplayOnly = false;
             this.ctrlBranch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlBranch.EditMode = ControlEditMode.Edit;
+            this.ctrlBranch.EditMode = ControlEditMode.AnyEdit;
             this.ctrlBranch.ErroCode = 0;
             this.ctrlBranch.LabelWidth = 60;
             this.ctrlBranch.LanguageColumn = "NBRCH";
@@ -205,7 +206,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = ControlEditMode.Edit;
+            this.txtVin.EditMode = ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 60;
@@ -233,7 +234,7 @@ namespace QUADEDOR.SVC09
             this.ctrlCountry.ControlLabel = "国家1";
             this.ctrlCountry.DisplayOnly = false;
             this.ctrlCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlCountry.EditMode = ControlEditMode.Edit;
+            this.ctrlCountry.EditMode = ControlEditMode.AnyEdit;
             this.ctrlCountry.ErroCode = 0;
             this.ctrlCountry.LabelWidth = 60;
             this.ctrlCountry.LanguageColumn = "Vcountryname";
@@ -254,7 +255,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVMNTNNO1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVMNTNNO1.ControlLabel = "-";
             this.ctrlVMNTNNO1.DisplayOnly = false;
-            this.ctrlVMNTNNO1.EditMode = ControlEditMode.Edit;
+            this.ctrlVMNTNNO1.EditMode = ControlEditMode.AnyEdit;
             this.ctrlVMNTNNO1.ErroCode = 0;
             this.ctrlVMNTNNO1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVMNTNNO1.LabelWidth = 15;
@@ -279,7 +280,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVMNTNNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVMNTNNO.ControlLabel = "申请单号1";
             this.ctrlVMNTNNO.DisplayOnly = false;
-            this.ctrlVMNTNNO.EditMode = ControlEditMode.Edit;
+            this.ctrlVMNTNNO.EditMode = ControlEditMode.AnyEdit;
             this.ctrlVMNTNNO.ErroCode = 0;
             this.ctrlVMNTNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVMNTNNO.LabelWidth = 60;
@@ -307,7 +308,7 @@ namespace QUADEDOR.SVC09
             this.ctrlState.ControlLabel = "单据状态1";
             this.ctrlState.DisplayOnly = false;
             this.ctrlState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlState.EditMode = ControlEditMode.Edit;
+            this.ctrlState.EditMode = ControlEditMode.AnyEdit;
             this.ctrlState.ErroCode = 0;
             this.ctrlState.LabelWidth = 60;
             this.ctrlState.LanguageColumn = "VSTATUS";
@@ -331,7 +332,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAdtLevel.ControlLabel = "审核级别1";
             this.ctrlAdtLevel.DisplayOnly = false;
             this.ctrlAdtLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlAdtLevel.EditMode = ControlEditMode.Edit;
+            this.ctrlAdtLevel.EditMode = ControlEditMode.AnyEdit;
             this.ctrlAdtLevel.ErroCode = 0;
             this.ctrlAdtLevel.LabelWidth = 60;
             this.ctrlAdtLevel.LanguageColumn = "VLevelDesc";
@@ -355,7 +356,7 @@ namespace QUADEDOR.SVC09
             this.ctrlFinsihstate.ControlLabel = "审核状态1";
             this.ctrlFinsihstate.DisplayOnly = false;
             this.ctrlFinsihstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlFinsihstate.EditMode = ControlEditMode.Edit;
+            this.ctrlFinsihstate.EditMode = ControlEditMode.AnyEdit;
             this.ctrlFinsihstate.ErroCode = 0;
             this.ctrlFinsihstate.LabelWidth = 60;
             this.ctrlFinsihstate.LanguageColumn = "VADT";
@@ -395,7 +396,7 @@ namespace QUADEDOR.SVC09
             this.DateType1.ControlLabel = "";
             this.DateType1.DisplayOnly = false;
             this.DateType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType1.EditMode = ControlEditMode.Edit;
+            this.DateType1.EditMode = ControlEditMode.AnyEdit;
             this.DateType1.ErroCode = 0;
             this.DateType1.LabelWidth = 1;
             this.DateType1.LanguageColumn = "";
@@ -435,7 +436,7 @@ namespace QUADEDOR.SVC09
             this.DateType2.ControlLabel = "";
             this.DateType2.DisplayOnly = false;
             this.DateType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType2.EditMode = ControlEditMode.Edit;
+            this.DateType2.EditMode = ControlEditMode.AnyEdit;
             this.DateType2.ErroCode = 0;
             this.DateType2.LabelWidth = 1;
             this.DateType2.LanguageColumn = "";
@@ -456,7 +457,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOrg.ControlDataCol = "|";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = ControlEditMode.Edit;
+            this.ctrlOrg.EditMode = ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -481,7 +482,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDlr.ControlDataCol = "|";
             this.ctrlDlr.ControlLabel = "服务站1";
             this.ctrlDlr.DisplayOnly = false;
-            this.ctrlDlr.EditMode = ControlEditMode.Edit;
+            this.ctrlDlr.EditMode = ControlEditMode.AnyEdit;
             this.ctrlDlr.ErroCode = 0;
             this.ctrlDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlDlr.IsShowError = true;
@@ -509,7 +510,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = ControlEditMode.Edit;
+            this.ctrlSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "nsvcarea";
@@ -530,7 +531,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAmt.ControlLabel = "商誉金额1";
             this.ctrlAmt.DecimalPlaces = 2;
             this.ctrlAmt.DisplayOnly = false;
-            this.ctrlAmt.EditMode = ControlEditMode.Edit;
+            this.ctrlAmt.EditMode = ControlEditMode.AnyEdit;
             this.ctrlAmt.ErroCode = 0;
             this.ctrlAmt.LabelWidth = 60;
             this.ctrlAmt.LanguageColumn = "nSpecialAmt";
@@ -544,7 +545,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAmt.TabIndex = 60;
             this.ctrlAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctrlAmt.ThousandSeparator = false;
-            this.ctrlAmt.validType = ValidType.Decimal;
+            this.ctrlAmt.validType = ValidType.NumberValidate;
             // 
             // ctrlAmt1
             // 
@@ -553,7 +554,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAmt1.ControlLabel = "-";
             this.ctrlAmt1.DecimalPlaces = 2;
             this.ctrlAmt1.DisplayOnly = false;
-            this.ctrlAmt1.EditMode = ControlEditMode.Edit;
+            this.ctrlAmt1.EditMode = ControlEditMode.AnyEdit;
             this.ctrlAmt1.ErroCode = 0;
             this.ctrlAmt1.LabelWidth = 15;
             this.ctrlAmt1.LanguageColumn = "";
@@ -567,7 +568,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAmt1.TabIndex = 61;
             this.ctrlAmt1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ctrlAmt1.ThousandSeparator = false;
-            this.ctrlAmt1.validType = ValidType.Decimal;
+            this.ctrlAmt1.validType = ValidType.NumberValidate;
             // 
             // UI_SVC_9012
             // 
@@ -734,7 +735,7 @@ namespace QUADEDOR.SVC09
             {
                 // The date-range limits are loaded under the key "UI_SVC_9005", not under this
                 // form's name.
-                proxy.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9005", base.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                proxy.GetSvcSearchLimit(out searchLimit, "UI_SVC_9005", base.GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
             DateType1.BindingSource("25503", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), "UI_SVC_9010" }, "vDataTypeDesc", "DATETYPE", false);
             DateType2.BindingSource("25504", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), "UI_SVC_9010" }, "vDataTypeDesc", "DATETYPE", false);
@@ -764,7 +765,7 @@ namespace QUADEDOR.SVC09
                 ctrlCountry.BindingSource ("20833", new string[] { loginkey.LanguageCode }, "vcountryname", "ncountry", true);
             }
             DateTime dtToday = GlobalClass.GetSysDate();
-            DateTime dtbeg = GlobalClass.TruncDateTime(dtToday, DateTimeType.Month);
+            DateTime dtbeg = GlobalClass.TruncDateTime(dtToday, DateTimeType.MonthBegin);
             DateTime dtend = GlobalClass.GetStopDateInit();
             this.twoDateControl1.SetDefaultValue(dtbeg, dtToday);
             // The second date range starts at the stop date from GetStopDateInit. The first starts
@@ -932,8 +933,8 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             //设置页面工具栏Button
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Print, 
-                                                   ToolButton.Filter, ToolButton.Sort, ToolButton.Preview, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, 
+                                                   ToolButton.Filter, ToolButton.Sort, ToolButton.Preview, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] { 
                                                 //维修记录
@@ -959,7 +960,7 @@ namespace QUADEDOR.SVC09
             // Common buttons are matched by casting the index to ToolButton; the other indexes are
             // checked against the custom numbers.
             ToolButton tlBtn = (ToolButton)itemIndex;
-            if (tlBtn == ToolButton.Query)
+            if (tlBtn == ToolButton.Refresh)
             {
                 bRes = this.DoQuery();
             }

@@ -74,7 +74,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeQ.ControlLabel = "日期类型";
             this.cobDataTypeQ.DisplayOnly = false;
             this.cobDataTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDataTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataTypeQ.ErroCode = 0;
             this.cobDataTypeQ.LabelWidth = 100;
             this.cobDataTypeQ.LanguageColumn = "DataType";
@@ -86,7 +86,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeQ.SelectedIndex = -1;
             this.cobDataTypeQ.Size = new System.Drawing.Size(216, 27);
             this.cobDataTypeQ.TabIndex = 24;
-            this.cobDataTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOrgQ
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.ControlDataCol = "|";
             this.qsNOrgQ.ControlLabel = "业务组织";
             this.qsNOrgQ.DisplayOnly = false;
-            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOrgQ.ErroCode = 0;
             this.qsNOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgQ.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.Size = new System.Drawing.Size(369, 27);
             this.qsNOrgQ.SubordinateLength = 163;
             this.qsNOrgQ.TabIndex = 26;
-            this.qsNOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtYearQ
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC09
             this.txtYearQ.ControlLabel = "年份";
             this.txtYearQ.CustomFormat = "yyyy";
             this.txtYearQ.DisplayOnly = false;
-            this.txtYearQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtYearQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtYearQ.ErroCode = 0;
             this.txtYearQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtYearQ.LabelWidth = 50;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SVC09
             this.txtYearQ.ShowUpDown = false;
             this.txtYearQ.Size = new System.Drawing.Size(150, 27);
             this.txtYearQ.TabIndex = 25;
-            this.txtYearQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtYearQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9014
             // 

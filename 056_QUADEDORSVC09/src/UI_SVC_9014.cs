@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -17,6 +16,8 @@ using Proxy03           = QUADEDOR.Proxy.SystemSvcProxy;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -126,7 +127,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel, ToolButton.Exit, ToolButton.ToExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel, ToolButton.Close, ToolButton.ToExcel };
         }
 
         /// <summary>
@@ -332,7 +333,7 @@ namespace QUADEDOR.SVC09
         {
             this.qsNOrgQ.CodeName = "Vinstcode";
             //取登陆人数据权限（人与组织）
-            personOrg = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
+            personOrg = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
             //判断是否按选择的组织授权
             if (personOrg.VChoiceFlag)
             {
@@ -370,7 +371,7 @@ namespace QUADEDOR.SVC09
             {
                 // The picker is rooted at the user's sales office, so the branches shown come from
                 // under that office.
-                Proxy02.BusinessInstitutionDC Org = GlobalClassNORLAVEX.GetSaleOfficeByPerson(RunTimeInformation.Userid);
+                Proxy02.BusinessInstitutionDC Org = GlobalClass.GetSaleOfficeByPerson(RunTimeInformation.Userid);
                 string[] p_vLanguage = new string[] { loginkey.LanguageCode, Org.ID.ToString() };
                 this.qsNOrgQ.BindingSource("VText", "ID", "NParentInstID", "5744",
                     p_vLanguage, "Vinstcode");
@@ -390,7 +391,7 @@ namespace QUADEDOR.SVC09
                             p_vLanguage, "Vinstcode");
                         // The picker is locked so a branch-level user can only query their own
                         // institution.
-                        this.qsNOrgQ.EditMode = ControlEditMode.ReadOnly;
+                        this.qsNOrgQ.EditMode = ControlEditMode.NoEdit;
                     }
                     catch (Exception ex)
                     {

@@ -7,11 +7,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ProxyInstance;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.SVCModel;
 using QUADEDOR.SVC03;
+using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
 
 namespace QUADEDOR.SVC09
 {

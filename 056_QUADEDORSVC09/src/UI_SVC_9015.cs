@@ -9,11 +9,11 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Data;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ProxyInstance;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.SVCModel;
 using QUADEDOR.SVC03;
+using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
         {
             #region 经销商级别用户
             PersonsRelatingOrganizationDC myOrg
-                = GlobalClassNORLAVEX.GetPersonRelatingOrg( RunTimeInformation.Userid, "B10" );
+                = GlobalClass.GetPersonRelatingOrg( RunTimeInformation.Userid, "B10" );
             // A positive person ID means the user has a relation of this type; dealer users get
             // their own dealer fixed and read-only.
             if ( myOrg.NPersonID > 0 )
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC09
                                                      myOrg.VOrgName,
                                                      myOrg.VOrgCode };
                 //绑定经销商屏蔽弹出
-                qsDlr.EditMode = ControlEditMode.ReadOnly;
+                qsDlr.EditMode = ControlEditMode.NoEdit;
 
                 //如果是总部用户
                 if ( branchFlag == "02" )
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC09
 
                     myTable.Rows.Add( new object[] { myOrg.NBranchID, myOrg.VBranchCode, myOrg.VBranchName } );
                     cbBranch.BindingSource( myTable, "vname", "id" );
-                    cbBranch.EditMode = ControlEditMode.ReadOnly;
+                    cbBranch.EditMode = ControlEditMode.NoEdit;
                 }
                 //总部和营业所用户
                 //维修申请查询  经销商级别绑定数据源，门店为（前）
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC09
 
             #region A30
             myOrg = null;
-            myOrg = GlobalClassNORLAVEX.GetPersonRelatingOrg( RunTimeInformation.Userid, "A30" );
+            myOrg = GlobalClass.GetPersonRelatingOrg( RunTimeInformation.Userid, "A30" );
             if ( myOrg.NPersonID > 0 )
             {
                 isA30Area = true;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC09
 
             #region 供应商
             myOrg = null;
-            myOrg = GlobalClassNORLAVEX.GetPersonRelatingOrg( RunTimeInformation.Userid, "B20" );
+            myOrg = GlobalClass.GetPersonRelatingOrg( RunTimeInformation.Userid, "B20" );
             if ( myOrg.NPersonID > 0 )
             {
                 isVdr = true;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC09
             DateTime stopDateInit = SOLRIFEN.UI.Global.GlobalClass.GetStopDateInit();
             // The first range defaults to the start of the current month through today; the second
             // starts from the configured stop date.
-            DateTime date = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime( sysTime, DateTimeType.Month );
+            DateTime date = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime( sysTime, DateTimeType.MonthBegin );
 
             this.dtDateBegin.ControlValue = date;
             this.dtDateEnd.ControlValue = sysTime;

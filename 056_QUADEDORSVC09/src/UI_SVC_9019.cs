@@ -17,6 +17,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -77,12 +80,12 @@ namespace QUADEDOR.SVC09
             // The sales range defaults to last month at both ends. The maintenance and claim
             // ranges default to the first and last day of the current month.
             DateTime sysDate = GlobalClass.GetSysDate();
-            txtQueryMonthSalQB.ControlValue = GlobalClass.TruncDateTime(sysDate.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.Month);
-            txtQueryMonthSalQE.ControlValue = GlobalClass.TruncDateTime(sysDate.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.Month);
-            txtQueryMonthMnTnQB.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth);
-            txtQueryMonthMnTnQE.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.LastDayOfMonth);
-            txtQueryMonthClmQB.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth);
-            txtQueryMonthClmQE.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.LastDayOfMonth);
+            txtQueryMonthSalQB.ControlValue = GlobalClass.TruncDateTime(sysDate.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            txtQueryMonthSalQE.ControlValue = GlobalClass.TruncDateTime(sysDate.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            txtQueryMonthMnTnQB.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            txtQueryMonthMnTnQE.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
+            txtQueryMonthClmQB.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            txtQueryMonthClmQE.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             BindingRegion();
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);
             // This registers cell painting on the grid, which the two-level headers set in DoQuery
@@ -234,12 +237,12 @@ namespace QUADEDOR.SVC09
             // These are the toolbar buttons offered on this screen.
             base.CommonButtons = new ToolButton[7]
             {
-           ToolButton.New,
+           ToolButton.Add,
            ToolButton.Copy,
            ToolButton.Modify,
            ToolButton.Delete,
            ToolButton.Exp,
-           ToolButton.Exit,
+           ToolButton.Close,
            ToolButton.Help
             };
         }
@@ -574,7 +577,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQB.ShowUpDown = false;
             this.txtQueryMonthMnTnQB.Size = new System.Drawing.Size(190, 27);
             this.txtQueryMonthMnTnQB.TabIndex = 28;
-            this.txtQueryMonthMnTnQB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthMnTnQB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobDataTypeMnTnQ
             // 
@@ -644,7 +647,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQE.ShowUpDown = false;
             this.txtQueryMonthMnTnQE.Size = new System.Drawing.Size(112, 27);
             this.txtQueryMonthMnTnQE.TabIndex = 31;
-            this.txtQueryMonthMnTnQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthMnTnQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthClmQB
             // 
@@ -666,7 +669,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQB.ShowUpDown = false;
             this.txtQueryMonthClmQB.Size = new System.Drawing.Size(190, 27);
             this.txtQueryMonthClmQB.TabIndex = 32;
-            this.txtQueryMonthClmQB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthClmQB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthClmQE
             // 
@@ -688,7 +691,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQE.ShowUpDown = false;
             this.txtQueryMonthClmQE.Size = new System.Drawing.Size(112, 27);
             this.txtQueryMonthClmQE.TabIndex = 33;
-            this.txtQueryMonthClmQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthClmQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthSalQE
             // 
@@ -710,7 +713,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQE.ShowUpDown = false;
             this.txtQueryMonthSalQE.Size = new System.Drawing.Size(112, 27);
             this.txtQueryMonthSalQE.TabIndex = 35;
-            this.txtQueryMonthSalQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthSalQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthSalQB
             // 
@@ -732,7 +735,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQB.ShowUpDown = false;
             this.txtQueryMonthSalQB.Size = new System.Drawing.Size(190, 27);
             this.txtQueryMonthSalQB.TabIndex = 34;
-            this.txtQueryMonthSalQB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthSalQB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9019
             // 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.DataGridViewUtil;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -16,6 +15,9 @@ using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SVC03;
 using QUADEDOR.SVC04;
+using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC09
 {
@@ -331,7 +333,7 @@ namespace QUADEDOR.SVC09
             {
                 // The limits are read under the key UI_SVC_9005; if searchLimit stays null,
                 // BeforeRefresh_Click skips every day span check.
-                proxy.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9005", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                proxy.GetSvcSearchLimit(out searchLimit, "UI_SVC_9005", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
 
             // Organisation type for the list below: "1" for dealers, "0" for A30 users, "5" for

@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.ctrlBranch.ControlLabel = "营业网点1";
             this.ctrlBranch.DisplayOnly = false;
             this.ctrlBranch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlBranch.ErroCode = 0;
             this.ctrlBranch.LabelWidth = 60;
             this.ctrlBranch.LanguageColumn = "NBRCH";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.ctrlBranch.Size = new System.Drawing.Size(187, 27);
             this.ctrlBranch.TabIndex = 4;
             this.ctrlBranch.Tag = "True";
-            this.ctrlBranch.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.ctrlBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN码1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 60;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVMNTNNO1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVMNTNNO1.ControlLabel = "-";
             this.ctrlVMNTNNO1.DisplayOnly = false;
-            this.ctrlVMNTNNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlVMNTNNO1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVMNTNNO1.ErroCode = 0;
             this.ctrlVMNTNNO1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVMNTNNO1.LabelWidth = 15;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVMNTNNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVMNTNNO.ControlLabel = "申请单号1";
             this.ctrlVMNTNNO.DisplayOnly = false;
-            this.ctrlVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVMNTNNO.ErroCode = 0;
             this.ctrlVMNTNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVMNTNNO.LabelWidth = 60;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
             this.ctrlState.ControlLabel = "单据状态1";
             this.ctrlState.DisplayOnly = false;
             this.ctrlState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlState.ErroCode = 0;
             this.ctrlState.LabelWidth = 60;
             this.ctrlState.LanguageColumn = "VSTATUS";
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC09
             this.ctrlState.Size = new System.Drawing.Size(143, 27);
             this.ctrlState.TabIndex = 7;
             this.ctrlState.Tag = "True";
-            this.ctrlState.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.ctrlState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlAdtLevel
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAdtLevel.ControlLabel = "审核级别1";
             this.ctrlAdtLevel.DisplayOnly = false;
             this.ctrlAdtLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlAdtLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlAdtLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlAdtLevel.ErroCode = 0;
             this.ctrlAdtLevel.LabelWidth = 60;
             this.ctrlAdtLevel.LanguageColumn = "VLevelDesc";
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC09
             this.ctrlAdtLevel.Size = new System.Drawing.Size(143, 27);
             this.ctrlAdtLevel.TabIndex = 5;
             this.ctrlAdtLevel.Tag = "True";
-            this.ctrlAdtLevel.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.ctrlAdtLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC09
             this.DateType1.ControlLabel = "";
             this.DateType1.DisplayOnly = false;
             this.DateType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.DateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DateType1.ErroCode = 0;
             this.DateType1.LabelWidth = 1;
             this.DateType1.LanguageColumn = "";
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC09
             this.DateType1.Size = new System.Drawing.Size(90, 27);
             this.DateType1.TabIndex = 14;
             this.DateType1.Tag = "True";
-            this.DateType1.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.DateType1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl2
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC09
             this.DateType2.ControlLabel = "";
             this.DateType2.DisplayOnly = false;
             this.DateType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.DateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.DateType2.ErroCode = 0;
             this.DateType2.LabelWidth = 1;
             this.DateType2.LanguageColumn = "";
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC09
             this.DateType2.Size = new System.Drawing.Size(90, 27);
             this.DateType2.TabIndex = 16;
             this.DateType2.Tag = "True";
-            this.DateType2.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.DateType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlOrg
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOrg.ControlDataCol = "|";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOrg.SubordinateLength = 150;
             this.ctrlOrg.TabIndex = 1;
             this.ctrlOrg.Tag = "True";
-            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlDlr
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDlr.ControlDataCol = "|";
             this.ctrlDlr.ControlLabel = "服务站1";
             this.ctrlDlr.DisplayOnly = false;
-            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDlr.ErroCode = 0;
             this.ctrlDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlDlr.IsShowError = true;
@@ -404,7 +404,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDlr.SubordinateLength = 150;
             this.ctrlDlr.TabIndex = 3;
             this.ctrlDlr.Tag = "True";
-            this.ctrlDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.ctrlDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlSvcArea
             // 
@@ -416,7 +416,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "nsvcarea";
@@ -429,7 +429,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.Size = new System.Drawing.Size(143, 27);
             this.ctrlSvcArea.TabIndex = 2;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NormalString;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlOutMile1
             // 
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOutMile1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlOutMile1.ControlLabel = "-";
             this.ctrlOutMile1.DisplayOnly = false;
-            this.ctrlOutMile1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlOutMile1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOutMile1.ErroCode = 0;
             this.ctrlOutMile1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlOutMile1.LabelWidth = 15;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC09
             this.ctrlOutMile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlOutMile.ControlLabel = "行驶里程1";
             this.ctrlOutMile.DisplayOnly = false;
-            this.ctrlOutMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlOutMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOutMile.ErroCode = 0;
             this.ctrlOutMile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlOutMile.LabelWidth = 60;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.TDS.EntityControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -15,11 +14,12 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Data.SqlClient;
-using QUADEDOR.Proxy.CarMaintainSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SVC03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 
 namespace QUADEDOR.SVC09
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC09
             using (SvcBaseMdaSVCClient client = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
                 //传出的参数赋值
-                client.GetSvcSearchLimit(ref this.searchLimit, "UI_SVC_9005", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                client.GetSvcSearchLimit(out this.searchLimit, "UI_SVC_9005", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
 
             DateType1.BindingSource("25503", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), "UI_SVC_9020" }, "vDataTypeDesc", "DATETYPE", false);
@@ -534,10 +534,10 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new ToolButton[]
             { 
-                 ToolButton.Query
+                 ToolButton.Refresh
                 ,ToolButton.Print
-                ,ToolButton.Export
-                ,ToolButton.PrintPreview
+                ,ToolButton.ExportToExcel
+                ,ToolButton.Preview
                 ,ToolButton.PageSetup
                 ,ToolButton.Insert
                 ,ToolButton.Close
@@ -562,7 +562,7 @@ namespace QUADEDOR.SVC09
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bResult = DoQuery();
                     break;
                 default:

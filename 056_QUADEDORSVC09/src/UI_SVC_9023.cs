@@ -15,9 +15,9 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
 using SystemSvcClient = QUADEDOR.Proxy.SystemSvcProxy.SystemClient;
-using CommonSvcClient = QUADEDOR.Proxy.CommonServiceProxy.CommonClient;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 using QueryTemplateServiceClient = QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC09
 {
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQE.ControlLabel = "-";
             this.txtQueryMonthSalQE.CustomFormat = "yyyyMM";
             this.txtQueryMonthSalQE.DisplayOnly = false;
-            this.txtQueryMonthSalQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQueryMonthSalQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQueryMonthSalQE.ErroCode = 0;
             this.txtQueryMonthSalQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthSalQE.LabelWidth = 12;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQE.ShowUpDown = false;
             this.txtQueryMonthSalQE.Size = new System.Drawing.Size(112, 27);
             this.txtQueryMonthSalQE.TabIndex = 44;
-            this.txtQueryMonthSalQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthSalQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthSalQB
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQB.ControlLabel = "查询月-销售";
             this.txtQueryMonthSalQB.CustomFormat = "yyyyMM";
             this.txtQueryMonthSalQB.DisplayOnly = false;
-            this.txtQueryMonthSalQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQueryMonthSalQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQueryMonthSalQB.ErroCode = 0;
             this.txtQueryMonthSalQB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthSalQB.LabelWidth = 90;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQB.ShowUpDown = false;
             this.txtQueryMonthSalQB.Size = new System.Drawing.Size(190, 27);
             this.txtQueryMonthSalQB.TabIndex = 43;
-            this.txtQueryMonthSalQB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthSalQB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthClmQE
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQE.ControlLabel = "-";
             this.txtQueryMonthClmQE.CustomFormat = "yyyyMM";
             this.txtQueryMonthClmQE.DisplayOnly = false;
-            this.txtQueryMonthClmQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQueryMonthClmQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQueryMonthClmQE.ErroCode = 0;
             this.txtQueryMonthClmQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthClmQE.LabelWidth = 12;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQE.ShowUpDown = false;
             this.txtQueryMonthClmQE.Size = new System.Drawing.Size(112, 27);
             this.txtQueryMonthClmQE.TabIndex = 42;
-            this.txtQueryMonthClmQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthClmQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthClmQB
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQB.ControlLabel = "查询月-索赔";
             this.txtQueryMonthClmQB.CustomFormat = "yyyyMM";
             this.txtQueryMonthClmQB.DisplayOnly = false;
-            this.txtQueryMonthClmQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQueryMonthClmQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQueryMonthClmQB.ErroCode = 0;
             this.txtQueryMonthClmQB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthClmQB.LabelWidth = 90;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQB.ShowUpDown = false;
             this.txtQueryMonthClmQB.Size = new System.Drawing.Size(190, 27);
             this.txtQueryMonthClmQB.TabIndex = 41;
-            this.txtQueryMonthClmQB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthClmQB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtQueryMonthMnTnQE
             // 
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQE.ControlLabel = "-";
             this.txtQueryMonthMnTnQE.CustomFormat = "yyyyMM";
             this.txtQueryMonthMnTnQE.DisplayOnly = false;
-            this.txtQueryMonthMnTnQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQueryMonthMnTnQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQueryMonthMnTnQE.ErroCode = 0;
             this.txtQueryMonthMnTnQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthMnTnQE.LabelWidth = 12;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQE.ShowUpDown = false;
             this.txtQueryMonthMnTnQE.Size = new System.Drawing.Size(112, 27);
             this.txtQueryMonthMnTnQE.TabIndex = 40;
-            this.txtQueryMonthMnTnQE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthMnTnQE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobDataTypeClmQ
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeClmQ.ControlLabel = "日期类型-索赔";
             this.cobDataTypeClmQ.DisplayOnly = false;
             this.cobDataTypeClmQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataTypeClmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDataTypeClmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataTypeClmQ.ErroCode = 0;
             this.cobDataTypeClmQ.LabelWidth = 100;
             this.cobDataTypeClmQ.LanguageColumn = "DATETYPECLM";
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeClmQ.SelectedIndex = -1;
             this.cobDataTypeClmQ.Size = new System.Drawing.Size(216, 27);
             this.cobDataTypeClmQ.TabIndex = 39;
-            this.cobDataTypeClmQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotCheck;
+            this.cobDataTypeClmQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsNOrgQ
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.ControlDataCol = "|";
             this.qsNOrgQ.ControlLabel = "业务组织";
             this.qsNOrgQ.DisplayOnly = false;
-            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOrgQ.ErroCode = 0;
             this.qsNOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgQ.IsShowError = true;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.Size = new System.Drawing.Size(258, 27);
             this.qsNOrgQ.SubordinateLength = 112;
             this.qsNOrgQ.TabIndex = 38;
-            this.qsNOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotCheck;
+            this.qsNOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtQueryMonthMnTnQB
             // 
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQB.ControlLabel = "查询月-保养";
             this.txtQueryMonthMnTnQB.CustomFormat = "yyyyMM";
             this.txtQueryMonthMnTnQB.DisplayOnly = false;
-            this.txtQueryMonthMnTnQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtQueryMonthMnTnQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtQueryMonthMnTnQB.ErroCode = 0;
             this.txtQueryMonthMnTnQB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthMnTnQB.LabelWidth = 90;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQB.ShowUpDown = false;
             this.txtQueryMonthMnTnQB.Size = new System.Drawing.Size(190, 27);
             this.txtQueryMonthMnTnQB.TabIndex = 37;
-            this.txtQueryMonthMnTnQB.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtQueryMonthMnTnQB.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobDataTypeMnTnQ
             // 
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeMnTnQ.ControlLabel = "日期类型-保养";
             this.cobDataTypeMnTnQ.DisplayOnly = false;
             this.cobDataTypeMnTnQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataTypeMnTnQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDataTypeMnTnQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataTypeMnTnQ.ErroCode = 0;
             this.cobDataTypeMnTnQ.LabelWidth = 100;
             this.cobDataTypeMnTnQ.LanguageColumn = "DATETYPEMNTN";
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeMnTnQ.SelectedIndex = -1;
             this.cobDataTypeMnTnQ.Size = new System.Drawing.Size(216, 27);
             this.cobDataTypeMnTnQ.TabIndex = 36;
-            this.cobDataTypeMnTnQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotCheck;
+            this.cobDataTypeMnTnQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobQueryTypeQ
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC09
             this.cobQueryTypeQ.ControlLabel = "统计类型";
             this.cobQueryTypeQ.DisplayOnly = false;
             this.cobQueryTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQueryTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobQueryTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobQueryTypeQ.ErroCode = 0;
             this.cobQueryTypeQ.LabelWidth = 100;
             this.cobQueryTypeQ.LanguageColumn = "";
@@ -366,7 +366,7 @@ namespace QUADEDOR.SVC09
             this.cobQueryTypeQ.SelectedIndex = -1;
             this.cobQueryTypeQ.Size = new System.Drawing.Size(216, 27);
             this.cobQueryTypeQ.TabIndex = 45;
-            this.cobQueryTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotCheck;
+            this.cobQueryTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_9023
             // 
@@ -412,9 +412,9 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Clear,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.PrintPreview ,
+                SOLRIFEN.UI.Common.ToolButton.Preview ,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Set
             };
@@ -442,8 +442,8 @@ namespace QUADEDOR.SVC09
             // controls display only yyyyMM, so for example both sales bounds show the previous
             // month.
             DateTime dtNow = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-            txtQueryMonthSalQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.Day);
-            txtQueryMonthSalQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.Day);
+            txtQueryMonthSalQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            txtQueryMonthSalQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
 
             txtQueryMonthMnTnQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.FirstDateMonth);
             txtQueryMonthMnTnQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.LastDateMonth);
@@ -730,7 +730,7 @@ namespace QUADEDOR.SVC09
 
                         string[] values = { loginkey.LanguageCode, businessOrg.ID.ToString() };
                         qsNOrgQ.BindingSource("VText", "ID", "NParentInstID", "5744", values, "Vinstcode");
-                        qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+                        qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                     catch (Exception ex)
                     {

@@ -10,8 +10,10 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
+using SvcBaseMdaSVCProxy = QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC09
 {
@@ -287,7 +289,7 @@ namespace QUADEDOR.SVC09
             {
                 // searchLimit is filled by reference here. BeforeRefresh_Click reads its day
                 // limits, so this call must come before any query.
-                proxy.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9030", GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>());
+                proxy.GetSvcSearchLimit(out searchLimit, "UI_SVC_9030", GetLoginKey<SvcBaseMdaSVCProxy.LoginKey>());
             }
 
             // Organisation state passed to the organisation list: "1" for dealers, "0" for A30
@@ -304,7 +306,7 @@ namespace QUADEDOR.SVC09
             ctrlRepairDateBegin.ControlValue = GlobalClass.GetStopDateInit();
             ctrlRepairDateEnd.ControlValue = dtTime;
 
-            ctrlOpr.ControlValue = GlobalClass.TruncDateTime(dtTime, DateTimeType.Day);
+            ctrlOpr.ControlValue = GlobalClass.TruncDateTime(dtTime, DateTimeType.DayBegin);
             ctrlOpr1.ControlValue = dtTime;
 
             QuickSelect qsVehicleType = (QuickSelect)GetCommonEditor("VVEHICLEType");

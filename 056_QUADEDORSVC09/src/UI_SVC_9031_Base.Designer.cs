@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC09
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "服务组织1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC09
             this.qsInst.Size = new System.Drawing.Size(266, 27);
             this.qsInst.SubordinateLength = 100;
             this.qsInst.TabIndex = 1;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.Size = new System.Drawing.Size(266, 27);
             this.qsDlr.SubordinateLength = 100;
             this.qsDlr.TabIndex = 2;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBrch
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC09
             this.cobBrch.ControlLabel = "网点1";
             this.cobBrch.DisplayOnly = false;
             this.cobBrch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBrch.ErroCode = 0;
             this.cobBrch.LabelWidth = 100;
             this.cobBrch.LanguageColumn = "BRCH";
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC09
             this.cobBrch.SelectedIndex = -1;
             this.cobBrch.Size = new System.Drawing.Size(232, 27);
             this.cobBrch.TabIndex = 3;
-            this.cobBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNo
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC09
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "申请单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC09
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoEnd.ControlLabel = "--";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoEnd.LabelWidth = 20;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC09
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "userLabel1";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC09
             this.qsSaleType.Size = new System.Drawing.Size(209, 27);
             this.qsSaleType.SubordinateLength = 0;
             this.qsSaleType.TabIndex = 6;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateType1
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType1.ControlLabel = "userLabel1";
             this.cobDateType1.DisplayOnly = false;
             this.cobDateType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobDateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType1.ErroCode = 0;
             this.cobDateType1.LabelWidth = 0;
             this.cobDateType1.LanguageColumn = "";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType1.SelectedIndex = -1;
             this.cobDateType1.Size = new System.Drawing.Size(72, 27);
             this.cobDateType1.TabIndex = 7;
-            this.cobDateType1.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobDateType1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcDateValue1
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType2.ControlLabel = "userLabel1";
             this.cobDateType2.DisplayOnly = false;
             this.cobDateType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobDateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType2.ErroCode = 0;
             this.cobDateType2.LabelWidth = 0;
             this.cobDateType2.LanguageColumn = "";
@@ -444,7 +444,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType2.SelectedIndex = -1;
             this.cobDateType2.Size = new System.Drawing.Size(72, 27);
             this.cobDateType2.TabIndex = 9;
-            this.cobDateType2.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobDateType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtENGNO
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.SVC09
             this.txtENGNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtENGNO.ControlLabel = "发动机号1";
             this.txtENGNO.DisplayOnly = false;
-            this.txtENGNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtENGNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtENGNO.ErroCode = 0;
             this.txtENGNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtENGNO.LabelWidth = 100;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC09
             this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLicense.ControlLabel = "牌照1";
             this.txtLicense.DisplayOnly = false;
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLicense.ErroCode = 0;
             this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLicense.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC09
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 100;
@@ -528,7 +528,7 @@ namespace QUADEDOR.SVC09
             this.txtCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCSTMNAME.ControlLabel = "客户名称1";
             this.txtCSTMNAME.DisplayOnly = false;
-            this.txtCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCSTMNAME.ErroCode = 0;
             this.txtCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSTMNAME.LabelWidth = 100;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC09
             this.cobSVCAREA.ControlLabel = "服务域1";
             this.cobSVCAREA.DisplayOnly = false;
             this.cobSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSVCAREA.ErroCode = 0;
             this.cobSVCAREA.LabelWidth = 100;
             this.cobSVCAREA.LanguageColumn = "SVCAREA";
@@ -568,7 +568,7 @@ namespace QUADEDOR.SVC09
             this.cobSVCAREA.SelectedIndex = -1;
             this.cobSVCAREA.Size = new System.Drawing.Size(232, 27);
             this.cobSVCAREA.TabIndex = 15;
-            this.cobSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBILLSTATUS
             // 
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC09
             this.cobBILLSTATUS.ControlLabel = "单据状态1";
             this.cobBILLSTATUS.DisplayOnly = false;
             this.cobBILLSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBILLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobBILLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBILLSTATUS.ErroCode = 0;
             this.cobBILLSTATUS.LabelWidth = 100;
             this.cobBILLSTATUS.LanguageColumn = "BILLSTATUS";
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC09
             this.cobBILLSTATUS.SelectedIndex = -1;
             this.cobBILLSTATUS.Size = new System.Drawing.Size(232, 27);
             this.cobBILLSTATUS.TabIndex = 16;
-            this.cobBILLSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobBILLSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numMNTNTIME
             // 
@@ -601,7 +601,7 @@ namespace QUADEDOR.SVC09
             this.numMNTNTIME.ControlLabel = "保养次数1";
             this.numMNTNTIME.DecimalPlaces = 2;
             this.numMNTNTIME.DisplayOnly = false;
-            this.numMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.numMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMNTNTIME.ErroCode = 0;
             this.numMNTNTIME.LabelWidth = 100;
             this.numMNTNTIME.LanguageColumn = "MNTNTIME";
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC09
             this.numMNTNTIME.TabIndex = 17;
             this.numMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMNTNTIME.ThousandSeparator = false;
-            this.numMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobCOUNTRY
             // 
@@ -635,7 +635,7 @@ namespace QUADEDOR.SVC09
             this.cobCOUNTRY.ControlLabel = "国家1";
             this.cobCOUNTRY.DisplayOnly = false;
             this.cobCOUNTRY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCOUNTRY.ErroCode = 0;
             this.cobCOUNTRY.LabelWidth = 100;
             this.cobCOUNTRY.LanguageColumn = "COUNTRY";
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC09
             this.cobCOUNTRY.SelectedIndex = -1;
             this.cobCOUNTRY.Size = new System.Drawing.Size(232, 27);
             this.cobCOUNTRY.TabIndex = 18;
-            this.cobCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9031
             // 

@@ -68,9 +68,9 @@ namespace QUADEDOR.SVC09
         {
             // The default ranges end at the end of today. The second range starts at the beginning
             // of today, so it covers exactly the current day.
-            DateTime nowDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.End);
+            DateTime nowDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             tdtcDateValue1.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.GetStopDateInit(), nowDate);
-            tdtcDateValue2.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(nowDate, SOLRIFEN.UI.Global.DateTimeType.Begin), nowDate);
+            tdtcDateValue2.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(nowDate, SOLRIFEN.UI.Global.DateTimeType.DayBegin), nowDate);
             qsSaleType.BindingSource("26624", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "id", "vvehiclesaletype", "vvehiclesaletype", true);
             // Status code '00' is filtered out of the bill-status list before binding.
             cobBILLSTATUS.FilterString = " vitemcode <> '00' ";//去掉已结算单
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC09
             QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SvcBaseMdaSVCClient svcBaseMdaSVCClient = QUADEDOR.Proxy.ProxyInstance.GetSvcBaseMdaSVCClient();
             try
             {
-                svcBaseMdaSVCClient.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9030", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
+                svcBaseMdaSVCClient.GetSvcSearchLimit(out searchLimit, "UI_SVC_9030", GetLoginKey<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
             finally
             {
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.MaintainDetail,
                 SOLRIFEN.UI.Common.ToolButton.Image,
                 SOLRIFEN.UI.Common.ToolButton.BillInfo,

@@ -1,6 +1,5 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Presenter;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using System;
@@ -8,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Presenter;
 using SOLRIFEN.UI.UserControls;
 using System;
 using System.Windows.Forms;
@@ -55,7 +53,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.SaveAll, ToolButton.New, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
         }
 
         #region 窗口加载事件

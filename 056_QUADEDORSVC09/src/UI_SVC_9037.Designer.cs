@@ -1,5 +1,3 @@
-using DMS.DataService;
-using DMS.DataService.Helper;
 using SOLRIFEN.UI.UserControls; 
 
 namespace QUADEDOR.SVC09
@@ -61,7 +59,7 @@ namespace QUADEDOR.SVC09
 			this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.eNoSupport;
+			this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvTop1.HideColumnsUndefinedInDataObject = true;
 			this.dgvTop1.IfHideZero = false;
 			this.dgvTop1.IsShowRowNumber = true;
@@ -77,7 +75,7 @@ namespace QUADEDOR.SVC09
 			this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dgvTop1.ShieldValueChange = false;
 			this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-			this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.eSimpleStyle;
+			this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
 			this.dgvTop1.TabIndex = 2;
 			// 
 			// UI_SVC_9037

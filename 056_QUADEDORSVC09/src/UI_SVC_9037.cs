@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using DMS.DataService;
-using DMS.DataService.DataObject;
-using DMS.DataService.Helper;
-using DMS.DataService.Global;
-using DMS.Module.ExportFiles;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SVC03;
-using SOLRIFEN.UI.UserControls.ChartGraphic;
 
 namespace QUADEDOR.SVC09
 {

@@ -1,5 +1,4 @@
 using System;
-using DMS.InjectData;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using System.Data;
@@ -8,12 +7,11 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Windows.Forms;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TemplateControls;
 using QUADEDOR.SVC03;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC09
 {
     public class UI_SVC_9038 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -133,7 +131,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQuery.ControlLabel = "服务域1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -145,7 +143,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQuery.SelectedIndex = -1;
             this.cobNSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQuery.TabIndex = 15;
-            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNBrandQuery
             // 
@@ -157,7 +155,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrandQuery.ControlLabel = "品牌ID1";
             this.cobNBrandQuery.DisplayOnly = false;
             this.cobNBrandQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrandQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobNBrandQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNBrandQuery.ErroCode = 0;
             this.cobNBrandQuery.LabelWidth = 100;
             this.cobNBrandQuery.LanguageColumn = "NBrand";
@@ -169,7 +167,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrandQuery.SelectedIndex = -1;
             this.cobNBrandQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNBrandQuery.TabIndex = 16;
-            this.cobNBrandQuery.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobNBrandQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcseriesQuery
             // 
@@ -181,7 +179,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcseriesQuery.ControlLabel = "服务车系1";
             this.cobNSvcseriesQuery.DisplayOnly = false;
             this.cobNSvcseriesQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcseriesQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobNSvcseriesQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcseriesQuery.ErroCode = 0;
             this.cobNSvcseriesQuery.LabelWidth = 100;
             this.cobNSvcseriesQuery.LanguageColumn = "NSvcseries";
@@ -193,7 +191,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcseriesQuery.SelectedIndex = -1;
             this.cobNSvcseriesQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcseriesQuery.TabIndex = 17;
-            this.cobNSvcseriesQuery.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobNSvcseriesQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTitleQuery
             // 
@@ -202,7 +200,7 @@ namespace QUADEDOR.SVC09
             this.txtVTitleQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTitleQuery.ControlLabel = "案例标题1";
             this.txtVTitleQuery.DisplayOnly = false;
-            this.txtVTitleQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.txtVTitleQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTitleQuery.ErroCode = 0;
             this.txtVTitleQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTitleQuery.LabelWidth = 100;
@@ -230,7 +228,7 @@ namespace QUADEDOR.SVC09
             this.cobVStatusQuery.ControlLabel = "单据状态1";
             this.cobVStatusQuery.DisplayOnly = false;
             this.cobVStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobVStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVStatusQuery.ErroCode = 0;
             this.cobVStatusQuery.LabelWidth = 100;
             this.cobVStatusQuery.LanguageColumn = "VStatus";
@@ -242,7 +240,7 @@ namespace QUADEDOR.SVC09
             this.cobVStatusQuery.SelectedIndex = -1;
             this.cobVStatusQuery.Size = new System.Drawing.Size(232, 27);
             this.cobVStatusQuery.TabIndex = 40;
-            this.cobVStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobVStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDataType
             // 
@@ -254,7 +252,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -266,7 +264,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 43;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobDataType.Visible = false;
             // 
             // cobNPdtSeriesQ
@@ -279,7 +277,7 @@ namespace QUADEDOR.SVC09
             this.cobNPdtSeriesQ.ControlLabel = "NPdtSeries";
             this.cobNPdtSeriesQ.DisplayOnly = false;
             this.cobNPdtSeriesQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNPdtSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobNPdtSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNPdtSeriesQ.ErroCode = 0;
             this.cobNPdtSeriesQ.LabelWidth = 100;
             this.cobNPdtSeriesQ.LanguageColumn = "NPdtSeries";
@@ -291,7 +289,7 @@ namespace QUADEDOR.SVC09
             this.cobNPdtSeriesQ.SelectedIndex = -1;
             this.cobNPdtSeriesQ.Size = new System.Drawing.Size(232, 27);
             this.cobNPdtSeriesQ.TabIndex = 44;
-            this.cobNPdtSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobNPdtSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNPdtSeriesQ.Visible = false;
             // 
             // UI_SVC_9038
@@ -411,7 +409,7 @@ namespace QUADEDOR.SVC09
             #region 绑定操作日期
             //绑定操作日期
             DateTime sysDate = GlobalClass.GetSysDate();
-            DateTime begin = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.Day);
+            DateTime begin = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.tellavexDOprt.SetDefaultValue(begin, sysDate);
             #endregion
 
@@ -470,9 +468,9 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            ToolButton[] temp ={ ToolButton.Query,ToolButton.Open,
+            ToolButton[] temp ={ ToolButton.Refresh,ToolButton.Open,
                           ToolButton.HisVersion,ToolButton.Log,
-                          ToolButton.Exit};
+                          ToolButton.Close};
             this.CommonButtons = temp;
         }
 
@@ -480,7 +478,7 @@ namespace QUADEDOR.SVC09
         {
             bool bRet = true;
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Query)
+            if (tb == ToolButton.Refresh)
             {
                 bRet=DoQuery();
             }
@@ -559,20 +557,20 @@ namespace QUADEDOR.SVC09
 
         private void GetPersonFlag()
         {
-            this.person = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+            this.person = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             if (person.NPersonID > 0)//品保课
             {
                 this.bB10 = true;
                 return;
             }
 
-            this.person = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "A30");
+            this.person = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "A30");
             if (person.NPersonID > 0)//总部
             {
                 this.bA30 = true;
                 return;
             }
-            this.person = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
+            this.person = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
             if (person.NPersonID > 0)//索赔课
             {
                 this.bB20 = true;

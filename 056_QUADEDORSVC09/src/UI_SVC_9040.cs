@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SVC09
 {
@@ -127,8 +128,8 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.Find ,ToolButton.Print,ToolButton.Export 
-                  ,  ToolButton.First,  ToolButton.Exit ,ToolButton.Last ,ToolButton.Pre};
+            CommonButtons = new ToolButton[] {  ToolButton.Filter ,ToolButton.Print,ToolButton.ExportToExcel 
+                  ,  ToolButton.FirstRecord,  ToolButton.Close ,ToolButton.LastRecord ,ToolButton.Pre};
         }
 
         /// <summary>
@@ -141,7 +142,7 @@ namespace QUADEDOR.SVC09
             ToolButton btn = (ToolButton)itemIndex;
             // Only Find runs the query. Every other toolbar button returns true, so the base
             // handling goes on.
-            return btn == ToolButton.Find ? DoQuery() : true;
+            return btn == ToolButton.Filter ? DoQuery() : true;
         }
 
         #region 事件

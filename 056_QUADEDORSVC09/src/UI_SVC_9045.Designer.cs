@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "nSvcArea";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC09
             this.cobStatus.ControlLabel = "单据状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 80;
             this.cobStatus.LanguageColumn = "vStatusText";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09
             this.cobBlnClass.ControlLabel = "结算类别1";
             this.cobBlnClass.DisplayOnly = false;
             this.cobBlnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBlnClass.ErroCode = 0;
             this.cobBlnClass.LabelWidth = 80;
             this.cobBlnClass.LanguageColumn = "vBlnClass";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC09
             this.txtBlnNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBlnNo.ControlLabel = "结算单编号1";
             this.txtBlnNo.DisplayOnly = false;
-            this.txtBlnNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBlnNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBlnNo.ErroCode = 0;
             this.txtBlnNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBlnNo.LabelWidth = 100;

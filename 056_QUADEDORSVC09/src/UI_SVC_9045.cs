@@ -187,11 +187,11 @@ namespace QUADEDOR.SVC09
         {
             if (bB20)
             {
-                this.qsVdr.EditMode = ControlEditMode.Browse;
+                this.qsVdr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsVdr.EditMode = ControlEditMode.Edit;
+                qsVdr.EditMode = ControlEditMode.AnyEdit;
             }
         }
         #endregion
@@ -237,12 +237,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Query, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Lock, 
                 SOLRIFEN.UI.Common.ToolButton.Cancel, 
                 SOLRIFEN.UI.Common.ToolButton.VendorBalance,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Export };
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel };
 
             this.SelfDefineButtons = new string[][] {
                 new string[] { "BlnDetail" },
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC09
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton tButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (tButton == SOLRIFEN.UI.Common.ToolButton.Query) //查询结果
+            if (tButton == SOLRIFEN.UI.Common.ToolButton.Refresh) //查询结果
             {
                 return this.DoQuery();
             }

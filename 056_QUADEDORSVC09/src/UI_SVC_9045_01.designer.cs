@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC09
             this.rbcPrint.ControlDataCol = "";
             this.rbcPrint.ControlLabel = "";
             this.rbcPrint.DisplayOnly = false;
-            this.rbcPrint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbcPrint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbcPrint.ErroCode = 0;
             this.rbcPrint.ItemLanguagecode1 = "printAll";
             this.rbcPrint.ItemLanguagecode2 = "printByBVdr";
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC09
             this.rbcPrint.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rbcPrint.Size = new System.Drawing.Size(354, 29);
             this.rbcPrint.TabIndex = 0;
-            this.rbcPrint.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rbcPrint.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer2
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC09
             this.dgvVBduty.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvVBduty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvVBduty.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvVBduty.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvVBduty.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvVBduty.HideColumnsUndefinedInDataObject = true;
             this.dgvVBduty.IfHideZero = false;
             this.dgvVBduty.IsShowRowNumber = true;

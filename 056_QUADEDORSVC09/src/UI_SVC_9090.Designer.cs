@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC09
             this.qsNSVCHQ.ControlDataCol = "NSVCHQ";
             this.qsNSVCHQ.ControlLabel = "服务总部1";
             this.qsNSVCHQ.DisplayOnly = false;
-            this.qsNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSVCHQ.ErroCode = 0;
             this.qsNSVCHQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSVCHQ.IsShowError = true;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域ID1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 100;
             this.cobNSvcArea.LanguageColumn = "NSvcArea";
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC09
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC09
             this.dtcDUploadEnd.ControlDataCol = "";
             this.dtcDUploadEnd.ControlLabel = "--";
             this.dtcDUploadEnd.DisplayOnly = false;
-            this.dtcDUploadEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDUploadEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUploadEnd.ErroCode = 0;
             this.dtcDUploadEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDUploadEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC09
             this.dtcDUploadEnd.ShowUpDown = false;
             this.dtcDUploadEnd.Size = new System.Drawing.Size(126, 27);
             this.dtcDUploadEnd.TabIndex = 6;
-            this.dtcDUploadEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUploadEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatus
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SVC09
             this.cobStatus.ControlLabel = "完成状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishstate";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC09
             this.dtcDUploadBegin.ControlDataCol = "DUpload";
             this.dtcDUploadBegin.ControlLabel = "提交日期1";
             this.dtcDUploadBegin.DisplayOnly = false;
-            this.dtcDUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUploadBegin.ErroCode = 0;
             this.dtcDUploadBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUploadBegin.LabelWidth = 100;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC09
             this.dtcDUploadBegin.ShowUpDown = false;
             this.dtcDUploadBegin.Size = new System.Drawing.Size(205, 27);
             this.dtcDUploadBegin.TabIndex = 5;
-            this.dtcDUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNoEnd
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC09
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoEnd.ControlLabel = "--";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoEnd.LabelWidth = 20;
@@ -435,7 +435,7 @@ namespace QUADEDOR.SVC09
             this.txtBillNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoBegin.ControlLabel = "检查单号１";
             this.txtBillNoBegin.DisplayOnly = false;
-            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoBegin.ErroCode = 0;
             this.txtBillNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoBegin.LabelWidth = 100;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SVC09
             this.dtcChkBegin.ControlDataCol = "DChkdate";
             this.dtcChkBegin.ControlLabel = "检查日期1";
             this.dtcChkBegin.DisplayOnly = false;
-            this.dtcChkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcChkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcChkBegin.ErroCode = 0;
             this.dtcChkBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SVC09
             this.dtcChkBegin.ShowUpDown = false;
             this.dtcChkBegin.Size = new System.Drawing.Size(205, 27);
             this.dtcChkBegin.TabIndex = 8;
-            this.dtcChkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcChkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcChkEnd
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.SVC09
             this.dtcChkEnd.ControlDataCol = "";
             this.dtcChkEnd.ControlLabel = "--";
             this.dtcChkEnd.DisplayOnly = false;
-            this.dtcChkEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcChkEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcChkEnd.ErroCode = 0;
             this.dtcChkEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -495,7 +495,7 @@ namespace QUADEDOR.SVC09
             this.dtcChkEnd.ShowUpDown = false;
             this.dtcChkEnd.Size = new System.Drawing.Size(126, 27);
             this.dtcChkEnd.TabIndex = 9;
-            this.dtcChkEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcChkEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSvcArea
             // 
@@ -504,7 +504,7 @@ namespace QUADEDOR.SVC09
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 100;
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC09
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "userLabel1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStatus.LabelWidth = 100;
@@ -558,7 +558,7 @@ namespace QUADEDOR.SVC09
             this.txtNCstm.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNCstm.ControlLabel = "联系人";
             this.txtNCstm.DisplayOnly = false;
-            this.txtNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNCstm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNCstm.ErroCode = 0;
             this.txtNCstm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCstm.LabelWidth = 50;
@@ -585,7 +585,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkman.ControlLabel = "联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 50;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SVC09
             this.qsNAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsn";
             this.qsNAdtPsn.ControlLabel = "审核人1";
             this.qsNAdtPsn.DisplayOnly = false;
-            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdtPsn.ErroCode = 0;
             this.qsNAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtPsn.IsShowError = true;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC09
             this.txtVAdtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAdtRemark.ControlLabel = "审核备注1";
             this.txtVAdtRemark.DisplayOnly = false;
-            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAdtRemark.ErroCode = 0;
             this.txtVAdtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAdtRemark.LabelWidth = 100;
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC09
             this.txtVDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDLRRemark.ControlLabel = "服务站备注1";
             this.txtVDLRRemark.DisplayOnly = false;
-            this.txtVDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRRemark.ErroCode = 0;
             this.txtVDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRRemark.LabelWidth = 100;
@@ -690,7 +690,7 @@ namespace QUADEDOR.SVC09
             this.numChkAmt.ControlLabel = "检查费用1";
             this.numChkAmt.DecimalPlaces = 2;
             this.numChkAmt.DisplayOnly = false;
-            this.numChkAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numChkAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numChkAmt.ErroCode = 0;
             this.numChkAmt.LabelWidth = 100;
             this.numChkAmt.LanguageColumn = "NPDIAmt";
@@ -713,7 +713,7 @@ namespace QUADEDOR.SVC09
             this.numChkAmt.TabStop = false;
             this.numChkAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numChkAmt.ThousandSeparator = false;
-            this.numChkAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numChkAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDAdt
             // 
@@ -721,7 +721,7 @@ namespace QUADEDOR.SVC09
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -736,7 +736,7 @@ namespace QUADEDOR.SVC09
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 93;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUpload
             // 
@@ -744,7 +744,7 @@ namespace QUADEDOR.SVC09
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期１";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -759,7 +759,7 @@ namespace QUADEDOR.SVC09
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 92;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVElectagStateText
             // 
@@ -768,7 +768,7 @@ namespace QUADEDOR.SVC09
             this.txtVElectagStateText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVElectagStateText.ControlLabel = "电子标签扫描状态";
             this.txtVElectagStateText.DisplayOnly = false;
-            this.txtVElectagStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVElectagStateText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElectagStateText.ErroCode = 0;
             this.txtVElectagStateText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElectagStateText.LabelWidth = 105;
@@ -794,7 +794,7 @@ namespace QUADEDOR.SVC09
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTel.ControlLabel = "固定电话1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC09
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMobile.ControlLabel = "移动电话1";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 100;
@@ -846,7 +846,7 @@ namespace QUADEDOR.SVC09
             this.txtVAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVAddr.ControlLabel = "客户地址1";
             this.txtVAddr.DisplayOnly = false;
-            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAddr.ErroCode = 0;
             this.txtVAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddr.LabelWidth = 100;
@@ -872,7 +872,7 @@ namespace QUADEDOR.SVC09
             this.txtVCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCstmName.ControlLabel = "客户名称１";
             this.txtVCstmName.DisplayOnly = false;
-            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCstmName.ErroCode = 0;
             this.txtVCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCstmName.LabelWidth = 100;
@@ -898,7 +898,7 @@ namespace QUADEDOR.SVC09
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPostCode.ControlLabel = "邮编1";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostCode.LabelWidth = 80;
@@ -924,7 +924,7 @@ namespace QUADEDOR.SVC09
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNO.LabelWidth = 100;
@@ -950,7 +950,7 @@ namespace QUADEDOR.SVC09
             this.numNMile.ControlLabel = "行驶里程1";
             this.numNMile.DecimalPlaces = 0;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 100;
             this.numNMile.LanguageColumn = "NMile";
@@ -973,7 +973,7 @@ namespace QUADEDOR.SVC09
             this.numNMile.TabStop = false;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVLicense
             // 
@@ -982,7 +982,7 @@ namespace QUADEDOR.SVC09
             this.txtVLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLicense.ControlLabel = "牌照号１";
             this.txtVLicense.DisplayOnly = false;
-            this.txtVLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLicense.ErroCode = 0;
             this.txtVLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLicense.LabelWidth = 100;
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.SVC09
             this.txtVSvcSeries.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSvcSeries.ControlLabel = "服务车系２";
             this.txtVSvcSeries.DisplayOnly = false;
-            this.txtVSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeries.ErroCode = 0;
             this.txtVSvcSeries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeries.LabelWidth = 20;
@@ -1035,7 +1035,7 @@ namespace QUADEDOR.SVC09
             this.txtVBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBrand.ControlLabel = "品牌1";
             this.txtVBrand.DisplayOnly = false;
-            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBrand.ErroCode = 0;
             this.txtVBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBrand.LabelWidth = 100;
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.SVC09
             this.txtVSvcSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSvcSeriesText.ControlLabel = "服务车系１";
             this.txtVSvcSeriesText.DisplayOnly = false;
-            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSvcSeriesText.ErroCode = 0;
             this.txtVSvcSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSvcSeriesText.LabelWidth = 100;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC09
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1101,7 +1101,7 @@ namespace QUADEDOR.SVC09
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 79;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcProd
             // 
@@ -1109,7 +1109,7 @@ namespace QUADEDOR.SVC09
             this.dtcProd.ControlDataCol = "DProd";
             this.dtcProd.ControlLabel = "生产日期１";
             this.dtcProd.DisplayOnly = false;
-            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcProd.ErroCode = 0;
             this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.SVC09
             this.dtcProd.Size = new System.Drawing.Size(232, 27);
             this.dtcProd.TabIndex = 78;
             this.dtcProd.TabStop = false;
-            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtnProd
             // 
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.SVC09
             this.txtnProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtnProd.ControlLabel = "产品ID1";
             this.txtnProd.DisplayOnly = false;
-            this.txtnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtnProd.ErroCode = 0;
             this.txtnProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnProd.LabelWidth = 100;
@@ -1160,7 +1160,7 @@ namespace QUADEDOR.SVC09
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车型代码１";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleType.LabelWidth = 100;
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.SVC09
             this.txtvProd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvProd.ControlLabel = "产品代码1";
             this.txtvProd.DisplayOnly = false;
-            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtvProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvProd.ErroCode = 0;
             this.txtvProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvProd.LabelWidth = 100;
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.SVC09
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN１";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
             this.qsBrch.ControlLabel = "营业网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1264,7 +1264,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.SVC09
             this.dtcChkdate.ControlDataCol = "DChkdate";
             this.dtcChkdate.ControlLabel = "检查日期1";
             this.dtcChkdate.DisplayOnly = false;
-            this.dtcChkdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcChkdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcChkdate.ErroCode = 0;
             this.dtcChkdate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcChkdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1304,7 +1304,7 @@ namespace QUADEDOR.SVC09
             this.dtcChkdate.Size = new System.Drawing.Size(232, 27);
             this.dtcChkdate.TabIndex = 71;
             this.dtcChkdate.TabStop = false;
-            this.dtcChkdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcChkdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsApper
             // 
@@ -1313,7 +1313,7 @@ namespace QUADEDOR.SVC09
             this.qsApper.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsApper.ControlLabel = "申请人1";
             this.qsApper.DisplayOnly = false;
-            this.qsApper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsApper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsApper.ErroCode = 0;
             this.qsApper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsApper.IsShowError = true;
@@ -1339,7 +1339,7 @@ namespace QUADEDOR.SVC09
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "检查单号１";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -1365,7 +1365,7 @@ namespace QUADEDOR.SVC09
             this.txtVElectagState.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVElectagState.ControlLabel = "电子标签状态代码";
             this.txtVElectagState.DisplayOnly = false;
-            this.txtVElectagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVElectagState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVElectagState.ErroCode = 0;
             this.txtVElectagState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVElectagState.LabelWidth = 50;
@@ -1392,7 +1392,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -1417,7 +1417,7 @@ namespace QUADEDOR.SVC09
             this.qsNBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
             this.qsNBrch.ControlLabel = "营业网点ID1";
             this.qsNBrch.DisplayOnly = false;
-            this.qsNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrch.ErroCode = 0;
             this.qsNBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrch.IsShowError = true;
@@ -1445,7 +1445,7 @@ namespace QUADEDOR.SVC09
             this.cobVBlnStatus.ControlLabel = "结算状态1";
             this.cobVBlnStatus.DisplayOnly = false;
             this.cobVBlnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBlnStatus.ErroCode = 0;
             this.cobVBlnStatus.LabelWidth = 100;
             this.cobVBlnStatus.LanguageColumn = "VBlnStatus";

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.TDS.Dundas;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -21,6 +20,7 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC09
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            BasicButtons = new ToolButton[] { ToolButton.SEPARATOR, ToolButton.Query, ToolButton.SEPARATOR, ToolButton.QueryMode, ToolButton.SEPARATOR, ToolButton.SEPARATOR, ToolButton.Confirm };
+            BasicButtons = new ToolButton[] { ToolButton.SEPARATOR, ToolButton.Refresh, ToolButton.SEPARATOR, ToolButton.QueryMode, ToolButton.SEPARATOR, ToolButton.SEPARATOR, ToolButton.Confirm };
             SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "File" } };
         }
 
@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC09
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool isSuccess = true;
-            if (itemIndex == (int)ToolButton.Query)
+            if (itemIndex == (int)ToolButton.Refresh)
             {
                 isSuccess = DoQuery();
             }
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC09
                 if (dOrgID == 0 && dServiceID > 0)
                 {
                     qsDlrQuery.ControlValue = new string[] { dServiceID.ToString(), sServiceName, sServiceCode };
-                    qsDlrQuery.EditMode = ControlEditMode.DisplayOnly;
+                    qsDlrQuery.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -331,10 +331,10 @@ namespace QUADEDOR.SVC09
             bool isSuccess = true;
             // Dates are cut to the start and end of the day only for the range check. The template
             // receives the raw control values.
-            DateTime dtBegin = GlobalClass.TruncDateTime(dtcDUploadBegin.ControlValueDateTime, DateTimeType.Begin);
-            DateTime dtEnd = GlobalClass.TruncDateTime(dtcDUploadEnd.ControlValueDateTime, DateTimeType.End);
-            DateTime dtbBegin = GlobalClass.TruncDateTime(dtcChkBegin.ControlValueDateTime, DateTimeType.Begin);
-            DateTime dtbEnd = GlobalClass.TruncDateTime(dtcChkEnd.ControlValueDateTime, DateTimeType.End);
+            DateTime dtBegin = GlobalClass.TruncDateTime(dtcDUploadBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEnd = GlobalClass.TruncDateTime(dtcDUploadEnd.ControlValueDateTime, DateTimeType.DayEnd);
+            DateTime dtbBegin = GlobalClass.TruncDateTime(dtcChkBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtbEnd = GlobalClass.TruncDateTime(dtcChkEnd.ControlValueDateTime, DateTimeType.DayEnd);
             // If either range is reversed, the query is refused with one shared warning.
             if (dtBegin > dtEnd || dtbBegin > dtbEnd)
             {
@@ -624,9 +624,9 @@ namespace QUADEDOR.SVC09
                 ChangeToolStripButtonVisible("Picture", false);
                 ChangeToolStripButtonVisible("File", false);
 
-                ChangeToolStripButtonVisible(ToolButton.Query, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 ChangeToolStripButtonVisible(ToolButton.QueryMode, true);
-                ChangeToolStripButtonVisible(ToolButton.Export, true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm, true);
             }
@@ -636,9 +636,9 @@ namespace QUADEDOR.SVC09
                 ChangeToolStripButtonVisible("File", true);
 
 
-                ChangeToolStripButtonVisible(ToolButton.Query, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.QueryMode, false);
-                ChangeToolStripButtonVisible(ToolButton.Export, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.Print, false);
                 ChangeToolStripButtonVisible(ToolButton.Confirm, false);
 

@@ -6,18 +6,14 @@ using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.CommonProc;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataObjects;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
-using QUADEDOR.Logic.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.StaticsServiceProxy;
-using DataCell = SOLRIFEN.UI.UserControls.Grid.DataCell;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC09
@@ -125,7 +121,7 @@ namespace QUADEDOR.SVC09
             // By default the range runs from the first day of the current month to the current
             // system date.
             DateTime dt = GlobalClass.GetSysDate();
-            DateTime dtFirstDay = GlobalClass.TruncDateTime(dt, DateTimeType.DateTimeOfMonthFirstDay);
+            DateTime dtFirstDay = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
             dtDateBegin.ControlValue = dtFirstDay;
             dtDateEnd.ControlValue = dt;
 
@@ -360,7 +356,7 @@ namespace QUADEDOR.SVC09
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Multiple;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -376,7 +372,7 @@ namespace QUADEDOR.SVC09
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Reset;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvTop1.TabIndex = 2;
             // 
             // UI_SVC_9105

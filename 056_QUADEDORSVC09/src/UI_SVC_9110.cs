@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -224,7 +223,7 @@ namespace QUADEDOR.SVC09
             this.chkNAmt.ControlDataCol = "";
             this.chkNAmt.ControlLabel = "金额1";
             this.chkNAmt.DisplayOnly = false;
-            this.chkNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNAmt.ErroCode = 0;
             this.chkNAmt.LabelLeft = true;
             this.chkNAmt.LabelWidth = 60;
@@ -235,7 +234,7 @@ namespace QUADEDOR.SVC09
             this.chkNAmt.Name = "chkNAmt";
             this.chkNAmt.Size = new System.Drawing.Size(80, 27);
             this.chkNAmt.TabIndex = 15;
-            this.chkNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkNQty
             // 
@@ -243,7 +242,7 @@ namespace QUADEDOR.SVC09
             this.chkNQty.ControlDataCol = "";
             this.chkNQty.ControlLabel = "台次1";
             this.chkNQty.DisplayOnly = false;
-            this.chkNQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkNQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNQty.ErroCode = 0;
             this.chkNQty.LabelLeft = true;
             this.chkNQty.LabelWidth = 60;
@@ -254,7 +253,7 @@ namespace QUADEDOR.SVC09
             this.chkNQty.Name = "chkNQty";
             this.chkNQty.Size = new System.Drawing.Size(80, 27);
             this.chkNQty.TabIndex = 14;
-            this.chkNQty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkNQty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHideNullRow
             // 
@@ -262,7 +261,7 @@ namespace QUADEDOR.SVC09
             this.chkHideNullRow.ControlDataCol = "";
             this.chkHideNullRow.ControlLabel = "隐藏空行1";
             this.chkHideNullRow.DisplayOnly = false;
-            this.chkHideNullRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkHideNullRow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHideNullRow.ErroCode = 0;
             this.chkHideNullRow.LabelLeft = true;
             this.chkHideNullRow.LabelWidth = 60;
@@ -273,7 +272,7 @@ namespace QUADEDOR.SVC09
             this.chkHideNullRow.Name = "chkHideNullRow";
             this.chkHideNullRow.Size = new System.Drawing.Size(80, 27);
             this.chkHideNullRow.TabIndex = 11;
-            this.chkHideNullRow.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkHideNullRow.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHideDetail
             // 
@@ -281,7 +280,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.ControlDataCol = "";
             this.chkHideDetail.ControlLabel = "隐藏明细1";
             this.chkHideDetail.DisplayOnly = false;
-            this.chkHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHideDetail.ErroCode = 0;
             this.chkHideDetail.LabelLeft = true;
             this.chkHideDetail.LabelWidth = 100;
@@ -292,7 +291,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.Name = "chkHideDetail";
             this.chkHideDetail.Size = new System.Drawing.Size(120, 27);
             this.chkHideDetail.TabIndex = 10;
-            this.chkHideDetail.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkHideDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobItemOrder
             // 
@@ -304,7 +303,7 @@ namespace QUADEDOR.SVC09
             this.cobItemOrder.ControlLabel = "排序项目1";
             this.cobItemOrder.DisplayOnly = false;
             this.cobItemOrder.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobItemOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobItemOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobItemOrder.ErroCode = 0;
             this.cobItemOrder.LabelWidth = 100;
             this.cobItemOrder.LanguageColumn = "ItemOrder";
@@ -316,7 +315,7 @@ namespace QUADEDOR.SVC09
             this.cobItemOrder.SelectedIndex = -1;
             this.cobItemOrder.Size = new System.Drawing.Size(213, 27);
             this.cobItemOrder.TabIndex = 8;
-            this.cobItemOrder.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobItemOrder.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -324,7 +323,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "截止时间1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +346,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -374,7 +373,7 @@ namespace QUADEDOR.SVC09
             this.cobSumType.ControlLabel = "统计方式1";
             this.cobSumType.DisplayOnly = false;
             this.cobSumType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSumType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSumType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSumType.ErroCode = 0;
             this.cobSumType.LabelWidth = 100;
             this.cobSumType.LanguageColumn = "SumType";
@@ -386,7 +385,7 @@ namespace QUADEDOR.SVC09
             this.cobSumType.SelectedIndex = -1;
             this.cobSumType.Size = new System.Drawing.Size(213, 27);
             this.cobSumType.TabIndex = 4;
-            this.cobSumType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSumType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDataType
             // 
@@ -398,7 +397,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "日期类型1";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 100;
             this.cobDataType.LanguageColumn = "DataType";
@@ -410,7 +409,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(213, 27);
             this.cobDataType.TabIndex = 3;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMReportType
             // 
@@ -422,7 +421,7 @@ namespace QUADEDOR.SVC09
             this.cobMReportType.ControlLabel = "月报类别1";
             this.cobMReportType.DisplayOnly = false;
             this.cobMReportType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMReportType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobMReportType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMReportType.ErroCode = 0;
             this.cobMReportType.LabelWidth = 100;
             this.cobMReportType.LanguageColumn = "MReportType";
@@ -434,7 +433,7 @@ namespace QUADEDOR.SVC09
             this.cobMReportType.SelectedIndex = -1;
             this.cobMReportType.Size = new System.Drawing.Size(232, 27);
             this.cobMReportType.TabIndex = 2;
-            this.cobMReportType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobMReportType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkWorkHAmt
             // 
@@ -442,7 +441,7 @@ namespace QUADEDOR.SVC09
             this.chkWorkHAmt.ControlDataCol = "";
             this.chkWorkHAmt.ControlLabel = "工时费1";
             this.chkWorkHAmt.DisplayOnly = false;
-            this.chkWorkHAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkWorkHAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkWorkHAmt.ErroCode = 0;
             this.chkWorkHAmt.LabelLeft = true;
             this.chkWorkHAmt.LabelWidth = 60;
@@ -453,7 +452,7 @@ namespace QUADEDOR.SVC09
             this.chkWorkHAmt.Name = "chkWorkHAmt";
             this.chkWorkHAmt.Size = new System.Drawing.Size(80, 27);
             this.chkWorkHAmt.TabIndex = 12;
-            this.chkWorkHAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkWorkHAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkMateAmt
             // 
@@ -461,7 +460,7 @@ namespace QUADEDOR.SVC09
             this.chkMateAmt.ControlDataCol = "";
             this.chkMateAmt.ControlLabel = "材料费1";
             this.chkMateAmt.DisplayOnly = false;
-            this.chkMateAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkMateAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMateAmt.ErroCode = 0;
             this.chkMateAmt.LabelLeft = true;
             this.chkMateAmt.LabelWidth = 60;
@@ -472,7 +471,7 @@ namespace QUADEDOR.SVC09
             this.chkMateAmt.Name = "chkMateAmt";
             this.chkMateAmt.Size = new System.Drawing.Size(80, 27);
             this.chkMateAmt.TabIndex = 13;
-            this.chkMateAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkMateAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -484,7 +483,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -496,7 +495,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(213, 27);
             this.cobSvcArea.TabIndex = 0;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtYear
             // 
@@ -505,7 +504,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ControlLabel = "年份1";
             this.txtYear.CustomFormat = "yyyy";
             this.txtYear.DisplayOnly = false;
-            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYear.ErroCode = 0;
             this.txtYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtYear.LabelWidth = 100;
@@ -527,7 +526,7 @@ namespace QUADEDOR.SVC09
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "商代处1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -543,7 +542,7 @@ namespace QUADEDOR.SVC09
             this.qsInst.Size = new System.Drawing.Size(266, 27);
             this.qsInst.SubordinateLength = 100;
             this.qsInst.TabIndex = 16;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsInst.Visible = false;
             // 
             // cbcobBrand
@@ -557,7 +556,7 @@ namespace QUADEDOR.SVC09
             this.cbcobBrand.ControlLabel = "品牌1";
             this.cbcobBrand.DisplayOnly = false;
             this.cbcobBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcobBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcobBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcobBrand.ErroCode = 0;
             this.cbcobBrand.LabelWidth = 100;
             this.cbcobBrand.LanguageColumn = "vBrand";
@@ -568,7 +567,7 @@ namespace QUADEDOR.SVC09
             this.cbcobBrand.Name = "cbcobBrand";
             this.cbcobBrand.Size = new System.Drawing.Size(232, 27);
             this.cbcobBrand.TabIndex = 18;
-            this.cbcobBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcobBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbcobBrand.Visible = false;
             // 
             // cbcobSvcServirs
@@ -582,7 +581,7 @@ namespace QUADEDOR.SVC09
             this.cbcobSvcServirs.ControlLabel = "服务车系1";
             this.cbcobSvcServirs.DisplayOnly = false;
             this.cbcobSvcServirs.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcobSvcServirs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcobSvcServirs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcobSvcServirs.ErroCode = 0;
             this.cbcobSvcServirs.LabelWidth = 100;
             this.cbcobSvcServirs.LanguageColumn = "vSvcServirs";
@@ -593,7 +592,7 @@ namespace QUADEDOR.SVC09
             this.cbcobSvcServirs.Name = "cbcobSvcServirs";
             this.cbcobSvcServirs.Size = new System.Drawing.Size(232, 27);
             this.cbcobSvcServirs.TabIndex = 19;
-            this.cbcobSvcServirs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcobSvcServirs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbcobSvcServirs.Visible = false;
             // 
             // cbcobClmType
@@ -607,7 +606,7 @@ namespace QUADEDOR.SVC09
             this.cbcobClmType.ControlLabel = "索赔类型1";
             this.cbcobClmType.DisplayOnly = false;
             this.cbcobClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcobClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbcobClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcobClmType.ErroCode = 0;
             this.cbcobClmType.LabelWidth = 100;
             this.cbcobClmType.LanguageColumn = "VClmType";
@@ -618,7 +617,7 @@ namespace QUADEDOR.SVC09
             this.cbcobClmType.Name = "cbcobClmType";
             this.cbcobClmType.Size = new System.Drawing.Size(232, 27);
             this.cbcobClmType.TabIndex = 20;
-            this.cbcobClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcobClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbcobClmType.Visible = false;
             // 
             // mdcDlr
@@ -628,7 +627,7 @@ namespace QUADEDOR.SVC09
             this.mdcDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.mdcDlr.ControlLabel = "服务站1";
             this.mdcDlr.DisplayOnly = false;
-            this.mdcDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.mdcDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mdcDlr.ErroCode = 0;
             this.mdcDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.mdcDlr.LabelWidth = 100;
@@ -657,7 +656,7 @@ namespace QUADEDOR.SVC09
             this.cobNBASE.ControlLabel = "基地1";
             this.cobNBASE.DisplayOnly = false;
             this.cobNBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBASE.ErroCode = 0;
             this.cobNBASE.LabelWidth = 60;
             this.cobNBASE.LanguageColumn = "NBASE";
@@ -669,7 +668,7 @@ namespace QUADEDOR.SVC09
             this.cobNBASE.SelectedIndex = -1;
             this.cobNBASE.Size = new System.Drawing.Size(192, 27);
             this.cobNBASE.TabIndex = 98;
-            this.cobNBASE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNBASE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNBASE.Visible = false;
             // 
             // chkNOutamt
@@ -678,7 +677,7 @@ namespace QUADEDOR.SVC09
             this.chkNOutamt.ControlDataCol = "";
             this.chkNOutamt.ControlLabel = "外出费用1";
             this.chkNOutamt.DisplayOnly = false;
-            this.chkNOutamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkNOutamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNOutamt.ErroCode = 0;
             this.chkNOutamt.LabelLeft = true;
             this.chkNOutamt.LabelWidth = 60;
@@ -689,7 +688,7 @@ namespace QUADEDOR.SVC09
             this.chkNOutamt.Name = "chkNOutamt";
             this.chkNOutamt.Size = new System.Drawing.Size(80, 27);
             this.chkNOutamt.TabIndex = 100;
-            this.chkNOutamt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkNOutamt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkNFramt
             // 
@@ -697,7 +696,7 @@ namespace QUADEDOR.SVC09
             this.chkNFramt.ControlDataCol = "";
             this.chkNFramt.ControlLabel = "运费1";
             this.chkNFramt.DisplayOnly = false;
-            this.chkNFramt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkNFramt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNFramt.ErroCode = 0;
             this.chkNFramt.LabelLeft = true;
             this.chkNFramt.LabelWidth = 60;
@@ -708,7 +707,7 @@ namespace QUADEDOR.SVC09
             this.chkNFramt.Name = "chkNFramt";
             this.chkNFramt.Size = new System.Drawing.Size(80, 27);
             this.chkNFramt.TabIndex = 99;
-            this.chkNFramt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkNFramt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9110
             // 
@@ -797,7 +796,7 @@ namespace QUADEDOR.SVC09
             dgvMaintain.AllowSort = false;
             dgvMaintain.HideColumnsUndefinedInDataObject = false;
             DateTime sysDat = GlobalClass.GetSysDate();
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDat, DateTimeType.MONTH);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDat, DateTimeType.MonthBegin);
             dtEnd.ControlValue = sysDat;
             txtYear.ControlValue = sysDat;
 
@@ -820,10 +819,10 @@ namespace QUADEDOR.SVC09
             DealerDC dlr = new DealerDC();
             DealerForBranchDC br = new DealerForBranchDC();
 
-            GlobalClassNORLAVEX.GetSvcBranchAndDealer(out dlr, out br);
+            GlobalClass.GetSvcBranchAndDealer(out dlr, out br);
             nDlr = dlr.ID;
             // The office is looked up by the login's operator; "A30" is passed as it stands.
-            nInst = GlobalClassNORLAVEX.GetPersonRelatingOrg(loginkey.OperatorId, "A30").NOrgID;
+            nInst = GlobalClass.GetPersonRelatingOrg(loginkey.OperatorId, "A30").NOrgID;
         }
         /// <summary>
         /// 【初始化事件】如dgv的双击事件、tbv的订阅事件。
@@ -941,7 +940,7 @@ namespace QUADEDOR.SVC09
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {    
                   SOLRIFEN.UI.Common.ToolButton.Close
-                , SOLRIFEN.UI.Common.ToolButton.Export
+                , SOLRIFEN.UI.Common.ToolButton.ExportToExcel
                 , SOLRIFEN.UI.Common.ToolButton.Print
              };
         }
@@ -1303,7 +1302,7 @@ namespace QUADEDOR.SVC09
             }
             finally
             {
-                if (client != null) { client.Dispose(); }
+                if (client != null) { ((IDisposable)client).Dispose(); }
             }
 
             if (ds.Tables.Count > 0)

@@ -22,6 +22,8 @@ namespace QUADEDOR.SVC09
     using QUADEDOR.Proxy.DealerSVCProxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using QUADEDOR.SVCCommon;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     #endregion
 
@@ -246,7 +248,7 @@ namespace QUADEDOR.SVC09
             this.dgvMaintain.AllowSort = false;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = false;
             DateTime hasGetSysDate = GlobalClass.GetSysDate();
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(hasGetSysDate, DateTimeType.BeginOfMonth);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(hasGetSysDate, DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = hasGetSysDate;
             this.txtYear.ControlValue = hasGetSysDate;
 
@@ -544,7 +546,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Retrieve, ToolButton.Export, ToolButton.ExitRow };
+            this.CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExitRow };
         }
 
         /// <summary>
@@ -1558,7 +1560,7 @@ namespace QUADEDOR.SVC09
             this.cobMReportType.ControlLabel = "月报类别1";
             this.cobMReportType.DisplayOnly = false;
             this.cobMReportType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMReportType.EditMode = ControlEditMode.Normal;
+            this.cobMReportType.EditMode = ControlEditMode.AnyEdit;
             this.cobMReportType.ErroCode = 0;
             this.cobMReportType.LabelWidth = 100;
             this.cobMReportType.LanguageColumn = "MReportType";
@@ -1581,7 +1583,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "日期类型1";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = ControlEditMode.Normal;
+            this.cobDataType.EditMode = ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 100;
             this.cobDataType.LanguageColumn = "DataType";
@@ -1604,7 +1606,7 @@ namespace QUADEDOR.SVC09
             this.cobSumType.ControlLabel = "userLabel1";
             this.cobSumType.DisplayOnly = false;
             this.cobSumType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSumType.EditMode = ControlEditMode.Normal;
+            this.cobSumType.EditMode = ControlEditMode.AnyEdit;
             this.cobSumType.ErroCode = 0;
             this.cobSumType.LabelWidth = 100;
             this.cobSumType.LanguageColumn = "SumType";
@@ -1623,7 +1625,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = ControlEditMode.Normal;
+            this.dtBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1637,7 +1639,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(213, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = ValidType.Date;
+            this.dtBegin.validType = ValidType.DateTimeValidate;
             this.dtBegin.Visible = false;
 
             // dtEnd
@@ -1645,7 +1647,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = ControlEditMode.Normal;
+            this.dtEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1659,7 +1661,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(113, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = ValidType.Date;
+            this.dtEnd.validType = ValidType.DateTimeValidate;
             this.dtEnd.Visible = false;
 
             // cobItemOrder
@@ -1671,7 +1673,7 @@ namespace QUADEDOR.SVC09
             this.cobItemOrder.ControlLabel = "userLabel1";
             this.cobItemOrder.DisplayOnly = false;
             this.cobItemOrder.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobItemOrder.EditMode = ControlEditMode.Normal;
+            this.cobItemOrder.EditMode = ControlEditMode.AnyEdit;
             this.cobItemOrder.ErroCode = 0;
             this.cobItemOrder.LabelWidth = 100;
             this.cobItemOrder.LanguageColumn = "ItemOrder";
@@ -1690,7 +1692,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.ControlDataCol = "";
             this.chkHideDetail.ControlLabel = "隐藏明细1";
             this.chkHideDetail.DisplayOnly = false;
-            this.chkHideDetail.EditMode = ControlEditMode.Normal;
+            this.chkHideDetail.EditMode = ControlEditMode.AnyEdit;
             this.chkHideDetail.ErroCode = 0;
             this.chkHideDetail.LabelLeft = true;
             this.chkHideDetail.LabelWidth = 100;
@@ -1708,7 +1710,7 @@ namespace QUADEDOR.SVC09
             this.chkHideNullRow.ControlDataCol = "";
             this.chkHideNullRow.ControlLabel = "隐藏空行1";
             this.chkHideNullRow.DisplayOnly = false;
-            this.chkHideNullRow.EditMode = ControlEditMode.Normal;
+            this.chkHideNullRow.EditMode = ControlEditMode.AnyEdit;
             this.chkHideNullRow.ErroCode = 0;
             this.chkHideNullRow.LabelLeft = true;
             this.chkHideNullRow.LabelWidth = 100;
@@ -1727,7 +1729,7 @@ namespace QUADEDOR.SVC09
             this.chkNAmt.ControlDataCol = "";
             this.chkNAmt.ControlLabel = "金额1";
             this.chkNAmt.DisplayOnly = false;
-            this.chkNAmt.EditMode = ControlEditMode.Normal;
+            this.chkNAmt.EditMode = ControlEditMode.AnyEdit;
             this.chkNAmt.ErroCode = 0;
             this.chkNAmt.LabelLeft = true;
             this.chkNAmt.LabelWidth = 100;
@@ -1746,7 +1748,7 @@ namespace QUADEDOR.SVC09
             this.chkNQty.ControlDataCol = "";
             this.chkNQty.ControlLabel = "台次1";
             this.chkNQty.DisplayOnly = false;
-            this.chkNQty.EditMode = ControlEditMode.Normal;
+            this.chkNQty.EditMode = ControlEditMode.AnyEdit;
             this.chkNQty.ErroCode = 0;
             this.chkNQty.LabelLeft = true;
             this.chkNQty.LabelWidth = 100;
@@ -1766,7 +1768,7 @@ namespace QUADEDOR.SVC09
             this.numMntnTimes.ControlLabel = "userLabel1";
             this.numMntnTimes.DecimalPlaces = 0;
             this.numMntnTimes.DisplayOnly = false;
-            this.numMntnTimes.EditMode = ControlEditMode.Normal;
+            this.numMntnTimes.EditMode = ControlEditMode.AnyEdit;
             this.numMntnTimes.ErroCode = 0;
             this.numMntnTimes.LabelWidth = 70;
             this.numMntnTimes.LanguageColumn = "MntnTimes";
@@ -1780,7 +1782,7 @@ namespace QUADEDOR.SVC09
             this.numMntnTimes.TabIndex = 7;
             this.numMntnTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMntnTimes.ThousandSeparator = false;
-            this.numMntnTimes.validType = ValidType.Integer;
+            this.numMntnTimes.validType = ValidType.NumberValidate;
 
             // cobSvcArea
             this.cobSvcArea.BindingAndSetOriginalValue = false;
@@ -1791,7 +1793,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.Normal;
+            this.cobSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1811,7 +1813,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ControlLabel = "userLabel1";
             this.txtYear.CustomFormat = "yyyy";
             this.txtYear.DisplayOnly = false;
-            this.txtYear.EditMode = ControlEditMode.Normal;
+            this.txtYear.EditMode = ControlEditMode.AnyEdit;
             this.txtYear.ErroCode = 0;
             this.txtYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtYear.LabelWidth = 100;
@@ -1824,7 +1826,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ShowUpDown = false;
             this.txtYear.Size = new System.Drawing.Size(213, 27);
             this.txtYear.TabIndex = 5;
-            this.txtYear.validType = ValidType.Date;
+            this.txtYear.validType = ValidType.DateTimeValidate;
 
             // qsAgent
             this.qsAgent.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -1832,7 +1834,7 @@ namespace QUADEDOR.SVC09
             this.qsAgent.ControlDataCol = "|";
             this.qsAgent.ControlLabel = "商代处1";
             this.qsAgent.DisplayOnly = false;
-            this.qsAgent.EditMode = ControlEditMode.Normal;
+            this.qsAgent.EditMode = ControlEditMode.AnyEdit;
             this.qsAgent.ErroCode = 0;
             this.qsAgent.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAgent.IsShowError = true;
@@ -1857,7 +1859,7 @@ namespace QUADEDOR.SVC09
             this.chkMateAmt.ControlDataCol = "";
             this.chkMateAmt.ControlLabel = "userLabel1";
             this.chkMateAmt.DisplayOnly = false;
-            this.chkMateAmt.EditMode = ControlEditMode.Normal;
+            this.chkMateAmt.EditMode = ControlEditMode.AnyEdit;
             this.chkMateAmt.ErroCode = 0;
             this.chkMateAmt.LabelLeft = true;
             this.chkMateAmt.LabelWidth = 100;
@@ -1876,7 +1878,7 @@ namespace QUADEDOR.SVC09
             this.chkWorkHAmt.ControlDataCol = "";
             this.chkWorkHAmt.ControlLabel = "userLabel1";
             this.chkWorkHAmt.DisplayOnly = false;
-            this.chkWorkHAmt.EditMode = ControlEditMode.Normal;
+            this.chkWorkHAmt.EditMode = ControlEditMode.AnyEdit;
             this.chkWorkHAmt.ErroCode = 0;
             this.chkWorkHAmt.LabelLeft = true;
             this.chkWorkHAmt.LabelWidth = 100;
@@ -1896,7 +1898,7 @@ namespace QUADEDOR.SVC09
             this.mdcDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.mdcDlr.ControlLabel = "服务站1";
             this.mdcDlr.DisplayOnly = false;
-            this.mdcDlr.EditMode = ControlEditMode.Normal;
+            this.mdcDlr.EditMode = ControlEditMode.AnyEdit;
             this.mdcDlr.ErroCode = 0;
             this.mdcDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.mdcDlr.LabelWidth = 100;
@@ -1925,7 +1927,7 @@ namespace QUADEDOR.SVC09
             this.cbcobSvcServirs.ControlLabel = "服务车系1";
             this.cbcobSvcServirs.DisplayOnly = false;
             this.cbcobSvcServirs.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcobSvcServirs.EditMode = ControlEditMode.Normal;
+            this.cbcobSvcServirs.EditMode = ControlEditMode.AnyEdit;
             this.cbcobSvcServirs.ErroCode = 0;
             this.cbcobSvcServirs.LabelWidth = 100;
             this.cbcobSvcServirs.LanguageColumn = "vSvcServirs";
@@ -1949,7 +1951,7 @@ namespace QUADEDOR.SVC09
             this.cbcobBrand.ControlLabel = "品牌1";
             this.cbcobBrand.DisplayOnly = false;
             this.cbcobBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcobBrand.EditMode = ControlEditMode.Normal;
+            this.cbcobBrand.EditMode = ControlEditMode.AnyEdit;
             this.cbcobBrand.ErroCode = 0;
             this.cbcobBrand.LabelWidth = 100;
             this.cbcobBrand.LanguageColumn = "vBrand";
@@ -1969,7 +1971,7 @@ namespace QUADEDOR.SVC09
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "商代处1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = ControlEditMode.Normal;
+            this.qsInst.EditMode = ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -1994,7 +1996,7 @@ namespace QUADEDOR.SVC09
             this.qsNEgineType.ControlDataCol = "";
             this.qsNEgineType.ControlLabel = "发动机型号1";
             this.qsNEgineType.DisplayOnly = false;
-            this.qsNEgineType.EditMode = ControlEditMode.Normal;
+            this.qsNEgineType.EditMode = ControlEditMode.AnyEdit;
             this.qsNEgineType.ErroCode = 0;
             this.qsNEgineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEgineType.IsShowError = true;
@@ -2022,7 +2024,7 @@ namespace QUADEDOR.SVC09
             this.cobNBASE.ControlLabel = "基地1";
             this.cobNBASE.DisplayOnly = false;
             this.cobNBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBASE.EditMode = ControlEditMode.Normal;
+            this.cobNBASE.EditMode = ControlEditMode.AnyEdit;
             this.cobNBASE.ErroCode = 0;
             this.cobNBASE.LabelWidth = 60;
             this.cobNBASE.LanguageColumn = "NBASE";
@@ -2042,7 +2044,7 @@ namespace QUADEDOR.SVC09
             this.chkAgent.ControlDataCol = "";
             this.chkAgent.ControlLabel = "按片区汇总1";
             this.chkAgent.DisplayOnly = false;
-            this.chkAgent.EditMode = ControlEditMode.Normal;
+            this.chkAgent.EditMode = ControlEditMode.AnyEdit;
             this.chkAgent.ErroCode = 0;
             this.chkAgent.LabelLeft = true;
             this.chkAgent.LabelWidth = 100;
@@ -2062,7 +2064,7 @@ namespace QUADEDOR.SVC09
             this.chkArea.ControlDataCol = "";
             this.chkArea.ControlLabel = "按大区汇总1";
             this.chkArea.DisplayOnly = false;
-            this.chkArea.EditMode = ControlEditMode.Normal;
+            this.chkArea.EditMode = ControlEditMode.AnyEdit;
             this.chkArea.ErroCode = 0;
             this.chkArea.LabelLeft = true;
             this.chkArea.LabelWidth = 100;

@@ -3,13 +3,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Type;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using DMS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using DMS.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
@@ -18,9 +15,12 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.Collections.Generic;
 using UserControls = SOLRIFEN.UI.UserControls;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC09
 {
+    using UserControls = SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
     public class UI_SVC_9120 : QueryForm
     {
         #region -- Forms Define --

@@ -1,6 +1,5 @@
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Global;
-using SVC03;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 
@@ -96,7 +95,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.ControlDataCol = "";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -113,7 +112,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.SubordinateLength = 163;
             this.qsNDlrQ.TabIndex = 3;
             this.qsNDlrQ.Tag = "True";
-            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // ctrlDataType
             // 
@@ -125,7 +124,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDataType.ControlLabel = "";
             this.ctrlDataType.DisplayOnly = false;
             this.ctrlDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.ctrlDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDataType.ErroCode = 0;
             this.ctrlDataType.LabelWidth = 0;
             this.ctrlDataType.LanguageColumn = "";
@@ -138,7 +137,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDataType.Size = new System.Drawing.Size(81, 27);
             this.ctrlDataType.TabIndex = 21;
             this.ctrlDataType.Tag = "True";
-            this.ctrlDataType.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.ctrlDataType.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // tdcDateQ
             // 
@@ -165,7 +164,7 @@ namespace QUADEDOR.SVC09
             this.qsNBrchQ.ControlDataCol = "";
             this.qsNBrchQ.ControlLabel = "营业网点1";
             this.qsNBrchQ.DisplayOnly = false;
-            this.qsNBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.qsNBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBrchQ.ErroCode = 0;
             this.qsNBrchQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrchQ.IsShowError = true;
@@ -182,7 +181,7 @@ namespace QUADEDOR.SVC09
             this.qsNBrchQ.SubordinateLength = 163;
             this.qsNBrchQ.TabIndex = 22;
             this.qsNBrchQ.Tag = "True";
-            this.qsNBrchQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.qsNBrchQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // qsNAdtQ
             // 
@@ -191,7 +190,7 @@ namespace QUADEDOR.SVC09
             this.qsNAdtQ.ControlDataCol = "";
             this.qsNAdtQ.ControlLabel = "审核员1";
             this.qsNAdtQ.DisplayOnly = false;
-            this.qsNAdtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.qsNAdtQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNAdtQ.ErroCode = 0;
             this.qsNAdtQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtQ.IsShowError = true;
@@ -208,7 +207,7 @@ namespace QUADEDOR.SVC09
             this.qsNAdtQ.SubordinateLength = 163;
             this.qsNAdtQ.TabIndex = 23;
             this.qsNAdtQ.Tag = "True";
-            this.qsNAdtQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.qsNAdtQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // qsNCheckQ
             // 
@@ -217,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.qsNCheckQ.ControlDataCol = "";
             this.qsNCheckQ.ControlLabel = "检验员1";
             this.qsNCheckQ.DisplayOnly = false;
-            this.qsNCheckQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.qsNCheckQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCheckQ.ErroCode = 0;
             this.qsNCheckQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCheckQ.IsShowError = true;
@@ -234,7 +233,7 @@ namespace QUADEDOR.SVC09
             this.qsNCheckQ.SubordinateLength = 163;
             this.qsNCheckQ.TabIndex = 24;
             this.qsNCheckQ.Tag = "True";
-            this.qsNCheckQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.qsNCheckQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // cobNClmTypeQ
             // 
@@ -246,7 +245,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmTypeQ.ControlLabel = "索赔类型1";
             this.cobNClmTypeQ.DisplayOnly = false;
             this.cobNClmTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.cobNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmTypeQ.ErroCode = 0;
             this.cobNClmTypeQ.LabelWidth = 100;
             this.cobNClmTypeQ.LanguageColumn = "NClmType";
@@ -258,7 +257,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmTypeQ.SelectedIndex = -1;
             this.cobNClmTypeQ.Size = new System.Drawing.Size(232, 27);
             this.cobNClmTypeQ.TabIndex = 25;
-            this.cobNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.cobNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // cobNSvcAreaQ
             // 
@@ -270,7 +269,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.ControlLabel = "服务域1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 80;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -282,7 +281,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.SelectedIndex = -1;
             this.cobNSvcAreaQ.Size = new System.Drawing.Size(212, 27);
             this.cobNSvcAreaQ.TabIndex = 26;
-            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // cobVCountClassQ
             // 
@@ -294,7 +293,7 @@ namespace QUADEDOR.SVC09
             this.cobVCountClassQ.ControlLabel = "统计类别1";
             this.cobVCountClassQ.DisplayOnly = false;
             this.cobVCountClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCountClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanDoAndCanIn;
+            this.cobVCountClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCountClassQ.ErroCode = 0;
             this.cobVCountClassQ.LabelWidth = 100;
             this.cobVCountClassQ.LanguageColumn = "VVERIFYCLASS";
@@ -306,7 +305,7 @@ namespace QUADEDOR.SVC09
             this.cobVCountClassQ.SelectedIndex = -1;
             this.cobVCountClassQ.Size = new System.Drawing.Size(232, 27);
             this.cobVCountClassQ.TabIndex = 27;
-            this.cobVCountClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextNumber;
+            this.cobVCountClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllNumberValidate;
             // 
             // UI_SVC_9122
             // 

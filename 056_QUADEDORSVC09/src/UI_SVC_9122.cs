@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
-using DundasPlugIn;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -151,7 +149,7 @@ namespace QUADEDOR.SVC09
             }
             // Default range is today 00:00 to the next day start, so a day's records are included
             // without a gap at midnight.
-            this.tdcDateQ.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.NextDayStart));
+            this.tdcDateQ.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.NextDayStart));
         }
 
         private bool DoQuery()

@@ -17,6 +17,7 @@ namespace QUADEDOR.SVC09
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
     #endregion
     /// <summary>
     /// 故障败件配件统计 UI_SVC_9124
@@ -365,14 +366,14 @@ namespace QUADEDOR.SVC09
             this.cobDateType.BindingSource("25503", new[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.TransCode }, "vDataTypeDesc", "DATETYPE");
             // The main date range defaults to today: from the start of the day to the last moment
             // of the day.
-            this.dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Day);
-            this.dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayLast);
+            this.dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
+            this.dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
             // Production and sale ranges start at GetStopDateInit and run to the end of today, so
             // by default these filters cover everything up to now.
             this.dtcProdDateBegin.ControlValue = GlobalClass.GetStopDateInit();
-            this.dtcProdDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayLast);
+            this.dtcProdDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
             this.dtcSalDateBegin.ControlValue = GlobalClass.GetStopDateInit();
-            this.dtcSalDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayLast);
+            this.dtcSalDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
             // 2、统计方式
             this.cobQueryType.BindingSource("SVCSTATMODE");
             //3、索赔费用

@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09
             this.qsAgent.ControlDataCol = "|";
             this.qsAgent.ControlLabel = "服务组织1";
             this.qsAgent.DisplayOnly = false;
-            this.qsAgent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsAgent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAgent.ErroCode = 0;
             this.qsAgent.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAgent.IsShowError = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC09
             this.qsAgent.Size = new System.Drawing.Size(296, 27);
             this.qsAgent.SubordinateLength = 150;
             this.qsAgent.TabIndex = 74;
-            this.qsAgent.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsAgent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcarea
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcarea.ControlLabel = "服务域1";
             this.cobSvcarea.DisplayOnly = false;
             this.cobSvcarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcarea.ErroCode = 0;
             this.cobSvcarea.LabelWidth = 60;
             this.cobSvcarea.LanguageColumn = "nSvcArea";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcarea.Size = new System.Drawing.Size(180, 27);
             this.cobSvcarea.TabIndex = 73;
             this.cobSvcarea.Tag = "True";
-            this.cobSvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dcDSale
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC09
             this.qsCountry.ControlDataCol = "|";
             this.qsCountry.ControlLabel = "国家1";
             this.qsCountry.DisplayOnly = false;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.ErroCode = 0;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountry.IsShowError = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC09
             this.qsCountry.Size = new System.Drawing.Size(236, 27);
             this.qsCountry.SubordinateLength = 100;
             this.qsCountry.TabIndex = 75;
-            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbDlr
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
             this.cbDlr.ControlDataCol = "";
             this.cbDlr.ControlLabel = "服务站1";
             this.cbDlr.DisplayOnly = false;
-            this.cbDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDlr.ErroCode = 0;
             this.cbDlr.LabelLeft = true;
             this.cbDlr.LabelWidth = 60;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SVC09
             this.cbDlr.Name = "cbDlr";
             this.cbDlr.Size = new System.Drawing.Size(80, 27);
             this.cbDlr.TabIndex = 77;
-            this.cbDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFaultSpaVdr
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultSpaVdr.ControlDataCol = "|";
             this.qsFaultSpaVdr.ControlLabel = "责任单位1";
             this.qsFaultSpaVdr.DisplayOnly = false;
-            this.qsFaultSpaVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsFaultSpaVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultSpaVdr.ErroCode = 0;
             this.qsFaultSpaVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpaVdr.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultSpaVdr.Size = new System.Drawing.Size(316, 27);
             this.qsFaultSpaVdr.SubordinateLength = 140;
             this.qsFaultSpaVdr.TabIndex = 76;
-            this.qsFaultSpaVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultSpaVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dcDProd
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 80;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -365,7 +365,7 @@ namespace QUADEDOR.SVC09
             this.cbProduct.ControlDataCol = "";
             this.cbProduct.ControlLabel = "产品1";
             this.cbProduct.DisplayOnly = false;
-            this.cbProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbProduct.ErroCode = 0;
             this.cbProduct.LabelLeft = true;
             this.cbProduct.LabelWidth = 60;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC09
             this.cbProduct.Name = "cbProduct";
             this.cbProduct.Size = new System.Drawing.Size(80, 27);
             this.cbProduct.TabIndex = 81;
-            this.cbProduct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobQueryType
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC09
             this.cobQueryType.ControlLabel = "统计方式1";
             this.cobQueryType.DisplayOnly = false;
             this.cobQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobQueryType.ErroCode = 0;
             this.cobQueryType.LabelWidth = 70;
             this.cobQueryType.LanguageColumn = "vQueryType";
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC09
             this.cobQueryType.SelectedIndex = -1;
             this.cobQueryType.Size = new System.Drawing.Size(202, 27);
             this.cobQueryType.TabIndex = 82;
-            this.cobQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpaCode
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC09
             this.qsSpaCode.ControlDataCol = "|";
             this.qsSpaCode.ControlLabel = "故障件1";
             this.qsSpaCode.DisplayOnly = false;
-            this.qsSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaCode.ErroCode = 0;
             this.qsSpaCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaCode.IsShowError = true;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC09
             this.qsSpaCode.Size = new System.Drawing.Size(316, 27);
             this.qsSpaCode.SubordinateLength = 140;
             this.qsSpaCode.TabIndex = 83;
-            this.qsSpaCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSpaCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSpaType
             // 
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC09
             this.cobSpaType.ControlLabel = "备件种类1";
             this.cobSpaType.DisplayOnly = false;
             this.cobSpaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobSpaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaType.ErroCode = 0;
             this.cobSpaType.LabelWidth = 60;
             this.cobSpaType.LanguageColumn = "vSpaType";
@@ -450,7 +450,7 @@ namespace QUADEDOR.SVC09
             this.cobSpaType.Size = new System.Drawing.Size(180, 27);
             this.cobSpaType.TabIndex = 84;
             this.cobSpaType.Tag = "True";
-            this.cobSpaType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSpaType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobClmType
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC09
             this.cobClmType.ControlLabel = "索赔类型1";
             this.cobClmType.DisplayOnly = false;
             this.cobClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobClmType.ErroCode = 0;
             this.cobClmType.LabelWidth = 60;
             this.cobClmType.LanguageColumn = "nclmtype";
@@ -475,7 +475,7 @@ namespace QUADEDOR.SVC09
             this.cobClmType.Size = new System.Drawing.Size(180, 27);
             this.cobClmType.TabIndex = 85;
             this.cobClmType.Tag = "True";
-            this.cobClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobOrderType
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC09
             this.cobOrderType.ControlLabel = "排名方式1";
             this.cobOrderType.DisplayOnly = false;
             this.cobOrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOrderType.ErroCode = 0;
             this.cobOrderType.LabelWidth = 60;
             this.cobOrderType.LanguageColumn = "ordertype";
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC09
             this.cobOrderType.Size = new System.Drawing.Size(180, 27);
             this.cobOrderType.TabIndex = 86;
             this.cobOrderType.Tag = "True";
-            this.cobOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numOrderMax
             // 
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC09
             this.numOrderMax.ControlLabel = "排名1";
             this.numOrderMax.DecimalPlaces = 0;
             this.numOrderMax.DisplayOnly = false;
-            this.numOrderMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numOrderMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numOrderMax.ErroCode = 0;
             this.numOrderMax.LabelWidth = 70;
             this.numOrderMax.LanguageColumn = "NORDERINDEX";
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC09
             this.cbMain.ControlDataCol = "";
             this.cbMain.ControlLabel = "分主辅件1";
             this.cbMain.DisplayOnly = false;
-            this.cbMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbMain.ErroCode = 0;
             this.cbMain.LabelLeft = true;
             this.cbMain.LabelWidth = 60;
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC09
             this.cbMain.Name = "cbMain";
             this.cbMain.Size = new System.Drawing.Size(80, 27);
             this.cbMain.TabIndex = 89;
-            this.cbMain.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbMain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbDetu
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.SVC09
             this.cbDetu.ControlDataCol = "";
             this.cbDetu.ControlLabel = "含扣除件1";
             this.cbDetu.DisplayOnly = false;
-            this.cbDetu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbDetu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDetu.ErroCode = 0;
             this.cbDetu.LabelLeft = true;
             this.cbDetu.LabelWidth = 60;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC09
             this.cbDetu.Name = "cbDetu";
             this.cbDetu.Size = new System.Drawing.Size(80, 27);
             this.cbDetu.TabIndex = 88;
-            this.cbDetu.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDetu.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbBrand
             // 
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC09
             this.cbBrand.ControlDataCol = "";
             this.cbBrand.ControlLabel = "按品牌1";
             this.cbBrand.DisplayOnly = false;
-            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBrand.ErroCode = 0;
             this.cbBrand.LabelLeft = true;
             this.cbBrand.LabelWidth = 60;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SVC09
             this.cbBrand.Name = "cbBrand";
             this.cbBrand.Size = new System.Drawing.Size(80, 27);
             this.cbBrand.TabIndex = 90;
-            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbDlrOrder
             // 
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC09
             this.cbDlrOrder.ControlDataCol = "";
             this.cbDlrOrder.ControlLabel = "服务站占比1";
             this.cbDlrOrder.DisplayOnly = false;
-            this.cbDlrOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbDlrOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDlrOrder.ErroCode = 0;
             this.cbDlrOrder.LabelLeft = true;
             this.cbDlrOrder.LabelWidth = 70;
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC09
             this.cbDlrOrder.Name = "cbDlrOrder";
             this.cbDlrOrder.Size = new System.Drawing.Size(90, 27);
             this.cbDlrOrder.TabIndex = 92;
-            this.cbDlrOrder.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbDlrOrder.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbDlrOrder.Visible = false;
             // 
             // numDlrOrder
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC09
             this.numDlrOrder.ControlLabel = "服务站排名1";
             this.numDlrOrder.DecimalPlaces = 0;
             this.numDlrOrder.DisplayOnly = false;
-            this.numDlrOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numDlrOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numDlrOrder.ErroCode = 0;
             this.numDlrOrder.LabelWidth = 70;
             this.numDlrOrder.LanguageColumn = "dlrcount";
@@ -648,7 +648,7 @@ namespace QUADEDOR.SVC09
             this.cbClmType.ControlDataCol = "";
             this.cbClmType.ControlLabel = "按索赔类型1";
             this.cbClmType.DisplayOnly = false;
-            this.cbClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbClmType.ErroCode = 0;
             this.cbClmType.LabelLeft = true;
             this.cbClmType.LabelWidth = 70;
@@ -659,7 +659,7 @@ namespace QUADEDOR.SVC09
             this.cbClmType.Name = "cbClmType";
             this.cbClmType.Size = new System.Drawing.Size(90, 27);
             this.cbClmType.TabIndex = 96;
-            this.cbClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbClmType.Visible = false;
             // 
             // cbAgent
@@ -668,7 +668,7 @@ namespace QUADEDOR.SVC09
             this.cbAgent.ControlDataCol = "";
             this.cbAgent.ControlLabel = "按商代处1";
             this.cbAgent.DisplayOnly = false;
-            this.cbAgent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbAgent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAgent.ErroCode = 0;
             this.cbAgent.LabelLeft = true;
             this.cbAgent.LabelWidth = 60;
@@ -679,7 +679,7 @@ namespace QUADEDOR.SVC09
             this.cbAgent.Name = "cbAgent";
             this.cbAgent.Size = new System.Drawing.Size(80, 27);
             this.cbAgent.TabIndex = 95;
-            this.cbAgent.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAgent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbAgent.Visible = false;
             // 
             // cbSerPdt
@@ -688,7 +688,7 @@ namespace QUADEDOR.SVC09
             this.cbSerPdt.ControlDataCol = "";
             this.cbSerPdt.ControlLabel = "按服务车系1";
             this.cbSerPdt.DisplayOnly = false;
-            this.cbSerPdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbSerPdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSerPdt.ErroCode = 0;
             this.cbSerPdt.LabelLeft = true;
             this.cbSerPdt.LabelWidth = 70;
@@ -699,7 +699,7 @@ namespace QUADEDOR.SVC09
             this.cbSerPdt.Name = "cbSerPdt";
             this.cbSerPdt.Size = new System.Drawing.Size(90, 27);
             this.cbSerPdt.TabIndex = 94;
-            this.cbSerPdt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSerPdt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbSerPdt.Visible = false;
             // 
             // cobNBASE
@@ -712,7 +712,7 @@ namespace QUADEDOR.SVC09
             this.cobNBASE.ControlLabel = "基地1";
             this.cobNBASE.DisplayOnly = false;
             this.cobNBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBASE.ErroCode = 0;
             this.cobNBASE.LabelWidth = 60;
             this.cobNBASE.LanguageColumn = "NBASE";
@@ -724,7 +724,7 @@ namespace QUADEDOR.SVC09
             this.cobNBASE.SelectedIndex = -1;
             this.cobNBASE.Size = new System.Drawing.Size(192, 27);
             this.cobNBASE.TabIndex = 97;
-            this.cobNBASE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNBASE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNBASE.Visible = false;
             // 
             // UI_SVC_9125

@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -229,12 +230,12 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new ToolButton[] 
                 {
-                    ToolButton.Query
+                    ToolButton.Refresh
                     ,ToolButton.Save
                     ,ToolButton.View
                     ,ToolButton.Append
                     ,ToolButton.Delete
-                    ,ToolButton.First
+                    ,ToolButton.FirstRecord
                     ,ToolButton.Print
                 };
             SelfDefineButtons = new string[][] { new string[] { "billDetailEx" } };
@@ -246,7 +247,7 @@ namespace QUADEDOR.SVC09
             ToolButton tempIndex = (ToolButton)itemIndex;
             switch (tempIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 default:

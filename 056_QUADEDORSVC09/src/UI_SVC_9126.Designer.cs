@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC09
             this.dgvLeft.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLeft.ShieldValueChange = false;
             this.dgvLeft.Size = new System.Drawing.Size(365, 475);
-            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvLeft.TabIndex = 0;
             // 
             // palLeft
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC09
             this.dgvRight.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRight.ShieldValueChange = false;
             this.dgvRight.Size = new System.Drawing.Size(411, 476);
-            this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRight.TabIndex = 1;
             // 
             // palRight

@@ -6,12 +6,9 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Print;
-using SOLRIFEN.UI.Common.SubmitChanges;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using TdsCommon = SOLRIFEN.UI.Common.TDS.TdsCommon;
 
 namespace QUADEDOR.SVC09
 {
@@ -89,7 +86,7 @@ namespace QUADEDOR.SVC09
         #region 工具栏construction
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonCancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Cancel };
             this.SelfDefineButtons = new String[][] { new string[] { "Ok" } };
         }
 
@@ -107,7 +104,7 @@ namespace QUADEDOR.SVC09
             ToolButton COMMON_ITEM = (ToolButton)itemIndex;
 
 
-            if (COMMON_ITEM == ToolButton.buttonCancel)//Cancel关闭
+            if (COMMON_ITEM == ToolButton.Cancel)//Cancel关闭
             {
                 isSuccess = DoCancel();
             }

@@ -91,7 +91,7 @@ namespace QUADEDOR.SVC09
             this.numYear.ControlLabel = "userLabel1";
             this.numYear.CustomFormat = "yyyy";
             this.numYear.DisplayOnly = false;
-            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numYear.ErroCode = 0;
             this.numYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.numYear.LabelWidth = 100;
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC09
             this.numYear.ShowUpDown = true;
             this.numYear.Size = new System.Drawing.Size(162, 27);
             this.numYear.TabIndex = 6;
-            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btQuery
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC09
             this.dgvShow.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvShow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvShow.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvShow.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvShow.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvShow.HideColumnsUndefinedInDataObject = true;
             this.dgvShow.IfHideZero = false;
             this.dgvShow.IsShowRowNumber = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC09
             this.dgvShow.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvShow.ShieldValueChange = false;
             this.dgvShow.Size = new System.Drawing.Size(792, 239);
-            this.dgvShow.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvShow.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvShow.TabIndex = 0;
             // 
             // cobNSVCArea
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC09
             this.cobNSVCArea.ControlLabel = "Nsvcarea";
             this.cobNSVCArea.DisplayOnly = false;
             this.cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSVCArea.ErroCode = 0;
             this.cobNSVCArea.LabelWidth = 100;
             this.cobNSVCArea.LanguageColumn = "Nsvcarea";
@@ -281,7 +281,7 @@ namespace QUADEDOR.SVC09
             this.cobNCountry.ControlLabel = "Ncountry";
             this.cobNCountry.DisplayOnly = false;
             this.cobNCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCountry.ErroCode = 0;
             this.cobNCountry.LabelWidth = 100;
             this.cobNCountry.LanguageColumn = "Ncountry";

@@ -8,6 +8,8 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -476,7 +478,7 @@ namespace QUADEDOR.SVC09
             this.dtYear2.ControlLabel = "userLabel1";
             this.dtYear2.CustomFormat = "yyyy";
             this.dtYear2.DisplayOnly = false;
-            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtYear2.ErroCode = 0;
             this.dtYear2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear2.LabelWidth = 100;
@@ -489,7 +491,7 @@ namespace QUADEDOR.SVC09
             this.dtYear2.ShowUpDown = true;
             this.dtYear2.Size = new System.Drawing.Size(163, 27);
             this.dtYear2.TabIndex = 7;
-            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtYear1
             // 
@@ -498,7 +500,7 @@ namespace QUADEDOR.SVC09
             this.dtYear1.ControlLabel = "userLabel1";
             this.dtYear1.CustomFormat = "yyyy";
             this.dtYear1.DisplayOnly = false;
-            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtYear1.ErroCode = 0;
             this.dtYear1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear1.LabelWidth = 100;
@@ -511,7 +513,7 @@ namespace QUADEDOR.SVC09
             this.dtYear1.ShowUpDown = true;
             this.dtYear1.Size = new System.Drawing.Size(160, 27);
             this.dtYear1.TabIndex = 6;
-            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btQuery
             // 
@@ -529,7 +531,7 @@ namespace QUADEDOR.SVC09
             this.cbDedu.ControlDataCol = "";
             this.cbDedu.ControlLabel = "userLabel1";
             this.cbDedu.DisplayOnly = false;
-            this.cbDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbDedu.ErroCode = 0;
             this.cbDedu.LabelLeft = true;
             this.cbDedu.LabelWidth = 100;
@@ -630,7 +632,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "userLabel1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -657,7 +659,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";

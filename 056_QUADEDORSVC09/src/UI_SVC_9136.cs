@@ -87,11 +87,11 @@ namespace QUADEDOR.SVC09
             base.CommonButtons = new ToolButton[]
             {
                 ToolButton.Print,
-                ToolButton.PrintPreview,
+                ToolButton.Preview,
                 ToolButton.ExportToExcel,
-                ToolButton.Query, 
+                ToolButton.Refresh, 
                 ToolButton.Close,
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]{
@@ -118,10 +118,10 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Print:
                     dgvBrowse.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     blDel = DoQuery();
                     break;
                 default:

@@ -12,7 +12,6 @@ namespace QUADEDOR.SVC09
 
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.QueryTemplate;
-    using SOLRIFEN.UI.Global.Helper;
     #endregion
 
     /// <summary>
@@ -104,11 +103,11 @@ namespace QUADEDOR.SVC09
             this.CommonButtons = new ToolButton[] 
             { 
                 ToolButton.Print
-                ,ToolButton.PrintPreview
-                ,ToolButton.Export
-                , ToolButton.Query              
-                ,ToolButton.Exit
-                ,ToolButton.Clear
+                ,ToolButton.Preview
+                ,ToolButton.ExportToExcel
+                , ToolButton.Refresh              
+                ,ToolButton.Close
+                ,ToolButton.Cancel
             };
 
             this.SelfDefineButtons = new string[][] {
@@ -128,16 +127,16 @@ namespace QUADEDOR.SVC09
 
             switch (itemIndex)
             {
-                case ((int)ToolButton.Export):
+                case ((int)ToolButton.ExportToExcel):
                     dgvBrowse.ExportToExcel();
                     break;
                 case ((int)ToolButton.Print):
                     dgvBrowse.Print();
                     break;
-                case ((int)ToolButton.PrintPreview):
+                case ((int)ToolButton.Preview):
                     dgvBrowse.PrintPreview();
                     break;
-                case ((int)ToolButton.Query):
+                case ((int)ToolButton.Refresh):
                     returnValue = DoQuery();
                     break;
                 // 91 is the index given to the self-defined "RegionDistribution" button.

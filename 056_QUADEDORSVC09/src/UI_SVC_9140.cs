@@ -97,10 +97,10 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.btnPrint, ToolButton.btnPreview,//打印 打印预览
+            CommonButtons = new ToolButton[]{ToolButton.Print, ToolButton.Preview,//打印 打印预览
                                               ToolButton.btnExport,//导出
-                                              ToolButton.btnQuery,//查询
-                                              ToolButton.btnSave,ToolButton.btnExit};//保存 退出
+                                              ToolButton.Refresh,//查询
+                                              ToolButton.Save,ToolButton.btnExit};//保存 退出
             SelfDefineButtons = new string[][] { new string[] { "RegionDistribution" }//区域分布弹窗
                                              };
 
@@ -123,13 +123,13 @@ namespace QUADEDOR.SVC09
                 case ToolButton.btnExport:
                     dgvBrowse.ExportToExcel();
                     break;
-                case ToolButton.btnPrint:
+                case ToolButton.Print:
                     dgvBrowse.Print();
                     break;
-                case ToolButton.btnPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.btnQuery:
+                case ToolButton.Refresh:
                     ret = DoQuery();
                     break;
 
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -520,7 +520,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(216, 27);
             this.cobSvcArea.TabIndex = 2;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDateType
             // 
@@ -532,7 +532,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType.ControlLabel = "userLabel1";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 100;
             this.cobDateType.LanguageColumn = "vDateType";
@@ -544,7 +544,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(225, 27);
             this.cobDateType.TabIndex = 1;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btQuery
             // 
@@ -562,7 +562,7 @@ namespace QUADEDOR.SVC09
             this.cbDedu.ControlDataCol = "";
             this.cbDedu.ControlLabel = "userLabel1";
             this.cbDedu.DisplayOnly = false;
-            this.cbDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbDedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbDedu.ErroCode = 0;
             this.cbDedu.LabelLeft = true;
             this.cbDedu.LabelWidth = 100;
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC09
             this.cbDedu.Name = "cbDedu";
             this.cbDedu.Size = new System.Drawing.Size(120, 27);
             this.cbDedu.TabIndex = 6;
-            this.cbDedu.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cbDedu.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtYear2
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.SVC09
             this.txtYear2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYear2.ControlLabel = "userLabel1";
             this.txtYear2.DisplayOnly = false;
-            this.txtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtYear2.ErroCode = 0;
             this.txtYear2.ForceLengthLimit = false;
             this.txtYear2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -609,7 +609,7 @@ namespace QUADEDOR.SVC09
             this.txtYear1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtYear1.ControlLabel = "userLabel1";
             this.txtYear1.DisplayOnly = false;
-            this.txtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtYear1.ErroCode = 0;
             this.txtYear1.ForceLengthLimit = false;
             this.txtYear1.ImeMode = System.Windows.Forms.ImeMode.NoControl;

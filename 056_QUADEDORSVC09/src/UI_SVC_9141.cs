@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using DMS.DesignFormCommon;
 
 namespace QUADEDOR.SVC09
 {
@@ -74,8 +73,8 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.OutPutExcel, 
-                                                ToolButton.PrintPreview, ToolButton.Print, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, 
+                                                ToolButton.Preview, ToolButton.Print, ToolButton.Close };
              
             SelfDefineButtons = new string[][] { 
                 new string[]{"DrillDown"},
@@ -93,13 +92,13 @@ namespace QUADEDOR.SVC09
             AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.OutPutExcel:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:
                     dgvBrowse.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
                 case ToolButton.Refresh:
@@ -180,7 +179,7 @@ namespace QUADEDOR.SVC09
                     // The client is released whether or not the call throws, before the outer
                     // handler reports the error.
                     if (dataService != null)
-                        dataService.Dispose();
+                        ((IDisposable)dataService).Dispose();
                 }
             }
             catch (Exception ex)

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -67,10 +68,10 @@ namespace QUADEDOR.SVC09
         {
             this.CommonButtons = new ToolButton[]{ 
                 ToolButton.Print
-                , ToolButton.PrintPreview
-                , ToolButton.ExportExcel                
-                , ToolButton.Query
-                , ToolButton.Quit
+                , ToolButton.Preview
+                , ToolButton.ExportToExcel                
+                , ToolButton.Refresh
+                , ToolButton.Close
                 , ToolButton.Help
             };
 
@@ -85,16 +86,16 @@ namespace QUADEDOR.SVC09
             this.AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:
                     dgvBrowse.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     executeResult = DoQuery();
                     break;
                 default:

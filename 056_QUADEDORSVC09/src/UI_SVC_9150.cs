@@ -8,6 +8,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC09
@@ -59,7 +60,7 @@ namespace QUADEDOR.SVC09
             DateTime datatime = GlobalClass.GetSysDate();
             // The default range runs from the start of the current month up to the server's
             // current date and time.
-            dtcDateBegin.ControlValue=GlobalClass.TruncDateTime(datatime, SOLRIFEN.UI.Global.DateTimeType.Monthly);
+            dtcDateBegin.ControlValue=GlobalClass.TruncDateTime(datatime, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             dtcDateEnd.ControlValue = datatime;
 
 
@@ -76,12 +77,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                    SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.Print,
-                    SOLRIFEN.UI.Common.ToolButton.PrintPreview,
-					SOLRIFEN.UI.Common.ToolButton.Setting,
-					SOLRIFEN.UI.Common.ToolButton.Output,
-					SOLRIFEN.UI.Common.ToolButton.Exit
+                    SOLRIFEN.UI.Common.ToolButton.Preview,
+					SOLRIFEN.UI.Common.ToolButton.Panel,
+					SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+					SOLRIFEN.UI.Common.ToolButton.Close
 				    	};
         }
         #endregion
@@ -99,7 +100,7 @@ namespace QUADEDOR.SVC09
 
             switch (toolbtn)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve: //查询
+                case SOLRIFEN.UI.Common.ToolButton.Refresh: //查询
                     isSuccess = DoQuery();
                     break;
             }
@@ -260,7 +261,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ControlLabel = "userLabel1";
             this.dtcDateBegin.CustomFormat = "";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateBegin.LabelWidth = 100;
@@ -273,7 +274,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(213, 27);
             this.dtcDateBegin.TabIndex = 1;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDateEnd
             // 
@@ -282,7 +283,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.CustomFormat = "";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateEnd.LabelWidth = 15;
@@ -295,7 +296,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(125, 27);
             this.dtcDateEnd.TabIndex = 2;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSVCArea
             // 
@@ -307,7 +308,7 @@ namespace QUADEDOR.SVC09
             this.cobNSVCArea.ControlLabel = "Nsvcarea";
             this.cobNSVCArea.DisplayOnly = false;
             this.cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSVCArea.ErroCode = 0;
             this.cobNSVCArea.LabelWidth = 100;
             this.cobNSVCArea.LanguageColumn = "Nsvcarea";
@@ -319,7 +320,7 @@ namespace QUADEDOR.SVC09
             this.cobNSVCArea.SelectedIndex = -1;
             this.cobNSVCArea.Size = new System.Drawing.Size(213, 27);
             this.cobNSVCArea.TabIndex = 24;
-            this.cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNCountry
             // 
@@ -331,7 +332,7 @@ namespace QUADEDOR.SVC09
             this.cobNCountry.ControlLabel = "Ncountry";
             this.cobNCountry.DisplayOnly = false;
             this.cobNCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCountry.ErroCode = 0;
             this.cobNCountry.LabelWidth = 100;
             this.cobNCountry.LanguageColumn = "Ncountry";
@@ -343,7 +344,7 @@ namespace QUADEDOR.SVC09
             this.cobNCountry.SelectedIndex = -1;
             this.cobNCountry.Size = new System.Drawing.Size(213, 27);
             this.cobNCountry.TabIndex = 25;
-            this.cobNCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.cobNCountry.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_9150
             // 

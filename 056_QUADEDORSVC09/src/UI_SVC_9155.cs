@@ -7,12 +7,12 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.Grid.Datagridview_BirdView;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -58,12 +58,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Print,
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace QUADEDOR.SVC09
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     ret = DoQuery();
                     break;
                 default:

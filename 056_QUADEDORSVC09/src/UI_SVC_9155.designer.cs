@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ControlLabel = "userLabel1";
             this.txtYear.CustomFormat = "yyyy";
             this.txtYear.DisplayOnly = false;
-            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYear.ErroCode = ((short)(0));
             this.txtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txtYear.LabelWidth = 100;
@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ShowUpDown = true;
             this.txtYear.Size = new System.Drawing.Size(171, 27);
             this.txtYear.TabIndex = 2;
-            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Year;
+            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNSVCArea
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC09
             this.cobNSVCArea.ControlLabel = "Nsvcarea";
             this.cobNSVCArea.DisplayOnly = false;
             this.cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSVCArea.ErroCode = ((short)(0));
             this.cobNSVCArea.LabelWidth = 100;
             this.cobNSVCArea.LanguageColumn = "Nsvcarea";
@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC09
             this.cobNSVCArea.SelectedIndex = -1;
             this.cobNSVCArea.Size = new System.Drawing.Size(203, 27);
             this.cobNSVCArea.TabIndex = 24;
-            this.cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNCountry
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC09
             this.cobNCountry.ControlLabel = "Ncountry";
             this.cobNCountry.DisplayOnly = false;
             this.cobNCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCountry.ErroCode = ((short)(0));
             this.cobNCountry.LabelWidth = 100;
             this.cobNCountry.LanguageColumn = "Ncountry";
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC09
             this.cobNCountry.SelectedIndex = -1;
             this.cobNCountry.Size = new System.Drawing.Size(203, 27);
             this.cobNCountry.TabIndex = 25;
-            this.cobNCountry.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobNCountry.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_9155
             // 

@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ControlLabel = "userLabel1";
             this.dtcDateBegin.CustomFormat = "yyyy-MM";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDateBegin.LabelWidth = 80;
@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.CustomFormat = "yyyy-MM";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDateEnd.LabelWidth = 15;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
             this.dtcFinYear.ControlLabel = "入账年份1";
             this.dtcFinYear.CustomFormat = "yyyy";
             this.dtcFinYear.DisplayOnly = false;
-            this.dtcFinYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.dtcFinYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcFinYear.ErroCode = 0;
             this.dtcFinYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcFinYear.LabelWidth = 80;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.cobQueryType.ControlLabel = "统计类别1";
             this.cobQueryType.DisplayOnly = false;
             this.cobQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobQueryType.ErroCode = 0;
             this.cobQueryType.LabelWidth = 80;
             this.cobQueryType.LanguageColumn = "vQueryType";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC09
             this.cobQueryType.SelectedIndex = -1;
             this.cobQueryType.Size = new System.Drawing.Size(158, 27);
             this.cobQueryType.TabIndex = 7;
-            this.cobQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.éNone;
+            this.cobQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbHideDetail
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC09
             this.cbHideDetail.ControlDataCol = "";
             this.cbHideDetail.ControlLabel = "隐藏明细1";
             this.cbHideDetail.DisplayOnly = false;
-            this.cbHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.cbHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHideDetail.ErroCode = 0;
             this.cbHideDetail.LabelLeft = true;
             this.cbHideDetail.LabelWidth = 80;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC09
             this.cbHideDetail.Name = "cbHideDetail";
             this.cbHideDetail.Size = new System.Drawing.Size(100, 27);
             this.cbHideDetail.TabIndex = 3;
-            this.cbHideDetail.validType = SOLRIFEN.UI.UserControls.ValidType.éNone;
+            this.cbHideDetail.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVCOUNTRY
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "userLabel1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(349, 27);
             this.qsVCOUNTRY.SubordinateLength = 163;
             this.qsVCOUNTRY.TabIndex = 1;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.éNone;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSvcArea
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.éAlways;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(198, 27);
             this.cobSvcArea.TabIndex = 2;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.éNone;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_9160
             // 

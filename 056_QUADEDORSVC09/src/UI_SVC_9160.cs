@@ -113,17 +113,17 @@ namespace QUADEDOR.SVC09
                         // Each amount column is summed for the subtotal rows. A new amount column
                         // needs both a sum entry here and a currency format below.
                         List<CellExpCompute> cellExps = new List<CellExpCompute>();
-                        cellExps.Add(new CellExpCommon("namttotal", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtvrf", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtadt", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtbln", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtbln2", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtinv", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtinv2", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtcheckinv", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtcheckinv2", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtfin", CellExpCommon.eExpression.éSum));
-                        cellExps.Add(new CellExpCommon("namtfin2", CellExpCommon.eExpression.éSum));
+                        cellExps.Add(new CellExpCommon("namttotal", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtvrf", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtadt", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtbln", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtbln2", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtinv", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtinv2", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtcheckinv", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtcheckinv2", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtfin", CellExpCommon.eExpression.Sum));
+                        cellExps.Add(new CellExpCommon("namtfin2", CellExpCommon.eExpression.Sum));
 
                         List<ExpGroupColumn> expGroupColumns = new List<ExpGroupColumn>();
                         // Subtotals are grouped by vinst, then by vorg, and each group row is

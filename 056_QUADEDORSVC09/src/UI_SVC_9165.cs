@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DMS.BusinessEntity.TDS.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UpdatableTools;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.AdvancedQuery;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
@@ -15,9 +12,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVC09.Common;
 using SOLRIFEN.UI.Common.I;
-using DMS.BusinessEntity.TDS.Common.IF;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -90,7 +86,7 @@ namespace QUADEDOR.SVC09
             qsVCOUNTRY.BindingSource("20833", new string[] { loginKey.LanguageCode }, "ncountry", "vcountryname", "vcountry");
             // The range defaults from the first day of the current month to today, e.g. system
             // date the 17th gives begin date the 1st.
-            dtcDateBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(ncDate, SOLRIFEN.UI.Global.DateTimeType.MonthType);
+            dtcDateBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(ncDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             dtcDateEnd.ControlValue = ncDate;
             cobNBASE.BindingSource("103832", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vbasename", "ID", null, true);
             // For the IDS customer group the by-product option is hidden.
@@ -129,7 +125,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             //基础工具栏按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Preview, ToolButton.Print, ToolButton.Query, ToolButton.Quit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Preview, ToolButton.Print, ToolButton.Refresh, ToolButton.Close };
 
             //自定义按钮
             this.SelfDefineButtons = new string[][]

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -202,7 +203,7 @@ namespace QUADEDOR.SVC09
             cobDateType.ControlLabel = "userLabel1";
             cobDateType.DisplayOnly = false;
             cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateAble;
+            cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobDateType.ErroCode = 0;
             cobDateType.LabelWidth = 100;
             cobDateType.LanguageColumn = "vDateType";
@@ -223,7 +224,7 @@ namespace QUADEDOR.SVC09
             dtcYMBegin.ControlLabel = "userLabel1";
             dtcYMBegin.CustomFormat = "yyyy-MM";
             dtcYMBegin.DisplayOnly = false;
-            dtcYMBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateAble;
+            dtcYMBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtcYMBegin.ErroCode = 0;
             dtcYMBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             dtcYMBegin.LabelWidth = 100;
@@ -245,7 +246,7 @@ namespace QUADEDOR.SVC09
             dtcYMEnd.ControlLabel = "-";
             dtcYMEnd.CustomFormat = "yyyy-MM";
             dtcYMEnd.DisplayOnly = false;
-            dtcYMEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateAble;
+            dtcYMEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtcYMEnd.ErroCode = 0;
             dtcYMEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             dtcYMEnd.LabelWidth = 15;
@@ -279,7 +280,7 @@ namespace QUADEDOR.SVC09
             cobNSVCArea.ControlLabel = "Nsvcarea";
             cobNSVCArea.DisplayOnly = false;
             cobNSVCArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateAble;
+            cobNSVCArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobNSVCArea.ErroCode = 0;
             cobNSVCArea.LabelWidth = 100;
             cobNSVCArea.LanguageColumn = "Nsvcarea";
@@ -303,7 +304,7 @@ namespace QUADEDOR.SVC09
             cobNCountry.ControlLabel = "Ncountry";
             cobNCountry.DisplayOnly = false;
             cobNCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateAble;
+            cobNCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobNCountry.ErroCode = 0;
             cobNCountry.LabelWidth = 100;
             cobNCountry.LanguageColumn = "Ncountry";

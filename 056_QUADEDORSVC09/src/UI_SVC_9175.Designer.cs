@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC09
             this.cobSataClass.SelectedIndex = -1;
             this.cobSataClass.Size = new System.Drawing.Size(232, 27);
             this.cobSataClass.TabIndex = 4;
-            this.cobSataClass.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSataClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsUnit
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC09
             this.qsUnit.Size = new System.Drawing.Size(286, 27);
             this.qsUnit.SubordinateLength = 100;
             this.qsUnit.TabIndex = 5;
-            this.qsUnit.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsUnit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHideDetail
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.Name = "chkHideDetail";
             this.chkHideDetail.Size = new System.Drawing.Size(120, 27);
             this.chkHideDetail.TabIndex = 3;
-            this.chkHideDetail.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkHideDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDataType
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(232, 27);
             this.cobDataType.TabIndex = 7;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDataBegin
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ShowUpDown = false;
             this.dtDataBegin.Size = new System.Drawing.Size(212, 27);
             this.dtDataBegin.TabIndex = 8;
-            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(112, 27);
             this.dtEnd.TabIndex = 9;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSataType
             // 
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC09
             this.cobSataType.SelectedIndex = -1;
             this.cobSataType.Size = new System.Drawing.Size(198, 27);
             this.cobSataType.TabIndex = 6;
-            this.cobSataType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNStd
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC09
             this.cobNStd.SelectedIndex = -1;
             this.cobNStd.Size = new System.Drawing.Size(232, 27);
             this.cobNStd.TabIndex = 10;
-            this.cobNStd.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNStd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVrpritem
             // 
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC09
             this.qsVrpritem.Size = new System.Drawing.Size(286, 27);
             this.qsVrpritem.SubordinateLength = 100;
             this.qsVrpritem.TabIndex = 11;
-            this.qsVrpritem.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVrpritem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobrprite
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC09
             this.cobrprite.SelectedIndex = -1;
             this.cobrprite.Size = new System.Drawing.Size(198, 27);
             this.cobrprite.TabIndex = 12;
-            this.cobrprite.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobrprite.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVCOUNTRY
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(276, 27);
             this.qsVCOUNTRY.SubordinateLength = 110;
             this.qsVCOUNTRY.TabIndex = 1;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 2;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9175
             // 

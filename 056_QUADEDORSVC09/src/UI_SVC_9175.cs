@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Resource;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -12,6 +11,7 @@ using System.Collections.Generic;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -94,8 +94,8 @@ namespace QUADEDOR.SVC09
 		/// </summary>
 		protected override void GetButtons() {
 			this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-			SOLRIFEN.UI.Common.ToolButton.Query,SOLRIFEN.UI.Common.ToolButton.Export,
-			SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Exit };
+			SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+			SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Close };
 
 			this.SelfDefineButtons = new string[][] { 
 				new string[] { "billDetailEx"} };
@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC09
 		protected override bool ToolStripItemClick(int itemIndex) {
 			SOLRIFEN.UI.Common.ToolButton button = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
 			switch (button) {
-				case SOLRIFEN.UI.Common.ToolButton.Query:
+				case SOLRIFEN.UI.Common.ToolButton.Refresh:
 					return DoQuery();
 			}
 			// Checked after the switch. The value 91 must not match any ToolButton value handled
@@ -255,11 +255,11 @@ namespace QUADEDOR.SVC09
             List<ExpGroupColumn> lstexpGroupColumn = new List<ExpGroupColumn>();
 
 			List<CellExpCompute> compute = new List<CellExpCompute>();
-            compute.Add(new CellExpCommon("nmanh", CellExpCommon.eExpression.合计));
-            compute.Add(new CellExpCommon("nmanhamt", CellExpCommon.eExpression.合计));
-            compute.Add(new CellExpCommon("norigmanhamt", CellExpCommon.eExpression.合计));
-            compute.Add(new CellExpCommon("norigmanh", CellExpCommon.eExpression.合计));
-            compute.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.合计));
+            compute.Add(new CellExpCommon("nmanh", CellExpCommon.eExpression.Sum));
+            compute.Add(new CellExpCommon("nmanhamt", CellExpCommon.eExpression.Sum));
+            compute.Add(new CellExpCommon("norigmanhamt", CellExpCommon.eExpression.Sum));
+            compute.Add(new CellExpCommon("norigmanh", CellExpCommon.eExpression.Sum));
+            compute.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
 			if (cobSataClass.ControlValueString == "01")
 			{
 				lstexpGroupColumn.Add(new ExpGroupColumn("NDlr", "VDlrName", "vDlr"));

@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(112, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDataBegin
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ControlLabel = "DataBegin";
             this.dtDataBegin.CustomFormat = "";
             this.dtDataBegin.DisplayOnly = false;
-            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDataBegin.ErroCode = 0;
             this.dtDataBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDataBegin.LabelWidth = 100;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ShowUpDown = false;
             this.dtDataBegin.Size = new System.Drawing.Size(212, 27);
             this.dtDataBegin.TabIndex = 4;
-            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSataClass
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC09
             this.cobSataClass.ControlLabel = "SataClass";
             this.cobSataClass.DisplayOnly = false;
             this.cobSataClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSataClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.cobSataClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSataClass.ErroCode = 0;
             this.cobSataClass.LabelWidth = 100;
             this.cobSataClass.LanguageColumn = "SataClass";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultSpa.ControlDataCol = "|";
             this.qsFaultSpa.ControlLabel = "userLabel1";
             this.qsFaultSpa.DisplayOnly = false;
-            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultSpa.ErroCode = 0;
             this.qsFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpa.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.ControlDataCol = "";
             this.chkHideDetail.ControlLabel = "HideDetail";
             this.chkHideDetail.DisplayOnly = false;
-            this.chkHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.chkHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkHideDetail.ErroCode = 0;
             this.chkHideDetail.LabelLeft = true;
             this.chkHideDetail.LabelWidth = 100;
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC09
             this.qsNBRCHQuery.ControlDataCol = "|";
             this.qsNBRCHQuery.ControlLabel = "userLabel1";
             this.qsNBRCHQuery.DisplayOnly = false;
-            this.qsNBRCHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsNBRCHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNBRCHQuery.ErroCode = 0;
             this.qsNBRCHQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCHQuery.IsShowError = true;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "userLabel1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC09
             this.qsvArea.ControlDataCol = "|";
             this.qsvArea.ControlLabel = "userLabel1";
             this.qsvArea.DisplayOnly = false;
-            this.qsvArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsvArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsvArea.ErroCode = 0;
             this.qsvArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvArea.IsShowError = true;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "userLabel1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC09
             // 
             this.lbline.ControlDataCol = "";
             this.lbline.ControlLabel = "-";
-            this.lbline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.lbline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.lbline.ErroCode = 0;
             this.lbline.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbline.LanguageColumn = "";

@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.ServiceModel;
 
-using SOLRIFEN.UI.Win.CRWUI;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
@@ -13,15 +12,12 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.UIMessage;
 
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.DataDictionary;
 
 namespace QUADEDOR.SVC09
 {
@@ -203,15 +199,15 @@ namespace QUADEDOR.SVC09
 
             List<ExpGroupColumn> lstSumColumn = new List<ExpGroupColumn>();
             List<CellExpCompute> lstDetailColumn = new List<CellExpCompute>();
-            lstDetailColumn.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.SUM));
-            lstDetailColumn.Add(new CellExpCommon("namt", CellExpCommon.eExpression.SUM));
-            lstDetailColumn.Add(new CellExpCommon("npassqty", CellExpCommon.eExpression.SUM));
-            lstDetailColumn.Add(new CellExpCommon("npassamt", CellExpCommon.eExpression.SUM));
+            lstDetailColumn.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
+            lstDetailColumn.Add(new CellExpCommon("namt", CellExpCommon.eExpression.Sum));
+            lstDetailColumn.Add(new CellExpCommon("npassqty", CellExpCommon.eExpression.Sum));
+            lstDetailColumn.Add(new CellExpCommon("npassamt", CellExpCommon.eExpression.Sum));
             // Deduction columns are summed only for class 01.
             if (cobSataClass.ControlValueString == "01")
             {
-                lstDetailColumn.Add(new CellExpCommon("nDeduQty", CellExpCommon.eExpression.SUM));
-                lstDetailColumn.Add(new CellExpCommon("nDeduAmt", CellExpCommon.eExpression.SUM));
+                lstDetailColumn.Add(new CellExpCommon("nDeduQty", CellExpCommon.eExpression.Sum));
+                lstDetailColumn.Add(new CellExpCommon("nDeduAmt", CellExpCommon.eExpression.Sum));
             }
 
             // This chain sets the data object the grid finally binds to, replacing the one chosen

@@ -5,8 +5,6 @@ using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.GridView;
-using SOLRIFEN.UI.Common.TDS.GridView.Columns;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using System.Data;

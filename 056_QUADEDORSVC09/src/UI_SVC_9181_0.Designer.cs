@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.cbcvNoSpaClm.ControlDataCol = "";
             this.cbcvNoSpaClm.ControlLabel = "不含备品索赔1";
             this.cbcvNoSpaClm.DisplayOnly = false;
-            this.cbcvNoSpaClm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbcvNoSpaClm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcvNoSpaClm.ErroCode = 0;
             this.cbcvNoSpaClm.LabelLeft = true;
             this.cbcvNoSpaClm.LabelWidth = 100;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC09
             this.cbcvByProd.ControlDataCol = "";
             this.cbcvByProd.ControlLabel = "按产品代码1";
             this.cbcvByProd.DisplayOnly = false;
-            this.cbcvByProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbcvByProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcvByProd.ErroCode = 0;
             this.cbcvByProd.LabelLeft = true;
             this.cbcvByProd.LabelWidth = 100;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC09
             this.cbcvDeduct.ControlDataCol = "";
             this.cbcvDeduct.ControlLabel = "含扣除1";
             this.cbcvDeduct.DisplayOnly = false;
-            this.cbcvDeduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbcvDeduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcvDeduct.ErroCode = 0;
             this.cbcvDeduct.LabelLeft = true;
             this.cbcvDeduct.LabelWidth = 100;
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC09
             this.cobvSvcChannel.ControlLabel = "服务渠道1";
             this.cobvSvcChannel.DisplayOnly = false;
             this.cobvSvcChannel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvSvcChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvSvcChannel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvSvcChannel.ErroCode = 0;
             this.cobvSvcChannel.LabelWidth = 100;
             this.cobvSvcChannel.LanguageColumn = "vSvcChannel";
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC09
             this.cobvBillStatus.ControlLabel = "单据状态1";
             this.cobvBillStatus.DisplayOnly = false;
             this.cobvBillStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBillStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvBillStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvBillStatus.ErroCode = 0;
             this.cobvBillStatus.LabelWidth = 100;
             this.cobvBillStatus.LanguageColumn = "vBillStatus";
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC09
             this.cobvBrand.ControlLabel = "品牌1";
             this.cobvBrand.DisplayOnly = false;
             this.cobvBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvBrand.ErroCode = 0;
             this.cobvBrand.LabelWidth = 100;
             this.cobvBrand.LanguageColumn = "vBrand";
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC09
             this.cobvBlnStatus.ControlLabel = "结算状态1";
             this.cobvBlnStatus.DisplayOnly = false;
             this.cobvBlnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvBlnStatus.ErroCode = 0;
             this.cobvBlnStatus.LabelWidth = 100;
             this.cobvBlnStatus.LanguageColumn = "vBlnStatus";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC09
             this.cobvClmType.ControlLabel = "索赔类型1";
             this.cobvClmType.DisplayOnly = false;
             this.cobvClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvClmType.ErroCode = 0;
             this.cobvClmType.LabelWidth = 100;
             this.cobvClmType.LanguageColumn = "vClmType";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC09
             this.numvRanking.ControlLabel = "排名1";
             this.numvRanking.DecimalPlaces = 0;
             this.numvRanking.DisplayOnly = false;
-            this.numvRanking.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numvRanking.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numvRanking.ErroCode = 0;
             this.numvRanking.LabelWidth = 100;
             this.numvRanking.LanguageColumn = "vRanking";
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC09
             this.numvRanking.TabIndex = 4;
             this.numvRanking.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numvRanking.ThousandSeparator = false;
-            this.numvRanking.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numvRanking.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvSvcArea
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC09
             this.cobvSvcArea.ControlLabel = "服务域1";
             this.cobvSvcArea.DisplayOnly = false;
             this.cobvSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvSvcArea.ErroCode = 0;
             this.cobvSvcArea.LabelWidth = 100;
             this.cobvSvcArea.LanguageColumn = "vSvcArea";
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC09
             this.cobvViehcleClass.ControlLabel = "车辆用途1";
             this.cobvViehcleClass.DisplayOnly = false;
             this.cobvViehcleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvViehcleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvViehcleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvViehcleClass.ErroCode = 0;
             this.cobvViehcleClass.LabelWidth = 100;
             this.cobvViehcleClass.LanguageColumn = "vViehcleClass";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SVC09
             this.cobvClmClass.ControlLabel = "索赔类别1";
             this.cobvClmClass.DisplayOnly = false;
             this.cobvClmClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvClmClass.ErroCode = 0;
             this.cobvClmClass.LabelWidth = 100;
             this.cobvClmClass.LanguageColumn = "vClmClass";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC09
             this.cobvStaticClass.ControlLabel = "统计类别1";
             this.cobvStaticClass.DisplayOnly = false;
             this.cobvStaticClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStaticClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobvStaticClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvStaticClass.ErroCode = 0;
             this.cobvStaticClass.LabelWidth = 100;
             this.cobvStaticClass.LanguageColumn = "vStaticClass";
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC09
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.PopMenu;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC09
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.PopMenu;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;

@@ -5,14 +5,14 @@ using SOLRIFEN.UI.Global;
 using System.Data;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.ObjectModel;
 using SOLRIFEN.UI.Common;
 using System.ComponentModel;
 using QUADEDOR.Global;
 using System.Data.SqlClient;
 using System.Data.Common;
-using SOLRIFEN.UI.WinFormsUI.Controls.TDS;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SVC09
 {
     public partial class UI_SVC_9181_0 : FreeBaseForm

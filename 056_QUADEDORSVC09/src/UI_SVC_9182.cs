@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{ToolButton.buQuery,ToolButton.buClear,ToolButton.buNew ,ToolButton.buModify,
-                                             ToolButton.buCopy, ToolButton.buPrint, ToolButton.buExit};
+                                             ToolButton.buCopy, ToolButton.buPrint, ToolButton.Close};
 
             SelfDefineButtons = new string[][]{new string[] {"QueryCond"},
                                              new string[] {"chart"}};      

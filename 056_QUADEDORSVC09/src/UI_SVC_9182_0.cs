@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC09
             this.cbcvByProd.ControlDataCol = "";
             this.cbcvByProd.ControlLabel = "按产品代码1";
             this.cbcvByProd.DisplayOnly = false;
-            this.cbcvByProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbcvByProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcvByProd.ErroCode = 0;
             this.cbcvByProd.LabelLeft = true;
             this.cbcvByProd.LabelWidth = 80;
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC09
             this.cbcvDeduct.ControlDataCol = "";
             this.cbcvDeduct.ControlLabel = "含扣除1";
             this.cbcvDeduct.DisplayOnly = false;
-            this.cbcvDeduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbcvDeduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcvDeduct.ErroCode = 0;
             this.cbcvDeduct.LabelLeft = true;
             this.cbcvDeduct.LabelWidth = 100;
@@ -640,7 +640,7 @@ namespace QUADEDOR.SVC09
             this.cobvBillStatus.ControlLabel = "单据状态1";
             this.cobvBillStatus.DisplayOnly = false;
             this.cobvBillStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBillStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvBillStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvBillStatus.ErroCode = 0;
             this.cobvBillStatus.LabelWidth = 100;
             this.cobvBillStatus.LanguageColumn = "vBillStatus";
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC09
             this.cobvBrand.ControlLabel = "品牌1";
             this.cobvBrand.DisplayOnly = false;
             this.cobvBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvBrand.ErroCode = 0;
             this.cobvBrand.LabelWidth = 100;
             this.cobvBrand.LanguageColumn = "vBrand";
@@ -689,7 +689,7 @@ namespace QUADEDOR.SVC09
             this.cobvBlnStatus.ControlLabel = "结算状态1";
             this.cobvBlnStatus.DisplayOnly = false;
             this.cobvBlnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvBlnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvBlnStatus.ErroCode = 0;
             this.cobvBlnStatus.LabelWidth = 100;
             this.cobvBlnStatus.LanguageColumn = "vBlnStatus";
@@ -710,7 +710,7 @@ namespace QUADEDOR.SVC09
             this.numvRanking.ControlLabel = "排名1";
             this.numvRanking.DecimalPlaces = 0;
             this.numvRanking.DisplayOnly = false;
-            this.numvRanking.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.numvRanking.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numvRanking.ErroCode = 0;
             this.numvRanking.LabelWidth = 100;
             this.numvRanking.LanguageColumn = "vRanking";
@@ -732,7 +732,7 @@ namespace QUADEDOR.SVC09
             this.numvRanking.TabIndex = 4;
             this.numvRanking.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numvRanking.ThousandSeparator = false;
-            this.numvRanking.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numvRanking.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvSvcArea
             // 
@@ -744,7 +744,7 @@ namespace QUADEDOR.SVC09
             this.cobvSvcArea.ControlLabel = "服务域1";
             this.cobvSvcArea.DisplayOnly = false;
             this.cobvSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvSvcArea.ErroCode = 0;
             this.cobvSvcArea.LabelWidth = 100;
             this.cobvSvcArea.LanguageColumn = "vSvcArea";
@@ -768,7 +768,7 @@ namespace QUADEDOR.SVC09
             this.cobvViehcleClass.ControlLabel = "车辆用途1";
             this.cobvViehcleClass.DisplayOnly = false;
             this.cobvViehcleClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvViehcleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvViehcleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvViehcleClass.ErroCode = 0;
             this.cobvViehcleClass.LabelWidth = 100;
             this.cobvViehcleClass.LanguageColumn = "vViehcleClass";
@@ -792,7 +792,7 @@ namespace QUADEDOR.SVC09
             this.cobvClmClass.ControlLabel = "保养类别1";
             this.cobvClmClass.DisplayOnly = false;
             this.cobvClmClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvClmClass.ErroCode = 0;
             this.cobvClmClass.LabelWidth = 100;
             this.cobvClmClass.LanguageColumn = "vMntnClass";
@@ -816,7 +816,7 @@ namespace QUADEDOR.SVC09
             this.cobvStaticClass.ControlLabel = "统计类别1";
             this.cobvStaticClass.DisplayOnly = false;
             this.cobvStaticClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStaticClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobvStaticClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvStaticClass.ErroCode = 0;
             this.cobvStaticClass.LabelWidth = 100;
             this.cobvStaticClass.LanguageColumn = "vStaticClass";
@@ -867,7 +867,7 @@ namespace QUADEDOR.SVC09
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Gecko;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -943,7 +943,7 @@ namespace QUADEDOR.SVC09
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Gecko;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC09
             this.dgvView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvView.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Common;
+            this.dgvView.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvView.HideColumnsUndefinedInDataObject = true;
             this.dgvView.IfHideZero = false;
             this.dgvView.IsShowRowNumber = true;
@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             this.dgvView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvView.ShieldValueChange = false;
             this.dgvView.Size = new System.Drawing.Size(792, 485);
-            this.dgvView.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NotShowModify;
+            this.dgvView.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvView.TabIndex = 2;
             // 
             // UI_SVC_9190

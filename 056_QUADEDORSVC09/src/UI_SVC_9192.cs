@@ -7,9 +7,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SVC03;
-using QUADEDOR.Proxy.SVC04;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {

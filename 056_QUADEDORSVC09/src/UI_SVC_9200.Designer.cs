@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC09
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "userLabel1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC09
             this.txtCnsnNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCnsnNoBegin.ControlLabel = "userLabel1";
             this.txtCnsnNoBegin.DisplayOnly = false;
-            this.txtCnsnNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCnsnNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCnsnNoBegin.ErroCode = 0;
             this.txtCnsnNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCnsnNoBegin.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC09
             this.txtCnsnNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCnsnNoEnd.ControlLabel = "userLabel1";
             this.txtCnsnNoEnd.DisplayOnly = false;
-            this.txtCnsnNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCnsnNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCnsnNoEnd.ErroCode = 0;
             this.txtCnsnNoEnd.ForceLengthLimit = true;
             this.txtCnsnNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
             this.cobCnsnStatus.ControlLabel = "userLabel1";
             this.cobCnsnStatus.DisplayOnly = false;
             this.cobCnsnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCnsnStatus.ErroCode = 0;
             this.cobCnsnStatus.LabelWidth = 100;
             this.cobCnsnStatus.LanguageColumn = "VSTATUS";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC09
             this.dtCnsnBegin.ControlDataCol = "";
             this.dtCnsnBegin.ControlLabel = "userLabel1";
             this.dtCnsnBegin.DisplayOnly = false;
-            this.dtCnsnBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtCnsnBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCnsnBegin.ErroCode = 0;
             this.dtCnsnBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCnsnBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC09
             this.dtCnsnBegin.ShowUpDown = false;
             this.dtCnsnBegin.Size = new System.Drawing.Size(212, 27);
             this.dtCnsnBegin.TabIndex = 5;
-            this.dtCnsnBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCnsnBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtCnsnEnd
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.SVC09
             this.dtCnsnEnd.ControlDataCol = "";
             this.dtCnsnEnd.ControlLabel = "userLabel1";
             this.dtCnsnEnd.DisplayOnly = false;
-            this.dtCnsnEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtCnsnEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCnsnEnd.ErroCode = 0;
             this.dtCnsnEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCnsnEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC09
             this.dtCnsnEnd.ShowUpDown = false;
             this.dtCnsnEnd.Size = new System.Drawing.Size(112, 27);
             this.dtCnsnEnd.TabIndex = 6;
-            this.dtCnsnEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCnsnEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC09
             this.dtReceptEnd.ControlDataCol = "";
             this.dtReceptEnd.ControlLabel = "userLabel1";
             this.dtReceptEnd.DisplayOnly = false;
-            this.dtReceptEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReceptEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReceptEnd.ErroCode = 0;
             this.dtReceptEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReceptEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC09
             this.dtReceptEnd.ShowUpDown = false;
             this.dtReceptEnd.Size = new System.Drawing.Size(112, 27);
             this.dtReceptEnd.TabIndex = 8;
-            this.dtReceptEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReceptEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReceptBegin
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC09
             this.dtReceptBegin.ControlDataCol = "";
             this.dtReceptBegin.ControlLabel = "userLabel1";
             this.dtReceptBegin.DisplayOnly = false;
-            this.dtReceptBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReceptBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReceptBegin.ErroCode = 0;
             this.dtReceptBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReceptBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC09
             this.dtReceptBegin.ShowUpDown = false;
             this.dtReceptBegin.Size = new System.Drawing.Size(212, 27);
             this.dtReceptBegin.TabIndex = 7;
-            this.dtReceptBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReceptBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label3
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC09
             this.ChkUseRecept.ControlDataCol = "";
             this.ChkUseRecept.ControlLabel = "userLabel1";
             this.ChkUseRecept.DisplayOnly = false;
-            this.ChkUseRecept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ChkUseRecept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ChkUseRecept.ErroCode = 0;
             this.ChkUseRecept.LabelLeft = true;
             this.ChkUseRecept.LabelWidth = 70;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNo.ControlLabel = "userLabel1";
             this.txtClmNo.DisplayOnly = false;
-            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNo.ErroCode = 0;
             this.txtClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNo.LabelWidth = 100;
@@ -448,7 +448,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "nSvcArea";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "Nsvcarea";

@@ -14,15 +14,14 @@ using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.RelatingControlEvent;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.RelatingControlEvent.TipControlEvent;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using FaultSPASVCProxy = QUADEDOR.Proxy.FaultSPASVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -179,8 +178,8 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Exit,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Insert,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Detail,
@@ -378,7 +377,7 @@ namespace QUADEDOR.SVC09
                 this.branchFlag = personDC.VBranchLevel;
                 this.OrgID = personDC.NOrgID;
                 this.qsDlr.ControlValue = new string[] { personDC.NOrgID.ToString(), personDC.VOrgName, personDC.VOrgCode };
-                this.qsDlr.EditMode = ControlEditMode.Display;
+                this.qsDlr.EditMode = ControlEditMode.NoEdit;
                 // vparaValue must already be loaded by GetVparaValue before BindSource runs.
                 // MyInit calls them in that order, and swapping them would make every branch test
                 // see "".
@@ -394,13 +393,13 @@ namespace QUADEDOR.SVC09
                         // own branch, so the choice cannot change.
                         tab.Rows.Add(new object[] { personDC.NBranchID, personDC.VBranchCode, personDC.VBranchName });
                         qsBrch.BindingSource(tab, "vname", "id");
-                        this.qsBrch.EditMode = ControlEditMode.Display;
+                        this.qsBrch.EditMode = ControlEditMode.NoEdit;
                     }
                     else if (branchFlag == "01")//营业厅 只能相应营业厅
                     {
                         this.qsBrch.BindingSource("26623", new string[] { personDC.NOrgID.ToString(), RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "id", "vbranchname", "vbranch");
                         this.qsBrch.ControlValue = new string[] { personDC.NBranchID.ToString(), personDC.VBranchName, personDC.VBranchCode };
-                        this.qsBrch.EditMode = ControlEditMode.Display;
+                        this.qsBrch.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {

@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Presenter;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using System;
@@ -9,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Presenter;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -64,7 +62,7 @@ namespace QUADEDOR.SVC09
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve};
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -74,7 +72,7 @@ namespace QUADEDOR.SVC09
 
 
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
 
                 enResult = DoQuery();
@@ -92,7 +90,7 @@ namespace QUADEDOR.SVC09
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SVC_9200_MX");
 
             //表达式
-            expDetail.Add(new CellExpCommon("nQty", CellExpCommon.eExpression.sum));//发料量
+            expDetail.Add(new CellExpCommon("nQty", CellExpCommon.eExpression.Sum));//发料量
             DoQuery();
         }
         private bool DoQuery()
@@ -110,7 +108,7 @@ namespace QUADEDOR.SVC09
                 {
                     // The service fills listData by reference and returns its own success flag; a
                     // false result leaves the grid unchanged.
-                    enResult = svc.GetCnsnFaultSPAList(ref listData,l_nMain,loginkey);
+                    enResult = svc.GetCnsnFaultSPAList(out listData,l_nMain,loginkey);
                 }
                 catch (Exception err)
                 {
@@ -176,7 +174,7 @@ namespace QUADEDOR.SVC09
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;

@@ -79,7 +79,7 @@ namespace QUADEDOR.SVC09
             this.cobVMovingTypeQuery.ControlLabel = "userLabel1";
             this.cobVMovingTypeQuery.DisplayOnly = false;
             this.cobVMovingTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMovingTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVMovingTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMovingTypeQuery.ErroCode = 0;
             this.cobVMovingTypeQuery.LabelWidth = 100;
             this.cobVMovingTypeQuery.LanguageColumn = "VMOVINGTYPE";
@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC09
             this.cobvWHQuery.ControlLabel = "userLabel1";
             this.cobvWHQuery.DisplayOnly = false;
             this.cobvWHQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobvWHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvWHQuery.ErroCode = 0;
             this.cobvWHQuery.LabelWidth = 100;
             this.cobvWHQuery.LanguageColumn = "NWH";
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC09
             this.qsVDrQuery.ControlDataCol = "|";
             this.qsVDrQuery.ControlLabel = "userLabel1";
             this.qsVDrQuery.DisplayOnly = false;
-            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDrQuery.ErroCode = 0;
             this.qsVDrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDrQuery.IsShowError = true;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultSpaQ.ControlDataCol = "|";
             this.qsFaultSpaQ.ControlLabel = "故障件1";
             this.qsFaultSpaQ.DisplayOnly = false;
-            this.qsFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFaultSpaQ.ErroCode = 0;
             this.qsFaultSpaQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpaQ.IsShowError = true;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC09
             this.dtOprtEnd.ControlLabel = "userLabel1";
             this.dtOprtEnd.CustomFormat = "";
             this.dtOprtEnd.DisplayOnly = false;
-            this.dtOprtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtOprtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOprtEnd.ErroCode = 0;
             this.dtOprtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprtEnd.LabelWidth = 0;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.dtOprtEnd.ShowUpDown = false;
             this.dtOprtEnd.Size = new System.Drawing.Size(112, 27);
             this.dtOprtEnd.TabIndex = 7;
-            this.dtOprtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC09
             this.dtDOprt.ControlLabel = "userLabel1";
             this.dtDOprt.CustomFormat = "";
             this.dtDOprt.DisplayOnly = false;
-            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOprt.ErroCode = 0;
             this.dtDOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOprt.LabelWidth = 60;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.dtDOprt.ShowUpDown = false;
             this.dtDOprt.Size = new System.Drawing.Size(170, 27);
             this.dtDOprt.TabIndex = 6;
-            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVREQNO
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC09
             this.txtVREQNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVREQNO.ControlLabel = "userLabel1";
             this.txtVREQNO.DisplayOnly = false;
-            this.txtVREQNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVREQNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREQNO.ErroCode = 0;
             this.txtVREQNO.ForceLengthLimit = false;
             this.txtVREQNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC09
             this.cobVSTATUS.ControlLabel = "userLabel1";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 100;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";

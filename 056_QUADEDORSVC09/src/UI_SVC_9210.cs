@@ -7,10 +7,8 @@ using QUADEDOR.Proxy.DeliveryOrderSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using QUADEDOR.Proxy.LogExceptionSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.InterviewOrderSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
 namespace QUADEDOR.SVC09
@@ -123,7 +121,7 @@ namespace QUADEDOR.SVC09
             {
                 SOLRIFEN.UI.Common.ToolButton.MovingRequisitionSet,
                 SOLRIFEN.UI.Common.ToolButton.DeliveryOrder,
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.OpenForm
             };
 

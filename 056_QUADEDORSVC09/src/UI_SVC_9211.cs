@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -93,8 +94,8 @@ namespace QUADEDOR.SVC09
             CommonButtons = new[]
                                 {
 
-                                    ToolButton.Save, ToolButton.ColumnSetting, ToolButton.Exit,
-                                    ToolButton.Retrieve
+                                    ToolButton.Save, ToolButton.Panel, ToolButton.Close,
+                                    ToolButton.Refresh
                                 };
         }
 

@@ -81,7 +81,7 @@ namespace QUADEDOR.SVC09
             this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmType.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC09
             this.qsClmType.Size = new System.Drawing.Size(236, 27);
             this.qsClmType.SubordinateLength = 100;
             this.qsClmType.TabIndex = 1;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtRepar
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09
             this.dtRepar.ControlLabel = "userLabel1";
             this.dtRepar.CustomFormat = "";
             this.dtRepar.DisplayOnly = false;
-            this.dtRepar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.dtRepar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtRepar.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.dtRepar.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtRepar.LabelWidth = 100;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.dtRepar.ShowUpDown = false;
             this.dtRepar.Size = new System.Drawing.Size(214, 27);
             this.dtRepar.TabIndex = 2;
-            this.dtRepar.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtRepar.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtRepairEnd
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
             this.dtRepairEnd.ControlLabel = "userLabel1";
             this.dtRepairEnd.CustomFormat = "";
             this.dtRepairEnd.DisplayOnly = false;
-            this.dtRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.dtRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtRepairEnd.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.dtRepairEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtRepairEnd.LabelWidth = 0;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC09
             this.dtRepairEnd.ShowUpDown = false;
             this.dtRepairEnd.Size = new System.Drawing.Size(114, 27);
             this.dtRepairEnd.TabIndex = 3;
-            this.dtRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.Size = new System.Drawing.Size(236, 27);
             this.qsDlr.SubordinateLength = 100;
             this.qsDlr.TabIndex = 5;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.Size = new System.Drawing.Size(246, 27);
             this.qsBrch.SubordinateLength = 100;
             this.qsBrch.TabIndex = 6;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrand
             // 
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC09
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "userLabel1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC09
             this.qsBrand.Size = new System.Drawing.Size(236, 27);
             this.qsBrand.SubordinateLength = 100;
             this.qsBrand.TabIndex = 7;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numSample
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC09
             this.numSample.ControlLabel = "userLabel1";
             this.numSample.DecimalPlaces = 0;
             this.numSample.DisplayOnly = false;
-            this.numSample.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.numSample.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSample.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.numSample.LabelWidth = 100;
             this.numSample.LanguageColumn = "SamplingNums";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
             this.cobCnsnStatus.ControlLabel = "userLabel1";
             this.cobCnsnStatus.DisplayOnly = false;
             this.cobCnsnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputEdit;
+            this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCnsnStatus.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
             this.cobCnsnStatus.LabelWidth = 100;
             this.cobCnsnStatus.LanguageColumn = "VSTATUS";
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC09
             this.cobCnsnStatus.SelectedIndex = -1;
             this.cobCnsnStatus.Size = new System.Drawing.Size(176, 27);
             this.cobCnsnStatus.TabIndex = 9;
-            this.cobCnsnStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCnsnStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9220
             // 

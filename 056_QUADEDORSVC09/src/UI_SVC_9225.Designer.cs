@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "area";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC09
             this.qsArea.SubordinateLength = 132;
             this.qsArea.TabIndex = 21;
             this.qsArea.Tag = "True";
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtBillNo
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC09
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "vBillNo";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 70;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC09
             this.dtType1Begin.ControlDataCol = "";
             this.dtType1Begin.ControlLabel = "";
             this.dtType1Begin.DisplayOnly = false;
-            this.dtType1Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dtType1Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtType1Begin.ErroCode = 0;
             this.dtType1Begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtType1Begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SVC09
             this.dtType1Begin.Size = new System.Drawing.Size(111, 27);
             this.dtType1Begin.TabIndex = 27;
             this.dtType1Begin.Tag = "True";
-            this.dtType1Begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtType1Begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtClmNo
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC09
             this.txtClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNo.ControlLabel = "vClmNo";
             this.txtClmNo.DisplayOnly = false;
-            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNo.ErroCode = 0;
             this.txtClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNo.LabelWidth = 70;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
             this.labC.TabIndex = 28;
             this.labC.TabStop = false;
             this.labC.Tag = "True";
-            this.labC.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.labC.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobCostType
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC09
             this.cobCostType.ControlLabel = "vCostType";
             this.cobCostType.DisplayOnly = false;
             this.cobCostType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.cobCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCostType.ErroCode = 0;
             this.cobCostType.LabelWidth = 70;
             this.cobCostType.LanguageColumn = "vCostType";
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC09
             this.cobCostType.Size = new System.Drawing.Size(185, 27);
             this.cobCostType.TabIndex = 30;
             this.cobCostType.Tag = "True";
-            this.cobCostType.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobCostType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtType2Begin
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC09
             this.dtType2Begin.ControlDataCol = "";
             this.dtType2Begin.ControlLabel = "";
             this.dtType2Begin.DisplayOnly = false;
-            this.dtType2Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dtType2Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtType2Begin.ErroCode = 0;
             this.dtType2Begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtType2Begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC09
             this.dtType2Begin.Size = new System.Drawing.Size(111, 27);
             this.dtType2Begin.TabIndex = 33;
             this.dtType2Begin.Tag = "True";
-            this.dtType2Begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtType2Begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatDateType2
             // 
@@ -325,7 +325,7 @@ namespace QUADEDOR.SVC09
             this.cobStatDateType2.ControlLabel = "";
             this.cobStatDateType2.DisplayOnly = false;
             this.cobStatDateType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatDateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.cobStatDateType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatDateType2.ErroCode = 0;
             this.cobStatDateType2.LabelWidth = 0;
             this.cobStatDateType2.LanguageColumn = "Ncountry";
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC09
             this.cobStatDateType2.Size = new System.Drawing.Size(76, 27);
             this.cobStatDateType2.TabIndex = 32;
             this.cobStatDateType2.Tag = "True";
-            this.cobStatDateType2.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobStatDateType2.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtType1End
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC09
             this.dtType1End.ControlDataCol = "";
             this.dtType1End.ControlLabel = "userLabel1";
             this.dtType1End.DisplayOnly = false;
-            this.dtType1End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dtType1End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtType1End.ErroCode = 0;
             this.dtType1End.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtType1End.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC09
             this.dtType1End.Size = new System.Drawing.Size(113, 27);
             this.dtType1End.TabIndex = 29;
             this.dtType1End.Tag = "True";
-            this.dtType1End.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtType1End.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatDateType1
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC09
             this.cobStatDateType1.ControlLabel = "";
             this.cobStatDateType1.DisplayOnly = false;
             this.cobStatDateType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatDateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.cobStatDateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatDateType1.ErroCode = 0;
             this.cobStatDateType1.LabelWidth = 0;
             this.cobStatDateType1.LanguageColumn = "Ncountry";
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC09
             this.cobStatDateType1.Size = new System.Drawing.Size(76, 27);
             this.cobStatDateType1.TabIndex = 26;
             this.cobStatDateType1.Tag = "True";
-            this.cobStatDateType1.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobStatDateType1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // labelControl1
             // 
@@ -403,7 +403,7 @@ namespace QUADEDOR.SVC09
             this.labelControl1.TabIndex = 34;
             this.labelControl1.TabStop = false;
             this.labelControl1.Tag = "True";
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobCountry
             // 
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC09
             this.cobCountry.ControlLabel = "nCountry";
             this.cobCountry.DisplayOnly = false;
             this.cobCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCountry.ErroCode = 0;
             this.cobCountry.LabelWidth = 70;
             this.cobCountry.LanguageColumn = "Ncountry";
@@ -428,7 +428,7 @@ namespace QUADEDOR.SVC09
             this.cobCountry.Size = new System.Drawing.Size(185, 27);
             this.cobCountry.TabIndex = 24;
             this.cobCountry.Tag = "True";
-            this.cobCountry.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobCountry.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtType2End
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC09
             this.dtType2End.ControlDataCol = "";
             this.dtType2End.ControlLabel = "userLabel1";
             this.dtType2End.DisplayOnly = false;
-            this.dtType2End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.dtType2End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtType2End.ErroCode = 0;
             this.dtType2End.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtType2End.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC09
             this.dtType2End.Size = new System.Drawing.Size(113, 27);
             this.dtType2End.TabIndex = 35;
             this.dtType2End.Tag = "True";
-            this.dtType2End.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtType2End.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSvcArea
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "nSvcArea";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "Nsvcarea";
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.Size = new System.Drawing.Size(185, 27);
             this.cobSvcArea.TabIndex = 25;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobStatus
             // 
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC09
             this.cobStatus.ControlLabel = "vStatus";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 70;
             this.cobStatus.LanguageColumn = "VFinishstatedesc";
@@ -501,7 +501,7 @@ namespace QUADEDOR.SVC09
             this.cobStatus.Size = new System.Drawing.Size(185, 27);
             this.cobStatus.TabIndex = 31;
             this.cobStatus.Tag = "True";
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // btnQuery
             // 
@@ -521,7 +521,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "nDlr";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.SubordinateLength = 140;
             this.qsDlr.TabIndex = 22;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsBrch
             // 
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "nBrch";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnable;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -564,7 +564,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.SubordinateLength = 132;
             this.qsBrch.TabIndex = 23;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // splitContainer2
             // 

@@ -8,11 +8,11 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
                 tempOrgID = tempDlrPerson.NOrgID;
                 //绑定国内服务商代码
                 this.qsDlr.ControlValue = new string[] { tempDlrPerson.NOrgID.ToString(), tempDlrPerson.VOrgName, tempDlrPerson.VOrgCode };
-                this.qsDlr.EditMode = ControlEditMode.Disable;
+                this.qsDlr.EditMode = ControlEditMode.NoEdit;
                 // Branch level "02" means the user sits in a branch. Only that one branch is
                 // offered, and the field is locked.
                 if (branchFlag == "02") //分支机构
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC09
                     branchData.Columns.Add("vname", typeof(string));
                     branchData.Rows.Add(new object[] { tempDlrPerson.NBranchID, tempDlrPerson.VBranchCode, tempDlrPerson.VBranchName });
                     this.qsBrch.BindingSource(branchData, "vname", "id");
-                    this.qsBrch.EditMode = ControlEditMode.Disable;
+                    this.qsBrch.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (branchFlag == "01")
                 {
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC09
             // Dealers cannot change the country.
             if (isDlr || isDisDlr)
             {
-                cobCountry.EditMode = ControlEditMode.Disable;
+                cobCountry.EditMode = ControlEditMode.NoEdit;
             }
         }
         #endregion
@@ -273,12 +273,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             // The order of this array decides which toolbar buttons appear.
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery //查询
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh //查询
                                                                           , ToolButton.buttonCaptureView //撷取
                                                                           , ToolButton.buttonCapturePanel
                                                                           , ToolButton.buttonPrintView //打印预览
-                                                                          , ToolButton.buttonPrint //打印
-                                                                          , ToolButton.buttonExit
+                                                                          , ToolButton.Print //打印
+                                                                          , ToolButton.Close
                                                   };
         }
         #endregion
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC09
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.buttonCaptureView:
                     // iCaptureNum picks the grid to act on: 0 main, 1 fault/part, 2 item. Any
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC09
                     else if (iCaptureNum == 2)
                     { dgvSubRight.SetPanel(); }
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     if (iCaptureNum == 0)
                     { dgvMain.Print(); }
                     else if (iCaptureNum == 1)

@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC09
             this.cobAreaQ.ControlLabel = "库区1";
             this.cobAreaQ.DisplayOnly = false;
             this.cobAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAreaQ.ErroCode = 0;
             this.cobAreaQ.LabelWidth = 80;
             this.cobAreaQ.LanguageColumn = "NAREA";
@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC09
             this.cobAreaQ.SelectedIndex = -1;
             this.cobAreaQ.Size = new System.Drawing.Size(212, 27);
             this.cobAreaQ.TabIndex = 2;
-            this.cobAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobWhQ
             // 
@@ -111,7 +111,7 @@ namespace QUADEDOR.SVC09
             this.cobWhQ.ControlLabel = "仓库1";
             this.cobWhQ.DisplayOnly = false;
             this.cobWhQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWhQ.ErroCode = 0;
             this.cobWhQ.LabelWidth = 80;
             this.cobWhQ.LanguageColumn = "NWH";
@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC09
             this.cobWhQ.SelectedIndex = -1;
             this.cobWhQ.Size = new System.Drawing.Size(212, 27);
             this.cobWhQ.TabIndex = 1;
-            this.cobWhQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobWhQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(119, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "入库日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(223, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNBRCHQuery
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.qsNBRCHQuery.ControlDataCol = "|";
             this.qsNBRCHQuery.ControlLabel = "网点1";
             this.qsNBRCHQuery.DisplayOnly = false;
-            this.qsNBRCHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsNBRCHQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBRCHQuery.ErroCode = 0;
             this.qsNBRCHQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBRCHQuery.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC09
             this.qsNBRCHQuery.Size = new System.Drawing.Size(366, 27);
             this.qsNBRCHQuery.SubordinateLength = 200;
             this.qsNBRCHQuery.TabIndex = 4;
-            this.qsNBRCHQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNBRCHQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQuery
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.Size = new System.Drawing.Size(256, 27);
             this.qsDlrQuery.SubordinateLength = 80;
             this.qsDlrQuery.TabIndex = 3;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMAINORACCESSQ
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC09
             this.cobMAINORACCESSQ.ControlLabel = "主辅件标识1";
             this.cobMAINORACCESSQ.DisplayOnly = false;
             this.cobMAINORACCESSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMAINORACCESSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.cobMAINORACCESSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMAINORACCESSQ.ErroCode = 0;
             this.cobMAINORACCESSQ.LabelWidth = 100;
             this.cobMAINORACCESSQ.LanguageColumn = "VMAIN";
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC09
             this.cobMAINORACCESSQ.SelectedIndex = -1;
             this.cobMAINORACCESSQ.Size = new System.Drawing.Size(166, 27);
             this.cobMAINORACCESSQ.TabIndex = 7;
-            this.cobMAINORACCESSQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobMAINORACCESSQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlSvcArea
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 80;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.Size = new System.Drawing.Size(200, 27);
             this.ctrlSvcArea.TabIndex = 70;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ctrlSvcArea.Visible = false;
             // 
             // UI_SVC_9230

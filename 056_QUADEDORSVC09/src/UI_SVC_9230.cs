@@ -68,8 +68,8 @@ namespace QUADEDOR.SVC09
             btnRetrieve.ButtonClick += btnRetrieve_ButtonClick;
 
             DateTime today = GlobalClass.GetSysDate();
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(today, SOLRIFEN.UI.Global.DateTimeType.StartDate);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(today, SOLRIFEN.UI.Global.DateTimeType.EndDate);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(today, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(today, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             // The control is bound but hidden, so its value is always sent as contions[1].
             ctrlSvcArea.BindingSource("24483", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode },
@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  SOLRIFEN.UI.Common.ToolButton.Query,SOLRIFEN.UI.Common.ToolButton.JumpTo, SOLRIFEN.UI.Common.ToolButton.Close };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.JumpTo, SOLRIFEN.UI.Common.ToolButton.Close };
         }
         #region 查询
 

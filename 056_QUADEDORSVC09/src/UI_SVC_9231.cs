@@ -33,7 +33,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.SaveExcel, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         void UI_SVC_9231_Load(object sender, EventArgs e)

@@ -3,7 +3,6 @@ using SOLRIFEN.UI.Common;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Ctrl;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -42,7 +41,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Query, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>

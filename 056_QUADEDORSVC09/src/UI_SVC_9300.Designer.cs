@@ -91,7 +91,7 @@ namespace QUADEDOR.SVC09
             this.cmbBillKind.ControlLabel = "userLabel1";
             this.cmbBillKind.DisplayOnly = false;
             this.cmbBillKind.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cmbBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbBillKind.ErroCode = 0;
             this.cmbBillKind.LabelWidth = 100;
             this.cmbBillKind.LanguageColumn = "VPrintClass";
@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC09
             this.cmbBillKind.SelectedIndex = -1;
             this.cmbBillKind.Size = new System.Drawing.Size(232, 27);
             this.cmbBillKind.TabIndex = 10;
-            this.cmbBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbBillKind.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcBlnEnd
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC09
             this.dtcBlnEnd.ControlLabel = "--";
             this.dtcBlnEnd.CustomFormat = "";
             this.dtcBlnEnd.DisplayOnly = false;
-            this.dtcBlnEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcBlnEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBlnEnd.ErroCode = 0;
             this.dtcBlnEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBlnEnd.LabelWidth = 20;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SVC09
             this.dtcBlnEnd.ShowUpDown = false;
             this.dtcBlnEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcBlnEnd.TabIndex = 9;
-            this.dtcBlnEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBlnEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcBlnBegin
             // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC09
             this.dtcBlnBegin.ControlLabel = "userLabel1";
             this.dtcBlnBegin.CustomFormat = "";
             this.dtcBlnBegin.DisplayOnly = false;
-            this.dtcBlnBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcBlnBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBlnBegin.ErroCode = 0;
             this.dtcBlnBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBlnBegin.LabelWidth = 100;
@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC09
             this.dtcBlnBegin.ShowUpDown = false;
             this.dtcBlnBegin.Size = new System.Drawing.Size(210, 27);
             this.dtcBlnBegin.TabIndex = 8;
-            this.dtcBlnBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBlnBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 7;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbSvcarea
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC09
             this.cmbSvcarea.ControlLabel = "userLabel1";
             this.cmbSvcarea.DisplayOnly = false;
             this.cmbSvcarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cmbSvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbSvcarea.ErroCode = 0;
             this.cmbSvcarea.LabelWidth = 100;
             this.cmbSvcarea.LanguageColumn = "NSvcArea";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SVC09
             this.cmbSvcarea.SelectedIndex = -1;
             this.cmbSvcarea.Size = new System.Drawing.Size(232, 27);
             this.cmbSvcarea.TabIndex = 6;
-            this.cmbSvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbSvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rptView
             // 

@@ -16,6 +16,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -94,7 +97,7 @@ namespace QUADEDOR.SVC09
                     per.VOrgName,
                     per.VOrgCode
                 };
-                    qsDlr.EditMode = ControlEditMode.Browse;
+                    qsDlr.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
@@ -123,8 +126,8 @@ namespace QUADEDOR.SVC09
             DateTime dt = GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month to today, for example
             // 1st to 18th when today is the 18th.
-            dtcBlnBegin.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Month);
-            dtcBlnEnd.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Day);
+            dtcBlnBegin.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
+            dtcBlnEnd.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.DayBegin);
         }
         /// <summary>
         ///  不同的界面加载不同的工具按钮
@@ -133,10 +136,10 @@ namespace QUADEDOR.SVC09
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.Query,
-                ToolButton.Export,//报表输出
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,//报表输出
                 ToolButton.FirstPage,
-                ToolButton.Last
+                ToolButton.LastRecord
             };
         }
         /// <summary>
@@ -148,10 +151,10 @@ namespace QUADEDOR.SVC09
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.Export://报表输出
+                case ToolButton.ExportToExcel://报表输出
                     DoPrint();
                     break;
             }

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 
 namespace QUADEDOR.SVC09
@@ -89,7 +90,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = ControlEditMode.SearchMode;
+            this.qsVCOUNTRY.EditMode = ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -116,7 +117,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.SearchMode;
+            this.cobSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -137,7 +138,7 @@ namespace QUADEDOR.SVC09
             this.dtStat.ControlLabel = "统计年月1";
             this.dtStat.CustomFormat = "";
             this.dtStat.DisplayOnly = false;
-            this.dtStat.EditMode = ControlEditMode.SearchMode;
+            this.dtStat.EditMode = ControlEditMode.AnyEdit;
             this.dtStat.ErroCode = 0;
             this.dtStat.Format = DateTimePickerFormat.Long;
             this.dtStat.LabelWidth = 100;
@@ -150,7 +151,7 @@ namespace QUADEDOR.SVC09
             this.dtStat.ShowUpDown = false;
             this.dtStat.Size = new Size(232, 27);
             this.dtStat.TabIndex = 3;
-            this.dtStat.validType = ValidType.Date;
+            this.dtStat.validType = ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -159,7 +160,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = ControlEditMode.SearchMode;
+            this.qsDlr.EditMode = ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -183,7 +184,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "服务网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = ControlEditMode.SearchMode;
+            this.qsBrch.EditMode = ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -207,7 +208,7 @@ namespace QUADEDOR.SVC09
             this.chkHideNullRow.ControlDataCol = "";
             this.chkHideNullRow.ControlLabel = "隐藏空行1";
             this.chkHideNullRow.DisplayOnly = false;
-            this.chkHideNullRow.EditMode = ControlEditMode.SearchMode;
+            this.chkHideNullRow.EditMode = ControlEditMode.AnyEdit;
             this.chkHideNullRow.ErroCode = 0;
             this.chkHideNullRow.LabelLeft = true;
             this.chkHideNullRow.LabelWidth = 100;
@@ -227,7 +228,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.ControlDataCol = "";
             this.chkHideDetail.ControlLabel = "隐藏明细1";
             this.chkHideDetail.DisplayOnly = false;
-            this.chkHideDetail.EditMode = ControlEditMode.SearchMode;
+            this.chkHideDetail.EditMode = ControlEditMode.AnyEdit;
             this.chkHideDetail.ErroCode = 0;
             this.chkHideDetail.LabelLeft = true;
             this.chkHideDetail.LabelWidth = 100;
@@ -302,7 +303,7 @@ namespace QUADEDOR.SVC09
         {
             DateTime dt = GlobalClass.GetSysDate();
             // Defaults to the first day of the current system month.
-            dtStat.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Month);
+            dtStat.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
             qsVCOUNTRY.BindingSource("20833", new string[] { loginkey.LanguageCode }, "ncountry", "vcountryname", "vcountry");
             chkHideDetail.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(chkHideDetail_CheckedChanged);
             chkHideNullRow.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(chkHideNullRow_CheckedChanged);
@@ -336,7 +337,7 @@ namespace QUADEDOR.SVC09
                     // made display-only.
                     this.vPersonFlag = "1";
                     this.qsDlr.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                    this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                    this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     //找到工号关联服务网点
                     QUADEDOR.Proxy.DealerSVCProxy.DealerForBranchDC dealer = GlobalClassTDS.GetBranchByPerson();
                     if (dealer.ID > 0)
@@ -346,11 +347,11 @@ namespace QUADEDOR.SVC09
                         // locked to the operator's own branch.
                         if (dealer.VBranchLevel == "1")
                         {
-                            qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode;
+                            qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                         }
                         else
                         {
-                            qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                            qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         }
                     }
                 }
@@ -367,13 +368,13 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonQuery,
-                ToolButton.buttonSave, 
-                ToolButton.buttonCancel,
-                ToolButton.buttonAdd,
-                ToolButton.buttonDelete,
-                ToolButton.buttonExport,
-                ToolButton.buttonExit
+                ToolButton.Refresh,
+                ToolButton.Save, 
+                ToolButton.Cancel,
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.ExportToExcel,
+                ToolButton.Close
             };
         }
         /// <summary>
@@ -384,7 +385,7 @@ namespace QUADEDOR.SVC09
             ToolButton cbi = (ToolButton)itemIndex;
             // Only the query button is handled here. Every other toolbar button returns true
             // without any action.
-            if (cbi == ToolButton.buttonQuery)
+            if (cbi == ToolButton.Refresh)
             {
                 return DoQuery();
             }
@@ -445,7 +446,7 @@ namespace QUADEDOR.SVC09
         {
             // Dealer and branch are cleared only while the dealer is editable. This keeps a fixed
             // dealer and branch when the service area changes.
-            if (qsDlr.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.SearchMode)
+            if (qsDlr.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)
             {
                 qsDlr.Clear();
                 qsBrch.Clear();

@@ -59,7 +59,7 @@ namespace QUADEDOR.SVC09 {
       this.qsNDLRQuery.ControlDataCol = "|";
       this.qsNDLRQuery.ControlLabel = "服务站1";
       this.qsNDLRQuery.DisplayOnly = false;
-      this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+      this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNDLRQuery.ErroCode = 0;
       this.qsNDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNDLRQuery.IsShowError = true;
@@ -74,7 +74,7 @@ namespace QUADEDOR.SVC09 {
       this.qsNDLRQuery.Size = new System.Drawing.Size(369, 27);
       this.qsNDLRQuery.SubordinateLength = 163;
       this.qsNDLRQuery.TabIndex = 12;
-      this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Comm;
+      this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsNVdrQuery
       // 
@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09 {
       this.qsNVdrQuery.ControlDataCol = "|";
       this.qsNVdrQuery.ControlLabel = "供应商1";
       this.qsNVdrQuery.DisplayOnly = false;
-      this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+      this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNVdrQuery.ErroCode = 0;
       this.qsNVdrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNVdrQuery.IsShowError = true;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC09 {
       this.qsNVdrQuery.Size = new System.Drawing.Size(346, 27);
       this.qsNVdrQuery.SubordinateLength = 140;
       this.qsNVdrQuery.TabIndex = 13;
-      this.qsNVdrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Comm;
+      this.qsNVdrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // qsVCOUNTRY
       // 
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09 {
       this.qsVCOUNTRY.ControlDataCol = "|";
       this.qsVCOUNTRY.ControlLabel = "国家1";
       this.qsVCOUNTRY.DisplayOnly = false;
-      this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+      this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsVCOUNTRY.ErroCode = 0;
       this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsVCOUNTRY.IsShowError = true;
@@ -122,7 +122,7 @@ namespace QUADEDOR.SVC09 {
       this.qsVCOUNTRY.Size = new System.Drawing.Size(369, 27);
       this.qsVCOUNTRY.SubordinateLength = 163;
       this.qsVCOUNTRY.TabIndex = 10;
-      this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.Comm;
+      this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // cobSvcArea
       // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC09 {
       this.cobSvcArea.ControlLabel = "服务域1";
       this.cobSvcArea.DisplayOnly = false;
       this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+      this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.cobSvcArea.ErroCode = 0;
       this.cobSvcArea.LabelWidth = 100;
       this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC09 {
       this.cobSvcArea.SelectedIndex = -1;
       this.cobSvcArea.Size = new System.Drawing.Size(225, 27);
       this.cobSvcArea.TabIndex = 11;
-      this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Comm;
+      this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // dtcDateEnd
       // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC09 {
       this.dtcDateEnd.ControlLabel = "-";
       this.dtcDateEnd.CustomFormat = "";
       this.dtcDateEnd.DisplayOnly = false;
-      this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+      this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtcDateEnd.ErroCode = 0;
       this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
       this.dtcDateEnd.LabelWidth = 15;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC09 {
       this.dtcDateEnd.ShowUpDown = false;
       this.dtcDateEnd.Size = new System.Drawing.Size(142, 27);
       this.dtcDateEnd.TabIndex = 9;
-      this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // dtcDateBegin
       // 
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC09 {
       this.dtcDateBegin.ControlLabel = "提交日期1";
       this.dtcDateBegin.CustomFormat = "";
       this.dtcDateBegin.DisplayOnly = false;
-      this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+      this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtcDateBegin.ErroCode = 0;
       this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
       this.dtcDateBegin.LabelWidth = 100;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC09 {
       this.dtcDateBegin.ShowUpDown = false;
       this.dtcDateBegin.Size = new System.Drawing.Size(228, 27);
       this.dtcDateBegin.TabIndex = 8;
-      this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // UI_SVC_9410
       // 

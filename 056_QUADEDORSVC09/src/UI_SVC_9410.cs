@@ -11,6 +11,7 @@ namespace QUADEDOR.SVC09 {
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.Grid.Expression;
     using Grid = SOLRIFEN.UI.UserControls.Grid;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
     /// <summary>
     /// 提供：
@@ -46,8 +47,8 @@ namespace QUADEDOR.SVC09 {
             DateTime dtmSysDate = GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month up to today, both
             // truncated from the server date.
-            dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(dtmSysDate, DateTimeType.Month);
-            dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(dtmSysDate, DateTimeType.Day);
+            dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(dtmSysDate, DateTimeType.MonthBegin);
+            dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(dtmSysDate, DateTimeType.DayBegin);
             qsVCOUNTRY.BindingSource("20833", new string[] { loginkey.LanguageCode }, "ncountry", "vcountryname", "vcountry");
 
             qsNVdrQuery.BindingSource("21342", new string[] { loginkey.LanguageCode, loginkey.OperatorId.ToString() }, "id", "VVENDORNAME", "vvendorcode");
@@ -79,7 +80,7 @@ namespace QUADEDOR.SVC09 {
                 this.qsNDLRQuery.ControlValue = new string[] { oPersonsRelatingOrg.NOrgID.ToString(), oPersonsRelatingOrg.VOrgName, oPersonsRelatingOrg.VOrgCode };
                 // Disabling the station field also stops the country and area handlers from
                 // clearing it, because they only clear in Search mode.
-                this.qsNDLRQuery.EditMode = ControlEditMode.Disable;
+                this.qsNDLRQuery.EditMode = ControlEditMode.NoEdit;
 
                 return;
             }
@@ -88,7 +89,7 @@ namespace QUADEDOR.SVC09 {
             oPersonsRelatingOrg = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B20");
             if (oPersonsRelatingOrg.NOrgID > 0) {
                 vPersonFlag = "2";
-                this.qsNVdrQuery.EditMode = ControlEditMode.Disable;
+                this.qsNVdrQuery.EditMode = ControlEditMode.NoEdit;
                 this.qsNVdrQuery.ControlValue = new string[] { oPersonsRelatingOrg.NOrgID.ToString(),
                                                                oPersonsRelatingOrg.VOrgName,
                                                                oPersonsRelatingOrg.VOrgCode };
@@ -107,14 +108,14 @@ namespace QUADEDOR.SVC09 {
         protected override void GetButtons() {
             // Only Export has a case in ToolStripItemClick. Any other button index falls through
             // and returns true.
-            base.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Add,ToolButton.Save,ToolButton.Modify };
+            base.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Add,ToolButton.Save,ToolButton.Modify };
         }
 
         protected override bool ToolStripItemClick(int itemIndex) {
             ToolButton item = (ToolButton)itemIndex;
 
             switch (item) {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     return DoQuery();
 
             }
@@ -161,7 +162,7 @@ namespace QUADEDOR.SVC09 {
         }
 
         void qsVCOUNTRY_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e) {
-            if (qsNDLRQuery.EditMode == ControlEditMode.Search) {
+            if (qsNDLRQuery.EditMode == ControlEditMode.AnyEdit) {
                 // Only a station the user picked is cleared. A station fixed by role is kept.
                 qsNDLRQuery.Clear();
             }
@@ -171,7 +172,7 @@ namespace QUADEDOR.SVC09 {
             // IsChanged keeps the station from being cleared when the area is selected again
             // without a real change.
             if (this.cobSvcArea.IsChanged) {
-                if (qsNDLRQuery.EditMode == ControlEditMode.Search) {
+                if (qsNDLRQuery.EditMode == ControlEditMode.AnyEdit) {
                     qsNDLRQuery.Clear();
                 }
             }
@@ -195,12 +196,12 @@ namespace QUADEDOR.SVC09 {
 
             // These columns are summed to give the totals row.
             List<CellExpCompute> decTotal = new List<CellExpCompute>();
-            decTotal.Add(new CellExpCommon("Nclmnumvdr", CellExpCommon.eExpression.SUM));
+            decTotal.Add(new CellExpCommon("Nclmnumvdr", CellExpCommon.eExpression.Sum));
 
-            decTotal.Add(new CellExpCommon("Nclmnumvdrconfirm", CellExpCommon.eExpression.SUM));
-            decTotal.Add(new CellExpCommon("Nclmamtvdrconfirmamt", CellExpCommon.eExpression.SUM));
-            decTotal.Add(new CellExpCommon("Nblnamt", CellExpCommon.eExpression.SUM));
-            decTotal.Add(new CellExpCommon("Nunblnamt", CellExpCommon.eExpression.SUM));
+            decTotal.Add(new CellExpCommon("Nclmnumvdrconfirm", CellExpCommon.eExpression.Sum));
+            decTotal.Add(new CellExpCommon("Nclmamtvdrconfirmamt", CellExpCommon.eExpression.Sum));
+            decTotal.Add(new CellExpCommon("Nblnamt", CellExpCommon.eExpression.Sum));
+            decTotal.Add(new CellExpCommon("Nunblnamt", CellExpCommon.eExpression.Sum));
 
             // The order of these values is positional and must match the parameters expected by
             // query nQueryID. Dates are sent as eight digits (year, month, day), and vPersonFlag

@@ -68,7 +68,7 @@ namespace QUADEDOR.SVC09
             this.qsNDLRQuery.ControlDataCol = "|";
             this.qsNDLRQuery.ControlLabel = "服务站1";
             this.qsNDLRQuery.DisplayOnly = false;
-            this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQuery.ErroCode = 0;
             this.qsNDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQuery.IsShowError = true;
@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09
             this.qsNDLRQuery.Size = new System.Drawing.Size(369, 27);
             this.qsNDLRQuery.SubordinateLength = 163;
             this.qsNDLRQuery.TabIndex = 17;
-            this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVCOUNTRY
             // 
@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(369, 27);
             this.qsVCOUNTRY.SubordinateLength = 163;
             this.qsVCOUNTRY.TabIndex = 15;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(225, 27);
             this.cobSvcArea.TabIndex = 16;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDateEnd
             // 
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.CustomFormat = "";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateEnd.LabelWidth = 15;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(142, 27);
             this.dtcDateEnd.TabIndex = 14;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateBegin
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ControlLabel = "审核日期1";
             this.dtcDateBegin.CustomFormat = "";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateBegin.LabelWidth = 100;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(228, 27);
             this.dtcDateBegin.TabIndex = 13;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9420
             // 

@@ -11,9 +11,9 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.SVCCommon.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SVC09
 {
@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC09
                     qsNDLRQuery.ControlValue = new string[] { result.NOrgID.ToString(), result.VOrgName, result.VOrgCode };
                     // Once the control is display-only, the country and service-area handlers no
                     // longer clear the fixed dealer.
-                    qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                    qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 else
                 {
@@ -96,9 +96,9 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Retrieve,ToolButton.Add,ToolButton.SAVE,ToolButton.Print ,
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add,ToolButton.Save,ToolButton.Print ,
                 ToolButton.Reset  ,ToolButton. Delete,
-                ToolButton.Exit};
+                ToolButton.Close};
         }
         #endregion
 
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09
         {
             // Buttons other than Retrieve return true without querying. Retrieve returns whatever
             // DoQuery returns.
-            return (ToolButton)itemIndex != ToolButton.Retrieve || DoQuery();
+            return (ToolButton)itemIndex != ToolButton.Refresh || DoQuery();
         }
         #endregion
 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09
         {
             // An earlier dealer choice is only cleared while the dealer control is editable. A
             // fixed dealer survives a country change.
-            if (qsNDLRQuery.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.Enable)
+            if (qsNDLRQuery.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)
             {
                 qsNDLRQuery.Clear();
             }
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC09
 
         private bool cobSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
-            if (cobSvcArea.IsChanged && (qsNDLRQuery.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.Enable))
+            if (cobSvcArea.IsChanged && (qsNDLRQuery.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit))
             {
                 qsNDLRQuery.Clear();
             }

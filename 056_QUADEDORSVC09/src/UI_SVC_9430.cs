@@ -53,7 +53,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         private void BindSource()
         {
-            dtcYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
+            dtcYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
 
             qsVCOUNTRY.BindingSource("20833",
                   new string[] { loginkey.LanguageCode },
@@ -113,18 +113,18 @@ namespace QUADEDOR.SVC09
             };
             var listCellExp = new List<CellExpCompute>()
             {
-                new CellExpCommon("Nvalue01", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue02", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue03", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue04", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue05", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue06", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue07", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue08", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue09", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue10", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue11", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("Nvalue12", CellExpCommon.eExpression.SUM),
+                new CellExpCommon("Nvalue01", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue02", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue03", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue04", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue05", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue06", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue07", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue08", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue09", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue10", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue11", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("Nvalue12", CellExpCommon.eExpression.Sum),
             };
 
             // The position of each value matters: the query template binds them by order. The

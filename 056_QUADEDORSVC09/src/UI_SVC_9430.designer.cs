@@ -73,7 +73,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(369, 27);
             this.qsVCOUNTRY.SubordinateLength = 163;
             this.qsVCOUNTRY.TabIndex = 17;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(225, 27);
             this.cobSvcArea.TabIndex = 18;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcYear
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SVC09
             this.dtcYear.ControlLabel = "userLabel1";
             this.dtcYear.CustomFormat = "yyyy";
             this.dtcYear.DisplayOnly = false;
-            this.dtcYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcYear.ErroCode = 0;
             this.dtcYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcYear.LabelWidth = 100;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC09
             this.dtcYear.ShowUpDown = true;
             this.dtcYear.Size = new System.Drawing.Size(166, 27);
             this.dtcYear.TabIndex = 19;
-            this.dtcYear.validType = SOLRIFEN.UI.UserControls.ValidType.number;
+            this.dtcYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_9430
             // 

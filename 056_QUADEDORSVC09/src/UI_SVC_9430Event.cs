@@ -16,10 +16,10 @@ namespace QUADEDOR.SVC09
         {
             base.CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,
-                ToolButton.Excel,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.Clear,
+                ToolButton.Cancel,
                 ToolButton.Refresh,
                 ToolButton.Help,
                 ToolButton.Close
@@ -34,7 +34,7 @@ namespace QUADEDOR.SVC09
             // itemIndex is cast directly to ToolButton, so toolbar indexes must line up with the
             // enum values.
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 return DoQuery();
             }

@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(369, 27);
             this.qsVCOUNTRY.SubordinateLength = 163;
             this.qsVCOUNTRY.TabIndex = 2;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(225, 27);
             this.cobSvcArea.TabIndex = 3;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDateEnd
             // 
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(142, 27);
             this.dtcDateEnd.TabIndex = 5;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateBegin
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(228, 27);
             this.dtcDateBegin.TabIndex = 4;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsSalType
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.Size = new System.Drawing.Size(369, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 6;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9440
             // 

@@ -10,6 +10,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC09
 {
@@ -110,7 +112,7 @@ namespace QUADEDOR.SVC09
             // Only Retrieve is handled in ToolStripItemClick; every other button falls through to
             // the default result.
             base.CommonButtons = new ToolButton[]{
-                ToolButton.BtnReport, ToolButton.Save,ToolButton.Delete,ToolButton.ColumnSetting, ToolButton.Add,ToolButton.Exit,ToolButton.Retrieve};
+                ToolButton.BtnReport, ToolButton.Save,ToolButton.Delete,ToolButton.Panel, ToolButton.Add,ToolButton.Close,ToolButton.Refresh};
         }
 
         /// <summary>
@@ -122,7 +124,7 @@ namespace QUADEDOR.SVC09
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
             // Unhandled buttons report true.

@@ -78,7 +78,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "销售车型1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.CustomFormat = "";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateEnd.LabelWidth = 15;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(136, 27);
             this.dtcDateEnd.TabIndex = 5;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateBegin
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ControlLabel = "审核日期1";
             this.dtcDateBegin.CustomFormat = "";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateBegin.LabelWidth = 100;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(196, 27);
             this.dtcDateBegin.TabIndex = 4;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVCOUNTRY
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC09
             this.numTop.ControlLabel = "TOP排名1";
             this.numTop.DecimalPlaces = 0;
             this.numTop.DisplayOnly = false;
-            this.numTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTop.ErroCode = 0;
             this.numTop.LabelWidth = 100;
             this.numTop.LanguageColumn = "NTop";
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC09
             this.numTop.TabIndex = 1;
             this.numTop.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTop.ThousandSeparator = false;
-            this.numTop.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numTop.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVLEVEL
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC09
             this.cobVLEVEL.ControlLabel = "重大审核级别1";
             this.cobVLEVEL.DisplayOnly = false;
             this.cobVLEVEL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVLEVEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLEVEL.ErroCode = 0;
             this.cobVLEVEL.LabelWidth = 100;
             this.cobVLEVEL.LanguageColumn = "VAdtLevel";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC09
             this.qsNVdrQuery.ControlDataCol = "|";
             this.qsNVdrQuery.ControlLabel = "供应商1";
             this.qsNVdrQuery.DisplayOnly = false;
-            this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdrQuery.ErroCode = 0;
             this.qsNVdrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQuery.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "nSvcArea";

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
-using SOLRIFEN.UI.TDS.Global;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.ButtonFunction;
-using QUADEDOR.Common.ClsGlobal;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -45,7 +43,7 @@ namespace QUADEDOR.SVC09
             // The range defaults to a single day, the server date from its first moment to its
             // end, so a first query covers today only.
             dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.First);
-            dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.End);
+            dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
 
             // Ten is the default ranking size.
             numTop.ControlValue = 10;
@@ -95,12 +93,12 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                 {
-                    SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.Section,
                     SOLRIFEN.UI.Common.ToolButton.ZeroSection,
                     SOLRIFEN.UI.Common.ToolButton.PrintLookover,
                     SOLRIFEN.UI.Common.ToolButton.Print,
-                    SOLRIFEN.UI.Common.ToolButton.Exit,
+                    SOLRIFEN.UI.Common.ToolButton.Close,
                     SOLRIFEN.UI.Common.ToolButton.SpecialColor
                 };
         }
@@ -117,7 +115,7 @@ namespace QUADEDOR.SVC09
             {
                 // Only Retrieve is handled here; the other toolbar buttons fall through and return
                 // true.
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
                 default:
                     break;

@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC09
             this.cobStatClass.ControlLabel = "统计类别1";
             this.cobStatClass.DisplayOnly = false;
             this.cobStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatClass.ErroCode = 0;
             this.cobStatClass.LabelWidth = 100;
             this.cobStatClass.LanguageColumn = "VStatClass";
@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";

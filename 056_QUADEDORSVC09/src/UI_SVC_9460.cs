@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using System.Data;
-using SOLRIFEN.UI.Common.Service;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -13,6 +12,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SVC09
 {
@@ -74,10 +74,10 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Wizard,
-                ToolButton.Excel,
+                ToolButton.ExportToExcel,
                 ToolButton.About,
                 ToolButton.Report,
                 ToolButton.Max
@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC09
             var currtBtn = (ToolButton)itemIndex;
 
             // Only Retrieve runs a query; every other toolbar button returns true here.
-            if (currtBtn == ToolButton.Retrieve)
+            if (currtBtn == ToolButton.Refresh)
             {
                 return DoQuery();
 

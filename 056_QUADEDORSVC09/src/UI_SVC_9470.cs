@@ -99,11 +99,11 @@ namespace QUADEDOR.SVC09
         {
             // Save is offered on the toolbar, but ToolStripItemClick has no case for it, so it
             // falls to the default branch.
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh
                  ,SOLRIFEN.UI.Common.ToolButton.Select
-                 ,SOLRIFEN.UI.Common.ToolButton.PrintPreview
+                 ,SOLRIFEN.UI.Common.ToolButton.Preview
                  ,SOLRIFEN.UI.Common.ToolButton.Print
-                 ,SOLRIFEN.UI.Common.ToolButton.Exit
+                 ,SOLRIFEN.UI.Common.ToolButton.Close
                  ,SOLRIFEN.UI.Common.ToolButton.Save
                };
 
@@ -122,11 +122,11 @@ namespace QUADEDOR.SVC09
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     return DoQuery();
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     return Print();
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     return Preview();
                 case SOLRIFEN.UI.Common.ToolButton.Select:
                     dgvBrowse.SetPanel();
@@ -534,7 +534,7 @@ namespace QUADEDOR.SVC09
             this.dtYearCompare.ControlLabel = "对比年份1";
             this.dtYearCompare.CustomFormat = "yyyy";
             this.dtYearCompare.DisplayOnly = false;
-            this.dtYearCompare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYearCompare.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYearCompare.ErroCode = 0;
             this.dtYearCompare.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYearCompare.LabelWidth = 70;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC09
             this.dtYearCompare.ShowUpDown = false;
             this.dtYearCompare.Size = new System.Drawing.Size(132, 27);
             this.dtYearCompare.TabIndex = 6;
-            this.dtYearCompare.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtYearCompare.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtYear
             // 
@@ -556,7 +556,7 @@ namespace QUADEDOR.SVC09
             this.dtYear.ControlLabel = "年份1";
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear.LabelWidth = 70;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC09
             this.dtYear.ShowUpDown = false;
             this.dtYear.Size = new System.Drawing.Size(132, 27);
             this.dtYear.TabIndex = 5;
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobCallBackState
             // 
@@ -581,7 +581,7 @@ namespace QUADEDOR.SVC09
             this.cobCallBackState.ControlLabel = "统计类型1";
             this.cobCallBackState.DisplayOnly = false;
             this.cobCallBackState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCallBackState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobCallBackState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCallBackState.ErroCode = 0;
             this.cobCallBackState.LabelWidth = 70;
             this.cobCallBackState.LanguageColumn = "CallBackState";
@@ -593,7 +593,7 @@ namespace QUADEDOR.SVC09
             this.cobCallBackState.SelectedIndex = -1;
             this.cobCallBackState.Size = new System.Drawing.Size(182, 27);
             this.cobCallBackState.TabIndex = 4;
-            this.cobCallBackState.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobCallBackState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "SvcArea";
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(182, 27);
             this.cobSvcArea.TabIndex = 3;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbResult
             // 
@@ -695,7 +695,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Advanced;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -711,7 +711,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 158);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Default;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 0;
             // 
             // UI_SVC_9470

@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Presenter;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using System;
@@ -9,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Presenter;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
@@ -100,7 +98,7 @@ namespace QUADEDOR.SVC09
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.SaveAll, ToolButton.Retrieve, ToolButton.New, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -109,7 +107,7 @@ namespace QUADEDOR.SVC09
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
 
                 default:
@@ -256,7 +254,7 @@ namespace QUADEDOR.SVC09
             this.numTop.ControlLabel = "Top数1";
             this.numTop.DecimalPlaces = 0;
             this.numTop.DisplayOnly = false;
-            this.numTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.numTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTop.ErroCode = 0;
             this.numTop.LabelWidth = 60;
             this.numTop.LanguageColumn = "Top";
@@ -270,7 +268,7 @@ namespace QUADEDOR.SVC09
             this.numTop.TabIndex = 9;
             this.numTop.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTop.ThousandSeparator = false;
-            this.numTop.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numTop.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobSvcArea
             // 
@@ -282,7 +280,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "SvcArea";
@@ -303,7 +301,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlLabel = "-1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 20;
@@ -316,7 +314,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(135, 27);
             this.dtEnd.TabIndex = 8;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -325,7 +323,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlLabel = "结算日期1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 70;
@@ -338,7 +336,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(185, 27);
             this.dtBegin.TabIndex = 7;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9480
             // 

@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType.ControlLabel = "";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 0;
             this.cobDateType.LanguageColumn = "vDataType";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateSecond.ControlLabel = "-";
             this.dtcDateSecond.CustomFormat = "yyyyMM";
             this.dtcDateSecond.DisplayOnly = false;
-            this.dtcDateSecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDateSecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDateSecond.ErroCode = 0;
             this.dtcDateSecond.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDateSecond.LabelWidth = 15;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateSecond.ShowUpDown = false;
             this.dtcDateSecond.Size = new System.Drawing.Size(100, 27);
             this.dtcDateSecond.TabIndex = 8;
-            this.dtcDateSecond.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateSecond.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateFirst
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateFirst.ControlLabel = " ";
             this.dtcDateFirst.CustomFormat = "yyyyMM";
             this.dtcDateFirst.DisplayOnly = false;
-            this.dtcDateFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDateFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDateFirst.ErroCode = 0;
             this.dtcDateFirst.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDateFirst.LabelWidth = 0;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateFirst.ShowUpDown = false;
             this.dtcDateFirst.Size = new System.Drawing.Size(80, 27);
             this.dtcDateFirst.TabIndex = 7;
-            this.dtcDateFirst.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDateFirst.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnRefresh
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC09
             this.nudTop.ControlLabel = "userLabel3";
             this.nudTop.DecimalPlaces = 0;
             this.nudTop.DisplayOnly = false;
-            this.nudTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nudTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudTop.ErroCode = 0;
             this.nudTop.LabelWidth = 100;
             this.nudTop.LanguageColumn = "vNudTop";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.nudTop.TabIndex = 5;
             this.nudTop.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudTop.ThousandSeparator = false;
-            this.nudTop.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudTop.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobStatType
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC09
             this.cobStatType.ControlLabel = "userLabel2";
             this.cobStatType.DisplayOnly = false;
             this.cobStatType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatType.ErroCode = 0;
             this.cobStatType.LabelWidth = 100;
             this.cobStatType.LanguageColumn = "vStatType";
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "vSvcArea";

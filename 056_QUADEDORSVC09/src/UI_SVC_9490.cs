@@ -14,6 +14,8 @@ using QUADEDOR.Proxy;
 using System.Drawing;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC09
 {
     public partial class UI_SVC_9490 : FreeBaseForm
@@ -92,12 +94,12 @@ namespace QUADEDOR.SVC09
         {
             ToolButton[] btns = new ToolButton[] 
             {   
-                ToolButton.Excel, 
-                ToolButton.Query,
-                ToolButton.Find,
+                ToolButton.ExportToExcel, 
+                ToolButton.Refresh,
+                ToolButton.Filter,
                 ToolButton.Preview,
                 ToolButton.Print,
-                ToolButton.Exit,
+                ToolButton.Close,
                 ToolButton.Close
             };
 
@@ -109,7 +111,7 @@ namespace QUADEDOR.SVC09
             bool blResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     this.dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:
@@ -118,7 +120,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     blResult = DoQuery();
                     break;
                 default:

@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC09
             this.cobDateType.ControlLabel = "";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 0;
             this.cobDateType.LanguageColumn = "vDataType";
@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateSecond.ControlLabel = "-";
             this.dtcDateSecond.CustomFormat = "yyyyMM";
             this.dtcDateSecond.DisplayOnly = false;
-            this.dtcDateSecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDateSecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateSecond.ErroCode = 0;
             this.dtcDateSecond.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateSecond.LabelWidth = 15;
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateSecond.ShowUpDown = false;
             this.dtcDateSecond.Size = new System.Drawing.Size(147, 27);
             this.dtcDateSecond.TabIndex = 8;
-            this.dtcDateSecond.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDateSecond.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateFirst
             // 
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateFirst.ControlLabel = " ";
             this.dtcDateFirst.CustomFormat = "yyyyMM";
             this.dtcDateFirst.DisplayOnly = false;
-            this.dtcDateFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtcDateFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateFirst.ErroCode = 0;
             this.dtcDateFirst.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateFirst.LabelWidth = 0;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateFirst.ShowUpDown = false;
             this.dtcDateFirst.Size = new System.Drawing.Size(130, 27);
             this.dtcDateFirst.TabIndex = 7;
-            this.dtcDateFirst.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDateFirst.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnRefresh
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC09
             this.cobStatType.ControlLabel = "userLabel2";
             this.cobStatType.DisplayOnly = false;
             this.cobStatType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobStatType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatType.ErroCode = 0;
             this.cobStatType.LabelWidth = 100;
             this.cobStatType.LanguageColumn = "vStatType";
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "userLabel1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "vSvcArea";
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 222);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 0;
             this.dgvBrowse.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBrowse_CellDoubleClick);
             // 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Dundas.Charting.WinControl;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.CommonValue;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -43,8 +42,8 @@ namespace QUADEDOR.SVC09
 
             System.DateTime dt = GlobalClass.GetSysDate();
             // Both dates default to the current month, from its first day to its last.
-            dtcDateFirst.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthFirstDay);
-            dtcDateSecond.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthLastDay);
+            dtcDateFirst.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
+            dtcDateSecond.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.MonthEnd);
 
             cobStatType.BindingSource("MONMESSTATITEM");
             // The query ids "25503" and "24658" take their arguments in the order given in these
@@ -79,7 +78,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Export, ToolButton.Query, ToolButton.Printset, ToolButton.Preview, ToolButton.Print, ToolButton.Exit, ToolButton.Help };
+            CommonButtons = new[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Panel, ToolButton.Preview, ToolButton.Print, ToolButton.Close, ToolButton.Help };
             
         }
 
@@ -91,7 +90,7 @@ namespace QUADEDOR.SVC09
             // in this form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:
@@ -100,7 +99,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = this.DoQuery();
                     break;
 

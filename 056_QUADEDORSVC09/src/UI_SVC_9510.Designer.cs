@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09
             this.dtBlnDate.ControlLabel = "结算日期1";
             this.dtBlnDate.CustomFormat = "yyyyMM";
             this.dtBlnDate.DisplayOnly = false;
-            this.dtBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBlnDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBlnDate.ErroCode = 0;
             this.dtBlnDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBlnDate.LabelWidth = 100;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC09
             this.dtBlnDate.ShowUpDown = false;
             this.dtBlnDate.Size = new System.Drawing.Size(184, 27);
             this.dtBlnDate.TabIndex = 2;
-            this.dtBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBlnDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9510
             // 

@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
 using SOLRIFEN.UI.UserControls.Grid.Headers;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC09
 {
@@ -99,7 +100,7 @@ namespace QUADEDOR.SVC09
             this.CommonButtons = new ToolButton[] { //
                 ToolButton.AddAndCopyVisible,
                 ToolButton.Delete, //
-                ToolButton.Retrieve, //
+                ToolButton.Refresh, //
                 ToolButton.Sort//
             };
             this.SelfDefineButtons = new string[][] { //

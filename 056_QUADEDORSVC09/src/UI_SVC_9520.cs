@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ClientTdsService.UTDSService;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC04;
 
@@ -99,7 +98,7 @@ namespace QUADEDOR.SVC09
             this.cobCallBackState.ControlLabel = "统计类型1";
             this.cobCallBackState.DisplayOnly = false;
             this.cobCallBackState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobCallBackState.EditMode = ControlEditMode.Edit;
+            this.cobCallBackState.EditMode = ControlEditMode.AnyEdit;
             this.cobCallBackState.ErroCode = 0;
             this.cobCallBackState.LabelWidth = 70;
             this.cobCallBackState.LanguageColumn = "CallBackState";
@@ -123,7 +122,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "SvcArea";
@@ -144,7 +143,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlLabel = "审核日期1";
             this.dtBegin.CustomFormat = "yyyyMM";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = ControlEditMode.Edit;
+            this.dtBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 70;
@@ -157,7 +156,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new Size(145, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = ValidType.Date;
+            this.dtBegin.validType = ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -166,7 +165,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlLabel = "-1";
             this.dtEnd.CustomFormat = "yyyyMM";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = ControlEditMode.Edit;
+            this.dtEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 20;
@@ -179,7 +178,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new Size(95, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = ValidType.Date;
+            this.dtEnd.validType = ValidType.DateTimeValidate;
             // 
             // numTop
             // 
@@ -188,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.numTop.ControlLabel = "Top数1";
             this.numTop.DecimalPlaces = 0;
             this.numTop.DisplayOnly = false;
-            this.numTop.EditMode = ControlEditMode.Edit;
+            this.numTop.EditMode = ControlEditMode.AnyEdit;
             this.numTop.ErroCode = 0;
             this.numTop.LabelWidth = 60;
             this.numTop.LanguageColumn = "Top";
@@ -202,7 +201,7 @@ namespace QUADEDOR.SVC09
             this.numTop.TabIndex = 5;
             this.numTop.TextAlign = HorizontalAlignment.Right;
             this.numTop.ThousandSeparator = false;
-            this.numTop.validType = ValidType.Integer;
+            this.numTop.validType = ValidType.NumberValidate;
             // 
             // UI_SVC_9520
             // 
@@ -249,12 +248,12 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.Query, 
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh, 
                                                 ToolButton.Save, 
                                                 ToolButton.Add, 
                                                 ToolButton.Delete,
                                                 ToolButton.Up,
-                                                ToolButton.To_Excel,
+                                                ToolButton.ExportToExcel,
                                                 ToolButton.Reject   
                                                 };
         }
@@ -269,7 +268,7 @@ namespace QUADEDOR.SVC09
             // true without acting.
             switch (toolBtn)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();//查询
                     break;
                 default:

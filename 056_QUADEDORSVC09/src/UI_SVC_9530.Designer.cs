@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC09
             this.dtBeginDate.ControlLabel = "beginDate";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBeginDate.LabelWidth = 100;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC09
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(215, 27);
             this.dtBeginDate.TabIndex = 3;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC09
             this.dtEndDate.ControlLabel = "-";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEndDate.LabelWidth = 20;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC09
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(131, 27);
             this.dtEndDate.TabIndex = 4;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbRecallNo
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC09
             this.tbRecallNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbRecallNo.ControlLabel = "recallNo";
             this.tbRecallNo.DisplayOnly = false;
-            this.tbRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tbRecallNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbRecallNo.ErroCode = 0;
             this.tbRecallNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbRecallNo.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC09
             this.qsSvcStation.ControlDataCol = "|";
             this.qsSvcStation.ControlLabel = "svcStation";
             this.qsSvcStation.DisplayOnly = false;
-            this.qsSvcStation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSvcStation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSvcStation.ErroCode = 0;
             this.qsSvcStation.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcStation.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC09
             this.qsSvcStation.Size = new System.Drawing.Size(324, 27);
             this.qsSvcStation.SubordinateLength = 118;
             this.qsSvcStation.TabIndex = 7;
-            this.qsSvcStation.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSvcStation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSvcOrg
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC09
             this.qsSvcOrg.ControlDataCol = "|";
             this.qsSvcOrg.ControlLabel = "svcOrg";
             this.qsSvcOrg.DisplayOnly = false;
-            this.qsSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSvcOrg.ErroCode = 0;
             this.qsSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcOrg.IsShowError = true;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC09
             this.qsSvcOrg.Size = new System.Drawing.Size(309, 27);
             this.qsSvcOrg.SubordinateLength = 140;
             this.qsSvcOrg.TabIndex = 9;
-            this.qsSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "svcArea";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "SVCAREA";
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(188, 27);
             this.cobSvcArea.TabIndex = 10;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9530
             // 

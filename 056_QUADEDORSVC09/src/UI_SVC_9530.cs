@@ -17,6 +17,9 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -149,7 +152,7 @@ namespace QUADEDOR.SVC09
             // assignment.
             if (staffID == StaffID.SvcStation)
             {
-                qsSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                qsSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 return;
             }
         }
@@ -162,7 +165,7 @@ namespace QUADEDOR.SVC09
         {
             if (staffID == StaffID.SvcStation || staffLvlID == StaffLevelID.Distributor)
             {
-                qsSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                qsSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 return;
             }
         }
@@ -211,14 +214,14 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Export, ToolButton.ExportSetting, ToolButton.Design, ToolButton.ColumnFilter, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportSetting, ToolButton.Design, ToolButton.ColumnFilter, ToolButton.Print };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // Every button reports handled (true), including ones that have no case here.
                     DoQuery();
                     break;

@@ -388,10 +388,10 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.Query,                                                                                                        
-													 ToolButton.PrintList, 
-                                                     ToolButton.PrintPrep, 
-                                                     ToolButton.Quit
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh,                                                                                                        
+													 ToolButton.Print, 
+                                                     ToolButton.Preview, 
+                                                     ToolButton.Close
                                                         };
         }
 
@@ -401,16 +401,16 @@ namespace QUADEDOR.SVC09
 
             switch (btn)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.PrintList:
+                case ToolButton.Print:
                     this.dgvBrowse.Print();
                     break;
-                case ToolButton.PrintPrep:
+                case ToolButton.Preview:
                     this.dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Quit:
+                case ToolButton.Close:
                 default:
                     break;
             }

@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC09
         this.dtcBegin.ControlLabel = "日期范围1";
         this.dtcBegin.CustomFormat = "";
         this.dtcBegin.DisplayOnly = false;
-        this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.dtcBegin.ErroCode = 0;
         this.dtcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
         this.dtcBegin.LabelWidth = 100;
@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC09
         this.dtcEnd.ControlLabel = "--";
         this.dtcEnd.CustomFormat = "";
         this.dtcEnd.DisplayOnly = false;
-        this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.dtcEnd.ErroCode = 0;
         this.dtcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
         this.dtcEnd.LabelWidth = 20;
@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC09
         this.cobDateType.ControlLabel = "日期类型1";
         this.cobDateType.DisplayOnly = false;
         this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+        this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         this.cobDateType.ErroCode = 0;
         this.cobDateType.LabelWidth = 100;
         this.cobDateType.LanguageColumn = "Datatype";
@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC09
         this.cobDateType.SelectedIndex = -1;
         this.cobDateType.Size = new System.Drawing.Size(232, 27);
         this.cobDateType.TabIndex = 3;
-        this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar;
+        this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         // 
         // UI_SVC_9550
         // 

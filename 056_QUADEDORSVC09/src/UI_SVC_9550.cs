@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Protocols;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -65,7 +64,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
 
-            CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonSave, ToolButton.buttonClose };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.buttonClose };
        }
         #endregion
 
@@ -78,7 +77,7 @@ namespace QUADEDOR.SVC09
             ToolButton formToolButton = (ToolButton)itemIndex;
             switch (formToolButton)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
                 default:
                     return true;

@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09
             this.dtcYearMonth.ControlLabel = "userLabel1";
             this.dtcYearMonth.CustomFormat = "yyyyMM";
             this.dtcYearMonth.DisplayOnly = false;
-            this.dtcYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.dtcYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcYearMonth.ErroCode = 0;
             this.dtcYearMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcYearMonth.LabelWidth = 100;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09
             this.cobPriceTable.ControlDataCol = "";
             this.cobPriceTable.ControlLabel = "userLabel1";
             this.cobPriceTable.DisplayOnly = false;
-            this.cobPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.cobPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceTable.ErroCode = 0;
             this.cobPriceTable.LabelWidth = 100;
             this.cobPriceTable.LanguageColumn = "PriceTable";
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC09
             this.cobPriceTable.Size = new System.Drawing.Size(232, 27);
             this.cobPriceTable.TabIndex = 2;
             this.cobPriceTable.BindingAndSetOriginalValue = false;
-            this.cobPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.ddmmyyyy;
+            this.cobPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVdr
             // 
@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC09
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "userLabel1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC09
             this.qsVdr.Size = new System.Drawing.Size(266, 27);
             this.qsVdr.SubordinateLength = 100;
             this.qsVdr.TabIndex = 3;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.ddmmyyyy;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSpaCode
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC09
             this.txtSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaCode.ControlLabel = "userLabel1";
             this.txtSpaCode.DisplayOnly = false;
-            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaCode.ErroCode = 0;
             this.txtSpaCode.ForceLengthLimit = false;
             this.txtSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC09
             this.txtSpaCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSpaCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSpaCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSpaCode.validType = SOLRIFEN.UI.UserControls.ValidType.ddmmyyyy;
+            this.txtSpaCode.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSpaName
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC09
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "userLabel1";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC09
             this.txtSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.ddmmyyyy;
+            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9560
             // 

@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC09
             this.cobStatClass.ControlLabel = "统计类别1";
             this.cobStatClass.DisplayOnly = false;
             this.cobStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatClass.ErroCode = 0;
             this.cobStatClass.LabelWidth = 60;
             this.cobStatClass.LanguageColumn = "StatClass";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC09
             this.cobStatMode.ControlLabel = "统计方式1";
             this.cobStatMode.DisplayOnly = false;
             this.cobStatMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatMode.ErroCode = 0;
             this.cobStatMode.LabelWidth = 60;
             this.cobStatMode.LanguageColumn = "StatMode";
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC09
             this.cobStatResult.ControlLabel = "统计结果1";
             this.cobStatResult.DisplayOnly = false;
             this.cobStatResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobStatResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatResult.ErroCode = 0;
             this.cobStatResult.LabelWidth = 60;
             this.cobStatResult.LanguageColumn = "StatResult";
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC09
             this.dateTimeControl1.ControlLabel = "送修日期1";
             this.dateTimeControl1.CustomFormat = "yyyyMM";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl1.LabelWidth = 60;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SVC09
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(194, 27);
             this.dateTimeControl1.TabIndex = 35;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9570
             // 

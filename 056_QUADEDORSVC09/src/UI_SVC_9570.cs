@@ -4,33 +4,19 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
 
-using DMS.Business;
-using DMS.CodeDom.Helper;
-using DMS.Business.Cache;
-using DMS.Model.Data;
-using DMS.DataAccess;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Util;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.Util;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.ClaimApplication;
-using QUADEDOR.Proxy.Claim;
-using QUADEDOR.Proxy.CommonService;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.BasicData;
-using QUADEDOR.SVC04.Claim;
-using QUADEDOR.SVC03.ClaimApplication;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.Claim.Util;
-using SOLRIFEN.UI.UserControls.WhereCondition;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -193,7 +179,7 @@ namespace QUADEDOR.SVC09
             DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // Defaults the month to the first day of the server's current month; only the year and
             // month are sent to the query.
-            DateTime firstDayOfMonth = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.FirstDayOfMonth);
+            DateTime firstDayOfMonth = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             dateTimeControl1.ControlValue = firstDayOfMonth;
         }
         /// <summary>
@@ -238,9 +224,9 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons
                 = new ToolButton[] {
-                    ToolButton.Query,
+                    ToolButton.Refresh,
                     ToolButton.Save,
-                    ToolButton.Exit,
+                    ToolButton.Close,
                 };
         }
         /// <summary>
@@ -257,7 +243,7 @@ namespace QUADEDOR.SVC09
             {
                 case ToolButton.Save:
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 default:

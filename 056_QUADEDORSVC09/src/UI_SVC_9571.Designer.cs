@@ -8,7 +8,6 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.GridControl;
 
 namespace QUADEDOR.SVC09
 {

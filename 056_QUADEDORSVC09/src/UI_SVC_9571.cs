@@ -196,8 +196,8 @@ namespace QUADEDOR.SVC09
         #region 自定义按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve,  ToolButton.Toolbtnlist, ToolButton.Export, 
-                                                    ToolButton.Toolbtnaction, ToolButton.ToolbtnBill, ToolButton.New , ToolButton.ToolbtnClose};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,  ToolButton.Toolbtnlist, ToolButton.ExportToExcel, 
+                                                    ToolButton.Toolbtnaction, ToolButton.ToolbtnBill, ToolButton.Add , ToolButton.ToolbtnClose};
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -207,7 +207,7 @@ namespace QUADEDOR.SVC09
             ToolButton btnIndex = (ToolButton)itemIndex;
             switch (btnIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         isCallBase = DoQuery();
                     }

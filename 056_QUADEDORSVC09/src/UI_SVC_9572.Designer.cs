@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC09 {
             this.cbcNClmTypeQ.ControlLabel = "索赔类型1";
             this.cbcNClmTypeQ.DisplayOnly = false;
             this.cbcNClmTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcNClmTypeQ.ErroCode = 0;
             this.cbcNClmTypeQ.LabelWidth = 100;
             this.cbcNClmTypeQ.LanguageColumn = "NCLMTYPE";
@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC09 {
             this.cbcNClmTypeQ.Name = "cbcNClmTypeQ";
             this.cbcNClmTypeQ.Size = new System.Drawing.Size(275, 27);
             this.cbcNClmTypeQ.TabIndex = 36;
-            this.cbcNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbcNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNBrandQ
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC09 {
             this.cobNBrandQ.ControlLabel = "品牌1";
             this.cobNBrandQ.DisplayOnly = false;
             this.cobNBrandQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrandQ.ErroCode = 0;
             this.cobNBrandQ.LabelWidth = 100;
             this.cobNBrandQ.LanguageColumn = "nBrand";
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC09 {
             this.cobNBrandQ.SelectedIndex = -1;
             this.cobNBrandQ.Size = new System.Drawing.Size(229, 27);
             this.cobNBrandQ.TabIndex = 33;
-            this.cobNBrandQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNBrandQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcOrgQ
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC09 {
             this.qsNSvcOrgQ.ControlDataCol = "|";
             this.qsNSvcOrgQ.ControlLabel = "服务组织1";
             this.qsNSvcOrgQ.DisplayOnly = false;
-            this.qsNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrgQ.ErroCode = 0;
             this.qsNSvcOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrgQ.IsShowError = true;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC09 {
             this.qsNSvcOrgQ.Size = new System.Drawing.Size(306, 27);
             this.qsNSvcOrgQ.SubordinateLength = 120;
             this.qsNSvcOrgQ.TabIndex = 32;
-            this.qsNSvcOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNSvcOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRefresh
             // 
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC09 {
             this.cobNSvcAreaQ.ControlLabel = "服务域1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC09 {
             this.cobNSvcAreaQ.SelectedIndex = -1;
             this.cobNSvcAreaQ.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQ.TabIndex = 0;
-            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer1
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC09 {
             this.cbcNSvcSeriesQ.ControlLabel = "服务车系1";
             this.cbcNSvcSeriesQ.DisplayOnly = false;
             this.cbcNSvcSeriesQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbcNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcNSvcSeriesQ.ErroCode = 0;
             this.cbcNSvcSeriesQ.LabelWidth = 100;
             this.cbcNSvcSeriesQ.LanguageColumn = "NSvcseris";
@@ -474,7 +474,7 @@ namespace QUADEDOR.SVC09 {
             this.cbcNSvcSeriesQ.Name = "cbcNSvcSeriesQ";
             this.cbcNSvcSeriesQ.Size = new System.Drawing.Size(275, 27);
             this.cbcNSvcSeriesQ.TabIndex = 42;
-            this.cbcNSvcSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbcNSvcSeriesQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9572
             // 

@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Common.Data;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
@@ -135,7 +134,7 @@ namespace QUADEDOR.SVC09
 
             // Both ends of the production month range default to the first day of the current
             // system month.
-            tdcDataQ.SetDefaultValue(GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MONTH), GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MONTH));
+            tdcDataQ.SetDefaultValue(GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin), GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin));
 
             cbcNClmTypeQ.BindingSource("102589",new string[]{(loginKey.CompanyId).ToString(),loginKey.LanguageCode},"VCLMTypeText","NCLMType");
             
@@ -280,7 +279,7 @@ namespace QUADEDOR.SVC09
                 {
                     // The client is disposed whether the call succeeded or not.
                     if (DataSet != null)
-                        DataSet.Dispose();
+                        ((IDisposable)DataSet).Dispose();
                 }
                 
                 // When any table comes back, the code indexes tables 0, 1 and 2, so the result

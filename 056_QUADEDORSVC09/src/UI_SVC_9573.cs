@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC09
             this.cbcNClmTypeQ.ControlLabel = "索赔类型1";
             this.cbcNClmTypeQ.DisplayOnly = false;
             this.cbcNClmTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbcNClmTypeQ.ErroCode = 0;
             this.cbcNClmTypeQ.LabelWidth = 100;
             this.cbcNClmTypeQ.LanguageColumn = "NCLMTYPE";
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrandQ.ControlLabel = "品牌1";
             this.cobNBrandQ.DisplayOnly = false;
             this.cobNBrandQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNBrandQ.ErroCode = 0;
             this.cobNBrandQ.LabelWidth = 100;
             this.cobNBrandQ.LanguageColumn = "nBrand";
@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrgQ.ControlDataCol = "|";
             this.qsNSvcOrgQ.ControlLabel = "服务组织1";
             this.qsNSvcOrgQ.DisplayOnly = false;
-            this.qsNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSvcOrgQ.ErroCode = 0;
             this.qsNSvcOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrgQ.IsShowError = true;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC09
             this.qsNBrchQ.ControlDataCol = "";
             this.qsNBrchQ.ControlLabel = "营业网点1";
             this.qsNBrchQ.DisplayOnly = false;
-            this.qsNBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNBrchQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBrchQ.ErroCode = 0;
             this.qsNBrchQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBrchQ.IsShowError = true;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.ControlDataCol = "";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.ControlLabel = "服务域1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -438,7 +438,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeriesQ.ControlLabel = "服务车系1";
             this.cobNSvcSeriesQ.DisplayOnly = false;
             this.cobNSvcSeriesQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSvcSeriesQ.ErroCode = 0;
             this.cobNSvcSeriesQ.LabelWidth = 100;
             this.cobNSvcSeriesQ.LanguageColumn = "NSvcseris";
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC09
         {
  	        // This sets which toolbar buttons the base form shows. The toolbar cases below handle
  	        // all of them except Close and Help.
- 	        CommonButtons=new ToolButton[]{ToolButton.Export,ToolButton.Layout,ToolButton.Refresh,ToolButton.Preview,ToolButton.Print,ToolButton.Close,ToolButton.Help };
+ 	        CommonButtons=new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Layout,ToolButton.Refresh,ToolButton.Preview,ToolButton.Print,ToolButton.Close,ToolButton.Help };
         }
 
         /// <summary>
@@ -536,7 +536,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Layout:
                     dgvBrowse.SetPanel();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     this.dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:

@@ -69,11 +69,11 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new ToolButton[] {
                                                 ToolButton.Panel,//调整列头显示 9
-                                                ToolButton.Export, //Excel 7
+                                                ToolButton.ExportToExcel, //Excel 7
                                                 ToolButton.Print,//打印 8   
-                                                ToolButton.PrintPreview,//打印预览 10
+                                                ToolButton.Preview,//打印预览 10
                                                 ToolButton.PrintSetting,//打印页面设置 11
-                                                ToolButton.New,//刷新 1
+                                                ToolButton.Add,//刷新 1
                                                 ToolButton.Help//帮助 12
                                             };
 
@@ -89,18 +89,18 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Panel:
                     dgvMain.SetPanel();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvMain.ExportToExcel();
                     break;
                 case ToolButton.PrintSetting:
                     dgvMain.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvMain.PrintPreview();
                     break;
                 // The New button is used as refresh and reruns the query with the filters given to
                 // the constructor.
-                case ToolButton.New:
+                case ToolButton.Add:
                     b = DoQuery();
                     break;
             }
@@ -212,7 +212,7 @@ namespace QUADEDOR.SVC09
             this.dgvMain.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = DockStyle.Fill;
             this.dgvMain.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvMain.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;

@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeQ.ControlLabel = "";
             this.cobDataTypeQ.DisplayOnly = false;
             this.cobDataTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobDataTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataTypeQ.ErroCode = 0;
             this.cobDataTypeQ.LabelWidth = 1;
             this.cobDataTypeQ.LanguageColumn = "";
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC09
             this.numNMonthQ.ControlLabel = "使用月份1";
             this.numNMonthQ.DecimalPlaces = 0;
             this.numNMonthQ.DisplayOnly = false;
-            this.numNMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMonthQ.ErroCode = 0;
             this.numNMonthQ.LabelWidth = 100;
             this.numNMonthQ.LanguageColumn = "NMonths";
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC09
             this.numNMonthQ.TabIndex = 39;
             this.numNMonthQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMonthQ.ThousandSeparator = false;
-            this.numNMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNMonthQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVFinalStatusQ
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinalStatusQ.ControlLabel = "终审状态1";
             this.cobVFinalStatusQ.DisplayOnly = false;
             this.cobVFinalStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinalStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFinalStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinalStatusQ.ErroCode = 0;
             this.cobVFinalStatusQ.LabelWidth = 100;
             this.cobVFinalStatusQ.LanguageColumn = "VFinalStatus";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC09
             this.cobVTypeQ.ControlLabel = "统计方式1";
             this.cobVTypeQ.DisplayOnly = false;
             this.cobVTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTypeQ.ErroCode = 0;
             this.cobVTypeQ.LabelWidth = 100;
             this.cobVTypeQ.LanguageColumn = "vType";
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC09
             this.cbcNClmTypeQ.ControlLabel = "索赔类型1";
             this.cbcNClmTypeQ.DisplayOnly = false;
             this.cbcNClmTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcNClmTypeQ.ErroCode = 0;
             this.cbcNClmTypeQ.LabelWidth = 100;
             this.cbcNClmTypeQ.LanguageColumn = "NCLMTYPE";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeriesQ.ControlLabel = "服务车系1";
             this.cobNSvcSeriesQ.DisplayOnly = false;
             this.cobNSvcSeriesQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNSvcSeriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcSeriesQ.ErroCode = 0;
             this.cobNSvcSeriesQ.LabelWidth = 100;
             this.cobNSvcSeriesQ.LanguageColumn = "NSvcseris";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrandQ.ControlLabel = "品牌1";
             this.cobNBrandQ.DisplayOnly = false;
             this.cobNBrandQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrandQ.ErroCode = 0;
             this.cobNBrandQ.LabelWidth = 100;
             this.cobNBrandQ.LanguageColumn = "nBrand";
@@ -318,7 +318,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrgQ.ControlDataCol = "|";
             this.qsNSvcOrgQ.ControlLabel = "服务组织1";
             this.qsNSvcOrgQ.DisplayOnly = false;
-            this.qsNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrgQ.ErroCode = 0;
             this.qsNSvcOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrgQ.IsShowError = true;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.ControlLabel = "服务域1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -426,7 +426,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;

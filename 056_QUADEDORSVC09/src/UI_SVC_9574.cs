@@ -65,7 +65,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Excel };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ExportToExcel };
         }
         /// <summary>
         /// 处理按钮事件
@@ -75,7 +75,7 @@ namespace QUADEDOR.SVC09
         {
             bool bResult = true;
             SOLRIFEN.UI.Common.ToolButton SelectedItem = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (SelectedItem == SOLRIFEN.UI.Common.ToolButton.Query)
+            if (SelectedItem == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 // Only Query is handled here. Refresh and Excel return true without doing anything
                 // in this method.
@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC09
             qsNSvcOrgQ.CodeName = "vOrgCode";
             // By default the date range runs from the start of the current month to the current
             // system time.
-            tdcDataQ.SetDefaultValue(GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.eMonth), dtNow);
+            tdcDataQ.SetDefaultValue(GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.MonthBegin), dtNow);
 
             //赔案性质
             cbcNClmTypeQ.BindingSource("102589", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "VCLMTypeText", "NCLMType");
@@ -182,11 +182,11 @@ namespace QUADEDOR.SVC09
         {
             if("01".Equals(cobVTypeQ.ControlValueString))
             {
-                numNMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                numNMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                numNMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Invisible;
+                numNMonthQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             return true;
         }

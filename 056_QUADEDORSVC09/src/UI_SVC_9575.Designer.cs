@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC09
 			this.cobNClmType.DisplayOnly = false;
 			this.cobNClmType.DropWindowHeight = 200;
 			this.cobNClmType.DropWindowWidth = 200;
-			this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNClmType.ErroCode = 0;
 			this.cobNClmType.IsAssignDropWindowHeight = false;
 			this.cobNClmType.IsAssignDropWindowWidth = false;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC09
 			this.cobNClmType.Name = "cobNClmType";
 			this.cobNClmType.Size = new System.Drawing.Size(204, 27);
 			this.cobNClmType.TabIndex = 47;
-			this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+			this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobNClmfinaladtstatus
 			// 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
 			this.cobNClmfinaladtstatus.ControlLabel = "终审状态1";
 			this.cobNClmfinaladtstatus.DisplayOnly = false;
 			this.cobNClmfinaladtstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNClmfinaladtstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobNClmfinaladtstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNClmfinaladtstatus.ErroCode = 0;
 			this.cobNClmfinaladtstatus.LabelWidth = 60;
 			this.cobNClmfinaladtstatus.LanguageColumn = "VFINALADTSTATUS";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
 			this.cobNClmfinaladtstatus.SelectedIndex = -1;
 			this.cobNClmfinaladtstatus.Size = new System.Drawing.Size(192, 27);
 			this.cobNClmfinaladtstatus.TabIndex = 46;
-			this.cobNClmfinaladtstatus.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+			this.cobNClmfinaladtstatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// twoDateControl1
 			// 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC09
 			this.cobNSvcSeries.ControlLabel = "服务车系1";
 			this.cobNSvcSeries.DisplayOnly = false;
 			this.cobNSvcSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNSvcSeries.ErroCode = 0;
 			this.cobNSvcSeries.LabelWidth = 60;
 			this.cobNSvcSeries.LanguageColumn = "nSvcSeries";
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
 			this.cobNSvcSeries.SelectedIndex = -1;
 			this.cobNSvcSeries.Size = new System.Drawing.Size(192, 27);
 			this.cobNSvcSeries.TabIndex = 44;
-			this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+			this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobNBrand
 			// 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC09
 			this.cobNBrand.ControlLabel = "品牌1";
 			this.cobNBrand.DisplayOnly = false;
 			this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNBrand.ErroCode = 0;
 			this.cobNBrand.LabelWidth = 75;
 			this.cobNBrand.LanguageColumn = "nBrand";
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC09
 			this.cobNBrand.SelectedIndex = -1;
 			this.cobNBrand.Size = new System.Drawing.Size(204, 27);
 			this.cobNBrand.TabIndex = 43;
-			this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+			this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsNSvcOrg
 			// 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC09
 			this.qsNSvcOrg.ControlDataCol = "|";
 			this.qsNSvcOrg.ControlLabel = "服务组织1";
 			this.qsNSvcOrg.DisplayOnly = false;
-			this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNSvcOrg.ErroCode = 0;
 			this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNSvcOrg.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
 			this.qsNSvcOrg.Size = new System.Drawing.Size(311, 27);
 			this.qsNSvcOrg.SubordinateLength = 150;
 			this.qsNSvcOrg.TabIndex = 42;
-			this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+			this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobNSvcArea
 			// 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC09
 			this.cobNSvcArea.ControlLabel = "服务域1";
 			this.cobNSvcArea.DisplayOnly = false;
 			this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNSvcArea.ErroCode = 0;
 			this.cobNSvcArea.LabelWidth = 60;
 			this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC09
 			this.cobNSvcArea.SelectedIndex = -1;
 			this.cobNSvcArea.Size = new System.Drawing.Size(192, 27);
 			this.cobNSvcArea.TabIndex = 41;
-			this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+			this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// spcChartGrid
 			// 
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC09
 			this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+			this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
 			this.dgvBrowse.IfHideZero = false;
 			this.dgvBrowse.IsShowRowNumber = true;

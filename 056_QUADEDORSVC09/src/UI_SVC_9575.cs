@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.BusinessUserControl;
-using SOLRIFEN.UI.UserControls.BusinessUserControl.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.UserControls;
@@ -12,14 +10,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Global.Constant;
-using SOLRIFEN.UI.UserControls.DataProviderTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Constant;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Global.Constant;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {   
@@ -176,7 +173,7 @@ new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, sOrgID }, "
             DateTime dSysDate = GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month to the server date,
             // not the client clock.
-            DateTime dBeginDate = GlobalClass.TruncDateTime(dSysDate, DateTimeType.Month);
+            DateTime dBeginDate = GlobalClass.TruncDateTime(dSysDate, DateTimeType.MonthBegin);
             twoDateControl1.SetDefaultValue(dBeginDate, dSysDate);
         }
 
@@ -219,10 +216,10 @@ new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, sOrgID }, "
         {
             //按钮级权限设置
             this.CommonButtons = new ToolButton[]{
-            ToolButton.Query,//查询
-            ToolButton.Export,//导出
-            ToolButton.Custom, //设置
-            ToolButton.PrintPreview,//打印预览
+            ToolButton.Refresh,//查询
+            ToolButton.ExportToExcel,//导出
+            ToolButton.Panel, //设置
+            ToolButton.Preview,//打印预览
             ToolButton.Print, //打印
             ToolButton.Help,//帮助
             ToolButton.CommonFunction};//常用功能
@@ -239,11 +236,11 @@ new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, sOrgID }, "
             switch ((ToolButton)(itemIndex))
             {
                 //简易查询
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bReturn = DoQuery();
                     break;
                 //导出Excel
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 //打印
@@ -251,11 +248,11 @@ new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, sOrgID }, "
                     dgvBrowse.Print();
                     break;
                 //打印预览
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
                     //隐藏共用列
-                case ToolButton.Custom:
+                case ToolButton.Panel:
                     dgvBrowse.SetPanel();
                     break;
             }

@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
             this.chkAlterSPA.ControlDataCol = "";
             this.chkAlterSPA.ControlLabel = "改进件1";
             this.chkAlterSPA.DisplayOnly = false;
-            this.chkAlterSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.chkAlterSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkAlterSPA.ErroCode = 0;
             this.chkAlterSPA.LabelLeft = true;
             this.chkAlterSPA.LabelWidth = 75;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.chkAlterSPA.Size = new System.Drawing.Size(95, 27);
             this.chkAlterSPA.TabIndex = 63;
             this.chkAlterSPA.TabStop = false;
-            this.chkAlterSPA.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.chkAlterSPA.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobStatMode
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC09
             this.cobStatMode.ControlLabel = "统计方式1";
             this.cobStatMode.DisplayOnly = false;
             this.cobStatMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobStatMode.ErroCode = 0;
             this.cobStatMode.LabelWidth = 60;
             this.cobStatMode.LanguageColumn = "StatMode";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC09
             this.cobStatMode.SelectedIndex = -1;
             this.cobStatMode.Size = new System.Drawing.Size(194, 27);
             this.cobStatMode.TabIndex = 62;
-            this.cobStatMode.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobStatMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNSpa
             // 
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC09
             this.qsNSpa.ControlDataCol = "|";
             this.qsNSpa.ControlLabel = "故障件代码1";
             this.qsNSpa.DisplayOnly = false;
-            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSpa.ErroCode = 0;
             this.qsNSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpa.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC09
             this.qsNSpa.Size = new System.Drawing.Size(311, 27);
             this.qsNSpa.SubordinateLength = 150;
             this.qsNSpa.TabIndex = 61;
-            this.qsNSpa.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsNSpa.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // twoDateControl1
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC09
             this.DateType1.ControlLabel = "";
             this.DateType1.DisplayOnly = false;
             this.DateType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.DateType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.DateType1.ErroCode = 0;
             this.DateType1.LabelWidth = 1;
             this.DateType1.LanguageColumn = "";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
             this.DateType1.SelectedIndex = -1;
             this.DateType1.Size = new System.Drawing.Size(90, 27);
             this.DateType1.TabIndex = 59;
-            this.DateType1.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.DateType1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNClmType
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.DisplayOnly = false;
             this.cobNClmType.DropWindowHeight = 200;
             this.cobNClmType.DropWindowWidth = 200;
-            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNClmType.ErroCode = 0;
             this.cobNClmType.IsAssignDropWindowHeight = false;
             this.cobNClmType.IsAssignDropWindowWidth = false;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.Name = "cobNClmType";
             this.cobNClmType.Size = new System.Drawing.Size(207, 27);
             this.cobNClmType.TabIndex = 58;
-            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNClmfinaladtstatus
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmfinaladtstatus.ControlLabel = "终审状态1";
             this.cobNClmfinaladtstatus.DisplayOnly = false;
             this.cobNClmfinaladtstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmfinaladtstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNClmfinaladtstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNClmfinaladtstatus.ErroCode = 0;
             this.cobNClmfinaladtstatus.LabelWidth = 60;
             this.cobNClmfinaladtstatus.LanguageColumn = "VFINALADTSTATUS";
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmfinaladtstatus.SelectedIndex = -1;
             this.cobNClmfinaladtstatus.Size = new System.Drawing.Size(192, 27);
             this.cobNClmfinaladtstatus.TabIndex = 57;
-            this.cobNClmfinaladtstatus.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobNClmfinaladtstatus.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNBrand
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 75;
             this.cobNBrand.LanguageColumn = "nBrand";
@@ -302,7 +302,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.SelectedIndex = -1;
             this.cobNBrand.Size = new System.Drawing.Size(202, 27);
             this.cobNBrand.TabIndex = 55;
-            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNSvcOrg
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(311, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 54;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSvcArea
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -351,7 +351,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(192, 27);
             this.cobNSvcArea.TabIndex = 53;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ButtonClick
             // 
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.WithRowHeaderNumber;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.DisplayOnly = false;
             this.cobNSvcSeries.DropWindowHeight = 200;
             this.cobNSvcSeries.DropWindowWidth = 200;
-            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcSeries.ErroCode = 0;
             this.cobNSvcSeries.IsAssignDropWindowHeight = false;
             this.cobNSvcSeries.IsAssignDropWindowWidth = false;
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.Name = "cobNSvcSeries";
             this.cobNSvcSeries.Size = new System.Drawing.Size(234, 27);
             this.cobNSvcSeries.TabIndex = 64;
-            this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_9576
             // 

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.UserControls;
-using QUADEDOR.Proxy.DictionaryManager;
 using QUADEDOR.SVCCommon;
 using Dundas.Charting.WinControl;
 using QUADEDOR.Global;
@@ -160,7 +159,7 @@ namespace QUADEDOR.SVC09
             DateTime dSysPerformanceDateTime = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month to the current server
             // time.
-            DateTime dSysStart = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dSysPerformanceDateTime, SOLRIFEN.UI.Global.DateTimeType.Month);
+            DateTime dSysStart = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dSysPerformanceDateTime, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.twoDateControl1.SetDefaultValue(dSysStart, dSysPerformanceDateTime);
 
             this.qsNSpa.BindingSource("26664", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), this.cobNSvcArea.ControlValueDecimal.ToString() }, "id", "VSPANAME", "VSPA");
@@ -225,12 +224,12 @@ namespace QUADEDOR.SVC09
             if (SvcSeriesList.Count == 0)
             {
                 chkAlterSPA.Clear();
-                chkAlterSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                chkAlterSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 return;
             }
             else
             {
-                chkAlterSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                chkAlterSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
         }
 
@@ -276,14 +275,14 @@ namespace QUADEDOR.SVC09
         {
             // The toolbar exposes Query, Report and Chart, but ToolStripItemClick acts on Query
             // only. The others return true without doing anything.
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.Report, SOLRIFEN.UI.Common.ToolButton.Chart }; ;
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Report, SOLRIFEN.UI.Common.ToolButton.Chart }; ;
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool rev = true;
             SOLRIFEN.UI.Common.ToolButton toolBtnIndex = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (toolBtnIndex == SOLRIFEN.UI.Common.ToolButton.Query)
+            if (toolBtnIndex == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 rev = DoQuery();
             }

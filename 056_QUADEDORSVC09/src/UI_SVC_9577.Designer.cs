@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.ControlLabel = "服务车系1";
             this.cobNSvcSeries.DisplayOnly = false;
             this.cobNSvcSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcSeries.ErroCode = 0;
             this.cobNSvcSeries.Location = new System.Drawing.Point(340, 30);
             this.cobNSvcSeries.LabelWidth = 60;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.Location = new System.Drawing.Point(2, 30);
             this.cobNBrand.LabelWidth = 75;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.Location = new System.Drawing.Point(340, 0);
             this.cobNSvcArea.LabelWidth = 60;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmfinaladtstatus.ControlLabel = "终审状态1";
             this.cobNClmfinaladtstatus.DisplayOnly = false;
             this.cobNClmfinaladtstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmfinaladtstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNClmfinaladtstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmfinaladtstatus.ErroCode = 0;
             this.cobNClmfinaladtstatus.Location = new System.Drawing.Point(340, 60);
             this.cobNClmfinaladtstatus.LabelWidth = 60;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.DisplayOnly = false;
             this.cobNClmType.DropWindowHeight = 200;
             this.cobNClmType.DropWindowWidth = 200;
-            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmType.ErroCode = 0;
             this.cobNClmType.IsAssignDropWindowHeight = false;
             this.cobNClmType.IsAssignDropWindowWidth = false;

@@ -12,6 +12,7 @@ using QUADEDOR.Global;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -163,7 +164,7 @@ namespace QUADEDOR.SVC09
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Confirm, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Confirm, ToolButton.Close };
         }
 
         /// <summary>
@@ -175,7 +176,7 @@ namespace QUADEDOR.SVC09
             bool bRefreshDataSource = true;
             switch (btn)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     bRefreshDataSource = DoQuery();//查询
                     break;
             }

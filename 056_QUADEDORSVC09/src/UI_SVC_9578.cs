@@ -13,6 +13,8 @@ namespace QUADEDOR.SVC09
     using SOLRIFEN.UI.Global;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
+    using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+    using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
     using SOLRIFEN.UI.Common.TDS.Global;
     #endregion
 
@@ -216,7 +218,7 @@ namespace QUADEDOR.SVC09
         {
             //基类的状态
             CommonButtons = new ToolButton[] { 
-                               ToolButton.Query,ToolButton.Exit,ToolButton.Close,ToolButton.Delete,
+                               ToolButton.Refresh,ToolButton.Close,ToolButton.Close,ToolButton.Delete,
                                ToolButton.Submit,
                                ToolButton.Rollback ,ToolButton.Browse        
                                      };
@@ -233,7 +235,7 @@ namespace QUADEDOR.SVC09
             switch (bt)
             {
                 //查询
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
             }
@@ -455,7 +457,7 @@ namespace QUADEDOR.SVC09
             this.qsNSpa.ControlDataCol = "|";
             this.qsNSpa.ControlLabel = "故障件代码1";
             this.qsNSpa.DisplayOnly = false;
-            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpa.ErroCode = 0;
             this.qsNSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpa.IsShowError = true;
@@ -483,7 +485,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.ControlLabel = "服务车系1";
             this.cobNSvcSeries.DisplayOnly = false;
             this.cobNSvcSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcSeries.ErroCode = 0;
             this.cobNSvcSeries.LabelWidth = 60;
             this.cobNSvcSeries.LanguageColumn = "nSvcSeries";
@@ -507,7 +509,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 75;
             this.cobNBrand.LanguageColumn = "nBrand";
@@ -528,7 +530,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -556,7 +558,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";

@@ -59,7 +59,7 @@ namespace QUADEDOR.SVC09
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.COLUMN;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -155,13 +155,13 @@ namespace QUADEDOR.SVC09
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.toQuery, 
-                SOLRIFEN.UI.Common.ToolButton.toExcel,
-                SOLRIFEN.UI.Common.ToolButton.toPanel,
-                SOLRIFEN.UI.Common.ToolButton.toPrintPreview,
-                SOLRIFEN.UI.Common.ToolButton.toPrint,
-                SOLRIFEN.UI.Common.ToolButton.toHelp, 
-                SOLRIFEN.UI.Common.ToolButton.toClose
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Panel,
+                SOLRIFEN.UI.Common.ToolButton.Preview,
+                SOLRIFEN.UI.Common.ToolButton.Print,
+                SOLRIFEN.UI.Common.ToolButton.Help, 
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 
@@ -175,19 +175,19 @@ namespace QUADEDOR.SVC09
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.toQuery:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     isSuccess = DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.toExcel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     this.dgvMaintain.ExportToExcel();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.toPanel:
+                case SOLRIFEN.UI.Common.ToolButton.Panel:
                     this.dgvMaintain.SetPanel();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.toPrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     this.dgvMaintain.PrintPreview();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.toPrint:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     this.dgvMaintain.Print();
                     break;
                 default:

@@ -16,6 +16,7 @@ namespace QUADEDOR.SVC09
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
     public class UI_SVC_9579 : DGMF
     {
@@ -231,7 +232,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = ControlEditMode.Add;
+            this.qsNSvcOrg.EditMode = ControlEditMode.NewEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -256,7 +257,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = ControlEditMode.Add;
+            this.cobNSvcArea.EditMode = ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -277,7 +278,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = ControlEditMode.Add;
+            this.cobNBrand.EditMode = ControlEditMode.NewEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 0x4b;
             this.cobNBrand.LanguageColumn = "nBrand";
@@ -298,7 +299,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.ControlLabel = "服务车系1";
             this.cobNSvcSeries.DisplayOnly = false;
             this.cobNSvcSeries.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSvcSeries.EditMode = ControlEditMode.Add;
+            this.cobNSvcSeries.EditMode = ControlEditMode.NewEdit;
             this.cobNSvcSeries.ErroCode = 0;
             this.cobNSvcSeries.LabelWidth = 60;
             this.cobNSvcSeries.LanguageColumn = "nSvcSeries";
@@ -316,7 +317,7 @@ namespace QUADEDOR.SVC09
             this.qsNSpa.ControlDataCol = "|";
             this.qsNSpa.ControlLabel = "故障件代码1";
             this.qsNSpa.DisplayOnly = false;
-            this.qsNSpa.EditMode = ControlEditMode.Add;
+            this.qsNSpa.EditMode = ControlEditMode.NewEdit;
             this.qsNSpa.ErroCode = 0;
             this.qsNSpa.ImeMode = ImeMode.Disable;
             this.qsNSpa.IsShowError = true;
@@ -341,7 +342,7 @@ namespace QUADEDOR.SVC09
             this.cobNStatClass.ControlLabel = "统计类别1";
             this.cobNStatClass.DisplayOnly = false;
             this.cobNStatClass.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNStatClass.EditMode = ControlEditMode.Add;
+            this.cobNStatClass.EditMode = ControlEditMode.NewEdit;
             this.cobNStatClass.ErroCode = 0;
             this.cobNStatClass.LabelWidth = 60;
             this.cobNStatClass.LanguageColumn = "NStatClass";
@@ -436,7 +437,7 @@ namespace QUADEDOR.SVC09
                 // The proxy client is disposed whether or not the query succeeded.
                 if (client != null)
                 {
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
                 }
             }
             if ((set != null) && (set.Tables.Count > 0))
@@ -477,7 +478,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.MoveNext, ToolButton.Movefrist, ToolButton.Movelast, ToolButton.MovePrevious, ToolButton.Exit, ToolButton.RetrieveBlank };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.NextRecord, ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.PrevRecord, ToolButton.Close, ToolButton.RetrieveBlank };
         }
 
         /// <summary>
@@ -487,7 +488,7 @@ namespace QUADEDOR.SVC09
         {
             bool flag = true;
             ToolButton button = (ToolButton) itemIndex;
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 flag = this.DoQuery();
             }

@@ -78,8 +78,8 @@ namespace QUADEDOR.SVC09
             // ToolStripItemClick, except Help and Close, which are handled there by no case and so
             // return true.
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
-                ToolButton.Excel,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.SetNoEditRow,
                 ToolButton.Preview,
                 ToolButton.Print,
@@ -99,10 +99,10 @@ namespace QUADEDOR.SVC09
             bool bReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: //查询
+                case ToolButton.Refresh: //查询
                     bReturn = DoQuery();
                     break;
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
                 case ToolButton.SetNoEditRow:

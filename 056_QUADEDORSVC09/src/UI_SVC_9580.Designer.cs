@@ -89,7 +89,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.DisplayOnly = false;
             this.cobNClmType.DropWindowHeight = 200;
             this.cobNClmType.DropWindowWidth = 200;
-            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmType.ErroCode = 0;
             this.cobNClmType.IsAssignDropWindowHeight = false;
             this.cobNClmType.IsAssignDropWindowWidth = false;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.ControlLabel = "服务车系1";
             this.cobNSvcSeries.DisplayOnly = false;
             this.cobNSvcSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcSeries.ErroCode = 0;
             this.cobNSvcSeries.LabelWidth = 60;
             this.cobNSvcSeries.LanguageColumn = "nSvcSeries";
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 75;
             this.cobNBrand.LanguageColumn = "nBrand";
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 namespace QUADEDOR.SVC09
 {
@@ -143,7 +144,7 @@ namespace QUADEDOR.SVC09
             DateTime dtSysDate = GlobalClass.GetSysDate();//系统时间
             // The default range runs from the first day of the current month to the current system
             // time.
-            DateTime dtDateBegin = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.Month); //当月的第一天
+            DateTime dtDateBegin = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.MonthBegin); //当月的第一天
             this.twoDateControl1.SetDefaultValue(dtDateBegin, dtSysDate);
         }
         /// <summary>
@@ -191,7 +192,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Save, ToolButton.Modify, ToolButton.Delete, ToolButton.Export, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -200,7 +201,7 @@ namespace QUADEDOR.SVC09
             // Only Retrieve is handled. The other toolbar buttons return true and do nothing on
             // this screen.
             ToolButton tButon = (ToolButton)itemIndex;
-            if (tButon == ToolButton.Retrieve)
+            if (tButon == ToolButton.Refresh)
             {
                 bRet = this.DoQuery();
             }

@@ -39,7 +39,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSearch, ToolButton.buttonSeparator, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.buttonSeparator, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -48,7 +48,7 @@ namespace QUADEDOR.SVC09
             ToolButton controlID = (ToolButton)itemIndex;
             switch (controlID)
             {
-                case ToolButton.buttonSearch:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 default:

@@ -2,13 +2,12 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.CommonControl;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Service04.DataSet;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SVC09
 {
@@ -150,7 +149,7 @@ namespace QUADEDOR.SVC09
 
                 // Default range runs from the first day of the current month to today, e.g. system
                 // date 18 Mar gives 1 Mar to 18 Mar.
-                DateTime beginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(currDate, SOLRIFEN.UI.Global.DateTimeType.Month);
+                DateTime beginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(currDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
                 twoDateControl1.SetDefaultValue(beginDate, currDate);
             }
         }
@@ -192,8 +191,8 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Post, ToolButton.PostTo, 
-                ToolButton.Get, ToolButton.Abandon, ToolButton.Help, ToolButton.Exportxls1};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Post, ToolButton.PostTo, 
+                ToolButton.Get, ToolButton.Abandon, ToolButton.Help, ToolButton.ExportToExcel};
 
         }
 
@@ -211,7 +210,7 @@ namespace QUADEDOR.SVC09
             // anything.
             switch (tButton)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     {
                         bRes = DoQuery();
                         break;

@@ -76,7 +76,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 36;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(296, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 34;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.Size = new System.Drawing.Size(296, 27);
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 33;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(170, 27);
             this.cobNSvcArea.TabIndex = 32;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9582
             // 

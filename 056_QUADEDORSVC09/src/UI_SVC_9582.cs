@@ -9,6 +9,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -54,8 +56,8 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Tempsave, ToolButton.Save,
-             ToolButton.Export,ToolButton.Print,ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Tempsave, ToolButton.Save,
+             ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close };
         }
         /// <summary>
         /// 工具条button事件
@@ -69,7 +71,7 @@ namespace QUADEDOR.SVC09
             ToolButton tlb = (ToolButton)itemIndex;
             switch (tlb)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     blReturn = DoQuery();
                     break;
             }
@@ -214,7 +216,7 @@ namespace QUADEDOR.SVC09
             DateTime dtDateNow = GlobalClass.GetSysDate();
             // The default range runs from the first day of the current month, truncated to
             // midnight, up to the current system time.
-            DateTime dateTime = GlobalClass.TruncDateTime(dtDateNow, DateTimeType.Month);
+            DateTime dateTime = GlobalClass.TruncDateTime(dtDateNow, DateTimeType.MonthBegin);
             this.twoDateControl1.SetDefaultValue(dateTime, dtDateNow);
         }
         /// <summary>

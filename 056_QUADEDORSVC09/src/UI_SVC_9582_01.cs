@@ -7,10 +7,9 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.Global;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Global;
 using QUADEDOR.SVC03;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -48,12 +47,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                                ToolButton.Export,
-                                ToolButton.Find,
+                                ToolButton.ExportToExcel,
+                                ToolButton.Filter,
                                 ToolButton.HideShowColumn,
                                 ToolButton.Pagesetup,
-                                ToolButton.PrintPreview,
-                                ToolButton.Quit ,
+                                ToolButton.Preview,
+                                ToolButton.Close ,
                                 ToolButton.Print
             };
         }
@@ -66,18 +65,18 @@ namespace QUADEDOR.SVC09
                 case ToolButton.HideShowColumn:
                     dgvMain.SetPanel();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvMain.ExportToExcel();
                     break;
                 case ToolButton.Print:
                     dgvMain.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvMain.PrintPreview();
                     break;
                 // Query is handled here even though GetButtons does not list it, so it only runs
                 // if the base form raises it.
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     isDo = DoQuery();
                     break;
             }

@@ -9,6 +9,7 @@ using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SVC09
 {
@@ -69,7 +70,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.Query,SOLRIFEN.UI.Common.ToolButton.Excel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                                              SOLRIFEN.UI.Common.ToolButton.Add,
                                                              SOLRIFEN.UI.Common.ToolButton.Close};
 
@@ -91,10 +92,10 @@ namespace QUADEDOR.SVC09
             bool blnResult = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     blnResult = DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Excel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     // Export follows the tab last selected, not the grid that was last queried.
                     if (vCurView == "PRO")
                     {
@@ -278,7 +279,7 @@ namespace QUADEDOR.SVC09
             //送修日期    
             DateTime dtToday = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default repair range runs from the start of today to the current system time.
-            DateTime beginTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtToday, DateTimeType.Day);
+            DateTime beginTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtToday, DateTimeType.DayBegin);
             twoDateControl1.SetDefaultValue(beginTime, dtToday);
 
             //绑定图表显示
@@ -532,7 +533,7 @@ namespace QUADEDOR.SVC09
                     // The client is disposed whether or not the call succeeded.
                     if (proxy != null)
                     {
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                     }
                 }
                 if (ds != null)

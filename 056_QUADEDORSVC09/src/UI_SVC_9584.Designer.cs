@@ -81,7 +81,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 36;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(296, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 34;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDlr
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.Size = new System.Drawing.Size(296, 27);
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 33;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(170, 27);
             this.cobNSvcArea.TabIndex = 32;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlVin
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC09
             this.ctrlVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlVin.ControlLabel = "VIN码1";
             this.ctrlVin.DisplayOnly = false;
-            this.ctrlVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.ctrlVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlVin.ErroCode = 0;
             this.ctrlVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlVin.LabelWidth = 60;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC09
             this.numNOutday.ControlLabel = "接近出保天数1";
             this.numNOutday.DecimalPlaces = 0;
             this.numNOutday.DisplayOnly = false;
-            this.numNOutday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.numNOutday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOutday.ErroCode = 0;
             this.numNOutday.LabelWidth = 100;
             this.numNOutday.LanguageColumn = "nOutday";
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC09
             this.numNOutday.TabIndex = 40;
             this.numNOutday.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutday.ThousandSeparator = false;
-            this.numNOutday.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNOutday.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_9584
             // 

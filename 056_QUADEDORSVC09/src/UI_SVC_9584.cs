@@ -11,11 +11,10 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.I.ControlEvent;
-using SOLRIFEN.UI.TemplateForms.I.ControlEvent;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.UserControls.ControlGroup;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -188,7 +187,7 @@ namespace QUADEDOR.SVC09
                 // 1st to the 17th of the same month.
                 DateTime dtNow = GlobalClass.GetSysDate();   //道数据库取服务器的日期
                 {
-                    DateTime dtStart = GlobalClass.TruncDateTime(dtNow, DateTimeType.Monthly);
+                    DateTime dtStart = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin);
                     twoDateControl1.SetDefaultValue(dtStart, dtNow);
                 }
             }
@@ -234,7 +233,7 @@ namespace QUADEDOR.SVC09
         /// <returns></returns>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.First, ToolButton.Previous, ToolButton.Next, ToolButton.Last, ToolButton.Exit, ToolButton.Grant };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Close, ToolButton.Grant };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -243,7 +242,7 @@ namespace QUADEDOR.SVC09
 
             // Only Retrieve is handled here. Every other button returns true and relies on the
             // base form.
-            if (eIndex == ToolButton.Retrieve)
+            if (eIndex == ToolButton.Refresh)
             {
                 bResult = DoQuery();
             }

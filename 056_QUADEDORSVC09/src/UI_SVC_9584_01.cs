@@ -81,12 +81,12 @@ namespace QUADEDOR.SVC09
         {
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Max, 
-                ToolButton.Quit, 
-                ToolButton.Export, 
+                ToolButton.Close, 
+                ToolButton.ExportToExcel, 
                 ToolButton.Detail, 
                 ToolButton.Print, 
                 ToolButton.Preview,
-                ToolButton.Query
+                ToolButton.Refresh
             };
         }
 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Detail://针对当前选中的一条或多条数据进行后续的操作
                     dgvMain.SetPanel();
                     break;
-                case ToolButton.Export://导出Excel电子表格
+                case ToolButton.ExportToExcel://导出Excel电子表格
                     dgvMain.ExportToExcel();
                     break;
                 case ToolButton.Print://打印
@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.Preview://打印预览
                     dgvMain.PrintPreview();
                     break;
-                case ToolButton.Query://页面刷新
+                case ToolButton.Refresh://页面刷新
                     isOK = DoQuery();
                     break;
                 default:

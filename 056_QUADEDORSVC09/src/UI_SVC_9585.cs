@@ -12,6 +12,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -133,7 +135,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultSpaQ.ControlDataCol = "|";
             this.qsFaultSpaQ.ControlLabel = "故障件1";
             this.qsFaultSpaQ.DisplayOnly = false;
-            this.qsFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsFaultSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultSpaQ.ErroCode = 0;
             this.qsFaultSpaQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpaQ.IsShowError = true;
@@ -158,7 +160,7 @@ namespace QUADEDOR.SVC09
             this.txtVREQNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVREQNO.ControlLabel = "提货单号1";
             this.txtVREQNO.DisplayOnly = false;
-            this.txtVREQNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVREQNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREQNO.ErroCode = 0;
             this.txtVREQNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREQNO.LabelWidth = 70;
@@ -199,7 +201,7 @@ namespace QUADEDOR.SVC09
             this.qsVDrQuery.ControlDataCol = "|";
             this.qsVDrQuery.ControlLabel = "供应商1";
             this.qsVDrQuery.DisplayOnly = false;
-            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVDrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVDrQuery.ErroCode = 0;
             this.qsVDrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDrQuery.IsShowError = true;
@@ -227,7 +229,7 @@ namespace QUADEDOR.SVC09
             this.cobDeliveryWH.ControlLabel = "提货仓库1";
             this.cobDeliveryWH.DisplayOnly = false;
             this.cobDeliveryWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDeliveryWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobDeliveryWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDeliveryWH.ErroCode = 0;
             this.cobDeliveryWH.LabelWidth = 70;
             this.cobDeliveryWH.LanguageColumn = "DeliveryWH";
@@ -251,7 +253,7 @@ namespace QUADEDOR.SVC09
             this.cobVMovingType.ControlLabel = "移动类型1";
             this.cobVMovingType.DisplayOnly = false;
             this.cobVMovingType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMovingType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVMovingType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMovingType.ErroCode = 0;
             this.cobVMovingType.LabelWidth = 70;
             this.cobVMovingType.LanguageColumn = "VMOVINGTYPE";
@@ -275,7 +277,7 @@ namespace QUADEDOR.SVC09
             this.cobAreaQ.ControlLabel = "库区1";
             this.cobAreaQ.DisplayOnly = false;
             this.cobAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAreaQ.ErroCode = 0;
             this.cobAreaQ.LabelWidth = 70;
             this.cobAreaQ.LanguageColumn = "NAREA";
@@ -295,7 +297,7 @@ namespace QUADEDOR.SVC09
             this.chkOutDeal.ControlDataCol = "";
             this.chkOutDeal.ControlLabel = "超期预出库1";
             this.chkOutDeal.DisplayOnly = false;
-            this.chkOutDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkOutDeal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkOutDeal.ErroCode = 0;
             this.chkOutDeal.LabelLeft = true;
             this.chkOutDeal.LabelWidth = 70;
@@ -318,7 +320,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 80;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -425,7 +427,7 @@ namespace QUADEDOR.SVC09
 
             DateTime systemTime = GlobalClass.GetSysDate();
             // The default range runs from midnight today up to the current server time.
-            DateTime defaultTime = GlobalClass.TruncDateTime(systemTime, DateTimeType.Day);
+            DateTime defaultTime = GlobalClass.TruncDateTime(systemTime, DateTimeType.DayBegin);
             twoDateControl1.SetDefaultValue(defaultTime, systemTime);
         }
 
@@ -435,9 +437,9 @@ namespace QUADEDOR.SVC09
         {
             base.CommonButtons = new ToolButton[]
                 {
-                    ToolButton.btnQuery,
+                    ToolButton.Refresh,
                     ToolButton.btnInsert,
-                    ToolButton.btnDelete,
+                    ToolButton.Delete,
                     ToolButton.btnSort,
                     ToolButton.btnFind,
                     ToolButton.btnChange,
@@ -460,7 +462,7 @@ namespace QUADEDOR.SVC09
             ToolButton enumItemIndex = (ToolButton)itemIndex;
             switch (enumItemIndex)
             {
-                case ToolButton.btnQuery:
+                case ToolButton.Refresh:
                     flag = DoQuery();
                     break;
                 default:

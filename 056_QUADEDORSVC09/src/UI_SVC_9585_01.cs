@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ClientTdsService.UTDSService;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC04;

@@ -73,7 +73,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
             this.nDay.ControlLabel = "提交至审核天数1";
             this.nDay.DecimalPlaces = 0;
             this.nDay.DisplayOnly = false;
-            this.nDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nDay.ErroCode = 0;
             this.nDay.LabelWidth = 100;
             this.nDay.LanguageColumn = "nDay";
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
             this.nDay.TabIndex = 36;
             this.nDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nDay.ThousandSeparator = false;
-            this.nDay.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVBILLKINDQuery
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC09
             this.cobVBILLKINDQuery.ControlLabel = "单据类别1";
             this.cobVBILLKINDQuery.DisplayOnly = false;
             this.cobVBILLKINDQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLKINDQuery.ErroCode = 0;
             this.cobVBILLKINDQuery.LabelWidth = 60;
             this.cobVBILLKINDQuery.LanguageColumn = "VBILLKIND";

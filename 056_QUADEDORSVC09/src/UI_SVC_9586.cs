@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC09
                 DateTime dtNow = GlobalClass.GetSysDate();
                 // The default range runs from the start of the current month up to the current
                 // system time.
-                DateTime dateBeginValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.CurMonthStart);
+                DateTime dateBeginValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin);
                 twoDateControl1.SetDefaultValue(dateBeginValue, dtNow);
                  nDay.ControlValue = 7;
                  this.cobVBILLKINDQuery.BindingSource("103887", new string[2] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "vtext", "vitemcode", "01", false);
@@ -148,11 +148,11 @@ namespace QUADEDOR.SVC09
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
                      {
-                         ToolButton.Query,
-                         ToolButton.Export,
+                         ToolButton.Refresh,
+                         ToolButton.ExportToExcel,
                          ToolButton.Print,
                          ToolButton.Add,
-                         ToolButton.Edit,
+                         ToolButton.Modify,
                          ToolButton.Save,
                          ToolButton.Help
                      };
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC09
             ToolButton vEnumTB = (ToolButton)itemIndex;
             switch (vEnumTB)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
 
                     obj = this.DoQuery();
                     break;

@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC09
             // The range defaults from the end of today back to now. TwoDateControl picks its own
             // default start, and we only pass these values.
             DateTime dtLocal = GlobalClass.GetSysDate();
-            DateTime dtLocalEnd = GlobalClass.TruncDateTime(dtLocal, DateTimeType.End);
+            DateTime dtLocalEnd = GlobalClass.TruncDateTime(dtLocal, DateTimeType.DayEnd);
 
             twoDateControl1.SetDefaultValue(dtLocalEnd, dtLocal);
 
@@ -494,7 +494,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.SelectedIndex = -1;
             this.cobDataType.Size = new System.Drawing.Size(87, 27);
             this.cobDataType.TabIndex = 39;
-            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.cobDataType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // twoDateControl1
             // 
@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(296, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 37;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSvcArea
             // 
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -571,7 +571,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(170, 27);
             this.cobNSvcArea.TabIndex = 36;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDlr
             // 
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.Size = new System.Drawing.Size(296, 27);
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 40;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbNSvcHQ
             // 
@@ -604,7 +604,7 @@ namespace QUADEDOR.SVC09
             this.cbNSvcHQ.ControlDataCol = "";
             this.cbNSvcHQ.ControlLabel = "按服务组织汇总1";
             this.cbNSvcHQ.DisplayOnly = false;
-            this.cbNSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbNSvcHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbNSvcHQ.ErroCode = 0;
             this.cbNSvcHQ.LabelLeft = true;
             this.cbNSvcHQ.LabelWidth = 100;
@@ -615,7 +615,7 @@ namespace QUADEDOR.SVC09
             this.cbNSvcHQ.Name = "cbNSvcHQ";
             this.cbNSvcHQ.Size = new System.Drawing.Size(120, 27);
             this.cbNSvcHQ.TabIndex = 41;
-            this.cbNSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.cbNSvcHQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVBILLKINDQuery
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC09
             this.cobVBILLKINDQuery.ControlLabel = "单据类别1";
             this.cobVBILLKINDQuery.DisplayOnly = false;
             this.cobVBILLKINDQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVBILLKINDQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVBILLKINDQuery.ErroCode = 0;
             this.cobVBILLKINDQuery.LabelWidth = 60;
             this.cobVBILLKINDQuery.LanguageColumn = "VBILLKIND";
@@ -639,7 +639,7 @@ namespace QUADEDOR.SVC09
             this.cobVBILLKINDQuery.SelectedIndex = -1;
             this.cobVBILLKINDQuery.Size = new System.Drawing.Size(170, 27);
             this.cobVBILLKINDQuery.TabIndex = 42;
-            this.cobVBILLKINDQuery.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.cobVBILLKINDQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_9587
             // 

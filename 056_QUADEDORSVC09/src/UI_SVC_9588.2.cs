@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC09
 			this.qsNDlr.ControlDataCol = "|";
 			this.qsNDlr.ControlLabel = "服务站1";
 			this.qsNDlr.DisplayOnly = false;
-			this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNDlr.ErroCode = 0;
 			this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNDlr.IsShowError = true;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC09
 			this.cobNSvcArea.ControlLabel = "服务域1";
 			this.cobNSvcArea.DisplayOnly = false;
 			this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNSvcArea.ErroCode = 0;
 			this.cobNSvcArea.LabelWidth = 60;
 			this.cobNSvcArea.LanguageColumn = "NSVCAREA";
@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC09
 			this.chkCollect.ControlDataCol = "";
 			this.chkCollect.ControlLabel = "汇总1";
 			this.chkCollect.DisplayOnly = false;
-			this.chkCollect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.chkCollect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkCollect.ErroCode = 0;
 			this.chkCollect.LabelLeft = true;
 			this.chkCollect.LabelWidth = 75;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC09
 			this.qsNSVCSERIES.ControlDataCol = "";
 			this.qsNSVCSERIES.ControlLabel = "车系1";
 			this.qsNSVCSERIES.DisplayOnly = false;
-			this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.qsNSVCSERIES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNSVCSERIES.ErroCode = 0;
 			this.qsNSVCSERIES.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNSVCSERIES.IsShowError = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC09
 			this.cobNBASE.ControlLabel = "基地1";
 			this.cobNBASE.DisplayOnly = false;
 			this.cobNBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobNBASE.ErroCode = 0;
 			this.cobNBASE.LabelWidth = 60;
 			this.cobNBASE.LanguageColumn = "NBASE";
@@ -229,7 +229,7 @@ namespace QUADEDOR.SVC09
 			this.numMinAmt.ControlLabel = "材料费上限";
 			this.numMinAmt.DecimalPlaces = 0;
 			this.numMinAmt.DisplayOnly = false;
-			this.numMinAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.numMinAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numMinAmt.ErroCode = 0;
 			this.numMinAmt.LabelWidth = 100;
 			this.numMinAmt.LanguageColumn = "NMINAMT";
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC09
 			this.numMinAmt.TabIndex = 87;
 			this.numMinAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numMinAmt.ThousandSeparator = false;
-			this.numMinAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numMinAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// numMinQty
 			// 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC09
 			this.numMinQty.ControlLabel = "维修总台次下限1";
 			this.numMinQty.DecimalPlaces = 0;
 			this.numMinQty.DisplayOnly = false;
-			this.numMinQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UseInsertOrUpdate;
+			this.numMinQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numMinQty.ErroCode = 0;
 			this.numMinQty.LabelWidth = 100;
 			this.numMinQty.LanguageColumn = "NMINQTY";
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC09
 			this.numMinQty.TabIndex = 88;
 			this.numMinQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numMinQty.ThousandSeparator = false;
-			this.numMinQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numMinQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// twoDateControl2
 			// 

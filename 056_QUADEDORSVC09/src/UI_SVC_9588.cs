@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -109,7 +110,7 @@ namespace QUADEDOR.SVC09
 			DateTime sysDate = GlobalClass.GetSysDate();
 			// The repair range defaults from the first day of the current month to today. Example:
 			// on the 17th, it runs from the 1st to the 17th.
-			DateTime beginValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Month);
+			DateTime beginValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
 			DateTime endValue = GlobalClass.GetStopDateInit();
 			twoDateControl1.SetDefaultValue(beginValue, sysDate);
 			twoDateControl2.SetDefaultValue(endValue, sysDate);
@@ -190,11 +191,11 @@ namespace QUADEDOR.SVC09
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new ToolButton[] {
-				ToolButton.Query,
+				ToolButton.Refresh,
 				ToolButton.Print,
-				ToolButton.Export,
+				ToolButton.ExportToExcel,
 				ToolButton.Filter,
-				ToolButton.Find,
+				ToolButton.Filter,
 				ToolButton.Separator ,
 				ToolButton.Close
 			};
@@ -204,7 +205,7 @@ namespace QUADEDOR.SVC09
 			// Buttons other than Query report success without doing anything here.
 			ToolButton btn = (ToolButton)itemIndex;
 			bool bRef = true;
-			if (btn == ToolButton.Query)
+			if (btn == ToolButton.Refresh)
 			{
 				bRef = DoQuery();
 			}

@@ -58,7 +58,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -86,7 +86,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "NSVCAREA";
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ControlLabel = "统计时间1";
             this.txtYear.CustomFormat = "yyyy";
             this.txtYear.DisplayOnly = false;
-            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYear.ErroCode = 0;
             this.txtYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtYear.LabelWidth = 60;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ShowUpDown = false;
             this.txtYear.Size = new System.Drawing.Size(173, 27);
             this.txtYear.TabIndex = 31;
-            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9589
             // 

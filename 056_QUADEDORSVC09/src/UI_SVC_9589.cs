@@ -13,6 +13,9 @@ using System.Collections.Generic;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -138,7 +141,7 @@ namespace QUADEDOR.SVC09
         {
             this.CommonButtons = new ToolButton[] {  ToolButton.retrieve, ToolButton.insert,
                                                   ToolButton.xLarge,ToolButton.save,ToolButton.update,
-                                                 ToolButton.help,ToolButton.print };
+                                                 ToolButton.Help,ToolButton.print };
         }
 
         /// <summary>表头按钮事件触发</summary>

@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ShowUpDown = false;
             this.txtYear.Size = new System.Drawing.Size(173, 27);
             this.txtYear.TabIndex = 34;
-            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDlr
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.Size = new System.Drawing.Size(296, 27);
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 33;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(186, 27);
             this.cobNSvcArea.TabIndex = 32;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSpaArea
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09
             this.cobNSpaArea.SelectedIndex = -1;
             this.cobNSpaArea.Size = new System.Drawing.Size(186, 27);
             this.cobNSpaArea.TabIndex = 35;
-            this.cobNSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9590
             // 

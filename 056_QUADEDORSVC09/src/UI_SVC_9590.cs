@@ -12,6 +12,9 @@ using QUADEDOR.Proxy;
 
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -101,7 +104,7 @@ namespace QUADEDOR.SVC09
 
             BindDlr();
             DateTime dtSysDate = GlobalClass.GetSysDate();
-            dtSysDate.TruncDateTime(DateTimeType.Year);
+            dtSysDate.TruncDateTime(DateTimeType.YearBegin);
 
             // txtYear shows only the year ("yyyy"), and DoQuery uses only the year part of this
             // date.
@@ -143,7 +146,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Retrieve, ToolButton.Insert, ToolButton.Save, ToolButton.Delete, ToolButton.Print, ToolButton.Permissions, ToolButton.Export};
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Insert, ToolButton.Save, ToolButton.Delete, ToolButton.Print, ToolButton.Permissions, ToolButton.ExportToExcel};
         }
 
         /// <summary>
@@ -156,7 +159,7 @@ namespace QUADEDOR.SVC09
             ToolButton id = (ToolButton)itemIndex;
             switch (id)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     bOk = DoQuery();
                     break;
                 default:

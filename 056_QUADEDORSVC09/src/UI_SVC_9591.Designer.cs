@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowseForVin.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowseForVin.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowseForVin.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseForVin.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Both;
+            this.dgvBrowseForVin.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseForVin.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseForVin.IfHideZero = false;
             this.dgvBrowseForVin.IsShowRowNumber = true;
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowseForSpa.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowseForSpa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowseForSpa.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseForSpa.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Both;
+            this.dgvBrowseForSpa.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseForSpa.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseForSpa.IfHideZero = false;
             this.dgvBrowseForSpa.IsShowRowNumber = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.DisplayOnly = false;
             this.cobNClmType.DropWindowHeight = 200;
             this.cobNClmType.DropWindowWidth = 200;
-            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmType.ErroCode = 0;
             this.cobNClmType.IsAssignDropWindowHeight = false;
             this.cobNClmType.IsAssignDropWindowWidth = false;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.Name = "cobNClmType";
             this.cobNClmType.Size = new System.Drawing.Size(204, 27);
             this.cobNClmType.TabIndex = 53;
-            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.ControlLabel = "服务车系1";
             this.cobNSvcSeries.DisplayOnly = false;
             this.cobNSvcSeries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobNSvcSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcSeries.ErroCode = 0;
             this.cobNSvcSeries.LabelWidth = 60;
             this.cobNSvcSeries.LanguageColumn = "nSvcSeries";
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.SelectedIndex = -1;
             this.cobNSvcSeries.Size = new System.Drawing.Size(192, 27);
             this.cobNSvcSeries.TabIndex = 51;
-            this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNBrand
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 75;
             this.cobNBrand.LanguageColumn = "nBrand";
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.SelectedIndex = -1;
             this.cobNBrand.Size = new System.Drawing.Size(204, 27);
             this.cobNBrand.TabIndex = 50;
-            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcOrg
             // 
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(311, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 49;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -392,7 +392,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 60;
             this.cobNSvcArea.LanguageColumn = "Nsvcarea";
@@ -404,7 +404,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(192, 27);
             this.cobNSvcArea.TabIndex = 48;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRefresh
             // 

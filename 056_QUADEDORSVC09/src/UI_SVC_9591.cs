@@ -61,10 +61,10 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Query,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Save,
-                ToolButton.Exit
+                ToolButton.Close
              };
         }
 
@@ -74,10 +74,10 @@ namespace QUADEDOR.SVC09
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query://按条件过滤
+                case ToolButton.Refresh://按条件过滤
                     bResult = DoQuery();
                     break;
-                case ToolButton.Export:    // 导出Excel
+                case ToolButton.ExportToExcel:    // 导出Excel
                     // Export follows the tab that was last queried, not a separate setting.
                     if (this.vCurView.Equals("VIN"))
                     {
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC09
             DateTime dtSysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default repair range runs from the first day of the current month to the system
             // date.
-            DateTime dtStart = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.Month);
+            DateTime dtStart = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSysDate, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             twoDateControl1.SetDefaultValue(dtStart, dtSysDate);
         }
 

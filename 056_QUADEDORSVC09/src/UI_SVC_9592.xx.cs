@@ -11,6 +11,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -50,7 +52,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.query, ToolButton.export, ToolButton.space, ToolButton.help };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.space, ToolButton.Help };
         }
 
         /// <summary>
@@ -61,10 +63,10 @@ namespace QUADEDOR.SVC09
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.query:
+                case ToolButton.Refresh:
                     bResult = DoQuery();
                     break;
-                case ToolButton.export:
+                case ToolButton.ExportToExcel:
                     if ("VIN".Equals(vCurView))
                     {
                         dgvBrowseForVin.ExportToExcel();
@@ -183,7 +185,7 @@ namespace QUADEDOR.SVC09
             DateTime system = GlobalClass.GetSysDate();
             // Default range runs from the first day of the current month to the current system
             // date.
-            DateTime monthfirst = GlobalClass.TruncDateTime(system, DateTimeType.MonthInit);
+            DateTime monthfirst = GlobalClass.TruncDateTime(system, DateTimeType.MonthBegin);
             twoDateControl1.SetDefaultValue(monthfirst, system);
         }
 

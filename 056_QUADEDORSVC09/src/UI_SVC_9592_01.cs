@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SVC03;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SVC09
@@ -61,8 +62,8 @@ namespace QUADEDOR.SVC09
         {
             // Each button listed here is dispatched by ToolStripItemClick below; unhandled ones
             // fall through to returning true.
-            CommonButtons = new ToolButton[] {    ToolButton.btnPreview, ToolButton.btnQuery, ToolButton.btnSet, ToolButton.btnExportToExcel,
-                                                    ToolButton.btnPrint, ToolButton.btnHelp, ToolButton.btnClose};
+            CommonButtons = new ToolButton[] {    ToolButton.Preview, ToolButton.Refresh, ToolButton.btnSet, ToolButton.ExportToExcel,
+                                                    ToolButton.Print, ToolButton.Help, ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -73,16 +74,16 @@ namespace QUADEDOR.SVC09
                 case ToolButton.btnSet:
                     this.dgvMain.SetPanel();
                     break;
-                case ToolButton.btnExportToExcel:
+                case ToolButton.ExportToExcel:
                     dgvMain.ExportToExcel();
                     break;
-                case ToolButton.btnPrint:
+                case ToolButton.Print:
                     this.dgvMain.Print();
                     break;
-                case ToolButton.btnPreview:
+                case ToolButton.Preview:
                     dgvMain.PrintPreview();
                     break;
-                case ToolButton.btnQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
             return true;
@@ -138,7 +139,7 @@ namespace QUADEDOR.SVC09
             string hisflag = dgvMain.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();
 
             // Only the JQ customer group gets the detail form that also takes the history flag.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 UI_SVC_9001_JQ jq = new UI_SVC_9001_JQ(id, hisflag);
                 PopUpForm(jq);

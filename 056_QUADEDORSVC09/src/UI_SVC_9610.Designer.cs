@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndSave;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcAreaQuery.ErroCode = ((decimal)(0m));
             this.cobSvcAreaQuery.LabelWidth = 80;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcAreaQuery.SelectedIndex = -1;
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(194, 27);
             this.cobSvcAreaQuery.TabIndex = 21;
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtpEnd
             // 
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC09
             this.dtpEnd.ControlLabel = "-";
             this.dtpEnd.CustomFormat = "";
             this.dtpEnd.DisplayOnly = false;
-            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndSave;
+            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpEnd.ErroCode = ((decimal)(0m));
             this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpEnd.LabelWidth = 15;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC09
             this.dtpEnd.ShowUpDown = false;
             this.dtpEnd.Size = new System.Drawing.Size(126, 27);
             this.dtpEnd.TabIndex = 24;
-            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtpBegin
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC09
             this.dtpBegin.ControlLabel = "发贷日期1";
             this.dtpBegin.CustomFormat = "";
             this.dtpBegin.DisplayOnly = false;
-            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndSave;
+            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtpBegin.ErroCode = ((decimal)(0m));
             this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpBegin.LabelWidth = 80;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC09
             this.dtpBegin.ShowUpDown = false;
             this.dtpBegin.Size = new System.Drawing.Size(191, 27);
             this.dtpBegin.TabIndex = 23;
-            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobOverDay
             // 
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC09
             this.cobOverDay.ControlLabel = "超期状态1";
             this.cobOverDay.DisplayOnly = false;
             this.cobOverDay.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOverDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndSave;
+            this.cobOverDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobOverDay.ErroCode = ((decimal)(0m));
             this.cobOverDay.LabelWidth = 80;
             this.cobOverDay.LanguageColumn = "VOVERDAY";
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC09
             this.cobOverDay.SelectedIndex = -1;
             this.cobOverDay.Size = new System.Drawing.Size(194, 27);
             this.cobOverDay.TabIndex = 22;
-            this.cobOverDay.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobOverDay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQuery
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndSave;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlrQuery.ErroCode = ((decimal)(0m));
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.Size = new System.Drawing.Size(266, 27);
             this.qsDlrQuery.SubordinateLength = 120;
             this.qsDlrQuery.TabIndex = 19;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBrceQuery
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC09
             this.cobBrceQuery.ControlLabel = "网点1";
             this.cobBrceQuery.DisplayOnly = false;
             this.cobBrceQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndSave;
+            this.cobBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBrceQuery.ErroCode = ((decimal)(0m));
             this.cobBrceQuery.LabelWidth = 50;
             this.cobBrceQuery.LanguageColumn = "NBRCH";
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC09
             this.cobBrceQuery.SelectedIndex = -1;
             this.cobBrceQuery.Size = new System.Drawing.Size(275, 27);
             this.cobBrceQuery.TabIndex = 25;
-            this.cobBrceQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobBrceQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9610
             // 

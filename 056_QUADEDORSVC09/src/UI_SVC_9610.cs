@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Common = SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -13,6 +12,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.SVC09
@@ -75,7 +77,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{
-                ToolButton.buttonQuery, ToolButton.buttonPrint, ToolButton.buttonView, ToolButton.buttonExportToExcel ,ToolButton.buttonCustomQuery,ToolButton.buttonDetail
+                ToolButton.Refresh, ToolButton.Print, ToolButton.buttonView, ToolButton.buttonExportToExcel ,ToolButton.buttonCustomQuery,ToolButton.buttonDetail
                                                  };
         }
 
@@ -146,7 +148,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         private void GetPersonFlag()
         {
-            PersonsRelatingOrganizationDC personInfo = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+            PersonsRelatingOrganizationDC personInfo = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             if (personInfo.NPersonID > 0)
             {
                 isDlr = true;
@@ -159,7 +161,7 @@ namespace QUADEDOR.SVC09
                 // A station user is fixed to their own station: the value is id, name and code,
                 // and the picker becomes read-only.
                 qsDlrQuery.ControlValue = new string[3] { personInfo.NOrgID.ToString(), personInfo.VOrgName, personInfo.VOrgCode };
-                qsDlrQuery.EditMode = ControlEditMode.ReadOnly;
+                qsDlrQuery.EditMode = ControlEditMode.NoEdit;
                 // Branch level "02" pins the user to their single branch through a one-row table;
                 // "01" lists all branches of the station but preselects their own; any other level
                 // lists all with no preselection.
@@ -171,7 +173,7 @@ namespace QUADEDOR.SVC09
                     dt.Columns.Add(new DataColumn("vname", typeof(String)));
                     dt.Rows.Add(new Object[] { personInfo.NBranchID, personInfo.VBranchCode, personInfo.VBranchName });
                     this.cobBrceQuery.BindingSource(dt, "vname", "id");
-                    cobBrceQuery.EditMode = ControlEditMode.ReadOnly;
+                    cobBrceQuery.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (branchFlag == "01")
                 {
@@ -185,7 +187,7 @@ namespace QUADEDOR.SVC09
                 }
 
             }
-            personInfo = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "A30");
+            personInfo = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "A30");
             if (personInfo.NPersonID > 0)
             {
                 isA30Area = true;
@@ -201,7 +203,7 @@ namespace QUADEDOR.SVC09
                 }
                 nOrgID = personInfo.NOrgID;
             }
-            personInfo = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
+            personInfo = GlobalClass.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
             if (personInfo.NPersonID > 0)
             {
                 isVdr = true;
@@ -234,7 +236,7 @@ namespace QUADEDOR.SVC09
             
             switch (button)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     DoQuery(); break;
             }
             return true;

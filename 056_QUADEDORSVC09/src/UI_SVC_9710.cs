@@ -75,8 +75,8 @@ namespace QUADEDOR.SVC09
             loginKey = GetLoginKey<QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy.LoginKey>();
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             //销售日期默认为当前时间
-            dtDSalDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, SOLRIFEN.UI.Global.DateTimeType.LastDayOfMonth);
-            dtDSalEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, SOLRIFEN.UI.Global.DateTimeType.LastDay);
+            dtDSalDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
+            dtDSalEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             this.Load += new EventHandler(UI_SVC_9710_Load);
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             this.dgvMaintain.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(dgvMaintain_CellDoubleClick);
@@ -121,7 +121,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Modify, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Export, SOLRIFEN.UI.Common.ToolButton.Report };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Modify, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Report };
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace QUADEDOR.SVC09
                 // is locked.
                 qsVDlr.ControlValue = new string[] { personsrelatingorgDC.NOrgID.ToString(), personsrelatingorgDC.VOrgName, personsrelatingorgDC.VOrgCode };
                 //设置不可操作
-                qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+                qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             //登录人
             personsrelatingorgDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC09
                 {
                     if (proxy != null)
                     {
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                     }
                 }
                 orgID = personsrelatingorgDC.NOrgID;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC09
             this.qsVSVCOrg.ControlDataCol = "|";
             this.qsVSVCOrg.ControlLabel = "服务组织1";
             this.qsVSVCOrg.DisplayOnly = false;
-            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSVCOrg.ErroCode = 0;
             this.qsVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSVCOrg.IsShowError = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC09
             this.qsVSVCOrg.Size = new System.Drawing.Size(369, 27);
             this.qsVSVCOrg.SubordinateLength = 163;
             this.qsVSVCOrg.TabIndex = 2;
-            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVDlr
             // 
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.ControlDataCol = "|";
             this.qsVDlr.ControlLabel = "经销商1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -481,7 +481,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.Size = new System.Drawing.Size(369, 27);
             this.qsVDlr.SubordinateLength = 163;
             this.qsVDlr.TabIndex = 3;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSalDate
             // 
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalDate.ControlLabel = "销售日期1";
             this.dtDSalDate.CustomFormat = "yyyy-MM-dd";
             this.dtDSalDate.DisplayOnly = false;
-            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSalDate.ErroCode = 0;
             this.dtDSalDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalDate.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalDate.ShowUpDown = false;
             this.dtDSalDate.Size = new System.Drawing.Size(196, 27);
             this.dtDSalDate.TabIndex = 14;
-            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSalEnd
             // 
@@ -512,7 +512,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalEnd.ControlLabel = "-";
             this.dtDSalEnd.CustomFormat = "yyyy-MM-dd";
             this.dtDSalEnd.DisplayOnly = false;
-            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDSalEnd.ErroCode = 0;
             this.dtDSalEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalEnd.LabelWidth = 11;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalEnd.ShowUpDown = false;
             this.dtDSalEnd.Size = new System.Drawing.Size(107, 27);
             this.dtDSalEnd.TabIndex = 15;
-            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -549,7 +549,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishState.SelectedIndex = -1;
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 16;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVIN
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.SVC09
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVIN.ControlLabel = "Vin码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC09
             this.txtVVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReqBillNo
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC09
             this.txtReqBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReqBillNo.ControlLabel = "单据编号1";
             this.txtReqBillNo.DisplayOnly = false;
-            this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReqBillNo.ErroCode = 0;
             this.txtReqBillNo.ForceLengthLimit = false;
             this.txtReqBillNo.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -605,7 +605,7 @@ namespace QUADEDOR.SVC09
             this.txtReqBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReqBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReqBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReqBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtReqBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9710
             // 

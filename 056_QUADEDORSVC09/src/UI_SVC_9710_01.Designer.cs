@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.qsVSVCOrg.ControlDataCol = "|";
             this.qsVSVCOrg.ControlLabel = "服务组织1";
             this.qsVSVCOrg.DisplayOnly = false;
-            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVSVCOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVSVCOrg.ErroCode = 0;
             this.qsVSVCOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSVCOrg.IsShowError = true;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC09
             this.qsVSVCOrg.Size = new System.Drawing.Size(369, 27);
             this.qsVSVCOrg.SubordinateLength = 163;
             this.qsVSVCOrg.TabIndex = 2;
-            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsVSVCOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVDlr
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.ControlDataCol = "|";
             this.qsVDlr.ControlLabel = "经销商1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.Size = new System.Drawing.Size(369, 27);
             this.qsVDlr.SubordinateLength = 163;
             this.qsVDlr.TabIndex = 3;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtDSalEnd
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalEnd.ControlLabel = "-";
             this.dtDSalEnd.CustomFormat = "yyyy-MM-dd";
             this.dtDSalEnd.DisplayOnly = false;
-            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtDSalEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDSalEnd.ErroCode = 0;
             this.dtDSalEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalEnd.LabelWidth = 11;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalEnd.ShowUpDown = false;
             this.dtDSalEnd.Size = new System.Drawing.Size(107, 27);
             this.dtDSalEnd.TabIndex = 16;
-            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSalEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDSalDate
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalDate.ControlLabel = "销售日期1";
             this.dtDSalDate.CustomFormat = "yyyy-MM-dd";
             this.dtDSalDate.DisplayOnly = false;
-            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtDSalDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDSalDate.ErroCode = 0;
             this.dtDSalDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDSalDate.LabelWidth = 100;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC09
             this.dtDSalDate.ShowUpDown = false;
             this.dtDSalDate.Size = new System.Drawing.Size(196, 27);
             this.dtDSalDate.TabIndex = 15;
-            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSalDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishStateQ
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFinishState";
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishStateQ.SelectedIndex = -1;
             this.cobVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateQ.TabIndex = 17;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVVINQ
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC09
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVINQ.ControlLabel = "Vin码1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.ForceLengthLimit = false;
             this.txtVVINQ.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC09
             this.txtVVINQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVINQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVINQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVINQ.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVVINQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtReqBillNo
             // 
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC09
             this.txtReqBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReqBillNo.ControlLabel = "单据编号1";
             this.txtReqBillNo.DisplayOnly = false;
-            this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtReqBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReqBillNo.ErroCode = 0;
             this.txtReqBillNo.ForceLengthLimit = false;
             this.txtReqBillNo.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SVC09
             this.txtReqBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReqBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReqBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReqBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtReqBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numID
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.SVC09
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC09
             this.numID.TabIndex = 29;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCO
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC09
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC09
             this.numNCO.TabIndex = 30;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // txtVReqBillNO
@@ -423,7 +423,7 @@ namespace QUADEDOR.SVC09
             this.txtVReqBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVReqBillNO.ControlLabel = "单据编号1";
             this.txtVReqBillNO.DisplayOnly = false;
-            this.txtVReqBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVReqBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReqBillNO.ErroCode = 0;
             this.txtVReqBillNO.ForceLengthLimit = false;
             this.txtVReqBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC09
             this.txtVReqBillNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVReqBillNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVReqBillNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVReqBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVReqBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOut
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC09
             this.dtcDOut.ControlLabel = "出库日期1";
             this.dtcDOut.CustomFormat = "";
             this.dtcDOut.DisplayOnly = false;
-            this.dtcDOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOut.ErroCode = 0;
             this.dtcDOut.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOut.LabelWidth = 100;
@@ -465,7 +465,7 @@ namespace QUADEDOR.SVC09
             this.dtcDOut.Size = new System.Drawing.Size(232, 27);
             this.dtcDOut.TabIndex = 11;
             this.dtcDOut.TabStop = false;
-            this.dtcDOut.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOut.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAccount
             // 
@@ -474,7 +474,7 @@ namespace QUADEDOR.SVC09
             this.dtcDAccount.ControlLabel = "下帐日期1";
             this.dtcDAccount.CustomFormat = "";
             this.dtcDAccount.DisplayOnly = false;
-            this.dtcDAccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDAccount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDAccount.ErroCode = 0;
             this.dtcDAccount.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDAccount.LabelWidth = 100;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SVC09
             this.dtcDAccount.Size = new System.Drawing.Size(232, 27);
             this.dtcDAccount.TabIndex = 9;
             this.dtcDAccount.TabStop = false;
-            this.dtcDAccount.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAccount.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMNTNNO
             // 
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC09
             this.txtVMNTNNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMNTNNO.ControlLabel = "走保单号1";
             this.txtVMNTNNO.DisplayOnly = false;
-            this.txtVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVMNTNNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMNTNNO.ErroCode = 0;
             this.txtVMNTNNO.ForceLengthLimit = false;
             this.txtVMNTNNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC09
             this.txtVMNTNNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMNTNNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMNTNNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMNTNNO.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVMNTNNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDCreateDate
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC09
             this.dtcDCreateDate.ControlLabel = "销售日期1";
             this.dtcDCreateDate.CustomFormat = "";
             this.dtcDCreateDate.DisplayOnly = false;
-            this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCreateDate.ErroCode = 0;
             this.dtcDCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDCreateDate.LabelWidth = 100;
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC09
             this.dtcDCreateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDCreateDate.TabIndex = 3;
             this.dtcDCreateDate.TabStop = false;
-            this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVvehiclemodeltype
             // 
@@ -548,7 +548,7 @@ namespace QUADEDOR.SVC09
             this.txtVvehiclemodeltype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVvehiclemodeltype.ControlLabel = "出库车型代码1";
             this.txtVvehiclemodeltype.DisplayOnly = false;
-            this.txtVvehiclemodeltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVvehiclemodeltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVvehiclemodeltype.ErroCode = 0;
             this.txtVvehiclemodeltype.ForceLengthLimit = false;
             this.txtVvehiclemodeltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC09
             this.txtVvehiclemodeltype.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVvehiclemodeltype.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVvehiclemodeltype.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVvehiclemodeltype.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVvehiclemodeltype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVEngineNO
             // 
@@ -576,7 +576,7 @@ namespace QUADEDOR.SVC09
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.ForceLengthLimit = false;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC09
             this.txtVEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVEngineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVEngineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOffLine
             // 
@@ -604,7 +604,7 @@ namespace QUADEDOR.SVC09
             this.dtcDOffLine.ControlLabel = "生产日期1";
             this.dtcDOffLine.CustomFormat = "";
             this.dtcDOffLine.DisplayOnly = false;
-            this.dtcDOffLine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOffLine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOffLine.ErroCode = 0;
             this.dtcDOffLine.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOffLine.LabelWidth = 100;
@@ -618,7 +618,7 @@ namespace QUADEDOR.SVC09
             this.dtcDOffLine.Size = new System.Drawing.Size(232, 27);
             this.dtcDOffLine.TabIndex = 12;
             this.dtcDOffLine.TabStop = false;
-            this.dtcDOffLine.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOffLine.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDReceive
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.SVC09
             this.dtcDReceive.ControlLabel = "收车日期1";
             this.dtcDReceive.CustomFormat = "";
             this.dtcDReceive.DisplayOnly = false;
-            this.dtcDReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDReceive.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDReceive.ErroCode = 0;
             this.dtcDReceive.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDReceive.LabelWidth = 100;
@@ -641,7 +641,7 @@ namespace QUADEDOR.SVC09
             this.dtcDReceive.Size = new System.Drawing.Size(232, 27);
             this.dtcDReceive.TabIndex = 6;
             this.dtcDReceive.TabStop = false;
-            this.dtcDReceive.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDReceive.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtV1stClass
             // 
@@ -650,7 +650,7 @@ namespace QUADEDOR.SVC09
             this.txtV1stClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtV1stClass.ControlLabel = "一级分类1";
             this.txtV1stClass.DisplayOnly = false;
-            this.txtV1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtV1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtV1stClass.ErroCode = 0;
             this.txtV1stClass.ForceLengthLimit = false;
             this.txtV1stClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -669,7 +669,7 @@ namespace QUADEDOR.SVC09
             this.txtV1stClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtV1stClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtV1stClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtV1stClass.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtV1stClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtV2ndClass
             // 
@@ -678,7 +678,7 @@ namespace QUADEDOR.SVC09
             this.txtV2ndClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtV2ndClass.ControlLabel = "二级分类1";
             this.txtV2ndClass.DisplayOnly = false;
-            this.txtV2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtV2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtV2ndClass.ErroCode = 0;
             this.txtV2ndClass.ForceLengthLimit = false;
             this.txtV2ndClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -697,7 +697,7 @@ namespace QUADEDOR.SVC09
             this.txtV2ndClass.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtV2ndClass.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtV2ndClass.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtV2ndClass.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtV2ndClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVCustomerName
             // 
@@ -706,7 +706,7 @@ namespace QUADEDOR.SVC09
             this.txtVCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCustomerName.ControlLabel = "客户名称1";
             this.txtVCustomerName.DisplayOnly = false;
-            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerName.ErroCode = 0;
             this.txtVCustomerName.ForceLengthLimit = false;
             this.txtVCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SVC09
             this.txtVCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVLinkManName
             // 
@@ -734,7 +734,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkManName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkManName.ControlLabel = "联系人1";
             this.txtVLinkManName.DisplayOnly = false;
-            this.txtVLinkManName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLinkManName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkManName.ErroCode = 0;
             this.txtVLinkManName.ForceLengthLimit = false;
             this.txtVLinkManName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -753,7 +753,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkManName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLinkManName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLinkManName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLinkManName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVLinkManName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVCustomerAddress
             // 
@@ -762,7 +762,7 @@ namespace QUADEDOR.SVC09
             this.txtVCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCustomerAddress.ControlLabel = "联系地址1";
             this.txtVCustomerAddress.DisplayOnly = false;
-            this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerAddress.ErroCode = 0;
             this.txtVCustomerAddress.ForceLengthLimit = false;
             this.txtVCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -781,7 +781,7 @@ namespace QUADEDOR.SVC09
             this.txtVCustomerAddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCustomerAddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCustomerAddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVCustomerAddress.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVLinkTel
             // 
@@ -790,7 +790,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkTel.ControlLabel = "联系电话1";
             this.txtVLinkTel.DisplayOnly = false;
-            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkTel.ErroCode = 0;
             this.txtVLinkTel.ForceLengthLimit = false;
             this.txtVLinkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -809,7 +809,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLinkTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLinkTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLinkTel.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVLinkTel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVLinkMobile
             // 
@@ -818,7 +818,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLinkMobile.ControlLabel = "移动电话1";
             this.txtVLinkMobile.DisplayOnly = false;
-            this.txtVLinkMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVLinkMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMobile.ErroCode = 0;
             this.txtVLinkMobile.ForceLengthLimit = false;
             this.txtVLinkMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -837,7 +837,7 @@ namespace QUADEDOR.SVC09
             this.txtVLinkMobile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLinkMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLinkMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLinkMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVLinkMobile.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVDealerName
             // 
@@ -846,7 +846,7 @@ namespace QUADEDOR.SVC09
             this.txtVDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealerName.ControlLabel = "经销商名称1";
             this.txtVDealerName.DisplayOnly = false;
-            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDealerName.ErroCode = 0;
             this.txtVDealerName.ForceLengthLimit = false;
             this.txtVDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -865,7 +865,7 @@ namespace QUADEDOR.SVC09
             this.txtVDealerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVDealerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVDealerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVDealerName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVBranchName
             // 
@@ -874,7 +874,7 @@ namespace QUADEDOR.SVC09
             this.txtVBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBranchName.ControlLabel = "二级经销商1";
             this.txtVBranchName.DisplayOnly = false;
-            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBranchName.ErroCode = 0;
             this.txtVBranchName.ForceLengthLimit = false;
             this.txtVBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -893,7 +893,7 @@ namespace QUADEDOR.SVC09
             this.txtVBranchName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBranchName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBranchName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBranchName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVBranchName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVEngineType
             // 
@@ -902,7 +902,7 @@ namespace QUADEDOR.SVC09
             this.txtVEngineType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngineType.ControlLabel = "发动机型号1";
             this.txtVEngineType.DisplayOnly = false;
-            this.txtVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineType.ErroCode = 0;
             this.txtVEngineType.ForceLengthLimit = false;
             this.txtVEngineType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -921,7 +921,7 @@ namespace QUADEDOR.SVC09
             this.txtVEngineType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVEngineType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVEngineType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVProperty
             // 
@@ -930,7 +930,7 @@ namespace QUADEDOR.SVC09
             this.txtVProperty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVProperty.ControlLabel = "销售属性1";
             this.txtVProperty.DisplayOnly = false;
-            this.txtVProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProperty.ErroCode = 0;
             this.txtVProperty.ForceLengthLimit = false;
             this.txtVProperty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -949,7 +949,7 @@ namespace QUADEDOR.SVC09
             this.txtVProperty.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVProperty.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVProperty.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVProperty.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVProductText
             // 
@@ -958,7 +958,7 @@ namespace QUADEDOR.SVC09
             this.txtVProductText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVProductText.ControlLabel = "特征码1";
             this.txtVProductText.DisplayOnly = false;
-            this.txtVProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVProductText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProductText.ErroCode = 0;
             this.txtVProductText.ForceLengthLimit = false;
             this.txtVProductText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -977,7 +977,7 @@ namespace QUADEDOR.SVC09
             this.txtVProductText.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVProductText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVProductText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVProductText.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVProductText.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVVIN
             // 
@@ -986,7 +986,7 @@ namespace QUADEDOR.SVC09
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.ForceLengthLimit = false;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1005,7 +1005,7 @@ namespace QUADEDOR.SVC09
             this.txtVVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVVIN.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVVehicleType
             // 
@@ -1014,7 +1014,7 @@ namespace QUADEDOR.SVC09
             this.txtVVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVehicleType.ControlLabel = "车型代码1";
             this.txtVVehicleType.DisplayOnly = false;
-            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVehicleType.ErroCode = 0;
             this.txtVVehicleType.ForceLengthLimit = false;
             this.txtVVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC09
             this.txtVVehicleType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVVehicleType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVVehicleType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbVMNTNFlg
             // 
@@ -1042,7 +1042,7 @@ namespace QUADEDOR.SVC09
             this.cbVMNTNFlg.ControlDataCol = "VMNTNFlg";
             this.cbVMNTNFlg.ControlLabel = "走保标识1";
             this.cbVMNTNFlg.DisplayOnly = false;
-            this.cbVMNTNFlg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVMNTNFlg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVMNTNFlg.ErroCode = 0;
             this.cbVMNTNFlg.LabelLeft = true;
             this.cbVMNTNFlg.LabelWidth = 100;
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.SVC09
             this.cbVMNTNFlg.Size = new System.Drawing.Size(120, 27);
             this.cbVMNTNFlg.TabIndex = 19;
             this.cbVMNTNFlg.TabStop = false;
-            this.cbVMNTNFlg.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cbVMNTNFlg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVFinishState
             // 
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -1078,7 +1078,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishState.SelectedIndex = -1;
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 25;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVProContentDegree
             // 
@@ -1090,7 +1090,7 @@ namespace QUADEDOR.SVC09
             this.cobVProContentDegree.ControlLabel = "产品满意度1";
             this.cobVProContentDegree.DisplayOnly = false;
             this.cobVProContentDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVProContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVProContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVProContentDegree.ErroCode = 0;
             this.cobVProContentDegree.LabelWidth = 100;
             this.cobVProContentDegree.LanguageColumn = "VProContentDegree";
@@ -1102,7 +1102,7 @@ namespace QUADEDOR.SVC09
             this.cobVProContentDegree.SelectedIndex = -1;
             this.cobVProContentDegree.Size = new System.Drawing.Size(232, 27);
             this.cobVProContentDegree.TabIndex = 26;
-            this.cobVProContentDegree.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVProContentDegree.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVPurContentDegree
             // 
@@ -1114,7 +1114,7 @@ namespace QUADEDOR.SVC09
             this.cobVPurContentDegree.ControlLabel = "购车过程满意度1";
             this.cobVPurContentDegree.DisplayOnly = false;
             this.cobVPurContentDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPurContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVPurContentDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVPurContentDegree.ErroCode = 0;
             this.cobVPurContentDegree.LabelWidth = 100;
             this.cobVPurContentDegree.LanguageColumn = "VPurContentDegree";
@@ -1126,7 +1126,7 @@ namespace QUADEDOR.SVC09
             this.cobVPurContentDegree.SelectedIndex = -1;
             this.cobVPurContentDegree.Size = new System.Drawing.Size(232, 27);
             this.cobVPurContentDegree.TabIndex = 27;
-            this.cobVPurContentDegree.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobVPurContentDegree.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVAdvice
             // 
@@ -1135,7 +1135,7 @@ namespace QUADEDOR.SVC09
             this.txtVAdvice.ControlDataCol = "VAdvice";
             this.txtVAdvice.ControlLabel = "意见及建议1";
             this.txtVAdvice.DisplayOnly = false;
-            this.txtVAdvice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVAdvice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAdvice.ErroCode = 0;
             this.txtVAdvice.ForceLengthLimit = false;
             this.txtVAdvice.LabelWidth = 100;
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.SVC09
             this.txtVAdvice.SelectionStart = 0;
             this.txtVAdvice.Size = new System.Drawing.Size(708, 36);
             this.txtVAdvice.TabIndex = 28;
-            this.txtVAdvice.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVAdvice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVVisitRemark
             // 
@@ -1157,7 +1157,7 @@ namespace QUADEDOR.SVC09
             this.txtVVisitRemark.ControlDataCol = "VVisitRemark";
             this.txtVVisitRemark.ControlLabel = "回访备注1";
             this.txtVVisitRemark.DisplayOnly = false;
-            this.txtVVisitRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVVisitRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVisitRemark.ErroCode = 0;
             this.txtVVisitRemark.ForceLengthLimit = false;
             this.txtVVisitRemark.LabelWidth = 100;
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.SVC09
             this.txtVVisitRemark.SelectionStart = 0;
             this.txtVVisitRemark.Size = new System.Drawing.Size(708, 36);
             this.txtVVisitRemark.TabIndex = 31;
-            this.txtVVisitRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVVisitRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSalDepet
             // 
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.SVC09
             this.txtSalDepet.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSalDepet.ControlLabel = "市场部1";
             this.txtSalDepet.DisplayOnly = false;
-            this.txtSalDepet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSalDepet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalDepet.ErroCode = 0;
             this.txtSalDepet.ForceLengthLimit = false;
             this.txtSalDepet.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1198,7 +1198,7 @@ namespace QUADEDOR.SVC09
             this.txtSalDepet.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSalDepet.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSalDepet.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSalDepet.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtSalDepet.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDDateOfIn
             // 
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.SVC09
             this.dtcDDateOfIn.ControlLabel = "入库日期1";
             this.dtcDDateOfIn.CustomFormat = "";
             this.dtcDDateOfIn.DisplayOnly = false;
-            this.dtcDDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDDateOfIn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDateOfIn.ErroCode = 0;
             this.dtcDDateOfIn.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDDateOfIn.LabelWidth = 100;
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.SVC09
             this.dtcDDateOfIn.Size = new System.Drawing.Size(232, 27);
             this.dtcDDateOfIn.TabIndex = 33;
             this.dtcDDateOfIn.TabStop = false;
-            this.dtcDDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDateOfIn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOpt
             // 
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SVC09
             this.dtcDOpt.ControlLabel = "操作日期1";
             this.dtcDOpt.CustomFormat = "";
             this.dtcDOpt.DisplayOnly = false;
-            this.dtcDOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOpt.ErroCode = 0;
             this.dtcDOpt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOpt.LabelWidth = 100;
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.SVC09
             this.dtcDOpt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOpt.TabIndex = 34;
             this.dtcDOpt.TabStop = false;
-            this.dtcDOpt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOpt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPersonName
             // 
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.SVC09
             this.txtVPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPersonName.ControlLabel = "坐席姓名1";
             this.txtVPersonName.DisplayOnly = false;
-            this.txtVPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPersonName.ErroCode = 0;
             this.txtVPersonName.ForceLengthLimit = false;
             this.txtVPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1272,7 +1272,7 @@ namespace QUADEDOR.SVC09
             this.txtVPersonName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPersonName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPersonName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPersonName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVPersonName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVOperatorName
             // 
@@ -1281,7 +1281,7 @@ namespace QUADEDOR.SVC09
             this.txtVOperatorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOperatorName.ControlLabel = "分配人1";
             this.txtVOperatorName.DisplayOnly = false;
-            this.txtVOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVOperatorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOperatorName.ErroCode = 0;
             this.txtVOperatorName.ForceLengthLimit = false;
             this.txtVOperatorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1300,7 +1300,7 @@ namespace QUADEDOR.SVC09
             this.txtVOperatorName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVOperatorName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVOperatorName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVOperatorName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtVOperatorName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_9710_01
             // 

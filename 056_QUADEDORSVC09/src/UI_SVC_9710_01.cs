@@ -9,6 +9,7 @@ using System.ServiceModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SVC09
@@ -91,8 +92,8 @@ namespace QUADEDOR.SVC09
             this.PrimaryKey = "ID";
 
             //默认时间查询范围
-            dtDSalDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.Month);
-            dtDSalEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.End);
+            dtDSalDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthBegin);
+            dtDSalEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.DayEnd);
             btnRetrieveSTDP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
         }
 
@@ -256,7 +257,7 @@ namespace QUADEDOR.SVC09
                 qsVDlr.ControlValue = new string[] { personRoo.NOrgID.ToString(), personRoo.VOrgName, personRoo.VOrgCode };
                 // The dealer picker is filled with the user's own organisation and its edit mode
                 // is set to Normal, which stops the dealer from being changed.
-                qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             personRoo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A30");

@@ -14,27 +14,19 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.DataDictionaryProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.Proxy.SvcOpsSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ServiceInvoiceSVCProxy;
-using QUADEDOR.Proxy.EssentialComponent;
-using QUADEDOR.Proxy.ExportFileProxy;
-using QUADEDOR.Proxy.SalesPlanSVCProxy;
 using QUADEDOR.Proxy.ServiceBalanceSVCProxy;
 using SOLRIFEN.UI.Excel;
-using SOLRIFEN.UI.Global.BasicTemplate.CommonQuery;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using QUADEDOR.SVC03;
 using QUADEDOR.SVC04;
-using QUADEDOR.SVC04.SVC04_BalanceCenter;
 using QUADEDOR.SYS03;
-using QUADEDOR.Proxy.SVCAdvanceOPSSVCProxy;
 
 
 
@@ -128,7 +120,7 @@ namespace QUADEDOR.SVC09
             }
 
             //===============日期类型绑定==============
-            DateTime start = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sv_CurrDate, DateTimeType.DayType);   //开始时间设置为当天
+            DateTime start = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sv_CurrDate, DateTimeType.DayBegin);   //开始时间设置为当天
 
             // The default range runs from the start of today to the current system time.
             this.twoDateControl1.SetDefaultValue(start, sv_CurrDate);
@@ -144,7 +136,7 @@ namespace QUADEDOR.SVC09
 
             // This repeats the outlet lock from GetPersonFlag after binding, for balance mode "1".
             if (vComputeMode == "1")//按分公司结算网点下拉框只能选到分公司，此处清空网点框的下拉框
-            { qsBrceQuery.EditMode = ControlEditMode.DisplayOnly; }
+            { qsBrceQuery.EditMode = ControlEditMode.NoEdit; }
         }
 
 
@@ -274,7 +266,7 @@ namespace QUADEDOR.SVC09
                                                                   , vCSpersonID.VOrgName                                         //同步服务站名称
                                                                   ,vCSpersonID .VOrgCode                                          
                                                                 };
-                qsDlrQuery.EditMode = ControlEditMode.DisplayOnly;
+                qsDlrQuery.EditMode = ControlEditMode.NoEdit;
               
                 if (vComputeMode == "0")
                 {
@@ -283,9 +275,9 @@ namespace QUADEDOR.SVC09
                     // With branch level "01" the outlet gets DisableEdit, and any other level gets
                     // DisplayOnly.
                     if(vCSpersonID.VBranchLevel=="01")
-                    { qsBrceQuery.EditMode = ControlEditMode.DisableEdit; }
+                    { qsBrceQuery.EditMode = ControlEditMode.NoEdit; }
                     else 
-                    { qsBrceQuery.EditMode = ControlEditMode.DisplayOnly; }
+                    { qsBrceQuery.EditMode = ControlEditMode.NoEdit; }
                 }
 
 
@@ -312,7 +304,7 @@ namespace QUADEDOR.SVC09
             // With balance mode "1", outlets are settled at branch level, so the outlet picker
             // stays read-only whichever branch above ran.
             if (vComputeMode == "1")
-            { qsBrceQuery.EditMode = ControlEditMode.DisplayOnly; }
+            { qsBrceQuery.EditMode = ControlEditMode.NoEdit; }
         }
         #endregion 
 
@@ -325,8 +317,8 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                                                    ToolButton.Query, ToolButton.Print, ToolButton.Browse,                           //基本工具按钮
-                                                    ToolButton.Exit,ToolButton.Refresh,ToolButton.Export                                                              
+                                                    ToolButton.Refresh, ToolButton.Print, ToolButton.Browse,                           //基本工具按钮
+                                                    ToolButton.Close,ToolButton.Refresh,ToolButton.ExportToExcel                                                              
                                                      };
             // The order of these entries sets the item indexes that ToolStripItemClick checks one
             // after another, starting at 0x5B.
@@ -357,7 +349,7 @@ namespace QUADEDOR.SVC09
             // 0x5B StateBlog, 0x5C PrintInvoiceDetail, 0x5D ImpPayInfo, 0x5E vAmtDetail.
             // Reordering or inserting entries in SelfDefineButtons shifts this mapping.
             l_itemIndex = 0x5B;
-            if (itemIndex == (int)ToolButton.Export)
+            if (itemIndex == (int)ToolButton.ExportToExcel)
             {
                 // Export writes the grid that last took focus, tracked by the Enter handlers. An
                 // unknown name exports nothing.
@@ -608,9 +600,9 @@ namespace QUADEDOR.SVC09
                 //设置小计列
                 List<CellExpCompute> cells = new List<CellExpCompute>();
                 // These columns get a summary row with their sums.
-                cells.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.SUM));
-                cells.Add(new CellExpCommon("NTAX", CellExpCommon.eExpression.SUM));
-                cells.Add(new CellExpCommon("amount", CellExpCommon.eExpression.SUM));
+                cells.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
+                cells.Add(new CellExpCommon("NTAX", CellExpCommon.eExpression.Sum));
+                cells.Add(new CellExpCommon("amount", CellExpCommon.eExpression.Sum));
 
                 this.dgvMaster.SetDataSource(vMasterObj, dsSource.Tables[0], cells);
             }
@@ -695,7 +687,7 @@ namespace QUADEDOR.SVC09
         {
             using (SvcBaseMdaSVCClient proxy = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
-                proxy.GetSvcSearchLimit(ref searchLimit, "UI_SVC_9000",
+                proxy.GetSvcSearchLimit(out searchLimit, "UI_SVC_9000",
                     this.GetLoginKey<Proxy.SvcBaseMdaSVCProxy.LoginKey>());
             }
         }
@@ -762,7 +754,7 @@ namespace QUADEDOR.SVC09
         {
             // Invoice detail printing is offered only to the JQ customer group, whose report
             // layout and data class it uses.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.JQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJQ)
             {
                 this.ChangeToolStripButtonVisible("PrintInvoiceDetail", true);
 
@@ -835,7 +827,7 @@ namespace QUADEDOR.SVC09
                             // Rows are passed to the import procedure together with the master
                             // grid object name. The count comes back by reference and is not used
                             // here.
-                            QUADEDOR.SVCCommon.SVCHelper.ImpExcelDataSet(dsExcel, ref dsSource, "p_Svc01_Import_Invoice", ref nCount, vMasterObj, true);
+                            QUADEDOR.SVCCommon.SVCHelper.ImpExcelDataSet(dsExcel, out dsSource, "p_Svc01_Import_Invoice", ref nCount, vMasterObj, true);
                         }
 
                     }
@@ -1002,7 +994,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcAreaQuery.ControlLabel = "服务域1";
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 100;
             this.cobSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1026,7 +1018,7 @@ namespace QUADEDOR.SVC09
             this.cobVINVCSTATUSQuery.ControlLabel = "发票状态1";
             this.cobVINVCSTATUSQuery.DisplayOnly = false;
             this.cobVINVCSTATUSQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVINVCSTATUSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.cobVINVCSTATUSQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVINVCSTATUSQuery.ErroCode = 0;
             this.cobVINVCSTATUSQuery.LabelWidth = 100;
             this.cobVINVCSTATUSQuery.LanguageColumn = "VINVCSTATUS";
@@ -1050,7 +1042,7 @@ namespace QUADEDOR.SVC09
             this.cobNINVCCLASS.ControlLabel = "发票类别1";
             this.cobNINVCCLASS.DisplayOnly = false;
             this.cobNINVCCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNINVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.cobNINVCCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNINVCCLASS.ErroCode = 0;
             this.cobNINVCCLASS.LabelWidth = 100;
             this.cobNINVCCLASS.LanguageColumn = "NINVCCLASS";
@@ -1071,7 +1063,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.ControlDataCol = "|";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -1096,7 +1088,7 @@ namespace QUADEDOR.SVC09
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "服务组织1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -1121,7 +1113,7 @@ namespace QUADEDOR.SVC09
             this.qsBrceQuery.ControlDataCol = "|";
             this.qsBrceQuery.ControlLabel = "网点1";
             this.qsBrceQuery.DisplayOnly = false;
-            this.qsBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.qsBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrceQuery.ErroCode = 0;
             this.qsBrceQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrceQuery.IsShowError = true;
@@ -1165,7 +1157,7 @@ namespace QUADEDOR.SVC09
             this.cobDate1.ControlLabel = "";
             this.cobDate1.DisplayOnly = false;
             this.cobDate1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.cobDate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDate1.ErroCode = 0;
             this.cobDate1.LabelWidth = 1;
             this.cobDate1.LanguageColumn = "";
@@ -1186,7 +1178,7 @@ namespace QUADEDOR.SVC09
             this.txtVInvcNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVInvcNO.ControlLabel = "发票号1";
             this.txtVInvcNO.DisplayOnly = false;
-            this.txtVInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableEdit;
+            this.txtVInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVInvcNO.ErroCode = 0;
             this.txtVInvcNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVInvcNO.LabelWidth = 100;

@@ -10,6 +10,7 @@ using QUADEDOR.SYS03.TemplateForms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using System.Collections;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC09
 {

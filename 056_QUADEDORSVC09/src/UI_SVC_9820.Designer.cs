@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.dctBeginDate.ShowUpDown = false;
             this.dctBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dctBeginDate.TabIndex = 3;
-            this.dctBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dctBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEndDate
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC09
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 4;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbcBillNO
             // 

@@ -4,16 +4,15 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Contract;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.DealerServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.GridData;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVC04;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC09
 {
@@ -176,7 +175,7 @@ namespace QUADEDOR.SVC09
                 personRelatingOrganizationDc.VOrgCode};
                 // Browse mode stops a supplier user from changing the supplier, which is what
                 // limits them to their own bills.
-                qsVDlr.EditMode = ControlEditMode.Browse;
+                qsVDlr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

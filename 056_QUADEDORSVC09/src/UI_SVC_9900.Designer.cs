@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC09
             this.dtDataEnd.ShowUpDown = false;
             this.dtDataEnd.Size = new System.Drawing.Size(161, 27);
             this.dtDataEnd.TabIndex = 1;
-            this.dtDataEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDataEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDataBegin
             // 
@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ShowUpDown = false;
             this.dtDataBegin.Size = new System.Drawing.Size(167, 27);
             this.dtDataBegin.TabIndex = 2;
-            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC09
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(31, 26);
             this.labelControl1.TabIndex = 3;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9900
             // 

@@ -42,13 +42,13 @@ namespace QUADEDOR.SVC09
         {
             // Query, Print, Preview, SaveExcel and Close are offered; the switch below handles
             // only the first three, and the rest return true without action here.
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Print, ToolButton.Preview, ToolButton.SaveExcel, ToolButton.Close};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.ExportToExcel, ToolButton.Close};
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 // Preview calls Print and Print calls PrintPreview, so the two buttons run each
@@ -75,11 +75,11 @@ namespace QUADEDOR.SVC09
                 // Begin is cut to the start of its day and end to the end of its day, so a one-day
                 // range covers the whole day. Both are sent as "yyyy-MM-dd HH:mm:ss" text.
                 DateTimeBegin = GlobalClass.TruncDateTime(dtDataBegin.ControlValueDateTime, DateTimeType.DayStartAcutely).ToString("yyyy-MM-dd HH:mm:ss");
-                DateTimeEnd = GlobalClass.TruncDateTime(dtDataEnd.ControlValueDateTime, DateTimeType.DayEndAcutely).ToString("yyyy-MM-dd HH:mm:ss");
+                DateTimeEnd = GlobalClass.TruncDateTime(dtDataEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString("yyyy-MM-dd HH:mm:ss");
                 // The third and fourth conditions always cover today only, whatever range the user
                 // picks.
                 DateTime LoginErrorBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayStartAcutely);
-                DateTime LoginErrorEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEndAcutely);
+                DateTime LoginErrorEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
                 // Five positional conditions: range begin, range end, today begin, today end,
                 // company.
                 string[] conditions = { DateTimeBegin, DateTimeEnd, LoginErrorBegin.ToString("yyyy-MM-dd HH:mm:ss"), LoginErrorEnd.ToString("yyyy-MM-dd HH:mm:ss"), loginkey.CompanyId.ToString() };

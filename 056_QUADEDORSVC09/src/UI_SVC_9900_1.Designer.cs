@@ -47,7 +47,7 @@ namespace QUADEDOR.SVC09
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ControlLabel = "userLabel1";
             this.dtDataBegin.CustomFormat = "";
             this.dtDataBegin.DisplayOnly = false;
-            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDataBegin.ErroCode = 0;
             this.dtDataBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDataBegin.LabelWidth = 100;
@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ShowUpDown = false;
             this.dtDataBegin.Size = new System.Drawing.Size(232, 27);
             this.dtDataBegin.TabIndex = 2;
-            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDataBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDataEnd
             // 
@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC09
             this.dtDataEnd.ControlLabel = "userLabel1";
             this.dtDataEnd.CustomFormat = "";
             this.dtDataEnd.DisplayOnly = false;
-            this.dtDataEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtDataEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDataEnd.ErroCode = 0;
             this.dtDataEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDataEnd.LabelWidth = 100;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09
             this.dtDataEnd.ShowUpDown = false;
             this.dtDataEnd.Size = new System.Drawing.Size(232, 27);
             this.dtDataEnd.TabIndex = 3;
-            this.dtDataEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDataEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9900_1
             // 

@@ -53,11 +53,11 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                        ToolButton.Query,
+                        ToolButton.Refresh,
                         ToolButton.Preview,
                         ToolButton.Print,
                         ToolButton.Add,//新增
-                        ToolButton.Export,//导出
+                        ToolButton.ExportToExcel,//导出
                         ToolButton.GenRPR };
         }
 
@@ -70,7 +70,7 @@ namespace QUADEDOR.SVC09
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 case ToolButton.Print:
@@ -96,8 +96,8 @@ namespace QUADEDOR.SVC09
                 // The dates are truncated to the start and end of their days and sent as
                 // "yyyy-MM-dd HH:mm:ss" strings. A range from 1st to 15th covers the 1st at start
                 // time through the 15th at end time.
-                DateTimeBegin = GlobalClass.TruncDateTime(this.dtDataBegin.ControlValueDateTime, DateTimeType.StartTime).ToString("yyyy-MM-dd HH:mm:ss");
-                DateTimeEnd = GlobalClass.TruncDateTime(this.dtDataEnd.ControlValueDateTime, DateTimeType.EndTime).ToString("yyyy-MM-dd HH:mm:ss");
+                DateTimeBegin = GlobalClass.TruncDateTime(this.dtDataBegin.ControlValueDateTime, DateTimeType.DayBegin).ToString("yyyy-MM-dd HH:mm:ss");
+                DateTimeEnd = GlobalClass.TruncDateTime(this.dtDataEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString("yyyy-MM-dd HH:mm:ss");
 
                 // The parameter order must match what query nQueryIDSe expects: dealer, begin,
                 // end, company, language. An empty dealer selection is passed as the control's

@@ -89,7 +89,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(115, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -111,7 +111,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(212, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsSalType
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "userLabel1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC09
             this.qsVFault.ControlDataCol = "|";
             this.qsVFault.ControlLabel = "userLabel1";
             this.qsVFault.DisplayOnly = false;
-            this.qsVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVFault.ErroCode = 0;
             this.qsVFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVFault.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
             this.txtVFac.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFac.ControlLabel = "userLabel1";
             this.txtVFac.DisplayOnly = false;
-            this.txtVFac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFac.ErroCode = 0;
             this.txtVFac.ForceLengthLimit = false;
             this.txtVFac.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC09
             this.cobVFaultClass.ControlLabel = "userLabel1";
             this.cobVFaultClass.DisplayOnly = false;
             this.cobVFaultClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFaultClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFaultClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFaultClass.ErroCode = 0;
             this.cobVFaultClass.LabelWidth = 100;
             this.cobVFaultClass.LanguageColumn = "VFaultClass";

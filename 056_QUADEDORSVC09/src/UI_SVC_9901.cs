@@ -8,6 +8,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -51,8 +53,8 @@ namespace QUADEDOR.SVC09
             DateTime dtSysDate = GlobalClass.GetSysDate();
             // Default range runs from the start of the current year to today, both truncated from
             // the server date.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.Year);
-            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.Day);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.YearBegin);
+            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(dtSysDate, DateTimeType.DayBegin);
             //qsSalType
             qsSalType.BindingSource("24405", new string[] { this.loginkey.CompanyId.ToString(), this.loginkey.LanguageCode }, "ID", "VVEHICLESALETYPENAME", "VVEHICLESALETYPE");
             //vfault
@@ -71,7 +73,7 @@ namespace QUADEDOR.SVC09
         {
             // DetailReport is listed with the standard buttons; the three self-defined buttons
             // follow in the order matched by ToolStripItemClick.
-            CommonButtons = new ToolButton[] { ToolButton.Lining, ToolButton.Excel, ToolButton.Query, ToolButton.Exit,ToolButton.DetailReport };
+            CommonButtons = new ToolButton[] { ToolButton.Lining, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close,ToolButton.DetailReport };
             SelfDefineButtons = new string[][] {                
                 new String[]{"TOPVVEH"},
                 new String[]{"TOPPART"},

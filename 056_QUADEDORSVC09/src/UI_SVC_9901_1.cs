@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.DataGridForm;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -80,7 +79,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.buSearch, ToolButton.buExit };
+            this.CommonButtons = new[] { ToolButton.Refresh, ToolButton.Close };
         }
         #endregion
 

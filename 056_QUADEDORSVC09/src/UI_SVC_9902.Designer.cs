@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC09
             this.qsVFault.Size = new System.Drawing.Size(266, 27);
             this.qsVFault.SubordinateLength = 100;
             this.qsVFault.TabIndex = 13;
-            this.qsVFault.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.Size = new System.Drawing.Size(369, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 12;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC09
 
             this.dtEnd.Size = new System.Drawing.Size(115, 27);
             this.dtEnd.TabIndex = 10;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC09
 
             this.dtBegin.Size = new System.Drawing.Size(212, 27);
             this.dtBegin.TabIndex = 9;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9902
             // 

@@ -37,9 +37,9 @@ namespace QUADEDOR.SVC09
             DateTime datetime = GlobalClass.GetSysDate();
 
             //开始时间
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(datetime, SOLRIFEN.UI.Global.DateTimeType.Day);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(datetime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             //结束时间
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(datetime, SOLRIFEN.UI.Global.DateTimeType.MONTH);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(datetime, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
 
             //销售类型  
             qsSalType.BindingSource("24405", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }, "ID", "VVEHICLESALETYPENAME", "VVEHICLESALETYPE");

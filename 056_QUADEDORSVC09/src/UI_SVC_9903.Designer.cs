@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC09
             this.qsVFault.Size = new System.Drawing.Size(266, 27);
             this.qsVFault.SubordinateLength = 100;
             this.qsVFault.TabIndex = 18;
-            this.qsVFault.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.Size = new System.Drawing.Size(369, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 17;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(115, 27);
             this.dtEnd.TabIndex = 15;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(212, 27);
             this.dtBegin.TabIndex = 14;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SVC_9903
             // 

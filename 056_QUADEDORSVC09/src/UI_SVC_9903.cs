@@ -30,8 +30,8 @@ namespace QUADEDOR.SVC09
             // The default range runs from the first day of the current month through the end of
             // today, both taken from the system date.
             DateTime dtNow = GlobalClass.GetSysDate();
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthFirstDayZero);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.DayEndAcutely);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.DayEnd);
 
             // Both pickers are filled by the company and language of the logged-in user, so
             // loginkey must be set before these calls.

@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.ControlDataCol = "";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "主机号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC09
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.txtVLICENSETAG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSETAG.ControlLabel = "牌照号1";
             this.txtVLICENSETAG.DisplayOnly = false;
-            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVLICENSETAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLICENSETAG.ErroCode = 0;
             this.txtVLICENSETAG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSETAG.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC09
             this.txtVCustname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustname.ControlLabel = "客户名称1";
             this.txtVCustname.DisplayOnly = false;
-            this.txtVCustname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCustname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCustname.ErroCode = 0;
             this.txtVCustname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustname.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.ControlDataCol = "";
             this.qsNOrgQ.ControlLabel = "服务组织1";
             this.qsNOrgQ.DisplayOnly = false;
-            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOrgQ.ErroCode = 0;
             this.qsNOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgQ.IsShowError = true;

@@ -49,7 +49,7 @@ namespace QUADEDOR.SVC09
             DateTime systime = GlobalClass.GetSysDate();
             // The default range runs from the start of the current month to the server's current
             // time.
-            tellavexDmntndate.SetDefaultValue(GlobalClass.TruncDateTime(systime, SOLRIFEN.UI.Global.DateTimeType.Month), systime);
+            tellavexDmntndate.SetDefaultValue(GlobalClass.TruncDateTime(systime, SOLRIFEN.UI.Global.DateTimeType.MonthBegin), systime);
 
             // An operator with an "A30" organisation is treated as an organisation user; only when
             // that NOrgID is 0 or less is "B10" checked for a station.
@@ -99,13 +99,13 @@ namespace QUADEDOR.SVC09
                                                                    "0" },
                                                   "NDlr", "VDlrText", "VDlrCode");
 
-                qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
         }
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Close, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Close, ToolButton.Print };
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
         {
             bool Retrieve = true;
             ToolButton itemName = (ToolButton)itemIndex;
-            if (itemName == ToolButton.Retrieve)
+            if (itemName == ToolButton.Refresh)
             {
                 Retrieve = DoQuery(); ;
             }

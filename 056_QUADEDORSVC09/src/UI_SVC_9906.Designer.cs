@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC09
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalType.ControlLabel = "销售车型1";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalType.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC09
             this.txtVProductcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVProductcode.ControlLabel = "产品代码1";
             this.txtVProductcode.DisplayOnly = false;
-            this.txtVProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVProductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVProductcode.ErroCode = 0;
             this.txtVProductcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVProductcode.LabelWidth = 100;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC09
             this.txtVEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNO.ControlLabel = "发动机号1";
             this.txtVEngineNO.DisplayOnly = false;
-            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineNO.ErroCode = 0;
             this.txtVEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNO.LabelWidth = 100;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC09
             this.dtcDproduce.ControlDataCol = "DProd";
             this.dtcDproduce.ControlLabel = "生产日期1";
             this.dtcDproduce.DisplayOnly = false;
-            this.dtcDproduce.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtcDproduce.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDproduce.ErroCode = 0;
             this.dtcDproduce.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDproduce.LabelWidth = 100;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC09
             this.dtcDproduce.Size = new System.Drawing.Size(232, 27);
             this.dtcDproduce.TabIndex = 9;
             this.dtcDproduce.TabStop = false;
-            this.dtcDproduce.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDproduce.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSale
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC09
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 10;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVVIN
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC09
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "VIN码1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC09
             this.txtVCert.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCert.ControlLabel = "合格证号1";
             this.txtVCert.DisplayOnly = false;
-            this.txtVCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtVCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCert.ErroCode = 0;
             this.txtVCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCert.LabelWidth = 100;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC09
             this.txtvSvcSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvSvcSeriesText.ControlLabel = "服务车系1";
             this.txtvSvcSeriesText.DisplayOnly = false;
-            this.txtvSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtvSvcSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvSvcSeriesText.ErroCode = 0;
             this.txtvSvcSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvSvcSeriesText.LabelWidth = 100;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC09
             this.numnmntntime.ControlLabel = "保养次数1";
             this.numnmntntime.DecimalPlaces = 2;
             this.numnmntntime.DisplayOnly = false;
-            this.numnmntntime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.numnmntntime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnmntntime.ErroCode = 0;
             this.numnmntntime.LabelWidth = 100;
             this.numnmntntime.LanguageColumn = "nmntntime";
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC09
             this.numnmntntime.TabStop = false;
             this.numnmntntime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnmntntime.ThousandSeparator = false;
-            this.numnmntntime.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnmntntime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numnmntnmileh
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC09
             this.numnmntnmileh.ControlLabel = "上次保养里程1";
             this.numnmntnmileh.DecimalPlaces = 2;
             this.numnmntnmileh.DisplayOnly = false;
-            this.numnmntnmileh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.numnmntnmileh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnmntnmileh.ErroCode = 0;
             this.numnmntnmileh.LabelWidth = 100;
             this.numnmntnmileh.LanguageColumn = "nmntnmileh";
@@ -379,7 +379,7 @@ namespace QUADEDOR.SVC09
             this.numnmntnmileh.TabStop = false;
             this.numnmntnmileh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnmntnmileh.ThousandSeparator = false;
-            this.numnmntnmileh.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnmntnmileh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcdmntndateh
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC09
             this.dtcdmntndateh.ControlDataCol = "dmntndateh";
             this.dtcdmntndateh.ControlLabel = "上次保养日期1";
             this.dtcdmntndateh.DisplayOnly = false;
-            this.dtcdmntndateh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtcdmntndateh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdmntndateh.ErroCode = 0;
             this.dtcdmntndateh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdmntndateh.LabelWidth = 100;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC09
             this.dtcdmntndateh.Size = new System.Drawing.Size(232, 27);
             this.dtcdmntndateh.TabIndex = 13;
             this.dtcdmntndateh.TabStop = false;
-            this.dtcdmntndateh.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdmntndateh.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcdclmdateh
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC09
             this.dtcdclmdateh.ControlDataCol = "dclmdateh";
             this.dtcdclmdateh.ControlLabel = "上次索赔日期1";
             this.dtcdclmdateh.DisplayOnly = false;
-            this.dtcdclmdateh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtcdclmdateh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdclmdateh.ErroCode = 0;
             this.dtcdclmdateh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdclmdateh.LabelWidth = 100;
@@ -423,7 +423,7 @@ namespace QUADEDOR.SVC09
             this.dtcdclmdateh.Size = new System.Drawing.Size(232, 27);
             this.dtcdclmdateh.TabIndex = 17;
             this.dtcdclmdateh.TabStop = false;
-            this.dtcdclmdateh.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdclmdateh.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numnclmmileh
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC09
             this.numnclmmileh.ControlLabel = "上次索赔里程1";
             this.numnclmmileh.DecimalPlaces = 2;
             this.numnclmmileh.DisplayOnly = false;
-            this.numnclmmileh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.numnclmmileh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnclmmileh.ErroCode = 0;
             this.numnclmmileh.LabelWidth = 100;
             this.numnclmmileh.LanguageColumn = "nclmmileh";
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC09
             this.numnclmmileh.TabStop = false;
             this.numnclmmileh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnclmmileh.ThousandSeparator = false;
-            this.numnclmmileh.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnclmmileh.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkvstoppdi
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC09
             this.chkvstoppdi.ControlDataCol = "vstoppdi";
             this.chkvstoppdi.ControlLabel = "停止售前检查1";
             this.chkvstoppdi.DisplayOnly = false;
-            this.chkvstoppdi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.chkvstoppdi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvstoppdi.ErroCode = 0;
             this.chkvstoppdi.LabelLeft = true;
             this.chkvstoppdi.LabelWidth = 100;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC09
             this.chkvstopappmnt.ControlDataCol = "vstopappmnt";
             this.chkvstopappmnt.ControlLabel = "停止特殊保养1";
             this.chkvstopappmnt.DisplayOnly = false;
-            this.chkvstopappmnt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.chkvstopappmnt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvstopappmnt.ErroCode = 0;
             this.chkvstopappmnt.LabelLeft = true;
             this.chkvstopappmnt.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC09
             this.chkvstopmnt.ControlDataCol = "vstopmnt";
             this.chkvstopmnt.ControlLabel = "停止保养1";
             this.chkvstopmnt.DisplayOnly = false;
-            this.chkvstopmnt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.chkvstopmnt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvstopmnt.ErroCode = 0;
             this.chkvstopmnt.LabelLeft = true;
             this.chkvstopmnt.LabelWidth = 100;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC09
             this.chkvstopsvc.ControlDataCol = "vstopsvc";
             this.chkvstopsvc.ControlLabel = "停止索赔1";
             this.chkvstopsvc.DisplayOnly = false;
-            this.chkvstopsvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.chkvstopsvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkvstopsvc.ErroCode = 0;
             this.chkvstopsvc.LabelLeft = true;
             this.chkvstopsvc.LabelWidth = 100;
@@ -544,7 +544,7 @@ namespace QUADEDOR.SVC09
             this.qsVVINQ.ControlDataCol = "|";
             this.qsVVINQ.ControlLabel = "VIN码1";
             this.qsVVINQ.DisplayOnly = false;
-            this.qsVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVINQ.ErroCode = 0;
             this.qsVVINQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVINQ.IsShowError = true;

@@ -36,7 +36,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonCancel, ToolButton.buttonNew, ToolButton.buttonUpload };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.buttonNew, ToolButton.buttonUpload };
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace QUADEDOR.SVC09
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     result = DoRetrieve();
                     break;
             }

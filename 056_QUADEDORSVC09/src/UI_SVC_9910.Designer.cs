@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType1Q.ControlLabel = "";
             this.cobDataType1Q.DisplayOnly = false;
             this.cobDataType1Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.cobDataType1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDataType1Q.ErroCode = 0;
             this.cobDataType1Q.LabelWidth = 1;
             this.cobDataType1Q.LanguageColumn = "";
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType1Q.SelectedIndex = -1;
             this.cobDataType1Q.Size = new System.Drawing.Size(90, 27);
             this.cobDataType1Q.TabIndex = 6;
-            this.cobDataType1Q.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.cobDataType1Q.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNOrgQ
             // 
@@ -123,7 +123,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.ControlDataCol = "";
             this.qsNOrgQ.ControlLabel = "服务组织1";
             this.qsNOrgQ.DisplayOnly = false;
-            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOrgQ.ErroCode = 0;
             this.qsNOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgQ.IsShowError = true;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.Size = new System.Drawing.Size(335, 27);
             this.qsNOrgQ.SubordinateLength = 126;
             this.qsNOrgQ.TabIndex = 2;
-            this.qsNOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsNOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSvcAreaQ
             // 
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.ControlLabel = "服务域1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "NSvcArea";
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.SelectedIndex = -1;
             this.cobNSvcAreaQ.Size = new System.Drawing.Size(214, 27);
             this.cobNSvcAreaQ.TabIndex = 1;
-            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.cobNSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tdcDataQ
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.ControlDataCol = "|";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.Size = new System.Drawing.Size(335, 27);
             this.qsNDlrQ.SubordinateLength = 126;
             this.qsNDlrQ.TabIndex = 5;
-            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVStatusQ
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.cobVStatusQ.ControlLabel = "单据状态1";
             this.cobVStatusQ.DisplayOnly = false;
             this.cobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVStatusQ.ErroCode = 0;
             this.cobVStatusQ.LabelWidth = 100;
             this.cobVStatusQ.LanguageColumn = "vstatusText";
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC09
             this.cobVStatusQ.SelectedIndex = -1;
             this.cobVStatusQ.Size = new System.Drawing.Size(214, 27);
             this.cobVStatusQ.TabIndex = 8;
-            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNVBDUTYVDRQ
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09
             this.qsNVBDUTYVDRQ.ControlDataCol = "NBdutyVdr|VBdutyVdrName|VBdutyVdrCode";
             this.qsNVBDUTYVDRQ.ControlLabel = "二级供应商1";
             this.qsNVBDUTYVDRQ.DisplayOnly = false;
-            this.qsNVBDUTYVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.qsNVBDUTYVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVBDUTYVDRQ.ErroCode = 0;
             this.qsNVBDUTYVDRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVBDUTYVDRQ.IsShowError = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC09
             this.qsNVBDUTYVDRQ.Size = new System.Drawing.Size(358, 27);
             this.qsNVBDUTYVDRQ.SubordinateLength = 149;
             this.qsNVBDUTYVDRQ.TabIndex = 4;
-            this.qsNVBDUTYVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsNVBDUTYVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDutyVdrQ
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC09
             this.qsNDutyVdrQ.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
             this.qsNDutyVdrQ.ControlLabel = "供应商代码1";
             this.qsNDutyVdrQ.DisplayOnly = false;
-            this.qsNDutyVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.qsNDutyVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDutyVdrQ.ErroCode = 0;
             this.qsNDutyVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDutyVdrQ.IsShowError = true;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC09
             this.qsNDutyVdrQ.Size = new System.Drawing.Size(358, 27);
             this.qsNDutyVdrQ.SubordinateLength = 149;
             this.qsNDutyVdrQ.TabIndex = 3;
-            this.qsNDutyVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsNDutyVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_9910
             // 

@@ -10,6 +10,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -124,7 +126,7 @@ namespace QUADEDOR.SVC09
             #region 开始时间-截止时间
             // The default range runs from midnight today to the current time. For example, at
             // 14:30 it covers 00:00 to 14:30.
-            tdcDataQ.SetDefaultValue(l_dtCurDate.TruncDateTime(DateTimeType.Day), l_dtCurDate);
+            tdcDataQ.SetDefaultValue(l_dtCurDate.TruncDateTime(DateTimeType.DayBegin), l_dtCurDate);
             #endregion
             #region 服务域1
             if (IsOrg)
@@ -132,7 +134,7 @@ namespace QUADEDOR.SVC09
                 //服务域
                 this.cobNSvcAreaQ.BindingSource("24483", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vSvcAreaName", "id", false);
                 //服务站
-                this.qsNDlrQ.EditMode = ControlEditMode.AddMode;
+                this.qsNDlrQ.EditMode = ControlEditMode.NewEdit;
                 // This list is filtered by the service area selected at bind time. It is rebound
                 // whenever the area changes.
                 qsNDlrQ.BindingSource("25413", new string[] {  loginkey.OperatorId.ToString(),loginkey.LanguageCode,loginkey.CompanyId.ToString(),cobNSvcAreaQ.ControlValueDecimal.ToString().ToString() }, "NDlr", "VDlrText", "VDlrCode");

@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlrQ.ControlDataCol = "";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.cobVClmModeQ.ControlLabel = "索赔模式1";
             this.cobVClmModeQ.DisplayOnly = false;
             this.cobVClmModeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClmModeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVClmModeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVClmModeQ.ErroCode = 0;
             this.cobVClmModeQ.LabelWidth = 100;
             this.cobVClmModeQ.LanguageColumn = "VCLMMODEDESC";
@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcAreaQ.ControlLabel = "服务域1";
             this.cobNSvcAreaQ.DisplayOnly = false;
             this.cobNSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.ErroCode = 0;
             this.cobNSvcAreaQ.LabelWidth = 100;
             this.cobNSvcAreaQ.LanguageColumn = "nsvcarea";
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgIDQ.ControlDataCol = "";
             this.qsNOrgIDQ.ControlLabel = "服务组织1";
             this.qsNOrgIDQ.DisplayOnly = false;
-            this.qsNOrgIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNOrgIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgIDQ.ErroCode = 0;
             this.qsNOrgIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgIDQ.IsShowError = true;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VCLMSTATUS";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09
             this.txtVCLMNOBeginQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMNOBeginQ.ControlLabel = "索赔单编号范围1";
             this.txtVCLMNOBeginQ.DisplayOnly = false;
-            this.txtVCLMNOBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVCLMNOBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLMNOBeginQ.ErroCode = 0;
             this.txtVCLMNOBeginQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMNOBeginQ.LabelWidth = 100;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC09
             this.txtVCLMNOEndQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMNOEndQ.ControlLabel = "--";
             this.txtVCLMNOEndQ.DisplayOnly = false;
-            this.txtVCLMNOEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVCLMNOEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLMNOEndQ.ErroCode = 0;
             this.txtVCLMNOEndQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMNOEndQ.LabelWidth = 20;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SVC09
             this.txtVBLNNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBLNNOQ.ControlLabel = "结算单号1";
             this.txtVBLNNOQ.DisplayOnly = false;
-            this.txtVBLNNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVBLNNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBLNNOQ.ErroCode = 0;
             this.txtVBLNNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBLNNOQ.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SVC09
             this.txtVINVCNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNOQ.ControlLabel = "发票号1";
             this.txtVINVCNOQ.DisplayOnly = false;
-            this.txtVINVCNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVINVCNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINVCNOQ.ErroCode = 0;
             this.txtVINVCNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNOQ.LabelWidth = 100;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SVC09
             this.ctrlDataType1.ControlLabel = "";
             this.ctrlDataType1.DisplayOnly = false;
             this.ctrlDataType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlDataType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.ctrlDataType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDataType1.ErroCode = 0;
             this.ctrlDataType1.LabelWidth = 0;
             this.ctrlDataType1.LanguageColumn = "";

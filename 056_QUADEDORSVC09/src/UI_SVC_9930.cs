@@ -10,12 +10,13 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
-using SOLRIFEN.UI.WinFormsUI.Global;
 
 using Proxy = QUADEDOR.Proxy;
 using QUADEDOR.Global;
 
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SVC09
 {
@@ -87,7 +88,7 @@ namespace QUADEDOR.SVC09
             DateTime dSysDate = GlobalClass.GetSysDate();
             // The default range runs from the start of the current month, as given by the server's
             // date, to now. This always falls within the 31-day limit that BeforeQuery enforces.
-            this.tclDdateQ.SetDefaultValue(GlobalClass.TruncDateTime(dSysDate, DateTimeType.Month), dSysDate);    //默认值
+            this.tclDdateQ.SetDefaultValue(GlobalClass.TruncDateTime(dSysDate, DateTimeType.MonthBegin), dSysDate);    //默认值
             this.cobNSvcAreaQ.BindingSource("24483", new string[] { loginkey.CompanyId.ToString(), this.loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vSvcAreaName", "id", true);
 
             this.cobVClmModeQ.BindingSource("CLMMODE", true);
@@ -112,8 +113,8 @@ namespace QUADEDOR.SVC09
                 ToolButton.Modify | ToolButton.Detail,
                 ToolButton.Bill,
                 ToolButton.ErrorReport,
-                ToolButton.Retrieve,
-                ToolButton.Quit
+                ToolButton.Refresh,
+                ToolButton.Close
             };
             CommonButtons = tbs;
         }
@@ -127,7 +128,7 @@ namespace QUADEDOR.SVC09
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flag = DoQuery();
                     break;
             }

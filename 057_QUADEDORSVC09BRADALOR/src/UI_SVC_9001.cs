@@ -3,7 +3,6 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControl.Global;
 using SOLRIFEN.UI.UserControls;
 using Microsoft.Reporting.WinForms;
 using System;
@@ -15,7 +14,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.AdjustRepairBillSVC;
 using QUADEDOR.Proxy.ClaimSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SVC.SVCCommon;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
@@ -205,7 +203,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.cbxMile.ControlLabel = "行驶里程1";
             this.cbxMile.DisplayOnly = false;
             this.cbxMile.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbxMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxMile.ErroCode = 0;
             this.cbxMile.LabelWidth = 100;
             this.cbxMile.LanguageColumn = "NMILE";
@@ -217,7 +215,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.cbxMile.SelectedIndex = -1;
             this.cbxMile.Size = new System.Drawing.Size(232, 27);
             this.cbxMile.TabIndex = 12;
-            this.cbxMile.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralRegex;
+            this.cbxMile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 
@@ -239,7 +237,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.dtcRepairEnd.ControlDataCol = "";
             this.dtcRepairEnd.ControlLabel = "--";
             this.dtcRepairEnd.DisplayOnly = false;
-            this.dtcRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtcRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcRepairEnd.ErroCode = 0;
             this.dtcRepairEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcRepairEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -253,7 +251,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.dtcRepairEnd.ShowUpDown = false;
             this.dtcRepairEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcRepairEnd.TabIndex = 9;
-            this.dtcRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepairEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcRepairStart
             // 
@@ -263,7 +261,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.dtcRepairStart.ControlDataCol = "";
             this.dtcRepairStart.ControlLabel = "送修日期1";
             this.dtcRepairStart.DisplayOnly = false;
-            this.dtcRepairStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtcRepairStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcRepairStart.ErroCode = 0;
             this.dtcRepairStart.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcRepairStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -277,7 +275,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.dtcRepairStart.ShowUpDown = false;
             this.dtcRepairStart.Size = new System.Drawing.Size(210, 27);
             this.dtcRepairStart.TabIndex = 8;
-            this.dtcRepairStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcRepairStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOrg
             // 
@@ -288,7 +286,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.qsNOrg.ControlDataCol = "|";
             this.qsNOrg.ControlLabel = "省公司1";
             this.qsNOrg.DisplayOnly = false;
-            this.qsNOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsNOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOrg.ErroCode = 0;
             this.qsNOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrg.IsShowError = true;
@@ -304,7 +302,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             this.qsNOrg.Size = new System.Drawing.Size(369, 27);
             this.qsNOrg.SubordinateLength = 163;
             this.qsNOrg.TabIndex = 7;
-            this.qsNOrg.validType = SOLRIFEN.UI.UserControls.ValidType.GeneralRegex;
+            this.qsNOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rptView
             // 

@@ -43,7 +43,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Insert, ToolButton.Remove, ToolButton.Save, ToolButton.Export };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Insert, ToolButton.Remove, ToolButton.Save, ToolButton.ExportToExcel };
         }
 
         private void UI_SVC_9003_01_Load(object sender, EventArgs e)

@@ -23,10 +23,11 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.SVCCommon;
 using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 using GlobalClassTDS = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 #endregion
 
@@ -231,7 +232,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             if (bB20) //供应商登陆时,供应商默认绑定本企业,并且不能改变
             {
                 qsNVdr.ControlValue = new[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsNVdr.EditMode = ControlEditMode.DisplayOnly;
+                qsNVdr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -260,7 +261,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 // A dealer sees only its own station. The picker is fixed to the user's
                 // organisation and cannot be edited.
                 qsNDlr.ControlValue = new[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsNDlr.EditMode = ControlEditMode.DisplayOnly;
+                qsNDlr.EditMode = ControlEditMode.NoEdit;
             }
             else if (bB20) //供应商
             {
@@ -323,7 +324,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.STBTNQUERY, ToolButton.STBTNPRINTDOC, ToolButton.STBTNPRINTPREVIEW, ToolButton.STBTNUPGRADE, ToolButton.STBTNEDIT, ToolButton.STBTNDELETE, ToolButton.STBTNEXIT };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.STBTNUPGRADE, ToolButton.Modify, ToolButton.Delete, ToolButton.Close };
             SelfDefineButtons = new string[5][];
             SelfDefineButtons[0] = new[] { "ChangeRecord" };
             SelfDefineButtons[1] = new[] { "Collect" };
@@ -337,7 +338,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             bool bRes = true;
             ToolButton tb = (ToolButton)itemIndex;
 
-            if (tb == ToolButton.STBTNQUERY)
+            if (tb == ToolButton.Refresh)
             {
                 bRes = DoQuery();
             }
@@ -381,20 +382,20 @@ namespace QUADEDOR.SVC09.BRADALOR
             if (bA30) //20、30
             {
                 nQueryID = nOrgQueryID;
-                chkShowDuty.EditMode = ControlEditMode.DisplayAndUpdate;
+                chkShowDuty.EditMode = ControlEditMode.AnyEdit;
                 chkShowDuty.Checked = true;
                 vDataObj = vDataObj_Org;
             }
             if (bB10) //经销商
             {
                 nQueryID = nDlrQueryID;
-                chkShowDuty.EditMode = ControlEditMode.DisplayOnly;
+                chkShowDuty.EditMode = ControlEditMode.NoEdit;
                 vDataObj = vDataObj_Dlr;
             }
             if (bB20) //供应商
             {
                 nQueryID = nOrgQueryID;
-                chkShowDuty.EditMode = ControlEditMode.DisplayOnly;
+                chkShowDuty.EditMode = ControlEditMode.NoEdit;
                 chkShowDuty.Checked = true;
                 vDataObj = vDataObj_Vdr;
             }
@@ -406,7 +407,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             {
                 nPersonFlag = 2;
                 bB20 = true;
-                chkShowDuty.EditMode = ControlEditMode.DisplayOnly;
+                chkShowDuty.EditMode = ControlEditMode.NoEdit;
                 chkShowDuty.Checked = true;
                 vDataObj = vDataObj_Vdr;
                 ChangeToolStripButtonVisible("BatchPrintLabel", false);
@@ -1182,7 +1183,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileEnd.ControlLabel = "-";
             this.numMileEnd.DecimalPlaces = 0;
             this.numMileEnd.DisplayOnly = false;
-            this.numMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.numMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMileEnd.ErroCode = 0;
             this.numMileEnd.LabelWidth = 15;
             this.numMileEnd.LanguageColumn = "";
@@ -1208,7 +1209,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileEnd.TabIndex = 163;
             this.numMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileEnd.ThousandSeparator = false;
-            this.numMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.RealNum;
+            this.numMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMileBegin
             // 
@@ -1219,7 +1220,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileBegin.ControlLabel = "行驶里程1";
             this.numMileBegin.DecimalPlaces = 0;
             this.numMileBegin.DisplayOnly = false;
-            this.numMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.numMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMileBegin.ErroCode = 0;
             this.numMileBegin.LabelWidth = 60;
             this.numMileBegin.LanguageColumn = "NMILE";
@@ -1245,7 +1246,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileBegin.TabIndex = 162;
             this.numMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileBegin.ThousandSeparator = false;
-            this.numMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.RealNum;
+            this.numMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvDlrLevel
             // 
@@ -1260,7 +1261,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvDlrLevel.ControlLabel = "服务站等级1";
             this.cobvDlrLevel.DisplayOnly = false;
             this.cobvDlrLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvDlrLevel.ErroCode = 0;
             this.cobvDlrLevel.LabelWidth = 80;
             this.cobvDlrLevel.LanguageColumn = "vDlrLevel";
@@ -1271,7 +1272,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvDlrLevel.Name = "cobvDlrLevel";
             this.cobvDlrLevel.Size = new System.Drawing.Size(212, 27);
             this.cobvDlrLevel.TabIndex = 161;
-            this.cobvDlrLevel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvDlrLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcdBln
             // 
@@ -1378,7 +1379,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnAdtUntreadTime.ControlLabel = "审核撤回次数1";
             this.numnAdtUntreadTime.DecimalPlaces = 0;
             this.numnAdtUntreadTime.DisplayOnly = false;
-            this.numnAdtUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.numnAdtUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnAdtUntreadTime.ErroCode = 0;
             this.numnAdtUntreadTime.LabelWidth = 80;
             this.numnAdtUntreadTime.LanguageColumn = "nadtbacktime";
@@ -1404,7 +1405,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnAdtUntreadTime.TabIndex = 154;
             this.numnAdtUntreadTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnAdtUntreadTime.ThousandSeparator = false;
-            this.numnAdtUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.RealNum;
+            this.numnAdtUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvClmBlnType
             // 
@@ -1418,7 +1419,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvClmBlnType.ControlLabel = "数据来源1";
             this.cobvClmBlnType.DisplayOnly = false;
             this.cobvClmBlnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvClmBlnType.ErroCode = 0;
             this.cobvClmBlnType.LabelWidth = 60;
             this.cobvClmBlnType.LanguageColumn = "vClmBlnType";
@@ -1430,7 +1431,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvClmBlnType.SelectedIndex = -1;
             this.cobvClmBlnType.Size = new System.Drawing.Size(151, 27);
             this.cobvClmBlnType.TabIndex = 153;
-            this.cobvClmBlnType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvClmBlnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvEmissionTypeText
             // 
@@ -1443,7 +1444,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvEmissionTypeText.DisplayOnly = false;
             this.cobvEmissionTypeText.DropWindowHeight = 200;
             this.cobvEmissionTypeText.DropWindowWidth = 200;
-            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvEmissionTypeText.ErroCode = 0;
             this.cobvEmissionTypeText.IsAssignDropWindowHeight = false;
             this.cobvEmissionTypeText.IsAssignDropWindowWidth = false;
@@ -1456,7 +1457,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvEmissionTypeText.Name = "cobvEmissionTypeText";
             this.cobvEmissionTypeText.Size = new System.Drawing.Size(244, 27);
             this.cobvEmissionTypeText.TabIndex = 152;
-            this.cobvEmissionTypeText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvEmissionTypeText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvTechnology
             // 
@@ -1469,7 +1470,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvTechnology.DisplayOnly = false;
             this.cobvTechnology.DropWindowHeight = 200;
             this.cobvTechnology.DropWindowWidth = 200;
-            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvTechnology.ErroCode = 0;
             this.cobvTechnology.IsAssignDropWindowHeight = false;
             this.cobvTechnology.IsAssignDropWindowWidth = false;
@@ -1482,7 +1483,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvTechnology.Name = "cobvTechnology";
             this.cobvTechnology.Size = new System.Drawing.Size(244, 27);
             this.cobvTechnology.TabIndex = 151;
-            this.cobvTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvPdtseriestext
             // 
@@ -1495,7 +1496,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvPdtseriestext.DisplayOnly = false;
             this.cobvPdtseriestext.DropWindowHeight = 200;
             this.cobvPdtseriestext.DropWindowWidth = 200;
-            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPdtseriestext.ErroCode = 0;
             this.cobvPdtseriestext.IsAssignDropWindowHeight = false;
             this.cobvPdtseriestext.IsAssignDropWindowWidth = false;
@@ -1508,7 +1509,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvPdtseriestext.Name = "cobvPdtseriestext";
             this.cobvPdtseriestext.Size = new System.Drawing.Size(244, 27);
             this.cobvPdtseriestext.TabIndex = 150;
-            this.cobvPdtseriestext.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvPdtseriestext.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvFlattext
             // 
@@ -1521,7 +1522,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvFlattext.DisplayOnly = false;
             this.cobvFlattext.DropWindowHeight = 200;
             this.cobvFlattext.DropWindowWidth = 200;
-            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvFlattext.ErroCode = 0;
             this.cobvFlattext.IsAssignDropWindowHeight = false;
             this.cobvFlattext.IsAssignDropWindowWidth = false;
@@ -1534,7 +1535,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvFlattext.Name = "cobvFlattext";
             this.cobvFlattext.Size = new System.Drawing.Size(244, 27);
             this.cobvFlattext.TabIndex = 149;
-            this.cobvFlattext.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvFlattext.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvVehicleclass
             // 
@@ -1547,7 +1548,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVehicleclass.DisplayOnly = false;
             this.cobvVehicleclass.DropWindowHeight = 200;
             this.cobvVehicleclass.DropWindowWidth = 200;
-            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVehicleclass.ErroCode = 0;
             this.cobvVehicleclass.IsAssignDropWindowHeight = false;
             this.cobvVehicleclass.IsAssignDropWindowWidth = false;
@@ -1560,7 +1561,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVehicleclass.Name = "cobvVehicleclass";
             this.cobvVehicleclass.Size = new System.Drawing.Size(244, 27);
             this.cobvVehicleclass.TabIndex = 148;
-            this.cobvVehicleclass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvVehicleclass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvVinVdr
             // 
@@ -1573,7 +1574,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVinVdr.DisplayOnly = false;
             this.cobvVinVdr.DropWindowHeight = 200;
             this.cobvVinVdr.DropWindowWidth = 200;
-            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVinVdr.ErroCode = 0;
             this.cobvVinVdr.IsAssignDropWindowHeight = false;
             this.cobvVinVdr.IsAssignDropWindowWidth = false;
@@ -1586,7 +1587,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVinVdr.Name = "cobvVinVdr";
             this.cobvVinVdr.Size = new System.Drawing.Size(244, 27);
             this.cobvVinVdr.TabIndex = 147;
-            this.cobvVinVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvVinVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNClmType
             // 
@@ -1600,7 +1601,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNClmType.ControlLabel = "索赔类型1";
             this.cobNClmType.DisplayOnly = false;
             this.cobNClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobNClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmType.ErroCode = 0;
             this.cobNClmType.LabelWidth = 80;
             this.cobNClmType.LanguageColumn = "NCLMTYPE";
@@ -1613,7 +1614,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNClmType.Size = new System.Drawing.Size(212, 27);
             this.cobNClmType.TabIndex = 146;
             this.cobNClmType.Tag = "True";
-            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvStatus
             // 
@@ -1627,7 +1628,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.ControlLabel = "单据状态1";
             this.cobvStatus.DisplayOnly = false;
             this.cobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvStatus.ErroCode = 0;
             this.cobvStatus.LabelWidth = 80;
             this.cobvStatus.LanguageColumn = "VSTATUSNAME";
@@ -1639,7 +1640,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.SelectedIndex = -1;
             this.cobvStatus.Size = new System.Drawing.Size(189, 27);
             this.cobvStatus.TabIndex = 145;
-            this.cobvStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVin
             // 
@@ -1650,7 +1651,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -1677,7 +1678,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -1694,7 +1695,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 143;
             this.qsNDlr.Tag = "True";
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcOrg
             // 
@@ -1707,7 +1708,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -1720,7 +1721,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.Name = "cobNSvcOrg";
             this.cobNSvcOrg.Size = new System.Drawing.Size(244, 27);
             this.cobNSvcOrg.TabIndex = 142;
-            this.cobNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlSvcArea
             // 
@@ -1734,7 +1735,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -1747,7 +1748,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.Size = new System.Drawing.Size(124, 27);
             this.ctrlSvcArea.TabIndex = 164;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVinEnd
             // 
@@ -1758,7 +1759,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVinEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinEnd.ControlLabel = "-";
             this.txtVinEnd.DisplayOnly = false;
-            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinEnd.ErroCode = 0;
             this.txtVinEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinEnd.LabelWidth = 15;
@@ -1785,7 +1786,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNVdr.ControlDataCol = "|";
             this.qsNVdr.ControlLabel = "供应商1";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -1801,7 +1802,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNVdr.Size = new System.Drawing.Size(323, 27);
             this.qsNVdr.SubordinateLength = 147;
             this.qsNVdr.TabIndex = 166;
-            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNBrand
             // 
@@ -1815,7 +1816,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNBrand.ControlLabel = "品牌1";
             this.cobNBrand.DisplayOnly = false;
             this.cobNBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobNBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNBrand.ErroCode = 0;
             this.cobNBrand.LabelWidth = 80;
             this.cobNBrand.LanguageColumn = "vbrand";
@@ -1827,7 +1828,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNBrand.SelectedIndex = -1;
             this.cobNBrand.Size = new System.Drawing.Size(212, 27);
             this.cobNBrand.TabIndex = 182;
-            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNClmClass
             // 
@@ -1841,7 +1842,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNClmClass.ControlLabel = "索赔类别";
             this.cobNClmClass.DisplayOnly = false;
             this.cobNClmClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobNClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmClass.ErroCode = 0;
             this.cobNClmClass.LabelWidth = 80;
             this.cobNClmClass.LanguageColumn = "NClmClass";
@@ -1853,7 +1854,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNClmClass.SelectedIndex = -1;
             this.cobNClmClass.Size = new System.Drawing.Size(212, 27);
             this.cobNClmClass.TabIndex = 183;
-            this.cobNClmClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNClmClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCareClass
             // 
@@ -1867,7 +1868,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVCareClass.ControlLabel = "照顾类型";
             this.cobVCareClass.DisplayOnly = false;
             this.cobVCareClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCareClass.ErroCode = 0;
             this.cobVCareClass.LabelWidth = 80;
             this.cobVCareClass.LanguageColumn = "VCareClass";
@@ -1879,7 +1880,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVCareClass.SelectedIndex = -1;
             this.cobVCareClass.Size = new System.Drawing.Size(212, 27);
             this.cobVCareClass.TabIndex = 184;
-            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkShowDuty
             // 
@@ -1889,7 +1890,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkShowDuty.ControlDataCol = "";
             this.chkShowDuty.ControlLabel = "显示责任判定1";
             this.chkShowDuty.DisplayOnly = false;
-            this.chkShowDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.chkShowDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowDuty.ErroCode = 0;
             this.chkShowDuty.LabelLeft = true;
             this.chkShowDuty.LabelWidth = 100;
@@ -1900,7 +1901,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkShowDuty.Name = "chkShowDuty";
             this.chkShowDuty.Size = new System.Drawing.Size(120, 27);
             this.chkShowDuty.TabIndex = 185;
-            this.chkShowDuty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkShowDuty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcdVdrBln
             // 
@@ -1927,7 +1928,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNFAULT.ControlDataCol = "NFAULT|VFAULTNAME|VFAULT";
             this.qsNFAULT.ControlLabel = "失效件1";
             this.qsNFAULT.DisplayOnly = false;
-            this.qsNFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.qsNFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFAULT.ErroCode = 0;
             this.qsNFAULT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULT.IsShowError = true;
@@ -1943,7 +1944,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNFAULT.Size = new System.Drawing.Size(313, 27);
             this.qsNFAULT.SubordinateLength = 147;
             this.qsNFAULT.TabIndex = 187;
-            this.qsNFAULT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNFAULT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCostType
             // 
@@ -1958,7 +1959,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVCostType.ControlLabel = "费用小类";
             this.cobVCostType.DisplayOnly = false;
             this.cobVCostType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCostType.ErroCode = 0;
             this.cobVCostType.LabelWidth = 80;
             this.cobVCostType.LanguageColumn = "VCostType";
@@ -1969,7 +1970,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVCostType.Name = "cobVCostType";
             this.cobVCostType.Size = new System.Drawing.Size(212, 27);
             this.cobVCostType.TabIndex = 189;
-            this.cobVCostType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCostType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVClaimType
             // 
@@ -1984,7 +1985,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVClaimType.ControlLabel = "索赔大类";
             this.cobVClaimType.DisplayOnly = false;
             this.cobVClaimType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClaimType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.cobVClaimType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVClaimType.ErroCode = 0;
             this.cobVClaimType.LabelWidth = 80;
             this.cobVClaimType.LanguageColumn = "VClaimType";
@@ -1995,7 +1996,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVClaimType.Name = "cobVClaimType";
             this.cobVClaimType.Size = new System.Drawing.Size(212, 27);
             this.cobVClaimType.TabIndex = 188;
-            this.cobVClaimType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVClaimType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnCrmUntreadTime
             // 
@@ -2006,7 +2007,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnCrmUntreadTime.ControlLabel = "回访撤回次数1";
             this.numnCrmUntreadTime.DecimalPlaces = 0;
             this.numnCrmUntreadTime.DisplayOnly = false;
-            this.numnCrmUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.numnCrmUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnCrmUntreadTime.ErroCode = 0;
             this.numnCrmUntreadTime.LabelWidth = 80;
             this.numnCrmUntreadTime.LanguageColumn = "ncrmbacktime";
@@ -2032,7 +2033,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnCrmUntreadTime.TabIndex = 190;
             this.numnCrmUntreadTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnCrmUntreadTime.ThousandSeparator = false;
-            this.numnCrmUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.RealNum;
+            this.numnCrmUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ctrLassign
             // 
@@ -2046,7 +2047,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.ControlLabel = "分配状态";
             this.ctrLassign.DisplayOnly = false;
             this.ctrLassign.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayAndUpdate;
+            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrLassign.ErroCode = 0;
             this.ctrLassign.LabelWidth = 60;
             this.ctrLassign.LanguageColumn = "vlassign";
@@ -2058,7 +2059,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.SelectedIndex = -1;
             this.ctrLassign.Size = new System.Drawing.Size(142, 27);
             this.ctrLassign.TabIndex = 191;
-            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9003_BRADALOR
             // 

@@ -7,19 +7,15 @@ using System.Windows.Forms;
 using System.Linq;
 using System.ServiceModel;
 // 安全管理
-using QUADEDOR.SVC00;
 // DMS 自定义公共控件
-using SOLRIFEN.UI.Controls;
 // DMS 自定义公共窗体
 using SOLRIFEN.UI.TemplateForms;
 // DMS 帮助类
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Tools;
 //说车人 工单打印
 using QUADEDOR.SVC09;
-using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.SVC03;
 using Microsoft.Reporting.WinForms;
 
@@ -545,7 +541,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.ControlLabel = "分配状态";
             this.ctrLassign.DisplayOnly = false;
             this.ctrLassign.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrLassign.ErroCode = 0;
             this.ctrLassign.LabelWidth = 60;
             this.ctrLassign.LanguageColumn = "vlassign";

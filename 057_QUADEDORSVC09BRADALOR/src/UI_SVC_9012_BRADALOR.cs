@@ -70,11 +70,11 @@ namespace QUADEDOR.SVC09.BRADALOR
             CommonButtons = new ToolButton[]
             {
                 ToolButton.Refresh
-                ,ToolButton.Edit
+                ,ToolButton.Modify
                 ,ToolButton.Audit
                 ,ToolButton.Print
-                ,ToolButton.Export
-                ,ToolButton.ColumnSetting
+                ,ToolButton.ExportToExcel
+                ,ToolButton.Panel
                 ,ToolButton.Printprview
             };
 

@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.ControlLabel = "分配状态";
             this.ctrLassign.DisplayOnly = false;
             this.ctrLassign.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrLassign.ErroCode = ((short)(0));
             this.ctrLassign.LabelWidth = 70;
             this.ctrLassign.LanguageColumn = "vlassign";

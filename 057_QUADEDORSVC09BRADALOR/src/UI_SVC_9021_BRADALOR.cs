@@ -7,14 +7,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.MISMessageDefine;
 using SOLRIFEN.UI;
 using QUADEDOR.SVCCommon;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using DMS.BusinessEntity;
-using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.SVC03;
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -389,7 +386,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVRprProxyNOB.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNOB.ControlLabel = "派工单号";
             this.txtVRprProxyNOB.DisplayOnly = false;
-            this.txtVRprProxyNOB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRprProxyNOB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNOB.ErroCode = 0;
             this.txtVRprProxyNOB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNOB.LabelWidth = 60;
@@ -416,7 +413,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVRprProxyNOE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNOE.ControlLabel = "-";
             this.txtVRprProxyNOE.DisplayOnly = false;
-            this.txtVRprProxyNOE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRprProxyNOE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNOE.ErroCode = 0;
             this.txtVRprProxyNOE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNOE.LabelWidth = 15;
@@ -446,7 +443,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.ControlLabel = "分配状态";
             this.ctrLassign.DisplayOnly = false;
             this.ctrLassign.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ctrLassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrLassign.ErroCode = 0;
             this.ctrLassign.LabelWidth = 60;
             this.ctrLassign.LanguageColumn = "vlassign";

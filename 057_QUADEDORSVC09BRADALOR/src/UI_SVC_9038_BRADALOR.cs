@@ -6,7 +6,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.SVC09.BRADALOR;
 namespace QUADEDOR.SVC09.BRADALOR
 {

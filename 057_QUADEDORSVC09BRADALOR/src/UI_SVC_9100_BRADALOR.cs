@@ -4,16 +4,15 @@ using System.Data;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.LookUp;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.ComboBoxLookUp;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CP;
 using QUADEDOR.Proxy.BRADALOR;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -100,7 +99,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtXM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtXM.ControlLabel = "监控项目";
             this.txtXM.DisplayOnly = false;
-            this.txtXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllFilter;
+            this.txtXM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtXM.ErroCode = 0;
             this.txtXM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtXM.LabelWidth = 100;
@@ -166,14 +165,14 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             // Only export, print, lookup, exit and send setup are offered.
-            CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Print, ToolButton.LookUp, ToolButton.Exit, ToolButton.SendSetup };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.LookUp, ToolButton.Close, ToolButton.SendSetup };
         }
 
         private void UI_SVC_9100_Load(object sender, EventArgs e)
         {
             DateTime lDateTime = GlobalClass.GetSysDate();
-            DateTime FirstDateSomeMonth = lDateTime.TruncDateTime(DateTimeType.FirstDateSomeMonth);
-            DateTime LastDateSomeMonth = lDateTime.TruncDateTime(DateTimeType.LastDateSomeMonth);
+            DateTime FirstDateSomeMonth = lDateTime.TruncDateTime(DateTimeType.MonthBegin);
+            DateTime LastDateSomeMonth = lDateTime.TruncDateTime(DateTimeType.MonthEnd);
             DateTime EndMinDate = GlobalClass.GetSysDate();
             DateTime BeginMinDate = GlobalClass.GetStopDateInit();
             // The range starts at GetStopDateInit and ends at the current system date.
@@ -224,7 +223,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 // The proxy is disposed whether the query succeeded or failed, so each retrieve
                 // opens its own client.
                 if (LocalProxy != null)
-                    LocalProxy.Dispose();
+                    ((IDisposable)LocalProxy).Dispose();
             }
 
             // Runs even when the query threw, because dsResult starts as an empty DataSet with no

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SVC03.BRADALOR;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.SVC09.BRADALOR
@@ -127,7 +126,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlrQ.ControlDataCol = "";
             this.qsNDlrQ.ControlLabel = "服务站ID1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -143,7 +142,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlrQ.Size = new System.Drawing.Size(356, 27);
             this.qsNDlrQ.SubordinateLength = 150;
             this.qsNDlrQ.TabIndex = 9;
-            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVBILLTYPEQ
             // 
@@ -157,7 +156,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVBILLTYPEQ.ControlLabel = "调整类型1";
             this.cobVBILLTYPEQ.DisplayOnly = false;
             this.cobVBILLTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.cobVBILLTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLTYPEQ.ErroCode = 0;
             this.cobVBILLTYPEQ.LabelWidth = 100;
             this.cobVBILLTYPEQ.LanguageColumn = "VBILLTYPE";
@@ -169,7 +168,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVBILLTYPEQ.SelectedIndex = -1;
             this.cobVBILLTYPEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVBILLTYPEQ.TabIndex = 8;
-            this.cobVBILLTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobVBILLTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNOEndQ
             // 
@@ -180,7 +179,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVBillNOEndQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNOEndQ.ControlLabel = "--";
             this.txtVBillNOEndQ.DisplayOnly = false;
-            this.txtVBillNOEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.txtVBillNOEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNOEndQ.ErroCode = 0;
             this.txtVBillNOEndQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNOEndQ.LabelWidth = 18;
@@ -207,7 +206,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVBillNOBeginQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNOBeginQ.ControlLabel = "单号1";
             this.txtVBillNOBeginQ.DisplayOnly = false;
-            this.txtVBillNOBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.txtVBillNOBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNOBeginQ.ErroCode = 0;
             this.txtVBillNOBeginQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNOBeginQ.LabelWidth = 100;
@@ -237,7 +236,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobDateTypeQ.ControlLabel = "userLabel1";
             this.cobDateTypeQ.DisplayOnly = false;
             this.cobDateTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateTypeQ.ErroCode = 0;
             this.cobDateTypeQ.LabelWidth = 0;
             this.cobDateTypeQ.LanguageColumn = "";
@@ -249,7 +248,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobDateTypeQ.SelectedIndex = -1;
             this.cobDateTypeQ.Size = new System.Drawing.Size(83, 27);
             this.cobDateTypeQ.TabIndex = 3;
-            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDateQ
             // 
@@ -279,7 +278,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVFinishStateQ.ControlLabel = "单据状态1";
             this.cobVFinishStateQ.DisplayOnly = false;
             this.cobVFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.cobVFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateQ.ErroCode = 0;
             this.cobVFinishStateQ.LabelWidth = 100;
             this.cobVFinishStateQ.LanguageColumn = "VFINISHSTATE";
@@ -291,7 +290,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVFinishStateQ.SelectedIndex = -1;
             this.cobVFinishStateQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateQ.TabIndex = 6;
-            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobVFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVINQ
             // 
@@ -302,7 +301,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "发动机序列号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -329,7 +328,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlOrg.ControlDataCol = "";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -345,7 +344,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlOrg.Size = new System.Drawing.Size(356, 27);
             this.ctrlOrg.SubordinateLength = 150;
             this.ctrlOrg.TabIndex = 7;
-            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlSvcArea
             // 
@@ -359,7 +358,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "nsvcarea";
@@ -371,7 +370,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.SelectedIndex = -1;
             this.ctrlSvcArea.Size = new System.Drawing.Size(194, 27);
             this.ctrlSvcArea.TabIndex = 27;
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9130
             // 
@@ -436,8 +435,8 @@ namespace QUADEDOR.SVC09.BRADALOR
             // Only switch, query and exit buttons are shown; this screen is read-only.
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{           
                                          SOLRIFEN.UI.Common.ToolButton.SWITCH,   //0
-                                         SOLRIFEN.UI.Common.ToolButton.QUERY,    //10
-                                         SOLRIFEN.UI.Common.ToolButton.EXIT
+                                         SOLRIFEN.UI.Common.ToolButton.Refresh,    //10
+                                         SOLRIFEN.UI.Common.ToolButton.Close
                      };
         }
 
@@ -461,8 +460,8 @@ namespace QUADEDOR.SVC09.BRADALOR
             DateTime dtCurrent = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // Defaults the range to today only, from the start to the end of the current server
             // day, e.g. 00:00:00 to 23:59:59.
-            DateTime defaultStDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtCurrent, SOLRIFEN.UI.Global.DateTimeType.Begin);
-            DateTime defaultEndDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtCurrent, SOLRIFEN.UI.Global.DateTimeType.End);
+            DateTime defaultStDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtCurrent, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            DateTime defaultEndDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtCurrent, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             tdcDateQ.SetDefaultValue(defaultStDate, defaultEndDate);
             cobVFinishStateQ.BindingSource("BILLSTATUS", true); //绑定下拉框
@@ -499,7 +498,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             if (dcPersonOrg != null && dcPersonOrg.NOrgID > 0)
             {
                 qsNDlrQ.BindingSource("102680", new string[] { loginkey.OperatorId.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "NDlr", "VDlrText", "VDlrCode");
-                qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+                qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
@@ -512,7 +511,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 if (dcPersonOrg.VChoiceFlag == true)//默认显示，可以任意挑选
                 {
                     qsNDlrQ.ControlValue = new string[] { dcPersonOrg.NOrgID.ToString(), dcPersonOrg.VOrgName, dcPersonOrg.VOrgCode };
-                    qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                    qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     VchoiceFlag = "1";
                 }
             }

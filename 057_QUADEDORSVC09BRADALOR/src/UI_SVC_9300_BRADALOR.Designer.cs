@@ -117,7 +117,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.SelectedIndex = -1;
             this.cobvStatus.Size = new System.Drawing.Size(232, 27);
             this.cobvStatus.TabIndex = 19;
-            this.cobvStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobvStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngnoQuery
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobDateType.SelectedIndex = -1;
             this.cobDateType.Size = new System.Drawing.Size(73, 27);
             this.cobDateType.TabIndex = 16;
-            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoEnd
             // 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsInst.Size = new System.Drawing.Size(369, 27);
             this.qsInst.SubordinateLength = 163;
             this.qsInst.TabIndex = 20;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 21;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReportType
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobReportType.SelectedIndex = -1;
             this.cobReportType.Size = new System.Drawing.Size(232, 27);
             this.cobReportType.TabIndex = 22;
-            this.cobReportType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobReportType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9300_BRADALOR
             // 

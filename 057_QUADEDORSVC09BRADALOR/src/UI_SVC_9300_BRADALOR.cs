@@ -2,17 +2,16 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.EntityManager;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
-using QUADEDOR.Proxy.ProtocolInterface;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.HelperClass;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 
 namespace QUADEDOR.SVC09.BRADALOR
@@ -111,8 +110,8 @@ namespace QUADEDOR.SVC09.BRADALOR
                 if (personInfo.NOrgID > 0)
                 {
                     qsDlr.ControlValue = new string[] { personInfo.NOrgID.ToString(), personInfo.VOrgName, personInfo.VOrgCode };
-                    qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
-                    qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+                    qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
         }
@@ -133,7 +132,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.BindingSource("REPORTBILLSTATE", true);
 
             // The default range runs from the start of the current month to the end of today.
-            this.tdtcDateQuery.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayOfMonthStart), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd));
+            this.tdtcDateQuery.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd));
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ namespace QUADEDOR.SVC09.BRADALOR
     using System.Data;
     using System.Windows.Forms;
     using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
-    using QUADEDOR.SVC03.BRADALOR;
 
     /// <summary>
     /// Browse-only variant of UI_SVC_1320: the inherited workflow actions are hidden and

@@ -9,7 +9,6 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Data;
-using QUADEDOR.SVC03.BRADALOR;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
@@ -153,7 +152,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
             // The receipt-date range defaults to the first day of the current month through the
             // current server time.
-            DateTime stm = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysdate, DateTimeType.Month);
+            DateTime stm = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthBegin);
             SOLRIFEN.UI.Global.GlobalClass.GetStopDateInit();
             twoDateControl1.SetDefaultValue(stm, sysdate);
 
@@ -235,13 +234,13 @@ namespace QUADEDOR.SVC09.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.Retrieve
+            this.CommonButtons = new ToolButton[] {ToolButton.Refresh
                                                   ,ToolButton.Delete
                                                   ,ToolButton.EnDisabled
                                                   ,ToolButton.Save
-                                                  ,ToolButton.Cancle
-                                                  ,ToolButton.ExportExcel
-                                                  ,ToolButton.Exit};
+                                                  ,ToolButton.Cancel
+                                                  ,ToolButton.ExportToExcel
+                                                  ,ToolButton.Close};
         }
         /// <summary>
         /// Only Retrieve is handled here; every other toolbar button falls through and reports
@@ -254,7 +253,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
             switch (btn)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isSucc = DoQuery();
                     break;
             }
@@ -453,7 +452,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -478,7 +477,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlvBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlvBillNoEnd.ControlLabel = "-";
             this.ctrlvBillNoEnd.DisplayOnly = false;
-            this.ctrlvBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlvBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlvBillNoEnd.ErroCode = 0;
             this.ctrlvBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlvBillNoEnd.LabelWidth = 15;
@@ -503,7 +502,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlvBillNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlvBillNoBegin.ControlLabel = "申请单号1";
             this.ctrlvBillNoBegin.DisplayOnly = false;
-            this.ctrlvBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlvBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlvBillNoBegin.ErroCode = 0;
             this.ctrlvBillNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlvBillNoBegin.LabelWidth = 60;
@@ -531,7 +530,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlState.ControlLabel = "单据状态1";
             this.ctrlState.DisplayOnly = false;
             this.ctrlState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlState.ErroCode = 0;
             this.ctrlState.LabelWidth = 80;
             this.ctrlState.LanguageColumn = "VSTATUS";
@@ -543,7 +542,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlState.SelectedIndex = -1;
             this.ctrlState.Size = new System.Drawing.Size(189, 27);
             this.ctrlState.TabIndex = 53;
-            this.ctrlState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -568,7 +567,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlOrg.ControlDataCol = "|";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -584,7 +583,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlOrg.Size = new System.Drawing.Size(319, 27);
             this.ctrlOrg.SubordinateLength = 150;
             this.ctrlOrg.TabIndex = 46;
-            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlDlr
             // 
@@ -593,7 +592,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlDlr.ControlDataCol = "|";
             this.ctrlDlr.ControlLabel = "服务站1";
             this.ctrlDlr.DisplayOnly = false;
-            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlDlr.ErroCode = 0;
             this.ctrlDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlDlr.IsShowError = true;
@@ -609,7 +608,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlDlr.Size = new System.Drawing.Size(296, 27);
             this.ctrlDlr.SubordinateLength = 150;
             this.ctrlDlr.TabIndex = 45;
-            this.ctrlDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlMileEnd
             // 
@@ -618,7 +617,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlMileEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlMileEnd.ControlLabel = "-";
             this.ctrlMileEnd.DisplayOnly = false;
-            this.ctrlMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlMileEnd.ErroCode = 0;
             this.ctrlMileEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlMileEnd.LabelWidth = 15;
@@ -644,7 +643,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlMileBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlMileBegin.ControlLabel = "行驶里程1";
             this.ctrlMileBegin.DisplayOnly = false;
-            this.ctrlMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlMileBegin.ErroCode = 0;
             this.ctrlMileBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlMileBegin.LabelWidth = 60;
@@ -673,7 +672,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlEngineType.ControlLabel = "发动机型号1";
             this.ctrlEngineType.DisplayOnly = false;
             this.ctrlEngineType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ctrlEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlEngineType.ErroCode = 0;
             this.ctrlEngineType.LabelWidth = 80;
             this.ctrlEngineType.LanguageColumn = "VENGINETYPE";
@@ -685,7 +684,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlEngineType.SelectedIndex = -1;
             this.ctrlEngineType.Size = new System.Drawing.Size(189, 27);
             this.ctrlEngineType.TabIndex = 61;
-            this.ctrlEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobClmType
             // 
@@ -697,7 +696,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobClmType.ControlLabel = "索赔类型1";
             this.cobClmType.DisplayOnly = false;
             this.cobClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobClmType.ErroCode = 0;
             this.cobClmType.LabelWidth = 80;
             this.cobClmType.LanguageColumn = "nclmtype";
@@ -710,7 +709,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobClmType.Size = new System.Drawing.Size(190, 27);
             this.cobClmType.TabIndex = 86;
             this.cobClmType.Tag = "True";
-            this.cobClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9332
             // 

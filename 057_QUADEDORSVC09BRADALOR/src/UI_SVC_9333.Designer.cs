@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkCollect.ControlDataCol = "";
             this.chkCollect.ControlLabel = "汇总1";
             this.chkCollect.DisplayOnly = false;
-            this.chkCollect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkCollect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkCollect.ErroCode = 0;
             this.chkCollect.LabelLeft = true;
             this.chkCollect.LabelWidth = 75;
@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvMain.ControlLabel = "主辅件标识1";
             this.cobvMain.DisplayOnly = false;
             this.cobvMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvMain.ErroCode = 0;
             this.cobvMain.LabelWidth = 80;
             this.cobvMain.LanguageColumn = "VMAIN";
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobWhQ.ControlLabel = "仓库1";
             this.cobWhQ.DisplayOnly = false;
             this.cobWhQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWhQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWhQ.ErroCode = 0;
             this.cobWhQ.LabelWidth = 70;
             this.cobWhQ.LanguageColumn = "NWH";
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsVdr.ControlDataCol = "";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNFaultSpa.ControlDataCol = "";
             this.qsNFaultSpa.ControlLabel = "故障件1";
             this.qsNFaultSpa.DisplayOnly = false;
-            this.qsNFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFaultSpa.ErroCode = 0;
             this.qsNFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFaultSpa.IsShowError = true;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVrfStatus.ControlLabel = "入库状态1";
             this.cobvVrfStatus.DisplayOnly = false;
             this.cobvVrfStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvVrfStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvVrfStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVrfStatus.ErroCode = 0;
             this.cobvVrfStatus.LabelWidth = 60;
             this.cobvVrfStatus.LanguageColumn = "vVrfStatus";

@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using System.Data.Common;
 using System.Data.SqlClient;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC09.BRADALOR
@@ -179,7 +180,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             DateTime sysDate = GlobalClass.GetSysDate();
             // Each of the five date ranges defaults to the span from the 1st of the current month
             // to the current system date.
-            DateTime beginDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MONTH_FIRST_DAY);
+            DateTime beginDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             ///提交日期设为当月1号至系统当前日期
             tdcdUpload.SetDefaultValue(beginDate, sysDate);
             ///中转入库日期
@@ -253,7 +254,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrive, ToolButton.Add, 
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, 
                 ToolButton.Modify, ToolButton.Delete, ToolButton.Save, 
                 ToolButton.Close, ToolButton.Print };
         }
@@ -274,7 +275,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
             switch (intItemIndex)
             {
-                case ToolButton.Retrive:
+                case ToolButton.Refresh:
                     {
                         blResult = DoQuery();
                     }

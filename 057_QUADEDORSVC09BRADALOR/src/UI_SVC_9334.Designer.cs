@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNSvcOrg.ControlDataCol = "|";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlEngineType.ControlLabel = "发动机型号1";
             this.ctrlEngineType.DisplayOnly = false;
             this.ctrlEngineType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ctrlEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlEngineType.ErroCode = 0;
             this.ctrlEngineType.LabelWidth = 80;
             this.ctrlEngineType.LanguageColumn = "VENGINETYPE";
@@ -284,7 +284,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlvClmNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlvClmNoEnd.ControlLabel = "-";
             this.ctrlvClmNoEnd.DisplayOnly = false;
-            this.ctrlvClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ctrlvClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlvClmNoEnd.ErroCode = 0;
             this.ctrlvClmNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlvClmNoEnd.LabelWidth = 15;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlvClmNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.ctrlvClmNoBegin.ControlLabel = "索赔单号1";
             this.ctrlvClmNoBegin.DisplayOnly = false;
-            this.ctrlvClmNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ctrlvClmNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlvClmNoBegin.ErroCode = 0;
             this.ctrlvClmNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.ctrlvClmNoBegin.LabelWidth = 80;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVDEALTYPE.ControlLabel = "实际整机处理方式1";
             this.cobVDEALTYPE.DisplayOnly = false;
             this.cobVDEALTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDEALTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVDEALTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDEALTYPE.ErroCode = 0;
             this.cobVDEALTYPE.LabelWidth = 110;
             this.cobVDEALTYPE.LanguageColumn = "VDEALTYPE";
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 100;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -140,7 +142,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             // reads both.
             BindDlr();
             DateTime dSysDate = GlobalClass.GetSysDate();
-            GlobalClass.TruncDateTime(dSysDate, DateTimeType.Day);
+            GlobalClass.TruncDateTime(dSysDate, DateTimeType.DayBegin);
             DateTime dStopDate = GlobalClass.GetStopDateInit();
             // Each date range defaults to the span from the stop date to the system date.
             this.tdcdPrognosis.SetDefaultValue(dStopDate, dSysDate);
@@ -188,7 +190,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Print, ToolButton.PrintSet, ToolButton.List, ToolButton.ListOk, ToolButton.Refresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.List, ToolButton.ListOk, ToolButton.Refresh };
         }
 
         //工具栏
@@ -201,7 +203,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             switch (enumValue)
             {
 
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     //查询
                     bReturn = this.DoQuery();
                     break;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.SVCP3Proxy;
-using QUADEDOR.SVC03.CP;
 using System.Data;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
@@ -13,6 +11,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -120,7 +121,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             DateTime dSystemDate = GlobalClass.GetSysDate();
             // Every date range defaults to the first day of the current month up to the current
             // server date.
-            beginDate = GlobalClass.TruncDateTime(dSystemDate, DateTimeType.BeginOfMonth);
+            beginDate = GlobalClass.TruncDateTime(dSystemDate, DateTimeType.MonthBegin);
             endDate = dSystemDate;
 
             GlobalClass.GetStopDateInit();
@@ -179,7 +180,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Del, ToolButton.Insert, ToolButton.Save, ToolButton.Cancel, ToolButton.None, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Insert, ToolButton.Save, ToolButton.Cancel, ToolButton.None, ToolButton.Close };
         }
 
         /// <summary>
@@ -192,7 +193,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             // Only the Query button is handled here; the other buttons return true without action.
             bool flas = true;
             ToolButton ctrl = (ToolButton)itemIndex;
-            if (ctrl == ToolButton.Query)
+            if (ctrl == ToolButton.Refresh)
             {
                 flas = DoQuery();
             }

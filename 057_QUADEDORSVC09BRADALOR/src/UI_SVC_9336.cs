@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
             DateTime sysDate = GlobalClass.GetSysDate();
             // Every date range defaults from midnight today to the current system time.
-            DateTime startDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.Day);
+            DateTime startDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
 
             //stopdate相关参数设定
             GlobalClass.GetStopDateInit();
@@ -287,12 +287,12 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Query, 
+                ToolButton.Refresh, 
                 ToolButton.AdvancedExport,
                 ToolButton.BasicExport, 
                 ToolButton.QueryExport,  
                 ToolButton.InitExportTemp,               
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             bool bl = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bl = DoQuery();
                     break;
             }

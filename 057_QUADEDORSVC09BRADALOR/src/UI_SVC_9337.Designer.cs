@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileEnd.ControlLabel = "-";
             this.numMileEnd.DecimalPlaces = 0;
             this.numMileEnd.DisplayOnly = false;
-            this.numMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.numMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numMileEnd.ErroCode = 0;
             this.numMileEnd.LabelWidth = 15;
             this.numMileEnd.LanguageColumn = "";
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileEnd.TabIndex = 184;
             this.numMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileEnd.ThousandSeparator = false;
-            this.numMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMileBegin
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileBegin.ControlLabel = "行驶里程1";
             this.numMileBegin.DecimalPlaces = 0;
             this.numMileBegin.DisplayOnly = false;
-            this.numMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.numMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numMileBegin.ErroCode = 0;
             this.numMileBegin.LabelWidth = 60;
             this.numMileBegin.LanguageColumn = "NMILE";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileBegin.TabIndex = 183;
             this.numMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileBegin.ThousandSeparator = false;
-            this.numMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvDlrLevel
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvDlrLevel.ControlLabel = "服务站等级1";
             this.cobvDlrLevel.DisplayOnly = false;
             this.cobvDlrLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvDlrLevel.ErroCode = 0;
             this.cobvDlrLevel.LabelWidth = 80;
             this.cobvDlrLevel.LanguageColumn = "vDlrLevel";
@@ -350,7 +350,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTime.ControlLabel = "撤回次数1";
             this.numnUntreadTime.DecimalPlaces = 0;
             this.numnUntreadTime.DisplayOnly = false;
-            this.numnUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.numnUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numnUntreadTime.ErroCode = 0;
             this.numnUntreadTime.LabelWidth = 60;
             this.numnUntreadTime.LanguageColumn = "NUNTREADTIME";
@@ -372,7 +372,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTime.TabIndex = 176;
             this.numnUntreadTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnUntreadTime.ThousandSeparator = false;
-            this.numnUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numnUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvClmBlnType
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvClmBlnType.ControlLabel = "数据来源1";
             this.cobvClmBlnType.DisplayOnly = false;
             this.cobvClmBlnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvClmBlnType.ErroCode = 0;
             this.cobvClmBlnType.LabelWidth = 60;
             this.cobvClmBlnType.LanguageColumn = "vClmBlnType";
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvEmissionTypeText.DisplayOnly = false;
             this.cobvEmissionTypeText.DropWindowHeight = 200;
             this.cobvEmissionTypeText.DropWindowWidth = 200;
-            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvEmissionTypeText.ErroCode = 0;
             this.cobvEmissionTypeText.IsAssignDropWindowHeight = false;
             this.cobvEmissionTypeText.IsAssignDropWindowWidth = false;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvTechnology.DisplayOnly = false;
             this.cobvTechnology.DropWindowHeight = 200;
             this.cobvTechnology.DropWindowWidth = 200;
-            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvTechnology.ErroCode = 0;
             this.cobvTechnology.IsAssignDropWindowHeight = false;
             this.cobvTechnology.IsAssignDropWindowWidth = false;
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvPdtseriestext.DisplayOnly = false;
             this.cobvPdtseriestext.DropWindowHeight = 200;
             this.cobvPdtseriestext.DropWindowWidth = 200;
-            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvPdtseriestext.ErroCode = 0;
             this.cobvPdtseriestext.IsAssignDropWindowHeight = false;
             this.cobvPdtseriestext.IsAssignDropWindowWidth = false;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvFlattext.DisplayOnly = false;
             this.cobvFlattext.DropWindowHeight = 200;
             this.cobvFlattext.DropWindowWidth = 200;
-            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvFlattext.ErroCode = 0;
             this.cobvFlattext.IsAssignDropWindowHeight = false;
             this.cobvFlattext.IsAssignDropWindowWidth = false;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVehicleclass.DisplayOnly = false;
             this.cobvVehicleclass.DropWindowHeight = 200;
             this.cobvVehicleclass.DropWindowWidth = 200;
-            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvVehicleclass.ErroCode = 0;
             this.cobvVehicleclass.IsAssignDropWindowHeight = false;
             this.cobvVehicleclass.IsAssignDropWindowWidth = false;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVinVdr.DisplayOnly = false;
             this.cobvVinVdr.DropWindowHeight = 200;
             this.cobvVinVdr.DropWindowWidth = 200;
-            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvVinVdr.ErroCode = 0;
             this.cobvVinVdr.IsAssignDropWindowHeight = false;
             this.cobvVinVdr.IsAssignDropWindowWidth = false;
@@ -552,7 +552,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobnClmType.ControlLabel = "索赔类型1";
             this.cobnClmType.DisplayOnly = false;
             this.cobnClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobnClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobnClmType.ErroCode = 0;
             this.cobnClmType.LabelWidth = 80;
             this.cobnClmType.LanguageColumn = "NCLMTYPE";
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.ControlLabel = "单据状态1";
             this.cobvStatus.DisplayOnly = false;
             this.cobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvStatus.ErroCode = 0;
             this.cobvStatus.LabelWidth = 80;
             this.cobvStatus.LanguageColumn = "VSTATUSNAME";
@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -651,7 +651,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -676,7 +676,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 100;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -699,7 +699,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsFault.ControlDataCol = "";
             this.qsFault.ControlLabel = "失效件1";
             this.qsFault.DisplayOnly = false;
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFault.ErroCode = 0;
             this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFault.IsShowError = true;

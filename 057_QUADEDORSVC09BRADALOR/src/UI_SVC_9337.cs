@@ -8,6 +8,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09.BRADALOR {
     public partial class UI_SVC_9337 : DGMF {
@@ -98,7 +100,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             DateTime dt = GlobalClass.GetSysDate();
             // dtMax is the truncation of the current system date to LastDay, and dt is the system
             // date itself. Every date range starts from this same default pair.
-            DateTime dtMax = GlobalClass.TruncDateTime(dt, DateTimeType.LastDay);
+            DateTime dtMax = GlobalClass.TruncDateTime(dt, DateTimeType.DayEnd);
             GlobalClass.GetStopDateInit();
             tdcdAdt.SetDefaultValue(dtMax, dt);
             tdcdOprt.SetDefaultValue(dtMax, dt);
@@ -161,7 +163,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
         #region "界面按钮及相关事件"
 
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Print, ToolButton.Amplification, ToolButton.Shrink, ToolButton.Refresh, ToolButton.Help, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Amplification, ToolButton.Shrink, ToolButton.Refresh, ToolButton.Help, ToolButton.Close };
         }
         /// <summary>
         /// Only Retrieve is handled here; every other toolbar button returns true without action in
@@ -171,7 +173,7 @@ namespace QUADEDOR.SVC09.BRADALOR {
             bool result = true;
             ToolButton eButton = (ToolButton)itemIndex;
             switch (eButton) {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = this.DoQuery();
                     break;
             }

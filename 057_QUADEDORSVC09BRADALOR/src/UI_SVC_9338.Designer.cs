@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileEnd.ControlLabel = "-";
             this.numMileEnd.DecimalPlaces = 0;
             this.numMileEnd.DisplayOnly = false;
-            this.numMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numMileEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMileEnd.ErroCode = 0;
             this.numMileEnd.LabelWidth = 15;
             this.numMileEnd.LanguageColumn = "";
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileEnd.TabIndex = 183;
             this.numMileEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileEnd.ThousandSeparator = false;
-            this.numMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numMileEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMileBegin
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileBegin.ControlLabel = "行驶里程1";
             this.numMileBegin.DecimalPlaces = 0;
             this.numMileBegin.DisplayOnly = false;
-            this.numMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numMileBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMileBegin.ErroCode = 0;
             this.numMileBegin.LabelWidth = 60;
             this.numMileBegin.LanguageColumn = "NMILE";
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numMileBegin.TabIndex = 182;
             this.numMileBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileBegin.ThousandSeparator = false;
-            this.numMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numMileBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvDlrLevel
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvDlrLevel.ControlLabel = "服务站等级1";
             this.cobvDlrLevel.DisplayOnly = false;
             this.cobvDlrLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvDlrLevel.ErroCode = 0;
             this.cobvDlrLevel.LabelWidth = 80;
             this.cobvDlrLevel.LanguageColumn = "vDlrLevel";
@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTime.ControlLabel = "撤回次数1";
             this.numnUntreadTime.DecimalPlaces = 0;
             this.numnUntreadTime.DisplayOnly = false;
-            this.numnUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numnUntreadTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnUntreadTime.ErroCode = 0;
             this.numnUntreadTime.LabelWidth = 60;
             this.numnUntreadTime.LanguageColumn = "NUNTREADTIME";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTime.TabIndex = 175;
             this.numnUntreadTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnUntreadTime.ThousandSeparator = false;
-            this.numnUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numnUntreadTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobvEmissionTypeText
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvEmissionTypeText.DisplayOnly = false;
             this.cobvEmissionTypeText.DropWindowHeight = 200;
             this.cobvEmissionTypeText.DropWindowWidth = 200;
-            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvEmissionTypeText.ErroCode = 0;
             this.cobvEmissionTypeText.IsAssignDropWindowHeight = false;
             this.cobvEmissionTypeText.IsAssignDropWindowWidth = false;
@@ -370,7 +370,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvTechnology.DisplayOnly = false;
             this.cobvTechnology.DropWindowHeight = 200;
             this.cobvTechnology.DropWindowWidth = 200;
-            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvTechnology.ErroCode = 0;
             this.cobvTechnology.IsAssignDropWindowHeight = false;
             this.cobvTechnology.IsAssignDropWindowWidth = false;
@@ -394,7 +394,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvPdtseriestext.DisplayOnly = false;
             this.cobvPdtseriestext.DropWindowHeight = 200;
             this.cobvPdtseriestext.DropWindowWidth = 200;
-            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPdtseriestext.ErroCode = 0;
             this.cobvPdtseriestext.IsAssignDropWindowHeight = false;
             this.cobvPdtseriestext.IsAssignDropWindowWidth = false;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvFlattext.DisplayOnly = false;
             this.cobvFlattext.DropWindowHeight = 200;
             this.cobvFlattext.DropWindowWidth = 200;
-            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvFlattext.ErroCode = 0;
             this.cobvFlattext.IsAssignDropWindowHeight = false;
             this.cobvFlattext.IsAssignDropWindowWidth = false;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVehicleclass.DisplayOnly = false;
             this.cobvVehicleclass.DropWindowHeight = 200;
             this.cobvVehicleclass.DropWindowWidth = 200;
-            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVehicleclass.ErroCode = 0;
             this.cobvVehicleclass.IsAssignDropWindowHeight = false;
             this.cobvVehicleclass.IsAssignDropWindowWidth = false;
@@ -466,7 +466,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVinVdr.DisplayOnly = false;
             this.cobvVinVdr.DropWindowHeight = 200;
             this.cobvVinVdr.DropWindowWidth = 200;
-            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVinVdr.ErroCode = 0;
             this.cobvVinVdr.IsAssignDropWindowHeight = false;
             this.cobvVinVdr.IsAssignDropWindowWidth = false;
@@ -491,7 +491,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobnClmType.ControlLabel = "索赔类型1";
             this.cobnClmType.DisplayOnly = false;
             this.cobnClmType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobnClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnClmType.ErroCode = 0;
             this.cobnClmType.LabelWidth = 80;
             this.cobnClmType.LanguageColumn = "NCLMTYPE";
@@ -516,7 +516,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.ControlLabel = "单据状态1";
             this.cobvStatus.DisplayOnly = false;
             this.cobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvStatus.ErroCode = 0;
             this.cobvStatus.LabelWidth = 80;
             this.cobvStatus.LanguageColumn = "VSTATUSNAME";
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -562,7 +562,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -590,7 +590,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -615,7 +615,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 100;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtvOutAppNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvOutAppNo.ControlLabel = "外出申请单1";
             this.txtvOutAppNo.DisplayOnly = false;
-            this.txtvOutAppNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtvOutAppNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvOutAppNo.ErroCode = 0;
             this.txtvOutAppNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvOutAppNo.LabelWidth = 100;
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvMileRange.ControlLabel = "行驶里程区间1";
             this.cobvMileRange.DisplayOnly = false;
             this.cobvMileRange.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvMileRange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvMileRange.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvMileRange.ErroCode = 0;
             this.cobvMileRange.LabelWidth = 80;
             this.cobvMileRange.LanguageColumn = "milerange";

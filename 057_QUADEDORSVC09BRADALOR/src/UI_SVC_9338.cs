@@ -4,13 +4,13 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Global.OperatingInformation;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 namespace QUADEDOR.SVC09.BRADALOR
 {
     public partial class UI_SVC_9338 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             //默认日期
             DateTime dtAdt = GlobalClass.GetSysDate();
             // Each date range defaults from the start of the current day to the current time.
-            DateTime dtAdt2 = GlobalClass.TruncDateTime(dtAdt, DateTimeType.BeginOfDay);
+            DateTime dtAdt2 = GlobalClass.TruncDateTime(dtAdt, DateTimeType.DayBegin);
             DateTime dtAdt1 = GlobalClass.GetStopDateInit();
             tdcdAdt.SetDefaultValue(dtAdt2, dtAdt);
             tdcdOprt.SetDefaultValue(dtAdt2, dtAdt);
@@ -165,11 +165,11 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-             ToolButton.Query
-             , ToolButton.LocalRetrieve
+             ToolButton.Refresh
+             , ToolButton.Refresh
              ,ToolButton.Save
              ,ToolButton.Modify
-             , ToolButton.View
+             , ToolButton.Browse
              , ToolButton.Add
              , ToolButton.Print};
         }
@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             bool bRet = true;
             ToolButton menuIndex = (ToolButton)itemIndex;
-            if (menuIndex == ToolButton.Query)
+            if (menuIndex == ToolButton.Refresh)
             {
                 bRet = DoQuery();
             }
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             finally
             {
                 // Disposed in finally, so the client is released on both success and failure.
-                if (proxy != null) proxy.Dispose();
+                if (proxy != null) ((IDisposable)proxy).Dispose();
             }
             // Only the first table of the result is shown. Extra tables are ignored.
             if (ds != null && ds.Tables.Count > 0)

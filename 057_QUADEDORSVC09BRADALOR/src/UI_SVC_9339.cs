@@ -14,6 +14,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -235,7 +237,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvEmissionTypeText.DisplayOnly = false;
             cobvEmissionTypeText.DropWindowHeight = 200;
             cobvEmissionTypeText.DropWindowWidth = 200;
-            cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvEmissionTypeText.ErroCode = 0;
             cobvEmissionTypeText.IsAssignDropWindowHeight = false;
             cobvEmissionTypeText.IsAssignDropWindowWidth = false;
@@ -248,7 +250,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvEmissionTypeText.Name = "cobvEmissionTypeText";
             cobvEmissionTypeText.Size = new System.Drawing.Size(244, 27);
             cobvEmissionTypeText.TabIndex = 147;
-            cobvEmissionTypeText.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvEmissionTypeText.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvTechnology.ButtonLanguageColumn = "";
             cobvTechnology.ButtonLanguageTable = "";
             cobvTechnology.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -258,7 +260,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvTechnology.DisplayOnly = false;
             cobvTechnology.DropWindowHeight = 200;
             cobvTechnology.DropWindowWidth = 200;
-            cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvTechnology.ErroCode = 0;
             cobvTechnology.IsAssignDropWindowHeight = false;
             cobvTechnology.IsAssignDropWindowWidth = false;
@@ -271,7 +273,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvTechnology.Name = "cobvTechnology";
             cobvTechnology.Size = new System.Drawing.Size(244, 27);
             cobvTechnology.TabIndex = 146;
-            cobvTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvPdtseriestext.ButtonLanguageColumn = "";
             cobvPdtseriestext.ButtonLanguageTable = "";
             cobvPdtseriestext.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -281,7 +283,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvPdtseriestext.DisplayOnly = false;
             cobvPdtseriestext.DropWindowHeight = 200;
             cobvPdtseriestext.DropWindowWidth = 200;
-            cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvPdtseriestext.ErroCode = 0;
             cobvPdtseriestext.IsAssignDropWindowHeight = false;
             cobvPdtseriestext.IsAssignDropWindowWidth = false;
@@ -294,7 +296,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvPdtseriestext.Name = "cobvPdtseriestext";
             cobvPdtseriestext.Size = new System.Drawing.Size(244, 27);
             cobvPdtseriestext.TabIndex = 145;
-            cobvPdtseriestext.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvPdtseriestext.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvFlattext.ButtonLanguageColumn = "";
             cobvFlattext.ButtonLanguageTable = "";
             cobvFlattext.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -304,7 +306,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvFlattext.DisplayOnly = false;
             cobvFlattext.DropWindowHeight = 200;
             cobvFlattext.DropWindowWidth = 200;
-            cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvFlattext.ErroCode = 0;
             cobvFlattext.IsAssignDropWindowHeight = false;
             cobvFlattext.IsAssignDropWindowWidth = false;
@@ -317,7 +319,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvFlattext.Name = "cobvFlattext";
             cobvFlattext.Size = new System.Drawing.Size(244, 27);
             cobvFlattext.TabIndex = 144;
-            cobvFlattext.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvFlattext.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvVehicleclass.ButtonLanguageColumn = "";
             cobvVehicleclass.ButtonLanguageTable = "";
             cobvVehicleclass.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -327,7 +329,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvVehicleclass.DisplayOnly = false;
             cobvVehicleclass.DropWindowHeight = 200;
             cobvVehicleclass.DropWindowWidth = 200;
-            cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvVehicleclass.ErroCode = 0;
             cobvVehicleclass.IsAssignDropWindowHeight = false;
             cobvVehicleclass.IsAssignDropWindowWidth = false;
@@ -340,7 +342,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvVehicleclass.Name = "cobvVehicleclass";
             cobvVehicleclass.Size = new System.Drawing.Size(244, 27);
             cobvVehicleclass.TabIndex = 143;
-            cobvVehicleclass.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvVehicleclass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvVinVdr.ButtonLanguageColumn = "";
             cobvVinVdr.ButtonLanguageTable = "";
             cobvVinVdr.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -350,7 +352,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvVinVdr.DisplayOnly = false;
             cobvVinVdr.DropWindowHeight = 200;
             cobvVinVdr.DropWindowWidth = 200;
-            cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvVinVdr.ErroCode = 0;
             cobvVinVdr.IsAssignDropWindowHeight = false;
             cobvVinVdr.IsAssignDropWindowWidth = false;
@@ -363,7 +365,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvVinVdr.Name = "cobvVinVdr";
             cobvVinVdr.Size = new System.Drawing.Size(244, 27);
             cobvVinVdr.TabIndex = 142;
-            cobvVinVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvVinVdr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvSpeMntnFlag.BindingAndSetOriginalValue = false;
             cobvSpeMntnFlag.ButtonLanguageColumn = "";
             cobvSpeMntnFlag.ButtonLanguageTable = "";
@@ -374,7 +376,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvSpeMntnFlag.ControlLabel = "保养类型1";
             cobvSpeMntnFlag.DisplayOnly = false;
             cobvSpeMntnFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobvSpeMntnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobvSpeMntnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobvSpeMntnFlag.ErroCode = 0;
             cobvSpeMntnFlag.LabelWidth = 80;
             cobvSpeMntnFlag.LanguageColumn = "vMntnType";
@@ -387,7 +389,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobvSpeMntnFlag.Size = new System.Drawing.Size(190, 27);
             cobvSpeMntnFlag.TabIndex = 141;
             cobvSpeMntnFlag.Tag = "True";
-            cobvSpeMntnFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobvSpeMntnFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobvSpeMntnFlag.Visible = false;
             txtVin.ButtonLanguageColumn = "";
             txtVin.ButtonLanguageTable = "";
@@ -396,7 +398,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVin.ControlLabel = "发动机序列号1";
             txtVin.DisplayOnly = false;
-            txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVin.ErroCode = 0;
             txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVin.LabelWidth = 80;
@@ -420,7 +422,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             qsNDlr.ControlDataCol = "";
             qsNDlr.ControlLabel = "服务站1";
             qsNDlr.DisplayOnly = false;
-            qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsNDlr.ErroCode = 0;
             qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsNDlr.IsShowError = true;
@@ -437,7 +439,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             qsNDlr.SubordinateLength = 150;
             qsNDlr.TabIndex = 139;
             qsNDlr.Tag = "True";
-            qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobNSvcOrg.ButtonLanguageColumn = "";
             cobNSvcOrg.ButtonLanguageTable = "";
             cobNSvcOrg.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -447,7 +449,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobNSvcOrg.DisplayOnly = false;
             cobNSvcOrg.DropWindowHeight = 200;
             cobNSvcOrg.DropWindowWidth = 200;
-            cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobNSvcOrg.ErroCode = 0;
             cobNSvcOrg.IsAssignDropWindowHeight = false;
             cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -460,7 +462,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobNSvcOrg.Name = "cobNSvcOrg";
             cobNSvcOrg.Size = new System.Drawing.Size(244, 27);
             cobNSvcOrg.TabIndex = 138;
-            cobNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             ctrlSvcArea.BindingAndSetOriginalValue = false;
             ctrlSvcArea.ButtonLanguageColumn = "";
             ctrlSvcArea.ButtonLanguageTable = "";
@@ -471,7 +473,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             ctrlSvcArea.ControlLabel = "服务域1";
             ctrlSvcArea.DisplayOnly = false;
             ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             ctrlSvcArea.ErroCode = 0;
             ctrlSvcArea.LabelWidth = 60;
             ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -484,7 +486,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             ctrlSvcArea.Size = new System.Drawing.Size(180, 27);
             ctrlSvcArea.TabIndex = 154;
             ctrlSvcArea.Tag = "True";
-            ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             cobMntnType.BindingAndSetOriginalValue = false;
             cobMntnType.ButtonLanguageColumn = "";
             cobMntnType.ButtonLanguageTable = "";
@@ -495,7 +497,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobMntnType.ControlLabel = "保养类别1";
             cobMntnType.DisplayOnly = false;
             cobMntnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FilterField;
+            cobMntnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobMntnType.ErroCode = 0;
             cobMntnType.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             cobMntnType.LabelWidth = 100;
@@ -510,7 +512,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             cobMntnType.Size = new System.Drawing.Size(264, 27);
             cobMntnType.TabIndex = 155;
             cobMntnType.Tag = "True";
-            cobMntnType.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            cobMntnType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(792, 573);
@@ -689,7 +691,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                     person.VOrgName,
                     person.VOrgCode
                 };
-                qsNDlr.EditMode = ControlEditMode.DisplayOnly;
+                qsNDlr.EditMode = ControlEditMode.NoEdit;
             }
             else if (bB20)
             {
@@ -731,11 +733,11 @@ namespace QUADEDOR.SVC09.BRADALOR
             base.CommonButtons = new ToolButton[7]
             {
                 ToolButton.SelfDefine,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.OK,
                 ToolButton.Cancel,
                 ToolButton.SelfDefine,
-                ToolButton.Quit,
+                ToolButton.Close,
                 ToolButton.SelfDefine
             };
             base.SelfDefineButtons = new string[3][]
@@ -762,7 +764,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool result = true;
-            if ((ToolButton)itemIndex == ToolButton.Retrieve)
+            if ((ToolButton)itemIndex == ToolButton.Refresh)
             {
                 result = DoQuery();
             }

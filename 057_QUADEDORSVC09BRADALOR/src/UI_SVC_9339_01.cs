@@ -4,13 +4,11 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Control;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.Compentence;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -52,11 +50,11 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             CommonButtons = new ToolButton[] 
             {   
-                ToolButton.btnSave,
-                ToolButton.btnCancel,
-                ToolButton.btnAddNew,
+                ToolButton.Save,
+                ToolButton.Cancel,
+                ToolButton.Add,
                 ToolButton.Print,
-                ToolButton.btnDelete
+                ToolButton.Delete
             };
         }
         void UI_SVC_9339_01_Load(object sender, EventArgs e)

@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtCustName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustName.ControlLabel = "客户名称1";
             this.txtCustName.DisplayOnly = false;
-            this.txtCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustName.ErroCode = 0;
             this.txtCustName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCustName.LabelWidth = 80;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsEngineType.ControlDataCol = "";
             this.qsEngineType.ControlLabel = "发动机型号1";
             this.qsEngineType.DisplayOnly = false;
-            this.qsEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngineType.ErroCode = 0;
             this.qsEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngineType.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsFlattext.ControlDataCol = "";
             this.qsFlattext.ControlLabel = "产品平台1";
             this.qsFlattext.DisplayOnly = false;
-            this.qsFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFlattext.ErroCode = 0;
             this.qsFlattext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFlattext.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsPdtseriestext.ControlDataCol = "";
             this.qsPdtseriestext.ControlLabel = "产品系列1";
             this.qsPdtseriestext.DisplayOnly = false;
-            this.qsPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPdtseriestext.ErroCode = 0;
             this.qsPdtseriestext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtseriestext.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobBrand.ControlLabel = "品牌1";
             this.cobBrand.DisplayOnly = false;
             this.cobBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBrand.ErroCode = 0;
             this.cobBrand.LabelWidth = 80;
             this.cobBrand.LanguageColumn = "vbrand";

@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.FirstPage, SOLRIFEN.UI.Common.ToolButton.PageUp, SOLRIFEN.UI.Common.ToolButton.PageDown, SOLRIFEN.UI.Common.ToolButton.LastPage, SOLRIFEN.UI.Common.ToolButton.Export, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.ShortcutGuide };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.FirstPage, SOLRIFEN.UI.Common.ToolButton.PrevPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.ShortcutGuide };
             // ToolStripItemClick handles these two buttons as item indexes 91 and 92, in this
             // order.
             SelfDefineButtons = new string[][] { new string[] { "ProductBill" },
@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             switch (c)
             {
                     //查询
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     // Besides the toolbar, btnRetrieve_ButtonClick and the serial-number
                     // constructor also call DoQuery.
                     bResult = DoQuery();
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 // The proxy is disposed in finally, so it is released on both success and failure.
                 if (proxy != null)
                 {
-                    proxy.Dispose();
+                    ((IDisposable)proxy).Dispose();
                 }
             }
             //绑定数据

@@ -15,6 +15,8 @@ namespace QUADEDOR.SVC09.BRADALOR
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using UserControls = SOLRIFEN.UI.UserControls;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_SVC_9341 : DGMF
     {
@@ -65,7 +67,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             else if (this.bB10)
             {
                 this.qsNDlr.ControlValue = new string[] { this.person.NOrgID.ToString(), this.person.VOrgName, this.person.VOrgCode };
-                this.qsNDlr.EditMode = ControlEditMode.ReadOnly;
+                this.qsNDlr.EditMode = ControlEditMode.NoEdit;
             }
             else if (this.bB20)
             {
@@ -99,7 +101,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.BindingSource("20921", new string[] { this.loginkey.LanguageCode, currentValue }, "ID", "vinstname");
             this.BindDlr();
             System.DateTime impl = GlobalClass.GetSysDate();
-            GlobalClass.TruncDateTime(impl, DateTimeType.End);
+            GlobalClass.TruncDateTime(impl, DateTimeType.DayEnd);
             System.DateTime dateTime = GlobalClass.GetStopDateInit();
             this.tdcdAdt.SetDefaultValue(dateTime, impl);
             this.tdcdOprt.SetDefaultValue(dateTime, impl);
@@ -257,7 +259,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Update, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Help, ToolButton.Print };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Help, ToolButton.Print };
         }
 
         /// <summary>
@@ -268,7 +270,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             bool result = true;
             ToolButton button = (ToolButton) itemIndex;
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 result = this.DoQuery();
             }
@@ -399,7 +401,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvInvc.ControlLabel = "是否维护发票1";
             this.cobvInvc.DisplayOnly = false;
             this.cobvInvc.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvInvc.EditMode = ControlEditMode.Filter;
+            this.cobvInvc.EditMode = ControlEditMode.AnyEdit;
             this.cobvInvc.ErroCode = 0;
             this.cobvInvc.LabelWidth = 80;
             this.cobvInvc.LanguageColumn = "vInvc";
@@ -412,7 +414,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvInvc.Size = new Size(190, 0x1b);
             this.cobvInvc.TabIndex = 0xa5;
             this.cobvInvc.Tag = "True";
-            this.cobvInvc.validType = ValidType.CanNotOverMaxLength;
+            this.cobvInvc.validType = ValidType.BytesValidate;
             this.cobvBlnStatus.BindingAndSetOriginalValue = false;
             this.cobvBlnStatus.ButtonLanguageColumn = "";
             this.cobvBlnStatus.ButtonLanguageTable = "";
@@ -423,7 +425,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvBlnStatus.ControlLabel = "结算单状态1";
             this.cobvBlnStatus.DisplayOnly = false;
             this.cobvBlnStatus.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvBlnStatus.EditMode = ControlEditMode.Filter;
+            this.cobvBlnStatus.EditMode = ControlEditMode.AnyEdit;
             this.cobvBlnStatus.ErroCode = 0;
             this.cobvBlnStatus.LabelWidth = 80;
             this.cobvBlnStatus.LanguageColumn = "vBlnStatus";
@@ -435,7 +437,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvBlnStatus.SelectedIndex = -1;
             this.cobvBlnStatus.Size = new Size(0xbd, 0x1b);
             this.cobvBlnStatus.TabIndex = 0xa4;
-            this.cobvBlnStatus.validType = ValidType.CanNotOverMaxLength;
+            this.cobvBlnStatus.validType = ValidType.BytesValidate;
             this.txtVInvcNo.ButtonLanguageColumn = "";
             this.txtVInvcNo.ButtonLanguageTable = "";
             this.txtVInvcNo.CharacterCase = CharacterCasing.Upper;
@@ -443,7 +445,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVInvcNo.ControlImeMode = ImeMode.Hangul;
             this.txtVInvcNo.ControlLabel = "发票号1";
             this.txtVInvcNo.DisplayOnly = false;
-            this.txtVInvcNo.EditMode = ControlEditMode.Filter;
+            this.txtVInvcNo.EditMode = ControlEditMode.AnyEdit;
             this.txtVInvcNo.ErroCode = 0;
             this.txtVInvcNo.LabelForeColor = SystemColors.ControlText;
             this.txtVInvcNo.LabelWidth = 80;
@@ -467,7 +469,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = ControlEditMode.Filter;
+            this.qsNDlr.EditMode = ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -484,7 +486,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.SubordinateLength = 0x84;
             this.qsNDlr.TabIndex = 0xa2;
             this.qsNDlr.Tag = "True";
-            this.qsNDlr.validType = ValidType.CanNotOverMaxLength;
+            this.qsNDlr.validType = ValidType.BytesValidate;
             this.cobNSvcOrg.ButtonLanguageColumn = "";
             this.cobNSvcOrg.ButtonLanguageTable = "";
             this.cobNSvcOrg.CharacterCase = CharacterCasing.Normal;
@@ -494,7 +496,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = ControlEditMode.Filter;
+            this.cobNSvcOrg.EditMode = ControlEditMode.AnyEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -507,7 +509,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.Name = "cobNSvcOrg";
             this.cobNSvcOrg.Size = new Size(0xf4, 0x1b);
             this.cobNSvcOrg.TabIndex = 0xa1;
-            this.cobNSvcOrg.validType = ValidType.CanNotOverMaxLength;
+            this.cobNSvcOrg.validType = ValidType.BytesValidate;
             this.txtVENDNO.ButtonLanguageColumn = "";
             this.txtVENDNO.ButtonLanguageTable = "";
             this.txtVENDNO.CharacterCase = CharacterCasing.Upper;
@@ -515,7 +517,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVENDNO.ControlImeMode = ImeMode.Hangul;
             this.txtVENDNO.ControlLabel = "-";
             this.txtVENDNO.DisplayOnly = false;
-            this.txtVENDNO.EditMode = ControlEditMode.Filter;
+            this.txtVENDNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVENDNO.ErroCode = 0;
             this.txtVENDNO.LabelForeColor = SystemColors.ControlText;
             this.txtVENDNO.LabelWidth = 15;
@@ -539,7 +541,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVBEGINNO.ControlImeMode = ImeMode.Hangul;
             this.txtVBEGINNO.ControlLabel = "结算单号1";
             this.txtVBEGINNO.DisplayOnly = false;
-            this.txtVBEGINNO.EditMode = ControlEditMode.Filter;
+            this.txtVBEGINNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVBEGINNO.ErroCode = 0;
             this.txtVBEGINNO.LabelForeColor = SystemColors.ControlText;
             this.txtVBEGINNO.LabelWidth = 80;
@@ -566,7 +568,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvAdtInvc.ControlLabel = "是否审核发票1";
             this.cobvAdtInvc.DisplayOnly = false;
             this.cobvAdtInvc.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobvAdtInvc.EditMode = ControlEditMode.Filter;
+            this.cobvAdtInvc.EditMode = ControlEditMode.AnyEdit;
             this.cobvAdtInvc.ErroCode = 0;
             this.cobvAdtInvc.LabelWidth = 80;
             this.cobvAdtInvc.LanguageColumn = "vAdtInvc";
@@ -579,7 +581,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvAdtInvc.Size = new Size(190, 0x1b);
             this.cobvAdtInvc.TabIndex = 0xac;
             this.cobvAdtInvc.Tag = "True";
-            this.cobvAdtInvc.validType = ValidType.CanNotOverMaxLength;
+            this.cobvAdtInvc.validType = ValidType.BytesValidate;
             this.ctrlSvcArea.BindingAndSetOriginalValue = false;
             this.ctrlSvcArea.ButtonLanguageColumn = "";
             this.ctrlSvcArea.ButtonLanguageTable = "";
@@ -590,7 +592,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = ControlEditMode.Filter;
+            this.ctrlSvcArea.EditMode = ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -603,7 +605,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.Size = new Size(180, 0x1b);
             this.ctrlSvcArea.TabIndex = 0xad;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = ValidType.CanNotOverMaxLength;
+            this.ctrlSvcArea.validType = ValidType.BytesValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x318, 0x23d);

@@ -6,11 +6,11 @@ using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.SVC03.BRADALOR;
 using System.Data;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             //计算当前时间
             DateTime dt = GlobalClass.GetSysDate();
             //日期范围-本月
-            DateTime beginDate = GlobalClass.TruncDateTime(dt, DateTimeType.BeginOfMonth);
+            DateTime beginDate = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
 
             // All three date ranges share the same default. It starts at the first day of the
             // current server month and ends at the value from GetStopDateInit. SetDefaultValue
@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                                                      ToolButton.ButtonEdit,
                                                      ToolButton.ButtonLook,
                                                      ToolButton.ButtonSubmit,
-                                                     ToolButton.ButtonQuery,
+                                                     ToolButton.Refresh,
                                                      ToolButton.ButtonReset
                                                     };
             //列表
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             bool bl = true;
             ToolButton tool = (ToolButton)itemIndex;
-            if (tool == ToolButton.ButtonQuery)
+            if (tool == ToolButton.Refresh)
             {
                 bl = DoQuery();
             }
@@ -496,7 +496,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 4;
             this.qsNDlr.Tag = "True";
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNClmClass
             // 
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNClmClass.ControlLabel = "索赔类别";
             this.cobNClmClass.DisplayOnly = false;
             this.cobNClmClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNClmClass.ErroCode = 0;
             this.cobNClmClass.LabelWidth = 80;
             this.cobNClmClass.LanguageColumn = "NClmClass";
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNClmClass.SelectedIndex = -1;
             this.cobNClmClass.Size = new System.Drawing.Size(212, 27);
             this.cobNClmClass.TabIndex = 5;
-            this.cobNClmClass.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobNClmClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmNoE
             // 
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtClmNoE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNoE.ControlLabel = "-";
             this.txtClmNoE.DisplayOnly = false;
-            this.txtClmNoE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtClmNoE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNoE.ErroCode = 0;
             this.txtClmNoE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoE.LabelWidth = 15;
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtClmNoB.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNoB.ControlLabel = "索赔单号";
             this.txtClmNoB.DisplayOnly = false;
-            this.txtClmNoB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtClmNoB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNoB.ErroCode = 0;
             this.txtClmNoB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoB.LabelWidth = 80;
@@ -652,7 +652,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVinE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinE.ControlLabel = "-";
             this.txtVinE.DisplayOnly = false;
-            this.txtVinE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVinE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinE.ErroCode = 0;
             this.txtVinE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinE.LabelWidth = 15;
@@ -682,7 +682,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobStatus.ControlLabel = "单据状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 80;
             this.cobStatus.LanguageColumn = "VSTATUSNAME";
@@ -694,7 +694,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobStatus.SelectedIndex = -1;
             this.cobStatus.Size = new System.Drawing.Size(212, 27);
             this.cobStatus.TabIndex = 9;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVinB
             // 
@@ -705,7 +705,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVinB.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinB.ControlLabel = "发动机序列号1";
             this.txtVinB.DisplayOnly = false;
-            this.txtVinB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVinB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinB.ErroCode = 0;
             this.txtVinB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinB.LabelWidth = 80;
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobClmBlnType.ControlLabel = "数据来源1";
             this.cobClmBlnType.DisplayOnly = false;
             this.cobClmBlnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobClmBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobClmBlnType.ErroCode = 0;
             this.cobClmBlnType.LabelWidth = 80;
             this.cobClmBlnType.LanguageColumn = "vClmBlnType";
@@ -747,7 +747,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobClmBlnType.SelectedIndex = -1;
             this.cobClmBlnType.Size = new System.Drawing.Size(212, 27);
             this.cobClmBlnType.TabIndex = 16;
-            this.cobClmBlnType.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobClmBlnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEngineType
             // 
@@ -758,7 +758,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsEngineType.ControlDataCol = "";
             this.qsEngineType.ControlLabel = "发动机型号1";
             this.qsEngineType.DisplayOnly = false;
-            this.qsEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngineType.ErroCode = 0;
             this.qsEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngineType.IsShowError = true;
@@ -774,7 +774,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsEngineType.Size = new System.Drawing.Size(245, 27);
             this.qsEngineType.SubordinateLength = 89;
             this.qsEngineType.TabIndex = 14;
-            this.qsEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobQuaTrace
             // 
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobQuaTrace.ControlLabel = "质量追溯标识";
             this.cobQuaTrace.DisplayOnly = false;
             this.cobQuaTrace.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQuaTrace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobQuaTrace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobQuaTrace.ErroCode = 0;
             this.cobQuaTrace.LabelWidth = 80;
             this.cobQuaTrace.LanguageColumn = "vquatrace";
@@ -800,7 +800,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobQuaTrace.SelectedIndex = -1;
             this.cobQuaTrace.Size = new System.Drawing.Size(212, 27);
             this.cobQuaTrace.TabIndex = 13;
-            this.cobQuaTrace.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobQuaTrace.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNINSTQ
             // 
@@ -811,7 +811,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNINSTQ.ControlDataCol = "";
             this.qsNINSTQ.ControlLabel = "省公司1";
             this.qsNINSTQ.DisplayOnly = false;
-            this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNINSTQ.ErroCode = 0;
             this.qsNINSTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNINSTQ.IsShowError = true;
@@ -827,7 +827,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNINSTQ.Size = new System.Drawing.Size(245, 27);
             this.qsNINSTQ.SubordinateLength = 89;
             this.qsNINSTQ.TabIndex = 3;
-            this.qsNINSTQ.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsNINSTQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlSvcArea
             // 
@@ -841,7 +841,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 60;
             this.ctrlSvcArea.LanguageColumn = "nsvcarea";
@@ -853,7 +853,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.SelectedIndex = -1;
             this.ctrlSvcArea.Size = new System.Drawing.Size(143, 27);
             this.ctrlSvcArea.TabIndex = 27;
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9342
             // 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Resources.Message;
 using QUADEDOR.Global;
 
 using SOLRIFEN.UI.Global;
@@ -15,8 +14,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVC03.BRADALOR;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             // Both date filters default to the first day of the current month through today, using
             // the server's date.
             DateTime dt = GlobalClass.GetSysDate();
-            DateTime dtBegin = GlobalClass.TruncDateTime(dt, DateTimeType.BeginOfMonth);
+            DateTime dtBegin = GlobalClass.TruncDateTime(dt, DateTimeType.MonthBegin);
             GlobalClass.GetStopDateInit();
             tdcdAdt.SetDefaultValue(dtBegin, dt);
             tdcdUPload.SetDefaultValue(dtBegin, dt);
@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             else if (bB10)//省公司
             {
                 qsNDlr.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsNDlr.EditMode = ControlEditMode.Disable;
+                qsNDlr.EditMode = ControlEditMode.NoEdit;
             }
             else if(bB20)
             {
@@ -151,9 +151,9 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-            {ToolButton.Retrieve ,
+            {ToolButton.Refresh ,
             ToolButton.Cancel ,
-            ToolButton.Undo,
+            ToolButton.Cancel,
             ToolButton.Save,
             ToolButton.Delete,
             ToolButton.Add,
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             // Toolbar indexes are cast straight to ToolButton, so they must match the enum values.
             // Only Retrieve is handled, and every other button reports success.
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Retrieve)
+            if (tb == ToolButton.Refresh)
             {
                 bResult = DoQuery();
             }
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTimeEnd.ControlLabel = "-";
             this.numnUntreadTimeEnd.DecimalPlaces = 0;
             this.numnUntreadTimeEnd.DisplayOnly = false;
-            this.numnUntreadTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.numnUntreadTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnUntreadTimeEnd.ErroCode = 0;
             this.numnUntreadTimeEnd.LabelWidth = 15;
             this.numnUntreadTimeEnd.LanguageColumn = "";
@@ -498,7 +498,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTimeEnd.TabIndex = 173;
             this.numnUntreadTimeEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnUntreadTimeEnd.ThousandSeparator = false;
-            this.numnUntreadTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.numnUntreadTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnUntreadTimeBegin
             // 
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTimeBegin.ControlLabel = "撤回次数1";
             this.numnUntreadTimeBegin.DecimalPlaces = 0;
             this.numnUntreadTimeBegin.DisplayOnly = false;
-            this.numnUntreadTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.numnUntreadTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnUntreadTimeBegin.ErroCode = 0;
             this.numnUntreadTimeBegin.LabelWidth = 60;
             this.numnUntreadTimeBegin.LanguageColumn = "NUNTREADTIME";
@@ -529,7 +529,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.numnUntreadTimeBegin.TabIndex = 172;
             this.numnUntreadTimeBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnUntreadTimeBegin.ThousandSeparator = false;
-            this.numnUntreadTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.numnUntreadTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcdUPload
             // 
@@ -573,7 +573,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.ControlLabel = "单据状态1";
             this.cobvStatus.DisplayOnly = false;
             this.cobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvStatus.ErroCode = 0;
             this.cobvStatus.LabelWidth = 80;
             this.cobvStatus.LanguageColumn = "VSTATUSNAME";
@@ -585,7 +585,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvStatus.SelectedIndex = -1;
             this.cobvStatus.Size = new System.Drawing.Size(189, 27);
             this.cobvStatus.TabIndex = 169;
-            this.cobvStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobvStatus.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVin
             // 
@@ -594,7 +594,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -636,7 +636,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.SubordinateLength = 150;
             this.qsNDlr.TabIndex = 167;
             this.qsNDlr.Tag = "True";
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobNSvcOrg
             // 
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.Name = "cobNSvcOrg";
             this.cobNSvcOrg.Size = new System.Drawing.Size(270, 27);
             this.cobNSvcOrg.TabIndex = 166;
-            this.cobNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cobNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtClmnoEnd
             // 
@@ -669,7 +669,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtClmnoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmnoEnd.ControlLabel = "-";
             this.txtClmnoEnd.DisplayOnly = false;
-            this.txtClmnoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtClmnoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmnoEnd.ErroCode = 0;
             this.txtClmnoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmnoEnd.LabelWidth = 15;
@@ -694,7 +694,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtClmno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmno.ControlLabel = "索赔单号1";
             this.txtClmno.DisplayOnly = false;
-            this.txtClmno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtClmno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmno.ErroCode = 0;
             this.txtClmno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmno.LabelWidth = 80;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVinEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinEnd.ControlLabel = "-";
             this.txtVinEnd.DisplayOnly = false;
-            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinEnd.ErroCode = 0;
             this.txtVinEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinEnd.LabelWidth = 15;
@@ -747,7 +747,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 100;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -760,7 +760,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrlSvcArea.Size = new System.Drawing.Size(220, 27);
             this.ctrlSvcArea.TabIndex = 177;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.ctrlSvcArea.Visible = false;
             // 
             // UI_SVC_9343

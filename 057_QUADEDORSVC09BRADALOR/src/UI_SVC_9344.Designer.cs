@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobvDlrLevel.ControlLabel = "服务站等级1";
             this.chkcobvDlrLevel.DisplayOnly = false;
             this.chkcobvDlrLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobvDlrLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobvDlrLevel.ErroCode = 0;
             this.chkcobvDlrLevel.LabelWidth = 80;
             this.chkcobvDlrLevel.LanguageColumn = "vDlrLevel";
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobClmClass.ControlLabel = "索赔类别";
             this.chkcobClmClass.DisplayOnly = false;
             this.chkcobClmClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobClmClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobClmClass.ErroCode = 0;
             this.chkcobClmClass.LabelWidth = 80;
             this.chkcobClmClass.LanguageColumn = "NClmClass";
@@ -223,7 +223,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobCLMTYPE.ControlLabel = "索赔类型";
             this.chkcobCLMTYPE.DisplayOnly = false;
             this.chkcobCLMTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobCLMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobCLMTYPE.ErroCode = 0;
             this.chkcobCLMTYPE.LabelWidth = 80;
             this.chkcobCLMTYPE.LanguageColumn = "NCLMTYPE";
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobvStatus.ControlLabel = "单据状态";
             this.chkcobvStatus.DisplayOnly = false;
             this.chkcobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobvStatus.ErroCode = 0;
             this.chkcobvStatus.LabelWidth = 80;
             this.chkcobvStatus.LanguageColumn = "VSTATUSNAME";
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVinEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinEnd.ControlLabel = "-";
             this.txtVinEnd.DisplayOnly = false;
-            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinEnd.ErroCode = 0;
             this.txtVinEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinEnd.LabelWidth = 15;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobbrand.ControlLabel = "品牌";
             this.chkcobbrand.DisplayOnly = false;
             this.chkcobbrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobbrand.ErroCode = 0;
             this.chkcobbrand.LabelWidth = 80;
             this.chkcobbrand.LanguageColumn = "vbrand";
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvEmissionTypeText.DisplayOnly = false;
             this.cobvEmissionTypeText.DropWindowHeight = 200;
             this.cobvEmissionTypeText.DropWindowWidth = 200;
-            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvEmissionTypeText.ErroCode = 0;
             this.cobvEmissionTypeText.IsAssignDropWindowHeight = false;
             this.cobvEmissionTypeText.IsAssignDropWindowWidth = false;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvTechnology.DisplayOnly = false;
             this.cobvTechnology.DropWindowHeight = 200;
             this.cobvTechnology.DropWindowWidth = 200;
-            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvTechnology.ErroCode = 0;
             this.cobvTechnology.IsAssignDropWindowHeight = false;
             this.cobvTechnology.IsAssignDropWindowWidth = false;
@@ -391,7 +391,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvPdtseriestext.DisplayOnly = false;
             this.cobvPdtseriestext.DropWindowHeight = 200;
             this.cobvPdtseriestext.DropWindowWidth = 200;
-            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPdtseriestext.ErroCode = 0;
             this.cobvPdtseriestext.IsAssignDropWindowHeight = false;
             this.cobvPdtseriestext.IsAssignDropWindowWidth = false;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvFlattext.DisplayOnly = false;
             this.cobvFlattext.DropWindowHeight = 200;
             this.cobvFlattext.DropWindowWidth = 200;
-            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvFlattext.ErroCode = 0;
             this.cobvFlattext.IsAssignDropWindowHeight = false;
             this.cobvFlattext.IsAssignDropWindowWidth = false;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVehicleclass.DisplayOnly = false;
             this.cobvVehicleclass.DropWindowHeight = 200;
             this.cobvVehicleclass.DropWindowWidth = 200;
-            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVehicleclass.ErroCode = 0;
             this.cobvVehicleclass.IsAssignDropWindowHeight = false;
             this.cobvVehicleclass.IsAssignDropWindowWidth = false;
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVinVdr.DisplayOnly = false;
             this.cobvVinVdr.DropWindowHeight = 200;
             this.cobvVinVdr.DropWindowWidth = 200;
-            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVinVdr.ErroCode = 0;
             this.cobvVinVdr.IsAssignDropWindowHeight = false;
             this.cobvVinVdr.IsAssignDropWindowWidth = false;
@@ -521,7 +521,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobrpritemattr.ControlLabel = "维修性质";
             this.chkcobrpritemattr.DisplayOnly = false;
             this.chkcobrpritemattr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobrpritemattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkcobrpritemattr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobrpritemattr.ErroCode = 0;
             this.chkcobrpritemattr.LabelWidth = 80;
             this.chkcobrpritemattr.LanguageColumn = "vrpritemattrdesc";
@@ -541,7 +541,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsfaultgroup.ControlDataCol = "|";
             this.qsfaultgroup.ControlLabel = "失效组";
             this.qsfaultgroup.DisplayOnly = false;
-            this.qsfaultgroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsfaultgroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsfaultgroup.ErroCode = 0;
             this.qsfaultgroup.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsfaultgroup.IsShowError = true;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsfaultpart.ControlDataCol = "|";
             this.qsfaultpart.ControlLabel = "失效件";
             this.qsfaultpart.DisplayOnly = false;
-            this.qsfaultpart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsfaultpart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsfaultpart.ErroCode = 0;
             this.qsfaultpart.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsfaultpart.IsShowError = true;
@@ -591,7 +591,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "Nsvcarea";

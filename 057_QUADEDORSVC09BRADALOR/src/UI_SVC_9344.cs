@@ -10,10 +10,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.PrintProxy;
-using QUADEDOR.Proxy.Method_Statistic;
 using QUADEDOR.Global;
-using QUADEDOR.SVC03.BRADALOR;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC09.BRADALOR
@@ -178,7 +177,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 // The array order is id, name, code, matching the value, display and code columns
                 // bound in the other branches.
                 qsNDlr.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsNDlr.EditMode = ControlEditMode.DisplayOnly;
+                qsNDlr.EditMode = ControlEditMode.NoEdit;
             }
             else if (bB20)
             {
@@ -190,13 +189,13 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonQuery,
+                ToolButton.Refresh,
                 ToolButton.buttonClm,
                 ToolButton.buttonApprove,
                 ToolButton.buttonReject,
                 ToolButton.buttonRevert,
-                ToolButton.buttonPrint,
-                ToolButton.buttonExport                
+                ToolButton.Print,
+                ToolButton.ExportToExcel                
             };
             string[][] strButtons = new string[][] { new string[] { "ClmDetail" }};
             this.SelfDefineButtons = strButtons;
@@ -206,7 +205,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             bool isSuccess = true;
             ToolButton tb = (ToolButton)itemIndex;
-            if(tb == ToolButton.buttonQuery)
+            if(tb == ToolButton.Refresh)
             {
                 isSuccess = DoQuery();
             }

@@ -12,11 +12,12 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.SVC03.BRADALOR;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
     using System.Collections.Generic;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_SVC_9345 : SOLRIFEN.UI.TemplateForms.DGMF
     {
@@ -193,7 +194,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             else if (bB10)
             {
                 qsNDlrQ.ControlValue =  new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsNDlrQ.EditMode = ControlEditMode.ReadOnly;
+                qsNDlrQ.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             else if (bB20)
@@ -205,7 +206,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7] { ToolButton.Retrieve,ToolButton.New,ToolButton.Modify,ToolButton.Del,ToolButton.Export,ToolButton.Return, ToolButton.Sumbit };
+            CommonButtons = new ToolButton[7] { ToolButton.Refresh,ToolButton.Add,ToolButton.Modify,ToolButton.Delete,ToolButton.ExportToExcel,ToolButton.Close, ToolButton.Sumbit };
         }
 
         /// <summary>
@@ -219,7 +220,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
             switch (tbItem)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 default:
@@ -392,7 +393,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlrQ.ControlDataCol = "|";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -435,7 +436,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrgQ.DisplayOnly = false;
             this.cobNSvcOrgQ.DropWindowHeight = 200;
             this.cobNSvcOrgQ.DropWindowWidth = 200;
-            this.cobNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcOrgQ.ErroCode = 0;
             this.cobNSvcOrgQ.IsAssignDropWindowHeight = false;
             this.cobNSvcOrgQ.IsAssignDropWindowWidth = false;
@@ -473,7 +474,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVCLMNOENDQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMNOENDQ.ControlLabel = "-";
             this.txtVCLMNOENDQ.DisplayOnly = false;
-            this.txtVCLMNOENDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCLMNOENDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLMNOENDQ.ErroCode = 0;
             this.txtVCLMNOENDQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMNOENDQ.LabelWidth = 15;
@@ -498,7 +499,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVCLMNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMNOQ.ControlLabel = "索赔单号1";
             this.txtVCLMNOQ.DisplayOnly = false;
-            this.txtVCLMNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCLMNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLMNOQ.ErroCode = 0;
             this.txtVCLMNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMNOQ.LabelWidth = 80;
@@ -526,7 +527,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobBackCallStatusQ.ControlLabel = "回访状态1";
             this.cobBackCallStatusQ.DisplayOnly = false;
             this.cobBackCallStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBackCallStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBackCallStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBackCallStatusQ.ErroCode = 0;
             this.cobBackCallStatusQ.LabelWidth = 100;
             this.cobBackCallStatusQ.LanguageColumn = "vBackCallStatus";
@@ -548,7 +549,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsBackCallPSNQ.ControlDataCol = "|";
             this.qsBackCallPSNQ.ControlLabel = "回访人1";
             this.qsBackCallPSNQ.DisplayOnly = false;
-            this.qsBackCallPSNQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBackCallPSNQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBackCallPSNQ.ErroCode = 0;
             this.qsBackCallPSNQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBackCallPSNQ.IsShowError = true;
@@ -576,7 +577,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "Nsvcarea";

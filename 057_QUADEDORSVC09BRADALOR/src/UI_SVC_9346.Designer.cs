@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvEmissionTypeText.DisplayOnly = false;
             this.cobvEmissionTypeText.DropWindowHeight = 200;
             this.cobvEmissionTypeText.DropWindowWidth = 200;
-            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvEmissionTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvEmissionTypeText.ErroCode = 0;
             this.cobvEmissionTypeText.IsAssignDropWindowHeight = false;
             this.cobvEmissionTypeText.IsAssignDropWindowWidth = false;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvTechnology.DisplayOnly = false;
             this.cobvTechnology.DropWindowHeight = 200;
             this.cobvTechnology.DropWindowWidth = 200;
-            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvTechnology.ErroCode = 0;
             this.cobvTechnology.IsAssignDropWindowHeight = false;
             this.cobvTechnology.IsAssignDropWindowWidth = false;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvPdtseriestext.DisplayOnly = false;
             this.cobvPdtseriestext.DropWindowHeight = 200;
             this.cobvPdtseriestext.DropWindowWidth = 200;
-            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvPdtseriestext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvPdtseriestext.ErroCode = 0;
             this.cobvPdtseriestext.IsAssignDropWindowHeight = false;
             this.cobvPdtseriestext.IsAssignDropWindowWidth = false;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvFlattext.DisplayOnly = false;
             this.cobvFlattext.DropWindowHeight = 200;
             this.cobvFlattext.DropWindowWidth = 200;
-            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvFlattext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvFlattext.ErroCode = 0;
             this.cobvFlattext.IsAssignDropWindowHeight = false;
             this.cobvFlattext.IsAssignDropWindowWidth = false;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVehicleclass.DisplayOnly = false;
             this.cobvVehicleclass.DropWindowHeight = 200;
             this.cobvVehicleclass.DropWindowWidth = 200;
-            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvVehicleclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVehicleclass.ErroCode = 0;
             this.cobvVehicleclass.IsAssignDropWindowHeight = false;
             this.cobvVehicleclass.IsAssignDropWindowWidth = false;
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobvVinVdr.DisplayOnly = false;
             this.cobvVinVdr.DropWindowHeight = 200;
             this.cobvVinVdr.DropWindowWidth = 200;
-            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvVinVdr.ErroCode = 0;
             this.cobvVinVdr.IsAssignDropWindowHeight = false;
             this.cobvVinVdr.IsAssignDropWindowWidth = false;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobNSvcOrg.DisplayOnly = false;
             this.cobNSvcOrg.DropWindowHeight = 200;
             this.cobNSvcOrg.DropWindowWidth = 200;
-            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcOrg.ErroCode = 0;
             this.cobNSvcOrg.IsAssignDropWindowHeight = false;
             this.cobNSvcOrg.IsAssignDropWindowWidth = false;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVinEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinEnd.ControlLabel = "-";
             this.txtVinEnd.DisplayOnly = false;
-            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVinEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinEnd.ErroCode = 0;
             this.txtVinEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinEnd.LabelWidth = 15;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 80;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.chkcobvStatus.ControlLabel = "单据状态";
             this.chkcobvStatus.DisplayOnly = false;
             this.chkcobvStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.chkcobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkcobvStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkcobvStatus.ErroCode = 0;
             this.chkcobvStatus.LabelWidth = 80;
             this.chkcobvStatus.LanguageColumn = "VSTATUSNAME";
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "Nsvcarea";

@@ -5,14 +5,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.XML;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -157,7 +156,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 // A B10 user is fixed to their own organisation: the dealer is filled from person
                 // and locked, so queries always carry that dealer id.
                 this.qsNDlr.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else if (this.bB20)
             {
@@ -169,7 +168,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.BtnQuery,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.BtnExportExcel,
                 SOLRIFEN.UI.Common.ToolButton.BtnPrintPreview,
                 SOLRIFEN.UI.Common.ToolButton.BtnPrint,
@@ -185,7 +184,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             bool bRes = true;
             ToolButton toolBut = (ToolButton)itemIndex;
-            if (toolBut == ToolButton.BtnQuery)
+            if (toolBut == ToolButton.Refresh)
             {
                 bRes = DoQuery();
             }

@@ -78,7 +78,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsFaultSpaQ.ControlDataCol = "|";
             this.qsFaultSpaQ.ControlLabel = "故障件1";
             this.qsFaultSpaQ.DisplayOnly = false;
-            this.qsFaultSpaQ.EditMode = ControlEditMode.Always;
+            this.qsFaultSpaQ.EditMode = ControlEditMode.AnyEdit;
             this.qsFaultSpaQ.ErroCode = 0;
             this.qsFaultSpaQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpaQ.IsShowError = true;
@@ -103,7 +103,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.qsVDrQuery.ControlDataCol = "|";
             this.qsVDrQuery.ControlLabel = "供应商1";
             this.qsVDrQuery.DisplayOnly = false;
-            this.qsVDrQuery.EditMode = ControlEditMode.Always;
+            this.qsVDrQuery.EditMode = ControlEditMode.AnyEdit;
             this.qsVDrQuery.ErroCode = 0;
             this.qsVDrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDrQuery.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.txtQuaTraceCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQuaTraceCodeQ.ControlLabel = "追溯码";
             this.txtQuaTraceCodeQ.DisplayOnly = false;
-            this.txtQuaTraceCodeQ.EditMode = ControlEditMode.Always;
+            this.txtQuaTraceCodeQ.EditMode = ControlEditMode.AnyEdit;
             this.txtQuaTraceCodeQ.ErroCode = 0;
             this.txtQuaTraceCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQuaTraceCodeQ.LabelWidth = 100;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobQueryTypeQ.ControlLabel = "查询类型";
             this.cobQueryTypeQ.DisplayOnly = false;
             this.cobQueryTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQueryTypeQ.EditMode = ControlEditMode.Always;
+            this.cobQueryTypeQ.EditMode = ControlEditMode.AnyEdit;
             this.cobQueryTypeQ.ErroCode = 0;
             this.cobQueryTypeQ.LabelWidth = 100;
             this.cobQueryTypeQ.LanguageColumn = "querytype";
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.ModifyAppend, ToolButton.Save, ToolButton.Export };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel };
         }
 
         private bool DoQuery()

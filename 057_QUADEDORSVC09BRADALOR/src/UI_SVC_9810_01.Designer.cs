@@ -11,7 +11,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.UserControl.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SVC09.BRADALOR
@@ -57,7 +57,7 @@ namespace QUADEDOR.SVC09.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons =new SOLRIFEN.UI.Common.ToolButton[] {SOLRIFEN.UI.Common.ToolButton.SAVE, SOLRIFEN.UI.Common.ToolButton.CANCEL, SOLRIFEN.UI.Common.ToolButton.DELETE, SOLRIFEN.UI.Common.ToolButton.REFRESH, SOLRIFEN.UI.Common.ToolButton.PAGE_FIELD_MANAGE};
+            CommonButtons =new SOLRIFEN.UI.Common.ToolButton[] {SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.CANCEL, SOLRIFEN.UI.Common.ToolButton.DELETE, SOLRIFEN.UI.Common.ToolButton.REFRESH, SOLRIFEN.UI.Common.ToolButton.PAGE_FIELD_MANAGE};
         }
 
         private void UI_SVC_9810_01_Load(object sender, EventArgs e)

@@ -1,14 +1,7 @@
 using System.Windows.Forms;
-using DMS.Common;
-using DMS.Model.Data;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.input;
-using SOLRIFEN.UI.Common.Call;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Model.XC;
-using QuadeDor.SVCCommon.SVC99;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {

@@ -10,8 +10,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.Controls;
-using SOLRIFEN.UI.WinFormsUI.TextBox;
 using QUADEDOR.ProxyTool;
 using QUADEDOR.ProxyTool.SelfQuerySVCProxy;
 using QUADEDOR.Tool.SelfQuery;

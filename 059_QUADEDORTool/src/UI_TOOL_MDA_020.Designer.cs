@@ -139,7 +139,7 @@ namespace QUADEDOR.Tool
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.Tool
             this.qsVTransCodeQ.ControlDataCol = "";
             this.qsVTransCodeQ.ControlLabel = "事务码1";
             this.qsVTransCodeQ.DisplayOnly = false;
-            this.qsVTransCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVTransCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTransCodeQ.ErroCode = 0;
             this.qsVTransCodeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTransCodeQ.IsShowError = true;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Tool
             this.txtVDataObjectCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDataObjectCodeQ.ControlLabel = "数据对象1";
             this.txtVDataObjectCodeQ.DisplayOnly = false;
-            this.txtVDataObjectCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVDataObjectCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDataObjectCodeQ.ErroCode = 0;
             this.txtVDataObjectCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDataObjectCodeQ.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.Tool
             this.qsVTransCode.ControlDataCol = "VTransCode|VTransName";
             this.qsVTransCode.ControlLabel = "事务码1";
             this.qsVTransCode.DisplayOnly = false;
-            this.qsVTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsVTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVTransCode.ErroCode = 0;
             this.qsVTransCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTransCode.IsShowError = true;
@@ -240,7 +240,7 @@ namespace QUADEDOR.Tool
             this.txtVDataObjectCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDataObjectCode.ControlLabel = "数据对象1";
             this.txtVDataObjectCode.DisplayOnly = false;
-            this.txtVDataObjectCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtVDataObjectCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDataObjectCode.ErroCode = 0;
             this.txtVDataObjectCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDataObjectCode.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Tool
             this.qsNDIDQ.ControlDataCol = "";
             this.qsNDIDQ.ControlLabel = "公司";
             this.qsNDIDQ.DisplayOnly = false;
-            this.qsNDIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDIDQ.ErroCode = 0;
             this.qsNDIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDIDQ.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Tool
             this.qsNDID.ControlDataCol = "NCompanyID|VCompanyName|VCompanyCode";
             this.qsNDID.ControlLabel = "经销商1";
             this.qsNDID.DisplayOnly = false;
-            this.qsNDID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDID.ErroCode = 0;
             this.qsNDID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDID.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Tool
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Tool
             this.qsCustGroupQ.ControlDataCol = "";
             this.qsCustGroupQ.ControlLabel = "客户组1";
             this.qsCustGroupQ.DisplayOnly = false;
-            this.qsCustGroupQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsCustGroupQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCustGroupQ.ErroCode = 0;
             this.qsCustGroupQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustGroupQ.IsShowError = true;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Tool
             this.qsCustGroup.ControlDataCol = "NCustGroupID|VCUSTGROUPNAME|VCUSTGROUPCODE";
             this.qsCustGroup.ControlLabel = "客户组1";
             this.qsCustGroup.DisplayOnly = false;
-            this.qsCustGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsCustGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCustGroup.ErroCode = 0;
             this.qsCustGroup.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustGroup.IsShowError = true;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Tool
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 10;

@@ -91,7 +91,7 @@ namespace QUADEDOR.Tool
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Query, ToolButton.AddSubRecord,ToolButton.DeleteSubRecord, ToolButton.Return, ToolButton.Quit, ToolButton.AddRow };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Refresh, ToolButton.SubAdd,ToolButton.SubDelete, ToolButton.Browse, ToolButton.Close, ToolButton.Insert };
         }
 
         /// <summary>
@@ -102,20 +102,20 @@ namespace QUADEDOR.Tool
             bool result = true;
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     DoAdd();
                     break;
                 case ToolButton.Save:
                     // Header changes win: when both the header and the detail rows are dirty, only
                     // the header is saved on this click. The detail rows are saved on a later
                     // Save, once the header is unchanged.
-                    if ((this.CurrentRowState == ContainerState.New)
-                        || (this.CurrentRowState == ContainerState.Modified))
+                    if ((this.CurrentRowState == ContainerState.Add)
+                        || (this.CurrentRowState == ContainerState.Modify))
                     {
                         result = DoSave();
                     }
-                    else if ((this.SlaveryRowState == ContainerState.New)
-                        || (this.SlaveryRowState == ContainerState.Modified))
+                    else if ((this.SlaveryRowState == ContainerState.Add)
+                        || (this.SlaveryRowState == ContainerState.Modify))
                     {
                         result = DoSubSave();
                     }
@@ -123,18 +123,18 @@ namespace QUADEDOR.Tool
                 case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.AddSubRecord:
+                case ToolButton.SubAdd:
                     result = DoSubAdd();
                     break;
-                case ToolButton.DeleteSubRecord:
+                case ToolButton.SubDelete:
                     result = DoSubDelete();
                     break;
                 case ToolButton.Cancel:
                     break;
-                case ToolButton.DeleteRow:
+                case ToolButton.Remove:
                     break;
                 default:
                     break;
@@ -363,16 +363,16 @@ namespace QUADEDOR.Tool
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                ChangeToolStripButtonVisible(ToolButton.AddSubRecord, false);
-                ChangeToolStripButtonVisible(ToolButton.DeleteSubRecord, false);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             }
             else
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                ChangeToolStripButtonVisible(ToolButton.AddSubRecord, true);
-                ChangeToolStripButtonVisible(ToolButton.DeleteSubRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
             }
         }
 

@@ -114,7 +114,7 @@ namespace QUADEDOR.Tool
             this.numMinElapsed.ControlLabel = "userLabel1";
             this.numMinElapsed.DecimalPlaces = 0;
             this.numMinElapsed.DisplayOnly = false;
-            this.numMinElapsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numMinElapsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMinElapsed.ErroCode = 0;
             this.numMinElapsed.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)this.numMinElapsed).LanguageColumn = "NTotalMilSeconds";
@@ -136,7 +136,7 @@ namespace QUADEDOR.Tool
             ((System.Windows.Forms.Control)this.numMinElapsed).TabIndex = 2;
             this.numMinElapsed.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMinElapsed.ThousandSeparator = false;
-            this.numMinElapsed.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numMinElapsed.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMaxElapsed
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.Tool
             this.numMaxElapsed.ControlLabel = "--";
             this.numMaxElapsed.DecimalPlaces = 0;
             this.numMaxElapsed.DisplayOnly = false;
-            this.numMaxElapsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numMaxElapsed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMaxElapsed.ErroCode = 0;
             this.numMaxElapsed.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)this.numMaxElapsed).LanguageColumn = "NTotalMilSeconds";
@@ -167,7 +167,7 @@ namespace QUADEDOR.Tool
             ((System.Windows.Forms.Control)this.numMaxElapsed).TabIndex = 3;
             this.numMaxElapsed.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMaxElapsed.ThousandSeparator = false;
-            this.numMaxElapsed.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numMaxElapsed.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtOprCode
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.Tool
             this.txtOprCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprCode.ControlLabel = "userLabel1";
             this.txtOprCode.DisplayOnly = false;
-            this.txtOprCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtOprCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOprCode.ErroCode = 0;
             this.txtOprCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprCode.LabelWidth = 100;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Tool
             this.txtOprName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOprName.ControlLabel = "userLabel1";
             this.txtOprName.DisplayOnly = false;
-            this.txtOprName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtOprName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOprName.ErroCode = 0;
             this.txtOprName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprName.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Tool
             this.txtTransCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTransCode.ControlLabel = "userLabel1";
             this.txtTransCode.DisplayOnly = false;
-            this.txtTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTransCode.ErroCode = 0;
             this.txtTransCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTransCode.LabelWidth = 100;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Tool
             this.txtTransName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTransName.ControlLabel = "userLabel1";
             this.txtTransName.DisplayOnly = false;
-            this.txtTransName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTransName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTransName.ErroCode = 0;
             this.txtTransName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTransName.LabelWidth = 100;
@@ -275,7 +275,7 @@ namespace QUADEDOR.Tool
             this.cbShowOpr.ControlDataCol = "";
             this.cbShowOpr.ControlLabel = "userLabel1";
             this.cbShowOpr.DisplayOnly = false;
-            this.cbShowOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbShowOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbShowOpr.ErroCode = 0;
             this.cbShowOpr.LabelLeft = false;
             this.cbShowOpr.LabelWidth = 100;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Tool
             this.txtFormName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFormName.ControlLabel = "userLabel1";
             this.txtFormName.DisplayOnly = false;
-            this.txtFormName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtFormName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFormName.ErroCode = 0;
             this.txtFormName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFormName.LabelWidth = 100;

@@ -32,7 +32,7 @@ namespace QUADEDOR.Tool
 
             DateTime now = GlobalClass.GetSysDate();
             // The default filter covers the whole current day, from day start to day end.
-            DateTime dateTimeStart = GlobalClass.TruncDateTime(now, DateTimeType.DayStart);
+            DateTime dateTimeStart = GlobalClass.TruncDateTime(now, DateTimeType.DayBegin);
             DateTime dateTimeEnd = GlobalClass.TruncDateTime(now, DateTimeType.DayEnd);
 
             dtcActionTime.SetDefaultValue(dateTimeStart, dateTimeEnd);
@@ -52,10 +52,10 @@ namespace QUADEDOR.Tool
 
         protected override void GetButtons()
         {
+            // More is no button of the tool strip (it has no case below).
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve,
-                ToolButton.More,
-                ToolButton.Exit };
+                ToolButton.Refresh,
+                ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -66,7 +66,7 @@ namespace QUADEDOR.Tool
             ToolButton _Item = (ToolButton)itemIndex;
 
             //检索;
-            if (_Item == ToolButton.Retrieve)
+            if (_Item == ToolButton.Refresh)
             {
                 result = this.DoQuery();
             }

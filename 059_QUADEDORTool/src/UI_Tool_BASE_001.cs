@@ -151,8 +151,8 @@ namespace QUADEDOR.Tool
 				{
 					ToolButton[] action = new ToolButton[]
 					{
-						ToolButton.Query,
-						ToolButton.RetrieveRegionCollapsed
+						ToolButton.Refresh,
+						ToolButton.Panel
 					};
 					base.CommonButtons = action;
 				}
@@ -160,13 +160,13 @@ namespace QUADEDOR.Tool
 				{
 					ToolButton[] buttons = new ToolButton[8];
 					buttons[0] = ToolButton.CustomGroup;
-					buttons[1] = ToolButton.Export2Excel;
-					buttons[2] = ToolButton.PrintPrieview;
+					buttons[1] = ToolButton.ExportToExcel;
+					buttons[2] = ToolButton.Preview;
 					buttons[3] = ToolButton.Print;
-					buttons[4] = ToolButton.Query;
-					buttons[5] = ToolButton.RefreshQueryCondition;
-					buttons[6] = ToolButton.DataFilter;
-					buttons[7] = ToolButton.RetrieveRegionCollapsed;
+					buttons[4] = ToolButton.Refresh;
+					buttons[5] = ToolButton.NoneQ;
+					buttons[6] = ToolButton.Filter;
+					buttons[7] = ToolButton.Panel;
 					base.CommonButtons = buttons;
 				}
 				string[][] selfDefineButtons = new string[1][];
@@ -189,7 +189,7 @@ namespace QUADEDOR.Tool
 			ToolButton button = (ToolButton)itemIndex;
 			switch (button)
 			{
-			case ToolButton.Query:
+			case ToolButton.Refresh:
 				if (result)
 				{
 					// Any other id that is not DataFilter reaches here; only id 91 runs the query,
@@ -198,20 +198,20 @@ namespace QUADEDOR.Tool
 					result = this.DoQuery();
 				}
 				break;
-			case ToolButton.RefreshQueryCondition:
+			case ToolButton.NoneQ:
 				if (result)
 				{
 					this.dgvRetrieve.SetPanel();
 					this.gpbQuery.QueryHelper.SetColumnStyle(this._LabelInfoTable);
 				}
 				break;
-			case ToolButton.Export2Excel:
+			case ToolButton.ExportToExcel:
 				if (result)
 				{
 					result = this.DoExportToExcel();
 				}
 				break;
-			case ToolButton.PrintPrieview:
+			case ToolButton.Preview:
 				if (result)
 				{
 					result = this.DoPreview();
@@ -227,7 +227,7 @@ namespace QUADEDOR.Tool
 				result = this.DoCustomGroup();
 				break;
 			default:
-				if (button != ToolButton.DataFilter)
+				if (button != ToolButton.Filter)
 				{
 					if (result && itemIndex == 91)
 					{
@@ -791,7 +791,7 @@ namespace QUADEDOR.Tool
 			this.dgvRetrieve.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvRetrieve.Dock = DockStyle.Fill;
 			this.dgvRetrieve.EditMode = DataGridViewEditMode.EditOnEnter;
-			this.dgvRetrieve.GridSupportStyle = GeneralGrid.eGridSupportStyle.Style_Filter;
+			this.dgvRetrieve.GridSupportStyle = GeneralGrid.eGridSupportStyle.SupportGroupData;
 			this.dgvRetrieve.HideColumnsUndefinedInDataObject = true;
 			this.dgvRetrieve.IfHideZero = false;
 			this.dgvRetrieve.IsShowRowNumber = true;
@@ -841,7 +841,7 @@ namespace QUADEDOR.Tool
 			this.dgvChild.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvChild.Dock = DockStyle.Fill;
 			this.dgvChild.EditMode = DataGridViewEditMode.EditOnEnter;
-			this.dgvChild.GridSupportStyle = GeneralGrid.eGridSupportStyle.Style_Filter;
+			this.dgvChild.GridSupportStyle = GeneralGrid.eGridSupportStyle.SupportGroupData;
 			this.dgvChild.HideColumnsUndefinedInDataObject = true;
 			this.dgvChild.IfHideZero = false;
 			this.dgvChild.IsShowRowNumber = true;

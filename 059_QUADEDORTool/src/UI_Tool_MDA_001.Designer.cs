@@ -116,7 +116,7 @@ namespace QUADEDOR.Tool
             this.cmbTableType.ControlLabel = "表类型#";
             this.cmbTableType.DisplayOnly = false;
             this.cmbTableType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbTableType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cmbTableType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbTableType.ErroCode = 0;
             this.cmbTableType.LabelWidth = 100;
             this.cmbTableType.LanguageColumn = "VType";
@@ -128,7 +128,7 @@ namespace QUADEDOR.Tool
             this.cmbTableType.SelectedIndex = -1;
             this.cmbTableType.Size = new System.Drawing.Size(232, 27);
             this.cmbTableType.TabIndex = 3;
-            this.cmbTableType.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cmbTableType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTableName
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.Tool
             this.txtTableName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableName.ControlLabel = "表名称#";
             this.txtTableName.DisplayOnly = false;
-            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableName.ErroCode = 0;
             this.txtTableName.ForceLengthLimit = false;
             this.txtTableName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -155,7 +155,7 @@ namespace QUADEDOR.Tool
             this.txtTableName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTableName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTableName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTableName.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.txtTableName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTableDesc
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.Tool
             this.txtTableDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableDesc.ControlLabel = "表描述#";
             this.txtTableDesc.DisplayOnly = false;
-            this.txtTableDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtTableDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableDesc.ErroCode = 0;
             this.txtTableDesc.ForceLengthLimit = false;
             this.txtTableDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Tool
             this.txtTableDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTableDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTableDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTableDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.txtTableDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTableNameM
             // 
@@ -191,7 +191,7 @@ namespace QUADEDOR.Tool
             this.txtTableNameM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTableNameM.ControlLabel = "表名称#";
             this.txtTableNameM.DisplayOnly = false;
-            this.txtTableNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtTableNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTableNameM.ErroCode = 0;
             this.txtTableNameM.ForceLengthLimit = false;
             this.txtTableNameM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Tool
             this.txtTableNameM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTableNameM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTableNameM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTableNameM.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.txtTableNameM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTableDescM
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Tool
             this.txtTableDescM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableDescM.ControlLabel = "表描述#";
             this.txtTableDescM.DisplayOnly = false;
-            this.txtTableDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtTableDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableDescM.ErroCode = 0;
             this.txtTableDescM.ForceLengthLimit = false;
             this.txtTableDescM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -237,7 +237,7 @@ namespace QUADEDOR.Tool
             this.txtTableDescM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTableDescM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTableDescM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTableDescM.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.txtTableDescM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbTableTypeM
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.Tool
             this.cmbTableTypeM.ControlLabel = "表类型#";
             this.cmbTableTypeM.DisplayOnly = false;
             this.cmbTableTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbTableTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cmbTableTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cmbTableTypeM.ErroCode = 0;
             this.cmbTableTypeM.LabelWidth = 100;
             this.cmbTableTypeM.LanguageColumn = "VType";
@@ -262,7 +262,7 @@ namespace QUADEDOR.Tool
             this.cmbTableTypeM.Size = new System.Drawing.Size(232, 27);
             this.cmbTableTypeM.TabIndex = 3;
             this.cmbTableTypeM.TabStop = false;
-            this.cmbTableTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cmbTableTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // TableConfigInfo
             // 

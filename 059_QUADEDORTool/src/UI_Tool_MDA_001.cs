@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 
 using QUADEDOR.ProxyTool;
 
@@ -65,7 +64,7 @@ namespace QUADEDOR.Tool
         {
             ToolButton[] commonButtons
                 = new ToolButton[] { 
-                        ToolButton.Retrieve  //新增 1000 
+                        ToolButton.Refresh  //新增 1000 
                         ,ToolButton.Add             //新增 1001  
                         ,ToolButton.Delete             //新增 1003  
                         ,ToolButton.Save             //新增 1002  
@@ -93,7 +92,7 @@ namespace QUADEDOR.Tool
             switch ((ToolButton)itemIndex)
             {
                 #region 新增 1000
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = this.DoRetrieve();
                     break;
                 #endregion
@@ -102,11 +101,11 @@ namespace QUADEDOR.Tool
                 // holds only the detail outcome, so a failed header save can still report success
                 // when the detail save succeeds.
                 case ToolButton.Save:
-                    if (this.CurrentRowState == ContainerState.Update || this.CurrentRowState == ContainerState.Insert)
+                    if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
                     {
                         result = this.SaveRecord();
                     }
-                    if (this.SlaveryRowState == ContainerState.Insert || this.SlaveryRowState == ContainerState.Update)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         result = this.SaveDetail();
                     }
@@ -321,14 +320,14 @@ namespace QUADEDOR.Tool
             {
                 return true;
             }
-            else if (this.CurrentRowState == ContainerState.Update ||
-              this.CurrentRowState == ContainerState.Insert)
+            else if (this.CurrentRowState == ContainerState.Modify ||
+              this.CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("9209");
                 return false;
             }
-            else if (this.SlaveryRowState == ContainerState.Insert
-                || this.SlaveryRowState == ContainerState.Update)
+            else if (this.SlaveryRowState == ContainerState.Add
+                || this.SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("9209");
                 return false;
@@ -346,7 +345,7 @@ namespace QUADEDOR.Tool
                 foreach (ProxyTool.TDSC851CSVCProxy.TDSC851D item in bindingList)
                 {
                     TDSC851DDC = (ProxyTool.TDSC851CSVCProxy.TDSC851D)item;
-                    this.AddRowToGridView<ProxyTool.TDSC851CSVCProxy.TDSC851D>(TDSC851DDC, ContainerState.Insert, this.dgvChildMaintain, this.MasterKey, -1);
+                    this.AddRowToGridView<ProxyTool.TDSC851CSVCProxy.TDSC851D>(TDSC851DDC, ContainerState.Add, this.dgvChildMaintain, this.MasterKey, -1);
                 }
             }
             return result;

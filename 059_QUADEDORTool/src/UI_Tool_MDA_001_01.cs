@@ -3,6 +3,8 @@ using System;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
@@ -60,10 +62,10 @@ namespace QUADEDOR.Tool
             this.rtxtSql.ControlDataCol = "";
             this.rtxtSql.ControlLabel = "SQL";
             this.rtxtSql.DisplayOnly = false;
-            this.rtxtSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.WriteRead;
+            this.rtxtSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtSql.ErroCode = 0;
             this.rtxtSql.ForceLengthLimit = false;
-            this.rtxtSql.LabelWidth = ((uint)(100u));
+            this.rtxtSql.LabelWidth = ((int)(100u));
             this.rtxtSql.LanguageColumn = "";
             this.rtxtSql.LanguageTable = "";
             this.rtxtSql.Location = new System.Drawing.Point(3, 3);
@@ -133,7 +135,7 @@ namespace QUADEDOR.Tool
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.LookupAll, ToolButton.ClearAllLookup, ToolButton.OKCancel };
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Ok };
 
             SelfDefineButtons = new string[][] { 
                 new string[] { "ReCheck" },
@@ -147,11 +149,11 @@ namespace QUADEDOR.Tool
             bool success = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.LookupAll:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     success = true;
                     break;
-                case ToolButton.ClearAllLookup:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     success = true;
                     break;

@@ -68,7 +68,7 @@ namespace QUADEDOR.Tool
             this.txtTipID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTipID.ControlLabel = "tipid:";
             this.txtTipID.DisplayOnly = false;
-            this.txtTipID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTipID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTipID.ErroCode = 0;
             this.txtTipID.ForceLengthLimit = false;
             this.txtTipID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Tool
             this.txtTipID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTipID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTipID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTipID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtTipID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRuleCode
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.Tool
             this.txtRuleCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRuleCode.ControlLabel = "业务规则:";
             this.txtRuleCode.DisplayOnly = false;
-            this.txtRuleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRuleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRuleCode.ErroCode = 0;
             this.txtRuleCode.ForceLengthLimit = false;
             this.txtRuleCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Tool
             this.txtRuleCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRuleCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRuleCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRuleCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRuleCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_Tool_MDA_003
             // 

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.ProxyTool;
+using TDSC851CSVCProxy = QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 
 namespace QUADEDOR.Tool
 {
@@ -41,9 +42,9 @@ namespace QUADEDOR.Tool
             ToolButton[] tbs = new ToolButton[]
             {
                 ToolButton.Save,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Insert,
-                 ToolButton.Exit
+                 ToolButton.Close
             };
             string[][] selfTbls = new string[1][];
             selfTbls[0] = new string[] { "SelectUsed" };
@@ -59,7 +60,7 @@ namespace QUADEDOR.Tool
                 case ToolButton.Save:
                     b = this.DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     b = this.DoRetrieve();
                     break;
                 default:

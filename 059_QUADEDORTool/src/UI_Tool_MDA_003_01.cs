@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.ProxyTool;
+using TDSC851CSVCProxy = QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 
 namespace QUADEDOR.Tool
 {

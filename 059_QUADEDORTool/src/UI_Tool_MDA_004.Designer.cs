@@ -118,7 +118,7 @@ namespace QUADEDOR.Tool
             this.qsQuery.ControlDataCol = "|";
             this.qsQuery.ControlLabel = "userLabel1";
             this.qsQuery.DisplayOnly = false;
-            this.qsQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UirContainsLabel;
+            this.qsQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQuery.ErroCode = 0;
             this.qsQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQuery.IsShowError = true;
@@ -133,7 +133,7 @@ namespace QUADEDOR.Tool
             this.qsQuery.Size = new System.Drawing.Size(369, 27);
             this.qsQuery.SubordinateLength = 163;
             this.qsQuery.TabIndex = 0;
-            this.qsQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Must;
+            this.qsQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // btQuery
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.Tool
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.HandleBoth;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Tool
             this.dgvLeft.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLeft.ShieldValueChange = false;
             this.dgvLeft.Size = new System.Drawing.Size(786, 157);
-            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TotalFromServer;
+            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvLeft.TabIndex = 0;
             // 
             // gbRight
@@ -244,7 +244,7 @@ namespace QUADEDOR.Tool
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.HandleBoth;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Tool
             this.dgvRight.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRight.ShieldValueChange = false;
             this.dgvRight.Size = new System.Drawing.Size(786, 284);
-            this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TotalFromServer;
+            this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvRight.TabIndex = 1;
             // 
             // UI_Tool_MDA_004

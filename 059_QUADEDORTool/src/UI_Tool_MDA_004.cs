@@ -2,6 +2,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.ProxyTool;
 using QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 using QUADEDOR.Proxy;
+using ProxyInstance = QUADEDOR.ProxyTool.ProxyInstance;
 
 namespace QUADEDOR.Tool
 {
@@ -47,7 +48,7 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Exit };
+                SOLRIFEN.UI.Common.ToolButton.Close };
         }
 
         /// <summary>
@@ -81,7 +82,7 @@ namespace QUADEDOR.Tool
                     // Both lists are passed by reference and the grids are bound afterwards, so
                     // whatever the service hands back (parents to the upper grid, subqueries to
                     // the lower) is what gets shown.
-                    flag = _854c.GetReleateQueryById(ref lst851Parent, ref lst851Sub, nQueryId, loginKey);
+                    flag = _854c.GetReleateQueryById(out lst851Parent, out lst851Sub, nQueryId, loginKey);
                     dgvLeft.SetDataSource<TDSB851>("DO_TDSB851", lst851Parent);
                     dgvRight.SetDataSource<TDSB851>("DO_TDSB851", lst851Sub);
                 } 

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.ProxyTool;
+using TDSC851CSVCProxy = QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 using QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 
 namespace QUADEDOR.Tool
@@ -58,8 +59,8 @@ namespace QUADEDOR.Tool
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonEdit
-                , ToolButton.buttonSave,ToolButton.buttonPrint};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify
+                , ToolButton.Save,ToolButton.Print};
             // The order of these entries fixes their item indexes (91, 92, ...) in
             // ToolStripItemClick, so keep both in step.
             this.SelfDefineButtons = new string[][] { new[] { "vConfigDetail"}
@@ -73,23 +74,23 @@ namespace QUADEDOR.Tool
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     result = this.DoAdd();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
-                case ToolButton.buttonEdit:
+                case ToolButton.Modify:
                     // Once a transaction code exists, the module is shown read-only during edit,
                     // since the code was generated against that module.
                     if (this.cbHasInitTransCode.ControlValueBool)
                     {
-                        cobModule.EditMode = ControlEditMode.DisplayOnly;
+                        cobModule.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        cobModule.EditMode = ControlEditMode.View;
+                        cobModule.EditMode = ControlEditMode.AnyEdit;
                     }
                     break;
 
@@ -136,7 +137,7 @@ namespace QUADEDOR.Tool
                 // New reports default to having a query area, and the module stays editable until
                 // a transaction code is generated.
                 this.chkHasQuery.ControlValue = true;
-                cobModule.EditMode = ControlEditMode.View;
+                cobModule.EditMode = ControlEditMode.AnyEdit;
             }
             catch (Exception ex)
             {
@@ -209,7 +210,7 @@ namespace QUADEDOR.Tool
             {
                 // Detail, output parameter and preview actions need a record in View state. A
                 // record being added or edited is refused with warning 9138.
-                if (this.CurrentRowState != ContainerState.View)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     b_result = false;
                     MessageBoxHelper.MessageBoxWarning("9138");//目前為新增資料,不允许做此操作!
@@ -240,7 +241,7 @@ namespace QUADEDOR.Tool
 
         private bool DoPreview()
         {
-            if (this.CurrentRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");//目前為新增資料,不允许做此操作!
                 return false;
@@ -276,7 +277,7 @@ namespace QUADEDOR.Tool
             bool b_result = false;
             try
             {
-                if (this.CurrentRowState != ContainerState.View)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     b_result = false;
                     MessageBoxHelper.MessageBoxWarning("9138");//目前為新增資料,不允许做此操作!
@@ -334,12 +335,12 @@ namespace QUADEDOR.Tool
             if (cbHasInitTransCode.ControlValueBool)
             {
                 btnTransactionCode.Enabled = false;
-                cobModule.EditMode = ControlEditMode.DisplayOnly;
+                cobModule.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 btnTransactionCode.Enabled = true;
-                cobModule.EditMode = ControlEditMode.View;
+                cobModule.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -349,12 +350,12 @@ namespace QUADEDOR.Tool
             if (cbHasInitTransCode.ControlValueBool)
             {
                 btnTransactionCode.Enabled = false;
-                cobModule.EditMode = ControlEditMode.DisplayOnly;
+                cobModule.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 btnTransactionCode.Enabled = true;
-                cobModule.EditMode = ControlEditMode.View;
+                cobModule.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -387,7 +388,7 @@ namespace QUADEDOR.Tool
             {
                 // If the record is being added or edited, the user confirms first. Answering No
                 // leaves b_result false, so no insert is made and no success message is shown.
-                if (this.CurrentRowState != ContainerState.View)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {//询问是否要保存主单信息
                     DialogResult result = MessageBoxHelper.MessageBoxYesNo("1003");
                     if (result == DialogResult.Yes)
@@ -413,17 +414,17 @@ namespace QUADEDOR.Tool
                 // Both branches lock the button and the module in the same way. Only a record in
                 // View state is written back to the grid, because an unsaved row has no grid entry
                 // to refresh yet.
-                if (b_result && this.CurrentRowState != ContainerState.View)
+                if (b_result && this.CurrentRowState != ContainerState.NotModify)
                 {
                     cbHasInitTransCode.ControlValue = true;
                     btnTransactionCode.Enabled = false;
-                    cobModule.EditMode = ControlEditMode.DisplayOnly;
+                    cobModule.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (b_result)
                 {
                     cbHasInitTransCode.ControlValue = true;
                     btnTransactionCode.Enabled = false;
-                    cobModule.EditMode = ControlEditMode.DisplayOnly;
+                    cobModule.EditMode = ControlEditMode.NoEdit;
                     //更新用户表格数据
                     TDSB851 dc = this.GetSingleDC<TDSB851>();
                     this.SetValueToGrid(dc);
@@ -616,7 +617,7 @@ namespace QUADEDOR.Tool
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "查询报表代码:";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -634,7 +635,7 @@ namespace QUADEDOR.Tool
             this.txtCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCode.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtName
             // 
@@ -643,7 +644,7 @@ namespace QUADEDOR.Tool
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "查询报表名称:";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtName.ErroCode = 0;
             this.txtName.ForceLengthLimit = false;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -661,7 +662,7 @@ namespace QUADEDOR.Tool
             this.txtName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtName.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCodeM
             // 
@@ -670,7 +671,7 @@ namespace QUADEDOR.Tool
             this.txtCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCodeM.ControlLabel = "查询报表代码:";
             this.txtCodeM.DisplayOnly = false;
-            this.txtCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCodeM.ErroCode = 0;
             this.txtCodeM.ForceLengthLimit = false;
             this.txtCodeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -689,7 +690,7 @@ namespace QUADEDOR.Tool
             this.txtCodeM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCodeM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCodeM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNameM
             // 
@@ -698,7 +699,7 @@ namespace QUADEDOR.Tool
             this.txtNameM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNameM.ControlLabel = "查询报表名称:";
             this.txtNameM.DisplayOnly = false;
-            this.txtNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNameM.ErroCode = 0;
             this.txtNameM.ForceLengthLimit = false;
             this.txtNameM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -716,7 +717,7 @@ namespace QUADEDOR.Tool
             this.txtNameM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNameM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNameM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNameM.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtNameM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkDefaultQuery
             // 
@@ -725,7 +726,7 @@ namespace QUADEDOR.Tool
             this.chkDefaultQuery.ControlDataCol = "VDefaultQuery";
             this.chkDefaultQuery.ControlLabel = "默认查询:";
             this.chkDefaultQuery.DisplayOnly = false;
-            this.chkDefaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.chkDefaultQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDefaultQuery.ErroCode = 0;
             this.chkDefaultQuery.LabelLeft = true;
             this.chkDefaultQuery.LabelWidth = 100;
@@ -736,7 +737,7 @@ namespace QUADEDOR.Tool
             this.chkDefaultQuery.Name = "chkDefaultQuery";
             this.chkDefaultQuery.Size = new System.Drawing.Size(120, 27);
             this.chkDefaultQuery.TabIndex = 6;
-            this.chkDefaultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkDefaultQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHiddenQuery
             // 
@@ -745,7 +746,7 @@ namespace QUADEDOR.Tool
             this.chkHiddenQuery.ControlDataCol = "VHiddenQuery";
             this.chkHiddenQuery.ControlLabel = "查询后是否收缩查询区域:";
             this.chkHiddenQuery.DisplayOnly = false;
-            this.chkHiddenQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.chkHiddenQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHiddenQuery.ErroCode = 0;
             this.chkHiddenQuery.LabelLeft = true;
             this.chkHiddenQuery.LabelWidth = 100;
@@ -756,7 +757,7 @@ namespace QUADEDOR.Tool
             this.chkHiddenQuery.Name = "chkHiddenQuery";
             this.chkHiddenQuery.Size = new System.Drawing.Size(120, 27);
             this.chkHiddenQuery.TabIndex = 8;
-            this.chkHiddenQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkHiddenQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStop
             // 
@@ -765,7 +766,7 @@ namespace QUADEDOR.Tool
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识:";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -776,7 +777,7 @@ namespace QUADEDOR.Tool
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(120, 27);
             this.chkStop.TabIndex = 10;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHasQuery
             // 
@@ -785,7 +786,7 @@ namespace QUADEDOR.Tool
             this.chkHasQuery.ControlDataCol = "VHasQuery";
             this.chkHasQuery.ControlLabel = "是否有查询区域:";
             this.chkHasQuery.DisplayOnly = false;
-            this.chkHasQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.chkHasQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkHasQuery.ErroCode = 0;
             this.chkHasQuery.LabelLeft = true;
             this.chkHasQuery.LabelWidth = 100;
@@ -796,7 +797,7 @@ namespace QUADEDOR.Tool
             this.chkHasQuery.Name = "chkHasQuery";
             this.chkHasQuery.Size = new System.Drawing.Size(120, 27);
             this.chkHasQuery.TabIndex = 7;
-            this.chkHasQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.chkHasQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -805,7 +806,7 @@ namespace QUADEDOR.Tool
             this.dtStop.ControlLabel = "停用日期:";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 1;
@@ -819,7 +820,7 @@ namespace QUADEDOR.Tool
             this.dtStop.Size = new System.Drawing.Size(133, 27);
             this.dtStop.TabIndex = 11;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnTransactionCode
             // 
@@ -838,7 +839,7 @@ namespace QUADEDOR.Tool
             this.cbHasInitTransCode.ControlDataCol = "VHasInitTransCode";
             this.cbHasInitTransCode.ControlLabel = "是否已经生成事物码:";
             this.cbHasInitTransCode.DisplayOnly = false;
-            this.cbHasInitTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cbHasInitTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbHasInitTransCode.ErroCode = 0;
             this.cbHasInitTransCode.LabelLeft = true;
             this.cbHasInitTransCode.LabelWidth = 100;
@@ -849,7 +850,7 @@ namespace QUADEDOR.Tool
             this.cbHasInitTransCode.Name = "cbHasInitTransCode";
             this.cbHasInitTransCode.Size = new System.Drawing.Size(121, 27);
             this.cbHasInitTransCode.TabIndex = 9;
-            this.cbHasInitTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cbHasInitTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbHasInitTransCode.Visible = false;
             // 
             // cobModule
@@ -862,7 +863,7 @@ namespace QUADEDOR.Tool
             this.cobModule.ControlLabel = "模块:";
             this.cobModule.DisplayOnly = false;
             this.cobModule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobModule.ErroCode = 0;
             this.cobModule.LabelWidth = 100;
             this.cobModule.LanguageColumn = "vModule";
@@ -874,7 +875,7 @@ namespace QUADEDOR.Tool
             this.cobModule.SelectedIndex = -1;
             this.cobModule.Size = new System.Drawing.Size(232, 27);
             this.cobModule.TabIndex = 3;
-            this.cobModule.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobModule.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTransGroup
             // 
@@ -883,7 +884,7 @@ namespace QUADEDOR.Tool
             this.txtTransGroup.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTransGroup.ControlLabel = "事务组:";
             this.txtTransGroup.DisplayOnly = false;
-            this.txtTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTransGroup.ErroCode = 0;
             this.txtTransGroup.ForceLengthLimit = false;
             this.txtTransGroup.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -901,7 +902,7 @@ namespace QUADEDOR.Tool
             this.txtTransGroup.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTransGroup.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTransGroup.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTransGroup.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtTransGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtExtend
             // 
@@ -910,7 +911,7 @@ namespace QUADEDOR.Tool
             this.txtExtend.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExtend.ControlLabel = "扩展类";
             this.txtExtend.DisplayOnly = false;
-            this.txtExtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtExtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtExtend.ErroCode = 0;
             this.txtExtend.ForceLengthLimit = false;
             this.txtExtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -928,13 +929,13 @@ namespace QUADEDOR.Tool
             this.txtExtend.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtExtend.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtExtend.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtExtend.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtExtend.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "扩展类：实例化窗体时会同时实例化这个类。格式：命名空间.类名";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.labelControl1.ForeColor = System.Drawing.Color.Red;
@@ -945,7 +946,7 @@ namespace QUADEDOR.Tool
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(190, 50);
             this.labelControl1.TabIndex = 13;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtQ3ReportName
             // 
@@ -954,7 +955,7 @@ namespace QUADEDOR.Tool
             this.txtQ3ReportName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQ3ReportName.ControlLabel = "查询报表名称:";
             this.txtQ3ReportName.DisplayOnly = false;
-            this.txtQ3ReportName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtQ3ReportName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQ3ReportName.ErroCode = 0;
             this.txtQ3ReportName.ForceLengthLimit = false;
             this.txtQ3ReportName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -972,7 +973,7 @@ namespace QUADEDOR.Tool
             this.txtQ3ReportName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtQ3ReportName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtQ3ReportName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtQ3ReportName.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtQ3ReportName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtQ3DataSourceName
             // 
@@ -981,7 +982,7 @@ namespace QUADEDOR.Tool
             this.txtQ3DataSourceName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQ3DataSourceName.ControlLabel = "查询报表名称:";
             this.txtQ3DataSourceName.DisplayOnly = false;
-            this.txtQ3DataSourceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtQ3DataSourceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQ3DataSourceName.ErroCode = 0;
             this.txtQ3DataSourceName.ForceLengthLimit = false;
             this.txtQ3DataSourceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -999,7 +1000,7 @@ namespace QUADEDOR.Tool
             this.txtQ3DataSourceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtQ3DataSourceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtQ3DataSourceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtQ3DataSourceName.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.txtQ3DataSourceName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_Tool_MDA_010
             // 

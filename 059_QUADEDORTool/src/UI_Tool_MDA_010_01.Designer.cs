@@ -219,7 +219,7 @@ namespace QUADEDOR.Tool
             this.dgvTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTable.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTable.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTable.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Gird_Support_Optimization;
+            this.dgvTable.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTable.HideColumnsUndefinedInDataObject = true;
             this.dgvTable.IfHideZero = false;
             this.dgvTable.IsShowRowNumber = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.Tool
             this.dgvTable.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTable.ShieldValueChange = false;
             this.dgvTable.Size = new System.Drawing.Size(414, 108);
-            this.dgvTable.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvTable.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTable.TabIndex = 0;
             // 
             // gbCondition
@@ -269,7 +269,7 @@ namespace QUADEDOR.Tool
             this.dgvCondition.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvCondition.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCondition.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCondition.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Gird_Support_Optimization;
+            this.dgvCondition.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCondition.HideColumnsUndefinedInDataObject = true;
             this.dgvCondition.IfHideZero = false;
             this.dgvCondition.IsShowRowNumber = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Tool
             this.dgvCondition.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCondition.ShieldValueChange = false;
             this.dgvCondition.Size = new System.Drawing.Size(414, 156);
-            this.dgvCondition.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvCondition.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvCondition.TabIndex = 1;
             // 
             // gbColumn
@@ -319,7 +319,7 @@ namespace QUADEDOR.Tool
             this.dgvColumn.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvColumn.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvColumn.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvColumn.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Gird_Support_Optimization;
+            this.dgvColumn.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvColumn.HideColumnsUndefinedInDataObject = true;
             this.dgvColumn.IfHideZero = false;
             this.dgvColumn.IsShowRowNumber = true;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Tool
             this.dgvColumn.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvColumn.ShieldValueChange = false;
             this.dgvColumn.Size = new System.Drawing.Size(348, 288);
-            this.dgvColumn.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvColumn.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvColumn.TabIndex = 2;
             // 
             // gbSelectSql
@@ -357,7 +357,7 @@ namespace QUADEDOR.Tool
             this.rtxtSelectSql.ControlLabel = "label1";
             this.rtxtSelectSql.DisplayOnly = false;
             this.rtxtSelectSql.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtxtSelectSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.rtxtSelectSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtSelectSql.ErroCode = 0;
             this.rtxtSelectSql.ForceLengthLimit = false;
             this.rtxtSelectSql.LabelWidth = 0;
@@ -371,7 +371,7 @@ namespace QUADEDOR.Tool
             this.rtxtSelectSql.Size = new System.Drawing.Size(772, 135);
             this.rtxtSelectSql.TabIndex = 0;
             this.rtxtSelectSql.TabStop = false;
-            this.rtxtSelectSql.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotUse;
+            this.rtxtSelectSql.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tapWhere
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.Tool
             this.dgvWhere.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvWhere.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWhere.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWhere.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Gird_Support_Optimization;
+            this.dgvWhere.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWhere.HideColumnsUndefinedInDataObject = true;
             this.dgvWhere.IfHideZero = false;
             this.dgvWhere.IsShowRowNumber = true;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Tool
             this.dgvWhere.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWhere.ShieldValueChange = false;
             this.dgvWhere.Size = new System.Drawing.Size(772, 239);
-            this.dgvWhere.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvWhere.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvWhere.TabIndex = 0;
             // 
             // gbWhereSql
@@ -471,7 +471,7 @@ namespace QUADEDOR.Tool
             this.rtxtWhereSql.ControlLabel = "label1";
             this.rtxtWhereSql.DisplayOnly = false;
             this.rtxtWhereSql.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtxtWhereSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.rtxtWhereSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtWhereSql.ErroCode = 0;
             this.rtxtWhereSql.ForceLengthLimit = false;
             this.rtxtWhereSql.LabelWidth = 0;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Tool
             this.rtxtWhereSql.SelectionStart = 0;
             this.rtxtWhereSql.Size = new System.Drawing.Size(772, 184);
             this.rtxtWhereSql.TabIndex = 1;
-            this.rtxtWhereSql.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotUse;
+            this.rtxtWhereSql.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_Tool_MDA_010_01
             // 

@@ -82,13 +82,13 @@ namespace QUADEDOR.Tool
 
             rightMenuTable = new ContextMenuStrip();
             
-            ToolStripMenuItem itemAddTable = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.AddButton.ToString()));            
+            ToolStripMenuItem itemAddTable = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Add.ToString()));            
             itemAddTable.Click += new EventHandler(itemAddTable_Click);
             rightMenuTable.Items.Add(itemAddTable);
             ToolStripMenuItem itemModifyTable = new ToolStripMenuItem(LabelText.GetToolButtonText("ExcuteModify"));            
             itemModifyTable.Click += new EventHandler(itemModifyTable_Click);
             rightMenuTable.Items.Add(itemModifyTable);
-            ToolStripMenuItem itemDeleteTable = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.DeleteButton.ToString()));            
+            ToolStripMenuItem itemDeleteTable = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Delete.ToString()));            
             itemDeleteTable.Click += new EventHandler(itemDeleteTable_Click);
             rightMenuTable.Items.Add(itemDeleteTable);
             #endregion
@@ -97,10 +97,10 @@ namespace QUADEDOR.Tool
 
             rightMenuColumn = new ContextMenuStrip();
 
-            ToolStripMenuItem itemAddColumn = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.AddButton.ToString()));
+            ToolStripMenuItem itemAddColumn = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Add.ToString()));
             itemAddColumn.Click += new EventHandler(itemAddColumn_Click);
             rightMenuColumn.Items.Add(itemAddColumn);
-            ToolStripMenuItem itemDeleteCol = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.DeleteButton.ToString()));
+            ToolStripMenuItem itemDeleteCol = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Delete.ToString()));
             itemDeleteCol.Click += new EventHandler(itemDeleteCol_Click);
             rightMenuColumn.Items.Add(itemDeleteCol);
             #endregion
@@ -109,13 +109,13 @@ namespace QUADEDOR.Tool
 
             rightMenuCondition = new ContextMenuStrip();
 
-            ToolStripMenuItem itemAddCondition = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.AddButton.ToString()));
+            ToolStripMenuItem itemAddCondition = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Add.ToString()));
             itemAddCondition.Click += new EventHandler(itemAddCondition_Click);
             rightMenuCondition.Items.Add(itemAddCondition);
             ToolStripMenuItem itemModifyCondition = new ToolStripMenuItem(LabelText.GetToolButtonText("ExcuteModify"));
             itemModifyCondition.Click += new EventHandler(itemModifyCondition_Click);
             rightMenuCondition.Items.Add(itemModifyCondition);
-            ToolStripMenuItem itemDeleteCon = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.DeleteButton.ToString()));
+            ToolStripMenuItem itemDeleteCon = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Delete.ToString()));
             itemDeleteCon.Click += new EventHandler(itemDeleteCon_Click);
             rightMenuCondition.Items.Add(itemDeleteCon);
             #endregion
@@ -124,13 +124,13 @@ namespace QUADEDOR.Tool
 
             rightMenuWhere = new ContextMenuStrip();
 
-            ToolStripMenuItem itemAddWhere = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.AddButton.ToString()));
+            ToolStripMenuItem itemAddWhere = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Add.ToString()));
             itemAddWhere.Click += new EventHandler(itemAddWhere_Click);
             rightMenuWhere.Items.Add(itemAddWhere);
             ToolStripMenuItem itemModifyWhere = new ToolStripMenuItem(LabelText.GetToolButtonText("ExcuteModify"));
             itemModifyWhere.Click += new EventHandler(itemModifyWhere_Click);
             rightMenuWhere.Items.Add(itemModifyWhere);
-            ToolStripMenuItem itemDeleteWhere = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.DeleteButton.ToString()));
+            ToolStripMenuItem itemDeleteWhere = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Delete.ToString()));
             itemDeleteWhere.Click += new EventHandler(itemDeleteWhere_Click);
             rightMenuWhere.Items.Add(itemDeleteWhere);
             #endregion
@@ -155,7 +155,7 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             #region 变量定义
-            this.CommonButtons = new ToolButton[] { ToolButton.BackButton, ToolButton.BrowseButton };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Browse };
             #endregion
 
             string[][] selfDefineButtons = new string[][]{
@@ -184,8 +184,8 @@ namespace QUADEDOR.Tool
 
             this.tscSelect.AddToolStripButton(null, allSelectButtons, null);
 
-            this.ChangeToolButtonVisiable(this.tscSelect, ToolButton.FindButton, false);
-            this.ChangeToolButtonVisiable(this.tscSelect, ToolButton.BrowseButton, false);
+            this.ChangeToolButtonVisiable(this.tscSelect, ToolButton.Refresh, false);
+            this.ChangeToolButtonVisiable(this.tscSelect, ToolButton.Browse, false);
         }
 
         private void LoadWhereToolBar()
@@ -198,8 +198,8 @@ namespace QUADEDOR.Tool
 
             this.tscWhere.AddToolStripButton(null, allWhereButtons, null);
 
-            this.ChangeToolButtonVisiable(this.tscWhere, ToolButton.FindButton, false);
-            this.ChangeToolButtonVisiable(this.tscWhere, ToolButton.BrowseButton, false);
+            this.ChangeToolButtonVisiable(this.tscWhere, ToolButton.Refresh, false);
+            this.ChangeToolButtonVisiable(this.tscWhere, ToolButton.Browse, false);
 
         }
 
@@ -223,7 +223,7 @@ namespace QUADEDOR.Tool
         {
             bool reValue = true;
             ToolButton curToolButton = (ToolButton)itemIndex;
-            if (curToolButton == ToolButton.BackButton)
+            if (curToolButton == ToolButton.Refresh)
             {
                 // Back reloads the whole configuration from the service, discarding local grid
                 // state.
@@ -434,7 +434,7 @@ namespace QUADEDOR.Tool
                     BindingList<TDSB852D1> allconditions = new BindingList<TDSB852D1>();
                     BindingList<TDSB852D1> selectConditions = new BindingList<TDSB852D1>();
                     BindingList<TDSB852D2> allcols = new BindingList<TDSB852D2>();
-                    reValue = proxy.GetQueryConfig(ref tables, ref allconditions, ref allcols,ref selectConditions, configMainBe.ID, loginKey);
+                    reValue = proxy.GetQueryConfig(out tables, out allconditions, out allcols,out selectConditions, configMainBe.ID, loginKey);
 
                     // The grids are rebound even when the service returns false. The SQL text
                     // boxes and toolbar state are only refreshed on success.
@@ -527,7 +527,7 @@ namespace QUADEDOR.Tool
                     string error = "";
                     // The service fills the error text. Only a false result shows it, as a
                     // warning.
-                    reValue = proxy.ValidateQueryConfig(ref error, loginKey, ConfigMainInfo.ID);
+                    reValue = proxy.ValidateQueryConfig(out error, loginKey, ConfigMainInfo.ID);
                     if (!reValue)
                     {
                         MessageBoxHelper.MessageBoxWarning(error);
@@ -659,7 +659,7 @@ namespace QUADEDOR.Tool
                         tableInfo = frm.TableInfo;
                         // The dialog's row is added to the grid locally. Nothing is reloaded from
                         // the service here.
-                        this.AddRowToGridView<TDSB852C>(frm.TableInfo, ContainerState.Edit, this.dgvTable, "ID", 0);
+                        this.AddRowToGridView<TDSB852C>(frm.TableInfo, ContainerState.Modify, this.dgvTable, "ID", 0);
                         // Buttons are restyled for type "01", which takes the general branch of
                         // ChangeToolBarButtonStyle.
                         this.ChangeToolBarButtonStyle(tableType);
@@ -750,7 +750,7 @@ namespace QUADEDOR.Tool
                         reValue = true;
                         // The edited row is written back into the grid through the same call used
                         // for adding.
-                        AddRowToGridView<TDSB852C>(modifyTable, ContainerState.Edit, this.dgvTable, "ID", 0);
+                        AddRowToGridView<TDSB852C>(modifyTable, ContainerState.Modify, this.dgvTable, "ID", 0);
                     }
             }
             catch (Exception ex)
@@ -784,7 +784,7 @@ namespace QUADEDOR.Tool
 
                         foreach (TDSB852D2 newCol in tableColumns)
                         {
-                            AddRowToGridView<TDSB852D2>(newCol, ContainerState.Edit, this.dgvColumn, "ID", 0);
+                            AddRowToGridView<TDSB852D2>(newCol, ContainerState.Modify, this.dgvColumn, "ID", 0);
                         }
 
                     }
@@ -872,7 +872,7 @@ namespace QUADEDOR.Tool
                 {
                     // The service builds and stores the SELECT from the saved tables, columns and
                     // conditions. It returns the text and whether the source is a procedure.
-                    reValue = proxy.SaveSelectArea(ref queryText, ref isCallProc,configMainBe.ID,loginKey);
+                    reValue = proxy.SaveSelectArea(out queryText, out isCallProc,configMainBe.ID,loginKey);
                 }
 
                 if (reValue)
@@ -922,7 +922,7 @@ namespace QUADEDOR.Tool
                     if (result == DialogResult.OK)
                     {
                         reValue = true;
-                        this.AddRowToGridView<TDSB852D1>(frm.Condition, ContainerState.Edit, dgvAddCondition, "ID", 0);
+                        this.AddRowToGridView<TDSB852D1>(frm.Condition, ContainerState.Modify, dgvAddCondition, "ID", 0);
                     }
                     else
                     {
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.Tool
                     DialogResult result = frm.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        AddRowToGridView<TDSB852D1>(frm.Condition, ContainerState.Edit, dgvModifyCondition, "ID", 0);
+                        AddRowToGridView<TDSB852D1>(frm.Condition, ContainerState.Modify, dgvModifyCondition, "ID", 0);
                     }
                 }
             }

@@ -64,7 +64,7 @@ namespace QUADEDOR.Tool
             this.dgvQuery.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvQuery.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQuery.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQuery.HideColumnsUndefinedInDataObject = true;
             this.dgvQuery.IfHideZero = false;
             this.dgvQuery.IsShowRowNumber = true;
@@ -80,7 +80,7 @@ namespace QUADEDOR.Tool
             this.dgvQuery.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvQuery.ShieldValueChange = false;
             this.dgvQuery.Size = new System.Drawing.Size(442, 398);
-            this.dgvQuery.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvQuery.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvQuery.TabIndex = 101;
             // 
             // UI_Tool_MDA_010_012

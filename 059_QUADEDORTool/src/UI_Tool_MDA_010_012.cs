@@ -66,8 +66,8 @@ namespace QUADEDOR.Tool
             CommonButtons = new ToolButton[]
             {
                 ToolButton.Save,
-                ToolButton.ifSelectAll,
-                ToolButton.ifAntiSelect,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
                 ToolButton.Close
             };
         }
@@ -93,10 +93,10 @@ namespace QUADEDOR.Tool
                 case ToolButton.Close:
                     DialogResult = DialogResult.Cancel;
                     break;
-                case ToolButton.ifSelectAll:
+                case ToolButton.CheckAll:
                     dgvQuery.SelectAllRow(true);
                     break;
-                case ToolButton.ifAntiSelect:
+                case ToolButton.UncheckAll:
                     dgvQuery.SelectAllRow(false);
                     break;
             }

@@ -86,7 +86,7 @@ namespace QUADEDOR.Tool
             this.numSeq.ControlLabel = "userLabel1";
             this.numSeq.DecimalPlaces = 0;
             this.numSeq.DisplayOnly = false;
-            this.numSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSeq.ErroCode = 0;
             this.numSeq.LabelWidth = 100;
             this.numSeq.LanguageColumn = "VSeq";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Tool
             this.numSeq.TabIndex = 9;
             this.numSeq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSeq.ThousandSeparator = false;
-            this.numSeq.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numSeq.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsValue
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.Tool
             this.qsValue.ControlDataCol = "|";
             this.qsValue.ControlLabel = "userLabel1";
             this.qsValue.DisplayOnly = false;
-            this.qsValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsValue.ErroCode = 0;
             this.qsValue.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsValue.IsShowError = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.Tool
             this.qsValue.Size = new System.Drawing.Size(369, 27);
             this.qsValue.SubordinateLength = 163;
             this.qsValue.TabIndex = 8;
-            this.qsValue.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.qsValue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobValue
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.Tool
             this.cobValue.ControlLabel = "userLabel1";
             this.cobValue.DisplayOnly = false;
             this.cobValue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobValue.ErroCode = 0;
             this.cobValue.LabelWidth = 100;
             this.cobValue.LanguageColumn = "vValue";
@@ -156,7 +156,7 @@ namespace QUADEDOR.Tool
             this.cobValue.SelectedIndex = -1;
             this.cobValue.Size = new System.Drawing.Size(232, 27);
             this.cobValue.TabIndex = 7;
-            this.cobValue.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.cobValue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btCancel
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.Tool
             this.txtValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtValue.ControlLabel = "userLabel1";
             this.txtValue.DisplayOnly = false;
-            this.txtValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtValue.ErroCode = 0;
             this.txtValue.ForceLengthLimit = false;
             this.txtValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Tool
             this.txtValue.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtValue.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtValue.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtValue.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.txtValue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobValueType
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.Tool
             this.cobValueType.ControlLabel = "userLabel1";
             this.cobValueType.DisplayOnly = false;
             this.cobValueType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobValueType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobValueType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobValueType.ErroCode = 0;
             this.cobValueType.LabelWidth = 100;
             this.cobValueType.LanguageColumn = "vValueType";
@@ -225,7 +225,7 @@ namespace QUADEDOR.Tool
             this.cobValueType.SelectedIndex = -1;
             this.cobValueType.Size = new System.Drawing.Size(232, 27);
             this.cobValueType.TabIndex = 3;
-            this.cobValueType.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.cobValueType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobWhereType
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.Tool
             this.cobWhereType.ControlLabel = "userLabel1";
             this.cobWhereType.DisplayOnly = false;
             this.cobWhereType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWhereType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobWhereType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWhereType.ErroCode = 0;
             this.cobWhereType.LabelWidth = 100;
             this.cobWhereType.LanguageColumn = "vConditionType";
@@ -249,7 +249,7 @@ namespace QUADEDOR.Tool
             this.cobWhereType.SelectedIndex = -1;
             this.cobWhereType.Size = new System.Drawing.Size(232, 27);
             this.cobWhereType.TabIndex = 2;
-            this.cobWhereType.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.cobWhereType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsColName
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.Tool
             this.qsColName.ControlDataCol = "|";
             this.qsColName.ControlLabel = "userLabel1";
             this.qsColName.DisplayOnly = false;
-            this.qsColName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsColName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColName.ErroCode = 0;
             this.qsColName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColName.IsShowError = true;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Tool
             this.qsColName.Size = new System.Drawing.Size(369, 27);
             this.qsColName.SubordinateLength = 163;
             this.qsColName.TabIndex = 1;
-            this.qsColName.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.qsColName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTableName
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Tool
             this.qsTableName.ControlDataCol = "|";
             this.qsTableName.ControlLabel = "userLabel1";
             this.qsTableName.DisplayOnly = false;
-            this.qsTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTableName.ErroCode = 0;
             this.qsTableName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTableName.IsShowError = true;
@@ -297,7 +297,7 @@ namespace QUADEDOR.Tool
             this.qsTableName.Size = new System.Drawing.Size(369, 27);
             this.qsTableName.SubordinateLength = 163;
             this.qsTableName.TabIndex = 0;
-            this.qsTableName.validType = SOLRIFEN.UI.UserControls.ValidType.NormalChar;
+            this.qsTableName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_Tool_MDA_010_013
             // 

@@ -33,7 +33,7 @@ namespace QUADEDOR.Tool
                 // _Condition, so it must not be read before a constructor has set it.
                 if (_ColumnSource == null)
                     _ColumnSource = CommonControlSource.GetDataSourceByTipId("24278",
-                        _Condition.NQueryId.ToString(), "0").Tables[0];
+                        new string[] { _Condition.NQueryId.ToString(), "0" }).Tables[0];
 
                 return _ColumnSource;
             }
@@ -48,7 +48,7 @@ namespace QUADEDOR.Tool
                 // be read before MyInit.
                 if (_CtrlSource == null)
                     _CtrlSource = CommonControlSource.GetDataSourceByTipId("24302",
-                        loginKey.CompanyId.ToString(), loginKey.LanguageCode).Tables[0];
+                        new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }).Tables[0];
 
                 return _CtrlSource;
             }
@@ -62,7 +62,7 @@ namespace QUADEDOR.Tool
                 // Loaded once on first use and reused; it needs _Condition to be set.
                 if (_ParaSource == null)
                     _ParaSource = CommonControlSource.GetDataSourceByTipId("24453",
-                        _Condition.NQueryId.ToString()).Tables[0];
+                        new string[] { _Condition.NQueryId.ToString() }).Tables[0];
 
                 return _ParaSource;
             }
@@ -118,9 +118,9 @@ namespace QUADEDOR.Tool
                     "05"
                 };
 
-                qsTableName.EditMode = ControlEditMode.Disable;
-                qsColName.EditMode = ControlEditMode.Disable;
-                cobWhereType.EditMode = ControlEditMode.Disable;
+                qsTableName.EditMode = ControlEditMode.NoEdit;
+                qsColName.EditMode = ControlEditMode.NoEdit;
+                cobWhereType.EditMode = ControlEditMode.NoEdit;
 
                 cobValueType.MustFill = false;
                 qsTableName.MustFill = false;
@@ -136,9 +136,9 @@ namespace QUADEDOR.Tool
                     "05"
                 };
 
-                qsTableName.EditMode = ControlEditMode.ReadWrite;
-                qsColName.EditMode = ControlEditMode.ReadWrite;
-                cobWhereType.EditMode = ControlEditMode.ReadWrite;
+                qsTableName.EditMode = ControlEditMode.AnyEdit;
+                qsColName.EditMode = ControlEditMode.AnyEdit;
+                cobWhereType.EditMode = ControlEditMode.AnyEdit;
 
                 cobValueType.MustFill = true;
                 qsTableName.MustFill = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-            ToolButton.buttonSave,ToolButton.buttonClose                };
+            ToolButton.Save,ToolButton.Close                };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -218,10 +218,10 @@ namespace QUADEDOR.Tool
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     result = DoCancel();
                     break;
             }
@@ -409,7 +409,7 @@ namespace QUADEDOR.Tool
         {
             this.Text = LabelText.GetFormLayoutControlText(this.Name);
 
-            this.ChangeToolStripButtonVisible(ToolButton.buttonStart, false);
+            this.ChangeToolStripButtonVisible("buttonStart", false);
         }
 
         private bool btOk_ButtonClick(object sender, EventArgs e)

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.ProxyTool.TDSC851CSVCProxy.LoginKey;
 
 namespace QUADEDOR.Tool
 {
@@ -68,12 +69,12 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                        ToolButton.TBtnAdd,       
-                        ToolButton.TBtnDelete, 
-                        ToolButton.TBtnSave, 
-                        ToolButton.TBtnRetrieve,      
-                        ToolButton.TBtnClose , 
-                        ToolButton.TBtnReprint };
+                        ToolButton.Add,       
+                        ToolButton.Delete, 
+                        ToolButton.Save, 
+                        ToolButton.Refresh,      
+                        ToolButton.Close , 
+                        ToolButton.Print };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -81,16 +82,16 @@ namespace QUADEDOR.Tool
 
             switch (itemIndex)
             {
-                case (int)ToolButton.TBtnAdd:
+                case (int)ToolButton.Add:
                     rtn = DoAdd();
                     break;
-                case (int)ToolButton.TBtnDelete:
+                case (int)ToolButton.Delete:
                     rtn = DoDelete();
                     break;
-                case (int)ToolButton.TBtnSave:
+                case (int)ToolButton.Save:
                     rtn = DoSave();
                     break;
-                case (int)ToolButton.TBtnRetrieve:
+                case (int)ToolButton.Refresh:
                     rtn = DoRetrieve();
                     break;
             }

@@ -295,7 +295,7 @@ namespace QUADEDOR.Tool
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Cancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -307,7 +307,7 @@ namespace QUADEDOR.Tool
 
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return RetrieveData();
                 case ToolButton.Save:
                     return SaveData();

@@ -109,7 +109,7 @@ namespace QUADEDOR.Tool
             this.dgvGroupInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvGroupInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvGroupInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvGroupInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvGroupInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvGroupInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvGroupInfo.IfHideZero = false;
             this.dgvGroupInfo.IsShowRowNumber = true;
@@ -125,7 +125,7 @@ namespace QUADEDOR.Tool
             this.dgvGroupInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvGroupInfo.ShieldValueChange = false;
             this.dgvGroupInfo.Size = new System.Drawing.Size(792, 264);
-            this.dgvGroupInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvGroupInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvGroupInfo.TabIndex = 0;
             // 
             // dgvGroupCompute
@@ -148,7 +148,7 @@ namespace QUADEDOR.Tool
             this.dgvGroupCompute.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvGroupCompute.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvGroupCompute.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvGroupCompute.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvGroupCompute.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvGroupCompute.HideColumnsUndefinedInDataObject = true;
             this.dgvGroupCompute.IfHideZero = false;
             this.dgvGroupCompute.IsShowRowNumber = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.Tool
             this.dgvGroupCompute.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvGroupCompute.ShieldValueChange = false;
             this.dgvGroupCompute.Size = new System.Drawing.Size(390, 280);
-            this.dgvGroupCompute.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvGroupCompute.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvGroupCompute.TabIndex = 1;
             // 
             // dgvColCompute
@@ -187,7 +187,7 @@ namespace QUADEDOR.Tool
             this.dgvColCompute.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvColCompute.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvColCompute.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvColCompute.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvColCompute.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvColCompute.HideColumnsUndefinedInDataObject = true;
             this.dgvColCompute.IfHideZero = false;
             this.dgvColCompute.IsShowRowNumber = true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Tool
             this.dgvColCompute.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvColCompute.ShieldValueChange = false;
             this.dgvColCompute.Size = new System.Drawing.Size(398, 280);
-            this.dgvColCompute.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvColCompute.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvColCompute.TabIndex = 1;
             // 
             // UI_Tool_MDA_010_04

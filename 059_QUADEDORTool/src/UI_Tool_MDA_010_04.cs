@@ -3,13 +3,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.ProxyTool;
+using TDSC851CSVCProxy = QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 using SOLRIFEN.UI.Common;
 using System.Data;
 using QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ComponentModel;
-using SOLRIFEN.UI.TemplateForms.Tip;
 using SOLRIFEN.UI.UserControls.Grid;
 
 namespace QUADEDOR.Tool
@@ -94,9 +94,9 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve, 
+                ToolButton.Refresh, 
                 ToolButton.Save, 
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             SelfDefineButtons = new string[3][];
@@ -115,7 +115,7 @@ namespace QUADEDOR.Tool
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     retValue = DoRetrieve();
                     break;
                 case ToolButton.Save:

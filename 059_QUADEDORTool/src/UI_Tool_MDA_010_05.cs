@@ -13,6 +13,7 @@ namespace QUADEDOR.Tool
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using QUADEDOR.Global;
+    using LabelText = QUADEDOR.Global.LabelText;
     using QUADEDOR.ProxyTool;
     using QUADEDOR.ProxyTool.TDSC851CSVCProxy;
 
@@ -260,7 +261,7 @@ namespace QUADEDOR.Tool
 
         protected override void GetButtons()
         {
-            ToolButton[] buttons = new ToolButton[] { ToolButton.ToolButtonRetrieve, ToolButton.ToolButtonAdd, ToolButton.ToolButtonDelete, ToolButton.ToolButtonSubAdd, ToolButton.ToolButtonSubDelete, ToolButton.ToolButtonSave, ToolButton.ToolButtonCancel };
+            ToolButton[] buttons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Save, ToolButton.Cancel };
             base.CommonButtons = buttons;
         }
 
@@ -321,7 +322,7 @@ namespace QUADEDOR.Tool
             this.numVseq.ControlLabel = "userLabel1";
             this.numVseq.DecimalPlaces = 0;
             this.numVseq.DisplayOnly = false;
-            this.numVseq.EditMode = ControlEditMode.Addable;
+            this.numVseq.EditMode = ControlEditMode.AnyEdit;
             this.numVseq.ErroCode = 0;
             this.numVseq.LabelWidth = 100;
             this.numVseq.LanguageColumn = "VSeq";
@@ -335,13 +336,13 @@ namespace QUADEDOR.Tool
             this.numVseq.TabIndex = 1;
             this.numVseq.TextAlign = HorizontalAlignment.Right;
             this.numVseq.ThousandSeparator = false;
-            this.numVseq.validType = ValidType.Int;
+            this.numVseq.validType = ValidType.NumberValidate;
             this.qsTableName.CharacterCase = CharacterCasing.Upper;
             this.qsTableName.ChildControlName = "none";
             this.qsTableName.ControlDataCol = "NQueryTableId|VQueryTableName|VQueryTableCode";
             this.qsTableName.ControlLabel = "userLabel1";
             this.qsTableName.DisplayOnly = false;
-            this.qsTableName.EditMode = ControlEditMode.Addable;
+            this.qsTableName.EditMode = ControlEditMode.AnyEdit;
             this.qsTableName.ErroCode = 0;
             this.qsTableName.ImeMode = ImeMode.Disable;
             this.qsTableName.IsShowError = true;
@@ -356,13 +357,13 @@ namespace QUADEDOR.Tool
             this.qsTableName.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qsTableName.SubordinateLength = 0xa3;
             this.qsTableName.TabIndex = 4;
-            this.qsTableName.validType = ValidType.BigString;
+            this.qsTableName.validType = ValidType.DefaultValidate;
             this.qsColumnName.CharacterCase = CharacterCasing.Upper;
             this.qsColumnName.ChildControlName = "none";
             this.qsColumnName.ControlDataCol = "NQueryColId|VQueryColName|VQueryColCode";
             this.qsColumnName.ControlLabel = "userLabel1";
             this.qsColumnName.DisplayOnly = false;
-            this.qsColumnName.EditMode = ControlEditMode.Addable;
+            this.qsColumnName.EditMode = ControlEditMode.AnyEdit;
             this.qsColumnName.ErroCode = 0;
             this.qsColumnName.ImeMode = ImeMode.Disable;
             this.qsColumnName.IsShowError = true;
@@ -377,7 +378,7 @@ namespace QUADEDOR.Tool
             this.qsColumnName.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qsColumnName.SubordinateLength = 0xa3;
             this.qsColumnName.TabIndex = 5;
-            this.qsColumnName.validType = ValidType.BigString;
+            this.qsColumnName.validType = ValidType.DefaultValidate;
             this.cobQueryCtrlCode.BindingAndSetOriginalValue = false;
             this.cobQueryCtrlCode.CharacterCase = CharacterCasing.Normal;
             this.cobQueryCtrlCode.ChildControlName = "none";
@@ -386,7 +387,7 @@ namespace QUADEDOR.Tool
             this.cobQueryCtrlCode.ControlLabel = "userLabel1";
             this.cobQueryCtrlCode.DisplayOnly = false;
             this.cobQueryCtrlCode.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobQueryCtrlCode.EditMode = ControlEditMode.Addable;
+            this.cobQueryCtrlCode.EditMode = ControlEditMode.AnyEdit;
             this.cobQueryCtrlCode.ErroCode = 0;
             this.cobQueryCtrlCode.LabelWidth = 100;
             this.cobQueryCtrlCode.LanguageColumn = "VQueryCtrlCode";
@@ -398,7 +399,7 @@ namespace QUADEDOR.Tool
             this.cobQueryCtrlCode.SelectedIndex = -1;
             this.cobQueryCtrlCode.Size = new System.Drawing.Size(0x16e, 0x1b);
             this.cobQueryCtrlCode.TabIndex = 6;
-            this.cobQueryCtrlCode.validType = ValidType.BigString;
+            this.cobQueryCtrlCode.validType = ValidType.DefaultValidate;
             this.cobConditionType.BindingAndSetOriginalValue = false;
             this.cobConditionType.CharacterCase = CharacterCasing.Normal;
             this.cobConditionType.ChildControlName = "none";
@@ -407,7 +408,7 @@ namespace QUADEDOR.Tool
             this.cobConditionType.ControlLabel = "userLabel1";
             this.cobConditionType.DisplayOnly = false;
             this.cobConditionType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobConditionType.EditMode = ControlEditMode.Addable;
+            this.cobConditionType.EditMode = ControlEditMode.AnyEdit;
             this.cobConditionType.ErroCode = 0;
             this.cobConditionType.LabelWidth = 100;
             this.cobConditionType.LanguageColumn = "VConditionType";
@@ -419,13 +420,13 @@ namespace QUADEDOR.Tool
             this.cobConditionType.SelectedIndex = -1;
             this.cobConditionType.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobConditionType.TabIndex = 7;
-            this.cobConditionType.validType = ValidType.BigString;
+            this.cobConditionType.validType = ValidType.DefaultValidate;
             this.qsSource.CharacterCase = CharacterCasing.Upper;
             this.qsSource.ChildControlName = "none";
             this.qsSource.ControlDataCol = "NSource|VSourceRuleCode";
             this.qsSource.ControlLabel = "userLabel1";
             this.qsSource.DisplayOnly = false;
-            this.qsSource.EditMode = ControlEditMode.Addable;
+            this.qsSource.EditMode = ControlEditMode.AnyEdit;
             this.qsSource.ErroCode = 0;
             this.qsSource.ImeMode = ImeMode.Disable;
             this.qsSource.IsShowError = true;
@@ -440,13 +441,13 @@ namespace QUADEDOR.Tool
             this.qsSource.Size = new System.Drawing.Size(0x16e, 0x1b);
             this.qsSource.SubordinateLength = 200;
             this.qsSource.TabIndex = 10;
-            this.qsSource.validType = ValidType.BigString;
+            this.qsSource.validType = ValidType.DefaultValidate;
             this.txtColValue.CharacterCase = CharacterCasing.Upper;
             this.txtColValue.ControlDataCol = "VColValue";
             this.txtColValue.ControlImeMode = ImeMode.Disable;
             this.txtColValue.ControlLabel = "userLabel1";
             this.txtColValue.DisplayOnly = false;
-            this.txtColValue.EditMode = ControlEditMode.Addable;
+            this.txtColValue.EditMode = ControlEditMode.AnyEdit;
             this.txtColValue.ErroCode = 0;
             this.txtColValue.ForceLengthLimit = false;
             this.txtColValue.LabelForeColor = SystemColors.ControlText;
@@ -464,13 +465,13 @@ namespace QUADEDOR.Tool
             this.txtColValue.TextBoxBackColor = SystemColors.Window;
             this.txtColValue.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtColValue.TextBoxForeColor = SystemColors.WindowText;
-            this.txtColValue.validType = ValidType.BigString;
+            this.txtColValue.validType = ValidType.DefaultValidate;
             this.txtColCode.CharacterCase = CharacterCasing.Upper;
             this.txtColCode.ControlDataCol = "VColCode";
             this.txtColCode.ControlImeMode = ImeMode.Disable;
             this.txtColCode.ControlLabel = "userLabel1";
             this.txtColCode.DisplayOnly = false;
-            this.txtColCode.EditMode = ControlEditMode.Addable;
+            this.txtColCode.EditMode = ControlEditMode.AnyEdit;
             this.txtColCode.ErroCode = 0;
             this.txtColCode.ForceLengthLimit = false;
             this.txtColCode.LabelForeColor = SystemColors.ControlText;
@@ -488,13 +489,13 @@ namespace QUADEDOR.Tool
             this.txtColCode.TextBoxBackColor = SystemColors.Window;
             this.txtColCode.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtColCode.TextBoxForeColor = SystemColors.WindowText;
-            this.txtColCode.validType = ValidType.BigString;
+            this.txtColCode.validType = ValidType.DefaultValidate;
             this.txtColText.CharacterCase = CharacterCasing.Upper;
             this.txtColText.ControlDataCol = "VColText";
             this.txtColText.ControlImeMode = ImeMode.Disable;
             this.txtColText.ControlLabel = "userLabel1";
             this.txtColText.DisplayOnly = false;
-            this.txtColText.EditMode = ControlEditMode.Addable;
+            this.txtColText.EditMode = ControlEditMode.AnyEdit;
             this.txtColText.ErroCode = 0;
             this.txtColText.ForceLengthLimit = false;
             this.txtColText.LabelForeColor = SystemColors.ControlText;
@@ -512,13 +513,13 @@ namespace QUADEDOR.Tool
             this.txtColText.TextBoxBackColor = SystemColors.Window;
             this.txtColText.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtColText.TextBoxForeColor = SystemColors.WindowText;
-            this.txtColText.validType = ValidType.BigString;
+            this.txtColText.validType = ValidType.DefaultValidate;
             this.cbHasEmtpy.CharacterCase = CharacterCasing.Normal;
             this.cbHasEmtpy.Checked = false;
             this.cbHasEmtpy.ControlDataCol = "VHasEmpty";
             this.cbHasEmtpy.ControlLabel = "userLabel1";
             this.cbHasEmtpy.DisplayOnly = false;
-            this.cbHasEmtpy.EditMode = ControlEditMode.Addable;
+            this.cbHasEmtpy.EditMode = ControlEditMode.AnyEdit;
             this.cbHasEmtpy.ErroCode = 0;
             this.cbHasEmtpy.LabelLeft = true;
             this.cbHasEmtpy.LabelWidth = 100;
@@ -529,13 +530,13 @@ namespace QUADEDOR.Tool
             this.cbHasEmtpy.Name = "cbHasEmtpy";
             this.cbHasEmtpy.Size = new System.Drawing.Size(120, 0x1b);
             this.cbHasEmtpy.TabIndex = 11;
-            this.cbHasEmtpy.validType = ValidType.BigString;
+            this.cbHasEmtpy.validType = ValidType.DefaultValidate;
             this.txtCtrlLabel.CharacterCase = CharacterCasing.Upper;
             this.txtCtrlLabel.ControlDataCol = "VQueryCtrlLabel";
             this.txtCtrlLabel.ControlImeMode = ImeMode.Hangul;
             this.txtCtrlLabel.ControlLabel = "userLabel1";
             this.txtCtrlLabel.DisplayOnly = false;
-            this.txtCtrlLabel.EditMode = ControlEditMode.Addable;
+            this.txtCtrlLabel.EditMode = ControlEditMode.AnyEdit;
             this.txtCtrlLabel.ErroCode = 0;
             this.txtCtrlLabel.ForceLengthLimit = false;
             this.txtCtrlLabel.LabelForeColor = SystemColors.ControlText;
@@ -553,13 +554,13 @@ namespace QUADEDOR.Tool
             this.txtCtrlLabel.TextBoxBackColor = SystemColors.Window;
             this.txtCtrlLabel.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtCtrlLabel.TextBoxForeColor = SystemColors.WindowText;
-            this.txtCtrlLabel.validType = ValidType.BigString;
+            this.txtCtrlLabel.validType = ValidType.DefaultValidate;
             this.cbMustFill.CharacterCase = CharacterCasing.Normal;
             this.cbMustFill.Checked = false;
             this.cbMustFill.ControlDataCol = "VMustFill";
             this.cbMustFill.ControlLabel = "userLabel1";
             this.cbMustFill.DisplayOnly = false;
-            this.cbMustFill.EditMode = ControlEditMode.Addable;
+            this.cbMustFill.EditMode = ControlEditMode.AnyEdit;
             this.cbMustFill.ErroCode = 0;
             this.cbMustFill.LabelLeft = true;
             this.cbMustFill.LabelWidth = 100;
@@ -570,13 +571,13 @@ namespace QUADEDOR.Tool
             this.cbMustFill.Name = "cbMustFill";
             this.cbMustFill.Size = new System.Drawing.Size(120, 0x1b);
             this.cbMustFill.TabIndex = 2;
-            this.cbMustFill.validType = ValidType.BigString;
+            this.cbMustFill.validType = ValidType.DefaultValidate;
             this.txtFormate.CharacterCase = CharacterCasing.Normal;
             this.txtFormate.ControlDataCol = "VQueryCtrlFormat";
             this.txtFormate.ControlImeMode = ImeMode.Disable;
             this.txtFormate.ControlLabel = "userLabel1";
             this.txtFormate.DisplayOnly = false;
-            this.txtFormate.EditMode = ControlEditMode.Addable;
+            this.txtFormate.EditMode = ControlEditMode.AnyEdit;
             this.txtFormate.ErroCode = 0;
             this.txtFormate.ForceLengthLimit = false;
             this.txtFormate.LabelForeColor = SystemColors.ControlText;
@@ -594,7 +595,7 @@ namespace QUADEDOR.Tool
             this.txtFormate.TextBoxBackColor = SystemColors.Window;
             this.txtFormate.TextBoxFont = new System.Drawing.Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtFormate.TextBoxForeColor = SystemColors.WindowText;
-            this.txtFormate.validType = ValidType.BigString;
+            this.txtFormate.validType = ValidType.DefaultValidate;
             this.cobDefaultValue.BindingAndSetOriginalValue = false;
             this.cobDefaultValue.CharacterCase = CharacterCasing.Normal;
             this.cobDefaultValue.ChildControlName = "none";
@@ -603,7 +604,7 @@ namespace QUADEDOR.Tool
             this.cobDefaultValue.ControlLabel = "userLabel1";
             this.cobDefaultValue.DisplayOnly = false;
             this.cobDefaultValue.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobDefaultValue.EditMode = ControlEditMode.Addable;
+            this.cobDefaultValue.EditMode = ControlEditMode.AnyEdit;
             this.cobDefaultValue.ErroCode = 0;
             this.cobDefaultValue.LabelWidth = 100;
             this.cobDefaultValue.LanguageColumn = "vDefaultValue";
@@ -616,7 +617,7 @@ namespace QUADEDOR.Tool
             this.cobDefaultValue.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobDefaultValue.TabIndex = 8;
             this.cobDefaultValue.TabStop = false;
-            this.cobDefaultValue.validType = ValidType.BigString;
+            this.cobDefaultValue.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -662,9 +663,9 @@ namespace QUADEDOR.Tool
             // to this query's WHERE-type tables.
             if (this.ConfigInfo.VIsCallProc)
             {
-                this.qsTableName.EditMode = ControlEditMode.Query;
-                this.qsColumnName.EditMode = ControlEditMode.Query;
-                this.cobConditionType.EditMode = ControlEditMode.Query;
+                this.qsTableName.EditMode = ControlEditMode.NoEdit;
+                this.qsColumnName.EditMode = ControlEditMode.NoEdit;
+                this.cobConditionType.EditMode = ControlEditMode.NoEdit;
                 this.qsTableName.MustFill = false;
                 this.qsColumnName.MustFill = false;
                 this.cobConditionType.MustFill = false;
@@ -710,19 +711,19 @@ namespace QUADEDOR.Tool
                     // them, so stale values are not saved with a control that has no source.
                     if (rowArray[0]["vhassource"].ToString() == "1")
                     {
-                        this.qsSource.EditMode = ControlEditMode.Addable;
-                        this.cbHasEmtpy.EditMode = ControlEditMode.Addable;
-                        this.txtColCode.EditMode = ControlEditMode.Addable;
-                        this.txtColText.EditMode = ControlEditMode.Addable;
-                        this.txtColValue.EditMode = ControlEditMode.Addable;
+                        this.qsSource.EditMode = ControlEditMode.AnyEdit;
+                        this.cbHasEmtpy.EditMode = ControlEditMode.AnyEdit;
+                        this.txtColCode.EditMode = ControlEditMode.AnyEdit;
+                        this.txtColText.EditMode = ControlEditMode.AnyEdit;
+                        this.txtColValue.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        this.qsSource.EditMode = ControlEditMode.Query;
-                        this.cbHasEmtpy.EditMode = ControlEditMode.Query;
-                        this.txtColCode.EditMode = ControlEditMode.Query;
-                        this.txtColText.EditMode = ControlEditMode.Query;
-                        this.txtColValue.EditMode = ControlEditMode.Query;
+                        this.qsSource.EditMode = ControlEditMode.NoEdit;
+                        this.cbHasEmtpy.EditMode = ControlEditMode.NoEdit;
+                        this.txtColCode.EditMode = ControlEditMode.NoEdit;
+                        this.txtColText.EditMode = ControlEditMode.NoEdit;
+                        this.txtColValue.EditMode = ControlEditMode.NoEdit;
                         this.qsSource.Clear();
                         this.cbHasEmtpy.Clear();
                         this.txtColCode.Clear();
@@ -734,11 +735,11 @@ namespace QUADEDOR.Tool
                 // format field and clears it.
                 if (this.cobQueryCtrlCode.ControlValueString == "5")
                 {
-                    this.txtFormate.EditMode = ControlEditMode.Addable;
+                    this.txtFormate.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.txtFormate.EditMode = ControlEditMode.Query;
+                    this.txtFormate.EditMode = ControlEditMode.NoEdit;
                     this.txtFormate.Clear();
                 }
                 // The value is assigned back to itself, presumably to refresh the combo after the
@@ -761,17 +762,17 @@ namespace QUADEDOR.Tool
                 {
                     this.qsTableName.MustFill = false;
                     this.qsColumnName.MustFill = false;
-                    this.qsTableName.EditMode = ControlEditMode.Query;
-                    this.qsColumnName.EditMode = ControlEditMode.Query;
-                    this.numVseq.EditMode = ControlEditMode.Query;
+                    this.qsTableName.EditMode = ControlEditMode.NoEdit;
+                    this.qsColumnName.EditMode = ControlEditMode.NoEdit;
+                    this.numVseq.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     this.qsTableName.MustFill = true;
                     this.qsColumnName.MustFill = true;
-                    this.qsTableName.EditMode = ControlEditMode.Addable;
-                    this.qsColumnName.EditMode = ControlEditMode.Addable;
-                    this.numVseq.EditMode = ControlEditMode.Addable;
+                    this.qsTableName.EditMode = ControlEditMode.AnyEdit;
+                    this.qsColumnName.EditMode = ControlEditMode.AnyEdit;
+                    this.numVseq.EditMode = ControlEditMode.AnyEdit;
                 }
                 // The labels are reloaded because the required flags may have changed just above.
                 this.qsTableName.ReloadLabel();
@@ -844,37 +845,37 @@ namespace QUADEDOR.Tool
             bool flag = true;
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.ToolButtonAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
 
-                case ToolButton.ToolButtonDelete:
+                case ToolButton.Delete:
                     return this.DoDelete();
 
-                case ToolButton.ToolButtonRetrieve:
+                case ToolButton.Refresh:
                     return this.DoQuery();
 
-                case ToolButton.ToolButtonSave:
+                case ToolButton.Save:
                     // The master is saved before the children so that a new master ID exists when
                     // DoSaveItem links new rows to it. When both saves run, only the child save's
                     // result is returned.
-                    if (this.CurrentRowState != ContainerState.Query)
+                    if (this.CurrentRowState != ContainerState.NotModify)
                     {
                         flag = this.DoSaveMain();
                     }
-                    if (this.SlaveryRowState != ContainerState.Query)
+                    if (this.SlaveryRowState != ContainerState.NotModify)
                     {
                         flag = this.DoSaveItem();
                     }
                     return flag;
 
-                case ToolButton.ToolButtonSubAdd:
+                case ToolButton.SubAdd:
                     return this.DoSubAdd();
 
-                case ToolButton.ToolButtonSubDelete:
+                case ToolButton.SubDelete:
                     return this.DoSubDelete();
 
-                case ToolButton.ToolButtonImport:
-                case ToolButton.ToolButtonExport:
+                case ToolButton.Import:
+                case ToolButton.ExportToExcel:
                     break;
             }
             return flag;

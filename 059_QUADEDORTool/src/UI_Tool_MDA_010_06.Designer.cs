@@ -143,7 +143,7 @@ namespace QUADEDOR.Tool
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DefaultStyle;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Tool
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 130);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DefaultStyle;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // splitContainer1
@@ -220,7 +220,7 @@ namespace QUADEDOR.Tool
             this.cbRowEnter.ControlDataCol = "";
             this.cbRowEnter.ControlLabel = "行切换时查询";
             this.cbRowEnter.DisplayOnly = false;
-            this.cbRowEnter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.cbRowEnter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRowEnter.ErroCode = 0;
             this.cbRowEnter.LabelLeft = true;
             this.cbRowEnter.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.Tool
             this.nmID.ControlLabel = "userLabel1";
             this.nmID.DecimalPlaces = 2;
             this.nmID.DisplayOnly = false;
-            this.nmID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.nmID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nmID.ErroCode = 0;
             this.nmID.Increment = new decimal(new int[] {
             1,
@@ -267,7 +267,7 @@ namespace QUADEDOR.Tool
             this.nmID.TabIndex = 4;
             this.nmID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmID.ThousandSeparator = false;
-            this.nmID.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.nmID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nmID.Visible = false;
             // 
             // dtDateStamp
@@ -277,7 +277,7 @@ namespace QUADEDOR.Tool
             this.dtDateStamp.ControlLabel = "userLabel1";
             this.dtDateStamp.CustomFormat = "";
             this.dtDateStamp.DisplayOnly = false;
-            this.dtDateStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.dtDateStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDateStamp.ErroCode = 0;
             this.dtDateStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDateStamp.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Tool
             this.dtDateStamp.ShowUpDown = false;
             this.dtDateStamp.Size = new System.Drawing.Size(33, 27);
             this.dtDateStamp.TabIndex = 3;
-            this.dtDateStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDateStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDateStamp.Visible = false;
             // 
             // chkVTotal
@@ -300,7 +300,7 @@ namespace QUADEDOR.Tool
             this.chkVTotal.ControlDataCol = "";
             this.chkVTotal.ControlLabel = "双击合计行弹出*";
             this.chkVTotal.DisplayOnly = false;
-            this.chkVTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.chkVTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVTotal.ErroCode = 0;
             this.chkVTotal.LabelLeft = true;
             this.chkVTotal.LabelWidth = 100;
@@ -320,7 +320,7 @@ namespace QUADEDOR.Tool
             this.chkVDetail.ControlDataCol = "";
             this.chkVDetail.ControlLabel = "双击明细行弹出*";
             this.chkVDetail.DisplayOnly = false;
-            this.chkVDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.chkVDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVDetail.ErroCode = 0;
             this.chkVDetail.LabelLeft = true;
             this.chkVDetail.LabelWidth = 100;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Tool
             this.qsQuery.ControlDataCol = "|";
             this.qsQuery.ControlLabel = "弹出子查询*";
             this.qsQuery.DisplayOnly = false;
-            this.qsQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsQuery.ErroCode = 0;
             this.qsQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsQuery.IsShowError = true;
@@ -421,7 +421,7 @@ namespace QUADEDOR.Tool
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DefaultStyle;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Tool
             this.dgvLeft.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLeft.ShieldValueChange = false;
             this.dgvLeft.Size = new System.Drawing.Size(384, 310);
-            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DefaultStyle;
+            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvLeft.TabIndex = 0;
             // 
             // gbRight
@@ -534,7 +534,7 @@ namespace QUADEDOR.Tool
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DefaultStyle;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.Tool
             this.dgvRight.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRight.ShieldValueChange = false;
             this.dgvRight.Size = new System.Drawing.Size(392, 266);
-            this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DefaultStyle;
+            this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvRight.TabIndex = 0;
             // 
             // UI_Tool_MDA_010_06

@@ -74,7 +74,7 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             ///授权 添加 查询 删除 清空			
-            this.CommonButtons = new ToolButton[] { ToolButton.Authorize, ToolButton.Add, ToolButton.Retrieve, ToolButton.Delete, ToolButton.Save };
+            this.CommonButtons = new ToolButton[] { ToolButton.Confirm, ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, ToolButton.Save };
         }
 
         //按钮事件  
@@ -88,7 +88,7 @@ namespace QUADEDOR.Tool
                 case ToolButton.Add:
                     DoRAdd();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     returnValue = DoRetrieve();
                     break;
                 case ToolButton.Delete:

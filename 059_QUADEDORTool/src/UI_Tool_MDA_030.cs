@@ -48,7 +48,7 @@ namespace QUADEDOR.Tool
             PrimaryKey = "ID";
             // Browse-only style together with no retrieve panel means rows are loaded only through
             // DoQuery, which also runs on Load.
-            SelectedStyle = STStyle.OnlyBrowse;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             loginKey = GetLoginKey<LoginKey>();
             // Headers are built once here and reused by every DoQuery call.
@@ -107,8 +107,8 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Save, ToolButton.Retrieve, ToolButton.Query, 
-                ToolButton.Append, ToolButton.Insert, ToolButton.Delete, 
+                ToolButton.Save, ToolButton.Refresh, ToolButton.Refresh, 
+                ToolButton.Add, ToolButton.Insert, ToolButton.Delete, 
                 ToolButton.Modify, ToolButton.Cancel
             };
 
@@ -130,7 +130,7 @@ namespace QUADEDOR.Tool
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 default:
@@ -477,7 +477,7 @@ namespace QUADEDOR.Tool
             this.txtNJobTotalTimes.ControlImeMode = ImeMode.Hangul;
             this.txtNJobTotalTimes.ControlLabel = "Job执行合计时间(秒)1";
             this.txtNJobTotalTimes.DisplayOnly = false;
-            this.txtNJobTotalTimes.EditMode = ControlEditMode.None;
+            this.txtNJobTotalTimes.EditMode = ControlEditMode.NoEdit;
             this.txtNJobTotalTimes.ErroCode = 0;
             this.txtNJobTotalTimes.LabelForeColor = SystemColors.ControlText;
             this.txtNJobTotalTimes.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.Tool
             this.txtNJobFailures.ControlImeMode = ImeMode.Hangul;
             this.txtNJobFailures.ControlLabel = "Job失败1";
             this.txtNJobFailures.DisplayOnly = false;
-            this.txtNJobFailures.EditMode = ControlEditMode.None;
+            this.txtNJobFailures.EditMode = ControlEditMode.NoEdit;
             this.txtNJobFailures.ErroCode = 0;
             this.txtNJobFailures.LabelForeColor = SystemColors.ControlText;
             this.txtNJobFailures.LabelWidth = 80;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Tool
             this.txtNJobID.ControlImeMode = ImeMode.Disable;
             this.txtNJobID.ControlLabel = "Oracle Job ID1";
             this.txtNJobID.DisplayOnly = false;
-            this.txtNJobID.EditMode = ControlEditMode.None;
+            this.txtNJobID.EditMode = ControlEditMode.NoEdit;
             this.txtNJobID.ErroCode = 0;
             this.txtNJobID.LabelForeColor = SystemColors.ControlText;
             this.txtNJobID.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Tool
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.AddAndModify;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -577,7 +577,7 @@ namespace QUADEDOR.Tool
             this.numID.TabIndex = 16;
             this.numID.TextAlign = HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Decimal;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // cbBJobBroken
@@ -586,7 +586,7 @@ namespace QUADEDOR.Tool
             this.cbBJobBroken.ControlDataCol = "BJobBroken";
             this.cbBJobBroken.ControlLabel = "Job已断掉1";
             this.cbBJobBroken.DisplayOnly = false;
-            this.cbBJobBroken.EditMode = ControlEditMode.AddAndModify;
+            this.cbBJobBroken.EditMode = ControlEditMode.AnyEdit;
             this.cbBJobBroken.ErroCode = 0;
             this.cbBJobBroken.LabelLeft = true;
             this.cbBJobBroken.LabelWidth = 100;
@@ -606,7 +606,7 @@ namespace QUADEDOR.Tool
             this.txtVJobWhat.ControlImeMode = ImeMode.Hangul;
             this.txtVJobWhat.ControlLabel = "What值1";
             this.txtVJobWhat.DisplayOnly = false;
-            this.txtVJobWhat.EditMode = ControlEditMode.None;
+            this.txtVJobWhat.EditMode = ControlEditMode.NoEdit;
             this.txtVJobWhat.ErroCode = 0;
             this.txtVJobWhat.LabelForeColor = SystemColors.ControlText;
             this.txtVJobWhat.LabelWidth = 100;
@@ -632,7 +632,7 @@ namespace QUADEDOR.Tool
             this.txtVJobInterval.ControlImeMode = ImeMode.Hangul;
             this.txtVJobInterval.ControlLabel = "Job间隔1";
             this.txtVJobInterval.DisplayOnly = false;
-            this.txtVJobInterval.EditMode = ControlEditMode.None;
+            this.txtVJobInterval.EditMode = ControlEditMode.NoEdit;
             this.txtVJobInterval.ErroCode = 0;
             this.txtVJobInterval.LabelForeColor = SystemColors.ControlText;
             this.txtVJobInterval.LabelWidth = 100;
@@ -658,7 +658,7 @@ namespace QUADEDOR.Tool
             this.dtcDJobLastDate.ControlLabel = "Job上次执行时间1";
             this.dtcDJobLastDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDJobLastDate.DisplayOnly = false;
-            this.dtcDJobLastDate.EditMode = ControlEditMode.None;
+            this.dtcDJobLastDate.EditMode = ControlEditMode.NoEdit;
             this.dtcDJobLastDate.ErroCode = 0;
             this.dtcDJobLastDate.LabelForeColor = SystemColors.ControlText;
             this.dtcDJobLastDate.LabelWidth = 100;
@@ -672,7 +672,7 @@ namespace QUADEDOR.Tool
             this.dtcDJobLastDate.Size = new Size(270, 27);
             this.dtcDJobLastDate.TabIndex = 27;
             this.dtcDJobLastDate.TabStop = false;
-            this.dtcDJobLastDate.validType = ValidType.DateTime;
+            this.dtcDJobLastDate.validType = ValidType.DateTimeValidate;
             // 
             // dtcDJobNextDate
             // 
@@ -681,7 +681,7 @@ namespace QUADEDOR.Tool
             this.dtcDJobNextDate.ControlLabel = "Job下次执行时间1";
             this.dtcDJobNextDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDJobNextDate.DisplayOnly = false;
-            this.dtcDJobNextDate.EditMode = ControlEditMode.None;
+            this.dtcDJobNextDate.EditMode = ControlEditMode.NoEdit;
             this.dtcDJobNextDate.ErroCode = 0;
             this.dtcDJobNextDate.LabelForeColor = SystemColors.ControlText;
             this.dtcDJobNextDate.LabelWidth = 100;
@@ -695,7 +695,7 @@ namespace QUADEDOR.Tool
             this.dtcDJobNextDate.Size = new Size(270, 27);
             this.dtcDJobNextDate.TabIndex = 28;
             this.dtcDJobNextDate.TabStop = false;
-            this.dtcDJobNextDate.validType = ValidType.DateTime;
+            this.dtcDJobNextDate.validType = ValidType.DateTimeValidate;
             // 
             // txtVCode
             // 
@@ -704,7 +704,7 @@ namespace QUADEDOR.Tool
             this.txtVCode.ControlImeMode = ImeMode.Disable;
             this.txtVCode.ControlLabel = "调度计划代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = ControlEditMode.AddOnly;
+            this.txtVCode.EditMode = ControlEditMode.NewEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Tool
             this.txtVName.ControlImeMode = ImeMode.Hangul;
             this.txtVName.ControlLabel = "调度计划名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = ControlEditMode.AddAndModify;
+            this.txtVName.EditMode = ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -755,7 +755,7 @@ namespace QUADEDOR.Tool
             this.txtVProc.ControlImeMode = ImeMode.Hangul;
             this.txtVProc.ControlLabel = "执行存储过程1";
             this.txtVProc.DisplayOnly = false;
-            this.txtVProc.EditMode = ControlEditMode.AddAndModify;
+            this.txtVProc.EditMode = ControlEditMode.AnyEdit;
             this.txtVProc.ErroCode = 0;
             this.txtVProc.LabelForeColor = SystemColors.ControlText;
             this.txtVProc.LabelWidth = 100;
@@ -780,7 +780,7 @@ namespace QUADEDOR.Tool
             this.numNInterval.ControlLabel = "执行频率(分钟)1";
             this.numNInterval.DecimalPlaces = 0;
             this.numNInterval.DisplayOnly = false;
-            this.numNInterval.EditMode = ControlEditMode.AddAndModify;
+            this.numNInterval.EditMode = ControlEditMode.AnyEdit;
             this.numNInterval.ErroCode = 0;
             this.numNInterval.LabelWidth = 100;
             this.numNInterval.LanguageColumn = "NInterval";
@@ -802,7 +802,7 @@ namespace QUADEDOR.Tool
             this.numNInterval.TabIndex = 5;
             this.numNInterval.TextAlign = HorizontalAlignment.Right;
             this.numNInterval.ThousandSeparator = false;
-            this.numNInterval.validType = ValidType.PositiveInteger;
+            this.numNInterval.validType = ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -811,7 +811,7 @@ namespace QUADEDOR.Tool
             this.txtVRemark.ControlImeMode = ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = ControlEditMode.AddAndModify;
+            this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;

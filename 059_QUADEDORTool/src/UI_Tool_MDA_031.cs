@@ -50,13 +50,13 @@ namespace QUADEDOR.Tool
         {
 
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonSave,
-                ToolButton.buttonProcess,
-                ToolButton.buttonFind,
-                ToolButton.buttonFirstPage,
-                ToolButton.buttonPreviousPage,
-                ToolButton.buttonNextPage,
-                ToolButton.buttonLastPage        };
+                ToolButton.Save,
+                // buttonProcess is no button of the tool strip (it has no case below).
+                ToolButton.Refresh,
+                ToolButton.FirstPage,
+                ToolButton.PrevPage,
+                ToolButton.NextPage,
+                ToolButton.LastPage        };
 
         }
 
@@ -74,8 +74,8 @@ namespace QUADEDOR.Tool
             {
                 // Save and Find return false on failure. Process and the paging buttons are not
                 // handled here and return true.
-                case ToolButton.buttonSave: blnReturn = DoSave(); break;
-                case ToolButton.buttonFind: blnReturn = DoQuery(); break;
+                case ToolButton.Save: blnReturn = DoSave(); break;
+                case ToolButton.Refresh: blnReturn = DoQuery(); break;
             }
             return blnReturn;
         }
@@ -131,9 +131,10 @@ namespace QUADEDOR.Tool
                     if (flagback)
                     {
                         // 保存时将保存过的记录新增到当前记录集尾，并按当前设置重新排序、定位
-                        dgvMaintain.AddRowToGridView<TDSB861>(
-                          new List<TDSB861>(modifiedRows),
-                          "ID");
+                        foreach (TDSB861 savedRow in new List<TDSB861>(modifiedRows))
+                            dgvMaintain.AddRowToGridView<TDSB861>(
+                              savedRow, SOLRIFEN.UI.UserControls.ContainerState.Modify,
+                              "ID");
                     }
                 }
 

@@ -128,7 +128,7 @@ namespace QUADEDOR.Tool
             this.cobSchedule.ControlLabel = "调度计划1";
             this.cobSchedule.DisplayOnly = false;
             this.cobSchedule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSchedule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSchedule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSchedule.ErroCode = 0;
             this.cobSchedule.LabelWidth = 100;
             this.cobSchedule.LanguageColumn = "VName";
@@ -140,7 +140,7 @@ namespace QUADEDOR.Tool
             this.cobSchedule.SelectedIndex = -1;
             this.cobSchedule.Size = new System.Drawing.Size(232, 27);
             this.cobSchedule.TabIndex = 3;
-            this.cobSchedule.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSchedule.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_Tool_MDA_032_1
             // 

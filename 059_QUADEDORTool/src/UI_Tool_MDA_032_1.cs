@@ -60,11 +60,11 @@ namespace QUADEDOR.Tool
         protected override void GetButtons()
         {
             ToolButton[] group1 = new ToolButton[5];
-            group1[0] = ToolButton.Retrieve;
+            group1[0] = ToolButton.Refresh;
             group1[1] = ToolButton.Save;
             group1[2] = ToolButton.Insert;
             group1[3] = ToolButton.Delete;
-            group1[4] = ToolButton.Exit;
+            group1[4] = ToolButton.Close;
             this.CommonButtons = group1;
         }
 
@@ -76,7 +76,7 @@ namespace QUADEDOR.Tool
         {
             bool flag = true;
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 flag = this.DoQuery();
             }

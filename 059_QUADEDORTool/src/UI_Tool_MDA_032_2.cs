@@ -6,6 +6,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.ProxyTool;
 using QUADEDOR.ProxyTool.SendPromptSVCProxy;
 using System.ComponentModel;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Tool
 {
@@ -73,11 +74,11 @@ namespace QUADEDOR.Tool
         {
 
             CommonButtons = new ToolButton[] {
-                              ToolButton.buttonFind,
-                ToolButton.buttonFirstPage,
-                ToolButton.buttonPreviousPage,
-                ToolButton.buttonNextPage,
-                ToolButton.buttonLastPage};
+                              ToolButton.Refresh,
+                ToolButton.FirstPage,
+                ToolButton.PrevPage,
+                ToolButton.NextPage,
+                ToolButton.LastPage};
 
         }
         #endregion
@@ -96,7 +97,7 @@ namespace QUADEDOR.Tool
             {
                 // Only Find is handled here. The paging buttons fall through with true and are
                 // left to the base form.
-                case ToolButton.buttonFind: blnReturn = DoQuery(); break;
+                case ToolButton.Refresh: blnReturn = DoQuery(); break;
             }
             return blnReturn;
         }

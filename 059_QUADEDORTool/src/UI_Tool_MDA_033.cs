@@ -74,7 +74,7 @@ namespace QUADEDOR.Tool
         {
             PrimaryKey = "ID";
 
-            SelectedStyle = STStyle.TabPage;
+            SelectedStyle = STStyle.STDP;
             HasRetrievePanel = false;
 
             loginKey = base.GetLoginKey<QUADEDOR.ProxyTool.SendPromptSVCProxy.LoginKey>();
@@ -95,8 +95,8 @@ namespace QUADEDOR.Tool
         //按钮初始化
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Query, ToolButton.Split, ToolButton.Close, ToolButton.ExportGridToExcel, 
-                              ToolButton.Empty, ToolButton.ShowGridRowIndex};
+            // Split, Empty and ShowGridRowIndex are no buttons of the tool strip (none has a case below).
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Close, ToolButton.ExportToExcel};
 
             //自定义标签栏
             SelfDefineButtons = new string[][]
@@ -119,7 +119,7 @@ namespace QUADEDOR.Tool
                 case ToolButton.Save:
                     res = DoSave();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     res = DoQuery();
                     break;
                 default:
@@ -421,7 +421,7 @@ namespace QUADEDOR.Tool
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.InsertAndUpdate;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -443,7 +443,7 @@ namespace QUADEDOR.Tool
             this.numID.TabIndex = 4;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Decimal;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNMainID
@@ -453,7 +453,7 @@ namespace QUADEDOR.Tool
             this.qsNMainID.ControlDataCol = "NMainID|VName|VCode";
             this.qsNMainID.ControlLabel = "调度计划1";
             this.qsNMainID.DisplayOnly = false;
-            this.qsNMainID.EditMode = ControlEditMode.ReadOnly;
+            this.qsNMainID.EditMode = ControlEditMode.NoEdit;
             this.qsNMainID.ErroCode = 0;
             this.qsNMainID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNMainID.IsShowError = true;
@@ -479,7 +479,7 @@ namespace QUADEDOR.Tool
             this.txtVPromptFilter.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPromptFilter.ControlLabel = "监控标识1";
             this.txtVPromptFilter.DisplayOnly = false;
-            this.txtVPromptFilter.EditMode = ControlEditMode.Insert;
+            this.txtVPromptFilter.EditMode = ControlEditMode.NewEdit;
             this.txtVPromptFilter.ErroCode = 0;
             this.txtVPromptFilter.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPromptFilter.LabelWidth = 100;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Tool
             this.cobVPromptKindName.ControlLabel = "提醒方式1";
             this.cobVPromptKindName.DisplayOnly = false;
             this.cobVPromptKindName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPromptKindName.EditMode = ControlEditMode.Insert;
+            this.cobVPromptKindName.EditMode = ControlEditMode.NewEdit;
             this.cobVPromptKindName.ErroCode = 0;
             this.cobVPromptKindName.LabelWidth = 100;
             this.cobVPromptKindName.LanguageColumn = "VPromptKindName";
@@ -530,7 +530,7 @@ namespace QUADEDOR.Tool
             this.txtVContactinfor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVContactinfor.ControlLabel = "联系人1";
             this.txtVContactinfor.DisplayOnly = false;
-            this.txtVContactinfor.EditMode = ControlEditMode.InsertAndUpdate;
+            this.txtVContactinfor.EditMode = ControlEditMode.AnyEdit;
             this.txtVContactinfor.ErroCode = 0;
             this.txtVContactinfor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVContactinfor.LabelWidth = 100;
@@ -555,7 +555,7 @@ namespace QUADEDOR.Tool
             this.txtVBeginTime.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBeginTime.ControlLabel = "发送窗口(启)1";
             this.txtVBeginTime.DisplayOnly = false;
-            this.txtVBeginTime.EditMode = ControlEditMode.InsertAndUpdate;
+            this.txtVBeginTime.EditMode = ControlEditMode.AnyEdit;
             this.txtVBeginTime.ErroCode = 0;
             this.txtVBeginTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBeginTime.LabelWidth = 10;
@@ -581,7 +581,7 @@ namespace QUADEDOR.Tool
             this.txtVEndTime.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEndTime.ControlLabel = "发送窗口(止)1";
             this.txtVEndTime.DisplayOnly = false;
-            this.txtVEndTime.EditMode = ControlEditMode.InsertAndUpdate;
+            this.txtVEndTime.EditMode = ControlEditMode.AnyEdit;
             this.txtVEndTime.ErroCode = 0;
             this.txtVEndTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEndTime.LabelWidth = 10;
@@ -607,7 +607,7 @@ namespace QUADEDOR.Tool
             this.dtcDLastSendTime.ControlLabel = "上次提醒时间1";
             this.dtcDLastSendTime.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDLastSendTime.DisplayOnly = false;
-            this.dtcDLastSendTime.EditMode = ControlEditMode.ReadOnly;
+            this.dtcDLastSendTime.EditMode = ControlEditMode.NoEdit;
             this.dtcDLastSendTime.ErroCode = 0;
             this.dtcDLastSendTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDLastSendTime.LabelWidth = 100;
@@ -621,7 +621,7 @@ namespace QUADEDOR.Tool
             this.dtcDLastSendTime.Size = new System.Drawing.Size(266, 27);
             this.dtcDLastSendTime.TabIndex = 13;
             this.dtcDLastSendTime.TabStop = false;
-            this.dtcDLastSendTime.validType = ValidType.DateTime;
+            this.dtcDLastSendTime.validType = ValidType.DateTimeValidate;
             // 
             // txtVLastSendStatuse
             // 
@@ -630,7 +630,7 @@ namespace QUADEDOR.Tool
             this.txtVLastSendStatuse.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLastSendStatuse.ControlLabel = "上次提醒结果1";
             this.txtVLastSendStatuse.DisplayOnly = false;
-            this.txtVLastSendStatuse.EditMode = ControlEditMode.ReadOnly;
+            this.txtVLastSendStatuse.EditMode = ControlEditMode.NoEdit;
             this.txtVLastSendStatuse.ErroCode = 0;
             this.txtVLastSendStatuse.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLastSendStatuse.LabelWidth = 100;
@@ -654,7 +654,7 @@ namespace QUADEDOR.Tool
             this.stopControl1.ControlDataCol = "VStop|DStop";
             this.stopControl1.ControlLabel = "停用标识1";
             this.stopControl1.ControlValueBool = false;
-            this.stopControl1.EditMode = ControlEditMode.InsertAndUpdate;
+            this.stopControl1.EditMode = ControlEditMode.AnyEdit;
             this.stopControl1.LabelWidth = 100;
             this.stopControl1.LanguageColumn = "VStop";
             this.stopControl1.LanguageTable = "TDSB861D";
@@ -671,7 +671,7 @@ namespace QUADEDOR.Tool
             this.dtcBeginTime.ControlLabel = "发送窗口1";
             this.dtcBeginTime.CustomFormat = "HH:mm:ss";
             this.dtcBeginTime.DisplayOnly = false;
-            this.dtcBeginTime.EditMode = ControlEditMode.InsertAndUpdate;
+            this.dtcBeginTime.EditMode = ControlEditMode.AnyEdit;
             this.dtcBeginTime.ErroCode = 0;
             this.dtcBeginTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBeginTime.LabelWidth = 100;
@@ -684,7 +684,7 @@ namespace QUADEDOR.Tool
             this.dtcBeginTime.ShowUpDown = true;
             this.dtcBeginTime.Size = new System.Drawing.Size(188, 27);
             this.dtcBeginTime.TabIndex = 10;
-            this.dtcBeginTime.validType = ValidType.DateTime;
+            this.dtcBeginTime.validType = ValidType.DateTimeValidate;
             // 
             // dtcEndTime
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.Tool
             this.dtcEndTime.ControlLabel = "--";
             this.dtcEndTime.CustomFormat = "HH:mm:ss";
             this.dtcEndTime.DisplayOnly = false;
-            this.dtcEndTime.EditMode = ControlEditMode.InsertAndUpdate;
+            this.dtcEndTime.EditMode = ControlEditMode.AnyEdit;
             this.dtcEndTime.ErroCode = 0;
             this.dtcEndTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEndTime.LabelWidth = 100;
@@ -706,7 +706,7 @@ namespace QUADEDOR.Tool
             this.dtcEndTime.ShowUpDown = true;
             this.dtcEndTime.Size = new System.Drawing.Size(188, 27);
             this.dtcEndTime.TabIndex = 11;
-            this.dtcEndTime.validType = ValidType.DateTime;
+            this.dtcEndTime.validType = ValidType.DateTimeValidate;
             // 
             // UI_Tool_MDA_033
             // 

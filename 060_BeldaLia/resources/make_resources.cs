@@ -21,11 +21,11 @@ static class MakeResources
         {
             string text = File.ReadAllText(file);
             string ns = Regex.Match(text, @"namespace\s+([\w.]+)").Groups[1].Value;
-            string cls = Regex.Match(text, @"partial\s+class\s+(\w+)").Groups[1].Value;
+            string cls = Regex.Match(text, @"(?:partial\s+)?class\s+(\w+)").Groups[1].Value;
             string output = Path.Combine("resources", ns + "." + cls + ".resources");
             using (ResourceWriter writer = new ResourceWriter(output))
             {
-                foreach (Match m in Regex.Matches(text, @"\(\((?:System\.Drawing\.|System\.Windows\.Forms\.)?(\w+)\)\(resources\.GetObject\(""([^""]+)""\)\)\)"))
+                foreach (Match m in Regex.Matches(text, @"\(\(?(?:System\.Drawing\.|System\.Windows\.Forms\.)?(\w+)\)\(?resources\.GetObject\(""([^""]+)""\)"))
                 {
                     string type = m.Groups[1].Value, key = m.Groups[2].Value;
                     if (type == "Icon")

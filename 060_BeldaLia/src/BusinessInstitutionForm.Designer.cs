@@ -123,8 +123,8 @@ namespace BeldaLia
             this.vInstCodetextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vInstCodetextBoxControl.ControlLabel = "VInstCode";
             this.vInstCodetextBoxControl.DisplayOnly = false;
-            this.vInstCodetextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
-            this.vInstCodetextBoxControl.ErroCode = ((uint)(0u));
+            this.vInstCodetextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+            this.vInstCodetextBoxControl.ErroCode = 0;
             this.vInstCodetextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vInstCodetextBoxControl.LabelWidth = 100;
             this.vInstCodetextBoxControl.LanguageColumn = "VInstCode";
@@ -149,8 +149,8 @@ namespace BeldaLia
             this.vInstNametextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vInstNametextBoxControl.ControlLabel = "VInstName";
             this.vInstNametextBoxControl.DisplayOnly = false;
-            this.vInstNametextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.vInstNametextBoxControl.ErroCode = ((uint)(0u));
+            this.vInstNametextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vInstNametextBoxControl.ErroCode = 0;
             this.vInstNametextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vInstNametextBoxControl.LabelWidth = 100;
             this.vInstNametextBoxControl.LanguageColumn = "VInstName";
@@ -174,8 +174,8 @@ namespace BeldaLia
             this.vLinkMantextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vLinkMantextBoxControl.ControlLabel = "VLinkMan";
             this.vLinkMantextBoxControl.DisplayOnly = false;
-            this.vLinkMantextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.vLinkMantextBoxControl.ErroCode = ((uint)(0u));
+            this.vLinkMantextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vLinkMantextBoxControl.ErroCode = 0;
             this.vLinkMantextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vLinkMantextBoxControl.LabelWidth = 100;
             this.vLinkMantextBoxControl.LanguageColumn = "VLinkMan";
@@ -199,8 +199,8 @@ namespace BeldaLia
             this.vPrincipaltextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vPrincipaltextBoxControl.ControlLabel = "VPrincipal";
             this.vPrincipaltextBoxControl.DisplayOnly = false;
-            this.vPrincipaltextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.vPrincipaltextBoxControl.ErroCode = ((uint)(0u));
+            this.vPrincipaltextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vPrincipaltextBoxControl.ErroCode = 0;
             this.vPrincipaltextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vPrincipaltextBoxControl.LabelWidth = 100;
             this.vPrincipaltextBoxControl.LanguageColumn = "VPrincipal";
@@ -224,8 +224,8 @@ namespace BeldaLia
             this.vMobileTeltextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vMobileTeltextBoxControl.ControlLabel = "VMobileTel";
             this.vMobileTeltextBoxControl.DisplayOnly = false;
-            this.vMobileTeltextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.vMobileTeltextBoxControl.ErroCode = ((uint)(0u));
+            this.vMobileTeltextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vMobileTeltextBoxControl.ErroCode = 0;
             this.vMobileTeltextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vMobileTeltextBoxControl.LabelWidth = 100;
             this.vMobileTeltextBoxControl.LanguageColumn = "VMobileTel";
@@ -249,8 +249,8 @@ namespace BeldaLia
             this.vPhonetextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vPhonetextBoxControl.ControlLabel = "VPhone";
             this.vPhonetextBoxControl.DisplayOnly = false;
-            this.vPhonetextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.vPhonetextBoxControl.ErroCode = ((uint)(0u));
+            this.vPhonetextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vPhonetextBoxControl.ErroCode = 0;
             this.vPhonetextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vPhonetextBoxControl.LabelWidth = 100;
             this.vPhonetextBoxControl.LanguageColumn = "VPhone";
@@ -277,8 +277,8 @@ namespace BeldaLia
             this.vInstTypecomboBoxControl.ControlLabel = "VInstType";
             this.vInstTypecomboBoxControl.DisplayOnly = true;
             this.vInstTypecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.vInstTypecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
-            this.vInstTypecomboBoxControl.ErroCode = ((uint)(0u));
+            this.vInstTypecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+            this.vInstTypecomboBoxControl.ErroCode = 0;
             this.vInstTypecomboBoxControl.LabelWidth = 100;
             this.vInstTypecomboBoxControl.LanguageColumn = "VInstType";
             this.vInstTypecomboBoxControl.LanguageTable = "BusinessInstitution";
@@ -290,7 +290,7 @@ namespace BeldaLia
             this.vInstTypecomboBoxControl.Size = new System.Drawing.Size(230, 27);
             this.vInstTypecomboBoxControl.TabIndex = 0;
             this.vInstTypecomboBoxControl.TabStop = false;
-            this.vInstTypecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vInstTypecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vStopFlagcheckBoxControl
             // 
@@ -298,8 +298,8 @@ namespace BeldaLia
             this.vStopFlagcheckBoxControl.ControlDataCol = "VStopFlag";
             this.vStopFlagcheckBoxControl.ControlLabel = "VStopFlag";
             this.vStopFlagcheckBoxControl.DisplayOnly = false;
-            this.vStopFlagcheckBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.vStopFlagcheckBoxControl.ErroCode = ((uint)(0u));
+            this.vStopFlagcheckBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vStopFlagcheckBoxControl.ErroCode = 0;
             this.vStopFlagcheckBoxControl.LabelLeft = true;
             this.vStopFlagcheckBoxControl.LabelWidth = 100;
             this.vStopFlagcheckBoxControl.LanguageColumn = "VStopFlag";
@@ -309,7 +309,7 @@ namespace BeldaLia
             this.vStopFlagcheckBoxControl.Name = "vStopFlagcheckBoxControl";
             this.vStopFlagcheckBoxControl.Size = new System.Drawing.Size(124, 27);
             this.vStopFlagcheckBoxControl.TabIndex = 7;
-            this.vStopFlagcheckBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.vStopFlagcheckBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.vStopFlagcheckBoxControl.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.vStopFlagcheckBoxControl_CheckedChanged);
             // 
             // dStopDatedateTimeControl
@@ -318,9 +318,9 @@ namespace BeldaLia
             this.dStopDatedateTimeControl.ControlDataCol = "DStopDate";
             this.dStopDatedateTimeControl.ControlLabel = "DStopDate";
             this.dStopDatedateTimeControl.DisplayOnly = false;
-            this.dStopDatedateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
+            this.dStopDatedateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dStopDatedateTimeControl.Enabled = false;
-            this.dStopDatedateTimeControl.ErroCode = ((uint)(0u));
+            this.dStopDatedateTimeControl.ErroCode = 0;
             this.dStopDatedateTimeControl.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dStopDatedateTimeControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dStopDatedateTimeControl.LabelWidth = 100;
@@ -333,7 +333,7 @@ namespace BeldaLia
             this.dStopDatedateTimeControl.ShowUpDown = false;
             this.dStopDatedateTimeControl.Size = new System.Drawing.Size(230, 27);
             this.dStopDatedateTimeControl.TabIndex = 8;
-            this.dStopDatedateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dStopDatedateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // companyIdtextBoxControl
             // 
@@ -342,9 +342,9 @@ namespace BeldaLia
             this.companyIdtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.companyIdtextBoxControl.ControlLabel = "";
             this.companyIdtextBoxControl.DisplayOnly = false;
-            this.companyIdtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
+            this.companyIdtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.companyIdtextBoxControl.Enabled=false;
-            this.companyIdtextBoxControl.ErroCode = ((uint)(0u));
+            this.companyIdtextBoxControl.ErroCode = 0;
             this.companyIdtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.companyIdtextBoxControl.LabelWidth = 100;
             this.companyIdtextBoxControl.LanguageColumn = "NCompanyID";
@@ -370,9 +370,9 @@ namespace BeldaLia
             this.NPARENTINSTIDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.NPARENTINSTIDtextBoxControl.ControlLabel = "";
             this.NPARENTINSTIDtextBoxControl.DisplayOnly = false;
-            this.NPARENTINSTIDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
+            this.NPARENTINSTIDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NPARENTINSTIDtextBoxControl.Enabled = false;
-            this.NPARENTINSTIDtextBoxControl.ErroCode = ((uint)(0u));
+            this.NPARENTINSTIDtextBoxControl.ErroCode = 0;
             this.NPARENTINSTIDtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.NPARENTINSTIDtextBoxControl.LabelWidth = 100;
             this.NPARENTINSTIDtextBoxControl.LanguageColumn = "NParentInstID";
@@ -398,9 +398,9 @@ namespace BeldaLia
             this.IDTextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.IDTextBoxControl.ControlLabel = "";
             this.IDTextBoxControl.DisplayOnly = false;
-            this.IDTextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
+            this.IDTextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.IDTextBoxControl.Enabled=false;
-            this.IDTextBoxControl.ErroCode = ((uint)(0u));
+            this.IDTextBoxControl.ErroCode = 0;
             this.IDTextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.IDTextBoxControl.LabelWidth = 100;
             this.IDTextBoxControl.LanguageColumn = "ID";
@@ -429,8 +429,8 @@ namespace BeldaLia
             this.tempInstType.ControlLabel = "";
             this.tempInstType.DisplayOnly = false;
             this.tempInstType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.tempInstType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.tempInstType.ErroCode = ((uint)(0u));
+            this.tempInstType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.tempInstType.ErroCode = 0;
             this.tempInstType.LabelWidth = 100;
             this.tempInstType.LanguageColumn = "";
             this.tempInstType.LanguageTable = "";
@@ -442,7 +442,7 @@ namespace BeldaLia
             this.tempInstType.Size = new System.Drawing.Size(230, 27);
             this.tempInstType.TabIndex = 13;
             this.tempInstType.TabStop = false;
-            this.tempInstType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tempInstType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tempInstType.Visible = false;
             // 
             // qs_principle
@@ -452,8 +452,8 @@ namespace BeldaLia
             this.qs_principle.ControlDataCol = "";
             this.qs_principle.ControlLabel = "Principal";
             this.qs_principle.DisplayOnly = false;
-            this.qs_principle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.qs_principle.ErroCode = ((uint)(0u));
+            this.qs_principle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qs_principle.ErroCode = 0;
             this.qs_principle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_principle.IsShowError = true;
             this.qs_principle.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace BeldaLia
             this.qs_principle.SubordinateLength = 2;
             this.qs_principle.TabIndex = 14;
             this.qs_principle.TabStop = false;
-            this.qs_principle.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_principle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_principle.Visible = false;
             this.qs_principle.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_principle_UserBeforeDoubleClick);
             // 
@@ -483,8 +483,8 @@ namespace BeldaLia
             this.cobOrgTypeQuery.ControlLabel = "userLabel1";
             this.cobOrgTypeQuery.DisplayOnly = false;
             this.cobOrgTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrgTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.cobOrgTypeQuery.ErroCode = ((uint)(0u));
+            this.cobOrgTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cobOrgTypeQuery.ErroCode = 0;
             this.cobOrgTypeQuery.LabelWidth = 100;
             this.cobOrgTypeQuery.LanguageColumn = "OrgType";
             this.cobOrgTypeQuery.LanguageTable = "BusinessInstitutionType";
@@ -495,7 +495,7 @@ namespace BeldaLia
             this.cobOrgTypeQuery.SelectedIndex = -1;
             this.cobOrgTypeQuery.Size = new System.Drawing.Size(232, 27);
             this.cobOrgTypeQuery.TabIndex = 1;
-            this.cobOrgTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobOrgTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaler
             // 
@@ -504,8 +504,8 @@ namespace BeldaLia
             this.qsSaler.ControlDataCol = "NSaler|VSalerName|VSalerCode";
             this.qsSaler.ControlLabel = "userLabel1";
             this.qsSaler.DisplayOnly = false;
-            this.qsSaler.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.qsSaler.ErroCode = ((uint)(0u));
+            this.qsSaler.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsSaler.ErroCode = 0;
             this.qsSaler.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaler.IsShowError = true;
             this.qsSaler.LabelWidth = 100;
@@ -520,7 +520,7 @@ namespace BeldaLia
             this.qsSaler.Size = new System.Drawing.Size(369, 27);
             this.qsSaler.SubordinateLength = 163;
             this.qsSaler.TabIndex = 15;
-            this.qsSaler.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSaler.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_VWestArea
             // 
@@ -528,8 +528,8 @@ namespace BeldaLia
             this.cbc_VWestArea.ControlDataCol = "VWestArea";
             this.cbc_VWestArea.ControlLabel = "VWestArea";
             this.cbc_VWestArea.DisplayOnly = false;
-            this.cbc_VWestArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateMode;
-            this.cbc_VWestArea.ErroCode = ((uint)(0u));
+            this.cbc_VWestArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbc_VWestArea.ErroCode = 0;
             this.cbc_VWestArea.LabelLeft = true;
             this.cbc_VWestArea.LabelWidth = 100;
             this.cbc_VWestArea.LanguageColumn = "VWestArea";
@@ -539,7 +539,7 @@ namespace BeldaLia
             this.cbc_VWestArea.Name = "cbc_VWestArea";
             this.cbc_VWestArea.Size = new System.Drawing.Size(120, 27);
             this.cbc_VWestArea.TabIndex = 16;
-            this.cbc_VWestArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_VWestArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // BusinessInstitutionForm
             // 

@@ -20,6 +20,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.SYS03;
 using LoginKey = QUADEDOR.Proxy.SystemSvcProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace BeldaLia
@@ -29,6 +30,15 @@ namespace BeldaLia
     /// </summary>
     public partial class BusinessInstitutionForm : TREEMF
     {
+        /// <summary>
+        /// The self-defined button (the tool strip gives it index 91). Not in the tree: written
+        /// from GetButtons.
+        /// </summary>
+        private enum Buttons
+        {
+            ImportFromExcel = 91
+        }
+
         LoginKey loginKey;
 
 
@@ -201,7 +211,7 @@ namespace BeldaLia
             // type the chosen node has. The add handlers narrow this list, and it is read-only
             // while browsing.
             this.vInstTypecomboBoxControl.BindingSource("3629", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "VINSTTYPENAME", "VINSTTYPE");
-            this.vInstTypecomboBoxControl.EditMode = ControlEditMode.Browse;
+            this.vInstTypecomboBoxControl.EditMode = ControlEditMode.NoEdit;
         }
 
         /// <summary>
@@ -284,13 +294,13 @@ namespace BeldaLia
             //按钮“新增根节点”，按钮“新增子节点”，按钮“删除节点”，按钮“多语言编辑”
             CommonButtons = new ToolButton[]
                                 {
-                                    ToolButton.buttonQuery,
-                                    ToolButton.buttonSave,
-                                    ToolButton.buttonNewRoot,
-                                    ToolButton.buttonNewChild,
-                                    ToolButton.buttonDelete,
-                                    ToolButton.buttonCancel,
-                                    ToolButton.buttonExist
+                                    ToolButton.Refresh,
+                                    ToolButton.Save,
+                                    ToolButton.AddRoot,
+                                    ToolButton.AddChild,
+                                    ToolButton.Delete,
+                                    ToolButton.Cancel,
+                                    ToolButton.Close
                                 };
 
             SelfDefineButtons = new string[][] { 
@@ -310,10 +320,10 @@ namespace BeldaLia
             bool isSuccess = true;
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     this.BuiltTree();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Restore the saved prompt setting first. A previous failed save may have
                     // cleared it, and this save would otherwise run without the prompt.
                     this.IsUseTemplateSavetip = isShowMessage;
@@ -325,22 +335,22 @@ namespace BeldaLia
                         isSuccess = false;
                     }
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     //BINDING机构类型下拉列表
                     this.vInstTypecomboBoxControl.BindingSource("3629", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "VINSTTYPENAME", "VINSTTYPE");
-                    this.vInstTypecomboBoxControl.EditMode = ControlEditMode.Browse;
+                    this.vInstTypecomboBoxControl.EditMode = ControlEditMode.NoEdit;
                     break;
-                case ToolButton.buttonNewRoot:
+                case ToolButton.AddRoot:
                     // A root unit has parent 0, and ID 0 marks it as not yet saved.
                     this.NPARENTINSTIDtextBoxControl.ControlValue = 0;
                     this.IDTextBoxControl.ControlValue = 0;
                     this.vInstTypecomboBoxControl.SelectedIndex = 0;
                     break;
-                case ToolButton.buttonNewChild:
+                case ToolButton.AddChild:
                     // The new child's parent is the node selected in the tree.
                     // BeforeAddChild_Click has already rebound the type list to the types allowed
                     // under that node's type.
-                    this.NPARENTINSTIDtextBoxControl.ControlValue = this.SelectValue;
+                    this.NPARENTINSTIDtextBoxControl.ControlValue = this.treeViewControl1.SelectedValue();
                     // An empty list means no type may sit under the selected unit's type. The
                     // warning names that type (sInstType), and the tree is rebuilt to drop the
                     // pending child.
@@ -353,10 +363,10 @@ namespace BeldaLia
                     else
                     {
                         this.vInstTypecomboBoxControl.SelectedIndex = 0;
-                        this.vInstTypecomboBoxControl.EditMode = ControlEditMode.Browse;
+                        this.vInstTypecomboBoxControl.EditMode = ControlEditMode.NoEdit;
                     }
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     // TryParse leaves id at 0 when the hidden ID field is not numeric. This button
                     // opens the per-language name editor for the current unit rather than deleting
                     // anything.
@@ -431,12 +441,12 @@ namespace BeldaLia
 
             // Only the current container state decides which server check runs. In any other state
             // both checks are skipped and saving is allowed.
-            if (this.CurrentRowState == ContainerState.INSERT && !client.IsEnableInsert(temp, loginkye, companyId, languageCode))
+            if (this.CurrentRowState == ContainerState.Add && !client.IsEnableInsert(temp, loginkye, companyId, languageCode))
             {
                 MessageBoxHelper.MessageBoxError("6004", temp.VInstCode.ToString(), temp.VInstName.ToString());
                 return false;
             }
-            if (this.CurrentRowState == ContainerState.UPDATE && !client.IsEnableUpdata(temp, loginkye, companyId, languageCode))
+            if (this.CurrentRowState == ContainerState.Modify && !client.IsEnableUpdata(temp, loginkye, companyId, languageCode))
             {
                 MessageBoxHelper.MessageBoxError("6005", temp.VInstName.ToString());
                 return false;
@@ -468,7 +478,7 @@ namespace BeldaLia
                         return false;
                     }
 
-                    if (this.CurrentRowState == ContainerState.INSERT)
+                    if (this.CurrentRowState == ContainerState.Add)
                     {
                         isSuccess = client.InsertBusinessInstitution(out id, out dTstamp, singleTemp, loginKey);
                         // Copy the server-assigned ID and timestamp back before the row is pushed
@@ -477,7 +487,7 @@ namespace BeldaLia
                         singleTemp.ID = id;
                         singleTemp.DTstamp = dTstamp;
                     }
-                    if (this.CurrentRowState == ContainerState.UPDATE)
+                    if (this.CurrentRowState == ContainerState.Modify)
                     {
                         isSuccess = client.UpDataBusinessInstirution(singleTemp, loginKey);
                     }
@@ -680,7 +690,7 @@ namespace BeldaLia
             //机构类型下拉框下拉项  业务机构类型对应查询windbc001 动态BINDING，
             this.vInstTypecomboBoxControl.BindingSource("20881",
                 new string[] { loginKey.LanguageCode, this.vOrgType, loginKey.CompanyId + "" }, "VINSTTYPENAME", "VINSTTYPE", false);
-            this.vInstTypecomboBoxControl.EditMode = ControlEditMode.AddMode;
+            this.vInstTypecomboBoxControl.EditMode = ControlEditMode.NewEdit;
             return true;
         }
 

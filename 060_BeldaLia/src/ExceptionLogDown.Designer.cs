@@ -86,7 +86,7 @@ namespace BeldaLia
             this.dtcLogDate.ControlDataCol = "";
             this.dtcLogDate.ControlLabel = "userLabel1";
             this.dtcLogDate.DisplayOnly = false;
-            this.dtcLogDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode._DataAdd_UpDate;
+            this.dtcLogDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcLogDate.ErroCode = 0;
             this.dtcLogDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcLogDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -100,7 +100,7 @@ namespace BeldaLia
             this.dtcLogDate.ShowUpDown = false;
             this.dtcLogDate.Size = new System.Drawing.Size(232, 27);
             this.dtcLogDate.TabIndex = 1;
-            this.dtcLogDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcLogDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rbLogType
             // 
@@ -109,7 +109,7 @@ namespace BeldaLia
             this.rbLogType.ControlDataCol = "";
             this.rbLogType.ControlLabel = "userLabel1";
             this.rbLogType.DisplayOnly = false;
-            this.rbLogType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode._DataAdd_UpDate;
+            this.rbLogType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbLogType.ErroCode = 0;
             this.rbLogType.ItemLanguagecode1 = "QueryTypeException";
             this.rbLogType.ItemLanguagecode2 = "QueryTypeLog";
@@ -126,7 +126,7 @@ namespace BeldaLia
             this.rbLogType.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rbLogType.Size = new System.Drawing.Size(292, 30);
             this.rbLogType.TabIndex = 3;
-            this.rbLogType.validType = SOLRIFEN.UI.UserControls.ValidType.Any;
+            this.rbLogType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numOperatorId
             // 
@@ -135,7 +135,7 @@ namespace BeldaLia
             this.numOperatorId.ControlLabel = "userLabel1";
             this.numOperatorId.DecimalPlaces = 0;
             this.numOperatorId.DisplayOnly = false;
-            this.numOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode._DataAdd_UpDate;
+            this.numOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numOperatorId.ErroCode = 0;
             this.numOperatorId.LabelWidth = 100;
             this.numOperatorId.LanguageColumn = "nOperatorid";
@@ -157,7 +157,7 @@ namespace BeldaLia
             this.numOperatorId.TabIndex = 4;
             this.numOperatorId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOperatorId.ThousandSeparator = false;
-            this.numOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalType;
+            this.numOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnDownloadFromMemory
             // 

@@ -41,7 +41,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]  {
-                ToolButton.ToolBtnClose
+                ToolButton.Close
             };
         }
 
@@ -132,7 +132,7 @@ namespace BeldaLia
                 {
                     // The selected grid row becomes the request. The reply carries the file name
                     // and content.
-                    LogFileDownloadDC downInfo = base.GetSingleDCFromGrid<LogFileDownloadDC>((IGeneralGrid)dgvMaintain, iCurrentRow);
+                    LogFileDownloadDC downInfo = base.GetSingleDCFromGrid<LogFileDownloadDC>(dgvMaintain, iCurrentRow);
                     logFile = _client.DownloadLogFile(loginKey, downInfo);
                 }
                 // A null reply means there is nothing to save, so false is returned.

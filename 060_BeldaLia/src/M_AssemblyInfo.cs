@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.PlanTaskMSVCProxy;
 using QUADEDOR.Proxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace BeldaLia
 {
     public class M_AssemblyInfo : STMM
@@ -45,7 +46,7 @@ namespace BeldaLia
         private void Initialization()
         {
             loginKey = (LoginKey)GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.NoRange;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             DoCodeGrid = "DO_ASSEMBLYINFOLIST";
             SetStopDate();
@@ -106,7 +107,7 @@ namespace BeldaLia
                                     ti.VNAME = item.Name;
                                     ti.VNAMESPACE = item.Namespace;
                                     decimal tyid = 0;
-                                    bool ty = client.AddTypeInfo(ref tyid, ti, loginKey);
+                                    bool ty = client.AddTypeInfo(out tyid, ti, loginKey);
                                     if (ty)
                                     {
                                         BindingList<MethodInfoDC> miBi = new BindingList<MethodInfoDC>();
@@ -159,23 +160,23 @@ namespace BeldaLia
                     break;
                 case ToolButton.Save:
                     return SaveAssemblyInfoClick();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveAssemblyInfoList();
                     break;
                 case ToolButton.Delete:
                     break;
-                case ToolButton.Edit:
+                case ToolButton.Modify:
                     break;
                 case ToolButton.Cancel:
                     break;
-                case ToolButton.Select:
+                case ToolButton.CheckAll:
                     break;
             }
             return true;
         }
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Edit, ToolButton.Retrieve, ToolButton.Select };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Refresh, ToolButton.CheckAll };
         }
         private bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
         {
@@ -386,7 +387,7 @@ namespace BeldaLia
             this.txtFullNameQ.cuteTransparent2 = 64;
             this.txtFullNameQ.DataType = DataType.String;
             this.txtFullNameQ.DisplayOnly = false;
-            this.txtFullNameQ.EditMode = ControlEditMode.Edit;
+            this.txtFullNameQ.EditMode = ControlEditMode.AnyEdit;
             this.txtFullNameQ.ErroCode = 0;
             this.txtFullNameQ.IsChanged = false;
             this.txtFullNameQ.LanguageColumn = "VFULLNAME";
@@ -419,7 +420,7 @@ namespace BeldaLia
             this.txtAssemblyDescQ.cuteTransparent2 = 64;
             this.txtAssemblyDescQ.DataType = DataType.String;
             this.txtAssemblyDescQ.DisplayOnly = false;
-            this.txtAssemblyDescQ.EditMode = ControlEditMode.Edit;
+            this.txtAssemblyDescQ.EditMode = ControlEditMode.AnyEdit;
             this.txtAssemblyDescQ.ErroCode = 0;
             this.txtAssemblyDescQ.IsChanged = false;
             this.txtAssemblyDescQ.LanguageColumn = "VAssemblyDesc";
@@ -448,7 +449,7 @@ namespace BeldaLia
             this.rtxtCodeBase.ControlValue = "";
             this.rtxtCodeBase.DataType = DataType.String;
             this.rtxtCodeBase.DisplayOnly = false;
-            this.rtxtCodeBase.EditMode = ControlEditMode.Edit;
+            this.rtxtCodeBase.EditMode = ControlEditMode.AnyEdit;
             this.rtxtCodeBase.ErroCode = 0;
             this.rtxtCodeBase.IsChanged = false;
             this.rtxtCodeBase.LanguageColumn = "VCODEBASE";
@@ -479,7 +480,7 @@ namespace BeldaLia
             this.txtCultureInfoName.cuteTransparent2 = 64;
             this.txtCultureInfoName.DataType = DataType.String;
             this.txtCultureInfoName.DisplayOnly = false;
-            this.txtCultureInfoName.EditMode = ControlEditMode.ReadOnly;
+            this.txtCultureInfoName.EditMode = ControlEditMode.NoEdit;
             this.txtCultureInfoName.ErroCode = 0;
             this.txtCultureInfoName.IsChanged = false;
             this.txtCultureInfoName.LanguageColumn = "VCULTUREINFONAME";
@@ -512,7 +513,7 @@ namespace BeldaLia
             this.txtHashAlgorithm.cuteTransparent2 = 64;
             this.txtHashAlgorithm.DataType = DataType.String;
             this.txtHashAlgorithm.DisplayOnly = false;
-            this.txtHashAlgorithm.EditMode = ControlEditMode.ReadOnly;
+            this.txtHashAlgorithm.EditMode = ControlEditMode.NoEdit;
             this.txtHashAlgorithm.ErroCode = 0;
             this.txtHashAlgorithm.IsChanged = false;
             this.txtHashAlgorithm.LanguageColumn = "VHASHALGORITHM";
@@ -545,7 +546,7 @@ namespace BeldaLia
             this.txtName.cuteTransparent2 = 64;
             this.txtName.DataType = DataType.String;
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = ControlEditMode.ReadOnly;
+            this.txtName.EditMode = ControlEditMode.NoEdit;
             this.txtName.ErroCode = 0;
             this.txtName.IsChanged = false;
             this.txtName.LanguageColumn = "VNAME";
@@ -575,7 +576,7 @@ namespace BeldaLia
             this.nuMajorVersion.DataType = DataType.String;
             this.nuMajorVersion.DecimalPlaces = 0;
             this.nuMajorVersion.DisplayOnly = false;
-            this.nuMajorVersion.EditMode = ControlEditMode.ReadOnly;
+            this.nuMajorVersion.EditMode = ControlEditMode.NoEdit;
             this.nuMajorVersion.ErroCode = 0;
             this.nuMajorVersion.IsChanged = false;
             this.nuMajorVersion.LanguageColumn = "NMAJORVERSION";
@@ -593,7 +594,7 @@ namespace BeldaLia
             this.nuMajorVersion.ThousandSeparator = false;
             this.nuMajorVersion.TipID = 0;
             this.nuMajorVersion.ToolTip = "";
-            this.nuMajorVersion.validType = ValidType.Integer;
+            this.nuMajorVersion.validType = ValidType.NumberValidate;
             // 
             // nuMinorVersion
             // 
@@ -606,7 +607,7 @@ namespace BeldaLia
             this.nuMinorVersion.DataType = DataType.String;
             this.nuMinorVersion.DecimalPlaces = 0;
             this.nuMinorVersion.DisplayOnly = false;
-            this.nuMinorVersion.EditMode = ControlEditMode.ReadOnly;
+            this.nuMinorVersion.EditMode = ControlEditMode.NoEdit;
             this.nuMinorVersion.ErroCode = 0;
             this.nuMinorVersion.IsChanged = false;
             this.nuMinorVersion.LanguageColumn = "NMINORVERSION";
@@ -624,7 +625,7 @@ namespace BeldaLia
             this.nuMinorVersion.ThousandSeparator = false;
             this.nuMinorVersion.TipID = 0;
             this.nuMinorVersion.ToolTip = "";
-            this.nuMinorVersion.validType = ValidType.Integer;
+            this.nuMinorVersion.validType = ValidType.NumberValidate;
             // 
             // txtFullNameM
             // 
@@ -640,7 +641,7 @@ namespace BeldaLia
             this.txtFullNameM.cuteTransparent2 = 64;
             this.txtFullNameM.DataType = DataType.String;
             this.txtFullNameM.DisplayOnly = false;
-            this.txtFullNameM.EditMode = ControlEditMode.ReadOnly;
+            this.txtFullNameM.EditMode = ControlEditMode.NoEdit;
             this.txtFullNameM.ErroCode = 0;
             this.txtFullNameM.IsChanged = false;
             this.txtFullNameM.LanguageColumn = "VFULLNAME";
@@ -670,7 +671,7 @@ namespace BeldaLia
             this.chkStop.ControlValue = "0";
             this.chkStop.DataType = DataType.String;
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = ControlEditMode.Edit;
+            this.chkStop.EditMode = ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.IsChanged = false;
             this.chkStop.LanguageColumn = "VSTOP";
@@ -699,7 +700,7 @@ namespace BeldaLia
             this.dtStop.CustomFormat = "";
             this.dtStop.DataType = DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.IsChanged = false;
@@ -716,7 +717,7 @@ namespace BeldaLia
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = ValidType.Date;
+            this.dtStop.validType = ValidType.DateTimeValidate;
             // 
             // rtxtKeyPair
             // 
@@ -728,7 +729,7 @@ namespace BeldaLia
             this.rtxtKeyPair.ControlValue = "";
             this.rtxtKeyPair.DataType = DataType.String;
             this.rtxtKeyPair.DisplayOnly = false;
-            this.rtxtKeyPair.EditMode = ControlEditMode.Edit;
+            this.rtxtKeyPair.EditMode = ControlEditMode.AnyEdit;
             this.rtxtKeyPair.ErroCode = 0;
             this.rtxtKeyPair.IsChanged = false;
             this.rtxtKeyPair.LanguageColumn = "VSTRONGNAMEKEYPAIRCONTAINER";
@@ -759,7 +760,7 @@ namespace BeldaLia
             this.txtAssemblyShortDesc.cuteTransparent2 = 64;
             this.txtAssemblyShortDesc.DataType = DataType.String;
             this.txtAssemblyShortDesc.DisplayOnly = false;
-            this.txtAssemblyShortDesc.EditMode = ControlEditMode.Edit;
+            this.txtAssemblyShortDesc.EditMode = ControlEditMode.AnyEdit;
             this.txtAssemblyShortDesc.ErroCode = 0;
             this.txtAssemblyShortDesc.IsChanged = false;
             this.txtAssemblyShortDesc.LanguageColumn = "VAssemblyShortDesc";
@@ -789,7 +790,7 @@ namespace BeldaLia
             this.rtxtAssemblyDesc.ControlValue = "";
             this.rtxtAssemblyDesc.DataType = DataType.String;
             this.rtxtAssemblyDesc.DisplayOnly = false;
-            this.rtxtAssemblyDesc.EditMode = ControlEditMode.Edit;
+            this.rtxtAssemblyDesc.EditMode = ControlEditMode.AnyEdit;
             this.rtxtAssemblyDesc.ErroCode = 0;
             this.rtxtAssemblyDesc.IsChanged = false;
             this.rtxtAssemblyDesc.LanguageColumn = "VAssemblyDesc";
@@ -828,7 +829,7 @@ namespace BeldaLia
             this.nuID.DataType = DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = ControlEditMode.Edit;
+            this.nuID.EditMode = ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -846,7 +847,7 @@ namespace BeldaLia
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = ValidType.Integer;
+            this.nuID.validType = ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // btnOpen
@@ -874,7 +875,7 @@ namespace BeldaLia
             this.txtFilePath.cuteTransparent2 = 64;
             this.txtFilePath.DataType = DataType.String;
             this.txtFilePath.DisplayOnly = false;
-            this.txtFilePath.EditMode = ControlEditMode.Edit;
+            this.txtFilePath.EditMode = ControlEditMode.AnyEdit;
             this.txtFilePath.ErroCode = 0;
             this.txtFilePath.IsChanged = false;
             this.txtFilePath.LanguageColumn = "VFilePath";

@@ -144,7 +144,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.btnLoad, ToolButton.btnClose };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>
@@ -210,9 +210,9 @@ namespace BeldaLia
             this.mtbPasswordIm.ControlDataCol = "";
             this.mtbPasswordIm.ControlLabel = "PasswordIm";
             this.mtbPasswordIm.ControlValue = "";
-            this.mtbPasswordIm.DataType = DataType.StringType;
+            this.mtbPasswordIm.DataType = DataType.String;
             this.mtbPasswordIm.DisplayOnly = false;
-            this.mtbPasswordIm.EditMode = ControlEditMode.Both;
+            this.mtbPasswordIm.EditMode = ControlEditMode.AnyEdit;
             this.mtbPasswordIm.ErroCode = 0;
             this.mtbPasswordIm.IsChanged = false;
             this.mtbPasswordIm.IsPassword = true;
@@ -229,7 +229,7 @@ namespace BeldaLia
             this.mtbPasswordIm.TableName = "";
             this.mtbPasswordIm.TipID = 0;
             this.mtbPasswordIm.ToolTip = "";
-            this.mtbPasswordIm.validType = ValidType.Normal;
+            this.mtbPasswordIm.validType = ValidType.DefaultValidate;
 
             this.txtUsernameIm.Alias = "";
             this.txtUsernameIm.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -241,9 +241,9 @@ namespace BeldaLia
             this.txtUsernameIm.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtUsernameIm.cuteTransparent1 = 64;
             this.txtUsernameIm.cuteTransparent2 = 64;
-            this.txtUsernameIm.DataType = DataType.StringType;
+            this.txtUsernameIm.DataType = DataType.String;
             this.txtUsernameIm.DisplayOnly = false;
-            this.txtUsernameIm.EditMode = ControlEditMode.Both;
+            this.txtUsernameIm.EditMode = ControlEditMode.AnyEdit;
             this.txtUsernameIm.ErroCode = 0;
             this.txtUsernameIm.IsChanged = false;
             this.txtUsernameIm.LanguageColumn = "UsernameIm";
@@ -260,7 +260,7 @@ namespace BeldaLia
             this.txtUsernameIm.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtUsernameIm.TipID = 0;
             this.txtUsernameIm.ToolTip = "";
-            this.txtUsernameIm.validType = ValidType.Normal;
+            this.txtUsernameIm.validType = ValidType.DefaultValidate;
 
             this.txtDomain.Alias = "";
             this.txtDomain.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -272,9 +272,9 @@ namespace BeldaLia
             this.txtDomain.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDomain.cuteTransparent1 = 64;
             this.txtDomain.cuteTransparent2 = 64;
-            this.txtDomain.DataType = DataType.StringType;
+            this.txtDomain.DataType = DataType.String;
             this.txtDomain.DisplayOnly = false;
-            this.txtDomain.EditMode = ControlEditMode.Both;
+            this.txtDomain.EditMode = ControlEditMode.AnyEdit;
             this.txtDomain.ErroCode = 0;
             this.txtDomain.IsChanged = false;
             this.txtDomain.LanguageColumn = "Domain";
@@ -291,7 +291,7 @@ namespace BeldaLia
             this.txtDomain.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDomain.TipID = 0;
             this.txtDomain.ToolTip = "";
-            this.txtDomain.validType = ValidType.Normal;
+            this.txtDomain.validType = ValidType.DefaultValidate;
 
             this.btnContinue.Enabled = false;
             this.btnContinue.LanguageColumn = "Continue";
@@ -352,9 +352,9 @@ namespace BeldaLia
             this.txtComputerName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtComputerName.cuteTransparent1 = 64;
             this.txtComputerName.cuteTransparent2 = 64;
-            this.txtComputerName.DataType = DataType.StringType;
+            this.txtComputerName.DataType = DataType.String;
             this.txtComputerName.DisplayOnly = false;
-            this.txtComputerName.EditMode = ControlEditMode.Both;
+            this.txtComputerName.EditMode = ControlEditMode.AnyEdit;
             this.txtComputerName.ErroCode = 0;
             this.txtComputerName.IsChanged = false;
             this.txtComputerName.LanguageColumn = "ComputerName";
@@ -371,7 +371,7 @@ namespace BeldaLia
             this.txtComputerName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtComputerName.TipID = 0;
             this.txtComputerName.ToolTip = "";
-            this.txtComputerName.validType = ValidType.Normal;
+            this.txtComputerName.validType = ValidType.DefaultValidate;
 
             this.dgvSrvList.AllowUserToAddRows = false;
             this.dgvSrvList.AllowUserToDeleteRows = false;
@@ -379,7 +379,7 @@ namespace BeldaLia
             this.dgvSrvList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSrvList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvSrvList.ExportInformation = null;
-            this.dgvSrvList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.GridAll;
+            this.dgvSrvList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSrvList.Location = new System.Drawing.Point(0, 0);
             this.dgvSrvList.MultiSelect = false;
             this.dgvSrvList.Name = "dgvSrvList";
@@ -387,7 +387,7 @@ namespace BeldaLia
             this.dgvSrvList.ReadOnly = true;
             this.dgvSrvList.RowTemplate.Height = 0x17;
             this.dgvSrvList.Size = new System.Drawing.Size(792, 437);
-            this.dgvSrvList.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AccordingGrid;
+            this.dgvSrvList.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvSrvList.TabIndex = 0;
             this.dgvSrvList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSrvList_CellClick);
 
@@ -693,11 +693,11 @@ namespace BeldaLia
         {
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.btnLoad:
+                case ToolButton.Refresh:
                     this.RefreshServiceControl();
                     break;
 
-                case ToolButton.btnClose:
+                case ToolButton.Close:
                     break;
             }
             // True is returned for every toolbar button; only Load does any work here.

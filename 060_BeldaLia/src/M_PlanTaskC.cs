@@ -195,7 +195,7 @@ namespace BeldaLia
             this.dtEndQ.CustomFormat = "HH:mm";
             this.dtEndQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEndQ.DisplayOnly = false;
-            this.dtEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEndQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndQ.ErroCode = 0;
             this.dtEndQ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEndQ.IsChanged = false;
@@ -213,7 +213,7 @@ namespace BeldaLia
             this.dtEndQ.TableName = "";
             this.dtEndQ.TipID = 0;
             this.dtEndQ.ToolTip = "";
-            this.dtEndQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtTaskDescQ
             // 
@@ -229,7 +229,7 @@ namespace BeldaLia
             this.txtTaskDescQ.cuteTransparent2 = 64;
             this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTaskDescQ.DisplayOnly = false;
-            this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTaskDescQ.ErroCode = 0;
             this.txtTaskDescQ.IsChanged = false;
             this.txtTaskDescQ.LanguageColumn = "VTaskDesc";
@@ -259,7 +259,7 @@ namespace BeldaLia
             this.dtBeginQ.CustomFormat = "HH:mm";
             this.dtBeginQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBeginQ.DisplayOnly = false;
-            this.dtBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBeginQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginQ.ErroCode = 0;
             this.dtBeginQ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBeginQ.IsChanged = false;
@@ -277,7 +277,7 @@ namespace BeldaLia
             this.dtBeginQ.TableName = "";
             this.dtBeginQ.TipID = 0;
             this.dtBeginQ.ToolTip = "";
-            this.dtBeginQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndM
             // 
@@ -290,7 +290,7 @@ namespace BeldaLia
             this.dtEndM.CustomFormat = "HH:mm";
             this.dtEndM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEndM.DisplayOnly = false;
-            this.dtEndM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEndM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndM.ErroCode = 0;
             this.dtEndM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEndM.IsChanged = false;
@@ -308,7 +308,7 @@ namespace BeldaLia
             this.dtEndM.TableName = "";
             this.dtEndM.TipID = 0;
             this.dtEndM.ToolTip = "";
-            this.dtEndM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginM
             // 
@@ -321,7 +321,7 @@ namespace BeldaLia
             this.dtBeginM.CustomFormat = "HH:mm";
             this.dtBeginM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtBeginM.DisplayOnly = false;
-            this.dtBeginM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBeginM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginM.ErroCode = 0;
             this.dtBeginM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBeginM.IsChanged = false;
@@ -339,7 +339,7 @@ namespace BeldaLia
             this.dtBeginM.TableName = "";
             this.dtBeginM.TipID = 0;
             this.dtBeginM.ToolTip = "";
-            this.dtBeginM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtWaitTimeM
             // 
@@ -352,7 +352,7 @@ namespace BeldaLia
             this.dtWaitTimeM.CustomFormat = "HH:mm";
             this.dtWaitTimeM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtWaitTimeM.DisplayOnly = false;
-            this.dtWaitTimeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtWaitTimeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtWaitTimeM.ErroCode = 0;
             this.dtWaitTimeM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtWaitTimeM.IsChanged = false;
@@ -370,7 +370,7 @@ namespace BeldaLia
             this.dtWaitTimeM.TableName = "";
             this.dtWaitTimeM.TipID = 0;
             this.dtWaitTimeM.ToolTip = "";
-            this.dtWaitTimeM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtWaitTimeM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTaskID
             // 
@@ -387,7 +387,7 @@ namespace BeldaLia
             this.qsTaskID.DisplayName = "";
             this.qsTaskID.DisplayOnly = true;
             this.qsTaskID.DtSrouce = null;
-            this.qsTaskID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTaskID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTaskID.ErroCode = 0;
             this.qsTaskID.IsChanged = false;
             this.qsTaskID.LanguageColumn = "NTASKID";
@@ -420,7 +420,7 @@ namespace BeldaLia
             this.dtStop.CustomFormat = "";
             this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.IsChanged = false;
@@ -437,7 +437,7 @@ namespace BeldaLia
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStop
             // 
@@ -450,7 +450,7 @@ namespace BeldaLia
             this.chkStop.ControlValue = "0";
             this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.IsChanged = false;
             this.chkStop.LanguageColumn = "VSTOP";
@@ -478,7 +478,7 @@ namespace BeldaLia
             this.rtxtTaskDescM.ControlValue = "";
             this.rtxtTaskDescM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.rtxtTaskDescM.DisplayOnly = false;
-            this.rtxtTaskDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtTaskDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtTaskDescM.ErroCode = 0;
             this.rtxtTaskDescM.IsChanged = false;
             this.rtxtTaskDescM.LanguageColumn = "VTaskDesc";
@@ -506,7 +506,7 @@ namespace BeldaLia
             this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -524,7 +524,7 @@ namespace BeldaLia
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // nuWaitMinute
@@ -538,7 +538,7 @@ namespace BeldaLia
             this.nuWaitMinute.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuWaitMinute.DecimalPlaces = 0;
             this.nuWaitMinute.DisplayOnly = false;
-            this.nuWaitMinute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuWaitMinute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuWaitMinute.ErroCode = 0;
             this.nuWaitMinute.IsChanged = false;
             this.nuWaitMinute.LanguageColumn = "NWaitMinute";
@@ -556,7 +556,7 @@ namespace BeldaLia
             this.nuWaitMinute.ThousandSeparator = false;
             this.nuWaitMinute.TipID = 0;
             this.nuWaitMinute.ToolTip = "";
-            this.nuWaitMinute.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuWaitMinute.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuWaitMinute.Visible = false;
             // 
             // nuWaitHour
@@ -570,7 +570,7 @@ namespace BeldaLia
             this.nuWaitHour.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuWaitHour.DecimalPlaces = 0;
             this.nuWaitHour.DisplayOnly = false;
-            this.nuWaitHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuWaitHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuWaitHour.ErroCode = 0;
             this.nuWaitHour.IsChanged = false;
             this.nuWaitHour.LanguageColumn = "NWaitHour";
@@ -588,7 +588,7 @@ namespace BeldaLia
             this.nuWaitHour.ThousandSeparator = false;
             this.nuWaitHour.TipID = 0;
             this.nuWaitHour.ToolTip = "";
-            this.nuWaitHour.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuWaitHour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuWaitHour.Visible = false;
             // 
             // nuBeginMinuteM
@@ -602,7 +602,7 @@ namespace BeldaLia
             this.nuBeginMinuteM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuBeginMinuteM.DecimalPlaces = 0;
             this.nuBeginMinuteM.DisplayOnly = false;
-            this.nuBeginMinuteM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuBeginMinuteM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuBeginMinuteM.ErroCode = 0;
             this.nuBeginMinuteM.IsChanged = false;
             this.nuBeginMinuteM.LanguageColumn = "NBeginMinute";
@@ -620,7 +620,7 @@ namespace BeldaLia
             this.nuBeginMinuteM.ThousandSeparator = false;
             this.nuBeginMinuteM.TipID = 0;
             this.nuBeginMinuteM.ToolTip = "";
-            this.nuBeginMinuteM.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuBeginMinuteM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuBeginMinuteM.Visible = false;
             // 
             // nuBeginHourM
@@ -634,7 +634,7 @@ namespace BeldaLia
             this.nuBeginHourM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuBeginHourM.DecimalPlaces = 0;
             this.nuBeginHourM.DisplayOnly = false;
-            this.nuBeginHourM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuBeginHourM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuBeginHourM.ErroCode = 0;
             this.nuBeginHourM.IsChanged = false;
             this.nuBeginHourM.LanguageColumn = "NBeginHour";
@@ -652,7 +652,7 @@ namespace BeldaLia
             this.nuBeginHourM.ThousandSeparator = false;
             this.nuBeginHourM.TipID = 0;
             this.nuBeginHourM.ToolTip = "";
-            this.nuBeginHourM.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuBeginHourM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuBeginHourM.Visible = false;
             // 
             // nuEndHourM
@@ -666,7 +666,7 @@ namespace BeldaLia
             this.nuEndHourM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuEndHourM.DecimalPlaces = 0;
             this.nuEndHourM.DisplayOnly = false;
-            this.nuEndHourM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuEndHourM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuEndHourM.ErroCode = 0;
             this.nuEndHourM.IsChanged = false;
             this.nuEndHourM.LanguageColumn = "NEndHour";
@@ -684,7 +684,7 @@ namespace BeldaLia
             this.nuEndHourM.ThousandSeparator = false;
             this.nuEndHourM.TipID = 0;
             this.nuEndHourM.ToolTip = "";
-            this.nuEndHourM.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuEndHourM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuEndHourM.Visible = false;
             // 
             // nuEndMinuteM
@@ -698,7 +698,7 @@ namespace BeldaLia
             this.nuEndMinuteM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuEndMinuteM.DecimalPlaces = 0;
             this.nuEndMinuteM.DisplayOnly = false;
-            this.nuEndMinuteM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuEndMinuteM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuEndMinuteM.ErroCode = 0;
             this.nuEndMinuteM.IsChanged = false;
             this.nuEndMinuteM.LanguageColumn = "NEndMinute";
@@ -716,7 +716,7 @@ namespace BeldaLia
             this.nuEndMinuteM.ThousandSeparator = false;
             this.nuEndMinuteM.TipID = 0;
             this.nuEndMinuteM.ToolTip = "";
-            this.nuEndMinuteM.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuEndMinuteM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuEndMinuteM.Visible = false;
             // 
             // M_PlanTaskC
@@ -759,7 +759,7 @@ namespace BeldaLia
         {
             this.loginKey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.SPDF;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             base.DoCodeGrid = "DO_PLANTASKCLIST";
 
@@ -970,28 +970,28 @@ namespace BeldaLia
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.ADD:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
 
                     this.AddClick();
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SAVE:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
 
                     // Save returns its own result; every other button falls through to true.
                     return this.SaveClick();
 
-                case SOLRIFEN.UI.Common.ToolButton.RETRIEVE:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
 
                     this.RetrievePlanTaskCList();
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.COPY:
+                case SOLRIFEN.UI.Common.ToolButton.CopyRecord:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.DELETE:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.UNDO:
+                case SOLRIFEN.UI.Common.ToolButton.Cancel:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.OTHERCODE_1:
+                case SOLRIFEN.UI.Common.ToolButton.Browse:
                     break;
             }
 
@@ -1001,11 +1001,11 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.ADD,
-                SOLRIFEN.UI.Common.ToolButton.SAVE,
-                SOLRIFEN.UI.Common.ToolButton.UNDO,
-                SOLRIFEN.UI.Common.ToolButton.RETRIEVE,
-                SOLRIFEN.UI.Common.ToolButton.OTHERCODE_1
+                SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Browse
             };
         }
 

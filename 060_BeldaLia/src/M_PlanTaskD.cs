@@ -26,7 +26,7 @@ namespace BeldaLia
         {
             loginKey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Grid;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_PLANTASKDLIST";
             
@@ -200,16 +200,16 @@ namespace BeldaLia
                         // false.
                         return this.SaveClick();
                     }
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     {
                         this.RetrievePlanTaskDList();
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     {
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.Get:
+                case SOLRIFEN.UI.Common.ToolButton.Browse:
                     {
                         break;
                     }
@@ -217,7 +217,7 @@ namespace BeldaLia
                     {
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.ResetM:
+                case SOLRIFEN.UI.Common.ToolButton.Cancel:
                     {
                         break;
                     }
@@ -232,11 +232,11 @@ namespace BeldaLia
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             { 
-                SOLRIFEN.UI.Common.ToolButton.New,
+                SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.ResetM
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Cancel
              };
         }
         /// <summary>
@@ -457,9 +457,9 @@ namespace BeldaLia
             this.dtStartTimeMin.ControlLabel = "StartTimeMin";
             this.dtStartTimeMin.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtStartTimeMin.CustomFormat = "HH:mm";
-            this.dtStartTimeMin.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.dtStartTimeMin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStartTimeMin.DisplayOnly = false;
-            this.dtStartTimeMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtStartTimeMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartTimeMin.ErroCode = 0;
             this.dtStartTimeMin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStartTimeMin.IsChanged = false;
@@ -477,7 +477,7 @@ namespace BeldaLia
             this.dtStartTimeMin.TableName = "";
             this.dtStartTimeMin.TipID = 0;
             this.dtStartTimeMin.ToolTip = "";
-            this.dtStartTimeMin.validType = SOLRIFEN.UI.UserControls.ValidType.ShortDateTime;
+            this.dtStartTimeMin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtTaskDescQ
             // 
@@ -491,9 +491,9 @@ namespace BeldaLia
             this.txtTaskDescQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTaskDescQ.cuteTransparent1 = 64;
             this.txtTaskDescQ.cuteTransparent2 = 64;
-            this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTaskDescQ.DisplayOnly = false;
-            this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTaskDescQ.ErroCode = 0;
             this.txtTaskDescQ.IsChanged = false;
             this.txtTaskDescQ.LanguageColumn = "VTaskDesc";
@@ -510,7 +510,7 @@ namespace BeldaLia
             this.txtTaskDescQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTaskDescQ.TipID = 0;
             this.txtTaskDescQ.ToolTip = "";
-            this.txtTaskDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtTaskDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStartTimeM
             // 
@@ -521,9 +521,9 @@ namespace BeldaLia
             this.dtStartTimeM.ControlLabel = "StartTime";
             this.dtStartTimeM.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtStartTimeM.CustomFormat = "HH:mm";
-            this.dtStartTimeM.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.dtStartTimeM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStartTimeM.DisplayOnly = false;
-            this.dtStartTimeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtStartTimeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartTimeM.ErroCode = 0;
             this.dtStartTimeM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStartTimeM.IsChanged = false;
@@ -541,7 +541,7 @@ namespace BeldaLia
             this.dtStartTimeM.TableName = "";
             this.dtStartTimeM.TipID = 0;
             this.dtStartTimeM.ToolTip = "";
-            this.dtStartTimeM.validType = SOLRIFEN.UI.UserControls.ValidType.ShortDateTime;
+            this.dtStartTimeM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTaskID
             // 
@@ -554,11 +554,11 @@ namespace BeldaLia
             this.qsTaskID.ControlDataCol = "NTASKID|VTaskShortDesc|VTaskDesc";
             this.qsTaskID.ControlLabel = "*NTASKID";
             this.qsTaskID.ControlValue = "";
-            this.qsTaskID.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.qsTaskID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsTaskID.DisplayName = "";
             this.qsTaskID.DisplayOnly = true;
             this.qsTaskID.DtSrouce = null;
-            this.qsTaskID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsTaskID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTaskID.ErroCode = 0;
             this.qsTaskID.IsChanged = false;
             this.qsTaskID.LanguageColumn = "NTASKID";
@@ -577,7 +577,7 @@ namespace BeldaLia
             this.qsTaskID.TableName = "";
             this.qsTaskID.TipRule = "-1";
             this.qsTaskID.ToolTip = "";
-            this.qsTaskID.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsTaskID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsTaskID.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsTaskID_UserAfterDoubleClick);
             // 
             // rtxtTaskDescM
@@ -588,9 +588,9 @@ namespace BeldaLia
             this.rtxtTaskDescM.ControlDataCol = "VTaskDesc";
             this.rtxtTaskDescM.ControlLabel = "VTaskDesc";
             this.rtxtTaskDescM.ControlValue = "";
-            this.rtxtTaskDescM.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.rtxtTaskDescM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.rtxtTaskDescM.DisplayOnly = false;
-            this.rtxtTaskDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtTaskDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtTaskDescM.ErroCode = 0;
             this.rtxtTaskDescM.IsChanged = false;
             this.rtxtTaskDescM.LanguageColumn = "VTaskDesc";
@@ -605,7 +605,7 @@ namespace BeldaLia
             this.rtxtTaskDescM.TableName = "";
             this.rtxtTaskDescM.TipID = 0;
             this.rtxtTaskDescM.ToolTip = "";
-            this.rtxtTaskDescM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.rtxtTaskDescM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStop
             // 
@@ -616,9 +616,9 @@ namespace BeldaLia
             this.chkStop.ControlDataCol = "VSTOP";
             this.chkStop.ControlLabel = "VSTOP";
             this.chkStop.ControlValue = "0";
-            this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.IsChanged = false;
             this.chkStop.LanguageColumn = "VSTOP";
@@ -633,7 +633,7 @@ namespace BeldaLia
             this.chkStop.TableName = "";
             this.chkStop.TipID = -1;
             this.chkStop.ToolTip = "";
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStop_CheckedChanged);
             // 
             // dtStop
@@ -645,9 +645,9 @@ namespace BeldaLia
             this.dtStop.ControlLabel = "DSTOP";
             this.dtStop.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtStop.CustomFormat = "";
-            this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.IsChanged = false;
@@ -664,7 +664,7 @@ namespace BeldaLia
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.ShortDateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuID
             // 
@@ -678,10 +678,10 @@ namespace BeldaLia
             0,
             0,
             0});
-            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -707,7 +707,7 @@ namespace BeldaLia
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // nuStartHour
@@ -722,10 +722,10 @@ namespace BeldaLia
             0,
             0,
             0});
-            this.nuStartHour.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.nuStartHour.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuStartHour.DecimalPlaces = 0;
             this.nuStartHour.DisplayOnly = false;
-            this.nuStartHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.nuStartHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuStartHour.ErroCode = 0;
             this.nuStartHour.IsChanged = false;
             this.nuStartHour.LanguageColumn = "NSTARTHOUR";
@@ -751,7 +751,7 @@ namespace BeldaLia
             this.nuStartHour.ThousandSeparator = false;
             this.nuStartHour.TipID = 0;
             this.nuStartHour.ToolTip = "";
-            this.nuStartHour.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuStartHour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuStartHour.Visible = false;
             // 
             // nuStartMinute
@@ -766,10 +766,10 @@ namespace BeldaLia
             0,
             0,
             0});
-            this.nuStartMinute.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.nuStartMinute.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuStartMinute.DecimalPlaces = 0;
             this.nuStartMinute.DisplayOnly = false;
-            this.nuStartMinute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.nuStartMinute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuStartMinute.ErroCode = 0;
             this.nuStartMinute.IsChanged = false;
             this.nuStartMinute.LanguageColumn = "NSTARTMINUTE";
@@ -795,7 +795,7 @@ namespace BeldaLia
             this.nuStartMinute.ThousandSeparator = false;
             this.nuStartMinute.TipID = 0;
             this.nuStartMinute.ToolTip = "";
-            this.nuStartMinute.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuStartMinute.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuStartMinute.Visible = false;
             // 
             // dtStartTimeMax
@@ -807,9 +807,9 @@ namespace BeldaLia
             this.dtStartTimeMax.ControlLabel = "StartTimeMax";
             this.dtStartTimeMax.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtStartTimeMax.CustomFormat = "HH:mm";
-            this.dtStartTimeMax.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.dtStartTimeMax.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStartTimeMax.DisplayOnly = false;
-            this.dtStartTimeMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtStartTimeMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartTimeMax.ErroCode = 0;
             this.dtStartTimeMax.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStartTimeMax.IsChanged = false;
@@ -827,7 +827,7 @@ namespace BeldaLia
             this.dtStartTimeMax.TableName = "";
             this.dtStartTimeMax.TipID = 0;
             this.dtStartTimeMax.ToolTip = "";
-            this.dtStartTimeMax.validType = SOLRIFEN.UI.UserControls.ValidType.ShortDateTime;
+            this.dtStartTimeMax.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // M_PlanTaskD
             // 

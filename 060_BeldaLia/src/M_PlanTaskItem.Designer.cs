@@ -202,9 +202,9 @@ namespace BeldaLia
                 this.txtTaskDescQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtTaskDescQ.cuteTransparent1 = 64;
                 this.txtTaskDescQ.cuteTransparent2 = 64;
-                this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtTaskDescQ.DisplayOnly = false;
-                this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtTaskDescQ.ErroCode = 0;
                 this.txtTaskDescQ.IsChanged = false;
                 this.txtTaskDescQ.LanguageColumn = "VTaskDesc";
@@ -221,7 +221,7 @@ namespace BeldaLia
                 this.txtTaskDescQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtTaskDescQ.TipID = 0;
                 this.txtTaskDescQ.ToolTip = "";
-                this.txtTaskDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtTaskDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtAssemblyFullNameQ
@@ -236,9 +236,9 @@ namespace BeldaLia
                 this.txtAssemblyFullNameQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtAssemblyFullNameQ.cuteTransparent1 = 64;
                 this.txtAssemblyFullNameQ.cuteTransparent2 = 64;
-                this.txtAssemblyFullNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtAssemblyFullNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtAssemblyFullNameQ.DisplayOnly = false;
-                this.txtAssemblyFullNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtAssemblyFullNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtAssemblyFullNameQ.ErroCode = 0;
                 this.txtAssemblyFullNameQ.IsChanged = false;
                 this.txtAssemblyFullNameQ.LanguageColumn = "VAssemblyFullName";
@@ -255,7 +255,7 @@ namespace BeldaLia
                 this.txtAssemblyFullNameQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtAssemblyFullNameQ.TipID = 0;
                 this.txtAssemblyFullNameQ.ToolTip = "";
-                this.txtAssemblyFullNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtAssemblyFullNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtTypeNameQ
@@ -270,9 +270,9 @@ namespace BeldaLia
                 this.txtTypeNameQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtTypeNameQ.cuteTransparent1 = 64;
                 this.txtTypeNameQ.cuteTransparent2 = 64;
-                this.txtTypeNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtTypeNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtTypeNameQ.DisplayOnly = false;
-                this.txtTypeNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtTypeNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtTypeNameQ.ErroCode = 0;
                 this.txtTypeNameQ.IsChanged = false;
                 this.txtTypeNameQ.LanguageColumn = "VTYPENAME";
@@ -289,7 +289,7 @@ namespace BeldaLia
                 this.txtTypeNameQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtTypeNameQ.TipID = 0;
                 this.txtTypeNameQ.ToolTip = "";
-                this.txtTypeNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtTypeNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtMethodNameQ
@@ -304,9 +304,9 @@ namespace BeldaLia
                 this.txtMethodNameQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtMethodNameQ.cuteTransparent1 = 64;
                 this.txtMethodNameQ.cuteTransparent2 = 64;
-                this.txtMethodNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtMethodNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtMethodNameQ.DisplayOnly = false;
-                this.txtMethodNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtMethodNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtMethodNameQ.ErroCode = 0;
                 this.txtMethodNameQ.IsChanged = false;
                 this.txtMethodNameQ.LanguageColumn = "VMETHODNAME";
@@ -323,7 +323,7 @@ namespace BeldaLia
                 this.txtMethodNameQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtMethodNameQ.TipID = 0;
                 this.txtMethodNameQ.ToolTip = "";
-                this.txtMethodNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtMethodNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtTaskShortDesc
@@ -338,9 +338,9 @@ namespace BeldaLia
                 this.txtTaskShortDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtTaskShortDesc.cuteTransparent1 = 64;
                 this.txtTaskShortDesc.cuteTransparent2 = 64;
-                this.txtTaskShortDesc.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtTaskShortDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtTaskShortDesc.DisplayOnly = false;
-                this.txtTaskShortDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtTaskShortDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtTaskShortDesc.ErroCode = 0;
                 this.txtTaskShortDesc.IsChanged = false;
                 this.txtTaskShortDesc.LanguageColumn = "VTaskShortDesc";
@@ -357,7 +357,7 @@ namespace BeldaLia
                 this.txtTaskShortDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtTaskShortDesc.TipID = 0;
                 this.txtTaskShortDesc.ToolTip = "";
-                this.txtTaskShortDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtTaskShortDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                 this.txtTaskShortDesc.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.txtTaskShortDesc_TextChange);
                 // 
                 // qsAssemblyID
@@ -371,11 +371,11 @@ namespace BeldaLia
                 this.qsAssemblyID.ControlDataCol = "NASSEMBLYID|VAssemblyShortDesc|VAssemblyFullName";
                 this.qsAssemblyID.ControlLabel = "*NASSEMBLYID";
                 this.qsAssemblyID.ControlValue = "";
-                this.qsAssemblyID.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.qsAssemblyID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.qsAssemblyID.DisplayName = "";
                 this.qsAssemblyID.DisplayOnly = true;
                 this.qsAssemblyID.DtSrouce = null;
-                this.qsAssemblyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.qsAssemblyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.qsAssemblyID.ErroCode = 0;
                 this.qsAssemblyID.IsChanged = false;
                 this.qsAssemblyID.LanguageColumn = "NASSEMBLYID";
@@ -394,7 +394,7 @@ namespace BeldaLia
                 this.qsAssemblyID.TableName = "";
                 this.qsAssemblyID.TipRule = "-1";
                 this.qsAssemblyID.ToolTip = "";
-                this.qsAssemblyID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.qsAssemblyID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                 this.qsAssemblyID.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsAssemblyID_UserAfterDoubleClick);
         
                 // 
@@ -410,9 +410,9 @@ namespace BeldaLia
                 this.txtAssemblyShortDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtAssemblyShortDesc.cuteTransparent1 = 64;
                 this.txtAssemblyShortDesc.cuteTransparent2 = 64;
-                this.txtAssemblyShortDesc.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtAssemblyShortDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtAssemblyShortDesc.DisplayOnly = false;
-                this.txtAssemblyShortDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayStyle;
+                this.txtAssemblyShortDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.txtAssemblyShortDesc.ErroCode = 0;
                 this.txtAssemblyShortDesc.IsChanged = false;
                 this.txtAssemblyShortDesc.LanguageColumn = "VAssemblyShortDesc";
@@ -429,7 +429,7 @@ namespace BeldaLia
                 this.txtAssemblyShortDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtAssemblyShortDesc.TipID = 0;
                 this.txtAssemblyShortDesc.ToolTip = "";
-                this.txtAssemblyShortDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtAssemblyShortDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // rtxtTaskDesc
@@ -440,9 +440,9 @@ namespace BeldaLia
                 this.rtxtTaskDesc.ControlDataCol = "VTaskDesc";
                 this.rtxtTaskDesc.ControlLabel = "*VTaskDesc";
                 this.rtxtTaskDesc.ControlValue = "";
-                this.rtxtTaskDesc.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.rtxtTaskDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.rtxtTaskDesc.DisplayOnly = false;
-                this.rtxtTaskDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.rtxtTaskDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.rtxtTaskDesc.ErroCode = 0;
                 this.rtxtTaskDesc.IsChanged = false;
                 this.rtxtTaskDesc.LanguageColumn = "VTaskDesc";
@@ -457,7 +457,7 @@ namespace BeldaLia
                 this.rtxtTaskDesc.TableName = "";
                 this.rtxtTaskDesc.TipID = 0;
                 this.rtxtTaskDesc.ToolTip = "";
-                this.rtxtTaskDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.rtxtTaskDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // rtxtAssemblyDesc
@@ -468,9 +468,9 @@ namespace BeldaLia
                 this.rtxtAssemblyDesc.ControlDataCol = "VAssemblyDesc";
                 this.rtxtAssemblyDesc.ControlLabel = "VAssemblyDesc";
                 this.rtxtAssemblyDesc.ControlValue = "";
-                this.rtxtAssemblyDesc.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.rtxtAssemblyDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.rtxtAssemblyDesc.DisplayOnly = false;
-                this.rtxtAssemblyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayStyle;
+                this.rtxtAssemblyDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.rtxtAssemblyDesc.ErroCode = 0;
                 this.rtxtAssemblyDesc.IsChanged = false;
                 this.rtxtAssemblyDesc.LanguageColumn = "VAssemblyDesc";
@@ -485,7 +485,7 @@ namespace BeldaLia
                 this.rtxtAssemblyDesc.TableName = "";
                 this.rtxtAssemblyDesc.TipID = 0;
                 this.rtxtAssemblyDesc.ToolTip = "";
-                this.rtxtAssemblyDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.rtxtAssemblyDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtAssemblyFullNameM
@@ -500,9 +500,9 @@ namespace BeldaLia
                 this.txtAssemblyFullNameM.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtAssemblyFullNameM.cuteTransparent1 = 64;
                 this.txtAssemblyFullNameM.cuteTransparent2 = 64;
-                this.txtAssemblyFullNameM.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtAssemblyFullNameM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtAssemblyFullNameM.DisplayOnly = false;
-                this.txtAssemblyFullNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayStyle;
+                this.txtAssemblyFullNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.txtAssemblyFullNameM.ErroCode = 0;
                 this.txtAssemblyFullNameM.IsChanged = false;
                 this.txtAssemblyFullNameM.LanguageColumn = "VAssemblyFullName";
@@ -519,7 +519,7 @@ namespace BeldaLia
                 this.txtAssemblyFullNameM.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtAssemblyFullNameM.TipID = 0;
                 this.txtAssemblyFullNameM.ToolTip = "";
-                this.txtAssemblyFullNameM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtAssemblyFullNameM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // cobTypeName
@@ -532,10 +532,10 @@ namespace BeldaLia
                 this.cobTypeName.ControlDataCol = "NTYPEID";
                 this.cobTypeName.ControlLabel = "*VTYPENAME";
                 this.cobTypeName.ControlValue = "";
-                this.cobTypeName.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.cobTypeName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.cobTypeName.DisplayOnly = false;
                 this.cobTypeName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.cobTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.cobTypeName.ErroCode = 0;
                 this.cobTypeName.IsChanged = false;
                 this.cobTypeName.LanguageColumn = "VTYPENAME";
@@ -551,7 +551,7 @@ namespace BeldaLia
                 this.cobTypeName.TableName = "";
                 this.cobTypeName.TipID = 0;
                 this.cobTypeName.ToolTip = "";
-                this.cobTypeName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.cobTypeName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                 this.cobTypeName.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cobTypeName_ComboxSelectChange) ;
                 // 
                 // cobMethodName
@@ -564,10 +564,10 @@ namespace BeldaLia
                 this.cobMethodName.ControlDataCol = "NMETHODID";
                 this.cobMethodName.ControlLabel = "*VMETHODNAME";
                 this.cobMethodName.ControlValue = "";
-                this.cobMethodName.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.cobMethodName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.cobMethodName.DisplayOnly = false;
                 this.cobMethodName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobMethodName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.cobMethodName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.cobMethodName.ErroCode = 0;
                 this.cobMethodName.IsChanged = false;
                 this.cobMethodName.LanguageColumn = "VMETHODNAME";
@@ -583,7 +583,7 @@ namespace BeldaLia
                 this.cobMethodName.TableName = "";
                 this.cobMethodName.TipID = 0;
                 this.cobMethodName.ToolTip = "";
-                this.cobMethodName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.cobMethodName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // nuOperatorID
@@ -595,10 +595,10 @@ namespace BeldaLia
                 this.nuOperatorID.ControlLabel = "NOPERATORID";
                 this.nuOperatorID.ControlValue = new decimal(new int[] {
             0,            0,            0,            0});
-                this.nuOperatorID.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.nuOperatorID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.nuOperatorID.DecimalPlaces = 0;
                 this.nuOperatorID.DisplayOnly = false;
-                this.nuOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.nuOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.nuOperatorID.ErroCode = 0;
                 this.nuOperatorID.IsChanged = false;
                 this.nuOperatorID.LanguageColumn = "NOPERATORID";
@@ -618,7 +618,7 @@ namespace BeldaLia
                 this.nuOperatorID.ThousandSeparator = false;
                 this.nuOperatorID.TipID = 0;
                 this.nuOperatorID.ToolTip = "";
-                this.nuOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+                this.nuOperatorID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
         
                 // 
                 // nuCompanyID
@@ -630,10 +630,10 @@ namespace BeldaLia
                 this.nuCompanyID.ControlLabel = "NCOMPANYID";
                 this.nuCompanyID.ControlValue = new decimal(new int[] {
             0,            0,            0,            0});
-                this.nuCompanyID.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.nuCompanyID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.nuCompanyID.DecimalPlaces = 0;
                 this.nuCompanyID.DisplayOnly = false;
-                this.nuCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.nuCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.nuCompanyID.ErroCode = 0;
                 this.nuCompanyID.IsChanged = false;
                 this.nuCompanyID.LanguageColumn = "NCOMPANYID";
@@ -653,7 +653,7 @@ namespace BeldaLia
                 this.nuCompanyID.ThousandSeparator = false;
                 this.nuCompanyID.TipID = 0;
                 this.nuCompanyID.ToolTip = "";
-                this.nuCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+                this.nuCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
                 // 
                 // cobLanguageCode
@@ -666,10 +666,10 @@ namespace BeldaLia
                 this.cobLanguageCode.ControlDataCol = "VLANGUAGECODE";
                 this.cobLanguageCode.ControlLabel = "*VLANGUAGECODE";
                 this.cobLanguageCode.ControlValue = "";
-                this.cobLanguageCode.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.cobLanguageCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.cobLanguageCode.DisplayOnly = false;
                 this.cobLanguageCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobLanguageCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.cobLanguageCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.cobLanguageCode.ErroCode = 0;
                 this.cobLanguageCode.IsChanged = false;
                 this.cobLanguageCode.LanguageColumn = "VLANGUAGECODE";
@@ -685,7 +685,7 @@ namespace BeldaLia
                 this.cobLanguageCode.TableName = "";
                 this.cobLanguageCode.TipID = 0;
                 this.cobLanguageCode.ToolTip = "";
-                this.cobLanguageCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.cobLanguageCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
           
                 // 
                 // txtVersion
@@ -700,9 +700,9 @@ namespace BeldaLia
                 this.txtVersion.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtVersion.cuteTransparent1 = 64;
                 this.txtVersion.cuteTransparent2 = 64;
-                this.txtVersion.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtVersion.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtVersion.DisplayOnly = false;
-                this.txtVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtVersion.ErroCode = 0;
                 this.txtVersion.IsChanged = false;
                 this.txtVersion.LanguageColumn = "VVERSION";
@@ -719,7 +719,7 @@ namespace BeldaLia
                 this.txtVersion.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtVersion.TipID = 0;
                 this.txtVersion.ToolTip = "";
-                this.txtVersion.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtVersion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtUserType
@@ -734,9 +734,9 @@ namespace BeldaLia
                 this.txtUserType.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtUserType.cuteTransparent1 = 64;
                 this.txtUserType.cuteTransparent2 = 64;
-                this.txtUserType.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtUserType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtUserType.DisplayOnly = false;
-                this.txtUserType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtUserType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtUserType.ErroCode = 0;
                 this.txtUserType.IsChanged = false;
                 this.txtUserType.LanguageColumn = "VUSERTYPE";
@@ -753,7 +753,7 @@ namespace BeldaLia
                 this.txtUserType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtUserType.TipID = 0;
                 this.txtUserType.ToolTip = "";
-                this.txtUserType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtUserType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         
                 // 
                 // txtTransCode
@@ -768,9 +768,9 @@ namespace BeldaLia
                 this.txtTransCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
                 this.txtTransCode.cuteTransparent1 = 64;
                 this.txtTransCode.cuteTransparent2 = 64;
-                this.txtTransCode.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.txtTransCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.txtTransCode.DisplayOnly = false;
-                this.txtTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.txtTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.txtTransCode.ErroCode = 0;
                 this.txtTransCode.IsChanged = false;
                 this.txtTransCode.LanguageColumn = "VTRANSCODE";
@@ -787,7 +787,7 @@ namespace BeldaLia
                 this.txtTransCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 this.txtTransCode.TipID = 0;
                 this.txtTransCode.ToolTip = "";
-                this.txtTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.txtTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
            
                 // 
                 // chkStop
@@ -799,9 +799,9 @@ namespace BeldaLia
                 this.chkStop.ControlDataCol = "VSTOP";
                 this.chkStop.ControlLabel = "VSTOP";
                 this.chkStop.ControlValue = "0";
-                this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.chkStop.DisplayOnly = false;
-                this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.chkStop.ErroCode = 0;
                 this.chkStop.IsChanged = false;
                 this.chkStop.LanguageColumn = "VSTOP";
@@ -816,7 +816,7 @@ namespace BeldaLia
                 this.chkStop.TableName = "";
                 this.chkStop.TipID = -1;
                 this.chkStop.ToolTip = "";
-                this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+                this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
                 this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStop_CheckedChanged);
                 // 
                 // dtStop
@@ -828,9 +828,9 @@ namespace BeldaLia
                 this.dtStop.ControlLabel = "DSTOP";
                 this.dtStop.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
                 this.dtStop.CustomFormat = "";
-                this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.dtStop.DisplayOnly = false;
-                this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayStyle;
+                this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.dtStop.ErroCode = 0;
                 this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                 this.dtStop.IsChanged = false;
@@ -847,7 +847,7 @@ namespace BeldaLia
                 this.dtStop.TableName = "";
                 this.dtStop.TipID = 0;
                 this.dtStop.ToolTip = "";
-                this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DATE;
+                this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          
                 // 
                 // nuID
@@ -859,10 +859,10 @@ namespace BeldaLia
                 this.nuID.ControlLabel = "ID";
                 this.nuID.ControlValue = new decimal(new int[] {
             0,            0,            0,            0});
-                this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+                this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
                 this.nuID.DecimalPlaces = 0;
                 this.nuID.DisplayOnly = false;
-                this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullStyle;
+                this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.nuID.ErroCode = 0;
                 this.nuID.IsChanged = false;
                 this.nuID.LanguageColumn = "ID";
@@ -882,7 +882,7 @@ namespace BeldaLia
                 this.nuID.ThousandSeparator = false;
                 this.nuID.TipID = 0;
                 this.nuID.ToolTip = "";
-                this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+                this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
                 this.nuID.Visible = false;
                 
                 // 

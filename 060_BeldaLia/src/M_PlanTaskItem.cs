@@ -26,7 +26,7 @@ namespace BeldaLia
         private void Initialization()
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.PlanTaskMSVCProxy.LoginKey>();
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyMaintainStyle;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             PrimaryKey = "ID";
             DoCodeGrid = "DO_PLANTASKITEMLIST";
             //cobLanguageCode Binding
@@ -157,29 +157,29 @@ namespace BeldaLia
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
                 //add
-                case SOLRIFEN.UI.Common.ToolButton.ADD:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     AddClick();
                     break;
                 //save
-                case SOLRIFEN.UI.Common.ToolButton.SAVE:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     // Save returns its own result so the base form sees a failed save; every other
                     // button returns true.
                     return SaveClick();
                 //refresh
-                case SOLRIFEN.UI.Common.ToolButton.REFRESH:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrievePlanTaskItemList();
                     break;
                 //copy
-                case SOLRIFEN.UI.Common.ToolButton.COPY:
+                case SOLRIFEN.UI.Common.ToolButton.CopyRecord:
                     break;
                 //delete
-                case SOLRIFEN.UI.Common.ToolButton.DELETE:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     break;
                 //close
-                case SOLRIFEN.UI.Common.ToolButton.CLOSE:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 //print
-                case SOLRIFEN.UI.Common.ToolButton.PRINT:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     break;
             }
             return true;
@@ -189,11 +189,11 @@ namespace BeldaLia
         {
             CommonButtons = new ToolButton[5]
             {
-                ToolButton.ADD
-                ,ToolButton.SAVE
-                ,ToolButton.DELETE
-                ,ToolButton.REFRESH
-                ,ToolButton.PRINT
+                ToolButton.Add
+                ,ToolButton.Save
+                ,ToolButton.Delete
+                ,ToolButton.Refresh
+                ,ToolButton.Print
             };
         }
         /// <summary>

@@ -129,9 +129,9 @@ namespace BeldaLia
             this.dtStartDateQ.ControlLabel="StartDate";
             this.dtStartDateQ.ControlValue =((object)(new System.DateTime(2007, 7, 3, 0, 0, 0, 0)));
             this.dtStartDateQ.CustomFormat="MM-dd";
-            this.dtStartDateQ.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.dtStartDateQ.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStartDateQ.DisplayOnly=false;
-            this.dtStartDateQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtStartDateQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartDateQ.ErroCode=0;
             this.dtStartDateQ.Format=System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStartDateQ.IsChanged=false;
@@ -148,7 +148,7 @@ namespace BeldaLia
             this.dtStartDateQ.TableName="";
             this.dtStartDateQ.TipID=0;
             this.dtStartDateQ.ToolTip="";
-            this.dtStartDateQ.validType=SOLRIFEN.UI.UserControls.ValidType.SmartTime;
+            this.dtStartDateQ.validType=SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.chkLastDayFlagQ.Alias="";
             this.chkLastDayFlagQ.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.chkLastDayFlagQ.Checked=false;
@@ -156,9 +156,9 @@ namespace BeldaLia
             this.chkLastDayFlagQ.ControlDataCol="";
             this.chkLastDayFlagQ.ControlLabel="VLASTDAYFLAG";
             this.chkLastDayFlagQ.ControlValue =((object)("0"));
-            this.chkLastDayFlagQ.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.chkLastDayFlagQ.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.chkLastDayFlagQ.DisplayOnly=false;
-            this.chkLastDayFlagQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkLastDayFlagQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLastDayFlagQ.ErroCode=0;
             this.chkLastDayFlagQ.IsChanged=false;
             this.chkLastDayFlagQ.LanguageColumn="VLASTDAYFLAG";
@@ -173,7 +173,7 @@ namespace BeldaLia
             this.chkLastDayFlagQ.TableName="";
             this.chkLastDayFlagQ.TipID= -1;
             this.chkLastDayFlagQ.ToolTip="";
-            this.chkLastDayFlagQ.validType=SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkLastDayFlagQ.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtTaskDescQ.Alias="";
             this.txtTaskDescQ.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.txtTaskDescQ.ColName="";
@@ -184,9 +184,9 @@ namespace BeldaLia
             this.txtTaskDescQ.cuteColor2=System.Drawing.SystemColors.ButtonFace;
             this.txtTaskDescQ.cuteTransparent1=64;
             this.txtTaskDescQ.cuteTransparent2=64;
-            this.txtTaskDescQ.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.txtTaskDescQ.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTaskDescQ.DisplayOnly=false;
-            this.txtTaskDescQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtTaskDescQ.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTaskDescQ.ErroCode=0;
             this.txtTaskDescQ.IsChanged=false;
             this.txtTaskDescQ.LanguageColumn="VTaskDesc";
@@ -203,7 +203,7 @@ namespace BeldaLia
             this.txtTaskDescQ.TextAlign=System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTaskDescQ.TipID=0;
             this.txtTaskDescQ.ToolTip="";
-            this.txtTaskDescQ.validType=SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtTaskDescQ.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtStartDateM.Alias="";
             this.dtStartDateM.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.dtStartDateM.ColName="";
@@ -211,9 +211,9 @@ namespace BeldaLia
             this.dtStartDateM.ControlLabel="StartDateTime";
             this.dtStartDateM.ControlValue =((object)(new System.DateTime(2007, 7, 3, 0, 0, 0, 0)));
             this.dtStartDateM.CustomFormat="MM-dd HH:mm";
-            this.dtStartDateM.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.dtStartDateM.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStartDateM.DisplayOnly=false;
-            this.dtStartDateM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtStartDateM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartDateM.ErroCode=0;
             this.dtStartDateM.Format=System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStartDateM.IsChanged=false;
@@ -230,7 +230,7 @@ namespace BeldaLia
             this.dtStartDateM.TableName="";
             this.dtStartDateM.TipID=0;
             this.dtStartDateM.ToolTip="";
-            this.dtStartDateM.validType=SOLRIFEN.UI.UserControls.ValidType.SmartTime;
+            this.dtStartDateM.validType=SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.chkLastDayFlagM.Alias="";
             this.chkLastDayFlagM.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.chkLastDayFlagM.Checked=false;
@@ -238,9 +238,9 @@ namespace BeldaLia
             this.chkLastDayFlagM.ControlDataCol="VLASTDAYFLAG";
             this.chkLastDayFlagM.ControlLabel="VLASTDAYFLAG";
             this.chkLastDayFlagM.ControlValue =((object)("0"));
-            this.chkLastDayFlagM.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.chkLastDayFlagM.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.chkLastDayFlagM.DisplayOnly=false;
-            this.chkLastDayFlagM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkLastDayFlagM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLastDayFlagM.ErroCode=0;
             this.chkLastDayFlagM.IsChanged=false;
             this.chkLastDayFlagM.LanguageColumn="VLASTDAYFLAG";
@@ -255,7 +255,7 @@ namespace BeldaLia
             this.chkLastDayFlagM.TableName="";
             this.chkLastDayFlagM.TipID= -1;
             this.chkLastDayFlagM.ToolTip="";
-            this.chkLastDayFlagM.validType=SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkLastDayFlagM.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsTaskID.Alias="";
             this.qsTaskID.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.qsTaskID.ChildControlName="none";
@@ -265,11 +265,11 @@ namespace BeldaLia
             this.qsTaskID.ControlDataCol="NTASKID|VTaskShortDesc|VTaskDesc";
             this.qsTaskID.ControlLabel="*NTASKID";
             this.qsTaskID.ControlValue =((object)(""));
-            this.qsTaskID.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.qsTaskID.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.qsTaskID.DisplayName="";
             this.qsTaskID.DisplayOnly=true;
             this.qsTaskID.DtSrouce=((System.Data.DataTable)(null));
-            this.qsTaskID.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsTaskID.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTaskID.ErroCode=0;
             this.qsTaskID.IsChanged=false;
             this.qsTaskID.LanguageColumn="NTASKID";
@@ -288,7 +288,7 @@ namespace BeldaLia
             this.qsTaskID.TableName="";
             this.qsTaskID.TipRule="-1";
             this.qsTaskID.ToolTip="";
-            this.qsTaskID.validType=SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsTaskID.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsTaskID.UserAfterDoubleClick+=new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsTaskID_UserAfterDoubleClick);
             this.dtStop.Alias="";
             this.dtStop.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
@@ -297,9 +297,9 @@ namespace BeldaLia
             this.dtStop.ControlLabel="DSTOP";
             this.dtStop.ControlValue =((object)(new System.DateTime(2007, 7, 3, 0, 0, 0, 0)));
             this.dtStop.CustomFormat="";
-            this.dtStop.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.dtStop.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly=false;
-            this.dtStop.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode=0;
             this.dtStop.Format=System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.IsChanged=false;
@@ -316,7 +316,7 @@ namespace BeldaLia
             this.dtStop.TableName="";
             this.dtStop.TipID=0;
             this.dtStop.ToolTip="";
-            this.dtStop.validType=SOLRIFEN.UI.UserControls.ValidType.SmartTime;
+            this.dtStop.validType=SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.chkStop.Alias="";
             this.chkStop.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.chkStop.Checked=false;
@@ -324,9 +324,9 @@ namespace BeldaLia
             this.chkStop.ControlDataCol="VSTOP";
             this.chkStop.ControlLabel="VSTOP";
             this.chkStop.ControlValue =((object)("0"));
-            this.chkStop.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.chkStop.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.chkStop.DisplayOnly=false;
-            this.chkStop.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkStop.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode=0;
             this.chkStop.IsChanged=false;
             this.chkStop.LanguageColumn="VSTOP";
@@ -341,7 +341,7 @@ namespace BeldaLia
             this.chkStop.TableName="";
             this.chkStop.TipID= -1;
             this.chkStop.ToolTip="";
-            this.chkStop.validType=SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkStop.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStop.CheckedChanged+=new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStop_CheckedChanged);
             this.rtxtTaskDescM.Alias="";
             this.rtxtTaskDescM.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
@@ -349,9 +349,9 @@ namespace BeldaLia
             this.rtxtTaskDescM.ControlDataCol="VTaskDesc";
             this.rtxtTaskDescM.ControlLabel="VTaskDesc";
             this.rtxtTaskDescM.ControlValue =((object)(""));
-            this.rtxtTaskDescM.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.rtxtTaskDescM.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.rtxtTaskDescM.DisplayOnly=false;
-            this.rtxtTaskDescM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtTaskDescM.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtTaskDescM.ErroCode=0;
             this.rtxtTaskDescM.IsChanged=false;
             this.rtxtTaskDescM.LanguageColumn="VTaskDesc";
@@ -366,7 +366,7 @@ namespace BeldaLia
             this.rtxtTaskDescM.TableName="";
             this.rtxtTaskDescM.TipID=0;
             this.rtxtTaskDescM.ToolTip="";
-            this.rtxtTaskDescM.validType=SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.rtxtTaskDescM.validType=SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.nuStartMinute.Alias="";
             this.nuStartMinute.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
             this.nuStartMinute.ColName="";
@@ -377,10 +377,10 @@ namespace BeldaLia
 								0,
 								0,
 								0})));
-            this.nuStartMinute.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.nuStartMinute.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.nuStartMinute.DecimalPlaces=0;
             this.nuStartMinute.DisplayOnly=false;
-            this.nuStartMinute.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nuStartMinute.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuStartMinute.ErroCode=0;
             this.nuStartMinute.IsChanged=false;
             this.nuStartMinute.LanguageColumn="NSTARTMINUTE";
@@ -406,7 +406,7 @@ namespace BeldaLia
             this.nuStartMinute.ThousandSeparator=false;
             this.nuStartMinute.TipID=0;
             this.nuStartMinute.ToolTip="";
-            this.nuStartMinute.validType=SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuStartMinute.validType=SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuStartMinute.Visible=false;
             this.nuStartHour.Alias="";
             this.nuStartHour.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
@@ -418,10 +418,10 @@ namespace BeldaLia
 								0,
 								0,
 								0})));
-            this.nuStartHour.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.nuStartHour.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.nuStartHour.DecimalPlaces=0;
             this.nuStartHour.DisplayOnly=false;
-            this.nuStartHour.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nuStartHour.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuStartHour.ErroCode=0;
             this.nuStartHour.IsChanged=false;
             this.nuStartHour.LanguageColumn="NSTARTHOUR";
@@ -447,7 +447,7 @@ namespace BeldaLia
             this.nuStartHour.ThousandSeparator=false;
             this.nuStartHour.TipID=0;
             this.nuStartHour.ToolTip="";
-            this.nuStartHour.validType=SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuStartHour.validType=SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuStartHour.Visible=false;
             this.nuID.Alias="";
             this.nuID.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
@@ -459,10 +459,10 @@ namespace BeldaLia
 								0,
 								0,
 								0})));
-            this.nuID.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.nuID.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces=0;
             this.nuID.DisplayOnly=false;
-            this.nuID.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nuID.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode=0;
             this.nuID.IsChanged=false;
             this.nuID.LanguageColumn="ID";
@@ -488,7 +488,7 @@ namespace BeldaLia
             this.nuID.ThousandSeparator=false;
             this.nuID.TipID=0;
             this.nuID.ToolTip="";
-            this.nuID.validType=SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuID.validType=SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible=false;
             this.nuMonth.Alias="";
             this.nuMonth.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
@@ -500,10 +500,10 @@ namespace BeldaLia
 								0,
 								0,
 								0})));
-            this.nuMonth.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.nuMonth.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.nuMonth.DecimalPlaces=0;
             this.nuMonth.DisplayOnly=false;
-            this.nuMonth.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nuMonth.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuMonth.ErroCode=0;
             this.nuMonth.IsChanged=false;
             this.nuMonth.LanguageColumn="NMONTH";
@@ -529,7 +529,7 @@ namespace BeldaLia
             this.nuMonth.ThousandSeparator=false;
             this.nuMonth.TipID=0;
             this.nuMonth.ToolTip="";
-            this.nuMonth.validType=SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuMonth.validType=SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuMonth.Visible=false;
             this.nuDayOfMonth.Alias="";
             this.nuDayOfMonth.CharacterCase=System.Windows.Forms.CharacterCasing.Normal;
@@ -541,10 +541,10 @@ namespace BeldaLia
 								0,
 								0,
 								0})));
-            this.nuDayOfMonth.DataType=SOLRIFEN.UI.UserControls.DataType.UserDefined;
+            this.nuDayOfMonth.DataType=SOLRIFEN.UI.UserControls.DataType.String;
             this.nuDayOfMonth.DecimalPlaces=0;
             this.nuDayOfMonth.DisplayOnly=false;
-            this.nuDayOfMonth.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nuDayOfMonth.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuDayOfMonth.ErroCode=0;
             this.nuDayOfMonth.IsChanged=false;
             this.nuDayOfMonth.LanguageColumn="NDAYOFMONTH";
@@ -570,7 +570,7 @@ namespace BeldaLia
             this.nuDayOfMonth.ThousandSeparator=false;
             this.nuDayOfMonth.TipID=0;
             this.nuDayOfMonth.ToolTip="";
-            this.nuDayOfMonth.validType=SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuDayOfMonth.validType=SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuDayOfMonth.Visible=false;
             this.AutoScaleDimensions=new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode=System.Windows.Forms.AutoScaleMode.Font;
@@ -612,7 +612,7 @@ namespace BeldaLia
             // The login key is fetched before the task lookup binding, which needs its language
             // code.
             loginKey = GetLoginKey<QUADEDOR.Proxy.PlanTaskMSVCProxy.LoginKey>();
-            SelectedStyle = STMM.STStyle.MaintainB;
+            SelectedStyle = STMM.STStyle.STSP;
             PrimaryKey = "ID";
             DoCodeGrid = "DO_PLANTASKMLIST";
             qsTaskID.BindingSource("5718",new string[]{loginKey.LanguageCode},"ID","VTASKSHORTDESC","VTASKDESC");
@@ -709,7 +709,7 @@ namespace BeldaLia
             {
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return this.SaveClick();
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrievePlanTaskMList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Help:
@@ -755,7 +755,7 @@ namespace BeldaLia
                                 ToolButton.Help,
                                 ToolButton.Save,
                                 ToolButton.Modify,
-                                ToolButton.Retrieve,
+                                ToolButton.Refresh,
                                 ToolButton.Close
                             };
         }

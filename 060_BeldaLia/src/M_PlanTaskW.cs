@@ -128,7 +128,7 @@ namespace BeldaLia
 			this.cobDayOfWeekQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.cobDayOfWeekQ.DisplayOnly = false;
 			this.cobDayOfWeekQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobDayOfWeekQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.cobDayOfWeekQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobDayOfWeekQ.ErroCode = 0;
 			this.cobDayOfWeekQ.IsChanged = false;
 			this.cobDayOfWeekQ.LanguageColumn = "VDAYOFWEEK";
@@ -144,7 +144,7 @@ namespace BeldaLia
 			this.cobDayOfWeekQ.TableName = "";
 			this.cobDayOfWeekQ.TipID = 0;
 			this.cobDayOfWeekQ.ToolTip = "";
-			this.cobDayOfWeekQ.validType = SOLRIFEN.UI.UserControls.ValidType.Ansi;
+			this.cobDayOfWeekQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// gpbSTSPRetrieve
 			// 
@@ -225,7 +225,7 @@ namespace BeldaLia
 			this.dtStartTimeMax.CustomFormat = "HH:mm";
 			this.dtStartTimeMax.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtStartTimeMax.DisplayOnly = false;
-			this.dtStartTimeMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtStartTimeMax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtStartTimeMax.ErroCode = 0;
 			this.dtStartTimeMax.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtStartTimeMax.IsChanged = false;
@@ -243,7 +243,7 @@ namespace BeldaLia
 			this.dtStartTimeMax.TableName = "";
 			this.dtStartTimeMax.TipID = 0;
 			this.dtStartTimeMax.ToolTip = "";
-			this.dtStartTimeMax.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtStartTimeMax.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtStartTimeMin
 			// 
@@ -256,7 +256,7 @@ namespace BeldaLia
 			this.dtStartTimeMin.CustomFormat = "HH:mm";
 			this.dtStartTimeMin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtStartTimeMin.DisplayOnly = false;
-			this.dtStartTimeMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtStartTimeMin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtStartTimeMin.ErroCode = 0;
 			this.dtStartTimeMin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtStartTimeMin.IsChanged = false;
@@ -274,7 +274,7 @@ namespace BeldaLia
 			this.dtStartTimeMin.TableName = "";
 			this.dtStartTimeMin.TipID = 0;
 			this.dtStartTimeMin.ToolTip = "";
-			this.dtStartTimeMin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtStartTimeMin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtTaskDescQ
 			// 
@@ -290,7 +290,7 @@ namespace BeldaLia
 			this.txtTaskDescQ.cuteTransparent2 = 64;
 			this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.txtTaskDescQ.DisplayOnly = false;
-			this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtTaskDescQ.ErroCode = 0;
 			this.txtTaskDescQ.IsChanged = false;
 			this.txtTaskDescQ.LanguageColumn = "VTaskDesc";
@@ -307,7 +307,7 @@ namespace BeldaLia
 			this.txtTaskDescQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			this.txtTaskDescQ.TipID = 0;
 			this.txtTaskDescQ.ToolTip = "";
-			this.txtTaskDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.Ansi;
+			this.txtTaskDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// nuStartMinute
 			// 
@@ -324,7 +324,7 @@ namespace BeldaLia
 			this.nuStartMinute.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.nuStartMinute.DecimalPlaces = 0;
 			this.nuStartMinute.DisplayOnly = false;
-			this.nuStartMinute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.nuStartMinute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.nuStartMinute.ErroCode = 0;
 			this.nuStartMinute.IsChanged = false;
 			this.nuStartMinute.LanguageColumn = "NSTARTMINUTE";
@@ -350,7 +350,7 @@ namespace BeldaLia
 			this.nuStartMinute.ThousandSeparator = false;
 			this.nuStartMinute.TipID = 0;
 			this.nuStartMinute.ToolTip = "";
-			this.nuStartMinute.validType = SOLRIFEN.UI.UserControls.ValidType.NumberAndAlphabet;
+			this.nuStartMinute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.nuStartMinute.Visible = false;
 			// 
 			// nuStartHour
@@ -368,7 +368,7 @@ namespace BeldaLia
 			this.nuStartHour.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.nuStartHour.DecimalPlaces = 0;
 			this.nuStartHour.DisplayOnly = false;
-			this.nuStartHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.nuStartHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.nuStartHour.ErroCode = 0;
 			this.nuStartHour.IsChanged = false;
 			this.nuStartHour.LanguageColumn = "NSTARTHOUR";
@@ -394,7 +394,7 @@ namespace BeldaLia
 			this.nuStartHour.ThousandSeparator = false;
 			this.nuStartHour.TipID = 0;
 			this.nuStartHour.ToolTip = "";
-			this.nuStartHour.validType = SOLRIFEN.UI.UserControls.ValidType.NumberAndAlphabet;
+			this.nuStartHour.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.nuStartHour.Visible = false;
 			// 
 			// nuID
@@ -412,7 +412,7 @@ namespace BeldaLia
 			this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.nuID.DecimalPlaces = 0;
 			this.nuID.DisplayOnly = false;
-			this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.nuID.ErroCode = 0;
 			this.nuID.IsChanged = false;
 			this.nuID.LanguageColumn = "ID";
@@ -438,7 +438,7 @@ namespace BeldaLia
 			this.nuID.ThousandSeparator = false;
 			this.nuID.TipID = 0;
 			this.nuID.ToolTip = "";
-			this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberAndAlphabet;
+			this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.nuID.Visible = false;
 			// 
 			// dtStop
@@ -452,7 +452,7 @@ namespace BeldaLia
 			this.dtStop.CustomFormat = "";
 			this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtStop.DisplayOnly = false;
-			this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+			this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtStop.ErroCode = 0;
 			this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtStop.IsChanged = false;
@@ -469,7 +469,7 @@ namespace BeldaLia
 			this.dtStop.TableName = "";
 			this.dtStop.TipID = 0;
 			this.dtStop.ToolTip = "";
-			this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// chkStop
 			// 
@@ -482,7 +482,7 @@ namespace BeldaLia
 			this.chkStop.ControlValue = "0";
 			this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.chkStop.DisplayOnly = false;
-			this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkStop.ErroCode = 0;
 			this.chkStop.IsChanged = false;
 			this.chkStop.LanguageColumn = "VSTOP";
@@ -497,7 +497,7 @@ namespace BeldaLia
 			this.chkStop.TableName = "";
 			this.chkStop.TipID = -1;
 			this.chkStop.ToolTip = "";
-			this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.Ansi;
+			this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStop_CheckedChanged);
 			// 
 			// rtxtTaskDescM
@@ -510,7 +510,7 @@ namespace BeldaLia
 			this.rtxtTaskDescM.ControlValue = "";
 			this.rtxtTaskDescM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.rtxtTaskDescM.DisplayOnly = false;
-			this.rtxtTaskDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+			this.rtxtTaskDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.rtxtTaskDescM.ErroCode = 0;
 			this.rtxtTaskDescM.IsChanged = false;
 			this.rtxtTaskDescM.LanguageColumn = "VTaskDesc";
@@ -525,7 +525,7 @@ namespace BeldaLia
 			this.rtxtTaskDescM.TableName = "";
 			this.rtxtTaskDescM.TipID = 0;
 			this.rtxtTaskDescM.ToolTip = "";
-			this.rtxtTaskDescM.validType = SOLRIFEN.UI.UserControls.ValidType.Ansi;
+			this.rtxtTaskDescM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsTaskID
 			// 
@@ -542,7 +542,7 @@ namespace BeldaLia
 			this.qsTaskID.DisplayName = "";
 			this.qsTaskID.DisplayOnly = true;
 			this.qsTaskID.DtSrouce = null;
-			this.qsTaskID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsTaskID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsTaskID.ErroCode = 0;
 			this.qsTaskID.IsChanged = false;
 			this.qsTaskID.LanguageColumn = "NTASKID";
@@ -561,7 +561,7 @@ namespace BeldaLia
 			this.qsTaskID.TableName = "";
 			this.qsTaskID.TipRule = "-1";
 			this.qsTaskID.ToolTip = "";
-			this.qsTaskID.validType = SOLRIFEN.UI.UserControls.ValidType.Ansi;
+			this.qsTaskID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.qsTaskID.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsTaskID_UserAfterDoubleClick);
 			// 
 			// dtStartTimeM
@@ -575,7 +575,7 @@ namespace BeldaLia
 			this.dtStartTimeM.CustomFormat = "HH:mm";
 			this.dtStartTimeM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dtStartTimeM.DisplayOnly = false;
-			this.dtStartTimeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtStartTimeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtStartTimeM.ErroCode = 0;
 			this.dtStartTimeM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtStartTimeM.IsChanged = false;
@@ -593,7 +593,7 @@ namespace BeldaLia
 			this.dtStartTimeM.TableName = "";
 			this.dtStartTimeM.TipID = 0;
 			this.dtStartTimeM.ToolTip = "";
-			this.dtStartTimeM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtStartTimeM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// cobDayOfWeekM
 			// 
@@ -607,7 +607,7 @@ namespace BeldaLia
 			this.cobDayOfWeekM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.cobDayOfWeekM.DisplayOnly = false;
 			this.cobDayOfWeekM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobDayOfWeekM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.cobDayOfWeekM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobDayOfWeekM.ErroCode = 0;
 			this.cobDayOfWeekM.IsChanged = false;
 			this.cobDayOfWeekM.LanguageColumn = "VDAYOFWEEK";
@@ -623,7 +623,7 @@ namespace BeldaLia
 			this.cobDayOfWeekM.TableName = "";
 			this.cobDayOfWeekM.TipID = 0;
 			this.cobDayOfWeekM.ToolTip = "";
-			this.cobDayOfWeekM.validType = SOLRIFEN.UI.UserControls.ValidType.Ansi;
+			this.cobDayOfWeekM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// M_PlanTaskW
 			// 
@@ -668,7 +668,7 @@ namespace BeldaLia
 		private void Initialization()
 		{
 			this.loginKey= this.GetLoginKey<PlanTaskMSVCProxy.LoginKey>();
-			this.SelectedStyle = STStyle.Maintain;
+			this.SelectedStyle = STStyle.STSP;
 			this.PrimaryKey = "ID";
 			this.DoCodeGrid = "DO_PLANTASKWLIST";
 			#region 初始化控件
@@ -853,7 +853,7 @@ namespace BeldaLia
 			{
 				case ToolButton.Save: 
 					return SaveClick();
-				case ToolButton.Retrieve: 
+				case ToolButton.Refresh: 
 					RetrievePlanTaskWList();
 					break;
 			}
@@ -867,7 +867,7 @@ namespace BeldaLia
 		/// </summary>
 		protected override void GetButtons()
 		{
-			this.CommonButtons = new ToolButton[]{ToolButton.Insert,ToolButton.Save,ToolButton.Delete,ToolButton.Retrieve,ToolButton.Help};
+			this.CommonButtons = new ToolButton[]{ToolButton.Insert,ToolButton.Save,ToolButton.Delete,ToolButton.Refresh,ToolButton.Help};
 		}
 		#endregion
 

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.CommonServiceAppendSVC;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
 using QUADEDOR.Global;
+using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceAppendSVC.DataDictionaryItemDC;
 
 
 namespace BeldaLia
@@ -196,7 +197,7 @@ namespace BeldaLia
             this.vCompanyCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vCompanyCode.ControlLabel = "公司代码#30";
             this.vCompanyCode.DisplayOnly = false;
-            this.vCompanyCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.vCompanyCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.vCompanyCode.ErroCode = 0;
             this.vCompanyCode.ForceLengthLimit = false;
             this.vCompanyCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -224,7 +225,7 @@ namespace BeldaLia
             this.vCompanyName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vCompanyName.ControlLabel = "公司名称#100";
             this.vCompanyName.DisplayOnly = false;
-            this.vCompanyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vCompanyName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vCompanyName.ErroCode = 0;
             this.vCompanyName.ForceLengthLimit = false;
             this.vCompanyName.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -251,7 +252,7 @@ namespace BeldaLia
             this.vLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vLinkMan.ControlLabel = "";
             this.vLinkMan.DisplayOnly = false;
-            this.vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vLinkMan.ErroCode = 0;
             this.vLinkMan.ForceLengthLimit = false;
             this.vLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -278,7 +279,7 @@ namespace BeldaLia
             this.vAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vAddress.ControlLabel = "地址#100";
             this.vAddress.DisplayOnly = false;
-            this.vAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vAddress.ErroCode = 0;
             this.vAddress.ForceLengthLimit = true;
             this.vAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -305,7 +306,7 @@ namespace BeldaLia
             this.vPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vPhone.ControlLabel = "";
             this.vPhone.DisplayOnly = false;
-            this.vPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vPhone.ErroCode = 0;
             this.vPhone.ForceLengthLimit = false;
             this.vPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -332,7 +333,7 @@ namespace BeldaLia
             this.vMobileTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vMobileTel.ControlLabel = "";
             this.vMobileTel.DisplayOnly = false;
-            this.vMobileTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vMobileTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vMobileTel.ErroCode = 0;
             this.vMobileTel.ForceLengthLimit = false;
             this.vMobileTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -359,7 +360,7 @@ namespace BeldaLia
             this.vURL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vURL.ControlLabel = "";
             this.vURL.DisplayOnly = false;
-            this.vURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vURL.ErroCode = 0;
             this.vURL.ForceLengthLimit = false;
             this.vURL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -386,7 +387,7 @@ namespace BeldaLia
             this.vPostalcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vPostalcode.ControlLabel = "";
             this.vPostalcode.DisplayOnly = false;
-            this.vPostalcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vPostalcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vPostalcode.ErroCode = 0;
             this.vPostalcode.ForceLengthLimit = false;
             this.vPostalcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -413,7 +414,7 @@ namespace BeldaLia
             this.vEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vEmail.ControlLabel = "";
             this.vEmail.DisplayOnly = false;
-            this.vEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vEmail.ErroCode = 0;
             this.vEmail.ForceLengthLimit = false;
             this.vEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -440,7 +441,7 @@ namespace BeldaLia
             this.vAccounts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vAccounts.ControlLabel = "";
             this.vAccounts.DisplayOnly = false;
-            this.vAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vAccounts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vAccounts.ErroCode = 0;
             this.vAccounts.ForceLengthLimit = false;
             this.vAccounts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -467,7 +468,7 @@ namespace BeldaLia
             this.vTaxNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vTaxNO.ControlLabel = "";
             this.vTaxNO.DisplayOnly = false;
-            this.vTaxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vTaxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vTaxNO.ErroCode = 0;
             this.vTaxNO.ForceLengthLimit = false;
             this.vTaxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -494,7 +495,7 @@ namespace BeldaLia
             this.vBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vBank.ControlLabel = "";
             this.vBank.DisplayOnly = false;
-            this.vBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vBank.ErroCode = 0;
             this.vBank.ForceLengthLimit = false;
             this.vBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -521,7 +522,7 @@ namespace BeldaLia
             this.vCorporation.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vCorporation.ControlLabel = "";
             this.vCorporation.DisplayOnly = false;
-            this.vCorporation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vCorporation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vCorporation.ErroCode = 0;
             this.vCorporation.ForceLengthLimit = false;
             this.vCorporation.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -548,7 +549,7 @@ namespace BeldaLia
             this.vAccountingFlag.ControlDataCol = "VAccountingFlag";
             this.vAccountingFlag.ControlLabel = "";
             this.vAccountingFlag.DisplayOnly = false;
-            this.vAccountingFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vAccountingFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vAccountingFlag.ErroCode = 0;
             this.vAccountingFlag.LabelLeft = true;
             this.vAccountingFlag.LabelWidth = 100;
@@ -568,7 +569,7 @@ namespace BeldaLia
             this.vStopFlag.ControlDataCol = "VStop";
             this.vStopFlag.ControlLabel = "";
             this.vStopFlag.DisplayOnly = false;
-            this.vStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vStopFlag.ErroCode = 0;
             this.vStopFlag.LabelLeft = true;
             this.vStopFlag.LabelWidth = 100;
@@ -592,7 +593,7 @@ namespace BeldaLia
             this.vCountryCode.ControlLabel = "";
             this.vCountryCode.DisplayOnly = false;
             this.vCountryCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vCountryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vCountryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vCountryCode.ErroCode = 0;
             this.vCountryCode.LabelWidth = 100;
             this.vCountryCode.LanguageColumn = "vCountryCode";
@@ -613,7 +614,7 @@ namespace BeldaLia
             this.vRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vRemark.ControlLabel = "";
             this.vRemark.DisplayOnly = false;
-            this.vRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.vRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vRemark.ErroCode = 0;
             this.vRemark.ForceLengthLimit = false;
             this.vRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -640,7 +641,7 @@ namespace BeldaLia
             this.dStopDate.ControlLabel = "";
             this.dStopDate.CustomFormat = "";
             this.dStopDate.DisplayOnly = false;
-            this.dStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dStopDate.ErroCode = 0;
             this.dStopDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dStopDate.LabelWidth = 100;
@@ -654,7 +655,7 @@ namespace BeldaLia
             this.dStopDate.Size = new System.Drawing.Size(230, 27);
             this.dStopDate.TabIndex = 21;
             this.dStopDate.TabStop = false;
-            this.dStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_id
             // 
@@ -663,7 +664,7 @@ namespace BeldaLia
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_id.ControlLabel = "id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.ForceLengthLimit = false;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -692,7 +693,7 @@ namespace BeldaLia
             this.checkBoxControl1.ControlDataCol = "VSETTLEACCT";
             this.checkBoxControl1.ControlLabel = "";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.Enabled = false;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
@@ -716,7 +717,7 @@ namespace BeldaLia
             this.cb_VGROUP.ControlLabel = "";
             this.cb_VGROUP.DisplayOnly = false;
             this.cb_VGROUP.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cb_VGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VGROUP.ErroCode = 0;
             this.cb_VGROUP.LabelWidth = 100;
             this.cb_VGROUP.LanguageColumn = "VGROUP";
@@ -738,7 +739,7 @@ namespace BeldaLia
             this.qsProvince.ControlDataCol = "NProvince|VProvinceText|VProvinceCode";
             this.qsProvince.ControlLabel = "NProvince";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -762,7 +763,7 @@ namespace BeldaLia
             this.qsCity.ControlDataCol = "NCity|VCityText|VCityCode";
             this.qsCity.ControlLabel = "NCity";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -787,7 +788,7 @@ namespace BeldaLia
             this.qsCountry.ControlDataCol = "NCountry|VCountryText|VCountryCode1";
             this.qsCountry.ControlLabel = "NCountry";
             this.qsCountry.DisplayOnly = false;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.ErroCode = 0;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountry.IsShowError = true;
@@ -814,7 +815,7 @@ namespace BeldaLia
             this.cbc_VCompanyType.ControlLabel = "公司分类";
             this.cbc_VCompanyType.DisplayOnly = false;
             this.cbc_VCompanyType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_VCompanyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbc_VCompanyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_VCompanyType.ErroCode = 0;
             this.cbc_VCompanyType.LabelWidth = 100;
             this.cbc_VCompanyType.LanguageColumn = "VCompanyType";
@@ -835,7 +836,7 @@ namespace BeldaLia
             this.dateTimeControl1.ControlLabel = "";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -849,7 +850,7 @@ namespace BeldaLia
             this.dateTimeControl1.Size = new System.Drawing.Size(230, 27);
             this.dateTimeControl1.TabIndex = 26;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // MaintainCompany
@@ -946,13 +947,13 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                                  ToolButton.Query,
-                                  ToolButton.Multi,
-                                  ToolButton.AddNew,
-                                  ToolButton.ClearImport,
+                                  ToolButton.Refresh,
+                                  ToolButton.MultiLanguage,
+                                  ToolButton.Add,
+                                  ToolButton.Import,
                                   ToolButton.Save,
-                                  ToolButton.Export,
-                                  ToolButton.Authorities,
+                                  ToolButton.ExportToExcel,
+                                  ToolButton.Maintain,
                                   ToolButton.Print
                               };
             this.SelfDefineButtons = new string[][] 
@@ -968,7 +969,7 @@ namespace BeldaLia
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Query:
+                    case ToolButton.Refresh:
                         Retrieve();
                         break;
                     case ToolButton.Save:
@@ -981,7 +982,7 @@ namespace BeldaLia
                                 CompanyDC vParams = GetSingleDC<CompanyDC>();
                                 try
                                 {
-                                    if (gpbSTDPMaintain.RecordState == ContainerState.NewRecord)
+                                    if (gpbSTDPMaintain.RecordState == ContainerState.Add)
                                     {
                                         // A new record gets its ID from the service's reply, so
                                         // the hidden ID and stamp fields are filled here; the
@@ -991,7 +992,7 @@ namespace BeldaLia
                                         tb_id.ControlValue = vParams.ID;
                                         dateTimeControl1.ControlValue = vParams.DTstamp;
                                     }
-                                    if (gpbSTDPMaintain.RecordState == ContainerState.SavedRecord)
+                                    if (gpbSTDPMaintain.RecordState == ContainerState.NotModify)
                                     {
                                         // The update passes vParams by ref, so the stamp read just
                                         // below is the one the service wrote back into it.
@@ -1015,7 +1016,7 @@ namespace BeldaLia
                             }
                         }
                         break;
-                    case ToolButton.Multi:
+                    case ToolButton.MultiLanguage:
                         // An empty hidden ID means the record has not been saved yet, so there is
                         // nothing to attach translated names to.
                         if (tb_id.ControlValue.ToString() == "")
@@ -1035,7 +1036,7 @@ namespace BeldaLia
                         }
 
                         break;
-                    case ToolButton.AddNew:
+                    case ToolButton.Add:
                         break;
                     default:
                         // This branch handles the self-defined button. It opens the form for the

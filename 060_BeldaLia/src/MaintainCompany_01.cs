@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Interfaces;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace BeldaLia
 {
@@ -36,19 +37,19 @@ namespace BeldaLia
             // There is no retrieve panel, so the brand list is loaded only on Load and again after
             // a successful save.
             HasRetrievePanel = false;
-            FormSize = FormMeasure.HalfScreen;
+            FormSize = FormMeasure.Normal;
         }
 
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                 ToolButton.ToolBtnSave,
+                 ToolButton.Save,
 
-                ToolButton.ToolBtnPreView,
-                ToolButton.ToolBtnPrint,
+                ToolButton.Preview,
+                ToolButton.Print,
 
-                ToolButton.ToolBtnHelp,
-                ToolButton.ToolBtnClose
+                ToolButton.Help,
+                ToolButton.Close
             };
         }
 
@@ -62,33 +63,33 @@ namespace BeldaLia
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ToolBtnSave:
+                case ToolButton.Save:
                     result = SaveData();
                     break;
 
-                case ToolButton.ToolBtnPreView:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
 
-                case ToolButton.ToolBtnPrint:
+                case ToolButton.Print:
                     dgvMaintain.Print();
                     break;
 
-                case ToolButton.ToolBtnClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
 
-                case ToolButton.ToolBtnHelp:
+                case ToolButton.Help:
                     Help_Click();
                     break;
 
-                case ToolButton.ToolBtnPageSetup:
+                case ToolButton.Panel:
                     break;
 
-                case ToolButton.ToolBtnFirst:
+                case ToolButton.FirstRecord:
                     break;
 
-                case ToolButton.ToolBtnLast:
+                case ToolButton.LastRecord:
                     break;
 
                 default:

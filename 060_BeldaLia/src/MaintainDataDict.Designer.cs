@@ -89,9 +89,9 @@ namespace BeldaLia
             this.txtDictVodeQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDictVodeQ.cuteTransparent1 = 64;
             this.txtDictVodeQ.cuteTransparent2 = 64;
-            this.txtDictVodeQ.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.txtDictVodeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDictVodeQ.DisplayOnly = false;
-            this.txtDictVodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtDictVodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDictVodeQ.ErroCode = 0;
             this.txtDictVodeQ.IsChanged = false;
             this.txtDictVodeQ.LanguageColumn = "VDictCode";
@@ -108,7 +108,7 @@ namespace BeldaLia
             this.txtDictVodeQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDictVodeQ.TipID = 0;
             this.txtDictVodeQ.ToolTip = "";
-            this.txtDictVodeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtDictVodeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSubSystem
             // 
@@ -119,10 +119,10 @@ namespace BeldaLia
             this.cobSubSystem.ControlDataCol = "VSubSystem";
             this.cobSubSystem.ControlLabel = "VSubSystem";
             this.cobSubSystem.ControlValue = "";
-            this.cobSubSystem.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.cobSubSystem.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobSubSystem.DisplayOnly = false;
             this.cobSubSystem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSubSystem.ErroCode = 0;
             this.cobSubSystem.IsChanged = false;
             this.cobSubSystem.LanguageColumn = "VSubSystem";
@@ -137,7 +137,7 @@ namespace BeldaLia
             this.cobSubSystem.TableName = "";
             this.cobSubSystem.TipID = 0;
             this.cobSubSystem.ToolTip = "";
-            this.cobSubSystem.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobSubSystem.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDictDescQ
             // 
@@ -151,9 +151,9 @@ namespace BeldaLia
             this.txtDictDescQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDictDescQ.cuteTransparent1 = 64;
             this.txtDictDescQ.cuteTransparent2 = 64;
-            this.txtDictDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.txtDictDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDictDescQ.DisplayOnly = false;
-            this.txtDictDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtDictDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDictDescQ.ErroCode = 0;
             this.txtDictDescQ.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtDictDescQ.IsChanged = false;
@@ -171,7 +171,7 @@ namespace BeldaLia
             this.txtDictDescQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDictDescQ.TipID = 0;
             this.txtDictDescQ.ToolTip = "";
-            this.txtDictDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtDictDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // MaintainDataDict
             // 

@@ -125,7 +125,7 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveDataDictList();
                     break;
                 case ToolButton.Add:
@@ -150,7 +150,7 @@ namespace BeldaLia
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Retrieve, ToolButton.Delete, ToolButton.Add };
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Delete, ToolButton.Add };
             SelfDefineButtons = new string[][]{ new string[]
 				                                    {
                                                         "DetailInformation"

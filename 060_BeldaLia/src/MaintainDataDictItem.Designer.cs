@@ -168,7 +168,7 @@ namespace BeldaLia
 			this.txtDictCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtDictCode.ControlLabel = "VDictCode";
 			this.txtDictCode.DisplayOnly = true;
-			this.txtDictCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Change;
+			this.txtDictCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtDictCode.ErroCode = 0;
 			this.txtDictCode.ForceLengthLimit = false;
 			this.txtDictCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace BeldaLia
 			this.txtDictCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtDictCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtDictCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtDictCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtDictCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtItemCode
 			// 
@@ -196,7 +196,7 @@ namespace BeldaLia
 			this.txtItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtItemCode.ControlLabel = "VItemCode";
 			this.txtItemCode.DisplayOnly = false;
-			this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtItemCode.ErroCode = 0;
 			this.txtItemCode.ForceLengthLimit = false;
 			this.txtItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace BeldaLia
 			this.txtItemCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtItemCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtItemCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtItemDesc
 			// 
@@ -223,7 +223,7 @@ namespace BeldaLia
 			this.txtItemDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtItemDesc.ControlLabel = "VItemName";
 			this.txtItemDesc.DisplayOnly = false;
-			this.txtItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.txtItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtItemDesc.ErroCode = 0;
 			this.txtItemDesc.ForceLengthLimit = false;
 			this.txtItemDesc.ImeMode = System.Windows.Forms.ImeMode.On;
@@ -242,7 +242,7 @@ namespace BeldaLia
 			this.txtItemDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtItemDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtItemDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtItemDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtItemDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtAttribute
 			// 
@@ -251,7 +251,7 @@ namespace BeldaLia
 			this.txtAttribute.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtAttribute.ControlLabel = "VAttribute";
 			this.txtAttribute.DisplayOnly = false;
-			this.txtAttribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.txtAttribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtAttribute.ErroCode = 0;
 			this.txtAttribute.ForceLengthLimit = false;
 			this.txtAttribute.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace BeldaLia
 			this.txtAttribute.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtAttribute.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtAttribute.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtAttribute.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.txtAttribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtxtRemark
 			// 
@@ -278,7 +278,7 @@ namespace BeldaLia
 			this.rtxtRemark.ControlDataCol = "VRemark";
 			this.rtxtRemark.ControlLabel = "VRemark";
 			this.rtxtRemark.DisplayOnly = false;
-			this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.rtxtRemark.ErroCode = 0;
 			this.rtxtRemark.ForceLengthLimit = false;
 			this.rtxtRemark.LabelWidth = 100;
@@ -291,7 +291,7 @@ namespace BeldaLia
 			this.rtxtRemark.SelectionStart = 0;
 			this.rtxtRemark.Size = new System.Drawing.Size(727, 27);
 			this.rtxtRemark.TabIndex = 35;
-			this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// chkLeafFlag
 			// 
@@ -300,7 +300,7 @@ namespace BeldaLia
 			this.chkLeafFlag.ControlDataCol = "VLeafFlag";
 			this.chkLeafFlag.ControlLabel = "VLeafFlag";
 			this.chkLeafFlag.DisplayOnly = false;
-			this.chkLeafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.chkLeafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkLeafFlag.ErroCode = 0;
 			this.chkLeafFlag.LabelLeft = true;
 			this.chkLeafFlag.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace BeldaLia
 			this.chkLeafFlag.Name = "chkLeafFlag";
 			this.chkLeafFlag.Size = new System.Drawing.Size(117, 27);
 			this.chkLeafFlag.TabIndex = 30;
-			this.chkLeafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.chkLeafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobParentCode
 			// 
@@ -323,7 +323,7 @@ namespace BeldaLia
 			this.cobParentCode.ControlLabel = "VParentCode";
 			this.cobParentCode.DisplayOnly = false;
 			this.cobParentCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobParentCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.cobParentCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobParentCode.ErroCode = 0;
 			this.cobParentCode.LabelWidth = 100;
 			this.cobParentCode.LanguageColumn = "VParentCode";
@@ -335,7 +335,7 @@ namespace BeldaLia
 			this.cobParentCode.SelectedIndex = -1;
 			this.cobParentCode.Size = new System.Drawing.Size(232, 27);
 			this.cobParentCode.TabIndex = 20;
-			this.cobParentCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobParentCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// chkStop
 			// 
@@ -344,7 +344,7 @@ namespace BeldaLia
 			this.chkStop.ControlDataCol = "VStopFlag";
 			this.chkStop.ControlLabel = "VStopFlag";
 			this.chkStop.DisplayOnly = false;
-			this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkStop.ErroCode = 0;
 			this.chkStop.LabelLeft = true;
 			this.chkStop.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace BeldaLia
 			this.chkStop.Name = "chkStop";
 			this.chkStop.Size = new System.Drawing.Size(117, 27);
 			this.chkStop.TabIndex = 40;
-			this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStop_CheckedChanged);
 			// 
 			// dtStop
@@ -365,7 +365,7 @@ namespace BeldaLia
 			this.dtStop.ControlLabel = "DStopDate";
 			this.dtStop.CustomFormat = "";
 			this.dtStop.DisplayOnly = false;
-			this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Change;
+			this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtStop.ErroCode = 0;
 			this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtStop.LabelWidth = 100;
@@ -379,7 +379,7 @@ namespace BeldaLia
 			this.dtStop.Size = new System.Drawing.Size(232, 27);
 			this.dtStop.TabIndex = 45;
 			this.dtStop.TabStop = false;
-			this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+			this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// chkPreassign
 			// 
@@ -388,7 +388,7 @@ namespace BeldaLia
 			this.chkPreassign.ControlDataCol = "VPreassign";
 			this.chkPreassign.ControlLabel = "VPreassign";
 			this.chkPreassign.DisplayOnly = false;
-			this.chkPreassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+			this.chkPreassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkPreassign.ErroCode = 0;
 			this.chkPreassign.LabelLeft = true;
 			this.chkPreassign.LabelWidth = 100;
@@ -399,7 +399,7 @@ namespace BeldaLia
 			this.chkPreassign.Name = "chkPreassign";
 			this.chkPreassign.Size = new System.Drawing.Size(117, 27);
 			this.chkPreassign.TabIndex = 100;
-			this.chkPreassign.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.chkPreassign.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.chkPreassign.Visible = false;
 			// 
 			// MaintainDataDictItem

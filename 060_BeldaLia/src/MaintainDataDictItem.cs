@@ -28,7 +28,7 @@ namespace BeldaLia
 		private void Initialization()
 		{
 			_loginKey = base.GetLoginKey<LoginKey>();
-			SelectedStyle = STStyle.Single;
+			SelectedStyle = STStyle.STSP;
 			base.PrimaryKey = "ID";
 			this.Text = LabelText.GetFormLayoutControlText(this.GetType().Name);
 
@@ -235,7 +235,7 @@ namespace BeldaLia
 									ToolButton.Add, ToolButton.Save, 
 									ToolButton.Delete, ToolButton.Refresh, 
                                     ToolButton.MultiLanguage, ToolButton.Close,
-									ToolButton.Retrieve, ToolButton.Print
+									ToolButton.Refresh, ToolButton.Print
 								};
 		}
 

@@ -96,7 +96,7 @@ namespace BeldaLia
             this.txtDictCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDictCode.ControlLabel = "字典Code";
             this.txtDictCode.DisplayOnly = false;
-            this.txtDictCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LW;
+            this.txtDictCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDictCode.ErroCode = 0;
             this.txtDictCode.ForceLengthLimit = false;
             this.txtDictCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -115,7 +115,7 @@ namespace BeldaLia
             this.txtDictCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtDictCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDictCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDictCode.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.txtDictCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtItemCode
             // 
@@ -124,7 +124,7 @@ namespace BeldaLia
             this.txtItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtItemCode.ControlLabel = "项目Code";
             this.txtItemCode.DisplayOnly = false;
-            this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LWA;
+            this.txtItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtItemCode.ErroCode = 0;
             this.txtItemCode.ForceLengthLimit = false;
             this.txtItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -143,7 +143,7 @@ namespace BeldaLia
             this.txtItemCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtItemCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtItemCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.txtItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtItemDesc
             // 
@@ -152,7 +152,7 @@ namespace BeldaLia
             this.txtItemDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtItemDesc.ControlLabel = "项目Desc";
             this.txtItemDesc.DisplayOnly = false;
-            this.txtItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LWAI;
+            this.txtItemDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtItemDesc.ErroCode = 0;
             this.txtItemDesc.ForceLengthLimit = false;
             this.txtItemDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -170,7 +170,7 @@ namespace BeldaLia
             this.txtItemDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtItemDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtItemDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtItemDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.txtItemDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAttribute
             // 
@@ -179,7 +179,7 @@ namespace BeldaLia
             this.txtAttribute.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAttribute.ControlLabel = "Attribute";
             this.txtAttribute.DisplayOnly = false;
-            this.txtAttribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LWAI;
+            this.txtAttribute.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAttribute.ErroCode = 0;
             this.txtAttribute.ForceLengthLimit = false;
             this.txtAttribute.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -197,7 +197,7 @@ namespace BeldaLia
             this.txtAttribute.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAttribute.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtAttribute.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtAttribute.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.txtAttribute.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtParentItemCode
             // 
@@ -206,7 +206,7 @@ namespace BeldaLia
             this.txtParentItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParentItemCode.ControlLabel = "Parent代码";
             this.txtParentItemCode.DisplayOnly = false;
-            this.txtParentItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LW;
+            this.txtParentItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParentItemCode.ErroCode = 0;
             this.txtParentItemCode.ForceLengthLimit = false;
             this.txtParentItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -225,7 +225,7 @@ namespace BeldaLia
             this.txtParentItemCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtParentItemCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtParentItemCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtParentItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.txtParentItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStop
             // 
@@ -234,7 +234,7 @@ namespace BeldaLia
             this.chkStop.ControlDataCol = "VStopFlag";
             this.chkStop.ControlLabel = "VStop";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LWAI;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -245,7 +245,7 @@ namespace BeldaLia
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(120, 27);
             this.chkStop.TabIndex = 58;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -254,7 +254,7 @@ namespace BeldaLia
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LW;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -268,7 +268,7 @@ namespace BeldaLia
             this.dtStop.Size = new System.Drawing.Size(214, 27);
             this.dtStop.TabIndex = 59;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtRemark
             // 
@@ -277,7 +277,7 @@ namespace BeldaLia
             this.rtxtRemark.ControlDataCol = "VRemark";
             this.rtxtRemark.ControlLabel = "VRemark";
             this.rtxtRemark.DisplayOnly = false;
-            this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LWAI;
+            this.rtxtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtRemark.ErroCode = 0;
             this.rtxtRemark.ForceLengthLimit = false;
             this.rtxtRemark.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace BeldaLia
             this.rtxtRemark.SelectionStart = 0;
             this.rtxtRemark.Size = new System.Drawing.Size(440, 27);
             this.rtxtRemark.TabIndex = 55;
-            this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.rtxtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkLeafFlag
             // 
@@ -299,7 +299,7 @@ namespace BeldaLia
             this.chkLeafFlag.ControlDataCol = "VLeafFlag";
             this.chkLeafFlag.ControlLabel = "VLeafFlag";
             this.chkLeafFlag.DisplayOnly = false;
-            this.chkLeafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LWAI;
+            this.chkLeafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLeafFlag.ErroCode = 0;
             this.chkLeafFlag.LabelLeft = true;
             this.chkLeafFlag.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace BeldaLia
             this.chkLeafFlag.Name = "chkLeafFlag";
             this.chkLeafFlag.Size = new System.Drawing.Size(117, 27);
             this.chkLeafFlag.TabIndex = 57;
-            this.chkLeafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.chkLeafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkPreassign
             // 
@@ -319,7 +319,7 @@ namespace BeldaLia
             this.chkPreassign.ControlDataCol = "VPreassign";
             this.chkPreassign.ControlLabel = "VPreassign";
             this.chkPreassign.DisplayOnly = false;
-            this.chkPreassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LW;
+            this.chkPreassign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkPreassign.ErroCode = 0;
             this.chkPreassign.LabelLeft = true;
             this.chkPreassign.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace BeldaLia
             this.chkPreassign.Size = new System.Drawing.Size(117, 27);
             this.chkPreassign.TabIndex = 60;
             this.chkPreassign.TabStop = false;
-            this.chkPreassign.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.chkPreassign.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkPreassign.Visible = false;
             // 
             // dtStamp
@@ -341,7 +341,7 @@ namespace BeldaLia
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LW;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 45;
@@ -355,7 +355,7 @@ namespace BeldaLia
             this.dtStamp.Size = new System.Drawing.Size(162, 27);
             this.dtStamp.TabIndex = 62;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -365,7 +365,7 @@ namespace BeldaLia
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LW;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -384,7 +384,7 @@ namespace BeldaLia
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // MaintainDataDictItemTree

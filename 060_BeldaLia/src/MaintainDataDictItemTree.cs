@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using TDSProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.TemplateForms;
 using System.ServiceModel;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace BeldaLia
 {
@@ -72,7 +73,7 @@ namespace BeldaLia
                 // A dictionary that may not be changed stays browsable, but every button that
                 // adds, saves, deletes or edits texts is turned off.
                 ChangeToolStripButtonEnabled(
-                    new ToolButton[] { ToolButton.Delete, ToolButton.Save, ToolButton.MultiLanguage, ToolButton.AddParent, ToolButton.AddChild },
+                    new ToolButton[] { ToolButton.Delete, ToolButton.Save, ToolButton.MultiLanguage, ToolButton.AddRoot, ToolButton.AddChild },
                     false);
             }
         }
@@ -88,11 +89,11 @@ namespace BeldaLia
             //要覆盖掉公共的按钮，这里要用到=CommonButtons 赋值
             //若要加一些公共按钮外的按钮时，用 this.LeftToolBtnList.Add
             this.CommonButtons = new ToolButton[] {
-                ToolButton.AddParent,
+                ToolButton.AddRoot,
                 ToolButton.AddChild,
                 ToolButton.Save ,
                 ToolButton.Delete,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.MultiLanguage,
                 ToolButton.Close
             };
@@ -102,7 +103,7 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.AddParent:
+                case ToolButton.AddRoot:
                     sParentCode = "";
                     gpbMaintain.SetControlValue("VParentCode", sParentCode);
                     txtDictCode.ControlValue = dataDict.VDictCode;
@@ -113,7 +114,7 @@ namespace BeldaLia
                     break;
                 case ToolButton.Save:
                     return SaveData();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
                 case ToolButton.MultiLanguage:
@@ -208,7 +209,7 @@ namespace BeldaLia
                 return false;
             }
             // Read-only state RW has nothing to save.
-            if (this.CurrentRowState == ContainerState.RW)//如果是只读状态
+            if (this.CurrentRowState == ContainerState.NotModify)//如果是只读状态
             {
                 return false;
             }
@@ -227,7 +228,7 @@ namespace BeldaLia
             TDSProxy.DataDictionaryItemDC item = GetSingleDC<TDSProxy.DataDictionaryItemDC>();
             // These child checks run only in state W, the edit of an existing node; a new item has
             // no children yet.
-            if (this.CurrentRowState == ContainerState.W)
+            if (this.CurrentRowState == ContainerState.NotModify)
             {
                 if (this.treeViewControl1.SelectedNode != null)
                 {
@@ -278,7 +279,7 @@ namespace BeldaLia
                         {
                             // The record state is reset before reloading, so the tree rebuilds
                             // from the server copy after a successful save.
-                            this.ReSetRecordState();
+                            this.CurrentRowState = ContainerState.NotModify;
                             RetrieveData();
                         }
                     }

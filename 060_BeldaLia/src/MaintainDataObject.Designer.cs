@@ -148,7 +148,7 @@ namespace BeldaLia
             this.cbModual.ControlLabel = "Modual";
             this.cbModual.DisplayOnly = false;
             this.cbModual.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbModual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbModual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbModual.ErroCode = 6;
             this.cbModual.LabelWidth = 100;
             this.cbModual.LanguageColumn = "CMODULE";
@@ -160,7 +160,7 @@ namespace BeldaLia
             this.cbModual.SelectedIndex = -1;
             this.cbModual.Size = new System.Drawing.Size(197, 30);
             this.cbModual.TabIndex = 1;
-            this.cbModual.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cbModual.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtDataObject
             // 
@@ -169,7 +169,7 @@ namespace BeldaLia
             this.txtDataObject.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDataObject.ControlLabel = "DataObject";
             this.txtDataObject.DisplayOnly = false;
-            this.txtDataObject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtDataObject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDataObject.ErroCode = 0;
             this.txtDataObject.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDataObject.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace BeldaLia
             this.txtMaintainDataObject.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMaintainDataObject.ControlLabel = "DataObject";
             this.txtMaintainDataObject.DisplayOnly = false;
-            this.txtMaintainDataObject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtMaintainDataObject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMaintainDataObject.ErroCode = 0;
             this.txtMaintainDataObject.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMaintainDataObject.LabelWidth = 100;
@@ -223,7 +223,7 @@ namespace BeldaLia
             this.cbMaintainModual.ControlLabel = "Modual";
             this.cbMaintainModual.DisplayOnly = false;
             this.cbMaintainModual.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMaintainModual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbMaintainModual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbMaintainModual.ErroCode = 0;
             this.cbMaintainModual.LabelWidth = 60;
             this.cbMaintainModual.LanguageColumn = "CMODULE";
@@ -236,7 +236,7 @@ namespace BeldaLia
             this.cbMaintainModual.Size = new System.Drawing.Size(176, 27);
             this.cbMaintainModual.TabIndex = 0;
             this.cbMaintainModual.TabStop = false;
-            this.cbMaintainModual.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cbMaintainModual.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rbVersion
             // 
@@ -245,7 +245,7 @@ namespace BeldaLia
             this.rbVersion.ControlDataCol = "";
             this.rbVersion.ControlLabel = "版本";
             this.rbVersion.DisplayOnly = false;
-            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rbVersion.ErroCode = 0;
             this.rbVersion.ItemLanguagecode1 = "";
             this.rbVersion.ItemLanguagecode2 = "";
@@ -263,7 +263,7 @@ namespace BeldaLia
             this.rbVersion.Size = new System.Drawing.Size(358, 29);
             this.rbVersion.TabIndex = 14;
             this.rbVersion.TabStop = false;
-            this.rbVersion.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.rbVersion.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobResource
             // 
@@ -275,7 +275,7 @@ namespace BeldaLia
             this.cobResource.ControlLabel = "资源组1";
             this.cobResource.DisplayOnly = false;
             this.cobResource.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobResource.ErroCode = 0;
             this.cobResource.LabelWidth = 100;
             this.cobResource.LanguageColumn = "NResourceID";
@@ -287,7 +287,7 @@ namespace BeldaLia
             this.cobResource.SelectedIndex = -1;
             this.cobResource.Size = new System.Drawing.Size(232, 27);
             this.cobResource.TabIndex = 15;
-            this.cobResource.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.cobResource.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // MaintainDataObject
             // 

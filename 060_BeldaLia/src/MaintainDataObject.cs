@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls;
 using System.Collections.Generic;
 using DataObjectSVCProxy = QUADEDOR.Proxy.DataObjectSVCProxy;
 using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
@@ -82,13 +84,13 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonAdd,
-                ToolButton.buttonSave,
-                ToolButton.buttonDelete,
-                ToolButton.buttonMaintain
-                ,ToolButton.buttonAddEntityColumns
-                ,ToolButton.buttonSetCols
-                ,ToolButton.buttonClear
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Maintain
+                ,ToolButton.AddChild
+                ,ToolButton.Panel
+                ,ToolButton.SubDelete
             };
 
             SelfDefineButtons = new string[][] {
@@ -106,28 +108,28 @@ namespace BeldaLia
             {
                 // A new master always starts as the standard version with resource 0, and both
                 // controls are locked.
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     bMasterAdd = true;
 
                     rbVersion.ControlValue = "0";
-                    rbVersion.EditMode = ControlEditMode.ReadOnly;
+                    rbVersion.EditMode = ControlEditMode.NoEdit;
                     cobResource.ControlValue = "0";
-                    cobResource.EditMode = ControlEditMode.ReadOnly;
+                    cobResource.EditMode = ControlEditMode.NoEdit;
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return SaveData();
-                case ToolButton.buttonFind:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.buttonClear:
+                case ToolButton.SubDelete:
                     return DeleteDetail();
-                case ToolButton.buttonMaintain:
+                case ToolButton.Maintain:
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     break;
-                case ToolButton.buttonNew:
+                case ToolButton.Insert:
                     break;
-                case ToolButton.buttonMain:
+                case ToolButton.Browse:
                     break;
                 default:
                     // Item indices 91 to 94 are the self-defined buttons declared in GetButtons.
@@ -381,7 +383,7 @@ namespace BeldaLia
             }
             else
             {
-                if (tabControl1.SelectedIndex == 1 && CurrentRowState != ContainerState.New)
+                if (tabControl1.SelectedIndex == 1 && CurrentRowState != ContainerState.Add)
                 {
                     tableName = this.txtMaintainDataObject.ControlValueString;
                 }
@@ -411,22 +413,22 @@ namespace BeldaLia
 
             if (isCustVersion)
             {
-                rbVersion.EditMode = ControlEditMode.ReadOnly;
+                rbVersion.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                rbVersion.EditMode = ControlEditMode.Editable;
+                rbVersion.EditMode = ControlEditMode.AnyEdit;
             }
 
             // The resource can be chosen only for a customer version that has no resource yet.
             // Once set, it stays read-only.
             if (isCustVersion && cobResource.ControlValueDecimal ==0)
             {
-                cobResource.EditMode = ControlEditMode.Editable;
+                cobResource.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                cobResource.EditMode = ControlEditMode.ReadOnly;
+                cobResource.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -616,12 +618,12 @@ namespace BeldaLia
             if (rbVersion.ControlValueString == "1")
             {
                 cobResource.ControlValue = 0;
-                cobResource.EditMode = ControlEditMode.Editable;
+                cobResource.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 cobResource.ControlValue = 0;
-                cobResource.EditMode = ControlEditMode.ReadOnly;
+                cobResource.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -659,7 +661,7 @@ namespace BeldaLia
             }
             else
             {
-                if (tabControl1.SelectedIndex == 1 && CurrentRowState != ContainerState.New)
+                if (tabControl1.SelectedIndex == 1 && CurrentRowState != ContainerState.Add)
                 {
                     tableName = this.txtMaintainDataObject.ControlValueString;
                 }

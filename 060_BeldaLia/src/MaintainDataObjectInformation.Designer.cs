@@ -295,7 +295,7 @@ namespace BeldaLia
             this.checkBoxControl2.ControlDataCol = "";
             this.checkBoxControl2.ControlLabel = "";
             this.checkBoxControl2.DisplayOnly = false;
-            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl2.ErroCode = 0;
             this.checkBoxControl2.LabelLeft = true;
             this.checkBoxControl2.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace BeldaLia
             this.checkBoxControl2.Name = "checkBoxControl2";
             this.checkBoxControl2.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl2.TabIndex = 28;
-            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.checkBoxControl2.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl2_CheckedChanged);
             // 
             // checkBoxControl1
@@ -316,7 +316,7 @@ namespace BeldaLia
             this.checkBoxControl1.ControlDataCol = "";
             this.checkBoxControl1.ControlLabel = "";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace BeldaLia
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(120, 27);
             this.checkBoxControl1.TabIndex = 27;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.checkBoxControl1.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl1_CheckedChanged);
             // 
             // textBoxControl4
@@ -337,7 +337,7 @@ namespace BeldaLia
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.LabelWidth = 100;
             this.textBoxControl4.LanguageColumn = "NORDERNUMBER";
@@ -351,7 +351,7 @@ namespace BeldaLia
             this.textBoxControl4.TabIndex = 26;
             this.textBoxControl4.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.textBoxControl4.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.textBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.textBoxControl4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.textBoxControl4.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.textBoxControl4_TextChange);
             this.textBoxControl4.Validating += new System.ComponentModel.CancelEventHandler(this.textBoxControl4_Validating);
             // 
@@ -362,7 +362,7 @@ namespace BeldaLia
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelWidth = 100;
             this.textBoxControl3.LanguageColumn = "VCOLUMNNAME";
@@ -376,7 +376,7 @@ namespace BeldaLia
             this.textBoxControl3.TabIndex = 25;
             this.textBoxControl3.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.textBoxControl3.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.textBoxControl3.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(this.textBoxControl3_TextChange);
             // 
             // quickSelect1
@@ -386,7 +386,7 @@ namespace BeldaLia
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "Not find";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -401,7 +401,7 @@ namespace BeldaLia
             this.quickSelect1.Size = new System.Drawing.Size(369, 27);
             this.quickSelect1.SubordinateLength = 163;
             this.quickSelect1.TabIndex = 23;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dataGridView1
             // 
@@ -440,7 +440,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelWidth = 100;
             this.textBoxControl1.LanguageColumn = "VDATAOBJECTCODE";
@@ -454,7 +454,7 @@ namespace BeldaLia
             this.textBoxControl1.TabIndex = 32;
             this.textBoxControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // button3
             // 
@@ -476,7 +476,7 @@ namespace BeldaLia
             this.cb_model.ControlLabel = "*Not find";
             this.cb_model.DisplayOnly = false;
             this.cb_model.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_model.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cb_model.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_model.ErroCode = 6;
             this.cb_model.LabelWidth = 100;
             this.cb_model.LanguageColumn = "CMODULE";
@@ -488,7 +488,7 @@ namespace BeldaLia
             this.cb_model.SelectedIndex = -1;
             this.cb_model.Size = new System.Drawing.Size(197, 30);
             this.cb_model.TabIndex = 11;
-            this.cb_model.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.cb_model.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // comboBoxControl1
             // 
@@ -500,7 +500,7 @@ namespace BeldaLia
             this.comboBoxControl1.ControlLabel = "*Not find";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 6;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "CMODULE";
@@ -512,7 +512,7 @@ namespace BeldaLia
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(197, 40);
             this.comboBoxControl1.TabIndex = 35;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dgvSimulate
             // 
@@ -552,7 +552,7 @@ namespace BeldaLia
             this.numericUpDownControl1.ControlLabel = "列宽";
             this.numericUpDownControl1.DecimalPlaces = 0;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "";
@@ -574,7 +574,7 @@ namespace BeldaLia
             this.numericUpDownControl1.TabIndex = 39;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.整数;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.NumericUpdownValuechanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.NumbericUpdownValuechanged(this.numericUpDownControl1_NumericUpdownValuechanged);
             // 
             // btnSetAll

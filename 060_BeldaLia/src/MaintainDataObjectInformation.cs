@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using Proxy = QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace BeldaLia
 {
@@ -187,10 +188,10 @@ namespace BeldaLia
             this.AcceptButton = (Button)btnRetrieveSTDP.Controls[0];
             this.lblDOName.Text = "数据对象";
             this.tbxDOName.Text = "";
-            this.quickSelect1.Controls["llblLabel"].Text = "属性ID";
+            this.quickSelect1.Controls["lblLabel"].Text = "属性ID";
 
             this.btnRetrieveSTDP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
-            this.quickSelect1.Controls["txtBox1"].TextChanged += new EventHandler(MaintainDataObjectInformation_TextChanged);
+            this.quickSelect1.Controls["txtCode"].TextChanged += new EventHandler(MaintainDataObjectInformation_TextChanged);
             this.dgvSTDPBrowse.CellDoubleClick += new DataGridViewCellEventHandler(dgvSTDPBrowse_CellDoubleClick);
 
             this.cb_model.BindingSource(GlobalClass.GetDictionnaryBycode("MODEL"), "VItemName", "VITEMCODE", true);
@@ -220,7 +221,7 @@ namespace BeldaLia
             {
                 // A typed or picked attribute ID is written into the grid row whose name matches
                 // textBoxControl3.
-                this.dataGridView1.Rows[this.GetCorrespondingRowIndex()].Cells["NATTRIBUTEID"].Value = this.quickSelect1.Controls["txtBox1"].Text;
+                this.dataGridView1.Rows[this.GetCorrespondingRowIndex()].Cells["NATTRIBUTEID"].Value = this.quickSelect1.Controls["txtCode"].Text;
             }
         }
 
@@ -570,12 +571,12 @@ namespace BeldaLia
             }
             if (this.dataGridView1.Rows[i].Cells["NATTRIBUTEID"].Value != null)
             {
-                this.quickSelect1.Controls["txtBox1"].Text = this.dataGridView1.Rows[i].Cells["NATTRIBUTEID"].Value.ToString();
+                this.quickSelect1.Controls["txtCode"].Text = this.dataGridView1.Rows[i].Cells["NATTRIBUTEID"].Value.ToString();
                 this.quickSelect1.Controls["txtBox2"].Text = this.dataGridView1.Rows[i].Cells["NATTRIBUTEID"].Value.ToString();
             }
             else
             {
-                this.quickSelect1.Controls["txtBox1"].Text = "";
+                this.quickSelect1.Controls["txtCode"].Text = "";
                 this.quickSelect1.Controls["txtBox2"].Text = "";
             }
 
@@ -707,7 +708,7 @@ namespace BeldaLia
                         myDC.VCOLUMNNAME = this.textBoxControl3.ControlValue.ToString();
                         // The attribute ID and order text must parse as decimals. A parse failure
                         // is caught below and shown as a message.
-                        myDC.NATTRIBUTEID = Convert.ToDecimal(this.quickSelect1.Controls["txtBox1"].Text.ToString());
+                        myDC.NATTRIBUTEID = Convert.ToDecimal(this.quickSelect1.Controls["txtCode"].Text.ToString());
                         myDC.NORDERNUMBER = Convert.ToDecimal(this.textBoxControl4.ControlValue.ToString());
                         myDC.NCOLUMNWIDTH = Convert.ToDecimal(this.numericUpDownControl1.ControlValue);
                         if (this.checkBoxControl1.Checked)
@@ -881,7 +882,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlValue = dgvSTDPBrowse.Rows[e.RowIndex].Cells["VDATAOBJECTCODE"].Value.ToString();
             this.comboBoxControl1.ControlValue = dgvSTDPBrowse.Rows[e.RowIndex].Cells["VMODULE"].Value.ToString();
             this.textBoxControl3.ControlValue = dgvSTDPBrowse.Rows[e.RowIndex].Cells["VCOLUMNNAME"].Value.ToString();
-            this.quickSelect1.Controls["txtBox1"].Text = dgvSTDPBrowse.Rows[e.RowIndex].Cells["NATTRIBUTEID"].Value.ToString();
+            this.quickSelect1.Controls["txtCode"].Text = dgvSTDPBrowse.Rows[e.RowIndex].Cells["NATTRIBUTEID"].Value.ToString();
             this.textBoxControl4.ControlValue = dgvSTDPBrowse.Rows[e.RowIndex].Cells["NORDERNUMBER"].Value.ToString();
             if (dgvSTDPBrowse.Rows[e.RowIndex].Cells["VISDISPLAY"].Value.ToString() == "1")
             {
@@ -961,7 +962,7 @@ namespace BeldaLia
         void textBoxControl4_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // An empty value is allowed. Any other non-numeric text is rejected and cleared.
-            if (!SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.需要数字, this.textBoxControl4.ControlValue.ToString())
+            if (!SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.NumberValidate, this.textBoxControl4.ControlValue.ToString())
                   && this.textBoxControl4.ControlValue.ToString() != "")
             {
                 MessageBox.Show("应输入数字");

@@ -80,10 +80,10 @@ namespace BeldaLia
             this.cb_RorW.ControlDataCol = "VUseType";
             this.cb_RorW.ControlLabel = "userLabel1";
             this.cb_RorW.ControlValue = "";
-            this.cb_RorW.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.cb_RorW.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_RorW.DisplayOnly = false;
             this.cb_RorW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_RorW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cb_RorW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_RorW.ErroCode = 0;
             this.cb_RorW.IsChanged = false;
             this.cb_RorW.LanguageColumn = "VUseType";
@@ -99,7 +99,7 @@ namespace BeldaLia
             this.cb_RorW.TableName = "";
             this.cb_RorW.TipID = 0;
             this.cb_RorW.ToolTip = "";
-            this.cb_RorW.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidation;
+            this.cb_RorW.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tb_tableName
             // 
@@ -113,9 +113,9 @@ namespace BeldaLia
             this.tb_tableName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_tableName.cuteTransparent1 = 64;
             this.tb_tableName.cuteTransparent2 = 64;
-            this.tb_tableName.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.tb_tableName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_tableName.DisplayOnly = false;
-            this.tb_tableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tb_tableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tableName.ErroCode = 0;
             this.tb_tableName.IsChanged = false;
             this.tb_tableName.LanguageColumn = "tableName";
@@ -132,7 +132,7 @@ namespace BeldaLia
             this.tb_tableName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_tableName.TipID = 0;
             this.tb_tableName.ToolTip = "";
-            this.tb_tableName.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidation;
+            this.tb_tableName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tb_tableName.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tb_tableName_UserDoubleClick);
             // 
             // tb_vtansCode
@@ -147,9 +147,9 @@ namespace BeldaLia
             this.tb_vtansCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_vtansCode.cuteTransparent1 = 64;
             this.tb_vtansCode.cuteTransparent2 = 64;
-            this.tb_vtansCode.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.tb_vtansCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_vtansCode.DisplayOnly = false;
-            this.tb_vtansCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tb_vtansCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vtansCode.ErroCode = 0;
             this.tb_vtansCode.IsChanged = false;
             this.tb_vtansCode.LanguageColumn = "VTrans";
@@ -166,7 +166,7 @@ namespace BeldaLia
             this.tb_vtansCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_vtansCode.TipID = 0;
             this.tb_vtansCode.ToolTip = "";
-            this.tb_vtansCode.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidation;
+            this.tb_vtansCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.tb_vtansCode.UserDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder(this.tb_vtansCode_UserDoubleClick);
             // 
             // btn_query
@@ -195,7 +195,7 @@ namespace BeldaLia
             this.DataStructureGird.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DataStructureGird.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.DataStructureGird.ExportInformation = null;
-            this.DataStructureGird.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AUTOBINDCOLUMNS_LOADED;
+            this.DataStructureGird.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.DataStructureGird.Location = new System.Drawing.Point(12, 114);
             this.DataStructureGird.MultiSelect = false;
             this.DataStructureGird.Name = "DataStructureGird";
@@ -205,7 +205,7 @@ namespace BeldaLia
             this.DataStructureGird.RowTemplate.Height = 23;
             this.DataStructureGird.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DataStructureGird.Size = new System.Drawing.Size(768, 399);
-            this.DataStructureGird.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.CanAddNotDelete;
+            this.DataStructureGird.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.DataStructureGird.TabIndex = 1;
             this.DataStructureGird.TransGroup = null;
             // 

@@ -62,7 +62,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.SAVE, ToolButton.EXIT };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace BeldaLia
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton focusButton = (ToolButton)itemIndex;
-            if (focusButton == ToolButton.SAVE)
+            if (focusButton == ToolButton.Save)
             {
                 SaveDataStructure();
             }

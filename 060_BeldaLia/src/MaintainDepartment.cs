@@ -11,6 +11,8 @@ using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.UserControls;
 using Component = System.ComponentModel.Component;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using System.Collections.Generic;
 
 namespace BeldaLia
 {
@@ -117,7 +119,7 @@ namespace BeldaLia
             this.tb_code.cuteTransparent2 = 64;
             this.tb_code.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_code.DisplayOnly = false;
-            this.tb_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_code.ErroCode = 6;
             this.tb_code.IsChanged = false;
             this.tb_code.LanguageColumn = "VDEPTCODE";
@@ -135,7 +137,7 @@ namespace BeldaLia
             this.tb_code.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_code.TipID = 0;
             this.tb_code.ToolTip = "";
-            this.tb_code.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb_code.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDeptName
             // 
@@ -152,7 +154,7 @@ namespace BeldaLia
             this.txtDeptName.cuteTransparent2 = 64;
             this.txtDeptName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDeptName.DisplayOnly = false;
-            this.txtDeptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.txtDeptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDeptName.ErroCode = 6;
             this.txtDeptName.IsChanged = false;
             this.txtDeptName.LanguageColumn = "VDEPTNAME";
@@ -170,7 +172,7 @@ namespace BeldaLia
             this.txtDeptName.TextBoxBackColor = System.Drawing.Color.White;
             this.txtDeptName.TipID = 0;
             this.txtDeptName.ToolTip = "";
-            this.txtDeptName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDeptName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDeptType
             // 
@@ -186,7 +188,7 @@ namespace BeldaLia
             this.cobDeptType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobDeptType.DisplayOnly = false;
             this.cobDeptType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobDeptType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.cobDeptType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDeptType.ErroCode = 6;
             this.cobDeptType.IsChanged = false;
             this.cobDeptType.LanguageColumn = "VDEPTTYPE";
@@ -202,7 +204,7 @@ namespace BeldaLia
             this.cobDeptType.TableName = "";
             this.cobDeptType.TipID = 0;
             this.cobDeptType.ToolTip = "";
-            this.cobDeptType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobDeptType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPrincipal
             // 
@@ -219,7 +221,7 @@ namespace BeldaLia
             this.txtPrincipal.cuteTransparent2 = 64;
             this.txtPrincipal.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtPrincipal.DisplayOnly = false;
-            this.txtPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.txtPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPrincipal.ErroCode = 0;
             this.txtPrincipal.IsChanged = false;
             this.txtPrincipal.LanguageColumn = "VPRINCIPAL";
@@ -237,7 +239,7 @@ namespace BeldaLia
             this.txtPrincipal.TextBoxBackColor = System.Drawing.Color.White;
             this.txtPrincipal.TipID = 0;
             this.txtPrincipal.ToolTip = "";
-            this.txtPrincipal.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtPrincipal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbStop
             // 
@@ -250,7 +252,7 @@ namespace BeldaLia
             this.cbStop.ControlValue = "0";
             this.cbStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.IsChanged = false;
             this.cbStop.LanguageColumn = "VSTOPFLAG";
@@ -265,7 +267,7 @@ namespace BeldaLia
             this.cbStop.TableName = "";
             this.cbStop.TipID = -1;
             this.cbStop.ToolTip = "";
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl1_CheckedChanged);
             // 
             // cb_leafFlag
@@ -279,7 +281,7 @@ namespace BeldaLia
             this.cb_leafFlag.ControlValue = "0";
             this.cb_leafFlag.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_leafFlag.DisplayOnly = false;
-            this.cb_leafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.cb_leafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_leafFlag.ErroCode = 0;
             this.cb_leafFlag.IsChanged = false;
             this.cb_leafFlag.LanguageColumn = "VLEAFFLAG";
@@ -294,7 +296,7 @@ namespace BeldaLia
             this.cb_leafFlag.TableName = "";
             this.cb_leafFlag.TipID = -1;
             this.cb_leafFlag.ToolTip = "";
-            this.cb_leafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_leafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -307,7 +309,7 @@ namespace BeldaLia
             this.dtStop.CustomFormat = "";
             this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.IsChanged = false;
@@ -324,7 +326,7 @@ namespace BeldaLia
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_companye
             // 
@@ -341,7 +343,7 @@ namespace BeldaLia
             this.tb_companye.cuteTransparent2 = 64;
             this.tb_companye.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_companye.DisplayOnly = false;
-            this.tb_companye.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.tb_companye.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_companye.ErroCode = 0;
             this.tb_companye.IsChanged = false;
             this.tb_companye.LanguageColumn = "";
@@ -359,7 +361,7 @@ namespace BeldaLia
             this.tb_companye.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_companye.TipID = 0;
             this.tb_companye.ToolTip = "";
-            this.tb_companye.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb_companye.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_companye.Visible = false;
             // 
             // tb_parentid
@@ -377,7 +379,7 @@ namespace BeldaLia
             this.tb_parentid.cuteTransparent2 = 64;
             this.tb_parentid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_parentid.DisplayOnly = false;
-            this.tb_parentid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.tb_parentid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_parentid.ErroCode = 0;
             this.tb_parentid.IsChanged = false;
             this.tb_parentid.LanguageColumn = "";
@@ -395,7 +397,7 @@ namespace BeldaLia
             this.tb_parentid.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_parentid.TipID = 0;
             this.tb_parentid.ToolTip = "";
-            this.tb_parentid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb_parentid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_parentid.Visible = false;
             // 
             // tb_id
@@ -413,7 +415,7 @@ namespace BeldaLia
             this.tb_id.cuteTransparent2 = 64;
             this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "";
@@ -431,7 +433,7 @@ namespace BeldaLia
             this.tb_id.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_id.TipID = 0;
             this.tb_id.ToolTip = "";
-            this.tb_id.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb_id.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_id.Visible = false;
             // 
             // txtPHONE
@@ -449,7 +451,7 @@ namespace BeldaLia
             this.txtPHONE.cuteTransparent2 = 64;
             this.txtPHONE.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtPHONE.DisplayOnly = false;
-            this.txtPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.txtPHONE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPHONE.ErroCode = 0;
             this.txtPHONE.IsChanged = false;
             this.txtPHONE.LanguageColumn = "VPHONE";
@@ -467,7 +469,7 @@ namespace BeldaLia
             this.txtPHONE.TextBoxBackColor = System.Drawing.Color.White;
             this.txtPHONE.TipID = 0;
             this.txtPHONE.ToolTip = "";
-            this.txtPHONE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtPHONE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtMOBILE
             // 
@@ -484,7 +486,7 @@ namespace BeldaLia
             this.txtMOBILE.cuteTransparent2 = 64;
             this.txtMOBILE.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtMOBILE.DisplayOnly = false;
-            this.txtMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.txtMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMOBILE.ErroCode = 0;
             this.txtMOBILE.IsChanged = false;
             this.txtMOBILE.LanguageColumn = "VMOBILETEL";
@@ -502,7 +504,7 @@ namespace BeldaLia
             this.txtMOBILE.TextBoxBackColor = System.Drawing.Color.White;
             this.txtMOBILE.TipID = 0;
             this.txtMOBILE.ToolTip = "";
-            this.txtMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // MaintainDepartment
             // 
@@ -583,35 +585,35 @@ namespace BeldaLia
         {
             CommonButtons = new[]
             {
-                ToolButton.ToolButtonRetrieve,
-                ToolButton.ToolButtonMultiLanguageText,
-                ToolButton.ToolButtonAddChild, 
-                ToolButton.ToolButtonAddRoot, 
-                ToolButton.ToolButtonDelChild, 
-                ToolButton.ToolButtonSave, 
-                ToolButton.ToolButtonPrint,
-                ToolButton.ToolButtonRemark,
-                ToolButton.ToolButtonClose, 
+                ToolButton.Refresh,
+                ToolButton.MultiLanguage,
+                ToolButton.AddChild, 
+                ToolButton.AddRoot, 
+                ToolButton.SubDelete, 
+                ToolButton.Save, 
+                ToolButton.Print,
+                ToolButton.Log,
+                ToolButton.Close, 
             };
         }
         protected override bool ToolStripItemClick(int toolIndex)
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.ToolButtonRetrieve://查询
+                case ToolButton.Refresh://查询
                     DataRetrieve();
                     break;
-                case ToolButton.ToolButtonSave://保存
+                case ToolButton.Save://保存
                     return Save();
-                case ToolButton.ToolButtonAddRoot:
+                case ToolButton.AddRoot:
                     // A new department belongs to the company the user is logged in with. The
                     // hidden company field is filled here because the user cannot see or type it.
                     tb_companye.ControlValue = RunTimeInformation.CompanyId;
                     break;
-                case ToolButton.ToolButtonAddChild:
+                case ToolButton.AddChild:
                     tb_companye.ControlValue = RunTimeInformation.CompanyId;
                     break;
-                case ToolButton.ToolButtonMultiLanguageText:
+                case ToolButton.MultiLanguage:
                     // Translations need a saved department. An empty ID means the row has not been
                     // saved yet, and returning false tells the base form the click was not
                     // handled.
@@ -664,7 +666,7 @@ namespace BeldaLia
         {
             // Only new rows are checked for a duplicate code. Updates skip the check, and the code
             // field is editable only in Editable mode.
-            if (CurrentRowState == ContainerState.Insert)
+            if (CurrentRowState == ContainerState.Add)
             {
                 if (Convert.ToBoolean(client.IsExistDeptCode(loginKye, temp)))
                 {
@@ -687,7 +689,7 @@ namespace BeldaLia
             loginKye = GetLoginKey<LoginKey>();
             using (SystemSvcProxy.SystemClient client = ProxyInstance.GetSystemSvcClient())
             {
-                var dtNew = new BindingList<DepartmentDC>(GetDCList<DepartmentDC>());
+                var dtNew = new BindingList<DepartmentDC>(new List<DepartmentDC> { GetSingleDC<DepartmentDC>() });
                 var newResult = new BindingList<DepartmentDC>();
                 if (!ValidCodeAndName(client, loginKye, dtNew))
                 {
@@ -696,11 +698,11 @@ namespace BeldaLia
                 }
                 try
                 {
-                    if (CurrentRowState == ContainerState.Insert)
+                    if (CurrentRowState == ContainerState.Add)
                     {  //插入
                         newResult = client.InsertDept(loginKye, dtNew);
                     }
-                    if (CurrentRowState == ContainerState.Update)
+                    if (CurrentRowState == ContainerState.Modify)
                     { //更新   
                         newResult = client.UpdateDept(loginKye, dtNew);
                     }

@@ -19,6 +19,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SYS03;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 
@@ -132,7 +133,7 @@ namespace BeldaLia
             VNodeCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             VNodeCode.ControlLabel = "";
             VNodeCode.DisplayOnly = false;
-            VNodeCode.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.Edit);
+            VNodeCode.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.AnyEdit);
             VNodeCode.ErroCode = 6;
             VNodeCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             VNodeCode.LabelWidth = 100;
@@ -158,7 +159,7 @@ namespace BeldaLia
             VNodeName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             VNodeName.ControlLabel = "";
             VNodeName.DisplayOnly = false;
-            VNodeName.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.ForceTypeInput);
+            VNodeName.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.AnyEdit);
             VNodeName.ErroCode = 6;
             VNodeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             VNodeName.LabelWidth = 100;
@@ -182,7 +183,7 @@ namespace BeldaLia
             VLastNode.ControlDataCol = "VLastNode";
             VLastNode.ControlLabel = "";
             VLastNode.DisplayOnly = false;
-            VLastNode.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.ForceTypeInput);
+            VLastNode.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.AnyEdit);
             VLastNode.ErroCode = 0;
             VLastNode.LabelLeft = true;
             VLastNode.LabelWidth = 100;
@@ -202,7 +203,7 @@ namespace BeldaLia
             ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             ID.ControlLabel = "";
             ID.DisplayOnly = false;
-            ID.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.Add);
+            ID.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.NewEdit);
             ID.ErroCode = 0;
             ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             ID.LabelWidth = 100;
@@ -229,7 +230,7 @@ namespace BeldaLia
             NParentId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             NParentId.ControlLabel = "";
             NParentId.DisplayOnly = false;
-            NParentId.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.Add);
+            NParentId.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.NewEdit);
             NParentId.ErroCode = 0;
             NParentId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             NParentId.LabelWidth = 100;
@@ -256,7 +257,7 @@ namespace BeldaLia
             NCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             NCompanyID.ControlLabel = "";
             NCompanyID.DisplayOnly = false;
-            NCompanyID.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.Add);
+            NCompanyID.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.NewEdit);
             NCompanyID.ErroCode = 0;
             NCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             NCompanyID.LabelWidth = 100;
@@ -283,7 +284,7 @@ namespace BeldaLia
             NTextID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             NTextID.ControlLabel = "";
             NTextID.DisplayOnly = false;
-            NTextID.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.Add);
+            NTextID.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.NewEdit);
             NTextID.ErroCode = 0;
             NTextID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             NTextID.LabelWidth = 100;
@@ -310,7 +311,7 @@ namespace BeldaLia
             qsTransCode.ControlDataCol = "VTransCode|VTransCode";
             qsTransCode.ControlLabel = "VTransCode";
             qsTransCode.DisplayOnly = true;
-            qsTransCode.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.ForceTypeInput);
+            qsTransCode.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.AnyEdit);
             qsTransCode.ErroCode = 0;
             qsTransCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsTransCode.IsShowError = true;
@@ -340,7 +341,7 @@ namespace BeldaLia
             cb_vmflag.ControlLabel = "VMFLAG";
             cb_vmflag.DisplayOnly = false;
             cb_vmflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cb_vmflag.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.ForceTypeInput);
+            cb_vmflag.EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)(ControlEditMode.AnyEdit);
             cb_vmflag.ErroCode = 0;
             cb_vmflag.LabelWidth = 100;
             cb_vmflag.LanguageColumn = "VMFLAG";
@@ -399,15 +400,15 @@ namespace BeldaLia
             this.CommonButtons = new ToolButton[] {
             ToolButton.Refresh,
             ToolButton.Insert,
-            ToolButton.InsertChild,
+            ToolButton.AddChild,
             ToolButton.Delete,
             ToolButton.Save,
-            ToolButton.SaveAll,
-            ToolButton.Language,
-            ToolButton.InFirst,
-            ToolButton.InPrevious,
-            ToolButton.InNext,
-            ToolButton.InLast
+            ToolButton.Save,
+            ToolButton.MultiLanguage,
+            ToolButton.FirstRecord,
+            ToolButton.PrevRecord,
+            ToolButton.NextRecord,
+            ToolButton.LastRecord
             };
 
             this.SelfDefineButtons = new string[][] { new string[] { "MenuRelatingRole" },
@@ -455,7 +456,7 @@ namespace BeldaLia
                                         NTextID.ControlValue = singleDC.NTextID;
                                         dcRow = singleDC;
                                     }
-                                    else if (base.CurrentRowState == ContainerState.Edited)
+                                    else if (base.CurrentRowState == ContainerState.Modify)
                                     {
                                         // Edit sends the row with "upd"; if the row state is
                                         // neither Add nor Edited, dcRow stays a fresh empty
@@ -486,13 +487,13 @@ namespace BeldaLia
                     case ToolButton.Delete: return DeleteMenu();
                     // New nodes, top level or child, are stamped with the session's company id
                     // before the user fills the other fields.
-                    case ToolButton.InsertChild:
+                    case ToolButton.AddChild:
                         NCompanyID.ControlValue = RunTimeInformation.CompanyId;
                         break;
                     case ToolButton.Insert:
                         NCompanyID.ControlValue = RunTimeInformation.CompanyId;
                         break;
-                    case ToolButton.Language:
+                    case ToolButton.MultiLanguage:
                         // An unsaved node has an empty ID; any value that is not above zero shows
                         // warning 9020 instead of opening the language editor.
                         decimal res = Convert.ToDecimal(ID.ControlValue);

@@ -264,7 +264,7 @@ namespace BeldaLia
             this.tbxPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxPersonName.ControlLabel = "personName";
             this.tbxPersonName.DisplayOnly = false;
-            this.tbxPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonName.ErroCode = 0;
             this.tbxPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxPersonName.LabelWidth = 100;
@@ -289,7 +289,7 @@ namespace BeldaLia
             this.tbxPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxPersonCode.ControlLabel = "personCode";
             this.tbxPersonCode.DisplayOnly = false;
-            this.tbxPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonCode.ErroCode = 0;
             this.tbxPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxPersonCode.LabelWidth = 100;
@@ -317,7 +317,7 @@ namespace BeldaLia
             this.cmbxOrgType.ControlLabel = "orgType";
             this.cmbxOrgType.DisplayOnly = false;
             this.cmbxOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cmbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxOrgType.ErroCode = 0;
             this.cmbxOrgType.LabelWidth = 100;
             this.cmbxOrgType.LanguageColumn = "vOrgType";
@@ -329,7 +329,7 @@ namespace BeldaLia
             this.cmbxOrgType.SelectedIndex = -1;
             this.cmbxOrgType.Size = new System.Drawing.Size(214, 27);
             this.cmbxOrgType.TabIndex = 8;
-            this.cmbxOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cmbxOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cmbxOrgType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cmbxOrgType_ComboxSelectChange);
             // 
             // mtxPwd
@@ -338,7 +338,7 @@ namespace BeldaLia
             this.mtxPwd.ControlDataCol = "";
             this.mtxPwd.ControlLabel = "password";
             this.mtxPwd.DisplayOnly = false;
-            this.mtxPwd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.mtxPwd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mtxPwd.ErroCode = 0;
             this.mtxPwd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.mtxPwd.IsPassword = true;
@@ -352,7 +352,7 @@ namespace BeldaLia
             this.mtxPwd.Name = "mtxPwd";
             this.mtxPwd.Size = new System.Drawing.Size(242, 27);
             this.mtxPwd.TabIndex = 4;
-            this.mtxPwd.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.mtxPwd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeBirthday
             // 
@@ -360,7 +360,7 @@ namespace BeldaLia
             this.dateTimeBirthday.ControlDataCol = "DBirthday";
             this.dateTimeBirthday.ControlLabel = "birthday";
             this.dateTimeBirthday.DisplayOnly = false;
-            this.dateTimeBirthday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dateTimeBirthday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeBirthday.ErroCode = 0;
             this.dateTimeBirthday.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeBirthday.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -374,7 +374,7 @@ namespace BeldaLia
             this.dateTimeBirthday.ShowUpDown = false;
             this.dateTimeBirthday.Size = new System.Drawing.Size(242, 27);
             this.dateTimeBirthday.TabIndex = 7;
-            this.dateTimeBirthday.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dateTimeBirthday.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeWork
             // 
@@ -382,7 +382,7 @@ namespace BeldaLia
             this.dateTimeWork.ControlDataCol = "DStarWorkDate";
             this.dateTimeWork.ControlLabel = "startWorkDate";
             this.dateTimeWork.DisplayOnly = false;
-            this.dateTimeWork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dateTimeWork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeWork.ErroCode = 0;
             this.dateTimeWork.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeWork.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -396,7 +396,7 @@ namespace BeldaLia
             this.dateTimeWork.ShowUpDown = false;
             this.dateTimeWork.Size = new System.Drawing.Size(215, 27);
             this.dateTimeWork.TabIndex = 6;
-            this.dateTimeWork.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dateTimeWork.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeStop
             // 
@@ -404,7 +404,7 @@ namespace BeldaLia
             this.dateTimeStop.ControlDataCol = "DStopDate";
             this.dateTimeStop.ControlLabel = "dateTiemeSTop";
             this.dateTimeStop.DisplayOnly = true;
-            this.dateTimeStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dateTimeStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeStop.Enabled = false;
             this.dateTimeStop.ErroCode = 0;
             this.dateTimeStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -420,7 +420,7 @@ namespace BeldaLia
             this.dateTimeStop.Size = new System.Drawing.Size(220, 27);
             this.dateTimeStop.TabIndex = 360;
             this.dateTimeStop.TabStop = false;
-            this.dateTimeStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dateTimeStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbxStopFlag
             // 
@@ -428,7 +428,7 @@ namespace BeldaLia
             this.ckbxStopFlag.ControlDataCol = "VStopFlag";
             this.ckbxStopFlag.ControlLabel = "stopFlag";
             this.ckbxStopFlag.DisplayOnly = false;
-            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlag.ErroCode = 0;
             this.ckbxStopFlag.LabelLeft = true;
             this.ckbxStopFlag.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace BeldaLia
             this.ckbxStopFlag.Name = "ckbxStopFlag";
             this.ckbxStopFlag.Size = new System.Drawing.Size(230, 27);
             this.ckbxStopFlag.TabIndex = 350;
-            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxStopFlag.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxStopFlag_CheckedChanged);
             // 
             // tbxRemark
@@ -449,7 +449,7 @@ namespace BeldaLia
             this.tbxRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxRemark.ControlLabel = "remark";
             this.tbxRemark.DisplayOnly = false;
-            this.tbxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxRemark.ErroCode = 0;
             this.tbxRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxRemark.LabelWidth = 100;
@@ -474,7 +474,7 @@ namespace BeldaLia
             this.tbxBranchCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxBranchCode.ControlLabel = "branchCode";
             this.tbxBranchCode.DisplayOnly = true;
-            this.tbxBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBranchCode.ErroCode = 0;
             this.tbxBranchCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxBranchCode.LabelWidth = 100;
@@ -499,7 +499,7 @@ namespace BeldaLia
             this.tbxOrgCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxOrgCode.ControlLabel = "orgCode";
             this.tbxOrgCode.DisplayOnly = true;
-            this.tbxOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxOrgCode.ErroCode = 0;
             this.tbxOrgCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxOrgCode.LabelWidth = 100;
@@ -524,7 +524,7 @@ namespace BeldaLia
             this.tbxOrgType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxOrgType.ControlLabel = "orgType";
             this.tbxOrgType.DisplayOnly = true;
-            this.tbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxOrgType.ErroCode = 0;
             this.tbxOrgType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxOrgType.LabelWidth = 100;
@@ -549,7 +549,7 @@ namespace BeldaLia
             this.tbxCertifcateNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxCertifcateNo.ControlLabel = "certificateNo";
             this.tbxCertifcateNo.DisplayOnly = false;
-            this.tbxCertifcateNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbxCertifcateNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbxCertifcateNo.ErroCode = 0;
             this.tbxCertifcateNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxCertifcateNo.LabelWidth = 100;
@@ -574,7 +574,7 @@ namespace BeldaLia
             this.ckbxUseCertifcate.ControlDataCol = "VUseCertificate";
             this.ckbxUseCertifcate.ControlLabel = "userCertficate";
             this.ckbxUseCertifcate.DisplayOnly = false;
-            this.ckbxUseCertifcate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ckbxUseCertifcate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxUseCertifcate.ErroCode = 0;
             this.ckbxUseCertifcate.LabelLeft = true;
             this.ckbxUseCertifcate.LabelWidth = 100;
@@ -585,7 +585,7 @@ namespace BeldaLia
             this.ckbxUseCertifcate.Name = "ckbxUseCertifcate";
             this.ckbxUseCertifcate.Size = new System.Drawing.Size(120, 27);
             this.ckbxUseCertifcate.TabIndex = 290;
-            this.ckbxUseCertifcate.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.ckbxUseCertifcate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxUseCertifcate.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxUseCertifcate_CheckedChanged);
             // 
             // cmbxSex
@@ -598,7 +598,7 @@ namespace BeldaLia
             this.cmbxSex.ControlLabel = "sex";
             this.cmbxSex.DisplayOnly = false;
             this.cmbxSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cmbxSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxSex.ErroCode = 0;
             this.cmbxSex.LabelWidth = 100;
             this.cmbxSex.LanguageColumn = "vSex";
@@ -610,7 +610,7 @@ namespace BeldaLia
             this.cmbxSex.SelectedIndex = -1;
             this.cmbxSex.Size = new System.Drawing.Size(154, 27);
             this.cmbxSex.TabIndex = 5;
-            this.cmbxSex.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cmbxSex.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxUsername
             // 
@@ -619,7 +619,7 @@ namespace BeldaLia
             this.tbxUsername.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxUsername.ControlLabel = "username";
             this.tbxUsername.DisplayOnly = false;
-            this.tbxUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxUsername.ErroCode = 0;
             this.tbxUsername.ImeMode = System.Windows.Forms.ImeMode.Close;
             this.tbxUsername.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -645,7 +645,7 @@ namespace BeldaLia
             this.quickSelectDepartment.ControlDataCol = "NDeptID|VDeptName|VDeptCode";
             this.quickSelectDepartment.ControlLabel = "Department";
             this.quickSelectDepartment.DisplayOnly = true;
-            this.quickSelectDepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.quickSelectDepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelectDepartment.ErroCode = 0;
             this.quickSelectDepartment.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelectDepartment.IsShowError = true;
@@ -661,7 +661,7 @@ namespace BeldaLia
             this.quickSelectDepartment.Size = new System.Drawing.Size(388, 27);
             this.quickSelectDepartment.SubordinateLength = 182;
             this.quickSelectDepartment.TabIndex = 2;
-            this.quickSelectDepartment.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.quickSelectDepartment.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbxLoginFlag
             // 
@@ -669,7 +669,7 @@ namespace BeldaLia
             this.ckbxLoginFlag.ControlDataCol = "VLogingFlag";
             this.ckbxLoginFlag.ControlLabel = "login flag";
             this.ckbxLoginFlag.DisplayOnly = false;
-            this.ckbxLoginFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ckbxLoginFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxLoginFlag.ErroCode = 0;
             this.ckbxLoginFlag.LabelLeft = true;
             this.ckbxLoginFlag.LabelWidth = 105;
@@ -680,7 +680,7 @@ namespace BeldaLia
             this.ckbxLoginFlag.Name = "ckbxLoginFlag";
             this.ckbxLoginFlag.Size = new System.Drawing.Size(125, 27);
             this.ckbxLoginFlag.TabIndex = 110;
-            this.ckbxLoginFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.ckbxLoginFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxLoginFlag.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxLoginFlag_CheckedChanged);
             // 
             // ckbxLocalCorp
@@ -689,7 +689,7 @@ namespace BeldaLia
             this.ckbxLocalCorp.ControlDataCol = "VLocalCompanyFlag";
             this.ckbxLocalCorp.ControlLabel = "localcorpflag";
             this.ckbxLocalCorp.DisplayOnly = false;
-            this.ckbxLocalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.ckbxLocalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxLocalCorp.ErroCode = 0;
             this.ckbxLocalCorp.LabelLeft = true;
             this.ckbxLocalCorp.LabelWidth = 105;
@@ -700,7 +700,7 @@ namespace BeldaLia
             this.ckbxLocalCorp.Name = "ckbxLocalCorp";
             this.ckbxLocalCorp.Size = new System.Drawing.Size(125, 27);
             this.ckbxLocalCorp.TabIndex = 90;
-            this.ckbxLocalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.ckbxLocalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxLocalCorp.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxLocalCorp_CheckedChanged);
             // 
             // tbxPersonCodeM
@@ -710,7 +710,7 @@ namespace BeldaLia
             this.tbxPersonCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxPersonCodeM.ControlLabel = "*person code";
             this.tbxPersonCodeM.DisplayOnly = false;
-            this.tbxPersonCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MODIFY;
+            this.tbxPersonCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonCodeM.ErroCode = 0;
             this.tbxPersonCodeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxPersonCodeM.LabelWidth = 100;
@@ -736,7 +736,7 @@ namespace BeldaLia
             this.tbxPersonNameM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxPersonNameM.ControlLabel = "*person name";
             this.tbxPersonNameM.DisplayOnly = false;
-            this.tbxPersonNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxPersonNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonNameM.ErroCode = 0;
             this.tbxPersonNameM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxPersonNameM.LabelWidth = 100;
@@ -761,7 +761,7 @@ namespace BeldaLia
             this.tbxIdentificationNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxIdentificationNo.ControlLabel = "idCard";
             this.tbxIdentificationNo.DisplayOnly = false;
-            this.tbxIdentificationNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.tbxIdentificationNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxIdentificationNo.ErroCode = 0;
             this.tbxIdentificationNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxIdentificationNo.LabelWidth = 100;
@@ -786,7 +786,7 @@ namespace BeldaLia
             this.txtPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhone.ControlLabel = "VPhone";
             this.txtPhone.DisplayOnly = false;
-            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPhone.ErroCode = 0;
             this.txtPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhone.LabelWidth = 100;
@@ -811,7 +811,7 @@ namespace BeldaLia
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -834,7 +834,7 @@ namespace BeldaLia
             this.nuID.TabStop = false;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.EngNumberValidator;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.nuID.Visible = false;
             // 
             // txtMobil
@@ -844,7 +844,7 @@ namespace BeldaLia
             this.txtMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobil.ControlLabel = "VMobile";
             this.txtMobil.DisplayOnly = false;
-            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobil.ErroCode = 0;
             this.txtMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobil.LabelWidth = 100;
@@ -869,7 +869,7 @@ namespace BeldaLia
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "VAddress";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddress.LabelWidth = 100;
@@ -894,7 +894,7 @@ namespace BeldaLia
             this.txtPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPostNo.ControlLabel = "VPostno";
             this.txtPostNo.DisplayOnly = false;
-            this.txtPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostNo.ErroCode = 0;
             this.txtPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPostNo.LabelWidth = 100;
@@ -922,7 +922,7 @@ namespace BeldaLia
             this.cobCountry.ControlLabel = "VCountrycode";
             this.cobCountry.DisplayOnly = false;
             this.cobCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCountry.ErroCode = 0;
             this.cobCountry.LabelWidth = 100;
             this.cobCountry.LanguageColumn = "VCountrycode";
@@ -934,7 +934,7 @@ namespace BeldaLia
             this.cobCountry.SelectedIndex = -1;
             this.cobCountry.Size = new System.Drawing.Size(240, 27);
             this.cobCountry.TabIndex = 13;
-            this.cobCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cobCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProvince
             // 
@@ -943,7 +943,7 @@ namespace BeldaLia
             this.qsProvince.ControlDataCol = "NProvince|VProvinceName|VProvinceCode";
             this.qsProvince.ControlLabel = "NProvince";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -959,7 +959,7 @@ namespace BeldaLia
             this.qsProvince.Size = new System.Drawing.Size(238, 27);
             this.qsProvince.SubordinateLength = 92;
             this.qsProvince.TabIndex = 14;
-            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCity
             // 
@@ -968,7 +968,7 @@ namespace BeldaLia
             this.qsCity.ControlDataCol = "NCity|VCityName|VCityCode";
             this.qsCity.ControlLabel = "NCity";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -984,7 +984,7 @@ namespace BeldaLia
             this.qsCity.Size = new System.Drawing.Size(236, 27);
             this.qsCity.SubordinateLength = 90;
             this.qsCity.TabIndex = 15;
-            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsCity.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCity_UserAfterDoubleClick);
             // 
             // txtFaxno
@@ -994,7 +994,7 @@ namespace BeldaLia
             this.txtFaxno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaxno.ControlLabel = "VFaxno";
             this.txtFaxno.DisplayOnly = false;
-            this.txtFaxno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtFaxno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaxno.ErroCode = 0;
             this.txtFaxno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaxno.LabelWidth = 100;
@@ -1019,7 +1019,7 @@ namespace BeldaLia
             this.txtEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEmail.ControlLabel = "VEmail";
             this.txtEmail.DisplayOnly = false;
-            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEmail.ErroCode = 0;
             this.txtEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEmail.LabelWidth = 100;
@@ -1036,7 +1036,7 @@ namespace BeldaLia
             this.txtEmail.TextBoxBackColor = System.Drawing.Color.White;
             this.txtEmail.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEmail.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEmail.validType = SOLRIFEN.UI.UserControls.ValidType.EmailValidator;
+            this.txtEmail.validType = SOLRIFEN.UI.UserControls.ValidType.Email;
             // 
             // txtUrl
             // 
@@ -1045,7 +1045,7 @@ namespace BeldaLia
             this.txtUrl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUrl.ControlLabel = "VUrl";
             this.txtUrl.DisplayOnly = false;
-            this.txtUrl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtUrl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUrl.ErroCode = 0;
             this.txtUrl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUrl.LabelWidth = 100;
@@ -1062,7 +1062,7 @@ namespace BeldaLia
             this.txtUrl.TextBoxBackColor = System.Drawing.Color.White;
             this.txtUrl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtUrl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtUrl.validType = SOLRIFEN.UI.UserControls.ValidType.Website;
+            this.txtUrl.validType = SOLRIFEN.UI.UserControls.ValidType.Url;
             // 
             // qs_orgCode
             // 
@@ -1071,7 +1071,7 @@ namespace BeldaLia
             this.qs_orgCode.ControlDataCol = "|";
             this.qs_orgCode.ControlLabel = "orgCode";
             this.qs_orgCode.DisplayOnly = false;
-            this.qs_orgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qs_orgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_orgCode.ErroCode = 0;
             this.qs_orgCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_orgCode.IsShowError = true;
@@ -1087,7 +1087,7 @@ namespace BeldaLia
             this.qs_orgCode.Size = new System.Drawing.Size(369, 27);
             this.qs_orgCode.SubordinateLength = 163;
             this.qs_orgCode.TabIndex = 201;
-            this.qs_orgCode.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.qs_orgCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCertificateReq
             // 
@@ -1096,7 +1096,7 @@ namespace BeldaLia
             this.txtCertificateReq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCertificateReq.ControlLabel = "CertificateReq";
             this.txtCertificateReq.DisplayOnly = false;
-            this.txtCertificateReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtCertificateReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCertificateReq.ErroCode = 0;
             this.txtCertificateReq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCertificateReq.LabelWidth = 100;
@@ -1121,7 +1121,7 @@ namespace BeldaLia
             this.txtWorkerNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWorkerNo.ControlLabel = "职工No";
             this.txtWorkerNo.DisplayOnly = false;
-            this.txtWorkerNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtWorkerNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWorkerNo.ErroCode = 0;
             this.txtWorkerNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWorkerNo.LabelWidth = 100;
@@ -1149,7 +1149,7 @@ namespace BeldaLia
             this.cbDuty.ControlLabel = "职务Name";
             this.cbDuty.DisplayOnly = false;
             this.cbDuty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDuty.ErroCode = 0;
             this.cbDuty.LabelWidth = 100;
             this.cbDuty.LanguageColumn = "VDutyName";
@@ -1161,7 +1161,7 @@ namespace BeldaLia
             this.cbDuty.SelectedIndex = -1;
             this.cbDuty.Size = new System.Drawing.Size(220, 27);
             this.cbDuty.TabIndex = 28;
-            this.cbDuty.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cbDuty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtHire
             // 
@@ -1169,7 +1169,7 @@ namespace BeldaLia
             this.dtHire.ControlDataCol = "DHireDate";
             this.dtHire.ControlLabel = "加入公司Date";
             this.dtHire.DisplayOnly = false;
-            this.dtHire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtHire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtHire.ErroCode = 0;
             this.dtHire.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtHire.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1183,7 +1183,7 @@ namespace BeldaLia
             this.dtHire.ShowUpDown = false;
             this.dtHire.Size = new System.Drawing.Size(220, 27);
             this.dtHire.TabIndex = 25;
-            this.dtHire.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dtHire.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbDegree
             // 
@@ -1195,7 +1195,7 @@ namespace BeldaLia
             this.cbDegree.ControlLabel = "文化程度Name";
             this.cbDegree.DisplayOnly = false;
             this.cbDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDegree.ErroCode = 0;
             this.cbDegree.LabelWidth = 100;
             this.cbDegree.LanguageColumn = "VDegreeName";
@@ -1207,7 +1207,7 @@ namespace BeldaLia
             this.cbDegree.SelectedIndex = -1;
             this.cbDegree.Size = new System.Drawing.Size(220, 27);
             this.cbDegree.TabIndex = 31;
-            this.cbDegree.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cbDegree.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtLeave
             // 
@@ -1215,7 +1215,7 @@ namespace BeldaLia
             this.dtLeave.ControlDataCol = "DLeaveDate";
             this.dtLeave.ControlLabel = "离职Date";
             this.dtLeave.DisplayOnly = false;
-            this.dtLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtLeave.ErroCode = 0;
             this.dtLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtLeave.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1229,7 +1229,7 @@ namespace BeldaLia
             this.dtLeave.ShowUpDown = false;
             this.dtLeave.Size = new System.Drawing.Size(220, 27);
             this.dtLeave.TabIndex = 26;
-            this.dtLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dtLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbNationality
             // 
@@ -1241,7 +1241,7 @@ namespace BeldaLia
             this.cbNationality.ControlLabel = "民族Name";
             this.cbNationality.DisplayOnly = false;
             this.cbNationality.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbNationality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbNationality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbNationality.ErroCode = 0;
             this.cbNationality.LabelWidth = 100;
             this.cbNationality.LanguageColumn = "VNationalityName";
@@ -1253,7 +1253,7 @@ namespace BeldaLia
             this.cbNationality.SelectedIndex = -1;
             this.cbNationality.Size = new System.Drawing.Size(239, 27);
             this.cbNationality.TabIndex = 27;
-            this.cbNationality.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cbNationality.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbTechPost
             // 
@@ -1265,7 +1265,7 @@ namespace BeldaLia
             this.cbTechPost.ControlLabel = "职称Name";
             this.cbTechPost.DisplayOnly = false;
             this.cbTechPost.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTechPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbTechPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTechPost.ErroCode = 0;
             this.cbTechPost.LabelWidth = 100;
             this.cbTechPost.LanguageColumn = "VTechPostName";
@@ -1277,7 +1277,7 @@ namespace BeldaLia
             this.cbTechPost.SelectedIndex = -1;
             this.cbTechPost.Size = new System.Drawing.Size(220, 27);
             this.cbTechPost.TabIndex = 29;
-            this.cbTechPost.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cbTechPost.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbEmpGroup
             // 
@@ -1289,7 +1289,7 @@ namespace BeldaLia
             this.cbEmpGroup.ControlLabel = "职员类别Name";
             this.cbEmpGroup.DisplayOnly = false;
             this.cbEmpGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbEmpGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbEmpGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbEmpGroup.ErroCode = 0;
             this.cbEmpGroup.LabelWidth = 100;
             this.cbEmpGroup.LanguageColumn = "VEmpGroupName";
@@ -1301,7 +1301,7 @@ namespace BeldaLia
             this.cbEmpGroup.SelectedIndex = -1;
             this.cbEmpGroup.Size = new System.Drawing.Size(220, 27);
             this.cbEmpGroup.TabIndex = 32;
-            this.cbEmpGroup.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cbEmpGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCountry
             // 
@@ -1310,7 +1310,7 @@ namespace BeldaLia
             this.qsCountry.ControlDataCol = "NCountry|VCountryName|VCountryCode1";
             this.qsCountry.ControlLabel = "NCountry";
             this.qsCountry.DisplayOnly = false;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.ErroCode = 0;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountry.IsShowError = true;
@@ -1326,7 +1326,7 @@ namespace BeldaLia
             this.qsCountry.Size = new System.Drawing.Size(236, 27);
             this.qsCountry.SubordinateLength = 90;
             this.qsCountry.TabIndex = 362;
-            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_VCompany
             // 
@@ -1338,7 +1338,7 @@ namespace BeldaLia
             this.cob_VCompany.ControlLabel = "公司Name";
             this.cob_VCompany.DisplayOnly = false;
             this.cob_VCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cob_VCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VCompany.ErroCode = 0;
             this.cob_VCompany.LabelWidth = 100;
             this.cob_VCompany.LanguageColumn = "VCompanyText";
@@ -1350,7 +1350,7 @@ namespace BeldaLia
             this.cob_VCompany.SelectedIndex = -1;
             this.cob_VCompany.Size = new System.Drawing.Size(239, 27);
             this.cob_VCompany.TabIndex = 363;
-            this.cob_VCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cob_VCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VCompany.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cob_VCompany_ComboxSelectChange);
             // 
             // cb_vmflag
@@ -1363,7 +1363,7 @@ namespace BeldaLia
             this.cb_vmflag.ControlLabel = "VMFLAG";
             this.cb_vmflag.DisplayOnly = false;
             this.cb_vmflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vmflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cb_vmflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vmflag.ErroCode = 0;
             this.cb_vmflag.LabelWidth = 100;
             this.cb_vmflag.LanguageColumn = "VMFLAG";
@@ -1375,7 +1375,7 @@ namespace BeldaLia
             this.cb_vmflag.SelectedIndex = -1;
             this.cb_vmflag.Size = new System.Drawing.Size(239, 27);
             this.cb_vmflag.TabIndex = 364;
-            this.cb_vmflag.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cb_vmflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCertQ
             // 
@@ -1384,7 +1384,7 @@ namespace BeldaLia
             this.cbCertQ.ControlDataCol = "";
             this.cbCertQ.ControlLabel = "userLabel1";
             this.cbCertQ.DisplayOnly = false;
-            this.cbCertQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cbCertQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCertQ.ErroCode = 0;
             this.cbCertQ.LabelLeft = true;
             this.cbCertQ.LabelWidth = 100;
@@ -1395,7 +1395,7 @@ namespace BeldaLia
             this.cbCertQ.Name = "cbCertQ";
             this.cbCertQ.Size = new System.Drawing.Size(120, 27);
             this.cbCertQ.TabIndex = 202;
-            this.cbCertQ.validType = SOLRIFEN.UI.UserControls.ValidType.Validator1;
+            this.cbCertQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // MaintainPerson
             // 

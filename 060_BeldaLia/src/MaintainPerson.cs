@@ -16,6 +16,10 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using RoleDC = QUADEDOR.Proxy.SystemSvcProxy.RoleDC;
 namespace BeldaLia
 {
     public partial class MaintainPerson : STMM
@@ -41,7 +45,7 @@ namespace BeldaLia
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
             loginKey1 = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
-            this.SelectedStyle = STMM.STStyle.Grid;
+            this.SelectedStyle = STMM.STStyle.STSP;
             //主键
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_PERSONLISTYPNEW";
@@ -160,7 +164,7 @@ namespace BeldaLia
             {
                 try
                 {
-                    system.GetPerson(ref person, id, loginKey);
+                    system.GetPerson(out person, id, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -236,7 +240,7 @@ namespace BeldaLia
             if (!string.IsNullOrEmpty(local_VOrgType) && local_VOrgType == "B10")
             {
                 cob_VCompany.ControlValue = loginKey.CompanyId;
-                ckbxLocalCorp.EditMode = ControlEditMode.DisplayOnly;
+                ckbxLocalCorp.EditMode = ControlEditMode.NoEdit;
             }
 
         }
@@ -616,8 +620,8 @@ namespace BeldaLia
             {
                 if (!string.IsNullOrEmpty(input_VOrgType) && input_VOrgType == "B10")
                 {
-                    cob_VCompany.EditMode = ControlEditMode.DisplayOnly;
-                    ckbxLocalCorp.EditMode = ControlEditMode.DisplayOnly;
+                    cob_VCompany.EditMode = ControlEditMode.NoEdit;
+                    ckbxLocalCorp.EditMode = ControlEditMode.NoEdit;
                     
                     bresult = true;
                 }
@@ -798,7 +802,7 @@ namespace BeldaLia
                     this.SetTabOrder();
                     SetToolBarButtonVisibleDealerBranch();
                     break;
-                case ToolButton.SaveAndAdd:
+                case ToolButton.Confirm:
                     bool saveSuccess = SaveEvent();
                     if (saveSuccess)
                     {
@@ -806,14 +810,14 @@ namespace BeldaLia
                         this.SetTabOrder();
                     }
                     return saveSuccess;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.MultiText:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
                 case ToolButton.Cancel:
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     DataGridViewRow curdrv = null;
@@ -927,12 +931,12 @@ namespace BeldaLia
                                           ToolButton.Add,
                                           ToolButton.Save,
                                           ToolButton.Cancel,
-                                          ToolButton.SaveAndAdd,
-                                          ToolButton.Retrieve,
+                                          ToolButton.Confirm,
+                                          ToolButton.Refresh,
                                           ToolButton.Delete,
-                                          ToolButton.Reset,
-                                          ToolButton.MultiText,
-                                          ToolButton.Exit
+                                          ToolButton.Remove,
+                                          ToolButton.MultiLanguage,
+                                          ToolButton.Close
                                       };
             #region personDealerBranch
             if (!string.IsNullOrEmpty(local_vValue) && local_vValue == "1")

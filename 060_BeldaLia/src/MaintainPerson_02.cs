@@ -121,9 +121,9 @@ namespace BeldaLia
         {
             this.CommonButtons = new ToolButton[]{ ToolButton.Save, 
                                                    ToolButton.Refresh,
-                                                   ToolButton.Revocatory,
-                                                   ToolButton.Undo,
-                                                   ToolButton.Exit};
+                                                   ToolButton.Cancel,
+                                                   ToolButton.Cancel,
+                                                   ToolButton.Close};
         }
 
         /// <summary>

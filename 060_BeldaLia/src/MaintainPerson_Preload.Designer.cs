@@ -266,7 +266,7 @@ namespace BeldaLia
             this.tbxPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxPersonName.ControlLabel = "personName";
             this.tbxPersonName.DisplayOnly = false;
-            this.tbxPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonName.ErroCode = 0;
             this.tbxPersonName.LabelWidth = 100;
             this.tbxPersonName.LanguageColumn = "vPersonName";
@@ -280,7 +280,7 @@ namespace BeldaLia
             this.tbxPersonName.TabIndex = 20;
             this.tbxPersonName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxPersonName.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxPersonName.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxPersonName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxPersonCode
             // 
@@ -289,7 +289,7 @@ namespace BeldaLia
             this.tbxPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxPersonCode.ControlLabel = "personCode";
             this.tbxPersonCode.DisplayOnly = false;
-            this.tbxPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonCode.ErroCode = 0;
             this.tbxPersonCode.LabelWidth = 100;
             this.tbxPersonCode.LanguageColumn = "vPersonCode";
@@ -303,7 +303,7 @@ namespace BeldaLia
             this.tbxPersonCode.TabIndex = 10;
             this.tbxPersonCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxPersonCode.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxPersonCode.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxPersonCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbxOrgType
             // 
@@ -315,7 +315,7 @@ namespace BeldaLia
             this.cmbxOrgType.ControlLabel = "orgType";
             this.cmbxOrgType.DisplayOnly = false;
             this.cmbxOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cmbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxOrgType.ErroCode = 0;
             this.cmbxOrgType.LabelWidth = 100;
             this.cmbxOrgType.LanguageColumn = "vOrgType";
@@ -327,7 +327,7 @@ namespace BeldaLia
             this.cmbxOrgType.SelectedIndex = -1;
             this.cmbxOrgType.Size = new System.Drawing.Size(214, 27);
             this.cmbxOrgType.TabIndex = 8;
-            this.cmbxOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cmbxOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cmbxOrgType.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cmbxOrgType_ComboxSelectChange);
             // 
             // mtxPwd
@@ -336,7 +336,7 @@ namespace BeldaLia
             this.mtxPwd.ControlDataCol = "";
             this.mtxPwd.ControlLabel = "password";
             this.mtxPwd.DisplayOnly = false;
-            this.mtxPwd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.mtxPwd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mtxPwd.ErroCode = 0;
             this.mtxPwd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.mtxPwd.IsPassword = true;
@@ -350,7 +350,7 @@ namespace BeldaLia
             this.mtxPwd.Name = "mtxPwd";
             this.mtxPwd.Size = new System.Drawing.Size(242, 27);
             this.mtxPwd.TabIndex = 4;
-            this.mtxPwd.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.mtxPwd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeBirthday
             // 
@@ -359,7 +359,7 @@ namespace BeldaLia
             this.dateTimeBirthday.ControlLabel = "birthday";
             this.dateTimeBirthday.CustomFormat = "";
             this.dateTimeBirthday.DisplayOnly = false;
-            this.dateTimeBirthday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dateTimeBirthday.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeBirthday.ErroCode = 0;
             this.dateTimeBirthday.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeBirthday.LabelWidth = 100;
@@ -372,7 +372,7 @@ namespace BeldaLia
             this.dateTimeBirthday.ShowUpDown = false;
             this.dateTimeBirthday.Size = new System.Drawing.Size(242, 27);
             this.dateTimeBirthday.TabIndex = 7;
-            this.dateTimeBirthday.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeBirthday.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeWork
             // 
@@ -381,7 +381,7 @@ namespace BeldaLia
             this.dateTimeWork.ControlLabel = "startWorkDate";
             this.dateTimeWork.CustomFormat = "";
             this.dateTimeWork.DisplayOnly = false;
-            this.dateTimeWork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dateTimeWork.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeWork.ErroCode = 0;
             this.dateTimeWork.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeWork.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace BeldaLia
             this.dateTimeWork.ShowUpDown = false;
             this.dateTimeWork.Size = new System.Drawing.Size(215, 27);
             this.dateTimeWork.TabIndex = 6;
-            this.dateTimeWork.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeWork.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dateTimeStop
             // 
@@ -403,7 +403,7 @@ namespace BeldaLia
             this.dateTimeStop.ControlLabel = "dateTiemeSTop";
             this.dateTimeStop.CustomFormat = "";
             this.dateTimeStop.DisplayOnly = true;
-            this.dateTimeStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dateTimeStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeStop.Enabled = false;
             this.dateTimeStop.ErroCode = 0;
             this.dateTimeStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -418,7 +418,7 @@ namespace BeldaLia
             this.dateTimeStop.Size = new System.Drawing.Size(220, 27);
             this.dateTimeStop.TabIndex = 360;
             this.dateTimeStop.TabStop = false;
-            this.dateTimeStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbxStopFlag
             // 
@@ -427,7 +427,7 @@ namespace BeldaLia
             this.ckbxStopFlag.ControlDataCol = "VStopFlag";
             this.ckbxStopFlag.ControlLabel = "stopFlag";
             this.ckbxStopFlag.DisplayOnly = false;
-            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlag.ErroCode = 0;
             this.ckbxStopFlag.LabelLeft = true;
             this.ckbxStopFlag.LabelWidth = 100;
@@ -438,7 +438,7 @@ namespace BeldaLia
             this.ckbxStopFlag.Name = "ckbxStopFlag";
             this.ckbxStopFlag.Size = new System.Drawing.Size(230, 27);
             this.ckbxStopFlag.TabIndex = 350;
-            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxStopFlag.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxStopFlag_CheckedChanged);
             // 
             // tbxRemark
@@ -448,7 +448,7 @@ namespace BeldaLia
             this.tbxRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxRemark.ControlLabel = "remark";
             this.tbxRemark.DisplayOnly = false;
-            this.tbxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxRemark.ErroCode = 0;
             this.tbxRemark.LabelWidth = 100;
             this.tbxRemark.LanguageColumn = "vRemark";
@@ -462,7 +462,7 @@ namespace BeldaLia
             this.tbxRemark.TabIndex = 24;
             this.tbxRemark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxRemark.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxBranchCode
             // 
@@ -471,7 +471,7 @@ namespace BeldaLia
             this.tbxBranchCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxBranchCode.ControlLabel = "branchCode";
             this.tbxBranchCode.DisplayOnly = true;
-            this.tbxBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBranchCode.ErroCode = 0;
             this.tbxBranchCode.LabelWidth = 100;
             this.tbxBranchCode.LanguageColumn = "nBranchID";
@@ -485,7 +485,7 @@ namespace BeldaLia
             this.tbxBranchCode.TabIndex = 23;
             this.tbxBranchCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxBranchCode.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxBranchCode.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxBranchCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxOrgCode
             // 
@@ -494,7 +494,7 @@ namespace BeldaLia
             this.tbxOrgCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxOrgCode.ControlLabel = "orgCode";
             this.tbxOrgCode.DisplayOnly = true;
-            this.tbxOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxOrgCode.ErroCode = 0;
             this.tbxOrgCode.LabelWidth = 100;
             this.tbxOrgCode.LanguageColumn = "OrganizationCode";
@@ -508,7 +508,7 @@ namespace BeldaLia
             this.tbxOrgCode.TabIndex = 22;
             this.tbxOrgCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxOrgCode.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxOrgCode.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxOrgCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxOrgType
             // 
@@ -517,7 +517,7 @@ namespace BeldaLia
             this.tbxOrgType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxOrgType.ControlLabel = "orgType";
             this.tbxOrgType.DisplayOnly = true;
-            this.tbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxOrgType.ErroCode = 0;
             this.tbxOrgType.LabelWidth = 100;
             this.tbxOrgType.LanguageColumn = "vOrgType";
@@ -531,7 +531,7 @@ namespace BeldaLia
             this.tbxOrgType.TabIndex = 21;
             this.tbxOrgType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxOrgType.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxCertifcateNo
             // 
@@ -540,7 +540,7 @@ namespace BeldaLia
             this.tbxCertifcateNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxCertifcateNo.ControlLabel = "certificateNo";
             this.tbxCertifcateNo.DisplayOnly = false;
-            this.tbxCertifcateNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Style;
+            this.tbxCertifcateNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxCertifcateNo.ErroCode = 0;
             this.tbxCertifcateNo.LabelWidth = 100;
             this.tbxCertifcateNo.LanguageColumn = "vCertificateNO";
@@ -555,7 +555,7 @@ namespace BeldaLia
             this.tbxCertifcateNo.TabStop = false;
             this.tbxCertifcateNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxCertifcateNo.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxCertifcateNo.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxCertifcateNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbxUseCertifcate
             // 
@@ -564,7 +564,7 @@ namespace BeldaLia
             this.ckbxUseCertifcate.ControlDataCol = "VUseCertificate";
             this.ckbxUseCertifcate.ControlLabel = "userCertficate";
             this.ckbxUseCertifcate.DisplayOnly = false;
-            this.ckbxUseCertifcate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ckbxUseCertifcate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxUseCertifcate.ErroCode = 0;
             this.ckbxUseCertifcate.LabelLeft = true;
             this.ckbxUseCertifcate.LabelWidth = 100;
@@ -575,7 +575,7 @@ namespace BeldaLia
             this.ckbxUseCertifcate.Name = "ckbxUseCertifcate";
             this.ckbxUseCertifcate.Size = new System.Drawing.Size(120, 27);
             this.ckbxUseCertifcate.TabIndex = 290;
-            this.ckbxUseCertifcate.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbxUseCertifcate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxUseCertifcate.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxUseCertifcate_CheckedChanged);
             // 
             // cmbxSex
@@ -588,7 +588,7 @@ namespace BeldaLia
             this.cmbxSex.ControlLabel = "sex";
             this.cmbxSex.DisplayOnly = false;
             this.cmbxSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cmbxSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxSex.ErroCode = 0;
             this.cmbxSex.LabelWidth = 100;
             this.cmbxSex.LanguageColumn = "vSex";
@@ -600,7 +600,7 @@ namespace BeldaLia
             this.cmbxSex.SelectedIndex = -1;
             this.cmbxSex.Size = new System.Drawing.Size(154, 27);
             this.cmbxSex.TabIndex = 5;
-            this.cmbxSex.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cmbxSex.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxUsername
             // 
@@ -609,7 +609,7 @@ namespace BeldaLia
             this.tbxUsername.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxUsername.ControlLabel = "username";
             this.tbxUsername.DisplayOnly = false;
-            this.tbxUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxUsername.ErroCode = 0;
             this.tbxUsername.LabelWidth = 100;
             this.tbxUsername.LanguageColumn = "vUserName";
@@ -623,7 +623,7 @@ namespace BeldaLia
             this.tbxUsername.TabIndex = 3;
             this.tbxUsername.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxUsername.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxUsername.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxUsername.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelectDepartment
             // 
@@ -632,7 +632,7 @@ namespace BeldaLia
             this.quickSelectDepartment.ControlDataCol = "NDeptID|VDeptName|VDeptCode";
             this.quickSelectDepartment.ControlLabel = "Department";
             this.quickSelectDepartment.DisplayOnly = true;
-            this.quickSelectDepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.quickSelectDepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelectDepartment.ErroCode = 0;
             this.quickSelectDepartment.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelectDepartment.IsShowError = true;
@@ -647,7 +647,7 @@ namespace BeldaLia
             this.quickSelectDepartment.Size = new System.Drawing.Size(348, 27);
             this.quickSelectDepartment.SubordinateLength = 182;
             this.quickSelectDepartment.TabIndex = 2;
-            this.quickSelectDepartment.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.quickSelectDepartment.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbxLoginFlag
             // 
@@ -656,7 +656,7 @@ namespace BeldaLia
             this.ckbxLoginFlag.ControlDataCol = "VLogingFlag";
             this.ckbxLoginFlag.ControlLabel = "login flag";
             this.ckbxLoginFlag.DisplayOnly = false;
-            this.ckbxLoginFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ckbxLoginFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxLoginFlag.ErroCode = 0;
             this.ckbxLoginFlag.LabelLeft = true;
             this.ckbxLoginFlag.LabelWidth = 105;
@@ -667,7 +667,7 @@ namespace BeldaLia
             this.ckbxLoginFlag.Name = "ckbxLoginFlag";
             this.ckbxLoginFlag.Size = new System.Drawing.Size(125, 27);
             this.ckbxLoginFlag.TabIndex = 110;
-            this.ckbxLoginFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbxLoginFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxLoginFlag.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxLoginFlag_CheckedChanged);
             // 
             // ckbxLocalCorp
@@ -677,7 +677,7 @@ namespace BeldaLia
             this.ckbxLocalCorp.ControlDataCol = "VLocalCompanyFlag";
             this.ckbxLocalCorp.ControlLabel = "localcorpflag";
             this.ckbxLocalCorp.DisplayOnly = false;
-            this.ckbxLocalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ckbxLocalCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxLocalCorp.ErroCode = 0;
             this.ckbxLocalCorp.LabelLeft = true;
             this.ckbxLocalCorp.LabelWidth = 105;
@@ -688,7 +688,7 @@ namespace BeldaLia
             this.ckbxLocalCorp.Name = "ckbxLocalCorp";
             this.ckbxLocalCorp.Size = new System.Drawing.Size(125, 27);
             this.ckbxLocalCorp.TabIndex = 90;
-            this.ckbxLocalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbxLocalCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxLocalCorp.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxLocalCorp_CheckedChanged);
             // 
             // tbxPersonCodeM
@@ -698,7 +698,7 @@ namespace BeldaLia
             this.tbxPersonCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxPersonCodeM.ControlLabel = "*person code";
             this.tbxPersonCodeM.DisplayOnly = false;
-            this.tbxPersonCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tbxPersonCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbxPersonCodeM.ErroCode = 0;
             this.tbxPersonCodeM.LabelWidth = 100;
             this.tbxPersonCodeM.LanguageColumn = "vPersonCode";
@@ -713,7 +713,7 @@ namespace BeldaLia
             this.tbxPersonCodeM.TabStop = false;
             this.tbxPersonCodeM.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxPersonCodeM.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxPersonCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxPersonCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxPersonNameM
             // 
@@ -722,7 +722,7 @@ namespace BeldaLia
             this.tbxPersonNameM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxPersonNameM.ControlLabel = "*person name";
             this.tbxPersonNameM.DisplayOnly = false;
-            this.tbxPersonNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxPersonNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPersonNameM.ErroCode = 0;
             this.tbxPersonNameM.LabelWidth = 100;
             this.tbxPersonNameM.LanguageColumn = "vPersonName";
@@ -736,7 +736,7 @@ namespace BeldaLia
             this.tbxPersonNameM.TabIndex = 1;
             this.tbxPersonNameM.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxPersonNameM.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxPersonNameM.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxPersonNameM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxIdentificationNo
             // 
@@ -745,7 +745,7 @@ namespace BeldaLia
             this.tbxIdentificationNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxIdentificationNo.ControlLabel = "idCard";
             this.tbxIdentificationNo.DisplayOnly = false;
-            this.tbxIdentificationNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tbxIdentificationNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxIdentificationNo.ErroCode = 0;
             this.tbxIdentificationNo.LabelWidth = 100;
             this.tbxIdentificationNo.LanguageColumn = "vIDcard";
@@ -759,7 +759,7 @@ namespace BeldaLia
             this.tbxIdentificationNo.TabIndex = 8;
             this.tbxIdentificationNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tbxIdentificationNo.TextBoxBackColor = System.Drawing.Color.White;
-            this.tbxIdentificationNo.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.tbxIdentificationNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPhone
             // 
@@ -768,7 +768,7 @@ namespace BeldaLia
             this.txtPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhone.ControlLabel = "VPhone";
             this.txtPhone.DisplayOnly = false;
-            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPhone.ErroCode = 0;
             this.txtPhone.LabelWidth = 100;
             this.txtPhone.LanguageColumn = "VPhone";
@@ -782,7 +782,7 @@ namespace BeldaLia
             this.txtPhone.TabIndex = 9;
             this.txtPhone.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtPhone.TextBoxBackColor = System.Drawing.Color.White;
-            this.txtPhone.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtPhone.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -791,7 +791,7 @@ namespace BeldaLia
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -814,7 +814,7 @@ namespace BeldaLia
             this.nuID.TabStop = false;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumAndNormal;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.nuID.Visible = false;
             // 
             // txtMobil
@@ -824,7 +824,7 @@ namespace BeldaLia
             this.txtMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobil.ControlLabel = "VMobile";
             this.txtMobil.DisplayOnly = false;
-            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobil.ErroCode = 0;
             this.txtMobil.LabelWidth = 100;
             this.txtMobil.LanguageColumn = "VMobile";
@@ -838,7 +838,7 @@ namespace BeldaLia
             this.txtMobil.TabIndex = 10;
             this.txtMobil.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtMobil.TextBoxBackColor = System.Drawing.Color.White;
-            this.txtMobil.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtMobil.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtAddress
             // 
@@ -847,7 +847,7 @@ namespace BeldaLia
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "VAddress";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.LabelWidth = 100;
             this.txtAddress.LanguageColumn = "VAddress";
@@ -861,7 +861,7 @@ namespace BeldaLia
             this.txtAddress.TabIndex = 11;
             this.txtAddress.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtAddress.TextBoxBackColor = System.Drawing.Color.White;
-            this.txtAddress.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtAddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPostNo
             // 
@@ -870,7 +870,7 @@ namespace BeldaLia
             this.txtPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPostNo.ControlLabel = "VPostno";
             this.txtPostNo.DisplayOnly = false;
-            this.txtPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostNo.ErroCode = 0;
             this.txtPostNo.LabelWidth = 100;
             this.txtPostNo.LanguageColumn = "VPostno";
@@ -884,7 +884,7 @@ namespace BeldaLia
             this.txtPostNo.TabIndex = 12;
             this.txtPostNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtPostNo.TextBoxBackColor = System.Drawing.Color.White;
-            this.txtPostNo.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtPostNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCountry
             // 
@@ -896,7 +896,7 @@ namespace BeldaLia
             this.cobCountry.ControlLabel = "VCountrycode";
             this.cobCountry.DisplayOnly = false;
             this.cobCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCountry.ErroCode = 0;
             this.cobCountry.LabelWidth = 100;
             this.cobCountry.LanguageColumn = "VCountrycode";
@@ -908,7 +908,7 @@ namespace BeldaLia
             this.cobCountry.SelectedIndex = -1;
             this.cobCountry.Size = new System.Drawing.Size(240, 27);
             this.cobCountry.TabIndex = 13;
-            this.cobCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProvince
             // 
@@ -917,7 +917,7 @@ namespace BeldaLia
             this.qsProvince.ControlDataCol = "NProvince|VProvinceName|VProvinceCode";
             this.qsProvince.ControlLabel = "NProvince";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -932,7 +932,7 @@ namespace BeldaLia
             this.qsProvince.Size = new System.Drawing.Size(238, 27);
             this.qsProvince.SubordinateLength = 92;
             this.qsProvince.TabIndex = 14;
-            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCity
             // 
@@ -941,7 +941,7 @@ namespace BeldaLia
             this.qsCity.ControlDataCol = "NCity|VCityName|VCityCode";
             this.qsCity.ControlLabel = "NCity";
             this.qsCity.DisplayOnly = false;
-            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCity.ErroCode = 0;
             this.qsCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCity.IsShowError = true;
@@ -956,7 +956,7 @@ namespace BeldaLia
             this.qsCity.Size = new System.Drawing.Size(236, 27);
             this.qsCity.SubordinateLength = 90;
             this.qsCity.TabIndex = 15;
-            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsCity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsCity.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCity_UserAfterDoubleClick);
             // 
             // txtFaxno
@@ -966,7 +966,7 @@ namespace BeldaLia
             this.txtFaxno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaxno.ControlLabel = "VFaxno";
             this.txtFaxno.DisplayOnly = false;
-            this.txtFaxno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtFaxno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaxno.ErroCode = 0;
             this.txtFaxno.LabelWidth = 100;
             this.txtFaxno.LanguageColumn = "VFaxno";
@@ -980,7 +980,7 @@ namespace BeldaLia
             this.txtFaxno.TabIndex = 16;
             this.txtFaxno.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtFaxno.TextBoxBackColor = System.Drawing.Color.White;
-            this.txtFaxno.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtFaxno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEmail
             // 
@@ -989,7 +989,7 @@ namespace BeldaLia
             this.txtEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEmail.ControlLabel = "VEmail";
             this.txtEmail.DisplayOnly = false;
-            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEmail.ErroCode = 0;
             this.txtEmail.LabelWidth = 100;
             this.txtEmail.LanguageColumn = "VEmail";
@@ -1012,7 +1012,7 @@ namespace BeldaLia
             this.txtUrl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUrl.ControlLabel = "VUrl";
             this.txtUrl.DisplayOnly = false;
-            this.txtUrl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtUrl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUrl.ErroCode = 0;
             this.txtUrl.LabelWidth = 100;
             this.txtUrl.LanguageColumn = "VUrl";
@@ -1035,7 +1035,7 @@ namespace BeldaLia
             this.qs_orgCode.ControlDataCol = "|";
             this.qs_orgCode.ControlLabel = "orgCode";
             this.qs_orgCode.DisplayOnly = false;
-            this.qs_orgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qs_orgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_orgCode.ErroCode = 0;
             this.qs_orgCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_orgCode.IsShowError = true;
@@ -1050,7 +1050,7 @@ namespace BeldaLia
             this.qs_orgCode.Size = new System.Drawing.Size(369, 27);
             this.qs_orgCode.SubordinateLength = 163;
             this.qs_orgCode.TabIndex = 201;
-            this.qs_orgCode.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qs_orgCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCertificateReq
             // 
@@ -1059,7 +1059,7 @@ namespace BeldaLia
             this.txtCertificateReq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCertificateReq.ControlLabel = "CertificateReq";
             this.txtCertificateReq.DisplayOnly = false;
-            this.txtCertificateReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtCertificateReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCertificateReq.ErroCode = 0;
             this.txtCertificateReq.LabelWidth = 100;
             this.txtCertificateReq.LanguageColumn = "VCertificateReq";
@@ -1073,7 +1073,7 @@ namespace BeldaLia
             this.txtCertificateReq.TabIndex = 20;
             this.txtCertificateReq.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtCertificateReq.TextBoxBackColor = System.Drawing.Color.White;
-            this.txtCertificateReq.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtCertificateReq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtWorkerNo
             // 
@@ -1082,7 +1082,7 @@ namespace BeldaLia
             this.txtWorkerNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWorkerNo.ControlLabel = "职工No";
             this.txtWorkerNo.DisplayOnly = false;
-            this.txtWorkerNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtWorkerNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWorkerNo.ErroCode = 0;
             this.txtWorkerNo.LabelWidth = 100;
             this.txtWorkerNo.LanguageColumn = "VWorkerNo";
@@ -1096,7 +1096,7 @@ namespace BeldaLia
             this.txtWorkerNo.TabIndex = 30;
             this.txtWorkerNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtWorkerNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtWorkerNo.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtWorkerNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbDuty
             // 
@@ -1108,7 +1108,7 @@ namespace BeldaLia
             this.cbDuty.ControlLabel = "职务Name";
             this.cbDuty.DisplayOnly = false;
             this.cbDuty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDuty.ErroCode = 0;
             this.cbDuty.LabelWidth = 100;
             this.cbDuty.LanguageColumn = "VDutyName";
@@ -1120,7 +1120,7 @@ namespace BeldaLia
             this.cbDuty.SelectedIndex = -1;
             this.cbDuty.Size = new System.Drawing.Size(220, 27);
             this.cbDuty.TabIndex = 28;
-            this.cbDuty.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbDuty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtHire
             // 
@@ -1129,7 +1129,7 @@ namespace BeldaLia
             this.dtHire.ControlLabel = "加入公司Date";
             this.dtHire.CustomFormat = "";
             this.dtHire.DisplayOnly = false;
-            this.dtHire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtHire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtHire.ErroCode = 0;
             this.dtHire.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtHire.LabelWidth = 100;
@@ -1142,7 +1142,7 @@ namespace BeldaLia
             this.dtHire.ShowUpDown = false;
             this.dtHire.Size = new System.Drawing.Size(220, 27);
             this.dtHire.TabIndex = 25;
-            this.dtHire.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtHire.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbDegree
             // 
@@ -1154,7 +1154,7 @@ namespace BeldaLia
             this.cbDegree.ControlLabel = "文化程度Name";
             this.cbDegree.DisplayOnly = false;
             this.cbDegree.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbDegree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDegree.ErroCode = 0;
             this.cbDegree.LabelWidth = 100;
             this.cbDegree.LanguageColumn = "VDegreeName";
@@ -1166,7 +1166,7 @@ namespace BeldaLia
             this.cbDegree.SelectedIndex = -1;
             this.cbDegree.Size = new System.Drawing.Size(220, 27);
             this.cbDegree.TabIndex = 31;
-            this.cbDegree.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbDegree.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtLeave
             // 
@@ -1175,7 +1175,7 @@ namespace BeldaLia
             this.dtLeave.ControlLabel = "离职Date";
             this.dtLeave.CustomFormat = "";
             this.dtLeave.DisplayOnly = false;
-            this.dtLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtLeave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtLeave.ErroCode = 0;
             this.dtLeave.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtLeave.LabelWidth = 100;
@@ -1188,7 +1188,7 @@ namespace BeldaLia
             this.dtLeave.ShowUpDown = false;
             this.dtLeave.Size = new System.Drawing.Size(220, 27);
             this.dtLeave.TabIndex = 26;
-            this.dtLeave.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtLeave.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbNationality
             // 
@@ -1200,7 +1200,7 @@ namespace BeldaLia
             this.cbNationality.ControlLabel = "民族Name";
             this.cbNationality.DisplayOnly = false;
             this.cbNationality.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbNationality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbNationality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbNationality.ErroCode = 0;
             this.cbNationality.LabelWidth = 100;
             this.cbNationality.LanguageColumn = "VNationalityName";
@@ -1212,7 +1212,7 @@ namespace BeldaLia
             this.cbNationality.SelectedIndex = -1;
             this.cbNationality.Size = new System.Drawing.Size(239, 27);
             this.cbNationality.TabIndex = 27;
-            this.cbNationality.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbNationality.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbTechPost
             // 
@@ -1224,7 +1224,7 @@ namespace BeldaLia
             this.cbTechPost.ControlLabel = "职称Name";
             this.cbTechPost.DisplayOnly = false;
             this.cbTechPost.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTechPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbTechPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTechPost.ErroCode = 0;
             this.cbTechPost.LabelWidth = 100;
             this.cbTechPost.LanguageColumn = "VTechPostName";
@@ -1236,7 +1236,7 @@ namespace BeldaLia
             this.cbTechPost.SelectedIndex = -1;
             this.cbTechPost.Size = new System.Drawing.Size(220, 27);
             this.cbTechPost.TabIndex = 29;
-            this.cbTechPost.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbTechPost.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbEmpGroup
             // 
@@ -1248,7 +1248,7 @@ namespace BeldaLia
             this.cbEmpGroup.ControlLabel = "职员类别Name";
             this.cbEmpGroup.DisplayOnly = false;
             this.cbEmpGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbEmpGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cbEmpGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbEmpGroup.ErroCode = 0;
             this.cbEmpGroup.LabelWidth = 100;
             this.cbEmpGroup.LanguageColumn = "VEmpGroupName";
@@ -1260,7 +1260,7 @@ namespace BeldaLia
             this.cbEmpGroup.SelectedIndex = -1;
             this.cbEmpGroup.Size = new System.Drawing.Size(220, 27);
             this.cbEmpGroup.TabIndex = 32;
-            this.cbEmpGroup.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbEmpGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCountry
             // 
@@ -1269,7 +1269,7 @@ namespace BeldaLia
             this.qsCountry.ControlDataCol = "NCountry|VCountryName|VCountryCode1";
             this.qsCountry.ControlLabel = "NCountry";
             this.qsCountry.DisplayOnly = false;
-            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.ErroCode = 0;
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountry.IsShowError = true;
@@ -1284,7 +1284,7 @@ namespace BeldaLia
             this.qsCountry.Size = new System.Drawing.Size(236, 27);
             this.qsCountry.SubordinateLength = 90;
             this.qsCountry.TabIndex = 362;
-            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // MaintainPerson_Preload
             // 

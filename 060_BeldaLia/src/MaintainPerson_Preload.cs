@@ -30,7 +30,7 @@ namespace BeldaLia
 
         private void Initialization()
         {
-            this.SelectedStyle = STMM.STStyle.StyleOne;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_PERSONLISTYPNEW";
         }
@@ -82,7 +82,7 @@ namespace BeldaLia
             {                
                 try
                 {
-                    client.GetPerson(ref person, id, loginKey);
+                    client.GetPerson(out person, id, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -434,7 +434,7 @@ namespace BeldaLia
                     SetFirstFocuxControl(tbxPersonNameM);
                     this.SetTabOrder();
                     return true;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     return true;
                 case ToolButton.Save:
@@ -445,17 +445,17 @@ namespace BeldaLia
                         this.SetTabOrder();
                     }
                     return saveOk;
-                case ToolButton.MultiLanguageText:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     return true;
                 case ToolButton.Delete:
-                case ToolButton.First:
-                case ToolButton.Prev:
-                case ToolButton.Next:
-                case ToolButton.Last:
+                case ToolButton.FirstRecord:
+                case ToolButton.PrevRecord:
+                case ToolButton.NextRecord:
+                case ToolButton.LastRecord:
                     break;
                 case ToolButton.Help:
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     return true;
                 default:
                     break;
@@ -501,11 +501,11 @@ namespace BeldaLia
                 ToolButton.Cancel,
                 ToolButton.Help,
                 ToolButton.Save,
-                ToolButton.Query,
-                ToolButton.Prev,
-                ToolButton.First,
-                ToolButton.MultiLanguageText,
-                ToolButton.Exit,
+                ToolButton.Refresh,
+                ToolButton.PrevRecord,
+                ToolButton.FirstRecord,
+                ToolButton.MultiLanguage,
+                ToolButton.Close,
                  };
             this.SelfDefineButtons = new string[][] {
                 new string[] { "BusinessOrganization" },

@@ -108,7 +108,7 @@ namespace BeldaLia
             this.cbc_zzlx.ControlLabel = "";
             this.cbc_zzlx.DisplayOnly = true;
             this.cbc_zzlx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cbc_zzlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_zzlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_zzlx.ErroCode = 0;
             this.cbc_zzlx.LabelWidth = 100;
             this.cbc_zzlx.LanguageColumn = "vOrgType";
@@ -129,7 +129,7 @@ namespace BeldaLia
             this.tbc_rydm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_rydm.ControlLabel = "";
             this.tbc_rydm.DisplayOnly = false;
-            this.tbc_rydm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_rydm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_rydm.ErroCode = 0;
             this.tbc_rydm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_rydm.LabelWidth = 100;
@@ -154,7 +154,7 @@ namespace BeldaLia
             this.tbc_ryxm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_ryxm.ControlLabel = "";
             this.tbc_ryxm.DisplayOnly = false;
-            this.tbc_ryxm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_ryxm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ryxm.ErroCode = 0;
             this.tbc_ryxm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ryxm.LabelWidth = 100;
@@ -203,7 +203,7 @@ namespace BeldaLia
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -264,7 +264,7 @@ namespace BeldaLia
             this.generalGrid2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HideColumnsUndefinedInDataObject = true;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;
@@ -312,7 +312,7 @@ namespace BeldaLia
             this.generalGrid3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid3.HideColumnsUndefinedInDataObject = true;
             this.generalGrid3.IfHideZero = false;
             this.generalGrid3.IsShowRowNumber = true;
@@ -370,7 +370,7 @@ namespace BeldaLia
             this.qs_ywlx.ControlDataCol = "|";
             this.qs_ywlx.ControlLabel = "userLabel1";
             this.qs_ywlx.DisplayOnly = false;
-            this.qs_ywlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_ywlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_ywlx.ErroCode = 0;
             this.qs_ywlx.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_ywlx.IsShowError = true;
@@ -399,7 +399,7 @@ namespace BeldaLia
             this.cobModule.ControlLabel = "Module";
             this.cobModule.DisplayOnly = false;
             this.cobModule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobModule.ErroCode = 0;
             this.cobModule.LabelWidth = 50;
             this.cobModule.LanguageColumn = "vmodule";

@@ -1,3 +1,4 @@
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace BeldaLia {
     using System;
     using System.Collections;
@@ -331,7 +332,7 @@ namespace BeldaLia {
 
                 this.AddRowToGridView<QueryConditionDDC>(
                     rowData,
-                    ContainerState.New,
+                    ContainerState.Add,
                     this.dgvChildMaintain,
                     this.SlaveryKey,
                     -1);
@@ -568,10 +569,10 @@ namespace BeldaLia {
                     bool succeed = true;
                     // Both grids can be pending in one click. The master is saved first, and
                     // succeed then holds the result of whichever save ran last.
-                    if (this.CurrentRowState == ContainerState.Modified || this.CurrentRowState == ContainerState.New) {
+                    if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add) {
                         succeed = SaveQuery();
                     }
-                    if (this.SlaveryRowState == ContainerState.New || this.SlaveryRowState == ContainerState.Modified) {
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify) {
                         succeed = SaveQueryConditionList();
                     }
 
@@ -842,7 +843,7 @@ namespace BeldaLia {
             this.txtQueryNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQueryNameQ.ControlLabel = "VQUERYNAME";
             this.txtQueryNameQ.DisplayOnly = false;
-            this.txtQueryNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtQueryNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryNameQ.ErroCode = 0;
             this.txtQueryNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryNameQ.LabelWidth = 100;
@@ -867,7 +868,7 @@ namespace BeldaLia {
             this.txtQueryNameM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQueryNameM.ControlLabel = "VQUERYNAME";
             this.txtQueryNameM.DisplayOnly = false;
-            this.txtQueryNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtQueryNameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryNameM.ErroCode = 0;
             this.txtQueryNameM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryNameM.LabelWidth = 100;
@@ -891,7 +892,7 @@ namespace BeldaLia {
             this.rtxtSql.ControlDataCol = "VSQL";
             this.rtxtSql.ControlLabel = "VSQL";
             this.rtxtSql.DisplayOnly = false;
-            this.rtxtSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rtxtSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtSql.ErroCode = 0;
             this.rtxtSql.ForceLengthLimit = false;
             this.rtxtSql.LabelWidth = 100;
@@ -913,7 +914,7 @@ namespace BeldaLia {
             this.nuQueryID.ControlLabel = "ID";
             this.nuQueryID.DecimalPlaces = 0;
             this.nuQueryID.DisplayOnly = true;
-            this.nuQueryID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.nuQueryID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuQueryID.ErroCode = 0;
             this.nuQueryID.LabelWidth = 100;
             this.nuQueryID.LanguageColumn = "ID";
@@ -928,7 +929,7 @@ namespace BeldaLia {
             this.nuQueryID.TabStop = false;
             this.nuQueryID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuQueryID.ThousandSeparator = false;
-            this.nuQueryID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuQueryID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuQueryidQ
             // 
@@ -937,7 +938,7 @@ namespace BeldaLia {
             this.nuQueryidQ.ControlLabel = "NQUERYID";
             this.nuQueryidQ.DecimalPlaces = 0;
             this.nuQueryidQ.DisplayOnly = false;
-            this.nuQueryidQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nuQueryidQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuQueryidQ.ErroCode = 0;
             this.nuQueryidQ.LabelWidth = 100;
             this.nuQueryidQ.LanguageColumn = "NQUERYID";
@@ -951,7 +952,7 @@ namespace BeldaLia {
             this.nuQueryidQ.TabIndex = 10;
             this.nuQueryidQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuQueryidQ.ThousandSeparator = false;
-            this.nuQueryidQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuQueryidQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkIsVirtual
             // 
@@ -959,7 +960,7 @@ namespace BeldaLia {
             this.chkIsVirtual.ControlDataCol = "VIsuseVirtual";
             this.chkIsVirtual.ControlLabel = "VIsuseVirtual";
             this.chkIsVirtual.DisplayOnly = false;
-            this.chkIsVirtual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.chkIsVirtual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkIsVirtual.ErroCode = 0;
             this.chkIsVirtual.LabelLeft = true;
             this.chkIsVirtual.LabelWidth = 100;
@@ -979,7 +980,7 @@ namespace BeldaLia {
             this.nuRowsPerPage.ControlLabel = "NRowsPerPage";
             this.nuRowsPerPage.DecimalPlaces = 0;
             this.nuRowsPerPage.DisplayOnly = false;
-            this.nuRowsPerPage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.nuRowsPerPage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuRowsPerPage.ErroCode = 0;
             this.nuRowsPerPage.LabelWidth = 100;
             this.nuRowsPerPage.LanguageColumn = "NRowsPerPage";
@@ -993,7 +994,7 @@ namespace BeldaLia {
             this.nuRowsPerPage.TabIndex = 102;
             this.nuRowsPerPage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuRowsPerPage.ThousandSeparator = false;
-            this.nuRowsPerPage.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuRowsPerPage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobExeMode
             // 
@@ -1005,7 +1006,7 @@ namespace BeldaLia {
             this.cobExeMode.ControlLabel = "userLabel1";
             this.cobExeMode.DisplayOnly = false;
             this.cobExeMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobExeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobExeMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobExeMode.ErroCode = 0;
             this.cobExeMode.LabelWidth = 100;
             this.cobExeMode.LanguageColumn = "VEXEMODE";

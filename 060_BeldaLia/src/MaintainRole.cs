@@ -10,12 +10,27 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace BeldaLia
 {
     public class MaintainRole : SOLRIFEN.UI.TemplateForms.STMM
     {
+        /// <summary>
+        /// The self-defined buttons, by the index the tool strip gives the items of the
+        /// "Role_Auth" drop-down (91 on, in GetButtons' order). Not in the tree: written from this
+        /// form's switch.
+        /// </summary>
+        private enum SelfDifineToolButton
+        {
+            RoleMenuAuth = 91,
+            RolePerson,
+            RoleDicAuth,
+            RoleBusinessAuth,
+            RoleAdminAuth
+        }
+
         private System.ComponentModel.IContainer components;
 
         private SOLRIFEN.UI.UserControls.TextBoxControl txtRoleCode;
@@ -50,7 +65,7 @@ namespace BeldaLia
             // row, so an existing role's code can't be changed.
             if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
 
             // Name gets focus for an existing row; BeforeAdd switches first focus to the code
@@ -80,12 +95,12 @@ namespace BeldaLia
             // are set here directly.
             if (this.rbVSortProperty.ControlValueString == "01")
             {
-                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             if (this.rbVRoleArea.ControlValueString == "01")
             {
-                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -97,21 +112,21 @@ namespace BeldaLia
         {
             if (name == "1")
             {
-                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 // Category 1 forces area 01 and clears the dealer, so such a role never keeps an
                 // owning dealer.
                 this.rbVRoleArea.ControlValue = "01";
-                this.qsNBelongDealerID.ClearControlValue();
+                this.qsNBelongDealerID.Clear();
             }
             else if (name == "2")
             {
-                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 if (this.rbVRoleArea.ControlValueString == "02")
                 {
-                    this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+                    this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
 
                 // A manager role with category 02 and area 02 has a code derived from the dealer:
@@ -137,13 +152,13 @@ namespace BeldaLia
         {
             if (name == "1")
             {
-                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
-                this.qsNBelongDealerID.ClearControlValue();
+                this.qsNBelongDealerID.Clear();
             }
             else if (name == "2")
             {
-                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 if (this.rbVSortProperty.ControlValueString == "02" && cbManager.Checked)
                 {
@@ -215,27 +230,27 @@ namespace BeldaLia
         {
             if (this.cbVDefaultFlag.Checked)
             {
-                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.rbVSortProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.rbVSortProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
-                this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.txtRoleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.cbManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtRoleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
-                this.rbVSortProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
-                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+                this.qsNBelongDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.rbVSortProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.rbVRoleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
-                this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
-                this.txtRoleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
-                this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
-                this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
-                this.cbManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEdit;
+                this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.txtRoleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cbManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
@@ -257,8 +272,8 @@ namespace BeldaLia
         private void SetMenuEnabled()
         {
             // HQ and BC organizations never see the dictionary, business or administrator buttons.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DMSHQ
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DMSBC)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 this.ChangeToolStripButtonVisible("Role_DicAuth", false);
                 this.ChangeToolStripButtonVisible("Role_BusinessAuth", false);
@@ -289,10 +304,10 @@ namespace BeldaLia
                
             this.CommonButtons = new ToolButton[] 
                 {
-                ToolButton.buttonSave,
-                ToolButton.buttonDel,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonLanguageMaint
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.MultiLanguage
                 };
         }
 
@@ -307,17 +322,17 @@ namespace BeldaLia
             // role-specific buttons.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Tab order is rebuilt before saving, because the code field's Enabled state
                     // depends on the row state.
                     this.SetTabOrder();
                     return SaveRole();
-                case ToolButton.buttonDel:
+                case ToolButton.Delete:
                     return DeleteRole();
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveRecords();
                     break;
-                case ToolButton.buttonLanguageMaint:
+                case ToolButton.MultiLanguage:
                     return MultiLanguageText();
             }
             switch (itemIndex)
@@ -396,18 +411,18 @@ namespace BeldaLia
 
             RoleDC roleDC = this.GetSingleDC<RoleDC>();
 
-            if (state == ContainerState.Creating)
+            if (state == ContainerState.Add)
             {
                 operateType = "Add";
                 // Only a new role is stamped with the current company; an update keeps the company
                 // it has.
                 roleDC.NCompanyID = QUADEDOR.Global.RunTimeInformation.CompanyId;
             }
-            if (state == ContainerState.Modifying)
+            if (state == ContainerState.Modify)
             {
                 operateType = "Upd";
             }
-            if (state == ContainerState.Saved)
+            if (state == ContainerState.NotModify)
             {
                 operateType = "Del";
             }
@@ -446,7 +461,7 @@ namespace BeldaLia
             }
 
             // A delete returns no row; success means the first count in Decs is above zero.
-            if (state == ContainerState.Saved)
+            if (state == ContainerState.NotModify)
             {
                 if (tmpCommPara.Decs[0] > 0)
                 {
@@ -507,7 +522,7 @@ namespace BeldaLia
         {
             // Every permission dialog needs a saved row, because it reads the role ID from the
             // grid's ID cell.
-            if (this.CurrentRowState != ContainerState.Saved)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -541,7 +556,7 @@ namespace BeldaLia
         private bool Person()
         {
 
-            if (this.CurrentRowState != ContainerState.Saved)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -570,7 +585,7 @@ namespace BeldaLia
         /// </summary>
         private bool DicAuth()
         {
-            if (this.CurrentRowState != ContainerState.Saved)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -595,7 +610,7 @@ namespace BeldaLia
         /// </summary>
         private bool BusinessAuth()
         {
-            if (this.CurrentRowState != ContainerState.Saved)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -624,7 +639,7 @@ namespace BeldaLia
         /// </summary>
         private bool AdminAuth()
         {
-            if (this.CurrentRowState != ContainerState.Saved)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -671,7 +686,7 @@ namespace BeldaLia
                 return false;
             }
 
-            if (this.CurrentRowState != ContainerState.Saved)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -928,7 +943,7 @@ namespace BeldaLia
             this.txtRoleCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRoleCode.ControlLabel = "RoleCode";            
             this.txtRoleCode.DisplayOnly = false;
-            this.txtRoleCode.EditMode = ControlEditMode.Add;
+            this.txtRoleCode.EditMode = ControlEditMode.NewEdit;
             this.txtRoleCode.ErroCode = 0;
             this.txtRoleCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRoleCode.LabelWidth = 100;
@@ -956,7 +971,7 @@ namespace BeldaLia
             this.txtRoleName.ControlLabel = "RoleName";
             
             this.txtRoleName.DisplayOnly = false;
-            this.txtRoleName.EditMode = ControlEditMode.CanEdit;
+            this.txtRoleName.EditMode = ControlEditMode.AnyEdit;
             this.txtRoleName.ErroCode = 0;
             this.txtRoleName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRoleName.LabelWidth = 100;
@@ -980,7 +995,7 @@ namespace BeldaLia
             this.cbManager.ControlDataCol = "VManagerFlag";
             this.cbManager.ControlLabel = "VManagerFlag";
             this.cbManager.DisplayOnly = false;
-            this.cbManager.EditMode = ControlEditMode.CanEdit;
+            this.cbManager.EditMode = ControlEditMode.AnyEdit;
             this.cbManager.ErroCode = 0;
             this.cbManager.LabelLeft = true;
             this.cbManager.LabelWidth = 100;
@@ -991,7 +1006,7 @@ namespace BeldaLia
             this.cbManager.Name = "cbManager";
             this.cbManager.Size = new System.Drawing.Size(120, 27);
             this.cbManager.TabIndex = 2;     
-            this.cbManager.validType = ValidType.DefaultType;
+            this.cbManager.validType = ValidType.DefaultValidate;
             // 
             // cbStop
             // 
@@ -999,7 +1014,7 @@ namespace BeldaLia
             this.cbStop.ControlDataCol = "VStopFlag";
             this.cbStop.ControlLabel = "VStopFlag";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = ControlEditMode.CanEdit;
+            this.cbStop.EditMode = ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -1010,7 +1025,7 @@ namespace BeldaLia
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(123, 27);
             this.cbStop.TabIndex = 3;
-            this.cbStop.validType = ValidType.DefaultType;
+            this.cbStop.validType = ValidType.DefaultValidate;
             this.cbStop.ItemClicked += new System.EventHandler(this.cbStop_ItemClicked);
             // 
             // dtStop
@@ -1019,7 +1034,7 @@ namespace BeldaLia
             this.dtStop.ControlDataCol = "DStopDate";
             this.dtStop.ControlLabel = "DStopDate";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = ControlEditMode.CanEdit;
+            this.dtStop.EditMode = ControlEditMode.AnyEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1034,13 +1049,13 @@ namespace BeldaLia
             this.dtStop.ShowUpDown = false;
             this.dtStop.Size = new System.Drawing.Size(203, 27);
             this.dtStop.TabIndex = 4;
-            this.dtStop.validType = ValidType.DateType;
+            this.dtStop.validType = ValidType.DateTimeValidate;
 
             this.cbVDefaultFlag.Checked = false;
             this.cbVDefaultFlag.ControlDataCol = "VDEFAULTFLAG";
             this.cbVDefaultFlag.ControlLabel = "VDEFAULTFLAG";
             this.cbVDefaultFlag.DisplayOnly = false;
-            this.cbVDefaultFlag.EditMode = ControlEditMode.DisplayOnly;
+            this.cbVDefaultFlag.EditMode = ControlEditMode.NoEdit;
             this.cbVDefaultFlag.ErroCode = 0;
             this.cbVDefaultFlag.LabelLeft = true;
             this.cbVDefaultFlag.LabelWidth = 100;
@@ -1052,7 +1067,7 @@ namespace BeldaLia
             this.cbVDefaultFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVDefaultFlag.TabIndex = 5;
             this.cbVDefaultFlag.TabStop = false;
-            this.cbVDefaultFlag.validType = ValidType.DefaultType;
+            this.cbVDefaultFlag.validType = ValidType.DefaultValidate;
             // 
             // rbVRoleArea
             // 
@@ -1061,7 +1076,7 @@ namespace BeldaLia
             this.rbVRoleArea.ControlDataCol = "VROLEAREA|VRoleAreaName";
             this.rbVRoleArea.ControlLabel = "VROLEAREA";
             this.rbVRoleArea.DisplayOnly = false;
-            this.rbVRoleArea.EditMode = ControlEditMode.CanEdit;
+            this.rbVRoleArea.EditMode = ControlEditMode.AnyEdit;
             this.rbVRoleArea.ErroCode = 0;
             this.rbVRoleArea.ItemLanguagecode1 = "";
             this.rbVRoleArea.ItemLanguagecode2 = "";
@@ -1078,7 +1093,7 @@ namespace BeldaLia
             this.rbVRoleArea.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rbVRoleArea.Size = new System.Drawing.Size(354, 29);
             this.rbVRoleArea.TabIndex = 7;
-            this.rbVRoleArea.validType = ValidType.DefaultType;
+            this.rbVRoleArea.validType = ValidType.DefaultValidate;
             // 
             // qsNBelongDealerID
             // 
@@ -1088,7 +1103,7 @@ namespace BeldaLia
             this.qsNBelongDealerID.ControlDataCol = "NBelongDealerID|VBelongDealerName|VBelongDealerCode";
             this.qsNBelongDealerID.ControlLabel = "NBELONGDEALERID";
             this.qsNBelongDealerID.DisplayOnly = false;
-            this.qsNBelongDealerID.EditMode = ControlEditMode.CanEdit;
+            this.qsNBelongDealerID.EditMode = ControlEditMode.AnyEdit;
             this.qsNBelongDealerID.ErroCode = 0;
             this.qsNBelongDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBelongDealerID.IsShowError = true;
@@ -1104,7 +1119,7 @@ namespace BeldaLia
             this.qsNBelongDealerID.Size = new System.Drawing.Size(369, 27);
             this.qsNBelongDealerID.SubordinateLength = 163;
             this.qsNBelongDealerID.TabIndex = 8;
-            this.qsNBelongDealerID.validType = ValidType.DefaultType;
+            this.qsNBelongDealerID.validType = ValidType.DefaultValidate;
             // 
             // rbVSortProperty
             // 
@@ -1113,7 +1128,7 @@ namespace BeldaLia
             this.rbVSortProperty.ControlDataCol = "VSORTPROPERTY|VSortPropertyName";
             this.rbVSortProperty.ControlLabel = "VSORTPROPERTY";
             this.rbVSortProperty.DisplayOnly = false;
-            this.rbVSortProperty.EditMode = ControlEditMode.CanEdit;
+            this.rbVSortProperty.EditMode = ControlEditMode.AnyEdit;
             this.rbVSortProperty.ErroCode = 0;
             this.rbVSortProperty.ItemLanguagecode1 = "";
             this.rbVSortProperty.ItemLanguagecode2 = "";
@@ -1130,7 +1145,7 @@ namespace BeldaLia
             this.rbVSortProperty.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rbVSortProperty.Size = new System.Drawing.Size(354, 29);
             this.rbVSortProperty.TabIndex = 6;
-            this.rbVSortProperty.validType = ValidType.DefaultType;
+            this.rbVSortProperty.validType = ValidType.DefaultValidate;
             #endregion
             //
             // MaintainRole

@@ -148,7 +148,7 @@ namespace BeldaLia
             this.txtRoleCode.cuteTransparent2 = 64;
             this.txtRoleCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtRoleCode.DisplayOnly = false;
-            this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtRoleCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRoleCode.ErroCode = 0;
             this.txtRoleCode.IsChanged = false;
             this.txtRoleCode.LanguageColumn = "VRoleCode";
@@ -165,7 +165,7 @@ namespace BeldaLia
             this.txtRoleCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtRoleCode.TipID = 0;
             this.txtRoleCode.ToolTip = "";
-            this.txtRoleCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRoleCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRoleName
             // 
@@ -181,7 +181,7 @@ namespace BeldaLia
             this.txtRoleName.cuteTransparent2 = 64;
             this.txtRoleName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtRoleName.DisplayOnly = false;
-            this.txtRoleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.txtRoleName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRoleName.ErroCode = 0;
             this.txtRoleName.IsChanged = false;
             this.txtRoleName.LanguageColumn = "VRoleName";
@@ -198,7 +198,7 @@ namespace BeldaLia
             this.txtRoleName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtRoleName.TipID = 0;
             this.txtRoleName.ToolTip = "";
-            this.txtRoleName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRoleName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbManager
             // 
@@ -211,7 +211,7 @@ namespace BeldaLia
             this.cbManager.ControlValue = "0";
             this.cbManager.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbManager.DisplayOnly = false;
-            this.cbManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbManager.ErroCode = 0;
             this.cbManager.IsChanged = false;
             this.cbManager.LanguageColumn = "VManagerFlag";
@@ -226,7 +226,7 @@ namespace BeldaLia
             this.cbManager.TableName = "";
             this.cbManager.TipID = -1;
             this.cbManager.ToolTip = "";
-            this.cbManager.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbManager.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbStop
             // 
@@ -239,7 +239,7 @@ namespace BeldaLia
             this.cbStop.ControlValue = "0";
             this.cbStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.IsChanged = false;
             this.cbStop.LanguageColumn = "VStopFlag";
@@ -254,7 +254,7 @@ namespace BeldaLia
             this.cbStop.TableName = "";
             this.cbStop.TipID = -1;
             this.cbStop.ToolTip = "";
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbStop.ItemClicked += new System.EventHandler(this.cbStop_ItemClicked);
             // 
             // dtStop
@@ -268,7 +268,7 @@ namespace BeldaLia
             this.dtStop.CustomFormat = "";
             this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -286,7 +286,7 @@ namespace BeldaLia
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // MaintainRole
             // 

@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
@@ -17,6 +19,20 @@ namespace BeldaLia
     /// </summary>
     public partial class MaintainRole_Preload : SOLRIFEN.UI.TemplateForms.STMM
     {
+        /// <summary>
+        /// The self-defined buttons, by the index the tool strip gives the items of the
+        /// "Role_Auth" drop-down (91 on, in GetButtons' order). Not in the tree: written from this
+        /// form's switch.
+        /// </summary>
+        private enum Buttons
+        {
+            Role_Auth = 91,
+            Role_Person,
+            Role_DicAuth,
+            Role_BusinessAuth,
+            Role_AdminAuth
+        }
+
         /// <summary>
         /// 角色维护
         /// </summary>
@@ -33,7 +49,7 @@ namespace BeldaLia
         private void init()
         {
             // grid布局形式
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.BaseForm.STStyle.Vertical;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             // 是否有查询模块
             HasRetrievePanel = false;
@@ -73,8 +89,8 @@ namespace BeldaLia
 
             // 定义需要显示的标准按钮
             CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonReset, ToolButton.buttonDelete
-                , ToolButton.buttonRetrieve, ToolButton.buttonLanguage, ToolButton.buttonPrint, ToolButton.buttonExport};
+                ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Delete
+                , ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Print, ToolButton.ExportToExcel};
         }
 
         /// <summary>
@@ -85,18 +101,18 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Tab order is recalculated before saving, because the enabled state of the
                     // code and name boxes can differ between add and edit.
                     SetTabOrder();
                     return SaveRole();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DeleteRole();
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveRecords();
                     break;
                 // 多语言按钮
-                case ToolButton.buttonLanguage:
+                case ToolButton.MultiLanguage:
                     return MultiLanguageText();
                 default:
                     break;
@@ -174,18 +190,18 @@ namespace BeldaLia
 
             // The operation code "Add", "Upd" or "Del" is passed to the service as the only string
             // parameter. Any other state sends an empty string.
-            if (state == ContainerState.AddState)
+            if (state == ContainerState.Add)
             {
                 strType = "Add";
                 // The company id is filled in only for new roles. Updates and deletes send the
                 // company id already held in the record.
                 dc.NCompanyID = RunTimeInformation.CompanyId;
             }
-            if (state == ContainerState.UpdateState)
+            if (state == ContainerState.Modify)
             {
                 strType = "Upd";
             }
-            if (state == ContainerState.DeleteState)
+            if (state == ContainerState.Delete)
             {
                 strType = "Del";
             }
@@ -223,7 +239,7 @@ namespace BeldaLia
                 }
             }
 
-            if (state == ContainerState.DeleteState)
+            if (state == ContainerState.Delete)
             {
                 // A delete counts as successful only when the first decimal returned by the
                 // service is greater than zero. The grid is not refreshed here.
@@ -282,7 +298,7 @@ namespace BeldaLia
         /// </summary>
         private bool MenuAuth()
         {
-            if (CurrentRowState != ContainerState.DeleteState)
+            if (CurrentRowState != ContainerState.Delete)
             {
                 return false;
             }
@@ -317,7 +333,7 @@ namespace BeldaLia
         //人员任务
         private bool Person()
         {
-            if (CurrentRowState != ContainerState.DeleteState)
+            if (CurrentRowState != ContainerState.Delete)
             {
                 return false;
             }
@@ -342,7 +358,7 @@ namespace BeldaLia
         //字典权限
         private bool DicAuth()
         {
-            if (CurrentRowState != ContainerState.DeleteState)
+            if (CurrentRowState != ContainerState.Delete)
             {
                 return false;
             }
@@ -364,7 +380,7 @@ namespace BeldaLia
         //操作权限
         private bool BusinessAuth()
         {
-            if (CurrentRowState != ContainerState.DeleteState)
+            if (CurrentRowState != ContainerState.Delete)
             {
                 return false;
             }
@@ -392,7 +408,7 @@ namespace BeldaLia
         /// <returns></returns>
         private bool AdminAuth()
         {
-            if (CurrentRowState != ContainerState.DeleteState)
+            if (CurrentRowState != ContainerState.Delete)
             {
                 return false;
             }
@@ -442,7 +458,7 @@ namespace BeldaLia
             {
                 return false;
             }
-            if (CurrentRowState != ContainerState.DeleteState)
+            if (CurrentRowState != ContainerState.Delete)
             {
                 return false;
             }

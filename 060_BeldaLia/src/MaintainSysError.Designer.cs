@@ -172,7 +172,7 @@ namespace BeldaLia
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_id.ControlLabel = "Not find";
             this.tb_id.DisplayOnly = true;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -200,7 +200,7 @@ namespace BeldaLia
             this.cb_language.ControlLabel = "*Not find";
             this.cb_language.DisplayOnly = false;
             this.cb_language.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_language.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cb_language.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_language.ErroCode = 6;
             this.cb_language.LabelWidth = 100;
             this.cb_language.LanguageColumn = "CLANGUAGE";
@@ -222,7 +222,7 @@ namespace BeldaLia
             this.rb_flag.ControlDataCol = "CFLAG";
             this.rb_flag.ControlLabel = "分类标识";
             this.rb_flag.DisplayOnly = false;
-            this.rb_flag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.rb_flag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rb_flag.ErroCode = 0;
             this.rb_flag.ItemLanguagecode1 = "";
             this.rb_flag.ItemLanguagecode2 = "";
@@ -248,7 +248,7 @@ namespace BeldaLia
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "Not find";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace BeldaLia
             this.cb_model.ControlLabel = "*Not find";
             this.cb_model.DisplayOnly = false;
             this.cb_model.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_model.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cb_model.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_model.ErroCode = 6;
             this.cb_model.LabelWidth = 100;
             this.cb_model.LanguageColumn = "CMODULE";
@@ -296,7 +296,7 @@ namespace BeldaLia
             this.richTextBoxControl1.ControlDataCol = "CERRMSG";
             this.richTextBoxControl1.ControlLabel = "Not find";
             this.richTextBoxControl1.DisplayOnly = false;
-            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.richTextBoxControl1.ErroCode = 6;
             this.richTextBoxControl1.ForceLengthLimit = false;
             this.richTextBoxControl1.LabelWidth = 100;
@@ -321,7 +321,7 @@ namespace BeldaLia
             this.cb_modulesel.ControlLabel = "*Not find";
             this.cb_modulesel.DisplayOnly = false;
             this.cb_modulesel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_modulesel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cb_modulesel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_modulesel.ErroCode = 6;
             this.cb_modulesel.LabelWidth = 100;
             this.cb_modulesel.LanguageColumn = "CMODULE";
@@ -345,7 +345,7 @@ namespace BeldaLia
             this.cb_languagesel.ControlLabel = "*Not find";
             this.cb_languagesel.DisplayOnly = false;
             this.cb_languagesel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_languagesel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cb_languagesel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_languagesel.ErroCode = 6;
             this.cb_languagesel.LabelWidth = 100;
             this.cb_languagesel.LanguageColumn = "CLANGUAGE";
@@ -366,7 +366,7 @@ namespace BeldaLia
             this.tb_qsid.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_qsid.ControlLabel = "userLabel1";
             this.tb_qsid.DisplayOnly = false;
-            this.tb_qsid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.tb_qsid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_qsid.ErroCode = 0;
             this.tb_qsid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_qsid.LabelWidth = 100;
@@ -391,7 +391,7 @@ namespace BeldaLia
             this.tb_qserr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_qserr.ControlLabel = "userLabel1";
             this.tb_qserr.DisplayOnly = false;
-            this.tb_qserr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.tb_qserr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_qserr.ErroCode = 0;
             this.tb_qserr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_qserr.LabelWidth = 100;
@@ -416,7 +416,7 @@ namespace BeldaLia
             this.rbVersion.ControlDataCol = "";
             this.rbVersion.ControlLabel = "版本";
             this.rbVersion.DisplayOnly = false;
-            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVersion.ErroCode = 0;
             this.rbVersion.ItemLanguagecode1 = "";
             this.rbVersion.ItemLanguagecode2 = "";
@@ -442,7 +442,7 @@ namespace BeldaLia
             this.txtRealPK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRealPK.ControlLabel = "模拟主键1";
             this.txtRealPK.DisplayOnly = false;
-            this.txtRealPK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.txtRealPK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRealPK.ErroCode = 0;
             this.txtRealPK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRealPK.LabelWidth = 100;

@@ -80,15 +80,15 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonNew, 
-                ToolButton.buttonQuery, 
-                ToolButton.buttonAdd, 
-                ToolButton.buttonModify,
-                ToolButton.buttonSave,
-                ToolButton.buttonCancel,
-	            ToolButton.buttonPrint, 
-                ToolButton.buttonPrintSetup, 
-                ToolButton.buttonPreview
+                ToolButton.Insert, 
+                ToolButton.Refresh, 
+                ToolButton.Add, 
+                ToolButton.Modify,
+                ToolButton.Save,
+                ToolButton.Cancel,
+	            ToolButton.Print, 
+                ToolButton.Panel, 
+                ToolButton.Preview
             };
 
             ////添加一个自定义Button的方法
@@ -147,17 +147,17 @@ namespace BeldaLia
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     {
                         this.DataRetrieve();
                         break;
                     }
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     {
                         this.Save();
                         break;
                     }
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     {
                         // New entries always start as the standard version, and the user cannot
                         // change that.
@@ -165,13 +165,13 @@ namespace BeldaLia
                         this.rbVersion.Enabled = false;
                         break;
                     }
-                case ToolButton.buttonNew:
+                case ToolButton.Insert:
                     {
                         this.rbVersion.ControlValue = "0";
                         this.rbVersion.Enabled = false;
                         break;
                     }
-                case ToolButton.buttonModify:
+                case ToolButton.Modify:
                     {
                         // When no row corresponds to the maintain page, the version choice is
                         // locked and ResetState is skipped.
@@ -274,11 +274,11 @@ namespace BeldaLia
 
             using (CommonServiceClient client = ProxyInstance.GetCommonServiceClient())
             {
-                if (this.CurrentRowState == ContainerState.AddMode)
+                if (this.CurrentRowState == ContainerState.Add)
                 {
                     _SysErrorOrWaitingInfo = client.AddSysError(login, _SysErrorRequest.SysErrorAndWaitingInfo, _SysErrorRequest.Id);
                 }
-                else if (this.CurrentRowState == ContainerState.ModifyMode)
+                else if (this.CurrentRowState == ContainerState.Modify)
                 {
                     // Only in modify mode does choosing version "1" copy the running customer
                     // group into the entity. A record saved this way gets a new RealPK.

@@ -200,7 +200,7 @@ namespace BeldaLia
             this.cb_module.ControlLabel = "*Not find";
             this.cb_module.DisplayOnly = false;
             this.cb_module.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_module.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.cb_module.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_module.ErroCode = 6;
             this.cb_module.LabelWidth = 100;
             this.cb_module.LanguageColumn = "VMODULE";
@@ -221,7 +221,7 @@ namespace BeldaLia
             this.qs_object.ControlDataCol = "VDATAOBJECTCODE|VDATAOBJECTCODE";
             this.qs_object.ControlLabel = "*Not find";
             this.qs_object.DisplayOnly = false;
-            this.qs_object.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.qs_object.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_object.ErroCode = 6;
             this.qs_object.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_object.IsShowError = true;
@@ -246,7 +246,7 @@ namespace BeldaLia
             this.tb_returncol.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_returncol.ControlLabel = "Not find";
             this.tb_returncol.DisplayOnly = false;
-            this.tb_returncol.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.tb_returncol.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_returncol.ErroCode = 0;
             this.tb_returncol.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_returncol.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace BeldaLia
             this.numericUpDownControl1.ControlLabel = "Not find";
             this.numericUpDownControl1.DecimalPlaces = 0;
             this.numericUpDownControl1.DisplayOnly = true;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 100;
             this.numericUpDownControl1.LanguageColumn = "ID";
@@ -294,7 +294,7 @@ namespace BeldaLia
             this.numericUpDownControl1.TabStop = false;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_sql
             // 
@@ -302,7 +302,7 @@ namespace BeldaLia
             this.tb_sql.ControlDataCol = "VSQL";
             this.tb_sql.ControlLabel = "*Not find";
             this.tb_sql.DisplayOnly = false;
-            this.tb_sql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.tb_sql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_sql.ErroCode = 6;
             this.tb_sql.ForceLengthLimit = false;
             this.tb_sql.LabelWidth = 100;
@@ -323,7 +323,7 @@ namespace BeldaLia
             this.rb_remark.ControlDataCol = "Remark";
             this.rb_remark.ControlLabel = "Not find";
             this.rb_remark.DisplayOnly = false;
-            this.rb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.rb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rb_remark.ErroCode = 0;
             this.rb_remark.ForceLengthLimit = false;
             this.rb_remark.LabelWidth = 100;
@@ -348,7 +348,7 @@ namespace BeldaLia
             this.cb_modulesel.ControlLabel = "*Not find";
             this.cb_modulesel.DisplayOnly = false;
             this.cb_modulesel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_modulesel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.cb_modulesel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_modulesel.ErroCode = 6;
             this.cb_modulesel.LabelWidth = 100;
             this.cb_modulesel.LanguageColumn = "VMODULE";
@@ -369,7 +369,7 @@ namespace BeldaLia
             this.tb_sqlsel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_sqlsel.ControlLabel = "";
             this.tb_sqlsel.DisplayOnly = false;
-            this.tb_sqlsel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.tb_sqlsel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_sqlsel.ErroCode = 0;
             this.tb_sqlsel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_sqlsel.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 6;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -419,7 +419,7 @@ namespace BeldaLia
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "userLabel1";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -444,7 +444,7 @@ namespace BeldaLia
             this.rbVersion.ControlDataCol = "";
             this.rbVersion.ControlLabel = "版本";
             this.rbVersion.DisplayOnly = false;
-            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVersion.ErroCode = 0;
             this.rbVersion.ItemLanguagecode1 = "";
             this.rbVersion.ItemLanguagecode2 = "";
@@ -470,7 +470,7 @@ namespace BeldaLia
             this.numCustGroupId.ControlLabel = "Not find";
             this.numCustGroupId.DecimalPlaces = 0;
             this.numCustGroupId.DisplayOnly = true;
-            this.numCustGroupId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndModify;
+            this.numCustGroupId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCustGroupId.ErroCode = 0;
             this.numCustGroupId.LabelWidth = 100;
             this.numCustGroupId.LanguageColumn = "";
@@ -492,7 +492,7 @@ namespace BeldaLia
             this.numCustGroupId.TabIndex = 14;
             this.numCustGroupId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCustGroupId.ThousandSeparator = false;
-            this.numCustGroupId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCustGroupId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCustGroupId.Visible = false;
             // 
             // MaintainSysTip

@@ -11,6 +11,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using ModifyLogList = QUADEDOR.SYS03.ModifyLogList;
 
 namespace BeldaLia
 {
@@ -77,15 +81,15 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-            ToolButton.SBU_Query, 
-            ToolButton.SBU_New,
-            ToolButton.SBU_Save,
-            ToolButton.SBU_Cancel,
-            ToolButton.SBU_Exit, 
-            ToolButton.SBU_Search,
-            ToolButton.SBU_UserDef1, 
-            ToolButton.SBU_UserDef2, 
-            ToolButton.SBU_UserDef3
+            ToolButton.Refresh, 
+            ToolButton.Add,
+            ToolButton.Save,
+            ToolButton.Cancel,
+            ToolButton.Close, 
+            ToolButton.Refresh,
+            ToolButton.Check, 
+            ToolButton.Confirm, 
+            ToolButton.Submit
             };
 
             SelfDefineButtons = new string[][] { 
@@ -100,17 +104,17 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SBU_New:
+                case ToolButton.Add:
 
                     this.rbVersion.ControlValue = "0";
                     this.rbVersion.Enabled = false;
 
                     break;
-                case ToolButton.SBU_Query:
+                case ToolButton.Refresh:
 
                     this.DataRetrieve();
                     break;
-                case ToolButton.SBU_Save:
+                case ToolButton.Save:
 
                     using (SystemClient proxy = ProxyInstance.GetSystemSvcClient())
                     {
@@ -121,7 +125,7 @@ namespace BeldaLia
 
                         BindingList<SysTipDC> resultDCList = new BindingList<SysTipDC>();
 
-                        if (base.CurrentRowState == ContainerState.New)
+                        if (base.CurrentRowState == ContainerState.Add)
                         {
 
                             // New entries always go out with customer group 0 and the version
@@ -242,7 +246,7 @@ namespace BeldaLia
             // Preview needs a retrieved, selected row with an ID above 0, and it returns false
             // otherwise. It passes the SQL text as it appears in the form, which may include edits
             // not yet saved.
-            if (this.CurrentRowState != ContainerState.Retrieve || base.CurrentRowIndex < 0)
+            if (this.CurrentRowState != ContainerState.NotModify || base.CurrentRowIndex < 0)
             {
                 return false;
             }

@@ -156,7 +156,7 @@ namespace BeldaLia
             this.txtTableCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableCodeQ.ControlLabel = "tbxTableCodeQ";
             this.txtTableCodeQ.DisplayOnly = false;
-            this.txtTableCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtTableCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableCodeQ.ErroCode = 0;
             this.txtTableCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTableCodeQ.LabelWidth = 100;
@@ -181,7 +181,7 @@ namespace BeldaLia
             this.txtTableCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableCodeM.ControlLabel = "VTABLECODE";
             this.txtTableCodeM.DisplayOnly = false;
-            this.txtTableCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtTableCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableCodeM.ErroCode = 0;
             this.txtTableCodeM.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtTableCodeM.LabelWidth = 100;
@@ -209,7 +209,7 @@ namespace BeldaLia
             this.cobIdentityColumn.ControlLabel = "NIDENTITYCOLUMN";
             this.cobIdentityColumn.DisplayOnly = false;
             this.cobIdentityColumn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIdentityColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobIdentityColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobIdentityColumn.ErroCode = 0;
             this.cobIdentityColumn.LabelWidth = 100;
             this.cobIdentityColumn.LanguageColumn = "NIDENTITYCOLUMN";
@@ -234,7 +234,7 @@ namespace BeldaLia
             this.cobParentID.ControlLabel = "NPARENT";
             this.cobParentID.DisplayOnly = false;
             this.cobParentID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobParentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobParentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobParentID.ErroCode = 0;
             this.cobParentID.LabelWidth = 100;
             this.cobParentID.LanguageColumn = "NPARENT";
@@ -256,7 +256,7 @@ namespace BeldaLia
             this.txtLanguageTable.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLanguageTable.ControlLabel = "VLANGUAGETABLE";
             this.txtLanguageTable.DisplayOnly = false;
-            this.txtLanguageTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtLanguageTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLanguageTable.ErroCode = 0;
             this.txtLanguageTable.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLanguageTable.LabelWidth = 100;
@@ -281,7 +281,7 @@ namespace BeldaLia
             this.nuTableID.ControlLabel = "NTABLEID";
             this.nuTableID.DecimalPlaces = 0;
             this.nuTableID.DisplayOnly = false;
-            this.nuTableID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.nuTableID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTableID.ErroCode = 0;
             this.nuTableID.LabelWidth = 100;
             this.nuTableID.LanguageColumn = "NTABLEID";
@@ -303,7 +303,7 @@ namespace BeldaLia
             this.nuTableID.TabIndex = 100;
             this.nuTableID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTableID.ThousandSeparator = false;
-            this.nuTableID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuTableID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuTableID.Visible = false;
             // 
             // MaintainTableColumn

@@ -20,6 +20,15 @@ namespace BeldaLia
     /// </summary>
     public partial class MaintainTableColumn : SOLRIFEN.UI.TemplateForms.MTMF
     {
+        /// <summary>
+        /// The self-defined button's name (the tool strip gives it index 91, which
+        /// ToolStripItemClick handles). Not in the tree: written from GetButtons.
+        /// </summary>
+        private enum SYS03ToolButtonEx
+        {
+            ViewHistoryPMW = 91
+        }
+
         private LoginKey loginKey;
 
         private RecordTableDC tempTable = new RecordTableDC();
@@ -377,7 +386,7 @@ namespace BeldaLia
                 // The copied row needs key 0 so the service treats it as a new column rather than
                 // an update of the source row.
                 master.NCOLUMNID = 0; // 必须重置表建
-                this.AddRowToGridView(master, ContainerState.Edit, this.dgvChildMaintain, this.SlaveryKey);
+                this.AddRowToGridView(master, ContainerState.Modify, this.dgvChildMaintain, this.SlaveryKey);
             }
             #endregion
             return true;
@@ -704,14 +713,14 @@ namespace BeldaLia
                 case ToolButton.Refresh:
                     this.RefreshClick();
                     break;
-                case ToolButton.Clear:
+                case ToolButton.Remove:
                     this.cobIdentityColumn.Clear();
                     break;
                 case ToolButton.Save:
                     bool masterResult = true;
-                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                         masterResult = this.SaveRecordTable();
-                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Edit)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         // When both the table and its columns are in Add or Edit state, this call
                         // overwrites the table's save result, so the value returned and the
@@ -723,21 +732,21 @@ namespace BeldaLia
                         this.DoSaveModifyLog();
                     }
                     return masterResult;
-                case ToolButton.Undo:
+                case ToolButton.Cancel:
                     return true;
                 case ToolButton.Delete:
                     return this.DeleteRecordTable();
                 case ToolButton.AddChild:
                     this.SubAdd();
                     break;
-                case ToolButton.DeleteChild:
+                case ToolButton.SubDelete:
                     return this.SubDeleteClick();
-                case ToolButton.ToolSetting:
+                case ToolButton.MultiLanguage:
                     this.OpenMultiLanguageForm();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break; 
-                case ToolButton.ManualNeweset:
+                case ToolButton.Insert:
                     break;
                 default:
                     // Toolbar index 91 has no ToolButton case here, so it arrives in the default
@@ -759,12 +768,12 @@ namespace BeldaLia
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
-                ToolButton.Clear,
+                ToolButton.Remove,
                 ToolButton.Save,
-                ToolButton.Undo,
-                ToolButton.Exit,
-                ToolButton.ToolSetting,
-                ToolButton.ManualNeweset
+                ToolButton.Cancel,
+                ToolButton.Close,
+                ToolButton.MultiLanguage,
+                ToolButton.Insert
             };
 
             this.SelfDefineButtons = new string[][]{
@@ -796,7 +805,7 @@ namespace BeldaLia
             if (this.dgvChildMaintain.CurrentRow == null)
                 return;
             // master is browsing and detail is not adding, then get value
-            if (this.CurrentRowState == ContainerState.Browse && this.SlaveryRowState != ContainerState.Add)
+            if (this.CurrentRowState == ContainerState.NotModify && this.SlaveryRowState != ContainerState.Add)
             {
                 if (Convert.IsDBNull(this.dgvChildMaintain.CurrentRow.Cells["NCOLUMNID"].Value))
                 {

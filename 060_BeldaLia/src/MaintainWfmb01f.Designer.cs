@@ -162,7 +162,7 @@ namespace BeldaLia
             this.txtClassName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtClassName.ControlLabel = "类名";
             this.txtClassName.DisplayOnly = false;
-            this.txtClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClassName.ErroCode = 0;
             this.txtClassName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClassName.LabelWidth = 40;
@@ -187,7 +187,7 @@ namespace BeldaLia
             this.txtInpara.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInpara.ControlLabel = "InParas";
             this.txtInpara.DisplayOnly = false;
-            this.txtInpara.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtInpara.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInpara.ErroCode = 0;
             this.txtInpara.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInpara.LabelWidth = 80;
@@ -212,7 +212,7 @@ namespace BeldaLia
             this.txtFunc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFunc.ControlLabel = "方法名";
             this.txtFunc.DisplayOnly = false;
-            this.txtFunc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtFunc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFunc.ErroCode = 0;
             this.txtFunc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFunc.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace BeldaLia
             this.txtStepID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStepID.ControlLabel = "StepID";
             this.txtStepID.DisplayOnly = false;
-            this.txtStepID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtStepID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStepID.ErroCode = 0;
             this.txtStepID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStepID.LabelWidth = 80;
@@ -266,7 +266,7 @@ namespace BeldaLia
             this.cobLocation.ControlLabel = "Location";
             this.cobLocation.DisplayOnly = false;
             this.cobLocation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobLocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobLocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobLocation.ErroCode = 0;
             this.cobLocation.LabelWidth = 100;
             this.cobLocation.LanguageColumn = "Nlocation";
@@ -290,7 +290,7 @@ namespace BeldaLia
             this.cobPurpose.ControlLabel = "Purpose";
             this.cobPurpose.DisplayOnly = false;
             this.cobPurpose.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPurpose.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobPurpose.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPurpose.ErroCode = 0;
             this.cobPurpose.LabelWidth = 100;
             this.cobPurpose.LanguageColumn = "Vpurpose";
@@ -311,7 +311,7 @@ namespace BeldaLia
             this.txtDll.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDll.ControlLabel = "Dll";
             this.txtDll.DisplayOnly = false;
-            this.txtDll.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtDll.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDll.ErroCode = 0;
             this.txtDll.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDll.LabelWidth = 80;
@@ -339,7 +339,7 @@ namespace BeldaLia
             this.cobFuncClass.ControlLabel = "FuncClass";
             this.cobFuncClass.DisplayOnly = false;
             this.cobFuncClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFuncClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobFuncClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFuncClass.ErroCode = 0;
             this.cobFuncClass.LabelWidth = 80;
             this.cobFuncClass.LanguageColumn = "Vtype";
@@ -363,7 +363,7 @@ namespace BeldaLia
             this.cobIntrupt.ControlLabel = "中断级别";
             this.cobIntrupt.DisplayOnly = false;
             this.cobIntrupt.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobIntrupt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobIntrupt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobIntrupt.ErroCode = 0;
             this.cobIntrupt.LabelWidth = 80;
             this.cobIntrupt.LanguageColumn = "Ngrade";
@@ -384,7 +384,7 @@ namespace BeldaLia
             this.numConnID.ControlLabel = "关联序号";
             this.numConnID.DecimalPlaces = 0;
             this.numConnID.DisplayOnly = false;
-            this.numConnID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numConnID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numConnID.ErroCode = 0;
             this.numConnID.LabelWidth = 100;
             this.numConnID.LanguageColumn = "Connectid";
@@ -406,7 +406,7 @@ namespace BeldaLia
             this.numConnID.TabIndex = 11;
             this.numConnID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numConnID.ThousandSeparator = false;
-            this.numConnID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numConnID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // labelControl1
             // 
@@ -431,7 +431,7 @@ namespace BeldaLia
             this.numOrder.ControlLabel = "Order";
             this.numOrder.DecimalPlaces = 0;
             this.numOrder.DisplayOnly = false;
-            this.numOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numOrder.ErroCode = 0;
             this.numOrder.LabelWidth = 80;
             this.numOrder.LanguageColumn = "VQueryOrder";
@@ -453,7 +453,7 @@ namespace BeldaLia
             this.numOrder.TabIndex = 13;
             this.numOrder.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numOrder.ThousandSeparator = false;
-            this.numOrder.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numOrder.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // MaintainWfmb01f
             // 

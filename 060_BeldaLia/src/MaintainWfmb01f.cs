@@ -85,11 +85,11 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
-            {   ToolButton.Retrieve, 
+            {   ToolButton.Refresh, 
                 ToolButton.Add,
-                ToolButton.Detail,
+                ToolButton.Modify,
                 ToolButton.Save,                
-                ToolButton.Exit,
+                ToolButton.Close,
                 ToolButton.Delete  
             };
         }
@@ -99,13 +99,13 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)     //取得当前ToolStrip的Key值并做相应处理
             {
-                case ToolButton.Retrieve:                        //显示
+                case ToolButton.Refresh:                        //显示
                     LoadData();
                     break;
                 case ToolButton.Add:                     //添加
                     Add_Click();
                     break;
-                case ToolButton.Exit:                //退出
+                case ToolButton.Close:                //退出
                     this.Dispose();                      //关闭本窗体
                     break;                
                 case ToolButton.Save:                    //保存数据
@@ -114,7 +114,7 @@ namespace BeldaLia
                 case ToolButton.Delete:                                 //删除
                     Delete_Click();
                     break;
-                case ToolButton.Detail:                        //修改
+                case ToolButton.Modify:                        //修改
                     break;
                 case ToolButton.Cancel:
                     break;

@@ -25,7 +25,7 @@ namespace BeldaLia
         public void Init()
         {
 
-            SelectedStyle = STStyle.MTMM;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             cb_flowid.BindingSource("5861", "Vname", "Flowid", true);
 
@@ -39,7 +39,7 @@ namespace BeldaLia
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close };
         }
         private void button1_Click(object sender, EventArgs e)
         {
@@ -55,7 +55,7 @@ namespace BeldaLia
                 case ToolButton.Add:
                     Add_Click();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Dispose();
                     break;
                 case ToolButton.Save:
@@ -245,7 +245,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "参数序号";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = ControlEditMode.Editable;
+            this.textBoxControl1.EditMode = ControlEditMode.AnyEdit;
             this.textBoxControl1.Enabled = false;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -271,7 +271,7 @@ namespace BeldaLia
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "参数名称";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = ControlEditMode.Editable;
+            this.textBoxControl3.EditMode = ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 100;
@@ -299,7 +299,7 @@ namespace BeldaLia
             this.cb_paraname.ControlLabel = "paraType";
             this.cb_paraname.DisplayOnly = false;
             this.cb_paraname.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_paraname.EditMode = ControlEditMode.Editable;
+            this.cb_paraname.EditMode = ControlEditMode.AnyEdit;
             this.cb_paraname.ErroCode = 0;
             this.cb_paraname.LabelWidth = 100;
             this.cb_paraname.LanguageColumn = "Vtype";
@@ -323,7 +323,7 @@ namespace BeldaLia
             this.cb_lenflag.ControlLabel = "lenFlag";
             this.cb_lenflag.DisplayOnly = false;
             this.cb_lenflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_lenflag.EditMode = ControlEditMode.Editable;
+            this.cb_lenflag.EditMode = ControlEditMode.AnyEdit;
             this.cb_lenflag.ErroCode = 0;
             this.cb_lenflag.LabelWidth = 100;
             this.cb_lenflag.LanguageColumn = "Nlenflage";
@@ -347,7 +347,7 @@ namespace BeldaLia
             this.cb_flowid.ControlLabel = "flowid_g";
             this.cb_flowid.DisplayOnly = false;
             this.cb_flowid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_flowid.EditMode = ControlEditMode.ReadOnly;
+            this.cb_flowid.EditMode = ControlEditMode.NoEdit;
             this.cb_flowid.ErroCode = 0;
             this.cb_flowid.LabelWidth = 100;
             this.cb_flowid.LanguageColumn = "Flowid";

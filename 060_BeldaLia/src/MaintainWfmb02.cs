@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.WorkFlowProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace BeldaLia
 {
@@ -23,7 +24,7 @@ namespace BeldaLia
        public void Init()
        {
            //设置编辑区域布局
-           this.SelectedStyle = STStyle.OnlyDataGrid;
+           this.SelectedStyle = STStyle.STSP;
 
            cb_flowid.BindingSource("5861", "Vname", "Flowid", true);
            // Preselects this form's workflow; Add sets it again because a new row starts from
@@ -41,8 +42,8 @@ namespace BeldaLia
        /// </summary>
        protected override void GetButtons()
        {
-           this.CommonButtons = new ToolButton[] {ToolButton.BtnClear, ToolButton.BtnAdd, 
-                ToolButton.BtnDelete, ToolButton.BtnSave, ToolButton.BtnCancel, ToolButton.BtnExitEit }; 
+           this.CommonButtons = new ToolButton[] {ToolButton.Refresh, ToolButton.Add, 
+                ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Close }; 
        }
 
 
@@ -55,17 +56,17 @@ namespace BeldaLia
        {
            switch ((ToolButton)itemIndex)
            {
-               case ToolButton.BtnClear:
+               case ToolButton.Refresh:
                    // The clear button reloads the grid from the server rather than only emptying
                    // the controls.
                    LoadData();
                    break;
-               case ToolButton.BtnAdd:
+               case ToolButton.Add:
                    Add();
                    break;
-               case ToolButton.BtnSave:
+               case ToolButton.Save:
                    return Save();
-               case ToolButton.BtnDelete:
+               case ToolButton.Delete:
                    return Delete();               
                default:
                    break;

@@ -144,7 +144,7 @@ namespace BeldaLia
             this.tb_opetype.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_opetype.ControlLabel = "Vopetype";
             this.tb_opetype.DisplayOnly = false;
-            this.tb_opetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_opetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_opetype.ErroCode = 0;
             this.tb_opetype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opetype.LabelWidth = 100;
@@ -170,7 +170,7 @@ namespace BeldaLia
             this.tb_Description.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_Description.ControlLabel = "Description";
             this.tb_Description.DisplayOnly = false;
-            this.tb_Description.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_Description.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_Description.ErroCode = 0;
             this.tb_Description.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_Description.LabelWidth = 100;
@@ -195,7 +195,7 @@ namespace BeldaLia
             this.qs_tablename.ControlDataCol = "Vtabname|Vtabname";
             this.qs_tablename.ControlLabel = "tableName";
             this.qs_tablename.DisplayOnly = false;
-            this.qs_tablename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_tablename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_tablename.ErroCode = 0;
             this.qs_tablename.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_tablename.IsShowError = true;
@@ -212,7 +212,7 @@ namespace BeldaLia
             this.qs_tablename.SubordinateLength = 163;
             this.qs_tablename.TabIndex = 1;
             this.qs_tablename.TabStop = false;
-            this.qs_tablename.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.qs_tablename.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_flowid
             // 
@@ -224,7 +224,7 @@ namespace BeldaLia
             this.cb_flowid.ControlLabel = "flowid";
             this.cb_flowid.DisplayOnly = false;
             this.cb_flowid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_flowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_flowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_flowid.ErroCode = 0;
             this.cb_flowid.LabelWidth = 100;
             this.cb_flowid.LanguageColumn = "Flowid";
@@ -237,7 +237,7 @@ namespace BeldaLia
             this.cb_flowid.Size = new System.Drawing.Size(265, 27);
             this.cb_flowid.TabIndex = 6;
             this.cb_flowid.TabStop = false;
-            this.cb_flowid.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.cb_flowid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_status
             // 
@@ -246,7 +246,7 @@ namespace BeldaLia
             this.qs_status.ControlDataCol = "Vstatuscode|VStatusText|Vstatuscode";
             this.qs_status.ControlLabel = "Vstatus";
             this.qs_status.DisplayOnly = false;
-            this.qs_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_status.ErroCode = 0;
             this.qs_status.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_status.IsShowError = true;
@@ -262,7 +262,7 @@ namespace BeldaLia
             this.qs_status.Size = new System.Drawing.Size(369, 27);
             this.qs_status.SubordinateLength = 163;
             this.qs_status.TabIndex = 3;
-            this.qs_status.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.qs_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numPeriod
             // 
@@ -271,7 +271,7 @@ namespace BeldaLia
             this.numPeriod.ControlLabel = "Period";
             this.numPeriod.DecimalPlaces = 0;
             this.numPeriod.DisplayOnly = false;
-            this.numPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPeriod.ErroCode = 0;
             this.numPeriod.LabelWidth = 100;
             this.numPeriod.LanguageColumn = "NPeriod";
@@ -293,7 +293,7 @@ namespace BeldaLia
             this.numPeriod.TabIndex = 4;
             this.numPeriod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPeriod.ThousandSeparator = false;
-            this.numPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.IntType;
+            this.numPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobCustGroup
             // 
@@ -305,7 +305,7 @@ namespace BeldaLia
             this.cobCustGroup.ControlLabel = "客户组1";
             this.cobCustGroup.DisplayOnly = false;
             this.cobCustGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCustGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCustGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCustGroup.ErroCode = 0;
             this.cobCustGroup.LabelWidth = 100;
             this.cobCustGroup.LanguageColumn = "NCustGroupID";
@@ -318,7 +318,7 @@ namespace BeldaLia
             this.cobCustGroup.Size = new System.Drawing.Size(265, 27);
             this.cobCustGroup.TabIndex = 5;
             this.cobCustGroup.TabStop = false;
-            this.cobCustGroup.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.cobCustGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCompanyId
             // 
@@ -330,7 +330,7 @@ namespace BeldaLia
             this.cobCompanyId.ControlLabel = "公司1";
             this.cobCompanyId.DisplayOnly = false;
             this.cobCompanyId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCompanyId.ErroCode = 0;
             this.cobCompanyId.LabelWidth = 100;
             this.cobCompanyId.LanguageColumn = "vCompanyName";
@@ -343,7 +343,7 @@ namespace BeldaLia
             this.cobCompanyId.Size = new System.Drawing.Size(265, 27);
             this.cobCompanyId.TabIndex = 7;
             this.cobCompanyId.TabStop = false;
-            this.cobCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+            this.cobCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // MaintainWfmb02
             // 

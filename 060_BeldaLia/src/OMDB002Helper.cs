@@ -43,12 +43,12 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.Retrieve
+            this.CommonButtons = new ToolButton[] {ToolButton.Refresh
             
 			,ToolButton.Insert
 			,ToolButton.Delete
 			,ToolButton.Cancel
-			,ToolButton.Exit};
+			,ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -56,7 +56,7 @@ namespace BeldaLia
             bool result = true;
             ToolButton button = (ToolButton)itemIndex;
             // Only Retrieve is handled; every other toolbar button still reports true.
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 this.Do_Retrieve();
             }

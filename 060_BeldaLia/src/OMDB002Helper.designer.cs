@@ -54,7 +54,7 @@ namespace BeldaLia
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期范围1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Normal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -67,7 +67,7 @@ namespace BeldaLia
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(195, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Nomal;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -75,7 +75,7 @@ namespace BeldaLia
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Normal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 0;
@@ -88,7 +88,7 @@ namespace BeldaLia
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(95, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Nomal;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numOperator
             // 
@@ -97,7 +97,7 @@ namespace BeldaLia
             this.numOperator.ControlLabel = "操作员ID1";
             this.numOperator.DecimalPlaces = 2;
             this.numOperator.DisplayOnly = false;
-            this.numOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Normal;
+            this.numOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numOperator.ErroCode = 0;
             this.numOperator.LabelWidth = 100;
             this.numOperator.LanguageColumn = "NOPERATORID";
@@ -119,7 +119,7 @@ namespace BeldaLia
             this.numOperator.TabIndex = 3;
             this.numOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOperator.ThousandSeparator = false;
-            this.numOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBILLNO
             // 
@@ -128,7 +128,7 @@ namespace BeldaLia
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "业务单据号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit_Normal;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;

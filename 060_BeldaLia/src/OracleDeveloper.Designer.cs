@@ -150,7 +150,7 @@ namespace BeldaLia
             this.txtPageSize.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPageSize.ControlLabel = "Page Size";
             this.txtPageSize.DisplayOnly = false;
-            this.txtPageSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtPageSize.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPageSize.ErroCode = 0;
             this.txtPageSize.ForceLengthLimit = false;
             this.txtPageSize.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -168,7 +168,7 @@ namespace BeldaLia
             this.txtPageSize.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPageSize.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPageSize.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPageSize.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtPageSize.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btQuery
             // 
@@ -187,7 +187,7 @@ namespace BeldaLia
             this.txtPageTotal.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPageTotal.ControlLabel = "Page Total";
             this.txtPageTotal.DisplayOnly = false;
-            this.txtPageTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchOnly;
+            this.txtPageTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPageTotal.ErroCode = 0;
             this.txtPageTotal.ForceLengthLimit = false;
             this.txtPageTotal.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -206,7 +206,7 @@ namespace BeldaLia
             this.txtPageTotal.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPageTotal.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPageTotal.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPageTotal.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtPageTotal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPageIndex
             // 
@@ -215,7 +215,7 @@ namespace BeldaLia
             this.txtPageIndex.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPageIndex.ControlLabel = "Page Index";
             this.txtPageIndex.DisplayOnly = false;
-            this.txtPageIndex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchOnly;
+            this.txtPageIndex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPageIndex.ErroCode = 0;
             this.txtPageIndex.ForceLengthLimit = false;
             this.txtPageIndex.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -234,7 +234,7 @@ namespace BeldaLia
             this.txtPageIndex.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtPageIndex.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtPageIndex.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtPageIndex.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtPageIndex.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTotalRecord
             // 
@@ -243,7 +243,7 @@ namespace BeldaLia
             this.txtTotalRecord.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTotalRecord.ControlLabel = "Total Record";
             this.txtTotalRecord.DisplayOnly = false;
-            this.txtTotalRecord.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchOnly;
+            this.txtTotalRecord.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTotalRecord.ErroCode = 0;
             this.txtTotalRecord.ForceLengthLimit = false;
             this.txtTotalRecord.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -262,7 +262,7 @@ namespace BeldaLia
             this.txtTotalRecord.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTotalRecord.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTotalRecord.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTotalRecord.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtTotalRecord.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtSelectSql
             // 
@@ -275,7 +275,7 @@ namespace BeldaLia
             this.rtxtSelectSql.ControlDataCol = "";
             this.rtxtSelectSql.ControlLabel = "Select Sql";
             this.rtxtSelectSql.DisplayOnly = false;
-            this.rtxtSelectSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.rtxtSelectSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtSelectSql.ErroCode = 0;
             this.rtxtSelectSql.ForceLengthLimit = false;
             this.rtxtSelectSql.LabelWidth = 100;
@@ -288,7 +288,7 @@ namespace BeldaLia
             this.rtxtSelectSql.SelectionStart = 0;
             this.rtxtSelectSql.Size = new System.Drawing.Size(744, 161);
             this.rtxtSelectSql.TabIndex = 0;
-            this.rtxtSelectSql.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.rtxtSelectSql.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvSelect
             // 
@@ -310,7 +310,7 @@ namespace BeldaLia
             this.dgvSelect.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSelect.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSelect.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSelect.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnlyRightKeyMenu;
+            this.dgvSelect.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSelect.HideColumnsUndefinedInDataObject = true;
             this.dgvSelect.IfHideZero = false;
             this.dgvSelect.IsShowRowNumber = true;
@@ -327,7 +327,7 @@ namespace BeldaLia
             this.dgvSelect.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSelect.ShieldValueChange = false;
             this.dgvSelect.Size = new System.Drawing.Size(778, 313);
-            this.dgvSelect.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Hide;
+            this.dgvSelect.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvSelect.TabIndex = 0;
             // 
             // tapModify
@@ -375,7 +375,7 @@ namespace BeldaLia
             this.txtModifyResult.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtModifyResult.ControlLabel = "Modify Result";
             this.txtModifyResult.DisplayOnly = false;
-            this.txtModifyResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SearchOnly;
+            this.txtModifyResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtModifyResult.ErroCode = 0;
             this.txtModifyResult.ForceLengthLimit = false;
             this.txtModifyResult.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -394,7 +394,7 @@ namespace BeldaLia
             this.txtModifyResult.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtModifyResult.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtModifyResult.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtModifyResult.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtModifyResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtModifySql
             // 
@@ -407,7 +407,7 @@ namespace BeldaLia
             this.rtxtModifySql.ControlDataCol = "";
             this.rtxtModifySql.ControlLabel = "Modify Sql";
             this.rtxtModifySql.DisplayOnly = false;
-            this.rtxtModifySql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.rtxtModifySql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtModifySql.ErroCode = 0;
             this.rtxtModifySql.ForceLengthLimit = false;
             this.rtxtModifySql.LabelWidth = 100;
@@ -420,7 +420,7 @@ namespace BeldaLia
             this.rtxtModifySql.SelectionStart = 0;
             this.rtxtModifySql.Size = new System.Drawing.Size(744, 473);
             this.rtxtModifySql.TabIndex = 0;
-            this.rtxtModifySql.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.rtxtModifySql.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tapScript
             // 
@@ -457,7 +457,7 @@ namespace BeldaLia
             this.txtScriptObjName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtScriptObjName.ControlLabel = "Obj Name";
             this.txtScriptObjName.DisplayOnly = false;
-            this.txtScriptObjName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtScriptObjName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtScriptObjName.ErroCode = 0;
             this.txtScriptObjName.ForceLengthLimit = false;
             this.txtScriptObjName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -475,7 +475,7 @@ namespace BeldaLia
             this.txtScriptObjName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtScriptObjName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtScriptObjName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtScriptObjName.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtScriptObjName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btScript
             // 
@@ -498,7 +498,7 @@ namespace BeldaLia
             this.rtxtScriptSql.ControlDataCol = "";
             this.rtxtScriptSql.ControlLabel = "Script Sql";
             this.rtxtScriptSql.DisplayOnly = false;
-            this.rtxtScriptSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.rtxtScriptSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtScriptSql.ErroCode = 0;
             this.rtxtScriptSql.ForceLengthLimit = false;
             this.rtxtScriptSql.LabelWidth = 100;
@@ -511,7 +511,7 @@ namespace BeldaLia
             this.rtxtScriptSql.SelectionStart = 0;
             this.rtxtScriptSql.Size = new System.Drawing.Size(744, 476);
             this.rtxtScriptSql.TabIndex = 0;
-            this.rtxtScriptSql.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.rtxtScriptSql.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tapScriptOther
             // 
@@ -548,7 +548,7 @@ namespace BeldaLia
             this.txtScriptObjName2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtScriptObjName2.ControlLabel = "Obj Name";
             this.txtScriptObjName2.DisplayOnly = false;
-            this.txtScriptObjName2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtScriptObjName2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtScriptObjName2.ErroCode = 0;
             this.txtScriptObjName2.ForceLengthLimit = false;
             this.txtScriptObjName2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -566,7 +566,7 @@ namespace BeldaLia
             this.txtScriptObjName2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtScriptObjName2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtScriptObjName2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtScriptObjName2.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.txtScriptObjName2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btScript2
             // 
@@ -589,7 +589,7 @@ namespace BeldaLia
             this.rtxtScriptSql2.ControlDataCol = "";
             this.rtxtScriptSql2.ControlLabel = "Script Sql";
             this.rtxtScriptSql2.DisplayOnly = false;
-            this.rtxtScriptSql2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.rtxtScriptSql2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtScriptSql2.ErroCode = 0;
             this.rtxtScriptSql2.ForceLengthLimit = false;
             this.rtxtScriptSql2.LabelWidth = 100;
@@ -602,7 +602,7 @@ namespace BeldaLia
             this.rtxtScriptSql2.SelectionStart = 0;
             this.rtxtScriptSql2.Size = new System.Drawing.Size(744, 476);
             this.rtxtScriptSql2.TabIndex = 0;
-            this.rtxtScriptSql2.validType = SOLRIFEN.UI.UserControls.ValidType.IncludeAllChar;
+            this.rtxtScriptSql2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // OracleDeveloper
             // 

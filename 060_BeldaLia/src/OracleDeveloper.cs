@@ -53,11 +53,11 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.First_Page,
-                ToolButton.Back_Page,
-                ToolButton.Next_Page,
-                ToolButton.Last_Page,
-                ToolButton.Excel,
+                ToolButton.FirstPage,
+                ToolButton.PrevPage,
+                ToolButton.NextPage,
+                ToolButton.LastPage,
+                ToolButton.ExportToExcel,
                 ToolButton.Close
                 };
         }
@@ -67,25 +67,25 @@ namespace BeldaLia
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.First_Page:
+                case ToolButton.FirstPage:
                     pageHelper.DoFirstPage();
                     // Each paging button first moves the helper, then fetches the range it now
                     // points to.
                     bResult = DoSelect(pageHelper.PageIndex);
                     break;
-                case ToolButton.Back_Page:
+                case ToolButton.PrevPage:
                     pageHelper.DoPrevPage();
                     bResult = DoSelect(pageHelper.PageIndex);
                     break;
-                case ToolButton.Next_Page:
+                case ToolButton.NextPage:
                     pageHelper.DoNextPage();
                     bResult = DoSelect(pageHelper.PageIndex);
                     break;
-                case ToolButton.Last_Page:
+                case ToolButton.LastPage:
                     pageHelper.DoLastPage();
                     bResult = DoSelect(pageHelper.PageIndex);
                     break;
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     // The export writes whatever the grid currently holds, which is only the page
                     // on screen.
                     dgvSelect.ExportToExcel();
@@ -109,19 +109,19 @@ namespace BeldaLia
             // Select tab.
             if (tabBase.SelectedTab == tapSelect)
             {
-                ChangeToolStripButtonVisible(ToolButton.First_Page, true);
-                ChangeToolStripButtonVisible(ToolButton.Back_Page, true);
-                ChangeToolStripButtonVisible(ToolButton.Next_Page, true);
-                ChangeToolStripButtonVisible(ToolButton.Last_Page, true);
-                ChangeToolStripButtonVisible(ToolButton.Excel, true);
+                ChangeToolStripButtonVisible(ToolButton.FirstPage, true);
+                ChangeToolStripButtonVisible(ToolButton.PrevPage, true);
+                ChangeToolStripButtonVisible(ToolButton.NextPage, true);
+                ChangeToolStripButtonVisible(ToolButton.LastPage, true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.First_Page, false);
-                ChangeToolStripButtonVisible(ToolButton.Back_Page, false);
-                ChangeToolStripButtonVisible(ToolButton.Next_Page, false);
-                ChangeToolStripButtonVisible(ToolButton.Last_Page, false);
-                ChangeToolStripButtonVisible(ToolButton.Excel, false);
+                ChangeToolStripButtonVisible(ToolButton.FirstPage, false);
+                ChangeToolStripButtonVisible(ToolButton.PrevPage, false);
+                ChangeToolStripButtonVisible(ToolButton.NextPage, false);
+                ChangeToolStripButtonVisible(ToolButton.LastPage, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
             }
         }
 
@@ -308,7 +308,7 @@ namespace BeldaLia
                     {
                         if (serviceAgent != null)
                         {
-                            serviceAgent.Dispose();
+                            ((IDisposable)serviceAgent).Dispose();
                         }
                     }
                 }

@@ -139,7 +139,7 @@ namespace BeldaLia
            loginKey = this.GetLoginKey<LoginKey>();
            this.Text = LabelText.GetFormLayoutControlText("PERSONROLES");//人员角色维护；
            this.HasRetrievePanel = false;
-           this.FormSize = BaseForm.FormMeasure.Low;
+           this.FormSize = BaseForm.FormMeasure.Small;
             // Subscribed in code rather than in the designer, so the handler is attached once for
             // each constructor call.
             this.dgvMaintain.CurrentCellDirtyStateChanged += new EventHandler(dgvMaintain_CurrentCellDirtyStateChanged);
@@ -273,7 +273,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{               
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Refresh,ToolButton.Save,
                 ToolButton.Remove,
                 ToolButton.Close                                                      

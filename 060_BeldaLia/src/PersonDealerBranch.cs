@@ -49,8 +49,8 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons
-                = new ToolButton[]{   ToolButton.BtnCannelChoice,ToolButton.BtnReflesh,ToolButton.BtnSave
-                                    , ToolButton.BtnQuit};
+                = new ToolButton[]{   ToolButton.Cancel,ToolButton.Refresh,ToolButton.Save
+                                    , ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -61,15 +61,15 @@ namespace BeldaLia
             switch (itemIndex)
             {
                     
-                case (int)ToolButton.BtnCannelChoice:
+                case (int)ToolButton.Cancel:
                     CancelAllSelection();
                     break;
 
-                case (int)ToolButton.BtnReflesh:
+                case (int)ToolButton.Refresh:
                     RefleshData();
                     break;
 
-                case (int)ToolButton.BtnSave:
+                case (int)ToolButton.Save:
                     Save();
                     break;
                      
@@ -91,7 +91,7 @@ namespace BeldaLia
 
             HasRetrievePanel                = false;
 
-            FormSize = BaseForm.FormMeasure.HalfScreen;
+            FormSize = BaseForm.FormMeasure.Normal;
 
             this.Load += new EventHandler(this.PersonDealerBranch_Load);
             this.dgvMaintain.CurrentCellDirtyStateChanged += new EventHandler(this.dgvMaintain_CurrentCellDirtyStateChanged);

@@ -86,7 +86,7 @@ namespace BeldaLia {
             this.chkFinEndMonthFlag.ControlDataCol = "";
             this.chkFinEndMonthFlag.ControlLabel = "userLabel1";
             this.chkFinEndMonthFlag.DisplayOnly = false;
-            this.chkFinEndMonthFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkFinEndMonthFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFinEndMonthFlag.ErroCode = 0;
             this.chkFinEndMonthFlag.LabelLeft = true;
             this.chkFinEndMonthFlag.LabelWidth = 100;
@@ -97,7 +97,7 @@ namespace BeldaLia {
             this.chkFinEndMonthFlag.Name = "chkFinEndMonthFlag";
             this.chkFinEndMonthFlag.Size = new System.Drawing.Size(120, 27);
             this.chkFinEndMonthFlag.TabIndex = 1;
-            this.chkFinEndMonthFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkFinEndMonthFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkFinFlag
             // 
@@ -106,7 +106,7 @@ namespace BeldaLia {
             this.chkFinFlag.ControlDataCol = "";
             this.chkFinFlag.ControlLabel = "userLabel1";
             this.chkFinFlag.DisplayOnly = false;
-            this.chkFinFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkFinFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFinFlag.ErroCode = 0;
             this.chkFinFlag.LabelLeft = true;
             this.chkFinFlag.LabelWidth = 100;
@@ -117,7 +117,7 @@ namespace BeldaLia {
             this.chkFinFlag.Name = "chkFinFlag";
             this.chkFinFlag.Size = new System.Drawing.Size(120, 27);
             this.chkFinFlag.TabIndex = 2;
-            this.chkFinFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkFinFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkSpaFlag
             // 
@@ -126,7 +126,7 @@ namespace BeldaLia {
             this.chkSpaFlag.ControlDataCol = "";
             this.chkSpaFlag.ControlLabel = "userLabel1";
             this.chkSpaFlag.DisplayOnly = false;
-            this.chkSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSpaFlag.ErroCode = 0;
             this.chkSpaFlag.LabelLeft = true;
             this.chkSpaFlag.LabelWidth = 100;
@@ -137,7 +137,7 @@ namespace BeldaLia {
             this.chkSpaFlag.Name = "chkSpaFlag";
             this.chkSpaFlag.Size = new System.Drawing.Size(120, 27);
             this.chkSpaFlag.TabIndex = 3;
-            this.chkSpaFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkSpaFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkSalFlag
             // 
@@ -146,7 +146,7 @@ namespace BeldaLia {
             this.chkSalFlag.ControlDataCol = "";
             this.chkSalFlag.ControlLabel = "userLabel1";
             this.chkSalFlag.DisplayOnly = false;
-            this.chkSalFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkSalFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSalFlag.ErroCode = 0;
             this.chkSalFlag.LabelLeft = true;
             this.chkSalFlag.LabelWidth = 100;
@@ -157,7 +157,7 @@ namespace BeldaLia {
             this.chkSalFlag.Name = "chkSalFlag";
             this.chkSalFlag.Size = new System.Drawing.Size(120, 27);
             this.chkSalFlag.TabIndex = 4;
-            this.chkSalFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkSalFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkSalPlanFlag
             // 
@@ -166,7 +166,7 @@ namespace BeldaLia {
             this.chkSalPlanFlag.ControlDataCol = "";
             this.chkSalPlanFlag.ControlLabel = "userLabel1";
             this.chkSalPlanFlag.DisplayOnly = false;
-            this.chkSalPlanFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkSalPlanFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSalPlanFlag.ErroCode = 0;
             this.chkSalPlanFlag.LabelLeft = true;
             this.chkSalPlanFlag.LabelWidth = 100;
@@ -177,7 +177,7 @@ namespace BeldaLia {
             this.chkSalPlanFlag.Name = "chkSalPlanFlag";
             this.chkSalPlanFlag.Size = new System.Drawing.Size(120, 27);
             this.chkSalPlanFlag.TabIndex = 5;
-            this.chkSalPlanFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkSalPlanFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkAlderelFlag
             // 
@@ -186,7 +186,7 @@ namespace BeldaLia {
             this.chkAlderelFlag.ControlDataCol = "";
             this.chkAlderelFlag.ControlLabel = "userLabel1";
             this.chkAlderelFlag.DisplayOnly = false;
-            this.chkAlderelFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkAlderelFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAlderelFlag.ErroCode = 0;
             this.chkAlderelFlag.LabelLeft = true;
             this.chkAlderelFlag.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace BeldaLia {
             this.chkAlderelFlag.Name = "chkAlderelFlag";
             this.chkAlderelFlag.Size = new System.Drawing.Size(120, 27);
             this.chkAlderelFlag.TabIndex = 6;
-            this.chkAlderelFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkAlderelFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkSvcFlag
             // 
@@ -206,7 +206,7 @@ namespace BeldaLia {
             this.chkSvcFlag.ControlDataCol = "";
             this.chkSvcFlag.ControlLabel = "userLabel1";
             this.chkSvcFlag.DisplayOnly = false;
-            this.chkSvcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.chkSvcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSvcFlag.ErroCode = 0;
             this.chkSvcFlag.LabelLeft = true;
             this.chkSvcFlag.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace BeldaLia {
             this.chkSvcFlag.Name = "chkSvcFlag";
             this.chkSvcFlag.Size = new System.Drawing.Size(120, 27);
             this.chkSvcFlag.TabIndex = 7;
-            this.chkSvcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.金额;
+            this.chkSvcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // QUADEDOR_DataCheck
             // 
@@ -273,12 +273,12 @@ namespace BeldaLia {
         #region 按键事件
 
         protected override void GetButtons() {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Revert, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Close };
         }
         protected override bool ToolStripItemClick(int itemIndex) {
             ToolButton btn = (ToolButton)itemIndex;
             switch (btn) {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
             // Buttons other than Retrieve fall through and report success.

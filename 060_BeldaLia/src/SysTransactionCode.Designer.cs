@@ -191,7 +191,7 @@ namespace BeldaLia
             this.vTransCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.vTransCode.ControlLabel = "Not find";
             this.vTransCode.DisplayOnly = false;
-            this.vTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.vTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vTransCode.ErroCode = 0;
             this.vTransCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vTransCode.LabelWidth = 100;
@@ -216,7 +216,7 @@ namespace BeldaLia
             this.MultiLanguageText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.MultiLanguageText.ControlLabel = "Not find";
             this.MultiLanguageText.DisplayOnly = false;
-            this.MultiLanguageText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.MultiLanguageText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.MultiLanguageText.ErroCode = 0;
             this.MultiLanguageText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.MultiLanguageText.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace BeldaLia
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "Not find";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert_Only;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace BeldaLia
             this.textBoxControl4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl4.ControlLabel = "Not find";
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl4.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace BeldaLia
             this.textBoxControl5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl5.ControlLabel = "Not find";
             this.textBoxControl5.DisplayOnly = false;
-            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.textBoxControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl5.ErroCode = 0;
             this.textBoxControl5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl5.LabelWidth = 100;
@@ -317,7 +317,7 @@ namespace BeldaLia
             this.radioButtonControl1.ControlDataCol = "VBSFLAG";
             this.radioButtonControl1.ControlLabel = "Not find";
             this.radioButtonControl1.DisplayOnly = false;
-            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.radioButtonControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.radioButtonControl1.ErroCode = 0;
             this.radioButtonControl1.ItemLanguagecode1 = "B";
             this.radioButtonControl1.ItemLanguagecode2 = "C";
@@ -334,7 +334,7 @@ namespace BeldaLia
             this.radioButtonControl1.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.radioButtonControl1.Size = new System.Drawing.Size(358, 29);
             this.radioButtonControl1.TabIndex = 8;
-            this.radioButtonControl1.validType = SOLRIFEN.UI.UserControls.ValidType.AllAuth;
+            this.radioButtonControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl1
             // 
@@ -342,7 +342,7 @@ namespace BeldaLia
             this.checkBoxControl1.ControlDataCol = "VUSABLEFLAG";
             this.checkBoxControl1.ControlLabel = "Not find";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 100;
@@ -353,7 +353,7 @@ namespace BeldaLia
             this.checkBoxControl1.Name = "checkBoxControl1";
             this.checkBoxControl1.Size = new System.Drawing.Size(163, 27);
             this.checkBoxControl1.TabIndex = 10;
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.AllAuth;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl6
             // 
@@ -362,7 +362,7 @@ namespace BeldaLia
             this.textBoxControl6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl6.ControlLabel = "Not find";
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display_Only;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl6.LabelWidth = 100;
@@ -389,7 +389,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "Not find";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -417,7 +417,7 @@ namespace BeldaLia
             this.comboBoxControl2.ControlLabel = "";
             this.comboBoxControl2.DisplayOnly = false;
             this.comboBoxControl2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.comboBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl2.ErroCode = 0;
             this.comboBoxControl2.LabelWidth = 100;
             this.comboBoxControl2.LanguageColumn = "VSUBSYSTEM";
@@ -429,7 +429,7 @@ namespace BeldaLia
             this.comboBoxControl2.SelectedIndex = -1;
             this.comboBoxControl2.Size = new System.Drawing.Size(230, 27);
             this.comboBoxControl2.TabIndex = 12;
-            this.comboBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.AllAuth;
+            this.comboBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl2
             // 
@@ -438,7 +438,7 @@ namespace BeldaLia
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "Not find";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display_Only;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -465,7 +465,7 @@ namespace BeldaLia
             this.txtProgramName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProgramName.ControlLabel = "Not find";
             this.txtProgramName.DisplayOnly = false;
-            this.txtProgramName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert_Only;
+            this.txtProgramName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtProgramName.ErroCode = 0;
             this.txtProgramName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProgramName.LabelWidth = 100;
@@ -491,7 +491,7 @@ namespace BeldaLia
             this.txtVTranspara.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTranspara.ControlLabel = "事务码参数1";
             this.txtVTranspara.DisplayOnly = false;
-            this.txtVTranspara.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.txtVTranspara.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTranspara.ErroCode = 0;
             this.txtVTranspara.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTranspara.LabelWidth = 100;
@@ -519,7 +519,7 @@ namespace BeldaLia
             this.cobVBelongSysDes.ControlLabel = "用例所在系统名称1";
             this.cobVBelongSysDes.DisplayOnly = false;
             this.cobVBelongSysDes.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBelongSysDes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.cobVBelongSysDes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBelongSysDes.ErroCode = 0;
             this.cobVBelongSysDes.LabelWidth = 100;
             this.cobVBelongSysDes.LanguageColumn = "VBelongSysDes";
@@ -531,7 +531,7 @@ namespace BeldaLia
             this.cobVBelongSysDes.SelectedIndex = -1;
             this.cobVBelongSysDes.Size = new System.Drawing.Size(232, 27);
             this.cobVBelongSysDes.TabIndex = 11;
-            this.cobVBelongSysDes.validType = SOLRIFEN.UI.UserControls.ValidType.AllAuth;
+            this.cobVBelongSysDes.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVLogoeNumDes
             // 
@@ -543,7 +543,7 @@ namespace BeldaLia
             this.cobVLogoeNumDes.ControlLabel = "个性化图标名称1";
             this.cobVLogoeNumDes.DisplayOnly = false;
             this.cobVLogoeNumDes.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVLogoeNumDes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.cobVLogoeNumDes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVLogoeNumDes.ErroCode = 0;
             this.cobVLogoeNumDes.LabelWidth = 100;
             this.cobVLogoeNumDes.LanguageColumn = "VLogoeNumDes";
@@ -555,7 +555,7 @@ namespace BeldaLia
             this.cobVLogoeNumDes.SelectedIndex = -1;
             this.cobVLogoeNumDes.Size = new System.Drawing.Size(232, 27);
             this.cobVLogoeNumDes.TabIndex = 13;
-            this.cobVLogoeNumDes.validType = SOLRIFEN.UI.UserControls.ValidType.AllAuth;
+            this.cobVLogoeNumDes.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMflagDes
             // 
@@ -567,7 +567,7 @@ namespace BeldaLia
             this.cobVMflagDes.ControlLabel = "dms的终端模式1";
             this.cobVMflagDes.DisplayOnly = false;
             this.cobVMflagDes.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMflagDes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update_Only;
+            this.cobVMflagDes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMflagDes.ErroCode = 0;
             this.cobVMflagDes.LabelWidth = 100;
             this.cobVMflagDes.LanguageColumn = "VMflagDes";
@@ -579,7 +579,7 @@ namespace BeldaLia
             this.cobVMflagDes.SelectedIndex = -1;
             this.cobVMflagDes.Size = new System.Drawing.Size(232, 27);
             this.cobVMflagDes.TabIndex = 14;
-            this.cobVMflagDes.validType = SOLRIFEN.UI.UserControls.ValidType.AllAuth;
+            this.cobVMflagDes.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // SysTransactionCode
             // 

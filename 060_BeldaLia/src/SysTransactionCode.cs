@@ -16,6 +16,15 @@ namespace BeldaLia
 {
     public partial class SysTransactionCode : STMM
     {
+        /// <summary>
+        /// The self-defined button's name (the tool strip gives it index 91). Not in the tree:
+        /// written from GetButtons.
+        /// </summary>
+        private enum SelfButtonName
+        {
+            Refresh2 = 91
+        }
+
         private LoginKey loginkey;
         private string vLastPmwTransCode = "";
         public SysTransactionCode()
@@ -43,12 +52,12 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                       ToolButton.One_MultiLanguage,
-                        ToolButton.One_Retrieve,
-                        ToolButton.One_Save,   
-                        ToolButton.One_RepeatNew,  
-                        ToolButton.One_Delete,
-                        ToolButton.One_Exit
+                       ToolButton.MultiLanguage,
+                        ToolButton.Refresh,
+                        ToolButton.Save,   
+                        ToolButton.Add,  
+                        ToolButton.Delete,
+                        ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][] { 
@@ -68,11 +77,11 @@ namespace BeldaLia
                 {
 
 
-                    case ToolButton.One_Retrieve:
+                    case ToolButton.Refresh:
                         Retrieve();
                         break;
 
-                    case ToolButton.One_Save:
+                    case ToolButton.Save:
                         // An exception from the change-log step is only shown. It does not stop
                         // the save below, and a cancelled log dialog does not stop it either.
                         try
@@ -90,11 +99,11 @@ namespace BeldaLia
                             // this unchanged record is written back to the grid.
                             SysTransactionCodeDc dc = GetSingleDC<SysTransactionCodeDc>();//保存前先得到当前记录的Id
 
-                            if (this.gpbSTDPMaintain.RecordState == ContainerState.New)//Add
+                            if (this.gpbSTDPMaintain.RecordState == ContainerState.Add)//Add
                             {
                                 dc = client.SavSysTransactionCode(loginkey, dc, "add");
                             }
-                            if (this.gpbSTDPMaintain.RecordState == ContainerState.Edit)
+                            if (this.gpbSTDPMaintain.RecordState == ContainerState.Modify)
                             {
                                 dc = client.SavSysTransactionCode(loginkey, dc, "upd");
                             }
@@ -102,12 +111,12 @@ namespace BeldaLia
                         }
                         break;
 
-                    case ToolButton.One_Delete:
+                    case ToolButton.Delete:
                         return this.DeleteTransCode();
 
                     // Defaults for a new record. Belong system "TDS" matches the initial subsystem
                     // filter set in the constructor.
-                    case ToolButton.One_RepeatNew:
+                    case ToolButton.Add:
                         radioButtonControl1.ControlValue = 0;
                         checkBoxControl1.ControlValue = 1;
                         cobVMflagDes.ControlValue = "P";
@@ -115,7 +124,7 @@ namespace BeldaLia
                         cobVLogoeNumDes.ControlValue = "0";
                         break;
 
-                    case ToolButton.One_MultiLanguage:
+                    case ToolButton.MultiLanguage:
                         result = this.DoMultiLanguage();
                         break;
 
@@ -155,7 +164,7 @@ namespace BeldaLia
 
                     condition.VTRANSCODE = vTransCode.ControlValueString;
                     condition.VTRANSNAME = MultiLanguageText.ControlValueString;
-                    SysTransactionCodeDc[] dcs = client.GetSysTransactionCode(loginkey, condition);
+                    BindingList<SysTransactionCodeDc> dcs = client.GetSysTransactionCode(loginkey, condition);
 
                     dgvSTDPBrowse.SetDataSource<SysTransactionCodeDc>("DO_TRANSACTION", dcs);
                 }

@@ -273,7 +273,7 @@ namespace BeldaLia
             this.txtBENAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBENAME.ControlLabel = "BE名称";
             this.txtBENAME.DisplayOnly = false;
-            this.txtBENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtBENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBENAME.ErroCode = ((short)(0));
             this.txtBENAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBENAME.LabelWidth = 100;
@@ -337,7 +337,7 @@ namespace BeldaLia
             this.chkExsit.ControlDataCol = "";
             this.chkExsit.ControlLabel = "是否判断单据存在";
             this.chkExsit.DisplayOnly = false;
-            this.chkExsit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkExsit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkExsit.ErroCode = ((short)(0));
             this.chkExsit.LabelLeft = false;
             this.chkExsit.LabelWidth = 140;
@@ -348,7 +348,7 @@ namespace BeldaLia
             this.chkExsit.Name = "chkExsit";
             this.chkExsit.Size = new System.Drawing.Size(157, 27);
             this.chkExsit.TabIndex = 3;
-            this.chkExsit.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkExsit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkPROC
             // 
@@ -356,7 +356,7 @@ namespace BeldaLia
             this.chkPROC.ControlDataCol = "";
             this.chkPROC.ControlLabel = "是否需要后置存储过程";
             this.chkPROC.DisplayOnly = false;
-            this.chkPROC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkPROC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPROC.ErroCode = ((short)(0));
             this.chkPROC.LabelLeft = false;
             this.chkPROC.LabelWidth = 140;
@@ -367,7 +367,7 @@ namespace BeldaLia
             this.chkPROC.Name = "chkPROC";
             this.chkPROC.Size = new System.Drawing.Size(157, 27);
             this.chkPROC.TabIndex = 2;
-            this.chkPROC.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkPROC.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // btnQueryTable
             // 
@@ -386,7 +386,7 @@ namespace BeldaLia
             this.txtDBTable.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDBTable.ControlLabel = "数据库表";
             this.txtDBTable.DisplayOnly = false;
-            this.txtDBTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtDBTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDBTable.ErroCode = ((short)(0));
             this.txtDBTable.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDBTable.LabelWidth = 100;
@@ -440,7 +440,7 @@ namespace BeldaLia
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -498,7 +498,7 @@ namespace BeldaLia
             this.rtxBEResult.ControlLabel = "label1";
             this.rtxBEResult.DisplayOnly = false;
             this.rtxBEResult.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtxBEResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtxBEResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxBEResult.ErroCode = ((short)(0));
             this.rtxBEResult.ForceLengthLimit = false;
             this.rtxBEResult.LabelWidth = 0;
@@ -511,7 +511,7 @@ namespace BeldaLia
             this.rtxBEResult.SelectionStart = 0;
             this.rtxBEResult.Size = new System.Drawing.Size(372, 375);
             this.rtxBEResult.TabIndex = 0;
-            this.rtxBEResult.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtxBEResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage6
             // 
@@ -531,7 +531,7 @@ namespace BeldaLia
             this.rtxREPResult.ControlLabel = "label1";
             this.rtxREPResult.DisplayOnly = false;
             this.rtxREPResult.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtxREPResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtxREPResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxREPResult.ErroCode = ((short)(0));
             this.rtxREPResult.ForceLengthLimit = false;
             this.rtxREPResult.LabelWidth = 0;
@@ -544,7 +544,7 @@ namespace BeldaLia
             this.rtxREPResult.SelectionStart = 0;
             this.rtxREPResult.Size = new System.Drawing.Size(319, 345);
             this.rtxREPResult.TabIndex = 1;
-            this.rtxREPResult.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtxREPResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage2
             // 
@@ -625,7 +625,7 @@ namespace BeldaLia
             this.rtxBL_GET.ControlLabel = "label1";
             this.rtxBL_GET.DisplayOnly = false;
             this.rtxBL_GET.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtxBL_GET.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtxBL_GET.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxBL_GET.ErroCode = ((short)(0));
             this.rtxBL_GET.ForceLengthLimit = false;
             this.rtxBL_GET.LabelWidth = 0;
@@ -638,7 +638,7 @@ namespace BeldaLia
             this.rtxBL_GET.SelectionStart = 0;
             this.rtxBL_GET.Size = new System.Drawing.Size(885, 450);
             this.rtxBL_GET.TabIndex = 0;
-            this.rtxBL_GET.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtxBL_GET.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage8
             // 
@@ -711,7 +711,7 @@ namespace BeldaLia
             this.chkBillNO.ControlDataCol = "";
             this.chkBillNO.ControlLabel = "是否配置业务单据变号";
             this.chkBillNO.DisplayOnly = false;
-            this.chkBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkBillNO.ErroCode = ((short)(0));
             this.chkBillNO.LabelLeft = false;
             this.chkBillNO.LabelWidth = 140;
@@ -722,7 +722,7 @@ namespace BeldaLia
             this.chkBillNO.Name = "chkBillNO";
             this.chkBillNO.Size = new System.Drawing.Size(157, 27);
             this.chkBillNO.TabIndex = 5;
-            this.chkBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkWorkFlow
             // 
@@ -730,7 +730,7 @@ namespace BeldaLia
             this.chkWorkFlow.ControlDataCol = "";
             this.chkWorkFlow.ControlLabel = "是否配置工作流";
             this.chkWorkFlow.DisplayOnly = false;
-            this.chkWorkFlow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkWorkFlow.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkWorkFlow.ErroCode = ((short)(0));
             this.chkWorkFlow.LabelLeft = false;
             this.chkWorkFlow.LabelWidth = 140;
@@ -741,7 +741,7 @@ namespace BeldaLia
             this.chkWorkFlow.Name = "chkWorkFlow";
             this.chkWorkFlow.Size = new System.Drawing.Size(157, 27);
             this.chkWorkFlow.TabIndex = 4;
-            this.chkWorkFlow.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkWorkFlow.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBL_BILLNORULE
             // 
@@ -750,7 +750,7 @@ namespace BeldaLia
             this.txtBL_BILLNORULE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBL_BILLNORULE.ControlLabel = "业务单据编号规则";
             this.txtBL_BILLNORULE.DisplayOnly = false;
-            this.txtBL_BILLNORULE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtBL_BILLNORULE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBL_BILLNORULE.ErroCode = ((short)(0));
             this.txtBL_BILLNORULE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBL_BILLNORULE.LabelWidth = 100;
@@ -775,7 +775,7 @@ namespace BeldaLia
             this.txtBLBILLNOATTR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBLBILLNOATTR.ControlLabel = "业务单据编号BE字段";
             this.txtBLBILLNOATTR.DisplayOnly = false;
-            this.txtBLBILLNOATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtBLBILLNOATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBLBILLNOATTR.ErroCode = ((short)(0));
             this.txtBLBILLNOATTR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBLBILLNOATTR.LabelWidth = 100;
@@ -800,7 +800,7 @@ namespace BeldaLia
             this.txtBLWF_STEP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBLWF_STEP.ControlLabel = "工作流Stepid初始化步骤";
             this.txtBLWF_STEP.DisplayOnly = false;
-            this.txtBLWF_STEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtBLWF_STEP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBLWF_STEP.ErroCode = ((short)(0));
             this.txtBLWF_STEP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBLWF_STEP.LabelWidth = 100;
@@ -825,7 +825,7 @@ namespace BeldaLia
             this.txtBLWF_TYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBLWF_TYPE.ControlLabel = "工作流Opetype业务类型";
             this.txtBLWF_TYPE.DisplayOnly = false;
-            this.txtBLWF_TYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtBLWF_TYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBLWF_TYPE.ErroCode = ((short)(0));
             this.txtBLWF_TYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBLWF_TYPE.LabelWidth = 100;
@@ -850,7 +850,7 @@ namespace BeldaLia
             this.rtx_BL_SAVE.ControlLabel = "label1";
             this.rtx_BL_SAVE.DisplayOnly = false;
             this.rtx_BL_SAVE.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtx_BL_SAVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtx_BL_SAVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtx_BL_SAVE.ErroCode = ((short)(0));
             this.rtx_BL_SAVE.ForceLengthLimit = false;
             this.rtx_BL_SAVE.LabelWidth = 0;
@@ -863,7 +863,7 @@ namespace BeldaLia
             this.rtx_BL_SAVE.SelectionStart = 0;
             this.rtx_BL_SAVE.Size = new System.Drawing.Size(885, 277);
             this.rtx_BL_SAVE.TabIndex = 1;
-            this.rtx_BL_SAVE.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtx_BL_SAVE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage9
             // 
@@ -930,7 +930,7 @@ namespace BeldaLia
             this.chkDleWay.ControlDataCol = "";
             this.chkDleWay.ControlLabel = "90方式删除";
             this.chkDleWay.DisplayOnly = false;
-            this.chkDleWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkDleWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDleWay.ErroCode = ((short)(0));
             this.chkDleWay.LabelLeft = false;
             this.chkDleWay.LabelWidth = 140;
@@ -941,7 +941,7 @@ namespace BeldaLia
             this.chkDleWay.Name = "chkDleWay";
             this.chkDleWay.Size = new System.Drawing.Size(157, 27);
             this.chkDleWay.TabIndex = 5;
-            this.chkDleWay.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkDleWay.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtx_BL_DEL
             // 
@@ -950,7 +950,7 @@ namespace BeldaLia
             this.rtx_BL_DEL.ControlLabel = "label1";
             this.rtx_BL_DEL.DisplayOnly = false;
             this.rtx_BL_DEL.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtx_BL_DEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtx_BL_DEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtx_BL_DEL.ErroCode = ((short)(0));
             this.rtx_BL_DEL.ForceLengthLimit = false;
             this.rtx_BL_DEL.LabelWidth = 0;
@@ -963,7 +963,7 @@ namespace BeldaLia
             this.rtx_BL_DEL.SelectionStart = 0;
             this.rtx_BL_DEL.Size = new System.Drawing.Size(891, 282);
             this.rtx_BL_DEL.TabIndex = 2;
-            this.rtx_BL_DEL.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtx_BL_DEL.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage3
             // 
@@ -1061,7 +1061,7 @@ namespace BeldaLia
             this.txtSVC_BLNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSVC_BLNAME.ControlLabel = "BL名称";
             this.txtSVC_BLNAME.DisplayOnly = false;
-            this.txtSVC_BLNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtSVC_BLNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSVC_BLNAME.ErroCode = ((short)(0));
             this.txtSVC_BLNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVC_BLNAME.LabelWidth = 100;
@@ -1086,7 +1086,7 @@ namespace BeldaLia
             this.rtx_SVC.ControlLabel = "label1";
             this.rtx_SVC.DisplayOnly = false;
             this.rtx_SVC.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtx_SVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtx_SVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtx_SVC.ErroCode = ((short)(0));
             this.rtx_SVC.ForceLengthLimit = false;
             this.rtx_SVC.LabelWidth = 0;
@@ -1099,7 +1099,7 @@ namespace BeldaLia
             this.rtx_SVC.SelectionStart = 0;
             this.rtx_SVC.Size = new System.Drawing.Size(905, 466);
             this.rtx_SVC.TabIndex = 3;
-            this.rtx_SVC.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtx_SVC.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage4
             // 
@@ -1157,7 +1157,7 @@ namespace BeldaLia
             this.chkSignBE.ControlDataCol = "";
             this.chkSignBE.ControlLabel = "单BE方式";
             this.chkSignBE.DisplayOnly = false;
-            this.chkSignBE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkSignBE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSignBE.ErroCode = ((short)(0));
             this.chkSignBE.LabelLeft = false;
             this.chkSignBE.LabelWidth = 140;
@@ -1168,7 +1168,7 @@ namespace BeldaLia
             this.chkSignBE.Name = "chkSignBE";
             this.chkSignBE.Size = new System.Drawing.Size(157, 27);
             this.chkSignBE.TabIndex = 4;
-            this.chkSignBE.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkSignBE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkMutlBE
             // 
@@ -1176,7 +1176,7 @@ namespace BeldaLia
             this.chkMutlBE.ControlDataCol = "";
             this.chkMutlBE.ControlLabel = "多BE方式";
             this.chkMutlBE.DisplayOnly = false;
-            this.chkMutlBE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.chkMutlBE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkMutlBE.ErroCode = ((short)(0));
             this.chkMutlBE.LabelLeft = false;
             this.chkMutlBE.LabelWidth = 140;
@@ -1188,7 +1188,7 @@ namespace BeldaLia
             this.chkMutlBE.Size = new System.Drawing.Size(157, 27);
             this.chkMutlBE.TabIndex = 5;
             this.chkMutlBE.TabStop = false;
-            this.chkMutlBE.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkMutlBE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtx_SC
             // 
@@ -1197,7 +1197,7 @@ namespace BeldaLia
             this.rtx_SC.ControlLabel = "label1";
             this.rtx_SC.DisplayOnly = false;
             this.rtx_SC.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtx_SC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.rtx_SC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtx_SC.ErroCode = ((short)(0));
             this.rtx_SC.ForceLengthLimit = false;
             this.rtx_SC.LabelWidth = 0;
@@ -1210,7 +1210,7 @@ namespace BeldaLia
             this.rtx_SC.SelectionStart = 0;
             this.rtx_SC.Size = new System.Drawing.Size(905, 473);
             this.rtx_SC.TabIndex = 4;
-            this.rtx_SC.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.rtx_SC.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tabPage10
             // 
@@ -1336,7 +1336,7 @@ namespace BeldaLia
             this.chkAdd.ControlDataCol = "";
             this.chkAdd.ControlLabel = "增加方法";
             this.chkAdd.DisplayOnly = false;
-            this.chkAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAdd.ErroCode = ((short)(0));
             this.chkAdd.LabelLeft = true;
             this.chkAdd.LabelWidth = 100;
@@ -1347,7 +1347,7 @@ namespace BeldaLia
             this.chkAdd.Name = "chkAdd";
             this.chkAdd.Size = new System.Drawing.Size(120, 27);
             this.chkAdd.TabIndex = 0;
-            this.chkAdd.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkAdd.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkSave
             // 
@@ -1356,7 +1356,7 @@ namespace BeldaLia
             this.chkSave.ControlDataCol = "";
             this.chkSave.ControlLabel = "保存方法";
             this.chkSave.DisplayOnly = false;
-            this.chkSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkSave.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSave.ErroCode = ((short)(0));
             this.chkSave.LabelLeft = true;
             this.chkSave.LabelWidth = 100;
@@ -1367,7 +1367,7 @@ namespace BeldaLia
             this.chkSave.Name = "chkSave";
             this.chkSave.Size = new System.Drawing.Size(120, 27);
             this.chkSave.TabIndex = 1;
-            this.chkSave.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkSave.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkDelete
             // 
@@ -1376,7 +1376,7 @@ namespace BeldaLia
             this.chkDelete.ControlDataCol = "";
             this.chkDelete.ControlLabel = "删除方法";
             this.chkDelete.DisplayOnly = false;
-            this.chkDelete.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkDelete.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDelete.ErroCode = ((short)(0));
             this.chkDelete.LabelLeft = true;
             this.chkDelete.LabelWidth = 100;
@@ -1387,7 +1387,7 @@ namespace BeldaLia
             this.chkDelete.Name = "chkDelete";
             this.chkDelete.Size = new System.Drawing.Size(120, 27);
             this.chkDelete.TabIndex = 2;
-            this.chkDelete.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkDelete.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkSubAdd
             // 
@@ -1396,7 +1396,7 @@ namespace BeldaLia
             this.chkSubAdd.ControlDataCol = "";
             this.chkSubAdd.ControlLabel = "子表增加方法";
             this.chkSubAdd.DisplayOnly = false;
-            this.chkSubAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkSubAdd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSubAdd.ErroCode = ((short)(0));
             this.chkSubAdd.LabelLeft = true;
             this.chkSubAdd.LabelWidth = 100;
@@ -1407,7 +1407,7 @@ namespace BeldaLia
             this.chkSubAdd.Name = "chkSubAdd";
             this.chkSubAdd.Size = new System.Drawing.Size(120, 27);
             this.chkSubAdd.TabIndex = 3;
-            this.chkSubAdd.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkSubAdd.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkSubDelete
             // 
@@ -1416,7 +1416,7 @@ namespace BeldaLia
             this.chkSubDelete.ControlDataCol = "";
             this.chkSubDelete.ControlLabel = "子表删除方法";
             this.chkSubDelete.DisplayOnly = false;
-            this.chkSubDelete.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkSubDelete.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSubDelete.ErroCode = ((short)(0));
             this.chkSubDelete.LabelLeft = true;
             this.chkSubDelete.LabelWidth = 100;
@@ -1427,7 +1427,7 @@ namespace BeldaLia
             this.chkSubDelete.Name = "chkSubDelete";
             this.chkSubDelete.Size = new System.Drawing.Size(120, 27);
             this.chkSubDelete.TabIndex = 4;
-            this.chkSubDelete.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkSubDelete.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkModifyLog
             // 
@@ -1436,7 +1436,7 @@ namespace BeldaLia
             this.chkModifyLog.ControlDataCol = "";
             this.chkModifyLog.ControlLabel = "修改日志方法";
             this.chkModifyLog.DisplayOnly = false;
-            this.chkModifyLog.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkModifyLog.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkModifyLog.ErroCode = ((short)(0));
             this.chkModifyLog.LabelLeft = true;
             this.chkModifyLog.LabelWidth = 100;
@@ -1447,7 +1447,7 @@ namespace BeldaLia
             this.chkModifyLog.Name = "chkModifyLog";
             this.chkModifyLog.Size = new System.Drawing.Size(120, 27);
             this.chkModifyLog.TabIndex = 5;
-            this.chkModifyLog.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkModifyLog.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // chkMulti
             // 
@@ -1456,7 +1456,7 @@ namespace BeldaLia
             this.chkMulti.ControlDataCol = "";
             this.chkMulti.ControlLabel = "多语言文本方法";
             this.chkMulti.DisplayOnly = false;
-            this.chkMulti.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkMulti.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMulti.ErroCode = ((short)(0));
             this.chkMulti.LabelLeft = true;
             this.chkMulti.LabelWidth = 100;
@@ -1467,7 +1467,7 @@ namespace BeldaLia
             this.chkMulti.Name = "chkMulti";
             this.chkMulti.Size = new System.Drawing.Size(120, 27);
             this.chkMulti.TabIndex = 6;
-            this.chkMulti.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkMulti.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMyBTN1
             // 
@@ -1476,7 +1476,7 @@ namespace BeldaLia
             this.txtMyBTN1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMyBTN1.ControlLabel = "自定义按钮1";
             this.txtMyBTN1.DisplayOnly = false;
-            this.txtMyBTN1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtMyBTN1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMyBTN1.ErroCode = ((short)(0));
             this.txtMyBTN1.ForceLengthLimit = false;
             this.txtMyBTN1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1494,7 +1494,7 @@ namespace BeldaLia
             this.txtMyBTN1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMyBTN1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMyBTN1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMyBTN1.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.txtMyBTN1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMyBTN2
             // 
@@ -1503,7 +1503,7 @@ namespace BeldaLia
             this.txtMyBTN2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMyBTN2.ControlLabel = "自定义按钮2";
             this.txtMyBTN2.DisplayOnly = false;
-            this.txtMyBTN2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtMyBTN2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMyBTN2.ErroCode = ((short)(0));
             this.txtMyBTN2.ForceLengthLimit = false;
             this.txtMyBTN2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1521,7 +1521,7 @@ namespace BeldaLia
             this.txtMyBTN2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMyBTN2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMyBTN2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMyBTN2.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.txtMyBTN2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtMyBTN3
             // 
@@ -1530,7 +1530,7 @@ namespace BeldaLia
             this.txtMyBTN3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMyBTN3.ControlLabel = "自定义按钮3";
             this.txtMyBTN3.DisplayOnly = false;
-            this.txtMyBTN3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtMyBTN3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMyBTN3.ErroCode = ((short)(0));
             this.txtMyBTN3.ForceLengthLimit = false;
             this.txtMyBTN3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1548,7 +1548,7 @@ namespace BeldaLia
             this.txtMyBTN3.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtMyBTN3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtMyBTN3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtMyBTN3.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.txtMyBTN3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // groupBox10
             // 
@@ -1570,7 +1570,7 @@ namespace BeldaLia
             this.txtProxy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProxy.ControlLabel = "代理名称1";
             this.txtProxy.DisplayOnly = false;
-            this.txtProxy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtProxy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProxy.ErroCode = ((short)(0));
             this.txtProxy.ForceLengthLimit = false;
             this.txtProxy.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1588,7 +1588,7 @@ namespace BeldaLia
             this.txtProxy.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProxy.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProxy.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProxy.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.txtProxy.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // labelControl1
             // 
@@ -1603,7 +1603,7 @@ namespace BeldaLia
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(230, 40);
             this.labelControl1.TabIndex = 2;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // textBoxControl1
             // 
@@ -1612,7 +1612,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "代理名称1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = ((short)(0));
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1630,7 +1630,7 @@ namespace BeldaLia
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // splitContainer10
             // 
@@ -1653,7 +1653,7 @@ namespace BeldaLia
             this.chkBTNQuery.ControlDataCol = "";
             this.chkBTNQuery.ControlLabel = "模板查询按钮方法";
             this.chkBTNQuery.DisplayOnly = false;
-            this.chkBTNQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.chkBTNQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkBTNQuery.ErroCode = ((short)(0));
             this.chkBTNQuery.LabelLeft = true;
             this.chkBTNQuery.LabelWidth = 100;
@@ -1664,7 +1664,7 @@ namespace BeldaLia
             this.chkBTNQuery.Name = "chkBTNQuery";
             this.chkBTNQuery.Size = new System.Drawing.Size(120, 27);
             this.chkBTNQuery.TabIndex = 7;
-            this.chkBTNQuery.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.chkBTNQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // TDSAutoCodeHelper
             // 

@@ -185,7 +185,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "|";
             this.qsVTRANSCODE.ControlLabel = "事务码1";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;
@@ -210,7 +210,7 @@ namespace BeldaLia
             this.qsNAPPLYOPRQ.ControlDataCol = "|";
             this.qsNAPPLYOPRQ.ControlLabel = "申请人1";
             this.qsNAPPLYOPRQ.DisplayOnly = false;
-            this.qsNAPPLYOPRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNAPPLYOPRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAPPLYOPRQ.ErroCode = 0;
             this.qsNAPPLYOPRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAPPLYOPRQ.IsShowError = true;
@@ -237,7 +237,7 @@ namespace BeldaLia
             this.txtVAPPLYNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLYNOQ.ControlLabel = "申请单号1";
             this.txtVAPPLYNOQ.DisplayOnly = false;
-            this.txtVAPPLYNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVAPPLYNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAPPLYNOQ.ErroCode = 0;
             this.txtVAPPLYNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLYNOQ.LabelWidth = 80;
@@ -265,7 +265,7 @@ namespace BeldaLia
             this.cobVFINISHSTATEQ.ControlLabel = "状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -285,7 +285,7 @@ namespace BeldaLia
             this.dtDAPPLYDATEQ.ControlDataCol = "";
             this.dtDAPPLYDATEQ.ControlLabel = "申请日期1";
             this.dtDAPPLYDATEQ.DisplayOnly = false;
-            this.dtDAPPLYDATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDAPPLYDATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDAPPLYDATEQ.ErroCode = 0;
             this.dtDAPPLYDATEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAPPLYDATEQ.LabelWidth = 80;
@@ -298,7 +298,7 @@ namespace BeldaLia
             this.dtDAPPLYDATEQ.ShowUpDown = false;
             this.dtDAPPLYDATEQ.Size = new System.Drawing.Size(212, 27);
             this.dtDAPPLYDATEQ.TabIndex = 45;
-            this.dtDAPPLYDATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDAPPLYDATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -306,7 +306,7 @@ namespace BeldaLia
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 5;
@@ -319,7 +319,7 @@ namespace BeldaLia
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(137, 27);
             this.dtend.TabIndex = 44;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAPPLYNO
             // 
@@ -328,7 +328,7 @@ namespace BeldaLia
             this.txtVAPPLYNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLYNO.ControlLabel = "申请单号1";
             this.txtVAPPLYNO.DisplayOnly = false;
-            this.txtVAPPLYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVAPPLYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAPPLYNO.ErroCode = 0;
             this.txtVAPPLYNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLYNO.LabelWidth = 80;
@@ -357,7 +357,7 @@ namespace BeldaLia
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -379,7 +379,7 @@ namespace BeldaLia
             this.qsNAPPLYOPR.ControlDataCol = "NAPPLYOPR|VAPPLYOPRNAME|VAPPLYOPR";
             this.qsNAPPLYOPR.ControlLabel = "申请人1";
             this.qsNAPPLYOPR.DisplayOnly = false;
-            this.qsNAPPLYOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNAPPLYOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAPPLYOPR.ErroCode = 0;
             this.qsNAPPLYOPR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAPPLYOPR.IsShowError = true;
@@ -404,7 +404,7 @@ namespace BeldaLia
             this.dtcDOperateDate.ControlDataCol = "DAPPLYDATE";
             this.dtcDOperateDate.ControlLabel = "申请时间1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -418,7 +418,7 @@ namespace BeldaLia
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 46;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDADTDATE
             // 
@@ -426,7 +426,7 @@ namespace BeldaLia
             this.dtDADTDATE.ControlDataCol = "DADTDATE";
             this.dtDADTDATE.ControlLabel = "审核时间1";
             this.dtDADTDATE.DisplayOnly = false;
-            this.dtDADTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDADTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDADTDATE.ErroCode = 0;
             this.dtDADTDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDADTDATE.LabelWidth = 100;
@@ -440,7 +440,7 @@ namespace BeldaLia
             this.dtDADTDATE.Size = new System.Drawing.Size(232, 27);
             this.dtDADTDATE.TabIndex = 51;
             this.dtDADTDATE.TabStop = false;
-            this.dtDADTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDADTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVADT
             // 
@@ -449,7 +449,7 @@ namespace BeldaLia
             this.qsVADT.ControlDataCol = "NADT|VADTNAME|VADT";
             this.qsVADT.ControlLabel = "审核人1";
             this.qsVADT.DisplayOnly = false;
-            this.qsVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVADT.ErroCode = 0;
             this.qsVADT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVADT.IsShowError = true;
@@ -474,7 +474,7 @@ namespace BeldaLia
             this.dtDSUMITDATE.ControlDataCol = "DSUMITDATE";
             this.dtDSUMITDATE.ControlLabel = "提交时间1";
             this.dtDSUMITDATE.DisplayOnly = false;
-            this.dtDSUMITDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDSUMITDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSUMITDATE.ErroCode = 0;
             this.dtDSUMITDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDSUMITDATE.LabelWidth = 100;
@@ -488,7 +488,7 @@ namespace BeldaLia
             this.dtDSUMITDATE.Size = new System.Drawing.Size(232, 27);
             this.dtDSUMITDATE.TabIndex = 53;
             this.dtDSUMITDATE.TabStop = false;
-            this.dtDSUMITDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSUMITDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVSUBMITOPR
             // 
@@ -497,7 +497,7 @@ namespace BeldaLia
             this.qsVSUBMITOPR.ControlDataCol = "NSUBMITOPR|VSUBMITOPRNAME|VSUBMITOPR";
             this.qsVSUBMITOPR.ControlLabel = "提交人1";
             this.qsVSUBMITOPR.DisplayOnly = false;
-            this.qsVSUBMITOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsVSUBMITOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVSUBMITOPR.ErroCode = 0;
             this.qsVSUBMITOPR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSUBMITOPR.IsShowError = true;
@@ -523,7 +523,7 @@ namespace BeldaLia
             this.RtxtVAPPLYDESC.ControlDataCol = "VAPPLYDESC";
             this.RtxtVAPPLYDESC.ControlLabel = "申请说明1";
             this.RtxtVAPPLYDESC.DisplayOnly = false;
-            this.RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RtxtVAPPLYDESC.ErroCode = 0;
             this.RtxtVAPPLYDESC.ForceLengthLimit = false;
             this.RtxtVAPPLYDESC.LabelWidth = 80;
@@ -545,7 +545,7 @@ namespace BeldaLia
             this.RtxtVREJECTDESC.ControlDataCol = "VREJECTDESC";
             this.RtxtVREJECTDESC.ControlLabel = "驳回原因1";
             this.RtxtVREJECTDESC.DisplayOnly = false;
-            this.RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVREJECTDESC.ErroCode = 0;
             this.RtxtVREJECTDESC.ForceLengthLimit = false;
             this.RtxtVREJECTDESC.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
@@ -572,7 +572,7 @@ namespace BeldaLia
             this.cobVTYPEQ.ControlLabel = "受限类型1";
             this.cobVTYPEQ.DisplayOnly = false;
             this.cobVTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPEQ.ErroCode = 0;
             this.cobVTYPEQ.LabelWidth = 80;
             this.cobVTYPEQ.LanguageColumn = "VTYPE";

@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
@@ -90,7 +92,7 @@ namespace BeldaLia
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buInsert, ToolButton.buRetrieve, ToolButton.buSave, ToolButton.buDelete, ToolButton.buAdd, ToolButton.buRemove, ToolButton.buNext, ToolButton.buLast, ToolButton.buCancel, ToolButton.buQuit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Remove, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[1][];
             this.SelfDefineButtons[0] = new string[] { "OperateLog" };
         }
@@ -106,14 +108,14 @@ namespace BeldaLia
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
 
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     // Save only acts on a new or edited row; in browse state it does nothing and
                     // returns true.
-                    if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         return this.DoSaveMaster();
                     }
@@ -187,14 +189,14 @@ namespace BeldaLia
            QUADEDOR.Proxy.SystemSvcProxy.OprtRestrictApl be = new QUADEDOR.Proxy.SystemSvcProxy.OprtRestrictApl();
            if (this.tabControl1.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buAdd, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buRemove, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Remove, false);
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buAdd, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buRemove, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Remove, false);
                 this.ShowWorkFlowBar = true;
 
                 be = this.GetSingleDC<QUADEDOR.Proxy.SystemSvcProxy.OprtRestrictApl>();
@@ -202,11 +204,11 @@ namespace BeldaLia
                 // reason. Any other status leaves it open for the approver.
                 if (be.VFINISHSTATE == "50" || be.VFINISHSTATE == "30")//驳回或者已完成
                 {
-                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.Browse;
+                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.Modify;
+                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.AnyEdit;
                     this.RtxtVREJECTDESC.ImeMode = ImeMode.HangulFull;
                 }
             }
@@ -242,7 +244,7 @@ namespace BeldaLia
             bool blnSave = true;
             // Workflow actions are refused while the current row is being edited, so unsaved edits
             // are not mixed into the approval save.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -316,7 +318,7 @@ namespace BeldaLia
                     be.VADTNAME = RunTimeInformation.UserName;
                     be.VADT = RunTimeInformation.UserCode;
                     be.DADTDATE = GlobalClass.GetSysDate();
-                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.Browse;
+                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (e.ClickedItem.Text == "驳回")//驳回
                 {
@@ -332,7 +334,7 @@ namespace BeldaLia
                     be.VADTNAME = RunTimeInformation.UserName;
                     be.VADT = RunTimeInformation.UserCode;
                     be.DADTDATE = GlobalClass.GetSysDate();
-                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.Browse;
+                    this.RtxtVREJECTDESC.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else//包含*号的修改为申请中
@@ -344,7 +346,7 @@ namespace BeldaLia
                 be.VADTNAME = "";
                 be.VADT = "";
                 be.DADTDATE = GlobalClass.GetStopDateInit();
-                this.RtxtVREJECTDESC.EditMode = ControlEditMode.Modify;
+                this.RtxtVREJECTDESC.EditMode = ControlEditMode.AnyEdit;
                 this.RtxtVREJECTDESC.ImeMode = ImeMode.HangulFull;
             }
             return true;
@@ -374,10 +376,10 @@ namespace BeldaLia
         /// </summary>
         private void SetToolButtonVisble()
         {
-            this.ChangeToolStripButtonVisible(ToolButton.buInsert, false);
-            this.ChangeToolStripButtonVisible(ToolButton.buDelete, false);
-            this.ChangeToolStripButtonVisible(ToolButton.buAdd, false);
-            this.ChangeToolStripButtonVisible(ToolButton.buRemove, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Insert, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Remove, false);
         }
 
         /// <summary>
@@ -449,8 +451,8 @@ namespace BeldaLia
                     // The start date is truncated to the start of its day and the end date to the
                     // end of its day, so both bound days are fully included.
                     retAry = client.GetOprtRestrictAplList(apply, finish, applyType, vtransCode,
-                        GlobalClass.TruncDateTime(this.dtDAPPLYDATEQ.ControlValueDateTime, DateTimeType.StartDate),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndDate), this.TransCode, vtype, this.loginKey);
+                        GlobalClass.TruncDateTime(this.dtDAPPLYDATEQ.ControlValueDateTime, DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd), this.TransCode, vtype, this.loginKey);
 
                     this.dgvMaster.SetDataSource("DO_ORAplC2", retAry);
                 }
@@ -514,7 +516,7 @@ namespace BeldaLia
         {
             bool retVal = false;
 
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -604,25 +606,25 @@ namespace BeldaLia
         private void SetAppInfo()
         {
             this.MaintainContainer.FirstFocusControl = this.RtxtVREJECTDESC;
-            this.gpbMaintain.ChangeEditMode(ControlEditMode.Browse);
+            this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
             // The request is read twice; only the second read is used.
             QUADEDOR.Proxy.SystemSvcProxy.OprtRestrictApl thisApl = this.GetSingleDC<QUADEDOR.Proxy.SystemSvcProxy.OprtRestrictApl>();
             thisApl = this.GetSingleDC<QUADEDOR.Proxy.SystemSvcProxy.OprtRestrictApl>();
             if (thisApl.VFINISHSTATE == "50" || thisApl.VFINISHSTATE == "30")//驳回或者已完成
             {
-                this.RtxtVREJECTDESC.EditMode = ControlEditMode.Browse;
+                this.RtxtVREJECTDESC.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.RtxtVREJECTDESC.EditMode = ControlEditMode.Modify;
+                this.RtxtVREJECTDESC.EditMode = ControlEditMode.AnyEdit;
                 this.RtxtVREJECTDESC.ImeMode = ImeMode.HangulFull;
             }
-            this.RtxtVAPPLYDESC.EditMode = ControlEditMode.Browse;
+            this.RtxtVAPPLYDESC.EditMode = ControlEditMode.NoEdit;
             this.dtDAPPLYDATEQ.ControlLabel = this.dtDAPPLYDATEQLabelText2;
 
-            this.ChangeToolStripButtonVisible(ToolButton.buAdd, false);
-            this.ChangeToolStripButtonVisible(ToolButton.buRemove, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Remove, false);
             // The screen queries as soon as it loads, using the default filters: the last month
             // and the current user.
             this.RetrieveMasterList();
@@ -661,8 +663,8 @@ namespace BeldaLia
                     if (master.VFINISHSTATE == "10")//申请中
                     {
                         this.ChildGridDOCode = "DO_ORAplD";
-                        this.RtxtVAPPLYDESC.EditMode = ControlEditMode.Modify;
-                        this.RtxtVREJECTDESC.EditMode = ControlEditMode.Browse;
+                        this.RtxtVAPPLYDESC.EditMode = ControlEditMode.AnyEdit;
+                        this.RtxtVREJECTDESC.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {

@@ -119,7 +119,7 @@ namespace BeldaLia
             this.dtdoprQ.ControlDataCol = "";
             this.dtdoprQ.ControlLabel = "进入时间1";
             this.dtdoprQ.DisplayOnly = false;
-            this.dtdoprQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtdoprQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdoprQ.ErroCode = 0;
             this.dtdoprQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdoprQ.LabelWidth = 80;
@@ -132,7 +132,7 @@ namespace BeldaLia
             this.dtdoprQ.ShowUpDown = false;
             this.dtdoprQ.Size = new System.Drawing.Size(212, 27);
             this.dtdoprQ.TabIndex = 51;
-            this.dtdoprQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdoprQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -140,7 +140,7 @@ namespace BeldaLia
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 5;
@@ -153,7 +153,7 @@ namespace BeldaLia
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(137, 27);
             this.dtend.TabIndex = 50;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOPRTQ
             // 
@@ -162,7 +162,7 @@ namespace BeldaLia
             this.txtVOPRTQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPRTQ.ControlLabel = "操作员姓名1";
             this.txtVOPRTQ.DisplayOnly = false;
-            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOPRTQ.ErroCode = 0;
             this.txtVOPRTQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPRTQ.LabelWidth = 80;
@@ -187,7 +187,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "|";
             this.qsVTRANSCODE.ControlLabel = "事务码1";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;

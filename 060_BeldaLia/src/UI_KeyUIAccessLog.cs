@@ -8,6 +8,8 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace BeldaLia
@@ -70,7 +72,7 @@ namespace BeldaLia
         {
             this.CommonButtons = new ToolButton[]{ 
                 ToolButton.Add, ToolButton.Delete, 
-                ToolButton.Edit, ToolButton.Import };
+                ToolButton.Modify, ToolButton.Import };
 
         }
         /// <summary>
@@ -82,7 +84,7 @@ namespace BeldaLia
         {
             ToolButton tb = (ToolButton)itemIndex;
 
-            if (tb == ToolButton.Edit)
+            if (tb == ToolButton.Modify)
             {
                 DataView();
             }

@@ -106,7 +106,7 @@ namespace BeldaLia
             this.qsVTRANSCODEQ.ControlDataCol = "|";
             this.qsVTRANSCODEQ.ControlLabel = "事务码1";
             this.qsVTRANSCODEQ.DisplayOnly = false;
-            this.qsVTRANSCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsVTRANSCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVTRANSCODEQ.ErroCode = 0;
             this.qsVTRANSCODEQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODEQ.IsShowError = true;
@@ -134,7 +134,7 @@ namespace BeldaLia
             this.cobVTYPEQ.ControlLabel = "受限类型1";
             this.cobVTYPEQ.DisplayOnly = false;
             this.cobVTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVTYPEQ.ErroCode = 0;
             this.cobVTYPEQ.LabelWidth = 80;
             this.cobVTYPEQ.LanguageColumn = "VTYPE";

@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace BeldaLia
@@ -85,7 +86,7 @@ namespace BeldaLia
             // handler.
             this.CommonButtons = new ToolButton[]{ 
                 ToolButton.Add, ToolButton.Delete, 
-                ToolButton.Edit, ToolButton.Import };
+                ToolButton.Modify, ToolButton.Import };
 
         }
         /// <summary>
@@ -97,7 +98,7 @@ namespace BeldaLia
         {
             ToolButton tb = (ToolButton)itemIndex;
 
-            if (tb == ToolButton.Edit)
+            if (tb == ToolButton.Modify)
             {
                 DataView();
 

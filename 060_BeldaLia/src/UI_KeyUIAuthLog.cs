@@ -15,6 +15,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
@@ -77,14 +79,14 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.Retrieve,ToolButton.Modify,ToolButton.Cancel,ToolButton.Export};
+            CommonButtons = new ToolButton[] {ToolButton.Refresh,ToolButton.Modify,ToolButton.Cancel,ToolButton.ExportToExcel};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton buttonType = (ToolButton)itemIndex;
 
-            if (buttonType==ToolButton.Retrieve)
+            if (buttonType==ToolButton.Refresh)
             {
                 DataView();
             }
@@ -294,7 +296,7 @@ namespace BeldaLia
             this.dtDAPPLYDATEQ.ControlDataCol = "";
             this.dtDAPPLYDATEQ.ControlLabel = "操作时间1";
             this.dtDAPPLYDATEQ.DisplayOnly = false;
-            this.dtDAPPLYDATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDAPPLYDATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDAPPLYDATEQ.ErroCode = 0;
             this.dtDAPPLYDATEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAPPLYDATEQ.LabelWidth = 80;
@@ -307,7 +309,7 @@ namespace BeldaLia
             this.dtDAPPLYDATEQ.ShowUpDown = false;
             this.dtDAPPLYDATEQ.Size = new System.Drawing.Size(212, 27);
             this.dtDAPPLYDATEQ.TabIndex = 48;
-            this.dtDAPPLYDATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtDAPPLYDATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -315,7 +317,7 @@ namespace BeldaLia
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 5;
@@ -328,7 +330,7 @@ namespace BeldaLia
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(137, 27);
             this.dtend.TabIndex = 47;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVTRANSCODE
             // 
@@ -337,7 +339,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "|";
             this.qsVTRANSCODE.ControlLabel = "事务码1";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;
@@ -353,7 +355,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.Size = new System.Drawing.Size(344, 27);
             this.qsVTRANSCODE.SubordinateLength = 128;
             this.qsVTRANSCODE.TabIndex = 46;
-            this.qsVTRANSCODE.validType = SOLRIFEN.UI.UserControls.ValidType.InputType;
+            this.qsVTRANSCODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVTYPEQ
             // 
@@ -365,7 +367,7 @@ namespace BeldaLia
             this.cobVTYPEQ.ControlLabel = "受限类型1";
             this.cobVTYPEQ.DisplayOnly = false;
             this.cobVTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPEQ.ErroCode = 0;
             this.cobVTYPEQ.LabelWidth = 80;
             this.cobVTYPEQ.LanguageColumn = "VTYPE";
@@ -377,7 +379,7 @@ namespace BeldaLia
             this.cobVTYPEQ.SelectedIndex = -1;
             this.cobVTYPEQ.Size = new System.Drawing.Size(212, 27);
             this.cobVTYPEQ.TabIndex = 49;
-            this.cobVTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.InputType;
+            this.cobVTYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVOPRTQ
             // 
@@ -386,7 +388,7 @@ namespace BeldaLia
             this.txtVOPRTQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPRTQ.ControlLabel = "申请人1";
             this.txtVOPRTQ.DisplayOnly = false;
-            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOPRTQ.ErroCode = 0;
             this.txtVOPRTQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPRTQ.LabelWidth = 80;

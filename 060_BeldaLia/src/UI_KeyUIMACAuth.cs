@@ -10,6 +10,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.Text.RegularExpressions;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
@@ -56,7 +58,7 @@ namespace BeldaLia
 
             // Grid rows are identified by the "ID" column.
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.SingleBoth;
+            this.SelectedStyle = STStyle.STSP;
 
             // This key replaces the default instance and is sent with every service call on this
             // form.
@@ -81,12 +83,12 @@ namespace BeldaLia
             {
                 ToolButton.Save, 
                 ToolButton.Cancel,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Modify, 
                 ToolButton.Delete,
-                ToolButton.CheckBoardly,
-                ToolButton.UnCheckBoardly,
-                ToolButton.Export
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.ExportToExcel
             };
         }
         /// <summary>
@@ -107,7 +109,7 @@ namespace BeldaLia
                     result = DoAdd();
                     break;
 
-                    case (int)ToolButton.Retrieve:
+                    case (int)ToolButton.Refresh:
                     result = DoRetrieve();
                     break;
 
@@ -593,7 +595,7 @@ namespace BeldaLia
             this.txtVMACQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMACQ.ControlLabel = "MAC地址1";
             this.txtVMACQ.DisplayOnly = false;
-            this.txtVMACQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMACQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMACQ.ErroCode = 0;
             this.txtVMACQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMACQ.LabelWidth = 80;
@@ -618,7 +620,7 @@ namespace BeldaLia
             this.txtVOPRTQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPRTQ.ControlLabel = "申请人姓名1";
             this.txtVOPRTQ.DisplayOnly = false;
-            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOPRTQ.ErroCode = 0;
             this.txtVOPRTQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPRTQ.LabelWidth = 80;
@@ -643,7 +645,7 @@ namespace BeldaLia
             this.qsVTRANSCODEQ.ControlDataCol = "|";
             this.qsVTRANSCODEQ.ControlLabel = "事务码1";
             this.qsVTRANSCODEQ.DisplayOnly = false;
-            this.qsVTRANSCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVTRANSCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTRANSCODEQ.ErroCode = 0;
             this.qsVTRANSCODEQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODEQ.IsShowError = true;
@@ -668,7 +670,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "VTRANSCODE|VTRANSNAME|VTRANSCODE";
             this.qsVTRANSCODE.ControlLabel = "事务码1";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;
@@ -694,7 +696,7 @@ namespace BeldaLia
             this.txtVMAC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMAC.ControlLabel = "MAC地址1";
             this.txtVMAC.DisplayOnly = false;
-            this.txtVMAC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVMAC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMAC.ErroCode = 0;
             this.txtVMAC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMAC.LabelWidth = 80;
@@ -720,7 +722,7 @@ namespace BeldaLia
             this.qsNAPPLYOPR.ControlDataCol = "NAPPLYOPR|VAPPLYOPRNAME|VAPPLYOPR";
             this.qsNAPPLYOPR.ControlLabel = "申请人1";
             this.qsNAPPLYOPR.DisplayOnly = false;
-            this.qsNAPPLYOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.qsNAPPLYOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNAPPLYOPR.ErroCode = 0;
             this.qsNAPPLYOPR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAPPLYOPR.IsShowError = true;
@@ -745,7 +747,7 @@ namespace BeldaLia
             this.dtcDOperateDate.ControlDataCol = "DAPPLYDATE";
             this.dtcDOperateDate.ControlLabel = "申请时间1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -759,7 +761,7 @@ namespace BeldaLia
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 58;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRID
             // 
@@ -768,7 +770,7 @@ namespace BeldaLia
             this.qsNOPRID.ControlDataCol = "NOPRID|VOPRNAME|VOPR";
             this.qsNOPRID.ControlLabel = "操作员1";
             this.qsNOPRID.DisplayOnly = false;
-            this.qsNOPRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRID.ErroCode = 0;
             this.qsNOPRID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRID.IsShowError = true;
@@ -794,7 +796,7 @@ namespace BeldaLia
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOnly;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;

@@ -113,7 +113,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "|";
             this.qsVTRANSCODE.ControlLabel = "事务码1";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;
@@ -138,7 +138,7 @@ namespace BeldaLia
             this.txtVOPRTQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPRTQ.ControlLabel = "操作员姓名1";
             this.txtVOPRTQ.DisplayOnly = false;
-            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOPRTQ.ErroCode = 0;
             this.txtVOPRTQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPRTQ.LabelWidth = 80;
@@ -163,7 +163,7 @@ namespace BeldaLia
             this.txtVAPPLYNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLYNOQ.ControlLabel = "申请单号1";
             this.txtVAPPLYNOQ.DisplayOnly = false;
-            this.txtVAPPLYNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVAPPLYNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAPPLYNOQ.ErroCode = 0;
             this.txtVAPPLYNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLYNOQ.LabelWidth = 80;
@@ -191,7 +191,7 @@ namespace BeldaLia
             this.cobvtypeQ.ControlLabel = "操作类型1";
             this.cobvtypeQ.DisplayOnly = false;
             this.cobvtypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvtypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvtypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvtypeQ.ErroCode = 0;
             this.cobvtypeQ.LabelWidth = 80;
             this.cobvtypeQ.LanguageColumn = "vtype";
@@ -211,7 +211,7 @@ namespace BeldaLia
             this.dtdoprQ.ControlDataCol = "";
             this.dtdoprQ.ControlLabel = "申请日期1";
             this.dtdoprQ.DisplayOnly = false;
-            this.dtdoprQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtdoprQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdoprQ.ErroCode = 0;
             this.dtdoprQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdoprQ.LabelWidth = 80;
@@ -224,7 +224,7 @@ namespace BeldaLia
             this.dtdoprQ.ShowUpDown = false;
             this.dtdoprQ.Size = new System.Drawing.Size(212, 27);
             this.dtdoprQ.TabIndex = 47;
-            this.dtdoprQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdoprQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -232,7 +232,7 @@ namespace BeldaLia
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 5;
@@ -245,7 +245,7 @@ namespace BeldaLia
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(137, 27);
             this.dtend.TabIndex = 46;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_KeyUIOprtLog
             // 

@@ -97,10 +97,10 @@ namespace BeldaLia
             //第一行工具条上的按钮
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.AppendRow
-                , SOLRIFEN.UI.Common.ToolButton.View
+                SOLRIFEN.UI.Common.ToolButton.Add
+                , SOLRIFEN.UI.Common.ToolButton.Browse
                 , SOLRIFEN.UI.Common.ToolButton.Save
-                , SOLRIFEN.UI.Common.ToolButton.Excel
+                , SOLRIFEN.UI.Common.ToolButton.ExportToExcel
             };
 
             base.SelfDefineButtons = new string[][] { 
@@ -123,7 +123,7 @@ namespace BeldaLia
             /* 使用索引方式 */
             switch (itemkey)
             {
-                case SOLRIFEN.UI.Common.ToolButton.View:
+                case SOLRIFEN.UI.Common.ToolButton.Browse:
                     result = this.DataView();
                     break;
             }
@@ -190,7 +190,7 @@ namespace BeldaLia
                 QUADEDOR.Proxy.DealerSVCProxy.LoginKey lvkey = this.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                 try
                 {
-                    result = proxy.GetDealerPicLists(ref lvdealerPics, branchID, "", lvkey);
+                    result = proxy.GetDealerPicLists(out lvdealerPics, branchID, "", lvkey);
                     if (lvdealerPics.Count > 0)
                     {
                         SaveFile(lvdealerPics[0], vFileName);

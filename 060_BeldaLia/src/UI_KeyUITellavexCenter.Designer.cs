@@ -103,7 +103,7 @@ namespace BeldaLia
             this.cobVTYPEQ.ControlLabel = "受限类型1";
             this.cobVTYPEQ.DisplayOnly = false;
             this.cobVTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPEQ.ErroCode = 0;
             this.cobVTYPEQ.LabelWidth = 80;
             this.cobVTYPEQ.LanguageColumn = "VTYPE";
@@ -123,7 +123,7 @@ namespace BeldaLia
             this.ckbHasAuth.ControlDataCol = "";
             this.ckbHasAuth.ControlLabel = "有权限1";
             this.ckbHasAuth.DisplayOnly = false;
-            this.ckbHasAuth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ckbHasAuth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbHasAuth.ErroCode = 0;
             this.ckbHasAuth.LabelLeft = true;
             this.ckbHasAuth.LabelWidth = 100;
@@ -142,7 +142,7 @@ namespace BeldaLia
             this.ckbNOAuth.ControlDataCol = "";
             this.ckbNOAuth.ControlLabel = "无权限1";
             this.ckbNOAuth.DisplayOnly = false;
-            this.ckbNOAuth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ckbNOAuth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbNOAuth.ErroCode = 0;
             this.ckbNOAuth.LabelLeft = true;
             this.ckbNOAuth.LabelWidth = 100;
@@ -162,7 +162,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "|";
             this.qsVTRANSCODE.ControlLabel = "";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;

@@ -140,7 +140,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
 
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.Cancel };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel };
             //注册自定义按钮 
             
 
@@ -175,7 +175,7 @@ namespace BeldaLia
         {
             ToolButton tool = (ToolButton)itemIndex;
 
-            if (tool == ToolButton.Retrieve)
+            if (tool == ToolButton.Refresh)
             {
                 this.DoRetrieve();
             }

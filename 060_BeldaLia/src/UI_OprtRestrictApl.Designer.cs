@@ -223,7 +223,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.ControlDataCol = "|";
             this.qsVTRANSCODE.ControlLabel = "事务码1";
             this.qsVTRANSCODE.DisplayOnly = false;
-            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVTRANSCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVTRANSCODE.ErroCode = 0;
             this.qsVTRANSCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRANSCODE.IsShowError = true;
@@ -239,7 +239,7 @@ namespace BeldaLia
             this.qsVTRANSCODE.Size = new System.Drawing.Size(344, 27);
             this.qsVTRANSCODE.SubordinateLength = 128;
             this.qsVTRANSCODE.TabIndex = 41;
-            this.qsVTRANSCODE.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.qsVTRANSCODE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNAPPLYOPRQ
             // 
@@ -248,7 +248,7 @@ namespace BeldaLia
             this.qsNAPPLYOPRQ.ControlDataCol = "|";
             this.qsNAPPLYOPRQ.ControlLabel = "申请人1";
             this.qsNAPPLYOPRQ.DisplayOnly = false;
-            this.qsNAPPLYOPRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAPPLYOPRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAPPLYOPRQ.ErroCode = 0;
             this.qsNAPPLYOPRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAPPLYOPRQ.IsShowError = true;
@@ -265,7 +265,7 @@ namespace BeldaLia
             this.qsNAPPLYOPRQ.SubordinateLength = 100;
             this.qsNAPPLYOPRQ.TabIndex = 40;
             this.qsNAPPLYOPRQ.TabStop = false;
-            this.qsNAPPLYOPRQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.qsNAPPLYOPRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVAPPLYNOQ
             // 
@@ -274,7 +274,7 @@ namespace BeldaLia
             this.txtVAPPLYNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLYNOQ.ControlLabel = "申请单号1";
             this.txtVAPPLYNOQ.DisplayOnly = false;
-            this.txtVAPPLYNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVAPPLYNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAPPLYNOQ.ErroCode = 0;
             this.txtVAPPLYNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLYNOQ.LabelWidth = 80;
@@ -302,7 +302,7 @@ namespace BeldaLia
             this.cobVFINISHSTATEQ.ControlLabel = "状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -314,7 +314,7 @@ namespace BeldaLia
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(212, 27);
             this.cobVFINISHSTATEQ.TabIndex = 43;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtDAPPLYDATEQ
             // 
@@ -322,7 +322,7 @@ namespace BeldaLia
             this.dtDAPPLYDATEQ.ControlDataCol = "";
             this.dtDAPPLYDATEQ.ControlLabel = "申请日期1";
             this.dtDAPPLYDATEQ.DisplayOnly = false;
-            this.dtDAPPLYDATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtDAPPLYDATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDAPPLYDATEQ.ErroCode = 0;
             this.dtDAPPLYDATEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAPPLYDATEQ.LabelWidth = 80;
@@ -335,7 +335,7 @@ namespace BeldaLia
             this.dtDAPPLYDATEQ.ShowUpDown = false;
             this.dtDAPPLYDATEQ.Size = new System.Drawing.Size(212, 27);
             this.dtDAPPLYDATEQ.TabIndex = 45;
-            this.dtDAPPLYDATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtDAPPLYDATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -343,7 +343,7 @@ namespace BeldaLia
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 5;
@@ -356,7 +356,7 @@ namespace BeldaLia
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(137, 27);
             this.dtend.TabIndex = 44;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVAPPLYNO
             // 
@@ -365,7 +365,7 @@ namespace BeldaLia
             this.txtVAPPLYNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAPPLYNO.ControlLabel = "申请单号1";
             this.txtVAPPLYNO.DisplayOnly = false;
-            this.txtVAPPLYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAPPLYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAPPLYNO.ErroCode = 0;
             this.txtVAPPLYNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAPPLYNO.LabelWidth = 80;
@@ -394,7 +394,7 @@ namespace BeldaLia
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 80;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -407,7 +407,7 @@ namespace BeldaLia
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(212, 27);
             this.cobVFINISHSTATE.TabIndex = 44;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNAPPLYOPR
             // 
@@ -416,7 +416,7 @@ namespace BeldaLia
             this.qsNAPPLYOPR.ControlDataCol = "NAPPLYOPR|VAPPLYOPRNAME|VAPPLYOPR";
             this.qsNAPPLYOPR.ControlLabel = "申请人1";
             this.qsNAPPLYOPR.DisplayOnly = false;
-            this.qsNAPPLYOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNAPPLYOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAPPLYOPR.ErroCode = 0;
             this.qsNAPPLYOPR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAPPLYOPR.IsShowError = true;
@@ -433,7 +433,7 @@ namespace BeldaLia
             this.qsNAPPLYOPR.SubordinateLength = 130;
             this.qsNAPPLYOPR.TabIndex = 45;
             this.qsNAPPLYOPR.TabStop = false;
-            this.qsNAPPLYOPR.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.qsNAPPLYOPR.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcDOperateDate
             // 
@@ -441,7 +441,7 @@ namespace BeldaLia
             this.dtcDOperateDate.ControlDataCol = "DAPPLYDATE";
             this.dtcDOperateDate.ControlLabel = "申请时间1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 80;
@@ -455,7 +455,7 @@ namespace BeldaLia
             this.dtcDOperateDate.Size = new System.Drawing.Size(212, 27);
             this.dtcDOperateDate.TabIndex = 46;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDADTDATE
             // 
@@ -463,7 +463,7 @@ namespace BeldaLia
             this.dtDADTDATE.ControlDataCol = "DADTDATE";
             this.dtDADTDATE.ControlLabel = "审核时间1";
             this.dtDADTDATE.DisplayOnly = false;
-            this.dtDADTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDADTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDADTDATE.ErroCode = 0;
             this.dtDADTDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDADTDATE.LabelWidth = 80;
@@ -477,7 +477,7 @@ namespace BeldaLia
             this.dtDADTDATE.Size = new System.Drawing.Size(212, 27);
             this.dtDADTDATE.TabIndex = 51;
             this.dtDADTDATE.TabStop = false;
-            this.dtDADTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtDADTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVADT
             // 
@@ -486,7 +486,7 @@ namespace BeldaLia
             this.qsVADT.ControlDataCol = "NADT|VADTNAME|VADT";
             this.qsVADT.ControlLabel = "审核人1";
             this.qsVADT.DisplayOnly = false;
-            this.qsVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVADT.ErroCode = 0;
             this.qsVADT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVADT.IsShowError = true;
@@ -503,7 +503,7 @@ namespace BeldaLia
             this.qsVADT.SubordinateLength = 130;
             this.qsVADT.TabIndex = 50;
             this.qsVADT.TabStop = false;
-            this.qsVADT.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.qsVADT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtDSUMITDATE
             // 
@@ -511,7 +511,7 @@ namespace BeldaLia
             this.dtDSUMITDATE.ControlDataCol = "DSUMITDATE";
             this.dtDSUMITDATE.ControlLabel = "提交时间1";
             this.dtDSUMITDATE.DisplayOnly = false;
-            this.dtDSUMITDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDSUMITDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSUMITDATE.ErroCode = 0;
             this.dtDSUMITDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDSUMITDATE.LabelWidth = 80;
@@ -525,7 +525,7 @@ namespace BeldaLia
             this.dtDSUMITDATE.Size = new System.Drawing.Size(212, 27);
             this.dtDSUMITDATE.TabIndex = 53;
             this.dtDSUMITDATE.TabStop = false;
-            this.dtDSUMITDATE.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtDSUMITDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVSUBMITOPR
             // 
@@ -534,7 +534,7 @@ namespace BeldaLia
             this.qsVSUBMITOPR.ControlDataCol = "NSUBMITOPR|VSUBMITOPRNAME|VSUBMITOPR";
             this.qsVSUBMITOPR.ControlLabel = "提交人1";
             this.qsVSUBMITOPR.DisplayOnly = false;
-            this.qsVSUBMITOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVSUBMITOPR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVSUBMITOPR.ErroCode = 0;
             this.qsVSUBMITOPR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSUBMITOPR.IsShowError = true;
@@ -551,7 +551,7 @@ namespace BeldaLia
             this.qsVSUBMITOPR.SubordinateLength = 130;
             this.qsVSUBMITOPR.TabIndex = 52;
             this.qsVSUBMITOPR.TabStop = false;
-            this.qsVSUBMITOPR.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.qsVSUBMITOPR.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // RtxtVAPPLYDESC
             // 
@@ -560,7 +560,7 @@ namespace BeldaLia
             this.RtxtVAPPLYDESC.ControlDataCol = "VAPPLYDESC";
             this.RtxtVAPPLYDESC.ControlLabel = "申请说明1";
             this.RtxtVAPPLYDESC.DisplayOnly = false;
-            this.RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.RtxtVAPPLYDESC.ErroCode = 0;
             this.RtxtVAPPLYDESC.ForceLengthLimit = false;
             this.RtxtVAPPLYDESC.LabelWidth = 80;
@@ -573,7 +573,7 @@ namespace BeldaLia
             this.RtxtVAPPLYDESC.SelectionStart = 0;
             this.RtxtVAPPLYDESC.Size = new System.Drawing.Size(528, 41);
             this.RtxtVAPPLYDESC.TabIndex = 54;
-            this.RtxtVAPPLYDESC.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.RtxtVAPPLYDESC.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // RtxtVREJECTDESC
             // 
@@ -582,7 +582,7 @@ namespace BeldaLia
             this.RtxtVREJECTDESC.ControlDataCol = "VREJECTDESC";
             this.RtxtVREJECTDESC.ControlLabel = "驳回原因1";
             this.RtxtVREJECTDESC.DisplayOnly = false;
-            this.RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVREJECTDESC.ErroCode = 0;
             this.RtxtVREJECTDESC.ForceLengthLimit = false;
             this.RtxtVREJECTDESC.LabelWidth = 80;
@@ -596,7 +596,7 @@ namespace BeldaLia
             this.RtxtVREJECTDESC.Size = new System.Drawing.Size(528, 41);
             this.RtxtVREJECTDESC.TabIndex = 55;
             this.RtxtVREJECTDESC.TabStop = false;
-            this.RtxtVREJECTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.RtxtVREJECTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_OprtRestrictApl
             // 

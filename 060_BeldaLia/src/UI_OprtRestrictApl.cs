@@ -80,14 +80,14 @@ namespace BeldaLia
         {
             this.CommonButtons = new ToolButton[]{
                 ToolButton.Add,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.SubAdd,
                 ToolButton.SubDelete,
-                ToolButton.Query,
-                ToolButton.Export,
+                ToolButton.Browse,
+                ToolButton.ExportToExcel,
                 ToolButton.Import,
-                ToolButton.WordPrint
+                ToolButton.Print
             };
         }
 
@@ -99,19 +99,19 @@ namespace BeldaLia
                 case ToolButton.Add:
                     NeedContinue = DOAdd();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case ToolButton.Save:
                     // Master changes are saved before detail changes. When both are pending, only
                     // the master is saved on this click, and the details wait for the next Save.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         // The Save branches return straight away, so NeedContinue from the other
                         // cases does not apply here.
                         return DoSaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.Modified || SlaveryRowState == ContainerState.New)
+                    else if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         return DoSaveDetail();
                     }
@@ -128,7 +128,7 @@ namespace BeldaLia
                 case ToolButton.SubAdd:
                     SubAddClick();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Browse:
                     break;
                 case ToolButton.Print:
                     break;
@@ -259,11 +259,11 @@ namespace BeldaLia
                     OOADC = GetSingleDC<OprtRestrictApl>();
                     if (OOADC.VFINISHSTATE == "10")
                     {
-                        RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                        RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                     }
                     else
                     {
-                        RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
 
                     
@@ -296,7 +296,7 @@ namespace BeldaLia
         /// </summary>
         void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (this.CurrentRowState != ContainerState.Original)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -308,7 +308,7 @@ namespace BeldaLia
                 workFlowBar.NeedContinue = false;
                 return;
             }
-            if (this.SlaveryRowState != ContainerState.Original)
+            if (this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9441");
                 workFlowBar.NeedContinue = false;
@@ -370,7 +370,7 @@ namespace BeldaLia
                     be.VSUBMITOPR = RunTimeInformation.UserCode;
                     be.DSUMITDATE = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 
-                    RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 else
                 {
@@ -381,7 +381,7 @@ namespace BeldaLia
                     // date.
                     be.DSUMITDATE = SOLRIFEN.UI.Global.GlobalClass.GetStopDateInit();
 
-                    RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                    RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
                 }
                 
             }
@@ -421,7 +421,7 @@ namespace BeldaLia
         {
             this.ChangeToolStripButtonVisible(ToolButton.Add, true);
             this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-            this.ChangeToolStripButtonVisible(ToolButton.Query, true);
+            this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
         }
 
         /// <summary>
@@ -459,8 +459,8 @@ namespace BeldaLia
                     // The date range runs from the start of the "from" day to the end of the "to"
                     // day, so both ends are inclusive.
                     oMains = ser.GetOprtRestrictAplList(strVAPPLYNOQ, strVFINISHSTATEQ,
-                        NAPPLYOPRQ, strVTRANSCODE, SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtDAPPLYDATEQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.begin),
-                        SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.end), TransCode, "", loginKey);
+                        NAPPLYOPRQ, strVTRANSCODE, SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtDAPPLYDATEQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin),
+                        SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd), TransCode, "", loginKey);
                 }
                 dgvMaster.SetDataSource<OprtRestrictApl>("DO_ORAplC2", oMains);
             }
@@ -516,7 +516,7 @@ namespace BeldaLia
 
             // Detail rows may be added only when neither master nor details have unsaved changes,
             // and only while the application is in state 10.
-            if (CurrentRowState != ContainerState.Original || SlaveryRowState != ContainerState.Original)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9441");
                 return false;
@@ -543,8 +543,8 @@ namespace BeldaLia
             // A new detail row defaults to today. It begins at the truncated start of the day and
             // ends at the truncated end of the same day, which keeps DBEGIN < DEND and passes the
             // detail save check.
-            DateTime curDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.begin); 
-            DateTime tDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(curDate, SOLRIFEN.UI.Global.DateTimeType.end);
+            DateTime curDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin); 
+            DateTime tDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(curDate, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             currentRow.Cells["DBEGIN"].Value = curDate;
 
@@ -571,7 +571,7 @@ namespace BeldaLia
                 return false;
             }
             // A detail row may be deleted only when no other detail edits are pending.
-            if (SlaveryRowState != ContainerState.Original)
+            if (SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9429");
                 return false;
@@ -721,7 +721,7 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    ser.Dispose();
+                    ((IDisposable)ser).Dispose();
                 }
             }
             catch (Exception ex)
@@ -842,7 +842,7 @@ namespace BeldaLia
         {
             //设为默认焦点控件
             MaintainContainer.FirstFocusControl = RtxtVAPPLYDESC;
-            RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             // Resets the query date label to the apply-date text. The submit-date text loaded
             // alongside it is never used here.
             dtDAPPLYDATEQ.ControlLabel = dtDAPPLYDATEQLabelText1;
@@ -850,11 +850,11 @@ namespace BeldaLia
             be = GetSingleDC<OprtRestrictApl>();
             if (be.VFINISHSTATE == "10")
             {
-                RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+                RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
-                RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -896,8 +896,8 @@ namespace BeldaLia
                     if (OAC.VFINISHSTATE == "10")
                     {
                         ChildGridDOCode = "DO_ORAplD";
-                        RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
-                        RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        RtxtVAPPLYDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                        RtxtVREJECTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     }
                     else
                     {

@@ -76,8 +76,8 @@ namespace BeldaLia
                                                     ,ToolButton.Save
                                                     ,ToolButton.Delete
                                                     ,ToolButton.Refresh
-                                                    ,ToolButton.Execute                                                  
-                                                    ,ToolButton.Last
+                                                    ,ToolButton.Confirm                                                  
+                                                    ,ToolButton.LastRecord
                                                     };
         }
 
@@ -112,13 +112,13 @@ namespace BeldaLia
                 case ToolButton.Refresh:
                     RetrieveData();
                     break;
-                case ToolButton.Execute:
+                case ToolButton.Confirm:
                     break;
                 case ToolButton.Preview:
                     break;
-                case ToolButton.Next:
+                case ToolButton.NextRecord:
                     break;
-                case ToolButton.Last:
+                case ToolButton.LastRecord:
                     break;
                 default:
                     break;

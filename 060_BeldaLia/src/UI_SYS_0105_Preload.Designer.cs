@@ -98,7 +98,7 @@ namespace BeldaLia
             this.txtIP1.cuteTransparent2 = 64;
             this.txtIP1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtIP1.DisplayOnly = false;
-            this.txtIP1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.txtIP1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIP1.ErroCode = 0;
             this.txtIP1.IsChanged = false;
             this.txtIP1.LabelWidth = 0;
@@ -134,7 +134,7 @@ namespace BeldaLia
             this.txtIP2.cuteTransparent2 = 64;
             this.txtIP2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtIP2.DisplayOnly = false;
-            this.txtIP2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.txtIP2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIP2.ErroCode = 0;
             this.txtIP2.IsChanged = false;
             this.txtIP2.LabelWidth = 0;
@@ -170,7 +170,7 @@ namespace BeldaLia
             this.txtIP3.cuteTransparent2 = 64;
             this.txtIP3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtIP3.DisplayOnly = false;
-            this.txtIP3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.txtIP3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIP3.ErroCode = 0;
             this.txtIP3.IsChanged = false;
             this.txtIP3.LabelWidth = 0;
@@ -206,7 +206,7 @@ namespace BeldaLia
             this.txtIP4Begin.cuteTransparent2 = 64;
             this.txtIP4Begin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtIP4Begin.DisplayOnly = false;
-            this.txtIP4Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.txtIP4Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIP4Begin.ErroCode = 0;
             this.txtIP4Begin.IsChanged = false;
             this.txtIP4Begin.LabelWidth = 0;
@@ -251,7 +251,7 @@ namespace BeldaLia
             this.txtIP4End.cuteTransparent2 = 64;
             this.txtIP4End.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtIP4End.DisplayOnly = false;
-            this.txtIP4End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertUpdate;
+            this.txtIP4End.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIP4End.ErroCode = 0;
             this.txtIP4End.IsChanged = false;
             this.txtIP4End.LabelWidth = 0;

@@ -48,19 +48,19 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             // These are the toolbar buttons handled in ToolStripItemClick.
-            this.CommonButtons = new ToolButton[] {ToolButton.buAdd, ToolButton.buSave, ToolButton.buDelete, ToolButton.buRetrieve, ToolButton.buExit, ToolButton.buClose };
+            this.CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     AddData();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     return this.SaveData();
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     {
                         if (this.dgvMaintain.CurrentRow == null)
                         {
@@ -76,16 +76,14 @@ namespace BeldaLia
                         dgvMaintain.DeleteDataRow(this.dgvMaintain.CurrentRow.Index);
                         return this.DeleteData();
                     }
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveData();
                     break;
-                case ToolButton.buExit:
+                case ToolButton.Close:
                     break;
-                case ToolButton.buOk:
+                case ToolButton.Ok:
                     break;
-                case ToolButton.buCancel:
-                    break;
-                case ToolButton.buClose:
+                case ToolButton.Cancel:
                     break;
             }
             // Buttons with no action of their own still report success.

@@ -48,11 +48,11 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new global::SOLRIFEN.UI.Common.ToolButton[]{
-                global::SOLRIFEN.UI.Common.ToolButton.SaveButton,
-                global::SOLRIFEN.UI.Common.ToolButton.RefreshButton,
-                global::SOLRIFEN.UI.Common.ToolButton.SelectAllButton,
-                global::SOLRIFEN.UI.Common.ToolButton.ClearAllButton,
-                global::SOLRIFEN.UI.Common.ToolButton.FormExitButton
+                global::SOLRIFEN.UI.Common.ToolButton.Save,
+                global::SOLRIFEN.UI.Common.ToolButton.Refresh,
+                global::SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                global::SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+                global::SOLRIFEN.UI.Common.ToolButton.Close
             };
         }
 
@@ -66,15 +66,15 @@ namespace BeldaLia
 
             switch ((global::SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case global::SOLRIFEN.UI.Common.ToolButton.SaveButton:
+                case global::SOLRIFEN.UI.Common.ToolButton.Save:
                     return SaveRecord();
-                case global::SOLRIFEN.UI.Common.ToolButton.RefreshButton:
+                case global::SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RefreshNodes();
                     break;
-                case global::SOLRIFEN.UI.Common.ToolButton.SelectAllButton:
+                case global::SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     CheckAllNodes(true);
                     break;
-                case global::SOLRIFEN.UI.Common.ToolButton.ClearAllButton:
+                case global::SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     CheckAllNodes(false);
                     break;
                 default:
@@ -282,7 +282,7 @@ namespace BeldaLia
         {
             if (source != null)
             {
-                tvRoleAuth.BindingSource<RoleRelatingMenuDC>("VNodeCode", source, "VNodeName", "NNodeID", "NParentID", "ChoiceFlag");
+                tvRoleAuth.BindingSource("VNodeCode", SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ConvertToTable<RoleRelatingMenuDC>(source), "VNodeName", "NNodeID", "NParentID", "ChoiceFlag");
             }
             // A rebuild drops any pending changes, so Refresh discards unsaved edits.
             changedNodesCollection.Clear();

@@ -55,7 +55,7 @@ namespace BeldaLia
             exportInfo1.SheetName = "sheetNoname";
             exportInfo1.Title = "";
             this.dgvBrowse.ExportInformation = exportInfo1;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
             this.dgvBrowse.MultiSelect = false;
             this.dgvBrowse.Name = "dgvBrowse";
@@ -80,7 +80,7 @@ namespace BeldaLia
             this.dgvBrowse.ReadOnly = true;
             this.dgvBrowse.RowTemplate.Height = 23;
             this.dgvBrowse.Size = new System.Drawing.Size(538, 440);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // textBox1

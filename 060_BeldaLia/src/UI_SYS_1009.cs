@@ -114,7 +114,7 @@ namespace BeldaLia
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
 
                 ChangeToolStripButtonVisible(ToolButton.Check.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.UnCheck.ToString(), false);
+                ChangeToolStripButtonVisible(ToolButton.UncheckAll.ToString(), false);
             }
         }
 
@@ -126,7 +126,7 @@ namespace BeldaLia
             this.CommonButtons = new ToolButton[] { ToolButton.Save, 
                                                     ToolButton.Refresh,
                                                     ToolButton.Check,
-                                                    ToolButton.UnCheck,
+                                                    ToolButton.UncheckAll,
                                                     ToolButton.Close
                                                     };
         }
@@ -157,7 +157,7 @@ namespace BeldaLia
                 case ToolButton.Check:
                     CheckAllItems();
                     break;
-                case ToolButton.UnCheck:
+                case ToolButton.UncheckAll:
                     UnCheckAllItems();
                     break;
                 case ToolButton.Close:

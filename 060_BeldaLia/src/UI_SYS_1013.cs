@@ -44,7 +44,7 @@ namespace BeldaLia
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.OpenFile, ToolButton.Export, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         //處理ToolStrip鈕事件
@@ -54,20 +54,20 @@ namespace BeldaLia
             {
                 case (int)ToolButton.Save:
                     return SaveRecord();
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     // This rebuilds the list from the cached response without calling the service,
                     // which discards unsaved checks.
                     InitCheckedListBox();
                     break;
-                case (int)ToolButton.OpenFile:
+                case (int)ToolButton.Import:
                     // The OpenFile button checks every item and the Export button unchecks every
                     // item.
                     CheckAllItems();
                     break;
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     UnCheckAllItems();
                     break;
-                case (int)ToolButton.Exit:
+                case (int)ToolButton.Close:
                     break;
             }
             return true;

@@ -111,7 +111,7 @@ namespace BeldaLia
             this.txtParameterName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParameterName.ControlLabel = "";
             this.txtParameterName.DisplayOnly = false;
-            this.txtParameterName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.txtParameterName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParameterName.ErroCode = 0;
             this.txtParameterName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParameterName.LabelWidth = 100;
@@ -139,7 +139,7 @@ namespace BeldaLia
             this.cbParameterValue.ControlLabel = "";
             this.cbParameterValue.DisplayOnly = false;
             this.cbParameterValue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.cbParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbParameterValue.ErroCode = 0;
             this.cbParameterValue.LabelWidth = 100;
             this.cbParameterValue.LanguageColumn = "VParaValue";
@@ -151,7 +151,7 @@ namespace BeldaLia
             this.cbParameterValue.SelectedIndex = -1;
             this.cbParameterValue.Size = new System.Drawing.Size(246, 27);
             this.cbParameterValue.TabIndex = 6;
-            this.cbParameterValue.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbParameterValue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtParameterValue
             // 
@@ -160,7 +160,7 @@ namespace BeldaLia
             this.txtParameterValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParameterValue.ControlLabel = "";
             this.txtParameterValue.DisplayOnly = false;
-            this.txtParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.txtParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParameterValue.ErroCode = 0;
             this.txtParameterValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParameterValue.LabelWidth = 100;
@@ -185,7 +185,7 @@ namespace BeldaLia
             this.txtParameterType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParameterType.ControlLabel = "";
             this.txtParameterType.DisplayOnly = false;
-            this.txtParameterType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.txtParameterType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParameterType.ErroCode = 0;
             this.txtParameterType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParameterType.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace BeldaLia
             this.txtParaLength.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParaLength.ControlLabel = "";
             this.txtParaLength.DisplayOnly = false;
-            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.txtParaLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParaLength.ErroCode = 0;
             this.txtParaLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParaLength.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace BeldaLia
             this.txtPrecision.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPrecision.ControlLabel = "";
             this.txtPrecision.DisplayOnly = false;
-            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.txtPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPrecision.ErroCode = 0;
             this.txtPrecision.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPrecision.LabelWidth = 100;
@@ -259,7 +259,7 @@ namespace BeldaLia
             this.ttxtMask.ControlDataCol = "VNodeDesc";
             this.ttxtMask.ControlLabel = "备注1";
             this.ttxtMask.DisplayOnly = false;
-            this.ttxtMask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.ttxtMask.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ttxtMask.ErroCode = 0;
             this.ttxtMask.ForceLengthLimit = false;
             this.ttxtMask.LabelWidth = 100;
@@ -273,7 +273,7 @@ namespace BeldaLia
             this.ttxtMask.Size = new System.Drawing.Size(373, 90);
             this.ttxtMask.TabIndex = 11;
             this.ttxtMask.TabStop = false;
-            this.ttxtMask.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ttxtMask.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cboParameterValue
             // 
@@ -281,7 +281,7 @@ namespace BeldaLia
             this.cboParameterValue.ControlDataCol = "";
             this.cboParameterValue.ControlLabel = "userLabel1";
             this.cboParameterValue.DisplayOnly = false;
-            this.cboParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InforAdd;
+            this.cboParameterValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cboParameterValue.ErroCode = 0;
             this.cboParameterValue.LabelLeft = true;
             this.cboParameterValue.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace BeldaLia
             this.cboParameterValue.Name = "cboParameterValue";
             this.cboParameterValue.Size = new System.Drawing.Size(120, 27);
             this.cboParameterValue.TabIndex = 12;
-            this.cboParameterValue.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cboParameterValue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SYS_1030
             // 

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace BeldaLia
 {
@@ -57,7 +58,7 @@ namespace BeldaLia
             base.GetButtons();
             // Only Retrieve, Modify and ModifyLog are handled in ToolStripItemClick; the two
             // authorization buttons are left to the template.
-            this.CommonButtons = new ToolButton[] { ToolButton.btnRetrieve, ToolButton.btnModify, ToolButton.btnModifyLog, ToolButton.btnDataAuthor, ToolButton.btnOperAuthor };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.ModifyLog, ToolButton.Maintain, ToolButton.Check };
         }
 
         /// <summary>
@@ -70,13 +71,13 @@ namespace BeldaLia
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     Retrieve();
                     break;
-                case ToolButton.btnModify:
+                case ToolButton.Modify:
                     ModifyData();
                     break;
-                case ToolButton.btnModifyLog:
+                case ToolButton.ModifyLog:
                     DoModifyLog();
                     break;
             }
@@ -106,7 +107,8 @@ namespace BeldaLia
             ParameterDC paraDC = GetSingleDC<ParameterDC>();
 
             //检查是否是预定明细参数
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TORNEVEX)
+            // CustGroup (028) has no member of this name: the group is compared by name, so the branch stays off
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TORNEVEX")
             {
                 bool m_IsSuccess = DoParameterAuthorization("SYSPARAAUTHOR", paraDC.VNodeCode);
                 if (!m_IsSuccess)
@@ -211,10 +213,10 @@ namespace BeldaLia
             Retrieve();
             // The name, type, length and precision fields are only shown; only the value control
             // is ever editable.
-            txtParameterName.EditMode = ControlEditMode.DisplayOnly;
-            txtParameterType.EditMode = ControlEditMode.DisplayOnly;
-            txtParaLength.EditMode = ControlEditMode.DisplayOnly;
-            txtPrecision.EditMode = ControlEditMode.DisplayOnly;
+            txtParameterName.EditMode = ControlEditMode.NoEdit;
+            txtParameterType.EditMode = ControlEditMode.NoEdit;
+            txtParaLength.EditMode = ControlEditMode.NoEdit;
+            txtPrecision.EditMode = ControlEditMode.NoEdit;
             gpbMaintain.Reset();
         }
 

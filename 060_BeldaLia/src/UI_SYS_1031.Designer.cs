@@ -156,7 +156,7 @@ namespace BeldaLia
             this.cobSaleArea.ControlLabel = "[销售域]";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 100;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -168,7 +168,7 @@ namespace BeldaLia
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(227, 27);
             this.cobSaleArea.TabIndex = 16;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSaleOffice
             // 
@@ -180,7 +180,7 @@ namespace BeldaLia
             this.cobSaleOffice.ControlLabel = "[销售总部]";
             this.cobSaleOffice.DisplayOnly = false;
             this.cobSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleOffice.ErroCode = 0;
             this.cobSaleOffice.LabelWidth = 100;
             this.cobSaleOffice.LanguageColumn = "cobNSaleOffice";
@@ -193,7 +193,7 @@ namespace BeldaLia
             this.cobSaleOffice.Size = new System.Drawing.Size(302, 27);
             this.cobSaleOffice.TabIndex = 15;
             this.cobSaleOffice.Tag = "True";
-            this.cobSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // btnRetrieve
             // 
@@ -215,7 +215,7 @@ namespace BeldaLia
             this.cobModul.ControlLabel = "[模块]";
             this.cobModul.DisplayOnly = false;
             this.cobModul.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobModul.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobModul.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobModul.ErroCode = 0;
             this.cobModul.LabelWidth = 100;
             this.cobModul.LanguageColumn = "VModule";
@@ -227,7 +227,7 @@ namespace BeldaLia
             this.cobModul.SelectedIndex = -1;
             this.cobModul.Size = new System.Drawing.Size(227, 27);
             this.cobModul.TabIndex = 1;
-            this.cobModul.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobModul.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobCompany
             // 
@@ -239,7 +239,7 @@ namespace BeldaLia
             this.cobCompany.ControlLabel = "[公司]";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 100;
             this.cobCompany.LanguageColumn = "VCompany";
@@ -251,7 +251,7 @@ namespace BeldaLia
             this.cobCompany.SelectedIndex = -1;
             this.cobCompany.Size = new System.Drawing.Size(302, 27);
             this.cobCompany.TabIndex = 0;
-            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobCompany.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // alderelTreeAndPara
             // 

@@ -12,6 +12,9 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace BeldaLia
 {
@@ -212,7 +215,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.btnRefresh, ToolButton.btnSave, ToolButton.btnExit };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -220,9 +223,9 @@ namespace BeldaLia
             bool result = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRefresh:
+                case ToolButton.Refresh:
                     Refresh_Click(); break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     result = SaveParameter(); break;
             }
             return result;

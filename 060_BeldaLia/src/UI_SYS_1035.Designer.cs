@@ -86,7 +86,7 @@ namespace BeldaLia
             this.dt_Y.ControlLabel = "userLabel1";
             this.dt_Y.CustomFormat = "yyyy";
             this.dt_Y.DisplayOnly = false;
-            this.dt_Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoAdd;
+            this.dt_Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_Y.ErroCode = 0;
             this.dt_Y.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_Y.LabelWidth = 100;
@@ -99,7 +99,7 @@ namespace BeldaLia
             this.dt_Y.ShowUpDown = true;
             this.dt_Y.Size = new System.Drawing.Size(185, 27);
             this.dt_Y.TabIndex = 1;
-            this.dt_Y.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+            this.dt_Y.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SYS_1035
             // 

@@ -45,7 +45,7 @@ namespace BeldaLia
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[]{ToolButton.Save,ToolButton.Retrieve,ToolButton.Filter,ToolButton.Skip,ToolButton.Exit};
+            base.CommonButtons = new ToolButton[]{ToolButton.Save,ToolButton.Refresh,ToolButton.Filter,ToolButton.Browse,ToolButton.Close};
         }
 
         //處理ToolStrip事件
@@ -55,7 +55,7 @@ namespace BeldaLia
             {
                 case (int)ToolButton.Save:
                     return SaveRecord();
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     btnRetrieve_ButtonClick(null, null);
                     break;
                 default: break;

@@ -69,7 +69,7 @@ namespace BeldaLia
             this.numYear.ControlLabel = "年份";
             this.numYear.DecimalPlaces = 0;
             this.numYear.DisplayOnly = false;
-            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.numYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numYear.ErroCode = 0;
             this.numYear.LabelWidth = 100;
             this.numYear.LanguageColumn = "VYEAR";
@@ -92,7 +92,7 @@ namespace BeldaLia
             this.numYear.Tag = "True";
             this.numYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYear.ThousandSeparator = false;
-            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMonth
             // 
@@ -101,7 +101,7 @@ namespace BeldaLia
             this.numMonth.ControlLabel = "月份";
             this.numMonth.DecimalPlaces = 0;
             this.numMonth.DisplayOnly = false;
-            this.numMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.numMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMonth.ErroCode = 0;
             this.numMonth.LabelWidth = 100;
             this.numMonth.LanguageColumn = "VMONTH";
@@ -124,7 +124,7 @@ namespace BeldaLia
             this.numMonth.Tag = "True";
             this.numMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMonth.ThousandSeparator = false;
-            this.numMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numMonth.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SYS_1037
             // 

@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using WorkDaySVCProxy = QUADEDOR.Proxy.WorkDaySVCProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace BeldaLia
 {
@@ -49,7 +50,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
             // The single self-defined button "DefaultSet" is handled as item index 91 in
             // ToolStripItemClick.
             this.SelfDefineButtons = new string[][] { new string[] { "DefaultSet" } }; ;
@@ -104,7 +105,7 @@ namespace BeldaLia
                     result = client.SaveWorkDay(ref beList, loginKey);
                     if (result)
                     {
-                        base.SetValueToGrid<QUADEDOR.Proxy.WorkDaySVCProxy.WorkDay>(beList, "Id");
+                        base.SetValueToGrid(beList, "Id");
                     }
                 }
                 catch (System.Exception exp)
@@ -186,7 +187,7 @@ namespace BeldaLia
             bool result=true;
             ToolButton toolButton = (ToolButton)itemIndex;
             
-            if (toolButton == ToolButton.buttonSave)
+            if (toolButton == ToolButton.Save)
             {
                 result = DoSave();
             }

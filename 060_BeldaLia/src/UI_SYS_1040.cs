@@ -1,3 +1,4 @@
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace BeldaLia
 {
     using SOLRIFEN.UI.Common;
@@ -40,7 +41,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             base.SelfDefineButtons = new string[][] { new string[] { "ExeMonth" }, new string[] { "AddGroup" }, new string[] { "DisGroup" }, new string[] { "DataCheck" }, new string[] { "ParaCheck" }, new string[] { "SettleLog" }, new string[] { "SettleSchedule" } };
-            base.CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Check, ToolButton.Verify };
+            base.CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Check, ToolButton.Confirm };
         }
 
         private void btnRetrieve_Click(object sender, EventArgs e)
@@ -92,10 +93,10 @@ namespace BeldaLia
             this.cb_MonthGroup.ControlDataCol = "";
             this.cb_MonthGroup.ControlLabel = "userLabel1";
             this.cb_MonthGroup.ControlValue = "";
-            this.cb_MonthGroup.DataType = DataType.NotNO;
+            this.cb_MonthGroup.DataType = DataType.String;
             this.cb_MonthGroup.DisplayOnly = false;
             this.cb_MonthGroup.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_MonthGroup.EditMode = ControlEditMode.Modify;
+            this.cb_MonthGroup.EditMode = ControlEditMode.AnyEdit;
             this.cb_MonthGroup.ErroCode = 0;
             this.cb_MonthGroup.IsChanged = false;
             this.cb_MonthGroup.LanguageColumn = "VGroupDesc";
@@ -119,10 +120,10 @@ namespace BeldaLia
             this.tb_month.ControlDataCol = "";
             this.tb_month.ControlLabel = "userLabel1";
             this.tb_month.ControlValue = 1M;
-            this.tb_month.DataType = DataType.NotNO;
+            this.tb_month.DataType = DataType.String;
             this.tb_month.DecimalPlaces = 0;
             this.tb_month.DisplayOnly = false;
-            this.tb_month.EditMode = ControlEditMode.Modify;
+            this.tb_month.EditMode = ControlEditMode.AnyEdit;
             this.tb_month.ErroCode = 0;
             this.tb_month.IsChanged = true;
             this.tb_month.LanguageColumn = "VM";
@@ -140,17 +141,17 @@ namespace BeldaLia
             this.tb_month.ThousandSeparator = false;
             this.tb_month.TipID = 0;
             this.tb_month.ToolTip = "";
-            this.tb_month.validType = ValidType.IntCheck;
+            this.tb_month.validType = ValidType.NumberValidate;
             this.tb_year.Alias = "";
             this.tb_year.CharacterCase = CharacterCasing.Normal;
             this.tb_year.ColName = "";
             this.tb_year.ControlDataCol = "";
             this.tb_year.ControlLabel = "userLabel1";
             this.tb_year.ControlValue = 2000M;
-            this.tb_year.DataType = DataType.NotNO;
+            this.tb_year.DataType = DataType.String;
             this.tb_year.DecimalPlaces = 0;
             this.tb_year.DisplayOnly = false;
-            this.tb_year.EditMode = ControlEditMode.Modify;
+            this.tb_year.EditMode = ControlEditMode.AnyEdit;
             this.tb_year.ErroCode = 0;
             this.tb_year.IsChanged = true;
             this.tb_year.LanguageColumn = "VY";
@@ -168,7 +169,7 @@ namespace BeldaLia
             this.tb_year.ThousandSeparator = false;
             this.tb_year.TipID = 0;
             this.tb_year.ToolTip = "";
-            this.tb_year.validType = ValidType.IntCheck;
+            this.tb_year.validType = ValidType.NumberValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x318, 0x23d);

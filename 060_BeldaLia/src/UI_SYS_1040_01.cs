@@ -126,7 +126,7 @@ namespace BeldaLia
             this.cb_MonthGroup.ControlLabel = "组描述1";
             this.cb_MonthGroup.DisplayOnly = false;
             this.cb_MonthGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_MonthGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_MonthGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_MonthGroup.ErroCode = 0;
             this.cb_MonthGroup.LabelWidth = 100;
             this.cb_MonthGroup.LanguageColumn = "VGroupDesc";
@@ -182,7 +182,7 @@ namespace BeldaLia
             this.dgvAcct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvAcct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAcct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvAcct.HideColumnsUndefinedInDataObject = true;
             this.dgvAcct.IfHideZero = false;
             this.dgvAcct.IsShowRowNumber = true;
@@ -230,7 +230,7 @@ namespace BeldaLia
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;
@@ -292,7 +292,7 @@ namespace BeldaLia
         public UI_SYS_1040_01(string vGroup, string vYM) : this()
         {
             this.Text = LabelText.GetFormLayoutControlText ("DataCheck");
-            this.cb_MonthGroup.EditMode =  SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cb_MonthGroup.EditMode =  SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vGroup = vGroup;
             this.vYM = vYM;
         }
@@ -312,11 +312,11 @@ namespace BeldaLia
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
-                SOLRIFEN.UI.Common.ToolButton.RETRIEVE,
-                SOLRIFEN.UI.Common.ToolButton.PREINSERT,
-                SOLRIFEN.UI.Common.ToolButton.REMOVE,
-                SOLRIFEN.UI.Common.ToolButton.SAVE,
-                SOLRIFEN.UI.Common.ToolButton.EXPORT
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Insert,
+                SOLRIFEN.UI.Common.ToolButton.Remove,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel
             };
         }
         /// <summary>

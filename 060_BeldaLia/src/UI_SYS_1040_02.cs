@@ -92,7 +92,7 @@ namespace BeldaLia
             this.cb_MonthGroup.ControlLabel = "组描述1";
             this.cb_MonthGroup.DisplayOnly = false;
             this.cb_MonthGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_MonthGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_MonthGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_MonthGroup.ErroCode = 0;
             this.cb_MonthGroup.LabelWidth = 100;
             this.cb_MonthGroup.LanguageColumn = "VGroupDesc";
@@ -145,7 +145,7 @@ namespace BeldaLia
             : this()
         {
             this.Text = LabelText.GetFormLayoutControlText("ParaCheck");
-            cb_MonthGroup.EditMode = ControlEditMode.DisplayOnly;
+            cb_MonthGroup.EditMode = ControlEditMode.NoEdit;
             this.vGroup = vGroup;
         }
 
@@ -159,7 +159,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.DeleteDetail, ToolButton.Save, ToolButton.Export, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.SubDelete, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         /// <summary>

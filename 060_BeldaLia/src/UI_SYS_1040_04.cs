@@ -72,10 +72,10 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Export,
-                ToolButton.FormatStyle,
-                ToolButton.ColWidthSave,
-                ToolButton.ColWidthDefault,
+                ToolButton.ExportToExcel,
+                ToolButton.Panel,
+                ToolButton.Save,
+                ToolButton.Cancel,
                 ToolButton.Close
             };
 

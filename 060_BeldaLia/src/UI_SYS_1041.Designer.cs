@@ -145,7 +145,7 @@ namespace BeldaLia
             tb_group.cuteTransparent2 = 64;
             tb_group.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             tb_group.DisplayOnly = false;
-            tb_group.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            tb_group.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             tb_group.ErroCode = 0;
             tb_group.IsChanged = false;
             tb_group.LanguageColumn = "VGroup";
@@ -163,7 +163,7 @@ namespace BeldaLia
             tb_group.TextBoxBackColor = System.Drawing.Color.White;
             tb_group.TipID = 0;
             tb_group.ToolTip = "";
-            tb_group.validType = SOLRIFEN.UI.UserControls.ValidType.AlphaNumeric;
+            tb_group.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_groupdsc
             // 
@@ -180,7 +180,7 @@ namespace BeldaLia
             tb_groupdsc.cuteTransparent2 = 64;
             tb_groupdsc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             tb_groupdsc.DisplayOnly = false;
-            tb_groupdsc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            tb_groupdsc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             tb_groupdsc.ErroCode = 0;
             tb_groupdsc.IsChanged = false;
             tb_groupdsc.LanguageColumn = "VGroupDesc";
@@ -198,7 +198,7 @@ namespace BeldaLia
             tb_groupdsc.TextBoxBackColor = System.Drawing.Color.White;
             tb_groupdsc.TipID = 0;
             tb_groupdsc.ToolTip = "";
-            tb_groupdsc.validType = SOLRIFEN.UI.UserControls.ValidType.AlphaNumeric;
+            tb_groupdsc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_impmode
             // 
@@ -214,7 +214,7 @@ namespace BeldaLia
             cb_impmode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             cb_impmode.DisplayOnly = false;
             cb_impmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cb_impmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            cb_impmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cb_impmode.ErroCode = 0;
             cb_impmode.IsChanged = false;
             cb_impmode.LanguageColumn = "VImpMode";
@@ -230,7 +230,7 @@ namespace BeldaLia
             cb_impmode.TableName = "";
             cb_impmode.TipID = 0;
             cb_impmode.ToolTip = "";
-            cb_impmode.validType = SOLRIFEN.UI.UserControls.ValidType.AlphaNumeric;
+            cb_impmode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ck_lock
             // 
@@ -243,7 +243,7 @@ namespace BeldaLia
             ck_lock.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             ck_lock.DecimalPlaces = 0;
             ck_lock.DisplayOnly = true;
-            ck_lock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            ck_lock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             ck_lock.ErroCode = 0;
             ck_lock.IsChanged = true;
             ck_lock.LanguageColumn = "NClock";
@@ -261,7 +261,7 @@ namespace BeldaLia
             ck_lock.ThousandSeparator = false;
             ck_lock.TipID = 0;
             ck_lock.ToolTip = "";
-            ck_lock.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            ck_lock.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SYS_1041
             // 

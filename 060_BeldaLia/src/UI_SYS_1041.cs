@@ -4,6 +4,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace BeldaLia
 {
@@ -15,7 +16,7 @@ namespace BeldaLia
         public UI_SYS_1041()
         {
             InitializeComponent();
-            SelectedStyle = STStyle.style2;
+            SelectedStyle = STStyle.STDP;
             HasRetrievePanel = false;
             PrimaryKey = "ID";
         }
@@ -49,8 +50,8 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Edit, ToolButton.Add, ToolButton.Save , 
-                                               ToolButton.Del, ToolButton.Filter, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Add, ToolButton.Save , 
+                                               ToolButton.Delete, ToolButton.Filter, ToolButton.Close };
         }
 
 

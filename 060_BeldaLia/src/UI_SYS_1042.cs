@@ -33,16 +33,16 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.brnNew, ToolButton.btnSave, ToolButton.btnDelete, ToolButton.btnUndo, ToolButton.btnClose };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return SaveRecord();
-                case ToolButton.brnNew:
+                case ToolButton.Add:
                     // The New button only reloads the list from the service.
                     Retrieve();
                     break;

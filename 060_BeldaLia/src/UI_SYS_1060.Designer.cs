@@ -141,7 +141,7 @@ namespace BeldaLia
             this.comClass.ControlLabel = "VClass";
             this.comClass.DisplayOnly = false;
             this.comClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comClass.ErroCode = 0;
             this.comClass.LabelWidth = 100;
             this.comClass.LanguageColumn = "VClass";
@@ -168,7 +168,7 @@ namespace BeldaLia
             this.comCountry.ControlLabel = "Country";
             this.comCountry.DisplayOnly = false;
             this.comCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comCountry.ErroCode = 0;
             this.comCountry.LabelWidth = 100;
             this.comCountry.LanguageColumn = "VCountryName";
@@ -195,7 +195,7 @@ namespace BeldaLia
             this.comRegion.ControlLabel = "Region";
             this.comRegion.DisplayOnly = false;
             this.comRegion.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comRegion.ErroCode = 0;
             this.comRegion.LabelWidth = 100;
             this.comRegion.LanguageColumn = "VRegionName";
@@ -222,7 +222,7 @@ namespace BeldaLia
             this.comProvince.DisplayOnly = false;
             this.comProvince.DropWindowHeight = 200;
             this.comProvince.DropWindowWidth = 210;
-            this.comProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comProvince.ErroCode = 0;
             this.comProvince.IsAssignDropWindowHeight = true;
             this.comProvince.IsAssignDropWindowWidth = true;
@@ -250,7 +250,7 @@ namespace BeldaLia
             this.comCity.DisplayOnly = false;
             this.comCity.DropWindowHeight = 200;
             this.comCity.DropWindowWidth = 200;
-            this.comCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comCity.ErroCode = 0;
             this.comCity.IsAssignDropWindowHeight = false;
             this.comCity.IsAssignDropWindowWidth = false;
@@ -278,7 +278,7 @@ namespace BeldaLia
             this.comCounty.DisplayOnly = false;
             this.comCounty.DropWindowHeight = 200;
             this.comCounty.DropWindowWidth = 160;
-            this.comCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comCounty.ErroCode = 0;
             this.comCounty.IsAssignDropWindowHeight = true;
             this.comCounty.IsAssignDropWindowWidth = true;
@@ -306,7 +306,7 @@ namespace BeldaLia
             this.comContinent.ControlLabel = "Continent";
             this.comContinent.DisplayOnly = false;
             this.comContinent.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comContinent.ErroCode = 0;
             this.comContinent.LabelWidth = 100;
             this.comContinent.LanguageColumn = "VContinentName";
@@ -333,7 +333,7 @@ namespace BeldaLia
             this.cbxGrade.ControlLabel = "区域等级";
             this.cbxGrade.DisplayOnly = false;
             this.cbxGrade.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxGrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxGrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxGrade.ErroCode = 0;
             this.cbxGrade.LabelWidth = 60;
             this.cbxGrade.LanguageColumn = "NGRADE";
@@ -359,7 +359,7 @@ namespace BeldaLia
             this.cbxGradeKW.ControlLabel = "区域等级:品牌A";
             this.cbxGradeKW.DisplayOnly = false;
             this.cbxGradeKW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxGradeKW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxGradeKW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxGradeKW.ErroCode = 0;
             this.cbxGradeKW.LabelWidth = 90;
             this.cbxGradeKW.LanguageColumn = "NGradeKW";
@@ -385,7 +385,7 @@ namespace BeldaLia
             this.cbxGradeHW.ControlLabel = "区域等级-品牌B";
             this.cbxGradeHW.DisplayOnly = false;
             this.cbxGradeHW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxGradeHW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxGradeHW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxGradeHW.ErroCode = 0;
             this.cbxGradeHW.LabelWidth = 90;
             this.cbxGradeHW.LanguageColumn = "NGradeHW";
@@ -411,7 +411,7 @@ namespace BeldaLia
             this.cbxGradeJW.ControlLabel = "区域等级-品牌C";
             this.cbxGradeJW.DisplayOnly = false;
             this.cbxGradeJW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxGradeJW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxGradeJW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxGradeJW.ErroCode = 0;
             this.cbxGradeJW.LabelWidth = 90;
             this.cbxGradeJW.LanguageColumn = "NGradeJW";
@@ -437,7 +437,7 @@ namespace BeldaLia
             this.cbxGradeAW.ControlLabel = "区域等级-品牌D";
             this.cbxGradeAW.DisplayOnly = false;
             this.cbxGradeAW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxGradeAW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxGradeAW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxGradeAW.ErroCode = 0;
             this.cbxGradeAW.LabelWidth = 90;
             this.cbxGradeAW.LanguageColumn = "NGradeAW";
@@ -463,7 +463,7 @@ namespace BeldaLia
             this.cbxGradeBW.ControlLabel = "区域等级-品牌E";
             this.cbxGradeBW.DisplayOnly = false;
             this.cbxGradeBW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxGradeBW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxGradeBW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxGradeBW.ErroCode = 0;
             this.cbxGradeBW.LabelWidth = 90;
             this.cbxGradeBW.LanguageColumn = "NGradeBW";
@@ -489,7 +489,7 @@ namespace BeldaLia
             this.cbxAlpine.ControlLabel = "高寒标识";
             this.cbxAlpine.DisplayOnly = false;
             this.cbxAlpine.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxAlpine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxAlpine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxAlpine.ErroCode = 0;
             this.cbxAlpine.LabelWidth = 60;
             this.cbxAlpine.LanguageColumn = "ALPINE";

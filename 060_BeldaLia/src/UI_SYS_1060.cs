@@ -15,6 +15,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SYS03;
 using CityGrade = QUADEDOR.Proxy.SystemSvcProxy.CityGrade;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace BeldaLia
 {
@@ -123,9 +124,9 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{  ToolButton.buAdd, ToolButton.buRetrieve, ToolButton.buDelete, 
-													ToolButton.buSave, ToolButton.Buchecklanguage,
-													ToolButton.buCancel,ToolButton.buExport};
+            this.CommonButtons = new ToolButton[]{  ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, 
+													ToolButton.Save, ToolButton.MultiLanguage,
+													ToolButton.Cancel,ToolButton.ExportToExcel};
         }
 
         /// <summary>
@@ -137,10 +138,10 @@ namespace BeldaLia
             #region
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     this.AddData();
                     break;
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     // Retrieve from the toolbar is ignored until the grid has columns, while the
                     // retrieve button in the filter panel always runs.
                     if (dgvMaintain.Columns.Count == 0)
@@ -149,20 +150,20 @@ namespace BeldaLia
                     }
                     this.RetrieveData();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     // The save result is returned so that the base form sees a failed or refused
                     // save.
                     return this.SaveData();
-                case ToolButton.buCancel:
+                case ToolButton.Cancel:
                     // Cancel drops unsaved edits by reloading from the server.
                     this.RetrieveData();
                     break;
-                case ToolButton.Buchecklanguage:
+                case ToolButton.MultiLanguage:
                     this.MaintainMultiLanguage();
                     break;
-                case ToolButton.buExit:
+                case ToolButton.Close:
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     break;
                 default:
                     break;

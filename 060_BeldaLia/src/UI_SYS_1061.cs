@@ -142,7 +142,7 @@ namespace BeldaLia
             this.txbCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txbCode.ControlLabel = "级别编码 1";
             this.txbCode.DisplayOnly = false;
-            this.txbCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrievable;
+            this.txbCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txbCode.ErroCode = 0;
             this.txbCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txbCode.LabelWidth = 100;
@@ -169,7 +169,7 @@ namespace BeldaLia
             this.tbxName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxName.ControlLabel = "级别名称 1";
             this.tbxName.DisplayOnly = false;
-            this.tbxName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrievable;
+            this.tbxName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxName.ErroCode = 0;
             this.tbxName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxName.LabelWidth = 100;
@@ -196,7 +196,7 @@ namespace BeldaLia
             this.nudGrade.ControlLabel = "级别1";
             this.nudGrade.DecimalPlaces = 0;
             this.nudGrade.DisplayOnly = false;
-            this.nudGrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrievable;
+            this.nudGrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudGrade.ErroCode = 0;
             this.nudGrade.LabelWidth = 100;
             this.nudGrade.LanguageColumn = "GRADE";
@@ -218,7 +218,7 @@ namespace BeldaLia
             this.nudGrade.TabIndex = 3;
             this.nudGrade.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudGrade.ThousandSeparator = false;
-            this.nudGrade.validType = SOLRIFEN.UI.UserControls.ValidType.aInteger;
+            this.nudGrade.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numericUpDownControl1
             // 
@@ -229,7 +229,7 @@ namespace BeldaLia
             this.numericUpDownControl1.ControlLabel = "id";
             this.numericUpDownControl1.DecimalPlaces = 2;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrievable;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.LabelWidth = 20;
             this.numericUpDownControl1.LanguageColumn = "";
@@ -251,7 +251,7 @@ namespace BeldaLia
             this.numericUpDownControl1.TabIndex = 3;
             this.numericUpDownControl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl1.ThousandSeparator = false;
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.aInteger;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl1.Visible = false;
             // 
             // UI_SYS_1061
@@ -350,7 +350,7 @@ namespace BeldaLia
             this.HasRetrievePanel = false;
             // BottomOnly with no retrieve panel leaves the browse grid and the edit group as the
             // only working area.
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.BottomOnly;	
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;	
 			l_loginkey= this.GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
         }
 

@@ -106,13 +106,13 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.tbCanadd,
-                ToolButton.tbCanachild ,
-				ToolButton.tbsave, 
-				ToolButton.tbDel, 
-				ToolButton.tbQuery,
-                ToolButton.tbLanguage,
-				ToolButton.tbClose 
+                ToolButton.Add,
+                ToolButton.AddChild ,
+				ToolButton.Save, 
+				ToolButton.Delete, 
+				ToolButton.Refresh,
+                ToolButton.MultiLanguage,
+				ToolButton.Close 
 			};
         }
         #endregion
@@ -127,17 +127,17 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.tbsave:
+                case ToolButton.Save:
                     return DoSave();
-                case ToolButton.tbCanadd:
+                case ToolButton.Add:
                     return DoAddRoot();
-                case ToolButton.tbCanachild:
+                case ToolButton.AddChild:
                     return DoAddChild();
-                case ToolButton.tbDel:
+                case ToolButton.Delete:
                     return DoDel();
-                case ToolButton.tbLanguage:
+                case ToolButton.MultiLanguage:
                     return DoMultiLanguage();
                 default:
                     return true;
@@ -157,7 +157,7 @@ namespace BeldaLia
             dLevel = 1;
             bLeafFlag = false;
 
-            cobOrgType.EditMode = ControlEditMode.ReadWrite;
+            cobOrgType.EditMode = ControlEditMode.AnyEdit;
 
             return true;
         }
@@ -186,7 +186,7 @@ namespace BeldaLia
             // the form is cleared, and the combo is locked so the child cannot differ from its
             // parent.
             sInstType = cobOrgType.ControlValueString;
-            cobOrgType.EditMode = ControlEditMode.ReadOnly;
+            cobOrgType.EditMode = ControlEditMode.NoEdit;
 
             return true;
         }
@@ -415,7 +415,7 @@ namespace BeldaLia
             this.cobOrgTypeQuery.ControlLabel = "userLabel1";
             this.cobOrgTypeQuery.DisplayOnly = false;
             this.cobOrgTypeQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrgTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobOrgTypeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOrgTypeQuery.ErroCode = 0;
             this.cobOrgTypeQuery.LabelWidth = 100;
             this.cobOrgTypeQuery.LanguageColumn = "OrgType";
@@ -427,7 +427,7 @@ namespace BeldaLia
             this.cobOrgTypeQuery.SelectedIndex = -1;
             this.cobOrgTypeQuery.Size = new System.Drawing.Size(232, 27);
             this.cobOrgTypeQuery.TabIndex = 0;
-            this.cobOrgTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobOrgTypeQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInstType
             // 
@@ -436,7 +436,7 @@ namespace BeldaLia
             this.txtInstType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInstType.ControlLabel = "userLabel1";
             this.txtInstType.DisplayOnly = false;
-            this.txtInstType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtInstType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInstType.ErroCode = 0;
             this.txtInstType.LabelWidth = 100;
             this.txtInstType.LanguageColumn = "VInstType";
@@ -451,7 +451,7 @@ namespace BeldaLia
             this.txtInstType.TabStop = false;
             this.txtInstType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtInstType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtInstType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtInstType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInstTypeName
             // 
@@ -460,7 +460,7 @@ namespace BeldaLia
             this.txtInstTypeName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInstTypeName.ControlLabel = "userLabel1";
             this.txtInstTypeName.DisplayOnly = false;
-            this.txtInstTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtInstTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInstTypeName.ErroCode = 0;
             this.txtInstTypeName.LabelWidth = 100;
             this.txtInstTypeName.LanguageColumn = "VInstTypeName";
@@ -474,7 +474,7 @@ namespace BeldaLia
             this.txtInstTypeName.TabIndex = 1;
             this.txtInstTypeName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtInstTypeName.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtInstTypeName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtInstTypeName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobOrgType
             // 
@@ -486,7 +486,7 @@ namespace BeldaLia
             this.cobOrgType.ControlLabel = "userLabel1";
             this.cobOrgType.DisplayOnly = false;
             this.cobOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOrgType.ErroCode = 0;
             this.cobOrgType.LabelWidth = 100;
             this.cobOrgType.LanguageColumn = "OrgType";
@@ -499,7 +499,7 @@ namespace BeldaLia
             this.cobOrgType.Size = new System.Drawing.Size(232, 27);
             this.cobOrgType.TabIndex = 2;
             this.cobOrgType.TabStop = false;
-            this.cobOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobOrgType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVParentType
             // 
@@ -508,7 +508,7 @@ namespace BeldaLia
             this.txtVParentType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVParentType.ControlLabel = "userLabel1";
             this.txtVParentType.DisplayOnly = false;
-            this.txtVParentType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVParentType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVParentType.ErroCode = 0;
             this.txtVParentType.LabelWidth = 100;
             this.txtVParentType.LanguageColumn = "VParentType";
@@ -523,7 +523,7 @@ namespace BeldaLia
             this.txtVParentType.TabStop = false;
             this.txtVParentType.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVParentType.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVParentType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVParentType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNLevel
             // 
@@ -532,7 +532,7 @@ namespace BeldaLia
             this.txtNLevel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNLevel.ControlLabel = "userLabel1";
             this.txtNLevel.DisplayOnly = false;
-            this.txtNLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNLevel.ErroCode = 0;
             this.txtNLevel.LabelWidth = 100;
             this.txtNLevel.LanguageColumn = "NLevel";
@@ -547,7 +547,7 @@ namespace BeldaLia
             this.txtNLevel.TabStop = false;
             this.txtNLevel.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNLevel.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtNLevel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtNLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkLeafFlag
             // 
@@ -556,7 +556,7 @@ namespace BeldaLia
             this.chkLeafFlag.ControlDataCol = "VLeafFlag";
             this.chkLeafFlag.ControlLabel = "userLabel1";
             this.chkLeafFlag.DisplayOnly = false;
-            this.chkLeafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chkLeafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLeafFlag.ErroCode = 0;
             this.chkLeafFlag.LabelLeft = true;
             this.chkLeafFlag.LabelWidth = 100;
@@ -567,7 +567,7 @@ namespace BeldaLia
             this.chkLeafFlag.Name = "chkLeafFlag";
             this.chkLeafFlag.Size = new System.Drawing.Size(120, 27);
             this.chkLeafFlag.TabIndex = 5;
-            this.chkLeafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkLeafFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -576,7 +576,7 @@ namespace BeldaLia
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelWidth = 100;
             this.txtID.LanguageColumn = "";
@@ -591,7 +591,7 @@ namespace BeldaLia
             this.txtID.TabStop = false;
             this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtNco
@@ -601,7 +601,7 @@ namespace BeldaLia
             this.txtNco.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNco.ControlLabel = "userLabel1";
             this.txtNco.DisplayOnly = false;
-            this.txtNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtNco.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNco.ErroCode = 0;
             this.txtNco.LabelWidth = 100;
             this.txtNco.LanguageColumn = "";
@@ -616,7 +616,7 @@ namespace BeldaLia
             this.txtNco.TabStop = false;
             this.txtNco.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNco.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtNco.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtNco.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtNco.Visible = false;
             // 
             // dtDTstamp
@@ -626,7 +626,7 @@ namespace BeldaLia
             this.dtDTstamp.ControlLabel = "userLabel1";
             this.dtDTstamp.CustomFormat = "";
             this.dtDTstamp.DisplayOnly = false;
-            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDTstamp.ErroCode = 0;
             this.dtDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDTstamp.LabelWidth = 100;
@@ -640,7 +640,7 @@ namespace BeldaLia
             this.dtDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtDTstamp.TabIndex = 8;
             this.dtDTstamp.TabStop = false;
-            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTstamp.Visible = false;
             // 
             // txtAuditPlan
@@ -650,7 +650,7 @@ namespace BeldaLia
             this.txtAuditPlan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAuditPlan.ControlLabel = "userLabel1";
             this.txtAuditPlan.DisplayOnly = false;
-            this.txtAuditPlan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtAuditPlan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAuditPlan.ErroCode = 0;
             this.txtAuditPlan.LabelWidth = 100;
             this.txtAuditPlan.LanguageColumn = "";
@@ -665,7 +665,7 @@ namespace BeldaLia
             this.txtAuditPlan.TabStop = false;
             this.txtAuditPlan.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtAuditPlan.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtAuditPlan.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtAuditPlan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtAuditPlan.Visible = false;
             // 
             // UI_SYS_1065

@@ -38,7 +38,7 @@ namespace BeldaLia
             Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText(this.Name);
 
             this.HasRetrievePanel = false;
-            this.FormSize = global::SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.WindowSize800_450;
+            this.FormSize = global::SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Normal;
 
 
             // The first query runs on Load rather than in the constructor, so the key fields are
@@ -53,9 +53,9 @@ namespace BeldaLia
         {
             CommonButtons = new global::SOLRIFEN.UI.Common.ToolButton[]
             {
-                global::SOLRIFEN.UI.Common.ToolButton.QueryLightButton,
-                global::SOLRIFEN.UI.Common.ToolButton.SaveButton,
-                global::SOLRIFEN.UI.Common.ToolButton.FormExitButton
+                global::SOLRIFEN.UI.Common.ToolButton.Refresh,
+                global::SOLRIFEN.UI.Common.ToolButton.Save,
+                global::SOLRIFEN.UI.Common.ToolButton.Close
             };
 
         }
@@ -72,11 +72,11 @@ namespace BeldaLia
             // leaves the grid as it is.
             switch ((global::SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case global::SOLRIFEN.UI.Common.ToolButton.QueryLightButton:
+                case global::SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bRet = DoQuery();
                     break;
 
-                case global::SOLRIFEN.UI.Common.ToolButton.SaveButton:
+                case global::SOLRIFEN.UI.Common.ToolButton.Save:
                     bRet = DoSave();
                     break;
                 default:

@@ -7,6 +7,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
@@ -93,7 +94,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons =
-                new ToolButton[] { ToolButton.BillNew, ToolButton.BillModify, ToolButton.BillCancel };
+                new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel };
         }
 
         protected override void Dispose(bool disposing)

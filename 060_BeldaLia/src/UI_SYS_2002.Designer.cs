@@ -86,7 +86,7 @@ namespace BeldaLia
             this.qs_WorkFlowID2.ControlDataCol = "|";
             this.qs_WorkFlowID2.ControlLabel = "WorkFlowID";
             this.qs_WorkFlowID2.DisplayOnly = false;
-            this.qs_WorkFlowID2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_WorkFlowID2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_WorkFlowID2.ErroCode = 0;
             this.qs_WorkFlowID2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_WorkFlowID2.IsShowError = true;
@@ -102,7 +102,7 @@ namespace BeldaLia
             this.qs_WorkFlowID2.Size = new System.Drawing.Size(369, 27);
             this.qs_WorkFlowID2.SubordinateLength = 163;
             this.qs_WorkFlowID2.TabIndex = 4;
-            this.qs_WorkFlowID2.validType = SOLRIFEN.UI.UserControls.ValidType.ToUpperCase;
+            this.qs_WorkFlowID2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SYS_2002
             // 

@@ -37,21 +37,21 @@ namespace BeldaLia
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh
                 , ToolButton.Save
                 , ToolButton.Delete
                 , ToolButton.Insert
-                , ToolButton.AutoRetrieve
-                , ToolButton.Label_PrintSetting
-                , ToolButton.Label_Print
-                , ToolButton.Label_SaveReport};
+                , ToolButton.Refresh
+                , ToolButton.Panel
+                , ToolButton.Print
+                , ToolButton.ExportToExcel};
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
         {
             switch (toolIndex)
             {
-                case (int)ToolButton.Retrieve: return DataRetrive();                  //检索.                    
+                case (int)ToolButton.Refresh: return DataRetrive();                  //检索.                    
                 case (int)ToolButton.Insert: return DataAdd();                        //插入.
                 case (int)ToolButton.Delete: return DataDelete();                     //删除.
                 case (int)ToolButton.Save: return DataSave();                         //保存.

@@ -135,7 +135,7 @@ namespace BeldaLia
             this.txtCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustomerName.ControlLabel = "*Not find";
             this.txtCustomerName.DisplayOnly = false;
-            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndEdit;
+            this.txtCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerName.ErroCode = 0;
             this.txtCustomerName.ForceLengthLimit = false;
             this.txtCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -162,7 +162,7 @@ namespace BeldaLia
             this.txtCustomerInfor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCustomerInfor.ControlLabel = "*Not find";
             this.txtCustomerInfor.DisplayOnly = false;
-            this.txtCustomerInfor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndEdit;
+            this.txtCustomerInfor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerInfor.ErroCode = 0;
             this.txtCustomerInfor.ForceLengthLimit = false;
             this.txtCustomerInfor.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -189,7 +189,7 @@ namespace BeldaLia
             this.chkStopRemark.ControlDataCol = "VStop";
             this.chkStopRemark.ControlLabel = "*Not find";
             this.chkStopRemark.DisplayOnly = false;
-            this.chkStopRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndEdit;
+            this.chkStopRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStopRemark.ErroCode = 0;
             this.chkStopRemark.LabelLeft = true;
             this.chkStopRemark.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace BeldaLia
             this.dtpStopDate.ControlLabel = "*Not find";
             this.dtpStopDate.CustomFormat = "";
             this.dtpStopDate.DisplayOnly = false;
-            this.dtpStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAndEdit;
+            this.dtpStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtpStopDate.Enabled = false;
             this.dtpStopDate.ErroCode = 0;
             this.dtpStopDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -224,7 +224,7 @@ namespace BeldaLia
             this.dtpStopDate.ShowUpDown = false;
             this.dtpStopDate.Size = new System.Drawing.Size(232, 26);
             this.dtpStopDate.TabIndex = 4;
-            this.dtpStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtpStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCustGroupCode
             // 
@@ -233,7 +233,7 @@ namespace BeldaLia
             this.txtCustGroupCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustGroupCode.ControlLabel = "*Not find";
             this.txtCustGroupCode.DisplayOnly = false;
-            this.txtCustGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtCustGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCustGroupCode.ErroCode = 0;
             this.txtCustGroupCode.ForceLengthLimit = false;
             this.txtCustGroupCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

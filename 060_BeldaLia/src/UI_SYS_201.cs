@@ -25,7 +25,7 @@ namespace BeldaLia
             // "ID" is the primary key the base form uses to match grid rows, including when a
             // saved record is written back.
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.Top2Down;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
              
             // Loading the list on Load means the grid is filled without pressing Retrieve.
@@ -35,7 +35,7 @@ namespace BeldaLia
         
         protected override void GetButtons() 	
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.Close };                    
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Close };                    
         }
         
 
@@ -90,7 +90,7 @@ namespace BeldaLia
             switch ((ToolButton)itemIndex)
             {
                     
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isOK = DataRetrieve();
                     break;
                 case ToolButton.Save:

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using System.Data;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace BeldaLia
 {
@@ -89,9 +90,9 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
 
@@ -100,7 +101,7 @@ namespace BeldaLia
             bool returnValue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
                 case ToolButton.Save:
@@ -150,7 +151,7 @@ namespace BeldaLia
                     // The rows go by reference so that values set by the service come back into
                     // tvalue and are written to the grid by NCompanyID.
                     client.SaveCompanyToCustomerGroup(key, ref tvalue);
-                    SetValueToGrid<SystemSvcProxy.CompanyToCustomerGroup>(tvalue, "NCompanyID");
+                    SetValueToGrid(tvalue, "NCompanyID");
                 }
                 else
                 {

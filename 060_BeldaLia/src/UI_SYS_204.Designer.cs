@@ -162,7 +162,7 @@ namespace BeldaLia
             this.dgvTransCode.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTransCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTransCode.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTransCode.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MinMax;
+            this.dgvTransCode.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransCode.HideColumnsUndefinedInDataObject = true;
             this.dgvTransCode.IfHideZero = false;
             this.dgvTransCode.IsShowRowNumber = true;
@@ -178,7 +178,7 @@ namespace BeldaLia
             this.dgvTransCode.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTransCode.ShieldValueChange = false;
             this.dgvTransCode.Size = new System.Drawing.Size(380, 548);
-            this.dgvTransCode.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumRow;
+            this.dgvTransCode.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTransCode.TabIndex = 0;
             // 
             // dgvUser
@@ -201,7 +201,7 @@ namespace BeldaLia
             this.dgvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvUser.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvUser.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MinMax;
+            this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvUser.HideColumnsUndefinedInDataObject = true;
             this.dgvUser.IfHideZero = false;
             this.dgvUser.IsShowRowNumber = true;
@@ -217,7 +217,7 @@ namespace BeldaLia
             this.dgvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvUser.ShieldValueChange = false;
             this.dgvUser.Size = new System.Drawing.Size(394, 517);
-            this.dgvUser.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumRow;
+            this.dgvUser.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvUser.TabIndex = 0;
             // 
             // dgvRole
@@ -240,7 +240,7 @@ namespace BeldaLia
             this.dgvRole.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRole.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRole.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRole.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MinMax;
+            this.dgvRole.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRole.HideColumnsUndefinedInDataObject = true;
             this.dgvRole.IfHideZero = false;
             this.dgvRole.IsShowRowNumber = true;
@@ -256,7 +256,7 @@ namespace BeldaLia
             this.dgvRole.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRole.ShieldValueChange = false;
             this.dgvRole.Size = new System.Drawing.Size(394, 517);
-            this.dgvRole.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.SumRow;
+            this.dgvRole.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvRole.TabIndex = 0;
             // 
             // UI_SYS_204

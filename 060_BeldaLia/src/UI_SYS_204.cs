@@ -118,7 +118,7 @@ namespace BeldaLia
         {
             // Save and Retrieve are handled in ToolStripItemClick. Refresh and Last return success
             // without action here.
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.Refresh, ToolButton.Last };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Refresh, ToolButton.LastRecord };
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace BeldaLia
                     //保存
                     IfSuccess = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
 
                     //检索数据
                     IfSuccess = DoRetrieveLeft();

@@ -102,7 +102,7 @@ namespace BeldaLia
             this.dgvTransCode.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTransCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTransCode.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTransCode.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvTransCode.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransCode.HideColumnsUndefinedInDataObject = true;
             this.dgvTransCode.IfHideZero = false;
             this.dgvTransCode.IsShowRowNumber = true;
@@ -162,7 +162,7 @@ namespace BeldaLia
             this.dgvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvUser.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvUser.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvUser.HideColumnsUndefinedInDataObject = true;
             this.dgvUser.IfHideZero = false;
             this.dgvUser.IsShowRowNumber = true;
@@ -210,7 +210,7 @@ namespace BeldaLia
             this.dgvRole.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRole.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRole.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRole.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvRole.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRole.HideColumnsUndefinedInDataObject = true;
             this.dgvRole.IfHideZero = false;
             this.dgvRole.IsShowRowNumber = true;
@@ -269,7 +269,7 @@ namespace BeldaLia
             this.cobTYPE.ControlLabel = "受限类型1";
             this.cobTYPE.DisplayOnly = false;
             this.cobTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTYPE.ErroCode = 0;
             this.cobTYPE.LabelWidth = 60;
             this.cobTYPE.LanguageColumn = "VTYPE";

@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using LoginKey = QUADEDOR.Proxy.TransCodePopedomSVCProxy.LoginKey;
+using QUADEDOR.Proxy;
 
 namespace BeldaLia
 {
@@ -86,7 +87,7 @@ namespace BeldaLia
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {                     
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Refresh,                   
-                    SOLRIFEN.UI.Common.ToolButton.Quit 
+                    SOLRIFEN.UI.Common.ToolButton.Close 
                    };
         }
 

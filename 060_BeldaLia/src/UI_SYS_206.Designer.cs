@@ -119,7 +119,7 @@ namespace BeldaLia
             this.dtTo.ControlLabel = "至1";
             this.dtTo.CustomFormat = "HH:mm";
             this.dtTo.DisplayOnly = false;
-            this.dtTo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtTo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTo.ErroCode = 0;
             this.dtTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtTo.LabelWidth = 20;
@@ -132,7 +132,7 @@ namespace BeldaLia
             this.dtTo.ShowUpDown = true;
             this.dtTo.Size = new System.Drawing.Size(87, 27);
             this.dtTo.TabIndex = 1;
-            this.dtTo.validType = SOLRIFEN.UI.UserControls.ValidType.TEXT;
+            this.dtTo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtFrom
             // 
@@ -141,7 +141,7 @@ namespace BeldaLia
             this.dtFrom.ControlLabel = "";
             this.dtFrom.CustomFormat = "HH:mm";
             this.dtFrom.DisplayOnly = false;
-            this.dtFrom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtFrom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtFrom.ErroCode = 0;
             this.dtFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtFrom.LabelWidth = 10;
@@ -154,7 +154,7 @@ namespace BeldaLia
             this.dtFrom.ShowUpDown = true;
             this.dtFrom.Size = new System.Drawing.Size(78, 27);
             this.dtFrom.TabIndex = 0;
-            this.dtFrom.validType = SOLRIFEN.UI.UserControls.ValidType.TEXT;
+            this.dtFrom.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gbKeepTime
             // 
@@ -174,7 +174,7 @@ namespace BeldaLia
             this.nuDKeepTime.ControlLabel = "驻留时长1";
             this.nuDKeepTime.DecimalPlaces = 1;
             this.nuDKeepTime.DisplayOnly = false;
-            this.nuDKeepTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nuDKeepTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuDKeepTime.ErroCode = 0;
             this.nuDKeepTime.LabelWidth = 60;
             this.nuDKeepTime.LanguageColumn = "DKeepTime";
@@ -196,7 +196,7 @@ namespace BeldaLia
             this.nuDKeepTime.TabIndex = 0;
             this.nuDKeepTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuDKeepTime.ThousandSeparator = false;
-            this.nuDKeepTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuDKeepTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // gbMinitorMue
             // 
@@ -229,7 +229,7 @@ namespace BeldaLia
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.IS_MERGE;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -245,7 +245,7 @@ namespace BeldaLia
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(786, 459);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // UI_SYS_206

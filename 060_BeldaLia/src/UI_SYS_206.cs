@@ -49,7 +49,7 @@ namespace BeldaLia
         {
             //通用button
             this.CommonButtons = new ToolButton[] 
-                { ToolButton.Query, ToolButton.Save,ToolButton.TabelRowSelectAll, ToolButton.TableRowDeselectAll,ToolButton.Grid, ToolButton.Exit};
+                { ToolButton.Refresh, ToolButton.Save,ToolButton.CheckAll, ToolButton.UncheckAll,ToolButton.Panel, ToolButton.Close};
 
             //自定义button
             this.SelfDefineButtons = new string[][]
@@ -69,7 +69,7 @@ namespace BeldaLia
             //通用按钮处理
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 
@@ -79,11 +79,11 @@ namespace BeldaLia
                     ret = DoSave();
                     break;
 
-                case ToolButton.TabelRowSelectAll:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     break;
 
-                case ToolButton.TableRowDeselectAll:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     break;                              
             }
@@ -113,7 +113,7 @@ namespace BeldaLia
                 try
                 {
                     //调用方法
-                    forOutsidePersonDC = proxy.GetOutSidePersonMonitorPara(ref startDC, ref endDC, ref keepDC, loginKey);
+                    forOutsidePersonDC = proxy.GetOutSidePersonMonitorPara(out startDC, out endDC, out keepDC, loginKey);
 
                     //统计时间开始时间
                     if (startDC.ID != 0)

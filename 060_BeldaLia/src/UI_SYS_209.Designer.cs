@@ -72,7 +72,7 @@ namespace BeldaLia
             this.txtFileName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFileName.ControlLabel = "文件名@";
             this.txtFileName.DisplayOnly = false;
-            this.txtFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtFileName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFileName.ErroCode = 0;
             this.txtFileName.ForceLengthLimit = false;
             this.txtFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -90,7 +90,7 @@ namespace BeldaLia
             this.txtFileName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtFileName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtFileName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtFileName.validType = SOLRIFEN.UI.UserControls.ValidType.TextFreeWord;
+            this.txtFileName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobModule
             // 
@@ -102,7 +102,7 @@ namespace BeldaLia
             this.cobModule.ControlLabel = "模块@";
             this.cobModule.DisplayOnly = false;
             this.cobModule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobModule.ErroCode = 0;
             this.cobModule.LabelWidth = 100;
             this.cobModule.LanguageColumn = "vSubSystem";
@@ -114,7 +114,7 @@ namespace BeldaLia
             this.cobModule.SelectedIndex = -1;
             this.cobModule.Size = new System.Drawing.Size(232, 27);
             this.cobModule.TabIndex = 2;
-            this.cobModule.validType = SOLRIFEN.UI.UserControls.ValidType.TextFreeWord;
+            this.cobModule.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTransName
             // 
@@ -123,7 +123,7 @@ namespace BeldaLia
             this.txtTransName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTransName.ControlLabel = "事务码名称@";
             this.txtTransName.DisplayOnly = false;
-            this.txtTransName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtTransName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTransName.ErroCode = 0;
             this.txtTransName.ForceLengthLimit = false;
             this.txtTransName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -141,7 +141,7 @@ namespace BeldaLia
             this.txtTransName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTransName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTransName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTransName.validType = SOLRIFEN.UI.UserControls.ValidType.TextFreeWord;
+            this.txtTransName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTranscode
             // 
@@ -150,7 +150,7 @@ namespace BeldaLia
             this.txtTranscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTranscode.ControlLabel = "事务码@";
             this.txtTranscode.DisplayOnly = false;
-            this.txtTranscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtTranscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTranscode.ErroCode = 0;
             this.txtTranscode.ForceLengthLimit = false;
             this.txtTranscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -168,7 +168,7 @@ namespace BeldaLia
             this.txtTranscode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTranscode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtTranscode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtTranscode.validType = SOLRIFEN.UI.UserControls.ValidType.TextFreeWord;
+            this.txtTranscode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SYS_209
             // 

@@ -48,7 +48,7 @@ namespace BeldaLia
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Print, ToolButton.Check, ToolButton.UnCheck, ToolButton.Exit ,ToolButton.LogInstance ,ToolButton.Server};
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Check, ToolButton.UncheckAll, ToolButton.Close ,ToolButton.ModifyLog ,ToolButton.Maintain};
             // Each inner array defines one self-defined button. Its position decides the index
             // handled in ToolStripItemClick.
             base.SelfDefineButtons = new string[][] { new string[] { "DownLoad" }
@@ -187,7 +187,7 @@ namespace BeldaLia
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://查询
+                case ToolButton.Refresh://查询
                     result = DoQuery();
                     break;
 
@@ -195,7 +195,7 @@ namespace BeldaLia
                     result = DoCheckAll();
                     break;
 
-                case ToolButton.UnCheck://全不选
+                case ToolButton.UncheckAll://全不选
                     result = DoUnCheck();
                     break;
 

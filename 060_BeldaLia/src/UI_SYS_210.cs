@@ -305,7 +305,7 @@ namespace BeldaLia
                 switch ((ToolButton)itemIndex)
                 {
                     //保存
-                    case ToolButton.ID_OPER_SYSSAVE:
+                    case ToolButton.Save:
                         bool rslt = false ;
                         rslt = DoSave();
                         return rslt;
@@ -336,9 +336,9 @@ namespace BeldaLia
             {
                 base.CommonButtons = new ToolButton[]
                                   {
-                                      ToolButton.ID_OPER_SYSSAVE,
-                                      ToolButton.ID_OPER_SYSQUERY,
-                                      ToolButton.ID_OPER_MENUHELP,
+                                      ToolButton.Save,
+                                      ToolButton.Refresh,
+                                      ToolButton.Help,
                                   };
                 // The order of these entries must match the item indexes 91, 92, 93 handled in
                 // ToolStripItemClick.
@@ -510,7 +510,7 @@ namespace BeldaLia
                 this.cobVOrgType.ControlLabel = "VOrgType";
                 this.cobVOrgType.DisplayOnly = false;
                 this.cobVOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobVOrgType.EditMode = ControlEditMode.Query;
+                this.cobVOrgType.EditMode = ControlEditMode.AnyEdit;
                 this.cobVOrgType.ErroCode = 0;
                 this.cobVOrgType.LabelWidth = 100;
                 this.cobVOrgType.LanguageColumn = "VOrgType";
@@ -532,7 +532,7 @@ namespace BeldaLia
                 this.txtVPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtVPersonCode.ControlLabel = "VPersonCode";
                 this.txtVPersonCode.DisplayOnly = false;
-                this.txtVPersonCode.EditMode = ControlEditMode.Query;
+                this.txtVPersonCode.EditMode = ControlEditMode.AnyEdit;
                 this.txtVPersonCode.ErroCode = 0;
                 this.txtVPersonCode.ForceLengthLimit = false;
                 this.txtVPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -559,7 +559,7 @@ namespace BeldaLia
                 this.txtVPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
                 this.txtVPersonName.ControlLabel = "VPersonName";
                 this.txtVPersonName.DisplayOnly = false;
-                this.txtVPersonName.EditMode = ControlEditMode.Query;
+                this.txtVPersonName.EditMode = ControlEditMode.AnyEdit;
                 this.txtVPersonName.ErroCode = 0;
                 this.txtVPersonName.ForceLengthLimit = false;
                 this.txtVPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -586,7 +586,7 @@ namespace BeldaLia
                 this.quVInstCode.ControlDataCol = "|";
                 this.quVInstCode.ControlLabel = "quVInstCode";
                 this.quVInstCode.DisplayOnly = false;
-                this.quVInstCode.EditMode = ControlEditMode.Normal;
+                this.quVInstCode.EditMode = ControlEditMode.AnyEdit;
                 this.quVInstCode.ErroCode = 0;
                 this.quVInstCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
                 this.quVInstCode.IsShowError = true;

@@ -148,7 +148,7 @@ namespace BeldaLia
             this.qsTransCode.ControlDataCol = "VTransCode|VTransName";
             this.qsTransCode.ControlLabel = "事物码1";
             this.qsTransCode.DisplayOnly = false;
-            this.qsTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultModify;
+            this.qsTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransCode.ErroCode = 0;
             this.qsTransCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransCode.IsShowError = true;
@@ -177,7 +177,7 @@ namespace BeldaLia
             this.cobTipNumType.ControlLabel = "提示数量Sql类型1";
             this.cobTipNumType.DisplayOnly = false;
             this.cobTipNumType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTipNumType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultNew;
+            this.cobTipNumType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobTipNumType.ErroCode = 0;
             this.cobTipNumType.LabelWidth = 100;
             this.cobTipNumType.LanguageColumn = "VTipNumTypeName";
@@ -197,7 +197,7 @@ namespace BeldaLia
             this.rtxtTipNumSql.ControlDataCol = "VTipNumSql";
             this.rtxtTipNumSql.ControlLabel = "提示数量Sql1";
             this.rtxtTipNumSql.DisplayOnly = false;
-            this.rtxtTipNumSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultNew;
+            this.rtxtTipNumSql.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxtTipNumSql.ErroCode = 0;
             this.rtxtTipNumSql.ForceLengthLimit = false;
             this.rtxtTipNumSql.LabelWidth = 100;

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using TransCodePopedomSVCProxy = QUADEDOR.Proxy.TransCodePopedomSVCProxy;
+using Global = QUADEDOR.Global;
 
 namespace BeldaLia
 {
@@ -39,7 +40,7 @@ namespace BeldaLia
             loginKey = this.GetLoginKey<TransCodePopedomSVCProxy.LoginKey>();
 
             //页面显示方式
-            SelectedStyle = STStyle.MSFW_MaintainGridBrowse;
+            SelectedStyle = STStyle.STDP;
 
             //只有一个主档浏览面板，则自动隐藏检索面板
             HasRetrievePanel = false;
@@ -78,8 +79,8 @@ namespace BeldaLia
             //设置可用工具条按钮
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,//查询
-                ToolButton.New,//新增
+                ToolButton.Refresh,//查询
+                ToolButton.Add,//新增
                 ToolButton.Save,//存储
                 ToolButton.Remove,//删除
                 ToolButton.Close,//关闭
@@ -97,12 +98,12 @@ namespace BeldaLia
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     // A new record starts with type "0", one of the two values the filter allows.
                     cobTipNumType.ControlValue = "0";
                     break;
 
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     success = DoQuery();
                     break;
                 case ToolButton.Save:

@@ -31,7 +31,7 @@ namespace BeldaLia
     /// </summary>
     private void MyInit()
     {
-      this.SelectedStyle = STMM.STStyle.STSPType;
+      this.SelectedStyle = STMM.STStyle.STSP;
       this.PrimaryKey = "Id";
       this.HasRetrievePanel = false;
       this.loginKey = this.GetLoginKey<TransCodePopedomSVCProxy.LoginKey>();
@@ -46,13 +46,13 @@ namespace BeldaLia
     protected override void GetButtons()
     {
       this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-        SOLRIFEN.UI.Common.ToolButton.添加 ,
-        SOLRIFEN.UI.Common.ToolButton.标题栏 ,
-        SOLRIFEN.UI.Common.ToolButton.保存 ,
-        SOLRIFEN.UI.Common.ToolButton.删除 ,
-        SOLRIFEN.UI.Common.ToolButton.退出 ,
-        SOLRIFEN.UI.Common.ToolButton.帮助 ,
-        SOLRIFEN.UI.Common.ToolButton.查询 };
+        SOLRIFEN.UI.Common.ToolButton.Add ,
+        SOLRIFEN.UI.Common.ToolButton.Panel ,
+        SOLRIFEN.UI.Common.ToolButton.Save ,
+        SOLRIFEN.UI.Common.ToolButton.Delete ,
+        SOLRIFEN.UI.Common.ToolButton.Close ,
+        SOLRIFEN.UI.Common.ToolButton.Help ,
+        SOLRIFEN.UI.Common.ToolButton.Refresh };
     }
 
     protected override bool ToolStripItemClick(int itemIndex)
@@ -61,13 +61,13 @@ namespace BeldaLia
       // Buttons not listed here fall through and report success.
       switch ((ToolButton)itemIndex)
       {
-        case ToolButton.查询:
+        case ToolButton.Refresh:
           isSucceed = DoQuery();
           break;
-        case ToolButton.保存:
+        case ToolButton.Save:
           isSucceed = DoSave();
           break;
-        case ToolButton.删除:
+        case ToolButton.Delete:
           isSucceed = DoDelete();
           break;
       }

@@ -129,8 +129,8 @@ namespace BeldaLia
       this.qsTransCode.ControlDataCol = "VTransCode|VTransName";
       this.qsTransCode.ControlLabel = "事物码1";
       this.qsTransCode.DisplayOnly = false;
-      this.qsTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
-      this.qsTransCode.ErroCode = ((uint)(0u));
+      this.qsTransCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+      this.qsTransCode.ErroCode = 0;
       this.qsTransCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsTransCode.IsShowError = true;
       this.qsTransCode.LabelWidth = 100;
@@ -146,7 +146,7 @@ namespace BeldaLia
       this.qsTransCode.SubordinateLength = 163;
       this.qsTransCode.TabIndex = 0;
       this.qsTransCode.TabStop = false;
-      this.qsTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.Name;
+      this.qsTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // cbCert
       // 
@@ -154,8 +154,8 @@ namespace BeldaLia
       this.cbCert.ControlDataCol = "VCert";
       this.cbCert.ControlLabel = "证书控制1";
       this.cbCert.DisplayOnly = false;
-      this.cbCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-      this.cbCert.ErroCode = ((uint)(0u));
+      this.cbCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+      this.cbCert.ErroCode = 0;
       this.cbCert.LabelLeft = true;
       this.cbCert.LabelWidth = 100;
       this.cbCert.LanguageColumn = "VCert";
@@ -165,7 +165,7 @@ namespace BeldaLia
       this.cbCert.Name = "cbCert";
       this.cbCert.Size = new System.Drawing.Size(120, 27);
       this.cbCert.TabIndex = 1;
-      this.cbCert.validType = SOLRIFEN.UI.UserControls.ValidType.Name;
+      this.cbCert.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // cbMAC
       // 
@@ -173,8 +173,8 @@ namespace BeldaLia
       this.cbMAC.ControlDataCol = "VMac";
       this.cbMAC.ControlLabel = "物理地址控制1";
       this.cbMAC.DisplayOnly = false;
-      this.cbMAC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-      this.cbMAC.ErroCode = ((uint)(0u));
+      this.cbMAC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+      this.cbMAC.ErroCode = 0;
       this.cbMAC.LabelLeft = true;
       this.cbMAC.LabelWidth = 100;
       this.cbMAC.LanguageColumn = "VMAC";
@@ -184,7 +184,7 @@ namespace BeldaLia
       this.cbMAC.Name = "cbMAC";
       this.cbMAC.Size = new System.Drawing.Size(120, 27);
       this.cbMAC.TabIndex = 2;
-      this.cbMAC.validType = SOLRIFEN.UI.UserControls.ValidType.Name;
+      this.cbMAC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
       // 
       // UI_SYS_212
       // 

@@ -10,6 +10,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
+using LabelText = QUADEDOR.Global.LabelText;
+using Global = QUADEDOR.Global;
 
 namespace BeldaLia
 {
@@ -35,7 +37,7 @@ namespace BeldaLia
 
         private void MyInit()
         {
-            FormSize = FormMeasure.SmallMax;
+            FormSize = FormMeasure.Small;
             this.Load += new EventHandler(UI_SYS_3001_Load);
 
         }

@@ -102,7 +102,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
-            { SOLRIFEN.UI.Common.ToolButton.btQuery, SOLRIFEN.UI.Common.ToolButton.btSave, SOLRIFEN.UI.Common.ToolButton.btClose };
+            { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -110,10 +110,10 @@ namespace BeldaLia
             bool OpSucceed = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.btSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     OpSucceed = this.DoSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.btQuery:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     OpSucceed = this.DoQuery();
                     break;
             }
@@ -375,7 +375,7 @@ namespace BeldaLia
             this.rtxtMark.ControlDataCol = "";
             this.rtxtMark.ControlLabel = "备注";
             this.rtxtMark.DisplayOnly = false;
-            this.rtxtMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxtMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtMark.ErroCode = 0;
             this.rtxtMark.ForceLengthLimit = false;
             this.rtxtMark.LabelWidth = 50;
@@ -397,7 +397,7 @@ namespace BeldaLia
             this.txtPKValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPKValue.ControlLabel = "ID值";
             this.txtPKValue.DisplayOnly = false;
-            this.txtPKValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPKValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPKValue.ErroCode = 0;
             this.txtPKValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPKValue.LabelWidth = 50;
@@ -423,7 +423,7 @@ namespace BeldaLia
             this.txtTableName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableName.ControlLabel = "表名";
             this.txtTableName.DisplayOnly = false;
-            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTableName.ErroCode = 0;
             this.txtTableName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTableName.LabelWidth = 100;
@@ -468,7 +468,7 @@ namespace BeldaLia
             this.numPMWXH.ControlLabel = "测试返回序号";
             this.numPMWXH.DecimalPlaces = 0;
             this.numPMWXH.DisplayOnly = false;
-            this.numPMWXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numPMWXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPMWXH.ErroCode = 0;
             this.numPMWXH.LabelWidth = 100;
             this.numPMWXH.LanguageColumn = "";
@@ -490,7 +490,7 @@ namespace BeldaLia
             this.numPMWXH.TabIndex = 1;
             this.numPMWXH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPMWXH.ThousandSeparator = false;
-            this.numPMWXH.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numPMWXH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPMWID
             // 
@@ -499,7 +499,7 @@ namespace BeldaLia
             this.numPMWID.ControlLabel = "*PMW ID";
             this.numPMWID.DecimalPlaces = 0;
             this.numPMWID.DisplayOnly = false;
-            this.numPMWID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numPMWID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPMWID.ErroCode = 0;
             this.numPMWID.LabelWidth = 100;
             this.numPMWID.LanguageColumn = "";
@@ -521,7 +521,7 @@ namespace BeldaLia
             this.numPMWID.TabIndex = 0;
             this.numPMWID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPMWID.ThousandSeparator = false;
-            this.numPMWID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numPMWID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // gbHistory
             // 
@@ -553,7 +553,7 @@ namespace BeldaLia
             this.dgvHistory.AllowUserToDeleteRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
             this.dgvHistory.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgvHistory.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvHistory.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvHistory.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
@@ -566,7 +566,7 @@ namespace BeldaLia
             this.dgvHistory.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvHistory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvHistory.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvHistory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvHistory.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvHistory.HideColumnsUndefinedInDataObject = true;
             this.dgvHistory.IfHideZero = false;
             this.dgvHistory.IsShowRowNumber = true;

@@ -229,7 +229,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.AddNew, ToolButton.Modify, ToolButton.Save, ToolButton.Retrieve, ToolButton.Delete, ToolButton.Cancel, ToolButton.CopyRow };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Refresh, ToolButton.Delete, ToolButton.Cancel, ToolButton.CopyRecord };
         }
 
         protected override void Dispose(bool disposing)
@@ -323,7 +323,7 @@ namespace BeldaLia
             this.numID.ControlLabel = "S_CODED1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.AlwaysEdit;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -337,13 +337,13 @@ namespace BeldaLia
             this.numID.TabIndex = 0;
             this.numID.TextAlign = HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.NumAdnLetter;
+            this.numID.validType = ValidType.DefaultValidate;
             this.numID.Visible = false;
             this.dtcDTSTAMP.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = ControlEditMode.AlwaysEdit;
+            this.dtcDTSTAMP.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -356,14 +356,14 @@ namespace BeldaLia
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new Size(0xb0, 0x1b);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = ValidType.Date;
+            this.dtcDTSTAMP.validType = ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             this.numNCOMPANY.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNCOMPANY.ControlDataCol = "NCOMPANY";
             this.numNCOMPANY.ControlLabel = "公司id1";
             this.numNCOMPANY.DecimalPlaces = 2;
             this.numNCOMPANY.DisplayOnly = false;
-            this.numNCOMPANY.EditMode = ControlEditMode.AlwaysEdit;
+            this.numNCOMPANY.EditMode = ControlEditMode.AnyEdit;
             this.numNCOMPANY.ErroCode = 0;
             this.numNCOMPANY.LabelWidth = 100;
             this.numNCOMPANY.LanguageColumn = "NCOMPANY";
@@ -377,14 +377,14 @@ namespace BeldaLia
             this.numNCOMPANY.TabIndex = 2;
             this.numNCOMPANY.TextAlign = HorizontalAlignment.Right;
             this.numNCOMPANY.ThousandSeparator = false;
-            this.numNCOMPANY.validType = ValidType.NumAdnLetter;
+            this.numNCOMPANY.validType = ValidType.DefaultValidate;
             this.numNCOMPANY.Visible = false;
             this.qsNOPERATOR.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsNOPERATOR.ChildControlName = "none";
             this.qsNOPERATOR.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOPERATOR.ControlLabel = "操作员1";
             this.qsNOPERATOR.DisplayOnly = false;
-            this.qsNOPERATOR.EditMode = ControlEditMode.Auto;
+            this.qsNOPERATOR.EditMode = ControlEditMode.NoEdit;
             this.qsNOPERATOR.ErroCode = 0;
             this.qsNOPERATOR.ImeMode = ImeMode.Disable;
             this.qsNOPERATOR.IsShowError = true;
@@ -401,13 +401,13 @@ namespace BeldaLia
             this.qsNOPERATOR.SubordinateLength = 150;
             this.qsNOPERATOR.TabIndex = 3;
             this.qsNOPERATOR.TabStop = false;
-            this.qsNOPERATOR.validType = ValidType.NoValid;
+            this.qsNOPERATOR.validType = ValidType.None;
             this.txtVREMARK.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVREMARK.ControlDataCol = "VREMARK";
             this.txtVREMARK.ControlImeMode = ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = ControlEditMode.AlwaysEdit;
+            this.txtVREMARK.EditMode = ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -429,7 +429,7 @@ namespace BeldaLia
             this.txtVAFTERPRO.ControlImeMode = ImeMode.Hangul;
             this.txtVAFTERPRO.ControlLabel = "后置存储过程1";
             this.txtVAFTERPRO.DisplayOnly = false;
-            this.txtVAFTERPRO.EditMode = ControlEditMode.Increment;
+            this.txtVAFTERPRO.EditMode = ControlEditMode.AnyEdit;
             this.txtVAFTERPRO.ErroCode = 0;
             this.txtVAFTERPRO.LabelForeColor = SystemColors.ControlText;
             this.txtVAFTERPRO.LabelWidth = 100;
@@ -452,7 +452,7 @@ namespace BeldaLia
             this.txtVIMPBUTTONNAME.ControlImeMode = ImeMode.Hangul;
             this.txtVIMPBUTTONNAME.ControlLabel = "导入按钮名称1";
             this.txtVIMPBUTTONNAME.DisplayOnly = false;
-            this.txtVIMPBUTTONNAME.EditMode = ControlEditMode.Increment;
+            this.txtVIMPBUTTONNAME.EditMode = ControlEditMode.AnyEdit;
             this.txtVIMPBUTTONNAME.ErroCode = 0;
             this.txtVIMPBUTTONNAME.LabelForeColor = SystemColors.ControlText;
             this.txtVIMPBUTTONNAME.LabelWidth = 100;
@@ -475,7 +475,7 @@ namespace BeldaLia
             this.txtVTRANSECODE.ControlImeMode = ImeMode.Hangul;
             this.txtVTRANSECODE.ControlLabel = "事务码1";
             this.txtVTRANSECODE.DisplayOnly = false;
-            this.txtVTRANSECODE.EditMode = ControlEditMode.Increment;
+            this.txtVTRANSECODE.EditMode = ControlEditMode.AnyEdit;
             this.txtVTRANSECODE.ErroCode = 0;
             this.txtVTRANSECODE.LabelForeColor = SystemColors.ControlText;
             this.txtVTRANSECODE.LabelWidth = 100;
@@ -498,7 +498,7 @@ namespace BeldaLia
             this.txtVTABLE.ControlImeMode = ImeMode.Hangul;
             this.txtVTABLE.ControlLabel = "Excel数据存储实体表1";
             this.txtVTABLE.DisplayOnly = false;
-            this.txtVTABLE.EditMode = ControlEditMode.Increment;
+            this.txtVTABLE.EditMode = ControlEditMode.AnyEdit;
             this.txtVTABLE.ErroCode = 0;
             this.txtVTABLE.LabelForeColor = SystemColors.ControlText;
             this.txtVTABLE.LabelWidth = 100;
@@ -521,7 +521,7 @@ namespace BeldaLia
             this.txtVTRANSECODEQ.ControlImeMode = ImeMode.Hangul;
             this.txtVTRANSECODEQ.ControlLabel = "事务码1";
             this.txtVTRANSECODEQ.DisplayOnly = false;
-            this.txtVTRANSECODEQ.EditMode = ControlEditMode.AlwaysEdit;
+            this.txtVTRANSECODEQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVTRANSECODEQ.ErroCode = 0;
             this.txtVTRANSECODEQ.LabelForeColor = SystemColors.ControlText;
             this.txtVTRANSECODEQ.LabelWidth = 100;
@@ -550,7 +550,7 @@ namespace BeldaLia
             this.txtPara.ControlImeMode = ImeMode.Hangul;
             this.txtPara.ControlLabel = "";
             this.txtPara.DisplayOnly = false;
-            this.txtPara.EditMode = ControlEditMode.Auto;
+            this.txtPara.EditMode = ControlEditMode.NoEdit;
             this.txtPara.ErroCode = 0;
             this.txtPara.LabelForeColor = SystemColors.ControlText;
             this.txtPara.LabelWidth = 0;
@@ -654,25 +654,25 @@ namespace BeldaLia
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     this.Do_Add();
                     break;
 
                 case ToolButton.Save:
-                    if (base.CurrentRowState == ContainerState.New || base.CurrentRowState == ContainerState.Edit)
+                    if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
                     {
                         result = this.Do_Save();
                     }
                     // Both saves can run in one click. The master save goes first so a new master
                     // has its ID before the detail rows are stamped with it. When detail rows are
                     // pending, their result is returned and a failed master save is not reported.
-                    if (base.SlaveryRowState == ContainerState.Edit || base.SlaveryRowState == ContainerState.New)
+                    if (base.SlaveryRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add)
                     {
                         return this.Do_SaveDetailList();
                     }
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.Do_Retrieve();
                     break;
 
@@ -680,7 +680,7 @@ namespace BeldaLia
                     result = this.Do_Delete();
                     break;
 
-                case ToolButton.DeleteDetail:
+                case ToolButton.SubDelete:
                     result = this.DoSubDelete();
                     break;
 

@@ -10,6 +10,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using QUADEDOR.Proxy;
+using PublicFunctions = SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace BeldaLia
 {

@@ -88,10 +88,10 @@ namespace BeldaLia
         {
             this.CommonButtons = new[]
             {
-                ToolButton.btnRetrieve,     //查询
-                ToolButton.btnSaveas,   //另存
-                ToolButton.btnView, //预览
-                ToolButton.btnExit,     //退出
+                ToolButton.Refresh,     //查询
+                ToolButton.Save,   //另存
+                ToolButton.Preview, //预览
+                ToolButton.Close,     //退出
             };
 
             // The order of entries here fixes the item index checked in ToolStripItemClick.
@@ -106,7 +106,7 @@ namespace BeldaLia
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)ToolButton.btnRetrieve)   //查询
+            if (itemIndex == (int)ToolButton.Refresh)   //查询
             {
                 DoQuery();
             }
@@ -325,7 +325,7 @@ namespace BeldaLia
             this.cobData.ControlLabel = "统计数据1";
             this.cobData.DisplayOnly = false;
             this.cobData.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobData.ErroCode = 0;
             this.cobData.LabelWidth = 60;
             this.cobData.LanguageColumn = "cobData";
@@ -346,7 +346,7 @@ namespace BeldaLia
             this.qsScope.ControlDataCol = "|";
             this.qsScope.ControlLabel = "统计范围1";
             this.qsScope.DisplayOnly = false;
-            this.qsScope.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsScope.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsScope.ErroCode = 0;
             this.qsScope.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsScope.IsShowError = true;
@@ -370,7 +370,7 @@ namespace BeldaLia
             this.dtYear.ControlLabel = "年份1";
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear.LabelWidth = 60;
@@ -383,7 +383,7 @@ namespace BeldaLia
             this.dtYear.ShowUpDown = true;
             this.dtYear.Size = new System.Drawing.Size(118, 27);
             this.dtYear.TabIndex = 3;
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SYS_QUERY_001
             // 

@@ -32,12 +32,12 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
-                SOLRIFEN.UI.Common.ToolButton.Update,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Insert, 
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print
             };
 
@@ -60,7 +60,7 @@ namespace BeldaLia
 
             switch (toolButton)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoQuery();
                     break;               
                 default:
@@ -231,7 +231,7 @@ namespace BeldaLia
             }
             // The range choices are bound to ndataid, vdataname and vdata. DoQuery later reads
             // ControlValueDecimal from this control.
-            qsStaRanage.BindingSource<QUADEDOR.Proxy.MenuQuerySVCProxy.QueryDataCondition>(qryList, "ndataid", "vdataname", "vdata");
+            qsStaRanage.BindingSource(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ConvertToTable<QUADEDOR.Proxy.MenuQuerySVCProxy.QueryDataCondition>(qryList), "ndataid", "vdataname", "vdata");
 
         }
 

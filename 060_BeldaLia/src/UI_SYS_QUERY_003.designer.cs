@@ -68,7 +68,7 @@ namespace BeldaLia
             this.cobStaData.ControlLabel = "统计数据1";
             this.cobStaData.DisplayOnly = false;
             this.cobStaData.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStaData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Must;
+            this.cobStaData.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStaData.ErroCode = 0;
             this.cobStaData.LabelWidth = 60;
             this.cobStaData.LanguageColumn = "StaData";
@@ -89,7 +89,7 @@ namespace BeldaLia
             this.qsStaRanage.ControlDataCol = "|";
             this.qsStaRanage.ControlLabel = "统计范围1";
             this.qsStaRanage.DisplayOnly = false;
-            this.qsStaRanage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Must;
+            this.qsStaRanage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStaRanage.ErroCode = 0;
             ((System.Windows.Forms.Control)(this.qsStaRanage)).ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStaRanage.IsShowError = true;
@@ -113,7 +113,7 @@ namespace BeldaLia
             this.dtYear.ControlLabel = "年份1";
             this.dtYear.CustomFormat = "yyyy";
             this.dtYear.DisplayOnly = false;
-            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Must;
+            this.dtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear.ErroCode = 0;
             this.dtYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear.LabelWidth = 60;
@@ -126,7 +126,7 @@ namespace BeldaLia
             this.dtYear.ShowUpDown = true;
             this.dtYear.Size = new System.Drawing.Size(118, 27);
             this.dtYear.TabIndex = 3;
-            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.dtYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SYS_QUERY_003
             // 

@@ -122,9 +122,9 @@ namespace BeldaLia
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
 			{
 				SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.SelectAll,
-                SOLRIFEN.UI.Common.ToolButton.ClearAll,
-				SOLRIFEN.UI.Common.ToolButton.Retrieve, 
+                SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+				SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Close
 			};
             this.SelfDefineButtons = new string[][]
@@ -145,10 +145,10 @@ namespace BeldaLia
                 case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     break;
-                     case SOLRIFEN.UI.Common.ToolButton.ClearAll :
+                     case SOLRIFEN.UI.Common.ToolButton.UncheckAll :
                     this.dgvMaintain.SelectAllRow(false);
                     break;
 

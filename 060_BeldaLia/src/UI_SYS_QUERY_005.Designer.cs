@@ -77,7 +77,7 @@ namespace BeldaLia
             this.qsScope.ControlDataCol = "|";
             this.qsScope.ControlLabel = "统计范围1";
             this.qsScope.DisplayOnly = false;
-            this.qsScope.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.qsScope.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsScope.ErroCode = 0;
             this.qsScope.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsScope.IsShowError = true;
@@ -92,7 +92,7 @@ namespace BeldaLia
             this.qsScope.Size = new System.Drawing.Size(326, 27);
             this.qsScope.SubordinateLength = 140;
             this.qsScope.TabIndex = 3;
-            this.qsScope.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsScope.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -101,7 +101,7 @@ namespace BeldaLia
             this.dtBegin.ControlLabel = "统计日期1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 80;
@@ -114,7 +114,7 @@ namespace BeldaLia
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(194, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -123,7 +123,7 @@ namespace BeldaLia
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -136,13 +136,13 @@ namespace BeldaLia
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(111, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "至";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Create;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "";
@@ -152,7 +152,7 @@ namespace BeldaLia
             this.labelControl1.Size = new System.Drawing.Size(21, 27);
             this.labelControl1.TabIndex = 5;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SYS_QUERY_005
             // 

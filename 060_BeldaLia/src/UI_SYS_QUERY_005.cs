@@ -44,8 +44,8 @@ namespace BeldaLia
         {
             // The range opens as today from its start to its end, so a first query without edits
             // covers the current day.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BEGINING);
-            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.ENDING);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             //进行单据期间查询
             BindingList<QueryDataCondition> lstTipData = new BindingList<QueryDataCondition>();
             using (QUADEDOR.Proxy.MenuQuerySVCProxy.MenuQuerySVCClient mclient = QUADEDOR.Proxy.ProxyInstance.GetMenuQuerySVCClient())
@@ -77,7 +77,7 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Print,
                 ToolButton.Close
@@ -92,7 +92,7 @@ namespace BeldaLia
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton name = (ToolButton)itemIndex;
-            if (name == ToolButton.Query)
+            if (name == ToolButton.Refresh)
             {
                 DoQuery();
             }

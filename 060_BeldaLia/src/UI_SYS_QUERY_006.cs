@@ -12,6 +12,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace BeldaLia
 {
@@ -36,7 +37,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Export, ToolButton.GeneralQuery, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -44,7 +45,7 @@ namespace BeldaLia
             ToolButton buttonType = (ToolButton)itemIndex;
             switch (buttonType)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     break;
                 default:
@@ -128,7 +129,7 @@ namespace BeldaLia
         {
             // The default is the first moment of the current system month. Only the month matters
             // because the query receives yyyyMM.
-            dtYearMonth.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.Month);
+            dtYearMonth.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.MonthBegin);
         }
 
         bool btnRetrieve_ButtonClick(object sender, EventArgs e)
@@ -205,7 +206,7 @@ namespace BeldaLia
             this.dtYearMonth.ControlLabel = "年月1";
             this.dtYearMonth.CustomFormat = "yyyyMM";
             this.dtYearMonth.DisplayOnly = false;
-            this.dtYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtYearMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYearMonth.ErroCode = 0;
             this.dtYearMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYearMonth.LabelWidth = 60;
@@ -218,7 +219,7 @@ namespace BeldaLia
             this.dtYearMonth.ShowUpDown = true;
             this.dtYearMonth.Size = new System.Drawing.Size(132, 27);
             this.dtYearMonth.TabIndex = 1;
-            this.dtYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SYS_QUERY_006
             // 

@@ -64,7 +64,7 @@ namespace BeldaLia
         /// </summary>
         void myInit()
         {
-            FormSize = FormMeasure.Three;         //设置窗体大小
+            FormSize = FormMeasure.Normal;         //设置窗体大小
             loginKey = GetLoginKey<QUADEDOR.Proxy.DataObjectSVCProxy.LoginKey>();
             this.gbAddEntityProperty.Text = global::SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("AddEntityProperty");
             this.gbAddProductInfo.Text = global::SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("AddProductInfo");
@@ -617,10 +617,10 @@ namespace BeldaLia
             this.cbModual.ControlDataCol = "VModule";
             this.cbModual.ControlLabel = "Modual";
             this.cbModual.ControlValue = "";
-            this.cbModual.DataType = SOLRIFEN.UI.UserControls.DataType.VarChar;
+            this.cbModual.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cbModual.DisplayOnly = false;
             this.cbModual.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbModual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEditable;
+            this.cbModual.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbModual.ErroCode = 0;
             this.cbModual.IsChanged = false;
             this.cbModual.LanguageColumn = "CMODULE";
@@ -760,7 +760,7 @@ namespace BeldaLia
             this.dgvProductInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvProductInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvProductInfo.ExportInformation = null;
-            this.dgvProductInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Distributions;
+            this.dgvProductInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvProductInfo.HasSumColumn = false;
             this.dgvProductInfo.IfHideZero = false;
             this.dgvProductInfo.IsShowRowNumber = true;
@@ -776,7 +776,7 @@ namespace BeldaLia
             this.dgvProductInfo.RowTemplate.Height = 20;
             this.dgvProductInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvProductInfo.Size = new System.Drawing.Size(391, 488);
-            this.dgvProductInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Collapse;
+            this.dgvProductInfo.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvProductInfo.TabIndex = 72;
             this.dgvProductInfo.TransGroup = null;
             // 

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace BeldaLia
 {
@@ -42,7 +43,7 @@ namespace BeldaLia
                         // On failure the service reports through errmsg rather than throwing; an
                         // exception is turned into the same message path. An empty errmsg is the
                         // only signal that the tables can be read.
-                        dset = qc.QueryWFDocState(this.wfmb01c.Flowid, docId, tabName, this.wfmb01c.VMultiEntranceFlag, GetLoginKey<QueryTemplate.LoginKey>(), ref errmsg);
+                        dset = qc.QueryWFDocState(this.wfmb01c.Flowid, docId, tabName, this.wfmb01c.VMultiEntranceFlag, GetLoginKey<QueryTemplate.LoginKey>(), out errmsg);
                     }
                     catch (System.Exception ex2)
                     {
@@ -428,7 +429,7 @@ namespace BeldaLia
             this.txtWFName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWFName.ControlLabel = "工作流";
             this.txtWFName.DisplayOnly = false;
-            this.txtWFName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableOnlyQuery;
+            this.txtWFName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWFName.ErroCode = 0;
             this.txtWFName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWFName.LabelWidth = 50;
@@ -454,7 +455,7 @@ namespace BeldaLia
             this.txtTabName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTabName.ControlLabel = "业务表";
             this.txtTabName.DisplayOnly = false;
-            this.txtTabName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableForNew;
+            this.txtTabName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTabName.ErroCode = 0;
             this.txtTabName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTabName.LabelWidth = 50;
@@ -479,7 +480,7 @@ namespace BeldaLia
             this.numDocID.ControlLabel = "单据ID";
             this.numDocID.DecimalPlaces = 0;
             this.numDocID.DisplayOnly = false;
-            this.numDocID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableForNew;
+            this.numDocID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numDocID.ErroCode = 0;
             this.numDocID.LabelWidth = 50;
             this.numDocID.LanguageColumn = "";
@@ -501,7 +502,7 @@ namespace BeldaLia
             this.numDocID.TabIndex = 1;
             this.numDocID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numDocID.ThousandSeparator = false;
-            this.numDocID.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.numDocID.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // btnRetrieve
             // 

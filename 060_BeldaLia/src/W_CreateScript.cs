@@ -346,7 +346,7 @@ namespace BeldaLia
             this.dgvMultiLanguage.AllowUserToDeleteRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
             this.dgvMultiLanguage.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgvMultiLanguage.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvMultiLanguage.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvMultiLanguage.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
@@ -359,7 +359,7 @@ namespace BeldaLia
             this.dgvMultiLanguage.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMultiLanguage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMultiLanguage.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMultiLanguage.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvMultiLanguage.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMultiLanguage.HideColumnsUndefinedInDataObject = true;
             this.dgvMultiLanguage.IfHideZero = false;
             this.dgvMultiLanguage.IsShowRowNumber = true;
@@ -443,7 +443,7 @@ namespace BeldaLia
             this.dgvDO.AllowUserToDeleteRows = false;
             dataGridViewCellStyle5.BackColor = System.Drawing.Color.Beige;
             this.dgvDO.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle5;
-            this.dgvDO.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvDO.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvDO.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
@@ -456,7 +456,7 @@ namespace BeldaLia
             this.dgvDO.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDO.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDO.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDO.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvDO.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDO.HideColumnsUndefinedInDataObject = true;
             this.dgvDO.IfHideZero = false;
             this.dgvDO.IsShowRowNumber = true;
@@ -539,7 +539,7 @@ namespace BeldaLia
             this.dgvTip.AllowUserToDeleteRows = false;
             dataGridViewCellStyle9.BackColor = System.Drawing.Color.Beige;
             this.dgvTip.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle9;
-            this.dgvTip.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvTip.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvTip.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle10.BackColor = System.Drawing.SystemColors.Control;
@@ -552,7 +552,7 @@ namespace BeldaLia
             this.dgvTip.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTip.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTip.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTip.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvTip.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTip.HideColumnsUndefinedInDataObject = true;
             this.dgvTip.IfHideZero = false;
             this.dgvTip.IsShowRowNumber = true;
@@ -635,7 +635,7 @@ namespace BeldaLia
             this.dgvMessage.AllowUserToDeleteRows = false;
             dataGridViewCellStyle13.BackColor = System.Drawing.Color.Beige;
             this.dgvMessage.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle13;
-            this.dgvMessage.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvMessage.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvMessage.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle14.BackColor = System.Drawing.SystemColors.Control;
@@ -648,7 +648,7 @@ namespace BeldaLia
             this.dgvMessage.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMessage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMessage.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMessage.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvMessage.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMessage.HideColumnsUndefinedInDataObject = true;
             this.dgvMessage.IfHideZero = false;
             this.dgvMessage.IsShowRowNumber = true;
@@ -756,7 +756,7 @@ namespace BeldaLia
             this.dgvQuery.AllowUserToDeleteRows = false;
             dataGridViewCellStyle17.BackColor = System.Drawing.Color.Beige;
             this.dgvQuery.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle17;
-            this.dgvQuery.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvQuery.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvQuery.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle18.BackColor = System.Drawing.SystemColors.Control;
@@ -769,7 +769,7 @@ namespace BeldaLia
             this.dgvQuery.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvQuery.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQuery.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQuery.HideColumnsUndefinedInDataObject = true;
             this.dgvQuery.IfHideZero = false;
             this.dgvQuery.IsShowRowNumber = true;
@@ -842,7 +842,7 @@ namespace BeldaLia
             this.dgvDataDict.AllowUserToDeleteRows = false;
             dataGridViewCellStyle21.BackColor = System.Drawing.Color.Beige;
             this.dgvDataDict.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle21;
-            this.dgvDataDict.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvDataDict.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvDataDict.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle22.BackColor = System.Drawing.SystemColors.Control;
@@ -855,7 +855,7 @@ namespace BeldaLia
             this.dgvDataDict.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDataDict.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDataDict.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDataDict.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvDataDict.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDataDict.HideColumnsUndefinedInDataObject = true;
             this.dgvDataDict.IfHideZero = false;
             this.dgvDataDict.IsShowRowNumber = true;
@@ -928,7 +928,7 @@ namespace BeldaLia
             this.dgvPara.AllowUserToDeleteRows = false;
             dataGridViewCellStyle25.BackColor = System.Drawing.Color.Beige;
             this.dgvPara.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle25;
-            this.dgvPara.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvPara.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvPara.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle26.BackColor = System.Drawing.SystemColors.Control;
@@ -941,7 +941,7 @@ namespace BeldaLia
             this.dgvPara.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvPara.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPara.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPara.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvPara.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPara.HideColumnsUndefinedInDataObject = true;
             this.dgvPara.IfHideZero = false;
             this.dgvPara.IsShowRowNumber = true;
@@ -1014,7 +1014,7 @@ namespace BeldaLia
             this.dgvTransCode.AllowUserToDeleteRows = false;
             dataGridViewCellStyle29.BackColor = System.Drawing.Color.Beige;
             this.dgvTransCode.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle29;
-            this.dgvTransCode.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvTransCode.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvTransCode.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle30.BackColor = System.Drawing.SystemColors.Control;
@@ -1027,7 +1027,7 @@ namespace BeldaLia
             this.dgvTransCode.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTransCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTransCode.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTransCode.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvTransCode.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTransCode.HideColumnsUndefinedInDataObject = true;
             this.dgvTransCode.IfHideZero = false;
             this.dgvTransCode.IsShowRowNumber = true;
@@ -1112,7 +1112,7 @@ namespace BeldaLia
             this.dgvWF.AllowUserToDeleteRows = false;
             dataGridViewCellStyle33.BackColor = System.Drawing.Color.Beige;
             this.dgvWF.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle33;
-            this.dgvWF.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvWF.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvWF.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle34.BackColor = System.Drawing.SystemColors.Control;
@@ -1125,7 +1125,7 @@ namespace BeldaLia
             this.dgvWF.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvWF.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWF.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWF.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvWF.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWF.HideColumnsUndefinedInDataObject = true;
             this.dgvWF.IfHideZero = false;
             this.dgvWF.IsShowRowNumber = true;
@@ -1182,7 +1182,7 @@ namespace BeldaLia
             this.numPMWID.ControlLabel = "PMW ID";
             this.numPMWID.DecimalPlaces = 0;
             this.numPMWID.DisplayOnly = false;
-            this.numPMWID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numPMWID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPMWID.ErroCode = 0;
             this.numPMWID.LabelWidth = 100;
             this.numPMWID.LanguageColumn = "";
@@ -1204,7 +1204,7 @@ namespace BeldaLia
             this.numPMWID.TabIndex = 0;
             this.numPMWID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPMWID.ThousandSeparator = false;
-            this.numPMWID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numPMWID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPMWXH
             // 
@@ -1213,7 +1213,7 @@ namespace BeldaLia
             this.numPMWXH.ControlLabel = "测试返回序号";
             this.numPMWXH.DecimalPlaces = 0;
             this.numPMWXH.DisplayOnly = false;
-            this.numPMWXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numPMWXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPMWXH.ErroCode = 0;
             this.numPMWXH.LabelWidth = 100;
             this.numPMWXH.LanguageColumn = "";
@@ -1235,7 +1235,7 @@ namespace BeldaLia
             this.numPMWXH.TabIndex = 1;
             this.numPMWXH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPMWXH.ThousandSeparator = false;
-            this.numPMWXH.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numPMWXH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnQueryPMW
             // 
@@ -1253,7 +1253,7 @@ namespace BeldaLia
             this.dgvPMWQuery.AllowUserToDeleteRows = false;
             dataGridViewCellStyle37.BackColor = System.Drawing.Color.Beige;
             this.dgvPMWQuery.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle37;
-            this.dgvPMWQuery.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.None;
+            this.dgvPMWQuery.BottomSumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eBottomSumRowDisplayStyle.CommonType;
             this.dgvPMWQuery.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
             dataGridViewCellStyle38.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle38.BackColor = System.Drawing.SystemColors.Control;
@@ -1266,7 +1266,7 @@ namespace BeldaLia
             this.dgvPMWQuery.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPMWQuery.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPMWQuery.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPMWQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.改良;
+            this.dgvPMWQuery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPMWQuery.HideColumnsUndefinedInDataObject = true;
             this.dgvPMWQuery.IfHideZero = false;
             this.dgvPMWQuery.IsShowRowNumber = true;
@@ -1426,8 +1426,8 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            UsingCommonButton(ToolButton.btnSelectAll, ToolButton.btnUnSelectAll, ToolButton.btnSelectInverseAll);
-            UsingSelfDefineButton(new string[] { "ReCheck" });
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Confirm };
+            SelfDefineButtons = new string[][] { new string[] { "ReCheck" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -1436,7 +1436,7 @@ namespace BeldaLia
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnSelectAll:
+                case ToolButton.CheckAll:
                     if (tap == tapMultiLanguage)
                     {
                         dgvMultiLanguage.SelectAllRow(true);
@@ -1466,7 +1466,7 @@ namespace BeldaLia
                         dgvPara.SelectAllRow(true);
                     }
                     break;
-                case ToolButton.btnUnSelectAll:
+                case ToolButton.UncheckAll:
                     if (tap == tapMultiLanguage)
                     {
                         dgvMultiLanguage.SelectAllRow(false);
@@ -1496,7 +1496,7 @@ namespace BeldaLia
                         dgvPara.SelectAllRow(false);
                     }
                     break;
-                case ToolButton.btnSelectInverseAll:
+                case ToolButton.Confirm:
                     if (tap == tapMultiLanguage)
                     {
                         dgvMultiLanguage.SelectAllRowInverse();
@@ -1526,7 +1526,7 @@ namespace BeldaLia
                         dgvPara.SelectAllRowInverse();
                     }
                     break;
-                case ToolButton.btnReCheck:
+                case ToolButton.Check:
                     break;
                 default:
                     break;

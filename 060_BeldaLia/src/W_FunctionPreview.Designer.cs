@@ -224,7 +224,7 @@ namespace BeldaLia
             this.txtCodeColumn.cuteTransparent2 = 64;
             this.txtCodeColumn.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtCodeColumn.DisplayOnly = false;
-            this.txtCodeColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndRetrieve;
+            this.txtCodeColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCodeColumn.ErroCode = 0;
             this.txtCodeColumn.IsChanged = false;
             this.txtCodeColumn.LanguageColumn = "";
@@ -242,7 +242,7 @@ namespace BeldaLia
             this.txtCodeColumn.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCodeColumn.TipID = 0;
             this.txtCodeColumn.ToolTip = "";
-            this.txtCodeColumn.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtCodeColumn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNameColumn
             // 
@@ -259,7 +259,7 @@ namespace BeldaLia
             this.txtNameColumn.cuteTransparent2 = 64;
             this.txtNameColumn.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtNameColumn.DisplayOnly = false;
-            this.txtNameColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndRetrieve;
+            this.txtNameColumn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNameColumn.ErroCode = 0;
             this.txtNameColumn.IsChanged = false;
             this.txtNameColumn.LanguageColumn = "";
@@ -277,7 +277,7 @@ namespace BeldaLia
             this.txtNameColumn.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNameColumn.TipID = 0;
             this.txtNameColumn.ToolTip = "";
-            this.txtNameColumn.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtNameColumn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnPreview
             // 
@@ -304,7 +304,7 @@ namespace BeldaLia
             this.qsPreview.DisplayName = "";
             this.qsPreview.DisplayOnly = false;
             this.qsPreview.DtSrouce = null;
-            this.qsPreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndRetrieve;
+            this.qsPreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPreview.ErroCode = 0;
             this.qsPreview.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPreview.IsChanged = false;
@@ -327,7 +327,7 @@ namespace BeldaLia
             this.qsPreview.TableName = "";
             this.qsPreview.TipRule = "-1";
             this.qsPreview.ToolTip = "";
-            this.qsPreview.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsPreview.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // cobPreview
@@ -344,7 +344,7 @@ namespace BeldaLia
 			this.cobPreview.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.cobPreview.DisplayOnly = false;
 			this.cobPreview.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobPreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndRetrieve;
+			this.cobPreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobPreview.ErroCode = 0;
 			this.cobPreview.IsChanged = false;
 			this.cobPreview.LanguageColumn = "";
@@ -360,7 +360,7 @@ namespace BeldaLia
 			this.cobPreview.TableName = "";
 			this.cobPreview.TipID = 0;
 			this.cobPreview.ToolTip = "";
-			this.cobPreview.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+			this.cobPreview.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ddwPreview
             // 
@@ -376,7 +376,7 @@ namespace BeldaLia
             this.ddwPreview.DisplayOnly = false;
             this.ddwPreview.DropWindowHeight = 200;
             this.ddwPreview.DropWindowWidth = 200;
-            this.ddwPreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndRetrieve;
+            this.ddwPreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ddwPreview.ErroCode = 0;
             this.ddwPreview.IsAssignDropWindowHeight = false;
             this.ddwPreview.IsAssignDropWindowWidth = false;
@@ -394,7 +394,7 @@ namespace BeldaLia
             this.ddwPreview.TableName = "";
             this.ddwPreview.TipID = -1;
             this.ddwPreview.ToolTip = "";
-            this.ddwPreview.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ddwPreview.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // W_FunctionPreview
             // 

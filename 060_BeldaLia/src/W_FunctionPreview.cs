@@ -40,7 +40,7 @@ namespace BeldaLia
             cobControlType.SelectedIndex = 0;
             this.ddwPreview.Visible = false;
             this.cobPreview.Visible = false;
-            this.FormSize = FormMeasure.MetricSystem;
+            this.FormSize = FormMeasure.Normal;
             cobControlType.SelectedIndexChanged += new EventHandler(cobControlType_SelectedIndexChanged);
 
             btnAddLanguageCode.Click +=new EventHandler(btnAddLanguageCode_Click);

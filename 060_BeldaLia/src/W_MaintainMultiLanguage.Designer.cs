@@ -103,7 +103,7 @@ namespace BeldaLia
             this.cobRModule.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobRModule.DisplayOnly = false;
             this.cobRModule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobRModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobRModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRModule.ErroCode = 0;
             this.cobRModule.IsChanged = false;
             this.cobRModule.LanguageColumn = "VMODULE";
@@ -136,7 +136,7 @@ namespace BeldaLia
             this.qcREntity.DisplayName = "";
             this.qcREntity.DisplayOnly = false;
             this.qcREntity.DtSrouce = null;
-            this.qcREntity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qcREntity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qcREntity.ErroCode = 0;
             this.qcREntity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qcREntity.IsChanged = false;
@@ -175,7 +175,7 @@ namespace BeldaLia
             this.txMEntityCode.cuteTransparent2 = 64;
             this.txMEntityCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txMEntityCode.DisplayOnly = false;
-            this.txMEntityCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.txMEntityCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txMEntityCode.ErroCode = 0;
             this.txMEntityCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txMEntityCode.IsChanged = false;
@@ -210,7 +210,7 @@ namespace BeldaLia
             this.textBoxControl2.cuteTransparent2 = 64;
             this.textBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl2.IsChanged = false;
@@ -243,7 +243,7 @@ namespace BeldaLia
             this.cobMType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobMType.DisplayOnly = false;
             this.cobMType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobMType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyAdd;
+            this.cobMType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobMType.ErroCode = 0;
             this.cobMType.IsChanged = false;
             this.cobMType.LanguageColumn = "VTYPE";
@@ -275,7 +275,7 @@ namespace BeldaLia
             this.cobMModule.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobMModule.DisplayOnly = false;
             this.cobMModule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobMModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobMModule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMModule.ErroCode = 0;
             this.cobMModule.IsChanged = false;
             this.cobMModule.LanguageColumn = "VMODULE";
@@ -308,7 +308,7 @@ namespace BeldaLia
             this.txtTableName.cuteTransparent2 = 64;
             this.txtTableName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTableName.DisplayOnly = false;
-            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableName.ErroCode = 0;
             this.txtTableName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTableName.IsChanged = false;
@@ -343,7 +343,7 @@ namespace BeldaLia
             this.textBoxControl4.cuteTransparent2 = 64;
             this.textBoxControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.IsChanged = false;
             this.textBoxControl4.LanguageColumn = "VENTITYDESC";
@@ -372,7 +372,7 @@ namespace BeldaLia
             this.richTextBoxControl1.ControlValue = "";
             this.richTextBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.richTextBoxControl1.DisplayOnly = false;
-            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.richTextBoxControl1.ErroCode = 0;
             this.richTextBoxControl1.IsChanged = false;
             this.richTextBoxControl1.LanguageColumn = "VREMARK";
@@ -399,7 +399,7 @@ namespace BeldaLia
             this.labelControl1.ControlValue = null;
             this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.DisplayOnly = true;
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.IsChanged = false;
             this.labelControl1.LanguageColumn = "";

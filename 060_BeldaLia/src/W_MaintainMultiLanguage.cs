@@ -125,10 +125,10 @@ namespace BeldaLia
         {
             // The order here decides the ToolButton indexes handled in ToolStripItemClick.
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve, ToolButton.Add, ToolButton.Save, 
-                ToolButton.Copy, ToolButton.Modify, ToolButton.Delete,
-                ToolButton.Special1, ToolButton.Special2, ToolButton.Special3,
-                ToolButton.Lock, ToolButton.Print };
+                ToolButton.Refresh, ToolButton.Add, ToolButton.Save, 
+                ToolButton.CopyRecord, ToolButton.Modify, ToolButton.Delete,
+                ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.MultiLanguage,
+                ToolButton.Confirm, ToolButton.Print };
             this.SelfDefineButtons = new string[][] {
                 new string[] { "AddEntityPropertyByTable" },
                 new string[] { "AddEntityPropertyByBeSource" },
@@ -140,7 +140,7 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://刷新
+                case ToolButton.Refresh://刷新
                     RetrieveMasterRecords("");
                     break;
                 case ToolButton.Save://保存
@@ -161,13 +161,13 @@ namespace BeldaLia
                     break;
                 case ToolButton.Delete://删除
                       return DeleteRecord();
-                case ToolButton.Special1://增加
+                case ToolButton.SubAdd://增加
                     SubAdd();
                     break;
-                case ToolButton.Special2://移除
+                case ToolButton.SubDelete://移除
                     return SubItemDelete();
 
-                case ToolButton.Special3://多语言文本
+                case ToolButton.MultiLanguage://多语言文本
                     OpenMultiLanguageForm();
                     break;
             }
@@ -176,7 +176,7 @@ namespace BeldaLia
             if (itemIndex == 91)
             {
                 //按表增加字段
-                if (this.CurrentRowState != ContainerState.Browse || this.CurrentRowIndex < 0)
+                if (this.CurrentRowState != ContainerState.NotModify || this.CurrentRowIndex < 0)
                 {
                     return false;
                 }
@@ -185,7 +185,7 @@ namespace BeldaLia
             else if (itemIndex == 92)
             {
                 //按后台程序增加字段
-                if (this.CurrentRowState != ContainerState.Browse || this.CurrentRowIndex < 0)
+                if (this.CurrentRowState != ContainerState.NotModify || this.CurrentRowIndex < 0)
                 {
                     return false;
                 }
@@ -474,7 +474,7 @@ namespace BeldaLia
                     // DeleteTDSC01D throws.
                     if (proxy != null)
                     {
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                     }
                 }
             }
@@ -623,7 +623,7 @@ namespace BeldaLia
             }
             // The language text form opens only for a saved detail row. That needs a browsing
             // master, a detail row that is not being added, and a non-null ID.
-            if (this.CurrentRowState == ContainerState.Browse && this.SlaveryRowState != ContainerState.Add)
+            if (this.CurrentRowState == ContainerState.NotModify && this.SlaveryRowState != ContainerState.Add)
             {
                 if (Convert.IsDBNull(this.dgvChildMaintain.CurrentRow.Cells["ID"].Value))
                 {

@@ -149,7 +149,7 @@ namespace BeldaLia
             this.dtLoginTimeBegin.ControlLabel = "LoginTime";
             this.dtLoginTimeBegin.CustomFormat = "yyyy/MM/dd";
             this.dtLoginTimeBegin.DisplayOnly = false;
-            this.dtLoginTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtLoginTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtLoginTimeBegin.ErroCode = 0;
             this.dtLoginTimeBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtLoginTimeBegin.LabelWidth = 100;
@@ -162,7 +162,7 @@ namespace BeldaLia
             this.dtLoginTimeBegin.ShowUpDown = true;
             this.dtLoginTimeBegin.Size = new System.Drawing.Size(232, 27);
             this.dtLoginTimeBegin.TabIndex = 0;
-            this.dtLoginTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtLoginTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtLoginTimeEnd
             // 
@@ -171,7 +171,7 @@ namespace BeldaLia
             this.dtLoginTimeEnd.ControlLabel = "";
             this.dtLoginTimeEnd.CustomFormat = "yyyy/MM/dd";
             this.dtLoginTimeEnd.DisplayOnly = false;
-            this.dtLoginTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtLoginTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtLoginTimeEnd.ErroCode = 0;
             this.dtLoginTimeEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtLoginTimeEnd.LabelWidth = 100;
@@ -184,7 +184,7 @@ namespace BeldaLia
             this.dtLoginTimeEnd.ShowUpDown = true;
             this.dtLoginTimeEnd.Size = new System.Drawing.Size(232, 27);
             this.dtLoginTimeEnd.TabIndex = 1;
-            this.dtLoginTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtLoginTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtLogoutTimeEnd
             // 
@@ -193,7 +193,7 @@ namespace BeldaLia
             this.dtLogoutTimeEnd.ControlLabel = "";
             this.dtLogoutTimeEnd.CustomFormat = "yyyy/MM/dd";
             this.dtLogoutTimeEnd.DisplayOnly = false;
-            this.dtLogoutTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtLogoutTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtLogoutTimeEnd.ErroCode = 0;
             this.dtLogoutTimeEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtLogoutTimeEnd.LabelWidth = 100;
@@ -206,7 +206,7 @@ namespace BeldaLia
             this.dtLogoutTimeEnd.ShowUpDown = true;
             this.dtLogoutTimeEnd.Size = new System.Drawing.Size(232, 27);
             this.dtLogoutTimeEnd.TabIndex = 3;
-            this.dtLogoutTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtLogoutTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtLogoutTimeBegin
             // 
@@ -215,7 +215,7 @@ namespace BeldaLia
             this.dtLogoutTimeBegin.ControlLabel = "LogoutTime";
             this.dtLogoutTimeBegin.CustomFormat = "yyyy/MM/dd";
             this.dtLogoutTimeBegin.DisplayOnly = false;
-            this.dtLogoutTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtLogoutTimeBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtLogoutTimeBegin.ErroCode = 0;
             this.dtLogoutTimeBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtLogoutTimeBegin.LabelWidth = 100;
@@ -228,7 +228,7 @@ namespace BeldaLia
             this.dtLogoutTimeBegin.ShowUpDown = true;
             this.dtLogoutTimeBegin.Size = new System.Drawing.Size(232, 27);
             this.dtLogoutTimeBegin.TabIndex = 2;
-            this.dtLogoutTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtLogoutTimeBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblState
             // 
@@ -286,7 +286,7 @@ namespace BeldaLia
             this.txtOrg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOrg.ControlLabel = "Orgnize";
             this.txtOrg.DisplayOnly = false;
-            this.txtOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOrg.ErroCode = 0;
             this.txtOrg.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOrg.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace BeldaLia
             this.txtUserCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserCode.ControlLabel = "UserCode";
             this.txtUserCode.DisplayOnly = false;
-            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtUserCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserCode.ErroCode = 0;
             this.txtUserCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUserCode.LabelWidth = 100;
@@ -336,7 +336,7 @@ namespace BeldaLia
             this.dtOperateTimeEnd.ControlLabel = "";
             this.dtOperateTimeEnd.CustomFormat = "yyyy/MM/dd";
             this.dtOperateTimeEnd.DisplayOnly = false;
-            this.dtOperateTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtOperateTimeEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateTimeEnd.ErroCode = 0;
             this.dtOperateTimeEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOperateTimeEnd.LabelWidth = 100;
@@ -349,7 +349,7 @@ namespace BeldaLia
             this.dtOperateTimeEnd.ShowUpDown = true;
             this.dtOperateTimeEnd.Size = new System.Drawing.Size(232, 27);
             this.dtOperateTimeEnd.TabIndex = 11;
-            this.dtOperateTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateTimeEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperateBegin
             // 
@@ -358,7 +358,7 @@ namespace BeldaLia
             this.dtOperateBegin.ControlLabel = "OperateTime";
             this.dtOperateBegin.CustomFormat = "yyyy/MM/dd";
             this.dtOperateBegin.DisplayOnly = false;
-            this.dtOperateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtOperateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateBegin.ErroCode = 0;
             this.dtOperateBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOperateBegin.LabelWidth = 100;
@@ -371,7 +371,7 @@ namespace BeldaLia
             this.dtOperateBegin.ShowUpDown = true;
             this.dtOperateBegin.Size = new System.Drawing.Size(232, 27);
             this.dtOperateBegin.TabIndex = 10;
-            this.dtOperateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtEnterProgram
             // 
@@ -380,7 +380,7 @@ namespace BeldaLia
             this.txtEnterProgram.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEnterProgram.ControlLabel = "EnterProgram";
             this.txtEnterProgram.DisplayOnly = false;
-            this.txtEnterProgram.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtEnterProgram.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEnterProgram.ErroCode = 0;
             this.txtEnterProgram.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEnterProgram.LabelWidth = 100;

@@ -186,7 +186,7 @@ namespace BeldaLia
         {
             // The order of SelfDefineButtons sets their item indexes, 91 to 96 in the switch
             // below. Reordering this array changes which action each button runs.
-            this.CommonButtons = new ToolButton[5] { ToolButton.DataBase, ToolButton.Save,  ToolButton.Print,  ToolButton.Excel, ToolButton.SelfDefine };
+            this.CommonButtons = new ToolButton[5] { ToolButton.Refresh, ToolButton.Save,  ToolButton.Print,  ToolButton.ExportToExcel, ToolButton.Panel };
 
             this.SelfDefineButtons = new string[6][] { new string[1] {"OnlineCount"},
                                                    new string[1] {"ClearUserLoginLog"},                                                   

@@ -56,7 +56,7 @@ namespace BeldaLia
             // Adds the checkbox column that HasSelectField finds in ForceToUpdate; without it no
             // row can count as selected.
             dgvMaintain.AddSelectField("VChoiceFlag");
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.B_Medium_620x400;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Small;
             this.Load += new EventHandler(W_UserLoginLog_01_Load);
         }
 
@@ -67,7 +67,7 @@ namespace BeldaLia
         {
             // The order of SelfDefineButtons fixes their item indexes, which ToolStripItemClick
             // matches starting at 91.
-            CommonButtons = new ToolButton[] { ToolButton.tbRecheckSet };
+            CommonButtons = new ToolButton[] { ToolButton.Check };
 
             SelfDefineButtons = new string[][]
             {

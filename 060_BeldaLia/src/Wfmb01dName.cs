@@ -19,5 +19,20 @@ namespace BeldaLia
             yDistance = 40;
         }
 
+        /// <summary>
+        /// The node shapes Wfmb01d draws for a step type, by the drop-down index that
+        /// Wfmb01dTypeConfig.GetTypeIndex gives (2 "10", 3 "20", 5 "30", 7 "32"; 4 and 6 are the
+        /// positions of "21" and "31"). Written from Wfmb01d's switch, its only caller.
+        /// </summary>
+        public enum NODEPOSITION
+        {
+            TYPECODEP = 2,
+            TYPECODECENT,
+            TYPECODELEFTRIGHT,
+            TYPECODERIGHTTOP,
+            TYPECODEFOUR,
+            TYPECODELEFTTOP
+        }
+
     }
 }

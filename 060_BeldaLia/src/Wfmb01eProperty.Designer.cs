@@ -96,7 +96,7 @@ namespace BeldaLia
             this.cb_vflag.ControlValue = "0";
             this.cb_vflag.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vflag.DisplayOnly = false;
-            this.cb_vflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataControl;
+            this.cb_vflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vflag.ErroCode = 0;
             this.cb_vflag.IsChanged = false;
             this.cb_vflag.LanguageColumn = "";
@@ -111,7 +111,7 @@ namespace BeldaLia
             this.cb_vflag.TableName = "";
             this.cb_vflag.TipID = -1;
             this.cb_vflag.ToolTip = "";
-            this.cb_vflag.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.cb_vflag.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // rtb_formula
             // 
@@ -123,7 +123,7 @@ namespace BeldaLia
             this.rtb_formula.ControlValue = "";
             this.rtb_formula.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.rtb_formula.DisplayOnly = false;
-            this.rtb_formula.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataControl;
+            this.rtb_formula.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtb_formula.Enabled = false;
             this.rtb_formula.ErroCode = 0;
             this.rtb_formula.IsChanged = false;
@@ -139,7 +139,7 @@ namespace BeldaLia
             this.rtb_formula.TableName = "";
             this.rtb_formula.TipID = 0;
             this.rtb_formula.ToolTip = "";
-            this.rtb_formula.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.rtb_formula.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_description
             // 
@@ -155,7 +155,7 @@ namespace BeldaLia
             this.tb_description.cuteTransparent2 = 64;
             this.tb_description.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_description.DisplayOnly = false;
-            this.tb_description.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataControl;
+            this.tb_description.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_description.ErroCode = 0;
             this.tb_description.IsChanged = false;
             this.tb_description.LanguageColumn = "";
@@ -172,7 +172,7 @@ namespace BeldaLia
             this.tb_description.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_description.TipID = 0;
             this.tb_description.ToolTip = "";
-            this.tb_description.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.tb_description.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_stepid
             // 
@@ -188,7 +188,7 @@ namespace BeldaLia
             this.tb_stepid.cuteTransparent2 = 64;
             this.tb_stepid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_stepid.DisplayOnly = false;
-            this.tb_stepid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_stepid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_stepid.ErroCode = 0;
             this.tb_stepid.IsChanged = false;
             this.tb_stepid.LanguageColumn = "";
@@ -205,7 +205,7 @@ namespace BeldaLia
             this.tb_stepid.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_stepid.TipID = 0;
             this.tb_stepid.ToolTip = "";
-            this.tb_stepid.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.tb_stepid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_actId
             // 
@@ -221,7 +221,7 @@ namespace BeldaLia
             this.tb_actId.cuteTransparent2 = 64;
             this.tb_actId.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_actId.DisplayOnly = false;
-            this.tb_actId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_actId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_actId.ErroCode = 0;
             this.tb_actId.IsChanged = false;
             this.tb_actId.LanguageColumn = "";
@@ -238,7 +238,7 @@ namespace BeldaLia
             this.tb_actId.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_actId.TipID = 0;
             this.tb_actId.ToolTip = "";
-            this.tb_actId.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.tb_actId.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_newState
             // 
@@ -253,7 +253,7 @@ namespace BeldaLia
             this.cb_newState.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_newState.DisplayOnly = false;
             this.cb_newState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_newState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataControl;
+            this.cb_newState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_newState.ErroCode = 0;
             this.cb_newState.IsChanged = false;
             this.cb_newState.LanguageColumn = "Vnewstate";
@@ -269,7 +269,7 @@ namespace BeldaLia
             this.cb_newState.TableName = "";
             this.cb_newState.TipID = 0;
             this.cb_newState.ToolTip = "";
-            this.cb_newState.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.cb_newState.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // btn_formula
             // 
@@ -296,7 +296,7 @@ namespace BeldaLia
             this.tb_jumpid.cuteTransparent2 = 64;
             this.tb_jumpid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_jumpid.DisplayOnly = false;
-            this.tb_jumpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_jumpid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_jumpid.ErroCode = 0;
             this.tb_jumpid.IsChanged = false;
             this.tb_jumpid.LanguageColumn = "";
@@ -313,7 +313,7 @@ namespace BeldaLia
             this.tb_jumpid.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_jumpid.TipID = 0;
             this.tb_jumpid.ToolTip = "";
-            this.tb_jumpid.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.tb_jumpid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_voldstate
             // 
@@ -329,7 +329,7 @@ namespace BeldaLia
             this.tb_voldstate.cuteTransparent2 = 64;
             this.tb_voldstate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_voldstate.DisplayOnly = false;
-            this.tb_voldstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_voldstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_voldstate.ErroCode = 0;
             this.tb_voldstate.IsChanged = false;
             this.tb_voldstate.LanguageColumn = "";
@@ -346,7 +346,7 @@ namespace BeldaLia
             this.tb_voldstate.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_voldstate.TipID = 0;
             this.tb_voldstate.ToolTip = "";
-            this.tb_voldstate.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.tb_voldstate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tb_flowid
             // 
@@ -362,7 +362,7 @@ namespace BeldaLia
             this.tb_flowid.cuteTransparent2 = 64;
             this.tb_flowid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_flowid.DisplayOnly = false;
-            this.tb_flowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_flowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_flowid.ErroCode = 0;
             this.tb_flowid.IsChanged = false;
             this.tb_flowid.LanguageColumn = "";
@@ -379,7 +379,7 @@ namespace BeldaLia
             this.tb_flowid.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_flowid.TipID = 0;
             this.tb_flowid.ToolTip = "";
-            this.tb_flowid.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.tb_flowid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cb_loop
             // 
@@ -392,7 +392,7 @@ namespace BeldaLia
             this.cb_loop.ControlValue = "0";
             this.cb_loop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_loop.DisplayOnly = false;
-            this.cb_loop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataControl;
+            this.cb_loop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_loop.ErroCode = 0;
             this.cb_loop.IsChanged = false;
             this.cb_loop.LanguageColumn = "";
@@ -407,7 +407,7 @@ namespace BeldaLia
             this.cb_loop.TableName = "";
             this.cb_loop.TipID = -1;
             this.cb_loop.ToolTip = "";
-            this.cb_loop.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.cb_loop.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // Wfmb01eProperty
             // 

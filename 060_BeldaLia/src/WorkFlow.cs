@@ -174,7 +174,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Open, ToolButton.Save, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Browse, ToolButton.Save, ToolButton.Close };
             SelfDefineButtons = new string[][] {new string[] {"CommonStep"},new string[] {"Condition","ObviousOrOffset","HideOrOffset","AndOrOffset"},new string[] {"AndUnite" }
             ,new string[] {"EndStep"},new string[] { "Link"} ,new string[]{"DelStep"},new string[]{ "Pointer"} ,};
         }
@@ -332,7 +332,7 @@ namespace BeldaLia
                 case ToolButton.Add:
                     NewWfmb01c();
                     break;
-                case ToolButton.Open:
+                case ToolButton.Browse:
                     // SelectedNode may be null here, which throws.
                     if (this.tvWorkFlow.SelectedNode.Text != "工作流模型")
                     {
@@ -394,7 +394,7 @@ namespace BeldaLia
                     flagD = false;
                     OpenTreeNodeWfmb01c();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     // Codes 91..99 map the toolbar to palette buttons. Indexes 7, 9, 11 and 12 are

@@ -154,7 +154,7 @@ namespace BeldaLia
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "AttributeCode";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -183,7 +183,7 @@ namespace BeldaLia
             this.comboBoxControl1.ControlLabel = "language code";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "VLANGUAGECODE";
@@ -195,7 +195,7 @@ namespace BeldaLia
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(194, 27);
             this.comboBoxControl1.TabIndex = 1;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl2
             // 
@@ -204,7 +204,7 @@ namespace BeldaLia
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "Text";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 100;
@@ -228,7 +228,7 @@ namespace BeldaLia
             this.richTextBoxControl1.ControlDataCol = "VDESCRIPTION";
             this.richTextBoxControl1.ControlLabel = "Description";
             this.richTextBoxControl1.DisplayOnly = false;
-            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.richTextBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.richTextBoxControl1.ErroCode = 0;
             this.richTextBoxControl1.ForceLengthLimit = false;
             this.richTextBoxControl1.LabelWidth = 100;
@@ -241,13 +241,13 @@ namespace BeldaLia
             this.richTextBoxControl1.SelectionStart = 0;
             this.richTextBoxControl1.Size = new System.Drawing.Size(307, 53);
             this.richTextBoxControl1.TabIndex = 3;
-            this.richTextBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.richTextBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "使用说明：如果新增记录请先点增加按钮，如果要修改某条记录，请在Grid中双击一条记录";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.normal;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.Font = new System.Drawing.Font("华文中宋", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.labelControl1.ForeColor = global::System.Drawing.SystemColors.Highlight;
@@ -259,7 +259,7 @@ namespace BeldaLia
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(372, 53);
             this.labelControl1.TabIndex = 4;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rbVersion
             // 
@@ -268,7 +268,7 @@ namespace BeldaLia
             this.rbVersion.ControlDataCol = "";
             this.rbVersion.ControlLabel = "版本";
             this.rbVersion.DisplayOnly = false;
-            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.rbVersion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVersion.ErroCode = 0;
             this.rbVersion.ItemLanguagecode1 = "";
             this.rbVersion.ItemLanguagecode2 = "";
@@ -285,7 +285,7 @@ namespace BeldaLia
             this.rbVersion.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rbVersion.Size = new System.Drawing.Size(358, 29);
             this.rbVersion.TabIndex = 4;
-            this.rbVersion.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.rbVersion.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobResource
             // 
@@ -297,7 +297,7 @@ namespace BeldaLia
             this.cobResource.ControlLabel = "资源组1";
             this.cobResource.DisplayOnly = false;
             this.cobResource.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobResource.ErroCode = 0;
             this.cobResource.LabelWidth = 100;
             this.cobResource.LanguageColumn = "NResourceID";
@@ -309,7 +309,7 @@ namespace BeldaLia
             this.cobResource.SelectedIndex = -1;
             this.cobResource.Size = new System.Drawing.Size(232, 27);
             this.cobResource.TabIndex = 5;
-            this.cobResource.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobResource.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // frmLanguageText
             // 

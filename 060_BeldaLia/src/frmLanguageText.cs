@@ -37,7 +37,7 @@ namespace BeldaLia
         {
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.MaintainMultiLanguageProxy.LoginKey>();
 
-            this.SelectedStyle = STStyle.ListDetail;
+            this.SelectedStyle = STStyle.STDP;
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
 
@@ -53,7 +53,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Apply };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Confirm };
 
             SelfDefineButtons = new string[][] { new string[] { "ViewAllCustGroup" } };
         }
@@ -128,7 +128,7 @@ namespace BeldaLia
                             rbVersion.ControlValue = "0";
                             rbVersion.Enabled = true;
                         }
-                        cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                        cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         this.ResetState();
                     }
                 }
@@ -147,7 +147,7 @@ namespace BeldaLia
             rbVersion.ControlValue = "0";
             rbVersion.Enabled = false;
             cobResource.ControlValue = 0;
-            cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            cobResource.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ChangeToolStripButtonEnabled(ToolButton.Add, false);
         }
 
@@ -180,11 +180,11 @@ namespace BeldaLia
                     {                        
                         // Add and modify are two separate checks, so a state that is neither sends
                         // nothing. Result then stays null and no reload follows.
-                        if (gpbSTSPMaintain.RecordState == ContainerState.AfterAdd)
+                        if (gpbSTSPMaintain.RecordState == ContainerState.Add)
                         {
                             result = client.CUDTDSC01D_M(data, loginKey, "Add");
                         }
-                        if (gpbSTSPMaintain.RecordState == ContainerState.AfterModify)
+                        if (gpbSTSPMaintain.RecordState == ContainerState.Modify)
                         {
                             result = client.CUDTDSC01D_M(data, loginKey, "Upd");                         
                         }                       
@@ -225,7 +225,7 @@ namespace BeldaLia
             {
                 return false;
             }
-            if (this.gpbSTSPMaintain.RecordState != ContainerState.BeforeAdd)
+            if (this.gpbSTSPMaintain.RecordState != ContainerState.Add)
             {
                 return false;
             }
@@ -304,11 +304,11 @@ namespace BeldaLia
                 // read-only.
                 if (recourceId == 0 && versionId > 0)
                 {
-                    cobResource.EditMode = ControlEditMode.ReadWrite;
+                    cobResource.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    cobResource.EditMode = ControlEditMode.ReadOnly;
+                    cobResource.EditMode = ControlEditMode.NoEdit;
                 }
 
                 this.ResetState();
@@ -336,11 +336,11 @@ namespace BeldaLia
             // chosen (0).
             if (rbVersion.ControlValueString == "1" && cobResource.ControlValueDecimal == 0)
             {
-                cobResource.EditMode = ControlEditMode.ReadWrite;
+                cobResource.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                cobResource.EditMode = ControlEditMode.ReadOnly;
+                cobResource.EditMode = ControlEditMode.NoEdit;
             }
         }
 

@@ -146,7 +146,7 @@ namespace BeldaLia
             this.txtAttCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAttCode.ControlLabel = "AttributeCode";
             this.txtAttCode.DisplayOnly = false;
-            this.txtAttCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAttCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAttCode.ErroCode = 0;
             this.txtAttCode.ForceLengthLimit = false;
             this.txtAttCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -177,7 +177,7 @@ namespace BeldaLia
             this.cobLanguage.ControlLabel = "language code";
             this.cobLanguage.DisplayOnly = false;
             this.cobLanguage.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobLanguage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobLanguage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobLanguage.ErroCode = 0;
             this.cobLanguage.LabelWidth = 100;
             this.cobLanguage.LanguageColumn = "VLANGUAGECODE";
@@ -198,7 +198,7 @@ namespace BeldaLia
             this.txtText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtText.ControlLabel = "Text";
             this.txtText.DisplayOnly = false;
-            this.txtText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtText.ErroCode = 0;
             this.txtText.ForceLengthLimit = false;
             this.txtText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -225,7 +225,7 @@ namespace BeldaLia
             this.rhtDescroption.ControlDataCol = "vLONGTEXT";
             this.rhtDescroption.ControlLabel = "Description";
             this.rhtDescroption.DisplayOnly = false;
-            this.rhtDescroption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rhtDescroption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rhtDescroption.ErroCode = 0;
             this.rhtDescroption.ForceLengthLimit = false;
             this.rhtDescroption.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace BeldaLia
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "使用说明：如果新增记录请先点增加按钮，如果要修改某条记录，请在Grid中双击一条记录";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.Font = new System.Drawing.Font("华文中宋", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.labelControl1.ForeColor = System.Drawing.SystemColors.ActiveCaption;

@@ -62,7 +62,7 @@ namespace BeldaLia
         #region 方法
         private void Init()
         {
-            SelectedStyle = STStyle.WITHOUT_TP_BROWSER;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = false;
             this.PrimaryKey = "ID";
             this.cobLanguage.BindingSource("LANGUAGECODE");
@@ -77,7 +77,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new [] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Reset, ToolButton.Delete, ToolButton.Query};
+            CommonButtons = new [] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Browse, ToolButton.Delete, ToolButton.Refresh};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -94,7 +94,7 @@ namespace BeldaLia
                     break;
                 case ToolButton.Delete:
                    return DeleteItem();
-                case ToolButton.Reset:
+                case ToolButton.Browse:
                     RetrieveDetail(mainID);
                     break;
             }
@@ -187,7 +187,7 @@ namespace BeldaLia
             // Delete runs only from view state with a selected row; each early exit reports false.
             if (dgvSTSPBrowse.Rows.Count == 0) { return false; }
 
-            if (gpbSTSPMaintain.RecordState != ContainerState.View) { return false; }
+            if (gpbSTSPMaintain.RecordState != ContainerState.NotModify) { return false; }
 
             if (dgvSTSPBrowse.CurrentRow == null) { return false; }
             // The prompt shows the one-based row position, e.g. the third row reads as 3.

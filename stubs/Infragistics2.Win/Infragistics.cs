@@ -251,6 +251,7 @@ namespace Infragistics.Win.UltraWinGrid
         public HeaderClickAction HeaderClickAction { get; set; }
         public HeaderStyle HeaderStyle { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
+        public int CellPadding { get; set; }
     }
 
     public class UltraGridLayout
@@ -264,6 +265,8 @@ namespace Infragistics.Win.UltraWinGrid
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
         public ViewStyleBand ViewStyleBand { get; set; }
+        public int MaxColScrollRegions { get; set; }
+        public int MaxRowScrollRegions { get; set; }
         public BandsCollection Bands { get; private set; }
     }
 

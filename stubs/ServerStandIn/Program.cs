@@ -10,11 +10,15 @@
 // serializer (DataContractSerializer or XmlSerializer, message contracts included):
 // - items a call sends (data contracts, lists of them, DataSets) are kept in memory by type while it
 //   runs; an operation that returns a list, an array or a DataSet of that type returns them;
-// - ref parameters come back as sent, bool is true, other values are their defaults (lists and
-//   DataSets are empty, never missing);
+// - ref parameters come back as sent, bool is true, a DateTime is the current time, other values
+//   are their defaults (lists and DataSets are empty, never missing);
 // - the menu (CommonService.GetSystemTreeNodes, LoginSystem.RefreshNodes/GetSystemTreeAndLoginInfo)
-//   lists a folder per module assembly in the bin folder and a node per screen class (public
-//   DockContent subclass) with its namespace and class name;
+//   lists a folder per module assembly in the bin folder and a node per screen class that the main
+//   window's OpenForm can open (public DockContent subclass with a parameterless constructor, in the
+//   assembly named like its namespace) with its namespace and class name;
+// - an operation that takes SQL text (a string parameter named "sql", as the BI program's OrclToolSVC)
+//   gets the result of that select over the tables of StandInTables/*.xml in the bin folder and of the
+//   untyped DataSets calls send (Sql.cs); a select naming a table it does not hold gets the answers above;
 // - sign-in (LoginSystem.GetLoginUserInfor) accepts the pairs of ServerStandIn.users.txt and refuses
 //   others with a message.
 using System;
@@ -36,7 +40,7 @@ namespace ServerStandIn
 {
     static class Program
     {
-        static readonly string[] ProxyAssemblies = { "QUADEDOR.Proxy.dll", "QUADEDOR.Proxy.BRADALOR.dll", "QUADEDOR.ProxyTool.dll" };
+        static readonly string[] ProxyAssemblies = { "QUADEDOR.Proxy.dll", "QUADEDOR.Proxy.BRADALOR.dll", "QUADEDOR.ProxyTool.dll", "QUADEDOR.BI.exe" };
 
         static string binFolder;
         static MessageEncoder encoder;
@@ -45,6 +49,7 @@ namespace ServerStandIn
         // contract ConfigurationName -> SOAPAction -> operation (built on first call of the contract)
         static readonly Dictionary<string, Dictionary<string, Operation>> operations = new Dictionary<string, Dictionary<string, Operation>>();
         static readonly Store store = new Store();
+        static SqlTables sqlTables;
         static Menu menu;
         static Users users;
 
@@ -75,6 +80,7 @@ namespace ServerStandIn
                 LoadContracts(Path.Combine(binFolder, name));
             users = new Users(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.users.txt"));
             menu = new Menu(binFolder);
+            sqlTables = new SqlTables(binFolder);
 
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -249,27 +255,96 @@ namespace ServerStandIn
                         sent.Add(parameters[p.Position]);
             }
             foreach (object value in sent)
+            {
                 store.Keep(op.Contract, value);
+                if (value != null && value.GetType() == typeof(DataSet))
+                    sqlTables.Keep((DataSet)value);
+            }
+            DataTable selected = null;
+            if (op.RequestType != null)
+            {
+                MemberInfo sql = parameters[0] == null ? null : BodyMembers(op.RequestType).FirstOrDefault(m => m.Name == "sql" && MemberType(m) == typeof(string));
+                if (sql != null)
+                    selected = sqlTables.TrySelect((string)GetValue(sql, parameters[0]));
+            }
+            else
+            {
+                ParameterInfo sql = op.Method.GetParameters().FirstOrDefault(p => p.Name == "sql" && p.ParameterType == typeof(string));
+                if (sql != null)
+                    selected = sqlTables.TrySelect((string)parameters[sql.Position]);
+            }
 
             if (op.ReplyType != null)
             {
                 object reply = Activator.CreateInstance(op.ReplyType, true);
                 foreach (MemberInfo member in BodyMembers(op.ReplyType))
-                    SetValue(member, reply, ValueOf(op, MemberType(member)));
+                    SetValue(member, reply, selected != null ? SelectedValue(selected, MemberType(member)) : ValueOf(op, MemberType(member)));
                 if (key == "ILoginSystem.GetLoginUserInfor")
                     users.SignIn(parameters[0], reply);
+                if (key == "ICreateResource.LoadInitData")
+                    AnswerDictionaries(op, parameters[0], reply);
                 return reply;
             }
             foreach (ParameterInfo p in op.Method.GetParameters())
                 if (p.IsOut)
                     parameters[p.Position] = ValueOf(op, p.ParameterType.GetElementType());
-            return op.Method.ReturnType == typeof(void) ? null : ValueOf(op, op.Method.ReturnType);
+            return op.Method.ReturnType == typeof(void) ? null
+                : selected != null ? SelectedValue(selected, op.Method.ReturnType) : ValueOf(op, op.Method.ReturnType);
+        }
+
+        /// <summary>
+        /// A screen's start data (LoadInitData): an item list for each dictionary asked for, in the
+        /// order asked, and none when none is asked.
+        /// </summary>
+        static void AnswerDictionaries(Operation op, object request, object reply)
+        {
+            MemberInfo asked = BodyMembers(request.GetType()).First(m => m.Name == "DictArgs");
+            MemberInfo answer = BodyMembers(reply.GetType()).First(m => m.Name == "DictItems");
+            Array codes = (Array)GetValue(asked, request);
+            if (codes == null)
+            {
+                SetValue(answer, reply, null);
+                return;
+            }
+            Type itemType = MemberType(answer).GetElementType();
+            Array lists = Array.CreateInstance(itemType, codes.Length);
+            for (int i = 0; i < codes.Length; i++)
+            {
+                object list = Activator.CreateInstance(itemType);
+                PropertyInfo items = itemType.GetProperty("Items");
+                items.SetValue(list, ValueOf(op, items.PropertyType), null);
+                lists.SetValue(list, i);
+            }
+            SetValue(answer, reply, lists);
+        }
+
+        /// <summary>The result of a select as the operation returns it: the table, its first column, or its first value.</summary>
+        static object SelectedValue(DataTable table, Type type)
+        {
+            if (typeof(DataSet).IsAssignableFrom(type))
+            {
+                var ds = (DataSet)Activator.CreateInstance(type);
+                ds.Tables.Add(table);
+                return ds;
+            }
+            if (type == typeof(DataTable))
+                return table;
+            if (type == typeof(string[]))
+                return table.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+            object first = table.Rows.Count > 0 && table.Columns.Count > 0 ? table.Rows[0][0] : null;
+            Type target = Nullable.GetUnderlyingType(type) ?? type;
+            if (first == null || first is DBNull || !typeof(IConvertible).IsAssignableFrom(target))
+                return type.IsValueType ? Activator.CreateInstance(type) : null;
+            return Convert.ChangeType(first, target, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         static object ValueOf(Operation op, Type type)
         {
             if (type == typeof(bool) || type == typeof(bool?))
                 return true;
+            // the server's clock (GetSysDate): screens count back from it (AddMonths(-1))
+            if (type == typeof(DateTime))
+                return DateTime.Now;
             if (Nullable.GetUnderlyingType(type) != null || type == typeof(string) || type == typeof(object))
                 return null;
             if (type.IsValueType)
@@ -513,7 +588,7 @@ namespace ServerStandIn
                     string module = Path.GetFileNameWithoutExtension(file);
                     if (NotModules.Contains(module))
                         continue;
-                    List<Type> screens = Screens(file);
+                    List<Type> screens = Screens(file).Where(OpenFormCanOpen).ToList();
                     if (screens.Count > 0)
                         modules.Add(new KeyValuePair<string, List<Type>>(module, screens));
                 }
@@ -530,6 +605,22 @@ namespace ServerStandIn
                 }
                 return table = t;
             }
+        }
+
+        /// <summary>
+        /// The menu view itself, and a dialog that its callers hand the grid it sets up.
+        /// </summary>
+        static readonly string[] NotScreens = { "BeldaLia.W_SystemTreeView", "BeldaLia.W_SetColumnOrderAndWidth" };
+
+        /// <summary>
+        /// What the main window's OpenForm can open: it loads the assembly named like the screen's
+        /// namespace and creates the class without arguments.
+        /// </summary>
+        bool OpenFormCanOpen(Type screen)
+        {
+            return screen.GetConstructor(Type.EmptyTypes) != null
+                && screen.Assembly.GetName().Name == screen.Namespace
+                && !NotScreens.Contains(screen.FullName);
         }
 
         static List<Type> Screens(string file)

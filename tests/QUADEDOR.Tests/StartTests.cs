@@ -160,7 +160,7 @@ namespace QUADEDOR.Tests
             }
         }
 
-        private void Login()
+        internal static void Login()
         {
             using (frmLogin login = new frmLogin("admin", "admin"))
             {
@@ -173,7 +173,7 @@ namespace QUADEDOR.Tests
         /// NullReferenceException inside MdiWindowManager.FormClosed (the screen still closes); the
         /// recording handler lets it pass so that the test can clean up.
         /// </summary>
-        private static void CloseMain(MainForm main)
+        internal static void CloseMain(MainForm main)
         {
             DockPanel dockPanel = DockPanelOf(main);
             foreach (DockContent document in dockPanel.Documents.OfType<DockContent>().ToList())
@@ -183,7 +183,7 @@ namespace QUADEDOR.Tests
             Pump(() => main.IsDisposed);
         }
 
-        private static DockPanel DockPanelOf(MainForm main)
+        internal static DockPanel DockPanelOf(MainForm main)
         {
             return main.Controls.OfType<DockPanel>().Single();
         }
@@ -191,7 +191,7 @@ namespace QUADEDOR.Tests
         /// <summary>
         /// The menu tree of the main window once W_SystemTreeView has built it from the stand-in.
         /// </summary>
-        private static TreeView MenuTree(MainForm main)
+        internal static TreeView MenuTree(MainForm main)
         {
             W_SystemTreeView view = null;
             Pump(() => (view = DockPanelOf(main).Contents.OfType<W_SystemTreeView>().FirstOrDefault()) != null && view.HasShown);
@@ -238,7 +238,7 @@ namespace QUADEDOR.Tests
             return null;
         }
 
-        private static void DoubleClick(MainForm main, TreeNode node)
+        internal static void DoubleClick(MainForm main, TreeNode node)
         {
             W_SystemTreeView view = DockPanelOf(main).Contents.OfType<W_SystemTreeView>().Single();
             MethodInfo handler = typeof(W_SystemTreeView).GetMethod("tvSystem_NodeMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -249,7 +249,7 @@ namespace QUADEDOR.Tests
         /// Runs action while closing every message box that comes up, and returns their texts;
         /// afterwards (if given) runs once the first message box has been closed.
         /// </summary>
-        private static List<string> CloseMessageBoxes(Action action, Action afterwards = null)
+        internal static List<string> CloseMessageBoxes(Action action, Action afterwards = null)
         {
             List<string> texts = new List<string>();
             bool done = false;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Tests
             return texts;
         }
 
-        private static void Pump(Func<bool> until)
+        internal static void Pump(Func<bool> until)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!until() && DateTime.Now < end)

@@ -69,6 +69,11 @@ namespace SOLRIFEN.UI.TemplateForms
         private List<AccessKeyContrast> accessKeys = new List<AccessKeyContrast>();
 
         /// <summary>
+        /// 事务组（工作流的交易组代号，如 SAL12）：维护窗体设定后交给明细表格的 TransGroup（031/033 的 MTMF、STMM 窗体）
+        /// </summary>
+        protected string transGroup;
+
+        /// <summary>
         /// 检索区域的控件容器及焦点范围
         /// </summary>
         protected Contriner RetrieveContainer;
@@ -377,6 +382,15 @@ namespace SOLRIFEN.UI.TemplateForms
             ChangeToolStripButtonEnabled(button.ToString(), bol);
         }
 
+        /// <summary>
+        /// 一组按扭的可用状态（ReturnDataForm 的写法；各部分的窗体按数组调用）
+        /// </summary>
+        public void ChangeToolStripButtonEnabled(ToolButton[] buttons, bool bol)
+        {
+            foreach (ToolButton button in buttons)
+                ChangeToolStripButtonEnabled(button, bol);
+        }
+
         public void ChangeToolStripButtonEnabled(string dropButtonName, string itemName, bool bol)
         {
             ToolStripControl tsc = FindToolStrip();
@@ -546,6 +560,26 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         /// <summary>
+        /// 弹出窗体：isModal为true时以对话框弹出，否则不等它关闭（18处屏幕、9个部分这样调用）
+        /// </summary>
+        public DialogResult PopUpForm(Form form, bool isModal)
+        {
+            if (isModal)
+                return PopUpForm(form);
+            BaseForm baseForm = form as BaseForm;
+            if (baseForm != null)
+            {
+                SetFormSize(baseForm);
+                if (string.IsNullOrEmpty(baseForm.TransCode))
+                    baseForm.TransCode = this.TransCode;
+            }
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.ShowInTaskbar = false;
+            form.Show(this);
+            return DialogResult.None;
+        }
+
+        /// <summary>
         /// 弹出窗体，显示于最上层
         /// </summary>
         public DialogResult PopUpFormOnTop(Form form)
@@ -596,6 +630,25 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             if (OpenFormEvent != null)
                 OpenFormEvent(vTransCode, vTransPara, isShowInMain);
+        }
+
+        /// <summary>
+        /// 下载本事务（或指定事务、序号）的Excel导入模板，经附件服务（IAttchementCommon）取得
+        /// </summary>
+        protected bool DownloadExcelImportTemplate()
+        {
+            return DownloadExcelImportTemplate(TransCode, "");
+        }
+
+        protected bool DownloadExcelImportTemplate(string vTransCode)
+        {
+            return DownloadExcelImportTemplate(vTransCode, "");
+        }
+
+        protected bool DownloadExcelImportTemplate(string vTransCode, string vSeq)
+        {
+            IAttchementCommon attchement = CacheClass.GetFactoryClass<IAttchementCommon>();
+            return attchement != null && attchement.DownloadExcelImportTemplate(vTransCode, vSeq);
         }
 
         /// <summary>
@@ -694,6 +747,23 @@ namespace SOLRIFEN.UI.TemplateForms
                     queue.Enqueue(child);
             }
             this.Validate();
+        }
+
+        /// <summary>
+        /// 把实体写入表格：Modify时改写第rowIndex行（小于0时按主键列keyColumn找行），其他状态追加一行
+        /// （GeneralGrid.AddRowToGridView）；返回写入的行号
+        /// </summary>
+        public int AddRowToGridView<T>(T item, ContainerState state, GeneralGrid grid, string keyColumn = "", int rowIndex = -1) where T : class
+        {
+            return grid.AddRowToGridView<T>(item, state, keyColumn, rowIndex);
+        }
+
+        /// <summary>
+        /// 把实体改写到表格的第rowIndex行
+        /// </summary>
+        public int AddRowToGridView<T>(T item, GeneralGrid grid, int rowIndex) where T : class
+        {
+            return grid.AddRowToGridView<T>(item, ContainerState.Modify, string.Empty, rowIndex);
         }
 
         /// <summary>

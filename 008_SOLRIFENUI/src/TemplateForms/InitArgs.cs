@@ -119,7 +119,7 @@ namespace SOLRIFEN.UI.TemplateForms
         /// </summary>
         /// <param name="tipRuleCode">业务提示编码</param>
         /// <param name="paras">查询提示信息所需的参数</param>
-        public void AddTipRules(string tipRuleCode, string[] paras)
+        public void AddTipRules(string tipRuleCode, params string[] paras)
         {
             if (tipRuleArgs == null) { tipRuleArgs = new InOutPara(); }
             tipRuleArgs.AddTipRules(tipRuleCode, paras);

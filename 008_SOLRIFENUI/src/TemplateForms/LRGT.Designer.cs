@@ -40,6 +40,8 @@ namespace SOLRIFEN.UI.TemplateForms
             this.spcGrid = new System.Windows.Forms.SplitContainer();
             this.dgvLeft = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.dgvRight = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.gb_left = new System.Windows.Forms.GroupBox();
+            this.gb_right = new System.Windows.Forms.GroupBox();
             this.pnlToolStrip.SuspendLayout();
             this.tscBase.SuspendLayout();
             this.pnlLayout.SuspendLayout();
@@ -149,11 +151,11 @@ namespace SOLRIFEN.UI.TemplateForms
             // 
             // spcGrid.Panel1
             // 
-            this.spcGrid.Panel1.Controls.Add(this.dgvLeft);
+            this.spcGrid.Panel1.Controls.Add(this.gb_left);
             // 
             // spcGrid.Panel2
             // 
-            this.spcGrid.Panel2.Controls.Add(this.dgvRight);
+            this.spcGrid.Panel2.Controls.Add(this.gb_right);
             this.spcGrid.Size = new System.Drawing.Size(792, 426);
             this.spcGrid.SplitterDistance = 374;
             this.spcGrid.TabIndex = 0;
@@ -243,6 +245,24 @@ namespace SOLRIFEN.UI.TemplateForms
             this.dgvRight.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRight.TabIndex = 1;
             // 
+            // gb_left：左表格所在的分组框（屏幕设计器按它调整大小）
+            // 
+            this.gb_left.Controls.Add(this.dgvLeft);
+            this.gb_left.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gb_left.Location = new System.Drawing.Point(0, 0);
+            this.gb_left.Name = "gb_left";
+            this.gb_left.Size = new System.Drawing.Size(374, 426);
+            this.gb_left.TabStop = false;
+            // 
+            // gb_right：右表格所在的分组框
+            // 
+            this.gb_right.Controls.Add(this.dgvRight);
+            this.gb_right.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gb_right.Location = new System.Drawing.Point(0, 0);
+            this.gb_right.Name = "gb_right";
+            this.gb_right.Size = new System.Drawing.Size(414, 426);
+            this.gb_right.TabStop = false;
+            // 
             // LRGT
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -284,6 +304,8 @@ namespace SOLRIFEN.UI.TemplateForms
         public System.Windows.Forms.SplitContainer spcGrid;
         public SOLRIFEN.UI.UserControls.GeneralGrid dgvLeft;
         public SOLRIFEN.UI.UserControls.GeneralGrid dgvRight;
+        public System.Windows.Forms.GroupBox gb_left;
+        public System.Windows.Forms.GroupBox gb_right;
         public System.Windows.Forms.Panel pnlToolStrip;
         public System.Windows.Forms.GroupBox Retrieve;
     }

@@ -452,6 +452,45 @@ namespace SOLRIFEN.UI.TemplateForms
         /// <summary>
         /// 主表维护区的值组成实体
         /// </summary>
+        /// <summary>
+        /// 主表浏览表格的当前行（031、045、046、059、060 的屏幕这样取主表行）；没有当前行时为 null
+        /// </summary>
+        protected DataGridViewRow GetMasterCurrentRow()
+        {
+            return dgvMaster.CurrentRow;
+        }
+
+        /// <summary>
+        /// 子表维护表格中新增的行
+        /// </summary>
+        protected List<T> GetChildNewRows<T>() where T : class, new()
+        {
+            return dgvChildMaintain.GetNewRows<T>();
+        }
+
+        /// <summary>
+        /// 子表维护表格中新增的行（035、036、038、046、059、060 的屏幕保存时取）
+        /// </summary>
+        protected BindingList<T> GetChildNewRows2<T>() where T : class, new()
+        {
+            return dgvChildMaintain.GetNewRows2<T>();
+        }
+
+        /// <summary>
+        /// 子表维护表格中修改过的行
+        /// </summary>
+        protected BindingList<T> GetChildModifiedRows2<T>() where T : class, new()
+        {
+            return dgvChildMaintain.GetModifiedRows2<T>();
+        }
+
+        /// <summary>
+        /// 子表维护表格的数据对象（ChildGridDOCode 是子表浏览表格的）；屏幕绑定子表维护表格时传入
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected string ChildMaintainGridDOCode { get; set; }
+
         protected T GetSingleDC<T>() where T : class, new()
         {
             return gpbMaintain.GetNeededSaveRecord<T>();
@@ -692,7 +731,7 @@ namespace SOLRIFEN.UI.TemplateForms
             // spcRetrieve
             this.spcRetrieve.Dock = DockStyle.Fill;
             this.spcRetrieve.Name = "spcRetrieve";
-            this.spcRetrieve.Panel1.Controls.Add(this.btnBaseRetrieve);
+            this.gpbRetrieve.Controls.Add(this.btnBaseRetrieve);
             this.spcRetrieve.Panel1.Controls.Add(this.gpbRetrieve);
             this.spcRetrieve.Panel2Collapsed = true;
             // gpbRetrieve

@@ -204,6 +204,14 @@ namespace SOLRIFEN.UI.TemplateForms
             return true;
         }
 
+        /// <summary>
+        /// 取消前（026 UI_SAL_MDA_0030、048 UI_SVC_0045 在此复原控件的可编辑性）；返回false不取消
+        /// </summary>
+        protected virtual bool BeforeCancel()
+        {
+            return true;
+        }
+
         protected virtual void AfterAdd()
         {
         }
@@ -394,6 +402,18 @@ namespace SOLRIFEN.UI.TemplateForms
             return MaintainGroupBox.GetNeededSaveRecord<T>();
         }
 
+        /// <summary>
+        /// 维护区的记录（GetSingleDC）放入列表，交给按列表保存的服务（026、033、060的屏幕这样调用）
+        /// </summary>
+        protected BindingList<T> GetDCBindingList<T>() where T : class, new()
+        {
+            BindingList<T> list = new BindingList<T>();
+            T dc = GetSingleDC<T>();
+            if (dc != null)
+                list.Add(dc);
+            return list;
+        }
+
         protected bool SetValueToUserControl<T>(T item) where T : class
         {
             return MaintainGroupBox.SetValueToUserControl<T>(item);
@@ -460,7 +480,7 @@ namespace SOLRIFEN.UI.TemplateForms
                             AfterDelete();
                         break;
                     case (int)ToolButton.Cancel:
-                        if (ToolStripItemClick(toolIndex))
+                        if (BeforeCancel() && ToolStripItemClick(toolIndex))
                         {
                             currentRowState = ContainerState.NotModify;
                             ShowRow(currentRowIndex);

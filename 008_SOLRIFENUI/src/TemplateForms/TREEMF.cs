@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
@@ -77,6 +79,35 @@ namespace SOLRIFEN.UI.TemplateForms
             if (dgvBrowse.CurrentRow != null)
                 DCToRow(item, dgvBrowse.CurrentRow);
         }
+
+        #region 树的数据源
+        /// <summary>
+        /// 左侧树的数据源：节点文本为“代码列 显示列”，按父列挂到值列相同的节点下（各部分的树维护
+        /// 窗体这样调用，交给 treeViewControl1）
+        /// </summary>
+        protected void BindingSource<T>(string codeCol, IList<T> source, string displayCol, string valueCol, string parentCol)
+        {
+            treeViewControl1.BindingSource(codeCol, ListTableHelper.ToTable(source), displayCol, valueCol, parentCol, null);
+        }
+
+        protected void BindingSource(string codeCol, DataTable source, string displayCol, string valueCol, string parentCol)
+        {
+            treeViewControl1.BindingSource(codeCol, source, displayCol, valueCol, parentCol, null);
+        }
+
+        protected void BindingSource(string codeCol, DataTable source, string displayCol, string valueCol, string parentCol, string checkCol)
+        {
+            treeViewControl1.BindingSource(codeCol, source, displayCol, valueCol, parentCol, checkCol);
+        }
+
+        /// <summary>
+        /// 节点文本只用显示列
+        /// </summary>
+        protected void BindingSource(DataTable source, string displayCol, string valueCol, string parentCol)
+        {
+            treeViewControl1.BindingSource(source, displayCol, valueCol, parentCol);
+        }
+        #endregion
 
         #region 工具条
         private void tscBase_ToolStripButtonClick(int toolIndex)
@@ -199,7 +230,8 @@ namespace SOLRIFEN.UI.TemplateForms
             this.spcTB.Dock = DockStyle.Fill;
             this.spcTB.Name = "spcTB";
             this.spcTB.Orientation = Orientation.Horizontal;
-            this.spcTB.Panel1.Controls.Add(this.btnRetrieve);
+            // the retrieve button sits in the query group box: the screens' designer files order it among that box's controls
+            this.gpbQuery.Controls.Add(this.btnRetrieve);
             this.spcTB.Panel1.Controls.Add(this.gpbQuery);
             this.spcTB.Panel2.Controls.Add(this.spcLR);
             // gpbQuery

@@ -163,6 +163,22 @@ namespace SOLRIFEN.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// 带编码列的绑定（服务、备件等模块按提示规则或数据表绑定时传入编码列、多选标志、默认值）
+        /// </summary>
+        public void BindingSource(string vTipRule, string[] condition, string DisplayName, string ValueName, string CodeName, bool isMultiSelect, object SelectObject)
+        {
+            this.codeField = CodeName;
+            // An empty default ("") selects nothing: the rule is only kept, as without a default.
+            BindingSource(vTipRule, condition, DisplayName, ValueName, "".Equals(SelectObject) ? null : SelectObject, isMultiSelect);
+        }
+
+        public void BindingSource(DataTable Source, string DisplayName, string ValueName, string CodeName, bool isMultiSelect, object SelectObject)
+        {
+            this.codeField = CodeName;
+            BindingSource(Source, DisplayName, ValueName, SelectObject, isMultiSelect);
+        }
+
         public void BindingSource(string vTipRule, string DisplayName, string ValueName, object SelectObject, bool isMultiSelect)
         {
             BindingSource(vTipRule, null, DisplayName, ValueName, SelectObject, isMultiSelect);

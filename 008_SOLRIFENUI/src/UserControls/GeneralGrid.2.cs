@@ -244,6 +244,14 @@ namespace SOLRIFEN.UI.UserControls
         /// DefaultValue(true) only steers designer serialization; the real starting value is
         /// whatever the inner grid holds.
         /// </summary>
+        /// <summary>
+        /// 注册多行表头的单元格绘制（023、033 的屏幕调用）。内部表格的 OnCellPainting 重写总是
+        /// 绘制多行表头，所以这里不必再挂事件。
+        /// </summary>
+        public void RegisterCellPaintingEvent()
+        {
+        }
+
         [DefaultValue(true), Description("是否允许右键过滤")]
         public bool AllowRightKeyFilter
         {
@@ -393,6 +401,17 @@ namespace SOLRIFEN.UI.UserControls
 
         public void SetDataSource(string vDataObjectCode, DataTable table, List<CellExpCompute> expColumns)
         {
+            grid.SetDataSource(vDataObjectCode, table, expColumns);
+        }
+
+        /// <summary>
+        /// 以对象列表为数据源，带合计列（139处屏幕这样调用）
+        /// </summary>
+        public void SetDataSource<T>(string vDataObjectCode, IList<T> list, List<CellExpCompute> expColumns) where T : class, new()
+        {
+            DataTable table = ListTableHelper.ToTable<T>(list);
+            table.TableName = vDataObjectCode;
+            table.AcceptChanges();
             grid.SetDataSource(vDataObjectCode, table, expColumns);
         }
 

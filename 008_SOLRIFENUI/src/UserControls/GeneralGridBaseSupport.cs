@@ -348,6 +348,26 @@ namespace SOLRIFEN.UI.UserControls
             form.ShowDialog(this.GetParentForm());
         }
 
+        /// <summary>
+        /// 只按数据对象设置列、尚无数据：数据对象的每列作为空表的一列（238处屏幕这样调用）
+        /// </summary>
+        public void SetDataSource(string vDataObjectCode)
+        {
+            DataTable table = new DataTable(vDataObjectCode);
+            List<ColumnSetupInfoDC> infos = GetColumnInfo(vDataObjectCode);
+            if (infos != null)
+            {
+                foreach (ColumnSetupInfoDC dc in infos)
+                {
+                    if (!string.IsNullOrEmpty(dc.VColumnName) && !table.Columns.Contains(dc.VColumnName))
+                    {
+                        table.Columns.Add(dc.VColumnName);
+                    }
+                }
+            }
+            SetDataSource(vDataObjectCode, table);
+        }
+
         public List<ColumnSetupInfoDC> GetColumnInfo(string vDataObjectCode)
         {
             if (this.ColumnSetupInfoAction == null)
@@ -869,6 +889,14 @@ namespace SOLRIFEN.UI.UserControls
         #endregion
 
         #region 对象列表数据源
+        /// <summary>
+        /// 以对象列表为数据源，沿用表格已设置的数据对象（25处屏幕先按数据对象设置列，再这样换数据）
+        /// </summary>
+        public void SetDataSource<T>(IList<T> list) where T : class, new()
+        {
+            SetDataSource<T>(this._columnSetupInfoName, list);
+        }
+
         /// <summary>
         /// 以对象列表为数据源（每个公共属性一列）
         /// </summary>

@@ -600,9 +600,19 @@ namespace SOLRIFEN.UI.UserControls
             grid.SetDataSource(table);
         }
 
+        public void SetDataSource(string vDataObjectCode)
+        {
+            grid.SetDataSource(vDataObjectCode);
+        }
+
         public void SetDataSource(string vDataObjectCode, DataTable table)
         {
             grid.SetDataSource(vDataObjectCode, table);
+        }
+
+        public void SetDataSource<T>(IList<T> list) where T : class, new()
+        {
+            grid.SetDataSource<T>(list);
         }
 
         public void SetDataSource<T>(string vDataObjectCode, IList<T> list) where T : class, new()
@@ -683,6 +693,26 @@ namespace SOLRIFEN.UI.UserControls
         public void DeleteGridRow(List<string> keyColumns, List<string> keyValues)
         {
             grid.DeleteGridRow(keyColumns, keyValues);
+        }
+
+        /// <summary>
+        /// 主键列的值为给定值的行的序号（没有这样的行时为 -1）
+        /// </summary>
+        public int GetRowIndexByKeyValue(string keyColumn, string keyValue)
+        {
+            if (!grid.Columns.Contains(keyColumn))
+            {
+                return -1;
+            }
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                object value = row.Cells[keyColumn].Value;
+                if (!row.IsNewRow && value != null && value.ToString() == keyValue)
+                {
+                    return row.Index;
+                }
+            }
+            return -1;
         }
 
         public List<DataRow> GetNewAndModifyRows()

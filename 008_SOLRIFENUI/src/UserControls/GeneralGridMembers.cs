@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
@@ -492,6 +493,165 @@ namespace SOLRIFEN.UI.UserControls
                 }
             }
         }
+
+        /// <summary>
+        /// 设置某列的显示格式（如"N2"、"#,##0.00"）；没有该列时不做什么
+        /// </summary>
+        public void SetColumnFormat(string column, string format)
+        {
+            if (this.Columns.Contains(column))
+            {
+                this.Columns[column].DefaultCellStyle.Format = format;
+            }
+        }
+
+        /// <summary>
+        /// 表格第rowIndex行的数据行状态（新增、修改……）；没有数据行时为Detached
+        /// </summary>
+        public DataRowState GetRowState(int rowIndex)
+        {
+            DataRow row = DataRowAt(rowIndex);
+            return row == null ? DataRowState.Detached : row.RowState;
+        }
+
+        /// <summary>
+        /// 把表格第rowIndex行标为新增或修改（保存时按行状态取新增行、修改行）
+        /// </summary>
+        public void SetRowState(int rowIndex, DataRowState state)
+        {
+            DataRow row = DataRowAt(rowIndex);
+            if (row == null || row.RowState == state)
+            {
+                return;
+            }
+            if (state == DataRowState.Added)
+            {
+                if (row.RowState != DataRowState.Unchanged)
+                {
+                    row.AcceptChanges();
+                }
+                row.SetAdded();
+            }
+            else if (state == DataRowState.Modified)
+            {
+                if (row.RowState == DataRowState.Unchanged)
+                {
+                    row.SetModified();
+                }
+            }
+            else if (state == DataRowState.Unchanged)
+            {
+                row.AcceptChanges();
+            }
+        }
+
+        /// <summary>
+        /// 把实体写入表格（61个屏幕、14个部分这样调用）：Modify时改写第rowIndex行，rowIndex小于0时改写
+        /// keyColumn列与实体同名属性值相等的行（找不到时追加）；其他状态追加一行，Add保留新增状态，
+        /// NotModify的行不算修改。实体的公共属性写入同名（不区分大小写）的列。返回写入的行号。
+        /// </summary>
+        public int AddRowToGridView<T>(T item, ContainerState state, string keyColumn, int rowIndex) where T : class
+        {
+            this.EndEdit();
+            if (item == null)
+            {
+                return -1;
+            }
+            if (this.sourceTable == null)
+            {
+                SetDataSource(this._columnSetupInfoName, ListTableHelper.ToTable<T>(new List<T>()));
+            }
+            DataTable table = this.sourceTable;
+            PropertyInfo[] props = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            DataRow row = null;
+            if (state == ContainerState.Modify)
+            {
+                if (rowIndex >= 0)
+                {
+                    row = DataRowAt(rowIndex);
+                }
+                else if (!string.IsNullOrEmpty(keyColumn) && table.Columns.Contains(keyColumn))
+                {
+                    PropertyInfo key = Array.Find(props, p => string.Equals(p.Name, keyColumn, StringComparison.OrdinalIgnoreCase));
+                    object keyValue = key == null ? null : key.GetValue(item, null);
+                    foreach (DataRow candidate in table.Select("Flag is null and Flag2 is null"))
+                    {
+                        if (keyValue != null && Convert.ToString(candidate[keyColumn]) == Convert.ToString(keyValue))
+                        {
+                            row = candidate;
+                            break;
+                        }
+                    }
+                }
+            }
+            bool append = row == null;
+            if (append)
+            {
+                row = table.NewRow();
+            }
+            foreach (PropertyInfo p in props)
+            {
+                if (!p.CanRead || p.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                int column = table.Columns.IndexOf(p.Name);
+                if (column < 0 || table.Columns[column].ReadOnly)
+                {
+                    continue;
+                }
+                object value = p.GetValue(item, null);
+                try
+                {
+                    row[column] = value ?? DBNull.Value;
+                }
+                catch (ArgumentException)
+                {
+                    // a column of another type than the property: left as it was
+                }
+            }
+            if (append)
+            {
+                table.Rows.Add(row);
+                if (state == ContainerState.NotModify)
+                {
+                    row.AcceptChanges();
+                }
+            }
+            for (int i = 0; i < this.Rows.Count; i++)
+            {
+                DataRowView view = this.Rows[i].DataBoundItem as DataRowView;
+                if (view != null && view.Row == row)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        private DataRow DataRowAt(int rowIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= this.Rows.Count)
+            {
+                return null;
+            }
+            DataRowView view = this.Rows[rowIndex].DataBoundItem as DataRowView;
+            return view == null ? null : view.Row;
+        }
+
+        /// <summary>
+        /// 全部数据行（合计行、分组行除外）
+        /// </summary>
+        public List<DataRow> GetAllDataRows()
+        {
+            this.EndEdit();
+            List<DataRow> rows = new List<DataRow>();
+            if (this.sourceTable != null)
+            {
+                rows.AddRange(this.sourceTable.Select("Flag is null and Flag2 is null"));
+            }
+            return rows;
+        }
         #endregion
 
         #region 排序、表头、分组
@@ -871,6 +1031,21 @@ namespace SOLRIFEN.UI.UserControls
         /// <summary>The table the grid shows (AddNewRow appends to it); RealSourceTable is the one handed in.</summary>
         public DataTable SourceTable { get { return grid.SourceTable; } }
         public BindingList<T> GetAllRows2<T>() where T : class, new() { return grid.GetAllRows2<T>(); }
+        /// <summary>All rows but the total and group-sum rows (GetAllRows2 already leaves those out).</summary>
+        public BindingList<T> GetAllRowsNotHaveSumRow2<T>() where T : class, new() { return grid.GetAllRows2<T>(); }
+        public bool IsTotalSumRow(DataGridViewRow row) { return grid.IsTotalSumRow(row); }
+        public bool IsGroupSumRow(DataGridViewRow row) { return grid.IsGroupSumRow(row); }
+        public void SetColumnFormat(string column, string format) { grid.SetColumnFormat(column, format); }
+        public List<DataRow> GetAllDataRows() { return grid.GetAllDataRows(); }
+        public DataRowState GetRowState(int rowIndex) { return grid.GetRowState(rowIndex); }
+        public void SetRowState(int rowIndex, DataRowState state) { grid.SetRowState(rowIndex, state); }
+        /// <summary>The inner grid's Enter-key handling and row filter, as the screens set them on the grid.</summary>
+        public bool IsProcessEnterKey { get { return grid.IsProcessEnterKey; } set { grid.IsProcessEnterKey = value; } }
+        public string FilterString { get { return grid.FilterString; } }
+        public void FilterByString(string filterStr) { grid.FilterByString(filterStr); }
+        /// <summary>Clears the grid's row filters (81 screens call it before collecting rows).</summary>
+        public void FilterReset() { grid.ClearFilters(); }
+        public int AddRowToGridView<T>(T item, ContainerState state, string keyColumn = "", int rowIndex = -1) where T : class { return grid.AddRowToGridView<T>(item, state, keyColumn, rowIndex); }
         public BindingList<T> GetNewRows2<T>() where T : class, new() { return grid.GetNewRows2<T>(); }
         public BindingList<T> GetDeleteRows2<T>() where T : class, new() { return grid.GetDeleteRows2<T>(); }
 
@@ -958,6 +1133,12 @@ namespace SOLRIFEN.UI.UserControls
         public DataGridViewSelectedRowCollection SelectedRows
         {
             get { return grid.SelectedRows; }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataGridViewSelectedCellCollection SelectedCells
+        {
+            get { return grid.SelectedCells; }
         }
     }
 }

@@ -310,7 +310,9 @@ namespace SOLRIFEN.UI.UserControls
             // The error provider is tied to the current form before each run, since the panel may
             // only find its form after it has been placed.
             errorProviderFixed1.ContainerControl = this.FindForm();
-            foreach (Control c in InnerCtrlList)
+            // Over a copy: Mono's ErrorProvider adds its icon window to the control's parent when
+            // an error is set, and the list is rebuilt on every control added to the group.
+            foreach (Control c in InnerCtrlList.ToArray())
             {
                 bool temp = CommonControlErrorInfor.ValidateUserInput(c, errorProviderFixed1);
                 // Every control is validated even after one fails, so that all errors are shown at
@@ -325,7 +327,9 @@ namespace SOLRIFEN.UI.UserControls
         /// </summary>
         public void ClearValidate()
         {
-            foreach (Control c in InnerCtrlList)
+            // a copy, as ValidateUserInput does: under Mono the error provider adds its icon control
+            // to the group box while the loop runs
+            foreach (Control c in InnerCtrlList.ToArray())
             {
                 if (c is ICommonControl)
                 {

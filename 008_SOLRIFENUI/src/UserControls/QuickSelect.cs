@@ -224,6 +224,32 @@ namespace SOLRIFEN.UI.UserControls
         public string SortCol { get; set; }
         public string CodeRule { get; set; }
 
+        /// <summary>
+        /// 树形选择时能否选中有下级的节点（023、033、046、060 的屏幕设置）；默认可以
+        /// </summary>
+        public bool CanSelectParentNode
+        {
+            get { return canSelectParentNode; }
+            set { canSelectParentNode = value; }
+        }
+        private bool canSelectParentNode = true;
+
+        /// <summary>
+        /// 行是否有下级：数据源中有行的上级列等于它的代码
+        /// </summary>
+        private bool IsParentRow(DataRow row)
+        {
+            if (string.IsNullOrEmpty(ParentCol) || dtSource == null || !dtSource.Columns.Contains(ParentCol))
+                return false;
+            string code = GetField(row, codeField);
+            foreach (DataRow r in dtSource.Rows)
+            {
+                if (Convert.ToString(r[ParentCol]) == code)
+                    return true;
+            }
+            return false;
+        }
+
         public void BindingSource(string tipRule, string[] condition, string valueCol, string nameCol, string codeCol)
         {
             this.tipRule = tipRule;
@@ -307,6 +333,15 @@ namespace SOLRIFEN.UI.UserControls
             this.ParentCol = parentCol;
             this.CodeName = codeCol;
             BindingSource(tipRule, condition, valueCol, displayCol, codeCol);
+        }
+
+        /// <summary>
+        /// 树形选择的绑定，代码列在显示列后给出，末参数为排序列（026、031、033、046等的组织选择这样调用）
+        /// </summary>
+        public void BindingSource(string displayCol, string codeCol, string valueCol, string parentCol, string tipRule, string[] condition, string sortCol)
+        {
+            this.SortCol = sortCol;
+            BindingSource(displayCol, valueCol, parentCol, tipRule, condition, codeCol);
         }
 
         public void BindingSource(string displayCol, string valueCol, string parentCol, int tipRule, string[] condition, string codeCol)
@@ -469,6 +504,8 @@ namespace SOLRIFEN.UI.UserControls
             DataRowView view = row == null ? null : row.DataBoundItem as DataRowView;
             if (view != null)
             {
+                if (!CanSelectParentNode && IsParentRow(view.Row))
+                    return;
                 SelectRow(view.Row);
             }
         }

@@ -75,6 +75,42 @@ namespace SOLRIFEN.UI.UserControls
             set { SetItemText(1, value); }
         }
 
+        /// <summary>
+        /// 两个选项文本的多语言表和项目代码（022 的 RadioButtonControl 这样设置编辑器）：表和代码都有时
+        /// 选项文本取自语言资源
+        /// </summary>
+        public string LangeuageTable
+        {
+            get { return langeuageTable; }
+            set { langeuageTable = value; ApplyLanguageText(); }
+        }
+
+        public string LanguageItemCode1
+        {
+            get { return languageItemCode1; }
+            set { languageItemCode1 = value; ApplyLanguageText(); }
+        }
+
+        public string LanguageItemCode2
+        {
+            get { return languageItemCode2; }
+            set { languageItemCode2 = value; ApplyLanguageText(); }
+        }
+
+        private string langeuageTable;
+        private string languageItemCode1;
+        private string languageItemCode2;
+
+        private void ApplyLanguageText()
+        {
+            if (string.IsNullOrEmpty(langeuageTable))
+                return;
+            if (!string.IsNullOrEmpty(languageItemCode1))
+                Text1 = LabelText.GetDisplayTextFromRes(langeuageTable, languageItemCode1);
+            if (!string.IsNullOrEmpty(languageItemCode2))
+                Text2 = LabelText.GetDisplayTextFromRes(langeuageTable, languageItemCode2);
+        }
+
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public object EditorValue
         {

@@ -26,6 +26,18 @@ namespace SOLRIFEN.UI.WorkFLow
             this.GripStyle = ToolStripGripStyle.Hidden;
         }
 
+        /// <summary>
+        /// 设计器生成的代码按容器创建（40个屏幕这样创建）：加入容器，随窗体一起释放
+        /// </summary>
+        public WorkFlowToolBar(System.ComponentModel.IContainer container)
+            : this()
+        {
+            if (container != null)
+            {
+                container.Add(this);
+            }
+        }
+
         #region 属性
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -109,7 +121,7 @@ namespace SOLRIFEN.UI.WorkFLow
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public object PrepareWKState { get; set; }
+        public string PrepareWKState { get; set; }
         #endregion
 
         /// <summary>

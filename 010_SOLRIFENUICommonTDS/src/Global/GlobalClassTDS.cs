@@ -98,6 +98,17 @@ namespace SOLRIFEN.UI.Common.TDS.Global
         [DllImport("winmm.dll", EntryPoint = "PlaySound")]
         public static extern bool PlaySound(string szSound, IntPtr hMod, int flags);
 
+        /// <summary>
+        /// The winmm flags PlaySound takes in its flags argument (025 UI_ITF_MONITOR_002 plays its
+        /// alarm file asynchronously).
+        /// </summary>
+        [Flags]
+        public enum PlaySoundFlags : int
+        {
+            SND_ASYNC = 0x0001,
+            SND_FILENAME = 0x00020000
+        }
+
         [System.Obsolete("此属性为模板专用。")]
         public static System.ComponentModel.BindingList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC> AvailableDictItemList
         {

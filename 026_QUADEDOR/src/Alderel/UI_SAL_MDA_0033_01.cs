@@ -56,13 +56,13 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[] 
                 { 
-                    ToolButton.buNew, 
-                    ToolButton.buRetrieve,
-                    ToolButton.buShiftKey,
-                    ToolButton.buCopy,
-                    ToolButton.buPrint,
-                    ToolButton.buShowDataToExcel,
-                    ToolButton.buBrowse
+                    ToolButton.Add, 
+                    ToolButton.Refresh,
+                    ToolButton.Maintain,
+                    ToolButton.CopyRecord,
+                    ToolButton.Print,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Browse
                 };
         }
         //工具栏的事件
@@ -71,7 +71,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
             }

@@ -83,7 +83,7 @@ namespace QUADEDOR.Jalrivia
             this.dgvCompany.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCompany.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCompany.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter; 
-            this.dgvCompany.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Defalult;
+            this.dgvCompany.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCompany.HideColumnsUndefinedInDataObject = true;
             this.dgvCompany.IfHideZero = false;
             this.dgvCompany.IsShowRowNumber = true;
@@ -99,7 +99,7 @@ namespace QUADEDOR.Jalrivia
             this.dgvCompany.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCompany.ShieldValueChange = false;
             this.dgvCompany.Size = new System.Drawing.Size(792, 548);
-            this.dgvCompany.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Defalult;
+            this.dgvCompany.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvCompany.TabIndex = 0;
             // 
             // UI_SAL_100_0010_02

@@ -60,7 +60,7 @@ namespace QUADEDOR.Jalrivia
         #region -Button-
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.IBtnUncheckAll, ToolButton.IBtnSelectColumn, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.UncheckAll, ToolButton.Panel, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -73,13 +73,13 @@ namespace QUADEDOR.Jalrivia
                 case ToolButton.Refresh:
                     RefreshClick();
                     break;
-                case ToolButton.IBtnUncheckAll:
+                case ToolButton.UncheckAll:
                     UncheckAll();
                     break; 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.IBtnSelectColumn:
+                case ToolButton.Panel:
                     dgvCompany.SetPanel();
                     break;
                 default:

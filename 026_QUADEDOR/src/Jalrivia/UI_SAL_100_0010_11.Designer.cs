@@ -72,7 +72,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxOtherSoft.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cmbxOtherSoft.DisplayOnly = false;
             this.cmbxOtherSoft.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxOtherSoft.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataUpdateAndQuery;
+            this.cmbxOtherSoft.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxOtherSoft.ErroCode = 0;
             this.cmbxOtherSoft.IsChanged = false;
             this.cmbxOtherSoft.LanguageColumn = "VOtherSoft";
@@ -88,7 +88,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxOtherSoft.TableName = "";
             this.cmbxOtherSoft.TipID = 0;
             this.cmbxOtherSoft.ToolTip = "";
-            this.cmbxOtherSoft.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cmbxOtherSoft.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -105,7 +105,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataUpdateAndQuery;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.IsChanged = false;
             this.qsDealer.LanguageColumn = "NDealerId";
@@ -123,7 +123,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealer.TabIndex = 2;
             this.qsDealer.TableName = "";
             this.qsDealer.ToolTip = "";
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_100_0010_11
             // 

@@ -6,12 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.TDS;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 
 namespace QUADEDOR.Jalrivia
 {

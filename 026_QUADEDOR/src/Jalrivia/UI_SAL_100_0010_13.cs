@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.EntityCollection;
 using QUADEDOR.Proxy.DealerSVCProxy;
 
 namespace QUADEDOR.Jalrivia
@@ -158,9 +157,9 @@ namespace QUADEDOR.Jalrivia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buRER: RefreshDealerFullRule();
+                case ToolButton.Refresh: RefreshDealerFullRule();
                     break;
-                case ToolButton.buEXT:
+                case ToolButton.Close:
                     break;
             }
             // Returning true for every button index, including exit, reports the click as handled.
@@ -169,7 +168,7 @@ namespace QUADEDOR.Jalrivia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buRER, ToolButton.buEXT };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
         }
         #endregion
 

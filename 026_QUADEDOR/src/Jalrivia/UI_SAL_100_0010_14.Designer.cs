@@ -70,7 +70,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealer.ControlDataCol = "ID|VDEALERSHORTNAME|VDEALER";
             this.qsDealer.ControlLabel = "VDealer";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.Enabled = false;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealer.Size = new System.Drawing.Size(373, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 1;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNbranch
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNbranch.ControlDataCol = "|";
             this.qsNbranch.ControlLabel = "VBranch";
             this.qsNbranch.DisplayOnly = false;
-            this.qsNbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNbranch.Enabled = false;
             this.qsNbranch.ErroCode = 0;
             this.qsNbranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNbranch.Size = new System.Drawing.Size(386, 27);
             this.qsNbranch.SubordinateLength = 163;
             this.qsNbranch.TabIndex = 2;
-            this.qsNbranch.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNbranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_100_0010_14
             // 

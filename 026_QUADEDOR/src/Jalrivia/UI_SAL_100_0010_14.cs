@@ -83,7 +83,7 @@ namespace QUADEDOR.Jalrivia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ToolButtonSave, ToolButton.ToolButtonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
 
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -91,7 +91,7 @@ namespace QUADEDOR.Jalrivia
             ToolButton index = (ToolButton)itemIndex;
             switch (index)
             {
-                case ToolButton.ToolButtonSave:
+                case ToolButton.Save:
                     return SaveClick();
             }
             return true;

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using QUADEDOR.Proxy;
 
 namespace QUADEDOR.Jalrivia
 {
@@ -125,18 +126,18 @@ namespace QUADEDOR.Jalrivia
             switch ((ToolButton)itemIndex)
             {
                 // Only Save returns its own result; Reload and Close always report true.
-                case ToolButton.buttonSave: return SaveBranchBrandListClick();
-                case ToolButton.buttonReload: RefleshBranchBrandList(); break;
-                case ToolButton.buttonClose: break;
+                case ToolButton.Save: return SaveBranchBrandListClick();
+                case ToolButton.Refresh: RefleshBranchBrandList(); break;
+                case ToolButton.Close: break;
             }
             return true;
         }
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.buttonSave,  
-                                                                         ToolButton.buttonReload,  
-                                                                         ToolButton.buttonClose };
+            CommonButtons = new ToolButton[] {ToolButton.Save,  
+                                                                         ToolButton.Refresh,  
+                                                                         ToolButton.Close };
         }
     } // end class
 } // end namespace

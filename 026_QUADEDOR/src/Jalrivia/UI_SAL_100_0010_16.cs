@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Extension.DataGridViews;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
@@ -171,7 +170,7 @@ namespace QUADEDOR.Jalrivia
                 case ToolButton.Save:
                     return SaveDealerBrandListClick();
 
-                case ToolButton.Reflesh:
+                case ToolButton.Refresh:
                     RefleshDealerBrandList();
                     break;
 
@@ -184,7 +183,7 @@ namespace QUADEDOR.Jalrivia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Reflesh, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
 
         private void UI_SAL_100_0010_16_Load(object sender, EventArgs e)

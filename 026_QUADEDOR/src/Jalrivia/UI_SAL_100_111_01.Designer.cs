@@ -75,7 +75,7 @@ namespace QUADEDOR.Jalrivia
             this.qsTransGroupCode.DisplayName = "";
             this.qsTransGroupCode.DisplayOnly = false;
             this.qsTransGroupCode.DtSrouce = null;
-            this.qsTransGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTransGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransGroupCode.ErroCode = 0;
             this.qsTransGroupCode.IsChanged = false;
             this.qsTransGroupCode.LanguageColumn = "VTransGroupCode";
@@ -93,7 +93,7 @@ namespace QUADEDOR.Jalrivia
             this.qsTransGroupCode.TabIndex = 7;
             this.qsTransGroupCode.TableName = "";
             this.qsTransGroupCode.ToolTip = "";
-            this.qsTransGroupCode.validType = SOLRIFEN.UI.UserControls.ValidType.NotChanged;
+            this.qsTransGroupCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerCode
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealerCode.DisplayName = "";
             this.qsDealerCode.DisplayOnly = false;
             this.qsDealerCode.DtSrouce = null;
-            this.qsDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerCode.ErroCode = 0;
             this.qsDealerCode.IsChanged = false;
             this.qsDealerCode.LanguageColumn = "VDealer";
@@ -128,7 +128,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealerCode.TabIndex = 6;
             this.qsDealerCode.TableName = "";
             this.qsDealerCode.ToolTip = "";
-            this.qsDealerCode.validType = SOLRIFEN.UI.UserControls.ValidType.NotChanged;
+            this.qsDealerCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_100_111_01
             //

@@ -67,7 +67,7 @@ namespace QUADEDOR.Jalrivia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonInsert, ToolButton.buttonDelete, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Insert, ToolButton.Delete, ToolButton.Close };
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace QUADEDOR.Jalrivia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return SaveRecords();
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return RetrieveRecords();
             }
             return true;

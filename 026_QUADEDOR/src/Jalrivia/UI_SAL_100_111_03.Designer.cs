@@ -76,7 +76,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_salarea.ControlLabel = "销售域";
             this.kj_salarea.DisplayOnly = false;
             this.kj_salarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_salarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_salarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_salarea.ErroCode = 0;
             this.kj_salarea.LabelWidth = 100;
             this.kj_salarea.LanguageColumn = "";
@@ -98,7 +98,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_swz.ControlDataCol = "|";
             this.kj_swz.ControlLabel = "事物组";
             this.kj_swz.DisplayOnly = false;
-            this.kj_swz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_swz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_swz.ErroCode = 0;
             this.kj_swz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_swz.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_sxlx.ControlLabel = "受限类型";
             this.kj_sxlx.DisplayOnly = false;
             this.kj_sxlx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_sxlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_sxlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_sxlx.ErroCode = 0;
             this.kj_sxlx.LabelWidth = 100;
             this.kj_sxlx.LanguageColumn = "";
@@ -153,7 +153,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_sxlb.ControlLabel = "受限类别";
             this.kj_sxlb.DisplayOnly = false;
             this.kj_sxlb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_sxlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_sxlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_sxlb.ErroCode = 0;
             this.kj_sxlb.LabelWidth = 100;
             this.kj_sxlb.LanguageColumn = "";
@@ -175,7 +175,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_jxs.ControlDataCol = "|";
             this.kj_jxs.ControlLabel = "经销商";
             this.kj_jxs.DisplayOnly = false;
-            this.kj_jxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_jxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_jxs.ErroCode = 0;
             this.kj_jxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_jxs.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_xszz.ControlDataCol = "|";
             this.kj_xszz.ControlLabel = "销售组织";
             this.kj_xszz.DisplayOnly = false;
-            this.kj_xszz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_xszz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_xszz.ErroCode = 0;
             this.kj_xszz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_xszz.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_pp.ControlDataCol = "|";
             this.kj_pp.ControlLabel = "品牌";
             this.kj_pp.DisplayOnly = false;
-            this.kj_pp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_pp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_pp.ErroCode = 0;
             this.kj_pp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_pp.IsShowError = true;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_ys.ControlDataCol = "|";
             this.kj_ys.ControlLabel = "颜色";
             this.kj_ys.DisplayOnly = false;
-            this.kj_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_ys.ErroCode = 0;
             this.kj_ys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_ys.IsShowError = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_clxh.ControlDataCol = "|";
             this.kj_clxh.ControlLabel = "车辆型号";
             this.kj_clxh.DisplayOnly = false;
-            this.kj_clxh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_clxh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_clxh.ErroCode = 0;
             this.kj_clxh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_clxh.IsShowError = true;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_xscx.ControlDataCol = "|";
             this.kj_xscx.ControlLabel = "销售车型";
             this.kj_xscx.DisplayOnly = false;
-            this.kj_xscx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_xscx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_xscx.ErroCode = 0;
             this.kj_xscx.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_xscx.IsShowError = true;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_pl.ControlDataCol = "|";
             this.kj_pl.ControlLabel = "排量";
             this.kj_pl.DisplayOnly = false;
-            this.kj_pl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_pl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_pl.ErroCode = 0;
             this.kj_pl.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_pl.IsShowError = true;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_begin.ControlDataCol = "";
             this.kj_begin.ControlLabel = "日期范围";
             this.kj_begin.DisplayOnly = false;
-            this.kj_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_begin.ErroCode = 0;
             this.kj_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.kj_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -375,7 +375,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_begin.Size = new System.Drawing.Size(232, 27);
             this.kj_begin.TabIndex = 11;
             this.kj_begin.Tag = "True";
-            this.kj_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.kj_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // kj_end
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_end.ControlDataCol = "";
             this.kj_end.ControlLabel = "";
             this.kj_end.DisplayOnly = false;
-            this.kj_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_end.ErroCode = 0;
             this.kj_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.kj_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -398,7 +398,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_end.Size = new System.Drawing.Size(232, 27);
             this.kj_end.TabIndex = 12;
             this.kj_end.Tag = "True";
-            this.kj_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.kj_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // kj_qd
             // 
@@ -468,7 +468,7 @@ namespace QUADEDOR.Jalrivia
             this.qsVprotype2.ControlDataCol = "|";
             this.qsVprotype2.ControlLabel = "产品分类2";
             this.qsVprotype2.DisplayOnly = false;
-            this.qsVprotype2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVprotype2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVprotype2.ErroCode = 0;
             this.qsVprotype2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprotype2.IsShowError = true;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Jalrivia
             this.qsVprotype1.ControlDataCol = "|";
             this.qsVprotype1.ControlLabel = "产品分类1";
             this.qsVprotype1.DisplayOnly = false;
-            this.qsVprotype1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVprotype1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVprotype1.ErroCode = 0;
             this.qsVprotype1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVprotype1.IsShowError = true;
@@ -522,7 +522,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_swzs.DisplayOnly = false;
             this.kj_swzs.DropWindowHeight = 300;
             this.kj_swzs.DropWindowWidth = 300;
-            this.kj_swzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.kj_swzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_swzs.ErroCode = 0;
             this.kj_swzs.IsAssignDropWindowHeight = false;
             this.kj_swzs.IsAssignDropWindowWidth = false;
@@ -546,7 +546,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_salclass.ControlDataCol = "|";
             this.qs_salclass.ControlLabel = "销售形式";
             this.qs_salclass.DisplayOnly = false;
-            this.qs_salclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_salclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_salclass.ErroCode = 0;
             this.qs_salclass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_salclass.IsShowError = true;
@@ -573,7 +573,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_VProductCode.ControlDataCol = "|";
             this.qs_VProductCode.ControlLabel = "产品代码";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_V2ndClass.ControlDataCol = "|";
             this.qs_V2ndClass.ControlLabel = "新三级分类";
             this.qs_V2ndClass.DisplayOnly = false;
-            this.qs_V2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_V2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_V2ndClass.ErroCode = 0;
             this.qs_V2ndClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_V2ndClass.IsShowError = true;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_V1stClass.ControlDataCol = "|";
             this.qs_V1stClass.ControlLabel = "新二级分类";
             this.qs_V1stClass.DisplayOnly = false;
-            this.qs_V1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_V1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_V1stClass.ErroCode = 0;
             this.qs_V1stClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_V1stClass.IsShowError = true;
@@ -651,7 +651,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_VMainClass.ControlDataCol = "|";
             this.qs_VMainClass.ControlLabel = "新一级分类";
             this.qs_VMainClass.DisplayOnly = false;
-            this.qs_VMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VMainClass.ErroCode = 0;
             this.qs_VMainClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VMainClass.IsShowError = true;
@@ -677,7 +677,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_VPdtSeries.ControlDataCol = "|";
             this.qs_VPdtSeries.ControlLabel = "产品系列";
             this.qs_VPdtSeries.DisplayOnly = false;
-            this.qs_VPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_VPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPdtSeries.ErroCode = 0;
             this.qs_VPdtSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPdtSeries.IsShowError = true;

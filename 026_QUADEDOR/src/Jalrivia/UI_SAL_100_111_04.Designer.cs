@@ -57,7 +57,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_salarea.ControlLabel = "销售域";
             this.kj_salarea.DisplayOnly = false;
             this.kj_salarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_salarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_salarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_salarea.ErroCode = 0;
             this.kj_salarea.LabelWidth = 100;
             this.kj_salarea.LanguageColumn = "";
@@ -79,7 +79,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_swz.ControlDataCol = "|";
             this.kj_swz.ControlLabel = "事物组";
             this.kj_swz.DisplayOnly = false;
-            this.kj_swz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_swz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_swz.ErroCode = 0;
             this.kj_swz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_swz.IsShowError = true;
@@ -109,7 +109,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_sxlx.ControlLabel = "受限类型";
             this.kj_sxlx.DisplayOnly = false;
             this.kj_sxlx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_sxlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_sxlx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_sxlx.ErroCode = 0;
             this.kj_sxlx.LabelWidth = 100;
             this.kj_sxlx.LanguageColumn = "";
@@ -134,7 +134,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_sxlb.ControlLabel = "受限类别";
             this.kj_sxlb.DisplayOnly = false;
             this.kj_sxlb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_sxlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_sxlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_sxlb.ErroCode = 0;
             this.kj_sxlb.LabelWidth = 100;
             this.kj_sxlb.LanguageColumn = "";
@@ -156,7 +156,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_jxs.ControlDataCol = "|";
             this.kj_jxs.ControlLabel = "经销商";
             this.kj_jxs.DisplayOnly = false;
-            this.kj_jxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_jxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_jxs.ErroCode = 0;
             this.kj_jxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_jxs.IsShowError = true;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_xszz.ControlDataCol = "|";
             this.kj_xszz.ControlLabel = "销售组织";
             this.kj_xszz.DisplayOnly = false;
-            this.kj_xszz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_xszz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_xszz.ErroCode = 0;
             this.kj_xszz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_xszz.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_pp.ControlDataCol = "|";
             this.kj_pp.ControlLabel = "品牌";
             this.kj_pp.DisplayOnly = false;
-            this.kj_pp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_pp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_pp.ErroCode = 0;
             this.kj_pp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_pp.IsShowError = true;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_ys.ControlDataCol = "|";
             this.kj_ys.ControlLabel = "车身颜色";
             this.kj_ys.DisplayOnly = false;
-            this.kj_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_ys.ErroCode = 0;
             this.kj_ys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_ys.IsShowError = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_xscx.ControlDataCol = "|";
             this.kj_xscx.ControlLabel = "销售车型";
             this.kj_xscx.DisplayOnly = false;
-            this.kj_xscx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_xscx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_xscx.ErroCode = 0;
             this.kj_xscx.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_xscx.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_begin.ControlDataCol = "";
             this.kj_begin.ControlLabel = "日期范围";
             this.kj_begin.DisplayOnly = false;
-            this.kj_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_begin.ErroCode = 0;
             this.kj_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.kj_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_begin.Size = new System.Drawing.Size(232, 27);
             this.kj_begin.TabIndex = 11;
             this.kj_begin.Tag = "True";
-            this.kj_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.kj_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // kj_end
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_end.ControlDataCol = "";
             this.kj_end.ControlLabel = "";
             this.kj_end.DisplayOnly = false;
-            this.kj_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_end.ErroCode = 0;
             this.kj_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.kj_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -326,7 +326,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_end.Size = new System.Drawing.Size(232, 27);
             this.kj_end.TabIndex = 12;
             this.kj_end.Tag = "True";
-            this.kj_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.kj_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // kj_qd
             // 
@@ -391,7 +391,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_swzs.DisplayOnly = false;
             this.kj_swzs.DropWindowHeight = 300;
             this.kj_swzs.DropWindowWidth = 300;
-            this.kj_swzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_swzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_swzs.ErroCode = 0;
             this.kj_swzs.IsAssignDropWindowHeight = false;
             this.kj_swzs.IsAssignDropWindowWidth = false;
@@ -415,7 +415,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_VProductCode.ControlDataCol = "|";
             this.qs_VProductCode.ControlLabel = "产品代码";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_VPdtSeries.ControlDataCol = "|";
             this.qs_VPdtSeries.ControlLabel = "产品系列";
             this.qs_VPdtSeries.DisplayOnly = false;
-            this.qs_VPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_VPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPdtSeries.ErroCode = 0;
             this.qs_VPdtSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPdtSeries.IsShowError = true;
@@ -481,7 +481,7 @@ namespace QUADEDOR.Jalrivia
             this.kj_nsys.ControlDataCol = "|";
             this.kj_nsys.ControlLabel = "内饰颜色";
             this.kj_nsys.DisplayOnly = false;
-            this.kj_nsys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.kj_nsys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_nsys.ErroCode = 0;
             this.kj_nsys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_nsys.IsShowError = true;

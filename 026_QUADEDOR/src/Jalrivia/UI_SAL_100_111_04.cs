@@ -10,7 +10,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.RefTools;
 using SOLRIFEN.UI.Common;
 
 using QUADEDOR.Proxy;
@@ -393,7 +392,7 @@ namespace QUADEDOR.Jalrivia
 
             // A neutral customer group takes transaction groups from the multi-select kj_swzs and
             // ignores kj_swz; any other group uses the single kj_swz and ignores kj_swzs.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Neutral)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {//中立客户
 
                 List<string> strTransValue = this.kj_swzs.SelectedValueClone;

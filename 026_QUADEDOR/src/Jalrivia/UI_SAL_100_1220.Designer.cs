@@ -111,7 +111,7 @@ namespace QUADEDOR.Jalrivia
             this.cobNprovince.ControlLabel = "省份";
             this.cobNprovince.DisplayOnly = false;
             this.cobNprovince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNprovince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobNprovince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNprovince.ErroCode = 0;
             this.cobNprovince.LabelWidth = 80;
             this.cobNprovince.LanguageColumn = "vprovince";
@@ -137,7 +137,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVlevel.ControlLabel = "服务站级别";
             this.cobVlevel.DisplayOnly = false;
             this.cobVlevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVlevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobVlevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVlevel.ErroCode = 0;
             this.cobVlevel.LabelWidth = 80;
             this.cobVlevel.LanguageColumn = "vlevel";
@@ -160,7 +160,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNDLR.ControlDataCol = "ndlr|vdlrnameCIvdlr";
             this.qsNDLR.ControlLabel = "服务站";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsNDLR.IsShowError = true;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVSVCAREA.ControlLabel = "服务域";
             this.cobVSVCAREA.DisplayOnly = false;
             this.cobVSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobVSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSVCAREA.ErroCode = 0;
             this.cobVSVCAREA.LabelWidth = 50;
             this.cobVSVCAREA.LanguageColumn = "VSVCAREA";

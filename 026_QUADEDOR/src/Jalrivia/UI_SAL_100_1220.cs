@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
@@ -81,7 +80,7 @@ namespace QUADEDOR.Jalrivia
         {
             this.CommonButtons = new ToolButton[] { 
                 //查询
-                ToolButton.Retrieve, 
+                ToolButton.Refresh, 
                 //增加
                 ToolButton.Insert,
                 //删除
@@ -91,7 +90,7 @@ namespace QUADEDOR.Jalrivia
                 //撤销
                 ToolButton.Cancel, 
                 //选择
-                ToolButton.Select,  
+                ToolButton.CheckAll,  
                 //关闭
                 ToolButton.Close,
             };
@@ -112,7 +111,7 @@ namespace QUADEDOR.Jalrivia
                 switch (tIndex)
                 {
                     //查询
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         result = DoQuery();
                         break;
                     // Only Retrieve is handled; the other listed buttons fall through and report

@@ -77,7 +77,7 @@ namespace QUADEDOR.Jalrivia
             this.qs_Dealer.ControlDataCol = "vdealer|vtext";
             this.qs_Dealer.ControlLabel = "vdealer";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -101,7 +101,7 @@ namespace QUADEDOR.Jalrivia
             this.tbc_DealerCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_DealerCode.ControlLabel = "vtext";
             this.tbc_DealerCode.DisplayOnly = false;
-            this.tbc_DealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tbc_DealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_DealerCode.ErroCode = 0;
             this.tbc_DealerCode.ForceLengthLimit = false;
             this.tbc_DealerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -131,7 +131,7 @@ namespace QUADEDOR.Jalrivia
             this.cbc_Show.ControlLabel = "Show";
             this.cbc_Show.DisplayOnly = false;
             this.cbc_Show.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_Show.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_Show.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_Show.ErroCode = 0;
             this.cbc_Show.LabelWidth = 100;
             this.cbc_Show.LanguageColumn = "Show";

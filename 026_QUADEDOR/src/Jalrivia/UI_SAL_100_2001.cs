@@ -11,19 +11,14 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Forms;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.DealerSVCProxy;
 
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.Common;
-using QUADEDOR.Proxy.CmnLovSVCProxy;
-using QUADEDOR.Proxy.SystemSVCProxy;
-using SOLRIFEN.UI.Common.NORLAVEX;
-using SOLRIFEN.UI.Common.Interface;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.Common.Global;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 #endregion
 namespace QUADEDOR.Jalrivia
@@ -55,7 +50,7 @@ namespace QUADEDOR.Jalrivia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.PrintPreview, ToolButton.Print, ToolButton.Detail, ToolButton.PanelSetting, ToolButton.ExportToExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Preview, ToolButton.Print, ToolButton.Browse, ToolButton.Panel, ToolButton.ExportToExcel };
             this.SelfDefineButtons = new string[][] { new string[] { "DetailInformation" } };
         }
 
@@ -75,7 +70,7 @@ namespace QUADEDOR.Jalrivia
                     UI_SAL_100_0010_01 addForm = new UI_SAL_100_0010_01();
                     PopUpForm(addForm);
                     break;
-                case ToolButton.PrintPreview://printPreview
+                case ToolButton.Preview://printPreview
                     // Preview, print and export are skipped on an empty grid, so nothing is
                     // produced for zero rows.
                     if (this.dgvMaintain.Rows.Count <= 0)
@@ -101,7 +96,7 @@ namespace QUADEDOR.Jalrivia
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
                     }
                     break;
-                case ToolButton.PanelSetting:
+                case ToolButton.Panel:
                     this.dgvMaintain.SetPanel();
                     break;
                 case ToolButton.ExportToExcel:
@@ -111,7 +106,7 @@ namespace QUADEDOR.Jalrivia
                     break;
                 // The common Detail button does nothing here; detail opens through
                 // DetailInformation or a double-click on a row.
-                case ToolButton.Detail:
+                case ToolButton.Browse:
                     break;
 
                 default:

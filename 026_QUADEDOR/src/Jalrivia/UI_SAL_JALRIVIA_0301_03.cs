@@ -97,7 +97,7 @@ namespace QUADEDOR.Jalrivia
             this.txtvcuscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvcuscode.ControlLabel = "客户代码";
             this.txtvcuscode.DisplayOnly = false;
-            this.txtvcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoUpdate;
+            this.txtvcuscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvcuscode.ErroCode = 0;
             this.txtvcuscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvcuscode.LabelWidth = 100;
@@ -123,7 +123,7 @@ namespace QUADEDOR.Jalrivia
             this.txtvcusname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvcusname.ControlLabel = "客户名称";
             this.txtvcusname.DisplayOnly = false;
-            this.txtvcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoUpdate;
+            this.txtvcusname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvcusname.ErroCode = 0;
             this.txtvcusname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvcusname.LabelWidth = 100;
@@ -152,7 +152,7 @@ namespace QUADEDOR.Jalrivia
             this.cobvINVOICETYPE.ControlLabel = "发票分类";
             this.cobvINVOICETYPE.DisplayOnly = false;
             this.cobvINVOICETYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvINVOICETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.cobvINVOICETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvINVOICETYPE.ErroCode = 0;
             this.cobvINVOICETYPE.LabelWidth = 100;
             this.cobvINVOICETYPE.LanguageColumn = "";
@@ -164,7 +164,7 @@ namespace QUADEDOR.Jalrivia
             this.cobvINVOICETYPE.SelectedIndex = -1;
             this.cobvINVOICETYPE.Size = new System.Drawing.Size(232, 27);
             this.cobvINVOICETYPE.TabIndex = 2;
-            this.cobvINVOICETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobvINVOICETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVGFSBH
             // 
@@ -173,7 +173,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVGFSBH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGFSBH.ControlLabel = "购方识别号";
             this.txtVGFSBH.DisplayOnly = false;
-            this.txtVGFSBH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVGFSBH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGFSBH.ErroCode = 0;
             this.txtVGFSBH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGFSBH.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVTELL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTELL.ControlLabel = "增值税票注册电话";
             this.txtVTELL.DisplayOnly = false;
-            this.txtVTELL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVTELL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTELL.ErroCode = 0;
             this.txtVTELL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTELL.LabelWidth = 110;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVOPENBANKZH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPENBANKZH.ControlLabel = "银行账号";
             this.txtVOPENBANKZH.DisplayOnly = false;
-            this.txtVOPENBANKZH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVOPENBANKZH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOPENBANKZH.ErroCode = 0;
             this.txtVOPENBANKZH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPENBANKZH.LabelWidth = 100;
@@ -248,7 +248,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVOPENBANK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOPENBANK.ControlLabel = "开户行";
             this.txtVOPENBANK.DisplayOnly = false;
-            this.txtVOPENBANK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVOPENBANK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOPENBANK.ErroCode = 0;
             this.txtVOPENBANK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOPENBANK.LabelWidth = 100;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "增值税票注册联系人";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 120;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVZIP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVZIP.ControlLabel = "增值税票注册邮编";
             this.txtVZIP.DisplayOnly = false;
-            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVZIP.ErroCode = 0;
             this.txtVZIP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZIP.LabelWidth = 110;
@@ -323,7 +323,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDR.ControlLabel = "增值税票注册地址";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 110;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVINVOICENAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVOICENAME.ControlLabel = "增值税票注册名称";
             this.txtVINVOICENAME.DisplayOnly = false;
-            this.txtVINVOICENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.txtVINVOICENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINVOICENAME.ErroCode = 0;
             this.txtVINVOICENAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVOICENAME.LabelWidth = 110;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Jalrivia
             this.numNTAXRATE.ControlLabel = "税率";
             this.numNTAXRATE.DecimalPlaces = 2;
             this.numNTAXRATE.DisplayOnly = false;
-            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.numNTAXRATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTAXRATE.ErroCode = 0;
             this.numNTAXRATE.LabelWidth = 100;
             this.numNTAXRATE.LanguageColumn = "";
@@ -395,7 +395,7 @@ namespace QUADEDOR.Jalrivia
             this.numNTAXRATE.TabIndex = 12;
             this.numNTAXRATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAXRATE.ThousandSeparator = false;
-            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNTAXRATE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numID
             // 
@@ -404,7 +404,7 @@ namespace QUADEDOR.Jalrivia
             this.numID.ControlLabel = "id";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -426,7 +426,7 @@ namespace QUADEDOR.Jalrivia
             this.numID.TabIndex = 13;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNMAINID
@@ -436,7 +436,7 @@ namespace QUADEDOR.Jalrivia
             this.numNMAINID.ControlLabel = "nmainid";
             this.numNMAINID.DecimalPlaces = 2;
             this.numNMAINID.DisplayOnly = false;
-            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertOrUpdate;
+            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMAINID.ErroCode = 0;
             this.numNMAINID.LabelWidth = 100;
             this.numNMAINID.LanguageColumn = "";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Jalrivia
             this.numNMAINID.TabIndex = 14;
             this.numNMAINID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAINID.ThousandSeparator = false;
-            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMAINID.Visible = false;
             // 
             // UI_SAL_JALRIVIA_0301_03
@@ -512,7 +512,7 @@ namespace QUADEDOR.Jalrivia
         //工具按钮生成
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.toolButton_Save, ToolButton.toolButton_Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
         }
         //工具按钮点击事件
         protected override bool ToolStripItemClick(int itemIndex)
@@ -523,7 +523,7 @@ namespace QUADEDOR.Jalrivia
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.toolButton_Save:
+                case ToolButton.Save:
                     blResult = DoSave();
                     break;
             }
@@ -583,7 +583,7 @@ namespace QUADEDOR.Jalrivia
                 // A new proxy is made per call and always closed and disposed here, even after a
                 // failure.
                 proxy.Close();
-                proxy.Dispose();
+                ((IDisposable)proxy).Dispose();
             }
         }
         // 保存
@@ -701,7 +701,7 @@ namespace QUADEDOR.Jalrivia
             {
                 SOLRIFEN.UI.Global.WaitingHelper.Close();
                 proxy.Close();
-                proxy.Dispose();
+                ((IDisposable)proxy).Dispose();
             }
             // The result is true even when the service call failed and the error was shown. Only a
             // failed field check returns false.

@@ -16,6 +16,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Jalrivia
 {
@@ -60,7 +61,7 @@ namespace QUADEDOR.Jalrivia
             bHasMaintainPage = false;
 
             // The month filter starts at the current system month, truncated to year and month.
-            dtVDateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearMonthType);
+            dtVDateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // Must run before the office controls are used, because it fills or locks qsNSalOrgQ
             // and qsNSalorg according to the user's role.
             SetUserDestiny();
@@ -104,12 +105,12 @@ namespace QUADEDOR.Jalrivia
         {
             // 通过修改枚举类来修改页面按钮
             CommonButtons = new ToolButton[]{	
-				ToolButton.bbrRefresh,      // 刷新
-				ToolButton.bbtExportToExcel, // 导出到Excel
-				ToolButton.bbtChecked,      // 确认操作
-				ToolButton.bbtUnChecked,    // 反确认操作
-				ToolButton.bbtModifyRecords, // 变更记录
-				ToolButton.bbtExit      // 退出
+				ToolButton.Refresh,      // 刷新
+				ToolButton.ExportToExcel, // 导出到Excel
+				ToolButton.CheckAll,      // 确认操作
+				ToolButton.UncheckAll,    // 反确认操作
+				ToolButton.Modify, // 变更记录
+				ToolButton.Close      // 退出
 			};
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -118,10 +119,10 @@ namespace QUADEDOR.Jalrivia
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.bbrRefresh:  // 刷新
+                case ToolButton.Refresh:  // 刷新
                     RetrieveMasterList();//刷新
                     break;
-                case ToolButton.bbtExportToExcel:
+                case ToolButton.ExportToExcel:
                     // flag holds whichever grid last had a row entered: "0" for the master grid,
                     // "1" for the detail grid. It stays null until a row is entered, and then
                     // export does nothing.
@@ -134,11 +135,11 @@ namespace QUADEDOR.Jalrivia
                         dgvChildBrowse.ExportToExcel();
                     }
                     break;
-                case ToolButton.bbtChecked:
+                case ToolButton.CheckAll:
                     break;
-                case ToolButton.bbtUnChecked:
+                case ToolButton.UncheckAll:
                     break;
-                case ToolButton.bbtModifyRecords:
+                case ToolButton.Modify:
                     break;
             }
 
@@ -210,7 +211,7 @@ namespace QUADEDOR.Jalrivia
             // DocId is cleared so the workflow acts on the DocIds array of ticked bills. DocIds
             // and Dtstamps are filled in the same loop, so each index pairs a bill with its own
             // timestamp.
-            workFlowBar.DocId = null;
+            workFlowBar.DocId = 0;
             workFlowBar.DocIds = docIds;
             workFlowBar.Dtstamps = dtStamps;
         }
@@ -439,7 +440,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNSalOrgQ.ControlDataCol = "|";
             this.qsNSalOrgQ.ControlLabel = "商代处";
             this.qsNSalOrgQ.DisplayOnly = false;
-            this.qsNSalOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSalOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalOrgQ.ErroCode = 0;
             this.qsNSalOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalOrgQ.IsShowError = true;
@@ -455,7 +456,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNSalOrgQ.Size = new System.Drawing.Size(369, 27);
             this.qsNSalOrgQ.SubordinateLength = 163;
             this.qsNSalOrgQ.TabIndex = 1;
-            this.qsNSalOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.NOEmptiness;
+            this.qsNSalOrgQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtVDateQ
             // 
@@ -464,7 +465,7 @@ namespace QUADEDOR.Jalrivia
             this.dtVDateQ.ControlLabel = "年月";
             this.dtVDateQ.CustomFormat = "yyyy/MM";
             this.dtVDateQ.DisplayOnly = false;
-            this.dtVDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVDateQ.ErroCode = 0;
             this.dtVDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVDateQ.LabelWidth = 100;
@@ -477,7 +478,7 @@ namespace QUADEDOR.Jalrivia
             this.dtVDateQ.ShowUpDown = false;
             this.dtVDateQ.Size = new System.Drawing.Size(232, 27);
             this.dtVDateQ.TabIndex = 2;
-            this.dtVDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBillNo
             // 
@@ -486,7 +487,7 @@ namespace QUADEDOR.Jalrivia
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "VBillNo";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -512,7 +513,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNSalorg.ControlDataCol = "NSalorg|VSalorgName|VSalorgCode";
             this.qsNSalorg.ControlLabel = "NSalorg";
             this.qsNSalorg.DisplayOnly = false;
-            this.qsNSalorg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSalorg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSalorg.ErroCode = 0;
             this.qsNSalorg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalorg.IsShowError = true;
@@ -529,7 +530,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNSalorg.SubordinateLength = 163;
             this.qsNSalorg.TabIndex = 2;
             this.qsNSalorg.TabStop = false;
-            this.qsNSalorg.validType = SOLRIFEN.UI.UserControls.ValidType.NOEmptiness;
+            this.qsNSalorg.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNOperatorId
             // 
@@ -538,7 +539,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNOperatorId.ControlDataCol = "NOperatorId|VOperatorName|VOperatorCode";
             this.qsNOperatorId.ControlLabel = "NOperatorId";
             this.qsNOperatorId.DisplayOnly = false;
-            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorId.ErroCode = 0;
             this.qsNOperatorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorId.IsShowError = true;
@@ -555,7 +556,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNOperatorId.SubordinateLength = 163;
             this.qsNOperatorId.TabIndex = 4;
             this.qsNOperatorId.TabStop = false;
-            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.NOEmptiness;
+            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtDOperateDate
             // 
@@ -563,7 +564,7 @@ namespace QUADEDOR.Jalrivia
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "DOperateDate";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -577,7 +578,7 @@ namespace QUADEDOR.Jalrivia
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 5;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -586,7 +587,7 @@ namespace QUADEDOR.Jalrivia
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -609,7 +610,7 @@ namespace QUADEDOR.Jalrivia
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtDTStamp
@@ -618,7 +619,7 @@ namespace QUADEDOR.Jalrivia
             this.dtDTStamp.ControlDataCol = "DTStamp";
             this.dtDTStamp.ControlLabel = "DTStamp";
             this.dtDTStamp.DisplayOnly = false;
-            this.dtDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDTStamp.ErroCode = 0;
             this.dtDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDTStamp.LabelWidth = 100;
@@ -632,7 +633,7 @@ namespace QUADEDOR.Jalrivia
             this.dtDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtDTStamp.TabIndex = 7;
             this.dtDTStamp.TabStop = false;
-            this.dtDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTStamp.Visible = false;
             // 
             // dtVDate
@@ -642,7 +643,7 @@ namespace QUADEDOR.Jalrivia
             this.dtVDate.ControlLabel = "VDate";
             this.dtVDate.CustomFormat = "yyyy/MM";
             this.dtVDate.DisplayOnly = false;
-            this.dtVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVDate.ErroCode = 0;
             this.dtVDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVDate.LabelWidth = 100;
@@ -656,7 +657,7 @@ namespace QUADEDOR.Jalrivia
             this.dtVDate.Size = new System.Drawing.Size(232, 27);
             this.dtVDate.TabIndex = 8;
             this.dtVDate.TabStop = false;
-            this.dtVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -668,7 +669,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVFinishState.ControlLabel = "VFinishState";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -681,7 +682,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 9;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.NOEmptiness;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVState
             // 
@@ -693,7 +694,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVState.ControlLabel = "userLabel1";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VState";
@@ -705,7 +706,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVState.SelectedIndex = -1;
             this.cobVState.Size = new System.Drawing.Size(232, 27);
             this.cobVState.TabIndex = 3;
-            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.NOEmptiness;
+            this.cobVState.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SAL_JALRIVIA_0309
             // 
@@ -796,10 +797,10 @@ namespace QUADEDOR.Jalrivia
             // Branch managers use relation type "B00", branch supervisors "B10" and sales offices
             // "A10". For any other role personOrgDealer stays unset and both office pickers are
             // left as designed.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司经理
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司主管)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司经理)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     
                     //得到重组职务关系，职务对应类型
@@ -811,7 +812,7 @@ namespace QUADEDOR.Jalrivia
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.商代处)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                
                 //得到重组职务关系，职务对应类型
@@ -820,15 +821,15 @@ namespace QUADEDOR.Jalrivia
                 decimal type = 0;
                 // If the operator is not linked to a sales office, both pickers are fixed to the
                 // user's own office and made read-only.
-                if (!GlobalClassTDS.IsOperatorRelatingSaleOffice(ref type))
+                if (!GlobalClassTDS.IsOperatorRelatingSaleOffice(out type))
                 {
                     qsNSalOrgQ.ControlValue = new string[]{personOrgDealer.NOrgID.ToString() , personOrgDealer.VOrgName , 
                     personOrgDealer.VOrgCode};
-                    qsNSalOrgQ.EditMode = ControlEditMode.ReadOnly;
+                    qsNSalOrgQ.EditMode = ControlEditMode.NoEdit;
 
                     qsNSalorg.ControlValue = new string[]{personOrgDealer.NOrgID.ToString() , personOrgDealer.VOrgName , 
                     personOrgDealer.VOrgCode};
-                    qsNSalorg.EditMode = ControlEditMode.ReadOnly;
+                    qsNSalorg.EditMode = ControlEditMode.NoEdit;
                 }
                 // 商代处可以选一个商代处
                 else
@@ -837,10 +838,10 @@ namespace QUADEDOR.Jalrivia
                     // this user's office and stays editable. The maintain picker gets the same
                     // list but stays read-only.
                     qsNSalOrgQ.BindingSource("100881", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "NSalorg", "VSalorgName", "VSalorgCode");
-                    qsNSalOrgQ.EditMode = ControlEditMode.Edit;
+                    qsNSalOrgQ.EditMode = ControlEditMode.AnyEdit;
 
                     qsNSalorg.BindingSource("100881", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "NSalorg", "VSalorgName", "VSalorgCode");
-                    qsNSalorg.EditMode = ControlEditMode.ReadOnly;
+                    qsNSalorg.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }

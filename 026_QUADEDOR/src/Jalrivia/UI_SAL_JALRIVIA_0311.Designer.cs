@@ -70,7 +70,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNDealer.ControlDataCol = "|";
             this.qsNDealer.ControlLabel = "经销商";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNDealer.Size = new System.Drawing.Size(372, 27);
             this.qsNDealer.SubordinateLength = 163;
             this.qsNDealer.TabIndex = 1;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProductId
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNProductId.ControlDataCol = "|";
             this.qsNProductId.ControlLabel = "产品代码";
             this.qsNProductId.DisplayOnly = false;
-            this.qsNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProductId.ErroCode = 0;
             this.qsNProductId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductId.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNProductId.Size = new System.Drawing.Size(372, 27);
             this.qsNProductId.SubordinateLength = 163;
             this.qsNProductId.TabIndex = 2;
-            this.qsNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsNProductId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_JALRIVIA_0311
             // 

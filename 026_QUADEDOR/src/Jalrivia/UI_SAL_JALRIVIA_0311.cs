@@ -36,23 +36,23 @@ namespace QUADEDOR.Jalrivia
         {
             // MD and ZD users are tied to a single dealer, so the dealer is filled in and locked.
             // DL users instead get a dealer list scoped to their own org.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MDBranch || RunTimeInformation.BusinessOrganization == BusinessOrganization.ZDBranch)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 //获取根据登陆人带出 品牌经销商
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MDBranch)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qsNDealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNDealer.EditMode = ControlEditMode.ReadOnly;
+                    qsNDealer.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                     qsNDealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNDealer.EditMode = ControlEditMode.ReadOnly;
+                    qsNDealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLBranch)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 //获取根据登陆人带出 获取经销商
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
@@ -69,9 +69,9 @@ namespace QUADEDOR.Jalrivia
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.ToolButtonRetrieve, ToolButton.ToolButtonAdd, 
-                                                   ToolButton.ToolButtonDelete, ToolButton.ToolButtonImport,   
-                                                   ToolButton.ToolButtonExport,ToolButton.ToolButtonClose};
+            this.CommonButtons = new ToolButton[] {ToolButton.Refresh, ToolButton.Add, 
+                                                   ToolButton.Delete, ToolButton.Import,   
+                                                   ToolButton.ExportToExcel,ToolButton.Close};
             // The custom MoveCar button is handled under itemIndex 91 in ToolStripItemClick. Keep
             // the two in step when adding buttons.
             this.SelfDefineButtons = new string[][] { new string[] { "MoveCar" } };
@@ -87,12 +87,12 @@ namespace QUADEDOR.Jalrivia
             ToolButton index = (ToolButton)itemIndex;
             switch (index)
             {
-                case ToolButton.ToolButtonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.ToolButtonAdd:
+                case ToolButton.Add:
                     break;
-                case ToolButton.ToolButtonClose:
+                case ToolButton.Close:
                     break;
                
                 default:

@@ -72,7 +72,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVBillType.ControlLabel = "单据种类";
             this.cobVBillType.DisplayOnly = false;
             this.cobVBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVBillType.ErroCode = 0;
             this.cobVBillType.LabelWidth = 60;
             this.cobVBillType.LanguageColumn = "";
@@ -84,7 +84,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVBillType.SelectedIndex = -1;
             this.cobVBillType.Size = new System.Drawing.Size(192, 27);
             this.cobVBillType.TabIndex = 0;
-            this.cobVBillType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleOffice
             // 
@@ -96,7 +96,7 @@ namespace QUADEDOR.Jalrivia
             this.cobSaleOffice.ControlLabel = "总部";
             this.cobSaleOffice.DisplayOnly = false;
             this.cobSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleOffice.ErroCode = 0;
             this.cobSaleOffice.LabelWidth = 60;
             this.cobSaleOffice.LanguageColumn = "";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Jalrivia
             this.cobSaleOffice.SelectedIndex = -1;
             this.cobSaleOffice.Size = new System.Drawing.Size(192, 27);
             this.cobSaleOffice.TabIndex = 7;
-            this.cobSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobSaleOffice.Visible = false;
             // 
             // cobVSaleArea
@@ -121,7 +121,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVSaleArea.ControlLabel = "销售域";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 60;
             this.cobVSaleArea.LanguageColumn = "";
@@ -133,7 +133,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(192, 27);
             this.cobVSaleArea.TabIndex = 2;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVOrderType
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVOrderType.ControlLabel = "单据类型";
             this.cobVOrderType.DisplayOnly = false;
             this.cobVOrderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVOrderType.ErroCode = 0;
             this.cobVOrderType.LabelWidth = 70;
             this.cobVOrderType.LanguageColumn = "";
@@ -157,7 +157,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVOrderType.SelectedIndex = -1;
             this.cobVOrderType.Size = new System.Drawing.Size(202, 27);
             this.cobVOrderType.TabIndex = 1;
-            this.cobVOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVOrderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox2
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Jalrivia
             this.cobNCompanyId2.ControlLabel = "公司";
             this.cobNCompanyId2.DisplayOnly = false;
             this.cobNCompanyId2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCompanyId2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobNCompanyId2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNCompanyId2.ErroCode = 0;
             this.cobNCompanyId2.LabelWidth = 60;
             this.cobNCompanyId2.LanguageColumn = "";
@@ -194,7 +194,7 @@ namespace QUADEDOR.Jalrivia
             this.cobNCompanyId2.SelectedIndex = -1;
             this.cobNCompanyId2.Size = new System.Drawing.Size(192, 27);
             this.cobNCompanyId2.TabIndex = 5;
-            this.cobNCompanyId2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNCompanyId2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleOffice2
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.Jalrivia
             this.cobSaleOffice2.ControlLabel = "总部";
             this.cobSaleOffice2.DisplayOnly = false;
             this.cobSaleOffice2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobSaleOffice2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleOffice2.ErroCode = 0;
             this.cobSaleOffice2.LabelWidth = 60;
             this.cobSaleOffice2.LanguageColumn = "";
@@ -218,7 +218,7 @@ namespace QUADEDOR.Jalrivia
             this.cobSaleOffice2.SelectedIndex = -1;
             this.cobSaleOffice2.Size = new System.Drawing.Size(192, 27);
             this.cobSaleOffice2.TabIndex = 6;
-            this.cobSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleOffice2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobSaleOffice2.Visible = false;
             // 
             // cobVSaleArea2
@@ -231,7 +231,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVSaleArea2.ControlLabel = "参考销售域";
             this.cobVSaleArea2.DisplayOnly = false;
             this.cobVSaleArea2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVSaleArea2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSaleArea2.ErroCode = 0;
             this.cobVSaleArea2.LabelWidth = 80;
             this.cobVSaleArea2.LanguageColumn = "";
@@ -243,7 +243,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVSaleArea2.SelectedIndex = -1;
             this.cobVSaleArea2.Size = new System.Drawing.Size(212, 27);
             this.cobVSaleArea2.TabIndex = 4;
-            this.cobVSaleArea2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSaleArea2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVOrderType2
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVOrderType2.ControlLabel = "参考单据类型";
             this.cobVOrderType2.DisplayOnly = false;
             this.cobVOrderType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOrderType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVOrderType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVOrderType2.ErroCode = 0;
             this.cobVOrderType2.LabelWidth = 90;
             this.cobVOrderType2.LanguageColumn = "";
@@ -267,7 +267,7 @@ namespace QUADEDOR.Jalrivia
             this.cobVOrderType2.SelectedIndex = -1;
             this.cobVOrderType2.Size = new System.Drawing.Size(222, 27);
             this.cobVOrderType2.TabIndex = 3;
-            this.cobVOrderType2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVOrderType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_JALRIVIA_118_01
             // 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Extension.DataGridViews;
 using SOLRIFEN.UI.Global;
 
 namespace QUADEDOR.Jalrivia

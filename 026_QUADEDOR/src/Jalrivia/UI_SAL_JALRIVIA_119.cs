@@ -6,14 +6,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Extension.Controls;
-using SOLRIFEN.UI.Extension.DataGridViews;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
-using SOLRIFEN.UI.Extension.DataControl;
 
 namespace QUADEDOR.Jalrivia
 {
@@ -49,7 +46,7 @@ namespace QUADEDOR.Jalrivia
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Reflesh, ToolButton.Cancel, ToolButton.Confirm, ToolButton.Reverse, ToolButton.Retrieve, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Confirm, ToolButton.UncheckAll, ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>
@@ -60,7 +57,7 @@ namespace QUADEDOR.Jalrivia
             bool success = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Reflesh:
+                case ToolButton.Refresh:
                     success = RetrieveData();
                     break;
 

@@ -103,7 +103,7 @@ namespace QUADEDOR.Mda
         {
             //设定通常按钮
             CommonButtons = new ToolButton[]{ ToolButton.Save, ToolButton.Insert, 
-                ToolButton.Update, ToolButton.Browse, ToolButton.Cancel, ToolButton.Export, ToolButton.Retrieve};
+                ToolButton.Modify, ToolButton.Browse, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Refresh};
 
             //设定自定义按钮
             SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" } };

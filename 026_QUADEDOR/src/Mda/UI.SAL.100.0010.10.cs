@@ -6,20 +6,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SettingsSVCProxy;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.ComplExpTrnpntsProxy;
-using QUADEDOR.Proxy.StockSVCProxy;
 using QUADEDOR.Common;
-using QUADEDOR.Proxy.StockFuncTFSVCProxy;
-using QUADEDOR.Proxy.BasicDataSVCProxy;
-using QUADEDOR.Proxy.SalmanSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UI_RPT._01._01._04;
-using QUADEDOR.Proxy.TMTSPAProxy;
-using QUADEDOR.Proxy.FreeAppSVCProxy;
-using QUADEDOR.Proxy.TDSReportSVCProxy;
 using QUADEDOR.SVCCommon;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Mda

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy.ProductMasterDataSVC;
 using SOLRIFEN.UI.UserControls;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -62,7 +63,7 @@ namespace QUADEDOR.Mda
             loginKey = GetLoginKey<LoginKey>();
             // The template lists records in a grid keyed by the ID column. This must match the
             // txtID data column.
-            this.SelectedStyle = STStyle.DataGridView;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             //不显示检索面板
             this.HasRetrievePanel = false;
@@ -102,8 +103,8 @@ namespace QUADEDOR.Mda
             //根据权限窗体控件是否可编辑
             if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                this.txtConfigItemCode.EditMode = ControlEditMode.ReadOnly;
-                this.txtConfigItemText.EditMode = ControlEditMode.ReadOnly;
+                this.txtConfigItemCode.EditMode = ControlEditMode.NoEdit;
+                this.txtConfigItemText.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -122,7 +123,7 @@ namespace QUADEDOR.Mda
                     showlist = proxy.GetConfigItemList(RunTimeInformation.CompanyId, loginKey);
                     // For the PartHank customer group the grid gets no column list. Other groups
                     // pass "ID", which the shared grid control uses for that column.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.PartHank)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         dgvSTSPBrowse.SetDataSource("DO_CONFIGITEM", showlist);
                     }
@@ -316,7 +317,7 @@ namespace QUADEDOR.Mda
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     AddClick();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Refresh:
@@ -324,7 +325,7 @@ namespace QUADEDOR.Mda
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     return SaveClick();
-                case SOLRIFEN.UI.Common.ToolButton.AlterName:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     MultiLanguageTextClick();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Close:
@@ -334,7 +335,7 @@ namespace QUADEDOR.Mda
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Copy:
+                case SOLRIFEN.UI.Common.ToolButton.CopyRecord:
                     break;
             }
             // Toolbar actions other than Save always report success. Save returns false on a
@@ -349,10 +350,10 @@ namespace QUADEDOR.Mda
         {
 
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                    SOLRIFEN.UI.Common.ToolButton.New,
+                    SOLRIFEN.UI.Common.ToolButton.Add,
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Refresh,
-                    SOLRIFEN.UI.Common.ToolButton.AlterName,
+                    SOLRIFEN.UI.Common.ToolButton.Modify,
                     SOLRIFEN.UI.Common.ToolButton.Close,
                     SOLRIFEN.UI.Common.ToolButton.Help};//设置工具栏的按钮
         }
@@ -585,7 +586,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -596,7 +597,7 @@ namespace QUADEDOR.Mda
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(230, 27);
             this.chkStop.TabIndex = 14;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.vStopcheckBoxControl_CheckedChanged);
             // 
             // dtStop
@@ -606,7 +607,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlLabel = "";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = true;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -621,7 +622,7 @@ namespace QUADEDOR.Mda
             this.dtStop.Size = new System.Drawing.Size(230, 27);
             this.dtStop.TabIndex = 15;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtConfigItemCode
             // 
@@ -630,7 +631,7 @@ namespace QUADEDOR.Mda
             this.txtConfigItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConfigItemCode.ControlLabel = "VConfigItemCode";
             this.txtConfigItemCode.DisplayOnly = false;
-            this.txtConfigItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtConfigItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConfigItemCode.ErroCode = 0;
             this.txtConfigItemCode.ForceLengthLimit = false;
             this.txtConfigItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -648,7 +649,7 @@ namespace QUADEDOR.Mda
             this.txtConfigItemCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtConfigItemCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtConfigItemCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtConfigItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtConfigItemCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtConfigItemText
             // 
@@ -657,7 +658,7 @@ namespace QUADEDOR.Mda
             this.txtConfigItemText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConfigItemText.ControlLabel = "VConfigItemText";
             this.txtConfigItemText.DisplayOnly = false;
-            this.txtConfigItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtConfigItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConfigItemText.ErroCode = 0;
             this.txtConfigItemText.ForceLengthLimit = false;
             this.txtConfigItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -675,7 +676,7 @@ namespace QUADEDOR.Mda
             this.txtConfigItemText.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtConfigItemText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtConfigItemText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtConfigItemText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtConfigItemText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtConfigItemLongText
             // 
@@ -684,7 +685,7 @@ namespace QUADEDOR.Mda
             this.txtConfigItemLongText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConfigItemLongText.ControlLabel = "VConfigItemLongText";
             this.txtConfigItemLongText.DisplayOnly = false;
-            this.txtConfigItemLongText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtConfigItemLongText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConfigItemLongText.ErroCode = 0;
             this.txtConfigItemLongText.ForceLengthLimit = false;
             this.txtConfigItemLongText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -702,7 +703,7 @@ namespace QUADEDOR.Mda
             this.txtConfigItemLongText.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtConfigItemLongText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtConfigItemLongText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtConfigItemLongText.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtConfigItemLongText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect2
             // 
@@ -711,7 +712,7 @@ namespace QUADEDOR.Mda
             this.quickSelect2.ControlDataCol = "VProductItem2|VProductItemName2";
             this.quickSelect2.ControlLabel = "userLabel1";
             this.quickSelect2.DisplayOnly = false;
-            this.quickSelect2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect2.ErroCode = 0;
             this.quickSelect2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect2.IsShowError = true;
@@ -726,7 +727,7 @@ namespace QUADEDOR.Mda
             this.quickSelect2.Size = new System.Drawing.Size(339, 27);
             this.quickSelect2.SubordinateLength = 163;
             this.quickSelect2.TabIndex = 5;
-            this.quickSelect2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect4
             // 
@@ -735,7 +736,7 @@ namespace QUADEDOR.Mda
             this.quickSelect4.ControlDataCol = "VProductItem4|VProductItemName4|VProductItem4";
             this.quickSelect4.ControlLabel = "userLabel1";
             this.quickSelect4.DisplayOnly = false;
-            this.quickSelect4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect4.ErroCode = 0;
             this.quickSelect4.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect4.IsShowError = true;
@@ -750,7 +751,7 @@ namespace QUADEDOR.Mda
             this.quickSelect4.Size = new System.Drawing.Size(339, 27);
             this.quickSelect4.SubordinateLength = 163;
             this.quickSelect4.TabIndex = 7;
-            this.quickSelect4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect5
             // 
@@ -759,7 +760,7 @@ namespace QUADEDOR.Mda
             this.quickSelect5.ControlDataCol = "VProductItem5|VProductItemName5|VProductItem5";
             this.quickSelect5.ControlLabel = "userLabel1";
             this.quickSelect5.DisplayOnly = false;
-            this.quickSelect5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect5.ErroCode = 0;
             this.quickSelect5.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect5.IsShowError = true;
@@ -774,7 +775,7 @@ namespace QUADEDOR.Mda
             this.quickSelect5.Size = new System.Drawing.Size(339, 27);
             this.quickSelect5.SubordinateLength = 163;
             this.quickSelect5.TabIndex = 8;
-            this.quickSelect5.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect1
             // 
@@ -783,7 +784,7 @@ namespace QUADEDOR.Mda
             this.quickSelect1.ControlDataCol = "VProductItem1|VProductItemName1|VProductItem1";
             this.quickSelect1.ControlLabel = "userLabel1";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -798,7 +799,7 @@ namespace QUADEDOR.Mda
             this.quickSelect1.Size = new System.Drawing.Size(339, 27);
             this.quickSelect1.SubordinateLength = 163;
             this.quickSelect1.TabIndex = 4;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect3
             // 
@@ -807,7 +808,7 @@ namespace QUADEDOR.Mda
             this.quickSelect3.ControlDataCol = "VProductItem3|VProductItemName3|VProductItem3";
             this.quickSelect3.ControlLabel = "userLabel1";
             this.quickSelect3.DisplayOnly = false;
-            this.quickSelect3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect3.ErroCode = 0;
             this.quickSelect3.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect3.IsShowError = true;
@@ -822,7 +823,7 @@ namespace QUADEDOR.Mda
             this.quickSelect3.Size = new System.Drawing.Size(339, 27);
             this.quickSelect3.SubordinateLength = 163;
             this.quickSelect3.TabIndex = 6;
-            this.quickSelect3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect6
             // 
@@ -831,7 +832,7 @@ namespace QUADEDOR.Mda
             this.quickSelect6.ControlDataCol = "VProductItem6|VProductItemName6|VProductItem6";
             this.quickSelect6.ControlLabel = "userLabel1";
             this.quickSelect6.DisplayOnly = false;
-            this.quickSelect6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect6.ErroCode = 0;
             this.quickSelect6.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect6.IsShowError = true;
@@ -846,7 +847,7 @@ namespace QUADEDOR.Mda
             this.quickSelect6.Size = new System.Drawing.Size(339, 27);
             this.quickSelect6.SubordinateLength = 163;
             this.quickSelect6.TabIndex = 9;
-            this.quickSelect6.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect7
             // 
@@ -855,7 +856,7 @@ namespace QUADEDOR.Mda
             this.quickSelect7.ControlDataCol = "VProductItem7|VProductItemName7|VProductItem7";
             this.quickSelect7.ControlLabel = "userLabel1";
             this.quickSelect7.DisplayOnly = false;
-            this.quickSelect7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect7.ErroCode = 0;
             this.quickSelect7.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect7.IsShowError = true;
@@ -870,7 +871,7 @@ namespace QUADEDOR.Mda
             this.quickSelect7.Size = new System.Drawing.Size(339, 27);
             this.quickSelect7.SubordinateLength = 163;
             this.quickSelect7.TabIndex = 10;
-            this.quickSelect7.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect8
             // 
@@ -879,7 +880,7 @@ namespace QUADEDOR.Mda
             this.quickSelect8.ControlDataCol = "VProductItem8|VProductItemName8|VProductItem8";
             this.quickSelect8.ControlLabel = "userLabel1";
             this.quickSelect8.DisplayOnly = false;
-            this.quickSelect8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect8.ErroCode = 0;
             this.quickSelect8.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect8.IsShowError = true;
@@ -894,7 +895,7 @@ namespace QUADEDOR.Mda
             this.quickSelect8.Size = new System.Drawing.Size(339, 27);
             this.quickSelect8.SubordinateLength = 163;
             this.quickSelect8.TabIndex = 11;
-            this.quickSelect8.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect9
             // 
@@ -903,7 +904,7 @@ namespace QUADEDOR.Mda
             this.quickSelect9.ControlDataCol = "VProductItem9|VProductItemName9|VProductItem9";
             this.quickSelect9.ControlLabel = "userLabel1";
             this.quickSelect9.DisplayOnly = false;
-            this.quickSelect9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect9.ErroCode = 0;
             this.quickSelect9.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect9.IsShowError = true;
@@ -918,7 +919,7 @@ namespace QUADEDOR.Mda
             this.quickSelect9.Size = new System.Drawing.Size(339, 27);
             this.quickSelect9.SubordinateLength = 163;
             this.quickSelect9.TabIndex = 12;
-            this.quickSelect9.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // quickSelect10
             // 
@@ -927,7 +928,7 @@ namespace QUADEDOR.Mda
             this.quickSelect10.ControlDataCol = "VProductItem10|VProductItemName10|VProductItem10";
             this.quickSelect10.ControlLabel = "userLabel1";
             this.quickSelect10.DisplayOnly = false;
-            this.quickSelect10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.quickSelect10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect10.ErroCode = 0;
             this.quickSelect10.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect10.IsShowError = true;
@@ -942,7 +943,7 @@ namespace QUADEDOR.Mda
             this.quickSelect10.Size = new System.Drawing.Size(339, 27);
             this.quickSelect10.SubordinateLength = 163;
             this.quickSelect10.TabIndex = 13;
-            this.quickSelect10.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect10.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -951,7 +952,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "";
             this.txtID.DisplayOnly = true;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -970,7 +971,7 @@ namespace QUADEDOR.Mda
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtCompanyID
@@ -980,7 +981,7 @@ namespace QUADEDOR.Mda
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "NCompanyId";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.ForceLengthLimit = false;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -998,7 +999,7 @@ namespace QUADEDOR.Mda
             this.txtCompanyID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCompanyID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCompanyID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCompanyID.Visible = false;
             // 
             // UI_SAL_MDA_0018

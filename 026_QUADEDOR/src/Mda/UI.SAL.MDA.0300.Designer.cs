@@ -70,7 +70,7 @@ namespace QUADEDOR.Mda
             this.tb_customerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_customerName.ControlLabel = "客户名称";
             this.tb_customerName.DisplayOnly = false;
-            this.tb_customerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_customerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_customerName.ErroCode = 0;
             this.tb_customerName.ForceLengthLimit = false;
             this.tb_customerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -100,7 +100,7 @@ namespace QUADEDOR.Mda
             this.cb_VCustomerType2.ControlLabel = "userLabel1";
             this.cb_VCustomerType2.DisplayOnly = false;
             this.cb_VCustomerType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCustomerType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VCustomerType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCustomerType2.ErroCode = 0;
             this.cb_VCustomerType2.LabelWidth = 100;
             this.cb_VCustomerType2.LanguageColumn = "VCustomerType2";
@@ -121,7 +121,7 @@ namespace QUADEDOR.Mda
             this.qs_vDealer.ControlDataCol = "VDealerName|VDealer";
             this.qs_vDealer.ControlLabel = "userLabel1";
             this.qs_vDealer.DisplayOnly = false;
-            this.qs_vDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vDealer.ErroCode = 0;
             this.qs_vDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vDealer.IsShowError = true;
@@ -145,7 +145,7 @@ namespace QUADEDOR.Mda
             this.c_b_Vstop.ControlDataCol = "VStopFlag";
             this.c_b_Vstop.ControlLabel = "userLabel1";
             this.c_b_Vstop.DisplayOnly = false;
-            this.c_b_Vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.c_b_Vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.c_b_Vstop.ErroCode = 0;
             this.c_b_Vstop.LabelLeft = true;
             this.c_b_Vstop.LabelWidth = 100;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType1.ControlLabel = "userLabel1";
             this.cb_vCustomerType1.DisplayOnly = false;
             this.cb_vCustomerType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCustomerType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vCustomerType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCustomerType1.ErroCode = 0;
             this.cb_vCustomerType1.LabelWidth = 100;
             this.cb_vCustomerType1.LanguageColumn = "";
@@ -223,7 +223,7 @@ namespace QUADEDOR.Mda
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -239,7 +239,7 @@ namespace QUADEDOR.Mda
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(792, 453);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 1;
             this.generalGrid1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.generalGrid1_CellDoubleClick);
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.Mda
             this.dtc_BeginDate.ControlLabel = "userLabel1";
             this.dtc_BeginDate.CustomFormat = "";
             this.dtc_BeginDate.DisplayOnly = false;
-            this.dtc_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_BeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_BeginDate.ErroCode = 0;
             this.dtc_BeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_BeginDate.LabelWidth = 100;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Mda
             this.dtc_BeginDate.ShowUpDown = false;
             this.dtc_BeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtc_BeginDate.TabIndex = 23;
-            this.dtc_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_BeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_EndDate
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.Mda
             this.dtc_EndDate.ControlLabel = "userLabel1";
             this.dtc_EndDate.CustomFormat = "";
             this.dtc_EndDate.DisplayOnly = false;
-            this.dtc_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_EndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_EndDate.ErroCode = 0;
             this.dtc_EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_EndDate.LabelWidth = 100;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Mda
             this.dtc_EndDate.ShowUpDown = false;
             this.dtc_EndDate.Size = new System.Drawing.Size(232, 27);
             this.dtc_EndDate.TabIndex = 24;
-            this.dtc_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_EndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_MDA_0300
             // 

@@ -19,6 +19,8 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using DataDictionaryItemDC = QUADEDOR.Proxy.SystemSvcProxy.DataDictionaryItemDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -55,8 +57,8 @@ namespace QUADEDOR.Mda
             IsDearler = true;
             DealerId = 0;
 
-            dtc_BeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDayOfMonth);
-            dtc_EndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastDayOfMonth);
+            dtc_BeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtc_EndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
 
             loginkey = GetLoginKey<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LoginKey>();
             Key = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
@@ -109,7 +111,7 @@ namespace QUADEDOR.Mda
                     QUADEDOR.Proxy.SystemSvcProxy.LoginKey loginK = GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
                     // IsDearler is changed only when GetPerson returns true; otherwise it keeps
                     // its earlier value.
-                    if (client.GetPerson(ref dcPerson, RunTimeInformation.Userid, loginK))
+                    if (client.GetPerson(out dcPerson, RunTimeInformation.Userid, loginK))
                         if (dcPerson.VLocalCompanyFlag)
                             IsDearler = false;
                         else
@@ -150,7 +152,7 @@ namespace QUADEDOR.Mda
                 ChangeToolStripButtonEnabled("BatchRetail", false);
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CQFWJL || RunTimeInformation.CustGroupFlag == CustGroup.CQFWJL2)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 #region 按钮权限问题控制
 
@@ -171,7 +173,7 @@ namespace QUADEDOR.Mda
                     ChangeToolStripButtonEnabled(ToolButton.Add, flag);
                     #endregion
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.CQFWJL)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     ChangeToolStripButtonEnabled("BatchRetail", true);
                 }
@@ -181,7 +183,7 @@ namespace QUADEDOR.Mda
 
             // For CQMDSJL the batch-sale and import buttons are hidden outright, whatever was set
             // above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CQMDSJL)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("BatchRetail", false);
                 ChangeToolStripButtonVisible("ImportRetail", false);
@@ -192,7 +194,7 @@ namespace QUADEDOR.Mda
 
             // CKQY uses the DO_Customer2 column layout and every other group uses DO_Customer1.
             // DataView must make the same choice.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CKQY)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 generalGrid1.SetDataSource<CustomerInfoDC>("DO_Customer2", list);
             }
@@ -226,7 +228,7 @@ namespace QUADEDOR.Mda
                     // c_b_Vstop_CheckedChanged rather than read from the checkbox here.
                     BindingList<CustomerInfoDC> list = client.GetCustomerInfo(DealerId, dtc_BeginDate.ControlValueDateTime
                         , dtc_EndDate.ControlValueDateTime, cb_VCustomerType2.ControlValue.ToString(), isstop, tb_customerName.ControlValue.ToString(), loginkey);
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.CKQY)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.SetDataSource<CustomerInfoDC>("DO_Customer2", list);
                     }
@@ -253,12 +255,12 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Add,
-                ToolButton.Copy,
-                ToolButton.Query,
-                ToolButton.Export,
-                ToolButton.PrintPreview,
+                ToolButton.CopyRecord,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Preview,
                 ToolButton.Print,
-                ToolButton.Format,
+                ToolButton.Panel,
                 ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] { 
@@ -275,18 +277,18 @@ namespace QUADEDOR.Mda
                 case ToolButton.Close:
                     Close();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DataView();
                     break;
-                case ToolButton.Format:
+                case ToolButton.Panel:
                     if (generalGrid1.Columns.Count == 0) return false;
                     generalGrid1.SetPanel();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (generalGrid1.RowCount == 0) return false;
                     generalGrid1.PrintPreview();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     generalGrid1.ExportToExcel();
                     break;
                 case ToolButton.Print:
@@ -305,7 +307,7 @@ namespace QUADEDOR.Mda
                     frm1.dataDictionaryItemDCList = dataDictionaryItemDCList;
                     PopUpForm(frm1);
                     break;
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     if (generalGrid1.SelectedRows.Count == 0)
                         return false;
                     // Copy passes the source row's ID and sets Iscopy, so the detail form starts

@@ -5,7 +5,6 @@ namespace QUADEDOR.Mda
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 
@@ -239,7 +238,7 @@ namespace QUADEDOR.Mda
             this.qs_corCustomer_tab2.ControlDataCol = "NCORCUSTOMERID|VCorCustomerName|VCorCustomerCode";
             this.qs_corCustomer_tab2.ControlLabel = "对应客户";
             this.qs_corCustomer_tab2.DisplayOnly = false;
-            this.qs_corCustomer_tab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_corCustomer_tab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_corCustomer_tab2.ErroCode = 0;
             this.qs_corCustomer_tab2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_corCustomer_tab2.IsShowError = true;
@@ -264,7 +263,7 @@ namespace QUADEDOR.Mda
             this.tb_nCreditstandingDegree_tab2_1.ControlLabel = "userLabel1";
             this.tb_nCreditstandingDegree_tab2_1.DecimalPlaces = 2;
             this.tb_nCreditstandingDegree_tab2_1.DisplayOnly = false;
-            this.tb_nCreditstandingDegree_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_nCreditstandingDegree_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nCreditstandingDegree_tab2_1.ErroCode = 0;
             this.tb_nCreditstandingDegree_tab2_1.LabelWidth = 100;
             this.tb_nCreditstandingDegree_tab2_1.LanguageColumn = "NCreditstandingDegree";
@@ -286,7 +285,7 @@ namespace QUADEDOR.Mda
             this.tb_nCreditstandingDegree_tab2_1.TabIndex = 27;
             this.tb_nCreditstandingDegree_tab2_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_nCreditstandingDegree_tab2_1.ThousandSeparator = false;
-            this.tb_nCreditstandingDegree_tab2_1.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveRealNum;
+            this.tb_nCreditstandingDegree_tab2_1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_nClientAddRate_tab2_1
             // 
@@ -295,7 +294,7 @@ namespace QUADEDOR.Mda
             this.tb_nClientAddRate_tab2_1.ControlLabel = "userLabel1";
             this.tb_nClientAddRate_tab2_1.DecimalPlaces = 2;
             this.tb_nClientAddRate_tab2_1.DisplayOnly = false;
-            this.tb_nClientAddRate_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_nClientAddRate_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nClientAddRate_tab2_1.ErroCode = 0;
             this.tb_nClientAddRate_tab2_1.LabelWidth = 100;
             this.tb_nClientAddRate_tab2_1.LanguageColumn = "NClientAddRate";
@@ -317,7 +316,7 @@ namespace QUADEDOR.Mda
             this.tb_nClientAddRate_tab2_1.TabIndex = 26;
             this.tb_nClientAddRate_tab2_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_nClientAddRate_tab2_1.ThousandSeparator = false;
-            this.tb_nClientAddRate_tab2_1.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveRealNum;
+            this.tb_nClientAddRate_tab2_1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_nClientDiscountrate_tab2_1
             // 
@@ -326,7 +325,7 @@ namespace QUADEDOR.Mda
             this.tb_nClientDiscountrate_tab2_1.ControlLabel = "userLabel1";
             this.tb_nClientDiscountrate_tab2_1.DecimalPlaces = 2;
             this.tb_nClientDiscountrate_tab2_1.DisplayOnly = false;
-            this.tb_nClientDiscountrate_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_nClientDiscountrate_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nClientDiscountrate_tab2_1.ErroCode = 0;
             this.tb_nClientDiscountrate_tab2_1.LabelWidth = 100;
             this.tb_nClientDiscountrate_tab2_1.LanguageColumn = "NClientDiscountrate";
@@ -348,7 +347,7 @@ namespace QUADEDOR.Mda
             this.tb_nClientDiscountrate_tab2_1.TabIndex = 25;
             this.tb_nClientDiscountrate_tab2_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_nClientDiscountrate_tab2_1.ThousandSeparator = false;
-            this.tb_nClientDiscountrate_tab2_1.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveRealNum;
+            this.tb_nClientDiscountrate_tab2_1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_nmainid_tab2
             // 
@@ -357,7 +356,7 @@ namespace QUADEDOR.Mda
             this.tb_nmainid_tab2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nmainid_tab2.ControlLabel = "userLabel1";
             this.tb_nmainid_tab2.DisplayOnly = false;
-            this.tb_nmainid_tab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_nmainid_tab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nmainid_tab2.ErroCode = 0;
             this.tb_nmainid_tab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nmainid_tab2.LabelWidth = 100;
@@ -386,7 +385,7 @@ namespace QUADEDOR.Mda
             this.cb_VCurType.ControlLabel = "userLabel1";
             this.cb_VCurType.DisplayOnly = false;
             this.cb_VCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCurType.ErroCode = 0;
             this.cb_VCurType.LabelWidth = 100;
             this.cb_VCurType.LanguageColumn = "VCurType";
@@ -407,7 +406,7 @@ namespace QUADEDOR.Mda
             this.tb_vTaxNo_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vTaxNo_tab2_1.ControlLabel = "userLabel1";
             this.tb_vTaxNo_tab2_1.DisplayOnly = false;
-            this.tb_vTaxNo_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vTaxNo_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vTaxNo_tab2_1.ErroCode = 0;
             this.tb_vTaxNo_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTaxNo_tab2_1.LabelWidth = 100;
@@ -432,7 +431,7 @@ namespace QUADEDOR.Mda
             this.tb_tab2ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tab2ID.ControlLabel = "userLabel1";
             this.tb_tab2ID.DisplayOnly = false;
-            this.tb_tab2ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_tab2ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tab2ID.ErroCode = 0;
             this.tb_tab2ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tab2ID.LabelWidth = 100;
@@ -458,7 +457,7 @@ namespace QUADEDOR.Mda
             this.nc_vterm.ControlLabel = "userLabel1";
             this.nc_vterm.DecimalPlaces = 0;
             this.nc_vterm.DisplayOnly = false;
-            this.nc_vterm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nc_vterm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nc_vterm.ErroCode = 0;
             this.nc_vterm.LabelWidth = 100;
             this.nc_vterm.LanguageColumn = "VTerm";
@@ -480,7 +479,7 @@ namespace QUADEDOR.Mda
             this.nc_vterm.TabIndex = 30;
             this.nc_vterm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nc_vterm.ThousandSeparator = false;
-            this.nc_vterm.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveRealNum;
+            this.nc_vterm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_vRemarks_tab2_1
             // 
@@ -489,7 +488,7 @@ namespace QUADEDOR.Mda
             this.tb_vRemarks_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vRemarks_tab2_1.ControlLabel = "userLabel1";
             this.tb_vRemarks_tab2_1.DisplayOnly = false;
-            this.tb_vRemarks_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vRemarks_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vRemarks_tab2_1.ErroCode = 0;
             this.tb_vRemarks_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vRemarks_tab2_1.LabelWidth = 100;
@@ -514,7 +513,7 @@ namespace QUADEDOR.Mda
             this.tb_dCreateDate_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_dCreateDate_tab2_1.ControlLabel = "userLabel1";
             this.tb_dCreateDate_tab2_1.DisplayOnly = false;
-            this.tb_dCreateDate_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_dCreateDate_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_dCreateDate_tab2_1.ErroCode = 0;
             this.tb_dCreateDate_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_dCreateDate_tab2_1.LabelWidth = 100;
@@ -540,7 +539,7 @@ namespace QUADEDOR.Mda
             this.tb_VPersonCode_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VPersonCode_tab2_1.ControlLabel = "userLabel1";
             this.tb_VPersonCode_tab2_1.DisplayOnly = false;
-            this.tb_VPersonCode_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VPersonCode_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VPersonCode_tab2_1.ErroCode = 0;
             this.tb_VPersonCode_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VPersonCode_tab2_1.LabelWidth = 100;
@@ -566,7 +565,7 @@ namespace QUADEDOR.Mda
             this.tb_vArtificialidCard_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vArtificialidCard_tab2_1.ControlLabel = "userLabel1";
             this.tb_vArtificialidCard_tab2_1.DisplayOnly = false;
-            this.tb_vArtificialidCard_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vArtificialidCard_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vArtificialidCard_tab2_1.ErroCode = 0;
             this.tb_vArtificialidCard_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vArtificialidCard_tab2_1.LabelWidth = 100;
@@ -591,7 +590,7 @@ namespace QUADEDOR.Mda
             this.tb_vArtificialPerson_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vArtificialPerson_tab2_1.ControlLabel = "userLabel1";
             this.tb_vArtificialPerson_tab2_1.DisplayOnly = false;
-            this.tb_vArtificialPerson_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vArtificialPerson_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vArtificialPerson_tab2_1.ErroCode = 0;
             this.tb_vArtificialPerson_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vArtificialPerson_tab2_1.LabelWidth = 100;
@@ -619,7 +618,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerStation_tab2_1.ControlLabel = "userLabel1";
             this.cb_vCustomerStation_tab2_1.DisplayOnly = false;
             this.cb_vCustomerStation_tab2_1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCustomerStation_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vCustomerStation_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCustomerStation_tab2_1.ErroCode = 0;
             this.cb_vCustomerStation_tab2_1.LabelWidth = 100;
             this.cb_vCustomerStation_tab2_1.LanguageColumn = "VCustomerStation";
@@ -643,7 +642,7 @@ namespace QUADEDOR.Mda
             this.cb_vFininstType_tab2_1.ControlLabel = "userLabel1";
             this.cb_vFininstType_tab2_1.DisplayOnly = false;
             this.cb_vFininstType_tab2_1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vFininstType_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vFininstType_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vFininstType_tab2_1.ErroCode = 0;
             this.cb_vFininstType_tab2_1.LabelWidth = 100;
             this.cb_vFininstType_tab2_1.LanguageColumn = "VFininstType";
@@ -667,7 +666,7 @@ namespace QUADEDOR.Mda
             this.cb_vPayMode_tab2_1.ControlLabel = "userLabel1";
             this.cb_vPayMode_tab2_1.DisplayOnly = false;
             this.cb_vPayMode_tab2_1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vPayMode_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vPayMode_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vPayMode_tab2_1.ErroCode = 0;
             this.cb_vPayMode_tab2_1.LabelWidth = 100;
             this.cb_vPayMode_tab2_1.LanguageColumn = "VPayMode";
@@ -715,7 +714,7 @@ namespace QUADEDOR.Mda
             this.tb_vBankAccounts_tab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vBankAccounts_tab2_1.ControlLabel = "userLabel1";
             this.tb_vBankAccounts_tab2_1.DisplayOnly = false;
-            this.tb_vBankAccounts_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vBankAccounts_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vBankAccounts_tab2_1.ErroCode = 0;
             this.tb_vBankAccounts_tab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vBankAccounts_tab2_1.LabelWidth = 100;
@@ -740,7 +739,7 @@ namespace QUADEDOR.Mda
             this.tb_vBankOpenAccounttab2_1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vBankOpenAccounttab2_1.ControlLabel = "userLabel1";
             this.tb_vBankOpenAccounttab2_1.DisplayOnly = false;
-            this.tb_vBankOpenAccounttab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vBankOpenAccounttab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vBankOpenAccounttab2_1.ErroCode = 0;
             this.tb_vBankOpenAccounttab2_1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vBankOpenAccounttab2_1.LabelWidth = 100;
@@ -768,7 +767,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerClassCode2tab2_1.ControlLabel = "userLabel1";
             this.cb_vCustomerClassCode2tab2_1.DisplayOnly = false;
             this.cb_vCustomerClassCode2tab2_1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCustomerClassCode2tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vCustomerClassCode2tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCustomerClassCode2tab2_1.ErroCode = 0;
             this.cb_vCustomerClassCode2tab2_1.LabelWidth = 100;
             this.cb_vCustomerClassCode2tab2_1.LanguageColumn = "VCustomerClassCode2";
@@ -792,7 +791,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerClassCode1_tab2_1.ControlLabel = "userLabel1";
             this.cb_vCustomerClassCode1_tab2_1.DisplayOnly = false;
             this.cb_vCustomerClassCode1_tab2_1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCustomerClassCode1_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vCustomerClassCode1_tab2_1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

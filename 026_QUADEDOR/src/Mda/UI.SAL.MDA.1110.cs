@@ -14,6 +14,8 @@ using System.Data;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -63,9 +65,9 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, 
-            ToolButton.buttonSave
-           , ToolButton.buttonAmend, ToolButton.buttonSendAudit};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, 
+            ToolButton.Save
+           , ToolButton.Modify, ToolButton.Submit};
         }
         #region Button动作
 
@@ -73,10 +75,10 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     Refresh_Click(true);
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return Save();
             }
             return true;

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -165,7 +166,7 @@ namespace QUADEDOR.Mda
                     // Insert acts as a reload and discards unsaved edits.
                     RefleshDealerBrandList();
                     break;
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     // Retrieve does nothing, because the form has no retrieve panel.
                     break;
             }
@@ -175,7 +176,7 @@ namespace QUADEDOR.Mda
         //复写
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Insert, ToolButton.Retrieve };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Insert, ToolButton.Refresh };
         }
 
         private void UI_SAL_100_0010_17_Load(object sender, EventArgs e)

@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
             this.txtVPackageCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPackageCode.ControlLabel = "选装包值代码1";
             this.txtVPackageCode.DisplayOnly = false;
-            this.txtVPackageCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtVPackageCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPackageCode.ErroCode = 0;
             this.txtVPackageCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPackageCode.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.Mda
             this.txtVPackageName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPackageName.ControlLabel = "选装包值名称1";
             this.txtVPackageName.DisplayOnly = false;
-            this.txtVPackageName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtVPackageName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPackageName.ErroCode = 0;
             this.txtVPackageName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPackageName.LabelWidth = 100;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Mda
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -269,7 +269,7 @@ namespace QUADEDOR.Mda
             this.qsNOperator.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsNOperator.ControlLabel = "操作员1";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Mda
             this.dtDOperator.ControlDataCol = "DOPERATOR";
             this.dtDOperator.ControlLabel = "操作日期1";
             this.dtDOperator.DisplayOnly = false;
-            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDOperator.ErroCode = 0;
             this.dtDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperator.LabelWidth = 80;
@@ -308,14 +308,14 @@ namespace QUADEDOR.Mda
             this.dtDOperator.Size = new System.Drawing.Size(166, 27);
             this.dtDOperator.TabIndex = 4;
             this.dtDOperator.TabStop = false;
-            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // stpVStop
             // 
             this.stpVStop.ControlDataCol = "VStop|DStop";
             this.stpVStop.ControlLabel = "停用标识1";
             this.stpVStop.ControlValueBool = false;
-            this.stpVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.stpVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.stpVStop.LabelWidth = 100;
             this.stpVStop.LanguageColumn = "VSTOP";
             this.stpVStop.LanguageTable = "L5PACKAGEC";
@@ -335,7 +335,7 @@ namespace QUADEDOR.Mda
             this.cobVPackageTypeQ.ControlLabel = "选装包1";
             this.cobVPackageTypeQ.DisplayOnly = false;
             this.cobVPackageTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPackageTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.cobVPackageTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPackageTypeQ.ErroCode = 0;
             this.cobVPackageTypeQ.LabelWidth = 100;
             this.cobVPackageTypeQ.LanguageColumn = "VPACKAGETYPE";
@@ -356,7 +356,7 @@ namespace QUADEDOR.Mda
             this.qsVClass.ControlDataCol = "VCLASS|VCLASSNAME";
             this.qsVClass.ControlLabel = "类别1";
             this.qsVClass.DisplayOnly = false;
-            this.qsVClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsVClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVClass.ErroCode = 0;
             this.qsVClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVClass.IsShowError = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Mda
             this.cobVOPtionalClass.ControlLabel = "选装类别1";
             this.cobVOPtionalClass.DisplayOnly = false;
             this.cobVOPtionalClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOPtionalClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.cobVOPtionalClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVOPtionalClass.ErroCode = 0;
             this.cobVOPtionalClass.LabelWidth = 100;
             this.cobVOPtionalClass.LanguageColumn = "VOPTIONALCLASS";
@@ -408,7 +408,7 @@ namespace QUADEDOR.Mda
             this.cobVOptionalProperty.ControlLabel = "选装属性1";
             this.cobVOptionalProperty.DisplayOnly = false;
             this.cobVOptionalProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOptionalProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.cobVOptionalProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVOptionalProperty.ErroCode = 0;
             this.cobVOptionalProperty.LabelWidth = 100;
             this.cobVOptionalProperty.LanguageColumn = "VOPTIONALPROPERTY";
@@ -428,7 +428,7 @@ namespace QUADEDOR.Mda
             this.chkVMultiSelect.ControlDataCol = "VMULTISELECT";
             this.chkVMultiSelect.ControlLabel = "是否可多选1";
             this.chkVMultiSelect.DisplayOnly = false;
-            this.chkVMultiSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.chkVMultiSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVMultiSelect.ErroCode = 0;
             this.chkVMultiSelect.LabelLeft = true;
             this.chkVMultiSelect.LabelWidth = 100;
@@ -447,7 +447,7 @@ namespace QUADEDOR.Mda
             this.chkVMustFill.ControlDataCol = "VMUSTFILL";
             this.chkVMustFill.ControlLabel = "是否必输1";
             this.chkVMustFill.DisplayOnly = false;
-            this.chkVMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.chkVMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVMustFill.ErroCode = 0;
             this.chkVMustFill.LabelLeft = true;
             this.chkVMustFill.LabelWidth = 100;
@@ -470,7 +470,7 @@ namespace QUADEDOR.Mda
             this.cobVPackageType.ControlLabel = "选装包1";
             this.cobVPackageType.DisplayOnly = false;
             this.cobVPackageType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPackageType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.cobVPackageType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPackageType.ErroCode = 0;
             this.cobVPackageType.LabelWidth = 80;
             this.cobVPackageType.LanguageColumn = "VPackageType";

@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -47,11 +48,11 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonSave,
-                    ToolButton.buttonSubAdd,
-                    ToolButton.buttonSubDelete,
-                    ToolButton.buttonRef,ToolButton.buttonPrp,ToolButton.buttonPrt,
-                    ToolButton.buttonFirst,ToolButton.buttonNext,ToolButton.buttonLast,ToolButton.buttonexit
+            this.CommonButtons = new ToolButton[]{ToolButton.Add, ToolButton.Delete, ToolButton.Save,
+                    ToolButton.SubAdd,
+                    ToolButton.SubDelete,
+                    ToolButton.Refresh,ToolButton.Preview,ToolButton.Print,
+                    ToolButton.FirstRecord,ToolButton.NextRecord,ToolButton.LastRecord,ToolButton.Close
                 };
         }
 
@@ -62,27 +63,27 @@ namespace QUADEDOR.Mda
             // reports true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buttonSubAdd:
+                case ToolButton.SubAdd:
                     DoSubAdd();
                     break;
-                case ToolButton.buttonSubDelete:
+                case ToolButton.SubDelete:
                     result = DoSubDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.buttonRef:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.buttonPrp:
+                case ToolButton.Preview:
                     break;
-                case ToolButton.buttonPrt:
+                case ToolButton.Print:
                     break;
                 default:
                     break;
@@ -96,7 +97,7 @@ namespace QUADEDOR.Mda
             // The default search range runs from the start of the current month at 00:00 to the
             // end of today. For example, on the 17th it covers the 1st at 00:00 through the 17th
             // at day end.
-            DateTime firstDate = GlobalClass.TruncDateTime(GlobalClass.TruncDateTime(currentDate, DateTimeType.MonthStart), DateTimeType.DayStart);
+            DateTime firstDate = GlobalClass.TruncDateTime(GlobalClass.TruncDateTime(currentDate, DateTimeType.MonthBegin), DateTimeType.DayBegin);
             DateTime endDate = GlobalClass.TruncDateTime(currentDate, DateTimeType.DayEnd);
             tdtDOperator.SetDefaultValue(firstDate, endDate);
 
@@ -278,11 +279,11 @@ namespace QUADEDOR.Mda
 
             // The master is saved before the detail rows. If both are saved, result only reflects
             // the detail save, so a failed master save is masked.
-            if (base.CurrentRowState == ContainerState.New || base.CurrentRowState == ContainerState.Modified)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
             {
                 result = DoSaveMaster();
             }
-            if (base.SlaveryRowState == ContainerState.New || base.SlaveryRowState == ContainerState.Modified)
+            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
             {
                 result = DoSaveDetail();
             }

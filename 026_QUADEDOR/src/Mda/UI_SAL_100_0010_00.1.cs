@@ -4,13 +4,8 @@ namespace QUADEDOR.Mda
     using System.Windows.Forms;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.UserControls.BaseForm;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using QUADEDOR.Common;
-    using QUADEDOR.Common.Enumerates;
-    using QUADEDOR.Proxy.TDSService.SYSService;
-    using TransModels;
-    using DMS.Model;
     public partial class UI_SAL_100_0010_00 : FreeBaseForm
     {
         /// <summary>
@@ -27,7 +22,7 @@ namespace QUADEDOR.Mda
             this.txtBranchNameLong.ControlImeMode = ImeMode.Hangul;
             this.txtBranchNameLong.ControlLabel = "*branchNameLong";
             this.txtBranchNameLong.DisplayOnly = false;
-            this.txtBranchNameLong.EditMode = ControlEditMode.ADD;
+            this.txtBranchNameLong.EditMode = ControlEditMode.NewEdit;
             this.txtBranchNameLong.ErroCode = 0;
             this.txtBranchNameLong.LabelForeColor = SystemColors.ControlText;
             this.txtBranchNameLong.LabelWidth = 100;
@@ -53,7 +48,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerShortNameBranch.ControlImeMode = ImeMode.Disable;
             this.tbxDealerShortNameBranch.ControlLabel = "DShortname";
             this.tbxDealerShortNameBranch.DisplayOnly = true;
-            this.tbxDealerShortNameBranch.EditMode = ControlEditMode.READONLY;
+            this.tbxDealerShortNameBranch.EditMode = ControlEditMode.NoEdit;
             this.tbxDealerShortNameBranch.Enabled = false;
             this.tbxDealerShortNameBranch.ErroCode = 0;
             this.tbxDealerShortNameBranch.LabelForeColor = SystemColors.ControlText;
@@ -82,7 +77,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceBranch.ControlDataCol = "ID|PROVINCENAME|PROVINCECODE";
             this.qsProvinceBranch.ControlLabel = "*NProvince";
             this.qsProvinceBranch.DisplayOnly = true;
-            this.qsProvinceBranch.EditMode = ControlEditMode.ADD;
+            this.qsProvinceBranch.EditMode = ControlEditMode.NewEdit;
             this.qsProvinceBranch.ErroCode = 0;
             this.qsProvinceBranch.ImeMode = ImeMode.NoControl;
             this.qsProvinceBranch.IsShowError = true;
@@ -100,7 +95,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceBranch.SubordinateLength = 0xb9;
             this.qsProvinceBranch.TabIndex = 0x13;
             this.qsProvinceBranch.Tag = "True";
-            this.qsProvinceBranch.validType = ValidType.Text;
+            this.qsProvinceBranch.validType = ValidType.DefaultValidate;
             this.qsProvinceBranch.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qsProvinceBranch_UserBeforeDoubleClick);
             this.qsProvinceBranch.AfterSelectedData += new TipControlSelectHanlder(this.qsProvinceBranch_AfterSelectedData);
             this.qsCityBranch.ButtonLanguageColumn = "";
@@ -110,7 +105,7 @@ namespace QUADEDOR.Mda
             this.qsCityBranch.ControlDataCol = "ID|CITYNAME|CITYCODE";
             this.qsCityBranch.ControlLabel = "*NCity";
             this.qsCityBranch.DisplayOnly = true;
-            this.qsCityBranch.EditMode = ControlEditMode.ADD;
+            this.qsCityBranch.EditMode = ControlEditMode.NewEdit;
             this.qsCityBranch.ErroCode = 0;
             this.qsCityBranch.ImeMode = ImeMode.NoControl;
             this.qsCityBranch.IsShowError = true;
@@ -128,7 +123,7 @@ namespace QUADEDOR.Mda
             this.qsCityBranch.SubordinateLength = 0xb9;
             this.qsCityBranch.TabIndex = 20;
             this.qsCityBranch.Tag = "True";
-            this.qsCityBranch.validType = ValidType.Text;
+            this.qsCityBranch.validType = ValidType.DefaultValidate;
             this.qsCityBranch.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qsCityBranch_UserBeforeDoubleClick);
             this.qsCityBranch.AfterSelectedData += new TipControlSelectHanlder(this.qsCityBranch_AfterSelectedData);
             this.nuAheadDays.ButtonLanguageColumn = "";
@@ -138,7 +133,7 @@ namespace QUADEDOR.Mda
             this.nuAheadDays.ControlLabel = "NAheadDays";
             this.nuAheadDays.DecimalPlaces = 0;
             this.nuAheadDays.DisplayOnly = false;
-            this.nuAheadDays.EditMode = ControlEditMode.ADD;
+            this.nuAheadDays.EditMode = ControlEditMode.NewEdit;
             this.nuAheadDays.ErroCode = 0;
             this.nuAheadDays.LabelWidth = 80;
             this.nuAheadDays.LanguageColumn = "NAheadDays";
@@ -154,7 +149,7 @@ namespace QUADEDOR.Mda
             this.nuAheadDays.Tag = "True";
             this.nuAheadDays.TextAlign = HorizontalAlignment.Right;
             this.nuAheadDays.ThousandSeparator = false;
-            this.nuAheadDays.validType = ValidType.Sequence;
+            this.nuAheadDays.validType = ValidType.DefaultValidate;
             this.cmbxStopReasonBranch.BindingAndSetOriginalValue = false;
             this.cmbxStopReasonBranch.ButtonLanguageColumn = "";
             this.cmbxStopReasonBranch.ButtonLanguageTable = "";
@@ -165,7 +160,7 @@ namespace QUADEDOR.Mda
             this.cmbxStopReasonBranch.ControlLabel = "stopReason";
             this.cmbxStopReasonBranch.DisplayOnly = true;
             this.cmbxStopReasonBranch.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cmbxStopReasonBranch.EditMode = ControlEditMode.ADD;
+            this.cmbxStopReasonBranch.EditMode = ControlEditMode.NewEdit;
             this.cmbxStopReasonBranch.Enabled = false;
             this.cmbxStopReasonBranch.ErroCode = 0;
             this.cmbxStopReasonBranch.LabelWidth = 0x64;
@@ -180,7 +175,7 @@ namespace QUADEDOR.Mda
             this.cmbxStopReasonBranch.Size = new System.Drawing.Size(520, 0x1b);
             this.cmbxStopReasonBranch.TabIndex = 0x19;
             this.cmbxStopReasonBranch.Tag = "True";
-            this.cmbxStopReasonBranch.validType = ValidType.Text;
+            this.cmbxStopReasonBranch.validType = ValidType.DefaultValidate;
             this.cmbxBranchLevel.BindingAndSetOriginalValue = false;
             this.cmbxBranchLevel.ButtonLanguageColumn = "";
             this.cmbxBranchLevel.ButtonLanguageTable = "";
@@ -191,7 +186,7 @@ namespace QUADEDOR.Mda
             this.cmbxBranchLevel.ControlLabel = "*branchLevel";
             this.cmbxBranchLevel.DisplayOnly = false;
             this.cmbxBranchLevel.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cmbxBranchLevel.EditMode = ControlEditMode.ADD;
+            this.cmbxBranchLevel.EditMode = ControlEditMode.NewEdit;
             this.cmbxBranchLevel.ErroCode = 0;
             this.cmbxBranchLevel.LabelWidth = 0x64;
             this.cmbxBranchLevel.LanguageColumn = "VBranchLevel";
@@ -205,14 +200,14 @@ namespace QUADEDOR.Mda
             this.cmbxBranchLevel.Size = new System.Drawing.Size(0x133, 0x1b);
             this.cmbxBranchLevel.TabIndex = 13;
             this.cmbxBranchLevel.Tag = "True";
-            this.cmbxBranchLevel.validType = ValidType.Text;
+            this.cmbxBranchLevel.validType = ValidType.DefaultValidate;
             this.ckbxBranchForSaleBranch.ButtonLanguageColumn = "";
             this.ckbxBranchForSaleBranch.ButtonLanguageTable = "";
             this.ckbxBranchForSaleBranch.Checked = false;
             this.ckbxBranchForSaleBranch.ControlDataCol = "";
             this.ckbxBranchForSaleBranch.ControlLabel = "*branchForSale";
             this.ckbxBranchForSaleBranch.DisplayOnly = false;
-            this.ckbxBranchForSaleBranch.EditMode = ControlEditMode.ADD;
+            this.ckbxBranchForSaleBranch.EditMode = ControlEditMode.NewEdit;
             this.ckbxBranchForSaleBranch.ErroCode = 0;
             this.ckbxBranchForSaleBranch.LabelLeft = true;
             this.ckbxBranchForSaleBranch.LabelWidth = 0x64;
@@ -225,7 +220,7 @@ namespace QUADEDOR.Mda
             this.ckbxBranchForSaleBranch.Size = new System.Drawing.Size(160, 0x1b);
             this.ckbxBranchForSaleBranch.TabIndex = 14;
             this.ckbxBranchForSaleBranch.Tag = "True";
-            this.ckbxBranchForSaleBranch.validType = ValidType.Text;
+            this.ckbxBranchForSaleBranch.validType = ValidType.DefaultValidate;
             this.btnBranchDetail.ButtonLanguageColumn = "";
             this.btnBranchDetail.ButtonLanguageTable = "";
             this.btnBranchDetail.ControlLabel = "Query";
@@ -245,7 +240,7 @@ namespace QUADEDOR.Mda
             this.numBranchID.ControlLabel = "";
             this.numBranchID.DecimalPlaces = 0;
             this.numBranchID.DisplayOnly = false;
-            this.numBranchID.EditMode = ControlEditMode.ADD;
+            this.numBranchID.EditMode = ControlEditMode.NewEdit;
             this.numBranchID.ErroCode = 0;
             this.numBranchID.LabelWidth = 100;
             this.numBranchID.LanguageColumn = "";
@@ -261,7 +256,7 @@ namespace QUADEDOR.Mda
             this.numBranchID.Tag = "False";
             this.numBranchID.TextAlign = HorizontalAlignment.Right;
             this.numBranchID.ThousandSeparator = false;
-            this.numBranchID.validType = ValidType.Sequence;
+            this.numBranchID.validType = ValidType.DefaultValidate;
             this.numBranchID.Visible = false;
             this.dtStopBranch.ButtonLanguageColumn = "";
             this.dtStopBranch.ButtonLanguageTable = "";
@@ -269,7 +264,7 @@ namespace QUADEDOR.Mda
             this.dtStopBranch.ControlDataCol = "";
             this.dtStopBranch.ControlLabel = "stopDate";
             this.dtStopBranch.DisplayOnly = true;
-            this.dtStopBranch.EditMode = ControlEditMode.ADD;
+            this.dtStopBranch.EditMode = ControlEditMode.NewEdit;
             this.dtStopBranch.Enabled = false;
             this.dtStopBranch.ErroCode = 0;
             this.dtStopBranch.Format = DateTimePickerFormat.Long;
@@ -286,7 +281,7 @@ namespace QUADEDOR.Mda
             this.dtStopBranch.Size = new System.Drawing.Size(0x133, 0x1b);
             this.dtStopBranch.TabIndex = 0x18;
             this.dtStopBranch.Tag = "True";
-            this.dtStopBranch.validType = ValidType.Date;
+            this.dtStopBranch.validType = ValidType.DateTimeValidate;
             this.tbxBranchCode.ButtonLanguageColumn = "";
             this.tbxBranchCode.ButtonLanguageTable = "";
             this.tbxBranchCode.CharacterCase = CharacterCasing.Upper;
@@ -294,7 +289,7 @@ namespace QUADEDOR.Mda
             this.tbxBranchCode.ControlImeMode = ImeMode.Hangul;
             this.tbxBranchCode.ControlLabel = "*branchCode";
             this.tbxBranchCode.DisplayOnly = false;
-            this.tbxBranchCode.EditMode = ControlEditMode.ADD;
+            this.tbxBranchCode.EditMode = ControlEditMode.NewEdit;
             this.tbxBranchCode.ErroCode = 0;
             this.tbxBranchCode.LabelForeColor = SystemColors.ControlText;
             this.tbxBranchCode.LabelWidth = 100;
@@ -320,7 +315,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerCodeBranch.ControlImeMode = ImeMode.Disable;
             this.tbxDealerCodeBranch.ControlLabel = "dealerCode";
             this.tbxDealerCodeBranch.DisplayOnly = true;
-            this.tbxDealerCodeBranch.EditMode = ControlEditMode.READONLY;
+            this.tbxDealerCodeBranch.EditMode = ControlEditMode.NoEdit;
             this.tbxDealerCodeBranch.Enabled = false;
             this.tbxDealerCodeBranch.ErroCode = 0;
             this.tbxDealerCodeBranch.LabelForeColor = SystemColors.ControlText;
@@ -349,7 +344,7 @@ namespace QUADEDOR.Mda
             this.tbxBranchName.ControlImeMode = ImeMode.Hangul;
             this.tbxBranchName.ControlLabel = "*branchName";
             this.tbxBranchName.DisplayOnly = false;
-            this.tbxBranchName.EditMode = ControlEditMode.ADD;
+            this.tbxBranchName.EditMode = ControlEditMode.NewEdit;
             this.tbxBranchName.ErroCode = 0;
             this.tbxBranchName.LabelForeColor = SystemColors.ControlText;
             this.tbxBranchName.LabelWidth = 100;
@@ -375,7 +370,7 @@ namespace QUADEDOR.Mda
             this.txtVAddress.ControlImeMode = ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "VAddress";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = ControlEditMode.ADD;
+            this.txtVAddress.EditMode = ControlEditMode.NewEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -400,7 +395,7 @@ namespace QUADEDOR.Mda
             this.rtbxMemoBranch.ControlDataCol = "";
             this.rtbxMemoBranch.ControlLabel = "memo";
             this.rtbxMemoBranch.DisplayOnly = false;
-            this.rtbxMemoBranch.EditMode = ControlEditMode.ADD;
+            this.rtbxMemoBranch.EditMode = ControlEditMode.NewEdit;
             this.rtbxMemoBranch.ErroCode = 0;
             this.rtbxMemoBranch.ForceLengthLimit = false;
             this.rtbxMemoBranch.LabelWidth = 100;
@@ -415,14 +410,14 @@ namespace QUADEDOR.Mda
             this.rtbxMemoBranch.Size = new System.Drawing.Size(0x3e7, 40);
             this.rtbxMemoBranch.TabIndex = 22;
             this.rtbxMemoBranch.Tag = "True";
-            this.rtbxMemoBranch.validType = ValidType.Text;
+            this.rtbxMemoBranch.validType = ValidType.DefaultValidate;
             this.cbVTEMPRECEIVEADDR.ButtonLanguageColumn = "";
             this.cbVTEMPRECEIVEADDR.ButtonLanguageTable = "";
             this.cbVTEMPRECEIVEADDR.Checked = true;
             this.cbVTEMPRECEIVEADDR.ControlDataCol = "VTEMPRECEIVEADDR";
             this.cbVTEMPRECEIVEADDR.ControlLabel = "临时到货地标识1";
             this.cbVTEMPRECEIVEADDR.DisplayOnly = false;
-            this.cbVTEMPRECEIVEADDR.EditMode = ControlEditMode.ADD;
+            this.cbVTEMPRECEIVEADDR.EditMode = ControlEditMode.NewEdit;
             this.cbVTEMPRECEIVEADDR.ErroCode = 0;
             this.cbVTEMPRECEIVEADDR.LabelLeft = true;
             this.cbVTEMPRECEIVEADDR.LabelWidth = 100;
@@ -435,7 +430,7 @@ namespace QUADEDOR.Mda
             this.cbVTEMPRECEIVEADDR.Size = new System.Drawing.Size(160, 0x1b);
             this.cbVTEMPRECEIVEADDR.TabIndex = 0x21;
             this.cbVTEMPRECEIVEADDR.Tag = "True";
-            this.cbVTEMPRECEIVEADDR.validType = ValidType.Text;
+            this.cbVTEMPRECEIVEADDR.validType = ValidType.DefaultValidate;
             this.numEASTLONGITUDE.ButtonLanguageColumn = "";
             this.numEASTLONGITUDE.ButtonLanguageTable = "";
             this.numEASTLONGITUDE.CharacterCase = CharacterCasing.Normal;
@@ -443,7 +438,7 @@ namespace QUADEDOR.Mda
             this.numEASTLONGITUDE.ControlLabel = "经度1";
             this.numEASTLONGITUDE.DecimalPlaces = 6;
             this.numEASTLONGITUDE.DisplayOnly = false;
-            this.numEASTLONGITUDE.EditMode = ControlEditMode.ADD;
+            this.numEASTLONGITUDE.EditMode = ControlEditMode.NewEdit;
             this.numEASTLONGITUDE.ErroCode = 0;
             this.numEASTLONGITUDE.LabelWidth = 0x23;
             this.numEASTLONGITUDE.LanguageColumn = "NLONGITUDE";
@@ -459,7 +454,7 @@ namespace QUADEDOR.Mda
             this.numEASTLONGITUDE.Tag = "True";
             this.numEASTLONGITUDE.TextAlign = HorizontalAlignment.Right;
             this.numEASTLONGITUDE.ThousandSeparator = false;
-            this.numEASTLONGITUDE.validType = ValidType.Sequence;
+            this.numEASTLONGITUDE.validType = ValidType.DefaultValidate;
             this.numNORTHLATITUDE.ButtonLanguageColumn = "";
             this.numNORTHLATITUDE.ButtonLanguageTable = "";
             this.numNORTHLATITUDE.CharacterCase = CharacterCasing.Normal;
@@ -467,7 +462,7 @@ namespace QUADEDOR.Mda
             this.numNORTHLATITUDE.ControlLabel = "纬度1";
             this.numNORTHLATITUDE.DecimalPlaces = 6;
             this.numNORTHLATITUDE.DisplayOnly = false;
-            this.numNORTHLATITUDE.EditMode = ControlEditMode.ADD;
+            this.numNORTHLATITUDE.EditMode = ControlEditMode.NewEdit;
             this.numNORTHLATITUDE.ErroCode = 0;
             this.numNORTHLATITUDE.LabelWidth = 0x23;
             this.numNORTHLATITUDE.LanguageColumn = "NLATITUDE";
@@ -483,7 +478,7 @@ namespace QUADEDOR.Mda
             this.numNORTHLATITUDE.Tag = "True";
             this.numNORTHLATITUDE.TextAlign = HorizontalAlignment.Right;
             this.numNORTHLATITUDE.ThousandSeparator = false;
-            this.numNORTHLATITUDE.validType = ValidType.Sequence;
+            this.numNORTHLATITUDE.validType = ValidType.DefaultValidate;
             this.numVALIDRADIUS.ButtonLanguageColumn = "";
             this.numVALIDRADIUS.ButtonLanguageTable = "";
             this.numVALIDRADIUS.CharacterCase = CharacterCasing.Normal;
@@ -491,7 +486,7 @@ namespace QUADEDOR.Mda
             this.numVALIDRADIUS.ControlLabel = "区域半径(KM)";
             this.numVALIDRADIUS.DecimalPlaces = 6;
             this.numVALIDRADIUS.DisplayOnly = false;
-            this.numVALIDRADIUS.EditMode = ControlEditMode.ADD;
+            this.numVALIDRADIUS.EditMode = ControlEditMode.NewEdit;
             this.numVALIDRADIUS.ErroCode = 0;
             this.numVALIDRADIUS.LabelWidth = 80;
             this.numVALIDRADIUS.LanguageColumn = "NREGIONRADIUS";
@@ -507,7 +502,7 @@ namespace QUADEDOR.Mda
             this.numVALIDRADIUS.Tag = "True";
             this.numVALIDRADIUS.TextAlign = HorizontalAlignment.Right;
             this.numVALIDRADIUS.ThousandSeparator = false;
-            this.numVALIDRADIUS.validType = ValidType.Sequence;
+            this.numVALIDRADIUS.validType = ValidType.DefaultValidate;
             this.numNMile.ButtonLanguageColumn = "";
             this.numNMile.ButtonLanguageTable = "";
             this.numNMile.CharacterCase = CharacterCasing.Normal;
@@ -515,7 +510,7 @@ namespace QUADEDOR.Mda
             this.numNMile.ControlLabel = "里程1";
             this.numNMile.DecimalPlaces = 2;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = ControlEditMode.ADD;
+            this.numNMile.EditMode = ControlEditMode.NewEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 100;
             this.numNMile.LanguageColumn = "NMile";
@@ -531,7 +526,7 @@ namespace QUADEDOR.Mda
             this.numNMile.Tag = "True";
             this.numNMile.TextAlign = HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = false;
-            this.numNMile.validType = ValidType.Sequence;
+            this.numNMile.validType = ValidType.DefaultValidate;
             this.qsNBlnType.ButtonLanguageColumn = "";
             this.qsNBlnType.ButtonLanguageTable = "";
             this.qsNBlnType.CharacterCase = CharacterCasing.Upper;
@@ -539,7 +534,7 @@ namespace QUADEDOR.Mda
             this.qsNBlnType.ControlDataCol = "NBlnType|VBlnTypeName|VBlnType";
             this.qsNBlnType.ControlLabel = "备件运费结算类型1";
             this.qsNBlnType.DisplayOnly = false;
-            this.qsNBlnType.EditMode = ControlEditMode.ADD;
+            this.qsNBlnType.EditMode = ControlEditMode.NewEdit;
             this.qsNBlnType.ErroCode = 0;
             this.qsNBlnType.ImeMode = ImeMode.Disable;
             this.qsNBlnType.IsShowError = true;
@@ -557,7 +552,7 @@ namespace QUADEDOR.Mda
             this.qsNBlnType.SubordinateLength = 0xd8;
             this.qsNBlnType.TabIndex = 0x20;
             this.qsNBlnType.Tag = "True";
-            this.qsNBlnType.validType = ValidType.Text;
+            this.qsNBlnType.validType = ValidType.DefaultValidate;
             this.numNRegionRadius.ButtonLanguageColumn = "";
             this.numNRegionRadius.ButtonLanguageTable = "";
             this.numNRegionRadius.CharacterCase = CharacterCasing.Normal;
@@ -565,7 +560,7 @@ namespace QUADEDOR.Mda
             this.numNRegionRadius.ControlLabel = "NRegionRadius";
             this.numNRegionRadius.DecimalPlaces = 2;
             this.numNRegionRadius.DisplayOnly = false;
-            this.numNRegionRadius.EditMode = ControlEditMode.ADD;
+            this.numNRegionRadius.EditMode = ControlEditMode.NewEdit;
             this.numNRegionRadius.ErroCode = 0;
             this.numNRegionRadius.LabelWidth = 100;
             this.numNRegionRadius.LanguageColumn = "NRegionRadius";
@@ -581,7 +576,7 @@ namespace QUADEDOR.Mda
             this.numNRegionRadius.Tag = "False";
             this.numNRegionRadius.TextAlign = HorizontalAlignment.Right;
             this.numNRegionRadius.ThousandSeparator = false;
-            this.numNRegionRadius.validType = ValidType.Sequence;
+            this.numNRegionRadius.validType = ValidType.DefaultValidate;
             this.numNRegionRadius.Visible = false;
             this.dtcDCreateDate.ButtonLanguageColumn = "";
             this.dtcDCreateDate.ButtonLanguageTable = "";
@@ -589,7 +584,7 @@ namespace QUADEDOR.Mda
             this.dtcDCreateDate.ControlDataCol = "DCreateDate";
             this.dtcDCreateDate.ControlLabel = "DCreateDate";
             this.dtcDCreateDate.DisplayOnly = false;
-            this.dtcDCreateDate.EditMode = ControlEditMode.ADD;
+            this.dtcDCreateDate.EditMode = ControlEditMode.NewEdit;
             this.dtcDCreateDate.ErroCode = 0;
             this.dtcDCreateDate.LabelForeColor = SystemColors.ControlText;
             this.dtcDCreateDate.LabelWidth = 100;
@@ -604,7 +599,7 @@ namespace QUADEDOR.Mda
             this.dtcDCreateDate.Size = new System.Drawing.Size(0x135, 0x1b);
             this.dtcDCreateDate.TabIndex = 0x1d;
             this.dtcDCreateDate.Tag = "False";
-            this.dtcDCreateDate.validType = ValidType.Date;
+            this.dtcDCreateDate.validType = ValidType.DateTimeValidate;
             this.dtcDCreateDate.Visible = false;
             this.txtVCreateDate.ButtonLanguageColumn = "";
             this.txtVCreateDate.ButtonLanguageTable = "";
@@ -613,7 +608,7 @@ namespace QUADEDOR.Mda
             this.txtVCreateDate.ControlImeMode = ImeMode.Hangul;
             this.txtVCreateDate.ControlLabel = "VCreateDate";
             this.txtVCreateDate.DisplayOnly = false;
-            this.txtVCreateDate.EditMode = ControlEditMode.ADD;
+            this.txtVCreateDate.EditMode = ControlEditMode.NewEdit;
             this.txtVCreateDate.ErroCode = 0;
             this.txtVCreateDate.LabelForeColor = SystemColors.ControlText;
             this.txtVCreateDate.LabelWidth = 100;
@@ -640,7 +635,7 @@ namespace QUADEDOR.Mda
             this.txtJf0400.ControlImeMode = ImeMode.Hangul;
             this.txtJf0400.ControlLabel = "手持机编号";
             this.txtJf0400.DisplayOnly = false;
-            this.txtJf0400.EditMode = ControlEditMode.ADD;
+            this.txtJf0400.EditMode = ControlEditMode.NewEdit;
             this.txtJf0400.ErroCode = 0;
             this.txtJf0400.LabelForeColor = SystemColors.ControlText;
             this.txtJf0400.LabelWidth = 0x41;
@@ -667,7 +662,7 @@ namespace QUADEDOR.Mda
             this.txtVorgcertno.ControlImeMode = ImeMode.Hangul;
             this.txtVorgcertno.ControlLabel = "Vorgcertno";
             this.txtVorgcertno.DisplayOnly = false;
-            this.txtVorgcertno.EditMode = ControlEditMode.ADD;
+            this.txtVorgcertno.EditMode = ControlEditMode.NewEdit;
             this.txtVorgcertno.ErroCode = 0;
             this.txtVorgcertno.LabelForeColor = SystemColors.ControlText;
             this.txtVorgcertno.LabelWidth = 100;
@@ -697,7 +692,7 @@ namespace QUADEDOR.Mda
             this.cobVenteprisenature.ControlLabel = "Venteprisenature";
             this.cobVenteprisenature.DisplayOnly = false;
             this.cobVenteprisenature.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVenteprisenature.EditMode = ControlEditMode.ADD;
+            this.cobVenteprisenature.EditMode = ControlEditMode.NewEdit;
             this.cobVenteprisenature.ErroCode = 0;
             this.cobVenteprisenature.LabelWidth = 100;
             this.cobVenteprisenature.LanguageColumn = "Venteprisenature";
@@ -711,7 +706,7 @@ namespace QUADEDOR.Mda
             this.cobVenteprisenature.Size = new System.Drawing.Size(0x135, 0x1b);
             this.cobVenteprisenature.TabIndex = 40;
             this.cobVenteprisenature.Tag = "False";
-            this.cobVenteprisenature.validType = ValidType.Text;
+            this.cobVenteprisenature.validType = ValidType.DefaultValidate;
             this.cobVenteprisenature.Visible = false;
             this.numNregistercapital.ButtonLanguageColumn = "";
             this.numNregistercapital.ButtonLanguageTable = "";
@@ -720,7 +715,7 @@ namespace QUADEDOR.Mda
             this.numNregistercapital.ControlLabel = "Nregistercapital";
             this.numNregistercapital.DecimalPlaces = 2;
             this.numNregistercapital.DisplayOnly = false;
-            this.numNregistercapital.EditMode = ControlEditMode.ADD;
+            this.numNregistercapital.EditMode = ControlEditMode.NewEdit;
             this.numNregistercapital.ErroCode = 0;
             this.numNregistercapital.LabelWidth = 100;
             this.numNregistercapital.LanguageColumn = "Nregistercapital";

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.MultiCombox;
 using QUADEDOR.SVCCommon;
-using SOLRIFEN.UI.UserControls.Grids;
-using SOLRIFEN.UI.UserControls.RegularGrid;
 namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_100_0010_00
@@ -16,7 +13,7 @@ namespace QUADEDOR.Mda
             this.qsCountyDealer.SubordinateLength = 185;
             this.qsCountyDealer.TabIndex = 10;
             this.qsCountyDealer.Tag = "True";
-            this.qsCountyDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.qsCountyDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qsCountyDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCountyDealer_UserBeforeDoubleClick);
             this.cbc_installALLEVIK.ButtonLanguageColumn = "";
             this.cbc_installALLEVIK.ButtonLanguageTable = "";
@@ -24,7 +21,7 @@ namespace QUADEDOR.Mda
             this.cbc_installALLEVIK.ControlDataCol = "";
             this.cbc_installALLEVIK.ControlLabel = "[安装DSERP标识]";
             this.cbc_installALLEVIK.DisplayOnly = false;
-            this.cbc_installALLEVIK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cbc_installALLEVIK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_installALLEVIK.ErroCode = 0;
             this.cbc_installALLEVIK.LabelLeft = true;
             this.cbc_installALLEVIK.LabelWidth = 100;
@@ -37,7 +34,7 @@ namespace QUADEDOR.Mda
             this.cbc_installALLEVIK.Size = new System.Drawing.Size(160, 27);
             this.cbc_installALLEVIK.TabIndex = 36;
             this.cbc_installALLEVIK.Tag = "True";
-            this.cbc_installALLEVIK.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cbc_installALLEVIK.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.txtInvestor.ButtonLanguageColumn = "";
             this.txtInvestor.ButtonLanguageTable = "";
             this.txtInvestor.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -45,7 +42,7 @@ namespace QUADEDOR.Mda
             this.txtInvestor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvestor.ControlLabel = "[公司实际出资人]";
             this.txtInvestor.DisplayOnly = false;
-            this.txtInvestor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.txtInvestor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvestor.ErroCode = 0;
             this.txtInvestor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvestor.LabelWidth = 100;
@@ -74,7 +71,7 @@ namespace QUADEDOR.Mda
             this.cobDealerAttr.ControlLabel = "[经销商属性]";
             this.cobDealerAttr.DisplayOnly = false;
             this.cobDealerAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDealerAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cobDealerAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDealerAttr.ErroCode = 0;
             this.cobDealerAttr.LabelWidth = 100;
             this.cobDealerAttr.LanguageColumn = "VAttr";
@@ -88,7 +85,7 @@ namespace QUADEDOR.Mda
             this.cobDealerAttr.Size = new System.Drawing.Size(307, 27);
             this.cobDealerAttr.TabIndex = 30;
             this.cobDealerAttr.Tag = "True";
-            this.cobDealerAttr.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cobDealerAttr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.cmbxStopReasonDealer.BindingAndSetOriginalValue = false;
             this.cmbxStopReasonDealer.ButtonLanguageColumn = "";
             this.cmbxStopReasonDealer.ButtonLanguageTable = "";
@@ -99,7 +96,7 @@ namespace QUADEDOR.Mda
             this.cmbxStopReasonDealer.ControlLabel = "[停用原因]";
             this.cmbxStopReasonDealer.DisplayOnly = true;
             this.cmbxStopReasonDealer.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxStopReasonDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxStopReasonDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxStopReasonDealer.Enabled = false;
             this.cmbxStopReasonDealer.ErroCode = 0;
             this.cmbxStopReasonDealer.LabelWidth = 100;
@@ -114,14 +111,14 @@ namespace QUADEDOR.Mda
             this.cmbxStopReasonDealer.Size = new System.Drawing.Size(483, 27);
             this.cmbxStopReasonDealer.TabIndex = 35;
             this.cmbxStopReasonDealer.Tag = "True";
-            this.cmbxStopReasonDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxStopReasonDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.rtbxMemoDealer.ButtonLanguageColumn = "";
             this.rtbxMemoDealer.ButtonLanguageTable = "";
             this.rtbxMemoDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.rtbxMemoDealer.ControlDataCol = "";
             this.rtbxMemoDealer.ControlLabel = "[备注]";
             this.rtbxMemoDealer.DisplayOnly = false;
-            this.rtbxMemoDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.rtbxMemoDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbxMemoDealer.ErroCode = 0;
             this.rtbxMemoDealer.ForceLengthLimit = false;
             this.rtbxMemoDealer.LabelWidth = 100;
@@ -136,7 +133,7 @@ namespace QUADEDOR.Mda
             this.rtbxMemoDealer.Size = new System.Drawing.Size(988, 25);
             this.rtbxMemoDealer.TabIndex = 32;
             this.rtbxMemoDealer.Tag = "True";
-            this.rtbxMemoDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.rtbxMemoDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.cmbxDealerLevelDealer.BindingAndSetOriginalValue = false;
             this.cmbxDealerLevelDealer.ButtonLanguageColumn = "";
             this.cmbxDealerLevelDealer.ButtonLanguageTable = "";
@@ -147,7 +144,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerLevelDealer.ControlLabel = "[经销商级别]";
             this.cmbxDealerLevelDealer.DisplayOnly = false;
             this.cmbxDealerLevelDealer.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxDealerLevelDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxDealerLevelDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxDealerLevelDealer.ErroCode = 0;
             this.cmbxDealerLevelDealer.LabelWidth = 100;
             this.cmbxDealerLevelDealer.LanguageColumn = "VDealerLevel";
@@ -161,7 +158,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerLevelDealer.Size = new System.Drawing.Size(307, 27);
             this.cmbxDealerLevelDealer.TabIndex = 29;
             this.cmbxDealerLevelDealer.Tag = "True";
-            this.cmbxDealerLevelDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxDealerLevelDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.tbxDealerCode.ButtonLanguageColumn = "";
             this.tbxDealerCode.ButtonLanguageTable = "";
             this.tbxDealerCode.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
@@ -169,7 +166,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerCode.ControlLabel = "[*经销商代码]";
             this.tbxDealerCode.DisplayOnly = true;
-            this.tbxDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerCode.ErroCode = 0;
             this.tbxDealerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxDealerCode.LabelWidth = 100;
@@ -198,7 +195,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerGroup3.ControlLabel = "[经销商分组3]";
             this.cmbxDealerGroup3.DisplayOnly = false;
             this.cmbxDealerGroup3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxDealerGroup3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxDealerGroup3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxDealerGroup3.ErroCode = 0;
             this.cmbxDealerGroup3.LabelWidth = 100;
             this.cmbxDealerGroup3.LanguageColumn = "VDealerGroup3";
@@ -212,7 +209,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerGroup3.Size = new System.Drawing.Size(331, 27);
             this.cmbxDealerGroup3.TabIndex = 28;
             this.cmbxDealerGroup3.Tag = "True";
-            this.cmbxDealerGroup3.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxDealerGroup3.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.tbxDealerShortName.ButtonLanguageColumn = "";
             this.tbxDealerShortName.ButtonLanguageTable = "";
             this.tbxDealerShortName.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -220,7 +217,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxDealerShortName.ControlLabel = "[*经销商简称]";
             this.tbxDealerShortName.DisplayOnly = false;
-            this.tbxDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerShortName.ErroCode = 0;
             this.tbxDealerShortName.ForceLengthLimit = true;
             this.tbxDealerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -250,7 +247,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerGroup2.ControlLabel = "[经销商分组2]";
             this.cmbxDealerGroup2.DisplayOnly = false;
             this.cmbxDealerGroup2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxDealerGroup2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxDealerGroup2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxDealerGroup2.ErroCode = 0;
             this.cmbxDealerGroup2.LabelWidth = 100;
             this.cmbxDealerGroup2.LanguageColumn = "VDealerGroup2";
@@ -264,14 +261,14 @@ namespace QUADEDOR.Mda
             this.cmbxDealerGroup2.Size = new System.Drawing.Size(307, 27);
             this.cmbxDealerGroup2.TabIndex = 27;
             this.cmbxDealerGroup2.Tag = "True";
-            this.cmbxDealerGroup2.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxDealerGroup2.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.dtStopDateDealer.ButtonLanguageColumn = "";
             this.dtStopDateDealer.ButtonLanguageTable = "";
             this.dtStopDateDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtStopDateDealer.ControlDataCol = "";
             this.dtStopDateDealer.ControlLabel = "[停用日期]";
             this.dtStopDateDealer.DisplayOnly = true;
-            this.dtStopDateDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.dtStopDateDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStopDateDealer.Enabled = false;
             this.dtStopDateDealer.ErroCode = 0;
             this.dtStopDateDealer.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -288,7 +285,7 @@ namespace QUADEDOR.Mda
             this.dtStopDateDealer.Size = new System.Drawing.Size(307, 27);
             this.dtStopDateDealer.TabIndex = 34;
             this.dtStopDateDealer.Tag = "True";
-            this.dtStopDateDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStopDateDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.tbxDealerName.ButtonLanguageColumn = "";
             this.tbxDealerName.ButtonLanguageTable = "";
             this.tbxDealerName.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -296,7 +293,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxDealerName.ControlLabel = "[*经销商名称]";
             this.tbxDealerName.DisplayOnly = false;
-            this.tbxDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxDealerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerName.ErroCode = 0;
             this.tbxDealerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxDealerName.LabelWidth = 100;
@@ -321,7 +318,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopFlagDealer.ControlDataCol = "";
             this.ckbxStopFlagDealer.ControlLabel = "[停用标识]";
             this.ckbxStopFlagDealer.DisplayOnly = false;
-            this.ckbxStopFlagDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.ckbxStopFlagDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlagDealer.ErroCode = 0;
             this.ckbxStopFlagDealer.LabelLeft = true;
             this.ckbxStopFlagDealer.LabelWidth = 100;
@@ -334,7 +331,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopFlagDealer.Size = new System.Drawing.Size(160, 27);
             this.ckbxStopFlagDealer.TabIndex = 33;
             this.ckbxStopFlagDealer.Tag = "True";
-            this.ckbxStopFlagDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.ckbxStopFlagDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.ckbxStopFlagDealer.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.cbxStopFlagDealer_CheckedChanged);
             this.cmbxDealerGroup1.BindingAndSetOriginalValue = false;
             this.cmbxDealerGroup1.ButtonLanguageColumn = "";
@@ -346,7 +343,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerGroup1.ControlLabel = "[经销商分组1]";
             this.cmbxDealerGroup1.DisplayOnly = false;
             this.cmbxDealerGroup1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxDealerGroup1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxDealerGroup1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxDealerGroup1.ErroCode = 0;
             this.cmbxDealerGroup1.LabelWidth = 100;
             this.cmbxDealerGroup1.LanguageColumn = "VDealerGroup1";
@@ -360,14 +357,14 @@ namespace QUADEDOR.Mda
             this.cmbxDealerGroup1.Size = new System.Drawing.Size(307, 27);
             this.cmbxDealerGroup1.TabIndex = 26;
             this.cmbxDealerGroup1.Tag = "True";
-            this.cmbxDealerGroup1.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxDealerGroup1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.dtDealerCreate.ButtonLanguageColumn = "";
             this.dtDealerCreate.ButtonLanguageTable = "";
             this.dtDealerCreate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtDealerCreate.ControlDataCol = "DCreate";
             this.dtDealerCreate.ControlLabel = "[建档日期]";
             this.dtDealerCreate.DisplayOnly = true;
-            this.dtDealerCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.dtDealerCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDealerCreate.Enabled = false;
             this.dtDealerCreate.ErroCode = 0;
             this.dtDealerCreate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -384,7 +381,7 @@ namespace QUADEDOR.Mda
             this.dtDealerCreate.Size = new System.Drawing.Size(332, 27);
             this.dtDealerCreate.TabIndex = 31;
             this.dtDealerCreate.Tag = "True";
-            this.dtDealerCreate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDealerCreate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.cmbxDealerTypeDealer.BindingAndSetOriginalValue = false;
             this.cmbxDealerTypeDealer.ButtonLanguageColumn = "";
             this.cmbxDealerTypeDealer.ButtonLanguageTable = "";
@@ -395,7 +392,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerTypeDealer.ControlLabel = "[*经销商类型]";
             this.cmbxDealerTypeDealer.DisplayOnly = false;
             this.cmbxDealerTypeDealer.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxDealerTypeDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxDealerTypeDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxDealerTypeDealer.ErroCode = 0;
             this.cmbxDealerTypeDealer.LabelWidth = 100;
             this.cmbxDealerTypeDealer.LanguageColumn = "VDealerType";
@@ -409,7 +406,7 @@ namespace QUADEDOR.Mda
             this.cmbxDealerTypeDealer.Size = new System.Drawing.Size(331, 27);
             this.cmbxDealerTypeDealer.TabIndex = 25;
             this.cmbxDealerTypeDealer.Tag = "True";
-            this.cmbxDealerTypeDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxDealerTypeDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.cmbxBelongtosysDealer.BindingAndSetOriginalValue = false;
             this.cmbxBelongtosysDealer.ButtonLanguageColumn = "";
             this.cmbxBelongtosysDealer.ButtonLanguageTable = "";
@@ -420,7 +417,7 @@ namespace QUADEDOR.Mda
             this.cmbxBelongtosysDealer.ControlLabel = "[隶属系统代码]";
             this.cmbxBelongtosysDealer.DisplayOnly = false;
             this.cmbxBelongtosysDealer.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxBelongtosysDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxBelongtosysDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxBelongtosysDealer.ErroCode = 0;
             this.cmbxBelongtosysDealer.LabelWidth = 100;
             this.cmbxBelongtosysDealer.LanguageColumn = "VBelongToSys";
@@ -434,7 +431,7 @@ namespace QUADEDOR.Mda
             this.cmbxBelongtosysDealer.Size = new System.Drawing.Size(307, 27);
             this.cmbxBelongtosysDealer.TabIndex = 24;
             this.cmbxBelongtosysDealer.Tag = "True";
-            this.cmbxBelongtosysDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxBelongtosysDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qsProvinceDealer.ButtonLanguageColumn = "";
             this.qsProvinceDealer.ButtonLanguageTable = "";
             this.qsProvinceDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -442,7 +439,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceDealer.ControlDataCol = "ID|VProvinceName|VProvinceCode";
             this.qsProvinceDealer.ControlLabel = "[*省]";
             this.qsProvinceDealer.DisplayOnly = true;
-            this.qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvinceDealer.ErroCode = 0;
             this.qsProvinceDealer.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsProvinceDealer.IsShowError = true;
@@ -460,7 +457,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceDealer.SubordinateLength = 185;
             this.qsProvinceDealer.TabIndex = 8;
             this.qsProvinceDealer.Tag = "True";
-            this.qsProvinceDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.qsProvinceDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qsProvinceDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsProvinceDealer_UserBeforeDoubleClick);
             this.qsProvinceDealer.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsProvinceDealer_AfterSelectedData);
             this.cmbxOwnershipDealer.BindingAndSetOriginalValue = false;
@@ -473,7 +470,7 @@ namespace QUADEDOR.Mda
             this.cmbxOwnershipDealer.ControlLabel = "[所有制代码]";
             this.cmbxOwnershipDealer.DisplayOnly = false;
             this.cmbxOwnershipDealer.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxOwnershipDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.cmbxOwnershipDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxOwnershipDealer.ErroCode = 0;
             this.cmbxOwnershipDealer.LabelWidth = 100;
             this.cmbxOwnershipDealer.LanguageColumn = "VOwnership";
@@ -487,7 +484,7 @@ namespace QUADEDOR.Mda
             this.cmbxOwnershipDealer.Size = new System.Drawing.Size(307, 27);
             this.cmbxOwnershipDealer.TabIndex = 23;
             this.cmbxOwnershipDealer.Tag = "True";
-            this.cmbxOwnershipDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.cmbxOwnershipDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qsCityDealer.ButtonLanguageColumn = "";
             this.qsCityDealer.ButtonLanguageTable = "";
             this.qsCityDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -495,7 +492,7 @@ namespace QUADEDOR.Mda
             this.qsCityDealer.ControlDataCol = "ID|CITYNAME|CITYCODE";
             this.qsCityDealer.ControlLabel = "[*市]";
             this.qsCityDealer.DisplayOnly = true;
-            this.qsCityDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.qsCityDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCityDealer.ErroCode = 0;
             this.qsCityDealer.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsCityDealer.IsShowError = true;
@@ -513,7 +510,7 @@ namespace QUADEDOR.Mda
             this.qsCityDealer.SubordinateLength = 185;
             this.qsCityDealer.TabIndex = 9;
             this.qsCityDealer.Tag = "True";
-            this.qsCityDealer.validType = SOLRIFEN.UI.UserControls.ValidType.MustNotEmpty;
+            this.qsCityDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qsCityDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCityDealer_UserBeforeDoubleClick);
             this.qsCityDealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCityDealer_UserAfterDoubleClick);
             this.qsCityDealer.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsCityDealer_AfterSelectedData);
@@ -524,7 +521,7 @@ namespace QUADEDOR.Mda
             this.tbxTelDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxTelDealer.ControlLabel = "[联系电话]";
             this.tbxTelDealer.DisplayOnly = false;
-            this.tbxTelDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxTelDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxTelDealer.ErroCode = 0;
             this.tbxTelDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxTelDealer.LabelWidth = 100;
@@ -550,7 +547,7 @@ namespace QUADEDOR.Mda
             this.tbxMobileDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMobileDealer.ControlLabel = "[移动电话]";
             this.tbxMobileDealer.DisplayOnly = false;
-            this.tbxMobileDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxMobileDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMobileDealer.ErroCode = 0;
             this.tbxMobileDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMobileDealer.LabelWidth = 100;
@@ -576,7 +573,7 @@ namespace QUADEDOR.Mda
             this.tbxFaxDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxFaxDealer.ControlLabel = "[传真]";
             this.tbxFaxDealer.DisplayOnly = false;
-            this.tbxFaxDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxFaxDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxFaxDealer.ErroCode = 0;
             this.tbxFaxDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxFaxDealer.LabelWidth = 100;
@@ -602,7 +599,7 @@ namespace QUADEDOR.Mda
             this.tbxZipDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxZipDealer.ControlLabel = "[邮编]";
             this.tbxZipDealer.DisplayOnly = false;
-            this.tbxZipDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxZipDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxZipDealer.ErroCode = 0;
             this.tbxZipDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxZipDealer.LabelWidth = 100;
@@ -628,7 +625,7 @@ namespace QUADEDOR.Mda
             this.tbxEmailDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxEmailDealer.ControlLabel = "[email]";
             this.tbxEmailDealer.DisplayOnly = false;
-            this.tbxEmailDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxEmailDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxEmailDealer.ErroCode = 0;
             this.tbxEmailDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxEmailDealer.LabelWidth = 100;
@@ -654,7 +651,7 @@ namespace QUADEDOR.Mda
             this.tbxURLDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxURLDealer.ControlLabel = "[网址]";
             this.tbxURLDealer.DisplayOnly = false;
-            this.tbxURLDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxURLDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxURLDealer.ErroCode = 0;
             this.tbxURLDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxURLDealer.LabelWidth = 100;
@@ -680,7 +677,7 @@ namespace QUADEDOR.Mda
             this.tbxManagerMobileDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxManagerMobileDealer.ControlLabel = "[总经理移动电话]";
             this.tbxManagerMobileDealer.DisplayOnly = false;
-            this.tbxManagerMobileDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tbxManagerMobileDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxManagerMobileDealer.ErroCode = 0;
             this.tbxManagerMobileDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxManagerMobileDealer.LabelWidth = 100;

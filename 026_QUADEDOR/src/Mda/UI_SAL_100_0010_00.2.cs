@@ -3,7 +3,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.FlexCell;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System;
 using System.Collections.Generic;
@@ -12,11 +11,13 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
-using SOLRIFEN.UI.Common.Authority;
 using QUADEDOR.Common;
-using SOLRIFEN.UI.Global.Enumerable;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SysTipSourceSvc;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using QUADEDOR.Jalrivia;
 
 namespace QUADEDOR.Mda
 {
@@ -182,7 +183,7 @@ namespace QUADEDOR.Mda
 
             // Only for the Lorneren customer group are continent fields pre-filled with the
             // defaults held in vContinentID, vContinentCode and vContinentName.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Lorneren)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 SetContinentValue();
             }
@@ -275,7 +276,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void Initialization()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TorveNix)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 Flat.Visible = true;
                 Band.Visible = false;
@@ -586,13 +587,13 @@ namespace QUADEDOR.Mda
             // basic-info and branch tabs are switched to that mode.
             if (vCombDealerFlag == "1")
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SearchButton, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
                 SetPageDealerBasicInfoEnabled(vCombDealerFlag);
                 SetPageDealerForBranchEnabled(vCombDealerFlag);
             }
             else
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SearchButton, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
             }
 
             btnBranchForBand.ButtonClick += new ButtonClickeHanlder(btnBranchForBand_ButtonClick);

@@ -24,7 +24,7 @@ namespace QUADEDOR.Mda
             this.tbxBusTelSale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBusTelSale.ControlLabel = "busTelSale";
             this.tbxBusTelSale.DisplayOnly = false;
-            this.tbxBusTelSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.tbxBusTelSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBusTelSale.ErroCode = 0;
             this.tbxBusTelSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxBusTelSale.LabelWidth = 100;
@@ -53,7 +53,7 @@ namespace QUADEDOR.Mda
             this.tbxMobileSale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMobileSale.ControlLabel = "mobile";
             this.tbxMobileSale.DisplayOnly = false;
-            this.tbxMobileSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.tbxMobileSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMobileSale.ErroCode = 0;
             this.tbxMobileSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMobileSale.LabelWidth = 80;
@@ -82,7 +82,7 @@ namespace QUADEDOR.Mda
             this.tbxTelSal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxTelSal.ControlLabel = "Tel";
             this.tbxTelSal.DisplayOnly = false;
-            this.tbxTelSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.tbxTelSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxTelSal.ErroCode = 0;
             this.tbxTelSal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxTelSal.LabelWidth = 100;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Mda
             this.cobDepositStrategy.ControlLabel = "DepositStrategy";
             this.cobDepositStrategy.DisplayOnly = false;
             this.cobDepositStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDepositStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.cobDepositStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDepositStrategy.ErroCode = 0;
             this.cobDepositStrategy.LabelWidth = 100;
             this.cobDepositStrategy.LanguageColumn = "VDepositStrategy";
@@ -142,7 +142,7 @@ namespace QUADEDOR.Mda
             this.cmbxPriceStrategySale.ControlLabel = "*priceStrategy";
             this.cmbxPriceStrategySale.DisplayOnly = false;
             this.cmbxPriceStrategySale.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxPriceStrategySale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.cmbxPriceStrategySale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxPriceStrategySale.ErroCode = 0;
             this.cmbxPriceStrategySale.LabelWidth = 100;
             this.cmbxPriceStrategySale.LanguageColumn = "VPriceStrategyDesc";
@@ -170,7 +170,7 @@ namespace QUADEDOR.Mda
             this.cmbxSaleAreaSale.ControlLabel = "*saleArea";
             this.cmbxSaleAreaSale.DisplayOnly = false;
             this.cmbxSaleAreaSale.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxSaleAreaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cmbxSaleAreaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxSaleAreaSale.ErroCode = 0;
             this.cmbxSaleAreaSale.LabelWidth = 100;
             this.cmbxSaleAreaSale.LanguageColumn = "VSaleAreaName";
@@ -196,7 +196,7 @@ namespace QUADEDOR.Mda
             this.qsOrganSale.ControlDataCol = "NOrgan|VOrganName|VOrganCode";
             this.qsOrganSale.ControlLabel = "[*销售组织]";
             this.qsOrganSale.DisplayOnly = true;
-            this.qsOrganSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.qsOrganSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrganSale.ErroCode = 0;
             this.qsOrganSale.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrganSale.IsShowError = true;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerShortNameSale.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerShortNameSale.ControlLabel = "dealerShname";
             this.tbxDealerShortNameSale.DisplayOnly = true;
-            this.tbxDealerShortNameSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.tbxDealerShortNameSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerShortNameSale.Enabled = false;
             this.tbxDealerShortNameSale.ErroCode = 0;
             this.tbxDealerShortNameSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerCodeSale.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerCodeSale.ControlLabel = "dealerCode";
             this.tbxDealerCodeSale.DisplayOnly = true;
-            this.tbxDealerCodeSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.tbxDealerCodeSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerCodeSale.Enabled = false;
             this.tbxDealerCodeSale.ErroCode = 0;
             this.tbxDealerCodeSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -296,7 +296,7 @@ namespace QUADEDOR.Mda
             this.dgvSale.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSale.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSale.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSale.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataInput;
+            this.dgvSale.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSale.HideColumnsUndefinedInDataObject = true;
             this.dgvSale.IfHideZero = false;
             this.dgvSale.IsShowRowNumber = true;
@@ -442,7 +442,7 @@ namespace QUADEDOR.Mda
             this.ckbxfictitiousflag.ControlDataCol = "";
             this.ckbxfictitiousflag.ControlLabel = "vfictitiousflag";
             this.ckbxfictitiousflag.DisplayOnly = false;
-            this.ckbxfictitiousflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.ckbxfictitiousflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxfictitiousflag.ErroCode = 0;
             this.ckbxfictitiousflag.LabelLeft = true;
             this.ckbxfictitiousflag.LabelWidth = 100;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Mda
             this.combVCooperateFlag.ControlLabel = "合作属性1";
             this.combVCooperateFlag.DisplayOnly = false;
             this.combVCooperateFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.combVCooperateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.combVCooperateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.combVCooperateFlag.ErroCode = 0;
             this.combVCooperateFlag.LabelWidth = 100;
             this.combVCooperateFlag.LanguageColumn = "VCooperateFlag";
@@ -509,7 +509,7 @@ namespace QUADEDOR.Mda
             this.qsSPADFTTRC.ControlDataCol = "NSPADFTTRC|VSPADFTTRCText|VSPADFTTRC";
             this.qsSPADFTTRC.ControlLabel = "[默认承运商]";
             this.qsSPADFTTRC.DisplayOnly = false;
-            this.qsSPADFTTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.qsSPADFTTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSPADFTTRC.ErroCode = 0;
             this.qsSPADFTTRC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSPADFTTRC.IsShowError = true;
@@ -537,7 +537,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopBranch.ControlDataCol = "";
             this.ckbxStopBranch.ControlLabel = "stop";
             this.ckbxStopBranch.DisplayOnly = false;
-            this.ckbxStopBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.ckbxStopBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopBranch.ErroCode = 0;
             this.ckbxStopBranch.LabelLeft = true;
             this.ckbxStopBranch.LabelWidth = 100;
@@ -565,7 +565,7 @@ namespace QUADEDOR.Mda
             this.cobSPADFTPickupType.ControlLabel = "[备件默认运输方式]";
             this.cobSPADFTPickupType.DisplayOnly = false;
             this.cobSPADFTPickupType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPADFTPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.cobSPADFTPickupType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPADFTPickupType.ErroCode = 0;
             this.cobSPADFTPickupType.LabelWidth = 120;
             this.cobSPADFTPickupType.LanguageColumn = "VSPADFTPickupType";
@@ -590,7 +590,7 @@ namespace QUADEDOR.Mda
             this.qsRegionBranch.ControlDataCol = "ID|VRegionName|VRegionCode";
             this.qsRegionBranch.ControlLabel = "*NRegion";
             this.qsRegionBranch.DisplayOnly = true;
-            this.qsRegionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.qsRegionBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRegionBranch.ErroCode = 0;
             this.qsRegionBranch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsRegionBranch.IsShowError = true;
@@ -621,7 +621,7 @@ namespace QUADEDOR.Mda
             this.qsCountryBranch.ControlDataCol = "ID|VCountryName|VCountryCode";
             this.qsCountryBranch.ControlLabel = "*NCountry";
             this.qsCountryBranch.DisplayOnly = true;
-            this.qsCountryBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.qsCountryBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountryBranch.ErroCode = 0;
             this.qsCountryBranch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsCountryBranch.IsShowError = true;
@@ -652,7 +652,7 @@ namespace QUADEDOR.Mda
             this.qsContinentBranch.ControlDataCol = "NContinentID|VContinentName|VContinentCode";
             this.qsContinentBranch.ControlLabel = "*NContinent";
             this.qsContinentBranch.DisplayOnly = true;
-            this.qsContinentBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.qsContinentBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsContinentBranch.ErroCode = 0;
             this.qsContinentBranch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsContinentBranch.IsShowError = true;
@@ -681,7 +681,7 @@ namespace QUADEDOR.Mda
             this.chkSVC.ControlDataCol = "VSVC";
             this.chkSVC.ControlLabel = "#服务标识";
             this.chkSVC.DisplayOnly = false;
-            this.chkSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.chkSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSVC.ErroCode = 0;
             this.chkSVC.LabelLeft = true;
             this.chkSVC.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.Mda
             this.chkSPA.ControlDataCol = "VSPA";
             this.chkSPA.ControlLabel = "#备件标识";
             this.chkSPA.DisplayOnly = false;
-            this.chkSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.chkSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSPA.ErroCode = 0;
             this.chkSPA.LabelLeft = true;
             this.chkSPA.LabelWidth = 100;
@@ -728,7 +728,7 @@ namespace QUADEDOR.Mda
             this.chkSAL.ControlDataCol = "";
             this.chkSAL.ControlLabel = "#整车标识";
             this.chkSAL.DisplayOnly = false;
-            this.chkSAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.chkSAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSAL.ErroCode = 0;
             this.chkSAL.LabelLeft = true;
             this.chkSAL.LabelWidth = 100;
@@ -767,7 +767,7 @@ namespace QUADEDOR.Mda
             this.qsCountyBranch.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCountyBranch.ControlLabel = "*NCountyID";
             this.qsCountyBranch.DisplayOnly = true;
-            this.qsCountyBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FileToControl;
+            this.qsCountyBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountyBranch.ErroCode = 0;
             this.qsCountyBranch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsCountyBranch.IsShowError = true;

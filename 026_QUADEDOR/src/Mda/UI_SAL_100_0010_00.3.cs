@@ -7,14 +7,9 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 
-using USER_INFO = QUADEDOR.SYS03.UserInfo;
-using DMSCTLConstDefine = SOLRIFEN.UI.Common.ConstDefine;
-using TELLAVEXConstDefine =SOLRIFEN.UI.Common.ConstDefine;
-using SERVER_IP=QUADEDOR.SYS03.AppServerInfo;
 using System.ServiceModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Common.Helpers;
 
 namespace QUADEDOR.Mda
 {
@@ -729,11 +724,11 @@ namespace QUADEDOR.Mda
             // When vCombDealerFlag is "1", the Add button is hidden.
             if (vCombDealerFlag == "1")
             {
-                ChangeToolStripButtonVisible(ToolButton.iAdd, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.iAdd, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
             }
         }
 
@@ -760,7 +755,7 @@ namespace QUADEDOR.Mda
                 this.SetDealerCodeReadable();
 
                 // beacuse this form need  reference by other form , so  it is need write this 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.CHINA)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     // The continent default comes from fields held by the form, and is applied
                     // only for the CHINA customer group.
@@ -859,10 +854,10 @@ namespace QUADEDOR.Mda
             // Only users with the modify-province right can edit the flag. Everyone else sees it
             // as display-only.
             if (this.isModifyProvince) { //有修改增加权限
-                this.cbxModifyProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+                this.cbxModifyProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else {
-                this.cbxModifyProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.cbxModifyProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
     }

@@ -3,13 +3,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using QUADEDOR.Public;
-using QUADEDOR.Public.AdvancedUserControl;
-using DMS.Business;
-using DMS.Business.Cache;
-using SOLRIFEN.UI.BasicForm;
-using SOLRIFEN.UI.InterfaceSpecification;
-using SOLRIFEN.UI.Language;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 #endregion
@@ -46,7 +39,7 @@ namespace QUADEDOR.Mda
             this.numNregistercapital.Tag = "False";
             this.numNregistercapital.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNregistercapital.ThousandSeparator = false;
-            this.numNregistercapital.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.numNregistercapital.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNregistercapital.Visible = false;
             // 
             // cobVfinancesituation
@@ -61,7 +54,7 @@ namespace QUADEDOR.Mda
             this.cobVfinancesituation.ControlLabel = "Vfinancesituation";
             this.cobVfinancesituation.DisplayOnly = false;
             this.cobVfinancesituation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinancesituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVfinancesituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVfinancesituation.ErroCode = 0;
             this.cobVfinancesituation.LabelWidth = 100;
             this.cobVfinancesituation.LanguageColumn = "Vfinancesituation";
@@ -75,7 +68,7 @@ namespace QUADEDOR.Mda
             this.cobVfinancesituation.Size = new System.Drawing.Size(309, 27);
             this.cobVfinancesituation.TabIndex = 42;
             this.cobVfinancesituation.Tag = "False";
-            this.cobVfinancesituation.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVfinancesituation.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobVfinancesituation.Visible = false;
             // 
             // cobVcooperateway
@@ -90,7 +83,7 @@ namespace QUADEDOR.Mda
             this.cobVcooperateway.ControlLabel = "Vcooperateway";
             this.cobVcooperateway.DisplayOnly = false;
             this.cobVcooperateway.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVcooperateway.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVcooperateway.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVcooperateway.ErroCode = 0;
             this.cobVcooperateway.LabelWidth = 100;
             this.cobVcooperateway.LanguageColumn = "Vcooperateway";
@@ -104,7 +97,7 @@ namespace QUADEDOR.Mda
             this.cobVcooperateway.Size = new System.Drawing.Size(309, 27);
             this.cobVcooperateway.TabIndex = 43;
             this.cobVcooperateway.Tag = "False";
-            this.cobVcooperateway.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVcooperateway.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobVcooperateway.Visible = false;
             // 
             // cobVpretnet
@@ -119,7 +112,7 @@ namespace QUADEDOR.Mda
             this.cobVpretnet.ControlLabel = "Vpretnet";
             this.cobVpretnet.DisplayOnly = false;
             this.cobVpretnet.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVpretnet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVpretnet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVpretnet.ErroCode = 0;
             this.cobVpretnet.LabelWidth = 100;
             this.cobVpretnet.LanguageColumn = "Vpretnet";
@@ -133,7 +126,7 @@ namespace QUADEDOR.Mda
             this.cobVpretnet.Size = new System.Drawing.Size(309, 27);
             this.cobVpretnet.TabIndex = 44;
             this.cobVpretnet.Tag = "False";
-            this.cobVpretnet.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVpretnet.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobVpretnet.Visible = false;
             // 
             // dtcDrequestnet
@@ -144,7 +137,7 @@ namespace QUADEDOR.Mda
             this.dtcDrequestnet.ControlDataCol = "Drequestnet";
             this.dtcDrequestnet.ControlLabel = "Drequestnet";
             this.dtcDrequestnet.DisplayOnly = false;
-            this.dtcDrequestnet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDrequestnet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDrequestnet.ErroCode = 0;
             this.dtcDrequestnet.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDrequestnet.LabelWidth = 100;
@@ -159,7 +152,7 @@ namespace QUADEDOR.Mda
             this.dtcDrequestnet.Size = new System.Drawing.Size(309, 27);
             this.dtcDrequestnet.TabIndex = 45;
             this.dtcDrequestnet.Tag = "False";
-            this.dtcDrequestnet.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDrequestnet.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDrequestnet.Visible = false;
             // 
             // cobVfigurecompersate
@@ -174,7 +167,7 @@ namespace QUADEDOR.Mda
             this.cobVfigurecompersate.ControlLabel = "Vfigurecompersate";
             this.cobVfigurecompersate.DisplayOnly = false;
             this.cobVfigurecompersate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfigurecompersate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVfigurecompersate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVfigurecompersate.ErroCode = 0;
             this.cobVfigurecompersate.LabelWidth = 100;
             this.cobVfigurecompersate.LanguageColumn = "Vfigurecompersate";
@@ -188,7 +181,7 @@ namespace QUADEDOR.Mda
             this.cobVfigurecompersate.Size = new System.Drawing.Size(309, 27);
             this.cobVfigurecompersate.TabIndex = 46;
             this.cobVfigurecompersate.Tag = "False";
-            this.cobVfigurecompersate.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVfigurecompersate.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobVfigurecompersate.Visible = false;
             // 
             // dtcDbegincompersate
@@ -199,7 +192,7 @@ namespace QUADEDOR.Mda
             this.dtcDbegincompersate.ControlDataCol = "Dbegincompersate";
             this.dtcDbegincompersate.ControlLabel = "Dbegincompersate";
             this.dtcDbegincompersate.DisplayOnly = false;
-            this.dtcDbegincompersate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDbegincompersate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDbegincompersate.ErroCode = 0;
             this.dtcDbegincompersate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDbegincompersate.LabelWidth = 100;
@@ -214,7 +207,7 @@ namespace QUADEDOR.Mda
             this.dtcDbegincompersate.Size = new System.Drawing.Size(309, 27);
             this.dtcDbegincompersate.TabIndex = 47;
             this.dtcDbegincompersate.Tag = "False";
-            this.dtcDbegincompersate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDbegincompersate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDbegincompersate.Visible = false;
             // 
             // numNfigureamount
@@ -226,7 +219,7 @@ namespace QUADEDOR.Mda
             this.numNfigureamount.ControlLabel = "Nfigureamount";
             this.numNfigureamount.DecimalPlaces = 2;
             this.numNfigureamount.DisplayOnly = false;
-            this.numNfigureamount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNfigureamount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNfigureamount.ErroCode = 0;
             this.numNfigureamount.LabelWidth = 100;
             this.numNfigureamount.LanguageColumn = "Nfigureamount";
@@ -250,7 +243,7 @@ namespace QUADEDOR.Mda
             this.numNfigureamount.Tag = "False";
             this.numNfigureamount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNfigureamount.ThousandSeparator = false;
-            this.numNfigureamount.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.numNfigureamount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNfigureamount.Visible = false;
             // 
             // numNsigularamount
@@ -262,7 +255,7 @@ namespace QUADEDOR.Mda
             this.numNsigularamount.ControlLabel = "Nsigularamount";
             this.numNsigularamount.DecimalPlaces = 2;
             this.numNsigularamount.DisplayOnly = false;
-            this.numNsigularamount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNsigularamount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNsigularamount.ErroCode = 0;
             this.numNsigularamount.LabelWidth = 100;
             this.numNsigularamount.LanguageColumn = "Nsigularamount";
@@ -286,7 +279,7 @@ namespace QUADEDOR.Mda
             this.numNsigularamount.Tag = "False";
             this.numNsigularamount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNsigularamount.ThousandSeparator = false;
-            this.numNsigularamount.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.numNsigularamount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNsigularamount.Visible = false;
             // 
             // txtVlegalperaon
@@ -298,7 +291,7 @@ namespace QUADEDOR.Mda
             this.txtVlegalperaon.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVlegalperaon.ControlLabel = "法人1";
             this.txtVlegalperaon.DisplayOnly = false;
-            this.txtVlegalperaon.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVlegalperaon.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVlegalperaon.ErroCode = 0;
             this.txtVlegalperaon.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVlegalperaon.LabelWidth = 100;
@@ -337,7 +330,7 @@ namespace QUADEDOR.Mda
             this.dgvBranch.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBranch.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBranch.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBranch.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.HighLightRow;
+            this.dgvBranch.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBranch.HideColumnsUndefinedInDataObject = true;
             this.dgvBranch.IfHideZero = false;
             this.dgvBranch.IsShowRowNumber = true;
@@ -460,7 +453,7 @@ namespace QUADEDOR.Mda
             this.numNTransFee.ControlLabel = "旧机运费";
             this.numNTransFee.DecimalPlaces = 2;
             this.numNTransFee.DisplayOnly = false;
-            this.numNTransFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNTransFee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTransFee.ErroCode = 0;
             this.numNTransFee.LabelWidth = 100;
             this.numNTransFee.LanguageColumn = "NTransFee";
@@ -484,7 +477,7 @@ namespace QUADEDOR.Mda
             this.numNTransFee.Tag = "True";
             this.numNTransFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTransFee.ThousandSeparator = false;
-            this.numNTransFee.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.numNTransFee.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRoadRescueTel
             // 
@@ -495,7 +488,7 @@ namespace QUADEDOR.Mda
             this.txtRoadRescueTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRoadRescueTel.ControlLabel = "#道路救援电话";
             this.txtRoadRescueTel.DisplayOnly = false;
-            this.txtRoadRescueTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtRoadRescueTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRoadRescueTel.ErroCode = 0;
             this.txtRoadRescueTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRoadRescueTel.LabelWidth = 110;
@@ -524,7 +517,7 @@ namespace QUADEDOR.Mda
             this.numNTariff.ControlLabel = "关税";
             this.numNTariff.DecimalPlaces = 2;
             this.numNTariff.DisplayOnly = false;
-            this.numNTariff.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNTariff.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTariff.ErroCode = 0;
             this.numNTariff.LabelWidth = 50;
             this.numNTariff.LanguageColumn = "NTariff";
@@ -548,7 +541,7 @@ namespace QUADEDOR.Mda
             this.numNTariff.Tag = "True";
             this.numNTariff.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTariff.ThousandSeparator = false;
-            this.numNTariff.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.numNTariff.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNTariff.Visible = false;
             // 
             // chkVTariffFlag
@@ -559,7 +552,7 @@ namespace QUADEDOR.Mda
             this.chkVTariffFlag.ControlDataCol = "VTariffFlag";
             this.chkVTariffFlag.ControlLabel = "关税标识";
             this.chkVTariffFlag.DisplayOnly = false;
-            this.chkVTariffFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVTariffFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVTariffFlag.ErroCode = 0;
             this.chkVTariffFlag.LabelLeft = true;
             this.chkVTariffFlag.LabelWidth = 60;
@@ -572,7 +565,7 @@ namespace QUADEDOR.Mda
             this.chkVTariffFlag.Size = new System.Drawing.Size(107, 27);
             this.chkVTariffFlag.TabIndex = 147;
             this.chkVTariffFlag.Tag = "True";
-            this.chkVTariffFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.chkVTariffFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.chkVTariffFlag.Visible = false;
             // 
             // chkVNoFreightFlag
@@ -583,7 +576,7 @@ namespace QUADEDOR.Mda
             this.chkVNoFreightFlag.ControlDataCol = "VNoFreightFlag";
             this.chkVNoFreightFlag.ControlLabel = "不结运费";
             this.chkVNoFreightFlag.DisplayOnly = false;
-            this.chkVNoFreightFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkVNoFreightFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVNoFreightFlag.ErroCode = 0;
             this.chkVNoFreightFlag.LabelLeft = true;
             this.chkVNoFreightFlag.LabelWidth = 60;
@@ -596,7 +589,7 @@ namespace QUADEDOR.Mda
             this.chkVNoFreightFlag.Size = new System.Drawing.Size(107, 27);
             this.chkVNoFreightFlag.TabIndex = 146;
             this.chkVNoFreightFlag.Tag = "True";
-            this.chkVNoFreightFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.chkVNoFreightFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.chkVNoFreightFlag.Visible = false;
             // 
             // txtFormerName
@@ -608,7 +601,7 @@ namespace QUADEDOR.Mda
             this.txtFormerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFormerName.ControlLabel = "#曾用名称";
             this.txtFormerName.DisplayOnly = false;
-            this.txtFormerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFormerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFormerName.Enabled = false;
             this.txtFormerName.ErroCode = 0;
             this.txtFormerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -639,7 +632,7 @@ namespace QUADEDOR.Mda
             this.txtFormerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFormerShortName.ControlLabel = "#曾用简称";
             this.txtFormerShortName.DisplayOnly = false;
-            this.txtFormerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFormerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFormerShortName.Enabled = false;
             this.txtFormerShortName.ErroCode = 0;
             this.txtFormerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -688,7 +681,7 @@ namespace QUADEDOR.Mda
             this.cobVZONETYPEDESC.TabIndex = 143;
             this.cobVZONETYPEDESC.TabStop = false;
             this.cobVZONETYPEDESC.Tag = "False";
-            this.cobVZONETYPEDESC.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVZONETYPEDESC.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobVZONETYPEDESC.Visible = false;
             // 
             // cobvpricestry
@@ -703,7 +696,7 @@ namespace QUADEDOR.Mda
             this.cobvpricestry.ControlLabel = "价格策略1";
             this.cobvpricestry.DisplayOnly = false;
             this.cobvpricestry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvpricestry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobvpricestry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobvpricestry.ErroCode = 0;
             this.cobvpricestry.LabelWidth = 100;
             this.cobvpricestry.LanguageColumn = "NPricestry";
@@ -717,7 +710,7 @@ namespace QUADEDOR.Mda
             this.cobvpricestry.Size = new System.Drawing.Size(309, 27);
             this.cobvpricestry.TabIndex = 142;
             this.cobvpricestry.Tag = "False";
-            this.cobvpricestry.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobvpricestry.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cobvpricestry.Visible = false;
             // 
             // qsSVCHQForSVC
@@ -729,7 +722,7 @@ namespace QUADEDOR.Mda
             this.qsSVCHQForSVC.ControlDataCol = "NSVCHQ|VSVCHQName|VSVCHQ";
             this.qsSVCHQForSVC.ControlLabel = "[*服务总部]";
             this.qsSVCHQForSVC.DisplayOnly = false;
-            this.qsSVCHQForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsSVCHQForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSVCHQForSVC.ErroCode = 0;
             this.qsSVCHQForSVC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSVCHQForSVC.IsShowError = true;
@@ -748,7 +741,7 @@ namespace QUADEDOR.Mda
             this.qsSVCHQForSVC.TabIndex = 31;
             this.qsSVCHQForSVC.TabStop = false;
             this.qsSVCHQForSVC.Tag = "True";
-            this.qsSVCHQForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.qsSVCHQForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qsSVCHQForSVC.UserAfterDoubleClick += new TipControlEventHanlder1(this.qsSVCHQForSVC_UserAfterDoubleClick);
             // 
             // chkMainOrgForSVC
@@ -773,7 +766,7 @@ namespace QUADEDOR.Mda
             this.chkMainOrgForSVC.TabIndex = 30;
             this.chkMainOrgForSVC.TabStop = false;
             this.chkMainOrgForSVC.Tag = "False";
-            this.chkMainOrgForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.chkMainOrgForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.chkMainOrgForSVC.Visible = false;
             // 
             // cobPriceTable
@@ -788,7 +781,7 @@ namespace QUADEDOR.Mda
             this.cobPriceTable.ControlLabel = "[价格表]";
             this.cobPriceTable.DisplayOnly = false;
             this.cobPriceTable.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobPriceTable.ErroCode = 0;
             this.cobPriceTable.LabelWidth = 100;
             this.cobPriceTable.LanguageColumn = "NPriceTable";
@@ -802,7 +795,7 @@ namespace QUADEDOR.Mda
             this.cobPriceTable.Size = new System.Drawing.Size(309, 27);
             this.cobPriceTable.TabIndex = 8;
             this.cobPriceTable.Tag = "True";
-            this.cobPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cbc_ServiceArea
             // 

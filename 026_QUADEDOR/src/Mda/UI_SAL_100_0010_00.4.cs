@@ -7,16 +7,19 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ComboBoxDataSource;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.Delger;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Mda
 {
@@ -105,13 +108,13 @@ namespace QUADEDOR.Mda
             }
             // Empty e-mail and URL values are allowed. Only values that are filled in are checked
             // against their format.
-            if (!string.IsNullOrEmpty(dealerDc.VEmail) && !CommonControlValidate.IsValidate(ValidType.邮箱地址, dealerDc.VEmail))
+            if (!string.IsNullOrEmpty(dealerDc.VEmail) && !CommonControlValidate.IsValidate(ValidType.Email, dealerDc.VEmail))
             {
                 MessageBoxHelper.MessageBoxError("60004");
                 return false;
             }
 
-            if (!string.IsNullOrEmpty(dealerDc.VURL) && !CommonControlValidate.IsValidate(ValidType.网址, dealerDc.VURL))
+            if (!string.IsNullOrEmpty(dealerDc.VURL) && !CommonControlValidate.IsValidate(ValidType.Url, dealerDc.VURL))
             {
                 MessageBoxHelper.MessageBoxError("60006");
                 return false;
@@ -147,7 +150,7 @@ namespace QUADEDOR.Mda
                     // dealerID is passed by ref, so after an insert it holds the ID assigned by
                     // the server. The code and timestamp returned with it are copied back only
                     // when the save succeeds.
-                    rtn = client.SaveDealer(ref dealerID, out strDealerCode, out stamp, dealerDc, loginKey);
+                    rtn = client.SaveDealer(out dealerID, out strDealerCode, out stamp, dealerDc, loginKey);
                     if (rtn)
                     {
                         // The returned timestamp replaces the local one, so the next save sends
@@ -200,7 +203,7 @@ namespace QUADEDOR.Mda
             decimal originalDealerID = dealer.ID;
             string originalDealerCode = dealer.VDealer;
             //verify whether dealer is branch
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TAS000050_TAM)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 string dealertype = string.Empty;
                 dealertype = cmbxDealerTypeDealer.ControlValueString;
@@ -599,7 +602,7 @@ namespace QUADEDOR.Mda
             Console.Out.WriteLine("绑定下拉列表数据源的时间（秒）:{0,-20}", tsGetData.TotalSeconds);
             RefreshDealerForSale();
             isTabDealerForSaleLoaded = true;
-            ChangeToolStripButtonVisible(ToolButton.Excel, true);
+            ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
         }
 
         private void RefreshDealerForSale()

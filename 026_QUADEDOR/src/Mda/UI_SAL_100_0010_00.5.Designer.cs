@@ -13,7 +13,7 @@ namespace QUADEDOR.Mda {
             this.cbc_ServiceArea.ControlLabel = "服务域@";
             this.cbc_ServiceArea.DisplayOnly = false;
             this.cbc_ServiceArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_ServiceArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_ServiceArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_ServiceArea.ErroCode = 0;
             this.cbc_ServiceArea.LabelWidth = 100;
             this.cbc_ServiceArea.LanguageColumn = "NSvcArea";
@@ -41,7 +41,7 @@ namespace QUADEDOR.Mda {
             this.cobMgrLevelForSvc.ControlLabel = "技术经理等级";
             this.cobMgrLevelForSvc.DisplayOnly = false;
             this.cobMgrLevelForSvc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMgrLevelForSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobMgrLevelForSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobMgrLevelForSvc.ErroCode = 0;
             this.cobMgrLevelForSvc.LabelWidth = 100;
             this.cobMgrLevelForSvc.LanguageColumn = "VSVCMgrLevel";
@@ -65,7 +65,7 @@ namespace QUADEDOR.Mda {
             this.chkReturnFlagForSVC.ControlDataCol = "VReturnFlag";
             this.chkReturnFlagForSVC.ControlLabel = "#返件标识";
             this.chkReturnFlagForSVC.DisplayOnly = false;
-            this.chkReturnFlagForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkReturnFlagForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkReturnFlagForSVC.ErroCode = 0;
             this.chkReturnFlagForSVC.LabelLeft = true;
             this.chkReturnFlagForSVC.LabelWidth = 100;
@@ -88,7 +88,7 @@ namespace QUADEDOR.Mda {
             this.dtTstampForSVC.ControlDataCol = "";
             this.dtTstampForSVC.ControlLabel = "时间戳";
             this.dtTstampForSVC.DisplayOnly = false;
-            this.dtTstampForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtTstampForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtTstampForSVC.ErroCode = 0;
             this.dtTstampForSVC.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTstampForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -104,7 +104,7 @@ namespace QUADEDOR.Mda {
             this.dtTstampForSVC.Size = new System.Drawing.Size(72, 27);
             this.dtTstampForSVC.TabIndex = 4;
             this.dtTstampForSVC.Tag = "False";
-            this.dtTstampForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.IsDate;
+            this.dtTstampForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtTstampForSVC.Visible = false;
             // 
             // txtIDForSVC
@@ -116,7 +116,7 @@ namespace QUADEDOR.Mda {
             this.txtIDForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtIDForSVC.ControlLabel = "ID";
             this.txtIDForSVC.DisplayOnly = false;
-            this.txtIDForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtIDForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtIDForSVC.ErroCode = 0;
             this.txtIDForSVC.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
             this.txtIDForSVC.LabelWidth = 30;
@@ -149,7 +149,7 @@ namespace QUADEDOR.Mda {
             this.cobStopReasonForSVC.ControlLabel = "#停用原因";
             this.cobStopReasonForSVC.DisplayOnly = true;
             this.cobStopReasonForSVC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStopReasonForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobStopReasonForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobStopReasonForSVC.Enabled = false;
             this.cobStopReasonForSVC.ErroCode = 0;
             this.cobStopReasonForSVC.LabelWidth = 100;
@@ -174,7 +174,7 @@ namespace QUADEDOR.Mda {
             this.dtStopForSVC.ControlDataCol = "DStop";
             this.dtStopForSVC.ControlLabel = "#停用日期";
             this.dtStopForSVC.DisplayOnly = true;
-            this.dtStopForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtStopForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtStopForSVC.Enabled = false;
             this.dtStopForSVC.ErroCode = 0;
             this.dtStopForSVC.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Mda {
             this.dtStopForSVC.Size = new System.Drawing.Size(307, 27);
             this.dtStopForSVC.TabIndex = 28;
             this.dtStopForSVC.Tag = "True";
-            this.dtStopForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.IsDate;
+            this.dtStopForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStopForSVC
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.Mda {
             this.chkStopForSVC.ControlDataCol = "VStop";
             this.chkStopForSVC.ControlLabel = "#停用标识";
             this.chkStopForSVC.DisplayOnly = false;
-            this.chkStopForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.chkStopForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkStopForSVC.ErroCode = 0;
             this.chkStopForSVC.LabelLeft = true;
             this.chkStopForSVC.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Mda {
             this.txtMemoForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMemoForSVC.ControlLabel = "#备注";
             this.txtMemoForSVC.DisplayOnly = false;
-            this.txtMemoForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtMemoForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtMemoForSVC.ErroCode = 0;
             this.txtMemoForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMemoForSVC.LabelWidth = 100;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Mda {
             this.txtCSBusTelForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCSBusTelForSVC.ControlLabel = "#客服业务电话";
             this.txtCSBusTelForSVC.DisplayOnly = false;
-            this.txtCSBusTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCSBusTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCSBusTelForSVC.ErroCode = 0;
             this.txtCSBusTelForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSBusTelForSVC.LabelWidth = 100;
@@ -284,7 +284,7 @@ namespace QUADEDOR.Mda {
             this.txtCSMgrTelForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCSMgrTelForSVC.ControlLabel = "#客服经理固定电话";
             this.txtCSMgrTelForSVC.DisplayOnly = false;
-            this.txtCSMgrTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCSMgrTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCSMgrTelForSVC.ErroCode = 0;
             this.txtCSMgrTelForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSMgrTelForSVC.LabelWidth = 110;
@@ -313,7 +313,7 @@ namespace QUADEDOR.Mda {
             this.txtCSMgrMobilForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCSMgrMobilForSVC.ControlLabel = "#客服经理移动电话";
             this.txtCSMgrMobilForSVC.DisplayOnly = false;
-            this.txtCSMgrMobilForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCSMgrMobilForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCSMgrMobilForSVC.ErroCode = 0;
             this.txtCSMgrMobilForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSMgrMobilForSVC.LabelWidth = 110;
@@ -342,7 +342,7 @@ namespace QUADEDOR.Mda {
             this.txtCSMgrForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCSMgrForSVC.ControlLabel = "#客服经理";
             this.txtCSMgrForSVC.DisplayOnly = false;
-            this.txtCSMgrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCSMgrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCSMgrForSVC.ErroCode = 0;
             this.txtCSMgrForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSMgrForSVC.LabelWidth = 100;
@@ -374,7 +374,7 @@ namespace QUADEDOR.Mda {
             this.cobLevelForSVC.ControlLabel = "#服务级别";
             this.cobLevelForSVC.DisplayOnly = false;
             this.cobLevelForSVC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobLevelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobLevelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobLevelForSVC.ErroCode = 0;
             this.cobLevelForSVC.LabelWidth = 100;
             this.cobLevelForSVC.LanguageColumn = "VLevel";
@@ -399,7 +399,7 @@ namespace QUADEDOR.Mda {
             this.qsWHForSVC.ControlDataCol = "NWH|VWHName|VWH";
             this.qsWHForSVC.ControlLabel = "#索赔件仓库";
             this.qsWHForSVC.DisplayOnly = false;
-            this.qsWHForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsWHForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsWHForSVC.ErroCode = 0;
             this.qsWHForSVC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHForSVC.IsShowError = true;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Mda {
             this.txtSVCTelForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSVCTelForSVC.ControlLabel = "#24小时服务热线";
             this.txtSVCTelForSVC.DisplayOnly = false;
-            this.txtSVCTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCTelForSVC.ErroCode = 0;
             this.txtSVCTelForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCTelForSVC.LabelWidth = 100;
@@ -457,7 +457,7 @@ namespace QUADEDOR.Mda {
             this.txtSVCBusTelForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSVCBusTelForSVC.ControlLabel = "#服务业务电话";
             this.txtSVCBusTelForSVC.DisplayOnly = false;
-            this.txtSVCBusTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCBusTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCBusTelForSVC.ErroCode = 0;
             this.txtSVCBusTelForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCBusTelForSVC.LabelWidth = 100;
@@ -486,7 +486,7 @@ namespace QUADEDOR.Mda {
             this.numInvcQuotaForSVC.ControlLabel = "#服务发票限额";
             this.numInvcQuotaForSVC.DecimalPlaces = 2;
             this.numInvcQuotaForSVC.DisplayOnly = false;
-            this.numInvcQuotaForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numInvcQuotaForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numInvcQuotaForSVC.ErroCode = 0;
             this.numInvcQuotaForSVC.LabelWidth = 100;
             this.numInvcQuotaForSVC.LanguageColumn = "NInvcQuota";
@@ -510,7 +510,7 @@ namespace QUADEDOR.Mda {
             this.numInvcQuotaForSVC.Tag = "True";
             this.numInvcQuotaForSVC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInvcQuotaForSVC.ThousandSeparator = false;
-            this.numInvcQuotaForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.IsNumeric;
+            this.numInvcQuotaForSVC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtSVCMgrMobilForSVC
             // 
@@ -521,7 +521,7 @@ namespace QUADEDOR.Mda {
             this.txtSVCMgrMobilForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSVCMgrMobilForSVC.ControlLabel = "#服务经理移动电话";
             this.txtSVCMgrMobilForSVC.DisplayOnly = false;
-            this.txtSVCMgrMobilForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCMgrMobilForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCMgrMobilForSVC.ErroCode = 0;
             this.txtSVCMgrMobilForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCMgrMobilForSVC.LabelWidth = 110;
@@ -550,7 +550,7 @@ namespace QUADEDOR.Mda {
             this.txtSVCMgrTelForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSVCMgrTelForSVC.ControlLabel = "#服务经理固定电话";
             this.txtSVCMgrTelForSVC.DisplayOnly = false;
-            this.txtSVCMgrTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCMgrTelForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCMgrTelForSVC.ErroCode = 0;
             this.txtSVCMgrTelForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCMgrTelForSVC.LabelWidth = 110;
@@ -579,7 +579,7 @@ namespace QUADEDOR.Mda {
             this.txtSVCMgrForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSVCMgrForSVC.ControlLabel = "#服务经理";
             this.txtSVCMgrForSVC.DisplayOnly = false;
-            this.txtSVCMgrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSVCMgrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSVCMgrForSVC.ErroCode = 0;
             this.txtSVCMgrForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSVCMgrForSVC.LabelWidth = 100;
@@ -608,7 +608,7 @@ namespace QUADEDOR.Mda {
             this.txtCommAddrForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCommAddrForSVC.ControlLabel = "#通讯地址";
             this.txtCommAddrForSVC.DisplayOnly = false;
-            this.txtCommAddrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCommAddrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCommAddrForSVC.ErroCode = 0;
             this.txtCommAddrForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCommAddrForSVC.LabelWidth = 100;
@@ -637,7 +637,7 @@ namespace QUADEDOR.Mda {
             this.txtFaxForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFaxForSVC.ControlLabel = "#传真";
             this.txtFaxForSVC.DisplayOnly = false;
-            this.txtFaxForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtFaxForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtFaxForSVC.ErroCode = 0;
             this.txtFaxForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaxForSVC.LabelWidth = 100;
@@ -666,7 +666,7 @@ namespace QUADEDOR.Mda {
             this.txtZipForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtZipForSVC.ControlLabel = "#邮编";
             this.txtZipForSVC.DisplayOnly = false;
-            this.txtZipForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtZipForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtZipForSVC.ErroCode = 0;
             this.txtZipForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtZipForSVC.LabelWidth = 100;
@@ -695,7 +695,7 @@ namespace QUADEDOR.Mda {
             this.txtAddrForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddrForSVC.ControlLabel = "#地址";
             this.txtAddrForSVC.DisplayOnly = false;
-            this.txtAddrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtAddrForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAddrForSVC.ErroCode = 0;
             this.txtAddrForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddrForSVC.LabelWidth = 100;
@@ -724,7 +724,7 @@ namespace QUADEDOR.Mda {
             this.qsSVCOrgForSVC.ControlDataCol = "NSVCOrg|VSVCOrgName|VSVCOrgCode";
             this.qsSVCOrgForSVC.ControlLabel = "#*服务组织";
             this.qsSVCOrgForSVC.DisplayOnly = true;
-            this.qsSVCOrgForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSVCOrgForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSVCOrgForSVC.ErroCode = 0;
             this.qsSVCOrgForSVC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSVCOrgForSVC.IsShowError = true;
@@ -754,7 +754,7 @@ namespace QUADEDOR.Mda {
             this.txtDealerShortNameForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerShortNameForSVC.ControlLabel = "#经销商简称";
             this.txtDealerShortNameForSVC.DisplayOnly = false;
-            this.txtDealerShortNameForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtDealerShortNameForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerShortNameForSVC.Enabled = false;
             this.txtDealerShortNameForSVC.ErroCode = 0;
             this.txtDealerShortNameForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -785,7 +785,7 @@ namespace QUADEDOR.Mda {
             this.txtDealerForSVC.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerForSVC.ControlLabel = "#经销商代码";
             this.txtDealerForSVC.DisplayOnly = true;
-            this.txtDealerForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtDealerForSVC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerForSVC.Enabled = false;
             this.txtDealerForSVC.ErroCode = 0;
             this.txtDealerForSVC.LabelForeColor = System.Drawing.SystemColors.ControlText;

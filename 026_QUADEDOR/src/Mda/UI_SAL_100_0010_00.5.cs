@@ -7,23 +7,19 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Models;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Common;
 using QUADEDOR.Mda;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ClaimsSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.InboundSVCProxy;
-using QUADEDOR.Proxy.OtherSVCProxy;
-using QUADEDOR.Proxy.POSSVCProxy;
-using QUADEDOR.Proxy.SalesSVCProxy;
-using QUADEDOR.Proxy.ShopSVCProxy;
-using QUADEDOR.Proxy.SystemSVCProxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
 
 namespace QUADEDOR.Mda
 {
@@ -337,7 +333,7 @@ namespace QUADEDOR.Mda
                 SetSPADFTTRCEnabled();
 
                 //将当前用户大区编码 大区名称带到新增的营业网点信息当中
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Group5614)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     qsContinentBranch.ControlValue = new string[] { vContinentID, vContinentName, vContinentCode };
                 }
@@ -477,7 +473,7 @@ namespace QUADEDOR.Mda
                         if (bflag && loginKey.CustGroupId == 7)
                         {
                             DealerDC result_dealerDC = new DealerDC();
-                            client.GetDealer(ref result_dealerDC, branchDC.NMainID, this.loginKey);
+                            client.GetDealer(out result_dealerDC, branchDC.NMainID, this.loginKey);
                             result_dealerDC.VStop = true;
                             result_dealerDC.DStop = GlobalClass.GetSysDate();
                             result_dealerDC.VStartFlag = false;
@@ -658,7 +654,7 @@ namespace QUADEDOR.Mda
                 {
                     dBeforGetData = GlobalClass.GetSysDate();//起始时间
 
-                    result = client.GetDealerForFin(ref finDC, this.dealerID, this.loginKey);
+                    result = client.GetDealerForFin(out finDC, this.dealerID, this.loginKey);
 
                     tsGetData = GlobalClass.GetSysDate() - dBeforGetData;//所使用的时间
                     Console.Out.WriteLine("检索财务信息的时间（秒）:{0,-20}", tsGetData.TotalSeconds);

@@ -16,7 +16,7 @@ namespace QUADEDOR.Mda
             this.cbVSpecialArea.ControlDataCol = "VSpecialArea";
             this.cbVSpecialArea.ControlLabel = "VSpecialArea";
             this.cbVSpecialArea.DisplayOnly = false;
-            this.cbVSpecialArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVSpecialArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSpecialArea.ErroCode = 0;
             this.cbVSpecialArea.LabelLeft = true;
             this.cbVSpecialArea.LabelWidth = 100;
@@ -29,7 +29,7 @@ namespace QUADEDOR.Mda
             this.cbVSpecialArea.Size = new System.Drawing.Size(160, 27);
             this.cbVSpecialArea.TabIndex = 32;
             this.cbVSpecialArea.Tag = "False";
-            this.cbVSpecialArea.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.cbVSpecialArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVSpecialArea.Visible = false;
             // 
             // cbVRepairForSvc
@@ -40,7 +40,7 @@ namespace QUADEDOR.Mda
             this.cbVRepairForSvc.ControlDataCol = "VRepairForSvc";
             this.cbVRepairForSvc.ControlLabel = "关联保修单1";
             this.cbVRepairForSvc.DisplayOnly = false;
-            this.cbVRepairForSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVRepairForSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVRepairForSvc.ErroCode = 0;
             this.cbVRepairForSvc.LabelLeft = true;
             this.cbVRepairForSvc.LabelWidth = 100;
@@ -52,7 +52,7 @@ namespace QUADEDOR.Mda
             this.cbVRepairForSvc.Name = "cbVRepairForSvc";
             this.cbVRepairForSvc.Size = new System.Drawing.Size(160, 27);
             this.cbVRepairForSvc.TabIndex = 149;
-            this.cbVRepairForSvc.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.cbVRepairForSvc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVRepairForSvc.Visible = false;
             // 
             // qsNBlnPerson
@@ -64,7 +64,7 @@ namespace QUADEDOR.Mda
             this.qsNBlnPerson.ControlDataCol = "NBlnPerson|VBlnPersonName|VBlnPersonName";
             this.qsNBlnPerson.ControlLabel = "#对应服务结算人";
             this.qsNBlnPerson.DisplayOnly = false;
-            this.qsNBlnPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNBlnPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBlnPerson.ErroCode = 0;
             this.qsNBlnPerson.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBlnPerson.IsShowError = true;
@@ -81,7 +81,7 @@ namespace QUADEDOR.Mda
             this.qsNBlnPerson.Size = new System.Drawing.Size(311, 27);
             this.qsNBlnPerson.SubordinateLength = 0;
             this.qsNBlnPerson.TabIndex = 151;
-            this.qsNBlnPerson.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.qsNBlnPerson.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvSVC
             // 
@@ -102,7 +102,7 @@ namespace QUADEDOR.Mda
             this.dgvSVC.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSVC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSVC.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSVC.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AllWithoutEventAndSecurity;
+            this.dgvSVC.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSVC.HideColumnsUndefinedInDataObject = true;
             this.dgvSVC.IfHideZero = false;
             this.dgvSVC.IsShowRowNumber = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
             this.chkMainOrgForSPA.ControlDataCol = "VMainOrg";
             this.chkMainOrgForSPA.ControlLabel = "[是否为备件默认组织]";
             this.chkMainOrgForSPA.DisplayOnly = false;
-            this.chkMainOrgForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkMainOrgForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkMainOrgForSPA.ErroCode = 0;
             this.chkMainOrgForSPA.LabelLeft = true;
             this.chkMainOrgForSPA.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Mda
             this.chkMainOrgForSPA.TabIndex = 6;
             this.chkMainOrgForSPA.TabStop = false;
             this.chkMainOrgForSPA.Tag = "False";
-            this.chkMainOrgForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.chkMainOrgForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkMainOrgForSPA.Visible = false;
             // 
             // qsSPAHQForSPA
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
             this.qsSPAHQForSPA.ControlDataCol = "NSPAHQ|VSPAHQName|VSPAHQ";
             this.qsSPAHQForSPA.ControlLabel = "[*备件总部]";
             this.qsSPAHQForSPA.DisplayOnly = false;
-            this.qsSPAHQForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSPAHQForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSPAHQForSPA.ErroCode = 0;
             this.qsSPAHQForSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSPAHQForSPA.IsShowError = true;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Mda
             this.qsSPAHQForSPA.TabIndex = 7;
             this.qsSPAHQForSPA.TabStop = false;
             this.qsSPAHQForSPA.Tag = "True";
-            this.qsSPAHQForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.qsSPAHQForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsSPAHQForSPA.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSPAHQForSPA_UserAfterDoubleClick);
             // 
             // cobINVCType
@@ -270,7 +270,7 @@ namespace QUADEDOR.Mda
             this.cobINVCType.ControlLabel = "[默认发票类型]";
             this.cobINVCType.DisplayOnly = false;
             this.cobINVCType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobINVCType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobINVCType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobINVCType.ErroCode = 0;
             this.cobINVCType.LabelWidth = 100;
             this.cobINVCType.LanguageColumn = "VINVCType";
@@ -284,7 +284,7 @@ namespace QUADEDOR.Mda
             this.cobINVCType.Size = new System.Drawing.Size(309, 27);
             this.cobINVCType.TabIndex = 29;
             this.cobINVCType.Tag = "True";
-            this.cobINVCType.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.cobINVCType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSPADLRLevel
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.Mda
             this.cobSPADLRLevel.ControlLabel = "[服务站等级]";
             this.cobSPADLRLevel.DisplayOnly = false;
             this.cobSPADLRLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPADLRLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSPADLRLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPADLRLevel.ErroCode = 0;
             this.cobSPADLRLevel.LabelWidth = 100;
             this.cobSPADLRLevel.LanguageColumn = "VSPADLRLevel";
@@ -312,7 +312,7 @@ namespace QUADEDOR.Mda
             this.cobSPADLRLevel.Size = new System.Drawing.Size(309, 27);
             this.cobSPADLRLevel.TabIndex = 28;
             this.cobSPADLRLevel.Tag = "True";
-            this.cobSPADLRLevel.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.cobSPADLRLevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRelatingSPAClass
             // 
@@ -338,7 +338,7 @@ namespace QUADEDOR.Mda
             this.qsSalerForSPA.ControlDataCol = "NSaler|VSalerName|VSaler";
             this.qsSalerForSPA.ControlLabel = "#收货人";
             this.qsSalerForSPA.DisplayOnly = false;
-            this.qsSalerForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsSalerForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalerForSPA.ErroCode = 0;
             this.qsSalerForSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalerForSPA.IsShowError = true;
@@ -356,7 +356,7 @@ namespace QUADEDOR.Mda
             this.qsSalerForSPA.SubordinateLength = 132;
             this.qsSalerForSPA.TabIndex = 22;
             this.qsSalerForSPA.Tag = "True";
-            this.qsSalerForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.qsSalerForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtTstampForSPA
             // 
@@ -366,7 +366,7 @@ namespace QUADEDOR.Mda
             this.dtTstampForSPA.ControlDataCol = "";
             this.dtTstampForSPA.ControlLabel = "时间戳";
             this.dtTstampForSPA.DisplayOnly = false;
-            this.dtTstampForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtTstampForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTstampForSPA.ErroCode = 0;
             this.dtTstampForSPA.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTstampForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -382,7 +382,7 @@ namespace QUADEDOR.Mda
             this.dtTstampForSPA.Size = new System.Drawing.Size(72, 27);
             this.dtTstampForSPA.TabIndex = 2;
             this.dtTstampForSPA.Tag = "False";
-            this.dtTstampForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtTstampForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtTstampForSPA.Visible = false;
             // 
             // txtIDForSPA
@@ -394,7 +394,7 @@ namespace QUADEDOR.Mda
             this.txtIDForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtIDForSPA.ControlLabel = "ID";
             this.txtIDForSPA.DisplayOnly = false;
-            this.txtIDForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtIDForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIDForSPA.ErroCode = 0;
             this.txtIDForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtIDForSPA.LabelWidth = 30;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Mda
             this.txtFaxForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFaxForSPA.ControlLabel = "#传真";
             this.txtFaxForSPA.DisplayOnly = false;
-            this.txtFaxForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtFaxForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaxForSPA.ErroCode = 0;
             this.txtFaxForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaxForSPA.LabelWidth = 100;
@@ -453,7 +453,7 @@ namespace QUADEDOR.Mda
             this.txtMobilForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobilForSPA.ControlLabel = "#移动电话";
             this.txtMobilForSPA.DisplayOnly = false;
-            this.txtMobilForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtMobilForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobilForSPA.ErroCode = 0;
             this.txtMobilForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobilForSPA.LabelWidth = 100;
@@ -482,7 +482,7 @@ namespace QUADEDOR.Mda
             this.numCreditForSPA.ControlLabel = "#信用额度";
             this.numCreditForSPA.DecimalPlaces = 2;
             this.numCreditForSPA.DisplayOnly = false;
-            this.numCreditForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numCreditForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCreditForSPA.ErroCode = 0;
             this.numCreditForSPA.LabelWidth = 100;
             this.numCreditForSPA.LanguageColumn = "NCredit";
@@ -506,7 +506,7 @@ namespace QUADEDOR.Mda
             this.numCreditForSPA.Tag = "True";
             this.numCreditForSPA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreditForSPA.ThousandSeparator = false;
-            this.numCreditForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalType;
+            this.numCreditForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobPriceStrategyForSPA
             // 
@@ -520,7 +520,7 @@ namespace QUADEDOR.Mda
             this.cobPriceStrategyForSPA.ControlLabel = "#价格策略";
             this.cobPriceStrategyForSPA.DisplayOnly = false;
             this.cobPriceStrategyForSPA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceStrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobPriceStrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceStrategyForSPA.ErroCode = 0;
             this.cobPriceStrategyForSPA.LabelWidth = 100;
             this.cobPriceStrategyForSPA.LanguageColumn = "VPriceStrategy";
@@ -534,7 +534,7 @@ namespace QUADEDOR.Mda
             this.cobPriceStrategyForSPA.Size = new System.Drawing.Size(307, 27);
             this.cobPriceStrategyForSPA.TabIndex = 10;
             this.cobPriceStrategyForSPA.Tag = "True";
-            this.cobPriceStrategyForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.cobPriceStrategyForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStopReasonForSPA
             // 
@@ -548,7 +548,7 @@ namespace QUADEDOR.Mda
             this.cobStopReasonForSPA.ControlLabel = "#停用原因";
             this.cobStopReasonForSPA.DisplayOnly = true;
             this.cobStopReasonForSPA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStopReasonForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobStopReasonForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStopReasonForSPA.Enabled = false;
             this.cobStopReasonForSPA.ErroCode = 0;
             this.cobStopReasonForSPA.LabelWidth = 100;
@@ -563,7 +563,7 @@ namespace QUADEDOR.Mda
             this.cobStopReasonForSPA.Size = new System.Drawing.Size(479, 27);
             this.cobStopReasonForSPA.TabIndex = 27;
             this.cobStopReasonForSPA.Tag = "True";
-            this.cobStopReasonForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.cobStopReasonForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStopForSPA
             // 
@@ -573,7 +573,7 @@ namespace QUADEDOR.Mda
             this.dtStopForSPA.ControlDataCol = "DStop";
             this.dtStopForSPA.ControlLabel = "#停用日期";
             this.dtStopForSPA.DisplayOnly = true;
-            this.dtStopForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtStopForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStopForSPA.Enabled = false;
             this.dtStopForSPA.ErroCode = 0;
             this.dtStopForSPA.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -590,7 +590,7 @@ namespace QUADEDOR.Mda
             this.dtStopForSPA.Size = new System.Drawing.Size(307, 27);
             this.dtStopForSPA.TabIndex = 26;
             this.dtStopForSPA.Tag = "True";
-            this.dtStopForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtStopForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStopForSPA
             // 
@@ -600,7 +600,7 @@ namespace QUADEDOR.Mda
             this.chkStopForSPA.ControlDataCol = "VStop";
             this.chkStopForSPA.ControlLabel = "#停用标识";
             this.chkStopForSPA.DisplayOnly = false;
-            this.chkStopForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkStopForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStopForSPA.ErroCode = 0;
             this.chkStopForSPA.LabelLeft = true;
             this.chkStopForSPA.LabelWidth = 100;
@@ -613,7 +613,7 @@ namespace QUADEDOR.Mda
             this.chkStopForSPA.Size = new System.Drawing.Size(160, 27);
             this.chkStopForSPA.TabIndex = 25;
             this.chkStopForSPA.Tag = "True";
-            this.chkStopForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.chkStopForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStopForSPA.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chkStopForSPA_CheckedChanged);
             // 
             // txtMemoForSPA
@@ -625,7 +625,7 @@ namespace QUADEDOR.Mda
             this.txtMemoForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMemoForSPA.ControlLabel = "#备注";
             this.txtMemoForSPA.DisplayOnly = false;
-            this.txtMemoForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtMemoForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMemoForSPA.ErroCode = 0;
             this.txtMemoForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMemoForSPA.LabelWidth = 100;
@@ -654,7 +654,7 @@ namespace QUADEDOR.Mda
             this.txtAddrForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddrForSPA.ControlLabel = "#地址";
             this.txtAddrForSPA.DisplayOnly = false;
-            this.txtAddrForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtAddrForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddrForSPA.ErroCode = 0;
             this.txtAddrForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddrForSPA.LabelWidth = 100;
@@ -683,7 +683,7 @@ namespace QUADEDOR.Mda
             this.txtZipForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtZipForSPA.ControlLabel = "#邮编";
             this.txtZipForSPA.DisplayOnly = false;
-            this.txtZipForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtZipForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtZipForSPA.ErroCode = 0;
             this.txtZipForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtZipForSPA.LabelWidth = 100;
@@ -712,7 +712,7 @@ namespace QUADEDOR.Mda
             this.txtSalManagerForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSalManagerForSPA.ControlLabel = "#销售总监";
             this.txtSalManagerForSPA.DisplayOnly = false;
-            this.txtSalManagerForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSalManagerForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSalManagerForSPA.ErroCode = 0;
             this.txtSalManagerForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSalManagerForSPA.LabelWidth = 100;
@@ -741,7 +741,7 @@ namespace QUADEDOR.Mda
             this.txtBusTelForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBusTelForSPA.ControlLabel = "#业务电话";
             this.txtBusTelForSPA.DisplayOnly = false;
-            this.txtBusTelForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtBusTelForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBusTelForSPA.ErroCode = 0;
             this.txtBusTelForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBusTelForSPA.LabelWidth = 100;
@@ -770,7 +770,7 @@ namespace QUADEDOR.Mda
             this.txtTELForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTELForSPA.ControlLabel = "#电话";
             this.txtTELForSPA.DisplayOnly = false;
-            this.txtTELForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtTELForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTELForSPA.ErroCode = 0;
             this.txtTELForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTELForSPA.LabelWidth = 100;
@@ -798,7 +798,7 @@ namespace QUADEDOR.Mda
             this.chkautodisflagForSPA.ControlDataCol = "Vautodisflag";
             this.chkautodisflagForSPA.ControlLabel = "#自动分货标识";
             this.chkautodisflagForSPA.DisplayOnly = false;
-            this.chkautodisflagForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkautodisflagForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkautodisflagForSPA.ErroCode = 0;
             this.chkautodisflagForSPA.LabelLeft = true;
             this.chkautodisflagForSPA.LabelWidth = 100;
@@ -811,7 +811,7 @@ namespace QUADEDOR.Mda
             this.chkautodisflagForSPA.Size = new System.Drawing.Size(160, 27);
             this.chkautodisflagForSPA.TabIndex = 15;
             this.chkautodisflagForSPA.Tag = "True";
-            this.chkautodisflagForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.BaseType;
+            this.chkautodisflagForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkSubSaleFlagForSPA
             // 

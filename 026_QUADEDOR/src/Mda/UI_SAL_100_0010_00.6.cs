@@ -2,24 +2,16 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.Mda.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.Formui;
-using SOLRIFEN.UI.CommBaseClass;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Common;
-using QUADEDOR.Global.HandlerControls;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Formui.SAL100;
-using QUADEDOR.Global.Wap.Global;
-using QUADEDOR.Proxy.SysParameterSVC;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.BrandSVC;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_100_0010_00 : FreeBaseForm
@@ -88,7 +80,7 @@ namespace QUADEDOR.Mda
                     {
                         try
                         {
-                            Result = client.GetDealerForFins(ref dealer, iD, loginKey);
+                            Result = client.GetDealerForFins(out dealer, iD, loginKey);
 
                         }
                         catch (Exception ex)
@@ -206,7 +198,7 @@ namespace QUADEDOR.Mda
                     tbxDealerShortName.ControlValueString,
                     tbxDealerCode.ControlValueString  };
                 //开票填制单位-默认为经销商全称  
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Sysaro)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     tbxVatNameFin.ControlValue = tbxDealerName.ControlValueString;
                 }
@@ -373,7 +365,7 @@ namespace QUADEDOR.Mda
                 #region 初出库检查授权信息是否完整
                 // RecordState is still Insert here because Reset has not run yet. This lock check
                 // is for a record saved for the first time.
-                if (gbxFin.RecordState == ContainerState.Insert)             //初保存记录
+                if (gbxFin.RecordState == ContainerState.Add)             //初保存记录
                 {
                     bool isFinished = false;
                     using (var client = ProxyInstance.GetDealerSvcClient())
@@ -404,7 +396,7 @@ namespace QUADEDOR.Mda
                             try
                             {
 
-                                Result = client.GetDealerForFins(ref dealer, iD, loginKey);
+                                Result = client.GetDealerForFins(out dealer, iD, loginKey);
                             }
                             catch (Exception ex)
                             {
@@ -453,7 +445,7 @@ namespace QUADEDOR.Mda
                 {
                     // On error, picDcList stays an empty list, never null, and the method returns
                     // false.
-                    result = client.GetFullDealerPicListFromDataDict(ref picDcList, key);
+                    result = client.GetFullDealerPicListFromDataDict(out picDcList, key);
                 }
                 catch (Exception ex)
                 {
@@ -489,7 +481,7 @@ namespace QUADEDOR.Mda
                 var key = GetLoginKey<DealerSVCProxy.LoginKey>();
                 try
                 {
-                    result = client.GetDealerPicList(ref dealerPicList, dealerID,key);
+                    result = client.GetDealerPicList(out dealerPicList, dealerID,key);
                 }
                 catch (Exception ex)
                 {
@@ -819,7 +811,7 @@ namespace QUADEDOR.Mda
         private void SetButtonsDisable()
         {
             ChangeToolStripButtonEnabled("ExternalInterface", false);
-            ChangeToolStripButtonEnabled(ToolButton.Transfer, false);
+            ChangeToolStripButtonEnabled(ToolButton.Submit, false);
             ChangeToolStripButtonEnabled("Check", false);
             ChangeToolStripButtonEnabled(ToolButton.Refresh, false);
             // Band stays disabled while the finance record is being added.
@@ -833,7 +825,7 @@ namespace QUADEDOR.Mda
         private void SetButtonsEnable()
         {
             ChangeToolStripButtonEnabled("ExternalInterface", true);
-            ChangeToolStripButtonEnabled(ToolButton.Transfer, true);
+            ChangeToolStripButtonEnabled(ToolButton.Submit, true);
             ChangeToolStripButtonEnabled("Check", true);
             ChangeToolStripButtonEnabled(ToolButton.Refresh, true);
             // Band is enabled again only when a sales area is selected.

@@ -14,7 +14,7 @@ namespace QUADEDOR.Mda
             this.tbxVatAddrFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxVatAddrFin.ControlLabel = "vatAddr";
             this.tbxVatAddrFin.DisplayOnly = false;
-            this.tbxVatAddrFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxVatAddrFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxVatAddrFin.ErroCode = 0;
             this.tbxVatAddrFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxVatAddrFin.LabelWidth = 110;
@@ -46,7 +46,7 @@ namespace QUADEDOR.Mda
             this.cmbxInvoiceTypeFin.ControlLabel = "InvoiceType";
             this.cmbxInvoiceTypeFin.DisplayOnly = false;
             this.cmbxInvoiceTypeFin.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxInvoiceTypeFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cmbxInvoiceTypeFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxInvoiceTypeFin.ErroCode = 0;
             this.cmbxInvoiceTypeFin.LabelWidth = 100;
             this.cmbxInvoiceTypeFin.LanguageColumn = "VInvoiceType";
@@ -60,7 +60,7 @@ namespace QUADEDOR.Mda
             this.cmbxInvoiceTypeFin.Size = new System.Drawing.Size(323, 27);
             this.cmbxInvoiceTypeFin.TabIndex = 125;
             this.cmbxInvoiceTypeFin.Tag = "True";
-            this.cmbxInvoiceTypeFin.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cmbxInvoiceTypeFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbxCompetencyForTaxFi
             // 
@@ -74,7 +74,7 @@ namespace QUADEDOR.Mda
             this.cmbxCompetencyForTaxFi.ControlLabel = "#纳税人认定资格";
             this.cmbxCompetencyForTaxFi.DisplayOnly = false;
             this.cmbxCompetencyForTaxFi.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxCompetencyForTaxFi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cmbxCompetencyForTaxFi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxCompetencyForTaxFi.ErroCode = 0;
             this.cmbxCompetencyForTaxFi.LabelWidth = 100;
             this.cmbxCompetencyForTaxFi.LanguageColumn = "VCompetencyForTax";
@@ -88,7 +88,7 @@ namespace QUADEDOR.Mda
             this.cmbxCompetencyForTaxFi.Size = new System.Drawing.Size(323, 27);
             this.cmbxCompetencyForTaxFi.TabIndex = 120;
             this.cmbxCompetencyForTaxFi.Tag = "True";
-            this.cmbxCompetencyForTaxFi.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cmbxCompetencyForTaxFi.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numPromptFin
             // 
@@ -99,7 +99,7 @@ namespace QUADEDOR.Mda
             this.numPromptFin.ControlLabel = "#付款期限(天)";
             this.numPromptFin.DecimalPlaces = 0;
             this.numPromptFin.DisplayOnly = false;
-            this.numPromptFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numPromptFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPromptFin.ErroCode = 0;
             this.numPromptFin.LabelWidth = 100;
             this.numPromptFin.LanguageColumn = "NPrompt";
@@ -123,7 +123,7 @@ namespace QUADEDOR.Mda
             this.numPromptFin.Tag = "True";
             this.numPromptFin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPromptFin.ThousandSeparator = false;
-            this.numPromptFin.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numPromptFin.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbxZipFin
             // 
@@ -134,7 +134,7 @@ namespace QUADEDOR.Mda
             this.tbxZipFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxZipFin.ControlLabel = "#邮编";
             this.tbxZipFin.DisplayOnly = false;
-            this.tbxZipFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxZipFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxZipFin.ErroCode = 0;
             this.tbxZipFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxZipFin.LabelWidth = 100;
@@ -163,7 +163,7 @@ namespace QUADEDOR.Mda
             this.tbxFiManagerFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxFiManagerFin.ControlLabel = "#服务总监";
             this.tbxFiManagerFin.DisplayOnly = false;
-            this.tbxFiManagerFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxFiManagerFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxFiManagerFin.ErroCode = 0;
             this.tbxFiManagerFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxFiManagerFin.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.Mda
             this.tbxFaxFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxFaxFin.ControlLabel = "#传真";
             this.tbxFaxFin.DisplayOnly = false;
-            this.tbxFaxFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxFaxFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxFaxFin.ErroCode = 0;
             this.tbxFaxFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxFaxFin.LabelWidth = 100;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Mda
             this.tbxBusTelFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBusTelFin.ControlLabel = "#业务电话";
             this.tbxBusTelFin.DisplayOnly = false;
-            this.tbxBusTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxBusTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBusTelFin.ErroCode = 0;
             this.tbxBusTelFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxBusTelFin.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.Mda
             this.tbxMobileFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMobileFin.ControlLabel = "mobile";
             this.tbxMobileFin.DisplayOnly = false;
-            this.tbxMobileFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMobileFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMobileFin.ErroCode = 0;
             this.tbxMobileFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMobileFin.LabelWidth = 100;
@@ -279,7 +279,7 @@ namespace QUADEDOR.Mda
             this.tbxTelFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxTelFin.ControlLabel = "Tel";
             this.tbxTelFin.DisplayOnly = false;
-            this.tbxTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxTelFin.ErroCode = 0;
             this.tbxTelFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxTelFin.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Mda
             this.tbxMarkForTaxFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMarkForTaxFin.ControlLabel = "markForTax";
             this.tbxMarkForTaxFin.DisplayOnly = false;
-            this.tbxMarkForTaxFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMarkForTaxFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMarkForTaxFin.ErroCode = 0;
             this.tbxMarkForTaxFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMarkForTaxFin.LabelWidth = 100;
@@ -337,7 +337,7 @@ namespace QUADEDOR.Mda
             this.tbxMarkForBankFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMarkForBankFin.ControlLabel = "markForBank";
             this.tbxMarkForBankFin.DisplayOnly = false;
-            this.tbxMarkForBankFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMarkForBankFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMarkForBankFin.ErroCode = 0;
             this.tbxMarkForBankFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMarkForBankFin.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Mda
             this.tbxOpenBankFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxOpenBankFin.ControlLabel = "openBank";
             this.tbxOpenBankFin.DisplayOnly = false;
-            this.tbxOpenBankFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxOpenBankFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxOpenBankFin.ErroCode = 0;
             this.tbxOpenBankFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxOpenBankFin.LabelWidth = 100;
@@ -395,7 +395,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerShortNameFin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerShortNameFin.ControlLabel = "dealerShname";
             this.tbxDealerShortNameFin.DisplayOnly = true;
-            this.tbxDealerShortNameFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxDealerShortNameFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerShortNameFin.Enabled = false;
             this.tbxDealerShortNameFin.ErroCode = 0;
             this.tbxDealerShortNameFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerCodeFin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerCodeFin.ControlLabel = "dealerCode";
             this.tbxDealerCodeFin.DisplayOnly = true;
-            this.tbxDealerCodeFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxDealerCodeFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerCodeFin.Enabled = false;
             this.tbxDealerCodeFin.ErroCode = 0;
             this.tbxDealerCodeFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -575,7 +575,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceDealerCredit.ControlDataCol = "NPROVINCE|VProvinceName|VProvinceCode";
             this.qsProvinceDealerCredit.ControlLabel = "省份1";
             this.qsProvinceDealerCredit.DisplayOnly = true;
-            this.qsProvinceDealerCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProvinceDealerCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvinceDealerCredit.ErroCode = 0;
             this.qsProvinceDealerCredit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsProvinceDealerCredit.IsShowError = true;
@@ -594,7 +594,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceDealerCredit.TabIndex = 10;
             this.qsProvinceDealerCredit.TabStop = false;
             this.qsProvinceDealerCredit.Tag = "True";
-            this.qsProvinceDealerCredit.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsProvinceDealerCredit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCityDealerCredit
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.Mda
             this.qsCityDealerCredit.ControlDataCol = "NCITY|VCITYNAME|VCITYCODE";
             this.qsCityDealerCredit.ControlLabel = "城市1";
             this.qsCityDealerCredit.DisplayOnly = true;
-            this.qsCityDealerCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCityDealerCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCityDealerCredit.ErroCode = 0;
             this.qsCityDealerCredit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsCityDealerCredit.IsShowError = true;
@@ -624,7 +624,7 @@ namespace QUADEDOR.Mda
             this.qsCityDealerCredit.TabIndex = 11;
             this.qsCityDealerCredit.TabStop = false;
             this.qsCityDealerCredit.Tag = "True";
-            this.qsCityDealerCredit.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsCityDealerCredit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxDealerShortNameCredit
             // 
@@ -635,7 +635,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerShortNameCredit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerShortNameCredit.ControlLabel = "供应商简称1";
             this.tbxDealerShortNameCredit.DisplayOnly = false;
-            this.tbxDealerShortNameCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxDealerShortNameCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerShortNameCredit.ErroCode = 0;
             this.tbxDealerShortNameCredit.ForceLengthLimit = true;
             this.tbxDealerShortNameCredit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -666,7 +666,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerNameCredit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerNameCredit.ControlLabel = "供应商名称1";
             this.tbxDealerNameCredit.DisplayOnly = false;
-            this.tbxDealerNameCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxDealerNameCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerNameCredit.ErroCode = 0;
             this.tbxDealerNameCredit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxDealerNameCredit.LabelWidth = 100;
@@ -696,7 +696,7 @@ namespace QUADEDOR.Mda
             this.tbxDealerCodeCredit.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerCodeCredit.ControlLabel = "供应商代码1";
             this.tbxDealerCodeCredit.DisplayOnly = true;
-            this.tbxDealerCodeCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxDealerCodeCredit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerCodeCredit.ErroCode = 0;
             this.tbxDealerCodeCredit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxDealerCodeCredit.LabelWidth = 100;
@@ -775,7 +775,7 @@ namespace QUADEDOR.Mda
             this.numCreNMainID.ControlLabel = "经销商ID1";
             this.numCreNMainID.DecimalPlaces = 2;
             this.numCreNMainID.DisplayOnly = false;
-            this.numCreNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numCreNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCreNMainID.ErroCode = 0;
             this.numCreNMainID.LabelWidth = 100;
             this.numCreNMainID.LanguageColumn = "NMAINID";
@@ -798,7 +798,7 @@ namespace QUADEDOR.Mda
             this.numCreNMainID.TabIndex = 21;
             this.numCreNMainID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreNMainID.ThousandSeparator = false;
-            this.numCreNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCreNMainID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCreNMainID.Visible = false;
             // 
             // numCreNCompanyID
@@ -810,7 +810,7 @@ namespace QUADEDOR.Mda
             this.numCreNCompanyID.ControlLabel = "公司ID1";
             this.numCreNCompanyID.DecimalPlaces = 2;
             this.numCreNCompanyID.DisplayOnly = false;
-            this.numCreNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numCreNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCreNCompanyID.ErroCode = 0;
             this.numCreNCompanyID.LabelWidth = 100;
             this.numCreNCompanyID.LanguageColumn = "NCOMPANYID";
@@ -833,7 +833,7 @@ namespace QUADEDOR.Mda
             this.numCreNCompanyID.TabIndex = 20;
             this.numCreNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreNCompanyID.ThousandSeparator = false;
-            this.numCreNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCreNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCreNCompanyID.Visible = false;
             // 
             // dtCreDTStamp
@@ -844,7 +844,7 @@ namespace QUADEDOR.Mda
             this.dtCreDTStamp.ControlDataCol = "DTSTAMP";
             this.dtCreDTStamp.ControlLabel = "时间戳1";
             this.dtCreDTStamp.DisplayOnly = false;
-            this.dtCreDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtCreDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCreDTStamp.ErroCode = 0;
             this.dtCreDTStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
         }

@@ -30,7 +30,7 @@ namespace QUADEDOR.Mda
             this.tbxInstMarkDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxInstMarkDealer.ControlLabel = "[组织机构代码证号]";
             this.tbxInstMarkDealer.DisplayOnly = false;
-            this.tbxInstMarkDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxInstMarkDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxInstMarkDealer.ErroCode = 0;
             this.tbxInstMarkDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxInstMarkDealer.LabelWidth = 100;
@@ -58,7 +58,7 @@ namespace QUADEDOR.Mda
             this.tbxManagerDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxManagerDealer.ControlLabel = "[总经理]";
             this.tbxManagerDealer.DisplayOnly = false;
-            this.tbxManagerDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxManagerDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxManagerDealer.ErroCode = 0;
             this.tbxManagerDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxManagerDealer.LabelWidth = 100;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Mda
             this.numRenFinDealer.ControlLabel = "[注册资金美元]";
             this.numRenFinDealer.DecimalPlaces = 2;
             this.numRenFinDealer.DisplayOnly = false;
-            this.numRenFinDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numRenFinDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRenFinDealer.ErroCode = 0;
             this.numRenFinDealer.LabelWidth = 100;
             this.numRenFinDealer.LanguageColumn = "NRegFin";
@@ -110,7 +110,7 @@ namespace QUADEDOR.Mda
             this.numRenFinDealer.Tag = "True";
             this.numRenFinDealer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRenFinDealer.ThousandSeparator = false;
-            this.numRenFinDealer.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveNumeric;
+            this.numRenFinDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             // tbxCorporationDealer
             this.tbxCorporationDealer.ButtonLanguageColumn = "";
@@ -120,7 +120,7 @@ namespace QUADEDOR.Mda
             this.tbxCorporationDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxCorporationDealer.ControlLabel = "[法人代表]";
             this.tbxCorporationDealer.DisplayOnly = false;
-            this.tbxCorporationDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxCorporationDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxCorporationDealer.ErroCode = 0;
             this.tbxCorporationDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxCorporationDealer.LabelWidth = 100;
@@ -148,7 +148,7 @@ namespace QUADEDOR.Mda
             this.qsNREFDLR.ControlDataCol = "NREFDLR|VREFDLRNAME|VREFDLRCODE";
             this.qsNREFDLR.ControlLabel = "对应服务站1";
             this.qsNREFDLR.DisplayOnly = false;
-            this.qsNREFDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNREFDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNREFDLR.ErroCode = 0;
             this.qsNREFDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNREFDLR.IsShowError = true;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Mda
             this.qsNREFDLR.SubordinateLength = 216;
             this.qsNREFDLR.TabIndex = 40;
             this.qsNREFDLR.Tag = "True";
-            this.qsNREFDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNREFDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // cobVSPARTNAMTCALSS
             this.cobVSPARTNAMTCALSS.BindingAndSetOriginalValue = false;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Mda
             this.cobVSPARTNAMTCALSS.ControlLabel = "备件返利分类代码1";
             this.cobVSPARTNAMTCALSS.DisplayOnly = false;
             this.cobVSPARTNAMTCALSS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPARTNAMTCALSS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSPARTNAMTCALSS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPARTNAMTCALSS.ErroCode = 0;
             this.cobVSPARTNAMTCALSS.LabelWidth = 100;
             this.cobVSPARTNAMTCALSS.LanguageColumn = "VSPARTNAMTCALSS";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Mda
             this.cobVSPARTNAMTCALSS.Size = new System.Drawing.Size(309, 27);
             this.cobVSPARTNAMTCALSS.TabIndex = 38;
             this.cobVSPARTNAMTCALSS.Tag = "True";
-            this.cobVSPARTNAMTCALSS.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVSPARTNAMTCALSS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // qsNBELONG
             this.qsNBELONG.ButtonLanguageColumn = "";
@@ -203,7 +203,7 @@ namespace QUADEDOR.Mda
             this.qsNBELONG.ControlDataCol = "NBELONG|VBELONGNAME|VBELONGCODE";
             this.qsNBELONG.ControlLabel = "备品中心1";
             this.qsNBELONG.DisplayOnly = false;
-            this.qsNBELONG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNBELONG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBELONG.ErroCode = 0;
             this.qsNBELONG.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBELONG.IsShowError = true;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Mda
             this.qsNBELONG.SubordinateLength = 216;
             this.qsNBELONG.TabIndex = 39;
             this.qsNBELONG.Tag = "True";
-            this.qsNBELONG.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNBELONG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // cobVSPADLRCLASS
             this.cobVSPADLRCLASS.BindingAndSetOriginalValue = false;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Mda
             this.cobVSPADLRCLASS.ControlLabel = "服务站分类代码1";
             this.cobVSPADLRCLASS.DisplayOnly = false;
             this.cobVSPADLRCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPADLRCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSPADLRCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPADLRCLASS.ErroCode = 0;
             this.cobVSPADLRCLASS.LabelWidth = 100;
             this.cobVSPADLRCLASS.LanguageColumn = "VSPADLRCLASS";
@@ -248,7 +248,7 @@ namespace QUADEDOR.Mda
             this.cobVSPADLRCLASS.Size = new System.Drawing.Size(309, 27);
             this.cobVSPADLRCLASS.TabIndex = 41;
             this.cobVSPADLRCLASS.Tag = "True";
-            this.cobVSPADLRCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVSPADLRCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // cobVNetWorkType
             this.cobVNetWorkType.BindingAndSetOriginalValue = false;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Mda
             this.cobVNetWorkType.ControlLabel = "[*网络类型]";
             this.cobVNetWorkType.DisplayOnly = false;
             this.cobVNetWorkType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVNetWorkType.ErroCode = 0;
             this.cobVNetWorkType.LabelWidth = 100;
             this.cobVNetWorkType.LanguageColumn = "VNetWorkType";
@@ -275,7 +275,7 @@ namespace QUADEDOR.Mda
             this.cobVNetWorkType.Size = new System.Drawing.Size(309, 27);
             this.cobVNetWorkType.TabIndex = 43;
             this.cobVNetWorkType.Tag = "True";
-            this.cobVNetWorkType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVNetWorkType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // cbVStartFlag
             this.cbVStartFlag.ButtonLanguageColumn = "";
@@ -284,7 +284,7 @@ namespace QUADEDOR.Mda
             this.cbVStartFlag.ControlDataCol = "VStartFlag";
             this.cbVStartFlag.ControlLabel = "VStartFlag";
             this.cbVStartFlag.DisplayOnly = false;
-            this.cbVStartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbVStartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVStartFlag.ErroCode = 0;
             this.cbVStartFlag.LabelLeft = true;
             this.cbVStartFlag.LabelWidth = 100;
@@ -298,7 +298,7 @@ namespace QUADEDOR.Mda
             this.cbVStartFlag.TabIndex = 45;
             this.cbVStartFlag.TabStop = false;
             this.cbVStartFlag.Tag = "True";
-            this.cbVStartFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbVStartFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // dtcDStartDate
             this.dtcDStartDate.ButtonLanguageColumn = "";
@@ -307,7 +307,7 @@ namespace QUADEDOR.Mda
             this.dtcDStartDate.ControlDataCol = "DStartDate";
             this.dtcDStartDate.ControlLabel = "DStartDate";
             this.dtcDStartDate.DisplayOnly = false;
-            this.dtcDStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStartDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStartDate.ErroCode = 0;
             this.dtcDStartDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStartDate.LabelWidth = 100;
@@ -323,7 +323,7 @@ namespace QUADEDOR.Mda
             this.dtcDStartDate.TabIndex = 46;
             this.dtcDStartDate.TabStop = false;
             this.dtcDStartDate.Tag = "True";
-            this.dtcDStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStartDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             // tabPageDealerForSale
             this.tabPageDealerForSale.BackColor = System.Drawing.Color.Transparent;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Mda
             this.chkMainOrgForSal.ControlDataCol = "VMainOrg";
             this.chkMainOrgForSal.ControlLabel = "[是否为销售默认组织]";
             this.chkMainOrgForSal.DisplayOnly = false;
-            this.chkMainOrgForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkMainOrgForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkMainOrgForSal.ErroCode = 0;
             this.chkMainOrgForSal.LabelLeft = true;
             this.chkMainOrgForSal.LabelWidth = 100;
@@ -458,7 +458,7 @@ namespace QUADEDOR.Mda
             this.chkMainOrgForSal.TabIndex = 204;
             this.chkMainOrgForSal.TabStop = false;
             this.chkMainOrgForSal.Tag = "False";
-            this.chkMainOrgForSal.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkMainOrgForSal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkMainOrgForSal.Visible = false;
 
             // qsSaleOfficeForSal
@@ -469,7 +469,7 @@ namespace QUADEDOR.Mda
             this.qsSaleOfficeForSal.ControlDataCol = "NSaleOffice|VSaleOfficeName|VSaleOffice";
             this.qsSaleOfficeForSal.ControlLabel = "[*销售总部]";
             this.qsSaleOfficeForSal.DisplayOnly = false;
-            this.qsSaleOfficeForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TableSQLCmd;
+            this.qsSaleOfficeForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleOfficeForSal.ErroCode = 0;
             this.qsSaleOfficeForSal.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleOfficeForSal.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Mda
             this.qsSaleOfficeForSal.TabIndex = 203;
             this.qsSaleOfficeForSal.TabStop = false;
             this.qsSaleOfficeForSal.Tag = "True";
-            this.qsSaleOfficeForSal.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsSaleOfficeForSal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsSaleOfficeForSal.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSaleOfficeForSal_UserAfterDoubleClick);
 
             // cobPickDepStrategy
@@ -502,7 +502,7 @@ namespace QUADEDOR.Mda
             this.cobPickDepStrategy.ControlLabel = "PickStrategy";
             this.cobPickDepStrategy.DisplayOnly = false;
             this.cobPickDepStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickDepStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobPickDepStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPickDepStrategy.ErroCode = 0;
             this.cobPickDepStrategy.LabelWidth = 100;
             this.cobPickDepStrategy.LanguageColumn = "VPickDepositStrategy";
@@ -516,7 +516,7 @@ namespace QUADEDOR.Mda
             this.cobPickDepStrategy.Size = new System.Drawing.Size(307, 27);
             this.cobPickDepStrategy.TabIndex = 202;
             this.cobPickDepStrategy.Tag = "True";
-            this.cobPickDepStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobPickDepStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // Band
             this.Band.ButtonLanguageColumn = "";
@@ -540,7 +540,7 @@ namespace QUADEDOR.Mda
             this.nuDealerSaleID.ControlLabel = "nuDealerSale";
             this.nuDealerSaleID.DecimalPlaces = 0;
             this.nuDealerSaleID.DisplayOnly = false;
-            this.nuDealerSaleID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuDealerSaleID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuDealerSaleID.ErroCode = 0;
             this.nuDealerSaleID.LabelWidth = 100;
             this.nuDealerSaleID.LanguageColumn = "";
@@ -565,7 +565,7 @@ namespace QUADEDOR.Mda
             this.nuDealerSaleID.Tag = "False";
             this.nuDealerSaleID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuDealerSaleID.ThousandSeparator = false;
-            this.nuDealerSaleID.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveNumeric;
+            this.nuDealerSaleID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuDealerSaleID.Visible = false;
 
             // cmbxStopReasonSale
@@ -579,7 +579,7 @@ namespace QUADEDOR.Mda
             this.cmbxStopReasonSale.ControlLabel = "stopReason";
             this.cmbxStopReasonSale.DisplayOnly = true;
             this.cmbxStopReasonSale.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxStopReasonSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbxStopReasonSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxStopReasonSale.Enabled = false;
             this.cmbxStopReasonSale.ErroCode = 0;
             this.cmbxStopReasonSale.LabelWidth = 100;
@@ -594,7 +594,7 @@ namespace QUADEDOR.Mda
             this.cmbxStopReasonSale.Size = new System.Drawing.Size(479, 27);
             this.cmbxStopReasonSale.TabIndex = 44;
             this.cmbxStopReasonSale.Tag = "True";
-            this.cmbxStopReasonSale.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cmbxStopReasonSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // rtbxMemoSale
             this.rtbxMemoSale.ButtonLanguageColumn = "";
@@ -603,7 +603,7 @@ namespace QUADEDOR.Mda
             this.rtbxMemoSale.ControlDataCol = "VMemo";
             this.rtbxMemoSale.ControlLabel = "memo";
             this.rtbxMemoSale.DisplayOnly = false;
-            this.rtbxMemoSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtbxMemoSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbxMemoSale.ErroCode = 0;
             this.rtbxMemoSale.ForceLengthLimit = false;
             this.rtbxMemoSale.LabelWidth = 100;
@@ -618,7 +618,7 @@ namespace QUADEDOR.Mda
             this.rtbxMemoSale.Size = new System.Drawing.Size(971, 54);
             this.rtbxMemoSale.TabIndex = 39;
             this.rtbxMemoSale.Tag = "True";
-            this.rtbxMemoSale.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.rtbxMemoSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // dtStopSale
             this.dtStopSale.ButtonLanguageColumn = "";
@@ -627,7 +627,7 @@ namespace QUADEDOR.Mda
             this.dtStopSale.ControlDataCol = "DStop";
             this.dtStopSale.ControlLabel = "stopDate";
             this.dtStopSale.DisplayOnly = true;
-            this.dtStopSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtStopSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStopSale.Enabled = false;
             this.dtStopSale.ErroCode = 0;
             this.dtStopSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -644,7 +644,7 @@ namespace QUADEDOR.Mda
             this.dtStopSale.Size = new System.Drawing.Size(307, 27);
             this.dtStopSale.TabIndex = 42;
             this.dtStopSale.Tag = "True";
-            this.dtStopSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStopSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             // ckbxStopSale
             this.ckbxStopSale.ButtonLanguageColumn = "";
@@ -653,7 +653,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopSale.ControlDataCol = "VStop";
             this.ckbxStopSale.ControlLabel = "stopFlag";
             this.ckbxStopSale.DisplayOnly = false;
-            this.ckbxStopSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbxStopSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopSale.ErroCode = 0;
             this.ckbxStopSale.LabelLeft = true;
             this.ckbxStopSale.LabelWidth = 100;
@@ -666,7 +666,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopSale.Size = new System.Drawing.Size(160, 27);
             this.ckbxStopSale.TabIndex = 40;
             this.ckbxStopSale.Tag = "True";
-            this.ckbxStopSale.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.ckbxStopSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxStopSale.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxStopSale_CheckedChanged);
 
             // ckbxPlanFlagSale
@@ -676,7 +676,7 @@ namespace QUADEDOR.Mda
             this.ckbxPlanFlagSale.ControlDataCol = "VPlanFlag";
             this.ckbxPlanFlagSale.ControlLabel = "planFlag";
             this.ckbxPlanFlagSale.DisplayOnly = false;
-            this.ckbxPlanFlagSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbxPlanFlagSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxPlanFlagSale.ErroCode = 0;
             this.ckbxPlanFlagSale.LabelLeft = true;
             this.ckbxPlanFlagSale.LabelWidth = 100;
@@ -689,7 +689,7 @@ namespace QUADEDOR.Mda
             this.ckbxPlanFlagSale.Size = new System.Drawing.Size(160, 27);
             this.ckbxPlanFlagSale.TabIndex = 38;
             this.ckbxPlanFlagSale.Tag = "False";
-            this.ckbxPlanFlagSale.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.ckbxPlanFlagSale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxPlanFlagSale.Visible = false;
 
             // tbxZipSale
@@ -700,7 +700,7 @@ namespace QUADEDOR.Mda
             this.tbxZipSale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxZipSale.ControlLabel = "zip";
             this.tbxZipSale.DisplayOnly = false;
-            this.tbxZipSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxZipSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxZipSale.ErroCode = 0;
             this.tbxZipSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxZipSale.LabelWidth = 100;
@@ -728,7 +728,7 @@ namespace QUADEDOR.Mda
             this.tbxAddrSale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxAddrSale.ControlLabel = "saleAddr";
             this.tbxAddrSale.DisplayOnly = false;
-            this.tbxAddrSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxAddrSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxAddrSale.ErroCode = 0;
             this.tbxAddrSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxAddrSale.LabelWidth = 100;
@@ -756,7 +756,7 @@ namespace QUADEDOR.Mda
             this.tbxSaleManagerSale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxSaleManagerSale.ControlLabel = "saleManager";
             this.tbxSaleManagerSale.DisplayOnly = false;
-            this.tbxSaleManagerSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxSaleManagerSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxSaleManagerSale.ErroCode = 0;
             this.tbxSaleManagerSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxSaleManagerSale.LabelWidth = 100;
@@ -784,7 +784,7 @@ namespace QUADEDOR.Mda
             this.tbxFaxSale.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxFaxSale.ControlLabel = "fax";
             this.tbxFaxSale.DisplayOnly = false;
-            this.tbxFaxSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxFaxSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxFaxSale.ErroCode = 0;
             this.tbxFaxSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxFaxSale.LabelWidth = 80;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using QUADEDOR.Jalrivia;
 
 namespace QUADEDOR.Mda
 {
@@ -152,7 +153,7 @@ namespace QUADEDOR.Mda
         {
             if (e.TabPage == tabPageDealerBasicInfo)
             {
-                if ((gbxDealer.RecordState== SOLRIFEN.UI.UserControls.ContainerState.New) || (gbxDealer.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gbxDealer.RecordState== SOLRIFEN.UI.UserControls.ContainerState.Add) || (gbxDealer.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -163,7 +164,7 @@ namespace QUADEDOR.Mda
             }
             else if (e.TabPage == tabPageDealerForSale)
             {
-                if ((gbxSale.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New) || (gbxSale.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gbxSale.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (gbxSale.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -174,7 +175,7 @@ namespace QUADEDOR.Mda
             }
             else if (e.TabPage == tabPageDealerForBranch)
             {
-                if ((gbxBranch.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New) || (gbxBranch.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gbxBranch.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (gbxBranch.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -185,7 +186,7 @@ namespace QUADEDOR.Mda
             }
             else if (e.TabPage == tabPageDealerForService)
             {
-                if ((gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New) || (gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -196,7 +197,7 @@ namespace QUADEDOR.Mda
             }
             else if (e.TabPage == tabPageDealerForSPA)
             {
-                if ((gbxDealerForSPA.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New) || (gbxDealerForSPA.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gbxDealerForSPA.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (gbxDealerForSPA.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -207,7 +208,7 @@ namespace QUADEDOR.Mda
             }
             else if (e.TabPage == tabPageDealerForFin)
             {
-                if ((gbxFin.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New) || (gbxFin.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gbxFin.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (gbxFin.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -218,7 +219,7 @@ namespace QUADEDOR.Mda
             }
             else if (e.TabPage == tabPageDealerForCredit)
             {
-                if ((gpbCredit.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New) || (gpbCredit.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+                if ((gpbCredit.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (gpbCredit.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
                 {
                     isCurrentTabPageAddOrModified = true;
                 }
@@ -561,11 +562,11 @@ namespace QUADEDOR.Mda
                     return SaveClick();
 
                
-                case SOLRIFEN.UI.Common.ToolButton.Multilanguage:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     this.Close();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Log:
@@ -594,8 +595,8 @@ namespace QUADEDOR.Mda
                 SOLRIFEN.UI.Common.ToolButton.Add,
 		        SOLRIFEN.UI.Common.ToolButton.Cancel,
 		        SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Exit,
-		        SOLRIFEN.UI.Common.ToolButton.Multilanguage,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+		        SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
                 SOLRIFEN.UI.Common.ToolButton.Log };
             this.SelfDefineButtons = new string[][]
             {
@@ -680,7 +681,7 @@ namespace QUADEDOR.Mda
 
         private bool btBankCredit_ButtonClick(object sender, EventArgs e)
         {
-            if ((Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.AreaOffice) && currentBranchDC.VBranchLevel != "01")
+            if ((Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown) && currentBranchDC.VBranchLevel != "01")
             {
                 return false;
             }

@@ -6,24 +6,11 @@ using System.ServiceModel;
 using System.Web;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI;
-using DMS.Common;
-using DMS.Common.Tools;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SYSServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.SalesBussinessSVCProxy;
-using QUADEDOR.Proxy.FinBussinessSVCProxy;
-using QUADEDOR.Proxy.FinBussinessSVCProxy.CreditSvcProxy;
-using QUADEDOR.Proxy.MdaParmSVCProxy;
-using QUADEDOR.SYS.Public.UI.Template;
-using QUADEDOR.SVCCommon.Widget;
-using BeldaLia;
-using BeldaLia.Public.DA;
-using TDSBaseFormVB = TDS.BaseForm.BaseForm;
 
 namespace QUADEDOR.Mda {
     public partial class UI_SAL_100_0010_00 : FreeBaseForm

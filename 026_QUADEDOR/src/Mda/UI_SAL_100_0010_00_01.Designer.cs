@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.RichTextBox;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
@@ -154,7 +153,7 @@ namespace QUADEDOR.Mda {
 			this.txtVPartnerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVPartnerName.ControlLabel = "*股东姓名1";
 			this.txtVPartnerName.DisplayOnly = false;
-			this.txtVPartnerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+			this.txtVPartnerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.txtVPartnerName.ErroCode = 0;
 			this.txtVPartnerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVPartnerName.LabelWidth = 100;
@@ -179,7 +178,7 @@ namespace QUADEDOR.Mda {
 			this.numNPurse.ControlLabel = "出资金额1";
 			this.numNPurse.DecimalPlaces = 2;
 			this.numNPurse.DisplayOnly = false;
-			this.numNPurse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+			this.numNPurse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.numNPurse.ErroCode = 0;
 			this.numNPurse.LabelWidth = 100;
 			this.numNPurse.LanguageColumn = "NPURSE";
@@ -201,7 +200,7 @@ namespace QUADEDOR.Mda {
 			this.numNPurse.TabIndex = 1;
 			this.numNPurse.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNPurse.ThousandSeparator = false;
-			this.numNPurse.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numNPurse.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// numNStock
 			// 
@@ -210,7 +209,7 @@ namespace QUADEDOR.Mda {
 			this.numNStock.ControlLabel = "股东比例%1";
 			this.numNStock.DecimalPlaces = 2;
 			this.numNStock.DisplayOnly = false;
-			this.numNStock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+			this.numNStock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.numNStock.ErroCode = 0;
 			this.numNStock.LabelWidth = 100;
 			this.numNStock.LanguageColumn = "NSTOCK";
@@ -232,7 +231,7 @@ namespace QUADEDOR.Mda {
 			this.numNStock.TabIndex = 2;
 			this.numNStock.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNStock.ThousandSeparator = false;
-			this.numNStock.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numNStock.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// numNPurseLimit
 			// 
@@ -241,7 +240,7 @@ namespace QUADEDOR.Mda {
 			this.numNPurseLimit.ControlLabel = "出资比例%1";
 			this.numNPurseLimit.DecimalPlaces = 2;
 			this.numNPurseLimit.DisplayOnly = false;
-			this.numNPurseLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+			this.numNPurseLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.numNPurseLimit.ErroCode = 0;
 			this.numNPurseLimit.LabelWidth = 100;
 			this.numNPurseLimit.LanguageColumn = "NPURSELIMIT";
@@ -263,7 +262,7 @@ namespace QUADEDOR.Mda {
 			this.numNPurseLimit.TabIndex = 3;
 			this.numNPurseLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNPurseLimit.ThousandSeparator = false;
-			this.numNPurseLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numNPurseLimit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// UI_SAL_100_0010_00_01
 			// 

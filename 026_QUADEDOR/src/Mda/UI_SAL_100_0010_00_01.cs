@@ -33,7 +33,7 @@ namespace QUADEDOR.Mda
 			// screen.
 			loginkey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.STStyle3;
+            this.SelectedStyle = STStyle.STSP;
             // "ID" is the key the base form uses to match grid rows, and DoSave relies on the same
             // ID being zero for new rows.
             this.PrimaryKey = "ID";
@@ -45,14 +45,14 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new ToolButton[]
             { 
-                ToolButton.buttonAdd,
-                ToolButton.buttonDelete,
-                ToolButton.buttonEdit,
-                ToolButton.buttonPreview,
-                ToolButton.buttonSave,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonClose,
-                ToolButton.buttonExit
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Modify,
+                ToolButton.Preview,
+                ToolButton.Save,
+                ToolButton.Refresh,
+                ToolButton.Close,
+                ToolButton.Close
             };
         }
 
@@ -65,15 +65,15 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     break;
 
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     bResult = this.DoSave();
                     break;
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     bResult = this.DoDelete();
                     break;
 

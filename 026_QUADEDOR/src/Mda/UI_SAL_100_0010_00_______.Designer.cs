@@ -394,7 +394,7 @@ namespace QUADEDOR.Mda
             this.txtDealerShortNameForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerShortNameForSPA.ControlLabel = "#经销商简称";
             this.txtDealerShortNameForSPA.DisplayOnly = false;
-            this.txtDealerShortNameForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtDealerShortNameForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtDealerShortNameForSPA.Enabled = false;
             this.txtDealerShortNameForSPA.ErroCode = 0;
             this.txtDealerShortNameForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -428,7 +428,7 @@ namespace QUADEDOR.Mda
             this.cobSpaAreaForSPA.ControlLabel = "#*销售域";
             this.cobSpaAreaForSPA.DisplayOnly = false;
             this.cobSpaAreaForSPA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaAreaForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSpaAreaForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaAreaForSPA.ErroCode = 0;
             this.cobSpaAreaForSPA.LabelWidth = 100;
             this.cobSpaAreaForSPA.LanguageColumn = "VSpaArea";
@@ -442,7 +442,7 @@ namespace QUADEDOR.Mda
             this.cobSpaAreaForSPA.Size = new System.Drawing.Size(307, 27);
             this.cobSpaAreaForSPA.TabIndex = 9;
             this.cobSpaAreaForSPA.Tag = "True";
-            this.cobSpaAreaForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSpaAreaForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tabControlDealer
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.Mda
             this.ckbVSubSaleFlag.ControlDataCol = "VStartFlag";
             this.ckbVSubSaleFlag.ControlLabel = "VSubSaleFlag";
             this.ckbVSubSaleFlag.DisplayOnly = false;
-            this.ckbVSubSaleFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.ckbVSubSaleFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ckbVSubSaleFlag.ErroCode = 0;
             this.ckbVSubSaleFlag.LabelLeft = true;
             this.ckbVSubSaleFlag.LabelWidth = 100;
@@ -565,7 +565,7 @@ namespace QUADEDOR.Mda
             this.ckbVSubSaleFlag.TabIndex = 48;
             this.ckbVSubSaleFlag.TabStop = false;
             this.ckbVSubSaleFlag.Tag = "True";
-            this.ckbVSubSaleFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbVSubSaleFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbVSubSaleFlag.Visible = false;
             // 
             // cbxModifyProvince
@@ -576,7 +576,7 @@ namespace QUADEDOR.Mda
             this.cbxModifyProvince.ControlDataCol = "";
             this.cbxModifyProvince.ControlLabel = "[特殊标识]";
             this.cbxModifyProvince.DisplayOnly = false;
-            this.cbxModifyProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxModifyProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxModifyProvince.ErroCode = 0;
             this.cbxModifyProvince.LabelLeft = true;
             this.cbxModifyProvince.LabelWidth = 100;
@@ -589,7 +589,7 @@ namespace QUADEDOR.Mda
             this.cbxModifyProvince.Size = new System.Drawing.Size(160, 27);
             this.cbxModifyProvince.TabIndex = 47;
             this.cbxModifyProvince.Tag = "True";
-            this.cbxModifyProvince.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbxModifyProvince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txb_VLinkMan
             // 
@@ -600,7 +600,7 @@ namespace QUADEDOR.Mda
             this.txb_VLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txb_VLinkMan.ControlLabel = "[联系人]";
             this.txb_VLinkMan.DisplayOnly = false;
-            this.txb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txb_VLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txb_VLinkMan.ErroCode = 0;
             this.txb_VLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txb_VLinkMan.LabelWidth = 100;
@@ -628,7 +628,7 @@ namespace QUADEDOR.Mda
             this.dtcDear.ControlDataCol = "";
             this.dtcDear.ControlLabel = "时间戳";
             this.dtcDear.DisplayOnly = false;
-            this.dtcDear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDear.ErroCode = 0;
             this.dtcDear.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDear.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -644,7 +644,7 @@ namespace QUADEDOR.Mda
             this.dtcDear.Size = new System.Drawing.Size(72, 27);
             this.dtcDear.TabIndex = 42;
             this.dtcDear.Tag = "False";
-            this.dtcDear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDear.Visible = false;
             // 
             // nudc_NSpaDesterm
@@ -656,7 +656,7 @@ namespace QUADEDOR.Mda
             this.nudc_NSpaDesterm.ControlLabel = "旧件销毁期限";
             this.nudc_NSpaDesterm.DecimalPlaces = 0;
             this.nudc_NSpaDesterm.DisplayOnly = false;
-            this.nudc_NSpaDesterm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudc_NSpaDesterm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudc_NSpaDesterm.ErroCode = 0;
             this.nudc_NSpaDesterm.LabelWidth = 100;
             this.nudc_NSpaDesterm.LanguageColumn = "NSpaDesterm";
@@ -680,7 +680,7 @@ namespace QUADEDOR.Mda
             this.nudc_NSpaDesterm.Tag = "True";
             this.nudc_NSpaDesterm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudc_NSpaDesterm.ThousandSeparator = false;
-            this.nudc_NSpaDesterm.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudc_NSpaDesterm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNRegionDealer
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.Mda
             this.qsNRegionDealer.ControlDataCol = "ID|VRegionName|VRegionCode";
             this.qsNRegionDealer.ControlLabel = "[*地区]";
             this.qsNRegionDealer.DisplayOnly = true;
-            this.qsNRegionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNRegionDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRegionDealer.ErroCode = 0;
             this.qsNRegionDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRegionDealer.IsShowError = true;
@@ -709,7 +709,7 @@ namespace QUADEDOR.Mda
             this.qsNRegionDealer.SubordinateLength = 185;
             this.qsNRegionDealer.TabIndex = 7;
             this.qsNRegionDealer.Tag = "True";
-            this.qsNRegionDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNRegionDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNRegionDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsNRegionDealer_UserBeforeDoubleClick);
             this.qsNRegionDealer.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsNRegionDealer_AfterSelectedData);
             // 
@@ -722,7 +722,7 @@ namespace QUADEDOR.Mda
             this.qsCountryDealer.ControlDataCol = "ID|VCountryName|VCountryCode";
             this.qsCountryDealer.ControlLabel = "[*国家]";
             this.qsCountryDealer.DisplayOnly = true;
-            this.qsCountryDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCountryDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountryDealer.ErroCode = 0;
             this.qsCountryDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountryDealer.IsShowError = true;
@@ -740,7 +740,7 @@ namespace QUADEDOR.Mda
             this.qsCountryDealer.SubordinateLength = 185;
             this.qsCountryDealer.TabIndex = 6;
             this.qsCountryDealer.Tag = "True";
-            this.qsCountryDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCountryDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsCountryDealer.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsCountryDealer_UserBeforeDoubleClick);
             this.qsCountryDealer.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsCountryDealer_AfterSelectedData);
             // 
@@ -753,7 +753,7 @@ namespace QUADEDOR.Mda
             this.tbxAddrDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxAddrDealer.ControlLabel = "[地址]";
             this.tbxAddrDealer.DisplayOnly = false;
-            this.tbxAddrDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxAddrDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxAddrDealer.ErroCode = 0;
             this.tbxAddrDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxAddrDealer.LabelWidth = 100;
@@ -782,7 +782,7 @@ namespace QUADEDOR.Mda
             this.qsContinentDealer.ControlDataCol = "ID|VContinentName|VContinentCode";
             this.qsContinentDealer.ControlLabel = "[*州]";
             this.qsContinentDealer.DisplayOnly = true;
-            this.qsContinentDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsContinentDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsContinentDealer.ErroCode = 0;
             this.qsContinentDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsContinentDealer.IsShowError = true;
@@ -800,7 +800,7 @@ namespace QUADEDOR.Mda
             this.qsContinentDealer.SubordinateLength = 185;
             this.qsContinentDealer.TabIndex = 5;
             this.qsContinentDealer.Tag = "True";
-            this.qsContinentDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsContinentDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsContinentDealer.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(this.qsContinentDealer_AfterSelectedData);
             // 
             // qsCountyDealer
@@ -812,7 +812,7 @@ namespace QUADEDOR.Mda
             this.qsCountyDealer.ControlDataCol = "NCountyID|VCountyName|VCountyCode";
             this.qsCountyDealer.ControlLabel = "[*县]";
             this.qsCountyDealer.DisplayOnly = true;
-            this.qsCountyDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCountyDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountyDealer.ErroCode = 0;
             this.qsCountyDealer.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsCountyDealer.IsShowError = true;

@@ -8,10 +8,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
-using DMS.Busi.CommonFuction.ExportAll;
-using DMS.ConstDef.GlobalVariables;
-using ReportAndExport;
 using QUADEDOR.SYS03;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using ModifyLogList = QUADEDOR.SYS03.ModifyLogList;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
+using QUADEDOR.Jalrivia;
 
 namespace QUADEDOR.Mda
 {
@@ -619,7 +621,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetButtonsEnable()
         {
-            ChangeToolStripButtonEnabled(ToolButton.Query, true);
+            ChangeToolStripButtonEnabled(ToolButton.Refresh, true);
             ChangeToolStripButtonEnabled(ToolButton.Add, true);
         }
 
@@ -747,7 +749,7 @@ namespace QUADEDOR.Mda
 
                     // combDealerId goes in by ref: zero makes a new dealer, and the service writes
                     // back the assigned ID, the generated dealer code and the new timestamp.
-                    flag = client.SaveCombDealer(ref combDealerId, ref vDealer, ref dtstamp, combDealer, stop, loginKey);
+                    flag = client.SaveCombDealer(out combDealerId, out vDealer, out dtstamp, combDealer, stop, loginKey);
                     if (flag)
                     {
                         // Only the form's cached dealer gets the new timestamp and ID; the
@@ -1005,7 +1007,7 @@ namespace QUADEDOR.Mda
 
             // Only Added or Modified counts as unsaved; tabPageEnter reads this flag to block the
             // switch, so the Leave handlers must run before Enter on the other page.
-            if (groupBoxControl2.RecordState == ContainerState.Added || groupBoxControl2.RecordState == ContainerState.Modified)
+            if (groupBoxControl2.RecordState == ContainerState.Add || groupBoxControl2.RecordState == ContainerState.Modify)
             {
                 isCurrentTabPageAddOrModified = true;
             }
@@ -1019,7 +1021,7 @@ namespace QUADEDOR.Mda
         {
             tabPageCurrent = (TabPage)sender;
 
-            if (groupBoxControl1.RecordState == ContainerState.Added || groupBoxControl1.RecordState == ContainerState.Modified)
+            if (groupBoxControl1.RecordState == ContainerState.Add || groupBoxControl1.RecordState == ContainerState.Modify)
             {
                 isCurrentTabPageAddOrModified = true;
             }

@@ -158,13 +158,13 @@ namespace QUADEDOR.Mda
             // Only these standard buttons and the two custom ones in SelfDefineButtons are shown;
             // ToolStripItemClick must cover each one it needs to act on.
             this.CommonButtons = new ToolButton[] {
-				ToolButton.buttonModify,
-				ToolButton.buttonCancel,
-				ToolButton.buttonSave,
-				ToolButton.buttonMultiLang,
-				ToolButton.buttonModifyLog,
-				ToolButton.buttonAdd, 
-				ToolButton.buttonClose
+				ToolButton.Modify,
+				ToolButton.Cancel,
+				ToolButton.Save,
+				ToolButton.MultiLanguage,
+				ToolButton.ModifyLog,
+				ToolButton.Add, 
+				ToolButton.Close
 			};
             this.SelfDefineButtons = new string[][] {
                 new string[]{"TogetherIssued"},//一并发行
@@ -183,23 +183,23 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonModify://< CommonButton -- Modify
+                case ToolButton.Modify://< CommonButton -- Modify
                     AddClick();
                     break;
-                case ToolButton.buttonCancel://< CommonButton -- Cancel
+                case ToolButton.Cancel://< CommonButton -- Cancel
                     CancelClick();
                     break;
-                case ToolButton.buttonSave://< CommonButton -- Save			
+                case ToolButton.Save://< CommonButton -- Save			
                     // Save hands its result back to the caller; every other button reports success
                     // here.
                     return SaveClick();
-                case ToolButton.buttonMultiLang://< CommonButton -- MultiLanguage
+                case ToolButton.MultiLanguage://< CommonButton -- MultiLanguage
                     MultiLanguageTextClick();
                     break;
-                case ToolButton.buttonClose://< CommonButton -- Close
+                case ToolButton.Close://< CommonButton -- Close
                     this.Close();
                     break;
-                case ToolButton.buttonModifyLog://< CommonButton -- 修改日志
+                case ToolButton.ModifyLog://< CommonButton -- 修改日志
                     ModifyLog();
                     break;
                 default://< 用户自定义的按钮
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.Mda
                 {
                     // The service fills combDealer in place through the ref argument, so the
                     // object passed to the constructor can be replaced by the fetched one.
-                    client.GetCombDealers(ref combDealer, combDealerId, loginKey);
+                    client.GetCombDealers(out combDealer, combDealerId, loginKey);
                 }
                 catch (Exception exc)
                 {

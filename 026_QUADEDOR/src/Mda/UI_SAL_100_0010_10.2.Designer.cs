@@ -20,7 +20,7 @@ namespace QUADEDOR.Mda
             this.txt_VDealer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VDealer.ControlLabel = "VDealer";
             this.txt_VDealer.DisplayOnly = false;
-            this.txt_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllToEdit;
+            this.txt_VDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VDealer.ErroCode = 0;
             this.txt_VDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VDealer.LabelWidth = 100;
@@ -44,7 +44,7 @@ namespace QUADEDOR.Mda
             this.qsNFactoryBrand.ControlDataCol = "NFactoryBrand|VFactoryBrandName|VFactoryBrand";
             this.qsNFactoryBrand.ControlLabel = "NFactoryBrand";
             this.qsNFactoryBrand.DisplayOnly = false;
-            this.qsNFactoryBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LabelAndTextAreNotToEdit;
+            this.qsNFactoryBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFactoryBrand.ErroCode = 0;
             this.qsNFactoryBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFactoryBrand.IsShowError = true;
@@ -60,14 +60,14 @@ namespace QUADEDOR.Mda
             this.qsNFactoryBrand.Size = new System.Drawing.Size(369, 27);
             this.qsNFactoryBrand.SubordinateLength = 163;
             this.qsNFactoryBrand.TabIndex = 0;
-            this.qsNFactoryBrand.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndNumbers;
+            this.qsNFactoryBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             this.txtVEmployeeNum.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVEmployeeNum.ControlDataCol = "VEmployeeNum";
             this.txtVEmployeeNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEmployeeNum.ControlLabel = "VEmployeeNum";
             this.txtVEmployeeNum.DisplayOnly = false;
-            this.txtVEmployeeNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LabelAndTextAreNotToEdit;
+            this.txtVEmployeeNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEmployeeNum.ErroCode = 0;
             this.txtVEmployeeNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEmployeeNum.LabelWidth = 100;
@@ -90,7 +90,7 @@ namespace QUADEDOR.Mda
             this.txtVSellerNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSellerNum.ControlLabel = "VSellerNum";
             this.txtVSellerNum.DisplayOnly = false;
-            this.txtVSellerNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LabelAndTextAreNotToEdit;
+            this.txtVSellerNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSellerNum.ErroCode = 0;
             this.txtVSellerNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSellerNum.LabelWidth = 100;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Mda
             this.txtVMainTechnologyNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMainTechnologyNum.ControlLabel = "VMainTechnologyNum";
             this.txtVMainTechnologyNum.DisplayOnly = false;
-            this.txtVMainTechnologyNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LabelAndTextAreNotToEdit;
+            this.txtVMainTechnologyNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMainTechnologyNum.ErroCode = 0;
             this.txtVMainTechnologyNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMainTechnologyNum.LabelWidth = 100;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Mda
             this.txtVSPAPersonNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPAPersonNum.ControlLabel = "VSPAPersonNum";
             this.txtVSPAPersonNum.DisplayOnly = false;
-            this.txtVSPAPersonNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LabelAndTextAreNotToEdit;
+            this.txtVSPAPersonNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPAPersonNum.ErroCode = 0;
             this.txtVSPAPersonNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPAPersonNum.LabelWidth = 100;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Mda
             this.txtVRemark2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark2.ControlLabel = "VRemark2";
             this.txtVRemark2.DisplayOnly = false;
-            this.txtVRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LabelAndTextAreNotToEdit;
+            this.txtVRemark2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRemark2.ErroCode = 0;
             this.txtVRemark2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark2.LabelWidth = 100;

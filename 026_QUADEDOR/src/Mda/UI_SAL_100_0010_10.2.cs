@@ -3,11 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Logic;
 using SOLRIFEN.UI.UserControls;
 
-using QUADEDOR.Common.Utils;
-using QUADEDOR.Common.Controls;
 
 namespace QUADEDOR.Mda
 {
@@ -21,7 +18,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void InitializeComponentPart3()
         {
-            this.txtDealerShortNameForSVCBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtDealerShortNameForSVCBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDealerShortNameForSVCBranch.Enabled = false;
             this.txtDealerShortNameForSVCBranch.ErroCode = 0;
             this.txtDealerShortNameForSVCBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -46,7 +43,7 @@ namespace QUADEDOR.Mda
             this.txtDealerForSVCBranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerForSVCBranch.ControlLabel = "#经销商代码";
             this.txtDealerForSVCBranch.DisplayOnly = true;
-            this.txtDealerForSVCBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtDealerForSVCBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDealerForSVCBranch.Enabled = false;
             this.txtDealerForSVCBranch.ErroCode = 0;
             this.txtDealerForSVCBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -114,7 +111,7 @@ namespace QUADEDOR.Mda
             this.qs_VFactoryBrand.ControlDataCol = "NFactoryBrand|VFactoryBrandName|VFacoryBrand";
             this.qs_VFactoryBrand.ControlLabel = "默认厂牌@";
             this.qs_VFactoryBrand.DisplayOnly = true;
-            this.qs_VFactoryBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.qs_VFactoryBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VFactoryBrand.ErroCode = 0;
             this.qs_VFactoryBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VFactoryBrand.IsShowError = true;
@@ -130,7 +127,7 @@ namespace QUADEDOR.Mda
             this.qs_VFactoryBrand.Size = new System.Drawing.Size(369, 27);
             this.qs_VFactoryBrand.SubordinateLength = 163;
             this.qs_VFactoryBrand.TabIndex = 133;
-            this.qs_VFactoryBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qs_VFactoryBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
 
             this.qs_VAimHarbor.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -138,7 +135,7 @@ namespace QUADEDOR.Mda
             this.qs_VAimHarbor.ControlDataCol = "NAimHarbor|VAimHarborName|VAimHarbor";
             this.qs_VAimHarbor.ControlLabel = "目的港@";
             this.qs_VAimHarbor.DisplayOnly = true;
-            this.qs_VAimHarbor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.qs_VAimHarbor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VAimHarbor.ErroCode = 0;
             this.qs_VAimHarbor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VAimHarbor.IsShowError = true;
@@ -154,14 +151,14 @@ namespace QUADEDOR.Mda
             this.qs_VAimHarbor.Size = new System.Drawing.Size(369, 27);
             this.qs_VAimHarbor.SubordinateLength = 163;
             this.qs_VAimHarbor.TabIndex = 132;
-            this.qs_VAimHarbor.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qs_VAimHarbor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             this.qs_VStartHarbor.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.qs_VStartHarbor.ChildControlName = "none";
             this.qs_VStartHarbor.ControlDataCol = "NStratHarbor|VStartHarborName|VStartHarbor";
             this.qs_VStartHarbor.ControlLabel = "启运港@";
             this.qs_VStartHarbor.DisplayOnly = true;
-            this.qs_VStartHarbor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.qs_VStartHarbor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VStartHarbor.ErroCode = 0;
             this.qs_VStartHarbor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VStartHarbor.IsShowError = true;
@@ -177,7 +174,7 @@ namespace QUADEDOR.Mda
             this.qs_VStartHarbor.Size = new System.Drawing.Size(369, 27);
             this.qs_VStartHarbor.SubordinateLength = 163;
             this.qs_VStartHarbor.TabIndex = 131;
-            this.qs_VStartHarbor.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qs_VStartHarbor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbAuditing
             // 
@@ -185,7 +182,7 @@ namespace QUADEDOR.Mda
             this.ckbAuditing.ControlDataCol = "VAuditing";
             this.ckbAuditing.ControlLabel = "Auditing";
             this.ckbAuditing.DisplayOnly = false;
-            this.ckbAuditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.ckbAuditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbAuditing.ErroCode = 0;
             this.ckbAuditing.LabelLeft = true;
             this.ckbAuditing.LabelWidth = 100;
@@ -196,7 +193,7 @@ namespace QUADEDOR.Mda
             this.ckbAuditing.Name = "ckbAuditing";
             this.ckbAuditing.Size = new System.Drawing.Size(120, 27);
             this.ckbAuditing.TabIndex = 101;
-            this.ckbAuditing.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.ckbAuditing.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSPAMobilForSPABranch
             // 
@@ -205,7 +202,7 @@ namespace QUADEDOR.Mda
             this.txtSPAMobilForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSPAMobilForSPABranch.ControlLabel = "#移动电话";
             this.txtSPAMobilForSPABranch.DisplayOnly = false;
-            this.txtSPAMobilForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPAMobilForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPAMobilForSPABranch.ErroCode = 0;
             this.txtSPAMobilForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPAMobilForSPABranch.LabelWidth = 100;
@@ -230,7 +227,7 @@ namespace QUADEDOR.Mda
             this.txtSPATelForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSPATelForSPABranch.ControlLabel = "#联系电话";
             this.txtSPATelForSPABranch.DisplayOnly = false;
-            this.txtSPATelForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPATelForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPATelForSPABranch.ErroCode = 0;
             this.txtSPATelForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPATelForSPABranch.LabelWidth = 100;
@@ -255,7 +252,7 @@ namespace QUADEDOR.Mda
             this.txtLinkManForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkManForSPABranch.ControlLabel = "#联系人";
             this.txtLinkManForSPABranch.DisplayOnly = false;
-            this.txtLinkManForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtLinkManForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkManForSPABranch.ErroCode = 0;
             this.txtLinkManForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkManForSPABranch.LabelWidth = 100;
@@ -280,7 +277,7 @@ namespace QUADEDOR.Mda
             this.txtSPAFaxForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSPAFaxForSPABranch.ControlLabel = "#传真";
             this.txtSPAFaxForSPABranch.DisplayOnly = false;
-            this.txtSPAFaxForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPAFaxForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPAFaxForSPABranch.ErroCode = 0;
             this.txtSPAFaxForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPAFaxForSPABranch.LabelWidth = 100;
@@ -305,7 +302,7 @@ namespace QUADEDOR.Mda
             this.txtSPACertForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSPACertForSPABranch.ControlLabel = "#证件号";
             this.txtSPACertForSPABranch.DisplayOnly = false;
-            this.txtSPACertForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPACertForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPACertForSPABranch.ErroCode = 0;
             this.txtSPACertForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPACertForSPABranch.LabelWidth = 100;
@@ -330,7 +327,7 @@ namespace QUADEDOR.Mda
             this.txtSPALinkManForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSPALinkManForSPABranch.ControlLabel = "#收货人";
             this.txtSPALinkManForSPABranch.DisplayOnly = false;
-            this.txtSPALinkManForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPALinkManForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPALinkManForSPABranch.ErroCode = 0;
             this.txtSPALinkManForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPALinkManForSPABranch.LabelWidth = 100;
@@ -355,7 +352,7 @@ namespace QUADEDOR.Mda
             this.txtSPAZipForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSPAZipForSPABranch.ControlLabel = "#邮编";
             this.txtSPAZipForSPABranch.DisplayOnly = false;
-            this.txtSPAZipForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPAZipForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPAZipForSPABranch.ErroCode = 0;
             this.txtSPAZipForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPAZipForSPABranch.LabelWidth = 100;
@@ -380,7 +377,7 @@ namespace QUADEDOR.Mda
             this.txtSPAAddrForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSPAAddrForSPABranch.ControlLabel = "#地址";
             this.txtSPAAddrForSPABranch.DisplayOnly = false;
-            this.txtSPAAddrForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtSPAAddrForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSPAAddrForSPABranch.ErroCode = 0;
             this.txtSPAAddrForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSPAAddrForSPABranch.LabelWidth = 100;
@@ -405,7 +402,7 @@ namespace QUADEDOR.Mda
             this.txtBranchNameForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchNameForSPABranch.ControlLabel = "#网点简称";
             this.txtBranchNameForSPABranch.DisplayOnly = true;
-            this.txtBranchNameForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtBranchNameForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBranchNameForSPABranch.Enabled = false;
             this.txtBranchNameForSPABranch.ErroCode = 0;
             this.txtBranchNameForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -432,7 +429,7 @@ namespace QUADEDOR.Mda
             this.txtBranchForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchForSPABranch.ControlLabel = "#网点代码";
             this.txtBranchForSPABranch.DisplayOnly = true;
-            this.txtBranchForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtBranchForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBranchForSPABranch.Enabled = false;
             this.txtBranchForSPABranch.ErroCode = 0;
             this.txtBranchForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -459,7 +456,7 @@ namespace QUADEDOR.Mda
             this.txtDealerShortNameForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerShortNameForSPABranch.ControlLabel = "#经销商简称";
             this.txtDealerShortNameForSPABranch.DisplayOnly = false;
-            this.txtDealerShortNameForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtDealerShortNameForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDealerShortNameForSPABranch.Enabled = false;
             this.txtDealerShortNameForSPABranch.ErroCode = 0;
             this.txtDealerShortNameForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -484,7 +481,7 @@ namespace QUADEDOR.Mda
             this.txtDealerForSPABranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerForSPABranch.ControlLabel = "#经销商代码";
             this.txtDealerForSPABranch.DisplayOnly = true;
-            this.txtDealerForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtDealerForSPABranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDealerForSPABranch.Enabled = false;
             this.txtDealerForSPABranch.ErroCode = 0;
             this.txtDealerForSPABranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -556,7 +553,7 @@ namespace QUADEDOR.Mda
             this.txtVFAWInvestModel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAWInvestModel.ControlLabel = "VFAWInvestModel";
             this.txtVFAWInvestModel.DisplayOnly = false;
-            this.txtVFAWInvestModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVFAWInvestModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAWInvestModel.ErroCode = 0;
             this.txtVFAWInvestModel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAWInvestModel.LabelWidth = 100;
@@ -581,7 +578,7 @@ namespace QUADEDOR.Mda
             this.txtVFAWInvestAmt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAWInvestAmt.ControlLabel = "VFAWInvestAmt";
             this.txtVFAWInvestAmt.DisplayOnly = false;
-            this.txtVFAWInvestAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVFAWInvestAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAWInvestAmt.ErroCode = 0;
             this.txtVFAWInvestAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAWInvestAmt.LabelWidth = 100;
@@ -606,7 +603,7 @@ namespace QUADEDOR.Mda
             this.txtVFAWInvestPercent.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAWInvestPercent.ControlLabel = "VFAWInvestPercent";
             this.txtVFAWInvestPercent.DisplayOnly = false;
-            this.txtVFAWInvestPercent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVFAWInvestPercent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAWInvestPercent.ErroCode = 0;
             this.txtVFAWInvestPercent.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAWInvestPercent.LabelWidth = 100;
@@ -631,7 +628,7 @@ namespace QUADEDOR.Mda
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -656,7 +653,7 @@ namespace QUADEDOR.Mda
             this.txtVSALTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSALTel.ControlLabel = "VSALTel";
             this.txtVSALTel.DisplayOnly = false;
-            this.txtVSALTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVSALTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSALTel.ErroCode = 0;
             this.txtVSALTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSALTel.LabelWidth = 100;
@@ -681,7 +678,7 @@ namespace QUADEDOR.Mda
             this.txtVSVCTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSVCTel.ControlLabel = "VSVCTel";
             this.txtVSVCTel.DisplayOnly = false;
-            this.txtVSVCTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVSVCTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSVCTel.ErroCode = 0;
             this.txtVSVCTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSVCTel.LabelWidth = 100;
@@ -706,7 +703,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "VLinkMan";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 100;
@@ -731,7 +728,7 @@ namespace QUADEDOR.Mda
             this.txtVSPATel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPATel.ControlLabel = "VSPATel";
             this.txtVSPATel.DisplayOnly = false;
-            this.txtVSPATel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVSPATel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPATel.ErroCode = 0;
             this.txtVSPATel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPATel.LabelWidth = 100;
@@ -756,7 +753,7 @@ namespace QUADEDOR.Mda
             this.txtVBranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBranch.ControlLabel = "VBranch";
             this.txtVBranch.DisplayOnly = false;
-            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBranch.ErroCode = 0;
             this.txtVBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBranch.LabelWidth = 100;
@@ -782,7 +779,7 @@ namespace QUADEDOR.Mda
             this.txtVBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBranchName.ControlLabel = "VBranchName";
             this.txtVBranchName.DisplayOnly = false;
-            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBranchName.ErroCode = 0;
             this.txtVBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBranchName.LabelWidth = 100;
@@ -808,7 +805,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkMan1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan1.ControlLabel = "VLinkMan1";
             this.txtVLinkMan1.DisplayOnly = false;
-            this.txtVLinkMan1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVLinkMan1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan1.ErroCode = 0;
             this.txtVLinkMan1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan1.LabelWidth = 100;
@@ -833,7 +830,7 @@ namespace QUADEDOR.Mda
             this.txtVTEL1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL1.ControlLabel = "VTEL1";
             this.txtVTEL1.DisplayOnly = false;
-            this.txtVTEL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVTEL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL1.ErroCode = 0;
             this.txtVTEL1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL1.LabelWidth = 100;

@@ -23,7 +23,7 @@ namespace QUADEDOR.Mda
             this.txtVMobil1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil1.ControlLabel = "VMobil1";
             this.txtVMobil1.DisplayOnly = false;
-            this.txtVMobil1.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVMobil1.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVMobil1.ErroCode = 0;
             this.txtVMobil1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil1.LabelWidth = 100;
@@ -49,7 +49,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkMan2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan2.ControlLabel = "VLinkMan2";
             this.txtVLinkMan2.DisplayOnly = false;
-            this.txtVLinkMan2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVLinkMan2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVLinkMan2.ErroCode = 0;
             this.txtVLinkMan2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan2.LabelWidth = 100;
@@ -74,7 +74,7 @@ namespace QUADEDOR.Mda
             this.txtVTEL2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL2.ControlLabel = "VTEL2";
             this.txtVTEL2.DisplayOnly = false;
-            this.txtVTEL2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVTEL2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVTEL2.ErroCode = 0;
             this.txtVTEL2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL2.LabelWidth = 100;
@@ -99,7 +99,7 @@ namespace QUADEDOR.Mda
             this.txtVMobil2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil2.ControlLabel = "VMobil2";
             this.txtVMobil2.DisplayOnly = false;
-            this.txtVMobil2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVMobil2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVMobil2.ErroCode = 0;
             this.txtVMobil2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil2.LabelWidth = 100;
@@ -124,7 +124,7 @@ namespace QUADEDOR.Mda
             this.txtVDealer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealer.ControlLabel = "VDealer";
             this.txtVDealer.DisplayOnly = false;
-            this.txtVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.txtVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealer.ErroCode = 0;
             this.txtVDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealer.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.Mda
             this.txtVDealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealerShortName.ControlLabel = "VDealerShortName";
             this.txtVDealerShortName.DisplayOnly = false;
-            this.txtVDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.txtVDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerShortName.ErroCode = 0;
             this.txtVDealerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerShortName.LabelWidth = 100;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Mda
             this.cbVBranchForSal.ControlDataCol = "VBranchForSal";
             this.cbVBranchForSal.ControlLabel = "VBranchForSal";
             this.cbVBranchForSal.DisplayOnly = false;
-            this.cbVBranchForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.cbVBranchForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVBranchForSal.ErroCode = 0;
             this.cbVBranchForSal.LabelLeft = true;
             this.cbVBranchForSal.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Mda
             this.cbVBranchForSal.Size = new System.Drawing.Size(120, 27);
             this.cbVBranchForSal.TabIndex = 19;
             this.cbVBranchForSal.TabStop = false;
-            this.cbVBranchForSal.validType = SOLRIFEN.UI.UserControls.ValidType.HasValue;
+            this.cbVBranchForSal.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tabPageGroundInfo
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl8.ControlDataCol = "";
             this.pictureZoomControl8.ControlLabel = "";
             this.pictureZoomControl8.DisplayOnly = false;
-            this.pictureZoomControl8.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl8.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl8.ErroCode = 0;
             this.pictureZoomControl8.FileClass = "";
             this.pictureZoomControl8.LanguageColumn = "";
@@ -254,7 +254,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl8.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl8.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl8.TabIndex = 20;
-            this.pictureZoomControl8.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl7
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl7.ControlDataCol = "";
             this.pictureZoomControl7.ControlLabel = "";
             this.pictureZoomControl7.DisplayOnly = false;
-            this.pictureZoomControl7.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl7.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl7.ErroCode = 0;
             this.pictureZoomControl7.FileClass = "";
             this.pictureZoomControl7.LanguageColumn = "";
@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl7.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl7.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl7.TabIndex = 19;
-            this.pictureZoomControl7.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl6
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl6.ControlDataCol = "";
             this.pictureZoomControl6.ControlLabel = "";
             this.pictureZoomControl6.DisplayOnly = false;
-            this.pictureZoomControl6.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl6.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl6.ErroCode = 0;
             this.pictureZoomControl6.FileClass = "";
             this.pictureZoomControl6.LanguageColumn = "";
@@ -298,7 +298,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl6.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl6.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl6.TabIndex = 18;
-            this.pictureZoomControl6.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl5
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl5.ControlDataCol = "";
             this.pictureZoomControl5.ControlLabel = "";
             this.pictureZoomControl5.DisplayOnly = false;
-            this.pictureZoomControl5.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl5.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl5.ErroCode = 0;
             this.pictureZoomControl5.FileClass = "";
             this.pictureZoomControl5.LanguageColumn = "";
@@ -320,7 +320,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl5.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl5.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl5.TabIndex = 17;
-            this.pictureZoomControl5.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl4
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl4.ControlDataCol = "";
             this.pictureZoomControl4.ControlLabel = "";
             this.pictureZoomControl4.DisplayOnly = false;
-            this.pictureZoomControl4.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl4.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl4.ErroCode = 0;
             this.pictureZoomControl4.FileClass = "";
             this.pictureZoomControl4.LanguageColumn = "";
@@ -342,7 +342,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl4.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl4.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl4.TabIndex = 16;
-            this.pictureZoomControl4.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl3
             // 
@@ -351,7 +351,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl3.ControlDataCol = "";
             this.pictureZoomControl3.ControlLabel = "";
             this.pictureZoomControl3.DisplayOnly = false;
-            this.pictureZoomControl3.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl3.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl3.ErroCode = 0;
             this.pictureZoomControl3.FileClass = "";
             this.pictureZoomControl3.LanguageColumn = "";
@@ -364,7 +364,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl3.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl3.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl3.TabIndex = 15;
-            this.pictureZoomControl3.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl2
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl2.ControlDataCol = "";
             this.pictureZoomControl2.ControlLabel = "";
             this.pictureZoomControl2.DisplayOnly = false;
-            this.pictureZoomControl2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl2.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl2.ErroCode = 0;
             this.pictureZoomControl2.FileClass = "";
             this.pictureZoomControl2.LanguageColumn = "";
@@ -386,7 +386,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl2.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl2.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl2.TabIndex = 14;
-            this.pictureZoomControl2.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // pictureZoomControl1
             // 
@@ -395,7 +395,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl1.ControlDataCol = "";
             this.pictureZoomControl1.ControlLabel = "";
             this.pictureZoomControl1.DisplayOnly = false;
-            this.pictureZoomControl1.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.pictureZoomControl1.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.pictureZoomControl1.ErroCode = 0;
             this.pictureZoomControl1.FileClass = "";
             this.pictureZoomControl1.LanguageColumn = "";
@@ -408,7 +408,7 @@ namespace QUADEDOR.Mda
             this.pictureZoomControl1.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pictureZoomControl1.Size = new System.Drawing.Size(133, 149);
             this.pictureZoomControl1.TabIndex = 13;
-            this.pictureZoomControl1.validType = SOLRIFEN.UI.UserControls.ValidType.LettersAndDigits;
+            this.pictureZoomControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_BranchName
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.Mda
             this.tbc_BranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BranchName.ControlLabel = "vBranchName";
             this.tbc_BranchName.DisplayOnly = false;
-            this.tbc_BranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.tbc_BranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_BranchName.ErroCode = 0;
             this.tbc_BranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_BranchName.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.Mda
             this.cbc_BranchForSal.ControlDataCol = "";
             this.cbc_BranchForSal.ControlLabel = "vBranchForSal";
             this.cbc_BranchForSal.DisplayOnly = false;
-            this.cbc_BranchForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.cbc_BranchForSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_BranchForSal.ErroCode = 0;
             this.cbc_BranchForSal.LabelLeft = true;
             this.cbc_BranchForSal.LabelWidth = 100;
@@ -454,7 +454,7 @@ namespace QUADEDOR.Mda
             this.cbc_BranchForSal.Size = new System.Drawing.Size(120, 27);
             this.cbc_BranchForSal.TabIndex = 11;
             this.cbc_BranchForSal.TabStop = false;
-            this.cbc_BranchForSal.validType = SOLRIFEN.UI.UserControls.ValidType.HasValue;
+            this.cbc_BranchForSal.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tbc_Branch
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.Mda
             this.tbc_Branch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_Branch.ControlLabel = "vBranch";
             this.tbc_Branch.DisplayOnly = false;
-            this.tbc_Branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.tbc_Branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Branch.ErroCode = 0;
             this.tbc_Branch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Branch.LabelWidth = 100;
@@ -489,7 +489,7 @@ namespace QUADEDOR.Mda
             this.tbc_DealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_DealerShortName.ControlLabel = "vDealerShortName";
             this.tbc_DealerShortName.DisplayOnly = false;
-            this.tbc_DealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.tbc_DealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_DealerShortName.ErroCode = 0;
             this.tbc_DealerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_DealerShortName.LabelWidth = 100;
@@ -515,7 +515,7 @@ namespace QUADEDOR.Mda
             this.tbc_Dealer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_Dealer.ControlLabel = "vDealer";
             this.tbc_Dealer.DisplayOnly = false;
-            this.tbc_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.tbc_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_Dealer.ErroCode = 0;
             this.tbc_Dealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_Dealer.LabelWidth = 100;
@@ -541,7 +541,7 @@ namespace QUADEDOR.Mda
             this.txtVSiteArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSiteArea.ControlLabel = "VSiteArea";
             this.txtVSiteArea.DisplayOnly = false;
-            this.txtVSiteArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVSiteArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVSiteArea.ErroCode = 0;
             this.txtVSiteArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSiteArea.LabelWidth = 100;
@@ -566,7 +566,7 @@ namespace QUADEDOR.Mda
             this.txtVBuildingArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBuildingArea.ControlLabel = "VBuildingArea";
             this.txtVBuildingArea.DisplayOnly = false;
-            this.txtVBuildingArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVBuildingArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVBuildingArea.ErroCode = 0;
             this.txtVBuildingArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBuildingArea.LabelWidth = 100;
@@ -591,7 +591,7 @@ namespace QUADEDOR.Mda
             this.txtVCommericalCarArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCommericalCarArea.ControlLabel = "VCommericalCarArea";
             this.txtVCommericalCarArea.DisplayOnly = false;
-            this.txtVCommericalCarArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVCommericalCarArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVCommericalCarArea.ErroCode = 0;
             this.txtVCommericalCarArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCommericalCarArea.LabelWidth = 100;
@@ -616,7 +616,7 @@ namespace QUADEDOR.Mda
             this.txtVServiceRepairArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVServiceRepairArea.ControlLabel = "VServiceRepairArea";
             this.txtVServiceRepairArea.DisplayOnly = false;
-            this.txtVServiceRepairArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVServiceRepairArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVServiceRepairArea.ErroCode = 0;
             this.txtVServiceRepairArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVServiceRepairArea.LabelWidth = 100;
@@ -641,7 +641,7 @@ namespace QUADEDOR.Mda
             this.txtVServiceRepairNum.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVServiceRepairNum.ControlLabel = "VServiceRepairNum";
             this.txtVServiceRepairNum.DisplayOnly = false;
-            this.txtVServiceRepairNum.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVServiceRepairNum.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVServiceRepairNum.ErroCode = 0;
             this.txtVServiceRepairNum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVServiceRepairNum.LabelWidth = 100;
@@ -666,7 +666,7 @@ namespace QUADEDOR.Mda
             this.txtVSPAWarehouseArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPAWarehouseArea.ControlLabel = "VSPAWarehouseArea";
             this.txtVSPAWarehouseArea.DisplayOnly = false;
-            this.txtVSPAWarehouseArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVSPAWarehouseArea.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVSPAWarehouseArea.ErroCode = 0;
             this.txtVSPAWarehouseArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPAWarehouseArea.LabelWidth = 100;
@@ -691,7 +691,7 @@ namespace QUADEDOR.Mda
             this.txtVSPAAmt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPAAmt.ControlLabel = "VSPAAmt";
             this.txtVSPAAmt.DisplayOnly = false;
-            this.txtVSPAAmt.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVSPAAmt.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVSPAAmt.ErroCode = 0;
             this.txtVSPAAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPAAmt.LabelWidth = 100;
@@ -716,7 +716,7 @@ namespace QUADEDOR.Mda
             this.txtVRemark1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark1.ControlLabel = "VRemark1";
             this.txtVRemark1.DisplayOnly = false;
-            this.txtVRemark1.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.ADD | SOLRIFEN.UI.UserControls.ControlEditMode.UPDATE));
+            this.txtVRemark1.EditMode = ((SOLRIFEN.UI.UserControls.ControlEditMode)(SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit | SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit));
             this.txtVRemark1.ErroCode = 0;
             this.txtVRemark1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark1.LabelWidth = 100;
@@ -775,7 +775,7 @@ namespace QUADEDOR.Mda
             this.txt_VBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VBranchName.ControlLabel = "VBranchName";
             this.txt_VBranchName.DisplayOnly = false;
-            this.txt_VBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.txt_VBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VBranchName.ErroCode = 0;
             this.txt_VBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VBranchName.LabelWidth = 100;
@@ -801,7 +801,7 @@ namespace QUADEDOR.Mda
             this.txt_VBranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VBranch.ControlLabel = "VBranch";
             this.txt_VBranch.DisplayOnly = false;
-            this.txt_VBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.txt_VBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VBranch.ErroCode = 0;
             this.txt_VBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VBranch.LabelWidth = 100;
@@ -827,7 +827,7 @@ namespace QUADEDOR.Mda
             this.txt_VDealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VDealerShortName.ControlLabel = "VDealerShortName";
             this.txt_VDealerShortName.DisplayOnly = false;
-            this.txt_VDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONE;
+            this.txt_VDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VDealerShortName.ErroCode = 0;
             this.txt_VDealerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VDealerShortName.LabelWidth = 100;

@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.SVCCommon;
+using LabelText = QUADEDOR.Global.LabelText;
 
 #endregion
 
@@ -221,7 +222,7 @@ namespace QUADEDOR.Mda
             // group sees only the sales, service and parts tabs. The detail tab stays in both
             // cases. This removal decides which tab is selected once the constructor finishes, and
             // that in turn decides which photos get loaded.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.乘用车)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 tabControlBranchInfo.TabPages.Remove(this.tabPageSalAlderel);
                 tabControlBranchInfo.TabPages.Remove(this.tabPageService);
@@ -402,7 +403,7 @@ namespace QUADEDOR.Mda
                 // opens. The list then stays empty and every slot keeps only its defaults.
                 try
                 {
-                    proxy.GetDealerPicList(ref objectList, branchID, loginKey);
+                    proxy.GetDealerPicList(out objectList, branchID, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -538,7 +539,7 @@ namespace QUADEDOR.Mda
                 // empty-list path, which makes a new record.
                 try
                 {
-                    proxy.GetDealerPicList(ref objectList, branchID, loginKey);
+                    proxy.GetDealerPicList(out objectList, branchID, loginKey);
                 }
                 catch (Exception ex)
                 {

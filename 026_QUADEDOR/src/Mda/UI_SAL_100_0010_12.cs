@@ -187,9 +187,9 @@ namespace QUADEDOR.Mda
             {
                 // Only SAVE reports its result to the base template. RETRIEVE and EXIT always
                 // return true.
-                case ToolButton.SAVE: return this.SaveDealerBrandListClick();
-                case ToolButton.RETRIEVE: this.RefleshDealerBrandList(); break;
-                case ToolButton.EXIT: break;
+                case ToolButton.Save: return this.SaveDealerBrandListClick();
+                case ToolButton.Refresh: this.RefleshDealerBrandList(); break;
+                case ToolButton.Close: break;
             }
             return true;
         }
@@ -199,7 +199,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.SAVE, ToolButton.RETRIEVE, ToolButton.EXIT };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>

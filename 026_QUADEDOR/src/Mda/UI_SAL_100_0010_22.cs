@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -60,25 +61,25 @@ namespace QUADEDOR.Mda
         /// </summary>       
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.functionSave, ToolButton.functionRefresh,ToolButton.functionCheckAll,ToolButton.functionUncheckAll,ToolButton.functionClose};            
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Close};            
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {          
             switch((ToolButton)itemIndex)
             {
-                case ToolButton.functionSave:
+                case ToolButton.Save:
                     return Save_Click();                   
-                case ToolButton.functionRefresh:
+                case ToolButton.Refresh:
                     RefreshNodes();
                     break;
-                case ToolButton.functionCheckAll:
+                case ToolButton.CheckAll:
                     CheckAllNodes(true);
                     break;
-                case ToolButton.functionUncheckAll:
+                case ToolButton.UncheckAll:
                     CheckAllNodes(false);
                     break;
-                case ToolButton.functionClose:
+                case ToolButton.Close:
                     break;
                     
             }
@@ -107,7 +108,7 @@ namespace QUADEDOR.Mda
                 {
                     // On failure the list stays empty, so the check below leaves the current tree
                     // in place instead of clearing it.
-                    client.GetDealerRelatingSPAClass(ref bllSPA,nDealerForSPA,loginKey);                                         
+                    client.GetDealerRelatingSPAClass(out bllSPA,nDealerForSPA,loginKey);                                         
                 }
                 catch (Exception ex)
                 {

@@ -89,7 +89,7 @@ namespace QUADEDOR.Mda
             this.qsTransGroupCode.ControlDataCol = "VTransGroupCode|VTransGroupText";
             this.qsTransGroupCode.ControlLabel = "*Not find";
             this.qsTransGroupCode.DisplayOnly = false;
-            this.qsTransGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransGroupCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransGroupCode.ErroCode = 0;
             this.qsTransGroupCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransGroupCode.IsShowError = true;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Mda
             this.qsDealerCode.ControlDataCol = "ID|VDealerName|VDealer";
             this.qsDealerCode.ControlLabel = "*Not find";
             this.qsDealerCode.DisplayOnly = false;
-            this.qsDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerCode.ErroCode = 0;
             this.qsDealerCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerCode.IsShowError = true;
@@ -142,7 +142,7 @@ namespace QUADEDOR.Mda
             this.cobSaleArea.ControlLabel = "SaleArea";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 100;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -163,7 +163,7 @@ namespace QUADEDOR.Mda
             this.rbSelectedMode.ControlDataCol = "";
             this.rbSelectedMode.ControlLabel = "";
             this.rbSelectedMode.DisplayOnly = false;
-            this.rbSelectedMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbSelectedMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbSelectedMode.ErroCode = 0;
             this.rbSelectedMode.ItemLanguagecode1 = "Dealer";
             this.rbSelectedMode.ItemLanguagecode2 = "TransGroup";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Mda
             this.cobvLimittype.ControlLabel = "受限类型";
             this.cobvLimittype.DisplayOnly = false;
             this.cobvLimittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvLimittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvLimittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvLimittype.ErroCode = 0;
             this.cobvLimittype.LabelWidth = 60;
             this.cobvLimittype.LanguageColumn = "";

@@ -8,6 +8,8 @@ using SOLRIFEN.UI.Global;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Jalrivia;
 
 namespace QUADEDOR.Mda
 {
@@ -55,7 +57,7 @@ namespace QUADEDOR.Mda
             BindingDealer();
             //绑定车系
             qsTransGroupCode.BindingSource("53", new string[] { strLanguage }, "VTransGroupCode", "VTransGroupText");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BravarexGroup)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cobvLimittype.BindingSource(GlobalClass.GetDictionnaryBycode("LIMTYPE"), "VItemName", "VItemCode", true);
                 cobvLimittype.Visible = true;
@@ -99,11 +101,11 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonSave,
-                                                  ToolButton.buttonRetrieve,
-                                                  ToolButton.buttonSelfDefine,
-                                                  ToolButton.buttonUp,
-                                                  ToolButton.buttonDown};
+            this.CommonButtons = new ToolButton[]{ToolButton.Save,
+                                                  ToolButton.Refresh,
+                                                  ToolButton.CustomGroup,
+                                                  ToolButton.PrevRecord,
+                                                  ToolButton.NextRecord};
 
             this.SelfDefineButtons = new string[][]{new string[]{"DefineLimitedProducts"},//添加批量受限车型的操作按钮
                                                     new string[]{"allset"} };
@@ -113,9 +115,9 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     return this.RetrieveRecord();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.SaveBusinessData();
                 default:
                     // Self-defined buttons arrive here with indexes 91 and 92, in the order of
@@ -286,7 +288,7 @@ namespace QUADEDOR.Mda
                 // The limit-type filter applies only to the customer group for which Init made
                 // cobvLimittype visible and bound. For all other groups the combo is hidden and
                 // the service result is shown as is.
-                if (RunTimeInformation.CustGroupFlag==CustGroup.BravarexGroup)
+                if (RunTimeInformation.CustGroupFlag==CustGroup.Unknown)
                 {
                     string strLimittypeValue = cobvLimittype.ControlValueString;
                     // Under limit type "01", rows with an empty VLimitType are also kept, so unset

@@ -122,7 +122,7 @@ namespace QUADEDOR.Mda
             this.cobNprovince.ControlLabel = "省份";
             this.cobNprovince.DisplayOnly = false;
             this.cobNprovince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNprovince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobNprovince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNprovince.ErroCode = 0;
             this.cobNprovince.LabelWidth = 80;
             this.cobNprovince.LanguageColumn = "vprovince";
@@ -134,7 +134,7 @@ namespace QUADEDOR.Mda
             this.cobNprovince.SelectedIndex = -1;
             this.cobNprovince.Size = new System.Drawing.Size(212, 27);
             this.cobNprovince.TabIndex = 115;
-            this.cobNprovince.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNprovince.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVlevel
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.Mda
             this.cobVlevel.ControlLabel = "服务站级别";
             this.cobVlevel.DisplayOnly = false;
             this.cobVlevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVlevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVlevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVlevel.ErroCode = 0;
             this.cobVlevel.LabelWidth = 80;
             this.cobVlevel.LanguageColumn = "vlevel";
@@ -160,7 +160,7 @@ namespace QUADEDOR.Mda
             this.cobVlevel.SelectedIndex = -1;
             this.cobVlevel.Size = new System.Drawing.Size(212, 27);
             this.cobVlevel.TabIndex = 122;
-            this.cobVlevel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVlevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDLR
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.Mda
             this.qsNDLR.ControlDataCol = "ndlr|vdlrnameCIvdlr";
             this.qsNDLR.ControlLabel = "服务站";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsNDLR.IsShowError = true;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Mda
             this.qsNDLR.SubordinateLength = 153;
             this.qsNDLR.TabIndex = 13;
             this.qsNDLR.Tag = "False";
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVstatus
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.Mda
             this.cobVstatus.ControlLabel = "状态";
             this.cobVstatus.DisplayOnly = false;
             this.cobVstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVstatus.ErroCode = 0;
             this.cobVstatus.LabelWidth = 80;
             this.cobVstatus.LanguageColumn = "vstatus";
@@ -214,7 +214,7 @@ namespace QUADEDOR.Mda
             this.cobVstatus.SelectedIndex = -1;
             this.cobVstatus.Size = new System.Drawing.Size(181, 27);
             this.cobVstatus.TabIndex = 123;
-            this.cobVstatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVstatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSVCAREA
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.Mda
             this.cobVSVCAREA.ControlLabel = "服务域";
             this.cobVSVCAREA.DisplayOnly = false;
             this.cobVSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSVCAREA.ErroCode = 0;
             this.cobVSVCAREA.LabelWidth = 50;
             this.cobVSVCAREA.LanguageColumn = "VSVCAREA";
@@ -240,7 +240,7 @@ namespace QUADEDOR.Mda
             this.cobVSVCAREA.SelectedIndex = -1;
             this.cobVSVCAREA.Size = new System.Drawing.Size(151, 27);
             this.cobVSVCAREA.TabIndex = 124;
-            this.cobVSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_100_1221
             // 

@@ -72,12 +72,12 @@ namespace QUADEDOR.Mda
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                             {                              
-                              SOLRIFEN.UI.Common.ToolButton.Retrieve,                                                          
-                              SOLRIFEN.UI.Common.ToolButton.New,
-                              SOLRIFEN.UI.Common.ToolButton.Commit,
+                              SOLRIFEN.UI.Common.ToolButton.Refresh,                                                          
+                              SOLRIFEN.UI.Common.ToolButton.Add,
+                              SOLRIFEN.UI.Common.ToolButton.Submit,
                               SOLRIFEN.UI.Common.ToolButton.Cancel,
                               SOLRIFEN.UI.Common.ToolButton.Delete,
-                              SOLRIFEN.UI.Common.ToolButton.Exit
+                              SOLRIFEN.UI.Common.ToolButton.Close
                              };
             base.SelfDefineButtons = new string[][]{ 
                                                     new string[]{"ImportFromExcel"},new string[]{"Commit"},new string[]{"Delete"} 
@@ -97,7 +97,7 @@ namespace QUADEDOR.Mda
 
                 // Exceptions from any branch are caught below, shown to the user and reported as
                 // false.
-                if (toolIndex == (int)SOLRIFEN.UI.Common.ToolButton.Retrieve)
+                if (toolIndex == (int)SOLRIFEN.UI.Common.ToolButton.Refresh)
                 {
                     ret = DoQuery();
                 }

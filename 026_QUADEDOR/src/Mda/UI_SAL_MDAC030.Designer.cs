@@ -159,7 +159,7 @@ namespace QUADEDOR.Mda
             this.cobNSalOfficeId.ControlLabel = "#销售总部";
             this.cobNSalOfficeId.DisplayOnly = false;
             this.cobNSalOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSalOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSalOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSalOfficeId.ErroCode = 0;
             this.cobNSalOfficeId.LabelWidth = 100;
             this.cobNSalOfficeId.LanguageColumn = "";
@@ -171,7 +171,7 @@ namespace QUADEDOR.Mda
             this.cobNSalOfficeId.SelectedIndex = -1;
             this.cobNSalOfficeId.Size = new System.Drawing.Size(152, 27);
             this.cobNSalOfficeId.TabIndex = 4;
-            this.cobNSalOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSalOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSalOfficeId.Visible = false;
             // 
             // numID
@@ -181,7 +181,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -203,7 +203,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCOMPANYID
@@ -213,7 +213,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.ControlLabel = "公司ID1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -235,7 +235,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.TabIndex = 1;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // txtVFLAT
@@ -245,7 +245,7 @@ namespace QUADEDOR.Mda
             this.txtVFLAT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFLAT.ControlLabel = "平台1";
             this.txtVFLAT.DisplayOnly = false;
-            this.txtVFLAT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFLAT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFLAT.ErroCode = 0;
             this.txtVFLAT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFLAT.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Mda
             this.txtVFLATDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFLATDESC.ControlLabel = "平台名称1";
             this.txtVFLATDESC.DisplayOnly = false;
-            this.txtVFLATDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFLATDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFLATDESC.ErroCode = 0;
             this.txtVFLATDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFLATDESC.LabelWidth = 100;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nothing;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 5;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 6;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Datetime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cbVSTOP
@@ -339,7 +339,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -350,7 +350,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 7;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFLATS
             // 
@@ -359,7 +359,7 @@ namespace QUADEDOR.Mda
             this.txtVFLATS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFLATS.ControlLabel = "平台1";
             this.txtVFLATS.DisplayOnly = false;
-            this.txtVFLATS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFLATS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFLATS.ErroCode = 0;
             this.txtVFLATS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFLATS.LabelWidth = 100;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Mda
             this.txtVFLATTEXTS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFLATTEXTS.ControlLabel = "平台名称1";
             this.txtVFLATTEXTS.DisplayOnly = false;
-            this.txtVFLATTEXTS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFLATTEXTS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFLATTEXTS.ErroCode = 0;
             this.txtVFLATTEXTS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFLATTEXTS.LabelWidth = 100;

@@ -9,13 +9,13 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Common.Entities.Check;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using RunTimeInformation = QUADEDOR.Global.RunTimeInformation;
 using LoginKey = QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -58,7 +58,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.New, ToolButton.Save, ToolButton.Delete };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -67,7 +67,7 @@ namespace QUADEDOR.Mda
             bool rtn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     rtn = DOAdd();
                     break;
 
@@ -347,10 +347,10 @@ namespace QUADEDOR.Mda
             string[] sParam = null;
             // Dealers and repair stations read their organisation from "B00" or "B10", and only
             // they set dealerFlag to "Y".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_DEALER ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_REPAIR)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_DEALER)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");//经销商
                     sParam = new[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), this.personOrgDealer.NOrgID.ToString() };
@@ -371,7 +371,7 @@ namespace QUADEDOR.Mda
 
                 this.dealerFlag = "Y";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FACTORY)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 sParam = new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() };
@@ -384,11 +384,11 @@ namespace QUADEDOR.Mda
                 }
 
                 // Factory users get the office preselected and cannot change it.
-                this.cobNSalOfficeId.EditMode = ControlEditMode.Nothing;
+                this.cobNSalOfficeId.EditMode = ControlEditMode.NoEdit;
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_NHQ ||
-                 RunTimeInformation.BusinessOrganization == BusinessOrganization.AFTER_NHQ)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group ||
+                 RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 // Headquarters users filter by company ID instead of an organisation lookup.
                 sParam = new[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() };

@@ -10,7 +10,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using QUADEDOR.TDSV2Common.Class;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -185,7 +185,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -207,7 +207,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 10;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCOMPANYID
@@ -217,7 +217,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.ControlLabel = "公司ID1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -239,7 +239,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.TabIndex = 8;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // txtVFACTORYCODE
@@ -249,7 +249,7 @@ namespace QUADEDOR.Mda
             this.txtVFACTORYCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFACTORYCODE.ControlLabel = "生产工厂代码1";
             this.txtVFACTORYCODE.DisplayOnly = false;
-            this.txtVFACTORYCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtVFACTORYCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFACTORYCODE.ErroCode = 0;
             this.txtVFACTORYCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFACTORYCODE.LabelWidth = 100;
@@ -275,7 +275,7 @@ namespace QUADEDOR.Mda
             this.txtVCABTYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCABTYPE.ControlLabel = "驾驶室类型1";
             this.txtVCABTYPE.DisplayOnly = false;
-            this.txtVCABTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtVCABTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCABTYPE.ErroCode = 0;
             this.txtVCABTYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCABTYPE.LabelWidth = 100;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Mda
             this.txtVPROCLASSFLAG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPROCLASSFLAG.ControlLabel = "产品大类标识1";
             this.txtVPROCLASSFLAG.DisplayOnly = false;
-            this.txtVPROCLASSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtVPROCLASSFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPROCLASSFLAG.ErroCode = 0;
             this.txtVPROCLASSFLAG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPROCLASSFLAG.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Mda
             this.qsVPRODUCTCLASS.ControlDataCol = "NPRODUCTCLASS|VPRODUCTCLASSTEXT|VPRODUCTCLASS";
             this.qsVPRODUCTCLASS.ControlLabel = "产品大类1";
             this.qsVPRODUCTCLASS.DisplayOnly = false;
-            this.qsVPRODUCTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsVPRODUCTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVPRODUCTCLASS.ErroCode = 0;
             this.qsVPRODUCTCLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPRODUCTCLASS.IsShowError = true;
@@ -344,7 +344,7 @@ namespace QUADEDOR.Mda
             this.qsVPRODUCTCLASS.SubordinateLength = 163;
             this.qsVPRODUCTCLASS.TabIndex = 4;
             this.qsVPRODUCTCLASS.TabStop = false;
-            this.qsVPRODUCTCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVPRODUCTCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBRAND
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.Mda
             this.qsVBRAND.ControlDataCol = "VBRAND|VBRANDTEXT";
             this.qsVBRAND.ControlLabel = "父项代码1";
             this.qsVBRAND.DisplayOnly = false;
-            this.qsVBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsVBRAND.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVBRAND.ErroCode = 0;
             this.qsVBRAND.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBRAND.IsShowError = true;
@@ -370,7 +370,7 @@ namespace QUADEDOR.Mda
             this.qsVBRAND.SubordinateLength = 163;
             this.qsVBRAND.TabIndex = 5;
             this.qsVBRAND.TabStop = false;
-            this.qsVBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVBRAND.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVBRAND.Visible = false;
             // 
             // cbVSTOP
@@ -379,7 +379,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -390,7 +390,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 6;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSTOP
             // 
@@ -398,7 +398,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -412,7 +412,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 7;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -433,7 +433,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 9;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsVBRANDS
@@ -443,7 +443,7 @@ namespace QUADEDOR.Mda
             this.qsVBRANDS.ControlDataCol = "VBRAND";
             this.qsVBRANDS.ControlLabel = "父项代码1";
             this.qsVBRANDS.DisplayOnly = false;
-            this.qsVBRANDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsVBRANDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBRANDS.ErroCode = 0;
             this.qsVBRANDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBRANDS.IsShowError = true;
@@ -459,7 +459,7 @@ namespace QUADEDOR.Mda
             this.qsVBRANDS.Size = new System.Drawing.Size(369, 27);
             this.qsVBRANDS.SubordinateLength = 163;
             this.qsVBRANDS.TabIndex = 7;
-            this.qsVBRANDS.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVBRANDS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVBRANDS.Visible = false;
             // 
             // UI_SAL_MDAC032
@@ -514,12 +514,12 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.IndexSTSP,
-                                             ToolButton.NewSTSP,
-                                             ToolButton.AlterSTSP,
-                                             ToolButton.CancelSTSP,
-                                             ToolButton.SaveSTSP,
-                                             ToolButton.ExitSMAIN }; 
+            CommonButtons = new ToolButton[]{ToolButton.Browse,
+                                             ToolButton.Add,
+                                             ToolButton.Modify,
+                                             ToolButton.Cancel,
+                                             ToolButton.Save,
+                                             ToolButton.Close }; 
         }
 
         //工具栏按操作事项对应的方法CALL
@@ -530,13 +530,13 @@ namespace QUADEDOR.Mda
             // in this method.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.IndexSTSP:
+                case ToolButton.Browse:
                     result = RetrieveData();//主数据检索
                     break;
-                case ToolButton.SaveSTSP:
+                case ToolButton.Save:
                     result = Do_Save();//保存
                     break;
-                case ToolButton.NewSTSP:
+                case ToolButton.Add:
                     result = Do_Add();//新建
                     break;
             }
@@ -549,7 +549,7 @@ namespace QUADEDOR.Mda
         #region 自定义函数
         private void MyInit()
         {
-            SelectedStyle = STMM.STStyle.Style1;
+            SelectedStyle = STMM.STStyle.STSP;
             // Must match the ControlDataCol of numID, which carries the row key between the grid
             // and the form.
             PrimaryKey = "ID";

@@ -17,6 +17,8 @@ using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.SYS03;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using ModifyLogList = QUADEDOR.SYS03.ModifyLogList;
 
 namespace QUADEDOR.Mda
 {
@@ -41,12 +43,12 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.RETRIEVE, 
-                ToolButton.ADD, 
-                ToolButton.DELETE, 
-                ToolButton.MODIFY, 
-                ToolButton.SAVE,
-                ToolButton.OPENLOG
+                ToolButton.Refresh, 
+                ToolButton.Add, 
+                ToolButton.Delete, 
+                ToolButton.Modify, 
+                ToolButton.Save,
+                ToolButton.Log
             };
 
             SelfDefineButtons = new string[][]
@@ -61,16 +63,16 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.RETRIEVE:    //检索按钮
+                case ToolButton.Refresh:    //检索按钮
                     result = RetrieveData();
                     break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
 
                     result = Do_Save();
 
                     break;
 
-                case ToolButton.OPENLOG:    //打开日志按钮
+                case ToolButton.Log:    //打开日志按钮
 
                     Form_ShowLog();
                     break;
@@ -166,7 +168,7 @@ namespace QUADEDOR.Mda
                     {
                         foreach (MDAC034 dc in changeList)
                         {
-                            this.dgvMaintain.AddRowToGridView<MDAC034>(dc, ContainerState.NORMAL, "ID", 0);
+                            this.dgvMaintain.AddRowToGridView<MDAC034>(dc, ContainerState.NotModify, "ID", 0);
                         }
                     }
                    
@@ -348,7 +350,7 @@ namespace QUADEDOR.Mda
             this.qsVBRANDS.ControlDataCol = "VBRAND";
             this.qsVBRANDS.ControlLabel = "父项代码1";
             this.qsVBRANDS.DisplayOnly = false;
-            this.qsVBRANDS.EditMode = ControlEditMode.Always;
+            this.qsVBRANDS.EditMode = ControlEditMode.AnyEdit;
             this.qsVBRANDS.ErroCode = 0;
             this.qsVBRANDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBRANDS.IsShowError = true;

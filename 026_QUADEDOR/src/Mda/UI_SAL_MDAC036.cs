@@ -40,7 +40,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            ToolButton[] buttonArray1 = new ToolButton[] { ToolButton.buttonSTSP, ToolButton.buttonSTDPMaintain, ToolButton.buttonSTAR, ToolButton.buttonCancel, ToolButton.buttonSTDPSave, ToolButton.buttonDelete, ToolButton.buttonAdd };
+            ToolButton[] buttonArray1 = new ToolButton[] { ToolButton.Browse, ToolButton.Maintain, ToolButton.NoneQ, ToolButton.Cancel, ToolButton.Save, ToolButton.Delete, ToolButton.Add };
             base.CommonButtons = buttonArray1;
         }
 
@@ -208,7 +208,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "S_PHONE1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.Select;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -222,13 +222,13 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.Decimal;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             this.dtcDTSTAMP.CharacterCase = CharacterCasing.Normal;
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = ControlEditMode.Select;
+            this.dtcDTSTAMP.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -241,14 +241,14 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new Size(0xe8, 0x1b);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = ValidType.Text;
+            this.dtcDTSTAMP.validType = ValidType.DefaultValidate;
             this.dtcDTSTAMP.Visible = false;
             this.numNCOMPANYID.CharacterCase = CharacterCasing.Normal;
             this.numNCOMPANYID.ControlDataCol = "NCOMPANYID";
             this.numNCOMPANYID.ControlLabel = "公司ID1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = ControlEditMode.Select;
+            this.numNCOMPANYID.EditMode = ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -262,14 +262,14 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.TabIndex = 2;
             this.numNCOMPANYID.TextAlign = HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = ValidType.Decimal;
+            this.numNCOMPANYID.validType = ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             this.txtVHCOLOR.CharacterCase = CharacterCasing.Upper;
             this.txtVHCOLOR.ControlDataCol = "VHCOLOR";
             this.txtVHCOLOR.ControlImeMode = ImeMode.Hangul;
             this.txtVHCOLOR.ControlLabel = "高于阀值预警颜色1";
             this.txtVHCOLOR.DisplayOnly = false;
-            this.txtVHCOLOR.EditMode = ControlEditMode.Select;
+            this.txtVHCOLOR.EditMode = ControlEditMode.AnyEdit;
             this.txtVHCOLOR.ErroCode = 0;
             this.txtVHCOLOR.LabelForeColor = SystemColors.ControlText;
             this.txtVHCOLOR.LabelWidth = 100;
@@ -291,7 +291,7 @@ namespace QUADEDOR.Mda
             this.txtVLIMITVALUE.ControlImeMode = ImeMode.Hangul;
             this.txtVLIMITVALUE.ControlLabel = "阀值1";
             this.txtVLIMITVALUE.DisplayOnly = false;
-            this.txtVLIMITVALUE.EditMode = ControlEditMode.Select;
+            this.txtVLIMITVALUE.EditMode = ControlEditMode.AnyEdit;
             this.txtVLIMITVALUE.ErroCode = 0;
             this.txtVLIMITVALUE.LabelForeColor = SystemColors.ControlText;
             this.txtVLIMITVALUE.LabelWidth = 100;
@@ -313,7 +313,7 @@ namespace QUADEDOR.Mda
             this.txtVITEMDESC.ControlImeMode = ImeMode.Hangul;
             this.txtVITEMDESC.ControlLabel = "设置项描述1";
             this.txtVITEMDESC.DisplayOnly = false;
-            this.txtVITEMDESC.EditMode = ControlEditMode.Select;
+            this.txtVITEMDESC.EditMode = ControlEditMode.AnyEdit;
             this.txtVITEMDESC.ErroCode = 0;
             this.txtVITEMDESC.LabelForeColor = SystemColors.ControlText;
             this.txtVITEMDESC.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Mda
             this.txtVLCOLOR.ControlImeMode = ImeMode.Hangul;
             this.txtVLCOLOR.ControlLabel = "低于阀值预警颜色1";
             this.txtVLCOLOR.DisplayOnly = false;
-            this.txtVLCOLOR.EditMode = ControlEditMode.Select;
+            this.txtVLCOLOR.EditMode = ControlEditMode.AnyEdit;
             this.txtVLCOLOR.ErroCode = 0;
             this.txtVLCOLOR.LabelForeColor = SystemColors.ControlText;
             this.txtVLCOLOR.LabelWidth = 100;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Mda
             this.txtVITEMCODE.ControlImeMode = ImeMode.Hangul;
             this.txtVITEMCODE.ControlLabel = "设置项代码1";
             this.txtVITEMCODE.DisplayOnly = false;
-            this.txtVITEMCODE.EditMode = ControlEditMode.Key;
+            this.txtVITEMCODE.EditMode = ControlEditMode.AnyEdit;
             this.txtVITEMCODE.ErroCode = 0;
             this.txtVITEMCODE.LabelForeColor = SystemColors.ControlText;
             this.txtVITEMCODE.LabelWidth = 100;
@@ -416,7 +416,7 @@ namespace QUADEDOR.Mda
 
         private void MyInit()
         {
-            base.SelectedStyle = STMM.STStyle.MMDForSelect;
+            base.SelectedStyle = STMM.STStyle.STSP;
             // This must match the ControlDataCol of the hidden numID control, which is the column
             // the base form uses to identify the selected row.
             base.PrimaryKey = "ID";
@@ -436,19 +436,19 @@ namespace QUADEDOR.Mda
             // Buttons not handled here return true.
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.buttonSTSP:
+                case ToolButton.Browse:
                     // Here the retrieve result is returned rather than true, so a failed retrieve
                     // reports false.
                     flag = this.RetrieveData();
                     break;
 
-                case ToolButton.buttonSTDPSave:
+                case ToolButton.Save:
                     return this.Do_Save();
 
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return this.Do_Delete();
 
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.Do_Add();
 
                 default:

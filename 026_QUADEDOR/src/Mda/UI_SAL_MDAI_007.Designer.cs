@@ -14,15 +14,13 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.Excel;
-using QUADEDOR.Common.Language;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.ExceptionLog;
 
 #if ReportToolVer3
 	using Microsoft.Reporting.WinForms;
 #else
 using Microsoft.Reporting.WinForms;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 #endif
 
 
@@ -144,7 +142,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = ((short)(0));
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -166,7 +164,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.IntegerType;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCOMPANYID
@@ -176,7 +174,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.ControlLabel = "公司ID1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = ((short)(0));
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -198,7 +196,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.TabIndex = 1;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.IntegerType;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // cobVPRODUCTCONFIGTYPE
@@ -211,7 +209,7 @@ namespace QUADEDOR.Mda
             this.cobVPRODUCTCONFIGTYPE.ControlLabel = "产品项目分类代码1";
             this.cobVPRODUCTCONFIGTYPE.DisplayOnly = false;
             this.cobVPRODUCTCONFIGTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPRODUCTCONFIGTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobVPRODUCTCONFIGTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPRODUCTCONFIGTYPE.ErroCode = ((short)(0));
             this.cobVPRODUCTCONFIGTYPE.LabelWidth = 100;
             this.cobVPRODUCTCONFIGTYPE.LanguageColumn = "VPRODUCTCONFIGTYPE";
@@ -233,7 +231,7 @@ namespace QUADEDOR.Mda
             this.qsNPRODUCTCONFIGID.ControlDataCol = "NPRODUCTCONFIGID|VPRODUCTCONFIGDESC|VPRODUCTCONFIG";
             this.qsNPRODUCTCONFIGID.ControlLabel = "产品项目ID1";
             this.qsNPRODUCTCONFIGID.DisplayOnly = false;
-            this.qsNPRODUCTCONFIGID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsNPRODUCTCONFIGID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPRODUCTCONFIGID.ErroCode = ((short)(0));
             this.qsNPRODUCTCONFIGID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPRODUCTCONFIGID.IsShowError = true;
@@ -258,7 +256,7 @@ namespace QUADEDOR.Mda
             this.cbVFLAG1.ControlDataCol = "VFLAG1";
             this.cbVFLAG1.ControlLabel = "是否用于设置产品组1";
             this.cbVFLAG1.DisplayOnly = false;
-            this.cbVFLAG1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVFLAG1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFLAG1.ErroCode = ((short)(0));
             this.cbVFLAG1.LabelLeft = true;
             this.cbVFLAG1.LabelWidth = 100;
@@ -277,7 +275,7 @@ namespace QUADEDOR.Mda
             this.cbVFLAG2.ControlDataCol = "VFLAG2";
             this.cbVFLAG2.ControlLabel = "是否需要与产品组建立对应关系1";
             this.cbVFLAG2.DisplayOnly = false;
-            this.cbVFLAG2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVFLAG2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFLAG2.ErroCode = ((short)(0));
             this.cbVFLAG2.LabelLeft = true;
             this.cbVFLAG2.LabelWidth = 100;
@@ -296,7 +294,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = ((short)(0));
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -309,7 +307,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 6;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // UI_SAL_MDAI_007
@@ -374,7 +372,7 @@ namespace QUADEDOR.Mda
             InitializeComponent();
             //控制住档配置区域是否显示
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.Panel_RP1;
+            this.SelectedStyle = STStyle.STSP;
             //S>A=Z:指定当前资料集的主键。
             this.PrimaryKey = @"ID";
             loginkey = GetLoginKey<LoginKey>();
@@ -398,15 +396,15 @@ namespace QUADEDOR.Mda
             //按钮可自由组合
             //DMS.UI.Common.ToolButton.CSV和DMS.UI.Common.ToolButton.Excel暂时先这样命名，存在合理性问题
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Query,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Revoke,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Confirm,
-                SOLRIFEN.UI.Common.ToolButton.CSV,
-                SOLRIFEN.UI.Common.ToolButton.Excel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print,
             };
             //自定义按钮添加，格式如下：
@@ -423,7 +421,7 @@ namespace QUADEDOR.Mda
                 case SOLRIFEN.UI.Common.ToolButton.Add:
                     result = DO_Add();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     result = DO_Refresh();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

@@ -9,10 +9,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.Excel;
-using QUADEDOR.Common.Language;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.ExceptionLog;
 
 #if ReportToolVer3
 using Microsoft.Reporting.WinForms;

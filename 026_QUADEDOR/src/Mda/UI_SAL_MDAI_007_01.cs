@@ -1,15 +1,14 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.TDS;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.CommonASVCProxy;
-using SOLRIFEN.UI.Common.Tools;
 using QUADEDOR.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 
 namespace QUADEDOR.Mda
@@ -85,7 +84,7 @@ namespace QUADEDOR.Mda
             this.qsProductGroup.ControlDataCol = "NProductGroup|VProductGroupText|VProductGroup";
             this.qsProductGroup.ControlLabel = "产品组1";
             this.qsProductGroup.DisplayOnly = false;
-            this.qsProductGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.qsProductGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductGroup.ErroCode = 0;
             this.qsProductGroup.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductGroup.IsShowError = true;
@@ -101,7 +100,7 @@ namespace QUADEDOR.Mda
             this.qsProductGroup.Size = new System.Drawing.Size(289, 27);
             this.qsProductGroup.SubordinateLength = 103;
             this.qsProductGroup.TabIndex = 5;
-            this.qsProductGroup.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProductGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDAI_007_01
             // 
@@ -150,12 +149,12 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.Activation,
+                ToolButton.Confirm,
                 ToolButton.Close,
-                ToolButton.Del,
-                ToolButton.Adding,
+                ToolButton.Delete,
+                ToolButton.Add,
                 ToolButton.Modify,
-                ToolButton.Query
+                ToolButton.Refresh
             };
 
             // The self-defined Initialization button is expected to arrive in ToolStripItemClick
@@ -170,7 +169,7 @@ namespace QUADEDOR.Mda
             bool boo = true;
             switch ((ToolButton)(itemIndex))
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     //查询
                     DoQuery();
                     break;

@@ -16,11 +16,14 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Resources;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
 using SOLRIFEN.UI.WorkFLow;
+using LoginKey = QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 #endregion
 
@@ -67,7 +70,7 @@ namespace QUADEDOR.Mda
             if (!string.IsNullOrEmpty(PublicClass.CurrentDirectory))
             {
                 loginKey = GlobalClass.GetLoginKey<LoginKey>();
-                SelectedStyle = STStyle.OnlyBrowse;
+                SelectedStyle = STStyle.STSP;
                 PrimaryKey = "ID";
                 dgvConfigureAttrib.ColumnHeadersHeight = 28;
                 dgvClassAttrib.Enter += new EventHandler(dgvClassAttrib_Enter);
@@ -109,7 +112,7 @@ namespace QUADEDOR.Mda
             // Import is hidden by default and shown only for the customer groups listed below.
             ChangeToolStripButtonVisible("ImportFromExcel", false);//导入功能现在对外需求先不放开
             //对部分客户单独放开导入导出功能
-            if (RunTimeInformation.CustGroupFlag == CustGroup.数科 || RunTimeInformation.CustGroupFlag == CustGroup.SyroLin || RunTimeInformation.CustGroupFlag == CustGroup.prilatro)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
             }
@@ -117,7 +120,7 @@ namespace QUADEDOR.Mda
             {
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.数科)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 //功能按钮配置
                 ChangeToolStripButtonVisible("CODEPREVIEW", false);
@@ -126,7 +129,7 @@ namespace QUADEDOR.Mda
                 ChangeToolStripButtonVisible("vAddAttribute", false);
 
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("vAddAttribute", false);
                 ChangeToolStripButtonVisible("ExportProductInfo", false);
@@ -138,17 +141,17 @@ namespace QUADEDOR.Mda
                 txtProducttext.ReloadLabel();
                 txtProductLongText.ReloadLabel();
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.DRAVAREN)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("CODEPREVIEW", true);
                 ChangeToolStripButtonVisible(ToolButton.BASEDATA, true);
                 ChangeToolStripButtonVisible("DoCopyRecord", false);
                 ChangeToolStripButtonVisible("vAddPackage", false);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.prilatro)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
-                ChangeToolStripButtonVisible(ToolButton.NEW, false);
-                ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible("vSaveAttribute", false);
                 ChangeToolStripButtonVisible("vAddAttribute", false);
                 ChangeToolStripButtonVisible(ToolButton.BASEDATA, false);
@@ -231,11 +234,11 @@ namespace QUADEDOR.Mda
                 AdminAccountAttribute.ALTERNAME.ToString(), SampleItem) == false;
             if (b)
             {
-                this.txtProducttext.EditMode = ControlEditMode.LockedInput;
+                this.txtProducttext.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.txtProducttext.EditMode = ControlEditMode.NormalInput;
+                this.txtProducttext.EditMode = ControlEditMode.AnyEdit;
             }
 
             // The grids are bound to empty lists first so their column layouts exist before any
@@ -301,16 +304,16 @@ namespace QUADEDOR.Mda
             //当前
             this.CommonButtons = new ToolButton[] 
             {
-                    ToolButton.UPLOAD,
-                    ToolButton.NEW,
-                    ToolButton.CANCEL,
-                    ToolButton.DELETE,
-                    ToolButton.SAVE,
+                    ToolButton.Import,
+                    ToolButton.Add,
+                    ToolButton.Cancel,
+                    ToolButton.Delete,
+                    ToolButton.Save,
                     ToolButton.APPENDIX,
                     ToolButton.YXPZ,
-                    ToolButton.PANEL,
-                    ToolButton.WORKFLOWLOG,
-                    ToolButton.AFTERRESEARCH,
+                    ToolButton.Panel,
+                    ToolButton.Log,
+                    ToolButton.Refresh,
                     ToolButton.BASEDATA 
             };
             this.SelfDefineButtons = new string[][] 
@@ -332,25 +335,25 @@ namespace QUADEDOR.Mda
         {
             // For pellavel, any button other than index 6 ends a pending copy: the copied
             // attribute values will no longer be pasted after the next save.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && (toolIndex != 6))
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && (toolIndex != 6))
             {
                 isCopyRecord = false;
                 isSetCopyValue = false;
             }
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.UPLOAD:
+                case ToolButton.Import:
                     DataRetrieve(true);
                     break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     return this.Save();
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     return DeleteProduct();
-                case ToolButton.NEW:
+                case ToolButton.Add:
                     this.txtFinishState.ControlValue = "00";
                     SetMaintainControlEditMode();
                     break;
-                case ToolButton.CANCEL:
+                case ToolButton.Cancel:
                     Cancel_Click();
                     break;
                 case ToolButton.BASEDATA:
@@ -358,7 +361,7 @@ namespace QUADEDOR.Mda
                     txtProductCode.ControlValue = "";
                     // BASEDATA clears the code. For pellavel it then copies the current product on
                     // the server.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         DoCopyRecord();
                     }
@@ -445,7 +448,7 @@ namespace QUADEDOR.Mda
         {
             if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
             // A completed product ("10") shown in browse state cannot have its attributes picked.
-            if (this.CurrentRowState == ContainerState.GridBrowse && txtFinishState.ControlValue.ToString() == "10") return;
+            if (this.CurrentRowState == ContainerState.NotModify && txtFinishState.ControlValue.ToString() == "10") return;
             string productItem = dgvClassAttrib.CurrentRow.Cells["VProductItem"].Value.ToString();
             //外观、内装属性不能在这里维护
             if (productItem == "002" || productItem == "005")
@@ -484,7 +487,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             }
             this.dgvClassAttrib.AcceptCellText(e.ColumnIndex);
             // Picking a value after a copy paste re-enables attribute saving for pellavel.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 isSaveCopyValue = false;
             }
@@ -528,7 +531,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
         private void dgvConfigureAttrib_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
-            if (this.CurrentRowState == ContainerState.GridBrowse && txtFinishState.ControlValue.ToString() == "10") return;
+            if (this.CurrentRowState == ContainerState.NotModify && txtFinishState.ControlValue.ToString() == "10") return;
 
             if (e.ColumnIndex == this.dgvConfigureAttrib.Columns["VPRODUCTITEMVALUE"].Index)
             {
@@ -584,7 +587,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
 
             // Any manual pick after a paste clears isSaveCopyValue, which lets SaveAttribute_Click
             // save again for pellavel.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 isSaveCopyValue = false;
             }
@@ -658,7 +661,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             // After a pellavel copy has been saved (see Save), entering the new row pastes the
             // captured attribute values over the freshly loaded grids. isSaveCopyValue then blocks
             // SaveAttribute_Click until the user changes a value.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && isSetCopyValue)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isSetCopyValue)
             {
                 DoSetCopyProductItemValue();
                 isSaveCopyValue = true;
@@ -681,18 +684,18 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                 //单据存在操作权限
                 if (productModeDC.VCodeRule == "03")
                 {
-                    this.txtProductCode.EditMode = ControlEditMode.LockedInput;
+                    this.txtProductCode.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.txtProductCode.EditMode = ControlEditMode.Disable;
+                    this.txtProductCode.EditMode = ControlEditMode.NoEdit;
                 }
 
-                this.txtProducttext.EditMode = ControlEditMode.LockedInput;
-                this.txtProductLongText.EditMode = ControlEditMode.LockedInput;
-                this.qsVehicleSaleType.EditMode = ControlEditMode.LockedInput;
+                this.txtProducttext.EditMode = ControlEditMode.NoEdit;
+                this.txtProductLongText.EditMode = ControlEditMode.NoEdit;
+                this.qsVehicleSaleType.EditMode = ControlEditMode.NoEdit;
 
-                if (this.CurrentRowState == ContainerState.GridBrowse)
+                if (this.CurrentRowState == ContainerState.NotModify)
                 {
                     dgvClassAttrib.ReadOnlyButNotSetCol = true;
                     dgvConfigureAttrib.ReadOnlyButNotSetCol = true;
@@ -703,16 +706,16 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                 //单据存在操作权限
                 if (productModeDC.VCodeRule == "03")
                 {
-                    this.txtProductCode.EditMode = ControlEditMode.NormalInput;
+                    this.txtProductCode.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.txtProductCode.EditMode = ControlEditMode.Disable;
+                    this.txtProductCode.EditMode = ControlEditMode.NoEdit;
                 }
 
-                this.txtProducttext.EditMode = ControlEditMode.NormalInput;
-                this.txtProductLongText.EditMode = ControlEditMode.NormalInput;
-                this.qsVehicleSaleType.EditMode = ControlEditMode.NormalInput;
+                this.txtProducttext.EditMode = ControlEditMode.AnyEdit;
+                this.txtProductLongText.EditMode = ControlEditMode.AnyEdit;
+                this.qsVehicleSaleType.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -779,7 +782,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             SetValueToGrid<ProductDC>(productDC);
             // Once a pellavel copy is saved, the next row entry pastes the captured attribute
             // values (see dgvSTSPBrowse_AfterRowEnter).
-            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && isCopyRecord)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isCopyRecord)
             {
                 isCopyRecord = false;
                 isSetCopyValue = true;
@@ -853,7 +856,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             }
             // For pellavel, pasted copy values cannot be saved until a value has been picked again
             // in one of the grids.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && isSaveCopyValue)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isSaveCopyValue)
             {
                 return false;
             }
@@ -886,7 +889,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                     // state code on the server, so the header is reloaded and pushed back to the
                     // grid.
                     ProductDC productDC = GetProductDCBYID();
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         // For pellavel the short text and the name are both overwritten with the
                         // product code.
@@ -900,7 +903,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                     this.txtInnerPDTCode.ControlValue = productDC.VInnerPDTCode;
                     this.txtProductDescription.ControlValue = productDC.VProductDescription;
                     SetValueToGrid(productDC);
-                    if (containerState != ContainerState.GridBrowse)
+                    if (containerState != ContainerState.NotModify)
                     {
                         this.gpbSTSPMaintain.Reset();
                     }
@@ -1292,7 +1295,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                         {
                             // pellavel products must have a product code before they can be
                             // submitted.
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && string.IsNullOrEmpty(productDC.VProductCode))
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && string.IsNullOrEmpty(productDC.VProductCode))
                             {
                                 MessageBoxHelper.MessageBoxWarning("60197");
                                 return;
@@ -1382,7 +1385,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                 {
                     try
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && string.IsNullOrEmpty(productDC.VProductCode))
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && string.IsNullOrEmpty(productDC.VProductCode))
                         {
                             MessageBoxHelper.MessageBoxWarning("60197");
                             this.workFlowToolBar1.NeedContinue = false;
@@ -1515,7 +1518,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             {
                 try
                 {
-                    result = _client.DoCopyRecord(ref nNewProId, productId, userId, languageCode, loginKey);
+                    result = _client.DoCopyRecord(out nNewProId, productId, userId, languageCode, loginKey);
                     if (result)
                     {
                         // The server reported success but gave no new ID, so the form stays on the
@@ -1826,7 +1829,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.chkStopQ.ControlDataCol = "";
             this.chkStopQ.ControlLabel = "#*停用标识";
             this.chkStopQ.DisplayOnly = false;
-            this.chkStopQ.EditMode = ControlEditMode.NormalInput;
+            this.chkStopQ.EditMode = ControlEditMode.AnyEdit;
             this.chkStopQ.ErroCode = 0;
             this.chkStopQ.LabelLeft = true;
             this.chkStopQ.LabelWidth = 100;
@@ -1846,7 +1849,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductCode.ControlLabel = "#*产品代码";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = ControlEditMode.Disable;
+            this.txtProductCode.EditMode = ControlEditMode.NoEdit;
             this.txtProductCode.ErroCode = 6;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 70;
@@ -1872,7 +1875,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtProducttext.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProducttext.ControlLabel = "#*产品简称";
             this.txtProducttext.DisplayOnly = false;
-            this.txtProducttext.EditMode = ControlEditMode.NormalInput;
+            this.txtProducttext.EditMode = ControlEditMode.AnyEdit;
             this.txtProducttext.ErroCode = 6;
             this.txtProducttext.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProducttext.LabelWidth = 70;
@@ -1897,7 +1900,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtProductLongText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductLongText.ControlLabel = "#*产品名称";
             this.txtProductLongText.DisplayOnly = false;
-            this.txtProductLongText.EditMode = ControlEditMode.NormalInput;
+            this.txtProductLongText.EditMode = ControlEditMode.AnyEdit;
             this.txtProductLongText.ErroCode = 6;
             this.txtProductLongText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductLongText.LabelWidth = 70;
@@ -1922,7 +1925,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMemo.ControlLabel = "#备注";
             this.txtMemo.DisplayOnly = false;
-            this.txtMemo.EditMode = ControlEditMode.NormalInput;
+            this.txtMemo.EditMode = ControlEditMode.AnyEdit;
             this.txtMemo.ErroCode = 0;
             this.txtMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMemo.LabelWidth = 70;
@@ -1946,7 +1949,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.chkStop.ControlDataCol = "VSTOP";
             this.chkStop.ControlLabel = "#停用标识";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = ControlEditMode.NormalInput;
+            this.chkStop.EditMode = ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 70;
@@ -1965,7 +1968,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.dtStop.ControlDataCol = "DSTOP";
             this.dtStop.ControlLabel = "#停用标识";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = ControlEditMode.Disable;
+            this.dtStop.EditMode = ControlEditMode.NoEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1981,7 +1984,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.dtStop.Size = new System.Drawing.Size(182, 27);
             this.dtStop.TabIndex = 13;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = ValidType.Date;
+            this.dtStop.validType = ValidType.DateTimeValidate;
             // 
             // dgvConfigureAttrib
             // 
@@ -2003,7 +2006,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.dgvConfigureAttrib.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvConfigureAttrib.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvConfigureAttrib.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvConfigureAttrib.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvConfigureAttrib.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvConfigureAttrib.HideColumnsUndefinedInDataObject = true;
             this.dgvConfigureAttrib.IfHideZero = false;
             this.dgvConfigureAttrib.IsShowRowNumber = true;
@@ -2029,7 +2032,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "id";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = ControlEditMode.NormalInput;
+            this.tb_id.EditMode = ControlEditMode.AnyEdit;
             this.tb_id.Enabled = false;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2057,7 +2060,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.qsVehicleSaleType.ControlDataCol = "NVehicleSaleType|VVehicleSaleTypeText|VVehicleSaleType";
             this.qsVehicleSaleType.ControlLabel = "#*销售车型";
             this.qsVehicleSaleType.DisplayOnly = false;
-            this.qsVehicleSaleType.EditMode = ControlEditMode.NormalInput;
+            this.qsVehicleSaleType.EditMode = ControlEditMode.AnyEdit;
             this.qsVehicleSaleType.ErroCode = 6;
             this.qsVehicleSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleSaleType.IsShowError = true;
@@ -2082,7 +2085,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtProductCodepreview.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductCodepreview.ControlLabel = "#代码预览";
             this.txtProductCodepreview.DisplayOnly = false;
-            this.txtProductCodepreview.EditMode = ControlEditMode.Disable;
+            this.txtProductCodepreview.EditMode = ControlEditMode.NoEdit;
             this.txtProductCodepreview.Enabled = false;
             this.txtProductCodepreview.ErroCode = 0;
             this.txtProductCodepreview.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2171,7 +2174,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.dgvClassAttrib.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClassAttrib.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClassAttrib.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClassAttrib.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClassAttrib.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClassAttrib.HideColumnsUndefinedInDataObject = true;
             this.dgvClassAttrib.IfHideZero = false;
             this.dgvClassAttrib.IsShowRowNumber = true;
@@ -2211,7 +2214,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.cobBrand.ControlLabel = "#*品牌";
             this.cobBrand.DisplayOnly = false;
             this.cobBrand.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBrand.EditMode = ControlEditMode.NormalInput;
+            this.cobBrand.EditMode = ControlEditMode.AnyEdit;
             this.cobBrand.ErroCode = 0;
             this.cobBrand.LabelWidth = 100;
             this.cobBrand.LanguageColumn = "VBrand";
@@ -2235,7 +2238,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.cobFinishState.ControlLabel = "#编码状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = ControlEditMode.NormalInput;
+            this.cobFinishState.EditMode = ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 100;
             this.cobFinishState.LanguageColumn = "VFinishState";
@@ -2256,7 +2259,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtProductDescription.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductDescription.ControlLabel = "#产品描述";
             this.txtProductDescription.DisplayOnly = false;
-            this.txtProductDescription.EditMode = ControlEditMode.Disable;
+            this.txtProductDescription.EditMode = ControlEditMode.NoEdit;
             this.txtProductDescription.ErroCode = 0;
             this.txtProductDescription.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductDescription.LabelWidth = 70;
@@ -2282,7 +2285,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtInnerPDTCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInnerPDTCode.ControlLabel = "#产品状态码";
             this.txtInnerPDTCode.DisplayOnly = false;
-            this.txtInnerPDTCode.EditMode = ControlEditMode.LockedInput;
+            this.txtInnerPDTCode.EditMode = ControlEditMode.NoEdit;
             this.txtInnerPDTCode.ErroCode = 0;
             this.txtInnerPDTCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInnerPDTCode.LabelWidth = 70;
@@ -2308,7 +2311,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.txtFinishState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFinishState.ControlLabel = "VFinishState";
             this.txtFinishState.DisplayOnly = false;
-            this.txtFinishState.EditMode = ControlEditMode.NormalInput;
+            this.txtFinishState.EditMode = ControlEditMode.AnyEdit;
             this.txtFinishState.Enabled = false;
             this.txtFinishState.ErroCode = 0;
             this.txtFinishState.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2339,7 +2342,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             this.cobProductCorp.ControlLabel = "*制造公司";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = ControlEditMode.LockedInput;
+            this.cobProductCorp.EditMode = ControlEditMode.NoEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 70;
             this.cobProductCorp.LanguageColumn = "VProductCorp";

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -110,7 +111,7 @@ namespace QUADEDOR.Mda
         {
             // Only Query is handled in ToolStripItemClick; the other buttons return true and leave
             // their behaviour to the base form.
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Query, ToolButton.Modify, ToolButton.Save, ToolButton.Export, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         /// <summary>
@@ -122,7 +123,7 @@ namespace QUADEDOR.Mda
         {
             var tool = (ToolButton)toolIndex;
 
-            if (tool == ToolButton.Query)
+            if (tool == ToolButton.Refresh)
             {
                 Refresh_Click();
             }

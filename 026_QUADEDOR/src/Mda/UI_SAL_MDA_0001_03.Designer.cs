@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Tables;
 
 #endregion
 
@@ -100,7 +99,7 @@ namespace QUADEDOR.Mda
             this.cobProductCorp.ControlLabel = "[*制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 100;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -112,7 +111,7 @@ namespace QUADEDOR.Mda
             this.cobProductCorp.SelectedIndex = -1;
             this.cobProductCorp.Size = new System.Drawing.Size(305, 27);
             this.cobProductCorp.TabIndex = 1;
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkAutoCommit
             // 
@@ -121,7 +120,7 @@ namespace QUADEDOR.Mda
             this.chkAutoCommit.ControlDataCol = "";
             this.chkAutoCommit.ControlLabel = "[自动提交]";
             this.chkAutoCommit.DisplayOnly = false;
-            this.chkAutoCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkAutoCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAutoCommit.ErroCode = 0;
             this.chkAutoCommit.LabelLeft = true;
             this.chkAutoCommit.LabelWidth = 70;
@@ -132,7 +131,7 @@ namespace QUADEDOR.Mda
             this.chkAutoCommit.Name = "chkAutoCommit";
             this.chkAutoCommit.Size = new System.Drawing.Size(90, 27);
             this.chkAutoCommit.TabIndex = 2;
-            this.chkAutoCommit.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.chkAutoCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSelectFile
             // 
@@ -141,7 +140,7 @@ namespace QUADEDOR.Mda
             this.txtSelectFile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSelectFile.ControlLabel = "[*选择文件]";
             this.txtSelectFile.DisplayOnly = true;
-            this.txtSelectFile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSelectFile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSelectFile.ErroCode = 0;
             this.txtSelectFile.ForceLengthLimit = false;
             this.txtSelectFile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -159,7 +158,7 @@ namespace QUADEDOR.Mda
             this.txtSelectFile.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSelectFile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSelectFile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSelectFile.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.txtSelectFile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rbVType
             // 
@@ -168,7 +167,7 @@ namespace QUADEDOR.Mda
             this.rbVType.ControlDataCol = "";
             this.rbVType.ControlLabel = "";
             this.rbVType.DisplayOnly = false;
-            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVType.ErroCode = 0;
             this.rbVType.ItemLanguagecode1 = "";
             this.rbVType.ItemLanguagecode2 = "";
@@ -185,7 +184,7 @@ namespace QUADEDOR.Mda
             this.rbVType.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rbVType.Size = new System.Drawing.Size(110, 29);
             this.rbVType.TabIndex = 4;
-            this.rbVType.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumber;
+            this.rbVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0001_03
             // 

@@ -293,7 +293,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.btnAdd, ToolButton.btnDelete, ToolButton.btnSave, ToolButton.btnBack, ToolButton.btnSearch, ToolButton.btnClose };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Close, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "ExecuteImport" }
             };

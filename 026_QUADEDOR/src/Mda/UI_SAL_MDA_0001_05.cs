@@ -176,7 +176,7 @@ namespace QUADEDOR.Mda
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VVIN1";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 100;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Mda
             this.qsID.ControlDataCol = "ID|VPRODUCTTEXT|VProductCode";
             this.qsID.ControlLabel = "产品@";
             this.qsID.DisplayOnly = false;
-            this.qsID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsID.ErroCode = 0;
             this.qsID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsID.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Mda
             this.qsID.SubordinateLength = 163;
             this.qsID.TabIndex = 0;
             this.qsID.TabStop = false;
-            this.qsID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMemo
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda
             this.txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "备注@";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMemo.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Mda
             this.qsNVehicleSaleType.ControlDataCol = "NVehicleSaleType|VVehicleSaleTypeText|VVehicleSaleType";
             this.qsNVehicleSaleType.ControlLabel = "公告车型@";
             this.qsNVehicleSaleType.DisplayOnly = false;
-            this.qsNVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVehicleSaleType.ErroCode = 0;
             this.qsNVehicleSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVehicleSaleType.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.Mda
             this.qsNVehicleSaleType.SubordinateLength = 163;
             this.qsNVehicleSaleType.TabIndex = 2;
             this.qsNVehicleSaleType.TabStop = false;
-            this.qsNVehicleSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVehicleSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcVPUTPRODUCTDATE
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Mda
             this.dtcVPUTPRODUCTDATE.ControlDataCol = "DPUTPRODUCTDATE";
             this.dtcVPUTPRODUCTDATE.ControlLabel = "投产日期@";
             this.dtcVPUTPRODUCTDATE.DisplayOnly = false;
-            this.dtcVPUTPRODUCTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcVPUTPRODUCTDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcVPUTPRODUCTDATE.ErroCode = 0;
             this.dtcVPUTPRODUCTDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVPUTPRODUCTDATE.LabelWidth = 100;
@@ -325,7 +325,7 @@ namespace QUADEDOR.Mda
             this.dtcVPUTPRODUCTDATE.Size = new System.Drawing.Size(232, 27);
             this.dtcVPUTPRODUCTDATE.TabIndex = 3;
             this.dtcVPUTPRODUCTDATE.TabStop = false;
-            this.dtcVPUTPRODUCTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVPUTPRODUCTDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCHOOSECONFIGURATION
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.Mda
             this.txtVCHOOSECONFIGURATION.ControlDataCol = "VCHOOSECONFIGURATION";
             this.txtVCHOOSECONFIGURATION.ControlLabel = "可选配置@";
             this.txtVCHOOSECONFIGURATION.DisplayOnly = false;
-            this.txtVCHOOSECONFIGURATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCHOOSECONFIGURATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCHOOSECONFIGURATION.ErroCode = 0;
             this.txtVCHOOSECONFIGURATION.ForceLengthLimit = false;
             this.txtVCHOOSECONFIGURATION.LabelWidth = 100;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Mda
             this.txtVCHOOSECONFIGURATION.Size = new System.Drawing.Size(750, 36);
             this.txtVCHOOSECONFIGURATION.TabIndex = 4;
             this.txtVCHOOSECONFIGURATION.TabStop = false;
-            this.txtVCHOOSECONFIGURATION.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVCHOOSECONFIGURATION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVUSEANNOUNCEMENT
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.Mda
             this.txtVUSEANNOUNCEMENT.ControlDataCol = "VUSEANNOUNCEMENT";
             this.txtVUSEANNOUNCEMENT.ControlLabel = "可用公告@";
             this.txtVUSEANNOUNCEMENT.DisplayOnly = false;
-            this.txtVUSEANNOUNCEMENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVUSEANNOUNCEMENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVUSEANNOUNCEMENT.ErroCode = 0;
             this.txtVUSEANNOUNCEMENT.ForceLengthLimit = false;
             this.txtVUSEANNOUNCEMENT.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.Mda
             this.txtVUSEANNOUNCEMENT.Size = new System.Drawing.Size(750, 40);
             this.txtVUSEANNOUNCEMENT.TabIndex = 5;
             this.txtVUSEANNOUNCEMENT.TabStop = false;
-            this.txtVUSEANNOUNCEMENT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVUSEANNOUNCEMENT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRECOMMENDCONDITION
             // 
@@ -377,7 +377,7 @@ namespace QUADEDOR.Mda
             this.txtVRECOMMENDCONDITION.ControlDataCol = "VRECOMMENDCONDITION";
             this.txtVRECOMMENDCONDITION.ControlLabel = "推荐使用工况@";
             this.txtVRECOMMENDCONDITION.DisplayOnly = false;
-            this.txtVRECOMMENDCONDITION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRECOMMENDCONDITION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRECOMMENDCONDITION.ErroCode = 0;
             this.txtVRECOMMENDCONDITION.ForceLengthLimit = false;
             this.txtVRECOMMENDCONDITION.LabelWidth = 100;
@@ -391,7 +391,7 @@ namespace QUADEDOR.Mda
             this.txtVRECOMMENDCONDITION.Size = new System.Drawing.Size(750, 40);
             this.txtVRECOMMENDCONDITION.TabIndex = 6;
             this.txtVRECOMMENDCONDITION.TabStop = false;
-            this.txtVRECOMMENDCONDITION.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVRECOMMENDCONDITION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -399,7 +399,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 60;
@@ -413,7 +413,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.Size = new System.Drawing.Size(182, 27);
             this.dtcDTstamp.TabIndex = 8;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // rtbc_VOthers
@@ -422,7 +422,7 @@ namespace QUADEDOR.Mda
             this.rtbc_VOthers.ControlDataCol = "VOTHERS";
             this.rtbc_VOthers.ControlLabel = "其它@";
             this.rtbc_VOthers.DisplayOnly = false;
-            this.rtbc_VOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.rtbc_VOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtbc_VOthers.ErroCode = 0;
             this.rtbc_VOthers.ForceLengthLimit = false;
             this.rtbc_VOthers.LabelWidth = 100;
@@ -436,7 +436,7 @@ namespace QUADEDOR.Mda
             this.rtbc_VOthers.Size = new System.Drawing.Size(750, 40);
             this.rtbc_VOthers.TabIndex = 9;
             this.rtbc_VOthers.TabStop = false;
-            this.rtbc_VOthers.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbc_VOthers.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvSTSPBrowse
             // 
@@ -458,7 +458,7 @@ namespace QUADEDOR.Mda
             this.dgvSTSPBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSTSPBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSTSPBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSTSPBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.style2;
+            this.dgvSTSPBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSTSPBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvSTSPBrowse.IfHideZero = false;
             this.dgvSTSPBrowse.IsShowRowNumber = true;
@@ -550,8 +550,8 @@ namespace QUADEDOR.Mda
             this.CommonButtons
                 = new ToolButton[]{
 
-                        ToolButton.QueryButton,
-                        ToolButton.PrintButton};
+                        ToolButton.Refresh,
+                        ToolButton.Print};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -562,7 +562,7 @@ namespace QUADEDOR.Mda
             ToolButton clickedButton = (ToolButton)itemIndex;
             switch (clickedButton)
             {
-                case ToolButton.QueryButton:
+                case ToolButton.Refresh:
                     bRet = RetrieveData();
                     break;
             }

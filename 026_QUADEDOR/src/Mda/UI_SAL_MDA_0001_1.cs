@@ -1,15 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using QUADEDOR.Proxy.SYS03SVC;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UCtrls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -37,8 +36,8 @@ namespace QUADEDOR.Mda
             this.CommonButtons = new ToolButton[]
                 {
                     ToolButton.Save,
-                    ToolButton.CheckTrue,
-                    ToolButton.CheckFalse,
+                    ToolButton.CheckAll,
+                    ToolButton.UncheckAll,
                     ToolButton.CheckAll
                 };
 
@@ -55,8 +54,8 @@ namespace QUADEDOR.Mda
             this.dgvMaintain.ReadOnly = true;
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.CheckTrue,
-                ToolButton.CheckFalse,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
                 ToolButton.CheckAll,
              
             };

@@ -112,7 +112,7 @@ namespace QUADEDOR.Mda
             this.cb_vstop.ControlDataCol = "";
             this.cb_vstop.ControlLabel = "停用标识";
             this.cb_vstop.DisplayOnly = false;
-            this.cb_vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAndWrite;
+            this.cb_vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vstop.ErroCode = 0;
             this.cb_vstop.LabelLeft = true;
             this.cb_vstop.LabelWidth = 100;

@@ -12,13 +12,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BASProxy;
-using QUADEDOR.Proxy.BASProxy.Model;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.ALDERELQueryStatSVCProxy;
-using SOLRIFEN.UI.UserControls.ContextMenuStrips.Helpers;
-using QUADEDOR.Proxy.RPTProxy;
 using QUADEDOR.Global;
+using ProductItemDDC = QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.ProductItemDDC;
 
 namespace QUADEDOR.Mda
 {
@@ -66,15 +63,15 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void BindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SO || RunTimeInformation.BusinessOrganization == BusinessOrganization.RT)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 v_Flag = "1";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HO_US)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 v_Flag = "0";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LCC || RunTimeInformation.BusinessOrganization == BusinessOrganization.GCO)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 v_Flag = "0";
             }
@@ -142,7 +139,7 @@ namespace QUADEDOR.Mda
             // QCLF customers load the criteria rows from a query template as a DataTable; the
             // others get a typed list from the stock service. Reset_Click must rebind from the
             // same branch.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 using (var s = ProxyInstance.GetQueryTemplateClient())
                 {
@@ -302,7 +299,7 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Refresh, 
-                ToolButton.Reset,
+                ToolButton.Cancel,
                 ToolButton.Close
             };
             this.SelfDefineButtons = new[] { new[] { "Reset" } };
@@ -343,7 +340,7 @@ namespace QUADEDOR.Mda
             
             // Binds again after GetProductItemValue, which has already bound on success; on
             // failure this shows the previously loaded data.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 dgvQueryL.SetDataSource("ProductItemDDCByLYZT", dsResponse.Tables[0]);
             }
@@ -399,7 +396,7 @@ namespace QUADEDOR.Mda
                     base.ChangeDataTableColumnsToBoolColumn(ref dtSource, columList);
                     // Only QCLF customers in an SO or RT organization get the dealer layout with
                     // coloured plant stock; everyone else gets the plain layout.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         if (v_Flag == "0")
                         {

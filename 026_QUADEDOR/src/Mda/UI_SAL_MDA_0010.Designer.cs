@@ -175,7 +175,7 @@ namespace QUADEDOR.Mda
             this.txtFactoryBrandCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFactoryBrandCode.ControlLabel = "[厂牌代码]";
             this.txtFactoryBrandCode.DisplayOnly = false;
-            this.txtFactoryBrandCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.txtFactoryBrandCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFactoryBrandCode.ErroCode = 0;
             this.txtFactoryBrandCode.ForceLengthLimit = false;
             this.txtFactoryBrandCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Mda
             this.txtFactoryBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFactoryBrandDesc.ControlLabel = "[厂牌名称]";
             this.txtFactoryBrandDesc.DisplayOnly = false;
-            this.txtFactoryBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.txtFactoryBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFactoryBrandDesc.ErroCode = 0;
             this.txtFactoryBrandDesc.ForceLengthLimit = false;
             this.txtFactoryBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -229,7 +229,7 @@ namespace QUADEDOR.Mda
             this.txtQueryOrder.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQueryOrder.ControlLabel = "[排序键]";
             this.txtQueryOrder.DisplayOnly = false;
-            this.txtQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.txtQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryOrder.ErroCode = 0;
             this.txtQueryOrder.ForceLengthLimit = false;
             this.txtQueryOrder.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlDataCol = "vstop";
             this.chkStop.ControlLabel = "[停用标识]";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlLabel = "[停用日期]";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Mda
             this.dtStop.Size = new System.Drawing.Size(230, 27);
             this.dtStop.TabIndex = 5;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "[ID]";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Mda
             this.qsCompanyR.ControlDataCol = "|";
             this.qsCompanyR.ControlLabel = "[公司]";
             this.qsCompanyR.DisplayOnly = false;
-            this.qsCompanyR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.qsCompanyR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyR.ErroCode = 0;
             this.qsCompanyR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyR.IsShowError = true;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Mda
             this.qsCompanyM.ControlDataCol = "NCompany|VCompanyName|VCompanyCode";
             this.qsCompanyM.ControlLabel = "[公司]";
             this.qsCompanyM.DisplayOnly = false;
-            this.qsCompanyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnabledUpdate;
+            this.qsCompanyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyM.ErroCode = 0;
             this.qsCompanyM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyM.IsShowError = true;

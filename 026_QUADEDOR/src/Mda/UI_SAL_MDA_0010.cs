@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Filter;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -10,6 +9,7 @@ using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -20,7 +20,7 @@ namespace QUADEDOR.Mda
         public UI_SAL_MDA_0010()
         {
             InitializeComponent();
-            SelectedStyle = STStyle.Multi;
+            SelectedStyle = STStyle.STSP;
             loginkey = GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
 
             PrimaryKey = "ID";
@@ -41,7 +41,7 @@ namespace QUADEDOR.Mda
         private void UI_SAL_MDA_0010_Load(object sender, EventArgs e)
         {
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
-            { this.txtFactoryBrandCode.EditMode = ControlEditMode.EnabledAdd; this.txtFactoryBrandDesc.EditMode = ControlEditMode.EnabledAdd; }
+            { this.txtFactoryBrandCode.EditMode = ControlEditMode.NewEdit; this.txtFactoryBrandDesc.EditMode = ControlEditMode.NewEdit; }
 
             dgvSTSPBrowse.SetDataSource<FactoryBrandDC>("DO_FactoryBrand",new BindingList<FactoryBrandDC>());
         }
@@ -50,8 +50,8 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Query, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.Save, ToolButton.Cancel, 
-            ToolButton.First, ToolButton.Prev, ToolButton.Next, ToolButton.Last, ToolButton.Language};
+            CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.Save, ToolButton.Cancel, 
+            ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.MultiLanguage};
         }
 
         #region 重载方法
@@ -62,12 +62,12 @@ namespace QUADEDOR.Mda
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Query: Retrieve(); break;
+                    case ToolButton.Refresh: Retrieve(); break;
                     case ToolButton.Add: result = Add_Click();
                         break;
                     case ToolButton.Save: result = Save_Click();
                         break;
-                    case ToolButton.Language: result = MultiLanguage_Click();
+                    case ToolButton.MultiLanguage: result = MultiLanguage_Click();
                         break;
                 }
             }

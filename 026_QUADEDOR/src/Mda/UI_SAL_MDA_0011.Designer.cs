@@ -178,7 +178,7 @@ namespace QUADEDOR.Mda
             this.tbxBrandCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBrandCode.ControlLabel = "brandCode";
             this.tbxBrandCode.DisplayOnly = false;
-            this.tbxBrandCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tbxBrandCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBrandCode.ErroCode = 0;
             this.tbxBrandCode.ForceLengthLimit = false;
             this.tbxBrandCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -196,7 +196,7 @@ namespace QUADEDOR.Mda
             this.tbxBrandCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxBrandCode.TextBoxFont = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxBrandCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxBrandCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbxBrandCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tbxBrandCode.Visible = false;
             // 
             // tbxBrandCodeM
@@ -206,7 +206,7 @@ namespace QUADEDOR.Mda
             this.tbxBrandCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBrandCodeM.ControlLabel = "*brandCode";
             this.tbxBrandCodeM.DisplayOnly = false;
-            this.tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBrandCodeM.ErroCode = 0;
             this.tbxBrandCodeM.ForceLengthLimit = false;
             this.tbxBrandCodeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Mda
             this.tbxBrandCodeM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxBrandCodeM.TextBoxFont = new System.Drawing.Font("돋움", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxBrandCodeM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxBrandCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbxBrandCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxBrandDesc
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.Mda
             this.tbxBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBrandDesc.ControlLabel = "brandDesc";
             this.tbxBrandDesc.DisplayOnly = false;
-            this.tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBrandDesc.ErroCode = 0;
             this.tbxBrandDesc.ForceLengthLimit = false;
             this.tbxBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Mda
             this.tbxBrandDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxBrandDesc.TextBoxFont = new System.Drawing.Font("돋움", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxBrandDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxBrandDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbxBrandDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactoryBrandM
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda
             this.qsFactoryBrandM.ControlDataCol = "NFactoryBrandId|VFactoryBrandDesc|VFactoryBrandCode";
             this.qsFactoryBrandM.ControlLabel = "VFactoryCode";
             this.qsFactoryBrandM.DisplayOnly = false;
-            this.qsFactoryBrandM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsFactoryBrandM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryBrandM.ErroCode = 0;
             this.qsFactoryBrandM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryBrandM.IsShowError = true;
@@ -275,7 +275,7 @@ namespace QUADEDOR.Mda
             this.qsFactoryBrandM.Size = new System.Drawing.Size(369, 27);
             this.qsFactoryBrandM.SubordinateLength = 163;
             this.qsFactoryBrandM.TabIndex = 5;
-            this.qsFactoryBrandM.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFactoryBrandM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxOrderKey
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.Mda
             this.tbxOrderKey.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxOrderKey.ControlLabel = "*orderKey";
             this.tbxOrderKey.DisplayOnly = false;
-            this.tbxOrderKey.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tbxOrderKey.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxOrderKey.ErroCode = 0;
             this.tbxOrderKey.ForceLengthLimit = false;
             this.tbxOrderKey.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Mda
             this.tbxOrderKey.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxOrderKey.TextBoxFont = new System.Drawing.Font("돋움", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxOrderKey.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxOrderKey.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.tbxOrderKey.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbxStopFlag
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopFlag.ControlDataCol = "VStop";
             this.ckbxStopFlag.ControlLabel = "stopflag";
             this.ckbxStopFlag.DisplayOnly = false;
-            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlag.ErroCode = 0;
             this.ckbxStopFlag.LabelLeft = true;
             this.ckbxStopFlag.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopFlag.Name = "ckbxStopFlag";
             this.ckbxStopFlag.Size = new System.Drawing.Size(137, 27);
             this.ckbxStopFlag.TabIndex = 6;
-            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeStopDate
             // 
@@ -331,7 +331,7 @@ namespace QUADEDOR.Mda
             this.dateTimeStopDate.ControlLabel = "stopDate";
             this.dateTimeStopDate.CustomFormat = "";
             this.dateTimeStopDate.DisplayOnly = true;
-            this.dateTimeStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dateTimeStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeStopDate.Enabled = false;
             this.dateTimeStopDate.ErroCode = 0;
             this.dateTimeStopDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -345,7 +345,7 @@ namespace QUADEDOR.Mda
             this.dateTimeStopDate.ShowUpDown = false;
             this.dateTimeStopDate.Size = new System.Drawing.Size(230, 27);
             this.dateTimeStopDate.TabIndex = 7;
-            this.dateTimeStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuID
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.Mda
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 20;
             this.nuID.LanguageColumn = "ID";
@@ -376,7 +376,7 @@ namespace QUADEDOR.Mda
             this.nuID.TabIndex = 8;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // qsFactoryBrandR
@@ -386,7 +386,7 @@ namespace QUADEDOR.Mda
             this.qsFactoryBrandR.ControlDataCol = "|";
             this.qsFactoryBrandR.ControlLabel = "qsCFactoryBrand";
             this.qsFactoryBrandR.DisplayOnly = false;
-            this.qsFactoryBrandR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsFactoryBrandR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryBrandR.ErroCode = 0;
             this.qsFactoryBrandR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryBrandR.IsShowError = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Mda
             this.qsFactoryBrandR.Size = new System.Drawing.Size(369, 27);
             this.qsFactoryBrandR.SubordinateLength = 163;
             this.qsFactoryBrandR.TabIndex = 2;
-            this.qsFactoryBrandR.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFactoryBrandR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numCompanyID
             // 
@@ -410,7 +410,7 @@ namespace QUADEDOR.Mda
             this.numCompanyID.ControlLabel = "NCompany";
             this.numCompanyID.DecimalPlaces = 0;
             this.numCompanyID.DisplayOnly = false;
-            this.numCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCompanyID.ErroCode = 0;
             this.numCompanyID.LabelWidth = 60;
             this.numCompanyID.LanguageColumn = "NCompany";
@@ -432,7 +432,7 @@ namespace QUADEDOR.Mda
             this.numCompanyID.TabIndex = 9;
             this.numCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCompanyID.ThousandSeparator = false;
-            this.numCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCompanyID.Visible = false;
             // 
             // qsVRule
@@ -442,7 +442,7 @@ namespace QUADEDOR.Mda
             this.qsVRule.ControlDataCol = "VRule|VRule|VRule";
             this.qsVRule.ControlLabel = "VRule";
             this.qsVRule.DisplayOnly = false;
-            this.qsVRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsVRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVRule.ErroCode = 0;
             this.qsVRule.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVRule.IsShowError = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.Mda
             this.qsVRule.Size = new System.Drawing.Size(206, 27);
             this.qsVRule.SubordinateLength = 0;
             this.qsVRule.TabIndex = 10;
-            this.qsVRule.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVRule.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0011
             // 

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SYS03;
 using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -23,7 +24,7 @@ namespace QUADEDOR.Mda
         private void Initialization()
         {
             loginKey = GetLoginKey<ProductMasterDataSVC.LoginKey>();
-            SelectedStyle = STStyle.STMM; //选中基本样式
+            SelectedStyle = STStyle.STSP; //选中基本样式
             PrimaryKey = "ID"; //主键
             DoCodeGrid = "DO_BRAND";
             // Code and description can be edited only by operators who hold the ALTERNAME "01"
@@ -31,13 +32,13 @@ namespace QUADEDOR.Mda
             // construction time.
             if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ALTERNAME", "01"))
             {
-                tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
-                tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
              }
             else
             {
-                tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
-                tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+                tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             this.ckbxStopFlag.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(ckbxStopFlag_CheckedChanged);
             qsFactoryBrandM.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsFactoryBrandM_AfterSelectedData);
@@ -53,7 +54,7 @@ namespace QUADEDOR.Mda
         { 
             // A distributor group hides the order key and also drops MustFill. Without the second
             // step, the hidden field would still be required and block saving.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.QUADEDOR_Distributor)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 tbxOrderKey.Visible = false;
                 tbxOrderKey.MustFill = false;
@@ -64,12 +65,12 @@ namespace QUADEDOR.Mda
             ChangeToolStripButtonVisible("GroupBrand", false);
             ChangeToolStripButtonVisible("WarBrand", false);
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.QUADEDOR_Conzern)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("GroupBrand", true);
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.War)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("WarBrand", true);
             }
@@ -94,14 +95,14 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new ToolButton[]
                            {
-                                ToolButton.New,
+                                ToolButton.Add,
                                 ToolButton.Save,
-                                ToolButton.Multilingual,
-                                ToolButton.Query,
+                                ToolButton.MultiLanguage,
+                                ToolButton.Refresh,
                                 ToolButton.Delete,
-                                ToolButton.Export,
+                                ToolButton.ExportToExcel,
                                 ToolButton.Help,
-                                ToolButton.Exit
+                                ToolButton.Close
                            };
 
             SelfDefineButtons = new string[][]
@@ -115,17 +116,17 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     AddClick();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 case ToolButton.Save:
                     // Save returns its own result so the template can tell whether the save
                     // succeeded. Every other button falls through and returns true.
                     return SaveClick();
-                case ToolButton.Multilingual:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
                 case ToolButton.Help:

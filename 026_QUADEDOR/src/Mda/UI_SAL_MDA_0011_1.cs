@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Web;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.BasePageControl;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Control;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Resources.Form;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
@@ -49,7 +46,7 @@ namespace QUADEDOR.Mda
         {
             loginKey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.OnlyBrowse;
+            this.SelectedStyle = STStyle.STSP;
 
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_WARBRAND_EX";
@@ -181,7 +178,7 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.AllSelect:
+                case ToolButton.CheckAll:
                     DoSelectAction(true);
                     break;
 
@@ -189,18 +186,18 @@ namespace QUADEDOR.Mda
                     DoQuery();
                     break;
 
-                case ToolButton.DeSelect:
+                case ToolButton.UncheckAll:
                     DoSelectAction(false);
                     break;
                 default:
-                    if (itemIndex == (int)ToolButton.ReChoose)
+                    if (itemIndex == (int)ToolButton.Refresh)
                     {
                         DoReCheckAction();
                         break;
                     }
                     // The self-defined buttons are matched against ToolButton values outside the
                     // switch; ReChoose inverts each row, ConfirmSelect saves and reloads.
-                    if (itemIndex == (int)ToolButton.ConfirmSelect)
+                    if (itemIndex == (int)ToolButton.Confirm)
                     {
                         // Reload only after a successful save so the grid shows the links as
                         // stored; a failed save keeps the user's unsaved ticks on screen.
@@ -228,9 +225,9 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-            ToolButton.AllSelect,
+            ToolButton.CheckAll,
             ToolButton.Filter,
-            ToolButton.DeSelect,
+            ToolButton.UncheckAll,
             ToolButton.Cancel
             };
 

@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
         private void Initialization()
         {
             this.loginKey = GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.OnlySTSP;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_UI_SAL_MDA_0011_2";
             this.Text = LabelText.GetFormLayoutControlText("UI_SAL_MDA_0011_2");
@@ -282,7 +282,7 @@ namespace QUADEDOR.Mda
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton index = (ToolButton)itemIndex;
-            if (index == ToolButton.Query)
+            if (index == ToolButton.Refresh)
             {
                 this.DoQuery();
             }
@@ -301,7 +301,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Quit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{ 
 			new string[] { "confirmselect" }};
         }

@@ -11,9 +11,9 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.UserControls.DataGridViews;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -39,7 +39,7 @@ namespace QUADEDOR.Mda
 
         public UI_SAL_MDA_0012()
         {
-            this.SelectedStyle = STStyle.ST_2C;
+            this.SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             InitializeComponent();
 
@@ -77,14 +77,14 @@ namespace QUADEDOR.Mda
             // set there.
             if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                txtVehicleModelTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-                txtVehicleModelTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+                txtVehicleModelTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtVehicleModelTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] {ToolButton.Retrieve, 
+            base.CommonButtons = new ToolButton[] {ToolButton.Refresh, 
                                                     ToolButton.Add, 
                                                     ToolButton.Save,
                                                     ToolButton.Cancel, 
@@ -92,8 +92,8 @@ namespace QUADEDOR.Mda
                                                     ToolButton.MultiLanguage, 
                                                     ToolButton.Print, 
                                                     ToolButton.Close,
-                                                    ToolButton.Export,
-                                                    ToolButton.Reserve2};
+                                                    ToolButton.ExportToExcel,
+                                                    ToolButton.NoneQ};
         }
         /// <summary>
         /// Retrieve and Add always report true. Save reports whether the service call succeeded.
@@ -104,7 +104,7 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DataRetrieve();
                     break;
                 case ToolButton.Save:
@@ -445,7 +445,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleModelTypeCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleModelTypeCode.ControlLabel = "[*车辆型号]";
             this.txtVehicleModelTypeCode.DisplayOnly = false;
-            this.txtVehicleModelTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVehicleModelTypeCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleModelTypeCode.ErroCode = 6;
             this.txtVehicleModelTypeCode.ForceLengthLimit = false;
             this.txtVehicleModelTypeCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -463,7 +463,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleModelTypeCode.TextBoxBackColor = System.Drawing.Color.White;
             this.txtVehicleModelTypeCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.txtVehicleModelTypeCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicleModelTypeCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVehicleModelTypeCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVehicleModelTypeText
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleModelTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleModelTypeText.ControlLabel = "[*车型简称]";
             this.txtVehicleModelTypeText.DisplayOnly = false;
-            this.txtVehicleModelTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVehicleModelTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleModelTypeText.ErroCode = 6;
             this.txtVehicleModelTypeText.ForceLengthLimit = false;
             this.txtVehicleModelTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -490,7 +490,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleModelTypeText.TextBoxBackColor = System.Drawing.Color.White;
             this.txtVehicleModelTypeText.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.txtVehicleModelTypeText.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVehicleModelTypeText.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVehicleModelTypeText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOrder
             // 
@@ -499,7 +499,7 @@ namespace QUADEDOR.Mda
             this.txtOrder.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOrder.ControlLabel = "[*排序键]";
             this.txtOrder.DisplayOnly = false;
-            this.txtOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOrder.ErroCode = 6;
             this.txtOrder.ForceLengthLimit = false;
             this.txtOrder.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -517,7 +517,7 @@ namespace QUADEDOR.Mda
             this.txtOrder.TextBoxBackColor = System.Drawing.Color.White;
             this.txtOrder.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.txtOrder.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtOrder.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtOrder.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStop
             // 
@@ -526,7 +526,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlDataCol = "VSTOP";
             this.chkStop.ControlLabel = "[停用标识]";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -537,7 +537,7 @@ namespace QUADEDOR.Mda
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(230, 27);
             this.chkStop.TabIndex = 8;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkBoxControl1_CheckedChanged);
             // 
             // dtStop
@@ -547,7 +547,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlLabel = "[停用日期]";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Mda
             this.dtStop.Size = new System.Drawing.Size(230, 27);
             this.dtStop.TabIndex = 10;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -570,7 +570,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -589,7 +589,7 @@ namespace QUADEDOR.Mda
             this.txtID.TextBoxBackColor = System.Drawing.Color.White;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // textBoxControl3
@@ -599,7 +599,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "[备注]";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.ForceLengthLimit = false;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -617,7 +617,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl3.TextBoxBackColor = System.Drawing.Color.White;
             this.textBoxControl3.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.textBoxControl3.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.textBoxControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCompany
             // 
@@ -626,7 +626,7 @@ namespace QUADEDOR.Mda
             this.qsCompany.ControlDataCol = "|";
             this.qsCompany.ControlLabel = "[销售公司]";
             this.qsCompany.DisplayOnly = false;
-            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompany.ErroCode = 0;
             this.qsCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompany.IsShowError = true;
@@ -641,7 +641,7 @@ namespace QUADEDOR.Mda
             this.qsCompany.Size = new System.Drawing.Size(369, 27);
             this.qsCompany.SubordinateLength = 163;
             this.qsCompany.TabIndex = 3;
-            this.qsCompany.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCompany
             // 
@@ -650,7 +650,7 @@ namespace QUADEDOR.Mda
             this.txtCompany.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompany.ControlLabel = "nCompanyID";
             this.txtCompany.DisplayOnly = false;
-            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompany.ErroCode = 0;
             this.txtCompany.ForceLengthLimit = false;
             this.txtCompany.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -668,7 +668,7 @@ namespace QUADEDOR.Mda
             this.txtCompany.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCompany.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.txtCompany.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCompany.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCompany.Visible = false;
             // 
             // qsBrand
@@ -678,7 +678,7 @@ namespace QUADEDOR.Mda
             this.qsBrand.ControlDataCol = "NBrandId|VBrandDesc|VBrandCode";
             this.qsBrand.ControlLabel = "[*品牌代码]";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -693,7 +693,7 @@ namespace QUADEDOR.Mda
             this.qsBrand.Size = new System.Drawing.Size(306, 27);
             this.qsBrand.SubordinateLength = 120;
             this.qsBrand.TabIndex = 2;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEmession
             // 
@@ -702,7 +702,7 @@ namespace QUADEDOR.Mda
             this.qsEmession.ControlDataCol = "NEmissionID|VEmissionDesc|VEmission";
             this.qsEmession.ControlLabel = "[排量代码]";
             this.qsEmession.DisplayOnly = false;
-            this.qsEmession.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsEmession.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEmession.ErroCode = 0;
             this.qsEmession.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEmession.IsShowError = true;
@@ -717,7 +717,7 @@ namespace QUADEDOR.Mda
             this.qsEmession.Size = new System.Drawing.Size(306, 27);
             this.qsEmession.SubordinateLength = 120;
             this.qsEmession.TabIndex = 4;
-            this.qsEmession.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsEmession.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFlat
             // 
@@ -726,7 +726,7 @@ namespace QUADEDOR.Mda
             this.qsFlat.ControlDataCol = "NFlatID|VFlatDesc|VFlatCode";
             this.qsFlat.ControlLabel = "[平台代码]";
             this.qsFlat.DisplayOnly = false;
-            this.qsFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFlat.ErroCode = 0;
             this.qsFlat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFlat.IsShowError = true;
@@ -741,7 +741,7 @@ namespace QUADEDOR.Mda
             this.qsFlat.Size = new System.Drawing.Size(306, 27);
             this.qsFlat.SubordinateLength = 120;
             this.qsFlat.TabIndex = 5;
-            this.qsFlat.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFlat.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsTransitVehType
             // 
@@ -750,7 +750,7 @@ namespace QUADEDOR.Mda
             this.qsTransitVehType.ControlDataCol = "NTransitVehTypeID|VTransitVehTypeDesc|VTransitVehType";
             this.qsTransitVehType.ControlLabel = "[运输车型]";
             this.qsTransitVehType.DisplayOnly = false;
-            this.qsTransitVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransitVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransitVehType.ErroCode = 0;
             this.qsTransitVehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransitVehType.IsShowError = true;
@@ -765,7 +765,7 @@ namespace QUADEDOR.Mda
             this.qsTransitVehType.Size = new System.Drawing.Size(306, 27);
             this.qsTransitVehType.SubordinateLength = 120;
             this.qsTransitVehType.TabIndex = 6;
-            this.qsTransitVehType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsTransitVehType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0012
             // 

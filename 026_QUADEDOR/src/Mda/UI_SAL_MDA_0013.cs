@@ -40,7 +40,7 @@ namespace QUADEDOR.Mda
         {
             // This login key is passed on every service call in this form.
             loginkey = GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.VerticalNormal;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             PrimaryKey = "ID";
             HasRetrievePanel = true; //打开Condition面板
 
@@ -57,8 +57,8 @@ namespace QUADEDOR.Mda
                 // Without the ALTERNAME authority, both name fields become display-only. The Load
                 // handler reads textBoxControl4's mode to pick the first focus, so this must run
                 // before Load.
-                textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             Load += new EventHandler(UI_SAL_MDA_0013_Load);
         }
@@ -74,7 +74,7 @@ namespace QUADEDOR.Mda
             MaintainContainer.LastFocusControl = chkStop;
             // An editable name text field gets first focus in the maintain panel. Otherwise focus
             // starts at the model type picker.
-            if (textBoxControl4.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.Editable)
+            if (textBoxControl4.EditMode == SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)
             {
                 MaintainContainer.CandidateFirstFocusControl = textBoxControl4;
             }
@@ -115,7 +115,7 @@ namespace QUADEDOR.Mda
                     // The service fills showlist through ref. A model type that is not picked is
                     // sent as an empty string, never null, and the name filter is sent as the text
                     // box holds it.
-                    proxy.GetVehicleSaleTypeList(ref showlist, sJobTypeText, sVehicleModelType, loginkey);
+                    proxy.GetVehicleSaleTypeList(out showlist, sJobTypeText, sVehicleModelType, loginkey);
 
                     // Rows are keyed on "ID", matching PrimaryKey set in Init.
                     dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.ProductMasterDataSVC.VehicleSaleTypeDC>("DO_VehicleSaleType", showlist, new string[] { "ID" });
@@ -161,8 +161,8 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.tlbNew, SOLRIFEN.UI.Common.ToolButton.tlbInsert, SOLRIFEN.UI.Common.ToolButton.tlbSave,
-                                                                 SOLRIFEN.UI.Common.ToolButton.tlbDelete, SOLRIFEN.UI.Common.ToolButton.tlbMultiLanguage,SOLRIFEN.UI.Common.ToolButton.tlbCancel };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Insert, SOLRIFEN.UI.Common.ToolButton.Save,
+                                                                 SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.MultiLanguage,SOLRIFEN.UI.Common.ToolButton.Cancel };
             this.SelfDefineButtons = new string[][] {new string[] {"VSTFITF"}
                                            } ;
         }
@@ -172,15 +172,15 @@ namespace QUADEDOR.Mda
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
                 //新增事件
-                case SOLRIFEN.UI.Common.ToolButton.tlbNew:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     AddEvent();
                     break;
                 //存储事件
-                case SOLRIFEN.UI.Common.ToolButton.tlbSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     // The save result goes straight back to the toolbar handler.
                     return SaveVehicleSaleType();
                 //多语言
-                case SOLRIFEN.UI.Common.ToolButton.tlbMultiLanguage:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
 
                     // Translations are keyed by the saved record's ID. An empty ID means nothing
                     // is selected or the entry was never saved, so leave before Convert.ToDecimal,
@@ -203,11 +203,11 @@ namespace QUADEDOR.Mda
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("9020");
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tlbDelete:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tlbPrint:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tlbCancel:
+                case SOLRIFEN.UI.Common.ToolButton.Cancel:
                     break;
             }
             // The self-defined "VSTFITF" button is not a ToolButton member, so it is matched by
@@ -479,7 +479,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl3.cuteTransparent2 = 64;
             this.textBoxControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.IsChanged = false;
             this.textBoxControl3.LanguageColumn = "VVehicleSaleType";
@@ -515,7 +515,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl4.cuteTransparent2 = 64;
             this.textBoxControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl4.DisplayOnly = false;
-            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl4.ErroCode = 0;
             this.textBoxControl4.IsChanged = false;
             this.textBoxControl4.LanguageColumn = "VVehicleSaleTypeText";
@@ -550,7 +550,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl6.cuteTransparent2 = 64;
             this.textBoxControl6.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.IsChanged = false;
             this.textBoxControl6.LanguageColumn = "VQueryOrder";
@@ -581,7 +581,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlValue = "0";
             this.chkStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.IsChanged = false;
             this.chkStop.LanguageColumn = "VStop";
@@ -610,7 +610,7 @@ namespace QUADEDOR.Mda
             this.dtStop.CustomFormat = "";
             this.dtStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -629,7 +629,7 @@ namespace QUADEDOR.Mda
             this.dtStop.TabStop = false;
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVehicleModelType_Q
             // 
@@ -646,7 +646,7 @@ namespace QUADEDOR.Mda
             this.qsVehicleModelType_Q.DisplayName = "";
             this.qsVehicleModelType_Q.DisplayOnly = false;
             this.qsVehicleModelType_Q.DtSrouce = null;
-            this.qsVehicleModelType_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVehicleModelType_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleModelType_Q.ErroCode = 0;
             this.qsVehicleModelType_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleModelType_Q.IsChanged = false;
@@ -685,7 +685,7 @@ namespace QUADEDOR.Mda
             this.qsVehicleModelType.DisplayName = "";
             this.qsVehicleModelType.DisplayOnly = false;
             this.qsVehicleModelType.DtSrouce = null;
-            this.qsVehicleModelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVehicleModelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleModelType.ErroCode = 0;
             this.qsVehicleModelType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleModelType.IsChanged = false;
@@ -723,7 +723,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl1.cuteTransparent2 = 64;
             this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;
             this.textBoxControl1.LanguageColumn = "VVehicleSaleTypeForQ";
@@ -758,7 +758,7 @@ namespace QUADEDOR.Mda
             this.tb_id.cuteTransparent2 = 64;
             this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "";
@@ -795,7 +795,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleSaleType.cuteTransparent2 = 64;
             this.txtVehicleSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVehicleSaleType.DisplayOnly = false;
-            this.txtVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleSaleType.ErroCode = 0;
             this.txtVehicleSaleType.IsChanged = false;
             this.txtVehicleSaleType.LanguageColumn = "VVehicleSaleType";

@@ -182,7 +182,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "tb_id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
             this.txtSaleTypeForQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSaleTypeForQ.ControlLabel = "[*查询车型]";
             this.txtSaleTypeForQ.DisplayOnly = false;
-            this.txtSaleTypeForQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.txtSaleTypeForQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSaleTypeForQ.ErroCode = 0;
             this.txtSaleTypeForQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSaleTypeForQ.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
             this.qsBrand.ControlDataCol = "Nbrand|vbrandtext|vbrandcode";
             this.qsBrand.ControlLabel = "[*品牌]";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -261,7 +261,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "[停用日期]";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -278,7 +278,7 @@ namespace QUADEDOR.Mda
             this.dtStop.TabIndex = 18;
             this.dtStop.TabStop = false;
             this.dtStop.Tag = "True";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStop
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "[停用标识]";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -307,7 +307,7 @@ namespace QUADEDOR.Mda
             this.txtQueryOrder.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQueryOrder.ControlLabel = "[排序键]";
             this.txtQueryOrder.DisplayOnly = false;
-            this.txtQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.txtQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryOrder.ErroCode = 0;
             this.txtQueryOrder.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryOrder.LabelWidth = 100;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicleSaleType.ControlLabel = "[*销售车型名称]";
             this.txtVehicleSaleType.DisplayOnly = false;
-            this.txtVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.txtVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleSaleType.ErroCode = 0;
             this.txtVehicleSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleSaleType.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.Mda
             this.txtSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSaleType.ControlLabel = "[*销售车型]";
             this.txtSaleType.DisplayOnly = false;
-            this.txtSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.txtSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSaleType.ErroCode = 0;
             this.txtSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSaleType.LabelWidth = 100;
@@ -421,7 +421,7 @@ namespace QUADEDOR.Mda
             this.dgvSort.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSort.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSort.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSort.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvSort.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSort.HideColumnsUndefinedInDataObject = true;
             this.dgvSort.IfHideZero = false;
             this.dgvSort.IsShowRowNumber = true;
@@ -469,7 +469,7 @@ namespace QUADEDOR.Mda
             this.dgvCollocate.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvCollocate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCollocate.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCollocate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvCollocate.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCollocate.HideColumnsUndefinedInDataObject = true;
             this.dgvCollocate.IfHideZero = false;
             this.dgvCollocate.IsShowRowNumber = true;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Mda
             this.txtCompany.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompany.ControlLabel = "nCompanyID";
             this.txtCompany.DisplayOnly = false;
-            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompany.ErroCode = 0;
             this.txtCompany.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompany.LabelWidth = 100;
@@ -521,7 +521,7 @@ namespace QUADEDOR.Mda
             this.qsCompany.ControlDataCol = "|";
             this.qsCompany.ControlLabel = "qsCompany";
             this.qsCompany.DisplayOnly = false;
-            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompany.ErroCode = 0;
             this.qsCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompany.IsShowError = true;
@@ -546,7 +546,7 @@ namespace QUADEDOR.Mda
             this.qsNVehicleModelTypeId.ControlDataCol = "nvehiclemodeltypeid|vvehiclemodeltypetext|vvehiclemodeltype";
             this.qsNVehicleModelTypeId.ControlLabel = "[*车辆型号]";
             this.qsNVehicleModelTypeId.DisplayOnly = false;
-            this.qsNVehicleModelTypeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedByData;
+            this.qsNVehicleModelTypeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVehicleModelTypeId.ErroCode = 0;
             this.qsNVehicleModelTypeId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVehicleModelTypeId.IsShowError = true;

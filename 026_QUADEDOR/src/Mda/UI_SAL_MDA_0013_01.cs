@@ -12,6 +12,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -32,7 +33,7 @@ namespace QUADEDOR.Mda
         private void MyInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
-            SelectedStyle = STStyle.WithIndex;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             gbSort.Text = LabelText.GetFormLayoutControlText("vSortAttribute");
             gbCollocate.Text = LabelText.GetFormLayoutControlText("vCollocateAttribute");
@@ -51,8 +52,8 @@ namespace QUADEDOR.Mda
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
                 //没有权限
-                this.txtSaleType.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVehicleSaleType.EditMode = ControlEditMode.DisplayOnly;
+                this.txtSaleType.EditMode = ControlEditMode.NoEdit;
+                this.txtVehicleSaleType.EditMode = ControlEditMode.NoEdit;
             }
 
             this.Load += UI_SAL_MDA_0013_TY_Load;
@@ -66,7 +67,7 @@ namespace QUADEDOR.Mda
 
             // Under BENZ, changing the brand clears the chosen model type and the model type
             // lookup is rebound to the current brand each time before it opens.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BENZ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsNVehicleModelTypeId.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsNVehicleModelTypeId_UserBeforeDoubleClick);
                 qsBrand.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsBrand_TextChanged);
@@ -104,12 +105,12 @@ namespace QUADEDOR.Mda
                             ToolButton.Cancel, 
 							ToolButton.Insert, 
 							ToolButton.Delete,
-                            ToolButton.Retrieve, 
+                            ToolButton.Refresh, 
                             ToolButton.MultiLanguage,
                             ToolButton.Save, 
-                            ToolButton.CopyNew, 
-                            ToolButton.Blank,
-                            ToolButton.Query
+                            ToolButton.CopyRecord, 
+                            ToolButton.NoneQ,
+                            ToolButton.Refresh
 						};
             this.SelfDefineButtons = new string[][] 
                         {
@@ -133,7 +134,7 @@ namespace QUADEDOR.Mda
                     this.dgvSort.SetDataSource<VehicleAttribute>("Do_TypeConfigSort", DataSourceTempTable);
                     this.dgvCollocate.SetDataSource<VehicleAttribute>("Do_TypeConfigCollocate", DataSourceTempTable);
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return Do_Retrieve();
                 case ToolButton.Cancel:
                     Cancel_Click();
@@ -192,7 +193,7 @@ namespace QUADEDOR.Mda
             this.MaintainContainer.LastFocusControl = this.chkStop;
             // The focus candidate falls back to the brand when the sale type name has been made
             // display-only by the permission check in MyInit.
-            if (this.txtVehicleSaleType.EditMode == ControlEditMode.LimitedByData)
+            if (this.txtVehicleSaleType.EditMode == ControlEditMode.AnyEdit)
             {
                 this.MaintainContainer.CandidateFirstFocusControl = this.txtVehicleSaleType;
             }
@@ -201,7 +202,7 @@ namespace QUADEDOR.Mda
                 this.MaintainContainer.CandidateFirstFocusControl = this.qsBrand;
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BENZ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // The model type becomes required only for BENZ; elsewhere it stays optional as
                 // set in the designer.
@@ -348,7 +349,7 @@ namespace QUADEDOR.Mda
             bool rtn = false;
 
             // 如果数据没有变化不进行保存
-            if (base.CurrentRowState == ContainerState.NoChange)
+            if (base.CurrentRowState == ContainerState.NotModify)
                 return rtn;
 
             // 验证用户输入
@@ -532,7 +533,7 @@ namespace QUADEDOR.Mda
             // the model types first. Unticking resets the date to 1900-01-01.
             if ((chkStop.ControlValue.ToString()) == "1")
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FORD)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     GetStop();
                 }
@@ -584,7 +585,7 @@ namespace QUADEDOR.Mda
                 {
                     return;
                 }
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BENZ && VProduct_Item == "004")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown && VProduct_Item == "004")
                 {
                     return;
                 }

@@ -88,11 +88,11 @@ namespace QUADEDOR.Mda
             this.qsSoftwareName.ControlDataCol = "|";
             this.qsSoftwareName.ControlLabel = "userLabel1";
             this.qsSoftwareName.ControlValue = "";
-            this.qsSoftwareName.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qsSoftwareName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsSoftwareName.DisplayName = "";
             this.qsSoftwareName.DisplayOnly = false;
             this.qsSoftwareName.DtSrouce = null;
-            this.qsSoftwareName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSoftwareName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSoftwareName.ErroCode = 0;
             this.qsSoftwareName.IsChanged = false;
             this.qsSoftwareName.LanguageColumn = "VOtherSoft";
@@ -123,11 +123,11 @@ namespace QUADEDOR.Mda
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "userLabel1";
             this.qsSaleType.ControlValue = "";
-            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.IsChanged = false;
             this.qsSaleType.LanguageColumn = "VVehicleSaleType";

@@ -8,6 +8,8 @@ using QUADEDOR.Common;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_MDA_0014 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -58,7 +60,7 @@ namespace QUADEDOR.Mda
                     // showlist is passed by ref and the service may replace it. The grid is
                     // rebound only when the call returns true, so on false the earlier rows stay
                     // on screen.
-                    if (serviceClient.GetVehicleSaleTypeForOtherList(ref showlist,saleType,sofName, loginKey))
+                    if (serviceClient.GetVehicleSaleTypeForOtherList(out showlist,saleType,sofName, loginKey))
                     {
                         dgvMaintain.SetDataSource<VehicleSaleTypeForITFDC>("DO_VehicleSaleTypeForITF", showlist);
                     }

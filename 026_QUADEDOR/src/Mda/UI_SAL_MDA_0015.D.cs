@@ -6,11 +6,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TemplateForms.Interface;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using SOLRIFEN.UI.Common.TDS.Global;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -43,7 +43,7 @@ namespace QUADEDOR.Mda
         private void Init()
         {
             this.HasRetrievePanel = false;
-            FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.门户级;
+            FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Max;
             // The stop date cannot be typed in and is only set through the stop checkbox.
             dtStop.Enabled = false;
         }
@@ -64,8 +64,8 @@ namespace QUADEDOR.Mda
             //商品类别设置其别名只有系统设置有操作权限的人可以操作，其他的禁用
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
-                txtDetailCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                txtItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                txtDetailCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             // Focus starts on ckStop when the code field cannot take it.
@@ -79,10 +79,10 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                ToolButton.Retrieve,ToolButton.ClearData,ToolButton.Query,ToolButton.Save
-               ,ToolButton.LanguageText,
-                ToolButton.AddChild,ToolButton.AddRoot,ToolButton.RemoveNode,
-                ToolButton.Reset
+                ToolButton.Refresh,ToolButton.Cancel,ToolButton.Refresh,ToolButton.Save
+               ,ToolButton.MultiLanguage,
+                ToolButton.AddChild,ToolButton.AddRoot,ToolButton.Remove,
+                ToolButton.Cancel
             };
         }
 
@@ -92,17 +92,17 @@ namespace QUADEDOR.Mda
             {
                 case ToolButton.Save:
                     return SaveRecord();
-                case ToolButton.LanguageText:
+                case ToolButton.MultiLanguage:
                     return MultiLanguageText();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // Retrieve reloads the items of the same parent category given to the
                     // constructor.
                     DataRetrieve(mainID);
                     break;
                 // ClearData and Export need no extra work here and still report success.
-                case ToolButton.ClearData:
+                case ToolButton.Cancel:
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     break;
             }
             return true;
@@ -161,11 +161,11 @@ namespace QUADEDOR.Mda
                 {
                     // Any state other than ADD or UPDATE makes no service call, so request stays
                     // null and the save reports false.
-                    if (state == SOLRIFEN.UI.UserControls.ContainerState.ADD)
+                    if (state == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         request = client.SaveProductItemD(lk, dc, "Add");
                     }
-                    else if (state == SOLRIFEN.UI.UserControls.ContainerState.UPDATE)
+                    else if (state == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         request = client.SaveProductItemD(lk, dc, "Upd");
                     }
@@ -197,7 +197,7 @@ namespace QUADEDOR.Mda
         {
 
             // Multilingual text needs a saved row, so it is refused while adding or editing.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.VIEW)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
                 return false;
 
 
@@ -360,7 +360,7 @@ namespace QUADEDOR.Mda
             this.txtDetailCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDetailCode.ControlLabel = "VItemCode";
             this.txtDetailCode.DisplayOnly = false;
-            this.txtDetailCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDetailCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDetailCode.ErroCode = 0;
             this.txtDetailCode.ForceLengthLimit = false;
             this.txtDetailCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Mda
             this.txtDetailCode.TextBoxBackColor = System.Drawing.Color.White;
             this.txtDetailCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtDetailCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtDetailCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtDetailCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbLeaf
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.Mda
             this.cbLeaf.ControlDataCol = "VLeafFlag";
             this.cbLeaf.ControlLabel = "VLeafFlag";
             this.cbLeaf.DisplayOnly = false;
-            this.cbLeaf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysDisplayOnly;
+            this.cbLeaf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbLeaf.ErroCode = 0;
             this.cbLeaf.LabelLeft = true;
             this.cbLeaf.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Mda
             this.cbLeaf.Size = new System.Drawing.Size(122, 27);
             this.cbLeaf.TabIndex = 10;
             this.cbLeaf.TabStop = false;
-            this.cbLeaf.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbLeaf.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbLeaf.Visible = false;
             // 
             // ckStop
@@ -410,7 +410,7 @@ namespace QUADEDOR.Mda
             this.ckStop.ControlDataCol = "VStop";
             this.ckStop.ControlLabel = "VStop";
             this.ckStop.DisplayOnly = false;
-            this.ckStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysDisplayOnly;
+            this.ckStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckStop.ErroCode = 0;
             this.ckStop.LabelLeft = true;
             this.ckStop.LabelWidth = 100;
@@ -421,7 +421,7 @@ namespace QUADEDOR.Mda
             this.ckStop.Name = "ckStop";
             this.ckStop.Size = new System.Drawing.Size(127, 27);
             this.ckStop.TabIndex = 2;
-            this.ckStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckStop.ItemClicked += new System.EventHandler(this.ckStop_ItemClicked);
             // 
             // dtStop
@@ -431,7 +431,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysDisplayOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -444,7 +444,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ShowUpDown = false;
             this.dtStop.Size = new System.Drawing.Size(230, 27);
             this.dtStop.TabIndex = 2;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtMemo
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.Mda
             this.rtMemo.ControlDataCol = "VMemo";
             this.rtMemo.ControlLabel = "VMemo";
             this.rtMemo.DisplayOnly = false;
-            this.rtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysDisplayOnly;
+            this.rtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtMemo.ErroCode = 0;
             this.rtMemo.ForceLengthLimit = false;
             this.rtMemo.LabelWidth = 100;
@@ -466,7 +466,7 @@ namespace QUADEDOR.Mda
             this.rtMemo.SelectionStart = 0;
             this.rtMemo.Size = new System.Drawing.Size(420, 54);
             this.rtMemo.TabIndex = 3;
-            this.rtMemo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtMemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "";
             this.numID.DecimalPlaces = 0;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysDisplayOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -498,7 +498,7 @@ namespace QUADEDOR.Mda
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numericUpDownControl2
@@ -508,7 +508,7 @@ namespace QUADEDOR.Mda
             this.numericUpDownControl2.ControlLabel = "";
             this.numericUpDownControl2.DecimalPlaces = 0;
             this.numericUpDownControl2.DisplayOnly = false;
-            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysDisplayOnly;
+            this.numericUpDownControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numericUpDownControl2.ErroCode = 0;
             this.numericUpDownControl2.LabelWidth = 100;
             this.numericUpDownControl2.LanguageColumn = "";
@@ -531,7 +531,7 @@ namespace QUADEDOR.Mda
             this.numericUpDownControl2.TabStop = false;
             this.numericUpDownControl2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownControl2.ThousandSeparator = false;
-            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numericUpDownControl2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numericUpDownControl2.Visible = false;
             // 
             // txtItemName
@@ -541,7 +541,7 @@ namespace QUADEDOR.Mda
             this.txtItemName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtItemName.ControlLabel = "userLabel1";
             this.txtItemName.DisplayOnly = false;
-            this.txtItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtItemName.ErroCode = 0;
             this.txtItemName.ForceLengthLimit = false;
             this.txtItemName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -560,7 +560,7 @@ namespace QUADEDOR.Mda
             this.txtItemName.TextBoxBackColor = System.Drawing.Color.White;
             this.txtItemName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtItemName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtItemName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtItemName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0015_D
             // 

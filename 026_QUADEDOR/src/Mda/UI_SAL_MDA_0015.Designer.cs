@@ -176,7 +176,7 @@ namespace QUADEDOR.Mda
             this.txtProductItemCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductItemCode.ControlLabel = "ItemCode";
             this.txtProductItemCode.DisplayOnly = true;
-            this.txtProductItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.txtProductItemCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductItemCode.ErroCode = 0;
             this.txtProductItemCode.ForceLengthLimit = false;
             this.txtProductItemCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Mda
             this.txtProductItemText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductItemText.ControlLabel = "ItemName";
             this.txtProductItemText.DisplayOnly = false;
-            this.txtProductItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtProductItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductItemText.ErroCode = 0;
             this.txtProductItemText.ForceLengthLimit = false;
             this.txtProductItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -231,7 +231,7 @@ namespace QUADEDOR.Mda
             this.numLength.ControlLabel = "Length";
             this.numLength.DecimalPlaces = 0;
             this.numLength.DisplayOnly = false;
-            this.numLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.numLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numLength.ErroCode = 0;
             this.numLength.LabelWidth = 100;
             this.numLength.LanguageColumn = "NLENGTH";
@@ -253,7 +253,7 @@ namespace QUADEDOR.Mda
             this.numLength.TabIndex = 3;
             this.numLength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLength.ThousandSeparator = false;
-            this.numLength.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numLength.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtMemo
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.Mda
             this.txtMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMemo.ControlLabel = "Memo";
             this.txtMemo.DisplayOnly = false;
-            this.txtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.txtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMemo.ErroCode = 0;
             this.txtMemo.ForceLengthLimit = false;
             this.txtMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Mda
             this.txtQueryOrder.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQueryOrder.ControlLabel = "排序键";
             this.txtQueryOrder.DisplayOnly = false;
-            this.txtQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.txtQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtQueryOrder.ErroCode = 0;
             this.txtQueryOrder.ForceLengthLimit = false;
             this.txtQueryOrder.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -316,7 +316,7 @@ namespace QUADEDOR.Mda
             this.cbStop.ControlDataCol = "VSTOP";
             this.cbStop.ControlLabel = "StopFlag";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -337,7 +337,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlLabel = "DSTOP";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -350,7 +350,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ShowUpDown = false;
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 11;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobType
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.Mda
             this.cobType.ControlLabel = "*项目类别#";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 100;
             this.cobType.LanguageColumn = "vType";
@@ -387,7 +387,7 @@ namespace QUADEDOR.Mda
             this.cobBaseFlag.ControlLabel = "*基本/补充属性#";
             this.cobBaseFlag.DisplayOnly = false;
             this.cobBaseFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBaseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobBaseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBaseFlag.ErroCode = 0;
             this.cobBaseFlag.LabelWidth = 100;
             this.cobBaseFlag.LanguageColumn = "vBaseFlag";
@@ -409,7 +409,7 @@ namespace QUADEDOR.Mda
             this.txtParentProductItem.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParentProductItem.ControlLabel = "[父项代码]";
             this.txtParentProductItem.DisplayOnly = true;
-            this.txtParentProductItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.txtParentProductItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParentProductItem.ErroCode = 0;
             this.txtParentProductItem.ForceLengthLimit = false;
             this.txtParentProductItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -436,7 +436,7 @@ namespace QUADEDOR.Mda
             this.txtParentProductItemText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParentProductItemText.ControlLabel = "[父项描述]";
             this.txtParentProductItemText.DisplayOnly = false;
-            this.txtParentProductItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtParentProductItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParentProductItemText.ErroCode = 0;
             this.txtParentProductItemText.ForceLengthLimit = false;
             this.txtParentProductItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -464,7 +464,7 @@ namespace QUADEDOR.Mda
             this.txtParentID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParentID.ControlLabel = "[NParentID]";
             this.txtParentID.DisplayOnly = false;
-            this.txtParentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.txtParentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParentID.ErroCode = 0;
             this.txtParentID.ForceLengthLimit = false;
             this.txtParentID.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -9,8 +9,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using QUADEDOR.Proxy.FormLayOutSVC;
-using QUADEDOR.Proxy.UserSecSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.Mda
@@ -30,7 +29,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void BeginInit()
         {
-            SelectedStyle = STStyle.BrowseMaintainPanel;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             HasRetrievePanel = false;
             dtStop.Enabled = false;
@@ -52,7 +51,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void Init()
         {
-            SelectedStyle = STStyle.BrowseMaintainPanel;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             HasRetrievePanel = false;
             dtStop.Enabled = false;
@@ -106,14 +105,14 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.New,  
+            CommonButtons = new ToolButton[]{ToolButton.Add,  
                                                   ToolButton.Modify,
-                                                  ToolButton.Query, 
+                                                  ToolButton.Refresh, 
                                                   ToolButton.Save, 
                                                   ToolButton.MultiLanguage,
-                                                  ToolButton.Last,
-                                                  ToolButton.Separator2,
-                                                  ToolButton.Quit,
+                                                  ToolButton.LastRecord,
+                                                  ToolButton.NoneQ,
+                                                  ToolButton.Close,
                                                   ToolButton.Help
                                     };
             SelfDefineButtons = new string[][] { new string[] { "ItemDetail" } };
@@ -123,14 +122,14 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     return AddRecord();
                 case ToolButton.Save:
                     return SaveRecord();
                 case ToolButton.MultiLanguage:
                     MultiLanguageText();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveRecord();
                     break;
 
@@ -308,7 +307,7 @@ namespace QUADEDOR.Mda
             }
             
             //非浏览状态下不可弹出规格明细主档界面
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -363,7 +362,7 @@ namespace QUADEDOR.Mda
             }
 
             //非浏览状态下不可弹出多语言窗体
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

@@ -142,7 +142,7 @@ namespace QUADEDOR.Mda
             this.txtItemName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtItemName.ControlLabel = "userLabel1";
             this.txtItemName.DisplayOnly = false;
-            this.txtItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtItemName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtItemName.ErroCode = 0;
             this.txtItemName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtItemName.LabelWidth = 100;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Mda
             this.rtMemo.ControlDataCol = "VMemo";
             this.rtMemo.ControlLabel = "VMemo";
             this.rtMemo.DisplayOnly = false;
-            this.rtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.rtMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtMemo.ErroCode = 0;
             this.rtMemo.ForceLengthLimit = false;
             this.rtMemo.LabelWidth = 100;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Mda
             this.rtMemo.SelectionStart = 0;
             this.rtMemo.Size = new System.Drawing.Size(688, 54);
             this.rtMemo.TabIndex = 10;
-            this.rtMemo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtMemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Mda
             this.dtStop.Size = new System.Drawing.Size(234, 27);
             this.dtStop.TabIndex = 9;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckStop
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
             this.ckStop.ControlDataCol = "VStop";
             this.ckStop.ControlLabel = "VStop";
             this.ckStop.DisplayOnly = false;
-            this.ckStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.ckStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckStop.ErroCode = 0;
             this.ckStop.LabelLeft = true;
             this.ckStop.LabelWidth = 100;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Mda
             this.ckStop.Name = "ckStop";
             this.ckStop.Size = new System.Drawing.Size(127, 27);
             this.ckStop.TabIndex = 8;
-            this.ckStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDetailCode
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.Mda
             this.txtDetailCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDetailCode.ControlLabel = "VItemCode";
             this.txtDetailCode.DisplayOnly = false;
-            this.txtDetailCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDetailCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDetailCode.ErroCode = 0;
             this.txtDetailCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDetailCode.LabelWidth = 100;
@@ -256,7 +256,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "userLabel1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "";
@@ -279,7 +279,7 @@ namespace QUADEDOR.Mda
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtParentItemText
@@ -289,7 +289,7 @@ namespace QUADEDOR.Mda
             this.txtParentItemText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParentItemText.ControlLabel = "[父技术项值描述]";
             this.txtParentItemText.DisplayOnly = false;
-            this.txtParentItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtParentItemText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtParentItemText.ErroCode = 0;
             this.txtParentItemText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParentItemText.LabelWidth = 100;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Mda
             this.txtParentItem.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtParentItem.ControlLabel = "[父技术项值]";
             this.txtParentItem.DisplayOnly = true;
-            this.txtParentItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtParentItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParentItem.ErroCode = 0;
             this.txtParentItem.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParentItem.LabelWidth = 100;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Mda
             this.txtParentID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtParentID.ControlLabel = "[NParentID]";
             this.txtParentID.DisplayOnly = false;
-            this.txtParentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtParentID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtParentID.ErroCode = 0;
             this.txtParentID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtParentID.LabelWidth = 100;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Mda
             this.txtVRelateCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRelateCode.ControlLabel = "对应产品代码编码";
             this.txtVRelateCode.DisplayOnly = false;
-            this.txtVRelateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVRelateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRelateCode.ErroCode = 0;
             this.txtVRelateCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRelateCode.LabelWidth = 110;

@@ -8,10 +8,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.Model;
 using SOLRIFEN.UI.Global;
 
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
@@ -19,6 +17,7 @@ using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using LoginKey = QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey;
 using ProductItemDDC = QUADEDOR.Proxy.ProductMasterDataSVC.ProductItemDDC;
+using System.Linq;
 
 namespace QUADEDOR.Mda
 {
@@ -41,7 +40,7 @@ namespace QUADEDOR.Mda
 
         private void Init()
         {
-           SelectedStyle = STMM.STStyle.TableSpilt;
+           SelectedStyle = STMM.STStyle.STSP;
            HasRetrievePanel = false;
            PrimaryKey = "ID";
            this.Load += UI_SAL_MDA_0015_1_Load;
@@ -67,18 +66,18 @@ namespace QUADEDOR.Mda
         {
             // Users in the STM customer group can never edit code or name. Everyone else needs the
             // ALTERNAME right with value 01.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.STM)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
-                txtDetailCode.EditMode = ControlEditMode.DisplayOnly;
-                txtItemName.EditMode = ControlEditMode.DisplayOnly;
+                txtDetailCode.EditMode = ControlEditMode.NoEdit;
+                txtItemName.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 bool flag = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01");
                 if (!flag)
                 {
-                    txtDetailCode.EditMode = ControlEditMode.DisplayOnly;
-                    txtItemName.EditMode = ControlEditMode.DisplayOnly;
+                    txtDetailCode.EditMode = ControlEditMode.NoEdit;
+                    txtItemName.EditMode = ControlEditMode.NoEdit;
                 }
             }
             // Focus setup must happen before DataRetrieve, which selects the first row.
@@ -96,27 +95,27 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new List<ToolButton>
                             {
-                                ToolButton.buttonCancel,
-                                ToolButton.buttonCancelQuery,
-                                ToolButton.buttonExit,
-                                ToolButton.buttonSave,
-                                ToolButton.buttonVersionRelative,
-                                ToolButton.buttonTextSwitch,
-                                ToolButton.buttonNew,
-                                ToolButton.buttonDelete,
-                            };
+                                ToolButton.Cancel,
+                                ToolButton.Cancel,
+                                ToolButton.Close,
+                                ToolButton.Save,
+                                ToolButton.NoneQ,
+                                ToolButton.MultiLanguage,
+                                ToolButton.Add,
+                                ToolButton.Delete,
+                            }.ToArray();
         }
         protected override bool ToolStripItemClick(int itemIndex)
       {
           switch (itemIndex)
           {
-              case (int)ToolButton.buttonSave:
+              case (int)ToolButton.Save:
                   return SaveRecord();
 
-              case (int)ToolButton.buttonTextSwitch:
+              case (int)ToolButton.MultiLanguage:
                   return MultiLanguageText();
 
-              case (int)ToolButton.buttonCancel:
+              case (int)ToolButton.Cancel:
                   // Cancel discards local edits by reloading every detail row of nMainID from the
                   // service.
                   DataRetrieve(nMainID);
@@ -178,14 +177,14 @@ namespace QUADEDOR.Mda
             {
                 try
                 {
-                    if (dataState == ContainerState.ADD)
+                    if (dataState == ContainerState.Add)
                     {
                         // New entries are always saved as leaves. Edits keep whatever leaf flag
                         // came back from the grid.
                         ddcSave.VLeafFlag = "1";
                         ddcResult = proxy.SaveProductItemD(key, ddcSave, "Add");
                     }
-                    if (dataState == ContainerState.EDIT)
+                    if (dataState == ContainerState.Modify)
                     {
                         ddcResult = proxy.SaveProductItemD(key, ddcSave, "Upd");
                     }
@@ -221,7 +220,7 @@ namespace QUADEDOR.Mda
         {
             // Texts are keyed by the stored ID, so they can only be opened for a saved row in
             // browse state. A null or zero ID means the row has not been persisted yet.
-            if (CurrentRowState != ContainerState.BROWSE)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 return false;
             }

@@ -223,7 +223,7 @@ namespace QUADEDOR.Mda
             this.productruletextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.productruletextBoxControl.ControlLabel = "产品代码组成规则";
             this.productruletextBoxControl.DisplayOnly = false;
-            this.productruletextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.productruletextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.productruletextBoxControl.Enabled = false;
             this.productruletextBoxControl.ErroCode = 0;
             this.productruletextBoxControl.ForceLengthLimit = false;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Mda
             this.productruletextBoxControl.TextBoxBackColor = System.Drawing.Color.White;
             this.productruletextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.productruletextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.productruletextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.productruletextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // IDtextBoxControl
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.Mda
             this.IDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.IDtextBoxControl.ControlLabel = "ID";
             this.IDtextBoxControl.DisplayOnly = false;
-            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.IDtextBoxControl.Enabled = false;
             this.IDtextBoxControl.ErroCode = 0;
             this.IDtextBoxControl.ForceLengthLimit = false;
@@ -270,7 +270,7 @@ namespace QUADEDOR.Mda
             this.IDtextBoxControl.TextBoxBackColor = System.Drawing.Color.White;
             this.IDtextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.IDtextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.IDtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.IDtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.IDtextBoxControl.Visible = false;
             // 
             // RuleLengthtextBoxControl
@@ -280,7 +280,7 @@ namespace QUADEDOR.Mda
             this.RuleLengthtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.RuleLengthtextBoxControl.ControlLabel = "长度合计";
             this.RuleLengthtextBoxControl.DisplayOnly = false;
-            this.RuleLengthtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.RuleLengthtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RuleLengthtextBoxControl.Enabled = false;
             this.RuleLengthtextBoxControl.ErroCode = 0;
             this.RuleLengthtextBoxControl.ForceLengthLimit = false;
@@ -299,7 +299,7 @@ namespace QUADEDOR.Mda
             this.RuleLengthtextBoxControl.TextBoxBackColor = System.Drawing.Color.White;
             this.RuleLengthtextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.RuleLengthtextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.RuleLengthtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.RuleLengthtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // productRulelabel1
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.Mda
             this.cb_VCodeRule.ControlLabel = "编码规则";
             this.cb_VCodeRule.DisplayOnly = false;
             this.cb_VCodeRule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCodeRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cb_VCodeRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCodeRule.ErroCode = 0;
             this.cb_VCodeRule.LabelWidth = 100;
             this.cb_VCodeRule.LanguageColumn = "VCodeRule";
@@ -433,7 +433,7 @@ namespace QUADEDOR.Mda
             this.cb_VCodeRule.SelectedIndex = -1;
             this.cb_VCodeRule.Size = new System.Drawing.Size(198, 27);
             this.cb_VCodeRule.TabIndex = 2;
-            this.cb_VCodeRule.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.cb_VCodeRule.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // numLength
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.Mda
             this.numLength.ControlLabel = "长度";
             this.numLength.DecimalPlaces = 0;
             this.numLength.DisplayOnly = false;
-            this.numLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numLength.ErroCode = 0;
             this.numLength.LabelWidth = 100;
             this.numLength.LanguageColumn = "NLength";
@@ -464,7 +464,7 @@ namespace QUADEDOR.Mda
             this.numLength.TabIndex = 1;
             this.numLength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLength.ThousandSeparator = false;
-            this.numLength.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numLength.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbVRule
             // 
@@ -473,7 +473,7 @@ namespace QUADEDOR.Mda
             this.tbVRule.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbVRule.ControlLabel = "VRule";
             this.tbVRule.DisplayOnly = false;
-            this.tbVRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.tbVRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbVRule.Enabled = false;
             this.tbVRule.ErroCode = 0;
             this.tbVRule.ForceLengthLimit = false;
@@ -493,7 +493,7 @@ namespace QUADEDOR.Mda
             this.tbVRule.TextBoxBackColor = System.Drawing.Color.White;
             this.tbVRule.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbVRule.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbVRule.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.tbVRule.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // numSerialID
             // 
@@ -502,7 +502,7 @@ namespace QUADEDOR.Mda
             this.numSerialID.ControlLabel = "序号";
             this.numSerialID.DecimalPlaces = 0;
             this.numSerialID.DisplayOnly = false;
-            this.numSerialID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numSerialID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSerialID.ErroCode = 0;
             this.numSerialID.LabelWidth = 100;
             this.numSerialID.LanguageColumn = "VSeq";
@@ -524,7 +524,7 @@ namespace QUADEDOR.Mda
             this.numSerialID.TabIndex = 0;
             this.numSerialID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSerialID.ThousandSeparator = false;
-            this.numSerialID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numSerialID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // label1
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.Mda
             this.tbVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbVMemo.ControlLabel = "备注";
             this.tbVMemo.DisplayOnly = false;
-            this.tbVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tbVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVMemo.ErroCode = 0;
             this.tbVMemo.ForceLengthLimit = false;
             this.tbVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -560,7 +560,7 @@ namespace QUADEDOR.Mda
             this.tbVMemo.TextBoxBackColor = System.Drawing.Color.White;
             this.tbVMemo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbVMemo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.tbVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cbVflag
             // 
@@ -569,7 +569,7 @@ namespace QUADEDOR.Mda
             this.cbVflag.ControlDataCol = "Vflag";
             this.cbVflag.ControlLabel = "产品代码组成标识";
             this.cbVflag.DisplayOnly = false;
-            this.cbVflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cbVflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVflag.ErroCode = 0;
             this.cbVflag.LabelLeft = true;
             this.cbVflag.LabelWidth = 110;
@@ -580,7 +580,7 @@ namespace QUADEDOR.Mda
             this.cbVflag.Name = "cbVflag";
             this.cbVflag.Size = new System.Drawing.Size(130, 27);
             this.cbVflag.TabIndex = 20;
-            this.cbVflag.validType = SOLRIFEN.UI.UserControls.ValidType.no;
+            this.cbVflag.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SAL_MDA_0016
             // 
@@ -644,11 +644,11 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             base.CommonButtons = new[] {
-                ToolButton.Search,
-                ToolButton.New,
+                ToolButton.Refresh,
+                ToolButton.Add,
                 ToolButton.Save,
-                ToolButton.Del,
-                ToolButton.LanguageGroup,
+                ToolButton.Delete,
+                ToolButton.MultiLanguage,
                 ToolButton.Refresh };
             base.SelfDefineButtons = new[] { 
                 new[] { "ProductRulePreview" },
@@ -767,7 +767,7 @@ namespace QUADEDOR.Mda
             {
 
                 #region TowToolButton
-                case ToolButton.Search:
+                case ToolButton.Refresh:
 
                     GetProductRule();
 
@@ -776,7 +776,7 @@ namespace QUADEDOR.Mda
                     success = SaveProductRule();
                     GetProductRule();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     IDtextBoxControl.ControlValue = 0;
                     cbVflag.ControlValue = 0;
                     SetProductRulelabelState();
@@ -803,11 +803,11 @@ namespace QUADEDOR.Mda
                     RuleLengthtextBoxControl.Enabled = true;
                     tbVMemo.Enabled = true;
                     break;
-                case ToolButton.Del:
+                case ToolButton.Delete:
                     DeleteProductRule();
                     GetProductRule();
                     break;
-                case ToolButton.LanguageGroup:
+                case ToolButton.MultiLanguage:
                     decimal ids = 0;
                     decimal.TryParse(IDtextBoxControl.ControlValue.ToString(), out ids);
                     QUADEDOR.SYS03.MultiLanguageTextForm languageform = new QUADEDOR.SYS03.MultiLanguageTextForm(ids, tbVRule.ControlValue.ToString());
@@ -823,7 +823,7 @@ namespace QUADEDOR.Mda
                     {
                         try
                         {
-                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                             {
                                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("1009");//产品代码项目生成需要在“保存”按钮之后点击
                                 return false;
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.Mda
         {
             InitializeComponent();
 
-            base.SelectedStyle = STStyle.MasterData; 
+            base.SelectedStyle = STStyle.STSP; 
 
             base.HasRetrievePanel = false;
             base.PrimaryKey = "ID";
@@ -1014,7 +1014,7 @@ namespace QUADEDOR.Mda
         {
             InitializeComponent();
 
-            base.SelectedStyle = STStyle.MasterData; 
+            base.SelectedStyle = STStyle.STSP; 
 
             base.HasRetrievePanel = false;
             base.PrimaryKey = "ID";

@@ -171,7 +171,7 @@ namespace QUADEDOR.Mda
             this.NMAINIDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.NMAINIDtextBoxControl.ControlLabel = "NMAINID";
             this.NMAINIDtextBoxControl.DisplayOnly = false;
-            this.NMAINIDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.NMAINIDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NMAINIDtextBoxControl.Enabled = false;
             this.NMAINIDtextBoxControl.ErroCode = 0;
             this.NMAINIDtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -198,7 +198,7 @@ namespace QUADEDOR.Mda
             this.IDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.IDtextBoxControl.ControlLabel = "ID";
             this.IDtextBoxControl.DisplayOnly = false;
-            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.IDtextBoxControl.Enabled = false;
             this.IDtextBoxControl.ErroCode = 0;
             this.IDtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -225,7 +225,7 @@ namespace QUADEDOR.Mda
             this.VProductItemquickSelect.ControlDataCol = "NProductItemID|VProductItemDesc|VProductItem";
             this.VProductItemquickSelect.ControlLabel = "对应技术项";
             this.VProductItemquickSelect.DisplayOnly = false;
-            this.VProductItemquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.VProductItemquickSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VProductItemquickSelect.ErroCode = 0;
             this.VProductItemquickSelect.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.VProductItemquickSelect.IsShowError = true;
@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
             this.VProductItemquickSelect.Size = new System.Drawing.Size(286, 27);
             this.VProductItemquickSelect.SubordinateLength = 100;
             this.VProductItemquickSelect.TabIndex = 1;
-            this.VProductItemquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.VProductItemquickSelect.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // vTypeText
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.Mda
             this.vTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vTypeText.ControlLabel = "vTypeText";
             this.vTypeText.DisplayOnly = false;
-            this.vTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vTypeText.ErroCode = 0;
             this.vTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vTypeText.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
             this.VBASEFLAGTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.VBASEFLAGTEXT.ControlLabel = "VBASEFLAGTEXT";
             this.VBASEFLAGTEXT.DisplayOnly = false;
-            this.VBASEFLAGTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.VBASEFLAGTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VBASEFLAGTEXT.ErroCode = 0;
             this.VBASEFLAGTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VBASEFLAGTEXT.LabelWidth = 100;
@@ -302,7 +302,7 @@ namespace QUADEDOR.Mda
             this.vBaseFlag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vBaseFlag.ControlLabel = "vBaseFlag";
             this.vBaseFlag.DisplayOnly = false;
-            this.vBaseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vBaseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vBaseFlag.ErroCode = 0;
             this.vBaseFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vBaseFlag.LabelWidth = 20;
@@ -329,7 +329,7 @@ namespace QUADEDOR.Mda
             this.vType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vType.ControlLabel = "vType";
             this.vType.DisplayOnly = false;
-            this.vType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.vType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.vType.ErroCode = 0;
             this.vType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.vType.LabelWidth = 20;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Mda
             this.chkMustFill.ControlDataCol = "VMustFill";
             this.chkMustFill.ControlLabel = "[是否必输]";
             this.chkMustFill.DisplayOnly = false;
-            this.chkMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.chkMustFill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMustFill.ErroCode = 0;
             this.chkMustFill.LabelLeft = true;
             this.chkMustFill.LabelWidth = 70;
@@ -366,7 +366,7 @@ namespace QUADEDOR.Mda
             this.chkMustFill.Name = "chkMustFill";
             this.chkMustFill.Size = new System.Drawing.Size(90, 27);
             this.chkMustFill.TabIndex = 2;
-            this.chkMustFill.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.chkMustFill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbVSearch
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.Mda
             this.ckbVSearch.ControlDataCol = "VSearch";
             this.ckbVSearch.ControlLabel = "[查询条件标识]";
             this.ckbVSearch.DisplayOnly = false;
-            this.ckbVSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.ckbVSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVSearch.ErroCode = 0;
             this.ckbVSearch.LabelLeft = true;
             this.ckbVSearch.LabelWidth = 90;
@@ -385,7 +385,7 @@ namespace QUADEDOR.Mda
             this.ckbVSearch.Name = "ckbVSearch";
             this.ckbVSearch.Size = new System.Drawing.Size(110, 27);
             this.ckbVSearch.TabIndex = 11;
-            this.ckbVSearch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbVSearch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0017
             // 

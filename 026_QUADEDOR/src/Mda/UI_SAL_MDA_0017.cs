@@ -8,8 +8,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using UI_V2Style.Global;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.Mda
 {
@@ -28,7 +28,7 @@ namespace QUADEDOR.Mda
             InitializeComponent();
 
             base.HasRetrievePanel = false;
-            base.SelectedStyle = STStyle.OnlyMaintain;
+            base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
 
             base.FormSize = FormMeasure.Small;
@@ -42,7 +42,7 @@ namespace QUADEDOR.Mda
             loginKey = GetLoginKey<LoginKey>();
             InitializeComponent();
             base.HasRetrievePanel = false;
-            base.SelectedStyle = STStyle.OnlyMaintain;
+            base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
 			vRule=vrule;
             vFlag = vflag;
@@ -116,7 +116,7 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-               ToolButton.Browse,ToolButton.Edit,ToolButton.Delete,ToolButton.Save
+               ToolButton.Browse,ToolButton.Modify,ToolButton.Delete,ToolButton.Save
                 ,ToolButton.Close};
         }
 
@@ -229,7 +229,7 @@ namespace QUADEDOR.Mda
                     // Only Save passes its result back to the base form; every other button falls
                     // through to return false.
                     return  SaveProductRuleItem();
-                case ToolButton.Edit:
+                case ToolButton.Modify:
                     VProductItemquickSelect.Enabled = true;
                     break;
                 case ToolButton.Delete:

@@ -138,7 +138,7 @@ namespace QUADEDOR.Mda
             this.tbRule.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbRule.ControlLabel = "规则代码";
             this.tbRule.DisplayOnly = false;
-            this.tbRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbRule.ErroCode = 0;
             this.tbRule.ForceLengthLimit = false;
             this.tbRule.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Mda
             this.tbRuleDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbRuleDesc.ControlLabel = "规则描述";
             this.tbRuleDesc.DisplayOnly = false;
-            this.tbRuleDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbRuleDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbRuleDesc.ErroCode = 0;
             this.tbRuleDesc.ForceLengthLimit = false;
             this.tbRuleDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Mda
             this.cbVstop.ControlDataCol = "VStop";
             this.cbVstop.ControlLabel = "停用标识";
             this.cbVstop.DisplayOnly = false;
-            this.cbVstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVstop.ErroCode = 0;
             this.cbVstop.LabelLeft = true;
             this.cbVstop.LabelWidth = 100;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Mda
             this.dtDstop.ControlLabel = "停用日期";
             this.dtDstop.CustomFormat = "";
             this.dtDstop.DisplayOnly = false;
-            this.dtDstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDstop.Enabled = false;
             this.dtDstop.ErroCode = 0;
             this.dtDstop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Mda
             this.dtDstop.ShowUpDown = false;
             this.dtDstop.Size = new System.Drawing.Size(232, 27);
             this.dtDstop.TabIndex = 3;
-            this.dtDstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDstop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tbRemark
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
             this.tbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbRemark.ControlLabel = "备注";
             this.tbRemark.DisplayOnly = false;
-            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbRemark.ErroCode = 0;
             this.tbRemark.ForceLengthLimit = false;
             this.tbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Mda
             this.tbID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbID.ControlLabel = "ID";
             this.tbID.DisplayOnly = false;
-            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tbID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbID.ErroCode = 0;
             this.tbID.ForceLengthLimit = false;
             this.tbID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -291,7 +291,7 @@ namespace QUADEDOR.Mda
             this.cbDefault.ControlDataCol = "VDefault";
             this.cbDefault.ControlLabel = "默认标识";
             this.cbDefault.DisplayOnly = false;
-            this.cbDefault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbDefault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbDefault.ErroCode = 0;
             this.cbDefault.LabelLeft = true;
             this.cbDefault.LabelWidth = 100;

@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.AttributeControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -10,11 +9,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
-using QUADEDOR.Model;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.SYS03;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
 
 
 namespace QUADEDOR.Mda
@@ -33,7 +34,7 @@ namespace QUADEDOR.Mda
         {
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
 
-            SelectedStyle = STStyle.SecondStyle;
+            SelectedStyle = STStyle.STSP;
 
             //不需要检索面板
             HasRetrievePanel = false;
@@ -49,8 +50,8 @@ namespace QUADEDOR.Mda
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "ALTERNAME", "01"))
             {
                 // 没有“修改”权限
-                this.tbRule.EditMode = ControlEditMode.DisplayOnly;
-                this.tbRuleDesc.EditMode = ControlEditMode.DisplayOnly;
+                this.tbRule.EditMode = ControlEditMode.NoEdit;
+                this.tbRuleDesc.EditMode = ControlEditMode.NoEdit;
             }
         }
         /// <summary>
@@ -103,7 +104,7 @@ namespace QUADEDOR.Mda
                 ToolButton.Save,
                 ToolButton.Cancel, 
                 ToolButton.Refresh, 
-                ToolButton.ExitWithoutProgram  // 退出无该程序
+                ToolButton.Close  // 退出无该程序
             };
 
             this.SelfDefineButtons = new string[][] { new string[] { "Define" } };
@@ -197,7 +198,7 @@ namespace QUADEDOR.Mda
                     isCopyRecodeFalg = false;
                     break;
                 //Sa0020-3制造一次性消耗卡：[复制]
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     // Copy keeps the source rule code in vRule and clears the code box so a new
                     // code must be typed; SaveProductRule later passes vRule so the source rule's
                     // child items are saved along with the new rule.
@@ -244,7 +245,7 @@ namespace QUADEDOR.Mda
         {
             // With no current row there is nothing to edit, so the message is shown and the editor
             // is not opened.
-            if (CurrentRowState == ContainerState.NONE)
+            if (CurrentRowState == ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("1009");
                 return;

@@ -187,7 +187,7 @@ namespace QUADEDOR.Mda {
             this.tbxBrandCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBrandCode.ControlLabel = "brandCode";
             this.tbxBrandCode.DisplayOnly = false;
-            this.tbxBrandCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.tbxBrandCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBrandCode.ErroCode = 0;
             this.tbxBrandCode.ForceLengthLimit = false;
             this.tbxBrandCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -205,7 +205,7 @@ namespace QUADEDOR.Mda {
             this.tbxBrandCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxBrandCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxBrandCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxBrandCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbxBrandCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.Mda {
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda {
             this.nuID.TabIndex = 15;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // dateTimeStopDate
@@ -246,7 +246,7 @@ namespace QUADEDOR.Mda {
             this.dateTimeStopDate.ControlLabel = "stopDate";
             this.dateTimeStopDate.CustomFormat = "";
             this.dateTimeStopDate.DisplayOnly = true;
-            this.dateTimeStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.dateTimeStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeStopDate.Enabled = false;
             this.dateTimeStopDate.ErroCode = 0;
             this.dateTimeStopDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda {
             this.dateTimeStopDate.ShowUpDown = false;
             this.dateTimeStopDate.Size = new System.Drawing.Size(230, 27);
             this.dateTimeStopDate.TabIndex = 5;
-            this.dateTimeStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbxStopFlag
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.Mda {
             this.ckbxStopFlag.ControlDataCol = "VStop";
             this.ckbxStopFlag.ControlLabel = "stopflag";
             this.ckbxStopFlag.DisplayOnly = false;
-            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlag.ErroCode = 0;
             this.ckbxStopFlag.LabelLeft = true;
             this.ckbxStopFlag.LabelWidth = 100;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Mda {
             this.ckbxStopFlag.Name = "ckbxStopFlag";
             this.ckbxStopFlag.Size = new System.Drawing.Size(137, 27);
             this.ckbxStopFlag.TabIndex = 4;
-            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxBrandDesc
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.Mda {
             this.tbxBrandDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxBrandDesc.ControlLabel = "brandDesc";
             this.tbxBrandDesc.DisplayOnly = false;
-            this.tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.tbxBrandDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBrandDesc.ErroCode = 0;
             this.tbxBrandDesc.ForceLengthLimit = false;
             this.tbxBrandDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -307,7 +307,7 @@ namespace QUADEDOR.Mda {
             this.tbxBrandDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxBrandDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxBrandDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxBrandDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbxBrandDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxBrandCodeM
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.Mda {
             this.tbxBrandCodeM.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxBrandCodeM.ControlLabel = "*brandCode";
             this.tbxBrandCodeM.DisplayOnly = false;
-            this.tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewFocus;
+            this.tbxBrandCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbxBrandCodeM.ErroCode = 0;
             this.tbxBrandCodeM.ForceLengthLimit = false;
             this.tbxBrandCodeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -335,7 +335,7 @@ namespace QUADEDOR.Mda {
             this.tbxBrandCodeM.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbxBrandCodeM.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbxBrandCodeM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbxBrandCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbxBrandCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBrandLongName
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.Mda {
             this.txtBrandLongName.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
             this.txtBrandLongName.ControlLabel = "userLabel1";
             this.txtBrandLongName.DisplayOnly = false;
-            this.txtBrandLongName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewFocus;
+            this.txtBrandLongName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBrandLongName.ErroCode = 0;
             this.txtBrandLongName.ForceLengthLimit = false;
             this.txtBrandLongName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda {
             this.txtBrandLongName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBrandLongName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBrandLongName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBrandLongName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBrandLongName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVLocalCompanyFlag
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Mda {
             this.cbVLocalCompanyFlag.ControlDataCol = "VLocalCompanyFlag";
             this.cbVLocalCompanyFlag.ControlLabel = "VLocalCompanyFlag";
             this.cbVLocalCompanyFlag.DisplayOnly = false;
-            this.cbVLocalCompanyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.cbVLocalCompanyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVLocalCompanyFlag.ErroCode = 0;
             this.cbVLocalCompanyFlag.LabelLeft = true;
             this.cbVLocalCompanyFlag.LabelWidth = 100;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Mda {
             this.cbVLocalCompanyFlag.Name = "cbVLocalCompanyFlag";
             this.cbVLocalCompanyFlag.Size = new System.Drawing.Size(120, 27);
             this.cbVLocalCompanyFlag.TabIndex = 17;
-            this.cbVLocalCompanyFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVLocalCompanyFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVQueryOrder
             // 
@@ -392,7 +392,7 @@ namespace QUADEDOR.Mda {
             this.txtVQueryOrder.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVQueryOrder.ControlLabel = "VQueryOrder";
             this.txtVQueryOrder.DisplayOnly = false;
-            this.txtVQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.txtVQueryOrder.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVQueryOrder.ErroCode = 0;
             this.txtVQueryOrder.ForceLengthLimit = false;
             this.txtVQueryOrder.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -410,7 +410,7 @@ namespace QUADEDOR.Mda {
             this.txtVQueryOrder.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVQueryOrder.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVQueryOrder.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVQueryOrder.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVQueryOrder.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0021
             // 

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy;
+using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
 
 namespace QUADEDOR.Mda {
     /// <summary>
@@ -28,15 +29,15 @@ namespace QUADEDOR.Mda {
 
         private void Initialization() {
             loginKey = this.GetLoginKey<ProductMasterDataSVC.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SingleList;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_WARBRAND";
             //有区域性品牌全称说明维護權限的話Control dat可以修改
             if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ALTERNAME", "01")) {
-                this.tbxBrandDesc.EditMode = ControlEditMode.NewFocus;
+                this.tbxBrandDesc.EditMode = ControlEditMode.NewEdit;
             }
             else {
-                this.tbxBrandDesc.EditMode = ControlEditMode.Nomal;
+                this.tbxBrandDesc.EditMode = ControlEditMode.AnyEdit;
             }
 
             this.Load += new EventHandler(UI_SAL_MDA_0021_Load);
@@ -126,17 +127,17 @@ namespace QUADEDOR.Mda {
         protected override bool ToolStripItemClick(int itemIndex) {
 
             switch ((ToolButton)itemIndex) {
-                case ToolButton.New:
+                case ToolButton.Add:
                     AddClick();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 case ToolButton.Save:
                     // The save result is returned to the base form. Every other button reports
                     // true.
                     return SaveClick();
-                case ToolButton.MultiLanguageText:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
                 //菜单
@@ -153,7 +154,7 @@ namespace QUADEDOR.Mda {
         }
 
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Cancel, ToolButton.Query, ToolButton.MultiLanguageText, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Close };
             // Each inner array is a group of custom menu buttons. ToolStripItemClick routes their
             // clicks to its default branch.
             this.SelfDefineButtons = new string[][] { new string[] { "MappingBrand" } };

@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using QUADEDOR.Common.Common;
 using System.ServiceModel;
 using System.ComponentModel;
 
@@ -45,7 +44,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.SelectAll, ToolButton.ClearAll, ToolButton.Refresh, ToolButton.Help, ToolButton.Close, ToolButton.Print, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Help, ToolButton.Close, ToolButton.Print, ToolButton.ExportToExcel };
         }
         /// <summary>
         /// 按鈕事件
@@ -65,10 +64,10 @@ namespace QUADEDOR.Mda
                 case (int)ToolButton.Save:
                     result = DoSave();
                     break;
-                case (int)ToolButton.SelectAll:
+                case (int)ToolButton.CheckAll:
                     result = DoSelectAction(true);
                     break;
-                case (int)ToolButton.ClearAll:
+                case (int)ToolButton.Cancel:
                     result = DoSelectAction(false);
                     break;
             }

@@ -51,14 +51,14 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.buttonNew,
-                ToolButton.buttonDelete,
-                ToolButton.buttonSave,
-                ToolButton.buttonMultiLanguage,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonPageSetup,
-                ToolButton.buttonPrintPreview,
-                ToolButton.buttonPrint
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Save,
+                ToolButton.MultiLanguage,
+                ToolButton.Refresh,
+                ToolButton.Panel,
+                ToolButton.Preview,
+                ToolButton.Print
             };
             base.SelfDefineButtons = new string[][] { new string[] { "DetailAdd" }, new string[] { "DeleteDetail" } };
         }
@@ -74,27 +74,27 @@ namespace QUADEDOR.Mda
             bool flag = true;
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     {
                         this.DoRetrieve();
                         break;
                     }
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     {
                         flag = this.SaveData();
                         break;
                     }
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     {
                         this.MultiLanguageTextClick();
                         break;
                     }
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     {
                         flag = this.AddData();
                         break;
                     }
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     {
                         flag = this.DeleteData();
                         break;
@@ -253,11 +253,11 @@ namespace QUADEDOR.Mda
             bool flag = false;
             // The master record is saved before the detail rows. The returned flag is the result
             // of the last save that ran.
-            if ((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Edit))
+            if ((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Modify))
             {
                 flag = this.DoSaveRecord();
             }
-            if ((base.SlaveryRowState == ContainerState.Add) || (base.SlaveryRowState == ContainerState.Edit))
+            if ((base.SlaveryRowState == ContainerState.Add) || (base.SlaveryRowState == ContainerState.Modify))
             {
                 flag = this.DoSaveDetail();
             }
@@ -353,7 +353,7 @@ namespace QUADEDOR.Mda
         private bool CanSubmmit()
         {
             bool flag = false;
-            if (((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Edit)) || ((base.SlaveryRowState == ContainerState.Add) || (base.SlaveryRowState == ContainerState.Edit)))
+            if (((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Modify)) || ((base.SlaveryRowState == ContainerState.Add) || (base.SlaveryRowState == ContainerState.Modify)))
             {
                 MessageBoxHelper.MessageBoxWarning("20178");
                 return flag;
@@ -516,7 +516,7 @@ namespace QUADEDOR.Mda
             this.txtChannelCodeSel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChannelCodeSel.ControlLabel = "userLabel1";
             this.txtChannelCodeSel.DisplayOnly = false;
-            this.txtChannelCodeSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtChannelCodeSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChannelCodeSel.ErroCode = 0;
             this.txtChannelCodeSel.ForceLengthLimit = false;
             this.txtChannelCodeSel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -534,7 +534,7 @@ namespace QUADEDOR.Mda
             this.txtChannelCodeSel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtChannelCodeSel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtChannelCodeSel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtChannelCodeSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtChannelCodeSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtChannelCode
             // 
@@ -543,7 +543,7 @@ namespace QUADEDOR.Mda
             this.txtChannelCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtChannelCode.ControlLabel = "userLabel1";
             this.txtChannelCode.DisplayOnly = false;
-            this.txtChannelCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtChannelCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtChannelCode.ErroCode = 0;
             this.txtChannelCode.ForceLengthLimit = false;
             this.txtChannelCode.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -562,7 +562,7 @@ namespace QUADEDOR.Mda
             this.txtChannelCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtChannelCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtChannelCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtChannelCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtChannelCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtChannelDsc
             // 
@@ -571,7 +571,7 @@ namespace QUADEDOR.Mda
             this.txtChannelDsc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChannelDsc.ControlLabel = "userLabel1";
             this.txtChannelDsc.DisplayOnly = false;
-            this.txtChannelDsc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtChannelDsc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChannelDsc.ErroCode = 0;
             this.txtChannelDsc.ForceLengthLimit = false;
             this.txtChannelDsc.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -589,7 +589,7 @@ namespace QUADEDOR.Mda
             this.txtChannelDsc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtChannelDsc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtChannelDsc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtChannelDsc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtChannelDsc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeStopDate
             // 
@@ -598,7 +598,7 @@ namespace QUADEDOR.Mda
             this.dateTimeStopDate.ControlLabel = "stopDate";
             this.dateTimeStopDate.CustomFormat = "";
             this.dateTimeStopDate.DisplayOnly = true;
-            this.dateTimeStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeStopDate.Enabled = false;
             this.dateTimeStopDate.ErroCode = 0;
             this.dateTimeStopDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Mda
             this.dateTimeStopDate.ShowUpDown = false;
             this.dateTimeStopDate.Size = new System.Drawing.Size(230, 27);
             this.dateTimeStopDate.TabIndex = 5;
-            this.dateTimeStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbxStopFlag
             // 
@@ -621,7 +621,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopFlag.ControlDataCol = "CTYBS";
             this.ckbxStopFlag.ControlLabel = "stopflag";
             this.ckbxStopFlag.DisplayOnly = false;
-            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbxStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFlag.ErroCode = 0;
             this.ckbxStopFlag.LabelLeft = true;
             this.ckbxStopFlag.LabelWidth = 100;
@@ -632,7 +632,7 @@ namespace QUADEDOR.Mda
             this.ckbxStopFlag.Name = "ckbxStopFlag";
             this.ckbxStopFlag.Size = new System.Drawing.Size(137, 27);
             this.ckbxStopFlag.TabIndex = 4;
-            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbxStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOprator
             // 
@@ -641,7 +641,7 @@ namespace QUADEDOR.Mda
             this.dtOprator.ControlLabel = "stopDate";
             this.dtOprator.CustomFormat = "";
             this.dtOprator.DisplayOnly = true;
-            this.dtOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOprator.Enabled = false;
             this.dtOprator.ErroCode = 0;
             this.dtOprator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -655,7 +655,7 @@ namespace QUADEDOR.Mda
             this.dtOprator.ShowUpDown = false;
             this.dtOprator.Size = new System.Drawing.Size(228, 27);
             this.dtOprator.TabIndex = 6;
-            this.dtOprator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuID
             // 
@@ -664,7 +664,7 @@ namespace QUADEDOR.Mda
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 10;
             this.nuID.LanguageColumn = "ID";
@@ -678,7 +678,7 @@ namespace QUADEDOR.Mda
             this.nuID.TabIndex = 7;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // ckbxlgzmx
@@ -688,7 +688,7 @@ namespace QUADEDOR.Mda
             this.ckbxlgzmx.ControlDataCol = "lgzmx";
             this.ckbxlgzmx.ControlLabel = "lgzmx";
             this.ckbxlgzmx.DisplayOnly = false;
-            this.ckbxlgzmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbxlgzmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxlgzmx.ErroCode = 0;
             this.ckbxlgzmx.LabelLeft = true;
             this.ckbxlgzmx.LabelWidth = 100;
@@ -699,7 +699,7 @@ namespace QUADEDOR.Mda
             this.ckbxlgzmx.Name = "ckbxlgzmx";
             this.ckbxlgzmx.Size = new System.Drawing.Size(137, 27);
             this.ckbxlgzmx.TabIndex = 3;
-            this.ckbxlgzmx.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbxlgzmx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0022
             // 

@@ -134,7 +134,7 @@ namespace QUADEDOR.Mda
             this.txtChannelCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtChannelCode.ControlLabel = "userLabel1";
             this.txtChannelCode.DisplayOnly = false;
-            this.txtChannelCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtChannelCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtChannelCode.ErroCode = 0;
             this.txtChannelCode.ForceLengthLimit = false;
             this.txtChannelCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -153,7 +153,7 @@ namespace QUADEDOR.Mda
             this.txtChannelCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtChannelCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtChannelCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtChannelCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtChannelCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtChannelSubCode
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.Mda
             this.txtChannelSubCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtChannelSubCode.ControlLabel = "userLabel1";
             this.txtChannelSubCode.DisplayOnly = false;
-            this.txtChannelSubCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtChannelSubCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtChannelSubCode.ErroCode = 0;
             this.txtChannelSubCode.ForceLengthLimit = false;
             this.txtChannelSubCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Mda
             this.txtChannelSubCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtChannelSubCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtChannelSubCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtChannelSubCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtChannelSubCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtChannelSubDsc
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.Mda
             this.txtChannelSubDsc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtChannelSubDsc.ControlLabel = "userLabel1";
             this.txtChannelSubDsc.DisplayOnly = false;
-            this.txtChannelSubDsc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtChannelSubDsc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtChannelSubDsc.ErroCode = 0;
             this.txtChannelSubDsc.ForceLengthLimit = false;
             this.txtChannelSubDsc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -208,7 +208,7 @@ namespace QUADEDOR.Mda
             this.txtChannelSubDsc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtChannelSubDsc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtChannelSubDsc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtChannelSubDsc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtChannelSubDsc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.Mda
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 10;
             this.nuID.LanguageColumn = "ID";
@@ -239,7 +239,7 @@ namespace QUADEDOR.Mda
             this.nuID.TabIndex = 7;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // dtOprator
@@ -249,7 +249,7 @@ namespace QUADEDOR.Mda
             this.dtOprator.ControlLabel = "stopDate";
             this.dtOprator.CustomFormat = "";
             this.dtOprator.DisplayOnly = true;
-            this.dtOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprator.Enabled = false;
             this.dtOprator.ErroCode = 0;
             this.dtOprator.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Mda
             this.dtOprator.Size = new System.Drawing.Size(230, 27);
             this.dtOprator.TabIndex = 5;
             this.dtOprator.TabStop = false;
-            this.dtOprator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprator
             // 
@@ -273,7 +273,7 @@ namespace QUADEDOR.Mda
             this.qsOprator.ControlDataCol = "CXGRID|CXGRSM|CXGRDM";
             this.qsOprator.ControlLabel = "userLabel1";
             this.qsOprator.DisplayOnly = false;
-            this.qsOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprator.ErroCode = 0;
             this.qsOprator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprator.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Mda
             this.qsOprator.SubordinateLength = 163;
             this.qsOprator.TabIndex = 7;
             this.qsOprator.TabStop = false;
-            this.qsOprator.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOprator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbxtds_flag
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.Mda
             this.ckbxtds_flag.ControlDataCol = "tds_flag";
             this.ckbxtds_flag.ControlLabel = "tds_flag";
             this.ckbxtds_flag.DisplayOnly = false;
-            this.ckbxtds_flag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckbxtds_flag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxtds_flag.ErroCode = 0;
             this.ckbxtds_flag.LabelLeft = true;
             this.ckbxtds_flag.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.Mda
             this.ckbxtds_flag.Name = "ckbxtds_flag";
             this.ckbxtds_flag.Size = new System.Drawing.Size(137, 27);
             this.ckbxtds_flag.TabIndex = 2;
-            this.ckbxtds_flag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbxtds_flag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0022_1
             // 

@@ -1,7 +1,6 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Signs;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using System;
@@ -11,11 +10,13 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
-using ProductInfo = QUADEDOR.Proxy.CommonSVC.ProductInfo;
-using QUADEDOR.Proxy.CommonSVC;
 using ChannelSub = QUADEDOR.Proxy.ProductMasterDataSVC.ChannelSub;
 using LoginKey = QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey;
 using QUADEDOR.SYS03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
 
 namespace QUADEDOR.Mda
 {
@@ -46,7 +47,7 @@ namespace QUADEDOR.Mda
             // GetLoginKey runs in the constructor, before Load, because DoQuery in the Load
             // handler needs loginKey and channelID to be set.
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.Style1;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             DoCodeGrid = "DO_CHANNELSUB";
             Text = LabelText.GetFormLayoutControlText("UI_SAL_MDA_0022_1");
@@ -188,10 +189,10 @@ namespace QUADEDOR.Mda
             bool isNeedRefresh = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     AddData();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 case ToolButton.Save:
@@ -202,7 +203,7 @@ namespace QUADEDOR.Mda
                 case ToolButton.Delete:
                     DeleteData();
                     break;
-                case ToolButton.OA:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
                 default:
@@ -231,7 +232,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.New, ToolButton.Query, ToolButton.Save, ToolButton.Delete, ToolButton.OA, ToolButton.Exit };
+            CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.MultiLanguage, ToolButton.Close };
             SelfDefineButtons = new string[][] {
                  new string[] { "LinkOrg" },             
             };

@@ -62,7 +62,7 @@ namespace QUADEDOR.Mda
             this.dgvSTSPBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSTSPBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSTSPBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSTSPBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.BreakMag;
+            this.dgvSTSPBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSTSPBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvSTSPBrowse.IfHideZero = false;
             this.dgvSTSPBrowse.IsShowRowNumber = true;
@@ -78,7 +78,7 @@ namespace QUADEDOR.Mda
             this.dgvSTSPBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSTSPBrowse.ShieldValueChange = false;
             this.dgvSTSPBrowse.Size = new System.Drawing.Size(792, 548);
-            this.dgvSTSPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.First;
+            this.dgvSTSPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvSTSPBrowse.TabIndex = 0;
             // 
             // textBox1

@@ -10,8 +10,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.ToolFunction;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Mda
@@ -52,11 +53,11 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-            ToolButton.SelectAll
-            , ToolButton.SelectNon
-            , ToolButton.Retrieve
+            ToolButton.CheckAll
+            , ToolButton.UncheckAll
+            , ToolButton.Refresh
             , ToolButton.Save
-            , ToolButton.Exit
+            , ToolButton.Close
             };
         }
 
@@ -65,16 +66,16 @@ namespace QUADEDOR.Mda
             Boolean result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 case ToolButton.Save:
                     result = SaveData(false);
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvSTSPBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.SelectNon:
+                case ToolButton.UncheckAll:
                     dgvSTSPBrowse.SelectAllRow(false);
                     break;
             }
@@ -193,8 +194,8 @@ namespace QUADEDOR.Mda
                 {
                     // The true call fetches every candidate row; the false call fetches only the
                     // stored links into Selectlist, which SaveData later compares against.
-                    client.GetAllevikArea(this.TableName, this.Nmainid, true, out list, loginKey);
-                    client.GetAllevikArea(this.TableName, this.Nmainid, false, out Selectlist, loginKey);
+                    client.GetAllevikArea(this.TableName, this.Nmainid, true, ref list, loginKey);
+                    client.GetAllevikArea(this.TableName, this.Nmainid, false, ref Selectlist, loginKey);
                     foreach (AllevikArea da in list)
                     {
                         IfSelect = false;

@@ -8,6 +8,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.WarehouseProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
+using WarehouseProxy = QUADEDOR.Proxy.WarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -21,7 +23,7 @@ namespace QUADEDOR.Mda
         public UI_SAL_MDA_0030()
         {
             InitializeComponent();
-            this.SelectedStyle = STStyle.SingleTable;
+            this.SelectedStyle = STStyle.STDP;
             // "ID" is also the grid column name that ModifyLog_Click reads from the current row.
             this.PrimaryKey = "ID";
         }
@@ -151,11 +153,11 @@ namespace QUADEDOR.Mda
             // set it is shown read-only. BeforeCancel applies the same rule.
             if (string.IsNullOrEmpty(info.VPropertyRightWHType))
             {
-                VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.AddNew;
+                VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.Browse;
+                VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.NoEdit;
             }
         }
         
@@ -163,16 +165,16 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]
-                        { ToolButton.MaintenanceAll, 
+                        { ToolButton.Maintain, 
                          ToolButton.Add, 
                          ToolButton.Save,
                          ToolButton.Delete, 
                          ToolButton.MultiLanguage,
-                         ToolButton.Retrieve, 
+                         ToolButton.Refresh, 
                          ToolButton.ModifyLog,
                          ToolButton.Cancel, 
                          ToolButton.Print, 
-                         ToolButton.Export};
+                         ToolButton.ExportToExcel};
         }
         /// <summary>
         /// 获得产权库数据
@@ -308,7 +310,7 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.GetPropertyRightWHList();
                     break;
                 case ToolButton.Save:
@@ -442,7 +444,7 @@ namespace QUADEDOR.Mda
                 decimal.TryParse(cbCity.ControlValue.ToString(), out CityID);
             }
             //县
-            if (this.CurrentRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 if (this.dgvSTDPBrowse.CurrentRow != null)
                 {
@@ -518,7 +520,7 @@ namespace QUADEDOR.Mda
         protected override void AfterAdd()
         {
             // A new record starts with its type editable.
-            VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.AddNew;            
+            VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.NewEdit;            
         }
         /// <summary>
         /// 明细复原
@@ -532,11 +534,11 @@ namespace QUADEDOR.Mda
                 PropertyRightWHDC info = GetSingleDCFromGrid<PropertyRightWHDC>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
                 if (string.IsNullOrEmpty(info.VPropertyRightWHType))
                 {
-                    VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.AddNew;
+                    VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.NewEdit;
                 }
                 else
                 {
-                    VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.Browse;
+                    VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.NoEdit;
                 }
             }
             return true;
@@ -546,7 +548,7 @@ namespace QUADEDOR.Mda
             base.AfterSave();
             // After a save the type always becomes read-only, matching a record that now has a
             // type.
-            VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.Browse;
+            VPropertyRightWHTypecomboBoxControl.EditMode = ControlEditMode.NoEdit;
         }
 
         #region Windows 窗体设计器生成的代码
@@ -742,7 +744,7 @@ namespace QUADEDOR.Mda
             this.cbProvince.ControlLabel = "省区";
             this.cbProvince.DisplayOnly = false;
             this.cbProvince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbProvince.ErroCode = 0;
             this.cbProvince.LabelWidth = 100;
             this.cbProvince.LanguageColumn = "NProvince";
@@ -765,7 +767,7 @@ namespace QUADEDOR.Mda
             this.cbcompany.ControlLabel = "公司";
             this.cbcompany.DisplayOnly = false;
             this.cbcompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbcompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcompany.ErroCode = 0;
             this.cbcompany.LabelWidth = 100;
             this.cbcompany.LanguageColumn = "NCompanyID";
@@ -785,7 +787,7 @@ namespace QUADEDOR.Mda
             this.DstopdateTimeControl.ControlDataCol = "Dstop";
             this.DstopdateTimeControl.ControlLabel = "";
             this.DstopdateTimeControl.DisplayOnly = false;
-            this.DstopdateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.DstopdateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.DstopdateTimeControl.Enabled = false;
             this.DstopdateTimeControl.ErroCode = 0;
             this.DstopdateTimeControl.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -800,13 +802,13 @@ namespace QUADEDOR.Mda
             this.DstopdateTimeControl.ShowUpDown = false;
             this.DstopdateTimeControl.Size = new System.Drawing.Size(130, 27);
             this.DstopdateTimeControl.TabIndex = 37;
-            this.DstopdateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.DstopdateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             this.VStopcheckBoxControl.Checked = false;
             this.VStopcheckBoxControl.ControlDataCol = "VStop";
             this.VStopcheckBoxControl.ControlLabel = "停用标识";
             this.VStopcheckBoxControl.DisplayOnly = false;
-            this.VStopcheckBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.VStopcheckBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VStopcheckBoxControl.ErroCode = 0;
             this.VStopcheckBoxControl.LabelLeft = true;
             this.VStopcheckBoxControl.LabelWidth = 60;
@@ -828,7 +830,7 @@ namespace QUADEDOR.Mda
             this.VPropertyRightWHTypecomboBoxControl.ControlLabel = "产权库类型";
             this.VPropertyRightWHTypecomboBoxControl.DisplayOnly = false;
             this.VPropertyRightWHTypecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VPropertyRightWHTypecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.VPropertyRightWHTypecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VPropertyRightWHTypecomboBoxControl.ErroCode = 0;
             this.VPropertyRightWHTypecomboBoxControl.LabelWidth = 100;
             this.VPropertyRightWHTypecomboBoxControl.LanguageColumn = "VPropertyRightWHTypeDesc";
@@ -849,7 +851,7 @@ namespace QUADEDOR.Mda
             this.VPropertyRightWHtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.VPropertyRightWHtextBoxControl.ControlLabel = "代码";
             this.VPropertyRightWHtextBoxControl.DisplayOnly = false;
-            this.VPropertyRightWHtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.VPropertyRightWHtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VPropertyRightWHtextBoxControl.ErroCode = 0;
             this.VPropertyRightWHtextBoxControl.ForeColor = System.Drawing.SystemColors.ControlText;
             this.VPropertyRightWHtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -874,7 +876,7 @@ namespace QUADEDOR.Mda
             this.companyIDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.companyIDtextBoxControl.ControlLabel = "NCompanyID";
             this.companyIDtextBoxControl.DisplayOnly = false;
-            this.companyIDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.companyIDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.companyIDtextBoxControl.Enabled = false;
             this.companyIDtextBoxControl.ErroCode = 0;
             this.companyIDtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -899,7 +901,7 @@ namespace QUADEDOR.Mda
             this.SupIdtext.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.SupIdtext.ControlLabel = "NSupplyId";
             this.SupIdtext.DisplayOnly = false;
-            this.SupIdtext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.SupIdtext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.SupIdtext.Enabled = false;
             this.SupIdtext.ErroCode = 0;
             this.SupIdtext.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -924,7 +926,7 @@ namespace QUADEDOR.Mda
             this.IDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.IDtextBoxControl.ControlLabel = "ID";
             this.IDtextBoxControl.DisplayOnly = false;
-            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.IDtextBoxControl.Enabled = false;
             this.IDtextBoxControl.ErroCode = 0;
             this.IDtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -952,7 +954,7 @@ namespace QUADEDOR.Mda
             this.cbCity.ControlLabel = "市";
             this.cbCity.DisplayOnly = false;
             this.cbCity.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbCity.ErroCode = 0;
             this.cbCity.LabelWidth = 100;
             this.cbCity.LanguageColumn = "NCity";
@@ -974,7 +976,7 @@ namespace QUADEDOR.Mda
             this.cbSaleInst.ControlLabel = "销售组织机构";
             this.cbSaleInst.DisplayOnly = false;
             this.cbSaleInst.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbSaleInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSaleInst.ErroCode = 0;
             this.cbSaleInst.LabelWidth = 100;
             this.cbSaleInst.LanguageColumn = "VSaleInstName";
@@ -993,7 +995,7 @@ namespace QUADEDOR.Mda
             this.VPropertyRightWHDesctextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.VPropertyRightWHDesctextBoxControl.ControlLabel = "名称";
             this.VPropertyRightWHDesctextBoxControl.DisplayOnly = false;
-            this.VPropertyRightWHDesctextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.VPropertyRightWHDesctextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.VPropertyRightWHDesctextBoxControl.ErroCode = 0;
             this.VPropertyRightWHDesctextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VPropertyRightWHDesctextBoxControl.LabelWidth = 100;
@@ -1016,7 +1018,7 @@ namespace QUADEDOR.Mda
             this.tbAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbAddress.ControlLabel = "地址";
             this.tbAddress.DisplayOnly = false;
-            this.tbAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbAddress.ErroCode = 0;
             this.tbAddress.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1040,7 +1042,7 @@ namespace QUADEDOR.Mda
             this.tbZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbZip.ControlLabel = "邮编";
             this.tbZip.DisplayOnly = false;
-            this.tbZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbZip.ErroCode = 0;
             this.tbZip.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1064,7 +1066,7 @@ namespace QUADEDOR.Mda
             this.tbFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbFax.ControlLabel = "传真";
             this.tbFax.DisplayOnly = false;
-            this.tbFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbFax.ErroCode = 0;
             this.tbFax.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1088,7 +1090,7 @@ namespace QUADEDOR.Mda
             this.tbEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbEmail.ControlLabel = "邮箱";
             this.tbEmail.DisplayOnly = false;
-            this.tbEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbEmail.ErroCode = 0;
             this.tbEmail.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1113,7 +1115,7 @@ namespace QUADEDOR.Mda
             this.tbURL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbURL.ControlLabel = "网址";
             this.tbURL.DisplayOnly = false;
-            this.tbURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbURL.ErroCode = 0;
             this.tbURL.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbURL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1138,7 +1140,7 @@ namespace QUADEDOR.Mda
             this.tbLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbLinkMan.ControlLabel = "联系人";
             this.tbLinkMan.DisplayOnly = false;
-            this.tbLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbLinkMan.ErroCode = 0;
             this.tbLinkMan.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1162,7 +1164,7 @@ namespace QUADEDOR.Mda
             this.tbTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbTel.ControlLabel = "电话";
             this.tbTel.DisplayOnly = false;
-            this.tbTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbTel.ErroCode = 0;
             this.tbTel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1186,7 +1188,7 @@ namespace QUADEDOR.Mda
             this.tbMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbMobile.ControlLabel = "移动电话";
             this.tbMobile.DisplayOnly = false;
-            this.tbMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbMobile.ErroCode = 0;
             this.tbMobile.ForeColor = System.Drawing.SystemColors.ControlText;
             this.tbMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1204,13 +1206,13 @@ namespace QUADEDOR.Mda
             this.tbMobile.TextBoxBackColor = System.Drawing.Color.White;
             this.tbMobile.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.tbMobile.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbMobile.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.tbMobile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             this.cbDummyFlag.Checked = false;
             this.cbDummyFlag.ControlDataCol = "VDummyFlag";
             this.cbDummyFlag.ControlLabel = "前移库标识";
             this.cbDummyFlag.DisplayOnly = false;
-            this.cbDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbDummyFlag.ErroCode = 0;
             this.cbDummyFlag.LabelLeft = true;
             this.cbDummyFlag.LabelWidth = 210;
@@ -1227,7 +1229,7 @@ namespace QUADEDOR.Mda
             this.cbSecond.ControlDataCol = "VSecond";
             this.cbSecond.ControlLabel = "允许二次发运";
             this.cbSecond.DisplayOnly = false;
-            this.cbSecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbSecond.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSecond.ErroCode = 0;
             this.cbSecond.LabelLeft = true;
             this.cbSecond.LabelWidth = 210;
@@ -1245,7 +1247,7 @@ namespace QUADEDOR.Mda
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactory.ControlLabel = "生产厂家";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -1267,7 +1269,7 @@ namespace QUADEDOR.Mda
             this.cbVCombindStr.ControlDataCol = "VCombindStr";
             this.cbVCombindStr.ControlLabel = "移库分货";
             this.cbVCombindStr.DisplayOnly = false;
-            this.cbVCombindStr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbVCombindStr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVCombindStr.ErroCode = 0;
             this.cbVCombindStr.LabelLeft = true;
             this.cbVCombindStr.LabelWidth = 70;
@@ -1285,7 +1287,7 @@ namespace QUADEDOR.Mda
             this.qsRelatingWH.ControlDataCol = "NRelatingWHID|VRelatingWHDesc|VRelatingWH";
             this.qsRelatingWH.ControlLabel = "对应仓库";
             this.qsRelatingWH.DisplayOnly = false;
-            this.qsRelatingWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsRelatingWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsRelatingWH.ErroCode = 0;
             this.qsRelatingWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRelatingWH.IsShowError = true;
@@ -1308,7 +1310,7 @@ namespace QUADEDOR.Mda
             this.tbVPropertyRightWH_Q.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbVPropertyRightWH_Q.ControlLabel = "VPropertyRightWH";
             this.tbVPropertyRightWH_Q.DisplayOnly = false;
-            this.tbVPropertyRightWH_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tbVPropertyRightWH_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tbVPropertyRightWH_Q.ErroCode = 0;
             this.tbVPropertyRightWH_Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbVPropertyRightWH_Q.LabelWidth = 100;
@@ -1334,7 +1336,7 @@ namespace QUADEDOR.Mda
             this.cbCounty.ControlLabel = "县";
             this.cbCounty.DisplayOnly = false;
             this.cbCounty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbCounty.ErroCode = 0;
             this.cbCounty.LabelWidth = 100;
             this.cbCounty.LanguageColumn = "NCountyID";
@@ -1353,7 +1355,7 @@ namespace QUADEDOR.Mda
             this.nuNumberCapability.ControlLabel = "数量库容1";
             this.nuNumberCapability.DecimalPlaces = 0;
             this.nuNumberCapability.DisplayOnly = false;
-            this.nuNumberCapability.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.nuNumberCapability.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuNumberCapability.ErroCode = 0;
             this.nuNumberCapability.LabelWidth = 100;
             this.nuNumberCapability.LanguageColumn = "NCapability";
@@ -1367,7 +1369,7 @@ namespace QUADEDOR.Mda
             this.nuNumberCapability.TabIndex = 15;
             this.nuNumberCapability.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNumberCapability.ThousandSeparator = false;
-            this.nuNumberCapability.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuNumberCapability.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             this.cobVPlanAttr.BindingAndSetOriginalValue = false;
             this.cobVPlanAttr.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1377,7 +1379,7 @@ namespace QUADEDOR.Mda
             this.cobVPlanAttr.ControlLabel = "[计划库属性]";
             this.cobVPlanAttr.DisplayOnly = false;
             this.cobVPlanAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPlanAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVPlanAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVPlanAttr.ErroCode = 0;
             this.cobVPlanAttr.LabelWidth = 100;
             this.cobVPlanAttr.LanguageColumn = "VPlanAttr";
@@ -1396,7 +1398,7 @@ namespace QUADEDOR.Mda
             this.chkAutoStock.ControlDataCol = "VAutoStock";
             this.chkAutoStock.ControlLabel = "[自动采购标识]";
             this.chkAutoStock.DisplayOnly = false;
-            this.chkAutoStock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.chkAutoStock.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkAutoStock.ErroCode = 0;
             this.chkAutoStock.LabelLeft = true;
             this.chkAutoStock.LabelWidth = 210;
@@ -1415,7 +1417,7 @@ namespace QUADEDOR.Mda
             this.cbVGPSFlag.ControlDataCol = "VGPSFlag";
             this.cbVGPSFlag.ControlLabel = "[GPS标识]";
             this.cbVGPSFlag.DisplayOnly = false;
-            this.cbVGPSFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbVGPSFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVGPSFlag.ErroCode = 0;
             this.cbVGPSFlag.LabelLeft = true;
             this.cbVGPSFlag.LabelWidth = 106;
@@ -1432,7 +1434,7 @@ namespace QUADEDOR.Mda
             this.cbVFreightFlag.ControlDataCol = "VFreightFlag";
             this.cbVFreightFlag.ControlLabel = "cbVFreightFlag";
             this.cbVFreightFlag.DisplayOnly = false;
-            this.cbVFreightFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbVFreightFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVFreightFlag.ErroCode = 0;
             this.cbVFreightFlag.LabelLeft = true;
             this.cbVFreightFlag.LabelWidth = 106;
@@ -1453,7 +1455,7 @@ namespace QUADEDOR.Mda
             this.cbVPropertyRightWHTypeDetail.ControlLabel = "[中转库类型]";
             this.cbVPropertyRightWHTypeDetail.DisplayOnly = false;
             this.cbVPropertyRightWHTypeDetail.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVPropertyRightWHTypeDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbVPropertyRightWHTypeDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVPropertyRightWHTypeDetail.ErroCode = 0;
             this.cbVPropertyRightWHTypeDetail.LabelWidth = 100;
             this.cbVPropertyRightWHTypeDetail.LanguageColumn = "VPropertyRightWHTypeDetail";
@@ -1475,7 +1477,7 @@ namespace QUADEDOR.Mda
             this.cbVStatus.ControlLabel = "cbVStatus";
             this.cbVStatus.DisplayOnly = false;
             this.cbVStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbVStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVStatus.ErroCode = 0;
             this.cbVStatus.LabelWidth = 100;
             this.cbVStatus.LanguageColumn = "VStatus";
@@ -1494,7 +1496,7 @@ namespace QUADEDOR.Mda
             this.numNAmtCapability.ControlLabel = "numNAmtCapability";
             this.numNAmtCapability.DecimalPlaces = 0;
             this.numNAmtCapability.DisplayOnly = false;
-            this.numNAmtCapability.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.numNAmtCapability.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNAmtCapability.ErroCode = 0;
             this.numNAmtCapability.LabelWidth = 100;
             this.numNAmtCapability.LanguageColumn = "NAmtCapability";
@@ -1508,13 +1510,13 @@ namespace QUADEDOR.Mda
             this.numNAmtCapability.TabIndex = 16;
             this.numNAmtCapability.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmtCapability.ThousandSeparator = false;
-            this.numNAmtCapability.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAmtCapability.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             this.chkDelayControl.Checked = false;
             this.chkDelayControl.ControlDataCol = "VDelayControl";
             this.chkDelayControl.ControlLabel = "[延时提车控制标识]";
             this.chkDelayControl.DisplayOnly = false;
-            this.chkDelayControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.chkDelayControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkDelayControl.ErroCode = 0;
             this.chkDelayControl.LabelLeft = true;
             this.chkDelayControl.LabelWidth = 120;
@@ -1531,7 +1533,7 @@ namespace QUADEDOR.Mda
             this.checkBoxControl1.ControlDataCol = "VAccidentFlag";
             this.checkBoxControl1.ControlLabel = "事故库标识1";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = true;
             this.checkBoxControl1.LabelWidth = 106;
@@ -1548,7 +1550,7 @@ namespace QUADEDOR.Mda
             this.chkScanLockFlag.ControlDataCol = "VScanLockFlag";
             this.chkScanLockFlag.ControlLabel = "[封锁控制标识]";
             this.chkScanLockFlag.DisplayOnly = false;
-            this.chkScanLockFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.chkScanLockFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkScanLockFlag.ErroCode = 0;
             this.chkScanLockFlag.LabelLeft = true;
             this.chkScanLockFlag.LabelWidth = 120;
@@ -1565,7 +1567,7 @@ namespace QUADEDOR.Mda
             this.chkCertControlFlag.ControlDataCol = "VCertControlFlag";
             this.chkCertControlFlag.ControlLabel = "[移库车合格证管理]";
             this.chkCertControlFlag.DisplayOnly = false;
-            this.chkCertControlFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.chkCertControlFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkCertControlFlag.ErroCode = 0;
             this.chkCertControlFlag.LabelLeft = true;
             this.chkCertControlFlag.LabelWidth = 120;

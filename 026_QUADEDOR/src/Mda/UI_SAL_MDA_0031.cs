@@ -13,6 +13,8 @@ namespace QUADEDOR.Mda
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.WarehouseProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
     /// <summary>
     /// Maintenance screen for planning warehouses; the base form supplies the browse grid and
@@ -34,7 +36,7 @@ namespace QUADEDOR.Mda
         {
             this.InitializeComponent();
             base.HasRetrievePanel = false;
-            base.SelectedStyle = STMM.STStyle.ST_BOM;
+            base.SelectedStyle = STMM.STStyle.STSP;
             // Must match the ID column bound to nud_id, which the base form uses to identify rows.
             base.PrimaryKey = "ID";
             this.loginkey = base.GetLoginKey<LoginKey>();
@@ -82,7 +84,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Browse, ToolButton.Save, ToolButton.Copy };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Browse, ToolButton.Save, ToolButton.CopyRecord };
             base.SelfDefineButtons = new string[][] { new string[] { "PPWH" } };
         }
 
@@ -158,9 +160,9 @@ namespace QUADEDOR.Mda
             this.tb_WHCode.cuteColor2 = SystemColors.ButtonFace;
             this.tb_WHCode.cuteTransparent1 = 0x40;
             this.tb_WHCode.cuteTransparent2 = 0x40;
-            this.tb_WHCode.DataType = DataType.STRING;
+            this.tb_WHCode.DataType = DataType.String;
             this.tb_WHCode.DisplayOnly = false;
-            this.tb_WHCode.EditMode = ControlEditMode.Editable;
+            this.tb_WHCode.EditMode = ControlEditMode.AnyEdit;
             this.tb_WHCode.ErroCode = 6;
             this.tb_WHCode.IsChanged = false;
             this.tb_WHCode.LanguageColumn = "VPlanWH";
@@ -178,7 +180,7 @@ namespace QUADEDOR.Mda
             this.tb_WHCode.TextBoxBackColor = Color.White;
             this.tb_WHCode.TipID = 0;
             this.tb_WHCode.ToolTip = "";
-            this.tb_WHCode.validType = ValidType.STRING;
+            this.tb_WHCode.validType = ValidType.DefaultValidate;
             this.tb_WHName.Alias = "";
             this.tb_WHName.CharacterCase = CharacterCasing.Upper;
             this.tb_WHName.ColName = "";
@@ -190,9 +192,9 @@ namespace QUADEDOR.Mda
             this.tb_WHName.cuteColor2 = SystemColors.ButtonFace;
             this.tb_WHName.cuteTransparent1 = 0x40;
             this.tb_WHName.cuteTransparent2 = 0x40;
-            this.tb_WHName.DataType = DataType.STRING;
+            this.tb_WHName.DataType = DataType.String;
             this.tb_WHName.DisplayOnly = false;
-            this.tb_WHName.EditMode = ControlEditMode.ReadOnly;
+            this.tb_WHName.EditMode = ControlEditMode.NoEdit;
             this.tb_WHName.ErroCode = 6;
             this.tb_WHName.IsChanged = false;
             this.tb_WHName.LanguageColumn = "VPlanWHDesc";
@@ -210,7 +212,7 @@ namespace QUADEDOR.Mda
             this.tb_WHName.TextBoxBackColor = Color.White;
             this.tb_WHName.TipID = 0;
             this.tb_WHName.ToolTip = "";
-            this.tb_WHName.validType = ValidType.STRING;
+            this.tb_WHName.validType = ValidType.DefaultValidate;
             this.cb_stopFlag.Alias = "";
             this.cb_stopFlag.CharacterCase = CharacterCasing.Normal;
             this.cb_stopFlag.Checked = false;
@@ -218,9 +220,9 @@ namespace QUADEDOR.Mda
             this.cb_stopFlag.ControlDataCol = "VStop";
             this.cb_stopFlag.ControlLabel = "userLabel1";
             this.cb_stopFlag.ControlValue = "0";
-            this.cb_stopFlag.DataType = DataType.STRING;
+            this.cb_stopFlag.DataType = DataType.String;
             this.cb_stopFlag.DisplayOnly = false;
-            this.cb_stopFlag.EditMode = ControlEditMode.ReadOnly;
+            this.cb_stopFlag.EditMode = ControlEditMode.NoEdit;
             this.cb_stopFlag.ErroCode = 0;
             this.cb_stopFlag.IsChanged = false;
             this.cb_stopFlag.LanguageColumn = "VStop";
@@ -235,7 +237,7 @@ namespace QUADEDOR.Mda
             this.cb_stopFlag.TableName = "";
             this.cb_stopFlag.TipID = -1;
             this.cb_stopFlag.ToolTip = "";
-            this.cb_stopFlag.validType = ValidType.STRING;
+            this.cb_stopFlag.validType = ValidType.DefaultValidate;
             this.cb_stopFlag.CheckedChanged += new EventAndDelegate.CheckBoxControlCheckedChanged(this.cb_stopFlag_CheckedChanged);
             this.dt_StopDate.Alias = "";
             this.dt_StopDate.CharacterCase = CharacterCasing.Normal;
@@ -244,9 +246,9 @@ namespace QUADEDOR.Mda
             this.dt_StopDate.ControlLabel = "userLabel1";
             this.dt_StopDate.ControlValue = new DateTime(0x7d7, 7, 3, 0, 0, 0, 0);
             this.dt_StopDate.CustomFormat = "";
-            this.dt_StopDate.DataType = DataType.STRING;
+            this.dt_StopDate.DataType = DataType.String;
             this.dt_StopDate.DisplayOnly = false;
-            this.dt_StopDate.EditMode = ControlEditMode.ReadOnly;
+            this.dt_StopDate.EditMode = ControlEditMode.NoEdit;
             this.dt_StopDate.Enabled = false;
             this.dt_StopDate.ErroCode = 0;
             this.dt_StopDate.Format = DateTimePickerFormat.Long;
@@ -264,7 +266,7 @@ namespace QUADEDOR.Mda
             this.dt_StopDate.TableName = "";
             this.dt_StopDate.TipID = 0;
             this.dt_StopDate.ToolTip = "";
-            this.dt_StopDate.validType = ValidType.DATE;
+            this.dt_StopDate.validType = ValidType.DateTimeValidate;
             this.cb_SaleOffice.Alias = "";
             this.cb_SaleOffice.BindingAndSetOriginalValue = false;
             this.cb_SaleOffice.CharacterCase = CharacterCasing.Normal;
@@ -274,10 +276,10 @@ namespace QUADEDOR.Mda
             this.cb_SaleOffice.ControlDataCol = "NSaleOfficeId";
             this.cb_SaleOffice.ControlLabel = "userLabel1";
             this.cb_SaleOffice.ControlValue = "";
-            this.cb_SaleOffice.DataType = DataType.STRING;
+            this.cb_SaleOffice.DataType = DataType.String;
             this.cb_SaleOffice.DisplayOnly = false;
             this.cb_SaleOffice.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_SaleOffice.EditMode = ControlEditMode.ReadOnly;
+            this.cb_SaleOffice.EditMode = ControlEditMode.NoEdit;
             this.cb_SaleOffice.ErroCode = 6;
             this.cb_SaleOffice.IsChanged = false;
             this.cb_SaleOffice.LanguageColumn = "NSaleOfficeId";
@@ -293,17 +295,17 @@ namespace QUADEDOR.Mda
             this.cb_SaleOffice.TableName = "";
             this.cb_SaleOffice.TipID = 0;
             this.cb_SaleOffice.ToolTip = "";
-            this.cb_SaleOffice.validType = ValidType.STRING;
+            this.cb_SaleOffice.validType = ValidType.DefaultValidate;
             this.nud_id.Alias = "";
             this.nud_id.CharacterCase = CharacterCasing.Normal;
             this.nud_id.ColName = "";
             this.nud_id.ControlDataCol = "ID";
             this.nud_id.ControlLabel = "userLabel1";
             this.nud_id.ControlValue = new decimal(new int[4]);
-            this.nud_id.DataType = DataType.STRING;
+            this.nud_id.DataType = DataType.String;
             this.nud_id.DecimalPlaces = 0;
             this.nud_id.DisplayOnly = false;
-            this.nud_id.EditMode = ControlEditMode.ReadOnly;
+            this.nud_id.EditMode = ControlEditMode.NoEdit;
             this.nud_id.ErroCode = 0;
             this.nud_id.IsChanged = false;
             this.nud_id.LanguageColumn = "";
@@ -321,7 +323,7 @@ namespace QUADEDOR.Mda
             this.nud_id.ThousandSeparator = false;
             this.nud_id.TipID = 0;
             this.nud_id.ToolTip = "";
-            this.nud_id.validType = ValidType.INT;
+            this.nud_id.validType = ValidType.NumberValidate;
             this.nud_id.Visible = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.ClientSize = new Size(0x318, 0x23d);

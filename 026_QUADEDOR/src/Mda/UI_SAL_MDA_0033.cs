@@ -14,6 +14,10 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Common;
 using QUADEDOR.SVCCommon;
+using WarehouseProxy = QUADEDOR.Proxy.WarehouseProxy;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.Mda
 {
     public class UI_SAL_MDA_0033 : SOLRIFEN.UI.TemplateForms.STMM
@@ -259,7 +263,7 @@ namespace QUADEDOR.Mda
             this.qsStopOperator.ControlDataCol = "NStopPerson|VStopPersonName|VStopPerson";
             this.qsStopOperator.ControlLabel = "userLabel1";
             this.qsStopOperator.DisplayOnly = false;
-            this.qsStopOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsStopOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsStopOperator.ErroCode = 0;
             this.qsStopOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStopOperator.IsShowError = true;
@@ -313,7 +317,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "";
             this.txtID.DisplayOnly = true;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -340,7 +344,7 @@ namespace QUADEDOR.Mda
             this.txtPhysicalWH.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPhysicalWH.ControlLabel = "[物理库代码]";
             this.txtPhysicalWH.DisplayOnly = false;
-            this.txtPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPhysicalWH.ErroCode = 0;
             this.txtPhysicalWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhysicalWH.LabelWidth = 100;
@@ -366,7 +370,7 @@ namespace QUADEDOR.Mda
             this.txtPhysicalWHDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhysicalWHDesc.ControlLabel = "[物理库描述]";
             this.txtPhysicalWHDesc.DisplayOnly = false;
-            this.txtPhysicalWHDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPhysicalWHDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPhysicalWHDesc.ErroCode = 0;
             this.txtPhysicalWHDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhysicalWHDesc.LabelWidth = 100;
@@ -390,7 +394,7 @@ namespace QUADEDOR.Mda
             this.chkManageAreaAndLocate.ControlDataCol = "vManageAreaAndLocate";
             this.chkManageAreaAndLocate.ControlLabel = "[管理库区库位]";
             this.chkManageAreaAndLocate.DisplayOnly = false;
-            this.chkManageAreaAndLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkManageAreaAndLocate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkManageAreaAndLocate.ErroCode = 0;
             this.chkManageAreaAndLocate.LabelLeft = true;
             this.chkManageAreaAndLocate.LabelWidth = 100;
@@ -409,7 +413,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "<停用日期";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -429,7 +433,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.DisplayOnly = true;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.Enabled = false;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -444,7 +448,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ShowUpDown = false;
             this.dtStop.Size = new System.Drawing.Size(230, 27);
             this.dtStop.TabIndex = 19;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobProperty
             // 
@@ -456,7 +460,7 @@ namespace QUADEDOR.Mda
             this.cobProperty.ControlLabel = "属性";
             this.cobProperty.DisplayOnly = false;
             this.cobProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobProperty.ErroCode = 0;
             this.cobProperty.LabelWidth = 100;
             this.cobProperty.LanguageColumn = "vProperty";
@@ -477,7 +481,7 @@ namespace QUADEDOR.Mda
             this.qsWHOwner.ControlDataCol = "NWHOwnerID|NWHOwnerName|NWHOwnerCode";
             this.qsWHOwner.ControlLabel = "[仓储商]";
             this.qsWHOwner.DisplayOnly = false;
-            this.qsWHOwner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsWHOwner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWHOwner.ErroCode = 0;
             this.qsWHOwner.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHOwner.IsShowError = true;
@@ -505,7 +509,7 @@ namespace QUADEDOR.Mda
             this.cobProvince.ControlLabel = "省";
             this.cobProvince.DisplayOnly = false;
             this.cobProvince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobProvince.ErroCode = 0;
             this.cobProvince.LabelWidth = 100;
             this.cobProvince.LanguageColumn = "nProvince";
@@ -529,7 +533,7 @@ namespace QUADEDOR.Mda
             this.cobCity.ControlLabel = "市";
             this.cobCity.DisplayOnly = false;
             this.cobCity.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCity.ErroCode = 0;
             this.cobCity.LabelWidth = 100;
             this.cobCity.LanguageColumn = "nCity";
@@ -550,7 +554,7 @@ namespace QUADEDOR.Mda
             this.txtAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddr.ControlLabel = "地址";
             this.txtAddr.DisplayOnly = false;
-            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAddr.ErroCode = 0;
             this.txtAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddr.LabelWidth = 100;
@@ -575,7 +579,7 @@ namespace QUADEDOR.Mda
             this.txtZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtZip.ControlLabel = "邮编";
             this.txtZip.DisplayOnly = false;
-            this.txtZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtZip.ErroCode = 0;
             this.txtZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtZip.LabelWidth = 100;
@@ -601,7 +605,7 @@ namespace QUADEDOR.Mda
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "联系人";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 100;
@@ -627,7 +631,7 @@ namespace QUADEDOR.Mda
             this.txtPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhone.ControlLabel = "电话";
             this.txtPhone.DisplayOnly = false;
-            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPhone.ErroCode = 0;
             this.txtPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhone.LabelWidth = 100;
@@ -653,7 +657,7 @@ namespace QUADEDOR.Mda
             this.txtMobileTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobileTel.ControlLabel = "移动电话";
             this.txtMobileTel.DisplayOnly = false;
-            this.txtMobileTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtMobileTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobileTel.ErroCode = 0;
             this.txtMobileTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobileTel.LabelWidth = 100;
@@ -679,7 +683,7 @@ namespace QUADEDOR.Mda
             this.txtPrincipal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPrincipal.ControlLabel = "负责人";
             this.txtPrincipal.DisplayOnly = false;
-            this.txtPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPrincipal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPrincipal.ErroCode = 0;
             this.txtPrincipal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPrincipal.LabelWidth = 100;
@@ -705,7 +709,7 @@ namespace QUADEDOR.Mda
             this.txtFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFax.ControlLabel = "传真";
             this.txtFax.DisplayOnly = false;
-            this.txtFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFax.ErroCode = 0;
             this.txtFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFax.LabelWidth = 100;
@@ -731,7 +735,7 @@ namespace QUADEDOR.Mda
             this.txtEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEmail.ControlLabel = "em";
             this.txtEmail.DisplayOnly = false;
-            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEmail.ErroCode = 0;
             this.txtEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEmail.LabelWidth = 100;
@@ -760,7 +764,7 @@ namespace QUADEDOR.Mda
             this.cbCounty.ControlLabel = "县";
             this.cbCounty.DisplayOnly = false;
             this.cbCounty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbCounty.ErroCode = 0;
             this.cbCounty.LabelWidth = 100;
             this.cbCounty.LanguageColumn = "NCountyID";
@@ -781,7 +785,7 @@ namespace QUADEDOR.Mda
             this.nuCapacity.ControlLabel = "库容1";
             this.nuCapacity.DecimalPlaces = 0;
             this.nuCapacity.DisplayOnly = false;
-            this.nuCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nuCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuCapacity.ErroCode = 0;
             this.nuCapacity.LabelWidth = 60;
             this.nuCapacity.LanguageColumn = "nCapacity";
@@ -803,7 +807,7 @@ namespace QUADEDOR.Mda
             this.nuCapacity.TabIndex = 14;
             this.nuCapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuCapacity.ThousandSeparator = false;
-            this.nuCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.nuCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRegionRadius
             // 
@@ -812,7 +816,7 @@ namespace QUADEDOR.Mda
             this.numNRegionRadius.ControlLabel = "NRegionRadius";
             this.numNRegionRadius.DecimalPlaces = 2;
             this.numNRegionRadius.DisplayOnly = false;
-            this.numNRegionRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNRegionRadius.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNRegionRadius.ErroCode = 0;
             this.numNRegionRadius.LabelWidth = 100;
             this.numNRegionRadius.LanguageColumn = "NRegionRadius";
@@ -834,7 +838,7 @@ namespace QUADEDOR.Mda
             this.numNRegionRadius.TabIndex = 21;
             this.numNRegionRadius.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRegionRadius.ThousandSeparator = false;
-            this.numNRegionRadius.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNRegionRadius.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLatitude
             // 
@@ -843,7 +847,7 @@ namespace QUADEDOR.Mda
             this.numNLatitude.ControlLabel = "NLatitude";
             this.numNLatitude.DecimalPlaces = 6;
             this.numNLatitude.DisplayOnly = false;
-            this.numNLatitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNLatitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNLatitude.ErroCode = 0;
             this.numNLatitude.LabelWidth = 60;
             this.numNLatitude.LanguageColumn = "NLatitude";
@@ -865,7 +869,7 @@ namespace QUADEDOR.Mda
             this.numNLatitude.TabIndex = 22;
             this.numNLatitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLatitude.ThousandSeparator = false;
-            this.numNLatitude.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNLatitude.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLongitude
             // 
@@ -874,7 +878,7 @@ namespace QUADEDOR.Mda
             this.numNLongitude.ControlLabel = "NLongitude";
             this.numNLongitude.DecimalPlaces = 6;
             this.numNLongitude.DisplayOnly = false;
-            this.numNLongitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNLongitude.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNLongitude.ErroCode = 0;
             this.numNLongitude.LabelWidth = 60;
             this.numNLongitude.LanguageColumn = "NLongitude";
@@ -896,7 +900,7 @@ namespace QUADEDOR.Mda
             this.numNLongitude.TabIndex = 23;
             this.numNLongitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLongitude.ThousandSeparator = false;
-            this.numNLongitude.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNLongitude.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVCondition
             // 
@@ -908,7 +912,7 @@ namespace QUADEDOR.Mda
             this.cobVCondition.ControlLabel = "VCondition";
             this.cobVCondition.DisplayOnly = false;
             this.cobVCondition.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCondition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVCondition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCondition.ErroCode = 0;
             this.cobVCondition.LabelWidth = 80;
             this.cobVCondition.LanguageColumn = "VCondition";
@@ -932,7 +936,7 @@ namespace QUADEDOR.Mda
             this.cobVWhstate.ControlLabel = "VWhstate";
             this.cobVWhstate.DisplayOnly = false;
             this.cobVWhstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVWhstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVWhstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVWhstate.ErroCode = 0;
             this.cobVWhstate.LabelWidth = 60;
             this.cobVWhstate.LanguageColumn = "VWhstate";
@@ -953,7 +957,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -978,7 +982,7 @@ namespace QUADEDOR.Mda
             this.VPhysicalWHLText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.VPhysicalWHLText.ControlLabel = "[单位名称]";
             this.VPhysicalWHLText.DisplayOnly = false;
-            this.VPhysicalWHLText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.VPhysicalWHLText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VPhysicalWHLText.ErroCode = 0;
             this.VPhysicalWHLText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.VPhysicalWHLText.LabelWidth = 100;
@@ -1003,7 +1007,7 @@ namespace QUADEDOR.Mda
             this.txtVelectagscanner.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVelectagscanner.ControlLabel = "电子标签扫描枪号1";
             this.txtVelectagscanner.DisplayOnly = false;
-            this.txtVelectagscanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVelectagscanner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVelectagscanner.ErroCode = 0;
             this.txtVelectagscanner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVelectagscanner.LabelWidth = 110;
@@ -1095,7 +1099,7 @@ namespace QUADEDOR.Mda
             // value is used.
             loginKey = base.GetLoginKey<WarehouseProxy.LoginKey>();
 
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.NoDetailPanel;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
 
             this.PrimaryKey = "ID";
 
@@ -1240,16 +1244,16 @@ namespace QUADEDOR.Mda
                 case (int)SOLRIFEN.UI.Common.ToolButton.Add:
                     AddData();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoQuery();
                     break;
                 case (int)SOLRIFEN.UI.Common.ToolButton.Save:
                     return SaveClick();
-                case (int)SOLRIFEN.UI.Common.ToolButton.Document:
+                case (int)SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
 
                     return MultiLanguage_Click();
 
-                case (int)SOLRIFEN.UI.Common.ToolButton.Logs:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Log:
                     try
                     {
                         DataGridViewRow selectedRow = this.dgvSTSPBrowse.CurrentRow;  //取得当前单元格
@@ -1324,16 +1328,16 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.Document,
-                SOLRIFEN.UI.Common.ToolButton.Logs,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
+                SOLRIFEN.UI.Common.ToolButton.Log,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Help
             };
             // The order here sets the item indices handled as 91 and 92 in ToolStripItemClick.

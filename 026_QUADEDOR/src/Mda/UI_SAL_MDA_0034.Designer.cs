@@ -196,7 +196,7 @@ namespace QUADEDOR.Mda
             this.quickSelect0.ControlDataCol = "NPhysicalWHID|VPhysicalWHDesc|VPhysicalWH";
             this.quickSelect0.ControlLabel = "*Not find";
             this.quickSelect0.DisplayOnly = true;
-            this.quickSelect0.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.quickSelect0.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect0.ErroCode = 0;
             this.quickSelect0.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect0.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.Mda
             this.quickSelect0.Size = new System.Drawing.Size(539, 27);
             this.quickSelect0.SubordinateLength = 293;
             this.quickSelect0.TabIndex = 17;
-            this.quickSelect0.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect0.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.quickSelect0.Load += new System.EventHandler(this.quickSelect0_Load);
             // 
             // quickSelect1
@@ -221,7 +221,7 @@ namespace QUADEDOR.Mda
             this.quickSelect1.ControlDataCol = "NPropertyRightWHID|VPropertyRightWHDesc|VPropertyRightWH";
             this.quickSelect1.ControlLabel = "Not find";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
             this.quickSelect1.Size = new System.Drawing.Size(539, 27);
             this.quickSelect1.SubordinateLength = 293;
             this.quickSelect1.TabIndex = 26;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.textBoxControl1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBoxControl1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.textBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.textBoxControl1.Visible = false;
             // 
             // nuCapacity
@@ -273,7 +273,7 @@ namespace QUADEDOR.Mda
             this.nuCapacity.ControlLabel = "库容1";
             this.nuCapacity.DecimalPlaces = 0;
             this.nuCapacity.DisplayOnly = false;
-            this.nuCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nuCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuCapacity.ErroCode = 0;
             this.nuCapacity.LabelWidth = 100;
             this.nuCapacity.LanguageColumn = "nCapacity";
@@ -295,7 +295,7 @@ namespace QUADEDOR.Mda
             this.nuCapacity.TabIndex = 28;
             this.nuCapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuCapacity.ThousandSeparator = false;
-            this.nuCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_MDA_0034
             // 

@@ -91,7 +91,7 @@ namespace QUADEDOR.Mda
         public void Init()
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.WarehouseProxy.LoginKey>();
-            SelectedStyle = STStyle.TowPanel;
+            SelectedStyle = STStyle.STDP;
             PrimaryKey = "ID";
             HasRetrievePanel = false;
             dstLoginKey = GetLoginKey<QUADEDOR.Proxy.DataSetSVCProxy.LoginKey>();
@@ -259,20 +259,20 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     AddClick();
                     break;
 
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     // Save and delete return their own result so the base form can react to a
                     // failure; add and retrieve always return true.
                     return SaveClick();
 
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     return DeleteClick();
             }
             return true;
@@ -285,13 +285,13 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new ToolButton[] 
                 { 
-                    ToolButton.buAdd,
-                    ToolButton.buDetail,
-                    ToolButton.buSave,
-                    ToolButton.buDelete,
-                    ToolButton.buRetrieve,
-                    ToolButton.buBrowse,
-                    ToolButton.buShiftKey
+                    ToolButton.Add,
+                    ToolButton.Browse,
+                    ToolButton.Save,
+                    ToolButton.Delete,
+                    ToolButton.Refresh,
+                    ToolButton.Browse,
+                    ToolButton.Maintain
                 };
         }
 

@@ -18,6 +18,9 @@ using BindingSource = System.Windows.Forms.BindingSource;
 using DataGridViewAlignment = System.Windows.Forms.DataGridViewContentAlignment;
 using System.ServiceModel;
 using System.Data;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -72,7 +75,7 @@ namespace QUADEDOR.Mda
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
             loginkey1 = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
-            SelectedStyle = STStyle.st2;
+            SelectedStyle = STStyle.STSP;
             HasRetrievePanel = true;
 
             PrimaryKey = "ID";
@@ -204,7 +207,7 @@ namespace QUADEDOR.Mda
             // Sales branch users get an office list that is keyed by their A10 organisation and
             // cannot be edited. Dealer users get an office list keyed by their own user id and
             // company.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesBranch)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -213,7 +216,7 @@ namespace QUADEDOR.Mda
                                                        new[]
                                                             {QUADEDOR.Global.RunTimeInformation.Language,
                                                                 personOrgDCforDealer.NOrgID.ToString()}, "vtext", "nfathinstid");
-                    cobNSaleOffice.EditMode = ControlEditMode.None;
+                    cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
 
                 }
 
@@ -240,8 +243,8 @@ namespace QUADEDOR.Mda
                     saleOrganization.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DefaultDealer ||
-                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subordinatedealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
+                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 ((ComboBoxCommonControl)this.cobNSaleOffice).BindingSource("26510",
                                                     new[]
@@ -373,13 +376,13 @@ namespace QUADEDOR.Mda
             // for editing. Without it, both stay read-only in every state.
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ALTERNAME", "01"))
             {
-                txtCode.EditMode = ControlEditMode.Edit;
-                txtName.EditMode = ControlEditMode.Edit;
+                txtCode.EditMode = ControlEditMode.AnyEdit;
+                txtName.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtCode.EditMode = ControlEditMode.ReadOnly;
-                txtName.EditMode = ControlEditMode.ReadOnly;
+                txtCode.EditMode = ControlEditMode.NoEdit;
+                txtName.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -407,7 +410,7 @@ namespace QUADEDOR.Mda
                 saleOrganization.Clear();
                 qsNDealer.Clear();
 
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesBranch)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
 
                     // Reloaded on each office change. SetDealer1Value_SAL0127 reads NOrgID from
@@ -429,8 +432,8 @@ namespace QUADEDOR.Mda
 
                     SetDealer1Value_SAL0127();
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DefaultDealer ||
-                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subordinatedealer)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
+                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
                     saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
 
@@ -457,13 +460,13 @@ namespace QUADEDOR.Mda
             // dealer list is rebound for the user's organisation type.
             qsNDealer.Clear();
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesBranch)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
 
                 SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DefaultDealer ||
-                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subordinatedealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
+                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
 
                 SetDealer1Value_SAL0128();
@@ -483,31 +486,31 @@ namespace QUADEDOR.Mda
             if (bflag)
             {
                 // 经销商只读
-                this.txtCode.EditMode = ControlEditMode.ReadOnly;
-                this.txtName.EditMode = ControlEditMode.ReadOnly;
-                this.txtEmail.EditMode = ControlEditMode.None;
-                this.txtAddress.EditMode = ControlEditMode.None;
-                this.txtTel.EditMode = ControlEditMode.None;
-                this.txtMobil.EditMode = ControlEditMode.None;
-                this.txtZip.EditMode = ControlEditMode.None;
-                this.qsUnit.EditMode = ControlEditMode.None;
-                this.qsBranch.EditMode = ControlEditMode.None;
-                this.cbSex.EditMode = ControlEditMode.None;
-                this.cbStop.EditMode = ControlEditMode.None;
-                this.dt_WorkTime.EditMode = ControlEditMode.None;
+                this.txtCode.EditMode = ControlEditMode.NoEdit;
+                this.txtName.EditMode = ControlEditMode.NoEdit;
+                this.txtEmail.EditMode = ControlEditMode.NoEdit;
+                this.txtAddress.EditMode = ControlEditMode.NoEdit;
+                this.txtTel.EditMode = ControlEditMode.NoEdit;
+                this.txtMobil.EditMode = ControlEditMode.NoEdit;
+                this.txtZip.EditMode = ControlEditMode.NoEdit;
+                this.qsUnit.EditMode = ControlEditMode.NoEdit;
+                this.qsBranch.EditMode = ControlEditMode.NoEdit;
+                this.cbSex.EditMode = ControlEditMode.NoEdit;
+                this.cbStop.EditMode = ControlEditMode.NoEdit;
+                this.dt_WorkTime.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.txtEmail.EditMode = ControlEditMode.Edit;
-                this.txtAddress.EditMode = ControlEditMode.Edit;
-                this.txtTel.EditMode = ControlEditMode.Edit;
-                this.txtMobil.EditMode = ControlEditMode.Edit;
-                this.txtZip.EditMode = ControlEditMode.Edit;
-                this.qsUnit.EditMode = ControlEditMode.Edit;
-                this.qsBranch.EditMode = ControlEditMode.Edit;
-                this.cbSex.EditMode = ControlEditMode.Edit;
-                this.cbStop.EditMode = ControlEditMode.Edit;
-                this.dt_WorkTime.EditMode = ControlEditMode.Edit;
+                this.txtEmail.EditMode = ControlEditMode.AnyEdit;
+                this.txtAddress.EditMode = ControlEditMode.AnyEdit;
+                this.txtTel.EditMode = ControlEditMode.AnyEdit;
+                this.txtMobil.EditMode = ControlEditMode.AnyEdit;
+                this.txtZip.EditMode = ControlEditMode.AnyEdit;
+                this.qsUnit.EditMode = ControlEditMode.AnyEdit;
+                this.qsBranch.EditMode = ControlEditMode.AnyEdit;
+                this.cbSex.EditMode = ControlEditMode.AnyEdit;
+                this.cbStop.EditMode = ControlEditMode.AnyEdit;
+                this.dt_WorkTime.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -688,7 +691,7 @@ namespace QUADEDOR.Mda
             // The bar continues with its own step by default. The early returns below only skip
             // this form's submission; they do not reset this flag.
             this.workFlowBar.NeedContinue = true;
-            if (this.CurrentRowState != ContainerState.BrowseState)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -817,10 +820,10 @@ namespace QUADEDOR.Mda
             CommonButtons = new[]{
                                       ToolButton.Add, 
                                       ToolButton.Modify,
-                                      ToolButton.Retrieve,
+                                      ToolButton.Refresh,
                                       ToolButton.Save,
                                       ToolButton.CheckAll,
-                                      ToolButton.CheckNone,
+                                      ToolButton.UncheckAll,
                                       ToolButton.Print,
                                       ToolButton.Close
                                     };
@@ -874,12 +877,12 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     QueryData();
                     break;
                 case ToolButton.CheckAll:
                     return DoCheck(true);
-                case ToolButton.CheckNone:
+                case ToolButton.UncheckAll:
                     return DoCheck(false);
                 default:
                     // Indices 91 and 92 are the two self-defined buttons from GetButtons, in their
@@ -894,7 +897,7 @@ namespace QUADEDOR.Mda
                                 return false;
                             }
 
-                            if (this.CurrentRowState != ContainerState.BrowseState)
+                            if (this.CurrentRowState != ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("2003");
                                 return false;
@@ -908,7 +911,7 @@ namespace QUADEDOR.Mda
                                 return false;
                             }
 
-                            if (this.CurrentRowState != ContainerState.BrowseState)
+                            if (this.CurrentRowState != ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("2003");
                                 return false;
@@ -1021,7 +1024,7 @@ namespace QUADEDOR.Mda
         private bool SaveData()
         {
             // An empty landline is allowed; a non-empty one must pass the phone check.
-            if (!CommonControlValidate.IsValidate(ValidType.Phone, txtTel.ControlValue.ToString()) && txtTel.ControlValue.ToString() != "")
+            if (!CommonControlValidate.IsValidate(ValidType.Telphone, txtTel.ControlValue.ToString()) && txtTel.ControlValue.ToString() != "")
             {
                 MessageBoxHelper.MessageBoxWarning("11949");
                 return false;
@@ -1030,7 +1033,7 @@ namespace QUADEDOR.Mda
             {
                 // A non-empty mobile must pass the phone check and be exactly 11 characters long.
                 // For example, a 10-digit number is rejected even when the phone check accepts it.
-                if (!CommonControlValidate.IsValidate(ValidType.Phone, txtMobil.ControlValue.ToString()) || txtMobil.ControlValue.ToString().Length != 11)
+                if (!CommonControlValidate.IsValidate(ValidType.Telphone, txtMobil.ControlValue.ToString()) || txtMobil.ControlValue.ToString().Length != 11)
                 {
                     MessageBoxHelper.MessageBoxWarning("70022");
                     return false;
@@ -1041,7 +1044,7 @@ namespace QUADEDOR.Mda
             {
                 // A non-empty postcode must pass the zip check and be exactly 6 characters, so
                 // "12345" fails on length alone.
-                if (!CommonControlValidate.IsValidate(ValidType.Zip, txtZip.ControlValue.ToString()) || txtZip.ControlValue.ToString().Length != 6)
+                if (!CommonControlValidate.IsValidate(ValidType.PostNO, txtZip.ControlValue.ToString()) || txtZip.ControlValue.ToString().Length != 6)
                 {
                     MessageBoxHelper.MessageBoxWarning("70023");
                     return false;
@@ -1347,7 +1350,7 @@ namespace QUADEDOR.Mda
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "*人员代码1";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCode.LabelWidth = 80;
@@ -1373,7 +1376,7 @@ namespace QUADEDOR.Mda
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "VName";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtName.ErroCode = 0;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtName.LabelWidth = 80;
@@ -1399,7 +1402,7 @@ namespace QUADEDOR.Mda
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "VTel";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 100;
@@ -1424,7 +1427,7 @@ namespace QUADEDOR.Mda
             this.txtMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobil.ControlLabel = "VMobil";
             this.txtMobil.DisplayOnly = false;
-            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobil.ErroCode = 0;
             this.txtMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobil.LabelWidth = 100;
@@ -1452,7 +1455,7 @@ namespace QUADEDOR.Mda
             this.cbSex.ControlLabel = "VSex";
             this.cbSex.DisplayOnly = false;
             this.cbSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSex.ErroCode = 0;
             this.cbSex.LabelWidth = 80;
             this.cbSex.LanguageColumn = "VSex";
@@ -1473,7 +1476,7 @@ namespace QUADEDOR.Mda
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "VAddress";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddress.LabelWidth = 80;
@@ -1498,7 +1501,7 @@ namespace QUADEDOR.Mda
             this.txtZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtZip.ControlLabel = "VZip";
             this.txtZip.DisplayOnly = false;
-            this.txtZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtZip.ErroCode = 0;
             this.txtZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtZip.LabelWidth = 100;
@@ -1523,7 +1526,7 @@ namespace QUADEDOR.Mda
             this.txtEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEmail.ControlLabel = "VEmail";
             this.txtEmail.DisplayOnly = false;
-            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEmail.ErroCode = 0;
             this.txtEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEmail.LabelWidth = 80;
@@ -1547,7 +1550,7 @@ namespace QUADEDOR.Mda
             this.cbStop.ControlDataCol = "VStop";
             this.cbStop.ControlLabel = "VStop";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 100;
@@ -1567,7 +1570,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1582,7 +1585,7 @@ namespace QUADEDOR.Mda
             this.dtStop.Size = new System.Drawing.Size(232, 27);
             this.dtStop.TabIndex = 0;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -1591,7 +1594,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -1617,7 +1620,7 @@ namespace QUADEDOR.Mda
             this.dtTstamp.ControlDataCol = "DTstamp";
             this.dtTstamp.ControlLabel = "DTstamp";
             this.dtTstamp.DisplayOnly = false;
-            this.dtTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtTstamp.ErroCode = 0;
             this.dtTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1632,7 +1635,7 @@ namespace QUADEDOR.Mda
             this.dtTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtTstamp.TabIndex = 11;
             this.dtTstamp.TabStop = false;
-            this.dtTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtTstamp.Visible = false;
             // 
             // qsUnit
@@ -1642,7 +1645,7 @@ namespace QUADEDOR.Mda
             this.qsUnit.ControlDataCol = "NDealerID|VDealerName|Vdealer";
             this.qsUnit.ControlLabel = "[*经销商]";
             this.qsUnit.DisplayOnly = false;
-            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsUnit.ErroCode = 0;
             this.qsUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnit.IsShowError = true;
@@ -1666,7 +1669,7 @@ namespace QUADEDOR.Mda
             this.dt_WorkTime.ControlDataCol = "VWorkTime";
             this.dt_WorkTime.ControlLabel = "VWorkTime";
             this.dt_WorkTime.DisplayOnly = false;
-            this.dt_WorkTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_WorkTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_WorkTime.ErroCode = 0;
             this.dt_WorkTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_WorkTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1680,7 +1683,7 @@ namespace QUADEDOR.Mda
             this.dt_WorkTime.ShowUpDown = false;
             this.dt_WorkTime.Size = new System.Drawing.Size(212, 27);
             this.dt_WorkTime.TabIndex = 13;
-            this.dt_WorkTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_WorkTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobvstateq
             // 
@@ -1692,7 +1695,7 @@ namespace QUADEDOR.Mda
             this.cobvstateq.ControlLabel = "[状态]";
             this.cobvstateq.DisplayOnly = false;
             this.cobvstateq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvstateq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobvstateq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvstateq.ErroCode = 0;
             this.cobvstateq.LabelWidth = 100;
             this.cobvstateq.LanguageColumn = "vState";
@@ -1713,7 +1716,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -1738,7 +1741,7 @@ namespace QUADEDOR.Mda
             this.saleOrganization.ControlDataCol = "saleOrganization";
             this.saleOrganization.ControlLabel = "组织机构1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -1766,7 +1769,7 @@ namespace QUADEDOR.Mda
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -1788,7 +1791,7 @@ namespace QUADEDOR.Mda
             this.qsBranch.ControlDataCol = "nBranchID|vBranchText|vBranch";
             this.qsBranch.ControlLabel = "[*营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -1813,7 +1816,7 @@ namespace QUADEDOR.Mda
             this.qsVOperatorText.ControlDataCol = "nCommitPsnID|VCommitPsnText|vCommitPsn";
             this.qsVOperatorText.ControlLabel = "提交人1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -1838,7 +1841,7 @@ namespace QUADEDOR.Mda
             this.dtcdCommit.ControlDataCol = "dCommit";
             this.dtcdCommit.ControlLabel = "提交日期1";
             this.dtcdCommit.DisplayOnly = false;
-            this.dtcdCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcdCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcdCommit.ErroCode = 0;
             this.dtcdCommit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdCommit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1853,7 +1856,7 @@ namespace QUADEDOR.Mda
             this.dtcdCommit.Size = new System.Drawing.Size(212, 27);
             this.dtcdCommit.TabIndex = 33;
             this.dtcdCommit.TabStop = false;
-            this.dtcdCommit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -1865,7 +1868,7 @@ namespace QUADEDOR.Mda
             this.cobState.ControlLabel = "[状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "vState";

@@ -12,6 +12,7 @@ namespace QUADEDOR.Mda
     using QUADEDOR.Common;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.DealerSVCProxy;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
     /// <summary>
     /// Shows and saves the posts held by one dealer staff member, chosen by the person and dealer
@@ -67,7 +68,7 @@ namespace QUADEDOR.Mda
         
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
         }
 
         private void MyInit(decimal nDealerPersonID, decimal nDealerID)

@@ -2,13 +2,13 @@ using System;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SVCCommon.FaultException;
 using System.ServiceModel;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Common;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -53,7 +53,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Min, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.NoneQ, ToolButton.Close };
         }
 
         /// <summary>

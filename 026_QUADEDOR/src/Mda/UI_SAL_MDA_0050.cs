@@ -8,13 +8,15 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.Selection;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -90,7 +92,7 @@ namespace QUADEDOR.Mda
         private void Page_Load(object sender, EventArgs args)
         {
 
-            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
 
             this.ChangeToolStripButtonVisible("Save", false);
             this.ChangeToolStripButtonVisible("ZeroDeposit", false);
@@ -139,7 +141,7 @@ namespace QUADEDOR.Mda
                 dgvMaintain.SetDataSource<ProductMasterDataSVC.AdaptiveProduct>(doName, new BindingList<ProductMasterDataSVC.AdaptiveProduct>());
             }
 
-            this.dtVBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, SOLRIFEN.UI.Global.DateTimeType.D);
+            this.dtVBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtVEndDate.ControlValue = GlobalClass.GetSysDate();
             SetDealer();
             #region von 出口车标识
@@ -193,11 +195,11 @@ namespace QUADEDOR.Mda
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personOrgDealer;
             // Dealer and dealer-sub users are fixed to their own organization. The dealer box is
             // disabled, and isDealerFlag is passed to every query.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerSub)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 //经销商可以改变其经销商，但不能全选
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -206,10 +208,10 @@ namespace QUADEDOR.Mda
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 }
                 this.qsNDealerID.ControlValue = (new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode });
-                this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 isDealerFlag = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HeadQ)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 // Headquarters users get a dealer list filtered by their A10 organization ID.
                 // Channel and marketing users below get one filtered by their user ID instead.
@@ -225,8 +227,8 @@ namespace QUADEDOR.Mda
                                           "VDealerShortName",
                                           "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Channel ||
-                     RunTimeInformation.BusinessOrganization == BusinessOrganization.Marketing)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization ||
+                     RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 string[] dealerParams = new string[] { RunTimeInformation.Language, 
                     RunTimeInformation.CompanyId.ToString(), 
@@ -324,9 +326,9 @@ namespace QUADEDOR.Mda
         {
             base.CommonButtons = new ToolButton[] 
             { 
-                ToolButton.Retrieve, ToolButton.Add, 
-                ToolButton.Edit, ToolButton.Export, 
-                ToolButton.Print, ToolButton.PrintSet, ToolButton.Exit
+                ToolButton.Refresh, ToolButton.Add, 
+                ToolButton.Modify, ToolButton.ExportToExcel, 
+                ToolButton.Print, ToolButton.Panel, ToolButton.Close
             };
             // The order of these names lines up with indexes 91 to 95 in ToolStripItemClick.
             base.SelfDefineButtons = new string[][] 
@@ -353,7 +355,7 @@ namespace QUADEDOR.Mda
                 case ToolButton.Add:
                     result = AddInit();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = RetrieveData();
                     break;
             }
@@ -445,7 +447,7 @@ namespace QUADEDOR.Mda
                     {
                         //选车数量总的修改时使合计值对应改变                       
                         List<CellExpCompute> listComputes = new List<CellExpCompute>();
-                        CellExpCompute computes = new CellExpCommon("NREQIREQTY", CellExpCommon.eExpression.SumColumns);
+                        CellExpCompute computes = new CellExpCommon("NREQIREQTY", CellExpCommon.eExpression.Sum);
                         listComputes.Add(computes);
                         dgvMaintain.SetColumnFormat("NREQIREQTY", "N0");
                         if (vTranCode == "UI_SAL_MDA_0050_PC")
@@ -777,7 +779,7 @@ namespace QUADEDOR.Mda
                     }
                     // DocId is cleared so that the toolbar acts on the batch in DocIds, with each
                     // row's DtStamp sent alongside it.
-                    workFlowToolBar1.DocId = null;
+                    workFlowToolBar1.DocId = 0;
                     workFlowToolBar1.DocIds = nids;
                     workFlowToolBar1.Dtstamps = dtstamps;
                 }
@@ -946,7 +948,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.ControlLabel = "userLabel1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "vFinishState";
@@ -966,7 +968,7 @@ namespace QUADEDOR.Mda
             this.dtVBeginDate.ControlDataCol = "";
             this.dtVBeginDate.ControlLabel = "userLabel1";
             this.dtVBeginDate.DisplayOnly = false;
-            this.dtVBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVBeginDate.ErroCode = 0;
             this.dtVBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtVBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -980,7 +982,7 @@ namespace QUADEDOR.Mda
             this.dtVBeginDate.ShowUpDown = false;
             this.dtVBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtVBeginDate.TabIndex = 2;
-            this.dtVBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtVEndDate
             // 
@@ -988,7 +990,7 @@ namespace QUADEDOR.Mda
             this.dtVEndDate.ControlDataCol = "";
             this.dtVEndDate.ControlLabel = "userLabel1";
             this.dtVEndDate.DisplayOnly = false;
-            this.dtVEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVEndDate.ErroCode = 0;
             this.dtVEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtVEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1002,7 +1004,7 @@ namespace QUADEDOR.Mda
             this.dtVEndDate.ShowUpDown = false;
             this.dtVEndDate.Size = new System.Drawing.Size(147, 27);
             this.dtVEndDate.TabIndex = 3;
-            this.dtVEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerID
             // 
@@ -1011,7 +1013,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerID.ControlDataCol = "|";
             this.qsNDealerID.ControlLabel = "userLabel1";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -1051,7 +1053,7 @@ namespace QUADEDOR.Mda
             this.cobVAdaptiveType.ControlLabel = "userLabel1";
             this.cobVAdaptiveType.DisplayOnly = false;
             this.cobVAdaptiveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdaptiveType.ErroCode = 0;
             this.cobVAdaptiveType.LabelWidth = 100;
             this.cobVAdaptiveType.LanguageColumn = "VAdaptiveType";
@@ -1075,7 +1077,7 @@ namespace QUADEDOR.Mda
             this.cbVexportvehicleS.ControlLabel = "出口车标识";
             this.cbVexportvehicleS.DisplayOnly = false;
             this.cbVexportvehicleS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVexportvehicleS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVexportvehicleS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVexportvehicleS.ErroCode = 0;
             this.cbVexportvehicleS.LabelWidth = 100;
             this.cbVexportvehicleS.LanguageColumn = "Vexportvehicle";

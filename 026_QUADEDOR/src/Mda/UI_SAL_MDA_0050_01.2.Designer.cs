@@ -4,12 +4,9 @@ using System.Web;
 using System.IO.Compression;
 
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.ChildItem;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.SVCCommon;
-using QUADEDOR.Proxy.DmsService;
 
 namespace QUADEDOR.Mda
 {
@@ -190,7 +187,7 @@ namespace QUADEDOR.Mda
             this.qsCCpdm.ControlDataCol = "CCpdm|CCpdm|CCpdm";
             this.qsCCpdm.ControlLabel = "新生成销售代码";
             this.qsCCpdm.DisplayOnly = false;
-            this.qsCCpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.qsCCpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCCpdm.ErroCode = 0;
             this.qsCCpdm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCCpdm.IsShowError = true;
@@ -207,7 +204,7 @@ namespace QUADEDOR.Mda
             this.qsCCpdm.SubordinateLength = 0;
             this.qsCCpdm.TabIndex = 108;
             this.qsCCpdm.Tag = "True";
-            this.qsCCpdm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCCpdm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // AdaptiveProductGrid
             // 
@@ -227,7 +224,7 @@ namespace QUADEDOR.Mda
             this.AdaptiveProductGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
             this.AdaptiveProductGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.AdaptiveProductGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.AdaptiveProductGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ADMIN_METHOD;
+            this.AdaptiveProductGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.AdaptiveProductGrid.HideColumnsUndefinedInDataObject = true;
             this.AdaptiveProductGrid.IfHideZero = false;
             this.AdaptiveProductGrid.IsShowRowNumber = true;
@@ -254,7 +251,7 @@ namespace QUADEDOR.Mda
             this.qsVProductCode.ControlDataCol = "NProductId|VProductCode|VProductCode";
             this.qsVProductCode.ControlLabel = "基础产品代码1";
             this.qsVProductCode.DisplayOnly = false;
-            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVProductCode.ErroCode = 0;
             this.qsVProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductCode.IsShowError = true;
@@ -271,7 +268,7 @@ namespace QUADEDOR.Mda
             this.qsVProductCode.SubordinateLength = 0;
             this.qsVProductCode.TabIndex = 4;
             this.qsVProductCode.Tag = "True";
-            this.qsVProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCGK8
             // 
@@ -283,7 +280,7 @@ namespace QUADEDOR.Mda
             this.cobCGK8.ControlLabel = "运输物品种类1";
             this.cobCGK8.DisplayOnly = false;
             this.cobCGK8.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.cobCGK8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCGK8.ErroCode = 0;
             this.cobCGK8.LabelWidth = 120;
             this.cobCGK8.LanguageColumn = "CGK8";
@@ -296,7 +293,7 @@ namespace QUADEDOR.Mda
             this.cobCGK8.Size = new System.Drawing.Size(220, 20);
             this.cobCGK8.TabIndex = 20;
             this.cobCGK8.Tag = "True";
-            this.cobCGK8.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCGK8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCGK7
             // 
@@ -308,7 +305,7 @@ namespace QUADEDOR.Mda
             this.cobCGK7.ControlLabel = "车辆使用主要道路1";
             this.cobCGK7.DisplayOnly = false;
             this.cobCGK7.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.cobCGK7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCGK7.ErroCode = 0;
             this.cobCGK7.LabelWidth = 120;
             this.cobCGK7.LanguageColumn = "CGK7";
@@ -321,7 +318,7 @@ namespace QUADEDOR.Mda
             this.cobCGK7.Size = new System.Drawing.Size(220, 20);
             this.cobCGK7.TabIndex = 16;
             this.cobCGK7.Tag = "True";
-            this.cobCGK7.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCGK7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCGK6
             // 
@@ -333,7 +330,7 @@ namespace QUADEDOR.Mda
             this.cobCGK6.ControlLabel = "环境温度1";
             this.cobCGK6.DisplayOnly = false;
             this.cobCGK6.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.cobCGK6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCGK6.ErroCode = 0;
             this.cobCGK6.LabelWidth = 80;
             this.cobCGK6.LanguageColumn = "CGK6";
@@ -346,7 +343,7 @@ namespace QUADEDOR.Mda
             this.cobCGK6.Size = new System.Drawing.Size(180, 20);
             this.cobCGK6.TabIndex = 19;
             this.cobCGK6.Tag = "True";
-            this.cobCGK6.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCGK6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCGK5
             // 
@@ -358,7 +355,7 @@ namespace QUADEDOR.Mda
             this.cobCGK5.ControlLabel = "海拔高度1";
             this.cobCGK5.DisplayOnly = false;
             this.cobCGK5.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.cobCGK5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCGK5.ErroCode = 0;
             this.cobCGK5.LabelWidth = 80;
             this.cobCGK5.LanguageColumn = "CGK5";
@@ -371,7 +368,7 @@ namespace QUADEDOR.Mda
             this.cobCGK5.Size = new System.Drawing.Size(180, 20);
             this.cobCGK5.TabIndex = 15;
             this.cobCGK5.Tag = "True";
-            this.cobCGK5.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCGK5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCGK4
             // 
@@ -383,7 +380,7 @@ namespace QUADEDOR.Mda
             this.cobCGK4.ControlLabel = "尘土程度1";
             this.cobCGK4.DisplayOnly = false;
             this.cobCGK4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.cobCGK4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCGK4.ErroCode = 0;
             this.cobCGK4.LabelWidth = 80;
             this.cobCGK4.LanguageColumn = "CGK4";
@@ -396,7 +393,7 @@ namespace QUADEDOR.Mda
             this.cobCGK4.Size = new System.Drawing.Size(180, 20);
             this.cobCGK4.TabIndex = 11;
             this.cobCGK4.Tag = "True";
-            this.cobCGK4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobCGK4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDYjScSj
             // 
@@ -404,7 +401,7 @@ namespace QUADEDOR.Mda
             this.dtcDYjScSj.ControlDataCol = "DYjScSj";
             this.dtcDYjScSj.ControlLabel = "生产部预计生产时间1";
             this.dtcDYjScSj.DisplayOnly = false;
-            this.dtcDYjScSj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.dtcDYjScSj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDYjScSj.ErroCode = 0;
             this.dtcDYjScSj.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDYjScSj.LabelWidth = 110;
@@ -418,7 +415,7 @@ namespace QUADEDOR.Mda
             this.dtcDYjScSj.Size = new System.Drawing.Size(213, 20);
             this.dtcDYjScSj.TabIndex = 70;
             this.dtcDYjScSj.Tag = "True";
-            this.dtcDYjScSj.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDYjScSj.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCSqBh
             // 
@@ -427,7 +424,7 @@ namespace QUADEDOR.Mda
             this.txtCSqBh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCSqBh.ControlLabel = "审批单编号-手动输入1";
             this.txtCSqBh.DisplayOnly = false;
-            this.txtCSqBh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCSqBh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCSqBh.ErroCode = 0;
             this.txtCSqBh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSqBh.LabelWidth = 105;
@@ -452,7 +449,7 @@ namespace QUADEDOR.Mda
             this.dtcDDateOfin.ControlDataCol = "DDateOfin";
             this.dtcDDateOfin.ControlLabel = "入库时间1";
             this.dtcDDateOfin.DisplayOnly = false;
-            this.dtcDDateOfin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.dtcDDateOfin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDDateOfin.ErroCode = 0;
             this.dtcDDateOfin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDateOfin.LabelWidth = 66;
@@ -466,7 +463,7 @@ namespace QUADEDOR.Mda
             this.dtcDDateOfin.Size = new System.Drawing.Size(214, 20);
             this.dtcDDateOfin.TabIndex = 57;
             this.dtcDDateOfin.Tag = "True";
-            this.dtcDDateOfin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDateOfin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCZhFk
             // 
@@ -475,7 +472,7 @@ namespace QUADEDOR.Mda
             this.txtCZhFk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCZhFk.ControlLabel = "综合反馈给经销商1";
             this.txtCZhFk.DisplayOnly = false;
-            this.txtCZhFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCZhFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCZhFk.ErroCode = 0;
             this.txtCZhFk.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCZhFk.LabelWidth = 215;
@@ -501,7 +498,7 @@ namespace QUADEDOR.Mda
             this.txtCJxsFk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCJxsFk.ControlLabel = "#网员单位确认";
             this.txtCJxsFk.DisplayOnly = false;
-            this.txtCJxsFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCJxsFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCJxsFk.ErroCode = 0;
             this.txtCJxsFk.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCJxsFk.LabelWidth = 215;
@@ -527,7 +524,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ9.ControlLabel = "评审意见生产计划室1";
             this.txtCPSBZ9.DisplayOnly = false;
-            this.txtCPSBZ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCPSBZ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCPSBZ9.ErroCode = 0;
             this.txtCPSBZ9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ9.LabelWidth = 110;
@@ -553,7 +550,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ9.ControlLabel = "评审日期生产计划室1";
             this.dtcDPSRQ9.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ9.DisplayOnly = false;
-            this.dtcDPSRQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPSRQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPSRQ9.ErroCode = 0;
             this.dtcDPSRQ9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ9.LabelWidth = 0;
@@ -568,7 +565,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ9.TabIndex = 94;
             this.dtcDPSRQ9.TabStop = false;
             this.dtcDPSRQ9.Tag = "True";
-            this.dtcDPSRQ9.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPSRQ9.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY9
             // 
@@ -577,7 +574,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY9.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY9.ControlLabel = "评审人员生产计划室代码1";
             this.txtVPSRY9.DisplayOnly = false;
-            this.txtVPSRY9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPSRY9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPSRY9.ErroCode = 0;
             this.txtVPSRY9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY9.LabelWidth = 0;
@@ -604,7 +601,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ8.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ8.ControlLabel = "评审意见前期采购室1";
             this.txtCPSBZ8.DisplayOnly = false;
-            this.txtCPSBZ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCPSBZ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCPSBZ8.ErroCode = 0;
             this.txtCPSBZ8.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ8.LabelWidth = 110;
@@ -630,7 +627,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ8.ControlLabel = "评审日期前期采购室1";
             this.dtcDPSRQ8.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ8.DisplayOnly = false;
-            this.dtcDPSRQ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPSRQ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPSRQ8.ErroCode = 0;
             this.dtcDPSRQ8.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ8.LabelWidth = 0;
@@ -645,7 +642,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ8.TabIndex = 82;
             this.dtcDPSRQ8.TabStop = false;
             this.dtcDPSRQ8.Tag = "True";
-            this.dtcDPSRQ8.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPSRQ8.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY8
             // 
@@ -654,7 +651,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY8.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY8.ControlLabel = "评审人员前期采购室代码1";
             this.txtVPSRY8.DisplayOnly = false;
-            this.txtVPSRY8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPSRY8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPSRY8.ErroCode = 0;
             this.txtVPSRY8.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY8.LabelWidth = 0;
@@ -681,7 +678,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ7.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ7.ControlLabel = "评审意见质量策划室1";
             this.txtCPSBZ7.DisplayOnly = false;
-            this.txtCPSBZ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCPSBZ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCPSBZ7.ErroCode = 0;
             this.txtCPSBZ7.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ7.LabelWidth = 110;
@@ -707,7 +704,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ7.ControlLabel = "评审日期质量策划室1";
             this.dtcDPSRQ7.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ7.DisplayOnly = false;
-            this.dtcDPSRQ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPSRQ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPSRQ7.ErroCode = 0;
             this.dtcDPSRQ7.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ7.LabelWidth = 0;
@@ -722,7 +719,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ7.TabIndex = 90;
             this.dtcDPSRQ7.TabStop = false;
             this.dtcDPSRQ7.Tag = "True";
-            this.dtcDPSRQ7.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPSRQ7.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY7
             // 
@@ -731,7 +728,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY7.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY7.ControlLabel = "评审人员质量策划室代码1";
             this.txtVPSRY7.DisplayOnly = false;
-            this.txtVPSRY7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPSRY7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPSRY7.ErroCode = 0;
             this.txtVPSRY7.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY7.LabelWidth = 0;
@@ -758,7 +755,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ6.ControlLabel = "评审意见目标成本室1";
             this.txtCPSBZ6.DisplayOnly = false;
-            this.txtCPSBZ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCPSBZ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCPSBZ6.ErroCode = 0;
             this.txtCPSBZ6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ6.LabelWidth = 110;
@@ -784,7 +781,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ6.ControlLabel = "评审日期目标成本室1";
             this.dtcDPSRQ6.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ6.DisplayOnly = false;
-            this.dtcDPSRQ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPSRQ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPSRQ6.ErroCode = 0;
             this.dtcDPSRQ6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ6.LabelWidth = 0;
@@ -799,7 +796,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ6.TabIndex = 88;
             this.dtcDPSRQ6.TabStop = false;
             this.dtcDPSRQ6.Tag = "True";
-            this.dtcDPSRQ6.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPSRQ6.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY6
             // 
@@ -808,7 +805,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY6.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY6.ControlLabel = "评审人员目标成本室代码1";
             this.txtVPSRY6.DisplayOnly = false;
-            this.txtVPSRY6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPSRY6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPSRY6.ErroCode = 0;
             this.txtVPSRY6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY6.LabelWidth = 0;
@@ -835,7 +832,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ5.ControlLabel = "评审意见产品项目管理室1";
             this.txtCPSBZ5.DisplayOnly = false;
-            this.txtCPSBZ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addable;
+            this.txtCPSBZ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCPSBZ5.ErroCode = 0;
             this.txtCPSBZ5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ5.LabelWidth = 110;
@@ -861,7 +858,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ5.ControlLabel = "评审日期产品项目管理室1";
             this.dtcDPSRQ5.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ5.DisplayOnly = false;
-            this.dtcDPSRQ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPSRQ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPSRQ5.ErroCode = 0;
             this.dtcDPSRQ5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ5.LabelWidth = 0;
@@ -876,7 +873,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ5.TabIndex = 86;
             this.dtcDPSRQ5.TabStop = false;
             this.dtcDPSRQ5.Tag = "True";
-            this.dtcDPSRQ5.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPSRQ5.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY5
             // 
@@ -885,7 +882,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY5.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY5.ControlLabel = "评审人员产品项目管理室代码1";
             this.txtVPSRY5.DisplayOnly = false;
-            this.txtVPSRY5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPSRY5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPSRY5.ErroCode = 0;
             this.txtVPSRY5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY5.LabelWidth = 0;
@@ -912,7 +909,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ4.ControlLabel = "评审日期规划部1";
             this.dtcDPSRQ4.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ4.DisplayOnly = false;
-            this.dtcDPSRQ4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPSRQ4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPSRQ4.ErroCode = 0;
             this.dtcDPSRQ4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ4.LabelWidth = 0;

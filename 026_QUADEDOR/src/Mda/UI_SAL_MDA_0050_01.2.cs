@@ -9,6 +9,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 { 
@@ -183,7 +184,7 @@ namespace QUADEDOR.Mda
                     this.dtcDOperate.ControlValue = GlobalClass.GetSysDate();
 
                     cbVexportvehicle.Checked = false;
-                    cbVexportvehicle.EditMode = ControlEditMode.Edit;                   
+                    cbVexportvehicle.EditMode = ControlEditMode.AnyEdit;                   
                     System.ComponentModel.BindingList<AdaptiveProduct> buslist = new System.ComponentModel.BindingList<AdaptiveProduct>();
                     // The grid row for a new record is built from the controls just initialised,
                     // so the grid and the form start out the same.
@@ -202,15 +203,15 @@ namespace QUADEDOR.Mda
             {
                 if (cbVexportvehicle.Checked)
                 {
-                    txtVexportcontract.EditMode = ControlEditMode.Edit;
-                    txtVexportcountries.EditMode = ControlEditMode.Edit;
+                    txtVexportcontract.EditMode = ControlEditMode.AnyEdit;
+                    txtVexportcountries.EditMode = ControlEditMode.AnyEdit;
                     txtVexportcontract.MustFill = true;
                     txtVexportcountries.MustFill = true;
                 }
                 else
                 {
-                    txtVexportcontract.EditMode = ControlEditMode.DenyEdit;
-                    txtVexportcountries.EditMode = ControlEditMode.DenyEdit;
+                    txtVexportcontract.EditMode = ControlEditMode.NoEdit;
+                    txtVexportcountries.EditMode = ControlEditMode.NoEdit;
                     txtVexportcontract.Clear();
                     txtVexportcountries.Clear();
                     txtVexportcontract.MustFill = false;
@@ -273,7 +274,7 @@ namespace QUADEDOR.Mda
                 if (vVDesigner == "01")
                 {
                     this.dtcDDesigner.ControlValue = GlobalClass.GetStopDateInit();
-                    this.dtcDDesigner.EditMode = ControlEditMode.DenyEdit;
+                    this.dtcDDesigner.EditMode = ControlEditMode.NoEdit;
                 }
 
                 // Reset runs after the state rules have set up the controls. The handlers below
@@ -299,12 +300,12 @@ namespace QUADEDOR.Mda
                 if (vVDesigner == "01")
                 {
                     this.dtcDDesigner.ControlValue = GlobalClass.GetStopDateInit();
-                    this.dtcDDesigner.EditMode = ControlEditMode.DenyEdit;
+                    this.dtcDDesigner.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     this.dtcDDesigner.ControlValue = GlobalClass.GetSysDate();
-                    this.dtcDDesigner.EditMode = ControlEditMode.Edit; 
+                    this.dtcDDesigner.EditMode = ControlEditMode.AnyEdit; 
                 }
                 return true;
             }
@@ -338,7 +339,7 @@ namespace QUADEDOR.Mda
 
                 // Workflow actions run only on a record whose last save succeeded. Unsaved edits
                 // would not reach the service.
-                if (this.groupBoxControl.RecordState != ContainerState.SavedSuccessfully)
+                if (this.groupBoxControl.RecordState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("11228");
                     workFlowToolBar1.NeedContinue = false;

@@ -20,7 +20,7 @@ namespace QUADEDOR.Mda
             this.txtVNamePlate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVNamePlate.ControlLabel = "铭牌打印型号1";
             this.txtVNamePlate.DisplayOnly = false;
-            this.txtVNamePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVNamePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNamePlate.ErroCode = 0;
             this.txtVNamePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNamePlate.LabelWidth = 150;
@@ -44,7 +44,7 @@ namespace QUADEDOR.Mda
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBillNO.ControlLabel = "评审单编号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 110;
@@ -68,7 +68,7 @@ namespace QUADEDOR.Mda
             this.txtVTelMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTelMan.ControlLabel = "联系人1";
             this.txtVTelMan.DisplayOnly = false;
-            this.txtVTelMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVTelMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTelMan.ErroCode = 0;
             this.txtVTelMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTelMan.LabelWidth = 65;
@@ -91,7 +91,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealerCode";
             this.qsNDealerID.ControlLabel = "经销商ID1";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期1";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 60;
@@ -128,13 +128,13 @@ namespace QUADEDOR.Mda
             this.dtcDOperate.TabIndex = 1;
             this.dtcDOperate.TabStop = false;
             this.dtcDOperate.Tag = "True";
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Day;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.txtVDesignVehicleType.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVDesignVehicleType.ControlDataCol = "VDesignVehicleType";
             this.txtVDesignVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDesignVehicleType.ControlLabel = "设计型号1";
             this.txtVDesignVehicleType.DisplayOnly = false;
-            this.txtVDesignVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDesignVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDesignVehicleType.ErroCode = 0;
             this.txtVDesignVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDesignVehicleType.LabelWidth = 65;
@@ -158,7 +158,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkTel.ControlLabel = "联系电话1";
             this.txtVLinkTel.DisplayOnly = false;
-            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkTel.ErroCode = 0;
             this.txtVLinkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkTel.LabelWidth = 70;
@@ -181,7 +181,7 @@ namespace QUADEDOR.Mda
             this.txtCGK11.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK11.ControlLabel = "空载运距1";
             this.txtCGK11.DisplayOnly = false;
-            this.txtCGK11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCGK11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK11.ErroCode = 0;
             this.txtCGK11.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK11.LabelWidth = 90;
@@ -204,7 +204,7 @@ namespace QUADEDOR.Mda
             this.txtCGK10.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK10.ControlLabel = "实际载荷运距1";
             this.txtCGK10.DisplayOnly = false;
-            this.txtCGK10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCGK10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK10.ErroCode = 0;
             this.txtCGK10.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK10.LabelWidth = 90;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Mda
             this.txtCGK9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK9.ControlLabel = "实际载荷1";
             this.txtCGK9.DisplayOnly = false;
-            this.txtCGK9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCGK9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK9.ErroCode = 0;
             this.txtCGK9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK9.LabelWidth = 90;
@@ -250,7 +250,7 @@ namespace QUADEDOR.Mda
             this.txtCGK3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCGK3.ControlLabel = "空载行驶速度(km/h)1";
             this.txtCGK3.DisplayOnly = false;
-            this.txtCGK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCGK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK3.ErroCode = 0;
             this.txtCGK3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK3.LabelWidth = 150;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Mda
             this.txtCGK2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK2.ControlLabel = "实际载荷行驶速度(km/h)1";
             this.txtCGK2.DisplayOnly = false;
-            this.txtCGK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCGK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK2.ErroCode = 0;
             this.txtCGK2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK2.LabelWidth = 150;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Mda
             this.labelControl1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "#使用工况及运输物品";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "labelControl1";
@@ -309,7 +309,7 @@ namespace QUADEDOR.Mda
             this.labelControl2.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "#特殊需求状态表述";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "labelControl2";
@@ -323,7 +323,7 @@ namespace QUADEDOR.Mda
             this.labelControl3.BackColor = System.Drawing.Color.LightSkyBlue;
             this.labelControl3.ControlDataCol = "";
             this.labelControl3.ControlLabel = "#基础状态描述";
-            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl3.ErroCode = 0;
             this.labelControl3.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl3.LanguageColumn = "labelControl3";
@@ -337,7 +337,7 @@ namespace QUADEDOR.Mda
             this.labelControl4.BackColor = System.Drawing.Color.LightSkyBlue;
             this.labelControl4.ControlDataCol = "";
             this.labelControl4.ControlLabel = "#新状态描述";
-            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl4.ErroCode = 0;
             this.labelControl4.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl4.LanguageColumn = "labelControl4";
@@ -351,7 +351,7 @@ namespace QUADEDOR.Mda
             this.labelControl5.BackColor = System.Drawing.Color.LightSkyBlue;
             this.labelControl5.ControlDataCol = "";
             this.labelControl5.ControlLabel = "#竞品对标";
-            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl5.ErroCode = 0;
             this.labelControl5.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl5.LanguageColumn = "labelControl5";
@@ -365,7 +365,7 @@ namespace QUADEDOR.Mda
             this.labelControl6.BackColor = System.Drawing.Color.LightSkyBlue;
             this.labelControl6.ControlDataCol = "";
             this.labelControl6.ControlLabel = "#项目";
-            this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl6.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl6.ErroCode = 0;
             this.labelControl6.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl6.LanguageColumn = "labelControl6";
@@ -379,7 +379,7 @@ namespace QUADEDOR.Mda
             this.labelControl7.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl7.ControlDataCol = "";
             this.labelControl7.ControlLabel = "#评审意见";
-            this.labelControl7.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl7.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl7.ErroCode = 0;
             this.labelControl7.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl7.LanguageColumn = "labelControl7";
@@ -393,7 +393,7 @@ namespace QUADEDOR.Mda
             this.labelControl8.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl8.ControlDataCol = "";
             this.labelControl8.ControlLabel = "#需求数量及期望交货日期";
-            this.labelControl8.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl8.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl8.ErroCode = 0;
             this.labelControl8.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl8.LanguageColumn = "labelControl8";
@@ -407,7 +407,7 @@ namespace QUADEDOR.Mda
             this.labelControl9.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl9.ControlDataCol = "";
             this.labelControl9.ControlLabel = "#技术发展部";
-            this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl9.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl9.ErroCode = 0;
             this.labelControl9.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl9.LanguageColumn = "labelControl9";
@@ -421,7 +421,7 @@ namespace QUADEDOR.Mda
             this.labelControl10.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl10.ControlDataCol = "";
             this.labelControl10.ControlLabel = "#计财部";
-            this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl10.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl10.ErroCode = 0;
             this.labelControl10.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl10.LanguageColumn = "labelControl10";
@@ -435,7 +435,7 @@ namespace QUADEDOR.Mda
             this.labelControl11.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl11.ControlDataCol = "";
             this.labelControl11.ControlLabel = "#质保部";
-            this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl11.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl11.ErroCode = 0;
             this.labelControl11.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl11.LanguageColumn = "labelControl11";
@@ -449,7 +449,7 @@ namespace QUADEDOR.Mda
             this.labelControl12.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl12.ControlDataCol = "";
             this.labelControl12.ControlLabel = "#采购部";
-            this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl12.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl12.ErroCode = 0;
             this.labelControl12.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl12.LanguageColumn = "labelControl12";
@@ -463,7 +463,7 @@ namespace QUADEDOR.Mda
             this.labelControl13.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl13.ControlDataCol = "";
             this.labelControl13.ControlLabel = "#生产部";
-            this.labelControl13.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl13.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl13.ErroCode = 0;
             this.labelControl13.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl13.LanguageColumn = "labelControl13";
@@ -615,7 +615,7 @@ namespace QUADEDOR.Mda
             this.labelControl21.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl21.ControlDataCol = "";
             this.labelControl21.ControlLabel = "#技术发展部";
-            this.labelControl21.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl21.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl21.ErroCode = 0;
             this.labelControl21.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl21.LanguageColumn = "labelControl21";
@@ -629,7 +629,7 @@ namespace QUADEDOR.Mda
             this.labelControl20.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl20.ControlDataCol = "";
             this.labelControl20.ControlLabel = "#技术发展部";
-            this.labelControl20.DataType = SOLRIFEN.UI.UserControls.DataType.Single;
+            this.labelControl20.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl20.ErroCode = 0;
             this.labelControl20.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl20.LanguageColumn = "labelControl20";
@@ -645,7 +645,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ6.ControlLabel = "驾驶室-新状态描述1";
             this.txtCXQ6.DisplayOnly = false;
-            this.txtCXQ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCXQ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ6.ErroCode = 0;
             this.txtCXQ6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ6.LabelWidth = 0;
@@ -669,7 +669,7 @@ namespace QUADEDOR.Mda
             this.txtVCabText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCabText.ControlLabel = "驾驶室1";
             this.txtVCabText.DisplayOnly = false;
-            this.txtVCabText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVCabText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCabText.ErroCode = 0;
             this.txtVCabText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabText.LabelWidth = 150;
@@ -693,7 +693,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ7.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ7.ControlLabel = "车箱-新状态描述1";
             this.txtCXQ7.DisplayOnly = false;
-            this.txtCXQ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCXQ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ7.ErroCode = 0;
             this.txtCXQ7.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ7.LabelWidth = 0;

@@ -3,7 +3,6 @@ using System.Data;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.SVCCommon.Info;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
@@ -16,6 +15,7 @@ using QUADEDOR.Proxy.ProductMasterDataSVC;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 
 namespace QUADEDOR.Mda
@@ -448,7 +448,7 @@ namespace QUADEDOR.Mda
             // Only a record that is new and unsaved, opened under the "UI_SAL_MDA_0050_PS"
             // transaction code, asks for confirmation. Answering No returns false, which keeps the
             // form open so the record can still be saved.
-            if (parent.VTranCode == "UI_SAL_MDA_0050_PS" && groupBoxControl.RecordState == ContainerState.BeAdded)
+            if (parent.VTranCode == "UI_SAL_MDA_0050_PS" && groupBoxControl.RecordState == ContainerState.Add)
             {
                 DialogResult dlg = MessageBoxHelper.MessageBoxYesNo("11762");//系统维护-不要保存该条记录吗?要保存请点击否
                 if (dlg == DialogResult.No)
@@ -471,7 +471,7 @@ namespace QUADEDOR.Mda
         private bool NextStore()
         {
             DialogResult dlg;
-            if (parent.VTranCode == "UI_SAL_MDA_0050_PS" && groupBoxControl.RecordState == ContainerState.BeAdded)
+            if (parent.VTranCode == "UI_SAL_MDA_0050_PS" && groupBoxControl.RecordState == ContainerState.Add)
             {
                 dlg = MessageBoxHelper.MessageBoxYesNo("11762");//系统维护-不要保存该条记录吗?要保存请点击否
                 if (dlg == DialogResult.No)
@@ -548,7 +548,7 @@ namespace QUADEDOR.Mda
         private bool LastStore()
         {
             DialogResult dlg;
-            if (parent.VTranCode == "UI_SAL_MDA_0050_PS" && groupBoxControl.RecordState == ContainerState.BeAdded)
+            if (parent.VTranCode == "UI_SAL_MDA_0050_PS" && groupBoxControl.RecordState == ContainerState.Add)
             {
                 dlg = MessageBoxHelper.MessageBoxYesNo("11762");//系统维护-不要保存该条记录吗?要保存请点击否
                 if (dlg == DialogResult.No)
@@ -615,10 +615,10 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetDealer()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Head || RunTimeInformation.BusinessOrganization == BusinessOrganization.Regional)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 // Head and regional users differ only in the code passed to GetPersonRelatingOrg.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Head)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -629,11 +629,11 @@ namespace QUADEDOR.Mda
                 // The three values are the ID, the name and the code, in the same order as the
                 // value, display and code columns bound for the other organisation levels.
                 qsNDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qsNDealerID.EditMode = ControlEditMode.OnlyReadText;
+                qsNDealerID.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerCompany)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     // The dealer list is limited to the organisation found for the user, with "%"
@@ -642,7 +642,7 @@ namespace QUADEDOR.Mda
                     qsNDealerID.BindingSource("26838", loadArgs126, "NDealerId", "VDealerShortName", "VDealerCode");
                 }
 
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Channel || RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     string[] loadArgs126 = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", RunTimeInformation.Userid.ToString(), "0", "0" };
                     qsNDealerID.BindingSource("26839", loadArgs126, "NDealerId", "VDealerShortName", "VDealerCode");

@@ -22,7 +22,7 @@ namespace QUADEDOR.Mda
             this.txtVCarriageText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCarriageText.ControlLabel = "车箱1";
             this.txtVCarriageText.DisplayOnly = false;
-            this.txtVCarriageText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVCarriageText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCarriageText.ErroCode = 0;
             this.txtVCarriageText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCarriageText.LabelWidth = 150;
@@ -47,7 +47,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ8.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ8.ControlLabel = "车架-新状态描述1";
             this.txtCXQ8.DisplayOnly = false;
-            this.txtCXQ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCXQ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ8.ErroCode = 0;
             this.txtCXQ8.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ8.LabelWidth = 0;
@@ -72,7 +72,7 @@ namespace QUADEDOR.Mda
             this.txtVFrameText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFrameText.ControlLabel = "车架1";
             this.txtVFrameText.DisplayOnly = false;
-            this.txtVFrameText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVFrameText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFrameText.ErroCode = 0;
             this.txtVFrameText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFrameText.LabelWidth = 150;
@@ -97,7 +97,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ9.ControlLabel = "车轮及轮胎-新状态描述1";
             this.txtCXQ9.DisplayOnly = false;
-            this.txtCXQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCXQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ9.ErroCode = 0;
             this.txtCXQ9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ9.LabelWidth = 0;
@@ -122,7 +122,7 @@ namespace QUADEDOR.Mda
             this.txtVTyreTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTyreTypeText.ControlLabel = "车轮及轮胎1";
             this.txtVTyreTypeText.DisplayOnly = false;
-            this.txtVTyreTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVTyreTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTyreTypeText.ErroCode = 0;
             this.txtVTyreTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyreTypeText.LabelWidth = 150;
@@ -145,7 +145,7 @@ namespace QUADEDOR.Mda
             this.labelControl19.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl19.ControlDataCol = "";
             this.labelControl19.ControlLabel = "#技术问题通知单号";
-            this.labelControl19.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl19.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl19.ErroCode = 0;
             this.labelControl19.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl19.LanguageColumn = "VProblemNo";
@@ -155,11 +155,11 @@ namespace QUADEDOR.Mda
             this.labelControl19.Size = new System.Drawing.Size(68, 38);
             this.labelControl19.TabIndex = 132;
             this.labelControl19.Tag = "True";
-            this.labelControl19.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.labelControl19.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // labelControl18
             this.labelControl18.ControlDataCol = "";
             this.labelControl18.ControlLabel = "#需求变化理由";
-            this.labelControl18.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl18.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl18.ErroCode = 0;
             this.labelControl18.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl18.LanguageColumn = "labelControl18";
@@ -169,12 +169,12 @@ namespace QUADEDOR.Mda
             this.labelControl18.Size = new System.Drawing.Size(133, 20);
             this.labelControl18.TabIndex = 127;
             this.labelControl18.Tag = "True";
-            this.labelControl18.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.labelControl18.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // labelControl17
             this.labelControl17.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl17.ControlDataCol = "";
             this.labelControl17.ControlLabel = "#项目管理文件号";
-            this.labelControl17.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl17.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl17.ErroCode = 0;
             this.labelControl17.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl17.LanguageColumn = "labelControl17";
@@ -184,12 +184,12 @@ namespace QUADEDOR.Mda
             this.labelControl17.Size = new System.Drawing.Size(271, 22);
             this.labelControl17.TabIndex = 126;
             this.labelControl17.Tag = "True";
-            this.labelControl17.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.labelControl17.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // labelControl16
             this.labelControl16.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl16.ControlDataCol = "";
             this.labelControl16.ControlLabel = "#技术中心";
-            this.labelControl16.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl16.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl16.ErroCode = 0;
             this.labelControl16.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl16.LanguageColumn = "labelControl16";
@@ -199,12 +199,12 @@ namespace QUADEDOR.Mda
             this.labelControl16.Size = new System.Drawing.Size(99, 22);
             this.labelControl16.TabIndex = 125;
             this.labelControl16.Tag = "True";
-            this.labelControl16.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.labelControl16.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // labelControl15
             this.labelControl15.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl15.ControlDataCol = "";
             this.labelControl15.ControlLabel = "#规划部";
-            this.labelControl15.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl15.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl15.ErroCode = 0;
             this.labelControl15.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl15.LanguageColumn = "labelControl15";
@@ -214,12 +214,12 @@ namespace QUADEDOR.Mda
             this.labelControl15.Size = new System.Drawing.Size(99, 24);
             this.labelControl15.TabIndex = 124;
             this.labelControl15.Tag = "True";
-            this.labelControl15.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.labelControl15.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // labelControl14
             this.labelControl14.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl14.ControlDataCol = "";
             this.labelControl14.ControlLabel = "#销售公司";
-            this.labelControl14.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl14.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl14.ErroCode = 0;
             this.labelControl14.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl14.LanguageColumn = "labelControl14";
@@ -229,13 +229,13 @@ namespace QUADEDOR.Mda
             this.labelControl14.Size = new System.Drawing.Size(99, 61);
             this.labelControl14.TabIndex = 123;
             this.labelControl14.Tag = "True";
-            this.labelControl14.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.labelControl14.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // txtCJpdb
             this.txtCJpdb.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtCJpdb.ControlDataCol = "CJpdb";
             this.txtCJpdb.ControlLabel = "竞品对标1";
             this.txtCJpdb.DisplayOnly = false;
-            this.txtCJpdb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCJpdb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCJpdb.ErroCode = 0;
             this.txtCJpdb.ForceLengthLimit = false;
             this.txtCJpdb.LabelWidth = 0;
@@ -249,14 +249,14 @@ namespace QUADEDOR.Mda
             this.txtCJpdb.Size = new System.Drawing.Size(269, 145);
             this.txtCJpdb.TabIndex = 109;
             this.txtCJpdb.Tag = "True";
-            this.txtCJpdb.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.txtCJpdb.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // txtCPsbz12
             this.txtCPsbz12.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtCPsbz12.ControlDataCol = "CPsbz12";
             this.txtCPsbz12.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPsbz12.ControlLabel = "技术发展部设计室评审备注1";
             this.txtCPsbz12.DisplayOnly = false;
-            this.txtCPsbz12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCPsbz12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCPsbz12.ErroCode = 0;
             this.txtCPsbz12.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPsbz12.LabelWidth = 110;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Mda
             this.dtcDPsrq12.ControlLabel = "技术发展部设计室评审日期1";
             this.dtcDPsrq12.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPsrq12.DisplayOnly = false;
-            this.dtcDPsrq12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDPsrq12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPsrq12.ErroCode = 0;
             this.dtcDPsrq12.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPsrq12.LabelWidth = 0;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Mda
             this.dtcDPsrq12.TabIndex = 114;
             this.dtcDPsrq12.TabStop = false;
             this.dtcDPsrq12.Tag = "True";
-            this.dtcDPsrq12.validType = SOLRIFEN.UI.UserControls.ValidType.isDateAndTime;
+            this.dtcDPsrq12.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // cobVProductType
             this.cobVProductType.BindingAndSetOriginalValue = false;
             this.cobVProductType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Mda
             this.cobVProductType.ControlLabel = "产品类别1";
             this.cobVProductType.DisplayOnly = false;
             this.cobVProductType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVProductType.ErroCode = 0;
             this.cobVProductType.LabelWidth = 60;
             this.cobVProductType.LanguageColumn = "VProductType";
@@ -318,7 +318,7 @@ namespace QUADEDOR.Mda
             this.cobVProductType.Size = new System.Drawing.Size(160, 20);
             this.cobVProductType.TabIndex = 115;
             this.cobVProductType.Tag = "True";
-            this.cobVProductType.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.cobVProductType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // cobVDesigner
             this.cobVDesigner.BindingAndSetOriginalValue = false;
             this.cobVDesigner.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Mda
             this.cobVDesigner.ControlLabel = "设计部门1";
             this.cobVDesigner.DisplayOnly = false;
             this.cobVDesigner.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDesigner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVDesigner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDesigner.ErroCode = 0;
             this.cobVDesigner.LabelWidth = 60;
             this.cobVDesigner.LanguageColumn = "VDesigner";
@@ -341,13 +341,13 @@ namespace QUADEDOR.Mda
             this.cobVDesigner.Size = new System.Drawing.Size(160, 20);
             this.cobVDesigner.TabIndex = 116;
             this.cobVDesigner.Tag = "True";
-            this.cobVDesigner.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.cobVDesigner.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // dtcDDesigner
             this.dtcDDesigner.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcDDesigner.ControlDataCol = "DDesigner";
             this.dtcDDesigner.ControlLabel = "设计完成时间";
             this.dtcDDesigner.DisplayOnly = false;
-            this.dtcDDesigner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDDesigner.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDesigner.ErroCode = 0;
             this.dtcDDesigner.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDesigner.LabelWidth = 110;
@@ -361,13 +361,13 @@ namespace QUADEDOR.Mda
             this.dtcDDesigner.Size = new System.Drawing.Size(211, 20);
             this.dtcDDesigner.TabIndex = 117;
             this.dtcDDesigner.Tag = "True";
-            this.dtcDDesigner.validType = SOLRIFEN.UI.UserControls.ValidType.isDateAndTime;
+            this.dtcDDesigner.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // dtcDFirstDate
             this.dtcDFirstDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcDFirstDate.ControlDataCol = "DFirstDate";
             this.dtcDFirstDate.ControlLabel = "首批首辆排产日期1";
             this.dtcDFirstDate.DisplayOnly = false;
-            this.dtcDFirstDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDFirstDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDFirstDate.ErroCode = 0;
             this.dtcDFirstDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFirstDate.LabelWidth = 110;
@@ -381,14 +381,14 @@ namespace QUADEDOR.Mda
             this.dtcDFirstDate.Size = new System.Drawing.Size(211, 20);
             this.dtcDFirstDate.TabIndex = 118;
             this.dtcDFirstDate.Tag = "True";
-            this.dtcDFirstDate.validType = SOLRIFEN.UI.UserControls.ValidType.isDateAndTime;
+            this.dtcDFirstDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtVNewsalType
             this.txtVNewsalType.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVNewsalType.ControlDataCol = "VNewsalType";
             this.txtVNewsalType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNewsalType.ControlLabel = "新公告型号1";
             this.txtVNewsalType.DisplayOnly = false;
-            this.txtVNewsalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVNewsalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNewsalType.ErroCode = 0;
             this.txtVNewsalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNewsalType.LabelWidth = 80;
@@ -412,7 +412,7 @@ namespace QUADEDOR.Mda
             this.numNProjectFileID.ControlLabel = "项目文件ID1";
             this.numNProjectFileID.DecimalPlaces = 2;
             this.numNProjectFileID.DisplayOnly = false;
-            this.numNProjectFileID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNProjectFileID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNProjectFileID.ErroCode = 0;
             this.numNProjectFileID.LabelWidth = 100;
             this.numNProjectFileID.LanguageColumn = "NProjectFileID";
@@ -435,14 +435,14 @@ namespace QUADEDOR.Mda
             this.numNProjectFileID.Tag = "False";
             this.numNProjectFileID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProjectFileID.ThousandSeparator = false;
-            this.numNProjectFileID.validType = SOLRIFEN.UI.UserControls.ValidType.isNumber;
+            this.numNProjectFileID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProjectFileID.Visible = false;
             // txtVProblemNo
             this.txtVProblemNo.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtVProblemNo.ControlDataCol = "VProblemNo";
             this.txtVProblemNo.ControlLabel = "技术问题通知单号1";
             this.txtVProblemNo.DisplayOnly = false;
-            this.txtVProblemNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVProblemNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVProblemNo.ErroCode = 0;
             this.txtVProblemNo.ForceLengthLimit = false;
             this.txtVProblemNo.LabelWidth = 0;
@@ -457,14 +457,14 @@ namespace QUADEDOR.Mda
             this.txtVProblemNo.TabIndex = 121;
             this.txtVProblemNo.TabStop = false;
             this.txtVProblemNo.Tag = "True";
-            this.txtVProblemNo.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.txtVProblemNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // txtVPsry12
             this.txtVPsry12.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVPsry12.ControlDataCol = "VPsry12";
             this.txtVPsry12.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPsry12.ControlLabel = "设计室评审人名称1";
             this.txtVPsry12.DisplayOnly = false;
-            this.txtVPsry12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVPsry12.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPsry12.ErroCode = 0;
             this.txtVPsry12.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPsry12.LabelWidth = 0;
@@ -488,7 +488,7 @@ namespace QUADEDOR.Mda
             this.txtVChangeReason.ControlDataCol = "VChangeReason";
             this.txtVChangeReason.ControlLabel = "需求变化原因1";
             this.txtVChangeReason.DisplayOnly = false;
-            this.txtVChangeReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVChangeReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVChangeReason.ErroCode = 0;
             this.txtVChangeReason.ForceLengthLimit = false;
             this.txtVChangeReason.LabelWidth = 0;
@@ -502,14 +502,14 @@ namespace QUADEDOR.Mda
             this.txtVChangeReason.Size = new System.Drawing.Size(133, 44);
             this.txtVChangeReason.TabIndex = 128;
             this.txtVChangeReason.Tag = "True";
-            this.txtVChangeReason.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.txtVChangeReason.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // txtVJxsQrCzy
             this.txtVJxsQrCzy.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVJxsQrCzy.ControlDataCol = "VJxsQrCzy";
             this.txtVJxsQrCzy.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVJxsQrCzy.ControlLabel = "经销商确认操作员代码1";
             this.txtVJxsQrCzy.DisplayOnly = false;
-            this.txtVJxsQrCzy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVJxsQrCzy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVJxsQrCzy.ErroCode = 0;
             this.txtVJxsQrCzy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVJxsQrCzy.LabelWidth = 0;
@@ -534,7 +534,7 @@ namespace QUADEDOR.Mda
             this.dtcDJxsQr.ControlLabel = "经销商确认时间1";
             this.dtcDJxsQr.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDJxsQr.DisplayOnly = false;
-            this.dtcDJxsQr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.dtcDJxsQr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDJxsQr.ErroCode = 0;
             this.dtcDJxsQr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDJxsQr.LabelWidth = 0;
@@ -549,13 +549,13 @@ namespace QUADEDOR.Mda
             this.dtcDJxsQr.TabIndex = 130;
             this.dtcDJxsQr.TabStop = false;
             this.dtcDJxsQr.Tag = "True";
-            this.dtcDJxsQr.validType = SOLRIFEN.UI.UserControls.ValidType.isDateAndTime;
+            this.dtcDJxsQr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // dtcDManufacture
             this.dtcDManufacture.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcDManufacture.ControlDataCol = "DManufacture";
             this.dtcDManufacture.ControlLabel = "生产准备文件完成时间1";
             this.dtcDManufacture.DisplayOnly = false;
-            this.dtcDManufacture.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDManufacture.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDManufacture.ErroCode = 0;
             this.dtcDManufacture.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDManufacture.LabelWidth = 130;
@@ -569,14 +569,14 @@ namespace QUADEDOR.Mda
             this.dtcDManufacture.Size = new System.Drawing.Size(232, 20);
             this.dtcDManufacture.TabIndex = 131;
             this.dtcDManufacture.Tag = "True";
-            this.dtcDManufacture.validType = SOLRIFEN.UI.UserControls.ValidType.isDateAndTime;
+            this.dtcDManufacture.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtCGK1
             this.txtCGK1.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtCGK1.ControlDataCol = "CGK1";
             this.txtCGK1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK1.ControlLabel = "车辆是否上牌及吨位要求1";
             this.txtCGK1.DisplayOnly = false;
-            this.txtCGK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCGK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK1.ErroCode = 0;
             this.txtCGK1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK1.LabelWidth = 150;
@@ -600,7 +600,7 @@ namespace QUADEDOR.Mda
             this.txtVRealAxleSPeed.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRealAxleSPeed.ControlLabel = "后前速比1";
             this.txtVRealAxleSPeed.DisplayOnly = false;
-            this.txtVRealAxleSPeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVRealAxleSPeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRealAxleSPeed.ErroCode = 0;
             this.txtVRealAxleSPeed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealAxleSPeed.LabelWidth = 150;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ13.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ13.ControlLabel = "后前速比-新状态描述1";
             this.txtCXQ13.DisplayOnly = false;
-            this.txtCXQ13.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCXQ13.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ13.ErroCode = 0;
             this.txtCXQ13.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ13.LabelWidth = 0;
@@ -649,7 +649,7 @@ namespace QUADEDOR.Mda
             this.txtVREADYSALETYPETEXT.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVREADYSALETYPETEXT.ControlLabel = "畅销级别1";
             this.txtVREADYSALETYPETEXT.DisplayOnly = false;
-            this.txtVREADYSALETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVREADYSALETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREADYSALETYPETEXT.ErroCode = 0;
             this.txtVREADYSALETYPETEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREADYSALETYPETEXT.LabelWidth = 100;
@@ -674,7 +674,7 @@ namespace QUADEDOR.Mda
             this.txtVBZ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBZ.ControlLabel = "评审单总体备注1";
             this.txtVBZ.DisplayOnly = false;
-            this.txtVBZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBZ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBZ.ErroCode = 0;
             this.txtVBZ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBZ.LabelWidth = 100;
@@ -701,7 +701,7 @@ namespace QUADEDOR.Mda
             this.cobVAdaptiveType.ControlLabel = "评审单类型1";
             this.cobVAdaptiveType.DisplayOnly = false;
             this.cobVAdaptiveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdaptiveType.ErroCode = 0;
             this.cobVAdaptiveType.LabelWidth = 75;
             this.cobVAdaptiveType.LanguageColumn = "VAdaptiveType";
@@ -713,13 +713,13 @@ namespace QUADEDOR.Mda
             this.cobVAdaptiveType.SelectedIndex = -1;
             this.cobVAdaptiveType.Size = new System.Drawing.Size(168, 20);
             this.cobVAdaptiveType.TabIndex = 146;
-            this.cobVAdaptiveType.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.cobVAdaptiveType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // cbVexportvehicle
             this.cbVexportvehicle.Checked = false;
             this.cbVexportvehicle.ControlDataCol = "Vexportvehicle";
             this.cbVexportvehicle.ControlLabel = "出口车标识";
             this.cbVexportvehicle.DisplayOnly = false;
-            this.cbVexportvehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVexportvehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVexportvehicle.ErroCode = 0;
             this.cbVexportvehicle.LabelLeft = true;
             this.cbVexportvehicle.LabelWidth = 100;
@@ -730,14 +730,14 @@ namespace QUADEDOR.Mda
             this.cbVexportvehicle.Name = "cbVexportvehicle";
             this.cbVexportvehicle.Size = new System.Drawing.Size(120, 27);
             this.cbVexportvehicle.TabIndex = 147;
-            this.cbVexportvehicle.validType = SOLRIFEN.UI.UserControls.ValidType.isNull;
+            this.cbVexportvehicle.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // txtVexportcontract
             this.txtVexportcontract.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtVexportcontract.ControlDataCol = "Vexportcontract";
             this.txtVexportcontract.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVexportcontract.ControlLabel = "出口合同号";
             this.txtVexportcontract.DisplayOnly = false;
-            this.txtVexportcontract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVexportcontract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVexportcontract.ErroCode = 0;
             this.txtVexportcontract.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVexportcontract.LabelWidth = 100;
@@ -761,7 +761,7 @@ namespace QUADEDOR.Mda
             this.txtVexportcountries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVexportcountries.ControlLabel = "出口国家";
             this.txtVexportcountries.DisplayOnly = false;
-            this.txtVexportcountries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtVexportcountries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVexportcountries.ErroCode = 0;
             this.txtVexportcountries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVexportcountries.LabelWidth = 100;

@@ -28,52 +28,52 @@ namespace QUADEDOR.Mda
             // (state "") edit the same fields as a draft.
             if (vFinishState == "" || vFinishState == "00")
             {
-                qsNDealerID.EditMode = ControlEditMode.ReadOnly;
-                qsVProductCode.EditMode = ControlEditMode.ReadOnly;
-                txtVLinkTel.EditMode = ControlEditMode.ReadOnly;
-                txtVTelMan.EditMode = ControlEditMode.ReadOnly;
-                cobVAdaptiveType.EditMode = ControlEditMode.ReadOnly;
-                txtCGK1.EditMode = ControlEditMode.ReadOnly;
-                txtCGK2.EditMode = ControlEditMode.ReadOnly;
-                txtCGK3.EditMode = ControlEditMode.ReadOnly;
-                txtCGK9.EditMode = ControlEditMode.ReadOnly;
-                txtCGK10.EditMode = ControlEditMode.ReadOnly;
-                txtCGK11.EditMode = ControlEditMode.ReadOnly;
-                cobCGK4.EditMode = ControlEditMode.ReadOnly;
-                cobCGK5.EditMode = ControlEditMode.ReadOnly;
-                cobCGK6.EditMode = ControlEditMode.ReadOnly;
-                cobCGK7.EditMode = ControlEditMode.ReadOnly;
-                cobCGK8.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ1.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ2.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ3.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ4.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ5.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ6.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ7.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ8.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ9.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ10.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ11.EditMode = ControlEditMode.ReadOnly;
-                txtCXQ13.EditMode = ControlEditMode.ReadOnly;
-                txtVTyreBrand.EditMode = ControlEditMode.ReadOnly;
-                numNReqireQty.EditMode = ControlEditMode.ReadOnly;
-                dtcDDateOfin.EditMode = ControlEditMode.ReadOnly;
-                txtCJpdb.EditMode = ControlEditMode.ReadOnly;
-                txtVChangeReason.EditMode = ControlEditMode.ReadOnly;
-                cbVexportvehicle.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerID.EditMode = ControlEditMode.NoEdit;
+                qsVProductCode.EditMode = ControlEditMode.NoEdit;
+                txtVLinkTel.EditMode = ControlEditMode.NoEdit;
+                txtVTelMan.EditMode = ControlEditMode.NoEdit;
+                cobVAdaptiveType.EditMode = ControlEditMode.NoEdit;
+                txtCGK1.EditMode = ControlEditMode.NoEdit;
+                txtCGK2.EditMode = ControlEditMode.NoEdit;
+                txtCGK3.EditMode = ControlEditMode.NoEdit;
+                txtCGK9.EditMode = ControlEditMode.NoEdit;
+                txtCGK10.EditMode = ControlEditMode.NoEdit;
+                txtCGK11.EditMode = ControlEditMode.NoEdit;
+                cobCGK4.EditMode = ControlEditMode.NoEdit;
+                cobCGK5.EditMode = ControlEditMode.NoEdit;
+                cobCGK6.EditMode = ControlEditMode.NoEdit;
+                cobCGK7.EditMode = ControlEditMode.NoEdit;
+                cobCGK8.EditMode = ControlEditMode.NoEdit;
+                txtCXQ1.EditMode = ControlEditMode.NoEdit;
+                txtCXQ2.EditMode = ControlEditMode.NoEdit;
+                txtCXQ3.EditMode = ControlEditMode.NoEdit;
+                txtCXQ4.EditMode = ControlEditMode.NoEdit;
+                txtCXQ5.EditMode = ControlEditMode.NoEdit;
+                txtCXQ6.EditMode = ControlEditMode.NoEdit;
+                txtCXQ7.EditMode = ControlEditMode.NoEdit;
+                txtCXQ8.EditMode = ControlEditMode.NoEdit;
+                txtCXQ9.EditMode = ControlEditMode.NoEdit;
+                txtCXQ10.EditMode = ControlEditMode.NoEdit;
+                txtCXQ11.EditMode = ControlEditMode.NoEdit;
+                txtCXQ13.EditMode = ControlEditMode.NoEdit;
+                txtVTyreBrand.EditMode = ControlEditMode.NoEdit;
+                numNReqireQty.EditMode = ControlEditMode.NoEdit;
+                dtcDDateOfin.EditMode = ControlEditMode.NoEdit;
+                txtCJpdb.EditMode = ControlEditMode.NoEdit;
+                txtVChangeReason.EditMode = ControlEditMode.NoEdit;
+                cbVexportvehicle.EditMode = ControlEditMode.NoEdit;
 
                 // The export contract and country fields follow the export-vehicle checkbox. They
                 // can only be edited while the box is checked.
                 if (cbVexportvehicle.Checked)
                 {
-                    txtVexportcontract.EditMode = ControlEditMode.ReadOnly;
-                    txtVexportcountries.EditMode = ControlEditMode.ReadOnly;
+                    txtVexportcontract.EditMode = ControlEditMode.NoEdit;
+                    txtVexportcountries.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtVexportcontract.EditMode = ControlEditMode.Disable;
-                    txtVexportcountries.EditMode = ControlEditMode.Disable;
+                    txtVexportcontract.EditMode = ControlEditMode.NoEdit;
+                    txtVexportcountries.EditMode = ControlEditMode.NoEdit;
                 }
 
             }
@@ -81,42 +81,42 @@ namespace QUADEDOR.Mda
             {
                 // Any state other than "" or "00" locks every base field, including both export
                 // fields, whatever the checkbox shows.
-                qsNDealerID.EditMode = ControlEditMode.Disable;
-                qsVProductCode.EditMode = ControlEditMode.Disable;
-                txtVLinkTel.EditMode = ControlEditMode.Disable;
-                txtVTelMan.EditMode = ControlEditMode.Disable;
-                cobVAdaptiveType.EditMode = ControlEditMode.Disable;
-                txtCGK1.EditMode = ControlEditMode.Disable;
-                txtCGK2.EditMode = ControlEditMode.Disable;
-                txtCGK3.EditMode = ControlEditMode.Disable;
-                txtCGK9.EditMode = ControlEditMode.Disable;
-                txtCGK10.EditMode = ControlEditMode.Disable;
-                txtCGK11.EditMode = ControlEditMode.Disable;
-                cobCGK4.EditMode = ControlEditMode.Disable;
-                cobCGK5.EditMode = ControlEditMode.Disable;
-                cobCGK6.EditMode = ControlEditMode.Disable;
-                cobCGK7.EditMode = ControlEditMode.Disable;
-                cobCGK8.EditMode = ControlEditMode.Disable;
-                txtCXQ1.EditMode = ControlEditMode.Disable;
-                txtCXQ2.EditMode = ControlEditMode.Disable;
-                txtCXQ3.EditMode = ControlEditMode.Disable;
-                txtCXQ4.EditMode = ControlEditMode.Disable;
-                txtCXQ5.EditMode = ControlEditMode.Disable;
-                txtCXQ6.EditMode = ControlEditMode.Disable;
-                txtCXQ7.EditMode = ControlEditMode.Disable;
-                txtCXQ8.EditMode = ControlEditMode.Disable;
-                txtCXQ9.EditMode = ControlEditMode.Disable;
-                txtCXQ10.EditMode = ControlEditMode.Disable;
-                txtCXQ11.EditMode = ControlEditMode.Disable;
-                txtCXQ13.EditMode = ControlEditMode.Disable;
-                txtVTyreBrand.EditMode = ControlEditMode.Disable;
-                numNReqireQty.EditMode = ControlEditMode.Disable;
-                dtcDDateOfin.EditMode = ControlEditMode.Disable;
-                txtCJpdb.EditMode = ControlEditMode.Disable;
-                txtVChangeReason.EditMode = ControlEditMode.Disable;
-                cbVexportvehicle.EditMode = ControlEditMode.Disable;
-                txtVexportcontract.EditMode = ControlEditMode.Disable;
-                txtVexportcountries.EditMode = ControlEditMode.Disable;
+                qsNDealerID.EditMode = ControlEditMode.NoEdit;
+                qsVProductCode.EditMode = ControlEditMode.NoEdit;
+                txtVLinkTel.EditMode = ControlEditMode.NoEdit;
+                txtVTelMan.EditMode = ControlEditMode.NoEdit;
+                cobVAdaptiveType.EditMode = ControlEditMode.NoEdit;
+                txtCGK1.EditMode = ControlEditMode.NoEdit;
+                txtCGK2.EditMode = ControlEditMode.NoEdit;
+                txtCGK3.EditMode = ControlEditMode.NoEdit;
+                txtCGK9.EditMode = ControlEditMode.NoEdit;
+                txtCGK10.EditMode = ControlEditMode.NoEdit;
+                txtCGK11.EditMode = ControlEditMode.NoEdit;
+                cobCGK4.EditMode = ControlEditMode.NoEdit;
+                cobCGK5.EditMode = ControlEditMode.NoEdit;
+                cobCGK6.EditMode = ControlEditMode.NoEdit;
+                cobCGK7.EditMode = ControlEditMode.NoEdit;
+                cobCGK8.EditMode = ControlEditMode.NoEdit;
+                txtCXQ1.EditMode = ControlEditMode.NoEdit;
+                txtCXQ2.EditMode = ControlEditMode.NoEdit;
+                txtCXQ3.EditMode = ControlEditMode.NoEdit;
+                txtCXQ4.EditMode = ControlEditMode.NoEdit;
+                txtCXQ5.EditMode = ControlEditMode.NoEdit;
+                txtCXQ6.EditMode = ControlEditMode.NoEdit;
+                txtCXQ7.EditMode = ControlEditMode.NoEdit;
+                txtCXQ8.EditMode = ControlEditMode.NoEdit;
+                txtCXQ9.EditMode = ControlEditMode.NoEdit;
+                txtCXQ10.EditMode = ControlEditMode.NoEdit;
+                txtCXQ11.EditMode = ControlEditMode.NoEdit;
+                txtCXQ13.EditMode = ControlEditMode.NoEdit;
+                txtVTyreBrand.EditMode = ControlEditMode.NoEdit;
+                numNReqireQty.EditMode = ControlEditMode.NoEdit;
+                dtcDDateOfin.EditMode = ControlEditMode.NoEdit;
+                txtCJpdb.EditMode = ControlEditMode.NoEdit;
+                txtVChangeReason.EditMode = ControlEditMode.NoEdit;
+                cbVexportvehicle.EditMode = ControlEditMode.NoEdit;
+                txtVexportcontract.EditMode = ControlEditMode.NoEdit;
+                txtVexportcountries.EditMode = ControlEditMode.NoEdit;
             }
             #region 试制状态
             // Each stage block below assigns its fields in every branch. Because of this, a
@@ -126,16 +126,16 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_QY")
                 {
-                    txtCPSBZ10.EditMode = ControlEditMode.ReadOnly;
+                    txtCPSBZ10.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtCPSBZ10.EditMode = ControlEditMode.Disable;
+                    txtCPSBZ10.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
-                txtCPSBZ10.EditMode = ControlEditMode.Disable;
+                txtCPSBZ10.EditMode = ControlEditMode.NoEdit;
             }
             #endregion
 
@@ -144,16 +144,16 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_JH")
                 {
-                    txtCPSBZ1.EditMode = ControlEditMode.ReadOnly;
+                    txtCPSBZ1.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtCPSBZ1.EditMode = ControlEditMode.Disable;
+                    txtCPSBZ1.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
-                txtCPSBZ1.EditMode = ControlEditMode.Disable;
+                txtCPSBZ1.EditMode = ControlEditMode.NoEdit;
             }
             #endregion
 
@@ -162,16 +162,16 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_SC")
                 {
-                    txtCPSBZ2.EditMode = ControlEditMode.ReadOnly;
+                    txtCPSBZ2.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtCPSBZ2.EditMode = ControlEditMode.Disable;
+                    txtCPSBZ2.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
-                txtCPSBZ2.EditMode = ControlEditMode.Disable;
+                txtCPSBZ2.EditMode = ControlEditMode.NoEdit;
             }
             #endregion
 
@@ -180,23 +180,23 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_PS")
                 {
-                    txtCPSBZ3.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ4.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ5.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ6.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ7.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ8.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ9.EditMode = ControlEditMode.ReadOnly;
-                    txtCPSBZ11.EditMode = ControlEditMode.ReadOnly;
-                    dtcDYjScSj.EditMode = ControlEditMode.ReadOnly;
-                    txtCZhFk.EditMode = ControlEditMode.ReadOnly;
-                    txtCPsbz12.EditMode = ControlEditMode.ReadOnly;
-                    cobVProductType.EditMode = ControlEditMode.ReadOnly;
-                    cobVDesigner.EditMode = ControlEditMode.ReadOnly;
-                    dtcDDesigner.EditMode = ControlEditMode.ReadOnly;
-                    dtcDManufacture.EditMode = ControlEditMode.ReadOnly;
-                    dtcDFirstDate.EditMode = ControlEditMode.ReadOnly;
-                    txtVNewsalType.EditMode = ControlEditMode.ReadOnly;
+                    txtCPSBZ3.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ4.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ5.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ6.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ7.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ8.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ9.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ11.EditMode = ControlEditMode.NoEdit;
+                    dtcDYjScSj.EditMode = ControlEditMode.NoEdit;
+                    txtCZhFk.EditMode = ControlEditMode.NoEdit;
+                    txtCPsbz12.EditMode = ControlEditMode.NoEdit;
+                    cobVProductType.EditMode = ControlEditMode.NoEdit;
+                    cobVDesigner.EditMode = ControlEditMode.NoEdit;
+                    dtcDDesigner.EditMode = ControlEditMode.NoEdit;
+                    dtcDManufacture.EditMode = ControlEditMode.NoEdit;
+                    dtcDFirstDate.EditMode = ControlEditMode.NoEdit;
+                    txtVNewsalType.EditMode = ControlEditMode.NoEdit;
                     // The label is reloaded after the edit mode changes so that its look matches
                     // the new mode.
                     txtVNewsalType.ReloadLabel();
@@ -227,47 +227,47 @@ namespace QUADEDOR.Mda
                 }
                 else
                 {
-                    txtCPSBZ3.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ4.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ5.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ6.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ7.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ8.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ9.EditMode = ControlEditMode.Disable;
-                    txtCPSBZ11.EditMode = ControlEditMode.Disable;
-                    dtcDYjScSj.EditMode = ControlEditMode.Disable;
-                    txtCZhFk.EditMode = ControlEditMode.Disable;
-                    txtCPsbz12.EditMode = ControlEditMode.Disable;
-                    cobVProductType.EditMode = ControlEditMode.Disable;
-                    cobVDesigner.EditMode = ControlEditMode.Disable;
-                    dtcDDesigner.EditMode = ControlEditMode.Disable;
-                    dtcDManufacture.EditMode = ControlEditMode.Disable;
-                    dtcDFirstDate.EditMode = ControlEditMode.Disable;
-                    txtVNewsalType.EditMode = ControlEditMode.Disable;
+                    txtCPSBZ3.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ4.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ5.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ6.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ7.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ8.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ9.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ11.EditMode = ControlEditMode.NoEdit;
+                    dtcDYjScSj.EditMode = ControlEditMode.NoEdit;
+                    txtCZhFk.EditMode = ControlEditMode.NoEdit;
+                    txtCPsbz12.EditMode = ControlEditMode.NoEdit;
+                    cobVProductType.EditMode = ControlEditMode.NoEdit;
+                    cobVDesigner.EditMode = ControlEditMode.NoEdit;
+                    dtcDDesigner.EditMode = ControlEditMode.NoEdit;
+                    dtcDManufacture.EditMode = ControlEditMode.NoEdit;
+                    dtcDFirstDate.EditMode = ControlEditMode.NoEdit;
+                    txtVNewsalType.EditMode = ControlEditMode.NoEdit;
                     txtVNewsalType.ReloadLabel();
                 }
             }
             else
             {
-                txtCPSBZ3.EditMode = ControlEditMode.Disable;
-                txtCPSBZ4.EditMode = ControlEditMode.Disable;
-                txtCPSBZ5.EditMode = ControlEditMode.Disable;
-                txtCPSBZ6.EditMode = ControlEditMode.Disable;
-                txtCPSBZ7.EditMode = ControlEditMode.Disable;
-                txtCPSBZ8.EditMode = ControlEditMode.Disable;
-                txtCPSBZ9.EditMode = ControlEditMode.Disable;
-                txtCPSBZ11.EditMode = ControlEditMode.Disable;
-                dtcDYjScSj.EditMode = ControlEditMode.Disable;
-                txtCZhFk.EditMode = ControlEditMode.Disable;
-                txtCPsbz12.EditMode = ControlEditMode.Disable;
-                cobVProductType.EditMode = ControlEditMode.Disable;
-                cobVDesigner.EditMode = ControlEditMode.Disable;
-                dtcDDesigner.EditMode = ControlEditMode.Disable;
-                dtcDManufacture.EditMode = ControlEditMode.Disable;
-                dtcDFirstDate.EditMode = ControlEditMode.Disable;
+                txtCPSBZ3.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ4.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ5.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ6.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ7.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ8.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ9.EditMode = ControlEditMode.NoEdit;
+                txtCPSBZ11.EditMode = ControlEditMode.NoEdit;
+                dtcDYjScSj.EditMode = ControlEditMode.NoEdit;
+                txtCZhFk.EditMode = ControlEditMode.NoEdit;
+                txtCPsbz12.EditMode = ControlEditMode.NoEdit;
+                cobVProductType.EditMode = ControlEditMode.NoEdit;
+                cobVDesigner.EditMode = ControlEditMode.NoEdit;
+                dtcDDesigner.EditMode = ControlEditMode.NoEdit;
+                dtcDManufacture.EditMode = ControlEditMode.NoEdit;
+                dtcDFirstDate.EditMode = ControlEditMode.NoEdit;
                 // ReloadLabel is not called in this branch, unlike the other branch that disables
                 // txtVNewsalType.
-                txtVNewsalType.EditMode = ControlEditMode.Disable;
+                txtVNewsalType.EditMode = ControlEditMode.NoEdit;
             }
             #endregion 批量
 
@@ -276,16 +276,16 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050")
                 {
-                    txtCJxsFk.EditMode = ControlEditMode.Disable;
+                    txtCJxsFk.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtCJxsFk.EditMode = ControlEditMode.Disable;
+                    txtCJxsFk.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
-                txtCJxsFk.EditMode = ControlEditMode.Disable;
+                txtCJxsFk.EditMode = ControlEditMode.NoEdit;
             }
             #endregion
 
@@ -294,16 +294,16 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_RWXD")
                 {
-                    txtCSqBh.EditMode = ControlEditMode.ReadOnly;
+                    txtCSqBh.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtCSqBh.EditMode = ControlEditMode.Disable;
+                    txtCSqBh.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
-                txtCSqBh.EditMode = ControlEditMode.Disable;
+                txtCSqBh.EditMode = ControlEditMode.NoEdit;
             }
             #endregion
 
@@ -314,36 +314,36 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_TZD")
                 {
-                    qsCCpdm.EditMode = ControlEditMode.Disable;
-                    txtVProblemNo.EditMode = ControlEditMode.ReadOnly;
+                    qsCCpdm.EditMode = ControlEditMode.NoEdit;
+                    txtVProblemNo.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    qsCCpdm.EditMode = ControlEditMode.Disable;
-                    txtVProblemNo.EditMode = ControlEditMode.Disable;
+                    qsCCpdm.EditMode = ControlEditMode.NoEdit;
+                    txtVProblemNo.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
             {
                 // For states other than "10", qsCCpdm is disabled here. The nested check below
                 // then handles state "11".
-                qsCCpdm.EditMode = ControlEditMode.Disable;
+                qsCCpdm.EditMode = ControlEditMode.NoEdit;
 
                 #region 调整单
                 if (vFinishState == "11")
                 {
                     if (parent.VTranCode == "UI_SAL_MDA_0050_TZD")
                     {
-                        txtVProblemNo.EditMode = ControlEditMode.ReadOnly;
+                        txtVProblemNo.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
-                        txtVProblemNo.EditMode = ControlEditMode.Disable;
+                        txtVProblemNo.EditMode = ControlEditMode.NoEdit;
                     }
                 }
                 else
                 {
-                    txtVProblemNo.EditMode = ControlEditMode.Disable;
+                    txtVProblemNo.EditMode = ControlEditMode.NoEdit;
                 }
                 #endregion
             }
@@ -471,7 +471,7 @@ namespace QUADEDOR.Mda
             }
             // In viewing mode there are no edits to save, so the method returns false without
             // showing a message.
-            if (this.groupBoxControl.RecordState == ContainerState.Viewing) return blnRet;
+            if (this.groupBoxControl.RecordState == ContainerState.NotModify) return blnRet;
             AdaptiveProduct blMaster = new AdaptiveProduct();
             blMaster = this.groupBoxControl.GetNeededSaveRecord<AdaptiveProduct>();
             if (!ValidCheckDateTime(blMaster))

@@ -48,7 +48,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Cancel, ToolButton.Confirm, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Confirm, ToolButton.Close };
         }
 
         /// <summary> 

@@ -49,7 +49,7 @@ namespace QUADEDOR.Mda
             this.rtbVMark.ControlDataCol = "";
             this.rtbVMark.ControlLabel = "label1";
             this.rtbVMark.DisplayOnly = false;
-            this.rtbVMark.EditMode = ControlEditMode.Normal;
+            this.rtbVMark.EditMode = ControlEditMode.AnyEdit;
             this.rtbVMark.ErroCode = 0;
             this.rtbVMark.ForceLengthLimit = false;
             this.rtbVMark.LabelWidth = 0x5f;
@@ -90,7 +90,7 @@ namespace QUADEDOR.Mda
             this.vLanguageColumn = vLanguageColumn;
             this.vLanguageTable = vLanguageTable;
             this.parent = parent;
-            base.FormSize = BaseForm.FormMeasure.Height426;
+            base.FormSize = BaseForm.FormMeasure.Other;
             base.Size = new Size(650, 360);
             if (this.vControlCode == "VBZ")
             {
@@ -118,7 +118,7 @@ namespace QUADEDOR.Mda
             this.vLanguageColumn = vLanguageColumn;
             this.vLanguageTable = vLanguageTable;
             this.parentAll = parent;
-            base.FormSize = BaseForm.FormMeasure.Height426;
+            base.FormSize = BaseForm.FormMeasure.Other;
             base.Size = new Size(650, 360);
             if (this.vControlCode == "VBZ")
             {
@@ -145,14 +145,14 @@ namespace QUADEDOR.Mda
         {
             if (this.vFinishState == "99")
             {
-                this.rtbVMark.EditMode = ControlEditMode.ReadOnly;
-                base.ChangeToolStripButtonVisible(ToolButton.EDIT, false);
+                this.rtbVMark.EditMode = ControlEditMode.NoEdit;
+                base.ChangeToolStripButtonVisible(ToolButton.Modify, false);
             }
         }
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.EDIT, ToolButton.VIEW };
+            base.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Browse };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -160,7 +160,7 @@ namespace QUADEDOR.Mda
             bool flag = true;
             switch (((ToolButton) itemIndex))
             {
-                case ToolButton.EDIT:
+                case ToolButton.Modify:
                     flag = this.DoSaveOrUpdateText();
                     break;
             }

@@ -8,13 +8,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BASProxy;
-using QUADEDOR.Proxy.BASProxy.Model;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Global;
-using QUADEDOR.SYS03.ClsCommon;
 using QUADEDOR.SYS03.TemplateForms;
 namespace QUADEDOR.Mda
 {

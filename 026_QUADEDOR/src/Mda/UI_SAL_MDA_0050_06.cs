@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using DMS.Common;
 using QUADEDOR.SYS03.TemplateForms;
 
 namespace QUADEDOR.Mda
@@ -35,7 +34,7 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)btnIndex)
             {
-                case (ToolButton.Execute):
+                case (ToolButton.Confirm):
                     // Closes the dialog with the print outcome; setting DialogResult on a modal
                     // form ends ShowDialog.
                     this.DialogResult = print;

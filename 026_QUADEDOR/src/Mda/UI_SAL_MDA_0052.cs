@@ -10,6 +10,8 @@ using QUADEDOR.Proxy;
 
 using System.ComponentModel;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 
 
@@ -120,7 +122,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.ControlLabel = "userLabel1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "vFinishState";
@@ -140,7 +142,7 @@ namespace QUADEDOR.Mda
             this.dtVBeginDate.ControlDataCol = "";
             this.dtVBeginDate.ControlLabel = "userLabel1";
             this.dtVBeginDate.DisplayOnly = false;
-            this.dtVBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtVBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVBeginDate.ErroCode = 0;
             this.dtVBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVBeginDate.LabelWidth = 100;
@@ -153,7 +155,7 @@ namespace QUADEDOR.Mda
             this.dtVBeginDate.ShowUpDown = false;
             this.dtVBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtVBeginDate.TabIndex = 2;
-            this.dtVBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -176,7 +178,7 @@ namespace QUADEDOR.Mda
             this.dtVEndDate.ControlDataCol = "";
             this.dtVEndDate.ControlLabel = "";
             this.dtVEndDate.DisplayOnly = false;
-            this.dtVEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtVEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVEndDate.ErroCode = 0;
             this.dtVEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVEndDate.LabelWidth = 1;
@@ -189,7 +191,7 @@ namespace QUADEDOR.Mda
             this.dtVEndDate.ShowUpDown = false;
             this.dtVEndDate.Size = new System.Drawing.Size(133, 27);
             this.dtVEndDate.TabIndex = 4;
-            this.dtVEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerID
             // 
@@ -198,7 +200,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerID.ControlDataCol = "|";
             this.qsNDealerID.ControlLabel = "userLabel1";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -226,7 +228,7 @@ namespace QUADEDOR.Mda
             this.cobVAdaptiveType.ControlLabel = "userLabel1";
             this.cobVAdaptiveType.DisplayOnly = false;
             this.cobVAdaptiveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVAdaptiveType.ErroCode = 0;
             this.cobVAdaptiveType.LabelWidth = 100;
             this.cobVAdaptiveType.LanguageColumn = "VAdaptiveType";
@@ -285,10 +287,10 @@ namespace QUADEDOR.Mda
         private void SetDealer()
         {
             //专营商
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.ServiceDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 //取得登录用户的专营商代码
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
                     // Dealer and service-dealer logins differ only in the organisation type code
                     // passed here.
@@ -302,10 +304,10 @@ namespace QUADEDOR.Mda
                 // name and code in that order and is locked, so the search can never widen past
                 // their dealer.
                 qsNDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Not_Editable;
+                qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             //大区
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization==QUADEDOR.Global.BusinessOrganization.BigSetion)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization==QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 //取得登录用户的大区代码
                  this.personOrgDealer= SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -316,8 +318,8 @@ namespace QUADEDOR.Mda
                 qsNDealerID.BindingSource("26838", vals, "NDealerId", "VDealerShortName", "VDealerCode");
             }
             //省公司
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Province
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DPCC)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 //取得登录用户的服务公司或省公司代码
                 string[] vals = { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", QUADEDOR.Global.RunTimeInformation.Userid.ToString(), "%", "0" };//省公司、服务公司(查询结尾的那个)
@@ -333,7 +335,7 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             //Create是新建Save是保存Modify是修改Delete是删除Reload是重新加载Export是输出Cancel是取消Retrieve是检索Print是打印Select是选择ProdEvent是生产件事件信息
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonPrint, ToolButton.buttonCancel, ToolButton.buttonOutput, ToolButton.buttonExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         //工具栏点击响应
@@ -342,7 +344,7 @@ namespace QUADEDOR.Mda
             // Any toolbar button other than Retrieve reports success without doing anything here.
             bool resultfalse = true;
             ToolButton tool = (ToolButton)itemIndex;
-            if (tool == ToolButton.buttonRetrieve)
+            if (tool == ToolButton.Refresh)
             {
                 resultfalse = RetrieveData();
             }
@@ -384,7 +386,7 @@ namespace QUADEDOR.Mda
             this.dgvMaintain.SetDataSource<ProductMasterDataSVC.AdaptiveProduct>(this.doName, new BindingList<ProductMasterDataSVC.AdaptiveProduct>());
 
             //设置开始时间
-            this.dtVBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.FirstDayInMonth);
+            this.dtVBeginDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthBegin);
 
             // With the begin date set to the first of the month, the default range runs from month
             // start to today, e.g. the 1st through the 17th.

@@ -34,7 +34,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ9.ControlLabel = "车轮及轮胎-新状态描述1";
             this.txtCXQ9.DisplayOnly = false;
-            this.txtCXQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ9.ErroCode = 0;
             this.txtCXQ9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ9.LabelWidth = 0;
@@ -60,7 +60,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ8.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ8.ControlLabel = "车架-新状态描述1";
             this.txtCXQ8.DisplayOnly = false;
-            this.txtCXQ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ8.ErroCode = 0;
             this.txtCXQ8.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ8.LabelWidth = 0;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ7.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ7.ControlLabel = "车箱-新状态描述1";
             this.txtCXQ7.DisplayOnly = false;
-            this.txtCXQ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ7.ErroCode = 0;
             this.txtCXQ7.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ7.LabelWidth = 0;
@@ -112,7 +112,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ6.ControlLabel = "驾驶室-新状态描述1";
             this.txtCXQ6.DisplayOnly = false;
-            this.txtCXQ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ6.ErroCode = 0;
             this.txtCXQ6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ6.LabelWidth = 0;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ5.ControlLabel = "前/后桥-新状态描述1";
             this.txtCXQ5.DisplayOnly = false;
-            this.txtCXQ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ5.ErroCode = 0;
             this.txtCXQ5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ5.LabelWidth = 0;
@@ -164,7 +164,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ4.ControlLabel = "变速箱-新状态描述1";
             this.txtCXQ4.DisplayOnly = false;
-            this.txtCXQ4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ4.ErroCode = 0;
             this.txtCXQ4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ4.LabelWidth = 0;
@@ -190,7 +190,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ3.ControlLabel = "离合器-新状态描述1";
             this.txtCXQ3.DisplayOnly = false;
-            this.txtCXQ3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ3.ErroCode = 0;
             this.txtCXQ3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ3.LabelWidth = 0;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ2.ControlLabel = "发动机-新状态描述1";
             this.txtCXQ2.DisplayOnly = false;
-            this.txtCXQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ2.ErroCode = 0;
             this.txtCXQ2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ2.LabelWidth = 0;
@@ -242,7 +242,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ1.ControlLabel = "铭牌打印型号-新状态描述1";
             this.txtCXQ1.DisplayOnly = false;
-            this.txtCXQ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCXQ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ1.ErroCode = 0;
             this.txtCXQ1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ1.LabelWidth = 0;
@@ -268,7 +268,7 @@ namespace QUADEDOR.Mda
             this.numNReqireQty.ControlLabel = "需求数量1";
             this.numNReqireQty.DecimalPlaces = 0;
             this.numNReqireQty.DisplayOnly = false;
-            this.numNReqireQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.numNReqireQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNReqireQty.ErroCode = 0;
             this.numNReqireQty.LabelWidth = 60;
             this.numNReqireQty.LanguageColumn = "NReqireQty";
@@ -291,7 +291,7 @@ namespace QUADEDOR.Mda
             this.numNReqireQty.TabStop = false;
             this.numNReqireQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNReqireQty.ThousandSeparator = false;
-            this.numNReqireQty.validType = SOLRIFEN.UI.UserControls.ValidType.iNumeric;
+            this.numNReqireQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVTyreBrand
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.Mda
             this.txtVTyreBrand.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTyreBrand.ControlLabel = "轮胎品牌1";
             this.txtVTyreBrand.DisplayOnly = false;
-            this.txtVTyreBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVTyreBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTyreBrand.ErroCode = 0;
             this.txtVTyreBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyreBrand.LabelWidth = 150;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Mda
             this.txtVOthers.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOthers.ControlLabel = "其它1";
             this.txtVOthers.DisplayOnly = false;
-            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVOthers.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOthers.ErroCode = 0;
             this.txtVOthers.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOthers.LabelWidth = 150;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Mda
             this.txtVColorText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVColorText.ControlLabel = "颜色1";
             this.txtVColorText.DisplayOnly = false;
-            this.txtVColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVColorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVColorText.ErroCode = 0;
             this.txtVColorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVColorText.LabelWidth = 150;
@@ -382,7 +382,7 @@ namespace QUADEDOR.Mda
             this.txtVWheelBaseText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVWheelBaseText.ControlLabel = "轴距1";
             this.txtVWheelBaseText.DisplayOnly = false;
-            this.txtVWheelBaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVWheelBaseText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVWheelBaseText.ErroCode = 0;
             this.txtVWheelBaseText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVWheelBaseText.LabelWidth = 150;
@@ -409,7 +409,7 @@ namespace QUADEDOR.Mda
             this.txtVTyreTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTyreTypeText.ControlLabel = "车轮及轮胎1";
             this.txtVTyreTypeText.DisplayOnly = false;
-            this.txtVTyreTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVTyreTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTyreTypeText.ErroCode = 0;
             this.txtVTyreTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTyreTypeText.LabelWidth = 150;
@@ -436,7 +436,7 @@ namespace QUADEDOR.Mda
             this.txtVFrameText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFrameText.ControlLabel = "车架1";
             this.txtVFrameText.DisplayOnly = false;
-            this.txtVFrameText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVFrameText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFrameText.ErroCode = 0;
             this.txtVFrameText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFrameText.LabelWidth = 150;
@@ -463,7 +463,7 @@ namespace QUADEDOR.Mda
             this.txtVCarriageText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCarriageText.ControlLabel = "车箱1";
             this.txtVCarriageText.DisplayOnly = false;
-            this.txtVCarriageText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVCarriageText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCarriageText.ErroCode = 0;
             this.txtVCarriageText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCarriageText.LabelWidth = 150;
@@ -490,7 +490,7 @@ namespace QUADEDOR.Mda
             this.txtVCabText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCabText.ControlLabel = "驾驶室1";
             this.txtVCabText.DisplayOnly = false;
-            this.txtVCabText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVCabText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCabText.ErroCode = 0;
             this.txtVCabText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCabText.LabelWidth = 150;
@@ -517,7 +517,7 @@ namespace QUADEDOR.Mda
             this.txtVRealAxle.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRealAxle.ControlLabel = "前/后桥1";
             this.txtVRealAxle.DisplayOnly = false;
-            this.txtVRealAxle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVRealAxle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRealAxle.ErroCode = 0;
             this.txtVRealAxle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealAxle.LabelWidth = 150;
@@ -544,7 +544,7 @@ namespace QUADEDOR.Mda
             this.txtVGearBoxAndModelText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVGearBoxAndModelText.ControlLabel = "变速箱1";
             this.txtVGearBoxAndModelText.DisplayOnly = false;
-            this.txtVGearBoxAndModelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVGearBoxAndModelText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGearBoxAndModelText.ErroCode = 0;
             this.txtVGearBoxAndModelText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGearBoxAndModelText.LabelWidth = 150;
@@ -571,7 +571,7 @@ namespace QUADEDOR.Mda
             this.txtVClutchText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVClutchText.ControlLabel = "离合器1";
             this.txtVClutchText.DisplayOnly = false;
-            this.txtVClutchText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVClutchText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVClutchText.ErroCode = 0;
             this.txtVClutchText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClutchText.LabelWidth = 150;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Mda
             this.txtVEngFactoryText.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVEngFactoryText.ControlLabel = "发动机1";
             this.txtVEngFactoryText.DisplayOnly = false;
-            this.txtVEngFactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVEngFactoryText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngFactoryText.ErroCode = 0;
             this.txtVEngFactoryText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngFactoryText.LabelWidth = 150;
@@ -625,7 +625,7 @@ namespace QUADEDOR.Mda
             this.txtVNamePlate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVNamePlate.ControlLabel = "铭牌打印型号1";
             this.txtVNamePlate.DisplayOnly = false;
-            this.txtVNamePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVNamePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNamePlate.ErroCode = 0;
             this.txtVNamePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNamePlate.LabelWidth = 150;
@@ -651,7 +651,7 @@ namespace QUADEDOR.Mda
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBillNO.ControlLabel = "评审单编号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 114;
@@ -677,7 +677,7 @@ namespace QUADEDOR.Mda
             this.txtVTelMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTelMan.ControlLabel = "联系人1";
             this.txtVTelMan.DisplayOnly = false;
-            this.txtVTelMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVTelMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTelMan.ErroCode = 0;
             this.txtVTelMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTelMan.LabelWidth = 65;
@@ -703,7 +703,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealerCode";
             this.qsNDealerID.ControlLabel = "经销商ID1";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -720,7 +720,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerID.SubordinateLength = 101;
             this.qsNDealerID.TabIndex = 2;
             this.qsNDealerID.TabStop = false;
-            this.qsNDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -728,7 +728,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "操作日期1";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 65;
@@ -742,7 +742,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperate.Size = new System.Drawing.Size(158, 20);
             this.dtcDOperate.TabIndex = 1;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.iDateTime;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVDesignVehicleType
             // 
@@ -751,7 +751,7 @@ namespace QUADEDOR.Mda
             this.txtVDesignVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDesignVehicleType.ControlLabel = "设计型号1";
             this.txtVDesignVehicleType.DisplayOnly = false;
-            this.txtVDesignVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVDesignVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDesignVehicleType.ErroCode = 0;
             this.txtVDesignVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDesignVehicleType.LabelWidth = 65;
@@ -777,7 +777,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkTel.ControlLabel = "联系电话1";
             this.txtVLinkTel.DisplayOnly = false;
-            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtVLinkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkTel.ErroCode = 0;
             this.txtVLinkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkTel.LabelWidth = 70;
@@ -803,7 +803,7 @@ namespace QUADEDOR.Mda
             this.txtCGK11.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK11.ControlLabel = "空载运距1";
             this.txtCGK11.DisplayOnly = false;
-            this.txtCGK11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCGK11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK11.ErroCode = 0;
             this.txtCGK11.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK11.LabelWidth = 90;
@@ -829,7 +829,7 @@ namespace QUADEDOR.Mda
             this.txtCGK10.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK10.ControlLabel = "实际载荷运距1";
             this.txtCGK10.DisplayOnly = false;
-            this.txtCGK10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCGK10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK10.ErroCode = 0;
             this.txtCGK10.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK10.LabelWidth = 90;
@@ -855,7 +855,7 @@ namespace QUADEDOR.Mda
             this.txtCGK9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK9.ControlLabel = "实际载荷1";
             this.txtCGK9.DisplayOnly = false;
-            this.txtCGK9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCGK9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK9.ErroCode = 0;
             this.txtCGK9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK9.LabelWidth = 90;
@@ -881,7 +881,7 @@ namespace QUADEDOR.Mda
             this.txtCGK3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCGK3.ControlLabel = "空载行驶速度(km/h)1";
             this.txtCGK3.DisplayOnly = false;
-            this.txtCGK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCGK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK3.ErroCode = 0;
             this.txtCGK3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK3.LabelWidth = 150;
@@ -907,7 +907,7 @@ namespace QUADEDOR.Mda
             this.txtCGK2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCGK2.ControlLabel = "实际载荷行驶速度(km/h)1";
             this.txtCGK2.DisplayOnly = false;
-            this.txtCGK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditableControl;
+            this.txtCGK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCGK2.ErroCode = 0;
             this.txtCGK2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK2.LabelWidth = 150;

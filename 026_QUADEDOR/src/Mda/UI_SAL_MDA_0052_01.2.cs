@@ -5,9 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
-using QUADEDOR.Common.Common;
-using QUADEDOR.Proxy.ProxyService.WebMetaProxy;
-using QUADEDOR.Proxy.ProxyService.WebProxy;
 
 namespace QUADEDOR.Mda
 {
@@ -35,7 +32,7 @@ namespace QUADEDOR.Mda
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(154, 20);
             this.labelControl1.TabIndex = 13;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl2
             // 
@@ -51,7 +48,7 @@ namespace QUADEDOR.Mda
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(154, 20);
             this.labelControl2.TabIndex = 14;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl3
             // 
@@ -67,7 +64,7 @@ namespace QUADEDOR.Mda
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(235, 20);
             this.labelControl3.TabIndex = 81;
-            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl4
             // 
@@ -83,7 +80,7 @@ namespace QUADEDOR.Mda
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(346, 20);
             this.labelControl4.TabIndex = 82;
-            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl5
             // 
@@ -99,7 +96,7 @@ namespace QUADEDOR.Mda
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(296, 20);
             this.labelControl5.TabIndex = 83;
-            this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl6
             // 
@@ -115,7 +112,7 @@ namespace QUADEDOR.Mda
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(154, 20);
             this.labelControl6.TabIndex = 80;
-            this.labelControl6.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl6.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl7
             // 
@@ -131,7 +128,7 @@ namespace QUADEDOR.Mda
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Size = new System.Drawing.Size(154, 25);
             this.labelControl7.TabIndex = 78;
-            this.labelControl7.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl7.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl8
             // 
@@ -147,7 +144,7 @@ namespace QUADEDOR.Mda
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Size = new System.Drawing.Size(258, 20);
             this.labelControl8.TabIndex = 98;
-            this.labelControl8.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl8.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl9
             // 
@@ -163,7 +160,7 @@ namespace QUADEDOR.Mda
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Size = new System.Drawing.Size(99, 20);
             this.labelControl9.TabIndex = 102;
-            this.labelControl9.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl9.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // labelControl13
@@ -180,7 +177,7 @@ namespace QUADEDOR.Mda
             this.labelControl13.Name = "labelControl13";
             this.labelControl13.Size = new System.Drawing.Size(99, 20);
             this.labelControl13.TabIndex = 106;
-            this.labelControl13.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl13.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBoxControl
             // 
@@ -375,7 +372,7 @@ namespace QUADEDOR.Mda
             this.cobVAdaptiveType.ControlLabel = "评审单类型1";
             this.cobVAdaptiveType.DisplayOnly = false;
             this.cobVAdaptiveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVAdaptiveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVAdaptiveType.ErroCode = 0;
             this.cobVAdaptiveType.LabelWidth = 75;
             this.cobVAdaptiveType.LanguageColumn = "VAdaptiveType";
@@ -388,7 +385,7 @@ namespace QUADEDOR.Mda
             this.cobVAdaptiveType.Size = new System.Drawing.Size(187, 20);
             this.cobVAdaptiveType.TabIndex = 217;
             this.cobVAdaptiveType.TabStop = false;
-            this.cobVAdaptiveType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVAdaptiveType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRealAxleSPeed
             // 
@@ -397,7 +394,7 @@ namespace QUADEDOR.Mda
             this.txtVRealAxleSPeed.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRealAxleSPeed.ControlLabel = "后前速比1";
             this.txtVRealAxleSPeed.DisplayOnly = false;
-            this.txtVRealAxleSPeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRealAxleSPeed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRealAxleSPeed.ErroCode = 0;
             this.txtVRealAxleSPeed.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRealAxleSPeed.LabelWidth = 150;
@@ -423,7 +420,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ13.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCXQ13.ControlLabel = "后前速比-新状态描述1";
             this.txtCXQ13.DisplayOnly = false;
-            this.txtCXQ13.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCXQ13.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCXQ13.ErroCode = 0;
             this.txtCXQ13.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ13.LabelWidth = 0;
@@ -449,7 +446,7 @@ namespace QUADEDOR.Mda
             this.txtCGK1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCGK1.ControlLabel = "车辆是否上牌及吨位要求1";
             this.txtCGK1.DisplayOnly = false;
-            this.txtCGK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCGK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCGK1.ErroCode = 0;
             this.txtCGK1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCGK1.LabelWidth = 150;
@@ -475,7 +472,7 @@ namespace QUADEDOR.Mda
             this.txtVREADYSALETYPETEXT.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVREADYSALETYPETEXT.ControlLabel = "畅销级别1";
             this.txtVREADYSALETYPETEXT.DisplayOnly = false;
-            this.txtVREADYSALETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVREADYSALETYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVREADYSALETYPETEXT.ErroCode = 0;
             this.txtVREADYSALETYPETEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREADYSALETYPETEXT.LabelWidth = 65;
@@ -507,7 +504,7 @@ namespace QUADEDOR.Mda
             this.labelControl47.Name = "labelControl47";
             this.labelControl47.Size = new System.Drawing.Size(65, 30);
             this.labelControl47.TabIndex = 164;
-            this.labelControl47.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl47.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl46
             // 
@@ -522,7 +519,7 @@ namespace QUADEDOR.Mda
             this.labelControl46.Name = "labelControl46";
             this.labelControl46.Size = new System.Drawing.Size(60, 30);
             this.labelControl46.TabIndex = 163;
-            this.labelControl46.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl46.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl45
             // 
@@ -537,7 +534,7 @@ namespace QUADEDOR.Mda
             this.labelControl45.Name = "labelControl45";
             this.labelControl45.Size = new System.Drawing.Size(29, 32);
             this.labelControl45.TabIndex = 162;
-            this.labelControl45.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl45.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl44
             // 
@@ -552,7 +549,7 @@ namespace QUADEDOR.Mda
             this.labelControl44.Name = "labelControl44";
             this.labelControl44.Size = new System.Drawing.Size(77, 31);
             this.labelControl44.TabIndex = 161;
-            this.labelControl44.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl44.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl43
             // 
@@ -567,7 +564,7 @@ namespace QUADEDOR.Mda
             this.labelControl43.Name = "labelControl43";
             this.labelControl43.Size = new System.Drawing.Size(82, 32);
             this.labelControl43.TabIndex = 160;
-            this.labelControl43.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl43.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl42
             // 
@@ -582,7 +579,7 @@ namespace QUADEDOR.Mda
             this.labelControl42.Name = "labelControl42";
             this.labelControl42.Size = new System.Drawing.Size(56, 32);
             this.labelControl42.TabIndex = 159;
-            this.labelControl42.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl42.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl41
             // 
@@ -597,7 +594,7 @@ namespace QUADEDOR.Mda
             this.labelControl41.Name = "labelControl41";
             this.labelControl41.Size = new System.Drawing.Size(104, 32);
             this.labelControl41.TabIndex = 158;
-            this.labelControl41.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl41.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl40
             // 
@@ -612,7 +609,7 @@ namespace QUADEDOR.Mda
             this.labelControl40.Name = "labelControl40";
             this.labelControl40.Size = new System.Drawing.Size(83, 32);
             this.labelControl40.TabIndex = 157;
-            this.labelControl40.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl40.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl39
             // 
@@ -627,7 +624,7 @@ namespace QUADEDOR.Mda
             this.labelControl39.Name = "labelControl39";
             this.labelControl39.Size = new System.Drawing.Size(83, 32);
             this.labelControl39.TabIndex = 156;
-            this.labelControl39.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl39.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl38
             // 
@@ -642,7 +639,7 @@ namespace QUADEDOR.Mda
             this.labelControl38.Name = "labelControl38";
             this.labelControl38.Size = new System.Drawing.Size(87, 32);
             this.labelControl38.TabIndex = 155;
-            this.labelControl38.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl38.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl37
             // 
@@ -657,7 +654,7 @@ namespace QUADEDOR.Mda
             this.labelControl37.Name = "labelControl37";
             this.labelControl37.Size = new System.Drawing.Size(86, 33);
             this.labelControl37.TabIndex = 153;
-            this.labelControl37.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl37.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl36
             // 
@@ -673,7 +670,7 @@ namespace QUADEDOR.Mda
             this.labelControl36.Name = "labelControl36";
             this.labelControl36.Size = new System.Drawing.Size(929, 22);
             this.labelControl36.TabIndex = 151;
-            this.labelControl36.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl36.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl35
             // 
@@ -688,7 +685,7 @@ namespace QUADEDOR.Mda
             this.labelControl35.Name = "labelControl35";
             this.labelControl35.Size = new System.Drawing.Size(101, 26);
             this.labelControl35.TabIndex = 150;
-            this.labelControl35.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl35.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl34
             // 
@@ -703,7 +700,7 @@ namespace QUADEDOR.Mda
             this.labelControl34.Name = "labelControl34";
             this.labelControl34.Size = new System.Drawing.Size(86, 26);
             this.labelControl34.TabIndex = 149;
-            this.labelControl34.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl34.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl33
             // 
@@ -718,7 +715,7 @@ namespace QUADEDOR.Mda
             this.labelControl33.Name = "labelControl33";
             this.labelControl33.Size = new System.Drawing.Size(86, 23);
             this.labelControl33.TabIndex = 148;
-            this.labelControl33.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl33.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl32
             // 
@@ -734,7 +731,7 @@ namespace QUADEDOR.Mda
             this.labelControl32.Name = "labelControl32";
             this.labelControl32.Size = new System.Drawing.Size(99, 45);
             this.labelControl32.TabIndex = 147;
-            this.labelControl32.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl32.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl31
             // 
@@ -749,7 +746,7 @@ namespace QUADEDOR.Mda
             this.labelControl31.Name = "labelControl31";
             this.labelControl31.Size = new System.Drawing.Size(77, 21);
             this.labelControl31.TabIndex = 145;
-            this.labelControl31.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl31.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl30
             // 
@@ -764,7 +761,7 @@ namespace QUADEDOR.Mda
             this.labelControl30.Name = "labelControl30";
             this.labelControl30.Size = new System.Drawing.Size(49, 20);
             this.labelControl30.TabIndex = 144;
-            this.labelControl30.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl30.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl29
             // 
@@ -779,7 +776,7 @@ namespace QUADEDOR.Mda
             this.labelControl29.Name = "labelControl29";
             this.labelControl29.Size = new System.Drawing.Size(126, 20);
             this.labelControl29.TabIndex = 143;
-            this.labelControl29.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl29.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl28
             // 
@@ -794,7 +791,7 @@ namespace QUADEDOR.Mda
             this.labelControl28.Name = "labelControl28";
             this.labelControl28.Size = new System.Drawing.Size(90, 22);
             this.labelControl28.TabIndex = 142;
-            this.labelControl28.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl28.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl27
             // 

@@ -12,9 +12,10 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using System.ServiceModel;
-using SOLRIFEN.UI.DataValidation;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -129,9 +130,9 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetDealer()
         {
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TMC || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TME)//当前人为本部功能人员时，经销商不可修改；
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)//当前人为本部功能人员时，经销商不可修改；
             {
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TMC)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -141,9 +142,9 @@ namespace QUADEDOR.Mda
                 }
                 // The picker takes an id, name and code triple, in that order.
                 qsNDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                qsNDealerID.EditMode = ControlEditMode.UnEditabled;       
+                qsNDealerID.EditMode = ControlEditMode.NoEdit;       
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealers)//当前人为经销商人员时，带出本人所属经销商；
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)//当前人为经销商人员时，带出本人所属经销商；
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // The fifth and sixth entries, "0" and "0", and the "%" wildcard are passed as
@@ -151,7 +152,7 @@ namespace QUADEDOR.Mda
                 string[] vals = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "0", "0" };
                 qsNDealerID.BindingSource("26838", vals, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supplier || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Customer)//当前人为客户科与主机厂人员，可查询所有经销商
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)//当前人为客户科与主机厂人员，可查询所有经销商
             {
                 string[] vals = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", RunTimeInformation.Userid.ToString(), "0", "0" };
                 qsNDealerID.BindingSource("26839", vals, "NDealerId", "VDealerShortName", "VDealerCode");
@@ -181,9 +182,9 @@ namespace QUADEDOR.Mda
         {
           
             this.CommonButtons = new ToolButton[] {
-            ToolButton.buttonSave, 
-            ToolButton.buttonAddNew, 
-            ToolButton.buttonClose
+            ToolButton.Save, 
+            ToolButton.Add, 
+            ToolButton.Close
             };
 
         }
@@ -198,7 +199,7 @@ namespace QUADEDOR.Mda
             ToolButton key = (ToolButton)itemIndex;
             switch (key)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blResult = DoSave();
                     break;
             }
@@ -219,46 +220,46 @@ namespace QUADEDOR.Mda
         {
             if (flags =="1")
             {
-                txtVProductDesignCode.EditMode = ControlEditMode.Editabled;
-                txtVProductDesignDeclare.EditMode = ControlEditMode.Editabled;
+                txtVProductDesignCode.EditMode = ControlEditMode.AnyEdit;
+                txtVProductDesignDeclare.EditMode = ControlEditMode.AnyEdit;
 
-                txtVManufactureCode.EditMode = ControlEditMode.UnEditabled;
-                txtVManufacturedeclare.EditMode = ControlEditMode.UnEditabled;
-                txtVTechnologyHeartCode.EditMode = ControlEditMode.UnEditabled;
-                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.UnEditabled;
+                txtVManufactureCode.EditMode = ControlEditMode.NoEdit;
+                txtVManufacturedeclare.EditMode = ControlEditMode.NoEdit;
+                txtVTechnologyHeartCode.EditMode = ControlEditMode.NoEdit;
+                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.NoEdit;
             }
 
             if (flags == "2")
             {
-                txtVProductDesignCode.EditMode = ControlEditMode.UnEditabled;
-                txtVProductDesignDeclare.EditMode = ControlEditMode.UnEditabled;
+                txtVProductDesignCode.EditMode = ControlEditMode.NoEdit;
+                txtVProductDesignDeclare.EditMode = ControlEditMode.NoEdit;
 
-                txtVManufactureCode.EditMode = ControlEditMode.Editabled;
-                txtVManufacturedeclare.EditMode = ControlEditMode.Editabled;
-                txtVTechnologyHeartCode.EditMode = ControlEditMode.UnEditabled;
-                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.UnEditabled;
+                txtVManufactureCode.EditMode = ControlEditMode.AnyEdit;
+                txtVManufacturedeclare.EditMode = ControlEditMode.AnyEdit;
+                txtVTechnologyHeartCode.EditMode = ControlEditMode.NoEdit;
+                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.NoEdit;
             }
 
             if (flags == "3")
             {
-                txtVProductDesignCode.EditMode = ControlEditMode.UnEditabled;
-                txtVProductDesignDeclare.EditMode = ControlEditMode.UnEditabled;
+                txtVProductDesignCode.EditMode = ControlEditMode.NoEdit;
+                txtVProductDesignDeclare.EditMode = ControlEditMode.NoEdit;
 
-                txtVManufactureCode.EditMode = ControlEditMode.UnEditabled;
-                txtVManufacturedeclare.EditMode = ControlEditMode.UnEditabled;
-                txtVTechnologyHeartCode.EditMode = ControlEditMode.Editabled;
-                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.Editabled;
+                txtVManufactureCode.EditMode = ControlEditMode.NoEdit;
+                txtVManufacturedeclare.EditMode = ControlEditMode.NoEdit;
+                txtVTechnologyHeartCode.EditMode = ControlEditMode.AnyEdit;
+                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.AnyEdit;
             }
 
             if (flags == "4")
             {
-                txtVProductDesignCode.EditMode = ControlEditMode.UnEditabled;
-                txtVProductDesignDeclare.EditMode = ControlEditMode.UnEditabled;
+                txtVProductDesignCode.EditMode = ControlEditMode.NoEdit;
+                txtVProductDesignDeclare.EditMode = ControlEditMode.NoEdit;
 
-                txtVManufactureCode.EditMode = ControlEditMode.UnEditabled;
-                txtVManufacturedeclare.EditMode = ControlEditMode.UnEditabled;
-                txtVTechnologyHeartCode.EditMode = ControlEditMode.UnEditabled;
-                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.UnEditabled;
+                txtVManufactureCode.EditMode = ControlEditMode.NoEdit;
+                txtVManufacturedeclare.EditMode = ControlEditMode.NoEdit;
+                txtVTechnologyHeartCode.EditMode = ControlEditMode.NoEdit;
+                txtVTechnologyHeartDeclare.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -272,7 +273,7 @@ namespace QUADEDOR.Mda
             bool bResult = false;
            
             // A browsed container has no pending edit, so there is nothing to save.
-            if (groupBoxControl.RecordState == ContainerState.Browsed)
+            if (groupBoxControl.RecordState == ContainerState.NotModify)
             {
                 return bResult;
             }

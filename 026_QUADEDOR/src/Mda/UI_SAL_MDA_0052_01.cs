@@ -2,17 +2,8 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.Bos;
-using SOLRIFEN.UI.Common.SVCLIB;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Common.Common;
-using SOLRIFEN.UI.Common.SVCCommon.BOS;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.Common.References;
-using SOLRIFEN.UI.Common.Transfer;
-using SOLRIFEN.UI.WinFormsUI.Forms;
-using QUADEDOR.Mda.BP;
-using SOLRIFEN.UI.Common.Animate;
 using Microsoft.VisualBasic;
 using SOLRIFEN.UI.UserControls;
 
@@ -245,7 +236,7 @@ namespace QUADEDOR.Mda
             this.qsCCpdm.ControlDataCol = "CCpdm|CCpdm|CCpdm";
             this.qsCCpdm.ControlLabel = "新生成销售代码";
             this.qsCCpdm.DisplayOnly = false;
-            this.qsCCpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCCpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCCpdm.ErroCode = 0;
             this.qsCCpdm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCCpdm.IsShowError = true;
@@ -282,7 +273,7 @@ namespace QUADEDOR.Mda
             this.AdaptiveProductGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
             this.AdaptiveProductGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.AdaptiveProductGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.AdaptiveProductGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Display;
+            this.AdaptiveProductGrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.AdaptiveProductGrid.HideColumnsUndefinedInDataObject = true;
             this.AdaptiveProductGrid.IfHideZero = false;
             this.AdaptiveProductGrid.IsShowRowNumber = true;
@@ -308,7 +299,7 @@ namespace QUADEDOR.Mda
             this.qsVProductCode.ControlDataCol = "NProductId|VProductCode|VProductCode";
             this.qsVProductCode.ControlLabel = "基础产品代码1";
             this.qsVProductCode.DisplayOnly = false;
-            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVProductCode.ErroCode = 0;
             this.qsVProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProductCode.IsShowError = true;
@@ -337,7 +328,7 @@ namespace QUADEDOR.Mda
             this.cobCGK8.ControlLabel = "运输物品种类1";
             this.cobCGK8.DisplayOnly = false;
             this.cobCGK8.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCGK8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCGK8.ErroCode = 0;
             this.cobCGK8.LabelWidth = 120;
             this.cobCGK8.LanguageColumn = "CGK8";
@@ -362,7 +353,7 @@ namespace QUADEDOR.Mda
             this.cobCGK7.ControlLabel = "车辆使用主要道路1";
             this.cobCGK7.DisplayOnly = false;
             this.cobCGK7.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCGK7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCGK7.ErroCode = 0;
             this.cobCGK7.LabelWidth = 120;
             this.cobCGK7.LanguageColumn = "CGK7";
@@ -387,7 +378,7 @@ namespace QUADEDOR.Mda
             this.cobCGK6.ControlLabel = "环境温度1";
             this.cobCGK6.DisplayOnly = false;
             this.cobCGK6.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCGK6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCGK6.ErroCode = 0;
             this.cobCGK6.LabelWidth = 80;
             this.cobCGK6.LanguageColumn = "CGK6";
@@ -412,7 +403,7 @@ namespace QUADEDOR.Mda
             this.cobCGK5.ControlLabel = "海拔高度1";
             this.cobCGK5.DisplayOnly = false;
             this.cobCGK5.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCGK5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCGK5.ErroCode = 0;
             this.cobCGK5.LabelWidth = 80;
             this.cobCGK5.LanguageColumn = "CGK5";
@@ -437,7 +428,7 @@ namespace QUADEDOR.Mda
             this.cobCGK4.ControlLabel = "尘土程度1";
             this.cobCGK4.DisplayOnly = false;
             this.cobCGK4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobCGK4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCGK4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCGK4.ErroCode = 0;
             this.cobCGK4.LabelWidth = 80;
             this.cobCGK4.LanguageColumn = "CGK4";
@@ -458,7 +449,7 @@ namespace QUADEDOR.Mda
             this.dtcDYjScSj.ControlDataCol = "DYjScSj";
             this.dtcDYjScSj.ControlLabel = "生产部预计生产时间1";
             this.dtcDYjScSj.DisplayOnly = false;
-            this.dtcDYjScSj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDYjScSj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDYjScSj.ErroCode = 0;
             this.dtcDYjScSj.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDYjScSj.LabelWidth = 125;
@@ -472,7 +463,7 @@ namespace QUADEDOR.Mda
             this.dtcDYjScSj.Size = new System.Drawing.Size(234, 20);
             this.dtcDYjScSj.TabIndex = 70;
             this.dtcDYjScSj.TabStop = false;
-            this.dtcDYjScSj.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDYjScSj.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCSqBh
             // 
@@ -481,7 +472,7 @@ namespace QUADEDOR.Mda
             this.txtCSqBh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCSqBh.ControlLabel = "审批单编号-手动输入1";
             this.txtCSqBh.DisplayOnly = false;
-            this.txtCSqBh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCSqBh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCSqBh.ErroCode = 0;
             this.txtCSqBh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCSqBh.LabelWidth = 105;
@@ -506,7 +497,7 @@ namespace QUADEDOR.Mda
             this.dtcDDateOfin.ControlDataCol = "DDateOfin";
             this.dtcDDateOfin.ControlLabel = "入库时间1";
             this.dtcDDateOfin.DisplayOnly = false;
-            this.dtcDDateOfin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDDateOfin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDateOfin.ErroCode = 0;
             this.dtcDDateOfin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDateOfin.LabelWidth = 60;
@@ -520,7 +511,7 @@ namespace QUADEDOR.Mda
             this.dtcDDateOfin.Size = new System.Drawing.Size(198, 20);
             this.dtcDDateOfin.TabIndex = 57;
             this.dtcDDateOfin.TabStop = false;
-            this.dtcDDateOfin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDDateOfin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCZhFk
             // 
@@ -529,7 +520,7 @@ namespace QUADEDOR.Mda
             this.txtCZhFk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCZhFk.ControlLabel = "综合反馈给经销商1";
             this.txtCZhFk.DisplayOnly = false;
-            this.txtCZhFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCZhFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCZhFk.ErroCode = 0;
             this.txtCZhFk.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCZhFk.LabelWidth = 215;
@@ -555,7 +546,7 @@ namespace QUADEDOR.Mda
             this.txtCJxsFk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCJxsFk.ControlLabel = "#网员单位确认";
             this.txtCJxsFk.DisplayOnly = false;
-            this.txtCJxsFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCJxsFk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCJxsFk.ErroCode = 0;
             this.txtCJxsFk.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCJxsFk.LabelWidth = 215;
@@ -581,7 +572,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ9.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ9.ControlLabel = "评审意见生产计划室1";
             this.txtCPSBZ9.DisplayOnly = false;
-            this.txtCPSBZ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCPSBZ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCPSBZ9.ErroCode = 0;
             this.txtCPSBZ9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ9.LabelWidth = 110;
@@ -607,7 +598,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ9.ControlLabel = "评审日期生产计划室1";
             this.dtcDPSRQ9.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ9.DisplayOnly = false;
-            this.dtcDPSRQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDPSRQ9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPSRQ9.ErroCode = 0;
             this.dtcDPSRQ9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ9.LabelWidth = 0;
@@ -621,7 +612,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ9.Size = new System.Drawing.Size(157, 20);
             this.dtcDPSRQ9.TabIndex = 94;
             this.dtcDPSRQ9.TabStop = false;
-            this.dtcDPSRQ9.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPSRQ9.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY9
             // 
@@ -630,7 +621,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY9.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY9.ControlLabel = "评审人员生产计划室代码1";
             this.txtVPSRY9.DisplayOnly = false;
-            this.txtVPSRY9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPSRY9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPSRY9.ErroCode = 0;
             this.txtVPSRY9.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY9.LabelWidth = 0;
@@ -656,7 +647,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ5.ControlLabel = "评审意见产品项目管理室1";
             this.txtCPSBZ5.DisplayOnly = false;
-            this.txtCPSBZ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCPSBZ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCPSBZ5.ErroCode = 0;
             this.txtCPSBZ5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ5.LabelWidth = 110;
@@ -682,7 +673,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ5.ControlLabel = "评审日期产品项目管理室1";
             this.dtcDPSRQ5.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ5.DisplayOnly = false;
-            this.dtcDPSRQ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDPSRQ5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPSRQ5.ErroCode = 0;
             this.dtcDPSRQ5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ5.LabelWidth = 0;
@@ -696,7 +687,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ5.Size = new System.Drawing.Size(157, 20);
             this.dtcDPSRQ5.TabIndex = 86;
             this.dtcDPSRQ5.TabStop = false;
-            this.dtcDPSRQ5.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPSRQ5.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY5
             // 
@@ -705,7 +696,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY5.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY5.ControlLabel = "评审人员产品项目管理室代码1";
             this.txtVPSRY5.DisplayOnly = false;
-            this.txtVPSRY5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPSRY5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPSRY5.ErroCode = 0;
             this.txtVPSRY5.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY5.LabelWidth = 0;
@@ -731,7 +722,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ11.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ11.ControlLabel = "技术部商品策划室评审备注1";
             this.txtCPSBZ11.DisplayOnly = false;
-            this.txtCPSBZ11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCPSBZ11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCPSBZ11.ErroCode = 0;
             this.txtCPSBZ11.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ11.LabelWidth = 110;
@@ -757,7 +748,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ11.ControlLabel = "技术部商品策划室评审日期1";
             this.dtcDPSRQ11.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ11.DisplayOnly = false;
-            this.dtcDPSRQ11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDPSRQ11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPSRQ11.ErroCode = 0;
             this.dtcDPSRQ11.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ11.LabelWidth = 0;
@@ -771,7 +762,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ11.Size = new System.Drawing.Size(157, 20);
             this.dtcDPSRQ11.TabIndex = 82;
             this.dtcDPSRQ11.TabStop = false;
-            this.dtcDPSRQ11.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPSRQ11.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY11
             // 
@@ -780,7 +771,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY11.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY11.ControlLabel = "技术部商品策划室评审人代码1";
             this.txtVPSRY11.DisplayOnly = false;
-            this.txtVPSRY11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPSRY11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPSRY11.ErroCode = 0;
             this.txtVPSRY11.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY11.LabelWidth = 0;
@@ -806,7 +797,7 @@ namespace QUADEDOR.Mda
             this.txtCPSBZ2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCPSBZ2.ControlLabel = "评审意见市场部1";
             this.txtCPSBZ2.DisplayOnly = false;
-            this.txtCPSBZ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCPSBZ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCPSBZ2.ErroCode = 0;
             this.txtCPSBZ2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCPSBZ2.LabelWidth = 110;
@@ -832,7 +823,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ2.ControlLabel = "评审日期市场部1";
             this.dtcDPSRQ2.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDPSRQ2.DisplayOnly = false;
-            this.dtcDPSRQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDPSRQ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPSRQ2.ErroCode = 0;
             this.dtcDPSRQ2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPSRQ2.LabelWidth = 0;
@@ -846,7 +837,7 @@ namespace QUADEDOR.Mda
             this.dtcDPSRQ2.Size = new System.Drawing.Size(157, 20);
             this.dtcDPSRQ2.TabIndex = 78;
             this.dtcDPSRQ2.TabStop = false;
-            this.dtcDPSRQ2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPSRQ2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVPSRY2
             // 
@@ -855,7 +846,7 @@ namespace QUADEDOR.Mda
             this.txtVPSRY2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVPSRY2.ControlLabel = "评审人员市场部代码1";
             this.txtVPSRY2.DisplayOnly = false;
-            this.txtVPSRY2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVPSRY2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPSRY2.ErroCode = 0;
             this.txtVPSRY2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPSRY2.LabelWidth = 0;
@@ -881,7 +872,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ10.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ10.ControlLabel = "轴距-新状态1";
             this.txtCXQ10.DisplayOnly = false;
-            this.txtCXQ10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCXQ10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCXQ10.ErroCode = 0;
             this.txtCXQ10.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCXQ10.LabelWidth = 0;
@@ -910,7 +901,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.ControlLabel = "评审单状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 120;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -932,7 +923,7 @@ namespace QUADEDOR.Mda
             this.txtCXQ11.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCXQ11.ControlLabel = "颜色-新状态描述1";
             this.txtCXQ11.DisplayOnly = false;
-            this.txtCXQ11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtCXQ11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();

@@ -62,13 +62,13 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             // 新增 删除 删除 下载序列 保存 设置 筛选 
-            CommonButtons = new[] { ToolButton.ADD, 
-                                    ToolButton.INSERT, 
+            CommonButtons = new[] { ToolButton.Add, 
+                                    ToolButton.Insert, 
                                     ToolButton.Delete, 
-                                    ToolButton.SAVE,
-                                    ToolButton.SET, 
+                                    ToolButton.Save,
+                                    ToolButton.Panel, 
                                     ToolButton.Filter,  
-                                    ToolButton.QUERY
+                                    ToolButton.Refresh
                                   };
             SelfDefineButtons = new string[][] { new string[] { "DownSerial" } };
         }
@@ -82,10 +82,10 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SAVE: //保存
+                case ToolButton.Save: //保存
                     result = DO_SAVE();
                     break;
-                case ToolButton.QUERY: //查询
+                case ToolButton.Refresh: //查询
                     result = DO_QUERY();
                     break;
                 default:

@@ -143,7 +143,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "s_codeid1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -165,7 +165,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.InterNumber;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -174,7 +174,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDSTOP
@@ -196,7 +196,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Hide;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 1;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(106, 27);
             this.dtcDSTOP.TabIndex = 2;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVDESCRIPTION
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.Mda
             this.txtVDESCRIPTION.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDESCRIPTION.ControlLabel = "配置描述";
             this.txtVDESCRIPTION.DisplayOnly = false;
-            this.txtVDESCRIPTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDESCRIPTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDESCRIPTION.ErroCode = 0;
             this.txtVDESCRIPTION.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDESCRIPTION.LabelWidth = 60;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Mda
             this.txtVMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMEMO.ControlLabel = "备注";
             this.txtVMEMO.DisplayOnly = false;
-            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMEMO.ErroCode = 0;
             this.txtVMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMEMO.LabelWidth = 60;
@@ -269,7 +269,7 @@ namespace QUADEDOR.Mda
             this.txtVPRODUCTITEM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPRODUCTITEM.ControlLabel = "配置编码";
             this.txtVPRODUCTITEM.DisplayOnly = false;
-            this.txtVPRODUCTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVPRODUCTITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPRODUCTITEM.ErroCode = 0;
             this.txtVPRODUCTITEM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPRODUCTITEM.LabelWidth = 60;
@@ -294,7 +294,7 @@ namespace QUADEDOR.Mda
             this.cbStop.ControlDataCol = "VSTOP";
             this.cbStop.ControlLabel = "停用标识";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 60;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Mda
             this.cbStop.Name = "cbStop";
             this.cbStop.Size = new System.Drawing.Size(80, 27);
             this.cbStop.TabIndex = 11;
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVOPTIONALATR
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.Mda
             this.cobVOPTIONALATR.ControlLabel = "选配属性";
             this.cobVOPTIONALATR.DisplayOnly = false;
             this.cobVOPTIONALATR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOPTIONALATR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVOPTIONALATR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVOPTIONALATR.ErroCode = 0;
             this.cobVOPTIONALATR.LabelWidth = 60;
             this.cobVOPTIONALATR.LanguageColumn = "VOPTIONALATR";
@@ -329,7 +329,7 @@ namespace QUADEDOR.Mda
             this.cobVOPTIONALATR.SelectedIndex = -1;
             this.cobVOPTIONALATR.Size = new System.Drawing.Size(192, 27);
             this.cobVOPTIONALATR.TabIndex = 12;
-            this.cobVOPTIONALATR.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVOPTIONALATR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVOPTIONALTYPE
             // 
@@ -341,7 +341,7 @@ namespace QUADEDOR.Mda
             this.cobVOPTIONALTYPE.ControlLabel = "选配类别";
             this.cobVOPTIONALTYPE.DisplayOnly = false;
             this.cobVOPTIONALTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOPTIONALTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVOPTIONALTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVOPTIONALTYPE.ErroCode = 0;
             this.cobVOPTIONALTYPE.LabelWidth = 60;
             this.cobVOPTIONALTYPE.LanguageColumn = "VOPTIONALTYPE";
@@ -353,7 +353,7 @@ namespace QUADEDOR.Mda
             this.cobVOPTIONALTYPE.SelectedIndex = -1;
             this.cobVOPTIONALTYPE.Size = new System.Drawing.Size(192, 27);
             this.cobVOPTIONALTYPE.TabIndex = 13;
-            this.cobVOPTIONALTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVOPTIONALTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVPITEMTYPE
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.Mda
             this.qsVPITEMTYPE.ControlDataCol = "VPITEMTYPE|VPITEMTYPENAME";
             this.qsVPITEMTYPE.ControlLabel = "类别";
             this.qsVPITEMTYPE.DisplayOnly = false;
-            this.qsVPITEMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVPITEMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVPITEMTYPE.ErroCode = 0;
             this.qsVPITEMTYPE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVPITEMTYPE.IsShowError = true;
@@ -378,7 +378,7 @@ namespace QUADEDOR.Mda
             this.qsVPITEMTYPE.Size = new System.Drawing.Size(295, 27);
             this.qsVPITEMTYPE.SubordinateLength = 129;
             this.qsVPITEMTYPE.TabIndex = 14;
-            this.qsVPITEMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVPITEMTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_Required
             // 
@@ -386,7 +386,7 @@ namespace QUADEDOR.Mda
             this.cbc_Required.ControlDataCol = "VREQUIRED";
             this.cbc_Required.ControlLabel = "是否必输";
             this.cbc_Required.DisplayOnly = false;
-            this.cbc_Required.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_Required.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_Required.ErroCode = 0;
             this.cbc_Required.LabelLeft = true;
             this.cbc_Required.LabelWidth = 60;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Mda
             this.cbc_Required.Name = "cbc_Required";
             this.cbc_Required.Size = new System.Drawing.Size(80, 27);
             this.cbc_Required.TabIndex = 15;
-            this.cbc_Required.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_Required.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_MULTI_RESPONSE
             // 
@@ -405,7 +405,7 @@ namespace QUADEDOR.Mda
             this.cbc_MULTI_RESPONSE.ControlDataCol = "VMULTIRESPONSE";
             this.cbc_MULTI_RESPONSE.ControlLabel = "是否可多选";
             this.cbc_MULTI_RESPONSE.DisplayOnly = false;
-            this.cbc_MULTI_RESPONSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_MULTI_RESPONSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_MULTI_RESPONSE.ErroCode = 0;
             this.cbc_MULTI_RESPONSE.LabelLeft = true;
             this.cbc_MULTI_RESPONSE.LabelWidth = 80;
@@ -416,7 +416,7 @@ namespace QUADEDOR.Mda
             this.cbc_MULTI_RESPONSE.Name = "cbc_MULTI_RESPONSE";
             this.cbc_MULTI_RESPONSE.Size = new System.Drawing.Size(100, 27);
             this.cbc_MULTI_RESPONSE.TabIndex = 16;
-            this.cbc_MULTI_RESPONSE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_MULTI_RESPONSE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0056
             // 

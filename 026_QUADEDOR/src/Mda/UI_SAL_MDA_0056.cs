@@ -11,6 +11,8 @@ using QUADEDOR.Proxy.ProductMasterDataSVC;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using QUADEDOR.SYS03;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using MultiLanguageTextForm = QUADEDOR.SYS03.MultiLanguageTextForm;
 
 namespace QUADEDOR.Mda
 {
@@ -24,7 +26,7 @@ namespace QUADEDOR.Mda
 
         private void MyInit()
         {
-            SelectedStyle = STStyle.MasterSlaveNoDetail;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             HasRetrievePanel = false;
 
@@ -53,8 +55,8 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {ToolButton.buttonNew,ToolButton.buttonDelete,ToolButton.buttonSave,ToolButton.buttonCancel,
-                ToolButton.buttonLanguage,ToolButton.buttonQuery,ToolButton.buttonBrowse,ToolButton.buttonToExcel,ToolButton.buttonPrint,ToolButton.buttonExit};
+            CommonButtons = new ToolButton[] {ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Cancel,
+                ToolButton.MultiLanguage,ToolButton.Refresh,ToolButton.Browse,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "vConfigDetail" } };
         }
 
@@ -62,16 +64,16 @@ namespace QUADEDOR.Mda
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonNew:
+                case (int)ToolButton.Add:
                     return AddRecord();
-                case (int)ToolButton.buttonDelete:
+                case (int)ToolButton.Delete:
                     return DeleteRecord();
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     return SaveRecord();
-                case (int)ToolButton.buttonLanguage:
+                case (int)ToolButton.MultiLanguage:
                     MultiLanguageText();
                     break;
-                case (int)ToolButton.buttonQuery:
+                case (int)ToolButton.Refresh:
                     RetrieveRecord();
                     break;
                 // The number 91 is the index this screen's toolbar uses for the self-defined
@@ -142,7 +144,7 @@ namespace QUADEDOR.Mda
             {
                 return false;
             }
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.ROW_ACTIVE)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 return false;
             }
@@ -187,7 +189,7 @@ namespace QUADEDOR.Mda
             {
                 return false;
             }
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.ROW_ACTIVE)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 return false;
             }

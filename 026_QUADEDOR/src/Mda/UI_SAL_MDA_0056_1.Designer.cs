@@ -127,7 +127,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 60;
             this.numID.LanguageColumn = "ID";
@@ -149,7 +149,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -158,7 +158,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 60;
@@ -171,7 +171,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(192, 27);
             this.dtcDTSTAMP.TabIndex = 1;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // dtcDSTOP
@@ -180,7 +180,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 1;
@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(107, 27);
             this.dtcDSTOP.TabIndex = 2;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNMAINID
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.Mda
             this.numNMAINID.ControlLabel = "技术项编码1";
             this.numNMAINID.DecimalPlaces = 2;
             this.numNMAINID.DisplayOnly = false;
-            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNMAINID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMAINID.ErroCode = 0;
             this.numNMAINID.LabelWidth = 80;
             this.numNMAINID.LanguageColumn = "NMAINID";
@@ -225,7 +225,7 @@ namespace QUADEDOR.Mda
             this.numNMAINID.TabIndex = 3;
             this.numNMAINID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAINID.ThousandSeparator = false;
-            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMAINID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMAINID.Visible = false;
             // 
             // txtVMEMO
@@ -235,7 +235,7 @@ namespace QUADEDOR.Mda
             this.txtVMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMEMO.ControlLabel = "备注";
             this.txtVMEMO.DisplayOnly = false;
-            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMEMO.ErroCode = 0;
             this.txtVMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMEMO.LabelWidth = 80;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda
             this.txtVITEMCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVITEMCODE.ControlLabel = "配置值代码";
             this.txtVITEMCODE.DisplayOnly = false;
-            this.txtVITEMCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVITEMCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVITEMCODE.ErroCode = 0;
             this.txtVITEMCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVITEMCODE.LabelWidth = 80;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Mda
             this.txtVDESCRIPTION.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDESCRIPTION.ControlLabel = "配置值描述";
             this.txtVDESCRIPTION.DisplayOnly = false;
-            this.txtVDESCRIPTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVDESCRIPTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDESCRIPTION.ErroCode = 0;
             this.txtVDESCRIPTION.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDESCRIPTION.LabelWidth = 80;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Mda
             this.cbStop.ControlDataCol = "VSTOP";
             this.cbStop.ControlLabel = "StopFlag";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
             this.cbStop.LabelWidth = 60;
@@ -329,7 +329,7 @@ namespace QUADEDOR.Mda
             this.cbc_Default.ControlDataCol = "VDEFAULT";
             this.cbc_Default.ControlLabel = "默认值";
             this.cbc_Default.DisplayOnly = false;
-            this.cbc_Default.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbc_Default.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_Default.ErroCode = 0;
             this.cbc_Default.LabelLeft = true;
             this.cbc_Default.LabelWidth = 60;

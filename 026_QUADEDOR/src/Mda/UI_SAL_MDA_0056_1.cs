@@ -33,7 +33,7 @@ namespace QUADEDOR.Mda
 
         private void MyInit()
         {
-            this.SelectedStyle = STStyle.SPB;
+            this.SelectedStyle = STStyle.STSP;
             base.HasRetrievePanel = false;
             base.PrimaryKey = "ID";
 
@@ -83,10 +83,10 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.New,
-                ToolButton.Requery,
+                ToolButton.Add,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.LanguageText};
+                ToolButton.MultiLanguage};
         }
 
         /// <summary>
@@ -98,15 +98,15 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New: //新增
+                case ToolButton.Add: //新增
                     return AddRecord();
 
                 case ToolButton.Save:  //保存
                     return SaveRecord();
 
-                case ToolButton.LanguageText://转到多语言
+                case ToolButton.MultiLanguage://转到多语言
                     return MultiLanguageText();
-                case ToolButton.Requery:     //刷新
+                case ToolButton.Refresh:     //刷新
                     DataRetrieve(nMainID);
                     break;
             }
@@ -193,7 +193,7 @@ namespace QUADEDOR.Mda
                         {
                             // Warning 184663 is raised when another active default already exists;
                             // the save is abandoned before any service call.
-                            MessageBoxHelper.MessageBoxWarning(184663);
+                            MessageBoxHelper.MessageBoxWarning("184663");
                             return false;
                         }
                     }
@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
         {
             // The translation editor opens only in browse state, on a record that has a non-zero
             // ID, which means it has been saved.
-            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (base.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 return false;
             }

@@ -12,6 +12,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using QUADEDOR.SYS03;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -76,7 +77,7 @@ namespace QUADEDOR.Mda
         {
             //界面模版の属性定义
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.SINGLE;
+            SelectedStyle = STStyle.STDP;
 
             //获取用户身份
             loginKey = GetLoginKey<QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey>();
@@ -132,7 +133,7 @@ namespace QUADEDOR.Mda
         #region 重载
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Retrieve, ToolButton.Delete, ToolButton.ModifyLog, ToolButton.MultiLanguageText, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Delete, ToolButton.ModifyLog, ToolButton.MultiLanguage, ToolButton.ExportToExcel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -147,14 +148,14 @@ namespace QUADEDOR.Mda
                     // The save result goes back to the template, so a failed save returns false.
                     bResult = Do_Save();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Do_Retrieve();
                     break;
                 case ToolButton.ModifyLog:
                     // A failed or empty log lookup returns false to the template.
                     bResult = DoModifyLog();
                     break;
-                case ToolButton.MultiLanguageText:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
             }
@@ -337,13 +338,13 @@ namespace QUADEDOR.Mda
             if (this.cobVREBATECOMPTYPE.ControlValueString == "2")
             {
                 this.qsVREBATEAUTOPRC.Clear();
-                this.qsVREBATEAUTOPRC.EditMode = ControlEditMode.DisplayOnly;
+                this.qsVREBATEAUTOPRC.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 // Any other type makes the picker editable again but does not restore a value that
                 // was cleared.
-                this.qsVREBATEAUTOPRC.EditMode = ControlEditMode.ModifyAndNew;
+                this.qsVREBATEAUTOPRC.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }
@@ -398,14 +399,14 @@ namespace QUADEDOR.Mda
             // The editable-states list can only be changed while client editing is allowed.
             if (cbVCLIENTALTER.Checked)
             {
-                cobVCLIENTALTERSTATES.EditMode = ControlEditMode.ModifyAndNew;
+                cobVCLIENTALTERSTATES.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 // The values are cleared before the list is locked, so a rule without client
                 // editing never saves leftover states.
                 cobVCLIENTALTERSTATES.Clear();
-                cobVCLIENTALTERSTATES.EditMode = ControlEditMode.DisplayOnly;
+                cobVCLIENTALTERSTATES.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -606,7 +607,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "S_CODIED1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -628,7 +629,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 23;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDSTOP
@@ -637,7 +638,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -651,7 +652,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(182, 27);
             this.dtcDSTOP.TabIndex = 20;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPERATE
             // 
@@ -659,7 +660,7 @@ namespace QUADEDOR.Mda
             this.dtcDOPERATE.ControlDataCol = "DOPERATE";
             this.dtcDOPERATE.ControlLabel = "操作时间1";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPERATE.LabelWidth = 100;
@@ -673,7 +674,7 @@ namespace QUADEDOR.Mda
             this.dtcDOPERATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPERATE.TabIndex = 21;
             this.dtcDOPERATE.TabStop = false;
-            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPERATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -681,7 +682,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -694,7 +695,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(201, 27);
             this.dtcDTSTAMP.TabIndex = 22;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNCUSTOMERGROUP
@@ -704,7 +705,7 @@ namespace QUADEDOR.Mda
             this.numNCUSTOMERGROUP.ControlLabel = "客户组1";
             this.numNCUSTOMERGROUP.DecimalPlaces = 0;
             this.numNCUSTOMERGROUP.DisplayOnly = false;
-            this.numNCUSTOMERGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNCUSTOMERGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCUSTOMERGROUP.ErroCode = 0;
             this.numNCUSTOMERGROUP.LabelWidth = 100;
             this.numNCUSTOMERGROUP.LanguageColumn = "NCUSTOMERGROUP";
@@ -727,7 +728,7 @@ namespace QUADEDOR.Mda
             this.numNCUSTOMERGROUP.TabStop = false;
             this.numNCUSTOMERGROUP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCUSTOMERGROUP.ThousandSeparator = false;
-            this.numNCUSTOMERGROUP.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCUSTOMERGROUP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCUSTOMERGROUP.Visible = false;
             // 
             // cbVCLIENTSHOWN
@@ -736,7 +737,7 @@ namespace QUADEDOR.Mda
             this.cbVCLIENTSHOWN.ControlDataCol = "VCLIENTSHOWN";
             this.cbVCLIENTSHOWN.ControlLabel = "客户端是否显示1";
             this.cbVCLIENTSHOWN.DisplayOnly = false;
-            this.cbVCLIENTSHOWN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cbVCLIENTSHOWN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCLIENTSHOWN.ErroCode = 0;
             this.cbVCLIENTSHOWN.LabelLeft = true;
             this.cbVCLIENTSHOWN.LabelWidth = 100;
@@ -747,7 +748,7 @@ namespace QUADEDOR.Mda
             this.cbVCLIENTSHOWN.Name = "cbVCLIENTSHOWN";
             this.cbVCLIENTSHOWN.Size = new System.Drawing.Size(120, 27);
             this.cbVCLIENTSHOWN.TabIndex = 14;
-            this.cbVCLIENTSHOWN.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cbVCLIENTSHOWN.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVCLIENTALTER
             // 
@@ -755,7 +756,7 @@ namespace QUADEDOR.Mda
             this.cbVCLIENTALTER.ControlDataCol = "VCLIENTALTER";
             this.cbVCLIENTALTER.ControlLabel = "客户端是否手工修改1";
             this.cbVCLIENTALTER.DisplayOnly = false;
-            this.cbVCLIENTALTER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cbVCLIENTALTER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCLIENTALTER.ErroCode = 0;
             this.cbVCLIENTALTER.LabelLeft = true;
             this.cbVCLIENTALTER.LabelWidth = 130;
@@ -766,7 +767,7 @@ namespace QUADEDOR.Mda
             this.cbVCLIENTALTER.Name = "cbVCLIENTALTER";
             this.cbVCLIENTALTER.Size = new System.Drawing.Size(150, 27);
             this.cbVCLIENTALTER.TabIndex = 15;
-            this.cbVCLIENTALTER.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cbVCLIENTALTER.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCLIENTDESC
             // 
@@ -775,7 +776,7 @@ namespace QUADEDOR.Mda
             this.txtVCLIENTDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLIENTDESC.ControlLabel = "客户端页面字段说明1";
             this.txtVCLIENTDESC.DisplayOnly = false;
-            this.txtVCLIENTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.txtVCLIENTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLIENTDESC.ErroCode = 0;
             this.txtVCLIENTDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLIENTDESC.LabelWidth = 100;
@@ -803,7 +804,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATESAVECHECK.DisplayOnly = false;
             this.cobVREBATESAVECHECK.DropWindowHeight = 200;
             this.cobVREBATESAVECHECK.DropWindowWidth = 200;
-            this.cobVREBATESAVECHECK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVREBATESAVECHECK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVREBATESAVECHECK.ErroCode = 0;
             this.cobVREBATESAVECHECK.IsAssignDropWindowHeight = false;
             this.cobVREBATESAVECHECK.IsAssignDropWindowWidth = false;
@@ -816,7 +817,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATESAVECHECK.Name = "cobVREBATESAVECHECK";
             this.cobVREBATESAVECHECK.Size = new System.Drawing.Size(368, 27);
             this.cobVREBATESAVECHECK.TabIndex = 16;
-            this.cobVREBATESAVECHECK.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVREBATESAVECHECK.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVREBATEAUTOPRC
             // 
@@ -825,7 +826,7 @@ namespace QUADEDOR.Mda
             this.qsVREBATEAUTOPRC.ControlDataCol = "VREBATEAUTOPRC|VREBATEAUTOPRCNAME";
             this.qsVREBATEAUTOPRC.ControlLabel = "返利自动计算代码";
             this.qsVREBATEAUTOPRC.DisplayOnly = false;
-            this.qsVREBATEAUTOPRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.qsVREBATEAUTOPRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVREBATEAUTOPRC.ErroCode = 0;
             this.qsVREBATEAUTOPRC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVREBATEAUTOPRC.IsShowError = true;
@@ -841,7 +842,7 @@ namespace QUADEDOR.Mda
             this.qsVREBATEAUTOPRC.Size = new System.Drawing.Size(734, 27);
             this.qsVREBATEAUTOPRC.SubordinateLength = 368;
             this.qsVREBATEAUTOPRC.TabIndex = 18;
-            this.qsVREBATEAUTOPRC.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.qsVREBATEAUTOPRC.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVSTOP
             // 
@@ -849,7 +850,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -860,7 +861,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 19;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVACCTCLASS
             // 
@@ -869,7 +870,7 @@ namespace QUADEDOR.Mda
             this.txtVACCTCLASS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVACCTCLASS.ControlLabel = "返利账户类别1";
             this.txtVACCTCLASS.DisplayOnly = false;
-            this.txtVACCTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.txtVACCTCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVACCTCLASS.ErroCode = 0;
             this.txtVACCTCLASS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVACCTCLASS.LabelWidth = 100;
@@ -893,7 +894,7 @@ namespace QUADEDOR.Mda
             this.cbVACCTFLAG.ControlDataCol = "VACCTFLAG";
             this.cbVACCTFLAG.ControlLabel = "是否对应返利账户1";
             this.cbVACCTFLAG.DisplayOnly = false;
-            this.cbVACCTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cbVACCTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVACCTFLAG.ErroCode = 0;
             this.cbVACCTFLAG.LabelLeft = true;
             this.cbVACCTFLAG.LabelWidth = 100;
@@ -904,7 +905,7 @@ namespace QUADEDOR.Mda
             this.cbVACCTFLAG.Name = "cbVACCTFLAG";
             this.cbVACCTFLAG.Size = new System.Drawing.Size(120, 27);
             this.cbVACCTFLAG.TabIndex = 11;
-            this.cbVACCTFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cbVACCTFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVDOCTYPE
             // 
@@ -916,7 +917,7 @@ namespace QUADEDOR.Mda
             this.cobVDOCTYPE.ControlLabel = "单据类型";
             this.cobVDOCTYPE.DisplayOnly = false;
             this.cobVDOCTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDOCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVDOCTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDOCTYPE.ErroCode = 0;
             this.cobVDOCTYPE.LabelWidth = 100;
             this.cobVDOCTYPE.LanguageColumn = "VDOCTYPE";
@@ -928,7 +929,7 @@ namespace QUADEDOR.Mda
             this.cobVDOCTYPE.SelectedIndex = -1;
             this.cobVDOCTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVDOCTYPE.TabIndex = 6;
-            this.cobVDOCTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVDOCTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVSALEAREA
             // 
@@ -940,7 +941,7 @@ namespace QUADEDOR.Mda
             this.cobVSALEAREA.ControlLabel = "销售域1";
             this.cobVSALEAREA.DisplayOnly = false;
             this.cobVSALEAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVSALEAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREA.ErroCode = 0;
             this.cobVSALEAREA.LabelWidth = 100;
             this.cobVSALEAREA.LanguageColumn = "VSALEAREA";
@@ -952,7 +953,7 @@ namespace QUADEDOR.Mda
             this.cobVSALEAREA.SelectedIndex = -1;
             this.cobVSALEAREA.Size = new System.Drawing.Size(231, 27);
             this.cobVSALEAREA.TabIndex = 5;
-            this.cobVSALEAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVSALEAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVBIZTYPE
             // 
@@ -964,7 +965,7 @@ namespace QUADEDOR.Mda
             this.cobVBIZTYPE.ControlLabel = "业务单据";
             this.cobVBIZTYPE.DisplayOnly = false;
             this.cobVBIZTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBIZTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVBIZTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBIZTYPE.ErroCode = 0;
             this.cobVBIZTYPE.LabelWidth = 70;
             this.cobVBIZTYPE.LanguageColumn = "VBIZTYPE";
@@ -976,7 +977,7 @@ namespace QUADEDOR.Mda
             this.cobVBIZTYPE.SelectedIndex = -1;
             this.cobVBIZTYPE.Size = new System.Drawing.Size(202, 27);
             this.cobVBIZTYPE.TabIndex = 2;
-            this.cobVBIZTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVBIZTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREBATECOLUMN
             // 
@@ -985,7 +986,7 @@ namespace QUADEDOR.Mda
             this.txtVREBATECOLUMN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREBATECOLUMN.ControlLabel = "返利字段代码1";
             this.txtVREBATECOLUMN.DisplayOnly = false;
-            this.txtVREBATECOLUMN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.txtVREBATECOLUMN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREBATECOLUMN.ErroCode = 0;
             this.txtVREBATECOLUMN.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVREBATECOLUMN.LabelWidth = 100;
@@ -1010,7 +1011,7 @@ namespace QUADEDOR.Mda
             this.qsVOPERATORNAME.ControlDataCol = "NOPERATOR|VOPERATORNAME|VOPERATOR";
             this.qsVOPERATORNAME.ControlLabel = "操作员名称1";
             this.qsVOPERATORNAME.DisplayOnly = false;
-            this.qsVOPERATORNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsVOPERATORNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOPERATORNAME.ErroCode = 0;
             this.qsVOPERATORNAME.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOPERATORNAME.IsShowError = true;
@@ -1027,7 +1028,7 @@ namespace QUADEDOR.Mda
             this.qsVOPERATORNAME.SubordinateLength = 121;
             this.qsVOPERATORNAME.TabIndex = 21;
             this.qsVOPERATORNAME.TabStop = false;
-            this.qsVOPERATORNAME.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.qsVOPERATORNAME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.qsVOPERATORNAME.Visible = false;
             // 
             // cobVREBATEDIRECT
@@ -1040,7 +1041,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATEDIRECT.ControlLabel = "返利正负方向1";
             this.cobVREBATEDIRECT.DisplayOnly = false;
             this.cobVREBATEDIRECT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVREBATEDIRECT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVREBATEDIRECT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVREBATEDIRECT.ErroCode = 0;
             this.cobVREBATEDIRECT.LabelWidth = 100;
             this.cobVREBATEDIRECT.LanguageColumn = "VREBATEDIRECT";
@@ -1052,7 +1053,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATEDIRECT.SelectedIndex = -1;
             this.cobVREBATEDIRECT.Size = new System.Drawing.Size(232, 27);
             this.cobVREBATEDIRECT.TabIndex = 3;
-            this.cobVREBATEDIRECT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVREBATEDIRECT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVSALEAREAS
             // 
@@ -1064,7 +1065,7 @@ namespace QUADEDOR.Mda
             this.cobVSALEAREAS.ControlLabel = "销售域1";
             this.cobVSALEAREAS.DisplayOnly = false;
             this.cobVSALEAREAS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVSALEAREAS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREAS.ErroCode = 0;
             this.cobVSALEAREAS.LabelWidth = 100;
             this.cobVSALEAREAS.LanguageColumn = "VSALEAREA";
@@ -1076,7 +1077,7 @@ namespace QUADEDOR.Mda
             this.cobVSALEAREAS.SelectedIndex = -1;
             this.cobVSALEAREAS.Size = new System.Drawing.Size(232, 27);
             this.cobVSALEAREAS.TabIndex = 28;
-            this.cobVSALEAREAS.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVSALEAREAS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNCOMPANYIDS
             // 
@@ -1085,7 +1086,7 @@ namespace QUADEDOR.Mda
             this.qsNCOMPANYIDS.ControlDataCol = "NCOMPANYID";
             this.qsNCOMPANYIDS.ControlLabel = "公司ID1";
             this.qsNCOMPANYIDS.DisplayOnly = false;
-            this.qsNCOMPANYIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.qsNCOMPANYIDS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCOMPANYIDS.ErroCode = 0;
             this.qsNCOMPANYIDS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCOMPANYIDS.IsShowError = true;
@@ -1101,7 +1102,7 @@ namespace QUADEDOR.Mda
             this.qsNCOMPANYIDS.Size = new System.Drawing.Size(369, 27);
             this.qsNCOMPANYIDS.SubordinateLength = 163;
             this.qsNCOMPANYIDS.TabIndex = 29;
-            this.qsNCOMPANYIDS.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.qsNCOMPANYIDS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVBIZTYPES
             // 
@@ -1113,7 +1114,7 @@ namespace QUADEDOR.Mda
             this.cobVBIZTYPES.ControlLabel = "业务单据-数据字典SALBIZTYPE1";
             this.cobVBIZTYPES.DisplayOnly = false;
             this.cobVBIZTYPES.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBIZTYPES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVBIZTYPES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBIZTYPES.ErroCode = 0;
             this.cobVBIZTYPES.LabelWidth = 100;
             this.cobVBIZTYPES.LanguageColumn = "VBIZTYPE";
@@ -1125,7 +1126,7 @@ namespace QUADEDOR.Mda
             this.cobVBIZTYPES.SelectedIndex = -1;
             this.cobVBIZTYPES.Size = new System.Drawing.Size(232, 27);
             this.cobVBIZTYPES.TabIndex = 30;
-            this.cobVBIZTYPES.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVBIZTYPES.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // fanli
             // 
@@ -1156,7 +1157,7 @@ namespace QUADEDOR.Mda
             this.cobNCOMPANYID.ControlLabel = "公司ID";
             this.cobNCOMPANYID.DisplayOnly = false;
             this.cobNCOMPANYID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNCOMPANYID.ErroCode = 0;
             this.cobNCOMPANYID.LabelWidth = 70;
             this.cobNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -1168,7 +1169,7 @@ namespace QUADEDOR.Mda
             this.cobNCOMPANYID.SelectedIndex = -1;
             this.cobNCOMPANYID.Size = new System.Drawing.Size(202, 27);
             this.cobNCOMPANYID.TabIndex = 4;
-            this.cobNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVREBATECOMPTYPE
             // 
@@ -1180,7 +1181,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATECOMPTYPE.ControlLabel = "返利计算类型1";
             this.cobVREBATECOMPTYPE.DisplayOnly = false;
             this.cobVREBATECOMPTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVREBATECOMPTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVREBATECOMPTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVREBATECOMPTYPE.ErroCode = 0;
             this.cobVREBATECOMPTYPE.LabelWidth = 100;
             this.cobVREBATECOMPTYPE.LanguageColumn = "VREBATECOMPTYPE";
@@ -1192,7 +1193,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATECOMPTYPE.SelectedIndex = -1;
             this.cobVREBATECOMPTYPE.Size = new System.Drawing.Size(212, 27);
             this.cobVREBATECOMPTYPE.TabIndex = 7;
-            this.cobVREBATECOMPTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVREBATECOMPTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREMARK
             // 
@@ -1201,7 +1202,7 @@ namespace QUADEDOR.Mda
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 70;
@@ -1278,7 +1279,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATEOCCUPAY.ControlLabel = "返利形成点1";
             this.cobVREBATEOCCUPAY.DisplayOnly = false;
             this.cobVREBATEOCCUPAY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVREBATEOCCUPAY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVREBATEOCCUPAY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVREBATEOCCUPAY.ErroCode = 0;
             this.cobVREBATEOCCUPAY.LabelWidth = 100;
             this.cobVREBATEOCCUPAY.LanguageColumn = "VREBATEOCCUPAY";
@@ -1290,7 +1291,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATEOCCUPAY.SelectedIndex = -1;
             this.cobVREBATEOCCUPAY.Size = new System.Drawing.Size(232, 27);
             this.cobVREBATEOCCUPAY.TabIndex = 9;
-            this.cobVREBATEOCCUPAY.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVREBATEOCCUPAY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVREBATECOMPELETE
             // 
@@ -1302,7 +1303,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATECOMPELETE.ControlLabel = "返利扣除点1";
             this.cobVREBATECOMPELETE.DisplayOnly = false;
             this.cobVREBATECOMPELETE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVREBATECOMPELETE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVREBATECOMPELETE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVREBATECOMPELETE.ErroCode = 0;
             this.cobVREBATECOMPELETE.LabelWidth = 100;
             this.cobVREBATECOMPELETE.LanguageColumn = "VREBATECOMPELETE";
@@ -1314,7 +1315,7 @@ namespace QUADEDOR.Mda
             this.cobVREBATECOMPELETE.SelectedIndex = -1;
             this.cobVREBATECOMPELETE.Size = new System.Drawing.Size(232, 27);
             this.cobVREBATECOMPELETE.TabIndex = 10;
-            this.cobVREBATECOMPELETE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVREBATECOMPELETE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // splitContainer3
             // 
@@ -1378,7 +1379,7 @@ namespace QUADEDOR.Mda
             this.cobVCLIENTALTERSTATES.DisplayOnly = false;
             this.cobVCLIENTALTERSTATES.DropWindowHeight = 200;
             this.cobVCLIENTALTERSTATES.DropWindowWidth = 200;
-            this.cobVCLIENTALTERSTATES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.cobVCLIENTALTERSTATES.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCLIENTALTERSTATES.ErroCode = 0;
             this.cobVCLIENTALTERSTATES.IsAssignDropWindowHeight = false;
             this.cobVCLIENTALTERSTATES.IsAssignDropWindowWidth = false;
@@ -1391,7 +1392,7 @@ namespace QUADEDOR.Mda
             this.cobVCLIENTALTERSTATES.Name = "cobVCLIENTALTERSTATES";
             this.cobVCLIENTALTERSTATES.Size = new System.Drawing.Size(364, 27);
             this.cobVCLIENTALTERSTATES.TabIndex = 17;
-            this.cobVCLIENTALTERSTATES.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.cobVCLIENTALTERSTATES.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREBATECOLUMNQ
             // 
@@ -1400,7 +1401,7 @@ namespace QUADEDOR.Mda
             this.txtVREBATECOLUMNQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREBATECOLUMNQ.ControlLabel = "返利字段代码1";
             this.txtVREBATECOLUMNQ.DisplayOnly = false;
-            this.txtVREBATECOLUMNQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.txtVREBATECOLUMNQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREBATECOLUMNQ.ErroCode = 0;
             this.txtVREBATECOLUMNQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREBATECOLUMNQ.LabelWidth = 100;
@@ -1424,7 +1425,7 @@ namespace QUADEDOR.Mda
             this.vpricefileflag.ControlDataCol = "Vpricefileflag";
             this.vpricefileflag.ControlLabel = "价格文件是否使用";
             this.vpricefileflag.DisplayOnly = false;
-            this.vpricefileflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndNew;
+            this.vpricefileflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.vpricefileflag.ErroCode = 0;
             this.vpricefileflag.LabelLeft = true;
             this.vpricefileflag.LabelWidth = 110;
@@ -1435,7 +1436,7 @@ namespace QUADEDOR.Mda
             this.vpricefileflag.Name = "vpricefileflag";
             this.vpricefileflag.Size = new System.Drawing.Size(130, 27);
             this.vpricefileflag.TabIndex = 23;
-            this.vpricefileflag.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.vpricefileflag.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_MDA_008
             // 

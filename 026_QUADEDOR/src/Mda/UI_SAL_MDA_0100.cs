@@ -8,9 +8,10 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using SOLRIFEN.UI.Utility.BusinessCommon;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.TemplateForms;
+using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.Mda
 {
@@ -67,7 +68,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] {  ToolButton.buttonRetrieve, ToolButton.buttonExit};
+            base.CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Close};
 
             base.SelfDefineButtons = new string[][] { new string[] { "ConfigItemShowRules" } };
         }
@@ -128,7 +129,7 @@ namespace QUADEDOR.Mda
         {
             ToolButton tool = (ToolButton)toolIndex;
 
-            if (tool == ToolButton.buttonRetrieve)
+            if (tool == ToolButton.Refresh)
             {
                 GetTransGroupList();
             }

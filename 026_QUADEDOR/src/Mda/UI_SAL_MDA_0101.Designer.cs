@@ -86,7 +86,7 @@ namespace QUADEDOR.Mda
             this.quickSelect1.ControlDataCol = "|";
             this.quickSelect1.ControlLabel = "";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -136,7 +136,7 @@ namespace QUADEDOR.Mda
             this.uc_qsTransGroup.ControlDataCol = "";
             this.uc_qsTransGroup.ControlLabel = "";
             this.uc_qsTransGroup.DisplayOnly = false;
-            this.uc_qsTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.uc_qsTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.uc_qsTransGroup.ErroCode = 0;
             this.uc_qsTransGroup.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.uc_qsTransGroup.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.Mda
             this.uc_cobSaleArea.ControlLabel = "";
             this.uc_cobSaleArea.DisplayOnly = false;
             this.uc_cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.uc_cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.uc_cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.uc_cobSaleArea.ErroCode = 0;
             this.uc_cobSaleArea.LabelWidth = 60;
             this.uc_cobSaleArea.LanguageColumn = "VSALEAREA";
@@ -188,7 +188,7 @@ namespace QUADEDOR.Mda
             this.cobvLimittype.ControlLabel = "受限类型";
             this.cobvLimittype.DisplayOnly = false;
             this.cobvLimittype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvLimittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobvLimittype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvLimittype.ErroCode = 0;
             this.cobvLimittype.LabelWidth = 60;
             this.cobvLimittype.LanguageColumn = "";

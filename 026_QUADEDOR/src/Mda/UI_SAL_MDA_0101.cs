@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.FarPoint;
 
-using SOLRIFEN.UI.Controller;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I;
@@ -15,6 +13,8 @@ using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using LabelText = QUADEDOR.Global.LabelText;
+using QUADEDOR.Jalrivia;
 
 namespace QUADEDOR.Mda
 {
@@ -34,7 +34,7 @@ namespace QUADEDOR.Mda
             uc_qsTransGroup.BindingSource("75", new string[] { QUADEDOR.Global.RunTimeInformation.Language }, "VTRANSGROUPCODE", "VTRANSGROUPTEXT");
             uc_cobSaleArea.BindingSource("5728", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "VTEXT", "VSALEAREA");
             //文本化_库客户群显示受限类型选择框
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.G文本化_库客户群)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // The limit type filter exists only for this customer group and stays hidden (per
                 // the designer) for everyone else.
@@ -46,7 +46,7 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.保存, ToolButton.读取, ToolButton.增加, ToolButton.复制, ToolButton.删除, ToolButton.打印, ToolButton.Excel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.CopyRecord, ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel };
             SelfDefineButtons = new string[][] 
             { 
                 new string[] {"allset"}
@@ -59,27 +59,27 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.保存:
+                case ToolButton.Save:
                     result = this.Save();
                     break;
-                case ToolButton.读取:
+                case ToolButton.Refresh:
                     this.RetrieveData();
                     break;
                 // Delete, print and Excel are listed as buttons but do nothing here.
-                case ToolButton.删除:
+                case ToolButton.Delete:
                     break;
-                case ToolButton.打印:
+                case ToolButton.Print:
                     break;
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     break;
                 default:
                     // The self-defined buttons arrive as these index values: 明细 opens the all-set
                     // form and User2 runs the spreadsheet import.
-                    if (itemIndex == (int)ToolButton.明细)
+                    if (itemIndex == (int)ToolButton.Browse)
                     {
                         OpenAllSet();
                     }
-                    if (itemIndex == (int)ToolButton.User2)
+                    if (itemIndex == (int)ToolButton.Import)
                     {
                         DoImportToExcel();
                     }
@@ -161,7 +161,7 @@ namespace QUADEDOR.Mda
                     BindingList<ProductForLimTransGroupDC> packResult = new BindingList<ProductForLimTransGroupDC>();
                     // The limit type filter is used only for this customer group, the same case
                     // where the constructor makes the filter visible.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.G文本化_库客户群)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         string selectedValue = cobvLimittype.ControlValueString;
                         if (selectedValue == "01")
@@ -243,7 +243,7 @@ namespace QUADEDOR.Mda
                     BindingList<ConfigItemValueForLimTransGroupDC> packResult = new BindingList<ConfigItemValueForLimTransGroupDC>();
                     // Same filtering rules as for the product list: "01" also keeps blank types,
                     // "02" is exact, anything else keeps all.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.G文本化_库客户群)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         string selectedValue = cobvLimittype.ControlValueString;
                         if (selectedValue == "01")

@@ -79,7 +79,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Quit};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close};
         }
 
         private void GetConfigItemShowRules()
@@ -129,7 +129,7 @@ namespace QUADEDOR.Mda
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
             {
-                case  SOLRIFEN.UI.Common.ToolButton.New:
+                case  SOLRIFEN.UI.Common.ToolButton.Add:
                     GetConfigItemShowRules();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -141,7 +141,7 @@ namespace QUADEDOR.Mda
                         return true;
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Quit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     return SaveChangeData();
             }
             // The New case and a failed Save both return true.

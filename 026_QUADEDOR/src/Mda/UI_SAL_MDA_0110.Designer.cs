@@ -214,7 +214,7 @@ namespace QUADEDOR.Mda
             this.tb_VVendorCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VVendorCode.ControlLabel = "userLabel1";
             this.tb_VVendorCode.DisplayOnly = false;
-            this.tb_VVendorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VVendorCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VVendorCode.ErroCode = 0;
             this.tb_VVendorCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VVendorCode.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
             this.tb_VVendorName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VVendorName.ControlLabel = "userLabel1";
             this.tb_VVendorName.DisplayOnly = false;
-            this.tb_VVendorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VVendorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VVendorName.ErroCode = 0;
             this.tb_VVendorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VVendorName.LabelWidth = 100;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Mda
             this.tb_VVendorShortName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VVendorShortName.ControlLabel = "userLabel1";
             this.tb_VVendorShortName.DisplayOnly = false;
-            this.tb_VVendorShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VVendorShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VVendorShortName.ErroCode = 0;
             this.tb_VVendorShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VVendorShortName.LabelWidth = 80;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Mda
             this.qs_NRelatingCo.ControlDataCol = "NRelatingCo|VRelatingCoName|VRelatingCoCode";
             this.qs_NRelatingCo.ControlLabel = "";
             this.qs_NRelatingCo.DisplayOnly = false;
-            this.qs_NRelatingCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_NRelatingCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NRelatingCo.ErroCode = 0;
             this.qs_NRelatingCo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NRelatingCo.IsShowError = true;
@@ -320,7 +320,7 @@ namespace QUADEDOR.Mda
             this.tb_Addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_Addr.ControlLabel = "userLabel1";
             this.tb_Addr.DisplayOnly = false;
-            this.tb_Addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_Addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_Addr.ErroCode = 0;
             this.tb_Addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_Addr.LabelWidth = 100;
@@ -346,7 +346,7 @@ namespace QUADEDOR.Mda
             this.tb_VZIP.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VZIP.ControlLabel = "VZIP";
             this.tb_VZIP.DisplayOnly = false;
-            this.tb_VZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VZIP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VZIP.ErroCode = 0;
             this.tb_VZIP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VZIP.LabelWidth = 100;
@@ -375,7 +375,7 @@ namespace QUADEDOR.Mda
             this.cb_VPROVINCE.ControlLabel = "";
             this.cb_VPROVINCE.DisplayOnly = false;
             this.cb_VPROVINCE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cb_VPROVINCE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VPROVINCE.ErroCode = 0;
             this.cb_VPROVINCE.LabelWidth = 100;
             this.cb_VPROVINCE.LanguageColumn = "NProvince";
@@ -401,7 +401,7 @@ namespace QUADEDOR.Mda
             this.cb_VCity.ControlLabel = "NCity";
             this.cb_VCity.DisplayOnly = false;
             this.cb_VCity.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cb_VCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_VCity.ErroCode = 0;
             this.cb_VCity.LabelWidth = 100;
             this.cb_VCity.LanguageColumn = "NCity";
@@ -423,7 +423,7 @@ namespace QUADEDOR.Mda
             this.tb_VTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VTel.ControlLabel = "VTel";
             this.tb_VTel.DisplayOnly = false;
-            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VTel.ErroCode = 0;
             this.tb_VTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VTel.LabelWidth = 80;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Mda
             this.tb_VMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VMobil.ControlLabel = "VMobil";
             this.tb_VMobil.DisplayOnly = false;
-            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VMobil.ErroCode = 0;
             this.tb_VMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VMobil.LabelWidth = 80;
@@ -475,7 +475,7 @@ namespace QUADEDOR.Mda
             this.tb_VFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VFax.ControlLabel = "VFax";
             this.tb_VFax.DisplayOnly = false;
-            this.tb_VFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VFax.ErroCode = 0;
             this.tb_VFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VFax.LabelWidth = 100;
@@ -501,7 +501,7 @@ namespace QUADEDOR.Mda
             this.tb_VEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VEmail.ControlLabel = "userLabel1";
             this.tb_VEmail.DisplayOnly = false;
-            this.tb_VEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VEmail.ErroCode = 0;
             this.tb_VEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VEmail.LabelWidth = 100;
@@ -527,7 +527,7 @@ namespace QUADEDOR.Mda
             this.tb_VURL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VURL.ControlLabel = "VURL";
             this.tb_VURL.DisplayOnly = false;
-            this.tb_VURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VURL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VURL.ErroCode = 0;
             this.tb_VURL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VURL.LabelWidth = 80;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Mda
             this.tb_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VRemark.ControlLabel = "userLabel1";
             this.tb_VRemark.DisplayOnly = false;
-            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.tb_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VRemark.ErroCode = 0;
             this.tb_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VRemark.LabelWidth = 100;
@@ -578,7 +578,7 @@ namespace QUADEDOR.Mda
             this.cb_vStop.ControlDataCol = "VStop";
             this.cb_vStop.ControlLabel = "";
             this.cb_vStop.DisplayOnly = false;
-            this.cb_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cb_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_vStop.ErroCode = 0;
             this.cb_vStop.LabelLeft = true;
             this.cb_vStop.LabelWidth = 70;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Mda
             this.dt_DStop.ControlDataCol = "DStop";
             this.dt_DStop.ControlLabel = "";
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_DStop.Enabled = false;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -615,7 +615,7 @@ namespace QUADEDOR.Mda
             this.dt_DStop.Size = new System.Drawing.Size(130, 27);
             this.dt_DStop.TabIndex = 20;
             this.dt_DStop.Tag = "True";
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cmbxPriceStrategySale
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.Mda
             this.cmbxPriceStrategySale.ControlLabel = "*priceStrategy";
             this.cmbxPriceStrategySale.DisplayOnly = false;
             this.cmbxPriceStrategySale.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxPriceStrategySale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cmbxPriceStrategySale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cmbxPriceStrategySale.ErroCode = 0;
             this.cmbxPriceStrategySale.LabelWidth = 80;
             this.cmbxPriceStrategySale.LanguageColumn = "NPriceStrategy";
@@ -652,7 +652,7 @@ namespace QUADEDOR.Mda
             this.cbCounty.ControlLabel = "县";
             this.cbCounty.DisplayOnly = false;
             this.cbCounty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cbCounty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbCounty.ErroCode = 0;
             this.cbCounty.LabelWidth = 80;
             this.cbCounty.LanguageColumn = "NCountyID";
@@ -673,7 +673,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.ControlDataCol = "DTstamp";
             this.dateTimeControl1.ControlLabel = "DTstamp";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -688,7 +688,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 24;
             this.dateTimeControl1.Tag = "False";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // txtVLinkMan
@@ -698,7 +698,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 80;
@@ -727,7 +727,7 @@ namespace QUADEDOR.Mda
             this.cobPickDepStrategy.ControlLabel = "VPickPriceStrategy";
             this.cobPickDepStrategy.DisplayOnly = false;
             this.cobPickDepStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPickDepStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobPickDepStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPickDepStrategy.ErroCode = 0;
             this.cobPickDepStrategy.LabelWidth = 90;
             this.cobPickDepStrategy.LanguageColumn = "VPickPriceStrategyDesc";
@@ -752,7 +752,7 @@ namespace QUADEDOR.Mda
             this.cobPriceMode.ControlLabel = "[整车采购价格形成方式]";
             this.cobPriceMode.DisplayOnly = false;
             this.cobPriceMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobPriceMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPriceMode.ErroCode = 0;
             this.cobPriceMode.LabelWidth = 130;
             this.cobPriceMode.LanguageColumn = "VPriceModeText";
@@ -777,7 +777,7 @@ namespace QUADEDOR.Mda
             this.cobVSubSystem.ControlLabel = "VSubSystem";
             this.cobVSubSystem.DisplayOnly = false;
             this.cobVSubSystem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobVSubSystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSubSystem.ErroCode = 0;
             this.cobVSubSystem.LabelWidth = 95;
             this.cobVSubSystem.LanguageColumn = "VSubSystem";
@@ -802,7 +802,7 @@ namespace QUADEDOR.Mda
             this.cobVVendortypeRef.ControlLabel = "VVendortypeRef";
             this.cobVVendortypeRef.DisplayOnly = false;
             this.cobVVendortypeRef.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVendortypeRef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVVendortypeRef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVVendortypeRef.ErroCode = 0;
             this.cobVVendortypeRef.LabelWidth = 100;
             this.cobVVendortypeRef.LanguageColumn = "VVendortypeRef";
@@ -825,7 +825,7 @@ namespace QUADEDOR.Mda
             this.qsNWhRef.ControlDataCol = "NWhRef|VPropertyRightWHDesc|VPropertyWH";
             this.qsNWhRef.ControlLabel = "NWhRef";
             this.qsNWhRef.DisplayOnly = false;
-            this.qsNWhRef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNWhRef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWhRef.ErroCode = 0;
             this.qsNWhRef.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWhRef.IsShowError = true;
@@ -852,7 +852,7 @@ namespace QUADEDOR.Mda
             this.qsNSalvendorId.ControlDataCol = "NSalvendorId|VSalvendorName|VSalvendorCode";
             this.qsNSalvendorId.ControlLabel = "NSalvendorId";
             this.qsNSalvendorId.DisplayOnly = false;
-            this.qsNSalvendorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNSalvendorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSalvendorId.ErroCode = 0;
             this.qsNSalvendorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalvendorId.IsShowError = true;
@@ -878,7 +878,7 @@ namespace QUADEDOR.Mda
             this.numNTax.ControlLabel = "NTax";
             this.numNTax.DecimalPlaces = 2;
             this.numNTax.DisplayOnly = false;
-            this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTax.ErroCode = 0;
             this.numNTax.LabelWidth = 100;
             this.numNTax.LanguageColumn = "NTax";
@@ -901,7 +901,7 @@ namespace QUADEDOR.Mda
             this.numNTax.Tag = "True";
             this.numNTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTax.ThousandSeparator = false;
-            this.numNTax.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBankSal
             // 
@@ -910,7 +910,7 @@ namespace QUADEDOR.Mda
             this.txtVBankSal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBankSal.ControlLabel = "VBankSal";
             this.txtVBankSal.DisplayOnly = false;
-            this.txtVBankSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVBankSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBankSal.ErroCode = 0;
             this.txtVBankSal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBankSal.LabelWidth = 100;
@@ -936,7 +936,7 @@ namespace QUADEDOR.Mda
             this.txtVBankAcctSal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBankAcctSal.ControlLabel = "VBankAcctSal";
             this.txtVBankAcctSal.DisplayOnly = false;
-            this.txtVBankAcctSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVBankAcctSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBankAcctSal.ErroCode = 0;
             this.txtVBankAcctSal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBankAcctSal.LabelWidth = 100;
@@ -962,7 +962,7 @@ namespace QUADEDOR.Mda
             this.txtVTaxRegnumSal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTaxRegnumSal.ControlLabel = "VTaxRegnumSal";
             this.txtVTaxRegnumSal.DisplayOnly = false;
-            this.txtVTaxRegnumSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVTaxRegnumSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTaxRegnumSal.ErroCode = 0;
             this.txtVTaxRegnumSal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTaxRegnumSal.LabelWidth = 100;
@@ -991,7 +991,7 @@ namespace QUADEDOR.Mda
             this.cobVVendorType.ControlLabel = "VVendorType";
             this.cobVVendorType.DisplayOnly = false;
             this.cobVVendorType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVendorType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobVVendorType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVVendorType.ErroCode = 0;
             this.cobVVendorType.LabelWidth = 100;
             this.cobVVendorType.LanguageColumn = "VVendorType";

@@ -67,7 +67,7 @@ namespace QUADEDOR.Mda
             // down. The initial value therefore does not run cobVVendortypeRef_ComboxSelectChange.
             cobVVendortypeRef.ControlValue = "1";
             // The warehouse picker starts editable here, although the designer sets it to Disable.
-            this.qsNWhRef.EditMode = ControlEditMode.UnEdit;
+            this.qsNWhRef.EditMode = ControlEditMode.NoEdit;
             this.qsNSalvendorId.BindingSource("27048", new string[] { Global.RunTimeInformation.Language, Global.RunTimeInformation.CompanyId + "" }, "id", "vvendorname", "vvendorcode");
 
             cobVVendorType.BindingSource("LOCALORFOREIGN");
@@ -94,8 +94,8 @@ namespace QUADEDOR.Mda
                 this.qsNWhRef.ControlValue = new string[] { "0", "", "" };
                 this.cobVVendortypeRef.ControlValue = "1";
                 this.cobVVendortypeRef.MustFill = true;
-                this.cobVVendortypeRef.EditMode = ControlEditMode.UnEdit;
-                this.qsNWhRef.EditMode = ControlEditMode.UnEdit;
+                this.cobVVendortypeRef.EditMode = ControlEditMode.NoEdit;
+                this.qsNWhRef.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -103,8 +103,8 @@ namespace QUADEDOR.Mda
                 this.qsNWhRef.ControlValue = new string[] { "0", "", "" };
                 this.cobVVendortypeRef.MustFill = false;
                 this.qsNWhRef.MustFill = false;
-                this.cobVVendortypeRef.EditMode = ControlEditMode.Disable;
-                this.qsNWhRef.EditMode = ControlEditMode.Disable;
+                this.cobVVendortypeRef.EditMode = ControlEditMode.NoEdit;
+                this.qsNWhRef.EditMode = ControlEditMode.NoEdit;
             }
             return true;
         }
@@ -116,13 +116,13 @@ namespace QUADEDOR.Mda
             // current language and company.
             if ("1".Equals(cobVVendortypeRef.ControlValue))
             {
-                qsNWhRef.EditMode = ControlEditMode.UnEdit;
+                qsNWhRef.EditMode = ControlEditMode.NoEdit;
                 qsNWhRef.MustFill = true;
                 qsNWhRef.BindingSource("100369", new string[] { Global.RunTimeInformation.Language, Global.RunTimeInformation.CompanyId + "" }, "id", "VPropertyRightWHDesc", "vpropertywh");
             }
             else
             {
-                qsNWhRef.EditMode = ControlEditMode.Disable;
+                qsNWhRef.EditMode = ControlEditMode.NoEdit;
                 qsNWhRef.MustFill = false;
                 qsNWhRef.ControlValue = new string[] { "0", "", "" };
             }
@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Maintain, ToolButton.Cancel, ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.Print, ToolButton.PrintView, ToolButton.Separator, ToolButton.MultiLanguage };
+            this.CommonButtons = new ToolButton[] { ToolButton.Maintain, ToolButton.Cancel, ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.Print, ToolButton.Preview, ToolButton.NoneQ, ToolButton.MultiLanguage };
             base.GetButtons();
         }
 
@@ -333,7 +333,7 @@ namespace QUADEDOR.Mda
                 {
                     VendorDC backDC = new VendorDC();
                     BindingList<VendorDC> vendorList = client.GetVendorList(loginkey);
-                    client.SaveVendor(ref backDC, dc, loginkey);
+                    client.SaveVendor(out backDC, dc, loginkey);
                     //完毕后，给grid及UserControl赋值
                     this.SetValueToGrid<VendorDC>(backDC);
                     this.SetValueToUserControl<VendorDC>(backDC);
@@ -409,7 +409,7 @@ namespace QUADEDOR.Mda
         private bool OpenMultiLanguage()
         {
             //判断如果不是新增或编辑状态下不能选择切换多语言
-            if (CurrentRowState != ContainerState.Maintain)
+            if (CurrentRowState != ContainerState.Modify)
             {
                 return false;
             }

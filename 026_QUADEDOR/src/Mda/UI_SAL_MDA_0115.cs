@@ -17,6 +17,8 @@ namespace QUADEDOR.Mda
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
     using LoginKey = QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey;
+    using LabelText = QUADEDOR.Global.LabelText;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
     /// <summary>
     /// Order types linked to the user's sales office and the sales area chosen in cb_VSaleArea.
@@ -72,7 +74,7 @@ namespace QUADEDOR.Mda
             this.cb_saleArea.ControlLabel = "userLabel1";
             this.cb_saleArea.DisplayOnly = false;
             this.cb_saleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_saleArea.EditMode = ControlEditMode.Default;
+            this.cb_saleArea.EditMode = ControlEditMode.AnyEdit;
             this.cb_saleArea.ErroCode = 0;
             this.cb_saleArea.LabelWidth = 100;
             this.cb_saleArea.LanguageColumn = "VSaleArea";
@@ -84,7 +86,7 @@ namespace QUADEDOR.Mda
             this.cb_saleArea.SelectedIndex = -1;
             this.cb_saleArea.Size = new System.Drawing.Size(0xd8, 0x1b);
             this.cb_saleArea.TabIndex = 1;
-            this.cb_saleArea.validType = ValidType.Empty;
+            this.cb_saleArea.validType = ValidType.DefaultValidate;
             this.cb_VSaleArea.BindingAndSetOriginalValue = false;
             this.cb_VSaleArea.CharacterCase = CharacterCasing.Normal;
             this.cb_VSaleArea.ChildControlName = "none";
@@ -93,7 +95,7 @@ namespace QUADEDOR.Mda
             this.cb_VSaleArea.ControlLabel = "userLabel1";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = ControlEditMode.Default;
+            this.cb_VSaleArea.EditMode = ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 100;
             this.cb_VSaleArea.LanguageColumn = "VSaleArea";
@@ -105,7 +107,7 @@ namespace QUADEDOR.Mda
             this.cb_VSaleArea.SelectedIndex = -1;
             this.cb_VSaleArea.Size = new System.Drawing.Size(0xe5, 0x1b);
             this.cb_VSaleArea.TabIndex = 1;
-            this.cb_VSaleArea.validType = ValidType.Empty;
+            this.cb_VSaleArea.validType = ValidType.DefaultValidate;
             this.cb_VSaleArea.ComboxSelectChange += new EventAndDelegate.ComboxSelectChangeHanlder(this.cb_VSaleArea_ComboxSelectChange);
             this.cob_NSaleOfficeId.BindingAndSetOriginalValue = false;
             this.cob_NSaleOfficeId.CharacterCase = CharacterCasing.Normal;
@@ -115,7 +117,7 @@ namespace QUADEDOR.Mda
             this.cob_NSaleOfficeId.ControlLabel = "userLabel1";
             this.cob_NSaleOfficeId.DisplayOnly = false;
             this.cob_NSaleOfficeId.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cob_NSaleOfficeId.EditMode = ControlEditMode.Default;
+            this.cob_NSaleOfficeId.EditMode = ControlEditMode.AnyEdit;
             this.cob_NSaleOfficeId.ErroCode = 0;
             this.cob_NSaleOfficeId.LabelWidth = 100;
             this.cob_NSaleOfficeId.LanguageColumn = "NSaleOfficeId";
@@ -127,7 +129,7 @@ namespace QUADEDOR.Mda
             this.cob_NSaleOfficeId.SelectedIndex = -1;
             this.cob_NSaleOfficeId.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cob_NSaleOfficeId.TabIndex = 2;
-            this.cob_NSaleOfficeId.validType = ValidType.Empty;
+            this.cob_NSaleOfficeId.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -201,7 +203,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.btnSave, ToolButton.btnCancel, ToolButton.btnPreview, ToolButton.btnPrint, ToolButton.btnExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Preview, ToolButton.Print, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "ParameterSet" } };
         }
 

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -147,7 +148,7 @@ namespace QUADEDOR.Mda
             tb_nodeName.ControlImeMode = ImeMode.Hangul;
             tb_nodeName.ControlLabel = "userLabel1";
             tb_nodeName.DisplayOnly = false;
-            tb_nodeName.EditMode = ControlEditMode.All;
+            tb_nodeName.EditMode = ControlEditMode.AnyEdit;
             tb_nodeName.Enabled = false;
             tb_nodeName.ErroCode = 0;
             tb_nodeName.LabelForeColor = SystemColors.ControlText;
@@ -173,7 +174,7 @@ namespace QUADEDOR.Mda
             tb_paraValue.ControlImeMode = ImeMode.Hangul;
             tb_paraValue.ControlLabel = "userLabel1";
             tb_paraValue.DisplayOnly = false;
-            tb_paraValue.EditMode = ControlEditMode.All;
+            tb_paraValue.EditMode = ControlEditMode.AnyEdit;
             tb_paraValue.Enabled = false;
             tb_paraValue.ErroCode = 0;
             tb_paraValue.LabelForeColor = SystemColors.ControlText;
@@ -199,7 +200,7 @@ namespace QUADEDOR.Mda
             tb_paraType.ControlImeMode = ImeMode.Hangul;
             tb_paraType.ControlLabel = "userLabel1";
             tb_paraType.DisplayOnly = true;
-            tb_paraType.EditMode = ControlEditMode.All;
+            tb_paraType.EditMode = ControlEditMode.AnyEdit;
             tb_paraType.Enabled = false;
             tb_paraType.ErroCode = 0;
             tb_paraType.LabelForeColor = SystemColors.ControlText;
@@ -225,7 +226,7 @@ namespace QUADEDOR.Mda
             tb_paraLength.ControlImeMode = ImeMode.Hangul;
             tb_paraLength.ControlLabel = "userLabel1";
             tb_paraLength.DisplayOnly = true;
-            tb_paraLength.EditMode = ControlEditMode.All;
+            tb_paraLength.EditMode = ControlEditMode.AnyEdit;
             tb_paraLength.Enabled = false;
             tb_paraLength.ErroCode = 0;
             tb_paraLength.LabelForeColor = SystemColors.ControlText;
@@ -251,7 +252,7 @@ namespace QUADEDOR.Mda
             tb_paraPrecision.ControlImeMode = ImeMode.Hangul;
             tb_paraPrecision.ControlLabel = "userLabel1";
             tb_paraPrecision.DisplayOnly = true;
-            tb_paraPrecision.EditMode = ControlEditMode.All;
+            tb_paraPrecision.EditMode = ControlEditMode.AnyEdit;
             tb_paraPrecision.Enabled = false;
             tb_paraPrecision.ErroCode = 0;
             tb_paraPrecision.LabelForeColor = SystemColors.ControlText;
@@ -280,7 +281,7 @@ namespace QUADEDOR.Mda
             cb_paraValue.ControlLabel = "";
             cb_paraValue.DisplayOnly = false;
             cb_paraValue.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cb_paraValue.EditMode = ControlEditMode.All;
+            cb_paraValue.EditMode = ControlEditMode.AnyEdit;
             cb_paraValue.ErroCode = 0;
             cb_paraValue.LabelWidth = 100;
             cb_paraValue.LanguageColumn = "VParaValue";
@@ -378,7 +379,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Save, ToolButton.Exit };
+            CommonButtons = new[] { ToolButton.Save, ToolButton.Close };
         }
 
         /// <summary>

@@ -11,12 +11,8 @@ namespace QUADEDOR.Mda
     using System.Windows.Forms;
 
 
-    using SOLRIFEN.UI.Common.Utility;
-    using SOLRIFEN.UI.Common.Protocol;
 
-    using QUADEDOR.Proxy.DGMF;
     using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
-    using QUADEDOR.Proxy.SYS03SVCProxy;
     using QUADEDOR.Global;
 
     /// <summary>
@@ -38,7 +34,7 @@ namespace QUADEDOR.Mda
         #region GetButtons
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Save, ToolButton.New, ToolButton.Submit, ToolButton.Abandon };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Submit, ToolButton.Cancel };
 
             this.SelfDefineButtons = new string[][] { new string[] { "ParameterSet"} };
         }
@@ -228,7 +224,7 @@ namespace QUADEDOR.Mda
             this.cob_NSaleOfficeId.ControlLabel = "销售公司总部";
             this.cob_NSaleOfficeId.DisplayOnly = false;
             this.cob_NSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Progress;
+            this.cob_NSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_NSaleOfficeId.ErroCode = 0;
             this.cob_NSaleOfficeId.LabelWidth = 100;
             this.cob_NSaleOfficeId.LanguageColumn = "NSaleOfficeId";
@@ -240,7 +236,7 @@ namespace QUADEDOR.Mda
             this.cob_NSaleOfficeId.SelectedIndex = -1;
             this.cob_NSaleOfficeId.Size = new System.Drawing.Size(232, 27);
             this.cob_NSaleOfficeId.TabIndex = 2;
-            this.cob_NSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.all;
+            this.cob_NSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VSaleArea
             // 
@@ -252,7 +248,7 @@ namespace QUADEDOR.Mda
             this.cb_VSaleArea.ControlLabel = "销售域1";
             this.cb_VSaleArea.DisplayOnly = false;
             this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Progress;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VSaleArea.ErroCode = 0;
             this.cb_VSaleArea.LabelWidth = 100;
             this.cb_VSaleArea.LanguageColumn = "VSaleArea";
@@ -264,7 +260,7 @@ namespace QUADEDOR.Mda
             this.cb_VSaleArea.SelectedIndex = -1;
             this.cb_VSaleArea.Size = new System.Drawing.Size(229, 27);
             this.cb_VSaleArea.TabIndex = 3;
-            this.cb_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.all;
+            this.cb_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0117
             // 

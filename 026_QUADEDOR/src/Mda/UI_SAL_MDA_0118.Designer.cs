@@ -83,7 +83,7 @@ namespace QUADEDOR.Mda
             this.tb_nodeName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nodeName.ControlLabel = "参数节点名称1";
             this.tb_nodeName.DisplayOnly = false;
-            this.tb_nodeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tb_nodeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nodeName.Enabled = false;
             this.tb_nodeName.ErroCode = 0;
             this.tb_nodeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -109,7 +109,7 @@ namespace QUADEDOR.Mda
             this.tb_paraValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_paraValue.ControlLabel = "userLabel1";
             this.tb_paraValue.DisplayOnly = false;
-            this.tb_paraValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tb_paraValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_paraValue.Enabled = false;
             this.tb_paraValue.ErroCode = 0;
             this.tb_paraValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -135,7 +135,7 @@ namespace QUADEDOR.Mda
             this.tb_paraType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_paraType.ControlLabel = "参数类型";
             this.tb_paraType.DisplayOnly = true;
-            this.tb_paraType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tb_paraType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_paraType.Enabled = false;
             this.tb_paraType.ErroCode = 0;
             this.tb_paraType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -161,7 +161,7 @@ namespace QUADEDOR.Mda
             this.tb_paraLength.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_paraLength.ControlLabel = "参数值长度";
             this.tb_paraLength.DisplayOnly = true;
-            this.tb_paraLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tb_paraLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_paraLength.Enabled = false;
             this.tb_paraLength.ErroCode = 0;
             this.tb_paraLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace QUADEDOR.Mda
             this.tb_paraPrecision.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_paraPrecision.ControlLabel = "是否显示";
             this.tb_paraPrecision.DisplayOnly = true;
-            this.tb_paraPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.tb_paraPrecision.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_paraPrecision.Enabled = false;
             this.tb_paraPrecision.ErroCode = 0;
             this.tb_paraPrecision.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -216,7 +216,7 @@ namespace QUADEDOR.Mda
             this.cb_paraValue.ControlLabel = "参数值";
             this.cb_paraValue.DisplayOnly = false;
             this.cb_paraValue.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_paraValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cb_paraValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_paraValue.ErroCode = 0;
             this.cb_paraValue.LabelWidth = 100;
             this.cb_paraValue.LanguageColumn = "VParaValue";

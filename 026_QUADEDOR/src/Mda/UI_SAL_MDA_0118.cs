@@ -8,6 +8,10 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.Mda
 {
@@ -41,7 +45,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Exit };
+            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Close };
             this.SelfDefineButtons = new[] { new[] { "Initialization" } };
         }
 

@@ -12,6 +12,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -53,7 +55,7 @@ namespace QUADEDOR.Mda
 		{
 			// OnlyMaintain tells the base form which layout to use. PrimaryKey "ID" matches the
 			// hidden txtID column, whose value is 0 for new rows.
-			base.SelectedStyle = STMM.STStyle.OnlyMaintain;
+			base.SelectedStyle = STMM.STStyle.STSP;
 			InitializeComponent();
 			this.loginKey = GlobalClass.GetLoginKey<QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey>();
 			base.PrimaryKey = "ID";
@@ -82,16 +84,16 @@ namespace QUADEDOR.Mda
 		{
 			base.CommonButtons = new ToolButton[10]
 			{
-				ToolButton.New,
-				ToolButton.Edit,
+				ToolButton.Add,
+				ToolButton.Modify,
 				ToolButton.Delete,
 				ToolButton.Refresh,
-				ToolButton.Retrieve,
+				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Cancel,
-				ToolButton.ImportExcel,
-				ToolButton.ExportExcel,
-				ToolButton.Exit
+				ToolButton.Import,
+				ToolButton.ExportToExcel,
+				ToolButton.Close
 			};
 			base.SelfDefineButtons = new string[1][]
 			{
@@ -122,7 +124,7 @@ namespace QUADEDOR.Mda
 				break;
 			case 6:
 				// Save is ignored while the form is only browsing.
-				if (base.CurrentRowState != ContainerState.Browse)
+				if (base.CurrentRowState != ContainerState.NotModify)
 				{
 					if (ModifyData())
 					{
@@ -596,7 +598,7 @@ namespace QUADEDOR.Mda
 			txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			txtID.ControlLabel = "id-visiblefalse";
 			txtID.DisplayOnly = false;
-			txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			txtID.ErroCode = 0;
 			txtID.ForceLengthLimit = false;
 			txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -614,14 +616,14 @@ namespace QUADEDOR.Mda
 			txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			txtID.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			txtID.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			txtID.Visible = false;
 			this.dtYM.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.dtYM.ControlDataCol = "VYM";
 			this.dtYM.ControlLabel = "userLabel1";
 			this.dtYM.CustomFormat = "yyyyMM";
 			this.dtYM.DisplayOnly = false;
-			this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtYM.ErroCode = 0;
 			this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtYM.LabelWidth = 100;
@@ -634,13 +636,13 @@ namespace QUADEDOR.Mda
 			this.dtYM.ShowUpDown = true;
 			this.dtYM.Size = new System.Drawing.Size(207, 27);
 			this.dtYM.TabIndex = 1;
-			this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateMonthNullable;
+			this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.qsDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
 			this.qsDealer.ChildControlName = "none";
 			this.qsDealer.ControlDataCol = "NDealerID|VDealerShortText|VDealerCode";
 			this.qsDealer.ControlLabel = "userLabel1";
 			this.qsDealer.DisplayOnly = false;
-			this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsDealer.ErroCode = 0;
 			this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsDealer.IsShowError = true;
@@ -655,13 +657,13 @@ namespace QUADEDOR.Mda
 			this.qsDealer.Size = new System.Drawing.Size(356, 27);
 			this.qsDealer.SubordinateLength = 150;
 			this.qsDealer.TabIndex = 2;
-			this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.qsDealerM.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
 			this.qsDealerM.ChildControlName = "none";
 			this.qsDealerM.ControlDataCol = "NDealerID|VDealerShortText|VDealerCode";
 			this.qsDealerM.ControlLabel = "userLabel1";
 			this.qsDealerM.DisplayOnly = false;
-			this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.qsDealerM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsDealerM.ErroCode = 0;
 			this.qsDealerM.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsDealerM.IsShowError = true;
@@ -676,7 +678,7 @@ namespace QUADEDOR.Mda
 			this.qsDealerM.Size = new System.Drawing.Size(375, 27);
 			this.qsDealerM.SubordinateLength = 169;
 			this.qsDealerM.TabIndex = 2;
-			this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.qsDealerM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.cbSalArea.BindingAndSetOriginalValue = false;
 			this.cbSalArea.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.cbSalArea.ChildControlName = "none";
@@ -685,7 +687,7 @@ namespace QUADEDOR.Mda
 			this.cbSalArea.ControlLabel = "userLabel1";
 			this.cbSalArea.DisplayOnly = false;
 			this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cbSalArea.ErroCode = 0;
 			this.cbSalArea.LabelWidth = 70;
 			this.cbSalArea.LanguageColumn = "VSALEAREA";
@@ -697,7 +699,7 @@ namespace QUADEDOR.Mda
 			this.cbSalArea.SelectedIndex = -1;
 			this.cbSalArea.Size = new System.Drawing.Size(242, 27);
 			this.cbSalArea.TabIndex = 3;
-			this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.cbSalAreaM.BindingAndSetOriginalValue = false;
 			this.cbSalAreaM.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.cbSalAreaM.ChildControlName = "none";
@@ -706,7 +708,7 @@ namespace QUADEDOR.Mda
 			this.cbSalAreaM.ControlLabel = "userLabel1";
 			this.cbSalAreaM.DisplayOnly = false;
 			this.cbSalAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cbSalAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.cbSalAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cbSalAreaM.ErroCode = 0;
 			this.cbSalAreaM.LabelWidth = 100;
 			this.cbSalAreaM.LanguageColumn = "VSALEAREA";
@@ -718,13 +720,13 @@ namespace QUADEDOR.Mda
 			this.cbSalAreaM.SelectedIndex = -1;
 			this.cbSalAreaM.Size = new System.Drawing.Size(252, 27);
 			this.cbSalAreaM.TabIndex = 3;
-			this.cbSalAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.cbSalAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.dtYMM.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.dtYMM.ControlDataCol = "";
 			this.dtYMM.ControlLabel = "userLabel1";
 			this.dtYMM.CustomFormat = "yyyyMM";
 			this.dtYMM.DisplayOnly = false;
-			this.dtYMM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+			this.dtYMM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtYMM.ErroCode = 0;
 			this.dtYMM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtYMM.LabelWidth = 100;
@@ -738,13 +740,13 @@ namespace QUADEDOR.Mda
 			this.dtYMM.Size = new System.Drawing.Size(171, 27);
 			this.dtYMM.TabIndex = 1;
 			this.dtYMM.TabStop = false;
-			this.dtYMM.validType = SOLRIFEN.UI.UserControls.ValidType.DateMonthNullable;
+			this.dtYMM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.txtYMM.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtYMM.ControlDataCol = "VYM";
 			this.txtYMM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtYMM.ControlLabel = "vym-visiblefalse";
 			this.txtYMM.DisplayOnly = false;
-			this.txtYMM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.txtYMM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtYMM.ErroCode = 0;
 			this.txtYMM.ForceLengthLimit = false;
 			this.txtYMM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -762,14 +764,14 @@ namespace QUADEDOR.Mda
 			this.txtYMM.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtYMM.TextBoxFont = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.txtYMM.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtYMM.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.txtYMM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.txtYMM.Visible = false;
 			this.nuTime.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.nuTime.ControlDataCol = "NTime";
 			this.nuTime.ControlLabel = "userLabel1";
 			this.nuTime.DecimalPlaces = 0;
 			this.nuTime.DisplayOnly = false;
-			this.nuTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.nuTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.nuTime.ErroCode = 0;
 			this.nuTime.LabelWidth = 100;
 			this.nuTime.LanguageColumn = "NTIME";
@@ -789,13 +791,13 @@ namespace QUADEDOR.Mda
 			this.nuTime.TabIndex = 4;
 			this.nuTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.nuTime.ThousandSeparator = false;
-			this.nuTime.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric9VDecimal;
+			this.nuTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.nuUsedTime.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.nuUsedTime.ControlDataCol = "NUsedTime";
 			this.nuUsedTime.ControlLabel = "userLabel1";
 			this.nuUsedTime.DecimalPlaces = 0;
 			this.nuUsedTime.DisplayOnly = false;
-			this.nuUsedTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.nuUsedTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.nuUsedTime.ErroCode = 0;
 			this.nuUsedTime.LabelWidth = 100;
 			this.nuUsedTime.LanguageColumn = "NUSEDTIME";
@@ -816,13 +818,13 @@ namespace QUADEDOR.Mda
 			this.nuUsedTime.TabStop = false;
 			this.nuUsedTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.nuUsedTime.ThousandSeparator = false;
-			this.nuUsedTime.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric9VDecimal;
+			this.nuUsedTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.nuPickQty.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.nuPickQty.ControlDataCol = "NPickQty";
 			this.nuPickQty.ControlLabel = "userLabel1";
 			this.nuPickQty.DecimalPlaces = 0;
 			this.nuPickQty.DisplayOnly = false;
-			this.nuPickQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.nuPickQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.nuPickQty.ErroCode = 0;
 			this.nuPickQty.LabelWidth = 100;
 			this.nuPickQty.LanguageColumn = "NPickQty";
@@ -843,13 +845,13 @@ namespace QUADEDOR.Mda
 			this.nuPickQty.TabStop = false;
 			this.nuPickQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.nuPickQty.ThousandSeparator = false;
-			this.nuPickQty.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric9VDecimal;
+			this.nuPickQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.nuAssignQty.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.nuAssignQty.ControlDataCol = "NAssignQty";
 			this.nuAssignQty.ControlLabel = "userLabel1";
 			this.nuAssignQty.DecimalPlaces = 0;
 			this.nuAssignQty.DisplayOnly = false;
-			this.nuAssignQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+			this.nuAssignQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.nuAssignQty.ErroCode = 0;
 			this.nuAssignQty.LabelWidth = 100;
 			this.nuAssignQty.LanguageColumn = "NAssignQty";
@@ -870,7 +872,7 @@ namespace QUADEDOR.Mda
 			this.nuAssignQty.TabStop = false;
 			this.nuAssignQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.nuAssignQty.ThousandSeparator = false;
-			this.nuAssignQty.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric9VDecimal;
+			this.nuAssignQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.cob_NSaleoffice.BindingAndSetOriginalValue = false;
 			this.cob_NSaleoffice.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.cob_NSaleoffice.ChildControlName = "none";
@@ -879,7 +881,7 @@ namespace QUADEDOR.Mda
 			this.cob_NSaleoffice.ControlLabel = "userLabel1";
 			this.cob_NSaleoffice.DisplayOnly = false;
 			this.cob_NSaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cob_NSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.cob_NSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cob_NSaleoffice.ErroCode = 0;
 			this.cob_NSaleoffice.LabelWidth = 70;
 			this.cob_NSaleoffice.LanguageColumn = "NSaleoffice";
@@ -891,7 +893,7 @@ namespace QUADEDOR.Mda
 			this.cob_NSaleoffice.SelectedIndex = -1;
 			this.cob_NSaleoffice.Size = new System.Drawing.Size(242, 27);
 			this.cob_NSaleoffice.TabIndex = 4;
-			this.cob_NSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.cob_NSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.cbcNSaleofficeM.BindingAndSetOriginalValue = false;
 			this.cbcNSaleofficeM.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.cbcNSaleofficeM.ChildControlName = "none";
@@ -900,7 +902,7 @@ namespace QUADEDOR.Mda
 			this.cbcNSaleofficeM.ControlLabel = "userLabel1";
 			this.cbcNSaleofficeM.DisplayOnly = false;
 			this.cbcNSaleofficeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cbcNSaleofficeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+			this.cbcNSaleofficeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cbcNSaleofficeM.ErroCode = 0;
 			this.cbcNSaleofficeM.LabelWidth = 70;
 			this.cbcNSaleofficeM.LanguageColumn = "NSaleoffice";
@@ -912,7 +914,7 @@ namespace QUADEDOR.Mda
 			this.cbcNSaleofficeM.SelectedIndex = -1;
 			this.cbcNSaleofficeM.Size = new System.Drawing.Size(202, 27);
 			this.cbcNSaleofficeM.TabIndex = 8;
-			this.cbcNSaleofficeM.validType = SOLRIFEN.UI.UserControls.ValidType.CharNormal;
+			this.cbcNSaleofficeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			base.ClientSize = new System.Drawing.Size(792, 566);

@@ -6,14 +6,15 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Utils.TDS.Global;
-using SOLRIFEN.UI.ModelOperations;
-using SOLRIFEN.UI.Global.Entities;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Mda
 {
@@ -37,7 +38,7 @@ namespace QUADEDOR.Mda
         public UI_SAL_MDA_0121()
         {
             this.InitializeComponent();
-            this.FormSize = FormMeasure.Medium;
+            this.FormSize = FormMeasure.Normal;
 
             loginKey = GlobalClass.GetLoginKey<LoginKey>();
 
@@ -336,7 +337,7 @@ namespace QUADEDOR.Mda
             this.nuTime.ControlLabel = "userLabel1";
             this.nuTime.DecimalPlaces = 0;
             this.nuTime.DisplayOnly = false;
-            this.nuTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.nuTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTime.ErroCode = 0;
             this.nuTime.LabelWidth = 100;
             this.nuTime.LanguageColumn = "NTIME";
@@ -358,7 +359,7 @@ namespace QUADEDOR.Mda
             this.nuTime.TabIndex = 16;
             this.nuTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTime.ThousandSeparator = false;
-            this.nuTime.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nuTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsInst
             // 
@@ -367,7 +368,7 @@ namespace QUADEDOR.Mda
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "userLabel1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -382,7 +383,7 @@ namespace QUADEDOR.Mda
             this.qsInst.Size = new System.Drawing.Size(369, 27);
             this.qsInst.SubordinateLength = 163;
             this.qsInst.TabIndex = 15;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSalAreaM
             // 
@@ -394,7 +395,7 @@ namespace QUADEDOR.Mda
             this.cbSalAreaM.ControlLabel = "userLabel1";
             this.cbSalAreaM.DisplayOnly = false;
             this.cbSalAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbSalAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalAreaM.ErroCode = 0;
             this.cbSalAreaM.LabelWidth = 100;
             this.cbSalAreaM.LanguageColumn = "VSALEAREA";
@@ -406,7 +407,7 @@ namespace QUADEDOR.Mda
             this.cbSalAreaM.SelectedIndex = -1;
             this.cbSalAreaM.Size = new System.Drawing.Size(265, 27);
             this.cbSalAreaM.TabIndex = 14;
-            this.cbSalAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbSalAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYMM
             // 
@@ -415,7 +416,7 @@ namespace QUADEDOR.Mda
             this.dtYMM.ControlLabel = "userLabel1";
             this.dtYMM.CustomFormat = "yyyyMM";
             this.dtYMM.DisplayOnly = false;
-            this.dtYMM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtYMM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYMM.ErroCode = 0;
             this.dtYMM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYMM.LabelWidth = 100;
@@ -428,7 +429,7 @@ namespace QUADEDOR.Mda
             this.dtYMM.ShowUpDown = true;
             this.dtYMM.Size = new System.Drawing.Size(170, 27);
             this.dtYMM.TabIndex = 13;
-            this.dtYMM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYMM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnOK
             // 
@@ -460,7 +461,7 @@ namespace QUADEDOR.Mda
             this.cbNSaleoffice.ControlLabel = "userLabel1";
             this.cbNSaleoffice.DisplayOnly = false;
             this.cbNSaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbNSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbNSaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbNSaleoffice.ErroCode = 0;
             this.cbNSaleoffice.LabelWidth = 100;
             this.cbNSaleoffice.LanguageColumn = "NSaleoffice";
@@ -472,7 +473,7 @@ namespace QUADEDOR.Mda
             this.cbNSaleoffice.SelectedIndex = -1;
             this.cbNSaleoffice.Size = new System.Drawing.Size(265, 27);
             this.cbNSaleoffice.TabIndex = 17;
-            this.cbNSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbNSaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VDEALERCODE
             // 
@@ -481,7 +482,7 @@ namespace QUADEDOR.Mda
             this.qs_VDEALERCODE.ControlDataCol = "|";
             this.qs_VDEALERCODE.ControlLabel = "userLabel1";
             this.qs_VDEALERCODE.DisplayOnly = false;
-            this.qs_VDEALERCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qs_VDEALERCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDEALERCODE.ErroCode = 0;
             this.qs_VDEALERCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDEALERCODE.IsShowError = true;
@@ -496,7 +497,7 @@ namespace QUADEDOR.Mda
             this.qs_VDEALERCODE.Size = new System.Drawing.Size(372, 27);
             this.qs_VDEALERCODE.SubordinateLength = 163;
             this.qs_VDEALERCODE.TabIndex = 18;
-            this.qs_VDEALERCODE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VDEALERCODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0121
             // 

@@ -14,6 +14,9 @@ namespace QUADEDOR.Mda
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
     public class UI_SAL_MDA_0125 : STMM
     {
@@ -148,7 +151,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.ADD, ToolButton.SAVE, ToolButton.DELETE, ToolButton.LANGUAGE, ToolButton.RETRIEVE };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.MultiLanguage, ToolButton.Refresh };
         }
 
         private void InitializeComponent()
@@ -271,7 +274,7 @@ namespace QUADEDOR.Mda
             this.txtNodeDesc.cuteTransparent2 = 64;
             this.txtNodeDesc.DataType = 0;
             this.txtNodeDesc.DisplayOnly = false;
-            this.txtNodeDesc.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.txtNodeDesc.EditMode = ControlEditMode.AnyEdit;
             this.txtNodeDesc.ErroCode = 0;
             this.txtNodeDesc.IsChanged = false;
             this.txtNodeDesc.LanguageColumn = "VNodeDesc";
@@ -300,7 +303,7 @@ namespace QUADEDOR.Mda
             this.cobPreSaleType.DataType = 0;
             this.cobPreSaleType.DisplayOnly = false;
             this.cobPreSaleType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobPreSaleType.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.cobPreSaleType.EditMode = ControlEditMode.AnyEdit;
             this.cobPreSaleType.ErroCode = 0;
             this.cobPreSaleType.IsChanged = false;
             this.cobPreSaleType.LanguageColumn = "VPreSaleType";
@@ -328,7 +331,7 @@ namespace QUADEDOR.Mda
             this.nuTime.DataType = 0;
             this.nuTime.DecimalPlaces = 2;
             this.nuTime.DisplayOnly = false;
-            this.nuTime.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.nuTime.EditMode = ControlEditMode.AnyEdit;
             this.nuTime.ErroCode = 0;
             this.nuTime.IsChanged = false;
             this.nuTime.LanguageColumn = "NTime";
@@ -346,7 +349,7 @@ namespace QUADEDOR.Mda
             this.nuTime.ThousandSeparator = false;
             this.nuTime.TipID = 0;
             this.nuTime.ToolTip = "";
-            this.nuTime.validType = ValidType.NUMERIC;
+            this.nuTime.validType = ValidType.NumberValidate;
             this.nuScale.Alias = "";
             this.nuScale.CharacterCase = CharacterCasing.Normal;
             this.nuScale.ColName = "";
@@ -356,7 +359,7 @@ namespace QUADEDOR.Mda
             this.nuScale.DataType = 0;
             this.nuScale.DecimalPlaces = 2;
             this.nuScale.DisplayOnly = false;
-            this.nuScale.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.nuScale.EditMode = ControlEditMode.AnyEdit;
             this.nuScale.ErroCode = 0;
             this.nuScale.IsChanged = false;
             this.nuScale.LanguageColumn = "NScale";
@@ -374,7 +377,7 @@ namespace QUADEDOR.Mda
             this.nuScale.ThousandSeparator = false;
             this.nuScale.TipID = 0;
             this.nuScale.ToolTip = "";
-            this.nuScale.validType = ValidType.NUMERIC;
+            this.nuScale.validType = ValidType.NumberValidate;
             this.qsBeginPos.Alias = "";
             this.qsBeginPos.CharacterCase = CharacterCasing.Upper;
             this.qsBeginPos.ChildControlName = "none";
@@ -388,7 +391,7 @@ namespace QUADEDOR.Mda
             this.qsBeginPos.DisplayName = "";
             this.qsBeginPos.DisplayOnly = false;
             this.qsBeginPos.DtSrouce = null;
-            this.qsBeginPos.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.qsBeginPos.EditMode = ControlEditMode.AnyEdit;
             this.qsBeginPos.ErroCode = 0;
             this.qsBeginPos.ImeMode = ImeMode.Disable;
             this.qsBeginPos.IsChanged = false;
@@ -423,7 +426,7 @@ namespace QUADEDOR.Mda
             this.qsEndPos.DisplayName = "";
             this.qsEndPos.DisplayOnly = false;
             this.qsEndPos.DtSrouce = null;
-            this.qsEndPos.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.qsEndPos.EditMode = ControlEditMode.AnyEdit;
             this.qsEndPos.ErroCode = 0;
             this.qsEndPos.ImeMode = ImeMode.Disable;
             this.qsEndPos.IsChanged = false;
@@ -454,7 +457,7 @@ namespace QUADEDOR.Mda
             this.chkStop.ControlValue = "0";
             this.chkStop.DataType = 0;
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.chkStop.EditMode = ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.IsChanged = false;
             this.chkStop.LanguageColumn = "VStop";
@@ -497,7 +500,7 @@ namespace QUADEDOR.Mda
             this.dtStop.TableName = "";
             this.dtStop.TipID = 0;
             this.dtStop.ToolTip = "";
-            this.dtStop.validType = ValidType.DATE;
+            this.dtStop.validType = ValidType.DateTimeValidate;
             this.txtNodeCode.Alias = "";
             this.txtNodeCode.CharacterCase = CharacterCasing.Upper;
             this.txtNodeCode.ColName = "";
@@ -511,7 +514,7 @@ namespace QUADEDOR.Mda
             this.txtNodeCode.cuteTransparent2 = 64;
             this.txtNodeCode.DataType = 0;
             this.txtNodeCode.DisplayOnly = false;
-            this.txtNodeCode.EditMode = ControlEditMode.INSERTANDUPDATE;
+            this.txtNodeCode.EditMode = ControlEditMode.AnyEdit;
             this.txtNodeCode.ErroCode = 0;
             this.txtNodeCode.IsChanged = false;
             this.txtNodeCode.LanguageColumn = "VNodeCode";
@@ -648,13 +651,13 @@ namespace QUADEDOR.Mda
             bool flag = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(this.loginKey.OperatorId, "ALTERNAME", "01");
             if (flag)
             {
-                this.txtNodeCode.EditMode = ControlEditMode.INSERTANDUPDATE;
-                this.txtNodeDesc.EditMode = ControlEditMode.INSERTANDUPDATE;
+                this.txtNodeCode.EditMode = ControlEditMode.AnyEdit;
+                this.txtNodeDesc.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtNodeCode.EditMode = ControlEditMode.DISABLE;
-                this.txtNodeDesc.EditMode = ControlEditMode.DISABLE;
+                this.txtNodeCode.EditMode = ControlEditMode.NoEdit;
+                this.txtNodeDesc.EditMode = ControlEditMode.NoEdit;
             }
         }
     }

@@ -12,6 +12,7 @@ namespace QUADEDOR.Mda
     using QUADEDOR.Common;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
     /// <summary>
     /// Screen for pre-sale deposit ratios, each tied to a start and end time; lists, adds, checks
@@ -109,7 +110,7 @@ namespace QUADEDOR.Mda
             this.tb_startTime.cuteTransparent2 = 0x40;
             this.tb_startTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_startTime.DisplayOnly = false;
-            this.tb_startTime.EditMode = ControlEditMode.Editable;
+            this.tb_startTime.EditMode = ControlEditMode.AnyEdit;
             this.tb_startTime.ErroCode = 0;
             this.tb_startTime.IsChanged = false;
             this.tb_startTime.LanguageColumn = "";
@@ -141,7 +142,7 @@ namespace QUADEDOR.Mda
             this.tb_endTime.cuteTransparent2 = 0x40;
             this.tb_endTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_endTime.DisplayOnly = false;
-            this.tb_endTime.EditMode = ControlEditMode.Editable;
+            this.tb_endTime.EditMode = ControlEditMode.AnyEdit;
             this.tb_endTime.ErroCode = 0;
             this.tb_endTime.IsChanged = false;
             this.tb_endTime.LanguageColumn = "";
@@ -173,7 +174,7 @@ namespace QUADEDOR.Mda
             this.tb_rate.cuteTransparent2 = 0x40;
             this.tb_rate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_rate.DisplayOnly = false;
-            this.tb_rate.EditMode = ControlEditMode.Editable;
+            this.tb_rate.EditMode = ControlEditMode.AnyEdit;
             this.tb_rate.ErroCode = 0;
             this.tb_rate.IsChanged = false;
             this.tb_rate.LanguageColumn = "";
@@ -205,7 +206,7 @@ namespace QUADEDOR.Mda
             this.tb_id.cuteTransparent2 = 0x40;
             this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = ControlEditMode.Editable;
+            this.tb_id.EditMode = ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "";
@@ -320,13 +321,13 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.Export, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         private void Init()
         {
             base.HasRetrievePanel = false;
-            base.SelectedStyle = STMM.STStyle.StyleB;
+            base.SelectedStyle = STMM.STStyle.STSP;
             this.loginkey = base.GetLoginKey<Proxy.SaleMasterDataSVCProxy.LoginKey>();
             // Rows are keyed by the hidden ID field, so a save with ID filled updates and one
             // without adds.
@@ -377,7 +378,7 @@ namespace QUADEDOR.Mda
         {
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     break;
 
                 case ToolButton.Save:

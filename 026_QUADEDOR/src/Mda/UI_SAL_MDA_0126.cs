@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
-using QUADEDOR.SVCCommon.Entities.DataSearch;
-using SOLRIFEN.UI.Utility;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Utility.CheckValue;
 using System.ComponentModel;
 using System.Collections.Generic;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
@@ -767,7 +764,7 @@ namespace QUADEDOR.Mda
                     SaveClick();
                     break;
                 //Exit
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 default:
                     break;
@@ -781,7 +778,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Exit };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close };
         }
         #endregion
 

@@ -122,7 +122,7 @@ namespace QUADEDOR.Mda
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "VColor";
             this.qsColor.DisplayOnly = false;
-            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsColor.ErroCode = 0;
             this.qsColor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsColor.IsShowError = true;
@@ -137,7 +137,7 @@ namespace QUADEDOR.Mda
             this.qsColor.Size = new System.Drawing.Size(369, 27);
             this.qsColor.SubordinateLength = 163;
             this.qsColor.TabIndex = 70;
-            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.qsColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaleType
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.Mda
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "VSaleType";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -161,7 +161,7 @@ namespace QUADEDOR.Mda
             this.qsSaleType.Size = new System.Drawing.Size(369, 27);
             this.qsSaleType.SubordinateLength = 163;
             this.qsSaleType.TabIndex = 60;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVehicleType
             // 
@@ -170,7 +170,7 @@ namespace QUADEDOR.Mda
             this.qsVehicleType.ControlDataCol = "|";
             this.qsVehicleType.ControlLabel = "VVehicleType";
             this.qsVehicleType.DisplayOnly = false;
-            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleType.ErroCode = 0;
             this.qsVehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleType.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.Mda
             this.qsVehicleType.Size = new System.Drawing.Size(369, 27);
             this.qsVehicleType.SubordinateLength = 163;
             this.qsVehicleType.TabIndex = 50;
-            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.qsVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrand
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "VBrand";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Mda
             this.qsBrand.Size = new System.Drawing.Size(369, 27);
             this.qsBrand.SubordinateLength = 163;
             this.qsBrand.TabIndex = 45;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleArea
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.Mda
             this.cobSaleArea.ControlLabel = "VSaleArea";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 100;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -233,7 +233,7 @@ namespace QUADEDOR.Mda
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobSaleArea.TabIndex = 35;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.ControlDataCol = "NDealerID";
             this.qsDealer.ControlLabel = "NDealerID";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 25;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaleInst
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.Mda
             this.qsSaleInst.ControlDataCol = "|";
             this.qsSaleInst.ControlLabel = "NsaleInst";
             this.qsSaleInst.DisplayOnly = false;
-            this.qsSaleInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.qsSaleInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleInst.ErroCode = 0;
             this.qsSaleInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleInst.IsShowError = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Mda
             this.qsSaleInst.Size = new System.Drawing.Size(369, 27);
             this.qsSaleInst.SubordinateLength = 163;
             this.qsSaleInst.TabIndex = 15;
-            this.qsSaleInst.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.qsSaleInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobTransGroup
             // 
@@ -293,7 +293,7 @@ namespace QUADEDOR.Mda
             this.cobTransGroup.ControlLabel = "VTransgroup";
             this.cobTransGroup.DisplayOnly = false;
             this.cobTransGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            this.cobTransGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTransGroup.ErroCode = 0;
             this.cobTransGroup.LabelWidth = 100;
             this.cobTransGroup.LanguageColumn = "VTransgroup";
@@ -305,7 +305,7 @@ namespace QUADEDOR.Mda
             this.cobTransGroup.SelectedIndex = -1;
             this.cobTransGroup.Size = new System.Drawing.Size(232, 27);
             this.cobTransGroup.TabIndex = 10;
-            this.cobTransGroup.validType = SOLRIFEN.UI.UserControls.ValidType.AllValidate;
+            this.cobTransGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // spcRightTopDown
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.Mda
             this.dgvRightTop.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightTop.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightTop.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.advance;
+            this.dgvRightTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvRightTop.HideColumnsUndefinedInDataObject = true;
             this.dgvRightTop.IfHideZero = false;
             this.dgvRightTop.IsShowRowNumber = true;
@@ -361,7 +361,7 @@ namespace QUADEDOR.Mda
             this.dgvRightTop.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRightTop.ShieldValueChange = false;
             this.dgvRightTop.Size = new System.Drawing.Size(384, 120);
-            this.dgvRightTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.advance;
+            this.dgvRightTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRightTop.TabIndex = 0;
             this.dgvRightTop.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRightTop_CellMouseClick);
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.Mda
             this.dgvRightDown.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightDown.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightDown.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.advance;
+            this.dgvRightDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvRightDown.HideColumnsUndefinedInDataObject = true;
             this.dgvRightDown.IfHideZero = false;
             this.dgvRightDown.IsShowRowNumber = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Mda
             this.dgvRightDown.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRightDown.ShieldValueChange = false;
             this.dgvRightDown.Size = new System.Drawing.Size(384, 270);
-            this.dgvRightDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.advance;
+            this.dgvRightDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvRightDown.TabIndex = 0;
             this.dgvRightDown.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRightDown_CellMouseClick);
             // 

@@ -13,11 +13,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ProxyHelper;
 
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
-using QUADEDOR.Common.Constants.SV.SAL.Mdm;
-using QUADEDOR.Common.Constants.TDSConstants;
+using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 
 
 namespace QUADEDOR.Mda
@@ -152,7 +150,7 @@ namespace QUADEDOR.Mda
             dgvLeft.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgvLeft.Dock = DockStyle.Fill;
             dgvLeft.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvLeft.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            dgvLeft.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvLeft.HideColumnsUndefinedInDataObject = true;
             dgvLeft.IfHideZero = false;
             dgvLeft.IsShowRowNumber = true;
@@ -168,7 +166,7 @@ namespace QUADEDOR.Mda
             dgvLeft.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvLeft.ShieldValueChange = false;
             dgvLeft.Size = new Size(390, 425);
-            dgvLeft.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            dgvLeft.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvLeft.TabIndex = 0;
             // 
             // spcRightTopDown
@@ -203,7 +201,7 @@ namespace QUADEDOR.Mda
             dgvRightTop.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgvRightTop.Dock = DockStyle.Fill;
             dgvRightTop.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvRightTop.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            dgvRightTop.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvRightTop.HideColumnsUndefinedInDataObject = true;
             dgvRightTop.IfHideZero = false;
             dgvRightTop.IsShowRowNumber = true;
@@ -219,7 +217,7 @@ namespace QUADEDOR.Mda
             dgvRightTop.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvRightTop.ShieldValueChange = false;
             dgvRightTop.Size = new Size(384, 120);
-            dgvRightTop.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            dgvRightTop.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvRightTop.TabIndex = 0;
             dgvRightTop.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvRightTop_CellMouseClick);
             // 
@@ -243,7 +241,7 @@ namespace QUADEDOR.Mda
             dgvRightDown.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgvRightDown.Dock = DockStyle.Fill;
             dgvRightDown.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvRightDown.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            dgvRightDown.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvRightDown.HideColumnsUndefinedInDataObject = true;
             dgvRightDown.IfHideZero = false;
             dgvRightDown.IsShowRowNumber = true;
@@ -259,7 +257,7 @@ namespace QUADEDOR.Mda
             dgvRightDown.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvRightDown.ShieldValueChange = false;
             dgvRightDown.Size = new Size(384, 301);
-            dgvRightDown.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            dgvRightDown.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvRightDown.TabIndex = 0;
             dgvRightDown.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvRightDown_CellMouseClick);
             // 
@@ -273,7 +271,7 @@ namespace QUADEDOR.Mda
             cobTransGroup.ControlLabel = "VTransgroup";
             cobTransGroup.DisplayOnly = false;
             cobTransGroup.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobTransGroup.EditMode = ControlEditMode.Retrieve;
+            cobTransGroup.EditMode = ControlEditMode.AnyEdit;
             cobTransGroup.ErroCode = 0;
             cobTransGroup.LabelWidth = 100;
             cobTransGroup.LanguageColumn = "VTransgroup";
@@ -294,7 +292,7 @@ namespace QUADEDOR.Mda
             qsDealer.ControlDataCol = "NDealerID";
             qsDealer.ControlLabel = "NDealerID";
             qsDealer.DisplayOnly = false;
-            qsDealer.EditMode = ControlEditMode.Retrieve;
+            qsDealer.EditMode = ControlEditMode.AnyEdit;
             qsDealer.ErroCode = 0;
             qsDealer.ImeMode = ImeMode.Disable;
             qsDealer.IsShowError = true;
@@ -321,7 +319,7 @@ namespace QUADEDOR.Mda
             cobSaleArea.ControlLabel = "VSaleArea";
             cobSaleArea.DisplayOnly = false;
             cobSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobSaleArea.EditMode = ControlEditMode.Retrieve;
+            cobSaleArea.EditMode = ControlEditMode.AnyEdit;
             cobSaleArea.ErroCode = 0;
             cobSaleArea.LabelWidth = 100;
             cobSaleArea.LanguageColumn = "VSaleArea";
@@ -342,7 +340,7 @@ namespace QUADEDOR.Mda
             qsProduct.ControlDataCol = "|";
             qsProduct.ControlLabel = "NProductID";
             qsProduct.DisplayOnly = false;
-            qsProduct.EditMode = ControlEditMode.Retrieve;
+            qsProduct.EditMode = ControlEditMode.AnyEdit;
             qsProduct.ErroCode = 0;
             qsProduct.ImeMode = ImeMode.Disable;
             qsProduct.IsShowError = true;

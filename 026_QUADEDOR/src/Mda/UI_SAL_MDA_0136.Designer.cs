@@ -152,7 +152,7 @@ namespace QUADEDOR.Mda
             this.tb_routineCode.cuteTransparent2 = 64;
             this.tb_routineCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_routineCode.DisplayOnly = false;
-            this.tb_routineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
+            this.tb_routineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_routineCode.ErroCode = 0;
             this.tb_routineCode.IsChanged = false;
             this.tb_routineCode.LanguageColumn = "";
@@ -186,7 +186,7 @@ namespace QUADEDOR.Mda
             this.tb_routineDesc.cuteTransparent2 = 64;
             this.tb_routineDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_routineDesc.DisplayOnly = false;
-            this.tb_routineDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
+            this.tb_routineDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_routineDesc.ErroCode = 0;
             this.tb_routineDesc.IsChanged = false;
             this.tb_routineDesc.LanguageColumn = "";
@@ -216,7 +216,7 @@ namespace QUADEDOR.Mda
             this.cb_VStop.ControlValue = "0";
             this.cb_VStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VStop.DisplayOnly = false;
-            this.cb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
+            this.cb_VStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VStop.ErroCode = 0;
             this.cb_VStop.IsChanged = false;
             this.cb_VStop.LanguageColumn = "";
@@ -244,7 +244,7 @@ namespace QUADEDOR.Mda
             this.dt_DStop.CustomFormat = "";
             this.dt_DStop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_DStop.DisplayOnly = false;
-            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
+            this.dt_DStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DStop.Enabled = false;
             this.dt_DStop.ErroCode = 0;
             this.dt_DStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -262,7 +262,7 @@ namespace QUADEDOR.Mda
             this.dt_DStop.TableName = "";
             this.dt_DStop.TipID = 0;
             this.dt_DStop.ToolTip = "";
-            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_plant
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.Mda
             this.qs_plant.DisplayName = "";
             this.qs_plant.DisplayOnly = false;
             this.qs_plant.DtSrouce = null;
-            this.qs_plant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
+            this.qs_plant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_plant.ErroCode = 0;
             this.qs_plant.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_plant.IsChanged = false;
@@ -316,7 +316,7 @@ namespace QUADEDOR.Mda
             this.tb_id.cuteTransparent2 = 64;
             this.tb_id.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.IsChanged = false;
             this.tb_id.LanguageColumn = "";

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SaleMasterDataSVCProxy; 
+using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 
 namespace QUADEDOR.Mda
 {
@@ -28,7 +29,7 @@ namespace QUADEDOR.Mda
         private void Init()
         {
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.CusMaintain;
+            this.SelectedStyle = STStyle.STSP;
             loginkey = this.GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
         }
@@ -44,13 +45,13 @@ namespace QUADEDOR.Mda
             // authority; everyone else sees them read-only, for new records too.
             if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginkey.OperatorId, "ALTERNAME", "01"))
             {
-                tb_routineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit;
-                tb_routineDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNew_Or_Edit; 
+                tb_routineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                tb_routineDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit; 
             }
             else
             {
-                tb_routineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
-                tb_routineDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;  
+                tb_routineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                tb_routineDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;  
             }
 
         }
@@ -103,12 +104,12 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Create,
-                ToolButton.Query,
+                ToolButton.Add,
+                ToolButton.Refresh,
                 ToolButton.Save,
-                ToolButton.Multi_Lanuage, 
+                ToolButton.MultiLanguage, 
                 ToolButton.Delete,
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][]
@@ -123,7 +124,7 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     GetProductFlowList();
                     break;
                 case ToolButton.Save:
@@ -132,7 +133,7 @@ namespace QUADEDOR.Mda
                     if (!SaveProductFlow())
                         return false;
                     break;
-                case ToolButton.Multi_Lanuage:
+                case ToolButton.MultiLanguage:
                      
                         decimal id_language;
                 try

@@ -44,7 +44,7 @@ namespace QUADEDOR.Mda
         private void Init()
         {
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             loginkey = GetLoginKey<LoginKey>();
             // The key column name "ID" is handed to the base form for row handling.
             this.PrimaryKey = "ID";
@@ -311,7 +311,7 @@ namespace QUADEDOR.Mda
             this.qs_startPos.DisplayName = "";
             this.qs_startPos.DisplayOnly = false;
             this.qs_startPos.DtSrouce = null;
-            this.qs_startPos.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_startPos.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_startPos.ErroCode = 0;
             this.qs_startPos.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_startPos.IsChanged = false;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Mda
             this.qs_endPos.DisplayName = "";
             this.qs_endPos.DisplayOnly = false;
             this.qs_endPos.DtSrouce = null;
-            this.qs_endPos.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_endPos.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_endPos.ErroCode = 0;
             this.qs_endPos.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_endPos.IsChanged = false;
@@ -384,7 +384,7 @@ namespace QUADEDOR.Mda
             this.tb_assemTime.cuteTransparent2 = 64;
             this.tb_assemTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_assemTime.DisplayOnly = false;
-            this.tb_assemTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_assemTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_assemTime.ErroCode = 0;
             this.tb_assemTime.IsChanged = false;
             this.tb_assemTime.LanguageColumn = "NTime";

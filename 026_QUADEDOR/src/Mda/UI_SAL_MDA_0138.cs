@@ -57,7 +57,7 @@ namespace QUADEDOR.Mda
         private void Init()
         {
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             this.loginkey = GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
         }

@@ -86,9 +86,9 @@ namespace QUADEDOR.Mda
             this.tb_nTime.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tb_nTime.cuteTransparent1 = 64;
             this.tb_nTime.cuteTransparent2 = 64;
-            this.tb_nTime.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.tb_nTime.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_nTime.DisplayOnly = false;
-            this.tb_nTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ACTIVEDATA;
+            this.tb_nTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nTime.ErroCode = 0;
             this.tb_nTime.IsChanged = false;
             this.tb_nTime.LanguageColumn = "";
@@ -105,7 +105,7 @@ namespace QUADEDOR.Mda
             this.tb_nTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.tb_nTime.TipID = 0;
             this.tb_nTime.ToolTip = "";
-            this.tb_nTime.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.tb_nTime.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // btn_cancel
             // 
@@ -138,11 +138,11 @@ namespace QUADEDOR.Mda
             this.qs_SalType.ControlDataCol = "ID|VSalTypeText|VSalType";
             this.qs_SalType.ControlLabel = "销售车型";
             this.qs_SalType.ControlValue = "";
-            this.qs_SalType.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_SalType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_SalType.DisplayName = "";
             this.qs_SalType.DisplayOnly = false;
             this.qs_SalType.DtSrouce = null;
-            this.qs_SalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ACTIVEDATA;
+            this.qs_SalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_SalType.ErroCode = 0;
             this.qs_SalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_SalType.IsChanged = false;
@@ -162,7 +162,7 @@ namespace QUADEDOR.Mda
             this.qs_SalType.TabIndex = 17;
             this.qs_SalType.TableName = "";
             this.qs_SalType.ToolTip = "";
-            this.qs_SalType.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qs_SalType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_VehicleType
             // 
@@ -175,11 +175,11 @@ namespace QUADEDOR.Mda
             this.qs_VehicleType.ControlDataCol = "ID|VVehicleTypeText|VVehicleType";
             this.qs_VehicleType.ControlLabel = "车辆型号";
             this.qs_VehicleType.ControlValue = "";
-            this.qs_VehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_VehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_VehicleType.DisplayName = "";
             this.qs_VehicleType.DisplayOnly = false;
             this.qs_VehicleType.DtSrouce = null;
-            this.qs_VehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ACTIVEDATA;
+            this.qs_VehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VehicleType.ErroCode = 0;
             this.qs_VehicleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VehicleType.IsChanged = false;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Mda
             this.qs_VehicleType.TabIndex = 16;
             this.qs_VehicleType.TableName = "";
             this.qs_VehicleType.ToolTip = "";
-            this.qs_VehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qs_VehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qs_VehicleType.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_VehicleType_UserAfterDoubleClick);
             // 
             // qs_Emission
@@ -213,11 +213,11 @@ namespace QUADEDOR.Mda
             this.qs_Emission.ControlDataCol = "id|VEmissionDesc|VEmission";
             this.qs_Emission.ControlLabel = "排量";
             this.qs_Emission.ControlValue = "";
-            this.qs_Emission.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_Emission.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_Emission.DisplayName = "";
             this.qs_Emission.DisplayOnly = false;
             this.qs_Emission.DtSrouce = null;
-            this.qs_Emission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ACTIVEDATA;
+            this.qs_Emission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Emission.ErroCode = 0;
             this.qs_Emission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Emission.IsChanged = false;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
             this.qs_Emission.SubordinateLength = 163;
             this.qs_Emission.TabIndex = 15;
             this.qs_Emission.TableName = "";
-            this.qs_Emission.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qs_Emission.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qs_brand
             // 
@@ -249,11 +249,11 @@ namespace QUADEDOR.Mda
             this.qs_brand.ControlDataCol = "ID|VBrandText|VBrand";
             this.qs_brand.ControlLabel = "品牌";
             this.qs_brand.ControlValue = "";
-            this.qs_brand.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.qs_brand.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qs_brand.DisplayName = "";
             this.qs_brand.DisplayOnly = false;
             this.qs_brand.DtSrouce = null;
-            this.qs_brand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ACTIVEDATA;
+            this.qs_brand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_brand.ErroCode = 0;
             this.qs_brand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_brand.IsChanged = false;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Mda
             this.qs_brand.TabIndex = 14;
             this.qs_brand.TableName = "";
             this.qs_brand.ToolTip = "";
-            this.qs_brand.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qs_brand.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qs_brand.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qs_brand_UserAfterDoubleClick);
             // 
             // UI_SAL_MDA_0139

@@ -8,6 +8,7 @@ using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using LoginKey = QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey;
 
 namespace QUADEDOR.Mda
 {
@@ -36,14 +37,14 @@ namespace QUADEDOR.Mda
         }
         private void Init()
         {
-            FormSize = FormMeasure.SMALL;
+            FormSize = FormMeasure.Small;
 
             loginkey = GetLoginKey<LoginKey>();
 
             PersonsRelatingOrganizationDC tmpQueryPOID = new PersonsRelatingOrganizationDC();
             // Operators with a chosen organization under "A10" query by that organization; all
             // others fall back to their company id. Every later lookup filters on nInstID.
-            tmpQueryPOID = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(loginkey.OperatorId, "A10");
+            tmpQueryPOID = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A10");
             if (tmpQueryPOID.VChoiceFlag)
             {
                 nInstID = tmpQueryPOID.NOrgID;
@@ -58,10 +59,10 @@ namespace QUADEDOR.Mda
         }
         private void UI_SAL_MDA_0139_Load(object sender, EventArgs e)
         {
-            qs_brand.EditMode = ControlEditMode.ACTIVEDATA;
-            qs_Emission.EditMode = ControlEditMode.ACTIVEDATA;
-            qs_SalType.EditMode = ControlEditMode.ACTIVEDATA;
-            qs_VehicleType.EditMode = ControlEditMode.ACTIVEDATA;
+            qs_brand.EditMode = ControlEditMode.AnyEdit;
+            qs_Emission.EditMode = ControlEditMode.AnyEdit;
+            qs_SalType.EditMode = ControlEditMode.AnyEdit;
+            qs_VehicleType.EditMode = ControlEditMode.AnyEdit;
         }
 
         

@@ -139,7 +139,7 @@ namespace QUADEDOR.Mda
             {
                 MessageBoxHelper.MessageBoxWarning("10305");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.T0)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.qsBrand.BindingSource("23961", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() }, "nbrandid", "vtext", "vcode");
             }
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.PrintPreview, ToolButton.Print, ToolButton.Query, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Print, ToolButton.Refresh, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "AfficheOften" } };
         }
 
@@ -453,7 +453,7 @@ namespace QUADEDOR.Mda
             this.cobSalGroup.ControlLabel = "userLabel1";
             this.cobSalGroup.DisplayOnly = false;
             this.cobSalGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobSalGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalGroup.ErroCode = 0;
             this.cobSalGroup.LabelWidth = 100;
             this.cobSalGroup.LanguageColumn = "VTransGroup";
@@ -465,7 +465,7 @@ namespace QUADEDOR.Mda
             this.cobSalGroup.SelectedIndex = -1;
             this.cobSalGroup.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobSalGroup.TabIndex = 2;
-            this.cobSalGroup.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSalGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.btQuery.LanguageColumn = "QUERY";
             this.btQuery.LanguageTable = "TDSBUTTON";
             this.btQuery.Location = new System.Drawing.Point(0x27e, 4);
@@ -477,7 +477,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -492,7 +492,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qsDealer.SubordinateLength = 0xa3;
             this.qsDealer.TabIndex = 0;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.spcLRPublic.Dock = System.Windows.Forms.DockStyle.Fill;
             this.spcLRPublic.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.spcLRPublic.Location = new System.Drawing.Point(0, 0);
@@ -528,7 +528,7 @@ namespace QUADEDOR.Mda
             this.dgvPublic.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvPublic.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPublic.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPublic.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportNumeric;
+            this.dgvPublic.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvPublic.HideColumnsUndefinedInDataObject = true;
             this.dgvPublic.IfHideZero = false;
             this.dgvPublic.IsShowRowNumber = true;
@@ -544,7 +544,7 @@ namespace QUADEDOR.Mda
             this.dgvPublic.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPublic.ShieldValueChange = false;
             this.dgvPublic.Size = new System.Drawing.Size(0x130, 0x1b2);
-            this.dgvPublic.SumRowStyle = GeneralGrid.eSumRowStyle.OnBottom;
+            this.dgvPublic.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvPublic.TabIndex = 0;
             this.spcLROften.Dock = System.Windows.Forms.DockStyle.Fill;
             this.spcLROften.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
@@ -594,7 +594,7 @@ namespace QUADEDOR.Mda
             this.dgvOften.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvOften.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOften.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvOften.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportNumeric;
+            this.dgvOften.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvOften.HideColumnsUndefinedInDataObject = true;
             this.dgvOften.IfHideZero = false;
             this.dgvOften.IsShowRowNumber = true;
@@ -610,14 +610,14 @@ namespace QUADEDOR.Mda
             this.dgvOften.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvOften.ShieldValueChange = false;
             this.dgvOften.Size = new System.Drawing.Size(0x16b, 0x1b2);
-            this.dgvOften.SumRowStyle = GeneralGrid.eSumRowStyle.OnBottom;
+            this.dgvOften.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvOften.TabIndex = 0;
             this.qsBrand.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsBrand.ChildControlName = "none";
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "userLabel1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -632,13 +632,13 @@ namespace QUADEDOR.Mda
             this.qsBrand.Size = new System.Drawing.Size(0x174, 0x1b);
             this.qsBrand.SubordinateLength = 0xa3;
             this.qsBrand.TabIndex = 3;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsSaleVehType.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsSaleVehType.ChildControlName = "none";
             this.qsSaleVehType.ControlDataCol = "|";
             this.qsSaleVehType.ControlLabel = "userLabel1";
             this.qsSaleVehType.DisplayOnly = false;
-            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qsSaleVehType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleVehType.ErroCode = 0;
             this.qsSaleVehType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleVehType.IsShowError = true;
@@ -653,7 +653,7 @@ namespace QUADEDOR.Mda
             this.qsSaleVehType.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qsSaleVehType.SubordinateLength = 0xa3;
             this.qsSaleVehType.TabIndex = 4;
-            this.qsSaleVehType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSaleVehType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -877,7 +877,7 @@ namespace QUADEDOR.Mda
             this.dgvPublic.SetDataSource<DealerOftenProductLDC>("DO_DealerOftenProductL", new BindingList<DealerOftenProductLDC>());
             this.dgvOften.SetDataSource<DealerOftenProductRDC>("DO_DealerOftenProductR", new BindingList<DealerOftenProductRDC>());
             // The AfficheOften button is hidden for customer group T0.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.T0)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 base.ChangeToolStripButtonVisible("AfficheOften", false);
             }
@@ -1024,7 +1024,7 @@ namespace QUADEDOR.Mda
                 }
                 if (!flag2)
                 {
-                    base.AddRowToGridView<T>(item, ContainerState.dgsNormal, dgvCurrentGrid, "", -1);
+                    base.AddRowToGridView<T>(item, ContainerState.NotModify, dgvCurrentGrid, "", -1);
                     count++;
                 }
             }

@@ -73,7 +73,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Save, ToolButton.Cancel, ToolButton.ls_Close};
+            CommonButtons = new[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Close};
             SelfDefineButtons = new string[][] {
 				new string[]{SelfDefineButton.AfficheDetail}
 			};
@@ -125,7 +125,7 @@ namespace QUADEDOR.Mda
                         if (bResult)
                         {
                             //回写ID字段
-                            SetValueToGrid<CertParameter>(CertParameterList, "ID");
+                            SetValueToGrid(CertParameterList, "ID");
                         }
                         else
                         {

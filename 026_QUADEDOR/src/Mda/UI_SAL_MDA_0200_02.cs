@@ -7,11 +7,9 @@ using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Delegates;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CertificateSVCProxy;
-using QUADEDOR.Common.Report;
 namespace QUADEDOR.Mda
 {
     /// <summary>
@@ -151,7 +149,7 @@ namespace QUADEDOR.Mda
                         this.gpbMaintain.Enabled = true;
                         // The group box is switched to Add mode after loading, so controls whose
                         // own mode is Add, such as the id and colour fields, follow that mode.
-                        this.gpbMaintain.ChangeEditMode(ControlEditMode.Add);
+                        this.gpbMaintain.ChangeEditMode(ControlEditMode.NewEdit);
                     }
                     else
                     {
@@ -356,7 +354,7 @@ namespace QUADEDOR.Mda
             this.dt_SXRQ.ControlLabel = "userLabel1";
             this.dt_SXRQ.CustomFormat = "";
             this.dt_SXRQ.DisplayOnly = false;
-            this.dt_SXRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_SXRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_SXRQ.ErroCode = 0;
             this.dt_SXRQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_SXRQ.LabelWidth = 100;
@@ -369,7 +367,7 @@ namespace QUADEDOR.Mda
             this.dt_SXRQ.ShowUpDown = false;
             this.dt_SXRQ.Size = new System.Drawing.Size(232, 27);
             this.dt_SXRQ.TabIndex = 57;
-            this.dt_SXRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_SXRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_ggcxMaintain
             // 
@@ -378,7 +376,7 @@ namespace QUADEDOR.Mda
             this.qs_ggcxMaintain.ControlDataCol = "VVehicleModelType|VVehicleModelType";
             this.qs_ggcxMaintain.ControlLabel = "userLabel1";
             this.qs_ggcxMaintain.DisplayOnly = false;
-            this.qs_ggcxMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_ggcxMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_ggcxMaintain.ErroCode = 0;
             this.qs_ggcxMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_ggcxMaintain.IsShowError = true;
@@ -393,7 +391,7 @@ namespace QUADEDOR.Mda
             this.qs_ggcxMaintain.Size = new System.Drawing.Size(235, 27);
             this.qs_ggcxMaintain.SubordinateLength = 0;
             this.qs_ggcxMaintain.TabIndex = 61;
-            this.qs_ggcxMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_ggcxMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_cpdm
             // 
@@ -402,7 +400,7 @@ namespace QUADEDOR.Mda
             this.qs_cpdm.ControlDataCol = "VProduct|VProduct";
             this.qs_cpdm.ControlLabel = "userLabel1";
             this.qs_cpdm.DisplayOnly = false;
-            this.qs_cpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_cpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_cpdm.ErroCode = 0;
             this.qs_cpdm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_cpdm.IsShowError = true;
@@ -417,7 +415,7 @@ namespace QUADEDOR.Mda
             this.qs_cpdm.Size = new System.Drawing.Size(235, 27);
             this.qs_cpdm.SubordinateLength = 0;
             this.qs_cpdm.TabIndex = 58;
-            this.qs_cpdm.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_cpdm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_ggrq
             // 
@@ -426,7 +424,7 @@ namespace QUADEDOR.Mda
             this.dtc_ggrq.ControlLabel = "userLabel1";
             this.dtc_ggrq.CustomFormat = "";
             this.dtc_ggrq.DisplayOnly = false;
-            this.dtc_ggrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_ggrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_ggrq.ErroCode = 0;
             this.dtc_ggrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_ggrq.LabelWidth = 100;
@@ -439,7 +437,7 @@ namespace QUADEDOR.Mda
             this.dtc_ggrq.ShowUpDown = false;
             this.dtc_ggrq.Size = new System.Drawing.Size(218, 27);
             this.dtc_ggrq.TabIndex = 106;
-            this.dtc_ggrq.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_ggrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txt_zgcs
             // 
@@ -448,7 +446,7 @@ namespace QUADEDOR.Mda
             this.txt_zgcs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zgcs.ControlLabel = "userLabel1";
             this.txt_zgcs.DisplayOnly = false;
-            this.txt_zgcs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zgcs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zgcs.ErroCode = 0;
             this.txt_zgcs.ForceLengthLimit = true;
             this.txt_zgcs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -466,7 +464,7 @@ namespace QUADEDOR.Mda
             this.txt_zgcs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zgcs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zgcs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zgcs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zgcs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_qzdczfs
             // 
@@ -475,7 +473,7 @@ namespace QUADEDOR.Mda
             this.txt_qzdczfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_qzdczfs.ControlLabel = "userLabel1";
             this.txt_qzdczfs.DisplayOnly = false;
-            this.txt_qzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_qzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_qzdczfs.ErroCode = 0;
             this.txt_qzdczfs.ForceLengthLimit = true;
             this.txt_qzdczfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -493,7 +491,7 @@ namespace QUADEDOR.Mda
             this.txt_qzdczfs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_qzdczfs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_qzdczfs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_qzdczfs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_qzdczfs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_hzdczfs
             // 
@@ -502,7 +500,7 @@ namespace QUADEDOR.Mda
             this.txt_hzdczfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hzdczfs.ControlLabel = "userLabel1";
             this.txt_hzdczfs.DisplayOnly = false;
-            this.txt_hzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_hzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hzdczfs.ErroCode = 0;
             this.txt_hzdczfs.ForceLengthLimit = true;
             this.txt_hzdczfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -520,7 +518,7 @@ namespace QUADEDOR.Mda
             this.txt_hzdczfs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_hzdczfs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_hzdczfs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_hzdczfs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_hzdczfs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zxzs
             // 
@@ -529,7 +527,7 @@ namespace QUADEDOR.Mda
             this.txt_zxzs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zxzs.ControlLabel = "userLabel1";
             this.txt_zxzs.DisplayOnly = false;
-            this.txt_zxzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zxzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zxzs.ErroCode = 0;
             this.txt_zxzs.ForceLengthLimit = true;
             this.txt_zxzs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -547,7 +545,7 @@ namespace QUADEDOR.Mda
             this.txt_zxzs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zxzs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zxzs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zxzs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zxzs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_qybz
             // 
@@ -556,7 +554,7 @@ namespace QUADEDOR.Mda
             this.txt_qybz.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_qybz.ControlLabel = "userLabel1";
             this.txt_qybz.DisplayOnly = false;
-            this.txt_qybz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_qybz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_qybz.ErroCode = 0;
             this.txt_qybz.ForceLengthLimit = true;
             this.txt_qybz.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -574,7 +572,7 @@ namespace QUADEDOR.Mda
             this.txt_qybz.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_qybz.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_qybz.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_qybz.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_qybz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_bz
             // 
@@ -583,7 +581,7 @@ namespace QUADEDOR.Mda
             this.txt_bz.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_bz.ControlLabel = "userLabel1";
             this.txt_bz.DisplayOnly = false;
-            this.txt_bz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_bz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_bz.ErroCode = 0;
             this.txt_bz.ForceLengthLimit = true;
             this.txt_bz.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -601,7 +599,7 @@ namespace QUADEDOR.Mda
             this.txt_bz.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_bz.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_bz.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_bz.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_bz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_cpggh
             // 
@@ -610,7 +608,7 @@ namespace QUADEDOR.Mda
             this.txt_cpggh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_cpggh.ControlLabel = "userLabel1";
             this.txt_cpggh.DisplayOnly = false;
-            this.txt_cpggh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_cpggh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_cpggh.ErroCode = 0;
             this.txt_cpggh.ForceLengthLimit = true;
             this.txt_cpggh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -628,7 +626,7 @@ namespace QUADEDOR.Mda
             this.txt_cpggh.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_cpggh.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_cpggh.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_cpggh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_cpggh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ggpc
             // 
@@ -637,7 +635,7 @@ namespace QUADEDOR.Mda
             this.txt_ggpc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ggpc.ControlLabel = "userLabel1";
             this.txt_ggpc.DisplayOnly = false;
-            this.txt_ggpc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_ggpc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ggpc.ErroCode = 0;
             this.txt_ggpc.ForceLengthLimit = true;
             this.txt_ggpc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -655,7 +653,7 @@ namespace QUADEDOR.Mda
             this.txt_ggpc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_ggpc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_ggpc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_ggpc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_ggpc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ys
             // 
@@ -664,7 +662,7 @@ namespace QUADEDOR.Mda
             this.txt_ys.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_ys.ControlLabel = "颜色";
             this.txt_ys.DisplayOnly = false;
-            this.txt_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txt_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txt_ys.ErroCode = 0;
             this.txt_ys.ForceLengthLimit = true;
             this.txt_ys.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -683,7 +681,7 @@ namespace QUADEDOR.Mda
             this.txt_ys.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_ys.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_ys.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_ys.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_ys.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_clscdwmc
             // 
@@ -693,7 +691,7 @@ namespace QUADEDOR.Mda
             this.txt_clscdwmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clscdwmc.ControlLabel = "userLabel1";
             this.txt_clscdwmc.DisplayOnly = false;
-            this.txt_clscdwmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_clscdwmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clscdwmc.ErroCode = 0;
             this.txt_clscdwmc.ForceLengthLimit = true;
             this.txt_clscdwmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -711,7 +709,7 @@ namespace QUADEDOR.Mda
             this.txt_clscdwmc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_clscdwmc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_clscdwmc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_clscdwmc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_clscdwmc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_yh
             // 
@@ -720,7 +718,7 @@ namespace QUADEDOR.Mda
             this.txt_yh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_yh.ControlLabel = "userLabel1";
             this.txt_yh.DisplayOnly = false;
-            this.txt_yh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_yh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_yh.ErroCode = 0;
             this.txt_yh.ForceLengthLimit = true;
             this.txt_yh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -738,7 +736,7 @@ namespace QUADEDOR.Mda
             this.txt_yh.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_yh.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_yh.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_yh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_yh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_hzdfs
             // 
@@ -747,7 +745,7 @@ namespace QUADEDOR.Mda
             this.txt_hzdfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hzdfs.ControlLabel = "userLabel1";
             this.txt_hzdfs.DisplayOnly = false;
-            this.txt_hzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_hzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hzdfs.ErroCode = 0;
             this.txt_hzdfs.ForceLengthLimit = true;
             this.txt_hzdfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -765,7 +763,7 @@ namespace QUADEDOR.Mda
             this.txt_hzdfs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_hzdfs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_hzdfs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_hzdfs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_hzdfs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_qzdfs
             // 
@@ -774,7 +772,7 @@ namespace QUADEDOR.Mda
             this.txt_qzdfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_qzdfs.ControlLabel = "userLabel1";
             this.txt_qzdfs.DisplayOnly = false;
-            this.txt_qzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_qzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_qzdfs.ErroCode = 0;
             this.txt_qzdfs.ForceLengthLimit = true;
             this.txt_qzdfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -792,7 +790,7 @@ namespace QUADEDOR.Mda
             this.txt_qzdfs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_qzdfs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_qzdfs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_qzdfs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_qzdfs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_jsszcrs
             // 
@@ -801,7 +799,7 @@ namespace QUADEDOR.Mda
             this.txt_jsszcrs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_jsszcrs.ControlLabel = "userLabel1";
             this.txt_jsszcrs.DisplayOnly = false;
-            this.txt_jsszcrs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_jsszcrs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_jsszcrs.ErroCode = 0;
             this.txt_jsszcrs.ForceLengthLimit = true;
             this.txt_jsszcrs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -819,7 +817,7 @@ namespace QUADEDOR.Mda
             this.txt_jsszcrs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_jsszcrs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_jsszcrs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_jsszcrs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_jsszcrs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zdyxzzl
             // 
@@ -828,7 +826,7 @@ namespace QUADEDOR.Mda
             this.txt_zdyxzzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zdyxzzl.ControlLabel = "userLabel1";
             this.txt_zdyxzzl.DisplayOnly = false;
-            this.txt_zdyxzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zdyxzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zdyxzzl.ErroCode = 0;
             this.txt_zdyxzzl.ForceLengthLimit = true;
             this.txt_zdyxzzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -846,7 +844,7 @@ namespace QUADEDOR.Mda
             this.txt_zdyxzzl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zdyxzzl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zdyxzzl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zdyxzzl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zdyxzzl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zzllyxs
             // 
@@ -855,7 +853,7 @@ namespace QUADEDOR.Mda
             this.txt_zzllyxs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zzllyxs.ControlLabel = "userLabel1";
             this.txt_zzllyxs.DisplayOnly = false;
-            this.txt_zzllyxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zzllyxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zzllyxs.ErroCode = 0;
             this.txt_zzllyxs.ForceLengthLimit = true;
             this.txt_zzllyxs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -873,7 +871,7 @@ namespace QUADEDOR.Mda
             this.txt_zzllyxs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zzllyxs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zzllyxs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zzllyxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zzllyxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zbzl
             // 
@@ -882,7 +880,7 @@ namespace QUADEDOR.Mda
             this.txt_zbzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zbzl.ControlLabel = "userLabel1";
             this.txt_zbzl.DisplayOnly = false;
-            this.txt_zbzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zbzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zbzl.ErroCode = 0;
             this.txt_zbzl.ForceLengthLimit = true;
             this.txt_zbzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -900,7 +898,7 @@ namespace QUADEDOR.Mda
             this.txt_zbzl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zbzl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zbzl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zbzl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zbzl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_edzk
             // 
@@ -909,7 +907,7 @@ namespace QUADEDOR.Mda
             this.txt_edzk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_edzk.ControlLabel = "userLabel1";
             this.txt_edzk.DisplayOnly = false;
-            this.txt_edzk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_edzk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_edzk.ErroCode = 0;
             this.txt_edzk.ForceLengthLimit = true;
             this.txt_edzk.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -927,7 +925,7 @@ namespace QUADEDOR.Mda
             this.txt_edzk.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_edzk.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_edzk.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_edzk.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_edzk.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zzl
             // 
@@ -936,7 +934,7 @@ namespace QUADEDOR.Mda
             this.txt_zzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zzl.ControlLabel = "userLabel1";
             this.txt_zzl.DisplayOnly = false;
-            this.txt_zzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zzl.ErroCode = 0;
             this.txt_zzl.ForceLengthLimit = true;
             this.txt_zzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -954,7 +952,7 @@ namespace QUADEDOR.Mda
             this.txt_zzl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zzl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zzl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zzl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zzl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zs
             // 
@@ -963,7 +961,7 @@ namespace QUADEDOR.Mda
             this.txt_zs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zs.ControlLabel = "userLabel1";
             this.txt_zs.DisplayOnly = false;
-            this.txt_zs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zs.ErroCode = 0;
             this.txt_zs.ForceLengthLimit = true;
             this.txt_zs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -981,7 +979,7 @@ namespace QUADEDOR.Mda
             this.txt_zs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zqyzzl
             // 
@@ -990,7 +988,7 @@ namespace QUADEDOR.Mda
             this.txt_zqyzzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zqyzzl.ControlLabel = "userLabel1";
             this.txt_zqyzzl.DisplayOnly = false;
-            this.txt_zqyzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zqyzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zqyzzl.ErroCode = 0;
             this.txt_zqyzzl.ForceLengthLimit = true;
             this.txt_zqyzzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1008,7 +1006,7 @@ namespace QUADEDOR.Mda
             this.txt_zqyzzl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zqyzzl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zqyzzl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zqyzzl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zqyzzl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_edzzl
             // 
@@ -1017,7 +1015,7 @@ namespace QUADEDOR.Mda
             this.txt_edzzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_edzzl.ControlLabel = "userLabel1";
             this.txt_edzzl.DisplayOnly = false;
-            this.txt_edzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_edzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_edzzl.ErroCode = 0;
             this.txt_edzzl.ForceLengthLimit = true;
             this.txt_edzzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1035,7 +1033,7 @@ namespace QUADEDOR.Mda
             this.txt_edzzl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_edzzl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_edzzl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_edzzl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_edzzl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zj
             // 
@@ -1044,7 +1042,7 @@ namespace QUADEDOR.Mda
             this.txt_zj.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zj.ControlLabel = "userLabel1";
             this.txt_zj.DisplayOnly = false;
-            this.txt_zj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zj.ErroCode = 0;
             this.txt_zj.ForceLengthLimit = true;
             this.txt_zj.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1062,7 +1060,7 @@ namespace QUADEDOR.Mda
             this.txt_zj.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zj.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zj.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zj.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zj.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zh
             // 
@@ -1071,7 +1069,7 @@ namespace QUADEDOR.Mda
             this.txt_zh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zh.ControlLabel = "userLabel1";
             this.txt_zh.DisplayOnly = false;
-            this.txt_zh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zh.ErroCode = 0;
             this.txt_zh.ForceLengthLimit = true;
             this.txt_zh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1089,7 +1087,7 @@ namespace QUADEDOR.Mda
             this.txt_zh.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zh.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zh.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_hxnbg
             // 
@@ -1098,7 +1096,7 @@ namespace QUADEDOR.Mda
             this.txt_hxnbg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hxnbg.ControlLabel = "userLabel1";
             this.txt_hxnbg.DisplayOnly = false;
-            this.txt_hxnbg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_hxnbg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hxnbg.ErroCode = 0;
             this.txt_hxnbg.ForceLengthLimit = true;
             this.txt_hxnbg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1116,7 +1114,7 @@ namespace QUADEDOR.Mda
             this.txt_hxnbg.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_hxnbg.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_hxnbg.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_hxnbg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_hxnbg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_hxnbk
             // 
@@ -1125,7 +1123,7 @@ namespace QUADEDOR.Mda
             this.txt_hxnbk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hxnbk.ControlLabel = "userLabel1";
             this.txt_hxnbk.DisplayOnly = false;
-            this.txt_hxnbk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_hxnbk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hxnbk.ErroCode = 0;
             this.txt_hxnbk.ForceLengthLimit = true;
             this.txt_hxnbk.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1143,7 +1141,7 @@ namespace QUADEDOR.Mda
             this.txt_hxnbk.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_hxnbk.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_hxnbk.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_hxnbk.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_hxnbk.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_hxnbc
             // 
@@ -1152,7 +1150,7 @@ namespace QUADEDOR.Mda
             this.txt_hxnbc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hxnbc.ControlLabel = "userLabel1";
             this.txt_hxnbc.DisplayOnly = false;
-            this.txt_hxnbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_hxnbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hxnbc.ErroCode = 0;
             this.txt_hxnbc.ForceLengthLimit = true;
             this.txt_hxnbc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1170,7 +1168,7 @@ namespace QUADEDOR.Mda
             this.txt_hxnbc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_hxnbc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_hxnbc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_hxnbc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_hxnbc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_wkg
             // 
@@ -1179,7 +1177,7 @@ namespace QUADEDOR.Mda
             this.txt_wkg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_wkg.ControlLabel = "userLabel1";
             this.txt_wkg.DisplayOnly = false;
-            this.txt_wkg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_wkg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_wkg.ErroCode = 0;
             this.txt_wkg.ForceLengthLimit = true;
             this.txt_wkg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1197,7 +1195,7 @@ namespace QUADEDOR.Mda
             this.txt_wkg.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_wkg.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_wkg.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_wkg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_wkg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_wkk
             // 
@@ -1206,7 +1204,7 @@ namespace QUADEDOR.Mda
             this.txt_wkk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_wkk.ControlLabel = "userLabel1";
             this.txt_wkk.DisplayOnly = false;
-            this.txt_wkk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_wkk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_wkk.ErroCode = 0;
             this.txt_wkk.ForceLengthLimit = true;
             this.txt_wkk.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1224,7 +1222,7 @@ namespace QUADEDOR.Mda
             this.txt_wkk.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_wkk.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_wkk.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_wkk.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_wkk.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_wkc
             // 
@@ -1233,7 +1231,7 @@ namespace QUADEDOR.Mda
             this.txt_wkc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_wkc.ControlLabel = "userLabel1";
             this.txt_wkc.DisplayOnly = false;
-            this.txt_wkc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_wkc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_wkc.ErroCode = 0;
             this.txt_wkc.ForceLengthLimit = true;
             this.txt_wkc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1251,7 +1249,7 @@ namespace QUADEDOR.Mda
             this.txt_wkc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_wkc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_wkc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_wkc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_wkc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_gbthps
             // 
@@ -1260,7 +1258,7 @@ namespace QUADEDOR.Mda
             this.txt_gbthps.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_gbthps.ControlLabel = "userLabel1";
             this.txt_gbthps.DisplayOnly = false;
-            this.txt_gbthps.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_gbthps.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_gbthps.ErroCode = 0;
             this.txt_gbthps.ForceLengthLimit = true;
             this.txt_gbthps.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1278,7 +1276,7 @@ namespace QUADEDOR.Mda
             this.txt_gbthps.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_gbthps.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_gbthps.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_gbthps.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_gbthps.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ltgg
             // 
@@ -1287,7 +1285,7 @@ namespace QUADEDOR.Mda
             this.txt_ltgg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ltgg.ControlLabel = "userLabel1";
             this.txt_ltgg.DisplayOnly = false;
-            this.txt_ltgg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_ltgg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ltgg.ErroCode = 0;
             this.txt_ltgg.ForceLengthLimit = true;
             this.txt_ltgg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1305,7 +1303,7 @@ namespace QUADEDOR.Mda
             this.txt_ltgg.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_ltgg.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_ltgg.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_ltgg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_ltgg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_lts
             // 
@@ -1314,7 +1312,7 @@ namespace QUADEDOR.Mda
             this.txt_lts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_lts.ControlLabel = "userLabel1";
             this.txt_lts.DisplayOnly = false;
-            this.txt_lts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_lts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_lts.ErroCode = 0;
             this.txt_lts.ForceLengthLimit = true;
             this.txt_lts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1332,7 +1330,7 @@ namespace QUADEDOR.Mda
             this.txt_lts.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_lts.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_lts.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_lts.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_lts.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ljh
             // 
@@ -1341,7 +1339,7 @@ namespace QUADEDOR.Mda
             this.txt_ljh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ljh.ControlLabel = "userLabel1";
             this.txt_ljh.DisplayOnly = false;
-            this.txt_ljh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_ljh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ljh.ErroCode = 0;
             this.txt_ljh.ForceLengthLimit = true;
             this.txt_ljh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1359,7 +1357,7 @@ namespace QUADEDOR.Mda
             this.txt_ljh.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_ljh.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_ljh.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_ljh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_ljh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ljq
             // 
@@ -1368,7 +1366,7 @@ namespace QUADEDOR.Mda
             this.txt_ljq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ljq.ControlLabel = "";
             this.txt_ljq.DisplayOnly = false;
-            this.txt_ljq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_ljq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ljq.ErroCode = 0;
             this.txt_ljq.ForceLengthLimit = true;
             this.txt_ljq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1386,7 +1384,7 @@ namespace QUADEDOR.Mda
             this.txt_ljq.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_ljq.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_ljq.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_ljq.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_ljq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_zxxs
             // 
@@ -1395,7 +1393,7 @@ namespace QUADEDOR.Mda
             this.txt_zxxs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zxxs.ControlLabel = "userLabel1";
             this.txt_zxxs.DisplayOnly = false;
-            this.txt_zxxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_zxxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zxxs.ErroCode = 0;
             this.txt_zxxs.ForceLengthLimit = true;
             this.txt_zxxs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1413,7 +1411,7 @@ namespace QUADEDOR.Mda
             this.txt_zxxs.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_zxxs.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_zxxs.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_zxxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_zxxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_gl
             // 
@@ -1422,7 +1420,7 @@ namespace QUADEDOR.Mda
             this.txt_gl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_gl.ControlLabel = "userLabel1";
             this.txt_gl.DisplayOnly = false;
-            this.txt_gl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_gl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_gl.ErroCode = 0;
             this.txt_gl.ForceLengthLimit = true;
             this.txt_gl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1440,7 +1438,7 @@ namespace QUADEDOR.Mda
             this.txt_gl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_gl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_gl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_gl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_gl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_pl
             // 
@@ -1449,7 +1447,7 @@ namespace QUADEDOR.Mda
             this.txt_pl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_pl.ControlLabel = "排量／功率";
             this.txt_pl.DisplayOnly = false;
-            this.txt_pl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_pl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_pl.ErroCode = 0;
             this.txt_pl.ForceLengthLimit = true;
             this.txt_pl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1467,7 +1465,7 @@ namespace QUADEDOR.Mda
             this.txt_pl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_pl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_pl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_pl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_pl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_dpID
             // 
@@ -1476,7 +1474,7 @@ namespace QUADEDOR.Mda
             this.txt_dpID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_dpID.ControlLabel = "userLabel1";
             this.txt_dpID.DisplayOnly = false;
-            this.txt_dpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_dpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_dpID.ErroCode = 0;
             this.txt_dpID.ForceLengthLimit = true;
             this.txt_dpID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1494,7 +1492,7 @@ namespace QUADEDOR.Mda
             this.txt_dpID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_dpID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_dpID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_dpID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_dpID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_pfbz
             // 
@@ -1503,7 +1501,7 @@ namespace QUADEDOR.Mda
             this.txt_pfbz.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_pfbz.ControlLabel = "userLabel1";
             this.txt_pfbz.DisplayOnly = false;
-            this.txt_pfbz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_pfbz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_pfbz.ErroCode = 0;
             this.txt_pfbz.ForceLengthLimit = true;
             this.txt_pfbz.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1521,7 +1519,7 @@ namespace QUADEDOR.Mda
             this.txt_pfbz.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_pfbz.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_pfbz.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_pfbz.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_pfbz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_clmc
             // 
@@ -1530,7 +1528,7 @@ namespace QUADEDOR.Mda
             this.txt_clmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clmc.ControlLabel = "userLabel1";
             this.txt_clmc.DisplayOnly = false;
-            this.txt_clmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_clmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clmc.ErroCode = 0;
             this.txt_clmc.ForceLengthLimit = true;
             this.txt_clmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1548,7 +1546,7 @@ namespace QUADEDOR.Mda
             this.txt_clmc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_clmc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_clmc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_clmc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_clmc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_rlzl
             // 
@@ -1557,7 +1555,7 @@ namespace QUADEDOR.Mda
             this.txt_rlzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_rlzl.ControlLabel = "userLabel1";
             this.txt_rlzl.DisplayOnly = false;
-            this.txt_rlzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_rlzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_rlzl.ErroCode = 0;
             this.txt_rlzl.ForceLengthLimit = true;
             this.txt_rlzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1575,7 +1573,7 @@ namespace QUADEDOR.Mda
             this.txt_rlzl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_rlzl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_rlzl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_rlzl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_rlzl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_Company
             // 
@@ -1587,7 +1585,7 @@ namespace QUADEDOR.Mda
             this.cb_Company.ControlLabel = "userLabel1";
             this.cb_Company.DisplayOnly = false;
             this.cb_Company.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_Company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_Company.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_Company.ErroCode = 0;
             this.cb_Company.LabelWidth = 100;
             this.cb_Company.LanguageColumn = "VCompanyText";
@@ -1599,7 +1597,7 @@ namespace QUADEDOR.Mda
             this.cb_Company.SelectedIndex = -1;
             this.cb_Company.Size = new System.Drawing.Size(232, 27);
             this.cb_Company.TabIndex = 56;
-            this.cb_Company.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_Company.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_clztxx
             // 
@@ -1611,7 +1609,7 @@ namespace QUADEDOR.Mda
             this.cb_clztxx.ControlLabel = "userLabel1";
             this.cb_clztxx.DisplayOnly = false;
             this.cb_clztxx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_clztxx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_clztxx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_clztxx.ErroCode = 0;
             this.cb_clztxx.LabelWidth = 100;
             this.cb_clztxx.LanguageColumn = "CClztxx";
@@ -1623,7 +1621,7 @@ namespace QUADEDOR.Mda
             this.cb_clztxx.SelectedIndex = -1;
             this.cb_clztxx.Size = new System.Drawing.Size(232, 27);
             this.cb_clztxx.TabIndex = 59;
-            this.cb_clztxx.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_clztxx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_cddbj
             // 
@@ -1632,7 +1630,7 @@ namespace QUADEDOR.Mda
             this.cb_cddbj.ControlDataCol = "CCddbs";
             this.cb_cddbj.ControlLabel = "userLabel1";
             this.cb_cddbj.DisplayOnly = false;
-            this.cb_cddbj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_cddbj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cddbj.ErroCode = 0;
             this.cb_cddbj.LabelLeft = true;
             this.cb_cddbj.LabelWidth = 100;
@@ -1643,7 +1641,7 @@ namespace QUADEDOR.Mda
             this.cb_cddbj.Name = "cb_cddbj";
             this.cb_cddbj.Size = new System.Drawing.Size(120, 27);
             this.cb_cddbj.TabIndex = 64;
-            this.cb_cddbj.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_cddbj.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_lx
             // 
@@ -1652,7 +1650,7 @@ namespace QUADEDOR.Mda
             this.txt_lx.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_lx.ControlLabel = "userLabel1";
             this.txt_lx.DisplayOnly = false;
-            this.txt_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_lx.ErroCode = 0;
             this.txt_lx.ForceLengthLimit = true;
             this.txt_lx.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1670,7 +1668,7 @@ namespace QUADEDOR.Mda
             this.txt_lx.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_lx.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_lx.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_lx.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_lx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_clfl
             // 
@@ -1679,7 +1677,7 @@ namespace QUADEDOR.Mda
             this.txt_clfl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clfl.ControlLabel = "userLabel1";
             this.txt_clfl.DisplayOnly = false;
-            this.txt_clfl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_clfl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clfl.ErroCode = 0;
             this.txt_clfl.ForceLengthLimit = true;
             this.txt_clfl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1697,7 +1695,7 @@ namespace QUADEDOR.Mda
             this.txt_clfl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_clfl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_clfl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_clfl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_clfl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_dyVIN
             // 
@@ -1706,7 +1704,7 @@ namespace QUADEDOR.Mda
             this.txt_dyVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_dyVIN.ControlLabel = "userLabel1";
             this.txt_dyVIN.DisplayOnly = false;
-            this.txt_dyVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_dyVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_dyVIN.ErroCode = 0;
             this.txt_dyVIN.ForceLengthLimit = true;
             this.txt_dyVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1724,7 +1722,7 @@ namespace QUADEDOR.Mda
             this.txt_dyVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_dyVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_dyVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_dyVIN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_dyVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_dpxh
             // 
@@ -1733,7 +1731,7 @@ namespace QUADEDOR.Mda
             this.txt_dpxh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_dpxh.ControlLabel = "userLabel1";
             this.txt_dpxh.DisplayOnly = false;
-            this.txt_dpxh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_dpxh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_dpxh.ErroCode = 0;
             this.txt_dpxh.ForceLengthLimit = true;
             this.txt_dpxh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1751,7 +1749,7 @@ namespace QUADEDOR.Mda
             this.txt_dpxh.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_dpxh.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_dpxh.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_dpxh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_dpxh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_clpp
             // 
@@ -1760,7 +1758,7 @@ namespace QUADEDOR.Mda
             this.txt_clpp.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clpp.ControlLabel = "userLabel1";
             this.txt_clpp.DisplayOnly = false;
-            this.txt_clpp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txt_clpp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clpp.ErroCode = 0;
             this.txt_clpp.ForceLengthLimit = true;
             this.txt_clpp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1778,7 +1776,7 @@ namespace QUADEDOR.Mda
             this.txt_clpp.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_clpp.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_clpp.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_clpp.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_clpp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ID
             // 
@@ -1787,7 +1785,7 @@ namespace QUADEDOR.Mda
             this.txt_ID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_ID.ControlLabel = "userLabel1";
             this.txt_ID.DisplayOnly = false;
-            this.txt_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txt_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txt_ID.ErroCode = 0;
             this.txt_ID.ForceLengthLimit = false;
             this.txt_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1806,7 +1804,7 @@ namespace QUADEDOR.Mda
             this.txt_ID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_ID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_ID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_ID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_ID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0200_02
             // 

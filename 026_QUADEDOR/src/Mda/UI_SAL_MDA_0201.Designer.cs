@@ -176,7 +176,7 @@ namespace QUADEDOR.Mda
             this.cobTechGroup.ControlLabel = "技术项组合1";
             this.cobTechGroup.DisplayOnly = false;
             this.cobTechGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTechGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobTechGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobTechGroup.ErroCode = 0;
             this.cobTechGroup.LabelWidth = 110;
             this.cobTechGroup.LanguageColumn = "NProductID1";
@@ -188,7 +188,7 @@ namespace QUADEDOR.Mda
             this.cobTechGroup.SelectedIndex = -1;
             this.cobTechGroup.Size = new System.Drawing.Size(230, 27);
             this.cobTechGroup.TabIndex = 0;
-            this.cobTechGroup.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.cobTechGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsProductCode
             // 
@@ -197,7 +197,7 @@ namespace QUADEDOR.Mda
             this.qsProductCode.ControlDataCol = "VProductcode1";
             this.qsProductCode.ControlLabel = " 产品代码1";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -212,7 +212,7 @@ namespace QUADEDOR.Mda
             this.qsProductCode.Size = new System.Drawing.Size(216, 27);
             this.qsProductCode.SubordinateLength = 0;
             this.qsProductCode.TabIndex = 1;
-            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.qsProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaleCarType
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.Mda
             this.qsSaleCarType.ControlDataCol = "VSaleType1|VSaleType1";
             this.qsSaleCarType.ControlLabel = "销售车型1";
             this.qsSaleCarType.DisplayOnly = false;
-            this.qsSaleCarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsSaleCarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSaleCarType.ErroCode = 0;
             this.qsSaleCarType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleCarType.IsShowError = true;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
             this.qsSaleCarType.Size = new System.Drawing.Size(216, 27);
             this.qsSaleCarType.SubordinateLength = 0;
             this.qsSaleCarType.TabIndex = 3;
-            this.qsSaleCarType.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.qsSaleCarType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsMProductCode
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.Mda
             this.qsMProductCode.ControlDataCol = "VProductcode1|VProductcode1";
             this.qsMProductCode.ControlLabel = "产品代码1";
             this.qsMProductCode.DisplayOnly = false;
-            this.qsMProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsMProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsMProductCode.ErroCode = 0;
             this.qsMProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMProductCode.IsShowError = true;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda
             this.qsMProductCode.Size = new System.Drawing.Size(226, 27);
             this.qsMProductCode.SubordinateLength = 0;
             this.qsMProductCode.TabIndex = 4;
-            this.qsMProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.qsMProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProductDesc
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.Mda
             this.txtProductDesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductDesc.ControlLabel = "产品描述1";
             this.txtProductDesc.DisplayOnly = false;
-            this.txtProductDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtProductDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductDesc.ErroCode = 0;
             this.txtProductDesc.ForceLengthLimit = false;
             this.txtProductDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Mda
             this.txtProductDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductDesc.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtProductDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProductName
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.Mda
             this.txtProductName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductName.ControlLabel = "产品名称1";
             this.txtProductName.DisplayOnly = false;
-            this.txtProductName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtProductName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductName.ErroCode = 0;
             this.txtProductName.ForceLengthLimit = false;
             this.txtProductName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -316,7 +316,7 @@ namespace QUADEDOR.Mda
             this.txtProductName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductName.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtProductName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReSaleCarType
             // 
@@ -325,7 +325,7 @@ namespace QUADEDOR.Mda
             this.qsReSaleCarType.ControlDataCol = "VSaleType2|VSaleType2";
             this.qsReSaleCarType.ControlLabel = "替换产品销售车型1";
             this.qsReSaleCarType.DisplayOnly = false;
-            this.qsReSaleCarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsReSaleCarType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsReSaleCarType.ErroCode = 0;
             this.qsReSaleCarType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSaleCarType.IsShowError = true;
@@ -340,7 +340,7 @@ namespace QUADEDOR.Mda
             this.qsReSaleCarType.Size = new System.Drawing.Size(216, 27);
             this.qsReSaleCarType.SubordinateLength = 0;
             this.qsReSaleCarType.TabIndex = 10;
-            this.qsReSaleCarType.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.qsReSaleCarType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReProductCode
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.Mda
             this.qsReProductCode.ControlDataCol = "VProductcode2|VProductcode2";
             this.qsReProductCode.ControlLabel = "替换产品代码1";
             this.qsReProductCode.DisplayOnly = false;
-            this.qsReProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsReProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsReProductCode.ErroCode = 0;
             this.qsReProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReProductCode.IsShowError = true;
@@ -364,7 +364,7 @@ namespace QUADEDOR.Mda
             this.qsReProductCode.Size = new System.Drawing.Size(226, 27);
             this.qsReProductCode.SubordinateLength = 0;
             this.qsReProductCode.TabIndex = 11;
-            this.qsReProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.qsReProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReProductName
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.Mda
             this.txtReProductName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReProductName.ControlLabel = "替换产品名称1";
             this.txtReProductName.DisplayOnly = false;
-            this.txtReProductName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtReProductName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReProductName.ErroCode = 0;
             this.txtReProductName.ForceLengthLimit = false;
             this.txtReProductName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -392,7 +392,7 @@ namespace QUADEDOR.Mda
             this.txtReProductName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReProductName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReProductName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReProductName.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtReProductName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReProductdesc
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.Mda
             this.txtReProductdesc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtReProductdesc.ControlLabel = "替换产品描述1";
             this.txtReProductdesc.DisplayOnly = false;
-            this.txtReProductdesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtReProductdesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReProductdesc.ErroCode = 0;
             this.txtReProductdesc.ForceLengthLimit = false;
             this.txtReProductdesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -420,7 +420,7 @@ namespace QUADEDOR.Mda
             this.txtReProductdesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReProductdesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReProductdesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReProductdesc.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtReProductdesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkReverseFlag
             // 
@@ -429,7 +429,7 @@ namespace QUADEDOR.Mda
             this.chkReverseFlag.ControlDataCol = "VReverse";
             this.chkReverseFlag.ControlLabel = "反向替换标识1";
             this.chkReverseFlag.DisplayOnly = false;
-            this.chkReverseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.chkReverseFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkReverseFlag.ErroCode = 0;
             this.chkReverseFlag.LabelLeft = true;
             this.chkReverseFlag.LabelWidth = 110;
@@ -440,7 +440,7 @@ namespace QUADEDOR.Mda
             this.chkReverseFlag.Name = "chkReverseFlag";
             this.chkReverseFlag.Size = new System.Drawing.Size(130, 27);
             this.chkReverseFlag.TabIndex = 14;
-            this.chkReverseFlag.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.chkReverseFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStopFlag
             // 
@@ -449,7 +449,7 @@ namespace QUADEDOR.Mda
             this.chkStopFlag.ControlDataCol = "VStop";
             this.chkStopFlag.ControlLabel = "停用标识1";
             this.chkStopFlag.DisplayOnly = false;
-            this.chkStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.chkStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkStopFlag.ErroCode = 0;
             this.chkStopFlag.LabelLeft = true;
             this.chkStopFlag.LabelWidth = 100;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Mda
             this.chkStopFlag.Name = "chkStopFlag";
             this.chkStopFlag.Size = new System.Drawing.Size(120, 27);
             this.chkStopFlag.TabIndex = 15;
-            this.chkStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.chkStopFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStopDate
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.Mda
             this.dtStopDate.ControlLabel = "停用日期1";
             this.dtStopDate.CustomFormat = "";
             this.dtStopDate.DisplayOnly = false;
-            this.dtStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.dtStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStopDate.ErroCode = 0;
             this.dtStopDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStopDate.LabelWidth = 100;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Mda
             this.dtStopDate.Size = new System.Drawing.Size(232, 27);
             this.dtStopDate.TabIndex = 16;
             this.dtStopDate.TabStop = false;
-            this.dtStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtStopDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtProductId1
             // 
@@ -492,7 +492,7 @@ namespace QUADEDOR.Mda
             this.txtProductId1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductId1.ControlLabel = "userLabel1";
             this.txtProductId1.DisplayOnly = false;
-            this.txtProductId1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtProductId1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductId1.ErroCode = 0;
             this.txtProductId1.ForceLengthLimit = false;
             this.txtProductId1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -511,7 +511,7 @@ namespace QUADEDOR.Mda
             this.txtProductId1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductId1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductId1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductId1.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtProductId1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtProductId1.Visible = false;
             // 
             // txtProductId2
@@ -521,7 +521,7 @@ namespace QUADEDOR.Mda
             this.txtProductId2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductId2.ControlLabel = "userLabel1";
             this.txtProductId2.DisplayOnly = false;
-            this.txtProductId2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtProductId2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProductId2.ErroCode = 0;
             this.txtProductId2.ForceLengthLimit = false;
             this.txtProductId2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -540,7 +540,7 @@ namespace QUADEDOR.Mda
             this.txtProductId2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductId2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtProductId2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtProductId2.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtProductId2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtProductId2.Visible = false;
             // 
             // txtID
@@ -550,7 +550,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEnable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -569,7 +569,7 @@ namespace QUADEDOR.Mda
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.CNEnStringType;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // UI_SAL_MDA_0201

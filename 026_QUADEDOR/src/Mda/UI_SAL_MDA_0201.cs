@@ -7,6 +7,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Mda
 {
@@ -27,7 +28,7 @@ namespace QUADEDOR.Mda
         private void MyInit()
         {
             //编辑模式
-            this.SelectedStyle = STStyle.OnlyOneGrid;
+            this.SelectedStyle = STStyle.STSP;
 
             //设置业务表的主键
             this.PrimaryKey = "ID";
@@ -52,8 +53,8 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             // The order of these buttons is the toolbar order offered on this screen.
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonAdd,ToolButton.buttonCopy,ToolButton.buttonQuery,
-         ToolButton.buttonSave,ToolButton.buttonClose};
+            base.CommonButtons = new ToolButton[] { ToolButton.Add,ToolButton.CopyRecord,ToolButton.Refresh,
+         ToolButton.Save,ToolButton.Close};
         }
 
         /// <summary>
@@ -69,16 +70,16 @@ namespace QUADEDOR.Mda
             // and return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     bRet = AddData();
                     break;
-                case ToolButton.buttonCopy:
+                case ToolButton.CopyRecord:
                     bRet = CopyData();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     bRet = QueryData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     bRet = SaveData();
                     break;
                 default:

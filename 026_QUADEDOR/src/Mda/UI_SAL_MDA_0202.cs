@@ -2,13 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.V2;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using LoginKey = QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey;
 
 namespace QUADEDOR.Mda
 {
@@ -39,10 +39,10 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.btnRetrieve, 
-                SOLRIFEN.UI.Common.ToolButton.btnAdd,
-                SOLRIFEN.UI.Common.ToolButton.btnDelete,
-                SOLRIFEN.UI.Common.ToolButton.btnSave};
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.Delete,
+                SOLRIFEN.UI.Common.ToolButton.Save};
             // Each inner array is one extra toolbar button; "allset" opens the bulk-setting form.
             base.SelfDefineButtons = new string[][] { new string[] { "allset" } };
         }
@@ -50,7 +50,7 @@ namespace QUADEDOR.Mda
         {
             SOLRIFEN.UI.Common.ToolButton btnIndex = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
 
-            if (btnIndex == SOLRIFEN.UI.Common.ToolButton.btnRetrieve)
+            if (btnIndex == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 return this.RetrieveRecord();
             }
@@ -100,7 +100,7 @@ namespace QUADEDOR.Mda
         }
         private void InitDG()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Pribevex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // For the Pribevex customer group the product type filter is optional, so the
                 // label is reloaded to drop the required marker before binding.

@@ -77,7 +77,7 @@ namespace QUADEDOR.Mda
             this.qs_VProductCode.ControlDataCol = "ID|VDealerName|VDealer";
             this.qs_VProductCode.ControlLabel = "VProductCode";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -92,7 +92,7 @@ namespace QUADEDOR.Mda
             this.qs_VProductCode.Size = new System.Drawing.Size(306, 27);
             this.qs_VProductCode.SubordinateLength = 120;
             this.qs_VProductCode.TabIndex = 20;
-            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cob_ProductType
             // 
@@ -104,7 +104,7 @@ namespace QUADEDOR.Mda
             this.cob_ProductType.ControlLabel = "VProductType";
             this.cob_ProductType.DisplayOnly = false;
             this.cob_ProductType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_ProductType.ErroCode = 0;
             this.cob_ProductType.LabelWidth = 100;
             this.cob_ProductType.LanguageColumn = "VProductType1";
@@ -116,7 +116,7 @@ namespace QUADEDOR.Mda
             this.cob_ProductType.SelectedIndex = -1;
             this.cob_ProductType.Size = new System.Drawing.Size(224, 27);
             this.cob_ProductType.TabIndex = 6;
-            this.cob_ProductType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_ProductType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0202
             // 

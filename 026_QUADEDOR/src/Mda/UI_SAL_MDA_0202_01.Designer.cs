@@ -68,7 +68,7 @@ namespace QUADEDOR.Mda
             this.cob_ProductType.ControlLabel = "PRODUCTTYPE";
             this.cob_ProductType.DisplayOnly = false;
             this.cob_ProductType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cob_ProductType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_ProductType.ErroCode = 0;
             this.cob_ProductType.LabelWidth = 100;
             this.cob_ProductType.LanguageColumn = "VProductType1";
@@ -80,7 +80,7 @@ namespace QUADEDOR.Mda
             this.cob_ProductType.SelectedIndex = -1;
             this.cob_ProductType.Size = new System.Drawing.Size(232, 27);
             this.cob_ProductType.TabIndex = 21;
-            this.cob_ProductType.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.cob_ProductType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // kj_sxlb
             // 
@@ -92,7 +92,7 @@ namespace QUADEDOR.Mda
             this.kj_sxlb.ControlLabel = "userLabel1";
             this.kj_sxlb.DisplayOnly = false;
             this.kj_sxlb.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.kj_sxlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.kj_sxlb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_sxlb.ErroCode = 0;
             this.kj_sxlb.LabelWidth = 100;
             this.kj_sxlb.LanguageColumn = "";
@@ -104,7 +104,7 @@ namespace QUADEDOR.Mda
             this.kj_sxlb.SelectedIndex = -1;
             this.kj_sxlb.Size = new System.Drawing.Size(232, 27);
             this.kj_sxlb.TabIndex = 23;
-            this.kj_sxlb.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.kj_sxlb.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // kj_pp
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.Mda
             this.kj_pp.ControlDataCol = "|";
             this.kj_pp.ControlLabel = "品牌";
             this.kj_pp.DisplayOnly = false;
-            this.kj_pp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.kj_pp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.kj_pp.ErroCode = 0;
             this.kj_pp.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.kj_pp.IsShowError = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.Mda
             this.kj_pp.SubordinateLength = 163;
             this.kj_pp.TabIndex = 6;
             this.kj_pp.Tag = "True";
-            this.kj_pp.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.kj_pp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.kj_pp.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.kj_pp_UserAfterDoubleClick);
             // 
             // kj_qd
@@ -185,7 +185,7 @@ namespace QUADEDOR.Mda
             this.qs_VProductCode.ControlDataCol = "|";
             this.qs_VProductCode.ControlLabel = "产品代码";
             this.qs_VProductCode.DisplayOnly = false;
-            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qs_VProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VProductCode.ErroCode = 0;
             this.qs_VProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VProductCode.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.Mda
             this.qs_VProductCode.SubordinateLength = 163;
             this.qs_VProductCode.TabIndex = 19;
             this.qs_VProductCode.Tag = "True";
-            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.qs_VProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_V2ndClass
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
             this.qs_V2ndClass.ControlDataCol = "|";
             this.qs_V2ndClass.ControlLabel = "新三级分类";
             this.qs_V2ndClass.DisplayOnly = false;
-            this.qs_V2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qs_V2ndClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_V2ndClass.ErroCode = 0;
             this.qs_V2ndClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_V2ndClass.IsShowError = true;
@@ -226,7 +226,7 @@ namespace QUADEDOR.Mda
             this.qs_V2ndClass.SubordinateLength = 163;
             this.qs_V2ndClass.TabIndex = 18;
             this.qs_V2ndClass.Tag = "True";
-            this.qs_V2ndClass.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.qs_V2ndClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_V1stClass
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.Mda
             this.qs_V1stClass.ControlDataCol = "|";
             this.qs_V1stClass.ControlLabel = "新二级分类";
             this.qs_V1stClass.DisplayOnly = false;
-            this.qs_V1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qs_V1stClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_V1stClass.ErroCode = 0;
             this.qs_V1stClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_V1stClass.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.Mda
             this.qs_V1stClass.SubordinateLength = 163;
             this.qs_V1stClass.TabIndex = 17;
             this.qs_V1stClass.Tag = "True";
-            this.qs_V1stClass.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.qs_V1stClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VMainClass
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda
             this.qs_VMainClass.ControlDataCol = "|";
             this.qs_VMainClass.ControlLabel = "新一级分类";
             this.qs_VMainClass.DisplayOnly = false;
-            this.qs_VMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qs_VMainClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VMainClass.ErroCode = 0;
             this.qs_VMainClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VMainClass.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
             this.qs_VMainClass.SubordinateLength = 163;
             this.qs_VMainClass.TabIndex = 16;
             this.qs_VMainClass.Tag = "True";
-            this.qs_VMainClass.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.qs_VMainClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VPdtSeries
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.Mda
             this.qs_VPdtSeries.ControlDataCol = "|";
             this.qs_VPdtSeries.ControlLabel = "产品系列";
             this.qs_VPdtSeries.DisplayOnly = false;
-            this.qs_VPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qs_VPdtSeries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VPdtSeries.ErroCode = 0;
             this.qs_VPdtSeries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VPdtSeries.IsShowError = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.Mda
             this.qs_VPdtSeries.SubordinateLength = 163;
             this.qs_VPdtSeries.TabIndex = 15;
             this.qs_VPdtSeries.Tag = "True";
-            this.qs_VPdtSeries.validType = SOLRIFEN.UI.UserControls.ValidType.CHS;
+            this.qs_VPdtSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer1
             // 

@@ -6,6 +6,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -25,7 +26,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void Initialization()
         {
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.MinSize;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Small;
             // The login key is captured once at construction and sent with the save request.
             this.loginKey = this.GetLoginKey<LoginKey>();
             IList list = GlobalClass.GetDictionnaryBycode("PRODUCTTYPE");

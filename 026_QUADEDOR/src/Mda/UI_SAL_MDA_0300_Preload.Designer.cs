@@ -89,7 +89,7 @@ namespace QUADEDOR.Mda
             this.cb_VCustomerType2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VCustomerType2.DisplayOnly = false;
             this.cb_VCustomerType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VCustomerType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.cb_VCustomerType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VCustomerType2.ErroCode = 0;
             this.cb_VCustomerType2.IsChanged = false;
             this.cb_VCustomerType2.LanguageColumn = "VCustomerType2";
@@ -105,7 +105,7 @@ namespace QUADEDOR.Mda
             this.cb_VCustomerType2.TableName = "";
             this.cb_VCustomerType2.TipID = 0;
             this.cb_VCustomerType2.ToolTip = "";
-            this.cb_VCustomerType2.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cb_VCustomerType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_vDealer
             // 
@@ -122,7 +122,7 @@ namespace QUADEDOR.Mda
             this.qs_vDealer.DisplayName = "";
             this.qs_vDealer.DisplayOnly = false;
             this.qs_vDealer.DtSrouce = null;
-            this.qs_vDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.qs_vDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vDealer.ErroCode = 0;
             this.qs_vDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vDealer.IsChanged = false;
@@ -142,7 +142,7 @@ namespace QUADEDOR.Mda
             this.qs_vDealer.TabIndex = 21;
             this.qs_vDealer.TableName = "";
             this.qs_vDealer.ToolTip = "";
-            this.qs_vDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qs_vDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // c_b_Vstop
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.Mda
             this.c_b_Vstop.ControlValue = "0";
             this.c_b_Vstop.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.c_b_Vstop.DisplayOnly = false;
-            this.c_b_Vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.c_b_Vstop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.c_b_Vstop.ErroCode = 0;
             this.c_b_Vstop.IsChanged = false;
             this.c_b_Vstop.LanguageColumn = "VStopFlag";
@@ -170,7 +170,7 @@ namespace QUADEDOR.Mda
             this.c_b_Vstop.TableName = "";
             this.c_b_Vstop.TipID = -1;
             this.c_b_Vstop.ToolTip = "";
-            this.c_b_Vstop.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.c_b_Vstop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.c_b_Vstop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.c_b_Vstop_CheckedChanged);
             // 
             // buttonControl1
@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
             this.labelControl1.ControlValue = null;
             this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.DisplayOnly = true;
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.IsChanged = false;
             this.labelControl1.LanguageColumn = "DCreateDate";
@@ -208,7 +208,7 @@ namespace QUADEDOR.Mda
             this.labelControl1.TableName = "";
             this.labelControl1.TipID = -1;
             this.labelControl1.ToolTip = "";
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label1
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_vCustomerType1.DisplayOnly = false;
             this.cb_vCustomerType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCustomerType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.cb_vCustomerType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCustomerType1.ErroCode = 0;
             this.cb_vCustomerType1.IsChanged = false;
             this.cb_vCustomerType1.LanguageColumn = "";
@@ -256,7 +256,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType1.TableName = "";
             this.cb_vCustomerType1.TipID = 0;
             this.cb_vCustomerType1.ToolTip = "";
-            this.cb_vCustomerType1.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.cb_vCustomerType1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_vCustomerType1.Visible = false;
             // 
             // generalGrid1
@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.generalGrid1.ExportInformation = null;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Manual;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HasSumColumn = false;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.Location = new System.Drawing.Point(0, 95);
@@ -288,7 +288,7 @@ namespace QUADEDOR.Mda
             this.generalGrid1.RowTemplate.Height = 23;
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.Size = new System.Drawing.Size(792, 453);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Manual;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 1;
             this.generalGrid1.TransGroup = null;
             this.generalGrid1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.generalGrid1_CellDoubleClick);
@@ -308,7 +308,7 @@ namespace QUADEDOR.Mda
             this.tb_customerName.cuteTransparent2 = 64;
             this.tb_customerName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_customerName.DisplayOnly = false;
-            this.tb_customerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEnabled;
+            this.tb_customerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_customerName.ErroCode = 0;
             this.tb_customerName.IsChanged = false;
             this.tb_customerName.LanguageColumn = "";
@@ -326,7 +326,7 @@ namespace QUADEDOR.Mda
             this.tb_customerName.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_customerName.TipID = 0;
             this.tb_customerName.ToolTip = "";
-            this.tb_customerName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.tb_customerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0300_Preload
             // 

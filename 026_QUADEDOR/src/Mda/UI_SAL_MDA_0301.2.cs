@@ -5,14 +5,13 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using TDS.ToolUtilLibrary.PopForm;
-using TDS.ToolUtilLibrary.Util;
-using TDS.Toolutil.Converter;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.SVCCommon.PublicCalss;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using LoginKey = QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LoginKey;
 #endregion
 
 namespace QUADEDOR.Mda
@@ -197,7 +196,7 @@ namespace QUADEDOR.Mda
             cobVCUSTOMERTYPE3.BindingSource("VTMCUSTYPE");
             tab3_cobVCUSTOMERTYPE3.BindingSource("VTMCUSTYPELINK");
             //经销商下的客户属性
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustomerGroupID == 15)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustomerGroupID == 15)
             {
                 cobVCUSTOMERTYPE3.MustFill = true;
                 cobVCUSTOMERTYPE3.Visible = true;
@@ -211,7 +210,7 @@ namespace QUADEDOR.Mda
             cobVCustomerClass.BindingSource("VCUSTOMCLASS"); //客户性质
             // The smrz button is shown only to dealer and HQ admin users; all others have it
             // hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustGroupFlag == CustGroup.HQAdmin)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 ChangeToolStripButtonVisible("smrz", true);
             }
@@ -351,7 +350,7 @@ namespace QUADEDOR.Mda
             // Customer-group users may save without the address, job, media, education and
             // postcode fields. ReloadLabel refreshes each required-field marker after the flag
             // changes.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Customer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cob_NRegion.MustFill = false;
                 cob_NRegion.ReloadLabel();
@@ -376,10 +375,10 @@ namespace QUADEDOR.Mda
             SetControlMustFill();
             // Users outside dealer and HQ organisations cannot change the domestic/foreign
             // attribute.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)//如果客户是经销商
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)//如果客户是经销商
             {
                 IsDearler = true;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustGroupFlag == CustGroup.HQAdmin)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
                 {
                     string sign = GetInformationByQueryID(21303704, dealerid.ToString());
                     // When query 21303704 returns "1" for this dealer, Modify is disabled. Any
@@ -398,25 +397,25 @@ namespace QUADEDOR.Mda
             else//如果是总部员工的话那么客户的属性都将灰色
             {
                 IsDearler = false;
-                cobVISINWARD.EditMode = ControlEditMode.Disable;
+                cobVISINWARD.EditMode = ControlEditMode.NoEdit;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.HQUser)//客户名称上市主机厂编辑不可编辑2014-4-14
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)//客户名称上市主机厂编辑不可编辑2014-4-14
             {
                 // An HQ user cannot type a customer name while the record has no ID (0); an
                 // existing record stays editable.
                 if (tb_tab1ID.ControlValueDecimal == 0)
                 {
-                    tb_vCustomerName.EditMode = ControlEditMode.Disable;
+                    tb_vCustomerName.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    tb_vCustomerName.EditMode = ControlEditMode.None;
+                    tb_vCustomerName.EditMode = ControlEditMode.NoEdit;
                 }
                 txtCertificateNO.Leave += new EventHandler(txtCertificateNO_Leave);
             }//客户身份证失去焦点触发事件
             // The registered address on the contacts tab is required only for dealer and HQ admin
             // users.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustGroupFlag == CustGroup.HQAdmin)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 tb_vCustomerAddress_tab3.MustFill = true; //注册地址必填
             }
@@ -460,7 +459,7 @@ namespace QUADEDOR.Mda
             string type = cb_vUse.ControlValueString;
             // The legal-person name and mobile rules apply only to dealer users. Other groups keep
             // whatever MustFill these fields already have.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // Use "11" requires the legal person and their mobile.
                 if (type == "11")
@@ -484,7 +483,7 @@ namespace QUADEDOR.Mda
             tabpage = tab4;
             // Only Append and Edit count as unsaved. Any other record state lets the user leave
             // freely.
-            if (groupBoxtab4.RecordState == ContainerState.Append || groupBoxtab4.RecordState == ContainerState.Edit)
+            if (groupBoxtab4.RecordState == ContainerState.Add || groupBoxtab4.RecordState == ContainerState.Modify)
             {
                 ischanged = true;
             }
@@ -531,7 +530,7 @@ namespace QUADEDOR.Mda
         private void tab3_Leave(object sender, EventArgs e)
         {
             tabpage = tab3;
-            if (group_tab3_down.RecordState == ContainerState.Append || group_tab3_down.RecordState == ContainerState.Edit)
+            if (group_tab3_down.RecordState == ContainerState.Add || group_tab3_down.RecordState == ContainerState.Modify)
             {
                 ischanged = true;
             }
@@ -571,7 +570,7 @@ namespace QUADEDOR.Mda
         private void tab2_Leave(object sender, EventArgs e)
         {
             tabpage = tab2;
-            if (groupBox_tab2_1.RecordState == ContainerState.Append || groupBox_tab2_1.RecordState == ContainerState.Edit)
+            if (groupBox_tab2_1.RecordState == ContainerState.Add || groupBox_tab2_1.RecordState == ContainerState.Modify)
             {
                 ischanged = true;
             }
@@ -611,7 +610,7 @@ namespace QUADEDOR.Mda
         private void tab1_Leave(object sender, EventArgs e)
         {
             tabpage = tab1;
-            if (grouptab1.RecordState == ContainerState.Append || grouptab1.RecordState == ContainerState.Edit)
+            if (grouptab1.RecordState == ContainerState.Add || grouptab1.RecordState == ContainerState.Modify)
             {
                 ischanged = true;
             }
@@ -673,13 +672,13 @@ namespace QUADEDOR.Mda
                 CommonButtons = new ToolButton[] { 
                     ToolButton.Confirm,
                     ToolButton.Modify,
-                    ToolButton.Annex,
+                    ToolButton.NoneQ,
                     ToolButton.Delete,
-                    ToolButton.Split,
-                    ToolButton.Disconnect,
+                    ToolButton.NoneQ,
+                    ToolButton.NoneQ,
                     ToolButton.Close,
-                    ToolButton.TransactionLog,
-                    ToolButton.Split
+                    ToolButton.Log,
+                    ToolButton.NoneQ
                 };
                 //客户管理-》详细信息-》从客户档案带过来 针对最后标签自定义一个copy功能
                 SelfDefineButtons = new string[][]{
@@ -696,10 +695,10 @@ namespace QUADEDOR.Mda
             {
                 CommonButtons = new ToolButton[] { 
                                                   ToolButton.Delete,
-                                                   ToolButton.Split,
-                                                   ToolButton.TransactionLog,
+                                                   ToolButton.NoneQ,
+                                                   ToolButton.Log,
                                                    ToolButton.Close,
-                                                  ToolButton.Split
+                                                  ToolButton.NoneQ
                                                  };
                 SelfDefineButtons = new string[][]{
                 

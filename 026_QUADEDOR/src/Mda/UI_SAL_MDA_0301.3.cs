@@ -13,6 +13,8 @@ namespace QUADEDOR.Mda
     using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
     using QUADEDOR.Proxy.DataSetSVCProxy;
     using QUADEDOR.Common;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
     #endregion
     /// <summary>
     /// 顾客信息维护Page2
@@ -32,7 +34,7 @@ namespace QUADEDOR.Mda
             {
 
                 
-                case ToolButton.Setting:
+                case ToolButton.Panel:
                     if (tabcontrol1.SelectedTab == tab3 && !string.IsNullOrEmpty(grid_tab3.Columns["ID"].HeaderText))
                     {
                         grid_tab3.SetPanel();
@@ -42,7 +44,7 @@ namespace QUADEDOR.Mda
                         grid_tab4.SetPanel();
                     }
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     if (tabcontrol1.SelectedTab == tab3 && grid_tab3.RowCount > 0)
                     {
                         grid_tab3.PrintPreview();
@@ -64,7 +66,7 @@ namespace QUADEDOR.Mda
                     break;
                 case ToolButton.Add:
                     dtToday = GlobalClass.GetSysDate();
-                    tb_vCustomerName.EditMode = ControlEditMode.ReadOnly;
+                    tb_vCustomerName.EditMode = ControlEditMode.NoEdit;
                     if (IsNEw)
                     {
                         tb_vCustomerCodetab2.ControlValue = "";
@@ -159,7 +161,7 @@ namespace QUADEDOR.Mda
                         MessageBoxHelper.MessageBoxOK("10745");
                         return base.ToolStripItemClick(itemIndex);
                     }
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Other)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                          if (nm_NYears.ControlValueDecimal <=0)
                          {
@@ -190,9 +192,9 @@ namespace QUADEDOR.Mda
                             {
 //更新DMP
                                 UpdateDmp();
-                                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+                                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                 {
-                                    tb_vCustomerName.EditMode = ControlEditMode.Normal;
+                                    tb_vCustomerName.EditMode = ControlEditMode.AnyEdit;
                                 }
                                 tb_vCustomerCode.Enabled = false;
                                 this.grouptab1.Reset();
@@ -313,8 +315,8 @@ namespace QUADEDOR.Mda
                     {
                         if (tabcontrol1.SelectedTab == tab1 || tabcontrol1.SelectedTab == tab2)
                         {
-                            if (grouptab1.RecordState != ContainerState.Unchanged
-                                || groupBox_tab2_1.RecordState != ContainerState.Unchanged)
+                            if (grouptab1.RecordState != ContainerState.NotModify
+                                || groupBox_tab2_1.RecordState != ContainerState.NotModify)
                             {
 
                                 if (cancelcusandbasicDC != null && canceluseformal != null)
@@ -429,7 +431,7 @@ namespace QUADEDOR.Mda
 
                         if (tab1id != 0)
                         {
-                            UI_SAL_MDA_0301_03 child = new UI_SAL_MDA_0301_03(tab1id);                           
+                            QUADEDOR.Jalrivia.UI_SAL_JALRIVIA_0301_03 child = new QUADEDOR.Jalrivia.UI_SAL_JALRIVIA_0301_03(tab1id);                           
                             base.PopUpForm(child);
                         }
                     }
@@ -449,7 +451,7 @@ namespace QUADEDOR.Mda
         {
             if (bdmp)
             {
-                SqlDbHelperITF db = new SqlDbHelperITF(ITFDbType.ITF);
+                SqlDbHelperITF db = new SqlDbHelperITF(ITFDbType.Allevik);
                 db.Open();
                 string strsql = "update crmc01c set cscbs = '1'  where ckhdm='" +
                     this.tb_vCustomerCode.ControlValueString.Replace("'", "''") + "' and cgsh = dbo.f_retu_gsh() ";
@@ -467,7 +469,7 @@ namespace QUADEDOR.Mda
         {
             try
             {
-                SqlDbHelperITF db = new SqlDbHelperITF(ITFDbType.ITF);
+                SqlDbHelperITF db = new SqlDbHelperITF(ITFDbType.Allevik);
                 db.Open();
                 string strsql = "SELECT max(ccsz) ccsz  FROM sysi90 " +
                     " WHERE ccsbm = '210' AND cssxt = 'SYS' AND ccsdm = 'LDMPAZ' ";
@@ -602,7 +604,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cob_NContinent.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { loginkey.LanguageCode.ToString(), iValue.ToString(), QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cob_NCountry.BindingSource("24642", sValues, "VCountryName", "ID",true);
             }
@@ -619,7 +621,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cob_NCountry.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { loginkey.LanguageCode.ToString(), iValue.ToString(), QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cob_NRegion.BindingSource("24644", sValues, "VRegionName", "ID", true);
             }
@@ -636,7 +638,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cob_NRegion.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { loginkey.LanguageCode.ToString(), iValue.ToString(), QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cb_nProvinceID.BindingSource("24645", sValues, "VProvinceName", "NProvinceID", true);
             }
@@ -660,7 +662,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cb_nProvinceID.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { Global.RunTimeInformation.Language.ToString(), iValue.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cb_nCityID.BindingSource("5703", sValues, "VCityName", "NCityID", true);
             }
@@ -677,7 +679,7 @@ namespace QUADEDOR.Mda
             if (((cb_nProvinceID_tab3.ControlValue).ToString() != ""))
             {
                 string[] sValues = new string[] { Global.RunTimeInformation.Language.ToString(), (cb_nProvinceID_tab3.ControlValue).ToString() };
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     cb_nCityID_tab3.BindingSource("5703", sValues, "VCityName", "NCityID", true);
                 }
@@ -703,7 +705,7 @@ namespace QUADEDOR.Mda
             decimal.TryParse(cb_nCityID.ControlValue.ToString(), out iValue);
 
             string[] sValues = new string[] { Global.RunTimeInformation.Language.ToString(), iValue.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cbb_county.BindingSource("6460", sValues, "VcountyName", "ID", true);
             }

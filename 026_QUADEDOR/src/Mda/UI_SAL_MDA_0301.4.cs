@@ -8,23 +8,18 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Grid;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.BasePanel;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SecondVehicleSvcProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
-using Global=QUADEDOR.Global.Global;
-using RowState=SOLRIFEN.UI.Global.RowState;
-using VehicleType = QUADEDOR.Global.VehicleType;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -42,7 +37,7 @@ namespace QUADEDOR.Mda
             if (cb_nCityID_tab3.ControlValue.ToString() != "")
             {
                 string[] QueryPara = new string[] { RunTimeInformation.Language, cb_nCityID_tab3.ControlValue.ToString() };
-                if (RunTimeInformation.CustGroupFlag == CustGroup.三湘)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     this.cb_county_tab3.BindingSource("6460", QueryPara, "VcountyName", "ID", true);
                 }
@@ -56,7 +51,7 @@ namespace QUADEDOR.Mda
                 if (cb_nCityID_tab3.ControlValue.ToString() == "")
                 {
                     string[] QueryPara = new string[] { RunTimeInformation.Language };
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.三湘)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         this.cb_county_tab3.BindingSource("6560", QueryPara, "VcountyName", "ID", true);
                     }
@@ -248,7 +243,7 @@ namespace QUADEDOR.Mda
                     MessageBoxHelper.MessageBoxWarning("60073");
                     return false;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     Regex reg = new Regex(@"^1[345678]\d{9}$", RegexOptions.IgnoreCase);
                     if (!reg.IsMatch(tb_vMobile.ControlValue.ToString()))
@@ -265,7 +260,7 @@ namespace QUADEDOR.Mda
                     MessageBoxHelper.MessageBoxWarning("12051", "法人移动电话位数不正确！");
                     return false;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     Regex reg = new Regex(@"^1[345678]\d{9}$", RegexOptions.IgnoreCase);
                     if (!reg.IsMatch(txtVARTIFICIALMOBILE.ControlValueString))
@@ -322,7 +317,7 @@ namespace QUADEDOR.Mda
                     // Save12 returns the saved basic and detailed records through c and Formaldc.
                     // Everything below reads those out-parameters, so they must be assigned before
                     // the UI is refreshed from them.
-                    if (client.Save12(ref c, ref Formaldc, dc, Formaldcw, IsDearler, loginkey))
+                    if (client.Save12(out c, out Formaldc, dc, Formaldcw, IsDearler, loginkey))
                     {
                         cancelcusandbasicDC = c;
                         canceluseformal = Formaldc;
@@ -407,18 +402,18 @@ namespace QUADEDOR.Mda
                 // Only zenrezo and pelnorel take the certificate data from the customer, and only
                 // for customer type "01"/"1". For other types the contact name is blanked, so the
                 // later required-field validation in tab3Save can stop the contact save.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.梅州 || RunTimeInformation.CustGroupFlag == CustGroup.海昌)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     if (dc.VCustomerType == "01" || dc.VCustomerType == "1")
                     {
                         // The three-element array is the value format this certificate-type
                         // control takes: code, text, code.
                         tab3_cobVCUSTOMERTYPE3.ControlValue = new string[3] { dc.VCUSTOMERTYPE3, dc.VCUSTOMERTYPE3Text, dc.VCUSTOMERTYPE3 };
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             cab3_VCertificateNO.ControlValue = dc.VCertificateNO;
                         }
-                        else if (RunTimeInformation.CustGroupFlag == CustGroup.梅州)
+                        else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             cab3_VCertificateNO.ControlValue = dc.VCustomerCode;
                         }
@@ -530,12 +525,12 @@ namespace QUADEDOR.Mda
             // pelrilia requires the contact mobile to be exactly 11 characters, even when empty.
             // 海昌 requires the 1[3-8] plus nine digits pattern, so an empty contact mobile is
             // rejected there too.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.三湘 && tb_vMobile_tab3.ControlValueString.Length != 11)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && tb_vMobile_tab3.ControlValueString.Length != 11)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "移动电话号必须11位");
                 return false;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 Regex reg = new Regex(@"^1[345678]\d{9}$", RegexOptions.IgnoreCase);
                 if (!reg.IsMatch(tb_vMobile_tab3.ControlValueString))
@@ -552,7 +547,7 @@ namespace QUADEDOR.Mda
                     // entered values as the cancel state. On success it is replaced by the
                     // server's record.
                     canceluselink = dc;
-                    if (client.Savetab3(ref c, dc, loginkey))
+                    if (client.Savetab3(out c, dc, loginkey))
                     {
                         group_tab3_down.SetValueToUserControl(c);
                         canceluselink = c;
@@ -645,7 +640,7 @@ namespace QUADEDOR.Mda
             {
                 try
                 {
-                    if (client.SaveWorkExperience(ref c, dc, loginkey))
+                    if (client.SaveWorkExperience(out c, dc, loginkey))
                     {
                         // The cancel state keeps the submitted record (dc), while the panel shows
                         // the server's returned record (c).

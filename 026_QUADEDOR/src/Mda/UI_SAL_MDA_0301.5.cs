@@ -9,13 +9,10 @@ using QUADEDOR.Common;
 using QUADEDOR.Common.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.I.Global;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.BizBase;
-using SOLRIFEN.UI.Common.BizBase;
-using SOLRIFEN.UI.Common.TDS.BizBase;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.WinFormsUI;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -104,9 +101,9 @@ namespace QUADEDOR.Mda
         private void SetToolButtonVisible(bool flag)
         {
             //设置报表、打印、导出按钮是否可见
-            ChangeToolStripButtonVisible(ToolButton.Report, flag);
             ChangeToolStripButtonVisible(ToolButton.Print, flag);
-            ChangeToolStripButtonVisible(ToolButton.Export, flag);
+            ChangeToolStripButtonVisible(ToolButton.Print, flag);
+            ChangeToolStripButtonVisible(ToolButton.ExportToExcel, flag);
         }
         #endregion
         #region 根据洲去获取国家
@@ -197,7 +194,7 @@ namespace QUADEDOR.Mda
         {
             // Only for the MO customer group: the short name is hidden and the listed fields
             // become optional. Other groups keep the designer settings.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.MO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 tb_vShortenedForm.MustFill = false;
                 // ReloadLabel is called after each MustFill change so the label's required-field

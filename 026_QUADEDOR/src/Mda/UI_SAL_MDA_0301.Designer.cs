@@ -2,7 +2,6 @@
 #pragma warning disable 436
 
 namespace QUADEDOR.Mda {
-    using SOLRIFEN.UI.ControlInterface;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
 
@@ -15,7 +14,7 @@ namespace QUADEDOR.Mda {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.cb_nProvinceID_tab3.TabIndex = 6;
             this.cb_nProvinceID_tab3.Tag = "True";
-            this.cb_nProvinceID_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cb_nProvinceID_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.cb_nProvinceID_tab3.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cb_nProvinceID_tab3_ComboxSelectChange);
             // 
             // tb_vCustomerAddress_tab3
@@ -25,7 +24,7 @@ namespace QUADEDOR.Mda {
             this.tb_vCustomerAddress_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vCustomerAddress_tab3.ControlLabel = "userLabel1";
             this.tb_vCustomerAddress_tab3.DisplayOnly = false;
-            this.tb_vCustomerAddress_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vCustomerAddress_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vCustomerAddress_tab3.ErroCode = 0;
             this.tb_vCustomerAddress_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerAddress_tab3.LabelWidth = 100;
@@ -51,7 +50,7 @@ namespace QUADEDOR.Mda {
             this.tb_vFitTelTime_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vFitTelTime_tab3.ControlLabel = "userLabel1";
             this.tb_vFitTelTime_tab3.DisplayOnly = false;
-            this.tb_vFitTelTime_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vFitTelTime_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vFitTelTime_tab3.ErroCode = 0;
             this.tb_vFitTelTime_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFitTelTime_tab3.LabelWidth = 100;
@@ -77,7 +76,7 @@ namespace QUADEDOR.Mda {
             this.tb_vFaxNo_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vFaxNo_tab3.ControlLabel = "userLabel1";
             this.tb_vFaxNo_tab3.DisplayOnly = false;
-            this.tb_vFaxNo_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vFaxNo_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vFaxNo_tab3.ErroCode = 0;
             this.tb_vFaxNo_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFaxNo_tab3.LabelWidth = 100;
@@ -103,7 +102,7 @@ namespace QUADEDOR.Mda {
             this.tb_vMobile_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vMobile_tab3.ControlLabel = "userLabel1";
             this.tb_vMobile_tab3.DisplayOnly = false;
-            this.tb_vMobile_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vMobile_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vMobile_tab3.ErroCode = 0;
             this.tb_vMobile_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vMobile_tab3.LabelWidth = 100;
@@ -129,7 +128,7 @@ namespace QUADEDOR.Mda {
             this.tb_vTel_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vTel_tab3.ControlLabel = "userLabel1";
             this.tb_vTel_tab3.DisplayOnly = false;
-            this.tb_vTel_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vTel_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vTel_tab3.ErroCode = 0;
             this.tb_vTel_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTel_tab3.LabelWidth = 100;
@@ -155,7 +154,7 @@ namespace QUADEDOR.Mda {
             this.tb_vLinkManName_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vLinkManName_tab3.ControlLabel = "userLabel1";
             this.tb_vLinkManName_tab3.DisplayOnly = false;
-            this.tb_vLinkManName_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vLinkManName_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vLinkManName_tab3.ErroCode = 0;
             this.tb_vLinkManName_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vLinkManName_tab3.LabelWidth = 100;
@@ -181,7 +180,7 @@ namespace QUADEDOR.Mda {
             this.tb_basicID_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_basicID_tab3.ControlLabel = "userLabel1";
             this.tb_basicID_tab3.DisplayOnly = false;
-            this.tb_basicID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_basicID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_basicID_tab3.ErroCode = 0;
             this.tb_basicID_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_basicID_tab3.LabelWidth = 100;
@@ -208,7 +207,7 @@ namespace QUADEDOR.Mda {
             this.tb_basicNMainID_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_basicNMainID_tab3.ControlLabel = "userLabel1";
             this.tb_basicNMainID_tab3.DisplayOnly = false;
-            this.tb_basicNMainID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_basicNMainID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_basicNMainID_tab3.ErroCode = 0;
             this.tb_basicNMainID_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_basicNMainID_tab3.LabelWidth = 100;
@@ -235,7 +234,7 @@ namespace QUADEDOR.Mda {
             this.tb_tab3ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tab3ID.ControlLabel = "userLabel1";
             this.tb_tab3ID.DisplayOnly = false;
-            this.tb_tab3ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_tab3ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_tab3ID.ErroCode = 0;
             this.tb_tab3ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tab3ID.LabelWidth = 100;
@@ -262,7 +261,7 @@ namespace QUADEDOR.Mda {
             this.tb_nMainID_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nMainID_tab3.ControlLabel = "userLabel1";
             this.tb_nMainID_tab3.DisplayOnly = false;
-            this.tb_nMainID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_nMainID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_nMainID_tab3.ErroCode = 0;
             this.tb_nMainID_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nMainID_tab3.LabelWidth = 100;
@@ -314,7 +313,7 @@ namespace QUADEDOR.Mda {
             this.grid_tab4.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.grid_tab4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_tab4.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_tab4.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.grid_tab4.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_tab4.HideColumnsUndefinedInDataObject = true;
             this.grid_tab4.IfHideZero = false;
             this.grid_tab4.IsShowRowNumber = true;
@@ -365,7 +364,7 @@ namespace QUADEDOR.Mda {
             this.cb_vVocation_tab4.ControlLabel = "userLabel1";
             this.cb_vVocation_tab4.DisplayOnly = false;
             this.cb_vVocation_tab4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vVocation_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_vVocation_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_vVocation_tab4.ErroCode = 0;
             this.cb_vVocation_tab4.LabelWidth = 100;
             this.cb_vVocation_tab4.LanguageColumn = "VVocation";
@@ -378,7 +377,7 @@ namespace QUADEDOR.Mda {
             this.cb_vVocation_tab4.Size = new System.Drawing.Size(232, 27);
             this.cb_vVocation_tab4.TabIndex = 22;
             this.cb_vVocation_tab4.Tag = "True";
-            this.cb_vVocation_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cb_vVocation_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tb_vRemarks_tab4
             // 
@@ -387,7 +386,7 @@ namespace QUADEDOR.Mda {
             this.tb_vRemarks_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vRemarks_tab4.ControlLabel = "userLabel1";
             this.tb_vRemarks_tab4.DisplayOnly = false;
-            this.tb_vRemarks_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vRemarks_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vRemarks_tab4.ErroCode = 0;
             this.tb_vRemarks_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vRemarks_tab4.LabelWidth = 100;
@@ -413,7 +412,7 @@ namespace QUADEDOR.Mda {
             this.tb_nYears_tab4.ControlLabel = "userLabel1";
             this.tb_nYears_tab4.DecimalPlaces = 0;
             this.tb_nYears_tab4.DisplayOnly = false;
-            this.tb_nYears_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_nYears_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_nYears_tab4.ErroCode = 0;
             this.tb_nYears_tab4.LabelWidth = 100;
             this.tb_nYears_tab4.LanguageColumn = "NYears";
@@ -436,7 +435,7 @@ namespace QUADEDOR.Mda {
             this.tb_nYears_tab4.Tag = "True";
             this.tb_nYears_tab4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tb_nYears_tab4.ThousandSeparator = false;
-            this.tb_nYears_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.POSITIVEINTEGER;
+            this.tb_nYears_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_VPersonCode_tab4
             // 
@@ -445,7 +444,7 @@ namespace QUADEDOR.Mda {
             this.tb_VPersonCode_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VPersonCode_tab4.ControlLabel = "userLabel1";
             this.tb_VPersonCode_tab4.DisplayOnly = false;
-            this.tb_VPersonCode_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_VPersonCode_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VPersonCode_tab4.ErroCode = 0;
             this.tb_VPersonCode_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VPersonCode_tab4.LabelWidth = 100;
@@ -472,7 +471,7 @@ namespace QUADEDOR.Mda {
             this.tb_dDate_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_dDate_tab4.ControlLabel = "userLabel1";
             this.tb_dDate_tab4.DisplayOnly = false;
-            this.tb_dDate_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_dDate_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_dDate_tab4.ErroCode = 0;
             this.tb_dDate_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_dDate_tab4.LabelWidth = 100;
@@ -502,7 +501,7 @@ namespace QUADEDOR.Mda {
             this.cb_vDuty_tab4.ControlLabel = "userLabel1";
             this.cb_vDuty_tab4.DisplayOnly = false;
             this.cb_vDuty_tab4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vDuty_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_vDuty_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_vDuty_tab4.ErroCode = 0;
             this.cb_vDuty_tab4.LabelWidth = 100;
             this.cb_vDuty_tab4.LanguageColumn = "VDuty";
@@ -515,7 +514,7 @@ namespace QUADEDOR.Mda {
             this.cb_vDuty_tab4.Size = new System.Drawing.Size(232, 27);
             this.cb_vDuty_tab4.TabIndex = 4;
             this.cb_vDuty_tab4.Tag = "True";
-            this.cb_vDuty_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cb_vDuty_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_vScale_tab4
             // 
@@ -527,7 +526,7 @@ namespace QUADEDOR.Mda {
             this.cb_vScale_tab4.ControlLabel = "userLabel1";
             this.cb_vScale_tab4.DisplayOnly = false;
             this.cb_vScale_tab4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vScale_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_vScale_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_vScale_tab4.ErroCode = 0;
             this.cb_vScale_tab4.LabelWidth = 100;
             this.cb_vScale_tab4.LanguageColumn = "VScale";
@@ -540,7 +539,7 @@ namespace QUADEDOR.Mda {
             this.cb_vScale_tab4.Size = new System.Drawing.Size(232, 27);
             this.cb_vScale_tab4.TabIndex = 2;
             this.cb_vScale_tab4.Tag = "True";
-            this.cb_vScale_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cb_vScale_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cb_vOccupation_tab4
             // 
@@ -552,7 +551,7 @@ namespace QUADEDOR.Mda {
             this.cb_vOccupation_tab4.ControlLabel = "userLabel1";
             this.cb_vOccupation_tab4.DisplayOnly = false;
             this.cb_vOccupation_tab4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vOccupation_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_vOccupation_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_vOccupation_tab4.ErroCode = 0;
             this.cb_vOccupation_tab4.LabelWidth = 100;
             this.cb_vOccupation_tab4.LanguageColumn = "VOccupation";
@@ -565,7 +564,7 @@ namespace QUADEDOR.Mda {
             this.cb_vOccupation_tab4.Size = new System.Drawing.Size(232, 27);
             this.cb_vOccupation_tab4.TabIndex = 3;
             this.cb_vOccupation_tab4.Tag = "True";
-            this.cb_vOccupation_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cb_vOccupation_tab4.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // tb_vEnterprise_tab4
             // 
@@ -574,7 +573,7 @@ namespace QUADEDOR.Mda {
             this.tb_vEnterprise_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vEnterprise_tab4.ControlLabel = "userLabel1";
             this.tb_vEnterprise_tab4.DisplayOnly = false;
-            this.tb_vEnterprise_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_vEnterprise_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_vEnterprise_tab4.ErroCode = 0;
             this.tb_vEnterprise_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vEnterprise_tab4.LabelWidth = 100;
@@ -600,7 +599,7 @@ namespace QUADEDOR.Mda {
             this.tb_tab4ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tab4ID.ControlLabel = "userLabel1";
             this.tb_tab4ID.DisplayOnly = false;
-            this.tb_tab4ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_tab4ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_tab4ID.ErroCode = 0;
             this.tb_tab4ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tab4ID.LabelWidth = 100;
@@ -640,7 +639,7 @@ namespace QUADEDOR.Mda {
             this.tb_VShortenedForm_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VShortenedForm_tab4.ControlLabel = "userLabel1";
             this.tb_VShortenedForm_tab4.DisplayOnly = false;
-            this.tb_VShortenedForm_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_VShortenedForm_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VShortenedForm_tab4.ErroCode = 0;
             this.tb_VShortenedForm_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VShortenedForm_tab4.LabelWidth = 100;
@@ -666,7 +665,7 @@ namespace QUADEDOR.Mda {
             this.tb_VCustomerName_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VCustomerName_tab4.ControlLabel = "userLabel1";
             this.tb_VCustomerName_tab4.DisplayOnly = false;
-            this.tb_VCustomerName_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_VCustomerName_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VCustomerName_tab4.ErroCode = 0;
             this.tb_VCustomerName_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VCustomerName_tab4.LabelWidth = 100;
@@ -692,7 +691,7 @@ namespace QUADEDOR.Mda {
             this.tb_VDealer_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VDealer_tab4.ControlLabel = "userLabel1";
             this.tb_VDealer_tab4.DisplayOnly = false;
-            this.tb_VDealer_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_VDealer_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VDealer_tab4.ErroCode = 0;
             this.tb_VDealer_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VDealer_tab4.LabelWidth = 100;
@@ -718,7 +717,7 @@ namespace QUADEDOR.Mda {
             this.tb_VCustomerCode_tab4.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VCustomerCode_tab4.ControlLabel = "userLabel1";
             this.tb_VCustomerCode_tab4.DisplayOnly = false;
-            this.tb_VCustomerCode_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_VCustomerCode_tab4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VCustomerCode_tab4.ErroCode = 0;
             this.tb_VCustomerCode_tab4.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VCustomerCode_tab4.LabelWidth = 100;

@@ -7,7 +7,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void InitializeComponentPart3()
         {
-            this.c_b_vNote.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.c_b_vNote.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.c_b_vNote.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.c_b_vNote_CheckedChanged);
             // 
             // cb_vUse
@@ -20,7 +20,7 @@ namespace QUADEDOR.Mda
             this.cb_vUse.ControlLabel = "购车用途";
             this.cb_vUse.DisplayOnly = false;
             this.cb_vUse.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vUse.ErroCode = 0;
             this.cb_vUse.LabelWidth = 100;
             this.cb_vUse.LanguageColumn = "VUse";
@@ -33,7 +33,7 @@ namespace QUADEDOR.Mda
             this.cb_vUse.Size = new System.Drawing.Size(232, 27);
             this.cb_vUse.TabIndex = 40;
             this.cb_vUse.Tag = "True";
-            this.cb_vUse.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vUse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VAttentionfactor3
             // 
@@ -45,7 +45,7 @@ namespace QUADEDOR.Mda
             this.cb_VAttentionfactor3.ControlLabel = "购车关注因素3";
             this.cb_VAttentionfactor3.DisplayOnly = false;
             this.cb_VAttentionfactor3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VAttentionfactor3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VAttentionfactor3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VAttentionfactor3.ErroCode = 0;
             this.cb_VAttentionfactor3.LabelWidth = 100;
             this.cb_VAttentionfactor3.LanguageColumn = "VAttentionfactor3";
@@ -58,7 +58,7 @@ namespace QUADEDOR.Mda
             this.cb_VAttentionfactor3.Size = new System.Drawing.Size(232, 27);
             this.cb_VAttentionfactor3.TabIndex = 39;
             this.cb_VAttentionfactor3.Tag = "True";
-            this.cb_VAttentionfactor3.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_VAttentionfactor3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vAttentionfactor2
             // 
@@ -70,7 +70,7 @@ namespace QUADEDOR.Mda
             this.cb_vAttentionfactor2.ControlLabel = "购车关注因素2";
             this.cb_vAttentionfactor2.DisplayOnly = false;
             this.cb_vAttentionfactor2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vAttentionfactor2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vAttentionfactor2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vAttentionfactor2.ErroCode = 0;
             this.cb_vAttentionfactor2.LabelWidth = 100;
             this.cb_vAttentionfactor2.LanguageColumn = "VAttentionfactor2";
@@ -83,7 +83,7 @@ namespace QUADEDOR.Mda
             this.cb_vAttentionfactor2.Size = new System.Drawing.Size(232, 27);
             this.cb_vAttentionfactor2.TabIndex = 38;
             this.cb_vAttentionfactor2.Tag = "True";
-            this.cb_vAttentionfactor2.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vAttentionfactor2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vAttentionfactor1
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.Mda
             this.cb_vAttentionfactor1.ControlLabel = "购车关注因素1";
             this.cb_vAttentionfactor1.DisplayOnly = false;
             this.cb_vAttentionfactor1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vAttentionfactor1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vAttentionfactor1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vAttentionfactor1.ErroCode = 0;
             this.cb_vAttentionfactor1.LabelWidth = 100;
             this.cb_vAttentionfactor1.LanguageColumn = "VAttentionfactor1";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Mda
             this.cb_vAttentionfactor1.Size = new System.Drawing.Size(232, 27);
             this.cb_vAttentionfactor1.TabIndex = 37;
             this.cb_vAttentionfactor1.Tag = "True";
-            this.cb_vAttentionfactor1.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vAttentionfactor1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vHabby3
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.Mda
             this.cb_vHabby3.ControlLabel = "客户爱好3";
             this.cb_vHabby3.DisplayOnly = false;
             this.cb_vHabby3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vHabby3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vHabby3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vHabby3.ErroCode = 0;
             this.cb_vHabby3.LabelWidth = 100;
             this.cb_vHabby3.LanguageColumn = "VHabby3";
@@ -133,7 +133,7 @@ namespace QUADEDOR.Mda
             this.cb_vHabby3.Size = new System.Drawing.Size(232, 27);
             this.cb_vHabby3.TabIndex = 36;
             this.cb_vHabby3.Tag = "True";
-            this.cb_vHabby3.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vHabby3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VHabby2
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.Mda
             this.cb_VHabby2.ControlLabel = "客户爱好2";
             this.cb_VHabby2.DisplayOnly = false;
             this.cb_VHabby2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VHabby2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VHabby2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VHabby2.ErroCode = 0;
             this.cb_VHabby2.LabelWidth = 100;
             this.cb_VHabby2.LanguageColumn = "VHabby2";
@@ -158,7 +158,7 @@ namespace QUADEDOR.Mda
             this.cb_VHabby2.Size = new System.Drawing.Size(232, 27);
             this.cb_VHabby2.TabIndex = 35;
             this.cb_VHabby2.Tag = "True";
-            this.cb_VHabby2.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_VHabby2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vHabby1
             // 
@@ -170,7 +170,7 @@ namespace QUADEDOR.Mda
             this.cb_vHabby1.ControlLabel = "客户爱好1";
             this.cb_vHabby1.DisplayOnly = false;
             this.cb_vHabby1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vHabby1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vHabby1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vHabby1.ErroCode = 0;
             this.cb_vHabby1.LabelWidth = 100;
             this.cb_vHabby1.LanguageColumn = "VHabby1";
@@ -183,7 +183,7 @@ namespace QUADEDOR.Mda
             this.cb_vHabby1.Size = new System.Drawing.Size(232, 27);
             this.cb_vHabby1.TabIndex = 34;
             this.cb_vHabby1.Tag = "True";
-            this.cb_vHabby1.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vHabby1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vEducative
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.Mda
             this.cb_vEducative.ControlLabel = "教育程度";
             this.cb_vEducative.DisplayOnly = false;
             this.cb_vEducative.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vEducative.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vEducative.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vEducative.ErroCode = 0;
             this.cb_vEducative.LabelWidth = 100;
             this.cb_vEducative.LanguageColumn = "VEducative";
@@ -208,7 +208,7 @@ namespace QUADEDOR.Mda
             this.cb_vEducative.Size = new System.Drawing.Size(232, 27);
             this.cb_vEducative.TabIndex = 33;
             this.cb_vEducative.Tag = "True";
-            this.cb_vEducative.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vEducative.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vMedia
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.Mda
             this.cb_vMedia.ControlLabel = "媒体偏好";
             this.cb_vMedia.DisplayOnly = false;
             this.cb_vMedia.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vMedia.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vMedia.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vMedia.ErroCode = 0;
             this.cb_vMedia.LabelWidth = 100;
             this.cb_vMedia.LanguageColumn = "VMedia";
@@ -233,7 +233,7 @@ namespace QUADEDOR.Mda
             this.cb_vMedia.Size = new System.Drawing.Size(232, 27);
             this.cb_vMedia.TabIndex = 32;
             this.cb_vMedia.Tag = "True";
-            this.cb_vMedia.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vMedia.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vCorporationPropty
             // 
@@ -245,7 +245,7 @@ namespace QUADEDOR.Mda
             this.cb_vCorporationPropty.ControlLabel = "企业性质";
             this.cb_vCorporationPropty.DisplayOnly = false;
             this.cb_vCorporationPropty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCorporationPropty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vCorporationPropty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCorporationPropty.ErroCode = 0;
             this.cb_vCorporationPropty.LabelWidth = 100;
             this.cb_vCorporationPropty.LanguageColumn = "VCorporationPropty";
@@ -258,7 +258,7 @@ namespace QUADEDOR.Mda
             this.cb_vCorporationPropty.Size = new System.Drawing.Size(232, 28);
             this.cb_vCorporationPropty.TabIndex = 31;
             this.cb_vCorporationPropty.Tag = "True";
-            this.cb_vCorporationPropty.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vCorporationPropty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vDuty
             // 
@@ -270,7 +270,7 @@ namespace QUADEDOR.Mda
             this.cb_vDuty.ControlLabel = "职务";
             this.cb_vDuty.DisplayOnly = false;
             this.cb_vDuty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vDuty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vDuty.ErroCode = 0;
             this.cb_vDuty.LabelWidth = 100;
             this.cb_vDuty.LanguageColumn = "VDuty";
@@ -283,7 +283,7 @@ namespace QUADEDOR.Mda
             this.cb_vDuty.Size = new System.Drawing.Size(232, 27);
             this.cb_vDuty.TabIndex = 30;
             this.cb_vDuty.Tag = "True";
-            this.cb_vDuty.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vDuty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vOccupation
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.Mda
             this.cb_vOccupation.ControlLabel = "职业";
             this.cb_vOccupation.DisplayOnly = false;
             this.cb_vOccupation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vOccupation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vOccupation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vOccupation.ErroCode = 0;
             this.cb_vOccupation.LabelWidth = 100;
             this.cb_vOccupation.LanguageColumn = "VOccupation";
@@ -308,7 +308,7 @@ namespace QUADEDOR.Mda
             this.cb_vOccupation.Size = new System.Drawing.Size(232, 27);
             this.cb_vOccupation.TabIndex = 29;
             this.cb_vOccupation.Tag = "True";
-            this.cb_vOccupation.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vOccupation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vVocation
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.Mda
             this.cb_vVocation.ControlLabel = "行业";
             this.cb_vVocation.DisplayOnly = false;
             this.cb_vVocation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vVocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vVocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vVocation.ErroCode = 0;
             this.cb_vVocation.LabelWidth = 100;
             this.cb_vVocation.LanguageColumn = "VVocation";
@@ -333,7 +333,7 @@ namespace QUADEDOR.Mda
             this.cb_vVocation.Size = new System.Drawing.Size(232, 27);
             this.cb_vVocation.TabIndex = 28;
             this.cb_vVocation.Tag = "True";
-            this.cb_vVocation.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vVocation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vMarriageStatus
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.Mda
             this.cb_vMarriageStatus.ControlLabel = "婚姻状况";
             this.cb_vMarriageStatus.DisplayOnly = false;
             this.cb_vMarriageStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vMarriageStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vMarriageStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vMarriageStatus.ErroCode = 0;
             this.cb_vMarriageStatus.LabelWidth = 100;
             this.cb_vMarriageStatus.LanguageColumn = "VMarriageStatus";
@@ -358,7 +358,7 @@ namespace QUADEDOR.Mda
             this.cb_vMarriageStatus.Size = new System.Drawing.Size(232, 27);
             this.cb_vMarriageStatus.TabIndex = 27;
             this.cb_vMarriageStatus.Tag = "True";
-            this.cb_vMarriageStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vMarriageStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_VWebAddress
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.Mda
             this.tb_VWebAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_VWebAddress.ControlLabel = "网址";
             this.tb_VWebAddress.DisplayOnly = false;
-            this.tb_VWebAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_VWebAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_VWebAddress.ErroCode = 0;
             this.tb_VWebAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VWebAddress.LabelWidth = 100;
@@ -393,7 +393,7 @@ namespace QUADEDOR.Mda
             this.tb_vEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vEmail.ControlLabel = "Email";
             this.tb_vEmail.DisplayOnly = false;
-            this.tb_vEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vEmail.ErroCode = 0;
             this.tb_vEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vEmail.LabelWidth = 100;
@@ -419,7 +419,7 @@ namespace QUADEDOR.Mda
             this.tb_vFaxNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vFaxNo.ControlLabel = "传真";
             this.tb_vFaxNo.DisplayOnly = false;
-            this.tb_vFaxNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vFaxNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vFaxNo.ErroCode = 0;
             this.tb_vFaxNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFaxNo.LabelWidth = 100;
@@ -445,7 +445,7 @@ namespace QUADEDOR.Mda
             this.tb_vMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vMobile.ControlLabel = "移动电话";
             this.tb_vMobile.DisplayOnly = false;
-            this.tb_vMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vMobile.ErroCode = 0;
             this.tb_vMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vMobile.LabelWidth = 100;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Mda
             this.tb_vTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vTel.ControlLabel = "联系电话";
             this.tb_vTel.DisplayOnly = false;
-            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vTel.ErroCode = 0;
             this.tb_vTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTel.LabelWidth = 100;
@@ -500,7 +500,7 @@ namespace QUADEDOR.Mda
             this.cb_nProvinceID.ControlLabel = "省";
             this.cb_nProvinceID.DisplayOnly = false;
             this.cb_nProvinceID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nProvinceID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_nProvinceID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nProvinceID.ErroCode = 0;
             this.cb_nProvinceID.LabelWidth = 100;
             this.cb_nProvinceID.LanguageColumn = "NProvinceID";
@@ -513,7 +513,7 @@ namespace QUADEDOR.Mda
             this.cb_nProvinceID.Size = new System.Drawing.Size(232, 27);
             this.cb_nProvinceID.TabIndex = 14;
             this.cb_nProvinceID.Tag = "True";
-            this.cb_nProvinceID.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_nProvinceID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_nProvinceID.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cb_nProvinceID_ComboxSelectChange);
             // 
             // dt_dBirthDate
@@ -522,7 +522,7 @@ namespace QUADEDOR.Mda
             this.dt_dBirthDate.ControlDataCol = "DBirthDate";
             this.dt_dBirthDate.ControlLabel = "出生日期";
             this.dt_dBirthDate.DisplayOnly = false;
-            this.dt_dBirthDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_dBirthDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_dBirthDate.ErroCode = 0;
             this.dt_dBirthDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_dBirthDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -537,7 +537,7 @@ namespace QUADEDOR.Mda
             this.dt_dBirthDate.Size = new System.Drawing.Size(232, 27);
             this.dt_dBirthDate.TabIndex = 19;
             this.dt_dBirthDate.Tag = "True";
-            this.dt_dBirthDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_dBirthDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_vCustomerAddress
             // 
@@ -546,7 +546,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vCustomerAddress.ControlLabel = "地址";
             this.tb_vCustomerAddress.DisplayOnly = false;
-            this.tb_vCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCustomerAddress.ErroCode = 0;
             this.tb_vCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerAddress.LabelWidth = 100;
@@ -572,7 +572,7 @@ namespace QUADEDOR.Mda
             this.tb_vPostNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vPostNo.ControlLabel = "邮编";
             this.tb_vPostNo.DisplayOnly = false;
-            this.tb_vPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vPostNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vPostNo.ErroCode = 0;
             this.tb_vPostNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vPostNo.LabelWidth = 100;
@@ -601,7 +601,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType2.ControlLabel = "客户分类2";
             this.cb_vCustomerType2.DisplayOnly = false;
             this.cb_vCustomerType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vCustomerType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_vCustomerType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCustomerType2.Enabled = false;
             this.cb_vCustomerType2.ErroCode = 0;
             this.cb_vCustomerType2.LabelWidth = 100;
@@ -615,7 +615,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType2.Size = new System.Drawing.Size(232, 27);
             this.cb_vCustomerType2.TabIndex = 8;
             this.cb_vCustomerType2.Tag = "True";
-            this.cb_vCustomerType2.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vCustomerType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_vCustomerType1
             // 
@@ -627,7 +627,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType1.ControlLabel = "客户分类1";
             this.cb_vCustomerType1.DisplayOnly = false;
             this.cb_vCustomerType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cb_vCustomerType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cb_vCustomerType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vCustomerType1.Enabled = false;
             this.cb_vCustomerType1.ErroCode = 0;
             this.cb_vCustomerType1.LabelWidth = 100;
@@ -642,7 +642,7 @@ namespace QUADEDOR.Mda
             this.cb_vCustomerType1.TabIndex = 7;
             this.cb_vCustomerType1.TabStop = false;
             this.cb_vCustomerType1.Tag = "True";
-            this.cb_vCustomerType1.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cb_vCustomerType1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_vShortenedForm
             // 
@@ -651,7 +651,7 @@ namespace QUADEDOR.Mda
             this.tb_vShortenedForm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vShortenedForm.ControlLabel = "客户简称";
             this.tb_vShortenedForm.DisplayOnly = false;
-            this.tb_vShortenedForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vShortenedForm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vShortenedForm.ErroCode = 0;
             this.tb_vShortenedForm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vShortenedForm.LabelWidth = 100;
@@ -677,7 +677,7 @@ namespace QUADEDOR.Mda
             this.tb_NDealer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_NDealer.ControlLabel = "经销商";
             this.tb_NDealer.DisplayOnly = false;
-            this.tb_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.tb_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_NDealer.ErroCode = 0;
             this.tb_NDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_NDealer.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vCustomerName.ControlLabel = "客户名称";
             this.tb_vCustomerName.DisplayOnly = false;
-            this.tb_vCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCustomerName.ErroCode = 0;
             this.tb_vCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerName.LabelWidth = 100;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vCustomerCode.ControlLabel = "客户代码";
             this.tb_vCustomerCode.DisplayOnly = false;
-            this.tb_vCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCustomerCode.ErroCode = 0;
             this.tb_vCustomerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerCode.LabelWidth = 100;

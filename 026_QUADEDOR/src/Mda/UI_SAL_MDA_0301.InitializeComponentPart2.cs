@@ -31,7 +31,7 @@ namespace QUADEDOR.Mda
             this.txtVARTIFICIALMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVARTIFICIALMOBILE.ControlLabel = "法人移动电话";
             this.txtVARTIFICIALMOBILE.DisplayOnly = false;
-            this.txtVARTIFICIALMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVARTIFICIALMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVARTIFICIALMOBILE.ErroCode = 0;
             this.txtVARTIFICIALMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVARTIFICIALMOBILE.LabelWidth = 100;
@@ -70,7 +70,7 @@ namespace QUADEDOR.Mda
             this.tb_vShortenedFormtab2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vShortenedFormtab2.ControlLabel = "userLabel1";
             this.tb_vShortenedFormtab2.DisplayOnly = false;
-            this.tb_vShortenedFormtab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_vShortenedFormtab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vShortenedFormtab2.ErroCode = 0;
             this.tb_vShortenedFormtab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vShortenedFormtab2.LabelWidth = 100;
@@ -96,7 +96,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerNametab2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vCustomerNametab2.ControlLabel = "userLabel1";
             this.tb_vCustomerNametab2.DisplayOnly = false;
-            this.tb_vCustomerNametab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_vCustomerNametab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vCustomerNametab2.ErroCode = 0;
             this.tb_vCustomerNametab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerNametab2.LabelWidth = 100;
@@ -122,7 +122,7 @@ namespace QUADEDOR.Mda
             this.tb_vDealertab2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vDealertab2.ControlLabel = "userLabel1";
             this.tb_vDealertab2.DisplayOnly = false;
-            this.tb_vDealertab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_vDealertab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vDealertab2.ErroCode = 0;
             this.tb_vDealertab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vDealertab2.LabelWidth = 100;
@@ -148,7 +148,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerCodetab2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vCustomerCodetab2.ControlLabel = "userLabel1";
             this.tb_vCustomerCodetab2.DisplayOnly = false;
-            this.tb_vCustomerCodetab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_vCustomerCodetab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vCustomerCodetab2.ErroCode = 0;
             this.tb_vCustomerCodetab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerCodetab2.LabelWidth = 100;
@@ -254,7 +254,7 @@ namespace QUADEDOR.Mda
             this.cobVEvsbUse.ControlLabel = "上报车辆用途";
             this.cobVEvsbUse.DisplayOnly = false;
             this.cobVEvsbUse.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEvsbUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVEvsbUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVEvsbUse.ErroCode = 0;
             this.cobVEvsbUse.LabelWidth = 100;
             this.cobVEvsbUse.LanguageColumn = "VEvsbUse";
@@ -277,7 +277,7 @@ namespace QUADEDOR.Mda
             this.txtCertificateNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCertificateNO.ControlLabel = "[*证件编号]";
             this.txtCertificateNO.DisplayOnly = false;
-            this.txtCertificateNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCertificateNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCertificateNO.ErroCode = 0;
             this.txtCertificateNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCertificateNO.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.Mda
             this.cobCustomerType.ControlLabel = "[*客户类型]";
             this.cobCustomerType.DisplayOnly = false;
             this.cobCustomerType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCustomerType.ErroCode = 0;
             this.cobCustomerType.LabelWidth = 100;
             this.cobCustomerType.LanguageColumn = "VCustomerType";
@@ -331,7 +331,7 @@ namespace QUADEDOR.Mda
             this.cob_NRegion.ControlLabel = "大区@";
             this.cob_NRegion.DisplayOnly = false;
             this.cob_NRegion.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_NRegion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_NRegion.ErroCode = 0;
             this.cob_NRegion.LabelWidth = 100;
             this.cob_NRegion.LanguageColumn = "NRegionID";
@@ -357,7 +357,7 @@ namespace QUADEDOR.Mda
             this.cob_NCountry.ControlLabel = "国家@";
             this.cob_NCountry.DisplayOnly = false;
             this.cob_NCountry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_NCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_NCountry.ErroCode = 0;
             this.cob_NCountry.LabelWidth = 100;
             this.cob_NCountry.LanguageColumn = "NCountryID";
@@ -383,7 +383,7 @@ namespace QUADEDOR.Mda
             this.cob_NContinent.ControlLabel = "洲@";
             this.cob_NContinent.DisplayOnly = false;
             this.cob_NContinent.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_NContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_NContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_NContinent.ErroCode = 0;
             this.cob_NContinent.LabelWidth = 100;
             this.cob_NContinent.LanguageColumn = "NContinentID";
@@ -405,7 +405,7 @@ namespace QUADEDOR.Mda
             this.cb_VLocalFlag.ControlDataCol = "VLocalFlag";
             this.cb_VLocalFlag.ControlLabel = "所辖销售区域内客户";
             this.cb_VLocalFlag.DisplayOnly = false;
-            this.cb_VLocalFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_VLocalFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_VLocalFlag.ErroCode = 0;
             this.cb_VLocalFlag.LabelLeft = true;
             this.cb_VLocalFlag.LabelWidth = 120;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.ControlDataCol = "DLATESTBUYDATE";
             this.dateTimeControl1.ControlLabel = "客户最近购车日期";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -440,7 +440,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl1.TabIndex = 6;
             this.dateTimeControl1.Tag = "False";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // cb_nCityID
@@ -453,7 +453,7 @@ namespace QUADEDOR.Mda
             this.cb_nCityID.ControlLabel = "市";
             this.cb_nCityID.DisplayOnly = false;
             this.cb_nCityID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nCityID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_nCityID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_nCityID.ErroCode = 0;
             this.cb_nCityID.LabelWidth = 100;
             this.cb_nCityID.LanguageColumn = "NCityID";
@@ -479,7 +479,7 @@ namespace QUADEDOR.Mda
             this.cbb_county.ControlLabel = "区县";
             this.cbb_county.DisplayOnly = false;
             this.cbb_county.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbb_county.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbb_county.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbb_county.ErroCode = 0;
             this.cbb_county.LabelWidth = 100;
             this.cbb_county.LanguageColumn = "VCounty";
@@ -501,7 +501,7 @@ namespace QUADEDOR.Mda
             this.nm_NYears.ControlLabel = "年龄";
             this.nm_NYears.DecimalPlaces = 0;
             this.nm_NYears.DisplayOnly = false;
-            this.nm_NYears.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nm_NYears.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nm_NYears.ErroCode = 0;
             this.nm_NYears.LabelWidth = 100;
             this.nm_NYears.LanguageColumn = "NYears";
@@ -524,7 +524,7 @@ namespace QUADEDOR.Mda
             this.nm_NYears.Tag = "True";
             this.nm_NYears.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NYears.ThousandSeparator = false;
-            this.nm_NYears.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nm_NYears.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_tab1ID
             // 
@@ -533,7 +533,7 @@ namespace QUADEDOR.Mda
             this.tb_tab1ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tab1ID.ControlLabel = "ID";
             this.tb_tab1ID.DisplayOnly = false;
-            this.tb_tab1ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_tab1ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_tab1ID.ErroCode = 0;
             this.tb_tab1ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tab1ID.LabelWidth = 100;
@@ -563,7 +563,7 @@ namespace QUADEDOR.Mda
             this.cb_vSex.ControlLabel = "性别";
             this.cb_vSex.DisplayOnly = false;
             this.cb_vSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_vSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_vSex.ErroCode = 0;
             this.cb_vSex.LabelWidth = 100;
             this.cb_vSex.LanguageColumn = "VSex";
@@ -585,7 +585,7 @@ namespace QUADEDOR.Mda
             this.tb_creMarks.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_creMarks.ControlLabel = "备注";
             this.tb_creMarks.DisplayOnly = false;
-            this.tb_creMarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_creMarks.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_creMarks.ErroCode = 0;
             this.tb_creMarks.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_creMarks.LabelWidth = 100;
@@ -611,7 +611,7 @@ namespace QUADEDOR.Mda
             this.tb_vPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vPersonCode.ControlLabel = "人员代码";
             this.tb_vPersonCode.DisplayOnly = false;
-            this.tb_vPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_vPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vPersonCode.ErroCode = 0;
             this.tb_vPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vPersonCode.LabelWidth = 100;
@@ -638,7 +638,7 @@ namespace QUADEDOR.Mda
             this.tb_dStopDate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_dStopDate.ControlLabel = "停用日期";
             this.tb_dStopDate.DisplayOnly = false;
-            this.tb_dStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_dStopDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_dStopDate.ErroCode = 0;
             this.tb_dStopDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_dStopDate.LabelWidth = 100;
@@ -665,7 +665,7 @@ namespace QUADEDOR.Mda
             this.tb_vCompanyCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vCompanyCode.ControlLabel = "公司代码";
             this.tb_vCompanyCode.DisplayOnly = false;
-            this.tb_vCompanyCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_vCompanyCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_vCompanyCode.ErroCode = 0;
             this.tb_vCompanyCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCompanyCode.LabelWidth = 100;
@@ -693,7 +693,7 @@ namespace QUADEDOR.Mda
             this.tb_dCreateDate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_dCreateDate.ControlLabel = "创建日期";
             this.tb_dCreateDate.DisplayOnly = false;
-            this.tb_dCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.tb_dCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_dCreateDate.ErroCode = 0;
             this.tb_dCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_dCreateDate.LabelWidth = 100;
@@ -719,7 +719,7 @@ namespace QUADEDOR.Mda
             this.c_b_vStopFlag.ControlDataCol = "VStopFlag";
             this.c_b_vStopFlag.ControlLabel = "停用标识";
             this.c_b_vStopFlag.DisplayOnly = false;
-            this.c_b_vStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.c_b_vStopFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.c_b_vStopFlag.ErroCode = 0;
             this.c_b_vStopFlag.LabelLeft = true;
             this.c_b_vStopFlag.LabelWidth = 97;
@@ -740,7 +740,7 @@ namespace QUADEDOR.Mda
             this.c_b_vAccessFlag.ControlDataCol = "VAccessFlag";
             this.c_b_vAccessFlag.ControlLabel = "是否接受回访";
             this.c_b_vAccessFlag.DisplayOnly = false;
-            this.c_b_vAccessFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.c_b_vAccessFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.c_b_vAccessFlag.ErroCode = 0;
             this.c_b_vAccessFlag.LabelLeft = true;
             this.c_b_vAccessFlag.LabelWidth = 97;
@@ -760,7 +760,7 @@ namespace QUADEDOR.Mda
             this.c_b_vNote.ControlDataCol = "VNote";
             this.c_b_vNote.ControlLabel = "是否接受短信服务";
             this.c_b_vNote.DisplayOnly = false;
-            this.c_b_vNote.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.c_b_vNote.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.c_b_vNote.ErroCode = 0;
             this.c_b_vNote.LabelLeft = true;
             this.c_b_vNote.LabelWidth = 105;

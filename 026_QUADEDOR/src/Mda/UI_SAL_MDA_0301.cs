@@ -1,22 +1,12 @@
 using System.Drawing;
 using System.Windows.Forms;
-using QUADEDOR.Common.SVCInvoke;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.ServiceProxy;
-using QUADEDOR.Common.Client.SVCInvoke.SVCInvokeInterRegion;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.FreeFormControls;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.Beans;
-using SOLRIFEN.UI.TemplateForms.BaseFormControl;
 using QUADEDOR.SYS03;
-using QUADEDOR.Common.Client.SVCInvoke.SVCInvokeIntraRegion;
-using SOLRIFEN.UI.UserControls.GeneralGrid;
-using QUADEDOR.SVCCommon.SVCInvokeInfo.SVCInvokeIntraRegion;
-using SOLRIFEN.UI.Helper;
 
 namespace QUADEDOR.Mda
 {
@@ -55,7 +45,7 @@ namespace QUADEDOR.Mda
             this.tb_BasicID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_BasicID.ControlLabel = "userLabel1";
             this.tb_BasicID.DisplayOnly = false;
-            this.tb_BasicID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.tb_BasicID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_BasicID.ErroCode = 0;
             this.tb_BasicID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_BasicID.LabelWidth = 100;
@@ -82,7 +72,7 @@ namespace QUADEDOR.Mda
             this.cobVCUSTOMERTYPE3.ControlLabel = "[*证件类型]";
             this.cobVCUSTOMERTYPE3.DisplayOnly = false;
             this.cobVCUSTOMERTYPE3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCUSTOMERTYPE3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cobVCUSTOMERTYPE3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCUSTOMERTYPE3.ErroCode = 0;
             this.cobVCUSTOMERTYPE3.LabelWidth = 100;
             this.cobVCUSTOMERTYPE3.LanguageColumn = "VCUSTOMERTYPE3";
@@ -95,7 +85,7 @@ namespace QUADEDOR.Mda
             this.cobVCUSTOMERTYPE3.Size = new System.Drawing.Size(232, 27);
             this.cobVCUSTOMERTYPE3.TabIndex = 51;
             this.cobVCUSTOMERTYPE3.Tag = "True";
-            this.cobVCUSTOMERTYPE3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobVCUSTOMERTYPE3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVCustomerClass.BindingAndSetOriginalValue = false;
             this.cobVCustomerClass.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cobVCustomerClass.ChildControlName = "none";
@@ -104,7 +94,7 @@ namespace QUADEDOR.Mda
             this.cobVCustomerClass.ControlLabel = "客户类别";
             this.cobVCustomerClass.DisplayOnly = false;
             this.cobVCustomerClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCustomerClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cobVCustomerClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCustomerClass.ErroCode = 0;
             this.cobVCustomerClass.LabelWidth = 100;
             this.cobVCustomerClass.LanguageColumn = "VCustomerClass";
@@ -117,7 +107,7 @@ namespace QUADEDOR.Mda
             this.cobVCustomerClass.Size = new System.Drawing.Size(104, 27);
             this.cobVCustomerClass.TabIndex = 52;
             this.cobVCustomerClass.Tag = "False";
-            this.cobVCustomerClass.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobVCustomerClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVCustomerClass.Visible = false;
             this.cobVISINWARD.BindingAndSetOriginalValue = false;
             this.cobVISINWARD.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -127,7 +117,7 @@ namespace QUADEDOR.Mda
             this.cobVISINWARD.ControlLabel = "内部标识";
             this.cobVISINWARD.DisplayOnly = false;
             this.cobVISINWARD.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVISINWARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cobVISINWARD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVISINWARD.ErroCode = 0;
             this.cobVISINWARD.LabelWidth = 100;
             this.cobVISINWARD.LanguageColumn = "VISINWARD";
@@ -140,7 +130,7 @@ namespace QUADEDOR.Mda
             this.cobVISINWARD.Size = new System.Drawing.Size(232, 27);
             this.cobVISINWARD.TabIndex = 54;
             this.cobVISINWARD.Tag = "False";
-            this.cobVISINWARD.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobVISINWARD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVISINWARD.Visible = false;
             this.tabcontrol1.Controls.Add(this.tab1);
             this.tabcontrol1.Controls.Add(this.tab2);
@@ -185,7 +175,7 @@ namespace QUADEDOR.Mda
             this.tb_VShortenedFormtab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VShortenedFormtab3.ControlLabel = "userLabel1";
             this.tb_VShortenedFormtab3.DisplayOnly = false;
-            this.tb_VShortenedFormtab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VShortenedFormtab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VShortenedFormtab3.ErroCode = 0;
             this.tb_VShortenedFormtab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VShortenedFormtab3.LabelWidth = 100;
@@ -208,7 +198,7 @@ namespace QUADEDOR.Mda
             this.tb_VCustomerNametab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VCustomerNametab3.ControlLabel = "userLabel1";
             this.tb_VCustomerNametab3.DisplayOnly = false;
-            this.tb_VCustomerNametab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VCustomerNametab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VCustomerNametab3.ErroCode = 0;
             this.tb_VCustomerNametab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VCustomerNametab3.LabelWidth = 100;
@@ -231,7 +221,7 @@ namespace QUADEDOR.Mda
             this.tb_VDealertab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VDealertab3.ControlLabel = "userLabel1";
             this.tb_VDealertab3.DisplayOnly = false;
-            this.tb_VDealertab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VDealertab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VDealertab3.ErroCode = 0;
             this.tb_VDealertab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VDealertab3.LabelWidth = 100;
@@ -254,7 +244,7 @@ namespace QUADEDOR.Mda
             this.tb_VCustomerCodetab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VCustomerCodetab3.ControlLabel = "userLabel1";
             this.tb_VCustomerCodetab3.DisplayOnly = false;
-            this.tb_VCustomerCodetab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VCustomerCodetab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VCustomerCodetab3.ErroCode = 0;
             this.tb_VCustomerCodetab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VCustomerCodetab3.LabelWidth = 100;
@@ -313,7 +303,7 @@ namespace QUADEDOR.Mda
             this.cab3_VCertificateNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.cab3_VCertificateNO.ControlLabel = "[*证件编号]";
             this.cab3_VCertificateNO.DisplayOnly = false;
-            this.cab3_VCertificateNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cab3_VCertificateNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cab3_VCertificateNO.ErroCode = 0;
             this.cab3_VCertificateNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.cab3_VCertificateNO.LabelWidth = 100;
@@ -339,7 +329,7 @@ namespace QUADEDOR.Mda
             this.tab3_cobVCUSTOMERTYPE3.ControlLabel = "[*证件类型]";
             this.tab3_cobVCUSTOMERTYPE3.DisplayOnly = false;
             this.tab3_cobVCUSTOMERTYPE3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.tab3_cobVCUSTOMERTYPE3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.tab3_cobVCUSTOMERTYPE3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tab3_cobVCUSTOMERTYPE3.ErroCode = 0;
             this.tab3_cobVCUSTOMERTYPE3.LabelWidth = 100;
             this.tab3_cobVCUSTOMERTYPE3.LanguageColumn = "VCUSTOMERTYPE3";
@@ -352,7 +342,7 @@ namespace QUADEDOR.Mda
             this.tab3_cobVCUSTOMERTYPE3.Size = new System.Drawing.Size(232, 27);
             this.tab3_cobVCUSTOMERTYPE3.TabIndex = 52;
             this.tab3_cobVCUSTOMERTYPE3.Tag = "True";
-            this.tab3_cobVCUSTOMERTYPE3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.tab3_cobVCUSTOMERTYPE3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cob_VLinkManClass.BindingAndSetOriginalValue = false;
             this.cob_VLinkManClass.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cob_VLinkManClass.ChildControlName = "none";
@@ -361,7 +351,7 @@ namespace QUADEDOR.Mda
             this.cob_VLinkManClass.ControlLabel = "联系人级别@";
             this.cob_VLinkManClass.DisplayOnly = false;
             this.cob_VLinkManClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VLinkManClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cob_VLinkManClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VLinkManClass.ErroCode = 0;
             this.cob_VLinkManClass.LabelWidth = 100;
             this.cob_VLinkManClass.LanguageColumn = "VLinkManClass";
@@ -374,7 +364,7 @@ namespace QUADEDOR.Mda
             this.cob_VLinkManClass.Size = new System.Drawing.Size(184, 28);
             this.cob_VLinkManClass.TabIndex = 26;
             this.cob_VLinkManClass.Tag = "True";
-            this.cob_VLinkManClass.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cob_VLinkManClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_vSextab3.BindingAndSetOriginalValue = false;
             this.cb_vSextab3.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cb_vSextab3.ChildControlName = "none";
@@ -383,7 +373,7 @@ namespace QUADEDOR.Mda
             this.cb_vSextab3.ControlLabel = "userLabel1";
             this.cb_vSextab3.DisplayOnly = false;
             this.cb_vSextab3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vSextab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cb_vSextab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vSextab3.ErroCode = 0;
             this.cb_vSextab3.LabelWidth = 100;
             this.cb_vSextab3.LanguageColumn = "VSex";
@@ -396,7 +386,7 @@ namespace QUADEDOR.Mda
             this.cb_vSextab3.Size = new System.Drawing.Size(232, 27);
             this.cb_vSextab3.TabIndex = 1;
             this.cb_vSextab3.Tag = "True";
-            this.cb_vSextab3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cb_vSextab3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_county_tab3.BindingAndSetOriginalValue = false;
             this.cb_county_tab3.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cb_county_tab3.ChildControlName = "none";
@@ -406,7 +396,7 @@ namespace QUADEDOR.Mda
 
             this.cb_county_tab3.DisplayOnly = false;
             this.cb_county_tab3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_county_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cb_county_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_county_tab3.ErroCode = 0;
 
             this.cb_county_tab3.LabelWidth = 100;
@@ -420,13 +410,13 @@ namespace QUADEDOR.Mda
             this.cb_county_tab3.Size = new System.Drawing.Size(232, 27);
             this.cb_county_tab3.TabIndex = 25;
             this.cb_county_tab3.Tag = "True";
-            this.cb_county_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cb_county_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_vPostNo_tab3.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.tb_vPostNo_tab3.ControlDataCol = "VPostNo";
             this.tb_vPostNo_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vPostNo_tab3.ControlLabel = "userLabel1";
             this.tb_vPostNo_tab3.DisplayOnly = false;
-            this.tb_vPostNo_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.tb_vPostNo_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vPostNo_tab3.ErroCode = 0;
             this.tb_vPostNo_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vPostNo_tab3.LabelWidth = 100;
@@ -448,7 +438,7 @@ namespace QUADEDOR.Mda
             this.checkbox_vStatus_tab3.ControlDataCol = "VStatus";
             this.checkbox_vStatus_tab3.ControlLabel = "userLabel1";
             this.checkbox_vStatus_tab3.DisplayOnly = false;
-            this.checkbox_vStatus_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.checkbox_vStatus_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkbox_vStatus_tab3.ErroCode = 0;
             this.checkbox_vStatus_tab3.LabelLeft = true;
             this.checkbox_vStatus_tab3.LabelWidth = 97;
@@ -460,7 +450,7 @@ namespace QUADEDOR.Mda
             this.checkbox_vStatus_tab3.Size = new System.Drawing.Size(117, 27);
             this.checkbox_vStatus_tab3.TabIndex = 15;
             this.checkbox_vStatus_tab3.Tag = "True";
-            this.checkbox_vStatus_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.checkbox_vStatus_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.checkbox_vStatus_tab3.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.checkbox_vStatus_tab3_CheckedChanged);
             this.grid_tab3.AllowSort = true;
             this.grid_tab3.AllowUserToAddRows = false;
@@ -479,7 +469,7 @@ namespace QUADEDOR.Mda
             this.grid_tab3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_tab3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.grid_tab3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_tab3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.grid_tab3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_tab3.HideColumnsUndefinedInDataObject = true;
             this.grid_tab3.IfHideZero = false;
             this.grid_tab3.IsShowRowNumber = true;
@@ -503,7 +493,7 @@ namespace QUADEDOR.Mda
             this.tb_dStopDate_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_dStopDate_tab3.ControlLabel = "userLabel1";
             this.tb_dStopDate_tab3.DisplayOnly = false;
-            this.tb_dStopDate_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_dStopDate_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_dStopDate_tab3.ErroCode = 0;
             this.tb_dStopDate_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_dStopDate_tab3.LabelWidth = 100;
@@ -527,7 +517,7 @@ namespace QUADEDOR.Mda
             this.tb_dCreateDate_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_dCreateDate_tab3.ControlLabel = "userLabel1";
             this.tb_dCreateDate_tab3.DisplayOnly = false;
-            this.tb_dCreateDate_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_dCreateDate_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_dCreateDate_tab3.ErroCode = 0;
             this.tb_dCreateDate_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_dCreateDate_tab3.LabelWidth = 100;
@@ -551,7 +541,7 @@ namespace QUADEDOR.Mda
             this.tb_VPersonCode_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VPersonCode_tab3.ControlLabel = "userLabel1";
             this.tb_VPersonCode_tab3.DisplayOnly = false;
-            this.tb_VPersonCode_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_VPersonCode_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VPersonCode_tab3.ErroCode = 0;
             this.tb_VPersonCode_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_VPersonCode_tab3.LabelWidth = 100;
@@ -578,7 +568,7 @@ namespace QUADEDOR.Mda
             this.cb_VRelationShip_tab3.ControlLabel = "userLabel1";
             this.cb_VRelationShip_tab3.DisplayOnly = false;
             this.cb_VRelationShip_tab3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VRelationShip_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cb_VRelationShip_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VRelationShip_tab3.ErroCode = 0;
             this.cb_VRelationShip_tab3.LabelWidth = 100;
             this.cb_VRelationShip_tab3.LanguageColumn = "VRelationShip";
@@ -591,13 +581,13 @@ namespace QUADEDOR.Mda
             this.cb_VRelationShip_tab3.Size = new System.Drawing.Size(184, 28);
             this.cb_VRelationShip_tab3.TabIndex = 12;
             this.cb_VRelationShip_tab3.Tag = "True";
-            this.cb_VRelationShip_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cb_VRelationShip_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_vWebAddress_tab3.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.tb_vWebAddress_tab3.ControlDataCol = "VWebAddress";
             this.tb_vWebAddress_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vWebAddress_tab3.ControlLabel = "userLabel1";
             this.tb_vWebAddress_tab3.DisplayOnly = false;
-            this.tb_vWebAddress_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.tb_vWebAddress_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vWebAddress_tab3.ErroCode = 0;
             this.tb_vWebAddress_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vWebAddress_tab3.LabelWidth = 100;
@@ -620,7 +610,7 @@ namespace QUADEDOR.Mda
             this.tb_vEmail_tab3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vEmail_tab3.ControlLabel = "userLabel1";
             this.tb_vEmail_tab3.DisplayOnly = false;
-            this.tb_vEmail_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.tb_vEmail_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vEmail_tab3.ErroCode = 0;
             this.tb_vEmail_tab3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vEmail_tab3.LabelWidth = 100;
@@ -646,7 +636,7 @@ namespace QUADEDOR.Mda
             this.cb_nCityID_tab3.ControlLabel = "市";
             this.cb_nCityID_tab3.DisplayOnly = false;
             this.cb_nCityID_tab3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nCityID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cb_nCityID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nCityID_tab3.ErroCode = 0;
             this.cb_nCityID_tab3.LabelWidth = 100;
             this.cb_nCityID_tab3.LanguageColumn = "NCityID";
@@ -659,7 +649,7 @@ namespace QUADEDOR.Mda
             this.cb_nCityID_tab3.Size = new System.Drawing.Size(232, 27);
             this.cb_nCityID_tab3.TabIndex = 7;
             this.cb_nCityID_tab3.Tag = "True";
-            this.cb_nCityID_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cb_nCityID_tab3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_nCityID_tab3.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cb_nCityID_tab3_ComboxSelectChange);
             this.cb_nProvinceID_tab3.BindingAndSetOriginalValue = false;
             this.cb_nProvinceID_tab3.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -669,7 +659,7 @@ namespace QUADEDOR.Mda
             this.cb_nProvinceID_tab3.ControlLabel = "省";
             this.cb_nProvinceID_tab3.DisplayOnly = false;
             this.cb_nProvinceID_tab3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nProvinceID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAppend;
+            this.cb_nProvinceID_tab3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nProvinceID_tab3.ErroCode = 0;
             this.cb_nProvinceID_tab3.LabelWidth = 100;
             this.cb_nProvinceID_tab3.LanguageColumn = "NProvinceID";

@@ -148,7 +148,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustomerCode.ControlLabel = "userLabel1";
             this.txtVCustomerCode.DisplayOnly = false;
-            this.txtVCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.txtVCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerCode.ErroCode = 0;
             this.txtVCustomerCode.ForceLengthLimit = false;
             this.txtVCustomerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -166,7 +166,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCustomerCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCustomerCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCustomerCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVCustomerCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVCustomerName
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustomerName.ControlLabel = "userLabel1";
             this.txtVCustomerName.DisplayOnly = false;
-            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerName.ErroCode = 0;
             this.txtVCustomerName.ForceLengthLimit = false;
             this.txtVCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCustomerName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCustomerName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVCustomerName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.Mda
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -215,7 +215,7 @@ namespace QUADEDOR.Mda
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 3;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.Mda
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -237,7 +237,7 @@ namespace QUADEDOR.Mda
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(232, 27);
             this.dtEnd.TabIndex = 4;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_MDA_0301_01
             // 

@@ -55,11 +55,11 @@ namespace QUADEDOR.Mda
         /// </summary>
         public void Init()
         {
-            this.SelectedStyle = STStyle.BrowseAndSelect;
+            this.SelectedStyle = STStyle.STSP;
             this.btnRetrieveSTSP.ButtonClick += new ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
 
             // The default range runs from the first day of the current month to today.
-            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDay_Month);
+            this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             
@@ -96,7 +96,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.DeleteView, ToolButton.Laws, ToolButton.Exit, ToolButton.DownloadsTemplate };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.NoneQ, ToolButton.Close, ToolButton.NoneQ };
 
             this.SelfDefineButtons = new string[][] { new string[] { "ConfirmDMP" } };
         }
@@ -111,10 +111,10 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Retrieve();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:
@@ -148,7 +148,7 @@ namespace QUADEDOR.Mda
         //检索客户数据
         private void Retrieve()
         {   
-            SqlDbHelperITF sqldb = new SqlDbHelperITF(ITFDbType.Crm);
+            SqlDbHelperITF sqldb = new SqlDbHelperITF(ITFDbType.Allevik);
             ((DbHelperITF)sqldb).Open();
 
             // cxb swaps '0' and '1', and any other value becomes NULL. Every lookup is a left

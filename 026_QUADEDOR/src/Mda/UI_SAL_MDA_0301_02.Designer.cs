@@ -107,7 +107,7 @@ namespace QUADEDOR.Mda
             this.txtCustomerType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerType.ControlLabel = "客户类型";
             this.txtCustomerType.DisplayOnly = false;
-            this.txtCustomerType.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCustomerType.ErroCode = 0;
             this.txtCustomerType.ForceLengthLimit = false;
             this.txtCustomerType.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -127,7 +127,7 @@ namespace QUADEDOR.Mda
             this.txtCustomerType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCustomerType.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCustomerType.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCustomerType.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCustomerType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtCustomerType.Visible = false;
             // 
             // txtEnterpriseCertNO
@@ -137,7 +137,7 @@ namespace QUADEDOR.Mda
             this.txtEnterpriseCertNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEnterpriseCertNO.ControlLabel = "企业证件号";
             this.txtEnterpriseCertNO.DisplayOnly = false;
-            this.txtEnterpriseCertNO.EditMode = QUADEDOR.Common.ControlEditMode.Always;
+            this.txtEnterpriseCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEnterpriseCertNO.ErroCode = 0;
             this.txtEnterpriseCertNO.ForceLengthLimit = false;
             this.txtEnterpriseCertNO.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -156,7 +156,7 @@ namespace QUADEDOR.Mda
             this.txtEnterpriseCertNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEnterpriseCertNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEnterpriseCertNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEnterpriseCertNO.validType = QUADEDOR.Common.ValidType.None;
+            this.txtEnterpriseCertNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtCERTADDR
             // 
@@ -165,7 +165,7 @@ namespace QUADEDOR.Mda
             this.txtCERTADDR.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
             this.txtCERTADDR.ControlLabel = "个人证件地址";
             this.txtCERTADDR.DisplayOnly = false;
-            this.txtCERTADDR.EditMode = QUADEDOR.Common.ControlEditMode.Always;
+            this.txtCERTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCERTADDR.ErroCode = 0;
             this.txtCERTADDR.ForceLengthLimit = false;
             this.txtCERTADDR.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -184,7 +184,7 @@ namespace QUADEDOR.Mda
             this.txtCERTADDR.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCERTADDR.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCERTADDR.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCERTADDR.validType = QUADEDOR.Common.ValidType.None;
+            this.txtCERTADDR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSMRZSTATE
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.Mda
             this.txtSMRZSTATE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSMRZSTATE.ControlLabel = "认证状态";
             this.txtSMRZSTATE.DisplayOnly = false;
-            this.txtSMRZSTATE.EditMode = QUADEDOR.Common.ControlEditMode.None;
+            this.txtSMRZSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSMRZSTATE.ErroCode = 0;
             this.txtSMRZSTATE.ForceLengthLimit = false;
             this.txtSMRZSTATE.ImeMode = System.Windows.Forms.ImeMode.Hangul;
@@ -213,7 +213,7 @@ namespace QUADEDOR.Mda
             this.txtSMRZSTATE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSMRZSTATE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSMRZSTATE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSMRZSTATE.validType = QUADEDOR.Common.ValidType.None;
+            this.txtSMRZSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtSMRZSTATE.Visible = false;
             // 
             // label3
@@ -299,7 +299,7 @@ namespace QUADEDOR.Mda
             this.txtBusinessLicence.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBusinessLicence.ControlLabel = "";
             this.txtBusinessLicence.DisplayOnly = false;
-            this.txtBusinessLicence.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtBusinessLicence.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBusinessLicence.ErroCode = 0;
             this.txtBusinessLicence.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBusinessLicence.LabelWidth = 0;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Mda
             this.picBusinessLicence.ControlLabel = "";
             this.picBusinessLicence.DisplayOnly = false;
             this.picBusinessLicence.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picBusinessLicence.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.picBusinessLicence.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.picBusinessLicence.ErroCode = 0;
             this.picBusinessLicence.FileClass = "";
             this.picBusinessLicence.LanguageColumn = "VPhotoPath";
@@ -336,7 +336,7 @@ namespace QUADEDOR.Mda
             this.picBusinessLicence.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.picBusinessLicence.Size = new System.Drawing.Size(160, 143);
             this.picBusinessLicence.TabIndex = 2;
-            this.picBusinessLicence.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            this.picBusinessLicence.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel4
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda
             this.txtFaceOfCard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFaceOfCard.ControlLabel = "";
             this.txtFaceOfCard.DisplayOnly = false;
-            this.txtFaceOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtFaceOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFaceOfCard.ErroCode = 0;
             this.txtFaceOfCard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFaceOfCard.LabelWidth = 0;
@@ -388,7 +388,7 @@ namespace QUADEDOR.Mda
             this.picFaceOfCard.ControlLabel = "";
             this.picFaceOfCard.DisplayOnly = false;
             this.picFaceOfCard.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picFaceOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.picFaceOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.picFaceOfCard.ErroCode = 0;
             this.picFaceOfCard.FileClass = "";
             this.picFaceOfCard.LanguageColumn = "VPhotoPath";
@@ -400,7 +400,7 @@ namespace QUADEDOR.Mda
             this.picFaceOfCard.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.picFaceOfCard.Size = new System.Drawing.Size(160, 143);
             this.picFaceOfCard.TabIndex = 2;
-            this.picFaceOfCard.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            this.picFaceOfCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer3
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.Mda
             this.txtProxy.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProxy.ControlLabel = "";
             this.txtProxy.DisplayOnly = false;
-            this.txtProxy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtProxy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProxy.ErroCode = 0;
             this.txtProxy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProxy.LabelWidth = 0;
@@ -476,7 +476,7 @@ namespace QUADEDOR.Mda
             this.picProxy.ControlLabel = "";
             this.picProxy.DisplayOnly = false;
             this.picProxy.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picProxy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.picProxy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.picProxy.ErroCode = 0;
             this.picProxy.FileClass = "";
             this.picProxy.LanguageColumn = "VPhotoPath";
@@ -488,7 +488,7 @@ namespace QUADEDOR.Mda
             this.picProxy.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.picProxy.Size = new System.Drawing.Size(160, 143);
             this.picProxy.TabIndex = 3;
-            this.picProxy.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            this.picProxy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel5
             // 
@@ -515,7 +515,7 @@ namespace QUADEDOR.Mda
             this.txtBackOfCard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBackOfCard.ControlLabel = "";
             this.txtBackOfCard.DisplayOnly = false;
-            this.txtBackOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtBackOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBackOfCard.ErroCode = 0;
             this.txtBackOfCard.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBackOfCard.LabelWidth = 0;
@@ -540,7 +540,7 @@ namespace QUADEDOR.Mda
             this.picBackOfCard.ControlLabel = "";
             this.picBackOfCard.DisplayOnly = false;
             this.picBackOfCard.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picBackOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.picBackOfCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.picBackOfCard.ErroCode = 0;
             this.picBackOfCard.FileClass = "";
             this.picBackOfCard.LanguageColumn = "VPhotoPath";
@@ -552,7 +552,7 @@ namespace QUADEDOR.Mda
             this.picBackOfCard.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.picBackOfCard.Size = new System.Drawing.Size(160, 143);
             this.picBackOfCard.TabIndex = 3;
-            this.picBackOfCard.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            this.picBackOfCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel6
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.Mda
             this.txtFace.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFace.ControlLabel = "";
             this.txtFace.DisplayOnly = false;
-            this.txtFace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtFace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFace.ErroCode = 0;
             this.txtFace.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFace.LabelWidth = 0;
@@ -604,7 +604,7 @@ namespace QUADEDOR.Mda
             this.picFace.ControlLabel = "";
             this.picFace.DisplayOnly = false;
             this.picFace.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picFace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.picFace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.picFace.ErroCode = 0;
             this.picFace.FileClass = "";
             this.picFace.LanguageColumn = "VPhotoPath";
@@ -616,7 +616,7 @@ namespace QUADEDOR.Mda
             this.picFace.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.picFace.Size = new System.Drawing.Size(160, 143);
             this.picFace.TabIndex = 3;
-            this.picFace.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            this.picFace.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0301_02
             // 

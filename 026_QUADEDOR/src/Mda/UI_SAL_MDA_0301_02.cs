@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.AutoLoadControls;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using System.Drawing.Imaging;
@@ -12,6 +11,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using System.Data;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda
 {
@@ -253,7 +253,7 @@ namespace QUADEDOR.Mda
         {
             // Save, open and exit are the only toolbar buttons. Only save is handled in
             // ToolStripItemClick; the others return true.
-            CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buOpen, ToolButton.buExit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Browse, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -261,7 +261,7 @@ namespace QUADEDOR.Mda
             bool pbReturn = true;
             ToolButton _tItem = (ToolButton)itemIndex;
 
-            if (_tItem == ToolButton.buSave)
+            if (_tItem == ToolButton.Save)
             {
                 pbReturn = DOSave();
 
@@ -349,7 +349,7 @@ namespace QUADEDOR.Mda
                 }
                 // Each changed image is saved under the main record key. The slot's FileClass,
                 // SMRZ01 to SMRZ05, tells the slots apart.
-                _bresult = picFaceOfCard.SaveAttchement(this.nMainid, ref str);
+                _bresult = picFaceOfCard.SaveAttchement(this.nMainid, out str);
             }
             if (picBackOfCard.IsChanged)
             {
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                 }
-                _bresult = picBackOfCard.SaveAttchement(this.nMainid, ref str);
+                _bresult = picBackOfCard.SaveAttchement(this.nMainid, out str);
             }
             if (picFace.IsChanged)
             {
@@ -377,7 +377,7 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                 }
-                _bresult = picFace.SaveAttchement(this.nMainid, ref str);
+                _bresult = picFace.SaveAttchement(this.nMainid, out str);
             }
             if (picBusinessLicence.IsChanged)
             {
@@ -391,7 +391,7 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                 }
-                _bresult = picBusinessLicence.SaveAttchement(this.nMainid, ref str);
+                _bresult = picBusinessLicence.SaveAttchement(this.nMainid, out str);
             }
             if (picProxy.IsChanged)
             {
@@ -405,7 +405,7 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                 }
-                _bresult = picProxy.SaveAttchement(this.nMainid, ref str);
+                _bresult = picProxy.SaveAttchement(this.nMainid, out str);
             }
 
 

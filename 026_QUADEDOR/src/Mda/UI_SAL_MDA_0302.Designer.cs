@@ -49,7 +49,7 @@ namespace QUADEDOR.Mda
             exportInfo1.SheetName = "sheetNoname";
             exportInfo1.Title = "";
             this.dgvBrowse.ExportInformation = exportInfo1;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Custom;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
             this.dgvBrowse.Name = "dgvBrowse";
             dgvPrintInfo1.PageNumber = "";
@@ -73,7 +73,7 @@ namespace QUADEDOR.Mda
             this.dgvBrowse.ReadOnly = true;
             this.dgvBrowse.RowTemplate.Height = 23;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 548);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Custom;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             this.dgvBrowse.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvBrowse_CellMouseDoubleClick);
             // 

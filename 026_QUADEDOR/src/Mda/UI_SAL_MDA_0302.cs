@@ -78,7 +78,7 @@ namespace QUADEDOR.Mda
         {
             // For other customer groups, or when not in dealer mode, the button state set by the
             // base form is left untouched.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDSDealer)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 if (_IsDealer == true)
                 {
@@ -112,9 +112,9 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Quit,
-                SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.PrintPreview,
-                SOLRIFEN.UI.Common.ToolButton.Layout,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Preview,
+                SOLRIFEN.UI.Common.ToolButton.Panel,
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -135,7 +135,7 @@ namespace QUADEDOR.Mda
                     this.RetrieveRecords();
                     break;
                 //[打印预览]
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     // Printing and preview are skipped silently when the grid has no rows.
                     if (dgvBrowse.Rows.Count > 0)
                     {
@@ -163,7 +163,7 @@ namespace QUADEDOR.Mda
                         }
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Layout:
+                case SOLRIFEN.UI.Common.ToolButton.Panel:
                     dgvBrowse.SetPanel();
                     break;
 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Mda
                 try
                 {
 
-                    chgInfoSVC.PersonalRealName(ref nResult, ref nResultNote, currentChgInfoDC.ID, this.GetLoginKey<LoginKey>());
+                    chgInfoSVC.PersonalRealName(out nResult, out nResultNote, currentChgInfoDC.ID, this.GetLoginKey<LoginKey>());
                     // Only "1" counts as accepted. Any other result shows the failure note
                     // returned by the service.
                     if (nResult == "1")
@@ -327,17 +327,17 @@ namespace QUADEDOR.Mda
             SOLRIFEN.UI.Interfaces.IGeneralGrid myGeneralGrid = this.dgvBrowse as SOLRIFEN.UI.Interfaces.IGeneralGrid;
 
             VehicleInfoDC chgInfoDC
-                    = this.GetSingleDCFromGrid<VehicleInfoDC>(myGeneralGrid, this.dgvBrowse.CurrentRow.Index);
+                    = this.GetSingleDCFromGrid<VehicleInfoDC>((SOLRIFEN.UI.UserControls.GeneralGrid)myGeneralGrid, this.dgvBrowse.CurrentRow.Index);
 
             // The creation-date limit applies only when the form was opened in dealer mode. For
             // other customer groups under dealer mode, and for every non-dealer caller, no date
             // check runs before the stop request.
             if (this._IsDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SubDealer || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
-                    DateTime dSytem = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.BeginOfDay);
-                    DateTime dSytem1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.EndOfDay);
+                    DateTime dSytem = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+                    DateTime dSytem1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
                     DateTime dSytem2 = chgInfoDC.DCreateDate;
                     // The creation date must fall within today, from the start of the day to its
                     // end inclusive. A vehicle created yesterday at 23:59 is refused with message
@@ -348,7 +348,7 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.PDIDealer)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     DateTime dSytem = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
                     DateTime dSytem1 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();

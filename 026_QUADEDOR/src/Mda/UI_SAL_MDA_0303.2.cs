@@ -28,7 +28,7 @@ namespace QUADEDOR.Mda
 		{
 			// Nothing is saved while both the vehicle container and the contact container are
 			// still in browse mode.
-			if (gpMaintain.RecordState == ContainerState.Browser && gpLinkMan.RecordState == ContainerState.Browser)
+			if (gpMaintain.RecordState == ContainerState.NotModify && gpLinkMan.RecordState == ContainerState.NotModify)
 			{
 				return;
 			}
@@ -46,7 +46,7 @@ namespace QUADEDOR.Mda
             
             // For the XY group the invoice date is required. A date that formats as 19000101 is
             // read as an empty control.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 DateTime dtTemp = Dinvoicedate.ControlValueDateTime;
                 if (dtTemp.ToString("yyyyMMdd") == "19000101")
@@ -60,7 +60,7 @@ namespace QUADEDOR.Mda
 
 			// For this customer group the retail amount must be greater than zero. Zero or a
 			// negative amount blocks the save.
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DrabetixCustomer)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
 			{
 				if(vehicleDC.NRetailAMT <= 0)
 				{
@@ -99,7 +99,7 @@ namespace QUADEDOR.Mda
             }
 
             //vin唯一控制
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HT)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
                 {
@@ -130,7 +130,7 @@ namespace QUADEDOR.Mda
             // operatorFlag was captured from gpMaintain before any service call. Only a new record
             // gets the operator, company, dealer, branch, customer and product filled in here; an
             // update keeps the values the container already holds.
-            if (operatorFlag == ContainerState.Insert)
+            if (operatorFlag == ContainerState.Add)
 			{
 				vehicleDC.NOperator = QUADEDOR.Global.RunTimeInformation.Userid;
                 vehicleDC.NCompanyID = QUADEDOR.Global.RunTimeInformation.CompanyId;
@@ -266,7 +266,7 @@ namespace QUADEDOR.Mda
         private void cbStop_ItemClicked(object sender, EventArgs e)
         {
             // A new record cannot be stopped, so the tick is cleared straight away.
-            if (gpMaintain.RecordState == ContainerState.Insert)
+            if (gpMaintain.RecordState == ContainerState.Add)
             {
                 this.cbStop.Checked = false;
                 return;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Mda
 		/// </summary>
 		private bool BeforeClose()
 		{
-			if (this.gpMaintain.RecordState != ContainerState.Browser || this.gpLinkMan.RecordState != ContainerState.Browser)
+			if (this.gpMaintain.RecordState != ContainerState.NotModify || this.gpLinkMan.RecordState != ContainerState.NotModify)
 			{
 				// Answering Yes keeps the form open; the return value is false when closing should
 				// be cancelled.
@@ -420,7 +420,7 @@ namespace QUADEDOR.Mda
                         {
                             QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.VehicleInfoDC r021DC = new QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.VehicleInfoDC();
                             // loginkey must already be set; the lookup fills r021DC by reference.
-                            flag = st.GetVehicleInfoByVin(ref r021DC, this.txtVin.ControlValue.ToString(), this.loginkey);
+                            flag = st.GetVehicleInfoByVin(out r021DC, this.txtVin.ControlValue.ToString(), this.loginkey);
 
                             if (flag && this.personorgList[0].NBranchID != 0)
                             {
@@ -532,7 +532,7 @@ namespace QUADEDOR.Mda
 
             tipPara.TipId = 24578;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HT)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // HT adds the vtbox and VSJ columns, so index 7 below only exists for HT.
                 tipPara.ReturnCol = new string[] { "VVin", "VRetailVin", "NRetailProductid", "vproductcode", "VRetailEngine", "NSaleOffice", "VSaleArea", "vtbox","VSJ" };
@@ -560,7 +560,7 @@ namespace QUADEDOR.Mda
             bool r = false;
             if (tipPara.ReturnValue != null)
             {
-				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HT)
+				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
 				{
 					string tbox = tipPara.ReturnValue[7].ToString();
 					// For HT, a T-BOX connected vehicle can only be chosen when real-name status
@@ -585,7 +585,7 @@ namespace QUADEDOR.Mda
                     try
                     {
                         QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.VehicleInfoDC r021DC = new QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.VehicleInfoDC();
-                        r = st.GetVehicleInfoByVin(ref r021DC, this.txtVin.ControlValue.ToString(), this.loginkey);
+                        r = st.GetVehicleInfoByVin(out r021DC, this.txtVin.ControlValue.ToString(), this.loginkey);
 
                         if (r && this.personorgList[0].NBranchID != 0)
                         {
@@ -689,7 +689,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetControlsStateForXY()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 this.Dinvoicedate.Visible = true;
                 this.Dinvoicedate.LanguageColumn = "Dinvoicedate";
@@ -711,11 +711,11 @@ namespace QUADEDOR.Mda
                 this.btnWriteCard.Visible = false;
                 this.btnCloseCOM.Visible = false;
                 this.fp.ControlLabel = "销售发票";
-                this.fp.EditMode = ControlEditMode.Button;
+                this.fp.EditMode = ControlEditMode.AnyEdit;
                 this.fp.LabelWidth = 65;
                 this.fp.Size = new Size(200, 26);
                 this.hgz.ControlLabel = "合格证";
-                this.hgz.EditMode = ControlEditMode.Button;
+                this.hgz.EditMode = ControlEditMode.AnyEdit;
                 this.hgz.LabelWidth = 65;
                 this.hgz.Size = new Size(200, 26);
                 this.upfp.ControlLabel = "上传附件";
@@ -751,7 +751,7 @@ namespace QUADEDOR.Mda
 
         private void SetButtonState(string vFlag)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 if (vFlag == "Look")
                 {
@@ -784,7 +784,7 @@ namespace QUADEDOR.Mda
 
         private void SetVehicleValueForXY(string vSalType)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 // For XY, the vehicle type field shows the sale type. This matches the
                 // ControlDataCol set to Vsaltype.

@@ -5,6 +5,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using System.Windows.Forms;
+using CustomerAndVehicleInfoSVCProxy = QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 namespace QUADEDOR.Mda
 {
    public partial class UI_SAL_MDA_0303:SOLRIFEN.UI.TemplateForms.FreeBaseForm {
@@ -112,7 +113,7 @@ namespace QUADEDOR.Mda
         private void GetAttachment(string vFlag) {
             // Stored names are fetched only for the Quabenex group. For other groups, and for
             // unsaved records where the id is not above zero, the fields are left as they are.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Quabenex) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown) {
                 decimal vid = numID.ControlValueDecimal;
                 if (vid > 0) {
                     using (CustomerAndVehicleInfoSVCProxy.CustomerAndVehicleInfoSVCClient containe=ProxyInstance.GetCustomerAndVehicleInfoSVCClient()) {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.SVCCommon.DataInterference;
-using QUADEDOR.Common.Entity;
-using QUADEDOR.Common.Framework;
-using QUADEDOR.Common.Business;
-using QUADEDOR.Common.Language;
 using QUADEDOR.SYS03;
 
 namespace QUADEDOR.Mda
@@ -178,7 +173,7 @@ namespace QUADEDOR.Mda
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "";
@@ -190,7 +185,7 @@ namespace QUADEDOR.Mda
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(232, 27);
             this.comboBoxControl1.TabIndex = 1;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // pnlMaintain
             // 
@@ -295,7 +290,7 @@ namespace QUADEDOR.Mda
             this.txtVCustName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCustName.ControlLabel = "客户名称";
             this.txtVCustName.DisplayOnly = false;
-            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustName.ErroCode = 0;
             this.txtVCustName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustName.LabelWidth = 100;
@@ -323,7 +318,7 @@ namespace QUADEDOR.Mda
             this.textVSaleArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVSaleArea.ControlLabel = "VSaleArea";
             this.textVSaleArea.DisplayOnly = false;
-            this.textVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textVSaleArea.ErroCode = 0;
             this.textVSaleArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textVSaleArea.LabelWidth = 100;
@@ -350,7 +345,7 @@ namespace QUADEDOR.Mda
             this.numNSaleOffice.ControlLabel = "NSaleOffice";
             this.numNSaleOffice.DecimalPlaces = 0;
             this.numNSaleOffice.DisplayOnly = false;
-            this.numNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSaleOffice.ErroCode = 0;
             this.numNSaleOffice.LabelWidth = 100;
             this.numNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -373,7 +368,7 @@ namespace QUADEDOR.Mda
             this.numNSaleOffice.Tag = "False";
             this.numNSaleOffice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSaleOffice.ThousandSeparator = true;
-            this.numNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSaleOffice.Visible = false;
             // 
             // tbc_VPayFlag
@@ -383,7 +378,7 @@ namespace QUADEDOR.Mda
             this.tbc_VPayFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VPayFlag.ControlLabel = "VPayFlag";
             this.tbc_VPayFlag.DisplayOnly = false;
-            this.tbc_VPayFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_VPayFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VPayFlag.ErroCode = 0;
             this.tbc_VPayFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VPayFlag.LabelWidth = 100;
@@ -410,7 +405,7 @@ namespace QUADEDOR.Mda
             this.tbc_VProperty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_VProperty.ControlLabel = "VProperty";
             this.tbc_VProperty.DisplayOnly = false;
-            this.tbc_VProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_VProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_VProperty.ErroCode = 0;
             this.tbc_VProperty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_VProperty.LabelWidth = 100;
@@ -436,7 +431,7 @@ namespace QUADEDOR.Mda
             this.Dinvoicedate.ControlDataCol = "Dinvoicedate";
             this.Dinvoicedate.ControlLabel = "发票日期#";
             this.Dinvoicedate.DisplayOnly = false;
-            this.Dinvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.Dinvoicedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.Dinvoicedate.ErroCode = 0;
             this.Dinvoicedate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.Dinvoicedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -451,7 +446,7 @@ namespace QUADEDOR.Mda
             this.Dinvoicedate.Size = new System.Drawing.Size(232, 27);
             this.Dinvoicedate.TabIndex = 32;
             this.Dinvoicedate.Tag = "False";
-            this.Dinvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.Dinvoicedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.Dinvoicedate.Visible = false;
             // 
             // dtOutDate
@@ -460,7 +455,7 @@ namespace QUADEDOR.Mda
             this.dtOutDate.ControlDataCol = "DOutDate";
             this.dtOutDate.ControlLabel = "出库日期#";
             this.dtOutDate.DisplayOnly = false;
-            this.dtOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOutDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOutDate.ErroCode = 0;
             this.dtOutDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOutDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -475,7 +470,7 @@ namespace QUADEDOR.Mda
             this.dtOutDate.Size = new System.Drawing.Size(232, 27);
             this.dtOutDate.TabIndex = 30;
             this.dtOutDate.Tag = "False";
-            this.dtOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOutDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtOutDate.Visible = false;
             // 
             // txtModelTypeID
@@ -485,7 +480,7 @@ namespace QUADEDOR.Mda
             this.txtModelTypeID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtModelTypeID.ControlLabel = "技术参数表ID#";
             this.txtModelTypeID.DisplayOnly = false;
-            this.txtModelTypeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtModelTypeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtModelTypeID.ErroCode = 0;
             this.txtModelTypeID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtModelTypeID.LabelWidth = 100;
@@ -512,7 +507,7 @@ namespace QUADEDOR.Mda
             this.txtCreditAcct.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreditAcct.ControlLabel = "订单信用帐户#";
             this.txtCreditAcct.DisplayOnly = false;
-            this.txtCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreditAcct.ErroCode = 0;
             this.txtCreditAcct.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreditAcct.LabelWidth = 100;
@@ -539,7 +534,7 @@ namespace QUADEDOR.Mda
             this.txtModelType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtModelType.ControlLabel = "公告车型#";
             this.txtModelType.DisplayOnly = false;
-            this.txtModelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtModelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtModelType.ErroCode = 0;
             this.txtModelType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtModelType.LabelWidth = 100;
@@ -566,7 +561,7 @@ namespace QUADEDOR.Mda
             this.txtOutBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOutBill.ControlLabel = "出库单号#";
             this.txtOutBill.DisplayOnly = false;
-            this.txtOutBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtOutBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOutBill.ErroCode = 0;
             this.txtOutBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOutBill.LabelWidth = 100;
@@ -593,7 +588,7 @@ namespace QUADEDOR.Mda
             this.txtRetailProductid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRetailProductid.ControlLabel = "最终零售产品ID＃";
             this.txtRetailProductid.DisplayOnly = false;
-            this.txtRetailProductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtRetailProductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRetailProductid.ErroCode = 0;
             this.txtRetailProductid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRetailProductid.LabelWidth = 100;
@@ -620,7 +615,7 @@ namespace QUADEDOR.Mda
             this.txtRetailEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRetailEngine.ControlLabel = "最终零售发动机号#";
             this.txtRetailEngine.DisplayOnly = false;
-            this.txtRetailEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtRetailEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRetailEngine.ErroCode = 0;
             this.txtRetailEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRetailEngine.LabelWidth = 100;
@@ -647,7 +642,7 @@ namespace QUADEDOR.Mda
             this.qsVin.ControlDataCol = "VRetailVin|VRetailVin";
             this.qsVin.ControlLabel = "最终零售VIN码＃";
             this.qsVin.DisplayOnly = false;
-            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVin.ErroCode = 0;
             this.qsVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVin.IsShowError = true;
@@ -664,7 +659,7 @@ namespace QUADEDOR.Mda
             this.qsVin.SubordinateLength = 0;
             this.qsVin.TabIndex = 24;
             this.qsVin.Tag = "True";
-            this.qsVin.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.qsVin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dateTimeControl1
             // 
@@ -672,7 +667,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.ControlDataCol = "DTSTAMP";
             this.dateTimeControl1.ControlLabel = "DTSTAMP";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -688,7 +683,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.TabIndex = 23;
             this.dateTimeControl1.TabStop = false;
             this.dateTimeControl1.Tag = "False";
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // cb_saler
@@ -701,7 +696,7 @@ namespace QUADEDOR.Mda
             this.cb_saler.ControlLabel = "userLabel1";
             this.cb_saler.DisplayOnly = false;
             this.cb_saler.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_saler.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cb_saler.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_saler.ErroCode = 0;
             this.cb_saler.LabelWidth = 100;
             this.cb_saler.LanguageColumn = "name";
@@ -714,7 +709,7 @@ namespace QUADEDOR.Mda
             this.cb_saler.Size = new System.Drawing.Size(232, 27);
             this.cb_saler.TabIndex = 21;
             this.cb_saler.Tag = "True";
-            this.cb_saler.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.cb_saler.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtStop
             // 
@@ -722,7 +717,7 @@ namespace QUADEDOR.Mda
             this.dtStop.ControlDataCol = "DStopDate";
             this.dtStop.ControlLabel = "DStopDate";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -738,7 +733,7 @@ namespace QUADEDOR.Mda
             this.dtStop.TabIndex = 20;
             this.dtStop.TabStop = false;
             this.dtStop.Tag = "True";
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbStop
             // 
@@ -746,7 +741,7 @@ namespace QUADEDOR.Mda
             this.cbStop.ControlDataCol = "VStopFlag";
             this.cbStop.ControlLabel = "VStopFlag";
             this.cbStop.DisplayOnly = false;
-            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cbStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStop.Enabled = false;
             this.cbStop.ErroCode = 0;
             this.cbStop.LabelLeft = true;
@@ -760,7 +755,7 @@ namespace QUADEDOR.Mda
             this.cbStop.TabIndex = 19;
             this.cbStop.TabStop = false;
             this.cbStop.Tag = "True";
-            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.cbStop.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.cbStop.ItemClicked += new System.EventHandler(this.cbStop_ItemClicked);
             // 
             // cbAgentClass1
@@ -769,7 +764,7 @@ namespace QUADEDOR.Mda
             this.cbAgentClass1.ControlDataCol = "VAgentClass1";
             this.cbAgentClass1.ControlLabel = "VAgentClass1";
             this.cbAgentClass1.DisplayOnly = false;
-            this.cbAgentClass1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbAgentClass1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbAgentClass1.ErroCode = 0;
             this.cbAgentClass1.LabelLeft = true;
             this.cbAgentClass1.LabelWidth = 100;
@@ -781,7 +776,7 @@ namespace QUADEDOR.Mda
             this.cbAgentClass1.Size = new System.Drawing.Size(120, 27);
             this.cbAgentClass1.TabIndex = 17;
             this.cbAgentClass1.Tag = "False";
-            this.cbAgentClass1.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.cbAgentClass1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.cbAgentClass1.Visible = false;
             // 
             // txtColor
@@ -791,7 +786,7 @@ namespace QUADEDOR.Mda
             this.txtColor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtColor.ControlLabel = "VColor";
             this.txtColor.DisplayOnly = false;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColor.ErroCode = 0;
             this.txtColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtColor.LabelWidth = 100;
@@ -818,7 +813,7 @@ namespace QUADEDOR.Mda
             this.txtContractCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtContractCode.ControlLabel = "VContractCode";
             this.txtContractCode.DisplayOnly = false;
-            this.txtContractCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtContractCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtContractCode.ErroCode = 0;
             this.txtContractCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtContractCode.LabelWidth = 100;
@@ -844,7 +839,7 @@ namespace QUADEDOR.Mda
             this.txtVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleType.ControlLabel = "VVehicleType";
             this.txtVehicleType.DisplayOnly = false;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleType.LabelWidth = 100;
@@ -871,7 +866,7 @@ namespace QUADEDOR.Mda
             this.txtBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchName.ControlLabel = "VBranchName";
             this.txtBranchName.DisplayOnly = false;
-            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBranchName.ErroCode = 0;
             this.txtBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBranchName.LabelWidth = 100;
@@ -898,7 +893,7 @@ namespace QUADEDOR.Mda
             this.txtDealerCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerCode.ControlLabel = "VDealerCode";
             this.txtDealerCode.DisplayOnly = false;
-            this.txtDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtDealerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDealerCode.ErroCode = 0;
             this.txtDealerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDealerCode.LabelWidth = 100;
@@ -925,7 +920,7 @@ namespace QUADEDOR.Mda
             this.numRetailAMT.ControlLabel = "NRetailAMT";
             this.numRetailAMT.DecimalPlaces = 2;
             this.numRetailAMT.DisplayOnly = false;
-            this.numRetailAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numRetailAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numRetailAMT.ErroCode = 0;
             this.numRetailAMT.LabelWidth = 100;
             this.numRetailAMT.LanguageColumn = "NRetailAMT";
@@ -948,7 +943,7 @@ namespace QUADEDOR.Mda
             this.numRetailAMT.Tag = "True";
             this.numRetailAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRetailAMT.ThousandSeparator = true;
-            this.numRetailAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numRetailAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numMileage
             // 
@@ -957,7 +952,7 @@ namespace QUADEDOR.Mda
             this.numMileage.ControlLabel = "NMileage";
             this.numMileage.DecimalPlaces = 0;
             this.numMileage.DisplayOnly = false;
-            this.numMileage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numMileage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numMileage.ErroCode = 0;
             this.numMileage.LabelWidth = 100;
             this.numMileage.LanguageColumn = "NMileage";
@@ -980,7 +975,7 @@ namespace QUADEDOR.Mda
             this.numMileage.Tag = "True";
             this.numMileage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numMileage.ThousandSeparator = true;
-            this.numMileage.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numMileage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPercentage
             // 
@@ -989,7 +984,7 @@ namespace QUADEDOR.Mda
             this.numPercentage.ControlLabel = "NPercent";
             this.numPercentage.DecimalPlaces = 2;
             this.numPercentage.DisplayOnly = false;
-            this.numPercentage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numPercentage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numPercentage.ErroCode = 0;
             this.numPercentage.LabelWidth = 100;
             this.numPercentage.LanguageColumn = "NPercent";
@@ -1012,7 +1007,7 @@ namespace QUADEDOR.Mda
             this.numPercentage.Tag = "True";
             this.numPercentage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPercentage.ThousandSeparator = false;
-            this.numPercentage.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numPercentage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtInvoiceCode
             // 
@@ -1021,7 +1016,7 @@ namespace QUADEDOR.Mda
             this.txtInvoiceCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceCode.ControlLabel = "VInvoiceCode";
             this.txtInvoiceCode.DisplayOnly = false;
-            this.txtInvoiceCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtInvoiceCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInvoiceCode.ErroCode = 0;
             this.txtInvoiceCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceCode.LabelWidth = 100;
@@ -1046,7 +1041,7 @@ namespace QUADEDOR.Mda
             this.dtLicenseDate.ControlDataCol = "DLicenseDate";
             this.dtLicenseDate.ControlLabel = "DLicenseDate";
             this.dtLicenseDate.DisplayOnly = false;
-            this.dtLicenseDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtLicenseDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtLicenseDate.ErroCode = 0;
             this.dtLicenseDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtLicenseDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1061,7 +1056,7 @@ namespace QUADEDOR.Mda
             this.dtLicenseDate.Size = new System.Drawing.Size(232, 27);
             this.dtLicenseDate.TabIndex = 6;
             this.dtLicenseDate.Tag = "True";
-            this.dtLicenseDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtLicenseDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtCreateDate
             // 
@@ -1069,7 +1064,7 @@ namespace QUADEDOR.Mda
             this.dtCreateDate.ControlDataCol = "DCreateDate";
             this.dtCreateDate.ControlLabel = "DCreateDate";
             this.dtCreateDate.DisplayOnly = false;
-            this.dtCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCreateDate.ErroCode = 0;
             this.dtCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1085,7 +1080,7 @@ namespace QUADEDOR.Mda
             this.dtCreateDate.TabIndex = 9;
             this.dtCreateDate.TabStop = false;
             this.dtCreateDate.Tag = "True";
-            this.dtCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtProduce
             // 
@@ -1093,7 +1088,7 @@ namespace QUADEDOR.Mda
             this.dtProduce.ControlDataCol = "DProduce";
             this.dtProduce.ControlLabel = "DProduce";
             this.dtProduce.DisplayOnly = false;
-            this.dtProduce.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dtProduce.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtProduce.ErroCode = 0;
             this.dtProduce.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtProduce.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1109,7 +1104,7 @@ namespace QUADEDOR.Mda
             this.dtProduce.TabIndex = 5;
             this.dtProduce.TabStop = false;
             this.dtProduce.Tag = "True";
-            this.dtProduce.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtProduce.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtLicenseTag
             // 
@@ -1118,7 +1113,7 @@ namespace QUADEDOR.Mda
             this.txtLicenseTag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLicenseTag.ControlLabel = "VLicenseTag";
             this.txtLicenseTag.DisplayOnly = false;
-            this.txtLicenseTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtLicenseTag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicenseTag.ErroCode = 0;
             this.txtLicenseTag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLicenseTag.LabelWidth = 100;
@@ -1144,7 +1139,7 @@ namespace QUADEDOR.Mda
             this.txtProductCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProductCode.ControlLabel = "VProductCode";
             this.txtProductCode.DisplayOnly = false;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductCode.LabelWidth = 100;
@@ -1171,7 +1166,7 @@ namespace QUADEDOR.Mda
             this.txtCert.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCert.ControlLabel = "VCert";
             this.txtCert.DisplayOnly = false;
-            this.txtCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCert.ErroCode = 0;
             this.txtCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCert.LabelWidth = 100;
@@ -1198,7 +1193,7 @@ namespace QUADEDOR.Mda
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "VEngineNO";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNO.LabelWidth = 100;
@@ -1225,7 +1220,7 @@ namespace QUADEDOR.Mda
             this.txtCustomerCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCustomerCode.ControlLabel = "VCustomerCode";
             this.txtCustomerCode.DisplayOnly = false;
-            this.txtCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtCustomerCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCustomerCode.ErroCode = 0;
             this.txtCustomerCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCustomerCode.LabelWidth = 100;
@@ -1252,7 +1247,7 @@ namespace QUADEDOR.Mda
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "Vin";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1282,7 +1277,7 @@ namespace QUADEDOR.Mda
             this.numNSeller.ControlLabel = "NSeller";
             this.numNSeller.DecimalPlaces = 2;
             this.numNSeller.DisplayOnly = false;
-            this.numNSeller.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSeller.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSeller.ErroCode = 0;
             this.numNSeller.LabelWidth = 100;
             this.numNSeller.LanguageColumn = "NSeller";
@@ -1305,7 +1300,7 @@ namespace QUADEDOR.Mda
             this.numNSeller.Tag = "False";
             this.numNSeller.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSeller.ThousandSeparator = false;
-            this.numNSeller.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSeller.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSeller.Visible = false;
             // 
             // numNOperator
@@ -1315,7 +1310,7 @@ namespace QUADEDOR.Mda
             this.numNOperator.ControlLabel = "NOperator";
             this.numNOperator.DecimalPlaces = 2;
             this.numNOperator.DisplayOnly = false;
-            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOperator.ErroCode = 0;
             this.numNOperator.LabelWidth = 100;
             this.numNOperator.LanguageColumn = "NOperator";
@@ -1338,7 +1333,7 @@ namespace QUADEDOR.Mda
             this.numNOperator.Tag = "False";
             this.numNOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOperator.ThousandSeparator = false;
-            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOperator.Visible = false;
             // 
             // numNBranchID
@@ -1348,7 +1343,7 @@ namespace QUADEDOR.Mda
             this.numNBranchID.ControlLabel = "NBranchID";
             this.numNBranchID.DecimalPlaces = 2;
             this.numNBranchID.DisplayOnly = false;
-            this.numNBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBranchID.ErroCode = 0;
             this.numNBranchID.LabelWidth = 100;
             this.numNBranchID.LanguageColumn = "NBranchID";
@@ -1371,7 +1366,7 @@ namespace QUADEDOR.Mda
             this.numNBranchID.Tag = "False";
             this.numNBranchID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBranchID.ThousandSeparator = false;
-            this.numNBranchID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBranchID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNBranchID.Visible = false;
             // 
             // numNWhID
@@ -1381,7 +1376,7 @@ namespace QUADEDOR.Mda
             this.numNWhID.ControlLabel = "NWhID";
             this.numNWhID.DecimalPlaces = 2;
             this.numNWhID.DisplayOnly = false;
-            this.numNWhID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNWhID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNWhID.ErroCode = 0;
             this.numNWhID.LabelWidth = 100;
             this.numNWhID.LanguageColumn = "NWhID";
@@ -1404,7 +1399,7 @@ namespace QUADEDOR.Mda
             this.numNWhID.Tag = "False";
             this.numNWhID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWhID.ThousandSeparator = false;
-            this.numNWhID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNWhID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNWhID.Visible = false;
             // 
             // numNDealerID
@@ -1414,7 +1409,7 @@ namespace QUADEDOR.Mda
             this.numNDealerID.ControlLabel = "NDealerID";
             this.numNDealerID.DecimalPlaces = 2;
             this.numNDealerID.DisplayOnly = false;
-            this.numNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDealerID.ErroCode = 0;
             this.numNDealerID.LabelWidth = 100;
             this.numNDealerID.LanguageColumn = "NDealerID";
@@ -1437,7 +1432,7 @@ namespace QUADEDOR.Mda
             this.numNDealerID.Tag = "False";
             this.numNDealerID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDealerID.ThousandSeparator = false;
-            this.numNDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDealerID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDealerID.Visible = false;
             // 
             // numNProductID
@@ -1447,7 +1442,7 @@ namespace QUADEDOR.Mda
             this.numNProductID.ControlLabel = "NProductID";
             this.numNProductID.DecimalPlaces = 2;
             this.numNProductID.DisplayOnly = false;
-            this.numNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNProductID.ErroCode = 0;
             this.numNProductID.LabelWidth = 100;
             this.numNProductID.LanguageColumn = "NProductID";
@@ -1470,7 +1465,7 @@ namespace QUADEDOR.Mda
             this.numNProductID.Tag = "False";
             this.numNProductID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNProductID.ThousandSeparator = false;
-            this.numNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNProductID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNProductID.Visible = false;
             // 
             // numNCustomerID
@@ -1480,7 +1475,7 @@ namespace QUADEDOR.Mda
             this.numNCustomerID.ControlLabel = "NCustomerID";
             this.numNCustomerID.DecimalPlaces = 2;
             this.numNCustomerID.DisplayOnly = false;
-            this.numNCustomerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNCustomerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCustomerID.ErroCode = 0;
             this.numNCustomerID.LabelWidth = 100;
             this.numNCustomerID.LanguageColumn = "NCustomerID";
@@ -1503,7 +1498,7 @@ namespace QUADEDOR.Mda
             this.numNCustomerID.Tag = "False";
             this.numNCustomerID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCustomerID.ThousandSeparator = false;
-            this.numNCustomerID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCustomerID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCustomerID.Visible = false;
             // 
             // dtcDBuyDate
@@ -1512,7 +1507,7 @@ namespace QUADEDOR.Mda
             this.dtcDBuyDate.ControlDataCol = "DBuyDate";
             this.dtcDBuyDate.ControlLabel = "DBuyDate";
             this.dtcDBuyDate.DisplayOnly = false;
-            this.dtcDBuyDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDBuyDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDBuyDate.ErroCode = 0;
             this.dtcDBuyDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBuyDate.LabelWidth = 100;
@@ -1526,7 +1521,7 @@ namespace QUADEDOR.Mda
             this.dtcDBuyDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDBuyDate.TabIndex = 46;
             this.dtcDBuyDate.Tag = "False";
-            this.dtcDBuyDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDBuyDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDBuyDate.Visible = false;
             // 
             // numNCompanyID
@@ -1536,7 +1531,7 @@ namespace QUADEDOR.Mda
             this.numNCompanyID.ControlLabel = "NCompanyID";
             this.numNCompanyID.DecimalPlaces = 2;
             this.numNCompanyID.DisplayOnly = false;
-            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCompanyID.ErroCode = 0;
             this.numNCompanyID.LabelWidth = 100;
             this.numNCompanyID.LanguageColumn = "NCompanyID";
@@ -1559,7 +1554,7 @@ namespace QUADEDOR.Mda
             this.numNCompanyID.Tag = "False";
             this.numNCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyID.ThousandSeparator = false;
-            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyID.Visible = false;
             // 
             // numID
@@ -1569,7 +1564,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1592,7 +1587,7 @@ namespace QUADEDOR.Mda
             this.numID.Tag = "False";
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNVehicleClass
@@ -1602,7 +1597,7 @@ namespace QUADEDOR.Mda
             this.numNVehicleClass.ControlLabel = "NVehicleClass";
             this.numNVehicleClass.DecimalPlaces = 2;
             this.numNVehicleClass.DisplayOnly = false;
-            this.numNVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVehicleClass.ErroCode = 0;
             this.numNVehicleClass.LabelWidth = 100;
             this.numNVehicleClass.LanguageColumn = "NVehicleClass";
@@ -1625,7 +1620,7 @@ namespace QUADEDOR.Mda
             this.numNVehicleClass.Tag = "False";
             this.numNVehicleClass.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVehicleClass.ThousandSeparator = false;
-            this.numNVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVehicleClass.Visible = false;
             // 
             // txtVCreateDate
@@ -1635,7 +1630,7 @@ namespace QUADEDOR.Mda
             this.txtVCreateDate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCreateDate.ControlLabel = "VCreateDate";
             this.txtVCreateDate.DisplayOnly = false;
-            this.txtVCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCreateDate.ErroCode = 0;
             this.txtVCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCreateDate.LabelWidth = 100;
@@ -1662,7 +1657,7 @@ namespace QUADEDOR.Mda
             this.txtVOrderType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOrderType.ControlLabel = "VOrderType";
             this.txtVOrderType.DisplayOnly = false;
-            this.txtVOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVOrderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOrderType.ErroCode = 0;
             this.txtVOrderType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOrderType.LabelWidth = 100;
@@ -1688,7 +1683,7 @@ namespace QUADEDOR.Mda
             this.dtcDDateofin.ControlDataCol = "DDateofin";
             this.dtcDDateofin.ControlLabel = "DDateofin";
             this.dtcDDateofin.DisplayOnly = false;
-            this.dtcDDateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDDateofin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDateofin.ErroCode = 0;
             this.dtcDDateofin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDateofin.LabelWidth = 100;
@@ -1702,7 +1697,7 @@ namespace QUADEDOR.Mda
             this.dtcDDateofin.Size = new System.Drawing.Size(170, 27);
             this.dtcDDateofin.TabIndex = 53;
             this.dtcDDateofin.Tag = "False";
-            this.dtcDDateofin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDateofin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDDateofin.Visible = false;
             // 
             // tapLinkMan
@@ -1747,7 +1742,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl2.ControlDataCol = "DTSTAMP";
             this.dateTimeControl2.ControlLabel = "DTSTAMP";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1762,7 +1757,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl2.Size = new System.Drawing.Size(232, 27);
             this.dateTimeControl2.TabIndex = 24;
             this.dateTimeControl2.TabStop = false;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // cb_linkMan
@@ -1775,7 +1770,7 @@ namespace QUADEDOR.Mda
             this.cb_linkMan.ControlLabel = "userLabel1";
             this.cb_linkMan.DisplayOnly = false;
             this.cb_linkMan.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_linkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cb_linkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_linkMan.ErroCode = 0;
             this.cb_linkMan.LabelWidth = 100;
             this.cb_linkMan.LanguageColumn = "VLinkManName";
@@ -1787,7 +1782,7 @@ namespace QUADEDOR.Mda
             this.cb_linkMan.SelectedIndex = -1;
             this.cb_linkMan.Size = new System.Drawing.Size(232, 27);
             this.cb_linkMan.TabIndex = 6;
-            this.cb_linkMan.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.cb_linkMan.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.cb_linkMan.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cb_linkMan_ComboxSelectChange);
             // 
             // cobProvince
@@ -1800,7 +1795,7 @@ namespace QUADEDOR.Mda
             this.cobProvince.ControlLabel = "Province";
             this.cobProvince.DisplayOnly = false;
             this.cobProvince.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProvince.ErroCode = 0;
             this.cobProvince.LabelWidth = 100;
             this.cobProvince.LanguageColumn = "NProvinceID";
@@ -1813,7 +1808,7 @@ namespace QUADEDOR.Mda
             this.cobProvince.Size = new System.Drawing.Size(209, 27);
             this.cobProvince.TabIndex = 5;
             this.cobProvince.TabStop = false;
-            this.cobProvince.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.cobProvince.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobCity
             // 
@@ -1825,7 +1820,7 @@ namespace QUADEDOR.Mda
             this.cobCity.ControlLabel = "City";
             this.cobCity.DisplayOnly = false;
             this.cobCity.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.cobCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCity.ErroCode = 0;
             this.cobCity.LabelWidth = 100;
             this.cobCity.LanguageColumn = "NCityID";
@@ -1838,7 +1833,7 @@ namespace QUADEDOR.Mda
             this.cobCity.Size = new System.Drawing.Size(209, 27);
             this.cobCity.TabIndex = 4;
             this.cobCity.TabStop = false;
-            this.cobCity.validType = SOLRIFEN.UI.UserControls.ValidType.AllNoNull;
+            this.cobCity.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtAddress
             // 
@@ -1847,7 +1842,7 @@ namespace QUADEDOR.Mda
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAddress.ControlLabel = "VCustomerAddr";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddress.LabelWidth = 100;
@@ -1873,7 +1868,7 @@ namespace QUADEDOR.Mda
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "VMobile";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 100;
@@ -1899,7 +1894,7 @@ namespace QUADEDOR.Mda
             this.txtMail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMail.ControlLabel = "VPostNo";
             this.txtMail.DisplayOnly = false;
-            this.txtMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMail.ErroCode = 0;
             this.txtMail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMail.LabelWidth = 100;
@@ -1925,7 +1920,7 @@ namespace QUADEDOR.Mda
             this.txtNet.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNet.ControlLabel = "VWebAddress";
             this.txtNet.DisplayOnly = false;
-            this.txtNet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtNet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNet.ErroCode = 0;
             this.txtNet.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNet.LabelWidth = 100;
@@ -1951,7 +1946,7 @@ namespace QUADEDOR.Mda
             this.txtEmail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEmail.ControlLabel = "VEmail";
             this.txtEmail.DisplayOnly = false;
-            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEmail.ErroCode = 0;
             this.txtEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEmail.LabelWidth = 100;
@@ -1977,7 +1972,7 @@ namespace QUADEDOR.Mda
             this.txtFax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFax.ControlLabel = "VFaxNO";
             this.txtFax.DisplayOnly = false;
-            this.txtFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtFax.ErroCode = 0;
             this.txtFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFax.LabelWidth = 100;
@@ -2003,7 +1998,7 @@ namespace QUADEDOR.Mda
             this.txtTelphone.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTelphone.ControlLabel = "Tel";
             this.txtTelphone.DisplayOnly = false;
-            this.txtTelphone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrUpdate;
+            this.txtTelphone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTelphone.ErroCode = 0;
             this.txtTelphone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTelphone.LabelWidth = 100;

@@ -13,6 +13,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SYS03;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -271,7 +273,7 @@ namespace QUADEDOR.Mda
 
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
@@ -381,7 +383,7 @@ namespace QUADEDOR.Mda
             SetValueToUserControl();
             // For this customer group a dealer flagged "1" by the query cannot add vehicles; any
             // other value keeps Add enabled.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Pritero && isDealer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isDealer)
             {
                 string IsSalesSys = GetInformationByQueryID(21303704, new string[] { dealerId.ToString() });
                 if (IsSalesSys == "1")
@@ -509,7 +511,7 @@ namespace QUADEDOR.Mda
         {
             // Writing requires the vehicle group to be in lookup state, i.e. a saved record is
             // shown rather than one being edited.
-            if (gpMaintain.RecordState != ContainerState.lookup)
+            if (gpMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("9138"); //请先新增或查找车辆信息
                 return false;
@@ -562,7 +564,7 @@ namespace QUADEDOR.Mda
                 return false;
             }
 
-            if (commonCardInfo.cardType != CardType.VehicleCard)
+            if (commonCardInfo.cardType != CardType.VehicleCarCard)
             {
                 MessageBoxHelper.MessageBoxWarning("9291");//不是车辆卡
                 return false;
@@ -708,11 +710,11 @@ namespace QUADEDOR.Mda
             // built, otherwise only Exit is shown.
             if (_Vflag == "1")
             {
-                CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Exit, ToolButton.Sep };
+                CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Close, ToolButton.NoneQ };
             }
             else
             {
-                CommonButtons = new ToolButton[] { ToolButton.Exit, ToolButton.Sep };
+                CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.NoneQ };
             }
         }
 
@@ -734,7 +736,7 @@ namespace QUADEDOR.Mda
                     CancelModified();
                     break;
                 //退出
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     // Exit returns the close result so a cancelled close keeps the form open;
                     // other buttons always report handled.
                     return this.BeforeClose();
@@ -785,7 +787,7 @@ namespace QUADEDOR.Mda
 
             // If either group is merely browsing, both are reset together so they stay in the same
             // state.
-            if (gpMaintain.RecordState == ContainerState.browsing || gpLinkMan.RecordState == ContainerState.browsing)
+            if (gpMaintain.RecordState == ContainerState.NotModify || gpLinkMan.RecordState == ContainerState.NotModify)
             {
                 gpLinkMan.Reset();
                 gpMaintain.Reset();
@@ -809,12 +811,12 @@ namespace QUADEDOR.Mda
 
             if (IsStop == "1")
             {
-                txtVin.EditMode = ControlEditMode.TextBox;
+                txtVin.EditMode = ControlEditMode.AnyEdit;
                 txtVin.Enabled = false;
             }
             else
             {
-              txtVin.EditMode = ControlEditMode.TextBox;
+              txtVin.EditMode = ControlEditMode.AnyEdit;
               txtVin.Enabled = true;
 
             }
@@ -823,7 +825,7 @@ namespace QUADEDOR.Mda
 
             // This customer group clears attachment fields, sets the invoice date default and
             // hides card reading again after it was shown above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Other)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 fp.Clear();
                 hgz.Clear();
@@ -851,7 +853,7 @@ namespace QUADEDOR.Mda
 
             // Both groups must be in lookup state before a new record starts, so unsaved edits are
             // not discarded.
-            if (gpMaintain.RecordState != ContainerState.lookup || gpLinkMan.RecordState != ContainerState.lookup)
+            if (gpMaintain.RecordState != ContainerState.NotModify || gpLinkMan.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("9138"); //请先新增或查找车辆信息   
                 return;

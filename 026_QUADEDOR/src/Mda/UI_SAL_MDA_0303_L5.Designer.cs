@@ -93,7 +93,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerNametab2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vCustomerNametab2.ControlLabel = "userLabel1";
             this.tb_vCustomerNametab2.DisplayOnly = false;
-            this.tb_vCustomerNametab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vCustomerNametab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCustomerNametab2.ErroCode = 0;
             this.tb_vCustomerNametab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerNametab2.LabelWidth = 100;
@@ -119,7 +119,7 @@ namespace QUADEDOR.Mda
             this.tb_vCustomerCodetab2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vCustomerCodetab2.ControlLabel = "userLabel1";
             this.tb_vCustomerCodetab2.DisplayOnly = false;
-            this.tb_vCustomerCodetab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vCustomerCodetab2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vCustomerCodetab2.ErroCode = 0;
             this.tb_vCustomerCodetab2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vCustomerCodetab2.LabelWidth = 100;
@@ -145,7 +145,7 @@ namespace QUADEDOR.Mda
             this.txtvPrice.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvPrice.ControlLabel = "配置价格";
             this.txtvPrice.DisplayOnly = false;
-            this.txtvPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtvPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvPrice.ErroCode = 0;
             this.txtvPrice.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvPrice.LabelWidth = 100;

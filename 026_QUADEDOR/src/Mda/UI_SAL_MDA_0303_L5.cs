@@ -4,18 +4,14 @@ using System.ServiceModel;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.ToolService;
-using SOLRIFEN.UI.Resources;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.TDSService;
 using SOLRIFEN.UI.Common.TDS;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Common.Resources;
 
 namespace QUADEDOR.Mda
 {
@@ -117,7 +113,7 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.RetrieveSettleList();
                     break;
 
@@ -138,7 +134,7 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
       
-            this.CommonButtons = new ToolButton[] { ToolButton.Query,ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Close };
         }
 
          

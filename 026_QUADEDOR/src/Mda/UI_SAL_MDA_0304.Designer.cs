@@ -62,7 +62,7 @@ namespace QUADEDOR.Mda
 			// 
 			this.lab_show.ControlDataCol = "";
 			this.lab_show.ControlLabel = "";
-			this.lab_show.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Nomal;
+			this.lab_show.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.lab_show.ErroCode = 0;
 			this.lab_show.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lab_show.LanguageColumn = "";
@@ -71,7 +71,7 @@ namespace QUADEDOR.Mda
 			this.lab_show.Name = "lab_show";
 			this.lab_show.Size = new System.Drawing.Size(706, 30);
 			this.lab_show.TabIndex = 1;
-			this.lab_show.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.lab_show.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SAL_MDA_0304
 			// 

@@ -5,7 +5,6 @@ using System.ServiceModel;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Common.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
@@ -48,8 +47,8 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.save,ToolButton.insert,ToolButton.delete,
-                                                   ToolButton.update,ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] {ToolButton.Save,ToolButton.Insert,ToolButton.Delete,
+                                                   ToolButton.Modify,ToolButton.Close };
         }
 
         /// <summary>
@@ -64,10 +63,10 @@ namespace QUADEDOR.Mda
             // false.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.save:
+                case ToolButton.Save:
                     opResult = SaveDataExcel();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:

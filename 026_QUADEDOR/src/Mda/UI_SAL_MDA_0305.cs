@@ -9,7 +9,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.DataGridViewControl;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
@@ -135,10 +134,10 @@ namespace QUADEDOR.Mda
         {
             // The base template builds the toolbar from this list. Buttons left out here never
             // reach ToolStripItemClick.
-            CommonButtons = new ToolButton[] { ToolButton.RETRIEVE, 
-                ToolButton.SELECT_ALL, ToolButton.UNSELECT_ALL, 
-                ToolButton.SAVE, ToolButton.SUMMARY, 
-                ToolButton.HELP, ToolButton.EXIT };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, 
+                ToolButton.CheckAll, ToolButton.UncheckAll, 
+                ToolButton.Save, ToolButton.GroupCollect, 
+                ToolButton.Help, ToolButton.Close };
         }
 
         /// <summary>
@@ -152,10 +151,10 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SELECT_ALL: result = this.DoCheckAll(); break;
-                case ToolButton.UNSELECT_ALL: result = this.DoUnCheckAll(); break;
-                case ToolButton.SAVE: result = this.DoSave(); break;
-                case ToolButton.RETRIEVE: result = this.DoRetrieve(); break;
+                case ToolButton.CheckAll: result = this.DoCheckAll(); break;
+                case ToolButton.UncheckAll: result = this.DoUnCheckAll(); break;
+                case ToolButton.Save: result = this.DoSave(); break;
+                case ToolButton.Refresh: result = this.DoRetrieve(); break;
             }
             return result;
         }
@@ -242,7 +241,7 @@ namespace QUADEDOR.Mda
                         BindingList<VehicleInfoDC> vehicleInfoList = TranslateStockOfDLRDCsIntoVehicleInfoDCs(selectedstockOfDlrList);
                         // The per-VIN sale check runs only for this customer group. Other groups
                         // save without it.
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Weltatro)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                         {
                             //检查车辆是否可售
                             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxyQueryTemplate = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())

@@ -86,7 +86,7 @@ namespace QUADEDOR.Mda
             this.cobLinkMan.ControlLabel = "userLabel1";
             this.cobLinkMan.DisplayOnly = false;
             this.cobLinkMan.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.cobLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobLinkMan.ErroCode = 0;
             this.cobLinkMan.LabelWidth = 100;
             this.cobLinkMan.LanguageColumn = "VLINKMANNAME";
@@ -98,7 +98,7 @@ namespace QUADEDOR.Mda
             this.cobLinkMan.SelectedIndex = -1;
             this.cobLinkMan.Size = new System.Drawing.Size(232, 27);
             this.cobLinkMan.TabIndex = 1;
-            this.cobLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSeller
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.Mda
             this.cobSeller.ControlLabel = "userLabel1";
             this.cobSeller.DisplayOnly = false;
             this.cobSeller.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSeller.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ;
+            this.cobSeller.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSeller.ErroCode = 0;
             this.cobSeller.LabelWidth = 100;
             this.cobSeller.LanguageColumn = "VTEXT";
@@ -122,7 +122,7 @@ namespace QUADEDOR.Mda
             this.cobSeller.SelectedIndex = -1;
             this.cobSeller.Size = new System.Drawing.Size(232, 27);
             this.cobSeller.TabIndex = 2;
-            this.cobSeller.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSeller.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0305
             // 

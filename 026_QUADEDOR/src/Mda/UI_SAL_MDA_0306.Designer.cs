@@ -28,15 +28,15 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void InitializeComponent()
         {
-            this.qsArea = new QUADEDOR.UserControls.QuickSelect();
-            this.qsDealer = new QUADEDOR.UserControls.QuickSelect();
-            this.dtBeginSL = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtEndSL = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtBeginUpload = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtEndUpload = new QUADEDOR.UserControls.DateTimeControl();
+            this.qsArea = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dtBeginSL = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtEndSL = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtBeginUpload = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtEndUpload = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.txtVin = new QUADEDOR.UserControls.TextBoxControl();
-            this.rdoTransfer = new QUADEDOR.UserControls.RadioButtonControl();
-            this.cobSaleOffice = new QUADEDOR.UserControls.ComboBoxControl();
+            this.rdoTransfer = new SOLRIFEN.UI.UserControls.RadioButtonControl();
+            this.cobSaleOffice = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.pnlLayout.SuspendLayout();
             this.tabLayout.SuspendLayout();
             this.tapBM.SuspendLayout();
@@ -90,7 +90,7 @@ namespace QUADEDOR.Mda
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "[区域]";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.Mda
             this.qsArea.Size = new System.Drawing.Size(357, 27);
             this.qsArea.SubordinateLength = 150;
             this.qsArea.TabIndex = 1;
-            this.qsArea.validType = QUADEDOR.Common.ValidType.None;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDealer
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "[经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.Size = new System.Drawing.Size(356, 27);
             this.qsDealer.SubordinateLength = 150;
             this.qsDealer.TabIndex = 2;
-            this.qsDealer.validType = QUADEDOR.Common.ValidType.None;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtBeginSL
             // 
@@ -138,7 +138,7 @@ namespace QUADEDOR.Mda
             this.dtBeginSL.ControlLabel = "[零售日期]";
             this.dtBeginSL.CustomFormat = "";
             this.dtBeginSL.DisplayOnly = false;
-            this.dtBeginSL.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dtBeginSL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginSL.ErroCode = 0;
             this.dtBeginSL.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginSL.LabelWidth = 100;
@@ -151,7 +151,7 @@ namespace QUADEDOR.Mda
             this.dtBeginSL.ShowUpDown = false;
             this.dtBeginSL.Size = new System.Drawing.Size(200, 27);
             this.dtBeginSL.TabIndex = 3;
-            this.dtBeginSL.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtBeginSL.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndSL
             // 
@@ -160,7 +160,7 @@ namespace QUADEDOR.Mda
             this.dtEndSL.ControlLabel = "-";
             this.dtEndSL.CustomFormat = "";
             this.dtEndSL.DisplayOnly = false;
-            this.dtEndSL.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dtEndSL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndSL.ErroCode = 0;
             this.dtEndSL.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndSL.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.Mda
             this.dtEndSL.ShowUpDown = false;
             this.dtEndSL.Size = new System.Drawing.Size(200, 27);
             this.dtEndSL.TabIndex = 4;
-            this.dtEndSL.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtEndSL.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBeginUpload
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.Mda
             this.dtBeginUpload.ControlLabel = "[上传日期]";
             this.dtBeginUpload.CustomFormat = "";
             this.dtBeginUpload.DisplayOnly = false;
-            this.dtBeginUpload.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dtBeginUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginUpload.ErroCode = 0;
             this.dtBeginUpload.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginUpload.LabelWidth = 100;
@@ -195,7 +195,7 @@ namespace QUADEDOR.Mda
             this.dtBeginUpload.ShowUpDown = false;
             this.dtBeginUpload.Size = new System.Drawing.Size(200, 27);
             this.dtBeginUpload.TabIndex = 5;
-            this.dtBeginUpload.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtBeginUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndUpload
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Mda
             this.dtEndUpload.ControlLabel = "-";
             this.dtEndUpload.CustomFormat = "";
             this.dtEndUpload.DisplayOnly = false;
-            this.dtEndUpload.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.dtEndUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndUpload.ErroCode = 0;
             this.dtEndUpload.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndUpload.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.Mda
             this.dtEndUpload.ShowUpDown = false;
             this.dtEndUpload.Size = new System.Drawing.Size(200, 27);
             this.dtEndUpload.TabIndex = 6;
-            this.dtEndUpload.validType = QUADEDOR.Common.ValidType.DateTime;
+            this.dtEndUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVin
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.Mda
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "[VIN码]";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Mda
             this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVin.validType = QUADEDOR.Common.ValidType.None;
+            this.txtVin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rdoTransfer
             // 
@@ -252,7 +252,7 @@ namespace QUADEDOR.Mda
             this.rdoTransfer.ControlDataCol = "";
             this.rdoTransfer.ControlLabel = "[传输标识]";
             this.rdoTransfer.DisplayOnly = false;
-            this.rdoTransfer.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.rdoTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rdoTransfer.ErroCode = 0;
             this.rdoTransfer.ItemLanguagecode1 = "";
             this.rdoTransfer.ItemLanguagecode2 = "";
@@ -269,7 +269,7 @@ namespace QUADEDOR.Mda
             this.rdoTransfer.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rdoTransfer.Size = new System.Drawing.Size(292, 28);
             this.rdoTransfer.TabIndex = 8;
-            this.rdoTransfer.validType = QUADEDOR.Common.ValidType.None;
+            this.rdoTransfer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSaleOffice
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.Mda
             this.cobSaleOffice.ControlLabel = "销售总部";
             this.cobSaleOffice.DisplayOnly = false;
             this.cobSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleOffice.EditMode = QUADEDOR.Common.ControlEditMode.Add;
+            this.cobSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleOffice.ErroCode = 0;
             this.cobSaleOffice.LabelWidth = 100;
             this.cobSaleOffice.LanguageColumn = "";
@@ -293,7 +293,7 @@ namespace QUADEDOR.Mda
             this.cobSaleOffice.SelectedIndex = -1;
             this.cobSaleOffice.Size = new System.Drawing.Size(173, 27);
             this.cobSaleOffice.TabIndex = 9;
-            this.cobSaleOffice.validType = QUADEDOR.Common.ValidType.None;
+            this.cobSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobSaleOffice.Visible = false;
             // 
             // UI_SAL_MDA_0306
@@ -316,14 +316,14 @@ namespace QUADEDOR.Mda
 
         #endregion
 
-        private QUADEDOR.UserControls.QuickSelect qsDealer;
-        private QUADEDOR.UserControls.QuickSelect qsArea;
-        private UserControls.TextBoxControl txtVin;
-        private UserControls.DateTimeControl dtBeginUpload;
-        private UserControls.DateTimeControl dtEndUpload;
-        private UserControls.DateTimeControl dtBeginSL;
-        private UserControls.DateTimeControl dtEndSL;
-        private UserControls.RadioButtonControl rdoTransfer;
-        private UserControls.ComboBoxControl cobSaleOffice;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsDealer;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsArea;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtVin;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtBeginUpload;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtEndUpload;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtBeginSL;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtEndSL;
+        private SOLRIFEN.UI.UserControls.RadioButtonControl rdoTransfer;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobSaleOffice;
     }
 }

@@ -5,17 +5,22 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
-using QUADEDOR.Common.Validater;
 using QUADEDOR.Global;
-using QUADEDOR.Json;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.MasterDataSVCProxy;
-using QUADEDOR.Proxy.OutPutTaxpayerProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Global;
+using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using TipControlSoruce = SOLRIFEN.UI.Common.TipControlSoruce;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
 
 namespace QUADEDOR.Mda
@@ -49,10 +54,10 @@ namespace QUADEDOR.Mda
             this.Load += new System.EventHandler(UI_SAL_MDA_0306_Load);
             // Both ranges default to the whole of today, from the start of the day to the end of
             // the day.
-            this.dtBeginSL.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin); //零售开始
-            this.dtEndSL.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);     //零售结束
-            this.dtBeginUpload.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);  //上传开始
-            this.dtEndUpload.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);  //上传结束
+            this.dtBeginSL.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin); //零售开始
+            this.dtEndSL.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);     //零售结束
+            this.dtBeginUpload.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);  //上传开始
+            this.dtEndUpload.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);  //上传结束
 
             #endregion
         }

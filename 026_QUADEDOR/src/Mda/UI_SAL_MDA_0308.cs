@@ -15,10 +15,9 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Config;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.UserControls.TDS;
 using QUADEDOR.Mda.SalMaster;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -155,7 +154,7 @@ namespace QUADEDOR.Mda
             this.qsNSalOrgQ.ControlDataCol = "|";
             this.qsNSalOrgQ.ControlLabel = "商代处";
             this.qsNSalOrgQ.DisplayOnly = false;
-            this.qsNSalOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNSalOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalOrgQ.ErroCode = 0;
             this.qsNSalOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalOrgQ.IsShowError = true;
@@ -180,7 +179,7 @@ namespace QUADEDOR.Mda
             this.dtVDateQ.ControlLabel = "年月";
             this.dtVDateQ.CustomFormat = "yyyy/MM";
             this.dtVDateQ.DisplayOnly = false;
-            this.dtVDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtVDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVDateQ.ErroCode = 0;
             this.dtVDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVDateQ.LabelWidth = 100;
@@ -193,7 +192,7 @@ namespace QUADEDOR.Mda
             this.dtVDateQ.ShowUpDown = false;
             this.dtVDateQ.Size = new System.Drawing.Size(232, 27);
             this.dtVDateQ.TabIndex = 2;
-            this.dtVDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBillNo
             // 
@@ -202,7 +201,7 @@ namespace QUADEDOR.Mda
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "VBillNo";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -228,7 +227,7 @@ namespace QUADEDOR.Mda
             this.qsNSalorg.ControlDataCol = "NSalorg|VSalorgName|VSalorgCode";
             this.qsNSalorg.ControlLabel = "NSalorg";
             this.qsNSalorg.DisplayOnly = false;
-            this.qsNSalorg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNSalorg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalorg.ErroCode = 0;
             this.qsNSalorg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalorg.IsShowError = true;
@@ -253,7 +252,7 @@ namespace QUADEDOR.Mda
             this.qsNOperatorId.ControlDataCol = "NOperatorId|VOperatorName|VOperatorCode";
             this.qsNOperatorId.ControlLabel = "NOperatorId";
             this.qsNOperatorId.DisplayOnly = false;
-            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorId.ErroCode = 0;
             this.qsNOperatorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorId.IsShowError = true;
@@ -278,7 +277,7 @@ namespace QUADEDOR.Mda
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "DOperateDate";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -292,7 +291,7 @@ namespace QUADEDOR.Mda
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 5;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -301,7 +300,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -323,7 +322,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 6;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtDTStamp
@@ -332,7 +331,7 @@ namespace QUADEDOR.Mda
             this.dtDTStamp.ControlDataCol = "DTStamp";
             this.dtDTStamp.ControlLabel = "DTStamp";
             this.dtDTStamp.DisplayOnly = false;
-            this.dtDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDTStamp.ErroCode = 0;
             this.dtDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDTStamp.LabelWidth = 100;
@@ -345,7 +344,7 @@ namespace QUADEDOR.Mda
             this.dtDTStamp.ShowUpDown = false;
             this.dtDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtDTStamp.TabIndex = 7;
-            this.dtDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTStamp.Visible = false;
             // 
             // dtVDate
@@ -355,7 +354,7 @@ namespace QUADEDOR.Mda
             this.dtVDate.ControlLabel = "VDate";
             this.dtVDate.CustomFormat = "yyyy/MM";
             this.dtVDate.DisplayOnly = false;
-            this.dtVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVDate.ErroCode = 0;
             this.dtVDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVDate.LabelWidth = 100;
@@ -368,7 +367,7 @@ namespace QUADEDOR.Mda
             this.dtVDate.ShowUpDown = false;
             this.dtVDate.Size = new System.Drawing.Size(232, 27);
             this.dtVDate.TabIndex = 8;
-            this.dtVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -380,7 +379,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.ControlLabel = "VFinishState";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -466,7 +465,7 @@ namespace QUADEDOR.Mda
             SlaveryKey = "ID";
             DoCodeMasterGrid = "DO_LowerPriceBillC";
             ChildGridDOCode = "DO_LowerPriceBillD";
-            dtVDateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthNoneDate);
+            dtVDateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // Runs before the first search so the office pickers are already limited, or fixed,
             // for the logged-in user.
             SetUserDestiny();
@@ -502,13 +501,13 @@ namespace QUADEDOR.Mda
                               ToolButton.Cancel,
                               ToolButton.Save,
                               ToolButton.SubDelete,
-                              ToolButton.Retrieve,
+                              ToolButton.Refresh,
                               ToolButton.ExportToExcel,
                               ToolButton.Print,
-                              ToolButton.VoucherPrint,
-                              ToolButton.AuditList,
+                              ToolButton.Print,
+                              ToolButton.Log,
                               ToolButton.Help,
-                              ToolButton.ApproveStatus
+                              ToolButton.Check
                           };
             // These two entries reach ToolStripItemClick as indices outside the standard
             // ToolButton cases, where they are routed by number.
@@ -529,7 +528,7 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case ToolButton.Add:
@@ -567,7 +566,7 @@ namespace QUADEDOR.Mda
                     break;
                 case ToolButton.Print:
                     break;
-                case ToolButton.ApproveStatus:
+                case ToolButton.Check:
                     break;
                 default:
                     // Index 91 is the automatic or picked line add; 92 copies last month's prices.
@@ -652,8 +651,8 @@ namespace QUADEDOR.Mda
                     }
                     // Refused while the master or detail has unsaved changes, so the reload below
                     // cannot overwrite local edits.
-                    if (CurrentRowState != ContainerState.Browser
-                      || SlaveryRowState != ContainerState.Browser
+                    if (CurrentRowState != ContainerState.NotModify
+                      || SlaveryRowState != ContainerState.NotModify
                       || dgvChildMaintain.GetModifiedRows<QUADEDOR.Proxy.CreditSVCProxy.LowerPriceBillD>().Count > 0
                       )
                     {
@@ -684,8 +683,8 @@ namespace QUADEDOR.Mda
         private bool DoSubAdd()
         {
             var result = false;
-            if (CurrentRowState != ContainerState.Browser
-                    || SlaveryRowState != ContainerState.Browser)
+            if (CurrentRowState != ContainerState.NotModify
+                    || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return result;
@@ -911,8 +910,8 @@ namespace QUADEDOR.Mda
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             LowerPriceBillC dc = new LowerPriceBillC();
-            if (CurrentRowState != ContainerState.Browser //单据未保存
-                  || SlaveryRowState != ContainerState.Browser
+            if (CurrentRowState != ContainerState.NotModify //单据未保存
+                  || SlaveryRowState != ContainerState.NotModify
                   || dgvChildMaintain.GetModifiedRows<QUADEDOR.Proxy.CreditSVCProxy.LowerPriceBillD>().Count > 0
                   )
             {
@@ -1010,10 +1009,10 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetUserDestiny()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DepthDealer
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.OrdinaryDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DepthDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -1023,26 +1022,26 @@ namespace QUADEDOR.Mda
                 }
                 return;
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.EndUser)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 decimal nOperater = 0;
                 // A user who is not linked to a sales office is fixed to their own organisation in
                 // both the search and edit pickers. Otherwise both pickers list the offices under
                 // that organisation.
-                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nOperater) == false)
+                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(out nOperater) == false)
                 {
                     qsNSalOrgQ.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNSalOrgQ.EditMode = ControlEditMode.DisplayOnly;
+                    qsNSalOrgQ.EditMode = ControlEditMode.NoEdit;
                     qsNSalorg.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNSalorg.EditMode = ControlEditMode.DisplayOnly;
+                    qsNSalorg.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     qsNSalOrgQ.BindingSource("100881", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "NSalorg", "VSalorgName", "VSalorgCode");
-                    qsNSalOrgQ.EditMode = ControlEditMode.Modify;
+                    qsNSalOrgQ.EditMode = ControlEditMode.AnyEdit;
                     qsNSalorg.BindingSource("100881", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "NSalorg", "VSalorgName", "VSalorgCode");
-                    qsNSalorg.EditMode = ControlEditMode.Modify;
+                    qsNSalorg.EditMode = ControlEditMode.AnyEdit;
                 }
                 return;
             }

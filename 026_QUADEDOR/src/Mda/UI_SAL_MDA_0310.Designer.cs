@@ -175,7 +175,7 @@ namespace QUADEDOR.Mda
             this.dtcBeginDate.ControlDataCol = "";
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBeginDate.LabelWidth = 100;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Mda
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 1;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEndDate
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.Mda
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEndDate.LabelWidth = 0;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Mda
             this.dtcEndDate.ShowUpDown = false;
             this.dtcEndDate.Size = new System.Drawing.Size(132, 27);
             this.dtcEndDate.TabIndex = 2;
-            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -218,7 +218,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.ControlDataCol = "NDealerID|VDealerShortName|VDealerCode";
             this.qsDealer.ControlLabel = "userLabel1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.Size = new System.Drawing.Size(369, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 3;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbcBiilNO
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.Mda
             this.tbcBiilNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbcBiilNO.ControlLabel = "userLabel1";
             this.tbcBiilNO.DisplayOnly = false;
-            this.tbcBiilNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.tbcBiilNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbcBiilNO.ErroCode = 0;
             this.tbcBiilNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbcBiilNO.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.Mda
             this.cbcState.ControlLabel = "userLabel1";
             this.cbcState.DisplayOnly = false;
             this.cbcState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbcState.ErroCode = 0;
             this.cbcState.LabelWidth = 100;
             this.cbcState.LanguageColumn = "VFinishState";
@@ -283,7 +283,7 @@ namespace QUADEDOR.Mda
             this.cbcState.SelectedIndex = -1;
             this.cbcState.Size = new System.Drawing.Size(232, 27);
             this.cbcState.TabIndex = 5;
-            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numID
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -314,7 +314,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCompanyId
@@ -324,7 +324,7 @@ namespace QUADEDOR.Mda
             this.numNCompanyId.ControlLabel = "NCompanyId";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -346,7 +346,7 @@ namespace QUADEDOR.Mda
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // qsNDealerId
@@ -356,7 +356,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerId.ControlDataCol = "NDealerId|VDealerName|VDealerCode";
             this.qsNDealerId.ControlLabel = "NDealerId";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerId.SubordinateLength = 163;
             this.qsNDealerId.TabIndex = 2;
             this.qsNDealerId.TabStop = false;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNCustomerId
             // 
@@ -382,7 +382,7 @@ namespace QUADEDOR.Mda
             this.qsNCustomerId.ControlDataCol = "NCustomerId|vCustormerName|vCustormerCode";
             this.qsNCustomerId.ControlLabel = "NCustomerId";
             this.qsNCustomerId.DisplayOnly = false;
-            this.qsNCustomerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsNCustomerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCustomerId.ErroCode = 0;
             this.qsNCustomerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCustomerId.IsShowError = true;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Mda
             this.qsNCustomerId.SubordinateLength = 163;
             this.qsNCustomerId.TabIndex = 3;
             this.qsNCustomerId.TabStop = false;
-            this.qsNCustomerId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNCustomerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNCustomerId.Visible = false;
             // 
             // txtVBillno
@@ -409,7 +409,7 @@ namespace QUADEDOR.Mda
             this.txtVBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillno.ControlLabel = "VBillno";
             this.txtVBillno.DisplayOnly = false;
-            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillno.ErroCode = 0;
             this.txtVBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillno.LabelWidth = 100;
@@ -435,7 +435,7 @@ namespace QUADEDOR.Mda
             this.qsNProductid.ControlDataCol = "NProductid|VProductCode|VProductCode";
             this.qsNProductid.ControlLabel = "NProductid";
             this.qsNProductid.DisplayOnly = false;
-            this.qsNProductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNProductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProductid.ErroCode = 0;
             this.qsNProductid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductid.IsShowError = true;
@@ -452,7 +452,7 @@ namespace QUADEDOR.Mda
             this.qsNProductid.SubordinateLength = 0;
             this.qsNProductid.TabIndex = 5;
             this.qsNProductid.TabStop = false;
-            this.qsNProductid.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNProductid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVReason
             // 
@@ -461,7 +461,7 @@ namespace QUADEDOR.Mda
             this.txtVReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReason.ControlLabel = "VReason";
             this.txtVReason.DisplayOnly = false;
-            this.txtVReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.txtVReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReason.ErroCode = 0;
             this.txtVReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReason.LabelWidth = 100;
@@ -487,7 +487,7 @@ namespace QUADEDOR.Mda
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -513,7 +513,7 @@ namespace QUADEDOR.Mda
             this.qsNOperatorId.ControlDataCol = "NOperatorId|VOperatorName|VOperatorCode";
             this.qsNOperatorId.ControlLabel = "NOperatorId";
             this.qsNOperatorId.DisplayOnly = false;
-            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorId.ErroCode = 0;
             this.qsNOperatorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorId.IsShowError = true;
@@ -530,7 +530,7 @@ namespace QUADEDOR.Mda
             this.qsNOperatorId.SubordinateLength = 0;
             this.qsNOperatorId.TabIndex = 9;
             this.qsNOperatorId.TabStop = false;
-            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNOperatorId.Load += new System.EventHandler(this.qsNOperatorId_Load);
             // 
             // dtcDOperateDate
@@ -539,7 +539,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -553,7 +553,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 10;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -565,7 +565,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.ControlLabel = "VFinishState";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -578,7 +578,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 11;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox1
             // 
@@ -612,7 +612,7 @@ namespace QUADEDOR.Mda
             this.qsVVin.ControlDataCol = "VVin|VVin|VVin";
             this.qsVVin.ControlLabel = "VVin";
             this.qsVVin.DisplayOnly = false;
-            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVVin.ErroCode = 0;
             this.qsVVin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVin.IsShowError = true;
@@ -629,7 +629,7 @@ namespace QUADEDOR.Mda
             this.qsVVin.SubordinateLength = 0;
             this.qsVVin.TabIndex = 15;
             this.qsVVin.TabStop = false;
-            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVVin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox3
             // 
@@ -646,7 +646,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseOnly;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -659,7 +659,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 15;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // txtVCustormerName
@@ -669,7 +669,7 @@ namespace QUADEDOR.Mda
             this.txtVCustormerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustormerName.ControlLabel = "VCustormerName";
             this.txtVCustormerName.DisplayOnly = false;
-            this.txtVCustormerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.txtVCustormerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustormerName.ErroCode = 0;
             this.txtVCustormerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustormerName.LabelWidth = 100;

@@ -8,9 +8,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Forms;
-using QUADEDOR.Proxy.CommonSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda
 {
@@ -38,7 +38,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         public void MyInit()
         {
-            this.SelectedStyle = STStyle.MST;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";
             //获取用户登入信息            
             loginKey = GetLoginKey<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LoginKey>();
@@ -69,8 +69,8 @@ namespace QUADEDOR.Mda
             this.qsVVin.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsVVin_AfterSelectedData);
             // The default search range covers today from its first to its final moment.
             DateTime sysDate = GlobalClass.GetSysDate();
-            this.dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.First);
-            this.dtcEndDate.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Final);
+            this.dtcBeginDate.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
+            this.dtcEndDate.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
 
             this.Load += new EventHandler(UI_SAL_MDA_0310_Load);
 
@@ -87,17 +87,17 @@ namespace QUADEDOR.Mda
             // hidden.
             if (loginKey.Transcode == "UI_SAL_MDA_0310_SH")
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnAdd, false);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnDelete, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                
             }
             // In the base variant, staff can add but not delete here, and the remark box starts
             // disabled because remarks are written only in the "_SH" variant.
             if (loginKey.Transcode == "UI_SAL_MDA_0310")
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnAdd, true);
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnDelete, false);
-                this.txtVRemark.EditMode = ControlEditMode.Disable;
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
+                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
             }
 
             // The tab handler is attached on Load, after the constructor has set up the workflow
@@ -116,14 +116,14 @@ namespace QUADEDOR.Mda
             if (tabSTDP.SelectedIndex == 0)
             {
                 base.ShowWorkFlowBar = false;
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnTransCancel.ToString(), true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnTransClose.ToString(), true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnSend.ToString(), true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnRetrieve.ToString(), true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnReset.ToString(), true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel.ToString(), true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Close.ToString(), true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit.ToString(), true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh.ToString(), true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel.ToString(), true);
 
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnDelete, false);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnSave.ToString(), false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save.ToString(), false);
 
                
             }
@@ -131,14 +131,14 @@ namespace QUADEDOR.Mda
            else  if (tabSTDP.SelectedIndex == 1)
             {
                 base.ShowWorkFlowBar = true;
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnSave.ToString(), true);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnDelete, true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save.ToString(), true);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, true);
 
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnTransCancel.ToString(), false);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnTransClose.ToString(), false);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnSend.ToString(), false);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnRetrieve.ToString(), false);
-                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnReset.ToString(), false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel.ToString(), false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Close.ToString(), false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Submit.ToString(), false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh.ToString(), false);
+                base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel.ToString(), false);
 
               
             }
@@ -201,7 +201,7 @@ namespace QUADEDOR.Mda
                 // A workflow action from the maintain tab needs a saved record in Select state.
                 // Setting NeedContinue to false cancels the action, so an unsaved add or edit
                 // never enters the workflow.
-                if (this.CurrentRowState != ContainerState.Select)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     workFlowBar.NeedContinue = false;
                     return;
@@ -274,11 +274,11 @@ namespace QUADEDOR.Mda
                         {
                             if (_handMadeBill.VFinishState == "01")
                             {
-                                this.txtVRemark.EditMode = ControlEditMode.BrowseOnly;
+                                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
                             }
                             else
                             {
-                                this.txtVRemark.EditMode = ControlEditMode.Disable;
+                                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
                             }
                         }
 
@@ -339,17 +339,17 @@ namespace QUADEDOR.Mda
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.BtnAdd,
-                SOLRIFEN.UI.Common.ToolButton.BtnDelete,
-                SOLRIFEN.UI.Common.ToolButton.BtnRetrieve,
-                SOLRIFEN.UI.Common.ToolButton.BtnModify,
-                SOLRIFEN.UI.Common.ToolButton.BtnSave,
-                SOLRIFEN.UI.Common.ToolButton.BtnCancel,
-                SOLRIFEN.UI.Common.ToolButton.BtnDetail,
-                SOLRIFEN.UI.Common.ToolButton.BtnTransCancel,
-                SOLRIFEN.UI.Common.ToolButton.BtnTransClose,
-                SOLRIFEN.UI.Common.ToolButton.BtnSend,
-                SOLRIFEN.UI.Common.ToolButton.BtnReset
+                SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.Delete,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Browse,
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.Submit,
+                SOLRIFEN.UI.Common.ToolButton.Cancel
             };
 
         }
@@ -364,16 +364,16 @@ namespace QUADEDOR.Mda
             bool ret = true;
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.BtnRetrieve:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     ret = RetrieveData();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.BtnSave:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Save:
                     ret = SaveData();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.BtnDelete:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Delete:
                     ret = DeleteData();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.BtnAdd:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Add:
                     ret = AddData();
                     break;
                 default:
@@ -425,16 +425,16 @@ namespace QUADEDOR.Mda
                         {
                             if (TransCode == "UI_SAL_MDA_0310_SH")
                             {
-                                this.txtVRemark.EditMode = ControlEditMode.BrowseOnly;
+                                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
                             }
                             else
                             {
-                                this.txtVRemark.EditMode = ControlEditMode.Disable;
+                                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
                             }
                         }
                         else
                         {
-                            this.txtVRemark.EditMode = ControlEditMode.Disable;
+                            this.txtVRemark.EditMode = ControlEditMode.NoEdit;
                         }
                     }
                 }
@@ -550,22 +550,22 @@ namespace QUADEDOR.Mda
             // If no branch below matches, personDealer stays an empty object and vDealder keeps
             // its previous value. Its initial value "0" makes BindingSorceDealer change nothing.
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personDealer = new QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC();
-            if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Sal))
+            if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization))
             {
                 personDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 vDealder = "2";
             }
-            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.SalL))
+            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization))
             {
                 personDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 vDealder = "2";
             }
-            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.SalesChief))
+            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization))
             {
                 personDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 vDealder = "3";
             }
-            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Cm) || RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Management))
+            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization) || RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Group))
             {
                 vDealder = "1";
             }
@@ -584,9 +584,9 @@ namespace QUADEDOR.Mda
             if ("2".Equals(vDealder))
             {
                 this.qsDealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                this.qsDealer.EditMode = ControlEditMode.Disable;
+                this.qsDealer.EditMode = ControlEditMode.NoEdit;
                 this.qsNDealerId.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                this.qsNDealerId.EditMode = ControlEditMode.Disable;
+                this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
             }
             else if ("3".Equals(vDealder))
             {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 
-using QUADEDOR.Mda.Properties;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -55,13 +54,13 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] 
-            {ToolButton.buttonGetData,
-            ToolButton.buttonSave,
-            ToolButton.buttonAuditor,
-            ToolButton.buttonReject,
-            ToolButton.buttonCancel,
-            ToolButton.buttonClose,
-            SOLRIFEN.UI.Common.ToolButton.buttonOperationLog};
+            {ToolButton.Refresh,
+            ToolButton.Save,
+            ToolButton.Check,
+            ToolButton.Remove,
+            ToolButton.Cancel,
+            ToolButton.Close,
+            SOLRIFEN.UI.Common.ToolButton.Log};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -70,21 +69,21 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonGetData:
+                case ToolButton.Refresh:
                     this.GetDataSource();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blnReturn=this.DoSave();
                     break;
-                case ToolButton.buttonAuditor:
+                case ToolButton.Check:
                     break;
-                case ToolButton.buttonReject:
+                case ToolButton.Remove:
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     break;
-                case ToolButton.buttonOperationLog:
+                case ToolButton.Log:
                     break;
                 default:
                     break;

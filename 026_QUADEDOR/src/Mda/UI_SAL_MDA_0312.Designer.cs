@@ -134,7 +134,7 @@ namespace QUADEDOR.Mda
             this.qsNSalOrgQ.ControlDataCol = "|";
             this.qsNSalOrgQ.ControlLabel = "商代处";
             this.qsNSalOrgQ.DisplayOnly = false;
-            this.qsNSalOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSalOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSalOrgQ.ErroCode = 0;
             this.qsNSalOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalOrgQ.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.Mda
             this.dtVDateQ.ControlLabel = "年月";
             this.dtVDateQ.CustomFormat = "yyyy/MM";
             this.dtVDateQ.DisplayOnly = false;
-            this.dtVDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVDateQ.ErroCode = 0;
             this.dtVDateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVDateQ.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.Mda
             this.dtVDateQ.ShowUpDown = false;
             this.dtVDateQ.Size = new System.Drawing.Size(232, 27);
             this.dtVDateQ.TabIndex = 2;
-            this.dtVDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVDateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBillNo
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.Mda
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "VBillNo";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -207,7 +207,7 @@ namespace QUADEDOR.Mda
             this.qsNSalorg.ControlDataCol = "NSalorg|VSalorgName|VSalorgCode";
             this.qsNSalorg.ControlLabel = "NSalorg";
             this.qsNSalorg.DisplayOnly = false;
-            this.qsNSalorg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNSalorg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNSalorg.ErroCode = 0;
             this.qsNSalorg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSalorg.IsShowError = true;
@@ -233,7 +233,7 @@ namespace QUADEDOR.Mda
             this.qsNOperatorId.ControlDataCol = "NOperatorId|VOperatorName|VOperatorCode";
             this.qsNOperatorId.ControlLabel = "NOperatorId";
             this.qsNOperatorId.DisplayOnly = false;
-            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorId.ErroCode = 0;
             this.qsNOperatorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorId.IsShowError = true;
@@ -258,7 +258,7 @@ namespace QUADEDOR.Mda
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "DOperateDate";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -272,7 +272,7 @@ namespace QUADEDOR.Mda
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 5;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -281,7 +281,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -304,7 +304,7 @@ namespace QUADEDOR.Mda
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtDTStamp
@@ -313,7 +313,7 @@ namespace QUADEDOR.Mda
             this.dtDTStamp.ControlDataCol = "DTStamp";
             this.dtDTStamp.ControlLabel = "DTStamp";
             this.dtDTStamp.DisplayOnly = false;
-            this.dtDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDTStamp.ErroCode = 0;
             this.dtDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDTStamp.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Mda
             this.dtDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtDTStamp.TabIndex = 7;
             this.dtDTStamp.TabStop = false;
-            this.dtDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTStamp.Visible = false;
             // 
             // dtVDate
@@ -337,7 +337,7 @@ namespace QUADEDOR.Mda
             this.dtVDate.ControlLabel = "VDate";
             this.dtVDate.CustomFormat = "yyyy/MM";
             this.dtVDate.DisplayOnly = false;
-            this.dtVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVDate.ErroCode = 0;
             this.dtVDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVDate.LabelWidth = 100;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Mda
             this.dtVDate.Size = new System.Drawing.Size(232, 27);
             this.dtVDate.TabIndex = 8;
             this.dtVDate.TabStop = false;
-            this.dtVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFinishState
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda
             this.cobVFinishState.ControlLabel = "VFinishState";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";

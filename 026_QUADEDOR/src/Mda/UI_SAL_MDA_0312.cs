@@ -16,6 +16,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using LoginKey = QUADEDOR.Proxy.CreditSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -45,7 +46,7 @@ namespace QUADEDOR.Mda
             DoCodeMasterGrid = "DO_LowerPriceBillC";
             //GridView中的DO
             ChildGridDOCode = "DO_LowerPriceBillDConfirm";
-            dtVDateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtVDateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 
             SetUserDestiny();
 
@@ -61,10 +62,10 @@ namespace QUADEDOR.Mda
         #region 按钮事件
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.buttonRefresh, 
-                                 ToolButton.buttonExport,ToolButton.buttonFilter,
-                                 ToolButton.buttonSave,ToolButton.buttonDelete,ToolButton.buttonPrint,
-                                 ToolButton.buttonPreview,ToolButton.buttonExit,ToolButton.buttonCancel
+            this.CommonButtons = new ToolButton[] {ToolButton.Refresh, 
+                                 ToolButton.ExportToExcel,ToolButton.Filter,
+                                 ToolButton.Save,ToolButton.Delete,ToolButton.Print,
+                                 ToolButton.Preview,ToolButton.Close,ToolButton.Cancel
                                  };
             this.SelfDefineButtons = new string[][] { new string[] { "DoSubAdd" } };
         }
@@ -74,11 +75,11 @@ namespace QUADEDOR.Mda
             bool ret = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
 
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     if (flag == "0")
                     {
                         dgvMaster.ExportToExcel();
@@ -88,24 +89,24 @@ namespace QUADEDOR.Mda
                         dgvChildBrowse.ExportToExcel();
                     }
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DeleteSub();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Save only runs while the detail container is in Add or Edit state; in View
                     // state the button falls through and returns true without saving.
-                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Edit)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         return SaveDetailList();
                     }
                     break;
                 //无用
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     break;
 
-                case ToolButton.buttonFilter:
+                case ToolButton.Filter:
                     break;
 
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     break;
 
                 default:
@@ -322,7 +323,7 @@ namespace QUADEDOR.Mda
 
                     // State returns to View before rebinding, so DoSubAdd, which needs View state,
                     // is allowed again after a save.
-                    SlaveryRowState = ContainerState.View;
+                    SlaveryRowState = ContainerState.NotModify;
                     // CurrentRow is used here, so this throws if the maintain grid has no current
                     // row.
                     dgvChildMaintain.CurrentRow.Cells["NLowerPrice"].ReadOnly = true;
@@ -447,13 +448,13 @@ namespace QUADEDOR.Mda
         {
             // The user's business organization decides which org record is loaded: "B00" for DRM,
             // "B10" for DAR, "A10" for DDM. Any other organization leaves personOrgDealer null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DRM
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.DAR)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 #region DAR、DRM用户的情况
 
                 //DAR、DRM可以看到属于他们分公司的所有网点
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DRM)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -464,7 +465,7 @@ namespace QUADEDOR.Mda
                 }
                 #endregion
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DDM)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 #region DDM用户的情况
 
@@ -474,26 +475,26 @@ namespace QUADEDOR.Mda
                 // A DDM user with no sales office of their own is fixed to their dealer org in
                 // both the query box and the entry box. Otherwise the query box lists the offices
                 // under that org, and the entry box stays read-only.
-                if (!GlobalClassTDS.IsOperatorRelatingSaleOffice(ref opIdSaleOffice))
+                if (!GlobalClassTDS.IsOperatorRelatingSaleOffice(out opIdSaleOffice))
                 {
                     //查询条件商代处
                     qsNSalOrgQ.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    qsNSalOrgQ.EditMode = ControlEditMode.ReadOnly;
+                    qsNSalOrgQ.EditMode = ControlEditMode.NoEdit;
 
                     //录入内容商代处
                     this.qsNSalorg.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
-                    this.qsNSalorg.EditMode = ControlEditMode.ReadOnly;
+                    this.qsNSalorg.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
                     //查询条件商代处
                     qsNSalOrgQ.BindingSource("100881", new string[] {RunTimeInformation.Language,personOrgDealer.NOrgID.ToString()}, "NSalorg", "VSalorgName", "VSalorgCode");
-                    qsNSalOrgQ.EditMode = ControlEditMode.Edit;
+                    qsNSalOrgQ.EditMode = ControlEditMode.AnyEdit;
 
 
                     //录入内容商代处
                     qsNSalorg.BindingSource("100881", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "NSalorg", "VSalorgName", "VSalorgCode");
-                    qsNSalorg.EditMode = ControlEditMode.ReadOnly;
+                    qsNSalorg.EditMode = ControlEditMode.NoEdit;
                     
 
 
@@ -551,7 +552,7 @@ namespace QUADEDOR.Mda
 
             // Adding is refused while either the master or the detail container is being edited,
             // so unsaved edits are not mixed with new rows.
-            if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return ret;

@@ -214,9 +214,9 @@ namespace QUADEDOR.Mda
             //在通常情况下一个模块单元检索及关闭功能是不变的,其余可根据需求自定义。
 
             //如果只需要添加按钮， 可以通过基本工具按钮添加
-            CommonButtons = new ToolButton[]{ ToolButton.buttonClose,ToolButton.buttonDelete,ToolButton.buttonNew,
-                                                 ToolButton.buttonPrint, ToolButton.buttonRetrieve, ToolButton.buttonSave,                                     
-                                                 ToolButton.buttonFilterDlg, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[]{ ToolButton.Close,ToolButton.Delete,ToolButton.Add,
+                                                 ToolButton.Print, ToolButton.Refresh, ToolButton.Save,                                     
+                                                 ToolButton.Filter, ToolButton.Close };
         }
 
 
@@ -232,10 +232,10 @@ namespace QUADEDOR.Mda
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     this.SaveRecord();
                     break;               
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }
@@ -316,7 +316,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Control_View;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -332,7 +332,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.Size = new System.Drawing.Size(369, 27);
             this.qsNDealer.SubordinateLength = 163;
             this.qsNDealer.TabIndex = 5;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.AllowNone;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SAL_MDA_0313
             // 

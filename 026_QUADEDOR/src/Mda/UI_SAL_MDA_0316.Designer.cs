@@ -198,7 +198,7 @@ namespace QUADEDOR.Mda
             this.txtVDealerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerText.ControlLabel = "经销商名称1";
             this.txtVDealerText.DisplayOnly = false;
-            this.txtVDealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVDealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerText.ErroCode = 0;
             this.txtVDealerText.ForceLengthLimit = true;
             this.txtVDealerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Mda
             this.txtvRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvRemark.ControlLabel = "备注1";
             this.txtvRemark.DisplayOnly = false;
-            this.txtvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvRemark.ErroCode = 0;
             this.txtvRemark.ForceLengthLimit = true;
             this.txtvRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -250,7 +250,7 @@ namespace QUADEDOR.Mda
             this.qsVOperatorText.ControlDataCol = "nOperator|vOperatorText|vOperatorCode";
             this.qsVOperatorText.ControlLabel = "操作员1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -267,7 +267,7 @@ namespace QUADEDOR.Mda
             this.qsVOperatorText.SubordinateLength = 130;
             this.qsVOperatorText.TabIndex = 19;
             this.qsVOperatorText.TabStop = false;
-            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.CharNum;
+            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperateDate
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperateDate.ControlDataCol = "dOperate";
             this.dtcDOperateDate.ControlLabel = "操作日期1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -290,7 +290,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperateDate.Size = new System.Drawing.Size(264, 27);
             this.dtcDOperateDate.TabIndex = 20;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobvNetWorkType
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.Mda
             this.cobvNetWorkType.ControlLabel = "[*网络类型]";
             this.cobvNetWorkType.DisplayOnly = false;
             this.cobvNetWorkType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.cobvNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvNetWorkType.ErroCode = 0;
             this.cobvNetWorkType.LabelWidth = 80;
             this.cobvNetWorkType.LanguageColumn = "vNetWorkType";
@@ -314,7 +314,7 @@ namespace QUADEDOR.Mda
             this.cobvNetWorkType.SelectedIndex = -1;
             this.cobvNetWorkType.Size = new System.Drawing.Size(233, 27);
             this.cobvNetWorkType.TabIndex = 48;
-            this.cobvNetWorkType.validType = SOLRIFEN.UI.UserControls.ValidType.DESC;
+            this.cobvNetWorkType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobState
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.Mda
             this.cobState.ControlLabel = "[状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vState";
@@ -339,7 +339,7 @@ namespace QUADEDOR.Mda
             this.cobState.Size = new System.Drawing.Size(264, 27);
             this.cobState.TabIndex = 49;
             this.cobState.TabStop = false;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DESC;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvstateq
             // 
@@ -351,7 +351,7 @@ namespace QUADEDOR.Mda
             this.cobvstateq.ControlLabel = "[状态]";
             this.cobvstateq.DisplayOnly = false;
             this.cobvstateq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvstateq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.cobvstateq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvstateq.ErroCode = 0;
             this.cobvstateq.LabelWidth = 60;
             this.cobvstateq.LanguageColumn = "vState";
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda
             this.cobvstateq.SelectedIndex = -1;
             this.cobvstateq.Size = new System.Drawing.Size(213, 27);
             this.cobvstateq.TabIndex = 50;
-            this.cobvstateq.validType = SOLRIFEN.UI.UserControls.ValidType.DESC;
+            this.cobvstateq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsvCommit
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.Mda
             this.qsvCommit.ControlDataCol = "nCommitPsnID|vCommitPsnText|vCommitPsn";
             this.qsvCommit.ControlLabel = "提交人1";
             this.qsvCommit.DisplayOnly = false;
-            this.qsvCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsvCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvCommit.ErroCode = 0;
             this.qsvCommit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvCommit.IsShowError = true;
@@ -389,7 +389,7 @@ namespace QUADEDOR.Mda
             this.qsvCommit.SubordinateLength = 130;
             this.qsvCommit.TabIndex = 50;
             this.qsvCommit.TabStop = false;
-            this.qsvCommit.validType = SOLRIFEN.UI.UserControls.ValidType.CharNum;
+            this.qsvCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDCommit
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.Mda
             this.dtcDCommit.ControlDataCol = "dCommit";
             this.dtcDCommit.ControlLabel = "提交日期1";
             this.dtcDCommit.DisplayOnly = false;
-            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDCommit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDCommit.ErroCode = 0;
             this.dtcDCommit.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDCommit.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -412,7 +412,7 @@ namespace QUADEDOR.Mda
             this.dtcDCommit.Size = new System.Drawing.Size(264, 27);
             this.dtcDCommit.TabIndex = 51;
             this.dtcDCommit.TabStop = false;
-            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCommit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsvCompany
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.Mda
             this.qsvCompany.ControlDataCol = "nCompanyID|VCompanyText|vCompanyCode";
             this.qsvCompany.ControlLabel = "[*所属公司]";
             this.qsvCompany.DisplayOnly = false;
-            this.qsvCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsvCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsvCompany.ErroCode = 0;
             this.qsvCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvCompany.IsShowError = true;
@@ -437,7 +437,7 @@ namespace QUADEDOR.Mda
             this.qsvCompany.Size = new System.Drawing.Size(369, 27);
             this.qsvCompany.SubordinateLength = 163;
             this.qsvCompany.TabIndex = 52;
-            this.qsvCompany.validType = SOLRIFEN.UI.UserControls.ValidType.CharNum;
+            this.qsvCompany.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvDealer
             // 
@@ -446,7 +446,7 @@ namespace QUADEDOR.Mda
             this.txtvDealer.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvDealer.ControlLabel = "经销商代码1";
             this.txtvDealer.DisplayOnly = false;
-            this.txtvDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtvDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvDealer.ErroCode = 0;
             this.txtvDealer.ForceLengthLimit = true;
             this.txtvDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -473,7 +473,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceDealer.ControlDataCol = "NProvince|VProvinceText|VProvince";
             this.qsProvinceDealer.ControlLabel = "*省份1";
             this.qsProvinceDealer.DisplayOnly = true;
-            this.qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsProvinceDealer.ErroCode = 0;
             this.qsProvinceDealer.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.qsProvinceDealer.IsShowError = true;
@@ -490,7 +490,7 @@ namespace QUADEDOR.Mda
             this.qsProvinceDealer.SubordinateLength = 163;
             this.qsProvinceDealer.TabIndex = 55;
             this.qsProvinceDealer.Tag = "True";
-            this.qsProvinceDealer.validType = SOLRIFEN.UI.UserControls.ValidType.CharNum;
+            this.qsProvinceDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsvCnfm
             // 
@@ -499,7 +499,7 @@ namespace QUADEDOR.Mda
             this.qsvCnfm.ControlDataCol = "nConfirm|vConfirmText|vConfirm";
             this.qsvCnfm.ControlLabel = "确认人1";
             this.qsvCnfm.DisplayOnly = false;
-            this.qsvCnfm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsvCnfm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvCnfm.ErroCode = 0;
             this.qsvCnfm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvCnfm.IsShowError = true;
@@ -516,7 +516,7 @@ namespace QUADEDOR.Mda
             this.qsvCnfm.SubordinateLength = 130;
             this.qsvCnfm.TabIndex = 56;
             this.qsvCnfm.TabStop = false;
-            this.qsvCnfm.validType = SOLRIFEN.UI.UserControls.ValidType.CharNum;
+            this.qsvCnfm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcdConfirm
             // 
@@ -524,7 +524,7 @@ namespace QUADEDOR.Mda
             this.dtcdConfirm.ControlDataCol = "dConfirm";
             this.dtcdConfirm.ControlLabel = "确认日期1";
             this.dtcdConfirm.DisplayOnly = false;
-            this.dtcdConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcdConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdConfirm.ErroCode = 0;
             this.dtcdConfirm.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdConfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -539,7 +539,7 @@ namespace QUADEDOR.Mda
             this.dtcdConfirm.Size = new System.Drawing.Size(264, 27);
             this.dtcdConfirm.TabIndex = 57;
             this.dtcdConfirm.TabStop = false;
-            this.dtcdConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobvNetWorkTypeQ
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.Mda
             this.cobvNetWorkTypeQ.ControlLabel = "[网络类型]";
             this.cobvNetWorkTypeQ.DisplayOnly = false;
             this.cobvNetWorkTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvNetWorkTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.cobvNetWorkTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobvNetWorkTypeQ.ErroCode = 0;
             this.cobvNetWorkTypeQ.LabelWidth = 80;
             this.cobvNetWorkTypeQ.LanguageColumn = "vNetWorkType";
@@ -563,7 +563,7 @@ namespace QUADEDOR.Mda
             this.cobvNetWorkTypeQ.SelectedIndex = -1;
             this.cobvNetWorkTypeQ.Size = new System.Drawing.Size(233, 27);
             this.cobvNetWorkTypeQ.TabIndex = 51;
-            this.cobvNetWorkTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DESC;
+            this.cobvNetWorkTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsvCompanyQ
             // 
@@ -572,7 +572,7 @@ namespace QUADEDOR.Mda
             this.qsvCompanyQ.ControlDataCol = "nCompanyID|vCompanyText|vCompanyCode";
             this.qsvCompanyQ.ControlLabel = "[销售公司]";
             this.qsvCompanyQ.DisplayOnly = false;
-            this.qsvCompanyQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsvCompanyQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsvCompanyQ.ErroCode = 0;
             this.qsvCompanyQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvCompanyQ.IsShowError = true;
@@ -588,7 +588,7 @@ namespace QUADEDOR.Mda
             this.qsvCompanyQ.Size = new System.Drawing.Size(349, 27);
             this.qsvCompanyQ.SubordinateLength = 163;
             this.qsvCompanyQ.TabIndex = 53;
-            this.qsvCompanyQ.validType = SOLRIFEN.UI.UserControls.ValidType.CharNum;
+            this.qsvCompanyQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtSearch
             // 
@@ -613,7 +613,7 @@ namespace QUADEDOR.Mda
             this.txtvDealerQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvDealerQ.ControlLabel = "经销商代码1";
             this.txtvDealerQ.DisplayOnly = false;
-            this.txtvDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtvDealerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvDealerQ.ErroCode = 0;
             this.txtvDealerQ.ForceLengthLimit = true;
             this.txtvDealerQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -639,7 +639,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "tb_id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;

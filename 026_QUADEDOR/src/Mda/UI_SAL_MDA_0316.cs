@@ -13,6 +13,8 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Mda
 {
@@ -48,7 +50,7 @@ namespace QUADEDOR.Mda
             loginKey = this.GetLoginKey<Proxy.DealerSVCProxy.LoginKey>();
             this.loginkey = this.GetLoginKey<Proxy.QueryTemplate.LoginKey>();
             this.systLogin = this.GetLoginKey<Proxy.SystemSvcProxy.LoginKey>();
-            base.SelectedStyle = STStyle.STMM;
+            base.SelectedStyle = STStyle.STDP;
             base.PrimaryKey = "ID";
             base.HasRetrievePanel = true;
             this.Load += new EventHandler(UI_SAL_MDA_0316_Load);
@@ -71,19 +73,19 @@ namespace QUADEDOR.Mda
         
         protected override void GetButtons()
         {
-             this.CommonButtons = new ToolButton[] { ToolButton.buttonNew, 
-                                                                ToolButton.buttonModify, 
-                                                                ToolButton.buttonDelete,
-                                                                ToolButton.buttonCancel,
-                                                                ToolButton.buttonCopy,
-                                                                ToolButton.buttonSave,
-                                                                ToolButton.buttonRetrieve,
-                                                                ToolButton.buttonFirst,
-                                                                ToolButton.buttonPrevious,
-                                                                ToolButton.buttonNext,
-                                                                ToolButton.buttonLast,
-                                                                ToolButton.buttonField,
-                                                                ToolButton.buttonLangSet};
+             this.CommonButtons = new ToolButton[] { ToolButton.Add, 
+                                                                ToolButton.Modify, 
+                                                                ToolButton.Delete,
+                                                                ToolButton.Cancel,
+                                                                ToolButton.CopyRecord,
+                                                                ToolButton.Save,
+                                                                ToolButton.Refresh,
+                                                                ToolButton.FirstRecord,
+                                                                ToolButton.PrevRecord,
+                                                                ToolButton.NextRecord,
+                                                                ToolButton.LastRecord,
+                                                                ToolButton.Panel,
+                                                                ToolButton.MultiLanguage};
         }
         /// <summary>
         /// Copy and Cancel do nothing here; the result is returned to the base form.
@@ -93,25 +95,25 @@ namespace QUADEDOR.Mda
             bool blRet = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     this.InitAdd();
                     break;
-                case ToolButton.buttonLangSet:
+                case ToolButton.MultiLanguage:
                     this.MultiLanguageTextClick();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blRet = this.DoSave();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     blRet = this.DoRetrieve();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     blRet = this.DoDelete();
                     break;
-                case ToolButton.buttonCopy:
+                case ToolButton.CopyRecord:
 
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
 
                     break;
 
@@ -199,7 +201,7 @@ namespace QUADEDOR.Mda
                 {
                     // The service is only called when the container is not in MODIFY state; in
                     // MODIFY state nothing is sent and the method still returns true.
-                    if (this.CurrentRowState != ContainerState.MODIFY)
+                    if (this.CurrentRowState != ContainerState.Modify)
                     {
                         DealerApply tmp  = this.GetSingleDC<DealerApply>();
                         // ID 0 marks a new record, so company, operator and both timestamps are
@@ -284,8 +286,8 @@ namespace QUADEDOR.Mda
         private void BindingMySource()
         {
             // The search range defaults to the first through the last day of the current month.
-            DateTime nowDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
-            DateTime nextDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfMonth);
+            DateTime nowDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime nextDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             this.dtSearch.SetDefaultValue(nowDate, nextDate);
             //销售公司
             qsvCompany.BindingSource("102464", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString() }, "ncompanyid", "vlongtext", "vcompany");
@@ -332,7 +334,7 @@ namespace QUADEDOR.Mda
             this.workFlowBar.NeedContinue = true;
             // Workflow steps are refused with warning 20023 while a record is being added or
             // edited.
-            if (this.CurrentRowState != ContainerState.BROWSE)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -487,15 +489,15 @@ namespace QUADEDOR.Mda
         {
             if (bflag)
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Modify);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
             }
             else
             {
-                this.txtvRemark.EditMode = ControlEditMode.BROWSE;
-                this.txtVDealerText.EditMode = ControlEditMode.BROWSE;
-                this.qsProvinceDealer.EditMode = ControlEditMode.BROWSE;
-                this.cobvNetWorkType.EditMode = ControlEditMode.BROWSE;
-                this.qsvCompany.EditMode = ControlEditMode.BROWSE;
+                this.txtvRemark.EditMode = ControlEditMode.NoEdit;
+                this.txtVDealerText.EditMode = ControlEditMode.NoEdit;
+                this.qsProvinceDealer.EditMode = ControlEditMode.NoEdit;
+                this.cobvNetWorkType.EditMode = ControlEditMode.NoEdit;
+                this.qsvCompany.EditMode = ControlEditMode.NoEdit;
             }
         }
         #endregion 

@@ -11,10 +11,10 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using QUADEDOR.SVCCommon.Common;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -72,7 +72,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonSave, ToolButton.buttonAbandon, ToolButton.buttonQuery, ToolButton.buttonClose, ToolButton.buttonPrint};         
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close, ToolButton.Print};         
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace QUADEDOR.Mda
 
             // Add, save and delete are assumed to be routed by the STMM base to the private
             // methods above, which are not called from this file.
-            if (tabButton == ToolButton.buttonQuery)//查询
+            if (tabButton == ToolButton.Refresh)//查询
             {
                 ret=DoRetrieve();
             }
@@ -179,7 +179,7 @@ namespace QUADEDOR.Mda
             {
                 try
                 {
-                    if (this.CurrentRowState != ContainerState.View)
+                    if (this.CurrentRowState != ContainerState.NotModify)
                     {
                         DealerApply DealerUpdate = GetSingleDC<DealerApply>();
 
@@ -258,8 +258,8 @@ namespace QUADEDOR.Mda
         {
             // The default range runs from the first of the current month to the end of today. On
             // the 15th, for example, it covers the 1st through the 15th.
-            DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
-            DateTime now = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastOfDay);
+            DateTime sysDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            DateTime now = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dtSearch.SetDefaultValue(sysDate, now);
            
             qsvCompany.BindingSource("102464", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString() },
@@ -323,7 +323,7 @@ namespace QUADEDOR.Mda
             workFlowBar.NeedContinue = true;
             // Workflow moves are refused while an entry is being added or edited, so unsaved
             // changes are not mixed with a state change.
-            if (this.CurrentRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -457,19 +457,19 @@ namespace QUADEDOR.Mda
         {
             if (bflag)
             {
-                txtvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;//备注
-                txtVDealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;//经销商名称
-                qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;//省份
-                cobvNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;//网络类型
-                qsvCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;////所属公司
+                txtvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;//备注
+                txtVDealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;//经销商名称
+                qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;//省份
+                cobvNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;//网络类型
+                qsvCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;////所属公司
             }
             else
             {
-                txtvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;//备注
-                txtVDealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;//经销商名称
-                qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;//省份
-                cobvNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;//网络类型
-                qsvCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;//所属公司
+                txtvRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//备注
+                txtVDealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//经销商名称
+                qsProvinceDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//省份
+                cobvNetWorkType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//网络类型
+                qsvCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//所属公司
             }
         }
 

@@ -184,7 +184,7 @@ namespace QUADEDOR.Mda
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "[操作日期]";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.Mda
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(209, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Mda
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Mda
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(209, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSMRZStateQ
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.Mda
             this.cobSMRZStateQ.ControlLabel = "认证状态";
             this.cobSMRZStateQ.DisplayOnly = false;
             this.cobSMRZStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSMRZStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSMRZStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSMRZStateQ.ErroCode = 0;
             this.cobSMRZStateQ.LabelWidth = 100;
             this.cobSMRZStateQ.LanguageColumn = "VSMRZState";
@@ -273,7 +273,7 @@ namespace QUADEDOR.Mda
             this.cobVIdentityTypeOld.ControlLabel = "原证件类型";
             this.cobVIdentityTypeOld.DisplayOnly = false;
             this.cobVIdentityTypeOld.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVIdentityTypeOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVIdentityTypeOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVIdentityTypeOld.ErroCode = 0;
             this.cobVIdentityTypeOld.LabelWidth = 100;
             this.cobVIdentityTypeOld.LanguageColumn = "VIdentityTypeOld";
@@ -295,7 +295,7 @@ namespace QUADEDOR.Mda
             this.txtVCertificateNOOld.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCertificateNOOld.ControlLabel = "原证件号码";
             this.txtVCertificateNOOld.DisplayOnly = false;
-            this.txtVCertificateNOOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCertificateNOOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCertificateNOOld.ErroCode = 0;
             this.txtVCertificateNOOld.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCertificateNOOld.LabelWidth = 100;
@@ -321,7 +321,7 @@ namespace QUADEDOR.Mda
             this.qsNBranchID.ControlDataCol = "NBranchID|VBranchText|VBranch";
             this.qsNBranchID.ControlLabel = "网点";
             this.qsNBranchID.DisplayOnly = false;
-            this.qsNBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBranchID.ErroCode = 0;
             this.qsNBranchID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBranchID.IsShowError = true;
@@ -347,7 +347,7 @@ namespace QUADEDOR.Mda
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsNDealerID.ControlLabel = "经销商";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.Mda
             this.txtVMobileOld.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobileOld.ControlLabel = "原联系手机";
             this.txtVMobileOld.DisplayOnly = false;
-            this.txtVMobileOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVMobileOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobileOld.ErroCode = 0;
             this.txtVMobileOld.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobileOld.LabelWidth = 100;
@@ -399,7 +399,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerNameOld.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustomerNameOld.ControlLabel = "原客户名称";
             this.txtVCustomerNameOld.DisplayOnly = false;
-            this.txtVCustomerNameOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCustomerNameOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCustomerNameOld.ErroCode = 0;
             this.txtVCustomerNameOld.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustomerNameOld.LabelWidth = 100;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Mda
             this.qsVIN.ControlDataCol = "VVIN|VVIN|VVIN";
             this.qsVIN.ControlLabel = "*VIN码";
             this.qsVIN.DisplayOnly = false;
-            this.qsVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVIN.ErroCode = 0;
             this.qsVIN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVIN.IsShowError = true;
@@ -450,7 +450,7 @@ namespace QUADEDOR.Mda
             this.txtNCustomerIDOld.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNCustomerIDOld.ControlLabel = "原客户ID";
             this.txtNCustomerIDOld.DisplayOnly = false;
-            this.txtNCustomerIDOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNCustomerIDOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNCustomerIDOld.ErroCode = 0;
             this.txtNCustomerIDOld.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNCustomerIDOld.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.Mda
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Mda
             this.dtDTransfer.ControlDataCol = "DTransfer";
             this.dtDTransfer.ControlLabel = "过户日期";
             this.dtDTransfer.DisplayOnly = false;
-            this.dtDTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtDTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDTransfer.ErroCode = 0;
             this.dtDTransfer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDTransfer.LabelWidth = 60;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Mda
             this.dtDTransfer.ShowUpDown = false;
             this.dtDTransfer.Size = new System.Drawing.Size(156, 27);
             this.dtDTransfer.TabIndex = 13;
-            this.dtDTransfer.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDTransfer.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVEmail
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.Mda
             this.txtVEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEmail.ControlLabel = "电子邮箱";
             this.txtVEmail.DisplayOnly = false;
-            this.txtVEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVEmail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEmail.ErroCode = 0;
             this.txtVEmail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEmail.LabelWidth = 100;
@@ -576,7 +576,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustomerAddress.ControlLabel = "地址";
             this.txtVCustomerAddress.DisplayOnly = false;
-            this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCustomerAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerAddress.ErroCode = 0;
             this.txtVCustomerAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustomerAddress.LabelWidth = 100;
@@ -601,7 +601,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkmanMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkmanMobile.ControlLabel = "*联系人手机";
             this.txtVLinkmanMobile.DisplayOnly = false;
-            this.txtVLinkmanMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLinkmanMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkmanMobile.ErroCode = 0;
             this.txtVLinkmanMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkmanMobile.LabelWidth = 100;
@@ -626,7 +626,7 @@ namespace QUADEDOR.Mda
             this.txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobile.ControlLabel = "*联系手机";
             this.txtVMobile.DisplayOnly = false;
-            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMobile.ErroCode = 0;
             this.txtVMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobile.LabelWidth = 100;
@@ -651,7 +651,7 @@ namespace QUADEDOR.Mda
             this.txtVLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkman.ControlLabel = "*联系人";
             this.txtVLinkman.DisplayOnly = false;
-            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkman.ErroCode = 0;
             this.txtVLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkman.LabelWidth = 100;
@@ -679,7 +679,7 @@ namespace QUADEDOR.Mda
             this.cobVVocation.ControlLabel = "行业";
             this.cobVVocation.DisplayOnly = false;
             this.cobVVocation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVVocation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVocation.ErroCode = 0;
             this.cobVVocation.LabelWidth = 100;
             this.cobVVocation.LanguageColumn = "VVocation";
@@ -700,7 +700,7 @@ namespace QUADEDOR.Mda
             this.txtVLicenseplate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLicenseplate.ControlLabel = "车牌号";
             this.txtVLicenseplate.DisplayOnly = false;
-            this.txtVLicenseplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVLicenseplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLicenseplate.ErroCode = 0;
             this.txtVLicenseplate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLicenseplate.LabelWidth = 100;
@@ -725,7 +725,7 @@ namespace QUADEDOR.Mda
             this.txtVCustomerName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustomerName.ControlLabel = "*客户名称";
             this.txtVCustomerName.DisplayOnly = false;
-            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCustomerName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustomerName.ErroCode = 0;
             this.txtVCustomerName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustomerName.LabelWidth = 100;
@@ -750,7 +750,7 @@ namespace QUADEDOR.Mda
             this.txtVCertificateNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCertificateNO.ControlLabel = "*证件号";
             this.txtVCertificateNO.DisplayOnly = false;
-            this.txtVCertificateNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCertificateNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCertificateNO.ErroCode = 0;
             this.txtVCertificateNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCertificateNO.LabelWidth = 100;
@@ -778,7 +778,7 @@ namespace QUADEDOR.Mda
             this.cobVCorporationPropty.ControlLabel = "企业性质";
             this.cobVCorporationPropty.DisplayOnly = false;
             this.cobVCorporationPropty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCorporationPropty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVCorporationPropty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCorporationPropty.ErroCode = 0;
             this.cobVCorporationPropty.LabelWidth = 100;
             this.cobVCorporationPropty.LanguageColumn = "VCorporationPropty";
@@ -802,7 +802,7 @@ namespace QUADEDOR.Mda
             this.cobVSMRZState.ControlLabel = "实名认证状态1";
             this.cobVSMRZState.DisplayOnly = false;
             this.cobVSMRZState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSMRZState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVSMRZState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSMRZState.ErroCode = 0;
             this.cobVSMRZState.LabelWidth = 100;
             this.cobVSMRZState.LanguageColumn = "VSMRZState";
@@ -827,7 +827,7 @@ namespace QUADEDOR.Mda
             this.cobVSex.ControlLabel = "*性别";
             this.cobVSex.DisplayOnly = false;
             this.cobVSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSex.ErroCode = 0;
             this.cobVSex.LabelWidth = 100;
             this.cobVSex.LanguageColumn = "VSex";
@@ -848,7 +848,7 @@ namespace QUADEDOR.Mda
             this.txtVCoName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCoName.ControlLabel = "企业名称";
             this.txtVCoName.DisplayOnly = false;
-            this.txtVCoName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVCoName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCoName.ErroCode = 0;
             this.txtVCoName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCoName.LabelWidth = 100;
@@ -876,7 +876,7 @@ namespace QUADEDOR.Mda
             this.cobVIdentityType.ControlLabel = "*证件类型";
             this.cobVIdentityType.DisplayOnly = false;
             this.cobVIdentityType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVIdentityType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVIdentityType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVIdentityType.ErroCode = 0;
             this.cobVIdentityType.LabelWidth = 100;
             this.cobVIdentityType.LanguageColumn = "VIdentityType";
@@ -900,7 +900,7 @@ namespace QUADEDOR.Mda
             this.cobVCustomerType.ControlLabel = "*[客户类型]";
             this.cobVCustomerType.DisplayOnly = false;
             this.cobVCustomerType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVCustomerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCustomerType.ErroCode = 0;
             this.cobVCustomerType.LabelWidth = 100;
             this.cobVCustomerType.LanguageColumn = "VCustomerType";
@@ -920,7 +920,7 @@ namespace QUADEDOR.Mda
             this.dtDTstamp.ControlDataCol = "DTstamp";
             this.dtDTstamp.ControlLabel = "时间戳";
             this.dtDTstamp.DisplayOnly = false;
-            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDTstamp.ErroCode = 0;
             this.dtDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDTstamp.LabelWidth = 100;
@@ -934,7 +934,7 @@ namespace QUADEDOR.Mda
             this.dtDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtDTstamp.TabIndex = 15;
             this.dtDTstamp.TabStop = false;
-            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDTstamp.Visible = false;
             // 
             // groupBox3
@@ -958,7 +958,7 @@ namespace QUADEDOR.Mda
             this.dtDOperateDate.ControlDataCol = "DOperateDate";
             this.dtDOperateDate.ControlLabel = "操作日期";
             this.dtDOperateDate.DisplayOnly = false;
-            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOperateDate.ErroCode = 0;
             this.dtDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOperateDate.LabelWidth = 100;
@@ -972,7 +972,7 @@ namespace QUADEDOR.Mda
             this.dtDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtDOperateDate.TabIndex = 14;
             this.dtDOperateDate.TabStop = false;
-            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOperator
             // 
@@ -981,7 +981,7 @@ namespace QUADEDOR.Mda
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorText|VOperator";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.Mda
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "单据编号";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 100;
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.Mda
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;

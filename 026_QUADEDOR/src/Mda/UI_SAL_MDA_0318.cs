@@ -9,15 +9,9 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.UserControls;
-using SOLRIFEN.UI.Common.TDSController;
-using SOLRIFEN.UI.TWF;
 using Microsoft.Reporting.WinForms;
-using SOLRIFEN.UI.Common.TDS.Print;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.FinanceSvcProxy;
-using QUADEDOR.Proxy.UserManageSVCProxy;
-using QUADEDOR.Proxy.FinanceLowCodePayCenterSVCProxy;
 using SOLRIFEN.UI.Common.TDS;
 
  
@@ -166,14 +160,14 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-            ToolButton.AddNewButton, 
-            ToolButton.DeleteButton,
-            ToolButton.SaveButton,
-            ToolButton.RefreshButton,
-            ToolButton.SelectAllRowButton,
-            ToolButton.UnSelectAllRowButton,
-            ToolButton.AntiSelectAllRowButton,
-            ToolButton.ExitButton,
+            ToolButton.Add, 
+            ToolButton.Delete,
+            ToolButton.Save,
+            ToolButton.Refresh,
+            ToolButton.CheckAll,
+            ToolButton.UncheckAll,
+            ToolButton.UncheckAll,
+            ToolButton.Close,
             };
 
             this.SelfDefineButtons = new string[][] { new string[] { "smrz" }, new string[] { "SendToTM" } };
@@ -188,21 +182,21 @@ namespace QUADEDOR.Mda
         {
             if (tabSTDP.SelectedIndex == 0)//查询
             {
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteButton, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 this.ChangeToolStripButtonVisible("smrz", false);
-                this.ChangeToolStripButtonVisible(ToolButton.RefreshButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.SelectAllRowButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.UnSelectAllRowButton, true);
-                this.ChangeToolStripButtonVisible(ToolButton.AntiSelectAllRowButton, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                this.ChangeToolStripButtonVisible(ToolButton.CheckAll, true);
+                this.ChangeToolStripButtonVisible(ToolButton.UncheckAll, true);
+                this.ChangeToolStripButtonVisible(ToolButton.UncheckAll, true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteButton, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 this.ChangeToolStripButtonVisible("smrz", true);
-                this.ChangeToolStripButtonVisible(ToolButton.RefreshButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.SelectAllRowButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.UnSelectAllRowButton, false);
-                this.ChangeToolStripButtonVisible(ToolButton.AntiSelectAllRowButton, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CheckAll, false);
+                this.ChangeToolStripButtonVisible(ToolButton.UncheckAll, false);
+                this.ChangeToolStripButtonVisible(ToolButton.UncheckAll, false);
             }
             return true;
         }
@@ -214,22 +208,22 @@ namespace QUADEDOR.Mda
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.RefreshButton:
+                case (int)ToolButton.Refresh:
                     Refresh_Click(true);
                     break;
-                case (int)ToolButton.AddNewButton:
+                case (int)ToolButton.Add:
                     return Add_Click();
-                case (int)ToolButton.SaveButton:
+                case (int)ToolButton.Save:
                     return Save_Click();
-                case (int)ToolButton.DeleteButton:
+                case (int)ToolButton.Delete:
                     return Delete_Click();
-                case (int)ToolButton.SelectAllRowButton:
+                case (int)ToolButton.CheckAll:
                     dgvSTDPBrowse.SelectAllRow(true);
                     break;
-                case (int)ToolButton.UnSelectAllRowButton:
+                case (int)ToolButton.UncheckAll:
                     dgvSTDPBrowse.SelectAllRow(false);
                     break;
-                case (int)ToolButton.AntiSelectAllRowButton:
+                case (int)ToolButton.UncheckAll:
                     dgvSTDPBrowse.SelectAllRowInverse();
                     break;
                 // 91 and 92 are the indexes the template gives the two self-defined buttons, in

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Text;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
@@ -15,6 +14,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Web;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Mda
 {
@@ -183,9 +183,9 @@ namespace QUADEDOR.Mda
         private void SetUserDestiny()
         { 
             // Only the head office picks a dealer organisation. A division leaves the field null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MasterCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.DivisionCompany)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DivisionCompany)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
                     return;
                 }

@@ -166,7 +166,7 @@ namespace QUADEDOR.Mda
             this.qsProductGroup.ControlDataCol = "NProductGroup|VProductGroupText|VProductGroup";
             this.qsProductGroup.ControlLabel = "产品组1";
             this.qsProductGroup.DisplayOnly = false;
-            this.qsProductGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsProductGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsProductGroup.ErroCode = 0;
             this.qsProductGroup.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductGroup.IsShowError = true;
@@ -192,7 +192,7 @@ namespace QUADEDOR.Mda
             this.qsBrand.ControlDataCol = "NBrandId|VBrandText|VBrandCode";
             this.qsBrand.ControlLabel = "品牌1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -218,7 +218,7 @@ namespace QUADEDOR.Mda
             this.qsOperator.ControlDataCol = "NOperaterId|VPersonName|VPersonCode";
             this.qsOperator.ControlLabel = "操作人员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -243,7 +243,7 @@ namespace QUADEDOR.Mda
             this.dtOperateDate.ControlDataCol = "DOperateDate";
             this.dtOperateDate.ControlLabel = "操作日期";
             this.dtOperateDate.DisplayOnly = false;
-            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperateDate.ErroCode = 0;
             this.dtOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -257,7 +257,7 @@ namespace QUADEDOR.Mda
             this.dtOperateDate.ShowUpDown = false;
             this.dtOperateDate.Size = new System.Drawing.Size(230, 27);
             this.dtOperateDate.TabIndex = 1;
-            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtOperateDate.Visible = false;
             // 
             // cbVStop
@@ -266,7 +266,7 @@ namespace QUADEDOR.Mda
             this.cbVStop.ControlDataCol = "VSTOP";
             this.cbVStop.ControlLabel = "停用标识";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.Mda
             this.dtDStop.ControlDataCol = "DStop";
             this.dtDStop.ControlLabel = "停用日期";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -300,7 +300,7 @@ namespace QUADEDOR.Mda
             this.dtDStop.ShowUpDown = false;
             this.dtDStop.Size = new System.Drawing.Size(230, 27);
             this.dtDStop.TabIndex = 3;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsProductGroupQ
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.Mda
             this.qsProductGroupQ.ControlDataCol = "";
             this.qsProductGroupQ.ControlLabel = "产品组1";
             this.qsProductGroupQ.DisplayOnly = false;
-            this.qsProductGroupQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsProductGroupQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductGroupQ.ErroCode = 0;
             this.qsProductGroupQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductGroupQ.IsShowError = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.Mda
             this.numNPRODUCTCONFIGID.ControlLabel = "产品项目ID1";
             this.numNPRODUCTCONFIGID.DecimalPlaces = 2;
             this.numNPRODUCTCONFIGID.DisplayOnly = false;
-            this.numNPRODUCTCONFIGID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNPRODUCTCONFIGID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPRODUCTCONFIGID.ErroCode = 0;
             this.numNPRODUCTCONFIGID.LabelWidth = 100;
             this.numNPRODUCTCONFIGID.LanguageColumn = "NPRODUCTCONFIGID";
@@ -356,7 +356,7 @@ namespace QUADEDOR.Mda
             this.numNPRODUCTCONFIGID.TabIndex = 4;
             this.numNPRODUCTCONFIGID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPRODUCTCONFIGID.ThousandSeparator = false;
-            this.numNPRODUCTCONFIGID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPRODUCTCONFIGID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPRODUCTCONFIGID.Visible = false;
             // 
             // txtBrandQ
@@ -366,7 +366,7 @@ namespace QUADEDOR.Mda
             this.txtBrandQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBrandQ.ControlLabel = "品牌1";
             this.txtBrandQ.DisplayOnly = false;
-            this.txtBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBrandQ.ErroCode = 0;
             this.txtBrandQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBrandQ.LabelWidth = 100;

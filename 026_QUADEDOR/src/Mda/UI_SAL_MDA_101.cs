@@ -18,6 +18,7 @@ namespace QUADEDOR.Mda
     using SOLRIFEN.UI.Excel;
 
     using System.Windows.Forms;
+    using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 
 
     public partial class UI_SAL_MDA_101 : STMM
@@ -55,7 +56,7 @@ namespace QUADEDOR.Mda
             // This replaces the LoginKey created at field initialisation. Every service call uses
             // this key.
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.OneTab;
+            SelectedStyle = STStyle.STSP;
 
             PrimaryKey = "ID";
             // The stop date is filled only by cbVStop_ItemClicked, so users cannot type it.
@@ -74,7 +75,7 @@ namespace QUADEDOR.Mda
         {
 
             CommonButtons = new ToolButton[]
-            { ToolButton.btnNew, ToolButton.btnSave, ToolButton.btnExpExcel, ToolButton.btnRefresh, ToolButton.btnExit, ToolButton.btnReset, ToolButton.btnPrint };
+            { ToolButton.Add, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close, ToolButton.Cancel, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
         }
         /// <summary>
@@ -86,9 +87,9 @@ namespace QUADEDOR.Mda
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnNew:
+                case ToolButton.Add:
                     return this.AddRecord();
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return this.SaveRecord();
                 default:
                     // Any other button returns true so the base form treats it as handled. Index
@@ -160,7 +161,7 @@ namespace QUADEDOR.Mda
             string stateString = string.Empty;
             // If the row is neither New nor Modified, "Add" and "Upd" are both skipped. The
             // service then receives an empty state string.
-            if (state == ContainerState.New)
+            if (state == ContainerState.Add)
             {
                 singleDC.NCompanyID = RunTimeInformation.CompanyId;
                 // The operate date comes from GetSysDate, not from the hidden dtOperateDate
@@ -168,7 +169,7 @@ namespace QUADEDOR.Mda
                 singleDC.DOperateDate = GlobalClass.GetSysDate();
                 stateString = "Add";
             }
-            if (state == ContainerState.Modified)
+            if (state == ContainerState.Modify)
             {
                 singleDC.DOperateDate = GlobalClass.GetSysDate();
                 stateString = "Upd";

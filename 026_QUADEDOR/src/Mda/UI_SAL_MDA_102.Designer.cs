@@ -262,7 +262,7 @@ namespace QUADEDOR.Mda
             this.qsVTAXTYPECODEQ.ControlDataCol = "";
             this.qsVTAXTYPECODEQ.ControlLabel = "税收分类代码";
             this.qsVTAXTYPECODEQ.DisplayOnly = false;
-            this.qsVTAXTYPECODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsVTAXTYPECODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVTAXTYPECODEQ.ErroCode = 0;
             this.qsVTAXTYPECODEQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTAXTYPECODEQ.IsShowError = true;
@@ -279,7 +279,7 @@ namespace QUADEDOR.Mda
             this.qsVTAXTYPECODEQ.Size = new System.Drawing.Size(381, 27);
             this.qsVTAXTYPECODEQ.SubordinateLength = 132;
             this.qsVTAXTYPECODEQ.TabIndex = 1;
-            this.qsVTAXTYPECODEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.qsVTAXTYPECODEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVTAXTYPECODE
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.Mda
             this.txtVTAXTYPECODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTAXTYPECODE.ControlLabel = "税收分类代码";
             this.txtVTAXTYPECODE.DisplayOnly = false;
-            this.txtVTAXTYPECODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Visible;
+            this.txtVTAXTYPECODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTAXTYPECODE.ErroCode = 0;
             this.txtVTAXTYPECODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTAXTYPECODE.LabelWidth = 100;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Mda
             this.txtVTAXTYPENAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTAXTYPENAME.ControlLabel = "税收分类名称";
             this.txtVTAXTYPENAME.DisplayOnly = false;
-            this.txtVTAXTYPENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVTAXTYPENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTAXTYPENAME.ErroCode = 0;
             this.txtVTAXTYPENAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTAXTYPENAME.LabelWidth = 100;
@@ -344,7 +344,7 @@ namespace QUADEDOR.Mda
             this.cobVFAVOUREDFLAG.ControlLabel = "是否享受优惠政策";
             this.cobVFAVOUREDFLAG.DisplayOnly = false;
             this.cobVFAVOUREDFLAG.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFAVOUREDFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVFAVOUREDFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFAVOUREDFLAG.ErroCode = 0;
             this.cobVFAVOUREDFLAG.LabelWidth = 110;
             this.cobVFAVOUREDFLAG.LanguageColumn = "VFAVOUREDFLAG";
@@ -357,7 +357,7 @@ namespace QUADEDOR.Mda
             this.cobVFAVOUREDFLAG.SelectedIndex = -1;
             this.cobVFAVOUREDFLAG.Size = new System.Drawing.Size(323, 27);
             this.cobVFAVOUREDFLAG.TabIndex = 2;
-            this.cobVFAVOUREDFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVFAVOUREDFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVFAVOURETYPE
             // 
@@ -366,7 +366,7 @@ namespace QUADEDOR.Mda
             this.txtVFAVOURETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAVOURETYPE.ControlLabel = "优惠政策类型";
             this.txtVFAVOURETYPE.DisplayOnly = false;
-            this.txtVFAVOURETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVFAVOURETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFAVOURETYPE.ErroCode = 0;
             this.txtVFAVOURETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAVOURETYPE.LabelWidth = 100;
@@ -392,7 +392,7 @@ namespace QUADEDOR.Mda
             this.txtVTAXRATEFLAG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTAXRATEFLAG.ControlLabel = "零税率标识";
             this.txtVTAXRATEFLAG.DisplayOnly = false;
-            this.txtVTAXRATEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVTAXRATEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTAXRATEFLAG.ErroCode = 0;
             this.txtVTAXRATEFLAG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTAXRATEFLAG.LabelWidth = 100;
@@ -418,7 +418,7 @@ namespace QUADEDOR.Mda
             this.txtVCODEVERSION.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCODEVERSION.ControlLabel = "编码版本号";
             this.txtVCODEVERSION.DisplayOnly = false;
-            this.txtVCODEVERSION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVCODEVERSION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCODEVERSION.ErroCode = 0;
             this.txtVCODEVERSION.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCODEVERSION.LabelWidth = 100;
@@ -447,7 +447,7 @@ namespace QUADEDOR.Mda
             this.cobVMODULE.ControlLabel = "所属模块";
             this.cobVMODULE.DisplayOnly = false;
             this.cobVMODULE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMODULE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVMODULE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMODULE.ErroCode = 0;
             this.cobVMODULE.LabelWidth = 100;
             this.cobVMODULE.LanguageColumn = "VMODULE";
@@ -460,7 +460,7 @@ namespace QUADEDOR.Mda
             this.cobVMODULE.SelectedIndex = -1;
             this.cobVMODULE.Size = new System.Drawing.Size(309, 27);
             this.cobVMODULE.TabIndex = 6;
-            this.cobVMODULE.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cobVMODULE.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVMEMO
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.Mda
             this.txtVMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMEMO.ControlLabel = "备注";
             this.txtVMEMO.DisplayOnly = false;
-            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMEMO.ErroCode = 0;
             this.txtVMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMEMO.LabelWidth = 100;
@@ -494,7 +494,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -506,7 +506,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(160, 27);
             this.cbVSTOP.TabIndex = 8;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NotValid;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtcDSTOP
             // 
@@ -514,7 +514,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(309, 27);
             this.dtcDSTOP.TabIndex = 9;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNSTOP
             // 
@@ -538,7 +538,7 @@ namespace QUADEDOR.Mda
             this.numNSTOP.ControlLabel = "NSTOP1";
             this.numNSTOP.DecimalPlaces = 2;
             this.numNSTOP.DisplayOnly = false;
-            this.numNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSTOP.ErroCode = 0;
             this.numNSTOP.LabelWidth = 100;
             this.numNSTOP.LanguageColumn = "NSTOP";
@@ -561,7 +561,7 @@ namespace QUADEDOR.Mda
             this.numNSTOP.TabIndex = 10;
             this.numNSTOP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSTOP.ThousandSeparator = false;
-            this.numNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSTOP.Visible = false;
             // 
             // txtVSTOPNAME
@@ -571,7 +571,7 @@ namespace QUADEDOR.Mda
             this.txtVSTOPNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSTOPNAME.ControlLabel = "停用者";
             this.txtVSTOPNAME.DisplayOnly = false;
-            this.txtVSTOPNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSTOPNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSTOPNAME.ErroCode = 0;
             this.txtVSTOPNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSTOPNAME.LabelWidth = 100;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.ControlLabel = "NCOMPANYID1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -621,7 +621,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.TabIndex = 12;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // dtcDTSTAMP
@@ -630,7 +630,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "DTSTAMP1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -644,7 +644,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(61, 27);
             this.dtcDTSTAMP.TabIndex = 13;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numID
@@ -654,7 +654,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -677,7 +677,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 14;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // UI_SAL_MDA_102

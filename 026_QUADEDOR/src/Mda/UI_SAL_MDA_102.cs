@@ -3,34 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using DMS.ModelDataAccess;
-using DMS.Business;
-using DMS.Model;
-using DMS.Common.Action.BrightDreams;
-using DMS.CoreBase.EBA;
-using DMS.DBConnectProvider;
-using DMS.DataAccess.BrightDreams;
-using DMS.DataAccess.Security;
-using DMS.CoreBase.DDA;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Resource;
-using DMS.DataAccess;
-using DMSDataGridView = SOLRIFEN.UI.WinFormsUI.Controls.DmsDataGridView;
-using DMS.Model.SetACol;
 using System.Xml.Serialization;
-using DMS.Common.Action.Clown;
-using DMS.Common.ClientServices;
-using DMS.DataAccess.Popedom;
-using DMS.Service.A03;
-using QUADEDOR.Common.Global;
-using QUADEDOR.Common.Utility; 
 using DMSMessageBox = SOLRIFEN.UI.Global.MessageBoxHelper; 
-using SOLRIFEN.UI.Global.UI.I_STMM;
-using DMS.DataAccess.Application;
-using QUADEDOR.Common.Environment;
-using SOLRIFEN.UI.WinFormsUI.Global;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common;
@@ -65,7 +42,7 @@ namespace QUADEDOR.Mda
             #endregion
             // For this customer group, both code fields get a different label from the one set in
             // the designer.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.aldefen)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsVTAXTYPECODEQ.ControlLabel = "税收分类编码";
                 txtVTAXTYPECODE.ControlLabel = "税收分类编码";
@@ -81,7 +58,7 @@ namespace QUADEDOR.Mda
             // form sends it.
             loginKey = GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
             
-            SelectedStyle = STMM.STStyle.SingleView;
+            SelectedStyle = STMM.STStyle.STSP;
             this.PrimaryKey = "VTAXTYPECODE";
 
         }
@@ -90,10 +67,10 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Quit,
+                SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Add,  
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Import
@@ -317,7 +294,7 @@ namespace QUADEDOR.Mda
                             dsImportData.Tables.Add(dt);
                             DataSet dsResult = new DataSet();
                             decimal iActiveSequenceId = 0;
-                            SVCHelper.ImpExcelDataSet(dsImportData, ref dsResult, "p_sal52_improt_mdac021", ref iActiveSequenceId, "DO_MDA021_DR", true);
+                            SVCHelper.ImpExcelDataSet(dsImportData, out dsResult, "p_sal52_improt_mdac021", ref iActiveSequenceId, "DO_MDA021_DR", true);
                         }
                     }
                     finally

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
+using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
 
 namespace QUADEDOR.Mda
 {
@@ -71,12 +72,12 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new ToolButton[] { 
                 ToolButton.Save, 
-                ToolButton.Query, 
-                ToolButton.Execute, 
-                ToolButton.New,
+                ToolButton.Refresh, 
+                ToolButton.Confirm, 
+                ToolButton.Add,
                 ToolButton.Delete,
-                ToolButton.View,
-                ToolButton.Clear
+                ToolButton.Browse,
+                ToolButton.Cancel
             };
 
             SelfDefineButtons = new string[][] { 
@@ -90,7 +91,7 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: result = DOQuery();
+                case ToolButton.Refresh: result = DOQuery();
                     break;
 
                 case ToolButton.Save: result = DOSave();
@@ -320,7 +321,7 @@ namespace QUADEDOR.Mda
                             decimal id = 0;
                             // The outcome in retDataSet and id is not checked; any failure
                             // surfaces only as an exception, which no catch here handles.
-                            SVCHelper.ImpExcelDataSet(newEx, ref retDataSet, "p_sal52_improt_mdac021d1", ref id, "DO_MDA021D1_DR", true);
+                            SVCHelper.ImpExcelDataSet(newEx, out retDataSet, "p_sal52_improt_mdac021d1", ref id, "DO_MDA021D1_DR", true);
 
 
                             // Only the left list is reloaded; the right grid shows the imported

@@ -211,7 +211,7 @@ namespace QUADEDOR.Mda
             this.cob_VFinishState.ControlLabel = "审核状态1";
             this.cob_VFinishState.DisplayOnly = true;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
             this.cob_VFinishState.LanguageColumn = "VFinishState";
@@ -233,7 +233,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -255,7 +255,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 1;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNMainId
@@ -265,7 +265,7 @@ namespace QUADEDOR.Mda
             this.numNMainId.ControlLabel = "MAINID1";
             this.numNMainId.DecimalPlaces = 2;
             this.numNMainId.DisplayOnly = false;
-            this.numNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.numNMainId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMainId.ErroCode = 0;
             this.numNMainId.LabelWidth = 100;
             this.numNMainId.LanguageColumn = "NMainId";
@@ -287,7 +287,7 @@ namespace QUADEDOR.Mda
             this.numNMainId.TabIndex = 2;
             this.numNMainId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMainId.ThousandSeparator = false;
-            this.numNMainId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMainId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNMainId.Visible = false;
             // 
             // cob_VCurMark
@@ -300,7 +300,7 @@ namespace QUADEDOR.Mda
             this.cob_VCurMark.ControlLabel = "币符1";
             this.cob_VCurMark.DisplayOnly = true;
             this.cob_VCurMark.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VCurMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VCurMark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VCurMark.ErroCode = 0;
             this.cob_VCurMark.LabelWidth = 100;
             this.cob_VCurMark.LanguageColumn = "VCurMark";
@@ -325,7 +325,7 @@ namespace QUADEDOR.Mda
             this.cob_VFiType.ControlLabel = "财务类型1";
             this.cob_VFiType.DisplayOnly = true;
             this.cob_VFiType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VFiType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFiType.ErroCode = 0;
             this.cob_VFiType.LabelWidth = 100;
             this.cob_VFiType.LanguageColumn = "VFiType";
@@ -347,7 +347,7 @@ namespace QUADEDOR.Mda
             this.txtVOpenBank.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOpenBank.ControlLabel = "开户银行1";
             this.txtVOpenBank.DisplayOnly = true;
-            this.txtVOpenBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVOpenBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOpenBank.ErroCode = 0;
             this.txtVOpenBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOpenBank.LabelWidth = 100;
@@ -372,7 +372,7 @@ namespace QUADEDOR.Mda
             this.txtVMarkForBank.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMarkForBank.ControlLabel = "银行账号1";
             this.txtVMarkForBank.DisplayOnly = true;
-            this.txtVMarkForBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMarkForBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMarkForBank.ErroCode = 0;
             this.txtVMarkForBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMarkForBank.LabelWidth = 100;
@@ -397,7 +397,7 @@ namespace QUADEDOR.Mda
             this.txtVMarkForTax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMarkForTax.ControlLabel = "纳税登记号1";
             this.txtVMarkForTax.DisplayOnly = true;
-            this.txtVMarkForTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMarkForTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMarkForTax.ErroCode = 0;
             this.txtVMarkForTax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMarkForTax.LabelWidth = 100;
@@ -422,7 +422,7 @@ namespace QUADEDOR.Mda
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFax.ControlLabel = "传真1";
             this.txtVFax.DisplayOnly = true;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFax.LabelWidth = 100;
@@ -447,7 +447,7 @@ namespace QUADEDOR.Mda
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTEL.ControlLabel = "联系电话1";
             this.txtVTEL.DisplayOnly = true;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -472,7 +472,7 @@ namespace QUADEDOR.Mda
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMobil.ControlLabel = "移动电话1";
             this.txtVMobil.DisplayOnly = true;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil.LabelWidth = 100;
@@ -497,7 +497,7 @@ namespace QUADEDOR.Mda
             this.txtVBusTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBusTel.ControlLabel = "业务电话1";
             this.txtVBusTel.DisplayOnly = true;
-            this.txtVBusTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVBusTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBusTel.ErroCode = 0;
             this.txtVBusTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBusTel.LabelWidth = 100;
@@ -522,7 +522,7 @@ namespace QUADEDOR.Mda
             this.txtVFiManager.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVFiManager.ControlLabel = "财务总监1";
             this.txtVFiManager.DisplayOnly = true;
-            this.txtVFiManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVFiManager.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFiManager.ErroCode = 0;
             this.txtVFiManager.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFiManager.LabelWidth = 100;
@@ -547,7 +547,7 @@ namespace QUADEDOR.Mda
             this.txtVMailLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMailLinkMan.ControlLabel = "邮寄联系人1";
             this.txtVMailLinkMan.DisplayOnly = true;
-            this.txtVMailLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMailLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMailLinkMan.ErroCode = 0;
             this.txtVMailLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMailLinkMan.LabelWidth = 100;
@@ -572,7 +572,7 @@ namespace QUADEDOR.Mda
             this.txtVMailAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMailAddr.ControlLabel = "邮寄地址1";
             this.txtVMailAddr.DisplayOnly = true;
-            this.txtVMailAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMailAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMailAddr.ErroCode = 0;
             this.txtVMailAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMailAddr.LabelWidth = 100;
@@ -597,7 +597,7 @@ namespace QUADEDOR.Mda
             this.txtVMailTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVMailTel.ControlLabel = "邮寄联系电话1";
             this.txtVMailTel.DisplayOnly = true;
-            this.txtVMailTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMailTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMailTel.ErroCode = 0;
             this.txtVMailTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMailTel.LabelWidth = 100;
@@ -622,7 +622,7 @@ namespace QUADEDOR.Mda
             this.txtVZip.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVZip.ControlLabel = "邮寄邮编1";
             this.txtVZip.DisplayOnly = true;
-            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVZip.ErroCode = 0;
             this.txtVZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVZip.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.Mda
             this.numNPrompt.ControlLabel = "付款期限(天)1";
             this.numNPrompt.DecimalPlaces = 2;
             this.numNPrompt.DisplayOnly = true;
-            this.numNPrompt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.numNPrompt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPrompt.ErroCode = 0;
             this.numNPrompt.LabelWidth = 100;
             this.numNPrompt.LanguageColumn = "NPrompt";
@@ -670,7 +670,7 @@ namespace QUADEDOR.Mda
             this.numNPrompt.TabStop = false;
             this.numNPrompt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPrompt.ThousandSeparator = false;
-            this.numNPrompt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPrompt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCompetencyForTax
             // 
@@ -679,7 +679,7 @@ namespace QUADEDOR.Mda
             this.txtVCompetencyForTax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVCompetencyForTax.ControlLabel = "纳税人认定资格1";
             this.txtVCompetencyForTax.DisplayOnly = true;
-            this.txtVCompetencyForTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVCompetencyForTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCompetencyForTax.ErroCode = 0;
             this.txtVCompetencyForTax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCompetencyForTax.LabelWidth = 100;
@@ -707,7 +707,7 @@ namespace QUADEDOR.Mda
             this.cob_VInvoiceType.ControlLabel = "财务发票类型1";
             this.cob_VInvoiceType.DisplayOnly = true;
             this.cob_VInvoiceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VInvoiceType.ErroCode = 0;
             this.cob_VInvoiceType.LabelWidth = 100;
             this.cob_VInvoiceType.LanguageColumn = "VInvoiceType";
@@ -729,7 +729,7 @@ namespace QUADEDOR.Mda
             this.txtVVATTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVATTel.ControlLabel = "增值税票注册电话";
             this.txtVVATTel.DisplayOnly = true;
-            this.txtVVATTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVVATTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVATTel.ErroCode = 0;
             this.txtVVATTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVATTel.LabelWidth = 105;
@@ -754,7 +754,7 @@ namespace QUADEDOR.Mda
             this.txtVVATAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVATAddr.ControlLabel = "增值税票注册地址";
             this.txtVVATAddr.DisplayOnly = true;
-            this.txtVVATAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVVATAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVATAddr.ErroCode = 0;
             this.txtVVATAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVATAddr.LabelWidth = 105;
@@ -779,7 +779,7 @@ namespace QUADEDOR.Mda
             this.txtVVATLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVATLinkMan.ControlLabel = "增值税票注册联系人";
             this.txtVVATLinkMan.DisplayOnly = true;
-            this.txtVVATLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVVATLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVATLinkMan.ErroCode = 0;
             this.txtVVATLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVATLinkMan.LabelWidth = 115;
@@ -804,7 +804,7 @@ namespace QUADEDOR.Mda
             this.txtVVATName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVATName.ControlLabel = "增值税票注册名称";
             this.txtVVATName.DisplayOnly = true;
-            this.txtVVATName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVVATName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVATName.ErroCode = 0;
             this.txtVVATName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVATName.LabelWidth = 105;
@@ -829,7 +829,7 @@ namespace QUADEDOR.Mda
             this.txtVVATZip.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVVATZip.ControlLabel = "增值税票注册邮编";
             this.txtVVATZip.DisplayOnly = true;
-            this.txtVVATZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVVATZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVATZip.ErroCode = 0;
             this.txtVVATZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVATZip.LabelWidth = 105;
@@ -853,7 +853,7 @@ namespace QUADEDOR.Mda
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = true;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -873,7 +873,7 @@ namespace QUADEDOR.Mda
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = true;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -887,7 +887,7 @@ namespace QUADEDOR.Mda
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 27;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_VStopReason
             // 
@@ -899,7 +899,7 @@ namespace QUADEDOR.Mda
             this.cob_VStopReason.ControlLabel = "停用原因1";
             this.cob_VStopReason.DisplayOnly = true;
             this.cob_VStopReason.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VStopReason.ErroCode = 0;
             this.cob_VStopReason.LabelWidth = 100;
             this.cob_VStopReason.LanguageColumn = "VStopReason";
@@ -920,7 +920,7 @@ namespace QUADEDOR.Mda
             this.txtVMemo.ControlDataCol = "VMemo";
             this.txtVMemo.ControlLabel = "备注1";
             this.txtVMemo.DisplayOnly = true;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.ForceLengthLimit = false;
             this.txtVMemo.LabelWidth = 100;
@@ -941,7 +941,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -954,7 +954,7 @@ namespace QUADEDOR.Mda
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 30;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cob_VRiskClass
@@ -967,7 +967,7 @@ namespace QUADEDOR.Mda
             this.cob_VRiskClass.ControlLabel = "风险类别1";
             this.cob_VRiskClass.DisplayOnly = true;
             this.cob_VRiskClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VRiskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VRiskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VRiskClass.ErroCode = 0;
             this.cob_VRiskClass.LabelWidth = 100;
             this.cob_VRiskClass.LanguageColumn = "VRiskClass";
@@ -988,7 +988,7 @@ namespace QUADEDOR.Mda
             this.cbVInvoice.ControlDataCol = "VInvoice";
             this.cbVInvoice.ControlLabel = "增值税标识";
             this.cbVInvoice.DisplayOnly = true;
-            this.cbVInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cbVInvoice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVInvoice.ErroCode = 0;
             this.cbVInvoice.LabelLeft = true;
             this.cbVInvoice.LabelWidth = 80;
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.Mda
             this.cob_VFinType.ControlLabel = "分类1";
             this.cob_VFinType.DisplayOnly = true;
             this.cob_VFinType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.cob_VFinType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinType.ErroCode = 0;
             this.cob_VFinType.LabelWidth = 100;
             this.cob_VFinType.LanguageColumn = "VFinType";
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.Mda
             this.numNTax.ControlLabel = "税率1";
             this.numNTax.DecimalPlaces = 2;
             this.numNTax.DisplayOnly = true;
-            this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.numNTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTax.ErroCode = 0;
             this.numNTax.LabelWidth = 40;
             this.numNTax.LanguageColumn = "NTax";
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.Mda
             this.numNTax.TabStop = false;
             this.numNTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTax.ThousandSeparator = false;
-            this.numNTax.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVMail
             // 
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.Mda
             this.txtVMail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMail.ControlLabel = "邮寄协议标识1";
             this.txtVMail.DisplayOnly = false;
-            this.txtVMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMail.ErroCode = 0;
             this.txtVMail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMail.LabelWidth = 100;
@@ -1092,7 +1092,7 @@ namespace QUADEDOR.Mda
             this.txtVTrans.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTrans.ControlLabel = "暂停索赔转款信息1";
             this.txtVTrans.DisplayOnly = false;
-            this.txtVTrans.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVTrans.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTrans.ErroCode = 0;
             this.txtVTrans.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTrans.LabelWidth = 100;
@@ -1118,7 +1118,7 @@ namespace QUADEDOR.Mda
             this.numNCompanyId.ControlLabel = "公司代码1";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -1140,7 +1140,7 @@ namespace QUADEDOR.Mda
             this.numNCompanyId.TabIndex = 37;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // txtVRiskClassDesc
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.Mda
             this.txtVRiskClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRiskClassDesc.ControlLabel = "风险类别描述1";
             this.txtVRiskClassDesc.DisplayOnly = false;
-            this.txtVRiskClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVRiskClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRiskClassDesc.ErroCode = 0;
             this.txtVRiskClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRiskClassDesc.LabelWidth = 100;
@@ -1176,7 +1176,7 @@ namespace QUADEDOR.Mda
             this.txtVDealer.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealer.ControlLabel = "经销商代码1";
             this.txtVDealer.DisplayOnly = true;
-            this.txtVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealer.ErroCode = 0;
             this.txtVDealer.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealer.LabelWidth = 100;
@@ -1201,7 +1201,7 @@ namespace QUADEDOR.Mda
             this.txtVDealerShortName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVDealerShortName.ControlLabel = "经销商简称1";
             this.txtVDealerShortName.DisplayOnly = true;
-            this.txtVDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVDealerShortName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerShortName.ErroCode = 0;
             this.txtVDealerShortName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerShortName.LabelWidth = 100;
@@ -1226,7 +1226,7 @@ namespace QUADEDOR.Mda
             this.qsVDealerForFi.ControlDataCol = "VDealerForFi";
             this.qsVDealerForFi.ControlLabel = "结算经销商代码1";
             this.qsVDealerForFi.DisplayOnly = false;
-            this.qsVDealerForFi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.qsVDealerForFi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVDealerForFi.ErroCode = 0;
             this.qsVDealerForFi.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDealerForFi.IsShowError = true;
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.Mda
             this.txtVDealerForFiName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerForFiName.ControlLabel = "结算经销商名称1";
             this.txtVDealerForFiName.DisplayOnly = false;
-            this.txtVDealerForFiName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVDealerForFiName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerForFiName.ErroCode = 0;
             this.txtVDealerForFiName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerForFiName.LabelWidth = 100;
@@ -1278,7 +1278,7 @@ namespace QUADEDOR.Mda
             this.txtVCurMarkDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCurMarkDesc.ControlLabel = "币符描述1";
             this.txtVCurMarkDesc.DisplayOnly = false;
-            this.txtVCurMarkDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVCurMarkDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCurMarkDesc.ErroCode = 0;
             this.txtVCurMarkDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCurMarkDesc.LabelWidth = 100;
@@ -1304,7 +1304,7 @@ namespace QUADEDOR.Mda
             this.txtVFinTypeName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinTypeName.ControlLabel = "分类名称1";
             this.txtVFinTypeName.DisplayOnly = false;
-            this.txtVFinTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVFinTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinTypeName.ErroCode = 0;
             this.txtVFinTypeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinTypeName.LabelWidth = 100;
@@ -1330,7 +1330,7 @@ namespace QUADEDOR.Mda
             this.txtVPower.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPower.ControlLabel = "权限标识1";
             this.txtVPower.DisplayOnly = false;
-            this.txtVPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVPower.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPower.ErroCode = 0;
             this.txtVPower.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPower.LabelWidth = 100;
@@ -1356,7 +1356,7 @@ namespace QUADEDOR.Mda
             this.txtVMailType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMailType.ControlLabel = "邮寄方式1";
             this.txtVMailType.DisplayOnly = false;
-            this.txtVMailType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Empty;
+            this.txtVMailType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMailType.ErroCode = 0;
             this.txtVMailType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMailType.LabelWidth = 100;
@@ -1382,7 +1382,7 @@ namespace QUADEDOR.Mda
             this.qs_NDealerIdForFI.ControlDataCol = "ID|VDealerForFiName|VDealerForFi";
             this.qs_NDealerIdForFI.ControlLabel = "结算经销商1";
             this.qs_NDealerIdForFI.DisplayOnly = true;
-            this.qs_NDealerIdForFI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Undefined;
+            this.qs_NDealerIdForFI.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_NDealerIdForFI.ErroCode = 0;
             this.qs_NDealerIdForFI.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NDealerIdForFI.IsShowError = true;

@@ -170,7 +170,7 @@ namespace QUADEDOR.Mda
             this.NCompanyIdtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NCompanyIdtextBoxControl.ControlLabel = "NCompanyId";
             this.NCompanyIdtextBoxControl.DisplayOnly = true;
-            this.NCompanyIdtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.NCompanyIdtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NCompanyIdtextBoxControl.ErroCode = 0;
             this.NCompanyIdtextBoxControl.ForceLengthLimit = false;
             this.NCompanyIdtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -188,7 +188,7 @@ namespace QUADEDOR.Mda
             this.NCompanyIdtextBoxControl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.NCompanyIdtextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.NCompanyIdtextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.NCompanyIdtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.NCompanyIdtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.NCompanyIdtextBoxControl.Visible = false;
             // 
             // VSaleAreatextBoxControl
@@ -198,7 +198,7 @@ namespace QUADEDOR.Mda
             this.VSaleAreatextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.VSaleAreatextBoxControl.ControlLabel = "VSaleArea";
             this.VSaleAreatextBoxControl.DisplayOnly = false;
-            this.VSaleAreatextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.VSaleAreatextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VSaleAreatextBoxControl.ErroCode = 0;
             this.VSaleAreatextBoxControl.ForceLengthLimit = false;
             this.VSaleAreatextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -217,7 +217,7 @@ namespace QUADEDOR.Mda
             this.VSaleAreatextBoxControl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.VSaleAreatextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.VSaleAreatextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.VSaleAreatextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VSaleAreatextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VSaleAreaDesctextBoxControl
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.Mda
             this.VSaleAreaDesctextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.VSaleAreaDesctextBoxControl.ControlLabel = "VSaleAreaDesc";
             this.VSaleAreaDesctextBoxControl.DisplayOnly = false;
-            this.VSaleAreaDesctextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.VSaleAreaDesctextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VSaleAreaDesctextBoxControl.ErroCode = 0;
             this.VSaleAreaDesctextBoxControl.ForceLengthLimit = false;
             this.VSaleAreaDesctextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -244,7 +244,7 @@ namespace QUADEDOR.Mda
             this.VSaleAreaDesctextBoxControl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.VSaleAreaDesctextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.VSaleAreaDesctextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.VSaleAreaDesctextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VSaleAreaDesctextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VStopcheckBoxControl1
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.Mda
             this.VStopcheckBoxControl1.ControlDataCol = "VStop";
             this.VStopcheckBoxControl1.ControlLabel = "VStop";
             this.VStopcheckBoxControl1.DisplayOnly = false;
-            this.VStopcheckBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.VStopcheckBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VStopcheckBoxControl1.ErroCode = 0;
             this.VStopcheckBoxControl1.LabelLeft = true;
             this.VStopcheckBoxControl1.LabelWidth = 100;
@@ -264,7 +264,7 @@ namespace QUADEDOR.Mda
             this.VStopcheckBoxControl1.Name = "VStopcheckBoxControl1";
             this.VStopcheckBoxControl1.Size = new System.Drawing.Size(230, 27);
             this.VStopcheckBoxControl1.TabIndex = 6;
-            this.VStopcheckBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VStopcheckBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.VStopcheckBoxControl1.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.VStopcheckBoxControl1_CheckedChanged);
             // 
             // DStopdateTimeControl
@@ -274,7 +274,7 @@ namespace QUADEDOR.Mda
             this.DStopdateTimeControl.ControlLabel = "DStop";
             this.DStopdateTimeControl.CustomFormat = "";
             this.DStopdateTimeControl.DisplayOnly = false;
-            this.DStopdateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.DStopdateTimeControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.DStopdateTimeControl.Enabled = false;
             this.DStopdateTimeControl.ErroCode = 0;
             this.DStopdateTimeControl.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Mda
             this.DStopdateTimeControl.ShowUpDown = false;
             this.DStopdateTimeControl.Size = new System.Drawing.Size(230, 27);
             this.DStopdateTimeControl.TabIndex = 7;
-            this.DStopdateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.DStopdateTimeControl.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // IDtextBoxControl
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.Mda
             this.IDtextBoxControl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.IDtextBoxControl.ControlLabel = "ID";
             this.IDtextBoxControl.DisplayOnly = true;
-            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.IDtextBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.IDtextBoxControl.ErroCode = 0;
             this.IDtextBoxControl.ForceLengthLimit = false;
             this.IDtextBoxControl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -315,7 +315,7 @@ namespace QUADEDOR.Mda
             this.IDtextBoxControl.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.IDtextBoxControl.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.IDtextBoxControl.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.IDtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.IDtextBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.IDtextBoxControl.Visible = false;
             // 
             // VSellModecomboBoxControl
@@ -328,7 +328,7 @@ namespace QUADEDOR.Mda
             this.VSellModecomboBoxControl.ControlLabel = "VSellMode";
             this.VSellModecomboBoxControl.DisplayOnly = false;
             this.VSellModecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VSellModecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.VSellModecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VSellModecomboBoxControl.ErroCode = 0;
             this.VSellModecomboBoxControl.LabelWidth = 100;
             this.VSellModecomboBoxControl.LanguageColumn = "VSellMode";
@@ -340,7 +340,7 @@ namespace QUADEDOR.Mda
             this.VSellModecomboBoxControl.SelectedIndex = -1;
             this.VSellModecomboBoxControl.Size = new System.Drawing.Size(233, 27);
             this.VSellModecomboBoxControl.TabIndex = 3;
-            this.VSellModecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VSellModecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // VProductGroupcomboBoxControl
             // 
@@ -352,7 +352,7 @@ namespace QUADEDOR.Mda
             this.VProductGroupcomboBoxControl.ControlLabel = "VProductGroup";
             this.VProductGroupcomboBoxControl.DisplayOnly = false;
             this.VProductGroupcomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VProductGroupcomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.VProductGroupcomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.VProductGroupcomboBoxControl.ErroCode = 0;
             this.VProductGroupcomboBoxControl.LabelWidth = 100;
             this.VProductGroupcomboBoxControl.LanguageColumn = "VProductGroup";
@@ -364,7 +364,7 @@ namespace QUADEDOR.Mda
             this.VProductGroupcomboBoxControl.SelectedIndex = -1;
             this.VProductGroupcomboBoxControl.Size = new System.Drawing.Size(233, 27);
             this.VProductGroupcomboBoxControl.TabIndex = 4;
-            this.VProductGroupcomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VProductGroupcomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // NCompanyCodecomboBoxControl
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.Mda
             this.NCompanyCodecomboBoxControl.ControlLabel = "NCompanyCode";
             this.NCompanyCodecomboBoxControl.DisplayOnly = true;
             this.NCompanyCodecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.NCompanyCodecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.NCompanyCodecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NCompanyCodecomboBoxControl.Enabled = false;
             this.NCompanyCodecomboBoxControl.ErroCode = 0;
             this.NCompanyCodecomboBoxControl.LabelWidth = 100;
@@ -389,7 +389,7 @@ namespace QUADEDOR.Mda
             this.NCompanyCodecomboBoxControl.SelectedIndex = -1;
             this.NCompanyCodecomboBoxControl.Size = new System.Drawing.Size(99, 27);
             this.NCompanyCodecomboBoxControl.TabIndex = 14;
-            this.NCompanyCodecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.NCompanyCodecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // NCompanyNamecomboBoxControl
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.Mda
             this.NCompanyNamecomboBoxControl.ControlLabel = "NCompanyName";
             this.NCompanyNamecomboBoxControl.DisplayOnly = false;
             this.NCompanyNamecomboBoxControl.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.NCompanyNamecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.NCompanyNamecomboBoxControl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NCompanyNamecomboBoxControl.Enabled = false;
             this.NCompanyNamecomboBoxControl.ErroCode = 0;
             this.NCompanyNamecomboBoxControl.LabelWidth = 100;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Mda
             this.NCompanyNamecomboBoxControl.SelectedIndex = -1;
             this.NCompanyNamecomboBoxControl.Size = new System.Drawing.Size(233, 27);
             this.NCompanyNamecomboBoxControl.TabIndex = 15;
-            this.NCompanyNamecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.NCompanyNamecomboBoxControl.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.NCompanyNamecomboBoxControl.Visible = false;
             // 
             // label1
@@ -437,7 +437,7 @@ namespace QUADEDOR.Mda
             this.cb_nSaleOfficeId.ControlLabel = "userLabel1";
             this.cb_nSaleOfficeId.DisplayOnly = false;
             this.cb_nSaleOfficeId.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cb_nSaleOfficeId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_nSaleOfficeId.ErroCode = 0;
             this.cb_nSaleOfficeId.LabelWidth = 80;
             this.cb_nSaleOfficeId.LanguageColumn = "NSaleOffice";
@@ -450,7 +450,7 @@ namespace QUADEDOR.Mda
             this.cb_nSaleOfficeId.Size = new System.Drawing.Size(210, 27);
             this.cb_nSaleOfficeId.TabIndex = 5;
             this.cb_nSaleOfficeId.TabStop = false;
-            this.cb_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_nSaleOfficeId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_105
             // 

@@ -46,7 +46,7 @@ namespace QUADEDOR.Mda
             //判断是否有查询条件窗
             HasRetrievePanel = false;
             //从控件上面选择.
-            this.SelectedStyle = STStyle.STYLE_FROM_CONTROL;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             loginKey = GetLoginKey<SaleMasterDataSVCProxy.LoginKey>();
             // The company id is passed as text because the tip rules take string arguments; the
@@ -77,7 +77,7 @@ namespace QUADEDOR.Mda
             this.label1.Text = NCompanyCodecomboBoxControl.ControlValueString + "(" + NCompanyNamecomboBoxControl.ControlValueString + ")";
             // Insert mode lets the sales office be chosen for new rows; SaveSaleArea disables it
             // again once a row is stored.
-            cb_nSaleOfficeId.EditMode = ControlEditMode.Insert;
+            cb_nSaleOfficeId.EditMode = ControlEditMode.NewEdit;
             this.VStopcheckBoxControl1.Checked = false;
             this.DStopdateTimeControl.ControlValue = GlobalClass.GetStopDateInit();
             GetSaleAreaList();
@@ -93,12 +93,12 @@ namespace QUADEDOR.Mda
             // The order here only sets which buttons appear; clicks are told apart by value in
             // ToolStripItemClick.
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonNew,
-                ToolButton.buttonInsert,
-                ToolButton.buttonSave,                
-                ToolButton.buttonLanguage,
-                ToolButton.buttonPermissionRelation
+                ToolButton.Refresh,
+                ToolButton.Add,
+                ToolButton.Insert,
+                ToolButton.Save,                
+                ToolButton.MultiLanguage,
+                ToolButton.NoneQ
             };
 
             // The five custom buttons reach ToolStripItemClick as indexes 91 to 95, in this order.
@@ -293,20 +293,20 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     GetSaleAreaList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = SaveSaleArea();
                     break;
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     // The sales office list is bound again so a new row starts from the full
                     // lookup list.
                     this.cb_nSaleOfficeId.BindingSource(this.InitArgs.GetTipSource(2), "vtext", "ID", false);
                     break;
 
 
-                case ToolButton.buttonLanguage:
+                case ToolButton.MultiLanguage:
                     //多语言
                     decimal id = 0;
                     // A row that has not been saved yet has no id; TryParse leaves id at 0 in that

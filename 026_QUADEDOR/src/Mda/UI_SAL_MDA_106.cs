@@ -101,7 +101,7 @@ namespace QUADEDOR.Mda
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.btnSave, ToolButton.btnCancel, ToolButton.btnPreview, ToolButton.btnPrint, ToolButton.btnExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Preview, ToolButton.Print, ToolButton.Close };
         }
 
         private void RefreshClick()
@@ -218,15 +218,15 @@ namespace QUADEDOR.Mda
         {
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     this.SaveClick();
                     break;
 
-                case ToolButton.btnCancel:
+                case ToolButton.Cancel:
                     this.CancelClick();
                     break;
 
-                case ToolButton.btnPreview:
+                case ToolButton.Preview:
                     // Preview and print do nothing when the area grid has no rows.
                     if (this.dgvRight.Rows.Count > 0)
                     {
@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
                     }
                     break;
 
-                case ToolButton.btnPrint:
+                case ToolButton.Print:
                     if (this.dgvRight.Rows.Count > 0)
                     {
                         try
@@ -255,7 +255,7 @@ namespace QUADEDOR.Mda
                     }
                     break;
 
-                case ToolButton.btnExit:
+                case ToolButton.Close:
                     base.Close();
                     break;
             }

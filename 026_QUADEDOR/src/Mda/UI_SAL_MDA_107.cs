@@ -4,11 +4,8 @@ using System.ComponentModel;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.WinformsUI;
-using SOLRIFEN.UI.DB;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Common.Retrieve;
 
 namespace QUADEDOR.Mda
 {
@@ -89,7 +86,7 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.btSave, ToolButton.btExit
+                ToolButton.Save, ToolButton.Close
             };
         }
 
@@ -102,10 +99,10 @@ namespace QUADEDOR.Mda
 
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.btSave:  //保存
+                case ToolButton.Save:  //保存
                     flag = SaveRelate();
                     break;
-                case ToolButton.btExit:
+                case ToolButton.Close:
                     break;
             }
             return flag;

@@ -105,7 +105,7 @@ namespace QUADEDOR.Mda
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -127,7 +127,7 @@ namespace QUADEDOR.Mda
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // numNCOMPANYID
@@ -137,7 +137,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.ControlLabel = "公司1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -159,7 +159,7 @@ namespace QUADEDOR.Mda
             this.numNCOMPANYID.TabIndex = 1;
             this.numNCOMPANYID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCOMPANYID.ThousandSeparator = false;
-            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNCOMPANYID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCOMPANYID.Visible = false;
             // 
             // txtVKVCODE
@@ -169,7 +169,7 @@ namespace QUADEDOR.Mda
             this.txtVKVCODE.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVKVCODE.ControlLabel = "对应关系代码1";
             this.txtVKVCODE.DisplayOnly = false;
-            this.txtVKVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.txtVKVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVKVCODE.ErroCode = 0;
             this.txtVKVCODE.ForceLengthLimit = false;
             this.txtVKVCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -189,7 +189,7 @@ namespace QUADEDOR.Mda
             this.txtVKVCODE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVKVCODE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVKVCODE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVKVCODE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVKVCODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVKVDESC
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.Mda
             this.txtVKVDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVKVDESC.ControlLabel = "对应关系描述1";
             this.txtVKVDESC.DisplayOnly = false;
-            this.txtVKVDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVKVDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVKVDESC.ErroCode = 0;
             this.txtVKVDESC.ForceLengthLimit = false;
             this.txtVKVDESC.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -217,7 +217,7 @@ namespace QUADEDOR.Mda
             this.txtVKVDESC.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVKVDESC.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVKVDESC.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVKVDESC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVKVDESC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVKEYCODE
             // 
@@ -226,7 +226,7 @@ namespace QUADEDOR.Mda
             this.qsVKEYCODE.ControlDataCol = "VKEYCODE|VKEYCODEDESC";
             this.qsVKEYCODE.ControlLabel = "Key数据字典项值1";
             this.qsVKEYCODE.DisplayOnly = false;
-            this.qsVKEYCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsVKEYCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVKEYCODE.ErroCode = 0;
             this.qsVKEYCODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVKEYCODE.IsShowError = true;
@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
             this.qsVKEYCODE.Size = new System.Drawing.Size(369, 27);
             this.qsVKEYCODE.SubordinateLength = 163;
             this.qsVKEYCODE.TabIndex = 4;
-            this.qsVKEYCODE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVKEYCODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVVALUECODE
             // 
@@ -250,7 +250,7 @@ namespace QUADEDOR.Mda
             this.qsVVALUECODE.ControlDataCol = "VVALUECODE|VVALUECODEDESC";
             this.qsVVALUECODE.ControlLabel = "Value数据字典项值1";
             this.qsVVALUECODE.DisplayOnly = false;
-            this.qsVVALUECODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsVVALUECODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVVALUECODE.ErroCode = 0;
             this.qsVVALUECODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVVALUECODE.IsShowError = true;
@@ -265,7 +265,7 @@ namespace QUADEDOR.Mda
             this.qsVVALUECODE.Size = new System.Drawing.Size(369, 27);
             this.qsVVALUECODE.SubordinateLength = 163;
             this.qsVVALUECODE.TabIndex = 5;
-            this.qsVVALUECODE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVVALUECODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSTOP
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停止使用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Mda
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 6;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSTOP
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.CustomFormat = "";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDSTOP.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.Mda
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 7;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.CustomFormat = "";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.Mda
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 8;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // txtCodeQ
@@ -340,7 +340,7 @@ namespace QUADEDOR.Mda
             this.txtCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCodeQ.ControlLabel = "对应关系代码1";
             this.txtCodeQ.DisplayOnly = false;
-            this.txtCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCodeQ.ErroCode = 0;
             this.txtCodeQ.ForceLengthLimit = false;
             this.txtCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -358,7 +358,7 @@ namespace QUADEDOR.Mda
             this.txtCodeQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCodeQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCodeQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCodeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCodeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCodeDescQ
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.Mda
             this.txtCodeDescQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCodeDescQ.ControlLabel = "对应关系描述1";
             this.txtCodeDescQ.DisplayOnly = false;
-            this.txtCodeDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtCodeDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCodeDescQ.ErroCode = 0;
             this.txtCodeDescQ.ForceLengthLimit = false;
             this.txtCodeDescQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -385,7 +385,7 @@ namespace QUADEDOR.Mda
             this.txtCodeDescQ.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCodeDescQ.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCodeDescQ.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCodeDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCodeDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_108
             // 

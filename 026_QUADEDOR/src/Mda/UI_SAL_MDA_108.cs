@@ -59,8 +59,8 @@ namespace QUADEDOR.Mda
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
           {
               SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Insert,SOLRIFEN.UI.Common.ToolButton.Delete
-              ,SOLRIFEN.UI.Common.ToolButton.Copy, SOLRIFEN.UI.Common.ToolButton.Query,SOLRIFEN.UI.Common.ToolButton.SaveAs,SOLRIFEN.UI.Common.ToolButton.Clear
-              ,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Exit
+              ,SOLRIFEN.UI.Common.ToolButton.CopyRecord, SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.NoneQ,SOLRIFEN.UI.Common.ToolButton.Cancel
+              ,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Close
           };
         }
 
@@ -79,7 +79,7 @@ namespace QUADEDOR.Mda
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     result = SaveData();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     result = QueryData();
                     break;
             }

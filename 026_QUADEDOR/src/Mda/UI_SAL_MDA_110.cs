@@ -16,6 +16,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.Mda
@@ -129,7 +130,7 @@ namespace QUADEDOR.Mda
             this.cb_saleArea.ControlLabel = "";
             this.cb_saleArea.DisplayOnly = false;
             this.cb_saleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_saleArea.EditMode = ControlEditMode.All;
+            this.cb_saleArea.EditMode = ControlEditMode.AnyEdit;
             this.cb_saleArea.ErroCode = 0;
             this.cb_saleArea.LabelWidth = 70;
             this.cb_saleArea.LanguageColumn = "VSaleArea";
@@ -151,7 +152,7 @@ namespace QUADEDOR.Mda
             this.tb_nodeName.ControlImeMode = ImeMode.Hangul;
             this.tb_nodeName.ControlLabel = "userLabel1";
             this.tb_nodeName.DisplayOnly = false;
-            this.tb_nodeName.EditMode = ControlEditMode.All;
+            this.tb_nodeName.EditMode = ControlEditMode.AnyEdit;
             this.tb_nodeName.Enabled = false;
             this.tb_nodeName.ErroCode = 0;
             this.tb_nodeName.ForceLengthLimit = false;
@@ -179,7 +180,7 @@ namespace QUADEDOR.Mda
             this.tb_paraValue.ControlImeMode = ImeMode.Hangul;
             this.tb_paraValue.ControlLabel = "userLabel1";
             this.tb_paraValue.DisplayOnly = false;
-            this.tb_paraValue.EditMode = ControlEditMode.All;
+            this.tb_paraValue.EditMode = ControlEditMode.AnyEdit;
             this.tb_paraValue.Enabled = false;
             this.tb_paraValue.ErroCode = 0;
             this.tb_paraValue.ForceLengthLimit = false;
@@ -207,7 +208,7 @@ namespace QUADEDOR.Mda
             this.tb_paraType.ControlImeMode = ImeMode.Disable;
             this.tb_paraType.ControlLabel = "userLabel1";
             this.tb_paraType.DisplayOnly = true;
-            this.tb_paraType.EditMode = ControlEditMode.All;
+            this.tb_paraType.EditMode = ControlEditMode.AnyEdit;
             this.tb_paraType.Enabled = false;
             this.tb_paraType.ErroCode = 0;
             this.tb_paraType.ForceLengthLimit = false;
@@ -235,7 +236,7 @@ namespace QUADEDOR.Mda
             this.tb_paraLength.ControlImeMode = ImeMode.Disable;
             this.tb_paraLength.ControlLabel = "userLabel1";
             this.tb_paraLength.DisplayOnly = true;
-            this.tb_paraLength.EditMode = ControlEditMode.All;
+            this.tb_paraLength.EditMode = ControlEditMode.AnyEdit;
             this.tb_paraLength.Enabled = false;
             this.tb_paraLength.ErroCode = 0;
             this.tb_paraLength.ForceLengthLimit = false;
@@ -263,7 +264,7 @@ namespace QUADEDOR.Mda
             this.tb_paraPrecision.ControlImeMode = ImeMode.Disable;
             this.tb_paraPrecision.ControlLabel = "userLabel1";
             this.tb_paraPrecision.DisplayOnly = true;
-            this.tb_paraPrecision.EditMode = ControlEditMode.All;
+            this.tb_paraPrecision.EditMode = ControlEditMode.AnyEdit;
             this.tb_paraPrecision.Enabled = false;
             this.tb_paraPrecision.ErroCode = 0;
             this.tb_paraPrecision.ForceLengthLimit = false;
@@ -294,7 +295,7 @@ namespace QUADEDOR.Mda
             this.cb_paraValue.ControlLabel = "";
             this.cb_paraValue.DisplayOnly = false;
             this.cb_paraValue.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_paraValue.EditMode = ControlEditMode.All;
+            this.cb_paraValue.EditMode = ControlEditMode.AnyEdit;
             this.cb_paraValue.ErroCode = 0;
             this.cb_paraValue.LabelWidth = 100;
             this.cb_paraValue.LanguageColumn = "VParaValue";
@@ -315,7 +316,7 @@ namespace QUADEDOR.Mda
             this.qs_paraValue.ControlDataCol = "|";
             this.qs_paraValue.ControlLabel = "userLabel1";
             this.qs_paraValue.DisplayOnly = false;
-            this.qs_paraValue.EditMode = ControlEditMode.All;
+            this.qs_paraValue.EditMode = ControlEditMode.AnyEdit;
             this.qs_paraValue.ErroCode = 0;
             this.qs_paraValue.ImeMode = ImeMode.Disable;
             this.qs_paraValue.IsShowError = true;
@@ -339,7 +340,7 @@ namespace QUADEDOR.Mda
             this.textBoxControl1.ControlImeMode = ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = ControlEditMode.All;
+            this.textBoxControl1.EditMode = ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.ForceLengthLimit = false;
             this.textBoxControl1.LabelForeColor = SystemColors.ControlText;
@@ -367,7 +368,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = ControlEditMode.All;
+            this.dateTimeControl1.EditMode = ControlEditMode.AnyEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelWidth = 100;
@@ -380,7 +381,7 @@ namespace QUADEDOR.Mda
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new Size(232, 27);
             this.dateTimeControl1.TabIndex = 8;
-            this.dateTimeControl1.validType = ValidType.Date;
+            this.dateTimeControl1.validType = ValidType.DateTimeValidate;
             this.dateTimeControl1.Visible = false;
             // 
             // ttxtMask
@@ -390,7 +391,7 @@ namespace QUADEDOR.Mda
             this.ttxtMask.ControlDataCol = "VRemark";
             this.ttxtMask.ControlLabel = "备注1";
             this.ttxtMask.DisplayOnly = false;
-            this.ttxtMask.EditMode = ControlEditMode.All;
+            this.ttxtMask.EditMode = ControlEditMode.AnyEdit;
             this.ttxtMask.ErroCode = 0;
             this.ttxtMask.ForceLengthLimit = false;
             this.ttxtMask.LabelWidth = 100;
@@ -415,7 +416,7 @@ namespace QUADEDOR.Mda
             this.cobNMainID.ControlLabel = "NMainID";
             this.cobNMainID.DisplayOnly = false;
             this.cobNMainID.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNMainID.EditMode = ControlEditMode.All;
+            this.cobNMainID.EditMode = ControlEditMode.AnyEdit;
             this.cobNMainID.ErroCode = 0;
             this.cobNMainID.LabelWidth = 100;
             this.cobNMainID.LanguageColumn = "NMainID";
@@ -535,9 +536,9 @@ namespace QUADEDOR.Mda
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.NEW, ToolButton.SAVE, ToolButton.EXIT };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Close };
             this.SelfDefineButtons = new string[][] {
-				new string[] {ToolButton.NONE.ToString(),ToolButton.NONE.ToString(),CommonText.CHANGELOG, ToolStripItemDisplayStyle.ImageAndText.ToString() }
+				new string[] {ToolButton.NoneQ.ToString(),ToolButton.NoneQ.ToString(),CommonText.CHANGELOG, ToolStripItemDisplayStyle.ImageAndText.ToString() }
 			};
         }
         /// <summary>
@@ -550,7 +551,7 @@ namespace QUADEDOR.Mda
             ToolButton toolButton = (ToolButton)toolIndex;
             switch (toolButton)
             {
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     return SaveCommit();
                 default:
                     break;
@@ -572,7 +573,7 @@ namespace QUADEDOR.Mda
             // Only head-office customers pass through node authorization, and they do so before
             // the length and number checks. A denial stops the save, and DoParameterAuthorization
             // has already shown its own message.
-            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.HQCUSTOMER)
+            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWHQ)
             {
                 // The node code comes from the DC currently bound to the form.
                 bool retAuthority = DoParameterAuthorization(@"HQPARAEAUTHOR", vSaleOfficeParameterDC.VNodeCode);

@@ -59,7 +59,7 @@ namespace QUADEDOR.Mda
 			this.dBegin.CustomFormat = "";
 			this.dBegin.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dBegin.DisplayOnly = false;
-			this.dBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dBegin.ErroCode = 0;
 			this.dBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dBegin.IsChanged = false;
@@ -77,7 +77,7 @@ namespace QUADEDOR.Mda
 			this.dBegin.TableName = "";
 			this.dBegin.TipID = 0;
 			this.dBegin.ToolTip = "";
-			this.dBegin.validType = SOLRIFEN.UI.UserControls.ValidType.TrimString;
+			this.dBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.dEnd.Alias = "";
 			this.dEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.dEnd.ColName = "";
@@ -87,7 +87,7 @@ namespace QUADEDOR.Mda
 			this.dEnd.CustomFormat = "";
 			this.dEnd.DataType = SOLRIFEN.UI.UserControls.DataType.String;
 			this.dEnd.DisplayOnly = false;
-			this.dEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dEnd.ErroCode = 0;
 			this.dEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dEnd.IsChanged = false;
@@ -105,7 +105,7 @@ namespace QUADEDOR.Mda
 			this.dEnd.TableName = "";
 			this.dEnd.TipID = 0;
 			this.dEnd.ToolTip = "";
-			this.dEnd.validType = SOLRIFEN.UI.UserControls.ValidType.TrimString;
+			this.dEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(792, 573);
@@ -145,8 +145,8 @@ namespace QUADEDOR.Mda
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-																					SOLRIFEN.UI.Common.ToolButton.Retrieve,
-																					SOLRIFEN.UI.Common.ToolButton.Exit
+																					SOLRIFEN.UI.Common.ToolButton.Refresh,
+																					SOLRIFEN.UI.Common.ToolButton.Close
 																				};
 		}
 

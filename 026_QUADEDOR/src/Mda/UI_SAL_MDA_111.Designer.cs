@@ -201,7 +201,7 @@ namespace QUADEDOR.Mda
             this.txtReceiveManVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReceiveManVTel.ControlLabel = "收件人电话1";
             this.txtReceiveManVTel.DisplayOnly = false;
-            this.txtReceiveManVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtReceiveManVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReceiveManVTel.ErroCode = 0;
             this.txtReceiveManVTel.ForceLengthLimit = true;
             this.txtReceiveManVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -227,7 +227,7 @@ namespace QUADEDOR.Mda
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "固定电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = true;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -253,7 +253,7 @@ namespace QUADEDOR.Mda
             this.txtVFax.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFax.ControlLabel = "传真1";
             this.txtVFax.DisplayOnly = false;
-            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVFax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFax.ErroCode = 0;
             this.txtVFax.ForceLengthLimit = true;
             this.txtVFax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -279,7 +279,7 @@ namespace QUADEDOR.Mda
             this.txtReceiveMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReceiveMan.ControlLabel = "收件人";
             this.txtReceiveMan.DisplayOnly = false;
-            this.txtReceiveMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtReceiveMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReceiveMan.ErroCode = 0;
             this.txtReceiveMan.ForceLengthLimit = true;
             this.txtReceiveMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -305,7 +305,7 @@ namespace QUADEDOR.Mda
             this.txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVE_mail.ControlLabel = "E-mail地址1";
             this.txtVE_mail.DisplayOnly = false;
-            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVE_mail.ErroCode = 0;
             this.txtVE_mail.ForceLengthLimit = true;
             this.txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -331,7 +331,7 @@ namespace QUADEDOR.Mda
             this.txtZip.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtZip.ControlLabel = "邮编1";
             this.txtZip.DisplayOnly = false;
-            this.txtZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtZip.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtZip.ErroCode = 0;
             this.txtZip.ForceLengthLimit = true;
             this.txtZip.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -357,7 +357,7 @@ namespace QUADEDOR.Mda
             this.txtHotLinePhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtHotLinePhone.ControlLabel = "热线电话1";
             this.txtHotLinePhone.DisplayOnly = false;
-            this.txtHotLinePhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtHotLinePhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtHotLinePhone.ErroCode = 0;
             this.txtHotLinePhone.ForceLengthLimit = true;
             this.txtHotLinePhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -383,7 +383,7 @@ namespace QUADEDOR.Mda
             this.txtMailAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMailAddress.ControlLabel = "邮寄地址1";
             this.txtMailAddress.DisplayOnly = false;
-            this.txtMailAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtMailAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMailAddress.ErroCode = 0;
             this.txtMailAddress.ForceLengthLimit = true;
             this.txtMailAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -409,7 +409,7 @@ namespace QUADEDOR.Mda
             this.qsVOperatorText.ControlDataCol = "nOperator|vOperatorText|vOperatorCode";
             this.qsVOperatorText.ControlLabel = "操作员1";
             this.qsVOperatorText.DisplayOnly = false;
-            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVOperatorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOperatorText.ErroCode = 0;
             this.qsVOperatorText.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOperatorText.IsShowError = true;
@@ -426,7 +426,7 @@ namespace QUADEDOR.Mda
             this.qsVOperatorText.SubordinateLength = 130;
             this.qsVOperatorText.TabIndex = 19;
             this.qsVOperatorText.TabStop = false;
-            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsVOperatorText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperateDate
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperateDate.ControlDataCol = "dOperate";
             this.dtcDOperateDate.ControlLabel = "操作日期1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -449,7 +449,7 @@ namespace QUADEDOR.Mda
             this.dtcDOperateDate.Size = new System.Drawing.Size(264, 27);
             this.dtcDOperateDate.TabIndex = 20;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 
@@ -458,7 +458,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.ControlDataCol = "nDealerID|vDealerText|vDealerCode";
             this.qsDealer.ControlLabel = "[*经销商]";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -474,7 +474,7 @@ namespace QUADEDOR.Mda
             this.qsDealer.Size = new System.Drawing.Size(296, 27);
             this.qsDealer.SubordinateLength = 130;
             this.qsDealer.TabIndex = 29;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -483,7 +483,7 @@ namespace QUADEDOR.Mda
             this.qsBranch.ControlDataCol = "nBranchID|vBranchText|vBranch";
             this.qsBranch.ControlLabel = "[*营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -499,7 +499,7 @@ namespace QUADEDOR.Mda
             this.qsBranch.Size = new System.Drawing.Size(470, 27);
             this.qsBranch.SubordinateLength = 304;
             this.qsBranch.TabIndex = 30;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvOperateWay
             // 
@@ -511,7 +511,7 @@ namespace QUADEDOR.Mda
             this.cobvOperateWay.ControlLabel = "[经营方式]";
             this.cobvOperateWay.DisplayOnly = false;
             this.cobvOperateWay.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvOperateWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvOperateWay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvOperateWay.ErroCode = 0;
             this.cobvOperateWay.LabelWidth = 80;
             this.cobvOperateWay.LanguageColumn = "vOperateWay";
@@ -523,7 +523,7 @@ namespace QUADEDOR.Mda
             this.cobvOperateWay.SelectedIndex = -1;
             this.cobvOperateWay.Size = new System.Drawing.Size(233, 27);
             this.cobvOperateWay.TabIndex = 48;
-            this.cobvOperateWay.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobvOperateWay.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobState
             // 
@@ -535,7 +535,7 @@ namespace QUADEDOR.Mda
             this.cobState.ControlLabel = "[状态]";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vState";
@@ -548,7 +548,7 @@ namespace QUADEDOR.Mda
             this.cobState.Size = new System.Drawing.Size(264, 27);
             this.cobState.TabIndex = 49;
             this.cobState.TabStop = false;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSaleOffice
             // 
@@ -560,7 +560,7 @@ namespace QUADEDOR.Mda
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -572,7 +572,7 @@ namespace QUADEDOR.Mda
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(219, 27);
             this.cobNSaleOffice.TabIndex = 19;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // qsNDealer
@@ -582,7 +582,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -598,7 +598,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.Size = new System.Drawing.Size(316, 27);
             this.qsNDealer.SubordinateLength = 110;
             this.qsNDealer.TabIndex = 22;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // saleOrganization
             // 
@@ -607,7 +607,7 @@ namespace QUADEDOR.Mda
             this.saleOrganization.ControlDataCol = "saleOrganization";
             this.saleOrganization.ControlLabel = "组织机构1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -623,7 +623,7 @@ namespace QUADEDOR.Mda
             this.saleOrganization.Size = new System.Drawing.Size(316, 27);
             this.saleOrganization.SubordinateLength = 110;
             this.saleOrganization.TabIndex = 21;
-            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.saleOrganization.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobvstateq
             // 
@@ -635,7 +635,7 @@ namespace QUADEDOR.Mda
             this.cobvstateq.ControlLabel = "[状态]";
             this.cobvstateq.DisplayOnly = false;
             this.cobvstateq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvstateq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobvstateq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvstateq.ErroCode = 0;
             this.cobvstateq.LabelWidth = 100;
             this.cobvstateq.LanguageColumn = "vState";
@@ -647,7 +647,7 @@ namespace QUADEDOR.Mda
             this.cobvstateq.SelectedIndex = -1;
             this.cobvstateq.Size = new System.Drawing.Size(253, 27);
             this.cobvstateq.TabIndex = 50;
-            this.cobvstateq.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNumber;
+            this.cobvstateq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_111
             // 

@@ -16,6 +16,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.Mda
 {
     /// <summary>
@@ -46,7 +48,7 @@ namespace QUADEDOR.Mda
             systLogin = base.GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
     
             //PrimaryKey
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.DP;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             base.PrimaryKey = "ID";
             base.HasRetrievePanel = true;
 
@@ -84,18 +86,18 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.buttonNew,
-                ToolButton.buttonCopy,
-                ToolButton.buttonDelete,
-                ToolButton.buttonModify,
-                ToolButton.buttonSave,
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonExport,
-                ToolButton.buttonPrewiew,
-                ToolButton.buttonPrint,
-                ToolButton.buttonImport,
-                ToolButton.buttonFilter,
-                ToolButton.buttonUpload};
+                ToolButton.Add,
+                ToolButton.CopyRecord,
+                ToolButton.Delete,
+                ToolButton.Modify,
+                ToolButton.Save,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Preview,
+                ToolButton.Print,
+                ToolButton.Import,
+                ToolButton.Filter,
+                ToolButton.Import};
 
         }
 
@@ -105,16 +107,16 @@ namespace QUADEDOR.Mda
             // Buttons without a case here fall back to true and do nothing in this method.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     InitAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     res = DoSave();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     res = DoRetrieve();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     res = DoDelete();
                     break;                  
                 default:
@@ -208,7 +210,7 @@ namespace QUADEDOR.Mda
             }
             if (txtZip.ControlValue.ToString() != "")
             {
-                if (!CommonControlValidate.IsValidate(ValidType.Number, txtZip.ControlValue.ToString()) || txtZip.ControlValue.ToString().Length != 6)
+                if (!CommonControlValidate.IsValidate(ValidType.NumberValidate, txtZip.ControlValue.ToString()) || txtZip.ControlValue.ToString().Length != 6)
                 {
                     res = false;
                     MessageBoxHelper.MessageBoxWarning("70023");
@@ -393,7 +395,7 @@ namespace QUADEDOR.Mda
             // identify.
             IdentifyJudge();
           base.ShowWorkFlowBar = true;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CityCompany)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 //此处特殊处理：因当前流程都是由销售总部的城市部进行处理的，后续如果有其他流程也需要进行相关处理，否则会有问题
                 //基地
@@ -402,7 +404,7 @@ namespace QUADEDOR.Mda
                 if (personOrgDCforDealer != null)
                 {
                     cobNSaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    cobNSaleOffice.EditMode = ControlEditMode.ReadOnly;
+                    cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
                 }
                
                 // Selecting the first office fires ComboxSelectChange, which fills the
@@ -413,7 +415,7 @@ namespace QUADEDOR.Mda
                 }
                 #region 销售服务经理关联的 组织
                 decimal nOrganizationId = new decimal(0);
-                bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nOrganizationId);
+                bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nOrganizationId);
                 if (isOperatorRelatingSaleOffice)
                 {
                     saleOrganization.BindingSource("vinstname", "ninstid", "nparentinstid", "27344", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cobNSaleOffice.ControlValue.ToString() }, "Vinstcode");
@@ -429,8 +431,8 @@ namespace QUADEDOR.Mda
 
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleHeadQuarter
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 //基地
                 cobNSaleOffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
@@ -491,7 +493,7 @@ namespace QUADEDOR.Mda
                 qsNDealer.Clear();
 
                 //销售总部
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CityCompany)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
                 {
                     //此处特殊处理：因当前流程都是由销售总部的城市部进行处理的，后续如果有其他流程也需要进行相关处理，否则会有问题
                     //基地
@@ -499,7 +501,7 @@ namespace QUADEDOR.Mda
 
                     #region 销售服务经理关联的 组织
                     decimal nOrganizationId = new decimal(0);
-                    bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nOrganizationId);
+                    bool isOperatorRelatingSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nOrganizationId);
                     if (isOperatorRelatingSaleOffice)
                     {
                         saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() },  "Vinstcode");
@@ -513,8 +515,8 @@ namespace QUADEDOR.Mda
                   SetDealer1Value_SAL0127();
                     
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleHeadQuarter
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
                 {
                     saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() },"Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -581,12 +583,12 @@ namespace QUADEDOR.Mda
             // each organisation choice.
             qsNDealer.Clear();
             //销售总部
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CityCompany)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleHeadQuarter
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 SetDealer1Value_SAL0128();
             }
@@ -614,7 +616,7 @@ namespace QUADEDOR.Mda
 
             // The workflow acts on saved rows only, so it is refused while a row is being added or
             // edited.
-            if (base.CurrentRowState != ContainerState.Browsing)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -782,33 +784,33 @@ namespace QUADEDOR.Mda
             // so the state field is never made editable here.
             if (bflag == true)
             {
-                txtHotLinePhone.EditMode = ControlEditMode.ReadOnly;
-                txtTel.EditMode = ControlEditMode.ReadOnly;
-                txtMailAddress.EditMode = ControlEditMode.ReadOnly;
-                txtReceiveMan.EditMode = ControlEditMode.ReadOnly;
-                txtReceiveManVTel.EditMode = ControlEditMode.ReadOnly;
-                txtVFax.EditMode = ControlEditMode.ReadOnly;
-                txtZip.EditMode = ControlEditMode.ReadOnly;
-                txtVE_mail.EditMode = ControlEditMode.ReadOnly;
-                qsDealer.EditMode = ControlEditMode.ReadOnly;
-                qsBranch.EditMode = ControlEditMode.ReadOnly;
-                cobState.EditMode = ControlEditMode.ReadOnly;
-                cobvOperateWay.EditMode = ControlEditMode.ReadOnly;
+                txtHotLinePhone.EditMode = ControlEditMode.NoEdit;
+                txtTel.EditMode = ControlEditMode.NoEdit;
+                txtMailAddress.EditMode = ControlEditMode.NoEdit;
+                txtReceiveMan.EditMode = ControlEditMode.NoEdit;
+                txtReceiveManVTel.EditMode = ControlEditMode.NoEdit;
+                txtVFax.EditMode = ControlEditMode.NoEdit;
+                txtZip.EditMode = ControlEditMode.NoEdit;
+                txtVE_mail.EditMode = ControlEditMode.NoEdit;
+                qsDealer.EditMode = ControlEditMode.NoEdit;
+                qsBranch.EditMode = ControlEditMode.NoEdit;
+                cobState.EditMode = ControlEditMode.NoEdit;
+                cobvOperateWay.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                txtHotLinePhone.EditMode = ControlEditMode.Normal;
-                txtTel.EditMode = ControlEditMode.Normal;
-                txtMailAddress.EditMode = ControlEditMode.Normal;
-                txtReceiveMan.EditMode = ControlEditMode.Normal;
-                txtReceiveManVTel.EditMode = ControlEditMode.Normal;
-                txtVFax.EditMode = ControlEditMode.Normal;
-                txtZip.EditMode = ControlEditMode.Normal;
-                txtVE_mail.EditMode = ControlEditMode.Normal;
-                qsDealer.EditMode = ControlEditMode.Normal;
-                qsBranch.EditMode = ControlEditMode.Normal;
+                txtHotLinePhone.EditMode = ControlEditMode.AnyEdit;
+                txtTel.EditMode = ControlEditMode.AnyEdit;
+                txtMailAddress.EditMode = ControlEditMode.AnyEdit;
+                txtReceiveMan.EditMode = ControlEditMode.AnyEdit;
+                txtReceiveManVTel.EditMode = ControlEditMode.AnyEdit;
+                txtVFax.EditMode = ControlEditMode.AnyEdit;
+                txtZip.EditMode = ControlEditMode.AnyEdit;
+                txtVE_mail.EditMode = ControlEditMode.AnyEdit;
+                qsDealer.EditMode = ControlEditMode.AnyEdit;
+                qsBranch.EditMode = ControlEditMode.AnyEdit;
 
-                cobvOperateWay.EditMode = ControlEditMode.Normal;
+                cobvOperateWay.EditMode = ControlEditMode.AnyEdit;
             }
          }
 

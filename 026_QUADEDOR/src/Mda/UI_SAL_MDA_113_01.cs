@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WaitingForms;
 using QUADEDOR.Global;
 namespace QUADEDOR.Mda
 {
@@ -75,7 +74,7 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             //设置按钮
-            CommonButtons = new ToolButton[] { ToolButton.btnRetrieve, ToolButton.btnInsertRow, ToolButton.btnDeleteRow, ToolButton.btnEdit, ToolButton.btnCancel, ToolButton.btnSave, ToolButton.btnClose };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Insert, ToolButton.Remove, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.Close };
         }
 
 
@@ -85,7 +84,7 @@ namespace QUADEDOR.Mda
             switch (item)
             {
                 // Reloads before the base handler runs, which still receives the click.
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     DataView();
                     break;
                 default:

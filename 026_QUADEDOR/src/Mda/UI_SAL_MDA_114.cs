@@ -54,13 +54,13 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new ToolButton[]
             { 
-                ToolButton.New,  
+                ToolButton.Add,  
                 ToolButton.Save,  
-                ToolButton.ExportExcel, 
+                ToolButton.ExportToExcel, 
                 ToolButton.Cancel,
                 ToolButton.Browse,
                 ToolButton.Maintain,
-                ToolButton.FindData
+                ToolButton.Refresh
             };
 
         }
@@ -74,7 +74,7 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     result = DataView();
                     break;
                 case ToolButton.Save:

@@ -38,15 +38,15 @@ namespace QUADEDOR.Mda
         {
             CommonButtons = new ToolButton[]
             { 
-                ToolButton.New,  
+                ToolButton.Add,  
                 ToolButton.Add, 
                 ToolButton.Save,  
                 ToolButton.ModifyLog,  
-                ToolButton.ExportExcel, 
+                ToolButton.ExportToExcel, 
                 ToolButton.Cancel,
                 ToolButton.Browse,
                 ToolButton.Maintain,
-                ToolButton.FindData
+                ToolButton.Refresh
             };
 
         }
@@ -59,7 +59,7 @@ namespace QUADEDOR.Mda
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     result = DataView();
                     break;
                 case ToolButton.Save:

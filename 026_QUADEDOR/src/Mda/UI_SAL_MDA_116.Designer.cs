@@ -204,7 +204,7 @@ namespace QUADEDOR.Mda
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -228,7 +228,7 @@ namespace QUADEDOR.Mda
             this.cob_SaleArea.ControlLabel = "SaleArea1";
             this.cob_SaleArea.DisplayOnly = false;
             this.cob_SaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cob_SaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_SaleArea.ErroCode = 0;
             this.cob_SaleArea.LabelWidth = 80;
             this.cob_SaleArea.LanguageColumn = "VSaleArea";
@@ -249,7 +249,7 @@ namespace QUADEDOR.Mda
             this.saleOrganization.ControlDataCol = "saleOrganization";
             this.saleOrganization.ControlLabel = "组织机构1";
             this.saleOrganization.DisplayOnly = false;
-            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.saleOrganization.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.saleOrganization.ErroCode = 0;
             this.saleOrganization.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.saleOrganization.IsShowError = true;
@@ -274,7 +274,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -299,7 +299,7 @@ namespace QUADEDOR.Mda
             this.qsBranch.ControlDataCol = "nBranchID|vBranchText|vBranch";
             this.qsBranch.ControlLabel = "[*营业网点]";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.Mda
             this.numNMktVlm.ControlLabel = "市场容量1";
             this.numNMktVlm.DecimalPlaces = 0;
             this.numNMktVlm.DisplayOnly = false;
-            this.numNMktVlm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.numNMktVlm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMktVlm.ErroCode = 0;
             this.numNMktVlm.LabelWidth = 100;
             this.numNMktVlm.LanguageColumn = "NMktVlm";
@@ -346,7 +346,7 @@ namespace QUADEDOR.Mda
             this.numNMktVlm.TabIndex = 181;
             this.numNMktVlm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMktVlm.ThousandSeparator = false;
-            this.numNMktVlm.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMktVlm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNEntrRate
             // 
@@ -355,7 +355,7 @@ namespace QUADEDOR.Mda
             this.numNEntrRate.ControlLabel = "进驻率1";
             this.numNEntrRate.DecimalPlaces = 0;
             this.numNEntrRate.DisplayOnly = false;
-            this.numNEntrRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.numNEntrRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNEntrRate.ErroCode = 0;
             this.numNEntrRate.LabelWidth = 100;
             this.numNEntrRate.LanguageColumn = "NEntrRate";
@@ -377,7 +377,7 @@ namespace QUADEDOR.Mda
             this.numNEntrRate.TabIndex = 180;
             this.numNEntrRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNEntrRate.ThousandSeparator = false;
-            this.numNEntrRate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNEntrRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNetPlan
             // 
@@ -389,7 +389,7 @@ namespace QUADEDOR.Mda
             this.cobNetPlan.ControlLabel = "网络改善规划1";
             this.cobNetPlan.DisplayOnly = false;
             this.cobNetPlan.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNetPlan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cobNetPlan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNetPlan.ErroCode = 0;
             this.cobNetPlan.LabelWidth = 100;
             this.cobNetPlan.LanguageColumn = "VNetPaln";
@@ -411,7 +411,7 @@ namespace QUADEDOR.Mda
             this.txtPostStrongForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPostStrongForBranchDetail.ControlLabel = "#独立店贴强";
             this.txtPostStrongForBranchDetail.DisplayOnly = false;
-            this.txtPostStrongForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.txtPostStrongForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPostStrongForBranchDetail.ErroCode = 0;
             this.txtPostStrongForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPostStrongForBranchDetail.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace QUADEDOR.Mda
             this.cobPretnet.ControlLabel = "靓网级别1";
             this.cobPretnet.DisplayOnly = false;
             this.cobPretnet.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPretnet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cobPretnet.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPretnet.ErroCode = 0;
             this.cobPretnet.LabelWidth = 100;
             this.cobPretnet.LanguageColumn = "Vpretnet";
@@ -464,7 +464,7 @@ namespace QUADEDOR.Mda
             this.cobVNetState.ControlLabel = "网络状态1";
             this.cobVNetState.DisplayOnly = false;
             this.cobVNetState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVNetState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.cobVNetState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVNetState.ErroCode = 0;
             this.cobVNetState.LabelWidth = 80;
             this.cobVNetState.LanguageColumn = "VNetState";
@@ -485,7 +485,7 @@ namespace QUADEDOR.Mda
             this.ckbSetOthersForBranchDetail.ControlDataCol = "VSetOthers";
             this.ckbSetOthersForBranchDetail.ControlLabel = "是否摆放其它品牌车辆";
             this.ckbSetOthersForBranchDetail.DisplayOnly = true;
-            this.ckbSetOthersForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.ckbSetOthersForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbSetOthersForBranchDetail.ErroCode = 0;
             this.ckbSetOthersForBranchDetail.LabelLeft = true;
             this.ckbSetOthersForBranchDetail.LabelWidth = 150;
@@ -504,7 +504,7 @@ namespace QUADEDOR.Mda
             this.ckbHaveGoodsBsnsForBranchDetail.ControlDataCol = "VHaveGoodsBsns";
             this.ckbHaveGoodsBsnsForBranchDetail.ControlLabel = "经营竟品";
             this.ckbHaveGoodsBsnsForBranchDetail.DisplayOnly = true;
-            this.ckbHaveGoodsBsnsForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.ckbHaveGoodsBsnsForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbHaveGoodsBsnsForBranchDetail.ErroCode = 0;
             this.ckbHaveGoodsBsnsForBranchDetail.LabelLeft = true;
             this.ckbHaveGoodsBsnsForBranchDetail.LabelWidth = 80;
@@ -523,7 +523,7 @@ namespace QUADEDOR.Mda
             this.ckbHaveRecordForBranchDetail.ControlDataCol = "VHaveRecord";
             this.ckbHaveRecordForBranchDetail.ControlLabel = "是否备案";
             this.ckbHaveRecordForBranchDetail.DisplayOnly = true;
-            this.ckbHaveRecordForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.ckbHaveRecordForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbHaveRecordForBranchDetail.ErroCode = 0;
             this.ckbHaveRecordForBranchDetail.LabelLeft = true;
             this.ckbHaveRecordForBranchDetail.LabelWidth = 80;
@@ -542,7 +542,7 @@ namespace QUADEDOR.Mda
             this.ckbNationalImpUntForBranchDetail.ControlDataCol = "VNationalImpUnt";
             this.ckbNationalImpUntForBranchDetail.ControlLabel = "全国重点店";
             this.ckbNationalImpUntForBranchDetail.DisplayOnly = true;
-            this.ckbNationalImpUntForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.ckbNationalImpUntForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbNationalImpUntForBranchDetail.ErroCode = 0;
             this.ckbNationalImpUntForBranchDetail.LabelLeft = true;
             this.ckbNationalImpUntForBranchDetail.LabelWidth = 80;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Mda
             this.txtIndependentInvForBranchDetail.ControlDataCol = "VIndependentInv";
             this.txtIndependentInvForBranchDetail.ControlLabel = "独立开发票";
             this.txtIndependentInvForBranchDetail.DisplayOnly = true;
-            this.txtIndependentInvForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.txtIndependentInvForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtIndependentInvForBranchDetail.ErroCode = 0;
             this.txtIndependentInvForBranchDetail.LabelLeft = true;
             this.txtIndependentInvForBranchDetail.LabelWidth = 80;
@@ -584,7 +584,7 @@ namespace QUADEDOR.Mda
             this.combVBranchAttr.ControlLabel = "营业网点属性1";
             this.combVBranchAttr.DisplayOnly = false;
             this.combVBranchAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.combVBranchAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.combVBranchAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.combVBranchAttr.ErroCode = 0;
             this.combVBranchAttr.LabelWidth = 100;
             this.combVBranchAttr.LanguageColumn = "VBranchLevel";
@@ -610,7 +610,7 @@ namespace QUADEDOR.Mda
             this.combVCooperateFlag.ControlLabel = "合作属性1";
             this.combVCooperateFlag.DisplayOnly = false;
             this.combVCooperateFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.combVCooperateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.combVCooperateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.combVCooperateFlag.ErroCode = 0;
             this.combVCooperateFlag.LabelWidth = 100;
             this.combVCooperateFlag.LanguageColumn = "VCooperateFlag";
@@ -632,7 +632,7 @@ namespace QUADEDOR.Mda
             this.txtBranchNameLForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBranchNameLForBranchDetail.ControlLabel = "#营业网点名称";
             this.txtBranchNameLForBranchDetail.DisplayOnly = false;
-            this.txtBranchNameLForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBranchNameLForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchNameLForBranchDetail.ErroCode = 0;
             this.txtBranchNameLForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBranchNameLForBranchDetail.LabelWidth = 100;
@@ -658,7 +658,7 @@ namespace QUADEDOR.Mda
             this.txtDealerNameForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerNameForBranchDetail.ControlLabel = "#经销商名称";
             this.txtDealerNameForBranchDetail.DisplayOnly = false;
-            this.txtDealerNameForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDealerNameForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerNameForBranchDetail.Enabled = false;
             this.txtDealerNameForBranchDetail.ErroCode = 0;
             this.txtDealerNameForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -684,7 +684,7 @@ namespace QUADEDOR.Mda
             this.ckbFcsPvnsNtwkForBranchDetail.ControlDataCol = "VFcsPvnsNtwk";
             this.ckbFcsPvnsNtwkForBranchDetail.ControlLabel = "省内重点网络";
             this.ckbFcsPvnsNtwkForBranchDetail.DisplayOnly = true;
-            this.ckbFcsPvnsNtwkForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.ckbFcsPvnsNtwkForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbFcsPvnsNtwkForBranchDetail.ErroCode = 0;
             this.ckbFcsPvnsNtwkForBranchDetail.LabelLeft = true;
             this.ckbFcsPvnsNtwkForBranchDetail.LabelWidth = 100;
@@ -704,7 +704,7 @@ namespace QUADEDOR.Mda
             this.txtProCompASForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProCompASForBranchDetail.ControlLabel = "#省公司担当";
             this.txtProCompASForBranchDetail.DisplayOnly = false;
-            this.txtProCompASForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.txtProCompASForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProCompASForBranchDetail.ErroCode = 0;
             this.txtProCompASForBranchDetail.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtProCompASForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Mda
             this.txtBsnsClcEntrCirForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBsnsClcEntrCirForBranchDetail.ControlLabel = "#商圈进驻情况";
             this.txtBsnsClcEntrCirForBranchDetail.DisplayOnly = false;
-            this.txtBsnsClcEntrCirForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.txtBsnsClcEntrCirForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBsnsClcEntrCirForBranchDetail.ErroCode = 0;
             this.txtBsnsClcEntrCirForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBsnsClcEntrCirForBranchDetail.LabelWidth = 100;
@@ -755,7 +755,7 @@ namespace QUADEDOR.Mda
             this.txtGoodsBrandForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
             this.txtGoodsBrandForBranchDetail.ControlLabel = "#经营竟品品牌";
             this.txtGoodsBrandForBranchDetail.DisplayOnly = false;
-            this.txtGoodsBrandForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.txtGoodsBrandForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGoodsBrandForBranchDetail.ErroCode = 0;
             this.txtGoodsBrandForBranchDetail.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.txtGoodsBrandForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -781,7 +781,7 @@ namespace QUADEDOR.Mda
             this.txtSubjectCrspdingForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSubjectCrspdingForBranchDetail.ControlLabel = "#课题及对应";
             this.txtSubjectCrspdingForBranchDetail.DisplayOnly = false;
-            this.txtSubjectCrspdingForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InsertAndEdit;
+            this.txtSubjectCrspdingForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSubjectCrspdingForBranchDetail.ErroCode = 0;
             this.txtSubjectCrspdingForBranchDetail.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtSubjectCrspdingForBranchDetail.LabelWidth = 100;
@@ -806,7 +806,7 @@ namespace QUADEDOR.Mda
             this.txtBranchAddrForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBranchAddrForBranchDetail.ControlLabel = "#网点地址";
             this.txtBranchAddrForBranchDetail.DisplayOnly = false;
-            this.txtBranchAddrForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBranchAddrForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchAddrForBranchDetail.ErroCode = 0;
             this.txtBranchAddrForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBranchAddrForBranchDetail.LabelWidth = 100;
@@ -832,7 +832,7 @@ namespace QUADEDOR.Mda
             this.txtBranchNameForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchNameForBranchDetail.ControlLabel = "#网点简称";
             this.txtBranchNameForBranchDetail.DisplayOnly = true;
-            this.txtBranchNameForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBranchNameForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchNameForBranchDetail.Enabled = false;
             this.txtBranchNameForBranchDetail.ErroCode = 0;
             this.txtBranchNameForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -859,7 +859,7 @@ namespace QUADEDOR.Mda
             this.txtBranchForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBranchForBranchDetail.ControlLabel = "#网点代码";
             this.txtBranchForBranchDetail.DisplayOnly = true;
-            this.txtBranchForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBranchForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBranchForBranchDetail.Enabled = false;
             this.txtBranchForBranchDetail.ErroCode = 0;
             this.txtBranchForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -886,7 +886,7 @@ namespace QUADEDOR.Mda
             this.txtDealerShortNameForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerShortNameForBranchDetail.ControlLabel = "#经销商简称";
             this.txtDealerShortNameForBranchDetail.DisplayOnly = false;
-            this.txtDealerShortNameForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDealerShortNameForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerShortNameForBranchDetail.Enabled = false;
             this.txtDealerShortNameForBranchDetail.ErroCode = 0;
             this.txtDealerShortNameForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -913,7 +913,7 @@ namespace QUADEDOR.Mda
             this.txtDealerForBranchDetail.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerForBranchDetail.ControlLabel = "#经销商代码";
             this.txtDealerForBranchDetail.DisplayOnly = true;
-            this.txtDealerForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDealerForBranchDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerForBranchDetail.Enabled = false;
             this.txtDealerForBranchDetail.ErroCode = 0;
             this.txtDealerForBranchDetail.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -8,12 +8,11 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
-using QUADEDOR.Proxy.Exceptions;
-using QUADEDOR.Proxy.SYS03;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.SAL0106Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.WinFormsUI;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.Mda
 {
@@ -36,7 +35,7 @@ namespace QUADEDOR.Mda
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
             loginkey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             systLogin = this.GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyDP;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             // The template identifies grid rows by the "ID" column.
             this.PrimaryKey = "ID";
             //此句要有
@@ -63,7 +62,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.Save, ToolButton.Retrieve, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] {  ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
         /// <summary>
         /// 增加自定义按扭事件
@@ -79,7 +78,7 @@ namespace QUADEDOR.Mda
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoRetrieve();
                     break;
             }
@@ -326,7 +325,7 @@ namespace QUADEDOR.Mda
         private void UI_SAL_MDA_116_Load(object sender, EventArgs e)
         {
             IdentifyJudge();
-            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.OM)
+            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
             {
                 // For OM users, the headquarters list is limited to the organisation linked
                 // through the A10 relation and made display-only. If there is no such relation,
@@ -335,7 +334,7 @@ namespace QUADEDOR.Mda
                 if (personOrgDCforDealer != null)
                 {
                     this.cobNSaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDCforDealer.NOrgID.ToString() }, "vtext", "nfathinstid");
-                    this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                    this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 // Selecting index 0 gives the later bindings a headquarters value to read.
                 if (cobNSaleOffice.ComboxItemsCount > 0)
@@ -343,7 +342,7 @@ namespace QUADEDOR.Mda
                     this.cobNSaleOffice.SelectedIndex = 0;
                 }
                 decimal operatorId = new decimal();
-                bool result = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref operatorId);
+                bool result = GlobalClassTDS.IsOperatorRelatingSaleOffice(out operatorId);
                 if (result)
                 {
                     // This reads cobNSaleOffice.ControlValue, so it depends on index 0 having been
@@ -358,8 +357,8 @@ namespace QUADEDOR.Mda
                     this.saleOrganization.Enabled = false;
                 }
             }
-            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.SPC
-                || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Division)
+            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization
+                || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { GlobalTDS.RunTimeInformation.Language, GlobalTDS.RunTimeInformation.Userid.ToString(), GlobalTDS.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                 if (this.cobNSaleOffice.ComboxItemsCount > 0)
@@ -418,11 +417,11 @@ namespace QUADEDOR.Mda
                 this.qsNDealer.Clear();
                 this.cob_SaleArea.Clear();
                 //组织机构 下拉、双击
-                if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.OM)
+                if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(GlobalTDS.RunTimeInformation.Userid, "A10");
                     decimal operatorId = new decimal();
-                    bool searchResult = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref operatorId);
+                    bool searchResult = GlobalClassTDS.IsOperatorRelatingSaleOffice(out operatorId);
                     if (searchResult)
                     {
                         this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
@@ -436,8 +435,8 @@ namespace QUADEDOR.Mda
                     // SetDealer1Value_SAL0127 reads the organisation value when one is set.
                     SetDealer1Value_SAL0127();
                 }
-                else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.SPC
-                    || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Division)
+                else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization
+                    || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -489,12 +488,12 @@ namespace QUADEDOR.Mda
             //当片区一区关联一级机构查询时对应经销商带出
             this.cob_SaleArea.Clear();
             this.BindingSaleArea();
-            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.OM)
+            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.SPC
-                  || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Division)
+            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization
+                  || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
             {
                 SetDealer1Value_SAL0128();
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.TDS.V2;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
@@ -8,7 +7,6 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.Global;
-using ServiceFacade.Common.DataContract;
 
 namespace QUADEDOR.Mda
 {
@@ -79,11 +77,11 @@ namespace QUADEDOR.Mda
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                    ToolButton.btnRetrieve,
-                    ToolButton.btnAdd,
-                    ToolButton.btnDelete,
-                    ToolButton.btnModify,
-                    ToolButton.btnSave};
+                    ToolButton.Refresh,
+                    ToolButton.Add,
+                    ToolButton.Delete,
+                    ToolButton.Modify,
+                    ToolButton.Save};
         }
     }
 }

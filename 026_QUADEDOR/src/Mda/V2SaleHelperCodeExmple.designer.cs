@@ -78,7 +78,7 @@ namespace QUADEDOR.Mda
             this.cobNSaleOffice.ControlLabel = "销售总部1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -90,7 +90,7 @@ namespace QUADEDOR.Mda
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(281, 27);
             this.cobNSaleOffice.TabIndex = 24;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealer
             // 
@@ -99,7 +99,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.ControlDataCol = "VDEALER";
             this.qsNDealer.ControlLabel = "经销商代码1";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -115,7 +115,7 @@ namespace QUADEDOR.Mda
             this.qsNDealer.Size = new System.Drawing.Size(378, 27);
             this.qsNDealer.SubordinateLength = 172;
             this.qsNDealer.TabIndex = 27;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOrg
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.Mda
             this.qsOrg.ControlDataCol = "vAreaText";
             this.qsOrg.ControlLabel = "商务代表处1";
             this.qsOrg.DisplayOnly = false;
-            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOrg.ErroCode = 0;
             this.qsOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrg.IsShowError = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.Mda
             this.qsOrg.Size = new System.Drawing.Size(378, 27);
             this.qsOrg.SubordinateLength = 172;
             this.qsOrg.TabIndex = 26;
-            this.qsOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_QUE_0042_HI
             // 

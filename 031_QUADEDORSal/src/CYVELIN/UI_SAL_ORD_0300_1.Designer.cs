@@ -105,7 +105,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.nudcNPayRate.ControlLabel = "*付款比率";
             this.nudcNPayRate.DecimalPlaces = 2;
             this.nudcNPayRate.DisplayOnly = false;
-            this.nudcNPayRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.nudcNPayRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNPayRate.ErroCode = 0;
             this.nudcNPayRate.LabelWidth = 80;
             this.nudcNPayRate.LanguageColumn = "NPayRate";
@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.nudcNPayRate.TabIndex = 6;
             this.nudcNPayRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNPayRate.ThousandSeparator = false;
-            this.nudcNPayRate.validType = SOLRIFEN.UI.UserControls.ValidType.Doulbe;
+            this.nudcNPayRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVMode
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.cobVMode.ControlLabel = "*付款业务节点1";
             this.cobVMode.DisplayOnly = false;
             this.cobVMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVMode.ErroCode = 0;
             this.cobVMode.LabelWidth = 90;
             this.cobVMode.LanguageColumn = "VMode";
@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.cobVMode.SelectedIndex = -1;
             this.cobVMode.Size = new System.Drawing.Size(259, 27);
             this.cobVMode.TabIndex = 5;
-            this.cobVMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCreditAcct
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.cobVCreditAcct.ControlLabel = "*信用账户1";
             this.cobVCreditAcct.DisplayOnly = false;
             this.cobVCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCreditAcct.ErroCode = 0;
             this.cobVCreditAcct.LabelWidth = 80;
             this.cobVCreditAcct.LanguageColumn = "VCreditAcct";
@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.cobVCreditAcct.SelectedIndex = -1;
             this.cobVCreditAcct.Size = new System.Drawing.Size(246, 27);
             this.cobVCreditAcct.TabIndex = 4;
-            this.cobVCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerId
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.qsNDealerId.ControlDataCol = "|";
             this.qsNDealerId.ControlLabel = "经销商1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.qsNDealerId.Size = new System.Drawing.Size(256, 27);
             this.qsNDealerId.SubordinateLength = 100;
             this.qsNDealerId.TabIndex = 3;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVCountry
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.qsVCountry.ControlDataCol = "|";
             this.qsVCountry.ControlLabel = "国家1";
             this.qsVCountry.DisplayOnly = false;
-            this.qsVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVCountry.ErroCode = 0;
             this.qsVCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCountry.IsShowError = true;
@@ -223,7 +223,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.qsVCountry.Size = new System.Drawing.Size(246, 27);
             this.qsVCountry.SubordinateLength = 100;
             this.qsVCountry.TabIndex = 2;
-            this.qsVCountry.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVContinent
             // 
@@ -232,7 +232,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.qsVContinent.ControlDataCol = "|";
             this.qsVContinent.ControlLabel = "大洲1";
             this.qsVContinent.DisplayOnly = false;
-            this.qsVContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVContinent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVContinent.ErroCode = 0;
             this.qsVContinent.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVContinent.IsShowError = true;
@@ -247,13 +247,13 @@ namespace QUADEDOR.Sal.CYVELIN
             this.qsVContinent.Size = new System.Drawing.Size(256, 27);
             this.qsVContinent.SubordinateLength = 100;
             this.qsVContinent.TabIndex = 1;
-            this.qsVContinent.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVContinent.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "";
@@ -263,7 +263,7 @@ namespace QUADEDOR.Sal.CYVELIN
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 7;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_ORD_0300_1
             // 

@@ -7,7 +7,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SalJCKSVCProxy;
-using QUADEDOR.Alderel.Global;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 #endregion
 
 namespace QUADEDOR.Sal.CYVELIN
@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal.CYVELIN
         private void MyInit()
         {
             this.loginkey = this.GetLoginKey<LoginKey>();
-            this.FormSize = FormMeasure.Fourth;
+            this.FormSize = FormMeasure.Small;
             this.Text = LabelText.GetFormLayoutControlText("UI_ALDEREL_TRA_050_01");
             //事件
             this.Load += new EventHandler(UI_SAL_ORD_0300_1_Load);

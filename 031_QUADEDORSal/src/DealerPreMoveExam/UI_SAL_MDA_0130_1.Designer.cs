@@ -170,10 +170,10 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             0,
             0,
             0});
-            this.nm_nScale.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.nm_nScale.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nm_nScale.DecimalPlaces = 0;
             this.nm_nScale.DisplayOnly = false;
-            this.nm_nScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.nm_nScale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_nScale.ErroCode = 0;
             this.nm_nScale.IsChanged = false;
             this.nm_nScale.LanguageColumn = "NScale";
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             this.nm_nScale.ThousandSeparator = false;
             this.nm_nScale.TipID = 0;
             this.nm_nScale.ToolTip = "";
-            this.nm_nScale.validType = SOLRIFEN.UI.UserControls.ValidType.InputAllow;
+            this.nm_nScale.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numericUpDownControl1
             // 
@@ -213,10 +213,10 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             0,
             0,
             0});
-            this.numericUpDownControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.numericUpDownControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.numericUpDownControl1.DecimalPlaces = 0;
             this.numericUpDownControl1.DisplayOnly = false;
-            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.numericUpDownControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numericUpDownControl1.ErroCode = 0;
             this.numericUpDownControl1.IsChanged = false;
             this.numericUpDownControl1.LanguageColumn = "NScore";
@@ -242,7 +242,7 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             this.numericUpDownControl1.ThousandSeparator = false;
             this.numericUpDownControl1.TipID = 0;
             this.numericUpDownControl1.ToolTip = "";
-            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.InputAllow;
+            this.numericUpDownControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -257,9 +257,9 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             this.textBoxControl1.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.textBoxControl1.cuteTransparent1 = 64;
             this.textBoxControl1.cuteTransparent2 = 64;
-            this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.textBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.Enabled = false;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.IsChanged = false;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Util;
-using SOLRIFEN.UI.TaxFormControl;
 using QUADEDOR.Proxy.PreMoveExamSVCProxy;
 using SOLRIFEN.UI.UserControls;
 
@@ -28,7 +26,7 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             this.loginkey = GetLoginKey<QUADEDOR.Proxy.PreMoveExamSVCProxy.LoginKey>();
             this.HasRetrievePanel = false;  //本窗体不需要查询面板
             this.issave = false;
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyMaintain;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText(this.Name); //窗体名称
         }
         /// <summary>
@@ -72,7 +70,7 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.BUTTON_MAINTAIN, ToolButton.BUTTON_EXIT
+                ToolButton.Maintain, ToolButton.Close
             };
         }
 
@@ -92,9 +90,9 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
             {
                 // Only the maintain action saves. When the row is not in UPDATE state nothing is
                 // sent and the method returns false.
-                case ToolButton.BUTTON_MAINTAIN:
+                case ToolButton.Maintain:
                     currentDC = GetSingleDC<QUADEDOR.Proxy.PreMoveExamSVCProxy.DealerPreMoveExamScoreDC>();
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.UPDATE)
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         // The flag is cleared on every save attempt. A failure therefore never
                         // reports the previous success.
@@ -125,7 +123,7 @@ namespace QUADEDOR.Sal.DealerPreMoveExam
                     }
                     break;
 
-                case ToolButton.BUTTON_EXIT:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }

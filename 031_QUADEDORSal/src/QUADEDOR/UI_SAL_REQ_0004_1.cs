@@ -4,14 +4,14 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Resources;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.SYS03.Std;
 using QUADEDOR.SYS03.TemplateForms;
 using Microsoft.Reporting.WinForms;
 using System.IO;
+using QUADEDOR.Sal;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR
 {

@@ -21,7 +21,7 @@ namespace QUADEDOR
             this.RequisitionDetailDCBindingSource.DataSource = purSetBillDList;
             this.ReportPurSettlementBillBindingSource.DataSource = reportPurBillList;
 
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.ReportName = "TransReqBill.rdlc";
         }
 

@@ -6,13 +6,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Query;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using LoginKey = QUADEDOR.Proxy.CreditSVCProxy.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal.SalQueryStatic
 {
@@ -88,11 +89,11 @@ namespace QUADEDOR.Sal.SalQueryStatic
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[]{
-				ToolButton.Update,
+				ToolButton.Modify,
                 ToolButton.Insert,
                 ToolButton.Save,
-                ToolButton.New,
-                ToolButton.Query,
+                ToolButton.Add,
+                ToolButton.Refresh,
                 ToolButton.Close
 			};
 

@@ -10,6 +10,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using System.Data;
 using SOLRIFEN.UI.UserControls;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.Sal.SalQueryStatic
 {
@@ -93,7 +94,7 @@ namespace QUADEDOR.Sal.SalQueryStatic
         #region Button
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Undo, ToolButton.Reset };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Cancel };
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVInv.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVInv.ControlLabel = "VInv";
             this.txtVInv.DisplayOnly = false;
-            this.txtVInv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVInv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVInv.ErroCode = 0;
             this.txtVInv.ForceLengthLimit = false;
             this.txtVInv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -153,7 +153,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVInv.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVInv.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVInv.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVInv.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVInv.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcVDate
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.dtcVDate.ControlLabel = "VDate";
             this.dtcVDate.CustomFormat = "";
             this.dtcVDate.DisplayOnly = false;
-            this.dtcVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.dtcVDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVDate.ErroCode = 0;
             this.dtcVDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcVDate.LabelWidth = 60;
@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.dtcVDate.ShowUpDown = false;
             this.dtcVDate.Size = new System.Drawing.Size(174, 27);
             this.dtcVDate.TabIndex = 2;
-            this.dtcVDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcVDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCur
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCur.ControlLabel = "VCur";
             this.txtVCur.DisplayOnly = false;
-            this.txtVCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCur.ErroCode = 0;
             this.txtVCur.ForceLengthLimit = false;
             this.txtVCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVCur.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCur.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCur.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCur.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVExporter
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.rtxtVExporter.ControlDataCol = "VExporter";
             this.rtxtVExporter.ControlLabel = "VExporter";
             this.rtxtVExporter.DisplayOnly = false;
-            this.rtxtVExporter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.rtxtVExporter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVExporter.ErroCode = 0;
             this.rtxtVExporter.ForceLengthLimit = false;
             this.rtxtVExporter.LabelWidth = 60;
@@ -224,7 +224,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.rtxtVExporter.SelectionStart = 0;
             this.rtxtVExporter.Size = new System.Drawing.Size(355, 92);
             this.rtxtVExporter.TabIndex = 4;
-            this.rtxtVExporter.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVExporter.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVConsignee
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.rtxtVConsignee.ControlDataCol = "VConsignee";
             this.rtxtVConsignee.ControlLabel = "VConsignee";
             this.rtxtVConsignee.DisplayOnly = false;
-            this.rtxtVConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.rtxtVConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVConsignee.ErroCode = 0;
             this.rtxtVConsignee.ForceLengthLimit = false;
             this.rtxtVConsignee.LabelWidth = 60;
@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.rtxtVConsignee.SelectionStart = 0;
             this.rtxtVConsignee.Size = new System.Drawing.Size(353, 92);
             this.rtxtVConsignee.TabIndex = 5;
-            this.rtxtVConsignee.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVConsignee.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVStartDesc
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVStartDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVStartDesc.ControlLabel = "VStartDesc";
             this.txtVStartDesc.DisplayOnly = false;
-            this.txtVStartDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVStartDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVStartDesc.ErroCode = 0;
             this.txtVStartDesc.ForceLengthLimit = false;
             this.txtVStartDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -273,7 +273,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVStartDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVStartDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVStartDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVStartDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVStartDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAimDesc
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVAimDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAimDesc.ControlLabel = "VAimDesc";
             this.txtVAimDesc.DisplayOnly = false;
-            this.txtVAimDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVAimDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAimDesc.ErroCode = 0;
             this.txtVAimDesc.ForceLengthLimit = false;
             this.txtVAimDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -300,7 +300,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVAimDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVAimDesc.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVAimDesc.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVAimDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVAimDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAccountno
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVAccountno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAccountno.ControlLabel = "VAccountno";
             this.txtVAccountno.DisplayOnly = false;
-            this.txtVAccountno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVAccountno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAccountno.ErroCode = 0;
             this.txtVAccountno.ForceLengthLimit = false;
             this.txtVAccountno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVAccountno.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVAccountno.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVAccountno.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVAccountno.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVAccountno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBankname
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVBankname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBankname.ControlLabel = "VBankname";
             this.txtVBankname.DisplayOnly = false;
-            this.txtVBankname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVBankname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBankname.ErroCode = 0;
             this.txtVBankname.ForceLengthLimit = false;
             this.txtVBankname.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -354,7 +354,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVBankname.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBankname.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBankname.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBankname.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVBankname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBankaddress
             // 
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVBankaddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBankaddress.ControlLabel = "VBankaddress";
             this.txtVBankaddress.DisplayOnly = false;
-            this.txtVBankaddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVBankaddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBankaddress.ErroCode = 0;
             this.txtVBankaddress.ForceLengthLimit = false;
             this.txtVBankaddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -381,7 +381,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVBankaddress.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBankaddress.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBankaddress.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBankaddress.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVBankaddress.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSWiftcode
             // 
@@ -390,7 +390,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtSWiftcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSWiftcode.ControlLabel = "SWiftcode";
             this.txtSWiftcode.DisplayOnly = false;
-            this.txtSWiftcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtSWiftcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSWiftcode.ErroCode = 0;
             this.txtSWiftcode.ForceLengthLimit = false;
             this.txtSWiftcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -408,7 +408,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtSWiftcode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSWiftcode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSWiftcode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSWiftcode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSWiftcode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDeliverytime
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVDeliverytime.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDeliverytime.ControlLabel = "VDeliverytime";
             this.txtVDeliverytime.DisplayOnly = false;
-            this.txtVDeliverytime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVDeliverytime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDeliverytime.ErroCode = 0;
             this.txtVDeliverytime.ForceLengthLimit = false;
             this.txtVDeliverytime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -435,7 +435,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVDeliverytime.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVDeliverytime.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVDeliverytime.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVDeliverytime.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVDeliverytime.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVPayMode
             // 
@@ -444,7 +444,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVPayMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPayMode.ControlLabel = "VPayMode";
             this.txtVPayMode.DisplayOnly = false;
-            this.txtVPayMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVPayMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPayMode.ErroCode = 0;
             this.txtVPayMode.ForceLengthLimit = false;
             this.txtVPayMode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -462,7 +462,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVPayMode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVPayMode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVPayMode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVPayMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVPayMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFinishState
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVFinishState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinishState.ControlLabel = "VFinishState";
             this.txtVFinishState.DisplayOnly = false;
-            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFinishState.ErroCode = 0;
             this.txtVFinishState.ForceLengthLimit = false;
             this.txtVFinishState.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -489,7 +489,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.txtVFinishState.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVFinishState.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVFinishState.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVFinishState.Visible = false;
             // 
             // numId
@@ -499,7 +499,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEmpty;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 0;
             this.numId.LanguageColumn = "Id";
@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // UI_SAL_ORD_0340

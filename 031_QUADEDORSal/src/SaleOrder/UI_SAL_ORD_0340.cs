@@ -7,6 +7,7 @@ using QUADEDOR.Proxy;
 using DAOMC = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
+using ElreTor.Sal.Implement;
 
 namespace QUADEDOR.Sal.SaleOrder
 {
@@ -102,8 +103,8 @@ namespace QUADEDOR.Sal.SaleOrder
         {
             // The cancel and detail-delete buttons are hidden at load because the form opens on
             // tab 0, where they do not apply.
-            ChangeToolStripButtonVisible(ToolButton.btnCancel, false);
-            ChangeToolStripButtonVisible(ToolButton.btnSubDelete, false);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+            ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
 
             // An empty child list is bound before the first query so the browse grid has its
             // columns even when no invoice row is selected yet.
@@ -120,17 +121,17 @@ namespace QUADEDOR.Sal.SaleOrder
             // detail-delete buttons. The two sets are never visible together.
             if (tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.btnRetrieve, true);
-                ChangeToolStripButtonVisible(ToolButton.btnDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.btnCancel, false);
-                ChangeToolStripButtonVisible(ToolButton.btnSubDelete, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.btnRetrieve, false);
-                ChangeToolStripButtonVisible(ToolButton.btnDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.btnCancel, true);
-                ChangeToolStripButtonVisible(ToolButton.btnSubDelete, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
             }
         }
 
@@ -288,17 +289,17 @@ namespace QUADEDOR.Sal.SaleOrder
             }
             // The master status is "Add" for a new header and "Upd" for an edited one. In any
             // other state it stays an empty string.
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Insert)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                     sMasterStatus = "Add";
             }
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 sMasterStatus = "Upd";
             }
             // When the detail grid is in insert state, the edited rows also take the header's Id,
             // so every row sent points at the same header.
-            if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Insert)
+            if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 foreach (DAOMC.SpaPrintBillD vc in dcListSlavery0)
                 {
@@ -306,7 +307,7 @@ namespace QUADEDOR.Sal.SaleOrder
                 }
                 sSlaveryStatus = "Add";
             }
-            if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+            if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 sSlaveryStatus = "Upd";
             }
@@ -422,8 +423,8 @@ namespace QUADEDOR.Sal.SaleOrder
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnAdd, ToolButton.btnExcel, ToolButton.btnLayout, ToolButton.btnSave, 
-                ToolButton.btnRetrieve, ToolButton.btnCancel, ToolButton.btnSubDelete, ToolButton.btnDelete, ToolButton.btnExit ,ToolButton.btnPrint };//变成打印按钮
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.ExportToExcel, ToolButton.btnLayout, ToolButton.Save, 
+                ToolButton.Refresh, ToolButton.Cancel, ToolButton.SubDelete, ToolButton.Delete, ToolButton.Close ,ToolButton.Print };//变成打印按钮
             // Adds the PRINTBILL custom button. Its click reaches ToolStripItemClick as an index
             // that is not a standard ToolButton.
             SelfDefineButtons = new string[][] { new string[] { "PRINTBILL" } };
@@ -437,10 +438,10 @@ namespace QUADEDOR.Sal.SaleOrder
             bool iResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve: iResult = DoQuery(); break;
-                case ToolButton.btnAdd: iResult = DoAdd(); break;
-                case ToolButton.btnSave: iResult = DoSave(); break;
-                case ToolButton.btnSubDelete: iResult = DoSubDelete(); break;
+                case ToolButton.Refresh: iResult = DoQuery(); break;
+                case ToolButton.Add: iResult = DoAdd(); break;
+                case ToolButton.Save: iResult = DoSave(); break;
+                case ToolButton.SubDelete: iResult = DoSubDelete(); break;
                 default:
                     switch (itemIndex)
                     {

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using DMS.DataDefinition;
-using SOLRIFEN.UI.GraphClass;
-using SOLRIFEN.UI.TemplateSettingClass;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Global.NotificationSender;
 using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Sal.SaleOrder
@@ -128,7 +124,7 @@ namespace QUADEDOR.Sal.SaleOrder
             this.richTextBoxControl1.ControlLabel = "label1";
             this.richTextBoxControl1.DisplayOnly = false;
             this.richTextBoxControl1.Dock = DockStyle.Fill;
-            this.richTextBoxControl1.EditMode = ControlEditMode.Edit;
+            this.richTextBoxControl1.EditMode = ControlEditMode.AnyEdit;
             this.richTextBoxControl1.ErroCode = 0;
             this.richTextBoxControl1.ForceLengthLimit = false;
             this.richTextBoxControl1.LabelWidth = 0;

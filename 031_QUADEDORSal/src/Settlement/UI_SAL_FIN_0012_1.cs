@@ -10,6 +10,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal.Settlement
 {
@@ -99,7 +100,7 @@ namespace QUADEDOR.Sal.Settlement
 		{						
 			// FormSize is set before InitializeComponent so the base form lays out with the
 			// longitudinal measure.
-			FormSize = BaseForm.FormMeasure.Longitudinal;	
+			FormSize = BaseForm.FormMeasure.Other;	
 			condition = condition1;
 			batchno = batchno1;
 			invoices = invoices1;
@@ -178,10 +179,10 @@ namespace QUADEDOR.Sal.Settlement
 		{
 			ToolButton[] toolButtonArray = new ToolButton[5];
 			toolButtonArray[0] = ToolButton.Save;
-			toolButtonArray[1] = ToolButton.Query;
+			toolButtonArray[1] = ToolButton.Refresh;
 			toolButtonArray[2] = ToolButton.Delete;
 			toolButtonArray[3] = ToolButton.Add;
-			toolButtonArray[4] = ToolButton.Exit;
+			toolButtonArray[4] = ToolButton.Close;
 			this.CommonButtons = toolButtonArray;
 			this.SelfDefineButtons = new string[3][]
 			{

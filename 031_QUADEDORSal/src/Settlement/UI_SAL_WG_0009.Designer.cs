@@ -108,7 +108,7 @@ namespace QUADEDOR.Sal.Settlement
             this.cobSetNo.ControlLabel = "VSetNO";
             this.cobSetNo.DisplayOnly = false;
             this.cobSetNo.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSetNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSetNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSetNo.ErroCode = 0;
             this.cobSetNo.LabelWidth = 80;
             this.cobSetNo.LanguageColumn = "VSetNO";
@@ -120,7 +120,7 @@ namespace QUADEDOR.Sal.Settlement
             this.cobSetNo.SelectedIndex = -1;
             this.cobSetNo.Size = new System.Drawing.Size(212, 27);
             this.cobSetNo.TabIndex = 0;
-            this.cobSetNo.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.cobSetNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_Begin
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.Sal.Settlement
             this.dt_Begin.ControlDataCol = "VBegin";
             this.dt_Begin.ControlLabel = "userLabel1";
             this.dt_Begin.DisplayOnly = false;
-            this.dt_Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_Begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_Begin.ErroCode = 0;
             this.dt_Begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_Begin.LabelWidth = 80;
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal.Settlement
             this.dt_Begin.ShowUpDown = false;
             this.dt_Begin.Size = new System.Drawing.Size(176, 27);
             this.dt_Begin.TabIndex = 1;
-            this.dt_Begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_Begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_vend
             // 
@@ -149,7 +149,7 @@ namespace QUADEDOR.Sal.Settlement
             this.dt_vend.ControlDataCol = "VEnd";
             this.dt_vend.ControlLabel = "userLabel1";
             this.dt_vend.DisplayOnly = false;
-            this.dt_vend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_vend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_vend.ErroCode = 0;
             this.dt_vend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_vend.LabelWidth = 80;
@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal.Settlement
             this.dt_vend.ShowUpDown = false;
             this.dt_vend.Size = new System.Drawing.Size(174, 27);
             this.dt_vend.TabIndex = 2;
-            this.dt_vend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_vend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btnGather
             // 

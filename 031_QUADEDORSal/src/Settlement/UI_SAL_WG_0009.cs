@@ -9,12 +9,13 @@ using QUADEDOR.Proxy;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.RightKeyFilter;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SalInvoiceSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Sal.Settlement
 {
@@ -528,7 +529,7 @@ namespace QUADEDOR.Sal.Settlement
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isSucc = RetrieveSettlementList();
                     break;
                 default:
@@ -578,7 +579,7 @@ namespace QUADEDOR.Sal.Settlement
         protected override void GetButtons()
         {
             //CommonButton是系统默认四个按钮（查询,保存,新增,删除）固定命令
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Collect,ToolButton.Quit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.GroupCollect,ToolButton.Close };
             //自定义按钮，格式：第一个数组：底部按钮；命名:CheckAll UnCheckAll Ok Cancel AjustQuery
             #region Select Buttons
             string[][] tempButtons = 

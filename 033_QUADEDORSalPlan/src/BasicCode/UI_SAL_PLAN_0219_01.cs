@@ -8,11 +8,7 @@ using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls.Grid.Print;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ComUInfoSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using DMS.Common.SystemBaseCode;
-using DMS.Model.I;
-using SOLRIFEN.UI.Sys.PopWind;
 
 
 
@@ -64,7 +60,7 @@ namespace QUADEDOR.SalPlan.BasicCode
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Return };
+            CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
 
         }

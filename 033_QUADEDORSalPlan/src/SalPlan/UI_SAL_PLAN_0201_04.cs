@@ -9,7 +9,6 @@ namespace QUADEDOR.SalPlan.SalPlan
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.TemplateForms;
-    using QUADEDOR.Common.Constants;
     using Microsoft.Office.Interop.Excel;
     
 
@@ -84,11 +83,11 @@ namespace QUADEDOR.SalPlan.SalPlan
             ToolButton toolButton = (ToolButton)itemIndex;
             switch (toolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveProductList();
                     break;
                 // SaveData is shown as a button but does nothing here.
-                case ToolButton.SaveData:
+                case ToolButton.Save:
                     break;
                 default:
                     break;
@@ -98,7 +97,7 @@ namespace QUADEDOR.SalPlan.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.SaveData, ToolButton.Retrieve };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh };
         }
 
         private bool btnRetrieve_ButtonClick(object sender, EventArgs e)

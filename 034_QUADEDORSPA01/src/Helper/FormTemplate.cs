@@ -7,6 +7,7 @@ namespace QUADEDOR.SPA01.Helper
     using System.Collections.Generic;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
     /// <summary>
     /// Plain helper, not a form: GetButtons and ToolStripItemClick here override nothing.

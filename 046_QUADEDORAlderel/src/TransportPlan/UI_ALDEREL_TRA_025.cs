@@ -38,7 +38,7 @@ namespace QUADEDOR.Alderel.TransportPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Print, ToolButton.PrintPreview, ToolButton.PrintSet, ToolButton.Return, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Panel, ToolButton.Close, ToolButton.Close };
             // Each inner array defines one custom toolbar button by key: automatic preparation,
             // manual preparation and preparation detail.
             this.SelfDefineButtons = new string[][] { new string[] { "AutoPrepare" }, new string[] { "HumanPrepare" }, new string[] { "PrepareDetail" } };
@@ -53,7 +53,7 @@ namespace QUADEDOR.Alderel.TransportPlan
             ToolButton buttonItem = (ToolButton)itemIndex;
             switch (buttonItem)
             {
-                case ToolButton.Query://Retrieve
+                case ToolButton.Refresh://Retrieve
                     GetPrepareWHJobList();
                     break;
             }

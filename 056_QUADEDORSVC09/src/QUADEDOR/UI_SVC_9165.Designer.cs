@@ -102,7 +102,7 @@ namespace QUADEDOR
                 this.cobDateType.ControlLabel = "userLabel1";
                 this.cobDateType.DisplayOnly = false;
                 this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cobDateType.ErroCode = 0;
                 this.cobDateType.LabelWidth = 80;
                 this.cobDateType.LanguageColumn = "vDateType";
@@ -114,7 +114,7 @@ namespace QUADEDOR
                 this.cobDateType.SelectedIndex = -1;
                 this.cobDateType.Size = new System.Drawing.Size(172, 27);
                 this.cobDateType.TabIndex = 1;
-                this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // dtcDateBegin
                 // 
@@ -122,7 +122,7 @@ namespace QUADEDOR
                 this.dtcDateBegin.ControlDataCol = "";
                 this.dtcDateBegin.ControlLabel = "userLabel1";
                 this.dtcDateBegin.DisplayOnly = false;
-                this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.dtcDateBegin.ErroCode = 0;
                 this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                 this.dtcDateBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -136,7 +136,7 @@ namespace QUADEDOR
                 this.dtcDateBegin.ShowUpDown = false;
                 this.dtcDateBegin.Size = new System.Drawing.Size(208, 27);
                 this.dtcDateBegin.TabIndex = 2;
-                this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.ValidDate;
+                this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                 // 
                 // dtcDateEnd
                 // 
@@ -144,7 +144,7 @@ namespace QUADEDOR
                 this.dtcDateEnd.ControlDataCol = "";
                 this.dtcDateEnd.ControlLabel = "-";
                 this.dtcDateEnd.DisplayOnly = false;
-                this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.dtcDateEnd.ErroCode = 0;
                 this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
                 this.dtcDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -158,7 +158,7 @@ namespace QUADEDOR
                 this.dtcDateEnd.ShowUpDown = false;
                 this.dtcDateEnd.Size = new System.Drawing.Size(142, 27);
                 this.dtcDateEnd.TabIndex = 3;
-                this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.ValidDate;
+                this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                 // 
                 // cbDlr
                 // 
@@ -166,7 +166,7 @@ namespace QUADEDOR
                 this.cbDlr.ControlDataCol = "";
                 this.cbDlr.ControlLabel = "按服务站1";
                 this.cbDlr.DisplayOnly = false;
-                this.cbDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.cbDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cbDlr.ErroCode = 0;
                 this.cbDlr.LabelLeft = true;
                 this.cbDlr.LabelWidth = 60;
@@ -177,7 +177,7 @@ namespace QUADEDOR
                 this.cbDlr.Name = "cbDlr";
                 this.cbDlr.Size = new System.Drawing.Size(80, 27);
                 this.cbDlr.TabIndex = 4;
-                this.cbDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.cbDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // cbProduct
                 // 
@@ -185,7 +185,7 @@ namespace QUADEDOR
                 this.cbProduct.ControlDataCol = "";
                 this.cbProduct.ControlLabel = "按产品1";
                 this.cbProduct.DisplayOnly = false;
-                this.cbProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.cbProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cbProduct.ErroCode = 0;
                 this.cbProduct.LabelLeft = true;
                 this.cbProduct.LabelWidth = 60;
@@ -196,7 +196,7 @@ namespace QUADEDOR
                 this.cbProduct.Name = "cbProduct";
                 this.cbProduct.Size = new System.Drawing.Size(80, 27);
                 this.cbProduct.TabIndex = 5;
-                this.cbProduct.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.cbProduct.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // cobQueryType
                 // 
@@ -208,7 +208,7 @@ namespace QUADEDOR
                 this.cobQueryType.ControlLabel = "userLabel1";
                 this.cobQueryType.DisplayOnly = false;
                 this.cobQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cobQueryType.ErroCode = 0;
                 this.cobQueryType.LabelWidth = 80;
                 this.cobQueryType.LanguageColumn = "vQueryType";
@@ -220,7 +220,7 @@ namespace QUADEDOR
                 this.cobQueryType.SelectedIndex = -1;
                 this.cobQueryType.Size = new System.Drawing.Size(172, 27);
                 this.cobQueryType.TabIndex = 6;
-                this.cobQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.cobQueryType.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // qsProductAttr
                 // 
@@ -229,7 +229,7 @@ namespace QUADEDOR
                 this.qsProductAttr.ControlDataCol = "|";
                 this.qsProductAttr.ControlLabel = "userLabel1";
                 this.qsProductAttr.DisplayOnly = false;
-                this.qsProductAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.qsProductAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsProductAttr.ErroCode = 0;
                 this.qsProductAttr.ImeMode = System.Windows.Forms.ImeMode.Disable;
                 this.qsProductAttr.IsShowError = true;
@@ -245,7 +245,7 @@ namespace QUADEDOR
                 this.qsProductAttr.Size = new System.Drawing.Size(349, 27);
                 this.qsProductAttr.SubordinateLength = 163;
                 this.qsProductAttr.TabIndex = 7;
-                this.qsProductAttr.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.qsProductAttr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // spcTopDown
                 // 
@@ -312,7 +312,7 @@ namespace QUADEDOR
                 this.cobNBASE.ControlLabel = "基地1";
                 this.cobNBASE.DisplayOnly = false;
                 this.cobNBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.cobNBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cobNBASE.ErroCode = 0;
                 this.cobNBASE.LabelWidth = 60;
                 this.cobNBASE.LanguageColumn = "NBASE";
@@ -324,7 +324,7 @@ namespace QUADEDOR
                 this.cobNBASE.SelectedIndex = -1;
                 this.cobNBASE.Size = new System.Drawing.Size(192, 27);
                 this.cobNBASE.TabIndex = 11;
-                this.cobNBASE.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.cobNBASE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 this.cobNBASE.Visible = false;
                 // 
                 // qsVCOUNTRY
@@ -334,7 +334,7 @@ namespace QUADEDOR
                 this.qsVCOUNTRY.ControlDataCol = "|";
                 this.qsVCOUNTRY.ControlLabel = "userLabel1";
                 this.qsVCOUNTRY.DisplayOnly = false;
-                this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsVCOUNTRY.ErroCode = 0;
                 this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
                 this.qsVCOUNTRY.IsShowError = true;
@@ -350,7 +350,7 @@ namespace QUADEDOR
                 this.qsVCOUNTRY.Size = new System.Drawing.Size(349, 27);
                 this.qsVCOUNTRY.SubordinateLength = 163;
                 this.qsVCOUNTRY.TabIndex = 9;
-                this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // cobSvcArea
                 // 
@@ -362,7 +362,7 @@ namespace QUADEDOR
                 this.cobSvcArea.ControlLabel = "服务域1";
                 this.cobSvcArea.DisplayOnly = false;
                 this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ForceReadOnly;
+                this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.cobSvcArea.ErroCode = 0;
                 this.cobSvcArea.LabelWidth = 60;
                 this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -374,7 +374,7 @@ namespace QUADEDOR
                 this.cobSvcArea.SelectedIndex = -1;
                 this.cobSvcArea.Size = new System.Drawing.Size(158, 27);
                 this.cobSvcArea.TabIndex = 10;
-                this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotEmpty;
+                this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
                 // 
                 // btQuery
                 // 
@@ -423,7 +423,7 @@ namespace QUADEDOR
                 this.dgvMaster.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 this.dgvMaster.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.dgvMaster.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-                this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Complex;
+                this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
                 this.dgvMaster.HideColumnsUndefinedInDataObject = true;
                 this.dgvMaster.IfHideZero = false;
                 this.dgvMaster.IsShowRowNumber = true;
@@ -460,7 +460,7 @@ namespace QUADEDOR
                 this.dgvSlavery.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 this.dgvSlavery.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.dgvSlavery.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-                this.dgvSlavery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Complex;
+                this.dgvSlavery.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
                 this.dgvSlavery.HideColumnsUndefinedInDataObject = true;
                 this.dgvSlavery.IfHideZero = false;
                 this.dgvSlavery.IsShowRowNumber = true;

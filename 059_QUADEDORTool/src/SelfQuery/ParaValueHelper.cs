@@ -68,27 +68,27 @@ namespace QUADEDOR.Tool.SelfQuery
             }
             if (para == "0311")//当天的日期：如20071201
             {
-                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YMD);
+                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             }
             if (para == "0312")//当前年月：如200712
             {
-                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Ym);
+                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             }
             if (para == "0313")//当前年：如2007
             {
-                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year);
+                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
             }
             if (para == "0314")//上个月：如200711
             {
-                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.PriviousMonth);
+                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.MonthBegin);
             }
             if (para == "0315")//下个月
             {
-                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.NextMonth);
+                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(1), DateTimeType.MonthBegin);
             }
             if (para == "0316")//30天前的日期：如20071102
             {
-                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DaysBefore30);
+                return GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddDays(-30), DateTimeType.DayBegin);
             }
             if (para == "0317")//设置为2099年12月31日
             {
@@ -184,7 +184,7 @@ namespace QUADEDOR.Tool.SelfQuery
 
                 string vHeadquartersCode = "";
                 string vHeadquartersName = "";
-                decimal svcHQId = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(QUADEDOR.Global.RunTimeInformation.Userid,ref vHeadquartersCode ,ref vHeadquartersName);
+                decimal svcHQId = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcHQByPersonID(QUADEDOR.Global.RunTimeInformation.Userid,out vHeadquartersCode ,out vHeadquartersName);
            
                 _PresetParaMap["0309"] = svcHQId.ToString();
                 _PresetParaMap["030A"] = vHeadquartersCode;

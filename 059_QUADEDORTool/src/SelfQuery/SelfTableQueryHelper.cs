@@ -14,6 +14,7 @@ namespace QUADEDOR.Tool.SelfQuery
     using System.Data;
     using System.Windows.Forms;
     using QUADEDOR.ProxyTool;
+    using SelfQuerySVCProxy = QUADEDOR.ProxyTool.SelfQuerySVCProxy;
 
     public class SelfTableQueryHelper
     {
@@ -1330,33 +1331,33 @@ namespace QUADEDOR.Tool.SelfQuery
                     {
                         if (item.Key.VConditionType == "03")
                         {
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDayOfYear);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.YearBegin);
                         }
                         else if (item.Key.VConditionType == "04")
                         {
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.lastDayOfYear);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.YearEnd);
                         }
                         else if (item.Key.VConditionType == "05")
                         {
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
                         }
                         else if (item.Key.VConditionType == "06")
                         {
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.LastDayOfMonth);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
                         }
                         else if (item.Key.VConditionType == "07")
                         {
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDayOfWeek);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate().AddDays(-(((int)SOLRIFEN.UI.Global.GlobalClass.GetSysDate().DayOfWeek + 6) % 7)), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
                         }
                         else if (item.Key.VConditionType == "08")
                         {
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.LastDayOfWeek);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate().AddDays(6 - (((int)SOLRIFEN.UI.Global.GlobalClass.GetSysDate().DayOfWeek + 6) % 7)), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                         }
                         else if (item.Key.VConditionType == "09")
                         {
                             DayOfWeek dayOfWeek = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().DayOfWeek;
                             DateTime weekStart = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().AddDays(-((int)dayOfWeek - 1));
-                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(weekStart, SOLRIFEN.UI.Global.DateTimeType.FirstDayOfYear);
+                            ctrlItem.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(weekStart, SOLRIFEN.UI.Global.DateTimeType.YearBegin);
                         }
                         else
                         {
@@ -1810,7 +1811,7 @@ namespace QUADEDOR.Tool.SelfQuery
                 {
                     if (item.Key.VConditionType == "03")
                     {
-                        ctrlObj.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth);
+                        ctrlObj.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
                     }
                     else if (item.Key.VConditionType == "04")
                     {

@@ -52,7 +52,7 @@ namespace BeldaLia.MaintainSystem
           {
               // The four self-defined buttons are reached in ToolStripItemClick as indexes 91 to
               // 94, in this same order, so reordering this array breaks the mapping.
-              CommonButtons = new ToolButton[] {  ToolButton.Exit, ToolButton.Modify  };
+              CommonButtons = new ToolButton[] {  ToolButton.Close, ToolButton.Modify  };
               SelfDefineButtons = new string[][]
               {
               new string[]{ "savePersonHQ"},

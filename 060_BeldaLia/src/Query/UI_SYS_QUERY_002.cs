@@ -107,9 +107,9 @@ namespace BeldaLia.Query
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Query,
-                ToolButton.SelectAll,
-                ToolButton.UnSelectAll,
+                ToolButton.Refresh,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
                 ToolButton.Print,
                 ToolButton.Close
             };
@@ -135,13 +135,13 @@ namespace BeldaLia.Query
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.UnSelectAll:
+                case ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);
                     break;
                 default:

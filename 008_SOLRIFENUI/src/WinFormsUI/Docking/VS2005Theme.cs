@@ -239,6 +239,19 @@ namespace SOLRIFEN.UI.WinFormsUI.Docking
             {
                 return Rectangle.Empty;
             }
+
+            /// <summary>
+            /// 自动隐藏条覆盖整个停靠面板，靠 Region 只留出边上的标签区；Mono 不按 Region 裁剪子窗口，
+            /// 条会盖住停靠窗口，所以在 Mono 下把它放在最底层（停靠区不含标签区，标签仍露出）
+            /// </summary>
+            protected override void OnLayout(LayoutEventArgs levent)
+            {
+                base.OnLayout(levent);
+                if (Type.GetType("Mono.Runtime") != null && Parent != null && Parent.Controls.GetChildIndex(this) != Parent.Controls.Count - 1)
+                {
+                    SendToBack();
+                }
+            }
         }
 
         private class AutoHideWindowFactory : DockPanelExtender.IAutoHideWindowFactory

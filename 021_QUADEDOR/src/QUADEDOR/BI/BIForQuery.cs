@@ -4,9 +4,10 @@ using System.Windows.Forms;
 using SydeMex.RadarCube.Common;
 using System.IO;
 using QUADEDOR.Common;
-using QUADEDOR.Common.TemplateForms;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.TemplateForms;
 using SydeMex.RadarCube.WinForms;
-using QUADEDOR.Common.UserControls;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.BI
 {
@@ -115,7 +116,7 @@ namespace QUADEDOR.BI
             search.Size = new Size(75, 23);
             search.Name = "search";
             search.Text = "查询";
-            search.ButtonClick += new ButtonClickeHanlder(search_Click);
+            search.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(search_Click);
             //添加所有控件
             palLayout.Controls.Add(tBYear);
             palLayout.Controls.Add(tBSDate);
@@ -380,12 +381,12 @@ namespace QUADEDOR.BI
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                 ToolButton.Export,
-                 ToolButton.Exit,
+                 ToolButton.ExportToExcel,
+                 ToolButton.Close,
                  ToolButton.Preview,
                  ToolButton.Print,
                  ToolButton.Help,
-                 ToolButton.ReadXML
+                 ToolButton.Refresh
             };
 
             SelfDefineButtons = new string[][] { new string[] { "SKIN","Flat",
@@ -404,7 +405,7 @@ namespace QUADEDOR.BI
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     TConvertType ct = SydeMex.RadarCube.WinForms.TConvertType.ctXLS;
 
 
@@ -436,7 +437,7 @@ namespace QUADEDOR.BI
                     
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     tolapGrid1.Serializer.WriteXML("\\1191y\\1191.sav");
                     break;
                 case ToolButton.Preview:
@@ -469,7 +470,7 @@ namespace QUADEDOR.BI
            
         }
 
-        private bool search_Click()
+        private bool search_Click(object sender, EventArgs e)
         { // 刷新
             setTime(); // 写入格式化的时间
 

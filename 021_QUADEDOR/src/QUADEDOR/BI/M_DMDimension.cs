@@ -2,11 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.TemplateForms;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BIConfigSVCProxy;
-using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.BI
 {
@@ -32,8 +33,8 @@ namespace QUADEDOR.BI
 
         private void InitializeComponent()
         {
-            this.qsDimID = new QUADEDOR.UserControls.QuickSelect();
-            this.nuID = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.qsDimID = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.nuID = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -129,11 +130,11 @@ namespace QUADEDOR.BI
             this.qsDimID.ControlDataCol = "NDimid|VDimdesc|VDimcode";
             this.qsDimID.ControlLabel = "NDimid";
             this.qsDimID.ControlValue = "";
-            this.qsDimID.DataType = QUADEDOR.Common.DataType.NVarchar;
+            this.qsDimID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDimID.DisplayName = "";
             this.qsDimID.DisplayOnly = false;
             this.qsDimID.DtSrouce = null;
-            this.qsDimID.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsDimID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDimID.ErroCode = 0;
             this.qsDimID.IsChanged = false;
             this.qsDimID.LanguageColumn = "NDimid";
@@ -152,7 +153,7 @@ namespace QUADEDOR.BI
             this.qsDimID.TableName = "";
             this.qsDimID.TipID = -1;
             this.qsDimID.ToolTip = "";
-            this.qsDimID.validType = QUADEDOR.Common.ValidType.None;
+            this.qsDimID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nuID
             // 
@@ -166,10 +167,10 @@ namespace QUADEDOR.BI
             0,
             0,
             0});
-            this.nuID.DataType = QUADEDOR.Common.DataType.NVarchar;
+            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -195,7 +196,7 @@ namespace QUADEDOR.BI
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = QUADEDOR.Common.ValidType.NumberFormat;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // M_DMDimension
@@ -391,18 +392,18 @@ namespace QUADEDOR.BI
 
             switch (clickButton)
             {
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     break;
                 case ToolButton.Save:
                     return this.SaveClick();
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     break;
                 case ToolButton.Delete:
                     return this.DeleteClick();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RefreshClick();
                     break;
-                case ToolButton.NextRow:
+                case ToolButton.NextRecord:
                     break;
                 default:
                     break;
@@ -418,12 +419,12 @@ namespace QUADEDOR.BI
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.AddNew, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, 
                                                ToolButton.Save,
-                                               ToolButton.Copy, 
+                                               ToolButton.CopyRecord, 
                                                ToolButton.Delete,
-                                               ToolButton.Retrieve, 
-                                               ToolButton.NextRow };
+                                               ToolButton.Refresh, 
+                                               ToolButton.NextRecord };
         }
 
         private void M_DMDimension_Load(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BIConfigSVCProxy;
 using BIConfigSVCProxy = QUADEDOR.Proxy.BIConfigSVCProxy;
@@ -8,7 +10,7 @@ using System.ComponentModel;
 
 namespace QUADEDOR.BI
 {
-    public partial class M_DimensionConfig : QUADEDOR.Common.TemplateForms.MTMF
+    public partial class M_DimensionConfig : SOLRIFEN.UI.TemplateForms.MTMF
     {
         private QUADEDOR.Proxy.BIConfigSVCProxy.LoginKey loginKey;
         public M_DimensionConfig()
@@ -292,7 +294,7 @@ namespace QUADEDOR.BI
                 return;
             }
 
-            DataGridView dgvDisplay = (DataGridView)sender;
+            DataGridView dgvDisplay = ((GeneralGrid)sender).InnerGrid;
             DataGridViewRow row = dgvDisplay.Rows[e.RowIndex];
             DataGridViewCell cell = row.Cells[e.ColumnIndex];
             // A null cell is set to an empty string so ToString below cannot fail and the row
@@ -331,33 +333,31 @@ namespace QUADEDOR.BI
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RefreshClick();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     break;
                 case ToolButton.Save:
                     // Master changes win: detail rows are saved only when the master row is
                     // neither new nor modified, so both levels need separate saves.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modifiy)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modifiy)
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         return SaveDetailList();
                     }
                     break;
                 case ToolButton.Delete:
-                    break;
-                case ToolButton.MasterDelete:
                     return DeleteMasterClick();
                 case ToolButton.SubAdd:
                     SubAdd();
                     break;
                 case ToolButton.SubDelete:
                     return SubDeleteClick();
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     break;
@@ -367,12 +367,12 @@ namespace QUADEDOR.BI
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.MasterDelete, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Close };
         }
         #endregion
 
         #region  基本面板事件
-        private bool btnBaseRetrieve_ButtonClick()
+        private bool btnBaseRetrieve_ButtonClick(object sender, EventArgs e)
         {
             RefreshClick();
             return false;

@@ -15,13 +15,13 @@ namespace QUADEDOR.BI
 
         private void InitializeComponent()
         {
-            this.txtTablename = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtDimCode = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtDimDesc = new QUADEDOR.UserControls.TextBoxControl();
-            this.nuID = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.txtTablenameM = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtDimCodeM = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtDimDescM = new QUADEDOR.UserControls.TextBoxControl();
+            this.txtTablename = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtDimCode = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtDimDesc = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.nuID = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.txtTablenameM = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtDimCodeM = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtDimDescM = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.spcBrowse2.SuspendLayout();
             this.spcChildMaintain.SuspendLayout();
             this.spcMaintain.Panel2.SuspendLayout();
@@ -68,7 +68,7 @@ namespace QUADEDOR.BI
             // 
             this.btnBaseRetrieve.Location = new System.Drawing.Point(639, 3);
             this.btnBaseRetrieve.TabIndex = 100;
-            this.btnBaseRetrieve.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
             // 
             // spcBrowse
             // 
@@ -86,9 +86,9 @@ namespace QUADEDOR.BI
             this.txtTablename.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTablename.cuteTransparent1 = 64;
             this.txtTablename.cuteTransparent2 = 64;
-            this.txtTablename.DataType = QUADEDOR.Common.DataType.Text;
+            this.txtTablename.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.txtTablename.DisplayOnly = false;
-            this.txtTablename.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtTablename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTablename.ErroCode = 0;
             this.txtTablename.IsChanged = false;
             this.txtTablename.LanguageColumn = "VTablename";
@@ -105,7 +105,7 @@ namespace QUADEDOR.BI
             this.txtTablename.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTablename.TipID = 0;
             this.txtTablename.ToolTip = "";
-            this.txtTablename.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.txtTablename.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtDimCode
             // 
@@ -119,9 +119,9 @@ namespace QUADEDOR.BI
             this.txtDimCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimCode.cuteTransparent1 = 64;
             this.txtDimCode.cuteTransparent2 = 64;
-            this.txtDimCode.DataType = QUADEDOR.Common.DataType.Text;
+            this.txtDimCode.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.txtDimCode.DisplayOnly = false;
-            this.txtDimCode.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimCode.ErroCode = 0;
             this.txtDimCode.IsChanged = false;
             this.txtDimCode.LanguageColumn = "VDimcode";
@@ -138,7 +138,7 @@ namespace QUADEDOR.BI
             this.txtDimCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimCode.TipID = 0;
             this.txtDimCode.ToolTip = "";
-            this.txtDimCode.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.txtDimCode.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtDimDesc
             // 
@@ -152,9 +152,9 @@ namespace QUADEDOR.BI
             this.txtDimDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimDesc.cuteTransparent1 = 64;
             this.txtDimDesc.cuteTransparent2 = 64;
-            this.txtDimDesc.DataType = QUADEDOR.Common.DataType.Text;
+            this.txtDimDesc.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.txtDimDesc.DisplayOnly = false;
-            this.txtDimDesc.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimDesc.ErroCode = 0;
             this.txtDimDesc.IsChanged = false;
             this.txtDimDesc.LanguageColumn = "VDimDesc";
@@ -171,7 +171,7 @@ namespace QUADEDOR.BI
             this.txtDimDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimDesc.TipID = 0;
             this.txtDimDesc.ToolTip = "";
-            this.txtDimDesc.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.txtDimDesc.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // nuID
             // 
@@ -181,10 +181,10 @@ namespace QUADEDOR.BI
             this.nuID.ControlDataCol = "ID";
             this.nuID.ControlLabel = "ID";
             this.nuID.ControlValue = new decimal(new int[] { 0, 0, 0, 0 });
-            this.nuID.DataType = QUADEDOR.Common.DataType.Text;
+            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -202,7 +202,7 @@ namespace QUADEDOR.BI
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = QUADEDOR.Common.ValidType.Numeric;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // txtTablenameM
@@ -217,9 +217,9 @@ namespace QUADEDOR.BI
             this.txtTablenameM.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTablenameM.cuteTransparent1 = 64;
             this.txtTablenameM.cuteTransparent2 = 64;
-            this.txtTablenameM.DataType = QUADEDOR.Common.DataType.Text;
+            this.txtTablenameM.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.txtTablenameM.DisplayOnly = false;
-            this.txtTablenameM.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtTablenameM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTablenameM.ErroCode = 0;
             this.txtTablenameM.IsChanged = false;
             this.txtTablenameM.LanguageColumn = "VTablename";
@@ -236,7 +236,7 @@ namespace QUADEDOR.BI
             this.txtTablenameM.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTablenameM.TipID = 0;
             this.txtTablenameM.ToolTip = "";
-            this.txtTablenameM.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.txtTablenameM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtDimCodeM
             // 
@@ -250,9 +250,9 @@ namespace QUADEDOR.BI
             this.txtDimCodeM.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimCodeM.cuteTransparent1 = 64;
             this.txtDimCodeM.cuteTransparent2 = 64;
-            this.txtDimCodeM.DataType = QUADEDOR.Common.DataType.Text;
+            this.txtDimCodeM.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.txtDimCodeM.DisplayOnly = false;
-            this.txtDimCodeM.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimCodeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimCodeM.ErroCode = 0;
             this.txtDimCodeM.IsChanged = false;
             this.txtDimCodeM.LanguageColumn = "VDimcode";
@@ -269,7 +269,7 @@ namespace QUADEDOR.BI
             this.txtDimCodeM.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimCodeM.TipID = 0;
             this.txtDimCodeM.ToolTip = "";
-            this.txtDimCodeM.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.txtDimCodeM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtDimDescM
             // 
@@ -283,9 +283,9 @@ namespace QUADEDOR.BI
             this.txtDimDescM.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimDescM.cuteTransparent1 = 64;
             this.txtDimDescM.cuteTransparent2 = 64;
-            this.txtDimDescM.DataType = QUADEDOR.Common.DataType.Text;
+            this.txtDimDescM.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.txtDimDescM.DisplayOnly = false;
-            this.txtDimDescM.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimDescM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimDescM.ErroCode = 0;
             this.txtDimDescM.IsChanged = false;
             this.txtDimDescM.LanguageColumn = "VDimDesc";
@@ -302,7 +302,7 @@ namespace QUADEDOR.BI
             this.txtDimDescM.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimDescM.TipID = 0;
             this.txtDimDescM.ToolTip = "";
-            this.txtDimDescM.validType = QUADEDOR.Common.ValidType.NoValid;
+            this.txtDimDescM.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // M_DimensionConfig
             // 
@@ -325,12 +325,12 @@ namespace QUADEDOR.BI
 
         }
 
-        private QUADEDOR.UserControls.TextBoxControl txtTablename;
-        private QUADEDOR.UserControls.TextBoxControl txtDimDesc;
-        private QUADEDOR.UserControls.TextBoxControl txtDimCode;
-        private QUADEDOR.UserControls.TextBoxControl txtDimCodeM;
-        private QUADEDOR.UserControls.TextBoxControl txtTablenameM;
-        private QUADEDOR.UserControls.NumericUpDownControl nuID;
-        private QUADEDOR.UserControls.TextBoxControl txtDimDescM;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtTablename;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimDesc;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimCode;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimCodeM;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtTablenameM;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuID;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimDescM;
     }
 }

@@ -26,15 +26,15 @@ namespace QUADEDOR.BI
         /// </summary>
         private void InitializeComponent()
         {
-            this.txtDimLevelDescQ = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsDimQ = new QUADEDOR.UserControls.QuickSelect();
-            this.cobColNameQ = new QUADEDOR.UserControls.ComboBoxControl();
-            this.txtDimLevelName = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtDimLevelDesc = new QUADEDOR.UserControls.TextBoxControl();
-            this.nuSort = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.qsDim = new QUADEDOR.UserControls.QuickSelect();
-            this.cobColName = new QUADEDOR.UserControls.ComboBoxControl();
-            this.nuID = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.txtDimLevelDescQ = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qsDimQ = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobColNameQ = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtDimLevelName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtDimLevelDesc = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.nuSort = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.qsDim = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobColName = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.nuID = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -125,7 +125,7 @@ namespace QUADEDOR.BI
             // 
             this.btnRetrieveSTSP.Location = new System.Drawing.Point(630, 3);
             this.btnRetrieveSTSP.TabIndex = 200;
-            this.btnRetrieveSTSP.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.btnRetrieveSTSP_ButtonClick);
+            this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnRetrieveSTSP_ButtonClick);
             // 
             // spcSTSPTop
             // 
@@ -148,9 +148,9 @@ namespace QUADEDOR.BI
             this.txtDimLevelDescQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimLevelDescQ.cuteTransparent1 = 64;
             this.txtDimLevelDescQ.cuteTransparent2 = 64;
-            this.txtDimLevelDescQ.DataType = QUADEDOR.Common.DataType.String;
+            this.txtDimLevelDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDimLevelDescQ.DisplayOnly = false;
-            this.txtDimLevelDescQ.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimLevelDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimLevelDescQ.ErroCode = 0;
             this.txtDimLevelDescQ.IsChanged = false;
             this.txtDimLevelDescQ.LanguageColumn = "VDimLevelDesc";
@@ -167,7 +167,7 @@ namespace QUADEDOR.BI
             this.txtDimLevelDescQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimLevelDescQ.TipID = 0;
             this.txtDimLevelDescQ.ToolTip = "";
-            this.txtDimLevelDescQ.validType = QUADEDOR.Common.ValidType.None;
+            this.txtDimLevelDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDimQ
             // 
@@ -180,11 +180,11 @@ namespace QUADEDOR.BI
             this.qsDimQ.ControlDataCol = "|";
             this.qsDimQ.ControlLabel = "NDimid";
             this.qsDimQ.ControlValue = "";
-            this.qsDimQ.DataType = QUADEDOR.Common.DataType.String;
+            this.qsDimQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDimQ.DisplayName = "";
             this.qsDimQ.DisplayOnly = false;
             this.qsDimQ.DtSrouce = null;
-            this.qsDimQ.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.qsDimQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDimQ.ErroCode = 0;
             this.qsDimQ.IsChanged = false;
             this.qsDimQ.LanguageColumn = "NDimid";
@@ -203,7 +203,7 @@ namespace QUADEDOR.BI
             this.qsDimQ.TableName = "";
             this.qsDimQ.TipID = -1;
             this.qsDimQ.ToolTip = "";
-            this.qsDimQ.validType = QUADEDOR.Common.ValidType.None;
+            this.qsDimQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobColNameQ
             // 
@@ -214,10 +214,10 @@ namespace QUADEDOR.BI
             this.cobColNameQ.ControlDataCol = "VColName";
             this.cobColNameQ.ControlLabel = "VColName";
             this.cobColNameQ.ControlValue = "";
-            this.cobColNameQ.DataType = QUADEDOR.Common.DataType.String;
+            this.cobColNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobColNameQ.DisplayOnly = false;
             this.cobColNameQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobColNameQ.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.cobColNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobColNameQ.ErroCode = 0;
             this.cobColNameQ.IsChanged = false;
             this.cobColNameQ.LanguageColumn = "VColName";
@@ -233,7 +233,7 @@ namespace QUADEDOR.BI
             this.cobColNameQ.TableName = "";
             this.cobColNameQ.TipID = 0;
             this.cobColNameQ.ToolTip = "";
-            this.cobColNameQ.validType = QUADEDOR.Common.ValidType.None;
+            this.cobColNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtDimLevelName
             // 
@@ -247,9 +247,9 @@ namespace QUADEDOR.BI
             this.txtDimLevelName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimLevelName.cuteTransparent1 = 64;
             this.txtDimLevelName.cuteTransparent2 = 64;
-            this.txtDimLevelName.DataType = QUADEDOR.Common.DataType.String;
+            this.txtDimLevelName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDimLevelName.DisplayOnly = false;
-            this.txtDimLevelName.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimLevelName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimLevelName.ErroCode = 0;
             this.txtDimLevelName.IsChanged = false;
             this.txtDimLevelName.LanguageColumn = "VDimLevelName";
@@ -266,7 +266,7 @@ namespace QUADEDOR.BI
             this.txtDimLevelName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimLevelName.TipID = 0;
             this.txtDimLevelName.ToolTip = "";
-            this.txtDimLevelName.validType = QUADEDOR.Common.ValidType.None;
+            this.txtDimLevelName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtDimLevelDesc
             // 
@@ -280,9 +280,9 @@ namespace QUADEDOR.BI
             this.txtDimLevelDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtDimLevelDesc.cuteTransparent1 = 64;
             this.txtDimLevelDesc.cuteTransparent2 = 64;
-            this.txtDimLevelDesc.DataType = QUADEDOR.Common.DataType.String;
+            this.txtDimLevelDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtDimLevelDesc.DisplayOnly = false;
-            this.txtDimLevelDesc.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.txtDimLevelDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDimLevelDesc.ErroCode = 0;
             this.txtDimLevelDesc.IsChanged = false;
             this.txtDimLevelDesc.LanguageColumn = "VDimLevelDesc";
@@ -299,7 +299,7 @@ namespace QUADEDOR.BI
             this.txtDimLevelDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDimLevelDesc.TipID = 0;
             this.txtDimLevelDesc.ToolTip = "";
-            this.txtDimLevelDesc.validType = QUADEDOR.Common.ValidType.None;
+            this.txtDimLevelDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nuSort
             // 
@@ -313,10 +313,10 @@ namespace QUADEDOR.BI
             0,
             0,
             0});
-            this.nuSort.DataType = QUADEDOR.Common.DataType.String;
+            this.nuSort.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuSort.DecimalPlaces = 0;
             this.nuSort.DisplayOnly = false;
-            this.nuSort.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.nuSort.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuSort.ErroCode = 0;
             this.nuSort.IsChanged = false;
             this.nuSort.LanguageColumn = "NSort";
@@ -342,7 +342,7 @@ namespace QUADEDOR.BI
             this.nuSort.ThousandSeparator = false;
             this.nuSort.TipID = 0;
             this.nuSort.ToolTip = "";
-            this.nuSort.validType = QUADEDOR.Common.ValidType.IntDigit;
+            this.nuSort.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDim
             // 
@@ -355,11 +355,11 @@ namespace QUADEDOR.BI
             this.qsDim.ControlDataCol = "NDimid|VDimDesc|VDimCode";
             this.qsDim.ControlLabel = "NDimid";
             this.qsDim.ControlValue = "";
-            this.qsDim.DataType = QUADEDOR.Common.DataType.String;
+            this.qsDim.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsDim.DisplayName = "";
             this.qsDim.DisplayOnly = false;
             this.qsDim.DtSrouce = null;
-            this.qsDim.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.qsDim.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDim.ErroCode = 0;
             this.qsDim.IsChanged = false;
             this.qsDim.LanguageColumn = "NDimid";
@@ -378,7 +378,7 @@ namespace QUADEDOR.BI
             this.qsDim.TableName = "";
             this.qsDim.TipID = -1;
             this.qsDim.ToolTip = "";
-            this.qsDim.validType = QUADEDOR.Common.ValidType.None;
+            this.qsDim.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobColName
             // 
@@ -389,10 +389,10 @@ namespace QUADEDOR.BI
             this.cobColName.ControlDataCol = "VColName";
             this.cobColName.ControlLabel = "VColName";
             this.cobColName.ControlValue = "";
-            this.cobColName.DataType = QUADEDOR.Common.DataType.String;
+            this.cobColName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobColName.DisplayOnly = false;
             this.cobColName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobColName.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.cobColName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobColName.ErroCode = 0;
             this.cobColName.IsChanged = false;
             this.cobColName.LanguageColumn = "VColName";
@@ -408,7 +408,7 @@ namespace QUADEDOR.BI
             this.cobColName.TableName = "";
             this.cobColName.TipID = 0;
             this.cobColName.ToolTip = "";
-            this.cobColName.validType = QUADEDOR.Common.ValidType.None;
+            this.cobColName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nuID
             // 
@@ -422,10 +422,10 @@ namespace QUADEDOR.BI
             0,
             0,
             0});
-            this.nuID.DataType = QUADEDOR.Common.DataType.String;
+            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = QUADEDOR.Common.ControlEditMode.Maintain;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -451,7 +451,7 @@ namespace QUADEDOR.BI
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = QUADEDOR.Common.ValidType.IntDigit;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // M_DimensionLevel
@@ -486,14 +486,14 @@ namespace QUADEDOR.BI
 
         #endregion
 
-        private QUADEDOR.UserControls.TextBoxControl txtDimLevelDescQ;
-        private QUADEDOR.UserControls.QuickSelect qsDimQ;
-        private QUADEDOR.UserControls.ComboBoxControl cobColNameQ;
-        private QUADEDOR.UserControls.TextBoxControl txtDimLevelDesc;
-        private QUADEDOR.UserControls.TextBoxControl txtDimLevelName;
-        private QUADEDOR.UserControls.ComboBoxControl cobColName;
-        private QUADEDOR.UserControls.QuickSelect qsDim;
-        private QUADEDOR.UserControls.NumericUpDownControl nuSort;
-        private QUADEDOR.UserControls.NumericUpDownControl nuID;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimLevelDescQ;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsDimQ;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobColNameQ;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimLevelDesc;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtDimLevelName;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobColName;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsDim;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuSort;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuID;
     }
 }

@@ -2,10 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using QUADEDOR.Common;
-using QUADEDOR.Common.TemplateForms;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BIConfigSVCProxy;
-using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
 
 namespace QUADEDOR.BI
@@ -25,15 +26,15 @@ namespace QUADEDOR.BI
         private void Initialization()
         {
             loginKey = base.GetLoginKey<LoginKey>();
-            this.SelectedStyle = STStyle.STStyleSPDW;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_BI_DIMENSIONLEVELLIST";
             // The search and maintain pickers read the same dimension list in the user's language;
             // each rebinds only its own column combo.
             qsDimQ.BindingSource(5972, new string[] { loginKey.LanguageCode }, "ID", "VDIMDESC", "VDIMCODE");
-            qsDimQ.UserAfterDoubleClick += new TipControlEventHanlder1(qsDimQ_UserAfterDoubleClick);
+            qsDimQ.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsDimQ_UserAfterDoubleClick);
             qsDim.BindingSource(5972, new string[] { loginKey.LanguageCode }, "ID", "VDIMDESC", "VDIMCODE");
-            qsDim.UserAfterDoubleClick += new TipControlEventHanlder1(qsDim_UserAfterDoubleClick);
+            qsDim.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsDim_UserAfterDoubleClick);
             dgvSTSPBrowse.CellClick += new DataGridViewCellEventHandler(dgvSTSPBrowse_CellClick);
         }
 
@@ -113,7 +114,7 @@ namespace QUADEDOR.BI
                 // ID and newTime come back by ref from the service; they are copied into the DC
                 // before it is written to the grid, so the next save or delete carries the key and
                 // stamp the server expects.
-                result = bc.SaveDimensionLevel(ref ID, ref newTime, dtl, loginKey);
+                result = bc.SaveDimensionLevel(out ID, out newTime, dtl, loginKey);
                 if (result)
                 {
                     dtl.ID = ID;
@@ -166,18 +167,16 @@ namespace QUADEDOR.BI
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Copy:
+                case (int)ToolButton.CopyRecord:
                     break;
                 case (int)ToolButton.Save:
                     return SaveClick();
-                case (int)ToolButton.Paste:
-                    break;
                 case (int)ToolButton.Delete:
                     return DeleteClick();
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     this.RefreshClick();
                     break;
-                case (int)ToolButton.Custmer:
+                case (int)ToolButton.CustomGroup:
                     break;
             }
             return true;
@@ -187,10 +186,10 @@ namespace QUADEDOR.BI
         {
             // The toolbar offers these buttons; Copy, Paste and Custmer reach ToolStripItemClick
             // but do nothing there and return true.
-            CommonButtons = new [] { ToolButton.Copy, ToolButton.Save, ToolButton.Paste, ToolButton.Delete, ToolButton.Retrieve, ToolButton.Custmer};
+            CommonButtons = new [] { ToolButton.CopyRecord, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.CustomGroup};
         }
 
-        private bool btnRetrieveSTSP_ButtonClick()
+        private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)
         {
             this.RefreshClick();
             // Returns false once the retrieve has run.

@@ -6,10 +6,11 @@ namespace QUADEDOR.BI
 	using System.ComponentModel;
 
 	using QUADEDOR.Common;
-	using QUADEDOR.Common.TemplateForms;
+using SOLRIFEN.UI.Common;
+	using SOLRIFEN.UI.TemplateForms;
 	using QUADEDOR.Proxy;
 	using QUADEDOR.Proxy.BIConfigSVCProxy;
-	using QUADEDOR.UserControls;
+	using SOLRIFEN.UI.UserControls;
 
 	/// <summary>
 	/// Maintenance form for table-to-business-name configuration records, with a search area, an
@@ -57,7 +58,7 @@ namespace QUADEDOR.BI
 			// The login key is read once here and passed to every service call on this form.
 			loginKey = GetLoginKey<LoginKey>();
 
-			this.SelectedStyle = STStyle.UseMaintain;
+			this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             this.DoCodeGrid = "DO_BI_DIMENSIONMEASURECONFIGLIST";
 
@@ -113,7 +114,7 @@ namespace QUADEDOR.BI
                 DateTime dtStamp = default(DateTime);
 
                 //远程调用保存方法
-                result = BIConfigSVC.SaveDimMeasureC(ref id, ref dtStamp, dimMeasureCDC, loginKey);
+                result = BIConfigSVC.SaveDimMeasureC(out id, out dtStamp, dimMeasureCDC, loginKey);
                 //根据服务端返回值修改客户端相应字段值
                 if (result)
                 {
@@ -205,15 +206,13 @@ namespace QUADEDOR.BI
             switch ((ToolButton)itemIndex)
 			{
 				// New, SaveAs and Print do no extra work here and fall through to return true.
-				case ToolButton.New :
+				case ToolButton.Add :
 					break;
 				case ToolButton.Save :
                     return SaveClick();
-				case ToolButton.SaveAs:
-					break;
 				case ToolButton.Delete :
                     return DeleteClick();
-				case ToolButton.Query :
+				case ToolButton.Refresh :
                     RefreshClick();
 					break;
 				case ToolButton.Print :
@@ -254,11 +253,10 @@ namespace QUADEDOR.BI
         protected override void GetButtons()
         {
             //通常按钮定义
-            CommonButtons = new ToolButton[] { 	ToolButton.New,
+            CommonButtons = new ToolButton[] { 	ToolButton.Add,
 												ToolButton.Save,
-												ToolButton.SaveAs,
 												ToolButton.Delete,
-												ToolButton.Query,
+												ToolButton.Refresh,
 												ToolButton.Print};
 
 
@@ -272,7 +270,7 @@ namespace QUADEDOR.BI
         /// <summary>
         /// 子表维护区 查询按钮 Click处理
         /// </summary>
-        private bool btnRetrieveSTSP_ButtonClick()
+        private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)
         {
 			RefreshClick();
             // Returns false after the query, unlike the toolbar path, which returns true.
@@ -308,14 +306,14 @@ namespace QUADEDOR.BI
         /// </summary>
         private void InitializeComponent()
         {
-            this.txtTableNameQ = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtBusinessDescQ = new QUADEDOR.UserControls.TextBoxControl();
-            this.nuIDQ = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.txtTableName = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtBusinessName = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtBusinessDesc = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsQueryid = new QUADEDOR.UserControls.QuickSelect();
-            this.nuID = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.txtTableNameQ = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtBusinessDescQ = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.nuIDQ = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.txtTableName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtBusinessName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtBusinessDesc = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qsQueryid = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.nuID = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -413,7 +411,7 @@ namespace QUADEDOR.BI
             // 
             this.btnRetrieveSTSP.Location = new System.Drawing.Point(572, 33);
             this.btnRetrieveSTSP.TabIndex = 100;
-            this.btnRetrieveSTSP.ButtonClick += new QUADEDOR.Common.ButtonClickeHanlder(this.btnRetrieveSTSP_ButtonClick);
+            this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnRetrieveSTSP_ButtonClick);
             // 
             // spcSTSPTop
             // 
@@ -444,9 +442,9 @@ namespace QUADEDOR.BI
             this.txtTableNameQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTableNameQ.cuteTransparent1 = 64;
             this.txtTableNameQ.cuteTransparent2 = 64;
-            this.txtTableNameQ.DataType = QUADEDOR.Common.DataType.String;
+            this.txtTableNameQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTableNameQ.DisplayOnly = false;
-            this.txtTableNameQ.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtTableNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableNameQ.ErroCode = 0;
             this.txtTableNameQ.IsChanged = false;
             this.txtTableNameQ.LanguageColumn = "VTablename";
@@ -463,7 +461,7 @@ namespace QUADEDOR.BI
             this.txtTableNameQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTableNameQ.TipID = 0;
             this.txtTableNameQ.ToolTip = "";
-            this.txtTableNameQ.validType = QUADEDOR.Common.ValidType.CharNumberUnderline;
+            this.txtTableNameQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBusinessDescQ
             // 
@@ -477,9 +475,9 @@ namespace QUADEDOR.BI
             this.txtBusinessDescQ.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtBusinessDescQ.cuteTransparent1 = 64;
             this.txtBusinessDescQ.cuteTransparent2 = 64;
-            this.txtBusinessDescQ.DataType = QUADEDOR.Common.DataType.String;
+            this.txtBusinessDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtBusinessDescQ.DisplayOnly = false;
-            this.txtBusinessDescQ.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtBusinessDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBusinessDescQ.ErroCode = 0;
             this.txtBusinessDescQ.IsChanged = false;
             this.txtBusinessDescQ.LanguageColumn = "VBusinessDesc";
@@ -496,7 +494,7 @@ namespace QUADEDOR.BI
             this.txtBusinessDescQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtBusinessDescQ.TipID = 0;
             this.txtBusinessDescQ.ToolTip = "";
-            this.txtBusinessDescQ.validType = QUADEDOR.Common.ValidType.CharNumberUnderline;
+            this.txtBusinessDescQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuIDQ
             // 
@@ -510,10 +508,10 @@ namespace QUADEDOR.BI
             0,
             0,
             0});
-            this.nuIDQ.DataType = QUADEDOR.Common.DataType.String;
+            this.nuIDQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuIDQ.DecimalPlaces = 0;
             this.nuIDQ.DisplayOnly = false;
-            this.nuIDQ.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.nuIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuIDQ.ErroCode = 0;
             this.nuIDQ.IsChanged = false;
             this.nuIDQ.LanguageColumn = "ID";
@@ -539,7 +537,7 @@ namespace QUADEDOR.BI
             this.nuIDQ.ThousandSeparator = false;
             this.nuIDQ.TipID = 0;
             this.nuIDQ.ToolTip = "";
-            this.nuIDQ.validType = QUADEDOR.Common.ValidType.Digital;
+            this.nuIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtTableName
             // 
@@ -553,9 +551,9 @@ namespace QUADEDOR.BI
             this.txtTableName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTableName.cuteTransparent1 = 64;
             this.txtTableName.cuteTransparent2 = 64;
-            this.txtTableName.DataType = QUADEDOR.Common.DataType.String;
+            this.txtTableName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTableName.DisplayOnly = false;
-            this.txtTableName.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableName.ErroCode = 0;
             this.txtTableName.IsChanged = false;
             this.txtTableName.LanguageColumn = "VTablename";
@@ -572,7 +570,7 @@ namespace QUADEDOR.BI
             this.txtTableName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTableName.TipID = 0;
             this.txtTableName.ToolTip = "";
-            this.txtTableName.validType = QUADEDOR.Common.ValidType.CharNumberUnderline;
+            this.txtTableName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBusinessName
             // 
@@ -586,9 +584,9 @@ namespace QUADEDOR.BI
             this.txtBusinessName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtBusinessName.cuteTransparent1 = 64;
             this.txtBusinessName.cuteTransparent2 = 64;
-            this.txtBusinessName.DataType = QUADEDOR.Common.DataType.String;
+            this.txtBusinessName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtBusinessName.DisplayOnly = false;
-            this.txtBusinessName.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtBusinessName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBusinessName.ErroCode = 0;
             this.txtBusinessName.IsChanged = false;
             this.txtBusinessName.LanguageColumn = "VBusinessname";
@@ -605,7 +603,7 @@ namespace QUADEDOR.BI
             this.txtBusinessName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtBusinessName.TipID = 0;
             this.txtBusinessName.ToolTip = "";
-            this.txtBusinessName.validType = QUADEDOR.Common.ValidType.CharNumberUnderline;
+            this.txtBusinessName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBusinessDesc
             // 
@@ -619,9 +617,9 @@ namespace QUADEDOR.BI
             this.txtBusinessDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtBusinessDesc.cuteTransparent1 = 64;
             this.txtBusinessDesc.cuteTransparent2 = 64;
-            this.txtBusinessDesc.DataType = QUADEDOR.Common.DataType.String;
+            this.txtBusinessDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtBusinessDesc.DisplayOnly = false;
-            this.txtBusinessDesc.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.txtBusinessDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBusinessDesc.ErroCode = 0;
             this.txtBusinessDesc.IsChanged = false;
             this.txtBusinessDesc.LanguageColumn = "VBusinessDesc";
@@ -638,7 +636,7 @@ namespace QUADEDOR.BI
             this.txtBusinessDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtBusinessDesc.TipID = 0;
             this.txtBusinessDesc.ToolTip = "";
-            this.txtBusinessDesc.validType = QUADEDOR.Common.ValidType.CharNumberUnderline;
+            this.txtBusinessDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsQueryid
             // 
@@ -651,11 +649,11 @@ namespace QUADEDOR.BI
             this.qsQueryid.ControlDataCol = "NQueryid|VQueryname";
             this.qsQueryid.ControlLabel = "NQueryid";
             this.qsQueryid.ControlValue = "";
-            this.qsQueryid.DataType = QUADEDOR.Common.DataType.String;
+            this.qsQueryid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsQueryid.DisplayName = "";
             this.qsQueryid.DisplayOnly = false;
             this.qsQueryid.DtSrouce = null;
-            this.qsQueryid.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.qsQueryid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsQueryid.ErroCode = 0;
             this.qsQueryid.IsChanged = false;
             this.qsQueryid.LanguageColumn = "NQueryid";
@@ -674,7 +672,7 @@ namespace QUADEDOR.BI
             this.qsQueryid.TableName = "";
             this.qsQueryid.TipID = -1;
             this.qsQueryid.ToolTip = "";
-            this.qsQueryid.validType = QUADEDOR.Common.ValidType.CharNumberUnderline;
+            this.qsQueryid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -688,10 +686,10 @@ namespace QUADEDOR.BI
             0,
             0,
             0});
-            this.nuID.DataType = QUADEDOR.Common.DataType.String;
+            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = true;
-            this.nuID.EditMode = QUADEDOR.Common.ControlEditMode.ReadOnly;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -717,7 +715,7 @@ namespace QUADEDOR.BI
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = QUADEDOR.Common.ValidType.Digital;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // M_DimensionMeasureConfig
             // 

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Interfaces;
-using ToolButton = QUADEDOR.Common.ToolButton;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 using System.IO;
 using System.Drawing;
 using SydeMex.RadarCube.WinForms;
@@ -21,7 +23,7 @@ namespace QUADEDOR.BI
     /// to populate the screen; the Query tool button runs the server procedure that prepares the
     /// data.
     /// </summary>
-    public class QueryBIForm : Common.TemplateForms.FreeBaseForm
+    public class QueryBIForm : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
         private System.ComponentModel.IContainer components = null;
         protected override void Dispose(bool disposing)
@@ -35,10 +37,10 @@ namespace QUADEDOR.BI
 
         #region private filed
         private SplitContainer spcTopDown;
-        private QUADEDOR.Common.UserControls.GroupBoxControl gbxQuery;
+        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxQuery;
         private SplitContainer spcLeftRight;	
-        private QUADEDOR.Common.UserControls.GeneralGrid dgvLeft;
-        private QUADEDOR.Common.UserControls.GroupBoxControl gbxOLAPgrid;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvLeft;
+        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxOLAPgrid;
 
         private TDirectCube tDirectCube;
         private TOLAPGrid tOLAPGrid;
@@ -72,10 +74,10 @@ namespace QUADEDOR.BI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QueryBIForm));
             this.spcTopDown = new System.Windows.Forms.SplitContainer();
-            this.gbxQuery = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
+            this.gbxQuery = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
             this.spcLeftRight = new System.Windows.Forms.SplitContainer();
-            this.dgvLeft = new QUADEDOR.Common.UserControls.GeneralGrid();
-            this.gbxOLAPgrid = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
+            this.dgvLeft = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.gbxOLAPgrid = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
             this.palLayout.SuspendLayout();
             this.spcTopDown.Panel1.SuspendLayout();
             this.spcTopDown.Panel2.SuspendLayout();
@@ -137,7 +139,7 @@ namespace QUADEDOR.BI
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvLeft.ExportInformation = null;
-            this.dgvLeft.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.Location = new System.Drawing.Point(0, 0);
             this.dgvLeft.MultiSelect = false;
             this.dgvLeft.Name = "dgvLeft";
@@ -146,7 +148,7 @@ namespace QUADEDOR.BI
             this.dgvLeft.RowTemplate.Height = 23;
             this.dgvLeft.Size = new System.Drawing.Size(179, 512);
             this.dgvLeft.SumColumns = null;
-            this.dgvLeft.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvLeft.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvLeft.TabIndex = 0;
             // 
             // gbxOLAPgrid
@@ -265,10 +267,10 @@ namespace QUADEDOR.BI
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ExportExcel,
-                ToolButton.PrintPreview, ToolButton.Print, ToolButton.Close }; 
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel,
+                ToolButton.Preview, ToolButton.Print, ToolButton.Close }; 
 
-            this.SelfDefineButtons = new string[][] { new string[] { ToolButton.Query.ToString() } };
+            this.SelfDefineButtons = new string[][] { new string[] { ToolButton.Refresh.ToString() } };
         }
 
         #endregion
@@ -294,7 +296,7 @@ namespace QUADEDOR.BI
         {
             // Filter, collapse and hierarchy images come from the resources of UI_BI_QUE_0001, not
             // of this form.
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UI_BI_QUE_0001));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QueryBIForm));
 
             tDirectCube = new TDirectCube();
             tOLAPGrid = new TOLAPGrid();
@@ -970,10 +972,10 @@ namespace QUADEDOR.BI
         {
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     ExpotToExcelClick();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     PrintPreviewClick();
                     break;
                 case ToolButton.Print:
@@ -984,7 +986,7 @@ namespace QUADEDOR.BI
                     break;
             }
 
-            if (toolIndex == (int)ToolButton.Query)
+            if (toolIndex == (int)ToolButton.Refresh)
             {
                 RefreshClick();
             }
@@ -1185,15 +1187,15 @@ namespace QUADEDOR.BI
                     string parmValue = ctrl.ControlValue.ToString();
                     switch (ctrl.DataType)
                     {
-                        case DataType.dtString:
+                        case DataType.String:
                             break;
-                        case DataType.dtNumber:
+                        case DataType.Decimal:
                             decimal dNumber;
                             // Text that does not parse as a number is sent as "0".
                             decimal.TryParse(ctrl.ControlValue.ToString(), out dNumber);
                             parmValue = dNumber.ToString();
                             break;
-                        case DataType.dtDateOnly:
+                        case DataType.Day:
                             // Date editors must hold a DateTime; the cast throws if the value is
                             // still the empty string set as an initial default.
                             DateTime dDateOnly = (DateTime)ctrl.ControlValue;
@@ -1202,7 +1204,7 @@ namespace QUADEDOR.BI
                             // culture's date separator.
                             parmValue = dDateOnly.ToString("yyyy\\/MM\\/dd");
                             break;
-                        case DataType.dtDateTime:
+                        case DataType.DayTime:
                             DateTime dDateTime = (DateTime)ctrl.ControlValue;
                             parmValue = dDateTime.ToString("yyyy\\/MM\\/dd");
                             break;
@@ -1327,11 +1329,11 @@ namespace QUADEDOR.BI
             string defaultValue = ctrlInfo.VDefaultValue;
             switch (ctrlInfo.VInputType)
             {
-                case ControlType.CheckBox:
+                case ControlType.CheckBoxControl:
                     break;
-                case ControlType.ComboBox:
+                case ControlType.ComboBoxControl:
                     break;
-                case ControlType.DateTimePicker:
+                case ControlType.DateTimeControl:
                     DateTime date;
                     // A date default that does not parse, including an empty one, falls back to
                     // the current local time.
@@ -1344,45 +1346,35 @@ namespace QUADEDOR.BI
                         ctrl.ControlValue = DateTime.Now;
                     }
                     break;
-                case ControlType.DateTimeTextBox:
+                case ControlType.MaskedTextControl:
                     ctrl.ControlValue = defaultValue;
                     break;
-                case ControlType.HTMLEditor:
+                case ControlType.LabelControl:
                     ctrl.ControlValue = defaultValue;
                     break;
-                case ControlType.Hyperlink:
-                    ctrl.ControlValue = defaultValue;
-                    break;
-                case ControlType.LabelDisplay:
-                    ctrl.ControlValue = defaultValue;
-                    break;
-                case ControlType.NumericTextBox:
+                case ControlType.NumericUpDownControl:
                     decimal decimalvalue;
                     // A numeric default that does not parse becomes 0.
                     decimal.TryParse(defaultValue, out decimalvalue);
                     ctrl.ControlValue = decimalvalue;
                     break;
-                case ControlType.Password:
-                    break;
-                case ControlType.RadioButtonList:
-                    break;
-                case ControlType.RichTextBox:
+                case ControlType.RichTextControl:
                     ctrl.ControlValue = defaultValue;
                     break;
-                case ControlType.TextBox:
+                case ControlType.TextBoxControl:
                     ctrl.ControlValue = defaultValue;
                     break;
-                case ControlType.TextBoxAndButton:
+                case ControlType.QuickSelect:
                     break;
-                case ControlType.TextBoxButtonAndLabel:
+                case ControlType.TipUserControl:
                     break;
-                case ControlType.HyperlinkImage:
+                case ControlType.PictureZoomControl:
                     break;
-                case ControlType.RadioButton:
+                case ControlType.RadioButtonControl:
                     break;
-                case ControlType.ListBox:
+                case ControlType.MultiSelectComboBoxControl:
                     break;
-                case ControlType.NuDateTimePicker:
+                case ControlType.TwoDateControl:
                     break;
             }
         }

@@ -13,6 +13,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using SOLRIFEN.UI.Interfaces;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda.ProductMaster
 {
@@ -111,7 +112,7 @@ namespace QUADEDOR.Mda.ProductMaster
         {
             // Only Save and Quit are standard buttons. COPYPROTAG is the self-defined button
             // handled in ToolStripItemClick.
-            CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buQuit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "COPYPROTAG" } };
         }
 
@@ -120,7 +121,7 @@ namespace QUADEDOR.Mda.ProductMaster
             bool flag = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.buSave:
+                case (int)ToolButton.Save:
                     flag = DoSave();
                     break;
                 // Copy branch. It opens the product picker, limited to the current vehicle sale
@@ -361,7 +362,7 @@ namespace QUADEDOR.Mda.ProductMaster
                     ProductDC dc = gpbSTSPMaintain.GetNeededSaveRecord<ProductDC>();
                     if (dc.ID > 0) //主表是必录，所以ID>0,表示用户录入了
                     {
-                        if (gpbSTSPMaintain.RecordState == ContainerState.Edit)
+                        if (gpbSTSPMaintain.RecordState == ContainerState.Modify)
                         {
                             // dc is passed by ref, so the returned copy, with its new stamp,
                             // replaces the form values, the hidden grid and the parent's grid row
@@ -541,7 +542,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.rtbc_VOthers.ControlDataCol = "VOTHERS";
             this.rtbc_VOthers.ControlLabel = "其它@";
             this.rtbc_VOthers.DisplayOnly = false;
-            this.rtbc_VOthers.EditMode = ControlEditMode.Edit;
+            this.rtbc_VOthers.EditMode = ControlEditMode.AnyEdit;
             this.rtbc_VOthers.ErroCode = 0;
             this.rtbc_VOthers.ForceLengthLimit = false;
             this.rtbc_VOthers.LabelWidth = 100;
@@ -596,7 +597,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.ProductGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.ProductGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.ProductGrid.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.ProductGrid.GridSupportStyle = GeneralGrid.eGridSupportStyle.Edit;
+            this.ProductGrid.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.ProductGrid.HideColumnsUndefinedInDataObject = true;
             this.ProductGrid.IfHideZero = false;
             this.ProductGrid.IsShowRowNumber = true;
@@ -622,7 +623,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.qsID.ControlDataCol = "ID|VPRODUCTTEXT|VProductCode";
             this.qsID.ControlLabel = "产品@";
             this.qsID.DisplayOnly = false;
-            this.qsID.EditMode = ControlEditMode.ReadOnly;
+            this.qsID.EditMode = ControlEditMode.NoEdit;
             this.qsID.ErroCode = 0;
             this.qsID.ImeMode = ImeMode.Disable;
             this.qsID.IsShowError = true;
@@ -648,7 +649,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.txtVMemo.ControlImeMode = ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "备注@";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = ControlEditMode.Edit;
+            this.txtVMemo.EditMode = ControlEditMode.AnyEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.LabelForeColor = SystemColors.ControlText;
             this.txtVMemo.LabelWidth = 100;
@@ -673,7 +674,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.qsNVehicleSaleType.ControlDataCol = "NVehicleSaleType|VVehicleSaleTypeText|VVehicleSaleType";
             this.qsNVehicleSaleType.ControlLabel = "公告车型@";
             this.qsNVehicleSaleType.DisplayOnly = false;
-            this.qsNVehicleSaleType.EditMode = ControlEditMode.ReadOnly;
+            this.qsNVehicleSaleType.EditMode = ControlEditMode.NoEdit;
             this.qsNVehicleSaleType.ErroCode = 0;
             this.qsNVehicleSaleType.ImeMode = ImeMode.Disable;
             this.qsNVehicleSaleType.IsShowError = true;
@@ -698,7 +699,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.dtcVPUTPRODUCTDATE.ControlDataCol = "DPUTPRODUCTDATE";
             this.dtcVPUTPRODUCTDATE.ControlLabel = "投产日期@";
             this.dtcVPUTPRODUCTDATE.DisplayOnly = false;
-            this.dtcVPUTPRODUCTDATE.EditMode = ControlEditMode.Edit;
+            this.dtcVPUTPRODUCTDATE.EditMode = ControlEditMode.AnyEdit;
             this.dtcVPUTPRODUCTDATE.ErroCode = 0;
             this.dtcVPUTPRODUCTDATE.LabelForeColor = SystemColors.ControlText;
             this.dtcVPUTPRODUCTDATE.LabelWidth = 100;
@@ -711,7 +712,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.dtcVPUTPRODUCTDATE.ShowUpDown = false;
             this.dtcVPUTPRODUCTDATE.Size = new Size(232, 27);
             this.dtcVPUTPRODUCTDATE.TabIndex = 3;
-            this.dtcVPUTPRODUCTDATE.validType = ValidType.Date;
+            this.dtcVPUTPRODUCTDATE.validType = ValidType.DateTimeValidate;
             // 
             // txtVCHOOSECONFIGURATION
             // 
@@ -719,7 +720,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.txtVCHOOSECONFIGURATION.ControlDataCol = "VCHOOSECONFIGURATION";
             this.txtVCHOOSECONFIGURATION.ControlLabel = "可选配置@";
             this.txtVCHOOSECONFIGURATION.DisplayOnly = false;
-            this.txtVCHOOSECONFIGURATION.EditMode = ControlEditMode.Edit;
+            this.txtVCHOOSECONFIGURATION.EditMode = ControlEditMode.AnyEdit;
             this.txtVCHOOSECONFIGURATION.ErroCode = 0;
             this.txtVCHOOSECONFIGURATION.ForceLengthLimit = false;
             this.txtVCHOOSECONFIGURATION.LabelWidth = 100;
@@ -740,7 +741,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.txtVUSEANNOUNCEMENT.ControlDataCol = "VUSEANNOUNCEMENT";
             this.txtVUSEANNOUNCEMENT.ControlLabel = "可用公告@";
             this.txtVUSEANNOUNCEMENT.DisplayOnly = false;
-            this.txtVUSEANNOUNCEMENT.EditMode = ControlEditMode.Edit;
+            this.txtVUSEANNOUNCEMENT.EditMode = ControlEditMode.AnyEdit;
             this.txtVUSEANNOUNCEMENT.ErroCode = 0;
             this.txtVUSEANNOUNCEMENT.ForceLengthLimit = false;
             this.txtVUSEANNOUNCEMENT.LabelWidth = 100;
@@ -761,7 +762,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.txtVRECOMMENDCONDITION.ControlDataCol = "VRECOMMENDCONDITION";
             this.txtVRECOMMENDCONDITION.ControlLabel = "推荐使用工况@";
             this.txtVRECOMMENDCONDITION.DisplayOnly = false;
-            this.txtVRECOMMENDCONDITION.EditMode = ControlEditMode.Edit;
+            this.txtVRECOMMENDCONDITION.EditMode = ControlEditMode.AnyEdit;
             this.txtVRECOMMENDCONDITION.ErroCode = 0;
             this.txtVRECOMMENDCONDITION.ForceLengthLimit = false;
             this.txtVRECOMMENDCONDITION.LabelWidth = 100;
@@ -782,7 +783,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = ControlEditMode.Edit;
+            this.dtcDTstamp.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 60;
@@ -795,7 +796,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new Size(182, 27);
             this.dtcDTstamp.TabIndex = 8;
-            this.dtcDTstamp.validType = ValidType.Date;
+            this.dtcDTstamp.validType = ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // dgvSTSPBrowse
@@ -818,7 +819,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.dgvSTSPBrowse.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSTSPBrowse.Dock = DockStyle.Fill;
             this.dgvSTSPBrowse.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvSTSPBrowse.GridSupportStyle = GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvSTSPBrowse.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSTSPBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvSTSPBrowse.IfHideZero = false;
             this.dgvSTSPBrowse.IsShowRowNumber = true;

@@ -78,7 +78,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.DisplayOnly = false;
-            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaleType.ErroCode = 0;
             this.qsSaleType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaleType.IsShowError = true;
@@ -95,7 +95,7 @@ namespace QUADEDOR.Mda.ProductMaster
             this.qsSaleType.SubordinateLength = 163;
             this.qsSaleType.TabIndex = 21;
             this.qsSaleType.Tag = "True";
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_MDA_0001_0401
             // 

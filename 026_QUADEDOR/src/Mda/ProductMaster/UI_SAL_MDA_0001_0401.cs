@@ -15,6 +15,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.Mda.ProductMaster
 {
@@ -53,7 +54,7 @@ namespace QUADEDOR.Mda.ProductMaster
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {  ToolButton.Add, 
-                                                ToolButton.Exit
+                                                ToolButton.Close
                                             };
             // The self-defined "Sure" button arrives in ToolStripItemClick with index 91; all
             // other buttons fall through and return true.

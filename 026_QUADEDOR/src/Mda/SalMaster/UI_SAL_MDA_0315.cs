@@ -8,6 +8,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Mda.SalMaster
 {
@@ -57,7 +58,7 @@ namespace QUADEDOR.Mda.SalMaster
         {
             // 初始化CommonButtons
             // 初始化SelfDefindButtons
-            CommonButtons = new ToolButton[] { ToolButton.functionClose };
+            CommonButtons = new ToolButton[] { ToolButton.Close };
             // This custom button is dispatched as index 91 in ToolStripItemClick.
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
@@ -69,7 +70,7 @@ namespace QUADEDOR.Mda.SalMaster
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.functionClose:
+                case ToolButton.Close:
                     break;
                 default:
                     switch (itemIndex)

@@ -18,7 +18,7 @@ namespace QUADEDOR.SubAssembly
             this.txtID.ControlImeMode = ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtID.EditMode = ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 15;
@@ -41,7 +41,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDSTOP.ControlDataCol = "DSTOP";
             this.dtDSTOP.ControlLabel = "userLabel1";
             this.dtDSTOP.DisplayOnly = false;
-            this.dtDSTOP.EditMode = ControlEditMode.ReadOnly;
+            this.dtDSTOP.EditMode = ControlEditMode.NoEdit;
             this.dtDSTOP.ErroCode = 0;
             this.dtDSTOP.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -56,12 +56,12 @@ namespace QUADEDOR.SubAssembly
             this.dtDSTOP.Size = new System.Drawing.Size(189, 27);
             this.dtDSTOP.TabIndex = 45;
             this.dtDSTOP.TabStop = false;
-            this.dtDSTOP.validType = ValidType.DateTime;
+            this.dtDSTOP.validType = ValidType.DateTimeValidate;
             this.chkVSTOP.Checked = false;
             this.chkVSTOP.ControlDataCol = "VSTOP";
             this.chkVSTOP.ControlLabel = "userLabel1";
             this.chkVSTOP.DisplayOnly = false;
-            this.chkVSTOP.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVSTOP.EditMode = ControlEditMode.AnyEdit;
             this.chkVSTOP.ErroCode = 0;
             this.chkVSTOP.LabelLeft = true;
             this.chkVSTOP.LabelWidth = 80;
@@ -77,7 +77,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDMODIFY.ControlDataCol = "DMODIFY";
             this.dtDMODIFY.ControlLabel = "userLabel1";
             this.dtDMODIFY.DisplayOnly = false;
-            this.dtDMODIFY.EditMode = ControlEditMode.ReadOnly;
+            this.dtDMODIFY.EditMode = ControlEditMode.NoEdit;
             this.dtDMODIFY.ErroCode = 0;
             this.dtDMODIFY.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMODIFY.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -92,12 +92,12 @@ namespace QUADEDOR.SubAssembly
             this.dtDMODIFY.Size = new System.Drawing.Size(192, 27);
             this.dtDMODIFY.TabIndex = 41;
             this.dtDMODIFY.TabStop = false;
-            this.dtDMODIFY.validType = ValidType.DateTime;
+            this.dtDMODIFY.validType = ValidType.DateTimeValidate;
             this.chkVMODIFYFLAG.Checked = false;
             this.chkVMODIFYFLAG.ControlDataCol = "VMODIFYFLAG";
             this.chkVMODIFYFLAG.ControlLabel = "userLabel1";
             this.chkVMODIFYFLAG.DisplayOnly = false;
-            this.chkVMODIFYFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVMODIFYFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVMODIFYFLAG.ErroCode = 0;
             this.chkVMODIFYFLAG.LabelLeft = true;
             this.chkVMODIFYFLAG.LabelWidth = 80;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVMATCHFLAG.ControlDataCol = "VMATCHFLAG";
             this.chkVMATCHFLAG.ControlLabel = "userLabel1";
             this.chkVMATCHFLAG.DisplayOnly = false;
-            this.chkVMATCHFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVMATCHFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVMATCHFLAG.ErroCode = 0;
             this.chkVMATCHFLAG.LabelLeft = true;
             this.chkVMATCHFLAG.LabelWidth = 80;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDLOADEND.ControlDataCol = "DLOADEND";
             this.dtDLOADEND.ControlLabel = "userLabel1";
             this.dtDLOADEND.DisplayOnly = false;
-            this.dtDLOADEND.EditMode = ControlEditMode.NoLockAndSave;
+            this.dtDLOADEND.EditMode = ControlEditMode.AnyEdit;
             this.dtDLOADEND.ErroCode = 0;
             this.dtDLOADEND.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDLOADEND.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -144,12 +144,12 @@ namespace QUADEDOR.SubAssembly
             this.dtDLOADEND.ShowUpDown = false;
             this.dtDLOADEND.Size = new System.Drawing.Size(110, 27);
             this.dtDLOADEND.TabIndex = 36;
-            this.dtDLOADEND.validType = ValidType.DateTime;
+            this.dtDLOADEND.validType = ValidType.DateTimeValidate;
             this.chkVSTOPINSTALL.Checked = false;
             this.chkVSTOPINSTALL.ControlDataCol = "VSTOPINSTALL";
             this.chkVSTOPINSTALL.ControlLabel = "userLabel1";
             this.chkVSTOPINSTALL.DisplayOnly = false;
-            this.chkVSTOPINSTALL.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVSTOPINSTALL.EditMode = ControlEditMode.AnyEdit;
             this.chkVSTOPINSTALL.ErroCode = 0;
             this.chkVSTOPINSTALL.LabelLeft = true;
             this.chkVSTOPINSTALL.LabelWidth = 80;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVSETFLAG.ControlDataCol = "VSETFLAG";
             this.chkVSETFLAG.ControlLabel = "userLabel1";
             this.chkVSETFLAG.DisplayOnly = false;
-            this.chkVSETFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVSETFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVSETFLAG.ErroCode = 0;
             this.chkVSETFLAG.LabelLeft = true;
             this.chkVSETFLAG.LabelWidth = 80;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVSELFMADEFLAG.ControlDataCol = "VSELFMADEFLAG";
             this.chkVSELFMADEFLAG.ControlLabel = "userLabel1";
             this.chkVSELFMADEFLAG.DisplayOnly = false;
-            this.chkVSELFMADEFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVSELFMADEFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVSELFMADEFLAG.ErroCode = 0;
             this.chkVSELFMADEFLAG.LabelLeft = true;
             this.chkVSELFMADEFLAG.LabelWidth = 80;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVBATCHFLAG.ControlDataCol = "VBATCHFLAG";
             this.chkVBATCHFLAG.ControlLabel = "userLabel1";
             this.chkVBATCHFLAG.DisplayOnly = false;
-            this.chkVBATCHFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVBATCHFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVBATCHFLAG.ErroCode = 0;
             this.chkVBATCHFLAG.LabelLeft = true;
             this.chkVBATCHFLAG.LabelWidth = 80;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVBCDFLAG.ControlDataCol = "VBCDFLAG";
             this.chkVBCDFLAG.ControlLabel = "userLabel1";
             this.chkVBCDFLAG.DisplayOnly = false;
-            this.chkVBCDFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVBCDFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVBCDFLAG.ErroCode = 0;
             this.chkVBCDFLAG.LabelLeft = true;
             this.chkVBCDFLAG.LabelWidth = 80;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVPACKPARTFLAG.ControlDataCol = "VPACKPARTFLAG";
             this.chkVPACKPARTFLAG.ControlLabel = "userLabel1";
             this.chkVPACKPARTFLAG.DisplayOnly = false;
-            this.chkVPACKPARTFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVPACKPARTFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVPACKPARTFLAG.ErroCode = 0;
             this.chkVPACKPARTFLAG.LabelLeft = true;
             this.chkVPACKPARTFLAG.LabelWidth = 80;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVSECCODEFLAG.ControlDataCol = "VSECCODEFLAG";
             this.chkVSECCODEFLAG.ControlLabel = "userLabel1";
             this.chkVSECCODEFLAG.DisplayOnly = false;
-            this.chkVSECCODEFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVSECCODEFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVSECCODEFLAG.ErroCode = 0;
             this.chkVSECCODEFLAG.LabelLeft = true;
             this.chkVSECCODEFLAG.LabelWidth = 80;
@@ -261,7 +261,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVCOMFLAG.ControlDataCol = "VCOMFLAG";
             this.chkVCOMFLAG.ControlLabel = "userLabel1";
             this.chkVCOMFLAG.DisplayOnly = false;
-            this.chkVCOMFLAG.EditMode = ControlEditMode.NoLockAndSave;
+            this.chkVCOMFLAG.EditMode = ControlEditMode.AnyEdit;
             this.chkVCOMFLAG.ErroCode = 0;
             this.chkVCOMFLAG.LabelLeft = true;
             this.chkVCOMFLAG.LabelWidth = 80;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SubAssembly
             this.numNSTAGNANTDAYS.ControlLabel = "userLabel1";
             this.numNSTAGNANTDAYS.DecimalPlaces = 0;
             this.numNSTAGNANTDAYS.DisplayOnly = false;
-            this.numNSTAGNANTDAYS.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNSTAGNANTDAYS.EditMode = ControlEditMode.AnyEdit;
             this.numNSTAGNANTDAYS.ErroCode = 0;
             this.numNSTAGNANTDAYS.LabelWidth = 80;
             this.numNSTAGNANTDAYS.LanguageColumn = "NSTAGNANTDAYS";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SubAssembly
             this.numNSAFEINVQTY.ControlLabel = "userLabel1";
             this.numNSAFEINVQTY.DecimalPlaces = 0;
             this.numNSAFEINVQTY.DisplayOnly = false;
-            this.numNSAFEINVQTY.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNSAFEINVQTY.EditMode = ControlEditMode.AnyEdit;
             this.numNSAFEINVQTY.ErroCode = 0;
             this.numNSAFEINVQTY.LabelWidth = 80;
             this.numNSAFEINVQTY.LanguageColumn = "NSAFEINVQTY";
@@ -334,7 +334,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMINLIMIT.ControlLabel = "userLabel1";
             this.numNMINLIMIT.DecimalPlaces = 0;
             this.numNMINLIMIT.DisplayOnly = false;
-            this.numNMINLIMIT.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNMINLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNMINLIMIT.ErroCode = 0;
             this.numNMINLIMIT.LabelWidth = 80;
             this.numNMINLIMIT.LanguageColumn = "NMINLIMIT";
@@ -362,7 +362,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMAXLIMIT.ControlLabel = "userLabel1";
             this.numNMAXLIMIT.DecimalPlaces = 0;
             this.numNMAXLIMIT.DisplayOnly = false;
-            this.numNMAXLIMIT.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNMAXLIMIT.EditMode = ControlEditMode.AnyEdit;
             this.numNMAXLIMIT.ErroCode = 0;
             this.numNMAXLIMIT.LabelWidth = 80;
             this.numNMAXLIMIT.LanguageColumn = "NMAXLIMIT";
@@ -393,7 +393,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVCOLOR.ControlLabel = "userLabel1";
             this.cobVCOLOR.DisplayOnly = false;
             this.cobVCOLOR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCOLOR.EditMode = ControlEditMode.NoLockAndSave;
+            this.cobVCOLOR.EditMode = ControlEditMode.AnyEdit;
             this.cobVCOLOR.ErroCode = 0;
             this.cobVCOLOR.LabelWidth = 80;
             this.cobVCOLOR.LanguageColumn = "VCOLOR";
@@ -411,7 +411,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVMODEL.ControlImeMode = ImeMode.Hangul;
             this.txtVMODEL.ControlLabel = "userLabel1";
             this.txtVMODEL.DisplayOnly = false;
-            this.txtVMODEL.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVMODEL.EditMode = ControlEditMode.AnyEdit;
             this.txtVMODEL.ErroCode = 0;
             this.txtVMODEL.ForceLengthLimit = true;
             this.txtVMODEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVSPEC.ControlImeMode = ImeMode.Hangul;
             this.txtVSPEC.ControlLabel = "userLabel1";
             this.txtVSPEC.DisplayOnly = false;
-            this.txtVSPEC.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVSPEC.EditMode = ControlEditMode.AnyEdit;
             this.txtVSPEC.ErroCode = 0;
             this.txtVSPEC.ForceLengthLimit = true;
             this.txtVSPEC.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVGROUPNO.ControlImeMode = ImeMode.Hangul;
             this.txtVGROUPNO.ControlLabel = "userLabel1";
             this.txtVGROUPNO.DisplayOnly = false;
-            this.txtVGROUPNO.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVGROUPNO.EditMode = ControlEditMode.AnyEdit;
             this.txtVGROUPNO.ErroCode = 0;
             this.txtVGROUPNO.ForceLengthLimit = true;
             this.txtVGROUPNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVPICSN.ControlImeMode = ImeMode.Hangul;
             this.txtVPICSN.ControlLabel = "userLabel1";
             this.txtVPICSN.DisplayOnly = false;
-            this.txtVPICSN.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVPICSN.EditMode = ControlEditMode.AnyEdit;
             this.txtVPICSN.ErroCode = 0;
             this.txtVPICSN.ForceLengthLimit = true;
             this.txtVPICSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SubAssembly
             this.numNVOL.ControlLabel = "体积(立方米)1";
             this.numNVOL.DecimalPlaces = 6;
             this.numNVOL.DisplayOnly = false;
-            this.numNVOL.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNVOL.EditMode = ControlEditMode.AnyEdit;
             this.numNVOL.ErroCode = 0;
             this.numNVOL.LabelWidth = 80;
             this.numNVOL.LanguageColumn = "NVOL";
@@ -531,7 +531,7 @@ namespace QUADEDOR.SubAssembly
             this.numNWEIGHT.ControlLabel = "userLabel1";
             this.numNWEIGHT.DecimalPlaces = 6;
             this.numNWEIGHT.DisplayOnly = false;
-            this.numNWEIGHT.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNWEIGHT.EditMode = ControlEditMode.AnyEdit;
             this.numNWEIGHT.ErroCode = 0;
             this.numNWEIGHT.LabelWidth = 80;
             this.numNWEIGHT.LanguageColumn = "NWEIGHT";
@@ -562,7 +562,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVUNITS.ControlLabel = "userLabel1";
             this.cobVUNITS.DisplayOnly = false;
             this.cobVUNITS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUNITS.EditMode = ControlEditMode.NoLockAndSave;
+            this.cobVUNITS.EditMode = ControlEditMode.AnyEdit;
             this.cobVUNITS.ErroCode = 0;
             this.cobVUNITS.LabelWidth = 80;
             this.cobVUNITS.LanguageColumn = "VUNITS";
@@ -580,7 +580,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVABC.ControlImeMode = ImeMode.Hangul;
             this.txtVABC.ControlLabel = "userLabel1";
             this.txtVABC.DisplayOnly = false;
-            this.txtVABC.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVABC.EditMode = ControlEditMode.AnyEdit;
             this.txtVABC.ErroCode = 0;
             this.txtVABC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVABC.LabelWidth = 80;
@@ -605,7 +605,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVSPACATEGORY.ControlLabel = "userLabel1";
             this.cobVSPACATEGORY.DisplayOnly = false;
             this.cobVSPACATEGORY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPACATEGORY.EditMode = ControlEditMode.NoLockAndSave;
+            this.cobVSPACATEGORY.EditMode = ControlEditMode.AnyEdit;
             this.cobVSPACATEGORY.ErroCode = 0;
             this.cobVSPACATEGORY.LabelWidth = 80;
             this.cobVSPACATEGORY.LanguageColumn = "VSPACATEGORY";
@@ -623,7 +623,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVORIGSPACODE.ControlImeMode = ImeMode.Disable;
             this.txtVORIGSPACODE.ControlLabel = "userLabel1";
             this.txtVORIGSPACODE.DisplayOnly = false;
-            this.txtVORIGSPACODE.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVORIGSPACODE.EditMode = ControlEditMode.AnyEdit;
             this.txtVORIGSPACODE.ErroCode = 0;
             this.txtVORIGSPACODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVORIGSPACODE.LabelWidth = 80;
@@ -726,7 +726,7 @@ namespace QUADEDOR.SubAssembly
             this.dgvPur.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPur.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPur.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPur.GridSupportStyle = GeneralGrid.eGridSupportStyle.NoCheckBox;
+            this.dgvPur.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPur.HideColumnsUndefinedInDataObject = true;
             this.dgvPur.IfHideZero = false;
             this.dgvPur.IsShowRowNumber = true;
@@ -788,7 +788,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVStopPurReason.ControlImeMode = ImeMode.Hangul;
             this.txtVStopPurReason.ControlLabel = "停采原因1";
             this.txtVStopPurReason.DisplayOnly = false;
-            this.txtVStopPurReason.EditMode = ControlEditMode.NoLockAndSave;
+            this.txtVStopPurReason.EditMode = ControlEditMode.AnyEdit;
             this.txtVStopPurReason.ErroCode = 0;
             this.txtVStopPurReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVStopPurReason.LabelWidth = 100;
@@ -810,7 +810,7 @@ namespace QUADEDOR.SubAssembly
             this.numNSsForLt.ControlLabel = "SS FOR LT1";
             this.numNSsForLt.DecimalPlaces = 2;
             this.numNSsForLt.DisplayOnly = false;
-            this.numNSsForLt.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNSsForLt.EditMode = ControlEditMode.AnyEdit;
             this.numNSsForLt.ErroCode = 0;
             this.numNSsForLt.LabelWidth = 100;
             this.numNSsForLt.LanguageColumn = "NSsForLt";
@@ -838,7 +838,7 @@ namespace QUADEDOR.SubAssembly
             this.numNDeliveryCycle.ControlLabel = "到货周期1";
             this.numNDeliveryCycle.DecimalPlaces = 2;
             this.numNDeliveryCycle.DisplayOnly = false;
-            this.numNDeliveryCycle.EditMode = ControlEditMode.NoLockAndSave;
+            this.numNDeliveryCycle.EditMode = ControlEditMode.AnyEdit;
             this.numNDeliveryCycle.ErroCode = 0;
             this.numNDeliveryCycle.LabelWidth = 100;
             this.numNDeliveryCycle.LanguageColumn = "NDeliveryCycle";

@@ -1,13 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.Enums;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.Delegates;
-using SOLRIFEN.UI.Common.UILogic;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.SVCCommon.DAOFactory;
-using QUADEDOR.SVCCommon.Utils;
 
 namespace QUADEDOR.SubAssembly
 {
@@ -25,7 +20,7 @@ namespace QUADEDOR.SubAssembly
             this.numNDeliveryCycle.TabIndex = 24;
             this.numNDeliveryCycle.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDeliveryCycle.ThousandSeparator = false;
-            this.numNDeliveryCycle.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNDeliveryCycle.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOrderCycle
             // 
@@ -34,7 +29,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOrderCycle.ControlLabel = "订货周期1";
             this.numNOrderCycle.DecimalPlaces = 2;
             this.numNOrderCycle.DisplayOnly = false;
-            this.numNOrderCycle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numNOrderCycle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNOrderCycle.ErroCode = 0;
             this.numNOrderCycle.LabelWidth = 100;
             this.numNOrderCycle.LanguageColumn = "NOrderCycle";
@@ -48,7 +43,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOrderCycle.TabIndex = 23;
             this.numNOrderCycle.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOrderCycle.ThousandSeparator = false;
-            this.numNOrderCycle.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNOrderCycle.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDPurPriceEnableDate
             // 
@@ -56,7 +51,7 @@ namespace QUADEDOR.SubAssembly
             this.dtcDPurPriceEnableDate.ControlDataCol = "DPurPriceEnableDate";
             this.dtcDPurPriceEnableDate.ControlLabel = "采购价格生效日期1";
             this.dtcDPurPriceEnableDate.DisplayOnly = false;
-            this.dtcDPurPriceEnableDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.dtcDPurPriceEnableDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDPurPriceEnableDate.ErroCode = 0;
             this.dtcDPurPriceEnableDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDPurPriceEnableDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -70,7 +65,7 @@ namespace QUADEDOR.SubAssembly
             this.dtcDPurPriceEnableDate.ShowUpDown = false;
             this.dtcDPurPriceEnableDate.Size = new System.Drawing.Size(224, 27);
             this.dtcDPurPriceEnableDate.TabIndex = 27;
-            this.dtcDPurPriceEnableDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPurPriceEnableDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -79,7 +74,7 @@ namespace QUADEDOR.SubAssembly
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -119,7 +114,7 @@ namespace QUADEDOR.SubAssembly
             this.numArriveDay.ControlLabel = "到货日1";
             this.numArriveDay.DecimalPlaces = 0;
             this.numArriveDay.DisplayOnly = false;
-            this.numArriveDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numArriveDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numArriveDay.ErroCode = 0;
             this.numArriveDay.LabelWidth = 100;
             this.numArriveDay.LanguageColumn = "NARRIVEDAY";
@@ -133,7 +128,7 @@ namespace QUADEDOR.SubAssembly
             this.numArriveDay.TabIndex = 20;
             this.numArriveDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numArriveDay.ThousandSeparator = false;
-            this.numArriveDay.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numArriveDay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPrintQty
             // 
@@ -142,7 +137,7 @@ namespace QUADEDOR.SubAssembly
             this.numPrintQty.ControlLabel = "PrintQty";
             this.numPrintQty.DecimalPlaces = 0;
             this.numPrintQty.DisplayOnly = false;
-            this.numPrintQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numPrintQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numPrintQty.ErroCode = 0;
             this.numPrintQty.LabelWidth = 100;
             this.numPrintQty.LanguageColumn = "NPrintQty";
@@ -157,7 +152,7 @@ namespace QUADEDOR.SubAssembly
             this.numPrintQty.TabStop = false;
             this.numPrintQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPrintQty.ThousandSeparator = false;
-            this.numPrintQty.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numPrintQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numLabelLimitQty
             // 
@@ -166,7 +161,7 @@ namespace QUADEDOR.SubAssembly
             this.numLabelLimitQty.ControlLabel = "LabelLimitQty";
             this.numLabelLimitQty.DecimalPlaces = 0;
             this.numLabelLimitQty.DisplayOnly = false;
-            this.numLabelLimitQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numLabelLimitQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numLabelLimitQty.ErroCode = 0;
             this.numLabelLimitQty.LabelWidth = 100;
             this.numLabelLimitQty.LanguageColumn = "NLabelLimitQty";
@@ -180,7 +175,7 @@ namespace QUADEDOR.SubAssembly
             this.numLabelLimitQty.TabIndex = 18;
             this.numLabelLimitQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLabelLimitQty.ThousandSeparator = false;
-            this.numLabelLimitQty.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numLabelLimitQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVDFTVDRFLAG
             // 
@@ -188,7 +183,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVDFTVDRFLAG.ControlDataCol = "VDFTVDRFLAG";
             this.chkVDFTVDRFLAG.ControlLabel = "userLabel1";
             this.chkVDFTVDRFLAG.DisplayOnly = false;
-            this.chkVDFTVDRFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVDFTVDRFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVDFTVDRFLAG.ErroCode = 0;
             this.chkVDFTVDRFLAG.LabelLeft = true;
             this.chkVDFTVDRFLAG.LabelWidth = 100;
@@ -208,7 +203,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNPURPRICE.ControlDataCol = "NPURPRICE|NPURPRICE|NPURPRICE";
             this.qsNPURPRICE.ControlLabel = "userLabel1";
             this.qsNPURPRICE.DisplayOnly = true;
-            this.qsNPURPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNPURPRICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPURPRICE.ErroCode = 0;
             this.qsNPURPRICE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPURPRICE.IsShowError = true;
@@ -234,7 +229,7 @@ namespace QUADEDOR.SubAssembly
             this.dateTimeControl2.ControlDataCol = "dtstamp";
             this.dateTimeControl2.ControlLabel = "userLabel1";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -249,7 +244,7 @@ namespace QUADEDOR.SubAssembly
             this.dateTimeControl2.Size = new System.Drawing.Size(141, 27);
             this.dateTimeControl2.TabIndex = 6;
             this.dateTimeControl2.TabStop = false;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // textBoxControl3
@@ -259,7 +254,7 @@ namespace QUADEDOR.SubAssembly
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "userLabel1";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 100;
@@ -285,7 +280,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDSTOPPur.ControlDataCol = "DSTOP";
             this.dtDSTOPPur.ControlLabel = "userLabel1";
             this.dtDSTOPPur.DisplayOnly = false;
-            this.dtDSTOPPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDSTOPPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDSTOPPur.ErroCode = 0;
             this.dtDSTOPPur.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDSTOPPur.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -300,7 +295,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDSTOPPur.Size = new System.Drawing.Size(214, 27);
             this.dtDSTOPPur.TabIndex = 22;
             this.dtDSTOPPur.TabStop = false;
-            this.dtDSTOPPur.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDSTOPPur.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVSTOPSTATUS
             // 
@@ -312,7 +307,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVSTOPSTATUS.ControlLabel = "userLabel1";
             this.cobVSTOPSTATUS.DisplayOnly = false;
             this.cobVSTOPSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTOPSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.cobVSTOPSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSTOPSTATUS.ErroCode = 0;
             this.cobVSTOPSTATUS.LabelWidth = 100;
             this.cobVSTOPSTATUS.LanguageColumn = "VPURSTOPFLAG";
@@ -332,7 +327,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVVDRCNFMFLAG.ControlDataCol = "VVDRCNFMFLAG";
             this.chkVVDRCNFMFLAG.ControlLabel = "userLabel1";
             this.chkVVDRCNFMFLAG.DisplayOnly = false;
-            this.chkVVDRCNFMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVVDRCNFMFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVVDRCNFMFLAG.ErroCode = 0;
             this.chkVVDRCNFMFLAG.LabelLeft = true;
             this.chkVVDRCNFMFLAG.LabelWidth = 100;
@@ -351,7 +346,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVDIRECTSUPPLYFLAG.ControlDataCol = "VDIRECTSUPPLYFLAG";
             this.chkVDIRECTSUPPLYFLAG.ControlLabel = "userLabel1";
             this.chkVDIRECTSUPPLYFLAG.DisplayOnly = false;
-            this.chkVDIRECTSUPPLYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVDIRECTSUPPLYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVDIRECTSUPPLYFLAG.ErroCode = 0;
             this.chkVDIRECTSUPPLYFLAG.LabelLeft = true;
             this.chkVDIRECTSUPPLYFLAG.LabelWidth = 100;
@@ -371,7 +366,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMINORDER.ControlLabel = "userLabel1";
             this.numNMINORDER.DecimalPlaces = 2;
             this.numNMINORDER.DisplayOnly = false;
-            this.numNMINORDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numNMINORDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMINORDER.ErroCode = 0;
             this.numNMINORDER.LabelWidth = 100;
             this.numNMINORDER.LanguageColumn = "NMINORDER";
@@ -389,7 +384,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMINORDER.TabIndex = 14;
             this.numNMINORDER.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMINORDER.ThousandSeparator = false;
-            this.numNMINORDER.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNMINORDER.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMAXORDER
             // 
@@ -398,7 +393,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMAXORDER.ControlLabel = "userLabel1";
             this.numNMAXORDER.DecimalPlaces = 2;
             this.numNMAXORDER.DisplayOnly = false;
-            this.numNMAXORDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numNMAXORDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMAXORDER.ErroCode = 0;
             this.numNMAXORDER.LabelWidth = 100;
             this.numNMAXORDER.LanguageColumn = "NMAXORDER";
@@ -416,7 +411,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMAXORDER.TabIndex = 13;
             this.numNMAXORDER.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAXORDER.ThousandSeparator = false;
-            this.numNMAXORDER.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNMAXORDER.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPurPackage
             // 
@@ -425,7 +420,7 @@ namespace QUADEDOR.SubAssembly
             this.numPurPackage.ControlLabel = "PackageNum";
             this.numPurPackage.DecimalPlaces = 0;
             this.numPurPackage.DisplayOnly = false;
-            this.numPurPackage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numPurPackage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numPurPackage.ErroCode = 0;
             this.numPurPackage.LabelWidth = 100;
             this.numPurPackage.LanguageColumn = "NPURPACKQTY";
@@ -439,7 +434,7 @@ namespace QUADEDOR.SubAssembly
             this.numPurPackage.TabIndex = 12;
             this.numPurPackage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPurPackage.ThousandSeparator = false;
-            this.numPurPackage.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numPurPackage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNORDERMULT
             // 
@@ -448,7 +443,7 @@ namespace QUADEDOR.SubAssembly
             this.numNORDERMULT.ControlLabel = "userLabel1";
             this.numNORDERMULT.DecimalPlaces = 2;
             this.numNORDERMULT.DisplayOnly = false;
-            this.numNORDERMULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numNORDERMULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNORDERMULT.ErroCode = 0;
             this.numNORDERMULT.LabelWidth = 100;
             this.numNORDERMULT.LanguageColumn = "NORDERMULT";
@@ -466,7 +461,7 @@ namespace QUADEDOR.SubAssembly
             this.numNORDERMULT.TabIndex = 11;
             this.numNORDERMULT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNORDERMULT.ThousandSeparator = false;
-            this.numNORDERMULT.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNORDERMULT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPURAHEAD
             // 
@@ -475,7 +470,7 @@ namespace QUADEDOR.SubAssembly
             this.numNPURAHEAD.ControlLabel = "userLabel1";
             this.numNPURAHEAD.DecimalPlaces = 0;
             this.numNPURAHEAD.DisplayOnly = false;
-            this.numNPURAHEAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.numNPURAHEAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNPURAHEAD.ErroCode = 0;
             this.numNPURAHEAD.LabelWidth = 100;
             this.numNPURAHEAD.LanguageColumn = "NPURAHEAD";
@@ -489,7 +484,7 @@ namespace QUADEDOR.SubAssembly
             this.numNPURAHEAD.TabIndex = 10;
             this.numNPURAHEAD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPURAHEAD.ThousandSeparator = false;
-            this.numNPURAHEAD.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNPURAHEAD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNPURPSN
             // 
@@ -498,7 +493,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNPURPSN.ControlDataCol = "NPURPSN|VPurPsnname|VPurPsncode";
             this.qsNPURPSN.ControlLabel = "userLabel1";
             this.qsNPURPSN.DisplayOnly = false;
-            this.qsNPURPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.qsNPURPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNPURPSN.ErroCode = 0;
             this.qsNPURPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPURPSN.IsShowError = true;
@@ -523,7 +518,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNPURPLANPSN.ControlDataCol = "NPURPLANPSN|Vpurplanpsnname|Vpurplanpsncode";
             this.qsNPURPLANPSN.ControlLabel = "userLabel1";
             this.qsNPURPLANPSN.DisplayOnly = false;
-            this.qsNPURPLANPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.qsNPURPLANPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNPURPLANPSN.ErroCode = 0;
             this.qsNPURPLANPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPURPLANPSN.IsShowError = true;
@@ -548,7 +543,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNVDR.ControlDataCol = "NVDR|VdrName|VdrCode";
             this.qsNVDR.ControlLabel = "userLabel1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -574,7 +569,7 @@ namespace QUADEDOR.SubAssembly
             this.txtPurSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPurSpaCode.ControlLabel = "purSpaCode";
             this.txtPurSpaCode.DisplayOnly = false;
-            this.txtPurSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.txtPurSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPurSpaCode.ErroCode = 0;
             this.txtPurSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPurSpaCode.LabelWidth = 100;
@@ -599,7 +594,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVspanamePur.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVspanamePur.ControlLabel = "userLabel1";
             this.txtVspanamePur.DisplayOnly = false;
-            this.txtVspanamePur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVspanamePur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVspanamePur.ErroCode = 0;
             this.txtVspanamePur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVspanamePur.LabelWidth = 100;
@@ -625,7 +620,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVspaPur.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVspaPur.ControlLabel = "userLabel1";
             this.txtVspaPur.DisplayOnly = false;
-            this.txtVspaPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVspaPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVspaPur.ErroCode = 0;
             this.txtVspaPur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVspaPur.LabelWidth = 100;
@@ -689,7 +684,7 @@ namespace QUADEDOR.SubAssembly
             this.dgvSal.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSal.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Dynamic;
+            this.dgvSal.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSal.HideColumnsUndefinedInDataObject = true;
             this.dgvSal.IfHideZero = false;
             this.dgvSal.IsShowRowNumber = true;
@@ -750,7 +745,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVstopReasonSal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVstopReasonSal.ControlLabel = "停售原因1";
             this.txtVstopReasonSal.DisplayOnly = false;
-            this.txtVstopReasonSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.txtVstopReasonSal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVstopReasonSal.ErroCode = 0;
             this.txtVstopReasonSal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVstopReasonSal.LabelWidth = 100;
@@ -774,7 +769,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVBigPiece.ControlDataCol = "VBigPiece";
             this.chkVBigPiece.ControlLabel = "大件标识22";
             this.chkVBigPiece.DisplayOnly = false;
-            this.chkVBigPiece.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVBigPiece.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVBigPiece.ErroCode = 0;
             this.chkVBigPiece.LabelLeft = true;
             this.chkVBigPiece.LabelWidth = 80;
@@ -793,7 +788,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVACROSSDLVFLAG.ControlDataCol = "VACROSSDLVFLAG";
             this.chkVACROSSDLVFLAG.ControlLabel = "userLabel1";
             this.chkVACROSSDLVFLAG.DisplayOnly = false;
-            this.chkVACROSSDLVFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVACROSSDLVFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVACROSSDLVFLAG.ErroCode = 0;
             this.chkVACROSSDLVFLAG.LabelLeft = true;
             this.chkVACROSSDLVFLAG.LabelWidth = 100;
@@ -813,7 +808,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVSPPRICEFLAG.ControlDataCol = "VSPPRICEFLAG";
             this.chkVSPPRICEFLAG.ControlLabel = "userLabel1";
             this.chkVSPPRICEFLAG.DisplayOnly = false;
-            this.chkVSPPRICEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVSPPRICEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVSPPRICEFLAG.ErroCode = 0;
             this.chkVSPPRICEFLAG.LabelLeft = true;
             this.chkVSPPRICEFLAG.LabelWidth = 100;
@@ -833,7 +828,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVLIMITFLAG.ControlDataCol = "VLIMITFLAG";
             this.chkVLIMITFLAG.ControlLabel = "userLabel1";
             this.chkVLIMITFLAG.DisplayOnly = false;
-            this.chkVLIMITFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.chkVLIMITFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVLIMITFLAG.ErroCode = 0;
             this.chkVLIMITFLAG.LabelLeft = true;
             this.chkVLIMITFLAG.LabelWidth = 100;
@@ -853,7 +848,7 @@ namespace QUADEDOR.SubAssembly
             this.cbcVDIRECTMOVEFLAG.ControlDataCol = "VDIRECTMOVEFLAG";
             this.cbcVDIRECTMOVEFLAG.ControlLabel = "VDIRECTMOVEFLAG";
             this.cbcVDIRECTMOVEFLAG.DisplayOnly = false;
-            this.cbcVDIRECTMOVEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.cbcVDIRECTMOVEFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbcVDIRECTMOVEFLAG.ErroCode = 0;
             this.cbcVDIRECTMOVEFLAG.LabelLeft = true;
             this.cbcVDIRECTMOVEFLAG.LabelWidth = 80;
@@ -877,7 +872,7 @@ namespace QUADEDOR.SubAssembly
             this.comDirectMoveGroup.ControlLabel = "VDirectmovegroup";
             this.comDirectMoveGroup.DisplayOnly = false;
             this.comDirectMoveGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comDirectMoveGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.comDirectMoveGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.comDirectMoveGroup.ErroCode = 0;
             this.comDirectMoveGroup.LabelWidth = 80;
             this.comDirectMoveGroup.LanguageColumn = "VDIRECTMOVEGROUP";
@@ -898,7 +893,7 @@ namespace QUADEDOR.SubAssembly
             this.ckbAutoDisFlag.ControlDataCol = "VAutodisflag";
             this.ckbAutoDisFlag.ControlLabel = "VAUTODISFLAG";
             this.ckbAutoDisFlag.DisplayOnly = false;
-            this.ckbAutoDisFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+            this.ckbAutoDisFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.ckbAutoDisFlag.ErroCode = 0;
             this.ckbAutoDisFlag.LabelLeft = true;
             this.ckbAutoDisFlag.LabelWidth = 80;

@@ -26,7 +26,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpaWH.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaWH.ControlLabel = "userLabel1";
             this.txtSpaWH.DisplayOnly = false;
-            this.txtSpaWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSpaWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaWH.ErroCode = 0;
             this.txtSpaWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaWH.LabelWidth = 100;
@@ -89,7 +89,7 @@ namespace QUADEDOR.SubAssembly
             this.dgvPack.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPack.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPack.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPack.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnePage;
+            this.dgvPack.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPack.HideColumnsUndefinedInDataObject = true;
             this.dgvPack.IfHideZero = false;
             this.dgvPack.IsShowRowNumber = true;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SubAssembly
             this.cbxVAntirustFlag.ControlDataCol = "VAntirustFlag";
             this.cbxVAntirustFlag.ControlLabel = "防锈件标识1";
             this.cbxVAntirustFlag.DisplayOnly = false;
-            this.cbxVAntirustFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxVAntirustFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxVAntirustFlag.ErroCode = 0;
             this.cbxVAntirustFlag.LabelLeft = true;
             this.cbxVAntirustFlag.LabelWidth = 100;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SubAssembly
             this.numApproveStatQty.ControlLabel = "核准统计数1";
             this.numApproveStatQty.DecimalPlaces = 0;
             this.numApproveStatQty.DisplayOnly = false;
-            this.numApproveStatQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numApproveStatQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numApproveStatQty.ErroCode = 0;
             this.numApproveStatQty.LabelWidth = 100;
             this.numApproveStatQty.LanguageColumn = "NApproveStatQty";
@@ -191,7 +191,7 @@ namespace QUADEDOR.SubAssembly
             this.numApproveStatQty.TabIndex = 20;
             this.numApproveStatQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numApproveStatQty.ThousandSeparator = false;
-            this.numApproveStatQty.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numApproveStatQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtPackCraft
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SubAssembly
             this.txtPackCraft.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPackCraft.ControlLabel = "包装工艺备注1";
             this.txtPackCraft.DisplayOnly = false;
-            this.txtPackCraft.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtPackCraft.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPackCraft.ErroCode = 0;
             this.txtPackCraft.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPackCraft.LabelWidth = 100;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SubAssembly
             this.numdcNPACKTECH.ControlLabel = "userLabel1";
             this.numdcNPACKTECH.DecimalPlaces = 0;
             this.numdcNPACKTECH.DisplayOnly = false;
-            this.numdcNPACKTECH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numdcNPACKTECH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numdcNPACKTECH.ErroCode = 0;
             this.numdcNPACKTECH.LabelWidth = 100;
             this.numdcNPACKTECH.LanguageColumn = "NPACKTECH";
@@ -248,7 +248,7 @@ namespace QUADEDOR.SubAssembly
             this.numdcNPACKTECH.TabIndex = 19;
             this.numdcNPACKTECH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numdcNPACKTECH.ThousandSeparator = false;
-            this.numdcNPACKTECH.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numdcNPACKTECH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dateTimeControl4
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SubAssembly
             this.dateTimeControl4.ControlDataCol = "DTStamp";
             this.dateTimeControl4.ControlLabel = "userLabel1";
             this.dateTimeControl4.DisplayOnly = false;
-            this.dateTimeControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl4.ErroCode = 0;
             this.dateTimeControl4.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SubAssembly
             this.textBoxControl6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl6.ControlLabel = "userLabel1";
             this.textBoxControl6.DisplayOnly = false;
-            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl6.ErroCode = 0;
             this.textBoxControl6.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl6.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOUTPACKVOL.ControlLabel = "userLabel1";
             this.numNOUTPACKVOL.DecimalPlaces = 2;
             this.numNOUTPACKVOL.DisplayOnly = false;
-            this.numNOUTPACKVOL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOUTPACKVOL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTPACKVOL.ErroCode = 0;
             this.numNOUTPACKVOL.LabelWidth = 100;
             this.numNOUTPACKVOL.LanguageColumn = "NOUTPACKVOL";
@@ -328,7 +328,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOUTPACKVOL.TabIndex = 18;
             this.numNOUTPACKVOL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTPACKVOL.ThousandSeparator = false;
-            this.numNOUTPACKVOL.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNOUTPACKVOL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOUTPACKWEIGHT
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOUTPACKWEIGHT.ControlLabel = "userLabel1";
             this.numNOUTPACKWEIGHT.DecimalPlaces = 2;
             this.numNOUTPACKWEIGHT.DisplayOnly = false;
-            this.numNOUTPACKWEIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOUTPACKWEIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTPACKWEIGHT.ErroCode = 0;
             this.numNOUTPACKWEIGHT.LabelWidth = 100;
             this.numNOUTPACKWEIGHT.LanguageColumn = "NOUTPACKWEIGHT";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOUTPACKWEIGHT.TabIndex = 17;
             this.numNOUTPACKWEIGHT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTPACKWEIGHT.ThousandSeparator = false;
-            this.numNOUTPACKWEIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNOUTPACKWEIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOUTPACKQTY
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOUTPACKQTY.ControlLabel = "userLabel1";
             this.numNOUTPACKQTY.DecimalPlaces = 0;
             this.numNOUTPACKQTY.DisplayOnly = false;
-            this.numNOUTPACKQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOUTPACKQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOUTPACKQTY.ErroCode = 0;
             this.numNOUTPACKQTY.LabelWidth = 100;
             this.numNOUTPACKQTY.LanguageColumn = "NOUTPACKQTY";
@@ -391,7 +391,7 @@ namespace QUADEDOR.SubAssembly
             this.numNOUTPACKQTY.TabIndex = 16;
             this.numNOUTPACKQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOUTPACKQTY.ThousandSeparator = false;
-            this.numNOUTPACKQTY.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNOUTPACKQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOUTPACKMTRL
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNOUTPACKMTRL.ControlDataCol = "NOUTPACKMTRL|Voutspaname|Voutspa";
             this.qsNOUTPACKMTRL.ControlLabel = "userLabel1";
             this.qsNOUTPACKMTRL.DisplayOnly = false;
-            this.qsNOUTPACKMTRL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNOUTPACKMTRL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOUTPACKMTRL.ErroCode = 0;
             this.qsNOUTPACKMTRL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOUTPACKMTRL.IsShowError = true;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SubAssembly
             this.numNINPACKVOL.ControlLabel = "userLabel1";
             this.numNINPACKVOL.DecimalPlaces = 2;
             this.numNINPACKVOL.DisplayOnly = false;
-            this.numNINPACKVOL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNINPACKVOL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNINPACKVOL.ErroCode = 0;
             this.numNINPACKVOL.LabelWidth = 100;
             this.numNINPACKVOL.LanguageColumn = "NINPACKVOL";
@@ -447,7 +447,7 @@ namespace QUADEDOR.SubAssembly
             this.numNINPACKVOL.TabIndex = 13;
             this.numNINPACKVOL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNINPACKVOL.ThousandSeparator = false;
-            this.numNINPACKVOL.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNINPACKVOL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNINPACKWEIGHT
             // 
@@ -456,7 +456,7 @@ namespace QUADEDOR.SubAssembly
             this.numNINPACKWEIGHT.ControlLabel = "userLabel1";
             this.numNINPACKWEIGHT.DecimalPlaces = 2;
             this.numNINPACKWEIGHT.DisplayOnly = false;
-            this.numNINPACKWEIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNINPACKWEIGHT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNINPACKWEIGHT.ErroCode = 0;
             this.numNINPACKWEIGHT.LabelWidth = 100;
             this.numNINPACKWEIGHT.LanguageColumn = "NINPACKWEIGHT";
@@ -478,7 +478,7 @@ namespace QUADEDOR.SubAssembly
             this.numNINPACKWEIGHT.TabIndex = 12;
             this.numNINPACKWEIGHT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNINPACKWEIGHT.ThousandSeparator = false;
-            this.numNINPACKWEIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNINPACKWEIGHT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNINPACKQTY
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SubAssembly
             this.numNINPACKQTY.ControlLabel = "userLabel1";
             this.numNINPACKQTY.DecimalPlaces = 0;
             this.numNINPACKQTY.DisplayOnly = false;
-            this.numNINPACKQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNINPACKQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNINPACKQTY.ErroCode = 0;
             this.numNINPACKQTY.LabelWidth = 100;
             this.numNINPACKQTY.LanguageColumn = "NINPACKQTY";
@@ -510,7 +510,7 @@ namespace QUADEDOR.SubAssembly
             this.numNINPACKQTY.TabIndex = 11;
             this.numNINPACKQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNINPACKQTY.ThousandSeparator = false;
-            this.numNINPACKQTY.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNINPACKQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNINPACKMTRL
             // 
@@ -519,7 +519,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNINPACKMTRL.ControlDataCol = "NINPACKMTRL|Vinspaname|Vinspa";
             this.qsNINPACKMTRL.ControlLabel = "userLabel1";
             this.qsNINPACKMTRL.DisplayOnly = false;
-            this.qsNINPACKMTRL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNINPACKMTRL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNINPACKMTRL.ErroCode = 0;
             this.qsNINPACKMTRL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNINPACKMTRL.IsShowError = true;
@@ -544,7 +544,7 @@ namespace QUADEDOR.SubAssembly
             this.numNHIGH.ControlLabel = "userLabel1";
             this.numNHIGH.DecimalPlaces = 2;
             this.numNHIGH.DisplayOnly = false;
-            this.numNHIGH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNHIGH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNHIGH.ErroCode = 0;
             this.numNHIGH.LabelWidth = 100;
             this.numNHIGH.LanguageColumn = "NHIGH";
@@ -566,7 +566,7 @@ namespace QUADEDOR.SubAssembly
             this.numNHIGH.TabIndex = 8;
             this.numNHIGH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNHIGH.ThousandSeparator = false;
-            this.numNHIGH.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNHIGH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNWIDTH
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SubAssembly
             this.numNWIDTH.ControlLabel = "userLabel1";
             this.numNWIDTH.DecimalPlaces = 2;
             this.numNWIDTH.DisplayOnly = false;
-            this.numNWIDTH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNWIDTH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNWIDTH.ErroCode = 0;
             this.numNWIDTH.LabelWidth = 100;
             this.numNWIDTH.LanguageColumn = "NWIDTH";
@@ -597,7 +597,7 @@ namespace QUADEDOR.SubAssembly
             this.numNWIDTH.TabIndex = 7;
             this.numNWIDTH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWIDTH.ThousandSeparator = false;
-            this.numNWIDTH.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNWIDTH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNLENGTH
             // 
@@ -606,7 +606,7 @@ namespace QUADEDOR.SubAssembly
             this.numNLENGTH.ControlLabel = "userLabel1";
             this.numNLENGTH.DecimalPlaces = 2;
             this.numNLENGTH.DisplayOnly = false;
-            this.numNLENGTH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNLENGTH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNLENGTH.ErroCode = 0;
             this.numNLENGTH.LabelWidth = 100;
             this.numNLENGTH.LanguageColumn = "NLENGTH";
@@ -628,7 +628,7 @@ namespace QUADEDOR.SubAssembly
             this.numNLENGTH.TabIndex = 6;
             this.numNLENGTH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNLENGTH.ThousandSeparator = false;
-            this.numNLENGTH.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNLENGTH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNVOLpack
             // 
@@ -637,7 +637,7 @@ namespace QUADEDOR.SubAssembly
             this.numNVOLpack.ControlLabel = "userLabel1";
             this.numNVOLpack.DecimalPlaces = 2;
             this.numNVOLpack.DisplayOnly = false;
-            this.numNVOLpack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNVOLpack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVOLpack.ErroCode = 0;
             this.numNVOLpack.LabelWidth = 100;
             this.numNVOLpack.LanguageColumn = "NVOL";
@@ -659,7 +659,7 @@ namespace QUADEDOR.SubAssembly
             this.numNVOLpack.TabIndex = 5;
             this.numNVOLpack.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVOLpack.ThousandSeparator = false;
-            this.numNVOLpack.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNVOLpack.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPACKTIMELIMIT
             // 
@@ -668,7 +668,7 @@ namespace QUADEDOR.SubAssembly
             this.numNPACKTIMELIMIT.ControlLabel = "userLabel1";
             this.numNPACKTIMELIMIT.DecimalPlaces = 0;
             this.numNPACKTIMELIMIT.DisplayOnly = false;
-            this.numNPACKTIMELIMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNPACKTIMELIMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPACKTIMELIMIT.ErroCode = 0;
             this.numNPACKTIMELIMIT.LabelWidth = 100;
             this.numNPACKTIMELIMIT.LanguageColumn = "NPACKTIMELIMIT";
@@ -691,7 +691,7 @@ namespace QUADEDOR.SubAssembly
             this.numNPACKTIMELIMIT.TabIndex = 4;
             this.numNPACKTIMELIMIT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPACKTIMELIMIT.ThousandSeparator = false;
-            this.numNPACKTIMELIMIT.validType = SOLRIFEN.UI.UserControls.ValidType.TNUM_INT;
+            this.numNPACKTIMELIMIT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVPACKCLASS
             // 
@@ -703,7 +703,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVPACKCLASS.ControlLabel = "userLabel1";
             this.cobVPACKCLASS.DisplayOnly = false;
             this.cobVPACKCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPACKCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVPACKCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPACKCLASS.ErroCode = 0;
             this.cobVPACKCLASS.LabelWidth = 100;
             this.cobVPACKCLASS.LanguageColumn = "VPACKCLASS";
@@ -724,7 +724,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpaNamePack.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaNamePack.ControlLabel = "userLabel1";
             this.txtSpaNamePack.DisplayOnly = false;
-            this.txtSpaNamePack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSpaNamePack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaNamePack.ErroCode = 0;
             this.txtSpaNamePack.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaNamePack.LabelWidth = 100;
@@ -750,7 +750,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpaPack.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaPack.ControlLabel = "userLabel1";
             this.txtSpaPack.DisplayOnly = false;
-            this.txtSpaPack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSpaPack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaPack.ErroCode = 0;
             this.txtSpaPack.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaPack.LabelWidth = 100;
@@ -813,7 +813,7 @@ namespace QUADEDOR.SubAssembly
             this.dgvSvc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSvc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSvc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSvc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnePage;
+            this.dgvSvc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSvc.HideColumnsUndefinedInDataObject = true;
             this.dgvSvc.IfHideZero = false;
             this.dgvSvc.IsShowRowNumber = true;
@@ -874,7 +874,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVFaultFlag.ControlDataCol = "VFaultFlag";
             this.chkVFaultFlag.ControlLabel = "userLabel1";
             this.chkVFaultFlag.DisplayOnly = false;
-            this.chkVFaultFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVFaultFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVFaultFlag.ErroCode = 0;
             this.chkVFaultFlag.LabelLeft = true;
             this.chkVFaultFlag.LabelWidth = 100;
@@ -899,7 +899,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVQuaTrace.ControlLabel = "质量追溯标识";
             this.cobVQuaTrace.DisplayOnly = false;
             this.cobVQuaTrace.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVQuaTrace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVQuaTrace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVQuaTrace.ErroCode = 0;
             this.cobVQuaTrace.LabelWidth = 100;
             this.cobVQuaTrace.LanguageColumn = "VQuaTrace";
@@ -920,7 +920,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVBigVassemblyFlag.ControlDataCol = "VBigVassemblyFlag";
             this.chkVBigVassemblyFlag.ControlLabel = "三包预警标识1";
             this.chkVBigVassemblyFlag.DisplayOnly = false;
-            this.chkVBigVassemblyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVBigVassemblyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVBigVassemblyFlag.ErroCode = 0;
             this.chkVBigVassemblyFlag.LabelLeft = true;
             this.chkVBigVassemblyFlag.LabelWidth = 100;
@@ -942,7 +942,7 @@ namespace QUADEDOR.SubAssembly
             this.rtxtEspRemark.ControlDataCol = "VEspRemark";
             this.rtxtEspRemark.ControlLabel = "质控件检验步骤1";
             this.rtxtEspRemark.DisplayOnly = false;
-            this.rtxtEspRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxtEspRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtEspRemark.ErroCode = 0;
             this.rtxtEspRemark.ForceLengthLimit = true;
             this.rtxtEspRemark.LabelWidth = 100;

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using System.Timers;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Extensions;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.SPA01;
-using QUADEDOR.Common.TDSCallHelper;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
 using System.ServiceModel;
@@ -19,7 +16,7 @@ namespace QUADEDOR.SubAssembly
     {        
         private void InitializeComponentPart6()
         {
-            this.cbEspType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbEspType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbEspType.ErroCode = 0;
             this.cbEspType.LabelWidth = 100;
             this.cbEspType.LanguageColumn = "VEspType";
@@ -32,7 +29,7 @@ namespace QUADEDOR.SubAssembly
             this.cbEspType.Size = new System.Drawing.Size(232, 27);
             this.cbEspType.TabIndex = 26;
             this.cbEspType.Tag = "True";
-            this.cbEspType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbEspType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVNoAdditional
             // 
@@ -40,7 +37,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVNoAdditional.ControlDataCol = "VNoAdditional";
             this.chkVNoAdditional.ControlLabel = "userLabel1";
             this.chkVNoAdditional.DisplayOnly = false;
-            this.chkVNoAdditional.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVNoAdditional.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVNoAdditional.ErroCode = 0;
             this.chkVNoAdditional.LabelLeft = true;
             this.chkVNoAdditional.LabelWidth = 100;
@@ -52,7 +49,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVNoAdditional.Size = new System.Drawing.Size(120, 27);
             this.chkVNoAdditional.TabIndex = 29;
             this.chkVNoAdditional.Tag = "True";
-            this.chkVNoAdditional.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkVNoAdditional.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numPeriod
             // 
@@ -61,7 +58,7 @@ namespace QUADEDOR.SubAssembly
             this.numPeriod.ControlLabel = "userLabel1";
             this.numPeriod.DecimalPlaces = 0;
             this.numPeriod.DisplayOnly = false;
-            this.numPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numPeriod.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPeriod.ErroCode = 0;
             this.numPeriod.LabelWidth = 80;
             this.numPeriod.LanguageColumn = "NPeriod";
@@ -84,7 +81,7 @@ namespace QUADEDOR.SubAssembly
             this.numPeriod.Tag = "True";
             this.numPeriod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPeriod.ThousandSeparator = false;
-            this.numPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numPeriod.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsStateClass
             // 
@@ -93,7 +90,7 @@ namespace QUADEDOR.SubAssembly
             this.qsStateClass.ControlDataCol = "NStatClass|VStatClassName|VStatClass";
             this.qsStateClass.ControlLabel = "统计分类1";
             this.qsStateClass.DisplayOnly = false;
-            this.qsStateClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsStateClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStateClass.ErroCode = 0;
             this.qsStateClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStateClass.IsShowError = true;
@@ -110,7 +107,7 @@ namespace QUADEDOR.SubAssembly
             this.qsStateClass.SubordinateLength = 140;
             this.qsStateClass.TabIndex = 38;
             this.qsStateClass.Tag = "True";
-            this.qsStateClass.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsStateClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVSvcarea
             // 
@@ -119,7 +116,7 @@ namespace QUADEDOR.SubAssembly
             this.qsVSvcarea.ControlDataCol = "NSvcarea|VSvcareaName|VSvcarea";
             this.qsVSvcarea.ControlLabel = "服务域1";
             this.qsVSvcarea.DisplayOnly = false;
-            this.qsVSvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVSvcarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVSvcarea.ErroCode = 0;
             this.qsVSvcarea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSvcarea.IsShowError = true;
@@ -137,7 +134,7 @@ namespace QUADEDOR.SubAssembly
             this.qsVSvcarea.TabIndex = 39;
             this.qsVSvcarea.TabStop = false;
             this.qsVSvcarea.Tag = "True";
-            this.qsVSvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsVSvcarea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVlevel
             // 
@@ -149,7 +146,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVlevel.ControlLabel = "重大审核级别1";
             this.cobVlevel.DisplayOnly = false;
             this.cobVlevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVlevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVlevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVlevel.ErroCode = 0;
             this.cobVlevel.LabelWidth = 100;
             this.cobVlevel.LanguageColumn = "VLevelName";
@@ -162,7 +159,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVlevel.Size = new System.Drawing.Size(218, 27);
             this.cobVlevel.TabIndex = 31;
             this.cobVlevel.Tag = "True";
-            this.cobVlevel.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVlevel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dateTimeControl5
             // 
@@ -170,7 +167,7 @@ namespace QUADEDOR.SubAssembly
             this.dateTimeControl5.ControlDataCol = "DTStamp";
             this.dateTimeControl5.ControlLabel = "userLabel1";
             this.dateTimeControl5.DisplayOnly = false;
-            this.dateTimeControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dateTimeControl5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl5.ErroCode = 0;
             this.dateTimeControl5.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -185,7 +182,7 @@ namespace QUADEDOR.SubAssembly
             this.dateTimeControl5.Size = new System.Drawing.Size(155, 27);
             this.dateTimeControl5.TabIndex = 27;
             this.dateTimeControl5.Tag = "False";
-            this.dateTimeControl5.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dateTimeControl5.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl5.Visible = false;
             // 
             // txtSvcID
@@ -195,7 +192,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSvcID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcID.ControlLabel = "ID";
             this.txtSvcID.DisplayOnly = false;
-            this.txtSvcID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSvcID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSvcID.ErroCode = 0;
             this.txtSvcID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcID.LabelWidth = 100;
@@ -225,7 +222,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVCLASS.ControlLabel = "userLabel1";
             this.cobVCLASS.DisplayOnly = false;
             this.cobVCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCLASS.ErroCode = 0;
             this.cobVCLASS.LabelWidth = 100;
             this.cobVCLASS.LanguageColumn = "VCLASS";
@@ -238,7 +235,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVCLASS.Size = new System.Drawing.Size(232, 27);
             this.cobVCLASS.TabIndex = 37;
             this.cobVCLASS.Tag = "True";
-            this.cobVCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNBLNMANH
             // 
@@ -247,7 +244,7 @@ namespace QUADEDOR.SubAssembly
             this.numNBLNMANH.ControlLabel = "userLabel1";
             this.numNBLNMANH.DecimalPlaces = 2;
             this.numNBLNMANH.DisplayOnly = false;
-            this.numNBLNMANH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNBLNMANH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBLNMANH.ErroCode = 0;
             this.numNBLNMANH.LabelWidth = 100;
             this.numNBLNMANH.LanguageColumn = "NBLNMANH";
@@ -270,7 +267,7 @@ namespace QUADEDOR.SubAssembly
             this.numNBLNMANH.Tag = "True";
             this.numNBLNMANH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBLNMANH.ThousandSeparator = false;
-            this.numNBLNMANH.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNBLNMANH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // chkVDUMMYFLAG
             // 
@@ -278,7 +275,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVDUMMYFLAG.ControlDataCol = "VDUMMYFLAG";
             this.chkVDUMMYFLAG.ControlLabel = "userLabel1";
             this.chkVDUMMYFLAG.DisplayOnly = false;
-            this.chkVDUMMYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVDUMMYFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVDUMMYFLAG.ErroCode = 0;
             this.chkVDUMMYFLAG.LabelLeft = true;
             this.chkVDUMMYFLAG.LabelWidth = 100;
@@ -290,7 +287,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVDUMMYFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVDUMMYFLAG.TabIndex = 35;
             this.chkVDUMMYFLAG.Tag = "True";
-            this.chkVDUMMYFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkVDUMMYFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVALTERABLE
             // 
@@ -298,7 +295,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVALTERABLE.ControlDataCol = "VALTERABLE";
             this.chkVALTERABLE.ControlLabel = "userLabel1";
             this.chkVALTERABLE.DisplayOnly = false;
-            this.chkVALTERABLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVALTERABLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVALTERABLE.ErroCode = 0;
             this.chkVALTERABLE.LabelLeft = true;
             this.chkVALTERABLE.LabelWidth = 100;
@@ -310,7 +307,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVALTERABLE.Size = new System.Drawing.Size(120, 27);
             this.chkVALTERABLE.TabIndex = 34;
             this.chkVALTERABLE.Tag = "True";
-            this.chkVALTERABLE.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkVALTERABLE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVRETURNFLAG
             // 
@@ -318,7 +315,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVRETURNFLAG.ControlDataCol = "VRETURNFLAG";
             this.chkVRETURNFLAG.ControlLabel = "userLabel1";
             this.chkVRETURNFLAG.DisplayOnly = false;
-            this.chkVRETURNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVRETURNFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVRETURNFLAG.ErroCode = 0;
             this.chkVRETURNFLAG.LabelLeft = true;
             this.chkVRETURNFLAG.LabelWidth = 100;
@@ -330,7 +327,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVRETURNFLAG.Size = new System.Drawing.Size(120, 27);
             this.chkVRETURNFLAG.TabIndex = 30;
             this.chkVRETURNFLAG.Tag = "True";
-            this.chkVRETURNFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkVRETURNFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVSVCSTOPFALG
             // 
@@ -338,7 +335,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVSVCSTOPFALG.ControlDataCol = "VSVCSTOPFALG";
             this.chkVSVCSTOPFALG.ControlLabel = "userLabel1";
             this.chkVSVCSTOPFALG.DisplayOnly = false;
-            this.chkVSVCSTOPFALG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVSVCSTOPFALG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVSVCSTOPFALG.ErroCode = 0;
             this.chkVSVCSTOPFALG.LabelLeft = true;
             this.chkVSVCSTOPFALG.LabelWidth = 100;
@@ -350,7 +347,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVSVCSTOPFALG.Size = new System.Drawing.Size(120, 27);
             this.chkVSVCSTOPFALG.TabIndex = 28;
             this.chkVSVCSTOPFALG.Tag = "True";
-            this.chkVSVCSTOPFALG.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkVSVCSTOPFALG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNPRODATTR
             // 
@@ -359,7 +356,7 @@ namespace QUADEDOR.SubAssembly
             this.txtNPRODATTR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNPRODATTR.ControlLabel = "userLabel1";
             this.txtNPRODATTR.DisplayOnly = false;
-            this.txtNPRODATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtNPRODATTR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNPRODATTR.ErroCode = 0;
             this.txtNPRODATTR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNPRODATTR.LabelWidth = 100;
@@ -389,7 +386,7 @@ namespace QUADEDOR.SubAssembly
             this.cobNSVCHQ.ControlLabel = "userLabel1";
             this.cobNSVCHQ.DisplayOnly = false;
             this.cobNSVCHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSVCHQ.ErroCode = 0;
             this.cobNSVCHQ.LabelWidth = 100;
             this.cobNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -403,7 +400,7 @@ namespace QUADEDOR.SubAssembly
             this.cobNSVCHQ.TabIndex = 25;
             this.cobNSVCHQ.TabStop = false;
             this.cobNSVCHQ.Tag = "True";
-            this.cobNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSpaNameSvc
             // 
@@ -412,7 +409,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpaNameSvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaNameSvc.ControlLabel = "userLabel1";
             this.txtSpaNameSvc.DisplayOnly = false;
-            this.txtSpaNameSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtSpaNameSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaNameSvc.ErroCode = 0;
             this.txtSpaNameSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaNameSvc.LabelWidth = 100;
@@ -439,7 +436,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpaSvc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaSvc.ControlLabel = "userLabel1";
             this.txtSpaSvc.DisplayOnly = false;
-            this.txtSpaSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txtSpaSvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaSvc.ErroCode = 0;
             this.txtSpaSvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaSvc.LabelWidth = 100;
@@ -465,7 +462,7 @@ namespace QUADEDOR.SubAssembly
             this.cbVAssistSpa.ControlDataCol = "VAssistSpa";
             this.cbVAssistSpa.ControlLabel = "VAssistSpa";
             this.cbVAssistSpa.DisplayOnly = false;
-            this.cbVAssistSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVAssistSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVAssistSpa.ErroCode = 0;
             this.cbVAssistSpa.LabelLeft = true;
             this.cbVAssistSpa.LabelWidth = 100;
@@ -477,7 +474,7 @@ namespace QUADEDOR.SubAssembly
             this.cbVAssistSpa.Size = new System.Drawing.Size(120, 27);
             this.cbVAssistSpa.TabIndex = 42;
             this.cbVAssistSpa.Tag = "False";
-            this.cbVAssistSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbVAssistSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVServiceWarningType
             // 
@@ -489,7 +486,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVServiceWarningType.ControlLabel = "三包预警类型";
             this.cobVServiceWarningType.DisplayOnly = false;
             this.cobVServiceWarningType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVServiceWarningType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVServiceWarningType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVServiceWarningType.ErroCode = 0;
             this.cobVServiceWarningType.LabelWidth = 100;
             this.cobVServiceWarningType.LanguageColumn = "VServiceWarningType";
@@ -502,7 +499,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVServiceWarningType.Size = new System.Drawing.Size(232, 27);
             this.cobVServiceWarningType.TabIndex = 44;
             this.cobVServiceWarningType.Tag = "False";
-            this.cobVServiceWarningType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVServiceWarningType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVServiceWarningType.Visible = false;
             // 
             // SparePartForm

@@ -352,7 +352,7 @@ namespace QUADEDOR.SubAssembly
             this.cbxseries.ControlLabel = "系列1";
             this.cbxseries.DisplayOnly = false;
             this.cbxseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbxseries.ErroCode = 0;
             this.cbxseries.LabelWidth = 40;
             this.cbxseries.LanguageColumn = "VSERIES";
@@ -374,7 +374,7 @@ namespace QUADEDOR.SubAssembly
             this.txtStopReason.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStopReason.ControlLabel = "停用原因1";
             this.txtStopReason.DisplayOnly = false;
-            this.txtStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtStopReason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtStopReason.ErroCode = 0;
             this.txtStopReason.ForceLengthLimit = true;
             this.txtStopReason.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVDREPACK.ControlDataCol = "VDREPACK";
             this.chkVDREPACK.ControlLabel = "直包标识1";
             this.chkVDREPACK.DisplayOnly = false;
-            this.chkVDREPACK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkVDREPACK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVDREPACK.ErroCode = 0;
             this.chkVDREPACK.LabelLeft = true;
             this.chkVDREPACK.LabelWidth = 60;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDLOADBEGIN.ControlDataCol = "DLOADBEGIN";
             this.dtDLOADBEGIN.ControlLabel = "userLabel1";
             this.dtDLOADBEGIN.DisplayOnly = false;
-            this.dtDLOADBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtDLOADBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDLOADBEGIN.ErroCode = 0;
             this.dtDLOADBEGIN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDLOADBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SubAssembly
             this.dtDLOADBEGIN.ShowUpDown = false;
             this.dtDLOADBEGIN.Size = new System.Drawing.Size(192, 27);
             this.dtDLOADBEGIN.TabIndex = 35;
-            this.dtDLOADBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDLOADBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // NUMGW
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.SubAssembly
             this.NUMGW.ControlLabel = "毛重(KG)1";
             this.NUMGW.DecimalPlaces = 6;
             this.NUMGW.DisplayOnly = false;
-            this.NUMGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.NUMGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NUMGW.Enabled = false;
             this.NUMGW.ErroCode = 0;
             this.NUMGW.LabelWidth = 80;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SubAssembly
             this.numNW.ControlLabel = "净重(KG)1";
             this.numNW.DecimalPlaces = 6;
             this.numNW.DisplayOnly = false;
-            this.numNW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNW.ErroCode = 0;
             this.numNW.LabelWidth = 80;
             this.numNW.LanguageColumn = "NNETWEIGHT";
@@ -507,7 +507,7 @@ namespace QUADEDOR.SubAssembly
             this.cobVSeasonClass.ControlLabel = "季节分类1";
             this.cobVSeasonClass.DisplayOnly = false;
             this.cobVSeasonClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSeasonClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVSeasonClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSeasonClass.ErroCode = 0;
             this.cobVSeasonClass.LabelWidth = 80;
             this.cobVSeasonClass.LanguageColumn = "VSeasonClassName";
@@ -527,7 +527,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVFCSTFLAG.ControlDataCol = "VFCSTFLAG";
             this.chkVFCSTFLAG.ControlLabel = "userLabel1";
             this.chkVFCSTFLAG.DisplayOnly = false;
-            this.chkVFCSTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkVFCSTFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVFCSTFLAG.ErroCode = 0;
             this.chkVFCSTFLAG.LabelLeft = true;
             this.chkVFCSTFLAG.LabelWidth = 80;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVKeyPartsFlag.ControlDataCol = "VKeyPartsFlag";
             this.chkVKeyPartsFlag.ControlLabel = "序列件标识";
             this.chkVKeyPartsFlag.DisplayOnly = false;
-            this.chkVKeyPartsFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkVKeyPartsFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVKeyPartsFlag.ErroCode = 0;
             this.chkVKeyPartsFlag.LabelLeft = true;
             this.chkVKeyPartsFlag.LabelWidth = 80;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVOrderSpa.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOrderSpa.ControlLabel = "订货备件代码11";
             this.txtVOrderSpa.DisplayOnly = false;
-            this.txtVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVOrderSpa.ErroCode = 0;
             this.txtVOrderSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOrderSpa.LabelWidth = 80;
@@ -591,7 +591,7 @@ namespace QUADEDOR.SubAssembly
             this.chkTrafFlag.ControlDataCol = "VTRAFFLAG";
             this.chkTrafFlag.ControlLabel = "运输受限标志1";
             this.chkTrafFlag.DisplayOnly = false;
-            this.chkTrafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkTrafFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkTrafFlag.ErroCode = 0;
             this.chkTrafFlag.LabelLeft = true;
             this.chkTrafFlag.LabelWidth = 80;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SubAssembly
             this.qsVehicle.ControlDataCol = "VAdaptVehicle|VAdaptVehicleName|VAdaptVehicle";
             this.qsVehicle.ControlLabel = "适用车型1";
             this.qsVehicle.DisplayOnly = false;
-            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVehicle.ErroCode = 0;
             this.qsVehicle.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicle.IsShowError = true;
@@ -636,7 +636,7 @@ namespace QUADEDOR.SubAssembly
             this.numNQTYDC.ControlLabel = "单车数量1";
             this.numNQTYDC.DecimalPlaces = 2;
             this.numNQTYDC.DisplayOnly = false;
-            this.numNQTYDC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNQTYDC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNQTYDC.ErroCode = 0;
             this.numNQTYDC.LabelWidth = 80;
             this.numNQTYDC.LanguageColumn = "NQTYDC";
@@ -666,7 +666,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVNoClear.ControlDataCol = "VNoClear";
             this.chkVNoClear.ControlLabel = "userLabel1";
             this.chkVNoClear.DisplayOnly = false;
-            this.chkVNoClear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkVNoClear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVNoClear.ErroCode = 0;
             this.chkVNoClear.LabelLeft = true;
             this.chkVNoClear.LabelWidth = 80;
@@ -687,7 +687,7 @@ namespace QUADEDOR.SubAssembly
             this.qsStatClass.ControlDataCol = "vStatclass|VStatClassName";
             this.qsStatClass.ControlLabel = "StatClass";
             this.qsStatClass.DisplayOnly = false;
-            this.qsStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsStatClass.ErroCode = 0;
             this.qsStatClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStatClass.IsShowError = true;
@@ -712,7 +712,7 @@ namespace QUADEDOR.SubAssembly
             this.qsBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsBrand.ControlLabel = "Brand";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -737,7 +737,7 @@ namespace QUADEDOR.SubAssembly
             this.qsNDFTVDR.ControlDataCol = "NDFTVDR|Vdftname|Vdftvdr";
             this.qsNDFTVDR.ControlLabel = "userLabel1";
             this.qsNDFTVDR.DisplayOnly = false;
-            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDFTVDR.ErroCode = 0;
             this.qsNDFTVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDFTVDR.IsShowError = true;
@@ -762,7 +762,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVENNAME.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVENNAME.ControlLabel = "userLabel1";
             this.txtVENNAME.DisplayOnly = false;
-            this.txtVENNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVENNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENNAME.ErroCode = 0;
             this.txtVENNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENNAME.LabelWidth = 80;
@@ -787,7 +787,7 @@ namespace QUADEDOR.SubAssembly
             this.txtDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDesc.ControlLabel = "Desc";
             this.txtDesc.DisplayOnly = false;
-            this.txtDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDesc.ErroCode = 0;
             this.txtDesc.ForceLengthLimit = true;
             this.txtDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -813,7 +813,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVehicle.ControlLabel = "Vehicle";
             this.txtVehicle.DisplayOnly = false;
-            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicle.ErroCode = 0;
             this.txtVehicle.ForceLengthLimit = true;
             this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -853,7 +853,7 @@ namespace QUADEDOR.SubAssembly
             this.dtCreateDate.Size = new System.Drawing.Size(191, 27);
             this.dtCreateDate.TabIndex = 32;
             this.dtCreateDate.TabStop = false;
-            this.dtCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkVwrapperflag
             // 
@@ -861,7 +861,7 @@ namespace QUADEDOR.SubAssembly
             this.chkVwrapperflag.ControlDataCol = "Vwrapperflag";
             this.chkVwrapperflag.ControlLabel = "userLabel1";
             this.chkVwrapperflag.DisplayOnly = false;
-            this.chkVwrapperflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkVwrapperflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkVwrapperflag.ErroCode = 0;
             this.chkVwrapperflag.LabelLeft = true;
             this.chkVwrapperflag.LabelWidth = 80;
@@ -881,7 +881,7 @@ namespace QUADEDOR.SubAssembly
             this.qsVSPACLASS.ControlDataCol = "VSPACLASS|VSpaClassName";
             this.qsVSPACLASS.ControlLabel = "SpaClass";
             this.qsVSPACLASS.DisplayOnly = false;
-            this.qsVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVSPACLASS.ErroCode = 0;
             this.qsVSPACLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPACLASS.IsShowError = true;
@@ -905,7 +905,7 @@ namespace QUADEDOR.SubAssembly
             this.dtStamp.ControlDataCol = "DTSTAMP";
             this.dtStamp.ControlLabel = "userLabel1";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -920,7 +920,7 @@ namespace QUADEDOR.SubAssembly
             this.dtStamp.Size = new System.Drawing.Size(36, 24);
             this.dtStamp.TabIndex = 47;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID

@@ -127,7 +127,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpa.ControlLabel = "备件代码";
             this.txtSpa.DisplayOnly = false;
-            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpa.ErroCode = 0;
             this.txtSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpa.LabelWidth = 100;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SubAssembly
             this.txtSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaname.ControlLabel = "备件名称";
             this.txtSpaname.DisplayOnly = false;
-            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaname.ErroCode = 0;
             this.txtSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaname.LabelWidth = 100;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SubAssembly
             this.nudPF.ControlLabel = "批发价";
             this.nudPF.DecimalPlaces = 2;
             this.nudPF.DisplayOnly = false;
-            this.nudPF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudPF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudPF.ErroCode = 0;
             this.nudPF.LabelWidth = 100;
             this.nudPF.LanguageColumn = "";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SubAssembly
             this.nudPF.TabStop = false;
             this.nudPF.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudPF.ThousandSeparator = false;
-            this.nudPF.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudPF.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudPrice
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SubAssembly
             this.nudPrice.ControlLabel = "零售价";
             this.nudPrice.DecimalPlaces = 2;
             this.nudPrice.DisplayOnly = false;
-            this.nudPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudPrice.ErroCode = 0;
             this.nudPrice.LabelWidth = 100;
             this.nudPrice.LanguageColumn = "";
@@ -234,7 +234,7 @@ namespace QUADEDOR.SubAssembly
             this.nudPrice.TabStop = false;
             this.nudPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudPrice.ThousandSeparator = false;
-            this.nudPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numnSalQty
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SubAssembly
             this.numnSalQty.ControlLabel = "销售包装数量";
             this.numnSalQty.DecimalPlaces = 0;
             this.numnSalQty.DisplayOnly = false;
-            this.numnSalQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numnSalQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnSalQty.ErroCode = 0;
             this.numnSalQty.LabelWidth = 100;
             this.numnSalQty.LanguageColumn = "nSalQty";
@@ -267,7 +267,7 @@ namespace QUADEDOR.SubAssembly
             this.numnSalQty.Tag = "True";
             this.numnSalQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnSalQty.ThousandSeparator = false;
-            this.numnSalQty.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numnSalQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numSl
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SubAssembly
             this.numSl.ControlLabel = "数量";
             this.numSl.DecimalPlaces = 0;
             this.numSl.DisplayOnly = false;
-            this.numSl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numSl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSl.ErroCode = 0;
             this.numSl.LabelWidth = 100;
             this.numSl.LanguageColumn = "";
@@ -300,7 +300,7 @@ namespace QUADEDOR.SubAssembly
             this.numSl.Tag = "True";
             this.numSl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSl.ThousandSeparator = false;
-            this.numSl.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numSl.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.SubAssembly
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVbh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbh.ControlLabel = "标号";
             this.txtVbh.DisplayOnly = false;
-            this.txtVbh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVbh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVbh.ErroCode = 0;
             this.txtVbh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbh.LabelWidth = 100;

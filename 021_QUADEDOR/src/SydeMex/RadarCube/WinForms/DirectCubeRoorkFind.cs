@@ -7,7 +7,6 @@ namespace SydeMex.RadarCube.WinForms
     using System.Collections.Generic;
     using System.Windows.Forms;
     using QUADEDOR.BI;
-    using SydeMex.RadarCube.TextModel;
     using SydeMex.RadarCube;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SydeMex.RadarCube.Common;
-using QUADEDOR.Proxy.MDataTableService;
 
 namespace SydeMex.RadarCube.WinForms
 {

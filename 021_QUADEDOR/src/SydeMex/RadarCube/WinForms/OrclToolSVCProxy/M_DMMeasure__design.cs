@@ -348,7 +348,7 @@ namespace QUADEDOR.BI
     /// <summary>
     /// 47.计量值明细表
     /// </summary>
-    public class M_DMMeasure : QUADEDOR.Common.TemplateForms.STMM
+    public class M_DMMeasure : SOLRIFEN.UI.TemplateForms.STMM
     {
         private QUADEDOR.Proxy.BIConfigSVCProxy.LoginKey loginKey;
         private decimal nmainid;
@@ -367,7 +367,7 @@ namespace QUADEDOR.BI
         {
             this.loginKey = GetLoginKey<QUADEDOR.Proxy.BIConfigSVCProxy.LoginKey>();
 
-            this.SelectedStyle = STStyle.OnlySTMaintain;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";	
             this.HasRetrievePanel = false;
 
@@ -481,20 +481,18 @@ namespace QUADEDOR.BI
         /// <returns></returns>
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            switch ((QUADEDOR.Common.ToolButton)itemIndex)
+            switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case QUADEDOR.Common.ToolButton.Close:			// 关闭	
+                case SOLRIFEN.UI.Common.ToolButton.Close:			// 关闭	
                     break;
-                case QUADEDOR.Common.ToolButton.Save:			// 保存	
+                case SOLRIFEN.UI.Common.ToolButton.Save:			// 保存	
                     return this.SaveClick();
-                case QUADEDOR.Common.ToolButton.NewRecord:		// 新增	
+                case SOLRIFEN.UI.Common.ToolButton.Add:		// 新增	
                     break;
-                case QUADEDOR.Common.ToolButton.DeleteRecord:	// 删除	
+                case SOLRIFEN.UI.Common.ToolButton.Delete:	// 删除	
                     return this.DeleteClick();
-                case QUADEDOR.Common.ToolButton.Refresh:		// 刷新	
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:		// 刷新	
                     this.RefreshClick();
-                    break;
-                case QUADEDOR.Common.ToolButton.Exit:			// 退出	
                     break;
             }
             return true;
@@ -505,8 +503,8 @@ namespace QUADEDOR.BI
         /// </summary>
         protected override void GetButtons()
         {
-            QUADEDOR.Common.ToolButton[] buttons = { QUADEDOR.Common.ToolButton.Close, QUADEDOR.Common.ToolButton.Save, QUADEDOR.Common.ToolButton.NewRecord, 
-                                                    QUADEDOR.Common.ToolButton.DeleteRecord, QUADEDOR.Common.ToolButton.Refresh, QUADEDOR.Common.ToolButton.Exit };
+            SOLRIFEN.UI.Common.ToolButton[] buttons = { SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Add, 
+                                                    SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Refresh };
 
             this.CommonButtons = buttons;
         }    
@@ -516,11 +514,11 @@ namespace QUADEDOR.BI
             this.RefreshClick();
         }
 
-        private QUADEDOR.UserControls.TextBoxControl txtColName;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtColName;
 
-        private QUADEDOR.UserControls.TextBoxControl txtColDesc;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtColDesc;
 
-        private QUADEDOR.UserControls.NumericUpDownControl nuID;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nuID;
 
         /// <summary> 
         /// 清理所有正在使用的资源。
@@ -542,9 +540,9 @@ namespace QUADEDOR.BI
         /// </summary>
         private void InitializeComponent()
         {
-            this.txtColName = new QUADEDOR.UserControls.TextBoxControl();
-            this.txtColDesc = new QUADEDOR.UserControls.TextBoxControl();
-            this.nuID = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.txtColName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtColDesc = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.nuID = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.tabSTDP.SuspendLayout();
             this.tapSTDPBrowse.SuspendLayout();
             this.tapSTDPMaintain.SuspendLayout();
@@ -641,9 +639,9 @@ namespace QUADEDOR.BI
             this.txtColName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtColName.cuteTransparent1 = 64;
             this.txtColName.cuteTransparent2 = 64;
-            this.txtColName.DataType = QUADEDOR.Common.DataType.String;
+            this.txtColName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtColName.DisplayOnly = false;
-            this.txtColName.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.txtColName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColName.ErroCode = 0;
             this.txtColName.IsChanged = false;
             this.txtColName.LanguageColumn = "VColname";
@@ -660,7 +658,7 @@ namespace QUADEDOR.BI
             this.txtColName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtColName.TipID = 0;
             this.txtColName.ToolTip = "";
-            this.txtColName.validType = QUADEDOR.Common.ValidType.NormalType;
+            this.txtColName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtColDesc
             // 
@@ -674,9 +672,9 @@ namespace QUADEDOR.BI
             this.txtColDesc.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtColDesc.cuteTransparent1 = 64;
             this.txtColDesc.cuteTransparent2 = 64;
-            this.txtColDesc.DataType = QUADEDOR.Common.DataType.String;
+            this.txtColDesc.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtColDesc.DisplayOnly = false;
-            this.txtColDesc.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.txtColDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColDesc.ErroCode = 0;
             this.txtColDesc.IsChanged = false;
             this.txtColDesc.LanguageColumn = "VColDesc";
@@ -693,7 +691,7 @@ namespace QUADEDOR.BI
             this.txtColDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtColDesc.TipID = 0;
             this.txtColDesc.ToolTip = "";
-            this.txtColDesc.validType = QUADEDOR.Common.ValidType.NormalType;
+            this.txtColDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuID
             // 
@@ -707,10 +705,10 @@ namespace QUADEDOR.BI
             0,
             0,
             0});
-            this.nuID.DataType = QUADEDOR.Common.DataType.String;
+            this.nuID.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = QUADEDOR.Common.ControlEditMode.ReadWrite;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.IsChanged = false;
             this.nuID.LanguageColumn = "ID";
@@ -736,7 +734,7 @@ namespace QUADEDOR.BI
             this.nuID.ThousandSeparator = false;
             this.nuID.TipID = 0;
             this.nuID.ToolTip = "";
-            this.nuID.validType = QUADEDOR.Common.ValidType.PositiveInteger;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // M_DMMeasure

@@ -2,14 +2,11 @@ using System;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using DMS.Bussiness.SYS0.BO;
 using SOLRIFEN.UI.Common;
-using DMS.Core;
 using System.Windows.Forms;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Global;
 using System.ComponentModel;
-using QUADEDOR.UserInfoManagement.Systems;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 
@@ -36,32 +33,32 @@ namespace SOLRIFEN.UI.Common.Global
         public V2SaleHelper()
         {
             InitAuth();
-            isSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nSaleOffice);
+            isSaleOffice = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nSaleOffice);
         }
 
         #region InitAuth
         private static void InitAuth()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Compay)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Asm
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Rsm)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
          
@@ -92,8 +89,8 @@ namespace SOLRIFEN.UI.Common.Global
                     cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDC.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
             )
             {
                 cobNSaleOffice.BindingSource
@@ -134,7 +131,7 @@ namespace SOLRIFEN.UI.Common.Global
         /// </summary>
         public void BindingSaleORGInfo(decimal nSaleofficeId, ref QuickSelect qsOrg)
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 qsOrg.ControlValue = new string[] 
                 {
@@ -143,7 +140,7 @@ namespace SOLRIFEN.UI.Common.Global
                     personOrgDC.VOrgCode,
                  };
 
-                qsOrg.EditMode = ControlEditMode.Disable;
+                qsOrg.EditMode = ControlEditMode.NoEdit;
                 // Runs after the own-organization value is set, so a successful service lookup
                 // replaces it with the dealer's sales organization. An empty result leaves the own
                 // value showing.
@@ -165,7 +162,7 @@ namespace SOLRIFEN.UI.Common.Global
                         personOrgDC.VOrgCode,
                      };
 
-                    qsOrg.EditMode = ControlEditMode.Disable;
+                    qsOrg.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -187,8 +184,8 @@ namespace SOLRIFEN.UI.Common.Global
                 nSaleOrgid = 0;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 qsNDealer.ControlValue = new string[] 
                 {
@@ -197,13 +194,13 @@ namespace SOLRIFEN.UI.Common.Global
                     personOrgDC.VOrgCode,
                  };
 
-                qsNDealer.EditMode = ControlEditMode.Disable;
+                qsNDealer.EditMode = ControlEditMode.NoEdit;
                 if (qsOrg != null)
                 {
                     SetOrgByDealerID(personOrgDC.NOrgID, ref qsOrg);
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Compay)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 // With no organization chosen, the sales-office id is passed in both positions, so
                 // the dealer query filters by the office alone.
@@ -216,8 +213,8 @@ namespace SOLRIFEN.UI.Common.Global
                     SetDealer1Value_SAL0127(nSaleOfficeId.ToString(), nSaleOrgid.ToString(), ref qsNDealer);
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Asm
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Rsm)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 SetDealer1Value_SAL0128(nSaleOfficeId.ToString(), ref qsNDealer);
             }

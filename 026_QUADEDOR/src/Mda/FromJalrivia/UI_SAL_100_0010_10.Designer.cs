@@ -1,4 +1,4 @@
-namespace QUADEDOR.Jalrivia
+namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_100_0010_10 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
@@ -268,7 +268,7 @@ namespace QUADEDOR.Jalrivia
             this.pzcCarReceiver.ControlDataCol = "";
             this.pzcCarReceiver.ControlLabel = "";
             this.pzcCarReceiver.DisplayOnly = false;
-            this.pzcCarReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.pzcCarReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.pzcCarReceiver.ErroCode = 0;
             this.pzcCarReceiver.FileClass = "";
             this.pzcCarReceiver.LanguageColumn = "";
@@ -281,7 +281,7 @@ namespace QUADEDOR.Jalrivia
             this.pzcCarReceiver.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pzcCarReceiver.Size = new System.Drawing.Size(189, 246);
             this.pzcCarReceiver.TabIndex = 61;
-            this.pzcCarReceiver.validType = SOLRIFEN.UI.UserControls.ValidType.RTF;
+            this.pzcCarReceiver.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnCarReceiverPhoto
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMobileBranch2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMobileBranch2.ControlLabel = "mobile2";
             this.tbxMobileBranch2.DisplayOnly = false;
-            this.tbxMobileBranch2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMobileBranch2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMobileBranch2.ErroCode = 0;
             this.tbxMobileBranch2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMobileBranch2.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxTelBranch2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxTelBranch2.ControlLabel = "tel2";
             this.tbxTelBranch2.DisplayOnly = false;
-            this.tbxTelBranch2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxTelBranch2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxTelBranch2.ErroCode = 0;
             this.tbxTelBranch2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxTelBranch2.LabelWidth = 100;
@@ -352,7 +352,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxLinkman2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxLinkman2.ControlLabel = "linkman2";
             this.tbxLinkman2.DisplayOnly = false;
-            this.tbxLinkman2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxLinkman2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxLinkman2.ErroCode = 0;
             this.tbxLinkman2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxLinkman2.LabelWidth = 100;
@@ -377,7 +377,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMobileBranch1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMobileBranch1.ControlLabel = "mobile1";
             this.tbxMobileBranch1.DisplayOnly = false;
-            this.tbxMobileBranch1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMobileBranch1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMobileBranch1.ErroCode = 0;
             this.tbxMobileBranch1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMobileBranch1.LabelWidth = 100;
@@ -402,7 +402,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxTelBranch1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxTelBranch1.ControlLabel = "tel1";
             this.tbxTelBranch1.DisplayOnly = false;
-            this.tbxTelBranch1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxTelBranch1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxTelBranch1.ErroCode = 0;
             this.tbxTelBranch1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxTelBranch1.LabelWidth = 100;
@@ -427,7 +427,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxLinkman1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxLinkman1.ControlLabel = "linkman1";
             this.tbxLinkman1.DisplayOnly = false;
-            this.tbxLinkman1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxLinkman1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxLinkman1.ErroCode = 0;
             this.tbxLinkman1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxLinkman1.LabelWidth = 100;
@@ -452,7 +452,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMarkOfCertificate2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMarkOfCertificate2.ControlLabel = "markCertific2";
             this.tbxMarkOfCertificate2.DisplayOnly = false;
-            this.tbxMarkOfCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMarkOfCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMarkOfCertificate2.ErroCode = 0;
             this.tbxMarkOfCertificate2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMarkOfCertificate2.LabelWidth = 100;
@@ -477,7 +477,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxCertificate2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxCertificate2.ControlLabel = "certificate2";
             this.tbxCertificate2.DisplayOnly = false;
-            this.tbxCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxCertificate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxCertificate2.ErroCode = 0;
             this.tbxCertificate2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxCertificate2.LabelWidth = 100;
@@ -502,7 +502,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxReceiver2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxReceiver2.ControlLabel = "receiver2";
             this.tbxReceiver2.DisplayOnly = false;
-            this.tbxReceiver2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxReceiver2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxReceiver2.ErroCode = 0;
             this.tbxReceiver2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxReceiver2.LabelWidth = 100;
@@ -527,7 +527,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMarkOfCertificate1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMarkOfCertificate1.ControlLabel = "markCertific1";
             this.tbxMarkOfCertificate1.DisplayOnly = false;
-            this.tbxMarkOfCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxMarkOfCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMarkOfCertificate1.ErroCode = 0;
             this.tbxMarkOfCertificate1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMarkOfCertificate1.LabelWidth = 100;
@@ -552,7 +552,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxCertificate1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxCertificate1.ControlLabel = "certificate1";
             this.tbxCertificate1.DisplayOnly = false;
-            this.tbxCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxCertificate1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxCertificate1.ErroCode = 0;
             this.tbxCertificate1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxCertificate1.LabelWidth = 100;
@@ -577,7 +577,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxReceiver1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxReceiver1.ControlLabel = "receiver1";
             this.tbxReceiver1.DisplayOnly = false;
-            this.tbxReceiver1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxReceiver1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxReceiver1.ErroCode = 0;
             this.tbxReceiver1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxReceiver1.LabelWidth = 100;
@@ -602,7 +602,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxReceverAddrBranch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxReceverAddrBranch.ControlLabel = "receiveAddr";
             this.tbxReceverAddrBranch.DisplayOnly = false;
-            this.tbxReceverAddrBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxReceverAddrBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxReceverAddrBranch.ErroCode = 0;
             this.tbxReceverAddrBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxReceverAddrBranch.LabelWidth = 100;
@@ -626,7 +626,7 @@ namespace QUADEDOR.Jalrivia
             this.ckbxBranchForSaleBranch.ControlDataCol = "";
             this.ckbxBranchForSaleBranch.ControlLabel = "branchForSale";
             this.ckbxBranchForSaleBranch.DisplayOnly = true;
-            this.ckbxBranchForSaleBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.ckbxBranchForSaleBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxBranchForSaleBranch.Enabled = false;
             this.ckbxBranchForSaleBranch.ErroCode = 0;
             this.ckbxBranchForSaleBranch.LabelLeft = true;
@@ -638,7 +638,7 @@ namespace QUADEDOR.Jalrivia
             this.ckbxBranchForSaleBranch.Name = "ckbxBranchForSaleBranch";
             this.ckbxBranchForSaleBranch.Size = new System.Drawing.Size(127, 27);
             this.ckbxBranchForSaleBranch.TabIndex = 30;
-            this.ckbxBranchForSaleBranch.validType = SOLRIFEN.UI.UserControls.ValidType.CheckBox;
+            this.ckbxBranchForSaleBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxBranchName
             // 
@@ -647,7 +647,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxBranchName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxBranchName.ControlLabel = "branchName";
             this.tbxBranchName.DisplayOnly = true;
-            this.tbxBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxBranchName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBranchName.Enabled = false;
             this.tbxBranchName.ErroCode = 0;
             this.tbxBranchName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -673,7 +673,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxBranchCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxBranchCode.ControlLabel = "branchCode";
             this.tbxBranchCode.DisplayOnly = true;
-            this.tbxBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxBranchCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxBranchCode.Enabled = false;
             this.tbxBranchCode.ErroCode = 0;
             this.tbxBranchCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -699,7 +699,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxDealerShortNameBranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerShortNameBranch.ControlLabel = "dealerShname";
             this.tbxDealerShortNameBranch.DisplayOnly = true;
-            this.tbxDealerShortNameBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxDealerShortNameBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerShortNameBranch.Enabled = false;
             this.tbxDealerShortNameBranch.ErroCode = 0;
             this.tbxDealerShortNameBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -725,7 +725,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxDealerCodeBranch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbxDealerCodeBranch.ControlLabel = "dealerCode";
             this.tbxDealerCodeBranch.DisplayOnly = true;
-            this.tbxDealerCodeBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbxDealerCodeBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxDealerCodeBranch.Enabled = false;
             this.tbxDealerCodeBranch.ErroCode = 0;
             this.tbxDealerCodeBranch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -763,7 +763,7 @@ namespace QUADEDOR.Jalrivia
             this.dgvBranchDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBranchDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBranchDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBranchDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.IsShowQuickAddRow;
+            this.dgvBranchDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBranchDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvBranchDetail.IfHideZero = false;
             this.dgvBranchDetail.IsShowRowNumber = true;
@@ -841,7 +841,7 @@ namespace QUADEDOR.Jalrivia
             this.numNMktVlm.ControlLabel = "市场容量1";
             this.numNMktVlm.DecimalPlaces = 0;
             this.numNMktVlm.DisplayOnly = false;
-            this.numNMktVlm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.numNMktVlm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMktVlm.ErroCode = 0;
             this.numNMktVlm.LabelWidth = 100;
             this.numNMktVlm.LanguageColumn = "NMktVlm";
@@ -863,7 +863,7 @@ namespace QUADEDOR.Jalrivia
             this.numNMktVlm.TabIndex = 156;
             this.numNMktVlm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMktVlm.ThousandSeparator = false;
-            this.numNMktVlm.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNMktVlm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
@@ -872,142 +872,5 @@ namespace QUADEDOR.Jalrivia
 
         #endregion
 
-        private System.Windows.Forms.TabControl tabControlBranchInfo;
-        private System.Windows.Forms.TabPage tabPageSalAlderel;
-        private System.Windows.Forms.SplitContainer spliterDealerForBranch;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchSale;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxMobileBranch2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxTelBranch2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxLinkman2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxMobileBranch1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxTelBranch1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxLinkman1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxMarkOfCertificate2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxCertificate2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxReceiver2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxMarkOfCertificate1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxCertificate1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxReceiver1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxReceverAddrBranch;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbxBranchForSaleBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxBranchName;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxBranchCode;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxDealerShortNameBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbxDealerCodeBranch;
-        private SOLRIFEN.UI.UserControls.GeneralGrid dgvBranchDetail;
-        private System.Windows.Forms.TabPage tabPageDetail;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchDetail;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl txtIndependentInvForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchNameLForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtProCompASForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBsnsClcEntrCirForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtGoodsBrandForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSubjectCrspdingForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchNameForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtDealerShortNameForBranchDetail;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtDealerForBranchDetail;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbSetOthersForBranchDetail;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbHaveGoodsBsnsForBranchDetail;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbHaveRecordForBranchDetail;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbNationalImpUntForBranchDetail;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbFcsPvnsNtwkForBranchDetail;
-        private SOLRIFEN.UI.UserControls.ComboBoxControl cobVNetState;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtPostStrongForBranchDetail;
-        private System.Windows.Forms.TabPage tabPageService;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchSVC;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtMemoForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCTelForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCBusTelForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCMgrTelForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCMgrMobilForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCMgrForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCFaxForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCZipForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSVCAddrForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchNameForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtDealerShortNameForSVCBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtDealerForSVCBranch;
-        private System.Windows.Forms.TabPage tabPageSPA;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchSPA;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPAMobilForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPATelForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtLinkManForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPAFaxForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPACertForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPALinkManForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPAZipForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtSPAAddrForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchNameForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtBranchForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtDealerShortNameForSPABranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtDealerForSPABranch;
-        private System.Windows.Forms.TabPage tabPageCreateRun;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchCreateRun;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVFAWInvestModel;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVFAWInvestAmt;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVFAWInvestPercent;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVRemark;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSALTel;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSVCTel;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVLinkMan;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSPATel;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVBranchName;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVLinkMan1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVTEL1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVMobil1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVLinkMan2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVTEL2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVMobil2;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVDealer;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVDealerShortName;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl cbVBranchForSal;
-        private System.Windows.Forms.TabPage tabPageGroundInfo;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchGroundInfo;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSiteArea;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVBuildingArea;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVCommericalCarArea;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVServiceRepairArea;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVServiceRepairNum;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSPAWarehouseArea;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSPAAmt;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVRemark1;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbc_BranchName;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl cbc_BranchForSal;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbc_Branch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbc_DealerShortName;
-        private SOLRIFEN.UI.UserControls.TextBoxControl tbc_Dealer;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl8;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl7;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl6;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl5;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl4;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl3;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl2;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pictureZoomControl1;
-        private System.Windows.Forms.TabPage tabPagePersonInfo;
-        private SOLRIFEN.UI.UserControls.GroupBoxControl gbxBranchPersonInfo;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txt_VBranchName;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txt_VBranch;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txt_VDealerShortName;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txt_VDealer;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVEmployeeNum;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSellerNum;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVMainTechnologyNum;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVSPAPersonNum;
-        private SOLRIFEN.UI.UserControls.TextBoxControl txtVRemark2;
-        private SOLRIFEN.UI.UserControls.PictureZoomControl pzcCarReceiver;
-        private SOLRIFEN.UI.UserControls.ButtonControl btnCarReceiverPhoto;
-        private SOLRIFEN.UI.UserControls.NumericUpDownControl numNEntrRate;
-        private SOLRIFEN.UI.UserControls.ComboBoxControl cobNetPlan;
-        private SOLRIFEN.UI.UserControls.QuickSelect qsNFactoryBrand;
-        private SOLRIFEN.UI.UserControls.QuickSelect qs_VFactoryBrand;
-        private SOLRIFEN.UI.UserControls.QuickSelect qs_VAimHarbor;
-        private SOLRIFEN.UI.UserControls.QuickSelect qs_VStartHarbor;
-        private SOLRIFEN.UI.UserControls.CheckBoxControl ckbAuditing;
-        private System.Windows.Forms.Label label1;
-        private SOLRIFEN.UI.UserControls.NumericUpDownControl numNMktVlm;
     }
 }

@@ -1,9 +1,6 @@
-using DMS.DB;
 using System.Drawing;
 using System.Windows.Forms;
-using QUADEDOR.Common.BLL;
-using QUADEDOR.Proxy.SAL06.Service1x1s;
-namespace QUADEDOR.Jalrivia
+namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_100_0010_00 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
@@ -16,7 +13,7 @@ namespace QUADEDOR.Jalrivia
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
             this.chkSubSaleFlagForSPA.DisplayOnly = false;
-            this.chkSubSaleFlagForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkSubSaleFlagForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSubSaleFlagForSPA.ErroCode = 0;
             this.chkSubSaleFlagForSPA.LabelLeft = true;
             this.chkSubSaleFlagForSPA.LabelWidth = 100;
@@ -29,7 +26,7 @@ namespace QUADEDOR.Jalrivia
             this.chkSubSaleFlagForSPA.Size = new System.Drawing.Size(160, 27);
             this.chkSubSaleFlagForSPA.TabIndex = 14;
             this.chkSubSaleFlagForSPA.Tag = "True";
-            this.chkSubSaleFlagForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkSubSaleFlagForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWHForSPA
             // 
@@ -40,7 +37,7 @@ namespace QUADEDOR.Jalrivia
             this.qsWHForSPA.ControlDataCol = "NWH|VWHName|VWH";
             this.qsWHForSPA.ControlLabel = "#仓库";
             this.qsWHForSPA.DisplayOnly = false;
-            this.qsWHForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWHForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHForSPA.ErroCode = 0;
             this.qsWHForSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHForSPA.IsShowError = true;
@@ -58,7 +55,7 @@ namespace QUADEDOR.Jalrivia
             this.qsWHForSPA.SubordinateLength = 132;
             this.qsWHForSPA.TabIndex = 12;
             this.qsWHForSPA.Tag = "True";
-            this.qsWHForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsWHForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobwhstrategyForSPA
             // 
@@ -72,7 +69,7 @@ namespace QUADEDOR.Jalrivia
             this.cobwhstrategyForSPA.ControlLabel = "#分货策略";
             this.cobwhstrategyForSPA.DisplayOnly = false;
             this.cobwhstrategyForSPA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobwhstrategyForSPA.ErroCode = 0;
             this.cobwhstrategyForSPA.LabelWidth = 100;
             this.cobwhstrategyForSPA.LanguageColumn = "Vwhstrategy";
@@ -86,7 +83,7 @@ namespace QUADEDOR.Jalrivia
             this.cobwhstrategyForSPA.Size = new System.Drawing.Size(309, 27);
             this.cobwhstrategyForSPA.TabIndex = 11;
             this.cobwhstrategyForSPA.Tag = "True";
-            this.cobwhstrategyForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobwhstrategyForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSPAOrgForSPA
             // 
@@ -97,7 +94,7 @@ namespace QUADEDOR.Jalrivia
             this.qsSPAOrgForSPA.ControlDataCol = "NSPAOrg|VSPAOrgName|VSPAOrgCode";
             this.qsSPAOrgForSPA.ControlLabel = "#*备件销售组织";
             this.qsSPAOrgForSPA.DisplayOnly = true;
-            this.qsSPAOrgForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSPAOrgForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSPAOrgForSPA.ErroCode = 0;
             this.qsSPAOrgForSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSPAOrgForSPA.IsShowError = true;
@@ -115,7 +112,7 @@ namespace QUADEDOR.Jalrivia
             this.qsSPAOrgForSPA.SubordinateLength = 152;
             this.qsSPAOrgForSPA.TabIndex = 8;
             this.qsSPAOrgForSPA.Tag = "True";
-            this.qsSPAOrgForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSPAOrgForSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsSPAOrgForSPA.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsSPAOrgForSPA_UserBeforeDoubleClick);
             // 
             // txtDealerCodeForSPA
@@ -127,7 +124,7 @@ namespace QUADEDOR.Jalrivia
             this.txtDealerCodeForSPA.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDealerCodeForSPA.ControlLabel = "#经销商代码";
             this.txtDealerCodeForSPA.DisplayOnly = true;
-            this.txtDealerCodeForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtDealerCodeForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDealerCodeForSPA.Enabled = false;
             this.txtDealerCodeForSPA.ErroCode = 0;
             this.txtDealerCodeForSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -156,7 +153,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNSALESMAN.ControlDataCol = "NSALESMAN";
             this.qsNSALESMAN.ControlLabel = "销售员1";
             this.qsNSALESMAN.DisplayOnly = false;
-            this.qsNSALESMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNSALESMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSALESMAN.ErroCode = 0;
             this.qsNSALESMAN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSALESMAN.IsShowError = true;
@@ -174,7 +171,7 @@ namespace QUADEDOR.Jalrivia
             this.qsNSALESMAN.SubordinateLength = 163;
             this.qsNSALESMAN.TabIndex = 30;
             this.qsNSALESMAN.Tag = "True";
-            this.qsNSALESMAN.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSALESMAN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvSPA
             // 
@@ -195,7 +192,7 @@ namespace QUADEDOR.Jalrivia
             this.dgvSPA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSPA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSPA.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NormalAndRowHighlight;
+            this.dgvSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSPA.HideColumnsUndefinedInDataObject = true;
             this.dgvSPA.IfHideZero = false;
             this.dgvSPA.IsShowRowNumber = true;
@@ -287,7 +284,7 @@ namespace QUADEDOR.Jalrivia
             this.numTax.ControlLabel = "*税率";
             this.numTax.DecimalPlaces = 2;
             this.numTax.DisplayOnly = false;
-            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTax.ErroCode = 0;
             this.numTax.LabelWidth = 100;
             this.numTax.LanguageColumn = "NTax";
@@ -311,7 +308,7 @@ namespace QUADEDOR.Jalrivia
             this.numTax.Tag = "True";
             this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTax.ThousandSeparator = false;
-            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbxMailLinkmanFin
             // 
@@ -322,7 +319,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMailLinkmanFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMailLinkmanFin.ControlLabel = "#邮寄联系人";
             this.tbxMailLinkmanFin.DisplayOnly = false;
-            this.tbxMailLinkmanFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxMailLinkmanFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMailLinkmanFin.ErroCode = 0;
             this.tbxMailLinkmanFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMailLinkmanFin.LabelWidth = 100;
@@ -351,7 +348,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMailAddrFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMailAddrFin.ControlLabel = "#邮寄地址";
             this.tbxMailAddrFin.DisplayOnly = false;
-            this.tbxMailAddrFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxMailAddrFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMailAddrFin.ErroCode = 0;
             this.tbxMailAddrFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMailAddrFin.LabelWidth = 100;
@@ -380,7 +377,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxMailTelFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxMailTelFin.ControlLabel = "#邮寄联系电话";
             this.tbxMailTelFin.DisplayOnly = false;
-            this.tbxMailTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxMailTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxMailTelFin.ErroCode = 0;
             this.tbxMailTelFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxMailTelFin.LabelWidth = 100;
@@ -412,7 +409,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxCurMarkFin.ControlLabel = "*curMark";
             this.cmbxCurMarkFin.DisplayOnly = false;
             this.cmbxCurMarkFin.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxCurMarkFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbxCurMarkFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxCurMarkFin.ErroCode = 0;
             this.cmbxCurMarkFin.LabelWidth = 100;
             this.cmbxCurMarkFin.LanguageColumn = "VCurMark";
@@ -426,7 +423,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxCurMarkFin.Size = new System.Drawing.Size(267, 27);
             this.cmbxCurMarkFin.TabIndex = 25;
             this.cmbxCurMarkFin.Tag = "True";
-            this.cmbxCurMarkFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbxCurMarkFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbxFiTypeFin
             // 
@@ -440,7 +437,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxFiTypeFin.ControlLabel = "*fiType";
             this.cmbxFiTypeFin.DisplayOnly = false;
             this.cmbxFiTypeFin.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxFiTypeFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbxFiTypeFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxFiTypeFin.ErroCode = 0;
             this.cmbxFiTypeFin.LabelWidth = 100;
             this.cmbxFiTypeFin.LanguageColumn = "VFiType";
@@ -454,7 +451,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxFiTypeFin.Size = new System.Drawing.Size(307, 27);
             this.cmbxFiTypeFin.TabIndex = 30;
             this.cmbxFiTypeFin.Tag = "True";
-            this.cmbxFiTypeFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbxFiTypeFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobRiskClass
             // 
@@ -468,7 +465,7 @@ namespace QUADEDOR.Jalrivia
             this.cobRiskClass.ControlLabel = "VRiskClass";
             this.cobRiskClass.DisplayOnly = false;
             this.cobRiskClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRiskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobRiskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRiskClass.ErroCode = 0;
             this.cobRiskClass.LabelWidth = 100;
             this.cobRiskClass.LanguageColumn = "VRiskClass";
@@ -482,7 +479,7 @@ namespace QUADEDOR.Jalrivia
             this.cobRiskClass.Size = new System.Drawing.Size(299, 27);
             this.cobRiskClass.TabIndex = 31;
             this.cobRiskClass.Tag = "True";
-            this.cobRiskClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobRiskClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobFinTypeForFin
             // 
@@ -496,7 +493,7 @@ namespace QUADEDOR.Jalrivia
             this.cobFinTypeForFin.ControlLabel = "分类";
             this.cobFinTypeForFin.DisplayOnly = false;
             this.cobFinTypeForFin.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinTypeForFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobFinTypeForFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinTypeForFin.ErroCode = 0;
             this.cobFinTypeForFin.LabelWidth = 100;
             this.cobFinTypeForFin.LanguageColumn = "VFinType";
@@ -510,7 +507,7 @@ namespace QUADEDOR.Jalrivia
             this.cobFinTypeForFin.Size = new System.Drawing.Size(299, 27);
             this.cobFinTypeForFin.TabIndex = 36;
             this.cobFinTypeForFin.Tag = "True";
-            this.cobFinTypeForFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFinTypeForFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbxVatTelFin
             // 
@@ -521,7 +518,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxVatTelFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxVatTelFin.ControlLabel = "vatTel";
             this.tbxVatTelFin.DisplayOnly = false;
-            this.tbxVatTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxVatTelFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxVatTelFin.ErroCode = 0;
             this.tbxVatTelFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxVatTelFin.LabelWidth = 110;
@@ -549,7 +546,7 @@ namespace QUADEDOR.Jalrivia
             this.VInvoiceFin.ControlDataCol = "VInvoice";
             this.VInvoiceFin.ControlLabel = "#增值税标识";
             this.VInvoiceFin.DisplayOnly = false;
-            this.VInvoiceFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.VInvoiceFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.VInvoiceFin.ErroCode = 0;
             this.VInvoiceFin.LabelLeft = true;
             this.VInvoiceFin.LabelWidth = 100;
@@ -562,7 +559,7 @@ namespace QUADEDOR.Jalrivia
             this.VInvoiceFin.Size = new System.Drawing.Size(160, 27);
             this.VInvoiceFin.TabIndex = 121;
             this.VInvoiceFin.Tag = "True";
-            this.VInvoiceFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.VInvoiceFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // ////////// qsDealerForFin ////////////
             this.qsDealerForFin.ButtonLanguageColumn = "";
             this.qsDealerForFin.ButtonLanguageTable = "";
@@ -571,7 +568,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealerForFin.ControlDataCol = "|";
             this.qsDealerForFin.ControlLabel = "NDealerIdForFI";
             this.qsDealerForFin.DisplayOnly = false;
-            this.qsDealerForFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerForFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerForFin.ErroCode = 0;
             this.qsDealerForFin.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerForFin.IsShowError = true;
@@ -589,7 +586,7 @@ namespace QUADEDOR.Jalrivia
             this.qsDealerForFin.SubordinateLength = 216;
             this.qsDealerForFin.TabIndex = 130;
             this.qsDealerForFin.Tag = "True";
-            this.qsDealerForFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealerForFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numFinID
             // 
@@ -600,7 +597,7 @@ namespace QUADEDOR.Jalrivia
             this.numFinID.ControlLabel = "nuFinid";
             this.numFinID.DecimalPlaces = 0;
             this.numFinID.DisplayOnly = false;
-            this.numFinID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numFinID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numFinID.ErroCode = 0;
             this.numFinID.LabelWidth = 100;
             this.numFinID.LanguageColumn = "";
@@ -624,7 +621,7 @@ namespace QUADEDOR.Jalrivia
             this.numFinID.Tag = "False";
             this.numFinID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numFinID.ThousandSeparator = false;
-            this.numFinID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numFinID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numFinID.Visible = false;
             // 
             // rtbxMemoFin
@@ -635,7 +632,7 @@ namespace QUADEDOR.Jalrivia
             this.rtbxMemoFin.ControlDataCol = "";
             this.rtbxMemoFin.ControlLabel = "memo";
             this.rtbxMemoFin.DisplayOnly = false;
-            this.rtbxMemoFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtbxMemoFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbxMemoFin.ErroCode = 0;
             this.rtbxMemoFin.ForceLengthLimit = false;
             this.rtbxMemoFin.LabelWidth = 100;
@@ -650,7 +647,7 @@ namespace QUADEDOR.Jalrivia
             this.rtbxMemoFin.Size = new System.Drawing.Size(1007, 54);
             this.rtbxMemoFin.TabIndex = 160;
             this.rtbxMemoFin.Tag = "True";
-            this.rtbxMemoFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtbxMemoFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbxStopReasonFin
             // 
@@ -664,7 +661,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxStopReasonFin.ControlLabel = "stopReason";
             this.cmbxStopReasonFin.DisplayOnly = false;
             this.cmbxStopReasonFin.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbxStopReasonFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cmbxStopReasonFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbxStopReasonFin.Enabled = false;
             this.cmbxStopReasonFin.ErroCode = 0;
             this.cmbxStopReasonFin.LabelWidth = 100;
@@ -679,7 +676,7 @@ namespace QUADEDOR.Jalrivia
             this.cmbxStopReasonFin.Size = new System.Drawing.Size(520, 27);
             this.cmbxStopReasonFin.TabIndex = 190;
             this.cmbxStopReasonFin.Tag = "True";
-            this.cmbxStopReasonFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbxStopReasonFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStopFin
             // 
@@ -689,7 +686,7 @@ namespace QUADEDOR.Jalrivia
             this.dtStopFin.ControlDataCol = "";
             this.dtStopFin.ControlLabel = "stopDate";
             this.dtStopFin.DisplayOnly = false;
-            this.dtStopFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtStopFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStopFin.Enabled = false;
             this.dtStopFin.ErroCode = 0;
             this.dtStopFin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -706,7 +703,7 @@ namespace QUADEDOR.Jalrivia
             this.dtStopFin.Size = new System.Drawing.Size(307, 27);
             this.dtStopFin.TabIndex = 180;
             this.dtStopFin.Tag = "True";
-            this.dtStopFin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStopFin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbxStopFin
             // 
@@ -716,7 +713,7 @@ namespace QUADEDOR.Jalrivia
             this.ckbxStopFin.ControlDataCol = "";
             this.ckbxStopFin.ControlLabel = "stop";
             this.ckbxStopFin.DisplayOnly = false;
-            this.ckbxStopFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbxStopFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbxStopFin.ErroCode = 0;
             this.ckbxStopFin.LabelLeft = true;
             this.ckbxStopFin.LabelWidth = 100;
@@ -729,7 +726,7 @@ namespace QUADEDOR.Jalrivia
             this.ckbxStopFin.Size = new System.Drawing.Size(160, 27);
             this.ckbxStopFin.TabIndex = 170;
             this.ckbxStopFin.Tag = "True";
-            this.ckbxStopFin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbxStopFin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbxStopFin.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.ckbxStopFin_CheckedChanged);
             // 
             // tbxVatZipFin
@@ -741,7 +738,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxVatZipFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxVatZipFin.ControlLabel = "#增值税票注册邮编";
             this.tbxVatZipFin.DisplayOnly = false;
-            this.tbxVatZipFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxVatZipFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxVatZipFin.ErroCode = 0;
             this.tbxVatZipFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxVatZipFin.LabelWidth = 110;
@@ -770,7 +767,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxVatNameFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxVatNameFin.ControlLabel = "vatName";
             this.tbxVatNameFin.DisplayOnly = false;
-            this.tbxVatNameFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxVatNameFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxVatNameFin.ErroCode = 0;
             this.tbxVatNameFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxVatNameFin.LabelWidth = 110;
@@ -799,7 +796,7 @@ namespace QUADEDOR.Jalrivia
             this.tbxVatLinkmanFin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbxVatLinkmanFin.ControlLabel = "vatLinkman";
             this.tbxVatLinkmanFin.DisplayOnly = false;
-            this.tbxVatLinkmanFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbxVatLinkmanFin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxVatLinkmanFin.ErroCode = 0;
             this.tbxVatLinkmanFin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbxVatLinkmanFin.LabelWidth = 115;

@@ -1,4 +1,4 @@
-namespace QUADEDOR.Jalrivia
+namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_100_0010_00 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
@@ -20,7 +20,7 @@ namespace QUADEDOR.Jalrivia
             this.dtCreDTStamp.ShowUpDown = false;
             ((System.Windows.Forms.Control)(this.dtCreDTStamp)).Size = new System.Drawing.Size(309, 27);
             ((System.Windows.Forms.Control)(this.dtCreDTStamp)).TabIndex = 19;
-            this.dtCreDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtCreDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             ((System.Windows.Forms.Control)(this.dtCreDTStamp)).Visible = false;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreID)).ButtonLanguageColumn = "";
@@ -30,7 +30,7 @@ namespace QUADEDOR.Jalrivia
             this.numCreID.ControlLabel = "ID1";
             this.numCreID.DecimalPlaces = 2;
             this.numCreID.DisplayOnly = false;
-            this.numCreID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.numCreID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCreID.ErroCode = 0;
             this.numCreID.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreID)).LanguageColumn = "ID";
@@ -53,7 +53,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.numCreID)).TabIndex = 18;
             this.numCreID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreID.ThousandSeparator = false;
-            this.numCreID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numCreID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             ((System.Windows.Forms.Control)(this.numCreID)).Visible = false;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtCreVProvideCardCode)).ButtonLanguageColumn = "";
@@ -63,7 +63,7 @@ namespace QUADEDOR.Jalrivia
             this.txtCreVProvideCardCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreVProvideCardCode.ControlLabel = "贷款卡号码1";
             this.txtCreVProvideCardCode.DisplayOnly = false;
-            this.txtCreVProvideCardCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.txtCreVProvideCardCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreVProvideCardCode.ErroCode = 0;
             this.txtCreVProvideCardCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreVProvideCardCode.LabelWidth = 100;
@@ -88,7 +88,7 @@ namespace QUADEDOR.Jalrivia
             this.ckbCreVHouseForSelf.ControlDataCol = "VHOURSEFORSELF";
             this.ckbCreVHouseForSelf.ControlLabel = "房屋是否自有1";
             this.ckbCreVHouseForSelf.DisplayOnly = false;
-            this.ckbCreVHouseForSelf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.ckbCreVHouseForSelf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbCreVHouseForSelf.ErroCode = 0;
             this.ckbCreVHouseForSelf.LabelLeft = true;
             this.ckbCreVHouseForSelf.LabelWidth = 100;
@@ -100,7 +100,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.ckbCreVHouseForSelf)).Name = "ckbCreVHouseForSelf";
             ((System.Windows.Forms.Control)(this.ckbCreVHouseForSelf)).Size = new System.Drawing.Size(160, 27);
             ((System.Windows.Forms.Control)(this.ckbCreVHouseForSelf)).TabIndex = 16;
-            this.ckbCreVHouseForSelf.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.ckbCreVHouseForSelf.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.ckbCreVGroundForSelf)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.ckbCreVGroundForSelf)).ButtonLanguageTable = "";
@@ -108,7 +108,7 @@ namespace QUADEDOR.Jalrivia
             this.ckbCreVGroundForSelf.ControlDataCol = "VGROUNDFORSELF";
             this.ckbCreVGroundForSelf.ControlLabel = "土地是否自有1";
             this.ckbCreVGroundForSelf.DisplayOnly = false;
-            this.ckbCreVGroundForSelf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.ckbCreVGroundForSelf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbCreVGroundForSelf.ErroCode = 0;
             this.ckbCreVGroundForSelf.LabelLeft = true;
             this.ckbCreVGroundForSelf.LabelWidth = 100;
@@ -120,7 +120,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.ckbCreVGroundForSelf)).Name = "ckbCreVGroundForSelf";
             ((System.Windows.Forms.Control)(this.ckbCreVGroundForSelf)).Size = new System.Drawing.Size(160, 27);
             ((System.Windows.Forms.Control)(this.ckbCreVGroundForSelf)).TabIndex = 13;
-            this.ckbCreVGroundForSelf.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.ckbCreVGroundForSelf.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.labelControl4)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.labelControl4)).ButtonLanguageTable = "";
@@ -136,7 +136,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.labelControl4)).Name = "labelControl4";
             ((System.Windows.Forms.Control)(this.labelControl4)).Size = new System.Drawing.Size(65, 27);
             ((System.Windows.Forms.Control)(this.labelControl4)).TabIndex = 15;
-            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNHouseAcreage)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNHouseAcreage)).ButtonLanguageTable = "";
@@ -145,7 +145,7 @@ namespace QUADEDOR.Jalrivia
             this.numCreNHouseAcreage.ControlLabel = "房屋面积1";
             this.numCreNHouseAcreage.DecimalPlaces = 2;
             this.numCreNHouseAcreage.DisplayOnly = false;
-            this.numCreNHouseAcreage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.numCreNHouseAcreage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCreNHouseAcreage.ErroCode = 0;
             this.numCreNHouseAcreage.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNHouseAcreage)).LanguageColumn = "NHOUSEACREAGE";
@@ -168,7 +168,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.numCreNHouseAcreage)).TabIndex = 14;
             this.numCreNHouseAcreage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreNHouseAcreage.ThousandSeparator = false;
-            this.numCreNHouseAcreage.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numCreNHouseAcreage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.labelControl3)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.labelControl3)).ButtonLanguageTable = "";
@@ -184,7 +184,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.labelControl3)).Name = "labelControl3";
             ((System.Windows.Forms.Control)(this.labelControl3)).Size = new System.Drawing.Size(65, 27);
             ((System.Windows.Forms.Control)(this.labelControl3)).TabIndex = 12;
-            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNGroundAcreage)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNGroundAcreage)).ButtonLanguageTable = "";
@@ -193,7 +193,7 @@ namespace QUADEDOR.Jalrivia
             this.numCreNGroundAcreage.ControlLabel = "土地面积1";
             this.numCreNGroundAcreage.DecimalPlaces = 2;
             this.numCreNGroundAcreage.DisplayOnly = false;
-            this.numCreNGroundAcreage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.numCreNGroundAcreage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCreNGroundAcreage.ErroCode = 0;
             this.numCreNGroundAcreage.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNGroundAcreage)).LanguageColumn = "NGROUNDACREAGE";
@@ -216,7 +216,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.numCreNGroundAcreage)).TabIndex = 11;
             this.numCreNGroundAcreage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreNGroundAcreage.ThousandSeparator = false;
-            this.numCreNGroundAcreage.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numCreNGroundAcreage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.labelControl2)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.labelControl2)).ButtonLanguageTable = "";
@@ -232,7 +232,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.labelControl2)).Name = "labelControl2";
             ((System.Windows.Forms.Control)(this.labelControl2)).Size = new System.Drawing.Size(31, 27);
             ((System.Windows.Forms.Control)(this.labelControl2)).TabIndex = 8;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNRegisterLimit)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNRegisterLimit)).ButtonLanguageTable = "";
@@ -241,7 +241,7 @@ namespace QUADEDOR.Jalrivia
             this.numCreNRegisterLimit.ControlLabel = "有效时限1";
             this.numCreNRegisterLimit.DecimalPlaces = 0;
             this.numCreNRegisterLimit.DisplayOnly = false;
-            this.numCreNRegisterLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.numCreNRegisterLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCreNRegisterLimit.ErroCode = 0;
             this.numCreNRegisterLimit.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNRegisterLimit)).LanguageColumn = "NRegisterLimit";
@@ -264,7 +264,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.numCreNRegisterLimit)).TabIndex = 7;
             this.numCreNRegisterLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreNRegisterLimit.ThousandSeparator = false;
-            this.numCreNRegisterLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numCreNRegisterLimit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.dtCreDRegisterDate)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.dtCreDRegisterDate)).ButtonLanguageTable = "";
@@ -272,7 +272,7 @@ namespace QUADEDOR.Jalrivia
             this.dtCreDRegisterDate.ControlDataCol = "DREGISTERDATE";
             this.dtCreDRegisterDate.ControlLabel = "登记日期1";
             this.dtCreDRegisterDate.DisplayOnly = false;
-            this.dtCreDRegisterDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.dtCreDRegisterDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtCreDRegisterDate.ErroCode = 0;
             this.dtCreDRegisterDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCreDRegisterDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -287,7 +287,7 @@ namespace QUADEDOR.Jalrivia
             this.dtCreDRegisterDate.ShowUpDown = false;
             ((System.Windows.Forms.Control)(this.dtCreDRegisterDate)).Size = new System.Drawing.Size(309, 27);
             ((System.Windows.Forms.Control)(this.dtCreDRegisterDate)).TabIndex = 6;
-            this.dtCreDRegisterDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtCreDRegisterDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtCreVCompanyCodeNO)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtCreVCompanyCodeNO)).ButtonLanguageTable = "";
@@ -296,7 +296,7 @@ namespace QUADEDOR.Jalrivia
             this.txtCreVCompanyCodeNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreVCompanyCodeNO.ControlLabel = "公司代码证号码1";
             this.txtCreVCompanyCodeNO.DisplayOnly = false;
-            this.txtCreVCompanyCodeNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.txtCreVCompanyCodeNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreVCompanyCodeNO.ErroCode = 0;
             this.txtCreVCompanyCodeNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreVCompanyCodeNO.LabelWidth = 100;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Jalrivia
             this.txtCreVCorpIDCardNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreVCorpIDCardNO.ControlLabel = "法人身份证号码1";
             this.txtCreVCorpIDCardNO.DisplayOnly = false;
-            this.txtCreVCorpIDCardNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.txtCreVCorpIDCardNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreVCorpIDCardNO.ErroCode = 0;
             this.txtCreVCorpIDCardNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreVCorpIDCardNO.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.labelControl1)).Name = "labelControl1";
             ((System.Windows.Forms.Control)(this.labelControl1)).Size = new System.Drawing.Size(31, 27);
             ((System.Windows.Forms.Control)(this.labelControl1)).TabIndex = 5;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNLicenceLimit)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNLicenceLimit)).ButtonLanguageTable = "";
@@ -364,7 +364,7 @@ namespace QUADEDOR.Jalrivia
             this.numCreNLicenceLimit.ControlLabel = "执照有效时限1";
             this.numCreNLicenceLimit.DecimalPlaces = 0;
             this.numCreNLicenceLimit.DisplayOnly = false;
-            this.numCreNLicenceLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.numCreNLicenceLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCreNLicenceLimit.ErroCode = 0;
             this.numCreNLicenceLimit.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numCreNLicenceLimit)).LanguageColumn = "NLicenceLimit";
@@ -387,7 +387,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.numCreNLicenceLimit)).TabIndex = 4;
             this.numCreNLicenceLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCreNLicenceLimit.ThousandSeparator = false;
-            this.numCreNLicenceLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numCreNLicenceLimit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.dtCreDLicenceDate)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.dtCreDLicenceDate)).ButtonLanguageTable = "";
@@ -395,7 +395,7 @@ namespace QUADEDOR.Jalrivia
             this.dtCreDLicenceDate.ControlDataCol = "DLICENCEDATE";
             this.dtCreDLicenceDate.ControlLabel = "执照登记日期1";
             this.dtCreDLicenceDate.DisplayOnly = false;
-            this.dtCreDLicenceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.dtCreDLicenceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtCreDLicenceDate.ErroCode = 0;
             this.dtCreDLicenceDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCreDLicenceDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -410,7 +410,7 @@ namespace QUADEDOR.Jalrivia
             this.dtCreDLicenceDate.ShowUpDown = false;
             ((System.Windows.Forms.Control)(this.dtCreDLicenceDate)).Size = new System.Drawing.Size(309, 27);
             ((System.Windows.Forms.Control)(this.dtCreDLicenceDate)).TabIndex = 3;
-            this.dtCreDLicenceDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtCreDLicenceDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtCreVArea)).ButtonLanguageColumn = "";
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtCreVArea)).ButtonLanguageTable = "";
@@ -419,7 +419,7 @@ namespace QUADEDOR.Jalrivia
             this.txtCreVArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreVArea.ControlLabel = "经营范围1";
             this.txtCreVArea.DisplayOnly = false;
-            this.txtCreVArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.txtCreVArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreVArea.ErroCode = 0;
             this.txtCreVArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreVArea.LabelWidth = 100;
@@ -445,7 +445,7 @@ namespace QUADEDOR.Jalrivia
             this.txtCreVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCreVAddress.ControlLabel = "经营地址1";
             this.txtCreVAddress.DisplayOnly = false;
-            this.txtCreVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.txtCreVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCreVAddress.ErroCode = 0;
             this.txtCreVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCreVAddress.LabelWidth = 100;
@@ -541,7 +541,7 @@ namespace QUADEDOR.Jalrivia
             this.cBLIKELISTSTOP.ControlDataCol = "BLIKELISTSTOP";
             this.cBLIKELISTSTOP.ControlLabel = "黑名单标识";
             this.cBLIKELISTSTOP.DisplayOnly = false;
-            this.cBLIKELISTSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanNotEdit;
+            this.cBLIKELISTSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cBLIKELISTSTOP.ErroCode = 0;
             this.cBLIKELISTSTOP.LabelLeft = true;
             this.cBLIKELISTSTOP.LabelWidth = 100;
@@ -554,7 +554,7 @@ namespace QUADEDOR.Jalrivia
             ((System.Windows.Forms.Control)(this.cBLIKELISTSTOP)).Size = new System.Drawing.Size(160, 27);
             ((System.Windows.Forms.Control)(this.cBLIKELISTSTOP)).TabIndex = 153;
             ((System.Windows.Forms.Control)(this.cBLIKELISTSTOP)).Tag = "True";
-            this.cBLIKELISTSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cBLIKELISTSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;

@@ -3,14 +3,12 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SYS05Proxy;
-using QUADEDOR.Proxy.SYS02Proxy;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 
-namespace QUADEDOR.Jalrivia
+namespace QUADEDOR.Mda
 {
     public partial class UI_SAL_100_0010_00 : FreeBaseForm
     {
@@ -52,7 +50,7 @@ namespace QUADEDOR.Jalrivia
                 {
 					// dealerForService is passed by ref, so the grid is bound to the list the
 					// service fills; SetDealerForSVCPanel reads its first item afterwards.
-					result = proxy.GetDealerForSVCList(ref dealerForService, dealerID, loginKey);
+					result = proxy.GetDealerForSVCList(out dealerForService, dealerID, loginKey);
 
 					//将对象列表绑定到DataGridView中。SetDataSource方法是UI库中的方法，只需在后面的参数传入需服务端传来到的数据，
 					//并且该数据的类型必须使用上文定义的DealerForSVCList
@@ -91,7 +89,7 @@ namespace QUADEDOR.Jalrivia
             // Reset after loading puts the group box back to its unchanged state, so the fill-in
             // above does not count as a user edit.
             gbxDealerForSVC.Reset();
-            ChangeToolStripButtonVisible(ToolButton.作废, true);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
             // The ROADRESCUE parameter decides whether the road rescue phone must be filled; the
             // leading "*" on the label is the visible sign of a required field.
@@ -445,8 +443,8 @@ namespace QUADEDOR.Jalrivia
             tabPageCurrent = (TabPage)sender;
             // Leaving the tab only records whether there are unsaved additions or changes; nothing
             // is saved here.
-            if ((gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Adding) ||
-                (gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modified))
+            if ((gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add) ||
+                (gbxDealerForSVC.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
             {
                 isCurrentTabPageAddOrModified = true;
             }
@@ -579,22 +577,22 @@ namespace QUADEDOR.Jalrivia
             if (SOLRIFEN.UI.Global.GlobalClass.GetParameter("SPAJGCL") == "1")
             {
                 // When SPAJGCL is "1", the price strategy is read-only in this form.
-                cobPriceStrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                cobPriceStrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                cobPriceStrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Combo;
+                cobPriceStrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             //判断客户组，是则仓库策略只读
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.G8)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // For customer group G8 the warehouse strategy is read-only.
-                cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
-                cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Combo;
+                cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
@@ -641,7 +639,7 @@ namespace QUADEDOR.Jalrivia
 					// A fresh list is made on every call, so the grid never holds rows from an
 					// earlier dealer.
 					BindingList<DealerSVCProxy.DealerForSPA> dealerForSPA = new BindingList<DealerSVCProxy.DealerForSPA>();
-					result = proxy.GetDealerForSPAList(ref dealerForSPA, dealerID, loginKey);
+					result = proxy.GetDealerForSPAList(out dealerForSPA, dealerID, loginKey);
 
 
 					//将对象列表绑定到DataGridView中。SetDataSource方法是UI库中的方法，只需在后面的参数传入需服务端传来到的数据，
@@ -674,7 +672,7 @@ namespace QUADEDOR.Jalrivia
 
             gbxDealerForSPA.Reset();
 
-            ChangeToolStripButtonVisible(ToolButton.作废, true);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, true);
         }
 
         /// <summary>

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BeldaLia;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The system-administration screens (060 BeldaLia), opened from the main window's menu against
+    /// the server stand-in, and rules they rest on.
+    /// </summary>
+    [Collection("Start")]
+    public class BeldaLiaTests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie, is the same folder.
+        /// </summary>
+        public BeldaLiaTests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "BeldaLiaTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        // ---- a screen opened from the menu ----
+
+        /// <summary>
+        /// Customer groups (UI_SYS_201): a group entered in the maintenance panel and saved through
+        /// the screen's own save (the panel's record sent to SaveCustomerGroup) is in the grid the
+        /// screen's query (GetCustomerGroupList) fills.
+        /// </summary>
+        [Fact]
+        public void CustomerGroupSavedOnItsScreenIsFoundByTheScreensQuery()
+        {
+            DataObject("Do_CustomerGroup", "ID", "VCustGroupCode", "VCustGroupName", "VRemark", "DStop");
+            StartTests.Login();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "BeldaLia", "UI_SYS_201");
+                Field<TextBoxControl>(screen, "txtCustGroupCode").ControlValue = "CG-060";
+                Field<TextBoxControl>(screen, "txtCustomerName").ControlValue = "FLEET CUSTOMERS";
+                Field<TextBoxControl>(screen, "txtCustomerInfor").ControlValue = "KEY ACCOUNTS";
+                Assert.True(Click(screen, ToolButton.Save), Boxes);
+
+                Assert.True(Click(screen, ToolButton.Refresh), Boxes);
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                DataRow found = grid.SourceTable.Rows.Cast<DataRow>().SingleOrDefault(r => Convert.ToString(r["VCustGroupCode"]) == "CG-060");
+                Assert.NotNull(found);
+                Assert.Equal("FLEET CUSTOMERS", Convert.ToString(found["VCustGroupName"]));
+                Assert.Equal("KEY ACCOUNTS", Convert.ToString(found["VRemark"]));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        // ---- rules ----
+
+        /// <summary>
+        /// A customer group's stop mark (UI_SYS_201): ticking it dates the stop today (the server's
+        /// date), unticking it puts back the shared initial stop date, 1900-01-01, not an empty date.
+        /// </summary>
+        [Fact]
+        public void TickingTheStopMarkDatesTheStopTodayAndUntickingPutsBackTheInitialDate()
+        {
+            StartTests.Login();
+            using (Form screen = new UI_SYS_201())
+            {
+                CheckBoxControl stop = Field<CheckBoxControl>(screen, "chkStopRemark");
+                DateTimeControl date = Field<DateTimeControl>(screen, "dtpStopDate");
+                stop.Checked = true;
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(date.ControlValue).Date);
+                stop.Checked = false;
+                Assert.Equal(new DateTime(1900, 1, 1), Convert.ToDateTime(date.ControlValue));
+            }
+        }
+
+        /// <summary>
+        /// Workflow step types (the workflow designer's Wfmb01dTypeConfig): a step-type code gives
+        /// its name and its drop-down position, the position the node's drawing is chosen by
+        /// (Wfmb01dName.NODEPOSITION). Countersign ("40") draws like an ordinary step; the start
+        /// node is "BN" in the name table but "00" in the position table; unknown codes are named
+        /// "名称待定" (to be named) and drawn as ordinary steps.
+        /// </summary>
+        [Fact]
+        public void StepTypeCodesGiveTheirNamesAndTheShapesTheyAreDrawnWith()
+        {
+            Assert.Equal("普通步骤", Wfmb01dTypeConfig.GetTypeName("01"));
+            Assert.Equal("与合并步骤", Wfmb01dTypeConfig.GetTypeName("32"));
+            Assert.Equal("开始节点", Wfmb01dTypeConfig.GetTypeName("BN"));
+            Assert.Equal("名称待定", Wfmb01dTypeConfig.GetTypeName("00"));
+
+            Assert.Equal(1, Wfmb01dTypeConfig.GetTypeIndex("01"));
+            Assert.Equal(1, Wfmb01dTypeConfig.GetTypeIndex("40"));
+            Assert.Equal(1, Wfmb01dTypeConfig.GetTypeIndex("77"));
+            Assert.Equal(10, Wfmb01dTypeConfig.GetTypeIndex("00"));
+            Assert.Equal(11, Wfmb01dTypeConfig.GetTypeIndex("99"));
+            // an and-branch opens two ways out on the right, an and-merge two ways in on the left
+            Assert.Equal((int)Wfmb01dName.NODEPOSITION.TYPECODERIGHTTOP, Wfmb01dTypeConfig.GetTypeIndex("30"));
+            Assert.Equal((int)Wfmb01dName.NODEPOSITION.TYPECODELEFTTOP, Wfmb01dTypeConfig.GetTypeIndex("32"));
+
+            // every code of the drop-down list is "code-name"
+            Assert.Contains("40-会签", Wfmb01dTypeConfig.GetComboxItems().Cast<string>());
+            Assert.Equal(8, Wfmb01dTypeConfig.GetComboxItems().Count);
+        }
+
+        // ---- helpers ----
+
+        /// <summary>
+        /// The column file of a data object, as the program keeps it in StandardDataObject under its
+        /// folder (deployment data): one displayed column per name.
+        /// </summary>
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        /// <summary>
+        /// Double-clicks the screen's node in the menu folder of its module and waits for it to dock.
+        /// </summary>
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        /// <summary>
+        /// A tool-strip button of the screen, through the screen's own handler; message boxes that
+        /// come up are closed and kept in lastBoxes.
+        /// </summary>
+        private bool Click(Form screen, ToolButton button)
+        {
+            MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+            bool result = false;
+            lastBoxes = StartTests.CloseMessageBoxes(() => result = (bool)click.Invoke(screen, new object[] { (int)button }));
+            return result;
+        }
+
+        private List<string> lastBoxes = new List<string>();
+
+        private string Boxes
+        {
+            get { return string.Join(" | ", lastBoxes); }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+    }
+}

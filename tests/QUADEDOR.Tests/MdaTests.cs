@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The master-data screens (026 QUADEDOR.Mda), opened from the main window's menu against the
+    /// server stand-in, and rules they rest on.
+    /// </summary>
+    [Collection("Start")]
+    public class MdaTests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie, is the same folder.
+        /// </summary>
+        public MdaTests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "MdaTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        // ---- a screen opened from the menu ----
+
+        /// <summary>
+        /// Vehicle model types (UI_SAL_MDA_0012): a type entered in the maintenance panel and saved
+        /// through the screen's own save (the panel's record sent to SaveVehicleModelType) is in the
+        /// grid the screen's query (GetVehicleModelTypeList for the chosen company) fills.
+        /// </summary>
+        [Fact]
+        public void VehicleModelTypeSavedOnItsScreenIsFoundByTheScreensQuery()
+        {
+            DataObject("VehicleModelTypeDC", "ID", "VVehicleModelType", "VVehicleModelTypeDesc", "VQueryOrder", "NCompanyID");
+            StartTests.Login();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_0012");
+                Assert.True(Click(screen, ToolButton.Add), Boxes);
+                Field<TextBoxControl>(screen, "txtVehicleModelTypeCode").ControlValue = "MT-026";
+                Field<TextBoxControl>(screen, "txtVehicleModelTypeText").ControlValue = "light truck";
+                Field<TextBoxControl>(screen, "txtOrder").ControlValue = "7";
+                Field<TextBoxControl>(screen, "txtCompany").ControlValue = "1";
+                Assert.True(Click(screen, ToolButton.Save), Boxes);
+
+                // the query's filter: the company in the retrieve panel
+                Field<QuickSelect>(screen, "qsCompany").ControlValue = new[] { "1", "Sales company", "C01" };
+                Assert.True(Click(screen, ToolButton.Refresh), Boxes);
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                DataRow found = grid.SourceTable.Rows.Cast<DataRow>().SingleOrDefault(r => Convert.ToString(r["VVehicleModelType"]) == "MT-026");
+                Assert.NotNull(found);
+                Assert.Equal("light truck", Convert.ToString(found["VVehicleModelTypeDesc"]));
+                Assert.Equal("7", Convert.ToString(found["VQueryOrder"]));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        // ---- rules ----
+
+        /// <summary>
+        /// The pre-sale node check (UI_SAL_MDA_0125) before a save: type "02" needs a begin and an
+        /// end position whose codes sort begin before end; the duration must be above 0 and the
+        /// percentage at most 100 (100 itself passes). Each refusal shows its rule message.
+        /// </summary>
+        [Fact]
+        public void PreSaleNodeIsCheckedForPositionsDurationAndPercentageBeforeSave()
+        {
+            StartTests.Login();
+            using (Form screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda.UI_SAL_MDA_0125, QUADEDOR.Mda")))
+            {
+                ComboBoxControl type = Field<ComboBoxControl>(screen, "cobPreSaleType");
+                QuickSelect begin = Field<QuickSelect>(screen, "qsBeginPos");
+                QuickSelect end = Field<QuickSelect>(screen, "qsEndPos");
+                NumericUpDownControl time = Field<NumericUpDownControl>(screen, "nuTime");
+                NumericUpDownControl scale = Field<NumericUpDownControl>(screen, "nuScale");
+                DataTable types = new DataTable();
+                types.Columns.Add("VItemCode");
+                types.Columns.Add("VItemName");
+                types.Rows.Add("01", "order");
+                types.Rows.Add("02", "positions");
+                type.BindingSource(types, "VItemName", "VItemCode");
+                MethodInfo check = screen.GetType().GetMethod("CheckValidity", BindingFlags.NonPublic | BindingFlags.Instance);
+                Func<bool> valid = () =>
+                {
+                    bool result = false;
+                    lastBoxes = StartTests.CloseMessageBoxes(() => result = (bool)check.Invoke(screen, null));
+                    return result;
+                };
+
+                type.ControlValue = "02";
+                begin.ControlValue = new[] { "11", "dealer", "B20" };
+                end.ControlValue = new[] { "12", "customer", "B10" };
+                time.ControlValue = 3m;
+                scale.ControlValue = 100m;
+                // the begin code sorts after the end code
+                Assert.False(valid());
+                Assert.Single(lastBoxes);
+
+                end.ControlValue = new[] { "12", "customer", "B30" };
+                Assert.True(valid(), Boxes);
+
+                // a missing end position
+                end.ControlValue = null;
+                Assert.False(valid());
+                Assert.Single(lastBoxes);
+
+                // type "01" needs no positions; a duration of 0 is refused, and so is 101 percent
+                type.ControlValue = "01";
+                time.ControlValue = 0m;
+                Assert.False(valid());
+                time.ControlValue = 1m;
+                scale.ControlValue = 101m;
+                Assert.False(valid());
+                scale.ControlValue = 0m;
+                Assert.True(valid(), Boxes);
+            }
+        }
+
+        // ---- helpers ----
+
+        /// <summary>
+        /// The column file of a data object, as the program keeps it in StandardDataObject under its
+        /// folder (deployment data): one displayed column per name.
+        /// </summary>
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        /// <summary>
+        /// Double-clicks the screen's node in the menu folder of its module and waits for it to dock.
+        /// </summary>
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        /// <summary>
+        /// A tool-strip button of the screen, through the screen's own handler; message boxes that
+        /// come up are closed and kept in lastBoxes.
+        /// </summary>
+        private bool Click(Form screen, ToolButton button)
+        {
+            MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+            bool result = false;
+            lastBoxes = StartTests.CloseMessageBoxes(() => result = (bool)click.Invoke(screen, new object[] { (int)button }));
+            return result;
+        }
+
+        /// <summary>
+        /// The message boxes the last click or check brought up (shown when an assertion on it fails).
+        /// </summary>
+        private List<string> lastBoxes = new List<string>();
+
+        private string Boxes
+        {
+            get { return string.Join(" | ", lastBoxes); }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+    }
+}

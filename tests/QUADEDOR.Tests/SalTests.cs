@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using Credit = QUADEDOR.Proxy.CreditSVCProxy;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The vehicle-sales screens of 031 (QUADEDOR.Sal), opened from the main window's menu against the
+    /// server stand-in, and the rules they rest on.
+    /// </summary>
+    [Collection("Start")]
+    public class SalTests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; it is also the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie.
+        /// </summary>
+        public SalTests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "SalTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Credit control areas (UI_SAL_CRDT_0001): the area typed into the maintain panel is saved by the
+        /// tool strip's Save (SaveControlArea through CreditSVC.SaveControlArea); the screen's Refresh
+        /// (GetControlAreaList) then shows it in the browse grid.
+        /// </summary>
+        [Fact]
+        public void ControlAreaSavedOnTheScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_CONTROLAREA", "ID", "NCompanyId", "VLanguageCode", "VControlArea", "VControlAreaDesc", "DStop", "VStop", "DTstamp");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_CRDT_0001");
+                string area = "CA" + DateTime.Now.Ticks % 100000;
+                Field<TextBoxControl>(screen, "VControlAreatextBoxControl").ControlValue = area;
+                Field<TextBoxControl>(screen, "VControlAreaDesctextBoxControl").ControlValue = "area " + area;
+
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server now holds: the area the save sent
+                BindingList<Credit.ControlAreaDC> held;
+                using (Credit.CreditSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetCreditSVCProxy())
+                    held = client.GetControlAreaList(new Credit.LoginKey());
+                Assert.Contains(held, dc => dc.VControlArea == area);
+
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh })));
+                List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvSTSPBrowse"));
+                Assert.True(shown.Any(row => Convert.ToString(row["VControlArea"]) == area), "shown " + shown.Count + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The control area taken from the maintain panel (GetControlAreaDCFromUI): an empty ID box
+        /// gives ID 0 (a new area), the session's company and language are stamped on it, and a
+        /// cleared stop box stores 1900-01-01, the date that stands for "no stop date"; a checked stop
+        /// box keeps the chosen stop date.
+        /// </summary>
+        [Fact]
+        public void ControlAreaFromThePanelTakesTheSessionAndTheNoStopDate()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Sal.UI_SAL_CRDT_0001 screen = new QUADEDOR.Sal.UI_SAL_CRDT_0001())
+            {
+                MethodInfo fromUi = screen.GetType().GetMethod("GetControlAreaDCFromUI", BindingFlags.NonPublic | BindingFlags.Instance);
+                Field<TextBoxControl>(screen, "IDtextBoxControl").ControlValue = "";
+                Field<TextBoxControl>(screen, "VControlAreatextBoxControl").ControlValue = "N1";
+                Field<TextBoxControl>(screen, "VControlAreaDesctextBoxControl").ControlValue = "north";
+                Field<CheckBoxControl>(screen, "VStopcheckBoxControl").Checked = false;
+
+                object[] args = new object[] { null };
+                Assert.True((bool)fromUi.Invoke(screen, args));
+                Credit.ControlAreaDC dc = (Credit.ControlAreaDC)args[0];
+                Assert.Equal(0m, dc.ID);
+                Assert.Equal("N1", dc.VControlArea);
+                Assert.Equal("north", dc.VControlAreaDesc);
+                Assert.Equal(new DateTime(1900, 1, 1), dc.DStop);
+                Assert.Equal(QUADEDOR.Global.RunTimeInformation.CompanyId, dc.NCompanyId);
+
+                DateTime stop = new DateTime(2026, 3, 31);
+                Field<CheckBoxControl>(screen, "VStopcheckBoxControl").Checked = true;
+                Field<DateTimeControl>(screen, "DStopdateTimeControl").ControlValue = stop;
+                args = new object[] { null };
+                Assert.True((bool)fromUi.Invoke(screen, args));
+                Assert.Equal(stop, ((Credit.ControlAreaDC)args[0]).DStop.Date);
+            }
+        }
+
+        // ---- helpers ----
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        private static List<DataRow> Items(GeneralGrid grid)
+        {
+            return grid.SourceTable == null ? new List<DataRow>() : grid.SourceTable.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+    }
+}

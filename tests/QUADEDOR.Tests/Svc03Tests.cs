@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using Marketing = QUADEDOR.Proxy.SVCMarketingSVCProxy;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The service screens of 052 (QUADEDOR.SVC03), opened from the main window's menu against the
+    /// server stand-in, and the rules they rest on.
+    /// </summary>
+    [Collection("Start")]
+    public class Svc03Tests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; it is also the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie.
+        /// </summary>
+        public Svc03Tests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "Svc03Tests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Activity items to persons (UI_SVC_0325): the screen's Add button saves the maintained record
+        /// through SaveSVCMarketToPsn and queries again; the record the server now holds is the row the
+        /// screen's query shows.
+        /// </summary>
+        [Fact]
+        public void RecordAddedOnTheItemToPersonScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_UI_SVC_0325", "ID", "NMainId", "VItemText", "NPerson", "VProName", "NAdtLimit", "VRemark", "VStop", "NSvcHq");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC03", "UI_SVC_0325");
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                int before = Items(grid).Count;
+
+                // the tool strip's Add, through the template's handler of the screen's tool strip
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server holds: the record the save sent
+                BindingList<Marketing.SVCMarketItemToPro> held;
+                using (Marketing.SVCMarketingSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSVCMarketingSVCClient())
+                    Assert.True(client.GetSVCMarketToPsnList(out held, 0m, 0m, new Marketing.LoginKey()));
+                Assert.True(before + 1 == held.Count, "held " + held.Count + ": " + string.Join(" | ", boxes));
+
+                List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvSTSPBrowse"));
+                Assert.True(held.Count == shown.Count, "shown " + shown.Count + " of " + held.Count + ": " + string.Join(" | ", boxes));
+                Assert.Contains(shown, row => Convert.ToDecimal(row["NSvcHq"]) == 0m && !Convert.ToBoolean(row["VStop"]));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The stop flag of the item-to-person screen: checking it stamps the signed-in operator (id,
+        /// name, code) and the server's date as who stopped the record and when; unchecking clears the
+        /// operator and puts the framework's initial stop date back.
+        /// </summary>
+        [Fact]
+        public void StopFlagStampsTheOperatorAndDateAndUncheckingClearsThem()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.SVC03.UI_SVC_0325 screen = new QUADEDOR.SVC03.UI_SVC_0325(1m))
+            {
+                CheckBoxControl stop = Field<CheckBoxControl>(screen, "chkVSTOP");
+                QuickSelect stopper = Field<QuickSelect>(screen, "qsNSTOPPRO");
+                DateTimeControl stopDate = Field<DateTimeControl>(screen, "dtDSTOP");
+                MethodInfo changed = screen.GetType().GetMethod("chkVSTOP_CheckedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                stop.Checked = true;
+                StartTests.CloseMessageBoxes(() => changed.Invoke(screen, new object[] { "chkVSTOP" }));
+                Assert.Equal(QUADEDOR.Global.RunTimeInformation.Userid, stopper.ControlValueDecimal);
+                Assert.Equal(QUADEDOR.Global.GlobalClass.GetSysDate().Date, stopDate.ControlValueDateTime.Date);
+
+                stop.Checked = false;
+                StartTests.CloseMessageBoxes(() => changed.Invoke(screen, new object[] { "chkVSTOP" }));
+                Assert.Equal(0m, stopper.ControlValueDecimal);
+                Assert.Equal(QUADEDOR.Global.GlobalClass.GetStopDateInit().Date, stopDate.ControlValueDateTime.Date);
+            }
+        }
+
+        // ---- helpers ----
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        /// <summary>
+        /// The rows the grid shows (its source table, one column per property of the listed objects).
+        /// </summary>
+        private static List<DataRow> Items(GeneralGrid grid)
+        {
+            return grid.SourceTable == null ? new List<DataRow>() : grid.SourceTable.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+    }
+}
